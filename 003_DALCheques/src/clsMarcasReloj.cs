@@ -1,0 +1,9 @@
+using InfoCheques;
+
+namespace DALCheques
+{
+    public class clsMarcasReloj
+    {
+        public clsMarcasReloj() { }
+    }
+}

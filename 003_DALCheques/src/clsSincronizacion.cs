@@ -1,0 +1,27 @@
+using System.Data;
+using InfoCheques;
+using OleDB.ApplicationBlocks.Data;
+
+namespace DALCheques
+{
+    public class clsSincronizacion
+    {
+        public clsSincronizacion()
+        {
+        }
+
+        public void  ModificarSincronizacion(clsInfoSincronizacion pInfoSincronizacion)
+        {
+            clsConexionBD.ExecuteNonQuery("Proc_Sincronizacion_Actualizar", pInfoSincronizacion.Nombre,
+                                                                            pInfoSincronizacion.IdEmpresa,
+                                                                            pInfoSincronizacion.UltimaSincronizacion);
+
+        }
+
+        public DataSet CargarSincronizacion(string pNombre, int pIdEmpresa)
+        {
+            return clsConexionBD.ExecuteDataset("Proc_Sincronizacion_Seleccionar", pNombre, pIdEmpresa);
+
+        }
+    }
+}

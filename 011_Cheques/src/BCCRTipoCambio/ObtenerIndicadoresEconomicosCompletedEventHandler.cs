@@ -1,0 +1,7 @@
+using System.CodeDom.Compiler;
+namespace Cheques.BCCRTipoCambio
+{
+    /// <remarks/>
+    [GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void ObtenerIndicadoresEconomicosCompletedEventHandler(object sender, ObtenerIndicadoresEconomicosCompletedEventArgs e);
+}

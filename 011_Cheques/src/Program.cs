@@ -1,0 +1,112 @@
+using System;
+using System.Windows.Forms;
+using System.Threading;
+using System.IO;
+using InfoCheques;
+using InfoCheques.Util;
+using BLLCheques.Moduloweb;
+using System.Globalization;
+using System.Configuration;
+using Cheques.Funciones.TabletaPedidos;
+
+namespace Cheques
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("es-CR");
+            Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator = ".";
+            Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyGroupSeparator = ",";
+            Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator = ".";
+            Thread.CurrentThread.CurrentCulture.NumberFormat.NumberGroupSeparator = ",";
+
+            bool isExe = false;
+            Mutex mtx = new Mutex(true, "Cheques.exe", out isExe);
+
+            if (clsUtilidades.ObtenerMultiVentanas() ||  isExe)
+            {
+                //Carga el estilo para la UI, por medio del editor de Themas de Infragistics                    
+                if (File.Exists(Application.StartupPath + "\\VALNEVIO.isl"))
+                {
+                    string Style = Application.StartupPath + "\\VALNEVIO.isl";
+                    Infragistics.Win.AppStyling.StyleManager.Load(Style);
+                }
+
+                //Cargando los parametros del equipo
+                clsParamsEquipo.CargarParametrosEquipo();
+
+                if (ConfigurationManager.AppSettings["TipoMaquina"] == "TABLET")
+                {
+                    Infragistics.Win.AppStyling.StyleManager.Reset();
+                    frmMenuTableta frm = new frmMenuTableta();
+                    Application.Run(frm);
+                }                    
+                else if (ConfigurationManager.AppSettings["TipoMaquina"] == "MARCAS")
+                {
+                    frmMarcas frm = new frmMarcas();
+                    Application.Run(frm);
+                }
+                else if (ConfigurationManager.AppSettings["TipoMaquina"] == "TABLETPROD")
+                {
+                    frmMenuRegistroOT frm = new frmMenuRegistroOT();
+                    Application.Run(frm);
+                }
+                else if (ConfigurationManager.AppSettings["TipoMaquina"] == "CATALOGO")
+                {
+                    frmProformasTablet frm = new frmProformasTablet();
+                    Application.Run(frm);
+                }
+                else if (ConfigurationManager.AppSettings["TipoMaquina"] == "PRODUCTOS")
+                {
+                    frmConsultasArticulosTablet frm = new frmConsultasArticulosTablet();
+                    Application.Run(frm);
+                }
+                else if (ConfigurationManager.AppSettings["TipoMaquina"] == "TOMATE")
+                {
+                    clsDatosGlobales.CargarInfoEmpresaGlobal(Int32.Parse(ConfigurationManager.AppSettings["IdEmpresaServidor"]));
+                    frmTabletCosecha frm = new frmTabletCosecha();
+                    Application.Run(frm);
+                }
+                else if (ConfigurationManager.AppSettings["TipoMaquina"] == "PRODPINA")
+                {
+                    clsDatosGlobales.CargarInfoEmpresaGlobal(Int32.Parse(ConfigurationManager.AppSettings["IdEmpresaServidor"]));
+                    frmMenuProduccion frm = new frmMenuProduccion();
+                    Application.Run(frm);
+                }
+                else if (ConfigurationManager.AppSettings["TipoMaquina"] == "DIESEL")
+                {
+                    clsDatosGlobales.CargarInfoEmpresaGlobal(Int32.Parse(ConfigurationManager.AppSettings["IdEmpresaServidor"]));
+                    frmRecibosDiesel frm = new frmRecibosDiesel();
+                    Application.Run(frm);
+                }
+                else if (ConfigurationManager.AppSettings["TipoMaquina"] == "AGRICOLA")
+                {
+                    frmPrincipalAgricolaNew frm = new frmPrincipalAgricolaNew();
+                    Application.Run(frm);
+                }
+                else if (ConfigurationManager.AppSettings["TipoMaquina"] == "FESERVICIOS")
+                {
+                    frmPrincipalNewFEServ frm = new frmPrincipalNewFEServ();
+                    Application.Run(frm);
+                }
+                else if (ConfigurationManager.AppSettings["TipoMaquina"] == "TABLETDIRECT")
+                {
+                    frmMenuTabletDirect frm = new frmMenuTabletDirect();
+                    Application.Run(frm);
+                }
+                else
+                {
+                    frmPrincipalNew frm = new frmPrincipalNew();
+                    Application.Run(frm);
+                }  
+            }
+
+            GC.KeepAlive(mtx);
+        }
+    }
+}

@@ -1,0 +1,225 @@
+using System.ComponentModel;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Shared;
+
+namespace Cheques.Reportes.Planillas
+{
+	/// <summary>
+	/// Summary description for rptAguinaldo.
+	/// </summary>
+	public class rptAguinaldo : CrystalDecisions.CrystalReports.Engine.ReportClass
+	{
+		/// <summary>
+		/// Nothing to set up; the layout is loaded from the embedded resource named below.
+		/// </summary>
+		public rptAguinaldo()
+		{
+		}
+
+		public override string ResourceName
+		{
+			get
+			{
+				// Must match the .rpt file name beside this class, or loading the report fails.
+				return "rptAguinaldo.rpt";
+			}
+			set
+			{
+				// do nothing
+			}
+		}
+
+		/// <summary>
+		/// Fixed at true; the setter ignores any value assigned.
+		/// </summary>
+		public override bool NewGenerator
+		{
+			get
+			{
+				return true;
+			}
+			set
+			{
+				// do nothing
+			}
+		}
+
+		public override string FullResourceName
+		{
+			get
+			{
+				// Namespace plus file name of the embedded resource; renaming the folder,
+				// namespace or .rpt breaks this lookup.
+				return "Cheques.Reportes.Planillas.rptAguinaldo.rpt";
+			}
+			set
+			{
+				// do nothing
+			}
+		}
+
+		/// <summary>
+		/// Each section getter reads by position, not by name, so reordering, adding or removing
+		/// sections in the .rpt silently shifts which section each property returns.
+		/// </summary>
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public CrystalDecisions.CrystalReports.Engine.Section Section1
+		{
+			get
+			{
+				// Index 0 to 12 map to thirteen sections; the property numbers follow designer
+				// names, not position.
+				return ReportDefinition.Sections[0];
+			}
+		}
+
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public CrystalDecisions.CrystalReports.Engine.Section Section2
+		{
+			get
+			{
+				return ReportDefinition.Sections[1];
+			}
+		}
+
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public CrystalDecisions.CrystalReports.Engine.Section Section15
+		{
+			get
+			{
+				return ReportDefinition.Sections[2];
+			}
+		}
+
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public CrystalDecisions.CrystalReports.Engine.Section Section6
+		{
+			get
+			{
+				return ReportDefinition.Sections[3];
+			}
+		}
+
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public CrystalDecisions.CrystalReports.Engine.Section Section3
+		{
+			get
+			{
+				return ReportDefinition.Sections[4];
+			}
+		}
+
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public CrystalDecisions.CrystalReports.Engine.Section Section7
+		{
+			get
+			{
+				return ReportDefinition.Sections[5];
+			}
+		}
+
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public CrystalDecisions.CrystalReports.Engine.Section Section10
+		{
+			get
+			{
+				return ReportDefinition.Sections[6];
+			}
+		}
+
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public CrystalDecisions.CrystalReports.Engine.Section Section16
+		{
+			get
+			{
+				return ReportDefinition.Sections[7];
+			}
+		}
+
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public CrystalDecisions.CrystalReports.Engine.Section Section8
+		{
+			get
+			{
+				return ReportDefinition.Sections[8];
+			}
+		}
+
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public CrystalDecisions.CrystalReports.Engine.Section Section9
+		{
+			get
+			{
+				return ReportDefinition.Sections[9];
+			}
+		}
+
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public CrystalDecisions.CrystalReports.Engine.Section Section11
+		{
+			get
+			{
+				return ReportDefinition.Sections[10];
+			}
+		}
+
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public CrystalDecisions.CrystalReports.Engine.Section Section4
+		{
+			get
+			{
+				return ReportDefinition.Sections[11];
+			}
+		}
+
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public CrystalDecisions.CrystalReports.Engine.Section Section5
+		{
+			get
+			{
+				// Last section, index 12; with fewer sections in the .rpt this getter throws an
+				// index exception.
+				return ReportDefinition.Sections[12];
+			}
+		}
+
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public CrystalDecisions.Shared.IParameterField Parameter_Filtros
+		{
+			get
+			{
+				// Read by position: Filtros must stay first and ConTipoCambio second in the .rpt,
+				// or values land in the wrong field.
+				return DataDefinition.ParameterFields[0];
+			}
+		}
+
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public CrystalDecisions.Shared.IParameterField Parameter_ConTipoCambio
+		{
+			get
+			{
+				// Must be set before the report runs, like Filtros, or the engine will prompt for
+				// it.
+				return DataDefinition.ParameterFields[1];
+			}
+		}
+
+
+	}
+}

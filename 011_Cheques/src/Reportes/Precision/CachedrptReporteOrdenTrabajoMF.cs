@@ -1,0 +1,64 @@
+namespace Cheques.Reportes.Precision {
+    
+    
+    /// <summary>
+    /// Cache wrapper that hands the report engine a new rptReporteOrdenTrabajoMF whenever it needs
+    /// a fresh instance for the cache.
+    /// </summary>
+    [System.Drawing.ToolboxBitmap(typeof(CrystalDecisions.Shared.ExportOptions), "report.bmp")]
+    public class CachedrptReporteOrdenTrabajoMF : System.ComponentModel.Component, CrystalDecisions.ReportSource.ICachedReport {
+        
+        public CachedrptReporteOrdenTrabajoMF() {
+        }
+        
+        [System.ComponentModel.Browsable(false)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual bool IsCacheable {
+            get {
+                return true;
+            }
+            // Assignments are ignored; the getter always reports true, so this report is always
+            // cacheable.
+            set {
+            }
+        }
+        
+        [System.ComponentModel.Browsable(false)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual bool ShareDBLogonInfo {
+            get {
+                return false;
+            }
+            // Assignments are ignored; logon info is never shared, so each cached instance keeps
+            // its own database credentials.
+            set {
+            }
+        }
+        
+        [System.ComponentModel.Browsable(false)]
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public virtual System.TimeSpan CacheTimeOut {
+            get {
+                return CrystalDecisions.ReportSource.CachedReportConstants.DEFAULT_TIMEOUT;
+            }
+            // Assignments are ignored; the timeout is always the library default length.
+            set {
+            }
+        }
+        
+        public virtual CrystalDecisions.CrystalReports.Engine.ReportDocument CreateReport() {
+            rptReporteOrdenTrabajoMF rptReporteOrdenTrabajoMF = new rptReporteOrdenTrabajoMF();
+            // Passing the component's Site lets the report resolve design-time and container
+            // services like its wrapper.
+            rptReporteOrdenTrabajoMF.Site = this.Site;
+            return rptReporteOrdenTrabajoMF;
+        }
+        
+        public virtual string GetCustomizedCacheKey(CrystalDecisions.Shared.RequestContext request) {
+            // A null key leaves the cache to build its own key from the request; no custom key is
+            // ever supplied.
+            string key = null;
+            return key;
+        }
+    }
+}

@@ -1,0 +1,391 @@
+namespace Cheques
+{
+    partial class frmACEOrdenTrabajoLista
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmACEOrdenTrabajoLista));
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance60 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance67 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance139 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance31 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance33 = new Infragistics.Win.Appearance();
+            this.dtpFechaFinal = new Controles.dtpDateTimeEditor();
+            this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
+            this.dtpFechaInicial = new Controles.dtpDateTimeEditor();
+            this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
+            this.cboEstado = new Controles.cboCombo();
+            this.mnuOpciones = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.mnuAnular = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuVerDetalle = new System.Windows.Forms.ToolStripMenuItem();
+            ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbcInformacion)).BeginInit();
+            this.tbcInformacion.SuspendLayout();
+            this.ultraTabPageControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).BeginInit();
+            this.panelControl5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlFiltroLetras)).BeginInit();
+            this.pnlFiltroLetras.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgDatos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtpFechaFinal)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtpFechaInicial)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboEstado)).BeginInit();
+            this.mnuOpciones.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // imgCol32
+            // 
+            this.imgCol32.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imgCol32.ImageStream")));
+            this.imgCol32.Images.SetKeyName(0, "Add.png");
+            this.imgCol32.Images.SetKeyName(1, "Archive.png");
+            this.imgCol32.Images.SetKeyName(2, "Calendar.png");
+            this.imgCol32.Images.SetKeyName(3, "Cancel.png");
+            this.imgCol32.Images.SetKeyName(4, "Chart.png");
+            this.imgCol32.Images.SetKeyName(5, "Check.png");
+            this.imgCol32.Images.SetKeyName(6, "Copy.png");
+            this.imgCol32.Images.SetKeyName(7, "Cut.png");
+            this.imgCol32.Images.SetKeyName(8, "Delete.png");
+            this.imgCol32.Images.SetKeyName(9, "Download.png");
+            this.imgCol32.Images.SetKeyName(10, "DVD Disk.png");
+            this.imgCol32.Images.SetKeyName(11, "Edit.png");
+            this.imgCol32.Images.SetKeyName(12, "Favorites.png");
+            this.imgCol32.Images.SetKeyName(13, "Find.png");
+            this.imgCol32.Images.SetKeyName(14, "Flash Disk.png");
+            this.imgCol32.Images.SetKeyName(15, "Folder.png");
+            this.imgCol32.Images.SetKeyName(16, "Forward.png");
+            this.imgCol32.Images.SetKeyName(17, "Globe.png");
+            this.imgCol32.Images.SetKeyName(18, "Hard Disk.png");
+            this.imgCol32.Images.SetKeyName(19, "Help.png");
+            this.imgCol32.Images.SetKeyName(20, "Help2.png");
+            this.imgCol32.Images.SetKeyName(21, "Information.png");
+            this.imgCol32.Images.SetKeyName(22, "Key.png");
+            this.imgCol32.Images.SetKeyName(23, "Log Out.png");
+            this.imgCol32.Images.SetKeyName(24, "Mail.png");
+            this.imgCol32.Images.SetKeyName(25, "New.png");
+            this.imgCol32.Images.SetKeyName(26, "Next.png");
+            this.imgCol32.Images.SetKeyName(27, "Open.png");
+            this.imgCol32.Images.SetKeyName(28, "Paste.png");
+            this.imgCol32.Images.SetKeyName(29, "Pause.png");
+            this.imgCol32.Images.SetKeyName(30, "Picture.png");
+            this.imgCol32.Images.SetKeyName(31, "Play.png");
+            this.imgCol32.Images.SetKeyName(32, "Presentation.png");
+            this.imgCol32.Images.SetKeyName(33, "Preview.png");
+            this.imgCol32.Images.SetKeyName(34, "Previous.png");
+            this.imgCol32.Images.SetKeyName(35, "Print.png");
+            this.imgCol32.Images.SetKeyName(36, "Properties.png");
+            this.imgCol32.Images.SetKeyName(37, "Redo.png");
+            this.imgCol32.Images.SetKeyName(38, "Refresh.png");
+            this.imgCol32.Images.SetKeyName(39, "Remove.png");
+            this.imgCol32.Images.SetKeyName(40, "Save.png");
+            this.imgCol32.Images.SetKeyName(41, "Search.png");
+            this.imgCol32.Images.SetKeyName(42, "Send.png");
+            this.imgCol32.Images.SetKeyName(43, "Settings.png");
+            this.imgCol32.Images.SetKeyName(44, "Stock Index Down.png");
+            this.imgCol32.Images.SetKeyName(45, "Stock Index Up.png");
+            this.imgCol32.Images.SetKeyName(46, "Stop.png");
+            this.imgCol32.Images.SetKeyName(47, "Synchronize.png");
+            this.imgCol32.Images.SetKeyName(48, "Text Document.png");
+            this.imgCol32.Images.SetKeyName(49, "Undo.png");
+            this.imgCol32.Images.SetKeyName(50, "Upload.png");
+            this.imgCol32.Images.SetKeyName(51, "User.png");
+            this.imgCol32.Images.SetKeyName(52, "Zoom In.png");
+            this.imgCol32.Images.SetKeyName(53, "Zoom Out.png");
+            this.imgCol32.Images.SetKeyName(54, "themas.png");
+            this.imgCol32.Images.SetKeyName(55, "fullscreen.png");
+            this.imgCol32.Images.SetKeyName(56, "marcador.png");
+            // 
+            // ribbon
+            // 
+            this.ribbon.ExpandCollapseItem.Id = 0;
+            this.ribbon.Size = new System.Drawing.Size(897, 143);
+            this.ribbon.Toolbar.ShowCustomizeItem = false;
+            // 
+            // ribbonStatusBar
+            // 
+            this.ribbonStatusBar.Location = new System.Drawing.Point(0, 636);
+            this.ribbonStatusBar.Size = new System.Drawing.Size(897, 31);
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.Size = new System.Drawing.Size(13, 493);
+            // 
+            // panelControl2
+            // 
+            this.panelControl2.Location = new System.Drawing.Point(884, 143);
+            this.panelControl2.Size = new System.Drawing.Size(13, 493);
+            // 
+            // panelControl3
+            // 
+            this.panelControl3.Size = new System.Drawing.Size(871, 12);
+            // 
+            // panelControl4
+            // 
+            this.panelControl4.Location = new System.Drawing.Point(13, 623);
+            this.panelControl4.Size = new System.Drawing.Size(871, 13);
+            // 
+            // tbcInformacion
+            // 
+            this.tbcInformacion.Size = new System.Drawing.Size(871, 109);
+            this.tbcInformacion.TabPageMargins.ForceSerialization = true;
+            // 
+            // ultraTabSharedControlsPage1
+            // 
+            this.ultraTabSharedControlsPage1.Size = new System.Drawing.Size(867, 86);
+            // 
+            // ultraTabPageControl1
+            // 
+            this.ultraTabPageControl1.Controls.Add(this.cboEstado);
+            this.ultraTabPageControl1.Controls.Add(this.ultraLabel2);
+            this.ultraTabPageControl1.Controls.Add(this.dtpFechaFinal);
+            this.ultraTabPageControl1.Controls.Add(this.ultraLabel1);
+            this.ultraTabPageControl1.Controls.Add(this.dtpFechaInicial);
+            this.ultraTabPageControl1.Controls.Add(this.ultraLabel3);
+            this.ultraTabPageControl1.Size = new System.Drawing.Size(867, 86);
+            // 
+            // panelControl5
+            // 
+            this.panelControl5.Location = new System.Drawing.Point(13, 264);
+            this.panelControl5.Size = new System.Drawing.Size(871, 22);
+            // 
+            // pnlFiltroLetras
+            // 
+            this.pnlFiltroLetras.Location = new System.Drawing.Point(13, 286);
+            this.pnlFiltroLetras.Size = new System.Drawing.Size(871, 33);
+            // 
+            // lblTotalRegistros
+            // 
+            this.lblTotalRegistros.Location = new System.Drawing.Point(711, 0);
+            // 
+            // dgDatos
+            // 
+            appearance1.BackColor = System.Drawing.Color.Transparent;
+            appearance1.BackColor2 = System.Drawing.Color.Transparent;
+            appearance1.BackColorDisabled = System.Drawing.Color.Transparent;
+            appearance1.BackColorDisabled2 = System.Drawing.Color.Transparent;
+            this.dgDatos.DisplayLayout.Appearance = appearance1;
+            this.dgDatos.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
+            ultraGridBand1.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.False;
+            this.dgDatos.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.dgDatos.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.dgDatos.DisplayLayout.Override.AllowGroupBy = Infragistics.Win.DefaultableBoolean.True;
+            this.dgDatos.DisplayLayout.Override.AllowGroupMoving = Infragistics.Win.UltraWinGrid.AllowGroupMoving.NotAllowed;
+            this.dgDatos.DisplayLayout.Override.AllowMultiCellOperations = Infragistics.Win.UltraWinGrid.AllowMultiCellOperation.Copy;
+            this.dgDatos.DisplayLayout.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.True;
+            appearance2.BackColor = System.Drawing.Color.Transparent;
+            this.dgDatos.DisplayLayout.Override.CardAreaAppearance = appearance2;
+            this.dgDatos.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            appearance3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(89)))), ((int)(((byte)(135)))), ((int)(((byte)(214)))));
+            appearance3.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(59)))), ((int)(((byte)(150)))));
+            appearance3.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance3.FontData.BoldAsString = "True";
+            appearance3.FontData.Name = "Tahoma";
+            appearance3.FontData.SizeInPoints = 8.25F;
+            appearance3.ForeColor = System.Drawing.Color.White;
+            appearance3.ThemedElementAlpha = Infragistics.Win.Alpha.Transparent;
+            this.dgDatos.DisplayLayout.Override.HeaderAppearance = appearance3;
+            this.dgDatos.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+            appearance4.BackColor = System.Drawing.SystemColors.ActiveCaption;
+            this.dgDatos.DisplayLayout.Override.RowAlternateAppearance = appearance4;
+            appearance5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(89)))), ((int)(((byte)(135)))), ((int)(((byte)(214)))));
+            appearance5.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(59)))), ((int)(((byte)(150)))));
+            appearance5.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            this.dgDatos.DisplayLayout.Override.RowSelectorAppearance = appearance5;
+            appearance60.BackColor = System.Drawing.Color.White;
+            appearance60.BackColor2 = System.Drawing.SystemColors.ActiveCaption;
+            appearance60.FontData.BoldAsString = "True";
+            this.dgDatos.DisplayLayout.Override.SelectedRowAppearance = appearance60;
+            this.dgDatos.Location = new System.Drawing.Point(13, 319);
+            this.dgDatos.Size = new System.Drawing.Size(871, 304);
+            this.dgDatos.DoubleClickRow += new Infragistics.Win.UltraWinGrid.DoubleClickRowEventHandler(this.dgDatos_DoubleClickRow);
+            this.dgDatos.MouseDown += new System.Windows.Forms.MouseEventHandler(this.dgDatos_MouseDown);
+            // 
+            // dtpFechaFinal
+            // 
+            appearance7.BackColorDisabled = System.Drawing.Color.Gainsboro;
+            appearance7.ForeColorDisabled = System.Drawing.Color.Black;
+            this.dtpFechaFinal.Appearance = appearance7;
+            this.dtpFechaFinal.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
+            this.dtpFechaFinal.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.dtpFechaFinal.Location = new System.Drawing.Point(234, 14);
+            this.dtpFechaFinal.Name = "dtpFechaFinal";
+            this.dtpFechaFinal.Size = new System.Drawing.Size(88, 22);
+            this.dtpFechaFinal.TabIndex = 1;
+            this.dtpFechaFinal.ValueChanged += new System.EventHandler(this.dtpFechaInicial_ValueChanged);
+            // 
+            // ultraLabel1
+            // 
+            appearance67.TextVAlignAsString = "Middle";
+            this.ultraLabel1.Appearance = appearance67;
+            this.ultraLabel1.BackColorInternal = System.Drawing.Color.Transparent;
+            this.ultraLabel1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ultraLabel1.Location = new System.Drawing.Point(183, 12);
+            this.ultraLabel1.Name = "ultraLabel1";
+            this.ultraLabel1.Size = new System.Drawing.Size(43, 27);
+            this.ultraLabel1.TabIndex = 164;
+            this.ultraLabel1.Text = "Hasta:";
+            // 
+            // dtpFechaInicial
+            // 
+            appearance139.BackColorDisabled = System.Drawing.Color.Gainsboro;
+            appearance139.ForeColorDisabled = System.Drawing.Color.Black;
+            this.dtpFechaInicial.Appearance = appearance139;
+            this.dtpFechaInicial.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
+            this.dtpFechaInicial.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.dtpFechaInicial.Location = new System.Drawing.Point(81, 14);
+            this.dtpFechaInicial.Name = "dtpFechaInicial";
+            this.dtpFechaInicial.Size = new System.Drawing.Size(88, 22);
+            this.dtpFechaInicial.TabIndex = 0;
+            this.dtpFechaInicial.ValueChanged += new System.EventHandler(this.dtpFechaInicial_ValueChanged);
+            // 
+            // ultraLabel3
+            // 
+            appearance31.TextVAlignAsString = "Middle";
+            this.ultraLabel3.Appearance = appearance31;
+            this.ultraLabel3.BackColorInternal = System.Drawing.Color.Transparent;
+            this.ultraLabel3.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ultraLabel3.Location = new System.Drawing.Point(19, 12);
+            this.ultraLabel3.Name = "ultraLabel3";
+            this.ultraLabel3.Size = new System.Drawing.Size(56, 27);
+            this.ultraLabel3.TabIndex = 163;
+            this.ultraLabel3.Text = "Desde:";
+            // 
+            // ultraLabel2
+            // 
+            appearance33.TextVAlignAsString = "Middle";
+            this.ultraLabel2.Appearance = appearance33;
+            this.ultraLabel2.BackColorInternal = System.Drawing.Color.Transparent;
+            this.ultraLabel2.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ultraLabel2.Location = new System.Drawing.Point(19, 45);
+            this.ultraLabel2.Name = "ultraLabel2";
+            this.ultraLabel2.Size = new System.Drawing.Size(56, 27);
+            this.ultraLabel2.TabIndex = 165;
+            this.ultraLabel2.Text = "Estado:";
+            // 
+            // cboEstado
+            // 
+            this.cboEstado.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.cboEstado.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
+            this.cboEstado.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cboEstado.Location = new System.Drawing.Point(81, 45);
+            this.cboEstado.Name = "cboEstado";
+            this.cboEstado.Size = new System.Drawing.Size(142, 23);
+            this.cboEstado.TabIndex = 2;
+            this.cboEstado.ValueChanged += new System.EventHandler(this.cboEstado_ValueChanged);
+            // 
+            // mnuOpciones
+            // 
+            this.mnuOpciones.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuVerDetalle,
+            this.mnuAnular});
+            this.mnuOpciones.Name = "mnuOpciones";
+            this.mnuOpciones.Size = new System.Drawing.Size(181, 70);
+            // 
+            // mnuAnular
+            // 
+            this.mnuAnular.Image = ((System.Drawing.Image)(resources.GetObject("mnuAnular.Image")));
+            this.mnuAnular.Name = "mnuAnular";
+            this.mnuAnular.Size = new System.Drawing.Size(180, 22);
+            this.mnuAnular.Text = "Anular";
+            this.mnuAnular.Click += new System.EventHandler(this.mnuAnular_Click);
+            // 
+            // mnuVerDetalle
+            // 
+            this.mnuVerDetalle.Image = ((System.Drawing.Image)(resources.GetObject("mnuVerDetalle.Image")));
+            this.mnuVerDetalle.Name = "mnuVerDetalle";
+            this.mnuVerDetalle.Size = new System.Drawing.Size(180, 22);
+            this.mnuVerDetalle.Text = "Ver Detalle";
+            this.mnuVerDetalle.Click += new System.EventHandler(this.mnuVerDetalle_Click);
+            // 
+            // frmACEOrdenTrabajoLista
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(897, 667);
+            this.Name = "frmACEOrdenTrabajoLista";
+            this.Text = "Lista Ordenes de Trabajo";
+            this.Activated += new System.EventHandler(this.frmACEOrdenTrabajoLista_Activated);
+            this.Controls.SetChildIndex(this.ribbon, 0);
+            this.Controls.SetChildIndex(this.ribbonStatusBar, 0);
+            this.Controls.SetChildIndex(this.panelControl1, 0);
+            this.Controls.SetChildIndex(this.panelControl2, 0);
+            this.Controls.SetChildIndex(this.panelControl3, 0);
+            this.Controls.SetChildIndex(this.panelControl4, 0);
+            this.Controls.SetChildIndex(this.tbcInformacion, 0);
+            this.Controls.SetChildIndex(this.panelControl5, 0);
+            this.Controls.SetChildIndex(this.pnlFiltroLetras, 0);
+            this.Controls.SetChildIndex(this.dgDatos, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbcInformacion)).EndInit();
+            this.tbcInformacion.ResumeLayout(false);
+            this.ultraTabPageControl1.ResumeLayout(false);
+            this.ultraTabPageControl1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).EndInit();
+            this.panelControl5.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlFiltroLetras)).EndInit();
+            this.pnlFiltroLetras.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgDatos)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtpFechaFinal)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtpFechaInicial)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboEstado)).EndInit();
+            this.mnuOpciones.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private Controles.dtpDateTimeEditor dtpFechaFinal;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel1;
+        private Controles.dtpDateTimeEditor dtpFechaInicial;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel3;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel2;
+        private Controles.cboCombo cboEstado;
+        private System.Windows.Forms.ContextMenuStrip mnuOpciones;
+        private System.Windows.Forms.ToolStripMenuItem mnuAnular;
+        private System.Windows.Forms.ToolStripMenuItem mnuVerDetalle;
+    }
+}

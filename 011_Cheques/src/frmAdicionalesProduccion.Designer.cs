@@ -1,0 +1,422 @@
+namespace Cheques
+{
+    partial class frmAdicionalesProduccion
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAdicionalesProduccion));
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance11 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance12 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance13 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance14 = new Infragistics.Win.Appearance();
+            this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
+            this.txtDescripcion = new Cheques.txtTextEditor();
+            this.lblNombre = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel13 = new Infragistics.Win.Misc.UltraLabel();
+            this.cboTipoCosto = new Cheques.cboCombo();
+            this.lblEstado = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
+            this.lblMoneda = new Infragistics.Win.Misc.UltraLabel();
+            this.cboMoneda = new Cheques.cboCombo();
+            ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbcInformacion)).BeginInit();
+            this.tbcInformacion.SuspendLayout();
+            this.ultraTabPageControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).BeginInit();
+            this.panelControl5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlFiltroLetras)).BeginInit();
+            this.pnlFiltroLetras.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgDatos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDescripcion)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboTipoCosto)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboMoneda)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // imgCol32
+            // 
+            this.imgCol32.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imgCol32.ImageStream")));
+            this.imgCol32.Images.SetKeyName(0, "Add.png");
+            this.imgCol32.Images.SetKeyName(1, "Archive.png");
+            this.imgCol32.Images.SetKeyName(2, "Calendar.png");
+            this.imgCol32.Images.SetKeyName(3, "Cancel.png");
+            this.imgCol32.Images.SetKeyName(4, "Chart.png");
+            this.imgCol32.Images.SetKeyName(5, "Check.png");
+            this.imgCol32.Images.SetKeyName(6, "Copy.png");
+            this.imgCol32.Images.SetKeyName(7, "Cut.png");
+            this.imgCol32.Images.SetKeyName(8, "Delete.png");
+            this.imgCol32.Images.SetKeyName(9, "Download.png");
+            this.imgCol32.Images.SetKeyName(10, "DVD Disk.png");
+            this.imgCol32.Images.SetKeyName(11, "Edit.png");
+            this.imgCol32.Images.SetKeyName(12, "Favorites.png");
+            this.imgCol32.Images.SetKeyName(13, "Find.png");
+            this.imgCol32.Images.SetKeyName(14, "Flash Disk.png");
+            this.imgCol32.Images.SetKeyName(15, "Folder.png");
+            this.imgCol32.Images.SetKeyName(16, "Forward.png");
+            this.imgCol32.Images.SetKeyName(17, "Globe.png");
+            this.imgCol32.Images.SetKeyName(18, "Hard Disk.png");
+            this.imgCol32.Images.SetKeyName(19, "Help.png");
+            this.imgCol32.Images.SetKeyName(20, "Help2.png");
+            this.imgCol32.Images.SetKeyName(21, "Information.png");
+            this.imgCol32.Images.SetKeyName(22, "Key.png");
+            this.imgCol32.Images.SetKeyName(23, "Log Out.png");
+            this.imgCol32.Images.SetKeyName(24, "Mail.png");
+            this.imgCol32.Images.SetKeyName(25, "New.png");
+            this.imgCol32.Images.SetKeyName(26, "Next.png");
+            this.imgCol32.Images.SetKeyName(27, "Open.png");
+            this.imgCol32.Images.SetKeyName(28, "Paste.png");
+            this.imgCol32.Images.SetKeyName(29, "Pause.png");
+            this.imgCol32.Images.SetKeyName(30, "Picture.png");
+            this.imgCol32.Images.SetKeyName(31, "Play.png");
+            this.imgCol32.Images.SetKeyName(32, "Presentation.png");
+            this.imgCol32.Images.SetKeyName(33, "Preview.png");
+            this.imgCol32.Images.SetKeyName(34, "Previous.png");
+            this.imgCol32.Images.SetKeyName(35, "Print.png");
+            this.imgCol32.Images.SetKeyName(36, "Properties.png");
+            this.imgCol32.Images.SetKeyName(37, "Redo.png");
+            this.imgCol32.Images.SetKeyName(38, "Refresh.png");
+            this.imgCol32.Images.SetKeyName(39, "Remove.png");
+            this.imgCol32.Images.SetKeyName(40, "Save.png");
+            this.imgCol32.Images.SetKeyName(41, "Search.png");
+            this.imgCol32.Images.SetKeyName(42, "Send.png");
+            this.imgCol32.Images.SetKeyName(43, "Settings.png");
+            this.imgCol32.Images.SetKeyName(44, "Stock Index Down.png");
+            this.imgCol32.Images.SetKeyName(45, "Stock Index Up.png");
+            this.imgCol32.Images.SetKeyName(46, "Stop.png");
+            this.imgCol32.Images.SetKeyName(47, "Synchronize.png");
+            this.imgCol32.Images.SetKeyName(48, "Text Document.png");
+            this.imgCol32.Images.SetKeyName(49, "Undo.png");
+            this.imgCol32.Images.SetKeyName(50, "Upload.png");
+            this.imgCol32.Images.SetKeyName(51, "User.png");
+            this.imgCol32.Images.SetKeyName(52, "Zoom In.png");
+            this.imgCol32.Images.SetKeyName(53, "Zoom Out.png");
+            this.imgCol32.Images.SetKeyName(54, "themas.png");
+            this.imgCol32.Images.SetKeyName(55, "fullscreen.png");
+            this.imgCol32.Images.SetKeyName(56, "marcador.png");
+            // 
+            // ribbon
+            // 
+            this.ribbon.ExpandCollapseItem.Id = 0;
+            this.ribbon.Size = new System.Drawing.Size(910, 144);
+            this.ribbon.Toolbar.ShowCustomizeItem = false;
+            // 
+            // ribbonStatusBar
+            // 
+            this.ribbonStatusBar.Location = new System.Drawing.Point(0, 521);
+            this.ribbonStatusBar.Size = new System.Drawing.Size(910, 31);
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.Size = new System.Drawing.Size(13, 377);
+            // 
+            // panelControl2
+            // 
+            this.panelControl2.Location = new System.Drawing.Point(897, 144);
+            this.panelControl2.Size = new System.Drawing.Size(13, 377);
+            // 
+            // panelControl3
+            // 
+            this.panelControl3.Size = new System.Drawing.Size(884, 12);
+            // 
+            // panelControl4
+            // 
+            this.panelControl4.Location = new System.Drawing.Point(13, 508);
+            this.panelControl4.Size = new System.Drawing.Size(884, 13);
+            // 
+            // ribAnular
+            // 
+            this.ribAnular.Visible = false;
+            // 
+            // ribExportaImporta
+            // 
+            this.ribExportaImporta.Visible = false;
+            // 
+            // tbcInformacion
+            // 
+            this.tbcInformacion.Size = new System.Drawing.Size(884, 149);
+            this.tbcInformacion.TabPageMargins.ForceSerialization = true;
+            // 
+            // ultraTabSharedControlsPage1
+            // 
+            this.ultraTabSharedControlsPage1.Size = new System.Drawing.Size(880, 126);
+            // 
+            // ultraTabPageControl1
+            // 
+            this.ultraTabPageControl1.Controls.Add(this.ultraLabel3);
+            this.ultraTabPageControl1.Controls.Add(this.lblMoneda);
+            this.ultraTabPageControl1.Controls.Add(this.cboMoneda);
+            this.ultraTabPageControl1.Controls.Add(this.ultraLabel13);
+            this.ultraTabPageControl1.Controls.Add(this.cboTipoCosto);
+            this.ultraTabPageControl1.Controls.Add(this.lblEstado);
+            this.ultraTabPageControl1.Controls.Add(this.ultraLabel2);
+            this.ultraTabPageControl1.Controls.Add(this.txtDescripcion);
+            this.ultraTabPageControl1.Controls.Add(this.lblNombre);
+            this.ultraTabPageControl1.Size = new System.Drawing.Size(880, 126);
+            // 
+            // panelControl5
+            // 
+            this.panelControl5.Location = new System.Drawing.Point(13, 305);
+            this.panelControl5.Size = new System.Drawing.Size(884, 20);
+            // 
+            // pnlFiltroLetras
+            // 
+            this.pnlFiltroLetras.Location = new System.Drawing.Point(13, 325);
+            this.pnlFiltroLetras.Size = new System.Drawing.Size(884, 33);
+            // 
+            // lblTotalRegistros
+            // 
+            this.lblTotalRegistros.Location = new System.Drawing.Point(716, 0);
+            this.lblTotalRegistros.Text = "Total Registros: 0         |";
+            // 
+            // dgDatos
+            // 
+            appearance1.BackColor = System.Drawing.Color.Transparent;
+            appearance1.BackColor2 = System.Drawing.Color.Transparent;
+            appearance1.BackColorDisabled = System.Drawing.Color.Transparent;
+            appearance1.BackColorDisabled2 = System.Drawing.Color.Transparent;
+            this.dgDatos.DisplayLayout.Appearance = appearance1;
+            this.dgDatos.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
+            ultraGridBand1.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.False;
+            this.dgDatos.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.dgDatos.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.dgDatos.DisplayLayout.Override.AllowGroupBy = Infragistics.Win.DefaultableBoolean.True;
+            this.dgDatos.DisplayLayout.Override.AllowGroupMoving = Infragistics.Win.UltraWinGrid.AllowGroupMoving.NotAllowed;
+            this.dgDatos.DisplayLayout.Override.AllowMultiCellOperations = Infragistics.Win.UltraWinGrid.AllowMultiCellOperation.Copy;
+            this.dgDatos.DisplayLayout.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.True;
+            appearance2.BackColor = System.Drawing.Color.Transparent;
+            this.dgDatos.DisplayLayout.Override.CardAreaAppearance = appearance2;
+            this.dgDatos.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            appearance3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(89)))), ((int)(((byte)(135)))), ((int)(((byte)(214)))));
+            appearance3.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(59)))), ((int)(((byte)(150)))));
+            appearance3.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance3.FontData.BoldAsString = "True";
+            appearance3.FontData.Name = "Tahoma";
+            appearance3.FontData.SizeInPoints = 8.25F;
+            appearance3.ForeColor = System.Drawing.Color.White;
+            appearance3.ThemedElementAlpha = Infragistics.Win.Alpha.Transparent;
+            this.dgDatos.DisplayLayout.Override.HeaderAppearance = appearance3;
+            this.dgDatos.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+            appearance4.BackColor = System.Drawing.SystemColors.ActiveCaption;
+            this.dgDatos.DisplayLayout.Override.RowAlternateAppearance = appearance4;
+            appearance5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(89)))), ((int)(((byte)(135)))), ((int)(((byte)(214)))));
+            appearance5.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(59)))), ((int)(((byte)(150)))));
+            appearance5.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            this.dgDatos.DisplayLayout.Override.RowSelectorAppearance = appearance5;
+            appearance6.BackColor = System.Drawing.Color.White;
+            appearance6.BackColor2 = System.Drawing.SystemColors.ActiveCaption;
+            appearance6.FontData.BoldAsString = "True";
+            this.dgDatos.DisplayLayout.Override.SelectedRowAppearance = appearance6;
+            this.dgDatos.Location = new System.Drawing.Point(13, 358);
+            this.dgDatos.Size = new System.Drawing.Size(884, 150);
+            // 
+            // ultraLabel2
+            // 
+            appearance7.BorderColor3DBase = System.Drawing.Color.Transparent;
+            appearance7.FontData.SizeInPoints = 8F;
+            appearance7.ForeColor = System.Drawing.Color.Firebrick;
+            appearance7.TextVAlignAsString = "Middle";
+            this.ultraLabel2.Appearance = appearance7;
+            this.ultraLabel2.BackColorInternal = System.Drawing.Color.Transparent;
+            this.ultraLabel2.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ultraLabel2.Location = new System.Drawing.Point(366, 15);
+            this.ultraLabel2.Name = "ultraLabel2";
+            this.ultraLabel2.Size = new System.Drawing.Size(24, 27);
+            this.ultraLabel2.TabIndex = 114;
+            this.ultraLabel2.Text = "(*)";
+            // 
+            // txtDescripcion
+            // 
+            appearance8.FontData.SizeInPoints = 8F;
+            this.txtDescripcion.Appearance = appearance8;
+            this.txtDescripcion.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtDescripcion.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
+            this.txtDescripcion.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtDescripcion.Location = new System.Drawing.Point(91, 17);
+            this.txtDescripcion.MaxLength = 50;
+            this.txtDescripcion.Name = "txtDescripcion";
+            this.txtDescripcion.Size = new System.Drawing.Size(272, 22);
+            this.txtDescripcion.TabIndex = 1;
+            // 
+            // lblNombre
+            // 
+            appearance9.TextVAlignAsString = "Middle";
+            this.lblNombre.Appearance = appearance9;
+            this.lblNombre.BackColorInternal = System.Drawing.Color.Transparent;
+            this.lblNombre.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblNombre.Location = new System.Drawing.Point(19, 17);
+            this.lblNombre.Name = "lblNombre";
+            this.lblNombre.Size = new System.Drawing.Size(72, 27);
+            this.lblNombre.TabIndex = 113;
+            this.lblNombre.Text = "Nombre:";
+            // 
+            // ultraLabel13
+            // 
+            appearance10.BorderColor3DBase = System.Drawing.Color.Transparent;
+            appearance10.FontData.SizeInPoints = 8F;
+            appearance10.ForeColor = System.Drawing.Color.Firebrick;
+            appearance10.TextVAlignAsString = "Middle";
+            this.ultraLabel13.Appearance = appearance10;
+            this.ultraLabel13.BackColorInternal = System.Drawing.Color.Transparent;
+            this.ultraLabel13.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ultraLabel13.Location = new System.Drawing.Point(263, 52);
+            this.ultraLabel13.Name = "ultraLabel13";
+            this.ultraLabel13.Size = new System.Drawing.Size(24, 27);
+            this.ultraLabel13.TabIndex = 186;
+            this.ultraLabel13.Text = "(*)";
+            // 
+            // cboTipoCosto
+            // 
+            this.cboTipoCosto.Cursor = System.Windows.Forms.Cursors.Default;
+            this.cboTipoCosto.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
+            this.cboTipoCosto.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cboTipoCosto.Location = new System.Drawing.Point(91, 52);
+            this.cboTipoCosto.Name = "cboTipoCosto";
+            this.cboTipoCosto.Size = new System.Drawing.Size(168, 23);
+            this.cboTipoCosto.TabIndex = 2;
+            // 
+            // lblEstado
+            // 
+            appearance11.TextVAlignAsString = "Middle";
+            this.lblEstado.Appearance = appearance11;
+            this.lblEstado.BackColorInternal = System.Drawing.Color.Transparent;
+            this.lblEstado.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblEstado.Location = new System.Drawing.Point(19, 52);
+            this.lblEstado.Name = "lblEstado";
+            this.lblEstado.Size = new System.Drawing.Size(72, 27);
+            this.lblEstado.TabIndex = 185;
+            this.lblEstado.Text = "Tipo Costo:";
+            // 
+            // ultraLabel3
+            // 
+            appearance12.BorderColor3DBase = System.Drawing.Color.Transparent;
+            appearance12.FontData.SizeInPoints = 8F;
+            appearance12.ForeColor = System.Drawing.Color.Firebrick;
+            appearance12.TextVAlignAsString = "Middle";
+            this.ultraLabel3.Appearance = appearance12;
+            this.ultraLabel3.BackColorInternal = System.Drawing.Color.Transparent;
+            this.ultraLabel3.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ultraLabel3.Location = new System.Drawing.Point(195, 85);
+            this.ultraLabel3.Name = "ultraLabel3";
+            this.ultraLabel3.Size = new System.Drawing.Size(24, 27);
+            this.ultraLabel3.TabIndex = 271;
+            this.ultraLabel3.Text = "(*)";
+            // 
+            // lblMoneda
+            // 
+            appearance13.ForeColorDisabled = System.Drawing.Color.Black;
+            appearance13.TextVAlignAsString = "Middle";
+            this.lblMoneda.Appearance = appearance13;
+            this.lblMoneda.BackColorInternal = System.Drawing.Color.Transparent;
+            this.lblMoneda.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMoneda.Location = new System.Drawing.Point(19, 85);
+            this.lblMoneda.Name = "lblMoneda";
+            this.lblMoneda.Size = new System.Drawing.Size(64, 26);
+            this.lblMoneda.TabIndex = 270;
+            this.lblMoneda.Text = "Moneda:";
+            // 
+            // cboMoneda
+            // 
+            appearance14.BackColorDisabled = System.Drawing.Color.Gainsboro;
+            appearance14.ForeColorDisabled = System.Drawing.Color.Black;
+            this.cboMoneda.Appearance = appearance14;
+            this.cboMoneda.Cursor = System.Windows.Forms.Cursors.Default;
+            this.cboMoneda.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
+            this.cboMoneda.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cboMoneda.Location = new System.Drawing.Point(89, 85);
+            this.cboMoneda.Name = "cboMoneda";
+            this.cboMoneda.Size = new System.Drawing.Size(100, 23);
+            this.cboMoneda.TabIndex = 3;
+            // 
+            // frmAdicionalesProduccion
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BotonAnularActivado = false;
+            this.BotonAnularVisible = false;
+            this.BotonAprobarVisible = false;
+            this.BotonEliminarActivado = false;
+            this.BotonExportarVisible = false;
+            this.BotonImportarVisible = false;
+            this.BotonModificarActivado = false;
+            this.BotonRechazarVisible = false;
+            this.BotonRegenerarVisible = false;
+            this.BotonVistaPreviaVisible = false;
+            this.ClientSize = new System.Drawing.Size(910, 552);
+            this.Name = "frmAdicionalesProduccion";
+            this.Text = "Adicionales de Producción";
+            this.Activated += new System.EventHandler(this.frmAdicionalesProduccion_Activated);
+            ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbcInformacion)).EndInit();
+            this.tbcInformacion.ResumeLayout(false);
+            this.ultraTabPageControl1.ResumeLayout(false);
+            this.ultraTabPageControl1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).EndInit();
+            this.panelControl5.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlFiltroLetras)).EndInit();
+            this.pnlFiltroLetras.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgDatos)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDescripcion)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboTipoCosto)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cboMoneda)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private Infragistics.Win.Misc.UltraLabel ultraLabel2;
+        private Cheques.txtTextEditor txtDescripcion;
+        private Infragistics.Win.Misc.UltraLabel lblNombre;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel13;
+        private Cheques.cboCombo cboTipoCosto;
+        private Infragistics.Win.Misc.UltraLabel lblEstado;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel3;
+        private Infragistics.Win.Misc.UltraLabel lblMoneda;
+        private Cheques.cboCombo cboMoneda;
+
+    }
+}

@@ -1,0 +1,467 @@
+namespace Cheques
+{
+    partial class frmBancos
+    {
+        /// <summary>
+        /// Variable del diseñador necesaria.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Limpiar los recursos que se estén usando.
+        /// </summary>
+        /// <param name="disposing">true si los recursos administrados se deben desechar; false en caso contrario.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Código generado por el Diseñador de Windows Forms
+
+        /// <summary>
+        /// Método necesario para admitir el Diseñador. No se puede modificar
+        /// el contenido del método con el editor de código.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmBancos));
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.Appearance appearance21 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance24 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance25 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance27 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance29 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance30 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance32 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance15 = new Infragistics.Win.Appearance();
+            this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
+            this.txtNombreBanco = new Cheques.txtTextEditor();
+            this.LblRequerido = new Infragistics.Win.Misc.UltraLabel();
+            ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbcInformacion)).BeginInit();
+            this.tbcInformacion.SuspendLayout();
+            this.ultraTabPageControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).BeginInit();
+            this.panelControl5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlFiltroLetras)).BeginInit();
+            this.pnlFiltroLetras.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgDatos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtNombreBanco)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // imgCol32
+            // 
+            this.imgCol32.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imgCol32.ImageStream")));
+            this.imgCol32.Images.SetKeyName(0, "Add.png");
+            this.imgCol32.Images.SetKeyName(1, "Archive.png");
+            this.imgCol32.Images.SetKeyName(2, "Calendar.png");
+            this.imgCol32.Images.SetKeyName(3, "Cancel.png");
+            this.imgCol32.Images.SetKeyName(4, "Chart.png");
+            this.imgCol32.Images.SetKeyName(5, "Check.png");
+            this.imgCol32.Images.SetKeyName(6, "Copy.png");
+            this.imgCol32.Images.SetKeyName(7, "Cut.png");
+            this.imgCol32.Images.SetKeyName(8, "Delete.png");
+            this.imgCol32.Images.SetKeyName(9, "Download.png");
+            this.imgCol32.Images.SetKeyName(10, "DVD Disk.png");
+            this.imgCol32.Images.SetKeyName(11, "Edit.png");
+            this.imgCol32.Images.SetKeyName(12, "Favorites.png");
+            this.imgCol32.Images.SetKeyName(13, "Find.png");
+            this.imgCol32.Images.SetKeyName(14, "Flash Disk.png");
+            this.imgCol32.Images.SetKeyName(15, "Folder.png");
+            this.imgCol32.Images.SetKeyName(16, "Forward.png");
+            this.imgCol32.Images.SetKeyName(17, "Globe.png");
+            this.imgCol32.Images.SetKeyName(18, "Hard Disk.png");
+            this.imgCol32.Images.SetKeyName(19, "Help.png");
+            this.imgCol32.Images.SetKeyName(20, "Help2.png");
+            this.imgCol32.Images.SetKeyName(21, "Information.png");
+            this.imgCol32.Images.SetKeyName(22, "Key.png");
+            this.imgCol32.Images.SetKeyName(23, "Log Out.png");
+            this.imgCol32.Images.SetKeyName(24, "Mail.png");
+            this.imgCol32.Images.SetKeyName(25, "New.png");
+            this.imgCol32.Images.SetKeyName(26, "Next.png");
+            this.imgCol32.Images.SetKeyName(27, "Open.png");
+            this.imgCol32.Images.SetKeyName(28, "Paste.png");
+            this.imgCol32.Images.SetKeyName(29, "Pause.png");
+            this.imgCol32.Images.SetKeyName(30, "Picture.png");
+            this.imgCol32.Images.SetKeyName(31, "Play.png");
+            this.imgCol32.Images.SetKeyName(32, "Presentation.png");
+            this.imgCol32.Images.SetKeyName(33, "Preview.png");
+            this.imgCol32.Images.SetKeyName(34, "Previous.png");
+            this.imgCol32.Images.SetKeyName(35, "Print.png");
+            this.imgCol32.Images.SetKeyName(36, "Properties.png");
+            this.imgCol32.Images.SetKeyName(37, "Redo.png");
+            this.imgCol32.Images.SetKeyName(38, "Refresh.png");
+            this.imgCol32.Images.SetKeyName(39, "Remove.png");
+            this.imgCol32.Images.SetKeyName(40, "Save.png");
+            this.imgCol32.Images.SetKeyName(41, "Search.png");
+            this.imgCol32.Images.SetKeyName(42, "Send.png");
+            this.imgCol32.Images.SetKeyName(43, "Settings.png");
+            this.imgCol32.Images.SetKeyName(44, "Stock Index Down.png");
+            this.imgCol32.Images.SetKeyName(45, "Stock Index Up.png");
+            this.imgCol32.Images.SetKeyName(46, "Stop.png");
+            this.imgCol32.Images.SetKeyName(47, "Synchronize.png");
+            this.imgCol32.Images.SetKeyName(48, "Text Document.png");
+            this.imgCol32.Images.SetKeyName(49, "Undo.png");
+            this.imgCol32.Images.SetKeyName(50, "Upload.png");
+            this.imgCol32.Images.SetKeyName(51, "User.png");
+            this.imgCol32.Images.SetKeyName(52, "Zoom In.png");
+            this.imgCol32.Images.SetKeyName(53, "Zoom Out.png");
+            this.imgCol32.Images.SetKeyName(54, "themas.png");
+            this.imgCol32.Images.SetKeyName(55, "fullscreen.png");
+            // 
+            // ribbon
+            // 
+            this.ribbon.ExpandCollapseItem.Id = 0;
+            this.ribbon.Size = new System.Drawing.Size(873, 143);
+            this.ribbon.Toolbar.ShowCustomizeItem = false;
+            // 
+            // ribbonStatusBar
+            // 
+            this.ribbonStatusBar.Location = new System.Drawing.Point(0, 438);
+            this.ribbonStatusBar.Size = new System.Drawing.Size(873, 31);
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.Size = new System.Drawing.Size(13, 295);
+            // 
+            // panelControl2
+            // 
+            this.panelControl2.Location = new System.Drawing.Point(860, 143);
+            this.panelControl2.Size = new System.Drawing.Size(13, 295);
+            // 
+            // panelControl3
+            // 
+            this.panelControl3.Size = new System.Drawing.Size(847, 13);
+            // 
+            // panelControl4
+            // 
+            this.panelControl4.Location = new System.Drawing.Point(13, 424);
+            this.panelControl4.Size = new System.Drawing.Size(847, 14);
+            this.ribAnular.Visible = false;
+            this.ribExportaImporta.Visible = false;
+            // 
+            // tbcInformacion
+            // 
+            this.tbcInformacion.BackColorInternal = System.Drawing.Color.Silver;
+            this.tbcInformacion.Location = new System.Drawing.Point(13, 156);
+            this.tbcInformacion.Size = new System.Drawing.Size(847, 94);
+            this.tbcInformacion.TabPageMargins.ForceSerialization = true;
+            // 
+            // ultraTabSharedControlsPage1
+            // 
+            this.ultraTabSharedControlsPage1.Size = new System.Drawing.Size(843, 71);
+            // 
+            // ultraTabPageControl1
+            // 
+            this.ultraTabPageControl1.Controls.Add(this.txtNombreBanco);
+            this.ultraTabPageControl1.Controls.Add(this.ultraLabel1);
+            this.ultraTabPageControl1.Controls.Add(this.LblRequerido);
+            this.ultraTabPageControl1.Size = new System.Drawing.Size(843, 71);
+            // 
+            // panelControl5
+            // 
+            this.panelControl5.Location = new System.Drawing.Point(13, 250);
+            this.panelControl5.Size = new System.Drawing.Size(847, 22);
+            // 
+            // pnlFiltroLetras
+            // 
+            this.pnlFiltroLetras.Location = new System.Drawing.Point(13, 272);
+            this.pnlFiltroLetras.Size = new System.Drawing.Size(847, 26);
+            // 
+            // lnkTodos
+            // 
+            this.lnkTodos.Location = new System.Drawing.Point(563, 11);
+            this.lnkTodos.Size = new System.Drawing.Size(40, 17);
+            // 
+            // lnkBuscar
+            // 
+            this.lnkBuscar.Location = new System.Drawing.Point(18, 11);
+            this.lnkBuscar.Size = new System.Drawing.Size(48, 17);
+            // 
+            // lnkZ
+            // 
+            this.lnkZ.Location = new System.Drawing.Point(518, 11);
+            this.lnkZ.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkY
+            // 
+            this.lnkY.Location = new System.Drawing.Point(502, 11);
+            this.lnkY.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkX
+            // 
+            this.lnkX.Location = new System.Drawing.Point(486, 11);
+            this.lnkX.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkW
+            // 
+            this.lnkW.Location = new System.Drawing.Point(470, 11);
+            this.lnkW.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkV
+            // 
+            this.lnkV.Location = new System.Drawing.Point(454, 11);
+            this.lnkV.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkU
+            // 
+            this.lnkU.Location = new System.Drawing.Point(438, 11);
+            this.lnkU.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkT
+            // 
+            this.lnkT.Location = new System.Drawing.Point(422, 11);
+            this.lnkT.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkS
+            // 
+            this.lnkS.Location = new System.Drawing.Point(406, 11);
+            this.lnkS.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkR
+            // 
+            this.lnkR.Location = new System.Drawing.Point(390, 11);
+            this.lnkR.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkQ
+            // 
+            this.lnkQ.Location = new System.Drawing.Point(374, 11);
+            this.lnkQ.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkP
+            // 
+            this.lnkP.Location = new System.Drawing.Point(358, 11);
+            this.lnkP.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkO
+            // 
+            this.lnkO.Location = new System.Drawing.Point(342, 11);
+            this.lnkO.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkÑ
+            // 
+            this.lnkÑ.Location = new System.Drawing.Point(326, 11);
+            this.lnkÑ.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkN
+            // 
+            this.lnkN.Location = new System.Drawing.Point(310, 11);
+            this.lnkN.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkM
+            // 
+            this.lnkM.Location = new System.Drawing.Point(294, 11);
+            this.lnkM.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkL
+            // 
+            this.lnkL.Location = new System.Drawing.Point(278, 11);
+            this.lnkL.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkK
+            // 
+            this.lnkK.Location = new System.Drawing.Point(262, 11);
+            this.lnkK.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkJ
+            // 
+            this.lnkJ.Location = new System.Drawing.Point(246, 11);
+            this.lnkJ.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkI
+            // 
+            this.lnkI.Location = new System.Drawing.Point(230, 11);
+            this.lnkI.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkH
+            // 
+            this.lnkH.Location = new System.Drawing.Point(214, 11);
+            this.lnkH.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkG
+            // 
+            this.lnkG.Location = new System.Drawing.Point(198, 11);
+            this.lnkG.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkF
+            // 
+            this.lnkF.Location = new System.Drawing.Point(182, 11);
+            this.lnkF.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkE
+            // 
+            this.lnkE.Location = new System.Drawing.Point(166, 11);
+            this.lnkE.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkD
+            // 
+            this.lnkD.Location = new System.Drawing.Point(150, 11);
+            this.lnkD.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkC
+            // 
+            this.lnkC.Location = new System.Drawing.Point(134, 11);
+            this.lnkC.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkB
+            // 
+            this.lnkB.Location = new System.Drawing.Point(118, 11);
+            this.lnkB.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkA
+            // 
+            this.lnkA.Location = new System.Drawing.Point(102, 11);
+            this.lnkA.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lblTotalRegistros
+            // 
+            this.lblTotalRegistros.Location = new System.Drawing.Point(343, 0);
+            this.lblTotalRegistros.Size = new System.Drawing.Size(504, 22);
+            this.lblTotalRegistros.Text = "Total Registros: 0         |";
+            // 
+            // dgDatos
+            // 
+            appearance1.BackColor = System.Drawing.Color.Transparent;
+            appearance1.BackColor2 = System.Drawing.Color.Transparent;
+            appearance1.BackColorDisabled = System.Drawing.Color.Transparent;
+            appearance1.BackColorDisabled2 = System.Drawing.Color.Transparent;
+            this.dgDatos.DisplayLayout.Appearance = appearance1;
+            this.dgDatos.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
+            ultraGridBand1.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.False;
+            this.dgDatos.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.dgDatos.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.dgDatos.DisplayLayout.Override.AllowGroupBy = Infragistics.Win.DefaultableBoolean.True;
+            this.dgDatos.DisplayLayout.Override.AllowGroupMoving = Infragistics.Win.UltraWinGrid.AllowGroupMoving.NotAllowed;
+            this.dgDatos.DisplayLayout.Override.AllowMultiCellOperations = Infragistics.Win.UltraWinGrid.AllowMultiCellOperation.None;
+            this.dgDatos.DisplayLayout.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.True;
+            appearance24.BackColor = System.Drawing.Color.Transparent;
+            this.dgDatos.DisplayLayout.Override.CardAreaAppearance = appearance24;
+            appearance25.Image = ((object)(resources.GetObject("appearance5.Image")));
+            appearance25.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance25.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.dgDatos.DisplayLayout.Override.CellButtonAppearance = appearance25;
+            this.dgDatos.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.Edit;
+            appearance27.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(89)))), ((int)(((byte)(135)))), ((int)(((byte)(214)))));
+            appearance27.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(59)))), ((int)(((byte)(150)))));
+            appearance27.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance27.FontData.BoldAsString = "True";
+            appearance27.FontData.Name = "Tahoma";
+            appearance27.FontData.SizeInPoints = 8.25F;
+            appearance27.ForeColor = System.Drawing.Color.White;
+            appearance27.ThemedElementAlpha = Infragistics.Win.Alpha.Transparent;
+            this.dgDatos.DisplayLayout.Override.HeaderAppearance = appearance27;
+            this.dgDatos.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortSingle;
+            appearance29.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.dgDatos.DisplayLayout.Override.RowAlternateAppearance = appearance29;
+            appearance30.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(89)))), ((int)(((byte)(135)))), ((int)(((byte)(214)))));
+            appearance30.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(59)))), ((int)(((byte)(150)))));
+            appearance30.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            this.dgDatos.DisplayLayout.Override.RowSelectorAppearance = appearance30;
+            appearance32.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(230)))), ((int)(((byte)(148)))));
+            appearance32.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(149)))), ((int)(((byte)(21)))));
+            appearance32.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            this.dgDatos.DisplayLayout.Override.SelectedRowAppearance = appearance32;
+            this.dgDatos.Location = new System.Drawing.Point(13, 298);
+            this.dgDatos.Size = new System.Drawing.Size(847, 126);
+            // 
+            // ultraLabel1
+            // 
+            appearance15.TextVAlignAsString = "Middle";
+            this.ultraLabel1.Appearance = appearance15;
+            this.ultraLabel1.BackColorInternal = System.Drawing.Color.Transparent;
+            this.ultraLabel1.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ultraLabel1.Location = new System.Drawing.Point(28, 21);
+            this.ultraLabel1.Name = "ultraLabel1";
+            this.ultraLabel1.Size = new System.Drawing.Size(120, 27);
+            this.ultraLabel1.TabIndex = 0;
+            this.ultraLabel1.Text = "Nombre Banco:";
+            // 
+            // txtNombreBanco
+            // 
+            this.txtNombreBanco.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2003;
+            this.txtNombreBanco.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtNombreBanco.Location = new System.Drawing.Point(151, 22);
+            this.txtNombreBanco.MaxLength = 50;
+            this.txtNombreBanco.Name = "txtNombreBanco";
+            this.txtNombreBanco.Size = new System.Drawing.Size(333, 23);
+            this.txtNombreBanco.TabIndex = 0;
+            // 
+            // LblRequerido
+            // 
+            appearance21.BorderColor3DBase = System.Drawing.Color.Transparent;
+            appearance21.FontData.SizeInPoints = 8F;
+            appearance21.ForeColor = System.Drawing.Color.Firebrick;
+            appearance21.TextVAlignAsString = "Middle";
+            this.LblRequerido.Appearance = appearance21;
+            this.LblRequerido.BackColorInternal = System.Drawing.Color.Transparent;
+            this.LblRequerido.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LblRequerido.Location = new System.Drawing.Point(484, 23);
+            this.LblRequerido.Name = "LblRequerido";
+            this.LblRequerido.Size = new System.Drawing.Size(24, 27);
+            this.LblRequerido.TabIndex = 34;
+            this.LblRequerido.Text = "(*)";
+            // 
+            // frmBancos
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.BotonAnularActivado = false;
+            this.BotonAnularVisible = false;
+            this.BotonAprobarVisible = false;
+            this.BotonEliminarActivado = false;
+            // 
+            // BotonExportar
+            // 
+            this.BotonExportarVisible = false;
+            // 
+            // BotonImportar
+            // 
+            this.BotonImportarVisible = false;
+            this.BotonModificarActivado = false;
+            this.BotonRechazarVisible = false;
+            this.BotonRegenerarVisible = false;
+            this.BotonVistaPreviaVisible = false;
+            this.ClientSize = new System.Drawing.Size(873, 469);
+            this.Name = "frmBancos";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Bancos";
+            this.Activated += new System.EventHandler(this.frmBancos_Activated);
+            ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbcInformacion)).EndInit();
+            this.tbcInformacion.ResumeLayout(false);
+            this.ultraTabPageControl1.ResumeLayout(false);
+            this.ultraTabPageControl1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).EndInit();
+            this.panelControl5.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlFiltroLetras)).EndInit();
+            this.pnlFiltroLetras.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgDatos)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtNombreBanco)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+        private Infragistics.Win.Misc.UltraLabel ultraLabel1;
+        private txtTextEditor txtNombreBanco;
+        private Infragistics.Win.Misc.UltraLabel LblRequerido;
+    }
+}

@@ -1,0 +1,404 @@
+namespace Cheques
+{
+    partial class frmChequesPagosMultiples
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmChequesPagosMultiples));
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
+            this.mnuComprobanteCobro = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuOpciones = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.mnuVerDtealle = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuEnviarCorreos = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuNoTransferencia = new System.Windows.Forms.ToolStripMenuItem();
+            this.pnlProgreso = new System.Windows.Forms.Panel();
+            this.lblCargando = new Infragistics.Win.Misc.UltraLabel();
+            this.lblEspere = new Infragistics.Win.Misc.UltraLabel();
+            this.prgProgreso = new Infragistics.Win.UltraWinProgressBar.UltraProgressBar();
+            this.dtpFechaHasta = new dtpDateTimeEditor();
+            this.lblFechaHasta = new Infragistics.Win.Misc.UltraLabel();
+            this.dtpFechaDesde = new dtpDateTimeEditor();
+            this.lblFechaDesde = new Infragistics.Win.Misc.UltraLabel();
+            ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbcInformacion)).BeginInit();
+            this.tbcInformacion.SuspendLayout();
+            this.ultraTabPageControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).BeginInit();
+            this.panelControl5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlFiltroLetras)).BeginInit();
+            this.pnlFiltroLetras.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgDatos)).BeginInit();
+            this.mnuOpciones.SuspendLayout();
+            this.pnlProgreso.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dtpFechaHasta)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtpFechaDesde)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // imgCol32
+            // 
+            this.imgCol32.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imgCol32.ImageStream")));
+            this.imgCol32.Images.SetKeyName(0, "Add.png");
+            this.imgCol32.Images.SetKeyName(1, "Archive.png");
+            this.imgCol32.Images.SetKeyName(2, "Calendar.png");
+            this.imgCol32.Images.SetKeyName(3, "Cancel.png");
+            this.imgCol32.Images.SetKeyName(4, "Chart.png");
+            this.imgCol32.Images.SetKeyName(5, "Check.png");
+            this.imgCol32.Images.SetKeyName(6, "Copy.png");
+            this.imgCol32.Images.SetKeyName(7, "Cut.png");
+            this.imgCol32.Images.SetKeyName(8, "Delete.png");
+            this.imgCol32.Images.SetKeyName(9, "Download.png");
+            this.imgCol32.Images.SetKeyName(10, "DVD Disk.png");
+            this.imgCol32.Images.SetKeyName(11, "Edit.png");
+            this.imgCol32.Images.SetKeyName(12, "Favorites.png");
+            this.imgCol32.Images.SetKeyName(13, "Find.png");
+            this.imgCol32.Images.SetKeyName(14, "Flash Disk.png");
+            this.imgCol32.Images.SetKeyName(15, "Folder.png");
+            this.imgCol32.Images.SetKeyName(16, "Forward.png");
+            this.imgCol32.Images.SetKeyName(17, "Globe.png");
+            this.imgCol32.Images.SetKeyName(18, "Hard Disk.png");
+            this.imgCol32.Images.SetKeyName(19, "Help.png");
+            this.imgCol32.Images.SetKeyName(20, "Help2.png");
+            this.imgCol32.Images.SetKeyName(21, "Information.png");
+            this.imgCol32.Images.SetKeyName(22, "Key.png");
+            this.imgCol32.Images.SetKeyName(23, "Log Out.png");
+            this.imgCol32.Images.SetKeyName(24, "Mail.png");
+            this.imgCol32.Images.SetKeyName(25, "New.png");
+            this.imgCol32.Images.SetKeyName(26, "Next.png");
+            this.imgCol32.Images.SetKeyName(27, "Open.png");
+            this.imgCol32.Images.SetKeyName(28, "Paste.png");
+            this.imgCol32.Images.SetKeyName(29, "Pause.png");
+            this.imgCol32.Images.SetKeyName(30, "Picture.png");
+            this.imgCol32.Images.SetKeyName(31, "Play.png");
+            this.imgCol32.Images.SetKeyName(32, "Presentation.png");
+            this.imgCol32.Images.SetKeyName(33, "Preview.png");
+            this.imgCol32.Images.SetKeyName(34, "Previous.png");
+            this.imgCol32.Images.SetKeyName(35, "Print.png");
+            this.imgCol32.Images.SetKeyName(36, "Properties.png");
+            this.imgCol32.Images.SetKeyName(37, "Redo.png");
+            this.imgCol32.Images.SetKeyName(38, "Refresh.png");
+            this.imgCol32.Images.SetKeyName(39, "Remove.png");
+            this.imgCol32.Images.SetKeyName(40, "Save.png");
+            this.imgCol32.Images.SetKeyName(41, "Search.png");
+            this.imgCol32.Images.SetKeyName(42, "Send.png");
+            this.imgCol32.Images.SetKeyName(43, "Settings.png");
+            this.imgCol32.Images.SetKeyName(44, "Stock Index Down.png");
+            this.imgCol32.Images.SetKeyName(45, "Stock Index Up.png");
+            this.imgCol32.Images.SetKeyName(46, "Stop.png");
+            this.imgCol32.Images.SetKeyName(47, "Synchronize.png");
+            this.imgCol32.Images.SetKeyName(48, "Text Document.png");
+            this.imgCol32.Images.SetKeyName(49, "Undo.png");
+            this.imgCol32.Images.SetKeyName(50, "Upload.png");
+            this.imgCol32.Images.SetKeyName(51, "User.png");
+            this.imgCol32.Images.SetKeyName(52, "Zoom In.png");
+            this.imgCol32.Images.SetKeyName(53, "Zoom Out.png");
+            this.imgCol32.Images.SetKeyName(54, "themas.png");
+            this.imgCol32.Images.SetKeyName(55, "fullscreen.png");
+            this.imgCol32.Images.SetKeyName(56, "marcador.png");
+            // 
+            // ribbon
+            // 
+            this.ribbon.ExpandCollapseItem.Id = 0;
+            this.ribbon.Size = new System.Drawing.Size(1073, 144);
+            this.ribbon.Toolbar.ShowCustomizeItem = false;
+            // 
+            // ribbonStatusBar
+            // 
+            this.ribbonStatusBar.Location = new System.Drawing.Point(0, 704);
+            this.ribbonStatusBar.Size = new System.Drawing.Size(1073, 31);
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.Location = new System.Drawing.Point(0, 144);
+            this.panelControl1.Size = new System.Drawing.Size(13, 560);
+            // 
+            // panelControl2
+            // 
+            this.panelControl2.Location = new System.Drawing.Point(1060, 144);
+            this.panelControl2.Size = new System.Drawing.Size(13, 560);
+            // 
+            // panelControl3
+            // 
+            this.panelControl3.Location = new System.Drawing.Point(13, 144);
+            // 
+            // tbcInformacion
+            // 
+            this.tbcInformacion.Location = new System.Drawing.Point(13, 156);
+            this.tbcInformacion.Size = new System.Drawing.Size(1047, 100);
+            this.tbcInformacion.TabPageMargins.ForceSerialization = true;
+            // 
+            // ultraTabSharedControlsPage1
+            // 
+            this.ultraTabSharedControlsPage1.Size = new System.Drawing.Size(1043, 77);
+            // 
+            // ultraTabPageControl1
+            // 
+            this.ultraTabPageControl1.Controls.Add(this.dtpFechaHasta);
+            this.ultraTabPageControl1.Controls.Add(this.lblFechaHasta);
+            this.ultraTabPageControl1.Controls.Add(this.dtpFechaDesde);
+            this.ultraTabPageControl1.Controls.Add(this.lblFechaDesde);
+            this.ultraTabPageControl1.Size = new System.Drawing.Size(1043, 77);
+            // 
+            // panelControl5
+            // 
+            this.panelControl5.Location = new System.Drawing.Point(13, 256);
+            // 
+            // pnlFiltroLetras
+            // 
+            this.pnlFiltroLetras.Location = new System.Drawing.Point(13, 278);
+            // 
+            // dgDatos
+            // 
+            appearance1.BackColor = System.Drawing.Color.Transparent;
+            appearance1.BackColor2 = System.Drawing.Color.Transparent;
+            appearance1.BackColorDisabled = System.Drawing.Color.Transparent;
+            appearance1.BackColorDisabled2 = System.Drawing.Color.Transparent;
+            this.dgDatos.DisplayLayout.Appearance = appearance1;
+            this.dgDatos.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
+            ultraGridBand1.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.False;
+            this.dgDatos.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.dgDatos.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.dgDatos.DisplayLayout.Override.AllowGroupBy = Infragistics.Win.DefaultableBoolean.True;
+            this.dgDatos.DisplayLayout.Override.AllowGroupMoving = Infragistics.Win.UltraWinGrid.AllowGroupMoving.NotAllowed;
+            this.dgDatos.DisplayLayout.Override.AllowMultiCellOperations = Infragistics.Win.UltraWinGrid.AllowMultiCellOperation.Copy;
+            this.dgDatos.DisplayLayout.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.True;
+            appearance2.BackColor = System.Drawing.Color.Transparent;
+            this.dgDatos.DisplayLayout.Override.CardAreaAppearance = appearance2;
+            this.dgDatos.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
+            appearance3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(89)))), ((int)(((byte)(135)))), ((int)(((byte)(214)))));
+            appearance3.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(59)))), ((int)(((byte)(150)))));
+            appearance3.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance3.FontData.BoldAsString = "True";
+            appearance3.FontData.Name = "Tahoma";
+            appearance3.FontData.SizeInPoints = 8.25F;
+            appearance3.ForeColor = System.Drawing.Color.White;
+            appearance3.ThemedElementAlpha = Infragistics.Win.Alpha.Transparent;
+            this.dgDatos.DisplayLayout.Override.HeaderAppearance = appearance3;
+            this.dgDatos.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+            appearance4.BackColor = System.Drawing.SystemColors.ActiveCaption;
+            this.dgDatos.DisplayLayout.Override.RowAlternateAppearance = appearance4;
+            appearance5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(89)))), ((int)(((byte)(135)))), ((int)(((byte)(214)))));
+            appearance5.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(59)))), ((int)(((byte)(150)))));
+            appearance5.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            this.dgDatos.DisplayLayout.Override.RowSelectorAppearance = appearance5;
+            appearance6.BackColor = System.Drawing.Color.White;
+            appearance6.BackColor2 = System.Drawing.SystemColors.ActiveCaption;
+            appearance6.FontData.BoldAsString = "True";
+            this.dgDatos.DisplayLayout.Override.SelectedRowAppearance = appearance6;
+            this.dgDatos.Location = new System.Drawing.Point(13, 311);
+            this.dgDatos.Size = new System.Drawing.Size(1047, 380);
+            this.dgDatos.MouseDown += new System.Windows.Forms.MouseEventHandler(this.dgDatos_MouseDown);
+            // 
+            // mnuComprobanteCobro
+            // 
+            this.mnuComprobanteCobro.Image = ((System.Drawing.Image)(resources.GetObject("mnuComprobanteCobro.Image")));
+            this.mnuComprobanteCobro.Name = "mnuComprobanteCobro";
+            this.mnuComprobanteCobro.Size = new System.Drawing.Size(198, 22);
+            this.mnuComprobanteCobro.Text = "Comprobante Cobro";
+            // 
+            // mnuOpciones
+            // 
+            this.mnuOpciones.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuVerDtealle,
+            this.mnuEnviarCorreos,
+            this.mnuNoTransferencia});
+            this.mnuOpciones.Name = "mnuOpciones";
+            this.mnuOpciones.Size = new System.Drawing.Size(217, 92);
+            // 
+            // mnuVerDtealle
+            // 
+            this.mnuVerDtealle.Image = ((System.Drawing.Image)(resources.GetObject("mnuVerDtealle.Image")));
+            this.mnuVerDtealle.Name = "mnuVerDtealle";
+            this.mnuVerDtealle.Size = new System.Drawing.Size(216, 22);
+            this.mnuVerDtealle.Text = "Ver Detalle";
+            this.mnuVerDtealle.Click += new System.EventHandler(this.mnuVerDtealle_Click);
+            // 
+            // mnuEnviarCorreos
+            // 
+            this.mnuEnviarCorreos.Image = ((System.Drawing.Image)(resources.GetObject("mnuEnviarCorreos.Image")));
+            this.mnuEnviarCorreos.Name = "mnuEnviarCorreos";
+            this.mnuEnviarCorreos.Size = new System.Drawing.Size(216, 22);
+            this.mnuEnviarCorreos.Text = "Enviar Correos";
+            this.mnuEnviarCorreos.Click += new System.EventHandler(this.mnuEnviarCorreos_Click);
+            // 
+            // mnuNoTransferencia
+            // 
+            this.mnuNoTransferencia.Image = ((System.Drawing.Image)(resources.GetObject("mnuNoTransferencia.Image")));
+            this.mnuNoTransferencia.Name = "mnuNoTransferencia";
+            this.mnuNoTransferencia.Size = new System.Drawing.Size(216, 22);
+            this.mnuNoTransferencia.Text = "Establecer NoTransferencia";
+            this.mnuNoTransferencia.Click += new System.EventHandler(this.mnuNoTransferencia_Click);
+            // 
+            // pnlProgreso
+            // 
+            this.pnlProgreso.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.pnlProgreso.BackColor = System.Drawing.Color.DarkSeaGreen;
+            this.pnlProgreso.Controls.Add(this.lblCargando);
+            this.pnlProgreso.Controls.Add(this.lblEspere);
+            this.pnlProgreso.Controls.Add(this.prgProgreso);
+            this.pnlProgreso.Location = new System.Drawing.Point(315, 323);
+            this.pnlProgreso.Name = "pnlProgreso";
+            this.pnlProgreso.Size = new System.Drawing.Size(443, 88);
+            this.pnlProgreso.TabIndex = 137;
+            this.pnlProgreso.Visible = false;
+            // 
+            // lblCargando
+            // 
+            appearance7.TextHAlignAsString = "Center";
+            appearance7.TextVAlignAsString = "Middle";
+            this.lblCargando.Appearance = appearance7;
+            this.lblCargando.BackColorInternal = System.Drawing.Color.Transparent;
+            this.lblCargando.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCargando.Location = new System.Drawing.Point(42, 3);
+            this.lblCargando.Name = "lblCargando";
+            this.lblCargando.Size = new System.Drawing.Size(359, 26);
+            this.lblCargando.TabIndex = 54;
+            this.lblCargando.Text = "ENVIANDO CORREO ";
+            // 
+            // lblEspere
+            // 
+            appearance8.TextHAlignAsString = "Center";
+            appearance8.TextVAlignAsString = "Middle";
+            this.lblEspere.Appearance = appearance8;
+            this.lblEspere.BackColorInternal = System.Drawing.Color.Transparent;
+            this.lblEspere.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblEspere.Location = new System.Drawing.Point(42, 29);
+            this.lblEspere.Name = "lblEspere";
+            this.lblEspere.Size = new System.Drawing.Size(359, 22);
+            this.lblEspere.TabIndex = 55;
+            this.lblEspere.Text = "POR FAVOR ESPERE...";
+            // 
+            // prgProgreso
+            // 
+            this.prgProgreso.Location = new System.Drawing.Point(24, 57);
+            this.prgProgreso.Name = "prgProgreso";
+            this.prgProgreso.Size = new System.Drawing.Size(403, 22);
+            this.prgProgreso.TabIndex = 53;
+            this.prgProgreso.Text = "[Formatted]";
+            // 
+            // dtpFechaHasta
+            // 
+            this.dtpFechaHasta.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
+            this.dtpFechaHasta.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.dtpFechaHasta.Location = new System.Drawing.Point(275, 22);
+            this.dtpFechaHasta.Name = "dtpFechaHasta";
+            this.dtpFechaHasta.Size = new System.Drawing.Size(88, 22);
+            this.dtpFechaHasta.TabIndex = 74;
+            this.dtpFechaHasta.ValueChanged += new System.EventHandler(this.dtpFechaDesde_ValueChanged);
+            // 
+            // lblFechaHasta
+            // 
+            appearance9.TextVAlignAsString = "Middle";
+            this.lblFechaHasta.Appearance = appearance9;
+            this.lblFechaHasta.BackColorInternal = System.Drawing.Color.Transparent;
+            this.lblFechaHasta.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblFechaHasta.Location = new System.Drawing.Point(227, 22);
+            this.lblFechaHasta.Name = "lblFechaHasta";
+            this.lblFechaHasta.Size = new System.Drawing.Size(48, 27);
+            this.lblFechaHasta.TabIndex = 76;
+            this.lblFechaHasta.Text = "Hasta:";
+            // 
+            // dtpFechaDesde
+            // 
+            this.dtpFechaDesde.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
+            this.dtpFechaDesde.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.dtpFechaDesde.Location = new System.Drawing.Point(83, 22);
+            this.dtpFechaDesde.Name = "dtpFechaDesde";
+            this.dtpFechaDesde.Size = new System.Drawing.Size(88, 22);
+            this.dtpFechaDesde.TabIndex = 73;
+            this.dtpFechaDesde.ValueChanged += new System.EventHandler(this.dtpFechaDesde_ValueChanged);
+            // 
+            // lblFechaDesde
+            // 
+            appearance10.TextVAlignAsString = "Middle";
+            this.lblFechaDesde.Appearance = appearance10;
+            this.lblFechaDesde.BackColorInternal = System.Drawing.Color.Transparent;
+            this.lblFechaDesde.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblFechaDesde.Location = new System.Drawing.Point(35, 22);
+            this.lblFechaDesde.Name = "lblFechaDesde";
+            this.lblFechaDesde.Size = new System.Drawing.Size(48, 27);
+            this.lblFechaDesde.TabIndex = 75;
+            this.lblFechaDesde.Text = "Desde:";
+            // 
+            // frmChequesPagosMultiples
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1073, 735);
+            this.Controls.Add(this.pnlProgreso);
+            this.Name = "frmChequesPagosMultiples";
+            this.Text = "Lista de Pagos Múltiples";
+            this.Controls.SetChildIndex(this.ribbon, 0);
+            this.Controls.SetChildIndex(this.ribbonStatusBar, 0);
+            this.Controls.SetChildIndex(this.panelControl1, 0);
+            this.Controls.SetChildIndex(this.panelControl2, 0);
+            this.Controls.SetChildIndex(this.panelControl3, 0);
+            this.Controls.SetChildIndex(this.panelControl4, 0);
+            this.Controls.SetChildIndex(this.tbcInformacion, 0);
+            this.Controls.SetChildIndex(this.panelControl5, 0);
+            this.Controls.SetChildIndex(this.pnlFiltroLetras, 0);
+            this.Controls.SetChildIndex(this.dgDatos, 0);
+            this.Controls.SetChildIndex(this.pnlProgreso, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbcInformacion)).EndInit();
+            this.tbcInformacion.ResumeLayout(false);
+            this.ultraTabPageControl1.ResumeLayout(false);
+            this.ultraTabPageControl1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).EndInit();
+            this.panelControl5.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlFiltroLetras)).EndInit();
+            this.pnlFiltroLetras.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgDatos)).EndInit();
+            this.mnuOpciones.ResumeLayout(false);
+            this.pnlProgreso.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dtpFechaHasta)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtpFechaDesde)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        private System.Windows.Forms.ToolStripMenuItem mnuComprobanteCobro;
+        private System.Windows.Forms.ContextMenuStrip mnuOpciones;
+        private System.Windows.Forms.ToolStripMenuItem mnuVerDtealle;
+        private System.Windows.Forms.ToolStripMenuItem mnuEnviarCorreos;
+        private System.Windows.Forms.ToolStripMenuItem mnuNoTransferencia;
+        private System.Windows.Forms.Panel pnlProgreso;
+        private Infragistics.Win.Misc.UltraLabel lblEspere;
+        private Infragistics.Win.Misc.UltraLabel lblCargando;
+        private Infragistics.Win.UltraWinProgressBar.UltraProgressBar prgProgreso;
+        private dtpDateTimeEditor dtpFechaHasta;
+        private Infragistics.Win.Misc.UltraLabel lblFechaHasta;
+        private dtpDateTimeEditor dtpFechaDesde;
+        private Infragistics.Win.Misc.UltraLabel lblFechaDesde;
+    }
+}

@@ -1,0 +1,299 @@
+namespace Cheques
+{
+    partial class frmConciliacionCXCCXP
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmConciliacionCXCCXP));
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
+            this.txtCodCliente = new txtTextEditor();
+            this.btnBuscarProveedor = new btnButton();
+            this.txtProveedor = new txtTextEditor();
+            this.lblClienteProveedor = new Infragistics.Win.Misc.UltraLabel();
+            ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbcInformacion)).BeginInit();
+            this.tbcInformacion.SuspendLayout();
+            this.ultraTabPageControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).BeginInit();
+            this.panelControl5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlFiltroLetras)).BeginInit();
+            this.pnlFiltroLetras.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgDatos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCodCliente)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtProveedor)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // imgCol32
+            // 
+            this.imgCol32.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imgCol32.ImageStream")));
+            this.imgCol32.Images.SetKeyName(0, "Add.png");
+            this.imgCol32.Images.SetKeyName(1, "Archive.png");
+            this.imgCol32.Images.SetKeyName(2, "Calendar.png");
+            this.imgCol32.Images.SetKeyName(3, "Cancel.png");
+            this.imgCol32.Images.SetKeyName(4, "Chart.png");
+            this.imgCol32.Images.SetKeyName(5, "Check.png");
+            this.imgCol32.Images.SetKeyName(6, "Copy.png");
+            this.imgCol32.Images.SetKeyName(7, "Cut.png");
+            this.imgCol32.Images.SetKeyName(8, "Delete.png");
+            this.imgCol32.Images.SetKeyName(9, "Download.png");
+            this.imgCol32.Images.SetKeyName(10, "DVD Disk.png");
+            this.imgCol32.Images.SetKeyName(11, "Edit.png");
+            this.imgCol32.Images.SetKeyName(12, "Favorites.png");
+            this.imgCol32.Images.SetKeyName(13, "Find.png");
+            this.imgCol32.Images.SetKeyName(14, "Flash Disk.png");
+            this.imgCol32.Images.SetKeyName(15, "Folder.png");
+            this.imgCol32.Images.SetKeyName(16, "Forward.png");
+            this.imgCol32.Images.SetKeyName(17, "Globe.png");
+            this.imgCol32.Images.SetKeyName(18, "Hard Disk.png");
+            this.imgCol32.Images.SetKeyName(19, "Help.png");
+            this.imgCol32.Images.SetKeyName(20, "Help2.png");
+            this.imgCol32.Images.SetKeyName(21, "Information.png");
+            this.imgCol32.Images.SetKeyName(22, "Key.png");
+            this.imgCol32.Images.SetKeyName(23, "Log Out.png");
+            this.imgCol32.Images.SetKeyName(24, "Mail.png");
+            this.imgCol32.Images.SetKeyName(25, "New.png");
+            this.imgCol32.Images.SetKeyName(26, "Next.png");
+            this.imgCol32.Images.SetKeyName(27, "Open.png");
+            this.imgCol32.Images.SetKeyName(28, "Paste.png");
+            this.imgCol32.Images.SetKeyName(29, "Pause.png");
+            this.imgCol32.Images.SetKeyName(30, "Picture.png");
+            this.imgCol32.Images.SetKeyName(31, "Play.png");
+            this.imgCol32.Images.SetKeyName(32, "Presentation.png");
+            this.imgCol32.Images.SetKeyName(33, "Preview.png");
+            this.imgCol32.Images.SetKeyName(34, "Previous.png");
+            this.imgCol32.Images.SetKeyName(35, "Print.png");
+            this.imgCol32.Images.SetKeyName(36, "Properties.png");
+            this.imgCol32.Images.SetKeyName(37, "Redo.png");
+            this.imgCol32.Images.SetKeyName(38, "Refresh.png");
+            this.imgCol32.Images.SetKeyName(39, "Remove.png");
+            this.imgCol32.Images.SetKeyName(40, "Save.png");
+            this.imgCol32.Images.SetKeyName(41, "Search.png");
+            this.imgCol32.Images.SetKeyName(42, "Send.png");
+            this.imgCol32.Images.SetKeyName(43, "Settings.png");
+            this.imgCol32.Images.SetKeyName(44, "Stock Index Down.png");
+            this.imgCol32.Images.SetKeyName(45, "Stock Index Up.png");
+            this.imgCol32.Images.SetKeyName(46, "Stop.png");
+            this.imgCol32.Images.SetKeyName(47, "Synchronize.png");
+            this.imgCol32.Images.SetKeyName(48, "Text Document.png");
+            this.imgCol32.Images.SetKeyName(49, "Undo.png");
+            this.imgCol32.Images.SetKeyName(50, "Upload.png");
+            this.imgCol32.Images.SetKeyName(51, "User.png");
+            this.imgCol32.Images.SetKeyName(52, "Zoom In.png");
+            this.imgCol32.Images.SetKeyName(53, "Zoom Out.png");
+            this.imgCol32.Images.SetKeyName(54, "themas.png");
+            this.imgCol32.Images.SetKeyName(55, "fullscreen.png");
+            this.imgCol32.Images.SetKeyName(56, "marcador.png");
+            // 
+            // ribbon
+            // 
+            this.ribbon.ExpandCollapseItem.Id = 0;
+            this.ribbon.Size = new System.Drawing.Size(800, 143);
+            this.ribbon.Toolbar.ShowCustomizeItem = false;
+            // 
+            // ribbonStatusBar
+            // 
+            this.ribbonStatusBar.Location = new System.Drawing.Point(0, 419);
+            this.ribbonStatusBar.Size = new System.Drawing.Size(800, 31);
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.Size = new System.Drawing.Size(13, 276);
+            // 
+            // panelControl2
+            // 
+            this.panelControl2.Location = new System.Drawing.Point(787, 143);
+            this.panelControl2.Size = new System.Drawing.Size(13, 276);
+            // 
+            // panelControl3
+            // 
+            this.panelControl3.Size = new System.Drawing.Size(774, 12);
+            // 
+            // panelControl4
+            // 
+            this.panelControl4.Location = new System.Drawing.Point(13, 406);
+            this.panelControl4.Size = new System.Drawing.Size(774, 13);
+            // 
+            // tbcInformacion
+            // 
+            this.tbcInformacion.Size = new System.Drawing.Size(774, 111);
+            this.tbcInformacion.TabPageMargins.ForceSerialization = true;
+            // 
+            // ultraTabSharedControlsPage1
+            // 
+            this.ultraTabSharedControlsPage1.Size = new System.Drawing.Size(770, 88);
+            // 
+            // ultraTabPageControl1
+            // 
+            this.ultraTabPageControl1.Controls.Add(this.txtCodCliente);
+            this.ultraTabPageControl1.Controls.Add(this.btnBuscarProveedor);
+            this.ultraTabPageControl1.Controls.Add(this.txtProveedor);
+            this.ultraTabPageControl1.Controls.Add(this.lblClienteProveedor);
+            this.ultraTabPageControl1.Size = new System.Drawing.Size(770, 88);
+            // 
+            // panelControl5
+            // 
+            this.panelControl5.Location = new System.Drawing.Point(13, 266);
+            this.panelControl5.Size = new System.Drawing.Size(774, 22);
+            // 
+            // pnlFiltroLetras
+            // 
+            this.pnlFiltroLetras.Location = new System.Drawing.Point(13, 288);
+            this.pnlFiltroLetras.Size = new System.Drawing.Size(774, 33);
+            // 
+            // lblTotalRegistros
+            // 
+            this.lblTotalRegistros.Location = new System.Drawing.Point(614, 0);
+            // 
+            // dgDatos
+            // 
+            appearance2.BackColor = System.Drawing.Color.Transparent;
+            appearance2.BackColor2 = System.Drawing.Color.Transparent;
+            appearance2.BackColorDisabled = System.Drawing.Color.Transparent;
+            appearance2.BackColorDisabled2 = System.Drawing.Color.Transparent;
+            this.dgDatos.DisplayLayout.Appearance = appearance2;
+            this.dgDatos.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
+            ultraGridBand1.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.False;
+            this.dgDatos.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.dgDatos.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.dgDatos.DisplayLayout.Override.AllowGroupBy = Infragistics.Win.DefaultableBoolean.True;
+            this.dgDatos.DisplayLayout.Override.AllowGroupMoving = Infragistics.Win.UltraWinGrid.AllowGroupMoving.WithinBand;
+            this.dgDatos.DisplayLayout.Override.AllowMultiCellOperations = Infragistics.Win.UltraWinGrid.AllowMultiCellOperation.Copy;
+            this.dgDatos.DisplayLayout.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.True;
+            appearance3.BackColor = System.Drawing.Color.Transparent;
+            this.dgDatos.DisplayLayout.Override.CardAreaAppearance = appearance3;
+            this.dgDatos.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            appearance4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(89)))), ((int)(((byte)(135)))), ((int)(((byte)(214)))));
+            appearance4.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(59)))), ((int)(((byte)(150)))));
+            appearance4.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance4.FontData.BoldAsString = "True";
+            appearance4.FontData.Name = "Tahoma";
+            appearance4.FontData.SizeInPoints = 8.25F;
+            appearance4.ForeColor = System.Drawing.Color.White;
+            appearance4.ThemedElementAlpha = Infragistics.Win.Alpha.Transparent;
+            this.dgDatos.DisplayLayout.Override.HeaderAppearance = appearance4;
+            this.dgDatos.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+            appearance5.BackColor = System.Drawing.SystemColors.ActiveCaption;
+            this.dgDatos.DisplayLayout.Override.RowAlternateAppearance = appearance5;
+            appearance6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(89)))), ((int)(((byte)(135)))), ((int)(((byte)(214)))));
+            appearance6.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(59)))), ((int)(((byte)(150)))));
+            appearance6.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            this.dgDatos.DisplayLayout.Override.RowSelectorAppearance = appearance6;
+            appearance7.BackColor = System.Drawing.Color.White;
+            appearance7.BackColor2 = System.Drawing.SystemColors.ActiveCaption;
+            appearance7.FontData.BoldAsString = "True";
+            this.dgDatos.DisplayLayout.Override.SelectedRowAppearance = appearance7;
+            this.dgDatos.Location = new System.Drawing.Point(13, 321);
+            this.dgDatos.Size = new System.Drawing.Size(774, 85);
+            // 
+            // txtCodCliente
+            // 
+            this.txtCodCliente.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
+            this.txtCodCliente.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtCodCliente.Location = new System.Drawing.Point(93, 17);
+            this.txtCodCliente.MaxLength = 50;
+            this.txtCodCliente.Name = "txtCodCliente";
+            this.txtCodCliente.Size = new System.Drawing.Size(50, 22);
+            this.txtCodCliente.TabIndex = 108;
+            // 
+            // btnBuscarProveedor
+            // 
+            appearance1.Image = resources.GetObject("appearance1.Image");
+            this.btnBuscarProveedor.Appearance = appearance1;
+            this.btnBuscarProveedor.BackColorInternal = System.Drawing.Color.Transparent;
+            this.btnBuscarProveedor.Location = new System.Drawing.Point(347, 16);
+            this.btnBuscarProveedor.Name = "btnBuscarProveedor";
+            this.btnBuscarProveedor.Size = new System.Drawing.Size(24, 25);
+            this.btnBuscarProveedor.TabIndex = 109;
+            // 
+            // txtProveedor
+            // 
+            appearance8.BackColor = System.Drawing.Color.White;
+            appearance8.BackColorDisabled = System.Drawing.Color.Gainsboro;
+            appearance8.ForeColorDisabled = System.Drawing.Color.Black;
+            this.txtProveedor.Appearance = appearance8;
+            this.txtProveedor.BackColor = System.Drawing.Color.White;
+            this.txtProveedor.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
+            this.txtProveedor.Enabled = false;
+            this.txtProveedor.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtProveedor.Location = new System.Drawing.Point(146, 17);
+            this.txtProveedor.MaxLength = 10;
+            this.txtProveedor.Name = "txtProveedor";
+            this.txtProveedor.ReadOnly = true;
+            this.txtProveedor.Size = new System.Drawing.Size(201, 23);
+            this.txtProveedor.TabIndex = 110;
+            // 
+            // lblClienteProveedor
+            // 
+            appearance9.TextVAlignAsString = "Middle";
+            this.lblClienteProveedor.Appearance = appearance9;
+            this.lblClienteProveedor.BackColorInternal = System.Drawing.Color.Transparent;
+            this.lblClienteProveedor.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblClienteProveedor.Location = new System.Drawing.Point(19, 15);
+            this.lblClienteProveedor.Name = "lblClienteProveedor";
+            this.lblClienteProveedor.Size = new System.Drawing.Size(66, 27);
+            this.lblClienteProveedor.TabIndex = 111;
+            this.lblClienteProveedor.Text = "Cliente:";
+            // 
+            // frmConciliacionCXCCXP
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(800, 450);
+            this.Name = "frmConciliacionCXCCXP";
+            this.Text = "frmConciliacionCXCCXP";
+            ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbcInformacion)).EndInit();
+            this.tbcInformacion.ResumeLayout(false);
+            this.ultraTabPageControl1.ResumeLayout(false);
+            this.ultraTabPageControl1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).EndInit();
+            this.panelControl5.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlFiltroLetras)).EndInit();
+            this.pnlFiltroLetras.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgDatos)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCodCliente)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtProveedor)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private txtTextEditor txtCodCliente;
+        private btnButton btnBuscarProveedor;
+        private txtTextEditor txtProveedor;
+        private Infragistics.Win.Misc.UltraLabel lblClienteProveedor;
+    }
+}

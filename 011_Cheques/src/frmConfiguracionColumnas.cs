@@ -1,0 +1,404 @@
+using BLLCheques;
+using DevExpress.XtraEditors;
+using Infragistics.Win.UltraWinGrid;
+using InfoCheques;
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Cheques
+{
+    public class frmConfiguracionColumnas : Formularios.frmMantenimientosNew
+    {
+        private string _Formulario = "";
+        private DataTable _DtColumnas = new DataTable();
+        private DataTable _DtColumnasXUsuario;
+        private Int32 _Orden = 0;
+        private string _Tab = "";
+        private System.ComponentModel.IContainer components = null;
+        
+        public frmConfiguracionColumnas(string pFormulario, DataTable pDtColumas, string pTab)
+        {
+            InitializeComponent();
+            _Formulario = pFormulario;
+            _DtColumnas = pDtColumas;
+            _Tab = pTab;
+        }
+
+        #region Metodos Heredados
+        protected override void InicializarPantalla()
+        {
+            SeleccionFilasActivo = false;
+            BotonBuscarVisible = false;
+            BotonNuevoVisible = false;
+            BotonAgregarVisible = false;
+            BotonEliminarVisible = false;
+            BotonImprimirVisible = false;
+            BotonModificarActivado = true;
+            CargarGrid();
+        }
+        protected override void Modificar()
+        {
+            // Every row is saved, hidden ones included, one insert per row. The message and close
+            // come only after all rows are written.
+            foreach (UltraGridRow Fila in dgDatos.Rows)
+                new clsColumnasXUsuario().InsertarColumnasXUsuario(
+                    new clsInfoColumnasXUsuario(
+                        _Formulario
+                       ,Fila.Cells["Columna"].Text
+                       ,clsDatosGlobales.GUsuario
+                       ,Fila.Cells["ColumnaNombre"].Text
+                       ,clsUtilidades.ValorCeldaInt( Fila.Cells["Orden"].Text)
+                       ,clsUtilidades.ValorCeldaBool( Fila.Cells["Visible"].Text)
+                       ,_Tab
+                    ));
+            new frmMensajes("Configuración modificada con éxito.", this.Text, frmMensajes.eMensajesTipo.Informacion);
+            this.Close();
+        }
+        #endregion
+
+        #region Métodos Privados
+        /// <summary>
+        /// The DataSource must be set before the band columns are addressed by key.
+        /// </summary>
+        private void CargarGrid()
+        {
+            CrearDataTable();
+            dgDatos.DataSource = _DtColumnasXUsuario;
+            dgDatos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
+            dgDatos.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.True;
+            dgDatos.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.Default;
+            dgDatos.DisplayLayout.Bands[0].Columns["Formulario"].Hidden = true;
+            dgDatos.DisplayLayout.Bands[0].Columns["Columna"].Hidden = true;
+            dgDatos.DisplayLayout.Bands[0].Columns["Usuario"].Hidden = true;
+            dgDatos.DisplayLayout.Bands[0].Columns["ColumnaNombre"].Header.Caption = "Columna";
+            dgDatos.DisplayLayout.Bands[0].Columns["ColumnaNombre"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            dgDatos.DisplayLayout.Bands[0].Columns["Orden"].Header.Caption = "Orden";
+            dgDatos.DisplayLayout.Bands[0].Columns["Orden"].Format = "##";
+            dgDatos.DisplayLayout.Bands[0].Columns["Orden"].MaskInput = "nn";
+            dgDatos.DisplayLayout.Bands[0].Columns["Orden"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
+            // Orden cannot be typed. It only changes through the Visible checkbox.
+            dgDatos.DisplayLayout.Bands[0].Columns["Orden"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            dgDatos.DisplayLayout.Bands[0].Columns["Visible"].Header.Caption = "Visible";
+            dgDatos.DisplayLayout.Bands[0].Columns["Visible"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
+            dgDatos.DisplayLayout.Bands[0].Columns["Tab"].Hidden = true;
+        }
+        private void CrearDataTable()
+        {
+            // Saved settings are keyed by screen, user and tab.
+            _DtColumnasXUsuario = new clsColumnasXUsuario().CargarColumnasXUsuario(_Formulario, clsDatosGlobales.GUsuario, _Tab).Tables[0];
+            if (_DtColumnasXUsuario.Rows.Count != 0)
+            {
+                // A differing row count means the screen has columns with no saved setting. Each
+                // such column is appended unchecked and with no order, so existing choices are
+                // kept.
+                if (_DtColumnas.Rows.Count != _DtColumnasXUsuario.Rows.Count)
+                {
+                    foreach (DataRow FilaColumna in _DtColumnas.Rows)
+                    {
+                        var FilaColumnasXUsuario = _DtColumnasXUsuario.Select("Columna = '" + FilaColumna["Columna"].ToString() + "'").Length == 0 ? null : _DtColumnasXUsuario.Select("Columna = '" + FilaColumna["Columna"].ToString() + "'")[0];
+                        if (FilaColumnasXUsuario == null)
+                            _DtColumnasXUsuario.Rows.Add(FilaColumna["Formulario"].ToString(), FilaColumna["Columna"].ToString(), clsDatosGlobales.GUsuario, FilaColumna["ColumnaNombre"].ToString(), null, false);
+                    }
+                }
+            }
+            else
+            {
+                // With nothing saved, the screen's own columns are used. Usuario is added because
+                // CargarGrid hides that column by key.
+                _DtColumnasXUsuario = _DtColumnas.Copy();
+                _DtColumnasXUsuario.Columns.Add("Usuario");
+            }
+            // _Orden starts at the number of visible rows, which DeterminarOrden treats as the
+            // highest order in use.
+            _Orden = _DtColumnasXUsuario.Select("Visible =" + true.ToString()).Length;
+        }
+        /// <summary>
+        /// Runs on each edit of the Visible cell. Only Orden is touched here; the Visible change
+        /// itself is left to the grid.
+        /// </summary>
+        private void DeterminarOrden(UltraGridCell pCelda)
+        {
+            // The cell's Text is read here. Any text other than "False" counts as checked.
+            var lVisible = pCelda.Row.Cells["Visible"].Text == "False" ? false : true;
+            var lOrden = pCelda.Row.Cells["Orden"].Text == "" ? 0 : clsUtilidades.ValorCeldaInt(pCelda.Row.Cells["Orden"].Text);
+
+            // Unchecking closes the gap. For example, with orders 1, 2 and 3, unchecking the row
+            // with 2 turns 3 into 2, clears its own order and brings _Orden from 3 to 2.
+            if (lVisible == false)
+            {
+                foreach (UltraGridRow Fila in dgDatos.Rows)
+                {
+                    if (Fila.Cells["Orden"].Text != "")
+                    {
+                        if (int.Parse(Fila.Cells["Orden"].Text) > lOrden)
+                        {
+                            Fila.Cells["Orden"].Value = int.Parse(Fila.Cells["Orden"].Text) - 1;
+                            // An order that would drop to zero or below is cleared instead, so no
+                            // row keeps an order of 0.
+                            if (!(int.Parse(Fila.Cells["Orden"].Value.ToString()) > 0))
+                            {
+                                Fila.Cells["Orden"].Value = DBNull.Value;
+                            }
+                        }
+                    }
+                }
+                pCelda.Row.Cells["Orden"].Value = DBNull.Value;
+                _Orden--;
+            }
+            else
+            {
+                // Checking a row always appends it after the current last visible one.
+                _Orden++;
+                pCelda.Row.Cells["Orden"].Value = _Orden;
+            }
+        }
+        #endregion
+        private void dgDatos_CellChange(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
+        {
+            if (e.Cell.Column.Key == "Visible")
+                DeterminarOrden(e.Cell);
+        }
+
+        #region Código generado por el Diseñador
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmConfiguracionColumnas));
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
+            ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbcInformacion)).BeginInit();
+            this.tbcInformacion.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).BeginInit();
+            this.panelControl5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlFiltroLetras)).BeginInit();
+            this.pnlFiltroLetras.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgDatos)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // imgCol32
+            // 
+            this.imgCol32.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imgCol32.ImageStream")));
+            this.imgCol32.Images.SetKeyName(0, "Add.png");
+            this.imgCol32.Images.SetKeyName(1, "Archive.png");
+            this.imgCol32.Images.SetKeyName(2, "Calendar.png");
+            this.imgCol32.Images.SetKeyName(3, "Cancel.png");
+            this.imgCol32.Images.SetKeyName(4, "Chart.png");
+            this.imgCol32.Images.SetKeyName(5, "Check.png");
+            this.imgCol32.Images.SetKeyName(6, "Copy.png");
+            this.imgCol32.Images.SetKeyName(7, "Cut.png");
+            this.imgCol32.Images.SetKeyName(8, "Delete.png");
+            this.imgCol32.Images.SetKeyName(9, "Download.png");
+            this.imgCol32.Images.SetKeyName(10, "DVD Disk.png");
+            this.imgCol32.Images.SetKeyName(11, "Edit.png");
+            this.imgCol32.Images.SetKeyName(12, "Favorites.png");
+            this.imgCol32.Images.SetKeyName(13, "Find.png");
+            this.imgCol32.Images.SetKeyName(14, "Flash Disk.png");
+            this.imgCol32.Images.SetKeyName(15, "Folder.png");
+            this.imgCol32.Images.SetKeyName(16, "Forward.png");
+            this.imgCol32.Images.SetKeyName(17, "Globe.png");
+            this.imgCol32.Images.SetKeyName(18, "Hard Disk.png");
+            this.imgCol32.Images.SetKeyName(19, "Help.png");
+            this.imgCol32.Images.SetKeyName(20, "Help2.png");
+            this.imgCol32.Images.SetKeyName(21, "Information.png");
+            this.imgCol32.Images.SetKeyName(22, "Key.png");
+            this.imgCol32.Images.SetKeyName(23, "Log Out.png");
+            this.imgCol32.Images.SetKeyName(24, "Mail.png");
+            this.imgCol32.Images.SetKeyName(25, "New.png");
+            this.imgCol32.Images.SetKeyName(26, "Next.png");
+            this.imgCol32.Images.SetKeyName(27, "Open.png");
+            this.imgCol32.Images.SetKeyName(28, "Paste.png");
+            this.imgCol32.Images.SetKeyName(29, "Pause.png");
+            this.imgCol32.Images.SetKeyName(30, "Picture.png");
+            this.imgCol32.Images.SetKeyName(31, "Play.png");
+            this.imgCol32.Images.SetKeyName(32, "Presentation.png");
+            this.imgCol32.Images.SetKeyName(33, "Preview.png");
+            this.imgCol32.Images.SetKeyName(34, "Previous.png");
+            this.imgCol32.Images.SetKeyName(35, "Print.png");
+            this.imgCol32.Images.SetKeyName(36, "Properties.png");
+            this.imgCol32.Images.SetKeyName(37, "Redo.png");
+            this.imgCol32.Images.SetKeyName(38, "Refresh.png");
+            this.imgCol32.Images.SetKeyName(39, "Remove.png");
+            this.imgCol32.Images.SetKeyName(40, "Save.png");
+            this.imgCol32.Images.SetKeyName(41, "Search.png");
+            this.imgCol32.Images.SetKeyName(42, "Send.png");
+            this.imgCol32.Images.SetKeyName(43, "Settings.png");
+            this.imgCol32.Images.SetKeyName(44, "Stock Index Down.png");
+            this.imgCol32.Images.SetKeyName(45, "Stock Index Up.png");
+            this.imgCol32.Images.SetKeyName(46, "Stop.png");
+            this.imgCol32.Images.SetKeyName(47, "Synchronize.png");
+            this.imgCol32.Images.SetKeyName(48, "Text Document.png");
+            this.imgCol32.Images.SetKeyName(49, "Undo.png");
+            this.imgCol32.Images.SetKeyName(50, "Upload.png");
+            this.imgCol32.Images.SetKeyName(51, "User.png");
+            this.imgCol32.Images.SetKeyName(52, "Zoom In.png");
+            this.imgCol32.Images.SetKeyName(53, "Zoom Out.png");
+            this.imgCol32.Images.SetKeyName(54, "themas.png");
+            this.imgCol32.Images.SetKeyName(55, "fullscreen.png");
+            this.imgCol32.Images.SetKeyName(56, "marcador.png");
+            // 
+            // ribbon
+            // 
+            this.ribbon.ExpandCollapseItem.Id = 0;
+            this.ribbon.Size = new System.Drawing.Size(923, 144);
+            this.ribbon.Toolbar.ShowCustomizeItem = false;
+            // 
+            // ribbonStatusBar
+            // 
+            this.ribbonStatusBar.Location = new System.Drawing.Point(0, 629);
+            this.ribbonStatusBar.Size = new System.Drawing.Size(923, 31);
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.Size = new System.Drawing.Size(13, 485);
+            // 
+            // panelControl2
+            // 
+            this.panelControl2.Location = new System.Drawing.Point(910, 144);
+            this.panelControl2.Size = new System.Drawing.Size(13, 485);
+            // 
+            // panelControl3
+            // 
+            this.panelControl3.Size = new System.Drawing.Size(897, 12);
+            // 
+            // panelControl4
+            // 
+            this.panelControl4.Location = new System.Drawing.Point(13, 616);
+            this.panelControl4.Size = new System.Drawing.Size(897, 13);
+            // 
+            // ribAnular
+            // 
+            this.ribAnular.Visible = false;
+            // 
+            // ribExportaImporta
+            // 
+            this.ribExportaImporta.Visible = false;
+            // 
+            // tbcInformacion
+            // 
+            this.tbcInformacion.Size = new System.Drawing.Size(897, 53);
+            this.tbcInformacion.TabPageMargins.ForceSerialization = true;
+            this.tbcInformacion.Visible = false;
+            // 
+            // ultraTabSharedControlsPage1
+            // 
+            this.ultraTabSharedControlsPage1.Size = new System.Drawing.Size(893, 30);
+            // 
+            // ultraTabPageControl1
+            // 
+            this.ultraTabPageControl1.Size = new System.Drawing.Size(893, 30);
+            // 
+            // panelControl5
+            // 
+            this.panelControl5.Location = new System.Drawing.Point(13, 209);
+            this.panelControl5.Size = new System.Drawing.Size(897, 20);
+            // 
+            // pnlFiltroLetras
+            // 
+            this.pnlFiltroLetras.Location = new System.Drawing.Point(13, 229);
+            this.pnlFiltroLetras.Size = new System.Drawing.Size(897, 33);
+            // 
+            // lblTotalRegistros
+            // 
+            this.lblTotalRegistros.Location = new System.Drawing.Point(729, 0);
+            this.lblTotalRegistros.Text = "Total Registros: 0         |";
+            // 
+            // dgDatos
+            // 
+            appearance1.BackColor = System.Drawing.Color.Transparent;
+            appearance1.BackColor2 = System.Drawing.Color.Transparent;
+            appearance1.BackColorDisabled = System.Drawing.Color.Transparent;
+            appearance1.BackColorDisabled2 = System.Drawing.Color.Transparent;
+            this.dgDatos.DisplayLayout.Appearance = appearance1;
+            this.dgDatos.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
+            ultraGridBand1.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.False;
+            this.dgDatos.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.dgDatos.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.dgDatos.DisplayLayout.Override.AllowGroupBy = Infragistics.Win.DefaultableBoolean.True;
+            this.dgDatos.DisplayLayout.Override.AllowGroupMoving = Infragistics.Win.UltraWinGrid.AllowGroupMoving.NotAllowed;
+            this.dgDatos.DisplayLayout.Override.AllowMultiCellOperations = Infragistics.Win.UltraWinGrid.AllowMultiCellOperation.Copy;
+            this.dgDatos.DisplayLayout.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.True;
+            appearance2.BackColor = System.Drawing.Color.Transparent;
+            this.dgDatos.DisplayLayout.Override.CardAreaAppearance = appearance2;
+            this.dgDatos.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            appearance3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(89)))), ((int)(((byte)(135)))), ((int)(((byte)(214)))));
+            appearance3.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(59)))), ((int)(((byte)(150)))));
+            appearance3.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance3.FontData.BoldAsString = "True";
+            appearance3.FontData.Name = "Tahoma";
+            appearance3.FontData.SizeInPoints = 8.25F;
+            appearance3.ForeColor = System.Drawing.Color.White;
+            appearance3.ThemedElementAlpha = Infragistics.Win.Alpha.Transparent;
+            this.dgDatos.DisplayLayout.Override.HeaderAppearance = appearance3;
+            this.dgDatos.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+            appearance4.BackColor = System.Drawing.SystemColors.ActiveCaption;
+            this.dgDatos.DisplayLayout.Override.RowAlternateAppearance = appearance4;
+            appearance5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(89)))), ((int)(((byte)(135)))), ((int)(((byte)(214)))));
+            appearance5.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(59)))), ((int)(((byte)(150)))));
+            appearance5.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            this.dgDatos.DisplayLayout.Override.RowSelectorAppearance = appearance5;
+            appearance6.BackColor = System.Drawing.Color.White;
+            appearance6.BackColor2 = System.Drawing.SystemColors.ActiveCaption;
+            appearance6.FontData.BoldAsString = "True";
+            this.dgDatos.DisplayLayout.Override.SelectedRowAppearance = appearance6;
+            this.dgDatos.Location = new System.Drawing.Point(13, 262);
+            this.dgDatos.Size = new System.Drawing.Size(897, 354);
+            this.dgDatos.CellChange += new Infragistics.Win.UltraWinGrid.CellEventHandler(this.dgDatos_CellChange);
+            // 
+            // frmConfiguracionColumnas
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BotonAnularActivado = false;
+            this.BotonAnularVisible = false;
+            this.BotonAprobarVisible = false;
+            this.BotonEliminarActivado = false;
+            this.BotonExportarVisible = false;
+            this.BotonImportarVisible = false;
+            this.BotonModificarActivado = false;
+            this.BotonRechazarVisible = false;
+            this.BotonRegenerarVisible = false;
+            this.BotonVistaPreviaVisible = false;
+            this.ClientSize = new System.Drawing.Size(923, 660);
+            this.Name = "frmConfiguracionColumnas";
+            this.Text = "Configuración Columnas";
+            ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbcInformacion)).EndInit();
+            this.tbcInformacion.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).EndInit();
+            this.panelControl5.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlFiltroLetras)).EndInit();
+            this.pnlFiltroLetras.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgDatos)).EndInit();
+            this.ResumeLayout(false);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,539 @@
+namespace Cheques
+{
+    partial class frmEntradaImportacion
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmEntradaImportacion));
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance11 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance15 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance16 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance17 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance18 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance19 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance20 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance21 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance22 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance24 = new Infragistics.Win.Appearance();
+            this.txtCodCliente = new Cheques.txtTextEditor();
+            this.btnBuscarProveedor = new Cheques.btnButton();
+            this.txtProveedor = new Cheques.txtTextEditor();
+            this.lblProveedor = new Infragistics.Win.Misc.UltraLabel();
+            this.dtpFecha = new Cheques.dtpDateTimeEditor();
+            this.lblFecha = new Infragistics.Win.Misc.UltraLabel();
+            this.txtNumFactura = new Cheques.txtTextEditor();
+            this.lblNumFactura = new Infragistics.Win.Misc.UltraLabel();
+            ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbcInformacion)).BeginInit();
+            this.tbcInformacion.SuspendLayout();
+            this.ultraTabPageControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).BeginInit();
+            this.panelControl5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlFiltroLetras)).BeginInit();
+            this.pnlFiltroLetras.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgDatos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCodCliente)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtProveedor)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtpFecha)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtNumFactura)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // imgCol32
+            // 
+            this.imgCol32.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imgCol32.ImageStream")));
+            this.imgCol32.Images.SetKeyName(0, "Add.png");
+            this.imgCol32.Images.SetKeyName(1, "Archive.png");
+            this.imgCol32.Images.SetKeyName(2, "Calendar.png");
+            this.imgCol32.Images.SetKeyName(3, "Cancel.png");
+            this.imgCol32.Images.SetKeyName(4, "Chart.png");
+            this.imgCol32.Images.SetKeyName(5, "Check.png");
+            this.imgCol32.Images.SetKeyName(6, "Copy.png");
+            this.imgCol32.Images.SetKeyName(7, "Cut.png");
+            this.imgCol32.Images.SetKeyName(8, "Delete.png");
+            this.imgCol32.Images.SetKeyName(9, "Download.png");
+            this.imgCol32.Images.SetKeyName(10, "DVD Disk.png");
+            this.imgCol32.Images.SetKeyName(11, "Edit.png");
+            this.imgCol32.Images.SetKeyName(12, "Favorites.png");
+            this.imgCol32.Images.SetKeyName(13, "Find.png");
+            this.imgCol32.Images.SetKeyName(14, "Flash Disk.png");
+            this.imgCol32.Images.SetKeyName(15, "Folder.png");
+            this.imgCol32.Images.SetKeyName(16, "Forward.png");
+            this.imgCol32.Images.SetKeyName(17, "Globe.png");
+            this.imgCol32.Images.SetKeyName(18, "Hard Disk.png");
+            this.imgCol32.Images.SetKeyName(19, "Help.png");
+            this.imgCol32.Images.SetKeyName(20, "Help2.png");
+            this.imgCol32.Images.SetKeyName(21, "Information.png");
+            this.imgCol32.Images.SetKeyName(22, "Key.png");
+            this.imgCol32.Images.SetKeyName(23, "Log Out.png");
+            this.imgCol32.Images.SetKeyName(24, "Mail.png");
+            this.imgCol32.Images.SetKeyName(25, "New.png");
+            this.imgCol32.Images.SetKeyName(26, "Next.png");
+            this.imgCol32.Images.SetKeyName(27, "Open.png");
+            this.imgCol32.Images.SetKeyName(28, "Paste.png");
+            this.imgCol32.Images.SetKeyName(29, "Pause.png");
+            this.imgCol32.Images.SetKeyName(30, "Picture.png");
+            this.imgCol32.Images.SetKeyName(31, "Play.png");
+            this.imgCol32.Images.SetKeyName(32, "Presentation.png");
+            this.imgCol32.Images.SetKeyName(33, "Preview.png");
+            this.imgCol32.Images.SetKeyName(34, "Previous.png");
+            this.imgCol32.Images.SetKeyName(35, "Print.png");
+            this.imgCol32.Images.SetKeyName(36, "Properties.png");
+            this.imgCol32.Images.SetKeyName(37, "Redo.png");
+            this.imgCol32.Images.SetKeyName(38, "Refresh.png");
+            this.imgCol32.Images.SetKeyName(39, "Remove.png");
+            this.imgCol32.Images.SetKeyName(40, "Save.png");
+            this.imgCol32.Images.SetKeyName(41, "Search.png");
+            this.imgCol32.Images.SetKeyName(42, "Send.png");
+            this.imgCol32.Images.SetKeyName(43, "Settings.png");
+            this.imgCol32.Images.SetKeyName(44, "Stock Index Down.png");
+            this.imgCol32.Images.SetKeyName(45, "Stock Index Up.png");
+            this.imgCol32.Images.SetKeyName(46, "Stop.png");
+            this.imgCol32.Images.SetKeyName(47, "Synchronize.png");
+            this.imgCol32.Images.SetKeyName(48, "Text Document.png");
+            this.imgCol32.Images.SetKeyName(49, "Undo.png");
+            this.imgCol32.Images.SetKeyName(50, "Upload.png");
+            this.imgCol32.Images.SetKeyName(51, "User.png");
+            this.imgCol32.Images.SetKeyName(52, "Zoom In.png");
+            this.imgCol32.Images.SetKeyName(53, "Zoom Out.png");
+            this.imgCol32.Images.SetKeyName(54, "themas.png");
+            this.imgCol32.Images.SetKeyName(55, "fullscreen.png");
+            // 
+            // ribbon.ExpandCollapseItem
+            // 
+            this.ribbon.ExpandCollapseItem.Id = 0;
+            this.ribbon.Size = new System.Drawing.Size(811, 144);
+            this.ribbon.Toolbar.ShowCustomizeItem = false;
+            // 
+            // ribbonStatusBar
+            // 
+            this.ribbonStatusBar.Location = new System.Drawing.Point(0, 559);
+            this.ribbonStatusBar.Size = new System.Drawing.Size(811, 31);
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.Size = new System.Drawing.Size(13, 415);
+            // 
+            // panelControl2
+            // 
+            this.panelControl2.Location = new System.Drawing.Point(798, 144);
+            this.panelControl2.Size = new System.Drawing.Size(13, 415);
+            // 
+            // panelControl3
+            // 
+            this.panelControl3.Size = new System.Drawing.Size(785, 13);
+            // 
+            // panelControl4
+            // 
+            this.panelControl4.Location = new System.Drawing.Point(13, 545);
+            this.panelControl4.Size = new System.Drawing.Size(785, 14);
+            // 
+            // tbcInformacion
+            // 
+            this.tbcInformacion.Location = new System.Drawing.Point(13, 157);
+            this.tbcInformacion.Size = new System.Drawing.Size(785, 155);
+            this.tbcInformacion.TabPageMargins.ForceSerialization = true;
+            // 
+            // ultraTabSharedControlsPage1
+            // 
+            this.ultraTabSharedControlsPage1.Size = new System.Drawing.Size(781, 132);
+            // 
+            // ultraTabPageControl1
+            // 
+            this.ultraTabPageControl1.Controls.Add(this.txtNumFactura);
+            this.ultraTabPageControl1.Controls.Add(this.lblNumFactura);
+            this.ultraTabPageControl1.Controls.Add(this.dtpFecha);
+            this.ultraTabPageControl1.Controls.Add(this.lblFecha);
+            this.ultraTabPageControl1.Controls.Add(this.txtCodCliente);
+            this.ultraTabPageControl1.Controls.Add(this.btnBuscarProveedor);
+            this.ultraTabPageControl1.Controls.Add(this.txtProveedor);
+            this.ultraTabPageControl1.Controls.Add(this.lblProveedor);
+            this.ultraTabPageControl1.Size = new System.Drawing.Size(781, 132);
+            // 
+            // panelControl5
+            // 
+            this.panelControl5.Location = new System.Drawing.Point(13, 312);
+            this.panelControl5.Size = new System.Drawing.Size(785, 22);
+            // 
+            // pnlFiltroLetras
+            // 
+            this.pnlFiltroLetras.Location = new System.Drawing.Point(13, 334);
+            this.pnlFiltroLetras.Size = new System.Drawing.Size(785, 26);
+            // 
+            // lnkTodos
+            // 
+            this.lnkTodos.Location = new System.Drawing.Point(563, 11);
+            this.lnkTodos.Size = new System.Drawing.Size(40, 17);
+            // 
+            // lnkBuscar
+            // 
+            this.lnkBuscar.Location = new System.Drawing.Point(18, 11);
+            this.lnkBuscar.Size = new System.Drawing.Size(48, 17);
+            // 
+            // lnkZ
+            // 
+            this.lnkZ.Location = new System.Drawing.Point(518, 11);
+            this.lnkZ.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkY
+            // 
+            this.lnkY.Location = new System.Drawing.Point(502, 11);
+            this.lnkY.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkX
+            // 
+            this.lnkX.Location = new System.Drawing.Point(486, 11);
+            this.lnkX.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkW
+            // 
+            this.lnkW.Location = new System.Drawing.Point(470, 11);
+            this.lnkW.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkV
+            // 
+            this.lnkV.Location = new System.Drawing.Point(454, 11);
+            this.lnkV.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkU
+            // 
+            this.lnkU.Location = new System.Drawing.Point(438, 11);
+            this.lnkU.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkT
+            // 
+            this.lnkT.Location = new System.Drawing.Point(422, 11);
+            this.lnkT.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkS
+            // 
+            this.lnkS.Location = new System.Drawing.Point(406, 11);
+            this.lnkS.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkR
+            // 
+            this.lnkR.Location = new System.Drawing.Point(390, 11);
+            this.lnkR.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkQ
+            // 
+            this.lnkQ.Location = new System.Drawing.Point(374, 11);
+            this.lnkQ.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkP
+            // 
+            this.lnkP.Location = new System.Drawing.Point(358, 11);
+            this.lnkP.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkO
+            // 
+            this.lnkO.Location = new System.Drawing.Point(342, 11);
+            this.lnkO.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkÑ
+            // 
+            this.lnkÑ.Location = new System.Drawing.Point(326, 11);
+            this.lnkÑ.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkN
+            // 
+            this.lnkN.Location = new System.Drawing.Point(310, 11);
+            this.lnkN.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkM
+            // 
+            this.lnkM.Location = new System.Drawing.Point(294, 11);
+            this.lnkM.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkL
+            // 
+            this.lnkL.Location = new System.Drawing.Point(278, 11);
+            this.lnkL.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkK
+            // 
+            this.lnkK.Location = new System.Drawing.Point(262, 11);
+            this.lnkK.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkJ
+            // 
+            this.lnkJ.Location = new System.Drawing.Point(246, 11);
+            this.lnkJ.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkI
+            // 
+            this.lnkI.Location = new System.Drawing.Point(230, 11);
+            this.lnkI.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkH
+            // 
+            this.lnkH.Location = new System.Drawing.Point(214, 11);
+            this.lnkH.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkG
+            // 
+            this.lnkG.Location = new System.Drawing.Point(198, 11);
+            this.lnkG.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkF
+            // 
+            this.lnkF.Location = new System.Drawing.Point(182, 11);
+            this.lnkF.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkE
+            // 
+            this.lnkE.Location = new System.Drawing.Point(166, 11);
+            this.lnkE.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkD
+            // 
+            this.lnkD.Location = new System.Drawing.Point(150, 11);
+            this.lnkD.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkC
+            // 
+            this.lnkC.Location = new System.Drawing.Point(134, 11);
+            this.lnkC.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkB
+            // 
+            this.lnkB.Location = new System.Drawing.Point(118, 11);
+            this.lnkB.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkA
+            // 
+            this.lnkA.Location = new System.Drawing.Point(102, 11);
+            this.lnkA.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lblTotalRegistros
+            // 
+            this.lblTotalRegistros.Location = new System.Drawing.Point(617, 0);
+            this.lblTotalRegistros.Size = new System.Drawing.Size(168, 22);
+            this.lblTotalRegistros.Text = "Total Registros: 0         |";
+            // 
+            // dgDatos
+            // 
+            appearance1.BackColor = System.Drawing.Color.Transparent;
+            appearance1.BackColor2 = System.Drawing.Color.Transparent;
+            appearance1.BackColorDisabled = System.Drawing.Color.Transparent;
+            appearance1.BackColorDisabled2 = System.Drawing.Color.Transparent;
+            this.dgDatos.DisplayLayout.Appearance = appearance1;
+            this.dgDatos.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
+            ultraGridBand1.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.False;
+            this.dgDatos.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.dgDatos.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.dgDatos.DisplayLayout.Override.AllowGroupBy = Infragistics.Win.DefaultableBoolean.True;
+            this.dgDatos.DisplayLayout.Override.AllowGroupMoving = Infragistics.Win.UltraWinGrid.AllowGroupMoving.NotAllowed;
+            this.dgDatos.DisplayLayout.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.True;
+            appearance3.BackColor = System.Drawing.Color.Transparent;
+            this.dgDatos.DisplayLayout.Override.CardAreaAppearance = appearance3;
+            this.dgDatos.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
+            appearance7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(89)))), ((int)(((byte)(135)))), ((int)(((byte)(214)))));
+            appearance7.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(59)))), ((int)(((byte)(150)))));
+            appearance7.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance7.FontData.BoldAsString = "True";
+            appearance7.FontData.Name = "Tahoma";
+            appearance7.FontData.SizeInPoints = 8.25F;
+            appearance7.ForeColor = System.Drawing.Color.White;
+            appearance7.ThemedElementAlpha = Infragistics.Win.Alpha.UseAlphaLevel;
+            this.dgDatos.DisplayLayout.Override.HeaderAppearance = appearance7;
+            this.dgDatos.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+            appearance10.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.dgDatos.DisplayLayout.Override.RowAlternateAppearance = appearance10;
+            appearance11.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(89)))), ((int)(((byte)(135)))), ((int)(((byte)(214)))));
+            appearance11.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(59)))), ((int)(((byte)(150)))));
+            appearance11.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            this.dgDatos.DisplayLayout.Override.RowSelectorAppearance = appearance11;
+            appearance15.BackColor = System.Drawing.Color.White;
+            appearance15.BackColor2 = System.Drawing.Color.LightSeaGreen;
+            appearance15.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance15.FontData.BoldAsString = "True";
+            appearance15.ForeColor = System.Drawing.Color.Black;
+            this.dgDatos.DisplayLayout.Override.SelectedRowAppearance = appearance15;
+            this.dgDatos.Location = new System.Drawing.Point(13, 360);
+            this.dgDatos.Size = new System.Drawing.Size(785, 185);
+            // 
+            // txtCodCliente
+            // 
+            this.txtCodCliente.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2003;
+            this.txtCodCliente.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtCodCliente.Location = new System.Drawing.Point(104, 52);
+            this.txtCodCliente.MaxLength = 50;
+            this.txtCodCliente.Name = "txtCodCliente";
+            this.txtCodCliente.Size = new System.Drawing.Size(48, 22);
+            this.txtCodCliente.TabIndex = 108;
+            // 
+            // btnBuscarProveedor
+            // 
+            appearance16.Image = ((object)(resources.GetObject("appearance5.Image")));
+            this.btnBuscarProveedor.Appearance = appearance16;
+            this.btnBuscarProveedor.BackColorInternal = System.Drawing.Color.Transparent;
+            this.btnBuscarProveedor.Location = new System.Drawing.Point(344, 52);
+            this.btnBuscarProveedor.Name = "btnBuscarProveedor";
+            this.btnBuscarProveedor.Size = new System.Drawing.Size(24, 24);
+            this.btnBuscarProveedor.TabIndex = 110;
+            // 
+            // txtProveedor
+            // 
+            appearance17.BackColor = System.Drawing.Color.White;
+            appearance17.BackColorDisabled = System.Drawing.Color.Gainsboro;
+            appearance17.ForeColorDisabled = System.Drawing.Color.Black;
+            this.txtProveedor.Appearance = appearance17;
+            this.txtProveedor.BackColor = System.Drawing.Color.White;
+            this.txtProveedor.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2003;
+            this.txtProveedor.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtProveedor.Location = new System.Drawing.Point(160, 52);
+            this.txtProveedor.MaxLength = 100;
+            this.txtProveedor.Name = "txtProveedor";
+            this.txtProveedor.Size = new System.Drawing.Size(184, 22);
+            this.txtProveedor.TabIndex = 109;
+            // 
+            // lblProveedor
+            // 
+            appearance18.TextVAlignAsString = "Middle";
+            this.lblProveedor.Appearance = appearance18;
+            this.lblProveedor.BackColorInternal = System.Drawing.Color.Transparent;
+            this.lblProveedor.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblProveedor.Location = new System.Drawing.Point(24, 52);
+            this.lblProveedor.Name = "lblProveedor";
+            this.lblProveedor.Size = new System.Drawing.Size(72, 27);
+            this.lblProveedor.TabIndex = 107;
+            this.lblProveedor.Text = "Proveedor:";
+            // 
+            // dtpFecha
+            // 
+            appearance19.BackColorDisabled = System.Drawing.Color.Gainsboro;
+            appearance19.ForeColorDisabled = System.Drawing.Color.Black;
+            this.dtpFecha.Appearance = appearance19;
+            this.dtpFecha.DateTime = new System.DateTime(2006, 3, 25, 0, 0, 0, 0);
+            this.dtpFecha.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2003;
+            this.dtpFecha.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.dtpFecha.Location = new System.Drawing.Point(512, 17);
+            this.dtpFecha.Name = "dtpFecha";
+            this.dtpFecha.Size = new System.Drawing.Size(88, 22);
+            this.dtpFecha.TabIndex = 111;
+            this.dtpFecha.Value = new System.DateTime(2006, 3, 25, 0, 0, 0, 0);
+            // 
+            // lblFecha
+            // 
+            appearance20.TextVAlignAsString = "Middle";
+            this.lblFecha.Appearance = appearance20;
+            this.lblFecha.BackColorInternal = System.Drawing.Color.Transparent;
+            this.lblFecha.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblFecha.Location = new System.Drawing.Point(456, 17);
+            this.lblFecha.Name = "lblFecha";
+            this.lblFecha.Size = new System.Drawing.Size(48, 27);
+            this.lblFecha.TabIndex = 112;
+            this.lblFecha.Text = "Fecha:";
+            // 
+            // txtNumFactura
+            // 
+            appearance21.BackColorDisabled = System.Drawing.Color.Gainsboro;
+            appearance21.ForeColorDisabled = System.Drawing.Color.Black;
+            appearance21.TextHAlignAsString = "Right";
+            this.txtNumFactura.Appearance = appearance21;
+            this.txtNumFactura.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2003;
+            this.txtNumFactura.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtNumFactura.Location = new System.Drawing.Point(104, 17);
+            this.txtNumFactura.MaxLength = 10;
+            this.txtNumFactura.Name = "txtNumFactura";
+            this.txtNumFactura.Size = new System.Drawing.Size(104, 22);
+            this.txtNumFactura.TabIndex = 113;
+            // 
+            // lblNumFactura
+            // 
+            appearance22.TextVAlignAsString = "Middle";
+            this.lblNumFactura.Appearance = appearance22;
+            this.lblNumFactura.BackColorInternal = System.Drawing.Color.Transparent;
+            this.lblNumFactura.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblNumFactura.Location = new System.Drawing.Point(24, 17);
+            this.lblNumFactura.Name = "lblNumFactura";
+            this.lblNumFactura.Size = new System.Drawing.Size(88, 27);
+            this.lblNumFactura.TabIndex = 114;
+            this.lblNumFactura.Text = "No. Docum.:";
+            // 
+            // frmEntradaImportacion
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.BotonAnularActivado = false;
+            this.BotonAnularVisible = false;
+            this.BotonAprobarVisible = false;
+            this.BotonEliminarActivado = false;
+            this.BotonExportarVisible = false;
+            this.BotonModificarActivado = false;
+            this.BotonRegenerarVisible = false;
+            this.ClientSize = new System.Drawing.Size(811, 590);
+            this.Name = "frmEntradaImportacion";
+            this.Text = "Entrada Importación";
+            ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbcInformacion)).EndInit();
+            this.tbcInformacion.ResumeLayout(false);
+            this.ultraTabPageControl1.ResumeLayout(false);
+            this.ultraTabPageControl1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).EndInit();
+            this.panelControl5.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlFiltroLetras)).EndInit();
+            this.pnlFiltroLetras.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgDatos)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCodCliente)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtProveedor)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtpFecha)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtNumFactura)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private txtTextEditor txtCodCliente;
+        private btnButton btnBuscarProveedor;
+        private txtTextEditor txtProveedor;
+        private Infragistics.Win.Misc.UltraLabel lblProveedor;
+        private dtpDateTimeEditor dtpFecha;
+        private Infragistics.Win.Misc.UltraLabel lblFecha;
+        private txtTextEditor txtNumFactura;
+        private Infragistics.Win.Misc.UltraLabel lblNumFactura;
+
+    }
+}

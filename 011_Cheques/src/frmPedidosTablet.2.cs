@@ -1,0 +1,477 @@
+using Com.SharpZebra.Printing;
+using System;
+using System.Configuration;
+using System.Data;
+using System.IO.Ports;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+
+namespace Cheques
+{
+	public partial class frmPedidosTablet : Form
+	{
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && this.components != null)
+			{
+				this.components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		/// <summary>
+		/// AppSettings returns null when a key is missing from the configuration file.
+		/// </summary>
+		private string _RutaClientes = ConfigurationManager.AppSettings["RutaDBFClientes"];
+
+		private string _RutaProductos = ConfigurationManager.AppSettings["RutaDBFProductos"];
+
+		private string _RutaPedidos = ConfigurationManager.AppSettings["RutaGeneraDBF"];
+
+		private string _CodigoTerminal = ConfigurationManager.AppSettings["CodigoTableta"];
+
+		/// <summary>
+		/// All ids use -1 as "none selected"; the checks compare against that value.
+		/// </summary>
+		private long _IdArticulo = -1L;
+
+		private long _IdCliente = -1L;
+
+		private long _IdPedido = -1L;
+
+		private long _IdVendedor = -1L;
+
+		private string _CodigoArticulo = "";
+
+		private double _MontoTotalA = 0.0;
+
+		private double _MontoTotal = 0.0;
+
+		private double _MontoFactura = 0.0;
+
+		private bool _Sincronizando = false;
+
+		private frmPedidosTablet.TiposPantalla _TipoPantalla = frmPedidosTablet.TiposPantalla.Ancha;
+
+		public frmPedidosTablet(frmPedidosTablet.TiposPedidos pTipoPedido)
+		{
+			this.InitializeComponent();
+			// PedidosVentas and ListaInventario map to Pedido. Every other value, including
+			// TomaInventario, maps to InventarioFisico.
+			this._Tipo = ((pTipoPedido != frmPedidosTablet.TiposPedidos.PedidosVentas) ? ((pTipoPedido != frmPedidosTablet.TiposPedidos.ListaInventario) ? InfoCheques.clsInfoComprasVentas.Tipos.InventarioFisico : InfoCheques.clsInfoComprasVentas.Tipos.Pedido) : InfoCheques.clsInfoComprasVentas.Tipos.Pedido);
+			this._TipoPedido = pTipoPedido;
+			// This runs after the mapping above and reads its result. With the PrepedidoTablet
+			// setting on, both PedidosVentas and ListaInventario become Prepedido;
+			// InventarioFisico is never changed.
+			this._Tipo = ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Pedido && clsDatosGlobales.GConf.PrepedidoTablet) ? InfoCheques.clsInfoComprasVentas.Tipos.Prepedido : this._Tipo);
+		}
+
+		private void InicializaPantalla()
+		{
+			this.StatusBateria();
+			this.lblENumPedido.Text = ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Pedido) ? "N° Pedido" : ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Prepedido) ? "N° Prepedido" : "N° Toma"));
+			this.lblCantidad.Text = ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Pedido) ? "Cantidad:" : "Paq/Fra:");
+			this.btnNuevo.Text = "Limpiar " + ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Pedido) ? "Pedido" : ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Prepedido) ? "Prepedido" : "Toma"));
+			this.btnBuscarPedido.Text = "Buscar " + ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Pedido) ? "Pedido" : ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Prepedido) ? "Prepedido" : "Toma"));
+			if (clsDatosGlobales.GConf.HabilitaFracciones)
+			{
+				this.txtCantidadEqui.Visible = true;
+				this.txtCantidad.Width = 80;
+			}
+			else
+			{
+				this.txtCantidadEqui.Visible = false;
+				this.txtCantidadEqui.Width = 183;
+			}
+			// Tablet parameters use "S" for yes. Search by code is on by default; search by id and
+			// by barcode are off.
+			this.ckArticulosXID.Checked = (clsParamsEquipo.ObtenerValorTableta("ArticulosXID", "N") == "S");
+			this.ckArticulosXCodigo.Checked = (clsParamsEquipo.ObtenerValorTableta("ArticulosXCodigo", "S") == "S");
+			this.ckArticulosXBarras.Checked = (clsParamsEquipo.ObtenerValorTableta("ArticulosXBarras", "N") == "S");
+			// In a stock list the quantity comes from stock, so its label and box are hidden.
+			if (this._TipoPedido == frmPedidosTablet.TiposPedidos.ListaInventario)
+			{
+				this.lblCantidad.Visible = (this.txtCantidad.Visible = false);
+			}
+			this.tmrBateria.Enabled = true;
+			this.lblTerminal.Text = this._CodigoTerminal;
+			// Nuevo runs last so labels and visibility are already set when the grid is loaded.
+			this.Nuevo();
+		}
+
+		private void StatusBateria()
+		{
+			try
+			{
+				// Any failure to read the power state is ignored, so the screen still opens and
+				// the bar keeps its last value.
+				PowerState powerState = PowerState.GetPowerState();
+				this.prgBateria.Value = (int)powerState.BatteryLifePercent;
+			}
+			catch
+			{
+			}
+		}
+
+		/// <summary>
+		/// Resets the header to no customer and no order, loads the grid for id -1, and puts focus
+		/// on the customer code.
+		/// </summary>
+		private void Nuevo()
+		{
+			this._MontoTotalA = 0.0;
+			this._MontoTotal = 0.0;
+			this._MontoTotal = 0.0;
+			this._IdPedido = -1L;
+			this._IdCliente = -1L;
+			this.txtCodCliente.Text = "";
+			this.txtNombreCliente.Text = "";
+			this.lblFecha.Text = DateTime.Today.ToString("dd/MM/yyyy");
+			this.LimpiarArticulo();
+			// A Prepedido draws its number from the Pedido series, so both types share one
+			// consecutive sequence.
+			this.lblNumPedido.Text = new BLLCheques.clsComprasVentas().ConsecutivoFactura(clsDatosGlobales.GIdEmpresa, (this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Prepedido) ? InfoCheques.clsInfoComprasVentas.Tipos.Pedido : this._Tipo);
+			this.CargarGrid();
+			this.CalcularTotales();
+			this.txtCodCliente.Focus();
+		}
+
+		private void LimpiarArticulo()
+		{
+			this._IdArticulo = -1L;
+			this._CodigoArticulo = "";
+			this.txtCodArticulo.Text = "";
+			this.txtCantidad.Text = "";
+			this.txtCantidadEqui.Text = "";
+			this.txtDescripcionArticulo.Text = "";
+			this.lblID.Text = "";
+			this.lblCodigo.Text = "";
+			this.lblBarras.Text = "";
+			this.lblExistencias.Text = "";
+			this.lblPrecioVenta.Text = "";
+			// The tag is reset to 0 because AgregarLinea parses it as the tax percent.
+			this.lblPrecioVenta.Tag = 0;
+			this.lblUndMedida.Text = "";
+			this.lblFechaIngreso.Text = "";
+			this.lblVUbicacion.Text = "";
+		}
+
+		private void CargarGrid()
+		{
+			DataTable dataTable = new BLLCheques.clsComprasVentasDetalle().CargarComprasVentasDetalleDist(clsDatosGlobales.GIdEmpresa, this._IdPedido).Tables[0];
+			// Existencias and Impuestos exist only on the client. Columns.Add throws if the loaded
+			// table already has a column with either name.
+			dataTable.Columns.Add("Existencias", typeof(double));
+			dataTable.Columns.Add("Impuestos", typeof(double));
+			this.dgDatos.DataSource = dataTable;
+			this.dgDatos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
+			this.dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
+			this.dgDatos.DisplayLayout.Override.CellClickAction = CellClickAction.Default;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVentaDetalle"].Header.Caption = "No.";
+			this.dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVentaDetalle"].Width = 35;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVentaDetalle"].CellActivation = Activation.NoEdit;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVentaDetalle"].CellAppearance.FontData.SizeInPoints = 9f;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVentaDetalle"].Style = ColumnStyle.Button;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVenta"].Hidden = true;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["IdArticulo"].Hidden = true;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Header.Caption = "Codigo";
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].CellActivation = Activation.NoEdit;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Width = 100;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].Header.Caption = "Descripción";
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellActivation = Activation.NoEdit;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].Width = 235;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellAppearance.FontData.SizeInPoints = 9f;
+			// Lists and counts hide columns C to E and the total, so the description takes the
+			// freed width.
+			if (this._TipoPedido == frmPedidosTablet.TiposPedidos.ListaInventario || this._TipoPedido == frmPedidosTablet.TiposPedidos.TomaInventario) this.dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].Width = 300;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["CantidadA"].Header.Caption = ((this._TipoPedido == frmPedidosTablet.TiposPedidos.TomaInventario) ? "Paq." : "Cant A");
+			this.dgDatos.DisplayLayout.Bands[0].Columns["CantidadA"].Format = "###,###,###";
+			this.dgDatos.DisplayLayout.Bands[0].Columns["CantidadA"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["CantidadA"].Width = 55;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["CantidadB"].Header.Caption = ((this._TipoPedido == frmPedidosTablet.TiposPedidos.TomaInventario) ? "Fra." : "Cant B");
+			this.dgDatos.DisplayLayout.Bands[0].Columns["CantidadB"].Format = "###,###,###";
+			this.dgDatos.DisplayLayout.Bands[0].Columns["CantidadB"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["CantidadB"].Width = 55;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Existencias"].Header.Caption = "Exist.";
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Existencias"].Format = "###,###,##0";
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Existencias"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Existencias"].Width = 55;
+			// Stock is shown only during a stock count.
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Existencias"].Hidden = (this._TipoPedido != frmPedidosTablet.TiposPedidos.TomaInventario);
+			this.dgDatos.DisplayLayout.Bands[0].Columns["CantidadC"].Header.Caption = "Cant C";
+			this.dgDatos.DisplayLayout.Bands[0].Columns["CantidadC"].Format = "###,###,###";
+			this.dgDatos.DisplayLayout.Bands[0].Columns["CantidadC"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["CantidadC"].Width = 55;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["CantidadC"].Hidden = (this._TipoPedido == frmPedidosTablet.TiposPedidos.ListaInventario || this._TipoPedido == frmPedidosTablet.TiposPedidos.TomaInventario);
+			this.dgDatos.DisplayLayout.Bands[0].Columns["CantidadD"].Header.Caption = "Cant D";
+			this.dgDatos.DisplayLayout.Bands[0].Columns["CantidadD"].Format = "###,###,###";
+			this.dgDatos.DisplayLayout.Bands[0].Columns["CantidadD"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["CantidadD"].Width = 55;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["CantidadD"].Hidden = (this._TipoPedido == frmPedidosTablet.TiposPedidos.ListaInventario || this._TipoPedido == frmPedidosTablet.TiposPedidos.TomaInventario);
+			this.dgDatos.DisplayLayout.Bands[0].Columns["CantidadE"].Header.Caption = "Cant E";
+			this.dgDatos.DisplayLayout.Bands[0].Columns["CantidadE"].Format = "###,###,###";
+			this.dgDatos.DisplayLayout.Bands[0].Columns["CantidadE"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["CantidadE"].Width = 55;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["CantidadE"].Hidden = (this._TipoPedido == frmPedidosTablet.TiposPedidos.ListaInventario || this._TipoPedido == frmPedidosTablet.TiposPedidos.TomaInventario);
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].Header.Caption = "Total";
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].Format = "###,###,###";
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].CellActivation = Activation.NoEdit;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].Width = 55;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].Hidden = (this._TipoPedido == frmPedidosTablet.TiposPedidos.ListaInventario || this._TipoPedido == frmPedidosTablet.TiposPedidos.TomaInventario);
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Detalle"].Hidden = true;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Ver"].Header.Caption = "Detalle";
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Ver"].Style = ColumnStyle.Button;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Ver"].Width = 30;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Hidden = true;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Presentacion"].Hidden = true;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Impuestos"].Hidden = true;
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Ubicacion1"].Header.Caption = "Ubicación";
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Ubicacion1"].CellActivation = Activation.NoEdit;
+			// Location is hidden only for sales orders.
+			this.dgDatos.DisplayLayout.Bands[0].Columns["Ubicacion1"].Hidden = (this._TipoPedido == frmPedidosTablet.TiposPedidos.PedidosVentas);
+		}
+
+		/// <summary>
+		/// Adds the current article as a line, merging with an existing line where the rules below
+		/// allow, then saves.
+		/// </summary>
+		private void AgregarLinea()
+		{
+			if (this.VerificaControlesLinea())
+			{
+				double num = 0.0;
+				double num2 = 0.0;
+				bool flag = true;
+				bool flag2 = false;
+				// An empty box counts as zero. Non-numeric text makes double.Parse throw with the
+				// current culture.
+				if (this.txtCantidad.Text != "") num = double.Parse(this.txtCantidad.Text);
+				if (this.txtCantidadEqui.Text != "") num2 = double.Parse(this.txtCantidadEqui.Text);
+				if (this._TipoPedido == frmPedidosTablet.TiposPedidos.ListaInventario)
+				{
+					// A stock list takes the quantity from current stock, since its quantity box
+					// is hidden for that type.
+					num = double.Parse(this.lblExistencias.Text);
+				}
+				DataTable dataTable = (DataTable)this.dgDatos.DataSource;
+				DataRow dataRow = null;
+				if (dataTable.Rows.Count > 0)
+				{
+					dataRow = dataTable.Rows[dataTable.Rows.Count - 1];
+					// A product entered again right after itself is added to the last line instead
+					// of opening a new one. Entering it twice with 4 then 6 gives one line with
+					// CantidadA 10. The same product after a different one still gets a new line,
+					// except in a physical count.
+					if (this._IdArticulo == long.Parse(dataRow["IdArticulo"].ToString()))
+					{
+						flag = false;
+					}
+				}
+				// In a physical count, a product that already appears anywhere in the list asks
+				// before adding. Answering no discards the entry and clears the article fields.
+				if (this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.InventarioFisico && dataTable.Select("IdArticulo = '" + this._IdArticulo + "'").Length > 0)
+				{
+					bool flag3 = new frmMensajes("El Código ya se encuentra en lista. ¿Desea sumarlo?", "Código Existe", frmMensajes.eMensajesTipo.Pregunta).Presionado == frmMensajes.eMensajesBoton.Si;
+					if (!flag3)
+					{
+						this.LimpiarArticulo();
+						this.txtCodArticulo.Focus();
+						return;
+					}
+					flag2 = true;
+				}
+				if (flag2 && this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.InventarioFisico)
+				{
+					// Every existing row for the product gets the new quantities added, not only
+					// the first match.
+					foreach (UltraGridRow ultraGridRow in this.dgDatos.Rows)
+					{
+						if (long.Parse(ultraGridRow.Cells["IdArticulo"].Value.ToString()) == this._IdArticulo)
+						{
+							ultraGridRow.Cells["CantidadA"].Value = clsUtilidades.ValorCelda(ultraGridRow.Cells["CantidadA"].Text) + num;
+							ultraGridRow.Cells["CantidadB"].Value = clsUtilidades.ValorCelda(ultraGridRow.Cells["CantidadB"].Text) + num2;
+						}
+					}
+				}
+				else
+				{
+					if (flag)
+					{
+						DataRow dataRow2 = dataTable.NewRow();
+						// The line number is the row count plus one. After a deletion,
+						// Reenumeracion restores the 1..n sequence.
+						dataRow2["IdCompraVentaDetalle"] = this.dgDatos.Rows.Count + 1;
+						dataRow2["IdCompraVenta"] = this._IdPedido;
+						dataRow2["IdArticulo"] = this._IdArticulo;
+						dataRow2["Codigo"] = this._CodigoArticulo;
+						dataRow2["Descripcion"] = this.txtDescripcionArticulo.Text;
+						dataRow2["CantidadA"] = num;
+						// CantidadB is filled only for a physical count, where it holds fractions.
+						dataRow2["CantidadB"] = ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.InventarioFisico) ? num2 : 0.0);
+						dataRow2["CantidadC"] = 0;
+						dataRow2["CantidadD"] = 0;
+						dataRow2["CantidadE"] = 0;
+						// Cantidad starts equal to CantidadA; CalcularTotales replaces it with the
+						// sum of all five columns.
+						dataRow2["Cantidad"] = num;
+						dataRow2["MontoUnitario"] = double.Parse(this.lblPrecioVenta.Text);
+						dataRow2["Detalle"] = "";
+						dataRow2["Ver"] = "";
+						dataRow2["Presentacion"] = this.lblUndMedida.Text;
+						dataRow2["Ubicacion1"] = this.lblVUbicacion.Text;
+						dataRow2["Existencias"] = double.Parse(this.lblExistencias.Text);
+						// Impuestos stores the percent kept in lblPrecioVenta.Tag, and only while
+						// the include-taxes box is checked. Otherwise the line carries no tax in
+						// the totals.
+						dataRow2["Impuestos"] = (this.ckIncluirImpuestos.Checked ? double.Parse(this.lblPrecioVenta.Tag.ToString()) : 0.0);
+						dataTable.Rows.Add(dataRow2);
+					}
+					else
+					{
+						dataRow["CantidadA"] = double.Parse(dataRow["CantidadA"].ToString()) + num;
+						if (this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.InventarioFisico) dataRow["CantidadB"] = double.Parse(dataRow["CantidadB"].ToString()) + num2;
+					}
+				}
+				// Pending grid edits are committed to the DataTable before scrolling, totals and
+				// the save.
+				this.dgDatos.UpdateData();
+				this.dgDatos.ActiveRowScrollRegion.ScrollRowIntoView(this.dgDatos.Rows[this.dgDatos.Rows.Count - 1]);
+				this.LimpiarArticulo();
+				this.CalcularTotales();
+				// Each added line is followed by a save call.
+				this.GuardarPedido(false, false);
+				this.txtCodArticulo.Focus();
+			}
+		}
+
+		/// <summary>
+		/// Renumbers the visible line numbers from 1 in grid order.
+		/// </summary>
+		private void Reenumeracion()
+		{
+			int num = 1;
+			foreach (UltraGridRow ultraGridRow in this.dgDatos.Rows)
+			{
+				ultraGridRow.Cells["IdCompraVentaDetalle"].Value = num;
+				num++;
+			}
+		}
+
+		private void PosicionaArticulo()
+		{
+			this.txtCodArticulo.Focus();
+		}
+
+		private bool VerificaControlesLinea()
+		{
+			// -1 marks that no customer has been chosen. Lines cannot be added without one.
+			if (this._IdCliente == -1L)
+			{
+				frmMensajes frmMensajes = new frmMensajes("El Cliente es requerido.", "Cliente", frmMensajes.eMensajesTipo.Informacion);
+				this.txtCodCliente.Focus();
+				return false;
+			}
+			// -1 marks that no article has been looked up yet.
+			if (this._IdArticulo == -1L)
+			{
+				frmMensajes frmMensajes2 = new frmMensajes("El código del Artículo es requerido.", "Código Artículo", frmMensajes.eMensajesTipo.Informacion);
+				this.txtCodArticulo.Focus();
+				return false;
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// Checks the whole document before it is kept; each failure shows a message and returns
+		/// false.
+		/// </summary>
+		private bool VerificaControles()
+		{
+			if (this._IdCliente == -1L)
+			{
+				frmMensajes frmMensajes = new frmMensajes("El Cliente es requerido.", "Cliente", frmMensajes.eMensajesTipo.Informacion);
+				this.txtCodCliente.Focus();
+				return false;
+			}
+			// An order needs at least one line; this runs before the zero-quantity scan.
+			if (this.dgDatos.Rows.Count == 0)
+			{
+				frmMensajes frmMensajes2 = new frmMensajes("El Pedido debe tener al menos una linea.", "Pedido", frmMensajes.eMensajesTipo.Informacion);
+				this.txtCodArticulo.Focus();
+				return false;
+			}
+			// A physical count may legitimately record zero, so the zero-line check applies only
+			// to orders and pre-orders.
+			if (this._Tipo != InfoCheques.clsInfoComprasVentas.Tipos.InventarioFisico)
+			{
+				foreach (UltraGridRow ultraGridRow in this.dgDatos.Rows)
+				{
+					if (clsUtilidades.ValorCelda(ultraGridRow.Cells["Cantidad"].Text) == 0.0)
+					{
+						frmMensajes frmMensajes3 = new frmMensajes("La Linea No. " + ultraGridRow.Cells["IdCompraVentaDetalle"].Text + " está en cero. Verifique por favor", "Linea en Cero", frmMensajes.eMensajesTipo.Informacion);
+						return false;
+					}
+				}
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// Recomputes each line total and the column subtotals from the grid.
+		/// </summary>
+		private void CalcularTotales()
+		{
+			double num = 0.0;
+			double num2 = 0.0;
+			double num3 = 0.0;
+			double num4 = 0.0;
+			double num5 = 0.0;
+			double num6 = 0.0;
+			double num7 = 0.0;
+			double num8 = 0.0;
+			double num9 = 0.0;
+			double num10 = 0.0;
+			double num11 = 0.0;
+			double num12 = 0.0;
+			foreach (UltraGridRow ultraGridRow in this.dgDatos.Rows)
+			{
+				double num13 = clsUtilidades.ValorCelda(ultraGridRow.Cells["Impuestos"].Text);
+				num12 = clsUtilidades.ValorCelda(ultraGridRow.Cells["MontoUnitario"].Text);
+				num = clsUtilidades.ValorCelda(ultraGridRow.Cells["CantidadA"].Text);
+				num2 = clsUtilidades.ValorCelda(ultraGridRow.Cells["CantidadB"].Text);
+				num3 = clsUtilidades.ValorCelda(ultraGridRow.Cells["CantidadC"].Text);
+				num4 = clsUtilidades.ValorCelda(ultraGridRow.Cells["CantidadD"].Text);
+				num5 = clsUtilidades.ValorCelda(ultraGridRow.Cells["CantidadE"].Text);
+				// Cantidad is rebuilt here as A+B+C+D+E before the sums below read it. Moving this
+				// line after them would total stale values.
+				ultraGridRow.Cells["Cantidad"].Value = num + num2 + num3 + num4 + num5;
+				num6 += clsUtilidades.ValorCelda(ultraGridRow.Cells["CantidadA"].Text) * num12;
+				num7 += clsUtilidades.ValorCelda(ultraGridRow.Cells["CantidadB"].Text) * num12;
+				num8 += clsUtilidades.ValorCelda(ultraGridRow.Cells["CantidadC"].Text) * num12;
+				num9 += clsUtilidades.ValorCelda(ultraGridRow.Cells["CantidadD"].Text) * num12;
+				num10 += clsUtilidades.ValorCelda(ultraGridRow.Cells["CantidadE"].Text) * num12;
+				num11 += clsUtilidades.ValorCelda(ultraGridRow.Cells["Cantidad"].Text) * num12;
+				double num14 = num12 * clsUtilidades.ValorCelda(ultraGridRow.Cells["Cantidad"].Text);
+				// The tax percent is applied to the line total. Price 10, quantity 3 and tax 13
+				// give 30 + 3.9 = 33.9. The overall total includes tax, but subtotals A to E do
+				// not.
+				double num15 = num12 * clsUtilidades.ValorCelda(ultraGridRow.Cells["Cantidad"].Text) * (num13 / 100.0);
+				num14 += num15;
+				num11 += num15;
+				this._MontoFactura += num14;
+			}
+			// _MontoTotalA holds column A only, before tax.
+			this._MontoTotalA = num6;
+			this._MontoTotal = num11;
+			// The invariant format keeps ',' for thousands and '.' for decimals on any system
+			// culture, so 1234.5 shows as 1,234.50 after the currency symbol.
+			this.lblSubTotalA.Text = clsDatosGlobales.GInfoEmpresa.MonedaLocal + num6.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
+			this.lblSubTotalB.Text = clsDatosGlobales.GInfoEmpresa.MonedaLocal + num7.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
+			this.lblSubTotalC.Text = clsDatosGlobales.GInfoEmpresa.MonedaLocal + num8.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
+			this.lblSubTotalD.Text = clsDatosGlobales.GInfoEmpresa.MonedaLocal + num9.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
+			this.lblSubTotalE.Text = clsDatosGlobales.GInfoEmpresa.MonedaLocal + num10.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
+			this.lblTotal.Text = clsDatosGlobales.GInfoEmpresa.MonedaLocal + num11.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
+		}
+	}
+}

@@ -1,0 +1,495 @@
+namespace Cheques
+{
+    partial class frmPreparacionPedidos
+    {
+        /// <summary>
+        /// Variable del diseñador necesaria.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Limpiar los recursos que se estén usando.
+        /// </summary>
+        /// <param name="disposing">true si los recursos administrados se deben eliminar; false en caso contrario, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Código generado por el Diseñador de Windows Forms
+
+        /// <summary>
+        /// Método necesario para admitir el Diseñador. No se puede modificar
+        /// el contenido del método con el editor de código.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPreparacionPedidos));
+            Infragistics.Win.Appearance appearance = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.Appearance appearance11 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance12 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance13 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance14 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance15 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance16 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance17 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance18 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance19 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            this.txtCodigo = new Cheques.txtTextEditor();
+            this.lblProducto = new Infragistics.Win.Misc.UltraLabel();
+            this.txtDescripcion = new Cheques.txtTextEditor();
+            this.btnBuscarProducto = new Infragistics.Win.Misc.UltraButton();
+            this.ckSoloPendientes = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbcInformacion)).BeginInit();
+            this.tbcInformacion.SuspendLayout();
+            this.ultraTabPageControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).BeginInit();
+            this.panelControl5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlFiltroLetras)).BeginInit();
+            this.pnlFiltroLetras.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgDatos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCodigo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDescripcion)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ckSoloPendientes)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // imgCol32
+            // 
+            this.imgCol32.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imgCol32.ImageStream")));
+            this.imgCol32.Images.SetKeyName(0, "Add.png");
+            this.imgCol32.Images.SetKeyName(1, "Archive.png");
+            this.imgCol32.Images.SetKeyName(2, "Calendar.png");
+            this.imgCol32.Images.SetKeyName(3, "Cancel.png");
+            this.imgCol32.Images.SetKeyName(4, "Chart.png");
+            this.imgCol32.Images.SetKeyName(5, "Check.png");
+            this.imgCol32.Images.SetKeyName(6, "Copy.png");
+            this.imgCol32.Images.SetKeyName(7, "Cut.png");
+            this.imgCol32.Images.SetKeyName(8, "Delete.png");
+            this.imgCol32.Images.SetKeyName(9, "Download.png");
+            this.imgCol32.Images.SetKeyName(10, "DVD Disk.png");
+            this.imgCol32.Images.SetKeyName(11, "Edit.png");
+            this.imgCol32.Images.SetKeyName(12, "Favorites.png");
+            this.imgCol32.Images.SetKeyName(13, "Find.png");
+            this.imgCol32.Images.SetKeyName(14, "Flash Disk.png");
+            this.imgCol32.Images.SetKeyName(15, "Folder.png");
+            this.imgCol32.Images.SetKeyName(16, "Forward.png");
+            this.imgCol32.Images.SetKeyName(17, "Globe.png");
+            this.imgCol32.Images.SetKeyName(18, "Hard Disk.png");
+            this.imgCol32.Images.SetKeyName(19, "Help.png");
+            this.imgCol32.Images.SetKeyName(20, "Help2.png");
+            this.imgCol32.Images.SetKeyName(21, "Information.png");
+            this.imgCol32.Images.SetKeyName(22, "Key.png");
+            this.imgCol32.Images.SetKeyName(23, "Log Out.png");
+            this.imgCol32.Images.SetKeyName(24, "Mail.png");
+            this.imgCol32.Images.SetKeyName(25, "New.png");
+            this.imgCol32.Images.SetKeyName(26, "Next.png");
+            this.imgCol32.Images.SetKeyName(27, "Open.png");
+            this.imgCol32.Images.SetKeyName(28, "Paste.png");
+            this.imgCol32.Images.SetKeyName(29, "Pause.png");
+            this.imgCol32.Images.SetKeyName(30, "Picture.png");
+            this.imgCol32.Images.SetKeyName(31, "Play.png");
+            this.imgCol32.Images.SetKeyName(32, "Presentation.png");
+            this.imgCol32.Images.SetKeyName(33, "Preview.png");
+            this.imgCol32.Images.SetKeyName(34, "Previous.png");
+            this.imgCol32.Images.SetKeyName(35, "Print.png");
+            this.imgCol32.Images.SetKeyName(36, "Properties.png");
+            this.imgCol32.Images.SetKeyName(37, "Redo.png");
+            this.imgCol32.Images.SetKeyName(38, "Refresh.png");
+            this.imgCol32.Images.SetKeyName(39, "Remove.png");
+            this.imgCol32.Images.SetKeyName(40, "Save.png");
+            this.imgCol32.Images.SetKeyName(41, "Search.png");
+            this.imgCol32.Images.SetKeyName(42, "Send.png");
+            this.imgCol32.Images.SetKeyName(43, "Settings.png");
+            this.imgCol32.Images.SetKeyName(44, "Stock Index Down.png");
+            this.imgCol32.Images.SetKeyName(45, "Stock Index Up.png");
+            this.imgCol32.Images.SetKeyName(46, "Stop.png");
+            this.imgCol32.Images.SetKeyName(47, "Synchronize.png");
+            this.imgCol32.Images.SetKeyName(48, "Text Document.png");
+            this.imgCol32.Images.SetKeyName(49, "Undo.png");
+            this.imgCol32.Images.SetKeyName(50, "Upload.png");
+            this.imgCol32.Images.SetKeyName(51, "User.png");
+            this.imgCol32.Images.SetKeyName(52, "Zoom In.png");
+            this.imgCol32.Images.SetKeyName(53, "Zoom Out.png");
+            this.imgCol32.Images.SetKeyName(54, "themas.png");
+            this.imgCol32.Images.SetKeyName(55, "fullscreen.png");
+            // 
+            // ribbon
+            // 
+            // 
+            // 
+            // 
+            this.ribbon.ExpandCollapseItem.Id = 0;
+            this.ribbon.Size = new System.Drawing.Size(792, 144);
+            this.ribbon.Toolbar.ShowCustomizeItem = false;
+            // 
+            // ribbonStatusBar
+            // 
+            this.ribbonStatusBar.Location = new System.Drawing.Point(0, 547);
+            this.ribbonStatusBar.Size = new System.Drawing.Size(792, 31);
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.Size = new System.Drawing.Size(13, 403);
+            // 
+            // panelControl2
+            // 
+            this.panelControl2.Location = new System.Drawing.Point(779, 144);
+            this.panelControl2.Size = new System.Drawing.Size(13, 403);
+            // 
+            // panelControl3
+            // 
+            this.panelControl3.Size = new System.Drawing.Size(766, 13);
+            // 
+            // panelControl4
+            // 
+            this.panelControl4.Location = new System.Drawing.Point(13, 533);
+            this.panelControl4.Size = new System.Drawing.Size(766, 14);
+            // 
+            // tbcInformacion
+            // 
+            this.tbcInformacion.Location = new System.Drawing.Point(13, 157);
+            this.tbcInformacion.Size = new System.Drawing.Size(766, 95);
+            this.tbcInformacion.TabPageMargins.ForceSerialization = true;
+            // 
+            // ultraTabSharedControlsPage1
+            // 
+            this.ultraTabSharedControlsPage1.Size = new System.Drawing.Size(762, 72);
+            // 
+            // ultraTabPageControl1
+            // 
+            this.ultraTabPageControl1.Controls.Add(this.ckSoloPendientes);
+            this.ultraTabPageControl1.Controls.Add(this.btnBuscarProducto);
+            this.ultraTabPageControl1.Controls.Add(this.txtDescripcion);
+            this.ultraTabPageControl1.Controls.Add(this.txtCodigo);
+            this.ultraTabPageControl1.Controls.Add(this.lblProducto);
+            this.ultraTabPageControl1.Size = new System.Drawing.Size(762, 72);
+            // 
+            // panelControl5
+            // 
+            this.panelControl5.Location = new System.Drawing.Point(13, 252);
+            this.panelControl5.Size = new System.Drawing.Size(766, 22);
+            // 
+            // pnlFiltroLetras
+            // 
+            this.pnlFiltroLetras.Location = new System.Drawing.Point(13, 274);
+            this.pnlFiltroLetras.Size = new System.Drawing.Size(766, 26);
+            // 
+            // lnkTodos
+            // 
+            this.lnkTodos.Location = new System.Drawing.Point(563, 11);
+            this.lnkTodos.Size = new System.Drawing.Size(40, 17);
+            // 
+            // lnkBuscar
+            // 
+            this.lnkBuscar.Location = new System.Drawing.Point(18, 11);
+            this.lnkBuscar.Size = new System.Drawing.Size(48, 17);
+            // 
+            // lnkZ
+            // 
+            this.lnkZ.Location = new System.Drawing.Point(518, 11);
+            this.lnkZ.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkY
+            // 
+            this.lnkY.Location = new System.Drawing.Point(502, 11);
+            this.lnkY.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkX
+            // 
+            this.lnkX.Location = new System.Drawing.Point(486, 11);
+            this.lnkX.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkW
+            // 
+            this.lnkW.Location = new System.Drawing.Point(470, 11);
+            this.lnkW.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkV
+            // 
+            this.lnkV.Location = new System.Drawing.Point(454, 11);
+            this.lnkV.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkU
+            // 
+            this.lnkU.Location = new System.Drawing.Point(438, 11);
+            this.lnkU.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkT
+            // 
+            this.lnkT.Location = new System.Drawing.Point(422, 11);
+            this.lnkT.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkS
+            // 
+            this.lnkS.Location = new System.Drawing.Point(406, 11);
+            this.lnkS.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkR
+            // 
+            this.lnkR.Location = new System.Drawing.Point(390, 11);
+            this.lnkR.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkQ
+            // 
+            this.lnkQ.Location = new System.Drawing.Point(374, 11);
+            this.lnkQ.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkP
+            // 
+            this.lnkP.Location = new System.Drawing.Point(358, 11);
+            this.lnkP.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkO
+            // 
+            this.lnkO.Location = new System.Drawing.Point(342, 11);
+            this.lnkO.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkÑ
+            // 
+            this.lnkÑ.Location = new System.Drawing.Point(326, 11);
+            this.lnkÑ.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkN
+            // 
+            this.lnkN.Location = new System.Drawing.Point(310, 11);
+            this.lnkN.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkM
+            // 
+            this.lnkM.Location = new System.Drawing.Point(294, 11);
+            this.lnkM.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkL
+            // 
+            this.lnkL.Location = new System.Drawing.Point(278, 11);
+            this.lnkL.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkK
+            // 
+            this.lnkK.Location = new System.Drawing.Point(262, 11);
+            this.lnkK.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkJ
+            // 
+            this.lnkJ.Location = new System.Drawing.Point(246, 11);
+            this.lnkJ.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkI
+            // 
+            this.lnkI.Location = new System.Drawing.Point(230, 11);
+            this.lnkI.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkH
+            // 
+            this.lnkH.Location = new System.Drawing.Point(214, 11);
+            this.lnkH.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkG
+            // 
+            this.lnkG.Location = new System.Drawing.Point(198, 11);
+            this.lnkG.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkF
+            // 
+            this.lnkF.Location = new System.Drawing.Point(182, 11);
+            this.lnkF.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkE
+            // 
+            this.lnkE.Location = new System.Drawing.Point(166, 11);
+            this.lnkE.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkD
+            // 
+            this.lnkD.Location = new System.Drawing.Point(150, 11);
+            this.lnkD.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkC
+            // 
+            this.lnkC.Location = new System.Drawing.Point(134, 11);
+            this.lnkC.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkB
+            // 
+            this.lnkB.Location = new System.Drawing.Point(118, 11);
+            this.lnkB.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkA
+            // 
+            this.lnkA.Location = new System.Drawing.Point(102, 11);
+            this.lnkA.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lblTotalRegistros
+            // 
+            this.lblTotalRegistros.Location = new System.Drawing.Point(598, 0);
+            this.lblTotalRegistros.Size = new System.Drawing.Size(168, 22);
+            this.lblTotalRegistros.Text = "Total Registros: 0         |";
+            // 
+            // dgDatos
+            // 
+            appearance.BackColor = System.Drawing.Color.Transparent;
+            appearance.BackColor2 = System.Drawing.Color.Transparent;
+            appearance.BackColorDisabled = System.Drawing.Color.Transparent;
+            appearance.BackColorDisabled2 = System.Drawing.Color.Transparent;
+            this.dgDatos.DisplayLayout.Appearance = appearance;
+            this.dgDatos.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
+            ultraGridBand1.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.False;
+            this.dgDatos.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.dgDatos.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.dgDatos.DisplayLayout.Override.AllowGroupBy = Infragistics.Win.DefaultableBoolean.True;
+            this.dgDatos.DisplayLayout.Override.AllowGroupMoving = Infragistics.Win.UltraWinGrid.AllowGroupMoving.NotAllowed;
+            this.dgDatos.DisplayLayout.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.True;
+            appearance11.BackColor = System.Drawing.Color.Transparent;
+            this.dgDatos.DisplayLayout.Override.CardAreaAppearance = appearance11;
+            this.dgDatos.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.Edit;
+            appearance12.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(89)))), ((int)(((byte)(135)))), ((int)(((byte)(214)))));
+            appearance12.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(59)))), ((int)(((byte)(150)))));
+            appearance12.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance12.FontData.BoldAsString = "True";
+            appearance12.FontData.Name = "Tahoma";
+            appearance12.FontData.SizeInPoints = 8.25F;
+            appearance12.ForeColor = System.Drawing.Color.White;
+            appearance12.ThemedElementAlpha = Infragistics.Win.Alpha.Transparent;
+            this.dgDatos.DisplayLayout.Override.HeaderAppearance = appearance12;
+            this.dgDatos.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+            appearance13.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.dgDatos.DisplayLayout.Override.RowAlternateAppearance = appearance13;
+            appearance10.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(89)))), ((int)(((byte)(135)))), ((int)(((byte)(214)))));
+            appearance10.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(59)))), ((int)(((byte)(150)))));
+            appearance10.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            this.dgDatos.DisplayLayout.Override.RowSelectorAppearance = appearance10;
+            appearance14.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(230)))), ((int)(((byte)(148)))));
+            appearance14.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(149)))), ((int)(((byte)(21)))));
+            appearance14.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            this.dgDatos.DisplayLayout.Override.SelectedRowAppearance = appearance14;
+            this.dgDatos.Location = new System.Drawing.Point(13, 300);
+            this.dgDatos.Size = new System.Drawing.Size(766, 233);
+            this.dgDatos.InitializeRow += new Infragistics.Win.UltraWinGrid.InitializeRowEventHandler(this.dgDatos_InitializeRow);
+            this.dgDatos.CellChange += new Infragistics.Win.UltraWinGrid.CellEventHandler(this.dgDatos_CellChange);
+            this.dgDatos.ClickCellButton += new Infragistics.Win.UltraWinGrid.CellEventHandler(this.dgDatos_ClickCellButton);
+            // 
+            // txtCodigo
+            // 
+            appearance15.ForeColorDisabled = System.Drawing.Color.Black;
+            this.txtCodigo.Appearance = appearance15;
+            this.txtCodigo.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
+            this.txtCodigo.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtCodigo.Location = new System.Drawing.Point(88, 26);
+            this.txtCodigo.MaxLength = 50;
+            this.txtCodigo.Name = "txtCodigo";
+            this.txtCodigo.Size = new System.Drawing.Size(72, 22);
+            this.txtCodigo.TabIndex = 30;
+            this.txtCodigo.Leave += new System.EventHandler(this.txtCodigo_Leave);
+            // 
+            // lblProducto
+            // 
+            appearance16.TextVAlignAsString = "Middle";
+            this.lblProducto.Appearance = appearance16;
+            this.lblProducto.BackColorInternal = System.Drawing.Color.Transparent;
+            this.lblProducto.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblProducto.Location = new System.Drawing.Point(24, 26);
+            this.lblProducto.Name = "lblProducto";
+            this.lblProducto.Size = new System.Drawing.Size(64, 27);
+            this.lblProducto.TabIndex = 29;
+            this.lblProducto.Text = "Producto:";
+            // 
+            // txtDescripcion
+            // 
+            appearance17.BackColorDisabled = System.Drawing.Color.Gainsboro;
+            appearance17.ForeColorDisabled = System.Drawing.Color.Black;
+            this.txtDescripcion.Appearance = appearance17;
+            this.txtDescripcion.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
+            this.txtDescripcion.Enabled = false;
+            this.txtDescripcion.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtDescripcion.Location = new System.Drawing.Point(168, 26);
+            this.txtDescripcion.MaxLength = 50;
+            this.txtDescripcion.Name = "txtDescripcion";
+            this.txtDescripcion.Size = new System.Drawing.Size(272, 22);
+            this.txtDescripcion.TabIndex = 31;
+            // 
+            // btnBuscarProducto
+            // 
+            appearance18.Image = resources.GetObject("appearance2.Image");
+            appearance18.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance18.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.btnBuscarProducto.Appearance = appearance18;
+            this.btnBuscarProducto.Location = new System.Drawing.Point(440, 26);
+            this.btnBuscarProducto.Name = "btnBuscarProducto";
+            this.btnBuscarProducto.Size = new System.Drawing.Size(24, 25);
+            this.btnBuscarProducto.TabIndex = 38;
+            this.btnBuscarProducto.Click += new System.EventHandler(this.btnBuscarProducto_Click);
+            // 
+            // ckSoloPendientes
+            // 
+            appearance19.FontData.BoldAsString = "True";
+            appearance19.FontData.Name = "Tahoma";
+            appearance19.FontData.SizeInPoints = 8F;
+            this.ckSoloPendientes.Appearance = appearance19;
+            this.ckSoloPendientes.BackColor = System.Drawing.Color.Transparent;
+            this.ckSoloPendientes.BackColorInternal = System.Drawing.Color.Transparent;
+            this.ckSoloPendientes.Checked = true;
+            this.ckSoloPendientes.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.ckSoloPendientes.Location = new System.Drawing.Point(480, 26);
+            this.ckSoloPendientes.Name = "ckSoloPendientes";
+            this.ckSoloPendientes.Size = new System.Drawing.Size(208, 21);
+            this.ckSoloPendientes.TabIndex = 39;
+            this.ckSoloPendientes.Text = "Mostrar Solo Pedidos Pendientes";
+            this.ckSoloPendientes.CheckedChanged += new System.EventHandler(this.ckSoloPendientes_CheckedChanged);
+            // 
+            // frmPreparacionPedidos
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.BotonAnularActivado = false;
+            this.BotonAnularVisible = false;
+            this.BotonAprobarVisible = false;
+            this.BotonEliminarActivado = false;
+            this.BotonExportarVisible = false;
+            this.BotonModificarActivado = false;
+            this.BotonRegenerarVisible = false;
+            this.ClientSize = new System.Drawing.Size(792, 578);
+            this.Name = "frmPreparacionPedidos";
+            this.Text = "Preparación Pedidos";
+            ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbcInformacion)).EndInit();
+            this.tbcInformacion.ResumeLayout(false);
+            this.ultraTabPageControl1.ResumeLayout(false);
+            this.ultraTabPageControl1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).EndInit();
+            this.panelControl5.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlFiltroLetras)).EndInit();
+            this.pnlFiltroLetras.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgDatos)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCodigo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDescripcion)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ckSoloPendientes)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+
+        private txtTextEditor txtCodigo;
+        private Infragistics.Win.Misc.UltraLabel lblProducto;
+        private txtTextEditor txtDescripcion;
+        private Infragistics.Win.Misc.UltraButton btnBuscarProducto;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor ckSoloPendientes;
+    }
+}

@@ -1,0 +1,601 @@
+namespace Cheques
+{
+    partial class frmTanques
+    {
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmTanques));
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance11 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance12 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance13 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance14 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance15 = new Infragistics.Win.Appearance();
+            this.txtDescripcion = new txtTextEditor();
+            this.lblDescripcion = new Infragistics.Win.Misc.UltraLabel();
+            this.lblCapacidad = new Infragistics.Win.Misc.UltraLabel();
+            this.lblActual = new Infragistics.Win.Misc.UltraLabel();
+            this.lblInformar = new Infragistics.Win.Misc.UltraLabel();
+            this.lblUbicacion = new Infragistics.Win.Misc.UltraLabel();
+            this.txtUbicacion = new txtTextEditor();
+            this.txtCapacidad = new txtNumerico();
+            this.txtActual = new txtNumerico();
+            this.txtInformar = new txtNumerico();
+            this.lblPrecioLitro = new Infragistics.Win.Misc.UltraLabel();
+            this.txtValorLitro = new txtNumerico();
+            this.LblRequerido = new Infragistics.Win.Misc.UltraLabel();
+            ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbcInformacion)).BeginInit();
+            this.tbcInformacion.SuspendLayout();
+            this.ultraTabPageControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).BeginInit();
+            this.panelControl5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlFiltroLetras)).BeginInit();
+            this.pnlFiltroLetras.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgDatos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDescripcion)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtUbicacion)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCapacidad)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtActual)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInformar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtValorLitro)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // imgCol32
+            // 
+            this.imgCol32.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imgCol32.ImageStream")));
+            this.imgCol32.Images.SetKeyName(0, "Add.png");
+            this.imgCol32.Images.SetKeyName(1, "Archive.png");
+            this.imgCol32.Images.SetKeyName(2, "Calendar.png");
+            this.imgCol32.Images.SetKeyName(3, "Cancel.png");
+            this.imgCol32.Images.SetKeyName(4, "Chart.png");
+            this.imgCol32.Images.SetKeyName(5, "Check.png");
+            this.imgCol32.Images.SetKeyName(6, "Copy.png");
+            this.imgCol32.Images.SetKeyName(7, "Cut.png");
+            this.imgCol32.Images.SetKeyName(8, "Delete.png");
+            this.imgCol32.Images.SetKeyName(9, "Download.png");
+            this.imgCol32.Images.SetKeyName(10, "DVD Disk.png");
+            this.imgCol32.Images.SetKeyName(11, "Edit.png");
+            this.imgCol32.Images.SetKeyName(12, "Favorites.png");
+            this.imgCol32.Images.SetKeyName(13, "Find.png");
+            this.imgCol32.Images.SetKeyName(14, "Flash Disk.png");
+            this.imgCol32.Images.SetKeyName(15, "Folder.png");
+            this.imgCol32.Images.SetKeyName(16, "Forward.png");
+            this.imgCol32.Images.SetKeyName(17, "Globe.png");
+            this.imgCol32.Images.SetKeyName(18, "Hard Disk.png");
+            this.imgCol32.Images.SetKeyName(19, "Help.png");
+            this.imgCol32.Images.SetKeyName(20, "Help2.png");
+            this.imgCol32.Images.SetKeyName(21, "Information.png");
+            this.imgCol32.Images.SetKeyName(22, "Key.png");
+            this.imgCol32.Images.SetKeyName(23, "Log Out.png");
+            this.imgCol32.Images.SetKeyName(24, "Mail.png");
+            this.imgCol32.Images.SetKeyName(25, "New.png");
+            this.imgCol32.Images.SetKeyName(26, "Next.png");
+            this.imgCol32.Images.SetKeyName(27, "Open.png");
+            this.imgCol32.Images.SetKeyName(28, "Paste.png");
+            this.imgCol32.Images.SetKeyName(29, "Pause.png");
+            this.imgCol32.Images.SetKeyName(30, "Picture.png");
+            this.imgCol32.Images.SetKeyName(31, "Play.png");
+            this.imgCol32.Images.SetKeyName(32, "Presentation.png");
+            this.imgCol32.Images.SetKeyName(33, "Preview.png");
+            this.imgCol32.Images.SetKeyName(34, "Previous.png");
+            this.imgCol32.Images.SetKeyName(35, "Print.png");
+            this.imgCol32.Images.SetKeyName(36, "Properties.png");
+            this.imgCol32.Images.SetKeyName(37, "Redo.png");
+            this.imgCol32.Images.SetKeyName(38, "Refresh.png");
+            this.imgCol32.Images.SetKeyName(39, "Remove.png");
+            this.imgCol32.Images.SetKeyName(40, "Save.png");
+            this.imgCol32.Images.SetKeyName(41, "Search.png");
+            this.imgCol32.Images.SetKeyName(42, "Send.png");
+            this.imgCol32.Images.SetKeyName(43, "Settings.png");
+            this.imgCol32.Images.SetKeyName(44, "Stock Index Down.png");
+            this.imgCol32.Images.SetKeyName(45, "Stock Index Up.png");
+            this.imgCol32.Images.SetKeyName(46, "Stop.png");
+            this.imgCol32.Images.SetKeyName(47, "Synchronize.png");
+            this.imgCol32.Images.SetKeyName(48, "Text Document.png");
+            this.imgCol32.Images.SetKeyName(49, "Undo.png");
+            this.imgCol32.Images.SetKeyName(50, "Upload.png");
+            this.imgCol32.Images.SetKeyName(51, "User.png");
+            this.imgCol32.Images.SetKeyName(52, "Zoom In.png");
+            this.imgCol32.Images.SetKeyName(53, "Zoom Out.png");
+            this.imgCol32.Images.SetKeyName(54, "themas.png");
+            this.imgCol32.Images.SetKeyName(55, "fullscreen.png");
+            // 
+            // ribbon
+            // 
+            this.ribbon.ExpandCollapseItem.Id = 0;
+            this.ribbon.Size = new System.Drawing.Size(842, 144);
+            this.ribbon.Toolbar.ShowCustomizeItem = false;
+            // 
+            // ribbonStatusBar
+            // 
+            this.ribbonStatusBar.Location = new System.Drawing.Point(0, 538);
+            this.ribbonStatusBar.Size = new System.Drawing.Size(842, 31);
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.Size = new System.Drawing.Size(13, 394);
+            // 
+            // panelControl2
+            // 
+            this.panelControl2.Location = new System.Drawing.Point(829, 144);
+            this.panelControl2.Size = new System.Drawing.Size(13, 394);
+            // 
+            // panelControl3
+            // 
+            this.panelControl3.Size = new System.Drawing.Size(816, 13);
+            // 
+            // panelControl4
+            // 
+            this.panelControl4.Location = new System.Drawing.Point(13, 524);
+            this.panelControl4.Size = new System.Drawing.Size(816, 14);
+            // 
+            // tbcInformacion
+            // 
+            this.tbcInformacion.Location = new System.Drawing.Point(13, 157);
+            this.tbcInformacion.Size = new System.Drawing.Size(816, 164);
+            this.tbcInformacion.TabPageMargins.ForceSerialization = true;
+            // 
+            // ultraTabSharedControlsPage1
+            // 
+            this.ultraTabSharedControlsPage1.Size = new System.Drawing.Size(812, 141);
+            // 
+            // ultraTabPageControl1
+            // 
+            this.ultraTabPageControl1.Controls.Add(this.LblRequerido);
+            this.ultraTabPageControl1.Controls.Add(this.txtValorLitro);
+            this.ultraTabPageControl1.Controls.Add(this.lblPrecioLitro);
+            this.ultraTabPageControl1.Controls.Add(this.txtInformar);
+            this.ultraTabPageControl1.Controls.Add(this.txtActual);
+            this.ultraTabPageControl1.Controls.Add(this.txtCapacidad);
+            this.ultraTabPageControl1.Controls.Add(this.txtUbicacion);
+            this.ultraTabPageControl1.Controls.Add(this.lblUbicacion);
+            this.ultraTabPageControl1.Controls.Add(this.lblInformar);
+            this.ultraTabPageControl1.Controls.Add(this.lblActual);
+            this.ultraTabPageControl1.Controls.Add(this.lblCapacidad);
+            this.ultraTabPageControl1.Controls.Add(this.txtDescripcion);
+            this.ultraTabPageControl1.Controls.Add(this.lblDescripcion);
+            this.ultraTabPageControl1.Size = new System.Drawing.Size(812, 141);
+            // 
+            // panelControl5
+            // 
+            this.panelControl5.Location = new System.Drawing.Point(13, 321);
+            this.panelControl5.Size = new System.Drawing.Size(816, 22);
+            // 
+            // pnlFiltroLetras
+            // 
+            this.pnlFiltroLetras.Location = new System.Drawing.Point(13, 343);
+            this.pnlFiltroLetras.Size = new System.Drawing.Size(816, 26);
+            // 
+            // lnkTodos
+            // 
+            this.lnkTodos.Location = new System.Drawing.Point(563, 11);
+            this.lnkTodos.Size = new System.Drawing.Size(40, 17);
+            // 
+            // lnkBuscar
+            // 
+            this.lnkBuscar.Location = new System.Drawing.Point(18, 11);
+            this.lnkBuscar.Size = new System.Drawing.Size(48, 17);
+            // 
+            // lnkZ
+            // 
+            this.lnkZ.Location = new System.Drawing.Point(518, 11);
+            this.lnkZ.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkY
+            // 
+            this.lnkY.Location = new System.Drawing.Point(502, 11);
+            this.lnkY.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkX
+            // 
+            this.lnkX.Location = new System.Drawing.Point(486, 11);
+            this.lnkX.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkW
+            // 
+            this.lnkW.Location = new System.Drawing.Point(470, 11);
+            this.lnkW.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkV
+            // 
+            this.lnkV.Location = new System.Drawing.Point(454, 11);
+            this.lnkV.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkU
+            // 
+            this.lnkU.Location = new System.Drawing.Point(438, 11);
+            this.lnkU.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkT
+            // 
+            this.lnkT.Location = new System.Drawing.Point(422, 11);
+            this.lnkT.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkS
+            // 
+            this.lnkS.Location = new System.Drawing.Point(406, 11);
+            this.lnkS.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkR
+            // 
+            this.lnkR.Location = new System.Drawing.Point(390, 11);
+            this.lnkR.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkQ
+            // 
+            this.lnkQ.Location = new System.Drawing.Point(374, 11);
+            this.lnkQ.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkP
+            // 
+            this.lnkP.Location = new System.Drawing.Point(358, 11);
+            this.lnkP.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkO
+            // 
+            this.lnkO.Location = new System.Drawing.Point(342, 11);
+            this.lnkO.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkÑ
+            // 
+            this.lnkÑ.Location = new System.Drawing.Point(326, 11);
+            this.lnkÑ.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkN
+            // 
+            this.lnkN.Location = new System.Drawing.Point(310, 11);
+            this.lnkN.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkM
+            // 
+            this.lnkM.Location = new System.Drawing.Point(294, 11);
+            this.lnkM.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkL
+            // 
+            this.lnkL.Location = new System.Drawing.Point(278, 11);
+            this.lnkL.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkK
+            // 
+            this.lnkK.Location = new System.Drawing.Point(262, 11);
+            this.lnkK.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkJ
+            // 
+            this.lnkJ.Location = new System.Drawing.Point(246, 11);
+            this.lnkJ.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkI
+            // 
+            this.lnkI.Location = new System.Drawing.Point(230, 11);
+            this.lnkI.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkH
+            // 
+            this.lnkH.Location = new System.Drawing.Point(214, 11);
+            this.lnkH.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkG
+            // 
+            this.lnkG.Location = new System.Drawing.Point(198, 11);
+            this.lnkG.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkF
+            // 
+            this.lnkF.Location = new System.Drawing.Point(182, 11);
+            this.lnkF.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkE
+            // 
+            this.lnkE.Location = new System.Drawing.Point(166, 11);
+            this.lnkE.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkD
+            // 
+            this.lnkD.Location = new System.Drawing.Point(150, 11);
+            this.lnkD.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkC
+            // 
+            this.lnkC.Location = new System.Drawing.Point(134, 11);
+            this.lnkC.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkB
+            // 
+            this.lnkB.Location = new System.Drawing.Point(118, 11);
+            this.lnkB.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkA
+            // 
+            this.lnkA.Location = new System.Drawing.Point(102, 11);
+            this.lnkA.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lblTotalRegistros
+            // 
+            this.lblTotalRegistros.Location = new System.Drawing.Point(312, 0);
+            this.lblTotalRegistros.Size = new System.Drawing.Size(504, 22);
+            this.lblTotalRegistros.Text = "Total Registros: 0         |";
+            // 
+            // dgDatos
+            // 
+            appearance1.BackColor = System.Drawing.Color.Transparent;
+            appearance1.BackColor2 = System.Drawing.Color.Transparent;
+            appearance1.BackColorDisabled = System.Drawing.Color.Transparent;
+            appearance1.BackColorDisabled2 = System.Drawing.Color.Transparent;
+            this.dgDatos.DisplayLayout.Appearance = appearance1;
+            this.dgDatos.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
+            ultraGridBand1.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.False;
+            this.dgDatos.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.dgDatos.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.dgDatos.DisplayLayout.Override.AllowGroupBy = Infragistics.Win.DefaultableBoolean.True;
+            this.dgDatos.DisplayLayout.Override.AllowGroupMoving = Infragistics.Win.UltraWinGrid.AllowGroupMoving.WithinBand;
+            this.dgDatos.DisplayLayout.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.True;
+            appearance2.BackColor = System.Drawing.Color.Transparent;
+            this.dgDatos.DisplayLayout.Override.CardAreaAppearance = appearance2;
+            this.dgDatos.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            appearance3.BackColor = System.Drawing.Color.FromArgb(89, 135, 214);
+            appearance3.BackColor2 = System.Drawing.Color.FromArgb(7, 59, 150);
+            appearance3.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance3.FontData.BoldAsString = "True";
+            appearance3.FontData.Name = "Tahoma";
+            appearance3.FontData.SizeInPoints = 8.25F;
+            appearance3.ForeColor = System.Drawing.Color.White;
+            appearance3.ThemedElementAlpha = Infragistics.Win.Alpha.Transparent;
+            this.dgDatos.DisplayLayout.Override.HeaderAppearance = appearance3;
+            this.dgDatos.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+            appearance4.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.dgDatos.DisplayLayout.Override.RowAlternateAppearance = appearance4;
+            appearance5.BackColor = System.Drawing.Color.FromArgb(89, 135, 214);
+            appearance5.BackColor2 = System.Drawing.Color.FromArgb(7, 59, 150);
+            appearance5.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            this.dgDatos.DisplayLayout.Override.RowSelectorAppearance = appearance5;
+            appearance6.BackColor = System.Drawing.Color.FromArgb(251, 230, 148);
+            appearance6.BackColor2 = System.Drawing.Color.FromArgb(238, 149, 21);
+            appearance6.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            this.dgDatos.DisplayLayout.Override.SelectedRowAppearance = appearance6;
+            this.dgDatos.Location = new System.Drawing.Point(13, 369);
+            this.dgDatos.Size = new System.Drawing.Size(816, 155);
+            // 
+            // txtDescripcion
+            // 
+            appearance7.BackColorDisabled = System.Drawing.Color.Gainsboro;
+            appearance7.ForeColorDisabled = System.Drawing.Color.Black;
+            this.txtDescripcion.Appearance = appearance7;
+            this.txtDescripcion.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
+            this.txtDescripcion.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtDescripcion.Location = new System.Drawing.Point(120, 17);
+            this.txtDescripcion.MaxLength = 100;
+            this.txtDescripcion.Name = "txtDescripcion";
+            this.txtDescripcion.Size = new System.Drawing.Size(576, 23);
+            this.txtDescripcion.TabIndex = 1;
+            // 
+            // lblDescripcion
+            // 
+            appearance8.TextVAlignAsString = "Middle";
+            this.lblDescripcion.Appearance = appearance8;
+            this.lblDescripcion.BackColorInternal = System.Drawing.Color.Transparent;
+            this.lblDescripcion.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDescripcion.Location = new System.Drawing.Point(24, 17);
+            this.lblDescripcion.Name = "lblDescripcion";
+            this.lblDescripcion.Size = new System.Drawing.Size(96, 27);
+            this.lblDescripcion.TabIndex = 4;
+            this.lblDescripcion.Text = "Descripción:";
+            // 
+            // lblCapacidad
+            // 
+            appearance9.TextVAlignAsString = "Middle";
+            this.lblCapacidad.Appearance = appearance9;
+            this.lblCapacidad.BackColorInternal = System.Drawing.Color.Transparent;
+            this.lblCapacidad.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCapacidad.Location = new System.Drawing.Point(24, 52);
+            this.lblCapacidad.Name = "lblCapacidad";
+            this.lblCapacidad.Size = new System.Drawing.Size(96, 27);
+            this.lblCapacidad.TabIndex = 5;
+            this.lblCapacidad.Text = "Capacidad:";
+            // 
+            // lblActual
+            // 
+            appearance10.TextVAlignAsString = "Middle";
+            this.lblActual.Appearance = appearance10;
+            this.lblActual.BackColorInternal = System.Drawing.Color.Transparent;
+            this.lblActual.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblActual.Location = new System.Drawing.Point(288, 52);
+            this.lblActual.Name = "lblActual";
+            this.lblActual.Size = new System.Drawing.Size(64, 27);
+            this.lblActual.TabIndex = 6;
+            this.lblActual.Text = "Actual:";
+            // 
+            // lblInformar
+            // 
+            appearance11.TextVAlignAsString = "Middle";
+            this.lblInformar.Appearance = appearance11;
+            this.lblInformar.BackColorInternal = System.Drawing.Color.Transparent;
+            this.lblInformar.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblInformar.Location = new System.Drawing.Point(496, 52);
+            this.lblInformar.Name = "lblInformar";
+            this.lblInformar.Size = new System.Drawing.Size(80, 27);
+            this.lblInformar.TabIndex = 7;
+            this.lblInformar.Text = "Informar:";
+            // 
+            // lblUbicacion
+            // 
+            appearance12.TextVAlignAsString = "Middle";
+            this.lblUbicacion.Appearance = appearance12;
+            this.lblUbicacion.BackColorInternal = System.Drawing.Color.Transparent;
+            this.lblUbicacion.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblUbicacion.Location = new System.Drawing.Point(24, 86);
+            this.lblUbicacion.Name = "lblUbicacion";
+            this.lblUbicacion.Size = new System.Drawing.Size(96, 27);
+            this.lblUbicacion.TabIndex = 8;
+            this.lblUbicacion.Text = "Ubicación:";
+            // 
+            // txtUbicacion
+            // 
+            appearance13.BackColorDisabled = System.Drawing.Color.Gainsboro;
+            appearance13.ForeColorDisabled = System.Drawing.Color.Black;
+            this.txtUbicacion.Appearance = appearance13;
+            this.txtUbicacion.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
+            this.txtUbicacion.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtUbicacion.Location = new System.Drawing.Point(120, 86);
+            this.txtUbicacion.MaxLength = 100;
+            this.txtUbicacion.Name = "txtUbicacion";
+            this.txtUbicacion.Size = new System.Drawing.Size(344, 23);
+            this.txtUbicacion.TabIndex = 5;
+            // 
+            // txtCapacidad
+            // 
+            this.txtCapacidad.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
+            this.txtCapacidad.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtCapacidad.Location = new System.Drawing.Point(120, 52);
+            this.txtCapacidad.MaskInput = "nnn,nnn,nnn.nn";
+            this.txtCapacidad.MaxValue = 999999999.99D;
+            this.txtCapacidad.MinValue = -999999999.99D;
+            this.txtCapacidad.Name = "txtCapacidad";
+            this.txtCapacidad.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+            this.txtCapacidad.Size = new System.Drawing.Size(104, 23);
+            this.txtCapacidad.TabIndex = 2;
+            this.txtCapacidad.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            // 
+            // txtActual
+            // 
+            this.txtActual.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
+            this.txtActual.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtActual.Location = new System.Drawing.Point(360, 52);
+            this.txtActual.MaskInput = "nnn,nnn,nnn.nn";
+            this.txtActual.MaxValue = 999999999.99D;
+            this.txtActual.MinValue = -999999999.99D;
+            this.txtActual.Name = "txtActual";
+            this.txtActual.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+            this.txtActual.Size = new System.Drawing.Size(104, 23);
+            this.txtActual.TabIndex = 3;
+            this.txtActual.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            // 
+            // txtInformar
+            // 
+            this.txtInformar.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
+            this.txtInformar.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtInformar.Location = new System.Drawing.Point(584, 52);
+            this.txtInformar.MaskInput = "nnn,nnn,nnn.nn";
+            this.txtInformar.MaxValue = 999999999.99D;
+            this.txtInformar.MinValue = -999999999.99D;
+            this.txtInformar.Name = "txtInformar";
+            this.txtInformar.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+            this.txtInformar.Size = new System.Drawing.Size(112, 23);
+            this.txtInformar.TabIndex = 4;
+            this.txtInformar.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            // 
+            // lblPrecioLitro
+            // 
+            appearance14.TextVAlignAsString = "Middle";
+            this.lblPrecioLitro.Appearance = appearance14;
+            this.lblPrecioLitro.BackColorInternal = System.Drawing.Color.Transparent;
+            this.lblPrecioLitro.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPrecioLitro.Location = new System.Drawing.Point(496, 86);
+            this.lblPrecioLitro.Name = "lblPrecioLitro";
+            this.lblPrecioLitro.Size = new System.Drawing.Size(80, 27);
+            this.lblPrecioLitro.TabIndex = 9;
+            this.lblPrecioLitro.Text = "Precio Litro:";
+            // 
+            // txtValorLitro
+            // 
+            this.txtValorLitro.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
+            this.txtValorLitro.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtValorLitro.Location = new System.Drawing.Point(584, 86);
+            this.txtValorLitro.MaskInput = "nnn,nnn,nnn.nn";
+            this.txtValorLitro.MaxValue = 999999999.99D;
+            this.txtValorLitro.MinValue = -999999999.99D;
+            this.txtValorLitro.Name = "txtValorLitro";
+            this.txtValorLitro.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+            this.txtValorLitro.Size = new System.Drawing.Size(112, 23);
+            this.txtValorLitro.TabIndex = 10;
+            this.txtValorLitro.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            // 
+            // LblRequerido
+            // 
+            appearance15.BorderColor3DBase = System.Drawing.Color.Transparent;
+            appearance15.FontData.SizeInPoints = 8F;
+            appearance15.ForeColor = System.Drawing.Color.Firebrick;
+            appearance15.TextVAlignAsString = "Middle";
+            this.LblRequerido.Appearance = appearance15;
+            this.LblRequerido.BackColorInternal = System.Drawing.Color.Transparent;
+            this.LblRequerido.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LblRequerido.Location = new System.Drawing.Point(696, 17);
+            this.LblRequerido.Name = "LblRequerido";
+            this.LblRequerido.Size = new System.Drawing.Size(24, 27);
+            this.LblRequerido.TabIndex = 34;
+            this.LblRequerido.Text = "(*)";
+            // 
+            // frmTanques
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.BotonAnularActivado = false;
+            this.BotonAnularVisible = false;
+            this.BotonAprobarVisible = false;
+            this.BotonEliminarActivado = false;
+            this.BotonExportarVisible = false;
+            this.BotonModificarActivado = false;
+            this.BotonRegenerarVisible = false;
+            this.ClientSize = new System.Drawing.Size(842, 569);
+            this.Name = "frmTanques";
+            this.Text = "Tanques";
+            this.Activated += new System.EventHandler(this.frmTanques_Activated);
+            ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbcInformacion)).EndInit();
+            this.tbcInformacion.ResumeLayout(false);
+            this.ultraTabPageControl1.ResumeLayout(false);
+            this.ultraTabPageControl1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).EndInit();
+            this.panelControl5.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlFiltroLetras)).EndInit();
+            this.pnlFiltroLetras.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgDatos)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDescripcion)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtUbicacion)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCapacidad)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtActual)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInformar)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtValorLitro)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private Infragistics.Win.Misc.UltraLabel lblDescripcion;
+        private Infragistics.Win.Misc.UltraLabel lblCapacidad;
+        private Infragistics.Win.Misc.UltraLabel lblActual;
+        private Infragistics.Win.Misc.UltraLabel lblInformar;
+        private Infragistics.Win.Misc.UltraLabel lblUbicacion;
+        private txtTextEditor txtUbicacion;
+        private txtNumerico txtCapacidad;
+        private txtNumerico txtActual;
+        private txtNumerico txtInformar;
+        private txtTextEditor txtDescripcion;
+        private Infragistics.Win.Misc.UltraLabel lblPrecioLitro;
+        private txtNumerico txtValorLitro;
+        private Infragistics.Win.Misc.UltraLabel LblRequerido;
+    }
+}

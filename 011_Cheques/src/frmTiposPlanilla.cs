@@ -1,0 +1,659 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.Misc;
+using InfoCheques;
+using BLLCheques;
+using Infragistics.Win;
+
+namespace Cheques
+{
+    public class frmTiposPlanilla : Formularios.frmMantenimientosNew
+    {
+        private Infragistics.Win.Misc.UltraLabel lblDescripcion;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel1;
+        private Infragistics.Win.Misc.UltraLabel LblRequerido;
+        private Win.txtNumerico txtFactorCalculo;
+        private Win.txtTextEditor txtDescripcion;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel2;
+        private clsInfoTiposPlanilla _InfoTipoPlanilla;
+
+        /// <summary>
+        /// Copied once when the form is built, so a later change to clsDatosGlobales.GIdEmpresa
+        /// does not affect a form that is already open.
+        /// </summary>
+        private int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmTiposPlanilla));
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
+            this.txtDescripcion = new Win.txtTextEditor();
+            this.lblDescripcion = new Infragistics.Win.Misc.UltraLabel();
+            this.txtFactorCalculo = new Win.txtNumerico();
+            this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
+            this.LblRequerido = new Infragistics.Win.Misc.UltraLabel();
+            this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
+            ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbcInformacion)).BeginInit();
+            this.tbcInformacion.SuspendLayout();
+            this.ultraTabPageControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).BeginInit();
+            this.panelControl5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlFiltroLetras)).BeginInit();
+            this.pnlFiltroLetras.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgDatos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDescripcion)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFactorCalculo)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // imgCol32
+            // 
+            this.imgCol32.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imgCol32.ImageStream")));
+            this.imgCol32.Images.SetKeyName(0, "Add.png");
+            this.imgCol32.Images.SetKeyName(1, "Archive.png");
+            this.imgCol32.Images.SetKeyName(2, "Calendar.png");
+            this.imgCol32.Images.SetKeyName(3, "Cancel.png");
+            this.imgCol32.Images.SetKeyName(4, "Chart.png");
+            this.imgCol32.Images.SetKeyName(5, "Check.png");
+            this.imgCol32.Images.SetKeyName(6, "Copy.png");
+            this.imgCol32.Images.SetKeyName(7, "Cut.png");
+            this.imgCol32.Images.SetKeyName(8, "Delete.png");
+            this.imgCol32.Images.SetKeyName(9, "Download.png");
+            this.imgCol32.Images.SetKeyName(10, "DVD Disk.png");
+            this.imgCol32.Images.SetKeyName(11, "Edit.png");
+            this.imgCol32.Images.SetKeyName(12, "Favorites.png");
+            this.imgCol32.Images.SetKeyName(13, "Find.png");
+            this.imgCol32.Images.SetKeyName(14, "Flash Disk.png");
+            this.imgCol32.Images.SetKeyName(15, "Folder.png");
+            this.imgCol32.Images.SetKeyName(16, "Forward.png");
+            this.imgCol32.Images.SetKeyName(17, "Globe.png");
+            this.imgCol32.Images.SetKeyName(18, "Hard Disk.png");
+            this.imgCol32.Images.SetKeyName(19, "Help.png");
+            this.imgCol32.Images.SetKeyName(20, "Help2.png");
+            this.imgCol32.Images.SetKeyName(21, "Information.png");
+            this.imgCol32.Images.SetKeyName(22, "Key.png");
+            this.imgCol32.Images.SetKeyName(23, "Log Out.png");
+            this.imgCol32.Images.SetKeyName(24, "Mail.png");
+            this.imgCol32.Images.SetKeyName(25, "New.png");
+            this.imgCol32.Images.SetKeyName(26, "Next.png");
+            this.imgCol32.Images.SetKeyName(27, "Open.png");
+            this.imgCol32.Images.SetKeyName(28, "Paste.png");
+            this.imgCol32.Images.SetKeyName(29, "Pause.png");
+            this.imgCol32.Images.SetKeyName(30, "Picture.png");
+            this.imgCol32.Images.SetKeyName(31, "Play.png");
+            this.imgCol32.Images.SetKeyName(32, "Presentation.png");
+            this.imgCol32.Images.SetKeyName(33, "Preview.png");
+            this.imgCol32.Images.SetKeyName(34, "Previous.png");
+            this.imgCol32.Images.SetKeyName(35, "Print.png");
+            this.imgCol32.Images.SetKeyName(36, "Properties.png");
+            this.imgCol32.Images.SetKeyName(37, "Redo.png");
+            this.imgCol32.Images.SetKeyName(38, "Refresh.png");
+            this.imgCol32.Images.SetKeyName(39, "Remove.png");
+            this.imgCol32.Images.SetKeyName(40, "Save.png");
+            this.imgCol32.Images.SetKeyName(41, "Search.png");
+            this.imgCol32.Images.SetKeyName(42, "Send.png");
+            this.imgCol32.Images.SetKeyName(43, "Settings.png");
+            this.imgCol32.Images.SetKeyName(44, "Stock Index Down.png");
+            this.imgCol32.Images.SetKeyName(45, "Stock Index Up.png");
+            this.imgCol32.Images.SetKeyName(46, "Stop.png");
+            this.imgCol32.Images.SetKeyName(47, "Synchronize.png");
+            this.imgCol32.Images.SetKeyName(48, "Text Document.png");
+            this.imgCol32.Images.SetKeyName(49, "Undo.png");
+            this.imgCol32.Images.SetKeyName(50, "Upload.png");
+            this.imgCol32.Images.SetKeyName(51, "User.png");
+            this.imgCol32.Images.SetKeyName(52, "Zoom In.png");
+            this.imgCol32.Images.SetKeyName(53, "Zoom Out.png");
+            this.imgCol32.Images.SetKeyName(54, "themas.png");
+            this.imgCol32.Images.SetKeyName(55, "fullscreen.png");
+            // 
+            // ribbon
+            // 
+            this.ribbon.ExpandCollapseItem.Id = 0;
+            this.ribbon.Size = new System.Drawing.Size(728, 144);
+            this.ribbon.Toolbar.ShowCustomizeItem = false;
+            // 
+            // ribbonStatusBar
+            // 
+            this.ribbonStatusBar.Location = new System.Drawing.Point(0, 484);
+            this.ribbonStatusBar.Size = new System.Drawing.Size(728, 31);
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.Size = new System.Drawing.Size(13, 340);
+            // 
+            // panelControl2
+            // 
+            this.panelControl2.Location = new System.Drawing.Point(715, 144);
+            this.panelControl2.Size = new System.Drawing.Size(13, 340);
+            // 
+            // panelControl3
+            // 
+            this.panelControl3.Size = new System.Drawing.Size(702, 13);
+            // 
+            // panelControl4
+            // 
+            this.panelControl4.Location = new System.Drawing.Point(13, 470);
+            this.panelControl4.Size = new System.Drawing.Size(702, 14);
+            // 
+            // tbcInformacion
+            // 
+            this.tbcInformacion.Location = new System.Drawing.Point(13, 157);
+            this.tbcInformacion.Size = new System.Drawing.Size(702, 164);
+            this.tbcInformacion.TabPageMargins.ForceSerialization = true;
+            // 
+            // ultraTabSharedControlsPage1
+            // 
+            this.ultraTabSharedControlsPage1.Size = new System.Drawing.Size(698, 141);
+            // 
+            // ultraTabPageControl1
+            // 
+            this.ultraTabPageControl1.Controls.Add(this.ultraLabel2);
+            this.ultraTabPageControl1.Controls.Add(this.LblRequerido);
+            this.ultraTabPageControl1.Controls.Add(this.ultraLabel1);
+            this.ultraTabPageControl1.Controls.Add(this.txtFactorCalculo);
+            this.ultraTabPageControl1.Controls.Add(this.txtDescripcion);
+            this.ultraTabPageControl1.Controls.Add(this.lblDescripcion);
+            this.ultraTabPageControl1.Size = new System.Drawing.Size(698, 141);
+            // 
+            // panelControl5
+            // 
+            this.panelControl5.Location = new System.Drawing.Point(13, 321);
+            this.panelControl5.Size = new System.Drawing.Size(702, 22);
+            // 
+            // pnlFiltroLetras
+            // 
+            this.pnlFiltroLetras.Location = new System.Drawing.Point(13, 343);
+            this.pnlFiltroLetras.Size = new System.Drawing.Size(702, 26);
+            // 
+            // lnkTodos
+            // 
+            this.lnkTodos.Location = new System.Drawing.Point(563, 11);
+            this.lnkTodos.Size = new System.Drawing.Size(40, 17);
+            // 
+            // lnkBuscar
+            // 
+            this.lnkBuscar.Location = new System.Drawing.Point(18, 11);
+            this.lnkBuscar.Size = new System.Drawing.Size(48, 17);
+            // 
+            // lnkZ
+            // 
+            this.lnkZ.Location = new System.Drawing.Point(518, 11);
+            this.lnkZ.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkY
+            // 
+            this.lnkY.Location = new System.Drawing.Point(502, 11);
+            this.lnkY.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkX
+            // 
+            this.lnkX.Location = new System.Drawing.Point(486, 11);
+            this.lnkX.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkW
+            // 
+            this.lnkW.Location = new System.Drawing.Point(470, 11);
+            this.lnkW.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkV
+            // 
+            this.lnkV.Location = new System.Drawing.Point(454, 11);
+            this.lnkV.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkU
+            // 
+            this.lnkU.Location = new System.Drawing.Point(438, 11);
+            this.lnkU.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkT
+            // 
+            this.lnkT.Location = new System.Drawing.Point(422, 11);
+            this.lnkT.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkS
+            // 
+            this.lnkS.Location = new System.Drawing.Point(406, 11);
+            this.lnkS.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkR
+            // 
+            this.lnkR.Location = new System.Drawing.Point(390, 11);
+            this.lnkR.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkQ
+            // 
+            this.lnkQ.Location = new System.Drawing.Point(374, 11);
+            this.lnkQ.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkP
+            // 
+            this.lnkP.Location = new System.Drawing.Point(358, 11);
+            this.lnkP.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkO
+            // 
+            this.lnkO.Location = new System.Drawing.Point(342, 11);
+            this.lnkO.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkÑ
+            // 
+            this.lnkÑ.Location = new System.Drawing.Point(326, 11);
+            this.lnkÑ.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkN
+            // 
+            this.lnkN.Location = new System.Drawing.Point(310, 11);
+            this.lnkN.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkM
+            // 
+            this.lnkM.Location = new System.Drawing.Point(294, 11);
+            this.lnkM.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkL
+            // 
+            this.lnkL.Location = new System.Drawing.Point(278, 11);
+            this.lnkL.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkK
+            // 
+            this.lnkK.Location = new System.Drawing.Point(262, 11);
+            this.lnkK.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkJ
+            // 
+            this.lnkJ.Location = new System.Drawing.Point(246, 11);
+            this.lnkJ.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkI
+            // 
+            this.lnkI.Location = new System.Drawing.Point(230, 11);
+            this.lnkI.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkH
+            // 
+            this.lnkH.Location = new System.Drawing.Point(214, 11);
+            this.lnkH.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkG
+            // 
+            this.lnkG.Location = new System.Drawing.Point(198, 11);
+            this.lnkG.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkF
+            // 
+            this.lnkF.Location = new System.Drawing.Point(182, 11);
+            this.lnkF.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkE
+            // 
+            this.lnkE.Location = new System.Drawing.Point(166, 11);
+            this.lnkE.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkD
+            // 
+            this.lnkD.Location = new System.Drawing.Point(150, 11);
+            this.lnkD.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkC
+            // 
+            this.lnkC.Location = new System.Drawing.Point(134, 11);
+            this.lnkC.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkB
+            // 
+            this.lnkB.Location = new System.Drawing.Point(118, 11);
+            this.lnkB.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lnkA
+            // 
+            this.lnkA.Location = new System.Drawing.Point(102, 11);
+            this.lnkA.Size = new System.Drawing.Size(16, 17);
+            // 
+            // lblTotalRegistros
+            // 
+            this.lblTotalRegistros.Location = new System.Drawing.Point(198, 0);
+            this.lblTotalRegistros.Size = new System.Drawing.Size(504, 22);
+            this.lblTotalRegistros.Text = "Total Registros: 0         |";
+            // 
+            // dgDatos
+            // 
+            appearance1.BackColor = System.Drawing.Color.Transparent;
+            appearance1.BackColor2 = System.Drawing.Color.Transparent;
+            appearance1.BackColorDisabled = System.Drawing.Color.Transparent;
+            appearance1.BackColorDisabled2 = System.Drawing.Color.Transparent;
+            this.dgDatos.DisplayLayout.Appearance = appearance1;
+            this.dgDatos.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
+            ultraGridBand1.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.True;
+            this.dgDatos.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.dgDatos.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.dgDatos.DisplayLayout.Override.AllowGroupBy = Infragistics.Win.DefaultableBoolean.False;
+            this.dgDatos.DisplayLayout.Override.AllowGroupMoving = Infragistics.Win.UltraWinGrid.AllowGroupMoving.NotAllowed;
+            this.dgDatos.DisplayLayout.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.False;
+            appearance2.BackColor = System.Drawing.Color.Transparent;
+            this.dgDatos.DisplayLayout.Override.CardAreaAppearance = appearance2;
+            this.dgDatos.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            appearance3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(89)))), ((int)(((byte)(135)))), ((int)(((byte)(214)))));
+            appearance3.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(59)))), ((int)(((byte)(150)))));
+            appearance3.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance3.FontData.BoldAsString = "True";
+            appearance3.FontData.Name = "Tahoma";
+            appearance3.FontData.SizeInPoints = 8.25F;
+            appearance3.ForeColor = System.Drawing.Color.White;
+            appearance3.ThemedElementAlpha = Infragistics.Win.Alpha.Transparent;
+            this.dgDatos.DisplayLayout.Override.HeaderAppearance = appearance3;
+            this.dgDatos.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+            appearance4.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.dgDatos.DisplayLayout.Override.RowAlternateAppearance = appearance4;
+            appearance5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(89)))), ((int)(((byte)(135)))), ((int)(((byte)(214)))));
+            appearance5.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(59)))), ((int)(((byte)(150)))));
+            appearance5.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            this.dgDatos.DisplayLayout.Override.RowSelectorAppearance = appearance5;
+            appearance6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(230)))), ((int)(((byte)(148)))));
+            appearance6.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(149)))), ((int)(((byte)(21)))));
+            appearance6.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            this.dgDatos.DisplayLayout.Override.SelectedRowAppearance = appearance6;
+            this.dgDatos.Location = new System.Drawing.Point(13, 369);
+            this.dgDatos.Size = new System.Drawing.Size(702, 101);
+            // 
+            // txtDescripcion
+            // 
+            this.txtDescripcion.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2003;
+            this.txtDescripcion.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtDescripcion.Location = new System.Drawing.Point(144, 26);
+            this.txtDescripcion.MaxLength = 50;
+            this.txtDescripcion.Name = "txtDescripcion";
+            this.txtDescripcion.Size = new System.Drawing.Size(328, 23);
+            this.txtDescripcion.TabIndex = 2;
+            // 
+            // lblDescripcion
+            // 
+            appearance7.TextVAlignAsString = "Middle";
+            this.lblDescripcion.Appearance = appearance7;
+            this.lblDescripcion.BackColorInternal = System.Drawing.Color.Transparent;
+            this.lblDescripcion.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDescripcion.Location = new System.Drawing.Point(32, 26);
+            this.lblDescripcion.Name = "lblDescripcion";
+            this.lblDescripcion.Size = new System.Drawing.Size(88, 27);
+            this.lblDescripcion.TabIndex = 1;
+            this.lblDescripcion.Text = "Descripción:";
+            // 
+            // txtFactorCalculo
+            // 
+            this.txtFactorCalculo.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2003;
+            this.txtFactorCalculo.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtFactorCalculo.Location = new System.Drawing.Point(144, 69);
+            this.txtFactorCalculo.MaskInput = "nnn,nnn,nnn.nn";
+            this.txtFactorCalculo.MaxValue = 999999999.99D;
+            this.txtFactorCalculo.MinValue = -999999999.99D;
+            this.txtFactorCalculo.Name = "txtFactorCalculo";
+            this.txtFactorCalculo.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+            this.txtFactorCalculo.Size = new System.Drawing.Size(120, 23);
+            this.txtFactorCalculo.TabIndex = 13;
+            this.txtFactorCalculo.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
+            // 
+            // ultraLabel1
+            // 
+            appearance8.TextVAlignAsString = "Middle";
+            this.ultraLabel1.Appearance = appearance8;
+            this.ultraLabel1.BackColorInternal = System.Drawing.Color.Transparent;
+            this.ultraLabel1.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ultraLabel1.Location = new System.Drawing.Point(32, 69);
+            this.ultraLabel1.Name = "ultraLabel1";
+            this.ultraLabel1.Size = new System.Drawing.Size(104, 27);
+            this.ultraLabel1.TabIndex = 14;
+            this.ultraLabel1.Text = "Factor Cálculo:";
+            // 
+            // LblRequerido
+            // 
+            appearance9.BorderColor3DBase = System.Drawing.Color.Transparent;
+            appearance9.FontData.SizeInPoints = 8F;
+            appearance9.ForeColor = System.Drawing.Color.Firebrick;
+            appearance9.TextVAlignAsString = "Middle";
+            this.LblRequerido.Appearance = appearance9;
+            this.LblRequerido.BackColorInternal = System.Drawing.Color.Transparent;
+            this.LblRequerido.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LblRequerido.Location = new System.Drawing.Point(264, 69);
+            this.LblRequerido.Name = "LblRequerido";
+            this.LblRequerido.Size = new System.Drawing.Size(24, 27);
+            this.LblRequerido.TabIndex = 35;
+            this.LblRequerido.Text = "(*)";
+            // 
+            // ultraLabel2
+            // 
+            appearance10.BorderColor3DBase = System.Drawing.Color.Transparent;
+            appearance10.FontData.SizeInPoints = 8F;
+            appearance10.ForeColor = System.Drawing.Color.Firebrick;
+            appearance10.TextVAlignAsString = "Middle";
+            this.ultraLabel2.Appearance = appearance10;
+            this.ultraLabel2.BackColorInternal = System.Drawing.Color.Transparent;
+            this.ultraLabel2.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ultraLabel2.Location = new System.Drawing.Point(472, 26);
+            this.ultraLabel2.Name = "ultraLabel2";
+            this.ultraLabel2.Size = new System.Drawing.Size(24, 27);
+            this.ultraLabel2.TabIndex = 36;
+            this.ultraLabel2.Text = "(*)";
+            // 
+            // frmTiposPlanilla
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.BotonAnularActivado = false;
+            this.BotonAnularVisible = false;
+            this.BotonAprobarVisible = false;
+            this.BotonEliminarActivado = false;
+            this.BotonExportarVisible = false;
+            this.BotonModificarActivado = false;
+            this.BotonRegenerarVisible = false;
+            this.ClientSize = new System.Drawing.Size(728, 515);
+            this.Name = "frmTiposPlanilla";
+            this.Text = "Tipos de Planilla";
+            this.Activated += new System.EventHandler(this.frmTiposPlanillas_Activated);
+            ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbcInformacion)).EndInit();
+            this.tbcInformacion.ResumeLayout(false);
+            this.ultraTabPageControl1.ResumeLayout(false);
+            this.ultraTabPageControl1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).EndInit();
+            this.panelControl5.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlFiltroLetras)).EndInit();
+            this.pnlFiltroLetras.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgDatos)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDescripcion)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFactorCalculo)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private System.ComponentModel.IContainer components = null; 
+
+        #region Constructor
+        public frmTiposPlanilla()
+        {
+            InitializeComponent();
+        }
+        #endregion
+
+
+        #region Propiedades
+
+
+        public clsInfoTiposPlanilla InfoTipoPlanilla
+        {
+            get { return _InfoTipoPlanilla; }
+            set { _InfoTipoPlanilla = value; }
+        }
+
+        #endregion
+
+        #region Metodos Privados
+        protected override void InicializarPantalla()
+        {
+            BotonImprimirVisible = false;
+            BotonBuscarVisible = false;
+
+            ColumnaFiltroLetras = "Descripcion";
+            // The value set in ValorBusquedaGrid is matched against this column, so the search
+            // dialog's "_Codigo" must hold IdTipoPlanilla values.
+            ColumnaBusquedaGrid = "IdTipoPlanilla";
+
+            Nuevo();
+        }
+        #endregion
+
+        #region Metodos Generados
+        private void CargarGrid()
+        {
+            BLLCheques.clsTiposPlanilla oTiposPlanilla = new BLLCheques.clsTiposPlanilla();
+            // The column lookups below need IdTipoPlanilla, Descripcion, FactorCalculo and
+            // IdEmpresa in the first returned table.
+            dgDatos.DataSource = oTiposPlanilla.CargarTiposPlanilla(GIdEmpresa).Tables[0];
+
+            dgDatos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
+            dgDatos.DisplayLayout.Bands[0].Columns["IdTipoPlanilla"].Hidden = true;
+            dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].Header.Caption = "Descripción";
+            dgDatos.DisplayLayout.Bands[0].Columns["FactorCalculo"].Header.Caption = "Factor Cálculo";
+            // Two decimals are always shown, so 1234.5 displays as 1,234.50.
+            dgDatos.DisplayLayout.Bands[0].Columns["FactorCalculo"].Format = "###,###.00";
+            dgDatos.DisplayLayout.Bands[0].Columns["FactorCalculo"].CellAppearance.TextHAlign = HAlign.Right;
+            dgDatos.DisplayLayout.Bands[0].Columns["IdEmpresa"].Hidden = true;
+        }
+        #endregion
+
+        #region Metodos Sobreescritos
+        protected override void BusquedaGrid()
+        {
+            try
+            {
+                frmBusqueda frmB = new frmBusqueda("Tipos de Planillas", new BLLCheques.clsTiposPlanilla().BusquedaTiposPlanilla(GIdEmpresa));
+                frmB.ShowDialog();
+                // If the dialog closes without a selection, the grid position is left unchanged.
+                if (frmB.FilaSeleccionada != null)
+                    ValorBusquedaGrid = frmB.FilaSeleccionada["_Codigo"].ToString();
+
+            }
+            catch
+            {
+                frmMensajes frmM = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error);
+            }
+        }
+
+        protected override void Nuevo()
+        {
+            // The grid is reloaded before the editors are reset, so a new entry starts against the
+            // current list.
+            CargarGrid();
+            txtDescripcion.Text = string.Empty;
+            // A new entry defaults to a factor of 1.
+            txtFactorCalculo.Value = 1d;
+            txtDescripcion.Focus();
+        }
+
+        protected override void Agregar()
+        {
+            BLLCheques.clsTiposPlanilla oTiposPlanilla = new BLLCheques.clsTiposPlanilla();
+            // The factor is parsed from the editor's text form. The mask limits it to
+            // -999999999.99 through 999999999.99.
+            _InfoTipoPlanilla = new clsInfoTiposPlanilla(GIdEmpresa, txtDescripcion.Text, double.Parse(txtFactorCalculo.Value.ToString()));
+            oTiposPlanilla.InsertarTiposPlanilla(_InfoTipoPlanilla);
+
+
+        }
+
+        protected override void Eliminar()
+        {
+            BLLCheques.clsTiposPlanilla oTiposPlanilla = new BLLCheques.clsTiposPlanilla();
+            for (int i = 0; i < dgDatos.Selected.Rows.Count; i++)
+            {
+                // Rows whose id is 0 are skipped. The cell value must be a boxed int for this cast
+                // to succeed.
+                if ((int)dgDatos.Selected.Rows[i].Cells["IdTipoPlanilla"].Value != 0)
+                    oTiposPlanilla.EliminarTiposPlanilla((int)dgDatos.Selected.Rows[i].Cells["IdTipoPlanilla"].Value, GIdEmpresa);
+            }
+        }
+
+        protected override void Modificar()
+        {
+            BLLCheques.clsTiposPlanilla oTiposPlanilla = new BLLCheques.clsTiposPlanilla();
+            // Only the first selected row is updated, and nothing happens when its id is 0.
+            if (int.Parse(dgDatos.Selected.Rows[0].Cells["IdTipoPlanilla"].Value.ToString()) != 0)
+            {
+                _InfoTipoPlanilla = new clsInfoTiposPlanilla(int.Parse(dgDatos.Selected.Rows[0].Cells["IdTipoPlanilla"].Value.ToString()), GIdEmpresa, txtDescripcion.Text, double.Parse(txtFactorCalculo.Value.ToString()));
+                oTiposPlanilla.ModificarTiposPlanilla(_InfoTipoPlanilla);
+
+            }
+        }
+
+        protected override bool VerificaControles()
+        {
+            if (clsUtilidades.ControlVacio(txtDescripcion))
+            {
+                frmMensajes frmM = new frmMensajes("La Descripción es requerida.", "Descripción", frmMensajes.eMensajesTipo.Informacion);
+                txtDescripcion.Focus();
+                return false;
+            }
+            else
+            {
+                // The duplicate check runs only when adding, and compares against the rows
+                // currently loaded in the grid for this company.
+                if (esAgregar && clsUtilidades.ValorExiste(dgDatos, "Descripcion", txtDescripcion))
+                {
+                    frmMensajes frmM = new frmMensajes("El TiposPlanilla ya Existe.", "TiposPlanilla", frmMensajes.eMensajesTipo.Informacion);
+                    txtDescripcion.Focus();
+                    return false;
+                }
+                return true;
+            }
+        }
+        #endregion
+
+        #region Eventos
+
+        protected override void OnLineaSeleccionada()
+        {
+            // Only the first selected row fills the editors.
+            txtDescripcion.Text = dgDatos.Selected.Rows[0].Cells["Descripcion"].Value.ToString();
+            txtFactorCalculo.Value = dgDatos.Selected.Rows[0].Cells["FactorCalculo"].Value;
+            txtDescripcion.Focus();
+
+            
+        }
+        #endregion
+
+        private void frmTiposPlanillas_Activated(object sender, EventArgs e)
+        {
+            txtDescripcion.Focus();
+
+        }
+    }
+}
