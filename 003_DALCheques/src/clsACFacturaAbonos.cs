@@ -1,7 +1,6 @@
 using System.Data ;
 using System.Data.SqlClient ;
 using InfoCheques ;
-using OleDB.ApplicationBlocks.Data;
 
 namespace DALCheques
 {

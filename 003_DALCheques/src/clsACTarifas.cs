@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using OleDb;
 using InfoCheques;
 
 namespace DALCheques

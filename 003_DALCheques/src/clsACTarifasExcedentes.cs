@@ -1,5 +1,4 @@
 using System.Data;
-using OleDb;
 using InfoCheques;
 
 namespace DALCheques

@@ -3,7 +3,6 @@ using InfoCheques;
 using DLLEncriptacion;
 using System.Configuration;
 using Helpers;
-using OleDB.ApplicationBlocks.Data;
 
 namespace DALCheques
 {

@@ -3,7 +3,6 @@ using System.Configuration;
 using InfoCheques;
 using Helpers;
 using DLLEncriptacion;
-using OleDB.ApplicationBlocks.Data;
 
 namespace DALCheques
 {

@@ -120,7 +120,7 @@ namespace DALCheques
         /// </summary>
         public DataSet ReporteAsientosMovimientos(int pIdEmpresa, DateTime pFechaInicio, DateTime pFechaFin, string pCodigoCuenta, string pIdCentroCosto, string pIdCentroCostoDetalle,string pCodigoCuentaFinal)
         {
-            DALCheques.Helpers.OleDbHelper.gTimeOut = 1000;
+            Helpers.OleDbHelper.gTimeOut = 1000;
             // The argument order differs from this method's parameters: pCodigoCuentaFinal goes
             // right after pCodigoCuenta, ahead of the cost-centre filters.
             return clsConexionBD.ExecuteDataset("Proc_Reporte_AsientosMovimientos", pIdEmpresa, pFechaInicio, pFechaFin, pCodigoCuenta, pCodigoCuentaFinal, pIdCentroCosto, pIdCentroCostoDetalle);
@@ -143,10 +143,10 @@ namespace DALCheques
         /// </summary>
         public DataSet ReporteEstadosFinancierosAnual(int pIdEmpresa, DateTime pFechaInicio, DateTime pFechaFin, InfoCheques.clsInfoAsientos.Estados pEstado, string pIdCentroCosto, InfoCheques.clsInfoAsientos.EstadosFinancieros pEstadoFinanciero, bool pIncluirAsientosCierre)
         {
-            DALCheques.Helpers.OleDbHelper.gTimeOut = 600;
+            Helpers.OleDbHelper.gTimeOut = 600;
             DataSet ds1=clsConexionBD.ExecuteDataset("Proc_Reporte_EstadosFinancierosAnual", pIdEmpresa, pFechaInicio, pFechaFin, pEstado, pIdCentroCosto, pEstadoFinanciero, pIncluirAsientosCierre);
             // Runs only when the call succeeds; if it throws, the 600 timeout stays in effect.
-            DALCheques.Helpers.OleDbHelper.gTimeOut = 0;
+            Helpers.OleDbHelper.gTimeOut = 0;
             return ds1;
         }
         /// <summary>
@@ -220,41 +220,41 @@ namespace DALCheques
         /// </summary>
         public DataSet AuxiliarContabilidadRevisionCXC(int pIdEmpresa, long pIdProveedor, DateTime pFechaInicio, DateTime pFechaFin, string pCodigoCuenta)
         {
-            DALCheques.Helpers.OleDbHelper.gTimeOut = 1200;
+            Helpers.OleDbHelper.gTimeOut = 1200;
             DataSet ds1 = clsConexionBD.ExecuteDataset("Proc_AuxiliarContabilidad_RevisionCXC", pIdEmpresa, pIdProveedor, pFechaInicio, pFechaFin, pCodigoCuenta);
-            DALCheques.Helpers.OleDbHelper.gTimeOut = 60;
+            Helpers.OleDbHelper.gTimeOut = 60;
             return ds1;
         }
 
         public DataSet AuxiliarDetalleRevisionCXC(int pIdEmpresa, long pIdProveedor, DateTime pFechaInicio, DateTime pFechaFin)
         {
-            DALCheques.Helpers.OleDbHelper.gTimeOut = 1200;
+            Helpers.OleDbHelper.gTimeOut = 1200;
             DataSet ds1 = clsConexionBD.ExecuteDataset("Proc_Auxiliar_DetalleRevisionCXC", pIdEmpresa, pIdProveedor, pFechaInicio, pFechaFin);
-            DALCheques.Helpers.OleDbHelper.gTimeOut = 60;
+            Helpers.OleDbHelper.gTimeOut = 60;
             return ds1;
         }
 
         public DataSet AuxiliarContabilidadRevisionCXP(int pIdEmpresa, long pIdProveedor, DateTime pFechaInicio, DateTime pFechaFin, string pCodigoCuenta)
         {
-            DALCheques.Helpers.OleDbHelper.gTimeOut = 1200;
+            Helpers.OleDbHelper.gTimeOut = 1200;
             DataSet ds1 = clsConexionBD.ExecuteDataset("Proc_AuxiliarContabilidad_RevisionCXP", pIdEmpresa, pIdProveedor, pFechaInicio, pFechaFin, pCodigoCuenta);
-            DALCheques.Helpers.OleDbHelper.gTimeOut = 60;
+            Helpers.OleDbHelper.gTimeOut = 60;
             return ds1;
         }
 
         public DataSet AuxiliarDetalleRevisionCXP(int pIdEmpresa, long pIdProveedor, DateTime pFechaInicio, DateTime pFechaFin)
         {
-            DALCheques.Helpers.OleDbHelper.gTimeOut = 1200;
+            Helpers.OleDbHelper.gTimeOut = 1200;
             DataSet ds1 = clsConexionBD.ExecuteDataset("Proc_Auxiliar_DetalleRevisionCXP", pIdEmpresa, pIdProveedor, pFechaInicio, pFechaFin);
-            DALCheques.Helpers.OleDbHelper.gTimeOut = 60;
+            Helpers.OleDbHelper.gTimeOut = 60;
             return ds1;
         }
 
         public DataSet DetalleRevisionContabilidad(int pIdEmpresa, long pIdProveedor, DateTime pFechaInicio, DateTime pFechaFin, string pCodigoCuenta)
         {
-            DALCheques.Helpers.OleDbHelper.gTimeOut = 1200;
+            Helpers.OleDbHelper.gTimeOut = 1200;
             DataSet ds1 = clsConexionBD.ExecuteDataset("Proc_Contabilidad_DetalleRevision", pIdEmpresa, pIdProveedor, pFechaInicio, pFechaFin, pCodigoCuenta);
-            DALCheques.Helpers.OleDbHelper.gTimeOut = 60;
+            Helpers.OleDbHelper.gTimeOut = 60;
             return ds1;
         }
     }

@@ -1,4 +1,3 @@
-using OleDB.ApplicationBlocks.Data;
 using InfoCheques;
 using System.Data;
 

@@ -1,5 +1,4 @@
 using System;
-using OleDB.ApplicationBlocks.Data;
 using InfoCheques;
 using System.Data;
 

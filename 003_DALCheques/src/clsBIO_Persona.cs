@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using DLLEncriptacion;
-using OleDB.ApplicationBlocks.Data;
-using Helpers = OleDB.ApplicationBlocks.Data;
 using InfoheqAls = InfoCheques;  
 
 namespace DALCheques

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using OleDB.ApplicationBlocks.Data;
-using Helpers = OleDB.ApplicationBlocks.Data;
 using InfoCheques;  
 
 namespace DALCheques

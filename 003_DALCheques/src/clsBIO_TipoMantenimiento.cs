@@ -1,6 +1,4 @@
 using System.Data;
-using OleDB.ApplicationBlocks.Data;
-using Helpers = OleDB.ApplicationBlocks.Data;
 using InfoCheques;  
 
 namespace DALCheques

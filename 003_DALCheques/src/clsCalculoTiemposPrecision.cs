@@ -1,6 +1,5 @@
 using InfoCheques;
 using System.Data;
-using OleDB.ApplicationBlocks.Data;
 
 namespace DALCheques
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 
-using OleDB.ApplicationBlocks.Data;
 
 using InfoCheques;
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using InfoCheques;
 using Helpers;
-using OleDB.ApplicationBlocks.Data;
 
 
 namespace DALCheques

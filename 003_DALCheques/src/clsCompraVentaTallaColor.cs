@@ -2,7 +2,6 @@ using System.Data;
 using System.Data.SqlClient;
 using InfoCheques;
 using Helpers;
-using OleDB.ApplicationBlocks.Data;
 
 namespace DALCheques
 {

@@ -1,4 +1,3 @@
-using OleDB.ApplicationBlocks.Data;
 using System.Data;
 using InfoCheques;
 

@@ -1,5 +1,4 @@
 using InfoCheques;
-using OleDB.ApplicationBlocks.Data;
 using System.Data;
 
 namespace DALCheques

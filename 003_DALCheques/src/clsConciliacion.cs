@@ -1,5 +1,4 @@
 using System;
-using OleDB.ApplicationBlocks.Data;
 using System.Data.OleDb; 
 using System.Data;
 using InfoCheques; 

@@ -1,6 +1,5 @@
 using System.Data;
-using System.Data.SqlClient;
-using OleDB.ApplicationBlocks.Data;
+using MySqlConnector;
 using InfoCheques;
 using Helpers;
 
@@ -9,15 +8,15 @@ namespace DALCheques
 {
     public class clsConexionBD
     {
-        private static SqlConnection GConnTransaccion = null;
-        public static SqlTransaction GTransaction = null;
+        private static MySqlConnection GConnTransaccion = null;
+        public static MySqlTransaction GTransaction = null;
 
 
         public static void IniciaTransaccion()
         {
             if (GTransaction == null)
             {
-                GConnTransaccion = new SqlConnection(clsUtilidades.ObtenerStringConexionOLEDB());
+                GConnTransaccion = new MySqlConnection(clsUtilidades.ObtenerStringConexionOLEDB());
                 GConnTransaccion.Open();
                 GTransaction = GConnTransaccion.BeginTransaction();
             }

@@ -3,7 +3,6 @@
 using System.Data;
 using System;
 using InfoCheques;
-using OleDB.ApplicationBlocks.Data;
 
 #endregion
 

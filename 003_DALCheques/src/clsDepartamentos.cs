@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using OleDB.ApplicationBlocks.Data;
 using InfoCheques;
 using DLLEncriptacion;
 

@@ -3,7 +3,6 @@ using System;
 using System.Data.OleDb;
 using System.Data;
 using System.Data.SqlClient;
-using OleDB.ApplicationBlocks.Data;
 using InfoCheques;
 using Helpers;
 

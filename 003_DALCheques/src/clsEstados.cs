@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using InfoCheques;
-using OleDB.ApplicationBlocks.Data;
 
 namespace DALCheques
 {

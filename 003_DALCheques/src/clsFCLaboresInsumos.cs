@@ -1,5 +1,3 @@
-using ProdAdmon;
-using OleDbServices.DatabaseServices;
 using System.Data;
 using System.Data.OleDb;
 using InfoCheques;

@@ -1,6 +1,4 @@
 using System;
-using ProdAdmon;
-using OleDbServices.DatabaseServices;
 using System.Data;
 using System.Data.OleDb;
 using InfoCheques;

@@ -1,4 +1,3 @@
-using OleDB.ApplicationBlocks.Data;
 using DLLEncriptacion;
 using System.Data.OleDb;
 using System.Data;

@@ -1,6 +1,5 @@
 using System.Data;
 using InfoCheques;
-using OleDB.ApplicationBlocks.Data;
 
 namespace DALCheques
 {

@@ -1,6 +1,5 @@
 using System.Data;
 using InfoCheques;
-using OleDB.ApplicationBlocks.Data;
 using Helpers;
 
 namespace DALCheques

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using System.Windows;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 using InfoCheques;
 
 namespace DALCheques

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Data.OleDb;
 using System.Windows;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 using InfoCheques;
 
 namespace DALCheques

@@ -1,6 +1,5 @@
 using System.Data;
 using System.Data.SqlClient;
-using OleDB.ApplicationBlocks.Data;
 using InfoCheques;
 
 namespace DALCheques

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using OleDB.ApplicationBlocks.Data;
-using EncriptarBasica.ClassLibrary1;
 using System.Security.AccessControl;
 using System.Security.Principal;
 using InfoCheques;

@@ -1,6 +1,5 @@
 using System;
 using InfoCheques;
-using OleDB.ApplicationBlocks.Data;
 using System.Data;
 
 namespace DALCheques

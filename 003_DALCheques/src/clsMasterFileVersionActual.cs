@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using OleDB.ApplicationBlocks.Data;
 using InfoCheques;
 namespace DALCheques
 {

@@ -1,6 +1,4 @@
 using System.Data;
-using OleDB.ApplicationBlocks.Data;
-using EncriptarBasica.ClassLibrary1;
 using System.Security.AccessControl;
 using System.Security.Principal;
 using InfoCheques;

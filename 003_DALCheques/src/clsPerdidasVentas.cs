@@ -1,7 +1,6 @@
 using System;
 using InfoCheques;
 using System.Data;
-using OleDb.ApplicationBlocks.Data;
 
 namespace DALCheques
 {

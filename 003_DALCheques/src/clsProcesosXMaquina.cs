@@ -2,7 +2,6 @@
 using System;
 using System.Data;
 using InfoCheques;
-using OleDB.ApplicationBlocks.Data;
 
 #endregion
 

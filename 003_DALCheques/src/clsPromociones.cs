@@ -4,7 +4,6 @@ using System.Data.OleDb;
 using Helpers;
 using InfoCheques;
 using DLLEncriptacion;
-using OleDB.ApplicationBlocks.Data;
 
 namespace DALCheques
 {

@@ -1,6 +1,5 @@
 using InfoCheques;
 using System.Data;
-using OleDb.ApplicationBlocks.Data;
 
 namespace DALCheques
 {

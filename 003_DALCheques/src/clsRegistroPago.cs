@@ -1,7 +1,6 @@
 using System.Data;
 using System.Data.OleDb;
 using InfoCheques;
-using Microsoft.ApplicationBlocks.Data;
 
 namespace DALCheques
 {

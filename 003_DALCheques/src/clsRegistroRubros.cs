@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using InfoCheques;
-using Microsoft.ApplicationBlocks.Data;
 
 namespace DALCheques
 {

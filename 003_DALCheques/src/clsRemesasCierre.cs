@@ -1,5 +1,4 @@
 using System.Data;
-using OleDB.ApplicationBlocks.Data;
 using System.Data.SqlClient;
 
 namespace DALCheques

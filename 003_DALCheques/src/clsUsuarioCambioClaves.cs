@@ -1,5 +1,4 @@
 using System.Data;
-using OleDB.ApplicationBlocks.Data;
 using InfoCheques;
 
 namespace DALCheques

@@ -84,8 +84,8 @@ namespace InfoCheques {
 		/// </summary>
 		public enum IngresosEgresos
 		{
-			Ingreso = 1,
-			Egreso = 2
+			Ingresos = 1,
+			Egresos = 2
 		}
         public enum Estados
         {
@@ -99,7 +99,8 @@ namespace InfoCheques {
             Todas = -1,
             Ordinario = 1,
             ExtraOrdinario = 2,
-            Superavit = 3
+            Superavit = 3,
+            LINEA = 4
         }
         #endregion Propiedades
 		#region Constructores
