@@ -7,8 +7,8 @@ namespace DAL_SUC
 
         #region "Variables"
 
-        private static System.Data.SqlClient.SqlConnection GConnTransaccion;
-        public static System.Data.SqlClient.SqlTransaction GTransaction;
+        private static MySqlConnector.MySqlConnection GConnTransaccion;
+        public static MySqlConnector.MySqlTransaction GTransaction;
 
         #endregion
 
@@ -19,7 +19,7 @@ namespace DAL_SUC
         {
             if (GTransaction == null)
             {
-                GConnTransaccion = new System.Data.SqlClient.SqlConnection(clsUtilidades.ObtenerStringConexionOLEDBDestino());
+                GConnTransaccion = new MySqlConnector.MySqlConnection(clsUtilidades.ObtenerStringConexionOLEDBDestino());
                 GConnTransaccion.Open();
                 GTransaction = GConnTransaccion.BeginTransaction();
             }

@@ -1,5 +1,4 @@
 using System.Data;
-using System.Data.SqlClient;
 
 namespace DAL_SUC
 {
@@ -7,8 +6,8 @@ namespace DAL_SUC
     {
         #region "Variables"
 
-        private static System.Data.SqlClient.SqlConnection GConnTransaccion;
-        public static System.Data.SqlClient.SqlTransaction GTransaction;
+        private static MySqlConnector.MySqlConnection GConnTransaccion;
+        public static MySqlConnector.MySqlTransaction GTransaction;
 
         #endregion
 
@@ -20,7 +19,7 @@ namespace DAL_SUC
         {
             if (GTransaction == null)
             {
-                GConnTransaccion = new SqlConnection(clsUtilidades.ObtenerStringConexionOLEDBOrigen());
+                GConnTransaccion = new MySqlConnector.MySqlConnection(clsUtilidades.ObtenerStringConexionOLEDBOrigen());
                 GConnTransaccion.Open();
                 GTransaction = GConnTransaccion.BeginTransaction();
             }
