@@ -1,0 +1,55 @@
+using System.ServiceModel;
+
+namespace Cheques
+{
+    /// <summary>
+    /// Crea los clientes de los servicios web. El enlace y la dirección de cada contrato vienen de
+    /// system.serviceModel/client en Cheques.exe.config; los servicios de una sucursal toman la
+    /// dirección web de la sucursal, y los de puntos la UrlWCFPuntosClientes de la configuración.
+    /// </summary>
+    public static partial class clsWCFUtils
+    {
+        /// <summary>
+        /// Servicio de artículos y pedidos de la sucursal que atiende en pDireccionWeb.
+        /// </summary>
+        public static SrvArticulos.ArticulosClient CrearInstanciaSrvArticulos(string pDireccionWeb)
+        {
+            SrvArticulos.ArticulosClient vCliente = new SrvArticulos.ArticulosClient();
+            vCliente.Endpoint.Address = new EndpointAddress(pDireccionWeb + "/WCFSECE/Servicios/Inventarios/Articulos.svc");
+            return vCliente;
+        }
+
+        /// <summary>
+        /// Servicio de puntos de clientes del master (UrlWCFPuntosClientes).
+        /// </summary>
+        public static srvPuntos.IsvrPuntosClient CrearInstanciaSrvPuntos()
+        {
+            srvPuntos.IsvrPuntosClient vCliente = new srvPuntos.IsvrPuntosClient();
+            vCliente.Endpoint.Address = new EndpointAddress(clsDatosGlobales.GConf.UrlWCFPuntosCliente + "/Servicios/Inventarios/svrPuntos.svc");
+            return vCliente;
+        }
+
+        public static srvTicket.IsrvTicketClient CrearInstanciaSrvTicket()
+        {
+            return new srvTicket.IsrvTicketClient();
+        }
+
+        public static srvTicketAdjuntos.IsrvTicketsAdjuntosClient CrearInstanciaSrvTicketAdjuntos()
+        {
+            return new srvTicketAdjuntos.IsrvTicketsAdjuntosClient();
+        }
+
+        public static srvTicketComentarios.IsrvTicketComentariosClient CrearInstanciaSrvTicketComentarios()
+        {
+            return new srvTicketComentarios.IsrvTicketComentariosClient();
+        }
+
+        /// <summary>
+        /// Servicio de envío de documentos electrónicos.
+        /// </summary>
+        public static srvLansato.FacturaElectronicaClient CrearInstanciaDalnovoBatch()
+        {
+            return new srvLansato.FacturaElectronicaClient();
+        }
+    }
+}
