@@ -29,6 +29,34 @@ namespace Cheques
             return vCliente;
         }
 
+        /// <summary>
+        /// Servicio de clientes de puntos del master (UrlWCFPuntosClientes).
+        /// </summary>
+        public static srvClientes.IsrvClienteClient CrearInstanciaSrvCliente()
+        {
+            srvClientes.IsrvClienteClient vCliente = new srvClientes.IsrvClienteClient();
+            vCliente.Endpoint.Address = new EndpointAddress(clsDatosGlobales.GConf.UrlWCFPuntosCliente + "/Servicios/Inventarios/srvCliente.svc");
+            return vCliente;
+        }
+
+        /// <summary>
+        /// Servicio de clientes de soporte (busca la empresa por su cédula).
+        /// </summary>
+        public static srvClientesSoporte.IsrvClientesClient CrearInstanciaSrvClientes()
+        {
+            return new srvClientesSoporte.IsrvClientesClient();
+        }
+
+        public static srvContactos.IsrvContactosClient CrearInstanciaSrvContactos()
+        {
+            return new srvContactos.IsrvContactosClient();
+        }
+
+        public static srvAdjuntos.IsrvAdjuntosClient CrearInstanciaSrvAdjuntos()
+        {
+            return new srvAdjuntos.IsrvAdjuntosClient();
+        }
+
         public static srvTicket.IsrvTicketClient CrearInstanciaSrvTicket()
         {
             return new srvTicket.IsrvTicketClient();

@@ -1,0 +1,13 @@
+// Contrato del servicio IsrvAdjuntos, escrito a partir de sus llamadas (frmTicket).
+namespace Cheques.srvAdjuntos {
+    using System;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="srvAdjuntos.IsrvAdjuntos")]
+    public interface IsrvAdjuntos {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IsrvAdjuntos/EliminarAdjuntos", ReplyAction="http://tempuri.org/IsrvAdjuntos/EliminarAdjuntosResponse")]
+        void EliminarAdjuntos(long pIdAdjunto);
+    }
+}
