@@ -1,0 +1,100 @@
+// Stand-in for the databases behind the web services Cheques calls: one DataSet kept in memory and
+// written to the XML file the ArchivoDatos setting names after every change (read back at start).
+using System;
+using System.Configuration;
+using System.Data;
+using System.IO;
+
+namespace ServiciosWeb
+{
+    public static class Almacen
+    {
+        public static readonly object Bloqueo = new object();
+        public static readonly DataSet Datos = new DataSet("ServiciosWeb");
+        private static string _Archivo;
+
+        /// <summary>
+        /// Defines the tables and loads the data file, if there is one.
+        /// </summary>
+        public static void Iniciar()
+        {
+            Tabla("PuntosConfiguracion", "Tipo", typeof(string), "ValorCompra", typeof(double), "ValorVenta", typeof(double), "ConsecutivoCodigoCliente", typeof(int));
+            Tabla("PuntosRango", "Desde", typeof(double), "Hasta", typeof(double), "CantPunto", typeof(double));
+            Tabla("Puntos", "IdProveedor", typeof(long), "IdSucursal", typeof(int), "NumFactura", typeof(string), "Monto", typeof(double), "Puntos", typeof(double), "Fecha", typeof(DateTime), "Canje", typeof(bool));
+            Tabla("PuntosClientes", "IdProveedor", typeof(long), "Cedula", typeof(string), "Nombre", typeof(string), "Telefono", typeof(string), "Correo", typeof(string),
+                "Direccion", typeof(string), "CodigoBarra", typeof(string), "TipoIdentificacion", typeof(int), "Codigo", typeof(string), "SIC", typeof(bool),
+                "SucursalIngreso", typeof(string), "UsuarioIngreso", typeof(string), "DescuentoMaximo", typeof(double), "Condiciones", typeof(string), "Contacto", typeof(string));
+
+            Tabla("ClientesSoporte", "IdCliente", typeof(int), "Cedula", typeof(string), "Nombre", typeof(string));
+            Tabla("Contactos", "IdContacto", typeof(long), "IdCliente", typeof(int), "Nombre", typeof(string), "Correo", typeof(string), "Telefono", typeof(string));
+            Tabla("Modulos", "IdModulo", typeof(int), "Nombre", typeof(string));
+            Tabla("Tickets", "IdTicket", typeof(long), "IdCliente", typeof(int), "IdModulo", typeof(int), "IdCategoria", typeof(int), "FechaHora", typeof(DateTime),
+                "Asunto", typeof(string), "Detalle", typeof(string), "IdEstado", typeof(int), "Usuario", typeof(string), "CorreoUsuario", typeof(string),
+                "IdTipo", typeof(int), "Prioridad", typeof(int), "RevisadoPor", typeof(string), "FechaRevision", typeof(DateTime), "FechaFinalizacion", typeof(DateTime),
+                "Duracion", typeof(DateTime), "RegistradoPor", typeof(string), "EstadoCorreo", typeof(int), "Version", typeof(string), "Costo", typeof(double),
+                "CodigoMoneda", typeof(string), "FechaEntrega", typeof(DateTime));
+            Tabla("Adjuntos", "IdAdjunto", typeof(long), "Nombre", typeof(string), "Extension", typeof(string), "Archivo", typeof(byte[]), "EsTecnico", typeof(bool));
+            Tabla("TicketsAdjuntos", "IdTicket", typeof(long), "IdAdjunto", typeof(long));
+            Tabla("Comentarios", "IdTicket", typeof(long), "IdComentario", typeof(int), "FechaHora", typeof(DateTime), "ComentarioUsuario", typeof(string), "Usuario", typeof(string));
+            Tabla("ComentariosAdjuntos", "IdTicket", typeof(long), "IdComentario", typeof(int), "IdAdjunto", typeof(long));
+            Tabla("TicketsReferencia", "IdTicket", typeof(long), "IdTicketReferencia", typeof(long));
+
+            Tabla("Configuracion", "Nombre", typeof(string), "Valor", typeof(string));
+            Tabla("Articulos", "IdArticulo", typeof(long), "Codigo", typeof(string), "Descripcion", typeof(string), "Existencias", typeof(double),
+                "Presentacion", typeof(string), "PresentacionEquivalente", typeof(string), "Estado", typeof(int), "Tipo", typeof(int),
+                "IdTemporada", typeof(int), "IdClasificacion", typeof(int));
+            Tabla("Proveedores", "IdProveedor", typeof(long), "Codigo", typeof(string), "Cedula", typeof(string), "NombreProveedor", typeof(string), "Tipo", typeof(int));
+            Tabla("Documentos", "IdDocumento", typeof(long), "Operacion", typeof(string), "Tipo", typeof(int), "NumFactura", typeof(string), "IdCompraVenta", typeof(long),
+                "IdProveedor", typeof(long), "IdEmpresa", typeof(int), "Estado", typeof(int), "Fecha", typeof(DateTime), "Monto", typeof(double), "Contenido", typeof(string));
+
+            Tabla("DocumentosElectronicos", "IdCarga", typeof(long), "IdCompraVenta", typeof(long), "NumConsecutivo", typeof(string), "ClaveNumerica", typeof(string),
+                "Fecha", typeof(DateTime), "Estado", typeof(int), "Correo", typeof(string), "Documento", typeof(string));
+
+            Tabla("TiposCambio", "Indicador", typeof(string), "Fecha", typeof(DateTime), "Valor", typeof(double));
+
+            _Archivo = ConfigurationManager.AppSettings["ArchivoDatos"];
+            if (!string.IsNullOrEmpty(_Archivo) && File.Exists(_Archivo))
+                Datos.ReadXml(_Archivo, XmlReadMode.IgnoreSchema);
+        }
+
+        private static void Tabla(string pNombre, params object[] pColumnas)
+        {
+            DataTable vTabla = Datos.Tables.Add(pNombre);
+            for (int i = 0; i < pColumnas.Length; i += 2)
+                vTabla.Columns.Add((string)pColumnas[i], (Type)pColumnas[i + 1]);
+        }
+
+        public static DataTable T(string pNombre)
+        {
+            return Datos.Tables[pNombre];
+        }
+
+        /// <summary>
+        /// Next id of a table: one more than the largest stored.
+        /// </summary>
+        public static long Siguiente(string pTabla, string pColumna)
+        {
+            object vMax = T(pTabla).Compute("MAX(" + pColumna + ")", "");
+            return vMax == DBNull.Value ? 1 : Convert.ToInt64(vMax) + 1;
+        }
+
+        /// <summary>
+        /// Writes the data file; called inside the lock after every change.
+        /// </summary>
+        public static void Guardar()
+        {
+            if (!string.IsNullOrEmpty(_Archivo))
+                Datos.WriteXml(_Archivo, XmlWriteMode.IgnoreSchema);
+        }
+
+        /// <summary>
+        /// A DataSet holding a copy of the given rows, as the services return their lists.
+        /// </summary>
+        public static DataSet Resultado(DataTable pTabla)
+        {
+            DataSet vDs = new DataSet();
+            vDs.Tables.Add(pTabla);
+            return vDs;
+        }
+    }
+}

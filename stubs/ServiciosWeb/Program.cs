@@ -1,0 +1,57 @@
+// Stand-in for the web servers Cheques calls: serves each contract over BasicHttpBinding under the
+// base address of the DireccionBase setting (127.0.0.1), at the paths the clients in Cheques use.
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.ServiceModel;
+using System.Threading;
+
+namespace ServiciosWeb
+{
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            string vBase = (args.Length > 0 ? args[0] : ConfigurationManager.AppSettings["DireccionBase"]).TrimEnd('/');
+            Almacen.Iniciar();
+
+            List<ServiceHost> vHosts = new List<ServiceHost>();
+            vHosts.Add(Servir(typeof(ServicioPuntos), vBase,
+                new[] { typeof(Cheques.srvPuntos.IsvrPuntos), typeof(Cheques.srvClientes.IsrvCliente) },
+                new[] { "/Servicios/Inventarios/svrPuntos.svc", "/svrPuntos.svc" },
+                new[] { "/Servicios/Inventarios/srvCliente.svc", "/srvCliente.svc" }));
+
+            Console.WriteLine("ServiciosWeb atendiendo en " + vBase);
+            Thread.Sleep(Timeout.Infinite);
+            return 0;
+        }
+
+        /// <summary>
+        /// A binding of its own for each endpoint (Mono listens only on the first address of a shared one).
+        /// </summary>
+        private static BasicHttpBinding Enlace()
+        {
+            BasicHttpBinding vEnlace = new BasicHttpBinding();
+            vEnlace.MaxReceivedMessageSize = int.MaxValue;
+            vEnlace.MaxBufferSize = int.MaxValue;
+            vEnlace.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
+            return vEnlace;
+        }
+
+        /// <summary>
+        /// Opens one host for the implementation, with an endpoint per contract at each of its paths.
+        /// </summary>
+        private static ServiceHost Servir(Type pServicio, string pBase, Type[] pContratos, params string[][] pRutas)
+        {
+            ServiceHost vHost = new ServiceHost(pServicio);
+            for (int i = 0; i < pContratos.Length; i++)
+                foreach (string vRuta in pRutas[i])
+                {
+                    vHost.AddServiceEndpoint(pContratos[i], Enlace(), pBase + vRuta);
+                    Console.WriteLine("  " + pContratos[i].Name + " en " + pBase + vRuta);
+                }
+            vHost.Open();
+            return vHost;
+        }
+    }
+}
