@@ -21,6 +21,17 @@ namespace ServiciosWeb
                 new[] { "/Servicios/Inventarios/svrPuntos.svc", "/svrPuntos.svc" },
                 new[] { "/Servicios/Inventarios/srvCliente.svc", "/srvCliente.svc" }));
 
+            vHosts.Add(Servir(typeof(ServicioTicket), vBase, new[] { typeof(Cheques.srvTicket.IsrvTicket) }, new[] { "/srvTicket.svc" }));
+            vHosts.Add(Servir(typeof(ServicioTicketsAdjuntos), vBase,
+                new[] { typeof(Cheques.srvTicketAdjuntos.IsrvTicketsAdjuntos), typeof(Cheques.srvAdjuntos.IsrvAdjuntos) },
+                new[] { "/srvTicketsAdjuntos.svc" }, new[] { "/srvAdjuntos.svc" }));
+            vHosts.Add(Servir(typeof(ServicioTicketComentarios), vBase, new[] { typeof(Cheques.srvTicketComentarios.IsrvTicketComentarios) }, new[] { "/srvTicketComentarios.svc" }));
+            vHosts.Add(Servir(typeof(ServicioTicketReferencia), vBase, new[] { typeof(Cheques.srvTicketReferencia.IsrvTicketReferencia) }, new[] { "/srvTicketReferencia.svc" }));
+            vHosts.Add(Servir(typeof(ServicioModulos), vBase, new[] { typeof(Cheques.srvModulos.IsrvModulos) }, new[] { "/srvModulos.svc" }));
+            vHosts.Add(Servir(typeof(ServicioClientesSoporte), vBase,
+                new[] { typeof(Cheques.srvClientesSoporte.IsrvClientes), typeof(Cheques.srvContactos.IsrvContactos) },
+                new[] { "/srvClientes.svc" }, new[] { "/srvContactos.svc" }));
+
             Console.WriteLine("ServiciosWeb atendiendo en " + vBase);
             Thread.Sleep(Timeout.Infinite);
             return 0;
