@@ -43,9 +43,16 @@ namespace ServiciosWeb
             Tabla("Articulos", "IdArticulo", typeof(long), "Codigo", typeof(string), "Descripcion", typeof(string), "Existencias", typeof(double),
                 "Presentacion", typeof(string), "PresentacionEquivalente", typeof(string), "Estado", typeof(int), "Tipo", typeof(int),
                 "IdTemporada", typeof(int), "IdClasificacion", typeof(int));
-            Tabla("Proveedores", "IdProveedor", typeof(long), "Codigo", typeof(string), "Cedula", typeof(string), "NombreProveedor", typeof(string), "Tipo", typeof(int));
+            Tabla("Proveedores", "IdProveedor", typeof(long), "Codigo", typeof(string), "Cedula", typeof(string), "NombreProveedor", typeof(string), "Tipo", typeof(int),
+                "TipoIdentificacion", typeof(int));
             Tabla("Documentos", "IdDocumento", typeof(long), "Operacion", typeof(string), "Tipo", typeof(int), "NumFactura", typeof(string), "IdCompraVenta", typeof(long),
-                "IdProveedor", typeof(long), "IdEmpresa", typeof(int), "Estado", typeof(int), "Fecha", typeof(DateTime), "Monto", typeof(double), "Contenido", typeof(string));
+                "IdProveedor", typeof(long), "IdEmpresa", typeof(int), "Anulado", typeof(bool), "Fecha", typeof(DateTime), "Monto", typeof(double),
+                "Documento", typeof(string), "Detalles", typeof(string), "TallaColor", typeof(string));
+            Tabla("Sincronizados", "Operacion", typeof(string), "Fecha", typeof(DateTime), "Contenido", typeof(string));
+            Tabla("Traslados", "IdTraslado", typeof(long), "IdEmpresa", typeof(int), "Fecha", typeof(DateTime), "IdSucursal", typeof(int), "Tipo", typeof(int),
+                "IdCompraVentaEnvio", typeof(long), "Estado", typeof(int), "Usuario", typeof(string), "IdCompraVentaRecibo", typeof(long), "Referencia", typeof(string),
+                "TipoCompraVenta", typeof(int));
+            Tabla("Remesas", "IdRemesa", typeof(long), "IdEmpresa", typeof(int), "Fecha", typeof(DateTime), "Estado", typeof(int), "Monto", typeof(double), "MontoTotal", typeof(double));
 
             Tabla("DocumentosElectronicos", "IdCarga", typeof(long), "IdCompraVenta", typeof(long), "NumConsecutivo", typeof(string), "ClaveNumerica", typeof(string),
                 "Fecha", typeof(DateTime), "Estado", typeof(int), "Correo", typeof(string), "Documento", typeof(string));

@@ -32,6 +32,8 @@ namespace ServiciosWeb
                 new[] { typeof(Cheques.srvClientesSoporte.IsrvClientes), typeof(Cheques.srvContactos.IsrvContactos) },
                 new[] { "/srvClientes.svc" }, new[] { "/srvContactos.svc" }));
 
+            vHosts.Add(Servir(typeof(ServicioArticulos), vBase, new[] { typeof(Cheques.SrvArticulos.IArticulos) }, new[] { "/WCFSECE/Servicios/Inventarios/Articulos.svc" }));
+
             Console.WriteLine("ServiciosWeb atendiendo en " + vBase);
             Thread.Sleep(Timeout.Infinite);
             return 0;
