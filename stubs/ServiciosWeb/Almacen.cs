@@ -55,7 +55,7 @@ namespace ServiciosWeb
             Tabla("Remesas", "IdRemesa", typeof(long), "IdEmpresa", typeof(int), "Fecha", typeof(DateTime), "Estado", typeof(int), "Monto", typeof(double), "MontoTotal", typeof(double));
 
             Tabla("DocumentosElectronicos", "IdCarga", typeof(long), "IdCompraVenta", typeof(long), "NumConsecutivo", typeof(string), "ClaveNumerica", typeof(string),
-                "Fecha", typeof(DateTime), "Estado", typeof(int), "Correo", typeof(string), "Documento", typeof(string));
+                "Fecha", typeof(DateTime), "Estado", typeof(int), "Recepcion", typeof(bool), "Correo", typeof(string), "Documento", typeof(string));
 
             Tabla("TiposCambio", "Indicador", typeof(string), "Fecha", typeof(DateTime), "Valor", typeof(double));
 

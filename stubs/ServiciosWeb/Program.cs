@@ -34,6 +34,10 @@ namespace ServiciosWeb
 
             vHosts.Add(Servir(typeof(ServicioArticulos), vBase, new[] { typeof(Cheques.SrvArticulos.IArticulos) }, new[] { "/WCFSECE/Servicios/Inventarios/Articulos.svc" }));
 
+            vHosts.Add(Servir(typeof(ServicioFacturaElectronica), vBase, new[] { typeof(Cheques.srvLansato.IFacturaElectronica) }, new[] { "/FacturaElectronica.svc" }));
+
+            vHosts.Add(Servir(typeof(ServicioTipoCambio), vBase, new[] { typeof(IwsIndicadoresEconomicos) }, new[] { "/wsIndicadoresEconomicos.asmx" }));
+
             Console.WriteLine("ServiciosWeb atendiendo en " + vBase);
             Thread.Sleep(Timeout.Infinite);
             return 0;
