@@ -79,5 +79,29 @@ namespace Cheques
         {
             return new srvLansato.FacturaElectronicaClient();
         }
+
+        /// <summary>
+        /// Servicio de creación de empresas, consultas a Hacienda y catálogos de facturación electrónica.
+        /// </summary>
+        public static srvCrearFESECE.FE_SECEClient CrearInstanciaSrvCrearEmpresaFESECE(clsUtilidadesCreacionEmpresa.Pantallas pPantalla)
+        {
+            return new srvCrearFESECE.FE_SECEClient();
+        }
+
+        /// <summary>
+        /// Servicio de búsqueda de personas en el registro (SIC).
+        /// </summary>
+        public static srvHaciendaSIC.HaciendaSICClient CrearInstanciaSrvBusquedaSIC()
+        {
+            return new srvHaciendaSIC.HaciendaSICClient();
+        }
+
+        /// <summary>
+        /// Servicio del proveedor de facturación electrónica GTI.
+        /// </summary>
+        public static srvGTIFE.GTICargaFacturaSoapClient CrearInstanciaGTIBatch()
+        {
+            return new srvGTIFE.GTICargaFacturaSoapClient();
+        }
     }
 }
