@@ -1,7 +1,6 @@
 // Stand-in for the databases behind the web services Cheques calls: one DataSet kept in memory and
 // written to the XML file the ArchivoDatos setting names after every change (read back at start).
 using System;
-using System.Configuration;
 using System.Data;
 using System.IO;
 
@@ -16,7 +15,7 @@ namespace ServiciosWeb
         /// <summary>
         /// Defines the tables and loads the data file, if there is one.
         /// </summary>
-        public static void Iniciar()
+        public static void Iniciar(string pArchivo)
         {
             Tabla("PuntosConfiguracion", "Tipo", typeof(string), "ValorCompra", typeof(double), "ValorVenta", typeof(double), "ConsecutivoCodigoCliente", typeof(int));
             Tabla("PuntosRango", "Desde", typeof(double), "Hasta", typeof(double), "CantPunto", typeof(double));
@@ -57,9 +56,30 @@ namespace ServiciosWeb
             Tabla("DocumentosElectronicos", "IdCarga", typeof(long), "IdCompraVenta", typeof(long), "NumConsecutivo", typeof(string), "ClaveNumerica", typeof(string),
                 "Fecha", typeof(DateTime), "Estado", typeof(int), "Recepcion", typeof(bool), "Correo", typeof(string), "Documento", typeof(string));
 
+            Tabla("EmpresasFE", "IdEmpresa", typeof(int), "TipoCedula", typeof(int), "Cedula", typeof(string), "RazonSocial", typeof(string), "Nombre", typeof(string),
+                "Apellido1", typeof(string), "Apellido2", typeof(string), "Logo", typeof(byte[]), "GuardarImagen", typeof(int), "Nota", typeof(string),
+                "FechaRegistro", typeof(DateTime), "Contraseña", typeof(string), "Estado", typeof(int));
+            Tabla("SucursalesFE", "IdSucursal", typeof(int), "IdEmpresa", typeof(int), "NombreSucursal", typeof(string), "CorreoElectonico", typeof(string),
+                "Telefono", typeof(string), "IdProvincia", typeof(int), "IdCanton", typeof(int), "IdDistrito", typeof(int), "Direccion", typeof(string),
+                "CodigoActividad", typeof(string));
+            Tabla("CredencialesATV", "IdEmpresa", typeof(int), "CertificadoATV", typeof(byte[]), "PINCertificadoATV", typeof(string), "CorreoATV", typeof(string),
+                "ClaveATV", typeof(string));
+            Tabla("Actividades", "Codigo", typeof(string), "Actividad", typeof(string));
+            Tabla("ConsultasHacienda", "Operacion", typeof(string), "Clave", typeof(string), "Json", typeof(string));
+            Tabla("RegistroPersonas", "Origen", typeof(int), "CEDULA", typeof(string), "NOMBRE1", typeof(string), "NOMBRE2", typeof(string),
+                "APELLIDO1", typeof(string), "APELLIDO2", typeof(string), "NOMBRE", typeof(string));
+            Tabla("Cabys", "codigo", typeof(string), "descripcion", typeof(string), "impuesto", typeof(int), "categorias", typeof(string), "uri", typeof(string));
+            Tabla("CabysBarras", "CodigoBarras", typeof(string), "Descripcion", typeof(string), "Cabys", typeof(string));
+            Tabla("ConfigImpuestoRenta", "IdConfiguracion", typeof(int), "Tipo", typeof(int), "Desde", typeof(double), "Hasta", typeof(double),
+                "PorcImpuesto", typeof(double), "FechaInicio", typeof(DateTime), "FechaFin", typeof(DateTime));
+            Tabla("PeriodosDatos", "FechaInicio", typeof(DateTime), "FechaFin", typeof(DateTime), "MontoXHijo", typeof(double), "MontoXConyugue", typeof(double));
+            Tabla("Videoteca", "IdVideo", typeof(int), "Formularios", typeof(string), "Descripcion", typeof(string), "URL", typeof(string));
+            Tabla("Plantillas", "IdPlantilla", typeof(int), "Descripcion", typeof(string), "URL", typeof(string));
+            Tabla("Condiciones", "NumCuenta", typeof(int), "Sucursal", typeof(int), "Indicador", typeof(string), "Mensaje", typeof(string));
+
             Tabla("TiposCambio", "Indicador", typeof(string), "Fecha", typeof(DateTime), "Valor", typeof(double));
 
-            _Archivo = ConfigurationManager.AppSettings["ArchivoDatos"];
+            _Archivo = pArchivo;
             if (!string.IsNullOrEmpty(_Archivo) && File.Exists(_Archivo))
                 Datos.ReadXml(_Archivo, XmlReadMode.IgnoreSchema);
         }

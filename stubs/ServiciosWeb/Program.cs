@@ -1,5 +1,6 @@
 // Stand-in for the web servers Cheques calls: serves each contract over BasicHttpBinding under the
 // base address of the DireccionBase setting (127.0.0.1), at the paths the clients in Cheques use.
+// mono ServiciosWeb.exe [direccion base] [archivo de datos] (by default the settings' values).
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -13,7 +14,7 @@ namespace ServiciosWeb
         public static int Main(string[] args)
         {
             string vBase = (args.Length > 0 ? args[0] : ConfigurationManager.AppSettings["DireccionBase"]).TrimEnd('/');
-            Almacen.Iniciar();
+            Almacen.Iniciar(args.Length > 1 ? args[1] : ConfigurationManager.AppSettings["ArchivoDatos"]);
 
             List<ServiceHost> vHosts = new List<ServiceHost>();
             vHosts.Add(Servir(typeof(ServicioPuntos), vBase,
@@ -36,6 +37,9 @@ namespace ServiciosWeb
 
             vHosts.Add(Servir(typeof(ServicioFacturaElectronica), vBase, new[] { typeof(Cheques.srvLansato.IFacturaElectronica) }, new[] { "/FacturaElectronica.svc" }));
 
+            vHosts.Add(Servir(typeof(ServicioEmpresasFE), vBase, new[] { typeof(Cheques.srvCrearFESECE.IFE_VALNEVIO) }, new[] { "/FE_SECE.svc" }));
+            vHosts.Add(Servir(typeof(ServicioHaciendaSIC), vBase, new[] { typeof(Cheques.srvHaciendaSIC.IHaciendaSIC) }, new[] { "/HaciendaSIC.svc" }));
+            vHosts.Add(Servir(typeof(ServicioGTI), vBase, new[] { typeof(Cheques.srvGTIFE.GTICargaFacturaSoap) }, new[] { "/GTICargaFactura.asmx" }));
             vHosts.Add(Servir(typeof(ServicioTipoCambio), vBase, new[] { typeof(IwsIndicadoresEconomicos) }, new[] { "/wsIndicadoresEconomicos.asmx" }));
 
             Console.WriteLine("ServiciosWeb atendiendo en " + vBase);
