@@ -1,5 +1,4 @@
 using System;
-using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Data;
 
@@ -8,7 +7,6 @@ namespace Cheques.BCCRTipoCambio
     /// <summary>
     /// Resultado de ObtenerIndicadoresEconomicosAsync: el DataSet con los valores del indicador.
     /// </summary>
-    [GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
     public partial class ObtenerIndicadoresEconomicosCompletedEventArgs : AsyncCompletedEventArgs
     {
         private object[] results;

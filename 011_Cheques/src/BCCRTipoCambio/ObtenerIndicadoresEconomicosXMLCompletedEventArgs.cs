@@ -1,5 +1,4 @@
 using System;
-using System.CodeDom.Compiler;
 using System.ComponentModel;
 
 namespace Cheques.BCCRTipoCambio
@@ -7,7 +6,6 @@ namespace Cheques.BCCRTipoCambio
     /// <summary>
     /// Resultado de ObtenerIndicadoresEconomicosXMLAsync: los valores del indicador como texto XML.
     /// </summary>
-    [GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
     public partial class ObtenerIndicadoresEconomicosXMLCompletedEventArgs : AsyncCompletedEventArgs
     {
         private object[] results;

@@ -1,5 +1,4 @@
 using System;
-using System.CodeDom.Compiler;
 using System.Configuration;
 using System.Data;
 using System.Threading;
@@ -12,7 +11,6 @@ namespace Cheques.BCCRTipoCambio
     /// Cliente SOAP del servicio de indicadores económicos (tipo de cambio) del banco central. La
     /// dirección viene del appSetting UrlBCCRTipoCambio de Cheques.exe.config.
     /// </summary>
-    [GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
     [WebServiceBindingAttribute(Name = "wsIndicadoresEconomicosSoap", Namespace = "http://tempuri.org/")]
     public partial class wsIndicadoresEconomicos : SoapHttpClientProtocol
     {

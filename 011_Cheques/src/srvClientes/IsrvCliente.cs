@@ -3,7 +3,6 @@ namespace Cheques.srvClientes {
     using System;
 
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="srvClientes.IsrvCliente")]
     public interface IsrvCliente {
         

@@ -3,7 +3,6 @@ namespace Cheques.srvClientesSoporte {
     using System;
 
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="srvClientesSoporte.IsrvClientes")]
     public interface IsrvClientes {
         

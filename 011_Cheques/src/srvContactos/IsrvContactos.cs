@@ -3,7 +3,6 @@ namespace Cheques.srvContactos {
     using System;
 
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="srvContactos.IsrvContactos")]
     public interface IsrvContactos {
         

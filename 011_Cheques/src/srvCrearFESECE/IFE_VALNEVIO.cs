@@ -3,7 +3,6 @@ namespace Cheques.srvCrearFESECE {
     using System;
 
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="srvCrearFESECE.IFE_VALNEVIO")]
     public interface IFE_VALNEVIO {
         

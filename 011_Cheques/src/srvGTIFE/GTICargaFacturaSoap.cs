@@ -3,7 +3,6 @@ namespace Cheques.srvGTIFE {
     using System;
 
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="srvGTIFE.GTICargaFacturaSoap")]
     public interface GTICargaFacturaSoap {
         
