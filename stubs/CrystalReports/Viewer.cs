@@ -58,6 +58,7 @@ namespace CrystalDecisions.Windows.Forms
                 grid.ReadOnly = true;
                 grid.AllowUserToAddRows = false;
                 grid.AllowUserToDeleteRows = false;
+                grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
                 grid.DataSource = t.Value;
                 pagina.Controls.Add(grid);
                 tbcTablas.TabPages.Add(pagina);
