@@ -268,10 +268,13 @@ namespace CrystalDecisions.CrystalReports.Engine
         public Tables Tables { get { return new Tables(tablas); } }
     }
 
-    /// <summary>A table of the report's data, named as the DataTable it was given.</summary>
+    /// <summary>
+    /// A table of the report's data, named as the DataTable it was given. With no report design, a table
+    /// addressed before any data is given is named by its position (Tabla1, Tabla2...).
+    /// </summary>
     public class Table
     {
-        internal Table(DataTable tabla) { Name = tabla.TableName; }
+        internal Table(string name) { Name = name; }
 
         public string Name { get; private set; }
     }
@@ -282,10 +285,18 @@ namespace CrystalDecisions.CrystalReports.Engine
 
         internal Tables(List<DataTable> tablas) { this.tablas = tablas; }
 
-        public Table this[int index] { get { return new Table(tablas[index]); } }
+        public Table this[int index]
+        {
+            get
+            {
+                if (index < 0)
+                    throw new ArgumentOutOfRangeException("index");
+                return new Table(index < tablas.Count ? tablas[index].TableName : "Tabla" + (index + 1));
+            }
+        }
 
         public int Count { get { return tablas.Count; } }
 
-        public IEnumerator GetEnumerator() { return tablas.Select(t => new Table(t)).GetEnumerator(); }
+        public IEnumerator GetEnumerator() { return tablas.Select(t => new Table(t.TableName)).GetEnumerator(); }
     }
 }
