@@ -281,7 +281,11 @@ namespace CrystalDecisions.CrystalReports.Engine
             {
                 doc.DocumentName = Titulo(r);
                 if (impresora != null) doc.PrinterSettings = impresora;
-                if (pagina != null) doc.DefaultPageSettings = pagina;
+                if (pagina != null)
+                {
+                    pagina.PrinterSettings = doc.PrinterSettings;
+                    doc.DefaultPageSettings = pagina;
+                }
                 doc.DefaultPageSettings.Landscape = r.PrintOptions.PaperOrientation == PaperOrientation.Landscape;
                 doc.PrintPage += (s, e) =>
                 {
