@@ -41,7 +41,6 @@ namespace CrystalDecisions.CrystalReports.Engine
         public virtual string FileName
         {
             get { return archivo; }
-            set { archivo = value ?? ""; }
         }
 
         public virtual string Name
@@ -53,13 +52,6 @@ namespace CrystalDecisions.CrystalReports.Engine
         internal IList<DataTable> Tablas { get { return tablas.AsReadOnly(); } }
 
         internal IEnumerable<KeyValuePair<string, ReportDocument>> Subreportes { get { return subreportes; } }
-
-        public void Load(string filename)
-        {
-            if (!File.Exists(filename))
-                throw new LoadSaveReportException("Report file not found: " + filename);
-            FileName = filename;
-        }
 
         public void SetDataSource(DataTable dataTable)
         {
@@ -130,14 +122,8 @@ namespace CrystalDecisions.CrystalReports.Engine
 
         public override string FileName
         {
-            get { return base.FileName != "" ? base.FileName : (ResourceName ?? GetType().Name + ".rpt"); }
-            set { base.FileName = value; }
+            get { return ResourceName ?? GetType().Name + ".rpt"; }
         }
-    }
-
-    public class LoadSaveReportException : Exception
-    {
-        public LoadSaveReportException(string message) : base(message) { }
     }
 
     public class DataDefinition
@@ -169,13 +155,9 @@ namespace CrystalDecisions.CrystalReports.Engine
 
         public ParameterFieldDefinition this[int index] { get { return lista[index]; } }
 
-        public ParameterFieldDefinition this[string name] { get { return lista.FirstOrDefault(p => p.Name == name); } }
-
-        public int Count { get { return lista.Count; } }
-
         internal ParameterFieldDefinition Obtener(string name)
         {
-            ParameterFieldDefinition p = this[name];
+            ParameterFieldDefinition p = lista.FirstOrDefault(x => x.Name == name);
             if (p == null)
             {
                 p = new ParameterFieldDefinition(name);
@@ -215,8 +197,6 @@ namespace CrystalDecisions.CrystalReports.Engine
             }
         }
 
-        public int Count { get { return lista.Count; } }
-
         public IEnumerator GetEnumerator() { return lista.GetEnumerator(); }
     }
 
@@ -229,16 +209,12 @@ namespace CrystalDecisions.CrystalReports.Engine
 
     public class Section
     {
-        public Section(string name) { Name = name; }
-
-        public string Name { get; private set; }
-
         /// <summary>Height in twips.</summary>
         public int Height { get; set; }
     }
 
     /// <summary>The report's sections: a section is kept from the first time the code addresses its index.</summary>
-    public class Sections : IEnumerable
+    public class Sections
     {
         private readonly List<Section> lista = new List<Section>();
 
@@ -249,14 +225,10 @@ namespace CrystalDecisions.CrystalReports.Engine
                 if (index < 0)
                     throw new ArgumentOutOfRangeException("index");
                 while (lista.Count <= index)
-                    lista.Add(new Section("Section" + (lista.Count + 1)));
+                    lista.Add(new Section());
                 return lista[index];
             }
         }
-
-        public int Count { get { return lista.Count; } }
-
-        public IEnumerator GetEnumerator() { return lista.GetEnumerator(); }
     }
 
     public class Database
@@ -279,7 +251,7 @@ namespace CrystalDecisions.CrystalReports.Engine
         public string Name { get; private set; }
     }
 
-    public class Tables : IEnumerable
+    public class Tables
     {
         private readonly List<DataTable> tablas;
 
@@ -295,8 +267,5 @@ namespace CrystalDecisions.CrystalReports.Engine
             }
         }
 
-        public int Count { get { return tablas.Count; } }
-
-        public IEnumerator GetEnumerator() { return tablas.Select(t => new Table(t.TableName)).GetEnumerator(); }
     }
 }

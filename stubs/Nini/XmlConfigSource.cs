@@ -30,8 +30,6 @@ namespace Nini.Config
             }
         }
 
-        public int Count { get { return lista.Count; } }
-
         internal void Add(IConfig config) { lista.Add(config); }
 
         internal IEnumerable<IConfig> Todos { get { return lista; } }

@@ -75,7 +75,7 @@ namespace Microsoft.PointOfService
         private readonly DeviceInfo dispositivo;
         private string archivo;
 
-        public PosPrinter(DeviceInfo device)
+        internal PosPrinter(DeviceInfo device)
         {
             dispositivo = device;
         }
