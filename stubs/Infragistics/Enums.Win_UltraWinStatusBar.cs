@@ -1,0 +1,6 @@
+// Stand-in for Infragistics' enumerations of Infragistics.Win.UltraWinStatusBar (only the values the project names).
+namespace Infragistics.Win.UltraWinStatusBar
+{
+    public enum PanelStyle { Button, StatusBarButton }
+    public enum ViewStyle { Office2003, Office2007, VisualStudio2005 }
+}
