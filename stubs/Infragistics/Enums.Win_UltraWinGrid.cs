@@ -30,8 +30,8 @@ namespace Infragistics.Win.UltraWinGrid
     public enum Scrollbars { Both, Horizontal, Vertical }
     public enum SortIndicator { None, Ascending, Descending, Disabled }
     public enum SummaryDisplayAreas { BottomFixed }
-    public enum SummaryType { Sum }
-    public enum UltraComboStyle { DropDownList }
+    public enum SummaryType { Sum, Count, Average, Minimum, Maximum, Custom, Formula }
+    public enum UltraComboStyle { Default, DropDown, DropDownList }
     public enum UltraGridAction { AboveCell, ActivateCell, ActivateNextCell, ActivatePrevCell, BelowCell, Commit, CommitRow, EnterEditMode, ExitEditMode, FirstCellInRow, LastCellInRow, LastRowInGrid, NextCell, NextCellByTab, NextRow, PageDownCell, PageUpCell, PrevCell, PrevCellByTab, PrevRow }
     public enum UpdateMode { OnCellChangeOrLostFocus, OnUpdate }
     public enum ViewStyleBand { OutlookGroupBy }

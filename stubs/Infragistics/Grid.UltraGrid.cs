@@ -1,0 +1,761 @@
+// Stand-in for Infragistics' UltraGrid: shows the bound rows of the first band in a DataGridView (filled from the rows,
+// not bound itself), writes the user's edits back through the cells and raises the grid's events for clicks, edits,
+// activation, selection and deletion.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public class UltraGrid : UltraGridBase
+    {
+        private readonly DataGridView dgv;
+        private readonly Label summaryLabel;
+        private bool viewDirty = true, posted, filling, suppressSelect;
+        private readonly Dictionary<UltraGridRow, DataGridViewRow> viewRows = new Dictionary<UltraGridRow, DataGridViewRow>();
+        private UltraGridRow lastActiveRow;
+        private UltraGridCell lastActiveCell;
+        private Control editingControl;
+
+        public UltraGrid()
+        {
+            dgv = new GridView(this)
+            {
+                Dock = DockStyle.Fill,
+                AllowUserToAddRows = false,
+                AllowUserToDeleteRows = false,
+                AllowUserToResizeRows = false,
+                AutoGenerateColumns = false,
+                RowHeadersWidth = 22,
+                BackgroundColor = SystemColors.Window,
+                BorderStyle = System.Windows.Forms.BorderStyle.None,
+                EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2,
+                MultiSelect = true,
+                SelectionMode = DataGridViewSelectionMode.RowHeaderSelect,
+            };
+            summaryLabel = new Label { Dock = DockStyle.Bottom, Visible = false, AutoSize = false, Height = 18, TextAlign = ContentAlignment.MiddleRight, BackColor = SystemColors.Control };
+            Controls.Add(dgv);
+            Controls.Add(summaryLabel);
+            Size = new Size(300, 200);
+
+            dgv.CellClick += Dgv_CellClick;
+            dgv.CellContentClick += Dgv_CellContentClick;
+            dgv.CellDoubleClick += Dgv_CellDoubleClick;
+            dgv.RowHeaderMouseDoubleClick += (s, e) => { var r = RowAt(e.RowIndex); if (r != null) RaiseDoubleClickRow(r, RowArea.RowSelectorArea); };
+            dgv.CurrentCellChanged += Dgv_CurrentCellChanged;
+            dgv.SelectionChanged += (s, e) => { if (!filling && !suppressSelect) RaiseAfterSelectChange(typeof(UltraGridRow)); };
+            dgv.CellBeginEdit += Dgv_CellBeginEdit;
+            dgv.CellEndEdit += (s, e) => { editingControl = null; RaiseAfterExitEditMode(); };
+            dgv.CellValidating += Dgv_CellValidating;
+            dgv.CellValueChanged += Dgv_CellValueChanged;
+            dgv.CurrentCellDirtyStateChanged += Dgv_CurrentCellDirtyStateChanged;
+            dgv.EditingControlShowing += Dgv_EditingControlShowing;
+            dgv.DataError += (s, e) => { e.ThrowException = false; e.Cancel = false; };
+            dgv.ColumnHeaderMouseClick += Dgv_ColumnHeaderMouseClick;
+            dgv.ColumnWidthChanged += (s, e) => { if (!filling && e.Column.Tag is UltraGridColumn) { var c = (UltraGridColumn)e.Column.Tag; c.widthSetSilently(e.Column.Width); } };
+            dgv.KeyDown += (s, e) => OnKeyDown(e);
+            dgv.KeyPress += (s, e) => OnKeyPress(e);
+            dgv.KeyUp += (s, e) => OnKeyUp(e);
+            dgv.MouseDown += (s, e) => OnMouseDown(e);
+            dgv.MouseUp += (s, e) => OnMouseUp(e);
+            dgv.MouseClick += (s, e) => OnMouseClick(e);
+            dgv.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
+            dgv.MouseMove += (s, e) => OnMouseMove(e);
+            dgv.Click += (s, e) => OnClick(e);
+            dgv.DoubleClick += (s, e) => OnDoubleClick(e);
+            dgv.MouseEnter += (s, e) => OnMouseEnter(e);
+            dgv.MouseLeave += (s, e) => OnMouseLeave(e);
+            dgv.GotFocus += (s, e) => OnGotFocus(e);
+            dgv.LostFocus += (s, e) => OnLostFocus(e);
+        }
+
+        /// <summary>The DataGridView that shows the rows (for code that needs the drawing surface).</summary>
+        internal DataGridView View { get { return dgv; } }
+
+        private class GridView : DataGridView
+        {
+            private readonly UltraGrid owner;
+            public GridView(UltraGrid owner) { this.owner = owner; DoubleBuffered = true; }
+            protected override bool ProcessDialogKey(Keys keyData)
+            {
+                var m = owner.KeyActionMappings.Find(keyData & Keys.KeyCode, keyData & Keys.Modifiers);
+                if (m != null && owner.PerformAction(m.ActionCode)) return true;
+                return base.ProcessDialogKey(keyData);
+            }
+            protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+            {
+                if (e.KeyCode == Keys.Delete && !IsCurrentCellInEditMode && owner.DisplayLayout.Override.AllowDelete != DefaultableBoolean.False && owner.GetSelectedRows().Count > 0)
+                {
+                    owner.DeleteSelectedRows();
+                    return true;
+                }
+                return base.ProcessDataGridViewKey(e);
+            }
+        }
+
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (!dgv.Focused && !dgv.ContainsFocus) dgv.Focus(); }
+        public override bool Focused { get { return base.Focused || dgv.ContainsFocus; } }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); dgv.Font = Font; }
+        public override ContextMenuStrip ContextMenuStrip { get { return dgv.ContextMenuStrip; } set { dgv.ContextMenuStrip = value; } }
+        public override Cursor Cursor { get { return base.Cursor; } set { base.Cursor = value; if (dgv != null) dgv.Cursor = value; } }
+
+        // ---------------- view refresh ----------------
+        protected internal override void OnLayoutChanged() { MarkDirty(); }
+        protected internal override void OnRowsChanged() { MarkDirty(); }
+        protected override void OnDataBound() { MarkDirty(); EnsureView(); }
+        private void MarkDirty()
+        {
+            viewDirty = true;
+            if (IsHandleCreated && !posted && !IsDisposed)
+            {
+                posted = true;
+                try { BeginInvoke((MethodInvoker)delegate { posted = false; EnsureView(); }); } catch (InvalidOperationException) { posted = false; }
+            }
+        }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); EnsureView(); }
+        protected override void OnVisibleChanged(EventArgs e) { base.OnVisibleChanged(e); if (Visible) EnsureView(); }
+
+        internal void EnsureView()
+        {
+            if (!viewDirty || filling) return;
+            viewDirty = false;
+            Rebuild();
+        }
+
+        private static string Key(UltraGridColumn c) { return "c_" + c.Index + "_" + c.Key; }
+
+        private void Rebuild()
+        {
+            filling = true;
+            var active = lastActiveRow;
+            var activeCol = lastActiveCell == null ? null : lastActiveCell.Column;
+            var selectedRows = new HashSet<UltraGridRow>();
+            foreach (DataGridViewRow r in dgv.SelectedRows) { var ur = r.Tag as UltraGridRow; if (ur != null) selectedRows.Add(ur); }
+            try
+            {
+                if (dgv.IsCurrentCellInEditMode) dgv.CancelEdit();
+                dgv.SuspendLayout();
+                dgv.Rows.Clear();
+                dgv.Columns.Clear();
+                viewRows.Clear();
+                var layout = DisplayLayout;
+                var ov = layout.Override;
+                dgv.SelectionMode = ov.CellClickAction == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect;
+                dgv.RowHeadersVisible = ov.RowSelectors != DefaultableBoolean.False;
+                if (!ov.HeaderAppearance.BackColor.IsEmpty)
+                {
+                    dgv.EnableHeadersVisualStyles = false;
+                    dgv.ColumnHeadersDefaultCellStyle.BackColor = ov.HeaderAppearance.BackColor;
+                    if (!ov.HeaderAppearance.ForeColor.IsEmpty) dgv.ColumnHeadersDefaultCellStyle.ForeColor = ov.HeaderAppearance.ForeColor;
+                }
+                if (!ov.RowAlternateAppearance.BackColor.IsEmpty) dgv.AlternatingRowsDefaultCellStyle.BackColor = ov.RowAlternateAppearance.BackColor;
+                if (!ov.SelectedRowAppearance.BackColor.IsEmpty) dgv.DefaultCellStyle.SelectionBackColor = ov.SelectedRowAppearance.BackColor;
+                if (!ov.SelectedRowAppearance.ForeColor.IsEmpty) dgv.DefaultCellStyle.SelectionForeColor = ov.SelectedRowAppearance.ForeColor;
+                if (layout.Bands.Count == 0) return;
+                var band = layout.Bands[0];
+                dgv.ColumnHeadersVisible = band.ColHeadersVisible;
+                bool fill = layout.AutoFitStyle == AutoFitStyle.ResizeAllColumns;
+                var cols = new List<UltraGridColumn>();
+                foreach (var c in band.Columns) if (!c.Hidden) cols.Add(c);
+                cols.Sort((a, b) => a.Header.VisiblePosition != b.Header.VisiblePosition ? a.Header.VisiblePosition.CompareTo(b.Header.VisiblePosition) : a.Index.CompareTo(b.Index));
+                bool gridReadOnly = ov.AllowUpdate == DefaultableBoolean.False || ov.CellClickAction == CellClickAction.RowSelect;
+                foreach (var c in cols)
+                {
+                    DataGridViewColumn col = MakeColumn(c);
+                    col.Name = Key(c);
+                    col.HeaderText = c.Header.Caption;
+                    col.Tag = c;
+                    col.SortMode = DataGridViewColumnSortMode.Programmatic;
+                    col.Width = Math.Max(5, c.Width);
+                    if (fill) { col.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill; col.FillWeight = Math.Max(1, c.Width); }
+                    col.ReadOnly = gridReadOnly || c.CellActivation != Activation.AllowEdit || c.Style == ColumnStyle.Button || (c.Property != null && c.Property.IsReadOnly);
+                    string fmt = c.DisplayFormat;
+                    if (fmt != null) col.DefaultCellStyle.Format = fmt;
+                    Type t = System.Nullable.GetUnderlyingType(c.DataType) ?? c.DataType;
+                    if (!(col is DataGridViewCheckBoxColumn) && !(col is DataGridViewComboBoxColumn) && t != typeof(object) && !(col is DataGridViewImageColumn)) col.ValueType = t;
+                    ApplyStyle(col.DefaultCellStyle, c.CellAppearance);
+                    if (c.CellAppearance.TextHAlign == HAlign.Default && IsNumeric(t)) col.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                    if (c.CellActivation == Activation.Disabled) col.DefaultCellStyle.ForeColor = SystemColors.GrayText;
+                    if (!c.Header.Appearance.BackColor.IsEmpty) col.HeaderCell.Style.BackColor = c.Header.Appearance.BackColor;
+                    if (c.SortIndicator == SortIndicator.Ascending) col.HeaderCell.SortGlyphDirection = SortOrder.Ascending;
+                    else if (c.SortIndicator == SortIndicator.Descending) col.HeaderCell.SortGlyphDirection = SortOrder.Descending;
+                    if (c.Header.Fixed) col.Frozen = true;
+                    dgv.Columns.Add(col);
+                }
+                if (dgv.Columns.Count == 0) return;
+                var list = new List<DataGridViewRow>();
+                foreach (var r in Rows)
+                {
+                    var vr = new DataGridViewRow();
+                    vr.CreateCells(dgv);
+                    vr.Tag = r;
+                    FillRow(vr, r);
+                    list.Add(vr);
+                    viewRows[r] = vr;
+                }
+                dgv.Rows.AddRange(list.ToArray());
+                foreach (var r in Rows) if (r.Hidden) SetVisible(r, false);
+                UpdateSummaries();
+            }
+            finally
+            {
+                dgv.ResumeLayout();
+                filling = false;
+            }
+            // Bring back the active row and the selection.
+            suppressSelect = true;
+            try
+            {
+                dgv.ClearSelection();
+                if (active != null && viewRows.ContainsKey(active))
+                {
+                    var vr = viewRows[active];
+                    int ci = activeCol != null && dgv.Columns.Contains(Key(activeCol)) ? dgv.Columns[Key(activeCol)].Index : FirstVisibleColumn();
+                    if (ci >= 0 && vr.Visible) { filling = true; try { dgv.CurrentCell = vr.Cells[ci]; } catch (Exception) { } finally { filling = false; } }
+                }
+                else if (dgv.CurrentCell != null)
+                {
+                    filling = true; try { dgv.CurrentCell = null; } catch (Exception) { } finally { filling = false; }
+                }
+                foreach (var sr in selectedRows) { DataGridViewRow vr; if (viewRows.TryGetValue(sr, out vr)) vr.Selected = true; }
+                if (active != null && !viewRows.ContainsKey(active)) { lastActiveRow = null; lastActiveCell = null; }
+            }
+            finally { suppressSelect = false; }
+        }
+
+        private static bool IsNumeric(Type t)
+        {
+            return t == typeof(decimal) || t == typeof(double) || t == typeof(float) || t == typeof(int) || t == typeof(long) || t == typeof(short) || t == typeof(byte);
+        }
+
+        private DataGridViewColumn MakeColumn(UltraGridColumn c)
+        {
+            Type t = System.Nullable.GetUnderlyingType(c.DataType) ?? c.DataType;
+            if (c.Style == ColumnStyle.CheckBox || (t == typeof(bool) && c.Style == ColumnStyle.Default)) return new DataGridViewCheckBoxColumn { ThreeState = false };
+            if (c.Style == ColumnStyle.Button || c.Style == ColumnStyle.EditButton || c.Style == ColumnStyle.EmbeddableButton) return new DataGridViewButtonColumn { FlatStyle = FlatStyle.Standard };
+            if (t == typeof(byte[]) || typeof(Image).IsAssignableFrom(t)) return new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom };
+            var items = ValueListItemsOf(c.ValueList);
+            if (items != null)
+            {
+                var cb = new DataGridViewComboBoxColumn { DisplayMember = "DisplayText", ValueMember = "DataValue", DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
+                cb.DataSource = items;
+                return cb;
+            }
+            return new DataGridViewTextBoxColumn { MaxInputLength = c.MaxLength > 0 ? c.MaxLength : 32767 };
+        }
+
+        internal static List<ValueListItem> ValueListItemsOf(object valueList)
+        {
+            var vl = valueList as ValueList;
+            if (vl != null) return new List<ValueListItem>(vl.ValueListItems);
+            var dd = valueList as UltraDropDown;
+            if (dd != null) return dd.Items();
+            return null;
+        }
+
+        private static void ApplyStyle(DataGridViewCellStyle st, Appearance a)
+        {
+            if (a == null) return;
+            if (!a.BackColor.IsEmpty && a.BackColor != Color.Transparent) st.BackColor = a.BackColor;
+            if (!a.ForeColor.IsEmpty) st.ForeColor = a.ForeColor;
+            switch (a.TextHAlign)
+            {
+                case HAlign.Right: st.Alignment = DataGridViewContentAlignment.MiddleRight; break;
+                case HAlign.Center: st.Alignment = DataGridViewContentAlignment.MiddleCenter; break;
+                case HAlign.Left: st.Alignment = DataGridViewContentAlignment.MiddleLeft; break;
+            }
+            if (a.FontData.Bold == DefaultableBoolean.True) st.Font = new Font(SystemFonts.DefaultFont, FontStyle.Bold);
+        }
+
+        private object ViewValue(UltraGridColumn c, object v, DataGridViewColumn col)
+        {
+            if (v is DBNull) v = null;
+            if (col is DataGridViewCheckBoxColumn)
+            {
+                if (v == null) return false;
+                try { return Convert.ToBoolean(v); } catch (Exception) { return false; }
+            }
+            if (col is DataGridViewComboBoxColumn)
+            {
+                var items = (List<ValueListItem>)((DataGridViewComboBoxColumn)col).DataSource;
+                foreach (var it in items) if (object.Equals(it.DataValue, v) || (v != null && it.DataValue != null && it.DataValue.ToString() == v.ToString())) return it.DataValue;
+                return null;
+            }
+            if (col is DataGridViewImageColumn)
+            {
+                var bytes = v as byte[];
+                if (bytes != null) { try { return Image.FromStream(new System.IO.MemoryStream(bytes)); } catch (Exception) { return null; } }
+                return v as Image;
+            }
+            if (col is DataGridViewButtonColumn) return v == null ? "" : new UltraGridCellStub(c, v).Text;
+            if (c.ValueList is IValueList && v != null) return ((IValueList)c.ValueList).GetText(v);
+            return v;
+        }
+
+        private struct UltraGridCellStub
+        {
+            private readonly UltraGridColumn c; private readonly object v;
+            public UltraGridCellStub(UltraGridColumn c, object v) { this.c = c; this.v = v; }
+            public string Text { get { string f = c.DisplayFormat; return f != null && v is IFormattable ? ((IFormattable)v).ToString(f, CultureInfo.CurrentCulture) : Convert.ToString(v); } }
+        }
+
+        private void FillRow(DataGridViewRow vr, UltraGridRow r)
+        {
+            var ra = r.AppearanceIfSet;
+            var rs = vr.DefaultCellStyle;
+            rs.BackColor = Color.Empty; rs.ForeColor = Color.Empty; rs.Font = null;
+            ApplyStyle(rs, ra);
+            ApplyStyle(rs, r.CellAppearanceIfSet);
+            bool rowReadOnly = r.Activation != Activation.AllowEdit;
+            for (int i = 0; i < dgv.Columns.Count; i++)
+            {
+                var col = dgv.Columns[i];
+                var c = (UltraGridColumn)col.Tag;
+                var cell = vr.Cells[i];
+                cell.Value = ViewValue(c, r.ReadValue(c), col);
+                UltraGridCell uc;
+                if (r.Cells.TryGet(c, out uc))
+                {
+                    cell.Style = new DataGridViewCellStyle();
+                    ApplyStyle(cell.Style, uc.AppearanceIfSet);
+                    if (uc.Activation != Activation.AllowEdit || rowReadOnly) cell.ReadOnly = true;
+                    if (uc.Activation == Activation.Disabled || r.Activation == Activation.Disabled) cell.Style.ForeColor = SystemColors.GrayText;
+                }
+                else if (rowReadOnly) cell.ReadOnly = true;
+            }
+        }
+
+        private void SetVisible(UltraGridRow r, bool visible)
+        {
+            DataGridViewRow vr;
+            if (!viewRows.TryGetValue(r, out vr) || vr.Index < 0) return;
+            try
+            {
+                if (!visible && dgv.CurrentCell != null && dgv.CurrentCell.RowIndex == vr.Index) dgv.CurrentCell = null;
+                vr.Visible = visible;
+            }
+            catch (InvalidOperationException) { }
+        }
+
+        protected internal override void OnRowChanged(UltraGridRow row, bool fireInitializeRow)
+        {
+            if (fireInitializeRow) RaiseInitializeRow(row, true);
+            else RefreshViewRow(row);
+        }
+        protected override void OnRowInitialized(UltraGridRow row) { RefreshViewRow(row); }
+        private void RefreshViewRow(UltraGridRow row)
+        {
+            if (viewDirty || filling) return;
+            DataGridViewRow vr;
+            if (!viewRows.TryGetValue(row, out vr) || vr.Index < 0) return;
+            filling = true;
+            try { FillRow(vr, row); }
+            finally { filling = false; }
+            UpdateSummaries();
+        }
+        protected internal override void OnRowHiddenChanged(UltraGridRow row) { if (!viewDirty) SetVisible(row, !row.Hidden); }
+
+        private void UpdateSummaries()
+        {
+            var band = DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null;
+            if (band == null || band.Summaries.Count == 0) { summaryLabel.Visible = false; return; }
+            var parts = new List<string>();
+            foreach (SummaryValue sv in Rows.SummaryValues)
+            {
+                if (sv.SummarySettings.Hidden) continue;
+                string f = sv.SummarySettings.DisplayFormat;
+                string text = string.IsNullOrEmpty(f) ? sv.SummarySettings.SummaryType + " = " + Convert.ToString(sv.Value) : sv.SummaryText;
+                string cap = sv.SummarySettings.SourceColumn == null ? "" : sv.SummarySettings.SourceColumn.Header.Caption + ": ";
+                parts.Add(cap + text);
+            }
+            summaryLabel.Text = string.Join("    ", parts.ToArray());
+            summaryLabel.Visible = parts.Count > 0;
+        }
+
+        private int FirstVisibleColumn()
+        {
+            foreach (DataGridViewColumn c in dgv.Columns) if (c.Visible) return c.Index;
+            return -1;
+        }
+
+        private UltraGridRow RowAt(int index)
+        {
+            if (index < 0 || index >= dgv.Rows.Count) return null;
+            return dgv.Rows[index].Tag as UltraGridRow;
+        }
+        private UltraGridCell CellAt(int rowIndex, int colIndex)
+        {
+            var r = RowAt(rowIndex);
+            if (r == null || colIndex < 0 || colIndex >= dgv.Columns.Count) return null;
+            return r.Cells[(UltraGridColumn)dgv.Columns[colIndex].Tag];
+        }
+
+        // ---------------- DataGridView events -> grid events ----------------
+        private void Dgv_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            var cell = CellAt(e.RowIndex, e.ColumnIndex);
+            if (cell != null) RaiseClickCell(cell);
+        }
+        private void Dgv_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            var cell = CellAt(e.RowIndex, e.ColumnIndex);
+            if (cell != null && dgv.Columns[e.ColumnIndex] is DataGridViewButtonColumn) RaiseClickCellButton(cell);
+        }
+        private void Dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0) return;
+            var cell = CellAt(e.RowIndex, e.ColumnIndex);
+            if (cell != null) RaiseDoubleClickCell(cell);
+            var r = RowAt(e.RowIndex);
+            if (r != null) RaiseDoubleClickRow(r, e.ColumnIndex < 0 ? RowArea.RowSelectorArea : RowArea.Cells);
+        }
+        private void Dgv_CurrentCellChanged(object sender, EventArgs e)
+        {
+            if (filling) return;
+            var cur = dgv.CurrentCell;
+            var row = cur == null ? null : RowAt(cur.RowIndex);
+            var cell = cur == null ? null : CellAt(cur.RowIndex, cur.ColumnIndex);
+            bool rowChanged = row != lastActiveRow;
+            lastActiveRow = row;
+            lastActiveCell = cell;
+            if (rowChanged)
+            {
+                CommitPendingAddIfLeft(row);
+                RaiseAfterRowActivate();
+            }
+            if (cell != null) RaiseAfterCellActivate();
+        }
+        private void CommitPendingAddIfLeft(UltraGridRow newRow) { CommitPendingAdd(); }
+
+        private void Dgv_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            if (filling) return;
+            if (!RaiseBeforeEnterEditMode()) { e.Cancel = true; return; }
+            RaiseAfterEnterEditMode();
+        }
+        private void Dgv_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        {
+            if (filling || !dgv.IsCurrentCellInEditMode) return;
+            if (!RaiseBeforeExitEditMode(false)) e.Cancel = true;
+        }
+        private void Dgv_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (filling) return;
+            var cell = CellAt(e.RowIndex, e.ColumnIndex);
+            if (cell == null) return;
+            object v = dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            SetCellValue(cell, v, true);
+        }
+        private void Dgv_CurrentCellDirtyStateChanged(object sender, EventArgs e)
+        {
+            if (filling || !dgv.IsCurrentCellDirty) return;
+            var cur = dgv.CurrentCell;
+            if (cur is DataGridViewCheckBoxCell || cur is DataGridViewComboBoxCell)
+            {
+                var cell = CellAt(cur.RowIndex, cur.ColumnIndex);
+                if (cell != null) RaiseCellChange(cell);
+                if (dgv.IsCurrentCellDirty) dgv.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                if (cur is DataGridViewComboBoxCell && cell != null) RaiseAfterCellListCloseUp(cell);
+            }
+        }
+        private void Dgv_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            if (editingControl != null) { editingControl.TextChanged -= Editing_TextChanged; editingControl.KeyDown -= Editing_KeyDown; editingControl.KeyPress -= Editing_KeyPress; }
+            editingControl = e.Control;
+            if (editingControl is ComboBox) return;
+            editingControl.TextChanged += Editing_TextChanged;
+            editingControl.KeyDown += Editing_KeyDown;
+            editingControl.KeyPress += Editing_KeyPress;
+        }
+        private void Editing_TextChanged(object sender, EventArgs e)
+        {
+            if (filling) return;
+            var cur = dgv.CurrentCell;
+            if (cur == null) return;
+            var cell = CellAt(cur.RowIndex, cur.ColumnIndex);
+            if (cell != null) RaiseCellChange(cell);
+        }
+        private void Editing_KeyDown(object sender, KeyEventArgs e) { OnKeyDown(e); }
+        private void Editing_KeyPress(object sender, KeyPressEventArgs e) { OnKeyPress(e); }
+
+        private void Dgv_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Left || e.ColumnIndex < 0) return;
+            var action = DisplayLayout.Override.HeaderClickAction;
+            if (action == HeaderClickAction.Select || action == HeaderClickAction.SelectFixed) return;
+            var c = (UltraGridColumn)dgv.Columns[e.ColumnIndex].Tag;
+            c.Band.SortedColumns.Add(c, c.SortIndicator == SortIndicator.Ascending);
+            if (action != HeaderClickAction.SortMulti || (ModifierKeys & Keys.Control) == 0)
+            {
+                foreach (var other in new List<UltraGridColumn>(c.Band.SortedColumns)) if (other != c) c.Band.SortedColumns.Remove(other);
+            }
+            SortRows();
+            EnsureView();
+            RaiseAfterSortChange(c.Band);
+        }
+
+        // ---------------- state ----------------
+        public override UltraGridRow ActiveRow
+        {
+            get
+            {
+                EnsureView();
+                var cur = dgv.CurrentCell;
+                if (cur != null) return RowAt(cur.RowIndex);
+                return lastActiveRow != null && viewRows.ContainsKey(lastActiveRow) ? lastActiveRow : null;
+            }
+            set
+            {
+                EnsureView();
+                if (value == null)
+                {
+                    if (dgv.IsCurrentCellInEditMode) dgv.EndEdit();
+                    try { dgv.CurrentCell = null; } catch (Exception) { }
+                    lastActiveRow = null; lastActiveCell = null;
+                    return;
+                }
+                if (!RaiseBeforeRowActivate(value)) return;
+                DataGridViewRow vr;
+                if (!viewRows.TryGetValue(value, out vr) || !vr.Visible)
+                {
+                    if (lastActiveRow != value) { lastActiveRow = value; RaiseAfterRowActivate(); }
+                    return;
+                }
+                int ci = dgv.CurrentCell != null && dgv.Columns[dgv.CurrentCell.ColumnIndex].Visible ? dgv.CurrentCell.ColumnIndex : FirstVisibleColumn();
+                if (ci < 0) { lastActiveRow = value; return; }
+                try { dgv.CurrentCell = vr.Cells[ci]; } catch (Exception) { }
+            }
+        }
+        public override UltraGridCell ActiveCell
+        {
+            get
+            {
+                EnsureView();
+                var cur = dgv.CurrentCell;
+                return cur == null ? null : CellAt(cur.RowIndex, cur.ColumnIndex);
+            }
+            set
+            {
+                EnsureView();
+                if (value == null) { try { dgv.CurrentCell = null; } catch (Exception) { } return; }
+                DataGridViewRow vr;
+                string k = Key(value.Column);
+                if (!viewRows.TryGetValue(value.Row, out vr) || !dgv.Columns.Contains(k)) { ActiveRow = value.Row; return; }
+                try { dgv.CurrentCell = vr.Cells[dgv.Columns[k].Index]; } catch (Exception) { }
+            }
+        }
+        internal override List<UltraGridRow> GetSelectedRows()
+        {
+            EnsureView();
+            var l = new List<UltraGridRow>();
+            foreach (DataGridViewRow r in dgv.SelectedRows) { var ur = r.Tag as UltraGridRow; if (ur != null) l.Add(ur); }
+            l.Sort((a, b) => viewRows[a].Index.CompareTo(viewRows[b].Index));
+            return l;
+        }
+        internal override List<UltraGridCell> GetSelectedCells()
+        {
+            EnsureView();
+            var l = new List<UltraGridCell>();
+            if (dgv.SelectionMode == DataGridViewSelectionMode.FullRowSelect) return l;
+            foreach (DataGridViewCell c in dgv.SelectedCells) { var uc = CellAt(c.RowIndex, c.ColumnIndex); if (uc != null) l.Add(uc); }
+            return l;
+        }
+        internal override bool IsRowSelected(UltraGridRow row) { EnsureView(); DataGridViewRow vr; return viewRows.TryGetValue(row, out vr) && vr.Index >= 0 && vr.Selected; }
+        internal override void SetRowSelected(UltraGridRow row, bool value)
+        {
+            EnsureView();
+            DataGridViewRow vr;
+            if (viewRows.TryGetValue(row, out vr) && vr.Index >= 0 && vr.Visible) vr.Selected = value;
+        }
+        internal override void ClearSelectedRows() { EnsureView(); foreach (DataGridViewRow r in dgv.SelectedRows) r.Selected = false; }
+        internal override void ClearSelectedCells() { EnsureView(); if (dgv.SelectionMode != DataGridViewSelectionMode.FullRowSelect) dgv.ClearSelection(); }
+        internal override bool IsEditing { get { return dgv.IsCurrentCellInEditMode; } }
+        internal override bool IsEditingCell(UltraGridCell cell)
+        {
+            if (!dgv.IsCurrentCellInEditMode || dgv.CurrentCell == null) return false;
+            return CellAt(dgv.CurrentCell.RowIndex, dgv.CurrentCell.ColumnIndex) == cell;
+        }
+        internal override bool TryGetEditText(UltraGridCell cell, out string text)
+        {
+            text = null;
+            if (!IsEditingCell(cell)) return false;
+            object v = dgv.CurrentCell.EditedFormattedValue;
+            if (dgv.CurrentCell is DataGridViewComboBoxCell) return false;
+            text = v is bool ? ((bool)v ? "True" : "False") : Convert.ToString(v);
+            return true;
+        }
+        private TextBoxBase EditBox { get { return dgv.EditingControl as TextBoxBase; } }
+        internal override int EditSelStart { get { return EditBox == null ? 0 : EditBox.SelectionStart; } set { if (EditBox != null) EditBox.SelectionStart = value; } }
+        internal override int EditSelLength { get { return EditBox == null ? 0 : EditBox.SelectionLength; } set { if (EditBox != null) EditBox.SelectionLength = value; } }
+        internal override void SelectAllInEditor() { if (EditBox != null) EditBox.SelectAll(); }
+        internal override void AutoResizeColumnsInView()
+        {
+            EnsureView();
+            if (DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns) return;
+            try { dgv.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells); } catch (Exception) { }
+        }
+        internal override void AutoResizeColumn(UltraGridColumn c)
+        {
+            EnsureView();
+            string k = Key(c);
+            if (dgv.Columns.Contains(k) && dgv.Columns[k].AutoSizeMode != DataGridViewAutoSizeColumnMode.Fill)
+                try { dgv.AutoResizeColumn(dgv.Columns[k].Index, DataGridViewAutoSizeColumnMode.AllCells); } catch (Exception) { }
+        }
+
+        public override void UpdateData()
+        {
+            if (dgv.IsCurrentCellInEditMode) dgv.EndEdit();
+            base.UpdateData();
+        }
+
+        public override bool PerformAction(UltraGridAction action)
+        {
+            EnsureView();
+            var cur = dgv.CurrentCell;
+            switch (action)
+            {
+                case UltraGridAction.ExitEditMode:
+                    if (!dgv.IsCurrentCellInEditMode) return false;
+                    if (!RaiseBeforeExitEditMode(false)) return false;
+                    return dgv.EndEdit();
+                case UltraGridAction.EnterEditMode:
+                    return cur != null && !cur.ReadOnly && dgv.BeginEdit(true);
+                case UltraGridAction.CommitRow:
+                case UltraGridAction.Commit:
+                    if (dgv.IsCurrentCellInEditMode) dgv.EndEdit();
+                    CommitPendingAdd();
+                    return true;
+                case UltraGridAction.ActivateCell:
+                    return cur != null;
+                case UltraGridAction.NextCell:
+                case UltraGridAction.NextCellByTab:
+                    return MoveCell(1);
+                case UltraGridAction.PrevCell:
+                case UltraGridAction.PrevCellByTab:
+                    return MoveCell(-1);
+                case UltraGridAction.NextRow:
+                case UltraGridAction.BelowCell:
+                    return MoveRow(1);
+                case UltraGridAction.PrevRow:
+                case UltraGridAction.AboveCell:
+                    return MoveRow(-1);
+                case UltraGridAction.FirstCellInRow:
+                    return cur != null && SetCurrent(cur.RowIndex, FirstVisibleColumn());
+                case UltraGridAction.LastCellInRow:
+                    if (cur == null) return false;
+                    for (int i = dgv.Columns.Count - 1; i >= 0; i--) if (dgv.Columns[i].Visible) return SetCurrent(cur.RowIndex, i);
+                    return false;
+                case UltraGridAction.LastRowInGrid:
+                    for (int i = dgv.Rows.Count - 1; i >= 0; i--) if (dgv.Rows[i].Visible) return SetCurrent(i, cur != null ? cur.ColumnIndex : FirstVisibleColumn());
+                    return false;
+                case UltraGridAction.PageDownCell:
+                    return MoveRow(Math.Max(1, dgv.DisplayedRowCount(false)));
+                case UltraGridAction.PageUpCell:
+                    return MoveRow(-Math.Max(1, dgv.DisplayedRowCount(false)));
+            }
+            return false;
+        }
+        private bool SetCurrent(int row, int col)
+        {
+            if (row < 0 || col < 0 || row >= dgv.Rows.Count || col >= dgv.Columns.Count) return false;
+            try
+            {
+                if (dgv.IsCurrentCellInEditMode && !dgv.EndEdit()) return false;
+                dgv.CurrentCell = dgv.Rows[row].Cells[col];
+                return true;
+            }
+            catch (Exception) { return false; }
+        }
+        private bool MoveCell(int dir)
+        {
+            var cur = dgv.CurrentCell;
+            if (cur == null) return SetCurrent(0, FirstVisibleColumn());
+            int r = cur.RowIndex, c = cur.ColumnIndex;
+            while (true)
+            {
+                c += dir;
+                if (c >= dgv.Columns.Count) { c = 0; r++; }
+                if (c < 0) { c = dgv.Columns.Count - 1; r--; }
+                if (r < 0 || r >= dgv.Rows.Count) return false;
+                if (dgv.Columns[c].Visible && dgv.Rows[r].Visible && !(dgv.Columns[c].Tag is UltraGridColumn && ((UltraGridColumn)dgv.Columns[c].Tag).TabStop == DefaultableBoolean.False)) return SetCurrent(r, c);
+            }
+        }
+        private bool MoveRow(int delta)
+        {
+            var cur = dgv.CurrentCell;
+            if (cur == null) return SetCurrent(0, FirstVisibleColumn());
+            int r = cur.RowIndex, step = Math.Sign(delta), left = Math.Abs(delta), target = r;
+            while (left > 0)
+            {
+                r += step;
+                if (r < 0 || r >= dgv.Rows.Count) break;
+                if (dgv.Rows[r].Visible) { target = r; left--; }
+            }
+            return target != cur.RowIndex && SetCurrent(target, cur.ColumnIndex);
+        }
+
+        internal void ScrollView(RowScrollAction action)
+        {
+            EnsureView();
+            if (dgv.Rows.Count == 0) return;
+            try
+            {
+                switch (action)
+                {
+                    case RowScrollAction.Bottom:
+                    case RowScrollAction.LastRow:
+                    case RowScrollAction.LastRowInGrid:
+                    case RowScrollAction.LastRowInView:
+                        dgv.FirstDisplayedScrollingRowIndex = dgv.Rows.Count - 1; break;
+                    case RowScrollAction.Top:
+                    case RowScrollAction.FirstRow:
+                    case RowScrollAction.FirstRowInPage:
+                        dgv.FirstDisplayedScrollingRowIndex = 0; break;
+                    case RowScrollAction.LineDown:
+                        dgv.FirstDisplayedScrollingRowIndex = Math.Min(dgv.Rows.Count - 1, dgv.FirstDisplayedScrollingRowIndex + 1); break;
+                }
+            }
+            catch (Exception) { }
+        }
+        internal void ScrollRowIntoView(UltraGridRow row)
+        {
+            EnsureView();
+            DataGridViewRow vr;
+            if (viewRows.TryGetValue(row, out vr) && vr.Index >= 0 && vr.Visible)
+                try { dgv.FirstDisplayedScrollingRowIndex = vr.Index; } catch (Exception) { }
+        }
+        internal UltraGridRow FirstDisplayedRow { get { EnsureView(); int i = dgv.FirstDisplayedScrollingRowIndex; return RowAt(i); } }
+
+        /// <summary>What lies under a point of the grid (for UIElement.GetContext).</summary>
+        internal object HitTest(Point p, Type type)
+        {
+            EnsureView();
+            Point local = dgv.PointToClient(PointToScreen(p));
+            var hit = dgv.HitTest(local.X, local.Y);
+            if (type == typeof(UltraGridRow)) return RowAt(hit.RowIndex);
+            if (type == typeof(UltraGridCell)) return CellAt(hit.RowIndex, hit.ColumnIndex);
+            if (type == typeof(UltraGridColumn)) return hit.ColumnIndex >= 0 ? dgv.Columns[hit.ColumnIndex].Tag : null;
+            if (type == typeof(ColumnHeader)) return hit.Type == DataGridViewHitTestType.ColumnHeader && hit.ColumnIndex >= 0 ? ((UltraGridColumn)dgv.Columns[hit.ColumnIndex].Tag).Header : null;
+            if (type == typeof(UltraGridBand)) return hit.RowIndex >= 0 || hit.ColumnIndex >= 0 ? DisplayLayout.Bands[0] : null;
+            return null;
+        }
+
+        /// <summary>Shows the grid's DataGridView as an image (for printing the rows).</summary>
+        internal Bitmap Snapshot()
+        {
+            EnsureView();
+            var bmp = new Bitmap(Math.Max(1, dgv.Width), Math.Max(1, dgv.Height));
+            dgv.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
+            return bmp;
+        }
+    }
+
+    internal static class ColumnWidthExt
+    {
+        public static void widthSetSilently(this UltraGridColumn c, int w) { c.SetWidthFromView(w); }
+    }
+}
