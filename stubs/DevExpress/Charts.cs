@@ -1,0 +1,423 @@
+// Stand-in for DevExpress.XtraCharts (ChartControl, Series, views, diagram, titles, palettes): the chart holds its
+// series and their data (points, or DataSource with ArgumentDataMember/ValueDataMembers) and paints them plainly,
+// as bars (bar views) or lines (other views) with a legend.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraCharts
+{
+    public enum ViewType { Bar, StackedBar, FullStackedBar, SideBySideStackedBar, Line, StackedLine, Area, StackedArea, Spline, Point, Pie, Doughnut, Pie3D, Bar3D, Funnel, SplineArea, StepLine }
+    public enum ScaleType { Auto, Qualitative, Numerical, DateTime }
+    public enum PaletteScaleMode { Repeat, Extrapolate }
+    public enum ResolveOverlappingMode { None, Default, HideOverlapped, JustifyAroundPoint, JustifyAllAroundPoint }
+    public enum LegendMarkerMode { None, Marker, CheckBox, CheckBoxAndMarker }
+    public enum FillMode { Empty, Solid, Gradient, Hatch }
+    public enum DateTimeMeasureUnit { Millisecond, Second, Minute, Hour, Day, Week, Month, Quarter, Year }
+    public enum DateTimeGridAlignment { Millisecond, Second, Minute, Hour, Day, Week, Month, Quarter, Year }
+    public enum LegendAlignmentHorizontal { Left, LeftOutside, Center, Right, RightOutside }
+    public enum LegendAlignmentVertical { Top, TopOutside, Center, Bottom, BottomOutside }
+    public enum LegendDirection { TopToBottom, BottomToTop, LeftToRight, RightToLeft }
+    public enum BarSeriesLabelPosition { Auto, Center, Top, InsideBase, InsideEnd }
+    public enum LineJoin { Miter, Bevel, Round, MiterClipped }
+    public enum ChartTitleDockStyle { Top, Bottom, Left, Right }
+    public enum RuntimeHitTesting { Default, True, False }
+
+    /// <summary>A colour pair of a palette.</summary>
+    public class PaletteEntry
+    {
+        public PaletteEntry(Color color) : this(color, color) { }
+        public PaletteEntry(Color color, Color color2) { Color = color; Color2 = color2; }
+        public Color Color { get; set; }
+        public Color Color2 { get; set; }
+    }
+    public class Palette : List<PaletteEntry>
+    {
+        public Palette(string name) { Name = name; }
+        public Palette(string name, PaletteScaleMode mode) { Name = name; ScaleMode = mode; }
+        public Palette(string name, PaletteScaleMode mode, PaletteEntry[] entries) : this(name, mode) { AddRange(entries); }
+        public string Name { get; }
+        public PaletteScaleMode ScaleMode { get; set; }
+        public new void AddRange(IEnumerable<PaletteEntry> e) => base.AddRange(e);
+    }
+    public class PaletteRepository : Dictionary<string, Palette>
+    {
+        public void Add(string name, Palette p) => this[name] = p;
+        public void RegisterPalette(Palette p) => this[p.Name] = p;
+    }
+
+    public class RectangleFillStyle { public FillMode FillMode { get; set; } public object Options { get; set; } }
+    public class BorderOptions { public Color Color { get; set; } public bool Visible { get; set; } = true; public int Thickness { get; set; } = 1; }
+    public class LineStyle { public int Thickness { get; set; } = 1; public System.Drawing.Drawing2D.DashStyle DashStyle { get; set; } public LineJoin LineJoin { get; set; } }
+    public class Shadow { public bool Visible { get; set; } public Color Color { get; set; } public int Size { get; set; } }
+
+    /// <summary>Stand-in: a titled text over the chart.</summary>
+    public class ChartTitle
+    {
+        public string Text { get; set; } = "";
+        public Font Font { get; set; }
+        public Color TextColor { get; set; }
+        public bool Visible { get; set; } = true;
+        public StringAlignment Alignment { get; set; } = StringAlignment.Center;
+        public ChartTitleDockStyle Dock { get; set; }
+        public bool WordWrap { get; set; }
+        public int MaxLineCount { get; set; }
+        public int Indent { get; set; }
+        public DefaultBoolean EnableAntialiasing { get; set; }
+    }
+    public class ChartTitleCollection : List<ChartTitle> { public new void AddRange(IEnumerable<ChartTitle> t) => base.AddRange(t); }
+    public class AxisTitle : ChartTitle { }
+    public class AxisLabel { public bool Visible { get; set; } = true; public int Angle { get; set; } public string TextPattern { get; set; } public Font Font { get; set; } public Color TextColor { get; set; } public bool Staggered { get; set; } public object DateTimeOptions { get; set; } public object NumericOptions { get; set; } public ResolveOverlappingOptions ResolveOverlappingOptions { get; } = new ResolveOverlappingOptions(); }
+    public class ResolveOverlappingOptions { public bool AllowHide { get; set; } = true; public bool AllowRotate { get; set; } = true; public bool AllowStagger { get; set; } = true; public int MinIndent { get; set; } }
+    public class AxisRange { public object MinValue { get; set; } public object MaxValue { get; set; } public bool Auto { get; set; } = true; public double SideMarginsValue { get; set; } public bool AutoSideMargins { get; set; } = true; public void SetMinMaxValues(object min, object max) { MinValue = min; MaxValue = max; Auto = false; } }
+    public class DateTimeScaleOptions { public DateTimeMeasureUnit MeasureUnit { get; set; } = DateTimeMeasureUnit.Day; public DateTimeGridAlignment GridAlignment { get; set; } = DateTimeGridAlignment.Day; public double GridSpacing { get; set; } = 1; public bool AutoGrid { get; set; } = true; public object ScaleMode { get; set; } public object AggregateFunction { get; set; } }
+    public class GridLines { public bool Visible { get; set; } = true; public bool MinorVisible { get; set; } public Color Color { get; set; } public LineStyle LineStyle { get; } = new LineStyle(); }
+
+    /// <summary>Stand-in: an axis of an XY diagram.</summary>
+    public class Axis
+    {
+        public AxisTitle Title { get; } = new AxisTitle { Visible = false };
+        public AxisLabel Label { get; } = new AxisLabel();
+        public AxisRange Range { get; } = new AxisRange();
+        public AxisRange VisualRange { get; } = new AxisRange();
+        public AxisRange WholeRange { get; } = new AxisRange();
+        public DateTimeScaleOptions DateTimeScaleOptions { get; } = new DateTimeScaleOptions();
+        public GridLines GridLines { get; } = new GridLines();
+        public bool Visible { get; set; } = true;
+        public bool Reverse { get; set; }
+        public Color Color { get; set; }
+        public int Thickness { get; set; } = 1;
+        public object NumericScaleOptions { get; set; }
+        public DefaultBoolean VisibleInPanesSerializable { get; set; }
+    }
+    public class AxisX : Axis { }
+    public class AxisY : Axis { }
+    public class ScrollBarOptions { public Color BackColor { get; set; } public Color BarColor { get; set; } public Color BorderColor { get; set; } public int BarThickness { get; set; } public bool XAxisScrollBarVisible { get; set; } = true; public bool YAxisScrollBarVisible { get; set; } = true; }
+    public class XYDiagramPaneBase { public ScrollBarOptions ScrollBarOptions { get; } = new ScrollBarOptions(); public bool EnableAxisXScrolling { get; set; } public bool EnableAxisXZooming { get; set; } public Color BackColor { get; set; } public RectangleFillStyle FillStyle { get; } = new RectangleFillStyle(); public BorderOptions BorderColor { get; } = new BorderOptions(); }
+    public class XYDiagramDefaultPane : XYDiagramPaneBase { }
+
+    public class Diagram { }
+    /// <summary>Stand-in: the X/Y axes of a chart.</summary>
+    public class XYDiagram : Diagram
+    {
+        public AxisX AxisX { get; } = new AxisX();
+        public AxisY AxisY { get; } = new AxisY();
+        public XYDiagramDefaultPane DefaultPane { get; } = new XYDiagramDefaultPane();
+        public bool Rotated { get; set; }
+        public bool EnableAxisXScrolling { get; set; }
+        public bool EnableAxisXZooming { get; set; }
+        public bool EnableAxisYScrolling { get; set; }
+        public bool EnableAxisYZooming { get; set; }
+        public Color BackColor { get; set; }
+        public List<XYDiagramPaneBase> Panes { get; } = new List<XYDiagramPaneBase>();
+    }
+    public class SimpleDiagram : Diagram { }
+
+    /// <summary>Stand-in: the labels of a series' points.</summary>
+    public class SeriesLabelBase
+    {
+        public bool Visible { get; set; }
+        public string TextPattern { get; set; }
+        public Font Font { get; set; }
+        public Color TextColor { get; set; }
+        public Color BackColor { get; set; }
+        public int Angle { get; set; }
+        public bool ShowForZeroValues { get; set; }
+        public ResolveOverlappingMode ResolveOverlappingMode { get; set; }
+        public RectangleFillStyle FillStyle { get; } = new RectangleFillStyle();
+        public BorderOptions Border { get; } = new BorderOptions();
+        public LineStyle LineStyle { get; } = new LineStyle();
+        public bool LineVisible { get; set; }
+        public DefaultBoolean LineVisibility { get; set; }
+        public DefaultBoolean EnableAntialiasing { get; set; }
+        public Shadow Shadow { get; } = new Shadow();
+        public int Indent { get; set; }
+        public int LineLength { get; set; }
+        public object PointOptions { get; set; }
+        public TextOrientation TextOrientation { get; set; }
+    }
+    public enum TextOrientation { Horizontal, TopToBottom, BottomToTop }
+    public class PointSeriesLabel : SeriesLabelBase { }
+    public class BarSeriesLabel : SeriesLabelBase { public BarSeriesLabelPosition Position { get; set; } public bool ShowForZeroValues2 { get; set; } }
+    public class SideBySideBarSeriesLabel : BarSeriesLabel { }
+    public class StackedBarSeriesLabel : BarSeriesLabel { }
+    public class StackedLineSeriesLabel : PointSeriesLabel { }
+    public class PieSeriesLabel : SeriesLabelBase { }
+
+    /// <summary>Stand-in: how a series is drawn (bars or lines).</summary>
+    public class SeriesViewBase
+    {
+        internal virtual bool IsBar => false;
+        public Color Color { get; set; }
+        public RectangleFillStyle FillStyle { get; } = new RectangleFillStyle();
+        public BorderOptions Border { get; } = new BorderOptions();
+        public LineStyle LineStyle { get; } = new LineStyle();
+        public Shadow Shadow { get; } = new Shadow();
+        public bool ColorEach { get; set; }
+        public double BarWidth { get; set; } = 0.6;
+        public DefaultBoolean EnableAntialiasing { get; set; }
+        public LineMarkerOptions LineMarkerOptions { get; } = new LineMarkerOptions();
+        public MarkerVisibility MarkerVisibility { get; set; }
+        public int Transparency { get; set; }
+        public DefaultBoolean RangeControlOptions { get; set; }
+        public AxisX AxisX { get; set; }
+        public AxisY AxisY { get; set; }
+    }
+    public enum MarkerVisibility { Default, True, False }
+    public class LineMarkerOptions { public int Size { get; set; } public Color Color { get; set; } public bool Visible { get; set; } = true; public MarkerKind Kind { get; set; } }
+    public enum MarkerKind { Square, Diamond, Triangle, InvertedTriangle, Circle, Plus, Cross, Star, Pentagon, Hexagon }
+    public class BarSeriesView : SeriesViewBase { internal override bool IsBar => true; }
+    public class SideBySideBarSeriesView : BarSeriesView { }
+    public class StackedBarSeriesView : BarSeriesView { }
+    public class FullStackedBarSeriesView : BarSeriesView { }
+    public class SideBySideStackedBarSeriesView : BarSeriesView { }
+    public class LineSeriesView : SeriesViewBase { }
+    public class StackedLineSeriesView : LineSeriesView { }
+    public class SplineSeriesView : LineSeriesView { }
+    public class PointSeriesView : SeriesViewBase { }
+    public class AreaSeriesView : LineSeriesView { }
+    public class StackedAreaSeriesView : AreaSeriesView { }
+    public class PieSeriesView : SeriesViewBase { }
+    public class DoughnutSeriesView : PieSeriesView { }
+
+    /// <summary>Stand-in: a point (argument and values) of a series.</summary>
+    public class SeriesPoint
+    {
+        public SeriesPoint() { }
+        public SeriesPoint(object argument, params double[] values) { Argument = Convert.ToString(argument); ArgumentValue = argument; Values = values; }
+        public SeriesPoint(object argument, params object[] values) { Argument = Convert.ToString(argument); ArgumentValue = argument; Values = Array.ConvertAll(values, v => v == null || v is DBNull ? 0 : Convert.ToDouble(v)); }
+        public string Argument { get; set; }
+        public object ArgumentValue { get; set; }
+        public double[] Values { get; set; } = new double[0];
+        public object Tag { get; set; }
+        public Color Color { get; set; }
+    }
+    public class SeriesPointCollection : List<SeriesPoint>
+    {
+        public new void AddRange(IEnumerable<SeriesPoint> p) => base.AddRange(p);
+        public SeriesPoint Add(object argument, double value) { var p = new SeriesPoint(argument, value); Add(p); return p; }
+    }
+    public class ValueDataMemberCollection : List<string>
+    {
+        public new void AddRange(IEnumerable<string> members) { Clear(); base.AddRange(members); }
+    }
+
+    /// <summary>Stand-in: a named series with its points or bound data.</summary>
+    public class Series
+    {
+        public Series() : this("", ViewType.Bar) { }
+        public Series(string name, ViewType viewType)
+        {
+            Name = name;
+            View = viewType == ViewType.StackedBar || viewType == ViewType.FullStackedBar ? new StackedBarSeriesView()
+                : viewType == ViewType.SideBySideStackedBar ? new SideBySideStackedBarSeriesView()
+                : viewType == ViewType.Bar || viewType == ViewType.Bar3D ? new SideBySideBarSeriesView()
+                : viewType == ViewType.StackedLine ? new StackedLineSeriesView()
+                : viewType == ViewType.Area || viewType == ViewType.SplineArea ? new AreaSeriesView()
+                : viewType == ViewType.StackedArea ? new StackedAreaSeriesView()
+                : viewType == ViewType.Pie || viewType == ViewType.Pie3D || viewType == ViewType.Doughnut ? (SeriesViewBase)new PieSeriesView()
+                : new LineSeriesView();
+        }
+        public string Name { get; set; }
+        public string LegendText { get; set; }
+        public object Tag { get; set; }
+        public bool Visible { get; set; } = true;
+        public SeriesViewBase View { get; set; }
+        public SeriesPointCollection Points { get; } = new SeriesPointCollection();
+        public object DataSource { get; set; }
+        public string ArgumentDataMember { get; set; }
+        public ValueDataMemberCollection ValueDataMembers { get; } = new ValueDataMemberCollection();
+        public ScaleType ArgumentScaleType { get; set; }
+        public ScaleType ValueScaleType { get; set; }
+        public SeriesLabelBase Label { get; set; } = new PointSeriesLabel();
+        public DefaultBoolean LabelsVisibility { get; set; }
+        public bool ShowInLegend { get; set; } = true;
+        public string SeriesPointsSorting { get; set; }
+        public string LegendTextPattern { get; set; }
+        public LegendMarkerMode LegendMarkerMode { get; set; }
+        public bool CheckableInLegend { get; set; }
+        public bool CheckedInLegend { get; set; } = true;
+        public string ToolTipPointPattern { get; set; }
+        public string CrosshairLabelPattern { get; set; }
+
+        /// <summary>The points to draw: the bound rows when DataSource is set, else Points.</summary>
+        internal List<KeyValuePair<string, double>> GetValues()
+        {
+            var res = new List<KeyValuePair<string, double>>();
+            object ds = DataSource;
+            if (ds is DataSet set && set.Tables.Count > 0) ds = set.Tables[0];
+            if (ds is DataTable t && !string.IsNullOrEmpty(ArgumentDataMember) && ValueDataMembers.Count > 0
+                && t.Columns.Contains(ArgumentDataMember) && t.Columns.Contains(ValueDataMembers[0]))
+            {
+                foreach (DataRow r in t.Rows)
+                {
+                    object v = r[ValueDataMembers[0]];
+                    object a = r[ArgumentDataMember];
+                    string arg = a is DateTime d ? d.ToShortDateString() : Convert.ToString(a);
+                    res.Add(new KeyValuePair<string, double>(arg, v is DBNull ? 0 : Convert.ToDouble(v)));
+                }
+                return res;
+            }
+            foreach (var p in Points) res.Add(new KeyValuePair<string, double>(p.Argument, p.Values.Length > 0 ? p.Values[0] : 0));
+            return res;
+        }
+    }
+
+    public class SeriesCollection : List<Series>
+    {
+        readonly ChartControl chart;
+        internal SeriesCollection(ChartControl chart) { this.chart = chart; }
+        public new void Add(Series s) { base.Add(s); chart.Invalidate(); }
+        public new void AddRange(IEnumerable<Series> s) { base.AddRange(s); chart.Invalidate(); }
+        public new void Clear() { base.Clear(); chart.Invalidate(); }
+        public Series this[string name] => Find(s => s.Name == name);
+    }
+
+    public class Legend
+    {
+        public bool Visible { get; set; } = true;
+        public DefaultBoolean Visibility { get; set; }
+        public LegendAlignmentHorizontal AlignmentHorizontal { get; set; } = LegendAlignmentHorizontal.RightOutside;
+        public LegendAlignmentVertical AlignmentVertical { get; set; }
+        public LegendDirection Direction { get; set; }
+        public Font Font { get; set; }
+        public Color TextColor { get; set; }
+        public Color BackColor { get; set; }
+        public BorderOptions Border { get; } = new BorderOptions();
+        public int MaxHorizontalPercentage { get; set; }
+        public int MaxVerticalPercentage { get; set; }
+        public bool EquallySpacedItems { get; set; }
+        public LegendMarkerMode MarkerMode { get; set; }
+    }
+    public class SeriesTemplate : Series { }
+    public class CrosshairOptions { public bool ShowArgumentLine { get; set; } public bool ShowValueLine { get; set; } public bool ShowCrosshairLabels { get; set; } = true; public bool ShowGroupHeaders { get; set; } = true; }
+    public class ChartEmptyText { public string Text { get; set; } }
+
+    /// <summary>Stand-in for the chart: paints its series as grouped bars or lines over the arguments, with a legend.</summary>
+    public class ChartControl : Control, ISupportInitialize
+    {
+        static readonly Color[] defaultColors = { Color.SteelBlue, Color.IndianRed, Color.SeaGreen, Color.Goldenrod, Color.MediumPurple, Color.Chocolate, Color.Teal, Color.SlateGray };
+        public ChartControl() { Series = new SeriesCollection(this); SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true); BackColor = Color.White; Size = new Size(300, 200); }
+        public SeriesCollection Series { get; }
+        public SeriesTemplate SeriesTemplate { get; } = new SeriesTemplate();
+        public ChartTitleCollection Titles { get; } = new ChartTitleCollection();
+        public Legend Legend { get; } = new Legend();
+        Diagram diagram;
+        public Diagram Diagram { get => diagram ?? (diagram = new XYDiagram()); set => diagram = value; }
+        public PaletteRepository PaletteRepository { get; } = new PaletteRepository();
+        public string PaletteName { get; set; }
+        public string AppearanceName { get; set; }
+        public string AppearanceNameSerializable { get; set; }
+        public BorderOptions BorderOptions { get; } = new BorderOptions();
+        public CrosshairOptions CrosshairOptions { get; } = new CrosshairOptions();
+        public DefaultBoolean CrosshairEnabled { get; set; }
+        public DefaultBoolean ToolTipEnabled { get; set; }
+        public bool RuntimeHitTesting { get; set; }
+        public bool RefreshDataOnRepaint { get; set; }
+        public ChartEmptyText EmptyChartText { get; } = new ChartEmptyText();
+        public ChartEmptyText SmallChartText { get; } = new ChartEmptyText();
+        public object DataSource { get; set; }
+        public string SeriesDataMember { get; set; }
+        public int SeriesSelectionMode { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { Invalidate(); }
+        public void RefreshData() => Invalidate();
+        public void ClearCache() { }
+        public void ShowPrintPreview() { }
+        public void ExportToImage(string path, System.Drawing.Imaging.ImageFormat format)
+        {
+            using (var b = new Bitmap(Math.Max(1, Width), Math.Max(1, Height))) { DrawToBitmap(b, new Rectangle(0, 0, b.Width, b.Height)); b.Save(path, format); }
+        }
+
+        Color ColorOf(int i, Series s)
+        {
+            if (s.View != null && !s.View.Color.IsEmpty) return s.View.Color;
+            if (!string.IsNullOrEmpty(PaletteName) && PaletteRepository.TryGetValue(PaletteName, out Palette p) && p.Count > 0) return p[i % p.Count].Color;
+            return defaultColors[i % defaultColors.Length];
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            Graphics g = e.Graphics;
+            var area = ClientRectangle;
+            area.Inflate(-6, -6);
+            foreach (var t in Titles)
+            {
+                if (!t.Visible || string.IsNullOrEmpty(t.Text)) continue;
+                var f = t.Font ?? new Font(Font.FontFamily, Font.Size + 2, FontStyle.Bold);
+                var sz = g.MeasureString(t.Text, f, area.Width);
+                g.DrawString(t.Text, f, Brushes.Black, new RectangleF(area.X, area.Y, area.Width, sz.Height), new StringFormat { Alignment = StringAlignment.Center });
+                area.Y += (int)sz.Height + 2; area.Height -= (int)sz.Height + 2;
+            }
+            var shown = Series.FindAll(s => s.Visible);
+            if (shown.Count == 0) return;
+            var data = shown.ConvertAll(s => s.GetValues());
+            var args = new List<string>();
+            foreach (var d in data) foreach (var kv in d) if (!args.Contains(kv.Key)) args.Add(kv.Key);
+            double max = 0, min = 0;
+            foreach (var d in data) foreach (var kv in d) { max = Math.Max(max, kv.Value); min = Math.Min(min, kv.Value); }
+            if (max == min) max = min + 1;
+            // legend on the right
+            if (Legend.Visible)
+            {
+                int lw = 0;
+                foreach (var s in shown) lw = Math.Max(lw, (int)g.MeasureString(s.LegendText ?? s.Name, Font).Width + 18);
+                int ly = area.Y;
+                for (int i = 0; i < shown.Count; i++)
+                {
+                    using (var br = new SolidBrush(ColorOf(i, shown[i]))) g.FillRectangle(br, area.Right - lw, ly + 3, 10, 10);
+                    g.DrawString(shown[i].LegendText ?? shown[i].Name, Font, Brushes.Black, area.Right - lw + 14, ly);
+                    ly += Font.Height + 2;
+                }
+                area.Width -= lw + 6;
+            }
+            var plot = new Rectangle(area.X + 40, area.Y, Math.Max(1, area.Width - 40), Math.Max(1, area.Height - Font.Height - 4));
+            g.DrawLine(Pens.Gray, plot.Left, plot.Top, plot.Left, plot.Bottom);
+            g.DrawLine(Pens.Gray, plot.Left, plot.Bottom, plot.Right, plot.Bottom);
+            g.DrawString(max.ToString("N0"), Font, Brushes.Gray, area.X, plot.Top);
+            g.DrawString(min.ToString("N0"), Font, Brushes.Gray, area.X, plot.Bottom - Font.Height);
+            if (args.Count == 0) return;
+            float slot = plot.Width / (float)args.Count;
+            Func<double, float> y = v => plot.Bottom - (float)((v - min) / (max - min) * plot.Height);
+            int bars = shown.FindAll(s => s.View != null && s.View.IsBar).Count;
+            int bi = 0;
+            for (int i = 0; i < shown.Count; i++)
+            {
+                var s = shown[i];
+                using (var br = new SolidBrush(ColorOf(i, s)))
+                using (var pen = new Pen(ColorOf(i, s), 2))
+                {
+                    PointF? last = null;
+                    foreach (var kv in data[i])
+                    {
+                        int ai = args.IndexOf(kv.Key);
+                        if (s.View != null && s.View.IsBar)
+                        {
+                            float w = slot * 0.8f / Math.Max(1, bars);
+                            float x = plot.Left + ai * slot + slot * 0.1f + bi * w;
+                            float top = y(Math.Max(0, kv.Value)), bottom = y(Math.Min(0, kv.Value));
+                            g.FillRectangle(br, x, top, Math.Max(1, w - 1), Math.Max(1, bottom - top));
+                        }
+                        else
+                        {
+                            var p = new PointF(plot.Left + ai * slot + slot / 2, y(kv.Value));
+                            if (last.HasValue) g.DrawLine(pen, last.Value, p);
+                            g.FillEllipse(br, p.X - 2, p.Y - 2, 4, 4);
+                            last = p;
+                        }
+                    }
+                }
+                if (s.View != null && s.View.IsBar) bi++;
+            }
+            int step = Math.Max(1, (int)Math.Ceiling(args.Count * 60 / (double)plot.Width));
+            for (int a = 0; a < args.Count; a += step)
+                g.DrawString(args[a], Font, Brushes.Black, plot.Left + a * slot, plot.Bottom + 2);
+        }
+    }
+}
