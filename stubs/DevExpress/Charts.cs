@@ -52,7 +52,7 @@ namespace DevExpress.XtraCharts
     }
 
     public class RectangleFillStyle { public FillMode FillMode { get; set; } public object Options { get; set; } }
-    public class BorderOptions { public Color Color { get; set; } public bool Visible { get; set; } = true; public int Thickness { get; set; } = 1; }
+    public class BorderOptions { public Color Color { get; set; } public bool Visible { get; set; } = true; public DefaultBoolean Visibility { get; set; } public int Thickness { get; set; } = 1; }
     public class LineStyle { public int Thickness { get; set; } = 1; public System.Drawing.Drawing2D.DashStyle DashStyle { get; set; } public LineJoin LineJoin { get; set; } }
     public class Shadow { public bool Visible { get; set; } public Color Color { get; set; } public int Size { get; set; } }
 
@@ -74,7 +74,7 @@ namespace DevExpress.XtraCharts
     public class AxisTitle : ChartTitle { }
     public class AxisLabel { public bool Visible { get; set; } = true; public int Angle { get; set; } public string TextPattern { get; set; } public Font Font { get; set; } public Color TextColor { get; set; } public bool Staggered { get; set; } public object DateTimeOptions { get; set; } public object NumericOptions { get; set; } public ResolveOverlappingOptions ResolveOverlappingOptions { get; } = new ResolveOverlappingOptions(); }
     public class ResolveOverlappingOptions { public bool AllowHide { get; set; } = true; public bool AllowRotate { get; set; } = true; public bool AllowStagger { get; set; } = true; public int MinIndent { get; set; } }
-    public class AxisRange { public object MinValue { get; set; } public object MaxValue { get; set; } public bool Auto { get; set; } = true; public double SideMarginsValue { get; set; } public bool AutoSideMargins { get; set; } = true; public void SetMinMaxValues(object min, object max) { MinValue = min; MaxValue = max; Auto = false; } }
+    public class AxisRange { public object MinValue { get; set; } public object MaxValue { get; set; } public bool Auto { get; set; } = true; public double SideMarginsValue { get; set; } public bool AutoSideMargins { get; set; } = true; public string MinValueSerializable { get; set; } public string MaxValueSerializable { get; set; } public void SetMinMaxValues(object min, object max) { MinValue = min; MaxValue = max; Auto = false; } }
     public class DateTimeScaleOptions { public DateTimeMeasureUnit MeasureUnit { get; set; } = DateTimeMeasureUnit.Day; public DateTimeGridAlignment GridAlignment { get; set; } = DateTimeGridAlignment.Day; public double GridSpacing { get; set; } = 1; public bool AutoGrid { get; set; } = true; public object ScaleMode { get; set; } public object AggregateFunction { get; set; } }
     public class GridLines { public bool Visible { get; set; } = true; public bool MinorVisible { get; set; } public Color Color { get; set; } public LineStyle LineStyle { get; } = new LineStyle(); }
 
@@ -93,8 +93,14 @@ namespace DevExpress.XtraCharts
         public Color Color { get; set; }
         public int Thickness { get; set; } = 1;
         public object NumericScaleOptions { get; set; }
-        public DefaultBoolean VisibleInPanesSerializable { get; set; }
+        public string VisibleInPanesSerializable { get; set; }
+        public DefaultBoolean Visibility { get => Visible ? DefaultBoolean.True : DefaultBoolean.False; set => Visible = value != DefaultBoolean.False; }
+        public AxisTickmarks Tickmarks { get; } = new AxisTickmarks();
+        public int MinorCount { get; set; }
+        public CrosshairAxisLabelOptions CrosshairAxisLabelOptions { get; } = new CrosshairAxisLabelOptions();
     }
+    public class AxisTickmarks { public bool Visible { get; set; } = true; public bool MinorVisible { get; set; } = true; public int Length { get; set; } }
+    public class CrosshairAxisLabelOptions { public string Pattern { get; set; } }
     public class AxisX : Axis { }
     public class AxisY : Axis { }
     public class ScrollBarOptions { public Color BackColor { get; set; } public Color BarColor { get; set; } public Color BorderColor { get; set; } public int BarThickness { get; set; } public bool XAxisScrollBarVisible { get; set; } = true; public bool YAxisScrollBarVisible { get; set; } = true; }
@@ -162,17 +168,16 @@ namespace DevExpress.XtraCharts
         public double BarWidth { get; set; } = 0.6;
         public DefaultBoolean EnableAntialiasing { get; set; }
         public LineMarkerOptions LineMarkerOptions { get; } = new LineMarkerOptions();
-        public MarkerVisibility MarkerVisibility { get; set; }
+        public DefaultBoolean MarkerVisibility { get; set; }
         public int Transparency { get; set; }
         public DefaultBoolean RangeControlOptions { get; set; }
         public AxisX AxisX { get; set; }
         public AxisY AxisY { get; set; }
     }
-    public enum MarkerVisibility { Default, True, False }
     public class LineMarkerOptions { public int Size { get; set; } public Color Color { get; set; } public bool Visible { get; set; } = true; public MarkerKind Kind { get; set; } }
     public enum MarkerKind { Square, Diamond, Triangle, InvertedTriangle, Circle, Plus, Cross, Star, Pentagon, Hexagon }
     public class BarSeriesView : SeriesViewBase { internal override bool IsBar => true; }
-    public class SideBySideBarSeriesView : BarSeriesView { }
+    public class SideBySideBarSeriesView : BarSeriesView { public bool EqualBarWidth { get; set; } public double BarDistance { get; set; } public int BarDistanceFixed { get; set; } }
     public class StackedBarSeriesView : BarSeriesView { }
     public class FullStackedBarSeriesView : BarSeriesView { }
     public class SideBySideStackedBarSeriesView : BarSeriesView { }
@@ -292,11 +297,12 @@ namespace DevExpress.XtraCharts
         public int MaxHorizontalPercentage { get; set; }
         public int MaxVerticalPercentage { get; set; }
         public bool EquallySpacedItems { get; set; }
+        public string Name { get; set; }
         public LegendMarkerMode MarkerMode { get; set; }
     }
-    public class SeriesTemplate : Series { }
+    public class SeriesTemplate : Series { public string[] ValueDataMembersSerializable { get; set; } public string SeriesDataMember { get; set; } }
     public class CrosshairOptions { public bool ShowArgumentLine { get; set; } public bool ShowValueLine { get; set; } public bool ShowCrosshairLabels { get; set; } = true; public bool ShowGroupHeaders { get; set; } = true; }
-    public class ChartEmptyText { public string Text { get; set; } }
+    public class ChartEmptyText { public string Text { get; set; } public DefaultBoolean EnableAntialiasing { get; set; } }
 
     /// <summary>Stand-in for the chart: paints its series as grouped bars or lines over the arguments, with a legend.</summary>
     public class ChartControl : Control, ISupportInitialize
@@ -304,6 +310,20 @@ namespace DevExpress.XtraCharts
         static readonly Color[] defaultColors = { Color.SteelBlue, Color.IndianRed, Color.SeaGreen, Color.Goldenrod, Color.MediumPurple, Color.Chocolate, Color.Teal, Color.SlateGray };
         public ChartControl() { Series = new SeriesCollection(this); SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true); BackColor = Color.White; Size = new Size(300, 200); }
         public SeriesCollection Series { get; }
+        public Series[] SeriesSerializable { get => Series.ToArray(); set { Series.Clear(); Series.AddRange(value); } }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public int PaletteBaseColorNumber { get; set; }
+        public bool CacheToMemory { get; set; }
+        public void ShowRibbonPrintPreview() { }
+        /// <summary>A new chart with the same series, titles, diagram and palette (series share their data).</summary>
+        public object Clone()
+        {
+            var c = new ChartControl { Name = Name, Size = Size, BackColor = BackColor, PaletteName = PaletteName, Diagram = Diagram };
+            c.Series.AddRange(Series);
+            c.Titles.AddRange(Titles);
+            foreach (var kv in PaletteRepository) c.PaletteRepository[kv.Key] = kv.Value;
+            return c;
+        }
         public SeriesTemplate SeriesTemplate { get; } = new SeriesTemplate();
         public ChartTitleCollection Titles { get; } = new ChartTitleCollection();
         public Legend Legend { get; } = new Legend();

@@ -212,6 +212,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public DateTime MinValue { get; set; }
         public DateTime MaxValue { get; set; }
+        public RepositoryItemDateEdit CalendarTimeProperties => this;
         public RepositoryItemDateEdit() { Buttons.Clear(); Buttons.Add(new EditorButton(ButtonPredefines.Combo)); }
         public override BaseEdit CreateEditor() => new DateEdit();
     }
@@ -232,6 +233,11 @@ namespace DevExpress.XtraEditors.Repository
         public HorzAlignment GlyphAlignment { get; set; }
         public override BaseEdit CreateEditor() => new CheckEdit();
     }
+    public class RepositoryItemComboBox : RepositoryItemButtonEdit
+    {
+        public RepositoryItemComboBox() { Buttons.Clear(); Buttons.Add(new EditorButton(ButtonPredefines.Combo)); }
+        public List<object> Items { get; } = new List<object>();
+    }
     public class RepositoryItemRadioGroup : RepositoryItem
     {
         public RepositoryItemRadioGroup() { Items.Changed += (s, e) => Changed(); }
@@ -249,6 +255,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool PercentView { get; set; } = true;
         public ProgressViewStyle ProgressViewStyle { get; set; }
         public ProgressKind ProgressKind { get; set; }
+        public Padding ProgressPadding { get; set; }
         public Color StartColor { get; set; }
         public Color EndColor { get; set; }
     }
@@ -261,6 +268,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowCameraMenuItem { get; set; }
         public HorzAlignment PictureAlignment { get; set; }
         public int ZoomPercent { get; set; } = 100;
+        public bool ShowScrollBars { get; set; }
         public override BaseEdit CreateEditor() => new PictureEdit();
     }
 }
@@ -496,6 +504,7 @@ namespace DevExpress.XtraEditors
         }
         public new RepositoryItemPictureEdit Properties => (RepositoryItemPictureEdit)properties;
         public Image Image { get => pic.Image; set => EditValue = value; }
+        public void LoadAsync(string url) => pic.LoadAsync(url);
         protected override void ShowValue(object value)
         {
             if (value is Image i) pic.Image = i;

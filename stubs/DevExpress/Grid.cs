@@ -122,7 +122,7 @@ namespace DevExpress.XtraGrid.Columns
         public DefaultBoolean AllowMerge { get; set; }
         public bool TabStop { get; set; } = true;
     }
-    public class OptionsColumnFilter { public bool AllowFilter { get; set; } = true; public bool AllowAutoFilter { get; set; } = true; }
+    public class OptionsColumnFilter { public bool AllowFilter { get; set; } = true; public bool AllowAutoFilter { get; set; } = true; public bool AllowFilterModeChanging { get; set; } public bool FilterBySortField { get; set; } public bool ImmediateUpdateAutoFilter { get; set; } public DefaultBoolean ImmediateUpdatePopupDateFilterOnCheck { get; set; } public DefaultBoolean ImmediateUpdatePopupDateFilterOnDateChange { get; set; } public DefaultBoolean ImmediateUpdatePopupExcelFilter { get; set; } public bool ShowBlanksFilterItems { get; set; } public bool ShowEmptyDateFilter { get; set; } }
 
     public class GridSummaryItem
     {
@@ -255,7 +255,7 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowAddRows { get; set; }
+        public DefaultBoolean AllowAddRows { get; set; }
         public DefaultBoolean AllowDeleteRows { get; set; }
         public bool AllowIncrementalSearch { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
@@ -276,7 +276,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool AllowFilter { get; set; } = true;
         public bool AllowAutoFilter { get; set; }
         public bool AllowFilterModeChanging { get; set; }
-        public bool AllowAutoFilterConditionChange { get; set; }
+        public DefaultBoolean AllowAutoFilterConditionChange { get; set; }
         public bool FilterBySortField { get; set; }
         public bool ImmediateUpdateAutoFilter { get; set; }
         public bool ImmediateUpdatePopupDateFilterOnCheck { get; set; }
@@ -336,6 +336,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Tag { get; set; }
         public string PaintStyleName { get; set; }
         public bool IsLoading => false;
+        public virtual int RowCount => 0;
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
         public virtual void BeginUpdate() { }
@@ -373,6 +374,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public const int InvalidRowHandle = int.MinValue + 1;
         public ColumnView() { Columns = new GridColumnCollection(this); }
         public GridColumnCollection Columns { get; }
+        public void Focus() => Dgv?.Focus();
         public ColumnViewOptionsBehavior OptionsBehavior { get; } = new ColumnViewOptionsBehavior();
         public ColumnViewOptionsSelection OptionsSelection { get; } = new ColumnViewOptionsSelection();
         public ColumnViewOptionsFilter OptionsFilter { get; } = new ColumnViewOptionsFilter();
@@ -542,7 +544,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal virtual bool ShowColumnHeaders => true;
         internal virtual bool ShowIndicator => true;
         internal virtual bool ColumnAutoWidth => false;
-        internal virtual bool AllowAddRows => OptionsBehavior.AllowAddRows;
+        internal virtual bool AllowAddRows => OptionsBehavior.AllowAddRows == DefaultBoolean.True;
 
         void SetFocused(int handle)
         {
@@ -565,7 +567,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public object DataSource => SourceList();
         public int DataRowCount => SourceList()?.Count ?? 0;
-        public int RowCount => Dgv?.Rows.Count ?? DataRowCount;
+        public override int RowCount => Dgv?.Rows.Count ?? DataRowCount;
         public int SelectedRowsCount => Dgv?.SelectedRows.Count ?? 0;
         public bool IsDataRow(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
         public bool IsValidRowHandle(int rowHandle) => IsDataRow(rowHandle);
@@ -872,6 +874,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public GridViewPrintAppearances AppearancePrint { get; } = new GridViewPrintAppearances();
         public int RowHeight { get; set; } = -1;
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
         public int IndicatorWidth { get; set; } = -1;
         public int GroupCount => 0;
         public string GroupPanelText { get; set; }
@@ -956,6 +959,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public List<BandedGridColumn> Columns { get; } = new List<BandedGridColumn>();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public GridBandCollection Children { get; } = new GridBandCollection();
+        public OptionsBand OptionsBand { get; } = new OptionsBand();
     }
     public class GridBandCollection : List<GridBand> { public new void AddRange(IEnumerable<GridBand> b) => base.AddRange(b); }
     public class BandedGridColumn : GridColumn { public GridBand OwnerBand { get; set; } public int RowIndex { get; set; } public int ColVIndex { get; set; } }
@@ -965,6 +969,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     {
         public GridBandCollection Bands { get; } = new GridBandCollection();
         public OptionsBand OptionsBand { get; } = new OptionsBand();
+        public Rectangle CustomizationFormBounds { get; set; }
     }
     public class AdvBandedGridView : BandedGridView { }
 }

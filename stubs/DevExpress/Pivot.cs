@@ -22,6 +22,23 @@ namespace DevExpress.XtraPivotGrid
         public PivotGridField DataField { get; internal set; }
         public object CustomValue { get; set; }
         public PivotSummaryValue SummaryValue { get; internal set; } = new PivotSummaryValue();
+        internal List<DataRow> Rows = new List<DataRow>();
+        public PivotDrillDownDataSource CreateDrillDownDataSource() => new PivotDrillDownDataSource(Rows);
+    }
+    /// <summary>Stand-in: the source rows under a pivot cell.</summary>
+    public class PivotDrillDownDataSource
+    {
+        readonly List<DataRow> rows;
+        internal PivotDrillDownDataSource(List<DataRow> rows) { this.rows = rows; }
+        public int RowCount => rows.Count;
+        public PivotDrillDownDataRow this[int index] => new PivotDrillDownDataRow(rows[index]);
+    }
+    public class PivotDrillDownDataRow
+    {
+        readonly DataRow row;
+        internal PivotDrillDownDataRow(DataRow row) { this.row = row; }
+        public object this[string fieldName] => row.Table.Columns.Contains(fieldName) ? row[fieldName] : null;
+        public object this[PivotGridField field] => this[field.FieldName];
     }
     public class PivotSummaryValue { public object Summary { get; internal set; } public object Count { get; internal set; } }
 
@@ -56,6 +73,7 @@ namespace DevExpress.XtraPivotGrid
         public string UnboundExpression { get; set; }
         public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
         public int Index => Owner?.Fields.IndexOf(this) ?? -1;
+        public Type DataType => Owner?.FieldType(FieldName) ?? typeof(object);
         public override string ToString() => Caption ?? FieldName;
     }
 
@@ -71,10 +89,10 @@ namespace DevExpress.XtraPivotGrid
         public PivotGridField this[string fieldName] => Find(f => f.FieldName == fieldName || f.Name == fieldName);
     }
 
-    public class PivotGridOptionsView { public bool ShowColumnGrandTotals { get; set; } = true; public bool ShowRowGrandTotals { get; set; } = true; public bool ShowColumnTotals { get; set; } = true; public bool ShowRowTotals { get; set; } = true; public bool ShowFilterHeaders { get; set; } = true; public bool ShowDataHeaders { get; set; } = true; public bool ShowColumnHeaders { get; set; } = true; public bool ShowRowHeaders { get; set; } = true; public bool ShowFilterSeparatorBar { get; set; } = true; }
+    public class PivotGridOptionsView { public bool ShowColumnGrandTotals { get; set; } = true; public bool ShowRowGrandTotals { get; set; } = true; public bool ShowColumnTotals { get; set; } = true; public bool ShowRowTotals { get; set; } = true; public bool ShowFilterHeaders { get; set; } = true; public bool ShowDataHeaders { get; set; } = true; public bool ShowColumnHeaders { get; set; } = true; public bool ShowRowHeaders { get; set; } = true; public bool ShowFilterSeparatorBar { get; set; } = true; public bool ShowColumnGrandTotalHeader { get; set; } = true; }
     public class PivotGridOptionsCustomization { public bool AllowDrag { get; set; } = true; public bool AllowFilter { get; set; } = true; public bool AllowSort { get; set; } = true; public int CustomizationFormStyle { get; set; } }
     public class PivotGridOptionsChartDataSource { public bool ProvideDataByColumns { get; set; } = true; public bool ProvideColumnGrandTotals { get; set; } public bool ProvideRowGrandTotals { get; set; } public int SelectionOnly { get; set; } }
-    public class PivotXlsxExportOptions { }
+    public class PivotXlsxExportOptions { public DevExpress.Export.ExportType ExportType { get; set; } }
     public class PivotGridAppearances { public AppearanceObject Cell { get; } = new AppearanceObject(); public AppearanceObject FieldValue { get; } = new AppearanceObject(); public AppearanceObject FieldHeader { get; } = new AppearanceObject(); public AppearanceObject GrandTotalCell { get; } = new AppearanceObject(); public AppearanceObject TotalCell { get; } = new AppearanceObject(); }
 
     /// <summary>
@@ -119,6 +137,23 @@ namespace DevExpress.XtraPivotGrid
             }
         }
         public void ExportToXls(string path) => ExportToXlsx(path, null);
+        public void ExportToText(string path) => ExportToXlsx(path, null);
+        public void ExportToRtf(string path) => ExportToXlsx(path, null);
+        public void ExportToPdf(string path) => ExportToXlsx(path, null);
+        public void ExportToHtml(string path) => ExportToXlsx(path, null);
+        public void ShowRibbonPrintPreview() { }
+        internal Type FieldType(string field) { var t = SourceTable(); return t != null && t.Columns.Contains(field) ? t.Columns[field].DataType : typeof(object); }
+        /// <summary>One field per source column, all in the filter area, as the data source gives them.</summary>
+        public void RetrieveFields()
+        {
+            var t = SourceTable();
+            if (t == null) return;
+            initializing = true;
+            Fields.Clear();
+            foreach (DataColumn c in t.Columns) Fields.Add(new PivotGridField(c.ColumnName, PivotArea.FilterArea) { Caption = c.Caption, Name = "field" + c.ColumnName });
+            initializing = false;
+            Rebuild();
+        }
 
         DataTable SourceTable()
         {
@@ -154,7 +189,7 @@ namespace DevExpress.XtraPivotGrid
             var data = GetFieldsByArea(PivotArea.DataArea).Where(f => t.Columns.Contains(f.FieldName)).ToList();
             var result = new DataTable();
             foreach (var f in rows) result.Columns.Add(f.Caption ?? f.FieldName, typeof(object));
-            var cells = new Dictionary<string, Dictionary<string, List<object>>>();
+            var cells = new Dictionary<string, Dictionary<string, List<DataRow>>>();
             var rowKeys = new List<string>(); var rowVals = new Dictionary<string, object[]>();
             var colKeys = new List<string>();
             foreach (DataRow r in t.Rows)
@@ -162,13 +197,13 @@ namespace DevExpress.XtraPivotGrid
                 object[] rv = rows.Select(f => Group(r[f.FieldName], f.GroupInterval)).ToArray();
                 string rk = string.Join("\u0001", rv.Select(Convert.ToString));
                 string ck = string.Join(" | ", cols.Select(f => Convert.ToString(Group(r[f.FieldName], f.GroupInterval))));
-                if (!rowVals.ContainsKey(rk)) { rowVals[rk] = rv; rowKeys.Add(rk); cells[rk] = new Dictionary<string, List<object>>(); }
+                if (!rowVals.ContainsKey(rk)) { rowVals[rk] = rv; rowKeys.Add(rk); cells[rk] = new Dictionary<string, List<DataRow>>(); }
                 foreach (var d in data)
                 {
                     string key = (ck.Length > 0 ? ck + " | " : "") + (d.Caption ?? d.FieldName);
                     if (!colKeys.Contains(key)) colKeys.Add(key);
-                    if (!cells[rk].TryGetValue(key, out var list)) cells[rk][key] = list = new List<object>();
-                    list.Add(r[d.FieldName]);
+                    if (!cells[rk].TryGetValue(key, out var list)) cells[rk][key] = list = new List<DataRow>();
+                    list.Add(r);
                 }
             }
             foreach (var k in colKeys) result.Columns.Add(k, typeof(object));
@@ -188,8 +223,9 @@ namespace DevExpress.XtraPivotGrid
             GridLayout?.Invoke(this, EventArgs.Empty);
         }
 
-        object Summarize(PivotGridField f, List<object> values)
+        object Summarize(PivotGridField f, List<DataRow> rowsIn)
         {
+            var values = rowsIn.Select(r => r[f.FieldName]).ToList();
             var nums = values.Where(v => v != null && !(v is DBNull)).Select(v => { try { return Convert.ToDecimal(v); } catch { return 0m; } }).ToList();
             switch (f.SummaryType)
             {
@@ -198,7 +234,7 @@ namespace DevExpress.XtraPivotGrid
                 case PivotSummaryType.Max: return nums.Count > 0 ? nums.Max() : (object)DBNull.Value;
                 case PivotSummaryType.Average: return nums.Count > 0 ? nums.Average() : (object)DBNull.Value;
                 case PivotSummaryType.Custom:
-                    var e = new PivotGridCustomSummaryEventArgs { DataField = f };
+                    var e = new PivotGridCustomSummaryEventArgs { DataField = f, Rows = rowsIn };
                     e.SummaryValue.Summary = nums.Sum(); e.SummaryValue.Count = values.Count;
                     CustomSummary?.Invoke(this, e);
                     return e.CustomValue ?? e.SummaryValue.Summary;
@@ -206,4 +242,9 @@ namespace DevExpress.XtraPivotGrid
             }
         }
     }
+}
+
+namespace DevExpress.Export
+{
+    public enum ExportType { Default, DataAware, WYSIWYG }
 }

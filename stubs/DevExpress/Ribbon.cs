@@ -199,6 +199,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonControlStyle RibbonStyle { get; set; }
         public string ApplicationButtonText { get; set; }
         public Image ApplicationIcon { get; set; }
+        public ImageOptions ApplicationButtonImageOptions { get; } = new ImageOptions();
         public Control ApplicationButtonDropDownControl { get; set; }
         public string ApplicationCaption { get; set; }
         public string ApplicationDocumentCaption { get; set; }
@@ -361,6 +362,16 @@ namespace DevExpress.XtraBars.Ribbon
         public bool AllowFormGlass { get; set; }
         public DefaultBoolean AllowRibbonFormGlass { get; set; }
         public bool AutoHideRibbon { get; set; }
+    }
+
+    /// <summary>Stand-in: a gallery popup of a ribbon; it holds no items here.</summary>
+    public class GalleryDropDown : PopupMenu, ISupportInitialize
+    {
+        public GalleryDropDown() { }
+        public GalleryDropDown(IContainer container) : base(container) { }
+        public RibbonGalleryItemGallery Gallery { get; } = new RibbonGalleryItemGallery();
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public class RibbonHitInfo { public BarItem Item { get; set; } public RibbonPage Page { get; set; } public bool InPage => Page != null; public bool InItem => Item != null; }

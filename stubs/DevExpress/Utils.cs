@@ -256,3 +256,15 @@ namespace DevExpress.Utils
         public void HideHint() { }
     }
 }
+
+namespace DevExpress.Utils.Behaviors
+{
+    /// <summary>Stand-in: holds control behaviours; none are attached by the forms, so it does nothing.</summary>
+    public class BehaviorManager : Component, ISupportInitialize
+    {
+        public BehaviorManager() { }
+        public BehaviorManager(IContainer container) { container?.Add(this); }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}

@@ -116,7 +116,7 @@ namespace DevExpress.XtraBars
         public AppearanceObject Disabled { get; } = new AppearanceObject();
     }
 
-    public class BarItemImageOptions : ImageOptions { }
+    public class BarItemImageOptions : ImageOptions { public int DisabledLargeImageIndex { get; set; } = -1; }
 
     public class BarShortcut
     {
@@ -183,6 +183,7 @@ namespace DevExpress.XtraBars
         public int LeftIndent { get; set; }
         public int RightIndent { get; set; }
         public bool ShowImageInToolbar { get; set; }
+        public Size Size { get; set; }
     }
 
     public class BarHeaderItem : BarItem { }
@@ -493,7 +494,7 @@ namespace DevExpress.XtraBars.Controls
 
 namespace DevExpress.XtraBars.Localization
 {
-    public enum BarString { StyleCaptions, None }
+    public enum BarString { StyleCaptions, SkinCaptions, None }
 
     /// <summary>Stand-in: texts of the bars; no translations are held, so every string is empty.</summary>
     public class BarLocalizer
