@@ -107,7 +107,7 @@ namespace DevExpress.XtraCharts
     public class XYDiagramPaneBase { public ScrollBarOptions ScrollBarOptions { get; } = new ScrollBarOptions(); public bool EnableAxisXScrolling { get; set; } public bool EnableAxisXZooming { get; set; } public Color BackColor { get; set; } public RectangleFillStyle FillStyle { get; } = new RectangleFillStyle(); public BorderOptions BorderColor { get; } = new BorderOptions(); }
     public class XYDiagramDefaultPane : XYDiagramPaneBase { }
 
-    public class Diagram { }
+    public class Diagram : ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
     /// <summary>Stand-in: the X/Y axes of a chart.</summary>
     public class XYDiagram : Diagram
     {
@@ -125,8 +125,10 @@ namespace DevExpress.XtraCharts
     public class SimpleDiagram : Diagram { }
 
     /// <summary>Stand-in: the labels of a series' points.</summary>
-    public class SeriesLabelBase
+    public class SeriesLabelBase : ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public bool Visible { get; set; }
         public string TextPattern { get; set; }
         public Font Font { get; set; }
@@ -156,8 +158,10 @@ namespace DevExpress.XtraCharts
     public class PieSeriesLabel : SeriesLabelBase { }
 
     /// <summary>Stand-in: how a series is drawn (bars or lines).</summary>
-    public class SeriesViewBase
+    public class SeriesViewBase : ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         internal virtual bool IsBar => false;
         public Color Color { get; set; }
         public RectangleFillStyle FillStyle { get; } = new RectangleFillStyle();
@@ -213,8 +217,10 @@ namespace DevExpress.XtraCharts
     }
 
     /// <summary>Stand-in: a named series with its points or bound data.</summary>
-    public class Series
+    public class Series : ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public Series() : this("", ViewType.Bar) { }
         public Series(string name, ViewType viewType)
         {

@@ -278,8 +278,10 @@ namespace DevExpress.XtraEditors
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
 
     /// <summary>Stand-in: the base of the editors; holds EditValue and its Properties.</summary>
-    public class BaseEdit : Control
+    public class BaseEdit : Control, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         object editValue;
         bool settingValue;
         public event EventHandler EditValueChanged;
@@ -544,19 +546,15 @@ namespace DevExpress.XtraEditors
     public enum LabelLineStyle { Default, Left, Right, Top, Bottom, Center }
 
     /// <summary>Stand-in: a bordered panel.</summary>
-    public class PanelControl : Panel
+    public class PanelControl : XtraScrollableControl, ISupportInitialize
     {
-        public PanelControl() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public PanelControl() { AutoScroll = false; }
         BorderStyles borderStyle;
         public new BorderStyles BorderStyle
         {
             get => borderStyle;
             set { borderStyle = value; base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
         }
-        public bool ContentImageAlignment { get; set; }
-        public Image ContentImage { get => BackgroundImage; set => BackgroundImage = value; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -598,9 +596,9 @@ namespace DevExpress.XtraEditors
     public enum SplitPanelVisibility { Both, Panel1, Panel2 }
 
     /// <summary>Stand-in: a scrolling panel.</summary>
-    public class XtraScrollableControl : ScrollableControl
+    public class XtraScrollableControl : Panel
     {
-        public XtraScrollableControl() { AutoScroll = true; }
+        public XtraScrollableControl() { AutoScroll = true; Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public bool FireScrollEventOnMouseWheel { get; set; }
