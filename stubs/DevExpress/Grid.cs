@@ -255,8 +255,8 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public DefaultBoolean AllowAddRows { get; set; }
-        public DefaultBoolean AllowDeleteRows { get; set; }
+        public DefaultBoolean AllowAddRows { get; set; } = DefaultBoolean.Default;
+        public DefaultBoolean AllowDeleteRows { get; set; } = DefaultBoolean.Default;
         public bool AllowIncrementalSearch { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
         public bool FocusLeaveOnTab { get; set; }
@@ -404,7 +404,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var g = Dgv;
             if (g == null || attached) return;
             attached = true;
-            g.CurrentCellChanged += (s, e) => { if (!building) SetFocused(g.CurrentCell?.RowIndex ?? InvalidRowHandle); };
+            g.CurrentCellChanged += (s, e) => { if (!building && (g.CurrentCell != null || g.Rows.Count == 0)) SetFocused(g.CurrentCell?.RowIndex ?? InvalidRowHandle); };
             g.SelectionChanged += (s, e) => { if (!building) SelectionChanged?.Invoke(this, EventArgs.Empty); };
             g.CellValueChanged += (s, e) => { if (!building && e.RowIndex >= 0) CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, ColumnOf(e.ColumnIndex), g[e.ColumnIndex, e.RowIndex].Value)); };
             g.CellBeginEdit += (s, e) => { var c = new CancelEventArgs(); ShowingEditor?.Invoke(this, c); e.Cancel = c.Cancel; if (!c.Cancel) ShownEditor?.Invoke(this, EventArgs.Empty); };
@@ -490,7 +490,6 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { building = false; }
             DataSourceChanged?.Invoke(this, EventArgs.Empty);
             int f = g.CurrentCell?.RowIndex ?? (g.Rows.Count > 0 ? 0 : InvalidRowHandle);
-            focused = InvalidRowHandle - 1;
             SetFocused(f);
         }
 

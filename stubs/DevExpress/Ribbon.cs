@@ -251,14 +251,15 @@ namespace DevExpress.XtraBars.Ribbon
             {
                 if (!page.Visible) continue;
                 var tp = new TabPage(page.Text) { Tag = page };
-                var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
+                var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true, FlowDirection = FlowDirection.LeftToRight };
                 foreach (RibbonPageGroup g in page.Groups)
                 {
                     if (!g.Visible) continue;
-                    var box = new GroupBox { Text = g.Text, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Padding = new Padding(3, 3, 3, 0) };
-                    var inner = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, WrapContents = false };
+                    var box = new GroupBox { Text = g.Text, Height = 92 };
+                    var inner = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = true, FlowDirection = FlowDirection.TopDown };
                     foreach (BarItemLink link in g.ItemLinks) inner.Controls.Add(CreateButton(link, true));
                     box.Controls.Add(inner);
+                    box.Width = Math.Max(60, Math.Max(TextRenderer.MeasureText(g.Text, Font).Width + 16, inner.GetPreferredSize(new Size(0, 70)).Width + 10));
                     flow.Controls.Add(box);
                 }
                 tp.Controls.Add(flow);
@@ -357,7 +358,7 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonForm : XtraForm
     {
         RibbonControl ribbon;
-        public RibbonControl Ribbon { get => ribbon; set { ribbon = value; if (value != null && value.Parent == null) Controls.Add(value); } }
+        public RibbonControl Ribbon { get => ribbon; set { ribbon = value; if (value != null && value.Parent == null) { Controls.Add(value); value.SendToBack(); } } }
         public RibbonStatusBar StatusBar { get; set; }
         public bool AllowFormGlass { get; set; }
         public DefaultBoolean AllowRibbonFormGlass { get; set; }

@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public enum DefaultBoolean { True, False, Default }
+    public enum DefaultBoolean { True = 0, False = 1, Default = 2 }
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
     public enum WordWrap { Default, Wrap, NoWrap }
@@ -194,8 +194,11 @@ namespace DevExpress.Utils
     /// <summary>
     /// Stand-in for DevExpress.Utils.ImageCollectionStreamer: the images of an ImageCollection as a .resx stores them.
     /// Serialized form: an int "Count" and the images as PNG byte arrays "Image0", "Image1", ...
+    /// A .resx may also give it as a byte array (mimetype application/x-microsoft.net.object.bytearray.base64):
+    /// the bytes of one image file (PNG, ...) become its only image; no bytes give no images.
     /// </summary>
     [Serializable]
+    [TypeConverter(typeof(ImageCollectionStreamerConverter))]
     public class ImageCollectionStreamer : ISerializable
     {
         public List<Image> Images { get; } = new List<Image>();
@@ -222,6 +225,21 @@ namespace DevExpress.Utils
                     info.AddValue("Image" + i, ms.ToArray());
                 }
             }
+        }
+    }
+
+    /// <summary>Reads an ImageCollectionStreamer from the bytes of an image file (see ImageCollectionStreamer).</summary>
+    public class ImageCollectionStreamerConverter : TypeConverter
+    {
+        public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType) => sourceType == typeof(byte[]) || base.CanConvertFrom(context, sourceType);
+        public override object ConvertFrom(ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value)
+        {
+            if (!(value is byte[] data)) return base.ConvertFrom(context, culture, value);
+            var s = new ImageCollectionStreamer();
+            if (data.Length > 0)
+                using (var ms = new MemoryStream(data))
+                using (var img = Image.FromStream(ms)) s.Images.Add(new Bitmap(img));
+            return s;
         }
     }
 

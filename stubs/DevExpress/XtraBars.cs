@@ -31,7 +31,7 @@ namespace DevExpress.XtraBars
     /// <summary>Stand-in: a command of a bar, ribbon or menu.</summary>
     public class BarItem : Component
     {
-        public BarItem() { }
+        public BarItem() { ImageOptions.Changed += (s, e) => OnChanged(); }
         string caption = "", name = "";
         bool enabled = true;
         BarItemVisibility visibility = BarItemVisibility.Always;
@@ -67,7 +67,7 @@ namespace DevExpress.XtraBars
         public BarItemAppearances ItemInMenuAppearance { get; } = new BarItemAppearances();
         public int MergeOrder { get; set; }
         public DevExpress.XtraBars.BarMergeItemType MergeType { get; set; }
-        public BarItemImageOptions ImageOptions { get; }
+        public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
         public Image Glyph { get => glyph ?? ImageOptions.Image; set { glyph = value; OnChanged(); } }
         public Image LargeGlyph { get => largeGlyph ?? ImageOptions.LargeImage; set { largeGlyph = value; OnChanged(); } }
         public int ImageIndex { get => ImageOptions.ImageIndex; set => ImageOptions.ImageIndex = value; }
