@@ -157,6 +157,7 @@ namespace DevExpress.XtraBars.Navigation
             {
                 if (e.Button != MouseButtons.Left || !(e.Node.Tag is AccordionControlElement el)) return;
                 if (el.Style == ElementStyle.Item) ClickElement(el);
+                else if (e.X >= e.Node.Bounds.Left) { el.RaiseClick(); el.Expanded = !el.Expanded; }
             };
             tree.AfterExpand += (s, e) => { if (!building && e.Node.Tag is AccordionControlElement el) el.Expanded = true; };
             tree.AfterCollapse += (s, e) => { if (!building && e.Node.Tag is AccordionControlElement el) el.Expanded = false; };

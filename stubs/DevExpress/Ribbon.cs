@@ -172,6 +172,7 @@ namespace DevExpress.XtraBars.Ribbon
             Controls.Add(tabs);
             Controls.Add(header);
             tabs.SelectedIndexChanged += (s, e) => SelectedPageChanged?.Invoke(this, EventArgs.Empty);
+            tabs.MouseUp += (s, e) => { if (minimized) Height = Height == normalHeight ? CollapsedHeight : normalHeight; };
         }
 
         public event ItemClickEventHandler ItemClick;
@@ -209,10 +210,20 @@ namespace DevExpress.XtraBars.Ribbon
         public ToolTipController ToolTipController { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonOptionsTouch OptionsTouch { get; } = new RibbonOptionsTouch();
         bool minimized;
+        int normalHeight = 140;
+        int CollapsedHeight => (header.Visible ? header.Height : 0) + Font.Height + 14;
+        /// <summary>A minimized ribbon shows only its page tabs; clicking a tab opens the page until an item is used.</summary>
         public bool Minimized
         {
             get => minimized;
-            set { minimized = value; tabs.Height = value ? 24 : tabs.Height; MinimizedChanged?.Invoke(this, EventArgs.Empty); }
+            set
+            {
+                if (minimized == value) return;
+                if (value) normalHeight = Height;
+                minimized = value;
+                Height = value ? CollapsedHeight : normalHeight;
+                MinimizedChanged?.Invoke(this, EventArgs.Empty);
+            }
         }
         public RibbonPage SelectedPage
         {
@@ -317,7 +328,11 @@ namespace DevExpress.XtraBars.Ribbon
                 menu.Show(button, new Point(0, button.Height));
             }
             else if (link.Item is RibbonGalleryBarItem) { }
-            else link.Item.PerformClick(link);
+            else
+            {
+                if (minimized) Height = CollapsedHeight;
+                link.Item.PerformClick(link);
+            }
         }
 
         public static RibbonControl GetRibbonFrom(Control c) => (c?.FindForm() as RibbonForm)?.Ribbon;
