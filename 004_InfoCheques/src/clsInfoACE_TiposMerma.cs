@@ -13,6 +13,9 @@ namespace InfoCheques
         {
             Porcentual = 0,
             Cantidad = 1,
+            Eliminacion = 2,
+            Porcentaje = 3,
+            Unidad = 4,
         }
 
         private int _IdTipoMerma;

@@ -192,7 +192,11 @@ namespace InfoCheques
             /// The identifier holds an accented letter; C# accepts it, but any code matching the
             /// name as text must use the same spelling.
             /// </summary>
-            Democión = 16
+            Democión = 16,
+            Aumento = 17,
+            PermisoConGoce = 18,
+            PermisoSinGoce = 19,
+            TerminoServicio = 20,
         }
 
         /// <summary>

@@ -16,7 +16,10 @@ namespace InfoCheques
             Todos = -1,
             Venta = 0,
             Baja = 1,
-            Excluido = 2
+            Excluido = 2,
+            Alta = 3,
+            Compra = 4,
+            Depreciacion = 5,
         }
 
         public enum Estados

@@ -34,7 +34,13 @@ namespace InfoCheques
             AnalisisCreditoGestonPedidos = 21,
             GestionDiseño = 22,
             SobreGiroRemesa = 23,
-            CierredeCajasinRemesa = 24
+            CierredeCajasinRemesa = 24,
+            AlertaEnLaRemesa = 25,
+            EstadoPedidoCambia = 26,
+            Importaciones = 27,
+            Notificacion = 28,
+            Pedido = 29,
+            PedidoInternet = 30,
         }
 
         private Int32 _IdAlerta;

@@ -11,18 +11,62 @@ namespace InfoCheques {
     /// </summary>
     [DataContractAttribute()]
     public class clsInfoArticulos {
-        public enum Estados { Todos = -1, Activo = 0, Inactivo = 1, NoFacturar = 2, EnEstudio = 3}
-        public enum Tipos { Todos = -1, Insumo = 0, ProductoTerminado = 1, Servicio = 2}
+        public enum Estados { Todos = -1, Activo = 0, Inactivo = 1, NoFacturar = 2, EnEstudio = 3, MUERTO = 4, VENDIDO = 5, cscNinguno = 6}
+        public enum Tipos { Todos = -1, Insumo = 0, ProductoTerminado = 1, Servicio = 2, Ninguno = 3, S = 4}
         public enum TiposMovimientos {Todos = -1, Venta = 0, Compra = 1, Actualizacion = 2, Mantenimiento = 3, Devolucion = 4,
         SalidaMercaderia = 5, AnulacionVenta = 6, AnulacionCompra = 7, AnulacionSalidaMercaderia = 8, AnulacionDevolucion = 9,
         Proforma = 10, AnulacionProforma = 11, LimpiarInventario = 12, PedidosVentas = 13, SalidaInventario = 14, IngresoInventario = 15, 
         AnulacionPedidoVenta = 16, TomaInventario = 17, AnulacionIngresoInventario = 18, PedidosCompra = 19, AnulacionPedidosCompras = 20, 
         Consignacion = 21, DevolucionConsignacion = 22, AnulacionConsignacion = 23, AnulacionDevolucionConsignacion = 24, CancelacionApartado = 25,
-        IngresoMezcla = 26, SalidaMezcla = 27, ActualizacionDinamica = 28, Prepedido = 29, NotaDebito = 30, CambioPrecio = 31}
+        IngresoMezcla = 26, SalidaMezcla = 27, ActualizacionDinamica = 28, Prepedido = 29, NotaDebito = 30, CambioPrecio = 31,
+        AjusteInventario = 32,
+        AjusteNegativo = 33,
+        AjusteOrdenTrabajo = 34,
+        AjusteProduccion = 35,
+        Ajuste_Via_Inventario = 36,
+        AnulaConsignacionCompra = 37,
+        AnulaTransferenciaEntrada = 38,
+        Anulacion_Nota_de_Credito = 39,
+        Anulacion_Nota_de_Debito = 40,
+        AnularVentaAPartadoAnulacion = 41,
+        COMPRA_CONSIGNACION_PROVEEDOR = 42,
+        CierreOP = 43,
+        ComprobanteConsumoInterno = 44,
+        ComprobanteDevConsumoInterno = 45,
+        ConsumoGastosPreOperacion = 46,
+        ConsumoGastosPreOperacionNOIS = 47,
+        DEV_COMPRA_APROBADO = 48,
+        DEV_COMPRA_VALIDADO = 49,
+        DevolucionGastosPreOperacion = 50,
+        EliminacionReciboCompra = 51,
+        EntradaConsignacionNormal = 52,
+        EntradaPrecioArticulo = 53,
+        FactConsignacionCompra = 54,
+        FacturaVentaApartado = 55,
+        I = 56,
+        INGRESO_PRODUCTO_OT = 57,
+        NOTA_CREDITO = 58,
+        NOTA_CREDITO_PROFORMA_GENERADO = 59,
+        NotDevSalidaBodega = 60,
+        NotaContablePorFacturacion = 61,
+        NotaCreditoCompra = 62,
+        NotaCreditoTraspasoBodegas = 63,
+        NotaDevFacCompra = 64,
+        ORDINARIA = 65,
+        OrdenReempaqueAnulacionIngreso = 66,
+        OrdenReempaqueAnulacionPerdida = 67,
+        OrdenReempaqueIngreso = 68,
+        OrdenReempaquePerdida = 69,
+        PRODUCCION = 70,
+        SalidaBodega = 71,
+        TRASLADO = 72,
+        TransferenciaEntrada = 73,
+        TransferenciaSalida = 74,
+        Traspaso_de_Bodega = 75,}
         /// <summary>
         /// Nuevo (0) is the value every constructor with defaults assigns.
         /// </summary>
-        public enum TiposUsados { Todos = -1, Nuevo = 0, UsadoSobreUtilidad = 1, UsadoSobrePrecioVenta = 2 }
+        public enum TiposUsados { Todos = -1, Nuevo = 0, UsadoSobreUtilidad = 1, UsadoSobrePrecioVenta = 2, Ninguno = 3, Normal = 4 }
         
         
         long _IdArticulo;

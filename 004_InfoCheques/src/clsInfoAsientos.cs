@@ -141,7 +141,30 @@ namespace InfoCheques
             Produccion = 29,
             CostoVenta = 30,
             CostosProduccion = 31,
-            OrdenReempaque = 32
+            OrdenReempaque = 32,
+            Activos = 33,
+            ActivosFijos = 34,
+            CJ = 35,
+            DEVV = 36,
+            DevolucionCompras = 37,
+            DevolucionIngresos = 38,
+            DevolucionSalidaInventario = 39,
+            Devoluciones = 40,
+            DevolucionesVentas = 41,
+            Egresos = 42,
+            Generados = 43,
+            Intereses = 44,
+            Inv = 45,
+            NCF = 46,
+            NCFCompras = 47,
+            NCR = 48,
+            NDB = 49,
+            NDOGA = 50,
+            NotaCreditoLocalxCompra = 51,
+            NotaCreditoLocalxMayor = 52,
+            NotasFactura = 53,
+            Todos = 54,
+            TrasladoMercaderia = 55,
         }
 
         public enum Estados
@@ -151,7 +174,16 @@ namespace InfoCheques
             Modificado = 1,
             Aprobado = 2,
             Erroneo = 3,
-            Anulado = 4
+            Anulado = 4,
+            ASIENTOFINAL = 5,
+            Abierto = 6,
+            Aplicado = 7,
+            General = 8,
+            NOAPLICADO = 9,
+            Normal = 10,
+            Pendiente = 11,
+            Revision = 12,
+            Vigente = 13,
         }
 
         /// <summary>

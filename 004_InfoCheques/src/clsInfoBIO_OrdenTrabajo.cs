@@ -21,7 +21,8 @@ namespace InfoCheques
             /// FinalizadoPendiente is 5 and was added after Anulado. The number is what gets
             /// stored, so append new states at the end and never renumber the existing ones.
             /// </summary>
-            FinalizadoPendiente = 5
+            FinalizadoPendiente = 5,
+            NINGUNO = 6,
         }
 
         /// <summary>

@@ -188,6 +188,12 @@ namespace InfoCheques
             Welneto = 26,
             Compras = 27,
             Promociones = 28,
+            BIO_SOLICITUDTRABAJO = 29,
+            ComprasVentas = 30,
+            Mezclas = 31,
+            Renta = 32,
+            RubrosPlanilla = 33,
+            SBII_Maquinas = 34,
         }
     }
 }

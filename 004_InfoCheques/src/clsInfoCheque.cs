@@ -298,8 +298,8 @@ namespace InfoCheques
         /// <summary>
         /// Activo is 0, so a record built with the empty constructor starts as active.
         /// </summary>
-        public enum Estados { Activo, Nulo, Vencido };
+        public enum Estados { Activo, Nulo, Vencido, InCompleto };
 
-        public enum Tipos { Todos=-1 , Cheque, Efectivo, Transferencia }
+        public enum Tipos { Todos=-1 , Cheque, Efectivo, Transferencia, Banco }
     }
 }

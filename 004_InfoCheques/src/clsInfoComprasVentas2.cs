@@ -20,6 +20,17 @@ namespace InfoCheques
             BienesCapital = 3,
             GastoCorrienteNoGeneraCredito = 4,
             Proporcionalidad = 5,
+            Consumidor_Final = 6,
+            Excluyente = 7,
+            FacturaConsumidorFinal = 8,
+            FacturacionElectronicaConsumidorFinal = 9,
+            General = 10,
+            Gravadas = 11,
+            Nacional = 12,
+            Ninguna = 13,
+            Normal = 14,
+            Solicitado = 15,
+            cscClienteRegimenNormal = 16,
         }
 
         #endregion Enumeradores

@@ -570,7 +570,16 @@ namespace InfoCheques
             Modificado = 2,
             Despachado = 3,
             Anulado = 4,
-            Descartado = 5
+            Descartado = 5,
+            Activo = 6,
+            Confirmado = 7,
+            Digitada = 8,
+            Ninguno = 9,
+            Normal = 10,
+            Nueva = 11,
+            Ordenado = 12,
+            cscActivaNoFacturada = 13,
+            mslEstatus_Vigente = 14,
         }
 
         #endregion

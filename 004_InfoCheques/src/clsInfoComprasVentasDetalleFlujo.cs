@@ -7,7 +7,7 @@ namespace InfoCheques
 	/// </summary>
 	public class clsInfoComprasVentasDetalleFlujo
 	{
-		public enum Estados { Todos = -1, Activo = 0, Eliminado = 1 };
+		public enum Estados { Todos = -1, Activo = 0, Eliminado = 1, Empacado = 2, Generado = 3, NUEVO = 4, Ninguno = 5 };
 
 		long _IdDetalle;
 		long _IdCompraVenta;

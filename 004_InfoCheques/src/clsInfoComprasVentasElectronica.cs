@@ -35,7 +35,8 @@ namespace InfoCheques
             Procesando = 2,
             Rechazado = 3,
             Recibido = 4,
-            Otro = 5
+            Otro = 5,
+            EnvioCorrecto = 6,
         }
 
         /// <summary>
@@ -63,7 +64,8 @@ namespace InfoCheques
             NotaCreditoElectronica = 3,
             TiqueteElectronico = 4,
             FacturaElectronicaCompra = 8,
-            FacturaElectronicaExportacion = 9
+            FacturaElectronicaExportacion = 9,
+            FacturaNC = 10,
         }
 
         public enum EstadoEmpresa

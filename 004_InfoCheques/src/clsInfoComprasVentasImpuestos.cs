@@ -9,7 +9,7 @@ namespace InfoCheques
     [Serializable]
     public class clsInfoComprasVentasImpuestos
     {
-        public enum TiposProductos : int { Todos = -1, Bien = 0, Servicio = 1 }
+        public enum TiposProductos : int { Todos = -1, Bien = 0, Servicio = 1, Gravados = 2, Ninguno = 3 }
 
         private long _IdCompraVenta;
         private int _IdEmpresa;

@@ -20,7 +20,9 @@ namespace InfoCheques
             Corta = 1,
             CortaCarga = 2,
             NoCorta = 3,
-            NoCortaCargadora = 4
+            NoCortaCargadora = 4,
+            EsCorta5050 = 5,
+            Integral = 6,
         }
         #endregion
         #region "Atributos"

@@ -40,7 +40,8 @@ namespace InfoCheques
             EstacionServicio = 0x16,
             FacturacionElectronica = 0x17,
             Movil = 0x18,
-            MecanicaPrecision = 0x19
+            MecanicaPrecision = 0x19,
+            RESERVACION = 26,
         }
 
         /// <summary>

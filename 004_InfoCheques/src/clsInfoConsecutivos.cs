@@ -34,6 +34,7 @@ namespace InfoCheques
             /// TipoConsecutivo 0, which matches no named kind.
             /// </summary>
             Romana = 5,
+            ReciboCosecha = 6,
         }
 
         #endregion Enumerados

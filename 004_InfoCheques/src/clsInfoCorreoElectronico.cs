@@ -13,7 +13,10 @@ namespace InfoCheques
         {
             Usuario = 1,
             Empresarial = 2,
-            Soporte = 3
+            Soporte = 3,
+            Boletines = 4,
+            EXPLICITO = 5,
+            General = 6,
         }
 
         /// <summary>

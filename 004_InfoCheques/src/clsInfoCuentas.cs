@@ -30,7 +30,9 @@ namespace InfoCheques
             Ingreso = 3, 
             Gasto = 4, 
             Todas = 5,
-            Compras = 6        
+            Compras = 6,
+            CentroCosto = 7,
+            Costos = 8,        
         }
         #endregion
         #region Propiedades

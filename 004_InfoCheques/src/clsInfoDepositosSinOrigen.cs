@@ -138,7 +138,8 @@ namespace InfoCheques
         {
             Todos = -1,
             Activo = 0,
-            Aplicado = 1
+            Aplicado = 1,
+            Abierto = 2,
         }
     }
 }

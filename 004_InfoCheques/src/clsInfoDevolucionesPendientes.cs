@@ -16,7 +16,8 @@ namespace InfoCheques
         {
             Pendiente = 1,
             Devuelto = 2,
-            Eliminado = 3
+            Eliminado = 3,
+            NoMovido = 4,
         }
         #endregion
 

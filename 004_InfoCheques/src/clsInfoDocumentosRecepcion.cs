@@ -18,7 +18,8 @@ namespace InfoCheques
             Aprobada = 1,
             Procesando = 2,
             Rechazado = 3,
-            Pendiente = 4
+            Pendiente = 4,
+            EnvioCorrecto = 5,
         }
 
         public enum TiposDocumentosRecepcion
@@ -30,7 +31,8 @@ namespace InfoCheques
             Pendientes = 0,
             Aceptado = 1,
             AceptacionParcial = 2,
-            Rechazo = 3
+            Rechazo = 3,
+            SINTIPO = 4,
         }
 
 

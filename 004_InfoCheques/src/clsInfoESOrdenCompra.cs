@@ -18,7 +18,8 @@ namespace InfoCheques
             /// </summary>
             Activo = 0,
             Nulo = 1,
-            Asignado = 2 
+            Asignado = 2,
+            Completada = 3, 
         }
 
 

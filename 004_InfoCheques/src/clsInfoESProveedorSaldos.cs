@@ -15,7 +15,11 @@ namespace InfoCheques
             /// Nuevo is 0, the enum default, so a record built without a type counts as Nuevo.
             /// </summary>
             Nuevo = 0,
-            Anulacion = 1
+            Anulacion = 1,
+            CompraAnulada = 2,
+            CompraGenerada = 3,
+            Debe = 4,
+            Haber = 5,
 
         }
 

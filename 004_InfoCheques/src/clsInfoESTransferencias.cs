@@ -12,7 +12,8 @@ namespace InfoCheques
         {
             Todos = -1,
             Activo = 0,
-            Anulado = 1
+            Anulado = 1,
+            None = 2,
         }
 
         /// <summary>
@@ -23,7 +24,8 @@ namespace InfoCheques
             Todos = -1,
             Cheque = 0,
             Transferencia = 1,
-            Deposito = 2
+            Deposito = 2,
+            None = 3,
         }
 
         #region Propiedades

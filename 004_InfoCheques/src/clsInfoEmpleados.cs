@@ -18,7 +18,8 @@ namespace InfoCheques
 			CedulaRecidencia,
 			NumeroPasaporte,
 			PermisoTrabajo,
-			SinDocumentos
+			SinDocumentos,
+			CedulaJuridica,
 		}
 
 		/// <summary>
@@ -41,7 +42,29 @@ namespace InfoCheques
 			Quincenal96Horas,
 			Semanal7dias,
             PorHoraComercial,
-			DiarioConSeguro
+			DiarioConSeguro,
+			DOCENTE,
+			DOCENTE_MENSUAL,
+			HORA_DOCENTE,
+			MENSUAL_8,
+			MENSUAL_MEDIO,
+			OrdenTrabajo,
+			POR_QUINCENA_DOCENTE,
+			QControl,
+			QUINCENAL_8,
+			QUINCENAL_DOCENTE,
+			QUINCENAL_HORA,
+			QUINCENAL_MEDIO,
+			SEMANAL_DOCENTE,
+			SEMANAL_HORA,
+			SEMANAL_LAB_S_EXT_M_A,
+			SEMANAL_LAB_S_EXT_M_A_D,
+			SEMANAL_LAB_S_EXT_M_A_D_MEDIO,
+			SEMANAL_LAB_S_EXT_M_A_L,
+			SEMANAL_LAB_S_EXT_M_A_S_MEDIO,
+			SEMANAL_LAB_S_EXT_M_A_V,
+			TELETRABAJO,
+			TIEMPO_COMPLETO,
 		}
 
 		public enum TiposReporte
@@ -71,13 +94,15 @@ namespace InfoCheques
 			Renuncia = 9,
 			Fallecimiento = 10,
 			SalidaMutuoAcuerdo = 11,
-			LicenciaPaternidad = 12
+			LicenciaPaternidad = 12,
+			LicenciaSinSalarioMaternidad = 13,
 		}
 
 		public enum TiposHorario
 		{
 			Fijo,
-            Rotativo
+            Rotativo,
+			EstablecerEnEmpleado,
 		}
 
 		public enum EstadosCiviles

@@ -32,7 +32,8 @@ namespace InfoCheques
             PersonaFisica = 0,
             PersonaJuridica = 1,
             Dimex = 3,
-            Nite = 4
+            Nite = 4,
+            JuntaEducacion = 5,
         }
         public enum EstadosCiviles
         {

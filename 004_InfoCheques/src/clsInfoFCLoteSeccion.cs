@@ -200,7 +200,8 @@ namespace InfoCheques
             EnCrecimiento = 0,
             EnCosecha = 1,
             Finalizado = 2,
-            EnRenovacion = 3
+            EnRenovacion = 3,
+            Preparado = 4,
         }
 
     }

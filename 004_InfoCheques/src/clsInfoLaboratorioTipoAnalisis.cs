@@ -12,7 +12,11 @@ namespace InfoCheques
         public enum Clasificaciones
         {
             Todas = -1
-            ,Brix ,PesoHumedad, Cachaza, AguaMaceracion, JugoClarificado, Calentadores, TonsCachaza, ClarificadorMeladura ,MasaA, MasasByC, Magma, Secadora ,JugoMixto
+            ,Brix ,PesoHumedad, Cachaza, AguaMaceracion, JugoClarificado, Calentadores, TonsCachaza, ClarificadorMeladura ,MasaA, MasasByC, Magma, Secadora ,JugoMixto,
+            Bagazo,
+            BrixPolSacPza,
+            KilosMielC,
+            Sac,
         }
 
         private Int32 _IdTipoAnalisis ;

@@ -102,7 +102,8 @@ namespace InfoCheques
        {
            Todos = -1,
            Registrado = 0,
-           Pagado = 1
+           Pagado = 1,
+           Aplicada = 2,
        }
        #endregion
     }

@@ -55,7 +55,11 @@ namespace InfoCheques
             RebajoAguinaldo = 5,
             RebajoCesantia = 6,
             RebajoPrestamo = 7,
-            ServiciosProf = 8
+            ServiciosProf = 8,
+            Arreglo = 9,
+            Divulgacion = 10,
+            Doceavo = 11,
+            IncapacidadPatrono = 12,
         }
 	    #endregion
         #region Propiedades

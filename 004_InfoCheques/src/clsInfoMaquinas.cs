@@ -26,7 +26,8 @@ namespace InfoCheques
             Todos = -1,
             Propio = 0,
             Cliente = 1,
-            Fletero = 2
+            Fletero = 2,
+            Tractor = 3,
         }
 
         /// <summary>
@@ -40,7 +41,11 @@ namespace InfoCheques
             Cercano = 2,
             Proximo=3,
             Pasado = 4,
-            EnMantenimiento=5
+            EnMantenimiento=5,
+            Activo = 6,
+            Atrasado = 7,
+            Inactivo = 8,
+            PorVencer = 9,
     
         }
 

@@ -109,7 +109,12 @@ namespace InfoCheques
             Registrada = 1,
             EnPlanilla = 2,
             Problematica = 3,
-            Anulada=4
+            Anulada=4,
+            Despreciada = 5,
+            Limpia = 6,
+            Procesada = 7,
+            Resuelto = 8,
+            SinValidar = 9,
         }
         /// <summary>
         /// The numbers are fixed. EntradaTardeSalidaTemprano (3) equals EntradaTarde plus
@@ -127,6 +132,10 @@ namespace InfoCheques
             /// relied on for this type.
             /// </summary>
             SinEmpleado=4,
+            Anomalia = 5,
+            EmpleadoInvalido = 6,
+            Entrada = 7,
+            Salida = 8,
         }
     }
 }

@@ -120,6 +120,9 @@ namespace InfoCheques
             EntradaAnterior=2,
             SalidaPosterior=3,
             InfoMarcaBio=4,
+            ByFechaPendiente = 5,
+            ByIdMarca = 6,
+            ByPendiente = 7,
         }
         #endregion
 

@@ -11,7 +11,9 @@ namespace InfoCheques
             Todos = -1,
             SinAnalisisLaboratorio = 0,
             ConAnalisisLaboratorio = 1,
-            PromediadoRendimiento = 2
+            PromediadoRendimiento = 2,
+            Activo = 3,
+            Ingenio = 4,
         }
 
         private long _IdComprobante;

@@ -13,7 +13,8 @@ namespace InfoCheques
         {
             Todos = -1,
             Sistema = 0,
-            Usuario = 1
+            Usuario = 1,
+            AVISO = 2,
         }
         /// <summary>
         /// The numbers do not follow period length: Quincenal is 6 and Bimestral is 7, after Anual.
@@ -29,7 +30,8 @@ namespace InfoCheques
             Semestral = 4,
             Anual = 5,
             Quincenal = 6,
-            Bimestral = 7
+            Bimestral = 7,
+            DIARIO = 8,
         }
         public enum MediosEnvio
         {

@@ -10,7 +10,8 @@ namespace InfoCheques
         public enum Estados
         {
             Activo = 0,
-            NoEnviar = 1
+            NoEnviar = 1,
+            NUEVA = 2,
         }
 
         #region Propiedades

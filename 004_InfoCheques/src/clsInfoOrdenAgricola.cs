@@ -21,7 +21,15 @@ namespace InfoCheques
             Recibido = 1,
             RecibidoParcial = 2,
             Anulado = 3,
-            Intermediaria = 4
+            Intermediaria = 4,
+            Cerrada = 5,
+            Consolidado = 6,
+            Elaborada = 7,
+            Entregado = 8,
+            Ninguno = 9,
+            Pendiente = 10,
+            PorAprobar = 11,
+            Procesada = 12,
         }
 
         /// <summary>
@@ -36,7 +44,17 @@ namespace InfoCheques
             OrdenCompraAgricola = 1,
             OrdenCompra = 2,
             OrdenCompraRecetaPadre = 3,
-            OrdenCompraReceta = 4
+            OrdenCompraReceta = 4,
+            Atomizado = 5,
+            Bodega = 6,
+            ConsumoArticulos = 7,
+            ConsumosAgricolas = 8,
+            MateriaPrima = 9,
+            MateriasPrimas = 10,
+            Ninguno = 11,
+            OrdenLabor = 12,
+            POS = 13,
+            Pedido = 14,
         }
         #endregion
 

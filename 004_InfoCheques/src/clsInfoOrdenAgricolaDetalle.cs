@@ -19,7 +19,9 @@ namespace InfoCheques
             Todos = -1,
             Activo = 0,
             Recibido = 1,
-            Anulado = 2
+            Anulado = 2,
+            Ninguno = 3,
+            PorAprobar = 4,
         }
         #endregion
 

@@ -260,6 +260,7 @@ namespace InfoCheques
             Finalizada = 8,
             Aprobado = 9,
             GestionDiseño = 10,
+            Registrada = 11,
         }
 
     }

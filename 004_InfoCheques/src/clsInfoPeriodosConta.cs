@@ -23,7 +23,9 @@ namespace InfoCheques
         {
             PersonaFisica = 0,
             PersonaJuridica = 1,
-            Salario = 2
+            Salario = 2,
+            Fuente = 3,
+            MENSUAL = 4,
         }
         #endregion
 

@@ -86,7 +86,9 @@ namespace InfoCheques
             Activa = 0,
             Aprobada = 1,
             Anulada = 2,
-            Recalcular = 3
+            Recalcular = 3,
+            INACTIVA = 4,
+            PENDIENTE = 5,
         }
 	    #endregion
         

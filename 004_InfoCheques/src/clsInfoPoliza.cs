@@ -132,7 +132,9 @@ namespace InfoCheques
             Pendiente = 0,
             Anulado = 1,
             Cargado = 2,
-            Aprobado = 3
+            Aprobado = 3,
+            cscInactiva = 4,
+            cscNinguno = 5,
         }
 
     }

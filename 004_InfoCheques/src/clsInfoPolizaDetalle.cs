@@ -576,7 +576,8 @@ namespace InfoCheques
         public enum Estados
         {
             Existe = 0,
-            Nuevo = 1
+            Nuevo = 1,
+            cscActiva = 2,
         }
     }
 }

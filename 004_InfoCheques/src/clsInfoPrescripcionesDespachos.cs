@@ -14,7 +14,10 @@ namespace InfoCheques
         {
             Todos=-1
             , Despachado
-            , Anulado
+            , Anulado,
+            NoAnulada,
+            NoAsignado,
+            Pendiente,
         }
 
         private long _IdDespacho;

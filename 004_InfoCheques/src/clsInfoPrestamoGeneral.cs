@@ -19,7 +19,8 @@ namespace InfoCheques {
             /// <summary>
             /// The activo
             /// </summary>
-            Activo = 0
+            Activo = 0,
+            Seleccione = 1,
         }
 
         /// <summary>

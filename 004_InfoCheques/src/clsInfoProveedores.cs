@@ -1137,13 +1137,20 @@ namespace InfoCheques {
 			Proveedor = 0,
 			ClienteVentas = 1,
 			ClienteCania = 2,
-			Socio = 3
+			Socio = 3,
+			DISTRIBUIDOR = 4,
+			Extranjero = 5,
+			N = 6,
+			Nacional = 7,
 		}
 		
 		public enum Tipos {
 			Contado = 0,
 			Crédito = 1,
-			Apartado = 2
+			Apartado = 2,
+			Estudiante = 3,
+			NACIONAL = 4,
+			Natural = 5,
 		}
 
         public enum Estados {
@@ -1154,7 +1161,14 @@ namespace InfoCheques {
 
         public enum Regiones {
             Nacional = 0,
-            Internacional = 1
+            Internacional = 1,
+            Ninguna = 2,
+            NoCentral = 3,
+            NoResidente = 4,
+            Otros = 5,
+            Sin_Informacion = 6,
+            Todos = 7,
+            cscSJO = 8,
         }
 
         /// <summary>
@@ -1178,7 +1192,8 @@ namespace InfoCheques {
             Todos = -1,
             Sujeto = 0,
             NoSujetoCCSS = 1,
-            NoSujetoMunicipalidades = 2
+            NoSujetoMunicipalidades = 2,
+            Ninguna = 3,
         }
 		#endregion
 	}

@@ -28,7 +28,8 @@ namespace InfoCheques
             /// <summary>
             /// Tipos de distribucion de una receta agricola (Compra = 1).
             /// </summary>
-            Compra = 1
+            Compra = 1,
+            Atomizado = 2,
         }
         #endregion
 

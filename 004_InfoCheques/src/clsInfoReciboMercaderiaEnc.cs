@@ -17,6 +17,7 @@ namespace InfoCheques
         {
             Pendiente = 00,
             Aplicado = 1,
+            Activo = 2,
         }
         #endregion
 

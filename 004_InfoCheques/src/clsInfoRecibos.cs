@@ -203,7 +203,11 @@ namespace InfoCheques
             Activo = 0,
             Anulado = 1,
             Depositado = 2,
-            Adelanto = 3
+            Adelanto = 3,
+            Aplicado = 4,
+            Cancelado = 5,
+            Guardado = 6,
+            Pendiente = 7,
         }
 
         /// <summary>

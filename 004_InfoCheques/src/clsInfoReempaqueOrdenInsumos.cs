@@ -107,7 +107,8 @@ namespace InfoCheques
             Todos = -1,
             Productos = 0,
             Insumos = 1,
-            Desechos = 2
+            Desechos = 2,
+            ProductosMarcados = 3,
         }
 
         #endregion

@@ -97,7 +97,8 @@ namespace InfoCheques
             EnAprobacion = 1,
             Anulado = 2,
             Aprobado = 3,
-            EnInventario = 4
+            EnInventario = 4,
+            Finalizado = 5,
         }
 
         public enum Tipos

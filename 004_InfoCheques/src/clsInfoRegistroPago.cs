@@ -167,6 +167,7 @@ namespace InfoCheques
             Dolares = 9,
             NotaCredito = 11,
             Adelantos =12,
+            Crédito = 13,
         }
         /// <summary>
         /// Nula voids a payment without deleting it. Totals should skip Nula records.

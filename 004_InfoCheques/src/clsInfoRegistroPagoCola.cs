@@ -142,7 +142,10 @@ namespace InfoCheques
             Todos = -1,
             Factura = 0,
             Recibo = 1,
-            NotaCreditoCXC = 2
+            NotaCreditoCXC = 2,
+            Ninguno = 3,
+            POS = 4,
+            TransaccionCredito = 5,
         }
 
         /// <summary>
@@ -154,7 +157,11 @@ namespace InfoCheques
             Todos = -1,
             Pendiente = 0,
             Pagado = 1,
-            Anulado = 2
+            Anulado = 2,
+            Activo = 3,
+            Confirmada = 4,
+            Eliminado = 5,
+            Generado = 6,
         }
     }
 }

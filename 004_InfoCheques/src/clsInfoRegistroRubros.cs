@@ -15,6 +15,12 @@ namespace InfoCheques
             Activo = 0,
             Aprobado = 1,
             Anulado = 2,
+            Automatico = 3,
+            Calculado = 4,
+            Definitivo = 5,
+            Normal = 6,
+            PENDIENTE = 7,
+            Registrado = 8,
         }
 
         #endregion

@@ -120,7 +120,8 @@ namespace InfoCheques
         public enum Estados
         {
             Pendiente = 0,
-            Entregado = 1
+            Entregado = 1,
+            Retenido = 2,
         }
         #endregion
 

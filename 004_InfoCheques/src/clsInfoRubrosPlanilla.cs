@@ -16,7 +16,12 @@ namespace InfoCheques
             PorcentajeBruto = 3,
             CantidadHoras = 4,
             CantidadDias = 5,
-            ServiciosProfesionales = 6
+            ServiciosProfesionales = 6,
+            CANTIDAD = 7,
+            RUBRO_FIJO = 8,
+            SALARIO_DIARIO = 9,
+            SALARIO_HORA = 10,
+            SALARIO_MENSUAL = 11,
         }
 
         /// <summary>

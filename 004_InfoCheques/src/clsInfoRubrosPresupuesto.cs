@@ -37,7 +37,8 @@ namespace InfoCheques {
         public enum Tipos
         {
             Maquinaria = 0,
-            Planilla = 1
+            Planilla = 1,
+            Departamento = 2,
         }
         #endregion Propiedades
         #region Constructores

@@ -8,7 +8,8 @@ namespace InfoCheques
             Pendiente = 0,
             Asignada = 1,
             Entregada = 2,
-            Cancelada = 3
+            Cancelada = 3,
+            SoliciudaPorEmpleado = 4,
         }
         //----------------------------------------------
 

@@ -40,7 +40,8 @@ namespace InfoCheques
         public enum Tipos
         {
             Enviados
-            , Recibidos
+            , Recibidos,
+            Factura,
         }
 
         public enum Estados
@@ -53,7 +54,9 @@ namespace InfoCheques
             , Anulada
             , Intermediaria
             , CargadoInventario
-            , Chequeo
+            , Chequeo,
+            Activo,
+            CerradoConRecibo,
         }
 
         private Tipos _Tipo;
