@@ -305,6 +305,6 @@ namespace InfoCheques
         /// </summary>
         public enum Estados { Activo, Depositado, Anulado }
         
-        public enum TiposBusquedaCierre {Todos = -1, TarjetasPendiente, EfectivoPendiente, TodosLosCierres}
+        public enum TiposBusquedaCierre {Todos = -1, TarjetasPendiente, EfectivoPendiente}
     }
 }

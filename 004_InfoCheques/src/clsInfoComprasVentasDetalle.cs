@@ -553,6 +553,41 @@ namespace InfoCheques
             _Exonerado = pExonerado;
         }
 
+        /// <summary>
+        /// Line of a document built from a receipt: only the article, amounts and presentation.
+        /// The rest keeps the values of the empty constructor.
+        /// </summary>
+        public clsInfoComprasVentasDetalle(long pIdCompraVenta, int pIdEmpresa, long pIdArticulo, double pCantidad, double pCantidadEquivalente, double pMontoUnitario, double pMontoUnitarioEqui, double pImpuestos, double pDescuentos, clsInfoComprasVentas.Tipos pTipo, double pMontoDescuento, bool pActualizaMonto, string pDescripcion, double pMontoEquiDigitado, double pDescuentos2, double pEquivalente, string pPresentacion, string pDetalle)
+        {
+            _IdCompraVenta = pIdCompraVenta;
+            _IdEmpresa = pIdEmpresa;
+            _IdArticulo = pIdArticulo;
+            _Cantidad = pCantidad;
+            _CantidadEquivalente = pCantidadEquivalente;
+            _MontoUnitario = pMontoUnitario;
+            _MontoUnitarioEqui = pMontoUnitarioEqui;
+            _Impuestos = pImpuestos;
+            _Descuentos = pDescuentos;
+            _Tipo = pTipo;
+            _MontoDescuento = pMontoDescuento;
+            _ActualizaMonto = pActualizaMonto;
+            _Descripcion = pDescripcion;
+            _MontoEquiDigitado = pMontoEquiDigitado;
+            _Descuentos2 = pDescuentos2;
+            _Equivalente = pEquivalente;
+            _Presentacion = pPresentacion;
+            _Detalle = pDetalle;
+        }
+
+        /// <summary>
+        /// Same as the constructor with IdCompraVentaDetalle, without TipoUsado, IdPromocion,
+        /// CodigoCabys and Exonerado, which keep their empty values.
+        /// </summary>
+        public clsInfoComprasVentasDetalle(long pIdCompraVentaDetalle, long pIdCompraVenta, int pIdEmpresa, long pIdArticulo, double pCantidad, double pCantidadEquivalente, double pMontoUnitario, double pMontoUnitarioEqui, double pImpuestos, double pDescuentos, clsInfoComprasVentas.Tipos pTipo, double pMontoDescuento, bool pActualizaMonto, string pDescripcion, double pMontoEquiDigitado, double pDescuentos2, double pEquivalente, string pPresentacion, string pDetalle, clsInfoComprasVentasDetalleDist pDetalleDist, System.Collections.ArrayList pArrTallaColor, clsInfoComprasVentasDetalle.Estados pEstado, bool pRebajaInventario, double pCosto, double pPeso, string pLote, double pPesoNeto, int pIdBodega, double pFactorIVA, double pMontoImpuesto, clsInfoComprasVentasImpuestos.TiposProductos pTipoProducto)
+            : this(pIdCompraVentaDetalle, pIdCompraVenta, pIdEmpresa, pIdArticulo, pCantidad, pCantidadEquivalente, pMontoUnitario, pMontoUnitarioEqui, pImpuestos, pDescuentos, pTipo, pMontoDescuento, pActualizaMonto, pDescripcion, pMontoEquiDigitado, pDescuentos2, pEquivalente, pPresentacion, pDetalle, pDetalleDist, pArrTallaColor, pEstado, pRebajaInventario, pCosto, pPeso, pLote, pPesoNeto, pIdBodega, pFactorIVA, pMontoImpuesto, pTipoProducto, default(clsInfoArticulos.TiposUsados), 0, null, false)
+        {
+        }
+
         #endregion
 
         #region Enumeraciones

@@ -12,8 +12,7 @@ namespace InfoCheques
         {
             Todos = -1,
             Activo = 0,
-            Anulado = 1,
-            None = 2,
+            Anulado = 1
         }
 
         /// <summary>
@@ -24,8 +23,7 @@ namespace InfoCheques
             Todos = -1,
             Cheque = 0,
             Transferencia = 1,
-            Deposito = 2,
-            None = 3,
+            Deposito = 2
         }
 
         #region Propiedades

@@ -87,6 +87,15 @@ namespace InfoCheques
             _MontoRetencion = pMontoRetencion;
             _IdDetalleAplicado = pIdDetalleAplicado;
         }
+
+        /// <summary>
+        /// Values stored in Aplicado: a retention not yet applied to another cheque is 0.
+        /// </summary>
+        public enum Aplicados
+        {
+            No = 0,
+            Si = 1
+        }
     }
 
 }
