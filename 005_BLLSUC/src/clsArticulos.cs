@@ -70,11 +70,11 @@ namespace BLL_SUC
 
             clsInfoArticulos objInfoArticulo = new clsInfoArticulos();
 
-            if (pFiltro == clsInfoArticulos.FiltroArticulos.Categorias)
+            if (pFiltro == clsInfoArticulos.FiltroArticulos.Categoria)
             {
                 objInfoArticulo.Categoria = objRow["Categoria"].ToString();
             }
-            else if (pFiltro == clsInfoArticulos.FiltroArticulos.Subcategorias)
+            else if (pFiltro == clsInfoArticulos.FiltroArticulos.SubCategoria)
             {
                 objInfoArticulo.SubCategoria = objRow["SubCategoria"].ToString();
             }

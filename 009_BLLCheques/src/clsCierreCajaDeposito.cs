@@ -1,5 +1,4 @@
 using DALCheques;
-using InfoCheques.Properties;
 using InfoCheques;
 
 namespace BLLCheques

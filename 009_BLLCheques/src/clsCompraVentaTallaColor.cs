@@ -5,7 +5,6 @@ using InfoCheques;
 using DALCheques;
 using System.Data;
 using System.Windows.Forms;
-using InfragisticsWinControlsCheques;
 namespace BLLCheques
 {
     /// <summary>

@@ -428,7 +428,7 @@ namespace BLLCheques
             DALCheques.clsComprasVentas bllComprasVentas = new DALCheques.clsComprasVentas();
             // Duplicate check limited to inventory purchases of this provider. Any returned row
             // counts as a duplicate.
-            return (bllComprasVentas.ExisteNumeroFactura(pIdProveedor, clsInfoComprasVentas.Tipos.COMPRA_INVENTARIO, pIdEmpresa, pNumeroFactura, pNuevoCons).Tables[0].Rows.Count > 0);
+            return (bllComprasVentas.ExisteNumeroFactura(pIdProveedor, clsInfoComprasVentas.Tipos.COMPRA_INVENTARIO, pIdEmpresa, pNumeroFactura, pNuevoCons, -1, 0).Tables[0].Rows.Count > 0);
         }
 
         /// <summary>
@@ -442,7 +442,7 @@ namespace BLLCheques
         {
             DALCheques.clsComprasVentas bllComprasVentas = new DALCheques.clsComprasVentas();
             // Same check as above, but against expense purchases.
-            return (bllComprasVentas.ExisteNumeroFactura(pIdProveedor, clsInfoComprasVentas.Tipos.COMPRA_GASTOS, pIdEmpresa, pNumeroFactura, pNuevoCons).Tables[0].Rows.Count > 0);
+            return (bllComprasVentas.ExisteNumeroFactura(pIdProveedor, clsInfoComprasVentas.Tipos.COMPRA_GASTOS, pIdEmpresa, pNumeroFactura, pNuevoCons, -1, 0).Tables[0].Rows.Count > 0);
         }
 
         /// <summary>
@@ -491,7 +491,7 @@ namespace BLLCheques
         {
             DALCheques.clsComprasVentas bllComprasVentas = new DALCheques.clsComprasVentas();
             // Provider -1 is passed, so the check covers only type and number.
-            return (bllComprasVentas.ExisteNumeroFactura(-1, pTipo, pIdEmpresa, pNumeroFactura, pNuevoCons).Tables[0].Rows.Count > 0);
+            return (bllComprasVentas.ExisteNumeroFactura(-1, pTipo, pIdEmpresa, pNumeroFactura, pNuevoCons, -1, 0).Tables[0].Rows.Count > 0);
         }
 
         /// <summary>
@@ -505,7 +505,7 @@ namespace BLLCheques
         {
             DALCheques.clsComprasVentas bllComprasVentas = new DALCheques.clsComprasVentas();
             // Same duplicate check, scoped to the given provider.
-            return (bllComprasVentas.ExisteNumeroFactura(pIdProveedor, pTipo, pIdEmpresa, pNumeroFactura, pNuevoCons).Tables[0].Rows.Count > 0);
+            return (bllComprasVentas.ExisteNumeroFactura(pIdProveedor, pTipo, pIdEmpresa, pNumeroFactura, pNuevoCons, -1, 0).Tables[0].Rows.Count > 0);
         }
 
         /// <summary>
@@ -521,7 +521,7 @@ namespace BLLCheques
         {
             DALCheques.clsComprasVentas bllComprasVentas = new DALCheques.clsComprasVentas();
             // Provider -1 is passed, with the cash register number forwarded.
-            return (bllComprasVentas.ExisteNumeroFactura(-1, pTipo, pIdEmpresa, pNumeroFactura, pNuevoCons, pNumCaja).Tables[0].Rows.Count > 0);
+            return (bllComprasVentas.ExisteNumeroFactura(-1, pTipo, pIdEmpresa, pNumeroFactura, pNuevoCons, pNumCaja, 0).Tables[0].Rows.Count > 0);
         }
 
         /// <summary>

@@ -26,7 +26,18 @@ namespace BLLCheques
         /// </summary>
         public enum TipoGeneracionAsiento
         { 
-            ConAsiento=0, SinAsiento=1, ConAsientoServicio=2, ConAsientoCostos =3
+            ConAsiento=0, SinAsiento=1, ConAsientoServicio=2, ConAsientoCostos =3,
+            // Other names the forms give to the same four modes.
+            FACTURA_VENTAS = ConAsiento, GeneraAsiento = ConAsiento, Integrador = ConAsiento, Obligatorio = ConAsiento,
+            Automatica = ConAsiento, Automatico = ConAsiento, Generico = ConAsiento, Rapido = ConAsiento, Contable = ConAsiento,
+            AsientoPeriodo = ConAsiento, NORMAL = ConAsiento, Normal = ConAsiento, Manual = ConAsiento, PorDetalle = ConAsiento,
+            AgregarODuplicar = ConAsiento, ApartirDelListado = ConAsiento, NotaCreditoVentas = ConAsiento, Registrado = ConAsiento,
+            GenerarDesdeHacienda = ConAsiento,
+            sinOpcion = SinAsiento, SinGenerar = SinAsiento, NO_GENERAR = SinAsiento, noGenerarAsiento = SinAsiento,
+            SinGenerarAC = SinAsiento, Ninguna = SinAsiento, Sencilla = SinAsiento, ActualizaMovimientos = SinAsiento,
+            VentaServicios = ConAsientoServicio, DESPACHO_SERVICIOS = ConAsientoServicio, Consignacion = ConAsientoServicio,
+            VentaConsigCliente = ConAsientoServicio,
+            SoloDBD = ConAsientoCostos
         }
 
         public DataSet BusquedaPeriodoSegunFecha(DateTime pFecha, int pIdEmpresa)

@@ -3,7 +3,6 @@ using System.Data;
 using System.Collections;
 using System.Collections.Generic;
 using DALCheques;
-using Encriptacion;
 using InfoCheques;
 
 namespace BLLCheques

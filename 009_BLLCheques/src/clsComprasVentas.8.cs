@@ -307,7 +307,7 @@ namespace BLLCheques
 
                     //Actualizar Costo/Precio
                     if (pParametros.SincronizaXCodigo)
-                        infoArticulo = cArticulos.CargarArticuloXCodigo(pIdEmpresa, drDatosRecibo["Codigo"].ToString());
+                        infoArticulo = cArticulos.CargarArticuloXCodigo(pIdEmpresa, drDatosRecibo["Codigo"].ToString(), clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos);
                     else
                         infoArticulo = cArticulos.CargarArticulos(pIdEmpresa, long.Parse(drDatosRecibo["IdArticulo"].ToString()));
 
@@ -464,7 +464,7 @@ namespace BLLCheques
                 {
                     //Actualizar Costo/Precio
                     if (pParametros.SincronizaXCodigo)
-                        infoArticulo = cArticulos.CargarArticuloXCodigo(pIdEmpresa, drDatosRecibo["Codigo"].ToString());
+                        infoArticulo = cArticulos.CargarArticuloXCodigo(pIdEmpresa, drDatosRecibo["Codigo"].ToString(), clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos);
                     else
                         infoArticulo = cArticulos.CargarArticulos(pIdEmpresa, long.Parse(drDatosRecibo["IdArticulo"].ToString()));
 

@@ -83,7 +83,7 @@ namespace BLLCheques
                     // The article is saved as active whatever state it was loaded with, so
                     // inactive articles become active again on receipt.
                     pInfoArticulo.Estado = clsInfoArticulos.Estados.Activo;
-                    pArticulos.ModificarArticulos(pInfoArticulo, pUsuario);
+                    pArticulos.ModificarArticulos(pInfoArticulo, pUsuario, "");
 
                     if (pRow["Precio_4"] != null)
                     {
@@ -446,7 +446,7 @@ namespace BLLCheques
                 {
                     // Purchases and sales generate their entry with no return flag and zero sale
                     // cost.
-                    GeneraAsientoComprasVentas(pInfoComprasVentas, pInfoComprasVentas2, false, 0, clsComprasVentas.TipoGeneracionAsiento.ConAsiento, pArrDetalles);
+                    GeneraAsientoComprasVentas(pInfoComprasVentas, pInfoComprasVentas2, false, 0, clsComprasVentas.TipoGeneracionAsiento.ConAsiento, pArrDetalles, null, -1);
                 }
 
                 DALCheques.clsConexionBD.CommitTransaccion();
@@ -611,7 +611,7 @@ namespace BLLCheques
             // Only the three generating modes rebuild the entry; any other mode only changes the
             // cost center.
             if (pGeneraAsiento == TipoGeneracionAsiento.ConAsiento || pGeneraAsiento == TipoGeneracionAsiento.ConAsientoServicio || pGeneraAsiento == TipoGeneracionAsiento.ConAsientoCostos)
-                GeneraAsientoComprasVentas(pInfoComprasVentas, pInfoComprasVentas2, pEsDevolucion, CargarCostoFacturaVentas(pIdEmpresa, pInfoComprasVentas.IdCompraVenta), pGeneraAsiento, new clsComprasVentasDetalle().CargarArregloComprasVentasDetalle(pIdEmpresa, pInfoComprasVentas.IdCompraVenta, pInfoComprasVentas.Tipo, pInfoComprasVentas.Tipo));
+                GeneraAsientoComprasVentas(pInfoComprasVentas, pInfoComprasVentas2, pEsDevolucion, CargarCostoFacturaVentas(pIdEmpresa, pInfoComprasVentas.IdCompraVenta), pGeneraAsiento, new clsComprasVentasDetalle().CargarArregloComprasVentasDetalle(pIdEmpresa, pInfoComprasVentas.IdCompraVenta, pInfoComprasVentas.Tipo, pInfoComprasVentas.Tipo), null, -1);
 
         }
     }

@@ -1,6 +1,5 @@
 using InfoCheques;
 using DALCheques;
-using InfoCheques.Properties;
 
 namespace BLLCheques
 {

@@ -4,7 +4,6 @@ using DLLEncriptacion;
 using System.Windows.Forms;
 using InfoCheques;
 using DALCheques;
-using InfragisticsWinControlsCheques;
 
 namespace BLLCheques
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using InfoCheques;
 using DALCheques;
 using System.Data;
-using InfragisticsWinControlsCheques;
 
 namespace BLLCheques
 {

@@ -41,7 +41,7 @@ namespace BLLCheques
 
         public clsInfoLiquidacionesDetalle CalcularAguinaldo(long pIdEmpleado, int pIdEmpresa, DateTime pFecha)
         {
-            clsInfoEmpleados vInfoEmpleado = new clsEmpleados().CargarEmpleado(pIdEmpleado, pIdEmpresa);
+            clsInfoEmpleados vInfoEmpleado = new clsEmpleados().CargarEmpleado(pIdEmpleado, pIdEmpresa, false);
 
             DateTime vFechaPrestaciones = vInfoEmpleado.FechaPrestaciones;
 
@@ -76,7 +76,7 @@ namespace BLLCheques
 
         public clsInfoLiquidacionesDetalle CalcularServiciosProfesionales(long pIdEmpleado, int pIdEmpresa, DateTime pFecha)
         {
-            clsInfoEmpleados vInfoEmpleado = new clsEmpleados().CargarEmpleado(pIdEmpleado, pIdEmpresa);
+            clsInfoEmpleados vInfoEmpleado = new clsEmpleados().CargarEmpleado(pIdEmpleado, pIdEmpresa, false);
             clsLiquidaciones vLiquidacion = new clsLiquidaciones();
             // The start date is the last date this item was settled, moved forward to the hire
             // date if that is later. The earnings then start the day after.
@@ -110,7 +110,7 @@ namespace BLLCheques
 
         public clsInfoLiquidacionesDetalle CalcularCesantia(long pIdEmpleado, int pIdEmpresa, DateTime pFecha, int pDiasCalculoLiquidacion)
         {
-            clsInfoEmpleados vInfoEmpleado = new clsEmpleados().CargarEmpleado(pIdEmpleado, pIdEmpresa);
+            clsInfoEmpleados vInfoEmpleado = new clsEmpleados().CargarEmpleado(pIdEmpleado, pIdEmpresa, false);
             DateTime vFechaPrestaciones = vInfoEmpleado.FechaLiquidacion;
             if (vInfoEmpleado.FechaIngreso > vFechaPrestaciones)
                 vFechaPrestaciones = vInfoEmpleado.FechaIngreso;
@@ -221,7 +221,7 @@ namespace BLLCheques
 
         public clsInfoLiquidacionesDetalle CalcularVacaciones(long pIdEmpleado, int pIdEmpresa, DateTime pFecha, int pDiasCalculoLiquidacion)
         {
-            clsInfoEmpleados vInfoEmpleado = new clsEmpleados().CargarEmpleado(pIdEmpleado, pIdEmpresa);
+            clsInfoEmpleados vInfoEmpleado = new clsEmpleados().CargarEmpleado(pIdEmpleado, pIdEmpresa, false);
             DateTime vFechaPrestaciones = vInfoEmpleado.FechaVacaciones;
             
             // A starting-balance row, when one exists, replaces the start date and adds its
@@ -325,7 +325,7 @@ namespace BLLCheques
         /// </summary>
         public clsInfoLiquidacionesDetalle CalcularVacacionesApi(long pIdEmpleado, int pIdEmpresa, DateTime pFecha, int pDiasCalculoLiquidacion)
         {
-            clsInfoEmpleados vInfoEmpleado = new clsEmpleados().CargarEmpleado(pIdEmpleado, pIdEmpresa);
+            clsInfoEmpleados vInfoEmpleado = new clsEmpleados().CargarEmpleado(pIdEmpleado, pIdEmpresa, false);
             clsInfoLiquidacionesDetalle vInfoLiquidacionesDetalle = null;
             if (vInfoEmpleado != null)
             {
@@ -474,7 +474,7 @@ namespace BLLCheques
 
         public clsInfoLiquidacionesDetalle CalcularPreAviso(long pIdEmpleado, int pIdEmpresa, DateTime pFecha, int pDiasCalculoLiquidacion)
         {
-            clsInfoEmpleados vInfoEmpleado = new clsEmpleados().CargarEmpleado(pIdEmpleado, pIdEmpresa);
+            clsInfoEmpleados vInfoEmpleado = new clsEmpleados().CargarEmpleado(pIdEmpleado, pIdEmpresa, false);
             DateTime vFechaPrestaciones = vInfoEmpleado.FechaIngreso;
             // Uses whole months only. No date check is made first, so a pFecha before the hire
             // year makes the parse in DiferenciaMesesFechasExacto fail.
@@ -612,7 +612,7 @@ namespace BLLCheques
             clsAsientos vAsientos = new clsAsientos();
             clsEmpleados vEmpleados = new clsEmpleados();
             System.Collections.ArrayList vArrDetalles = new System.Collections.ArrayList();
-            clsInfoEmpleados vInfoEmpleados = vEmpleados.CargarEmpleado(pInfoLiquidacion.IdEmpleado, pInfoLiquidacion.IdEmpresa);
+            clsInfoEmpleados vInfoEmpleados = vEmpleados.CargarEmpleado(pInfoLiquidacion.IdEmpleado, pInfoLiquidacion.IdEmpresa, false);
 
             foreach (clsInfoLiquidacionesDetalle vInfoLiquidacion in pArrDetalles)
             {

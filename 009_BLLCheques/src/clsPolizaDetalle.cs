@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using DALCheques;
 using InfoCheques;

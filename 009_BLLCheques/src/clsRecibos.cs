@@ -829,7 +829,10 @@ double.Parse(vRow["MontoDescuento"].ToString()), vRow["CuentaContable"].ToString
         {
             ConAsiento,
             SinAsiento,
-            AsientoAdelanto
+            AsientoAdelanto,
+            // Other names the forms give to the entry-generating mode.
+            TipoRecibo = ConAsiento, Recibo = ConAsiento, Rapido = ConAsiento, RECIBOS = ConAsiento, Definitiva = ConAsiento,
+            ConceptoCaja = ConAsiento, AsientosCargosXDefecto = ConAsiento
         }
     }
 }

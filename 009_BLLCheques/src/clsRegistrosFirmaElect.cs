@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 
 using InfoCheques;
-using InfoCheques.DashBoard;
 using DALCheques;
 using BLLCheques;
 

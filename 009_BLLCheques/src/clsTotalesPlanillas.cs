@@ -297,7 +297,7 @@ namespace BLLCheques
             _Cuentas = _BLCuentas.CargarHtCuentas(_BLCuentas.CargarCuentas(pIdEmpresa).Tables[0]);
 
             if (pParametros.ProduccionAceite)
-                _DsConfiguracionesAsiento = new clsACE_GastosEmpleados().CargarACE_GastosEmpleados(-1, pIdEmpresa);
+                _DsConfiguracionesAsiento = new clsACE_GastosEmpleados().CargarACE_GastosEmpleados(-1L, pIdEmpresa);
 
             double _TotalDebitos = 0;
             double _TotalCreditos = 0;
@@ -621,7 +621,7 @@ namespace BLLCheques
 
                 foreach (DataRow _DrTotales in _DtTotales.Rows)
                 {
-                    DataRow[] _DrTotalesCC = _DtTotalesCC.Select("IdEmpleado = " + _DrTotales["IdEmpleado"].ToString());
+                    DataRow[] _DrListaTotalesCC = _DtTotalesCC.Select("IdEmpleado = " + _DrTotales["IdEmpleado"].ToString());
 
                     clsInfoTotalesPlanillas _InfoTotalesPlanilla = new clsInfoTotalesPlanillas(long.Parse(_DrTotales["IdPlanilla"].ToString()),
                                                                                             int.Parse(_DrTotales["IdEmpresa"].ToString()),
@@ -649,7 +649,7 @@ namespace BLLCheques
 
                     arrInfoTotalesPlanillas.Add(_InfoTotalesPlanilla);
 
-                    foreach (DataRow _DrTotalesCC in _DrTotalesCC)
+                    foreach (DataRow _DrTotalesCC in _DrListaTotalesCC)
                     {
                         arrInfoTotalesPlanillasCC.Add(new clsInfoTotalesPlanillasCC(long.Parse(_DrTotalesCC["IdPlanilla"].ToString()),
                                                                                     int.Parse(_DrTotalesCC["IdEmpresa"].ToString()),
