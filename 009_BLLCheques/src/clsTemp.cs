@@ -167,7 +167,7 @@ namespace BLLCheques
                                                                                 , new clsComprasVentasOtrosCargos().CargarLstInfoComprasVentasOtrosCargos(pIdEmpresa, lInfo.IdCompraVenta));
 
 
-                InfoCheques.clsInfoComprasVentasAnula lInfoComprasVentasAnula = null;
+                InfoCheques.clsInfoComprasVentasAnula lInfoComprasVentasAnula = new InfoCheques.clsInfoComprasVentasAnula(pIdNotaCXC, lIdFacturacion, pIdEmpresa);
                 lBLLComprasVentasAnula.InsertarComprasVentasAnula(lInfoComprasVentasAnula);
 
                 if(lInfoWS.Exonerada)
