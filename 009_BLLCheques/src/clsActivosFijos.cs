@@ -7,6 +7,16 @@ namespace BLLCheques
 {
     public class clsActivosFijos
     {
+        /// <summary>
+        /// Asset states under the names the depreciation form uses; the values are those of
+        /// clsInfoActivosFijos.Estados.
+        /// </summary>
+        public enum Estatus
+        {
+            Activo = (int)clsInfoActivosFijos.Estados.Activo, Baja = (int)clsInfoActivosFijos.Estados.DeBaja,
+            Inactivo = (int)clsInfoActivosFijos.Estados.Excluido
+        }
+
         public clsActivosFijos() { }
 
         public void InsertarActivosFijos(clsInfoActivosFijos pInfoActivosFijos)

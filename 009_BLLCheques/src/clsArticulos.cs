@@ -11,6 +11,11 @@ namespace BLLCheques
 {
     public class clsArticulos
     {
+        /// <summary>
+        /// Column names of the article search, as the forms read them.
+        /// </summary>
+        public enum Campos { _Codigo }
+
         #region CargarArticulos
 
         /// <summary>
@@ -1619,7 +1624,7 @@ namespace BLLCheques
             // Uses -1 for the provider, while most other single-article overloads pass -2.
             return CargarArticulos(pIdEmpresa, pIdArticulo, -1, unchecked((clsInfoArticulos.Estados)(-1)), -1, true, pEsTodaLista, pIdArticuloSinc);
         }
-        public clsInfoArticulos CargarArticulo(int pIdEmpresa, long pIdArticulo, int pIdTipoPrecio)
+        public clsInfoArticulos CargarArticulo(int pIdEmpresa, long pIdArticulo, int pIdTipoPrecio = -1)
         {
             return CargarArticulos(pIdEmpresa, pIdArticulo, pIdTipoPrecio, unchecked((clsInfoArticulos.Estados)(-1)), -2, true);
         }
@@ -1855,7 +1860,7 @@ namespace BLLCheques
         /// Returns null when the article does not exist. Otherwise colours and sizes are attached,
         /// including inactive ones when pTodosTallasColores is set.
         /// </summary>
-        public clsInfoArticulos CargarArticulosConTallasYColores(int pIdEmpresa, long pIdArticulo, bool pTodosTallasColores, int pEsTodaLista = 0)
+        public clsInfoArticulos CargarArticulosConTallasYColores(int pIdEmpresa, long pIdArticulo, bool pTodosTallasColores = false, int pEsTodaLista = 0)
         {
             clsInfoArticulos oInfoArticulo = CargarArticulos(pIdEmpresa, pIdArticulo, pEsTodaLista);
             if (oInfoArticulo == null)
@@ -2487,7 +2492,7 @@ namespace BLLCheques
             return oArticulo;
         }
 
-        public DataSet BusquedaArticulos(int pIdEmpresa, clsInfoArticulos.Estados pEstado, clsInfoArticulos.Tipos pTipo, string pCodigo, string pDescripcion)
+        public DataSet BusquedaArticulos(int pIdEmpresa, clsInfoArticulos.Estados pEstado = clsInfoArticulos.Estados.Todos, clsInfoArticulos.Tipos pTipo = clsInfoArticulos.Tipos.Todos, string pCodigo = "", string pDescripcion = "")
         {
             return BusquedaArticulos(pIdEmpresa, pEstado, 0, pTipo, pCodigo, pDescripcion);
         }

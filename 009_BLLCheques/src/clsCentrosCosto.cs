@@ -110,7 +110,7 @@ namespace BLLCheques
             return cc.CargarCentrosCosto(pIdEmpresa, pEstado, string.Empty, pTipo);
         }
 
-        public DataSet BusquedaCentrosCosto(int pIdEmpresa, clsInfoCentrosCosto.Estados pEstado)
+        public DataSet BusquedaCentrosCosto(int pIdEmpresa, clsInfoCentrosCosto.Estados pEstado = clsInfoCentrosCosto.Estados.Todos)
         {
             DALCheques.clsCentrosCosto cc = new DALCheques.clsCentrosCosto();
 

@@ -46,7 +46,10 @@ namespace BLLCheques
             Preparando = 0,
             Enviando = 1,
             Enviado = 2,
-            NoEnviado = 3
+            NoEnviado = 3,
+            // Other names the forms use for the same states.
+            Inicializado = Preparando, Procesando = Enviando, EnviadoConExito = Enviado, Exito = Enviado,
+            ErrorEnviar = NoEnviado, Error = NoEnviado
         }
 
         

@@ -181,7 +181,7 @@ namespace BLLCheques
             return double.Parse(dataSet.Tables[0].Rows[0]["SaldoFecha"].ToString());
         }
 
-        public System.Data.DataSet BusquedaCuentasBancarias(int pIdEmpresa, InfoCheques.clsInfoCuentasBancarias.Estados pEstado)
+        public System.Data.DataSet BusquedaCuentasBancarias(int pIdEmpresa, InfoCheques.clsInfoCuentasBancarias.Estados pEstado = InfoCheques.clsInfoCuentasBancarias.Estados.Todos)
         {
             // -1 as bank id is the value used when no bank filter is wanted.
             return BusquedaCuentasBancarias(pIdEmpresa, -1, pEstado);

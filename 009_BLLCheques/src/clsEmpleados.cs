@@ -746,7 +746,7 @@ namespace BLLCheques
             return InfoEmpleado;
         }
 
-        public DataSet BusquedaEmpleados(int pIdEmpresa, bool pSoloActivos)
+        public DataSet BusquedaEmpleados(int pIdEmpresa, bool pSoloActivos = false)
         {
             DALCheques.clsEmpleados cEmpleado = new DALCheques.clsEmpleados();
 

@@ -124,7 +124,7 @@ namespace BLLCheques
             return obj.CargarEstudiante(pIdProveedor, pIdEmpresa, pIdRuta);
         }
 
-        public clsInfoEstudiante CargarEstudiante(long pIdProveedor, int pIdEmpresa, int pIdRuta)
+        public clsInfoEstudiante CargarEstudiante(long pIdProveedor, int pIdEmpresa, int pIdRuta = -1)
         {
             DALCheques.clsEstudiante obj = new DALCheques.clsEstudiante();
             DataSet dtsEstudiante = obj.CargarEstudiante(pIdProveedor, pIdEmpresa, pIdRuta);

@@ -76,7 +76,7 @@ namespace BLLCheques
         /// Returns only the first matching row, or null when none match; every column is parsed
         /// from text, so a null Peso or NumLote throws.
         /// </summary>
-        public clsInfoInvGanado CargarInvGanado(int pIdEmpresa, long pIdArticulo, clsInfoArticulos.Estados pEstado)
+        public clsInfoInvGanado CargarInvGanado(int pIdEmpresa, long pIdArticulo, clsInfoArticulos.Estados pEstado = clsInfoArticulos.Estados.Todos)
         {
             DALCheques.clsInvGanado objDALInvGanado = new DALCheques.clsInvGanado();
             DataSet objDataSet = objDALInvGanado.CargarInvGanado(pIdEmpresa, pIdArticulo, pEstado);

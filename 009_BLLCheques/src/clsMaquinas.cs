@@ -212,7 +212,7 @@ namespace BLLCheques
             return vInfoMaquinas;
         }
 
-        public DataSet BusquedaMaquinas(int pIdEmpresa, clsInfoMaquinas.Estados pEstado)
+        public DataSet BusquedaMaquinas(int pIdEmpresa, clsInfoMaquinas.Estados pEstado = clsInfoMaquinas.Estados.Todos)
         {
             DALCheques.clsMaquinas vMaquinas = new DALCheques.clsMaquinas();
             return vMaquinas.BusquedaMaquinas(pIdEmpresa, pEstado);

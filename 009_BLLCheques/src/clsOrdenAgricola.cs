@@ -12,6 +12,11 @@ namespace BLLCheques
     public class clsOrdenAgricola
     {
         /// <summary>
+        /// Column names of the order search, as the forms read them.
+        /// </summary>
+        public enum Campos { _IdOrden, Codigo }
+
+        /// <summary>
         /// Constructor vacío de la clase.
         /// </summary>
         public clsOrdenAgricola()

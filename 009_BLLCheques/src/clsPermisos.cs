@@ -10,6 +10,9 @@ namespace BLLCheques
     /// </summary>
     public class clsPermisos
     {
+        // Permission type passed to clsUsuarios.ExistePermisosUsuario (the general type, 0).
+        public enum TipoPermiso { TransaccionesUsuario = 0 }
+
         public clsPermisos()
         {
         }

@@ -9,6 +9,11 @@ namespace BLLCheques
 {
     public class clsProveedores
     {
+        /// <summary>
+        /// Column names of the supplier search, as the forms read them.
+        /// </summary>
+        public enum Campos { _IdProveedor, Codigo, Nombre }
+
         public clsProveedores()
         {
         }        

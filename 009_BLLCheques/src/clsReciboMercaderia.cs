@@ -13,6 +13,16 @@ namespace BLLCheques
     /// </summary>
     public class clsReciboMercaderia
     {
+        /// <summary>
+        /// Column names of the receipt lines, as the forms read them from the grid.
+        /// </summary>
+        public enum Campos
+        {
+            IdRecibo, IdEmpresa, IdDetalle, IdArticulo, Codigo, CodigoBarras, Descripcion, Presentacion,
+            Cantidad, CantidadEqui, CantidadRecibida, CantidadEquiRecibida, CostoAnterior, CostoEnvio,
+            PrecioVentaAnterior, PrecioVentaEnvio, PrecioVentaNuevo, ImpuestoVenta, Total
+        }
+
         public clsReciboMercaderia()
         { }
 

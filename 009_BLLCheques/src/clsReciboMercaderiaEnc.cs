@@ -13,6 +13,11 @@ namespace BLLCheques
     /// </summary>
     public class clsReciboMercaderiaEnc
     {
+        /// <summary>
+        /// Column names of the receipt headers and state lists, as the forms read them.
+        /// </summary>
+        public enum Campos { Id, _IdProveedor, NoDocumento, Fecha, Descripcion, Total, _Estado }
+
         public clsReciboMercaderiaEnc()
         {
         }

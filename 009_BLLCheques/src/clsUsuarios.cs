@@ -11,6 +11,13 @@ namespace BLLCheques
 {
     public class clsUsuarios
     {
+        // Permission types the forms pass to ExistePermisosUsuario; like the plain 0 most forms pass,
+        // each is the general permission type.
+        public enum enmSistemas { Aplicacion = 0 }
+        public enum eModulos { Administrador = 0 }
+        public enum eForm { MANTENIMIENTOS = 0 }
+        public enum Operaciones { Eliminar = 0 }
+
 
         public clsUsuarios(){ }
 
