@@ -172,6 +172,7 @@ namespace DevExpress.XtraBars.Ribbon
             Controls.Add(tabs);
             Controls.Add(header);
             tabs.SelectedIndexChanged += (s, e) => SelectedPageChanged?.Invoke(this, EventArgs.Empty);
+            tabs.MouseUp += (s, e) => { if (minimized) Height = Height == normalHeight ? CollapsedHeight : normalHeight; };
         }
 
         public event ItemClickEventHandler ItemClick;
@@ -199,6 +200,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonControlStyle RibbonStyle { get; set; }
         public string ApplicationButtonText { get; set; }
         public Image ApplicationIcon { get; set; }
+        public ImageOptions ApplicationButtonImageOptions { get; } = new ImageOptions();
         public Control ApplicationButtonDropDownControl { get; set; }
         public string ApplicationCaption { get; set; }
         public string ApplicationDocumentCaption { get; set; }
@@ -208,10 +210,20 @@ namespace DevExpress.XtraBars.Ribbon
         public ToolTipController ToolTipController { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonOptionsTouch OptionsTouch { get; } = new RibbonOptionsTouch();
         bool minimized;
+        int normalHeight = 140;
+        int CollapsedHeight => (header.Visible ? header.Height : 0) + Font.Height + 14;
+        /// <summary>A minimized ribbon shows only its page tabs; clicking a tab opens the page until an item is used.</summary>
         public bool Minimized
         {
             get => minimized;
-            set { minimized = value; tabs.Height = value ? 24 : tabs.Height; MinimizedChanged?.Invoke(this, EventArgs.Empty); }
+            set
+            {
+                if (minimized == value) return;
+                if (value) normalHeight = Height;
+                minimized = value;
+                Height = value ? CollapsedHeight : normalHeight;
+                MinimizedChanged?.Invoke(this, EventArgs.Empty);
+            }
         }
         public RibbonPage SelectedPage
         {
@@ -250,14 +262,15 @@ namespace DevExpress.XtraBars.Ribbon
             {
                 if (!page.Visible) continue;
                 var tp = new TabPage(page.Text) { Tag = page };
-                var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
+                var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true, FlowDirection = FlowDirection.LeftToRight };
                 foreach (RibbonPageGroup g in page.Groups)
                 {
                     if (!g.Visible) continue;
-                    var box = new GroupBox { Text = g.Text, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Padding = new Padding(3, 3, 3, 0) };
-                    var inner = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, WrapContents = false };
+                    var box = new GroupBox { Text = g.Text, Height = 92 };
+                    var inner = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = true, FlowDirection = FlowDirection.TopDown };
                     foreach (BarItemLink link in g.ItemLinks) inner.Controls.Add(CreateButton(link, true));
                     box.Controls.Add(inner);
+                    box.Width = Math.Max(60, Math.Max(TextRenderer.MeasureText(g.Text, Font).Width + 16, inner.GetPreferredSize(new Size(0, 70)).Width + 10));
                     flow.Controls.Add(box);
                 }
                 tp.Controls.Add(flow);
@@ -315,7 +328,11 @@ namespace DevExpress.XtraBars.Ribbon
                 menu.Show(button, new Point(0, button.Height));
             }
             else if (link.Item is RibbonGalleryBarItem) { }
-            else link.Item.PerformClick(link);
+            else
+            {
+                if (minimized) Height = CollapsedHeight;
+                link.Item.PerformClick(link);
+            }
         }
 
         public static RibbonControl GetRibbonFrom(Control c) => (c?.FindForm() as RibbonForm)?.Ribbon;
@@ -356,11 +373,21 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonForm : XtraForm
     {
         RibbonControl ribbon;
-        public RibbonControl Ribbon { get => ribbon; set { ribbon = value; if (value != null && value.Parent == null) Controls.Add(value); } }
+        public RibbonControl Ribbon { get => ribbon; set { ribbon = value; if (value != null && value.Parent == null) { Controls.Add(value); value.SendToBack(); } } }
         public RibbonStatusBar StatusBar { get; set; }
         public bool AllowFormGlass { get; set; }
         public DefaultBoolean AllowRibbonFormGlass { get; set; }
         public bool AutoHideRibbon { get; set; }
+    }
+
+    /// <summary>Stand-in: a gallery popup of a ribbon; it holds no items here.</summary>
+    public class GalleryDropDown : PopupMenu, ISupportInitialize
+    {
+        public GalleryDropDown() { }
+        public GalleryDropDown(IContainer container) : base(container) { }
+        public RibbonGalleryItemGallery Gallery { get; } = new RibbonGalleryItemGallery();
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public class RibbonHitInfo { public BarItem Item { get; set; } public RibbonPage Page { get; set; } public bool InPage => Page != null; public bool InItem => Item != null; }
