@@ -4,7 +4,6 @@ using System.Linq;
 using InfoCheques;
 using System.Collections;
 using System.Data;
-using Infragistics.Win.UltraWinCalcManager;
 
 
 namespace BLLCheques
