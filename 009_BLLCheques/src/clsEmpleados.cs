@@ -4,7 +4,6 @@ using System.Linq;
 using InfoCheques;
 using System.Collections;
 using System.Data;
-using Infragistics.Win.UltraWinCalcManager;
 
 
 namespace BLLCheques
@@ -746,7 +745,7 @@ namespace BLLCheques
             return InfoEmpleado;
         }
 
-        public DataSet BusquedaEmpleados(int pIdEmpresa, bool pSoloActivos)
+        public DataSet BusquedaEmpleados(int pIdEmpresa, bool pSoloActivos = false)
         {
             DALCheques.clsEmpleados cEmpleado = new DALCheques.clsEmpleados();
 
