@@ -212,6 +212,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public DateTime MinValue { get; set; }
         public DateTime MaxValue { get; set; }
+        public RepositoryItemDateEdit CalendarTimeProperties => this;
         public RepositoryItemDateEdit() { Buttons.Clear(); Buttons.Add(new EditorButton(ButtonPredefines.Combo)); }
         public override BaseEdit CreateEditor() => new DateEdit();
     }
@@ -232,6 +233,11 @@ namespace DevExpress.XtraEditors.Repository
         public HorzAlignment GlyphAlignment { get; set; }
         public override BaseEdit CreateEditor() => new CheckEdit();
     }
+    public class RepositoryItemComboBox : RepositoryItemButtonEdit
+    {
+        public RepositoryItemComboBox() { Buttons.Clear(); Buttons.Add(new EditorButton(ButtonPredefines.Combo)); }
+        public List<object> Items { get; } = new List<object>();
+    }
     public class RepositoryItemRadioGroup : RepositoryItem
     {
         public RepositoryItemRadioGroup() { Items.Changed += (s, e) => Changed(); }
@@ -249,6 +255,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool PercentView { get; set; } = true;
         public ProgressViewStyle ProgressViewStyle { get; set; }
         public ProgressKind ProgressKind { get; set; }
+        public Padding ProgressPadding { get; set; }
         public Color StartColor { get; set; }
         public Color EndColor { get; set; }
     }
@@ -261,6 +268,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowCameraMenuItem { get; set; }
         public HorzAlignment PictureAlignment { get; set; }
         public int ZoomPercent { get; set; } = 100;
+        public bool ShowScrollBars { get; set; }
         public override BaseEdit CreateEditor() => new PictureEdit();
     }
 }
@@ -270,8 +278,10 @@ namespace DevExpress.XtraEditors
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
 
     /// <summary>Stand-in: the base of the editors; holds EditValue and its Properties.</summary>
-    public class BaseEdit : Control
+    public class BaseEdit : Control, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         object editValue;
         bool settingValue;
         public event EventHandler EditValueChanged;
@@ -496,6 +506,7 @@ namespace DevExpress.XtraEditors
         }
         public new RepositoryItemPictureEdit Properties => (RepositoryItemPictureEdit)properties;
         public Image Image { get => pic.Image; set => EditValue = value; }
+        public void LoadAsync(string url) => pic.LoadAsync(url);
         protected override void ShowValue(object value)
         {
             if (value is Image i) pic.Image = i;
@@ -535,19 +546,15 @@ namespace DevExpress.XtraEditors
     public enum LabelLineStyle { Default, Left, Right, Top, Bottom, Center }
 
     /// <summary>Stand-in: a bordered panel.</summary>
-    public class PanelControl : Panel
+    public class PanelControl : XtraScrollableControl, ISupportInitialize
     {
-        public PanelControl() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public PanelControl() { AutoScroll = false; }
         BorderStyles borderStyle;
         public new BorderStyles BorderStyle
         {
             get => borderStyle;
             set { borderStyle = value; base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
         }
-        public bool ContentImageAlignment { get; set; }
-        public Image ContentImage { get => BackgroundImage; set => BackgroundImage = value; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -589,9 +596,9 @@ namespace DevExpress.XtraEditors
     public enum SplitPanelVisibility { Both, Panel1, Panel2 }
 
     /// <summary>Stand-in: a scrolling panel.</summary>
-    public class XtraScrollableControl : ScrollableControl
+    public class XtraScrollableControl : Panel
     {
-        public XtraScrollableControl() { AutoScroll = true; }
+        public XtraScrollableControl() { AutoScroll = true; Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public bool FireScrollEventOnMouseWheel { get; set; }

@@ -31,7 +31,7 @@ namespace DevExpress.XtraBars
     /// <summary>Stand-in: a command of a bar, ribbon or menu.</summary>
     public class BarItem : Component
     {
-        public BarItem() { }
+        public BarItem() { ImageOptions.Changed += (s, e) => OnChanged(); }
         string caption = "", name = "";
         bool enabled = true;
         BarItemVisibility visibility = BarItemVisibility.Always;
@@ -67,7 +67,7 @@ namespace DevExpress.XtraBars
         public BarItemAppearances ItemInMenuAppearance { get; } = new BarItemAppearances();
         public int MergeOrder { get; set; }
         public DevExpress.XtraBars.BarMergeItemType MergeType { get; set; }
-        public BarItemImageOptions ImageOptions { get; }
+        public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
         public Image Glyph { get => glyph ?? ImageOptions.Image; set { glyph = value; OnChanged(); } }
         public Image LargeGlyph { get => largeGlyph ?? ImageOptions.LargeImage; set { largeGlyph = value; OnChanged(); } }
         public int ImageIndex { get => ImageOptions.ImageIndex; set => ImageOptions.ImageIndex = value; }
@@ -116,7 +116,7 @@ namespace DevExpress.XtraBars
         public AppearanceObject Disabled { get; } = new AppearanceObject();
     }
 
-    public class BarItemImageOptions : ImageOptions { }
+    public class BarItemImageOptions : ImageOptions { public int DisabledLargeImageIndex { get; set; } = -1; }
 
     public class BarShortcut
     {
@@ -183,6 +183,7 @@ namespace DevExpress.XtraBars
         public int LeftIndent { get; set; }
         public int RightIndent { get; set; }
         public bool ShowImageInToolbar { get; set; }
+        public Size Size { get; set; }
     }
 
     public class BarHeaderItem : BarItem { }
@@ -493,7 +494,7 @@ namespace DevExpress.XtraBars.Controls
 
 namespace DevExpress.XtraBars.Localization
 {
-    public enum BarString { StyleCaptions, None }
+    public enum BarString { StyleCaptions, SkinCaptions, None }
 
     /// <summary>Stand-in: texts of the bars; no translations are held, so every string is empty.</summary>
     public class BarLocalizer
