@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Threading;
 using System.IO;
 using InfoCheques;
-using InfoCheques.Util;
-using BLLCheques.Moduloweb;
 using System.Globalization;
 using System.Configuration;
 using Cheques.Funciones.TabletaPedidos;

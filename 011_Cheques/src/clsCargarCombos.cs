@@ -2,12 +2,9 @@ using DevExpress.XtraPivotGrid;
 using InfoCheques;
 using BLLCheques;
 using System.Data;
-using InfoCheques.General;
-using BLLCheques.General; 
 using System.Windows;
 
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Designer;
 using DevExpress.XtraPivotGrid;
 
 

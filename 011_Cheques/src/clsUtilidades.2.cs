@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraPrinting;
 using InfoCheques;
 using BLLCheques;
 using CrystalDecisions.CrystalReports.Engine;
@@ -11,7 +10,6 @@ using Infragistics.Win.UltraWinGrid;
 using System.Collections;
 using System.IO;
 using System.Net.Mail;
-using SECEPOS;
 using System.Linq;
 
 namespace Cheques

@@ -4,12 +4,9 @@ using Infragistics.Win.UltraWinEditors;
 using System.Windows.Forms;
 using InfoCheques;
 using System.Data;
-using DevExpress.XtraPrinting;
 using System.Collections;
 using Infragistics.Win;
-using Cheques.Database;
 using Cheques.Properties;
-using Cheques.Compras;
 using BLLCheques;
 using System.Drawing.Printing;
 

@@ -8,7 +8,6 @@ using InfoCheques;
 using CrystalDecisions.CrystalReports.Engine;
 using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraEditors;
-using CrystalDecisions.CrystalReports.ViewerObjectModel;
 using DevExpress.XtraCharts;
 using System.Drawing.Printing;
 using System.Drawing.Text;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using CrystalDecisions.CrystalReports.Engine;
 using System.ServiceModel;
-using WebCam_Capture;
 using System.Collections;
 
 

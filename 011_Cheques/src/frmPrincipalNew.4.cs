@@ -4,17 +4,13 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Cheques.Formularios;
+using Formularios;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.Utils;
-using Cheques.Mantenimiento;
 using Infragistics.Win.UltraWinTabControl;
 using DevExpress.XtraBars;
-using Cheques.Registro;
-using Cheques.Consulta;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraBars.Navigation;
-using Cheques.Procesos;
 using System.Text.RegularExpressions;
 
 namespace Cheques

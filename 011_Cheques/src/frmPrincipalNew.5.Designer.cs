@@ -2,9 +2,7 @@ namespace Cheques
 {
     using System.Runtime.CompilerServices;
     using DevExpress.Utils;
-    using DevExpress.Utils.Svg;
     using DevExpress.XtraBars;
-    using DevExpress.XtraBars.Docking;
     using DevExpress.XtraBars.Navigation;
     using DevExpress.XtraBars.Ribbon;
     using DevExpress.XtraEditors;

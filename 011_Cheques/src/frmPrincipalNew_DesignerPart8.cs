@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using UltraHButton;
 
 namespace Cheques
 {

@@ -5,15 +5,12 @@ using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.UltraWinToolTip;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Docking;
-using DevExpress.XtraBars.Ribbon.ViewInfo;
 using Cheques;
 
 

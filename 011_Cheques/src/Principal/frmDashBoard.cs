@@ -2,17 +2,13 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Infragistics.Win.UltraMessageBox;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
 using BLLCheques;
 using DevExpress.Utils;
 using Infragistics.Win.Misc;
-using DevExpress.Utils.Drawing;
 using DevExpress.XtraGauges.Win;
 using DevExpress.XtraGauges.Core.Model;
 using DevExpress.XtraGauges.Core.Base;
-using DevExpress.XtraGauges.Win.Base;
 using DevExpress.XtraGauges.Core.Drawing;
 
 namespace Cheques.Principal

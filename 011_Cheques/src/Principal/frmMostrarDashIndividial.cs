@@ -2,16 +2,13 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Cheques.Formularios;
+using Formularios;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;
 using CrystalDecisions.CrystalReports.Engine;
-using Seguridad;
-using CapturaHuella;
-using PuntoVenta.Utilities;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid;
 

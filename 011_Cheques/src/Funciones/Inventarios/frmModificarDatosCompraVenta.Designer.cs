@@ -3,12 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Docking;
-using DevExpress.XtraBars.Docking2010;
-using DevExpress.XtraBars.Ribbon.ViewInfo;
-using DevExpress.XtraBars.Ribbon.Drawing;
+using Formularios;
 using DevExpress.XtraEditors;
-using Cheques.Formularios;
 
 namespace Cheques.Funciones.Inventarios
 {

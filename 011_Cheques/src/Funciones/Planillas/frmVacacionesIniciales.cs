@@ -3,7 +3,7 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Cheques.Funciones.Formularios;
+using Formularios;
 using Cheques.Funciones;
 
 namespace Cheques.Funciones.Planillas

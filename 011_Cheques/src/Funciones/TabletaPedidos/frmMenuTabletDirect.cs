@@ -3,10 +3,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
-using Cheques.Formularios;
+using Formularios;
 using InfoCheques;
-using Cheques.Controles;
-using Cheques.Funciones.Facturacion.Ubicaciones;
 
 
 namespace Cheques.Funciones.TabletaPedidos
