@@ -338,7 +338,7 @@ namespace Cheques
             DataTable dt = new clsComprasVentas().CargarTipoIngresoMercaderia(clsDatosGlobales.GIdEmpresa, pTipo).Tables[0];
             // Any type other than Salida is labelled "Ingreso" in the caption, for example "Tipo
             // Ingreso Mercadería".
-            string cTipo = pTipo == clsInfoComprasVentas.Tipos.Salida ? "Salida" : "Ingreso";
+            string cTipo = pTipo == clsInfoComprasVentas.Tipos.SalidaMercaderia ? "Salida" : "Ingreso";
             //Agregar registro
             if (pConTodos)
             {

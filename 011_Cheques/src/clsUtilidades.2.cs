@@ -463,7 +463,7 @@ namespace Cheques
             // for credit or cash invoices. That dataset carries other charges in Tables[1].
             if (pFormulario.Text == "Lista Recepción de Documentos")
             {
-                if (pTipo == clsInfoComprasVentas.Tipos.FacturaCredito || pTipo == clsInfoComprasVentas.Tipos.FacturaContado)
+                if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Ventas)
                 {
                     vDatosImpresion = new clsComprasVentasElectronica().CargarReporteFacturaElectronicaDalnovo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pTipo, pIdCompraVenta);
                     vEsrptFacturaElectronicaLansato = true;
@@ -523,7 +523,7 @@ namespace Cheques
                     vTmpOriginal = false;
                     if (vGestorUsuario.ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)0, "fncImprimirOriginal"))
                     {
-                        if (vEstado != clsInfoComprasVentas.Estados.Anulada)
+                        if (vEstado != clsInfoComprasVentas.Estados.Nula)
                         {
                             frmOriginalCopia vOrigCopia = new frmOriginalCopia();
                             vOrigCopia.ShowDialog();
@@ -744,7 +744,7 @@ namespace Cheques
                         vTmpOriginal = false;
                         if (vGestorUsuario.ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)0, "fncImprimirOriginal"))
                         {
-                            if (vEstado != clsInfoComprasVentas.Estados.Anulada)
+                            if (vEstado != clsInfoComprasVentas.Estados.Nula)
                             {
                                 frmOriginalCopia vOrigCopia = new frmOriginalCopia();
                                 vOrigCopia.ShowDialog();

@@ -40,7 +40,7 @@ namespace Cheques
             // A sales invoice or sales return that is not electronic, in a company that uses
             // electronic invoicing, skips every print format and always gets the plain inventory
             // report. This runs before the switch, so no format case ever sees that combination.
-            if ((pTipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA || pTipo == clsInfoComprasVentas.Tipos.DEVOLUCION_VENTA) && !pEsFactElectronica && clsDatosGlobales.GConf.FacturacionElectronica)
+            if ((pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) && !pEsFactElectronica && clsDatosGlobales.GConf.FacturacionElectronica)
                 return vFactura.ReporteComprasVentasInventario(clsDatosGlobales.GIdEmpresa, pIdCompraVenta, pTipo, false);
 
             // Each case loads a special report only for some document types. Whatever it leaves
@@ -50,13 +50,13 @@ namespace Cheques
                 case "GENERALLARGA":
                     // Orders use the long order report except for the company whose name is
                     // checked here, which falls back to the inventory report at the end.
-                    if (pTipo == clsInfoComprasVentas.Tipos.PEDIDO && !clsDatosGlobales.GInfoEmpresa.NombreEmpresa.ToUpper().Contains("BELLEZA PERFECTA"))
+                    if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas && !clsDatosGlobales.GInfoEmpresa.NombreEmpresa.ToUpper().Contains("BELLEZA PERFECTA"))
                         vDataSet = vFactura.ReportePedidoLargo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pIdCompraVenta, pTipo);
                     break;
                 case "OPOS":
-                    if (pTipo == clsInfoComprasVentas.Tipos.PEDIDO)
+                    if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                         vDataSet = vFactura.ReportePedidoLargo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pIdCompraVenta, pTipo);
-                    else if (pTipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                         // With electronic invoicing on, the electronic report is loaded only when
                         // viewing. When printing, vDataSet stays null and the inventory report is
@@ -67,7 +67,7 @@ namespace Cheques
                             vDataSet = vReporteFacEl.CargarReporteFacturaElectronicaDalnovo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pTipo, pIdCompraVenta);
                         }
                     }
-                    else if (pTipo == clsInfoComprasVentas.Tipos.DEVOLUCION_VENTA)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                     {
                         // Same rule for sales returns: electronic report only when viewing.
                         if (clsDatosGlobales.GConf.FacturacionElectronica && pVer)
@@ -78,9 +78,9 @@ namespace Cheques
                     }
                     break;
                 case "OPOS 2LINEAS":
-                    if (pTipo == clsInfoComprasVentas.Tipos.PEDIDO)
+                    if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                         vDataSet = vFactura.ReportePedidoLargo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pIdCompraVenta, pTipo);
-                    else if (pTipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                         // Same viewing-only rule as in the OPOS format.
                         if (clsDatosGlobales.GConf.FacturacionElectronica && pVer)
@@ -89,7 +89,7 @@ namespace Cheques
                             vDataSet = vReporteFacEl.CargarReporteFacturaElectronicaDalnovo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pTipo, pIdCompraVenta);
                         }
                     }
-                    else if (pTipo == clsInfoComprasVentas.Tipos.DEVOLUCION_VENTA)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                     {
                         if (clsDatosGlobales.GConf.FacturacionElectronica && pVer)
                         {
@@ -99,9 +99,9 @@ namespace Cheques
                     }
                     break;
                 case "OPOS 2LINEAS 32":
-                    if (pTipo == clsInfoComprasVentas.Tipos.PEDIDO)
+                    if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                         vDataSet = vFactura.ReportePedidoLargo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pIdCompraVenta, pTipo);
-                    else if (pTipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                         // Same viewing-only rule as in the OPOS format.
                         if (clsDatosGlobales.GConf.FacturacionElectronica && pVer)
@@ -110,7 +110,7 @@ namespace Cheques
                             vDataSet = vReporteFacEl.CargarReporteFacturaElectronicaDalnovo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pTipo, pIdCompraVenta);
                         }
                     }
-                    else if (pTipo == clsInfoComprasVentas.Tipos.DEVOLUCION_VENTA)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                     {
                         if (clsDatosGlobales.GConf.FacturacionElectronica && pVer)
                         {
@@ -122,23 +122,23 @@ namespace Cheques
                 // Only orders are handled here; every other type gets the inventory report at the
                 // end.
                 case "OPOS SIMPLIF":
-                    if (pTipo == clsInfoComprasVentas.Tipos.PEDIDO)
+                    if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                         vDataSet = vFactura.ReportePedidoLargo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pIdCompraVenta, pTipo);
                     break;
                 // Only orders are handled here; every other type gets the inventory report at the
                 // end.
                 case "OPOS SIMPLIF 32":
-                    if (pTipo == clsInfoComprasVentas.Tipos.PEDIDO)
+                    if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                         vDataSet = vFactura.ReportePedidoLargo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pIdCompraVenta, pTipo);
                     break;
                 // Only orders are handled here; every other type gets the inventory report at the
                 // end.
                 case "CYSATO":
-                    if (pTipo == clsInfoComprasVentas.Tipos.PEDIDO)
+                    if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                         vDataSet = vFactura.ReportePedidoLargo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pIdCompraVenta, pTipo);
                     break;
                 case "ARENA":
-                    if (pTipo == clsInfoComprasVentas.Tipos.NOTA_VENTA)
+                    if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                         // Sales notes are grouped 10 lines per print division.
                         vDataSet = vFactura.ReporteComprasVentasInventario(clsDatosGlobales.GIdEmpresa, pIdCompraVenta, pTipo, false);
@@ -201,7 +201,7 @@ namespace Cheques
                             i++;
                         }
                     }
-                    else if ((pTipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA) || (pTipo == clsInfoComprasVentas.Tipos.DEVOLUCION_VENTA))
+                    else if ((pTipo == clsInfoComprasVentas.Tipos.Ventas) || (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC))
                     {
                         // Sales invoices and sales returns are grouped 8 lines per print division.
                         vDataSet = vFactura.ReporteComprasVentasInventario(clsDatosGlobales.GIdEmpresa, pIdCompraVenta, pTipo, false);
@@ -253,7 +253,7 @@ namespace Cheques
                         }
                     }
                     else
-                        if ((pTipo == clsInfoComprasVentas.Tipos.DEVOLUCION_COMPRA) || (pTipo == clsInfoComprasVentas.Tipos.NOTA_COMPRA_DEVOLUCION) || (pTipo == clsInfoComprasVentas.Tipos.FACTURA_COMPRA))
+                        if ((pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP) || (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP) || (pTipo == clsInfoComprasVentas.Tipos.Compras))
                         {
                             // Purchase returns, purchase return notes and purchase invoices are
                             // grouped 12 lines per print division.
@@ -309,19 +309,19 @@ namespace Cheques
                 // Only orders are handled here; every other type gets the inventory report at the
                 // end.
                 case "GENERALLARGA2":
-                    if (pTipo == clsInfoComprasVentas.Tipos.PEDIDO)
+                    if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                         vDataSet = vFactura.ReportePedidoLargo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pIdCompraVenta, pTipo);
                     break;
                 // Only orders are handled here; every other type gets the inventory report at the
                 // end.
                 case "GENERALLARGA5":
-                    if (pTipo == clsInfoComprasVentas.Tipos.PEDIDO)
+                    if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                         vDataSet = vFactura.ReportePedidoLargo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pIdCompraVenta, pTipo);
                     break;
                 // Only orders are handled here; every other type gets the inventory report at the
                 // end.
                 case "GENERALLARGANOTACORTA":
-                    if (pTipo == clsInfoComprasVentas.Tipos.PEDIDO)
+                    if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                     {
                         vDataSet = vFactura.ReportePedidoLargo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pIdCompraVenta, pTipo);
                     }
@@ -329,17 +329,17 @@ namespace Cheques
                 // Only orders are handled here, even though the format is an electronic one;
                 // invoices get the inventory report at the end.
                 case "FACTURAELECTRONICAGTI":
-                    if (pTipo == clsInfoComprasVentas.Tipos.PEDIDO)
+                    if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                         vDataSet = vFactura.ReportePedidoLargo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pIdCompraVenta, pTipo);
                     break;
                 // Orders use the long order report; sales invoices get the original and copy
                 // split.
                 case "GENERALCORTAORIGINALCOPIA":
-                    if (pTipo == clsInfoComprasVentas.Tipos.PEDIDO)
+                    if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                     {
                         vDataSet = vFactura.ReportePedidoLargo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pIdCompraVenta, pTipo);
                     }
-                    else if (pTipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                         // Only sales invoices get the original and copy split in this format.
                         // Other types fall through to the plain inventory report at the end.
@@ -396,13 +396,13 @@ namespace Cheques
                 // the electronic report, whether viewing or printing.
                 case "FACTURAELECTRONICADALNOVO":
                     BLLCheques.clsComprasVentasElectronica vReportFacEle = new BLLCheques.clsComprasVentasElectronica();
-                    if (pTipo == clsInfoComprasVentas.Tipos.PEDIDO)
+                    if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                         vDataSet = vFactura.ReportePedidoLargo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pIdCompraVenta, pTipo);
-                    else if (pTipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                         vDataSet = vReportFacEle.CargarReporteFacturaElectronicaDalnovo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pTipo, pIdCompraVenta);
-                    else if (pTipo == clsInfoComprasVentas.Tipos.DEVOLUCION_VENTA)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                         vDataSet = vReportFacEle.CargarReporteFacturaElectronicaDalnovo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pTipo, pIdCompraVenta);
-                    else if (pTipo == clsInfoComprasVentas.Tipos.NOTA_VENTA_DEVOLUCION)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                         vDataSet = vReportFacEle.CargarReporteFacturaElectronicaDalnovo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pTipo, pIdCompraVenta);
                     break;
                 case "CYRALIX":
@@ -411,20 +411,20 @@ namespace Cheques
 
                     // Sales notes use the wholesale report here. Invoices and both kinds of sales
                     // return use the electronic report.
-                    if (pTipo == clsInfoComprasVentas.Tipos.PEDIDO)
+                    if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                         vDataSet = vFactura.ReportePedidoLargo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pIdCompraVenta, pTipo);
-                    else if (pTipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                         vDataSet = vReporXMl.CargarReporteFacturaElectronicaDalnovo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pTipo, pIdCompraVenta);
-                    else if (pTipo == clsInfoComprasVentas.Tipos.NOTA_VENTA)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                         vDataSet = vComprasVentas.CargarReporteVentaMayoristaSEA(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pTipo, pIdCompraVenta);
-                    else if (pTipo == clsInfoComprasVentas.Tipos.DEVOLUCION_VENTA)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                         vDataSet = vReporXMl.CargarReporteFacturaElectronicaDalnovo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pTipo, pIdCompraVenta);
-                    else if (pTipo == clsInfoComprasVentas.Tipos.NOTA_VENTA_DEVOLUCION)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                         vDataSet = vReporXMl.CargarReporteFacturaElectronicaDalnovo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pTipo, pIdCompraVenta);
                     break;
                 case "VALRINEX":
                     // Same company name exception as in GENERALLARGA.
-                    if (pTipo == clsInfoComprasVentas.Tipos.PEDIDO && !clsDatosGlobales.GInfoEmpresa.NombreEmpresa.ToUpper().Contains("BELLEZA PERFECTA"))
+                    if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas && !clsDatosGlobales.GInfoEmpresa.NombreEmpresa.ToUpper().Contains("BELLEZA PERFECTA"))
                         vDataSet = vFactura.ReportePedidoLargo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pIdCompraVenta, pTipo);
                     break;
                 default:

@@ -53,7 +53,7 @@ namespace Cheques
                 {
                     clsUsuarios bllUsuarios = new clsUsuarios();
                     reporteOriginal = false;
-                    if (bllUsuarios.ExistePermisosUsuario(clsDatosGlobales.GUsuario, Byte.Parse("0"), "fncImprimirOriginal") && estado != clsInfoComprasVentas.Estados.Anulada)
+                    if (bllUsuarios.ExistePermisosUsuario(clsDatosGlobales.GUsuario, Byte.Parse("0"), "fncImprimirOriginal") && estado != clsInfoComprasVentas.Estados.Nula)
                     {
                         Cheques.frmOriginalCopia formFactura = new Cheques.frmOriginalCopia();
                         formFactura.ShowDialog();
@@ -157,7 +157,7 @@ namespace Cheques
                 {
                     clsUsuarios bllUsuarios = new clsUsuarios();
                     reporteOriginal = false;
-                    if (bllUsuarios.ExistePermisosUsuario(clsDatosGlobales.GUsuario, Byte.Parse("0"), "fncImprimirOriginal") && estado != clsInfoComprasVentas.Estados.Anulada)
+                    if (bllUsuarios.ExistePermisosUsuario(clsDatosGlobales.GUsuario, Byte.Parse("0"), "fncImprimirOriginal") && estado != clsInfoComprasVentas.Estados.Nula)
                     {
                         Cheques.frmOriginalCopia formFactura = new Cheques.frmOriginalCopia();
                         formFactura.ShowDialog();

@@ -1,5 +1,6 @@
 using CrystalDecisions.CrystalReports.Engine;
 using System;
+using InfoCheques;
 using System.Windows.Forms;
 
 using System.Drawing.Printing;
@@ -66,7 +67,7 @@ namespace Cheques
             // "OPOS 2LINEAS 32" and "OPOS SIMPLIF" are caught too. The operators are the
             // non-short-circuit | and &, so every operand is evaluated; none of them has side
             // effects.
-            if ((pTipo == clsInfoComprasVentas.Tipos.Nota_Debito | pTipo == clsInfoComprasVentas.Tipos.Factura) & pEsFactElectronica == false & pVer == false & S_FormatoImp.Contains("OPOS"))
+            if ((pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC | pTipo == clsInfoComprasVentas.Tipos.Ventas) & pEsFactElectronica == false & pVer == false & S_FormatoImp.Contains("OPOS"))
             {
                 // The key handed back is the configured format name itself, not a fixed "OPOS".
                 // This lets the caller tell the receipt variants apart. On this and every other
@@ -75,14 +76,14 @@ namespace Cheques
                 pNombre = S_FormatoImp;
                 return null;
             }
-            else if (pTipo == clsInfoComprasVentas.Tipos.Factura & pEsFactElectronica == false & clsDatosGlobales.GConf.FacturacionElectronica)
+            else if (pTipo == clsInfoComprasVentas.Tipos.Ventas & pEsFactElectronica == false & clsDatosGlobales.GConf.FacturacionElectronica)
             {
                 var crReportLC = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaTimbrada();
                 pNombre = crReportLC.ResourceName;
                 pConSubReporteDetalle = false;
                 return crReportLC;
             }
-            else if (pTipo == clsInfoComprasVentas.Tipos.Nota_Debito & pEsFactElectronica == false & clsDatosGlobales.GConf.FacturacionElectronica)
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC & pEsFactElectronica == false & clsDatosGlobales.GConf.FacturacionElectronica)
             {
                 var crReportLC = new Cheques.Reportes.Facturas.GeneralLarga.rptNotaLargaTimbrada();
                 pNombre = crReportLC.ResourceName;
@@ -100,42 +101,42 @@ namespace Cheques
                     // hence pConSubReporteDetalle true. Devolucion and Entrada have no arm and get
                     // the generic layout.
                     case "GENERALCORTA":
-                        if (pTipo == clsInfoComprasVentas.Tipos.Pedido | pTipo == clsInfoComprasVentas.Tipos.Proforma)
+                        if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas | pTipo == clsInfoComprasVentas.Tipos.Proforma)
                         {
                             var crReportGGCP = new Cheques.Reportes.Facturas.GeneralCorta.rptFacturaCortaPedido();
                             pNombre = crReportGGCP.ResourceName;
                             pConSubReporteDetalle = true;
                             return crReportGGCP;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                         {
                             var crReportGGC = new Cheques.Reportes.Facturas.GeneralCorta.rptFacturaCortaNoTimbrada();
                             pNombre = crReportGGC.ResourceName;
                             pConSubReporteDetalle = true;
                             return crReportGGC;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                         {
                             var crReportGGCT = new Cheques.Reportes.Facturas.GeneralCorta.rptFacturaCortaTimbrada();
                             pNombre = crReportGGCT.ResourceName;
                             pConSubReporteDetalle = true;
                             return crReportGGCT;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Nota_Debito)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                         {
                             var crReportGGNDCT = new Cheques.Reportes.Facturas.GeneralCorta.rptNotaDevCortaTimbrada();
                             pNombre = crReportGGNDCT.ResourceName;
                             pConSubReporteDetalle = true;
                             return crReportGGNDCT;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Nota_Credito)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                         {
                             var crReportGGNCNT = new Cheques.Reportes.Facturas.GeneralCorta.rptNotaDevCortaNoTimbrada();
                             pNombre = crReportGGNCNT.ResourceName;
                             pConSubReporteDetalle = true;
                             return crReportGGNCNT;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Salida)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.SalidaMercaderia)
                         {
                             var crReportGGSC = new Cheques.Reportes.Facturas.GeneralCorta.rptSalidaCorta();
                             pNombre = crReportGGSC.ResourceName;
@@ -147,21 +148,21 @@ namespace Cheques
                     // borrow the short non-stamped layout of "GENERALCORTA". Notes and stock exits
                     // fall through to the generic layout.
                     case "GENERALCORTA2":
-                        if (pTipo == clsInfoComprasVentas.Tipos.Pedido | pTipo == clsInfoComprasVentas.Tipos.Proforma)
+                        if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas | pTipo == clsInfoComprasVentas.Tipos.Proforma)
                         {
                             var crReportGGCPP = new Cheques.Reportes.Facturas.GeneralCorta2.rptFacturaPedidoTLSPrecision();
                             pNombre = crReportGGCPP.ResourceName;
                             pConSubReporteDetalle = true;
                             return crReportGGCPP;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                         {
                             var crReportGGC = new Cheques.Reportes.Facturas.GeneralCorta.rptFacturaCortaNoTimbrada();
                             pNombre = crReportGGC.ResourceName;
                             pConSubReporteDetalle = true;
                             return crReportGGC;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                         {
                             var crReportGGCPT = new Cheques.Reportes.Facturas.GeneralCorta2.rptFacturaPedidoTLSPrecision();
                             pNombre = crReportGGCPT.ResourceName;
@@ -173,7 +174,7 @@ namespace Cheques
                     // the report is built. Proformas show it only on a company-name match, and
                     // debit notes never do.
                     case "GENERALLARGA":
-                        if (pTipo == clsInfoComprasVentas.Tipos.Pedido)
+                        if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                         {
                             // Matches a fixed substring anywhere in the upper-cased company name.
                             // For orders the match only switches the report class; both arms show
@@ -230,7 +231,7 @@ namespace Cheques
                                 return crReportGGLP;
                             }
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                         {
                             var crFormOrden = new frmImprimirOrdenarPor(pTipo);
                             crFormOrden.ShowDialog();
@@ -240,7 +241,7 @@ namespace Cheques
                             pConSubReporteDetalle = false;
                             return crReportGGLC;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                         {
                             // Exact match on the company's identification number after
                             // upper-casing. Only that company is asked for a sort order on
@@ -264,14 +265,14 @@ namespace Cheques
                                 return crReportGGLFT;
                             }
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Nota_Debito)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                         {
                             var crReportGGLND = new Cheques.Reportes.Facturas.GeneralLarga.rptNotaLargaTimbrada();
                             pNombre = crReportGGLND.ResourceName;
                             pConSubReporteDetalle = false;
                             return crReportGGLND;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Salida)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.SalidaMercaderia)
                         {
                             // Stock exits use the generic rptFactura in this format. The
                             // company-name match again only adds the sort dialog.
@@ -303,7 +304,7 @@ namespace Cheques
                     case "OPOS":
                         if (pVer)
                         {
-                            if (pTipo == clsInfoComprasVentas.Tipos.Pedido)
+                            if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                             {
                                 var crReportGGLP = new Reportes.Facturas.GeneralLarga.rptFacturaLargaPedido();
                                 pNombre = crReportGGLP.ResourceName;
@@ -329,7 +330,7 @@ namespace Cheques
                                     return crReportGGLP;
                                 }
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                             {
                                 if (clsDatosGlobales.GConf.HabilitaFracciones)
                                 {
@@ -346,7 +347,7 @@ namespace Cheques
                                     return crReportOP2LNT;
                                 }
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                             {
                                 // An invoice only reaches this true arm when pEsFactElectronica is
                                 // true, because the earlier branch takes every non-electronic
@@ -367,7 +368,7 @@ namespace Cheques
                                     return crReportOP2LT32;
                                 }
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Nota_Debito)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                             {
                                 // Same reasoning as the invoice arm above: with
                                 // FacturacionElectronica on, only debit notes with
@@ -403,7 +404,7 @@ namespace Cheques
                     case "OPOS 2LINEAS":
                         if (pVer)
                         {
-                            if (pTipo == clsInfoComprasVentas.Tipos.Pedido)
+                            if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                             {
                                 var crReportOP2LP = new Reportes.Facturas.GeneralLarga.rptFacturaLargaPedido();
                                 pNombre = crReportOP2LP.ResourceName;
@@ -427,7 +428,7 @@ namespace Cheques
                                     return crReportOP2LP;
                                 }
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                             {
                                 if (clsDatosGlobales.GConf.HabilitaFracciones)
                                 {
@@ -444,7 +445,7 @@ namespace Cheques
                                     return crReportOP2LNT;
                                 }
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                             {
                                 if (clsDatosGlobales.GConf.FacturacionElectronica)
                                 {
@@ -461,7 +462,7 @@ namespace Cheques
                                     return crReportOP2LT32;
                                 }
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Nota_Debito)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                             {
                                 if (clsDatosGlobales.GConf.FacturacionElectronica)
                                 {
@@ -489,7 +490,7 @@ namespace Cheques
                     case "OPOS 2LINEAS 32":
                         if (pVer)
                         {
-                            if (pTipo == clsInfoComprasVentas.Tipos.Pedido)
+                            if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                             {
                                 var crReportOP2LP32 = new Reportes.Facturas.GeneralLarga.rptFacturaLargaPedido();
                                 pNombre = crReportOP2LP32.ResourceName;
@@ -513,7 +514,7 @@ namespace Cheques
                                     return crReportOP2LP32;
                                 }
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                             {
                                 if (clsDatosGlobales.GConf.HabilitaFracciones)
                                 {
@@ -530,7 +531,7 @@ namespace Cheques
                                     return crReportOP2LNT32;
                                 }
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                             {
                                 if (clsDatosGlobales.GConf.FacturacionElectronica)
                                 {
@@ -547,7 +548,7 @@ namespace Cheques
                                     return crReportOP2LT32;
                                 }
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Nota_Debito)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                             {
                                 if (clsDatosGlobales.GConf.FacturacionElectronica)
                                 {
@@ -578,7 +579,7 @@ namespace Cheques
                     case "OPOS SIMPLIF":
                         if (pVer)
                         {
-                            if (pTipo == clsInfoComprasVentas.Tipos.Pedido)
+                            if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                             {
                                 var crReportOPSP = new Reportes.Facturas.GeneralLarga.rptFacturaLargaPedido();
                                 pNombre = crReportOPSP.ResourceName;
@@ -602,7 +603,7 @@ namespace Cheques
                                     return crReportOPSP;
                                 }
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                             {
                                 if (clsDatosGlobales.GConf.HabilitaFracciones)
                                 {
@@ -619,7 +620,7 @@ namespace Cheques
                                     return crReportOPSC;
                                 }
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                             {
                                 var crReportOPSF = new Reportes.Facturas.GeneralLarga.rptFacturaLargaTimbrada();
                                 pNombre = crReportOPSF.ResourceName;
@@ -631,7 +632,7 @@ namespace Cheques
                         {
                             // Quotes are the only type returned as a page layout in this arm.
                             // Every other type returns null with this format's key.
-                            if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                            if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                             {
                                 if (clsDatosGlobales.GConf.HabilitaFracciones)
                                 {
@@ -656,7 +657,7 @@ namespace Cheques
                     case "OPOS SIMPLIF 32":
                         if (pVer)
                         {
-                            if (pTipo == clsInfoComprasVentas.Tipos.Pedido)
+                            if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                             {
                                 var crReportOPS32P = new Reportes.Facturas.GeneralLarga.rptFacturaLargaPedido();
                                 pNombre = crReportOPS32P.ResourceName;
@@ -680,7 +681,7 @@ namespace Cheques
                                     return crReportOPS32P;
                                 }
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                             {
                                 if (clsDatosGlobales.GConf.HabilitaFracciones)
                                 {
@@ -697,7 +698,7 @@ namespace Cheques
                                     return crReportOPS32C;
                                 }
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                             {
                                 var crReportOPS32F = new Reportes.Facturas.GeneralLarga.rptFacturaLargaTimbrada();
                                 pNombre = crReportOPS32F.ResourceName;
@@ -707,7 +708,7 @@ namespace Cheques
                         }
                         else
                         {
-                            if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                            if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                             {
                                 if (clsDatosGlobales.GConf.HabilitaFracciones)
                                 {
@@ -747,7 +748,7 @@ namespace Cheques
                             return crReportColumb;
                         }
                     case "INNOVABIKES":
-                        if (pTipo == clsInfoComprasVentas.Tipos.Pedido)
+                        if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                         {
                             var crReportDTLP = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaPedido();
                             // Orders get a fixed sort field instead of the dialog. The string
@@ -759,7 +760,7 @@ namespace Cheques
                             pConSubReporteDetalle = false;
                             return crReportDTLP;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                         {
                             // With pVer false, quotes return null under the plain "OPOS" key, not
                             // this format's name.
@@ -783,21 +784,21 @@ namespace Cheques
                             pConSubReporteDetalle = false;
                             return crReportDTLPRO;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Entrada | pTipo == clsInfoComprasVentas.Tipos.Nota_Debito)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Entrada | pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                         {
                             var crReportDTND = new Cheques.Reportes.Facturas.LansatoBikes.rptNotaLansatoTimbrada();
                             pNombre = crReportDTND.ResourceName;
                             pConSubReporteDetalle = false;
                             return crReportDTND;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Devolucion | pTipo == clsInfoComprasVentas.Tipos.Nota_Credito)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC | pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                         {
                             var crReportDTNC = new Cheques.Reportes.Facturas.Ixrizo.rptNotaIxrizoNoTimbrada();
                             pNombre = crReportDTNC.ResourceName;
                             pConSubReporteDetalle = false;
                             return crReportDTNC;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                         {
                             var crReportDTF = new Cheques.Reportes.Facturas.LansatoBikes.rptFacturaLansatoBikesTimbrada();
                             pNombre = crReportDTF.ResourceName;
@@ -809,7 +810,7 @@ namespace Cheques
                     // notes are built without it, and stock exits fall through to the generic
                     // layout.
                     case "IXRIZO":
-                        if (pTipo == clsInfoComprasVentas.Tipos.Pedido)
+                        if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                         {
                             var crFormOrden = new frmImprimirOrdenarPor(pTipo);
                             crFormOrden.ShowDialog();
@@ -819,7 +820,7 @@ namespace Cheques
                             pConSubReporteDetalle = false;
                             return crReportDTP;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                         {
                             var crFormOrden = new frmImprimirOrdenarPor(pTipo);
                             crFormOrden.ShowDialog();
@@ -836,21 +837,21 @@ namespace Cheques
                             pConSubReporteDetalle = false;
                             return crReportDTE;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Entrada | pTipo == clsInfoComprasVentas.Tipos.Nota_Debito)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Entrada | pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                         {
                             var crReportDTND = new Cheques.Reportes.Facturas.Ixrizo.rptNotaIxrizoTimbrada();
                             pNombre = crReportDTND.ResourceName;
                             pConSubReporteDetalle = false;
                             return crReportDTND;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Devolucion | pTipo == clsInfoComprasVentas.Tipos.Nota_Credito)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC | pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                         {
                             var crReportDTNC = new Cheques.Reportes.Facturas.Ixrizo.rptNotaIxrizoNoTimbrada();
                             pNombre = crReportDTNC.ResourceName;
                             pConSubReporteDetalle = false;
                             return crReportDTNC;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                         {
                             var crFormOrden = new frmImprimirOrdenarPor(pTipo);
                             crFormOrden.ShowDialog();
@@ -865,7 +866,7 @@ namespace Cheques
                     // Devolucion, credit notes and stock exits share one non-stamped document
                     // layout. Proformas have no arm and fall through.
                     case "ARENA":
-                        if (pTipo == clsInfoComprasVentas.Tipos.Pedido)
+                        if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                         {
                             var crReportA = new Cheques.Reportes.Produccion.rptPedidosProduccion();
                             pNombre = crReportA.ResourceName;
@@ -875,21 +876,21 @@ namespace Cheques
                             pReporteProduccion = true;
                             return crReportA;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                         {
                             var crReportA = new Cheques.Reportes.Produccion.rptArenaFacturaNoTimbradaCopiaOriginal();
                             pNombre = crReportA.ResourceName;
                             pConSubReporteDetalle = false;
                             return crReportA;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Factura | pTipo == clsInfoComprasVentas.Tipos.Nota_Debito)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Ventas | pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                         {
                             var crReportA = new Cheques.Reportes.Produccion.rptArenaFacturaCopiaOriginal();
                             pNombre = crReportA.ResourceName;
                             pConSubReporteDetalle = false;
                             return crReportA;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Devolucion | pTipo == clsInfoComprasVentas.Tipos.Nota_Credito | pTipo == clsInfoComprasVentas.Tipos.Salida)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC | pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC | pTipo == clsInfoComprasVentas.Tipos.SalidaMercaderia)
                         {
                             var crReportA = new Cheques.Reportes.Produccion.rptArenaDocNoTimbradaCopiaOriginal();
                             pNombre = crReportA.ResourceName;
@@ -900,14 +901,14 @@ namespace Cheques
                     // Orders and proformas share the proforma layout, and only invoices get a
                     // stamped one. Every other type falls back to the generic layout.
                     case "TRADETOTAL":
-                        if (pTipo == clsInfoComprasVentas.Tipos.Pedido | pTipo == clsInfoComprasVentas.Tipos.Proforma)
+                        if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas | pTipo == clsInfoComprasVentas.Tipos.Proforma)
                         {
                             var crReportTT = new Cheques.Reportes.Facturas.FenroLor.rptFacturaFenroLorProforma();
                             pNombre = crReportTT.ResourceName;
                             pConSubReporteDetalle = false;
                             return crReportTT;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                         {
                             var crReportTT = new Cheques.Reportes.Facturas.FenroLor.rptFacturaFenroLorTimbrada();
                             pNombre = crReportTT.ResourceName;
@@ -938,14 +939,14 @@ namespace Cheques
                     case "FARMACIACENTRAL":
                         if (pVer)
                         {
-                            if (pTipo == clsInfoComprasVentas.Tipos.Pedido | pTipo == clsInfoComprasVentas.Tipos.Proforma)
+                            if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas | pTipo == clsInfoComprasVentas.Tipos.Proforma)
                             {
                                 var crReportFARMACIACENTRAL = new Reportes.Facturas.FarmaciaCentral.rptPedidoFarmaciaCentral();
                                 pNombre = crReportFARMACIACENTRAL.ResourceName;
                                 pConSubReporteDetalle = false;
                                 return crReportFARMACIACENTRAL;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                             {
                                 var crReportFARMACIACENTRALT = new Reportes.Facturas.FarmaciaCentral.rptFacturaFarmaciaCentralTimbrada();
                                 pNombre = crReportFARMACIACENTRALT.ResourceName;
@@ -963,7 +964,7 @@ namespace Cheques
                     // arm shows the sort dialog. Stock exits have no arm but still end on
                     // rptFactura through the fallback.
                     case "GENERALLARGA2":
-                        if (pTipo == clsInfoComprasVentas.Tipos.Pedido)
+                        if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                         {
                             var crReportGGLP = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaPedido();
                             pNombre = crReportGGLP.ResourceName;
@@ -977,21 +978,21 @@ namespace Cheques
                             pConSubReporteDetalle = false;
                             return crReportGGLP;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                         {
                             var crReportGGLC = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaNoTimbrada();
                             pNombre = crReportGGLC.ResourceName;
                             pConSubReporteDetalle = false;
                             return crReportGGLC;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                         {
                             var crReportGGLFT = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaTimbrada2();
                             pNombre = crReportGGLFT.ResourceName;
                             pConSubReporteDetalle = false;
                             return crReportGGLFT;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Nota_Debito)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                         {
                             var crReportGGLND = new Cheques.Reportes.Facturas.GeneralLarga.rptNotaLargaTimbrada();
                             pNombre = crReportGGLND.ResourceName;
@@ -1002,7 +1003,7 @@ namespace Cheques
                     // Only invoices have a layout here. All other types fall through to the
                     // generic one.
                     case "GENERALLARGA3":
-                        if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                        if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                         {
                             var crReportGGLFT = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaTimbrada3();
                             pNombre = crReportGGLFT.ResourceName;
@@ -1014,14 +1015,14 @@ namespace Cheques
                     // gives the Proforma1 class. The parameter defaults to false, so callers that
                     // omit it always get the second. Every non-invoice type falls through.
                     case "EAS":
-                        if (pTipo == clsInfoComprasVentas.Tipos.Factura & pEsEportacion)
+                        if (pTipo == clsInfoComprasVentas.Tipos.Ventas & pEsEportacion)
                         {
                             var crReportEAS = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaTimbrada4();
                             pNombre = crReportEAS.ResourceName;
                             pConSubReporteDetalle = false;
                             return crReportEAS;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Factura & pEsEportacion == false)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Ventas & pEsEportacion == false)
                         {
                             var crReportEAS = new Reportes.Facturas.GeneralLarga.rptFacturaLargaProforma1();
                             pNombre = crReportEAS.ResourceName;
@@ -1031,7 +1032,7 @@ namespace Cheques
                         break;
                     // Same as "GENERALLARGA2" except that invoices use the Timbrada5 variant.
                     case "GENERALLARGA5":
-                        if (pTipo == clsInfoComprasVentas.Tipos.Pedido)
+                        if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                         {
                             var crReportGGLP = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaPedido();
                             pNombre = crReportGGLP.ResourceName;
@@ -1045,21 +1046,21 @@ namespace Cheques
                             pConSubReporteDetalle = false;
                             return crReportGGLP;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                         {
                             var crReportGGLC = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaNoTimbrada();
                             pNombre = crReportGGLC.ResourceName;
                             pConSubReporteDetalle = false;
                             return crReportGGLC;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                         {
                             var crReportGGLFT = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaTimbrada5();
                             pNombre = crReportGGLFT.ResourceName;
                             pConSubReporteDetalle = false;
                             return crReportGGLFT;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Nota_Debito)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                         {
                             var crReportGGLND = new Cheques.Reportes.Facturas.GeneralLarga.rptNotaLargaTimbrada();
                             pNombre = crReportGGLND.ResourceName;
@@ -1071,7 +1072,7 @@ namespace Cheques
                     // The flag stays false even though the same short class returns true under
                     // "GENERALCORTA", so pConSubReporteDetalle follows the case, not the class.
                     case "GENERALLARGANOTACORTA":
-                        if (pTipo == clsInfoComprasVentas.Tipos.Pedido)
+                        if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                         {
                             var crReportGGCP = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaPedido();
                             pNombre = crReportGGCP.ResourceName;
@@ -1085,21 +1086,21 @@ namespace Cheques
                             pConSubReporteDetalle = false;
                             return crReportGGCP;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                         {
                             var crReportGGC = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaNoTimbrada();
                             pNombre = crReportGGC.ResourceName;
                             pConSubReporteDetalle = false;
                             return crReportGGC;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                         {
                             var crReportGGCT = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaTimbrada5();
                             pNombre = crReportGGCT.ResourceName;
                             pConSubReporteDetalle = false;
                             return crReportGGCT;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Nota_Debito)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                         {
                             var crReportGGNDCT = new Cheques.Reportes.Facturas.GeneralCorta.rptNotaDevCortaTimbrada();
                             pNombre = crReportGGNDCT.ResourceName;
@@ -1112,7 +1113,7 @@ namespace Cheques
                     // true under "GENERALCORTA" and "CONDOMINIO". Stock exits, credit notes and
                     // the other unlisted types fall through to the generic layout.
                     case "LORBERIASA":
-                        if (pTipo == clsInfoComprasVentas.Tipos.Pedido)
+                        if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                         {
                             var crReportGGCP = new Cheques.Reportes.Facturas.GeneralCorta.rptFacturaCortaPedido();
                             pNombre = crReportGGCP.ResourceName;
@@ -1126,14 +1127,14 @@ namespace Cheques
                             pConSubReporteDetalle = false;
                             return crReportGGCP;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                         {
                             var crReportGGL = new Cheques.Reportes.Facturas.GeneralCorta.rptFacturaCortaNoTimbrada();
                             pNombre = crReportGGL.ResourceName;
                             pConSubReporteDetalle = false;
                             return crReportGGL;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                         {
                             // Invoices go to the receipt printer under the plain "OPOS" key, not
                             // this format's name. Only with pVer true does an invoice get this
@@ -1152,7 +1153,7 @@ namespace Cheques
                                 return null;
                             }
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Nota_Debito)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                         {
                             var crReportGGNDCT = new Cheques.Reportes.Facturas.GeneralCorta.rptNotaDevCortaTimbrada();
                             pNombre = crReportGGNDCT.ResourceName;
@@ -1166,7 +1167,7 @@ namespace Cheques
                     case "FACTURAELECTRONICAGTI":
                         if (pVer)
                         {
-                            if (pTipo == clsInfoComprasVentas.Tipos.Pedido)
+                            if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                             {
                                 var crReportGGLP = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaPedido();
                                 pNombre = crReportGGLP.ResourceName;
@@ -1180,21 +1181,21 @@ namespace Cheques
                                 pConSubReporteDetalle = false;
                                 return crReportGGLP;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                             {
                                 var crReportGGLC = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaNoTimbrada();
                                 pNombre = crReportGGLC.ResourceName;
                                 pConSubReporteDetalle = false;
                                 return crReportGGLC;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                             {
                                 var crReportGGLFT = new Cheques.Reportes.Facturas.rptFacturaElectronicaGTI();
                                 pNombre = crReportGGLFT.ResourceName;
                                 pConSubReporteDetalle = false;
                                 return crReportGGLFT;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Nota_Debito)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                             {
                                 var crReportGGLND = new Cheques.Reportes.Facturas.GeneralLarga.rptNotaLargaTimbrada();
                                 pNombre = crReportGGLND.ResourceName;
@@ -1212,7 +1213,7 @@ namespace Cheques
                                 pNombre = "OPOS";
                                 return null;
                             }
-                            if (pTipo == clsInfoComprasVentas.Tipos.Pedido)
+                            if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                             {
                                 var crReportGGLP = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaPedido();
                                 pNombre = crReportGGLP.ResourceName;
@@ -1226,21 +1227,21 @@ namespace Cheques
                                 pConSubReporteDetalle = false;
                                 return crReportGGLP;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                             {
                                 var crReportGGLC = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaNoTimbrada();
                                 pNombre = crReportGGLC.ResourceName;
                                 pConSubReporteDetalle = false;
                                 return crReportGGLC;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                             {
                                 var crReportGGLFT = new Cheques.Reportes.Facturas.rptFacturaElectronicaGTI();
                                 pNombre = crReportGGLFT.ResourceName;
                                 pConSubReporteDetalle = false;
                                 return crReportGGLFT;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Nota_Debito)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                             {
                                 var crReportGGLND = new Cheques.Reportes.Facturas.GeneralLarga.rptNotaLargaTimbrada();
                                 pNombre = crReportGGLND.ResourceName;
@@ -1254,7 +1255,7 @@ namespace Cheques
                     case "FACTURAELECTRONICAINNOVAJC":
                         if (pVer)
                         {
-                            if (pTipo == clsInfoComprasVentas.Tipos.Pedido)
+                            if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                             {
                                 var crReportGGLP = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaPedido();
                                 pNombre = crReportGGLP.ResourceName;
@@ -1268,21 +1269,21 @@ namespace Cheques
                                 pConSubReporteDetalle = false;
                                 return crReportGGLP;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                             {
                                 var crReportGGLC = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaNoTimbrada();
                                 pNombre = crReportGGLC.ResourceName;
                                 pConSubReporteDetalle = false;
                                 return crReportGGLC;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                             {
                                 var crReportGGLFT = new Cheques.Reportes.Facturas.rtpFacturaElectronicaLansato43();
                                 pNombre = crReportGGLFT.ResourceName;
                                 pConSubReporteDetalle = false;
                                 return crReportGGLFT;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Nota_Debito)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                             {
                                 var crReportGGLND = new Cheques.Reportes.Facturas.rtpFacturaElectronicaLansato43();
                                 pNombre = crReportGGLND.ResourceName;
@@ -1304,7 +1305,7 @@ namespace Cheques
                                 pNombre = "OPOS";
                                 return null;
                             }
-                            if (pTipo == clsInfoComprasVentas.Tipos.Pedido)
+                            if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                             {
                                 var crReportGGLP = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaPedido();
                                 pNombre = crReportGGLP.ResourceName;
@@ -1318,21 +1319,21 @@ namespace Cheques
                                 pConSubReporteDetalle = false;
                                 return crReportGGLP;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                             {
                                 var crReportGGLC = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaNoTimbrada();
                                 pNombre = crReportGGLC.ResourceName;
                                 pConSubReporteDetalle = false;
                                 return crReportGGLC;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                             {
                                 var crReportGGLFT = new Cheques.Reportes.Facturas.rtpFacturaElectronicaLansato43();
                                 pNombre = crReportGGLFT.ResourceName;
                                 pConSubReporteDetalle = false;
                                 return crReportGGLFT;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Nota_Debito)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                             {
                                 var crReportGGLND = new Cheques.Reportes.Facturas.rtpFacturaElectronicaLansato43();
                                 pNombre = crReportGGLND.ResourceName;
@@ -1353,7 +1354,7 @@ namespace Cheques
                     case "SEAINTERNACIONAL":
                         if (pVer)
                         {
-                            if (pTipo == clsInfoComprasVentas.Tipos.Pedido)
+                            if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                             {
                                 var crReportGGLP = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaPedido();
                                 pNombre = crReportGGLP.ResourceName;
@@ -1367,21 +1368,21 @@ namespace Cheques
                                 pConSubReporteDetalle = false;
                                 return crReportGGLP;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                             {
                                 var crReportGGLC = new Cheques.Reportes.Facturas.SEA.rptFacturaLargaNoTimbradaSEA();
                                 pNombre = crReportGGLC.ResourceName;
                                 pConSubReporteDetalle = false;
                                 return crReportGGLC;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                             {
                                 var crReportGGLFT = new Cheques.Reportes.Facturas.rtpFacturaElectronicaLansato43();
                                 pNombre = crReportGGLFT.ResourceName;
                                 pConSubReporteDetalle = false;
                                 return crReportGGLFT;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Nota_Debito)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                             {
                                 var crReportGGLND = new Cheques.Reportes.Facturas.rtpFacturaElectronicaLansato43();
                                 pNombre = crReportGGLND.ResourceName;
@@ -1403,7 +1404,7 @@ namespace Cheques
                                 pNombre = "OPOS";
                                 return null;
                             }
-                            if (pTipo == clsInfoComprasVentas.Tipos.Pedido)
+                            if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                             {
                                 var crReportGGLP = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaPedido();
                                 pNombre = crReportGGLP.ResourceName;
@@ -1417,21 +1418,21 @@ namespace Cheques
                                 pConSubReporteDetalle = false;
                                 return crReportGGLP;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                             {
                                 var crReportGGLC = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaNoTimbrada();
                                 pNombre = crReportGGLC.ResourceName;
                                 pConSubReporteDetalle = false;
                                 return crReportGGLC;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                             {
                                 var crReportGGLFT = new Cheques.Reportes.Facturas.rtpFacturaElectronicaLansato43();
                                 pNombre = crReportGGLFT.ResourceName;
                                 pConSubReporteDetalle = false;
                                 return crReportGGLFT;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Nota_Debito)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                             {
                                 var crReportGGLND = new Cheques.Reportes.Facturas.rtpFacturaElectronicaLansato43();
                                 pNombre = crReportGGLND.ResourceName;
@@ -1451,7 +1452,7 @@ namespace Cheques
                     case "GENERALCORTAORIGINALCOPIA":
                         if (pVer)
                         {
-                            if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                            if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                             {
                                 var crReportGGCOCF = new Cheques.Reportes.Facturas.CortaOriginalCopia.rptFacturaCortaCopiaOriginal();
                                 pNombre = crReportGGCOCF.ResourceName;
@@ -1465,21 +1466,21 @@ namespace Cheques
                                 pConSubReporteDetalle = false;
                                 return crReportGGCOC;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Pedido)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                             {
                                 var crReportGGLP = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaPedido();
                                 pNombre = crReportGGLP.ResourceName;
                                 pConSubReporteDetalle = false;
                                 return crReportGGLP;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                             {
                                 var crReportGGLC = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaNoTimbrada();
                                 pNombre = crReportGGLC.ResourceName;
                                 pConSubReporteDetalle = false;
                                 return crReportGGLC;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Nota_Debito)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                             {
                                 var crReportGGLND = new Cheques.Reportes.Facturas.GeneralLarga.rptNotaLargaTimbrada();
                                 pNombre = crReportGGLND.ResourceName;
@@ -1496,14 +1497,14 @@ namespace Cheques
                                 pConSubReporteDetalle = false;
                                 return crReportGGCOC;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                             {
                                 var crReportGGLC = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaNoTimbrada();
                                 pNombre = crReportGGLC.ResourceName;
                                 pConSubReporteDetalle = false;
                                 return crReportGGLC;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                             {
                                 var crReportGGCOCF = new Cheques.Reportes.Facturas.CortaOriginalCopia.rptFacturaCortaCopiaOriginal();
                                 pNombre = crReportGGCOCF.ResourceName;
@@ -1521,7 +1522,7 @@ namespace Cheques
                     // notes and stock exits are built without it, and stock exits use the generic
                     // rptFactura directly.
                     case "VALRINEX":
-                        if (pTipo == clsInfoComprasVentas.Tipos.Pedido)
+                        if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                         {
                             var crFormOrden = new frmImprimirOrdenarPor(pTipo);
                             crFormOrden.ShowDialog();
@@ -1531,7 +1532,7 @@ namespace Cheques
                             pConSubReporteDetalle = false;
                             return crReportGGLP;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                         {
                             var crFormOrden = new frmImprimirOrdenarPor(pTipo);
                             crFormOrden.ShowDialog();
@@ -1548,21 +1549,21 @@ namespace Cheques
                             pConSubReporteDetalle = false;
                             return crReportBOLHERP;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Nota_Debito)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                         {
                             var crReportGGLND = new Cheques.Reportes.Facturas.Valrinex.rptNotaValrinexTimbrada();
                             pNombre = crReportGGLND.ResourceName;
                             pConSubReporteDetalle = false;
                             return crReportGGLND;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Salida)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.SalidaMercaderia)
                         {
                             var crReportGGSLIDA = new Cheques.Reportes.Facturas.rptFactura();
                             pNombre = crReportGGSLIDA.ResourceName;
                             pConSubReporteDetalle = false;
                             return crReportGGSLIDA;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                         {
                             var crFormOrden = new frmImprimirOrdenarPor(pTipo);
                             crFormOrden.ShowDialog();
@@ -1577,42 +1578,42 @@ namespace Cheques
                     // rptFacturaCobro, and debit and credit notes share the short non-stamped
                     // note.
                     case "CONDOMINIO":
-                        if (pTipo == clsInfoComprasVentas.Tipos.Pedido | pTipo == clsInfoComprasVentas.Tipos.Proforma)
+                        if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas | pTipo == clsInfoComprasVentas.Tipos.Proforma)
                         {
                             var crReportDTLP = new Cheques.Reportes.Facturas.GeneralCorta.rptFacturaCortaPedido();
                             pNombre = crReportDTLP.ResourceName;
                             pConSubReporteDetalle = true;
                             return crReportDTLP;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotización)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
                         {
                             var crReportGGLC = new Cheques.Reportes.Facturas.GeneralCorta.rptFacturaCobro();
                             pNombre = crReportGGLC.ResourceName;
                             pConSubReporteDetalle = true;
                             return crReportGGLC;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                         {
                             var crReportGGLFT = new Cheques.Reportes.Facturas.GeneralCorta.rptFacturaCobro();
                             pNombre = crReportGGLFT.ResourceName;
                             pConSubReporteDetalle = true;
                             return crReportGGLFT;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Nota_Debito)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                         {
                             var crReportGGLND = new Cheques.Reportes.Facturas.GeneralCorta.rptNotaDevCortaNoTimbrada();
                             pNombre = crReportGGLND.ResourceName;
                             pConSubReporteDetalle = true;
                             return crReportGGLND;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Nota_Credito)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                         {
                             var crReportGGLND = new Cheques.Reportes.Facturas.GeneralCorta.rptNotaDevCortaNoTimbrada();
                             pNombre = crReportGGLND.ResourceName;
                             pConSubReporteDetalle = true;
                             return crReportGGLND;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Salida)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.SalidaMercaderia)
                         {
                             var crReportGGSLIDA = new Cheques.Reportes.Facturas.GeneralCorta.rptSalidaCorta();
                             pNombre = crReportGGSLIDA.ResourceName;

@@ -72,7 +72,7 @@ namespace Cheques
             }
 
             // A wholesale invoice type takes priority over the "ConSaldo" receipt setting.
-            if (pTipo == clsInfoComprasVentas.Tipos.FacturaMayorista)
+            if (pTipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
             {
                 Cheques.Reportes.Facturas.GeneralCorta.rptReciboDineroMayorista pRpt_CXCP = new Cheques.Reportes.Facturas.GeneralCorta.rptReciboDineroMayorista();
                 pNombre = pRpt_CXCP.ResourceName;
@@ -156,15 +156,15 @@ namespace Cheques
         {
             if (pTipoFactura == "Contado")
             {
-                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Factura)
+                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                     return System.Configuration.ConfigurationManager.AppSettings["NombreImpresora"];
-                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaMayorista)
+                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas)
                     return System.Configuration.ConfigurationManager.AppSettings["NombreImpresoraMayorista"];
-                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVenta)
+                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
                     return System.Configuration.ConfigurationManager.AppSettings["NombreImpresoraPedido"];
-                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizacion)
+                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizar)
                     return System.Configuration.ConfigurationManager.AppSettings["NombreImpresoraPedido"];
-                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Gasto)
+                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Gastos)
                     return System.Configuration.ConfigurationManager.AppSettings["NombreImpresoraMayorista"];
                 if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Nota)
                     return System.Configuration.ConfigurationManager.AppSettings["NombreImpresoraMayorista"];
@@ -175,17 +175,17 @@ namespace Cheques
             }
             else
             {
-                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Factura)
+                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                     return clsParamsEquipo.ObtenerValorUsuario("NombreImpresoraCredito", "") == ""
                          ? System.Configuration.ConfigurationManager.AppSettings["NombreImpresora"]
                          : clsParamsEquipo.ObtenerValorUsuario("NombreImpresoraCredito", "");
-                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaMayorista)
+                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas)
                     return System.Configuration.ConfigurationManager.AppSettings["NombreImpresoraMayorista"];
-                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVenta)
+                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
                     return System.Configuration.ConfigurationManager.AppSettings["NombreImpresoraPedido"];
-                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizacion)
+                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizar)
                     return System.Configuration.ConfigurationManager.AppSettings["NombreImpresoraPedido"];
-                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Gasto)
+                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Gastos)
                     return System.Configuration.ConfigurationManager.AppSettings["NombreImpresoraMayorista"];
                 if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Nota)
                     return System.Configuration.ConfigurationManager.AppSettings["NombreImpresoraMayorista"];

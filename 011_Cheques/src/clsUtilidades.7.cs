@@ -465,14 +465,14 @@ namespace Cheques
         public static InfoCheques.clsInfoComprasVentas.Tipos EquivalenciaVentaOMayorista(InfoCheques.clsInfoComprasVentas.Tipos pTipo)
         {
             if (pTipo == clsInfoComprasVentas.Tipos.Ventas) return clsInfoComprasVentas.Tipos.Ventas;
-            else if (pTipo == clsInfoComprasVentas.Tipos.ProformaVentas) return clsInfoComprasVentas.Tipos.Ventas;
-            else if (pTipo == clsInfoComprasVentas.Tipos.PrePedido) return clsInfoComprasVentas.Tipos.Ventas;
-            else if (pTipo == clsInfoComprasVentas.Tipos.ProformaCorporativa) return clsInfoComprasVentas.Tipos.Ventas;
+            else if (pTipo == clsInfoComprasVentas.Tipos.Proforma) return clsInfoComprasVentas.Tipos.Ventas;
+            else if (pTipo == clsInfoComprasVentas.Tipos.Prepedido) return clsInfoComprasVentas.Tipos.Ventas;
+            else if (pTipo == clsInfoComprasVentas.Tipos.Proforma) return clsInfoComprasVentas.Tipos.Ventas;
             else if (pTipo == clsInfoComprasVentas.Tipos.Compras) return clsInfoComprasVentas.Tipos.Compras;
-            else if (pTipo == clsInfoComprasVentas.Tipos.CompraGasto) return clsInfoComprasVentas.Tipos.Compras;
-            else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionComprasSR) return clsInfoComprasVentas.Tipos.Compras;
-            else if (pTipo == clsInfoComprasVentas.Tipos.CompraMercanciaEnTransito) return clsInfoComprasVentas.Tipos.Compras;
-            else if (pTipo == clsInfoComprasVentas.Tipos.ProformaCompras) return clsInfoComprasVentas.Tipos.Compras;
+            else if (pTipo == clsInfoComprasVentas.Tipos.Gastos) return clsInfoComprasVentas.Tipos.Compras;
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP) return clsInfoComprasVentas.Tipos.Compras;
+            else if (pTipo == clsInfoComprasVentas.Tipos.Compras) return clsInfoComprasVentas.Tipos.Compras;
+            else if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras) return clsInfoComprasVentas.Tipos.Compras;
             else if (pTipo == clsInfoComprasVentas.Tipos.MaquilaMercancia) return clsInfoComprasVentas.Tipos.MaquilaMercancia;
             else if (pTipo == clsInfoComprasVentas.Tipos.MaquilaReferencia) return clsInfoComprasVentas.Tipos.MaquilaMercancia;
             else if (pTipo == clsInfoComprasVentas.Tipos.MovimientoPasivoZeta) return clsInfoComprasVentas.Tipos.MaquilaMercancia;
@@ -607,7 +607,7 @@ namespace Cheques
             InfoCheques.clsInfoMovBancarios M = new BLLCheques.clsCuentasBancarias().CargarMovimientoCuentaBancarias(clsDatosGlobales.GIdEmpresa, pIdMovimiento);
 
             if (M != null)
-                if (M.Estado == clsInfoMovBancarios.Estados.Conciliada)
+                if (M.Estado == clsInfoMovBancarios.Estados.Conciliado)
                 {
                     frmMensajes f = new frmMensajes("La transacción no se puede llevar acabo porque el Documento ya se encuentra conciliado.", "Conciliación", frmMensajes.eMensajesTipo.Informacion);
                     return true;

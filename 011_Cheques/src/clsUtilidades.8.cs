@@ -206,7 +206,7 @@ namespace Cheques
                 case "IXRIZO":
                     // Only this layout asks for a detail sort order. The dialog must close before
                     // the formula is built, because OrdenDetalle is read from it afterwards.
-                    frmImprimirOrdenarPor frmPreguntasImprimir = new frmImprimirOrdenarPor(clsInfoComprasVentas.Tipos.PedidoTraslado);
+                    frmImprimirOrdenarPor frmPreguntasImprimir = new frmImprimirOrdenarPor(clsInfoComprasVentas.Tipos.Traslado);
                     frmPreguntasImprimir.ShowDialog();
                     Cheques.Reportes.Inventario.rptPedidoDivisionConPrecio rpt = new Cheques.Reportes.Inventario.rptPedidoDivisionConPrecio();
                     // pNombre receives the report's resource name so the caller can identify which
@@ -231,7 +231,7 @@ namespace Cheques
             switch (FormatoImpresionEquipo.ToUpper())
             {
                 case "IXRIZO":
-                    frmImprimirOrdenarPor frmPreguntasImprimir = new frmImprimirOrdenarPor(clsInfoComprasVentas.Tipos.PedidoTraslado);
+                    frmImprimirOrdenarPor frmPreguntasImprimir = new frmImprimirOrdenarPor(clsInfoComprasVentas.Tipos.Traslado);
                     frmPreguntasImprimir.ShowDialog();
                     Cheques.Reportes.Facturas.Ixrizo.rptFacturaIxrizoPedido rpt = new Cheques.Reportes.Facturas.Ixrizo.rptFacturaIxrizoPedido();
                     pNombre = rpt.ResourceName;
@@ -586,7 +586,7 @@ namespace Cheques
         /// </summary>
         public static bool ValidaExisteD104(DateTime pFecha, clsInfoComprasVentas.Tipos pTipo, int pIdEmpresa, bool pModifica)
         {
-            if (pTipo == clsInfoComprasVentas.Tipos.Devolucion || pTipo == clsInfoComprasVentas.Tipos.Factura)
+            if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 clsD104Declaracion vD104 = new clsD104Declaracion();
                 if (vD104.VerificaExisteDeclaracion(pFecha, pIdEmpresa))

@@ -58,7 +58,7 @@ namespace Cheques
                     if (clsDatosGlobales.GIdEmpresa == -1)
                     {
                         // This lists the active companies this user may access.
-                        DataSet VDts = new BLLCheques.clsEmpresas().BusquedaEmpresasSeguridad(InfoCheques.clsInfoEmpresa.Estados.Activo, clsDatosGlobales.GUsuario);
+                        DataSet VDts = new BLLCheques.clsEmpresas().BusquedaEmpresasSeguridad(InfoCheques.clsInfoEmpresa.Estados.Activa, clsDatosGlobales.GUsuario);
                         // This lists every company in any state. It tells "no companies exist"
                         // apart from "companies exist but this user has none".
                         DataSet VDtsAux = new BLLCheques.clsEmpresas().BusquedaEmpresas(InfoCheques.clsInfoEmpresa.Estados.Todos);
@@ -229,7 +229,7 @@ namespace Cheques
                     case "mnuCambiarEmpresa":
                         // The list holds only the active companies this user may access, the same
                         // query used for first-time selection.
-                        frmBusqueda busEmpresa = new frmBusqueda("Empresas", new BLLCheques.clsEmpresas().BusquedaEmpresasSeguridad(InfoCheques.clsInfoEmpresa.Estados.Activo, clsDatosGlobales.GUsuario));
+                        frmBusqueda busEmpresa = new frmBusqueda("Empresas", new BLLCheques.clsEmpresas().BusquedaEmpresasSeguridad(InfoCheques.clsInfoEmpresa.Estados.Activa, clsDatosGlobales.GUsuario));
                         // The dialog is modal. No selected row means the user cancelled, and the
                         // current company stays as it was.
                         busEmpresa.ShowDialog();
@@ -358,7 +358,7 @@ namespace Cheques
                     case "mnuSocios":
                         // The supplier form is reused for partners. The enum value selects the
                         // type of party listed.
-                        Frm = new frmProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Socios,false,false);
+                        Frm = new frmProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Socio,false,false);
                         break;
                     case "mnuAsientosDiario":
                         Frm = new frmAsientosDiario();
@@ -428,7 +428,7 @@ namespace Cheques
                     case "mnuCompraActivos":
                         // Asset purchases reuse the expense detail form, with a purchase-of-assets
                         // type.
-                        Frm = new frmDetalleGastos(InfoCheques.clsInfoComprasVentas.Tipos.CompraActivos, false);
+                        Frm = new frmDetalleGastos(InfoCheques.clsInfoComprasVentas.Tipos.ComprasActivos, false);
                         break;
                     case "mnuExclusionActivos":
                         Frm = new frmExclusionActivos();
@@ -463,7 +463,7 @@ namespace Cheques
                         Frm = new frmResumenCostosXTipo();
                         break;
                     case "mnuCompraInsumos":
-                        Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.Compra, InfoCheques.clsInfoArticulos.Tipos.Inventario, false);
+                        Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.Compras, InfoCheques.clsInfoArticulos.Tipos.Inventario, false);
                         break;
                     case "mnuCompraDiesel":
                         Frm = new frmCompraDiesel();
@@ -546,7 +546,7 @@ namespace Cheques
                         Frm = new frmFacturacionPedidos();
                         break;
                     case "mnuFacturacionProd":
-                        Frm = new frmDetalleVentasRapidas(-1, InfoCheques.clsInfoComprasVentas.Tipos.Venta);
+                        Frm = new frmDetalleVentasRapidas(-1, InfoCheques.clsInfoComprasVentas.Tipos.Ventas);
                         break;
                     case "mnuPreparacionPedidos":
                         Frm = new frmPreparacionPedidos();
@@ -651,10 +651,10 @@ namespace Cheques
                         // Frm stays null and no screen opens. Every case guarded this way follows
                         // the same rule.
                         if (clsUtilFacElectronica.ValidarEstadoEmpresa())
-                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.VentasActuales, InfoCheques.clsInfoArticulos.Tipos.Todos, false);
+                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.Ventas, InfoCheques.clsInfoArticulos.Tipos.Todos, false);
                         break;
                     case "mnuListaPreVentas":
-                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.VentasActuales);
+                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.Ventas);
                         break;
                     case "mnuFacturacionPedidos":
                         Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas, InfoCheques.clsInfoArticulos.Tipos.Todos, false);
@@ -673,38 +673,38 @@ namespace Cheques
                         break;
                     case "mnuFacturacionVentas":
                         if (clsUtilFacElectronica.ValidarEstadoEmpresa())
-                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.Venta, InfoCheques.clsInfoArticulos.Tipos.Todos, false);
+                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.Ventas, InfoCheques.clsInfoArticulos.Tipos.Todos, false);
                         break;
                     case "mnuVentasExportacion":
                         if (clsUtilFacElectronica.ValidarEstadoEmpresa())
                         {
-                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.Venta);
+                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.Ventas);
                             (Frm as frmComprasVentasInventario).EsExportacion = true;
                         }
                         break;
                     case "mnuListaVentas":
-                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.Venta);
+                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.Ventas);
                         break;
                     case "mnuDevolucionVentas":
                         if (clsUtilFacElectronica.ValidarEstadoEmpresa())
-                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.DevVenta, InfoCheques.clsInfoArticulos.Tipos.Todos, false);
+                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC, InfoCheques.clsInfoArticulos.Tipos.Todos, false);
                         break;
                     case "mnuListaDevolucionVentas":
-                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.DevVenta);
+                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC);
                         break;
                     case "mnuFacturacionMayorista":
                         if (clsUtilFacElectronica.ValidarEstadoEmpresa())
-                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.VentaMayorista, InfoCheques.clsInfoArticulos.Tipos.Todos, false);
+                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas, InfoCheques.clsInfoArticulos.Tipos.Todos, false);
                         break;
                     case "mnuListaVentasMayoristas":
-                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.VentaMayorista);
+                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas);
                         break;
                     case "mnuDevolucionMayorista":
                         if (clsUtilFacElectronica.ValidarEstadoEmpresa())
-                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.DevVentaMayor, InfoCheques.clsInfoArticulos.Tipos.Todos, false);
+                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo, InfoCheques.clsInfoArticulos.Tipos.Todos, false);
                         break;  
                     case "mnuListaDevolucionMayorista":
-                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.DevVentaMayor);
+                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo);
                         break;
                     case "mnuSalidaMercaderia":
                         // The article search type is set through a property instead of a
@@ -733,43 +733,43 @@ namespace Cheques
                         // Purchases open only when electronic invoicing is valid and no physical
                         // inventory count is active for the company.
                         if (clsUtilFacElectronica.ValidarEstadoEmpresa()
-                            && clsUtilidades.VerificaTomaInventarioActivo(clsDatosGlobales.GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.Compra) == false)
-                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.Compra);
+                            && clsUtilidades.VerificaTomaInventarioActivo(clsDatosGlobales.GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.Compras) == false)
+                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.Compras);
                         break;
                     case "mnuListaCompras":
-                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.Compra);
+                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.Compras);
                         break;
                     case "mnuPedidoDevolucion":
-                        Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.PedidoDevolucion);
+                        Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP);
                         break;
                     case "mnuListaPedidosDevolucion":
-                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.PedidoDevolucion);
+                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP);
                         break;
                     case "mnuDevolucionCompras":
                         if (clsUtilFacElectronica.ValidarEstadoEmpresa())
-                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.DevCompra);
+                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP);
                         break;
                     case "mnuListaDevolucionCompras":
 
-                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.DevCompra);
+                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP);
                         break;
                     case "mnuFacturacionComprasMayo":
-                        Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.CompraMayorista);
+                        Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.ComprasMayoristas);
                         break;
                     case "mnuListaComprasMayo":
-                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.CompraMayorista);
+                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.ComprasMayoristas);
                         break;
                     case "mnuDevolucionComprasMayo":
-                        Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.DevCompraMayorista);
+                        Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXPMayo);
                         break;
                     case "mnuListaDevolucionComprasMayo":
-                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.DevCompraMayorista);
+                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXPMayo);
                         break;
                     case "mnuTomaInventario":
-                        Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.TomaFisica);
+                        Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario);
                         break;
                     case "mnuListaTomaInventario":
-                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.TomaFisica);
+                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario);
                         break;
                     case "mnuCierreInventario":
                         Frm = new frmTomaInventario();
@@ -777,7 +777,7 @@ namespace Cheques
                     case "mnuTrasladoMercaderia":
                         // Transfers are blocked while an inventory count is active. The check uses
                         // the purchase type, the same as the purchase entry.
-                        if (clsUtilidades.VerificaTomaInventarioActivo(clsDatosGlobales.GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.Compra) == false)
+                        if (clsUtilidades.VerificaTomaInventarioActivo(clsDatosGlobales.GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.Compras) == false)
                             Frm = new frmTrasladoMercaderia();
                         break;
                     case "mnuActualizacionArticulos":
@@ -885,10 +885,10 @@ namespace Cheques
                         Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.Consignacion);
                         break;
                     case "mnuDevolConsignacion":
-                        Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsigna,InfoCheques.clsInfoArticulos.Tipos.Todos,false);
+                        Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion,InfoCheques.clsInfoArticulos.Tipos.Todos,false);
                         break;
                     case "mnuListaDevolConsignacion":
-                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsigna);
+                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion);
                         break;
                     case "mnuEntarimarUbic":
                         Frm = new frmEntarimar();
@@ -944,13 +944,13 @@ namespace Cheques
 
                         case "mnuCambioPreciosSucursales":
                             if (clsUtilFacElectronica.ValidarEstadoEmpresa())
-                                Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.VentaMayorista, InfoCheques.clsInfoArticulos.Tipos.Todos, true);
+                                Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas, InfoCheques.clsInfoArticulos.Tipos.Todos, true);
                             break;
 
                         case "mnuListaCambioPreciosSuc":
                             // The leading true selects the price change list mode of the invoice
                             // list form.
-                            Frm = new frmListaFacturas(true,InfoCheques.clsInfoComprasVentas.Tipos.VentaMayorista);
+                            Frm = new frmListaFacturas(true,InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas);
                             break;
                         case "mnuMonitorPedidos":
                             // Both monitors open as top-level windows with no MDI parent. Each
@@ -959,7 +959,7 @@ namespace Cheques
                             frmMonitorPed.Show();
                             break;
                         case "mnuMonitorPrepedidos":
-                            frmMonitorProformasPedidos frmMonitorCom = new frmMonitorProformasPedidos(InfoCheques.clsInfoComprasVentas.Tipos.ProFormaVenta);
+                            frmMonitorProformasPedidos frmMonitorCom = new frmMonitorProformasPedidos(InfoCheques.clsInfoComprasVentas.Tipos.Proforma);
                             frmMonitorCom.Show();
                             break;
                         case "mnuCrearArticulos":
@@ -981,16 +981,16 @@ namespace Cheques
                     #region CONSIGNA
 
                         case "mnuComprasConsignacion":
-                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.CompraConsigna, InfoCheques.clsInfoArticulos.Tipos.Todos, false);
+                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion, InfoCheques.clsInfoArticulos.Tipos.Todos, false);
                             break;
                         case "mnuListaComprasConsignacion":
-                            Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.CompraConsigna);
+                            Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion);
                             break;
                         case "mnuDevolCompConsigna":
-                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.DevCompraConsigna, InfoCheques.clsInfoArticulos.Tipos.Todos, false);
+                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompraConsigna, InfoCheques.clsInfoArticulos.Tipos.Todos, false);
                             break;
                         case "mnuListaDevolucionCompraConsigna":
-                            Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.DevCompraConsigna);
+                            Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompraConsigna);
                             break;
                         case "mnuCierreConsignas":
                             Frm = new frmCierreCompraConsigna();
@@ -1007,26 +1007,26 @@ namespace Cheques
                             break;
 
                         case "mnuFacturacionPedidosS":
-                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.VentasActuales, InfoCheques.clsInfoArticulos.Tipos.Servicios, false);
+                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.Ventas, InfoCheques.clsInfoArticulos.Tipos.Servicio, false);
                             break;
                         case "mnuListaPedidosS":
                             // The trailing true marks the list as the services variant of the same
                             // invoice type.
-                            Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.VentasActuales, true);
+                            Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.Ventas, true);
                             break;
                         case "mnuFacturacionVentasS":
                             if (clsUtilFacElectronica.ValidarEstadoEmpresa())
-                                Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.Venta, InfoCheques.clsInfoArticulos.Tipos.Servicios, false);
+                                Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.Ventas, InfoCheques.clsInfoArticulos.Tipos.Servicio, false);
                             break;
                         case "mnuListaVentasS":
-                            Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.Venta, true);
+                            Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.Ventas, true);
                             break;
                         case "mnuFacturacionMayoristaS":
                             if (clsUtilFacElectronica.ValidarEstadoEmpresa())
-                                Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.VentaMayorista, InfoCheques.clsInfoArticulos.Tipos.Servicios, false);
+                                Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas, InfoCheques.clsInfoArticulos.Tipos.Servicio, false);
                             break;
                         case "mnuListaVentasMayoristasS":
-                            Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.VentaMayorista, true);
+                            Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas, true);
                             break;
                         case "mnuCierreCajaS":
                             Frm = new frmCierreCaja();
@@ -1036,7 +1036,7 @@ namespace Cheques
                             break;
                         
                         case "mnuListaNotaCredito":
-                            Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.DevVenta);
+                            Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC);
                             break;
                         #endregion
 
@@ -1051,7 +1051,7 @@ namespace Cheques
                         Frm = new frmCategoriasProveedor();
                         break;
                     case "mnuProveedor":
-                        Frm = new frmProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Proveedores, false, false);
+                        Frm = new frmProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor, false, false);
                         break;
                     case "mnuSolOrdenCompra":
                         Frm = new frmSolicitudOrden(-1, false, false, null);
@@ -1067,13 +1067,13 @@ namespace Cheques
                         break;
                     case "mnuCompras":
                         if (clsUtilFacElectronica.ValidarEstadoEmpresa())
-                            Frm = new frmDetalleGastos(InfoCheques.clsInfoComprasVentas.Tipos.Compra, false);
+                            Frm = new frmDetalleGastos(InfoCheques.clsInfoComprasVentas.Tipos.Compras, false);
                         break;
                     case "mnuComprasMayoristas":
-                        Frm = new frmComprasVentas(null, InfoCheques.clsInfoComprasVentas.Tipos.CompraMayorista);
+                        Frm = new frmComprasVentas(null, InfoCheques.clsInfoComprasVentas.Tipos.ComprasMayoristas);
                         break;
                     case "mnuGastos":
-                        Frm = new frmDetalleGastos(InfoCheques.clsInfoComprasVentas.Tipos.Gasto, false);
+                        Frm = new frmDetalleGastos(InfoCheques.clsInfoComprasVentas.Tipos.Gastos, false);
                         break;
                     case "mnuComprasCancelacion":
                         Frm = new frmFacturasCanceladas();
@@ -1082,13 +1082,13 @@ namespace Cheques
                         Frm = new frmCuentasXPagar(frmCuentasXPagar.TiposPantalla.PagoProveedores);
                         break;
                     case "mnuNotasDebitoCXP":
-                        Frm = new frmNotas(InfoCheques.clsInfoComprasVentas.Tipos.NotaDebCXP, false);
+                        Frm = new frmNotas(InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP, false);
                         break;
                     case "mnuNotasCreditoCXP":
-                        Frm = new frmNotas(InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditCXP, false);
+                        Frm = new frmNotas(InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP, false);
                         break;
                     case "mnuNotasCreditoCXPMayo":
-                        Frm = new frmNotas(InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditCXPMayorista, false);
+                        Frm = new frmNotas(InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXPMayo, false);
                         break;
                     case "mnuFacturasPendientes":
                         Frm = new frmCambioFacturasTemp();
@@ -1106,7 +1106,7 @@ namespace Cheques
                         Frm = new frmConsultaInventarioLote(false);
                         break;
                     case "mnuCuentasXPagarConsulta":
-                        Frm = new frmCXPCXC(InfoCheques.clsInfoComprasVentas.Tipos.Compra, "Crédito");
+                        Frm = new frmCXPCXC(InfoCheques.clsInfoComprasVentas.Tipos.Compras, "Crédito");
                         break;
                     case "mnuAnalisisVencimientoCXP":
                         Frm = new frmAnalisisVencimiento(frmAnalisisVencimiento.Tipos.CXP);
@@ -1154,13 +1154,13 @@ namespace Cheques
                         Frm = new frmImportarDocumentos();
                         break;
                     case "mnuVentas":
-                        Frm = new frmDetalleGastos(InfoCheques.clsInfoComprasVentas.Tipos.Venta, false);
+                        Frm = new frmDetalleGastos(InfoCheques.clsInfoComprasVentas.Tipos.Ventas, false);
                         break;
                     case "mnuVentasMayoristas":
-                        Frm = new frmComprasVentas(null, InfoCheques.clsInfoComprasVentas.Tipos.VentaMayorista);
+                        Frm = new frmComprasVentas(null, InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas);
                         break;
                     case "mnuIngresos":
-                        Frm = new frmDetalleGastos(InfoCheques.clsInfoComprasVentas.Tipos.Ingreso,false);
+                        Frm = new frmDetalleGastos(InfoCheques.clsInfoComprasVentas.Tipos.Ingresos,false);
                         break;
                     case "mnuExportacionesVentas":
                         Frm = new frmExportacion();
@@ -1169,38 +1169,38 @@ namespace Cheques
                         Frm = new frmListaExportaciones();
                         break;
                     case "mnuCuentasXCobrar":
-                        Frm = new frmCuentasXCobrarPagar(null, InfoCheques.clsInfoComprasVentas.Tipos.Venta, "Crédito");
+                        Frm = new frmCuentasXCobrarPagar(null, InfoCheques.clsInfoComprasVentas.Tipos.Ventas, "Crédito");
                         break;
                     case "mnuApartados":
-                        Frm = new frmCuentasXCobrarPagar(null, InfoCheques.clsInfoComprasVentas.Tipos.Venta, "Apartado");
+                        Frm = new frmCuentasXCobrarPagar(null, InfoCheques.clsInfoComprasVentas.Tipos.Ventas, "Apartado");
                         break;
                     case "mnuListaRecibos":
-                        Frm = new frmRecibos(InfoCheques.clsInfoComprasVentas.Tipos.Venta);
+                        Frm = new frmRecibos(InfoCheques.clsInfoComprasVentas.Tipos.Ventas);
                         break;
                     case "mnuTramitesAduanales":
                         Frm = new frmTramitesAduanales();
                         break;                    
                     case "mnuNotasDebitoCXC":
-                        Frm = new frmNotas(InfoCheques.clsInfoComprasVentas.Tipos.NotaDebCXC, false);
+                        Frm = new frmNotas(InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC, false);
                         break;
                    case "mnuNotasDebitoCXCMayo":
-                        Frm = new frmNotas(InfoCheques.clsInfoComprasVentas.Tipos.NotaDebCXCMayorista, false);
+                        Frm = new frmNotas(InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXCMayo, false);
                         break;
                     case "mnuNotasCreditoCXC":
-                        Frm = new frmNotas(InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditCXC, false);                     
+                        Frm = new frmNotas(InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC, false);                     
                         break;
                     case "mnuNotasCreditoCXCMayo":                    
-                        Frm = new frmNotas(InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditCXCMayorista, false);
+                        Frm = new frmNotas(InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo, false);
                         break;
 
                     case "mnuNotasDebitoCXCFinanciera":
                         // The true argument selects the financial variant of the note form. The
                         // plain receivables notes pass false.
-                        Frm = new frmNotas(InfoCheques.clsInfoComprasVentas.Tipos.NotaDebCXC, true);
+                        Frm = new frmNotas(InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC, true);
                         break;
 
                     case "mnuNotasCreditoCXCFinanciera":
-                        Frm = new frmNotas(InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditCXC, true);
+                        Frm = new frmNotas(InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC, true);
                         break;
                     case "mnuTramiteFactura":
                         Frm = new frmTramites();
@@ -1218,7 +1218,7 @@ namespace Cheques
                         Frm = new frmControlTramites(frmControlTramites.TiposPantalla.Verificacion);
                         break;
                     case "mnuCuentasXCobrarConsulta":
-                        Frm = new frmCXPCXC(InfoCheques.clsInfoComprasVentas.Tipos.Venta, "Crédito");
+                        Frm = new frmCXPCXC(InfoCheques.clsInfoComprasVentas.Tipos.Ventas, "Crédito");
                         break;
                     case "mnuRegistroCierreCaja":
                         Frm = new frmCierreCajaEspecial();
@@ -1905,10 +1905,10 @@ namespace Cheques
                         Frm = new frmActualizacionPesoGanado();
                         break;
                     case "mnuGastosGanado":
-                        Frm = new frmDetalleGastos(InfoCheques.clsInfoComprasVentas.Tipos.Gasto, false);
+                        Frm = new frmDetalleGastos(InfoCheques.clsInfoComprasVentas.Tipos.Gastos, false);
                         break;
                     case "mnuVentaGanado":
-                        Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.Venta, InfoCheques.clsInfoArticulos.Tipos.Ganado, false);
+                        Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.Ventas, InfoCheques.clsInfoArticulos.Tipos.Ganado, false);
                         break;
                     #endregion
 
@@ -2013,16 +2013,16 @@ namespace Cheques
                         Frm = new frmListadoOrdenTrabajoProd(frmListadoOrdenTrabajoProd.tipoLista.Administrador, InfoCheques.clsInfoOrdenTrabajoProd.Estados.Ninguno);
                         break;
                     case "mnu_ControlVentasOT":
-                        Frm = new frmListadoOrdenTrabajoProd(frmListadoOrdenTrabajoProd.tipoLista.Listado, InfoCheques.clsInfoOrdenTrabajoProd.Estados.OTAprobada);
+                        Frm = new frmListadoOrdenTrabajoProd(frmListadoOrdenTrabajoProd.tipoLista.Listado, InfoCheques.clsInfoOrdenTrabajoProd.Estados.Aprobado);
                         break;
                     case "mnuListadoOrdenTrabajoProdDiseño":
                         Frm = new frmListadoOrdenTrabajoProd(frmListadoOrdenTrabajoProd.tipoLista.OpcionesOcultasSegunEstado, InfoCheques.clsInfoOrdenTrabajoProd.Estados.OTDiseno);
                         break;
                     case "mnuListadoOrdenTrabajoProdIngenieria":
-                        Frm = new frmListadoOrdenTrabajoProd(frmListadoOrdenTrabajoProd.tipoLista.OpcionesOcultasSegunEstado, InfoCheques.clsInfoOrdenTrabajoProd.Estados.OTIngenieria);
+                        Frm = new frmListadoOrdenTrabajoProd(frmListadoOrdenTrabajoProd.tipoLista.OpcionesOcultasSegunEstado, InfoCheques.clsInfoOrdenTrabajoProd.Estados.Ingenieria);
                         break;
                     case "mnuListadoOrdenTrabajoProduccion":
-                        Frm = new frmListadoOrdenTrabajoProd(frmListadoOrdenTrabajoProd.tipoLista.OpcionesOcultasSegunEstado, InfoCheques.clsInfoOrdenTrabajoProd.Estados.OTProduccion);
+                        Frm = new frmListadoOrdenTrabajoProd(frmListadoOrdenTrabajoProd.tipoLista.OpcionesOcultasSegunEstado, InfoCheques.clsInfoOrdenTrabajoProd.Estados.Produccion);
                         break;
                     case "mnu_SolicitudMateriales":
                         Frm = new frmSolicitudMateriales();
@@ -2147,10 +2147,10 @@ namespace Cheques
                             Frm = new frmFDRegion();
                         break;
                         case "mnuFDProductor":
-                            Frm = new frmFDCliente(InfoCheques.clsInfoFDCliente.Tipos.Productor);
+                            Frm = new frmFDCliente(InfoCheques.clsInfoFDCliente.Tipos.Productores);
                         break;
                         case "mnuFDAgroservicio":
-                            Frm = new frmFDCliente(InfoCheques.clsInfoFDCliente.Tipos.Agroservicio);
+                            Frm = new frmFDCliente(InfoCheques.clsInfoFDCliente.Tipos.Agroservicios);
                         break;
                         case "mnuFDConsumo":
                             Frm = new frmFDConsumo();
@@ -2303,7 +2303,7 @@ namespace Cheques
                             Frm = new frmTLL_BoletaEntrega();
                         break;
                         case "mnuTLL_EquiposClientes":
-                            Frm = new frmTLL_Maquinas(InfoCheques.clsInfoTLL_Maquinas.TipoPantalla.EquiposClientes);
+                            Frm = new frmTLL_Maquinas(InfoCheques.clsInfoTLL_Maquinas.TipoPantalla.Cliente);
                         break;
 
                         case "mnuTLL_CotizacionesLista":

@@ -42,7 +42,7 @@ namespace Cheques
             if (clsDatosGlobales.GUsuario.ToUpper() == "USUARIO1" || clsDatosGlobales.GUsuario.ToUpper() == "USUARIO2")
             {
                 daNotificaciones.CloseAll();
-                DataSet dsProveedores = objComprasVentas.CargarProveedoresComprasVentasCancela(InfoCheques.clsInfoComprasVentas.Tipos.Egresos, clsDatosGlobales.GIdEmpresa);
+                DataSet dsProveedores = objComprasVentas.CargarProveedoresComprasVentasCancela(InfoCheques.clsInfoComprasVentas.Tipos.Egreso, clsDatosGlobales.GIdEmpresa);
                 if (dsProveedores.Tables[0].Rows.Count > 0)
                 {
                     string NombreProveedor = "";
@@ -62,8 +62,8 @@ namespace Cheques
                 int cont = 0;
                 while (encontroPedidos == false)
                 {
-                    var estado = cont == 0 ? InfoCheques.clsInfoComprasVentas.Estados.Autorizado : cont == 1 ? InfoCheques.clsInfoComprasVentas.Estados.Anulada_Por_Sri : InfoCheques.clsInfoComprasVentas.Estados.Rechazada_Sri;
-                    DataSet ds = objComprasVentas.CargarListaComprasVentas(-2, clsDatosGlobales.GIdEmpresa, DateTime.Parse("1900/01/01"), DateTime.Now.Date, InfoCheques.clsInfoComprasVentas.Tipos.Pedidos, -1, estado, "", -1, false);
+                    var estado = cont == 0 ? InfoCheques.clsInfoComprasVentas.Estados.Autorizadas : cont == 1 ? InfoCheques.clsInfoComprasVentas.Estados.Nula : InfoCheques.clsInfoComprasVentas.Estados.Rechazada_Sri;
+                    DataSet ds = objComprasVentas.CargarListaComprasVentas(-2, clsDatosGlobales.GIdEmpresa, DateTime.Parse("1900/01/01"), DateTime.Now.Date, InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas, -1, estado, "", -1, false);
 
                     encontroPedidos = (ds.Tables[0].Rows.Count > 0 || cont > 2);
                     cont++;
@@ -356,7 +356,7 @@ namespace Cheques
 
 
             new BLLCheques.clsUsuariosRegistros().InsertarUsuariosRegistros(new InfoCheques.clsInfoUsuariosRegistros(clsDatosGlobales.GUsuario, DateTime.Now,
-                                InfoCheques.clsInfoUsuariosRegistros.Tipos.Ingreso, System.Environment.MachineName, ObtenerIPMaquina()));
+                                InfoCheques.clsInfoUsuariosRegistros.Tipos.Ingresar, System.Environment.MachineName, ObtenerIPMaquina()));
             CargarAccesosDirectos();
             BLLCheques.clsUsuarios objUsuarios = new BLLCheques.clsUsuarios();
             DataSet dsPermisos = objUsuarios.CargarPermisosUsuarioRol(clsDatosGlobales.GUsuario, 4);
@@ -369,7 +369,7 @@ namespace Cheques
             tmrRAM.Enabled = true;
             tmrNotifRemesas.Enabled = true;
 
-            _NotificarCierreRemesas = new BLLCheques.clsAlertasAutomaticas().CargarUsuariosAlerta(InfoCheques.clsInfoAlertasAutomaticas.TipoAlertas.CierreDeCajaSinRemesa).Tables[0].Rows.Count > 0;
+            _NotificarCierreRemesas = new BLLCheques.clsAlertasAutomaticas().CargarUsuariosAlerta(InfoCheques.clsInfoAlertasAutomaticas.TipoAlertas.CierredeCajasinRemesa).Tables[0].Rows.Count > 0;
 
             ColocaNombreUsuario();
             clsDatosGlobales.GMultiplePantalla = clsParamsEquipo.ObtenerValorUsuario("MultiplePantalla", "N") == "S";
@@ -410,7 +410,7 @@ namespace Cheques
         private void barEmpresa_ItemClick(object sender, ItemClickEventArgs e)
         {
             BLLCheques.clsEmpresas objEmpresas = new BLLCheques.clsEmpresas();
-            DataSet dsEmpresas = objEmpresas.BusquedaEmpresasSeguridad(InfoCheques.clsInfoEmpresa.Estados.Activo, clsDatosGlobales.GUsuario);
+            DataSet dsEmpresas = objEmpresas.BusquedaEmpresasSeguridad(InfoCheques.clsInfoEmpresa.Estados.Activa, clsDatosGlobales.GUsuario);
 
             frmBusqueda frmBusquedaEmpresa = new frmBusqueda("Empresas", dsEmpresas);
             frmBusquedaEmpresa.ShowDialog();
@@ -421,7 +421,7 @@ namespace Cheques
                     clsDatosGlobales.CargarInfoEmpresaGlobal((int)frmBusquedaEmpresa.FilaSeleccionada["Codigo"]);
                     barEmpresa.Caption = frmBusquedaEmpresa.FilaSeleccionada["NombreEmpresa"].ToString();
                     clsDatosGlobales.CargarParametrosEmpresaGlobal();
-                    clsDatosGlobales.GInfoZafraActiva    = new BLLCheques.clsZafra().CargarZafraActiva(clsDatosGlobales.GIdEmpresa,InfoCheques.clsInfoZafra.Estados.Activa);
+                    clsDatosGlobales.GInfoZafraActiva    = new BLLCheques.clsZafra().CargarZafraActiva(clsDatosGlobales.GIdEmpresa,InfoCheques.clsInfoZafra.Estados.Activo);
 
                     
                     if (acMenu.SelectedElement != null && acMenu.SelectedElement.Name != "mnuEmpresas") acMenu.SelectedElement = null;
@@ -519,7 +519,7 @@ namespace Cheques
                     try
                     {
                         new BLLCheques.clsUsuariosRegistros().InsertarUsuariosRegistros(new InfoCheques.clsInfoUsuariosRegistros(clsDatosGlobales.GUsuario, DateTime.Now,
-                                     InfoCheques.clsInfoUsuariosRegistros.Tipos.Salida, System.Environment.MachineName, ObtenerIPMaquina()));
+                                     InfoCheques.clsInfoUsuariosRegistros.Tipos.Salir, System.Environment.MachineName, ObtenerIPMaquina()));
                     }
                     catch
                     {
@@ -548,7 +548,7 @@ namespace Cheques
             if (clsDatosGlobales.GIdEmpresa == -1)
             {
                 BLLCheques.clsEmpresas objEmpresas = new BLLCheques.clsEmpresas();
-                DataSet dsEmpresas = objEmpresas.BusquedaEmpresasSeguridad(InfoCheques.clsInfoEmpresa.Estados.Activo, clsDatosGlobales.GUsuario);
+                DataSet dsEmpresas = objEmpresas.BusquedaEmpresasSeguridad(InfoCheques.clsInfoEmpresa.Estados.Activa, clsDatosGlobales.GUsuario);
 
                 if (dsEmpresas.Tables[0].Rows.Count == 1)
                 {
@@ -556,7 +556,7 @@ namespace Cheques
                     if (!ValidaCodigoActivacion(dsEmpresas.Tables[0].Rows[0]["_CodigoVerificacion"].ToString())) return;
                     barEmpresa.Caption = dsEmpresas.Tables[0].Rows[0]["NombreEmpresa"].ToString();
                     clsDatosGlobales.CargarParametrosEmpresaGlobal();
-                    clsDatosGlobales.GInfoZafraActiva    = new BLLCheques.clsZafra().CargarZafraActiva(clsDatosGlobales.GIdEmpresa,InfoCheques.clsInfoZafra.Estados.Activa);
+                    clsDatosGlobales.GInfoZafraActiva    = new BLLCheques.clsZafra().CargarZafraActiva(clsDatosGlobales.GIdEmpresa,InfoCheques.clsInfoZafra.Estados.Activo);
                 }
                 else
                 {
@@ -572,7 +572,7 @@ namespace Cheques
                             if (!ValidaCodigoActivacion(dsEmpresas.Tables[0].Rows[0]["_CodigoVerificacion"].ToString())) return;
                             barEmpresa.Caption = frmBusquedaEmpresa.FilaSeleccionada["NombreEmpresa"].ToString();
                             clsDatosGlobales.CargarParametrosEmpresaGlobal();
-                            clsDatosGlobales.GInfoZafraActiva = new BLLCheques.clsZafra().CargarZafraActiva(clsDatosGlobales.GIdEmpresa, InfoCheques.clsInfoZafra.Estados.Activa);
+                            clsDatosGlobales.GInfoZafraActiva = new BLLCheques.clsZafra().CargarZafraActiva(clsDatosGlobales.GIdEmpresa, InfoCheques.clsInfoZafra.Estados.Activo);
                         }
                         else
                         {

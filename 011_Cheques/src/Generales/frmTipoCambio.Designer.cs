@@ -45,7 +45,7 @@ namespace Cheques.Generales
         public frmTipoCambio(DateTime pFecha, InfoCheques.clsInfoComprasVentas.Tipos pTipo)
         {
             InitializeComponent();
-            if (clsDatosGlobales.GConf.TipoCambioPrecioVenta && pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas)
+            if (clsDatosGlobales.GConf.TipoCambioPrecioVenta && pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
             {
                 this.Width = 433;
                 this.btnAplicarMontoPrecio.Visible

@@ -143,7 +143,7 @@ namespace Cheques.Funciones.Fincas
             // The saved job starts in growth state only when the plot is in growth and the work is
             // normal; every other combination is saved as in process. This mirrors the category
             // filter used when the type was picked.
-            if (sInfo1.Estado == InfoCheques.clsInfoFCLoteSeccion.Estados.Crecimiento && sInfo2.CategoriaTrabajo == InfoCheques.clsInfoFCTiposTrabajos.Categorias.Normal)
+            if (sInfo1.Estado == InfoCheques.clsInfoFCLoteSeccion.Estados.EnCrecimiento && sInfo2.CategoriaTrabajo == InfoCheques.clsInfoFCTiposTrabajos.Categorias.Normal)
                 Estado = InfoCheques.clsInfoFCTrabajosLote.Estados.Crecimiento;
 
             sRegistro.InsertarFCTrabajosLote(new InfoCheques.clsInfoFCTrabajosLote
@@ -348,7 +348,7 @@ namespace Cheques.Funciones.Fincas
                 // A plot in growth state may be offered every category of work. Any other state
                 // offers only normal work, which keeps non-normal jobs off plots that are not
                 // growing.
-                InfoCheques.clsInfoFCTiposTrabajos.Categorias Categoria = (sInfoFCLoteSeccion.Estado == InfoCheques.clsInfoFCLoteSeccion.Estados.Crecimiento ? InfoCheques.clsInfoFCTiposTrabajos.Categorias.Todos : InfoCheques.clsInfoFCTiposTrabajos.Categorias.Normal);
+                InfoCheques.clsInfoFCTiposTrabajos.Categorias Categoria = (sInfoFCLoteSeccion.Estado == InfoCheques.clsInfoFCLoteSeccion.Estados.EnCrecimiento ? InfoCheques.clsInfoFCTiposTrabajos.Categorias.Todos : InfoCheques.clsInfoFCTiposTrabajos.Categorias.Normal);
 
                 frmBusqueda Busqueda = new frmBusqueda("Tipos Trabajos", new BLLCheques.clsFCTiposTrabajos().BusquedaFCTiposTrabajos(GIdEmpresa, Categoria));
                 Busqueda.ShowDialog();
