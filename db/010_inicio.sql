@@ -145,6 +145,18 @@ BEGIN
     ORDER BY LoginName;
 END //
 
+CREATE OR REPLACE PROCEDURE Proc_Usuario_Actualizar(pLogin VARCHAR(50), pNombreUsuario VARCHAR(100), pClave VARCHAR(200),
+    pActivo BOOLEAN, pConectado BOOLEAN, pFirmaAutomatica BOOLEAN, pCambiarClave BOOLEAN, pClaveNuncaExpira BOOLEAN,
+    pFechaExpiraClave DATETIME, pIdRol INT, pBarras VARCHAR(50), pCorreoElectronico VARCHAR(200), pCedula VARCHAR(50),
+    pFirma LONGBLOB, pIdEmpleado BIGINT)
+BEGIN
+    UPDATE Usuario SET NombreUsuario = pNombreUsuario, Clave = pClave, Activo = pActivo, Conectado = pConectado,
+           FirmaAutomatica = pFirmaAutomatica, CambiarClave = pCambiarClave, ClaveNuncaExpira = pClaveNuncaExpira,
+           FechaExpiraClave = pFechaExpiraClave, IdRol = pIdRol, Barras = pBarras, CorreoElectronico = pCorreoElectronico,
+           Cedula = pCedula, Firma = pFirma, IdEmpleado = pIdEmpleado
+    WHERE LoginName = pLogin;
+END //
+
 CREATE OR REPLACE PROCEDURE Proc_Usuario_ModificarConectado(pUsuario VARCHAR(50), pConectado BOOLEAN)
 BEGIN
     UPDATE Usuario SET Conectado = pConectado WHERE LoginName = pUsuario;
