@@ -19,7 +19,7 @@ namespace Cheques.Principal
     /// Shows a single dashboard chart or grid in its own window, with two date pickers that reload
     /// its data.
     /// </summary>
-    public class frmMostrarDashIndividial : Cheques.Formularios.frmMantenimientosSGridNew
+    public class frmMostrarDashIndividial : Formularios.frmMantenimientosSGridNew
     {
         #region Atributos
         private ChartControl _Chart;
@@ -92,22 +92,22 @@ namespace Cheques.Principal
                 case "chartVentasXCategoria":
                     // Only this view clears its series before reloading; the other cases do not.
                     _Chart.Series.Clear();
-                    Graficos.clsGraficos.GraficoVentasCategoria(_Chart, false, DateTime.Parse(dtpFechaDesde.Value.ToString()),DateTime.Parse( dtpFechaHasta.Value.ToString()));
+                    clsGraficos.GraficoVentasCategoria(_Chart, false, DateTime.Parse(dtpFechaDesde.Value.ToString()),DateTime.Parse( dtpFechaHasta.Value.ToString()));
                     break;
                 case "chartVentas12Meses":
-                    Graficos.clsGraficos.GraficoVentas12Meses(_Chart,false, DateTime.Parse(dtpFechaDesde.Value.ToString()), DateTime.Parse(dtpFechaHasta.Value.ToString()));
+                    clsGraficos.GraficoVentas12Meses(_Chart,false, DateTime.Parse(dtpFechaDesde.Value.ToString()), DateTime.Parse(dtpFechaHasta.Value.ToString()));
                     break;
                 case "chartVentasXSemana":
-                    Graficos.clsGraficos.GraficoVentasXSemana(_Chart, false, DateTime.Parse(dtpFechaDesde.Value.ToString()), DateTime.Parse(dtpFechaHasta.Value.ToString()));
+                    clsGraficos.GraficoVentasXSemana(_Chart, false, DateTime.Parse(dtpFechaDesde.Value.ToString()), DateTime.Parse(dtpFechaHasta.Value.ToString()));
                     break;
                 case "chartVentasXDias":
-                    Graficos.clsGraficos.GraficoVentasXCaja(_Chart,false, DateTime.Parse(dtpFechaDesde.Value.ToString()), DateTime.Parse(dtpFechaHasta.Value.ToString()));
+                    clsGraficos.GraficoVentasXCaja(_Chart,false, DateTime.Parse(dtpFechaDesde.Value.ToString()), DateTime.Parse(dtpFechaHasta.Value.ToString()));
                     break;
                 case "gridArticulos":
-                    Graficos.clsGraficos.GraficoVentasTopArticulos(_Grid, false, DateTime.Parse(dtpFechaDesde.Value.ToString()), DateTime.Parse(dtpFechaHasta.Value.ToString()));
+                    clsGraficos.GraficoVentasTopArticulos(_Grid, false, DateTime.Parse(dtpFechaDesde.Value.ToString()), DateTime.Parse(dtpFechaHasta.Value.ToString()));
                     break;
                 case "chartComparativo":
-                    Graficos.clsGraficos.GraficoVentasComparativo(_Chart, false, DateTime.Parse(dtpFechaDesde.Value.ToString()), DateTime.Parse(dtpFechaHasta.Value.ToString()));
+                    clsGraficos.GraficoVentasComparativo(_Chart, false, DateTime.Parse(dtpFechaDesde.Value.ToString()), DateTime.Parse(dtpFechaHasta.Value.ToString()));
                     break;
             }
         }

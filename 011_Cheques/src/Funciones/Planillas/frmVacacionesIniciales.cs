@@ -54,7 +54,7 @@ namespace Cheques.Funciones.Planillas
             // The date can't be edited in the grid; it is changed through dtpFecha after selecting
             // the row.
             dgDatos.DisplayLayout.Bands[0].Columns["Fecha"].CellActivation = Activation.Disabled;
-            dgDatos.DisplayLayout.Bands[0].Columns["Fecha"].Style = ColumnStyle.Default;
+            dgDatos.DisplayLayout.Bands[0].Columns["Fecha"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.Default;
             dgDatos.DisplayLayout.Bands[0].Columns["Fecha"].Width = 100;
             dgDatos.DisplayLayout.Bands[0].Columns["SaldoInicial"].Header.Caption = "Cantidad Inicial";
             // With this format, 1234.5 shows as "1,234.50", and 0.5 shows as ".50" with no leading

@@ -89,13 +89,13 @@ namespace Cheques.Funciones.TabletaPedidos
         {
             // Pre-orders and physical counts open the same form, differing only in order type and
             // document type.
-            frmPedidosTabletDirect pFrm = new frmPedidosTabletDirect(frmPedidosTabletDirect.TiposPedidos.PedidosVentas, (clsInfoComprasVentas.Tipos)clsTiposComVen.Tipos.PrevFacturaVenta);
+            frmPedidosTabletDirect pFrm = new frmPedidosTabletDirect(frmPedidosTabletDirect.TiposPedidos.PedidosVentas, clsInfoComprasVentas.Tipos.Prepedido);
             pFrm.ShowDialog();
         }
 
         private void btnTomaFisica_Click(object sender, EventArgs e)
         {
-            frmPedidosTabletDirect pFrm = new frmPedidosTabletDirect(frmPedidosTabletDirect.TiposPedidos.TomaInventario, (clsInfoComprasVentas.Tipos)clsTiposComVen.Tipos.PreOrdenInventario);
+            frmPedidosTabletDirect pFrm = new frmPedidosTabletDirect(frmPedidosTabletDirect.TiposPedidos.TomaInventario, clsInfoComprasVentas.Tipos.TomaInventario);
             pFrm.ShowDialog();
         }
 
