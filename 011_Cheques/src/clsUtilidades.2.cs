@@ -600,11 +600,11 @@ namespace Cheques
                 if (vDatosImpresion != null)
                     if (vDatosImpresion.Tables[0].Rows.Count > 0)
                     {
-                        clsInfoProveedores vInfoProv = new clsProveedores().CargarProveedor(pTipo.TipoProveedorDocumento(), clsDatosGlobales.GIdEmpresa, long.Parse(vDatosImpresion.Tables[0].Rows[0]["IdProveedor"].ToString()));
+                        clsInfoProveedores vInfoProv = new clsProveedores().CargarProveedor(clsInfoComprasVentas.TipoProveedorDocumento(pTipo), clsDatosGlobales.GIdEmpresa, long.Parse(vDatosImpresion.Tables[0].Rows[0]["IdProveedor"].ToString()));
                         if (vInfoProv != null)
                         {
                             clsInfoCorreoElectronico vCorreo = new InfoCheques.clsInfoCorreoElectronico();
-                            vCorreo.Asunto = pTipo.NombreTipoCorreo() + "-" + vDatosImpresion.Tables[0].Rows[0]["NumeroFactura"].ToString() + " ( " + vInfoProv.NombreProveedor + " )";
+                            vCorreo.Asunto = clsInfoComprasVentas.NombreTipoCorreo(pTipo) + "-" + vDatosImpresion.Tables[0].Rows[0]["NumeroFactura"].ToString() + " ( " + vInfoProv.NombreProveedor + " )";
                             if (vInfoProv.CorreoElectronico != "")
                             {
                                 vCorreo.Para.Add(new System.Net.Mail.MailAddress(vInfoProv.CorreoElectronico, vInfoProv.NombreProveedor));
@@ -619,7 +619,7 @@ namespace Cheques
                             }
 
                             vCorreo.CuerpoCorreo = "Se adjunta Documento. \n \n Muchas Gracias.";
-                            vCorreo.NombreArchivo = pTipo.NombreTipoCorreo().Replace(" ", "") + "-" + vDatosImpresion.Tables[0].Rows[0]["NumeroFactura"].ToString();
+                            vCorreo.NombreArchivo = clsInfoComprasVentas.NombreTipoCorreo(pTipo).Replace(" ", "") + "-" + vDatosImpresion.Tables[0].Rows[0]["NumeroFactura"].ToString();
                             vCorreo.Usuario = clsDatosGlobales.GUsuario;
                             vCorreo.InfoEmpresa = clsDatosGlobales.GInfoEmpresa;
                             vInfo.InfoCorreoElectronico = vCorreo;
@@ -652,43 +652,43 @@ namespace Cheques
                 // the Crystal report is not used.
                 if (vNombreReporte == "OPOS")
                 {
-                    SECEPOS.SECEPOSPrinter vPrinter = new SECEPOS.SECEPOSPrinter();
+                    SECEPOSPrinter vPrinter = new SECEPOSPrinter();
                     vPrinter.ImprimirFacturaVenta(pIdCompraVenta, pTipo, pReimpresion, vCantCopias);
                     vCantidadDeCopias = vCantCopias;
                 }
                 else if (vNombreReporte == "OPOS CHINO")
                 {
-                    SECEPOS.SECEPOSPrinter vPrinter = new SECEPOS.SECEPOSPrinter();
+                    SECEPOSPrinter vPrinter = new SECEPOSPrinter();
                     vPrinter.ImprimirFacturaVentaChino(pIdCompraVenta, pTipo, pReimpresion, vCantCopias);
                     vCantidadDeCopias = vCantCopias;
                 }
                 else if (vNombreReporte == "OPOS 2LINEAS")
                 {
-                    SECEPOS.SECEPOSPrinter vPrinter = new SECEPOS.SECEPOSPrinter();
+                    SECEPOSPrinter vPrinter = new SECEPOSPrinter();
                     vPrinter.ImprimirFacturaVentaDobleLinea(pIdCompraVenta, pTipo, pReimpresion, vCantCopias);
                     vCantidadDeCopias = vCantCopias;
                 }
                 else if (vNombreReporte == "OPOS 2LINEAS 32")
                 {
-                    SECEPOS.SECEPOSPrinter vPrinter = new SECEPOS.SECEPOSPrinter();
+                    SECEPOSPrinter vPrinter = new SECEPOSPrinter();
                     vPrinter.ImprimirFacturaVentaDobleLinea32(pIdCompraVenta, pTipo, pReimpresion, vCantCopias);
                     vCantidadDeCopias = vCantCopias;
                 }
                 else if (vNombreReporte == "OPOS SIMPLIF") 
                 {
-                    SECEPOS.SECEPOSPrinter vPrinter = new SECEPOS.SECEPOSPrinter();
+                    SECEPOSPrinter vPrinter = new SECEPOSPrinter();
                     vPrinter.ImprimirFacturaVentaDobleLineaRegimenSimplificado(pIdCompraVenta, pTipo, pReimpresion, vCantCopias);
                     vCantidadDeCopias = vCantCopias;
                 }
                 else if (vNombreReporte == "OPOS SIMPLIF 32")
                 {
-                    SECEPOS.SECEPOSPrinter vPrinter = new SECEPOS.SECEPOSPrinter();
+                    SECEPOSPrinter vPrinter = new SECEPOSPrinter();
                     vPrinter.ImprimirFacturaVentaDobleLineaRegimenSimplificado32(pIdCompraVenta, pTipo, pReimpresion, vCantCopias);
                     vCantidadDeCopias = vCantCopias;
                 }
                 else if (vNombreReporte == "rptFacturaCortaCopiaOriginal.rpt" && pConfig.ImpresionContadoCajaCobros && vRpatFactura == "Contado")
                 {
-                    SECEPOS.SECEPOSPrinter vPrinter = new SECEPOS.SECEPOSPrinter();
+                    SECEPOSPrinter vPrinter = new SECEPOSPrinter();
                     vPrinter.ImprimirFacturaVentaDobleLinea(pIdCompraVenta, pTipo, pReimpresion, vCantCopias);
                     vCantidadDeCopias = vCantCopias;
                 }

@@ -182,7 +182,7 @@ namespace Cheques
                 if (ExisteParametro("DGDTD", cryRpt))
                     cryRpt.SetParameterValue("DGDTD", clsDatosGlobales.GConf.MensajeDGDTD);
                 if (ExisteParametro("Idioma", cryRpt))
-                    cryRpt.SetParameterValue("Idioma", ((int)Idioma.Español));
+                    cryRpt.SetParameterValue("Idioma", ((int)EConfiguracionIdiomaReportes.Español));
 
                 if (ExisteParametro("CambioCliente", cryRpt))
                     cryRpt.SetParameterValue("CambioCliente", clsParamsEquipo.ObtenerValorUsuario("CambioCliente", "").ToUpper());

@@ -591,7 +591,7 @@ namespace Cheques
                 // The current field value is parsed first. A non-numeric value throws before any
                 // rate is loaded.
                 double mValor = double.Parse(pTxtTipoCambio.Value.ToString());
-                DataSet pDatos = new BLLCheques.clsTipoCambio().CargarTipoCambioPantalla(pTipo);
+                DataSet pDatos = new BLLCheques.clsTipoCambio().CargarTipoCambioPantalla((InfoCheques.clsInfoTipoCambio.Pantallas)pTipo);
                 bool pCalcular = true;
               
                 if (pDatos.Tables[0] != null)
@@ -640,7 +640,7 @@ namespace Cheques
             {
                 BLLCheques.clsTipoCambio pTipoCambio = new BLLCheques.clsTipoCambio();
                 double mValor = double.Parse(pTxtTipoCambio.Value.ToString());
-                DataSet pDatos = new BLLCheques.clsTipoCambio().CargarTipoCambioPantalla(pTipo);
+                DataSet pDatos = new BLLCheques.clsTipoCambio().CargarTipoCambioPantalla((InfoCheques.clsInfoTipoCambio.Pantallas)pTipo);
                 bool pCalcular = true;
 
                 if (pDatos.Tables[0] != null)
@@ -676,7 +676,7 @@ namespace Cheques
             {
                 BLLCheques.clsTipoCambio pTipoCambio = new BLLCheques.clsTipoCambio();
                 double mValor = double.Parse(pTxtMonto.Value.ToString());
-                DataSet pDatos = new BLLCheques.clsTipoCambio().CargarTipoCambioPantalla(pTipo);
+                DataSet pDatos = new BLLCheques.clsTipoCambio().CargarTipoCambioPantalla((InfoCheques.clsInfoTipoCambio.Pantallas)pTipo);
                 bool pCalcular = true;
 
                 if (pDatos.Tables[0] != null)
@@ -717,7 +717,7 @@ namespace Cheques
             {
                 BLLCheques.clsTipoCambio pTipoCambio = new BLLCheques.clsTipoCambio();
                 double mValor = double.Parse(pTxtTipoCambio.Value.ToString());
-                DataSet pDatos = new BLLCheques.clsTipoCambio().CargarTipoCambioPantalla(pTipo);
+                DataSet pDatos = new BLLCheques.clsTipoCambio().CargarTipoCambioPantalla((InfoCheques.clsInfoTipoCambio.Pantallas)pTipo);
                 bool pCalcular = true;
                 if (pDatos.Tables[0] != null)
                 {
@@ -755,7 +755,7 @@ namespace Cheques
             {
                 BLLCheques.clsTipoCambio pTipoCambio = new BLLCheques.clsTipoCambio();
                 double mValor = double.Parse(pTxtTipoCambio.Value.ToString());
-                DataSet pDatos = new BLLCheques.clsTipoCambio().CargarTipoCambioPantalla(pTipo);
+                DataSet pDatos = new BLLCheques.clsTipoCambio().CargarTipoCambioPantalla((InfoCheques.clsInfoTipoCambio.Pantallas)pTipo);
                 bool pCalcular = true;
                 if (pDatos.Tables[0] != null)
                 {

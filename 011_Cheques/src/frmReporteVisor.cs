@@ -26,6 +26,7 @@ namespace Cheques
         Hashtable _HashParamentros = new Hashtable();
         clsInfoCorreoElectronico _InfoCorreoElectronico = new clsInfoCorreoElectronico();
         clsInfoConfiguracionCorreos.Tipos _TiposDatosCorreo;
+        int _CantImpresiones = 0;
 
         private CrystalReportViewer crvReporte;
         private ToolStrip tlsOpciones;
@@ -52,6 +53,12 @@ namespace Cheques
         {
             get { return _InfoCorreoElectronico; }
             set { _InfoCorreoElectronico = value; }
+        }
+
+        /// <summary>Veces que el reporte se imprimió desde el visor.</summary>
+        public int CantImpresiones
+        {
+            get { return _CantImpresiones; }
         }
 
         public clsInfoConfiguracionCorreos.Tipos TiposDatosCorreo
@@ -92,6 +99,7 @@ namespace Cheques
             dlgImpresora.PrinterSettings = new PrinterSettings();
             if (dlgImpresora.ShowDialog(this) != DialogResult.OK) return;
             _Reporte.PrintToPrinter(dlgImpresora.PrinterSettings, dlgImpresora.PrinterSettings.DefaultPageSettings, false);
+            _CantImpresiones++;
         }
 
         private void btnExportar_Click(object sender, EventArgs e)
