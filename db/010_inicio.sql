@@ -133,6 +133,44 @@ CREATE TABLE IF NOT EXISTS Configuraciones (
     PRIMARY KEY (IdEmpresa, Usuario, Descripcion)
 );
 
+-- Recordatorios (clsInfoNotificaciones), sus usuarios y las instancias generadas para cada uno
+-- (clsInfoNotificacionesInstancia); la ventana principal los revisa al ingresar y cada cinco minutos.
+CREATE TABLE IF NOT EXISTS Notificaciones (
+    IdNotificacion      BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Descripcion         VARCHAR(500)    NOT NULL,
+    FechaCreacion       DATETIME        NOT NULL,
+    UsuarioCreacion     VARCHAR(50)     NOT NULL,
+    DiaRecordar         INT             NOT NULL DEFAULT 0,
+    Periocidad          INT             NOT NULL DEFAULT 0,
+    Desde               DATETIME        NOT NULL,
+    Hasta               DATETIME        NOT NULL,
+    RecordarXDiasAntes  INT             NOT NULL DEFAULT 0,
+    MedioEnvio          INT             NOT NULL DEFAULT 0,
+    Estado              INT             NOT NULL DEFAULT 0,
+    IdArticulo          BIGINT          NOT NULL DEFAULT 0,
+    IdProveedor         BIGINT          NOT NULL DEFAULT 0,
+    Tipo                INT             NOT NULL DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS NotificacionesUsuario (
+    IdDetalleUsuario    INT             NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdNotificacion      BIGINT          NOT NULL,
+    Usuario             VARCHAR(50)     NOT NULL,
+    Estado              INT             NOT NULL DEFAULT 0,
+    FechaNuncaRecordar  DATETIME        NULL,
+    KEY IX_NotificacionesUsuario (IdNotificacion, Usuario)
+);
+
+CREATE TABLE IF NOT EXISTS NotificacionesInstancia (
+    IdDetalleInstancia  INT             NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdNotificacion      BIGINT          NOT NULL,
+    IdDetalleUsuario    INT             NOT NULL,
+    Fecha               DATETIME        NOT NULL,
+    Estado              INT             NOT NULL DEFAULT 0,
+    Observaciones       VARCHAR(1000)   NULL,
+    KEY IX_NotificacionesInstancia (IdNotificacion, IdDetalleUsuario)
+);
+
 DELIMITER //
 
 -- pLogin vacío trae todos los usuarios; pClave no filtra (la BLL compara la clave descifrada).
@@ -280,6 +318,34 @@ BEGIN
     WHERE IdEmpresa = pIdEmpresa AND (pDescripcion = '' OR Descripcion = pDescripcion)
       AND (Usuario = '' OR Usuario = pUsuario)
     ORDER BY (Usuario <> ''), Descripcion;
+END //
+
+-- Recordatorios activos asignados al usuario (pIdNotificacion = -1: todos); no se guardan por empresa.
+CREATE OR REPLACE PROCEDURE Proc_Notificaciones_SeleccionarActivas(pIdEmpresa INT, pUsuario VARCHAR(50), pIdNotificacion BIGINT)
+BEGIN
+    SELECT n.IdNotificacion, nu.IdDetalleUsuario, n.Descripcion, n.DiaRecordar, n.Periocidad, n.Desde, n.Hasta,
+           n.RecordarXDiasAntes, n.MedioEnvio, n.Estado, n.Tipo, nu.Usuario
+    FROM Notificaciones n
+    INNER JOIN NotificacionesUsuario nu ON nu.IdNotificacion = n.IdNotificacion
+    WHERE nu.Usuario = pUsuario AND n.Estado = 0 AND nu.Estado = 0
+      AND (pIdNotificacion = -1 OR n.IdNotificacion = pIdNotificacion);
+END //
+
+-- Instancias del usuario en el estado dado (-1: todos); pSoloActivas deja las que ya tocan (fecha hasta hoy).
+CREATE OR REPLACE PROCEDURE Proc_NotificacionesInstancia_Nuevas(pIdEmpresa INT, pUsuario VARCHAR(50), pEstado INT, pSoloActivas BOOLEAN)
+BEGIN
+    SELECT i.IdNotificacion, i.IdDetalleUsuario, i.IdDetalleInstancia, i.Fecha, i.Estado, i.Observaciones, n.Descripcion
+    FROM NotificacionesInstancia i
+    INNER JOIN NotificacionesUsuario nu ON nu.IdDetalleUsuario = i.IdDetalleUsuario
+    INNER JOIN Notificaciones n ON n.IdNotificacion = i.IdNotificacion
+    WHERE nu.Usuario = pUsuario
+      AND (pEstado = -1 OR i.Estado = pEstado) AND (NOT pSoloActivas OR i.Fecha <= NOW())
+    ORDER BY i.Fecha;
+END //
+
+-- En SQL Server libera la caché de planes; MariaDB no guarda planes de los procedimientos que liberar.
+CREATE OR REPLACE PROCEDURE Proc_Limpiar_Cache_Procedimientos()
+BEGIN
 END //
 
 DELIMITER ;
