@@ -2,8 +2,8 @@
 namespace Infragistics.Win.UltraWinTree
 {
     public enum NodeConnectorStyle { None, Dotted, Solid }
-    public enum NodeStyle { CheckBox }
+    public enum NodeStyle { Default, Standard, CheckBox, CheckBoxTriState, OptionButton, Synchronized }
     public enum Scrollbar { Automatic }
-    public enum SelectType { None, Single }
-    public enum UltraTreeAction { ExpandToActiveNode, SelectNode }
+    public enum SelectType { Default, None, Single, Extended, ExtendedAutoDrag, SingleAutoDrag }
+    public enum UltraTreeAction { ExpandToActiveNode, SelectNode, ToggleExpansion, ExpandNode, CollapseNode }
 }
