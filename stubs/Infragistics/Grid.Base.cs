@@ -86,8 +86,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal IList List { get { return list; } }
 
         public bool UseAppStyling { get; set; }
-        public bool UseOsThemes { get; set; }
-        public DefaultableBoolean UseOsThemesDefaultable { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
         public bool UseFlatMode { get; set; }
         public string StyleSetName { get; set; }
         public object SyncWithCurrencyManager { get; set; }

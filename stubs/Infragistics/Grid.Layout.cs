@@ -64,6 +64,7 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance CellAppearance { get; set; } = new Appearance();
         public Appearance ActiveRowAppearance { get; set; } = new Appearance();
         public Appearance ActiveCellAppearance { get; set; } = new Appearance();
+        public Appearance ActiveRowCellAppearance { get; set; } = new Appearance();
         public Appearance CellButtonAppearance { get; set; } = new Appearance();
         public Appearance SummaryValueAppearance { get; set; } = new Appearance();
         public Appearance SummaryFooterAppearance { get; set; } = new Appearance();
@@ -194,9 +195,11 @@ namespace Infragistics.Win.UltraWinGrid
         public string Caption { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
         public bool Enabled { get; set; }
+        public bool Fixed { get; set; }
+        public int VisiblePosition { get; set; }
     }
 
-    public class UltraGridBand
+    public class UltraGridBand : Infragistics.Shared.SubObjectBase
     {
         private readonly ColumnsCollection columns;
         private readonly UltraGridOverride over = new UltraGridOverride();
@@ -211,7 +214,6 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridBand(string key, int parentIndex, string parentColumn) : this(key, parentIndex) { }
         public UltraGridBand(bool dummy) : this("", -1) { }
 
-        public string Key { get; set; }
         public int Index { get; internal set; }
         public UltraGridLayout Layout { get { return Layout_; } internal set { Layout_ = value; } }
         public ColumnsCollection Columns { get { return columns; } }
@@ -232,7 +234,6 @@ namespace Infragistics.Win.UltraWinGrid
         public string SummaryFooterCaption { get; set; }
         public int Indentation { get; set; }
         public Appearance CardAreaAppearance { get; set; } = new Appearance();
-        public object Tag { get; set; }
         public int LevelCount { get; set; }
         public bool CardView { get; set; }
 
@@ -244,6 +245,17 @@ namespace Infragistics.Win.UltraWinGrid
             return grid.AddNewRow(this);
         }
         public void PerformAutoResizeColumns(bool sizeHiddenColumns, PerformAutoSizeType type) { if (Layout_ != null) Layout_.PerformAutoResizeColumns(sizeHiddenColumns, type); }
+        public IEnumerable<UltraGridRow> GetRowEnumerator(GridRowType type) { return GetRowEnumerator(type, null, null); }
+        public IEnumerable<UltraGridRow> GetRowEnumerator(GridRowType type, UltraGridBand band, UltraGridBand lowestBand)
+        {
+            var g = Layout_ == null ? null : Layout_.Grid;
+            if (g == null) yield break;
+            foreach (var r in g.Rows)
+            {
+                if (Index == 0) yield return r;
+                else foreach (var cb in r.ChildBands) if (cb.Band == this) foreach (var cr in cb.Rows) yield return cr;
+            }
+        }
         public IEnumerable GetRows() { return Layout_ != null && Layout_.Grid != null && Index == 0 ? Layout_.Grid.Rows : (IEnumerable)new UltraGridRow[0]; }
         public override string ToString() { return Key; }
     }
@@ -338,7 +350,7 @@ namespace Infragistics.Win.UltraWinGrid
     }
     public enum LabelPosition { Default, None, Left, Right, Top, Bottom, LabelOnly }
 
-    public class UltraGridColumn
+    public class UltraGridColumn : Infragistics.Shared.SubObjectBase
     {
         private readonly ColumnHeader header = new ColumnHeader();
         private bool hidden; private int width = 100; private string format;
@@ -354,7 +366,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal void Changed() { if (Band != null && Band.Layout_ != null) Band.Layout_.OnChanged(); }
 
-        public string Key { get; set; }
         public int Index { get; internal set; }
         public UltraGridBand Band { get; internal set; }
         public ColumnHeader Header { get { return header; } }
@@ -390,7 +401,6 @@ namespace Infragistics.Win.UltraWinGrid
         public object MaxValue { get; set; }
         public string NullText { get; set; }
         public Nullable Nullable { get; set; }
-        public object Tag { get; set; }
         public CellClickAction CellClickAction { get; set; }
         public Appearance CellAppearance { get; set; } = new Appearance();
         public Appearance CellButtonAppearance { get; set; } = new Appearance();
@@ -403,7 +413,7 @@ namespace Infragistics.Win.UltraWinGrid
         public DefaultableBoolean AllowRowSummaries { get; set; }
         public DefaultableBoolean CellMultiLine { get; set; }
         public DefaultableBoolean TabStop { get; set; }
-        public DefaultableBoolean UseEditorMaskSettings { get; set; }
+        public bool UseEditorMaskSettings { get; set; }
         public MergedCellStyle MergedCellStyle { get; set; }
         public MergedCellEvaluationType MergedCellEvaluationType { get; set; }
         public ButtonDisplayStyle ButtonDisplayStyle { get; set; }

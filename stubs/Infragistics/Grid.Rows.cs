@@ -247,7 +247,7 @@ namespace Infragistics.Win.UltraWinGrid
         public string ToolTipText { get; set; }
         public bool Hidden { get; set; }
         public bool Selected { get; set; }
-        public bool Activated { get { return Row.grid != null && Row.grid.ActiveCell == this; } }
+        public bool Activated { get { return Row.grid != null && Row.grid.ActiveCell == this; } set { if (value) Activate(); } }
         public bool IsActiveCell { get { return Activated; } }
         public bool DataChanged { get; internal set; }
         public bool IsInEditMode { get { return Row.grid != null && Row.grid.IsEditingCell(this); } }
@@ -282,6 +282,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal bool TryGet(UltraGridColumn column, out UltraGridCell cell) { return cells.TryGetValue(column, out cell); }
         public int Count { get { return row.Band.Columns.Count; } }
         public bool Exists(string key) { return row.Band.Columns.Exists(key); }
+        public int IndexOf(string key) { return row.Band.Columns.IndexOf(key); }
+        public int IndexOf(UltraGridCell cell) { return cell == null ? -1 : row.Band.Columns.IndexOf(cell.Column); }
         public IEnumerator<UltraGridCell> GetEnumerator() { foreach (var c in row.Band.Columns) yield return this[c]; }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }

@@ -457,6 +457,13 @@ namespace Infragistics.Win.UltraWinGrid
             if (cur is DataGridViewCheckBoxCell || cur is DataGridViewComboBoxCell)
             {
                 var cell = CellAt(cur.RowIndex, cur.ColumnIndex);
+                var vl = cell == null ? null : cell.Column.ValueList as ValueList;
+                if (vl != null)
+                {
+                    string txt = Convert.ToString(cur.EditedFormattedValue);
+                    vl.SelectedIndex = -1;
+                    for (int i = 0; i < vl.ValueListItems.Count; i++) if (vl.ValueListItems[i].DisplayText == txt) { vl.SelectedIndex = i; break; }
+                }
                 if (cell != null) RaiseCellChange(cell);
                 if (dgv.IsCurrentCellDirty) dgv.CommitEdit(DataGridViewDataErrorContexts.Commit);
                 if (cur is DataGridViewComboBoxCell && cell != null) RaiseAfterCellListCloseUp(cell);

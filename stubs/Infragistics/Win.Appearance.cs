@@ -20,6 +20,11 @@ namespace Infragistics.Win
         public DefaultableBoolean Italic { get { return italic; } set { italic = value; OnChanged(); } }
         public DefaultableBoolean Underline { get { return underline; } set { underline = value; OnChanged(); } }
         public DefaultableBoolean Strikeout { get { return strikeout; } set { strikeout = value; OnChanged(); } }
+        public string BoldAsString { get { return bold.ToString(); } set { Bold = Parse(value); } }
+        public string ItalicAsString { get { return italic.ToString(); } set { Italic = Parse(value); } }
+        public string UnderlineAsString { get { return underline.ToString(); } set { Underline = Parse(value); } }
+        public string StrikeoutAsString { get { return strikeout.ToString(); } set { Strikeout = Parse(value); } }
+        private static DefaultableBoolean Parse(string s) { DefaultableBoolean b; return Enum.TryParse(s, true, out b) ? b : DefaultableBoolean.Default; }
         private void OnChanged() { if (Changed != null) Changed(this, EventArgs.Empty); }
 
         internal bool IsSet { get { return name != null || sizeInPoints > 0 || bold != DefaultableBoolean.Default || italic != DefaultableBoolean.Default || underline != DefaultableBoolean.Default || strikeout != DefaultableBoolean.Default; } }
@@ -47,30 +52,19 @@ namespace Infragistics.Win
     {
         public event EventHandler PropertyChanged;
         protected void OnPropertyChanged() { if (PropertyChanged != null) PropertyChanged(this, EventArgs.Empty); }
-        public abstract Color BackColor { get; set; }
-        public abstract Color ForeColor { get; set; }
-        public abstract object Image { get; set; }
-        public abstract HAlign TextHAlign { get; set; }
-        public abstract VAlign TextVAlign { get; set; }
-        public abstract FontData FontData { get; }
-    }
-
-    public class Appearance : AppearanceBase
-    {
         private Color backColor = Color.Empty, foreColor = Color.Empty;
         private object image; private HAlign textHAlign; private VAlign textVAlign;
         private readonly FontData fontData = new FontData();
 
-        public Appearance() { fontData.Changed += delegate { OnPropertyChanged(); }; }
-        public Appearance(string key) : this() { Key = key; }
+        protected AppearanceBase() { fontData.Changed += delegate { OnPropertyChanged(); }; }
 
         public string Key { get; set; }
-        public override Color BackColor { get { return backColor; } set { backColor = value; OnPropertyChanged(); } }
-        public override Color ForeColor { get { return foreColor; } set { foreColor = value; OnPropertyChanged(); } }
-        public override object Image { get { return image; } set { image = value; OnPropertyChanged(); } }
-        public override HAlign TextHAlign { get { return textHAlign; } set { textHAlign = value; OnPropertyChanged(); } }
-        public override VAlign TextVAlign { get { return textVAlign; } set { textVAlign = value; OnPropertyChanged(); } }
-        public override FontData FontData { get { return fontData; } }
+        public Color BackColor { get { return backColor; } set { backColor = value; OnPropertyChanged(); } }
+        public Color ForeColor { get { return foreColor; } set { foreColor = value; OnPropertyChanged(); } }
+        public object Image { get { return image; } set { image = value; OnPropertyChanged(); } }
+        public HAlign TextHAlign { get { return textHAlign; } set { textHAlign = value; OnPropertyChanged(); } }
+        public VAlign TextVAlign { get { return textVAlign; } set { textVAlign = value; OnPropertyChanged(); } }
+        public FontData FontData { get { return fontData; } }
         public string TextHAlignAsString { get { return textHAlign.ToString(); } set { HAlign h; if (Enum.TryParse(value, out h)) TextHAlign = h; } }
         public string TextVAlignAsString { get { return textVAlign.ToString(); } set { VAlign v; if (Enum.TryParse(value, out v)) TextVAlign = v; } }
 
@@ -101,7 +95,7 @@ namespace Infragistics.Win
         public void Reset() { backColor = foreColor = Color.Empty; image = null; textHAlign = HAlign.Default; textVAlign = VAlign.Default; fontData.Reset(); OnPropertyChanged(); }
 
         /// <summary>Copies the set values of another appearance onto this one.</summary>
-        public void MergeData(Appearance other)
+        public void MergeData(AppearanceBase other)
         {
             if (other == null) return;
             if (!other.backColor.IsEmpty) backColor = other.backColor;
@@ -133,6 +127,13 @@ namespace Infragistics.Win
             if (col < 0) col = dcol; if (row < 0) row = drow;
             return (System.Drawing.ContentAlignment)(1 << (row * 4 + col));
         }
+    }
+
+    public class Appearance : AppearanceBase
+    {
+        public Appearance() { }
+        public Appearance(string key) { Key = key; }
+        public Appearance Clone() { var a = new Appearance(Key); a.MergeData(this); return a; }
     }
 
     /// <summary>Named appearances of a control (control.Appearances.Add(...)).</summary>

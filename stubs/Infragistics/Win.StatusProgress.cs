@@ -77,7 +77,7 @@ namespace Infragistics.Win.UltraWinStatusBar
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance PanelAppearance { get; set; } = new Appearance();
         public bool UseAppStyling { get; set; }
-        public bool UseOsThemes { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
         public bool SizeGripVisible { get; set; }
         public DefaultableBoolean ButtonStyle { get; set; }
         public int InterPanelSpacing { get; set; }
@@ -156,7 +156,7 @@ namespace Infragistics.Win.UltraWinProgressBar
         public FillMethod Orientation { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
         public bool UseAppStyling { get; set; }
-        public bool UseOsThemes { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
         public int Percent { get { return max == min ? 0 : (int)((long)(value - min) * 100 / (max - min)); } }
         protected override void OnPaint(PaintEventArgs e)
         {

@@ -135,7 +135,7 @@ namespace Infragistics.Win.UltraWinEditors
         public ValueListSortStyle SortStyle { get; set; }
         public string NullText { get; set; }
         public bool UseAppStyling { get; set; }
-        public bool UseOsThemes { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
         public int MaxDropDownItems { get { return combo.MaxDropDownItems; } set { if (value > 0) combo.MaxDropDownItems = value; } }
         public int DropDownListWidth { get { return combo.DropDownWidth; } set { if (value > 0) combo.DropDownWidth = value; } }
         public void SelectAll() { if (combo.DropDownStyle != ComboBoxStyle.DropDownList) combo.SelectAll(); }

@@ -131,8 +131,7 @@ namespace Infragistics.Win.UltraWinEditors
         // Look only.
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
-        public bool UseOsThemes { get; set; }
-        public DefaultableBoolean UseOsThemesDefaultable { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
         public bool UseAppStyling { get; set; }
         public bool AlwaysInEditMode { get; set; }
         public bool AutoSizeEdit { get; set; }
@@ -143,6 +142,12 @@ namespace Infragistics.Win.UltraWinEditors
         public bool WordWrap { get; set; }
         public ShowInkButton ShowInkButton { get; set; }
         public bool IsInEditMode { get { return Focused; } }
+        public void Clear() { Value = null; }
+        public UIElement UIElement { get { return new UIElement(this); } }
+        public event EventHandler MouseEnterElement;
+        public event EventHandler MouseLeaveElement;
+        protected override void OnMouseEnter(EventArgs e) { base.OnMouseEnter(e); if (MouseEnterElement != null) MouseEnterElement(this, e); }
+        protected override void OnMouseLeave(EventArgs e) { base.OnMouseLeave(e); if (MouseLeaveElement != null) MouseLeaveElement(this, e); }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -278,6 +283,8 @@ namespace Infragistics.Win.UltraWinEditors
         public UltraDateTimeEditor()
         {
             Picker.ValueChanged += delegate { isNull = false; ShowFormat(); OnValueChanged(EventArgs.Empty); };
+            Picker.CloseUp += (s, e) => { if (AfterCloseUp != null) AfterCloseUp(this, e); };
+            Picker.DropDown += (s, e) => { if (BeforeDropDown != null) BeforeDropDown(this, new CancelEventArgs()); if (AfterDropDown != null) AfterDropDown(this, e); };
         }
         protected override void OnInnerTextChanged() { OnTextChanged(EventArgs.Empty); }
         protected override void OnMaskChanged() { ShowFormat(); }
@@ -319,6 +326,11 @@ namespace Infragistics.Win.UltraWinEditors
         }
         public override string Text { get { return isNull ? "" : Picker.Value.ToString(DateFormat); } set { Value = value; } }
         public DateTime MinDate { get { return Picker.MinDate; } set { Picker.MinDate = value; } }
+        public void ResetMinDate() { Picker.MinDate = DateTimePicker.MinimumDateTime; }
+        public void ResetMaxDate() { Picker.MaxDate = DateTimePicker.MaximumDateTime; }
+        public event EventHandler AfterCloseUp;
+        public event EventHandler AfterDropDown;
+        public event CancelEventHandler BeforeDropDown;
         public DateTime MaxDate { get { return Picker.MaxDate; } set { Picker.MaxDate = value; } }
         public ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
         public DropDownButtonAlignment DropDownButtonAlignment { get; set; }
@@ -360,8 +372,7 @@ namespace Infragistics.Win.UltraWinEditors
         public object Value { get { return CheckState == CheckState.Indeterminate ? null : (object)Checked; } set { if (value == null || value is DBNull) CheckState = CheckState.Indeterminate; else Checked = Convert.ToBoolean(value); } }
         public bool CheckedValue { get { return Checked; } set { Checked = value; } }
         public bool UseAppStyling { get; set; }
-        public bool UseOsThemes { get; set; }
-        public DefaultableBoolean UseOsThemesDefaultable { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
         public bool WrapText { get; set; }
         public Size GlyphSize { get; set; }
         public object GlyphInfo { get; set; }
@@ -390,7 +401,7 @@ namespace Infragistics.Win.UltraWinEditors
         public Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
         public new UIElementBorderStyle BorderStyle { get; set; }
         public bool UseAppStyling { get; set; }
-        public bool UseOsThemes { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
         public bool ColumnsFirst { get; set; }
         public Infragistics.Win.EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public Appearance Appearance { get { if (appearance == null) appearance = new Appearance(); return appearance; } set { appearance = value; AppearanceHelper.Apply(this, appearance, Font); } }
@@ -444,7 +455,7 @@ namespace Infragistics.Win.UltraWinEditors
         public Appearance Appearance { get; set; } = new Appearance();
         public bool AutoSizeImage { get; set; }
         public bool UseAppStyling { get; set; }
-        public bool UseOsThemes { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
         public Color BorderColor { get; set; }
         public Color ImageTransparentColor { get; set; }
         public void BeginInit() { }
@@ -454,6 +465,7 @@ namespace Infragistics.Win.UltraWinEditors
     public class UltraColorPicker : TextEditorControlBase
     {
         private Color color = Color.Black;
+        public Color DefaultColor { get; set; } = Color.Black;
         public Color Color { get { return color; } set { color = value; SetInnerText(value.IsNamedColor ? value.Name : ColorTranslator.ToHtml(value), true); } }
         public override object Value { get { return color; } set { if (value is Color) Color = (Color)value; } }
     }

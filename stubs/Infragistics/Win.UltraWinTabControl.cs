@@ -285,7 +285,7 @@ namespace Infragistics.Win.UltraWinTabControl
         public int MinTabWidth { get; set; }
         public int InterTabSpacing { get; set; }
         public bool UseAppStyling { get; set; }
-        public bool UseOsThemes { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
         public DefaultableBoolean UseHotTracking { get; set; }
         public DefaultableBoolean ShowTabListButton { get; set; }
         public DefaultableBoolean ShowButtonSeparators { get; set; }

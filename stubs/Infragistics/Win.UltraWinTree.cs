@@ -302,7 +302,7 @@ namespace Infragistics.Win.UltraWinTree
         public UIElementBorderStyle BorderStyle { get; set; }
         public Scrollbar Scrollbars { get; set; }
         public bool UseAppStyling { get; set; }
-        public bool UseOsThemes { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
         public bool FullRowSelect { get { return tv.FullRowSelect; } set { tv.FullRowSelect = value; } }
         public int Indent { get { return tv.Indent; } set { tv.Indent = value; } }
         public string PathSeparator { get { return tv.PathSeparator; } set { tv.PathSeparator = value; } }
