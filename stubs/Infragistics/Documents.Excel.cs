@@ -12,6 +12,43 @@ using NPOI.XSSF.UserModel;
 namespace Infragistics.Documents.Excel
 {
     public enum WorkbookFormat { Excel97To2003, Excel2007 }
+    public enum HorizontalCellAlignment { Default, General, Left, Center, Right, Fill, Justify, CenterAcrossSelection, Distributed }
+    public enum VerticalCellAlignment { Default, Top, Center, Bottom, Justify, Distributed }
+
+    public class WorkbookFont
+    {
+        public System.Drawing.Color Color { get; set; } = System.Drawing.Color.Empty;
+        public ExcelDefaultableBoolean Bold { get; set; }
+        public ExcelDefaultableBoolean Italic { get; set; }
+        public int Height { get; set; }
+        public string Name { get; set; }
+    }
+
+    /// <summary>The format of a cell or column, written as an NPOI cell style.</summary>
+    public class IWorksheetCellFormat
+    {
+        public HorizontalCellAlignment Alignment { get; set; }
+        public VerticalCellAlignment VerticalAlignment { get; set; }
+        public System.Drawing.Color FillPatternBackgroundColor { get; set; } = System.Drawing.Color.Empty;
+        public System.Drawing.Color FillPatternForegroundColor { get; set; } = System.Drawing.Color.Empty;
+        public WorkbookFont Font { get; } = new WorkbookFont();
+        public string FormatString { get; set; }
+        public ExcelDefaultableBoolean WrapText { get; set; }
+        internal bool IsSet { get { return Alignment != HorizontalCellAlignment.Default || VerticalAlignment != VerticalCellAlignment.Default || !FillPatternBackgroundColor.IsEmpty || !FillPatternForegroundColor.IsEmpty || !Font.Color.IsEmpty || Font.Bold == ExcelDefaultableBoolean.True || Font.Italic == ExcelDefaultableBoolean.True || Font.Height > 0 || !string.IsNullOrEmpty(FormatString) || WrapText == ExcelDefaultableBoolean.True; } }
+        internal string Signature { get { return Alignment + "|" + VerticalAlignment + "|" + FillPatternBackgroundColor.ToArgb() + "|" + FillPatternForegroundColor.ToArgb() + "|" + Font.Color.ToArgb() + "|" + Font.Bold + "|" + Font.Italic + "|" + Font.Height + "|" + FormatString + "|" + WrapText; } }
+    }
+
+    /// <summary>A picture anchored between two cells (positions 0-100 within each cell).</summary>
+    public class WorksheetImage
+    {
+        public WorksheetImage(System.Drawing.Image image) { Image = image; }
+        public System.Drawing.Image Image { get; private set; }
+        public WorksheetCell TopLeftCornerCell { get; set; }
+        public System.Drawing.PointF TopLeftCornerPosition { get; set; }
+        public WorksheetCell BottomRightCornerCell { get; set; }
+        public System.Drawing.PointF BottomRightCornerPosition { get; set; }
+    }
+    public class WorksheetShapeCollection : List<WorksheetImage> { }
 
     public class WorksheetCell
     {
@@ -20,6 +57,9 @@ namespace Infragistics.Documents.Excel
         public int RowIndex { get { return Row.Index; } }
         public int ColumnIndex { get; private set; }
         public object Value { get; set; }
+        public IWorksheetCellFormat CellFormat { get { return format ?? (format = new IWorksheetCellFormat()); } }
+        internal IWorksheetCellFormat format;
+        public string GetText() { return Text; }
         public string Text { get { return Value == null ? "" : Convert.ToString(Value); } }
         public Worksheet Worksheet { get { return Row.Worksheet; } }
         public string ToString(bool includeWorksheet) { return ToString(); }
@@ -55,7 +95,7 @@ namespace Infragistics.Documents.Excel
         public object GetCellValue(int columnIndex) { WorksheetCell c; return cells.cells.TryGetValue(columnIndex, out c) ? c.Value : null; }
         public void SetCellValue(int columnIndex, object value) { cells[columnIndex].Value = value; }
         public string GetCellText(int columnIndex) { var v = GetCellValue(columnIndex); return v == null ? "" : Convert.ToString(v); }
-        public double Height { get; set; }
+        public int Height { get; set; }
         public bool Hidden { get; set; }
     }
 
@@ -88,6 +128,8 @@ namespace Infragistics.Documents.Excel
 
     public class WorksheetColumn
     {
+        public IWorksheetCellFormat CellFormat { get { return format ?? (format = new IWorksheetCellFormat()); } }
+        internal IWorksheetCellFormat format;
         public int Width { get; set; }
         public bool Hidden { get; set; }
     }
@@ -105,6 +147,7 @@ namespace Infragistics.Documents.Excel
         public Workbook Workbook { get; private set; }
         public WorksheetRowCollection Rows { get; private set; }
         public WorksheetColumnCollection Columns { get; } = new WorksheetColumnCollection();
+        public WorksheetShapeCollection Shapes { get; } = new WorksheetShapeCollection();
         public int Index { get { return Workbook.Worksheets.IndexOf(this); } }
     }
 
@@ -199,6 +242,7 @@ namespace Infragistics.Documents.Excel
             dateStyle.DataFormat = dst.CreateDataFormat().GetFormat("dd/mm/yyyy");
             if (Worksheets.Count == 0) Worksheets.Add("Sheet1");
             var used = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            var styles = new Dictionary<string, ICellStyle>();
             foreach (var ws in Worksheets)
             {
                 string name = SafeName(ws.Name, used);
@@ -206,12 +250,16 @@ namespace Infragistics.Documents.Excel
                 foreach (var row in ws.Rows)
                 {
                     IRow r = sheet.CreateRow(row.Index);
+                    if (row.Height > 0) r.Height = (short)Math.Min(short.MaxValue, row.Height);
                     foreach (var cell in row.Cells)
                     {
-                        if (cell.Value == null || cell.Value is DBNull) continue;
+                        var fmt = cell.format != null && cell.format.IsSet ? cell.format : null;
+                        if ((cell.Value == null || cell.Value is DBNull) && fmt == null) continue;
                         ICell c = r.CreateCell(cell.ColumnIndex);
+                        if (fmt != null) c.CellStyle = StyleFor(dst, fmt, styles);
+                        if (cell.Value == null || cell.Value is DBNull) continue;
                         object v = cell.Value;
-                        if (v is DateTime) { c.SetCellValue((DateTime)v); c.CellStyle = dateStyle; }
+                        if (v is DateTime) { c.SetCellValue((DateTime)v); if (fmt == null) c.CellStyle = dateStyle; }
                         else if (v is bool) c.SetCellValue((bool)v);
                         else if (v is byte || v is short || v is int || v is long || v is float || v is double || v is decimal) c.SetCellValue(Convert.ToDouble(v));
                         else
@@ -222,9 +270,83 @@ namespace Infragistics.Documents.Excel
                         }
                     }
                 }
-                foreach (var kv in ws.Columns.All) if (kv.Value.Width > 0) sheet.SetColumnWidth(kv.Key, Math.Min(255 * 256, kv.Value.Width));
+                foreach (var kv in ws.Columns.All)
+                {
+                    if (kv.Value.Width > 0) sheet.SetColumnWidth(kv.Key, Math.Min(255 * 256, kv.Value.Width));
+                    if (kv.Value.format != null && kv.Value.format.IsSet) sheet.SetDefaultColumnStyle(kv.Key, StyleFor(dst, kv.Value.format, styles));
+                }
+                if (ws.Shapes.Count > 0)
+                {
+                    IDrawing drawing = sheet.CreateDrawingPatriarch();
+                    foreach (var img in ws.Shapes)
+                    {
+                        if (img.Image == null || img.TopLeftCornerCell == null) continue;
+                        byte[] png;
+                        using (var ms = new MemoryStream()) { img.Image.Save(ms, System.Drawing.Imaging.ImageFormat.Png); png = ms.ToArray(); }
+                        int pic = dst.AddPicture(png, PictureType.PNG);
+                        var br = img.BottomRightCornerCell ?? img.TopLeftCornerCell;
+                        IClientAnchor anchor = dst.GetCreationHelper().CreateClientAnchor();
+                        anchor.Col1 = img.TopLeftCornerCell.ColumnIndex; anchor.Row1 = img.TopLeftCornerCell.RowIndex;
+                        bool whole = img.BottomRightCornerPosition.X >= 100 && img.BottomRightCornerPosition.Y >= 100;
+                        anchor.Col2 = br.ColumnIndex + (whole ? 1 : 0); anchor.Row2 = br.RowIndex + (whole ? 1 : 0);
+                        anchor.AnchorType = AnchorType.MoveAndResize;
+                        drawing.CreatePicture(anchor, pic);
+                    }
+                }
             }
             dst.Write(stream, true);
+        }
+
+        private static ICellStyle StyleFor(IWorkbook wb, IWorksheetCellFormat f, Dictionary<string, ICellStyle> cache)
+        {
+            ICellStyle st;
+            if (cache.TryGetValue(f.Signature, out st)) return st;
+            st = wb.CreateCellStyle();
+            switch (f.Alignment)
+            {
+                case HorizontalCellAlignment.Left: st.Alignment = HorizontalAlignment.Left; break;
+                case HorizontalCellAlignment.Center: st.Alignment = HorizontalAlignment.Center; break;
+                case HorizontalCellAlignment.Right: st.Alignment = HorizontalAlignment.Right; break;
+                case HorizontalCellAlignment.Justify: st.Alignment = HorizontalAlignment.Justify; break;
+                case HorizontalCellAlignment.Fill: st.Alignment = HorizontalAlignment.Fill; break;
+            }
+            switch (f.VerticalAlignment)
+            {
+                case VerticalCellAlignment.Top: st.VerticalAlignment = VerticalAlignment.Top; break;
+                case VerticalCellAlignment.Center: st.VerticalAlignment = VerticalAlignment.Center; break;
+                case VerticalCellAlignment.Bottom: st.VerticalAlignment = VerticalAlignment.Bottom; break;
+            }
+            var fill = !f.FillPatternBackgroundColor.IsEmpty ? f.FillPatternBackgroundColor : f.FillPatternForegroundColor;
+            if (!fill.IsEmpty)
+            {
+                st.FillPattern = FillPattern.SolidForeground;
+                var xs = st as XSSFCellStyle;
+                if (xs != null) xs.SetFillForegroundColor(new XSSFColor(new byte[] { fill.R, fill.G, fill.B }));
+                else st.FillForegroundColor = NearestIndex((HSSFWorkbook)wb, fill);
+            }
+            if (!f.Font.Color.IsEmpty || f.Font.Bold == ExcelDefaultableBoolean.True || f.Font.Italic == ExcelDefaultableBoolean.True || f.Font.Height > 0)
+            {
+                IFont font = wb.CreateFont();
+                if (f.Font.Bold == ExcelDefaultableBoolean.True) font.IsBold = true;
+                if (f.Font.Italic == ExcelDefaultableBoolean.True) font.IsItalic = true;
+                if (f.Font.Height > 0) font.FontHeight = f.Font.Height;
+                if (!f.Font.Color.IsEmpty)
+                {
+                    var xf = font as XSSFFont;
+                    if (xf != null) xf.SetColor(new XSSFColor(new byte[] { f.Font.Color.R, f.Font.Color.G, f.Font.Color.B }));
+                    else font.Color = NearestIndex((HSSFWorkbook)wb, f.Font.Color);
+                }
+                st.SetFont(font);
+            }
+            if (!string.IsNullOrEmpty(f.FormatString)) st.DataFormat = wb.CreateDataFormat().GetFormat(f.FormatString);
+            if (f.WrapText == ExcelDefaultableBoolean.True) st.WrapText = true;
+            cache[f.Signature] = st;
+            return st;
+        }
+        private static short NearestIndex(HSSFWorkbook wb, System.Drawing.Color c)
+        {
+            var hc = wb.GetCustomPalette().FindSimilarColor(c.R, c.G, c.B);
+            return hc == null ? NPOI.HSSF.Util.HSSFColor.Black.Index : hc.Indexed;
         }
 
         private static string SafeName(string name, HashSet<string> used)

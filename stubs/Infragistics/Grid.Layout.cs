@@ -199,7 +199,7 @@ namespace Infragistics.Win.UltraWinGrid
         public int VisiblePosition { get; set; }
     }
 
-    public class UltraGridBand : Infragistics.Shared.SubObjectBase
+    public class UltraGridBand : Infragistics.Shared.KeyedSubObjectBase
     {
         private readonly ColumnsCollection columns;
         private readonly UltraGridOverride over = new UltraGridOverride();
@@ -350,7 +350,7 @@ namespace Infragistics.Win.UltraWinGrid
     }
     public enum LabelPosition { Default, None, Left, Right, Top, Bottom, LabelOnly }
 
-    public class UltraGridColumn : Infragistics.Shared.SubObjectBase
+    public class UltraGridColumn : Infragistics.Shared.KeyedSubObjectBase
     {
         private readonly ColumnHeader header = new ColumnHeader();
         private bool hidden; private int width = 100; private string format;

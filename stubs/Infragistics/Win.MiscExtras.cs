@@ -13,6 +13,9 @@ namespace Infragistics.Shared
     public class SubObjectBase
     {
         public object Tag { get; set; }
+    }
+    public class KeyedSubObjectBase : SubObjectBase
+    {
         public string Key { get; set; }
     }
 }

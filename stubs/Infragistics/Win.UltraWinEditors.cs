@@ -174,11 +174,13 @@ namespace Infragistics.Win.UltraWinEditors
     }
 
     /// <summary>Number editor: Value is the number typed (int, double or decimal after NumericType).</summary>
-    public class UltraNumericEditor : UltraWinEditorMaskedControlBase
+    public class UltraNumericEditor : UltraNumericEditorBase { }
+
+    public class UltraNumericEditorBase : UltraWinEditorMaskedControlBase
     {
         protected decimal? number = 0m;
         private NumericType numericType = NumericType.Integer;
-        public UltraNumericEditor()
+        public UltraNumericEditorBase()
         {
             InnerTextBox.TextAlign = HorizontalAlignment.Right;
             SetInnerText(Format(0m), false);
@@ -268,7 +270,7 @@ namespace Infragistics.Win.UltraWinEditors
         public bool IsValueNull { get { return number == null; } }
     }
 
-    public class UltraCurrencyEditor : UltraNumericEditor
+    public class UltraCurrencyEditor : UltraNumericEditorBase
     {
         public UltraCurrencyEditor() { NumericType = NumericType.Decimal; }
         public override object Value { get { return number ?? 0m; } set { base.Value = value; } }

@@ -71,7 +71,11 @@ namespace Infragistics.Win.UltraWinTabControl
         public bool Selected { get { return owner != null && owner.SelectedTab == this; } set { if (value && owner != null) owner.SelectedTab = this; } }
         public bool Active { get { return Selected; } set { Selected = value; } }
         public int Index { get { return owner == null ? -1 : owner.Tabs.IndexOf(this); } }
-        public int VisibleIndex { get { if (owner == null || !visible) return -1; int i = 0; foreach (var t in owner.Tabs) { if (t == this) return i; if (t.Visible) i++; } return -1; } }
+        public int VisibleIndex
+        {
+            get { if (owner == null || !visible) return -1; int i = 0; foreach (var t in owner.Tabs) { if (t == this) return i; if (t.Visible) i++; } return -1; }
+            set { if (owner != null) owner.Tabs.MoveTo(this, value); }
+        }
         public UltraTabControlBase TabControl { get { return owner; } }
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance SelectedAppearance { get; set; } = new Appearance();
@@ -104,6 +108,7 @@ namespace Infragistics.Win.UltraWinTabControl
         }
         public bool Exists(string key) { return tabs.Exists(x => string.Equals(x.Key, key, StringComparison.OrdinalIgnoreCase)); }
         public int IndexOf(UltraTab tab) { return tabs.IndexOf(tab); }
+        internal void MoveTo(UltraTab tab, int index) { if (!tabs.Remove(tab)) return; tabs.Insert(Math.Max(0, Math.Min(index, tabs.Count)), tab); owner.Invalidate(); }
         public int IndexOf(string key) { return tabs.FindIndex(x => string.Equals(x.Key, key, StringComparison.OrdinalIgnoreCase)); }
         public UltraTab Add() { return Add(null, ""); }
         public UltraTab Add(string key) { return Add(key, key); }

@@ -34,6 +34,7 @@ namespace Infragistics.Win.UltraWinTree
         public int Add(object o) { var ov = o as Override; return ov == null ? -1 : Add(ov); }
         public Override this[int i] { get { while (items.Count <= i) Add(new Override()); return items[i]; } }
         public int Count { get { return items.Count; } }
+        public void AddRange(Override[] range) { foreach (var o in range) Add(o); }
         public void Clear() { items.Clear(); }
         public IEnumerator<Override> GetEnumerator() { return items.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return items.GetEnumerator(); }
@@ -62,6 +63,7 @@ namespace Infragistics.Win.UltraWinTree
         public object DataKey { get; set; }
         public TreeNodesCollection Nodes { get { return nodes; } }
         public UltraTreeNode Parent { get { return Of(tn.Parent); } }
+        public TreeNodesCollection ParentNodesCollection { get { var p = Parent; if (p != null) return p.Nodes; var t = Control; return t == null ? null : t.Nodes; } }
         public UltraTree Control { get { return tn.TreeView as UltraTree.InnerTree == null ? null : ((UltraTree.InnerTree)tn.TreeView).Owner; } }
         public UltraTreeNode RootNode { get { var n = this; while (n.Parent != null) n = n.Parent; return n; } }
         public string FullPath { get { var p = Parent; return p == null ? Text : p.FullPath + "\\" + Text; } }
@@ -270,7 +272,10 @@ namespace Infragistics.Win.UltraWinTree
         public SelectedNodesCollection SelectedNodes { get { return selectedNodes; } }
         public UltraTreeNode ActiveNode { get { return UltraTreeNode.Of(tv.SelectedNode); } set { tv.SelectedNode = value == null ? null : value.tn; } }
         internal void SelectNode(UltraTreeNode n) { tv.SelectedNode = n.tn; }
-        public Override Override { get { return over; } }
+        public Override Override { get { return over; } set { over.NodeStyle = value == null ? NodeStyle.Default : value.NodeStyle; if (value != null) { over.NodeAppearance = value.NodeAppearance; over.SelectionType = value.SelectionType; over.Tag = value.Tag; over.Image = value.Image; } } }
+        public int GetNodeCount(bool includeSubTrees) { return tv.GetNodeCount(includeSubTrees); }
+        public bool Scrollable { get { return tv.Scrollable; } set { tv.Scrollable = value; } }
+        public DefaultableBoolean AutoScrollHorizontal { get; set; }
         public OverrideCollection NodeLevelOverrides { get { return levelOverrides; } }
         public UltraTreeNode GetNodeByKey(string key) { foreach (var n in AllNodes(nodes)) if (n.Key == key) return n; return null; }
         public UltraTreeNode GetNodeFromPoint(Point p) { return UltraTreeNode.Of(tv.GetNodeAt(tv.PointToClient(PointToScreen(p)))); }
