@@ -280,7 +280,7 @@ namespace Infragistics.Win.UltraWinEditors
     public class UltraDateTimeEditor : UltraWinEditorMaskedControlBase
     {
         private bool isNull;
-        protected override Control CreateInner() { return new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "dd/MM/yyyy" }; }
+        protected override Control CreateInner() { return new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern }; }
         private DateTimePicker Picker { get { return (DateTimePicker)inner; } }
         public UltraDateTimeEditor()
         {
@@ -300,7 +300,7 @@ namespace Infragistics.Win.UltraWinEditors
                     string mask = MaskInput ?? "";
                     bool time = mask.IndexOf("hh", StringComparison.OrdinalIgnoreCase) >= 0 || mask.Contains("{time}") || mask.Contains("{LOC}");
                     bool date = !mask.StartsWith("hh", StringComparison.OrdinalIgnoreCase) && mask != "{time}";
-                    m = (date ? "dd/MM/yyyy" : "") + (date && time ? " " : "") + (time ? (mask.Contains("tt") ? "hh:mm tt" : "HH:mm") + (mask.Contains(":ss") ? ":ss" : "") : "");
+                    m = (date ? CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern : "") + (date && time ? " " : "") + (time ? (mask.Contains("tt") ? "hh:mm tt" : "HH:mm") + (mask.Contains(":ss") ? ":ss" : "") : "");
                 }
                 return m;
             }

@@ -320,16 +320,20 @@ namespace Infragistics.Win.UltraWinTabControl
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);
+            ShowSelectedPage();
+        }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); ShowSelectedPage(); }
+        protected override void OnResize(EventArgs e) { base.OnResize(e); ShowSelectedPage(); }
+        private void Arrange()
+        {
             var pa = PageArea;
             foreach (Control c in Controls)
-            {
-                if (c is UltraTabPageControl || c is UltraTabSharedControlsPage) c.Bounds = pa;
-            }
-            ShowSelectedPage();
+                if ((c is UltraTabPageControl || c is UltraTabSharedControlsPage) && c.Bounds != pa) c.Bounds = pa;
         }
 
         protected override void ShowSelectedPage()
         {
+            Arrange();
             var sel = SelectedTab;
             var page = sel == null ? null : sel.TabPage;
             foreach (Control c in Controls)
