@@ -202,7 +202,7 @@ namespace Infragistics.Win.UltraWinGrid
                     rows.dirty = true;
                     break;
             }
-            OnRowsChanged();
+            if (!quietRows) OnRowsChanged();
         }
 
         /// <summary>Called when rows were added, removed or reordered.</summary>
@@ -231,6 +231,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
         protected virtual void OnRowInitialized(UltraGridRow row) { }
 
+        internal bool CanAddFromView { get { return bindingList != null && bindingList.AllowNew && list != null && !list.IsReadOnly; } }
         internal bool IsAddingRow(DataRowView drv) { return pendingAdd != null && pendingAdd.ListObject == drv; }
 
         // ---------------- sorting ----------------
@@ -315,7 +316,10 @@ namespace Infragistics.Win.UltraWinGrid
 
         private UltraGridRow pendingAdd;
         /// <summary>Adds a new item to the bound list (Bands[n].AddNew()).</summary>
-        internal UltraGridRow AddNewRow(UltraGridBand band)
+        internal UltraGridRow AddNewRow(UltraGridBand band) { return AddNewRow(band, false); }
+        internal bool quietRows;
+        /// <summary>Adds a new item to the bound list; fromView: the grid's own new-row line asked, it shows the row itself.</summary>
+        internal UltraGridRow AddNewRow(UltraGridBand band, bool fromView)
         {
             CommitPendingAdd();
             if (band.Index != 0 || bindingList == null || !bindingList.AllowNew)
@@ -324,7 +328,10 @@ namespace Infragistics.Win.UltraWinGrid
                 else if (band.Index != 0) return null;
             }
             if (BeforeRowInsert != null) { var be = new CancelableRowEventArgs(null); BeforeRowInsert(this, be); if (be.Cancel) return null; }
-            object o = bindingList != null ? bindingList.AddNew() : null;
+            object o;
+            quietRows = fromView;
+            try { o = bindingList != null ? bindingList.AddNew() : null; }
+            finally { quietRows = false; }
             if (o == null) return null;
             var drv = o as DataRowView;
             foreach (var c in band.Columns)
@@ -332,7 +339,9 @@ namespace Infragistics.Win.UltraWinGrid
                     try { c.Property.SetValue(o, UltraGridRow.ConvertTo(c.DefaultCellValue, System.Nullable.GetUnderlyingType(c.Property.PropertyType) ?? c.Property.PropertyType, drv != null)); } catch (Exception) { }
             var editable = o as IEditableObject;
             bool committed = false;
-            if (editable != null) { try { editable.EndEdit(); committed = true; } catch (Exception) { } }
+            quietRows = fromView;
+            try { if (editable != null) { try { editable.EndEdit(); committed = true; } catch (Exception) { } } }
+            finally { quietRows = false; }
             rows.dirty = true;
             var row = rows.RowFor(o) ?? (drv != null ? rows.RowFor(drv) : null);
             if (row == null) { rows.dirty = true; row = rows.RowFor(o); }
@@ -340,9 +349,9 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 row.IsAddRow = !committed;
                 if (!committed) pendingAdd = row;
-                OnRowsChanged();
+                if (!fromView) OnRowsChanged();
                 if (AfterRowInsert != null) AfterRowInsert(this, new RowEventArgs(row));
-                ActiveRow = row;
+                if (!fromView) ActiveRow = row;
             }
             return row;
         }

@@ -321,7 +321,22 @@ namespace Infragistics.Win.UltraWinGrid
         private string caption; private int visiblePosition = -1;
         internal UltraGridColumn column;
         public string Caption { get { return caption ?? (column == null ? "" : column.Key); } set { caption = value; column?.Changed(); } }
-        public int VisiblePosition { get { return visiblePosition < 0 && column != null ? column.Index : visiblePosition; } set { visiblePosition = value; column?.Changed(); } }
+        public int VisiblePosition
+        {
+            get { return visiblePosition < 0 && column != null ? column.Index : visiblePosition; }
+            set
+            {
+                var band = column == null ? null : column.Band;
+                if (band == null) { visiblePosition = value; return; }
+                // the column takes that place; the others keep their order around it
+                var order = new List<UltraGridColumn>(band.Columns.List);
+                order.Sort((a, b) => a.Header.VisiblePosition != b.Header.VisiblePosition ? a.Header.VisiblePosition.CompareTo(b.Header.VisiblePosition) : a.Index.CompareTo(b.Index));
+                order.Remove(column);
+                order.Insert(Math.Max(0, Math.Min(value, order.Count)), column);
+                for (int i = 0; i < order.Count; i++) order[i].Header.visiblePosition = i;
+                column.Changed();
+            }
+        }
         internal bool HasVisiblePosition { get { return visiblePosition >= 0; } }
         public UltraGridColumn Column { get { return column; } }
         public UltraGridBand Band { get { return column == null ? null : column.Band; } }

@@ -55,6 +55,7 @@ namespace Infragistics.Win.UltraWinGrid
             dgv.CurrentCellDirtyStateChanged += Dgv_CurrentCellDirtyStateChanged;
             dgv.EditingControlShowing += Dgv_EditingControlShowing;
             dgv.DataError += (s, e) => { e.ThrowException = false; e.Cancel = false; };
+            dgv.UserAddedRow += Dgv_UserAddedRow;
             dgv.ColumnHeaderMouseClick += Dgv_ColumnHeaderMouseClick;
             dgv.ColumnWidthChanged += (s, e) => { if (!filling && e.Column.Tag is UltraGridColumn) { var c = (UltraGridColumn)e.Column.Tag; c.widthSetSilently(e.Column.Width); } };
             dgv.KeyDown += (s, e) => OnKeyDown(e);
@@ -163,6 +164,8 @@ namespace Infragistics.Win.UltraWinGrid
                 foreach (var c in band.Columns) if (!c.Hidden) cols.Add(c);
                 cols.Sort((a, b) => a.Header.VisiblePosition != b.Header.VisiblePosition ? a.Header.VisiblePosition.CompareTo(b.Header.VisiblePosition) : a.Index.CompareTo(b.Index));
                 bool gridReadOnly = ov.AllowUpdate == DefaultableBoolean.False || ov.CellClickAction == CellClickAction.RowSelect;
+                var an = ov.AllowAddNew;
+                dgv.AllowUserToAddRows = !gridReadOnly && CanAddFromView && an != AllowAddNew.Default && an != AllowAddNew.No;
                 foreach (var c in cols)
                 {
                     DataGridViewColumn col = MakeColumn(c);
@@ -395,6 +398,27 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         // ---------------- DataGridView events -> grid events ----------------
+        /// <summary>The user began a row on the new-row line: add it to the bound list and tie the two.</summary>
+        private void Dgv_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        {
+            if (filling) return;
+            DataGridViewRow vr = dgv.CurrentRow != null && !dgv.CurrentRow.IsNewRow && dgv.CurrentRow.Tag == null ? dgv.CurrentRow : null;
+            if (vr == null) for (int i = dgv.Rows.Count - 1; i >= 0; i--) if (!dgv.Rows[i].IsNewRow && dgv.Rows[i].Tag == null) { vr = dgv.Rows[i]; break; }
+            if (vr == null || DisplayLayout.Bands.Count == 0) return;
+            var r = AddNewRow(DisplayLayout.Bands[0], true);
+            if (r == null) return;
+            vr.Tag = r;
+            viewRows[r] = vr;
+            lastActiveRow = r;
+            // what was typed before the row was tied goes to the new item
+            for (int i = 0; i < dgv.Columns.Count; i++)
+            {
+                object v = vr.Cells[i].Value;
+                if (v != null && !(v is DBNull) && !(v is bool && !(bool)v) && !(v is string && ((string)v).Length == 0))
+                    SetCellValue(r.Cells[(UltraGridColumn)dgv.Columns[i].Tag], v, true);
+            }
+        }
+
         private void Dgv_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             var cell = CellAt(e.RowIndex, e.ColumnIndex);

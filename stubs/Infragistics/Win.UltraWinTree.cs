@@ -274,7 +274,7 @@ namespace Infragistics.Win.UltraWinTree
         internal void SelectNode(UltraTreeNode n) { tv.SelectedNode = n.tn; }
         public Override Override { get { return over; } set { over.NodeStyle = value == null ? NodeStyle.Default : value.NodeStyle; if (value != null) { over.NodeAppearance = value.NodeAppearance; over.SelectionType = value.SelectionType; over.Tag = value.Tag; over.Image = value.Image; } } }
         public int GetNodeCount(bool includeSubTrees) { return tv.GetNodeCount(includeSubTrees); }
-        public bool Scrollable { get { return tv.Scrollable; } set { tv.Scrollable = value; } }
+        public Scrollbar Scrollable { get { return tv.Scrollable ? Scrollbar.Default : Scrollbar.Hide; } set { tv.Scrollable = value != Scrollbar.Hide; } }
         public DefaultableBoolean AutoScrollHorizontal { get; set; }
         public OverrideCollection NodeLevelOverrides { get { return levelOverrides; } }
         public UltraTreeNode GetNodeByKey(string key) { foreach (var n in AllNodes(nodes)) if (n.Key == key) return n; return null; }
