@@ -75,7 +75,15 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridLayout DisplayLayout { get { return layout; } }
         public Selected Selected { get { return selected; } }
-        public RowsCollection Rows { get { rows.Ensure(); return rows; } }
+        public RowsCollection Rows
+        {
+            get
+            {
+                if (rows.Band == null && list == null && layout.Bands.Count > 0) rows = new RowsCollection(this, layout.Bands[0], null, null);
+                rows.Ensure();
+                return rows;
+            }
+        }
         public object DataSource { get { return dataSource; } set { dataSource = value; Bind(); } }
         public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; if (dataSource != null) Bind(); } }
         public void SetDataBinding(object dataSource, string dataMember) { this.dataSource = dataSource; this.dataMember = dataMember ?? ""; Bind(); }

@@ -56,7 +56,19 @@ namespace Infragistics.Win.UltraWinGrid
         public int DropDownWidth { get; set; }
         public bool LimitToList { get; set; }
         public bool AutoEdit { get; set; }
-        public Appearance Appearance { get; set; } = new Appearance();
+        private Appearance appearance;
+        public Appearance Appearance
+        {
+            get { if (appearance == null) Appearance = new Appearance(); return appearance; }
+            set
+            {
+                if (appearance != null) appearance.PropertyChanged -= AppearanceChanged;
+                appearance = value;
+                if (appearance != null) appearance.PropertyChanged += AppearanceChanged;
+                AppearanceChanged(this, EventArgs.Empty);
+            }
+        }
+        protected virtual void AppearanceChanged(object sender, EventArgs e) { }
         public Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
         public ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
     }
@@ -119,6 +131,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (ItemNotInList != null) ItemNotInList(this, EventArgs.Empty);
             };
         }
+        protected override void AppearanceChanged(object sender, EventArgs e) { if (combo != null) AppearanceHelper.Apply(combo, Appearance, Font); }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); combo.Focus(); }
         public override bool Focused { get { return base.Focused || combo.Focused; } }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); combo.Font = Font; }

@@ -125,7 +125,18 @@ namespace Infragistics.Win.UltraWinEditors
         public bool IsDroppedDown { get { return combo.DroppedDown; } }
         public void DropDown() { combo.DroppedDown = true; }
         public void CloseUp() { combo.DroppedDown = false; }
-        public Appearance Appearance { get { if (appearance == null) appearance = new Appearance(); return appearance; } set { appearance = value; AppearanceHelper.Apply(combo, appearance, Font); } }
+        public Appearance Appearance
+        {
+            get { if (appearance == null) Appearance = new Appearance(); return appearance; }
+            set
+            {
+                if (appearance != null) appearance.PropertyChanged -= AppearanceChanged;
+                appearance = value;
+                if (appearance != null) appearance.PropertyChanged += AppearanceChanged;
+                AppearanceChanged(this, EventArgs.Empty);
+            }
+        }
+        private void AppearanceChanged(object sender, EventArgs e) { AppearanceHelper.Apply(combo, appearance, Font); }
         public Appearance ItemAppearance { get; set; } = new Appearance();
         public Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
