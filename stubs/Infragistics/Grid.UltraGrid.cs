@@ -536,7 +536,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 EnsureView();
                 var cur = dgv.CurrentCell;
-                if (cur != null) return RowAt(cur.RowIndex);
+                if (cur != null && RowAt(cur.RowIndex) != null) return RowAt(cur.RowIndex);
                 return lastActiveRow != null && viewRows.ContainsKey(lastActiveRow) ? lastActiveRow : null;
             }
             set
@@ -559,6 +559,11 @@ namespace Infragistics.Win.UltraWinGrid
                 int ci = dgv.CurrentCell != null && dgv.Columns[dgv.CurrentCell.ColumnIndex].Visible ? dgv.CurrentCell.ColumnIndex : FirstVisibleColumn();
                 if (ci < 0) { lastActiveRow = value; return; }
                 try { dgv.CurrentCell = vr.Cells[ci]; } catch (Exception) { }
+                if (dgv.CurrentCell == null || dgv.CurrentCell.RowIndex != vr.Index)
+                {
+                    // the view could not move yet (no window): the row is active all the same
+                    if (lastActiveRow != value) { lastActiveRow = value; RaiseAfterRowActivate(); }
+                }
             }
         }
         public override UltraGridCell ActiveCell

@@ -280,7 +280,7 @@ namespace Infragistics.Win.UltraWinEditors
     public class UltraDateTimeEditor : UltraWinEditorMaskedControlBase
     {
         private bool isNull;
-        protected override Control CreateInner() { return new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern }; }
+        protected override Control CreateInner() { return new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern, Value = DateTime.Today }; }
         private DateTimePicker Picker { get { return (DateTimePicker)inner; } }
         public UltraDateTimeEditor()
         {
