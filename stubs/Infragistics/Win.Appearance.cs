@@ -9,6 +9,14 @@ using System.Drawing.Drawing2D;
 
 namespace Infragistics.Win
 {
+    public enum BackHatchStyle { Default, None, Horizontal, Vertical, ForwardDiagonal, BackwardDiagonal, Cross, DiagonalCross }
+
+    /// <summary>Lets code select an item of a control (tree nodes).</summary>
+    public interface ISelectionManager
+    {
+        void SelectItem(object item, bool clearExistingSelection);
+    }
+
     public class FontData
     {
         internal event EventHandler Changed;
@@ -78,7 +86,7 @@ namespace Infragistics.Win
         public Color BorderColor3DBase { get; set; }
         public GradientStyle BackGradientStyle { get; set; }
         public GradientAlignment BackGradientAlignment { get; set; }
-        public HatchStyle BackHatchStyle { get; set; }
+        public BackHatchStyle BackHatchStyle { get; set; }
         public Alpha BackColorAlpha { get; set; }
         public Alpha BorderAlpha { get; set; }
         public Alpha ImageAlpha { get; set; }

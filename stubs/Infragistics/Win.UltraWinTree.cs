@@ -195,8 +195,9 @@ namespace Infragistics.Win.UltraWinTree
     }
     public delegate void BeforeNodeChangedEventHandler(object sender, CancelableNodeEventArgs e);
 
-    public class UltraTree : Control, ISupportInitialize
+    public class UltraTree : Control, ISupportInitialize, ISelectionManager
     {
+        void ISelectionManager.SelectItem(object item, bool clearExistingSelection) { var n = item as UltraTreeNode; if (n != null) SelectNode(n); }
         internal class InnerTree : TreeView
         {
             public readonly UltraTree Owner;
