@@ -119,8 +119,6 @@ namespace DevExpress.XtraBars.Navigation
     {
         public AccordionItemInfo ItemInfo { get; } = new AccordionItemInfo();
         public bool IsInElement => ItemInfo.Element != null;
-        public bool IsInGroup => ItemInfo.Element?.Style == ElementStyle.Group;
-        public bool IsInItem => ItemInfo.Element?.Style == ElementStyle.Item;
     }
 
     /// <summary>Stand-in: the filter box over the accordion; typing hides the items whose text does not contain it.</summary>
@@ -217,8 +215,6 @@ namespace DevExpress.XtraBars.Navigation
 
         public void ExpandAll() { foreach (var e in AllElements()) if (e.Style == ElementStyle.Group) e.Expanded = true; }
         public void CollapseAll() { foreach (var e in AllElements()) if (e.Style == ElementStyle.Group) e.Expanded = false; }
-        public void ExpandElement(AccordionControlElement e) => e.Expanded = true;
-        public void CollapseElement(AccordionControlElement e) => e.Expanded = false;
         public void ForceInitialize() => Rebuild();
         public void BeginInit() { initializing = true; }
         public void EndInit() { initializing = false; RequestRebuild(); }

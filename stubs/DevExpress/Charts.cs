@@ -18,11 +18,6 @@ namespace DevExpress.XtraCharts
     public enum ResolveOverlappingMode { None, Default, HideOverlapped, JustifyAroundPoint, JustifyAllAroundPoint }
     public enum LegendMarkerMode { None, Marker, CheckBox, CheckBoxAndMarker }
     public enum FillMode { Empty, Solid, Gradient, Hatch }
-    public enum DateTimeMeasureUnit { Millisecond, Second, Minute, Hour, Day, Week, Month, Quarter, Year }
-    public enum DateTimeGridAlignment { Millisecond, Second, Minute, Hour, Day, Week, Month, Quarter, Year }
-    public enum LegendAlignmentHorizontal { Left, LeftOutside, Center, Right, RightOutside }
-    public enum LegendAlignmentVertical { Top, TopOutside, Center, Bottom, BottomOutside }
-    public enum LegendDirection { TopToBottom, BottomToTop, LeftToRight, RightToLeft }
     public enum BarSeriesLabelPosition { Auto, Center, Top, InsideBase, InsideEnd }
     public enum LineJoin { Miter, Bevel, Round, MiterClipped }
     public enum ChartTitleDockStyle { Top, Bottom, Left, Right }
@@ -48,7 +43,6 @@ namespace DevExpress.XtraCharts
     public class PaletteRepository : Dictionary<string, Palette>
     {
         public void Add(string name, Palette p) => this[name] = p;
-        public void RegisterPalette(Palette p) => this[p.Name] = p;
     }
 
     public class RectangleFillStyle { public FillMode FillMode { get; set; } public object Options { get; set; } }
@@ -66,16 +60,15 @@ namespace DevExpress.XtraCharts
         public StringAlignment Alignment { get; set; } = StringAlignment.Center;
         public ChartTitleDockStyle Dock { get; set; }
         public bool WordWrap { get; set; }
-        public int MaxLineCount { get; set; }
         public int Indent { get; set; }
         public DefaultBoolean EnableAntialiasing { get; set; }
     }
     public class ChartTitleCollection : List<ChartTitle> { public new void AddRange(IEnumerable<ChartTitle> t) => base.AddRange(t); }
     public class AxisTitle : ChartTitle { }
-    public class AxisLabel { public bool Visible { get; set; } = true; public int Angle { get; set; } public string TextPattern { get; set; } public Font Font { get; set; } public Color TextColor { get; set; } public bool Staggered { get; set; } public object DateTimeOptions { get; set; } public object NumericOptions { get; set; } public ResolveOverlappingOptions ResolveOverlappingOptions { get; } = new ResolveOverlappingOptions(); }
-    public class ResolveOverlappingOptions { public bool AllowHide { get; set; } = true; public bool AllowRotate { get; set; } = true; public bool AllowStagger { get; set; } = true; public int MinIndent { get; set; } }
-    public class AxisRange { public object MinValue { get; set; } public object MaxValue { get; set; } public bool Auto { get; set; } = true; public double SideMarginsValue { get; set; } public bool AutoSideMargins { get; set; } = true; public string MinValueSerializable { get; set; } public string MaxValueSerializable { get; set; } public void SetMinMaxValues(object min, object max) { MinValue = min; MaxValue = max; Auto = false; } }
-    public class DateTimeScaleOptions { public DateTimeMeasureUnit MeasureUnit { get; set; } = DateTimeMeasureUnit.Day; public DateTimeGridAlignment GridAlignment { get; set; } = DateTimeGridAlignment.Day; public double GridSpacing { get; set; } = 1; public bool AutoGrid { get; set; } = true; public object ScaleMode { get; set; } public object AggregateFunction { get; set; } }
+    public class AxisLabel { public bool Visible { get; set; } = true; public int Angle { get; set; } public string TextPattern { get; set; } public Font Font { get; set; } public Color TextColor { get; set; } public ResolveOverlappingOptions ResolveOverlappingOptions { get; } = new ResolveOverlappingOptions(); }
+    public class ResolveOverlappingOptions { }
+    public class AxisRange { public object MinValue { get; set; } public object MaxValue { get; set; } public bool Auto { get; set; } = true; public double SideMarginsValue { get; set; } public bool AutoSideMargins { get; set; } = true; public string MinValueSerializable { get; set; } public string MaxValueSerializable { get; set; } }
+    public class DateTimeScaleOptions { public object ScaleMode { get; set; } }
     public class GridLines { public bool Visible { get; set; } = true; public bool MinorVisible { get; set; } public Color Color { get; set; } public LineStyle LineStyle { get; } = new LineStyle(); }
 
     /// <summary>Stand-in: an axis of an XY diagram.</summary>
@@ -92,7 +85,6 @@ namespace DevExpress.XtraCharts
         public bool Reverse { get; set; }
         public Color Color { get; set; }
         public int Thickness { get; set; } = 1;
-        public object NumericScaleOptions { get; set; }
         public string VisibleInPanesSerializable { get; set; }
         public DefaultBoolean Visibility { get => Visible ? DefaultBoolean.True : DefaultBoolean.False; set => Visible = value != DefaultBoolean.False; }
         public AxisTickmarks Tickmarks { get; } = new AxisTickmarks();
@@ -103,7 +95,7 @@ namespace DevExpress.XtraCharts
     public class CrosshairAxisLabelOptions { public string Pattern { get; set; } }
     public class AxisX : Axis { }
     public class AxisY : Axis { }
-    public class ScrollBarOptions { public Color BackColor { get; set; } public Color BarColor { get; set; } public Color BorderColor { get; set; } public int BarThickness { get; set; } public bool XAxisScrollBarVisible { get; set; } = true; public bool YAxisScrollBarVisible { get; set; } = true; }
+    public class ScrollBarOptions { public Color BackColor { get; set; } public Color BarColor { get; set; } public Color BorderColor { get; set; } }
     public class XYDiagramPaneBase { public ScrollBarOptions ScrollBarOptions { get; } = new ScrollBarOptions(); public bool EnableAxisXScrolling { get; set; } public bool EnableAxisXZooming { get; set; } public Color BackColor { get; set; } public RectangleFillStyle FillStyle { get; } = new RectangleFillStyle(); public BorderOptions BorderColor { get; } = new BorderOptions(); }
     public class XYDiagramDefaultPane : XYDiagramPaneBase { }
 
@@ -114,13 +106,9 @@ namespace DevExpress.XtraCharts
         public AxisX AxisX { get; } = new AxisX();
         public AxisY AxisY { get; } = new AxisY();
         public XYDiagramDefaultPane DefaultPane { get; } = new XYDiagramDefaultPane();
-        public bool Rotated { get; set; }
         public bool EnableAxisXScrolling { get; set; }
         public bool EnableAxisXZooming { get; set; }
-        public bool EnableAxisYScrolling { get; set; }
-        public bool EnableAxisYZooming { get; set; }
         public Color BackColor { get; set; }
-        public List<XYDiagramPaneBase> Panes { get; } = new List<XYDiagramPaneBase>();
     }
     public class SimpleDiagram : Diagram { }
 
@@ -145,13 +133,11 @@ namespace DevExpress.XtraCharts
         public DefaultBoolean EnableAntialiasing { get; set; }
         public Shadow Shadow { get; } = new Shadow();
         public int Indent { get; set; }
-        public int LineLength { get; set; }
-        public object PointOptions { get; set; }
         public TextOrientation TextOrientation { get; set; }
     }
     public enum TextOrientation { Horizontal, TopToBottom, BottomToTop }
     public class PointSeriesLabel : SeriesLabelBase { }
-    public class BarSeriesLabel : SeriesLabelBase { public BarSeriesLabelPosition Position { get; set; } public bool ShowForZeroValues2 { get; set; } }
+    public class BarSeriesLabel : SeriesLabelBase { public BarSeriesLabelPosition Position { get; set; } }
     public class SideBySideBarSeriesLabel : BarSeriesLabel { }
     public class StackedBarSeriesLabel : BarSeriesLabel { }
     public class StackedLineSeriesLabel : PointSeriesLabel { }
@@ -168,13 +154,11 @@ namespace DevExpress.XtraCharts
         public BorderOptions Border { get; } = new BorderOptions();
         public LineStyle LineStyle { get; } = new LineStyle();
         public Shadow Shadow { get; } = new Shadow();
-        public bool ColorEach { get; set; }
         public double BarWidth { get; set; } = 0.6;
         public DefaultBoolean EnableAntialiasing { get; set; }
         public LineMarkerOptions LineMarkerOptions { get; } = new LineMarkerOptions();
         public DefaultBoolean MarkerVisibility { get; set; }
         public int Transparency { get; set; }
-        public DefaultBoolean RangeControlOptions { get; set; }
         public AxisX AxisX { get; set; }
         public AxisY AxisY { get; set; }
     }
@@ -247,12 +231,7 @@ namespace DevExpress.XtraCharts
         public ScaleType ValueScaleType { get; set; }
         public SeriesLabelBase Label { get; set; } = new PointSeriesLabel();
         public DefaultBoolean LabelsVisibility { get; set; }
-        public bool ShowInLegend { get; set; } = true;
-        public string SeriesPointsSorting { get; set; }
-        public string LegendTextPattern { get; set; }
         public LegendMarkerMode LegendMarkerMode { get; set; }
-        public bool CheckableInLegend { get; set; }
-        public bool CheckedInLegend { get; set; } = true;
         public string ToolTipPointPattern { get; set; }
         public string CrosshairLabelPattern { get; set; }
 
@@ -293,21 +272,16 @@ namespace DevExpress.XtraCharts
     {
         public bool Visible { get; set; } = true;
         public DefaultBoolean Visibility { get; set; }
-        public LegendAlignmentHorizontal AlignmentHorizontal { get; set; } = LegendAlignmentHorizontal.RightOutside;
-        public LegendAlignmentVertical AlignmentVertical { get; set; }
-        public LegendDirection Direction { get; set; }
         public Font Font { get; set; }
         public Color TextColor { get; set; }
         public Color BackColor { get; set; }
         public BorderOptions Border { get; } = new BorderOptions();
         public int MaxHorizontalPercentage { get; set; }
-        public int MaxVerticalPercentage { get; set; }
-        public bool EquallySpacedItems { get; set; }
         public string Name { get; set; }
         public LegendMarkerMode MarkerMode { get; set; }
     }
     public class SeriesTemplate : Series { public string[] ValueDataMembersSerializable { get; set; } public string SeriesDataMember { get; set; } }
-    public class CrosshairOptions { public bool ShowArgumentLine { get; set; } public bool ShowValueLine { get; set; } public bool ShowCrosshairLabels { get; set; } = true; public bool ShowGroupHeaders { get; set; } = true; }
+    public class CrosshairOptions { }
     public class ChartEmptyText { public string Text { get; set; } public DefaultBoolean EnableAntialiasing { get; set; } }
 
     /// <summary>Stand-in for the chart: paints its series as grouped bars or lines over the arguments, with a legend.</summary>
@@ -337,28 +311,18 @@ namespace DevExpress.XtraCharts
         public Diagram Diagram { get => diagram ?? (diagram = new XYDiagram()); set => diagram = value; }
         public PaletteRepository PaletteRepository { get; } = new PaletteRepository();
         public string PaletteName { get; set; }
-        public string AppearanceName { get; set; }
         public string AppearanceNameSerializable { get; set; }
         public BorderOptions BorderOptions { get; } = new BorderOptions();
         public CrosshairOptions CrosshairOptions { get; } = new CrosshairOptions();
-        public DefaultBoolean CrosshairEnabled { get; set; }
-        public DefaultBoolean ToolTipEnabled { get; set; }
         public bool RuntimeHitTesting { get; set; }
-        public bool RefreshDataOnRepaint { get; set; }
         public ChartEmptyText EmptyChartText { get; } = new ChartEmptyText();
         public ChartEmptyText SmallChartText { get; } = new ChartEmptyText();
         public object DataSource { get; set; }
         public string SeriesDataMember { get; set; }
-        public int SeriesSelectionMode { get; set; }
         public void BeginInit() { }
         public void EndInit() { Invalidate(); }
         public void RefreshData() => Invalidate();
-        public void ClearCache() { }
         public void ShowPrintPreview() { }
-        public void ExportToImage(string path, System.Drawing.Imaging.ImageFormat format)
-        {
-            using (var b = new Bitmap(Math.Max(1, Width), Math.Max(1, Height))) { DrawToBitmap(b, new Rectangle(0, 0, b.Width, b.Height)); b.Save(path, format); }
-        }
 
         Color ColorOf(int i, Series s)
         {

@@ -21,15 +21,7 @@ namespace DevExpress.XtraEditors.Mask
         public MaskType MaskType { get; set; }
         public string EditMask { get; set; } = "";
         public bool UseMaskAsDisplayFormat { get; set; }
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public bool SaveLiteral { get; set; } = true;
-        public bool ShowPlaceHolders { get; set; } = true;
-        public char PlaceHolder { get; set; } = '_';
-        public bool BeepOnError { get; set; }
-        public DevExpress.XtraEditors.Mask.AutoCompleteType AutoComplete { get; set; }
-        public System.Globalization.CultureInfo Culture { get; set; }
     }
-    public enum AutoCompleteType { Default, None, Strong, Optimistic }
 }
 
 namespace DevExpress.XtraEditors.Controls
@@ -39,7 +31,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
     public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
     public enum ProgressViewStyle { Broken, Solid }
-    public enum CheckStyles { Standard, Radio, UserDefined }
 
     public class EditorButtonImageOptions : ImageOptions { }
 
@@ -141,7 +132,6 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
         public BorderStyles BorderStyle { get; set; }
         public Padding Padding { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
@@ -149,7 +139,6 @@ namespace DevExpress.XtraEditors.Repository
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public string NullText { get; set; } = "";
         public object Tag { get; set; }
-        public bool AllowFocused { get; set; } = true;
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
         public event EventHandler Click;
@@ -171,12 +160,9 @@ namespace DevExpress.XtraEditors.Repository
         public MaskProperties Mask { get; } = new MaskProperties();
         public int MaxLength { get => maxLength; set { maxLength = value; Changed(); } }
         public char PasswordChar { get => passwordChar; set { passwordChar = value; Changed(); } }
-        public bool UseSystemPasswordChar { get; set; }
         public CharacterCasing CharacterCasing { get => casing; set { casing = value; Changed(); } }
         public string NullValuePrompt { get; set; }
-        public bool NullValuePromptShowForEmptyValue { get; set; }
         public HorzAlignment HAlignment { get; set; }
-        public bool AllowNullInput { get; set; }
         public override BaseEdit CreateEditor() => new TextEdit();
     }
 
@@ -225,11 +211,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         string caption = "";
         public string Caption { get => caption; set { caption = value; Changed(); } }
-        public CheckStyles CheckStyle { get; set; }
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
-        public object ValueGrayed { get; set; }
-        public bool AllowGrayed { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
         public override BaseEdit CreateEditor() => new CheckEdit();
     }
@@ -252,12 +235,9 @@ namespace DevExpress.XtraEditors.Repository
         public int Maximum { get; set; } = 100;
         public int Step { get; set; } = 10;
         public bool ShowTitle { get; set; }
-        public bool PercentView { get; set; } = true;
         public ProgressViewStyle ProgressViewStyle { get; set; }
         public ProgressKind ProgressKind { get; set; }
         public Padding ProgressPadding { get; set; }
-        public Color StartColor { get; set; }
-        public Color EndColor { get; set; }
     }
     public enum ProgressKind { Horizontal, Vertical }
     public class RepositoryItemPictureEdit : RepositoryItem
@@ -265,9 +245,6 @@ namespace DevExpress.XtraEditors.Repository
         PictureSizeMode sizeMode;
         public PictureSizeMode SizeMode { get => sizeMode; set { sizeMode = value; Changed(); } }
         public bool ShowMenu { get; set; } = true;
-        public bool ShowCameraMenuItem { get; set; }
-        public HorzAlignment PictureAlignment { get; set; }
-        public int ZoomPercent { get; set; } = 100;
         public bool ShowScrollBars { get; set; }
         public override BaseEdit CreateEditor() => new PictureEdit();
     }
@@ -328,11 +305,8 @@ namespace DevExpress.XtraEditors
         protected virtual void ShowValue(object value) { }
         internal virtual void PropertiesChanged() { properties.Appearance.ApplyTo(this); }
         public virtual void SelectAll() { }
-        public void DoValidate() { }
         public virtual void Reset() => EditValue = null;
-        public void SendKey(Keys key) { }
         public virtual void ShowPopup() { }
-        public virtual void ClosePopup() { }
     }
 
     /// <summary>Stand-in: a single line text editor (a TextBox inside); EditValue is the text.</summary>
@@ -528,22 +502,16 @@ namespace DevExpress.XtraEditors
         public LabelControl() { AutoSize = true; Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         LabelAutoSizeMode mode = LabelAutoSizeMode.Default;
         public LabelAutoSizeMode AutoSizeMode { get => mode; set { mode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; } }
         public bool AllowHtmlString { get; set; }
-        public LabelLineOrientation LineOrientation { get; set; }
-        public LabelLineStyle LineLocation { get; set; }
         public bool LineVisible { get; set; }
-        public bool ShowLineShadow { get; set; }
         public ToolTipController ToolTipController { get; set; }
         public string ToolTip { get; set; }
     }
-    public enum LabelLineOrientation { Default, Horizontal, Vertical }
-    public enum LabelLineStyle { Default, Left, Right, Top, Bottom, Center }
 
     /// <summary>Stand-in: a bordered panel.</summary>
     public class PanelControl : XtraScrollableControl, ISupportInitialize
@@ -570,8 +538,6 @@ namespace DevExpress.XtraEditors
         bool showCaption = true; string caption = "";
         public bool ShowCaption { get => showCaption; set { showCaption = value; base.Text = value ? caption : ""; } }
         public override string Text { get => caption; set { caption = value ?? ""; base.Text = showCaption ? caption : ""; } }
-        public Locations CaptionLocation { get; set; }
-        public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -581,7 +547,6 @@ namespace DevExpress.XtraEditors
     {
         public bool Horizontal { get => Orientation == Orientation.Vertical; set => Orientation = value ? Orientation.Vertical : Orientation.Horizontal; }
         public int SplitterPosition { get => SplitterDistance; set { try { SplitterDistance = value; } catch (ArgumentException) { } } }
-        public new SplitFixedPanel FixedPanel { get; set; }
         public SplitPanelVisibility PanelVisibility
         {
             get => Panel1Collapsed ? SplitPanelVisibility.Panel2 : Panel2Collapsed ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Both;
@@ -592,7 +557,6 @@ namespace DevExpress.XtraEditors
         public new void BeginInit() { }
         public new void EndInit() { }
     }
-    public enum SplitFixedPanel { None, Panel1, Panel2 }
     public enum SplitPanelVisibility { Both, Panel1, Panel2 }
 
     /// <summary>Stand-in: a scrolling panel.</summary>
@@ -601,7 +565,6 @@ namespace DevExpress.XtraEditors
         public XtraScrollableControl() { AutoScroll = true; Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public bool FireScrollEventOnMouseWheel { get; set; }
     }
 
     /// <summary>Stand-in: a list of items with images (an owner-drawn ListBox).</summary>
@@ -612,7 +575,6 @@ namespace DevExpress.XtraEditors
         public new BorderStyles BorderStyle { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public bool HotTrackItems { get; set; }
         public object EditValue => SelectedValue ?? (SelectedItem as ImageListBoxItem)?.Value;
         public void BeginInit() { }
         public void EndInit() { }

@@ -52,8 +52,8 @@ namespace DevExpress.XtraGauges.Win.Gauges.Circular
     using DevExpress.XtraGauges.Core.Model;
 
     public class TickmarkAppearance { public SolidBrushObject BorderBrush { get; set; } public SolidBrushObject ContentBrush { get; set; } }
-    public class TickmarkTextAppearance { public Font Font { get; set; } public SolidBrushObject TextBrush { get; set; } }
-    public class Tickmark { public string FormatString { get; set; } = "{0}"; public TickmarkShapeType ShapeType { get; set; } public float TextOffset { get; set; } public LabelOrientation TextOrientation { get; set; } public float ShapeOffset { get; set; } }
+    public class TickmarkTextAppearance { public Font Font { get; set; } }
+    public class Tickmark { public string FormatString { get; set; } = "{0}"; public TickmarkShapeType ShapeType { get; set; } public float TextOffset { get; set; } public LabelOrientation TextOrientation { get; set; } }
 
     public abstract class GaugeComponent : Component, ISupportInitialize
     {

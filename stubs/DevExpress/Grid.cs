@@ -17,7 +17,6 @@ using DevExpress.XtraGrid.Views.Grid;
 namespace DevExpress.Data
 {
     public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
-    public enum ColumnSortOrder { None, Ascending, Descending }
     public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
 }
 
@@ -28,7 +27,6 @@ namespace DevExpress.XtraGrid
     public class GridLevelNode
     {
         public string RelationName { get; set; }
-        public DevExpress.XtraGrid.Views.Base.BaseView LevelTemplate { get; set; }
         public GridLevelNodeCollection Nodes { get; } = new GridLevelNodeCollection();
     }
     public class GridLevelNodeCollection : List<GridLevelNode>
@@ -69,8 +67,6 @@ namespace DevExpress.XtraGrid
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public GridEmbeddedNavigator EmbeddedNavigator { get; } = new GridEmbeddedNavigator();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public bool UseEmbeddedNavigator { get; set; }
-        public bool ShowOnlyPredefinedDetails { get; set; }
         public object MenuManager { get; set; }
         public ToolTipController ToolTipController { get; set; }
         public BaseView MainView
@@ -109,20 +105,16 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowFocus { get; set; } = true;
         public bool AllowSize { get; set; } = true;
         public bool AllowMove { get; set; } = true;
         public bool AllowSort { get; set; } = true;
         public bool AllowGroup { get; set; } = true;
-        public bool AllowShowHide { get; set; } = true;
         public bool ShowCaption { get; set; } = true;
         public bool FixedWidth { get; set; }
-        public bool ShowInCustomizationForm { get; set; } = true;
         public bool AllowIncrementalSearch { get; set; } = true;
-        public DefaultBoolean AllowMerge { get; set; }
         public bool TabStop { get; set; } = true;
     }
-    public class OptionsColumnFilter { public bool AllowFilter { get; set; } = true; public bool AllowAutoFilter { get; set; } = true; public bool AllowFilterModeChanging { get; set; } public bool FilterBySortField { get; set; } public bool ImmediateUpdateAutoFilter { get; set; } public DefaultBoolean ImmediateUpdatePopupDateFilterOnCheck { get; set; } public DefaultBoolean ImmediateUpdatePopupDateFilterOnDateChange { get; set; } public DefaultBoolean ImmediateUpdatePopupExcelFilter { get; set; } public bool ShowBlanksFilterItems { get; set; } public bool ShowEmptyDateFilter { get; set; } }
+    public class OptionsColumnFilter { public bool AllowFilter { get; set; } = true; public bool AllowAutoFilter { get; set; } = true; public DefaultBoolean AllowFilterModeChanging { get; set; } public DefaultBoolean FilterBySortField { get; set; } public bool ImmediateUpdateAutoFilter { get; set; } public DefaultBoolean ImmediateUpdatePopupDateFilterOnCheck { get; set; } public DefaultBoolean ImmediateUpdatePopupDateFilterOnDateChange { get; set; } public DefaultBoolean ImmediateUpdatePopupExcelFilter { get; set; } public DefaultBoolean ShowBlanksFilterItems { get; set; } public bool ShowEmptyDateFilter { get; set; } }
 
     public class GridSummaryItem
     {
@@ -151,7 +143,6 @@ namespace DevExpress.XtraGrid.Columns
         public string Name { get; set; } = "";
         public string FieldName { get => fieldName; set { fieldName = value ?? ""; Changed(); } }
         public string Caption { get => caption ?? fieldName; set { caption = value; Changed(); } }
-        public string CustomizationCaption { get; set; }
         public string ToolTip { get; set; }
         public bool Visible
         {
@@ -164,29 +155,21 @@ namespace DevExpress.XtraGrid.Columns
             set { visibleIndex = value; visible = value >= 0; Changed(); }
         }
         public int Width { get => width; set { width = value; Changed(); } }
-        public int MinWidth { get; set; }
         public int MaxWidth { get; set; }
-        public int AbsoluteIndex => OwnerView?.Columns.IndexOf(this) ?? -1;
         public int GroupIndex { get; set; } = -1;
-        public int SortIndex { get; set; } = -1;
-        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
         public FixedStyle Fixed { get; set; }
         public object Tag { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
-        public FormatInfo GroupFormat { get; } = new FormatInfo();
         RepositoryItem columnEdit;
         public RepositoryItem ColumnEdit { get => columnEdit; set { columnEdit = value; Changed(); } }
-        public RepositoryItem RealColumnEdit => columnEdit;
         public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
         public string UnboundExpression { get; set; }
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
-        public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
         public ColumnView View => OwnerView;
-        public Type ColumnType => OwnerView?.ColumnTypeOf(fieldName) ?? typeof(object);
         public void BestFit() { }
         public override string ToString() => Caption;
     }
@@ -200,11 +183,7 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn this[int index] => list[index];
         public GridColumn this[string fieldName] => ColumnByFieldName(fieldName);
         public GridColumn ColumnByFieldName(string fieldName) => list.Find(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
-        public GridColumn ColumnByName(string name) => list.Find(c => c.Name == name);
         public void Add(GridColumn c) { c.OwnerView = view; list.Add(c); view.ColumnsChanged(); }
-        public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName }; Add(c); return c; }
-        public GridColumn AddVisible(string fieldName) { var c = AddField(fieldName); c.Visible = true; return c; }
-        public GridColumn AddVisible(string fieldName, string caption) { var c = AddVisible(fieldName); c.Caption = caption; return c; }
         public void AddRange(GridColumn[] cols) { foreach (var c in cols) { c.OwnerView = view; list.Add(c); } view.ColumnsChanged(); }
         public void Remove(GridColumn c) { list.Remove(c); view.ColumnsChanged(); }
         public void Clear() { list.Clear(); view.ColumnsChanged(); }
@@ -259,18 +238,12 @@ namespace DevExpress.XtraGrid.Views.Base
         public DefaultBoolean AllowDeleteRows { get; set; } = DefaultBoolean.Default;
         public bool AllowIncrementalSearch { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
-        public bool FocusLeaveOnTab { get; set; }
-        public bool AutoExpandAllGroups { get; set; }
     }
     public class ColumnViewOptionsSelection
     {
         public bool MultiSelect { get; set; }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool EnableAppearanceHideSelection { get; set; } = true;
-        public GridMultiSelectMode MultiSelectMode { get; set; }
     }
-    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
     public class ColumnViewOptionsFilter
     {
         public bool AllowFilter { get; set; } = true;
@@ -291,21 +264,13 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowIndicator { get; set; } = true;
-        public bool ShowFooter { get; set; }
-        public bool ShowAutoFilterRow { get; set; }
         public bool ColumnAutoWidth { get; set; } = true;
         public bool EnableAppearanceEvenRow { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
-        public bool RowAutoHeight { get; set; }
         public bool AllowCellMerge { get; set; }
         public bool ShowColumnHeaders { get; set; } = true;
-        public bool ShowHorizontalLines { get; set; } = true;
-        public bool ShowVerticalLines { get; set; } = true;
-        public bool ShowDetailButtons { get; set; } = true;
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public ShowButtonModeEnum ShowButtonMode { get; set; }
-        public DefaultBoolean ShowHorzLines { get; set; }
-        public DefaultBoolean ShowVertLines { get; set; }
     }
     public class ColumnViewOptionsCustomization
     {
@@ -315,18 +280,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool AllowColumnMoving { get; set; } = true;
         public bool AllowColumnResizing { get; set; } = true;
         public bool AllowQuickHideColumns { get; set; } = true;
-        public bool AllowRowSizing { get; set; }
     }
     public class ColumnViewOptionsPrint
     {
         public bool UsePrintStyles { get; set; }
         public bool PrintGroupFooter { get; set; } = true;
         public bool PrintFooter { get; set; } = true;
-        public bool AutoWidth { get; set; } = true;
-        public bool PrintHeader { get; set; } = true;
     }
-    public class ColumnViewOptionsMenu { public bool EnableColumnMenu { get; set; } = true; public bool EnableGroupPanelMenu { get; set; } = true; public bool EnableFooterMenu { get; set; } = true; }
-    public class ColumnViewOptionsFind { public bool AlwaysVisible { get; set; } public bool ShowCloseButton { get; set; } = true; public bool ShowFindButton { get; set; } = true; }
+    public class ColumnViewOptionsMenu { public bool EnableColumnMenu { get; set; } = true; }
 
     /// <summary>Stand-in: the base of the views.</summary>
     public class BaseView : Component, ISupportInitialize
@@ -335,16 +296,12 @@ namespace DevExpress.XtraGrid.Views.Base
         public string Name { get; set; } = "";
         public object Tag { get; set; }
         public string PaintStyleName { get; set; }
-        public bool IsLoading => false;
         public virtual int RowCount => 0;
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
         public virtual void BeginUpdate() { }
         public virtual void EndUpdate() { }
-        public virtual void BeginDataUpdate() { }
-        public virtual void EndDataUpdate() { }
         public virtual void RefreshData() { }
-        public virtual void LayoutChanged() { }
         public event EventHandler Click;
         public event EventHandler DoubleClick;
         public event KeyEventHandler KeyDown;
@@ -381,9 +338,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public ColumnViewOptionsCustomization OptionsCustomization { get; } = new ColumnViewOptionsCustomization();
         public ColumnViewOptionsPrint OptionsPrint { get; } = new ColumnViewOptionsPrint();
         public ColumnViewOptionsMenu OptionsMenu { get; } = new ColumnViewOptionsMenu();
-        public ColumnViewOptionsFind OptionsFind { get; } = new ColumnViewOptionsFind();
-        public string ActiveFilterString { get; set; }
-        public bool ActiveFilterEnabled { get; set; } = true;
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event FocusedColumnChangedEventHandler FocusedColumnChanged;
@@ -554,39 +508,12 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public override void RefreshData() => DataBind();
-        public void RefreshRow(int rowHandle) => Dgv?.InvalidateRow(rowHandle);
-        public void UpdateCurrentRow() => Dgv?.EndEdit();
-        public bool PostEditor() { Dgv?.EndEdit(); return true; }
-        public void CloseEditor() => Dgv?.EndEdit();
-        public void ShowEditor() => Dgv?.BeginEdit(true);
-        public void HideEditor() => Dgv?.CancelEdit();
-        public void CancelUpdateCurrentRow() => Dgv?.CancelEdit();
         public DevExpress.XtraEditors.BaseEdit ActiveEditor => null;
-        public bool IsEditing => Dgv?.IsCurrentCellInEditMode ?? false;
 
         public object DataSource => SourceList();
         public int DataRowCount => SourceList()?.Count ?? 0;
         public override int RowCount => Dgv?.Rows.Count ?? DataRowCount;
         public int SelectedRowsCount => Dgv?.SelectedRows.Count ?? 0;
-        public bool IsDataRow(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
-        public bool IsValidRowHandle(int rowHandle) => IsDataRow(rowHandle);
-        public bool IsNewItemRow(int rowHandle) => Dgv != null && rowHandle >= 0 && rowHandle < Dgv.Rows.Count && Dgv.Rows[rowHandle].IsNewRow;
-        public int GetDataSourceRowIndex(int rowHandle)
-        {
-            var o = GetRow(rowHandle);
-            var l = SourceList();
-            return o == null || l == null ? -1 : l.IndexOf(o);
-        }
-        public int GetRowHandle(int dataSourceIndex)
-        {
-            var l = SourceList();
-            if (l == null || dataSourceIndex < 0 || dataSourceIndex >= l.Count) return InvalidRowHandle;
-            var g = Dgv;
-            if (g == null) return dataSourceIndex;
-            object o = l[dataSourceIndex];
-            for (int i = 0; i < g.Rows.Count; i++) if (ReferenceEquals(g.Rows[i].DataBoundItem, o) || Equals(g.Rows[i].DataBoundItem, o)) return i;
-            return InvalidRowHandle;
-        }
 
         public int FocusedRowHandle
         {
@@ -627,9 +554,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var l = SourceList();
             return l != null && rowHandle >= 0 && rowHandle < l.Count ? l[rowHandle] : null;
         }
-        public object GetFocusedRow() => GetRow(focused);
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
-        public DataRow GetFocusedDataRow() => GetDataRow(focused);
 
         readonly Dictionary<KeyValuePair<object, GridColumn>, object> unbound = new Dictionary<KeyValuePair<object, GridColumn>, object>();
 
@@ -655,11 +580,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(focused, fieldName);
         public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(focused, column);
         public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(focused, fieldName);
-        public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName)
-        {
-            var l = SourceList();
-            return l != null && listSourceRowIndex >= 0 && listSourceRowIndex < l.Count ? ReadField(l[listSourceRowIndex], fieldName) : null;
-        }
 
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
@@ -708,10 +628,8 @@ namespace DevExpress.XtraGrid.Views.Base
             return rows.ToArray();
         }
         public void SelectRow(int rowHandle) { var g = Dgv; if (g != null && rowHandle >= 0 && rowHandle < g.Rows.Count) g.Rows[rowHandle].Selected = true; }
-        public void UnselectRow(int rowHandle) { var g = Dgv; if (g != null && rowHandle >= 0 && rowHandle < g.Rows.Count) g.Rows[rowHandle].Selected = false; }
         public void SelectAll() => Dgv?.SelectAll();
         public void ClearSelection() => Dgv?.ClearSelection();
-        public bool IsRowSelected(int rowHandle) { var g = Dgv; return g != null && rowHandle >= 0 && rowHandle < g.Rows.Count && g.Rows[rowHandle].Selected; }
 
         public void DeleteRow(int rowHandle)
         {
@@ -727,18 +645,7 @@ namespace DevExpress.XtraGrid.Views.Base
             else if (l is IBindingList bl && bl.AllowNew) bl.AddNew();
             if (RowCount > 0) FocusedRowHandle = RowCount - 1;
         }
-        public void MoveFirst() => FocusedRowHandle = 0;
-        public void MoveLast() => FocusedRowHandle = RowCount - 1;
         public void MoveNext() { if (focused + 1 < RowCount) FocusedRowHandle = focused + 1; }
-        public void MovePrev() { if (focused > 0) FocusedRowHandle = focused - 1; }
-        public int LocateByValue(string fieldName, object value)
-        {
-            for (int i = 0; i < RowCount; i++) if (Equals(Convert.ToString(GetRowCellValue(i, fieldName)), Convert.ToString(value))) return i;
-            return InvalidRowHandle;
-        }
-        public void ClearColumnsFilter() { }
-        public void ClearSorting() { }
-        public void BestFitColumns() => Dgv?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
         public void ShowPrintPreview() { }
         public void Print() { }
 
@@ -812,7 +719,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public RowStyleEventArgs(int rowHandle) { RowHandle = rowHandle; }
         public int RowHandle { get; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool HighPriority { get; set; }
     }
     public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
     public class RowCellStyleEventArgs : EventArgs
@@ -831,7 +737,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public IndicatorObjectInfoArgs Info { get; }
         public bool Handled { get; set; }
     }
-    public class IndicatorObjectInfoArgs { public int RowHandle { get; internal set; } public string DisplayText { get; set; } public bool IsRowIndicator => RowHandle >= 0; public int ImageIndex { get; set; } }
+    public class IndicatorObjectInfoArgs { public int RowHandle { get; internal set; } public string DisplayText { get; set; } public int ImageIndex { get; set; } }
 
     public class GridViewAppearances
     {
@@ -858,8 +764,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject RowSeparator { get; } = new AppearanceObject();
         public AppearanceObject VertLine { get; } = new AppearanceObject();
         public AppearanceObject HorzLine { get; } = new AppearanceObject();
-        public AppearanceObject TopNewRow { get; } = new AppearanceObject();
-        public AppearanceObject DetailTip { get; } = new AppearanceObject();
     }
     public class GridViewPrintAppearances { public AppearanceObject Lines { get; } = new AppearanceObject(); public AppearanceObject Row { get; } = new AppearanceObject(); public AppearanceObject HeaderPanel { get; } = new AppearanceObject(); public AppearanceObject FooterPanel { get; } = new AppearanceObject(); }
     public class GridOptionsView : ColumnViewOptionsView { }
@@ -875,10 +779,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHeight { get; set; } = -1;
         public ShowButtonModeEnum ShowButtonMode { get; set; }
         public int IndicatorWidth { get; set; } = -1;
-        public int GroupCount => 0;
-        public string GroupPanelText { get; set; }
-        public string NewItemRowText { get; set; }
-        public int TopRowIndex { get => Dgv?.FirstDisplayedScrollingRowIndex ?? 0; set { var g = Dgv; if (g != null && value >= 0 && value < g.Rows.Count) g.FirstDisplayedScrollingRowIndex = value; } }
         public event RowCellClickEventHandler RowCellClick;
         public event RowClickEventHandler RowClick;
         public event RowStyleEventHandler RowStyle;
@@ -912,11 +812,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (a.Appearance.Font != null) e.CellStyle.Font = a.Appearance.Font;
             }
         }
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
         public void ShowCustomization() { }
-        public void ShowFindPanel() { }
-        public void HideFindPanel() { }
         public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo CalcHitInfo(Point pt)
         {
             var info = new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo();
@@ -942,7 +838,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public bool InRow { get; internal set; }
         public bool InRowCell { get; internal set; }
         public bool InColumnPanel { get; internal set; }
-        public bool InDataRow => InRow;
     }
 }
 
@@ -961,7 +856,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public OptionsBand OptionsBand { get; } = new OptionsBand();
     }
     public class GridBandCollection : List<GridBand> { public new void AddRange(IEnumerable<GridBand> b) => base.AddRange(b); }
-    public class BandedGridColumn : GridColumn { public GridBand OwnerBand { get; set; } public int RowIndex { get; set; } public int ColVIndex { get; set; } }
+    public class BandedGridColumn : GridColumn { public int RowIndex { get; set; } }
     public class OptionsBand { public bool AllowPress { get; set; } = true; public bool AllowMove { get; set; } = true; public bool AllowSize { get; set; } = true; }
     /// <summary>Stand-in: a grid view whose column headers sit under bands; shown as a plain table.</summary>
     public class BandedGridView : GridView

@@ -24,9 +24,6 @@ namespace DevExpress.LookAndFeel
         public LookAndFeelStyle ActiveStyle => this != Default && UseDefaultLookAndFeel ? Default.ActiveStyle : style;
         public void SetSkinStyle(string skinName) { this.skinName = skinName; style = LookAndFeelStyle.Skin; UseDefaultLookAndFeel = false; StyleChanged?.Invoke(this, EventArgs.Empty); }
         public void SetStyle(LookAndFeelStyle style, bool useWindowsXPTheme, bool useDefaultLookAndFeel) { this.style = style; UseWindowsXPTheme = useWindowsXPTheme; UseDefaultLookAndFeel = useDefaultLookAndFeel; StyleChanged?.Invoke(this, EventArgs.Empty); }
-        public void SetFlatStyle() => Style = LookAndFeelStyle.Flat;
-        public void SetOffice2003Style() => Style = LookAndFeelStyle.Office2003;
-        public void SetDefaultStyle() => Style = LookAndFeelStyle.Skin;
         public void Assign(UserLookAndFeel source) { if (source != null) { skinName = source.skinName; style = source.style; } }
     }
 
@@ -61,9 +58,6 @@ namespace DevExpress.Skins
                 "Office 2010 Black", "Office 2010 Silver", "Seven", "Seven Classic", "Sharp", "The Asphalt World", "VS2010" })
                 Skins.Add(new SkinContainer(n));
         }
-        public static void EnableFormSkins() { }
-        public static void EnableMdiFormSkins() { }
-        public static void EnableFormSkinsIfNotVista() { }
     }
 
     public static class SkinCollectionHelper

@@ -11,7 +11,6 @@ using DevExpress.Utils;
 namespace DevExpress.XtraNavBar
 {
     public enum SkinExplorerBarViewScrollStyle { Default, ScrollBar, SmallButtons }
-    public enum NavBarGroupStyle { Default, LargeIconsText, SmallIconsText, LargeIconsList, SmallIconsList, ControlContainer }
 
     public delegate void NavBarLinkEventHandler(object sender, NavBarLinkEventArgs e);
     public class NavBarLinkEventArgs : EventArgs
@@ -51,7 +50,6 @@ namespace DevExpress.XtraNavBar
         public int LargeImageIndex { get => ImageOptions.LargeImageIndex; set => ImageOptions.LargeImageIndex = value; }
         public Size SmallImageSize { get => ImageOptions.SmallImageSize; set => ImageOptions.SmallImageSize = value; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHotTracked { get; } = new AppearanceObject();
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
         public override string ToString() => caption;
     }
@@ -112,8 +110,6 @@ namespace DevExpress.XtraNavBar
             get => expanded;
             set { if (expanded == value) return; expanded = value; NavBar?.RequestRebuild(); NavBar?.RaiseGroupExpanded(this, value); }
         }
-        public NavBarGroupStyle GroupStyle { get; set; }
-        public bool GroupCaptionUseImage { get; set; }
         public Control ControlContainer { get; set; }
         public NavBarItemLink AddItem() { var i = new NavBarItem(); return ItemLinks.Add(i); }
     }
@@ -142,21 +138,11 @@ namespace DevExpress.XtraNavBar
         public AppearanceObject Item { get; } = new AppearanceObject();
         public AppearanceObject ItemPressed { get; } = new AppearanceObject();
         public AppearanceObject ItemActive { get; } = new AppearanceObject();
-        public AppearanceObject ItemHotTracked { get; } = new AppearanceObject();
-        public AppearanceObject GroupHeader { get; } = new AppearanceObject();
         public AppearanceObject GroupHeaderActive { get; } = new AppearanceObject();
-        public AppearanceObject GroupHeaderHotTracked { get; } = new AppearanceObject();
-        public AppearanceObject GroupHeaderPressed { get; } = new AppearanceObject();
-        public AppearanceObject Background { get; } = new AppearanceObject();
-        public AppearanceObject GroupBackground { get; } = new AppearanceObject();
     }
     public class OptionsNavPane
     {
         public int ExpandedWidth { get; set; }
-        public bool ShowOverflowPanel { get; set; } = true;
-        public bool ShowExpandButton { get; set; } = true;
-        public bool ShowSplitter { get; set; } = true;
-        public bool AllowOptionsMenuItem { get; set; }
         public NavPaneState NavPaneState { get; set; }
     }
     public enum NavPaneState { Expanded, Collapsed }
@@ -168,7 +154,6 @@ namespace DevExpress.XtraNavBar
         public NavBarItemLink Link { get; internal set; }
         public bool InGroupCaption { get; internal set; }
         public bool InGroupButton => false;
-        public bool InGroup => Group != null;
         public bool InLink => Link != null;
     }
 
@@ -201,8 +186,6 @@ namespace DevExpress.XtraNavBar
         public object SmallImages { get; set; }
         public object LargeImages { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public bool AllowSelectedLink { get; set; }
-        public int LinkSelectionMode { get; set; }
         NavBarGroup active;
         public NavBarGroup ActiveGroup
         {

@@ -42,7 +42,7 @@ namespace DevExpress.XtraPivotGrid
     }
     public class PivotSummaryValue { public object Summary { get; internal set; } public object Count { get; internal set; } }
 
-    public class PivotGridFieldOptions { public bool AllowEdit { get; set; } public bool AllowFilter { get; set; } = true; public bool AllowDrag { get; set; } = true; public bool ShowGrandTotal { get; set; } = true; public bool ShowTotals { get; set; } = true; public bool AllowSort { get; set; } = true; }
+    public class PivotGridFieldOptions { public bool AllowEdit { get; set; } public bool AllowFilter { get; set; } = true; public bool AllowDrag { get; set; } = true; public bool AllowSort { get; set; } = true; }
 
     /// <summary>Stand-in: a field of the pivot, placed in an area.</summary>
     public class PivotGridField : Component
@@ -60,16 +60,10 @@ namespace DevExpress.XtraPivotGrid
         public int Width { get; set; } = 100;
         public PivotGroupInterval GroupInterval { get; set; }
         public PivotSummaryType SummaryType { get; set; } = PivotSummaryType.Sum;
-        public FormatType CellFormatFormatType { get => CellFormat.FormatType; set => CellFormat.FormatType = value; }
         public FormatInfo CellFormat { get; } = new FormatInfo();
-        public FormatInfo ValueFormat { get; } = new FormatInfo();
-        public FormatInfo TotalCellFormat { get; } = new FormatInfo();
-        public FormatInfo GrandTotalCellFormat { get; } = new FormatInfo();
-        public FormatInfo TotalValueFormat { get; } = new FormatInfo();
         public PivotGridFieldOptions Options { get; } = new PivotGridFieldOptions();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public object Tag { get; set; }
-        public string UnboundFieldName { get; set; }
         public string UnboundExpression { get; set; }
         public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
         public int Index => Owner?.Fields.IndexOf(this) ?? -1;
@@ -89,11 +83,10 @@ namespace DevExpress.XtraPivotGrid
         public PivotGridField this[string fieldName] => Find(f => f.FieldName == fieldName || f.Name == fieldName);
     }
 
-    public class PivotGridOptionsView { public bool ShowColumnGrandTotals { get; set; } = true; public bool ShowRowGrandTotals { get; set; } = true; public bool ShowColumnTotals { get; set; } = true; public bool ShowRowTotals { get; set; } = true; public bool ShowFilterHeaders { get; set; } = true; public bool ShowDataHeaders { get; set; } = true; public bool ShowColumnHeaders { get; set; } = true; public bool ShowRowHeaders { get; set; } = true; public bool ShowFilterSeparatorBar { get; set; } = true; public bool ShowColumnGrandTotalHeader { get; set; } = true; }
-    public class PivotGridOptionsCustomization { public bool AllowDrag { get; set; } = true; public bool AllowFilter { get; set; } = true; public bool AllowSort { get; set; } = true; public int CustomizationFormStyle { get; set; } }
-    public class PivotGridOptionsChartDataSource { public bool ProvideDataByColumns { get; set; } = true; public bool ProvideColumnGrandTotals { get; set; } public bool ProvideRowGrandTotals { get; set; } public int SelectionOnly { get; set; } }
+    public class PivotGridOptionsView { public bool ShowColumnGrandTotals { get; set; } = true; public bool ShowFilterHeaders { get; set; } = true; public bool ShowDataHeaders { get; set; } = true; public bool ShowColumnHeaders { get; set; } = true; public bool ShowColumnGrandTotalHeader { get; set; } = true; }
+    public class PivotGridOptionsCustomization { public bool AllowDrag { get; set; } = true; public bool AllowFilter { get; set; } = true; public bool AllowSort { get; set; } = true; }
     public class PivotXlsxExportOptions { public DevExpress.Export.ExportType ExportType { get; set; } }
-    public class PivotGridAppearances { public AppearanceObject Cell { get; } = new AppearanceObject(); public AppearanceObject FieldValue { get; } = new AppearanceObject(); public AppearanceObject FieldHeader { get; } = new AppearanceObject(); public AppearanceObject GrandTotalCell { get; } = new AppearanceObject(); public AppearanceObject TotalCell { get; } = new AppearanceObject(); }
+    public class PivotGridAppearances { public AppearanceObject Cell { get; } = new AppearanceObject(); }
 
     /// <summary>
     /// Stand-in for the pivot grid: a table with one row per combination of the row fields' values, one column per
@@ -110,7 +103,6 @@ namespace DevExpress.XtraPivotGrid
         public string DataMember { get; set; }
         public PivotGridOptionsView OptionsView { get; } = new PivotGridOptionsView();
         public PivotGridOptionsCustomization OptionsCustomization { get; } = new PivotGridOptionsCustomization();
-        public PivotGridOptionsChartDataSource OptionsChartDataSource { get; } = new PivotGridOptionsChartDataSource();
         public PivotGridAppearances Appearance { get; } = new PivotGridAppearances();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public object MenuManager { get; set; }
@@ -125,7 +117,6 @@ namespace DevExpress.XtraPivotGrid
         public void ForceInitialize() { }
         public void BestFit() => grid.AutoResizeColumns();
         public void ShowCustomization() { }
-        public void HideCustomization() { }
         public void ShowPrintPreview() { }
         public void ExportToXlsx(string path) => ExportToXlsx(path, null);
         public void ExportToXlsx(string path, PivotXlsxExportOptions options)

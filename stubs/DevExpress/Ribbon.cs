@@ -16,7 +16,6 @@ namespace DevExpress.XtraBars.Ribbon
     public enum RibbonQuickAccessToolbarLocation { Default, Above, Below, Hidden }
     public enum RibbonControlStyle { Default, Office2007, Office2010, Office2013, MacOffice, TabletOffice, OfficeUniversal, Office2019 }
     public enum ShowPageHeadersMode { Default, Show, Hide, ShowOnMultiplePages }
-    public enum RibbonPageGroupItemsLayout { Default, OneRow, TwoRows, ThreeRows }
 
     /// <summary>Stand-in: the manager of a ribbon's items.</summary>
     public class RibbonBarManager : BarManager
@@ -28,7 +27,6 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonGalleryItemGallery
     {
         public List<GalleryItemGroup> Groups { get; } = new List<GalleryItemGroup>();
-        public int ColumnCount { get; set; }
         public int RowCount { get; set; }
     }
     public class GalleryItemGroup { public string Caption { get; set; } public List<GalleryItem> Items { get; } = new List<GalleryItem>(); }
@@ -88,7 +86,6 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonPage(string text) : this() { Text = text; }
         string text = ""; bool visible = true;
         internal RibbonControl Ribbon;
-        public RibbonControl GetRibbon() => Ribbon;
         public string Text { get => text; set { text = value ?? ""; Ribbon?.RequestRebuild(); } }
         public string Name { get; set; }
         public bool Visible { get => visible; set { visible = value; Ribbon?.RequestRebuild(); } }
@@ -133,10 +130,6 @@ namespace DevExpress.XtraBars.Ribbon
         public object Tag { get; set; }
         public BarItemLinkCollection ItemLinks { get; }
         public BarManager Manager => Page?.Ribbon?.Manager;
-        public bool ShowCaptionButton { get; set; } = true;
-        public bool AllowTextClipping { get; set; } = true;
-        public bool AllowMinimize { get; set; } = true;
-        public RibbonPageGroupItemsLayout ItemsLayout { get; set; }
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public int ImageIndex { get => ImageOptions.ImageIndex; set => ImageOptions.ImageIndex = value; }
         public string KeyTip { get; set; }
@@ -193,22 +186,12 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonMdiMergeStyle MdiMergeStyle { get; set; }
         public DefaultBoolean ShowApplicationButton { get; set; }
         public bool ShowToolbarCustomizeItem { get; set; } = true;
-        public bool ShowExpandCollapseButton { get; set; } = true;
-        public DefaultBoolean ShowPageHeadersInFormCaption { get; set; }
         public ShowPageHeadersMode ShowPageHeadersMode { get; set; }
         public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
         public RibbonControlStyle RibbonStyle { get; set; }
-        public string ApplicationButtonText { get; set; }
-        public Image ApplicationIcon { get; set; }
         public ImageOptions ApplicationButtonImageOptions { get; } = new ImageOptions();
-        public Control ApplicationButtonDropDownControl { get; set; }
-        public string ApplicationCaption { get; set; }
-        public string ApplicationDocumentCaption { get; set; }
-        public bool AllowMinimizeRibbon { get; set; } = true;
-        public bool AutoSizeItems { get; set; }
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public ToolTipController ToolTipController { get; set; }
-        public DevExpress.XtraBars.Ribbon.RibbonOptionsTouch OptionsTouch { get; } = new RibbonOptionsTouch();
         bool minimized;
         int normalHeight = 140;
         int CollapsedHeight => (header.Visible ? header.Height : 0) + Font.Height + 14;
@@ -335,14 +318,9 @@ namespace DevExpress.XtraBars.Ribbon
             }
         }
 
-        public static RibbonControl GetRibbonFrom(Control c) => (c?.FindForm() as RibbonForm)?.Ribbon;
-        public void MergeRibbon(RibbonControl other) { }
-        public void UnMergeRibbon() { }
-        public void ShowCustomizationMenu(Point p) { }
         public void Refresh(bool full) => Rebuild();
     }
 
-    public class RibbonOptionsTouch { public bool ShowTouchUISelectorInQAT { get; set; } public bool ShowTouchUISelectorVisibilityItemInQATMenu { get; set; } public DefaultBoolean TouchUI { get; set; } }
 
     /// <summary>Stand-in: the status bar under a ribbon form; its links are shown as labels and buttons.</summary>
     public class RibbonStatusBar : Control
@@ -375,9 +353,6 @@ namespace DevExpress.XtraBars.Ribbon
         RibbonControl ribbon;
         public RibbonControl Ribbon { get => ribbon; set { ribbon = value; if (value != null && value.Parent == null) { Controls.Add(value); value.SendToBack(); } } }
         public RibbonStatusBar StatusBar { get; set; }
-        public bool AllowFormGlass { get; set; }
-        public DefaultBoolean AllowRibbonFormGlass { get; set; }
-        public bool AutoHideRibbon { get; set; }
     }
 
     /// <summary>Stand-in: a gallery popup of a ribbon; it holds no items here.</summary>
@@ -390,5 +365,4 @@ namespace DevExpress.XtraBars.Ribbon
         public void EndInit() { }
     }
 
-    public class RibbonHitInfo { public BarItem Item { get; set; } public RibbonPage Page { get; set; } public bool InPage => Page != null; public bool InItem => Item != null; }
 }

@@ -46,9 +46,7 @@ namespace DevExpress.Utils
         public VertAlignment VAlignment { get; set; }
         public WordWrap WordWrap { get; set; }
         public Trimming Trimming { get; set; }
-        public HKeyPrefix HotkeyPrefix { get; set; }
     }
-    public enum HKeyPrefix { Default, None, Show, Hide }
 
     public class AppearanceOptions
     {
@@ -57,7 +55,6 @@ namespace DevExpress.Utils
         public bool UseForeColor { get; set; }
         public bool UseBorderColor { get; set; }
         public bool UseTextOptions { get; set; }
-        public bool UseImage { get; set; }
     }
 
     /// <summary>Stand-in: colours and font of a part of a control.</summary>
@@ -109,15 +106,9 @@ namespace DevExpress.Utils
         public int LargeImageIndex { get => largeImageIndex; set { largeImageIndex = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public object Images { get; set; }
         public Size ImageSize { get; set; }
-        public bool AllowGlyphSkinning { get; set; }
-        public object SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
         public ImageLocation Location { get; set; }
-        public ImageAlignToText ImageToTextAlignment { get; set; }
-        public int ImageToTextIndent { get; set; }
     }
     public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
-    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
 
     /// <summary>Stand-in: a keyboard shortcut of a bar item.</summary>
     public class KeyShortcut
@@ -175,8 +166,6 @@ namespace DevExpress.Utils
                 foreach (Image i in value.Images) Images.Add(i);
             }
         }
-        public void AddImage(Image image) { Images.Add(image); }
-        public void AddImage(Image image, string key) { Images.Add(image, key); }
         public void BeginInit() { }
         public void EndInit() { }
         internal Image Blank() => new Bitmap(Math.Max(1, ImageSize.Width), Math.Max(1, ImageSize.Height));
@@ -264,14 +253,11 @@ namespace DevExpress.Utils
         public ToolTipController() { }
         public ToolTipController(IContainer container) : this() { container?.Add(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceTitle { get; } = new AppearanceObject();
         public int InitialDelay { get => tip.InitialDelay; set => tip.InitialDelay = value; }
         public int AutoPopDelay { get => tip.AutoPopDelay; set => tip.AutoPopDelay = value; }
         public bool Rounded { get; set; }
-        public bool ShowBeak { get; set; }
         public ToolTipAnchor ToolTipAnchor { get; set; }
         public void SetToolTip(Control c, string text) => tip.SetToolTip(c, text);
-        public void HideHint() { }
     }
 }
 

@@ -26,7 +26,6 @@ namespace DevExpress.XtraBars
     public enum BarItemPaintStyle { Standard, Caption, CaptionGlyph, CaptionInMenu }
     public enum BarStaticItemSize { None, Content, Spring }
     public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
-    public enum BarCanDockStyle { All, Floating, Left, Top, Right, Bottom, Standalone }
 
     /// <summary>Stand-in: a command of a bar, ribbon or menu.</summary>
     public class BarItem : Component
@@ -60,13 +59,10 @@ namespace DevExpress.XtraBars
         public bool AllowRightClickInMenu { get; set; } = true;
         public BarItemPaintStyle PaintStyle { get; set; }
         public BarItemLinkAlignment Alignment { get; set; }
-        public BarShortcut ItemShortcut { get; set; }
         public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public BarItemAppearances ItemAppearance { get; } = new BarItemAppearances();
-        public BarItemAppearances ItemInMenuAppearance { get; } = new BarItemAppearances();
         public int MergeOrder { get; set; }
-        public DevExpress.XtraBars.BarMergeItemType MergeType { get; set; }
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
         public Image Glyph { get => glyph ?? ImageOptions.Image; set { glyph = value; OnChanged(); } }
         public Image LargeGlyph { get => largeGlyph ?? ImageOptions.LargeImage; set { largeGlyph = value; OnChanged(); } }
@@ -74,7 +70,6 @@ namespace DevExpress.XtraBars
         public int LargeImageIndex { get => ImageOptions.LargeImageIndex; set => ImageOptions.LargeImageIndex = value; }
         public int LargeWidth { get; set; }
         public int SmallWithTextWidth { get; set; }
-        public int SmallWithoutTextWidth { get; set; }
         public BarManager Manager { get; set; }
         public List<BarItemLink> Links { get; } = new List<BarItemLink>();
 
@@ -106,7 +101,6 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public enum BarMergeItemType { Add, Replace, MergeItems, Remove }
 
     public class BarItemAppearances
     {
@@ -140,9 +134,6 @@ namespace DevExpress.XtraBars
         public BarButtonStyle ButtonStyle { get; set; }
         public int GroupIndex { get; set; }
         public bool AllowAllUp { get; set; }
-        public bool ActAsDropDown { get; set; }
-        public Control DropDownControl { get; set; }
-        public bool DropDownEnabled { get; set; } = true;
         public event EventHandler DownChanged;
         public event ItemClickEventHandler CheckedChanged;
         public bool Down
@@ -180,9 +171,7 @@ namespace DevExpress.XtraBars
     {
         public StringAlignment TextAlignment { get; set; }
         public BarStaticItemSize AutoSize { get; set; }
-        public int LeftIndent { get; set; }
         public int RightIndent { get; set; }
-        public bool ShowImageInToolbar { get; set; }
         public Size Size { get; set; }
     }
 
@@ -197,8 +186,6 @@ namespace DevExpress.XtraBars
         public object EditValue { get => editValue; set { editValue = value; OnChanged(); EditValueChanged?.Invoke(this, EventArgs.Empty); } }
         public int EditWidth { get; set; }
         public int EditHeight { get; set; }
-        public bool AutoFillWidth { get; set; }
-        public StringAlignment CaptionAlignment { get; set; }
     }
 
     /// <summary>Things that hold item links (sub menus, link containers, popup menus).</summary>
@@ -215,16 +202,13 @@ namespace DevExpress.XtraBars
         public BarSubItem(BarManager manager, string caption) : this() { Caption = caption; manager?.Items.Add(this); }
         public BarItemLinkCollection ItemLinks { get; }
         public LinksInfo LinksPersistInfo { get; }
-        public BarMenuAppearance MenuAppearance { get; } = new BarMenuAppearance();
         public MenuDrawMode MenuDrawMode { get; set; }
         public event EventHandler Popup;
         internal void RaisePopup() => Popup?.Invoke(this, EventArgs.Empty);
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
-        public void AddItems(BarItem[] items) => ItemLinks.AddRange(items);
         internal void LinksChanged() => OnChanged();
     }
     public enum MenuDrawMode { Default, LargeImagesText, LargeImagesTextDescription, SmallImagesText }
-    public class BarMenuAppearance { public AppearanceObject HeaderItem { get; } = new AppearanceObject(); public AppearanceObject Menu { get; } = new AppearanceObject(); public AppearanceObject SideStrip { get; } = new AppearanceObject(); }
 
     /// <summary>Stand-in: an item that shows its links in place (inside a menu) or as a menu of its own.</summary>
     public class BarLinkContainerItem : BarSubItem { }
@@ -339,15 +323,9 @@ namespace DevExpress.XtraBars
         public object LargeImages { get; set; }
         public int MaxItemId { get; set; }
         public bool UseF10KeyForMenu { get; set; } = true;
-        public bool AllowCustomization { get; set; } = true;
         public bool AllowQuickCustomization { get; set; } = true;
-        public bool AllowShowToolbarsPopup { get; set; } = true;
-        public Bar MainMenu { get; set; }
         public Bar StatusBar { get; set; }
-        public DevExpress.XtraBars.Controls.BarController Controller { get; set; }
         public ToolTipController ToolTipController { get; set; }
-        public bool ShowScreenTipsInToolbars { get; set; }
-        public int GetNewItemId() => ++MaxItemId;
         public void BeginUpdate() { }
         public void EndUpdate() { }
         public void BeginInit() { }
@@ -370,13 +348,7 @@ namespace DevExpress.XtraBars
     public class BarOptions
     {
         public bool AllowQuickCustomization { get; set; } = true;
-        public bool DrawDragBorder { get; set; } = true;
-        public bool UseWholeRow { get; set; }
-        public bool MultiLine { get; set; }
-        public bool DrawSizeGrip { get; set; }
         public bool AllowDelete { get; set; }
-        public bool DisableClose { get; set; }
-        public bool DisableCustomization { get; set; }
     }
 
     /// <summary>Stand-in: a tool bar; shown as a ToolStrip in the manager's dock control of its side.</summary>
@@ -389,14 +361,9 @@ namespace DevExpress.XtraBars
         public string BarName { get; set; }
         public string Text { get; set; }
         public BarDockStyle DockStyle { get; set; }
-        public int DockCol { get; set; }
-        public int DockRow { get; set; }
-        public int Offset { get; set; }
         public bool Visible { get; set; } = true;
-        public BarCanDockStyle CanDockStyle { get; set; }
         public BarItemLinkCollection ItemLinks { get; }
         public LinksInfo LinksPersistInfo { get; }
-        public BarOptions OptionsBar { get; } = new BarOptions();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         ToolStrip strip;
         internal void Show()
@@ -436,7 +403,6 @@ namespace DevExpress.XtraBars
         public event EventHandler Popup;
         public event EventHandler CloseUp;
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
-        public void AddItems(BarItem[] items) => ItemLinks.AddRange(items);
         ContextMenuStrip menu;
         public void ShowPopup(Point screenPoint)
         {
@@ -451,7 +417,6 @@ namespace DevExpress.XtraBars
             menu.Show(screenPoint);
         }
         public void ShowPopup(BarManager manager, Point screenPoint) { Manager = manager; ShowPopup(screenPoint); }
-        public void HidePopup() => menu?.Close();
     }
 
     /// <summary>Turns item links into Windows Forms tool strip items that run the items when clicked.</summary>

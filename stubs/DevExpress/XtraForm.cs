@@ -9,7 +9,6 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
-    public class FormIconOptions { public Icon Icon { get; set; } public Image Image { get; set; } public bool ShowIcon { get; set; } = true; }
 
     /// <summary>Stand-in: a Windows Forms Form.</summary>
     public class XtraForm : Form
@@ -17,12 +16,6 @@ namespace DevExpress.XtraEditors
         public XtraForm() { }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public FormIconOptions IconOptions { get; } = new FormIconOptions();
-        public bool AllowFormSkin { get; set; }
-        public bool AllowMdiBar { get; set; }
-        public DefaultBoolean FormBorderEffect { get; set; }
-        public Color ActiveGlowColor { get; set; }
-        public Color InactiveGlowColor { get; set; }
     }
 
     /// <summary>Stand-in: a Windows Forms UserControl.</summary>
