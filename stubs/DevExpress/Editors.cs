@@ -145,7 +145,6 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseEditValueChanged(object sender) => EditValueChanged?.Invoke(sender, EventArgs.Empty);
         public void BeginInit() { }
         public void EndInit() { Changed(); }
-        public virtual BaseEdit CreateEditor() => new TextEdit();
         public string GetDisplayText(object value) => DisplayFormat.GetDisplayText(value);
     }
 
@@ -163,7 +162,6 @@ namespace DevExpress.XtraEditors.Repository
         public CharacterCasing CharacterCasing { get => casing; set { casing = value; Changed(); } }
         public string NullValuePrompt { get; set; }
         public HorzAlignment HAlignment { get; set; }
-        public override BaseEdit CreateEditor() => new TextEdit();
     }
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
@@ -173,13 +171,12 @@ namespace DevExpress.XtraEditors.Repository
         public bool WordWrap { get; set; } = true;
         public bool AcceptsReturn { get; set; } = true;
         public bool AcceptsTab { get; set; }
-        public override BaseEdit CreateEditor() => new MemoEdit();
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
         TextEditStyles style;
-        public RepositoryItemButtonEdit() { Buttons.Add(new EditorButton()); Buttons.Changed += (s, e) => Changed(); }
+        public RepositoryItemButtonEdit() { Buttons.Changed += (s, e) => Changed(); }
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public TextEditStyles TextEditStyle { get => style; set { style = value; Changed(); } }
         public event ButtonPressedEventHandler ButtonClick;
@@ -190,7 +187,6 @@ namespace DevExpress.XtraEditors.Repository
             ButtonPressed?.Invoke(sender, e);
             ButtonClick?.Invoke(sender, e);
         }
-        public override BaseEdit CreateEditor() => new ButtonEdit();
     }
 
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit { }
@@ -199,8 +195,6 @@ namespace DevExpress.XtraEditors.Repository
         public DateTime MinValue { get; set; }
         public DateTime MaxValue { get; set; }
         public RepositoryItemDateEdit CalendarTimeProperties => this;
-        public RepositoryItemDateEdit() { Buttons.Clear(); Buttons.Add(new EditorButton(ButtonPredefines.Combo)); }
-        public override BaseEdit CreateEditor() => new DateEdit();
     }
     public class RepositoryItemImageEdit : RepositoryItemPopupBase
     {
@@ -214,11 +208,9 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
         public HorzAlignment GlyphAlignment { get; set; }
-        public override BaseEdit CreateEditor() => new CheckEdit();
     }
     public class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
-        public RepositoryItemComboBox() { Buttons.Clear(); Buttons.Add(new EditorButton(ButtonPredefines.Combo)); }
         public List<object> Items { get; } = new List<object>();
     }
     public class RepositoryItemRadioGroup : RepositoryItem
@@ -227,7 +219,6 @@ namespace DevExpress.XtraEditors.Repository
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
         public int Columns { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
-        public override BaseEdit CreateEditor() => new RadioGroup();
     }
     public class RepositoryItemProgressBar : RepositoryItem
     {
@@ -246,7 +237,6 @@ namespace DevExpress.XtraEditors.Repository
         public PictureSizeMode SizeMode { get => sizeMode; set { sizeMode = value; Changed(); } }
         public bool ShowMenu { get; set; } = true;
         public bool ShowScrollBars { get; set; }
-        public override BaseEdit CreateEditor() => new PictureEdit();
     }
 }
 
@@ -404,17 +394,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>Stand-in: a date editor; EditValue is a DateTime (or null).</summary>
-    public class DateEdit : ButtonEdit
-    {
-        public DateEdit() : base(new RepositoryItemDateEdit()) { }
-        public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)properties;
-        public DateTime DateTime
-        {
-            get => EditValue is DateTime d ? d : DateTime.TryParse(Text, out var p) ? p : DateTime.MinValue;
-            set => EditValue = value;
-        }
-    }
 
     /// <summary>Stand-in: a check box; EditValue is ValueChecked/ValueUnchecked.</summary>
     public class CheckEdit : BaseEdit
