@@ -260,10 +260,8 @@ namespace DevExpress.XtraNavBar
                     var link = new LinkLabel
                     {
                         Text = l.Item.Caption, Tag = l, Bounds = new Rectangle(8, y, w - 8, 22), Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top,
-                        Enabled = l.Item.Enabled, TextAlign = ContentAlignment.MiddleLeft, ImageAlign = ContentAlignment.MiddleLeft,
-                        Image = l.Item.ImageOptions.Image ?? ImageCollection.GetImageListImage(SmallImages, l.Item.SmallImageIndex)
+                        Enabled = l.Item.Enabled, TextAlign = ContentAlignment.MiddleLeft
                     };
-                    if (link.Image != null) { link.Padding = new Padding(link.Image.Width + 2, 0, 0, 0); }
                     var lnk = l;
                     link.LinkClicked += (s, e) => RaiseLinkClicked(lnk);
                     Forward(link);
