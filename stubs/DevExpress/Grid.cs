@@ -512,7 +512,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public object DataSource => SourceList();
         public int DataRowCount => SourceList()?.Count ?? 0;
-        public override int RowCount => Dgv?.Rows.Count ?? DataRowCount;
+        public override int RowCount => Dgv != null ? Dgv.Rows.Count - (Dgv.AllowUserToAddRows && Dgv.Rows.Count > 0 ? 1 : 0) : DataRowCount;
         public int SelectedRowsCount => Dgv?.SelectedRows.Count ?? 0;
 
         public int FocusedRowHandle
