@@ -110,7 +110,6 @@ namespace DevExpress.XtraCharts
         public bool EnableAxisXZooming { get; set; }
         public Color BackColor { get; set; }
     }
-    public class SimpleDiagram : Diagram { }
 
     /// <summary>Stand-in: the labels of a series' points.</summary>
     public class SeriesLabelBase : ISupportInitialize
@@ -141,7 +140,6 @@ namespace DevExpress.XtraCharts
     public class SideBySideBarSeriesLabel : BarSeriesLabel { }
     public class StackedBarSeriesLabel : BarSeriesLabel { }
     public class StackedLineSeriesLabel : PointSeriesLabel { }
-    public class PieSeriesLabel : SeriesLabelBase { }
 
     /// <summary>Stand-in: how a series is drawn (bars or lines).</summary>
     public class SeriesViewBase : ISupportInitialize
@@ -167,16 +165,12 @@ namespace DevExpress.XtraCharts
     public class BarSeriesView : SeriesViewBase { internal override bool IsBar => true; }
     public class SideBySideBarSeriesView : BarSeriesView { public bool EqualBarWidth { get; set; } public double BarDistance { get; set; } public int BarDistanceFixed { get; set; } }
     public class StackedBarSeriesView : BarSeriesView { }
-    public class FullStackedBarSeriesView : BarSeriesView { }
     public class SideBySideStackedBarSeriesView : BarSeriesView { }
     public class LineSeriesView : SeriesViewBase { }
     public class StackedLineSeriesView : LineSeriesView { }
-    public class SplineSeriesView : LineSeriesView { }
-    public class PointSeriesView : SeriesViewBase { }
     public class AreaSeriesView : LineSeriesView { }
     public class StackedAreaSeriesView : AreaSeriesView { }
     public class PieSeriesView : SeriesViewBase { }
-    public class DoughnutSeriesView : PieSeriesView { }
 
     /// <summary>Stand-in: a point (argument and values) of a series.</summary>
     public class SeriesPoint

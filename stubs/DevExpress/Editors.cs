@@ -394,7 +394,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-
     /// <summary>Stand-in: a check box; EditValue is ValueChecked/ValueUnchecked.</summary>
     public class CheckEdit : BaseEdit
     {

@@ -865,7 +865,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public OptionsBand OptionsBand { get; } = new OptionsBand();
         public Rectangle CustomizationFormBounds { get; set; }
     }
-    public class AdvBandedGridView : BandedGridView { }
 }
 
 namespace DevExpress.XtraGrid.Views.Tile
@@ -881,14 +880,3 @@ namespace DevExpress.XtraGrid.Views.Tile
     }
 }
 
-namespace DevExpress.XtraGrid.Views.Layout
-{
-    /// <summary>Stand-in: a card layout view; shown as a table of the same data.</summary>
-    public class LayoutView : ColumnView { }
-    public class LayoutViewColumn : GridColumn { }
-}
-
-namespace DevExpress.XtraGrid.Views.Card
-{
-    public class CardView : ColumnView { }
-}

@@ -321,7 +321,6 @@ namespace DevExpress.XtraBars.Ribbon
         public void Refresh(bool full) => Rebuild();
     }
 
-
     /// <summary>Stand-in: the status bar under a ribbon form; its links are shown as labels and buttons.</summary>
     public class RibbonStatusBar : Control
     {

@@ -93,8 +93,6 @@ namespace DevExpress.Utils
     [Serializable]
     public class SerializableAppearanceObject : AppearanceObject { }
 
-    public class AppearanceDefault : AppearanceObject { }
-
     /// <summary>Stand-in: image, index and size options of an item.</summary>
     public class ImageOptions
     {
@@ -233,8 +231,6 @@ namespace DevExpress.Utils
     }
 
     public class ToolTipItem { public string Text { get; set; } public Image Image { get; set; } public AppearanceObject Appearance { get; } = new AppearanceObject(); }
-    public class ToolTipTitleItem : ToolTipItem { }
-    public class ToolTipSeparatorItem : ToolTipItem { }
     public class ToolTipItemCollection : List<ToolTipItem> { }
 
     /// <summary>Stand-in: a tool tip of title and text items.</summary>

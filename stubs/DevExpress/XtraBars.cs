@@ -75,7 +75,6 @@ namespace DevExpress.XtraBars
 
         internal bool IsShown => visibility == BarItemVisibility.Always || visibility == BarItemVisibility.OnlyInRuntime;
 
-
         public void PerformClick() => PerformClick(null);
         /// <summary>Runs the item as a click on it does: check buttons toggle, then ItemClick is raised on the item and its manager.</summary>
         public virtual void PerformClick(BarItemLink link)
@@ -100,7 +99,6 @@ namespace DevExpress.XtraBars
             return ImageCollection.GetImageListImage(images, large && LargeImageIndex >= 0 ? LargeImageIndex : ImageIndex);
         }
     }
-
 
     public class BarItemAppearances
     {
@@ -158,14 +156,6 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class BarCheckItem : BarItem
-    {
-        bool check;
-        public event ItemClickEventHandler CheckedChanged;
-        public bool Checked { get => check; set { check = value; OnChanged(); CheckedChanged?.Invoke(this, new ItemClickEventArgs(this, null)); } }
-        protected override void OnClickCore() => Checked = !Checked;
-    }
-
     /// <summary>Stand-in: an item showing text only (status bar).</summary>
     public class BarStaticItem : BarItem
     {
@@ -174,8 +164,6 @@ namespace DevExpress.XtraBars
         public int RightIndent { get; set; }
         public Size Size { get; set; }
     }
-
-    public class BarHeaderItem : BarItem { }
 
     /// <summary>Stand-in: an item holding an editor value (EditValue), shown as its caption and value.</summary>
     public class BarEditItem : BarItem
@@ -345,12 +333,6 @@ namespace DevExpress.XtraBars
         public Bar this[string name] => Find(b => b.BarName == name);
     }
 
-    public class BarOptions
-    {
-        public bool AllowQuickCustomization { get; set; } = true;
-        public bool AllowDelete { get; set; }
-    }
-
     /// <summary>Stand-in: a tool bar; shown as a ToolStrip in the manager's dock control of its side.</summary>
     public class Bar : IDisposable
     {
@@ -450,11 +432,6 @@ namespace DevExpress.XtraBars
             return mi;
         }
     }
-}
-
-namespace DevExpress.XtraBars.Controls
-{
-    public class BarController : System.ComponentModel.Component { }
 }
 
 namespace DevExpress.XtraBars.Localization
