@@ -270,11 +270,11 @@ namespace DevExpress.XtraCharts
         public Color TextColor { get; set; }
         public Color BackColor { get; set; }
         public BorderOptions Border { get; } = new BorderOptions();
-        public int MaxHorizontalPercentage { get; set; }
+        public double MaxHorizontalPercentage { get; set; }
         public string Name { get; set; }
         public LegendMarkerMode MarkerMode { get; set; }
     }
-    public class SeriesTemplate : Series { public string[] ValueDataMembersSerializable { get; set; } public string SeriesDataMember { get; set; } }
+    public class SeriesTemplate : Series { public string ValueDataMembersSerializable { get; set; } public string SeriesDataMember { get; set; } }
     public class CrosshairOptions { }
     public class ChartEmptyText { public string Text { get; set; } public DefaultBoolean EnableAntialiasing { get; set; } }
 
@@ -311,7 +311,43 @@ namespace DevExpress.XtraCharts
         public bool RuntimeHitTesting { get; set; }
         public ChartEmptyText EmptyChartText { get; } = new ChartEmptyText();
         public ChartEmptyText SmallChartText { get; } = new ChartEmptyText();
-        public object DataSource { get; set; }
+        object dataSource;
+        /// <summary>A table (or a pivot grid's cells) whose SeriesDataMember column splits the rows into series made from SeriesTemplate.</summary>
+        public object DataSource
+        {
+            get => dataSource;
+            set
+            {
+                if (dataSource is DevExpress.XtraPivotGrid.PivotGridControl old) old.DataChanged -= PivotChanged;
+                dataSource = value;
+                if (value is DevExpress.XtraPivotGrid.PivotGridControl p) p.DataChanged += PivotChanged;
+                Invalidate();
+            }
+        }
+        void PivotChanged(object sender, EventArgs e) => Invalidate();
+
+        List<Series> BoundSeries()
+        {
+            if (dataSource == null || string.IsNullOrEmpty(SeriesDataMember)) return null;
+            DataTable t = dataSource is DevExpress.XtraPivotGrid.PivotGridControl p ? p.ChartTable()
+                : dataSource as DataTable ?? ((dataSource as DataSet)?.Tables.Count > 0 ? ((DataSet)dataSource).Tables[0] : null);
+            if (t == null || !t.Columns.Contains(SeriesDataMember)) return null;
+            var list = new List<Series>();
+            var byName = new Dictionary<string, DataTable>();
+            foreach (DataRow r in t.Rows)
+            {
+                string name = Convert.ToString(r[SeriesDataMember]);
+                if (!byName.TryGetValue(name, out DataTable dt))
+                {
+                    byName[name] = dt = t.Clone();
+                    var s = new Series(name, ViewType.Bar) { View = SeriesTemplate.View, DataSource = dt, ArgumentDataMember = SeriesTemplate.ArgumentDataMember };
+                    s.ValueDataMembers.AddRange(SeriesTemplate.ValueDataMembersSerializable != null ? new[] { SeriesTemplate.ValueDataMembersSerializable } : SeriesTemplate.ValueDataMembers.ToArray());
+                    list.Add(s);
+                }
+                dt.ImportRow(r);
+            }
+            return list;
+        }
         public string SeriesDataMember { get; set; }
         public void BeginInit() { }
         public void EndInit() { Invalidate(); }
@@ -339,7 +375,7 @@ namespace DevExpress.XtraCharts
                 g.DrawString(t.Text, f, Brushes.Black, new RectangleF(area.X, area.Y, area.Width, sz.Height), new StringFormat { Alignment = StringAlignment.Center });
                 area.Y += (int)sz.Height + 2; area.Height -= (int)sz.Height + 2;
             }
-            var shown = Series.FindAll(s => s.Visible);
+            var shown = BoundSeries() ?? Series.FindAll(s => s.Visible);
             if (shown.Count == 0) return;
             var data = shown.ConvertAll(s => s.GetValues());
             var args = new List<string>();

@@ -170,6 +170,24 @@ namespace DevExpress.XtraPivotGrid
             }
         }
 
+        DataTable shown; int rowFieldCount;
+        internal event EventHandler DataChanged;
+
+        /// <summary>The shown cells for a chart: one row per cell with its column (Series), row (Arguments) and value (Values).</summary>
+        internal DataTable ChartTable()
+        {
+            var t = new DataTable();
+            t.Columns.Add("Series"); t.Columns.Add("Arguments"); t.Columns.Add("Values", typeof(double));
+            if (shown == null) return t;
+            foreach (DataRow r in shown.Rows)
+            {
+                string arg = string.Join(" | ", Enumerable.Range(0, rowFieldCount).Select(i => Convert.ToString(r[i])));
+                for (int c = rowFieldCount; c < shown.Columns.Count; c++)
+                    if (!(r[c] is DBNull)) t.Rows.Add(shown.Columns[c].ColumnName, arg, Convert.ToDouble(r[c]));
+            }
+            return t;
+        }
+
         internal void Rebuild()
         {
             if (initializing) return;
@@ -211,7 +229,9 @@ namespace DevExpress.XtraPivotGrid
                 result.Rows.Add(nr);
             }
             grid.DataSource = result;
+            shown = result; rowFieldCount = rows.Count;
             GridLayout?.Invoke(this, EventArgs.Empty);
+            DataChanged?.Invoke(this, EventArgs.Empty);
         }
 
         object Summarize(PivotGridField f, List<DataRow> rowsIn)
