@@ -142,6 +142,7 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
         public event EventHandler Click;
+        internal void RaiseClick(object sender) => Click?.Invoke(sender, EventArgs.Empty);
         internal void RaiseEditValueChanged(object sender) => EditValueChanged?.Invoke(sender, EventArgs.Empty);
         public void BeginInit() { }
         public void EndInit() { Changed(); }
@@ -181,6 +182,8 @@ namespace DevExpress.XtraEditors.Repository
         public TextEditStyles TextEditStyle { get => style; set { style = value; Changed(); } }
         public event ButtonPressedEventHandler ButtonClick;
         public event ButtonPressedEventHandler ButtonPressed;
+        /// <summary>The buttons shown: those set, else the one ellipsis button an editor made in code has.</summary>
+        internal IList<EditorButton> ShownButtons => Buttons.Count > 0 ? (IList<EditorButton>)Buttons : new[] { new EditorButton() };
         internal void RaiseButton(object sender, EditorButton b)
         {
             var e = new ButtonPressedEventArgs(b);
@@ -383,7 +386,7 @@ namespace DevExpress.XtraEditors
             if (buttons == null) return;
             box.ReadOnly = Properties.ReadOnly || Properties.TextEditStyle != TextEditStyles.Standard;
             buttons.Controls.Clear();
-            foreach (EditorButton eb in Properties.Buttons)
+            foreach (EditorButton eb in Properties.ShownButtons)
             {
                 if (!eb.Visible) continue;
                 var b = new Button { Text = eb.DisplayText, Image = eb.Image, Width = eb.Width > 0 ? eb.Width : 22, Height = 20, Margin = Padding.Empty, Enabled = eb.Enabled, Tag = eb };

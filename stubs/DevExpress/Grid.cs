@@ -372,14 +372,18 @@ namespace DevExpress.XtraGrid.Views.Base
             g.MouseDown += (s, e) => RaiseMouseDown(e);
             g.MouseUp += (s, e) => RaiseMouseUp(e);
             g.PreviewKeyDown += (s, e) => RaisePreviewKeyDown(e);
-            g.CellClick += (s, e) => { if (e.RowIndex >= 0) OnCellClick(e.RowIndex, ColumnOf(e.ColumnIndex)); };
+            g.CellClick += (s, e) => { if (e.RowIndex >= 0) { var col = ColumnOf(e.ColumnIndex); OnCellClick(e.RowIndex, col); col?.ColumnEdit?.RaiseClick(ActiveEditor); } };
             g.CellContentClick += (s, e) => { if (e.RowIndex >= 0) OnCellButton(e.RowIndex, ColumnOf(e.ColumnIndex)); };
             DataBind();
         }
         internal virtual void OnCellClick(int row, GridColumn col) { }
+        /// <summary>A press on a button-editor cell: the row gets the focus and the editor raises ButtonClick (sender: ActiveEditor).</summary>
         void OnCellButton(int row, GridColumn col)
         {
-            if (col?.ColumnEdit is RepositoryItemButtonEdit be && be.Buttons.Count > 0) { FocusedRowHandle = row; be.RaiseButton(this, be.Buttons[0]); }
+            if (!(col?.ColumnEdit is RepositoryItemButtonEdit be)) return;
+            FocusedRowHandle = row;
+            SelectRow(row);
+            be.RaiseButton(ActiveEditor, be.ShownButtons[0]);
         }
 
         internal GridColumn ColumnOf(int dgvIndex)
@@ -471,7 +475,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 DataGridViewColumn dc;
                 Type t = c.FieldName != "" && props?.Find(c.FieldName, true) is PropertyDescriptor pd ? pd.PropertyType : null;
                 if (c.ColumnEdit is RepositoryItemCheckEdit || t == typeof(bool)) dc = new DataGridViewCheckBoxColumn();
-                else if (c.ColumnEdit is RepositoryItemButtonEdit be && be.TextEditStyle != DevExpress.XtraEditors.Controls.TextEditStyles.Standard) dc = new DataGridViewButtonColumn { Text = be.Buttons.Count > 0 ? be.Buttons[0].Caption : "", UseColumnTextForButtonValue = false };
+                else if (c.ColumnEdit is RepositoryItemButtonEdit be)
+                    dc = new DataGridViewButtonColumn { Text = be.ShownButtons[0].DisplayText, UseColumnTextForButtonValue = props?.Find(c.FieldName, true) == null };
                 else if (t == typeof(byte[]) || t == typeof(Image)) dc = new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom };
                 else dc = new DataGridViewTextBoxColumn();
                 dc.Name = c.Name != "" ? c.Name : c.FieldName;
@@ -508,7 +513,15 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public override void RefreshData() => DataBind();
-        public DevExpress.XtraEditors.BaseEdit ActiveEditor => null;
+        /// <summary>The editor of the focused cell: its Text and EditValue read and write that cell.</summary>
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor
+        {
+            get
+            {
+                var col = FocusedColumn;
+                return col == null || focused < 0 ? null : new GridCellEditor(this, focused, col);
+            }
+        }
 
         public object DataSource => SourceList();
         public int DataRowCount => SourceList()?.Count ?? 0;
@@ -692,6 +705,18 @@ namespace DevExpress.XtraGrid.Views.Base
                     w.WriteLine(string.Join(sep, cols.ConvertAll(c => GetRowCellDisplayText(i, c))));
             }
         }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    /// <summary>The editor a view hands out for one cell; it holds no control of its own.</summary>
+    internal class GridCellEditor : DevExpress.XtraEditors.BaseEdit
+    {
+        readonly ColumnView view; readonly int row; readonly GridColumn column;
+        internal GridCellEditor(ColumnView view, int row, GridColumn column) : base(new RepositoryItemTextEdit()) { this.view = view; this.row = row; this.column = column; }
+        public override string Text { get => Convert.ToString(view.GetRowCellValue(row, column)); set => view.SetRowCellValue(row, column, value); }
+        public override object EditValue { get => view.GetRowCellValue(row, column); set => view.SetRowCellValue(row, column, value); }
     }
 }
 
