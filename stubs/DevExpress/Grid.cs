@@ -59,6 +59,17 @@ namespace DevExpress.XtraGrid
         {
             ViewCollection = new ViewCollection(this);
             Controls.Add(Grid);
+            // the table fills the control, so its mouse and key events are the control's own
+            Grid.Click += (s, e) => OnClick(e);
+            Grid.DoubleClick += (s, e) => OnDoubleClick(e);
+            Grid.MouseDown += (s, e) => OnMouseDown(e);
+            Grid.MouseUp += (s, e) => OnMouseUp(e);
+            Grid.MouseClick += (s, e) => OnMouseClick(e);
+            Grid.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
+            Grid.KeyDown += (s, e) => OnKeyDown(e);
+            Grid.KeyUp += (s, e) => OnKeyUp(e);
+            Grid.KeyPress += (s, e) => OnKeyPress(e);
+            Grid.PreviewKeyDown += (s, e) => OnPreviewKeyDown(e);
             Size = new Size(400, 200);
         }
         public ViewCollection ViewCollection { get; }
