@@ -12,7 +12,7 @@ using Infragistics.Win.Misc;
 
 namespace Cheques
 {
-	public partial class frmAgricolaRecetas:Cheques.Formularios.frmMantenimientosSGridNew
+	public partial class frmAgricolaRecetas:Formularios.frmMantenimientosSGridNew
 	{
 
 

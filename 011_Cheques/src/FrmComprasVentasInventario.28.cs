@@ -17,7 +17,7 @@ using Infragistics.Documents.Excel;
 
 namespace Cheques
 {
-    public partial class frmComprasVentasInventario : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmComprasVentasInventario : Formularios.frmMantenimientosNew
     {
         void BusquedaArticulosXBodega(UltraGridCell pCelda, int lIndexColumna, string pTextoBusqueda)
         {

@@ -42,12 +42,12 @@ namespace Cheques
             Infragistics.Win.Appearance appearance139 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance31 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance33 = new Infragistics.Win.Appearance();
-            this.dtpFechaFinal = new Controles.dtpDateTimeEditor();
+            this.dtpFechaFinal = new Cheques.dtpDateTimeEditor();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
-            this.dtpFechaInicial = new Controles.dtpDateTimeEditor();
+            this.dtpFechaInicial = new Cheques.dtpDateTimeEditor();
             this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
-            this.cboEstado = new Controles.cboCombo();
+            this.cboEstado = new Cheques.cboCombo();
             this.mnuOpciones = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.mnuAnular = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuVerDetalle = new System.Windows.Forms.ToolStripMenuItem();
@@ -378,12 +378,12 @@ namespace Cheques
 
         #endregion
 
-        private Controles.dtpDateTimeEditor dtpFechaFinal;
+        private Cheques.dtpDateTimeEditor dtpFechaFinal;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
-        private Controles.dtpDateTimeEditor dtpFechaInicial;
+        private Cheques.dtpDateTimeEditor dtpFechaInicial;
         private Infragistics.Win.Misc.UltraLabel ultraLabel3;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
-        private Controles.cboCombo cboEstado;
+        private Cheques.cboCombo cboEstado;
         private System.Windows.Forms.ContextMenuStrip mnuOpciones;
         private System.Windows.Forms.ToolStripMenuItem mnuAnular;
         private System.Windows.Forms.ToolStripMenuItem mnuVerDetalle;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace Cheques
 {
-    public class frmACE_AsignarEtapasArticulos : Cheques.Formularios.frmBasicaNew
+    public class frmACE_AsignarEtapasArticulos : Formularios.frmBasicaNew
     {
         int GIdEmpresa = Cheques.clsDatosGlobales.GIdEmpresa;
         BLLCheques.clsACE_EtapasArticulos objEtapasArticulo = new BLLCheques.clsACE_EtapasArticulos();

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Cheques.Clases;
-using Cheques.Formularios;
+using Formularios;
 using SECEPOS;
 using PosPrinterCheques;
 

@@ -20,7 +20,7 @@ using Infragistics.Win.UltraWinProgressBar;
 
 namespace Cheques
 {
-    public partial class frmActualizacionMasiva : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmActualizacionMasiva : Formularios.frmMantenimientosNew
     {
         private DevExpress.XtraBars.Ribbon.RibbonPageCategory ribbonPageCategory1;
         private System.Windows.Forms.RadioButton rbtnPrecios;

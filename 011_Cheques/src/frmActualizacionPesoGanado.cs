@@ -213,13 +213,13 @@ namespace Cheques
         #endregion
         #region Controls
 
-        private Cheques.Comunes.Clases.btnButton btnBuscarAnimal;
-        private Cheques.Comunes.Clases.txtTextEditor txtAnimal;
+        private Cheques.btnButton btnBuscarAnimal;
+        private Cheques.txtTextEditor txtAnimal;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
         private Infragistics.Win.Misc.UltraLabel ultraLabel3;
         private Infragistics.Win.Misc.UltraLabel lblUltCompra;
         private Infragistics.Win.Misc.UltraLabel ultraLabel5;
-        private Cheques.Comunes.Clases.txtNumerico txtPeso;
+        private Cheques.txtNumerico txtPeso;
         private Infragistics.Win.Misc.UltraLabel ultraLabel6;
         private Infragistics.Win.Misc.UltraLabel ultraLabel8;
         private Infragistics.Win.Misc.UltraLabel ultraLabel7;
@@ -231,7 +231,7 @@ namespace Cheques
         private Infragistics.Win.Misc.UltraLabel lblNumLote;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
         private System.Windows.Forms.GroupBox groupBox1;
-        private Cheques.Comunes.Clases.dtpDateTimeEditor dtpFecha;
+        private Cheques.dtpDateTimeEditor dtpFecha;
 
         private System.ComponentModel.IContainer components = null;
 
@@ -279,13 +279,13 @@ namespace Cheques
             Infragistics.Win.Appearance appearance24 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance23 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance21 = new Infragistics.Win.Appearance();
-            this.btnBuscarAnimal = new Cheques.Comunes.Clases.btnButton();
-            this.txtAnimal = new Cheques.Comunes.Clases.txtTextEditor();
+            this.btnBuscarAnimal = new Cheques.btnButton();
+            this.txtAnimal = new Cheques.txtTextEditor();
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
             this.lblUltCompra = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel5 = new Infragistics.Win.Misc.UltraLabel();
-            this.txtPeso = new Cheques.Comunes.Clases.txtNumerico();
+            this.txtPeso = new Cheques.txtNumerico();
             this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel7 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel8 = new Infragistics.Win.Misc.UltraLabel();
@@ -297,7 +297,7 @@ namespace Cheques
             this.lblArete = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel10 = new Infragistics.Win.Misc.UltraLabel();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.dtpFecha = new Cheques.Comunes.Clases.dtpDateTimeEditor();
+            this.dtpFecha = new Cheques.dtpDateTimeEditor();
             ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();

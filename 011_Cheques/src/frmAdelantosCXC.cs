@@ -1,4 +1,4 @@
-using Cheques.Formularios;
+using Formularios;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

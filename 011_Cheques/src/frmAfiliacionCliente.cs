@@ -9,7 +9,7 @@ using Infragistics.Win;
 
 namespace Cheques
 {
-    public class frmAfiliacionCliente : Cheques.Formularios.frmMantenimientosSGridNew
+    public class frmAfiliacionCliente : Formularios.frmMantenimientosSGridNew
     {
         #region Constructores
         public frmAfiliacionCliente()

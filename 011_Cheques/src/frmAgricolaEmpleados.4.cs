@@ -4,7 +4,7 @@ using System.Data;
 using System;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
-using Cheques.Formularios;
+using Formularios;
 
 namespace Cheques
 {

@@ -20,7 +20,7 @@ using Cheques;
 
 namespace Cheques
 {
-    public class frmAgricolaImprimirEtiquetas : Cheques.Formularios.frmBasicaNew
+    public class frmAgricolaImprimirEtiquetas : Formularios.frmBasicaNew
     {
         private long _IdPlanilla;
 

@@ -13,7 +13,7 @@ using System.Linq;
 
 namespace Cheques
 {
-    public partial class frmAgricolaRecetas : Cheques.Formularios.frmMantenimientosSGridNew
+    public partial class frmAgricolaRecetas : Formularios.frmMantenimientosSGridNew
     {
         private void CargarGridsDistribucion()
         {

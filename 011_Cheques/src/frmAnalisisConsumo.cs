@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Cheques.Formularios;
+using Formularios;
 
 namespace Cheques
 {

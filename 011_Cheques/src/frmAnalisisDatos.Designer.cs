@@ -161,7 +161,7 @@ namespace Cheques
             this.panelControl5 = new DevExpress.XtraEditors.PanelControl();
             this.splitContainerControl1 = new DevExpress.XtraEditors.SplitContainerControl();
             this.pnlCargando = new System.Windows.Forms.Panel();
-            this.btnDetener = new SELLERA.btnButton();
+            this.btnDetener = new Cheques.btnButton();
             this.picCargando = new System.Windows.Forms.PictureBox();
             this.lblCargando = new Infragistics.Win.Misc.UltraLabel();
             this.pivotDatos = new DevExpress.XtraPivotGrid.PivotGridControl();
@@ -1849,7 +1849,7 @@ namespace Cheques
         private DevExpress.XtraNavBar.NavBarItem navPRECotizaciones;
         private DevExpress.XtraBars.BarButtonItem barFiltros;
         private System.Windows.Forms.Panel pnlCargando;
-        private SELLERA.btnButton btnDetener;
+        private Cheques.btnButton btnDetener;
         private System.Windows.Forms.PictureBox picCargando;
         private Infragistics.Win.Misc.UltraLabel lblCargando;
         private System.ComponentModel.BackgroundWorker bgwBusqueda;

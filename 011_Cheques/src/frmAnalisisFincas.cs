@@ -10,7 +10,7 @@ using BLLCheques;
 
 namespace Cheques
 {
-    public partial class frmAnalisisFincas : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmAnalisisFincas : Formularios.frmMantenimientosNew
     {
         public frmAnalisisFincas()
         {

@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Cheques.InfoCheques;
 using Cheques.BLLCheques;
-using Cheques.Formularios;
+using Formularios;
 
 namespace Cheques
 {

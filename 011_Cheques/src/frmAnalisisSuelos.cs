@@ -16,7 +16,7 @@ namespace Cheques
     /// Form for one soil analysis: the date and measured values in the editors, and in dgDatos one
     /// row per farm with the comma-joined codes of its plots.
     /// </summary>
-    public class frmAnalisisSuelos : Cheques.Formularios.frmMantenimientosNew
+    public class frmAnalisisSuelos : Formularios.frmMantenimientosNew
     {
 
         private clsInfoFCAnalisisSuelos _InfoAnalisisSuelos;

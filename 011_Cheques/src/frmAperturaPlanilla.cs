@@ -20,7 +20,7 @@ using System.IO;
 
 namespace Cheques
 {
-    public partial class frmAperturaPlanilla : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmAperturaPlanilla : Formularios.frmMantenimientosNew
     {
         private clsInfoPlanillas _InfoPlanilla;
         private long _IdPlanilla = -1;

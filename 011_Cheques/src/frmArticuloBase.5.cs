@@ -8,7 +8,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using Cheques.Formularios;
+using Formularios;
 using Infragistics.Documents.Text;
 using Cheques.Ventas;
 using Infragistics.Win.UltraWinSchedule;

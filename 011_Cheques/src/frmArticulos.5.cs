@@ -15,7 +15,7 @@ using DevExpress.XtraEditors;
 
 namespace Cheques
 {
-    public partial class frmArticulos : Cheques.Formularios.frmMantenimientosSGridNew
+    public partial class frmArticulos : Formularios.frmMantenimientosSGridNew
     {
         protected override void Agregar()
         {

@@ -5,7 +5,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace Cheques
 {
-    public partial class frmBDTransporteLista : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmBDTransporteLista : Formularios.frmMantenimientosNew
     {
         #region Globales
         /// <summary>

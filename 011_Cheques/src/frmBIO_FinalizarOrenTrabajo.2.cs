@@ -15,7 +15,7 @@ using InfoCheques;
 using LibUtilitarios;
 using BLLCheques;
 using PuntoVenta;
-using Cheques.Formularios;
+using Formularios;
 
 namespace Cheques
 {

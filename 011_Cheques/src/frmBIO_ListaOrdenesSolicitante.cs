@@ -1,5 +1,5 @@
 using BLLCheques;
-using Cheques.Formularios;
+using Formularios;
 using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Data;

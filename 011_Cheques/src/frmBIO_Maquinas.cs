@@ -6,7 +6,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using BLLCheques;
 using InfoCheques;
-using Cheques.Formularios;
+using Formularios;
 
 namespace Cheques
 {

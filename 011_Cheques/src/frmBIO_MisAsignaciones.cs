@@ -16,7 +16,7 @@ using CrystalDecisions.CrystalReports.Engine;
 
 namespace Cheques
 {
-    public partial class frmBIO_MisAsignaciones : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmBIO_MisAsignaciones : Formularios.frmMantenimientosNew
     {
         #region Variables Globales
         int GIdEmpresa = clsDatosGlobales.GIdEmpresa;

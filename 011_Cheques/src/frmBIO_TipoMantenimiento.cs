@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Cheques
 {
-    public partial class frmBIO_TipoMantenimiento : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmBIO_TipoMantenimiento : Formularios.frmMantenimientosNew
     {
         #region Variables
         /// <summary>

@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace Cheques
 {
-    public partial class frmBIO_VistaPrevia : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmBIO_VistaPrevia : Formularios.frmMantenimientosNew
     {
         /// <summary>
         /// Read once when the form is built. A later change to the global value does not reach this

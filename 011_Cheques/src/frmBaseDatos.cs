@@ -4,7 +4,7 @@ using BLLCheques;
 
 namespace Cheques
 {
-    public partial class frmBaseDatos : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmBaseDatos : Formularios.frmMantenimientosNew
     {
         #region ---Enumeradores---
 

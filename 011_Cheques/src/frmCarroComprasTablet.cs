@@ -535,7 +535,7 @@ namespace Cheques
             Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
             this.panel1 = new System.Windows.Forms.Panel();
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
-            this.txtDetalle = new Formularios.txtTextEditor();
+            this.txtDetalle = new Cheques.txtTextEditor();
             this.btnCerrar = new Infragistics.Win.Misc.UltraButton();
             this.lblTotal = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();

@@ -173,7 +173,7 @@ namespace Cheques
             Infragistics.Win.Appearance appearance12 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance13 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance14 = new Infragistics.Win.Appearance();
-            this.txtDescripcion = new BLL.txtTextEditor();
+            this.txtDescripcion = new Cheques.txtTextEditor();
             this.lblDescripcion = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             this.ckParaAnalisis = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();

@@ -13,7 +13,7 @@ using System.Drawing;
 
 namespace Cheques
 {
-    public partial class frmChequeoReciboMercaderia : Cheques.Formularios.frmMantenimientosSGridNew
+    public partial class frmChequeoReciboMercaderia : Formularios.frmMantenimientosSGridNew
     {
         /// <summary>
         /// Company and user are read once from the global session when the form is built, so a

@@ -13,7 +13,7 @@ using DevExpress.XtraGrid;
 
 namespace Cheques
 {
-    public partial class frmCierreCajaEspecial : Cheques.Formularios.frmMantenimientosSGridNew
+    public partial class frmCierreCajaEspecial : Formularios.frmMantenimientosSGridNew
     {
         /// <summary>
         /// Recomputes the charge and credit totals from the on-screen fields and shows them with

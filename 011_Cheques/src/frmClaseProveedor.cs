@@ -173,7 +173,7 @@ namespace Cheques
             Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
-            this.txtNombre = new Utilitario.txtTextEditor();
+            this.txtNombre = new Cheques.txtTextEditor();
             this.LblRequerido = new Infragistics.Win.Misc.UltraLabel();
             ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();

@@ -14,7 +14,7 @@ namespace Cheques
     /// VerificaControles before Agregar or Modificar, and uses esAgregar to tell the two modes
     /// apart.
     /// </summary>
-    public class frmClientesCania : Cheques.Formularios.frmMantenimientosSGridNew
+    public class frmClientesCania : Formularios.frmMantenimientosSGridNew
     {
         private int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
         private InfoCheques.clsInfoClienteCania _InfoCliente;

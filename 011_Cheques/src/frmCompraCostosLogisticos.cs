@@ -16,7 +16,7 @@ using InfoCheques;
 using BLLCheques;
 using DLLEncriptacion;
 using Cheques.Generales;
-using Cheques.Formularios;
+using Formularios;
 using Cheques.Bancos;
 using Cheques.Facturacion;
 

@@ -4,7 +4,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using BLLCheques;
-using Cheques.Formularios;
+using Formularios;
 using Cheques.InformesNew;
 using DevExpress.XtraEditors;
 using Infragistics.Excel;

@@ -6,7 +6,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using BLLCheques;
 using InfoCheques;
-using Cheques.Formularios;
+using Formularios;
 using Cheques.frmCertificacionQA;
 using Cheques.Properties;
 using Cheques.FacTicaElectronica.Delivery;

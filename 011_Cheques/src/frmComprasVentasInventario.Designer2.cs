@@ -23,7 +23,7 @@ using Infragistics.Win.UltraWinChart;
 
 namespace Cheques
 {
-    public partial class frmComprasVentasInventario : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmComprasVentasInventario : Formularios.frmMantenimientosNew
     {
         /// <summary>
         /// Each SetChildIndex(…, 0) brings its control to the front, so call order sets stacking:

@@ -15,7 +15,7 @@ using Cheques.Formularios.Gestion_Clientes;
 
 namespace Cheques
 {
-    public partial class frmComprasVentasInventario : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmComprasVentasInventario : Formularios.frmMantenimientosNew
     {
 
         #region "Eventos"

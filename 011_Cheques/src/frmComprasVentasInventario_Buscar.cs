@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
-using Cheques.Formularios;
+using Formularios;
 using Infragistics.Win.UltraWinGrid;
 
 using InfoCheques;

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using Cheques.Formularios;
+using Formularios;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Cheques

@@ -41,12 +41,12 @@ namespace Cheques
             Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance12 = new Infragistics.Win.Appearance();
-            this.dtpFechaHasta = new Controles.dtpDateTimeEditor();
+            this.dtpFechaHasta = new Cheques.dtpDateTimeEditor();
             this.lblFechaHasta = new Infragistics.Win.Misc.UltraLabel();
-            this.dtpFechaDesde = new Controles.dtpDateTimeEditor();
+            this.dtpFechaDesde = new Cheques.dtpDateTimeEditor();
             this.lblFechaDesde = new Infragistics.Win.Misc.UltraLabel();
             this.ckFecha = new System.Windows.Forms.CheckBox();
-            this.cboEstado = new Controles.cboCombo();
+            this.cboEstado = new Cheques.cboCombo();
             this.lblEstado = new Infragistics.Win.Misc.UltraLabel();
             ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();

@@ -153,9 +153,9 @@ namespace Cheques
             Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
-            this.dtpFechaHasta = new Formularios.dtpDateTimeEditor();
+            this.dtpFechaHasta = new Cheques.dtpDateTimeEditor();
             this.lblFechaHasta = new Infragistics.Win.Misc.UltraLabel();
-            this.dtpFechaDesde = new Formularios.dtpDateTimeEditor();
+            this.dtpFechaDesde = new Cheques.dtpDateTimeEditor();
             this.lblFechaDesde = new Infragistics.Win.Misc.UltraLabel();
             ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();

@@ -2,7 +2,7 @@ using Infragistics.Win.Misc;
 namespace Cheques
 {
     public partial class frmConvertirA
-        : Cheques.Formularios.frmBasicaNew
+        : Formularios.frmBasicaNew
     {
         private System.ComponentModel.IContainer components = null;
         private Infragistics.Win.Misc.UltraLabel lblTipo;

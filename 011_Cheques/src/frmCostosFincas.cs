@@ -6,7 +6,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinEditors;
-using Cheques.Formularios;
+using Formularios;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinProgressBar;
-using Cheques.Formularios;
+using Formularios;
 using Infragistics.Documents.Excel;
 
 namespace Cheques

@@ -21,7 +21,7 @@ using ClsFacturacionDetalle;
 
 namespace Cheques
 {
-    public partial class frmCuentasXCobrarPagar : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmCuentasXCobrarPagar : Formularios.frmMantenimientosNew
     {
         #region Variables
         

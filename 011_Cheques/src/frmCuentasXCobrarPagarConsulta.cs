@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Globalization;
 using InfoCheques;
 using BLLCheques;
-using Cheques.Formularios;
+using Formularios;
 
 namespace Cheques
 {

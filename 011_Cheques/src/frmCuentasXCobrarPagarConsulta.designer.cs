@@ -1,6 +1,6 @@
 namespace Cheques
 {
-    partial class frmCuentasXCobrarPagarConsulta : Cheques.Formularios.frmMantenimientosNew
+    partial class frmCuentasXCobrarPagarConsulta : Formularios.frmMantenimientosNew
     {
         private System.ComponentModel.IContainer components = null;
 

@@ -14,7 +14,7 @@ namespace Cheques
     /// Review screen for one company and one date range. It shows sales, purchases and expenses in
     /// separate grids and marks each row whose totals disagree with its tax breakdown.
     /// </summary>
-    public class frmD104Revision : Cheques.Formularios.frmMantenimientosSGridNew
+    public class frmD104Revision : Formularios.frmMantenimientosSGridNew
     {
         DateTime _FechaInicio;
         DateTime _FechaFin;

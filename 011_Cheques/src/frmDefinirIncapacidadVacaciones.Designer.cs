@@ -4,8 +4,8 @@ namespace Cheques
     {
         protected Infragistics.Win.UltraWinGrid.UltraGrid dgDatos;
         private System.Windows.Forms.GroupBox gboArchivos;
-        private Formularios.btnButton btnAceptar;
-        private Formularios.ckCheck ckTodos;
+        private Cheques.btnButton btnAceptar;
+        private Cheques.ckCheck ckTodos;
         /// <summary>
         /// Required designer variable.
         /// </summary>
@@ -43,8 +43,8 @@ namespace Cheques
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
             this.gboArchivos = new System.Windows.Forms.GroupBox();
             this.dgDatos = new Infragistics.Win.UltraWinGrid.UltraGrid();
-            this.btnAceptar = new Formularios.btnButton();
-            this.ckTodos = new Formularios.ckCheck();
+            this.btnAceptar = new Cheques.btnButton();
+            this.ckTodos = new Cheques.ckCheck();
             ((System.ComponentModel.ISupportInitialize)(this.pnlFondo)).BeginInit();
             this.pnlFondo.SuspendLayout();
             this.gboArchivos.SuspendLayout();

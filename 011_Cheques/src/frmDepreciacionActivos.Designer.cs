@@ -43,11 +43,11 @@ namespace Cheques
             Infragistics.Win.Appearance appearance29 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance37 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance51 = new Infragistics.Win.Appearance();
-            this.dtpFecha = new CajasDeTextoPersonalizados.dtpDateTimeEditor();
-            this.txtDescripcion = new CajasDeTextoPersonalizados.txtTextEditor();
+            this.dtpFecha = new Cheques.dtpDateTimeEditor();
+            this.txtDescripcion = new Cheques.txtTextEditor();
             this.lblDescripcion = new Infragistics.Win.Misc.UltraLabel();
             this.lblFecha = new Infragistics.Win.Misc.UltraLabel();
-            this.btnCargarAplicables = new CajasDeTextoPersonalizados.btnButton();
+            this.btnCargarAplicables = new Cheques.btnButton();
             this.LblRequerido = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
@@ -526,11 +526,11 @@ namespace Cheques
 
         #endregion
 
-        private CajasDeTextoPersonalizados.dtpDateTimeEditor dtpFecha;
+        private Cheques.dtpDateTimeEditor dtpFecha;
         private Infragistics.Win.Misc.UltraLabel lblFecha;
         private Infragistics.Win.Misc.UltraLabel lblDescripcion;
-        private CajasDeTextoPersonalizados.txtTextEditor txtDescripcion;
-        private CajasDeTextoPersonalizados.btnButton btnCargarAplicables;
+        private Cheques.txtTextEditor txtDescripcion;
+        private Cheques.btnButton btnCargarAplicables;
         private Infragistics.Win.Misc.UltraLabel LblRequerido;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
 

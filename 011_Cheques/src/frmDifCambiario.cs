@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Cheques.Formularios;
+using Formularios;
 using System.Data.SqlClient;
 using Infragistics.Win.UltraWinGrid;
 using InfoCheques;

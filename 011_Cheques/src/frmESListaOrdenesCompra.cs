@@ -305,19 +305,19 @@ using System.Collections.Generic;
             Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance11 = new Infragistics.Win.Appearance();
-            this.dtpFechaHasta = new Controles.dtpDateTimeEditor();
+            this.dtpFechaHasta = new Cheques.dtpDateTimeEditor();
             this.lblFechaHasta = new Infragistics.Win.Misc.UltraLabel();
-            this.dtpFechaDesde = new Controles.dtpDateTimeEditor();
+            this.dtpFechaDesde = new Cheques.dtpDateTimeEditor();
             this.lblFechaDesde = new Infragistics.Win.Misc.UltraLabel();
-            this.txtCodCliente = new Controles.txtTextEditor();
-            this.txtProveedor = new Controles.txtTextEditor();
+            this.txtCodCliente = new Cheques.txtTextEditor();
+            this.txtProveedor = new Cheques.txtTextEditor();
             this.lblProveedor = new Infragistics.Win.Misc.UltraLabel();
             this.mnuOpciones = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.mnuAnular = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuEliminar = new System.Windows.Forms.ToolStripMenuItem();
             this.verDetalleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.btnBuscarProveedor = new Controles.btnButton();
-            this.btnLimpiarProveedor = new Controles.btnButton();
+            this.btnBuscarProveedor = new Cheques.btnButton();
+            this.btnLimpiarProveedor = new Cheques.btnButton();
             ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
@@ -698,18 +698,18 @@ using System.Collections.Generic;
 
         #endregion
 
-        private Controles.dtpDateTimeEditor dtpFechaHasta;
+        private Cheques.dtpDateTimeEditor dtpFechaHasta;
         private Infragistics.Win.Misc.UltraLabel lblFechaHasta;
-        private Controles.dtpDateTimeEditor dtpFechaDesde;
+        private Cheques.dtpDateTimeEditor dtpFechaDesde;
         private Infragistics.Win.Misc.UltraLabel lblFechaDesde;
-        private Controles.txtTextEditor txtCodCliente;
-        private Controles.txtTextEditor txtProveedor;
+        private Cheques.txtTextEditor txtCodCliente;
+        private Cheques.txtTextEditor txtProveedor;
         private Infragistics.Win.Misc.UltraLabel lblProveedor;
         private System.Windows.Forms.ContextMenuStrip mnuOpciones;
         private System.Windows.Forms.ToolStripMenuItem mnuEliminar;
         private System.Windows.Forms.ToolStripMenuItem mnuAnular;
-        private Controles.btnButton btnLimpiarProveedor;
-        private Controles.btnButton btnBuscarProveedor;
+        private Cheques.btnButton btnLimpiarProveedor;
+        private Cheques.btnButton btnBuscarProveedor;
         private System.Windows.Forms.ToolStripMenuItem verDetalleToolStripMenuItem;      
 
         #endregion

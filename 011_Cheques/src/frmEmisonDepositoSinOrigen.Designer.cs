@@ -54,26 +54,26 @@ namespace Cheques
 
 
             
-            this.cboMoneda = new VALNEVIO.Windows.Forms.cboCombo();
+            this.cboMoneda = new Cheques.cboCombo();
             this.lblMoneda = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
-            this.txtMonto = new VALNEVIO.Windows.Forms.txtNumerico();
+            this.txtMonto = new Cheques.txtNumerico();
             this.lblMonto = new Infragistics.Win.Misc.UltraLabel();
             this.lblConcepto = new Infragistics.Win.Misc.UltraLabel();
-            this.rtbConcepto = new VALNEVIO.Windows.Forms.txtTextEditor();
+            this.rtbConcepto = new Cheques.txtTextEditor();
             this.lblNumDocumento = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
-            this.txtNumDocumento = new VALNEVIO.Windows.Forms.txtNumerico();
-            this.btnBuscarCuentaBancaria = new VALNEVIO.Windows.Forms.btnButton();
-            this.txtCuentaBancaria = new VALNEVIO.Windows.Forms.txtTextEditor();
+            this.txtNumDocumento = new Cheques.txtNumerico();
+            this.btnBuscarCuentaBancaria = new Cheques.btnButton();
+            this.txtCuentaBancaria = new Cheques.txtTextEditor();
             this.lblCuentaBancaria = new Infragistics.Win.Misc.UltraLabel();
-            this.cboBanco = new VALNEVIO.Windows.Forms.cboCombo();
+            this.cboBanco = new Cheques.cboCombo();
             this.lblBanco = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel5 = new Infragistics.Win.Misc.UltraLabel();
-            this.btnTipoCambio = new VALNEVIO.Windows.Forms.btnButton();
-            this.txtTipoCambio = new VALNEVIO.Windows.Forms.txtNumerico();
+            this.btnTipoCambio = new Cheques.btnButton();
+            this.txtTipoCambio = new Cheques.txtNumerico();
             this.lblTipoCambio = new Infragistics.Win.Misc.UltraLabel();
             this.lblRequeridoTC = new Infragistics.Win.Misc.UltraLabel();
             ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
@@ -577,26 +577,26 @@ namespace Cheques
 
         #endregion
 
-        private VALNEVIO.Windows.Forms.cboCombo cboMoneda;
+        private Cheques.cboCombo cboMoneda;
         private Infragistics.Win.Misc.UltraLabel lblMoneda;
         private Infragistics.Win.Misc.UltraLabel ultraLabel3;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
-        private VALNEVIO.Windows.Forms.txtNumerico txtMonto;
+        private Cheques.txtNumerico txtMonto;
         private Infragistics.Win.Misc.UltraLabel lblMonto;
         private Infragistics.Win.Misc.UltraLabel lblConcepto;
-        private VALNEVIO.Windows.Forms.txtTextEditor rtbConcepto;
+        private Cheques.txtTextEditor rtbConcepto;
         private Infragistics.Win.Misc.UltraLabel lblNumDocumento;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
-        private VALNEVIO.Windows.Forms.txtNumerico txtNumDocumento;
+        private Cheques.txtNumerico txtNumDocumento;
         private Infragistics.Win.Misc.UltraLabel ultraLabel5;
         private Infragistics.Win.Misc.UltraLabel ultraLabel4;
-        private VALNEVIO.Windows.Forms.btnButton btnBuscarCuentaBancaria;
-        private VALNEVIO.Windows.Forms.txtTextEditor txtCuentaBancaria;
+        private Cheques.btnButton btnBuscarCuentaBancaria;
+        private Cheques.txtTextEditor txtCuentaBancaria;
         private Infragistics.Win.Misc.UltraLabel lblCuentaBancaria;
-        private VALNEVIO.Windows.Forms.cboCombo cboBanco;
+        private Cheques.cboCombo cboBanco;
         private Infragistics.Win.Misc.UltraLabel lblBanco;
-        private VALNEVIO.Windows.Forms.btnButton btnTipoCambio;
-        private VALNEVIO.Windows.Forms.txtNumerico txtTipoCambio;
+        private Cheques.btnButton btnTipoCambio;
+        private Cheques.txtNumerico txtTipoCambio;
         private Infragistics.Win.Misc.UltraLabel lblTipoCambio;
         private Infragistics.Win.Misc.UltraLabel lblRequeridoTC;
     }

@@ -7,7 +7,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Cheques.Formularios;
+using Formularios;
 using BLLCheques;
 using InfoCheques;
 

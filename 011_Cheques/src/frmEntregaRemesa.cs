@@ -8,7 +8,7 @@ using BLLCheques;
 
 namespace Cheques
 {
-    public partial class frmEntregaRemesa : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmEntregaRemesa : Formularios.frmMantenimientosNew
     {
         int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
         double _Total = 0;

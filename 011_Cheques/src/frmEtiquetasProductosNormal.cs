@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 
 namespace Cheques
 {
-    public class frmEtiquetasProductosNormal : Cheques.Formularios.frmMantenimientosNew
+    public class frmEtiquetasProductosNormal : Formularios.frmMantenimientosNew
     {
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl2;
         private System.Windows.Forms.Label lblCodigo;

@@ -5,7 +5,7 @@ using System.Drawing;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Cheques.Clases;
-using Cheques.Formularios;
+using Formularios;
 
 
 namespace Cheques

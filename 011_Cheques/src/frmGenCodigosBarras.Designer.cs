@@ -4,10 +4,10 @@ namespace Cheques
     {
         private System.ComponentModel.IContainer components = null;
 
-        private Formularios.btnButton btnBuscarLineaProd;
-        private Formularios.txtTextEditor txtLineaProd;
+        private Cheques.btnButton btnBuscarLineaProd;
+        private Cheques.txtTextEditor txtLineaProd;
         private Infragistics.Win.Misc.UltraLabel lblReferencia;
-        private Formularios.txtTextEditor txtReferencia;
+        private Cheques.txtTextEditor txtReferencia;
 
         private void InitializeComponent()
         {
@@ -22,10 +22,10 @@ namespace Cheques
             Infragistics.Win.Appearance appearance15 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance16 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance17 = new Infragistics.Win.Appearance();
-            this.btnBuscarLineaProd = new Formularios.btnButton();
-            this.txtLineaProd = new Formularios.txtTextEditor();
+            this.btnBuscarLineaProd = new Cheques.btnButton();
+            this.txtLineaProd = new Cheques.txtTextEditor();
             this.lblReferencia = new Infragistics.Win.Misc.UltraLabel();
-            this.txtReferencia = new Formularios.txtTextEditor();
+            this.txtReferencia = new Cheques.txtTextEditor();
             ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();

@@ -313,11 +313,11 @@ namespace Cheques
             Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
-            dtpFecha = new Controles.dtpDateTimeEditor();
+            dtpFecha = new Cheques.dtpDateTimeEditor();
             ultraLabel10 = new Infragistics.Win.Misc.UltraLabel();
             btnGenerar = new Infragistics.Win.Misc.UltraButton();
             btnCargar = new Infragistics.Win.Misc.UltraButton();
-            ckMarcarTodos = new Controles.ckCheck();
+            ckMarcarTodos = new Cheques.ckCheck();
             mnuOpciones = new ContextMenuStrip(components);
             mnuReimprimir = new ToolStripMenuItem();
             ((System.ComponentModel.ISupportInitialize)imgCol32).BeginInit();

@@ -20,7 +20,7 @@ using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {
-    public partial class frmGenerarOrdenCompra : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmGenerarOrdenCompra : Formularios.frmMantenimientosNew
     {
         private InfoCheques.clsInfoArticulos _InfoArticulo;
         private InfoCheques.clsInfoOrdenAgricola _InfoOrden;

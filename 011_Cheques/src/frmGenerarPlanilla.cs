@@ -28,7 +28,7 @@ namespace Cheques
     /// Screen that generates the payroll for an active pay period, shows each employee's totals in
     /// the grid, and prints the salary summary and individual pay slips.
     /// </summary>
-    public class frmGenerarPlanilla : Cheques.Formularios.frmMantenimientosNew
+    public class frmGenerarPlanilla : Formularios.frmMantenimientosNew
     {
         private cboCombo cboPlanilla;
         private Infragistics.Win.Misc.UltraLabel lblPlanilla;

@@ -18,7 +18,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 namespace Cheques
 {
-    public class frmGestionMaquinaria : Cheques.Formularios.frmMantenimientosSGridNew
+    public class frmGestionMaquinaria : Formularios.frmMantenimientosSGridNew
     {
         /// <summary>
         /// Copied once when the form is built. A later change to the global company does not reach

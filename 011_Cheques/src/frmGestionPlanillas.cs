@@ -28,7 +28,7 @@ using System.Threading;
 using System.Configuration;
 namespace Cheques
 {
-    public class frmGestionPlanillas : Cheques.Formularios.frmMantenimientosNew
+    public class frmGestionPlanillas : Formularios.frmMantenimientosNew
     {
         #region Variables Globales
 

@@ -8,7 +8,7 @@ using Cheques;
 
 namespace Cheques
 {
-    public partial class frmGestionTrabajos : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmGestionTrabajos : Formularios.frmMantenimientosNew
     {
         private int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
         private bool _CargandoPantalla = true;

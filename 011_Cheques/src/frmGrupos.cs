@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using Cheques.Formularios;
+using Formularios;
 
 using InfoCheques;
 using BLLCheques;

@@ -6,7 +6,7 @@ using BLLCheques;
 using InfoCheques;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Cheques.Formularios;
+using Formularios;
 using Infragistics.Win.UltraWinEditors;
 
 namespace Cheques

@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace Cheques
 {
-    public partial class frmHistoricoInsumos : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmHistoricoInsumos : Formularios.frmMantenimientosNew
     {
         /// <summary>
         /// Tells whether the history is filtered by a machine or by a stock item. It only decides

@@ -45,9 +45,9 @@ namespace Cheques
             this.prgProgreso = new Infragistics.Win.UltraWinProgressBar.UltraProgressBar();
             this.pnlProgreso = new System.Windows.Forms.Panel();
             this.btnAgregarCentroCostoGrid = new Infragistics.Win.Misc.UltraButton();
-            this.cboCentroCosto = new Formularios.cboCombo();
+            this.cboCentroCosto = new Cheques.cboCombo();
             this.lblCentroCosto = new Infragistics.Win.Misc.UltraLabel();
-            this.cboTipoFactura = new Formularios.cboCombo();
+            this.cboTipoFactura = new Cheques.cboCombo();
             this.lblTipoFactura = new Infragistics.Win.Misc.UltraLabel();
             ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
@@ -373,9 +373,9 @@ namespace Cheques
         private Infragistics.Win.UltraWinProgressBar.UltraProgressBar prgProgreso;
         private System.Windows.Forms.Panel pnlProgreso;
         private Infragistics.Win.Misc.UltraButton btnAgregarCentroCostoGrid;
-        private Formularios.cboCombo cboCentroCosto;
+        private Cheques.cboCombo cboCentroCosto;
         private Infragistics.Win.Misc.UltraLabel lblCentroCosto;
-        private Formularios.cboCombo cboTipoFactura;
+        private Cheques.cboCombo cboTipoFactura;
         private Infragistics.Win.Misc.UltraLabel lblTipoFactura;
     }
 }

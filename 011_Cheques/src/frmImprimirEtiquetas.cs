@@ -14,7 +14,7 @@ using DevExpress.XtraEditors;
 
 namespace Cheques
 {
-    public partial class frmImprimirEtiquetas : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmImprimirEtiquetas : Formularios.frmMantenimientosNew
     {
         int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
         /// <summary>

@@ -22,7 +22,7 @@ using SELLERA;
 
 namespace Cheques
 {
-    public partial class frmImprimirStickerRemesas : Cheques.Formularios.frmMantenimientosSGridNew
+    public partial class frmImprimirStickerRemesas : Formularios.frmMantenimientosSGridNew
     {
         private string _CodigoBarras = "";
         private bool _Imprimio = false;

@@ -10,7 +10,7 @@ using BLLCheques;
 
 namespace Cheques
 {
-    public partial class frmImpuestoVentas : Cheques.Formularios.frmMantenimientosSGridNew
+    public partial class frmImpuestoVentas : Formularios.frmMantenimientosSGridNew
     {
         clsInfoD104Declaracion _InfoD104Delaracion;
         int GIdEmpresa = clsDatosGlobales.GIdEmpresa;

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using InfoCheques;
 using BLLCheques;
-using Cheques.Formularios;
+using Formularios;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using Infragistics.Win;

@@ -11,7 +11,7 @@ using Infragistics.Win.Misc;
 
 using Cheques.Procesos;
 using DatosGlobales;
-using Cheques.Formularios;
+using Formularios;
 using Cheques.Catalogos;
 using InfoCheques;
 

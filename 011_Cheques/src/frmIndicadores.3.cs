@@ -8,7 +8,7 @@ using Microsoft.VisualBasic;
 using System.Runtime.InteropServices;
 using DevExpress.XtraEditors;
 using DevExpress.XtraCharts;
-using Cheques.Formularios;
+using Formularios;
 using DevExpress.XtraGauges.Core.Model;
 using DevExpress.XtraGauges.Win;
 using DevExpress.XtraGauges.Core.Base;

@@ -6,7 +6,7 @@ using Infragistics.Win.UltraWinEditors;
 
 namespace Cheques
 {
-    public partial class frmIndicadoresUtilidad : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmIndicadoresUtilidad : Formularios.frmMantenimientosNew
     {
         #region Declaracion de Variables
 

@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace Cheques
 {
-    public class frmInsumos : Cheques.Formularios.frmMantenimientosSGridNew
+    public class frmInsumos : Formularios.frmMantenimientosSGridNew
     {
         private IContainer components = null;
         private int GIdEmpresa = clsDatosGlobales.GIdEmpresa;

@@ -15,7 +15,7 @@ namespace Cheques
     /// Read-only query screen over production stock movements. Only the search and export actions
     /// apply, and results are always filtered by company, article, size and colour.
     /// </summary>
-    public class frmInventarioProduccionHistorico : Cheques.Formularios.frmMantenimientosNew
+    public class frmInventarioProduccionHistorico : Formularios.frmMantenimientosNew
     {
         private dtpDateTimeEditor dtpFechaFin;
         private Infragistics.Win.Misc.UltraLabel lblFechaFin;

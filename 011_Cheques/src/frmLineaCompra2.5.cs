@@ -11,7 +11,7 @@ using Infragistics.Win.Misc;
 
 namespace Cheques
 {
-    public partial class frmLineaCompra2 : Cheques.Formularios.frmMantenimientosSGridNew
+    public partial class frmLineaCompra2 : Formularios.frmMantenimientosSGridNew
     {
         #region Constructores
 

@@ -9,7 +9,7 @@ using Microsoft.VisualBasic;
 
 namespace Cheques
 {
-    public partial class frmLineaCompra2 :Cheques.Formularios.frmMantenimientosSGridNew
+    public partial class frmLineaCompra2 :Formularios.frmMantenimientosSGridNew
     {
 		#region "Declaracion de EVENTOS"
 		private void cboImpVenta_ValueChanged(object sender, EventArgs e)

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Infragistics.Win.UltraWinGrid;
 using BLLCheques;
 using Infragistics.Win;
-using Cheques.Formularios;
+using Formularios;
 using InfoCheques;
 using Cheques.EntradaSalida;
 using Infragistics.Win.UltraWinGrid.ExcelExport;

@@ -5,7 +5,7 @@ using InfoCheques;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using BLLCheques;
-using Cheques.Formularios;
+using Formularios;
 
 namespace Cheques
 {

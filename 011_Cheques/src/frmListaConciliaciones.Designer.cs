@@ -8,13 +8,13 @@ namespace Cheques
         private System.ComponentModel.IContainer components = null;
 
         private Infragistics.Win.Misc.UltraLabel lblCuentaBancaria;
-        private SELLERA.btnButton btnBuscarCuentaBancaria;
-        private SELLERA.txtTextEditor txtCuentaBancaria;
-        private SELLERA.dtpDateTimeEditor dtpFechaHasta;
+        private Cheques.btnButton btnBuscarCuentaBancaria;
+        private Cheques.txtTextEditor txtCuentaBancaria;
+        private Cheques.dtpDateTimeEditor dtpFechaHasta;
         private Infragistics.Win.Misc.UltraLabel lblFechaHasta;
-        private SELLERA.dtpDateTimeEditor dtpFechaDesde;
+        private Cheques.dtpDateTimeEditor dtpFechaDesde;
         private Infragistics.Win.Misc.UltraLabel lblFechaDesde;
-        private SELLERA.btnButton btnLimpiarCuenta;
+        private Cheques.btnButton btnLimpiarCuenta;
         private System.Windows.Forms.ContextMenuStrip mnuOpciones;
         private System.Windows.Forms.ToolStripMenuItem mnuEliminar;
         private System.Windows.Forms.ToolStripMenuItem mnuVistaPrevia;
@@ -55,14 +55,14 @@ namespace Cheques
             Infragistics.Win.Appearance appearance16 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance17 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance18 = new Infragistics.Win.Appearance();
-            this.btnBuscarCuentaBancaria = new SELLERA.btnButton();
-            this.txtCuentaBancaria = new SELLERA.txtTextEditor();
+            this.btnBuscarCuentaBancaria = new Cheques.btnButton();
+            this.txtCuentaBancaria = new Cheques.txtTextEditor();
             this.lblCuentaBancaria = new Infragistics.Win.Misc.UltraLabel();
-            this.dtpFechaHasta = new SELLERA.dtpDateTimeEditor();
-            this.dtpFechaDesde = new SELLERA.dtpDateTimeEditor();
+            this.dtpFechaHasta = new Cheques.dtpDateTimeEditor();
+            this.dtpFechaDesde = new Cheques.dtpDateTimeEditor();
             this.lblFechaDesde = new Infragistics.Win.Misc.UltraLabel();
             this.lblFechaHasta = new Infragistics.Win.Misc.UltraLabel();
-            this.btnLimpiarCuenta = new SELLERA.btnButton();
+            this.btnLimpiarCuenta = new Cheques.btnButton();
             this.mnuOpciones = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.mnuEliminar = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuVistaPrevia = new System.Windows.Forms.ToolStripMenuItem();

@@ -6,7 +6,7 @@ using DevExpress.XtraBars;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
-using Cheques.Formularios;
+using Formularios;
 using BLLCheques;
 
 

@@ -1,7 +1,7 @@
 using System.Data;
 using DevExpress.XtraGrid.Columns;
 using System.Windows.Forms;
-using Cheques.Formularios;
+using Formularios;
 using BLLCheques;
 using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraPivotGrid;

@@ -9,7 +9,7 @@ using BLLCheques;
 
 namespace Cheques
 {
-    public class frmListaOrdenesProduccion : Cheques.Formularios.frmMantenimientosNew
+    public class frmListaOrdenesProduccion : Formularios.frmMantenimientosNew
     {
         private Infragistics.Win.Misc.UltraLabel lblFechaHasta;
         private Infragistics.Win.Misc.UltraLabel lblFechaDesde;

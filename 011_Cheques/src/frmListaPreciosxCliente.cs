@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Cheques.Formularios;
+using Formularios;
 using InfoCheques;
 using BLLCheques;
 using Infragistics.Win.UltraWinGrid;

@@ -22,7 +22,7 @@ using System.Resources;
 
 namespace Cheques
 {
-    public partial class frmListaRecepcionDocumentos : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmListaRecepcionDocumentos : Formularios.frmMantenimientosNew
     {
         private void dgDatos_BeforeRowFilterDropDownPopulate(object sender, BeforeRowFilterDropDownPopulateEventArgs e)
         {

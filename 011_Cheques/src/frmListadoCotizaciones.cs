@@ -8,7 +8,7 @@ using BLLCheques;
 
 namespace Cheques
 {
-    public partial class frmListadoCotizaciones : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmListadoCotizaciones : Formularios.frmMantenimientosNew
     {
         
         /// <summary>

@@ -13,7 +13,7 @@ using InfoCheques;
 
 namespace Cheques
 {
-    public partial class frmListadoNoConformidad : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmListadoNoConformidad : Formularios.frmMantenimientosNew
     {
         #region Atributos
         private UltraGridCell cellMenu = null;

@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using DevExpress.Utils;
-using Cheques.Formularios;
+using Formularios;
 using InfoCheques;
 using BLLCheques;
 

@@ -14,7 +14,7 @@ namespace Cheques
 	/// Work-order list that moves orders through their states from a context menu, prints them, and
 	/// projects pending billing.
 	/// </summary>
-	public class frmListadoOrdenTrabajoProd : Cheques.Formularios.frmMantenimientosNew {
+	public class frmListadoOrdenTrabajoProd : Formularios.frmMantenimientosNew {
 		#region Propiedades
 
 		private tipoLista _TipoLista;

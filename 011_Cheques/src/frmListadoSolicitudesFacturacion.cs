@@ -13,7 +13,7 @@ using BLLCheques;
 
 namespace Cheques
 {
-    public partial class frmListadoSolicitudesFacturacion : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmListadoSolicitudesFacturacion : Formularios.frmMantenimientosNew
     {
         #region "Variables"
 

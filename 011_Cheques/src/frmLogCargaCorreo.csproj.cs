@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using DevExpress.XtraBars;
-using Cheques.Formularios;
+using Formularios;
 using InfoCheques;
 using BLLCheques;
 

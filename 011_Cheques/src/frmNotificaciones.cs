@@ -9,7 +9,7 @@ using Infragistics.Win;
 
 namespace Cheques
 {
-    public class frmNotificaciones : Cheques.Formularios.frmMantenimientosNew
+    public class frmNotificaciones : Formularios.frmMantenimientosNew
     {
 
         private long _IdNotificacion = 0;

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Cheques.Formularios;
+using Formularios;
 
 namespace Cheques
 {

@@ -1,6 +1,6 @@
 namespace Cheques
 {
-    public partial class frmOrdenTrabajoProd: Cheques.Formularios.frmMantenimientosSGridNew
+    public partial class frmOrdenTrabajoProd: Formularios.frmMantenimientosSGridNew
     {
         private void InitializeComponentPart4()
         {

@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using BLLCheques;
 using InfoCheques;
-using Cheques.Formularios;
+using Formularios;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid.ExcelExport;

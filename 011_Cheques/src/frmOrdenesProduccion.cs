@@ -10,19 +10,19 @@ namespace Cheques
     public class frmOrdenesProduccion : Formularios.frmMantenimientosNew
     {
         #region Controles
-        private Componentes.txtTextEditor txtCodigo;
+        private Cheques.txtTextEditor txtCodigo;
         private Infragistics.Win.Misc.UltraLabel lblCodigo;
         private Infragistics.Win.Misc.UltraLabel lblLineaProduccion;
-        private Componentes.cboCombo cboEstado;
+        private Cheques.cboCombo cboEstado;
         private Infragistics.Win.Misc.UltraLabel lblEstado;
-        private Componentes.dtpDateTimeEditor dtpFecha;
+        private Cheques.dtpDateTimeEditor dtpFecha;
         private Infragistics.Win.Misc.UltraLabel lblFecha;
         private Infragistics.Win.Misc.UltraLabel lblProcesoActual;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
-        private Componentes.cboCombo cboProcesoActual;
-        private Componentes.txtTextEditor rtbObservaciones;
-        private Componentes.btnButton btnBuscarLineaProd;
-        private Componentes.txtTextEditor txtLineaProd;
+        private Cheques.cboCombo cboProcesoActual;
+        private Cheques.txtTextEditor rtbObservaciones;
+        private Cheques.btnButton btnBuscarLineaProd;
+        private Cheques.txtTextEditor txtLineaProd;
         private Infragistics.Win.Misc.UltraLabel LblRequerido;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
         private Infragistics.Win.Misc.UltraLabel ultraLabel3;
@@ -282,19 +282,19 @@ namespace Cheques
             Infragistics.Win.Appearance appearance20 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance22 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance23 = new Infragistics.Win.Appearance();
-            this.txtCodigo = new Componentes.txtTextEditor();
+            this.txtCodigo = new Cheques.txtTextEditor();
             this.lblCodigo = new Infragistics.Win.Misc.UltraLabel();
             this.lblLineaProduccion = new Infragistics.Win.Misc.UltraLabel();
-            this.btnBuscarLineaProd = new Componentes.btnButton();
-            this.txtLineaProd = new Componentes.txtTextEditor();
-            this.cboEstado = new Componentes.cboCombo();
+            this.btnBuscarLineaProd = new Cheques.btnButton();
+            this.txtLineaProd = new Cheques.txtTextEditor();
+            this.cboEstado = new Cheques.cboCombo();
             this.lblEstado = new Infragistics.Win.Misc.UltraLabel();
-            this.dtpFecha = new Componentes.dtpDateTimeEditor();
+            this.dtpFecha = new Cheques.dtpDateTimeEditor();
             this.lblFecha = new Infragistics.Win.Misc.UltraLabel();
             this.lblProcesoActual = new Infragistics.Win.Misc.UltraLabel();
-            this.cboProcesoActual = new Componentes.cboCombo();
+            this.cboProcesoActual = new Cheques.cboCombo();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
-            this.rtbObservaciones = new Componentes.txtTextEditor();
+            this.rtbObservaciones = new Cheques.txtTextEditor();
             this.LblRequerido = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();

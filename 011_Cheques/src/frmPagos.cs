@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using Cheques.Formularios;
+using Formularios;
 using BLLCheques;
 using InfoCheques;
 using System.Collections.Generic;

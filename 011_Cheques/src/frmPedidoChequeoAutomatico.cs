@@ -29,7 +29,7 @@ using Cheques.Quitar;
 
 namespace Cheques
 {
-    public partial class frmPedidoChequeoAutomatico : Cheques.Formularios.frmMantenimientosSGridNew
+    public partial class frmPedidoChequeoAutomatico : Formularios.frmMantenimientosSGridNew
     {
         #region Variables
 

@@ -5,7 +5,7 @@ using BLLCheques;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
-using Cheques.Formularios;
+using Formularios;
 
 namespace Cheques
 {

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace Cheques
 {
-    public class frmPeriodosConta : Cheques.Formularios.frmMantenimientosNew
+    public class frmPeriodosConta : Formularios.frmMantenimientosNew
     {
         private txtTextEditor txtDescripcion;
         private Infragistics.Win.Misc.UltraLabel lblDescripcion;

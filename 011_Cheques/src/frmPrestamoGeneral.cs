@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Infragistics.Win.UltraWinGrid;
-using Cheques.Formularios;
+using Formularios;
 using BLLCheques;
 using InfoCheques;
 using Infragistics.Win;

@@ -13,7 +13,7 @@ using Infragistics.Win.UltraWinEditors;
 
 namespace Cheques
 {
-    public class frmPresupuestoModificacion : Cheques.Formularios.frmMantenimientosSGridNew
+    public class frmPresupuestoModificacion : Formularios.frmMantenimientosSGridNew
     {
         #region Wizard Generated Code
 

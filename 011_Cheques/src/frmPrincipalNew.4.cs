@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Cheques.Formularios;
+using Formularios;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.Utils;
 using Cheques.Mantenimiento;

@@ -7,7 +7,7 @@ using BLLCheques;
 using InfoCheques;
 namespace Cheques
 {
-    public partial class frmPromoVariadas : Cheques.Formularios.frmBasicaNew
+    public partial class frmPromoVariadas : Formularios.frmBasicaNew
     {
         Infragistics.Win.UltraWinGrid.UltraGrid _DataGrid;
         private bool _CerrarAuto = true;

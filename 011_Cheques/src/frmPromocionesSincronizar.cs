@@ -8,7 +8,7 @@ using System.Drawing;
 using Cheques.SrvArticulos;
 using InfoCheques;
 using BLLCheques;
-using Cheques.Formularios;
+using Formularios;
 using System.ComponentModel;
 
 namespace Cheques

@@ -1,5 +1,5 @@
 using BLLCheques;
-using Cheques.Formularios;
+using Formularios;
 using Cheques.Properties;
 using ComprobanteElectronico;
 using InfoCheques;

@@ -584,11 +584,11 @@ namespace Cheques
             this.dgDatosRubros = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.lblNombre = new Infragistics.Win.Misc.UltraLabel();
             this.txtNombrePuesto = new txtTextEditor();
-            this.cboCategoria = new Formularios.cboCombo();
+            this.cboCategoria = new Cheques.cboCombo();
             this.lblCategoria = new Infragistics.Win.Misc.UltraLabel();
-            this.txtSalarioMinimo = new Formularios.txtNumerico();
+            this.txtSalarioMinimo = new Cheques.txtNumerico();
             this.lblSalarioMinimo = new Infragistics.Win.Misc.UltraLabel();
-            this.txtNVeces = new Formularios.txtNumerico();
+            this.txtNVeces = new Cheques.txtNumerico();
             this.lblPorDiferencia = new Infragistics.Win.Misc.UltraLabel();
             this.lblSalarioFinal = new Infragistics.Win.Misc.UltraLabel();
             this.lblVSalarioTotal = new Infragistics.Win.Misc.UltraLabel();
@@ -598,10 +598,10 @@ namespace Cheques
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
             this.txtPuestoINS = new txtTextEditor();
-            this.btnBuscarPuestoINS = new Formularios.btnButton();
+            this.btnBuscarPuestoINS = new Cheques.btnButton();
             this.ultraLabel5 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
-            this.txtPorcDiferencia = new Formularios.txtNumerico();
+            this.txtPorcDiferencia = new Cheques.txtNumerico();
             this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
             ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();

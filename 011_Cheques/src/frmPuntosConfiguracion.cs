@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Cheques.srvPuntos;
-using Cheques.Formularios;
+using Formularios;
 using System.ServiceModel;
 using InfoCheques;
 

@@ -50,22 +50,22 @@ namespace Cheques
             Infragistics.Win.Appearance appearance13 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance16 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance17 = new Infragistics.Win.Appearance();
-            this.txtCodigoEmpleado = new Formularios.txtTextEditor();
+            this.txtCodigoEmpleado = new Cheques.txtTextEditor();
             this.lblNuevoEmpleado = new Infragistics.Win.Misc.UltraLabel();
-            this.btnBuscarEmpleado = new Formularios.btnButton();
-            this.txtEmpleado = new Formularios.txtTextEditor();
+            this.btnBuscarEmpleado = new Cheques.btnButton();
+            this.txtEmpleado = new Cheques.txtTextEditor();
             this.lblEmpleado = new Infragistics.Win.Misc.UltraLabel();
-            this.cboPlanilla = new Formularios.cboCombo();
+            this.cboPlanilla = new Cheques.cboCombo();
             this.lblPlanilla = new Infragistics.Win.Misc.UltraLabel();
-            this.btnAnterior = new Formularios.btnButton();
-            this.btnSiguiente = new Formularios.btnButton();
+            this.btnAnterior = new Cheques.btnButton();
+            this.btnSiguiente = new Cheques.btnButton();
             this.LblRequerido = new Infragistics.Win.Misc.UltraLabel();
             this.lblColabRequerido = new Infragistics.Win.Misc.UltraLabel();
             this.ribbonPage2 = new DevExpress.XtraBars.Ribbon.RibbonPage();
             this.ribCargarExcel = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.barImportarRubros = new DevExpress.XtraBars.BarButtonItem();
             this.opdBuscar = new System.Windows.Forms.OpenFileDialog();
-            this.cboTurno = new Formularios.cboCombo();
+            this.cboTurno = new Cheques.cboCombo();
             this.lblTurno = new Infragistics.Win.Misc.UltraLabel();
             this.lblReqTurno = new Infragistics.Win.Misc.UltraLabel();
             ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
@@ -668,15 +668,15 @@ namespace Cheques
 
         #endregion
 
-        private Formularios.txtTextEditor txtCodigoEmpleado;
+        private Cheques.txtTextEditor txtCodigoEmpleado;
         private Infragistics.Win.Misc.UltraLabel lblNuevoEmpleado;
-        private Formularios.btnButton btnBuscarEmpleado;
-        private Formularios.txtTextEditor txtEmpleado;
+        private Cheques.btnButton btnBuscarEmpleado;
+        private Cheques.txtTextEditor txtEmpleado;
         private Infragistics.Win.Misc.UltraLabel lblEmpleado;
-        private Formularios.cboCombo cboPlanilla;
+        private Cheques.cboCombo cboPlanilla;
         private Infragistics.Win.Misc.UltraLabel lblPlanilla;
-        private Formularios.btnButton btnAnterior;
-        private Formularios.btnButton btnSiguiente;
+        private Cheques.btnButton btnAnterior;
+        private Cheques.btnButton btnSiguiente;
         private Infragistics.Win.Misc.UltraLabel LblRequerido;
         private Infragistics.Win.Misc.UltraLabel lblColabRequerido;
         private int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
@@ -686,7 +686,7 @@ namespace Cheques
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribCargarExcel;
         private DevExpress.XtraBars.BarButtonItem barImportarRubros;
         private System.Windows.Forms.OpenFileDialog opdBuscar;
-        private Formularios.cboCombo cboTurno;
+        private Cheques.cboCombo cboTurno;
         private Infragistics.Win.Misc.UltraLabel lblTurno;
 
         #region "Constructores"

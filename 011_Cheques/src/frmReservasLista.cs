@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using InfoCheques;
-using Cheques.Formularios;
+using Formularios;
 using BLLCheques;
 
 namespace Cheques

@@ -14,7 +14,7 @@ using Cheques.Formularios;
 
 namespace Cheques
 {
-    public class frmRifaHistorico : Cheques.Formularios.frmMantenimientosNew
+    public class frmRifaHistorico : Formularios.frmMantenimientosNew
     {
         private dtpDateTimeEditor dtpFechaFin;
         private dtpDateTimeEditor dtpFechaInicio;

@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Cheques.Financiero;
-using Cheques.Formularios;
+using Formularios;
 using Cheques.Properties;
 using Cheques.SrvArticulos;
 using Infragistics.Win;

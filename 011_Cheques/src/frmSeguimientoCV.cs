@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace Cheques
 {
-    public partial class frmSeguimientoCV : LibUsuario.Formularios.frmMantenimientosNew
+    public partial class frmSeguimientoCV : Formularios.frmMantenimientosNew
     {
         /// <summary>
         /// Read once, when the form is constructed.

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Configuration;
-using Cheques.Formularios;
+using Formularios;
 
 namespace Cheques
 {

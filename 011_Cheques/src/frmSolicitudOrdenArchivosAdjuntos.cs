@@ -309,10 +309,10 @@ namespace Cheques
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
             this.btnBuscarArchivo = new Infragistics.Win.Misc.UltraButton();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
-            this.txtRutaArchivo = new Formularios.txtTextEditor();
+            this.txtRutaArchivo = new Cheques.txtTextEditor();
             this.lblProveedor = new Infragistics.Win.Misc.UltraLabel();
             this.LblRequerido = new Infragistics.Win.Misc.UltraLabel();
-            this.txtDescripcion = new Formularios.txtTextEditor();
+            this.txtDescripcion = new Cheques.txtTextEditor();
             this.mnuOpciones = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.mnu_Ver = new System.Windows.Forms.ToolStripMenuItem();
             this.mnu_Eliminar = new System.Windows.Forms.ToolStripMenuItem();

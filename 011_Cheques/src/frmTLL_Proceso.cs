@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using BLLCheques;
-using Cheques.Formularios;
+using Formularios;
 
 using InfoCheques;
 

@@ -10,7 +10,7 @@ using Nini.Config;
 
 namespace Cheques
 {
-    public partial class frmTarifasAcarreo : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmTarifasAcarreo : Formularios.frmMantenimientosNew
     {
         #region Variables Globales
         private InfoCheques.clsInfoTarifaAcarreo _InfoTarifaAcarreo;

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Cheques.Formularios;
+using Formularios;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Cheques

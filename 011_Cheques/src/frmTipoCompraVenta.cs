@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using Cheques.Formularios;
+using Formularios;
 using BLLCheques;
 
 namespace Cheques

@@ -7,7 +7,7 @@ using Infragistics.Documents.Excel;
 using DevExpress.XtraCharts;
 using Infragistics.Win;
 using System.Resources;
-using Cheques.Formularios;
+using Formularios;
 
 namespace Cheques
 {

@@ -7,7 +7,7 @@ using InfoCheques;
 using BLLCheques;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using Cheques.Formularios;
+using Formularios;
 
 namespace Cheques
 {

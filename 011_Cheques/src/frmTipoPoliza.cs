@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace Cheques
 {
-    public partial class frmTipoPoliza : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmTipoPoliza : Formularios.frmMantenimientosNew
     {
         /// <summary>
         /// Read once when the form is created, so every load, insert, update and delete uses the

@@ -15,8 +15,8 @@ namespace Cheques
         private Infragistics.Win.Misc.UltraLabel lblDescripcion;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
         private Infragistics.Win.Misc.UltraLabel LblRequerido;
-        private Win.txtNumerico txtFactorCalculo;
-        private Win.txtTextEditor txtDescripcion;
+        private Cheques.txtNumerico txtFactorCalculo;
+        private Cheques.txtTextEditor txtDescripcion;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
         private clsInfoTiposPlanilla _InfoTipoPlanilla;
 
@@ -39,9 +39,9 @@ namespace Cheques
             Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
-            this.txtDescripcion = new Win.txtTextEditor();
+            this.txtDescripcion = new Cheques.txtTextEditor();
             this.lblDescripcion = new Infragistics.Win.Misc.UltraLabel();
-            this.txtFactorCalculo = new Win.txtNumerico();
+            this.txtFactorCalculo = new Cheques.txtNumerico();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             this.LblRequerido = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();

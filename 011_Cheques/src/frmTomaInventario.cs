@@ -13,7 +13,7 @@ namespace Cheques
     /// Screen for the current company's stock-count sessions. At most one count may be active at a
     /// time, and it is closed from the grid's right-click menu.
     /// </summary>
-    public class frmTomaInventario : Cheques.Formularios.frmMantenimientosNew
+    public class frmTomaInventario : Formularios.frmMantenimientosNew
     {
         private dtpDateTimeEditor dtpFechaInicio;
         private Infragistics.Win.Misc.UltraLabel lblFechaInicio;

@@ -7,7 +7,7 @@ using DevExpress.XtraGrid;
 using Infragistics.Win.UltraWinTabControl;
 
 namespace Cheques {
-	public class frmTomateSocios : Cheques.Formularios.frmMantenimientosNew {
+	public class frmTomateSocios : Formularios.frmMantenimientosNew {
 		private txtTextEditor txtNombreSocio;
 		private Infragistics.Win.Misc.UltraLabel lblNombreSocio;
 		private InfoCheques.clsInfoTomateSocio _InfoSocio;

@@ -10,7 +10,7 @@ using DevExpress.XtraNavBar;
 
 namespace Cheques
 {
-    public class frmTramites : Cheques.Formularios.frmMantenimientosNew
+    public class frmTramites : Formularios.frmMantenimientosNew
     {
         private BLLCheques.clsComprasVentas objComprasVentas;
         private int GIdEmpresa = clsDatosGlobales.GIdEmpresa;

@@ -9,7 +9,7 @@ using BLLCheques;
 
 namespace Cheques
 {
-    public partial class frmTramitesLista : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmTramitesLista : Formularios.frmMantenimientosNew
     {
         // Instanciacion de Variables de Clases
         clsTramites objTramite;

@@ -13,7 +13,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
-using Cheques.Formularios;
+using Formularios;
 
 #endregion  
 namespace Cheques

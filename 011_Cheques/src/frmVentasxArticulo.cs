@@ -11,7 +11,7 @@ namespace Cheques
     /// Read-only report screen: one row per item with quantities sold retail and wholesale, issued,
     /// and stock, for the current company.
     /// </summary>
-    public class frmVentasxArticulo : Cheques.Formularios.frmMantenimientosNew
+    public class frmVentasxArticulo : Formularios.frmMantenimientosNew
     {
         private System.Windows.Forms.CheckBox ckHora;
         private System.Windows.Forms.CheckBox ckFecha;

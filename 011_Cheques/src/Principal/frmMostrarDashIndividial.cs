@@ -22,7 +22,7 @@ namespace Cheques.Principal
     /// Shows a single dashboard chart or grid in its own window, with two date pickers that reload
     /// its data.
     /// </summary>
-    public class frmMostrarDashIndividial : Cheques.Formularios.frmMantenimientosSGridNew
+    public class frmMostrarDashIndividial : Formularios.frmMantenimientosSGridNew
     {
         #region Atributos
         private ChartControl _Chart;

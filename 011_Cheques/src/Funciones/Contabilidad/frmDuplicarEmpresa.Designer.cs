@@ -16,14 +16,14 @@ namespace Cheques.Funciones.Contabilidad
             Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmDuplicarEmpresa));
-            this.ckCopiarConfiguraciones = new BaseDeDatos.CompIntegrados.ckCheck();
-            this.ckCopiarCentrosCosto = new BaseDeDatos.CompIntegrados.ckCheck();
-            this.ckCopiarCatalogoContable = new BaseDeDatos.CompIntegrados.ckCheck();
+            this.ckCopiarConfiguraciones = new Cheques.ckCheck();
+            this.ckCopiarCentrosCosto = new Cheques.ckCheck();
+            this.ckCopiarCatalogoContable = new Cheques.ckCheck();
             this.btnAceptar = new Infragistics.Win.Misc.UltraButton();
             this.btnCancelar = new Infragistics.Win.Misc.UltraButton();
             this.gboCatalogo = new System.Windows.Forms.GroupBox();
-            this.cboTipoCuenta = new BaseDeDatos.CompIntegrados.cboCombo();
-            this.ckUsarPlantilla = new BaseDeDatos.CompIntegrados.ckCheck();
+            this.cboTipoCuenta = new Cheques.cboCombo();
+            this.ckUsarPlantilla = new Cheques.ckCheck();
             ((System.ComponentModel.ISupportInitialize)(this.pnlFondo)).BeginInit();
             this.pnlFondo.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ckCopiarConfiguraciones)).BeginInit();
@@ -184,13 +184,13 @@ namespace Cheques.Funciones.Contabilidad
         #endregion
 
         private System.ComponentModel.IContainer components = null;
-		private BaseDeDatos.CompIntegrados.ckCheck ckCopiarConfiguraciones;
-		private BaseDeDatos.CompIntegrados.ckCheck ckCopiarCentrosCosto;
-		private BaseDeDatos.CompIntegrados.ckCheck ckCopiarCatalogoContable;
+		private Cheques.ckCheck ckCopiarConfiguraciones;
+		private Cheques.ckCheck ckCopiarCentrosCosto;
+		private Cheques.ckCheck ckCopiarCatalogoContable;
 		private Infragistics.Win.Misc.UltraButton btnAceptar;
 		private Infragistics.Win.Misc.UltraButton btnCancelar;
 		private System.Windows.Forms.GroupBox gboCatalogo;
-		private BaseDeDatos.CompIntegrados.ckCheck ckUsarPlantilla;
-		private BaseDeDatos.CompIntegrados.cboCombo cboTipoCuenta;
+		private Cheques.ckCheck ckUsarPlantilla;
+		private Cheques.cboCombo cboTipoCuenta;
 	}
 }

@@ -9,7 +9,7 @@ using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Ribbon.ViewInfo;
 using DevExpress.XtraBars.Ribbon.Drawing;
 using DevExpress.XtraEditors;
-using Cheques.Formularios;
+using Formularios;
 
 
 namespace Cheques.Funciones.Inventarios

@@ -4,12 +4,12 @@ namespace Cheques.Funciones.Planillas
     {
         #region Designer generated code
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
-        private Cheques.Funciones.txtNumerico txtCantInicial;
-        private Cheques.Funciones.txtTextEditor txtCodigoEmpleado;
-        private Cheques.Funciones.btnButton btnBuscarEmpleado;
-        private Cheques.Funciones.txtTextEditor txtEmpleado;
+        private Cheques.txtNumerico txtCantInicial;
+        private Cheques.txtTextEditor txtCodigoEmpleado;
+        private Cheques.btnButton btnBuscarEmpleado;
+        private Cheques.txtTextEditor txtEmpleado;
         private Infragistics.Win.Misc.UltraLabel lblEmpleado;
-        private Cheques.Funciones.dtpDateTimeEditor dtpFecha;
+        private Cheques.dtpDateTimeEditor dtpFecha;
         private Infragistics.Win.Misc.UltraLabel lblFecha;
         private System.ComponentModel.IContainer components = null;
 
@@ -48,12 +48,12 @@ namespace Cheques.Funciones.Planillas
             Infragistics.Win.Appearance appearance13 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance14 = new Infragistics.Win.Appearance();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
-            this.txtCantInicial = new Cheques.Funciones.txtNumerico();
-            this.txtCodigoEmpleado = new Cheques.Funciones.txtTextEditor();
-            this.btnBuscarEmpleado = new Cheques.Funciones.btnButton();
-            this.txtEmpleado = new Cheques.Funciones.txtTextEditor();
+            this.txtCantInicial = new Cheques.txtNumerico();
+            this.txtCodigoEmpleado = new Cheques.txtTextEditor();
+            this.btnBuscarEmpleado = new Cheques.btnButton();
+            this.txtEmpleado = new Cheques.txtTextEditor();
             this.lblEmpleado = new Infragistics.Win.Misc.UltraLabel();
-            this.dtpFecha = new Cheques.Funciones.dtpDateTimeEditor();
+            this.dtpFecha = new Cheques.dtpDateTimeEditor();
             this.lblFecha = new Infragistics.Win.Misc.UltraLabel();
             ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();

@@ -8,7 +8,7 @@ using Cheques.Funciones;
 
 namespace Cheques.Funciones.Planillas
 {
-    public partial class frmVacacionesIniciales : frmMantenimientosNew
+    public partial class frmVacacionesIniciales : Formularios.frmMantenimientosNew
     {
         InfoCheques.clsInfoVacacionesIniciales _InfoVacacionesIniciales;
         /// <summary>

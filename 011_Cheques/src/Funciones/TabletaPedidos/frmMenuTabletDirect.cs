@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
-using Cheques.Formularios;
+using Formularios;
 using InfoCheques;
 using Cheques.Controles;
 using Cheques.Funciones.Facturacion.Ubicaciones;
