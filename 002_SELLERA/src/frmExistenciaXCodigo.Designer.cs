@@ -29,11 +29,11 @@ namespace SELLERA
             Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
-            this.txtCodigoArticulo = new txtTextEditor();
+            this.txtCodigoArticulo = new Cheques.txtTextEditor();
             this.lblCodigo = new Infragistics.Win.Misc.UltraLabel();
             this.btnLimpiarCuenta = new Infragistics.Win.Misc.UltraButton();
-            this.txtArticulo = new txtTextEditor();
-            this.btnBuscarArticulo = new btnButton();
+            this.txtArticulo = new Cheques.txtTextEditor();
+            this.btnBuscarArticulo = new Cheques.btnButton();
             ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
@@ -306,10 +306,10 @@ namespace SELLERA
 
         #endregion
 
-        private txtTextEditor txtCodigoArticulo;
+        private Cheques.txtTextEditor txtCodigoArticulo;
         private Infragistics.Win.Misc.UltraLabel lblCodigo;
-        private btnButton btnBuscarArticulo;
-        private txtTextEditor txtArticulo;
+        private Cheques.btnButton btnBuscarArticulo;
+        private Cheques.txtTextEditor txtArticulo;
         private Infragistics.Win.Misc.UltraButton btnLimpiarCuenta;
     }
 }

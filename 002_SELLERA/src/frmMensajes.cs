@@ -62,9 +62,9 @@ namespace SELLERA
         private System.Windows.Forms.PictureBox picError;
         private System.Windows.Forms.PictureBox picInformacion;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor txtDato;
-        private txtNumerico txtNumero;
+        private Cheques.txtNumerico txtNumero;
         private DevExpress.XtraEditors.GroupControl grpFondo;
-        private dtpDateTimeEditor dtpFecha;
+        private Cheques.dtpDateTimeEditor dtpFecha;
 
         public string DatoEdicion
         {
@@ -352,9 +352,9 @@ namespace SELLERA
             this.btnSi = new Infragistics.Win.Misc.UltraButton();
             this.btnNo = new Infragistics.Win.Misc.UltraButton();
             this.txtDato = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-            this.txtNumero = new txtNumerico();
+            this.txtNumero = new Cheques.txtNumerico();
             this.grpFondo = new DevExpress.XtraEditors.GroupControl();
-            this.dtpFecha = new dtpDateTimeEditor();
+            this.dtpFecha = new Cheques.dtpDateTimeEditor();
             this.picPregunta = new System.Windows.Forms.PictureBox();
             this.picPass = new System.Windows.Forms.PictureBox();
             this.picNumero = new System.Windows.Forms.PictureBox();

@@ -19,9 +19,9 @@ namespace SELLERA
 	public class frmMenu : System.Windows.Forms.Form
 	{
         private System.ComponentModel.IContainer components;
-        private btnButton btnArticulos;
-        private btnButton btnInv;
-        private btnButton btnAnalisisDatos;
+        private Cheques.btnButton btnArticulos;
+        private Cheques.btnButton btnInv;
+        private Cheques.btnButton btnAnalisisDatos;
 
         public frmMenu()
 		{
@@ -75,9 +75,9 @@ namespace SELLERA
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMenu));
-            this.btnInv = new btnButton();
-            this.btnArticulos = new btnButton();
-            this.btnAnalisisDatos = new btnButton();
+            this.btnInv = new Cheques.btnButton();
+            this.btnArticulos = new Cheques.btnButton();
+            this.btnAnalisisDatos = new Cheques.btnButton();
             this.SuspendLayout();
             // 
             // btnInv
