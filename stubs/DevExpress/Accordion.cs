@@ -119,8 +119,6 @@ namespace DevExpress.XtraBars.Navigation
     {
         public AccordionItemInfo ItemInfo { get; } = new AccordionItemInfo();
         public bool IsInElement => ItemInfo.Element != null;
-        public bool IsInGroup => ItemInfo.Element?.Style == ElementStyle.Group;
-        public bool IsInItem => ItemInfo.Element?.Style == ElementStyle.Item;
     }
 
     /// <summary>Stand-in: the filter box over the accordion; typing hides the items whose text does not contain it.</summary>
@@ -157,6 +155,7 @@ namespace DevExpress.XtraBars.Navigation
             {
                 if (e.Button != MouseButtons.Left || !(e.Node.Tag is AccordionControlElement el)) return;
                 if (el.Style == ElementStyle.Item) ClickElement(el);
+                else if (e.X >= e.Node.Bounds.Left) { el.RaiseClick(); el.Expanded = !el.Expanded; }
             };
             tree.AfterExpand += (s, e) => { if (!building && e.Node.Tag is AccordionControlElement el) el.Expanded = true; };
             tree.AfterCollapse += (s, e) => { if (!building && e.Node.Tag is AccordionControlElement el) el.Expanded = false; };
@@ -216,8 +215,6 @@ namespace DevExpress.XtraBars.Navigation
 
         public void ExpandAll() { foreach (var e in AllElements()) if (e.Style == ElementStyle.Group) e.Expanded = true; }
         public void CollapseAll() { foreach (var e in AllElements()) if (e.Style == ElementStyle.Group) e.Expanded = false; }
-        public void ExpandElement(AccordionControlElement e) => e.Expanded = true;
-        public void CollapseElement(AccordionControlElement e) => e.Expanded = false;
         public void ForceInitialize() => Rebuild();
         public void BeginInit() { initializing = true; }
         public void EndInit() { initializing = false; RequestRebuild(); }

@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public enum DefaultBoolean { True, False, Default }
+    public enum DefaultBoolean { True = 0, False = 1, Default = 2 }
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
     public enum WordWrap { Default, Wrap, NoWrap }
@@ -46,9 +46,7 @@ namespace DevExpress.Utils
         public VertAlignment VAlignment { get; set; }
         public WordWrap WordWrap { get; set; }
         public Trimming Trimming { get; set; }
-        public HKeyPrefix HotkeyPrefix { get; set; }
     }
-    public enum HKeyPrefix { Default, None, Show, Hide }
 
     public class AppearanceOptions
     {
@@ -57,7 +55,6 @@ namespace DevExpress.Utils
         public bool UseForeColor { get; set; }
         public bool UseBorderColor { get; set; }
         public bool UseTextOptions { get; set; }
-        public bool UseImage { get; set; }
     }
 
     /// <summary>Stand-in: colours and font of a part of a control.</summary>
@@ -109,15 +106,9 @@ namespace DevExpress.Utils
         public int LargeImageIndex { get => largeImageIndex; set { largeImageIndex = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public object Images { get; set; }
         public Size ImageSize { get; set; }
-        public bool AllowGlyphSkinning { get; set; }
-        public object SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
         public ImageLocation Location { get; set; }
-        public ImageAlignToText ImageToTextAlignment { get; set; }
-        public int ImageToTextIndent { get; set; }
     }
     public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
-    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
 
     /// <summary>Stand-in: a keyboard shortcut of a bar item.</summary>
     public class KeyShortcut
@@ -175,8 +166,6 @@ namespace DevExpress.Utils
                 foreach (Image i in value.Images) Images.Add(i);
             }
         }
-        public void AddImage(Image image) { Images.Add(image); }
-        public void AddImage(Image image, string key) { Images.Add(image, key); }
         public void BeginInit() { }
         public void EndInit() { }
         internal Image Blank() => new Bitmap(Math.Max(1, ImageSize.Width), Math.Max(1, ImageSize.Height));
@@ -194,8 +183,11 @@ namespace DevExpress.Utils
     /// <summary>
     /// Stand-in for DevExpress.Utils.ImageCollectionStreamer: the images of an ImageCollection as a .resx stores them.
     /// Serialized form: an int "Count" and the images as PNG byte arrays "Image0", "Image1", ...
+    /// A .resx may also give it as a byte array (mimetype application/x-microsoft.net.object.bytearray.base64):
+    /// the bytes of one image file (PNG, ...) become its only image; no bytes give no images.
     /// </summary>
     [Serializable]
+    [TypeConverter(typeof(ImageCollectionStreamerConverter))]
     public class ImageCollectionStreamer : ISerializable
     {
         public List<Image> Images { get; } = new List<Image>();
@@ -225,6 +217,21 @@ namespace DevExpress.Utils
         }
     }
 
+    /// <summary>Reads an ImageCollectionStreamer from the bytes of an image file (see ImageCollectionStreamer).</summary>
+    public class ImageCollectionStreamerConverter : TypeConverter
+    {
+        public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType) => sourceType == typeof(byte[]) || base.CanConvertFrom(context, sourceType);
+        public override object ConvertFrom(ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value)
+        {
+            if (!(value is byte[] data)) return base.ConvertFrom(context, culture, value);
+            var s = new ImageCollectionStreamer();
+            if (data.Length > 0)
+                using (var ms = new MemoryStream(data))
+                using (var img = Image.FromStream(ms)) s.Images.Add(new Bitmap(img));
+            return s;
+        }
+    }
+
     public class ToolTipItem { public string Text { get; set; } public Image Image { get; set; } public AppearanceObject Appearance { get; } = new AppearanceObject(); }
     public class ToolTipTitleItem : ToolTipItem { }
     public class ToolTipSeparatorItem : ToolTipItem { }
@@ -246,13 +253,22 @@ namespace DevExpress.Utils
         public ToolTipController() { }
         public ToolTipController(IContainer container) : this() { container?.Add(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceTitle { get; } = new AppearanceObject();
         public int InitialDelay { get => tip.InitialDelay; set => tip.InitialDelay = value; }
         public int AutoPopDelay { get => tip.AutoPopDelay; set => tip.AutoPopDelay = value; }
         public bool Rounded { get; set; }
-        public bool ShowBeak { get; set; }
         public ToolTipAnchor ToolTipAnchor { get; set; }
         public void SetToolTip(Control c, string text) => tip.SetToolTip(c, text);
-        public void HideHint() { }
+    }
+}
+
+namespace DevExpress.Utils.Behaviors
+{
+    /// <summary>Stand-in: holds control behaviours; none are attached by the forms, so it does nothing.</summary>
+    public class BehaviorManager : Component, ISupportInitialize
+    {
+        public BehaviorManager() { }
+        public BehaviorManager(IContainer container) { container?.Add(this); }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }
