@@ -4,7 +4,7 @@ using System.Configuration;
 using System.IO;
 using System.Diagnostics;
 using System.Windows.Forms;
-using System.Data.SqlClient;
+using MySqlConnector;
 using System.Security.AccessControl;
 using System.Security.Principal;
 
@@ -152,13 +152,13 @@ namespace SECEConfig
         {
             try
             {
-                SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder();
-                builder.DataSource = txtDataSource.Text;
+                MySqlConnectionStringBuilder builder = new MySqlConnectionStringBuilder();
+                builder.Server = txtDataSource.Text;
                 builder.Password = txtPassword.Text;
                 builder.UserID = txtUsuario.Text;
-                builder.InitialCatalog = txtDataBase.Text;
+                builder.Database = txtDataBase.Text;
                 string ConStringServidor = builder.ConnectionString;
-                SqlConnection conn = new SqlConnection(ConStringServidor);
+                MySqlConnection conn = new MySqlConnection(ConStringServidor);
                 conn.Open();
                 conn.Close();
                 conn.Dispose();
@@ -175,13 +175,13 @@ namespace SECEConfig
         {
             try
             {
-                SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder();
-                builder.DataSource = txtDataSourceServidor.Text;
+                MySqlConnectionStringBuilder builder = new MySqlConnectionStringBuilder();
+                builder.Server = txtDataSourceServidor.Text;
                 builder.Password = txtPasswordServidor.Text;
                 builder.UserID = txtUsuarioServidor.Text;
-                builder.InitialCatalog = txtDataBaseServidor.Text;
+                builder.Database = txtDataBaseServidor.Text;
                 string ConStringServidor = builder.ConnectionString;
-                SqlConnection conn = new SqlConnection(ConStringServidor);
+                MySqlConnection conn = new MySqlConnection(ConStringServidor);
                 conn.Open();
                 conn.Close();
                 conn.Dispose();
@@ -198,13 +198,13 @@ namespace SECEConfig
         {
             try
             {
-                SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder();
-                builder.DataSource = txtDataSourceSUC.Text;
+                MySqlConnectionStringBuilder builder = new MySqlConnectionStringBuilder();
+                builder.Server = txtDataSourceSUC.Text;
                 builder.Password = txtPasswordSUC.Text;
                 builder.UserID = txtUsuarioSUC.Text;
-                builder.InitialCatalog = txtDataBaseSUC.Text;
+                builder.Database = txtDataBaseSUC.Text;
                 string ConStringServidorSUC = builder.ConnectionString;
-                SqlConnection conn = new SqlConnection(ConStringServidorSUC);
+                MySqlConnection conn = new MySqlConnection(ConStringServidorSUC);
                 conn.Open();
                 conn.Close();
                 conn.Dispose();
