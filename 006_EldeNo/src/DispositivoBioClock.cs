@@ -4,7 +4,6 @@ using System.Text;
 using System.Data;
 using System.ComponentModel;
 using System.Collections.Generic;
-using EldeNo.Reloj.ZK.Dll;
 
 using System.Windows.Forms;
 

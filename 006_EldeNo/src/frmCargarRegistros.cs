@@ -15,7 +15,9 @@ namespace EldeNo
         public enum TipoPantalla
         {
             CargarMarcas,
-            SincronizarEmpleados
+            SincronizarEmpleados,
+            UnDispositivo = CargarMarcas,
+            Sincronizar = SincronizarEmpleados
         }
 
         private DataTable _dtEmpleados;
