@@ -17,6 +17,7 @@ namespace Tests
             Directory.CreateDirectory(carpeta);
             File.WriteAllLines(Path.Combine(carpeta, "marcas.txt"), new[] { "15\t1\t0\t2024-03-04 07:58:10\t0", "15\t1\t1\t2024-03-04 17:02:45\t0" });
 
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             var f = new frmCargarRegistros("Reloj", "0", "reloj-prueba", 4370, 0, 4, null, null, frmCargarRegistros.TipoPantalla.UnDispositivo);
             f.Show();
             ((Button)f.Controls.Find("btnDescargarMarcas", true)[0]).PerformClick();
