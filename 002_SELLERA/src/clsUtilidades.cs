@@ -7,7 +7,6 @@ using Infragistics.Win;
 using System.Configuration;
 using System.IO;
 using System.Data;
-using VALNEVIO_INFO_SUC;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid.ExcelExport;

@@ -1,3 +1,5 @@
+using Cheques;
+
 namespace SELLERA
 {
     partial class frmInformacion

@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace SELLERA
+{
+    /// <summary>
+    /// Ventana base de FrmLoginSincronizacion.
+    /// </summary>
+    public class FormInfo : Form
+    {
+    }
+}
