@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using BLL_SUC;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.UltraWinTabControl;
 using INFO_SUC;
 
