@@ -7,7 +7,6 @@ using Infragistics.Win;
 using System.Configuration;
 using System.IO;
 using System.Data;
-using Infragistics.Shared;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using System.Drawing;
