@@ -47,6 +47,15 @@ namespace Formularios
             }
         }
 
+        /// <summary>
+        /// Título de la ventana y de su encabezado.
+        /// </summary>
+        public string Titulo
+        {
+            get { return lblTitulo.Text; }
+            set { lblTitulo.Text = value; Text = value; }
+        }
+
         public bool Agrego
         {
             get { return _Agrego; }

@@ -710,6 +710,7 @@ namespace Formularios
             this.dgDatos.AfterSelectChange += new Infragistics.Win.UltraWinGrid.AfterSelectChangeEventHandler(this.dgDatos_AfterSelectChange);
             this.dgDatos.BeforeRowsDeleted += new Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventHandler(this.dgDatos_BeforeRowsDeleted);
             this.dgDatos.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dgDatos_KeyDown);
+            this.dgDatos.Enter += new System.EventHandler(this.dgDatos_Enter);
             // 
             // frmMantenimientosNew
             // 

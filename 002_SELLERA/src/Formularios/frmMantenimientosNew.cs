@@ -31,7 +31,13 @@ namespace Formularios
         private bool _AgregarSinGuardar = false;
         private bool _AgregaDespuesBusqueda = true;
         private bool _MantenerRowActivo = false;
-        protected bool ac = false;
+        protected bool _Agrego = false;
+        private bool _ModificaDespuesBusqueda = true;
+        private bool _FocusPrimeraCeldaUltimaFila = false;
+        /// <summary>
+        /// Tecla F que lanzó la acción en curso (Keys.None si vino de la cinta).
+        /// </summary>
+        protected Keys TeclaPresionada = Keys.None;
         private bool _PantallaAsiento = false;
         protected bool esAgregar = true;
         protected bool esInicio = false;
@@ -333,8 +339,36 @@ namespace Formularios
         /// </summary>
         public bool Agrego
         {
-            get { return ac; }
-            set { ac = value; }
+            get { return _Agrego; }
+            set { _Agrego = value; }
+        }
+
+        /// <summary>
+        /// Si Modificar queda activo después de una búsqueda.
+        /// </summary>
+        public bool ModificaDespuesBusqueda
+        {
+            get { return _ModificaDespuesBusqueda; }
+            set { _ModificaDespuesBusqueda = value; }
+        }
+
+        /// <summary>
+        /// En una lista que se edita, al entrar en dgDatos el cursor va a la primera celda
+        /// editable de la última fila.
+        /// </summary>
+        public bool FocusPrimeraCeldaUltimaFila
+        {
+            get { return _FocusPrimeraCeldaUltimaFila; }
+            set { _FocusPrimeraCeldaUltimaFila = value; }
+        }
+
+        /// <summary>
+        /// Muestra u oculta el filtro por letra de la lista.
+        /// </summary>
+        public bool HabilitarFiltro
+        {
+            get { return pnlFiltroLetras.Visible; }
+            set { pnlFiltroLetras.Visible = value; }
         }
 
         public bool PantallaAsiento
@@ -534,7 +568,7 @@ namespace Formularios
 
                     if (_EsPantallaAgregar)
                     {
-                        ac = true;
+                        _Agrego = true;
                         this.Close();
                     }
                 }
@@ -681,7 +715,7 @@ namespace Formularios
                         BotonAgregarActivado = _AgregaDespuesBusqueda;
                         BotonEliminarActivado = true;
                         BotonAnularActivado = true;
-                        BotonModificarActivado = true;
+                        BotonModificarActivado = _ModificaDespuesBusqueda;
                         BotonImprimirActivado = true;
                         BotonNuevoActivado = true;
                     }
@@ -868,6 +902,7 @@ namespace Formularios
             {
                 if (!ribbon.Enabled) return;
                 ribbon.Enabled = false;
+                TeclaPresionada = Keys.None;
                 // Pasa a los datos la celda que se esté editando antes de la acción.
                 dgDatos.UpdateData();
 
@@ -950,6 +985,7 @@ namespace Formularios
                 {
                     ribbon.Enabled = false;
                     dgDatos.UpdateData();
+                    TeclaPresionada = e.KeyCode;
                     switch ((Keys)e.KeyData)
                     {
                         case Keys.F2:
@@ -1067,6 +1103,15 @@ namespace Formularios
         {
             if (!AntesDeEliminarLinea(e))
                 e.Cancel = true;
+        }
+
+        private void dgDatos_Enter(object sender, EventArgs e)
+        {
+            if (!_FocusPrimeraCeldaUltimaFila || dgDatos.Rows.Count == 0)
+                return;
+            UltraGridCell Celda = PrimeraVisibleEditable(dgDatos.Rows[dgDatos.Rows.Count - 1]);
+            if (Celda != null)
+                clsUtilidades.SetFocus(dgDatos, Celda);
         }
 
         /// <summary>
