@@ -174,11 +174,13 @@ namespace Infragistics.Win.UltraWinEditors
     }
 
     /// <summary>Number editor: Value is the number typed (int, double or decimal after NumericType).</summary>
-    public class UltraNumericEditor : UltraWinEditorMaskedControlBase
+    public class UltraNumericEditor : UltraNumericEditorBase { }
+
+    public class UltraNumericEditorBase : UltraWinEditorMaskedControlBase
     {
         protected decimal? number = 0m;
         private NumericType numericType = NumericType.Integer;
-        public UltraNumericEditor()
+        public UltraNumericEditorBase()
         {
             InnerTextBox.TextAlign = HorizontalAlignment.Right;
             SetInnerText(Format(0m), false);
@@ -268,7 +270,7 @@ namespace Infragistics.Win.UltraWinEditors
         public bool IsValueNull { get { return number == null; } }
     }
 
-    public class UltraCurrencyEditor : UltraNumericEditor
+    public class UltraCurrencyEditor : UltraNumericEditorBase
     {
         public UltraCurrencyEditor() { NumericType = NumericType.Decimal; }
         public override object Value { get { return number ?? 0m; } set { base.Value = value; } }
@@ -278,7 +280,7 @@ namespace Infragistics.Win.UltraWinEditors
     public class UltraDateTimeEditor : UltraWinEditorMaskedControlBase
     {
         private bool isNull;
-        protected override Control CreateInner() { return new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "dd/MM/yyyy" }; }
+        protected override Control CreateInner() { return new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern }; }
         private DateTimePicker Picker { get { return (DateTimePicker)inner; } }
         public UltraDateTimeEditor()
         {
@@ -298,7 +300,7 @@ namespace Infragistics.Win.UltraWinEditors
                     string mask = MaskInput ?? "";
                     bool time = mask.IndexOf("hh", StringComparison.OrdinalIgnoreCase) >= 0 || mask.Contains("{time}") || mask.Contains("{LOC}");
                     bool date = !mask.StartsWith("hh", StringComparison.OrdinalIgnoreCase) && mask != "{time}";
-                    m = (date ? "dd/MM/yyyy" : "") + (date && time ? " " : "") + (time ? (mask.Contains("tt") ? "hh:mm tt" : "HH:mm") + (mask.Contains(":ss") ? ":ss" : "") : "");
+                    m = (date ? CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern : "") + (date && time ? " " : "") + (time ? (mask.Contains("tt") ? "hh:mm tt" : "HH:mm") + (mask.Contains(":ss") ? ":ss" : "") : "");
                 }
                 return m;
             }
