@@ -46,6 +46,7 @@ namespace Formularios
         private bool _ActivaFechas = false;
         protected bool _EstadoAnulado = false;
         protected bool _CustomMovilidadGrid = false;
+        private bool _SeleccionandoFila = false;
 
         protected string _UsuarioFirma = string.Empty;
         protected string _JustificacionFirma = string.Empty;
@@ -730,7 +731,7 @@ namespace Formularios
         /// </summary>
         private void LineaSeleccionada()
         {
-            if (!_SeleccionFilasActivo || !_EsGridListado || esInicio)
+            if (!_SeleccionFilasActivo || !_EsGridListado || esInicio || _SeleccionandoFila)
                 return;
             if (dgDatos.Selected.Rows.Count == 0)
                 return;
@@ -1073,9 +1074,18 @@ namespace Formularios
                 {
                     if (Fila.Cells[_ColumnaBusquedaGrid].Value.ToString() == _ValorBusquedaGrid)
                     {
-                        dgDatos.Selected.Rows.Clear();
-                        Fila.Selected = true;
-                        dgDatos.ActiveRow = Fila;
+                        // La fila se carga una sola vez, aquí, y no en cada cambio de selección.
+                        _SeleccionandoFila = true;
+                        try
+                        {
+                            dgDatos.Selected.Rows.Clear();
+                            Fila.Selected = true;
+                            dgDatos.ActiveRow = Fila;
+                        }
+                        finally
+                        {
+                            _SeleccionandoFila = false;
+                        }
                         LineaSeleccionada();
                         break;
                     }
