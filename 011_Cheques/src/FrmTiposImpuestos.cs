@@ -121,13 +121,13 @@ namespace Cheques
         {
             // Checks run in order: code, description, then rate. Only the first failing field gets
             // a message and focus.
-            if (txtCodigo.ControlVacio())
+            if (clsUtilidades.ControlVacio(txtCodigo))
             {
                 new frmMensajes("El Código es requerido.", "Código", frmMensajes.eMensajesTipo.Informacion);
                 txtCodigo.Focus();   
                 return false;
             }
-            if (txtDescripcion.ControlVacio())
+            if (clsUtilidades.ControlVacio(txtDescripcion))
             {
                 new frmMensajes("La Descripción es requerida.", "Descripción", frmMensajes.eMensajesTipo.Informacion);
                 txtDescripcion.Focus();

@@ -157,13 +157,13 @@ namespace Cheques
 
         protected override bool VerificaControles()
         {
-            if (dtpFechaInicio.ControlVacio())
+            if (clsUtilidades.ControlVacio(dtpFechaInicio))
             {
                 frmMensajes pMensaje = new frmMensajes("La Fecha Inicio es requerida.", "Fecha Inicio", frmMensajes.eMensajesTipo.Informacion);
                 dtpFechaInicio.Focus();
                 return false;
             }
-            else if (dtpFechaFin.ControlVacio())
+            else if (clsUtilidades.ControlVacio(dtpFechaFin))
             {
                 frmMensajes pMensaje = new frmMensajes("La Fecha Fin es requerida.", "Fecha Fin", frmMensajes.eMensajesTipo.Informacion);
                 dtpFechaFin.Focus();
