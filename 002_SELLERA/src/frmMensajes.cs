@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Cheques;
 
 namespace SELLERA
 {
@@ -62,9 +63,9 @@ namespace SELLERA
         private System.Windows.Forms.PictureBox picError;
         private System.Windows.Forms.PictureBox picInformacion;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor txtDato;
-        private txtNumerico txtNumero;
+        private Cheques.txtNumerico txtNumero;
         private DevExpress.XtraEditors.GroupControl grpFondo;
-        private dtpDateTimeEditor dtpFecha;
+        private Cheques.dtpDateTimeEditor dtpFecha;
 
         public string DatoEdicion
         {
@@ -352,9 +353,9 @@ namespace SELLERA
             this.btnSi = new Infragistics.Win.Misc.UltraButton();
             this.btnNo = new Infragistics.Win.Misc.UltraButton();
             this.txtDato = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-            this.txtNumero = new txtNumerico();
+            this.txtNumero = new Cheques.txtNumerico();
             this.grpFondo = new DevExpress.XtraEditors.GroupControl();
-            this.dtpFecha = new dtpDateTimeEditor();
+            this.dtpFecha = new Cheques.dtpDateTimeEditor();
             this.picPregunta = new System.Windows.Forms.PictureBox();
             this.picPass = new System.Windows.Forms.PictureBox();
             this.picNumero = new System.Windows.Forms.PictureBox();
