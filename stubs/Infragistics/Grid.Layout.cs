@@ -131,6 +131,8 @@ namespace Infragistics.Win.UltraWinGrid
         public EmptyRowSettings EmptyRowSettings { get; } = new EmptyRowSettings();
         public bool LoadStyle { get; set; }
         public UIElement UIElement { get { return new UIElement(Grid); } }
+        public UltraGridRow ActiveRow { get { return Grid == null ? null : Grid.ActiveRow; } set { if (Grid != null) Grid.ActiveRow = value; } }
+        public UltraGridCell ActiveCell { get { return Grid == null ? null : Grid.ActiveCell; } set { if (Grid != null) Grid.ActiveCell = value; } }
 
         public void PerformAutoResizeColumns(bool sizeHiddenColumns, PerformAutoSizeType autoSizeType)
         {

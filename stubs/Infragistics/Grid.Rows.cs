@@ -62,7 +62,7 @@ namespace Infragistics.Win.UltraWinGrid
         public bool IsDataRow { get { return true; } }
         public bool IsSummaryRow { get { return false; } }
         public bool IsActiveRow { get { return grid != null && grid.ActiveRow == this; } }
-        public bool Activated { get { return IsActiveRow; } }
+        public bool Activated { get { return IsActiveRow; } set { if (value) Activate(); } }
         public bool DataChanged { get { var drv = listObject as DataRowView; return drv != null && drv.Row.RowState == DataRowState.Modified; } }
         public GridRowType RowType { get { return GridRowType.DataRow; } }
         public bool Hidden { get { return hidden; } set { hidden = value; if (grid != null) grid.OnRowHiddenChanged(this); } }
