@@ -32,7 +32,7 @@ namespace BLLCheques
             Automatica = ConAsiento, Automatico = ConAsiento, Generico = ConAsiento, Rapido = ConAsiento, Contable = ConAsiento,
             AsientoPeriodo = ConAsiento, NORMAL = ConAsiento, Normal = ConAsiento, Manual = ConAsiento, PorDetalle = ConAsiento,
             AgregarODuplicar = ConAsiento, ApartirDelListado = ConAsiento, NotaCreditoVentas = ConAsiento, Registrado = ConAsiento,
-            GenerarDesdeHacienda = ConAsiento,
+            GenerarDesdeHacienda = ConAsiento, Definitiva = ConAsiento,
             sinOpcion = SinAsiento, SinGenerar = SinAsiento, NO_GENERAR = SinAsiento, noGenerarAsiento = SinAsiento,
             SinGenerarAC = SinAsiento, Ninguna = SinAsiento, Sencilla = SinAsiento, ActualizaMovimientos = SinAsiento,
             VentaServicios = ConAsientoServicio, DESPACHO_SERVICIOS = ConAsientoServicio, Consignacion = ConAsientoServicio,
