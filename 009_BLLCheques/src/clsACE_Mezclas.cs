@@ -43,7 +43,7 @@ namespace BLLCheques
                     // Stock rises for InfoArticulo.IdArticulo, while the read and the movement use
                     // IdArticuloPT; the two are expected to name the same article.
                     clsArt.AumentaExistenciaArticulo(pInfoACE_Mezclas.InfoArticulo.IdArticulo, pInfoACE_Mezclas.IdEmpresa, pInfoACE_Mezclas.CantFinal,-1);
-                    clsArt.InsertarMovimientoArticulo(pInfoACE_Mezclas.IdEmpresa, pInfoACE_Mezclas.Fecha, InfoCheques.clsInfoArticulos.TiposMovimientos.INGRESO_Mezcla, pInfoACE_Mezclas.IdArticuloPT, pInfoACE_Mezclas.NumDoc, infoArt.Existencias, pInfoACE_Mezclas.CantFinal, infoArt.Costo, infoArt.PrecioVenta, pInfoACE_Mezclas.Usuario, -1, "Ingreso por Mezcla", -1, infoArt.Presentacion, infoArt.TipoCambioUltimo, infoArt.CostoDolares, infoArt.PorcGastoUltimo);
+                    clsArt.InsertarMovimientoArticulo(pInfoACE_Mezclas.IdEmpresa, pInfoACE_Mezclas.Fecha, InfoCheques.clsInfoArticulos.TiposMovimientos.IngresoMezcla, pInfoACE_Mezclas.IdArticuloPT, pInfoACE_Mezclas.NumDoc, infoArt.Existencias, pInfoACE_Mezclas.CantFinal, infoArt.Costo, infoArt.PrecioVenta, pInfoACE_Mezclas.Usuario, -1, "Ingreso por Mezcla", -1, infoArt.Presentacion, infoArt.TipoCambioUltimo, infoArt.CostoDolares, infoArt.PorcGastoUltimo);
                 }
                 // A null list means a blend with no consumed articles; the header is still saved
                 // and logged.
@@ -62,14 +62,14 @@ namespace BLLCheques
                             // this consumption.
                             InfoCheques.clsInfoArticulos infoArt = clsArt.CargarArticulos(info.IdEmpresa, info.IdArticulo, 0, -1);
                             clsArt.DisminuyeExistenciaArticulo(info.IdArticulo, pInfoACE_Mezclas.IdEmpresa, info.CantMezcla,-1);
-                            clsArt.InsertarMovimientoArticulo(info.IdEmpresa, pInfoACE_Mezclas.Fecha, InfoCheques.clsInfoArticulos.TiposMovimientos.SALIDA_Mezcla, info.IdArticulo, pInfoACE_Mezclas.NumDoc, infoArt.Existencias, info.CantMezcla, infoArt.Costo, infoArt.PrecioVenta, pInfoACE_Mezclas.Usuario, -1, "Salida por Mezcla", -1, infoArt.Presentacion, infoArt.TipoCambioUltimo, infoArt.CostoDolares, infoArt.PorcGastoUltimo);
+                            clsArt.InsertarMovimientoArticulo(info.IdEmpresa, pInfoACE_Mezclas.Fecha, InfoCheques.clsInfoArticulos.TiposMovimientos.SalidaMezcla, info.IdArticulo, pInfoACE_Mezclas.NumDoc, infoArt.Existencias, info.CantMezcla, infoArt.Costo, infoArt.PrecioVenta, pInfoACE_Mezclas.Usuario, -1, "Salida por Mezcla", -1, infoArt.Presentacion, infoArt.TipoCambioUltimo, infoArt.CostoDolares, infoArt.PorcGastoUltimo);
                         }
                     }
                 }
                 // The log entry is written inside the transaction, so a failed blend leaves no log
                 // entry behind.
                 clsBitacoraMovimientos clsBit = new clsBitacoraMovimientos();
-                clsBit.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(pInfoACE_Mezclas.IdEmpresa, pInfoACE_Mezclas.Usuario, DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.INSERTAR, InfoCheques.clsInfoBitacoraMovimientos.Modulos.Mezclas, pInfoACE_Mezclas.NumDoc.ToString(), pInfoACE_Mezclas.NumDoc.ToString()));
+                clsBit.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(pInfoACE_Mezclas.IdEmpresa, pInfoACE_Mezclas.Usuario, DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.Agregar, InfoCheques.clsInfoBitacoraMovimientos.Modulos.Mezclas, pInfoACE_Mezclas.NumDoc.ToString(), pInfoACE_Mezclas.NumDoc.ToString()));
                 DALCheques.clsConexionBD.CommitTransaccion();
 
             }
@@ -123,11 +123,11 @@ namespace BLLCheques
                     // by 120, net plus 20, with two movements logged.
                     InfoCheques.clsInfoArticulos infoArt = clsArt.CargarArticulos(pInfoACE_Mezclas.IdEmpresa, infoMezcla.IdArticuloPT, 0, -1);
                     clsArt.DisminuyeExistenciaArticulo(infoMezcla.IdArticuloPT, pInfoACE_Mezclas.IdEmpresa, infoMezcla.CantFinal,-1);
-                    clsArt.InsertarMovimientoArticulo(pInfoACE_Mezclas.IdEmpresa, pInfoACE_Mezclas.Fecha, InfoCheques.clsInfoArticulos.TiposMovimientos.SALIDA_Mezcla, infoMezcla.IdArticuloPT, pInfoACE_Mezclas.NumDoc, infoArt.Existencias, infoMezcla.CantFinal, infoArt.Costo, infoArt.PrecioVenta, pInfoACE_Mezclas.Usuario, -1, "Salida Mezcla por modificación", -1, infoArt.Presentacion, infoArt.TipoCambioUltimo, infoArt.CostoDolares, infoArt.PorcGastoUltimo);
+                    clsArt.InsertarMovimientoArticulo(pInfoACE_Mezclas.IdEmpresa, pInfoACE_Mezclas.Fecha, InfoCheques.clsInfoArticulos.TiposMovimientos.SalidaMezcla, infoMezcla.IdArticuloPT, pInfoACE_Mezclas.NumDoc, infoArt.Existencias, infoMezcla.CantFinal, infoArt.Costo, infoArt.PrecioVenta, pInfoACE_Mezclas.Usuario, -1, "Salida Mezcla por modificación", -1, infoArt.Presentacion, infoArt.TipoCambioUltimo, infoArt.CostoDolares, infoArt.PorcGastoUltimo);
 
                     InfoCheques.clsInfoArticulos infoArt2 = clsArt.CargarArticulos(pInfoACE_Mezclas.IdEmpresa, pInfoACE_Mezclas.IdArticuloPT, 0, -1);
                     clsArt.AumentaExistenciaArticulo(pInfoACE_Mezclas.IdArticuloPT, pInfoACE_Mezclas.IdEmpresa, pInfoACE_Mezclas.CantFinal,-1);
-                    clsArt.InsertarMovimientoArticulo(pInfoACE_Mezclas.IdEmpresa, pInfoACE_Mezclas.Fecha, InfoCheques.clsInfoArticulos.TiposMovimientos.INGRESO_Mezcla, pInfoACE_Mezclas.IdArticuloPT, pInfoACE_Mezclas.NumDoc, infoArt2.Existencias, pInfoACE_Mezclas.CantFinal, infoArt2.Costo, infoArt2.PrecioVenta, pInfoACE_Mezclas.Usuario, -1, "Ingreso por Mezcla por modificacion", -1, infoArt2.Presentacion, infoArt2.TipoCambioUltimo, infoArt2.CostoDolares, infoArt2.PorcGastoUltimo);
+                    clsArt.InsertarMovimientoArticulo(pInfoACE_Mezclas.IdEmpresa, pInfoACE_Mezclas.Fecha, InfoCheques.clsInfoArticulos.TiposMovimientos.IngresoMezcla, pInfoACE_Mezclas.IdArticuloPT, pInfoACE_Mezclas.NumDoc, infoArt2.Existencias, pInfoACE_Mezclas.CantFinal, infoArt2.Costo, infoArt2.PrecioVenta, pInfoACE_Mezclas.Usuario, -1, "Ingreso por Mezcla por modificacion", -1, infoArt2.Presentacion, infoArt2.TipoCambioUltimo, infoArt2.CostoDolares, infoArt2.PorcGastoUltimo);
                 }
                 // The header is saved before the stored details are reloaded; those details are
                 // read by IdMezcla, not NumDoc.
@@ -143,7 +143,7 @@ namespace BLLCheques
                     {
                         InfoCheques.clsInfoArticulos infoArt1 = clsArt.CargarArticulos(pInfoACE_Mezclas.IdEmpresa, Int64.Parse(row["IdArticulo"].ToString()), 0, -1);
                         clsArt.AumentaExistenciaArticulo(Int64.Parse(row["IdArticulo"].ToString()), pInfoACE_Mezclas.IdEmpresa, Double.Parse(row["CantMezcla"].ToString()),-1);
-                        clsArt.InsertarMovimientoArticulo(pInfoACE_Mezclas.IdEmpresa, pInfoACE_Mezclas.Fecha, InfoCheques.clsInfoArticulos.TiposMovimientos.INGRESO_Mezcla, Int64.Parse(row["IdArticulo"].ToString()), pInfoACE_Mezclas.NumDoc, infoArt1.Existencias, Double.Parse(row["CantMezcla"].ToString()), infoArt1.Costo, infoArt1.PrecioVenta, pInfoACE_Mezclas.Usuario, -1, "Ingreso de mezcla por modificación", -1, infoArt1.Presentacion, infoArt1.TipoCambioUltimo, infoArt1.CostoDolares, infoArt1.PorcGastoUltimo);
+                        clsArt.InsertarMovimientoArticulo(pInfoACE_Mezclas.IdEmpresa, pInfoACE_Mezclas.Fecha, InfoCheques.clsInfoArticulos.TiposMovimientos.IngresoMezcla, Int64.Parse(row["IdArticulo"].ToString()), pInfoACE_Mezclas.NumDoc, infoArt1.Existencias, Double.Parse(row["CantMezcla"].ToString()), infoArt1.Costo, infoArt1.PrecioVenta, pInfoACE_Mezclas.Usuario, -1, "Ingreso de mezcla por modificación", -1, infoArt1.Presentacion, infoArt1.TipoCambioUltimo, infoArt1.CostoDolares, infoArt1.PorcGastoUltimo);
                     }
                 }
                 // All stored lines are removed and the passed list is inserted again; a null list
@@ -160,11 +160,11 @@ namespace BLLCheques
                     if (pAfectaInventario)
                     {
                         clsArt.DisminuyeExistenciaArticulo(info.IdArticulo, info.IdEmpresa, info.CantMezcla,-1);
-                        clsArt.InsertarMovimientoArticulo(pInfoACE_Mezclas.IdEmpresa, pInfoACE_Mezclas.Fecha, InfoCheques.clsInfoArticulos.TiposMovimientos.SALIDA_Mezcla, info.IdArticulo, pInfoACE_Mezclas.NumDoc.ToString() , infoArt.Existencias, info.CantMezcla, infoArt.Costo, infoArt.PrecioVenta, pInfoACE_Mezclas.Usuario, -1, "Salida Mezcla por modificación", -1, infoArt.Presentacion, infoArt.TipoCambioUltimo, infoArt.CostoDolares, infoArt.PorcGastoUltimo);
+                        clsArt.InsertarMovimientoArticulo(pInfoACE_Mezclas.IdEmpresa, pInfoACE_Mezclas.Fecha, InfoCheques.clsInfoArticulos.TiposMovimientos.SalidaMezcla, info.IdArticulo, pInfoACE_Mezclas.NumDoc.ToString() , infoArt.Existencias, info.CantMezcla, infoArt.Costo, infoArt.PrecioVenta, pInfoACE_Mezclas.Usuario, -1, "Salida Mezcla por modificación", -1, infoArt.Presentacion, infoArt.TipoCambioUltimo, infoArt.CostoDolares, infoArt.PorcGastoUltimo);
                     }
                 }
                 clsBitacoraMovimientos clsBit = new clsBitacoraMovimientos();
-                clsBit.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(pInfoACE_Mezclas.IdEmpresa, pInfoACE_Mezclas.Usuario, DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.MODIFICAR, InfoCheques.clsInfoBitacoraMovimientos.Modulos.Mezclas, pInfoACE_Mezclas.NumDoc.ToString(), pInfoACE_Mezclas.NumDoc.ToString()));
+                clsBit.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(pInfoACE_Mezclas.IdEmpresa, pInfoACE_Mezclas.Usuario, DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.Modificar, InfoCheques.clsInfoBitacoraMovimientos.Modulos.Mezclas, pInfoACE_Mezclas.NumDoc.ToString(), pInfoACE_Mezclas.NumDoc.ToString()));
                 DALCheques.clsConexionBD.CommitTransaccion();
             }
             catch (Exception ex)

@@ -253,7 +253,7 @@ namespace BLLCheques
                                 // With output 95 and adjustment -5, the stored value becomes 90.
                                 infoOrdenTrabajo.CantidadFinal = pInfoACE_OrdenEtapas.CantSalida + cantidadAjuste;
                                 infoOrdenTrabajo.CostoFinal = pInfoACE_OrdenEtapas.CostoSalida;
-                                infoOrdenTrabajo.Estado = clsInfoACE_OrdenTrabajo.Estados.Finalizado;
+                                infoOrdenTrabajo.Estado = clsInfoACE_OrdenTrabajo.Estados.Finalizada;
 
                                 //Actualizar Existencia
                                 clsArticulos capaNegocioArticulos = new clsArticulos();
@@ -440,7 +440,7 @@ namespace BLLCheques
 
             // For a deletion, the entry is labelled with the previous stage number, because that
             // stage is the source of the recalculation.
-            clsInfoAsientos infoAsientoActual = new clsInfoAsientos(pInfoACE_OrdenEtapas.IdAsiento, pInfoACE_OrdenEtapas.IdEmpresa, System.DateTime.Today, "Etapa N°" + (pEsEliminar ? pInfoACE_OrdenEtapas.Etapa - 1 : pInfoACE_OrdenEtapas.Etapa), clsInfoAsientos.Modulos.Fabricación, (pEsEliminar ? pInfoACE_OrdenEtapas.Etapa - 1 : pInfoACE_OrdenEtapas.Etapa).ToString(), pInfoACE_OrdenEtapas.IdOrden.ToString(), pInfoACE_OrdenEtapas.IdProceso.ToString(), clsInfoAsientos.Estados.Normal, pUsuario);
+            clsInfoAsientos infoAsientoActual = new clsInfoAsientos(pInfoACE_OrdenEtapas.IdAsiento, pInfoACE_OrdenEtapas.IdEmpresa, System.DateTime.Today, "Etapa N°" + (pEsEliminar ? pInfoACE_OrdenEtapas.Etapa - 1 : pInfoACE_OrdenEtapas.Etapa), clsInfoAsientos.Modulos.Produccion, (pEsEliminar ? pInfoACE_OrdenEtapas.Etapa - 1 : pInfoACE_OrdenEtapas.Etapa).ToString(), pInfoACE_OrdenEtapas.IdOrden.ToString(), pInfoACE_OrdenEtapas.IdProceso.ToString(), clsInfoAsientos.Estados.Normal, pUsuario);
 
             capaNegocioAsiento.GeneraAsiento(infoAsientoActual, lstAsientoDetalle);
 

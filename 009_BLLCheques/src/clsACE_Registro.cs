@@ -168,7 +168,7 @@ namespace BLLCheques
             // the reference. EliminarACE_Registro relies on that same id and module to find the
             // entry and delete it.
             infoAsiento = new InfoCheques.clsInfoAsientos(pIdEmpresa,pFechaInicio, "Cierre Procesos del " + pFechaInicio.ToShortDateString() + " al " + pFechaFin.ToShortDateString(), 
-                                                            InfoCheques.clsInfoAsientos.Modulos.Compra,pIdRegistro.ToString(), string.Empty, pIdRegistro.ToString(),
+                                                            InfoCheques.clsInfoAsientos.Modulos.Compras,pIdRegistro.ToString(), string.Empty, pIdRegistro.ToString(),
                                                             InfoCheques.clsInfoAsientos.Estados.Normal, pUsuario);
            
             clsAsientosDal.GeneraAsiento(infoAsiento, lstDetallesAsiento);
@@ -199,7 +199,7 @@ namespace BLLCheques
                 clsACE_Registro_DAL.EliminarACE_Registro(pIdRegistro, pIdEmpresa);
 
                 //Eliminar el asiento
-                clsAsiento.EliminarAsientos(pIdRegistro.ToString(), InfoCheques.clsInfoAsientos.Modulos.Compra, pIdEmpresa);
+                clsAsiento.EliminarAsientos(pIdRegistro.ToString(), InfoCheques.clsInfoAsientos.Modulos.Compras, pIdEmpresa);
 
                 clsConexionBD.CommitTransaccion();
             }

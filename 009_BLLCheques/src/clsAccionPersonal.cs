@@ -207,8 +207,8 @@ namespace BLLCheques
              dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.Vacaciones, "Vacaciones");
              dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.PermisoSinGoce, "Permiso sin Goce de Salario");
              dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.PermisoConGoce, "Permiso con Goce de Salario");
-             dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.Suspenciones, "Suspención");
-             dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.Reanudación, "Reanudación");
+             dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.Suspencion, "Suspención");
+             dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.Reanudacion, "Reanudación");
              dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.Ingreso, "Ingreso");
              dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.Despido, "Despido");
              dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.TerminoServicio, "Term. de Serv.");
@@ -216,7 +216,7 @@ namespace BLLCheques
              dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.Otros, "Otros");
              dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.ExtensionContrato, "Extensión de Contrato");
              dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.Amonestacion, "Amonestación");
-             dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.Democion, "Democión");
+             dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.Democión, "Democión");
 
              
              return dtTipos;
@@ -255,9 +255,9 @@ namespace BLLCheques
              dtEstados.Columns.Add("Descripcion");
 
              // Codes are the enum's integer values, the same ones read back from "Estado".
-             dtEstados.Rows.Add((int)clsInfoAccionPersonal.Estados.Solicitada, "Solicitado");
-             dtEstados.Rows.Add((int)clsInfoAccionPersonal.Estados.Aprobada, "Aprobado");
-             dtEstados.Rows.Add((int)clsInfoAccionPersonal.Estados.Denegada, "Denegado");
+             dtEstados.Rows.Add((int)clsInfoAccionPersonal.Estados.Solicitado, "Solicitado");
+             dtEstados.Rows.Add((int)clsInfoAccionPersonal.Estados.Aprobado, "Aprobado");
+             dtEstados.Rows.Add((int)clsInfoAccionPersonal.Estados.Denegado, "Denegado");
 
              
 

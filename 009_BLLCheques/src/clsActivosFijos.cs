@@ -116,7 +116,7 @@ namespace BLLCheques
         public clsInfoActivosFijos CargarActivoFijo(Int32 pIdEmpresa, String pCodigo)
         {
             DALCheques.clsActivosFijos oclsActivosFijos = new DALCheques.clsActivosFijos();
-            DataSet dsDatos = oclsActivosFijos.CargarActivosFijos(pIdEmpresa, -1, clsInfoActivosFijos.Estados.Todas, pCodigo);
+            DataSet dsDatos = oclsActivosFijos.CargarActivosFijos(pIdEmpresa, -1, clsInfoActivosFijos.Estados.Todos, pCodigo);
 
             // An unknown code returns null. If the query returns several rows, only the first is
             // used.
@@ -148,7 +148,7 @@ namespace BLLCheques
         public clsInfoActivosFijos CargarActivoFijo(Int32 pIdEmpresa, long pIdActivo)
         {
             DALCheques.clsActivosFijos oclsActivosFijos = new DALCheques.clsActivosFijos();
-            DataSet dsDatos = oclsActivosFijos.CargarActivosFijos(pIdEmpresa, pIdActivo, clsInfoActivosFijos.Estados.Todas, "");
+            DataSet dsDatos = oclsActivosFijos.CargarActivosFijos(pIdEmpresa, pIdActivo, clsInfoActivosFijos.Estados.Todos, "");
 
             if (dsDatos.Tables[0].Rows.Count == 0) return null;
 
@@ -166,7 +166,7 @@ namespace BLLCheques
 
         public DataSet CargarActivosFijos(Int32 pIdEmpresa)
         {
-            return CargarActivosFijos(pIdEmpresa, -1, clsInfoActivosFijos.Estados.Todas, "");
+            return CargarActivosFijos(pIdEmpresa, -1, clsInfoActivosFijos.Estados.Todos, "");
         }
 
         public DataSet CargarActivosFijos(Int32 pIdEmpresa, long pIdActivo, clsInfoActivosFijos.Estados pEstado, String pCodigo)

@@ -63,7 +63,7 @@ namespace BLLCheques
                     // Alta sets Excluido, Compra sets Vendido. Any other type leaves the state as
                     // loaded and still posts an entry.
                     if (oclsInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Depreciacion)
-                        oclsInfoActivosFijos.Estado = clsInfoActivosFijos.Estados.De_Baja;
+                        oclsInfoActivosFijos.Estado = clsInfoActivosFijos.Estados.DeBaja;
                     else if (oclsInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Alta)
                         oclsInfoActivosFijos.Estado = clsInfoActivosFijos.Estados.Excluido;
                     else if (oclsInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Compra)
@@ -157,8 +157,8 @@ namespace BLLCheques
                 {
                     // The invoice is loaded first only to get NumeroFactura, which
                     // AnularComprasVentas requires.
-                    clsInfoComprasVentas oclsInfoComprasVentas = new clsComprasVentas().CargarCompraVenta(oclsInfoActivosFijos.IdVenta, clsInfoComprasVentas.Tipos.Factura, pIdEmpresa);
-                    new clsComprasVentas().AnularComprasVentas(oclsInfoActivosFijos.IdVenta, pIdEmpresa, clsInfoComprasVentas.Tipos.Factura, oclsInfoActivosFijosMov.Fecha, oclsInfoComprasVentas.NumeroFactura, pUsuario, pJustificacion, false, null);
+                    clsInfoComprasVentas oclsInfoComprasVentas = new clsComprasVentas().CargarCompraVenta(oclsInfoActivosFijos.IdVenta, clsInfoComprasVentas.Tipos.Ventas, pIdEmpresa);
+                    new clsComprasVentas().AnularComprasVentas(oclsInfoActivosFijos.IdVenta, pIdEmpresa, clsInfoComprasVentas.Tipos.Ventas, oclsInfoActivosFijosMov.Fecha, oclsInfoComprasVentas.NumeroFactura, pUsuario, pJustificacion, false, null);
                     // -1 is the value the loaders use for an asset with no sale.
                     oclsInfoActivosFijos.IdVenta = -1;
                 }
@@ -244,15 +244,15 @@ namespace BLLCheques
 
                 
                 String cuentaporCobrar = "";
-                if (pInfoCompraVenta.Region == clsInfoProveedores.Regiones.Extranjero)
+                if (pInfoCompraVenta.Region == clsInfoProveedores.Regiones.Internacional)
                     cuentaporCobrar = oclsAsientos.CuentaCXCExtranjero(pInfoCompraVenta.IdEmpresa, pInfoCompraVenta.IdCentroCosto); ;
 
                 // A foreign region falls back to the national receivables account when no foreign
                 // account is configured.
-                if (pInfoCompraVenta.Region == clsInfoProveedores.Regiones.Nacional || (pInfoCompraVenta.Region == clsInfoProveedores.Regiones.Extranjero && cuentaporCobrar == ""))
+                if (pInfoCompraVenta.Region == clsInfoProveedores.Regiones.Nacional || (pInfoCompraVenta.Region == clsInfoProveedores.Regiones.Internacional && cuentaporCobrar == ""))
                     cuentaporCobrar = oclsAsientos.CuentaCXCNacional(pInfoCompraVenta.IdEmpresa, pInfoCompraVenta.IdCentroCosto);
 
-                oclsInfoAsientosDetalles = new clsInfoAsientosDetalles(-1, pInfoActivosFijosMov.IdEmpresa, cuentaporCobrar, pInfoCompraVenta.Monto * pInfoCompraVenta.TipoCambio,0, oInfoActivosFijos.IdCentroCosto, pInfoCompraVenta.Region == clsInfoProveedores.Regiones.Extranjero ? "Cuentas por Cobrar Extranjero" : "Cuentas por Cobrar Nacionales");
+                oclsInfoAsientosDetalles = new clsInfoAsientosDetalles(-1, pInfoActivosFijosMov.IdEmpresa, cuentaporCobrar, pInfoCompraVenta.Monto * pInfoCompraVenta.TipoCambio,0, oInfoActivosFijos.IdCentroCosto, pInfoCompraVenta.Region == clsInfoProveedores.Regiones.Internacional ? "Cuentas por Cobrar Extranjero" : "Cuentas por Cobrar Nacionales");
                 arrDetalles.Add(oclsInfoAsientosDetalles);
 
                 descripcion = "Venta de Activo Fijo " + oInfoActivosFijos.Codigo + "-" + oInfoActivosFijos.NombreActivo;
@@ -307,7 +307,7 @@ namespace BLLCheques
         {
             // A wide date range together with Tipos.Todas makes the lookup depend on the movement
             // id alone.
-            DataSet dsDatos = CargarActivosFijosMov(pIdEmpresa, pMovimiento, clsInfoActivosFijosMov.Tipos.Todas, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"));
+            DataSet dsDatos = CargarActivosFijosMov(pIdEmpresa, pMovimiento, clsInfoActivosFijosMov.Tipos.Todos, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"));
 
             if (dsDatos.Tables[0].Rows.Count == 1)
             {

@@ -103,7 +103,7 @@ namespace BLLCheques
                 DALAdelantos.EliminarAdelantos(pIdAdelanto, pIdEmpresa);
                 // The entries are found by the advance id as text under the Adelantos module, so
                 // they must be deleted in the same transaction as the advance.
-                new clsAsientos().EliminarAsientos(pIdAdelanto.ToString(), InfoCheques.clsInfoAsientos.Modulos.Adelantos, pIdEmpresa);
+                new clsAsientos().EliminarAsientos(pIdAdelanto.ToString(), InfoCheques.clsInfoAsientos.Modulos.AdelantosCXC, pIdEmpresa);
 
                 // Finaliza Transacción.
                 DALCheques.clsConexionBD.CommitTransaccion();
@@ -216,7 +216,7 @@ namespace BLLCheques
             clsAsientos BLLAsientos = new clsAsientos();
 			// Dated DateTime.Now rather than the advance's date, so the voiding entry lands in the
 			// period in which the void is made.
-			BLLAsientos.AnularAsientos(pInfoAdelanto.IdEmpresa, DateTime.Now, InfoCheques.clsInfoAsientos.Estados.General, pInfoAdelanto.Usuario, InfoCheques.clsInfoAsientos.Modulos.Adelantos, pInfoAdelanto.IdAdelanto.ToString(), "", pInfoAdelanto.IdAdelanto.ToString());
+			BLLAsientos.AnularAsientos(pInfoAdelanto.IdEmpresa, DateTime.Now, InfoCheques.clsInfoAsientos.Estados.General, pInfoAdelanto.Usuario, InfoCheques.clsInfoAsientos.Modulos.AdelantosCXC, pInfoAdelanto.IdAdelanto.ToString(), "", pInfoAdelanto.IdAdelanto.ToString());
         }
         
      
@@ -243,13 +243,13 @@ namespace BLLCheques
             Lista.Add(InfoAsientosDetalle);
 
             string NomProveedor = "";
-            InfoCheques.clsInfoProveedores pInfoProveedores = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.todos, pInfoAdelantos.IdEmpresa, pInfoAdelantos.IdProveedor);
+            InfoCheques.clsInfoProveedores pInfoProveedores = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Todos, pInfoAdelantos.IdEmpresa, pInfoAdelantos.IdProveedor);
             // A supplier that cannot be loaded leaves the name empty rather than stopping the
             // posting.
             if (pInfoProveedores != null)
                 NomProveedor = pInfoProveedores.NombreProveedor;
 
-            InfoCheques.clsInfoAsientos pInfoAsientos = new InfoCheques.clsInfoAsientos(pInfoAdelantos.IdEmpresa, pInfoAdelantos.Fecha, pInfoAdelantos.Descripcion, InfoCheques.clsInfoAsientos.Modulos.Adelantos, pInfoAdelantos.IdAdelanto.ToString(), NomProveedor, pInfoAdelantos.IdAdelanto.ToString(), InfoCheques.clsInfoAsientos.Estados.General, pInfoAdelantos.Usuario);
+            InfoCheques.clsInfoAsientos pInfoAsientos = new InfoCheques.clsInfoAsientos(pInfoAdelantos.IdEmpresa, pInfoAdelantos.Fecha, pInfoAdelantos.Descripcion, InfoCheques.clsInfoAsientos.Modulos.AdelantosCXC, pInfoAdelantos.IdAdelanto.ToString(), NomProveedor, pInfoAdelantos.IdAdelanto.ToString(), InfoCheques.clsInfoAsientos.Estados.General, pInfoAdelantos.Usuario);
             BLLAsientos.GeneraAsiento(pInfoAsientos, Lista);
         }
 

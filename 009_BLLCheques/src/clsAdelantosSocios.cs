@@ -166,12 +166,12 @@ namespace BLLCheques
             String prov = "";
             BLLCheques.clsProveedores objProveedores = new BLLCheques.clsProveedores();
             // The partner name is looked up as a client and stays empty when no record is found.
-            InfoCheques.clsInfoProveedores infoProducto = objProveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente,pInfoAdelanto.IdEmpresa, pInfoAdelanto.IdProveedor);
+            InfoCheques.clsInfoProveedores infoProducto = objProveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas,pInfoAdelanto.IdEmpresa, pInfoAdelanto.IdProveedor);
             if (infoProducto != null) prov = infoProducto.NombreProveedor;
             // The entry is tied to the advance by module AdelantoCLIENTE and the IdAdelanto as
             // text. The delete method uses this same pair to find it.
             InfoCheques.clsInfoAsientos objInfoAsientos = new InfoCheques.clsInfoAsientos(pInfoAdelanto.IdEmpresa, pInfoAdelanto.Fecha,
-            string.Empty, clsInfoAsientos.Modulos.AdelantoCLIENTE, pInfoAdelanto.NumAdelanto.ToString(), prov, pInfoAdelanto.IdAdelanto.ToString(), clsInfoAsientos.Estados.Activo, pInfoAdelanto.Usuario);
+            string.Empty, clsInfoAsientos.Modulos.AdelantosCXC, pInfoAdelanto.NumAdelanto.ToString(), prov, pInfoAdelanto.IdAdelanto.ToString(), clsInfoAsientos.Estados.Activo, pInfoAdelanto.Usuario);
             objAsientos.GeneraAsiento(objInfoAsientos, arrdet);
         }
 
@@ -193,7 +193,7 @@ namespace BLLCheques
                 objDALAdelantosSocios.EliminarAdelantosSocios(pIdAdelanto, pIdEmpresa);
                 objDALRegistroPago.EliminarRegistroPago(pIdPago, pIdEmpresa, -1);
                 BLLCheques.clsAsientos objAsientos = new BLLCheques.clsAsientos();
-                objAsientos.EliminarAsientos(pIdAdelanto.ToString(), clsInfoAsientos.Modulos.AdelantoCLIENTE, pIdEmpresa);
+                objAsientos.EliminarAsientos(pIdAdelanto.ToString(), clsInfoAsientos.Modulos.AdelantosCXC, pIdEmpresa);
                 DALCheques.clsConexionBD.CommitTransaccion();
             }
             catch (Exception ex)

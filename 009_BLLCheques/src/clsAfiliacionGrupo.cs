@@ -67,7 +67,7 @@ namespace BLLCheques
         public bool ExisteAfiliacionGrupo(string pNombreGrupo, int pIdEmpresa)
         {
             DALCheques.clsAfiliacionGrupo DALAfiliacionGrupo = new DALCheques.clsAfiliacionGrupo();
-            return DALAfiliacionGrupo.CargarAfiliacionGrupo(pIdEmpresa, InfoCheques.clsInfoAfiliacionGrupo.Estados.todos, pNombreGrupo).Tables[0].Rows.Count > 0;
+            return DALAfiliacionGrupo.CargarAfiliacionGrupo(pIdEmpresa, InfoCheques.clsInfoAfiliacionGrupo.Estados.Todos, pNombreGrupo).Tables[0].Rows.Count > 0;
         }
 
         #endregion 

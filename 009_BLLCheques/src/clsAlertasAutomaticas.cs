@@ -76,7 +76,7 @@ namespace BLLCheques
 			{
 				// When no user has system delivery, objInfoNotificacion stays a blank instance,
 				// and its IdNotificacion is the one used in the user links below.
-				objInfoNotificacion = new clsInfoNotificaciones(pDetalle, DateTime.Today, pUsuario, DateTime.Today.Day, clsInfoNotificaciones.Periocidades.DIARIO, DateTime.Today, DateTime.Today, 0, clsInfoNotificaciones.MediosEnvio.SISTEMA, clsInfoNotificaciones.Estados.ACTIVO, -1, -1, clsInfoNotificaciones.Tipos.AVISO);
+				objInfoNotificacion = new clsInfoNotificaciones(pDetalle, DateTime.Today, pUsuario, DateTime.Today.Day, clsInfoNotificaciones.Periocidades.DIARIO, DateTime.Today, DateTime.Today, 0, clsInfoNotificaciones.MediosEnvio.Sistema, clsInfoNotificaciones.Estados.Activa, -1, -1, clsInfoNotificaciones.Tipos.AVISO);
 				objDALNotificaciones.InsertarNotificaciones(objInfoNotificacion);
 			}
 			
@@ -119,7 +119,7 @@ namespace BLLCheques
 				clsInfoCorreoElectronico objInfoCorreo = new clsInfoCorreoElectronico();
 				// Only SOBREGIRO_MONTO_REMESA gets its own subject; every other type shows the
 				// enum name in brackets.
-				objInfoCorreo.Asunto = pTipoAlerta == clsInfoAlertasAutomaticas.TipoAlertas.SOBREGIRO_MONTO_REMESA ? "Sobregiro de Remesa" : "Notificación S.E.C.E. (" + pTipoAlerta.ToString() + ")";
+				objInfoCorreo.Asunto = pTipoAlerta == clsInfoAlertasAutomaticas.TipoAlertas.SobreGiroRemesa ? "Sobregiro de Remesa" : "Notificación S.E.C.E. (" + pTipoAlerta.ToString() + ")";
 				objInfoCorreo.Usuario = pUsuario;
 				objInfoCorreo.CuerpoCorreo = "Notificación: " + pDetalle;
 				objInfoCorreo.Adjuntos = new List<Attachment>();
@@ -233,31 +233,31 @@ namespace BLLCheques
 			DataTable objDataTable = new DataTable();
 			objDataTable.Columns.Add("Codigo");
 			objDataTable.Columns.Add("Descripcion");
-			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.CAMBIO_PRECIO, "Cambio de Precio" });
-			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.FACTURA_EXONERADA, "Factura Exonerada" });
-			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.RECIBO_PEDIDO, "Recibo Pedido" });
-			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.MODIFICAR_SOLICITUD_COMPRA, "Gestión Solicitud de Compra" });
-			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.MODIFICAR_ORDEN_COMPRA, "Gestión de Compras" });
-			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.CONTROL_TANQUE, "Control Toma Fisica Tanque" });
-			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.COTIZACIONES_PRODUCCION, "Cotizaciones de Producción" });
-			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.ASIENTOS_ERRONEOS, "Asientos Erróneos " });
-			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.FACTURAS_ANULADAS, "Anulación de Ventas/Ventas Mayoristas" });
-			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.REGISTRO_OT, "Registro Orden de Trabajo" });
-            objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.GESTION_DISENO, "Gestión de Diseño" });
-			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.GESTION_INGENIERIA, "Gestión de Ingeniería" });
-			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.CONTROL_PRODUCCION, "Control de Producción" });
-			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.SOLICITUD_INSUMOS, "Solicitud de Insumos" });
-			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.SOLICITUD_FACTURACION, "Solicitud de Facturación" });
-			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.NUEVA_NOCONFORMIDAD, "Nueva no conformidad" });
-			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.FINALIZAR_NOCONFORMIDAD, "Finalizar no conformidad" });
-			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.FACTURAR_PRODUCTO_NEGATIVO, "Facturación de Productos en Negativo" });
-            objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.ANULAR_PEDIDO_VENTA, "Anular Pedidos de Ventas" });
-            objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.ELIMINAR_PEDIDO_VENTA, "Eliminar Pedidos de Ventas" });
-			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.SOBREGIRO_CREDITO, "Sobregiro Crédito" });
-			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.DESCUENTO_ESPECIAL, "Descuento Especial" });
-			objDataTable.Rows.Add(new object[] { (int)clsInfoAlertasAutomaticas.TipoAlertas.ANALISIS_CREDITO, "Análisis de Crédito (Gestión Pedidos)" });
-			objDataTable.Rows.Add(new object[] { (int)clsInfoAlertasAutomaticas.TipoAlertas.SOBREGIRO_MONTO_REMESA, "Sobregiro Monto Remesa" });
-			objDataTable.Rows.Add(new object[] { (int)clsInfoAlertasAutomaticas.TipoAlertas.CIERRE_CAJA_SIN_REMESA , "Cierre de Caja sin Remesa" });
+			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.CambioPrecio, "Cambio de Precio" });
+			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.FacturaExonerada, "Factura Exonerada" });
+			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.ReciboPedido, "Recibo Pedido" });
+			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.GestionSolicitudCompra, "Gestión Solicitud de Compra" });
+			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.GestionCompra, "Gestión de Compras" });
+			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.ControlTomaFisicaTanque, "Control Toma Fisica Tanque" });
+			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.CotizacionProduccion, "Cotizaciones de Producción" });
+			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.AsientoErroneo, "Asientos Erróneos " });
+			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.AnulacionVentas, "Anulación de Ventas/Ventas Mayoristas" });
+			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.RegistroOrdenTrabajo, "Registro Orden de Trabajo" });
+            objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.GestionDiseño, "Gestión de Diseño" });
+			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.GestionIngenieria, "Gestión de Ingeniería" });
+			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.ControlProduccion, "Control de Producción" });
+			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.SolicitudInsumos, "Solicitud de Insumos" });
+			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.SolicitudFacturacion, "Solicitud de Facturación" });
+			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.NuevaNoConformidad, "Nueva no conformidad" });
+			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.FinalizarNoConformidad, "Finalizar no conformidad" });
+			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.FacturacionProductosEnNegativo, "Facturación de Productos en Negativo" });
+            objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.AnulacionPedidos, "Anular Pedidos de Ventas" });
+            objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.EliminacionPedidos, "Eliminar Pedidos de Ventas" });
+			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.SobregiroCredito, "Sobregiro Crédito" });
+			objDataTable.Rows.Add(new object[] {(int)clsInfoAlertasAutomaticas.TipoAlertas.DescuentosEspeciales, "Descuento Especial" });
+			objDataTable.Rows.Add(new object[] { (int)clsInfoAlertasAutomaticas.TipoAlertas.AnalisisCreditoGestonPedidos, "Análisis de Crédito (Gestión Pedidos)" });
+			objDataTable.Rows.Add(new object[] { (int)clsInfoAlertasAutomaticas.TipoAlertas.SobreGiroRemesa, "Sobregiro Monto Remesa" });
+			objDataTable.Rows.Add(new object[] { (int)clsInfoAlertasAutomaticas.TipoAlertas.CierredeCajasinRemesa , "Cierre de Caja sin Remesa" });
             return objDataTable;      
         }
 
@@ -282,7 +282,7 @@ namespace BLLCheques
         public bool UsuarioTieneAlertasAsignadas(string pUsuario)
         {
             DALCheques.clsAlertasAutomaticas objDALAlertasAutomaticas = new DALCheques.clsAlertasAutomaticas();
-            DataSet objDataSet = objDALAlertasAutomaticas.CargarUsuariosAlerta(clsInfoAlertasAutomaticas.TipoAlertas.TODAS, pUsuario);
+            DataSet objDataSet = objDALAlertasAutomaticas.CargarUsuariosAlerta(clsInfoAlertasAutomaticas.TipoAlertas.Todos, pUsuario);
 
             return objDataSet.Tables[0].Rows.Count > 0;
         }

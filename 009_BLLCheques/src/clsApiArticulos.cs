@@ -218,7 +218,7 @@ namespace BLLCheques
                             // so it matches the stored unit price. Cantidad is parsed as an int,
                             // so a fractional quantity in the row throws and rolls back the whole
                             // batch.
-                            pArrDetalles.Add(new InfoCheques.clsInfoComprasVentasDetalle(-1L, -1L, pIdEmpresa, articulosInfo.IdArticulo, (double)int.Parse(row2["Cantidad"].ToString()), 0.0, articulosInfo.PrecioVenta, articulosInfo.PrecioVentaFraccion(), articulosInfo.Impuesto, (double)(flag3 ? 0.0 : articulosInfo.PorcGeneralDesc), pInfoCompraVenta.Tipo, 0.0, false, articulosInfo.Descripcion, 0.0, 0.0, articulosInfo.Equivalente, articulosInfo.Presentacion, "", null, null, 0, true, 0.0, 0.0, "", 0.0, -1, 0.0, ((articulosInfo.PrecioVenta * articulosInfo.Impuesto) / 100.0), InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Mercancia, InfoCheques.clsInfoArticulos.TiposUsados.Nuevo, articulosInfo.IdPromocion, articulosInfo.CodigoCABYS, false));
+                            pArrDetalles.Add(new InfoCheques.clsInfoComprasVentasDetalle(-1L, -1L, pIdEmpresa, articulosInfo.IdArticulo, (double)int.Parse(row2["Cantidad"].ToString()), 0.0, articulosInfo.PrecioVenta, articulosInfo.PrecioVentaFraccion(), articulosInfo.Impuesto, (double)(flag3 ? 0.0 : articulosInfo.PorcGeneralDesc), pInfoCompraVenta.Tipo, 0.0, false, articulosInfo.Descripcion, 0.0, 0.0, articulosInfo.Equivalente, articulosInfo.Presentacion, "", null, null, 0, true, 0.0, 0.0, "", 0.0, -1, 0.0, ((articulosInfo.PrecioVenta * articulosInfo.Impuesto) / 100.0), InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Mercancias, InfoCheques.clsInfoArticulos.TiposUsados.Nuevo, articulosInfo.IdPromocion, articulosInfo.CodigoCABYS, false));
                         }
                     }
                     this.CalcularMontos(pArrDetalles, pInfoCompraVenta);
@@ -398,8 +398,8 @@ namespace BLLCheques
 
                 // When invoicing is credit-only, cash and credit sales are both labelled as
                 // credit.
-                if ((vTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaCredito ||
-                     vTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaContado) &&
+                if ((vTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                     vTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas) &&
                      pFacturacionSoloCredito)
                     pTipoFactura = "Crédito";
 
@@ -425,7 +425,7 @@ namespace BLLCheques
                 // These document types always take the date picked by the user, whatever
                 // pModificaFechaVentas says.
                 if (vTipo == InfoCheques.clsInfoComprasVentas.Tipos.Estancia || vTipo == InfoCheques.clsInfoComprasVentas.Tipos.DebitoPorDano ||
-                    vTipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizacion || vTipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenDespacho ||
+                    vTipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizar || vTipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenDespacho ||
                     vTipo == InfoCheques.clsInfoComprasVentas.Tipos.TransformacionInventario)
                 {
                     pFecha = new DateTime(dtpFecha.Year, dtpFecha.Month, dtpFecha.Day, DateTime.Now.Hour, DateTime.Now.Minute,
@@ -438,13 +438,13 @@ namespace BLLCheques
 
                 // Electronic credit invoices are always dated with the server time, overriding any
                 // date chosen above.
-                if (pFacturacionElectronica && vTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaCredito)
+                if (pFacturacionElectronica && vTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                     pFecha = clsUtilidades.FechaServidor();
 
                 clsComprasVentas.TipoGeneracionAsiento pTipoGenAsiento = (_GeneraAsiento ? clsComprasVentas.TipoGeneracionAsiento.ConAsiento : clsComprasVentas.TipoGeneracionAsiento.SinAsiento);
                 // Service searches force the service posting mode even when _GeneraAsiento is
                 // false.
-                pTipoGenAsiento = (_TipoBusquedaArticulos == InfoCheques.clsInfoArticulos.Tipos.Servicios ? clsComprasVentas.TipoGeneracionAsiento.ConAsientoServicio : pTipoGenAsiento);
+                pTipoGenAsiento = (_TipoBusquedaArticulos == InfoCheques.clsInfoArticulos.Tipos.Servicio ? clsComprasVentas.TipoGeneracionAsiento.ConAsientoServicio : pTipoGenAsiento);
 
                 _IVADevuelto = 0;
 

@@ -199,7 +199,7 @@ namespace BLLCheques
                 oDALArticulos.InsertarArticulos(pInfoArticulo);
                 oDALArticulos.InsertarMovimientoArticulo(pInfoArticulo.IdEmpresa,
                                                  DateTime.Today,
-                                                 clsInfoArticulos.TiposMovimientos.EntradaArticulos,
+                                                 clsInfoArticulos.TiposMovimientos.Actualizacion,
                                                  pInfoArticulo.IdArticulo,
                                                  "",
                                                  0,
@@ -306,7 +306,7 @@ namespace BLLCheques
             oDALArticulos.InsertarArticulos(pInfoArticulo);
             oDALArticulos.InsertarMovimientoArticulo(pInfoArticulo.IdEmpresa,
                                                     DateTime.Today,
-                                                    clsInfoArticulos.TiposMovimientos.EntradaArticulos,
+                                                    clsInfoArticulos.TiposMovimientos.Actualizacion,
                                                     pInfoArticulo.IdArticulo,
                                                     "",
                                                     0,
@@ -497,7 +497,7 @@ namespace BLLCheques
             oDALArticulos.ModificarArticulos(pInfoArticulos, true);
             oDALArticulos.InsertarMovimientoArticulo(pInfoArticulos.IdEmpresa,
                                                    DateTime.Today,
-                                                   pEsCambioPrecio ? clsInfoArticulos.TiposMovimientos.EntradaPrecioArticulo : clsInfoArticulos.TiposMovimientos.EntradaArticulos,
+                                                   pEsCambioPrecio ? clsInfoArticulos.TiposMovimientos.EntradaPrecioArticulo : clsInfoArticulos.TiposMovimientos.Actualizacion,
                                                    pInfoArticulos.IdArticulo,
                                                    "",
                                                    oArticuloActual.Existencias,
@@ -544,7 +544,7 @@ namespace BLLCheques
                 oDALArticulos.ModificarArticulos(pInfoArticulos, pModificaExistencia);
                 oDALArticulos.InsertarMovimientoArticulo(pInfoArticulos.IdEmpresa,
                                                        DateTime.Today,
-                                                       clsInfoArticulos.TiposMovimientos.EntradaArticulos,
+                                                       clsInfoArticulos.TiposMovimientos.Actualizacion,
                                                        pInfoArticulos.IdArticulo,
                                                        "",
                                                        oArticuloActual.Existencias,
@@ -935,7 +935,7 @@ namespace BLLCheques
                     oDALArticulos.ModificarArticulos(pInfoArticulos, true);
                     oDALArticulos.InsertarMovimientoArticulo(pInfoArticulos.IdEmpresa,
                                                            DateTime.Today,
-                                                           clsInfoArticulos.TiposMovimientos.EntradaArticulos,
+                                                           clsInfoArticulos.TiposMovimientos.Actualizacion,
                                                            pInfoArticulos.IdArticulo,
                                                            "",
                                                            oArticuloActual.Existencias,
@@ -1009,7 +1009,7 @@ namespace BLLCheques
             oDALArticulos.ModificarPrecioVenta(pIdArticulo, pIdEmpresa, pPrecioVenta);
             oDALArticulos.InsertarMovimientoArticulo(pIdEmpresa,
                                                    DateTime.Today,
-                                                   clsInfoArticulos.TiposMovimientos.EntradaArticulos,
+                                                   clsInfoArticulos.TiposMovimientos.Actualizacion,
                                                    pIdArticulo,
                                                    "",
                                                    pExistencias,
@@ -1347,7 +1347,7 @@ namespace BLLCheques
                                                 double.Parse(oDr["Costo"].ToString()),
                                                 double.Parse(oDr["PrecioVenta"].ToString()),
                                                 clsInfoArticulos.Estados.Activo,
-                                                clsInfoArticulos.Tipos.Producto,
+                                                clsInfoArticulos.Tipos.Productos,
                                                 1,
                                                 "",
                                                 false,
@@ -1438,7 +1438,7 @@ namespace BLLCheques
                                                 pCosto,
                                                 pPrecio,
                                                 clsInfoArticulos.Estados.Activo,
-                                                clsInfoArticulos.Tipos.Producto,
+                                                clsInfoArticulos.Tipos.Productos,
                                                 1,
                                                 "",
                                                 false,
@@ -3330,7 +3330,7 @@ namespace BLLCheques
         public string ConsecutivoSugeridoCodigoArticulo(int pIdEmpresa)
         {
             DALCheques.clsConsecutivos oDALConsecutivos = new DALCheques.clsConsecutivos();
-            DataSet _ds = oDALConsecutivos.CargarValor(pIdEmpresa, clsInfoConsecutivos.TiposConsecutivos.CodigoArticulosPreferencias);
+            DataSet _ds = oDALConsecutivos.CargarValor(pIdEmpresa, clsInfoConsecutivos.TiposConsecutivos.CodigoArticuloSugerido);
             return _ds.Tables[0].Rows[0]["Valor"].ToString();
         }
 

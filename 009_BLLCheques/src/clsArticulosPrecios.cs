@@ -107,7 +107,7 @@ namespace BLLCheques
             InfoCheques.clsInfoArticulos.TiposMovimientos vTipoMovimientoRequisicion;
             // Every bulk discount change is recorded as this one movement type, whatever the stock
             // figure passed in.
-            vTipoMovimientoRequisicion = InfoCheques.clsInfoArticulos.TiposMovimientos.EntradaConsignacionNormal;
+            vTipoMovimientoRequisicion = InfoCheques.clsInfoArticulos.TiposMovimientos.Consignacion;
 
             //Insertar Movimiento del Articulo
             clsArticulos objArticulos = new clsArticulos();

@@ -110,7 +110,7 @@ namespace BLLCheques
             // above.
             if (pInfoAsientos.Estado == clsInfoAsientos.Estados.Erroneo)
             {
-                new clsAlertasAutomaticas().GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.NotificacionXErrorEnAsientos, pInfoAsientos.Usuario,
+                new clsAlertasAutomaticas().GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.AsientoErroneo, pInfoAsientos.Usuario,
                     "El Asiento No. " + pInfoAsientos.IdAsiento.ToString() + " se encuentra en estado Erróneo." + Environment.NewLine + "Módulo: " + pInfoAsientos.Modulo.ToString() + "." +
                     Environment.NewLine + "Referencia: " + pInfoAsientos.Referencia, pInfoAsientos.IdEmpresa, false);
             }
@@ -699,17 +699,17 @@ namespace BLLCheques
             {
                 vCuenta = CuentaVacaciones(pIdEmpresa, pIdCentroCosto);
             }
-            if (pRubro == clsInfoLiquidacionesDetalle.RubrosLiquidacion.Preaviso)
+            if (pRubro == clsInfoLiquidacionesDetalle.RubrosLiquidacion.PreAviso)
             {
                 vCuenta = CuentaReservaPreaviso(pIdEmpresa, pIdCentroCosto);
                 if (vCuenta == "") vCuenta = CuentaPreaviso(pIdEmpresa, pIdCentroCosto);
             }
-            if (pRubro == clsInfoLiquidacionesDetalle.RubrosLiquidacion.OtrosIngresos)
+            if (pRubro == clsInfoLiquidacionesDetalle.RubrosLiquidacion.Otros)
             {
                 // OtrosIngresos and ServicioProf return at once, without the reserve fallback.
                 return CuentaOtrosIngresos(pIdEmpresa, pIdCentroCosto);
             }
-            if (pRubro == clsInfoLiquidacionesDetalle.RubrosLiquidacion.ServicioProf)
+            if (pRubro == clsInfoLiquidacionesDetalle.RubrosLiquidacion.ServiciosProf)
             {
                 return CuentaServiciosProfesionalesPlanilla(pIdEmpresa, pIdCentroCosto);
             }
@@ -1024,7 +1024,7 @@ namespace BLLCheques
             // difference outside the allowed range, leaves the entry Erroneo.
             if (vExceptoDiferencial)
             {
-                if (pInfoAsientos.Modulo == clsInfoAsientos.Modulos.Compras | pInfoAsientos.Modulo == clsInfoAsientos.Modulos.Gastos | pInfoAsientos.Modulo == clsInfoAsientos.Modulos.Cheques | pInfoAsientos.Modulo == clsInfoAsientos.Modulos.Efectivo
+                if (pInfoAsientos.Modulo == clsInfoAsientos.Modulos.Compras | pInfoAsientos.Modulo == clsInfoAsientos.Modulos.Gastos | pInfoAsientos.Modulo == clsInfoAsientos.Modulos.Cheques | pInfoAsientos.Modulo == clsInfoAsientos.Modulos.PagoEnEfectivo
                     | pInfoAsientos.Modulo == clsInfoAsientos.Modulos.Transferencias | pInfoAsientos.Modulo == clsInfoAsientos.Modulos.NotasCreditoCXP)
                 {
                     //Aquí siempre se une al debe
@@ -1033,12 +1033,12 @@ namespace BLLCheques
                     // +0.03 (Debe too high) it is Debe 0, Haber 0.03. For -0.03 it is Debe 0.03,
                     // Haber 0. The line is appended to the caller's list, so GeneraAsiento inserts
                     // it together with the other lines.
-                    pArrAsientoDetalle.Add(new clsInfoAsientosDetalles(-1, pInfoAsientos.IdEmpresa, vCuenta, pDiferencia > 0 ? 0 : -pDiferencia, pDiferencia > 0 ? pDiferencia : 0, pInfoAsientos.Modulo == clsInfoAsientos.Modulos.ControlCombustible ? "Diferencial Producto" : "Diferencial Compras", "Diferencial Compras"));
+                    pArrAsientoDetalle.Add(new clsInfoAsientosDetalles(-1, pInfoAsientos.IdEmpresa, vCuenta, pDiferencia > 0 ? 0 : -pDiferencia, pDiferencia > 0 ? pDiferencia : 0, pInfoAsientos.Modulo == clsInfoAsientos.Modulos.ControlDiesel ? "Diferencial Producto" : "Diferencial Compras", "Diferencial Compras"));
                     // A balanced entry becomes Activo even when pAprobacion was set, because this
                     // path never returns Aprobado.
                     return clsInfoAsientos.Estados.Activo;
                 }
-                else if (pInfoAsientos.Modulo == clsInfoAsientos.Modulos.Ventas | pInfoAsientos.Modulo == clsInfoAsientos.Modulos.NotasCreditoCXC | pInfoAsientos.Modulo == clsInfoAsientos.Modulos.Recibos)
+                else if (pInfoAsientos.Modulo == clsInfoAsientos.Modulos.Ventas | pInfoAsientos.Modulo == clsInfoAsientos.Modulos.NotasCreditoCXC | pInfoAsientos.Modulo == clsInfoAsientos.Modulos.RecibosCXC)
                 {
                     //Aquí siempre se une al haber
                     string vCuenta = oAsientos.CuentaDiferencialVentas(pInfoAsientos.IdEmpresa, "");
@@ -1241,8 +1241,8 @@ namespace BLLCheques
             // The balance sheet is cumulative. It runs from the fixed start date up to pFecha, not
             // over a period.
             DataSet vDSDatos = oAsientos.ReporteEstadosFinancieros(pIdEmpresa, DateTime.Parse("1990/01/01"), pFecha, pEstado,
-                pIdCentroCosto, clsInfoAsientos.EstadosFinancieros.Situacion, "", 0, pIncluirAsientosCierre);
-            DataSet vDSFinal = CalculaTotales(vDSDatos, pNivel, pSoloHojas, pMayorCero, vCtaUtilidadPeriodo, pIdEmpresa, pFecha, clsInfoAsientos.EstadosFinancieros.Situacion, false, pEstado, pIdCentroCosto);
+                pIdCentroCosto, clsInfoAsientos.EstadosFinancieros.BalanceGeneral, "", 0, pIncluirAsientosCierre);
+            DataSet vDSFinal = CalculaTotales(vDSDatos, pNivel, pSoloHojas, pMayorCero, vCtaUtilidadPeriodo, pIdEmpresa, pFecha, clsInfoAsientos.EstadosFinancieros.BalanceGeneral, false, pEstado, pIdCentroCosto);
             if (pExcel) vDSFinal = FormatBalanceGeneral(vDSFinal, false);
             return vDSFinal;
         }
@@ -1320,8 +1320,8 @@ namespace BLLCheques
             if (pNivel == 0) pNivel = 50;
             string vCtaUtilidadPeriodo = CuentaUtilidadPeriodo(pIdEmpresa, pIdCentroCosto);
             DALCheques.clsAsientos oAsientos = new DALCheques.clsAsientos();
-            DataSet vDSDatos = oAsientos.ReporteEstadosFinancieros(pIdEmpresa, pFechaInicio, pFechaFin, pEstado, pIdCentroCosto, clsInfoAsientos.EstadosFinancieros.ConComprosaciones, "", 0, pIncluirAsientosCierre);
-            DataSet vDSFinal = CalculaTotales(vDSDatos, pNivel, pSoloHojas, pMayorCero, vCtaUtilidadPeriodo, pIdEmpresa, pFechaFin, clsInfoAsientos.EstadosFinancieros.ConComprosaciones, pSoloCtasNivel, pEstado, pIdCentroCosto);
+            DataSet vDSDatos = oAsientos.ReporteEstadosFinancieros(pIdEmpresa, pFechaInicio, pFechaFin, pEstado, pIdCentroCosto, clsInfoAsientos.EstadosFinancieros.BalanceComprobacion, "", 0, pIncluirAsientosCierre);
+            DataSet vDSFinal = CalculaTotales(vDSDatos, pNivel, pSoloHojas, pMayorCero, vCtaUtilidadPeriodo, pIdEmpresa, pFechaFin, clsInfoAsientos.EstadosFinancieros.BalanceComprobacion, pSoloCtasNivel, pEstado, pIdCentroCosto);
             if (pExcel) vDSFinal = FormatBalanceComprobacion(vDSFinal, false);
             return vDSFinal;
         }
@@ -1385,8 +1385,8 @@ namespace BLLCheques
             // applies to Situacion, no account gets it here.
             string vCtaUtilidadPeriodo = "";
             DALCheques.clsAsientos oAsientos = new DALCheques.clsAsientos();
-            DataSet vDSDatos = oAsientos.ReporteEstadosFinancieros(pIdEmpresa, DateTime.Parse("1990/01/01"), pFecha, pEstado, pIdCentroCosto, clsInfoAsientos.EstadosFinancieros.Resutados, pIdCentroCostoDetalle, pNoDeducible, false);
-            DataSet vDSFinal = CalculaTotales(vDSDatos, pNivel, pSoloHojas, pMayorCero, vCtaUtilidadPeriodo, pIdEmpresa, pFecha, clsInfoAsientos.EstadosFinancieros.Resutados, false, pEstado, pIdCentroCosto);
+            DataSet vDSDatos = oAsientos.ReporteEstadosFinancieros(pIdEmpresa, DateTime.Parse("1990/01/01"), pFecha, pEstado, pIdCentroCosto, clsInfoAsientos.EstadosFinancieros.EstadoResultados, pIdCentroCostoDetalle, pNoDeducible, false);
+            DataSet vDSFinal = CalculaTotales(vDSDatos, pNivel, pSoloHojas, pMayorCero, vCtaUtilidadPeriodo, pIdEmpresa, pFecha, clsInfoAsientos.EstadosFinancieros.EstadoResultados, false, pEstado, pIdCentroCosto);
             if (pExcel) vDSFinal = FormatEstadoResultados(vDSFinal, false);
             return vDSFinal;
         }
@@ -1463,10 +1463,10 @@ namespace BLLCheques
             if (pNivel == 0) pNivel = 50;
             string vCtaUtilidadPeriodo = "";
             DALCheques.clsAsientos oAsientos = new DALCheques.clsAsientos();
-            DataSet vDSDatos = oAsientos.ReporteEstadosFinancieros(pIdEmpresa, pFechaInicio, pFechaFin, pEstado, pIdCentroCosto, clsInfoAsientos.EstadosFinancieros.ResutadosMensual, pIdCentroCostoDetalle, pNoDeducible, false);
+            DataSet vDSDatos = oAsientos.ReporteEstadosFinancieros(pIdEmpresa, pFechaInicio, pFechaFin, pEstado, pIdCentroCosto, clsInfoAsientos.EstadosFinancieros.EstadoResultadosMensual, pIdCentroCostoDetalle, pNoDeducible, false);
             // The monthly data is totalled with the plain Resutados kind. That matters only for
             // the Situacion check, so the result matches the non-monthly totalling.
-            DataSet vDSFinal = CalculaTotales(vDSDatos, pNivel, pSoloHojas, pMayorCero, vCtaUtilidadPeriodo, pIdEmpresa, pFechaFin, clsInfoAsientos.EstadosFinancieros.Resutados, false, pEstado, pIdCentroCosto);
+            DataSet vDSFinal = CalculaTotales(vDSDatos, pNivel, pSoloHojas, pMayorCero, vCtaUtilidadPeriodo, pIdEmpresa, pFechaFin, clsInfoAsientos.EstadosFinancieros.EstadoResultados, false, pEstado, pIdCentroCosto);
             if (pExcel) vDSFinal = FormatEstadoResultados(vDSFinal, false);
             return vDSFinal;
         }
@@ -1548,7 +1548,7 @@ namespace BLLCheques
             double vHaber = double.Parse(pDRCuenta["SumaHaber"].ToString());
             double vDebeAnt = double.Parse(pDRCuenta["SumaDebeAnterior"].ToString());
             double vHaberAnt = double.Parse(pDRCuenta["SumaHaberAnterior"].ToString());
-            if (pEstadoFinanciero == clsInfoAsientos.EstadosFinancieros.Situacion)
+            if (pEstadoFinanciero == clsInfoAsientos.EstadosFinancieros.BalanceGeneral)
             {
                 // The profit-period account gets the current result added to its own net balance,
                 // and the total is stored on one side. For example, a balance of Debe 0 and Haber
@@ -1609,7 +1609,7 @@ namespace BLLCheques
                         pDRCuenta["NombreCuenta"] = pDRCuenta["NombreCuenta"].ToString().Trim();
                         if (pMayorCero)
                         {
-                            if (pEstadoFinanciero == clsInfoAsientos.EstadosFinancieros.ConComprosaciones)
+                            if (pEstadoFinanciero == clsInfoAsientos.EstadosFinancieros.BalanceComprobacion)
                             {
                                 // The trial balance keeps a leaf that has any movement in the
                                 // period even when the net is zero. For example, Debe 50 and Haber
@@ -1632,7 +1632,7 @@ namespace BLLCheques
                 {
                     if (pMayorCero)
                     {
-                        if (pEstadoFinanciero == clsInfoAsientos.EstadosFinancieros.ConComprosaciones)
+                        if (pEstadoFinanciero == clsInfoAsientos.EstadosFinancieros.BalanceComprobacion)
                         {
                             if ((vDebe != 0 || vHaber != 0 || vDebeAnt - vHaberAnt != 0))
                             {
@@ -1836,8 +1836,8 @@ namespace BLLCheques
             if (pNivel == 0) pNivel = 50;
             string vCtaUtilidadPeriodo = CuentaUtilidadPeriodo(pIdEmpresa, pIdCentroCosto);
             DALCheques.clsAsientos oAsientos = new DALCheques.clsAsientos();
-            DataSet vDSDatos = oAsientos.ReporteEstadosFinancierosAnual(pIdEmpresa, pFechaInicio, pFechaFin, pEstado, pIdCentroCosto, clsInfoAsientos.EstadosFinancieros.ConComprosaciones, pIncluirAsientosCierre);
-            DataSet vDSFinal = CalculaTotalesAnual(vDSDatos, pNivel, pSoloHojas, pMayorCero, vCtaUtilidadPeriodo, pIdEmpresa, pFechaFin, clsInfoAsientos.EstadosFinancieros.ConComprosaciones, pSoloCtasNivel, pEstado, pIdCentroCosto);
+            DataSet vDSDatos = oAsientos.ReporteEstadosFinancierosAnual(pIdEmpresa, pFechaInicio, pFechaFin, pEstado, pIdCentroCosto, clsInfoAsientos.EstadosFinancieros.BalanceComprobacion, pIncluirAsientosCierre);
+            DataSet vDSFinal = CalculaTotalesAnual(vDSDatos, pNivel, pSoloHojas, pMayorCero, vCtaUtilidadPeriodo, pIdEmpresa, pFechaFin, clsInfoAsientos.EstadosFinancieros.BalanceComprobacion, pSoloCtasNivel, pEstado, pIdCentroCosto);
             if (pExcel) vDSFinal = FormatBalanceComprobacion(vDSFinal, true);
             return vDSFinal;
         }
@@ -1848,8 +1848,8 @@ namespace BLLCheques
             string vCtaUtilidadPeriodo = CuentaUtilidadPeriodo(pIdEmpresa, pIdCentroCosto);
             if (pIncluirAsientosCierre) vCtaUtilidadPeriodo = "9.9";
             DALCheques.clsAsientos oAsientos = new DALCheques.clsAsientos();
-            DataSet vDSDatos = oAsientos.ReporteEstadosFinancierosAnual(pIdEmpresa, pFechaInicio, pFechaFin, pEstado, pIdCentroCosto, clsInfoAsientos.EstadosFinancieros.Situacion, pIncluirAsientosCierre);
-            DataSet vDSFinal = CalculaTotalesAnual(vDSDatos, pNivel, pSoloHojas, pMayorCero, vCtaUtilidadPeriodo, pIdEmpresa, pFechaFin, clsInfoAsientos.EstadosFinancieros.Situacion, pSoloCtasNivel, pEstado, pIdCentroCosto);
+            DataSet vDSDatos = oAsientos.ReporteEstadosFinancierosAnual(pIdEmpresa, pFechaInicio, pFechaFin, pEstado, pIdCentroCosto, clsInfoAsientos.EstadosFinancieros.BalanceGeneral, pIncluirAsientosCierre);
+            DataSet vDSFinal = CalculaTotalesAnual(vDSDatos, pNivel, pSoloHojas, pMayorCero, vCtaUtilidadPeriodo, pIdEmpresa, pFechaFin, clsInfoAsientos.EstadosFinancieros.BalanceGeneral, pSoloCtasNivel, pEstado, pIdCentroCosto);
             if (pExcel) vDSFinal = FormatBalanceGeneral(vDSFinal, true);
             return vDSFinal;
         }
@@ -1873,8 +1873,8 @@ namespace BLLCheques
             if (pNivel == 0) pNivel = 50;
             string vCtaUtilidadPeriodo = CuentaUtilidadPeriodo(pIdEmpresa, pIdCentroCosto);
             DALCheques.clsAsientos oAsientos = new DALCheques.clsAsientos();
-            DataSet vDSDatos = oAsientos.ReporteEstadosFinancierosAnual(pIdEmpresa, pFechaInicio, pFechaFin, pEstado, pIdCentroCosto, clsInfoAsientos.EstadosFinancieros.Resutados, pIncluirAsientosCierre);            
-            DataSet vDSFinal = CalculaTotalesAnual(vDSDatos, pNivel, pSoloHojas, pMayorCero, vCtaUtilidadPeriodo, pIdEmpresa, pFechaFin, clsInfoAsientos.EstadosFinancieros.Resutados, pSoloCtasNivel, pEstado, pIdCentroCosto);
+            DataSet vDSDatos = oAsientos.ReporteEstadosFinancierosAnual(pIdEmpresa, pFechaInicio, pFechaFin, pEstado, pIdCentroCosto, clsInfoAsientos.EstadosFinancieros.EstadoResultados, pIncluirAsientosCierre);            
+            DataSet vDSFinal = CalculaTotalesAnual(vDSDatos, pNivel, pSoloHojas, pMayorCero, vCtaUtilidadPeriodo, pIdEmpresa, pFechaFin, clsInfoAsientos.EstadosFinancieros.EstadoResultados, pSoloCtasNivel, pEstado, pIdCentroCosto);
             if (pExcel) vDSFinal = FormatEstadoResultados(vDSFinal, true);
             return vDSFinal;
         }
@@ -1906,7 +1906,7 @@ namespace BLLCheques
             double vOctubre = double.Parse(pDRCuenta["Octubre"].ToString());
             double vNoviembre = double.Parse(pDRCuenta["Noviembre"].ToString());
             double vDiciembre = double.Parse(pDRCuenta["Diciembre"].ToString());
-            if (pEstadoFinanciero == clsInfoAsientos.EstadosFinancieros.Situacion)
+            if (pEstadoFinanciero == clsInfoAsientos.EstadosFinancieros.BalanceGeneral)
             {
                 if (pDRCuenta["CodigoCuenta"].ToString() == pCtaUtilidadPeriodo)
                 {
@@ -2081,7 +2081,7 @@ namespace BLLCheques
             {
                 // Purchases are always loaded as Compra, whatever the row holds. The sales and
                 // credit-note loaders read the type from the row instead.
-                vInfo = oComprasVentas.CargarCompraVenta(long.Parse(vFila["IdCompraVenta"].ToString()), clsInfoComprasVentas.Tipos.Compra, pIdEmpresa);
+                vInfo = oComprasVentas.CargarCompraVenta(long.Parse(vFila["IdCompraVenta"].ToString()), clsInfoComprasVentas.Tipos.Compras, pIdEmpresa);
                 if (vInfo != null)
                     vArr.Add(vInfo);
             }
@@ -2150,7 +2150,7 @@ namespace BLLCheques
             DataSet vDatos = oAsientos.CargarRegeneracionGastos(pIdEmpresa, pFechaInicio, pFechaFin);
             foreach (DataRow vFila in vDatos.Tables[0].Rows)
             {
-                vInfo = oComprasVentas.CargarCompraVenta(long.Parse(vFila["IdCompraVenta"].ToString()), clsInfoComprasVentas.Tipos.Gasto, pIdEmpresa);
+                vInfo = oComprasVentas.CargarCompraVenta(long.Parse(vFila["IdCompraVenta"].ToString()), clsInfoComprasVentas.Tipos.Gastos, pIdEmpresa);
                 if (vInfo != null)
                 {
                     vInfo.ListaDetallesGastos = new clsDetalleGastos().CargarDetalleGastosLista(long.Parse(vFila["IdCompraVenta"].ToString()), pIdEmpresa);
@@ -2261,10 +2261,10 @@ namespace BLLCheques
             DataSet vDatos = oAsientos.CargarRegeneracionIngresoMercaderia(pIdEmpresa, pFechaInicio, pFechaFin);
             foreach (DataRow vFila in vDatos.Tables[0].Rows)
             {
-                vInfo = oComprasVentas.CargarCompraVenta(long.Parse(vFila["IdCompraVenta"].ToString()), clsInfoComprasVentas.Tipos.ReporteEntradaMercaderia, pIdEmpresa);
+                vInfo = oComprasVentas.CargarCompraVenta(long.Parse(vFila["IdCompraVenta"].ToString()), clsInfoComprasVentas.Tipos.IngresoMercaderia, pIdEmpresa);
                 if (vInfo != null)
                 {                    
-                    vInfo.ListaDetallesCompraVenta = oComprasVentasDetalle.CargarArregloComprasVentasDetalle(vInfo.IdEmpresa, vInfo.IdCompraVenta, clsInfoComprasVentas.Tipos.ReporteEntradaMercaderia, clsInfoComprasVentas.Tipos.ReporteEntradaMercaderia);
+                    vInfo.ListaDetallesCompraVenta = oComprasVentasDetalle.CargarArregloComprasVentasDetalle(vInfo.IdEmpresa, vInfo.IdCompraVenta, clsInfoComprasVentas.Tipos.IngresoMercaderia, clsInfoComprasVentas.Tipos.IngresoMercaderia);
                     vArr.Add(vInfo);
                 }
             }

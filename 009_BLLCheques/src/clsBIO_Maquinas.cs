@@ -39,7 +39,7 @@ namespace BLLCheques
             
             // The audit entry is written last; if an earlier step throws, nothing is logged.
             clsBitacoraMovimientos oBitacoraMovimientos = new clsBitacoraMovimientos();
-            oBitacoraMovimientos.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(pInfoBIO_Maquinas.IdEmpresa, pUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Alta, clsInfoBitacoraMovimientos.Modulos.SBII_Maquinas, pInfoBIO_Maquinas.IdMaquina.ToString(), pInfoBIO_Maquinas.Nombre));
+            oBitacoraMovimientos.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(pInfoBIO_Maquinas.IdEmpresa, pUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Agregar, clsInfoBitacoraMovimientos.Modulos.SBII_Maquinas, pInfoBIO_Maquinas.IdMaquina.ToString(), pInfoBIO_Maquinas.Nombre));
         }
 
 
@@ -51,7 +51,7 @@ namespace BLLCheques
             oBIO_Maquinas.EliminarBIO_Maquinas(pIdMaquina, pIdEmpresa);
 
             clsBitacoraMovimientos oBitacoraMovimientos = new clsBitacoraMovimientos();
-            oBitacoraMovimientos.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(pIdEmpresa, pUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Baja, clsInfoBitacoraMovimientos.Modulos.SBII_Maquinas, pIdMaquina.ToString(), ""));
+            oBitacoraMovimientos.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(pIdEmpresa, pUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Eliminar, clsInfoBitacoraMovimientos.Modulos.SBII_Maquinas, pIdMaquina.ToString(), ""));
         }
 
         
@@ -101,7 +101,7 @@ namespace BLLCheques
             oBIO_Maquinas.ModificarBIO_Maquinas(pInfoBIO_Maquinas);
 
             clsBitacoraMovimientos oBitacoraMovimientos = new clsBitacoraMovimientos();
-            oBitacoraMovimientos.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(pInfoBIO_Maquinas.IdEmpresa, pUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Modificacion, clsInfoBitacoraMovimientos.Modulos.SBII_Maquinas, pInfoBIO_Maquinas.IdMaquina.ToString(),pInfoBIO_Maquinas.Nombre));
+            oBitacoraMovimientos.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(pInfoBIO_Maquinas.IdEmpresa, pUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Modificación, clsInfoBitacoraMovimientos.Modulos.SBII_Maquinas, pInfoBIO_Maquinas.IdMaquina.ToString(),pInfoBIO_Maquinas.Nombre));
 
         }
 

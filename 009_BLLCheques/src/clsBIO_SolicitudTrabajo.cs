@@ -45,7 +45,7 @@ namespace BLLCheques
                      new clsInfoBitacoraMovimientos(pInfoBIO_SolicitudTrabajo.IdEmpresa,
                                                     pUsuario,
                                                     DateTime.Now,
-                                                    clsInfoBitacoraMovimientos.Tipos.INSERCION,
+                                                    clsInfoBitacoraMovimientos.Tipos.Inserción,
                                                     clsInfoBitacoraMovimientos.Modulos.BIO_SOLICITUDTRABAJO,
                                                     pInfoBIO_SolicitudTrabajo.IdSolicitud.ToString(),
                                                     pInfoBIO_SolicitudTrabajo.NumSolicitud)
@@ -79,7 +79,7 @@ namespace BLLCheques
                     new clsInfoBitacoraMovimientos(pIdEmpresa,
                                                    pUsuario,
                                                    DateTime.Now,
-                                                   clsInfoBitacoraMovimientos.Tipos.ELIMINACION,
+                                                   clsInfoBitacoraMovimientos.Tipos.Eliminacion,
                                                    clsInfoBitacoraMovimientos.Modulos.BIO_SOLICITUDTRABAJO,
                                                    pIdSolicitud.ToString(),
                                                    "")
@@ -96,7 +96,7 @@ namespace BLLCheques
                      new clsInfoBitacoraMovimientos(pInfoBIO_SolicitudTrabajo.IdEmpresa,
                                                     pUsuario,
                                                     DateTime.Now,
-                                                    clsInfoBitacoraMovimientos.Tipos.MODIFICADO,
+                                                    clsInfoBitacoraMovimientos.Tipos.Modificado,
                                                     clsInfoBitacoraMovimientos.Modulos.BIO_SOLICITUDTRABAJO,
                                                     pInfoBIO_SolicitudTrabajo.IdSolicitud.ToString(),
                                                     pInfoBIO_SolicitudTrabajo.NumSolicitud)
@@ -123,7 +123,7 @@ namespace BLLCheques
         public DataSet CargarBIO_SolicitudTrabajo(long pIdSolicitud, int pIdEmpresa)
         {
             DALCheques.clsBIO_SolicitudTrabajo objDAL = new DALCheques.clsBIO_SolicitudTrabajo();
-            return objDAL.CargarBIO_SolicitudTrabajo(pIdSolicitud, pIdEmpresa, DateTime.Parse("2020/01/01"), DateTime.Parse("2200-01-01"), clsInfoBIO_SolicitudTrabajo.Estados.TODOS, "");
+            return objDAL.CargarBIO_SolicitudTrabajo(pIdSolicitud, pIdEmpresa, DateTime.Parse("2020/01/01"), DateTime.Parse("2200-01-01"), clsInfoBIO_SolicitudTrabajo.Estados.Todos, "");
         }
         public DataSet BusquedaBIO_SolicitudTrabajo(int pIdEmpresa)
         {

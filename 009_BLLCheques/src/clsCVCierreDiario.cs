@@ -149,7 +149,7 @@ namespace BLLCheques
 
             // The entry header is built here but is only used in the GeneraAsiento call at the
             // end. The two CXP lines after it still go into the same detail list.
-            var objEAsientos2 = new clsInfoAsientos(pInfoCVCierreDiario.IdEmpresa, pInfoCVCierreDiario.Fecha, "Cierre de ventas N°: " + pInfoCVCierreDiario.NumCierre, clsInfoAsientos.Modulos.VentaGeneral, pInfoCVCierreDiario.NumCierre, "", pInfoCVCierreDiario.IdCierre.ToString(), clsInfoAsientos.Estados.Activo, pUsuario);
+            var objEAsientos2 = new clsInfoAsientos(pInfoCVCierreDiario.IdEmpresa, pInfoCVCierreDiario.Fecha, "Cierre de ventas N°: " + pInfoCVCierreDiario.NumCierre, clsInfoAsientos.Modulos.CierreVentas, pInfoCVCierreDiario.NumCierre, "", pInfoCVCierreDiario.IdCierre.ToString(), clsInfoAsientos.Estados.Activo, pUsuario);
             // A payment to suppliers debits CXP Nacional and credits cash by the same
             // MontoAbonoCXP.
             objEDetalles = new clsInfoAsientosDetalles(-1, pInfoCVCierreDiario.IdEmpresa, objBAsientos.CuentaCXPNacional(pInfoCVCierreDiario.IdEmpresa,""), pInfoCVCierreDiario.MontoAbonoCXP, 0, "", "Cuentas por Pagar Nacionales");

@@ -60,7 +60,7 @@ namespace BLLCheques
                 DateTime mFecha = mRow["FechaDocumento"] == DBNull.Value ? DateTime.Parse("1990/01/01") : DateTime.Parse(mRow["FechaDocumento"].ToString());
                 // MontoDebe and MontoHaber are parsed without a null check, so a null amount in a
                 // row throws FormatException.
-                mlstRetorno.Add(new clsInfoCajaDetalle(pIdCaja, mRow["CodigoCuenta"].ToString(), mFecha, mRow["NumeroDocumento"].ToString(), double.Parse(mRow["MontoDebe"].ToString()), double.Parse(mRow["MontoHaber"].ToString()), pIdEmpresa, clsInfoCajas.Estados.Normal, mRow["IdCentroCosto"].ToString()));
+                mlstRetorno.Add(new clsInfoCajaDetalle(pIdCaja, mRow["CodigoCuenta"].ToString(), mFecha, mRow["NumeroDocumento"].ToString(), double.Parse(mRow["MontoDebe"].ToString()), double.Parse(mRow["MontoHaber"].ToString()), pIdEmpresa, clsInfoCajas.Estados.Activo, mRow["IdCentroCosto"].ToString()));
             }
             return mlstRetorno;
         }

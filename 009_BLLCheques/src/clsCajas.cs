@@ -55,7 +55,7 @@ namespace BLLCheques
                 mstrVectorRecibos += "'" + mRowRecibo["Recibo"].ToString() + "'";
             }
             if (mstrVectorRecibos.Length > 0)
-                mObjRecibos.ModificarReciboEstado(mstrVectorRecibos, pInfoCaja.IdEmpresa, clsInfoRecibos.Estados.Aplicado, pInfoCaja.IdCaja);
+                mObjRecibos.ModificarReciboEstado(mstrVectorRecibos, pInfoCaja.IdEmpresa, clsInfoRecibos.Estados.Aplicada, pInfoCaja.IdCaja);
             String mstrAdelantos = string.Empty;
             if (pArrAdelantos != null)
             {
@@ -83,7 +83,7 @@ namespace BLLCheques
             }
             // Invoice payments and loan deductions are skipped for a cancelled entry, so it moves
             // no balances.
-            if (pDtFacturas != null && pInfoCaja.Estado != clsInfoCajas.Estados.Anulado)
+            if (pDtFacturas != null && pInfoCaja.Estado != clsInfoCajas.Estados.Nulo)
             {
                 BLLCheques.clsComprasVentas mObjVentas = new clsComprasVentas();
                 foreach (DataRow mRowVentas in pDtFacturas.Rows)
@@ -108,7 +108,7 @@ namespace BLLCheques
                                                             DateTime.Today);
                 }
             }
-            if (pDtRebajos != null && pInfoCaja.Estado != clsInfoCajas.Estados.Anulado)
+            if (pDtRebajos != null && pInfoCaja.Estado != clsInfoCajas.Estados.Nulo)
             {
                 BLLCheques.clsPrestamoGeneral objPrestamos = new clsPrestamoGeneral();
                 foreach (DataRow dr in pDtRebajos.Rows)

@@ -201,7 +201,7 @@ namespace BLLCheques
                     rowCliente["MontoMiel"] = kilosMiel * precioMiel;
                     rowCliente["Neto"] = kilosAzucar * precioAzucar + kilosMiel * precioMiel;
 
-                    infoProveedor = objProveedor.CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, pIdEmpresa, long.Parse(rowCliente["IdProveedor"].ToString()));
+                    infoProveedor = objProveedor.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, pIdEmpresa, long.Parse(rowCliente["IdProveedor"].ToString()));
 
                     if (infoProveedor != null)
                     {
@@ -215,7 +215,7 @@ namespace BLLCheques
                             // child keeps its own IdProveedor.
                             dsComprobantesFinal.Tables[1].ImportRow(rowCliente);
 
-                            infoProveedor = objProveedor.CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, pIdEmpresa, IdProveedorPadre);
+                            infoProveedor = objProveedor.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, pIdEmpresa, IdProveedorPadre);
 
                             // Later children of the same parent are added into the first child's
                             // row, which the hashtable holds by reference.
@@ -320,7 +320,7 @@ namespace BLLCheques
                     rowCliente["MontoMiel"] = double.Parse(rowCliente["KilosMiel"].ToString()) * pParametros.PrecioAlelantoMiel;
                     rowCliente["Neto"] = double.Parse(rowCliente["MontoAzucar"].ToString()) + double.Parse(rowCliente["MontoMiel"].ToString());
 
-                    infoProveedor = objProveedor.CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, pIdEmpresa, long.Parse(rowCliente["IdProveedor"].ToString()));
+                    infoProveedor = objProveedor.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, pIdEmpresa, long.Parse(rowCliente["IdProveedor"].ToString()));
 
                     if (infoProveedor != null)
                     {
@@ -330,7 +330,7 @@ namespace BLLCheques
                             rowCliente["PorCobrar"] = objPrestamoGeneral.CargarMontoPrestamoXCobrar(pIdEmpresa, infoProveedor.IdProveedor, -1);
                             dsComprobantesFinal.Tables[1].ImportRow(rowCliente);
 
-                            infoProveedor = objProveedor.CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, pIdEmpresa, IdProveedorPadre);
+                            infoProveedor = objProveedor.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, pIdEmpresa, IdProveedorPadre);
 
                             if (hashClientes.ContainsKey(IdProveedorPadre))
                             {
@@ -417,7 +417,7 @@ namespace BLLCheques
 
             foreach (DataRow row in dsCheques.Tables[0].Rows)
             {
-                infoProveedor = objProveedor.CargarProveedorXCodigo(row["IDCliente"].ToString(), clsInfoProveedores.TipoProveedor.Cliente, pIdEmpresa);
+                infoProveedor = objProveedor.CargarProveedorXCodigo(row["IDCliente"].ToString(), clsInfoProveedores.TipoProveedor.ClienteVentas, pIdEmpresa);
 
                 if (infoProveedor != null)
                 {
@@ -449,7 +449,7 @@ namespace BLLCheques
                     pCedula,
                     pTelefono,
                     0,
-                    clsInfoProveedores.TipoProveedor.Cliente,
+                    clsInfoProveedores.TipoProveedor.ClienteVentas,
                     pIdEmpresa,
                     0,
                     0,
@@ -492,7 +492,7 @@ namespace BLLCheques
                     "",
                     false,
                     -1,
-                    clsInfoProveedores.TiposIdentificacion.SinDatos,
+                    clsInfoProveedores.TiposIdentificacion.Indefinido,
                     false,
                     false,
                     "",
@@ -517,7 +517,7 @@ namespace BLLCheques
 
             clsProveedores objProveedor = new clsProveedores();
 
-            clsInfoProveedores infoProveedor = objProveedor.CargarProveedorXCodigo(pCodigoCliente.ToString(), clsInfoProveedores.TipoProveedor.Cliente, pIdEmpresa);
+            clsInfoProveedores infoProveedor = objProveedor.CargarProveedorXCodigo(pCodigoCliente.ToString(), clsInfoProveedores.TipoProveedor.ClienteVentas, pIdEmpresa);
 
             if (infoProveedor == null)
             {
@@ -525,7 +525,7 @@ namespace BLLCheques
                     pCedula,
                     pTelefono,
                     0,
-                    clsInfoProveedores.TipoProveedor.Cliente,
+                    clsInfoProveedores.TipoProveedor.ClienteVentas,
                     pIdEmpresa,
                     0,
                     0,
@@ -568,7 +568,7 @@ namespace BLLCheques
                     "",
                     false,
                     -1,
-                    clsInfoProveedores.TiposIdentificacion.SinDatos,
+                    clsInfoProveedores.TiposIdentificacion.Indefinido,
                     false,
                     false,
                     "",
@@ -587,7 +587,7 @@ namespace BLLCheques
                     pCedula,
                     pTelefono,
                     0,
-                    clsInfoProveedores.TipoProveedor.Cliente,
+                    clsInfoProveedores.TipoProveedor.ClienteVentas,
                     pIdEmpresa,
                     0,
                     0,
@@ -630,7 +630,7 @@ namespace BLLCheques
                     "",
                     false,
                     -1,
-                    clsInfoProveedores.TiposIdentificacion.SinDatos,
+                    clsInfoProveedores.TiposIdentificacion.Indefinido,
                     false,
                     false,
                     "",

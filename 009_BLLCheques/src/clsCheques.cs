@@ -93,15 +93,15 @@ namespace BLLCheques
                 var bllGastos = new clsComprasVentas();
                 // Only the Gasto, GastoSinInventario and Prestamo types are recorded here. Any
                 // other Tipo skips the insert but can still reach the balance update below.
-                if (pInfoGasto.Tipo == clsInfoComprasVentas.Tipos.Gasto
-                    || pInfoGasto.Tipo == clsInfoComprasVentas.Tipos.GastoSinInventario)
+                if (pInfoGasto.Tipo == clsInfoComprasVentas.Tipos.Gastos
+                    || pInfoGasto.Tipo == clsInfoComprasVentas.Tipos.Gastos)
                     bllGastos.InsertarGastos(pInfoGasto, pInfoGasto.InfoCompraVenta2, pInfoGasto.ListaDetallesGastos,"");
                 else if (pInfoGasto.Tipo == clsInfoComprasVentas.Tipos.Prestamo)
                     bllGastos.InsertarComprasVentas(pInfoGasto, false
                                                     , new ArrayList(), pInfoGasto.Usuario, "",false,(DataRow)null,false,(ArrayList)null,(ArrayList)null, (clsInfoRegistroPago)null
                                                     , new clsInfoComprasVentas2(pInfoGasto.IdCompraVenta, pInfoGasto.IdEmpresa,false, "","",false,-1,
                                                                                 DateTime.Parse("1990/01/01"), 0, 0,"", "", -1, false, "",0,"",
-                                                                                DateTime.Parse("1990/01/01"),"",false, 0,clsInfoComprasVentas2.CondicionesIVA.Gravado,"",-1,-1));
+                                                                                DateTime.Parse("1990/01/01"),"",false, 0,clsInfoComprasVentas2.CondicionesIVA.GeneraCreditoIVA,"",-1,-1));
 
                 // A voided cheque never settles the expense. The document code passed along is CK
                 // for bank cheques, EF for cash and TR for any other type.
@@ -462,7 +462,7 @@ namespace BLLCheques
             // mapping to find this entry again, so the three places must stay in step.
             var modulo = clsInfoAsientos.Modulos.Cheques;
             if (pInfoCheque.Tipo == clsInfoCheque.Tipos.Transferencia) modulo = clsInfoAsientos.Modulos.Transferencias;
-            if (pInfoCheque.Tipo == clsInfoCheque.Tipos.Efectivo) modulo = clsInfoAsientos.Modulos.Efectivo;
+            if (pInfoCheque.Tipo == clsInfoCheque.Tipos.Efectivo) modulo = clsInfoAsientos.Modulos.PagoEnEfectivo;
             string descripcion = "";
 
             // The entry description is the supplier's name, looked up as national and then as
@@ -594,7 +594,7 @@ namespace BLLCheques
 
             clsInfoAsientos.Modulos modulo = clsInfoAsientos.Modulos.Cheques;
             if (pTipo == clsInfoCheque.Tipos.Transferencia) modulo = clsInfoAsientos.Modulos.Transferencias;
-            if (pTipo == clsInfoCheque.Tipos.Efectivo) modulo = clsInfoAsientos.Modulos.Efectivo;
+            if (pTipo == clsInfoCheque.Tipos.Efectivo) modulo = clsInfoAsientos.Modulos.PagoEnEfectivo;
 
             // This removes the journal entry whose reference is the cheque id, within the module
             // that matches the type.
@@ -812,7 +812,7 @@ namespace BLLCheques
 
             clsInfoAsientos.Modulos modulo = clsInfoAsientos.Modulos.Cheques;
             if (pInfoCheque.Tipo == clsInfoCheque.Tipos.Transferencia) modulo = clsInfoAsientos.Modulos.Transferencias;
-            if (pInfoCheque.Tipo == clsInfoCheque.Tipos.Efectivo) modulo = clsInfoAsientos.Modulos.Efectivo;
+            if (pInfoCheque.Tipo == clsInfoCheque.Tipos.Efectivo) modulo = clsInfoAsientos.Modulos.PagoEnEfectivo;
 
             // A payroll cheque that is not being replaced gets a hand-built reversing entry. Every
             // other cheque has its original entry reversed by AnularAsientos.

@@ -35,7 +35,7 @@ namespace BLLCheques
             // issued here or the net amount rounds to zero.
             Int64 IdChequeCania = -1;
 
-            if (pInfoChequesCania.TipoPago == (int)clsInfoCheque.Tipos.CK || pInfoChequesCania.TipoPago == (int)clsInfoCheque.Tipos.TRA || pInfoChequesCania.TipoPago == (int)clsInfoCheque.Tipos.TEF)
+            if (pInfoChequesCania.TipoPago == (int)clsInfoCheque.Tipos.Cheque || pInfoChequesCania.TipoPago == (int)clsInfoCheque.Tipos.Transferencia || pInfoChequesCania.TipoPago == (int)clsInfoCheque.Tipos.Transferencia)
             {
                 #region Cheques
                 #region Asientos de Cheques
@@ -43,7 +43,7 @@ namespace BLLCheques
                 #region Compra o Reajuste
                 // A purchase debits the cane purchase account for sugar plus molasses. A
                 // readjustment debits the same account for the readjustment amount only.
-                if (pInfoChequesCania.Tipo == clsInfoChequesCania.Tipos.COMPRA)
+                if (pInfoChequesCania.Tipo == clsInfoChequesCania.Tipos.Compra)
                 {
                     // The line is skipped when the sum is zero, so no zero-value entry is booked.
                     if ((pInfoChequesCania.Azucar + pInfoChequesCania.Miel) != 0)
@@ -96,7 +96,7 @@ namespace BLLCheques
                 // balance against the payment amount. For example, sugar 1000 plus molasses 200,
                 // less cutting 150 and a loan of 50, gives 1000.
                 Double Monto = 0;
-                if (pInfoChequesCania.Tipo == clsInfoChequesCania.Tipos.COMPRA)
+                if (pInfoChequesCania.Tipo == clsInfoChequesCania.Tipos.Compra)
                     Monto = (pInfoChequesCania.Azucar + pInfoChequesCania.Miel - pInfoChequesCania.Corta - pInfoChequesCania.Carga - pInfoChequesCania.AcarreoTractor - pInfoChequesCania.Servicio - pInfoChequesCania.TransbordoTecle - pInfoChequesCania.AcarreoTecle - pInfoChequesCania.RebajoPrestamo);
                 else
                     Monto = (pInfoChequesCania.Reajuste - pInfoChequesCania.Servicio - pInfoChequesCania.RebajoPrestamo);
@@ -114,8 +114,8 @@ namespace BLLCheques
                     // out in words in the company's local currency.
                     IdChequeCania = bllCheques.InsertarCheque(new clsInfoCheque(pNumDocumento, pInfoChequesCania.IdProveedor, pIdBanco, pInfoChequesCania.Fecha,
                         Monto, clsUtilidades.EnLetras(Monto, infoMonedas.NombreMoneda),
-                        pCuentaBancaria, (clsInfoCheque.Tipos)pInfoChequesCania.TipoPago, pInfoChequesCania.Tipo == clsInfoChequesCania.Tipos.COMPRA ? "Pago de Caña" : "Reajuste de Caña",
-                        hayInfoEmpresa.MonedaLocal, clsInfoCheque.Estados.ANULADO, pInfoChequesCania.IdEmpresa,
+                        pCuentaBancaria, (clsInfoCheque.Tipos)pInfoChequesCania.TipoPago, pInfoChequesCania.Tipo == clsInfoChequesCania.Tipos.Compra ? "Pago de Caña" : "Reajuste de Caña",
+                        hayInfoEmpresa.MonedaLocal, clsInfoCheque.Estados.Nulo, pInfoChequesCania.IdEmpresa,
                         pNombreClienteCania, -1, -1, -1, pUsuario, 1,
                         "", "", pInfoChequesCania.Fecha, false),
                         lstInfoChequesDetalles, null, null, null, null, null, null, pDSPrestamos, pDSCXC, null, null);
@@ -174,13 +174,13 @@ namespace BLLCheques
             clsComprasVentas DALComprasVentas = new clsComprasVentas();
             clsAsientos bllAsientos = new clsAsientos();
             clsChequesCania bllChequesCania = new clsChequesCania();
-            InfoCheques.clsInfoProveedores infoProveedor = new clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.DISTRIBUIDOR, pIdEmpresa, pIdProveedor);
+            InfoCheques.clsInfoProveedores infoProveedor = new clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Distribuidor, pIdEmpresa, pIdProveedor);
             InfoCheques.clsInfoEmpresa bllInfEmpresa = new clsEmpresas().CargarEmpresa(pIdEmpresa, false);
             // The invoice is of type VENTA for the grower loaded as DISTRIBUIDOR, in the company's
             // local currency. Its amount and balance are both pMonto.
             InfoCheques.clsInfoComprasVentas bllInfoComprasVentas = new InfoCheques.clsInfoComprasVentas(pFecha, "", pIdProveedor, 0, pMonto, 0, bllInfEmpresa.MonedaLocal,
-                0, pMonto, 1, clsInfoComprasVentas.Tipos.VENTA, clsInfoComprasVentas.Estados.ACTIVO, pIdEmpresa, "Crédito", pFecha, pFecha, -1, -1,
-                true, 0, infoProveedor.NombreProveedor, pUsuario, "01", "", "", "", 0, -1, "", -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.Local, true, 1);
+                0, pMonto, 1, clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, pIdEmpresa, "Crédito", pFecha, pFecha, -1, -1,
+                true, 0, infoProveedor.NombreProveedor, pUsuario, "01", "", "", "", 0, -1, "", -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.Nacional, true, 1);
             InfoCheques.clsInfoCheque infoCheque = DAL.CargarChequeInfo(pIdCheque, pIdEmpresa);
 
             ArrayList InfoDetalleGasto = new ArrayList();
@@ -191,7 +191,7 @@ namespace BLLCheques
             // ActualizaFacturaVenta read the IdCompraVenta it fills in.
             DALComprasVentas.InsertarGastos(bllInfoComprasVentas, null, InfoDetalleGasto, "");
             DALComprasVentas.ModificarCuentaCobrarPagar(bllInfoComprasVentas.IdCompraVenta, bllInfoComprasVentas.IdEmpresa, bllInfoComprasVentas.Fecha, 1, bllInfoComprasVentas.Monto, bllInfoComprasVentas.Monto, pIdCheque, -1, -1,
-             "\'" + infoCheque.NumCheque, infoCheque.Tipo == InfoCheques.clsInfoCheque.Tipos.CK ? "CK" : infoCheque.Tipo == InfoCheques.clsInfoCheque.Tipos.EF ? "EF" : "TR", -1, -1, -1, 0, DateTime.Today);
+             "\'" + infoCheque.NumCheque, infoCheque.Tipo == InfoCheques.clsInfoCheque.Tipos.Cheque ? "CK" : infoCheque.Tipo == InfoCheques.clsInfoCheque.Tipos.Efectivo ? "EF" : "TR", -1, -1, -1, 0, DateTime.Today);
 
             bllChequesCania.ActualizaFacturaVenta(bllInfoComprasVentas.IdCompraVenta, pIdChequeCania, pIdEmpresa);
 

@@ -34,7 +34,7 @@ namespace BLLCheques
             clsEmpresas bllEmpresa = new clsEmpresas();
             clsInfoEmpresa hayInfoEmpresa = bllEmpresa.CargarEmpresa(pInfoChequesFletes.IdEmpresa, false);            
 
-            if (pTipoPago == clsInfoCheque.Tipos.CK || pTipoPago == clsInfoCheque.Tipos.TRA || pTipoPago == clsInfoCheque.Tipos.TEF)
+            if (pTipoPago == clsInfoCheque.Tipos.Cheque || pTipoPago == clsInfoCheque.Tipos.Transferencia || pTipoPago == clsInfoCheque.Tipos.Transferencia)
             {
                 #region Asientos de Cheques
                 ArrayList lstInfoChequesDetalles = new ArrayList();                
@@ -50,15 +50,15 @@ namespace BLLCheques
                 clsInfoCuentas hayCuenta = new clsCuentas().CargarCuenta(pParametros.CtaPagoFletesPropia, pInfoChequesFletes.IdEmpresa);
                 // The expense number is a temporary consecutive, a prefix plus the next temp
                 // value, because the expense is flagged EsTemporal.
-                string strConsecutivoTemp = clsUtilidades.ObtenerPrefijoConsecutivoTemp(clsInfoConsecutivosTemp.TiposConsecutivos.Gasto) +
-                    bllConsecutivoTemp.CargarConsecutivoTemp(pInfoChequesFletes.IdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.Gasto);
+                string strConsecutivoTemp = clsUtilidades.ObtenerPrefijoConsecutivoTemp(clsInfoConsecutivosTemp.TiposConsecutivos.Gastos) +
+                    bllConsecutivoTemp.CargarConsecutivoTemp(pInfoChequesFletes.IdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.Gastos);
 
                 // The pending balance is Total less RebajoPrestamo. For example, a total of 500
                 // with a loan of 100 leaves 400.
                 clsInfoComprasVentas bllInfoComprasVentas = new clsInfoComprasVentas(pInfoChequesFletes.Fecha, strConsecutivoTemp,
-                    pInfoChequesFletes.IdProveedor, 0, Total, 0, hayInfoEmpresa.MonedaLocal, 0, pInfoChequesFletes.MontoFleteCliente + pInfoChequesFletes.MontoFletePropio - pInfoChequesFletes.RebajoPrestamo, 1, clsInfoComprasVentas.Tipos.GASTO,
-                    clsInfoComprasVentas.Estados.ACTIVO, pInfoChequesFletes.IdEmpresa, "Crédito", pInfoChequesFletes.Fecha, DateTime.Today, -1, -1,
-                    false, 0, pNombreProveedor, pUsuario, hayCuenta.IdCentroCosto, "", "", "", 0, -1, "", -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.Local, false, 0);
+                    pInfoChequesFletes.IdProveedor, 0, Total, 0, hayInfoEmpresa.MonedaLocal, 0, pInfoChequesFletes.MontoFleteCliente + pInfoChequesFletes.MontoFletePropio - pInfoChequesFletes.RebajoPrestamo, 1, clsInfoComprasVentas.Tipos.Gastos,
+                    clsInfoComprasVentas.Estados.Activa, pInfoChequesFletes.IdEmpresa, "Crédito", pInfoChequesFletes.Fecha, DateTime.Today, -1, -1,
+                    false, 0, pNombreProveedor, pUsuario, hayCuenta.IdCentroCosto, "", "", "", 0, -1, "", -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.Nacional, false, 0);
 
                 bllInfoComprasVentas.EsTemporal = true;
                 // IdGasto is used below to select this expense's payable so that the payment
@@ -88,7 +88,7 @@ namespace BLLCheques
                     // The wide date range covers every date, so the filter is effectively by
                     // supplier and IdGasto.
                     DataTable dtsCuentas = bllComprasVentas.CargarCuentasCobrarPagarPagadas(pInfoChequesFletes.IdProveedor,
-                    Convert.ToDateTime("1990/01/01"), Convert.ToDateTime("2200/01/01"), clsInfoComprasVentas.Tipos.COMPRA, pInfoChequesFletes.IdEmpresa, "Crédito", -1, IdGasto).Tables[0];
+                    Convert.ToDateTime("1990/01/01"), Convert.ToDateTime("2200/01/01"), clsInfoComprasVentas.Tipos.Compras, pInfoChequesFletes.IdEmpresa, "Crédito", -1, IdGasto).Tables[0];
 
                     clsMonedas bllMonedas = new clsMonedas();
                     clsInfoMonedas infoMonedas = bllMonedas.CargarMonedas(hayInfoEmpresa.MonedaLocal);
@@ -96,7 +96,7 @@ namespace BLLCheques
                     long IdCheque = bllCheques.InsertarCheque(new clsInfoCheque(pNumCheque, pInfoChequesFletes.IdProveedor, pIdBanco, pInfoChequesFletes.Fecha,
                         Monto, clsUtilidades.EnLetras(Monto, infoMonedas.NombreMoneda),
                         pCuentaBancaria, pTipoPago, "Pago de Fletes de Caña",
-                        hayInfoEmpresa.MonedaLocal, clsInfoCheque.Estados.ANULADO, pInfoChequesFletes.IdEmpresa,
+                        hayInfoEmpresa.MonedaLocal, clsInfoCheque.Estados.Nulo, pInfoChequesFletes.IdEmpresa,
                         pNombreProveedor, -1, -1, -1, pUsuario, 1,
                         "", "", pInfoChequesFletes.Fecha, false),
                         lstInfoChequesDetalles, dtsCuentas, null, null, null, null, null, pDSPrestamos, null, null, null);

@@ -135,7 +135,7 @@ namespace BLLCheques
         {
             DALCheques.clsCierreCaja oCierreDALC = new DALCheques.clsCierreCaja();
             // With no search type given, all closings are searched.
-            return oCierreDALC.BusquedaCierreCaja(pIdEmpresa, clsInfoCierreCaja.TiposBusquedaCierre.TodosLosCierres);
+            return oCierreDALC.BusquedaCierreCaja(pIdEmpresa, clsInfoCierreCaja.TiposBusquedaCierre.Todos);
         }
 
         public DataSet BusquedaCierreCaja(int pIdEmpresa, clsInfoCierreCaja.TiposBusquedaCierre pTipoBusquedaCierre)
@@ -383,13 +383,13 @@ namespace BLLCheques
                     dblTotalRecibos = 0;
                     foreach (DataRow dtrRecibo in dtbRecibos.Rows)
                     {
-                        if (Int32.Parse(dtrRecibo["Estado"].ToString()) == (int)clsInfoRecibos.EstadosRecibo.Anulada) intRecibosAnulados++;
+                        if (Int32.Parse(dtrRecibo["Estado"].ToString()) == (int)clsInfoRecibos.Estados.Anulado) intRecibosAnulados++;
                         intRecibosEmitidos++;
                         // Receipts count toward the total when they are Emitida or Impreso. Only
                         // receipts in a currency other than the company's local currency are
                         // converted with their own rate.
-                        if (Int32.Parse(dtrRecibo["Estado"].ToString()) == (int)clsInfoRecibos.EstadosRecibo.Emitida
-                            || Int32.Parse(dtrRecibo["Estado"].ToString()) == (int)clsInfoRecibos.EstadosRecibo.Impreso)
+                        if (Int32.Parse(dtrRecibo["Estado"].ToString()) == (int)clsInfoRecibos.Estados.Activo
+                            || Int32.Parse(dtrRecibo["Estado"].ToString()) == (int)clsInfoRecibos.Estados.Activo)
                         {
                             dblTotalRecibos += (dtrRecibo["CodigoMoneda"].ToString() != oInfoEmpresa.MonedaLocal
                                 ? (Double.Parse(dtrRecibo["Monto"].ToString()) * Double.Parse(dtrRecibo["TipoCambio"].ToString()))
@@ -408,11 +408,11 @@ namespace BLLCheques
                     dblTotalAdelantos = 0;
                     foreach (DataRow dtrAdelanto in dtbAdelantos.Rows)
                     {
-                        if (Int32.Parse(dtrAdelanto["Estado"].ToString()) == (int)clsInfoAdelantos.EstadosAdelanto.Anulada) intAdelantoAnulados++;
+                        if (Int32.Parse(dtrAdelanto["Estado"].ToString()) == (int)clsInfoAdelantos.Estados.Nula) intAdelantoAnulados++;
                         intAdelantoEmitidos++;
                         // Advances are compared with the receipt-state enum, not the advance-state
                         // enum. Only that state adds to the advance total.
-                        if (Int32.Parse(dtrAdelanto["Estado"].ToString()) == (int)clsInfoRecibos.EstadosRecibo.Emitida)
+                        if (Int32.Parse(dtrAdelanto["Estado"].ToString()) == (int)clsInfoRecibos.Estados.Activo)
                         {
                             dblTotalAdelantos += (dtrAdelanto["CodigoMoneda"].ToString() != oInfoEmpresa.MonedaLocal
                                 ? (Double.Parse(dtrAdelanto["Monto"].ToString()) * Double.Parse(dtrAdelanto["TipoCambio"].ToString()))
@@ -620,7 +620,7 @@ namespace BLLCheques
                     // The alert must be generated before the flag is set. Both happen inside the
                     // transaction, so a failed update also undoes the notification work done on
                     // this connection.
-                    oAlertasAuto.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.CierreDeCajaSinRemesa, pUsuario, strMensaje
+                    oAlertasAuto.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.CierredeCajasinRemesa, pUsuario, strMensaje
                         , pIdEmpresa, false);
 
                     //actualiza flag de notificacion.

@@ -30,7 +30,7 @@ namespace BLLCheques
             // The audit entry is written only after the data-layer insert returns; if the insert
             // throws, nothing is logged. The two calls share no transaction, so a failure in the
             // audit write leaves the change saved but unlogged.
-            vBit.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(pInfoClasificaciones.IdEmpresa, pUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Insertar, clsInfoBitacoraMovimientos.Modulos.Clasificaciones,
+            vBit.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(pInfoClasificaciones.IdEmpresa, pUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Agregar, clsInfoBitacoraMovimientos.Modulos.Clasificaciones,
                                              pInfoClasificaciones.IdClasificacion.ToString(), pInfoClasificaciones.Descripcion));
         }
 

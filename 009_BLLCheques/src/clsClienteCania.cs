@@ -19,9 +19,9 @@ namespace BLLCheques
         /// </summary>
         public void InsertarClienteCania(clsInfoClienteCania pInfoClienteCania, String pCedula, String pTelefono, Int64 pSePagaA)
         {
-            clsInfoProveedores infoProveedor = new clsInfoProveedores(pInfoClienteCania.Nombre, pCedula, pTelefono, 0, InfoCheques.clsInfoProveedores.TipoProveedor.DISTRIBUIDOR, pInfoClienteCania.IdEmpresa, 0, 0, 0, false, 0, clsInfoProveedores.Tipos.NACIONAL, "",
+            clsInfoProveedores infoProveedor = new clsInfoProveedores(pInfoClienteCania.Nombre, pCedula, pTelefono, 0, InfoCheques.clsInfoProveedores.TipoProveedor.Distribuidor, pInfoClienteCania.IdEmpresa, 0, 0, 0, false, 0, clsInfoProveedores.Tipos.Nacional, "",
                 "", "", "", "", pSePagaA, pInfoClienteCania.Codigo.ToString(), 0, 1, -1, pInfoClienteCania.IdZona, pInfoClienteCania.FormaPago, pInfoClienteCania.Banco, pInfoClienteCania.CuentaBancaria, "",
-                clsInfoProveedores.Estados.Activo, false, 0, "", null, clsInfoProveedores.Regiones.Local, "", "", "", "", -1, Convert.ToDateTime("1990/01/01"), false, 0, 0, false, -1, "", false, -1, clsInfoProveedores.TiposIdentificacion.Ninguna,
+                clsInfoProveedores.Estados.Activo, false, 0, "", null, clsInfoProveedores.Regiones.Nacional, "", "", "", "", -1, Convert.ToDateTime("1990/01/01"), false, 0, 0, false, -1, "", false, -1, clsInfoProveedores.TiposIdentificacion.Indefinido,
                 false, false, "", false, clsInfoProveedores.TiposExenciones.Ninguna, false, false, DateTime.Now);
 
             clsProveedores bllProveedor = new clsProveedores();
@@ -61,10 +61,10 @@ namespace BLLCheques
         /// </summary>
         public void ModificarClienteCania(clsInfoClienteCania pInfoClienteCania, string pCedula, String pTelefono, Int64 pSePagaA)
         {
-            clsInfoProveedores infoProveedor = new clsInfoProveedores(pInfoClienteCania.IdProveedor, pInfoClienteCania.Nombre, pCedula, pTelefono, 0, InfoCheques.clsInfoProveedores.TipoProveedor.DISTRIBUIDOR, pInfoClienteCania.IdEmpresa, 0, 0, 0, false, 0, clsInfoProveedores.Tipos.NACIONAL, "",
+            clsInfoProveedores infoProveedor = new clsInfoProveedores(pInfoClienteCania.IdProveedor, pInfoClienteCania.Nombre, pCedula, pTelefono, 0, InfoCheques.clsInfoProveedores.TipoProveedor.Distribuidor, pInfoClienteCania.IdEmpresa, 0, 0, 0, false, 0, clsInfoProveedores.Tipos.Nacional, "",
                 "", "", "", "", pSePagaA, pInfoClienteCania.Codigo.ToString(), 0, 1, -1, pInfoClienteCania.IdZona, 
                 pInfoClienteCania.FormaPago, pInfoClienteCania.Banco, pInfoClienteCania.CuentaBancaria, "",
-                clsInfoProveedores.Estados.Activo, false, 0, "", null, clsInfoProveedores.Regiones.Local, "", "", "", "", -1, Convert.ToDateTime("1990/01/01"), false, 0, 0, false, -1, "", false, -1, clsInfoProveedores.TiposIdentificacion.Ninguna,
+                clsInfoProveedores.Estados.Activo, false, 0, "", null, clsInfoProveedores.Regiones.Nacional, "", "", "", "", -1, Convert.ToDateTime("1990/01/01"), false, 0, 0, false, -1, "", false, -1, clsInfoProveedores.TiposIdentificacion.Indefinido,
                 false, false, "", false, clsInfoProveedores.TiposExenciones.Ninguna, false, false, DateTime.Now);
             clsProveedores bllProveedor = new clsProveedores();
             bllProveedor.ModificarProveedor(infoProveedor);

@@ -83,15 +83,15 @@ namespace BLLCheques
 
             // Foreign customers use the foreign receivables account. If that account is empty, the
             // next check falls back to the national account.
-            if(pInfoCompraVenta.Region == clsInfoProveedores.Regiones.Extranjero)
+            if(pInfoCompraVenta.Region == clsInfoProveedores.Regiones.Internacional)
                 cuentaCXC = llAsientos.CuentaCXCExtranjero(pInfoCompraVenta.IdEmpresa, pInfoCompraVenta.IdCentroCosto);
 
             // Nacionales o Extranjeros (Nacional en caso de que NO exista cuenta para extranjeros)
-            if (pInfoCompraVenta.Region == clsInfoProveedores.Regiones.Nacional || (pInfoCompraVenta.Region == clsInfoProveedores.Regiones.Extranjero && cuentaCXC == ""))
+            if (pInfoCompraVenta.Region == clsInfoProveedores.Regiones.Nacional || (pInfoCompraVenta.Region == clsInfoProveedores.Regiones.Internacional && cuentaCXC == ""))
                 cuentaCXC = llAsientos.CuentaCXCNacional(pInfoCompraVenta.IdEmpresa, pInfoCompraVenta.IdCentroCosto);
 
             AsientosDetalles.Add(new clsInfoAsientosDetalles(-1, pInfoCompraVenta.IdEmpresa,
-                cuentaCXC, 0, double.Parse(drLastRow["Saldo"].ToString()), "", pInfoCompraVenta.Region == clsInfoProveedores.Regiones.Extranjero ? "Cuentas por Cobrar Extranjero" : "Cuentas por Cobrar Nacionales"));
+                cuentaCXC, 0, double.Parse(drLastRow["Saldo"].ToString()), "", pInfoCompraVenta.Region == clsInfoProveedores.Regiones.Internacional ? "Cuentas por Cobrar Extranjero" : "Cuentas por Cobrar Nacionales"));
 
             // Income is the amount already paid, which is the invoice total minus the remaining
             // balance.
@@ -108,7 +108,7 @@ namespace BLLCheques
                 nombreProveedor = infoProveedor.NombreProveedor;
 
             //Inserta Asientos
-            clsInfoAsientos InfoAsientos = new clsInfoAsientos(pInfoCompraVenta.IdEmpresa, pInfoCompraVenta.Fecha, String.Empty, clsInfoAsientos.Modulos.Facturas, pInfoCompraVenta.NumeroFactura.ToString(), nombreProveedor, pInfoCompraVenta.IdCompraVenta.ToString(),
+            clsInfoAsientos InfoAsientos = new clsInfoAsientos(pInfoCompraVenta.IdEmpresa, pInfoCompraVenta.Fecha, String.Empty, clsInfoAsientos.Modulos.Ventas, pInfoCompraVenta.NumeroFactura.ToString(), nombreProveedor, pInfoCompraVenta.IdCompraVenta.ToString(),
                                                               clsInfoAsientos.Estados.ASIENTOFINAL, pInfoCompraVenta.Usuario);
            
                            
@@ -139,8 +139,8 @@ namespace BLLCheques
                                                                               0, 
                                                                               0, 
                                                                               1, 
-                                                                              (pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.APARTADOSERVICIO ? clsInfoComprasVentas.Tipos.SERVICIOSPOSTVENTA : clsInfoComprasVentas.Tipos.CREDITO), 
-                                                                              clsInfoComprasVentas.Estados.NORMAL, 
+                                                                              (pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.APARTADOSERVICIO ? clsInfoComprasVentas.Tipos.Servicios : clsInfoComprasVentas.Tipos.Credito), 
+                                                                              clsInfoComprasVentas.Estados.Activa, 
                                                                               pIdEmpresa, 
                                                                               "Crédito",
                                                                               System.DateTime.Today,
@@ -206,7 +206,7 @@ namespace BLLCheques
             clsInfoComprasVentas infoNota = CargarCompraVenta(pIdNota, pTipo, pIdEmpresa);
 
             
-            if (!(infoNota.Estado == clsInfoComprasVentas.Estados.ANULADO))
+            if (!(infoNota.Estado == clsInfoComprasVentas.Estados.Nula))
             {
                 foreach (DataRow drLast in dsAbonos.Tables[0].Rows)
                 {
@@ -268,18 +268,18 @@ namespace BLLCheques
             // journal-entry deletion.
             clsInfoAsientos.Modulos Modulo = unchecked((clsInfoAsientos.Modulos)(-1));
 
-            if (pTipo == clsInfoComprasVentas.Tipos.CREDITO)
-                Modulo = clsInfoAsientos.Modulos.Facturas;
-            else if (pTipo == clsInfoComprasVentas.Tipos.SERVICIOSPOSTVENTA)
-                Modulo = clsInfoAsientos.Modulos.Facturas;
+            if (pTipo == clsInfoComprasVentas.Tipos.Credito)
+                Modulo = clsInfoAsientos.Modulos.Ventas;
+            else if (pTipo == clsInfoComprasVentas.Tipos.Servicios)
+                Modulo = clsInfoAsientos.Modulos.Ventas;
             else if (pTipo == clsInfoComprasVentas.Tipos.APARTADOARTICULO)
                 Modulo = clsInfoAsientos.Modulos.NotasFactura;
             else if (pTipo == clsInfoComprasVentas.Tipos.OTROSSERVICIOS)
                 Modulo = clsInfoAsientos.Modulos.NotasFactura;
-            else if (pTipo == clsInfoComprasVentas.Tipos.CONTADO)
-                Modulo = clsInfoAsientos.Modulos.FacturasContado;
+            else if (pTipo == clsInfoComprasVentas.Tipos.Contado)
+                Modulo = clsInfoAsientos.Modulos.Ventas;
             else if (pTipo == clsInfoComprasVentas.Tipos.CONTADOOTROSSERVICIOS)
-                Modulo = clsInfoAsientos.Modulos.FacturasContado;
+                Modulo = clsInfoAsientos.Modulos.Ventas;
             else if (pTipo == clsInfoComprasVentas.Tipos.CONTADOARTICULO)
                 Modulo = clsInfoAsientos.Modulos.Devoluciones;
 
@@ -325,18 +325,18 @@ namespace BLLCheques
             // journal entries to void.
             clsInfoAsientos.Modulos Modulo = unchecked((clsInfoAsientos.Modulos)(-1));
 
-            if (pTipo == clsInfoComprasVentas.Tipos.CREDITO)
-                Modulo = clsInfoAsientos.Modulos.Facturas;
-            else if (pTipo == clsInfoComprasVentas.Tipos.SERVICIOSPOSTVENTA)
-                Modulo = clsInfoAsientos.Modulos.Facturas;
+            if (pTipo == clsInfoComprasVentas.Tipos.Credito)
+                Modulo = clsInfoAsientos.Modulos.Ventas;
+            else if (pTipo == clsInfoComprasVentas.Tipos.Servicios)
+                Modulo = clsInfoAsientos.Modulos.Ventas;
             else if (pTipo == clsInfoComprasVentas.Tipos.APARTADOARTICULO)
                 Modulo = clsInfoAsientos.Modulos.NotasFactura;
             else if (pTipo == clsInfoComprasVentas.Tipos.OTROSSERVICIOS)
                 Modulo = clsInfoAsientos.Modulos.NotasFactura;
-            else if (pTipo == clsInfoComprasVentas.Tipos.CONTADO)
-                Modulo = clsInfoAsientos.Modulos.FacturasContado;
+            else if (pTipo == clsInfoComprasVentas.Tipos.Contado)
+                Modulo = clsInfoAsientos.Modulos.Ventas;
             else if (pTipo == clsInfoComprasVentas.Tipos.CONTADOOTROSSERVICIOS)
-                Modulo = clsInfoAsientos.Modulos.FacturasContado;
+                Modulo = clsInfoAsientos.Modulos.Ventas;
             else if (pTipo == clsInfoComprasVentas.Tipos.CONTADOARTICULO)
                 Modulo = clsInfoAsientos.Modulos.Devoluciones;
 
@@ -388,7 +388,7 @@ namespace BLLCheques
             clsInfoComprasVentas2 infoAdiCV = new clsComprasVentas2().CargarComprasVentas2(pIdEmpresa, pIdCompraVenta);
             ArrayList ArrDet = new ArrayList();
 
-            if (infoCV.Tipo == clsInfoComprasVentas.Tipos.GASTO)
+            if (infoCV.Tipo == clsInfoComprasVentas.Tipos.Gastos)
             {
                 clsDetalleGastos dalDetalle = new clsDetalleGastos();
 
@@ -428,7 +428,7 @@ namespace BLLCheques
 
                 ModificarGastosSinCXC(infoCV, infoAdiCV, ArrGastos, ArrDet, "");
             }
-            else if (infoCV.Tipo == clsInfoComprasVentas.Tipos.COMPRA || infoCV.Tipo == clsInfoComprasVentas.Tipos.CREDITO)
+            else if (infoCV.Tipo == clsInfoComprasVentas.Tipos.Compras || infoCV.Tipo == clsInfoComprasVentas.Tipos.Credito)
             {
                 ArrDet = clsUtilidadesXML.CargarArregloDetallesXML(ds.Tables["DetallesSinRedondeo"],
                                             pIdEmpresa, -1);
@@ -495,12 +495,12 @@ namespace BLLCheques
                 
                 //Crear Registros de PreVenta y cerrar Pre-pedidos
                 clsComprasVentasDetalleFlujo dalDetalleFlujo = new clsComprasVentasDetalleFlujo();
-                clsInfoComprasVentas infoCV = CargarCompraVenta(pIdCompraVenta, clsInfoComprasVentas.Tipos.PREPEDIDOVENTA, pIdEmpresa);
+                clsInfoComprasVentas infoCV = CargarCompraVenta(pIdCompraVenta, clsInfoComprasVentas.Tipos.Prepedido, pIdEmpresa);
                 clsComprasVentasDetalle dalDetalle = new clsComprasVentasDetalle();
                 ArrayList resComprasVentasDetalle =                 
                     dalDetalle.CargarArregloComprasVentasDetalle(pIdEmpresa, pIdCompraVenta,
-                                                                 clsInfoComprasVentas.Tipos.PREPEDIDOVENTA,
-                                                                 clsInfoComprasVentas.Tipos.PEDIDOVENTA);
+                                                                 clsInfoComprasVentas.Tipos.Prepedido,
+                                                                 clsInfoComprasVentas.Tipos.PedidosVentas);
 
                 long idNuevoPedido = -1;
 
@@ -625,7 +625,7 @@ namespace BLLCheques
 
                     foreach (clsInfoComprasVentasDetalle det in pedMenudeo)
                     {
-                        det.Estado = clsInfoComprasVentasDetalle.Estados.ACTIVO;
+                        det.Estado = clsInfoComprasVentasDetalle.Estados.Pendiente;
                         det.InfoComprasVentasDetalleFlujo.IdDetalle = x;
                         infoPedidoFlujo.Add(det.InfoComprasVentasDetalleFlujo);
                         det.IdCompraVentaDetalle = x;
@@ -634,7 +634,7 @@ namespace BLLCheques
 
                     #region Pedido SolicitudM
                     infoCV.NumeroFactura = infoCV.NumeroFactura;
-                    infoCV.Tipo = clsInfoComprasVentas.Tipos.PEDIDOVENTA;
+                    infoCV.Tipo = clsInfoComprasVentas.Tipos.PedidosVentas;
                     infoCV.TipoFactura = "Pedido Venta";
                     infoCV.Estado = clsInfoComprasVentas.Estados.ATENCION;
                     infoCV.Fecha = System.DateTime.Today;
@@ -663,7 +663,7 @@ namespace BLLCheques
 
                     foreach (clsInfoComprasVentasDetalle det in pedMayoreo)
                     {
-                        det.Estado = clsInfoComprasVentasDetalle.Estados.ACTIVO;
+                        det.Estado = clsInfoComprasVentasDetalle.Estados.Pendiente;
                         det.InfoComprasVentasDetalleFlujo.IdDetalle = x;
                         infoMayoreoFlujo.Add(det.InfoComprasVentasDetalleFlujo);
                         det.IdCompraVentaDetalle = x;
@@ -673,7 +673,7 @@ namespace BLLCheques
                     // infoCV is shared with the retail order. When both orders exist, this number
                     // becomes the retail number followed by "*".
                     infoCV.NumeroFactura = infoCV.NumeroFactura + "*";
-                    infoCV.Tipo = clsInfoComprasVentas.Tipos.PEDIDOVENTA;
+                    infoCV.Tipo = clsInfoComprasVentas.Tipos.PedidosVentas;
                     infoCV.TipoFactura = "Pedido Venta";
                     infoCV.Estado = clsInfoComprasVentas.Estados.ATENCION;
                     infoCV.Fecha = System.DateTime.Today;

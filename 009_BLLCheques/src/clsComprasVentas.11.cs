@@ -230,7 +230,7 @@ namespace BLLCheques
                 clsInfoComprasVentas lComprasVentas = CargarCompraVenta(pIdCompraVenta, pTipo, pIdEmpresa);
                 clsComprasVentasDetalle lClsComprasVentasDetalle = new clsComprasVentasDetalle();
 
-                ArrayList lDetallesPedido = lClsComprasVentasDetalle.CargarArregloComprasVentasDetalle(pIdEmpresa, pIdCompraVenta, pTipo, clsInfoComprasVentas.Tipos.Pedidos, true);
+                ArrayList lDetallesPedido = lClsComprasVentasDetalle.CargarArregloComprasVentasDetalle(pIdEmpresa, pIdCompraVenta, pTipo, clsInfoComprasVentas.Tipos.PedidosVentas, true);
                 long pIdCompraVentaDetalle = -1;
                 Hashtable lResultado = ArregloPedidosSERVIDOR(lComprasVentas, lDetallesPedido);
                 if (pTipo == clsInfoComprasVentas.Tipos.Prepedido)
@@ -276,9 +276,9 @@ namespace BLLCheques
                                 lInfoComprasVentas2 = new clsInfoComprasVentas2(-1, pIdEmpresa, false, "", "", false, -1, DateTime.Parse("1990/01/01"), 0, 0, "", "", -1, false, "", 0, "", DateTime.Parse("1990/01/01"), "", false, 0, clsInfoComprasVentas2.CondicionesIVA.Normal, "", -1, -1);
                             // The same header object is reused for every group, so each iteration
                             // overwrites its type, state, date and totals before inserting.
-                            lComprasVentas.Tipo = clsInfoComprasVentas.Tipos.Pedidos;
+                            lComprasVentas.Tipo = clsInfoComprasVentas.Tipos.PedidosVentas;
                             lComprasVentas.TipoFactura = "Pedido Venta";
-                            lComprasVentas.Estado = clsInfoComprasVentas.Estados.EnviarAPedidos; //estado enviar a pedidos
+                            lComprasVentas.Estado = clsInfoComprasVentas.Estados.Pedido; //estado enviar a pedidos
                             lComprasVentas.Fecha = DateTime.Today;
                             lComprasVentas.NuevoCons = false;
                             // Totals are recalculated from this group's lines only, so each new
@@ -291,9 +291,9 @@ namespace BLLCheques
                         }
                     }
                     // Runs after all groups are inserted, even when none produced an order.
-                    ActualizarEstadoCompraVenta(pIdCompraVenta, pIdEmpresa, clsInfoComprasVentas.Estados.PedidoFinalizado);
+                    ActualizarEstadoCompraVenta(pIdCompraVenta, pIdEmpresa, clsInfoComprasVentas.Estados.Final);
                 }
-                else if (pTipo == clsInfoComprasVentas.Tipos.TomaInventarioExist)
+                else if (pTipo == clsInfoComprasVentas.Tipos.TomaInventario)
                 {
 
                     clsInfoComprasVentas2 lInfoComprasVentas2 = new clsComprasVentas2().CargarComprasVentas2(pIdEmpresa, pIdCompraVenta);
@@ -489,12 +489,12 @@ namespace BLLCheques
                 lDataTable.Rows.Add(new object[] { "Proforma", "Proforma" });
                 return lDataTable;
             }
-            else if (pTipo == clsInfoComprasVentas.Tipos.SalidasMercaderia)
+            else if (pTipo == clsInfoComprasVentas.Tipos.SalidaMercaderia)
             {
                 lDataTable.Rows.Add(new object[] { "Salida Mercaderia", "Salida Mercaderia" });
                 return lDataTable;
             }
-            else if (pTipo == clsInfoComprasVentas.Tipos.Pedidos)
+            else if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
             {
                 lDataTable.Rows.Add(new object[] { "Pedido Venta", "Pedido Venta" });
                 return lDataTable;
@@ -504,12 +504,12 @@ namespace BLLCheques
                 lDataTable.Rows.Add(new object[] { "Pedido Compra", "Pedido Compra" });
                 return lDataTable;
             }
-            else if (pTipo == clsInfoComprasVentas.Tipos.PedidosNotaCredito)
+            else if (pTipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
             {
                 lDataTable.Rows.Add(new object[] { "Pedido NotaCredito", "Pedido NotaCredito" });
                 return lDataTable;
             }
-            else if (pTipo == clsInfoComprasVentas.Tipos.TomaInventarioExist)
+            else if (pTipo == clsInfoComprasVentas.Tipos.TomaInventario)
             {
                 lDataTable.Rows.Add(new object[] { "Toma Inventario", "Toma Inventario" });
                 return lDataTable;
@@ -519,21 +519,21 @@ namespace BLLCheques
                 lDataTable.Rows.Add(new object[] { "Ingreso Mercaderia", "Ingreso Mercaderia" });
                 return lDataTable;
             }
-            else if (pTipo == clsInfoComprasVentas.Tipos.NotasCredito
-                || pTipo == clsInfoComprasVentas.Tipos.NotasCreditoMayo
-                || pTipo == clsInfoComprasVentas.Tipos.NotasCreditoP
-                || pTipo == clsInfoComprasVentas.Tipos.NotasCreditoMayoP)
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo
+                || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
+                || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXPMayo)
             {
                 lDataTable.Rows.Add(new object[] { "Contado", "Contado" });
                 lDataTable.Rows.Add(new object[] { "Crédito", "Crédito" });
                 return lDataTable;
             }
-            else if (pTipo == clsInfoComprasVentas.Tipos.Compromisos || pTipo == clsInfoComprasVentas.Tipos.CompromisosMayoreo)
+            else if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas || pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
             {
                 lDataTable.Rows.Add(new object[] { "Consignado", "Consignado" });
                 return lDataTable;
             }
-            else if (pTipo == clsInfoComprasVentas.Tipos.CompromisosMayoreoP || pTipo == clsInfoComprasVentas.Tipos.CompromisosMayoreoPc)
+            else if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras || pTipo == clsInfoComprasVentas.Tipos.PedidosCompras)
             {
                 lDataTable.Rows.Add(new object[] { "Crédito", "Crédito" });
                 return lDataTable;

@@ -135,7 +135,7 @@ namespace BLLCheques
         {
             DALCheques.clsComprasVentas bllComprasVentas = new DALCheques.clsComprasVentas();
             return bllComprasVentas.CargarComprasVentas(pIdProveedor, pFechaInicio, pFechaHasta, pTipo, pIdEmpresa, pNumeroFactura,
-                  pUsuario, -1, pNumCaja, clsInfoComprasVentas.Estados.TODOS);
+                  pUsuario, -1, pNumCaja, clsInfoComprasVentas.Estados.Todos);
         }
 
         /// <summary>
@@ -190,11 +190,11 @@ namespace BLLCheques
             // that have a reception XML, and for all expense purchases and purchase credit notes.
             // Every other type keeps the stored lines loaded above, unless the sales credit-note
             // fallback below applies.
-            if (((pTipo == clsInfoComprasVentas.Tipos.COMPRA_INVENTARIO) && (arrayListDetallesFactura.Count == 0))
-                || ((pTipo == clsInfoComprasVentas.Tipos.COMPRA_INVENTARIO) && (strXML != ""))
-                || (pTipo == clsInfoComprasVentas.Tipos.COMPRA_GASTOS)
-                || (pTipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_COMPRA)
-                || (pTipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_USD_COMPRA))
+            if (((pTipo == clsInfoComprasVentas.Tipos.Compras) && (arrayListDetallesFactura.Count == 0))
+                || ((pTipo == clsInfoComprasVentas.Tipos.Compras) && (strXML != ""))
+                || (pTipo == clsInfoComprasVentas.Tipos.Gastos)
+                || (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+                || (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP))
             {
                 // When a reception XML exists, its unrounded detail table is used instead of the
                 // stored lines. For a purchase credit note that yields no lines, the table of
@@ -204,7 +204,7 @@ namespace BLLCheques
                     arrayListDetallesFactura = clsUtilidadesXML.CargarArregloDetallesXML(dsFactura.Tables["DetallesSinRedondeo"],
                      pIdEmpresa, pIdArticuloGeneralGastos);
 
-                    if (arrayListDetallesFactura.Count == 0 && pTipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_COMPRA)
+                    if (arrayListDetallesFactura.Count == 0 && pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                     {
                         arrayListDetallesFactura = clsUtilidadesXML.CargarArregloDetallesXML(dsFactura.Tables["SinDetallesNC"],
                          pIdEmpresa, pIdArticuloGeneralGastos);
@@ -212,7 +212,7 @@ namespace BLLCheques
                 }
                 else
                 {
-                    if (pTipo == clsInfoComprasVentas.Tipos.COMPRA_GASTOS)
+                    if (pTipo == clsInfoComprasVentas.Tipos.Gastos)
                     {
                         //Cargar detalle de los gastos
                         System.Collections.ArrayList arregloDetalleGastos = bllDetalleGastos.CargarDetalleGastosLista(pIdCompraVenta, pIdEmpresa);
@@ -236,8 +236,8 @@ namespace BLLCheques
                             clsInfoComprasVentasDetalle infoDetalleFinal = new clsInfoComprasVentasDetalle((long)posDetalle, infoComprasVentas.IdCompraVenta,
                            pIdEmpresa, pIdArticuloGeneralGastos, 1, 0, (infoDetalle.Monto - infoDetalle.Impuestos), (infoDetalle.Monto - infoDetalle.Impuestos),
                            porImpuesto, 0, infoComprasVentas.Tipo, 0, false, "Gasto General", infoDetalle.Monto - infoDetalle.Impuestos, 0, 1, "UND",
-                           "", null, null, clsInfoComprasVentasDetalle.Estados.PENDIENTE, true, 1, 0, "", 0, -1, 0, infoDetalle.Impuestos,
-                           clsInfoComprasVentasImpuestos.TiposProductos.BIENES); 
+                           "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, 1, 0, "", 0, -1, 0, infoDetalle.Impuestos,
+                           clsInfoComprasVentasImpuestos.TiposProductos.Bien); 
 
                             arrayListDetallesFactura.Add(infoDetalleFinal);
                             posDetalle++;
@@ -247,8 +247,8 @@ namespace BLLCheques
                     // For purchase credit notes and inventory purchases without XML, any stored
                     // lines are discarded. The whole document is rebuilt as one line from the
                     // header totals, Gravado plus Exento, with the header tax amount.
-                    if ((pTipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_COMPRA) || (pTipo == clsInfoComprasVentas.Tipos.COMPRA_INVENTARIO)
-                        || (pTipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_USD_COMPRA))
+                    if ((pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP) || (pTipo == clsInfoComprasVentas.Tipos.Compras)
+                        || (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP))
                     {
                         // Clearing here also drops any lines built by the expense branch above.
                         // The types handled here never include COMPRA_GASTOS, so in practice only
@@ -271,8 +271,8 @@ namespace BLLCheques
                         clsInfoComprasVentasDetalle infoDetalleFinal = new clsInfoComprasVentasDetalle(1, infoComprasVentas.IdCompraVenta,
                         pIdEmpresa, pIdArticuloGeneralGastos, 1, 0, (infoComprasVentas.Gravado + infoComprasVentas.Exento), (infoComprasVentas.Gravado + infoComprasVentas.Exento),
                         porImpuesto, 0, infoComprasVentas.Tipo, 0, false, "Gasto General", infoComprasVentas.Gravado + infoComprasVentas.Exento, 0, 1, "UND",
-                        "", null, null, clsInfoComprasVentasDetalle.Estados.PENDIENTE, true, 1, 0, "", 0, -1, 0, infoComprasVentas.Impuestos,
-                        (pTipo == clsInfoComprasVentas.Tipos.COMPRA_INVENTARIO ? clsInfoComprasVentasImpuestos.TiposProductos.MERCANCIAS : clsInfoComprasVentasImpuestos.TiposProductos.BIENES)); 
+                        "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, 1, 0, "", 0, -1, 0, infoComprasVentas.Impuestos,
+                        (pTipo == clsInfoComprasVentas.Tipos.Compras ? clsInfoComprasVentasImpuestos.TiposProductos.Mercancias : clsInfoComprasVentasImpuestos.TiposProductos.Bien)); 
 
                         arrayListDetallesFactura.Add(infoDetalleFinal);
                     }
@@ -284,8 +284,8 @@ namespace BLLCheques
                 //pero en las anteriores NDC no se esta guardando nada.
                 if (arrayListDetallesFactura.Count == 0)
                 {
-                    if (pTipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_USD_VENTA
-                        || pTipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_VENTA)
+                    if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                        || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                     {
                         if (infoComprasVentas.Impuestos > 0)
                         {
@@ -297,8 +297,8 @@ namespace BLLCheques
                             clsInfoComprasVentasDetalle infoDetalleFinal = new clsInfoComprasVentasDetalle(1, infoComprasVentas.IdCompraVenta,
                             pIdEmpresa, pIdArticuloGeneralGastos, 1, 0, (infoComprasVentas.Gravado), (infoComprasVentas.Gravado),
                             porImpuesto, 0, infoComprasVentas.Tipo, 0, false, "Gasto General", infoComprasVentas.Gravado, 0, 1, "UND",
-                            "", null, null, clsInfoComprasVentasDetalle.Estados.PENDIENTE, true, 1, 0, "", 0, -1, 0, infoComprasVentas.Impuestos,
-                            clsInfoComprasVentasImpuestos.TiposProductos.BIENES); 
+                            "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, 1, 0, "", 0, -1, 0, infoComprasVentas.Impuestos,
+                            clsInfoComprasVentasImpuestos.TiposProductos.Bien); 
                             arrayListDetallesFactura.Add(infoDetalleFinal);
                         }
                         // The exempt line uses a 0 percent rate, but the tax amount passed to it
@@ -308,8 +308,8 @@ namespace BLLCheques
                             clsInfoComprasVentasDetalle infoDetalleFinal = new clsInfoComprasVentasDetalle(1, infoComprasVentas.IdCompraVenta,
                             pIdEmpresa, pIdArticuloGeneralGastos, 1, 0, (infoComprasVentas.Exento), (infoComprasVentas.Exento),
                             0, 0, infoComprasVentas.Tipo, 0, false, "Gasto General", infoComprasVentas.Exento, 0, 1, "UND",
-                            "", null, null, clsInfoComprasVentasDetalle.Estados.PENDIENTE, true, 1, 0, "", 0, -1, 0, infoComprasVentas.Impuestos,
-                            clsInfoComprasVentasImpuestos.TiposProductos.BIENES);
+                            "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, 1, 0, "", 0, -1, 0, infoComprasVentas.Impuestos,
+                            clsInfoComprasVentasImpuestos.TiposProductos.Bien);
 
                             arrayListDetallesFactura.Add(infoDetalleFinal);
                         }
@@ -325,9 +325,9 @@ namespace BLLCheques
             {
                 infoDocImp.IdCompraVenta = pIdCompraVenta;
                 //Si es nota de credito el monto impuesto es negativo
-                if ((pTipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_USD_VENTA) || (pTipo == clsInfoComprasVentas.Tipos.DEVOLUCION_COMPRA ||
-                    pTipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_COMPRA ||
-                    pTipo == clsInfoComprasVentas.Tipos.DEVOLUCION))
+                if ((pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) || (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP ||
+                    pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP ||
+                    pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC))
                 {
                     infoDocImp.Monto = -infoDocImp.Monto;
                     infoDocImp.MontoImpuestos = -infoDocImp.MontoImpuestos;
@@ -342,8 +342,8 @@ namespace BLLCheques
             DALCheques.clsComprasVentas bllComprasVentas = new DALCheques.clsComprasVentas();
             // Finds one document by id: fixed wide date range, provider -2, all types and all
             // states.
-            return bllComprasVentas.CargarComprasVentas(-2, DateTime.Parse("1990/01/01"), DateTime.Parse("2220/01/01"), clsInfoComprasVentas.Tipos.TODOS, pIdEmpresa,
-            "", "", pIdCompraVenta, -1, clsInfoComprasVentas.Estados.TODOS);
+            return bllComprasVentas.CargarComprasVentas(-2, DateTime.Parse("1990/01/01"), DateTime.Parse("2220/01/01"), clsInfoComprasVentas.Tipos.Todos, pIdEmpresa,
+            "", "", pIdCompraVenta, -1, clsInfoComprasVentas.Estados.Todos);
         }
 
         /// <summary>
@@ -428,7 +428,7 @@ namespace BLLCheques
             DALCheques.clsComprasVentas bllComprasVentas = new DALCheques.clsComprasVentas();
             // Duplicate check limited to inventory purchases of this provider. Any returned row
             // counts as a duplicate.
-            return (bllComprasVentas.ExisteNumeroFactura(pIdProveedor, clsInfoComprasVentas.Tipos.COMPRA_INVENTARIO, pIdEmpresa, pNumeroFactura, pNuevoCons, -1, 0).Tables[0].Rows.Count > 0);
+            return (bllComprasVentas.ExisteNumeroFactura(pIdProveedor, clsInfoComprasVentas.Tipos.Compras, pIdEmpresa, pNumeroFactura, pNuevoCons, -1, 0).Tables[0].Rows.Count > 0);
         }
 
         /// <summary>
@@ -442,7 +442,7 @@ namespace BLLCheques
         {
             DALCheques.clsComprasVentas bllComprasVentas = new DALCheques.clsComprasVentas();
             // Same check as above, but against expense purchases.
-            return (bllComprasVentas.ExisteNumeroFactura(pIdProveedor, clsInfoComprasVentas.Tipos.COMPRA_GASTOS, pIdEmpresa, pNumeroFactura, pNuevoCons, -1, 0).Tables[0].Rows.Count > 0);
+            return (bllComprasVentas.ExisteNumeroFactura(pIdProveedor, clsInfoComprasVentas.Tipos.Gastos, pIdEmpresa, pNumeroFactura, pNuevoCons, -1, 0).Tables[0].Rows.Count > 0);
         }
 
         /// <summary>
@@ -470,9 +470,9 @@ namespace BLLCheques
             // Only these sale, quote and tablet types get the configured CodigoTableta followed by
             // "-" as a prefix. If the setting is missing, the prefix is just "-". Other types get
             // no prefix.
-            if ((pTipo == clsInfoComprasVentas.Tipos.COTIZACION_PEDIDO) || (pTipo == clsInfoComprasVentas.Tipos.VENTA_INVENTARIO)
-                || (pTipo == clsInfoComprasVentas.Tipos.COTIZACION_TABLET) || (pTipo == clsInfoComprasVentas.Tipos.PEDIDO_TABLET)
-                || (pTipo == clsInfoComprasVentas.Tipos.VENTA_TABLET))
+            if ((pTipo == clsInfoComprasVentas.Tipos.Cotizar) || (pTipo == clsInfoComprasVentas.Tipos.Ventas)
+                || (pTipo == clsInfoComprasVentas.Tipos.Cotizar) || (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
+                || (pTipo == clsInfoComprasVentas.Tipos.Ventas))
                 strPrefijo = ConfigurationManager.AppSettings["CodigoTableta"] + "-";
 
             DALCheques.clsComprasVentas bllComprasVentas = new DALCheques.clsComprasVentas();
@@ -553,11 +553,11 @@ namespace BLLCheques
             DALCheques.clsComprasVentas bllComprasVentas = new DALCheques.clsComprasVentas();
             // Every type except VENTA_INVENTARIO has "A" appended to the number before the lookup,
             // so the server search runs on the suffixed number.
-            pNumeroFactura += (pTipo == clsInfoComprasVentas.Tipos.VENTA_INVENTARIO ? "" : "A");
+            pNumeroFactura += (pTipo == clsInfoComprasVentas.Tipos.Ventas ? "" : "A");
             // A wide fixed date range and the sentinel values make this a search by number and
             // type alone. Any matching row counts as existing.
             return (bllComprasVentas.CargarComprasVentasSERVER(-2, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), pTipo, pIdEmpresa,
-            pNumeroFactura, "", -1, -1, clsInfoComprasVentas.Estados.TODOS).Tables[0].Rows.Count > 0);
+            pNumeroFactura, "", -1, -1, clsInfoComprasVentas.Estados.Todos).Tables[0].Rows.Count > 0);
         }
         /// <summary>
         /// Carga el listado de cuentas por cobrar o cuentas por pagar
@@ -718,7 +718,7 @@ namespace BLLCheques
         {
             // Loads a single document for reporting: fixed wide date range and every other filter
             // at -1 or empty.
-            return CargarReporteComprasVentas(-1, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), pTipo, pIdEmpresa, "", clsInfoComprasVentas.Estados.TODOS, pIdCompraVenta, -1, -1, -1, -1, -1, -1, -1, "", "", pCondicionIVA, -1, -1);
+            return CargarReporteComprasVentas(-1, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), pTipo, pIdEmpresa, "", clsInfoComprasVentas.Estados.Todos, pIdCompraVenta, -1, -1, -1, -1, -1, -1, -1, "", "", pCondicionIVA, -1, -1);
         }
 
         /// <summary>

@@ -251,7 +251,7 @@ namespace BLLCheques
         public bool VerificaAplicadaCXCCXP(int pIdEmpresa, long pIdCompraVenta, clsInfoComprasVentas.Tipos pTipo)
         {
             DALCheques.clsComprasVentas bdComprasVentas = new DALCheques.clsComprasVentas();
-            if ((((pTipo == clsInfoComprasVentas.Tipos.ChequeEliminaCXC) || (pTipo == clsInfoComprasVentas.Tipos.ChequeEliminaCXC1)) || ((pTipo == clsInfoComprasVentas.Tipos.PagoProveedorEliminaCXP) || (pTipo == clsInfoComprasVentas.Tipos.PagoProveedorEliminaCXP1))) || ((pTipo == clsInfoComprasVentas.Tipos.NotaCreditoEliminaCXC) || (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoEliminaCXP)) || (pTipo == clsInfoComprasVentas.Tipos.DepositoEliminaCXC))
+            if ((((pTipo == clsInfoComprasVentas.Tipos.ChequeEliminaCXC) || (pTipo == clsInfoComprasVentas.Tipos.ChequeEliminaCXC1)) || ((pTipo == clsInfoComprasVentas.Tipos.PagoProveedorEliminaCXP) || (pTipo == clsInfoComprasVentas.Tipos.PagoProveedorEliminaCXP1))) || ((pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) || (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)) || (pTipo == clsInfoComprasVentas.Tipos.DepositoEliminaCXC))
             {
                 clsInfoComprasVentas infoCompraVenta = this.CargarCompraVenta(pIdCompraVenta, pTipo, pIdEmpresa);
                 if (infoCompraVenta.Referencia == "")

@@ -236,12 +236,12 @@ namespace BLLCheques
             // Compras and ComprasMayoristas both give the same two purchase rows. Any other value
             // besides the sale pair, such as Ambas, yields only the optional "Todas" row, or an
             // empty table when pTodas is false.
-            if (pTipoClase == clsInfoComprasVentas.ClasesCuenta.Compras || pTipoClase == clsInfoComprasVentas.ClasesCuenta.ComprasMayoristas)
+            if (pTipoClase == clsInfoComprasVentas.ClasesCuenta.CXP || pTipoClase == clsInfoComprasVentas.ClasesCuenta.CXPMay)
             {
                 Dt.Rows.Add(new object[] { "0", "Compras" });
                 Dt.Rows.Add(new object[] { "1", "Compras Mayoristas" });                            
             }            
-            else if (pTipoClase == clsInfoComprasVentas.ClasesCuenta.Ventas || pTipoClase == clsInfoComprasVentas.ClasesCuenta.VentasMayoristas)
+            else if (pTipoClase == clsInfoComprasVentas.ClasesCuenta.CXC || pTipoClase == clsInfoComprasVentas.ClasesCuenta.CXCMay)
             {
                 Dt.Rows.Add(new object[] { "2", "Ventas" });
                 Dt.Rows.Add(new object[] { "3", "Ventas Mayoristas" });
@@ -266,7 +266,7 @@ namespace BLLCheques
             // arguments leave the remaining filters open, so grouping by zone is done here in
             // memory.
             DataSet Ds = new DALCheques.clsComprasVentas().CargarReporteCXCCXP(-1, pFechaInicio, pFechaFin, pTipo, pIdEmpresa, pNumeroFactura,
-                pTipoFactura, 0, pIdCentroCosto, -1, 0, -1, -1, -1, clsInfoComprasVentas.ClasesCuenta.Ambas, -1, -1, -1, -1, -1, 0, -1);
+                pTipoFactura, 0, pIdCentroCosto, -1, 0, -1, -1, -1, clsInfoComprasVentas.ClasesCuenta.AmbasCXC, -1, -1, -1, -1, -1, 0, -1);
 
             // Column added in memory only, so the zone sums below are all in one currency whatever
             // each invoice was issued in.
@@ -373,7 +373,7 @@ namespace BLLCheques
 
             // Same data load as the zone summary, but limited to pIdProveedor.
             DataSet Ds = new DALCheques.clsComprasVentas().CargarReporteCXCCXP(pIdProveedor, pFechaInicio, pFechaFin, pTipo, pIdEmpresa, pNumeroFactura,
-                pTipoFactura, 0, pIdCentroCosto, -1, 0, -1, -1, -1, clsInfoComprasVentas.ClasesCuenta.Ambas, -1, -1, -1, -1, -1, 0, -1);
+                pTipoFactura, 0, pIdCentroCosto, -1, 0, -1, -1, -1, clsInfoComprasVentas.ClasesCuenta.AmbasCXC, -1, -1, -1, -1, -1, 0, -1);
             
             Ds.Tables[0].Columns.Add("SaldoColones", System.Type.GetType("System.Double"));
 

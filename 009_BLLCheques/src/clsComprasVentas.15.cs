@@ -375,10 +375,10 @@ namespace BLLCheques
                     {
                         alDetalle.Add(new clsInfoComprasVentasDetalle(int.Parse(dr["IdDetalle"].ToString()), -1, pIdEmpresa, long.Parse(dr["IdArticulo"].ToString()),
                                 double.Parse(dr["CantChequeoVenta"].ToString()), double.Parse(dr["CantidadEquivalente"].ToString()), costoVentaArticulo, costoVentaFraccion,
-                                double.Parse(dr["Impuestos"].ToString()), double.Parse(dr["Descuentos"].ToString()), clsInfoComprasVentas.Tipos.Venta, double.Parse(dr["MontoDescuento"].ToString()),
+                                double.Parse(dr["Impuestos"].ToString()), double.Parse(dr["Descuentos"].ToString()), clsInfoComprasVentas.Tipos.Ventas, double.Parse(dr["MontoDescuento"].ToString()),
                                 false, dr["Descripcion"].ToString(), double.Parse(dr["MontoDigitado"].ToString()), double.Parse(dr["Descuentos2"].ToString()),
                                 double.Parse(dr["EquivalenteArticulo"].ToString()), dr["Presentacion"].ToString(), dr["Detalle"].ToString(), null, null,
-                                clsInfoComprasVentasDetalle.Estados.Activo, true, double.Parse(dr["CostoArticulo"].ToString()), double.Parse(dr["Peso"].ToString()), "", double.Parse(dr["PesoNeto"].ToString()),
+                                clsInfoComprasVentasDetalle.Estados.Pendiente, true, double.Parse(dr["CostoArticulo"].ToString()), double.Parse(dr["Peso"].ToString()), "", double.Parse(dr["PesoNeto"].ToString()),
                                 null, -1, 0, double.Parse(dr["MontoImpuesto"].ToString()), (clsInfoComprasVentasImpuestos.TiposProductos)int.Parse(dr["TipoProducto"].ToString())
                                 , (clsInfoArticulos.TiposUsados)int.Parse(dr["TipoUsado"].ToString()), -1, dr["CodigoCabys"].ToString(), false));
                     }
@@ -401,10 +401,10 @@ namespace BLLCheques
                         // value.
                         alDetalleMayor.Add(new clsInfoComprasVentasDetalle(int.Parse(dr["IdDetalle"].ToString()), -1, pIdEmpresa, long.Parse(dr["IdArticulo"].ToString()),
                                 double.Parse(dr["CantChequeo"].ToString()), double.Parse(dr["CantidadEquivalente"].ToString()), costoVentaArticulo, costoVentaFraccion,
-                                pConf.MayoristasSinImpuestos ? 0 : double.Parse(dr["Impuestos"].ToString()), double.Parse(dr["Descuentos"].ToString()), clsInfoComprasVentas.Tipos.Venta, double.Parse(dr["MontoDescuento"].ToString()),
+                                pConf.MayoristasSinImpuestos ? 0 : double.Parse(dr["Impuestos"].ToString()), double.Parse(dr["Descuentos"].ToString()), clsInfoComprasVentas.Tipos.Ventas, double.Parse(dr["MontoDescuento"].ToString()),
                                 false, dr["Descripcion"].ToString(), double.Parse(dr["MontoDigitado"].ToString()), double.Parse(dr["Descuentos2"].ToString()),
                                 double.Parse(dr["EquivalenteArticulo"].ToString()), dr["Presentacion"].ToString(), dr["Detalle"].ToString(), null, null,
-                                clsInfoComprasVentasDetalle.Estados.Activo, true, double.Parse(dr["CostoArticulo"].ToString()), double.Parse(dr["Peso"].ToString()), "", double.Parse(dr["PesoNeto"].ToString()),
+                                clsInfoComprasVentasDetalle.Estados.Pendiente, true, double.Parse(dr["CostoArticulo"].ToString()), double.Parse(dr["Peso"].ToString()), "", double.Parse(dr["PesoNeto"].ToString()),
                                 null, -1, 0, double.Parse(dr["MontoImpuesto"].ToString()), (clsInfoComprasVentasImpuestos.TiposProductos)int.Parse(dr["TipoProducto"].ToString())
                                 , (clsInfoArticulos.TiposUsados)int.Parse(dr["TipoUsado"].ToString()), -1, dr["CodigoCabys"].ToString(), false));
                     }
@@ -452,8 +452,8 @@ namespace BLLCheques
                     // own sequence; otherwise it comes from sequence 0. The amount fields start at
                     // 0 and are filled in by CalcularMontos.
                     clsInfoComprasVentas infoCVFactura = new clsInfoComprasVentas(clsUtilidades.FechaServidor(),
-                        cd.ConsecutivoFactura(pIdEmpresa, clsInfoComprasVentas.Tipos.Venta, (pConf.ConsecutivoXCaja) ? pNumCaja : 0), pInfoPedido.IdProveedor, 0, 0, 0, pInfoPedido.CodigoMoneda, 0, 0, pInfoPedido.TipoCambio,
-                        clsInfoComprasVentas.Tipos.Venta, clsInfoComprasVentas.Estados.Aplicado, pIdEmpresa, "Crédito", fechaVence, DateTime.Today, pInfoPedido.IdEmpleado, -1, true
+                        cd.ConsecutivoFactura(pIdEmpresa, clsInfoComprasVentas.Tipos.Ventas, (pConf.ConsecutivoXCaja) ? pNumCaja : 0), pInfoPedido.IdProveedor, 0, 0, 0, pInfoPedido.CodigoMoneda, 0, 0, pInfoPedido.TipoCambio,
+                        clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Aplicada, pIdEmpresa, "Crédito", fechaVence, DateTime.Today, pInfoPedido.IdEmpleado, -1, true
                 , 0, pInfoPedido.ANombreDe, pUsuario, "01", pInfoPedido.NumeroFactura, "", "", 0, -1, "", pInfoPedido.IdCompraVenta, pInfoPedido.IdTipoPrecio, pInfoPedido.CajaChica,
                     pRegion, true, pNumCaja);
                     // Totals must be calculated before the tax breakdown and the insert, since
@@ -480,8 +480,8 @@ namespace BLLCheques
                     // and its own sequence. The invoice is created only when at least one
                     // wholesale line exists.
                     clsInfoComprasVentas infoCVFactura = new clsInfoComprasVentas(clsUtilidades.FechaServidor(),
-                        cd.ConsecutivoFactura(pIdEmpresa, clsInfoComprasVentas.Tipos.Venta_Mayoreo, (pConf.ConsecutivoXCaja) ? pNumCaja : 0), pInfoPedido.IdProveedor, 0, 0, 0, pInfoPedido.CodigoMoneda, 0, 0, pInfoPedido.TipoCambio,
-                        clsInfoComprasVentas.Tipos.Venta_Mayoreo, clsInfoComprasVentas.Estados.Aplicado, pIdEmpresa, "Crédito", fechaVence, DateTime.Today, pInfoPedido.IdEmpleado, -1, true
+                        cd.ConsecutivoFactura(pIdEmpresa, clsInfoComprasVentas.Tipos.VentasMayoristas, (pConf.ConsecutivoXCaja) ? pNumCaja : 0), pInfoPedido.IdProveedor, 0, 0, 0, pInfoPedido.CodigoMoneda, 0, 0, pInfoPedido.TipoCambio,
+                        clsInfoComprasVentas.Tipos.VentasMayoristas, clsInfoComprasVentas.Estados.Aplicada, pIdEmpresa, "Crédito", fechaVence, DateTime.Today, pInfoPedido.IdEmpleado, -1, true
                 , 0, pInfoPedido.ANombreDe, pUsuario, "01", pInfoPedido.NumeroFactura, "", "", 0, -1, "", pInfoPedido.IdCompraVenta, pInfoPedido.IdTipoPrecio, pInfoPedido.CajaChica,
                     pRegion, true, pNumCaja);
                     CalcularMontos(alDetalleMayor, infoCVFactura);

@@ -29,9 +29,9 @@ namespace BLLCheques
             // Credit notes, POS sales and validated purchase returns are stored with negative
             // totals, so the header amounts are negated before the insert. Discounts are negated
             // only here and are not restored further down.
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_2
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA_2
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DEV_COMPRA_VALIDADO || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA_POS)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.POS)
             {
                 pInfoComprasVentas.Monto = -pInfoComprasVentas.Monto;
                 pInfoComprasVentas.Impuestos = -pInfoComprasVentas.Impuestos;
@@ -69,19 +69,19 @@ namespace BLLCheques
             if (pEsTemporal)
             {
                 clsInfoConsecutivosTemp.TiposConsecutivos Tipo;
-                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO
-                    || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_2 || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA
-                    || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA_2 || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA_POS)
-                    Tipo = clsInfoConsecutivosTemp.TiposConsecutivos.NotaCredito;
+                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                    || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                    || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.POS)
+                    Tipo = clsInfoConsecutivosTemp.TiposConsecutivos.NotaCreditoCompra;
                 else
-                    Tipo = clsInfoConsecutivosTemp.TiposConsecutivos.Factura;
+                    Tipo = clsInfoConsecutivosTemp.TiposConsecutivos.Facturas;
                 // NumeroFactura must have the form "prefix-number". The part after the first dash
                 // must parse as Int64, otherwise Split and Parse throw before any detail line is
                 // saved.
                 string[] NumeroFactura = pInfoComprasVentas.NumeroFactura.Split('-');
                 clsInfoConsecutivosTemp objInfoConsecutivosTemp = new clsInfoConsecutivosTemp(pInfoComprasVentas.IdEmpresa, Tipo,
                     NumeroFactura[0], Int64.Parse(NumeroFactura[1]), pInfoComprasVentas.IdCompraVenta.ToString(),
-                    clsInfoConsecutivosTemp.Estados.NoConfirmado);
+                    clsInfoConsecutivosTemp.Estados.Pendiente);
                 clsConsecutivosTemp odalConsecutivosTemp = new clsConsecutivosTemp();
                 odalConsecutivosTemp.InsertarConsecutivosTemp(objInfoConsecutivosTemp);
             }
@@ -90,9 +90,9 @@ namespace BLLCheques
             // queue, the accounting entry and the receivable update below work with positive
             // amounts. DEV_COMPRA_VALIDADO is not in this list, so its header amounts stay
             // negative for the rest of the method.
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_2
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA_2
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA_POS)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.POS)
             {
                 pInfoComprasVentas.Monto = -pInfoComprasVentas.Monto;
                 pInfoComprasVentas.Impuestos = -pInfoComprasVentas.Impuestos;
@@ -105,16 +105,16 @@ namespace BLLCheques
             // Credit notes are queued as POS, all other types as Facturacion.
             if (pInfoRegistroPago == null)
             {
-                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA
-                    || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA_2
-                    || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_2)
+                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas
+                    || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas
+                    || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 {
                     if (pInfoComprasVentas.TipoFactura == "Contado" && pInfoComprasVentas.Monto > 0)
                     {
                         clsRegistroPagoCola odalRegistroPagoCola = new clsRegistroPagoCola();
                         odalRegistroPagoCola.InsertarRegistroPagoCola(new clsInfoRegistroPagoCola(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.NumeroFactura
-                            , pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_2
-                            ? clsInfoRegistroPagoCola.Tipos.POS : clsInfoRegistroPagoCola.Tipos.Facturacion, pInfoComprasVentas.IdEmpleado
+                            , pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                            ? clsInfoRegistroPagoCola.Tipos.POS : clsInfoRegistroPagoCola.Tipos.Factura, pInfoComprasVentas.IdEmpleado
                             , clsInfoRegistroPagoCola.Estados.Generado, pInfoComprasVentas.IdCompraVenta.ToString(), false, "", ""));
                     }
                 }
@@ -122,41 +122,41 @@ namespace BLLCheques
 			// Types not listed below keep the default Venta movement.
 			clsInfoArticulos.TiposMovimientos MovimientoTipo;
 			MovimientoTipo = clsInfoArticulos.TiposMovimientos.Venta;
-			if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA_2)
+			if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.Venta;
-			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_COMPRA)
-				MovimientoTipo = clsInfoArticulos.TiposMovimientos.Compras;
-			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO)
+			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compras)
+				MovimientoTipo = clsInfoArticulos.TiposMovimientos.Compra;
+			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
 				MovimientoTipo = clsInfoArticulos.TiposMovimientos.NOTA_CREDITO;
-			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_2)
+			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.NOTA_CREDITO;
-			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_COMPRA_APROBADO)
-                MovimientoTipo = clsInfoArticulos.TiposMovimientos.FACTURA_COMPRA_APROBADO;
-            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.TRASLADO)
+			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compras)
+                MovimientoTipo = clsInfoArticulos.TiposMovimientos.Compra;
+            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Traslado)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.TRASLADO;
-            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.COMPRA_CONSIGNACION_PROVEEDOR)
+            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasConsignacion)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.COMPRA_CONSIGNACION_PROVEEDOR;
             else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ORDEN_TRABAJO_PROD)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.PRODUCCION;
-            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_DEBITO_DE_PROVEEDOR)
+            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.INGRESO_PRODUCTO_OT;
-            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DEV_VENTA)
-                MovimientoTipo = clsInfoArticulos.TiposMovimientos.Compras;
-            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.AJUSTE_INVENTARIO)
-                MovimientoTipo = clsInfoArticulos.TiposMovimientos.AJUSTE_INVENTARIO;
-			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DEV_COMPRA_APROBADO)
-                MovimientoTipo = clsInfoArticulos.TiposMovimientos.DEV_COMPRA_APROBADO;
-            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DEV_COMPRA_VALIDADO)
-                MovimientoTipo = clsInfoArticulos.TiposMovimientos.DEV_COMPRA_VALIDADO;
-            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA)
+            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                MovimientoTipo = clsInfoArticulos.TiposMovimientos.Compra;
+            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.AjusteInventario)
+                MovimientoTipo = clsInfoArticulos.TiposMovimientos.AjusteInventario;
+			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+                MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
+            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+                MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
+            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.NOTA_CREDITO;
-            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA_2)
+            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.NOTA_CREDITO;
-            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA_GENERADO)
-                MovimientoTipo = clsInfoArticulos.TiposMovimientos.NOTA_CREDITO_PROFORMA_GENERADO;
-            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.COMPRA_ACTIVO_FIJO)
-                MovimientoTipo = clsInfoArticulos.TiposMovimientos.Compras;
-            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA_POS)
+            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                MovimientoTipo = clsInfoArticulos.TiposMovimientos.NOTA_CREDITO;
+            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
+                MovimientoTipo = clsInfoArticulos.TiposMovimientos.Compra;
+            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.POS)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.NOTA_CREDITO;
 
             #region Ingreso de Detalles de Factura
@@ -254,7 +254,7 @@ namespace BLLCheques
                         info.Tipo = pInfoComprasVentas.Tipo;
                         odalCompraVentaDetalle.InsertarComprasVentasDetalle(info, pInfoComprasVentas.Usuario);
 
-                        if (info.Tipo == clsInfoComprasVentas.Tipos.FACTURA_COMPRA)
+                        if (info.Tipo == clsInfoComprasVentas.Tipos.Compras)
                         {
                             clsArticuloPrecioEspecial odalArticuloPrecioEspecial = new clsArticuloPrecioEspecial();
                             clsInfoArticuloPrecioEspecial objArticuloPrecioEspecial = new clsInfoArticuloPrecioEspecial();
@@ -285,7 +285,7 @@ namespace BLLCheques
                             }
                         }
 
-                        if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_DEBITO_DE_PROVEEDOR)
+                        if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP)
                         {
                             clsArticulos odalArticulosObservacion = new clsArticulos();
                             odalArticulosObservacion.ModificaraObservacionArticulos(info.IdEmpresa, info.IdArticulo, info.Detalle);
@@ -338,7 +338,7 @@ namespace BLLCheques
                             }
                             // A credit note against a lot that belongs to a production work order
                             // also records a billing entry on that order.
-                            if (info.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO)
+                            if (info.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                             {
                                 clsInfoOrdenTrabajoProd objInfoOrdenTrabajoProd = new clsOrdenTrabajoProd().CargarOrdenTrabajoInfo(pInfoComprasVentas.IdEmpresa, -1, info.Lote, -1);
                                 if (objInfoOrdenTrabajoProd != null)
@@ -359,9 +359,9 @@ namespace BLLCheques
 
                         // Gramos accumulates the document's total cost and is passed to the
                         // accounting entry. It is negative for credit notes.
-                        if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO
-                            || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_2 || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA
-                            || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA_2)
+                        if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                            || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                            || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                         {
                             Gramos += (double)(info.Cantidad * -1 * info.Costo);
                             // Equivalent units are costed at Costo / Equivalente and rounded to 2
@@ -403,7 +403,7 @@ namespace BLLCheques
                     // When the caller passed no flow entries for a supplier consignment purchase,
                     // one "Generado" entry per line is added. The list is the caller's own list
                     // object, so it must not be null.
-                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.COMPRA_CONSIGNACION_PROVEEDOR && iLstInfoComprasVentasDetalleFlujo == 0)
+                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasConsignacion && iLstInfoComprasVentasDetalleFlujo == 0)
                     {
                         lstInfoComprasVentasDetalleFlujo.Add(new clsInfoComprasVentasDetalleFlujo(info.IdCompraVentaDetalle, 
                             info.IdCompraVenta, info.IdEmpresa, info.IdCompraVentaDetalle, info.Cantidad, 
@@ -412,7 +412,7 @@ namespace BLLCheques
                     }
                 }
 
-                if (MovimientoTipo == clsInfoArticulos.TiposMovimientos.Compras && strArticulosActualizar != "")
+                if (MovimientoTipo == clsInfoArticulos.TiposMovimientos.Compra && strArticulosActualizar != "")
                 {
                     odalArticulos.ActualizarTipoCambioHistorico(pInfoComprasVentas.IdEmpresa, pTipoCambioHistorico, strArticulosActualizar);
                 }
@@ -442,10 +442,10 @@ namespace BLLCheques
                     break;
             }
             
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_2
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA_2
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_DEBITO_A_CLIENTE || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_DEBITO_A_CLIENTE_2
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_DEBITO_A_CLIENTE_PROFORMA)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
             {
                 // pDrAbono must provide the columns _IdCompraVenta, _NumAbono and Saldo. The
                 // note's amount is applied to that receivable or payable, marked "ND" for debit
@@ -453,8 +453,8 @@ namespace BLLCheques
                 if (pDrAbono != null)
                 {
                     string TipoDocumento;
-                    if(pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_DEBITO_A_CLIENTE || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_DEBITO_A_CLIENTE_PROFORMA 
-                        || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_DEBITO_A_CLIENTE_2)
+                    if(pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC 
+                        || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                         TipoDocumento = "ND";
                     else
                         TipoDocumento = "NC";
@@ -467,14 +467,14 @@ namespace BLLCheques
 			
 			// Reserve and consignment totals are recalculated for the company only when the
 			// matching configuration value is "S".
-			if(pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.COMPRA_CONSIGNACION_PROVEEDOR && new clsConfiguraciones().CargarConfiguracion("HabilitarReservas", pInfoComprasVentas.IdEmpresa) == "S")
+			if(pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasConsignacion && new clsConfiguraciones().CargarConfiguracion("HabilitarReservas", pInfoComprasVentas.IdEmpresa) == "S")
 				new clsArticulos().ActualizarReserva(pInfoComprasVentas.IdEmpresa);
-            else if ((pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DEV_COMPRA_APROBADO || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DEV_COMPRA_VALIDADO
-                    || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DEV_VENTA)
+            else if ((pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
+                    || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                         && new clsConfiguraciones().CargarConfiguracion("HabilitarConsignaciones", pInfoComprasVentas.IdEmpresa) == "S")
                 new clsArticulos().ActualizarConsignacion(pInfoComprasVentas.IdEmpresa);
 
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA_GENERADO)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 ActualizarEstadoGestionPedidos(pInfoComprasVentas.IdCompraVenta, -1, pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.Estado,
                     pInfoComprasVentas.Estado, pInfoComprasVentas.Usuario);
 
@@ -484,10 +484,10 @@ namespace BLLCheques
             {
                 bool ExisteBitacora = new clsBitacoraGestionPedidosDetalles().ExisteBitacoraGestionPedidosDetalles(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdPedido);
 
-                if (ExisteBitacora && (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA_2))
+                if (ExisteBitacora && (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas))
                 {
-                    ActualizarEstadoGestionPedidos(-1, pInfoComprasVentas.IdPedido, pInfoComprasVentas.IdEmpresa, clsInfoComprasVentas.Estados.PedidoFacturado,
-                        clsInfoComprasVentas.Estados.PedidoGenerado, pUsuarioFirma);
+                    ActualizarEstadoGestionPedidos(-1, pInfoComprasVentas.IdPedido, pInfoComprasVentas.IdEmpresa, clsInfoComprasVentas.Estados.Facturada,
+                        clsInfoComprasVentas.Estados.Pedido, pUsuarioFirma);
                     ActualizarEstadoGestionPedidos(pInfoComprasVentas.IdPedido, IdCompraVenta, pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.Estado,
                         pInfoComprasVentas.Estado, pUsuarioFirma);
                 }
@@ -498,13 +498,13 @@ namespace BLLCheques
             
             // Dispatches are generated only for sales that have at least one line from a warehouse
             // other than the header's.
-            if (htDespachosGenerados.Count > 0 && (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA_2))
+            if (htDespachosGenerados.Count > 0 && (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas))
             {
                 new clsBDDespachos().GenerarBDDespachos(pInfoComprasVentas, pArrDetalles, htDespachosGenerados);
             }
 
             //Insertar InfoBDTransporte
-            if (pInfoBDTransporte != null && (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA_2))
+            if (pInfoBDTransporte != null && (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas))
             {
                 pInfoBDTransporte.IdCompraVenta = IdCompraVenta;
                 new clsBDTransporte().InsertarBDTransporte(pInfoBDTransporte);
@@ -520,7 +520,7 @@ namespace BLLCheques
                 }
             }
 
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DEV_COMPRA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_COMPRA)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compras)
             {
                 // A purchase tied to an agricultural raw-material order sets that order's state to
                 // Anulada. NumOrden must parse as long.
@@ -529,14 +529,14 @@ namespace BLLCheques
                     clsInfoOrdenAgricola info = new clsOrdenAgricola().CargarInfoOrdenAgricola(pInfoComprasVentas.IdEmpresa, "", clsInfoOrdenAgricola.Tipos.MateriasPrimas, long.Parse(pInfoComprasVentas.NumOrden));
                     if (info != null)
                     {
-                        info.Estado = clsInfoOrdenAgricola.Estados.Anulada;
+                        info.Estado = clsInfoOrdenAgricola.Estados.Anulado;
                         new clsOrdenAgricola().ModificarOrdenAgricola(info);
                     }
                 }
             }            
 
             //Insertar ComprasVentasDetalleFlujo
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA_GENERADO || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.COMPRA_CONSIGNACION_PROVEEDOR)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasConsignacion)
             {
                 foreach (clsInfoComprasVentasDetalleFlujo info in lstInfoComprasVentasDetalleFlujo)
                     info.IdCompraVenta = IdCompraVenta;
@@ -553,8 +553,8 @@ namespace BLLCheques
 
                     // Tax amounts are stored negative for credit notes, matching the sign stored
                     // in the header.
-                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_2
-                        || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA_2)
+                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                        || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                     {
                         info.Monto = -info.Monto;
                         info.MontoImpuestos = -info.MontoImpuestos;

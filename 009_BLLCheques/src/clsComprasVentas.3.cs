@@ -31,10 +31,10 @@ namespace BLLCheques
 
             long lIdCompraVenta = -1;
 
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCliente
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoProveedor
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoInventario
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
                 // Credit notes and sales returns are stored with negated header amounts, so they
                 // subtract from sales and purchases in totals.
@@ -71,10 +71,10 @@ namespace BLLCheques
             // Restores the signs after the insert, so the caller's object and the posting below
             // use positive amounts again. Removing either negation would leave the stored values
             // or the posting with the wrong sign.
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCliente
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoProveedor
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoInventario
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
                 pInfoComprasVentas.Monto = pInfoComprasVentas.Monto * -1;
                 pInfoComprasVentas.Impuestos = pInfoComprasVentas.Impuestos * -1;
@@ -121,7 +121,7 @@ namespace BLLCheques
             DALCheques.clsComprasVentas lDAL = new DALCheques.clsComprasVentas();
             clsComprasVentasDetalle lBLLComprasVentasDetalle = new clsComprasVentasDetalle();
             clsArticulos lBLLArticulos = new clsArticulos();
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCliente || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoProveedor || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoInventario)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
                 pInfoComprasVentas.Monto *= -1;
                 pInfoComprasVentas.Impuestos *= -1;
@@ -132,7 +132,7 @@ namespace BLLCheques
 
             // Undoes the negation from the insert so that the caller keeps positive amounts. Sales
             // returns are not negated on this path.
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCliente || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoProveedor || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoInventario)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
                 pInfoComprasVentas.Monto *= -1;
                 pInfoComprasVentas.Impuestos *= -1;
@@ -156,7 +156,7 @@ namespace BLLCheques
                     lCosto += Math.Round(lInfoDetalles.CantidadEquivalente * (lInfoDetalles.Costo / lInfoDetalles.Equivalente), 2);
                     // Stock leaves in the smallest unit: fractions plus whole units times
                     // Equivalente, giving 3 + 2 * 6 = 15 in the example above.
-                    lBLLArticulos.InsertarMovimientoArticuloSERVIDOR(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.Fecha, clsInfoArticulos.TiposMovimientos.FacturaVenta, lInfoDetalles.IdArticulo, pInfoComprasVentas.NumeroFactura, 0, lInfoDetalles.CantidadEquivalente + (lInfoDetalles.Cantidad * lInfoDetalles.Equivalente), 0, 0, pUsuarioFirma, pInfoComprasVentas.IdEmpleado, pJustificacionFirma, -1, lInfoDetalles.Presentacion);
+                    lBLLArticulos.InsertarMovimientoArticuloSERVIDOR(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.Fecha, clsInfoArticulos.TiposMovimientos.Venta, lInfoDetalles.IdArticulo, pInfoComprasVentas.NumeroFactura, 0, lInfoDetalles.CantidadEquivalente + (lInfoDetalles.Cantidad * lInfoDetalles.Equivalente), 0, 0, pUsuarioFirma, pInfoComprasVentas.IdEmpleado, pJustificacionFirma, -1, lInfoDetalles.Presentacion);
                 }
 
             }
@@ -261,13 +261,13 @@ namespace BLLCheques
                     lInfoOrigen.NumeroFactura = lInfo.NumeroFactura;
                     lInfoOrigen.Fecha = lInfo.Fecha;
                     lInfoOrigen.ConConsecutivo = false;
-                    lInfoOrigen.Estado = clsInfoComprasVentas.Estados.Aplicado;
+                    lInfoOrigen.Estado = clsInfoComprasVentas.Estados.Aplicada;
                     InsertarComprasVentas(lInfoOrigen,false, lArrDetalles, pUsuario, "Reemplazo de Factura", false, TipoGeneracionAsiento.ConAsiento, null, false, null, null, null, new clsInfoComprasVentas2(lInfoOrigen.IdCompraVenta, lInfoOrigen.IdEmpresa, false, "", "", false, -1, DateTime.Parse("1990/01/01"), 0, 0, "", "", -1, false, "", 0, "", DateTime.Parse("1990/01/01"), "", false, 0, clsInfoComprasVentas2.CondicionesIVA.General, "", -1,-1), false, null, new List<clsInfoComprasVentasAdicionales>(), -1, new List<clsInfoComprasVentasDetalleFlujo>(), new List<clsInfoComprasVentasImpuestos>(), null, new List<clsInfoConsignaciones>(), false, false, 0);
                 }
                 else
                 {
                     lInfoOrigen.Fecha = clsUtilidades.FechaServidor().Date;
-                    lInfoOrigen.Estado = clsInfoComprasVentas.Estados.Aplicado;
+                    lInfoOrigen.Estado = clsInfoComprasVentas.Estados.Aplicada;
                     lInfoOrigen.ConConsecutivo = true;
                     InsertarComprasVentas(lInfoOrigen, false, lArrDetalles, pUsuario, "Copia de Factura", false, TipoGeneracionAsiento.ConAsiento, null, false, null, null, null, new clsInfoComprasVentas2(lInfoOrigen.IdCompraVenta, lInfoOrigen.IdEmpresa, false, "", "", false, -1, DateTime.Parse("1990/01/01"), 0, 0, "", "", -1, false, "", 0, "", DateTime.Parse("1990/01/01"), "", false, 0, clsInfoComprasVentas2.CondicionesIVA.General, "", -1,-1), false, null, new List<clsInfoComprasVentasAdicionales>(), -1, new List<clsInfoComprasVentasDetalleFlujo>(), new List<clsInfoComprasVentasImpuestos>(), null, new List<clsInfoConsignaciones>(), false, false, 0);
 

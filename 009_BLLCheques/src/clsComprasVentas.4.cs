@@ -41,9 +41,9 @@ namespace BLLCheques
             // Wholesale sales, sales summaries and electronic invoices post nothing unless
             // GenerarAsientosVentasMayoristas is "S". The check ignores case, and any other value,
             // including an empty one, leaves without writing an entry.
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.VentasYResumen ||
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas ||
                 pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ResumenDV ||
-                pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FacturasElectronicas)
+                pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 vConfiguracion = new clsConfiguraciones().CargarConfiguracion("GenerarAsientosVentasMayoristas", pInfoComprasVentas.IdEmpresa);
                 if (vConfiguracion.ToUpper() != "S")
@@ -67,7 +67,7 @@ namespace BLLCheques
             // other mode picks the debit accounts from the AsientoCostoVentas flag and the credit
             // account from the invoice's payment term.
             if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compras ||
-                 pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasFacturacionElectronica)
+                 pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compras)
             {
                 #region Compras
                 //Compras
@@ -119,12 +119,12 @@ namespace BLLCheques
                     // The payable account starts empty so that a foreign supplier with no foreign
                     // payables account set up falls back to the national one below.
                     vCuenta = "";
-                    if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero)
+                    if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional)
                         vCuenta = vBLLAsientos.CuentaCXPExtranjero(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
 
                     // A region other than Nacional or Extranjero leaves vCuenta empty, and the
                     // credit line is then posted with no account.
-                    if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Nacional || (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero && vCuenta == ""))
+                    if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Nacional || (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional && vCuenta == ""))
                         vCuenta = vBLLAsientos.CuentaCXPNacional(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
 
                     // Credit at Monto * TipoCambio. For the entry to balance, Monto must equal
@@ -141,7 +141,7 @@ namespace BLLCheques
                     // A supplier that cannot be loaded leaves the name empty. The entry is still
                     // written.
                     string vNombreProveedor = "";
-                    clsInfoProveedores vInfoProveedores = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Suplidor, pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdProveedor);
+                    clsInfoProveedores vInfoProveedores = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Proveedor, pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdProveedor);
                     if (vInfoProveedores != null)
                         vNombreProveedor = vInfoProveedores.NombreProveedor;
 
@@ -172,7 +172,7 @@ namespace BLLCheques
 
                         // Foreign suppliers replace both local purchase accounts with the import
                         // accounts, whatever was loaded above.
-                        if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero)
+                        if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional)
                         {
                             vCuentaGravada = vBLLAsientos.CuentaImportacionesGravadas(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
                             vCuentaExenta = vBLLAsientos.CuentaImportacionesExentas(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
@@ -271,12 +271,12 @@ namespace BLLCheques
                     {
                         // Same fallback as in the ConAsientoCostos branch: foreign payables, then
                         // national payables if no foreign account is configured.
-                        if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero)
+                        if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional)
                         {
                             vCuenta1 = vBLLAsientos.CuentaCXPExtranjero(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
                             vNombreCuenta1 = "Cuentas por Pagar Extranjero";
                         }
-                        if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Nacional || (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero && vCuenta1 == ""))
+                        if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Nacional || (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional && vCuenta1 == ""))
                         {
                             vCuenta1 = vBLLAsientos.CuentaCXPNacional(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
                             vNombreCuenta1 = "Cuentas por Pagar Nacionales";
@@ -294,7 +294,7 @@ namespace BLLCheques
                     vArrAsientosDetalles.Add(vInfoAsientos);
 
                     string vNombreProveedor = "";
-                    clsInfoProveedores vInfoProveedores = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Suplidor, pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdProveedor);
+                    clsInfoProveedores vInfoProveedores = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Proveedor, pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdProveedor);
                     if (vInfoProveedores != null)
                         vNombreProveedor = vInfoProveedores.NombreProveedor;
 
@@ -314,7 +314,7 @@ namespace BLLCheques
             }
             else
                 if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas ||
-                    pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.VentasYResumen)
+                    pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 #region Ventas
                 //Ventas
@@ -356,7 +356,7 @@ namespace BLLCheques
 
                     // Foreign customers send both parts to the exports account. That makes the two
                     // accounts equal, so the single combined line below is always used for them.
-                    if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero)
+                    if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional)
                     {
                         vCuentaGravada = vCuentaExenta = vBLLAsientos.CuentaExportaciones(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
                     }
@@ -513,10 +513,10 @@ namespace BLLCheques
                         // Receivables follow the same fallback as payables: a foreign account for
                         // foreign customers, and the national one when none is configured or the
                         // customer is national.
-                        if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero)
+                        if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional)
                             vCodigoCuenta = vBLLAsientos.CuentaCXCExtranjero(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
 
-                        if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Nacional || (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero && vCodigoCuenta == ""))
+                        if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Nacional || (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional && vCodigoCuenta == ""))
                             vCodigoCuenta = vBLLAsientos.CuentaCXCNacional(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
 
                         vInfoAsientos = new clsInfoAsientosDetalles(-1,
@@ -525,7 +525,7 @@ namespace BLLCheques
                                                                     Math.Round(pInfoComprasVentas.Monto * pInfoComprasVentas.TipoCambio, 2),
                                                                     0,
                                                                     "",
-                                                                    pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero ? "Cuentas por Cobrar Extranjero" : "Cuentas por Cobrar Nacionales");
+                                                                    pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional ? "Cuentas por Cobrar Extranjero" : "Cuentas por Cobrar Nacionales");
                         vArrAsientosDetalles.Add(vInfoAsientos);
                     }
 
@@ -560,7 +560,7 @@ namespace BLLCheques
 
                     string vNombreCliente = "";
                     // The name is loaded as a customer (Cliente), not as a supplier.
-                    clsInfoProveedores vInfoProveedores = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdProveedor);
+                    clsInfoProveedores vInfoProveedores = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdProveedor);
                     if (vInfoProveedores != null)
                         vNombreCliente = vInfoProveedores.NombreProveedor;
 
@@ -742,10 +742,10 @@ namespace BLLCheques
                     }
                     else
                     {
-                        if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero)
+                        if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional)
                             vCodigoCuenta = vBLLAsientos.CuentaCXCExtranjero(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
 
-                        if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Nacional || (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero && vCodigoCuenta == ""))
+                        if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Nacional || (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional && vCodigoCuenta == ""))
                             vCodigoCuenta = vBLLAsientos.CuentaCXCNacional(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
 
                         vInfoAsientos = new clsInfoAsientosDetalles(-1,
@@ -754,7 +754,7 @@ namespace BLLCheques
                                                                     Math.Round(pInfoComprasVentas.Monto * pInfoComprasVentas.TipoCambio, 2),
                                                                     0,
                                                                     "",
-                                                                    pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero ? "Cuentas por Cobrar Extranjero" : "Cuentas por Cobrar Nacionales");
+                                                                    pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional ? "Cuentas por Cobrar Extranjero" : "Cuentas por Cobrar Nacionales");
                         vArrAsientosDetalles.Add(vInfoAsientos);
                     }
                     // Income is credited per article income account. Lines are summed by account
@@ -811,7 +811,7 @@ namespace BLLCheques
                     }
 
                     string vNombreCliente = "";
-                    clsInfoProveedores vInfoProveedores = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdProveedor);
+                    clsInfoProveedores vInfoProveedores = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdProveedor);
                     if (vInfoProveedores != null)
                         vNombreCliente = vInfoProveedores.NombreProveedor;
 
@@ -858,7 +858,7 @@ namespace BLLCheques
                 #endregion
             }
             else
-                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta ||
+                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
                         pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ResumenDV)
             {
                 #region Devolucion de Ventas
@@ -912,7 +912,7 @@ namespace BLLCheques
 
                     // Foreign customers send both parts to the exports account, so they get the
                     // single combined debit.
-                    if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero)
+                    if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional)
                         vCuentaGravada = vCuentaExenta = vBLLAsientos.CuentaExportaciones(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
 
                     if (vCuentaExenta == vCuentaGravada)
@@ -1133,10 +1133,10 @@ namespace BLLCheques
                     }
                     else
                     {
-                        if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero)
+                        if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional)
                             vCodigoCuenta = vBLLAsientos.CuentaCXCExtranjero(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
 
-                        if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Nacional || (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero && vCodigoCuenta == ""))
+                        if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Nacional || (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional && vCodigoCuenta == ""))
                             vCodigoCuenta = vBLLAsientos.CuentaCXCNacional(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
 
                         // Receivables are credited at vTipoCambio, so this line alone follows the
@@ -1147,7 +1147,7 @@ namespace BLLCheques
                                                                     0,
                                                                     Math.Round(pInfoComprasVentas.Monto * vTipoCambio, 2),
                                                                     "",
-                                                                    pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero ? "Cuentas por Cobrar Extranjero" : "Cuentas por Cobrar Nacionales");
+                                                                    pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional ? "Cuentas por Cobrar Extranjero" : "Cuentas por Cobrar Nacionales");
                         vArrAsientosDetalles.Add(vInfoAsientos);
                     }
 
@@ -1168,14 +1168,14 @@ namespace BLLCheques
                     }
 
                     string vNombreCliente = "";
-                    clsInfoProveedores vInfoProveedores = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdProveedor);
+                    clsInfoProveedores vInfoProveedores = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdProveedor);
                     if (vInfoProveedores != null)
                         vNombreCliente = vInfoProveedores.NombreProveedor;
 
                     clsInfoAsientos vInfoAsientosBD = new clsInfoAsientos(pInfoComprasVentas.IdEmpresa,
                                                                           pInfoComprasVentas.Fecha,
                                                                           string.Empty,
-                                                                          clsInfoAsientos.Modulos.DevolucionIngresos,
+                                                                          clsInfoAsientos.Modulos.Devoluciones,
                                                                           pInfoComprasVentas.NumeroFactura.ToString(),
                                                                           vNombreCliente,
                                                                           pInfoComprasVentas.IdCompraVenta.ToString(),
@@ -1242,7 +1242,7 @@ namespace BLLCheques
                     clsInfoAsientos vInfoAsientosBD2 = new clsInfoAsientos(pInfoComprasVentas.IdEmpresa,
                                                                           pInfoComprasVentas.Fecha,
                                                                           string.Empty,
-                                                                          clsInfoAsientos.Modulos.DevolucionIngresos,
+                                                                          clsInfoAsientos.Modulos.Devoluciones,
                                                                           pInfoComprasVentas.NumeroFactura.ToString(),
                                                                           vInfoAsientosBD != null ? vInfoAsientosBD.Referencia2 : "",
                                                                           pInfoComprasVentas.IdCompraVenta.ToString(),
@@ -1254,7 +1254,7 @@ namespace BLLCheques
                 #endregion
             }
             else
-                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra ||
+                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP ||
                         pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ResumenDC)
             {
                 #region Devolucion de Compras
@@ -1277,7 +1277,7 @@ namespace BLLCheques
 
                     // Foreign suppliers always use the import accounts, replacing even a
                     // CodigoCuenta from the document.
-                    if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero)
+                    if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional)
                     {
                         vCuentaGravada = vBLLAsientos.CuentaImportacionesGravadas(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
                         vCuentaExenta = vBLLAsientos.CuentaImportacionesExentas(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
@@ -1376,10 +1376,10 @@ namespace BLLCheques
                 else
                 {
                     // Credit returns reduce payables, falling back to the national account.
-                    if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero)
+                    if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional)
                         vCodigoCuenta = vBLLAsientos.CuentaCXPExtranjero(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
 
-                    if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Nacional || (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero && vCodigoCuenta == ""))
+                    if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Nacional || (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional && vCodigoCuenta == ""))
                         vCodigoCuenta = vBLLAsientos.CuentaCXPNacional(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
 
                     vInfoAsientos = new clsInfoAsientosDetalles(-1,
@@ -1388,19 +1388,19 @@ namespace BLLCheques
                                                                     Math.Round(pInfoComprasVentas.Monto * pInfoComprasVentas.TipoCambio, 2),
                                                                     0,
                                                                     "",
-                                                                    pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero ? "Cuentas por Pagar Extranjero" : "Cuentas por Pagar Nacionales");
+                                                                    pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional ? "Cuentas por Pagar Extranjero" : "Cuentas por Pagar Nacionales");
                 }
                 vArrAsientosDetalles.Add(vInfoAsientos);
 
                 string vNombreCliente = "";
-                clsInfoProveedores vInfoProveedores = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Suplidor, pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdProveedor);
+                clsInfoProveedores vInfoProveedores = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Proveedor, pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdProveedor);
                 if (vInfoProveedores != null)
                     vNombreCliente = vInfoProveedores.NombreProveedor;
 
                 clsInfoAsientos vInfoAsientosBD = new clsInfoAsientos(pInfoComprasVentas.IdEmpresa,
                                                                       pInfoComprasVentas.Fecha,
                                                                       string.Empty,
-                                                                      clsInfoAsientos.Modulos.DevolucionCompras,
+                                                                      clsInfoAsientos.Modulos.NotasCreditoCXP,
                                                                       pInfoComprasVentas.NumeroFactura.ToString(),
                                                                       vNombreCliente,
                                                                       pInfoComprasVentas.IdCompraVenta.ToString(),
@@ -1412,7 +1412,7 @@ namespace BLLCheques
             }
             else
                         if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NCF ||
-                            pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FacturasElectronicas)
+                            pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 #region Notas de Credito
                 //NCF VENTA
@@ -1428,7 +1428,7 @@ namespace BLLCheques
                 if (vCuentaGravada == string.Empty)
                     vCuentaGravada = vBLLAsientos.CuentaVentaGravada(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
 
-                if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero)
+                if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional)
                     vCuentaGravada = vCuentaExenta = vBLLAsientos.CuentaExportaciones(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
 
                 if (vCuentaExenta == vCuentaGravada)
@@ -1504,10 +1504,10 @@ namespace BLLCheques
                 }
                 else
                 {
-                    if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero)
+                    if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional)
                         vCodigoCuenta = vBLLAsientos.CuentaCXCExtranjero(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
 
-                    if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Nacional || (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero && vCodigoCuenta == ""))
+                    if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Nacional || (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional && vCodigoCuenta == ""))
                         vCodigoCuenta = vBLLAsientos.CuentaCXCNacional(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
 
                     vInfoAsientos = new clsInfoAsientosDetalles(-1,
@@ -1516,12 +1516,12 @@ namespace BLLCheques
                                                                 Math.Round(pInfoComprasVentas.Monto * pInfoComprasVentas.TipoCambio, 2),
                                                                 0,
                                                                 "",
-                                                                pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero ? "Cuentas por Cobrar Extranjero" : "Cuentas por Cobrar Nacional");
+                                                                pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional ? "Cuentas por Cobrar Extranjero" : "Cuentas por Cobrar Nacional");
                 }
                 vArrAsientosDetalles.Add(vInfoAsientos);
 
                 string vNombreCliente = "";
-                clsInfoProveedores vInfoProveedores = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdProveedor);
+                clsInfoProveedores vInfoProveedores = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdProveedor);
                 if (vInfoProveedores != null)
                     vNombreCliente = vInfoProveedores.NombreProveedor;
 
@@ -1539,7 +1539,7 @@ namespace BLLCheques
                 #endregion
             }
             else
-                                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NCFCompras)
+                                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
             {
                 #region Nota de Credito Compras
                 //NCF COMPRAS
@@ -1559,7 +1559,7 @@ namespace BLLCheques
                     if (vCuentaGravada == string.Empty)
                         vCuentaGravada = vBLLAsientos.CuentaCompraGravada(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
 
-                    if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero)
+                    if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional)
                     {
                         vCuentaGravada = vBLLAsientos.CuentaImportacionesGravadas(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
                         vCuentaExenta = vBLLAsientos.CuentaImportacionesExentas(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
@@ -1653,10 +1653,10 @@ namespace BLLCheques
                 }
                 else
                 {
-                    if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero)
+                    if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional)
                         vCodigoCuenta = vBLLAsientos.CuentaCXPExtranjero(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
 
-                    if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Nacional || (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero && vCodigoCuenta == ""))
+                    if (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Nacional || (pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional && vCodigoCuenta == ""))
                         vCodigoCuenta = vBLLAsientos.CuentaCXPNacional(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdCentroCosto);
 
                     vInfoAsientos = new clsInfoAsientosDetalles(-1,
@@ -1665,19 +1665,19 @@ namespace BLLCheques
                                                                 0,
                                                                 Math.Round(pInfoComprasVentas.Monto * pInfoComprasVentas.TipoCambio, 2),
                                                                 "",
-                                                                pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Extranjero ? "Cuentas por Pagar Extranjero" : " Cuentas por Pagar Nacionales");
+                                                                pInfoComprasVentas.Region == clsInfoProveedores.Regiones.Internacional ? "Cuentas por Pagar Extranjero" : " Cuentas por Pagar Nacionales");
                 }
                 vArrAsientosDetalles.Add(vInfoAsientos);
 
                 string vNombreCliente = "";
-                clsInfoProveedores vInfoProveedores = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Suplidor, pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdProveedor);
+                clsInfoProveedores vInfoProveedores = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Proveedor, pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdProveedor);
                 if (vInfoProveedores != null)
                     vNombreCliente = vInfoProveedores.NombreProveedor;
 
                 clsInfoAsientos vInfoAsientosBD = new clsInfoAsientos(pInfoComprasVentas.IdEmpresa,
                                                                       pInfoComprasVentas.Fecha,
                                                                       string.Empty,
-                                                                      clsInfoAsientos.Modulos.NCFCompras,
+                                                                      clsInfoAsientos.Modulos.NCF,
                                                                       pInfoComprasVentas.NumeroFactura.ToString(),
                                                                       vNombreCliente,
                                                                       pInfoComprasVentas.IdCompraVenta.ToString(),
@@ -1688,7 +1688,7 @@ namespace BLLCheques
                 #endregion
             }
             else
-                            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.SalidasInventarios)
+                            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia)
             {
                 #region Salidas de Inventarios
 
@@ -1744,7 +1744,7 @@ namespace BLLCheques
                             clsInfoAsientos vInfoAsientosBD = new clsInfoAsientos(pInfoComprasVentas.IdEmpresa,
                                                                                   pInfoComprasVentas.Fecha,
                                                                                   string.Empty,
-                                                                                  clsInfoAsientos.Modulos.SalidasMercancia,
+                                                                                  clsInfoAsientos.Modulos.SalidasInventario,
                                                                                   pInfoComprasVentas.NumeroFactura.ToString(),
                                                                                   vNombreCliente,
                                                                                   pInfoComprasVentas.IdCompraVenta.ToString(),
@@ -1757,7 +1757,7 @@ namespace BLLCheques
                 #endregion
             }
             else
-                                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionSalidaInventario)
+                                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia)
                                 {
                                     #region Devolucion de Inventario
 

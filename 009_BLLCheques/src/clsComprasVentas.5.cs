@@ -78,7 +78,7 @@ namespace BLLCheques
 
                     // The consecutive is stored as used, tied to the new id, so the same temporary
                     // number is not handed out again.
-                    clsInfoConsecutivosTemp infoConsecTemp1 = new clsInfoConsecutivosTemp(pInfoComprasVentas.IdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.CompraVenta, vNumSep[0], long.Parse(vNumSep[1]), vIdGasto.ToString(), clsInfoConsecutivosTemp.Estados.Usado);
+                    clsInfoConsecutivosTemp infoConsecTemp1 = new clsInfoConsecutivosTemp(pInfoComprasVentas.IdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.TransCompraVenta, vNumSep[0], long.Parse(vNumSep[1]), vIdGasto.ToString(), clsInfoConsecutivosTemp.Estados.Actualizada);
 
                     clsConsecutivosTemp vBllConsecutivosTemp = new clsConsecutivosTemp();
 
@@ -107,11 +107,11 @@ namespace BLLCheques
 
                 // Only these three types post an entry here; any other Tipo is saved without a
                 // journal entry.
-                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.GastosImportaciones)
+                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Gastos)
                     GeneraAsientoGastos(pInfoComprasVentas, pArrGastoDetalles);
-                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ActivosFijos)
+                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                     GeneraAsientoCompraActivo(pInfoComprasVentas, pArrGastoDetalles);
-                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.GastosVenta)
+                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Gastos)
                      GeneraAsientoIngresos(pInfoComprasVentas, pArrGastoDetalles, pInfoComprasVentas2);
 
                 clsConexionBD.CommitTransaccion();
@@ -211,7 +211,7 @@ namespace BLLCheques
                 {
                     string[] vNumSep = pInfoComprasVentas.NumeroFactura.Split('-');
 
-                    clsInfoConsecutivosTemp infoConsecTemp1 = new clsInfoConsecutivosTemp(pInfoComprasVentas.IdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.CompraVenta, vNumSep[0], long.Parse(vNumSep[1]), vIdGasto.ToString(), clsInfoConsecutivosTemp.Estados.Usado);
+                    clsInfoConsecutivosTemp infoConsecTemp1 = new clsInfoConsecutivosTemp(pInfoComprasVentas.IdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.TransCompraVenta, vNumSep[0], long.Parse(vNumSep[1]), vIdGasto.ToString(), clsInfoConsecutivosTemp.Estados.Actualizada);
 
                     clsConsecutivosTemp vBllConsecutivosTemp = new clsConsecutivosTemp();
 
@@ -263,18 +263,18 @@ namespace BLLCheques
                 }
 
                 // pAnulaCS only blocks the import-expense entry; the other types still post.
-                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.GastosImportaciones && !pAnulaCS)
+                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Gastos && !pAnulaCS)
                     GeneraAsientoGastos(pInfoComprasVentas, pArrGastoDetalles);
-                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ActivosFijos)
+                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                     GeneraAsientoCompraActivo(pInfoComprasVentas, pArrGastoDetalles);
-                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.GastosVenta)
+                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Gastos)
                     GeneraAsientoIngresos(pInfoComprasVentas, pArrGastoDetalles, pInfoComprasVentas2);
-                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compra || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Venta)
+                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compras || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas)
                     GeneraAsientoComprasVentas(pInfoComprasVentas, pInfoComprasVentas2, false, 0, clsComprasVentas.TipoGeneracionAsiento.ConAsiento, pArrDetalles, null, -1, 0);
 
                 clsBitacoraMovimientos vBLLBitacoraMovimiento = new clsBitacoraMovimientos();
                 // The audit row records the new id and the invoice number under a "new" movement.
-                vBLLBitacoraMovimiento.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(pInfoComprasVentas.IdEmpresa, "", DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Nuevo, clsInfoBitacoraMovimientos.Modulos.ComprasVentas, vIdGasto.ToString(), pInfoComprasVentas.NumeroFactura));
+                vBLLBitacoraMovimiento.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(pInfoComprasVentas.IdEmpresa, "", DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Agregar, clsInfoBitacoraMovimientos.Modulos.Facturacion, vIdGasto.ToString(), pInfoComprasVentas.NumeroFactura));
 
                 clsConexionBD.CommitTransaccion();
                 return vIdGasto;
@@ -369,7 +369,7 @@ namespace BLLCheques
                 {
                     string[] vNumSep = pInfoComprasVentas.NumeroFactura.Split('-');
 
-                    clsInfoConsecutivosTemp infoConsecTemp1 = new clsInfoConsecutivosTemp(pInfoComprasVentas.IdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.CompraVenta, vNumSep[0], long.Parse(vNumSep[1]), vIdGasto.ToString(), clsInfoConsecutivosTemp.Estados.Usado);
+                    clsInfoConsecutivosTemp infoConsecTemp1 = new clsInfoConsecutivosTemp(pInfoComprasVentas.IdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.TransCompraVenta, vNumSep[0], long.Parse(vNumSep[1]), vIdGasto.ToString(), clsInfoConsecutivosTemp.Estados.Actualizada);
 
                     clsConsecutivosTemp vBllConsecutivosTemp = new clsConsecutivosTemp();
 
@@ -415,19 +415,19 @@ namespace BLLCheques
 
                 }
 
-                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.GastosImportaciones && !pAnulaCS)
+                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Gastos && !pAnulaCS)
                     GeneraAsientoGastos(pInfoComprasVentas, pArrGastoDetalles);
-                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ActivosFijos)
+                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                     GeneraAsientoCompraActivo(pInfoComprasVentas, pArrGastoDetalles);
-                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.GastosVenta)
+                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Gastos)
                     GeneraAsientoIngresos(pInfoComprasVentas, pArrGastoDetalles, pInfoComprasVentas2);
-                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compra || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Venta)
+                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compras || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas)
                     GeneraAsientoComprasVentas(pInfoComprasVentas, pInfoComprasVentas2, false, 0, clsComprasVentas.TipoGeneracionAsiento.ConAsiento, vArrInfoComprasVentasDetalle, null, -1, 0);
 
                 clsBitacoraMovimientos vBLLBitacoraMovimiento = new clsBitacoraMovimientos();
                 // Unlike the other overload, this audit row records the user who saved the
                 // document.
-                vBLLBitacoraMovimiento.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.Usuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Nuevo, clsInfoBitacoraMovimientos.Modulos.ComprasVentas, vIdGasto.ToString(), pInfoComprasVentas.NumeroFactura));
+                vBLLBitacoraMovimiento.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.Usuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Agregar, clsInfoBitacoraMovimientos.Modulos.Facturacion, vIdGasto.ToString(), pInfoComprasVentas.NumeroFactura));
 
                 clsConexionBD.CommitTransaccion();
                 return vIdGasto;
@@ -538,7 +538,7 @@ namespace BLLCheques
             foreach (clsInfoDetalleGastoAgricola vInfoDetalleGastoAgricola in pArrGastoDetalles)
             {
                 // Returns add negatively, so a return of 2 × 50 gives -100.
-                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevConsumosAgricolas || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevInventarioInicial)
+                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia)
                     vTotalFactura += (vInfoDetalleGastoAgricola.Cantidad * vInfoDetalleGastoAgricola.Precio) * -1;
                 else
                     vTotalFactura += (vInfoDetalleGastoAgricola.Cantidad * vInfoDetalleGastoAgricola.Precio);
@@ -559,12 +559,12 @@ namespace BLLCheques
                 // The caller's line is changed in place to a negative quantity before insertion.
                 // The total above was computed first from the original sign, so moving this
                 // negation earlier would flip the total again.
-                if(pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevConsumosAgricolas || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevInventarioInicial)
+                if(pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia)
                        vInfoDetalleGastoAgricola.Cantidad = -vInfoDetalleGastoAgricola.Cantidad;
                 vInfoArticulo = vBLLArticulos.CargarArticulos(pInfoComprasVentas.IdEmpresa, vInfoDetalleGastoAgricola.IdArticulo, 0, -1);
 
                 vDALDetalleGastoAgricola.InsertarDetalleGastoAgricola(vInfoDetalleGastoAgricola);
-                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.GastosVenta)
+                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Gastos)
                 {
                     vInfoArticuloCosto = vBLLArticulos.CargarArticulos(pInfoComprasVentas.IdEmpresa, vInfoDetalleGastoAgricola.IdArticulo, 0, -1);
                     // For GastosVenta the line price becomes both the article's cost and sale
@@ -574,7 +574,7 @@ namespace BLLCheques
                 }
                 // Cost centre "01" uses the NOIS movement type below; other centres use this one,
                 // and only for the default supplier on an active document.
-                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.GastosImportaciones && pInfoComprasVentas.IdProveedor == vIdProveedor_Default && pInfoComprasVentas.Estado == clsInfoComprasVentas.Estados.Activa && pInfoComprasVentas.IdCentroCosto != "01")
+                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Gastos && pInfoComprasVentas.IdProveedor == vIdProveedor_Default && pInfoComprasVentas.Estado == clsInfoComprasVentas.Estados.Activa && pInfoComprasVentas.IdCentroCosto != "01")
                 {
                     vBLLArticulos.InsertarMovimientoArticulo(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.Fecha,
                         clsInfoArticulos.TiposMovimientos.ConsumoGastosPreOperacion, vInfoDetalleGastoAgricola.IdArticulo,
@@ -583,7 +583,7 @@ namespace BLLCheques
                         pInfoComprasVentas.IdCentroCosto, pInfoComprasVentas.IdCompraVenta, vInfoArticuloCosto.Presentacion,
                         vInfoArticuloCosto.TipoCambioUltimo, vInfoArticuloCosto.CostoDolares, vInfoArticuloCosto.PorcGastoUltimo);
                 }
-                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.GastosImportaciones && pInfoComprasVentas.IdCentroCosto == "01" && pInfoComprasVentas.Estado == clsInfoComprasVentas.Estados.Activa)
+                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Gastos && pInfoComprasVentas.IdCentroCosto == "01" && pInfoComprasVentas.Estado == clsInfoComprasVentas.Estados.Activa)
                 {
                     vBLLArticulos.InsertarMovimientoArticulo(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.Fecha,
                         clsInfoArticulos.TiposMovimientos.ConsumoGastosPreOperacionNOIS, vInfoDetalleGastoAgricola.IdArticulo,
@@ -593,10 +593,10 @@ namespace BLLCheques
                         vInfoArticuloCosto.TipoCambioUltimo, vInfoArticuloCosto.CostoDolares, vInfoArticuloCosto.PorcGastoUltimo);
                 }
                 // Returns are recorded as a return movement in every cost centre.
-                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevConsumosAgricolas || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevInventarioInicial)
+                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia)
                 {
                     vBLLArticulos.InsertarMovimientoArticulo(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.Fecha,
-                        clsInfoArticulos.TiposMovimientos.DevolucionGastosPreOperacion, vInfoDetalleGastoAgricola.IdArticulo,
+                        clsInfoArticulos.TiposMovimientos.ConsumoGastosPreOperacionNOIS, vInfoDetalleGastoAgricola.IdArticulo,
                         pInfoComprasVentas.NumeroFactura, vInfoArticuloCosto.Existencias, vInfoDetalleGastoAgricola.Cantidad * vInfoDetalleGastoAgricola.Equivalencia,
                         vInfoArticuloCosto.Costo, vInfoArticuloCosto.PrecioVenta, pInfoComprasVentas.Usuario, -1,
                         pInfoComprasVentas.IdCentroCosto, pInfoComprasVentas.IdCompraVenta, vInfoArticuloCosto.Presentacion,

@@ -59,21 +59,21 @@ namespace BLLCheques
                             {
                                 switch (loGasto.Etapa)
                                 {
-                                    case clsInfoACE_GastosProduccion.Etapas.ComprasLocales:
+                                    case clsInfoACE_GastosProduccion.Etapas.Compra:
                                         if (CuentaCompra != "" & loDetalle.CodigoCuenta != CuentaCompra)
                                         {
                                             loDetalle.CodigoCuenta = CuentaCompra;
                                             new clsDetalleGastos().ModificarDetalleGastos(loDetalle);
                                         }
                                         break;
-                                    case clsInfoACE_GastosProduccion.Etapas.Producto_en_Proceso:
+                                    case clsInfoACE_GastosProduccion.Etapas.Proceso:
                                         if (CuentaProduccion != "" & loDetalle.CodigoCuenta != CuentaProduccion)
                                         {
                                             loDetalle.CodigoCuenta = CuentaProduccion;
                                             new clsDetalleGastos().ModificarDetalleGastos(loDetalle);
                                         }
                                         break;
-                                    case clsInfoACE_GastosProduccion.Etapas.Costo_de_Venta:
+                                    case clsInfoACE_GastosProduccion.Etapas.Venta:
                                         if (CuentaVenta != "" & loDetalle.CodigoCuenta != CuentaVenta)
                                         {
                                             loDetalle.CodigoCuenta = CuentaVenta;
@@ -164,13 +164,13 @@ namespace BLLCheques
                     CuentaConta = "";
                     // A foreign supplier with no foreign payables account configured falls back to
                     // the national account, through the CuentaConta == "" test below.
-                    if (pInfoGasto.Region == clsInfoProveedores.Regiones.Extranjero)
+                    if (pInfoGasto.Region == clsInfoProveedores.Regiones.Internacional)
                     {
                         CuentaConta = loCnAsiento.CuentaCXPExtranjero(pInfoGasto.IdEmpresa, pInfoGasto.IdCentroCosto);
                         Desc = "Cuentas por Cobrar Extranjero";
                     }
 
-                    if (pInfoGasto.Region == clsInfoProveedores.Regiones.Nacional || (pInfoGasto.Region == clsInfoProveedores.Regiones.Extranjero & CuentaConta == ""))
+                    if (pInfoGasto.Region == clsInfoProveedores.Regiones.Nacional || (pInfoGasto.Region == clsInfoProveedores.Regiones.Internacional & CuentaConta == ""))
                     {
                         CuentaConta = loCnAsiento.CuentaCXPNacional(pInfoGasto.IdEmpresa, pInfoGasto.IdCentroCosto);
                         Desc = "Cuentas por Cobrar Nacionales";
@@ -225,7 +225,7 @@ namespace BLLCheques
 
                 // GeneraAsiento is the only point where anything is persisted; the detail account
                 // updates above happen earlier and are not rolled back here.
-                clsInfoAsientos loAsiento = new clsInfoAsientos(pInfoGasto.IdEmpresa, pInfoGasto.Fecha, Descripcion.Substring(0, Descripcion.Length - 2), clsInfoAsientos.Modulos.Compras, pInfoGasto.NumeroFactura.ToString(), Nombre, pInfoGasto.IdCompraVenta.ToString(), clsInfoAsientos.Estados.Activa, pInfoGasto.Usuario);
+                clsInfoAsientos loAsiento = new clsInfoAsientos(pInfoGasto.IdEmpresa, pInfoGasto.Fecha, Descripcion.Substring(0, Descripcion.Length - 2), clsInfoAsientos.Modulos.Compras, pInfoGasto.NumeroFactura.ToString(), Nombre, pInfoGasto.IdCompraVenta.ToString(), clsInfoAsientos.Estados.Activo, pInfoGasto.Usuario);
                 loCnAsiento.GeneraAsiento(loAsiento, alAsientosDetalles);
             }
         }
@@ -343,7 +343,7 @@ namespace BLLCheques
             clsInfoProveedores loProveedor = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Proveedor, pInfoGasto.IdEmpresa, pInfoGasto.IdProveedor);
             if (loProveedor != null) Nombre = loProveedor.NombreProveedor;
 
-            clsInfoAsientos loAsiento = new clsInfoAsientos(pInfoGasto.IdEmpresa, pInfoGasto.Fecha, String.Empty, clsInfoAsientos.Modulos.Activos, pInfoGasto.NumeroFactura.ToString(), Nombre, pInfoGasto.IdCompraVenta.ToString(), clsInfoAsientos.Estados.Activa, pInfoGasto.Usuario);
+            clsInfoAsientos loAsiento = new clsInfoAsientos(pInfoGasto.IdEmpresa, pInfoGasto.Fecha, String.Empty, clsInfoAsientos.Modulos.Activos, pInfoGasto.NumeroFactura.ToString(), Nombre, pInfoGasto.IdCompraVenta.ToString(), clsInfoAsientos.Estados.Activo, pInfoGasto.Usuario);
             loCnAsiento.GeneraAsiento(loAsiento, alAsientosDetalles);
         }
 
@@ -417,13 +417,13 @@ namespace BLLCheques
 
             string Nombre = "";
             // The counterparty is loaded as a customer (Cliente), not as a supplier.
-            clsInfoProveedores loProveedor = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, pInfoGasto.IdEmpresa, pInfoGasto.IdProveedor);
+            clsInfoProveedores loProveedor = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, pInfoGasto.IdEmpresa, pInfoGasto.IdProveedor);
 
             if (loProveedor != null) Nombre = loProveedor.NombreProveedor;
 
 
 
-            clsInfoAsientos loAsiento = new clsInfoAsientos(pInfoGasto.IdEmpresa, pInfoGasto.Fecha, String.Empty, clsInfoAsientos.Modulos.Ingresos, pInfoGasto.NumeroFactura.ToString(), Nombre, pInfoGasto.IdCompraVenta.ToString(), clsInfoAsientos.Estados.Activa, pInfoGasto.Usuario);
+            clsInfoAsientos loAsiento = new clsInfoAsientos(pInfoGasto.IdEmpresa, pInfoGasto.Fecha, String.Empty, clsInfoAsientos.Modulos.Ingresos, pInfoGasto.NumeroFactura.ToString(), Nombre, pInfoGasto.IdCompraVenta.ToString(), clsInfoAsientos.Estados.Activo, pInfoGasto.Usuario);
             loCnAsiento.GeneraAsiento(loAsiento, alAsientosDetalles);
 
         }
@@ -442,33 +442,33 @@ namespace BLLCheques
             clsInfoComprasVentas loFactura = CargarCompraVenta(pIdComprasVentas, pTipo, pIdEmpresa);
             if (loFactura == null) return;
 
-            if (pTipo != clsInfoComprasVentas.Tipos.ConsignacionCompra & loFactura.Estado != clsInfoComprasVentas.Estados.Anulada)
+            if (pTipo != clsInfoComprasVentas.Tipos.ComprasConsignacion & loFactura.Estado != clsInfoComprasVentas.Estados.Nula)
             {
                 DALCheques.clsComprasVentas loCnComprasVentas = new DALCheques.clsComprasVentas();
                 DALCheques.clsComprasVentasDetalle loCnComprasVentasDetalle = new DALCheques.clsComprasVentasDetalle();
                 clsCompraVentaTallaColor loCnCompraVentaTallaColor = new clsCompraVentaTallaColor();
                 clsArticulos loCnArticulos = new clsArticulos();
-                clsInfoArticulos.TiposMovimientos lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulaFacturaVenta;
-                if (pTipo == clsInfoComprasVentas.Tipos.FacturaVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulaFacturaVenta;
-                else if (pTipo == clsInfoComprasVentas.Tipos.Compra) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulaFacturaCompra;
-                else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCompra) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulaFacturaVenta;
-                else if (pTipo == clsInfoComprasVentas.Tipos.TickedVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.NotaDevFacCompra;
-                else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.NotaDevFacCompra;
-                else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCompra) lnTipoMov = clsInfoArticulos.TiposMovimientos.NotaCreditoCompra;
-                else if (pTipo == clsInfoComprasVentas.Tipos.ConsignacionCompra) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulaConsignacionCompra;
+                clsInfoArticulos.TiposMovimientos lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionVenta;
+                if (pTipo == clsInfoComprasVentas.Tipos.Ventas) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionVenta;
+                else if (pTipo == clsInfoComprasVentas.Tipos.Compras) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionCompra;
+                else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionVenta;
+                else if (pTipo == clsInfoComprasVentas.Tipos.Ventas) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
+                else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
+                else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP) lnTipoMov = clsInfoArticulos.TiposMovimientos.NOTA_CREDITO;
+                else if (pTipo == clsInfoComprasVentas.Tipos.ComprasConsignacion) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulaConsignacionCompra;
                 else if (pTipo == clsInfoComprasVentas.Tipos.EgresoBodega) lnTipoMov = clsInfoArticulos.TiposMovimientos.SalidaBodega;
                 else if (pTipo == clsInfoComprasVentas.Tipos.TransferenciaEgreso) lnTipoMov = clsInfoArticulos.TiposMovimientos.TransferenciaSalida;
-                else if (pTipo == clsInfoComprasVentas.Tipos.TransferenciaIngreso) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulaTransferenciaEntrada;
-                else if (pTipo == clsInfoComprasVentas.Tipos.ComprobanteConsumoInterno) lnTipoMov = clsInfoArticulos.TiposMovimientos.ComprobanteConsumoInterno;
-                else if (pTipo == clsInfoComprasVentas.Tipos.ComprobanteDevConsumoInterno) lnTipoMov = clsInfoArticulos.TiposMovimientos.ComprobanteDevConsumoInterno;
-                else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.NotaDevFacCompra;
-                else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.NotaDevFacCompra;
-                else if (pTipo == clsInfoComprasVentas.Tipos.EntradaLibre) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulaFacturaCompra;
-                else if (pTipo == clsInfoComprasVentas.Tipos.SalidaLibre) lnTipoMov = clsInfoArticulos.TiposMovimientos.NotaDevFacCompra;
+                else if (pTipo == clsInfoComprasVentas.Tipos.IngresoMercaderia) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulaTransferenciaEntrada;
+                else if (pTipo == clsInfoComprasVentas.Tipos.SalidaMercaderia) lnTipoMov = clsInfoArticulos.TiposMovimientos.SalidaInventario;
+                else if (pTipo == clsInfoComprasVentas.Tipos.IngresoMercaderia) lnTipoMov = clsInfoArticulos.TiposMovimientos.IngresoInventario;
+                else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
+                else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
+                else if (pTipo == clsInfoComprasVentas.Tipos.EntradaLibre) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionCompra;
+                else if (pTipo == clsInfoComprasVentas.Tipos.SalidaMercaderia) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
 
                 //MOVS APARTADOS ENTRADAS ****************
-                if (pTipo == clsInfoComprasVentas.Tipos.FacturaVenta & pApartado == true) lnTipoMov = clsInfoArticulos.TiposMovimientos.FacturaVentaApartado;
-                else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCompra & pApartado == true) lnTipoMov = clsInfoArticulos.TiposMovimientos.FacturaVentaApartado;
+                if (pTipo == clsInfoComprasVentas.Tipos.Ventas & pApartado == true) lnTipoMov = clsInfoArticulos.TiposMovimientos.FacturaVentaApartado;
+                else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP & pApartado == true) lnTipoMov = clsInfoArticulos.TiposMovimientos.FacturaVentaApartado;
                 //*****************
 
                 //Actualiza el inventario
@@ -498,7 +498,7 @@ namespace BLLCheques
                     // Supplier returns have no offsetting article movement. Their type is not in
                     // the mapping above, so they would otherwise get the default AnulaFacturaVenta
                     // movement.
-                    if (pTipo != clsInfoComprasVentas.Tipos.DevolucionCompra)
+                    if (pTipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                     {
                         // Movement quantity in base units is CantidadEquivalente + Cantidad ×
                         // EquivalenteArticulo. For example, 2 boxes of 12 plus 3 loose units gives
@@ -524,19 +524,19 @@ namespace BLLCheques
             clsAsientos loCnAsiento = new clsAsientos();
             clsArticulos loCnArticulos = new clsArticulos();
             // Types not listed keep the FacturaVenta movement.
-            clsInfoArticulos.TiposMovimientos lnTipoMov = clsInfoArticulos.TiposMovimientos.FacturaVenta;
-            if (pTipo == clsInfoComprasVentas.Tipos.FacturaVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.FacturaVenta;
-            else if (pTipo == clsInfoComprasVentas.Tipos.Compra) lnTipoMov = clsInfoArticulos.TiposMovimientos.FacturaCompra;
-            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCompra) lnTipoMov = clsInfoArticulos.TiposMovimientos.FacturaVenta;
-            else if (pTipo == clsInfoComprasVentas.Tipos.TickedVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.TickedVenta;
-            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.TickedVenta;
-            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCompra) lnTipoMov = clsInfoArticulos.TiposMovimientos.NotaDevFacVenta;
-            else if (pTipo == clsInfoComprasVentas.Tipos.ConsignacionCompra) lnTipoMov = clsInfoArticulos.TiposMovimientos.FactConsignacionCompra;
+            clsInfoArticulos.TiposMovimientos lnTipoMov = clsInfoArticulos.TiposMovimientos.Venta;
+            if (pTipo == clsInfoComprasVentas.Tipos.Ventas) lnTipoMov = clsInfoArticulos.TiposMovimientos.Venta;
+            else if (pTipo == clsInfoComprasVentas.Tipos.Compras) lnTipoMov = clsInfoArticulos.TiposMovimientos.Compra;
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP) lnTipoMov = clsInfoArticulos.TiposMovimientos.Venta;
+            else if (pTipo == clsInfoComprasVentas.Tipos.Ventas) lnTipoMov = clsInfoArticulos.TiposMovimientos.Venta;
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) lnTipoMov = clsInfoArticulos.TiposMovimientos.Venta;
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionDevolucion;
+            else if (pTipo == clsInfoComprasVentas.Tipos.ComprasConsignacion) lnTipoMov = clsInfoArticulos.TiposMovimientos.FactConsignacionCompra;
             else if (pTipo == clsInfoComprasVentas.Tipos.EgresoBodega) lnTipoMov = clsInfoArticulos.TiposMovimientos.NotDevSalidaBodega;
             else if (pTipo == clsInfoComprasVentas.Tipos.TransferenciaEgreso) lnTipoMov = clsInfoArticulos.TiposMovimientos.TransferenciaEntrada;
 
             //Actualiza el inventario
-            if (!(pTipo == clsInfoComprasVentas.Tipos.ConsignacionCompra))
+            if (!(pTipo == clsInfoComprasVentas.Tipos.ComprasConsignacion))
             {
                 // Consignment purchases are skipped here too, matching the void path, which never
                 // reversed their stock.

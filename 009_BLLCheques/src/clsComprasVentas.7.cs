@@ -39,7 +39,7 @@ namespace BLLCheques
                     ActualizaInventarioAnulacion(pIdEmpresa, pIdComprasVentas, pTipo, System.DateTime.Today, pUsuario, "Elimina" + clsInfoComprasVentas.NombreTipo(pTipo), "", false);
 
                     //Actualiza el saldo por cobrar o pagar
-                    if (pTipo == clsInfoComprasVentas.Tipos.NotaDebito || pTipo == clsInfoComprasVentas.Tipos.DevolucionVenta || pTipo == clsInfoComprasVentas.Tipos.DevolucionVentaContado || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoOtrosGastosAgricola || pTipo == clsInfoComprasVentas.Tipos.NotaCredito || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoServicios)
+                    if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                     {
 
                         // For notes, every payment the note applied to other documents is undone
@@ -53,7 +53,7 @@ namespace BLLCheques
                             // returns, agricultural other-expense debit notes and service credit
                             // notes are sent as ND*; the remaining types in the list are sent as
                             // NC*.
-                            if (pTipo == clsInfoComprasVentas.Tipos.NotaDebito || pTipo == clsInfoComprasVentas.Tipos.DevolucionVentaContado || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoOtrosGastosAgricola || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoServicios)
+                            if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                                 tipos = "ND*";
                             else
                                 tipos = "NC*";
@@ -79,7 +79,7 @@ namespace BLLCheques
                     // Purchases and expenses tied to a labor order put the order back to
                     // Pendiente, so it can be invoiced again. NumOrden must parse as a number when
                     // it is not empty.
-                    if (pTipo == clsInfoComprasVentas.Tipos.Gasto || pTipo == clsInfoComprasVentas.Tipos.Compra)
+                    if (pTipo == clsInfoComprasVentas.Tipos.Gastos || pTipo == clsInfoComprasVentas.Tipos.Compras)
                         if (infoCompraVenta != null)
                             if (infoCompraVenta.NumOrden != string.Empty)
                             {
@@ -115,7 +115,7 @@ namespace BLLCheques
                     clsRegistroPagoCola nRegistroPagoCola = new clsRegistroPagoCola();
                     // Only a queue entry of type TransaccionVenta is marked Anulado. When none
                     // exists, this step is skipped.
-                    clsInfoRegistroPagoCola infoRegistroPagoCola = nRegistroPagoCola.CargaRegistroPagoCola(pIdEmpresa, clsInfoRegistroPagoCola.Tipos.TransaccionVenta, pIdComprasVentas.ToString(), true, true);
+                    clsInfoRegistroPagoCola infoRegistroPagoCola = nRegistroPagoCola.CargaRegistroPagoCola(pIdEmpresa, clsInfoRegistroPagoCola.Tipos.Venta, pIdComprasVentas.ToString(), true, true);
                     if (infoRegistroPagoCola != null)
                     {
                         infoRegistroPagoCola.Estado = clsInfoRegistroPagoCola.Estados.Anulado;
@@ -139,12 +139,12 @@ namespace BLLCheques
                     // company has the matching setting turned on as "S".
                     if (pTipo == clsInfoComprasVentas.Tipos.Reserva && new clsConfiguraciones().CargarConfiguracion("HabilitarReservas", pIdEmpresa) == "S")
                         new clsArticulos().ActualizarReserva(pIdEmpresa);
-                    else if ((pTipo == clsInfoComprasVentas.Tipos.Cotizacion || pTipo == clsInfoComprasVentas.Tipos.Pedido || pTipo == clsInfoComprasVentas.Tipos.Venta || pTipo == clsInfoComprasVentas.Tipos.Apartado) && new clsConfiguraciones().CargarConfiguracion("HabilitarConsignaciones", pIdEmpresa) == "S")
+                    else if ((pTipo == clsInfoComprasVentas.Tipos.Cotizar || pTipo == clsInfoComprasVentas.Tipos.PedidosVentas || pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Apartado) && new clsConfiguraciones().CargarConfiguracion("HabilitarConsignaciones", pIdEmpresa) == "S")
                         new clsArticulos().ActualizarConsignacion(pIdEmpresa);
 
                     new clsActivosFijos().EliminarActivosFijosXCompra(pIdComprasVentas, pIdEmpresa);
 
-                    if (pTipo == clsInfoComprasVentas.Tipos.Venta || pTipo == clsInfoComprasVentas.Tipos.VentaContado)
+                    if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Ventas)
                         new clsEstudiantePagos().EliminarEstudiantePagos(pIdComprasVentas, pIdEmpresa);
 
                     //Elimina los gastos de producción asociados
@@ -161,34 +161,34 @@ namespace BLLCheques
                 clsInfoAsientos.Modulos Modulo = (clsInfoAsientos.Modulos)(-1);
                 // Types not listed here keep module -1, and in that case no accounting entries are
                 // deleted.
-                if (pTipo == clsInfoComprasVentas.Tipos.Compra)
-                    Modulo = clsInfoAsientos.Modulos.Compra;
-                else if (pTipo == clsInfoComprasVentas.Tipos.Venta)
-                    Modulo = clsInfoAsientos.Modulos.Venta;
-                else if (pTipo == clsInfoComprasVentas.Tipos.VentaContado)
-                    Modulo = clsInfoAsientos.Modulos.Venta;
-                else if (pTipo == clsInfoComprasVentas.Tipos.Gasto)
-                    Modulo = clsInfoAsientos.Modulos.Gasto;
+                if (pTipo == clsInfoComprasVentas.Tipos.Compras)
+                    Modulo = clsInfoAsientos.Modulos.Compras;
+                else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
+                    Modulo = clsInfoAsientos.Modulos.Ventas;
+                else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
+                    Modulo = clsInfoAsientos.Modulos.Ventas;
+                else if (pTipo == clsInfoComprasVentas.Tipos.Gastos)
+                    Modulo = clsInfoAsientos.Modulos.Gastos;
                 else if (pTipo == clsInfoComprasVentas.Tipos.RecepcionCombustible)
-                    Modulo = clsInfoAsientos.Modulos.RecepCombustible;
+                    Modulo = clsInfoAsientos.Modulos.ControlDiesel;
                 else if (pTipo == clsInfoComprasVentas.Tipos.Apartado)
-                    Modulo = clsInfoAsientos.Modulos.Compra;
-                else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionVenta)
+                    Modulo = clsInfoAsientos.Modulos.Compras;
+                else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                     Modulo = clsInfoAsientos.Modulos.DEVV;
-                else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionVentaContado)
+                else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                     Modulo = clsInfoAsientos.Modulos.DEVV;
-                else if (pTipo == clsInfoComprasVentas.Tipos.NotaCredito)
+                else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                     Modulo = clsInfoAsientos.Modulos.NCR;
-                else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoServicios)
+                else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                     Modulo = clsInfoAsientos.Modulos.NCR;
-                else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebito)
+                else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                     Modulo = clsInfoAsientos.Modulos.NDB;
-                else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoServicios)
+                else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                     Modulo = clsInfoAsientos.Modulos.NDB;
-                else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoOtrosGastosAgricola)
+                else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP)
                     Modulo = clsInfoAsientos.Modulos.NDOGA;
-                else if (pTipo == clsInfoComprasVentas.Tipos.ActivosFijos)
-                    Modulo = clsInfoAsientos.Modulos.Comp;
+                else if (pTipo == clsInfoComprasVentas.Tipos.ComprasActivos)
+                    Modulo = clsInfoAsientos.Modulos.Compras;
 
                 if (Modulo != (clsInfoAsientos.Modulos)(-1))
                     nAsientos.EliminarAsientos(pIdComprasVentas.ToString(), Modulo, pIdEmpresa);
@@ -215,7 +215,7 @@ namespace BLLCheques
                 clsInfoComprasVentas infoComprasVentas = CargarCompraVenta(pIdComprasVentas, pTipo, pIdEmpresa);
                 string numOriginal = infoComprasVentas.NumeroFactura;
 
-                DataSet dsFiltrarCuentas = BusquedaCXCoCXP(pIdEmpresa, infoComprasVentas.IdProveedor, clsInfoComprasVentas.Tipos.Venta, infoComprasVentas.CodigoMoneda, "");
+                DataSet dsFiltrarCuentas = BusquedaCXCoCXP(pIdEmpresa, infoComprasVentas.IdProveedor, clsInfoComprasVentas.Tipos.Ventas, infoComprasVentas.CodigoMoneda, "");
                 // Looks up the sale's open receivable row by its id. drPago stays null when the
                 // sale has no pending balance.
                 DataRow[] drPagos = dsFiltrarCuentas.Tables[0].Select("_IdCompraVenta = " + infoComprasVentas.IdCompraVenta.ToString());
@@ -231,8 +231,8 @@ namespace BLLCheques
                 // The return note takes the next DevolucionVenta number. When ConsecutivoXCaja is
                 // on, numbering is kept per cash register; otherwise 0 selects the shared
                 // sequence.
-                infoComprasVentas.NumeroFactura = ConsecutivoFactura(pIdEmpresa, clsInfoComprasVentas.Tipos.DevolucionVenta, (pDatosGlobales.ConsecutivoXCaja ? pNumCaja : 0));
-                infoComprasVentas.Tipo = clsInfoComprasVentas.Tipos.DevolucionVenta;
+                infoComprasVentas.NumeroFactura = ConsecutivoFactura(pIdEmpresa, clsInfoComprasVentas.Tipos.NotaCreditoCXC, (pDatosGlobales.ConsecutivoXCaja ? pNumCaja : 0));
+                infoComprasVentas.Tipo = clsInfoComprasVentas.Tipos.NotaCreditoCXC;
                 infoComprasVentas.Estado = clsInfoComprasVentas.Estados.Digitada;
                 infoComprasVentas.Fecha = DateTime.Today;
                 // The original number must be kept in numOriginal before it is overwritten just
@@ -251,7 +251,7 @@ namespace BLLCheques
 
                 //Obtener articulos de la factura original
                 clsComprasVentasDetalle nComprasVentasDetalle = new clsComprasVentasDetalle();
-                ArrayList arrInfoArticulos = nComprasVentasDetalle.CargarArregloComprasVentasDetalle(pIdEmpresa, pIdComprasVentas, pTipo, clsInfoComprasVentas.Tipos.DevolucionVenta);
+                ArrayList arrInfoArticulos = nComprasVentasDetalle.CargarArregloComprasVentasDetalle(pIdEmpresa, pIdComprasVentas, pTipo, clsInfoComprasVentas.Tipos.NotaCreditoCXC);
                 // Every copied line is reset to Digitada so the note is saved as a new document,
                 // not with the original lines' states.
                 foreach (clsInfoComprasVentasDetalle infoArticulo in arrInfoArticulos)
@@ -259,7 +259,7 @@ namespace BLLCheques
 
                 //Anular en la cola de electrónicos la venta original
                 clsRegistroPagoCola nRegistroPagoCola = new clsRegistroPagoCola();
-                clsInfoRegistroPagoCola infoRegistroPagoCola = nRegistroPagoCola.CargaRegistroPagoCola(pIdEmpresa, clsInfoRegistroPagoCola.Tipos.TransaccionVenta, pIdComprasVentas.ToString(), true, true);
+                clsInfoRegistroPagoCola infoRegistroPagoCola = nRegistroPagoCola.CargaRegistroPagoCola(pIdEmpresa, clsInfoRegistroPagoCola.Tipos.Venta, pIdComprasVentas.ToString(), true, true);
                 if (infoRegistroPagoCola != null)
                 {
                     infoRegistroPagoCola.Estado = clsInfoRegistroPagoCola.Estados.Anulado;
@@ -289,7 +289,7 @@ namespace BLLCheques
                 // When no row exists, the default built above starts at 0, so negating it leaves
                 // 0.
                 infoComprasVentas2.IVADevuelto = infoComprasVentas2.IVADevuelto * -1;
-                clsInfoProveedores infoProveedor = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, infoComprasVentas.IdEmpresa, infoComprasVentas.IdProveedor);
+                clsInfoProveedores infoProveedor = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, infoComprasVentas.IdEmpresa, infoComprasVentas.IdProveedor);
 
                 // Payment handling depends on both flags. If the original sale had a payment and a
                 // collection must be recorded for the note, no payment object is passed here.
@@ -320,10 +320,10 @@ namespace BLLCheques
                     new clsPrescripcionesDespachos().AnularPrescripcionesDespachos(infoPrescripcionesDespachos);
                 }
 
-                if (pTipo == clsInfoComprasVentas.Tipos.Venta || pTipo == clsInfoComprasVentas.Tipos.VentaContado)
+                if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Ventas)
                     new clsEstudiantePagos().EliminarEstudiantePagos(pIdComprasVentas, pIdEmpresa);
 
-                if (pTipo == clsInfoComprasVentas.Tipos.Venta || pTipo == clsInfoComprasVentas.Tipos.VentaContado)
+                if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Ventas)
                 {
                     new clsBDDespachos().ActualizarBDDespachosEstado(-1, pIdEmpresa, clsInfoBDDespachos.Estados.Nuevo, pIdComprasVentas);
                     new clsBDTransporte().EliminarBDTransporte(-1, pIdEmpresa, pIdComprasVentas);
@@ -399,14 +399,14 @@ namespace BLLCheques
             #region Revierte la actualización del saldo CXP o CXC y abonos
             // Unlike the delete path, NotaCreditoServicios is not in this list, and here only
             // debit notes map to ND*.
-            if (pTipo == clsInfoComprasVentas.Tipos.NotaDebito || pTipo == clsInfoComprasVentas.Tipos.DevolucionVenta || pTipo == clsInfoComprasVentas.Tipos.DevolucionVentaContado || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoOtrosGastosAgricola || pTipo == clsInfoComprasVentas.Tipos.NotaCredito)
+            if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
                 DataSet ds2 = dComprasVentas.CargarAbonosNota(pIdEmpresa, pIdComprasVentas);
                 foreach (DataRow row in ds2.Tables[0].Rows)
                 {
                     string tipos;
 
-                    if (pTipo == clsInfoComprasVentas.Tipos.NotaDebito || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoOtrosGastosAgricola)
+                    if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP)
                         tipos = "ND*";
                     else
                         tipos = "NC*";
@@ -471,7 +471,7 @@ namespace BLLCheques
 
             // Anular el registro de la cola de electrónicos
             clsRegistroPagoCola nRegistroPagoCola = new clsRegistroPagoCola();
-            clsInfoRegistroPagoCola infoRegistroPagoCola = nRegistroPagoCola.CargaRegistroPagoCola(pIdEmpresa, clsInfoRegistroPagoCola.Tipos.TransaccionVenta, pIdComprasVentas.ToString(), true, true);
+            clsInfoRegistroPagoCola infoRegistroPagoCola = nRegistroPagoCola.CargaRegistroPagoCola(pIdEmpresa, clsInfoRegistroPagoCola.Tipos.Venta, pIdComprasVentas.ToString(), true, true);
             if (infoRegistroPagoCola != null)
             {
                 infoRegistroPagoCola.Estado = clsInfoRegistroPagoCola.Estados.Anulado;
@@ -493,43 +493,43 @@ namespace BLLCheques
 
             #region Eliminar asientos contables
             clsInfoAsientos.Modulos Modulo = (clsInfoAsientos.Modulos)(-1);
-            if (pTipo == clsInfoComprasVentas.Tipos.Compra)
-                Modulo = clsInfoAsientos.Modulos.Compra;
+            if (pTipo == clsInfoComprasVentas.Tipos.Compras)
+                Modulo = clsInfoAsientos.Modulos.Compras;
             else if (pTipo == clsInfoComprasVentas.Tipos.Apartado)
-                Modulo = clsInfoAsientos.Modulos.Compra;
-            else if (pTipo == clsInfoComprasVentas.Tipos.Venta)
-                Modulo = clsInfoAsientos.Modulos.Venta;
-            else if (pTipo == clsInfoComprasVentas.Tipos.VentaContado)
+                Modulo = clsInfoAsientos.Modulos.Compras;
+            else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
+                Modulo = clsInfoAsientos.Modulos.Ventas;
+            else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
             {
-                Modulo = clsInfoAsientos.Modulos.Venta;
+                Modulo = clsInfoAsientos.Modulos.Ventas;
                 electronicos = true;
             }
-            else if (pTipo == clsInfoComprasVentas.Tipos.Gasto)
-                Modulo = clsInfoAsientos.Modulos.Gasto;
+            else if (pTipo == clsInfoComprasVentas.Tipos.Gastos)
+                Modulo = clsInfoAsientos.Modulos.Gastos;
             else if (pTipo == clsInfoComprasVentas.Tipos.RecepcionCombustible)
-                Modulo = clsInfoAsientos.Modulos.RecepCombustible;
-            else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionVenta)
+                Modulo = clsInfoAsientos.Modulos.ControlDiesel;
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 Modulo = clsInfoAsientos.Modulos.DEVV;
-            else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionVentaContado)
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
                 Modulo = clsInfoAsientos.Modulos.DEVV;
                 electronicos = true;
             }
-            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCredito)
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 Modulo = clsInfoAsientos.Modulos.NCR;
-            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoServicios)
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 Modulo = clsInfoAsientos.Modulos.NCR;
-            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebito)
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 Modulo = clsInfoAsientos.Modulos.NDB;
-            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoServicios)
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
             {
                 Modulo = clsInfoAsientos.Modulos.NDB;
                 electronicos = true;
             }
-            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoOtrosGastosAgricola)
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP)
                 Modulo = clsInfoAsientos.Modulos.NDOGA;
-            else if (pTipo == clsInfoComprasVentas.Tipos.ActivosFijos)
-                Modulo = clsInfoAsientos.Modulos.Comp;
+            else if (pTipo == clsInfoComprasVentas.Tipos.ComprasActivos)
+                Modulo = clsInfoAsientos.Modulos.Compras;
             else if (pTipo == clsInfoComprasVentas.Tipos.Intereses)
                 Modulo = clsInfoAsientos.Modulos.Intereses;
 
@@ -553,10 +553,10 @@ namespace BLLCheques
 
             if (pTipo == clsInfoComprasVentas.Tipos.Reserva && new clsConfiguraciones().CargarConfiguracion("HabilitarReservas", pIdEmpresa) == "S")
                 new clsArticulos().ActualizarReserva(pIdEmpresa);
-            else if ((pTipo == clsInfoComprasVentas.Tipos.Cotizacion || pTipo == clsInfoComprasVentas.Tipos.Pedido || pTipo == clsInfoComprasVentas.Tipos.Venta || pTipo == clsInfoComprasVentas.Tipos.Apartado) && new clsConfiguraciones().CargarConfiguracion("HabilitarConsignaciones", pIdEmpresa) == "S")
+            else if ((pTipo == clsInfoComprasVentas.Tipos.Cotizar || pTipo == clsInfoComprasVentas.Tipos.PedidosVentas || pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Apartado) && new clsConfiguraciones().CargarConfiguracion("HabilitarConsignaciones", pIdEmpresa) == "S")
                 new clsArticulos().ActualizarConsignacion(pIdEmpresa);
 
-            if (pTipo == clsInfoComprasVentas.Tipos.Venta || pTipo == clsInfoComprasVentas.Tipos.VentaContado)
+            if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Ventas)
                 new clsEstudiantePagos().EliminarEstudiantePagos(pIdComprasVentas, pIdEmpresa);
 
             #region eliminar comprasVentasDetalle intermedio entre pedido y nota de recepción
@@ -567,18 +567,18 @@ namespace BLLCheques
                 clsInfoComprasVentas infoComprasVentas = CargarCompraVenta(pIdComprasVentas, pTipo, pIdEmpresa);
                 //Cambiar estado comprasventasdetalle intermedio
                 ActualizarEstadoGestionPedidos(-1, pIdComprasVentas, pIdEmpresa, infoComprasVentas.Estado, clsInfoComprasVentas.Estados.Eliminada, pUsuarioFirma);
-                ActualizarEstadoGestionPedidos(-1, infoComprasVentas.IdPedido, pIdEmpresa, clsInfoComprasVentas.Estados.NotaRecepcionGenerada, clsInfoComprasVentas.Estados.PedidoGenerado, pUsuarioFirma);
+                ActualizarEstadoGestionPedidos(-1, infoComprasVentas.IdPedido, pIdEmpresa, clsInfoComprasVentas.Estados.NotaRecepcionGenerada, clsInfoComprasVentas.Estados.Pedido, pUsuarioFirma);
             }
             #endregion
 
-            if (pTipo == clsInfoComprasVentas.Tipos.Venta || pTipo == clsInfoComprasVentas.Tipos.VentaContado)
+            if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 new clsBDDespachos().ActualizarBDDespachosEstado(-1, pIdEmpresa, clsInfoBDDespachos.Estados.Nuevo, pIdComprasVentas);
                 new clsBDTransporte().EliminarBDTransporte(-1, pIdEmpresa, pIdComprasVentas);
             }
 
             //Devuelve a pendiente la orden agricola asociada a la factura de compra
-            if (pTipo == clsInfoComprasVentas.Tipos.Gasto || pTipo == clsInfoComprasVentas.Tipos.Compra)
+            if (pTipo == clsInfoComprasVentas.Tipos.Gastos || pTipo == clsInfoComprasVentas.Tipos.Compras)
             {
                 clsInfoComprasVentas infoComprasVentas = CargarCompraVenta(pIdComprasVentas, pTipo, pIdEmpresa);
                 if (infoComprasVentas != null)
@@ -596,7 +596,7 @@ namespace BLLCheques
                 }
             }
             //Eliminar los activos fijos
-            if (pTipo == clsInfoComprasVentas.Tipos.ActivosFijos)
+            if (pTipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                 new clsActivosFijos().EliminarActivosFijosXCompra(pIdComprasVentas, pIdEmpresa);
 
             if (pAnularDocAsociados)

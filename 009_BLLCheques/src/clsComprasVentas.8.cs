@@ -34,7 +34,7 @@ namespace BLLCheques
             // field except Estado is saved exactly as stored.
             infoCompVent = CargarCompraVenta(pIdComprasVentas, pTipo, pIdEmpresa);
 
-            infoCompVent.Estado = clsInfoComprasVentas.Estados.Activo;
+            infoCompVent.Estado = clsInfoComprasVentas.Estados.Activa;
 
             clsCompVent.ModificarComprasVentas(infoCompVent);
 
@@ -43,7 +43,7 @@ namespace BLLCheques
             // The payment queue is always searched under CuentasPorCobrar, with the document id as
             // text, whatever pTipo is. A null result means there is no payment record, and that
             // step is skipped.
-            clsInfoRegistroPagoCola info = cRegistroPagoCola.CargaRegistroPagoCola(pIdEmpresa, clsInfoRegistroPagoCola.Tipos.CuentasPorCobrar, pIdComprasVentas.ToString(), true, true);
+            clsInfoRegistroPagoCola info = cRegistroPagoCola.CargaRegistroPagoCola(pIdEmpresa, clsInfoRegistroPagoCola.Tipos.Recibo, pIdComprasVentas.ToString(), true, true);
 
             //si tiene un registro pago, se lo cambia de estado
             if (info != null)
@@ -55,29 +55,29 @@ namespace BLLCheques
             }
 
             //al activar tambien se activan los asientos
-            clsInfoAsientos.Modulos modulo = clsInfoAsientos.Modulos.SinDefinir;
+            clsInfoAsientos.Modulos modulo = clsInfoAsientos.Modulos.Ninguno;
 
-            if (pTipo == clsInfoComprasVentas.Tipos.Compra)
+            if (pTipo == clsInfoComprasVentas.Tipos.Compras)
                 modulo = clsInfoAsientos.Modulos.Compras;
-            else if (pTipo == clsInfoComprasVentas.Tipos.Venta)
+            else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                 modulo = clsInfoAsientos.Modulos.Ventas;
-            else if (pTipo == clsInfoComprasVentas.Tipos.VentasxMayor)
+            else if (pTipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                 modulo = clsInfoAsientos.Modulos.Ventas;
             else if (pTipo == clsInfoComprasVentas.Tipos.Egreso)
                 modulo = clsInfoAsientos.Modulos.Egresos;
             else if (pTipo == clsInfoComprasVentas.Tipos.Traslado)
                 modulo = clsInfoAsientos.Modulos.TrasladoMercaderia;
-            else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionVenta)
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 modulo = clsInfoAsientos.Modulos.DevolucionesVentas;
-            else if (pTipo == clsInfoComprasVentas.Tipos.Nota_Credito)
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 modulo = clsInfoAsientos.Modulos.DevolucionesVentas;
-            else if (pTipo == clsInfoComprasVentas.Tipos.Ingreso)
+            else if (pTipo == clsInfoComprasVentas.Tipos.Ingresos)
                 modulo = clsInfoAsientos.Modulos.Ingresos;
-            else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionCompra)
-                modulo = clsInfoAsientos.Modulos.NotaCreditoLocalxCompra;
-            else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionCompraRetail)
-                modulo = clsInfoAsientos.Modulos.NotaCreditoLocalxCompra;
-            else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionVentaxMayor)
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+                modulo = clsInfoAsientos.Modulos.NotasCreditoCXP;
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+                modulo = clsInfoAsientos.Modulos.NotasCreditoCXP;
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
                 modulo = clsInfoAsientos.Modulos.NotaCreditoLocalxMayor;
             
             // Entries are keyed by the document id followed by "A", for example 1234 becomes
@@ -113,7 +113,7 @@ namespace BLLCheques
 
             // Return and credit-note types are saved with negative totals. For example, a Monto of
             // 100 is written as -100.
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Nota_Credito || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompraRetail)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
             {
                 pInfoComprasVentas.Monto = -pInfoComprasVentas.Monto;
                 pInfoComprasVentas.Impuestos = -pInfoComprasVentas.Impuestos;
@@ -145,7 +145,7 @@ namespace BLLCheques
             clsCompVent.ModificarComprasVentas(pInfoComprasVentas);
 
             //Realizando una repetitiva para no afectar otras funcionalidades
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Nota_Credito || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompraRetail)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
             {
                 // The sign is flipped back because the caller's object is changed in place.
                 // GeneraAsientoComprasVentas below receives the positive amounts.
@@ -156,7 +156,7 @@ namespace BLLCheques
             }
 
             //Cuando es compra nos aseguramos que los datos cambien en orden ya que es importante el numorden
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Egreso || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compra)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Egreso || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compras)
             {
                 // A non-empty NumOrden must parse as a long, or long.Parse throws a
                 // FormatException. If no order is found, nothing is changed.
@@ -186,7 +186,7 @@ namespace BLLCheques
                     // Each tax row is bound to this document. For return types its amounts are
                     // negated on the caller's objects, and they are not flipped back.
                     info.IdCompraVenta = pInfoComprasVentas.IdCompraVenta;
-                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Nota_Credito || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompraRetail)
+                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                     {
                         info.Monto = -info.Monto;
                         info.MontoImpuestos = -info.MontoImpuestos;
@@ -213,7 +213,7 @@ namespace BLLCheques
 
             // Return and credit-note types are saved with negative totals. The sign is flipped
             // back after saving, so the caller's object ends up positive.
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Nota_Credito || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompraRetail)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
             {
                 pInfoComprasVentas.Monto = -pInfoComprasVentas.Monto;
                 pInfoComprasVentas.Impuestos = -pInfoComprasVentas.Impuestos;
@@ -240,7 +240,7 @@ namespace BLLCheques
             clsCompVent.ModificarComprasVentasSinCXC(pInfoComprasVentas);
 
             //Realizando una repetitiva para no afectar otras funcionalidades
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Nota_Credito || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompraRetail)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
             {
                 // The caller's amounts are restored to positive before the ledger entries are
                 // generated.
@@ -259,7 +259,7 @@ namespace BLLCheques
                 foreach (clsInfoComprasVentasImpuestos info in pLstComprasVentasImpuestos)
                 {
                     info.IdCompraVenta = pInfoComprasVentas.IdCompraVenta;
-                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Nota_Credito || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompraRetail)
+                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                     {
                         info.Monto = -info.Monto;
                         info.MontoImpuestos = -info.MontoImpuestos;
@@ -374,7 +374,7 @@ namespace BLLCheques
 
                         arregloComprasVentasDetalle.Add(new clsInfoComprasVentasDetalle(-1, pIdEmpresa, infoArticulo.IdArticulo,
                             double.Parse(drDatosRecibo["Cantidad"].ToString()), double.Parse(drDatosRecibo["CantidadEqui"].ToString()),
-                            CostoEnvio, costoEnvioEqui, impuesto, 0, clsInfoComprasVentas.Tipos.Compra, 0, false, drDatosRecibo["DArticulo"].ToString(),
+                            CostoEnvio, costoEnvioEqui, impuesto, 0, clsInfoComprasVentas.Tipos.Compras, 0, false, drDatosRecibo["DArticulo"].ToString(),
                              double.Parse(drDatosRecibo["Costo"].ToString()), 0, double.Parse(drDatosRecibo["Equivalente"].ToString()),
                              drDatosRecibo["Presentacion"].ToString(), ""));
                         // The quantities received add to what the receipt line already holds, so a
@@ -411,13 +411,13 @@ namespace BLLCheques
                 clsInfoComprasVentas infoComprasVentas = new clsInfoComprasVentas(infoReciboMercaEnc.FechaDocumento,
                     drDatosReciboAux["Referencia"].ToString(), infoReciboMercaEnc.IdProveedor, 0, infoReciboMercaEnc.MontoTotal, dImpuestos,
                     infoReciboMercaEnc.CodigoMoneda, dGravado, dExento, infoReciboMercaEnc.TipoCambio, pEsMayorista ?
-                    clsInfoComprasVentas.Tipos.CompraRetail : clsInfoComprasVentas.Tipos.Compra,
-                    clsInfoComprasVentas.Estados.Activo, pIdEmpresa, "Crédito", infoReciboMercaEnc.FechaDocumento, DateTime.Today,
+                    clsInfoComprasVentas.Tipos.Compras : clsInfoComprasVentas.Tipos.Compras,
+                    clsInfoComprasVentas.Estados.Activa, pIdEmpresa, "Crédito", infoReciboMercaEnc.FechaDocumento, DateTime.Today,
                     -1, -1, false, 0, "", pUsuario, "", "", "", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.NoResidente, true, 0);
                 cCompVent.InsertarComprasVentas(infoComprasVentas, false, arregloComprasVentasDetalle, pUsuario,
                     "Recibo Mercadería", false, null, false, null, null, null, new clsInfoComprasVentas2(infoComprasVentas.IdCompraVenta, 
                     infoComprasVentas.IdEmpresa, false, "", "", false, -1, DateTime.Parse("1990/01/01"), 0, 0, "", "", -1, false, 
-                    "", 0, "", DateTime.Parse("1990/01/01"), "", false, 0, clsInfoComprasVentas2.CondicionesIVA.Gravado, "", -1,-1), 
+                    "", 0, "", DateTime.Parse("1990/01/01"), "", false, 0, clsInfoComprasVentas2.CondicionesIVA.GeneraCreditoIVA, "", -1,-1), 
                     new List<clsInfoComprasVentasImpuestos>());
 
                 clsTrasladoMercaderia cTraslado = new clsTrasladoMercaderia();
@@ -457,7 +457,7 @@ namespace BLLCheques
                 clsArticulos cArticulos = new clsArticulos();
                 clsArticulosPrecios cArticuloPrecios = new clsArticulosPrecios();
                 // The type is DevolucionCompraRetail for wholesale and DevolucionCompra otherwise.
-                clsInfoComprasVentas.Tipos tipo = (pEsMayorista) ? clsInfoComprasVentas.Tipos.DevolucionCompraRetail : clsInfoComprasVentas.Tipos.DevolucionCompra;
+                clsInfoComprasVentas.Tipos tipo = (pEsMayorista) ? clsInfoComprasVentas.Tipos.NotaCreditoCXP : clsInfoComprasVentas.Tipos.NotaCreditoCXP;
 
                 //Insertar COMPRAS/VENTAS_DETALLE
                 foreach (DataRow drDatosRecibo in pDatosRecibo.Rows)
@@ -523,7 +523,7 @@ namespace BLLCheques
                 // receipt header.
                 clsInfoComprasVentas infoComprasVentas = new clsInfoComprasVentas(DateTime.Parse(drDatosReciboAux["Fecha"].ToString()),
                     drDatosReciboAux["Referencia"].ToString(), infoReciboMercaEnc.IdProveedor, 0, infoReciboMercaEnc.MontoTotal, dImpuestos,
-                    infoReciboMercaEnc.CodigoMoneda, dGravado, dExento, infoReciboMercaEnc.TipoCambio, tipo, clsInfoComprasVentas.Estados.Activo,
+                    infoReciboMercaEnc.CodigoMoneda, dGravado, dExento, infoReciboMercaEnc.TipoCambio, tipo, clsInfoComprasVentas.Estados.Activa,
                     pIdEmpresa, "Crédito", DateTime.Parse(drDatosReciboAux["Fecha"].ToString()), DateTime.Today,
                     -1, -1, false, 0, "", pUsuario, "", "", "", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.NoResidente, true, 0);
 
@@ -534,7 +534,7 @@ namespace BLLCheques
                 cCompVent.InsertarComprasVentas(infoComprasVentas, false, arregloComprasVentasDetalle, pUsuario,
                     "Recibo Mercadería", false, null, false, null, null, null, new clsInfoComprasVentas2(infoComprasVentas.IdCompraVenta, 
                     infoComprasVentas.IdEmpresa, false, "", "", false, -1, DateTime.Parse("1990/01/01"), 0, 0, "", "", -1, false,
-                    "", 0, "", DateTime.Parse("1990/01/01"), "", false, 0, clsInfoComprasVentas2.CondicionesIVA.Gravado, "", -1,-1)
+                    "", 0, "", DateTime.Parse("1990/01/01"), "", false, 0, clsInfoComprasVentas2.CondicionesIVA.GeneraCreditoIVA, "", -1,-1)
                     , new List<clsInfoComprasVentasImpuestos>());
 
                 clsTrasladoMercaderia cTraslado = new clsTrasladoMercaderia();

@@ -103,7 +103,7 @@ namespace BLLCheques
                         VSubEqui = VSubTotal;
                         VSubtotalCompraVenta += VSubEqui;
 
-                        pDetalles.Add(new clsInfoComprasVentasDetalle(-1, pIdEmpresa, pInfoArticulo.IdArticulo, double.Parse(pRow["Cantidad"].ToString()), double.Parse(pRow["CantidadEqui"].ToString()), double.Parse(pRow["Costo"].ToString()), double.Parse(pRow["CostoEquivalente"].ToString()), 0, 0, clsInfoComprasVentas.Tipos.Recibo, 0, true, pRow["DArticulo"].ToString(), double.Parse(pRow["Costo"].ToString()), 0, double.Parse(pRow["Equivalente"].ToString()), pRow["Presentacion"].ToString(), "", null, null, clsInfoComprasVentasDetalle.Estados.Anulado, true, -1, 0, 0, "", 0, -1, 0, 0, clsInfoComprasVentasImpuestos.TiposProductos.Gravados, clsInfoArticulos.TiposUsados.BienNuevo, -1, "", false));
+                        pDetalles.Add(new clsInfoComprasVentasDetalle(-1, pIdEmpresa, pInfoArticulo.IdArticulo, double.Parse(pRow["Cantidad"].ToString()), double.Parse(pRow["CantidadEqui"].ToString()), double.Parse(pRow["Costo"].ToString()), double.Parse(pRow["CostoEquivalente"].ToString()), 0, 0, clsInfoComprasVentas.Tipos.Recibo, 0, true, pRow["DArticulo"].ToString(), double.Parse(pRow["Costo"].ToString()), 0, double.Parse(pRow["Equivalente"].ToString()), pRow["Presentacion"].ToString(), "", null, null, clsInfoComprasVentasDetalle.Estados.Anulado, true, -1, 0, 0, "", 0, -1, 0, 0, clsInfoComprasVentasImpuestos.TiposProductos.Gravados, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false));
 
                         clsInfoReciboMercaderia pInfoReciboMercaderia = pReciboMercaderia.CargarInfoReciboMercaderia(pIdEmpresa, long.Parse(pRow["IdRecibo"].ToString()), int.Parse(pRow["IdDetalle"].ToString()));
                         pInfoReciboMercaderia.IdArticulo = pInfoArticulo.IdArticulo;
@@ -126,7 +126,7 @@ namespace BLLCheques
                 DataRow pDRow = pDatosRecibo.Rows[0];
                 clsInfoComprasVentas pInfoComprasVentas = new clsInfoComprasVentas(DateTime.Parse(pDRow["Fecha"].ToString()),
                    pDRow["Referencia"].ToString(), pReciboMercaderiaEncInfo.IdProveedor, 0, VSubtotalCompraVenta, 0, pReciboMercaderiaEncInfo.CodigoMoneda, 0, 0, pReciboMercaderiaEncInfo.TipoCambio, clsInfoComprasVentas.Tipos.Recibo,
-                   clsInfoComprasVentas.Estados.Activado, pIdEmpresa, "Contado", DateTime.Parse(pDRow["Fecha"].ToString()), DateTime.Today, -1, -1, false, 0, "Contado", pUsuario, "", "", "", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Ninguna, true, 0);
+                   clsInfoComprasVentas.Estados.Activa, pIdEmpresa, "Contado", DateTime.Parse(pDRow["Fecha"].ToString()), DateTime.Today, -1, -1, false, 0, "Contado", pUsuario, "", "", "", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Ninguna, true, 0);
 
                 // The document is inserted only after the loop, because its subtotal is the sum of
                 // all line subtotals built there. The supplementary record uses fixed placeholder
@@ -178,7 +178,7 @@ namespace BLLCheques
                     // With SincronizaXCodigo only product-type articles are matched by code,
                     // unlike the other receipt methods which search all types.
                     if (pParametros.SincronizaXCodigo)
-                        pInfoArticulo = pArticulos.CargarArticuloXCodigo(pIdEmpresa, pRow["Codigo"].ToString(), clsInfoArticulos.Tipos.Producto, clsInfoArticulos.Estados.Todos);
+                        pInfoArticulo = pArticulos.CargarArticuloXCodigo(pIdEmpresa, pRow["Codigo"].ToString(), clsInfoArticulos.Tipos.Productos, clsInfoArticulos.Estados.Todos);
                     else
                         pInfoArticulo = pArticulos.CargarArticulos(pIdEmpresa, long.Parse(pRow["IdArticulo"].ToString()), 0, -1);
 
@@ -191,7 +191,7 @@ namespace BLLCheques
                         VSubEqui = VSubTotal;
                         VSubtotalCompraVenta += VSubEqui;
 
-                        pDetalles.Add(new clsInfoComprasVentasDetalle(-1, pIdEmpresa, pInfoArticulo.IdArticulo, double.Parse(pRow["Cantidad"].ToString()), double.Parse(pRow["CantidadEqui"].ToString()), double.Parse(pRow["Costo"].ToString()), double.Parse(pRow["CostoEquivalente"].ToString()), 0, 0, clsInfoComprasVentas.Tipos.Recibo, 0, true, pRow["DArticulo"].ToString(), double.Parse(pRow["Costo"].ToString()), 0, double.Parse(pRow["Equivalente"].ToString()), pRow["Presentacion"].ToString(), "", null, null, clsInfoComprasVentasDetalle.Estados.Anulado, true, -1, 0, 0, "", 0, -1, 0, 0, clsInfoComprasVentasImpuestos.TiposProductos.Gravados, clsInfoArticulos.TiposUsados.BienNuevo, -1, "", false));
+                        pDetalles.Add(new clsInfoComprasVentasDetalle(-1, pIdEmpresa, pInfoArticulo.IdArticulo, double.Parse(pRow["Cantidad"].ToString()), double.Parse(pRow["CantidadEqui"].ToString()), double.Parse(pRow["Costo"].ToString()), double.Parse(pRow["CostoEquivalente"].ToString()), 0, 0, clsInfoComprasVentas.Tipos.Recibo, 0, true, pRow["DArticulo"].ToString(), double.Parse(pRow["Costo"].ToString()), 0, double.Parse(pRow["Equivalente"].ToString()), pRow["Presentacion"].ToString(), "", null, null, clsInfoComprasVentasDetalle.Estados.Anulado, true, -1, 0, 0, "", 0, -1, 0, 0, clsInfoComprasVentasImpuestos.TiposProductos.Gravados, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false));
 
                         clsInfoReciboMercaderia pInfoReciboMercaderia = pReciboMercaderia.CargarInfoReciboMercaderia(pIdEmpresa, long.Parse(pRow["IdRecibo"].ToString()), int.Parse(pRow["IdDetalle"].ToString()));
                         pInfoReciboMercaderia.IdArticulo = pInfoArticulo.IdArticulo;
@@ -208,7 +208,7 @@ namespace BLLCheques
                 DataRow pDRow = pDatosRecibo.Rows[0];
                 clsInfoComprasVentas pInfoComprasVentas = new clsInfoComprasVentas(DateTime.Parse(pDRow["Fecha"].ToString()),
                    pDRow["Referencia"].ToString(), pReciboMercaderiaEncInfo.IdProveedor, 0, VSubtotalCompraVenta, 0, pReciboMercaderiaEncInfo.CodigoMoneda, 0, 0, pReciboMercaderiaEncInfo.TipoCambio, clsInfoComprasVentas.Tipos.Recibo,
-                   clsInfoComprasVentas.Estados.Activado, pIdEmpresa, "Contado", DateTime.Parse(pDRow["Fecha"].ToString()), DateTime.Today, -1, -1, false, 0, "Contado", pUsuario, "", "", "", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Ninguna, true, 0);
+                   clsInfoComprasVentas.Estados.Activa, pIdEmpresa, "Contado", DateTime.Parse(pDRow["Fecha"].ToString()), DateTime.Today, -1, -1, false, 0, "Contado", pUsuario, "", "", "", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Ninguna, true, 0);
 
                 pComprasVentas.InsertarComprasVentas(pInfoComprasVentas, false, pDetalles, pUsuario, "Ingreso Mercadería", false, null, false, null, null, null, new clsInfoComprasVentas2(pInfoComprasVentas.IdCompraVenta, pInfoComprasVentas.IdEmpresa, false, "", "", false, -1, DateTime.Parse("1990/01/01"), 0, 0, "", "", -1, false, "", 0, "", DateTime.Parse("1990/01/01"), "", false, 0, clsInfoComprasVentas2.CondicionesIVA.Consumidor_Final, "", -1, -1), new List<clsInfoComprasVentasImpuestos>());
 
@@ -280,7 +280,7 @@ namespace BLLCheques
                 clsTrasladoMercaderia pTrasladoMercaderia = new clsTrasladoMercaderia();
                 // The transfer stays open as pending check; closing it is left to the receive
                 // methods.
-                pTrasladoMercaderia.ActualizarEstadoTrasladoMercaderia(pIdTraslado, pIdEmpresa, clsInfoTrasladoMercaderia.Estados.PendienteChequeo);
+                pTrasladoMercaderia.ActualizarEstadoTrasladoMercaderia(pIdTraslado, pIdEmpresa, clsInfoTrasladoMercaderia.Estados.Chequeo);
                 
                 DALCheques.clsConexionBD.CommitTransaccion();
             }
@@ -360,7 +360,7 @@ namespace BLLCheques
 
                 // The stored document is reloaded after the update above; its order number is the
                 // one closed next.
-                InfoCheques.clsInfoComprasVentas pInfoComprasVentasGasto = CargarCompraVenta(pInfoComprasVentas.IdCompraVenta, clsInfoComprasVentas.Tipos.Gasto, pInfoComprasVentas.IdEmpresa);
+                InfoCheques.clsInfoComprasVentas pInfoComprasVentasGasto = CargarCompraVenta(pInfoComprasVentas.IdCompraVenta, clsInfoComprasVentas.Tipos.Gastos, pInfoComprasVentas.IdEmpresa);
 
                 if (pInfoComprasVentasGasto != null)
                 {
@@ -436,13 +436,13 @@ namespace BLLCheques
 
                 // Must run last, after details and taxes are saved, since the entry is built from
                 // them. Types other than those listed get no entry.
-                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Gasto)
+                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Gastos)
                     GeneraAsientoGastos(pInfoComprasVentas, pArrGastoDetalles);
-                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ActivoFijo)
+                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                     GeneraAsientoCompraActivo(pInfoComprasVentas, pArrGastoDetalles);
-                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NCompra)
+                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                     GeneraAsientoIngresos(pInfoComprasVentas, pArrGastoDetalles, pInfoComprasVentas2);
-                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compra || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Venta)
+                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compras || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas)
                 {
                     // Purchases and sales generate their entry with no return flag and zero sale
                     // cost.
@@ -504,11 +504,11 @@ namespace BLLCheques
                     pComprasVentasImpuestos.InsertarComprasVentasImpuestos(pRow);
                 }
 
-                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Gasto)
+                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Gastos)
                     GeneraAsientoGastos(pInfoComprasVentas, pArrGastoDetalles);
-                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ActivoFijo)
+                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                     GeneraAsientoCompraActivo(pInfoComprasVentas, pArrGastoDetalles);
-                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NCompra)
+                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                     GeneraAsientoIngresos(pInfoComprasVentas, pArrGastoDetalles, pInfoComprasVentas2);
 
                 DALCheques.clsConexionBD.CommitTransaccion();
@@ -555,7 +555,7 @@ namespace BLLCheques
             {
                 pClsDetalleGastos.EliminarDetalleGastoAgricola(pIdCompraVenta, pIdEmpresa, int.Parse(pRow["IdDetalle"].ToString()));
             }
-            EliminarComprasVentas(pIdCompraVenta, pIdEmpresa, clsInfoComprasVentas.Tipos.Gasto, pUsuario);
+            EliminarComprasVentas(pIdCompraVenta, pIdEmpresa, clsInfoComprasVentas.Tipos.Gastos, pUsuario);
 
         }
 

@@ -97,7 +97,7 @@ namespace BLLCheques
                 // Credit-note documents carry their invoiced quantities as negatives, so the sign
                 // is flipped before subtracting. Example: ordered 10, credit note line -4 gives 10
                 // - 4 = 6 left over, the same as an ordinary invoice line of 4.
-                CantidadDevolver = CantidadArticuloPedido - ((pInfoFactura.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoNotaCredito || pInfoFactura.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito) ? CantidadArticuloFactura * -1 : CantidadArticuloFactura);
+                CantidadDevolver = CantidadArticuloPedido - ((pInfoFactura.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP || pInfoFactura.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC) ? CantidadArticuloFactura * -1 : CantidadArticuloFactura);
                 // The whole ordered quantity is released from the reservation for every order
                 // line, whether or not a follow-up order is created and whatever was invoiced.
                 objArticulos.DisminuyeReservaArticulo(IdArticulo, pInfoFactura.IdEmpresa, CantidadArticuloPedido);
@@ -169,13 +169,13 @@ namespace BLLCheques
                 InfoNuevoPedido.Estado = clsInfoComprasVentas.Estados.Digitada;
                 // SalidaMerc orders keep the invoice's detail text and start as Activada; every
                 // other type starts as Digitada.
-                if (pTipoNuevo == clsInfoComprasVentas.Tipos.PedidoNotaCredito)
+                if (pTipoNuevo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
                     InfoNuevoPedido.TipoFactura = "Pedido NotaCredito";
-                else if (pTipoNuevo == clsInfoComprasVentas.Tipos.SalidaMerc)
+                else if (pTipoNuevo == clsInfoComprasVentas.Tipos.SalidaMercaderia)
                 {
                     InfoNuevoPedido.TipoFactura = "Salida Mercaderia";
                     InfoNuevoPedido.Detalle = pInfoFactura.Detalle;
-                    InfoNuevoPedido.Estado = clsInfoComprasVentas.Estados.Activada;
+                    InfoNuevoPedido.Estado = clsInfoComprasVentas.Estados.Activa;
                 }
                 else
                     InfoNuevoPedido.TipoFactura = "Pedido Venta";
@@ -281,7 +281,7 @@ namespace BLLCheques
             // CompraLocal gives a single group "A". Its lines carry quantity A as units and
             // quantity B as the fractional quantity, and the document number is kept without a
             // suffix.
-            if (pInfoPedido.Tipo == clsInfoComprasVentas.Tipos.CompraLocal)
+            if (pInfoPedido.Tipo == clsInfoComprasVentas.Tipos.Compras)
             {
                 Object[] Arreglos = new Object[2];
                 ArrayList pArrayDetails = new ArrayList();
@@ -629,7 +629,7 @@ namespace BLLCheques
 
                 // Pedido and Cotizacion documents are dated on the day they are received; other
                 // types keep the date they were sent with.
-                if (pInfoCompraVenta.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Pedido || pInfoCompraVenta.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizacion)
+                if (pInfoCompraVenta.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || pInfoCompraVenta.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizar)
                 {
                     pInfoCompraVenta.Fecha = DateTime.Today;
                 }

@@ -18,11 +18,11 @@ namespace BLLCheques
 
             //Ajustar la cantidad
             if (pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ||
-                pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignaciones_Inventarios ||
-                pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Notas_Creditos ||
+                pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion ||
+                pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
                 pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Resguardo_Cheques ||
-                pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Remisiones_CompraAlternativo
-                || pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion_Compra)
+                pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia
+                || pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion)
             {
                 // Compras, Consignaciones_Inventarios, Notas_Creditos, Resguardo_Cheques,
                 // Remisiones_CompraAlternativo and Consignacion_Compra are stored with negative
@@ -64,10 +64,10 @@ namespace BLLCheques
                     item.IdCompraVentaDetalle = pInfoComprasVentasDetalle.IdCompraVentaDetalle;
                     //Ajustar la cantidad
                     if (pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ||
-                        pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignaciones_Inventarios ||
-                        pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Notas_Creditos ||
-                        pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Remisiones_CompraAlternativo
-                        || pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion_Compra)
+                        pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion ||
+                        pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                        pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia
+                        || pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion)
                     {
                         // This list leaves out Resguardo_Cheques, unlike the detail flip above.
                         // For that type the detail quantity is negated but the size/colour
@@ -82,17 +82,17 @@ namespace BLLCheques
                     clCompraVentaTallaColor.InsertarCompraVentaTallaColor(item);
 
                     //Rebajo/Aumento del inventario segun sea el caso
-                    if (pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas ||
-                        pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Salidas ||
-                        pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturasMayorista)
+                    if (pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                        pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia ||
+                        pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas)
                         clInventarioProduccion.RebajarInventarioProduccion(new InfoCheques.clsInfoInventarioProduccion(pInfoComprasVentasDetalle.IdArticulo,
                             pInfoComprasVentasDetalle.IdEmpresa, item.IdColor, item.IdTalla, CantidadPreparadaTemp),
                             pUsuario, 
                             InfoCheques.clsInfoComprasVentas.NombreTipo(pInfoComprasVentasDetalle.Tipo)
                             );
                     else if (pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || 
-                        pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Notas_Creditos ||
-                        pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Entradas)
+                        pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                        pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Entrada)
                         clInventarioProduccion.AumentarInventarioProduccion(new InfoCheques.clsInfoInventarioProduccion(pInfoComprasVentasDetalle.IdArticulo,
                             pInfoComprasVentasDetalle.IdEmpresa, item.IdColor, item.IdTalla, CantidadPreparadaTemp),
                             pUsuario,
@@ -112,9 +112,9 @@ namespace BLLCheques
 
             //Ajustar la cantidad
             if (pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ||
-                pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion_Compra ||
-                pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Notas_Creditos ||
-                pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Remisiones_CompraAlternativo)
+                pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion ||
+                pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia)
             {
                 pInfoComprasVentasDetalle.Cantidad = -pInfoComprasVentasDetalle.Cantidad;
                 pInfoComprasVentasDetalle.CantidadEquivalente = -pInfoComprasVentasDetalle.CantidadEquivalente;
@@ -133,7 +133,7 @@ namespace BLLCheques
 
             //Ajustar la cantidad
             if (pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ||
-                pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Notas_Creditos)
+                pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
                 pInfoComprasVentasDetalle.Cantidad = -pInfoComprasVentasDetalle.Cantidad;
                 pInfoComprasVentasDetalle.CantidadEquivalente = -pInfoComprasVentasDetalle.CantidadEquivalente;
@@ -293,7 +293,7 @@ namespace BLLCheques
                 // This list matches the types the insert path negates, except
                 // Consignaciones_Inventarios and Resguardo_Cheques. Lines taken from those two
                 // keep their stored sign. For example, a stored Compras line of -5 loads as 5.
-                if (pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.Compras || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.Notas_Creditos || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.Remisiones_CompraAlternativo || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion_Compra) //esta condicion para ver si se esta cambiando de compra a otro tipo de documento, para reversar las cantidades
+                if (pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.Compras || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion) //esta condicion para ver si se esta cambiando de compra a otro tipo de documento, para reversar las cantidades
                 {
                     pCantidad *= -1;
                     pCantidadEquivalente *= -1;
@@ -341,7 +341,7 @@ namespace BLLCheques
 
                 // This reverses the sign the same way as the overload above, for the same four
                 // source types.
-                if (pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.Compras || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.Notas_Creditos || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.Remisiones_CompraAlternativo || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion_Compra) //esta condicion para ver si se esta cambiando de compra a otro tipo de documento, para reversar las cantidades
+                if (pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.Compras || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion) //esta condicion para ver si se esta cambiando de compra a otro tipo de documento, para reversar las cantidades
                 {
                     pCantidad *= -1;
                     pCantidadEquivalente *= -1;
@@ -387,7 +387,7 @@ namespace BLLCheques
                 // This overload reverses only Compras and Notas_Creditos. Lines from
                 // Remisiones_CompraAlternativo or Consignacion_Compra keep their negative
                 // quantities here, unlike the other overload.
-                if (pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.Compras || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.Notas_Creditos) //esta condicion para ver si se esta cambiando de compra a otro tipo de documento, para reversar las cantidades
+                if (pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.Compras || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC) //esta condicion para ver si se esta cambiando de compra a otro tipo de documento, para reversar las cantidades
                 {
                     pCantidad *= -1;
                     pCantidadEquivalente *= -1;
@@ -434,7 +434,7 @@ namespace BLLCheques
                 pCantidad = double.Parse(item["Cantidad"].ToString());
                 pCantidadEquivalente = double.Parse(item["CantidadEquivalente"].ToString());
 
-                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Notas_Creditos)
+                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 {
                     pCantidad *= -1;
                     pCantidadEquivalente *= -1;
@@ -569,17 +569,17 @@ namespace BLLCheques
                         dtResultado.Rows[dtResultado.Rows.Count - 1]["Codigo"] = dr["Codigo"].ToString();
                         dtResultado.Rows[dtResultado.Rows.Count - 1]["Descripcion"] = dr["Descripcion"].ToString();
                         
-                       if (int.Parse((dr["Tipo"].ToString())) == (int)InfoCheques.clsInfoComprasVentas.Tipos.Facturas)
+                       if (int.Parse((dr["Tipo"].ToString())) == (int)InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                         {
                             dtResultado.Rows[dtResultado.Rows.Count - 1]["CantidadVenta"] = double.Parse(dr["Cantidad"].ToString());
                         }
 
-                        if (int.Parse((dr["Tipo"].ToString())) == (int)InfoCheques.clsInfoComprasVentas.Tipos.FacturasMayorista)
+                        if (int.Parse((dr["Tipo"].ToString())) == (int)InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas)
                         {
                             dtResultado.Rows[dtResultado.Rows.Count - 1]["CantidadVenMayorista"] = double.Parse(dr["Cantidad"].ToString());
                         }
 
-                        if (int.Parse((dr["Tipo"].ToString())) == (int)InfoCheques.clsInfoComprasVentas.Tipos.Salidas)
+                        if (int.Parse((dr["Tipo"].ToString())) == (int)InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia)
                         {
                             dtResultado.Rows[dtResultado.Rows.Count - 1]["CantidadSalida"] = double.Parse(dr["Cantidad"].ToString());
                         }

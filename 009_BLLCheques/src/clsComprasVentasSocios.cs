@@ -39,7 +39,7 @@ namespace BLLCheques
                 clsConexionBD.IniciaTransaccion();
 
                 double dMontoMensual = 0;
-                clsInfoComprasVentas.Tipos clase = clsInfoComprasVentas.Tipos.Venta;
+                clsInfoComprasVentas.Tipos clase = clsInfoComprasVentas.Tipos.Ventas;
                 long idCompraVenta = -1;
                 clsInfoEmpresa infoEmpresa = (new clsEmpresas()).CargarEmpresa(pIdEmpresa, false);
 
@@ -54,7 +54,7 @@ namespace BLLCheques
 
                         // One detail line per invoice: quantity 1 at the row's Monto, tagged with
                         // the period name as its description.
-                        clsInfoComprasVentasDetalle infoDetalle = new clsInfoComprasVentasDetalle(1, -1, pIdEmpresa, long.Parse(drRow["IdArticulo"].ToString()), 1, 0, dMontoMensual, dMontoMensual, 0, 0, clase, 0, false, "PERIODO " + pNombrePeriodo, 0, 0, 1, "", "", null, null, clsInfoComprasVentasDetalle.Estados.Confirmado, true, 0, 0, "", 0, -1, 0, 0, clsInfoComprasVentasImpuestos.TiposProductos.Bienes, clsInfoArticulos.TiposUsados.Ninguno, -1, "", false);
+                        clsInfoComprasVentasDetalle infoDetalle = new clsInfoComprasVentasDetalle(1, -1, pIdEmpresa, long.Parse(drRow["IdArticulo"].ToString()), 1, 0, dMontoMensual, dMontoMensual, 0, 0, clase, 0, false, "PERIODO " + pNombrePeriodo, 0, 0, 1, "", "", null, null, clsInfoComprasVentasDetalle.Estados.Confirmado, true, 0, 0, "", 0, -1, 0, 0, clsInfoComprasVentasImpuestos.TiposProductos.Bien, clsInfoArticulos.TiposUsados.Ninguno, -1, "", false);
                         arlDetalle.Add(infoDetalle);
 
                         // Exchange rate is 1 when the row's currency matches the company's local
@@ -112,12 +112,12 @@ namespace BLLCheques
                                     clsRecibos objRecibos = new clsRecibos();
                                     // The receipt records the advance balance before this payment
                                     // (saldo), and its amount is written in words.
-                                    clsInfoRecibos infoRecibos = new clsInfoRecibos(objRecibos.ConsecutivoRecibos(pIdEmpresa, clsInfoComprasVentas.Tipos.Pago), pIdEmpresa, infoComprasVentas.IdProveedor, infoAdelantosSociosAbonos.MontoAbono, infoComprasVentas.CodigoMoneda, infoComprasVentas.TipoCambio, clsInfoRecibos.Estados.Activa, infoComprasVentas.Fecha, infoComprasVentas.Usuario, true, "-1", "-1", saldo, clsUtilidades.EnLetras(infoAdelantosSociosAbonos.MontoAbono, infoComprasVentas.CodigoMoneda), "", "", clsInfoComprasVentas.Tipos.Venta, "Pago generado automáticamente por el sistema, por motivo de adelanto.", -1, 0, -1, 0, 0, "", false);
+                                    clsInfoRecibos infoRecibos = new clsInfoRecibos(objRecibos.ConsecutivoRecibos(pIdEmpresa, clsInfoComprasVentas.Tipos.Pago), pIdEmpresa, infoComprasVentas.IdProveedor, infoAdelantosSociosAbonos.MontoAbono, infoComprasVentas.CodigoMoneda, infoComprasVentas.TipoCambio, clsInfoRecibos.Estados.Activo, infoComprasVentas.Fecha, infoComprasVentas.Usuario, true, "-1", "-1", saldo, clsUtilidades.EnLetras(infoAdelantosSociosAbonos.MontoAbono, infoComprasVentas.CodigoMoneda), "", "", clsInfoComprasVentas.Tipos.Ventas, "Pago generado automáticamente por el sistema, por motivo de adelanto.", -1, 0, -1, 0, 0, "", false);
 
                                     // Reloads this invoice's open receivable (all dates) so the
                                     // receipt and the receivable update use its current NumAbono,
                                     // Saldo and due date.
-                                    DataSet dtsCompraVenta = objComprasVentas.CargarCuentasCobrarPagar(infoComprasVentas.IdProveedor, DateTime.Parse("1900/01/01"), DateTime.Parse("2200/01/01"), clsInfoComprasVentas.Tipos.Venta, pIdEmpresa, "Crédito", -1, infoComprasVentas.IdCompraVenta, false, infoComprasVentas.IdCentroCosto, "");
+                                    DataSet dtsCompraVenta = objComprasVentas.CargarCuentasCobrarPagar(infoComprasVentas.IdProveedor, DateTime.Parse("1900/01/01"), DateTime.Parse("2200/01/01"), clsInfoComprasVentas.Tipos.Ventas, pIdEmpresa, "Crédito", -1, infoComprasVentas.IdCompraVenta, false, infoComprasVentas.IdCentroCosto, "");
 
                                     objRecibos.InsertarRecibos(infoRecibos, dtsCompraVenta.Tables[0],
                                         -1, null, clsRecibos.TipoGeneracionAsiento.AsientoAdelanto, null);

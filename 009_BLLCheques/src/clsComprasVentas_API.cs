@@ -69,7 +69,7 @@ namespace BLLCheques
                     if (objInfoArticulo != null)
                     {
 
-                        alProformas.Add(new clsInfoComprasVentasDetalle(-1, pIdEmpresa, objInfoArticulo.IdArticulo, item_detalle.Cantidad, item_detalle.CantidadEquivalente, objInfoArticulo.PrecioVenta, objInfoArticulo.PrecioVentaFraccion(), item_detalle.Impuestos, 0, pInfoCompraVenta.Tipo, 0, false, objInfoArticulo.Descripcion, 0, 0, objInfoArticulo.Equivalente, item_detalle.Presentacion, item_detalle.Detalle, null, alTallasColores, clsInfoComprasVentasDetalle.Estados.Activo, true, -1, 0, 0, "", 0, -1, item_detalle.FactorIVA, item_detalle.MontoImpuesto, item_detalle.TipoProducto, item_detalle.TipoUsado, item_detalle.IdPromocion, "", false));
+                        alProformas.Add(new clsInfoComprasVentasDetalle(-1, pIdEmpresa, objInfoArticulo.IdArticulo, item_detalle.Cantidad, item_detalle.CantidadEquivalente, objInfoArticulo.PrecioVenta, objInfoArticulo.PrecioVentaFraccion(), item_detalle.Impuestos, 0, pInfoCompraVenta.Tipo, 0, false, objInfoArticulo.Descripcion, 0, 0, objInfoArticulo.Equivalente, item_detalle.Presentacion, item_detalle.Detalle, null, alTallasColores, clsInfoComprasVentasDetalle.Estados.Pendiente, true, -1, 0, 0, "", 0, -1, item_detalle.FactorIVA, item_detalle.MontoImpuesto, item_detalle.TipoProducto, item_detalle.TipoUsado, item_detalle.IdPromocion, "", false));
                     }
                 }
 
@@ -85,12 +85,12 @@ namespace BLLCheques
                 // Delivery notes, proformas, quotations and pre-invoices take the server date on
                 // arrival. Other types keep the date the agent typed, and the alert above already
                 // captured that typed date.
-                if (pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.NotaEntrega || pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.Proforma || pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.Cotizacion || pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.PreFactura)
+                if (pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.NotaEntrega || pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.Proforma || pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.Cotizar || pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.Proforma)
                     pInfoCompraVenta.Fecha = clsUtilidades.FechaServidor();
 
                 // A pre-invoice from an agent is marked as received from the seller so it can be
                 // told apart from locally made ones.
-                if (pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.PreFactura)
+                if (pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.Proforma)
                     pInfoCompraVenta.Estado = clsInfoComprasVentas.Estados.RecepcionadaPorVendedorPrefactura;
 
                 //Para que los pedidos del agente viajero se vayan con la empresa del usuario actual en el momento de guardar el pedido
@@ -243,10 +243,10 @@ namespace BLLCheques
         /// </summary>
         private bool EsTipoDocumentoSalida(clsInfoComprasVentas.Tipos pTipo)
         {
-            return pTipo == clsInfoComprasVentas.Tipos.Factura  ||
-                    pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCliente   ||
-                    pTipo == clsInfoComprasVentas.Tipos.NotaCreditoInventarios   ||
-                    pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCliente    ||
+            return pTipo == clsInfoComprasVentas.Tipos.Ventas  ||
+                    pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC   ||
+                    pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC   ||
+                    pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC    ||
                     pTipo == clsInfoComprasVentas.Tipos.NotaEntrega  ||
                     pTipo == clsInfoComprasVentas.Tipos.NotaRemision||
                     pTipo == clsInfoComprasVentas.Tipos.TrasladoEmpresa;

@@ -90,7 +90,7 @@ namespace BLLCheques
                 DataSet dsComprobanteCaniaCorta = mlComprobanteCaniaCorta.CargarComprobanteCaniaCorta(pIdEmpresa, infoComprobanteCaniaCosultado.IdComprobante, infoComprobanteCaniaCosultado.IdZafra);
 
                 // Si es tipo corta es cosechadora
-                if (infoComprobanteCaniaCosultado.TipoCorta == clsInfoComprobanteCania.TiposCorta.EsCosechadora)
+                if (infoComprobanteCaniaCosultado.TipoCorta == clsInfoComprobanteCania.TiposCorta.Cosechadora)
                 {
                     // A harvester receipt always gets exactly one synthetic cutter row covering
                     // the whole receipt weight, so cutting is charged once at the harvester rate.
@@ -205,9 +205,9 @@ namespace BLLCheques
 
                 if (pInfoClienteCania.RebajoCorta != 0)
                     mdMontoCorta *= 1;
-                else if (pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.EsCosechadora)
+                else if (pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.Cosechadora)
                     mdMontoCorta *= 1;
-                else if ((pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.EsCorta || pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.EsNoCorta))
+                else if ((pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.Corta || pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.NoCorta))
                     mdMontoCorta *= 1.55;
                      
                 mdTotalCorta += mdMontoCorta;
@@ -231,11 +231,11 @@ namespace BLLCheques
             // not-cut-with-loader is added to it; these three types pay nothing for loading.
             if (pInfoClienteCania.RebajoCorta != 0)
                 mdMontoCarga = mdPeso * mdTarifaCargaCaña;
-            else if (!(pInfoComprobante.TipoCorta != clsInfoComprobanteCania.TiposCorta.EsCosechadora &&
-                pInfoComprobante.TipoCorta != clsInfoComprobanteCania.TiposCorta.EsNoCorta) ||
-                pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.EsNoCortaCargues)
+            else if (!(pInfoComprobante.TipoCorta != clsInfoComprobanteCania.TiposCorta.Cosechadora &&
+                pInfoComprobante.TipoCorta != clsInfoComprobanteCania.TiposCorta.NoCorta) ||
+                pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.NoCortaCargadora)
                 mdMontoCarga = 0;
-            else if (pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.EsCorta ||
+            else if (pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.Corta ||
                      pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.EsCorta5050)
                 mdMontoCarga = mdPeso * mdTarifaCargaCaña;
 
@@ -262,13 +262,13 @@ namespace BLLCheques
             }
             else
             {
-                if (pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.EsCosechadora)
+                if (pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.Cosechadora)
                 {
                     // Harvester cane is always hauled at the reference rate entry.
                     mdMontoAcarreoTractor = mdPeso * infoTarifaAcarreoTablon.MontoMecanico;
                 }
                 else
-                    if (pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.EsCorta ||
+                    if (pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.Corta ||
                      pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.EsCorta5050)
                 {
                     if (pInfoComprobante.IdTecle == 2)
@@ -276,7 +276,7 @@ namespace BLLCheques
                     else
                         mdMontoAcarreoTractor = mdPeso * infoTarifaAcarreo.MontoMecanico;
                 }
-                else if (pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.EsNoCorta || pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.EsNoCortaCargues)
+                else if (pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.NoCorta || pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.NoCortaCargadora)
                 {
                     mdMontoAcarreoTractor = mdPeso * infoTarifaAcarreo.MontoManual;
                 }
@@ -312,7 +312,7 @@ namespace BLLCheques
 
 
             // Harvester receipts and hoist 1 pay no transfer.
-            if (pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.EsCosechadora || infoGallaza.IdTecle == 1)
+            if (pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.Cosechadora || infoGallaza.IdTecle == 1)
             {
                 mdMontoTrasbordoCamion = 0;
             }
@@ -347,21 +347,21 @@ namespace BLLCheques
             var mlGallaza = new clsGallaza();
             var infoGallaza = mlGallaza.CargarGallaza(pInfoComprobante.IdEmpresa, pInfoComprobante.IdTecle);
 
-            if (pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.EsCosechadora)
+            if (pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.Cosechadora)
             {
                 mdMontoAcarreo = mdPeso * pInfoClienteCania.MontoAcarreoCamion;
                 bolEs5050 = false;
             }
             else
-                if (pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.EsNoCorta ||
-                    pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.EsNoCortaCargues)
+                if (pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.NoCorta ||
+                    pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.NoCortaCargadora)
             {
                 if (pInfoComprobante.IdTecle == 1)
                     mdMontoAcarreo = 0;
                 else
                     mdMontoAcarreo = mdPeso * infoGallaza.CostoTransporte;
             }
-            else if (pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.EsCorta ||
+            else if (pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.Corta ||
                      pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.EsCorta5050)
             {
                 if (pInfoComprobante.IdTecle == 1)
@@ -400,12 +400,12 @@ namespace BLLCheques
             var infoTarifaAcarreo = mlTarifaAcarreo.CargarTarifaAcarreo(pInfoComprobante.IdEmpresa, pInfoClienteCania.IDTarifaAcarreo);
             var infoTarifaAcarreoTablon = mlTarifaAcarreo.CargarTarifaAcarreo(pInfoComprobante.IdEmpresa, 1);
 
-            if (pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.EsCosechadora)
+            if (pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.Cosechadora)
             {
                 mdMontoAcarreo = pInfoClienteCania.MontoAcarreoCamion;
             }
             else
-            if (pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.EsCorta ||
+            if (pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.Corta ||
               pInfoComprobante.TipoCorta == clsInfoComprobanteCania.TiposCorta.EsCorta5050)
             {
                 if (pInfoComprobante.IdTecle == 2)
@@ -425,7 +425,7 @@ namespace BLLCheques
             clsComprobanteCaniaCorta mlComprobanteCaniaCorta = new clsComprobanteCaniaCorta();
             clsMuestra mlMuestra = new clsMuestra();
 
-            mlMuestra.EliminarMuestra(pIdComprobante, -1, pIdEmpresa, clsInfoMuestra.Estados.TodosLosEstados);
+            mlMuestra.EliminarMuestra(pIdComprobante, -1, pIdEmpresa, clsInfoMuestra.Estados.Todos);
             mlComprobanteCaniaCorta.EliminarComprobanteCaniaCorta(pIdComprobante, -1, pIdEmpresa);
             mlComprobanteCania.EliminarComprobanteCania(pIdComprobante, pIdEmpresa);
         }

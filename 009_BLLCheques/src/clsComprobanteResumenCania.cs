@@ -175,7 +175,7 @@ namespace BLLCheques
                 {
                     // A row whose supplier cannot be loaded goes straight to "Padre" as an
                     // ungrouped row.
-                    _infoProveedor = _proveedor.CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Cania, pIdEmpresa, long.Parse(row["IdProveedor"].ToString()));
+                    _infoProveedor = _proveedor.CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteCania, pIdEmpresa, long.Parse(row["IdProveedor"].ToString()));
                     if (_infoProveedor != null)
                     {
                         long Proveedorpadre = _infoProveedor.IdProveedorPadre;
@@ -188,7 +188,7 @@ namespace BLLCheques
                             datasetRet.Tables[1].ImportRow(row);
                             // From this point _infoProveedor holds the parent, whose name is used
                             // when the group row is created.
-                            _infoProveedor = _proveedor.CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Cania, pIdEmpresa, Proveedorpadre);
+                            _infoProveedor = _proveedor.CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteCania, pIdEmpresa, Proveedorpadre);
 
                             // The first child of a parent becomes the group row and later children
                             // are added onto it. Example: children with Neto 10 and 15 give a
@@ -396,7 +396,7 @@ namespace BLLCheques
                                                                                        Math.Round(pParametros.PrecioAdelantoAzucar,2), Math.Round(pParametros.PrecioAlelantoMiel, 2), 
                                                                                        false, Math.Round(pParametros.FactorAzucarCania, 2), Math.Round(pParametros.FactorMielCania, 2), 
                                                                                        Math.Round(GPPol, 2), Math.Round(BxM, 2), 
-                                                                                       clsInfoComprobanteResumenCania.TiposAnalisis.Cliente, Math.Round(Brix2, 2), Math.Round(Pol2, 2), 
+                                                                                       clsInfoComprobanteResumenCania.TiposAnalisis.PromedioClienteUltimos8Dias, Math.Round(Brix2, 2), Math.Round(Pol2, 2), 
                                                                                        Math.Round(TortaRes2, 2),
                                                                                        Math.Round(sumaTortaRes, 2), 
                                                                                        Math.Round(porcentajePureza, 2),
@@ -515,7 +515,7 @@ namespace BLLCheques
                                                                                Math.Round(pParametros.PrecioAdelantoAzucar, 2), Math.Round(pParametros.PrecioAlelantoMiel, 2), false, 
                                                                                Math.Round(pParametros.FactorAzucarCania, 2), Math.Round(pParametros.FactorMielCania, 2), 
                                                                                Math.Round(promembaAzucar, 2), Math.Round(promembaMiel, 2),
-                                                                               clsInfoComprobanteResumenCania.TiposAnalisis.Ingenio, Math.Round(fbrix, 2), 
+                                                                               clsInfoComprobanteResumenCania.TiposAnalisis.AnalisisLaboratorio, Math.Round(fbrix, 2), 
                                                                                Math.Round(fpol, 2), Math.Round(ftortaRes, 2), 0, 0, 0, pIdZafra, Math.Round(PesoMuestra,2), Math.Round(PesoMateriaExtrania,2)));
                     // The averaged sample is saved against pIdComprobante, so this must run after
                     // the summary insert has succeeded.
@@ -620,7 +620,7 @@ namespace BLLCheques
                         Math.Round(pParametros.PrecioAdelantoAzucar, 2), Math.Round(pParametros.PrecioAlelantoMiel, 2), false, 
                         Math.Round(pParametros.FactorAzucarCania, 2), Math.Round(pParametros.FactorMielCania, 2), 
                         Math.Round(promembaAzucar, 2), Math.Round(promembaMiel, 2),
-                        clsInfoComprobanteResumenCania.TiposAnalisis.Zona, Math.Round(fbrix, 2), Math.Round(fpol, 2), 
+                        clsInfoComprobanteResumenCania.TiposAnalisis.PromedioZonaUltimos8Dias, Math.Round(fbrix, 2), Math.Round(fpol, 2), 
                         Math.Round(ftortaRes, 2), 0, 0, 0, pIdZafra, Math.Round(PesoMuestra, 2), Math.Round(PesoMateriaExtrania, 2)));
                     objMuestra.InsertarMuestra(new clsInfoMuestra(pIdComprobante, 1, pIdEmpresa, Math.Round(fbrix, 2), Math.Round(fpol, 2), 
                                                                   Math.Round(ftortaRes, 2), Math.Round(flodo, 2),

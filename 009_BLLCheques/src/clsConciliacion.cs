@@ -40,7 +40,7 @@ namespace BLLCheques
                     DatosConciliacionDetalle.InsertarConciliacionDetalle(pInfoConciliacionDetalle);
                     //se actualiza su estado al movimiento bancario
                     if (pInfoConciliacionDetalle.Estado == InfoCheques.clsInfoMovBancarios.Estados.PRENEGOCIADOBANCO ||
-                        pInfoConciliacionDetalle.Estado == InfoCheques.clsInfoMovBancarios.Estados.PRECONCILIADO)
+                        pInfoConciliacionDetalle.Estado == InfoCheques.clsInfoMovBancarios.Estados.PENDIENTECONCILIAR)
                     {
                         // Lines in PRENEGOCIADOBANCO or PRECONCILIADO both set the movement to
                         // PRENEGOCIADOBANCO; movements of other lines keep their state.

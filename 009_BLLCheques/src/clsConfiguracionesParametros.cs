@@ -57,7 +57,7 @@ namespace BLLCheques
 		public DataSet CargarConfiguracionesParametrosXForm(int pIdEmpresa, string pFormulario)
 		{
 			DALCheques.clsConfiguracionesParametros objDALConfiguracionesParametros = new DALCheques.clsConfiguracionesParametros();
-			return objDALConfiguracionesParametros.CargarConfiguracionesParametros(pIdEmpresa, clsInfoConfiguracionesParametros.Modulos.TODOS, pFormulario, false);
+			return objDALConfiguracionesParametros.CargarConfiguracionesParametros(pIdEmpresa, clsInfoConfiguracionesParametros.Modulos.Todos, pFormulario, false);
 		}
 
         public DataSet CargarConfiguracionesParametros(int pIdEmpresa, clsInfoConfiguracionesParametros.Modulos pModulo, string pFormulario, bool pConFactElectronica)
@@ -74,7 +74,7 @@ namespace BLLCheques
 		public Hashtable CargarConfiguracionesParametros(int pIdEmpresa, bool pValorDefecto)
 		{
 			DALCheques.clsConfiguracionesParametros objDALConfiguracionesParametros = new DALCheques.clsConfiguracionesParametros();
-			DataSet Datos = objDALConfiguracionesParametros.CargarConfiguracionesParametros(pIdEmpresa, clsInfoConfiguracionesParametros.Modulos.TODOS, "", false);
+			DataSet Datos = objDALConfiguracionesParametros.CargarConfiguracionesParametros(pIdEmpresa, clsInfoConfiguracionesParametros.Modulos.Todos, "", false);
 			Hashtable ParametrosConfiguracion = new Hashtable();
 			foreach (DataRow Row in Datos.Tables[0].Rows)
 			{
@@ -100,33 +100,33 @@ namespace BLLCheques
 			objDataTable.Columns.Add("Descripcion");
 
 			if (pTodos)
-				objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.TODOS).ToString(), "Todos" });
-            objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.ARCHIVO).ToString() ,"Archivo" });
-			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.CONTABILIDAD).ToString() ,"Contabilidad" });
-			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.ACTIVOS_FIJOS).ToString() ,"Activos Fijos" });
-			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.INVENTARIO).ToString() ,"Inventario" });
-			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.SERVICIOS).ToString() ,"Servicios" });
-            objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.COMPRAYGASTO).ToString() ,"Compras/Gastos" });
-			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.VENTAS).ToString() ,"Ventas" });
-			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.BANCOS).ToString() ,"Bancos" });
-			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.RECURSOSHUMANOS).ToString(), "Recursos Humanos" });
-            objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.PRESTAMOS).ToString(), "Préstamos" });
-			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.UTILIDADES).ToString(), "Utilidades" });
-			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.INFORMES).ToString(), "Informes" });
-			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.SEGURIDAD).ToString() ,"Seguridad" });
-			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.MAQUINARIA).ToString() ,"Maquiaria" });
-			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.PRODUCCION).ToString() ,"Producción" });
-			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.SOCIOS).ToString() ,"Socios" }); 
-			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.PRESUPUESTO).ToString() ,"Presupuesto" });
-			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.CAFE).ToString() ,"Café" });
-			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.CANIA).ToString() ,"Caña" });
-			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.TOMATE).ToString() ,"Tomate" });
-            objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.CUENTA_CONTABLE).ToString() ,"Cuentas Contables" });
+				objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.Todos).ToString(), "Todos" });
+            objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.Archivo).ToString() ,"Archivo" });
+			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.Contabilidad).ToString() ,"Contabilidad" });
+			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.ActivosFijos).ToString() ,"Activos Fijos" });
+			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.Inventario).ToString() ,"Inventario" });
+			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.Servicios).ToString() ,"Servicios" });
+            objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.ComprasGastos).ToString() ,"Compras/Gastos" });
+			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.Ventas).ToString() ,"Ventas" });
+			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.Bancos).ToString() ,"Bancos" });
+			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.RecursosHumanos).ToString(), "Recursos Humanos" });
+            objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.Prestamos).ToString(), "Préstamos" });
+			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.Utilidades).ToString(), "Utilidades" });
+			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.Informes).ToString(), "Informes" });
+			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.Seguridad).ToString() ,"Seguridad" });
+			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.Maquiaria).ToString() ,"Maquiaria" });
+			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.Produccion).ToString() ,"Producción" });
+			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.Socios).ToString() ,"Socios" }); 
+			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.Prresupuesto).ToString() ,"Presupuesto" });
+			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.Cafe).ToString() ,"Café" });
+			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.Caña).ToString() ,"Caña" });
+			objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.Tomate).ToString() ,"Tomate" });
+            objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.CuentasContables).ToString() ,"Cuentas Contables" });
             objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.RESERVACION).ToString() ,"Reservaciones" });
-            objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.CONSECUTIVO).ToString() ,"Consecutivos" });
-            objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.FACTURAELECTRONICA).ToString() ,"Facturación Electrónica" });
-            objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.EMOVIL).ToString() ,"Movil" });              
-            objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.MECANICADEPRECISION).ToString(), "Mecanica de Precisión" });
+            objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.Consecutivos).ToString() ,"Consecutivos" });
+            objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.FACTURA_ELECTRONICA).ToString() ,"Facturación Electrónica" });
+            objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.Movil).ToString() ,"Movil" });              
+            objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.MecanicaPrecision).ToString(), "Mecanica de Precisión" });
 			return objDataTable;
 		}
     }

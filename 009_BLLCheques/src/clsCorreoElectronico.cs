@@ -66,7 +66,7 @@ namespace BLLCheques
                 MailAddress msMailRespuesta = null;
                 // The send type chooses the From address and the Reply-To address. Only the last
                 // branch uses the company name as the display name when a configuration exists.
-                if (_InfoCorreoElectronico.TipoCorreoEnvio == InfoCheques.clsInfoCorreoElectronico.TiposCorreoEnvio.SoporteTecnico)
+                if (_InfoCorreoElectronico.TipoCorreoEnvio == InfoCheques.clsInfoCorreoElectronico.TiposCorreoEnvio.Soporte)
                 {
                     msMail = new System.Net.Mail.MailAddress("fe-notifica@correo.example", _InfoCorreoElectronico.NombreEnvia == "" ? "Ticket DalnoVo" : _InfoCorreoElectronico.NombreEnvia, System.Text.Encoding.UTF8);
                 }
@@ -110,7 +110,7 @@ namespace BLLCheques
                 }
                 // Support messages always get a support mailbox added to To. The mailbox chosen
                 // depends on the exact sender display name.
-                if (_InfoCorreoElectronico.TipoCorreoEnvio == InfoCheques.clsInfoCorreoElectronico.TiposCorreoEnvio.SoporteTecnico)
+                if (_InfoCorreoElectronico.TipoCorreoEnvio == InfoCheques.clsInfoCorreoElectronico.TiposCorreoEnvio.Soporte)
                     message.To.Add(new System.Net.Mail.MailAddress(_InfoCorreoElectronico.NombreEnvia == "Facturación Electrónica" ? "soporte-fe@correo.example" : "soporte@correo.example", "Soporte DalnoVo", System.Text.Encoding.UTF8));
                 if (_InfoCorreoElectronico.Cc != null)
                 {
@@ -134,7 +134,7 @@ namespace BLLCheques
                 // The support type sends through fixed credentials, a fixed host and port 587 with
                 // SSL off. Every other type takes its credentials, host, port and SSL setting from
                 // the loaded configuration.
-                if (_InfoCorreoElectronico.TipoCorreoEnvio == InfoCheques.clsInfoCorreoElectronico.TiposCorreoEnvio.SoporteTecnico)
+                if (_InfoCorreoElectronico.TipoCorreoEnvio == InfoCheques.clsInfoCorreoElectronico.TiposCorreoEnvio.Soporte)
                 {
                     smtp.Credentials = new System.Net.NetworkCredential("fe-notifica@correo.example", "<SMTP_PASSWORD>");
                     vUsarConfigGeneral = true;

@@ -138,7 +138,7 @@ namespace BLLCheques
             dtbDatos.Rows.Add((int)clsInfoCuentas.TiposCuenta.Patrimonio, "Patrimonio");
             dtbDatos.Rows.Add((int)clsInfoCuentas.TiposCuenta.Ingreso, "Ingreso");
             dtbDatos.Rows.Add((int)clsInfoCuentas.TiposCuenta.Gasto, "Gasto");
-            dtbDatos.Rows.Add((int)clsInfoCuentas.TiposCuenta.Compra, "Compras");
+            dtbDatos.Rows.Add((int)clsInfoCuentas.TiposCuenta.Compras, "Compras");
 
             return dtbDatos;
         }

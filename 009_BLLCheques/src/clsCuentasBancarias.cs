@@ -32,8 +32,8 @@ namespace BLLCheques
                                 pInfoCuentasBancarias.IdEmpresa
                                 , pUsuario
                                 , DateTime.Now
-                                , InfoCheques.clsInfoBitacoraMovimientos.Tipos.INSERCION
-                                , InfoCheques.clsInfoBitacoraMovimientos.Modulos.CUENTASBANCARIAS
+                                , InfoCheques.clsInfoBitacoraMovimientos.Tipos.Inserción
+                                , InfoCheques.clsInfoBitacoraMovimientos.Modulos.CuentasBancarias
                                 , pInfoCuentasBancarias.CuentaBancaria.ToString()
                                 , pInfoCuentasBancarias.CuentaBancaria.ToString()));
         }
@@ -53,8 +53,8 @@ namespace BLLCheques
                                             pIdEmpresa
                                             , pUsuario
                                             , DateTime.Now
-                                            , InfoCheques.clsInfoBitacoraMovimientos.Tipos.ELIMINACION
-                                            , InfoCheques.clsInfoBitacoraMovimientos.Modulos.CUENTASBANCARIAS
+                                            , InfoCheques.clsInfoBitacoraMovimientos.Tipos.Eliminacion
+                                            , InfoCheques.clsInfoBitacoraMovimientos.Modulos.CuentasBancarias
                                             , pCuentaBancaria
                                             , pCuentaBancaria));
         }
@@ -74,8 +74,8 @@ namespace BLLCheques
                                             pInfoCuentasBancarias.IdEmpresa
                                             , pUsuario
                                             , DateTime.Now
-                                            , InfoCheques.clsInfoBitacoraMovimientos.Tipos.MODIFICACION
-                                            , InfoCheques.clsInfoBitacoraMovimientos.Modulos.CUENTASBANCARIAS
+                                            , InfoCheques.clsInfoBitacoraMovimientos.Tipos.Modificación
+                                            , InfoCheques.clsInfoBitacoraMovimientos.Modulos.CuentasBancarias
                                             , pInfoCuentasBancarias.CuentaBancaria.ToString()
                                             , pInfoCuentasBancarias.CuentaBancaria.ToString()));
         }

@@ -101,7 +101,7 @@ namespace BLLCheques
                 var objBitacoraMovimientos = new clsBitacoraMovimientos();
                 // The log entry records the declaration id and the period start date as text. It
                 // is written last, so it exists only when everything before it succeeded.
-                objBitacoraMovimientos.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(pInfoD104Declaracion.IdEmpresa, pUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Insertar,
+                objBitacoraMovimientos.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(pInfoD104Declaracion.IdEmpresa, pUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Agregar,
                     clsInfoBitacoraMovimientos.Modulos.Renta, pInfoD104Declaracion.IdDeclaracion.ToString(), pInfoD104Declaracion.FechaInicio.ToString()));
 
                 // Commit happens only after every step has passed. Any exception above goes to the
@@ -152,7 +152,7 @@ namespace BLLCheques
 
             objD104Declaracion.EliminarD104Declaracion(pIdDeclaracion, pIdEmpresa);
 
-            objAsientos.EliminarAsientos(pIdDeclaracion.ToString(), clsInfoAsientos.Modulos.DeclaracionIVA, pIdEmpresa);
+            objAsientos.EliminarAsientos(pIdDeclaracion.ToString(), clsInfoAsientos.Modulos.DeclaracionD104, pIdEmpresa);
         }
 
         /// <summary>
@@ -228,7 +228,7 @@ namespace BLLCheques
 
             // The entry is dated at the end of the period and uses the declaration id as its
             // reference. EliminarD104Declaracion later finds it by that same id.
-            var objInfoAsientos = new clsInfoAsientos(pInfoDeclaracionD104.IdEmpresa, pInfoDeclaracionD104.FechaFin, string.Empty, clsInfoAsientos.Modulos.DeclaracionIVA, pInfoDeclaracionD104.IdDeclaracion.ToString(), "", pInfoDeclaracionD104.IdDeclaracion.ToString(), clsInfoAsientos.Estados.Activo, pInfoDeclaracionD104.Usuario);
+            var objInfoAsientos = new clsInfoAsientos(pInfoDeclaracionD104.IdEmpresa, pInfoDeclaracionD104.FechaFin, string.Empty, clsInfoAsientos.Modulos.DeclaracionD104, pInfoDeclaracionD104.IdDeclaracion.ToString(), "", pInfoDeclaracionD104.IdDeclaracion.ToString(), clsInfoAsientos.Estados.Activo, pInfoDeclaracionD104.Usuario);
             objBAsientos.GeneraAsiento(objInfoAsientos, objEAsientos);
         }
 

@@ -144,14 +144,14 @@ namespace BLLCheques
             //Genero el asiento de inicio y fin de mes
             clsInfoAsientos infoAssCxp = new clsInfoAsientos(pInfoDifCambiario.IdEmpresa, pInfoDifCambiario.Fecha,
                 "Diferencial Cambiario Fin Mes: " + pInfoDifCambiario.Fecha.ToString("dd/MM/yyyy"),
-                clsInfoAsientos.Modulos.Diferencial_Cambiario,
+                clsInfoAsientos.Modulos.Diferencial,
                 "", "", "FM-" + pInfoDifCambiario.IdDiferencial.ToString(), clsInfoAsientos.Estados.Aprobado, pInfoDifCambiario.Usuario);
             // The reversing entry is dated Fecha plus one day, so a Fecha on the last day of a
             // month lands on the first day of the next month.
             clsInfoAsientos infoAssReverso = new clsInfoAsientos(pInfoDifCambiario.IdEmpresa,
                 pInfoDifCambiario.Fecha.AddDays(1), "Diferencial Cambiario Inicio Mes: " + 
                 pInfoDifCambiario.Fecha.AddDays(1).ToString("dd/MM/yyyy"),
-                clsInfoAsientos.Modulos.Diferencial_Cambiario,
+                clsInfoAsientos.Modulos.Diferencial,
                 "", "", "IM-" + pInfoDifCambiario.IdDiferencial.ToString(), clsInfoAsientos.Estados.Aprobado,pInfoDifCambiario.Usuario);
             // If the list is empty, both entries are still generated, just with no lines.
             new clsAsientos().GeneraAsiento(infoAssCxp, objLineasCxp);

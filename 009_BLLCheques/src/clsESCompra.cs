@@ -50,7 +50,7 @@ namespace BLLCheques
             // exists while the void entry that references its IdCompra is posted.
             vDALClsESCompraDetalle.EliminarESCompraDetalle(pInfoESCompra.IdCompra, pInfoESCompra.IdEmpresa);
             clsESProveedorSaldos vBLLESProvSaldos = new clsESProveedorSaldos();
-            InfoCheques.clsInfoESProveedorSaldos vInfoESProvSaldos = new InfoCheques.clsInfoESProveedorSaldos(pInfoESCompra.IdEmpresa, pInfoESCompra.IdProveedor, pInfoESCompra.Fecha, 0, pInfoESCompra.Monto, 0, -1, pInfoESCompra.IdCompra, InfoCheques.clsInfoESProveedorSaldos.Tipos.CompraAnulada, "Eliminación de Compra + "+ pInfoESCompra.NumFactura);
+            InfoCheques.clsInfoESProveedorSaldos vInfoESProvSaldos = new InfoCheques.clsInfoESProveedorSaldos(pInfoESCompra.IdEmpresa, pInfoESCompra.IdProveedor, pInfoESCompra.Fecha, 0, pInfoESCompra.Monto, 0, -1, pInfoESCompra.IdCompra, InfoCheques.clsInfoESProveedorSaldos.Tipos.Anulacion, "Eliminación de Compra + "+ pInfoESCompra.NumFactura);
             vBLLESProvSaldos.InsertarESProveedorSaldos(vInfoESProvSaldos);
             DALCheques.clsESCompra vDALClsESCompra = new DALCheques.clsESCompra();
             vDALClsESCompra.EliminarESCompra(pInfoESCompra.IdCompra, pInfoESCompra.IdEmpresa);            
@@ -67,7 +67,7 @@ namespace BLLCheques
             DALCheques.clsESCompra vDALCLsESCompra = new DALCheques.clsESCompra();
             // A fixed date range from 1990 to 2200, together with -1 for the id and supplier,
             // widens the search so that it matches on invoice number and company alone.
-            DataSet vDatos = vDALCLsESCompra.CargarESCompra(-1, pIdEmpresa, pNumFactura, InfoCheques.clsInfoESCompra.Estados.Todas, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), -1);
+            DataSet vDatos = vDALCLsESCompra.CargarESCompra(-1, pIdEmpresa, pNumFactura, InfoCheques.clsInfoESCompra.Estados.Todos, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), -1);
             // An invoice number counts as existing whatever the status of the purchase, including
             // voided purchases.
             if (vDatos.Tables[0] == null || vDatos.Tables[0].Rows.Count == 0)
@@ -108,10 +108,10 @@ namespace BLLCheques
             // Only a change to Anulada posts a balance entry. The caller must supply IdProveedor,
             // Fecha, Monto and NumFactura as well as the status, because the entry is built from
             // them.
-            if (pInfoESCompra.Estado == InfoCheques.clsInfoESCompra.Estados.Anulada)
+            if (pInfoESCompra.Estado == InfoCheques.clsInfoESCompra.Estados.Nulo)
             {
                 clsESProveedorSaldos vBLLESProvSaldos = new clsESProveedorSaldos();
-                InfoCheques.clsInfoESProveedorSaldos vInfoESProvSaldos = new InfoCheques.clsInfoESProveedorSaldos(pInfoESCompra.IdEmpresa, pInfoESCompra.IdProveedor, pInfoESCompra.Fecha, 0, pInfoESCompra.Monto, 0, -1, pInfoESCompra.IdCompra, InfoCheques.clsInfoESProveedorSaldos.Tipos.CompraAnulada, "Anulación de Compra + " + pInfoESCompra.NumFactura);
+                InfoCheques.clsInfoESProveedorSaldos vInfoESProvSaldos = new InfoCheques.clsInfoESProveedorSaldos(pInfoESCompra.IdEmpresa, pInfoESCompra.IdProveedor, pInfoESCompra.Fecha, 0, pInfoESCompra.Monto, 0, -1, pInfoESCompra.IdCompra, InfoCheques.clsInfoESProveedorSaldos.Tipos.Anulacion, "Anulación de Compra + " + pInfoESCompra.NumFactura);
                 vBLLESProvSaldos.InsertarESProveedorSaldos(vInfoESProvSaldos);
             }
         }
@@ -126,7 +126,7 @@ namespace BLLCheques
             DALCheques.clsESCompra vDALCLsESCompra = new DALCheques.clsESCompra();
             // Uses the same open-ended filter as ExisteESCompra, so purchases in every status and
             // on every date are returned.
-            return vDALCLsESCompra.CargarESCompra(-1, pIdEmpresa, pNumFactura, InfoCheques.clsInfoESCompra.Estados.Todas, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), -1);
+            return vDALCLsESCompra.CargarESCompra(-1, pIdEmpresa, pNumFactura, InfoCheques.clsInfoESCompra.Estados.Todos, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), -1);
         }
 
         /// <summary>

@@ -113,7 +113,7 @@ namespace BLLCheques
             DALCheques.clsESOrdenCompra vDALClsESOrdenCompra = new DALCheques.clsESOrdenCompra();
             // Searches across all statuses. The first matching row becomes the entity, and null is
             // returned when there is no row.
-            DataSet vDatosOrden = vDALClsESOrdenCompra.CargarESOrdenCompra(pIdOrden, pIdEmpresa, InfoCheques.clsInfoESOrdenCompra.Estados.Todas, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), -1);
+            DataSet vDatosOrden = vDALClsESOrdenCompra.CargarESOrdenCompra(pIdOrden, pIdEmpresa, InfoCheques.clsInfoESOrdenCompra.Estados.Todos, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), -1);
             InfoCheques.clsInfoESOrdenCompra vInfoESOrdenCompra = null;
             if (vDatosOrden.Tables[0].Rows.Count > 0)
             {

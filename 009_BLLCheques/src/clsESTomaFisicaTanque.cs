@@ -48,7 +48,7 @@ namespace BLLCheques
 
             clsAlertasAutomaticas mClsAlertasAutomaticas = new clsAlertasAutomaticas();
 
-            clsInfoAlertasAutomaticas.TipoAlertas tipoAlerta = clsInfoAlertasAutomaticas.TipoAlertas.TomaFisicaTanque;
+            clsInfoAlertasAutomaticas.TipoAlertas tipoAlerta = clsInfoAlertasAutomaticas.TipoAlertas.ControlTomaFisicaTanque;
             // The alert is sent for the reading's company, not for the user's.
             mClsAlertasAutomaticas.GenerarNotificacionesXAlerta(tipoAlerta, pUsuario, pMensajeAlerta, pInfoESTomaFisicaTanque.IdEmpresa, false);
         }

@@ -116,7 +116,7 @@ namespace BLLCheques
         {
             // Only the id and company filter here; the other filters are left open and the dates
             // span 1990/01/01 to 2200/01/01 so no row is excluded by date.
-            DataSet ds = CargarESTransferencias(pIdTransferencia, pIdEmpresa, -1, "", "", InfoCheques.clsInfoESTransferencias.Tipos.None, InfoCheques.clsInfoESTransferencias.Estados.None, -1, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"));
+            DataSet ds = CargarESTransferencias(pIdTransferencia, pIdEmpresa, -1, "", "", InfoCheques.clsInfoESTransferencias.Tipos.Todos, InfoCheques.clsInfoESTransferencias.Estados.Todos, -1, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"));
             // Returns null when no row matches, so callers must check for null.
             if (ds.Tables[0].Rows.Count > 0)
             {

@@ -30,8 +30,8 @@ namespace BLLCheques
             // the customer's DiasPlazo, e.g. 1 March with 30 days gives 31 March.
             InfoCheques.clsInfoComprasVentas infoCV = new InfoCheques.clsInfoComprasVentas(
                 pInfoESVentas.FechaInicio, pInfoESVentas.ConsecutivoFactura.ToString(), pInfoESVentas.IdCliente
-                , 0, pInfoESVentas.Monto, 0, infoEmpresa.MonedaLocal, 0, 0, 1, InfoCheques.clsInfoComprasVentas.Tipos.Venta,
-                 InfoCheques.clsInfoComprasVentas.Estados.Activo, pInfoESVentas.IdEmpresa, pInfoESVentas.TipoCuenta.ToString(),
+                , 0, pInfoESVentas.Monto, 0, infoEmpresa.MonedaLocal, 0, 0, 1, InfoCheques.clsInfoComprasVentas.Tipos.Ventas,
+                 InfoCheques.clsInfoComprasVentas.Estados.Activa, pInfoESVentas.IdEmpresa, pInfoESVentas.TipoCuenta.ToString(),
                 pInfoESVentas.FechaInicio.AddDays(pInfoProveedores.DiasPlazo), DateTime.Today, 
                 pInfoESVentas.IdEmpleado, -1, false, 0, "", pUsuario, "01", "", 
                 "Venta Cargada desde Archivo", "", 0, -1, "", -1, -1, false, 
@@ -40,7 +40,7 @@ namespace BLLCheques
             BLLCheques.clsComprasVentas cv = new clsComprasVentas();
             // The sale is inserted first so that infoCV.IdCompraVenta is filled before it is
             // copied below.
-            cv.InsertarComprasVentas(infoCV, false, new System.Collections.ArrayList(), "", "", false, null, false, new System.Collections.ArrayList(), new System.Collections.ArrayList(), null, new InfoCheques.clsInfoComprasVentas2(infoCV.IdCompraVenta, infoCV.IdEmpresa, false, "", "", false, -1, DateTime.Parse("1990/01/01"), 0, 0, "", "", -1, false, "", 0, "", DateTime.Parse("1990/01/01"), "", false, 0, InfoCheques.clsInfoComprasVentas2.CondicionesIVA.Gravadas, "", -1, -1));
+            cv.InsertarComprasVentas(infoCV, false, new System.Collections.ArrayList(), "", "", false, null, false, new System.Collections.ArrayList(), new System.Collections.ArrayList(), null, new InfoCheques.clsInfoComprasVentas2(infoCV.IdCompraVenta, infoCV.IdEmpresa, false, "", "", false, -1, DateTime.Parse("1990/01/01"), 0, 0, "", "", -1, false, "", 0, "", DateTime.Parse("1990/01/01"), "", false, 0, InfoCheques.clsInfoComprasVentas2.CondicionesIVA.Gravada, "", -1, -1));
 
 
             // Writes the row only after the sale exists, because the row stores that sale's

@@ -987,7 +987,7 @@ namespace BLLCheques
                 if (_JornadaDiariaPorDepartamento != 0)
                 {
                     // Si es por hora se calcula en base a lo definido para el departamento
-                    if (pInfoEmpleados.TipoPago == clsInfoEmpleados.TiposPago.POR_HORA)
+                    if (pInfoEmpleados.TipoPago == clsInfoEmpleados.TiposPago.PorHora)
                     {
                         // The hourly rate assumes an 8-hour base day and is rounded to 2 decimals
                         // before multiplying. For example, 1000 / 8 gives 125.00.

@@ -211,8 +211,8 @@ namespace BLLCheques
             ldtbl.Columns.Add("Codigo");
             ldtbl.Columns.Add("Descripcion");
 
-            ldtbl.Rows.Add(new object[] { (int)InfoCheques.clsInfoEmpresa.TiposEmpresa.FisicaPersona, "Persona Física" });
-            ldtbl.Rows.Add(new object[] { (int)InfoCheques.clsInfoEmpresa.TiposEmpresa.JuridicaPersona, "Persona Jurídica" });
+            ldtbl.Rows.Add(new object[] { (int)InfoCheques.clsInfoEmpresa.TiposEmpresa.PersonaFisica, "Persona Física" });
+            ldtbl.Rows.Add(new object[] { (int)InfoCheques.clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "Persona Jurídica" });
             ldtbl.Rows.Add(new object[] { (int)InfoCheques.clsInfoEmpresa.TiposEmpresa.Dimex, "Dimex" });
             ldtbl.Rows.Add(new object[] { (int)InfoCheques.clsInfoEmpresa.TiposEmpresa.Nite, "Nite" });
             ldtbl.Rows.Add(new object[] { (int)InfoCheques.clsInfoEmpresa.TiposEmpresa.JuntaEducacion, "Junta" });

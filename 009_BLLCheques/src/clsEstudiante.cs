@@ -32,7 +32,7 @@ namespace BLLCheques
                 if (pInfoEstudiante.InfoMadre != null) objPadreMadre.InsertarEstudiantePadreMadre(pInfoEstudiante.InfoMadre);
                 // The customer takes the student's card number and full name, and is always
                 // created as an active customer.
-                clsInfoProveedores infoProveedor = new clsInfoProveedores(-1, pInfoProveedores.NombreProveedor, pInfoProveedores.TipoIdentificacion, pInfoProveedores.Cedula, pInfoEstudiante.TelefonoCasa, clsInfoProveedores.TipoProveedor.Cliente, pInfoEstudiante.IdEmpresa, pInfoProveedores.CorreoElectronico, pInfoProveedores.Direccion, "", pInfoEstudiante.NumCarnet, clsInfoProveedores.Estados.Activa, -1, pInfoEstudiante.Nombre+" "+ pInfoEstudiante.Apellido1+" "+ pInfoEstudiante.Apellido2, pInfoEstudiante.NumCarnet, pInfoProveedores.IdDistrito);
+                clsInfoProveedores infoProveedor = new clsInfoProveedores(-1, pInfoProveedores.NombreProveedor, pInfoProveedores.TipoIdentificacion, pInfoProveedores.Cedula, pInfoEstudiante.TelefonoCasa, clsInfoProveedores.TipoProveedor.ClienteVentas, pInfoEstudiante.IdEmpresa, pInfoProveedores.CorreoElectronico, pInfoProveedores.Direccion, "", pInfoEstudiante.NumCarnet, clsInfoProveedores.Estados.Activo, -1, pInfoEstudiante.Nombre+" "+ pInfoEstudiante.Apellido1+" "+ pInfoEstudiante.Apellido2, pInfoEstudiante.NumCarnet, pInfoProveedores.IdDistrito);
                
                 infoProveedor.TProveedor = clsInfoProveedores.Tipos.Estudiante;
                 // Students are always filed under customer category 2.
@@ -100,7 +100,7 @@ namespace BLLCheques
                 }
                 // The customer is rebuilt from the form values and forced back to active status,
                 // student type and category 2.
-                clsInfoProveedores infoProveedor = new clsInfoProveedores(pInfoEstudiante.IdProveedor, pInfoProveedores.NombreProveedor, pInfoProveedores.TipoIdentificacion, pInfoProveedores.Cedula, pInfoEstudiante.TelefonoCasa, clsInfoProveedores.TipoProveedor.Cliente, pInfoEstudiante.IdEmpresa, pInfoProveedores.CorreoElectronico, pInfoProveedores.Direccion, "", pInfoEstudiante.NumCarnet, clsInfoProveedores.Estados.Activa, -1, pInfoEstudiante.Nombre + " " + pInfoEstudiante.Apellido1 + " " + pInfoEstudiante.Apellido2, pInfoEstudiante.NumCarnet, pInfoProveedores.IdDistrito);
+                clsInfoProveedores infoProveedor = new clsInfoProveedores(pInfoEstudiante.IdProveedor, pInfoProveedores.NombreProveedor, pInfoProveedores.TipoIdentificacion, pInfoProveedores.Cedula, pInfoEstudiante.TelefonoCasa, clsInfoProveedores.TipoProveedor.ClienteVentas, pInfoEstudiante.IdEmpresa, pInfoProveedores.CorreoElectronico, pInfoProveedores.Direccion, "", pInfoEstudiante.NumCarnet, clsInfoProveedores.Estados.Activo, -1, pInfoEstudiante.Nombre + " " + pInfoEstudiante.Apellido1 + " " + pInfoEstudiante.Apellido2, pInfoEstudiante.NumCarnet, pInfoProveedores.IdDistrito);
                 infoProveedor.TProveedor = clsInfoProveedores.Tipos.Estudiante;
                infoProveedor.IdCategoria = 2;
                 new clsProveedores().ModificarProveedor(infoProveedor);

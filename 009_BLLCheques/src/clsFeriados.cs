@@ -123,7 +123,7 @@ namespace BLLCheques
             foreach(DataRow drEmpleado in pDsEmpleados.Tables[0].Rows)
             {
                 clsInfoEmpleados InfoEmpleado = new clsEmpleados().CargarEmpleado(int.Parse(drEmpleado["IdEmpleado"].ToString()), pIdEmpresa, false);
-                if (InfoEmpleado.TipoPago == clsInfoEmpleados.TiposPago.PorHora || InfoEmpleado.TipoPago ==  clsInfoEmpleados.TiposPago.Quincenal)
+                if (InfoEmpleado.TipoPago == clsInfoEmpleados.TiposPago.PorHora || InfoEmpleado.TipoPago ==  clsInfoEmpleados.TiposPago.Quincenal15Dias)
                 {
                     // Defaults to 8 hours. The department's HorasVacacionesLunesViernes replaces
                     // the default only when it is non-zero.

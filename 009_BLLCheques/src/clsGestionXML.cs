@@ -125,10 +125,10 @@ namespace BLLCheques
             // The single | evaluates both sides. Sales and returns load the invoice; purchase
             // returns and sale debit notes load the note data. Any other type leaves the dataset
             // null, and the next line throws.
-            if (pTipo == clsInfoComprasVentas.Tipos.Venta | pEsDevolucion)
+            if (pTipo == clsInfoComprasVentas.Tipos.Ventas | pEsDevolucion)
                 pdsFactura = _clsFacturaElectronica.CargarFacturaElectronica(pIdCompraVenta, IdEmpresa);
-            else if ((pTipo == clsInfoComprasVentas.Tipos.DevolucionCompra
-                || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoVenta)
+            else if ((pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
+                || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 && !pEsDevolucion)
                 pdsFactura = _clsFacturaElectronica.CargarFacturaElectronicaNota(pIdCompraVenta, IdEmpresa, (int)pTipo, pCodReferencia);
 
@@ -170,8 +170,8 @@ namespace BLLCheques
                 , pNodoDetalle
                 , pdsFactura);
 
-            if (pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.NotaCredito
-                || pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.NotaDebito)
+            if (pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.NotaCreditoElectronica
+                || pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.Nota_débito)
             {
                 XmlNode pNodoInformacionReferencia = pXmlDoc.CreateElement("InformacionDeReferencia");
                 pNodoElementoRaiz.AppendChild(pNodoInformacionReferencia);
@@ -268,7 +268,7 @@ namespace BLLCheques
                 }
                 else
                 {
-                    _InfoComprasVentasElectronica.Estado = clsInfoComprasVentasElectronica.Estados.ErrorEnvio;
+                    _InfoComprasVentasElectronica.Estado = clsInfoComprasVentasElectronica.Estados.Error;
                     // On a rejected send, the consecutive is stored as "0" and the numeric key
                     // stays empty.
                     xNumConsecutivo = "0";
@@ -285,7 +285,7 @@ namespace BLLCheques
             }
             else
             {
-                _InfoComprasVentasElectronica.Estado = clsInfoComprasVentasElectronica.Estados.ErrorEnvio;
+                _InfoComprasVentasElectronica.Estado = clsInfoComprasVentasElectronica.Estados.Error;
                 _InfoComprasVentasElectronica.CodError = "INNV01";
                 _InfoComprasVentasElectronica.DescripcionError = pXMLRespuesta;
             }
@@ -926,10 +926,10 @@ namespace BLLCheques
 
             clsComprasVentasAdicionales _ComprasVentasAdicionales = new clsComprasVentasAdicionales();
 
-            if (pTipo == clsInfoComprasVentas.Tipos.Venta | pEsDevolucion)
+            if (pTipo == clsInfoComprasVentas.Tipos.Ventas | pEsDevolucion)
                 pdsFactura = _clsFacturaElectronica.CargarFacturaElectronicaHacienda(pIdCompraVenta, IdEmpresa);
-            else if ((pTipo == clsInfoComprasVentas.Tipos.DevolucionCompra
-                || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoVenta)
+            else if ((pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
+                || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 && !pEsDevolucion)
                 pdsFactura = _clsFacturaElectronica.CargarFacturaElectronicaHaciendaNota(pIdCompraVenta, IdEmpresa);
 
@@ -938,7 +938,7 @@ namespace BLLCheques
             clsInfoComprasVentasElectronica.TipoDocumento pTipoDoc = (clsInfoComprasVentasElectronica.TipoDocumento)int.Parse(pdsFactura.Tables[0].Rows[0]["TipoDoc"].ToString());
             switch (pTipoDoc)
             {
-                case clsInfoComprasVentasElectronica.TipoDocumento.Factura:
+                case clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronica:
                     if (pInfoListaConfiguraciones.CodClienteDefecto.ToString() == pdsFactura.Tables[0].Rows[0]["CodigoProveedor"].ToString())
                     {
                         pTipoDoc = (clsInfoComprasVentasElectronica.TipoDocumento)clsInfoComprasVentasElectronica.TipoDocumento.FacturaNC;
@@ -947,7 +947,7 @@ namespace BLLCheques
                 case clsInfoComprasVentasElectronica.TipoDocumento.FacturaNC:
                     if (pInfoListaConfiguraciones.CodClienteDefecto.ToString() != pdsFactura.Tables[0].Rows[0]["CodigoProveedor"].ToString())
                     {
-                        pTipoDoc = (clsInfoComprasVentasElectronica.TipoDocumento)clsInfoComprasVentasElectronica.TipoDocumento.Factura;
+                        pTipoDoc = (clsInfoComprasVentasElectronica.TipoDocumento)clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronica;
                     }
                     break;
             }
@@ -981,8 +981,8 @@ namespace BLLCheques
             // Contingency is signalled by TpoDocRefContingencia "8". It adds a reference block
             // even to a plain invoice.
             bool vContingencia = (pdsFactura.Tables[0].Rows[0]["TpoDocRefContingencia"].ToString() == "8" ? true : false);
-            if ((pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.NotaCredito
-                || pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.NotaDebito) | vContingencia)
+            if ((pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.NotaCreditoElectronica
+                || pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.Nota_débito) | vContingencia)
             {
                 XmlNode pInformacionReferenciaNode = pXmlDoc.CreateElement("InformacionReferencia");
                 pFacturaElectronicaNode.AppendChild(pInformacionReferenciaNode);
@@ -1000,7 +1000,7 @@ namespace BLLCheques
                 , pNormativaNode
                 , pdsFactura);
             
-            if (pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.Factura)
+            if (pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronica)
                 pdsAdicionales = _ComprasVentasAdicionales.CargarComprasVentasAdicionales(pIdCompraVenta, IdEmpresa);
 
             bool pOtros = false;
@@ -1378,8 +1378,8 @@ namespace BLLCheques
 
                         if ((bool)drLinea["Exonerada"])
                         {
-                            if (int.Parse(drLinea["TipoDoc"].ToString()) != (int)clsInfoComprasVentasElectronica.TipoDocumento.NotaDebito
-                                || int.Parse(drLinea["TipoDoc"].ToString()) != (int)clsInfoComprasVentasElectronica.TipoDocumento.NotaCredito)
+                            if (int.Parse(drLinea["TipoDoc"].ToString()) != (int)clsInfoComprasVentasElectronica.TipoDocumento.Nota_débito
+                                || int.Parse(drLinea["TipoDoc"].ToString()) != (int)clsInfoComprasVentasElectronica.TipoDocumento.NotaCreditoElectronica)
                             {
                                 // This runs whenever the line is marked exonerated, because an int
                                 // cannot equal both document types at once. The amount is parsed
@@ -1541,8 +1541,8 @@ namespace BLLCheques
 
                         if ((bool)drLinea["Exonerada"])
                         {
-                            if (int.Parse(drLinea["TipoDoc"].ToString()) != (int)clsInfoComprasVentasElectronica.TipoDocumento.NotaDebito
-                                || int.Parse(drLinea["TipoDoc"].ToString()) != (int)clsInfoComprasVentasElectronica.TipoDocumento.NotaCredito)
+                            if (int.Parse(drLinea["TipoDoc"].ToString()) != (int)clsInfoComprasVentasElectronica.TipoDocumento.Nota_débito
+                                || int.Parse(drLinea["TipoDoc"].ToString()) != (int)clsInfoComprasVentasElectronica.TipoDocumento.NotaCreditoElectronica)
                             {
                                 xMontoExonerado = decimal.Parse(drLinea["MontoImpuestoExoneracionEqui"].ToString());
 
@@ -2009,7 +2009,7 @@ namespace BLLCheques
                 }
                 else
                 {
-                    pInfoDocumentoRecepcion.Estado = clsInfoDocumentosRecepcion.Estados.ErrorEnvio;
+                    pInfoDocumentoRecepcion.Estado = clsInfoDocumentosRecepcion.Estados.Error;
                     xNumConsecutivo = "0";
                 }
 
@@ -2024,7 +2024,7 @@ namespace BLLCheques
             }
             else
             {
-                pInfoDocumentoRecepcion.Estado = clsInfoDocumentosRecepcion.Estados.ErrorEnvio;
+                pInfoDocumentoRecepcion.Estado = clsInfoDocumentosRecepcion.Estados.Error;
                 pInfoDocumentoRecepcion.CodError = "INNV01";
             }
 
@@ -2052,7 +2052,7 @@ namespace BLLCheques
 
             switch (pTipo)
             {
-                case clsInfoComprasVentas.Tipos.Venta:
+                case clsInfoComprasVentas.Tipos.Ventas:
                 case clsInfoComprasVentas.Tipos.Ninguno:
                 case clsInfoComprasVentas.Tipos.Apartado:
                     { pdsFactura = _clsFacturaElectronica.CargarFacturaElectronicaHaciendaV43(pIdCompraVenta, IdEmpresa); break; }
@@ -2060,8 +2060,8 @@ namespace BLLCheques
                     {
                         if (pEsDevolucion)
                             pdsFactura = _clsFacturaElectronica.CargarFacturaElectronicaHaciendaV43(pIdCompraVenta, IdEmpresa);
-                        else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionCompra
-                        || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoVenta)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
+                        || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                             pdsFactura = _clsFacturaElectronica.CargarFacturaElectronicaHaciendaNota43(pIdCompraVenta, IdEmpresa);
                         break;
                     }
@@ -2077,7 +2077,7 @@ namespace BLLCheques
                 = (clsInfoComprasVentasElectronica.TipoDocumento)int.Parse(pdsFactura.Tables[0].Rows[0]["TipoDoc"].ToString());
             switch (pTipoDoc)
             {
-                case clsInfoComprasVentasElectronica.TipoDocumento.Factura:
+                case clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronica:
                     // A sale to the default customer, or to a receiver with identification type
                     // 10, is sent as FacturaNC. A FacturaNC that carries a real customer goes back
                     // to Factura.
@@ -2090,7 +2090,7 @@ namespace BLLCheques
                 case clsInfoComprasVentasElectronica.TipoDocumento.FacturaNC:
                     if (pInfoListaConfiguraciones.CodClienteDefecto.ToString() != pdsFactura.Tables[0].Rows[0]["CodigoProveedor"].ToString())
                     {
-                        pTipoDoc = clsInfoComprasVentasElectronica.TipoDocumento.Factura;
+                        pTipoDoc = clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronica;
                     }
                     break;
             }
@@ -2117,7 +2117,7 @@ namespace BLLCheques
             // The detail lines are built first even for a purchase return so that the totals are
             // accumulated, and only then is the DetalleServicio node dropped from the document.
             // Moving this removal before DetalleV43 would leave every total at zero.
-            if (pTipo == clsInfoComprasVentas.Tipos.DevolucionCompra && !pEsDevolucion)
+            if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP && !pEsDevolucion)
             {
                 pFacturaElectronicaNode.RemoveChild(pDetalleServicioNode);
             }
@@ -2146,8 +2146,8 @@ namespace BLLCheques
             // A contingency document always gets a reference block, whatever its type.
             bool vContingencia = (pdsFactura.Tables[0].Rows[0]["TpoDocRefContingencia"].ToString() == "8" ? true : false);
 
-            if ((pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.NotaCredito
-                || pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.NotaDebito) | vContingencia)
+            if ((pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.NotaCreditoElectronica
+                || pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.Nota_débito) | vContingencia)
             {
                 XmlNode pInformacionReferenciaNode = pXmlDoc.CreateElement("InformacionReferencia");
                 pFacturaElectronicaNode.AppendChild(pInformacionReferenciaNode);
@@ -2180,7 +2180,7 @@ namespace BLLCheques
 
             // Expense documents always carry a reference block, built from the CS columns. It
             // stays empty when TpoDocRefCS pads to "00".
-            if (pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.Gasto)
+            if (pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronicaCompra)
             {
                 XmlNode pInformacionReferenciaNode = pXmlDoc.CreateElement("InformacionReferencia");
                 pFacturaElectronicaNode.AppendChild(pInformacionReferenciaNode);
@@ -2195,7 +2195,7 @@ namespace BLLCheques
 
             // Additional fields are loaded only for Factura, and so also for tickets, since those
             // keep the Factura type until the final rename.
-            if (pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.Factura)
+            if (pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronica)
                 pdsAdicionales = _ComprasVentasAdicionales.CargarComprasVentasAdicionales(pIdCompraVenta, IdEmpresa);
 
             bool pOtros = false;
@@ -2272,7 +2272,7 @@ namespace BLLCheques
 
             // The rename is textual and only hits the exact tags "<FacturaElectronica>" and
             // "</FacturaElectronica>". The root must therefore have no attributes at this point.
-            if (vTiquete && pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.Factura)
+            if (vTiquete && pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronica)
             {
                 xXmlstr = System.Text.RegularExpressions.Regex.Replace(xXmlstr, "<FacturaElectronica>", "<TiqueteElectronico>");
                 xXmlstr = System.Text.RegularExpressions.Regex.Replace(xXmlstr, "</FacturaElectronica>", "</TiqueteElectronico>");
@@ -2314,7 +2314,7 @@ namespace BLLCheques
 
             // For expense documents the roles are swapped: the stored receiver data is written
             // under Emisor and the company data under Receptor.
-            if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.Gasto)
+            if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronicaCompra)
             {
                 XmlNode pEmisor = pXmlDoc.CreateElement("Emisor");
                 pNodoPadre.AppendChild(pEmisor);
@@ -2482,7 +2482,7 @@ namespace BLLCheques
 
             // A ticket sold as Factura keeps only the receiver's name and phone; identification,
             // location and email are left out.
-            bool pQuitarReceptorPorTiquete = (pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.Factura
+            bool pQuitarReceptorPorTiquete = (pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronica
                     && bool.Parse(pdsFactura.Tables[0].Rows[0]["Tiquete"].ToString()));
 
             AgregarElemento(pXmlDoc
@@ -2515,7 +2515,7 @@ namespace BLLCheques
                     , "IdentificacionExtranjero"
                     , clsUtilidades.TruncateString(pdsFactura.Tables[0].Rows[0]["IdentificacionReceptor"].ToString(), 20));
 
-            if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.Exportacion 
+            if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronicaExportacion 
                 && pdsFactura.Tables[0].Rows[0]["idProvincia"].ToString() != string.Empty
                 && pdsFactura.Tables[0].Rows[0]["DireccionReceptor"].ToString() != string.Empty
                 && pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.FacturaNC
@@ -2639,7 +2639,7 @@ namespace BLLCheques
                         , "NumeroLinea"
                         , xNumeroLinea.ToString());
 
-                    if (pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.Exportacion && !pEsServicio)
+                    if (pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronicaExportacion && !pEsServicio)
                         AgregarElemento(pXmlDoc
                         , pLineaDetalleNode
                         , "PartidaArancelaria"
@@ -2707,7 +2707,7 @@ namespace BLLCheques
 
                     // For tax code "07" on a document that is not an export, the subtotal is also
                     // sent as BaseImponible.
-                    if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.Exportacion && drLinea["CodigoImpuesto"].ToString() == "07")
+                    if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronicaExportacion && drLinea["CodigoImpuesto"].ToString() == "07")
                         AgregarElemento(pXmlDoc
                             , pLineaDetalleNode
                             , "BaseImponible"
@@ -2777,19 +2777,19 @@ namespace BLLCheques
 
                         // Exports carry the stored MontoImpuesto as MontoExportacion, next to the
                         // recomputed Monto.
-                        if (pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.Exportacion)
+                        if (pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronicaExportacion)
                             AgregarElemento(pXmlDoc
                                 , pImpuestoNode
                                 , "MontoExportacion"
                                 , clsUtilidadesXML.ToDoubleHacienda(decimal.Parse(drLinea["MontoImpuesto"].ToString()), pInfoListaConfiguraciones.CantidadDecimales));
 
-                        if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.Exportacion && pExonerado)
+                        if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronicaExportacion && pExonerado)
                         {
                             // The line is exonerated and the document is not an export. The inner
                             // check lets every document type through, so pLineaExonerada alone
                             // decides whether an Exoneracion node is written.
-                            if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.NotaDebito
-                            || pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.NotaCredito)
+                            if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.Nota_débito
+                            || pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.NotaCreditoElectronica)
                             {
 
                                 if (pLineaExonerada)
@@ -2848,7 +2848,7 @@ namespace BLLCheques
 
                     decimal xImpuestoNeto = 0;
 
-                    if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.Exportacion && pExonerado)
+                    if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronicaExportacion && pExonerado)
                     {
                         xImpuestoNeto = clsUtilidades.RedondearNumero(xMontoImpuestoAPagar - xMontoExonerado, pInfoListaConfiguraciones.CantidadDecimales);
 
@@ -2900,7 +2900,7 @@ namespace BLLCheques
                         , "NumeroLinea"
                         , xNumeroLinea.ToString());
 
-                    if (pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.Exportacion && !pEsServicio)
+                    if (pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronicaExportacion && !pEsServicio)
                         AgregarElemento(pXmlDoc
                         , pLineaDetalleNode
                         , "PartidaArancelaria"
@@ -2964,7 +2964,7 @@ namespace BLLCheques
                         , "SubTotal"
                         , clsUtilidadesXML.ToDoubleHacienda(xSubTotal, pInfoListaConfiguraciones.CantidadDecimales));
 
-                    if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.Exportacion && drLinea["CodigoImpuesto"].ToString() == "07")
+                    if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronicaExportacion && drLinea["CodigoImpuesto"].ToString() == "07")
                         AgregarElemento(pXmlDoc
                             , pLineaDetalleNode
                             , "BaseImponible"
@@ -3019,18 +3019,18 @@ namespace BLLCheques
                             , clsUtilidadesXML.ToDoubleHacienda(xMontoImpuestoAPagar,
                                 pInfoListaConfiguraciones.CantidadDecimales));
 
-                        if (pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.Exportacion)
+                        if (pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronicaExportacion)
                             AgregarElemento(pXmlDoc
                                 , pImpuestoNode
                                 , "MontoExportacion"
                                 , clsUtilidadesXML.ToDoubleHacienda(decimal.Parse(drLinea["MontoImpuestoEqui"].ToString()), pInfoListaConfiguraciones.CantidadDecimales));
 
-                        if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.Exportacion && pExonerado)
+                        if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronicaExportacion && pExonerado)
                         {
 
 
-                            if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.NotaCredito
-                            || pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.NotaDebito)
+                            if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.NotaCreditoElectronica
+                            || pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.Nota_débito)
                             {
 
                                 if (pLineaExonerada)
@@ -3079,7 +3079,7 @@ namespace BLLCheques
 
                     decimal xImpuestoNeto = 0;
 
-                    if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.Exportacion && pExonerado)
+                    if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronicaExportacion && pExonerado)
                     {
                         xImpuestoNeto = clsUtilidades.RedondearNumero(xMontoImpuestoAPagar - xMontoExonerado, pInfoListaConfiguraciones.CantidadDecimales);
 
@@ -3120,8 +3120,8 @@ namespace BLLCheques
             // Exports and expense documents never carry returned VAT, so for them
             // _TotalIVADevuelto stays at whatever it held before. That is 0 after a previous
             // InicializarVariables.
-            if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.Exportacion
-                && pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.Gasto)
+            if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronicaExportacion
+                && pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronicaCompra)
                 _TotalIVADevuelto = vIVADevueltoLinea;
 
             // Other charges are reset here and added back in TotalesV43 at the point where the
@@ -3190,8 +3190,8 @@ namespace BLLCheques
 
                 if (pRow["PartidaArancelaria"].ToString() == "" && (bool)pRow["Exonerada"])
                 {
-                    if (int.Parse(pRow["TipoDoc"].ToString()) != (int)clsInfoComprasVentasElectronica.TipoDocumento.NotaDebito
-                        || int.Parse(pRow["TipoDoc"].ToString()) != (int)clsInfoComprasVentasElectronica.TipoDocumento.NotaCredito)
+                    if (int.Parse(pRow["TipoDoc"].ToString()) != (int)clsInfoComprasVentasElectronica.TipoDocumento.Nota_débito
+                        || int.Parse(pRow["TipoDoc"].ToString()) != (int)clsInfoComprasVentasElectronica.TipoDocumento.NotaCreditoElectronica)
                     {
                         // Exonerated amount = tax × PorcentajeCompra / 100. For example, 130 at 50
                         // gives 65.
@@ -3851,7 +3851,7 @@ namespace BLLCheques
                 }
                 else
                 {
-                    pInfoDocumentoRecepcion.Estado = clsInfoDocumentosRecepcion.Estados.ErrorEnvio;
+                    pInfoDocumentoRecepcion.Estado = clsInfoDocumentosRecepcion.Estados.Error;
                     // A rejected receipt has its message type reset to SINTIPO.
                     pInfoDocumentoRecepcion.TipoDocumentoRecepcion = clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.SINTIPO;
                     xNumConsecutivo = "0";
@@ -3868,7 +3868,7 @@ namespace BLLCheques
             }
             else
             {
-                pInfoDocumentoRecepcion.Estado = clsInfoDocumentosRecepcion.Estados.ErrorEnvio;
+                pInfoDocumentoRecepcion.Estado = clsInfoDocumentosRecepcion.Estados.Error;
                 pInfoDocumentoRecepcion.CodError = "INNV01";
             }
 

@@ -47,7 +47,7 @@ namespace BLLCheques
             clsComprasVentas vComandoCV = new clsComprasVentas();
             // The accounting entry is removed first, and if that call fails the scale record stays
             // in place.
-            vComandoCV.EliminarComprasVentas(pIdCompraVenta, pIdEmpresa, clsInfoComprasVentas.Tipos.IngresoPesas, pUsuario);
+            vComandoCV.EliminarComprasVentas(pIdCompraVenta, pIdEmpresa, clsInfoComprasVentas.Tipos.Ingresos, pUsuario);
             vComando.EliminarIngresoPesas(pIdPesa, pIdEmpresa);
         }
         public void ModificarIngresoPesas(clsInfoIngresoPesas pInfoIngresoPesas, clsInfoComprasVentas pInfoIngresos, string pCodigoCuentaIngreso)

@@ -109,7 +109,7 @@ namespace BLLCheques
 
 			objDataTable.Columns.Add("Codigo");
 			objDataTable.Columns.Add("Descripcion");
-			objDataTable.Rows.Add(new object[] { (int)clsInfoArticulos.Estados.ACTIVO, "Activo" });
+			objDataTable.Rows.Add(new object[] { (int)clsInfoArticulos.Estados.Activo, "Activo" });
 			objDataTable.Rows.Add(new object[] { (int)clsInfoArticulos.Estados.MUERTO, "Muerto" });
 			objDataTable.Rows.Add(new object[] { (int)clsInfoArticulos.Estados.VENDIDO, "Vendido" });
 

@@ -69,9 +69,9 @@ namespace BLLCheques
             dtClasificaciones.Rows.Add((int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.JugoClarificado, "Jugo Clarificado");
             dtClasificaciones.Rows.Add((int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.Calentadores, "Calentadores");
             dtClasificaciones.Rows.Add((int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.TonsCachaza, "Tons. Cachaza");
-            dtClasificaciones.Rows.Add((int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.ClarificadorMeladuras, "Clarificador Meladura");
-            dtClasificaciones.Rows.Add((int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.MasasA, "Masa A");
-            dtClasificaciones.Rows.Add((int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.MasasBC, "Masas B y C");
+            dtClasificaciones.Rows.Add((int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.ClarificadorMeladura, "Clarificador Meladura");
+            dtClasificaciones.Rows.Add((int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.MasaA, "Masa A");
+            dtClasificaciones.Rows.Add((int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.MasasByC, "Masas B y C");
             // The description text differs from the enum member name in several rows, so the enum
             // name must not be used to label the list.
             dtClasificaciones.Rows.Add((int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.KilosMielC, "Kilos Miel C");

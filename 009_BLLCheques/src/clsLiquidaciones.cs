@@ -24,7 +24,7 @@ namespace BLLCheques
                 return CalcularCesantia(pIdEmpleado, pIdEmpresa, pFecha, pDiasCalculoLiquidacion);
             else if (pRubro == clsInfoLiquidacionesDetalle.RubrosLiquidacion.Vacaciones)
                 return CalcularVacaciones(pIdEmpleado, pIdEmpresa, pFecha, pDiasCalculoLiquidacion);
-            else if (pRubro == clsInfoLiquidacionesDetalle.RubrosLiquidacion.Preaviso)
+            else if (pRubro == clsInfoLiquidacionesDetalle.RubrosLiquidacion.PreAviso)
                 return CalcularPreAviso(pIdEmpleado, pIdEmpresa, pFecha, pDiasCalculoLiquidacion);
             else if (pRubro == clsInfoLiquidacionesDetalle.RubrosLiquidacion.Divulgacion)
                 return new clsInfoLiquidacionesDetalle(-1, pIdEmpresa, clsInfoLiquidacionesDetalle.RubrosLiquidacion.Divulgacion, 0, "", pFecha, 0, 0);
@@ -32,7 +32,7 @@ namespace BLLCheques
                 return new clsInfoLiquidacionesDetalle(-1, pIdEmpresa, clsInfoLiquidacionesDetalle.RubrosLiquidacion.Arreglo, 0, "", pFecha, 0, 0);
             else if (pRubro == clsInfoLiquidacionesDetalle.RubrosLiquidacion.Otros)
                 return new clsInfoLiquidacionesDetalle(-1, pIdEmpresa, clsInfoLiquidacionesDetalle.RubrosLiquidacion.Otros, 0, "", pFecha, 0, 0);
-            else if (pRubro == clsInfoLiquidacionesDetalle.RubrosLiquidacion.ServiciosProfesionales)
+            else if (pRubro == clsInfoLiquidacionesDetalle.RubrosLiquidacion.ServiciosProf)
                 return CalcularServiciosProfesionales(pIdEmpleado, pIdEmpresa, pFecha);
             else
                 return null;
@@ -81,7 +81,7 @@ namespace BLLCheques
             // The start date is the last date this item was settled, moved forward to the hire
             // date if that is later. The earnings then start the day after.
             DateTime vFechaPrestaciones = vLiquidacion.ObtenerUltimaFecha(pIdEmpresa, pIdEmpleado,
-                clsInfoLiquidacionesDetalle.RubrosLiquidacion.ServiciosProfesionales);
+                clsInfoLiquidacionesDetalle.RubrosLiquidacion.ServiciosProf);
 
             if (vInfoEmpleado.FechaIngreso > vFechaPrestaciones)
                 vFechaPrestaciones = vInfoEmpleado.FechaIngreso;
@@ -102,7 +102,7 @@ namespace BLLCheques
                     bueno = 0;
             }
 
-            clsInfoLiquidacionesDetalle vInfoLiquidacionesDetalle = new clsInfoLiquidacionesDetalle(-1, pIdEmpresa, clsInfoLiquidacionesDetalle.RubrosLiquidacion.ServiciosProfesionales,
+            clsInfoLiquidacionesDetalle vInfoLiquidacionesDetalle = new clsInfoLiquidacionesDetalle(-1, pIdEmpresa, clsInfoLiquidacionesDetalle.RubrosLiquidacion.ServiciosProf,
                 bueno, string.Empty, vFechaPrestaciones, acumulados, diferenciaMeses);
 
             return vInfoLiquidacionesDetalle;
@@ -510,7 +510,7 @@ namespace BLLCheques
             if (double.IsNaN(salen) || double.IsInfinity(salen))
                 salen = 0;
 
-            clsInfoLiquidacionesDetalle vInfoLiquidacionesDetalle = new clsInfoLiquidacionesDetalle(-1, pIdEmpresa, clsInfoLiquidacionesDetalle.RubrosLiquidacion.Preaviso,
+            clsInfoLiquidacionesDetalle vInfoLiquidacionesDetalle = new clsInfoLiquidacionesDetalle(-1, pIdEmpresa, clsInfoLiquidacionesDetalle.RubrosLiquidacion.PreAviso,
                 salen, string.Empty, vFechaPrestaciones, saber, aux);
 
             return vInfoLiquidacionesDetalle;
@@ -618,7 +618,7 @@ namespace BLLCheques
             {
                 if (vInfoLiquidacion.RubroLiquidacion == clsInfoLiquidacionesDetalle.RubrosLiquidacion.Arreglo ||
                     vInfoLiquidacion.RubroLiquidacion == clsInfoLiquidacionesDetalle.RubrosLiquidacion.Otros || 
-                    vInfoLiquidacion.RubroLiquidacion == clsInfoLiquidacionesDetalle.RubrosLiquidacion.RebajoPrestamos)
+                    vInfoLiquidacion.RubroLiquidacion == clsInfoLiquidacionesDetalle.RubrosLiquidacion.RebajoPrestamo)
                 {
                     clsInfoAsientosDetalles vInfoAsientosDetalles1 = new clsInfoAsientosDetalles(-1, vInfoLiquidacion.IdEmpresa, vAsientos.CuentaLiquidacion(vInfoLiquidacion.RubroLiquidacion,
                     pInfoLiquidacion.IdEmpresa, vInfoEmpleados.IdCentroCosto), 0, Math.Round(vInfoLiquidacion.Monto, 2), vInfoEmpleados.IdCentroCosto,

@@ -261,7 +261,7 @@ namespace BLLCheques
 
                     // Meter-based types compare against the machine's current reading; every other
                     // unit is treated as date-based.
-                    if (vInfoTipoMto.UnidadMedida == clsInfoTipoMantenimiento.Medidas.Kilometraje
+                    if (vInfoTipoMto.UnidadMedida == clsInfoTipoMantenimiento.Medidas.Kilometros
                         || vInfoTipoMto.UnidadMedida == clsInfoTipoMantenimiento.Medidas.Horas)
                     {
                         vRow["ProximoMant"] = vRow["ProximoValor"].ToString();
@@ -282,7 +282,7 @@ namespace BLLCheques
                         vRow["DEstado"] = "EM";
                         vRow["ProximoMant"] = "Por Definir";
                     }
-                    else if (vInfoTipoMto.UnidadMedida == clsInfoTipoMantenimiento.Medidas.Kilometraje
+                    else if (vInfoTipoMto.UnidadMedida == clsInfoTipoMantenimiento.Medidas.Kilometros
                         || vInfoTipoMto.UnidadMedida == clsInfoTipoMantenimiento.Medidas.Horas)
                     {
                         double vProximoValor = Double.Parse(vRow["ProximoValor"].ToString());

@@ -327,7 +327,7 @@ namespace BLLCheques
         {
             DALCheques.clsMarcas marcas = new DALCheques.clsMarcas();
             // The dates 1990/01/01 to 2200/01/01 act as an unbounded range.
-            return marcas.CargarMarcas(pIdEmpresa, -1, clsInfoMarcas.Estados.Todos, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"));
+            return marcas.CargarMarcas(pIdEmpresa, -1, clsInfoMarcas.Estados.Todas, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"));
         }
         /// <summary>
         /// pEstado is not passed on; this overload always asks for all states.
@@ -335,7 +335,7 @@ namespace BLLCheques
         public DataSet CargarMarcas(int pIdEmpresa, DateTime pFechaInicio, DateTime pFechaFin,clsInfoMarcas.Estados pEstado)
         {
             DALCheques.clsMarcas marcas = new DALCheques.clsMarcas();
-            return marcas.CargarMarcas(pIdEmpresa,-1, clsInfoMarcas.Estados.Todos, pFechaInicio, pFechaFin);
+            return marcas.CargarMarcas(pIdEmpresa,-1, clsInfoMarcas.Estados.Todas, pFechaInicio, pFechaFin);
         }
 
         public DataSet CargarMarcas(int pIdEmpresa, clsInfoMarcas.Estados pEstado)

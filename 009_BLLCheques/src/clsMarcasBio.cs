@@ -117,7 +117,7 @@ namespace BLLCheques
                                 lClsInfoMarcasIns.Estado = clsInfoMarcas.Estados.SinValidar;
                             }
                             lObjBLLMarcas.InsertarMarcas(lClsInfoMarcasIns);
-                            lInfoMarcasBio.Estado = lInfoMarcasBio2.Estado = clsInfoMarcasBio.Estados.Procesada;
+                            lInfoMarcasBio.Estado = lInfoMarcasBio2.Estado = clsInfoMarcasBio.Estados.Cargado;
                             ModificarMarcasBio(lInfoMarcasBio2);
                             ModificarMarcasBio(lInfoMarcasBio);
                             lClsInfoMarcasCalc = null;
@@ -129,7 +129,7 @@ namespace BLLCheques
                         {
                             lClsInfoMarcasIns.Estado = clsInfoMarcas.Estados.SinValidar;
                             lObjBLLMarcas.InsertarMarcas(lClsInfoMarcasIns);
-                            lInfoMarcasBio.Estado = clsInfoMarcasBio.Estados.Procesada;
+                            lInfoMarcasBio.Estado = clsInfoMarcasBio.Estados.Cargado;
                             ModificarMarcasBio(lInfoMarcasBio);
                             lClsInfoMarcasCalc = null;
                             lClsInfoMarcasIns = null;
@@ -148,7 +148,7 @@ namespace BLLCheques
                         {
                             lClsInfoMarcasCalc.Estado = clsInfoMarcas.Estados.SinValidar;
                             lObjBLLMarcas.InsertarMarcas(lClsInfoMarcasCalc);
-                            lInfoMarcasBio2.Estado = clsInfoMarcasBio.Estados.Procesada;
+                            lInfoMarcasBio2.Estado = clsInfoMarcasBio.Estados.Cargado;
                             ModificarMarcasBio(lInfoMarcasBio2);
                             lClsInfoMarcasCalc = null;
                         }
@@ -157,7 +157,7 @@ namespace BLLCheques
                             lClsInfoMarcasCalc.FechaHoraSalida = lInfoMarcasBio.FechaHora;
                             lClsInfoMarcasCalc.Estado = clsInfoMarcas.Estados.Pendiente;
                             lObjBLLMarcas.InsertarMarcas(lClsInfoMarcasCalc);
-                            lInfoMarcasBio.Estado = lInfoMarcasBio2.Estado = clsInfoMarcasBio.Estados.Procesada;
+                            lInfoMarcasBio.Estado = lInfoMarcasBio2.Estado = clsInfoMarcasBio.Estados.Cargado;
                             ModificarMarcasBio(lInfoMarcasBio);
                             ModificarMarcasBio(lInfoMarcasBio2);
                             lClsInfoMarcasCalc = null;
@@ -169,7 +169,7 @@ namespace BLLCheques
                             lClsInfoMarcasIns = new clsInfoMarcas(pIdEmpresa, lInfoMarcasBio.IdEmpleado, DateTime.Parse("1990/01/01"), lInfoMarcasBio.FechaHora, pUsuario, clsInfoMarcas.Estados.SinValidar, clsInfoMarcas.Tipos.Normal);
                             lClsInfoMarcasCalc.Estado = clsInfoMarcas.Estados.Pendiente;
                             lObjBLLMarcas.InsertarMarcas(lClsInfoMarcasIns);
-                            lInfoMarcasBio.Estado = clsInfoMarcasBio.Estados.Procesada;
+                            lInfoMarcasBio.Estado = clsInfoMarcasBio.Estados.Cargado;
                             ModificarMarcasBio(lInfoMarcasBio);
                         }
                         else if (lInfoMarcasBio.Tipo == clsInfoMarcasBio.TipoMarca.Entrada && lClsInfoMarcasCalc.FechaHoraSalida != DateTime.Parse("1990/01/01"))
@@ -177,7 +177,7 @@ namespace BLLCheques
                             lClsInfoMarcasIns = new clsInfoMarcas(pIdEmpresa, lInfoMarcasBio.IdEmpleado, DateTime.Parse("1990/01/01"), lInfoMarcasBio.FechaHora, pUsuario, clsInfoMarcas.Estados.Pendiente, clsInfoMarcas.Tipos.Normal);
                             lClsInfoMarcasCalc.Estado = clsInfoMarcas.Estados.SinValidar;
                             lObjBLLMarcas.InsertarMarcas(lClsInfoMarcasCalc);
-                            lInfoMarcasBio2.Estado = clsInfoMarcasBio.Estados.Procesada;
+                            lInfoMarcasBio2.Estado = clsInfoMarcasBio.Estados.Cargado;
                             ModificarMarcasBio(lInfoMarcasBio2);
                             lClsInfoMarcasCalc = lClsInfoMarcasIns;
                         }
@@ -193,7 +193,7 @@ namespace BLLCheques
                         {
                             lClsInfoMarcasIns = new clsInfoMarcas(pIdEmpresa, lInfoMarcasBio.IdEmpleado, DateTime.Parse("1990/01/01"), lInfoMarcasBio.FechaHora, pUsuario, clsInfoMarcas.Estados.SinValidar, clsInfoMarcas.Tipos.Normal);
                             lObjBLLMarcas.InsertarMarcas(lClsInfoMarcasIns);
-                            lInfoMarcasBio.Estado = clsInfoMarcasBio.Estados.Procesada;
+                            lInfoMarcasBio.Estado = clsInfoMarcasBio.Estados.Cargado;
                             ModificarMarcasBio(lInfoMarcasBio);
                             lClsInfoMarcasCalc = null;
                             lClsInfoMarcasIns = null;

@@ -35,10 +35,10 @@ namespace BLLCheques
                 if (pInfoMovimientosDiesel.NumDocumento.StartsWith("D"))
                 {
                     DALCheques.clsConsecutivos vConsecutivos = new DALCheques.clsConsecutivos();
-                    vConsecutivos.ActualizarValor(pInfoMovimientosDiesel.IdEmpresa, clsInfoConsecutivos.TiposConsecutivos.Diesel, -1);
+                    vConsecutivos.ActualizarValor(pInfoMovimientosDiesel.IdEmpresa, clsInfoConsecutivos.TiposConsecutivos.RecibosCombustibleDigital, -1);
                 }
 
-                if (pInfoMovimientosDiesel.Tipo == clsInfoMovimientosDiesel.Tipos.Compra)
+                if (pInfoMovimientosDiesel.Tipo == clsInfoMovimientosDiesel.Tipos.CompraDiesel)
                 {
                     // -1 marks "no linked purchase document" and stays in place when fuel is
                     // registered independently.
@@ -53,7 +53,7 @@ namespace BLLCheques
                         clsInfoComprasVentasDetalle vInfoDetalle = new clsInfoComprasVentasDetalle(1, -1,
                             pInfoMovimientosDiesel.IdEmpresa, pConfigGlobal.ArticuloPlanilla,
                             pInfoMovimientosDiesel.CantLitros, 0, pInfoMovimientosDiesel.MontoUnitario,
-                            pInfoMovimientosDiesel.MontoUnitario, 0, 0, clsInfoComprasVentas.Tipos.Crédito, 0, false, "",
+                            pInfoMovimientosDiesel.MontoUnitario, 0, 0, clsInfoComprasVentas.Tipos.Credito, 0, false, "",
                             pInfoMovimientosDiesel.MontoUnitario, 0, 1, "UND", "", null, null, 
                             clsInfoComprasVentasDetalle.Estados.Normal, true, 1, 0, "", 0, -1, 0, 0,
                             clsInfoComprasVentasImpuestos.TiposProductos.Ninguno, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
@@ -68,7 +68,7 @@ namespace BLLCheques
                             pInfoMovimientosDiesel.Fecha, pInfoMovimientosDiesel.NumDocumento, pInfoMovimientosDiesel.IdProveedor,
                             0, pInfoMovimientosDiesel.CantLitros * pInfoMovimientosDiesel.MontoUnitario, 0,
                             vInfoEmpresa.MonedaLocal, 0, pInfoMovimientosDiesel.CantLitros * pInfoMovimientosDiesel.MontoUnitario, 1,
-                            clsInfoComprasVentas.Tipos.Crédito, clsInfoComprasVentas.Estados.Normal, pInfoMovimientosDiesel.IdEmpresa, 
+                            clsInfoComprasVentas.Tipos.Credito, clsInfoComprasVentas.Estados.Activa, pInfoMovimientosDiesel.IdEmpresa, 
                             "Crédito", pInfoMovimientosDiesel.Fecha, pInfoMovimientosDiesel.Fecha, -1, -1, false, 0,
                             "", pUsuario, pInfoMovimientosDiesel.IdCentroCosto, "", "", "", 0, -1,
                             "", -1, 0, false, clsInfoProveedores.Regiones.Nacional, false, 1), false, null,
@@ -88,7 +88,7 @@ namespace BLLCheques
 
                     vMovimientosDiesel.InsertarMovimientosDiesel(pInfoMovimientosDiesel);
                 }
-                else if (pInfoMovimientosDiesel.Tipo == clsInfoMovimientosDiesel.Tipos.Consumo)
+                else if (pInfoMovimientosDiesel.Tipo == clsInfoMovimientosDiesel.Tipos.TanqueAMaquina)
                 {
                     // Consumption is inserted before its entry so the entry can reference the
                     // movement id.
@@ -127,7 +127,7 @@ namespace BLLCheques
                 vAsientos.CuentaInvCombustible(pInfoMovimientosDiesel.IdEmpresa), vTotalAsiento, 0, "", "Inventario Combustible"));
 
             vAsientos.GeneraAsiento(new clsInfoAsientos(pInfoMovimientosDiesel.IdEmpresa, pInfoMovimientosDiesel.Fecha,
-                "Compra de Diesel", clsInfoAsientos.Modulos.Diesel, pInfoMovimientosDiesel.NumDocumento, "",
+                "Compra de Diesel", clsInfoAsientos.Modulos.ControlDiesel, pInfoMovimientosDiesel.NumDocumento, "",
                 pInfoMovimientosDiesel.IdMovimiento.ToString(), clsInfoAsientos.Estados.Normal, pUsuario), lstAsientosDet);
         }
 
@@ -154,7 +154,7 @@ namespace BLLCheques
             
             // The entry for consumption also carries the "Compra de Diesel" description.
             vAsientos.GeneraAsiento(new clsInfoAsientos(pInfoMovimientosDiesel.IdEmpresa, pInfoMovimientosDiesel.Fecha,
-                "Compra de Diesel", clsInfoAsientos.Modulos.Diesel, pInfoMovimientosDiesel.NumDocumento, "",
+                "Compra de Diesel", clsInfoAsientos.Modulos.ControlDiesel, pInfoMovimientosDiesel.NumDocumento, "",
                 pInfoMovimientosDiesel.IdMovimiento.ToString(), clsInfoAsientos.Estados.Normal, pUsuario), lstAsientosDet);
         }
 
@@ -170,7 +170,7 @@ namespace BLLCheques
                 clsAsientos vAsientos = new clsAsientos();
                 // Entries are found by the movement id as text in the Diesel module, the same key
                 // the generators store.
-                vAsientos.EliminarAsientos(pIdMovimiento.ToString(), clsInfoAsientos.Modulos.Diesel, pIdEmpresa);
+                vAsientos.EliminarAsientos(pIdMovimiento.ToString(), clsInfoAsientos.Modulos.ControlDiesel, pIdEmpresa);
 
                 clsConexionBD.CommitTransaccion();
             }
@@ -194,11 +194,11 @@ namespace BLLCheques
                 DALCheques.clsMovimientosDiesel vMovimientosDiesel = new DALCheques.clsMovimientosDiesel();
                 vMovimientosDiesel.ModificarMovimientosDiesel(pInfoMovimientosDiesel);
 
-                if (pInfoMovimientosDiesel.Tipo == clsInfoMovimientosDiesel.Tipos.Compra)
+                if (pInfoMovimientosDiesel.Tipo == clsInfoMovimientosDiesel.Tipos.CompraDiesel)
                 {
                     GeneraAsientoCompraDiesel(pInfoMovimientosDiesel, pUsuario);
                 }
-                else if (pInfoMovimientosDiesel.Tipo == clsInfoMovimientosDiesel.Tipos.Consumo)
+                else if (pInfoMovimientosDiesel.Tipo == clsInfoMovimientosDiesel.Tipos.TanqueAMaquina)
                 {
                     GeneraAsientoMovDiesel(pInfoMovimientosDiesel, pUsuario);
                 }

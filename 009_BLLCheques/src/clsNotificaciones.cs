@@ -153,7 +153,7 @@ namespace BLLCheques
                         // generation does not create duplicates.
                         if (!lclsNotificacionInstancia.ExisteNotificacionesInstancia(lIdNotificacion, lIdDetalleUsuario, lDiaDe))
                         {
-                            lclsNotificacionInstancia.InsertarNotificacionesInstancia(new InfoCheques.clsInfoNotificacionesInstancia(lIdNotificacion, lIdDetalleUsuario, lDiaDe, InfoCheques.clsInfoNotificacionesInstancia.Estados.Activa,""));
+                            lclsNotificacionInstancia.InsertarNotificacionesInstancia(new InfoCheques.clsInfoNotificacionesInstancia(lIdNotificacion, lIdDetalleUsuario, lDiaDe, InfoCheques.clsInfoNotificacionesInstancia.Estados.Activo,""));
                         }
 
                         lDiaDe = lDiaDe.AddDays(lDias);
@@ -168,7 +168,7 @@ namespace BLLCheques
                     if (lPeriocidad == InfoCheques.clsInfoNotificaciones.Periocidades.UnaVez)
                     {
                         //Se desactiva la notificación
-                        lclsNotificacion.ActualizarEstadoNotificacionesUsuario(lIdNotificacion, pUsuario, InfoCheques.clsInfoNotificacionesUsuario.Estados.Inactiva);
+                        lclsNotificacion.ActualizarEstadoNotificacionesUsuario(lIdNotificacion, pUsuario, InfoCheques.clsInfoNotificacionesUsuario.Estados.NoEnviar);
                     }
                 }
             }
@@ -261,8 +261,8 @@ namespace BLLCheques
             ldtbl.Columns.Add("Descripcion");
 
             // Inactive user state is shown as "No Enviar".
-            ldtbl.Rows.Add(new object[] { (int)InfoCheques.clsInfoNotificacionesUsuario.Estados.Activa, "Activo" });
-            ldtbl.Rows.Add(new object[] { (int)InfoCheques.clsInfoNotificacionesUsuario.Estados.Inactiva, "No Enviar" });
+            ldtbl.Rows.Add(new object[] { (int)InfoCheques.clsInfoNotificacionesUsuario.Estados.Activo, "Activo" });
+            ldtbl.Rows.Add(new object[] { (int)InfoCheques.clsInfoNotificacionesUsuario.Estados.NoEnviar, "No Enviar" });
             return ldtbl;
         }
 

@@ -88,8 +88,8 @@ namespace BLLCheques
                     0, //TC
                     costo, //Total
                     1, // Cantidad 
-                    clsInfoComprasVentas.Tipos.GastoAgricola, //Tipo
-                    clsInfoComprasVentas.Estados.Activo,//Estado
+                    clsInfoComprasVentas.Tipos.Gastos, //Tipo
+                    clsInfoComprasVentas.Estados.Activa,//Estado
                     pInfoOrdenAgricola.IdEmpresa,
                     "Contado", //TipoPago
                     pInfoOrdenAgricola.Fecha, //Fechapago

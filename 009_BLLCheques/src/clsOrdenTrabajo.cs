@@ -46,7 +46,7 @@ namespace BLLCheques
 
             // Only an order created as activo triggers a schedule review; the 1990/01/01 date and
             // 0 meter act as "no due value" and the order id is passed as the link.
-            if (pInfoOrdenTrabajo.Estado == clsInfoOrdenTrabajo.Estados.activo)
+            if (pInfoOrdenTrabajo.Estado == clsInfoOrdenTrabajo.Estados.Activo)
             {
                 clsInfoMantenimientoPreventivo InfoManPre = new clsInfoMantenimientoPreventivo(
                     pInfoOrdenTrabajo.IdTipoMantenimiento, pInfoOrdenTrabajo.IdEmpresa,
@@ -105,7 +105,7 @@ namespace BLLCheques
             clsMantenimientoPreventivo ManPreBLL = new clsMantenimientoPreventivo();
             // Voiding an active corrective order removes the preventive entry for that maintenance
             // type and machine.
-            if (InfoOrdenTrabajoAnt.Estado == clsInfoOrdenTrabajo.Estados.activo && pInfoOrdenTrabajo.Estado == clsInfoOrdenTrabajo.Estados.anulado)
+            if (InfoOrdenTrabajoAnt.Estado == clsInfoOrdenTrabajo.Estados.Activo && pInfoOrdenTrabajo.Estado == clsInfoOrdenTrabajo.Estados.Anulado)
             {
                 if (pInfoOrdenTrabajo.TipoOrden == clsInfoOrdenTrabajo.TiposOrdenes.Correctivo)
                 {
@@ -115,7 +115,7 @@ namespace BLLCheques
 
             // State value 3 is not among the codes listed by CargarEstados (0 to 2); moving from
             // it to activo reviews the schedule just as a new active order does.
-            if (InfoOrdenTrabajoAnt.Estado == (clsInfoOrdenTrabajo.Estados)3 && pInfoOrdenTrabajo.Estado == clsInfoOrdenTrabajo.Estados.activo)
+            if (InfoOrdenTrabajoAnt.Estado == (clsInfoOrdenTrabajo.Estados)3 && pInfoOrdenTrabajo.Estado == clsInfoOrdenTrabajo.Estados.Activo)
             {
                 clsInfoMantenimientoPreventivo InfoManPre = new clsInfoMantenimientoPreventivo(
                     pInfoOrdenTrabajo.IdTipoMantenimiento, pInfoOrdenTrabajo.IdEmpresa,
@@ -126,7 +126,7 @@ namespace BLLCheques
 
             // Finishing an active order: preventive orders reschedule the next service, corrective
             // ones drop the schedule entry.
-            if (InfoOrdenTrabajoAnt.Estado == clsInfoOrdenTrabajo.Estados.activo && pInfoOrdenTrabajo.Estado == clsInfoOrdenTrabajo.Estados.finalizado)
+            if (InfoOrdenTrabajoAnt.Estado == clsInfoOrdenTrabajo.Estados.Activo && pInfoOrdenTrabajo.Estado == clsInfoOrdenTrabajo.Estados.Finalizado)
             {
                 if (pInfoOrdenTrabajo.TipoOrden == clsInfoOrdenTrabajo.TiposOrdenes.Preventivo)
                 {
@@ -136,7 +136,7 @@ namespace BLLCheques
                     clsInfoMantenimientoPreventivo InfoMtPreventivo;
                     // Monthly intervals are approximated as 30 days each; for example Cantidad 3
                     // puts the next service 90 days after FechaSalida.
-                    if(InfoTipoMantenimiento.UnidadMedida == clsInfoTipoMantenimiento.Medidas.Mensual)
+                    if(InfoTipoMantenimiento.UnidadMedida == clsInfoTipoMantenimiento.Medidas.Meses)
 	                {
                         double tempCantidad = InfoTipoMantenimiento.Cantidad * 30;
                          InfoMtPreventivo = new clsInfoMantenimientoPreventivo(
@@ -144,7 +144,7 @@ namespace BLLCheques
                            pInfoOrdenTrabajo.IdMaquina, pInfoOrdenTrabajo.FechaSalida.AddDays(tempCantidad).Date,
                            0, -1);
 	                }
-                    else if (InfoTipoMantenimiento.UnidadMedida == clsInfoTipoMantenimiento.Medidas.Por_dia)
+                    else if (InfoTipoMantenimiento.UnidadMedida == clsInfoTipoMantenimiento.Medidas.Dias)
 	                {
 		                 InfoMtPreventivo = new clsInfoMantenimientoPreventivo(
                             pInfoOrdenTrabajo.IdTipoMantenimiento, pInfoOrdenTrabajo.IdEmpresa,

@@ -65,7 +65,7 @@ namespace BLLCheques
 
             DTPrioridad.Rows.Add((int)clsInfoOrdenTrabajoProd.Estados.Todos, "Todos");
             DTPrioridad.Rows.Add((int)clsInfoOrdenTrabajoProd.Estados.Registrada, "Registrada");
-            DTPrioridad.Rows.Add((int)clsInfoOrdenTrabajoProd.Estados.GestionDisenio, "Gestión Diseño");
+            DTPrioridad.Rows.Add((int)clsInfoOrdenTrabajoProd.Estados.GestionDiseño, "Gestión Diseño");
             DTPrioridad.Rows.Add((int)clsInfoOrdenTrabajoProd.Estados.Ingenieria, "Ingenieria");
             DTPrioridad.Rows.Add((int)clsInfoOrdenTrabajoProd.Estados.IngenieriaRevision, "Ingenieria Revisión");
             DTPrioridad.Rows.Add((int)clsInfoOrdenTrabajoProd.Estados.Produccion, "Produccion");

@@ -185,20 +185,20 @@ namespace BLLCheques
                         vSaldo -= pRetencion;
                     if (vCuenta == vCuentaSaldoAFavorRenta)
                         vSaldo -= pAplicarSaldoAFavor;
-                    if (vCuenta == vCuentaGastoImpRenta && vTipoCuenta == clsInfoCuentas.TiposCuenta.Gastos)
+                    if (vCuenta == vCuentaGastoImpRenta && vTipoCuenta == clsInfoCuentas.TiposCuenta.Gasto)
                         vSaldo += pGastoImpuestoRenta;
                     // Accounts with a zero balance get no closing line. Balance-sheet accounts
                     // carry their balance forward as a debit in the opening entry for the next
                     // period.
                     if (vSaldo != 0)
                     {
-                        if (vTipoCuenta == clsInfoCuentas.TiposCuenta.Ingresos)
+                        if (vTipoCuenta == clsInfoCuentas.TiposCuenta.Ingreso)
                         {
                             vDetallesIngresos.Add(new clsInfoAsientosDetalles(-1, pIdEmpresa, vCuenta, 0, vSaldo, "",
                                                                               "Ingresos"));
                             vTotalIngresos += vSaldo;
                         }
-                        if (vTipoCuenta == clsInfoCuentas.TiposCuenta.Gastos ||
+                        if (vTipoCuenta == clsInfoCuentas.TiposCuenta.Gasto ||
                             vTipoCuenta == clsInfoCuentas.TiposCuenta.Costos)
                         {
                             vDetallesGastos.Add(new clsInfoAsientosDetalles(-1, pIdEmpresa, vCuenta, 0, vSaldo, "",
@@ -298,7 +298,7 @@ namespace BLLCheques
                     vInfoAsientos = new clsInfoAsientos(pIdEmpresa, vInfoPeriodosConta.FechaInicio,
                                                         "Asiento Apertura (" +
                                                         vInfoPeriodosConta.Descripcion + ")",
-                                                        clsInfoAsientos.Modulos.Apertura,
+                                                        clsInfoAsientos.Modulos.AsientoApertura,
                                                         "", "", vInfoPeriodosConta.IdPeriodo + "-4",
                                                         clsInfoAsientos.Estados.Abierto, pUsuario);
                     vAsientos.GeneraAsiento(vInfoAsientos, vDetallesBalance);
@@ -447,17 +447,17 @@ namespace BLLCheques
                             vSaldo -= PagosParciales;
                         if (vCuenta == vCuentaRetencion)
                             vSaldo -= Retencion;
-                        if (vCuenta == vCuentaGastoImpRenta && vTipoCuenta == clsInfoCuentas.TiposCuenta.Gastos)
+                        if (vCuenta == vCuentaGastoImpRenta && vTipoCuenta == clsInfoCuentas.TiposCuenta.Gasto)
                             vSaldo += GastosImpRenta;
                         if (vSaldo != 0)
                         {
-                            if (vTipoCuenta == clsInfoCuentas.TiposCuenta.Ingresos)
+                            if (vTipoCuenta == clsInfoCuentas.TiposCuenta.Ingreso)
                             {
                                 vDetallesIngresos.Add(new clsInfoAsientosDetalles(-1, pIdEmpresa, vCuenta, 0, vSaldo, "",
                                                                                   "Ingresos"));
                                 vTotalIngresos += vSaldo;
                             }
-                            if (vTipoCuenta == clsInfoCuentas.TiposCuenta.Gastos ||
+                            if (vTipoCuenta == clsInfoCuentas.TiposCuenta.Gasto ||
                                 vTipoCuenta == clsInfoCuentas.TiposCuenta.Costos)
                             {
                                 vDetallesGastos.Add(new clsInfoAsientosDetalles(-1, pIdEmpresa, vCuenta, 0, vSaldo, "",
@@ -553,7 +553,7 @@ namespace BLLCheques
                     vInfoAsientos = new clsInfoAsientos(pIdEmpresa, vInfoPeriodosConta.FechaInicio,
                                                         "Asiento Apertura (" +
                                                         vInfoPeriodosConta.Descripcion + ")",
-                                                        clsInfoAsientos.Modulos.Apertura,
+                                                        clsInfoAsientos.Modulos.AsientoApertura,
                                                         "", "", vInfoPeriodosConta.IdPeriodo + "-4",
                                                         clsInfoAsientos.Estados.Abierto, pUsuario);
                     vAsientos.GeneraAsiento(vInfoAsientos, vDetallesBalance);
@@ -594,11 +594,11 @@ namespace BLLCheques
             {
                 switch ((clsInfoCuentas.TiposCuenta) (int.Parse(vDr["TipoCuenta"].ToString())))
                 {
-                    case clsInfoCuentas.TiposCuenta.Ingresos:
+                    case clsInfoCuentas.TiposCuenta.Ingreso:
                         vTotalIngresos += double.Parse(vDr["SumaHaber"].ToString()) -
                                           double.Parse(vDr["SumaDebe"].ToString());
                         break;
-                    case clsInfoCuentas.TiposCuenta.Gastos:
+                    case clsInfoCuentas.TiposCuenta.Gasto:
                         vTotalGastos += double.Parse(vDr["SumaDebe"].ToString()) -
                                         double.Parse(vDr["SumaHaber"].ToString());
                         break;
@@ -625,7 +625,7 @@ namespace BLLCheques
             {
                 switch ((clsInfoCuentas.TiposCuenta) (int.Parse(vDr["TipoCuenta"].ToString())))
                 {
-                    case clsInfoCuentas.TiposCuenta.Ingresos:
+                    case clsInfoCuentas.TiposCuenta.Ingreso:
                         vTotalIngresos += double.Parse(vDr["SumaHaber"].ToString()) -
                                           double.Parse(vDr["SumaDebe"].ToString());
                         break;
@@ -647,7 +647,7 @@ namespace BLLCheques
             {
                 switch ((clsInfoCuentas.TiposCuenta) (int.Parse(vDr["TipoCuenta"].ToString())))
                 {
-                    case clsInfoCuentas.TiposCuenta.Gastos:
+                    case clsInfoCuentas.TiposCuenta.Gasto:
                         vTotal += double.Parse(vDr["SumaDebe"].ToString()) - double.Parse(vDr["SumaHaber"].ToString());
                         break;
                 }
@@ -713,11 +713,11 @@ namespace BLLCheques
             {
        switch ((clsInfoCuentas.TiposCuenta) (int.Parse(vDr["TipoCuenta"].ToString())))
                 {
-                    case clsInfoCuentas.TiposCuenta.Ingresos:
+                    case clsInfoCuentas.TiposCuenta.Ingreso:
                         vTotalIngresos += double.Parse(vDr["SumaHaber"].ToString()) -
                                           double.Parse(vDr["SumaDebe"].ToString());
                         break;
-                    case clsInfoCuentas.TiposCuenta.Gastos:
+                    case clsInfoCuentas.TiposCuenta.Gasto:
                         vTotalGastos += double.Parse(vDr["SumaDebe"].ToString()) -
                                         double.Parse(vDr["SumaHaber"].ToString());
                         break;
@@ -736,20 +736,20 @@ namespace BLLCheques
       //Impuesto a la Renta
       clsInfoPeriodosConta vFilaPeriodo = VerificaPeriodosConta(pInfoEmpresa.IdEmpresa, pFechaFinPeriodo);
                         DALCheques.clsPeriodosConta vPeriodosConta = new DALCheques.clsPeriodosConta();
-      vTotalImpuestosRenta = pInfoEmpresa.Tipo == clsInfoEmpresa.TiposEmpresa.Juridica
+      vTotalImpuestosRenta = pInfoEmpresa.Tipo == clsInfoEmpresa.TiposEmpresa.PersonaJuridica
                                  ? ValorImpuestoRentaJuridica(pInfoEmpresa.IdEmpresa, pFechaFinPeriodo,
-                                                              clsInfoPeriodosConta.TiposImpuestoRenta.Juridica,
+                                                              clsInfoPeriodosConta.TiposImpuestoRenta.PersonaJuridica,
                                                               vTotalIngresos, vTotalIngresos - vTotalCostos - vTotalGastos)
                                  : ValorImpuestoRentaFisica(pInfoEmpresa.IdEmpresa, pFechaFinPeriodo,
-                                                            clsInfoPeriodosConta.TiposImpuestoRenta.Fisica, 
+                                                            clsInfoPeriodosConta.TiposImpuestoRenta.PersonaFisica, 
                                                             vTotalIngresos - vTotalCostos - vTotalGastos,
                                                             pInfoEmpresa.CantHijos, pInfoEmpresa.EstadoCivil);
       // The credits are monthly amounts multiplied by 12 to give a yearly figure. For example, 2
       // children at 1500 a month give 2*1500*12 = 36000. Legal entities get no credits.
-      vCierre.CreditosConyuge = pInfoEmpresa.Tipo == clsInfoEmpresa.TiposEmpresa.Juridica
+      vCierre.CreditosConyuge = pInfoEmpresa.Tipo == clsInfoEmpresa.TiposEmpresa.PersonaJuridica
                     ? 0
                     : ((pInfoEmpresa.EstadoCivil == clsInfoEmpresa.EstadosCiviles.Casado) ? vFilaPeriodo.MontoXConyugue*12 : 0); // Precio Global Anualizado
-      vCierre.CreditoHijos = pInfoEmpresa.Tipo == clsInfoEmpresa.TiposEmpresa.Juridica
+      vCierre.CreditoHijos = pInfoEmpresa.Tipo == clsInfoEmpresa.TiposEmpresa.PersonaJuridica
                     ? 0
                     : ((pInfoEmpresa.CantHijos*vFilaPeriodo.MontoXHijo*12)); // Precio Global Anualizado
 
@@ -804,7 +804,7 @@ namespace BLLCheques
             DataTable vDt = new DataTable();
             vDt.Columns.Add("Codigo");
             vDt.Columns.Add("Descripcion");
-            vDt.Rows.Add(new object[] {((int) clsInfoPeriodosConta.Estados.Abierto), "Activo"});
+            vDt.Rows.Add(new object[] {((int) clsInfoPeriodosConta.Estados.Activo), "Activo"});
             vDt.Rows.Add(new object[] {((int) clsInfoPeriodosConta.Estados.Cerrado), "Cerrado"});
             vDt.Rows.Add(new object[]
                              {((int) clsInfoPeriodosConta.Estados.PorRecalcular), "PorRecalcular"});

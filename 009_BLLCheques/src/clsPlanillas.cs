@@ -230,8 +230,8 @@ namespace BLLCheques
                                0,
                                0,
                                1,
-                               InfoCheques.clsInfoComprasVentas.Tipos.Compra,
-                               InfoCheques.clsInfoComprasVentas.Estados.Normal,
+                               InfoCheques.clsInfoComprasVentas.Tipos.Compras,
+                               InfoCheques.clsInfoComprasVentas.Estados.Activa,
                                pInfoPlanilla.IdEmpresa,
                                "Contado",
                                pInfoPlanilla.Fecha,
@@ -558,7 +558,7 @@ namespace BLLCheques
                 lObservacion = "";
 
                 lCedula = dr["CEDULA"].ToString();
-                if (linfoEmpl.TipoIdentificacion == InfoCheques.clsInfoEmpleados.TiposIdentificacion.CedulaFisica)
+                if (linfoEmpl.TipoIdentificacion == InfoCheques.clsInfoEmpleados.TiposIdentificacion.CedulaNacional)
                 {
                     if (lCedula.Length < 17)
                         dr["CEDULA"] = clsUtilidades.ColocaCerosFinal(17, lCedula);
@@ -569,31 +569,31 @@ namespace BLLCheques
                     if (lCedula.Length < 11)
                         dr["CEDULA"] = clsUtilidades.ColocaCerosFinal(11, lCedula);
                 }
-                else if (linfoEmpl.TipoIdentificacion == InfoCheques.clsInfoEmpleados.TiposIdentificacion.NumeroDIMEX)
+                else if (linfoEmpl.TipoIdentificacion == InfoCheques.clsInfoEmpleados.TiposIdentificacion.CedulaRecidencia)
                 {
                     dr["CEDULA"] =  clsUtilidades.LimpiarLetrasyEspecialesEnString(lCedula);
                 }
 
 
                 if (linfoEmpl.FechaIngreso >= pFechaInicio && linfoEmpl.FechaIngreso <= pFechaFin &&
-                               ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.RenunciaSinPreaviso || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.RenunciaConPreaviso
-                               || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.RenunciaConDerecho || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.DespedidoConResponsabilidad
+                               ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.Renuncia || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.Renuncia
+                               || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.Renuncia || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.DespedidoConResponsabilidad
                                || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.DespedidoSinResponsabilidad) || !linfoEmpl.Activo))
                     lObservacion = "Entró y salió en el mes";
                 else if (linfoEmpl.FechaIngreso >= pFechaInicio && linfoEmpl.FechaIngreso <= pFechaFin && linfoEmpl.Activo)
                     lObservacion = "Entró en el mes";
-                else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.IncapacidadCCSS))
+                else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.IncapacitadoCCSS))
                     lObservacion = "Incapacitado por CCSS";
-                else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.IncapacidadINS))
+                else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.IncapacitadoINS))
                     lObservacion = "Incapacitado por INS";
-                else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.LicenciaSinSalarioMaternidad))
+                else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.LicenciaMaternidad))
                     lObservacion = "Licencia por maternidad";
                 else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.LicenciaSinSalario))
                     lObservacion = "Licencia sin salario";
                 else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.LicenciaPaternidad))
                     lObservacion = "Licencia por paternidad";
-                else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.RenunciaSinPreaviso || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.RenunciaConPreaviso
-                               || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.RenunciaConDerecho || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.DespedidoConResponsabilidad
+                else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.Renuncia || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.Renuncia
+                               || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.Renuncia || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.DespedidoConResponsabilidad
                                || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.DespedidoSinResponsabilidad) || !linfoEmpl.Activo)
                     lObservacion = "Salió en el mes";
 
@@ -649,24 +649,24 @@ namespace BLLCheques
                 lObservacion = "";
 
                 if (linfoEmpl.FechaIngreso >= pFechaInicio && linfoEmpl.FechaIngreso <= pFechaFin &&
-                               ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.RenunciaSinPreaviso || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.RenunciaConPreaviso
-                               || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.RenunciaConDerecho || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.DespedidoConResponsabilidad
+                               ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.Renuncia || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.Renuncia
+                               || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.Renuncia || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.DespedidoConResponsabilidad
                                || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.DespedidoSinResponsabilidad) || !linfoEmpl.Activo))
                     lObservacion = "Entró y salió en el mes";
                 else if (linfoEmpl.FechaIngreso >= pFechaInicio && linfoEmpl.FechaIngreso <= pFechaFin && linfoEmpl.Activo)
                     lObservacion = "Entró en el mes";
-                else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.IncapacidadCCSS))
+                else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.IncapacitadoCCSS))
                     lObservacion = "Incapacitado por CCSS";
-                else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.IncapacidadINS))
+                else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.IncapacitadoINS))
                     lObservacion = "Incapacitado por INS";
-                else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.LicenciaSinSalarioMaternidad))
+                else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.LicenciaMaternidad))
                     lObservacion = "Licencia por maternidad";
                 else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.LicenciaSinSalario))
                     lObservacion = "Licencia sin salario";
                 else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.LicenciaPaternidad))
                     lObservacion = "Licencia por paternidad";
-                else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.RenunciaSinPreaviso || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.RenunciaConPreaviso
-                               || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.RenunciaConDerecho || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.DespedidoConResponsabilidad
+                else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.Renuncia || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.Renuncia
+                               || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.Renuncia || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.DespedidoConResponsabilidad
                                || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.DespedidoSinResponsabilidad) || !linfoEmpl.Activo)
                     lObservacion = "Salió en el mes";
 

@@ -115,7 +115,7 @@ namespace BLLCheques
                     else
                     {
                         infoArticulo = cArticulos.CargarArticuloXCodigo(pIdEmpresa, dr["CodigoExcel"].ToString(),
-                            InfoCheques.clsInfoArticulos.Tipos.cscProducto, clsInfoArticulos.Estados.cscNinguno);
+                            InfoCheques.clsInfoArticulos.Tipos.ProductoTerminado, clsInfoArticulos.Estados.Ninguno);
                         if (infoArticulo != null)
                         {
                             // Writing the found id back into the row matters: the price and
@@ -183,12 +183,12 @@ namespace BLLCheques
                 foreach (DataRow dr in pDatos.Tables[0].Rows)
                 {
                     InfoCheques.clsInfoComprasVentasDetalle infoDetalle = new clsInfoComprasVentasDetalle(-1, pIdEmpresa, long.Parse(dr["IdArticulo"].ToString()),
-                        double.Parse(dr["CantidadExcel"].ToString()), 0, double.Parse(dr["PrecioExcel"].ToString()), 0, double.Parse(dr["ImpuestoVenta"].ToString()), 0, clsInfoComprasVentas.Tipos.cscVenta,
+                        double.Parse(dr["CantidadExcel"].ToString()), 0, double.Parse(dr["PrecioExcel"].ToString()), 0, double.Parse(dr["ImpuestoVenta"].ToString()), 0, clsInfoComprasVentas.Tipos.Ventas,
                         0, false, dr["DescripcionSistema"].ToString(), 0,
                         0, 1, dr["PresentacionExcel"].ToString(), "",
                         null, null, clsInfoComprasVentasDetalle.Estados.cscActivaNoFacturada, true, -1, 0, 0, "", 0, -1, 0,
                         double.Parse(dr["CantidadExcel"].ToString()) * double.Parse(dr["PrecioExcel"].ToString()) * double.Parse(dr["ImpuestoVenta"].ToString()) / 100,
-                        clsInfoComprasVentasImpuestos.TiposProductos.cscProducto, clsInfoArticulos.TiposUsados.cscNuevo, -1, "", false);
+                        clsInfoComprasVentasImpuestos.TiposProductos.Bien, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
 
                     if (hashArticulos.ContainsKey(long.Parse(dr["IdProveedor"].ToString())))
                     {
@@ -219,11 +219,11 @@ namespace BLLCheques
                     String strIDoc = hashIDoc[lngIdProveedor].ToString();
                     Double totalFactura = (double)hashTotales[lngIdProveedor];
  
-                    clsInfoProveedores infoProveedor = cProveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.cscCXP, pIdEmpresa, (long)lngIdProveedor);
+                    clsInfoProveedores infoProveedor = cProveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.Proveedor, pIdEmpresa, (long)lngIdProveedor);
 
                     clsInfoComprasVentas infoVenta = new InfoCheques.clsInfoComprasVentas(pFecha, strIDoc,
                         (long)lngIdProveedor, 0, totalFactura, 0, pCodigoMoneda, 0, totalFactura, pTipoCambio,
-                        InfoCheques.clsInfoComprasVentas.Tipos.cscVenta, InfoCheques.clsInfoComprasVentas.Estados.cscActiva,
+                        InfoCheques.clsInfoComprasVentas.Tipos.Ventas, InfoCheques.clsInfoComprasVentas.Estados.Activa,
                         pIdEmpresa, "Crédito", pFechavencimiento, pFechaIngreso, -1, -1, false, 0, infoProveedor.NombreProveedor,
                         pUsuario, "01", "", "", "", 0, -1, "", -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.cscSJO, false, 0);
                     // Amounts are recalculated from the detail lines into the header before it is
@@ -258,7 +258,7 @@ namespace BLLCheques
             infoArticulo.IdClasificacion = int.Parse(dr["IdClasificacion"].ToString());
             infoArticulo.IdPolizaUltima = pIdPoliza;
             infoArticulo.IdProveedorUltimo = long.Parse(dr["IdProveedor"].ToString());
-            infoArticulo.Estado = clsInfoArticulos.Estados.cscActivo;
+            infoArticulo.Estado = clsInfoArticulos.Estados.Activo;
             infoArticulo.Impuesto = double.Parse(dr["ImpuestoVenta"].ToString());
             infoArticulo.FechaCompraUltima = pFecha;
             infoArticulo.CostoDolares = double.Parse(dr["PrecioExcel"].ToString());
@@ -324,14 +324,14 @@ namespace BLLCheques
                 0, dr["PresentacionExcel"].ToString(), double.Parse(dr["SubTotal"].ToString()),
                 double.Parse(dr["PrecioVenta"].ToString()), 0, double.Parse(dr["ImpuestoVenta"].ToString()),
                 "", "", pEstado, null, 0, 1, "", true, false, double.Parse(dr["PrecioVenta"].ToString()),
-                0, 0, 0, "", "", InfoCheques.clsInfoArticulos.Tipos.cscProducto, dr["CodigoBarras"].ToString(),
-                clsInfoEmpleados.Generos.cscMasculino, false, double.Parse(dr["TipoCambio"].ToString()), long.Parse(dr["IdProveedor"].ToString()),
+                0, 0, 0, "", "", InfoCheques.clsInfoArticulos.Tipos.ProductoTerminado, dr["CodigoBarras"].ToString(),
+                clsInfoEmpleados.Generos.Masculino, false, double.Parse(dr["TipoCambio"].ToString()), long.Parse(dr["IdProveedor"].ToString()),
                 pFecha, pIdPoliza, DateTime.Parse("1990/01/01"), double.Parse(dr["Gasto"].ToString()),
                 bulto, double.Parse(dr["PrecioExcel"].ToString()), false, 0, 0, int.Parse(dr["IdGrupo"].ToString()), 0, dr["CodigoMonedaInv"].ToString(),
                 "", "", int.Parse(dr["IdDivision"].ToString()), 0, 0, false, -1, 0, 0, pMonedaCompra,
                 DateTime.Parse("1990/01/01"), double.Parse(dr["Descuento"].ToString()), double.Parse(dr["SubTotal"].ToString()),
                 double.Parse(dr["SubTotal"].ToString()) + double.Parse(dr["SubTotal"].ToString()) * double.Parse(dr["Gasto"].ToString()) / 100,
-                "", false, clsInfoArticulos.TiposUsados.cscNuevo, -1, false, "", DateTime.Parse("1990/01/01"),
+                "", false, clsInfoArticulos.TiposUsados.Nuevo, -1, false, "", DateTime.Parse("1990/01/01"),
                 double.Parse(dr["SubTotal"].ToString()), long.Parse(dr["IdOrigen"].ToString()), dr["CodigoCABYS"].ToString(), 0,
                 1, 0, false, false);
 

@@ -20,11 +20,11 @@ namespace BLLCheques
             oDALCL.InsertarPrescripcionesDespachos(pInfoPrescripcionesDespachos);
             //Actualizar Prescripcion a Completo
             if (pInfoPrescripcionesDespachos.CantidadPendiente == 0)
-                new clsPrescripciones().ModificarEstado(pInfoPrescripcionesDespachos.IdPrescripcion, pInfoPrescripcionesDespachos.IdEmpresa, clsInfoPrescripciones.Estados.Completo);
+                new clsPrescripciones().ModificarEstado(pInfoPrescripcionesDespachos.IdPrescripcion, pInfoPrescripcionesDespachos.IdEmpresa, clsInfoPrescripciones.Estados.Finalizada);
             // A prescription still marked Nuevo moves to Pendiente on any dispatch. This runs
             // after the Completo step, so a first dispatch that fills the whole quantity still
             // ends as Pendiente.
-            if (new clsPrescripciones().CargarPrescripciones(pInfoPrescripcionesDespachos.IdPrescripcion, pInfoPrescripcionesDespachos.IdEmpresa).Estado == clsInfoPrescripciones.Estados.Nuevo)
+            if (new clsPrescripciones().CargarPrescripciones(pInfoPrescripcionesDespachos.IdPrescripcion, pInfoPrescripcionesDespachos.IdEmpresa).Estado == clsInfoPrescripciones.Estados.Registrada)
                 new clsPrescripciones().ModificarEstado(pInfoPrescripcionesDespachos.IdPrescripcion, pInfoPrescripcionesDespachos.IdEmpresa, clsInfoPrescripciones.Estados.Pendiente);
         }
         /// <summary>
@@ -49,21 +49,21 @@ namespace BLLCheques
         {
             DALCheques.clsPrescripcionesDespachos oDALCL = new DALCheques.clsPrescripcionesDespachos();
             //Actualizar despacho a Anulada
-            oDALCL.ModificarEstado(pInfoPrescripcionesDespachos.IdDespacho, pInfoPrescripcionesDespachos.IdPrescripcion, pInfoPrescripcionesDespachos.IdEmpresa, clsInfoPrescripcionesDespachos.Estados.Anulada);
+            oDALCL.ModificarEstado(pInfoPrescripcionesDespachos.IdDespacho, pInfoPrescripcionesDespachos.IdPrescripcion, pInfoPrescripcionesDespachos.IdEmpresa, clsInfoPrescripcionesDespachos.Estados.Anulado);
             //Cargar Prescripcion
             clsInfoPrescripciones pInfoPrescripciones = new clsPrescripciones().CargarPrescripciones(pInfoPrescripcionesDespachos.IdPrescripcion, pInfoPrescripcionesDespachos.IdEmpresa);
 
             //Si Estado de Prescripcion es Completo Cambiar a Pendiente
-            if (pInfoPrescripciones.Estado == clsInfoPrescripciones.Estados.Completo)
+            if (pInfoPrescripciones.Estado == clsInfoPrescripciones.Estados.Finalizada)
             {
                // Reopening goes before the quantity adjustment so the prescription is Pendiente
                // even if the early return below is taken.
                new clsPrescripciones().ModificarEstado(pInfoPrescripcionesDespachos.IdPrescripcion, pInfoPrescripcionesDespachos.IdEmpresa, clsInfoPrescripciones.Estados.Pendiente);
             }
             // Stops when the number of non-cancelled dispatches equals this dispatch's id.
-            if (new clsPrescripcionesDespachos().CargarPrescripcionesDespachos(pInfoPrescripciones.IdPrescripcion, pInfoPrescripciones.IdEmpresa, clsInfoPrescripcionesDespachos.Estados.NoAnulada).Tables[0].Rows.Count == pInfoPrescripcionesDespachos.IdDespacho) 
+            if (new clsPrescripcionesDespachos().CargarPrescripcionesDespachos(pInfoPrescripciones.IdPrescripcion, pInfoPrescripciones.IdEmpresa, clsInfoPrescripcionesDespachos.Estados.Ingresado).Tables[0].Rows.Count == pInfoPrescripcionesDespachos.IdDespacho) 
                 return;
-            System.Data.DataSet _DsCantidadesPendientes = CargarPrescripcionesDespachos(pInfoPrescripcionesDespachos.IdPrescripcion, pInfoPrescripcionesDespachos.IdEmpresa, clsInfoPrescripcionesDespachos.Estados.Completa);
+            System.Data.DataSet _DsCantidadesPendientes = CargarPrescripcionesDespachos(pInfoPrescripcionesDespachos.IdPrescripcion, pInfoPrescripcionesDespachos.IdEmpresa, clsInfoPrescripcionesDespachos.Estados.Despachado);
             if (_DsCantidadesPendientes.Tables[0].Rows.Count > 0)
             {
                 // Only the last completed row receives the returned amount. Example: pending 0 on
@@ -71,7 +71,7 @@ namespace BLLCheques
                 System.Data.DataRow row = _DsCantidadesPendientes.Tables[0].Rows[_DsCantidadesPendientes.Tables[0].Rows.Count - 1];
                 clsInfoPrescripcionesDespachos _InfoDespachos = new clsInfoPrescripcionesDespachos(long.Parse(row["IdDespacho"].ToString()), long.Parse(row["IdPrescripcion"].ToString()),
                     int.Parse(row["IdEmpresa"].ToString()), double.Parse(row["CantidadDespacho"].ToString()), double.Parse(row["CantidadPendiente"].ToString()) + pInfoPrescripcionesDespachos.CantidadDespacho, row["Observaciones"].ToString(), long.Parse(row["IdCompraVenta"].ToString()),
-                    clsInfoPrescripcionesDespachos.Estados.Completa);
+                    clsInfoPrescripcionesDespachos.Estados.Despachado);
                 oDALCL.ModificarPrescripcionesDespachos(_InfoDespachos);
             }                   
         }

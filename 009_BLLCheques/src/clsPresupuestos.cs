@@ -60,7 +60,7 @@ namespace BLLCheques
             // Close the current period before opening the next one, so both are updated inside the
             // same call and the caller's transaction covers both changes.
             oPeriodosConta.ModificarEstadoPeriodosConta(pIdPeriodo, pIdEmpresa, clsInfoPeriodosConta.Estados.Cerrado);
-            oPeriodosConta.ModificarEstadoPeriodosConta(pIdSgtePeriodo, pIdEmpresa, clsInfoPeriodosConta.Estados.Abierto);
+            oPeriodosConta.ModificarEstadoPeriodosConta(pIdSgtePeriodo, pIdEmpresa, clsInfoPeriodosConta.Estados.Activo);
 
             //almacena el id del siguiente periodo dentro del periodo actual
             clsInfoPeriodosConta oPeriodo = new BLLCheques.clsPeriodosConta().CargarPeriodoConta(pIdEmpresa, pIdPeriodo);

@@ -39,7 +39,7 @@ namespace BLLCheques
                 // also undoes the promotion.
                 clsBitacoraMovimientos vClsBitacora = new clsBitacoraMovimientos();
                 vClsBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(pInfoPromocion.IdEmpresa, pInfoPromocion.UsuarioCreo, DateTime.Now,
-                   clsInfoBitacoraMovimientos.Tipos .Nuevo , clsInfoBitacoraMovimientos.Modulos .Promocion , pInfoPromocion.IdPromocion.ToString(), pInfoPromocion.Descripcion));
+                   clsInfoBitacoraMovimientos.Tipos .Agregar , clsInfoBitacoraMovimientos.Modulos .Promociones , pInfoPromocion.IdPromocion.ToString(), pInfoPromocion.Descripcion));
 
                 DALCheques.clsConexionBD.CommitTransaccion();
 
@@ -109,7 +109,7 @@ namespace BLLCheques
 
                 clsBitacoraMovimientos vClsBitacora = new clsBitacoraMovimientos();
                 vClsBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(pInfoPromocion.IdEmpresa, pInfoPromocion.UsuarioUltActualizo, DateTime.Now,
-                   clsInfoBitacoraMovimientos.Tipos.Edicion, clsInfoBitacoraMovimientos.Modulos.Promocion, pInfoPromocion.IdPromocion.ToString(), pInfoPromocion.Descripcion));
+                   clsInfoBitacoraMovimientos.Tipos.Modificar, clsInfoBitacoraMovimientos.Modulos.Promociones, pInfoPromocion.IdPromocion.ToString(), pInfoPromocion.Descripcion));
 
                 DALCheques.clsConexionBD.CommitTransaccion();
             }

@@ -766,7 +766,7 @@ namespace BLLCheques
 
                 return new clsInfoProveedores(long.Parse(drDatos["IdProveedor"].ToString()), drDatos["NombreProveedor"].ToString(),
                     drDatos["Cedula"].ToString(), drDatos["Telefono"].ToString(),
-                    clsInfoProveedores.TipoProveedor.Compras, int.Parse(drDatos["IdEmpresa"].ToString()),
+                    clsInfoProveedores.TipoProveedor.Proveedor, int.Parse(drDatos["IdEmpresa"].ToString()),
                     drDatos["CorreoElectronico"].ToString(),
                     drDatos["Direccion"].ToString(), drDatos["Notas"].ToString(), drDatos["Codigo"].ToString(),
                     (clsInfoProveedores.Estados) int.Parse(drDatos["Estado"].ToString()), -1);

@@ -145,7 +145,7 @@ namespace BLLCheques
         public bool TieneDistribucionRecetaAgricola(int pIdEmpresa, long pIdReceta)
         {
             DALCheques.clsRecetaAgricolaDistribucion DALRecetaAgricolaDistribucion = new DALCheques.clsRecetaAgricolaDistribucion();
-            return DALRecetaAgricolaDistribucion.CargarRecetaAgricolaDistribucion(pIdEmpresa, pIdReceta, clsInfoRecetaAgricolaDistribucion.Tipos.Todas).Tables[0].Rows.Count > 0;
+            return DALRecetaAgricolaDistribucion.CargarRecetaAgricolaDistribucion(pIdEmpresa, pIdReceta, clsInfoRecetaAgricolaDistribucion.Tipos.Todos).Tables[0].Rows.Count > 0;
         }
     }
 }

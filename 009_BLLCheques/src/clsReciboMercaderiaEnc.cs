@@ -44,7 +44,7 @@ namespace BLLCheques
                     // The -1 passed here and in the movement call is forwarded unchanged; its
                     // meaning is defined by clsArticulos.
                     oArticulo.AumentaExistenciaArticulo(oInfo.IdArticulo, oInfo.IdEmpresa, oInfo.Cantidad, -1);
-                    oArticulo.InsertarMovimientoArticulo(pInfoReciboMercaderiaEnc.IdEmpresa, pInfoReciboMercaderiaEnc.Fecha, clsInfoArticulos.TiposMovimientos.ReciboCompra, oInfo.IdArticulo, pInfoReciboMercaderiaEnc.IdRecibo.ToString(), 0.0, oInfo.Cantidad, 0.0, 0.0, pUsuario, -1, "Recibo de Compra", -1, oInfo.Presentacion, 0.0, 0.0, 0.0);
+                    oArticulo.InsertarMovimientoArticulo(pInfoReciboMercaderiaEnc.IdEmpresa, pInfoReciboMercaderiaEnc.Fecha, clsInfoArticulos.TiposMovimientos.Compra, oInfo.IdArticulo, pInfoReciboMercaderiaEnc.IdRecibo.ToString(), 0.0, oInfo.Cantidad, 0.0, 0.0, pUsuario, -1, "Recibo de Compra", -1, oInfo.Presentacion, 0.0, 0.0, 0.0);
                 }
 
             }
@@ -71,7 +71,7 @@ namespace BLLCheques
                     oArticulo.DisminuyeExistenciaArticulo(long.Parse(oDataRow["IdArticulo"].ToString()), pIdEmpresa, double.Parse(oDataRow["Cantidad"].ToString()), -1);
                     // The movement document is the receipt id with "*" appended and dated today,
                     // unlike insertion, which uses the receipt date.
-                    oArticulo.InsertarMovimientoArticulo(pIdEmpresa, DateTime.Today, clsInfoArticulos.TiposMovimientos.EliminacionReciboCompra,long.Parse(oDataRow["IdArticulo"].ToString()), pIdRecibo.ToString() + "*",0.0, double.Parse(oDataRow["Cantidad"].ToString()), 0.0, 0.0, pUsuario, -1, "Anulación Recibo de Compra", -1, oDataRow["Presentacion"].ToString(), 0.0, 0.0, 0.0);
+                    oArticulo.InsertarMovimientoArticulo(pIdEmpresa, DateTime.Today, clsInfoArticulos.TiposMovimientos.AnulacionCompra,long.Parse(oDataRow["IdArticulo"].ToString()), pIdRecibo.ToString() + "*",0.0, double.Parse(oDataRow["Cantidad"].ToString()), 0.0, 0.0, pUsuario, -1, "Anulación Recibo de Compra", -1, oDataRow["Presentacion"].ToString(), 0.0, 0.0, 0.0);
                 }
 
             }
@@ -105,7 +105,7 @@ namespace BLLCheques
                     oArticulo.DisminuyeExistenciaArticulo(long.Parse(oDataRow["IdArticulo"].ToString()), pInfoReciboMercaderiaEnc.IdEmpresa, double.Parse(oDataRow["Cantidad"].ToString()), -1);
                     // Unlike deletion, the reversal movement here uses the header date and the
                     // receipt id with no "*" suffix.
-                    oArticulo.InsertarMovimientoArticulo(pInfoReciboMercaderiaEnc.IdEmpresa, pInfoReciboMercaderiaEnc.Fecha, clsInfoArticulos.TiposMovimientos.EliminacionReciboCompra, long.Parse(oDataRow["IdArticulo"].ToString()), pInfoReciboMercaderiaEnc.IdRecibo.ToString(), 0.0, double.Parse(oDataRow["Cantidad"].ToString()), 0.0, 0.0, pUsuario, -1, "Anulación Recibo de Compra", -1, oDataRow["Presentacion"].ToString(), 0.0, 0.0, 0.0);
+                    oArticulo.InsertarMovimientoArticulo(pInfoReciboMercaderiaEnc.IdEmpresa, pInfoReciboMercaderiaEnc.Fecha, clsInfoArticulos.TiposMovimientos.AnulacionCompra, long.Parse(oDataRow["IdArticulo"].ToString()), pInfoReciboMercaderiaEnc.IdRecibo.ToString(), 0.0, double.Parse(oDataRow["Cantidad"].ToString()), 0.0, 0.0, pUsuario, -1, "Anulación Recibo de Compra", -1, oDataRow["Presentacion"].ToString(), 0.0, 0.0, 0.0);
                 }
 
             }
@@ -122,7 +122,7 @@ namespace BLLCheques
                 if (pAfectaInventario)
                 {
                     oArticulo.AumentaExistenciaArticulo(oInfo.IdArticulo, oInfo.IdEmpresa, oInfo.Cantidad, -1);
-                    oArticulo.InsertarMovimientoArticulo(pInfoReciboMercaderiaEnc.IdEmpresa, pInfoReciboMercaderiaEnc.Fecha, clsInfoArticulos.TiposMovimientos.ReciboCompra, oInfo.IdArticulo, pInfoReciboMercaderiaEnc.IdRecibo.ToString(), 0.0, oInfo.Cantidad, 0.0, 0.0, pUsuario, -1, "Recibo de Compra", -1, oInfo.Presentacion, 0.0, 0.0, 0.0);
+                    oArticulo.InsertarMovimientoArticulo(pInfoReciboMercaderiaEnc.IdEmpresa, pInfoReciboMercaderiaEnc.Fecha, clsInfoArticulos.TiposMovimientos.Compra, oInfo.IdArticulo, pInfoReciboMercaderiaEnc.IdRecibo.ToString(), 0.0, oInfo.Cantidad, 0.0, 0.0, pUsuario, -1, "Recibo de Compra", -1, oInfo.Presentacion, 0.0, 0.0, 0.0);
                 }
 
             }

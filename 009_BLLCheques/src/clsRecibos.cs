@@ -24,7 +24,7 @@ namespace BLLCheques
             {//Crear tarea de pago de recaudación
                 clsRegistroPagoCola obRegistroPagoCola = new clsRegistroPagoCola();
                 obRegistroPagoCola.InsertarRegistroPagoCola(new clsInfoRegistroPagoCola(pInfoRecibos.IdEmpresa, pInfoRecibos.NumRecibo, 
-                    clsInfoRegistroPagoCola.Tipos.Recaudacion, pIdEmpleado, 
+                    clsInfoRegistroPagoCola.Tipos.Recibo, pIdEmpleado, 
                     clsInfoRegistroPagoCola.Estados.Pendiente,
                     pInfoRecibos.NumRecibo, false, "", ""));
             }
@@ -95,9 +95,9 @@ namespace BLLCheques
 
                                 //Calculo de comisión
                                 if (vMontoAbono == vSaldo)//Factura fue cancelada
-                                    vTipo = clsInfoRecibosComision.Tipos.Cancelada;
+                                    vTipo = clsInfoRecibosComision.Tipos.Cancelacion;
                                 else
-                                    vTipo = clsInfoRecibosComision.Tipos.AbonoParcial;
+                                    vTipo = clsInfoRecibosComision.Tipos.Abono;
 
                                 if (pIdEmpleado != -1)
                                 {
@@ -192,9 +192,9 @@ namespace BLLCheques
 
                                 //Calculo de comisión
                                 if (vMontoAbono == vSaldo)//Factura fue cancelada
-                                    vTipo = clsInfoRecibosComision.Tipos.Cancelada;
+                                    vTipo = clsInfoRecibosComision.Tipos.Cancelacion;
                                 else
-                                    vTipo = clsInfoRecibosComision.Tipos.AbonoParcial;
+                                    vTipo = clsInfoRecibosComision.Tipos.Abono;
 
                                 if (pIdEmpleado != -1)
                                 {
@@ -294,7 +294,7 @@ namespace BLLCheques
             double vMonto = 0;
             double vDiferencial = 0;
             string vProveedor = "";
-            var vProveedorC = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, pInfoRecibos.IdEmpresa, pInfoRecibos.IdProveedor);
+            var vProveedorC = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, pInfoRecibos.IdEmpresa, pInfoRecibos.IdProveedor);
             if (vProveedorC != null)
                 vProveedor = vProveedorC.NombreProveedor;
 
@@ -407,9 +407,9 @@ namespace BLLCheques
             string vCuentaCosteo = "";
             string vCuentaInteresesC = "";
 
-            if (vProveedorC.Region == clsInfoProveedores.Regiones.Extranjero)
+            if (vProveedorC.Region == clsInfoProveedores.Regiones.Internacional)
                 vCuentaCosteo = obAsientos.CuentaCXCExtranjero(pInfoRecibos.IdEmpresa, pInfoRecibos.IdCentroCosto);
-            if (vProveedorC.Region == clsInfoProveedores.Regiones.Local  || (vProveedorC.Region == clsInfoProveedores.Regiones.Extranjero && vCuentaCosteo == ""))
+            if (vProveedorC.Region == clsInfoProveedores.Regiones.Nacional  || (vProveedorC.Region == clsInfoProveedores.Regiones.Internacional && vCuentaCosteo == ""))
                 vCuentaCosteo = obAsientos.CuentaCXCNacional(pInfoRecibos.IdEmpresa,pInfoRecibos.IdCentroCosto);
 
             if (pInfoRecibos.InteresesMora > 0)
@@ -539,7 +539,7 @@ namespace BLLCheques
             }
 
             //Encabezado
-            clsInfoAsientos vInfoAsiento = new clsInfoAsientos(pInfoRecibos.IdEmpresa, pInfoRecibos.Fecha, "Recibo N° " + pInfoRecibos.NumRecibo + " " + vProveedor, clsInfoAsientos.Modulos.Recibo, pInfoRecibos.NumRecibo, string.Empty, pInfoRecibos.NumRecibo, clsInfoAsientos.Estados.ACTIVO, pInfoRecibos.Usuario);
+            clsInfoAsientos vInfoAsiento = new clsInfoAsientos(pInfoRecibos.IdEmpresa, pInfoRecibos.Fecha, "Recibo N° " + pInfoRecibos.NumRecibo + " " + vProveedor, clsInfoAsientos.Modulos.RecibosCXC, pInfoRecibos.NumRecibo, string.Empty, pInfoRecibos.NumRecibo, clsInfoAsientos.Estados.Activo, pInfoRecibos.Usuario);
             obAsientos.GeneraAsiento(vInfoAsiento, vArrayList);
         }
 
@@ -586,7 +586,7 @@ namespace BLLCheques
             }
 
             clsRegistroPagoCola obRegistroPagoCola = new clsRegistroPagoCola();
-            clsInfoRegistroPagoCola vInfoRegistroPagoCola = obRegistroPagoCola.CargaRegistroPagoCola(pInfoRecibos.IdEmpresa, clsInfoRegistroPagoCola.Tipos.Recaudacion, pInfoRecibos.NumRecibo, true, true);
+            clsInfoRegistroPagoCola vInfoRegistroPagoCola = obRegistroPagoCola.CargaRegistroPagoCola(pInfoRecibos.IdEmpresa, clsInfoRegistroPagoCola.Tipos.Recibo, pInfoRecibos.NumRecibo, true, true);
             if (vInfoRegistroPagoCola != null)
             {
                 vInfoRegistroPagoCola.Estado = clsInfoRegistroPagoCola.Estados.Eliminado;
@@ -597,7 +597,7 @@ namespace BLLCheques
             clsRegistroPago obRegistroPago = new clsRegistroPago();
             obRegistroPago.EliminarRegistroPago(pInfoRecibos.IdPago != -1 ? pInfoRecibos.IdPago : vIdPago, pInfoRecibos.IdEmpresa, -1);
             //Eliminar asiento
-            obAsientos.EliminarAsientos(pInfoRecibos.NumRecibo, clsInfoAsientos.Modulos.Recibo, pInfoRecibos.IdEmpresa);
+            obAsientos.EliminarAsientos(pInfoRecibos.NumRecibo, clsInfoAsientos.Modulos.RecibosCXC, pInfoRecibos.IdEmpresa);
 
             //Se eliminan los recibos
             var obRecibo = new DALCheques.clsRecibos();
@@ -658,13 +658,13 @@ namespace BLLCheques
             obRecibos.ModificarRecibos(pInfoRecibos);
 
             clsRegistroPagoCola obRegistroPagoCola = new clsRegistroPagoCola();
-            clsInfoRegistroPagoCola vInfoRegistroPagoCola = obRegistroPagoCola.CargaRegistroPagoCola(pInfoRecibos.IdEmpresa, clsInfoRegistroPagoCola.Tipos.Recaudacion, pInfoRecibos.NumRecibo, true, true);
+            clsInfoRegistroPagoCola vInfoRegistroPagoCola = obRegistroPagoCola.CargaRegistroPagoCola(pInfoRecibos.IdEmpresa, clsInfoRegistroPagoCola.Tipos.Recibo, pInfoRecibos.NumRecibo, true, true);
             if (vInfoRegistroPagoCola!= null)
             {
                 vInfoRegistroPagoCola.Estado = clsInfoRegistroPagoCola.Estados.Eliminado;
                 obRegistroPagoCola.ModificarRegistroPagoCola(vInfoRegistroPagoCola, pInfoRecibos.IdPago != -1 ? pInfoRecibos.IdPago : vIdPago);
             }
-            obAsientos.AnularAsientos(pInfoRecibos.IdEmpresa, pFechaAnulacion, clsInfoAsientos.Estados.ACTIVO, pInfoRecibos.Usuario, clsInfoAsientos.Modulos.Recibo, pInfoRecibos.NumRecibo, "", pInfoRecibos.NumRecibo);//Anular asiento
+            obAsientos.AnularAsientos(pInfoRecibos.IdEmpresa, pFechaAnulacion, clsInfoAsientos.Estados.Activo, pInfoRecibos.Usuario, clsInfoAsientos.Modulos.RecibosCXC, pInfoRecibos.NumRecibo, "", pInfoRecibos.NumRecibo);//Anular asiento
 
             var obInfoProveedorSocio = new clsProveedoresSocio();
             obInfoProveedorSocio.ActulizarFechaUltimoPago(pInfoRecibos.IdProveedor, pInfoRecibos.IdEmpresa);
@@ -760,14 +760,14 @@ double.Parse(vRow["MontoDescuento"].ToString()), vRow["CuentaContable"].ToString
         private string ConsecutivoReciboVentas(int pIdEmpresa)
         {
             var obConsecutivo = new DALCheques.clsConsecutivos();
-            System.Data.DataSet vDs = obConsecutivo.CargarValor(pIdEmpresa, clsInfoConsecutivos.TiposConsecutivos.Recibo);
+            System.Data.DataSet vDs = obConsecutivo.CargarValor(pIdEmpresa, clsInfoConsecutivos.TiposConsecutivos.RecibosVentas);
             return vDs.Tables[0].Rows[0]["Valor"].ToString();
         }
 
         private string ConsecutivoReciboMayorista(int pIdEmpresa)
         {
             var obConsecutivo = new DALCheques.clsConsecutivos();
-            System.Data.DataSet vDs = obConsecutivo.CargarValor(pIdEmpresa, clsInfoConsecutivos.TiposConsecutivos.ReciboMayorista);
+            System.Data.DataSet vDs = obConsecutivo.CargarValor(pIdEmpresa, clsInfoConsecutivos.TiposConsecutivos.RecibosVentasMayoristas);
             return vDs.Tables[0].Rows[0]["Valor"].ToString();
         }
 

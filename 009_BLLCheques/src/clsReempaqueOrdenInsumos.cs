@@ -57,10 +57,10 @@ namespace BLLCheques
             vTabla.Columns.Add("Codigo", typeof(Int32));
             vTabla.Columns.Add("Descripcion", typeof(String));
             vTabla.Rows.Add( new object[] { 
-                                        (int)clsInfoReempaqueOrdenInsumos.Tipos.ProductosMarcados,
+                                        (int)clsInfoReempaqueOrdenInsumos.Tipos.Productos,
                                         "Productos"});
             vTabla.Rows.Add(new object[] { 
-                                        (int)clsInfoReempaqueOrdenInsumos.Tipos.Desecho,
+                                        (int)clsInfoReempaqueOrdenInsumos.Tipos.Desechos,
                                         "Desecho"});
             return vTabla;
         }

@@ -61,7 +61,7 @@ namespace BLLCheques
                     clsInfoComprasVentas objInfoCompra = objComprasVentas.CargarCompraVenta(long.Parse(dr["IdCompraVenta"].ToString()), clsInfoComprasVentas.Tipos.Neutro, pInfoRegistroCompra.IdEmpresa);
                     objInfoCompra.Tipo = clsInfoComprasVentas.Tipos.Compras;
                     objInfoCompra.TipoFactura = "Crédito";
-                    objInfoCompra.Estado = clsInfoComprasVentas.Estados.Activo;
+                    objInfoCompra.Estado = clsInfoComprasVentas.Estados.Activa;
                     objInfoCompra.IdCentroCosto = "01";
                     // The second info object is built with fixed defaults such as 1990/01/01
                     // dates, a national VAT condition and -1 ids; a missing invoice row leaves

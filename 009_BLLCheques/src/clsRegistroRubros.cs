@@ -402,7 +402,7 @@ namespace BLLCheques
             DataRow dr;
             DateTime dtmFecha;
             clsPlanillas bllPlanillas = new clsPlanillas();
-            clsInfoPlanillas infoPlanillas = bllPlanillas.CargarPlanillaInfo(pIdPlanilla, pIdEmpresa, clsInfoPlanillas.Estados.Todas);
+            clsInfoPlanillas infoPlanillas = bllPlanillas.CargarPlanillaInfo(pIdPlanilla, pIdEmpresa, clsInfoPlanillas.Estados.Todos);
             DataSet dsRegistroRubros = CargarRegistroRubros(pIdEmpresa, pIdPlanilla, pIdEmpleado, "");
             dt.Columns.Add("Fecha");
             dt.Columns.Add("Dia");
@@ -564,7 +564,7 @@ namespace BLLCheques
             DataTable dt = new DataTable("RegistroHoras");
 
             clsPlanillas bllPlanillas = new clsPlanillas();
-            clsInfoPlanillas infoPlanillas = bllPlanillas.CargarPlanillaInfo(pIdPlanilla, pIdEmpresa, clsInfoPlanillas.Estados.Todas);
+            clsInfoPlanillas infoPlanillas = bllPlanillas.CargarPlanillaInfo(pIdPlanilla, pIdEmpresa, clsInfoPlanillas.Estados.Todos);
             clsEmpleados bllEmpleados = new clsEmpleados();
             DataSet dsEmpleados = bllEmpleados.CargarEmpleadosXCentroCosto(pIdEmpresa, true, pIdCentroCosto);
 

@@ -148,12 +148,12 @@ namespace BLLCheques
             lDt.Columns.Add("Descripcion");
 
             lDt.Rows.Add((int)InfoCheques.clsInfoRubrosPlanilla.Tipos.Monto, "Monto");
-            lDt.Rows.Add((int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantSalarios, "Cant. Salarios");
-            lDt.Rows.Add((int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantHoras, "Cant. Horas");
-            lDt.Rows.Add((int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantDias, "Cant. Días");
-            lDt.Rows.Add((int)InfoCheques.clsInfoRubrosPlanilla.Tipos.SegunValor, "Según Valor");
-            lDt.Rows.Add((int)InfoCheques.clsInfoRubrosPlanilla.Tipos.PorcBruto, "Porc. al Bruto");
-            lDt.Rows.Add((int)InfoCheques.clsInfoRubrosPlanilla.Tipos.ServiciosProf, "Servicios Prof.");
+            lDt.Rows.Add((int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadSalarios, "Cant. Salarios");
+            lDt.Rows.Add((int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, "Cant. Horas");
+            lDt.Rows.Add((int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadDias, "Cant. Días");
+            lDt.Rows.Add((int)InfoCheques.clsInfoRubrosPlanilla.Tipos.ValorRubro, "Según Valor");
+            lDt.Rows.Add((int)InfoCheques.clsInfoRubrosPlanilla.Tipos.PorcentajeBruto, "Porc. al Bruto");
+            lDt.Rows.Add((int)InfoCheques.clsInfoRubrosPlanilla.Tipos.ServiciosProfesionales, "Servicios Prof.");
 
             return lDt;
         }
@@ -168,10 +168,10 @@ namespace BLLCheques
             lDt.Columns.Add("Codigo");
             lDt.Columns.Add("Descripcion");
 
-            lDt.Rows.Add((int)InfoCheques.clsInfoRubrosPlanilla.TiposCalculos.Normal, "Normal");
-            lDt.Rows.Add((int)InfoCheques.clsInfoRubrosPlanilla.TiposCalculos.ExtraDiurna, "Extra Diurna");
-            lDt.Rows.Add((int)InfoCheques.clsInfoRubrosPlanilla.TiposCalculos.ExtraMixta, "Extra Mixta");
-            lDt.Rows.Add((int)InfoCheques.clsInfoRubrosPlanilla.TiposCalculos.ExtraNocturna, "Extra Nocturna");
+            lDt.Rows.Add((int)InfoCheques.clsInfoRubrosPlanilla.TiposCalculos.Normales, "Normal");
+            lDt.Rows.Add((int)InfoCheques.clsInfoRubrosPlanilla.TiposCalculos.ExtraDiurno, "Extra Diurna");
+            lDt.Rows.Add((int)InfoCheques.clsInfoRubrosPlanilla.TiposCalculos.ExtraMixto, "Extra Mixta");
+            lDt.Rows.Add((int)InfoCheques.clsInfoRubrosPlanilla.TiposCalculos.ExtraNocturno, "Extra Nocturna");
             lDt.Rows.Add((int)InfoCheques.clsInfoRubrosPlanilla.TiposCalculos.Doble, "Doble");
 
             return lDt;
@@ -216,35 +216,35 @@ namespace BLLCheques
 
             // Each row gives the code, name, alias, type, category and AplicaCaja in that column
             // order. Adding a value out of order or of the wrong kind throws on Rows.Add.
-            lDt.Rows.Add(01, "Horas Diurnas", "DIUR", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantHoras, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, true);
-            lDt.Rows.Add(02, "Horas Nocturnas", "NOCT", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantHoras, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, true);
-            lDt.Rows.Add(03, "Horas Mixtas", "MIXT", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantHoras, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, true);
-            lDt.Rows.Add(10, "Horas Normales", "NORM", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantHoras, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, true);
-            lDt.Rows.Add(11, "Horas Extra", "EXTR", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantHoras, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, true);
-            lDt.Rows.Add(12, "Horas Dobles", "DOBL", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantHoras, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, true);
+            lDt.Rows.Add(01, "Horas Diurnas", "DIUR", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, true);
+            lDt.Rows.Add(02, "Horas Nocturnas", "NOCT", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, true);
+            lDt.Rows.Add(03, "Horas Mixtas", "MIXT", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, true);
+            lDt.Rows.Add(10, "Horas Normales", "NORM", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, true);
+            lDt.Rows.Add(11, "Horas Extra", "EXTR", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, true);
+            lDt.Rows.Add(12, "Horas Dobles", "DOBL", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, true);
             lDt.Rows.Add(20, "Redondeo", "RD", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.Monto, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, false);
-            lDt.Rows.Add(30, "Peso Corta", "PESO", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantSalarios, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, false);
+            lDt.Rows.Add(30, "Peso Corta", "PESO", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadSalarios, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, false);
             lDt.Rows.Add(31, "Monto Corta", "CORTA", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.Monto, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, true);
             lDt.Rows.Add(35, "C.C.S.S. Patrón", "PCCSS", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.Monto, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, false);
             lDt.Rows.Add(36, "Retención Salario", "RETEN", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.Monto, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Deduccion, false);
             lDt.Rows.Add(37, "Reintegro Retención Salario", "R-RET", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.Monto, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, false);
-            lDt.Rows.Add(40, "Días Vacaciones", "VAC-D", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantDias, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, true);
-            lDt.Rows.Add(43, "Horas Vacaciones", "VAC-H", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantHoras, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, true);
+            lDt.Rows.Add(40, "Días Vacaciones", "VAC-D", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadDias, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, true);
+            lDt.Rows.Add(43, "Horas Vacaciones", "VAC-H", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, true);
             lDt.Rows.Add(44, "Embargo de Salario", "EMB", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.Monto, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Deduccion, false);
             // This item is set up as an hours quantity (CantHoras), although its name speaks of
             // days.
-            lDt.Rows.Add(45, "Días Feriado", "DFER", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantHoras, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, true);
+            lDt.Rows.Add(45, "Días Feriado", "DFER", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, true);
             lDt.Rows.Add(46, "Pensión Alimenticia", "PALI", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.Monto, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Deduccion, false);
             lDt.Rows.Add(50, "Rebajo Préstamo", "PREST", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.Monto, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Deduccion, false);
             lDt.Rows.Add(51, "Rebajo Incapacidad", "INCA-", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.Monto, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Deduccion, true);
             lDt.Rows.Add(52, "Reintegro Incapacidad", "INCA+", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.Monto, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, false);
-            lDt.Rows.Add(70, "Cajas Producción", "CP", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.SegunValor, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, false);
+            lDt.Rows.Add(70, "Cajas Producción", "CP", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.ValorRubro, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, false);
             lDt.Rows.Add(71, "Cajones Producción", "CJP", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.Monto, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, false);
-            lDt.Rows.Add(72, "Horas Reempaque", "HEMP", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.SegunValor, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, false);
-            lDt.Rows.Add(73, "Tiempo Muerto", "TM", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.SegunValor, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, false);
+            lDt.Rows.Add(72, "Horas Reempaque", "HEMP", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.ValorRubro, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, false);
+            lDt.Rows.Add(73, "Tiempo Muerto", "TM", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.ValorRubro, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, false);
             lDt.Rows.Add(74, "Reintegro por Maternidad/Paternidad", "MT+", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.Monto, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, true);
             lDt.Rows.Add(75, "Deducción por Maternidad/Paternidad", "MT-", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.Monto, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Deduccion, true);
-            lDt.Rows.Add(100, "Salario Fijo", "FIJO", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantSalarios, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, true);
+            lDt.Rows.Add(100, "Salario Fijo", "FIJO", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadSalarios, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, true);
             lDt.Rows.Add(101, "C.C.S.S.", "CCSS", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.Monto, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Deduccion, false);
             lDt.Rows.Add(102, "Viaticos", "VIAT", (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.Monto, (int)InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso, false);
 
@@ -278,7 +278,7 @@ namespace BLLCheques
                 clsBitacoraMovimientos bitMovimientos = new clsBitacoraMovimientos();
                 // The record is filed as an insertion under the payroll-items module. The old and
                 // new ids are written into its text.
-                bitMovimientos.InsertarBitacoraMovimientos(new InfoCheques.clsInfoBitacoraMovimientos(pIdEmpresa, pUsuario, DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.Insercion, InfoCheques.clsInfoBitacoraMovimientos.Modulos.RubrosPlanilla, "Acción realizada 'Mover A'", "Se pasan los datos del rubro " + pIdRubroAnterior.ToString() + " al rubro " + pIdRubroNuevo.ToString()));
+                bitMovimientos.InsertarBitacoraMovimientos(new InfoCheques.clsInfoBitacoraMovimientos(pIdEmpresa, pUsuario, DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.Inserción, InfoCheques.clsInfoBitacoraMovimientos.Modulos.Planillas, "Acción realizada 'Mover A'", "Se pasan los datos del rubro " + pIdRubroAnterior.ToString() + " al rubro " + pIdRubroNuevo.ToString()));
 
                 DALCheques.clsConexionBD.CommitTransaccion();
             }

@@ -55,7 +55,7 @@ namespace BLLCheques
             // Unlike scale income, the subsidy is deleted before its entry. The entry is deleted
             // under the IngresoPesas type.
             vComando.EliminarSubsidio(pIdCompraVenta, pIdEmpresa);
-            vComandoCV.EliminarComprasVentas(pIdCompraVenta, pIdEmpresa, clsInfoComprasVentas.Tipos.IngresoPesas, pUsuario);
+            vComandoCV.EliminarComprasVentas(pIdCompraVenta, pIdEmpresa, clsInfoComprasVentas.Tipos.Ingresos, pUsuario);
         }
         /// <summary>
         /// The update does not touch the lot jobs; only the amount and the account are posted

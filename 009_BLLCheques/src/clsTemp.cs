@@ -36,10 +36,10 @@ namespace BLLCheques
                 BLLCheques.clsArticulos lBLLArticulos = new clsArticulos();
                 BLLCheques.clsRegistroPagoCola lBLLRegistroPagoCola = new BLLCheques.clsRegistroPagoCola();
                 clsComprasVentasAnula lBLLComprasVentasAnula = new clsComprasVentasAnula();
-                InfoCheques.clsInfoComprasVentas lInfoFactura = lBLLComprasVentas.CargarCompraVenta(pIdComprasVentas, InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta, pIdEmpresa);
+                InfoCheques.clsInfoComprasVentas lInfoFactura = lBLLComprasVentas.CargarCompraVenta(pIdComprasVentas, InfoCheques.clsInfoComprasVentas.Tipos.Ventas, pIdEmpresa);
                 InfoCheques.clsInfoComprasVentas lInfo = lBLLComprasVentas.CargarCompraVenta(pIdNotaCXC, pTipo, pIdEmpresa);
                 DataSet lDSAbono = lBLLComprasVentas.CargarComprasVentasAbonos(pIdEmpresa, lInfoFactura.IdCompraVenta, -1);
-                DataSet lDSAcre = lBLLComprasVentas.BusquedaCXCoCXP(pIdEmpresa, lInfoFactura.IdProveedor, InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta, lInfo.CodigoMoneda, "");
+                DataSet lDSAcre = lBLLComprasVentas.BusquedaCXCoCXP(pIdEmpresa, lInfoFactura.IdProveedor, InfoCheques.clsInfoComprasVentas.Tipos.Ventas, lInfo.CodigoMoneda, "");
                 DataRow[] lDrSel = lDSAcre.Tables[0].Select("_IdCompraVenta = " + lInfoFactura.IdCompraVenta.ToString());
                 DataRow lDr = null;
                 if (lDrSel.Length != 0)
@@ -72,8 +72,8 @@ namespace BLLCheques
                 // The number is drawn from the electronic debit note sequence, by cash register
                 // only when ConsecutivoXCaja is set; otherwise register 0 is used. It has to be
                 // taken before the type below changes.
-                lInfo.NumeroFactura = lBLLComprasVentas.ConsecutivoFactura(pIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoElectronica, (pDatosGlobales.ConsecutivoXCaja ? pNumCaja : 0));
-                lInfo.Tipo = InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoElectronica;
+                lInfo.NumeroFactura = lBLLComprasVentas.ConsecutivoFactura(pIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC, (pDatosGlobales.ConsecutivoXCaja ? pNumCaja : 0));
+                lInfo.Tipo = InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC;
                 lInfo.Estado = InfoCheques.clsInfoComprasVentas.Estados.Nueva;
                 lInfo.Fecha = System.DateTime.Today;
                 // The new document points to the invoice number. The note's own reference was
@@ -94,7 +94,7 @@ namespace BLLCheques
 
                 // The credit note's lines are loaded under the note's type and given the debit
                 // note type, so the new document copies the same articles.
-                ArrayList lInfoDetalle = lBLLComprasVentasDet.CargarArregloComprasVentasDetalle(pIdEmpresa, lInfo.IdCompraVenta, pTipo, InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoElectronica);
+                ArrayList lInfoDetalle = lBLLComprasVentasDet.CargarArregloComprasVentasDetalle(pIdEmpresa, lInfo.IdCompraVenta, pTipo, InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC);
 
                 string lCodigos = string.Empty;
                 foreach (clsInfoComprasVentasDetalle InfoDetalle in lInfoDetalle)
@@ -118,7 +118,7 @@ namespace BLLCheques
                 }
 
                 InfoCheques.clsInfoRegistroPagoCola lInfoRegistroPagoCola = lBLLRegistroPagoCola.CargaRegistroPagoCola(pIdEmpresa,
-                                                                      InfoCheques.clsInfoRegistroPagoCola.Tipos.Factura_de_Venta
+                                                                      InfoCheques.clsInfoRegistroPagoCola.Tipos.Factura
                                                                       , lInfo.IdCompraVenta.ToString(), true, true);
                 // A queued payment for the note is marked confirmed before the insert. When no
                 // queued entry exists, this step is skipped.
@@ -227,7 +227,7 @@ namespace BLLCheques
             if (lInfo == null)
                 return;
 
-            if (pTipo != InfoCheques.clsInfoComprasVentas.Tipos.Orden_venta && lInfo.Estado != InfoCheques.clsInfoComprasVentas.Estados.EnPreparacion)
+            if (pTipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && lInfo.Estado != InfoCheques.clsInfoComprasVentas.Estados.EnPreparacion)
             {
                 DALCheques.clsComprasVentas lDALComprasVentas = new DALCheques.clsComprasVentas();
                 DALCheques.clsComprasVentasDetalle lDALComprasVentasDetalle = new DALCheques.clsComprasVentasDetalle();
@@ -237,22 +237,22 @@ namespace BLLCheques
                 // Each document type maps to an inventory movement type. Types not listed keep the
                 // credit note cancellation movement set as the default on this line.
                 InfoCheques.clsInfoArticulos.TiposMovimientos lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Anulacion_Nota_de_Credito;
-                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta)
+                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Venta;
-                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaDeCompra)
+                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Compra;
-                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.RemisionDeVenta)
+                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Remision)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Venta;
-                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.RemisionDeCompra)
+                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Anulacion_Nota_de_Credito;
-                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionDeCompra)
+                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Anulacion_Nota_de_Credito;
-                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionDeVenta)
+                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Anulacion_Nota_de_Debito;
-                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Orden_venta)
-                    lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Anulacion_Orden_Venta;
-                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDeDebito)
-                    lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Nota_de_Debito;
+                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
+                    lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.AnulacionPedidoVenta;
+                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)
+                    lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.NotaDebito;
                 else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.TraspasoDeBodega)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Traspaso_de_Bodega;
                 else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.TraspasoDeBodegaF)
@@ -261,16 +261,16 @@ namespace BLLCheques
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.NotaContablePorFacturacion;
                 else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.AjusteDebito)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Ajuste_Via_Inventario;
-                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoGeneral)
+                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Anulacion_Nota_de_Credito;
-                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoGeneral)
+                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Anulacion_Nota_de_Credito;
 
                 // Layaway sales, both invoices and remissions, override the mapping with the
                 // layaway cancellation movement.
-                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta && pApartado)
+                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas && pApartado)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.AnularVentaAPartadoAnulacion;
-                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.RemisionDeVenta && pApartado)
+                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Remision && pApartado)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.AnularVentaAPartadoAnulacion;
 
                 DataSet lDataDetalle = lDALComprasVentasDetalle.CargarComprasVentasDetalle(pIdEmpresa, pIdComprasVentas, false);
@@ -307,7 +307,7 @@ namespace BLLCheques
                         pTipo, double.Parse(lRowArticulo["EquivalenteArticulo"].ToString()),
                         int.Parse(lRowArticulo["IdBodega"].ToString()));
 
-                    if (pTipo != InfoCheques.clsInfoComprasVentas.Tipos.OfertaDeCompra)
+                    if (pTipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras)
                         lBLLArticulos.InsertarMovimientoArticulo(pIdEmpresa, pFechaAnulacion, lTipoMovimiento, 
                           long.Parse( lRowArticulo["IdArticulo"].ToString()), pNumeroFactura, 0, 
                           double.Parse(lRowArticulo["CantidadEquivalente"].ToString()) + double.Parse(lRowArticulo["Cantidad"].ToString()) * double.Parse(lRowArticulo["EquivalenteArticulo"].ToString()), 

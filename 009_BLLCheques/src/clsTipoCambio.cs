@@ -111,7 +111,7 @@ namespace BLLCheques
 
                     foreach (int pPantalla in Enum.GetValues(typeof(InfoCheques.clsInfoTipoCambio.Pantallas)))
                     {
-                        objDALTipoCambio.ModificarTipoCambioPantalla(pPantalla, InfoCheques.clsInfoTipoCambio.TipoCambios.Venta.ToString().Substring(0, 1));
+                        objDALTipoCambio.ModificarTipoCambioPantalla(pPantalla, InfoCheques.clsInfoTipoCambio.TiposCambio.Venta.ToString().Substring(0, 1));
                     }
                     pGuardarDefectos = true;
                 }
@@ -123,7 +123,7 @@ namespace BLLCheques
                         // different number does not count as a setting for this screen.
                         if (dsTipoCambioPantalla.Tables[0].Select("Pantalla=" + pPantalla.ToString()).Length == 0)
                         {
-                            objDALTipoCambio.ModificarTipoCambioPantalla(pPantalla, InfoCheques.clsInfoTipoCambio.TipoCambios.Venta.ToString().Substring(0, 1));
+                            objDALTipoCambio.ModificarTipoCambioPantalla(pPantalla, InfoCheques.clsInfoTipoCambio.TiposCambio.Venta.ToString().Substring(0, 1));
                             pGuardarDefectos = true;
                         }
                     }

@@ -49,7 +49,7 @@ namespace BLLCheques
 
             // The movement is written outside any transaction here, so if it fails, the count row
             // inserted above stays.
-            bllArticulo.InsertarMovimientoArticulo(pInfoTomaFisicaArticulos.IdEmpresa, pInfoTomaFisicaArticulos.FechaHora.Date, clsInfoArticulos.TiposMovimientos.TomaFisicaArticulos, pInfoTomaFisicaArticulos.IdArticulo, pInfoTomaFisicaArticulos.IdTomaFisica.ToString(), lInfoArticulo.Existencias, lCantExistencias, lInfoArticulo.Costo, lInfoArticulo.PrecioVenta, pInfoTomaFisicaArticulos.Usuario, -1, "Toma Fisica " + pInfoTomaFisicaArticulos.Tipo.ToString(), pInfoTomaFisicaArticulos.IdCompraVenta, lInfoArticulo.Presentacion, lInfoArticulo.TipoCambioUltimo, lInfoArticulo.CostoDolares, lInfoArticulo.PorcGastoUltimo);
+            bllArticulo.InsertarMovimientoArticulo(pInfoTomaFisicaArticulos.IdEmpresa, pInfoTomaFisicaArticulos.FechaHora.Date, clsInfoArticulos.TiposMovimientos.TomaInventario, pInfoTomaFisicaArticulos.IdArticulo, pInfoTomaFisicaArticulos.IdTomaFisica.ToString(), lInfoArticulo.Existencias, lCantExistencias, lInfoArticulo.Costo, lInfoArticulo.PrecioVenta, pInfoTomaFisicaArticulos.Usuario, -1, "Toma Fisica " + pInfoTomaFisicaArticulos.Tipo.ToString(), pInfoTomaFisicaArticulos.IdCompraVenta, lInfoArticulo.Presentacion, lInfoArticulo.TipoCambioUltimo, lInfoArticulo.CostoDolares, lInfoArticulo.PorcGastoUltimo);
 
 
         }

@@ -124,7 +124,7 @@ namespace BLLCheques
             {
                 clsConexionBD.IniciaTransaccion();
                 clsArticulos bllArticulos = new clsArticulos();
-                bllArticulos.InsertarMovimientoArticulo(pIdEmpresa, pFecha, clsInfoArticulos.TiposMovimientos.InicioTomaInventario, pIdToma, pUsuario);
+                bllArticulos.InsertarMovimientoArticulo(pIdEmpresa, pFecha, clsInfoArticulos.TiposMovimientos.TomaInventario, pIdToma, pUsuario);
                 clsConexionBD.CommitTransaccion();
 
             }
@@ -143,7 +143,7 @@ namespace BLLCheques
         public Boolean ExisteTomaInventarioActivo(int pIdEmpresa,clsInfoComprasVentas.Tipos pTipo)
         {
   
-            if (pTipo == clsInfoComprasVentas.Tipos.Factura)
+            if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 DALCheques.clsTomasInventario dalTomasInventario = new DALCheques.clsTomasInventario();
                 DataSet dts = dalTomasInventario.CargarTomasInventario(-1, pIdEmpresa);

@@ -154,7 +154,7 @@ namespace BLLCheques
             _TotalCreditos += _TotalRetenciones;
 
             clsInfoAsientos _InfoAsiento = new clsInfoAsientos(pIdEmpresa, _InfoPlanilla.Fecha, _InfoPlanilla.Descripcion,
-                clsInfoAsientos.Modulos.PLANILLAS, string.Empty, string.Empty, _InfoPlanilla.IdPlanilla.ToString(), clsInfoAsientos.Estados.PENDIENTE, _InfoPlanilla.Usuario);
+                clsInfoAsientos.Modulos.Planillas, string.Empty, string.Empty, _InfoPlanilla.IdPlanilla.ToString(), clsInfoAsientos.Estados.Pendiente, _InfoPlanilla.Usuario);
             _BLAsientos.GeneraAsiento(_InfoAsiento, _Detalles);
         }
 
@@ -171,7 +171,7 @@ namespace BLLCheques
             {
                 _DAOTotales.InsertarTotalesPlanillas(_Info);
 
-                if (_Info.FormaPago == clsInfoCheque.Tipos.TRANSFERENCIA)
+                if (_Info.FormaPago == clsInfoCheque.Tipos.Transferencia)
                     _DAOPlanillaBanco.InsertarPlanillasBancosPorEmpleado(_Info.IdPlanilla, _Info.IdEmpleado, pIdEmpresa, _Info.Neto);
             }
             if (pArrTotalesPlanillas.Count > 0)
@@ -218,10 +218,10 @@ namespace BLLCheques
                 _Monto = 0;
                 if (_RegistroRubroDet["CodigoCuenta"] != DBNull.Value && _RegistroRubroDet["CodigoCuenta"].ToString() != String.Empty)
                 {
-                    if (int.Parse(_RegistroRubroDet["Categoria"].ToString()) == (int)clsInfoRubrosPlanilla.Categorias.DEDUCCION)
+                    if (int.Parse(_RegistroRubroDet["Categoria"].ToString()) == (int)clsInfoRubrosPlanilla.Categorias.Deduccion)
                     {
                         clsInfoRubrosPlanilla.Tipos _Tipo = (clsInfoRubrosPlanilla.Tipos)(int.Parse(_RegistroRubroDet["Tipo"].ToString()));
-                        if (_Tipo == clsInfoRubrosPlanilla.Tipos.PORCIENTO)
+                        if (_Tipo == clsInfoRubrosPlanilla.Tipos.PorcentajeBruto)
                             _Monto = Math.Round(double.Parse(_RegistroRubroDet["Valor"].ToString()), 2);
                         else
                             _Monto = Math.Round(double.Parse(_RegistroRubroDet["Valor"].ToString()) * double.Parse(_RegistroRubroDet["Monto"].ToString()), 2);
@@ -248,10 +248,10 @@ namespace BLLCheques
                 _Monto = 0;
                 if (_RegistroRubroDet["CodigoCuenta"] != DBNull.Value && _RegistroRubroDet["CodigoCuenta"].ToString() != String.Empty)
                 {
-                    if (int.Parse(_RegistroRubroDet["Categoria"].ToString()) == (int)clsInfoRubrosPlanilla.Categorias.INGRESO)
+                    if (int.Parse(_RegistroRubroDet["Categoria"].ToString()) == (int)clsInfoRubrosPlanilla.Categorias.Ingreso)
                     {
                         clsInfoRubrosPlanilla.Tipos _Tipo = (clsInfoRubrosPlanilla.Tipos)(int.Parse(_RegistroRubroDet["Tipo"].ToString()));
-                        if (_Tipo == clsInfoRubrosPlanilla.Tipos.PORCIENTO)
+                        if (_Tipo == clsInfoRubrosPlanilla.Tipos.PorcentajeBruto)
                             _Monto = Math.Round(double.Parse(_RegistroRubroDet["Valor"].ToString()), 2);
                         else
                             _Monto = Math.Round(double.Parse(_RegistroRubroDet["Valor"].ToString()) * double.Parse(_RegistroRubroDet["Monto"].ToString()), 2);
@@ -492,7 +492,7 @@ namespace BLLCheques
             }
 
             clsInfoAsientos _InfoAsiento = new clsInfoAsientos(pIdEmpresa, pInfoPlanilla.Fecha, pInfoPlanilla.Descripcion,
-                clsInfoAsientos.Modulos.PLANILLAS, string.Empty, string.Empty, pInfoPlanilla.IdPlanilla.ToString(), clsInfoAsientos.Estados.PENDIENTE, pInfoPlanilla.Usuario);
+                clsInfoAsientos.Modulos.Planillas, string.Empty, string.Empty, pInfoPlanilla.IdPlanilla.ToString(), clsInfoAsientos.Estados.Pendiente, pInfoPlanilla.Usuario);
             _BLAsientos.GeneraAsiento(_InfoAsiento, _Detalles);
             // The worker and employer charges are returned in local currency on the payroll
             // object. Saving them is up to the caller, who later passes the payroll to
@@ -512,7 +512,7 @@ namespace BLLCheques
             clsAsientos _BLAsientos = new clsAsientos();
             DALCheques.clsTotalesPlanillas _DAOTotales = new DALCheques.clsTotalesPlanillas();
             _DAOTotales.EliminarTotalesPlanillas(pIdPlanilla, pIdEmpresa, -1);
-            _BLAsientos.EliminarAsientos(pIdPlanilla.ToString(), clsInfoAsientos.Modulos.PLANILLAS, pIdEmpresa);
+            _BLAsientos.EliminarAsientos(pIdPlanilla.ToString(), clsInfoAsientos.Modulos.Planillas, pIdEmpresa);
         }
 
         public void ModificarTotalesPlanillas(clsInfoTotalesPlanillas pInfoTotalesPlanillas)
@@ -575,7 +575,7 @@ namespace BLLCheques
             // ones, and PENDIENTE otherwise. For example, 3 chosen out of 5 pending gives
             // INACTIVA. The nested assignment sets Estado before the outer assignment sets it
             // again to the same value.
-            _InfoPlanilla.Estado = Convert.ToInt64(_ListaIdEmpleados.Count) != pCantidadPendientes ? clsInfoPlanillas.Estados.INACTIVA : _InfoPlanilla.Estado = clsInfoPlanillas.Estados.PENDIENTE;
+            _InfoPlanilla.Estado = Convert.ToInt64(_ListaIdEmpleados.Count) != pCantidadPendientes ? clsInfoPlanillas.Estados.Pendiente : _InfoPlanilla.Estado = clsInfoPlanillas.Estados.Pendiente;
 
             clsIncapacidad _BLIncapacidad = new clsIncapacidad();
             _BLIncapacidad.RegistrarIncapacidades(pIdEmpresa, _InfoPlanilla, _InfoTipoPlanilla, pHtIdEmpleadosAplicar, pListaIdEmpleados);
@@ -805,7 +805,7 @@ namespace BLLCheques
                 _FechaRegistro = DateTime.Parse(_Fila["Fecha"].ToString());
 
 
-                if (_Tipo == clsInfoRubrosPlanilla.Tipos.PORCIENTO)
+                if (_Tipo == clsInfoRubrosPlanilla.Tipos.PorcentajeBruto)
                 {
                     // Percentage rubros are only queued here, with the rubro id, its percent and
                     // its registro id. Their amount depends on Bruto, and Bruto is known only once
@@ -838,11 +838,11 @@ namespace BLLCheques
                 // and extra is 8/6. For example, 1000 per hour becomes 1142.86 for mixed and
                 // 1333.33 for extra after rounding. A rubro that matches none of these keeps the
                 // plain hourly rate.
-                if (_IdRubroOriginal == (int)clsInfoRubrosPlanilla.RubrosSistema.HORAS_ORDINARIAS || _TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.ORDINARIO)
+                if (_IdRubroOriginal == (int)clsInfoRubrosPlanilla.RubrosSistema.HORAS_ORDINARIAS || _TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.Normales)
                     _Salario = _Salario * 1;
-                else if (_IdRubroOriginal == (int)clsInfoRubrosPlanilla.RubrosSistema.HORAS_DOBLES || _TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.MIXTO)
+                else if (_IdRubroOriginal == (int)clsInfoRubrosPlanilla.RubrosSistema.HORAS_DOBLES || _TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.ExtraMixto)
                     _Salario = (_Salario * 8 / 7);
-                else if (_IdRubroOriginal == (int)clsInfoRubrosPlanilla.RubrosSistema.HORAS_EXTRAS || _TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.EXTRA)
+                else if (_IdRubroOriginal == (int)clsInfoRubrosPlanilla.RubrosSistema.HORAS_EXTRAS || _TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.ExtraDiurno)
                     _Salario = (_Salario * 8 / 6);
 
                 _Salario = Math.Round(_Salario, 2);
@@ -864,13 +864,13 @@ namespace BLLCheques
                     }
                     _Monto = _Salario;
                 }
-                else if (_IdRubro == (int)clsInfoRubrosPlanilla.RubrosSistema.INCAPACIDAD_50 || _TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.ORDINARIO || _TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.MIXTO || _TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.EXTRA)
+                else if (_IdRubro == (int)clsInfoRubrosPlanilla.RubrosSistema.INCAPACIDAD_50 || _TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.Normales || _TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.ExtraMixto || _TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.ExtraDiurno)
                 {
                     double _SalarioHora = _Salario;
                     // For DOCENTE_MENSUAL, the hourly rate is worked out again from the monthly
                     // salary instead of using SalarioXHora. For example, 480000 * 48 / 7 / 8 =
                     // 411428.57.
-                    if (pInfoEmpleado.TipoPago == clsInfoEmpleados.TiposPago.DOCENTE_MENSUAL)
+                    if (pInfoEmpleado.TipoPago == clsInfoEmpleados.TiposPago.DOCENTE)
                         _SalarioHora = Math.Round((pInfoEmpleado.SalarioMensual * 48 / 7) / 8, 2);
 
                     if (pParametros.CCSSFijo)
@@ -900,10 +900,10 @@ namespace BLLCheques
                 else if (_Tipo == clsInfoRubrosPlanilla.Tipos.SALARIO_MENSUAL)
                 {
                     _Monto = pInfoEmpleado.SalarioMensual;
-                    if (_TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.DOBLE)
+                    if (_TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.Doble)
                         _Monto = _Monto * 2;
 
-                    if (_Categoria == clsInfoRubrosPlanilla.Categorias.INGRESO && _AplicaCaja)
+                    if (_Categoria == clsInfoRubrosPlanilla.Categorias.Ingreso && _AplicaCaja)
                     {
                         if (pParametros.CCSSFijo)
                             _IngresosCCaja += _Cantidad * _Monto;
@@ -915,11 +915,11 @@ namespace BLLCheques
                                 _IngresosSCaja += _Cantidad * _Monto;
                         }
                     }
-                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.INGRESO && !_AplicaCaja)
+                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.Ingreso && !_AplicaCaja)
                     {
                         _IngresosSCaja += _Cantidad * _Monto;
                     }
-                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.DEDUCCION && _AplicaCaja)
+                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.Deduccion && _AplicaCaja)
                     {
                         if (pParametros.CCSSFijo)
                             _DeduccionesCCaja += _Cantidad * _Monto;
@@ -931,7 +931,7 @@ namespace BLLCheques
                                 _DeduccionesSCaja += _Cantidad * _Monto;
                         }
                     }
-                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.DEDUCCION && !_AplicaCaja)
+                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.Deduccion && !_AplicaCaja)
                     {
                         _DeduccionesSCaja += _Cantidad * _Monto;
                     }
@@ -939,9 +939,9 @@ namespace BLLCheques
                 else if (_Tipo == clsInfoRubrosPlanilla.Tipos.SALARIO_HORA)
                 {
                     _Monto = pInfoEmpleado.SalarioXHora;
-                    if (_TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.DOBLE)
+                    if (_TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.Doble)
                         _Monto = _Monto * 2;
-                    if (_Categoria == clsInfoRubrosPlanilla.Categorias.INGRESO && _AplicaCaja)
+                    if (_Categoria == clsInfoRubrosPlanilla.Categorias.Ingreso && _AplicaCaja)
                     {
                         if (pParametros.CCSSFijo)
                             _IngresosCCaja += _Cantidad * _Monto;
@@ -953,11 +953,11 @@ namespace BLLCheques
                                 _IngresosSCaja += _Cantidad * _Monto;
                         }
                     }
-                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.INGRESO && !_AplicaCaja)
+                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.Ingreso && !_AplicaCaja)
                     {
                         _IngresosSCaja += _Cantidad * _Monto;
                     }
-                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.DEDUCCION && _AplicaCaja)
+                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.Deduccion && _AplicaCaja)
                     {
                         if (pParametros.CCSSFijo)
                             _DeduccionesCCaja += _Cantidad * _Monto;
@@ -966,7 +966,7 @@ namespace BLLCheques
                         else
                             _DeduccionesSCaja += _Cantidad * _Monto;
                     }
-                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.DEDUCCION && !_AplicaCaja)
+                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.Deduccion && !_AplicaCaja)
                     {
                         _DeduccionesSCaja += _Cantidad * _Monto;
                     }
@@ -974,10 +974,10 @@ namespace BLLCheques
                 else if (_Tipo == clsInfoRubrosPlanilla.Tipos.SALARIO_DIARIO)
                 {
                     _Monto = pInfoEmpleado.SalarioDiario;
-                    if (_TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.DOBLE)
+                    if (_TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.Doble)
                         _Monto = _Monto * 2;
 
-                    if (_Categoria == clsInfoRubrosPlanilla.Categorias.INGRESO && _AplicaCaja)
+                    if (_Categoria == clsInfoRubrosPlanilla.Categorias.Ingreso && _AplicaCaja)
                     {
                         if (pParametros.CCSSFijo)
                             _IngresosCCaja += _Cantidad * _Monto;
@@ -989,11 +989,11 @@ namespace BLLCheques
                                 _IngresosSCaja += _Cantidad * _Monto;
                         }
                     }
-                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.INGRESO && !_AplicaCaja)
+                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.Ingreso && !_AplicaCaja)
                     {
                         _IngresosSCaja += _Cantidad * _Monto;
                     }
-                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.DEDUCCION && _AplicaCaja)
+                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.Deduccion && _AplicaCaja)
                     {
                         if (pParametros.CCSSFijo)
                             _DeduccionesCCaja += _Cantidad * _Monto;
@@ -1005,17 +1005,17 @@ namespace BLLCheques
                                 _DeduccionesSCaja += _Cantidad * _Monto;
                         }
                     }
-                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.DEDUCCION && !_AplicaCaja)
+                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.Deduccion && !_AplicaCaja)
                     {
                         _DeduccionesSCaja += _Cantidad * _Monto;
                     }
                 }
-                else if (_Tipo == clsInfoRubrosPlanilla.Tipos.CANTIDAD)
+                else if (_Tipo == clsInfoRubrosPlanilla.Tipos.Cantidad)
                 {
                     _Monto = _ValorRubro;
-                    if (_TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.DOBLE)
+                    if (_TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.Doble)
                         _Monto = _Monto * 2;
-                    if (_Categoria == clsInfoRubrosPlanilla.Categorias.INGRESO && _AplicaCaja)
+                    if (_Categoria == clsInfoRubrosPlanilla.Categorias.Ingreso && _AplicaCaja)
                     {
                         if (pParametros.CCSSFijo)
                             _IngresosCCaja += _Cantidad * _Monto;
@@ -1027,11 +1027,11 @@ namespace BLLCheques
                                 _IngresosSCaja += _Cantidad * _Monto;
                         }
                     }
-                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.INGRESO && !_AplicaCaja)
+                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.Ingreso && !_AplicaCaja)
                     {
                         _IngresosSCaja += _Cantidad * _Monto;
                     }
-                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.DEDUCCION && _AplicaCaja)
+                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.Deduccion && _AplicaCaja)
                     {
                         if (pParametros.CCSSFijo)
                             _DeduccionesCCaja += _Cantidad * _Monto;
@@ -1043,22 +1043,22 @@ namespace BLLCheques
                                 _DeduccionesSCaja += _Cantidad * _Monto;
                         }
                     }
-                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.DEDUCCION && !_AplicaCaja)
+                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.Deduccion && !_AplicaCaja)
                     {
                         _DeduccionesSCaja += _Cantidad * _Monto;
                     }
                 }
-                else if (_Tipo == clsInfoRubrosPlanilla.Tipos.MONTO)
+                else if (_Tipo == clsInfoRubrosPlanilla.Tipos.Monto)
                 {
                     _Monto = _ValorOriginal;
-                    if (_TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.DOBLE)
+                    if (_TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.Doble)
                         _Monto = _Monto * 2;
-                    if (_Categoria == clsInfoRubrosPlanilla.Categorias.INGRESO)
+                    if (_Categoria == clsInfoRubrosPlanilla.Categorias.Ingreso)
                     {
                         _IngresosSCaja += _Monto;
                         _ServiciosProf += _Monto;
                     }
-                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.DEDUCCION)
+                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.Deduccion)
                     {
                         _DeduccionesSCaja += _Monto;
                         _ServiciosProf -= _Monto;
@@ -1067,9 +1067,9 @@ namespace BLLCheques
                 else if (_Tipo == clsInfoRubrosPlanilla.Tipos.RUBRO_FIJO)
                 {
                     _Monto = _ValorOriginal;
-                    if (_TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.DOBLE)
+                    if (_TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.Doble)
                         _Monto = _Monto * 2;
-                    if (_Categoria == clsInfoRubrosPlanilla.Categorias.INGRESO && _AplicaCaja)
+                    if (_Categoria == clsInfoRubrosPlanilla.Categorias.Ingreso && _AplicaCaja)
                     {
                         if (pParametros.CCSSFijo)
                             _IngresosCCaja += _Cantidad * _Monto;
@@ -1081,11 +1081,11 @@ namespace BLLCheques
                                 _IngresosSCaja += _Cantidad * _Monto;
                         }
                     }
-                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.INGRESO && !_AplicaCaja)
+                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.Ingreso && !_AplicaCaja)
                     {
                         _IngresosSCaja += _Cantidad * _Monto;
                     }
-                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.DEDUCCION && _AplicaCaja)
+                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.Deduccion && _AplicaCaja)
                     {
                         if (pParametros.CCSSFijo)
                             _DeduccionesCCaja += _Cantidad * _Monto;
@@ -1097,7 +1097,7 @@ namespace BLLCheques
                                 _DeduccionesSCaja += _Cantidad * _Monto;
                         }
                     }
-                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.DEDUCCION && !_AplicaCaja)
+                    else if (_Categoria == clsInfoRubrosPlanilla.Categorias.Deduccion && !_AplicaCaja)
                     {
                         _DeduccionesSCaja += _Cantidad * _Monto;
                     }
@@ -1105,7 +1105,7 @@ namespace BLLCheques
                 // Fixed-amount and MONTO rubros are written back with a quantity of 1 and their
                 // amount. Every other rubro keeps the quantity from its row, so the stored
                 // quantity times the amount gives what was paid.
-                if (_Tipo == clsInfoRubrosPlanilla.Tipos.RUBRO_FIJO || _Tipo == clsInfoRubrosPlanilla.Tipos.MONTO)
+                if (_Tipo == clsInfoRubrosPlanilla.Tipos.RUBRO_FIJO || _Tipo == clsInfoRubrosPlanilla.Tipos.Monto)
                 {
                     _BLRegRubros.ModificarRegistroRubrosEqui(new clsInfoRegistroRubrosEqui(long.Parse(_Fila["IdRegistro"].ToString()), pIdEmpresa, _IdRubro, 1, _Monto));
                 }
@@ -1178,7 +1178,7 @@ namespace BLLCheques
             // because the income-tax table is looked up on a monthly amount. For example, a weekly
             // Bruto of 100000 gives a base of 400000, and the monthly tax found for it is then
             // divided back by 4.
-            if (pInfoEmpleado.TipoPago == clsInfoEmpleados.TiposPago.QUINCENAL
+            if (pInfoEmpleado.TipoPago == clsInfoEmpleados.TiposPago.Quincenal15Dias
                 || pInfoEmpleado.TipoPago == clsInfoEmpleados.TiposPago.QUINCENAL_HORA
                 || pInfoEmpleado.TipoPago == clsInfoEmpleados.TiposPago.QUINCENAL_DOCENTE)
             {
@@ -1186,7 +1186,7 @@ namespace BLLCheques
                 _Divisor = 2;
                 _EsTipoSemanalDocente = true;
             }
-            else if (pInfoEmpleado.TipoPago == clsInfoEmpleados.TiposPago.SEMANAL
+            else if (pInfoEmpleado.TipoPago == clsInfoEmpleados.TiposPago.Semanal
                 || pInfoEmpleado.TipoPago == clsInfoEmpleados.TiposPago.SEMANAL_HORA
                 || pInfoEmpleado.TipoPago == clsInfoEmpleados.TiposPago.SEMANAL_DOCENTE)
             {
@@ -1224,7 +1224,7 @@ namespace BLLCheques
                 if (_RetencionFraccionada > 0)
                 {
                     new clsRegistroRubros().InsertarRegistroRubros(new clsInfoRegistroRubros(pIdEmpresa, pIdEmpleado, _FechaRegistro, _FechaRegistro,
-                                                                                clsInfoRegistroRubros.Estados.ACTIVO,
+                                                                                clsInfoRegistroRubros.Estados.Activo,
                                                                                 pIdPlanilla, "",
                                                                                 -1, (long)clsInfoRubrosPlanilla.RubrosSistema.RETENCION_SALARIAL,
                                                                                 _RetencionFraccionada,
@@ -1259,7 +1259,7 @@ namespace BLLCheques
                 if (_Retencion > 0)
                 {
                     new clsRegistroRubros().InsertarRegistroRubros(new clsInfoRegistroRubros(pIdEmpresa, pIdEmpleado, _FechaRegistro, _FechaRegistro,
-                                                                                clsInfoRegistroRubros.Estados.ACTIVO,
+                                                                                clsInfoRegistroRubros.Estados.Activo,
                                                                                 pIdPlanilla, "",
                                                                                 -1, (long)clsInfoRubrosPlanilla.RubrosSistema.RETENCION_SALARIAL,
                                                                                 _Retencion,
@@ -1269,7 +1269,7 @@ namespace BLLCheques
                 if (_Retencion < 0)
                 {
                     new clsRegistroRubros().InsertarRegistroRubros(new clsInfoRegistroRubros(pIdEmpresa, pIdEmpleado, _FechaRegistro, _FechaRegistro,
-                                                                                clsInfoRegistroRubros.Estados.ACTIVO,
+                                                                                clsInfoRegistroRubros.Estados.Activo,
                                                                                 pIdPlanilla, "",
                                                                                 -1, (long)clsInfoRubrosPlanilla.RubrosSistema.RETENCION_SALARIAL_REBAJO,
                                                                                 _Retencion * -1,
@@ -1288,7 +1288,7 @@ namespace BLLCheques
             if (_CCSS > 0)
             {
                 new clsRegistroRubros().InsertarRegistroRubros(new clsInfoRegistroRubros(pIdEmpresa, pIdEmpleado, _FechaRegistro, _FechaRegistro,
-                                                                                clsInfoRegistroRubros.Estados.ACTIVO,
+                                                                                clsInfoRegistroRubros.Estados.Activo,
                                                                                 pIdPlanilla, "",
                                                                                 -1, (long)clsInfoRubrosPlanilla.RubrosSistema.RUBRO_CCSS,
                                                                                 _CCSS,
@@ -1305,7 +1305,7 @@ namespace BLLCheques
                             || pInfoEmpleado.TipoPago == clsInfoEmpleados.TiposPago.TELETRABAJO)
             {
                 new clsRegistroRubros().InsertarRegistroRubros(new clsInfoRegistroRubros(pIdEmpresa, pIdEmpleado, _FechaRegistro, _FechaRegistro,
-                                                                            clsInfoRegistroRubros.Estados.ACTIVO,
+                                                                            clsInfoRegistroRubros.Estados.Activo,
                                                                             pIdPlanilla, "",
                                                                             -1, (long)clsInfoRubrosPlanilla.RubrosSistema.RUBRO_INTERESES,
                                                                             _CCSS,
@@ -1336,7 +1336,7 @@ namespace BLLCheques
             // The difference is booked as a rounding rubro. For example, a net of 226003.40
             // rounded to a multiple of 5 gives 226005, and a rubro of 1.60. Transfers keep the
             // exact net.
-            if (pInfoEmpleado.FormaPago != clsInfoCheque.Tipos.TRANSFERENCIA)
+            if (pInfoEmpleado.FormaPago != clsInfoCheque.Tipos.Transferencia)
             {
                 if (pParametros.RedondeoMult5Planilla)
                     _NetoRedondeado = clsUtilidades.RedondeoHaciaArriba(_Neto, pParametros.ValorRendondeoPlanilla);
@@ -1353,7 +1353,7 @@ namespace BLLCheques
             if (_DescimosRubro > 0)
             {
                 new clsRegistroRubros().InsertarRegistroRubros(new clsInfoRegistroRubros(pIdEmpresa, pIdEmpleado, _FechaRegistro, _FechaRegistro,
-                                                                            clsInfoRegistroRubros.Estados.ACTIVO,
+                                                                            clsInfoRegistroRubros.Estados.Activo,
                                                                             pIdPlanilla, "",
                                                                             -1, (long)clsInfoRubrosPlanilla.RubrosSistema.RUBRO_REDONDEO,
                                                                             _DescimosRubro,

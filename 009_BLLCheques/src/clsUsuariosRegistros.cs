@@ -19,7 +19,7 @@ namespace BLLCheques
 
             //modificar el estado de la conexion en el modulo de usuarios
             clsUsuarios objAppUsuario = new clsUsuarios();
-            objAppUsuario.ModificarEstadoConexion(pInfoUsuariosRegistros.Usuario,pInfoUsuariosRegistros.Tipo == clsInfoUsuariosRegistros.Tipos.apInicioSesion);
+            objAppUsuario.ModificarEstadoConexion(pInfoUsuariosRegistros.Usuario,pInfoUsuariosRegistros.Tipo == clsInfoUsuariosRegistros.Tipos.Ingresar);
         }
 
         public void EliminarUsuariosRegistros(String pUsuario)

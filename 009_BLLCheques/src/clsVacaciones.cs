@@ -86,13 +86,13 @@ namespace BLLCheques
                     // pay type is skipped on a weekly payroll, and its vacation stays unassigned.
                     if (!(InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.SEMANAL_LAB_S_EXT_M_A_S_MEDIO &&
                         InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.SEMANAL_LAB_S_EXT_M_A_D_MEDIO &&
-                        InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.SEMANAL_LAB_S_EXT_M_A_S &&
+                        InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.SEMANAL_LAB_S_EXT_M_A &&
                         InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.SEMANAL_LAB_S_EXT_M_A_V &&
                         InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.SEMANAL_LAB_S_EXT_M_A_D &&
                         InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.TIEMPO_COMPLETO &&
                         InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.SEMANAL_LAB_S_EXT_M_A_L &&
                         InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.SEMANAL_LAB_S_EXT_M_A) ||
-                        InfoEmpleado.TipoPago == InfoCheques.clsInfoEmpleados.TiposPago.SEMANAL)
+                        InfoEmpleado.TipoPago == InfoCheques.clsInfoEmpleados.TiposPago.Semanal)
                     {
                         // These two types are paid in hours through item 43 instead of a day count
                         // on item 40.
@@ -133,7 +133,7 @@ namespace BLLCheques
                             }
 
                             BllRegistroRubros.InsertarRegistroRubros( new InfoCheques.clsInfoRegistroRubros(pIdEmpresa, InfoEmpleado.IdEmpleado, 
-                                dtFecha, dtFecha, InfoCheques.clsInfoRegistroRubros.Estados.PENDIENTE,
+                                dtFecha, dtFecha, InfoCheques.clsInfoRegistroRubros.Estados.Pendiente,
                                 pInfoPlanilla.IdPlanilla, "Día completo de Vacaciones", -1, 43, monto,
                                 InfoEmpleado.IdCentroCosto, dtFecha, "", -1, -1, 1));                                    
                         }
@@ -144,7 +144,7 @@ namespace BLLCheques
                             // Half-day weekly types post a quantity of 1 on item 40, whereas the
                             // other weekly types below post 0.
                             BllRegistroRubros.InsertarRegistroRubros(new InfoCheques.clsInfoRegistroRubros(pIdEmpresa, InfoEmpleado.IdEmpleado,
-                                dtFecha, dtFecha, InfoCheques.clsInfoRegistroRubros.Estados.PENDIENTE,
+                                dtFecha, dtFecha, InfoCheques.clsInfoRegistroRubros.Estados.Pendiente,
                                 pInfoPlanilla.IdPlanilla, "Día completo de Vacaciones " + dtFecha.ToShortDateString(), -1, 40, 1,
                                 InfoEmpleado.IdCentroCosto, dtFecha, "", -1, -1, 1));    
                         }
@@ -152,7 +152,7 @@ namespace BLLCheques
                         {
                             DateTime dtFecha = DateTime.Parse(dr["Fecha"].ToString()); 
                             BllRegistroRubros.InsertarRegistroRubros(new InfoCheques.clsInfoRegistroRubros(pIdEmpresa, InfoEmpleado.IdEmpleado, 
-                                dtFecha, dtFecha, InfoCheques.clsInfoRegistroRubros.Estados.PENDIENTE,
+                                dtFecha, dtFecha, InfoCheques.clsInfoRegistroRubros.Estados.Pendiente,
                                 pInfoPlanilla.IdPlanilla, "Día completo de Vacaciones " + dtFecha.ToShortDateString(), -1, 40 , 0,
                                 InfoEmpleado.IdCentroCosto, dtFecha, "", -1, -1, 1));    
                         }
@@ -172,17 +172,17 @@ namespace BLLCheques
                     // Same as "TipoPago is MENSUAL, QUINCENAL_MEDIO, QUINCENAL, QUINCENAL_8,
                     // MENSUAL_8 or MENSUAL_MEDIO". These types always post item 40 with a quantity
                     // of 0.
-                    if (!(InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.MENSUAL &&
+                    if (!(InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.Mensual &&
                         InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.QUINCENAL_MEDIO &&                         
-                        InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.QUINCENAL &&                                                
+                        InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.Quincenal15Dias &&                                                
                         InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.QUINCENAL_8 &&
-                        InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.MENSUAL_8) ||
-                        InfoEmpleado.TipoPago == InfoCheques.clsInfoEmpleados.TiposPago.MENSUAL_MEDIO)
+                        InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.Mensual) ||
+                        InfoEmpleado.TipoPago == InfoCheques.clsInfoEmpleados.TiposPago.Mensual)
                     {
                         DateTime dtFecha = DateTime.Parse(dr["Fecha"].ToString());
                         
                         BllRegistroRubros.InsertarRegistroRubros(new InfoCheques.clsInfoRegistroRubros(pIdEmpresa, InfoEmpleado.IdEmpleado,
-                            dtFecha, dtFecha, InfoCheques.clsInfoRegistroRubros.Estados.PENDIENTE,
+                            dtFecha, dtFecha, InfoCheques.clsInfoRegistroRubros.Estados.Pendiente,
                             pInfoPlanilla.IdPlanilla, "Día completo de Vacaciones " + dtFecha.ToShortDateString(), -1, 40, 0,
                             InfoEmpleado.IdCentroCosto, dtFecha, "", -1, -1, 1));    
 
@@ -194,7 +194,7 @@ namespace BLLCheques
                     }
                     else if (!(InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.SEMANAL_LAB_S_EXT_M_A_S_MEDIO &&
                              InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.SEMANAL_LAB_S_EXT_M_A_D_MEDIO &&
-                             InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.SEMANAL_LAB_S_EXT_M_A_S &&
+                             InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.SEMANAL_LAB_S_EXT_M_A &&
                              InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.SEMANAL_LAB_S_EXT_M_A_V &&
                              InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.SEMANAL_LAB_S_EXT_M_A_D) ||
                              InfoEmpleado.TipoPago == InfoCheques.clsInfoEmpleados.TiposPago.TIEMPO_COMPLETO)
@@ -229,7 +229,7 @@ namespace BLLCheques
                             }                            
 
                             BllRegistroRubros.InsertarRegistroRubros(new InfoCheques.clsInfoRegistroRubros(pIdEmpresa, InfoEmpleado.IdEmpleado,
-                                dtFecha, dtFecha, InfoCheques.clsInfoRegistroRubros.Estados.PENDIENTE,
+                                dtFecha, dtFecha, InfoCheques.clsInfoRegistroRubros.Estados.Pendiente,
                                 pInfoPlanilla.IdPlanilla, "Día completo de Vacaciones", -1, 43, monto,
                                 InfoEmpleado.IdCentroCosto, dtFecha, "", -1, -1, 1));    
                         }
@@ -237,7 +237,7 @@ namespace BLLCheques
                         {
                             DateTime dtFecha = DateTime.Parse(dr["Fecha"].ToString());
                             BllRegistroRubros.InsertarRegistroRubros(new InfoCheques.clsInfoRegistroRubros(pIdEmpresa, InfoEmpleado.IdEmpleado,
-                                dtFecha, dtFecha, InfoCheques.clsInfoRegistroRubros.Estados.PENDIENTE,
+                                dtFecha, dtFecha, InfoCheques.clsInfoRegistroRubros.Estados.Pendiente,
                                 pInfoPlanilla.IdPlanilla, "Día completo de Vacaciones " + dtFecha.ToShortDateString(), -1, 40, 0,
                                 InfoEmpleado.IdCentroCosto, dtFecha, "", -1, -1, 1));    
                         }
