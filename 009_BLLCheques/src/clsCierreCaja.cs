@@ -155,8 +155,8 @@ namespace BLLCheques
             dtbTable.Columns.Add("Codigo");
             dtbTable.Columns.Add("Descripcion");
 
-            dtbTable.Rows.Add((int)clsInfoCierreCaja.Tipos.Ventas, "Ventas");
-            dtbTable.Rows.Add((int)clsInfoCierreCaja.Tipos.Mayoristas, "Mayoristas");
+            dtbTable.Rows.Add((int)clsInfoComprasVentas.Tipos.Ventas, "Ventas");
+            dtbTable.Rows.Add((int)clsInfoComprasVentas.Tipos.VentasMayoristas, "Mayoristas");
 
             return dtbTable;
         }
@@ -168,8 +168,8 @@ namespace BLLCheques
             dtbTable.Columns.Add("Codigo");
             dtbTable.Columns.Add("Descripcion");
 
-            dtbTable.Rows.Add((int)clsInfoCierreCaja.Turnos.PrimerTurno, "Primer Turno");
-            dtbTable.Rows.Add((int)clsInfoCierreCaja.Turnos.SegundoTurno, "Segundo Turno");
+            dtbTable.Rows.Add((int)clsInfoFondoCaja.Turnos.PrimerTurno, "Primer Turno");
+            dtbTable.Rows.Add((int)clsInfoFondoCaja.Turnos.SegundoTurno, "Segundo Turno");
 
             return dtbTable;
         }
@@ -339,11 +339,11 @@ namespace BLLCheques
                         dblTipoCambio = Double.Parse(dtrMovimiento["TipoCambio"].ToString());
                         // Voided invoices are counted as voided and also as issued. They add
                         // nothing to the amounts because of the Emitida check below.
-                        if (Int32.Parse(dtrMovimiento["Estado"].ToString()) == (int)clsInfoCajaPuente.EstadosFactura.Anulada) intFacAnuladas++;
+                        if (Int32.Parse(dtrMovimiento["Estado"].ToString()) == (int)clsInfoComprasVentas.Estados.Nula) intFacAnuladas++;
                         intFacEmitidas++;
 
                         //Verificar estados para sumar los montos
-                        if (Int32.Parse(dtrMovimiento["Estado"].ToString()) == (int)clsInfoCajaPuente.EstadosFactura.Emitida)
+                        if (Int32.Parse(dtrMovimiento["Estado"].ToString()) == (int)clsInfoComprasVentas.Estados.Activa)
                         {
                             // Every invoice amount is multiplied by its own rate, with no check on
                             // currency. Local-currency rows therefore depend on the stored rate
@@ -437,11 +437,11 @@ namespace BLLCheques
                 // difference.
                 foreach (DataRow rowDatos in dstDatos.Tables[0].Rows)
                 {
-                    if (Int32.Parse(rowDatos["IdFormaPago"].ToString()) == (int)clsInfoFormasPagoRecibos.FormasPago.Efectivo || 
-                        Int32.Parse(rowDatos["IdFormaPago"].ToString()) == (int)clsInfoFormasPagoRecibos.FormasPago.Vuelto)
+                    if (Int32.Parse(rowDatos["IdFormaPago"].ToString()) == (int)clsInfoRegistroPago.eFormasPago.Efectivo || 
+                        Int32.Parse(rowDatos["IdFormaPago"].ToString()) == (int)clsInfoRegistroPago.eFormasPago.Vuelto)
                         dblTotalEfec += Double.Parse(rowDatos["TotalFormaPago"].ToString());
                     totalIngresos += Double.Parse(rowDatos["TotalFormaPago"].ToString());
-                    if (Int32.Parse(rowDatos["IdFormaPago"].ToString()) == (int)clsInfoFormasPagoRecibos.FormasPago.TarjetaCredito)
+                    if (Int32.Parse(rowDatos["IdFormaPago"].ToString()) == (int)clsInfoRegistroPago.eFormasPago.Tarjeta)
                         dblTotalTC += Double.Parse(rowDatos["TotalFormaPago"].ToString());
                     dttCierreCajaFormasPago.Rows.Add(pIdCierreCaja, rowDatos["Descripcion"].ToString().ToUpper(), Double.Parse(rowDatos["TotalFormaPago"].ToString()));
                 }

@@ -889,7 +889,7 @@ namespace BLLCheques
                 pTerminal = (_InfoComprasVentas.NumCaja > 0 ? _InfoComprasVentas.NumCaja : pTerminal);
             }
             
-            string xSucursal = pInfoListaConfiguraciones.SucursalInnovajc.ToString();
+            string xSucursal = pInfoListaConfiguraciones.SucursalDalnovo.ToString();
             if (_InfoCentrosCosto != null)
             {
                 xSucursal = (_InfoCentrosCosto.NumSucursal.Trim() != "" ? _InfoCentrosCosto.NumSucursal.Trim() : xSucursal);
@@ -897,8 +897,8 @@ namespace BLLCheques
 
             return "<?xml version=\"1.0\" encoding=\"UTF-8\"?>"
             + "<Config>"
-            + "<NumCuenta>" + pInfoListaConfiguraciones.NumCuentaInnovajc.ToString() + "</NumCuenta>"
-            + "<Contrasenna>" + pInfoListaConfiguraciones.ClaveInnovajc.ToString() + "</Contrasenna>"
+            + "<NumCuenta>" + pInfoListaConfiguraciones.NumCuentaDalnovo.ToString() + "</NumCuenta>"
+            + "<Contrasenna>" + pInfoListaConfiguraciones.ClaveDalnovo.ToString() + "</Contrasenna>"
             + "<Sucursal>"+ xSucursal + "</Sucursal>"
             + "<Terminal>" + pTerminal.ToString() + "</Terminal>"
             + "<CorreoCopia>" + _CorreosCortesia + "</CorreoCopia>"
