@@ -76,7 +76,7 @@ namespace BLLCheques
             if (dsFCRiegos.Tables[0].Rows.Count > 0)
             {
                 DataRow drFCRiegos = dsFCRiegos.Tables[0].Rows[0];
-                return new clsInfoFCRiegos(pIdRiesgo, pIdEmpresa, DateTime.Parse(drFCRiegos["Fecha"].ToString()), long.Parse(drFCRiegos["IdResponsable"].ToString()), long.Parse(drFCRiegos["IdProveedor"].ToString()), drFCRiegos["Usuario"].ToString(),clsInfoFCRiegos.TipoCalculoHoras.Horas,clsInfoFCRiegos.TipoCalculoAgua.Aforo,bool.Parse(drFCRiegos["Aprobado"].ToString()));                       
+                return new clsInfoFCRiegos(pIdRiesgo, pIdEmpresa, DateTime.Parse(drFCRiegos["Fecha"].ToString()), long.Parse(drFCRiegos["IdResponsable"].ToString()), long.Parse(drFCRiegos["IdProveedor"].ToString()), drFCRiegos["Usuario"].ToString(),int.Parse(drFCRiegos["Anio"].ToString()), int.Parse(drFCRiegos["Semana"].ToString()),bool.Parse(drFCRiegos["Aprobado"].ToString()));                       
             }
             else
                 return null;

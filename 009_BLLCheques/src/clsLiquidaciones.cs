@@ -276,8 +276,8 @@ namespace BLLCheques
                     foreach (DataRow row in vIncapacidades.Tables[0].Rows)
                     {
                         /*Esto es para que la compensacion economica no se tenga en cuenta*/
-                        if (int.Parse(row["EmpresaIncapacidad"].ToString()) == (int)InfoCheques.Calnovik.Incapacidades.IncapacidadesSinGoceSalarial.Maternidad ||
-                            int.Parse(row["EmpresaIncapacidad"].ToString()) == (int)InfoCheques.Calnovik.Incapacidades.IncapacidadesSinGoceSalarial.ExtensionIncapacidad)
+                        if (int.Parse(row["EmpresaIncapacidad"].ToString()) == (int)clsInfoIncapacidad.EmpresasIncapacidad.CCSSMaternidad ||
+                            int.Parse(row["EmpresaIncapacidad"].ToString()) == (int)clsInfoIncapacidad.EmpresasIncapacidad.CCSSExtraordinaria)
                         {
                         }
                         else
@@ -374,8 +374,8 @@ namespace BLLCheques
                         foreach (DataRow row in vIncapacidades.Tables[0].Rows)
                         {
                             /*Esto es para que la compensacion economica no se tenga en cuenta*/
-                            if (int.Parse(row["EmpresaIncapacidad"].ToString()) == (int)InfoCheques.Calnovik.Incapacidades.IncapacidadesSinGoceSalarial.Maternidad ||
-                                int.Parse(row["EmpresaIncapacidad"].ToString()) == (int)InfoCheques.Calnovik.Incapacidades.IncapacidadesSinGoceSalarial.ExtensionIncapacidad)
+                            if (int.Parse(row["EmpresaIncapacidad"].ToString()) == (int)clsInfoIncapacidad.EmpresasIncapacidad.CCSSMaternidad ||
+                                int.Parse(row["EmpresaIncapacidad"].ToString()) == (int)clsInfoIncapacidad.EmpresasIncapacidad.CCSSExtraordinaria)
                             {
                             }
                             else
