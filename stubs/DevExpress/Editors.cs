@@ -21,15 +21,7 @@ namespace DevExpress.XtraEditors.Mask
         public MaskType MaskType { get; set; }
         public string EditMask { get; set; } = "";
         public bool UseMaskAsDisplayFormat { get; set; }
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public bool SaveLiteral { get; set; } = true;
-        public bool ShowPlaceHolders { get; set; } = true;
-        public char PlaceHolder { get; set; } = '_';
-        public bool BeepOnError { get; set; }
-        public DevExpress.XtraEditors.Mask.AutoCompleteType AutoComplete { get; set; }
-        public System.Globalization.CultureInfo Culture { get; set; }
     }
-    public enum AutoCompleteType { Default, None, Strong, Optimistic }
 }
 
 namespace DevExpress.XtraEditors.Controls
@@ -39,7 +31,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
     public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
     public enum ProgressViewStyle { Broken, Solid }
-    public enum CheckStyles { Standard, Radio, UserDefined }
 
     public class EditorButtonImageOptions : ImageOptions { }
 
@@ -141,7 +132,6 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
         public BorderStyles BorderStyle { get; set; }
         public Padding Padding { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
@@ -149,14 +139,13 @@ namespace DevExpress.XtraEditors.Repository
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public string NullText { get; set; } = "";
         public object Tag { get; set; }
-        public bool AllowFocused { get; set; } = true;
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
         public event EventHandler Click;
+        internal void RaiseClick(object sender) => Click?.Invoke(sender, EventArgs.Empty);
         internal void RaiseEditValueChanged(object sender) => EditValueChanged?.Invoke(sender, EventArgs.Empty);
         public void BeginInit() { }
         public void EndInit() { Changed(); }
-        public virtual BaseEdit CreateEditor() => new TextEdit();
         public string GetDisplayText(object value) => DisplayFormat.GetDisplayText(value);
     }
 
@@ -171,13 +160,9 @@ namespace DevExpress.XtraEditors.Repository
         public MaskProperties Mask { get; } = new MaskProperties();
         public int MaxLength { get => maxLength; set { maxLength = value; Changed(); } }
         public char PasswordChar { get => passwordChar; set { passwordChar = value; Changed(); } }
-        public bool UseSystemPasswordChar { get; set; }
         public CharacterCasing CharacterCasing { get => casing; set { casing = value; Changed(); } }
         public string NullValuePrompt { get; set; }
-        public bool NullValuePromptShowForEmptyValue { get; set; }
         public HorzAlignment HAlignment { get; set; }
-        public bool AllowNullInput { get; set; }
-        public override BaseEdit CreateEditor() => new TextEdit();
     }
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
@@ -187,24 +172,24 @@ namespace DevExpress.XtraEditors.Repository
         public bool WordWrap { get; set; } = true;
         public bool AcceptsReturn { get; set; } = true;
         public bool AcceptsTab { get; set; }
-        public override BaseEdit CreateEditor() => new MemoEdit();
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
         TextEditStyles style;
-        public RepositoryItemButtonEdit() { Buttons.Add(new EditorButton()); Buttons.Changed += (s, e) => Changed(); }
+        public RepositoryItemButtonEdit() { Buttons.Changed += (s, e) => Changed(); }
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public TextEditStyles TextEditStyle { get => style; set { style = value; Changed(); } }
         public event ButtonPressedEventHandler ButtonClick;
         public event ButtonPressedEventHandler ButtonPressed;
+        /// <summary>The buttons shown: those set, else the one ellipsis button an editor made in code has.</summary>
+        internal IList<EditorButton> ShownButtons => Buttons.Count > 0 ? (IList<EditorButton>)Buttons : new[] { new EditorButton() };
         internal void RaiseButton(object sender, EditorButton b)
         {
             var e = new ButtonPressedEventArgs(b);
             ButtonPressed?.Invoke(sender, e);
             ButtonClick?.Invoke(sender, e);
         }
-        public override BaseEdit CreateEditor() => new ButtonEdit();
     }
 
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit { }
@@ -213,8 +198,6 @@ namespace DevExpress.XtraEditors.Repository
         public DateTime MinValue { get; set; }
         public DateTime MaxValue { get; set; }
         public RepositoryItemDateEdit CalendarTimeProperties => this;
-        public RepositoryItemDateEdit() { Buttons.Clear(); Buttons.Add(new EditorButton(ButtonPredefines.Combo)); }
-        public override BaseEdit CreateEditor() => new DateEdit();
     }
     public class RepositoryItemImageEdit : RepositoryItemPopupBase
     {
@@ -225,17 +208,12 @@ namespace DevExpress.XtraEditors.Repository
     {
         string caption = "";
         public string Caption { get => caption; set { caption = value; Changed(); } }
-        public CheckStyles CheckStyle { get; set; }
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
-        public object ValueGrayed { get; set; }
-        public bool AllowGrayed { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
-        public override BaseEdit CreateEditor() => new CheckEdit();
     }
     public class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
-        public RepositoryItemComboBox() { Buttons.Clear(); Buttons.Add(new EditorButton(ButtonPredefines.Combo)); }
         public List<object> Items { get; } = new List<object>();
     }
     public class RepositoryItemRadioGroup : RepositoryItem
@@ -244,7 +222,6 @@ namespace DevExpress.XtraEditors.Repository
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
         public int Columns { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
-        public override BaseEdit CreateEditor() => new RadioGroup();
     }
     public class RepositoryItemProgressBar : RepositoryItem
     {
@@ -252,12 +229,9 @@ namespace DevExpress.XtraEditors.Repository
         public int Maximum { get; set; } = 100;
         public int Step { get; set; } = 10;
         public bool ShowTitle { get; set; }
-        public bool PercentView { get; set; } = true;
         public ProgressViewStyle ProgressViewStyle { get; set; }
         public ProgressKind ProgressKind { get; set; }
         public Padding ProgressPadding { get; set; }
-        public Color StartColor { get; set; }
-        public Color EndColor { get; set; }
     }
     public enum ProgressKind { Horizontal, Vertical }
     public class RepositoryItemPictureEdit : RepositoryItem
@@ -265,11 +239,7 @@ namespace DevExpress.XtraEditors.Repository
         PictureSizeMode sizeMode;
         public PictureSizeMode SizeMode { get => sizeMode; set { sizeMode = value; Changed(); } }
         public bool ShowMenu { get; set; } = true;
-        public bool ShowCameraMenuItem { get; set; }
-        public HorzAlignment PictureAlignment { get; set; }
-        public int ZoomPercent { get; set; } = 100;
         public bool ShowScrollBars { get; set; }
-        public override BaseEdit CreateEditor() => new PictureEdit();
     }
 }
 
@@ -328,11 +298,8 @@ namespace DevExpress.XtraEditors
         protected virtual void ShowValue(object value) { }
         internal virtual void PropertiesChanged() { properties.Appearance.ApplyTo(this); }
         public virtual void SelectAll() { }
-        public void DoValidate() { }
         public virtual void Reset() => EditValue = null;
-        public void SendKey(Keys key) { }
         public virtual void ShowPopup() { }
-        public virtual void ClosePopup() { }
     }
 
     /// <summary>Stand-in: a single line text editor (a TextBox inside); EditValue is the text.</summary>
@@ -419,7 +386,7 @@ namespace DevExpress.XtraEditors
             if (buttons == null) return;
             box.ReadOnly = Properties.ReadOnly || Properties.TextEditStyle != TextEditStyles.Standard;
             buttons.Controls.Clear();
-            foreach (EditorButton eb in Properties.Buttons)
+            foreach (EditorButton eb in Properties.ShownButtons)
             {
                 if (!eb.Visible) continue;
                 var b = new Button { Text = eb.DisplayText, Image = eb.Image, Width = eb.Width > 0 ? eb.Width : 22, Height = 20, Margin = Padding.Empty, Enabled = eb.Enabled, Tag = eb };
@@ -427,18 +394,6 @@ namespace DevExpress.XtraEditors
                 b.Click += (s, e) => PerformClick(btn);
                 buttons.Controls.Add(b);
             }
-        }
-    }
-
-    /// <summary>Stand-in: a date editor; EditValue is a DateTime (or null).</summary>
-    public class DateEdit : ButtonEdit
-    {
-        public DateEdit() : base(new RepositoryItemDateEdit()) { }
-        public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)properties;
-        public DateTime DateTime
-        {
-            get => EditValue is DateTime d ? d : DateTime.TryParse(Text, out var p) ? p : DateTime.MinValue;
-            set => EditValue = value;
         }
     }
 
@@ -528,22 +483,16 @@ namespace DevExpress.XtraEditors
         public LabelControl() { AutoSize = true; Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         LabelAutoSizeMode mode = LabelAutoSizeMode.Default;
         public LabelAutoSizeMode AutoSizeMode { get => mode; set { mode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; } }
         public bool AllowHtmlString { get; set; }
-        public LabelLineOrientation LineOrientation { get; set; }
-        public LabelLineStyle LineLocation { get; set; }
         public bool LineVisible { get; set; }
-        public bool ShowLineShadow { get; set; }
         public ToolTipController ToolTipController { get; set; }
         public string ToolTip { get; set; }
     }
-    public enum LabelLineOrientation { Default, Horizontal, Vertical }
-    public enum LabelLineStyle { Default, Left, Right, Top, Bottom, Center }
 
     /// <summary>Stand-in: a bordered panel.</summary>
     public class PanelControl : XtraScrollableControl, ISupportInitialize
@@ -570,8 +519,6 @@ namespace DevExpress.XtraEditors
         bool showCaption = true; string caption = "";
         public bool ShowCaption { get => showCaption; set { showCaption = value; base.Text = value ? caption : ""; } }
         public override string Text { get => caption; set { caption = value ?? ""; base.Text = showCaption ? caption : ""; } }
-        public Locations CaptionLocation { get; set; }
-        public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -581,7 +528,6 @@ namespace DevExpress.XtraEditors
     {
         public bool Horizontal { get => Orientation == Orientation.Vertical; set => Orientation = value ? Orientation.Vertical : Orientation.Horizontal; }
         public int SplitterPosition { get => SplitterDistance; set { try { SplitterDistance = value; } catch (ArgumentException) { } } }
-        public new SplitFixedPanel FixedPanel { get; set; }
         public SplitPanelVisibility PanelVisibility
         {
             get => Panel1Collapsed ? SplitPanelVisibility.Panel2 : Panel2Collapsed ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Both;
@@ -592,7 +538,6 @@ namespace DevExpress.XtraEditors
         public new void BeginInit() { }
         public new void EndInit() { }
     }
-    public enum SplitFixedPanel { None, Panel1, Panel2 }
     public enum SplitPanelVisibility { Both, Panel1, Panel2 }
 
     /// <summary>Stand-in: a scrolling panel.</summary>
@@ -601,7 +546,6 @@ namespace DevExpress.XtraEditors
         public XtraScrollableControl() { AutoScroll = true; Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public bool FireScrollEventOnMouseWheel { get; set; }
     }
 
     /// <summary>Stand-in: a list of items with images (an owner-drawn ListBox).</summary>
@@ -612,7 +556,6 @@ namespace DevExpress.XtraEditors
         public new BorderStyles BorderStyle { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public bool HotTrackItems { get; set; }
         public object EditValue => SelectedValue ?? (SelectedItem as ImageListBoxItem)?.Value;
         public void BeginInit() { }
         public void EndInit() { }
