@@ -601,7 +601,8 @@ namespace InfoCheques
         {
             Pendiente = 0,
             Cancelado = 1,
-            Ausente = 2
+            Ausente = 2,
+            Activo = 3,
         }
     }
 }
@@ -709,7 +710,13 @@ namespace InfoCheques
         {
             Todos = -1,
             Mayor = 0,
-            Menor = 1
+            Menor = 1,
+            Cosumidor = 2,
+            DIRECTO = 3,
+            Divisor = 4,
+            MayorAMenor = 5,
+            PRODUCTO = 6,
+            Presentacion = 7,
         }
     }
 }
@@ -857,7 +864,15 @@ namespace InfoCheques
             Todos = -1,
             Registrada = 0,
             EnInspeccion = 1,
-            Finalizada = 2
+            Finalizada = 2,
+            Abierto = 3,
+            Activa = 4,
+            Anulada = 5,
+            Cerrada = 6,
+            Inspeccion = 7,
+            TODOS = 8,
+            Terminada = 9,
+            Vigentes = 10,
         }
     }
 }

@@ -34,7 +34,8 @@ namespace InfoCheques
             Compra = 0, 
             Proceso = 1, 
             Venta = 2, 
-            Final = 3
+            Final = 3,
+            NINGUNO = 4,
         }
 
         private Etapas _Etapa;

@@ -40,7 +40,9 @@ namespace InfoCheques
             Proceso = 1, 
             Venta = 2, 
             Final = 3,
-            Mermas = 4
+            Mermas = 4,
+            MERCADERIA = 5,
+            Produccion = 6,
         }
 
         private Etapas _Etapa;
@@ -54,7 +56,9 @@ namespace InfoCheques
         {
             Todos = -1,
             Producto = 0,
-            Distribuido = 1
+            Distribuido = 1,
+            MP = 2,
+            Social = 3,
         }
 
         private CIFs _CIF;

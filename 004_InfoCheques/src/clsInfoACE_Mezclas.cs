@@ -44,7 +44,8 @@ namespace InfoCheques
         {
             Todos = -1, 
             Activo = 0, 
-            Inactivo = 1
+            Inactivo = 1,
+            Generada = 2,
         }
 
         private Estados _Estado;

@@ -44,7 +44,9 @@ namespace InfoCheques
         {
             Todos = -1, 
             Pendiente = 0, 
-            Finalizado = 1
+            Finalizado = 1,
+            Activo = 2,
+            Iniciado = 3,
         }
 
         private Estados _Estado;
@@ -127,7 +129,12 @@ namespace InfoCheques
             Todos = -1, 
             Inicial = 0, 
             Intermedia = 1, 
-            Final = 2
+            Final = 2,
+            Confeccion = 3,
+            Corte = 4,
+            Empacado = 5,
+            Entrada = 6,
+            Salida = 7,
         }
 
         private TiposEtapa _TipoEtapa;

@@ -14,6 +14,7 @@ namespace InfoCheques
             EnProceso = 0,
             Anulada = 1,
             Finalizada = 2,
+            Pendiente = 3,
         }
 
         private long _IdOrden;

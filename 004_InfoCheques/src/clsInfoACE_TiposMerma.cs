@@ -13,9 +13,11 @@ namespace InfoCheques
         {
             Porcentual = 0,
             Cantidad = 1,
-            Eliminacion = 2,
-            Porcentaje = 3,
-            Unidad = 4,
+            ARTICULO = 2,
+            CUENTA = 3,
+            Eliminacion = 4,
+            Porcentaje = 5,
+            Unidad = 6,
         }
 
         private int _IdTipoMerma;

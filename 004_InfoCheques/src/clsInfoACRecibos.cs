@@ -107,7 +107,8 @@ namespace InfoCheques
         {
             Todos = -1,
             Activo = 0,
-            Inactivo = 1
+            Inactivo = 1,
+            Anulado = 2,
         }
     
     }

@@ -163,7 +163,8 @@ namespace InfoCheques
             Solicitado = 0,
             Aprobado = 1,
             Denegado = 2,
-            Anulado = 3
+            Anulado = 3,
+            Pendiente = 4,
         }
         public enum Tipos : int
         {
@@ -193,10 +194,30 @@ namespace InfoCheques
             /// name as text must use the same spelling.
             /// </summary>
             Democión = 16,
-            Aumento = 17,
-            PermisoConGoce = 18,
-            PermisoSinGoce = 19,
-            TerminoServicio = 20,
+            Asistencia_funeral = 17,
+            Aumento = 18,
+            AumentoSalario = 19,
+            Aviso = 20,
+            Bono = 21,
+            CambioDepartamento = 22,
+            Castigo = 23,
+            Departamento = 24,
+            Enfermedad = 25,
+            Hora_Extra = 26,
+            Jornada_Nocturna = 27,
+            Licencia_sin_Goce = 28,
+            Llamada_de_Atencion = 29,
+            ModificarGasolina = 30,
+            PermisoConGoce = 31,
+            PermisoSalario = 32,
+            PermisoSinGoce = 33,
+            PermisoSinSalario = 34,
+            Promocion = 35,
+            RenunciaVoluntaria = 36,
+            Suspension = 37,
+            TerminarContrato = 38,
+            TerminoServicio = 39,
+            VencimientoContrato = 40,
         }
 
         /// <summary>

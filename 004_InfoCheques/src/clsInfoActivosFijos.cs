@@ -28,7 +28,13 @@ namespace InfoCheques
             DeBaja = 1,
             Depreciado = 2,
             Vendido = 3,
-            Excluido = 4
+            Excluido = 4,
+            Adquirido = 5,
+            Aprobado = 6,
+            DEPRECIANDO = 7,
+            EnUso = 8,
+            MantenimientoPreventivo = 9,
+            RETIRADO = 10,
         }
 
         #endregion

@@ -19,14 +19,18 @@ namespace InfoCheques
             Excluido = 2,
             Alta = 3,
             Compra = 4,
-            Depreciacion = 5,
+            DeProveedor = 5,
+            Depreciacion = 6,
+            Exclusion = 7,
         }
 
         public enum Estados
         {
             Todos = -1,
             Activo = 0,
-            Anulado = 1
+            Anulado = 1,
+            Enabled = 2,
+            Pendiente = 3,
         }
         #endregion
 

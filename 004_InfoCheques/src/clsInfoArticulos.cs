@@ -11,8 +11,8 @@ namespace InfoCheques {
     /// </summary>
     [DataContractAttribute()]
     public class clsInfoArticulos {
-        public enum Estados { Todos = -1, Activo = 0, Inactivo = 1, NoFacturar = 2, EnEstudio = 3, MUERTO = 4, VENDIDO = 5, cscNinguno = 6}
-        public enum Tipos { Todos = -1, Insumo = 0, ProductoTerminado = 1, Servicio = 2, Ninguno = 3, S = 4}
+        public enum Estados { Todos = -1, Activo = 0, Inactivo = 1, NoFacturar = 2, EnEstudio = 3, AA = 4, ACT = 5, Bloqueado = 6, Cancelado = 7, Eliminado = 8, Habilitado = 9, MUERTO = 10, NADA = 11, Ninguno = 12, NoCompraVentaInventario = 13, Producto = 14, Revision = 15, SinConexion = 16, SinNegativos = 17, SoloContabilidad = 18, SoloPolizas = 19, VENDIDO = 20, Vigente = 21}
+        public enum Tipos { Todos = -1, Insumo = 0, ProductoTerminado = 1, Servicio = 2, Agricola = 3, Articulo = 4, ArticuloAgricola = 5, Articulos_Inventario = 6, CONSIGNACION_WELVONIX = 7, Combustible = 8, Comercializacion = 9, Comprados = 10, Compuesto = 11, Consumo = 12, GENERICO = 13, Ganado = 14, General = 15, Inventariable = 16, Inventario = 17, MATERIA_PRIMA = 18, Manufactura = 19, Mercaderia = 20, MercaderiaReventa = 21, NADA = 22, Ninguno = 23, Normal = 24, Nulo = 25, OtrosCargos = 26, Planta = 27, Presentacion = 28, Principal = 29, ProdTerminado = 30, Producido = 31, Productos = 32, Propio = 33, Responsabilidad = 34, S = 35, SOLO_ARTICULO = 36, Simple = 37, TerminadoComprado = 38}
         public enum TiposMovimientos {Todos = -1, Venta = 0, Compra = 1, Actualizacion = 2, Mantenimiento = 3, Devolucion = 4,
         SalidaMercaderia = 5, AnulacionVenta = 6, AnulacionCompra = 7, AnulacionSalidaMercaderia = 8, AnulacionDevolucion = 9,
         Proforma = 10, AnulacionProforma = 11, LimpiarInventario = 12, PedidosVentas = 13, SalidaInventario = 14, IngresoInventario = 15, 
@@ -31,42 +31,32 @@ namespace InfoCheques {
         AnularVentaAPartadoAnulacion = 41,
         COMPRA_CONSIGNACION_PROVEEDOR = 42,
         CierreOP = 43,
-        ComprobanteConsumoInterno = 44,
-        ComprobanteDevConsumoInterno = 45,
-        ConsumoGastosPreOperacion = 46,
-        ConsumoGastosPreOperacionNOIS = 47,
-        DEV_COMPRA_APROBADO = 48,
-        DEV_COMPRA_VALIDADO = 49,
-        DevolucionGastosPreOperacion = 50,
-        EliminacionReciboCompra = 51,
-        EntradaConsignacionNormal = 52,
-        EntradaPrecioArticulo = 53,
-        FactConsignacionCompra = 54,
-        FacturaVentaApartado = 55,
-        I = 56,
-        INGRESO_PRODUCTO_OT = 57,
-        NOTA_CREDITO = 58,
-        NOTA_CREDITO_PROFORMA_GENERADO = 59,
-        NotDevSalidaBodega = 60,
-        NotaContablePorFacturacion = 61,
-        NotaCreditoCompra = 62,
-        NotaCreditoTraspasoBodegas = 63,
-        NotaDevFacCompra = 64,
-        ORDINARIA = 65,
-        OrdenReempaqueAnulacionIngreso = 66,
-        OrdenReempaqueAnulacionPerdida = 67,
-        OrdenReempaqueIngreso = 68,
-        OrdenReempaquePerdida = 69,
-        PRODUCCION = 70,
-        SalidaBodega = 71,
-        TRASLADO = 72,
-        TransferenciaEntrada = 73,
-        TransferenciaSalida = 74,
-        Traspaso_de_Bodega = 75,}
+        ConsumoGastosPreOperacion = 44,
+        ConsumoGastosPreOperacionNOIS = 45,
+        EntradaPrecioArticulo = 46,
+        FactConsignacionCompra = 47,
+        FacturaVentaApartado = 48,
+        I = 49,
+        INGRESO_PRODUCTO_OT = 50,
+        NOTA_CREDITO = 51,
+        NotDevSalidaBodega = 52,
+        NotaContablePorFacturacion = 53,
+        NotaCreditoTraspasoBodegas = 54,
+        ORDINARIA = 55,
+        OrdenReempaqueAnulacionIngreso = 56,
+        OrdenReempaqueAnulacionPerdida = 57,
+        OrdenReempaqueIngreso = 58,
+        OrdenReempaquePerdida = 59,
+        PRODUCCION = 60,
+        SalidaBodega = 61,
+        TRASLADO = 62,
+        TransferenciaEntrada = 63,
+        TransferenciaSalida = 64,
+        Traspaso_de_Bodega = 65,}
         /// <summary>
         /// Nuevo (0) is the value every constructor with defaults assigns.
         /// </summary>
-        public enum TiposUsados { Todos = -1, Nuevo = 0, UsadoSobreUtilidad = 1, UsadoSobrePrecioVenta = 2, Ninguno = 3, Normal = 4 }
+        public enum TiposUsados { Todos = -1, Nuevo = 0, UsadoSobreUtilidad = 1, UsadoSobrePrecioVenta = 2, ELECTRODOMESTICO = 3, NO_PERTENECE = 4, Nada = 5, Ninguno = 6, No = 7, NoAplica = 8, NoAplicable = 9, NoUsado = 10, Normal = 11, NuevoUsado = 12, PIEZAS_REPUESTOS = 13, Reacondicionado = 14, RemanenteUso = 15, SinDefinir = 16, Usado = 17, Usandose = 18 }
         
         
         long _IdArticulo;

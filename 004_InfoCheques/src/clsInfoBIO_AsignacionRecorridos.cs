@@ -124,7 +124,8 @@ namespace InfoCheques
             Todas = -1,
             Fugas = 0,
             Temperaturas = 1,
-            Lubricacion = 2
+            Lubricacion = 2,
+            FugasCaja = 3,
         }
 
         public enum Turnos

@@ -9,7 +9,8 @@ namespace InfoCheques
         {
             Todos = -1,
             Documento = 0,
-            Foto = 1
+            Foto = 1,
+            Archivo = 2,
         }
 
         #region Variables

@@ -22,7 +22,12 @@ namespace InfoCheques
             /// stored, so append new states at the end and never renumber the existing ones.
             /// </summary>
             FinalizadoPendiente = 5,
-            NINGUNO = 6,
+            Abierto = 6,
+            Cerrada = 7,
+            NINGUNO = 8,
+            Nueva = 9,
+            SolicitudIngresada = 10,
+            SolicitudModificada = 11,
         }
 
         /// <summary>
@@ -49,6 +54,7 @@ namespace InfoCheques
             Mecanico = 0,
             Electrico = 1,
             Otros = 2,
+            Preventivo = 3,
         }
 
         #region Variables

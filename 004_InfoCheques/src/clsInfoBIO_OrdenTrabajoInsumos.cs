@@ -17,6 +17,13 @@ namespace InfoCheques
             Conciliacion = 1,
             Herramientas = 2,
             PorSolicitar = 3,
+            Devuelto = 4,
+            Maquina = 5,
+            MaterialRepuesto = 6,
+            MaterialesUtilizar = 7,
+            Procedimiento = 8,
+            Sugerido = 9,
+            Utilizar = 10,
         }
         #endregion
 

@@ -24,6 +24,11 @@ namespace InfoCheques
             Todos = -1,
             Renberex = 0,
             RRHH = 1,
+            EMPLEADO = 2,
+            PERSONAL_PRIVAVEL = 3,
+            Persona = 4,
+            Personal = 5,
+            SinTipo = 6,
         }
 
         /// <summary>
@@ -34,7 +39,8 @@ namespace InfoCheques
         {
             Todos = -1,
             Renberex = 0,
-            RRHH = 1
+            RRHH = 1,
+            Personas = 2,
         }
         #endregion
 

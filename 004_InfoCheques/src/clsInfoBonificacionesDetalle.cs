@@ -13,7 +13,11 @@ namespace InfoCheques
             /// </summary>
             Todos = -1,
             ProductoBonificacion,
-            ProductoBonificado
+            ProductoBonificado,
+            Bonifica,
+            Bonificacion,
+            Bonificado,
+            PorCada,
         }
 
         private int _IdDetalleBonificacion;

@@ -73,7 +73,9 @@ namespace InfoCheques
         public enum TipoDocumentos
         {
             CXC = 0,
-            CXP
+            CXP,
+            CuentaxCobrar,
+            CuentaxPagar,
         }
     }
 

@@ -122,7 +122,8 @@ namespace InfoCheques
         public enum Estados
         { 
             Pendiente = 0,
-            Aplicado = 1
+            Aplicado = 1,
+            Normal = 2,
         }
     }
 }

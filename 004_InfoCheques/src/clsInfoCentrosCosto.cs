@@ -13,14 +13,31 @@ namespace InfoCheques
         {
             Todos = -1,
             Activo=0,
-            Inactivo = 1
+            Inactivo = 1,
+            Ninguno = 2,
         }
         public enum Tipos
         {
             Todos = -1,
             Normal = 0,
             Mayorista = 1,
-            Ambos = 2
+            Ambos = 2,
+            Administrativo = 3,
+            Carga = 4,
+            Compras = 5,
+            Cuenta_Mayor = 6,
+            Gastos = 7,
+            General = 8,
+            Ingresos = 9,
+            Inmueble = 10,
+            Ninguno = 11,
+            None = 12,
+            PorCobrar = 13,
+            PorPagar = 14,
+            Por_Movimiento = 15,
+            Proyecto = 16,
+            SinDefinir = 17,
+            transaccional = 18,
             
         }
         #endregion

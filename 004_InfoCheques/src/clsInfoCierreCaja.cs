@@ -303,7 +303,7 @@ namespace InfoCheques
         /// Activo is 0, Depositado 1 and Anulado 2; reordering these values changes what any stored
         /// integer maps to.
         /// </summary>
-        public enum Estados { Activo, Depositado, Anulado }
+        public enum Estados { Activo, Depositado, Anulado, Aprobado }
         
         public enum TiposBusquedaCierre {Todos = -1, TarjetasPendiente, EfectivoPendiente}
     }

@@ -18,7 +18,15 @@ namespace InfoCheques
             PRCategoria2,
             PRCategoria3,
             PRCategoria4,
-            PRAcabado
+            PRAcabado,
+            Acabado,
+            Categoria1,
+            Categoria2,
+            Categoria3,
+            Categoria4,
+            Genero,
+            TipoApparel,
+            TipoEmpresa,
         };
 
         private TiposCodigos _IdTipoCodigo;

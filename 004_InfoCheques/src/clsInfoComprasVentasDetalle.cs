@@ -558,7 +558,13 @@ namespace InfoCheques
         /// The rest keeps the values of the empty constructor.
         /// </summary>
         public clsInfoComprasVentasDetalle(long pIdCompraVenta, int pIdEmpresa, long pIdArticulo, double pCantidad, double pCantidadEquivalente, double pMontoUnitario, double pMontoUnitarioEqui, double pImpuestos, double pDescuentos, clsInfoComprasVentas.Tipos pTipo, double pMontoDescuento, bool pActualizaMonto, string pDescripcion, double pMontoEquiDigitado, double pDescuentos2, double pEquivalente, string pPresentacion, string pDetalle)
+            : this(0, pIdCompraVenta, pIdEmpresa, pIdArticulo, pCantidad, pCantidadEquivalente, pMontoUnitario, pMontoUnitarioEqui, pImpuestos, pDescuentos, pTipo, pMontoDescuento, pActualizaMonto, pDescripcion, pMontoEquiDigitado, pDescuentos2, pEquivalente, pPresentacion, pDetalle)
         {
+        }
+
+        public clsInfoComprasVentasDetalle(long pIdCompraVentaDetalle, long pIdCompraVenta, int pIdEmpresa, long pIdArticulo, double pCantidad, double pCantidadEquivalente, double pMontoUnitario, double pMontoUnitarioEqui, double pImpuestos, double pDescuentos, clsInfoComprasVentas.Tipos pTipo, double pMontoDescuento, bool pActualizaMonto, string pDescripcion, double pMontoEquiDigitado, double pDescuentos2, double pEquivalente, string pPresentacion, string pDetalle)
+        {
+            _IdCompraVentaDetalle = pIdCompraVentaDetalle;
             _IdCompraVenta = pIdCompraVenta;
             _IdEmpresa = pIdEmpresa;
             _IdArticulo = pIdArticulo;
@@ -606,15 +612,21 @@ namespace InfoCheques
             Despachado = 3,
             Anulado = 4,
             Descartado = 5,
-            Activo = 6,
-            Confirmado = 7,
-            Digitada = 8,
-            Ninguno = 9,
-            Normal = 10,
-            Nueva = 11,
-            Ordenado = 12,
-            cscActivaNoFacturada = 13,
-            mslEstatus_Vigente = 14,
+            AGREGADA = 6,
+            Activa = 7,
+            Aplicada = 8,
+            Aprobado = 9,
+            Confirmado = 10,
+            Digitada = 11,
+            Ninguno = 12,
+            Normal = 13,
+            Nueva = 14,
+            Ordenado = 15,
+            Original = 16,
+            Producto = 17,
+            Vigente = 18,
+            cscActivaNoFacturada = 19,
+            mslEstatus_Vigente = 20,
         }
 
         #endregion

@@ -36,7 +36,11 @@ namespace InfoCheques
             Rechazado = 3,
             Recibido = 4,
             Otro = 5,
-            EnvioCorrecto = 6,
+            Enviado = 6,
+            EnvioCorrecto = 7,
+            FacCreada = 8,
+            Normal = 9,
+            Pendiente = 10,
         }
 
         /// <summary>
@@ -65,7 +69,10 @@ namespace InfoCheques
             TiqueteElectronico = 4,
             FacturaElectronicaCompra = 8,
             FacturaElectronicaExportacion = 9,
-            FacturaNC = 10,
+            Comprobante_electrónico = 10,
+            FacturaNC = 11,
+            Nota_de_Crédito = 12,
+            Nota_débito = 13,
         }
 
         public enum EstadoEmpresa
@@ -96,6 +103,10 @@ namespace InfoCheques
             Normal = 1,
             Contingencia = 2,
             SinIternet = 3,
+            Enviado = 4,
+            EnvioTiempoReal = 5,
+            Pendiente = 6,
+            SinInternet = 7,
         }
         public Int64 IdCompraVenta
         {

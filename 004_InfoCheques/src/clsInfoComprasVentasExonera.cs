@@ -23,7 +23,14 @@ namespace InfoCheques
             TransitorioV = 5,
             TransitorioIX = 6,
             TransitorioXVII = 7,
-            Otros = 99
+            Otros = 99,
+            Desconocido = 100,
+            DocumentoAutorizadoPorLaAdministracionTributaria = 101,
+            DocumentoExoneracion = 102,
+            Exonet = 103,
+            Nota = 104,
+            OfSupla = 105,
+            OtroDoc = 106,
         }
 
         private long _IdCompraVenta;

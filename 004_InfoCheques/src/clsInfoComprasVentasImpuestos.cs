@@ -9,7 +9,7 @@ namespace InfoCheques
     [Serializable]
     public class clsInfoComprasVentasImpuestos
     {
-        public enum TiposProductos : int { Todos = -1, Bien = 0, Servicio = 1, Gravados = 2, Ninguno = 3 }
+        public enum TiposProductos : int { Todos = -1, Bien = 0, Servicio = 1, Articulo = 2, BienGravado = 3, BienesGravados = 4, Distribucion = 5, Estandar = 6, Exento = 7, Gravados = 8, IMPORTACION = 9, Inventariable = 10, Mercaderia = 11, Mercancias = 12, NACIONAL = 13, Ninguno = 14, Normal = 15, Nuevo = 16, PRODUCTOS_NACIONALES = 17, Producto = 18, ProductoTerminado = 19, SinDefinir = 20, Uno = 21, Vgrav = 22 }
 
         private long _IdCompraVenta;
         private int _IdEmpresa;

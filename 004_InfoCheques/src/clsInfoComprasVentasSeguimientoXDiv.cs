@@ -12,14 +12,19 @@ namespace InfoCheques
         {
             Todos = -1,
             Bodeguero = 0,
-            Chequeador = 1
+            Chequeador = 1,
+            Alistar = 2,
+            Bodega = 3,
+            Chequeo = 4,
+            NULL = 5,
         }
 
         public enum Estados
         {
             Todos = -1,
             Activo= 0,
-            Descartado = 1
+            Descartado = 1,
+            Cargado = 2,
         }
 
         private long _IdSeguimiento;

@@ -21,8 +21,11 @@ namespace InfoCheques
             CortaCarga = 2,
             NoCorta = 3,
             NoCortaCargadora = 4,
-            EsCorta5050 = 5,
-            Integral = 6,
+            Cosecha = 5,
+            EsCorta5050 = 6,
+            Integral = 7,
+            Ninguno = 8,
+            NoDefinido = 9,
         }
         #endregion
         #region "Atributos"

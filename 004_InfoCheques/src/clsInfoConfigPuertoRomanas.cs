@@ -88,7 +88,9 @@ namespace InfoCheques
         public enum Tipos
         { 
             Lineal = 1,
-            Vertical = 2
+            Vertical = 2,
+            BK244 = 3,
+            Transcelda = 4,
         }
 
         #region Constructores

@@ -13,6 +13,7 @@ namespace InfoCheques
             Todos = -1,
             Ventas = 0,
             Recibos = 1,
+            CXC = 2,
         }
 
         private clsInfoConfiguracionCorreos.Tipos _Tipo;

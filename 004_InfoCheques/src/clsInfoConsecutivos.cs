@@ -34,7 +34,8 @@ namespace InfoCheques
             /// TipoConsecutivo 0, which matches no named kind.
             /// </summary>
             Romana = 5,
-            ReciboCosecha = 6,
+            CCORTACANIA = 6,
+            ReciboCosecha = 7,
         }
 
         #endregion Enumerados

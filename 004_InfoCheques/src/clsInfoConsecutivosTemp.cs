@@ -19,7 +19,12 @@ namespace InfoCheques
         public enum TiposConsecutivos
         {
             FacturasGastos = 0,
-            NotaCreditoCompra = 1
+            NotaCreditoCompra = 1,
+            ComprasNacionales = 2,
+            Facturas = 3,
+            Gastos = 4,
+            TransCompraVenta = 5,
+            facCXC = 6,
         }
 
         //---------------------------------------------------------------

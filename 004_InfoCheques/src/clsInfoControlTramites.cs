@@ -13,7 +13,10 @@ namespace InfoCheques
             SinTramitar = 0,
             EnviadaTramite = 1,
             Tramitada = 2,
-            Cancelada = 3
+            Cancelada = 3,
+            EnProceso = 4,
+            Pendiente = 5,
+            PorVerificar = 6,
         }
 
         //---------------------------------------------------------

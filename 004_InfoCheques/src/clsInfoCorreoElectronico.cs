@@ -14,9 +14,20 @@ namespace InfoCheques
             Usuario = 1,
             Empresarial = 2,
             Soporte = 3,
-            Boletines = 4,
-            EXPLICITO = 5,
-            General = 6,
+            Automatico = 4,
+            Boletines = 5,
+            CuentaGeneral = 6,
+            Desde_Original = 7,
+            ENVIO_REPORTE_ORDEN_COMPRA = 8,
+            EXPLICITO = 9,
+            Empresa = 10,
+            ErrorFacturacionElectronica = 11,
+            FacturaAcueducto = 12,
+            FacturaCreditoElectronica = 13,
+            General = 14,
+            Rapido = 15,
+            WebMethod = 16,
+            proveedor = 17,
         }
 
         /// <summary>

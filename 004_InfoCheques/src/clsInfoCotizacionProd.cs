@@ -14,6 +14,7 @@ public class clsInfoCotizacionProd
 			Aprobado = 1,
 			Rechazado = 2,
 			Anulado = 3,
+			Generada = 4,
 		}
 		/// <summary>
 		/// Declared but not used by the FormasPago property, which is a string.

@@ -14,7 +14,7 @@ namespace InfoCheques
         /// Explicit values 0 and 1 let the enum be stored as an integer; Total is 0, so an object
         /// from the empty constructor starts as Total.
         /// </summary>
-        public enum Tipos { Total=0, Parcial=1}
+        public enum Tipos { Total=0, Parcial=1, Proporcional = 2, TarifaComercial = 3}
 
         private long _IdDeclaracion;
         private int _IdDetalleCredito;

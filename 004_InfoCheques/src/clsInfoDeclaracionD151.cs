@@ -13,7 +13,8 @@ namespace InfoCheques
         {
             Pendiente,
             Confirmado,
-            Exento
+            Exento,
+            Diferencia,
         }
 
         long _IdPeriodo;

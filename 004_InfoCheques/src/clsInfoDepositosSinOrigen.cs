@@ -140,6 +140,9 @@ namespace InfoCheques
             Activo = 0,
             Aplicado = 1,
             Abierto = 2,
+            Asignado = 3,
+            Disponible = 4,
+            Liquidado = 5,
         }
     }
 }

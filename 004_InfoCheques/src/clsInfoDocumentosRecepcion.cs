@@ -19,7 +19,14 @@ namespace InfoCheques
             Procesando = 2,
             Rechazado = 3,
             Pendiente = 4,
-            EnvioCorrecto = 5,
+            Aceptado = 5,
+            Aceptado_Parcial = 6,
+            Enviado = 7,
+            EnvioCorrecto = 8,
+            NoEnviado = 9,
+            Procesado = 10,
+            Recibido = 11,
+            SinAprobar = 12,
         }
 
         public enum TiposDocumentosRecepcion
@@ -32,7 +39,13 @@ namespace InfoCheques
             Aceptado = 1,
             AceptacionParcial = 2,
             Rechazo = 3,
-            SINTIPO = 4,
+            Aceptar = 4,
+            AceptarParcial = 5,
+            FacturaElectronica = 6,
+            Manual = 7,
+            Recibido = 8,
+            SINTIPO = 9,
+            Sistemas = 10,
         }
 
 

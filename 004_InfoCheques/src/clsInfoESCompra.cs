@@ -14,7 +14,9 @@ namespace InfoCheques
             Todos=-1,
             Activo=0,
             Nulo=1,
-            Asignado=2
+            Asignado=2,
+            Eliminada = 3,
+            Ninguno = 4,
         }
 
         #endregion

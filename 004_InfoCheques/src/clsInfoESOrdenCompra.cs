@@ -19,7 +19,10 @@ namespace InfoCheques
             Activo = 0,
             Nulo = 1,
             Asignado = 2,
-            Completada = 3, 
+            Completada = 3,
+            Ingresada = 4,
+            Ninguno = 5,
+            Registrada = 6, 
         }
 
 

@@ -16,10 +16,9 @@ namespace InfoCheques
             /// </summary>
             Nuevo = 0,
             Anulacion = 1,
-            CompraAnulada = 2,
-            CompraGenerada = 3,
-            Debe = 4,
-            Haber = 5,
+            CompraGenerada = 2,
+            Debe = 3,
+            Haber = 4,
 
         }
 

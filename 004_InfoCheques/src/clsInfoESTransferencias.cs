@@ -23,7 +23,9 @@ namespace InfoCheques
             Todos = -1,
             Cheque = 0,
             Transferencia = 1,
-            Deposito = 2
+            Deposito = 2,
+            Aumento_Capital = 3,
+            Pago_Proveedor = 4,
         }
 
         #region Propiedades

@@ -19,6 +19,7 @@ namespace InfoCheques
 			NumeroPasaporte,
 			PermisoTrabajo,
 			SinDocumentos,
+			Cedula,
 			CedulaJuridica,
 		}
 
@@ -44,17 +45,19 @@ namespace InfoCheques
             PorHoraComercial,
 			DiarioConSeguro,
 			DOCENTE,
-			DOCENTE_MENSUAL,
+			DiarioPorHora,
 			HORA_DOCENTE,
-			MENSUAL_8,
-			MENSUAL_MEDIO,
+			MensualPorHora,
 			OrdenTrabajo,
 			POR_QUINCENA_DOCENTE,
+			PorSemana,
 			QControl,
 			QUINCENAL_8,
 			QUINCENAL_DOCENTE,
 			QUINCENAL_HORA,
 			QUINCENAL_MEDIO,
+			QuincenalPorDia,
+			QuincenalPorSemana,
 			SEMANAL_DOCENTE,
 			SEMANAL_HORA,
 			SEMANAL_LAB_S_EXT_M_A,
@@ -63,6 +66,8 @@ namespace InfoCheques
 			SEMANAL_LAB_S_EXT_M_A_L,
 			SEMANAL_LAB_S_EXT_M_A_S_MEDIO,
 			SEMANAL_LAB_S_EXT_M_A_V,
+			Semanal,
+			SemanalPorDia,
 			TELETRABAJO,
 			TIEMPO_COMPLETO,
 		}
@@ -76,7 +81,17 @@ namespace InfoCheques
 		public enum TiposPantalla
 		{
 			SoloLectura,
-			EsAgregar
+			EsAgregar,
+			Agregar,
+			Consulta,
+			Consultar,
+			Empleado,
+			Info,
+			Manual,
+			Metodos,
+			Modificar,
+			Normal,
+			POS,
 		}
 
 		public enum Estados
@@ -95,14 +110,27 @@ namespace InfoCheques
 			Fallecimiento = 10,
 			SalidaMutuoAcuerdo = 11,
 			LicenciaPaternidad = 12,
-			LicenciaSinSalarioMaternidad = 13,
+			Activo = 13,
+			Cesantia = 14,
+			Contratado = 15,
+			EnProcesoContratacion = 16,
+			EnProcesoIncapacitado = 17,
+			EnProcesoRecontratacion = 18,
+			Enfermo = 19,
+			Jubilacion = 20,
+			Pendiente = 21,
+			Permiso = 22,
+			Recontratacion = 23,
 		}
 
 		public enum TiposHorario
 		{
 			Fijo,
             Rotativo,
+			AMERICANO,
 			EstablecerEnEmpleado,
+			Mensual,
+			Ordinario,
 		}
 
 		public enum EstadosCiviles
@@ -117,7 +145,9 @@ namespace InfoCheques
 		public enum Generos
 		{
 			Femenino,
-			Masculino
+			Masculino,
+			Hombre,
+			Ninguno,
 		}
 
 		public enum TiposAccionEstado

@@ -108,7 +108,10 @@ namespace InfoCheques
         {
             Insertar = 1,
             Actualizar = 2,
-            Eliminar = 3
+            Eliminar = 3,
+            Agregar = 4,
+            Elimino = 5,
+            Modifico = 6,
         }
         #endregion
     }

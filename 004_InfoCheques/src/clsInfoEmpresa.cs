@@ -17,7 +17,8 @@ namespace InfoCheques
         {
             Todos = -1,
             Activa = 0,
-            Inactiva = 1
+            Inactiva = 1,
+            Funcionando = 2,
         }
 
         /// <summary>
@@ -33,7 +34,18 @@ namespace InfoCheques
             PersonaJuridica = 1,
             Dimex = 3,
             Nite = 4,
-            JuntaEducacion = 5,
+            Cedula = 5,
+            Empresa = 6,
+            EntidadGubernamental = 7,
+            EntidadJuridica = 8,
+            EsApersona = 9,
+            Extranjero = 10,
+            Fisica = 11,
+            JuntaEducacion = 12,
+            Juridico = 13,
+            Pasaporte = 14,
+            Persona = 15,
+            Personal = 16,
         }
         public enum EstadosCiviles
         {

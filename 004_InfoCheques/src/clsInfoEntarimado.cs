@@ -82,7 +82,12 @@ namespace InfoCheques
 		{
 			Todos = 0,
 			EnProceso = 1,
-			Finalizado = 2
+			Finalizado = 2,
+			Abierto = 3,
+			Activo = 4,
+			Cerrado = 5,
+			_Exportado = 6,
+			_Guardado = 7,
 		}
 		#endregion
 	}

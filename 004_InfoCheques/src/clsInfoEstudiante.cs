@@ -197,7 +197,8 @@ namespace InfoCheques
         { 
             Ida = 0,
             Vuelta,
-            IdyVuelta 
+            IdyVuelta,
+            Ambos, 
         }
 
     }

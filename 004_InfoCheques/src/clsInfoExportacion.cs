@@ -12,13 +12,13 @@ namespace InfoCheques
         /// Estados is stored by its underlying number (Activo 0, Nulo 1), so reordering or
         /// inserting members changes the meaning of values already saved.
         /// </summary>
-        public enum Estados { Activo, Nulo };
+        public enum Estados { Activo, Nulo, Procesado };
 
         /// <summary>
         /// Members of TipoTermino also map to numbers by position (Ex_Works 0 up to DDP 11); add
         /// new terms only at the end so saved values keep their meaning.
         /// </summary>
-        public enum TipoTermino { Ex_Works, FAS, FOB, FCA, CF, CIF, CPT, CIP, DES, DEQ, DDU, DDP };
+        public enum TipoTermino { Ex_Works, FAS, FOB, FCA, CF, CIF, CPT, CIP, DES, DEQ, DDU, DDP, NINGUNO };
 
         private long _IdExportacion;
         private int _IdEmpresa;

@@ -201,7 +201,12 @@ namespace InfoCheques
             EnCosecha = 1,
             Finalizado = 2,
             EnRenovacion = 3,
-            Preparado = 4,
+            Activo = 4,
+            Completo = 5,
+            Inacatividad = 6,
+            NA = 7,
+            PendienteProgramacion = 8,
+            Preparado = 9,
         }
 
     }

@@ -8,8 +8,8 @@ namespace InfoCheques
     /// </summary>
     public class clsInfoFCTrabajosLote
     {
-        public enum Tipos {Programado,  NoProgramado, Reportado};
-        public enum Estados { Todos = -1, Pendiente, Finalizado, Descartado, PostSiembra, Facturado, Ejecutado, PostRiego, Preparado };
+        public enum Tipos {Programado,  NoProgramado, Normal, Reportado};
+        public enum Estados { Todos = -1, Pendiente, Finalizado, Descartado, PostSiembra, Facturado, Crecimiento, Ejecutado, EnSistema, PostRiego, Preparado, Proceso, Registrado, Renovacion };
         private Int64 _IdTrabajoLote;
         private Int32 _IdEmpresa;
         private Int32 _IdTipoTrabajo;

@@ -9,13 +9,13 @@ namespace InfoCheques
     [Serializable]
     public class clsInfoFacturasRecurrentes
     {
-        public enum Estados {Todos = -1, Activo=0, Inactivo=1}
+        public enum Estados {Todos = -1, Activo=0, Inactivo=1, Anulada = 2}
         public enum Periocidades {Todos = -1, Mensual=0, Anual=1}
         /// <summary>
         /// Values 1 and 9 are explicit and have a gap; 0 is not named, so the empty constructor
         /// leaves TipoFactura unnamed.
         /// </summary>
-        public enum TipoFacturas { Todos=-1, Ventas=1, VentasMayoristas=9 }
+        public enum TipoFacturas { Todos=-1, Ventas=1, VentasMayoristas=9, CompraVenta = 10 }
 
         private long _IdRecurrente;
         private int _IdEmpresa;

@@ -105,7 +105,9 @@ namespace InfoCheques
         public enum TiposPeriocidad
         {
             Anual = 0,
-            DiaEspecifico = 1
+            DiaEspecifico = 1,
+            Mensual = 2,
+            UnAño = 3,
         }
         #endregion
     }

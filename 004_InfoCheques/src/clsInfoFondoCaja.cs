@@ -9,7 +9,8 @@ namespace InfoCheques
         {
             Todos = -1,
             PrimerTurno,
-            SegundoTurno
+            SegundoTurno,
+            Tarde,
         }
 
         private int _NumCaja;

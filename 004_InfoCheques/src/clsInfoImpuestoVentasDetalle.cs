@@ -77,7 +77,9 @@ namespace InfoCheques
             Ventas = 1,
             GastosConCredito = 2,
             GastosSinCredito = 3,
-            VentasNoSujetas = 4
+            VentasNoSujetas = 4,
+            CreditoIVA = 5,
+            Proporcion = 6,
         }
 
         /// <summary>

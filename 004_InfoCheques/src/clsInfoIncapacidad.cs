@@ -239,7 +239,8 @@ namespace InfoCheques
             INS = 1,
 	        CCSSMaternidad = 2,
             CCSSExtraordinaria = 3,
-            CCSSPaternidad = 4
+            CCSSPaternidad = 4,
+            Interno = 5,
         }
         /// <summary>
         /// Activo is 0, so a new case is open until it is set to Finalizado.

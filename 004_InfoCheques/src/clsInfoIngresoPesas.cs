@@ -15,7 +15,9 @@ namespace InfoCheques
         public enum TiposPesas
         {
             Fijo = 0,
-            Precio = 1
+            Precio = 1,
+            Certificado = 2,
+            Tiquete = 3,
         }
 
         private long _IdPesa;

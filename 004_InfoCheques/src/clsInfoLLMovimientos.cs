@@ -123,7 +123,8 @@ namespace InfoCheques
             Desecho = 3,
             Reparacion = 4,
             Recauche = 5,
-            CargaInicial = 8
+            CargaInicial = 8,
+            Compra = 9,
         }
 
         /// <summary>
@@ -132,7 +133,10 @@ namespace InfoCheques
         public enum TipoMovimiento
         {
             Activa = 1,
-            Inactiva = 0
+            Inactiva = 0,
+            Compra = 2,
+            Entrada = 3,
+            Salida = 4,
         }
 
         public clsInfoLLMovimientos()

@@ -128,7 +128,10 @@ namespace InfoCheques {
         {
             Todos = -1,
             Activo = 0,
-            Inactivo = 1
+            Inactivo = 1,
+            Aprobado = 2,
+            Ninguno = 3,
+            Valorado = 4,
         }
 		#endregion Propiedades
 		#region Constructores

@@ -56,6 +56,11 @@ namespace InfoCheques {
             Apertura = 0,
             Intermedio = 1,
             Cierre = 2,
+            Costura = 3,
+            Despachos = 4,
+            Entrada = 5,
+            Proceso = 6,
+            Salida = 7,
         }
 		#endregion Propiedades
 		#region Constructores

@@ -34,7 +34,8 @@ namespace InfoCheques
             NoFE = 2,
             Existe = 3,
             SinEmpresa = 4,
-            SinAdjunto = 5
+            SinAdjunto = 5,
+            NoValido = 6,
         }
 
         private Int64 _IdLog;

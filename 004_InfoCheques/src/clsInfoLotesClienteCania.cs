@@ -12,7 +12,10 @@ namespace InfoCheques
             Pendiente = 0,
             Iniciado = 1,
             Finalizado = 2,
-            Inactivo = 3
+            Inactivo = 3,
+            Disponible = 4,
+            Estado = 5,
+            Ninguno = 6,
         }
 
         private int _IdLote;

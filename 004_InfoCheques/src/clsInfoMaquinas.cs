@@ -11,14 +11,25 @@ namespace InfoCheques
             Todos = -1,
             Kilometraje = 0,
             Horimetro = 1,
-            NoAplica = 2
+            NoAplica = 2,
+            Horas = 3,
+            Kilometros = 4,
+            Ninguno = 5,
+            SinMarcador = 6,
         };
 
         public enum Estados
         {
             Todos = -1,
             Activo = 0,
-            Inactivo = 1
+            Inactivo = 1,
+            Bueno = 2,
+            DISPONIBLE = 3,
+            Habilitado = 4,
+            Nada = 5,
+            Ninguno = 6,
+            Operativa = 7,
+            Vigente = 8,
         };
 
         public enum Tipos
@@ -27,7 +38,11 @@ namespace InfoCheques
             Propio = 0,
             Cliente = 1,
             Fletero = 2,
-            Tractor = 3,
+            GUnidad = 3,
+            Ninguno = 4,
+            Normal = 5,
+            Tractor = 6,
+            Vehiculo = 7,
         }
 
         /// <summary>

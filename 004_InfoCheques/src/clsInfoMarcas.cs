@@ -110,11 +110,15 @@ namespace InfoCheques
             EnPlanilla = 2,
             Problematica = 3,
             Anulada=4,
-            Despreciada = 5,
-            Limpia = 6,
-            Procesada = 7,
-            Resuelto = 8,
-            SinValidar = 9,
+            ACTIVO = 5,
+            Abierto = 6,
+            AbiertoBio = 7,
+            CREADO = 8,
+            Despreciada = 9,
+            Limpia = 10,
+            Procesada = 11,
+            Resuelto = 12,
+            SinValidar = 13,
         }
         /// <summary>
         /// The numbers are fixed. EntradaTardeSalidaTemprano (3) equals EntradaTarde plus
@@ -135,7 +139,8 @@ namespace InfoCheques
             Anomalia = 5,
             EmpleadoInvalido = 6,
             Entrada = 7,
-            Salida = 8,
+            Manual = 8,
+            Salida = 9,
         }
     }
 }

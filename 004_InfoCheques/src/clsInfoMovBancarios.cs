@@ -117,7 +117,7 @@ namespace InfoCheques
         }
         #endregion
 
-        public enum Estados {Todos =-1,Activo = 0, Anulado = 1,Conciliado = 2 ,NoCambiado=3,ConciliadoManual=4, PENDIENTECONCILIAR = 5, PRECONCILIADO = 6, PRENEGOCIADOBANCO = 7}
+        public enum Estados {Todos =-1,Activo = 0, Anulado = 1,Conciliado = 2 ,NoCambiado=3,ConciliadoManual=4, PENDIENTECONCILIAR = 5, PRENEGOCIADOBANCO = 6}
 
 
     }

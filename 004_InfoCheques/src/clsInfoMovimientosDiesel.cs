@@ -13,7 +13,9 @@ namespace InfoCheques
             TodosSinCompras = -1,
             CompraDiesel = 0,
             TanqueATanque = 1,
-            TanqueAMaquina = 2
+            TanqueAMaquina = 2,
+            TDiesel = 3,
+            Todos = 4,
         }
 
         /// <summary>

@@ -15,6 +15,7 @@ namespace InfoCheques
             Sistema = 0,
             Usuario = 1,
             AVISO = 2,
+            Notificaciones = 3,
         }
         /// <summary>
         /// The numbers do not follow period length: Quincenal is 6 and Bimestral is 7, after Anual.
@@ -32,6 +33,7 @@ namespace InfoCheques
             Quincenal = 6,
             Bimestral = 7,
             DIARIO = 8,
+            Unica = 9,
         }
         public enum MediosEnvio
         {
@@ -42,7 +44,8 @@ namespace InfoCheques
         {
             Todos = -1,
             Activa = 0,
-            Inactiva = 1
+            Inactiva = 1,
+            Vencida = 2,
         }
 
         #region Propiedades

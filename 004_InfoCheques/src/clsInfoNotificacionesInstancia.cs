@@ -12,7 +12,10 @@ namespace InfoCheques
             Todos = -1,
             Nuevo = 0,
             Activo = 1,
-            Revisado = 2
+            Revisado = 2,
+            NoVisto = 3,
+            Pendiente = 4,
+            Visto = 5,
         }
 
         #region Propiedades

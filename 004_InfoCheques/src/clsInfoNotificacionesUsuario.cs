@@ -12,6 +12,7 @@ namespace InfoCheques
             Activo = 0,
             NoEnviar = 1,
             NUEVA = 2,
+            Pendiente = 3,
         }
 
         #region Propiedades

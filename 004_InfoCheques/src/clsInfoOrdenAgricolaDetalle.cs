@@ -20,8 +20,12 @@ namespace InfoCheques
             Activo = 0,
             Recibido = 1,
             Anulado = 2,
-            Ninguno = 3,
-            PorAprobar = 4,
+            ABIERTA = 3,
+            Ninguno = 4,
+            NoPendiente = 5,
+            Pedido = 6,
+            Pendiente = 7,
+            PorAprobar = 8,
         }
         #endregion
 

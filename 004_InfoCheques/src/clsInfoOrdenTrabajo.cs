@@ -12,7 +12,8 @@ namespace InfoCheques
         public enum TiposOrdenes
         {
             Preventivo = 0,
-            Correctivo = 1
+            Correctivo = 1,
+            ORDEN_MANTENIMIENTO = 2,
         }
 
         public enum Estados
@@ -21,7 +22,9 @@ namespace InfoCheques
             Activo = 0,
             Finalizado = 1,
             Anulado = 2,
-            Programado=3           
+            Programado=3,
+            Abierta = 4,
+            Cerrada = 5,           
         }
 
         /// <summary>
@@ -31,7 +34,8 @@ namespace InfoCheques
         {
             TallerLocal = 0,
             LugarEvento = 1,
-            TallerProveedor = 2            
+            TallerProveedor = 2,
+            Proveedor = 3,            
         }
 
         private long _IdOrden;

@@ -260,7 +260,20 @@ namespace InfoCheques
             Finalizada = 8,
             Aprobado = 9,
             GestionDiseño = 10,
-            Registrada = 11,
+            Activo = 11,
+            Aplicada = 12,
+            Cancelado = 13,
+            ConInsumos = 14,
+            EnPorduccion = 15,
+            Ninguno = 16,
+            NoConforme = 17,
+            NoDefinido = 18,
+            OTDiseno = 19,
+            Pendiente = 20,
+            Planificada = 21,
+            Registrada = 22,
+            Terminada = 23,
+            Verificado = 24,
         }
 
     }

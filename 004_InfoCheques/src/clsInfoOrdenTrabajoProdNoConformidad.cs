@@ -19,7 +19,8 @@ namespace InfoCheques
             Registrado = 1,
             Revisado = 2,
             Rechazado = 3,
-            Finalizado = 4
+            Finalizado = 4,
+            REVISION = 5,
         }
 
         /// <summary>

@@ -14,7 +14,8 @@ namespace InfoCheques
         public enum Estados
         {
             EnRevision = 1,
-            Finalizado = 2
+            Finalizado = 2,
+            Abierta = 3,
         }
 
         private Int64 _IdOrdenTrabajo;

@@ -21,7 +21,18 @@ namespace InfoCheques
             /// Iniciar_parcial and Finalizar_parcial let a process be split into several duration
             /// rows for the same IdDetalleProceso.
             /// </summary>
-            Iniciar_parcial=6
+            Iniciar_parcial=6,
+            FinParcial = 7,
+            Finalizado = 8,
+            FinalizadoParcial = 9,
+            FinalizandoParcial = 10,
+            Iniciado = 11,
+            IniciadoParcial = 12,
+            Nada = 13,
+            Parcial = 14,
+            Pausado = 15,
+            Reanudado = 16,
+            Transferido = 17,
         }
 
         private Int64 _IdDetalle;

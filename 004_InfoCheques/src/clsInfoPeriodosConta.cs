@@ -14,7 +14,8 @@ namespace InfoCheques
             Activo = 0,
             Cerrado = 1,
             PorRecalcular = 2,
-            Protegido = 3
+            Protegido = 3,
+            Exportado = 4,
         }
         /// <summary>
         /// PersonaFisica 0, PersonaJuridica 1, Salario 2; no member of this class uses the type.
@@ -24,8 +25,10 @@ namespace InfoCheques
             PersonaFisica = 0,
             PersonaJuridica = 1,
             Salario = 2,
-            Fuente = 3,
-            MENSUAL = 4,
+            Esapersonas = 3,
+            Estandar = 4,
+            Fuente = 5,
+            MENSUAL = 6,
         }
         #endregion
 

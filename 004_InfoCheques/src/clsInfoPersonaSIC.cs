@@ -278,14 +278,17 @@ namespace InfoCheques
         public enum OrigenesCedula
         {
             Mascara = 0,
-            SIC = 1
+            SIC = 1,
+            Manual = 2,
         }
 
         public enum TiposIdentificacion
         {
             Fisico = 0,
             Juridico = 1,
-            Extranjero = 2
+            Extranjero = 2,
+            Cedula = 3,
+            DIMEX = 4,
         }
     }
 }

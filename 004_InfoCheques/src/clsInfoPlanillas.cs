@@ -87,8 +87,12 @@ namespace InfoCheques
             Aprobada = 1,
             Anulada = 2,
             Recalcular = 3,
-            INACTIVA = 4,
-            PENDIENTE = 5,
+            Cancelado = 4,
+            Cerrada = 5,
+            Ninguno = 6,
+            POR_APROBAR = 7,
+            Pagada = 8,
+            Pendiente = 9,
         }
 	    #endregion
         

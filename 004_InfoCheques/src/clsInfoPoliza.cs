@@ -133,8 +133,12 @@ namespace InfoCheques
             Anulado = 1,
             Cargado = 2,
             Aprobado = 3,
-            cscInactiva = 4,
-            cscNinguno = 5,
+            APLICADO = 4,
+            GENERADA = 5,
+            PorFacturar = 6,
+            Temporal = 7,
+            cscInactiva = 8,
+            cscNinguno = 9,
         }
 
     }

@@ -14,7 +14,9 @@ namespace InfoCheques
             , Registrada
             , Pendiente
             , Anulada
-            , Finalizada
+            , Finalizada,
+            Activo,
+            CERRADO,
         }
 
         private Int64 _IdPrescripcion; 

@@ -15,7 +15,7 @@ namespace InfoCheques
             Todos=-1
             , Despachado
             , Anulado,
-            NoAnulada,
+            Ingresado,
             NoAsignado,
             Pendiente,
         }

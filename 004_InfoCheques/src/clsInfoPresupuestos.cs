@@ -92,7 +92,8 @@ namespace InfoCheques {
             Todos = -1,
             Activo = 1,
             Suspendido = 2,
-            Finalizado = 3
+            Finalizado = 3,
+            Aprobado = 4,
         }
         public enum Clasificaciones
         {

@@ -71,7 +71,9 @@ namespace InfoCheques
         {
             Todos = -1,
             Activo = 0,
-            Inactivo = 1
+            Inactivo = 1,
+            Abierto = 2,
+            Ninguno = 3,
         }
     }
 }

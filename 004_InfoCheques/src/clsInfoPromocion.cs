@@ -22,21 +22,27 @@ namespace InfoCheques
         {
             ConCodigo = 1,
             SinCodigo = 2,
-            CodigoUnico = 3
+            CodigoUnico = 3,
+            Unico = 4,
         }
 
         public enum Categoria
         {
             DescuentoPorcentual = 1,
             DescuentoCantidad = 2,
-            DescuentoCantidadVariada = 3
+            DescuentoCantidadVariada = 3,
+            Articulo = 4,
+            Cliente = 5,
+            Variada = 6,
         }
 
         public enum Clases
         {
             Todos = -1,
             Global = 0,
-            Cliente = 1
+            Cliente = 1,
+            Menu = 2,
+            Regulares = 3,
         }
 
         private int _IdPromocion;

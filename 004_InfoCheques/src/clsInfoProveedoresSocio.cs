@@ -14,7 +14,12 @@ namespace InfoCheques
             UsuarioVisitante = 1,
             UsuarioCorporativo = 2,
             VisitanteAdicional = 3,
-            AccionistaAdicional = 4
+            AccionistaAdicional = 4,
+            Accionista = 5,
+            AccionistaFamiliar = 6,
+            Corporativo = 7,
+            Joven = 8,
+            Visitante = 9,
         }
 
         private long _IdProveedor;

@@ -25,7 +25,8 @@ namespace InfoCheques
         {
             Configuracion = 0,
             Planilla = 1,
-            Ventas = 2
+            Ventas = 2,
+            FacturasVentas = 3,
         }
     }
 }

@@ -14,7 +14,8 @@ namespace InfoCheques
             Pendiente = 1,
             Aprobado = 2,
             Anulado = 3,
-            Facturado = 4
+            Facturado = 4,
+            Activo = 5,
         }
 
         private long _IdReservacion;

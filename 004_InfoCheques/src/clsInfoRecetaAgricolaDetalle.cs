@@ -16,7 +16,8 @@ namespace InfoCheques
             Atomizado = 0,
             Inyectado = 1,
             AlTallo = 2,
-            Otros = 3
+            Otros = 3,
+            Tallo = 4,
         }
         #endregion
         #region Constructores

@@ -18,6 +18,8 @@ namespace InfoCheques
             Pendiente = 00,
             Aplicado = 1,
             Activo = 2,
+            Aprobado = 3,
+            NADA = 4,
         }
         #endregion
 

@@ -204,10 +204,16 @@ namespace InfoCheques
             Anulado = 1,
             Depositado = 2,
             Adelanto = 3,
-            Aplicado = 4,
+            Aplicada = 4,
             Cancelado = 5,
-            Guardado = 6,
-            Pendiente = 7,
+            Contabilizado = 6,
+            CreadoPara = 7,
+            Guardado = 8,
+            Normal = 9,
+            Pendiente = 10,
+            Propuesto = 11,
+            Reversado = 12,
+            Vigente = 13,
         }
 
         /// <summary>

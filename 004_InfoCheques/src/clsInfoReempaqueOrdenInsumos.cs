@@ -107,8 +107,7 @@ namespace InfoCheques
             Todos = -1,
             Productos = 0,
             Insumos = 1,
-            Desechos = 2,
-            ProductosMarcados = 3,
+            Desechos = 2
         }
 
         #endregion

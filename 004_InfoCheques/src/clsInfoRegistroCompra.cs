@@ -98,7 +98,9 @@ namespace InfoCheques
             Anulado = 2,
             Aprobado = 3,
             EnInventario = 4,
-            Finalizado = 5,
+            Aplicado = 5,
+            Finalizado = 6,
+            Pendiente = 7,
         }
 
         public enum Tipos

@@ -14,6 +14,10 @@ namespace InfoCheques
         {
             Compra = 0,
             CostoLogistico = 1,
+            Enlazar = 2,
+            Normal = 3,
+            PedidosActivos = 4,
+            Todos = 5,
         }
         #endregion
 

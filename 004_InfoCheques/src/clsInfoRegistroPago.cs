@@ -168,6 +168,10 @@ namespace InfoCheques
             NotaCredito = 11,
             Adelantos =12,
             Crédito = 13,
+            Puntos = 14,
+            TarjetaCreditoDolar = 15,
+            TarjetaDebitoDolar = 16,
+            ValesTicketsCanjes = 17,
         }
         /// <summary>
         /// Nula voids a payment without deleting it. Totals should skip Nula records.
@@ -175,7 +179,9 @@ namespace InfoCheques
         public enum eEstado
         {
             Activa= 0,
-            Nula = 1
+            Nula = 1,
+            Pendiente = 2,
+            Vigente = 3,
         }
 	    #endregion
     }

@@ -146,6 +146,7 @@ namespace InfoCheques
             Ninguno = 3,
             POS = 4,
             TransaccionCredito = 5,
+            Venta = 6,
         }
 
         /// <summary>
@@ -159,9 +160,10 @@ namespace InfoCheques
             Pagado = 1,
             Anulado = 2,
             Activo = 3,
-            Confirmada = 4,
-            Eliminado = 5,
-            Generado = 6,
+            Cerrado = 4,
+            Confirmada = 5,
+            Eliminado = 6,
+            Generado = 7,
         }
     }
 }

@@ -19,8 +19,9 @@ namespace InfoCheques
             Calculado = 4,
             Definitivo = 5,
             Normal = 6,
-            PENDIENTE = 7,
+            Pendiente = 7,
             Registrado = 8,
+            Sin_Calcular = 9,
         }
 
         #endregion

@@ -121,7 +121,8 @@ namespace InfoCheques
         {
             Pendiente = 0,
             Entregado = 1,
-            Retenido = 2,
+            Activo = 2,
+            Retenido = 3,
         }
         #endregion
 

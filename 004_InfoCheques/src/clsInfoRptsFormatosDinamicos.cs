@@ -8,7 +8,9 @@ namespace InfoCheques
         public enum Tipos
         {
             Todos = -1,
-            RRHH = 0
+            RRHH = 0,
+            Empleados = 1,
+            Plantilla_Formato = 2,
         }
 
         private long _IdReporte;

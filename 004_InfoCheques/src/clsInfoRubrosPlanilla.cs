@@ -17,11 +17,28 @@ namespace InfoCheques
             CantidadHoras = 4,
             CantidadDias = 5,
             ServiciosProfesionales = 6,
-            CANTIDAD = 7,
-            RUBRO_FIJO = 8,
-            SALARIO_DIARIO = 9,
-            SALARIO_HORA = 10,
-            SALARIO_MENSUAL = 11,
+            Calculado = 7,
+            Cantidad = 8,
+            FORMULA = 9,
+            Horas = 10,
+            Horas_Extra = 11,
+            Ingresos = 12,
+            NO_DEFINIDO = 13,
+            Otro = 14,
+            PagoFijo = 15,
+            PagoPorDia = 16,
+            PagoPorHoraDiurna = 17,
+            PagoXUnidad = 18,
+            RELOJ = 19,
+            RUBRO_FIJO = 20,
+            SALARIO_DIARIO = 21,
+            SALARIO_HORA = 22,
+            SALARIO_MENSUAL = 23,
+            Salario = 24,
+            ServProf = 25,
+            TEXTO = 26,
+            TEXTO_FORMULA = 27,
+            ValFijos = 28,
         }
 
         /// <summary>
@@ -33,6 +50,7 @@ namespace InfoCheques
             Todas = -1,
             Ingreso = 1,
             Deduccion = 2,
+            DEBITO = 3,
         }
 
         /// <summary>
@@ -81,7 +99,8 @@ namespace InfoCheques
             ExtraDiurno = 1,
             Doble = 2,
             ExtraMixto = 3,
-            ExtraNocturno = 4
+            ExtraNocturno = 4,
+            Todo = 5,
         }
 
         /// <summary>

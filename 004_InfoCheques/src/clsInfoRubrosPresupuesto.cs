@@ -38,7 +38,8 @@ namespace InfoCheques {
         {
             Maquinaria = 0,
             Planilla = 1,
-            Departamento = 2,
+            CENTRO_COSTO = 2,
+            Departamento = 3,
         }
         #endregion Propiedades
         #region Constructores

@@ -74,7 +74,14 @@ namespace InfoCheques
             /// Numbers are stored values; RecibidoParcial was given 8, so later states must use new
             /// numbers.
             /// </summary>
-            RecibidoParcial=8
+            RecibidoParcial=8,
+            Activa = 9,
+            COTIZADO = 10,
+            En_tramite = 11,
+            Facturado = 12,
+            Ingreso = 13,
+            OrdenEnviada = 14,
+            Parcial = 15,
         }
 
         private Estados _Estado;

@@ -32,7 +32,7 @@ namespace InfoCheques {
             set { _NumCotizacion = value; }
         }
 
-        public enum TiposCotizacion { Todos = -1, General = 0, Detallada = 1 }
+        public enum TiposCotizacion { Todos = -1, General = 0, Detallada = 1, Orden = 2 }
 
         private TiposCotizacion _TipoCotizacion;
 

@@ -103,7 +103,7 @@ namespace InfoCheques {
             set { _CostoMantenimiento = value; }
         }
 
-        public enum TipoPantalla { Todos = -1, Propio = 0, Cliente = 1 };
+        public enum TipoPantalla { Todos = -1, Propio = 0, Cliente = 1, Equipo = 2, Inventario = 3, Modificar = 4 };
 
 
         #endregion variables

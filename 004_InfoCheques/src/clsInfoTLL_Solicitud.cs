@@ -17,13 +17,16 @@ namespace InfoCheques
             Nula = 2,
             Confirmada = 3,
             Facturada = 4,
-            Rechazada = 5
+            Rechazada = 5,
+            Creada = 6,
         }
         public enum TiposSolitud
         {
             Todos = -1,
             Trabajo = 0,
-            Mantenimiento = 1
+            Mantenimiento = 1,
+            Normal = 2,
+            PreSolicitud = 3,
         }
         #endregion Enum
         #region GetterSetter

@@ -105,7 +105,9 @@ namespace InfoCheques
             PagoContado = 32,
             OrdenCompra = 33,
             SolicitudOrdenCompra = 34,
-            CuentasxPagar=35
+            CuentasxPagar=35,
+            ChequeTransferencia = 36,
+            CxP = 37,
 
         }
 

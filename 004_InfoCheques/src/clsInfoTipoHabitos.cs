@@ -14,7 +14,9 @@ namespace InfoCheques
             Texto,
             SiNo,
             Fecha,
-            Valores
+            Valores,
+            Combo,
+            FechaHora,
         }
 
         /// <summary>

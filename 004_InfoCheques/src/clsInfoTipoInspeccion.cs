@@ -15,7 +15,8 @@ namespace InfoCheques
         {
             Todos = -1,
             Cantidad = 0,
-            Promedio = 1
+            Promedio = 1,
+            Porcentaje = 2,
         }
         #endregion
         #region Constructores

@@ -15,7 +15,8 @@ namespace InfoCheques
         /// </summary>
         public enum Medidas
         {
-            Horas, Dias, Meses, Kilometros
+            Horas, Dias, Meses, Kilometros,
+            Operaciones,
         }
 
         private long _IdTipoMantenimiento;

@@ -24,7 +24,8 @@ namespace InfoCheques
             /// <summary>
             /// Concluido
             /// </summary>
-            Concluido = 1
+            Concluido = 1,
+            Vigente = 2,
         }
 
         #endregion

@@ -41,7 +41,15 @@ namespace InfoCheques
         {
             Enviados
             , Recibidos,
+            Desde,
+            Envío,
             Factura,
+            FacturaCompra,
+            Internet,
+            Normal,
+            Pedido,
+            Salida,
+            SalidaCentral,
         }
 
         public enum Estados
@@ -55,8 +63,18 @@ namespace InfoCheques
             , Intermediaria
             , CargadoInventario
             , Chequeo,
+            Abierto,
             Activo,
+            Aplicada,
+            Cerrado,
             CerradoConRecibo,
+            Confirmada,
+            E,
+            Generada,
+            L,
+            Pendiente,
+            Por_Enviar,
+            X_Procesar,
         }
 
         private Tipos _Tipo;

@@ -11,7 +11,9 @@ namespace InfoCheques
         { 
             Todos = -1,
             Ingresar = 0,
-            Salir = 1
+            Salir = 1,
+            Ingreso = 2,
+            Salida = 3,
         }
         private string _Usuario;
         
