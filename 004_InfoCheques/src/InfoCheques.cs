@@ -869,10 +869,9 @@ namespace InfoCheques
             Activa = 4,
             Anulada = 5,
             Cerrada = 6,
-            Inspeccion = 7,
-            TODOS = 8,
-            Terminada = 9,
-            Vigentes = 10,
+            Pendiente = 7,
+            Terminada = 8,
+            Vigentes = 9,
         }
     }
 }
