@@ -865,13 +865,7 @@ namespace InfoCheques
             Registrada = 0,
             EnInspeccion = 1,
             Finalizada = 2,
-            Abierto = 3,
-            Activa = 4,
-            Anulada = 5,
-            Cerrada = 6,
-            Pendiente = 7,
-            Terminada = 8,
-            Vigentes = 9,
+            Anulada = 3,
         }
     }
 }

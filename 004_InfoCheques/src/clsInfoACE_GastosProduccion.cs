@@ -42,7 +42,7 @@ namespace InfoCheques
             Final = 3,
             Mermas = 4,
             MERCADERIA = 5,
-            Produccion = 6,
+            PRODUCCION = 6,
         }
 
         private Etapas _Etapa;

@@ -16,8 +16,6 @@ namespace InfoCheques
             ARTICULO = 2,
             CUENTA = 3,
             Eliminacion = 4,
-            Porcentaje = 5,
-            Unidad = 6,
         }
 
         private int _IdTipoMerma;

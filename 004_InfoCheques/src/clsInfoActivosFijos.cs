@@ -32,9 +32,7 @@ namespace InfoCheques
             Adquirido = 5,
             Aprobado = 6,
             DEPRECIANDO = 7,
-            EnUso = 8,
-            MantenimientoPreventivo = 9,
-            RETIRADO = 10,
+            MantenimientoPreventivo = 8,
         }
 
         #endregion

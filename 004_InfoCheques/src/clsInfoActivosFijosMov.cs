@@ -21,7 +21,6 @@ namespace InfoCheques
             Compra = 4,
             DeProveedor = 5,
             Depreciacion = 6,
-            Exclusion = 7,
         }
 
         public enum Estados

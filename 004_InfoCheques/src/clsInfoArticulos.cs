@@ -11,8 +11,8 @@ namespace InfoCheques {
     /// </summary>
     [DataContractAttribute()]
     public class clsInfoArticulos {
-        public enum Estados { Todos = -1, Activo = 0, Inactivo = 1, NoFacturar = 2, EnEstudio = 3, AA = 4, ACT = 5, Bloqueado = 6, Cancelado = 7, Eliminado = 8, Habilitado = 9, MUERTO = 10, NADA = 11, Ninguno = 12, NoCompraVentaInventario = 13, Producto = 14, Revision = 15, SinConexion = 16, SinNegativos = 17, SoloContabilidad = 18, SoloPolizas = 19, VENDIDO = 20, Vigente = 21}
-        public enum Tipos { Todos = -1, Insumo = 0, ProductoTerminado = 1, Servicio = 2, Agricola = 3, Articulo = 4, ArticuloAgricola = 5, Articulos_Inventario = 6, CONSIGNACION_WELVONIX = 7, Combustible = 8, Comercializacion = 9, Comprados = 10, Compuesto = 11, Consumo = 12, GENERICO = 13, Ganado = 14, General = 15, Inventariable = 16, Inventario = 17, MATERIA_PRIMA = 18, Manufactura = 19, Mercaderia = 20, MercaderiaReventa = 21, NADA = 22, Ninguno = 23, Normal = 24, Nulo = 25, OtrosCargos = 26, Planta = 27, Presentacion = 28, Principal = 29, ProdTerminado = 30, Producido = 31, Productos = 32, Propio = 33, Responsabilidad = 34, S = 35, SOLO_ARTICULO = 36, Simple = 37, TerminadoComprado = 38}
+        public enum Estados { Todos = -1, Activo = 0, Inactivo = 1, NoFacturar = 2, EnEstudio = 3, AA = 4, Bloqueado = 5, Cancelado = 6, Eliminado = 7, MUERTO = 8, NADA = 9, Ninguno = 10, NoCompraVentaInventario = 11, Producto = 12, Revision = 13, SinConexion = 14, SinNegativos = 15, SoloContabilidad = 16, SoloPolizas = 17, VENDIDO = 18, VIGENTE = 19}
+        public enum Tipos { Todos = -1, Insumo = 0, ProductoTerminado = 1, Servicio = 2, Agricola = 3, Articulo = 4, ArticuloAgricola = 5, Articulos_Inventario = 6, CONSIGNACION_WELVONIX = 7, Combustible = 8, Comercializacion = 9, Comprados = 10, Compuesto = 11, Consumo = 12, GENERICO = 13, Ganado = 14, General = 15, Inventariable = 16, Inventario = 17, Manufactura = 18, Mercaderia = 19, MercaderiaReventa = 20, NADA = 21, Ninguno = 22, Normal = 23, Nulo = 24, OtrosCargos = 25, PRODUCTO = 26, Planta = 27, Presentacion = 28, Principal = 29, Propio = 30, Responsabilidad = 31, S = 32, SOLO_ARTICULO = 33, Simple = 34, TerminadoComprado = 35}
         public enum TiposMovimientos {Todos = -1, Venta = 0, Compra = 1, Actualizacion = 2, Mantenimiento = 3, Devolucion = 4,
         SalidaMercaderia = 5, AnulacionVenta = 6, AnulacionCompra = 7, AnulacionSalidaMercaderia = 8, AnulacionDevolucion = 9,
         Proforma = 10, AnulacionProforma = 11, LimpiarInventario = 12, PedidosVentas = 13, SalidaInventario = 14, IngresoInventario = 15, 
@@ -38,21 +38,20 @@ namespace InfoCheques {
         FacturaVentaApartado = 48,
         I = 49,
         INGRESO_PRODUCTO_OT = 50,
-        NOTA_CREDITO = 51,
-        NotDevSalidaBodega = 52,
-        NotaContablePorFacturacion = 53,
-        NotaCreditoTraspasoBodegas = 54,
-        ORDINARIA = 55,
-        OrdenReempaqueAnulacionIngreso = 56,
-        OrdenReempaqueAnulacionPerdida = 57,
-        OrdenReempaqueIngreso = 58,
-        OrdenReempaquePerdida = 59,
-        PRODUCCION = 60,
-        SalidaBodega = 61,
-        TRASLADO = 62,
-        TransferenciaEntrada = 63,
-        TransferenciaSalida = 64,
-        Traspaso_de_Bodega = 65,}
+        NotDevSalidaBodega = 51,
+        NotaContablePorFacturacion = 52,
+        NotaCreditoTraspasoBodegas = 53,
+        ORDINARIA = 54,
+        OrdenReempaqueAnulacionIngreso = 55,
+        OrdenReempaqueAnulacionPerdida = 56,
+        OrdenReempaqueIngreso = 57,
+        OrdenReempaquePerdida = 58,
+        PRODUCCION = 59,
+        SalidaBodega = 60,
+        TRASLADO = 61,
+        TransferenciaEntrada = 62,
+        TransferenciaSalida = 63,
+        Traspaso_de_Bodega = 64,}
         /// <summary>
         /// Nuevo (0) is the value every constructor with defaults assigns.
         /// </summary>

@@ -8,7 +8,7 @@ namespace InfoCheques
 	/// </summary>
 	public class clsInfoBDDespachos
 	{
-		public enum Estados { Todos = -1, Pendiente = 0, Anulado = 1, Despachado = 2, Parcial = 3, Completo = 4, Confirmado = 5, Nuevo = 6 };
+		public enum Estados { Todos = -1, Pendiente = 0, Anulado = 1, Despachado = 2, Parcial = 3, Confirmado = 4, Nuevo = 5 };
 
 		long _IdDespacho;
 		int _IdEmpresa;

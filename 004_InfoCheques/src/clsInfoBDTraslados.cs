@@ -8,7 +8,7 @@ namespace InfoCheques
 	/// </summary>
 	public class clsInfoBDTraslados
 	{
-		public enum Estados { Todos = -1, Activo = 0, Nulo = 1, Emitido = 2 };
+		public enum Estados { Todos = -1, Activo = 0, Nulo = 1 };
 
 		long _IdTraslado;
 		int _IdEmpresa;

@@ -9,8 +9,7 @@ namespace InfoCheques
         {
             Todos = -1,
             Documento = 0,
-            Foto = 1,
-            Archivo = 2,
+            Foto = 1
         }
 
         #region Variables

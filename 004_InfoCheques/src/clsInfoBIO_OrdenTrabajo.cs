@@ -22,12 +22,8 @@ namespace InfoCheques
             /// stored, so append new states at the end and never renumber the existing ones.
             /// </summary>
             FinalizadoPendiente = 5,
-            Abierto = 6,
-            Cerrada = 7,
-            NINGUNO = 8,
-            Nueva = 9,
-            SolicitudIngresada = 10,
-            SolicitudModificada = 11,
+            NINGUNO = 6,
+            SolicitudModificada = 7,
         }
 
         /// <summary>

@@ -24,11 +24,10 @@ namespace InfoCheques
             Todos = -1,
             Renberex = 0,
             RRHH = 1,
-            EMPLEADO = 2,
-            PERSONAL_PRIVAVEL = 3,
-            Persona = 4,
-            Personal = 5,
-            SinTipo = 6,
+            PERSONAL_PRIVAVEL = 2,
+            Persona = 3,
+            Personal = 4,
+            SinTipo = 5,
         }
 
         /// <summary>

@@ -18,7 +18,6 @@ namespace InfoCheques
             Aprobado = 1,
             Rechazado = 2,
             Anulado = 3,
-            Pendiente = 4,
         }
         /// <summary>
         /// This enum is never used in this class. IdTipoMantenimiento is a plain Int32, so casting

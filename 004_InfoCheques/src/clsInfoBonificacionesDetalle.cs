@@ -15,8 +15,6 @@ namespace InfoCheques
             ProductoBonificacion,
             ProductoBonificado,
             Bonifica,
-            Bonificacion,
-            Bonificado,
             PorCada,
         }
 

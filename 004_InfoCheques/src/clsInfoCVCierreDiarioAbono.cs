@@ -73,9 +73,7 @@ namespace InfoCheques
         public enum TipoDocumentos
         {
             CXC = 0,
-            CXP,
-            CuentaxCobrar,
-            CuentaxPagar,
+            CXP
         }
     }
 

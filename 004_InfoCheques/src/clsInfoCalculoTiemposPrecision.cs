@@ -16,9 +16,6 @@ public class clsInfoCalculoTiemposPrecision
 			CalculoTiemposDesbAcabGralDiamInterno = 2,
 			CalculoTiemposDesbFresado = 3,
 			Manual = 4,
-			Fresado = 5,
-			GralDiamExt = 6,
-			GralDiamInt = 7,
 		}
 		private long _IdCalculo;
 		private int _IdEmpresa;

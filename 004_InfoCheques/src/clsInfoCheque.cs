@@ -298,8 +298,8 @@ namespace InfoCheques
         /// <summary>
         /// Activo is 0, so a record built with the empty constructor starts as active.
         /// </summary>
-        public enum Estados { Activo, Nulo, Vencido, Emitido, InCompleto };
+        public enum Estados { Activo, Nulo, Vencido, InCompleto };
 
-        public enum Tipos { Todos=-1 , Cheque, Efectivo, Transferencia, Alquiler, Ambos, AsignarNumero, Banco, CANIA, Comun, Crédito, EMITIDO, Egreso, Fisico, Interno, Manual, Nacional, Ninguno, Nominativo, Normal, PlanillaColaboradores, RebajoCXC, SaldoInicial, TransEfectME, TransEfectMN }
+        public enum Tipos { Todos=-1 , Cheque, Efectivo, Transferencia, Alquiler, Ambos, AsignarNumero, Banco, CANIA, Crédito, EMITIDO, Egreso, Fisico, Interno, Manual, NORMAL, Nacional, Ninguno, Nominativo, PlanillaColaboradores, RebajoCXC, SaldoInicial, TransEfectME, TransEfectMN }
     }
 }

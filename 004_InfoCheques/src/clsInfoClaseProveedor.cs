@@ -7,7 +7,7 @@ namespace InfoCheques
     /// </summary>
     public class clsInfoClaseProveedor
     {
-        public enum TipoProveedor { Todos = -1, Proveedor, ClienteVentas, ClienteCania, Socio, Cliente };
+        public enum TipoProveedor { Todos = -1, Proveedor, ClienteVentas, ClienteCania, Socio };
         
         private Int32 _IdClaseProveedor;
         private Int32 _IdEmpresa;

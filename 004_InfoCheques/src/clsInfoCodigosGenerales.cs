@@ -18,15 +18,7 @@ namespace InfoCheques
             PRCategoria2,
             PRCategoria3,
             PRCategoria4,
-            PRAcabado,
-            Acabado,
-            Categoria1,
-            Categoria2,
-            Categoria3,
-            Categoria4,
-            Genero,
-            TipoApparel,
-            TipoEmpresa,
+            PRAcabado
         };
 
         private TiposCodigos _IdTipoCodigo;

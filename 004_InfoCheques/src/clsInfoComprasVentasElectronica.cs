@@ -71,8 +71,6 @@ namespace InfoCheques
             FacturaElectronicaExportacion = 9,
             Comprobante_electrónico = 10,
             FacturaNC = 11,
-            Nota_de_Crédito = 12,
-            Nota_débito = 13,
         }
 
         public enum EstadoEmpresa
@@ -104,9 +102,7 @@ namespace InfoCheques
             Contingencia = 2,
             SinIternet = 3,
             Enviado = 4,
-            EnvioTiempoReal = 5,
-            Pendiente = 6,
-            SinInternet = 7,
+            Pendiente = 5,
         }
         public Int64 IdCompraVenta
         {

@@ -30,7 +30,6 @@ namespace InfoCheques
             Exonet = 103,
             Nota = 104,
             OfSupla = 105,
-            OtroDoc = 106,
         }
 
         private long _IdCompraVenta;

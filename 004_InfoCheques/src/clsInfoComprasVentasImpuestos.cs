@@ -9,7 +9,7 @@ namespace InfoCheques
     [Serializable]
     public class clsInfoComprasVentasImpuestos
     {
-        public enum TiposProductos : int { Todos = -1, Bien = 0, Servicio = 1, Articulo = 2, BienGravado = 3, BienesGravados = 4, Distribucion = 5, Estandar = 6, Exento = 7, Gravados = 8, IMPORTACION = 9, Inventariable = 10, Mercaderia = 11, Mercancias = 12, NACIONAL = 13, Ninguno = 14, Normal = 15, Nuevo = 16, PRODUCTOS_NACIONALES = 17, Producto = 18, ProductoTerminado = 19, SinDefinir = 20, Uno = 21, Vgrav = 22 }
+        public enum TiposProductos : int { Todos = -1, Bien = 0, Servicio = 1, Distribucion = 2, Estandar = 3, Exento = 4, Gravados = 5, IMPORTACION = 6, Inventariable = 7, Mercancía = 8, NACIONAL = 9, Ninguno = 10, Normal = 11, Nuevo = 12, PRODUCTOS_NACIONALES = 13, Productos = 14, SinDefinir = 15, Uno = 16, Vgrav = 17 }
 
         private long _IdCompraVenta;
         private int _IdEmpresa;

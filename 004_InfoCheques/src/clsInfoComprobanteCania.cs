@@ -21,11 +21,10 @@ namespace InfoCheques
             CortaCarga = 2,
             NoCorta = 3,
             NoCortaCargadora = 4,
-            Cosecha = 5,
-            EsCorta5050 = 6,
-            Integral = 7,
-            Ninguno = 8,
-            NoDefinido = 9,
+            EsCorta5050 = 5,
+            Integral = 6,
+            Ninguno = 7,
+            NoDefinido = 8,
         }
         #endregion
         #region "Atributos"

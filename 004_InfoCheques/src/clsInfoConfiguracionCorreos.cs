@@ -13,7 +13,6 @@ namespace InfoCheques
             Todos = -1,
             Ventas = 0,
             Recibos = 1,
-            CXC = 2,
         }
 
         private clsInfoConfiguracionCorreos.Tipos _Tipo;

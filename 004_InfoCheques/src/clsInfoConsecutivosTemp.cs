@@ -20,11 +20,7 @@ namespace InfoCheques
         {
             FacturasGastos = 0,
             NotaCreditoCompra = 1,
-            ComprasNacionales = 2,
-            Facturas = 3,
-            Gastos = 4,
-            TransCompraVenta = 5,
-            facCXC = 6,
+            facCXC = 2,
         }
 
         //---------------------------------------------------------------

@@ -99,7 +99,7 @@ namespace InfoCheques
         }
         #endregion
 
-        public enum Estados { Todos = -1, Activo, Inactivo, Habilitado }
+        public enum Estados { Todos = -1, Activo, Inactivo }
 
         #region Constructor
 

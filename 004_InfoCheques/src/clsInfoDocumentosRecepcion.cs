@@ -19,14 +19,13 @@ namespace InfoCheques
             Procesando = 2,
             Rechazado = 3,
             Pendiente = 4,
-            Aceptado = 5,
-            Aceptado_Parcial = 6,
-            Enviado = 7,
-            EnvioCorrecto = 8,
-            NoEnviado = 9,
-            Procesado = 10,
-            Recibido = 11,
-            SinAprobar = 12,
+            Aceptado_Parcial = 5,
+            Enviado = 6,
+            EnvioCorrecto = 7,
+            NoEnviado = 8,
+            Procesado = 9,
+            Recibido = 10,
+            SinAprobar = 11,
         }
 
         public enum TiposDocumentosRecepcion
@@ -39,13 +38,11 @@ namespace InfoCheques
             Aceptado = 1,
             AceptacionParcial = 2,
             Rechazo = 3,
-            Aceptar = 4,
-            AceptarParcial = 5,
-            FacturaElectronica = 6,
-            Manual = 7,
-            Recibido = 8,
-            SINTIPO = 9,
-            Sistemas = 10,
+            FacturaElectronica = 4,
+            Manual = 5,
+            Recibido = 6,
+            SINTIPO = 7,
+            Sistemas = 8,
         }
 
 

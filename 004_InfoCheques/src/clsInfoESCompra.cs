@@ -15,8 +15,7 @@ namespace InfoCheques
             Activo=0,
             Nulo=1,
             Asignado=2,
-            Eliminada = 3,
-            Ninguno = 4,
+            Ninguno = 3,
         }
 
         #endregion

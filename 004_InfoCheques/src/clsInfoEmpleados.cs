@@ -19,7 +19,6 @@ namespace InfoCheques
 			NumeroPasaporte,
 			PermisoTrabajo,
 			SinDocumentos,
-			Cedula,
 			CedulaJuridica,
 		}
 
@@ -66,7 +65,6 @@ namespace InfoCheques
 			SEMANAL_LAB_S_EXT_M_A_L,
 			SEMANAL_LAB_S_EXT_M_A_S_MEDIO,
 			SEMANAL_LAB_S_EXT_M_A_V,
-			Semanal,
 			SemanalPorDia,
 			TELETRABAJO,
 			TIEMPO_COMPLETO,
@@ -82,9 +80,6 @@ namespace InfoCheques
 		{
 			SoloLectura,
 			EsAgregar,
-			Agregar,
-			Consulta,
-			Consultar,
 			Empleado,
 			Info,
 			Manual,
@@ -110,17 +105,15 @@ namespace InfoCheques
 			Fallecimiento = 10,
 			SalidaMutuoAcuerdo = 11,
 			LicenciaPaternidad = 12,
-			Activo = 13,
-			Cesantia = 14,
-			Contratado = 15,
-			EnProcesoContratacion = 16,
-			EnProcesoIncapacitado = 17,
-			EnProcesoRecontratacion = 18,
-			Enfermo = 19,
-			Jubilacion = 20,
-			Pendiente = 21,
-			Permiso = 22,
-			Recontratacion = 23,
+			Cesantia = 13,
+			Contratado = 14,
+			EnProcesoContratacion = 15,
+			EnProcesoIncapacitado = 16,
+			EnProcesoRecontratacion = 17,
+			Enfermo = 18,
+			Pendiente = 19,
+			Permiso = 20,
+			Recontratacion = 21,
 		}
 
 		public enum TiposHorario
@@ -146,7 +139,6 @@ namespace InfoCheques
 		{
 			Femenino,
 			Masculino,
-			Hombre,
 			Ninguno,
 		}
 

@@ -108,10 +108,7 @@ namespace InfoCheques
         {
             Insertar = 1,
             Actualizar = 2,
-            Eliminar = 3,
-            Agregar = 4,
-            Elimino = 5,
-            Modifico = 6,
+            Eliminar = 3
         }
         #endregion
     }

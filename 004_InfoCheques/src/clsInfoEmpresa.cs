@@ -17,8 +17,7 @@ namespace InfoCheques
         {
             Todos = -1,
             Activa = 0,
-            Inactiva = 1,
-            Funcionando = 2,
+            Inactiva = 1
         }
 
         /// <summary>
@@ -37,15 +36,13 @@ namespace InfoCheques
             Cedula = 5,
             Empresa = 6,
             EntidadGubernamental = 7,
-            EntidadJuridica = 8,
-            EsApersona = 9,
-            Extranjero = 10,
-            Fisica = 11,
-            JuntaEducacion = 12,
-            Juridico = 13,
-            Pasaporte = 14,
-            Persona = 15,
-            Personal = 16,
+            EsApersona = 8,
+            Extranjero = 9,
+            Fisico = 10,
+            JuntaEducacion = 11,
+            Pasaporte = 12,
+            Persona = 13,
+            Personal = 14,
         }
         public enum EstadosCiviles
         {

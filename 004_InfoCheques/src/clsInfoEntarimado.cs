@@ -85,9 +85,8 @@ namespace InfoCheques
 			Finalizado = 2,
 			Abierto = 3,
 			Activo = 4,
-			Cerrado = 5,
-			_Exportado = 6,
-			_Guardado = 7,
+			_Exportado = 5,
+			_Guardado = 6,
 		}
 		#endregion
 	}

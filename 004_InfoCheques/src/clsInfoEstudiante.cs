@@ -197,8 +197,7 @@ namespace InfoCheques
         { 
             Ida = 0,
             Vuelta,
-            IdyVuelta,
-            Ambos, 
+            IdyVuelta 
         }
 
     }

@@ -58,9 +58,6 @@ namespace InfoCheques {
             Cierre = 2,
             Costura = 3,
             Despachos = 4,
-            Entrada = 5,
-            Proceso = 6,
-            Salida = 7,
         }
 		#endregion Propiedades
 		#region Constructores

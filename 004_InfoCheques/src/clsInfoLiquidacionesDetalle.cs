@@ -60,7 +60,6 @@ namespace InfoCheques
             Divulgacion = 10,
             Doceavo = 11,
             IncapacidadPatrono = 12,
-            Prestamo = 13,
         }
 	    #endregion
         #region Propiedades

@@ -12,10 +12,7 @@ namespace InfoCheques
             Kilometraje = 0,
             Horimetro = 1,
             NoAplica = 2,
-            Horas = 3,
-            Kilometros = 4,
-            Ninguno = 5,
-            SinMarcador = 6,
+            Ninguno = 3,
         };
 
         public enum Estados
@@ -24,12 +21,9 @@ namespace InfoCheques
             Activo = 0,
             Inactivo = 1,
             Bueno = 2,
-            DISPONIBLE = 3,
-            Habilitado = 4,
-            Nada = 5,
-            Ninguno = 6,
-            Operativa = 7,
-            Vigente = 8,
+            Nada = 3,
+            Ninguno = 4,
+            Operativo = 5,
         };
 
         public enum Tipos

@@ -16,8 +16,6 @@ public class clsInfoMasterFileArchivos
 			SubContratos = 3,
 			ArchivoIT = 4,
 			Programa = 5,
-			IT = 6,
-			OTROS = 7,
 		}
 
 		private long _IdMaster;

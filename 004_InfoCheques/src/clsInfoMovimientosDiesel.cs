@@ -13,9 +13,7 @@ namespace InfoCheques
             TodosSinCompras = -1,
             CompraDiesel = 0,
             TanqueATanque = 1,
-            TanqueAMaquina = 2,
-            TDiesel = 3,
-            Todos = 4,
+            TanqueAMaquina = 2
         }
 
         /// <summary>

@@ -14,8 +14,6 @@ namespace InfoCheques
             PromediadoRendimiento = 2,
             Activo = 3,
             Ingenio = 4,
-            PENDIENTES = 5,
-            PROCESADAS = 6,
         }
 
         private long _IdComprobante;

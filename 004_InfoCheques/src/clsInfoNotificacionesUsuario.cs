@@ -11,8 +11,7 @@ namespace InfoCheques
         {
             Activo = 0,
             NoEnviar = 1,
-            NUEVA = 2,
-            Pendiente = 3,
+            Pendiente = 2,
         }
 
         #region Propiedades

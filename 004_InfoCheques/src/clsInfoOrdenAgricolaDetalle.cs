@@ -20,12 +20,11 @@ namespace InfoCheques
             Activo = 0,
             Recibido = 1,
             Anulado = 2,
-            ABIERTA = 3,
-            Ninguno = 4,
-            NoPendiente = 5,
-            Pedido = 6,
-            Pendiente = 7,
-            PorAprobar = 8,
+            Ninguno = 3,
+            NoPendiente = 4,
+            Pedido = 5,
+            Pendiente = 6,
+            PorAprobar = 7,
         }
         #endregion
 

@@ -22,9 +22,7 @@ namespace InfoCheques
             Activo = 0,
             Finalizado = 1,
             Anulado = 2,
-            Programado=3,
-            Abierta = 4,
-            Cerrada = 5,           
+            Programado=3           
         }
 
         /// <summary>
@@ -34,8 +32,7 @@ namespace InfoCheques
         {
             TallerLocal = 0,
             LugarEvento = 1,
-            TallerProveedor = 2,
-            Proveedor = 3,            
+            TallerProveedor = 2            
         }
 
         private long _IdOrden;

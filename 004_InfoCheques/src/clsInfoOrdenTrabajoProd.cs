@@ -264,16 +264,13 @@ namespace InfoCheques
             Aplicada = 12,
             Cancelado = 13,
             ConInsumos = 14,
-            EnPorduccion = 15,
-            Ninguno = 16,
-            NoConforme = 17,
-            NoDefinido = 18,
-            OTDiseno = 19,
-            Pendiente = 20,
-            Planificada = 21,
-            Registrada = 22,
-            Terminada = 23,
-            Verificado = 24,
+            Ninguno = 15,
+            NoConforme = 16,
+            NoDefinido = 17,
+            Pendiente = 18,
+            Planificada = 19,
+            Registrada = 20,
+            Verificado = 21,
         }
 
     }

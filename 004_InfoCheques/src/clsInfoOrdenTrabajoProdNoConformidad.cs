@@ -19,8 +19,7 @@ namespace InfoCheques
             Registrado = 1,
             Revisado = 2,
             Rechazado = 3,
-            Finalizado = 4,
-            REVISION = 5,
+            Finalizado = 4
         }
 
         /// <summary>

@@ -14,8 +14,7 @@ namespace InfoCheques
         public enum Estados
         {
             EnRevision = 1,
-            Finalizado = 2,
-            Abierta = 3,
+            Finalizado = 2
         }
 
         private Int64 _IdOrdenTrabajo;

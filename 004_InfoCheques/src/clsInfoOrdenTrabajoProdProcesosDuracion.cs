@@ -22,17 +22,9 @@ namespace InfoCheques
             /// rows for the same IdDetalleProceso.
             /// </summary>
             Iniciar_parcial=6,
-            FinParcial = 7,
-            Finalizado = 8,
-            FinalizadoParcial = 9,
-            FinalizandoParcial = 10,
-            Iniciado = 11,
-            IniciadoParcial = 12,
-            Nada = 13,
-            Parcial = 14,
-            Pausado = 15,
-            Reanudado = 16,
-            Transferido = 17,
+            Nada = 7,
+            Parcial = 8,
+            Transferido = 9,
         }
 
         private Int64 _IdDetalle;

@@ -286,9 +286,7 @@ namespace InfoCheques
         {
             Fisico = 0,
             Juridico = 1,
-            Extranjero = 2,
-            Cedula = 3,
-            DIMEX = 4,
+            Extranjero = 2
         }
     }
 }

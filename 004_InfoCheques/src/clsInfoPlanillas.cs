@@ -90,9 +90,8 @@ namespace InfoCheques
             Cancelado = 4,
             Cerrada = 5,
             Ninguno = 6,
-            POR_APROBAR = 7,
+            PENDIENTE = 7,
             Pagada = 8,
-            Pendiente = 9,
         }
 	    #endregion
         

@@ -133,12 +133,10 @@ namespace InfoCheques
             Anulado = 1,
             Cargado = 2,
             Aprobado = 3,
-            APLICADO = 4,
-            GENERADA = 5,
-            PorFacturar = 6,
-            Temporal = 7,
-            cscInactiva = 8,
-            cscNinguno = 9,
+            PorFacturar = 4,
+            Temporal = 5,
+            cscInactiva = 6,
+            cscNinguno = 7,
         }
 
     }

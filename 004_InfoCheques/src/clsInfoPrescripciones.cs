@@ -14,9 +14,7 @@ namespace InfoCheques
             , Registrada
             , Pendiente
             , Anulada
-            , Finalizada,
-            Activo,
-            CERRADO,
+            , Finalizada
         }
 
         private Int64 _IdPrescripcion; 

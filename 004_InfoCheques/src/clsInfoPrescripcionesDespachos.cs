@@ -15,7 +15,6 @@ namespace InfoCheques
             Todos=-1
             , Despachado
             , Anulado,
-            Ingresado,
             NoAsignado,
             Pendiente,
         }

@@ -19,8 +19,7 @@ namespace InfoCheques {
             /// <summary>
             /// The activo
             /// </summary>
-            Activo = 0,
-            Seleccione = 1,
+            Activo = 0
         }
 
         /// <summary>

@@ -22,8 +22,7 @@ namespace InfoCheques
         {
             ConCodigo = 1,
             SinCodigo = 2,
-            CodigoUnico = 3,
-            Unico = 4,
+            CodigoUnico = 3
         }
 
         public enum Categoria

@@ -15,11 +15,7 @@ namespace InfoCheques
             UsuarioCorporativo = 2,
             VisitanteAdicional = 3,
             AccionistaAdicional = 4,
-            Accionista = 5,
-            AccionistaFamiliar = 6,
-            Corporativo = 7,
-            Joven = 8,
-            Visitante = 9,
+            Joven = 5,
         }
 
         private long _IdProveedor;

@@ -25,8 +25,7 @@ namespace InfoCheques
         {
             Configuracion = 0,
             Planilla = 1,
-            Ventas = 2,
-            FacturasVentas = 3,
+            Ventas = 2
         }
     }
 }

@@ -14,8 +14,7 @@ namespace InfoCheques
             Pendiente = 1,
             Aprobado = 2,
             Anulado = 3,
-            Facturado = 4,
-            Activo = 5,
+            Facturado = 4
         }
 
         private long _IdReservacion;

@@ -16,8 +16,7 @@ namespace InfoCheques
             Atomizado = 0,
             Inyectado = 1,
             AlTallo = 2,
-            Otros = 3,
-            Tallo = 4,
+            Otros = 3
         }
         #endregion
         #region Constructores

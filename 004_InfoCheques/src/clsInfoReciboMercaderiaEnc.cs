@@ -18,8 +18,7 @@ namespace InfoCheques
             Pendiente = 00,
             Aplicado = 1,
             Activo = 2,
-            Aprobado = 3,
-            NADA = 4,
+            NADA = 3,
         }
         #endregion
 

@@ -204,16 +204,13 @@ namespace InfoCheques
             Anulado = 1,
             Depositado = 2,
             Adelanto = 3,
-            Aplicada = 4,
+            Aplicado = 4,
             Cancelado = 5,
             Contabilizado = 6,
             CreadoPara = 7,
             Guardado = 8,
-            Normal = 9,
-            Pendiente = 10,
-            Propuesto = 11,
-            Reversado = 12,
-            Vigente = 13,
+            Pendiente = 9,
+            Propuesto = 10,
         }
 
         /// <summary>

@@ -98,9 +98,7 @@ namespace InfoCheques
             Anulado = 2,
             Aprobado = 3,
             EnInventario = 4,
-            Aplicado = 5,
-            Finalizado = 6,
-            Pendiente = 7,
+            Finalizado = 5,
         }
 
         public enum Tipos

@@ -181,7 +181,6 @@ namespace InfoCheques
             Activa= 0,
             Nula = 1,
             Pendiente = 2,
-            Vigente = 3,
         }
 	    #endregion
     }

@@ -146,7 +146,7 @@ namespace InfoCheques
             Ninguno = 3,
             POS = 4,
             TransaccionCredito = 5,
-            Venta = 6,
+            Ventas = 6,
         }
 
         /// <summary>
@@ -161,9 +161,7 @@ namespace InfoCheques
             Anulado = 2,
             Activo = 3,
             Cerrado = 4,
-            Confirmada = 5,
-            Eliminado = 6,
-            Generado = 7,
+            Generado = 5,
         }
     }
 }

@@ -17,11 +17,8 @@ namespace InfoCheques
             Anulado = 2,
             Automatico = 3,
             Calculado = 4,
-            Definitivo = 5,
-            Normal = 6,
-            Pendiente = 7,
-            Registrado = 8,
-            Sin_Calcular = 9,
+            Pendiente = 5,
+            Sin_Calcular = 6,
         }
 
         #endregion

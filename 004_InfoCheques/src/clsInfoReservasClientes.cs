@@ -14,13 +14,12 @@ namespace InfoCheques
             Todos = -1,
             Pendiente = 0,
             Retirado = 1,
-            Activa = 2,
+            Activo = 2,
             Aprobado = 3,
             EnEspera = 4,
             Facturado = 5,
             Ninguno = 6,
             Nuevo = 7,
-            Reservado = 8,
         }
         #endregion
 

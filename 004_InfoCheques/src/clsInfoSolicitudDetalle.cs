@@ -76,12 +76,10 @@ namespace InfoCheques
             /// </summary>
             RecibidoParcial=8,
             Activa = 9,
-            COTIZADO = 10,
-            En_tramite = 11,
-            Facturado = 12,
-            Ingreso = 13,
-            OrdenEnviada = 14,
-            Parcial = 15,
+            En_tramite = 10,
+            Facturado = 11,
+            Ingreso = 12,
+            OrdenEnviada = 13,
         }
 
         private Estados _Estado;

@@ -32,7 +32,7 @@ namespace InfoCheques
         }
 
 
-        public enum TiposCostos {Todos = -1, RH = 0, Maquinas = 1, Materiales = 2, MANO_DE_OBRA = 3};
+        public enum TiposCostos {Todos = -1, RH = 0, Maquinas = 1, Materiales = 2};
         private TiposCostos _TipoCosto;
         public TiposCostos TipoCosto
         {

@@ -17,8 +17,7 @@ namespace InfoCheques
             Nula = 2,
             Confirmada = 3,
             Facturada = 4,
-            Rechazada = 5,
-            Creada = 6,
+            Rechazada = 5
         }
         public enum TiposSolitud
         {

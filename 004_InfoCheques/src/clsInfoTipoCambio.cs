@@ -107,7 +107,6 @@ namespace InfoCheques
             SolicitudOrdenCompra = 34,
             CuentasxPagar=35,
             ChequeTransferencia = 36,
-            CxP = 37,
 
         }
 

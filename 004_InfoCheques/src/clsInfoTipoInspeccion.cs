@@ -15,8 +15,7 @@ namespace InfoCheques
         {
             Todos = -1,
             Cantidad = 0,
-            Promedio = 1,
-            Porcentaje = 2,
+            Promedio = 1
         }
         #endregion
         #region Constructores

@@ -24,8 +24,7 @@ namespace InfoCheques
             /// <summary>
             /// Concluido
             /// </summary>
-            Concluido = 1,
-            Vigente = 2,
+            Concluido = 1
         }
 
         #endregion

@@ -42,7 +42,6 @@ namespace InfoCheques
             Enviados
             , Recibidos,
             Desde,
-            Envío,
             Factura,
             FacturaCompra,
             Internet,
@@ -73,7 +72,6 @@ namespace InfoCheques
             Generada,
             L,
             Pendiente,
-            Por_Enviar,
             X_Procesar,
         }
 

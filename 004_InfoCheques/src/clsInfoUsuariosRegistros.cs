@@ -11,9 +11,7 @@ namespace InfoCheques
         { 
             Todos = -1,
             Ingresar = 0,
-            Salir = 1,
-            Ingreso = 2,
-            Salida = 3,
+            Salir = 1
         }
         private string _Usuario;
         
