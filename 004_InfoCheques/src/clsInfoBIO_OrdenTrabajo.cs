@@ -23,6 +23,7 @@ namespace InfoCheques
             /// </summary>
             FinalizadoPendiente = 5,
             NINGUNO = 6,
+            SolicitudModificada = 7,
         }
 
         /// <summary>
@@ -49,6 +50,7 @@ namespace InfoCheques
             Mecanico = 0,
             Electrico = 1,
             Otros = 2,
+            Preventivo = 3,
         }
 
         #region Variables

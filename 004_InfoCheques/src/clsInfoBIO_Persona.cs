@@ -24,6 +24,10 @@ namespace InfoCheques
             Todos = -1,
             Renberex = 0,
             RRHH = 1,
+            PERSONAL_PRIVAVEL = 2,
+            Persona = 3,
+            Personal = 4,
+            SinTipo = 5,
         }
 
         /// <summary>
@@ -34,7 +38,8 @@ namespace InfoCheques
         {
             Todos = -1,
             Renberex = 0,
-            RRHH = 1
+            RRHH = 1,
+            Personas = 2,
         }
         #endregion
 

@@ -150,6 +150,10 @@ namespace InfoCheques
             Eliminar = 0,
             Modificar = 1,
             Agregar = 2,
+            AJA = 3,
+            ELIMINADO = 4,
+            Eliminación = 5,
+            Inserta = 6,
         }
 
         /// <summary>
@@ -189,11 +193,19 @@ namespace InfoCheques
             Compras = 27,
             Promociones = 28,
             BIO_SOLICITUDTRABAJO = 29,
-            ComprasVentas = 30,
-            Mezclas = 31,
-            Renta = 32,
-            RubrosPlanilla = 33,
-            SBII_Maquinas = 34,
+            CGas = 30,
+            Configuraciones = 31,
+            Contabilidad = 32,
+            Cuentas_a_Pagar = 33,
+            Facturacion = 34,
+            FacturacionElectronica = 35,
+            Inventarios = 36,
+            Mezclas = 37,
+            Ninguno = 38,
+            PagoAdelReembolsoGastos = 39,
+            Renta = 40,
+            SBII_Maquinas = 41,
+            Transacciones = 42,
         }
     }
 }

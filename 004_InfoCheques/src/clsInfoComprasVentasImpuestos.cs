@@ -9,7 +9,7 @@ namespace InfoCheques
     [Serializable]
     public class clsInfoComprasVentasImpuestos
     {
-        public enum TiposProductos : int { Todos = -1, Bien = 0, Servicio = 1, Gravados = 2, Ninguno = 3 }
+        public enum TiposProductos : int { Todos = -1, Bien = 0, Servicio = 1, Distribucion = 2, Estandar = 3, Exento = 4, Gravados = 5, IMPORTACION = 6, Inventariable = 7, Mercancía = 8, NACIONAL = 9, Ninguno = 10, Normal = 11, Nuevo = 12, PRODUCTOS_NACIONALES = 13, Productos = 14, SinDefinir = 15, Uno = 16, Vgrav = 17 }
 
         private long _IdCompraVenta;
         private int _IdEmpresa;

@@ -21,7 +21,10 @@ namespace InfoCheques
             /// Iniciar_parcial and Finalizar_parcial let a process be split into several duration
             /// rows for the same IdDetalleProceso.
             /// </summary>
-            Iniciar_parcial=6
+            Iniciar_parcial=6,
+            Nada = 7,
+            Parcial = 8,
+            Transferido = 9,
         }
 
         private Int64 _IdDetalle;

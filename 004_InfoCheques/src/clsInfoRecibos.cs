@@ -206,8 +206,11 @@ namespace InfoCheques
             Adelanto = 3,
             Aplicado = 4,
             Cancelado = 5,
-            Guardado = 6,
-            Pendiente = 7,
+            Contabilizado = 6,
+            CreadoPara = 7,
+            Guardado = 8,
+            Pendiente = 9,
+            Propuesto = 10,
         }
 
         /// <summary>

@@ -23,7 +23,9 @@ namespace InfoCheques
         {
             Todos = -1,
             Trabajo = 0,
-            Mantenimiento = 1
+            Mantenimiento = 1,
+            Normal = 2,
+            PreSolicitud = 3,
         }
         #endregion Enum
         #region GetterSetter

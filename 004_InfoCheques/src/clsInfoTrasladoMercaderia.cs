@@ -41,7 +41,14 @@ namespace InfoCheques
         {
             Enviados
             , Recibidos,
+            Desde,
             Factura,
+            FacturaCompra,
+            Internet,
+            Normal,
+            Pedido,
+            Salida,
+            SalidaCentral,
         }
 
         public enum Estados
@@ -55,8 +62,17 @@ namespace InfoCheques
             , Intermediaria
             , CargadoInventario
             , Chequeo,
+            Abierto,
             Activo,
+            Aplicada,
+            Cerrado,
             CerradoConRecibo,
+            Confirmada,
+            E,
+            Generada,
+            L,
+            Pendiente,
+            X_Procesar,
         }
 
         private Tipos _Tipo;
