@@ -1,0 +1,35 @@
+// Report classes that the screens open and whose report designs (.rpt) did not come with the project.
+// Each one names its design by ResourceName; the data, parameters and subreports are the ones the
+// screens give it.
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Cheques.Reportes.Bancos.BelleZa
+{
+	public class rptComprobanteChequeIngenio : ReportClass
+	{
+		public override string ResourceName
+		{
+			get
+			{
+				return "rptComprobanteChequeIngenio.rpt";
+			}
+			set
+			{
+			}
+		}
+	}
+
+	public class rptComprobanteChequeIngenioPlanilla : ReportClass
+	{
+		public override string ResourceName
+		{
+			get
+			{
+				return "rptComprobanteChequeIngenioPlanilla.rpt";
+			}
+			set
+			{
+			}
+		}
+	}
+}

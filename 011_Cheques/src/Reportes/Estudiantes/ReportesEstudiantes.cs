@@ -1,0 +1,35 @@
+// Report classes that the screens open and whose report designs (.rpt) did not come with the project.
+// Each one names its design by ResourceName; the data, parameters and subreports are the ones the
+// screens give it.
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Cheques.Reportes.Estudiantes
+{
+	public class rptReporteEstudianteMontosxRuta : ReportClass
+	{
+		public override string ResourceName
+		{
+			get
+			{
+				return "rptReporteEstudianteMontosxRuta.rpt";
+			}
+			set
+			{
+			}
+		}
+	}
+
+	public class rptReporteEstudiantexRuta : ReportClass
+	{
+		public override string ResourceName
+		{
+			get
+			{
+				return "rptReporteEstudiantexRuta.rpt";
+			}
+			set
+			{
+			}
+		}
+	}
+}

@@ -1,0 +1,35 @@
+// Report classes that the screens open and whose report designs (.rpt) did not come with the project.
+// Each one names its design by ResourceName; the data, parameters and subreports are the ones the
+// screens give it.
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Cheques.Reportes.Facturas.FenroLor
+{
+	public class rptFacturaFenroLorProforma : ReportClass
+	{
+		public override string ResourceName
+		{
+			get
+			{
+				return "rptFacturaFenroLorProforma.rpt";
+			}
+			set
+			{
+			}
+		}
+	}
+
+	public class rptFacturaFenroLorTimbrada : ReportClass
+	{
+		public override string ResourceName
+		{
+			get
+			{
+				return "rptFacturaFenroLorTimbrada.rpt";
+			}
+			set
+			{
+			}
+		}
+	}
+}

@@ -1,0 +1,21 @@
+// Report classes that the screens open and whose report designs (.rpt) did not come with the project.
+// Each one names its design by ResourceName; the data, parameters and subreports are the ones the
+// screens give it.
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Cheques.Reportes.Facturas.GeneralCorta2
+{
+	public class rptFacturaPedidoTLSPrecision : ReportClass
+	{
+		public override string ResourceName
+		{
+			get
+			{
+				return "rptFacturaPedidoTLSPrecision.rpt";
+			}
+			set
+			{
+			}
+		}
+	}
+}

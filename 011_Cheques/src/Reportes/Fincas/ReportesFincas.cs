@@ -1,0 +1,21 @@
+// Report classes that the screens open and whose report designs (.rpt) did not come with the project.
+// Each one names its design by ResourceName; the data, parameters and subreports are the ones the
+// screens give it.
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Cheques.Reportes.Fincas
+{
+	public class rptTrabajosFacturados : ReportClass
+	{
+		public override string ResourceName
+		{
+			get
+			{
+				return "rptTrabajosFacturados.rpt";
+			}
+			set
+			{
+			}
+		}
+	}
+}

@@ -1,0 +1,35 @@
+// Report classes that the screens open and whose report designs (.rpt) did not come with the project.
+// Each one names its design by ResourceName; the data, parameters and subreports are the ones the
+// screens give it.
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Cheques.Reportes.Inventario.Bodegas
+{
+	public class rptBDInventarioArticulos : ReportClass
+	{
+		public override string ResourceName
+		{
+			get
+			{
+				return "rptBDInventarioArticulos.rpt";
+			}
+			set
+			{
+			}
+		}
+	}
+
+	public class rptBDTraslado : ReportClass
+	{
+		public override string ResourceName
+		{
+			get
+			{
+				return "rptBDTraslado.rpt";
+			}
+			set
+			{
+			}
+		}
+	}
+}

@@ -1,0 +1,35 @@
+// Report classes that the screens open and whose report designs (.rpt) did not come with the project.
+// Each one names its design by ResourceName; the data, parameters and subreports are the ones the
+// screens give it.
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Cheques.Reportes
+{
+	public class rptPresupuestoGrafico : ReportClass
+	{
+		public override string ResourceName
+		{
+			get
+			{
+				return "rptPresupuestoGrafico.rpt";
+			}
+			set
+			{
+			}
+		}
+	}
+
+	public class rptTituloHorizontalLegal : ReportClass
+	{
+		public override string ResourceName
+		{
+			get
+			{
+				return "rptTituloHorizontalLegal.rpt";
+			}
+			set
+			{
+			}
+		}
+	}
+}
