@@ -1462,56 +1462,6 @@ namespace Cheques
 
       #endregion
 
-      private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl2;
-      private Infragistics.Win.UltraWinGrid.UltraGrid dgDatosOrdenInventario;
-      private Infragistics.Win.UltraWinGrid.UltraGrid dgDatosOrdenCompra;
-      private Infragistics.Win.Misc.UltraLabel ultraLabel3;
-      private Infragistics.Win.Misc.UltraLabel lblOrdenInventario;
-      private Cheques.txtTextEditor txtProyectoDist;
-      private Infragistics.Win.Misc.UltraLabel ultraLabel2;
-      private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl3;
-      private Infragistics.Win.UltraWinChart.UltraChart grafIngresos;
-      private Infragistics.Win.Misc.UltraLabel lblTotalBanlance;
-      private Infragistics.Win.Misc.UltraLabel lblTotalIngresos;
-      private Infragistics.Win.Misc.UltraLabel lblTotalGastos;
-      private Infragistics.Win.Misc.UltraLabel lblTotalUltimaPlanilla;
-      private Infragistics.Win.Misc.UltraLabel lblUltimaPlanilla;
-      private Infragistics.Win.Misc.UltraLabel ultraLabel6;
-      private Infragistics.Win.Misc.UltraLabel ultraLabel5;
-      private Infragistics.Win.Misc.UltraLabel ultraLabel4;
-      private Infragistics.Win.UltraWinChart.UltraChart grafGastos;
-      private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl4;
-      private btnButton btnButton3;
-      private Infragistics.Win.Misc.UltraLabel ultraLabel8;
-      private Infragistics.Win.Misc.UltraLabel ultraLabel7;
-      private Infragistics.Win.UltraWinGrid.UltraGrid dgOrdenesCompra;
-      private btnButton btnBuscarProyecto;
-      private Cheques.txtTextEditor txtProyecto;
-      private Infragistics.Win.Misc.UltraLabel lblProyecto;
-      private Infragistics.Win.Misc.UltraLabel lblFecha;
-      private btnButton btnAnterior;
-      private btnButton btnSiguiente;
-      private btnButton btnButton1;
-      private btnButton btnButton2;
-      private System.Windows.Forms.DateTimePicker dtpFecha;
-      private UltraGrid dgDatosAtomizado;
-      private UltraGrid dgDatosInyectado;
-      private UltraGrid dgDatosAlTallo;
-      private UltraLabel lblAtomizado;
-      private UltraLabel lblInyectado;
-      private UltraLabel lblAlTallo;
-      private UltraGrid dgDatosOtros;
-      private UltraLabel lblOtros;
-      private txtNumerico txtCantAtomizo;
-      private UltraLabel ultraLabel1;
-      private txtTextEditor rtbObservaciones;
-      private UltraLabel lblCostoAtomizo;
-      private UltraLabel lblCostoInyectado;
-      private UltraLabel lblCostoAlTallo;
-      private UltraLabel lblCostoOtros;
-      private UltraLabel lblCostoReceta;
-      private UltraLabel lblCostoTotal;
-      private btnButton btnMoverACompra;
       
 
    }

@@ -13,8 +13,6 @@ namespace Cheques
     {
         #region Campos
 
-        public enum OrigenesPantalla { ReciboMercaderia, Ninguno }
-
         #endregion
 
         #region Metodos Privados

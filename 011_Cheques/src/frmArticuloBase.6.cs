@@ -25,7 +25,8 @@ namespace Cheques
         {
             Principal,
             CompraInventario,
-            ReciboMercaderia
+            ReciboMercaderia,
+            Ninguno
         }
     }
 }

@@ -26,17 +26,7 @@ namespace Cheques
         private txtNumerico txtPrecioMinimoUndMayo;
 
         private clsInfoArticulos _InfoArticulo = null;
-        private int GIdEmpresa = 0;
-        private bool _Cargando=false;
-        private long _IdUltimaPoliza;
 
-        private string _CodigoCargado = "";
-        private string _CodigoBarrasCargado = "";
-        private System.Data.DataTable _dtPrecios;
-        private string _Codigo = "";
-        private bool _ControlConsecutivo;
-        private string _PrefijoConsecutivoArticulo;
-        private int _LargoConsecutivoArticulo;
 
         protected Infragistics.Win.UltraWinGrid.UltraGrid dgDatosPresentaciones;
         private txtNumerico txtPrecioFinal;
@@ -112,14 +102,8 @@ namespace Cheques
         private txtNumerico txtConsignadoCompra;
         private txtNumerico txtCantidadDescuento;
         private txtNumerico txtPrecioCantidad;
-        private string _FormatoPrecio;
-        private string _FormatoCantidad;
-        private string GUsuario;
-        private double _MovImpuestoCabys;
         private ckCheck ckArticuloConsignado;
         private ckCheck ckAGranel;
-        private bool _ModificaExistencias;
-        private bool _EliminoFoto;
         #endregion
         #region METODOS 
         /// <summary>

@@ -354,13 +354,5 @@ namespace Cheques
 
 
 
-        /// <summary>
-        /// Where the form was opened from, which decides its title, the buttons shown and which
-        /// grid columns appear.
-        /// </summary>
-        public enum Origen
-        {
-            MisAsignaciones,AprobarOrdenes
-        }
     }
 }
