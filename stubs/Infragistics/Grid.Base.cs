@@ -75,7 +75,15 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridLayout DisplayLayout { get { return layout; } }
         public Selected Selected { get { return selected; } }
-        public RowsCollection Rows { get { rows.Ensure(); return rows; } }
+        public RowsCollection Rows
+        {
+            get
+            {
+                if (rows.Band == null && list == null && layout.Bands.Count > 0) rows = new RowsCollection(this, layout.Bands[0], null, null);
+                rows.Ensure();
+                return rows;
+            }
+        }
         public object DataSource { get { return dataSource; } set { dataSource = value; Bind(); } }
         public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; if (dataSource != null) Bind(); } }
         public void SetDataBinding(object dataSource, string dataMember) { this.dataSource = dataSource; this.dataMember = dataMember ?? ""; Bind(); }
@@ -86,8 +94,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal IList List { get { return list; } }
 
         public bool UseAppStyling { get; set; }
-        public bool UseOsThemes { get; set; }
-        public DefaultableBoolean UseOsThemesDefaultable { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
         public bool UseFlatMode { get; set; }
         public string StyleSetName { get; set; }
         public object SyncWithCurrencyManager { get; set; }
@@ -203,7 +210,7 @@ namespace Infragistics.Win.UltraWinGrid
                     rows.dirty = true;
                     break;
             }
-            OnRowsChanged();
+            if (!quietRows) OnRowsChanged();
         }
 
         /// <summary>Called when rows were added, removed or reordered.</summary>
@@ -232,6 +239,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
         protected virtual void OnRowInitialized(UltraGridRow row) { }
 
+        internal bool CanAddFromView { get { return bindingList != null && bindingList.AllowNew && list != null && !list.IsReadOnly; } }
         internal bool IsAddingRow(DataRowView drv) { return pendingAdd != null && pendingAdd.ListObject == drv; }
 
         // ---------------- sorting ----------------
@@ -316,7 +324,10 @@ namespace Infragistics.Win.UltraWinGrid
 
         private UltraGridRow pendingAdd;
         /// <summary>Adds a new item to the bound list (Bands[n].AddNew()).</summary>
-        internal UltraGridRow AddNewRow(UltraGridBand band)
+        internal UltraGridRow AddNewRow(UltraGridBand band) { return AddNewRow(band, false); }
+        internal bool quietRows;
+        /// <summary>Adds a new item to the bound list; fromView: the grid's own new-row line asked, it shows the row itself.</summary>
+        internal UltraGridRow AddNewRow(UltraGridBand band, bool fromView)
         {
             CommitPendingAdd();
             if (band.Index != 0 || bindingList == null || !bindingList.AllowNew)
@@ -325,7 +336,10 @@ namespace Infragistics.Win.UltraWinGrid
                 else if (band.Index != 0) return null;
             }
             if (BeforeRowInsert != null) { var be = new CancelableRowEventArgs(null); BeforeRowInsert(this, be); if (be.Cancel) return null; }
-            object o = bindingList != null ? bindingList.AddNew() : null;
+            object o;
+            quietRows = fromView;
+            try { o = bindingList != null ? bindingList.AddNew() : null; }
+            finally { quietRows = false; }
             if (o == null) return null;
             var drv = o as DataRowView;
             foreach (var c in band.Columns)
@@ -333,7 +347,9 @@ namespace Infragistics.Win.UltraWinGrid
                     try { c.Property.SetValue(o, UltraGridRow.ConvertTo(c.DefaultCellValue, System.Nullable.GetUnderlyingType(c.Property.PropertyType) ?? c.Property.PropertyType, drv != null)); } catch (Exception) { }
             var editable = o as IEditableObject;
             bool committed = false;
-            if (editable != null) { try { editable.EndEdit(); committed = true; } catch (Exception) { } }
+            quietRows = fromView;
+            try { if (editable != null) { try { editable.EndEdit(); committed = true; } catch (Exception) { } } }
+            finally { quietRows = false; }
             rows.dirty = true;
             var row = rows.RowFor(o) ?? (drv != null ? rows.RowFor(drv) : null);
             if (row == null) { rows.dirty = true; row = rows.RowFor(o); }
@@ -341,9 +357,9 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 row.IsAddRow = !committed;
                 if (!committed) pendingAdd = row;
-                OnRowsChanged();
+                if (!fromView) OnRowsChanged();
                 if (AfterRowInsert != null) AfterRowInsert(this, new RowEventArgs(row));
-                ActiveRow = row;
+                if (!fromView) ActiveRow = row;
             }
             return row;
         }

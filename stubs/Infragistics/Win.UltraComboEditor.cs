@@ -125,7 +125,18 @@ namespace Infragistics.Win.UltraWinEditors
         public bool IsDroppedDown { get { return combo.DroppedDown; } }
         public void DropDown() { combo.DroppedDown = true; }
         public void CloseUp() { combo.DroppedDown = false; }
-        public Appearance Appearance { get { if (appearance == null) appearance = new Appearance(); return appearance; } set { appearance = value; AppearanceHelper.Apply(combo, appearance, Font); } }
+        public Appearance Appearance
+        {
+            get { if (appearance == null) Appearance = new Appearance(); return appearance; }
+            set
+            {
+                if (appearance != null) appearance.PropertyChanged -= AppearanceChanged;
+                appearance = value;
+                if (appearance != null) appearance.PropertyChanged += AppearanceChanged;
+                AppearanceChanged(this, EventArgs.Empty);
+            }
+        }
+        private void AppearanceChanged(object sender, EventArgs e) { AppearanceHelper.Apply(combo, appearance, Font); }
         public Appearance ItemAppearance { get; set; } = new Appearance();
         public Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
@@ -135,7 +146,7 @@ namespace Infragistics.Win.UltraWinEditors
         public ValueListSortStyle SortStyle { get; set; }
         public string NullText { get; set; }
         public bool UseAppStyling { get; set; }
-        public bool UseOsThemes { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
         public int MaxDropDownItems { get { return combo.MaxDropDownItems; } set { if (value > 0) combo.MaxDropDownItems = value; } }
         public int DropDownListWidth { get { return combo.DropDownWidth; } set { if (value > 0) combo.DropDownWidth = value; } }
         public void SelectAll() { if (combo.DropDownStyle != ComboBoxStyle.DropDownList) combo.SelectAll(); }
