@@ -1,4 +1,4 @@
-using Cheques.Formularios;
+using Formularios;
 
 namespace Cheques
 {

@@ -1,5 +1,5 @@
 using BLLCheques;
-using Cheques.Formularios;
+using Formularios;
 using InfoCheques;
 using System;
 using System.Data;

@@ -7,7 +7,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using InfoCheques;
 
-using Cheques.Formularios;
+using Formularios;
 
 
 namespace Cheques

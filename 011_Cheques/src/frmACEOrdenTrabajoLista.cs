@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using System.Drawing.Printing;
 using BLLCheques;
-using Login;
 using InfoCheques;
 
 namespace Cheques

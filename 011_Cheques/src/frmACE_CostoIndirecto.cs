@@ -1,4 +1,4 @@
-using Cheques.Formularios;
+using Formularios;
 using DevExpress.XtraEditors;
 using Infragistics.Win.UltraWinGrid;
 using System;

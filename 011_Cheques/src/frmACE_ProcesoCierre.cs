@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Generales;
 using Infragistics.Win.UltraWinGrid;
 using System.Collections;
 using InfoCheques;
@@ -10,7 +9,6 @@ using CrystalDecisions.Shared;
 using System.Security.Cryptography;
 using Infragistics.Win;
 using BLLCheques;
-using Cheques.Configuraciones;
 namespace Cheques
 {
     public partial class frmACE_ProcesoCierre : Formularios.frmMantenimientosNew

@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraBars;
 using BLLCheques;
 using InfoCheques;
-using clsReportes = Cheques.Reportes.clsReportes;
 using Infragistics.Documents.Excel;
 using SELLERA;
 using Infragistics.Win.Misc;

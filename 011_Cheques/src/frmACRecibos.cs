@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Cheques.Clases;
 using Formularios;
-using SECEPOS;
-using PosPrinterCheques;
 
 namespace Cheques
 {

@@ -7,13 +7,9 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 
-using Lib.Win.DataBoundGrid;
 
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.Printing;
 
-using Interfases;
-using Infragistics.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using DevExpress.XtraEditors;
 

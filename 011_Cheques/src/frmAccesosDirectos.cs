@@ -5,9 +5,6 @@ using BLLCheques;
 using Infragistics.Win.UltraWinTree;
 using DevExpress.XtraBars.Navigation;
 using Infragistics.Win;
-using Cheques.Compras_inventario.Formularios;
-using Cheques.CuentasPagar.Formularios;
-using Cheques.CuentasPagar;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 namespace Cheques

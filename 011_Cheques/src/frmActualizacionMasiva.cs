@@ -5,8 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraDataLayout;
 using System.Windows.Forms.Design;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;

@@ -9,9 +9,7 @@ using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using DevExpress.UserSkins;
 
-using Cheques.Formularios;
-using Cheques.Comunes.Classes;
-using Cheques.Comunes.Classes.Diccionarios;
+using Formularios;
 
 namespace Cheques
 {

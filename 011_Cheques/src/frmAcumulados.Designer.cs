@@ -1,4 +1,3 @@
-using InfragisticsWinControls;
 
 namespace Cheques
 {

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using BLLCheques;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
-using InfragisticsWinControls;
 using InfoCheques;
 using Infragistics.Win;
 

@@ -4,8 +4,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using InfoCheques;
 using Formularios;
-using Utilitarios;
-using Controles;
 using BLLCheques;
 
 namespace Cheques

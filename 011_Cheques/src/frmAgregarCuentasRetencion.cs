@@ -6,7 +6,6 @@ using InfoCheques;
 using Infragistics.Win.UltraWinGrid;
 using BLLCheques;
 using Infragistics.Documents.Excel;
-using Infragistics.Win.UltraWinGridExcelExport;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic;

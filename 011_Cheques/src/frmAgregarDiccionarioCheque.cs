@@ -8,11 +8,8 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Formularios;
-using Utilitarios;
 using InfoCheques;
-using SECUsuarios;
 using BLLCheques;
-using DevExpress.Data.Async;
 using DevExpress.XtraBars;
 
 namespace Cheques

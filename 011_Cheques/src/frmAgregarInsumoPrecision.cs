@@ -9,16 +9,11 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
-using Services;
 using Infragistics.Win.Misc;
 using CrystalDecisions.CrystalReports.Engine;
-using ClasesCompartidas;
 using CrystalDecisions.Shared;
 using Microsoft.VisualBasic;
 using SELLERA;
-using InfoSoftGlobal;
-using CrystalPresentacion.Formularios;
-using Cheques.Catalogos;
 
 namespace Cheques
 {
@@ -27,7 +22,7 @@ namespace Cheques
         /// <summary>
         /// The company id is read once, when the form is constructed.
         /// </summary>
-        private int GIdEmpresa = ClasesCompartidas.clsDatosGlobales.GIdEmpresa;
+        private int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
 
         public enum Modo : int
         {

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Popup;
 using BLLCheques;
 using Infragistics.Win.UltraWinGrid;
 

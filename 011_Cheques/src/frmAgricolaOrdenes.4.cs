@@ -1,14 +1,10 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Herramientas;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinToolbars;
-using Reportes;
 using InfoCheques;
 using Infragistics.Documents.Excel;
 using Infragistics.Shared;
-using Componentes;
 using DevExpress.XtraBars;
 using System.Collections.Generic;
 using System.Linq;

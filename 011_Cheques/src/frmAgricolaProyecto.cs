@@ -7,8 +7,6 @@ using Infragistics.Win.UltraWinTabControl;
 using InfoCheques;
 using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraPivotGrid.Localization;
-using DevExpress.Utils.Drawing;
 using BLLCheques;
 using Cheques;
 using BitMiracle.LibTiff.Classic;

@@ -3,19 +3,13 @@ using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using BLLCheques;
-using Financiero;
 using InfoCheques;
 using Cheques.Reportes.Planillas;
-using Cheques.Reportes.Generales;
-using Cheques.Reportes.NotasPago;
-using GLibMed.Comunicacion;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.Misc;
 using System.Net.Mail;
-using Firmas;
 using EldeNo;
-using Seguridad;
 
 namespace Cheques
 {

@@ -7,10 +7,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using BLLCheques;
 using InfoCheques;
-using UtilidadesParaWindowsForms;
-using UtilidadesParaWindowsFormsAPI;
 using Formularios;
-using Cheques.Utilerias;
 
 namespace Cheques
 {

@@ -6,7 +6,6 @@ using DevExpress.XtraBars;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 
-using ClasesCompartidas;
 using Infragistics.Win;
 using DevExpress.Skins;
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using BLLCheques;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using uc = Componentes.Utilitarios.Metodos;
 using Formularios;
 #endregion
 

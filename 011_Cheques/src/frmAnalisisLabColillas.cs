@@ -6,8 +6,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
-using Cheques.InfoCheques;
-using Cheques.BLLCheques;
 using Formularios;
 
 namespace Cheques

@@ -5,7 +5,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinGrid;
 using SELLERA;
-using SELLERA.Imagenes;
 using Formularios;
 using InfoCheques;
 using BLLCheques;

@@ -9,14 +9,11 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinToolTip;
 
 
-using Cheques.Wrappers;
 
 using Formularios;
 
-using CristalHerramientas;
 
 namespace Cheques
 {

@@ -1,15 +1,11 @@
-using BLL;
-using Entidades;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using InfoSuite;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using BLL.Replicacion;
 using InfoCheques;
 using Cheques.Properties;
 using SELLERA;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using BLLCheques;
-using Librerias.ControlesUsuario.Controles;
 using Formularios;
 
 namespace Cheques

@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinTree;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Repository;
-using Controles;
 using Cheques.Generales;
 
 namespace Cheques

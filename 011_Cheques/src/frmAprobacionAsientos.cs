@@ -4,7 +4,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Windows.Forms;
-using Utilitarios;
 using BLLCheques;
 
 namespace Cheques

@@ -4,7 +4,7 @@ using Infragistics.Win.UltraWinGrid;
 using BLLCheques;
 using System.Windows.Forms;
 using Cheques;
-using Cheques.Formularios;
+using Formularios;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

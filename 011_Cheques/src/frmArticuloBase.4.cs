@@ -6,8 +6,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using BLLCheques;
-using CodigosBarras;
-using Funciones;
 using InfoCheques;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;

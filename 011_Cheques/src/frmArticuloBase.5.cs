@@ -9,8 +9,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using Formularios;
-using Infragistics.Documents.Text;
-using Cheques.Ventas;
 using Infragistics.Win.UltraWinSchedule;
 using System.Linq;
 using DevExpress.XtraEditors;

@@ -2,11 +2,8 @@ using System;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using SE_ARCHIVO;
-using SE_PARAMETRO;
 using Microsoft.VisualBasic.CompilerServices;
 using DevExpress.XtraBars;
-using SE_INSUMO;
 
 namespace Cheques
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinGrid;
 using InfoCheques;
-using Controles;
 using System.Data;
 using DLLEncriptacion;
 

@@ -7,10 +7,8 @@ using BLLCheques;
 using InfoCheques;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using Tyx.DocumentosElectronicos;
 using CrystalDecisions;
 using DLLEncriptacion;
-using Tyx.webService.v43;
 using DevExpress.XtraEditors;
 
 namespace Cheques

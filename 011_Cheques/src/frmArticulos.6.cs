@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 using BLLCheques;
-using Utilidades;
 using InfoCheques;
 using Formularios;
 using Nini.Config;
@@ -22,9 +21,6 @@ using DevExpress.XtraEditors.Controls;
 
 
 using DevExpress.XtraBars;
-using ECOsystem;
-using CentrosCosto;
-using ECOsystem.CRM;
 
 namespace Cheques
 {

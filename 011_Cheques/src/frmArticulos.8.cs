@@ -1,14 +1,11 @@
 using System;
 using System.Windows.Forms;
 using InfoCheques;
-using ModeloCheques;
 using BLLCheques;
 using Cheques.Reportes.Inventario;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.UltraChart.Resources.Appearance;
-using Infragistics.UltraChart.Data;
 using System.Data;
-using ConsultaServidor.FirmaService;
 
 namespace Cheques
 {

@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 
 using Infragistics.Win.UltraWinGrid;
-using Recursos;
 using BLLCheques;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid.ExcelExport;

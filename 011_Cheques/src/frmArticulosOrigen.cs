@@ -5,7 +5,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using DevExpress.XtraBars;
-using Cheques.Letras;
 
 namespace Cheques
 {

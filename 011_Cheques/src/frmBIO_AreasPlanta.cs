@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using BLLCheques;
 using InfoCheques;
-using Resultados;
 
 namespace Cheques
 {

@@ -9,7 +9,6 @@ using System.Globalization;
 
 using Infragistics.Win;
 using Formularios;
-using General;
 using InfoCheques;
 using BLLCheques;
 

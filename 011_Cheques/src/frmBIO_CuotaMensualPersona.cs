@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using InfoCheques;
 using BLLCheques;
-using Cheques.Formularios;
+using Formularios;
 
 namespace Cheques
 {

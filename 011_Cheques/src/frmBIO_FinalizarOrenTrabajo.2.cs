@@ -12,9 +12,7 @@ using Infragistics.Win.Misc;
 using DevExpress.XtraBars;
 
 using InfoCheques;
-using LibUtilitarios;
 using BLLCheques;
-using PuntoVenta;
 using Formularios;
 
 namespace Cheques

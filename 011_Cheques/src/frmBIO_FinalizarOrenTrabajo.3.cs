@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using BLLCheques;
-using Utilitarios.Formularios;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraBars;
@@ -10,7 +9,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using InfoCheques;
-using Utilitarios;
 
 namespace Cheques
 {
@@ -355,7 +353,7 @@ namespace Cheques
             if (e.DisplayPromptMsg)
             {
                 frmMensajes _Mensajes = new frmMensajes("¿Desea eliminar el documento seleccionado?", "Eliminar", frmMensajes.eMensajesTipo.Pregunta);
-                if (_Mensajes.Presionado == Utilitarios.Formularios.frmMensajes.eMensajesBoton.Si)
+                if (_Mensajes.Presionado == frmMensajes.eMensajesBoton.Si)
                 {
                     dgArchivos.DeleteSelectedRows(false);
                 }

@@ -9,12 +9,8 @@ using InfoCheques;
 using BLLCheques;
 using Formularios;
 
-using Infragistics.Win.Printing;
-using Infragistics.Win.UltraWinSchedule.Printing;
 
 using Cheques.Reportes.Contabilidad;
-using Cheques.Administracion;
-using Cheques.Produccion;
 
 
 namespace Cheques

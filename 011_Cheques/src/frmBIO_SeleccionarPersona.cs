@@ -5,7 +5,6 @@ using System.IO;
 using System.Windows;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using DevExpress.XtraBars.Docking2010;
 using BLLCheques;
 using InfoCheques;
 

@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Reportes;
 using Formularios;
 using InfoCheques;
 using BLLCheques;

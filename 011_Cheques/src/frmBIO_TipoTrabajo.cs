@@ -3,14 +3,12 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using DevExpress.XtraBars;
-using BkGlobal;
-using InfoSoftGlobal;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinStatusBar;
 using InfoCheques;
 using BLLCheques;
-using Cheques.Formularios;
+using Formularios;
 
 namespace Cheques
 {

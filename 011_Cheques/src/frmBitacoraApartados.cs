@@ -7,7 +7,6 @@ namespace Cheques
 	using BLLCheques;
 	using DevExpress.LookAndFeel;
 	using DevExpress.Utils;
-	using DevExpress.Utils.Menu;
 	using DevExpress.XtraBars;
 	using DevExpress.XtraEditors;
 	using Formularios;

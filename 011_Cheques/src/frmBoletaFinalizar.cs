@@ -3,9 +3,6 @@ using System.Windows.Forms;
 using BLLCheques;
 using InfoCheques;
 #region NameSpaces Propios
-using InfoIntegrados.Base;
-using InfoIntegrados.FormasContinuas;
-using InfoIntegrados.FormasContinuas.Mantenimientos;
 #endregion
 
 namespace Cheques
