@@ -37,7 +37,7 @@ namespace Cheques
         public string _RutaExcel; 
         private OpenFileDialog opdBuscar;
         private OpenFileDialog oFDExcel;
-        private System.Collections.IContainer components = null;
+        private System.ComponentModel.IContainer components = null;
         DataTable _DtDatosExcel;
 
         private Panel pnlProgreso;
