@@ -179,7 +179,7 @@ namespace Cheques
             // Detail is required because it is written into the order that is saved next.
             if (txtObservaciones.Text == "")
             {
-                new Formularios.frmMensajes("El Detalle es requerido para continuar", this.Text, Formularios.frmMensajes.eMensajesTipo.Informacion);
+                new frmMensajes("El Detalle es requerido para continuar", this.Text, frmMensajes.eMensajesTipo.Informacion);
                 return; 
             }
             
@@ -205,7 +205,7 @@ namespace Cheques
             }
             else
             {
-                Formularios.frmMensajes VerificarEtapa = new Formularios.frmMensajes("Seleccione el Tipo de Etapa:", "Tipo de Etapa", Formularios.frmMensajes.eMensajesTipo.Seleccion, new clsACE_OrdenEtapas().CargarTiposEtapas(false, false), 1);
+                frmMensajes VerificarEtapa = new frmMensajes("Seleccione el Tipo de Etapa:", "Tipo de Etapa", frmMensajes.eMensajesTipo.Seleccion, new clsACE_OrdenEtapas().CargarTiposEtapas(false, false), 1);
                 // DatoSeleccion is null when the user closes the type list without choosing, and
                 // then no stage is created. The order has already been saved above, so the grid
                 // reload and the button switch below still run.
@@ -232,7 +232,7 @@ namespace Cheques
             // read is the first selected one, which the right-click handler has just selected.
             if (dt.Select("Etapa <" + int.Parse(dgDatos.Selected.Rows[0].Cells["Etapa"].Text) + " AND Estado = 0").Length > 0)
             {
-                new Formularios.frmMensajes("Debe Finalizar la (s) etapa (s) anterior(es) antes de Finalizar esta Etapa.", "Finalizar Etapa", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                new frmMensajes("Debe Finalizar la (s) etapa (s) anterior(es) antes de Finalizar esta Etapa.", "Finalizar Etapa", frmMensajes.eMensajesTipo.Informacion);
                 return false;
             }
 
@@ -252,7 +252,7 @@ namespace Cheques
                 if (pInfoACEEtapa.TipoEtapa == clsInfoACE_OrdenEtapas.TiposEtapa.Salida)
                     new frmACEEtapaIniciarFinalizar(frmACEEtapaIniciarFinalizar.TiposPantalla.Finalizar, pInfoACEEtapa, _InfoACEOrdenTrabajo).ShowDialog();
                 else
-                if (new Formularios.frmMensajes("¿Desea Finalizar la etapa seleccionada?", "Finalizar Etapas", Formularios.frmMensajes.eMensajesTipo.Pregunta).Presionado == Formularios.frmMensajes.eMensajesBoton.Si)
+                if (new frmMensajes("¿Desea Finalizar la etapa seleccionada?", "Finalizar Etapas", frmMensajes.eMensajesTipo.Pregunta).Presionado == frmMensajes.eMensajesBoton.Si)
                     FinalizarEtapa(pInfoACEEtapa);
 
                 CargarGrid();
@@ -300,7 +300,7 @@ namespace Cheques
 
         private void mnuEliminar_Click(object sender, System.EventArgs e)
         {
-            if (new Formularios.frmMensajes("¿Desea eliminar esta Etapa?", "Eliminar Etapa", Formularios.frmMensajes.eMensajesTipo.Pregunta).Presionado == Formularios.frmMensajes.eMensajesBoton.Si)
+            if (new frmMensajes("¿Desea eliminar esta Etapa?", "Eliminar Etapa", frmMensajes.eMensajesTipo.Pregunta).Presionado == frmMensajes.eMensajesBoton.Si)
             {
                 // A stage is identified by order, company and stage number, and the grid is
                 // reloaded so that the add-button rule is evaluated again.

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using DevExpress.XtraBars;
 using Formularios;
 using BLLCheques;

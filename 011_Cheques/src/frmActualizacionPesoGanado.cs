@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using DevExpress.Skins;

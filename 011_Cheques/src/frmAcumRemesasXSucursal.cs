@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Data;
 using InfoCheques;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win;
 using BLLCheques;
 using System.Globalization;

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Collections;
 using InfoCheques;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using BLLCheques;
 using Infragistics.Documents.Excel;
 using CrystalDecisions.CrystalReports.Engine;

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using BLLCheques;
 using Microsoft.VisualBasic;
 using InfoCheques;

@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using BLLCheques;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win;
 using Formularios;
 #endregion

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using BLLCheques;
 using System.Windows.Forms;
 using Cheques;

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Formularios;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using InfoCheques;
 using BLLCheques;
 

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using System.Globalization;
 
 using Infragistics.Win;

@@ -1,6 +1,7 @@
 using BLLCheques;
 using Formularios;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using System;
 using System.Data;
 using System.Windows.Forms;

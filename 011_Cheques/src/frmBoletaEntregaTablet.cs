@@ -132,9 +132,9 @@ namespace Cheques
             }
             catch
             {
-                Formularios.frmMensajes.eMensajesTipo _Mensajes = Formularios.frmMensajes.eMensajesTipo.Error;
+                frmMensajes.eMensajesTipo _Mensajes = frmMensajes.eMensajesTipo.Error;
 
-                new Formularios.frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", _Mensajes);
+                new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", _Mensajes);
             }
             return _Semana;
         }
@@ -182,106 +182,106 @@ namespace Cheques
             catch 
             {
 
-                Formularios.frmMensajes.eMensajesTipo _Mensajes = Formularios.frmMensajes.eMensajesTipo.Error;
+                frmMensajes.eMensajesTipo _Mensajes = frmMensajes.eMensajesTipo.Error;
 
-                new Formularios.frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", _Mensajes);
+                new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", _Mensajes);
             }
         }
 
         private bool VerificaControles()
         {
-            Formularios.frmMensajes.eMensajesTipo _Mensajes = Formularios.frmMensajes.eMensajesTipo.Informacion;
+            frmMensajes.eMensajesTipo _Mensajes = frmMensajes.eMensajesTipo.Informacion;
             BLLCheques.clsBoletaEntrega _BLLBoletaEntrega = new BLLCheques.clsBoletaEntrega();
             BLLCheques.clsChofer _BLLChofer = new BLLCheques.clsChofer();
             BLLCheques.clsProveedores _BLLPProveedores = new BLLCheques.clsProveedores();
 
             if (clsUtilidades.ControlVacio(txtNoBoleta ))
             {
-                new Formularios.frmMensajes("El número de boleta es requerida.", "No Boleta", _Mensajes);
+                new frmMensajes("El número de boleta es requerida.", "No Boleta", _Mensajes);
                 txtNoBoleta.Focus();
                 return false;
             }
             else if (this.txtNoBoleta.Text != string.Empty && _BLLBoletaEntrega.ExisteBoleta(this.txtNoBoleta.Text.Trim(), this.GIdEmpresa))
             {
-                new Formularios.frmMensajes("El número de boleta " + this.txtNoBoleta.Text + " ya se encuentra asignada.", "No Boleta", _Mensajes);
+                new frmMensajes("El número de boleta " + this.txtNoBoleta.Text + " ya se encuentra asignada.", "No Boleta", _Mensajes);
                 txtNoBoleta.Focus();
                 return false;
             }
             else if (clsUtilidades.ControlVacio(dtpFecha))
             {
-                new Formularios.frmMensajes("La fecha es requerida.", "Fecha", _Mensajes);
+                new frmMensajes("La fecha es requerida.", "Fecha", _Mensajes);
                 dtpFecha.Focus();
                 return false;
             }
             else if(btnBuscarProveedor.Tag.ToString() == "-1")
             {
-                new Formularios.frmMensajes("El código del proveedor es requerido.", "Proveedor", _Mensajes);
+                new frmMensajes("El código del proveedor es requerido.", "Proveedor", _Mensajes);
                 btnBuscarProveedor.Focus();
                 return false;
             }
             else if(btnProcedencia.Tag.ToString() == "-1")
             {
-                new Formularios.frmMensajes("La procedencia es requerida.", "Procedencia", _Mensajes);
+                new frmMensajes("La procedencia es requerida.", "Procedencia", _Mensajes);
                 btnProcedencia.Focus();
                 return false;
             }
             else if(clsUtilidades.ControlVacio(txtLote))
             {
-                new Formularios.frmMensajes("El lote es requerido.", "Lote", _Mensajes);
+                new frmMensajes("El lote es requerido.", "Lote", _Mensajes);
                 txtLote.Focus();
                 return false;
             }
             else if(clsUtilidades.ControlVacio(txtBlock))
             {
-                new Formularios.frmMensajes("El block es requerido.", "Block", _Mensajes);
+                new frmMensajes("El block es requerido.", "Block", _Mensajes);
                 txtBlock.Focus();
                 return false;
             }
             else if(clsUtilidades.ControlVacio(txtSeccion))
             {
-                new Formularios.frmMensajes("La sección es requerida.", "Sección", _Mensajes);
+                new frmMensajes("La sección es requerida.", "Sección", _Mensajes);
                 txtSeccion.Focus();
                 return false;
             }
             else if(clsUtilidades.ControlVacio(dtpFechaMaduracion))
             {
-                new Formularios.frmMensajes("La fecha de maduración es requerida.", "Fecha de maduración", _Mensajes);
+                new frmMensajes("La fecha de maduración es requerida.", "Fecha de maduración", _Mensajes);
                 dtpFechaMaduracion.Focus();
                 return false;
             }
             else if(clsUtilidades.ControlVacio(txtSemanaForza))
             {
-                new Formularios.frmMensajes("La semana forza es requerida.", "Semana Forza", _Mensajes);
+                new frmMensajes("La semana forza es requerida.", "Semana Forza", _Mensajes);
                 txtSemanaForza.Focus();
                 return false;
             }
             else if(clsUtilidades.ControlVacio(txtCantidad))
             {
-                new Formularios.frmMensajes("La cantidad es requerida.", "Cantidad", _Mensajes);
+                new frmMensajes("La cantidad es requerida.", "Cantidad", _Mensajes);
                 txtCantidad.Focus();
                 return false;
             }
             else if(btnBuscarPlaca.Text == "")
             {
-                new Formularios.frmMensajes("La placa es requerida.", "Placa", _Mensajes);
+                new frmMensajes("La placa es requerida.", "Placa", _Mensajes);
                 btnBuscarPlaca.Focus();
                 return false;
             }
             else if(clsUtilidades.ControlVacio(dtpHoraSalida))
             {
-                new Formularios.frmMensajes("La hora de salida es requerida.", "Hora de Salida", _Mensajes);
+                new frmMensajes("La hora de salida es requerida.", "Hora de Salida", _Mensajes);
                 dtpHoraSalida.Focus();
                 return false;
             }
             else if(clsUtilidades.ControlVacio(dtpHoraLlegada))
             {
-                new Formularios.frmMensajes("La hora de llegada es requerida.", "Hora de Llegada", _Mensajes);
+                new frmMensajes("La hora de llegada es requerida.", "Hora de Llegada", _Mensajes);
                 dtpHoraLlegada.Focus();
                 return false;
             }
             else if (clsUtilidades.ControlVacio(txtNoGGN))
             {
-                new Formularios.frmMensajes("El número GGN es requerido.", "No GGN", _Mensajes);
+                new frmMensajes("El número GGN es requerido.", "No GGN", _Mensajes);
                 txtNoGGN.Focus();
                 return false;
             }
@@ -346,9 +346,9 @@ namespace Cheques
             }
             catch
             {
-                Formularios.frmMensajes.eMensajesTipo _Mensajes = Formularios.frmMensajes.eMensajesTipo.Error;
+                frmMensajes.eMensajesTipo _Mensajes = frmMensajes.eMensajesTipo.Error;
 
-                new Formularios.frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", _Mensajes);
+                new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", _Mensajes);
             }
         }
 
@@ -465,9 +465,9 @@ namespace Cheques
             catch 
             {
 
-                Formularios.frmMensajes.eMensajesTipo _Mensajes = Formularios.frmMensajes.eMensajesTipo.Error;
+                frmMensajes.eMensajesTipo _Mensajes = frmMensajes.eMensajesTipo.Error;
 
-                new Formularios.frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", _Mensajes);
+                new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", _Mensajes);
             }
         }
 
