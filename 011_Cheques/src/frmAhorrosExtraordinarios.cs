@@ -2,15 +2,13 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using BLLCheques;
 using InfoCheques;
-using UtilidadesParaWindowsForms;
-using UtilidadesParaWindowsFormsAPI;
 using Formularios;
-using Cheques.Utilerias;
 
 namespace Cheques
 {

@@ -3,8 +3,8 @@ using System.Data;
 using System.Windows.Forms;
 using BLLCheques;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win;
-using uc = Componentes.Utilitarios.Metodos;
 using Formularios;
 #endregion
 
