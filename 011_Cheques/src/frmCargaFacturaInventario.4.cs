@@ -17,11 +17,7 @@ namespace Cheques
     public partial class frmCargaFacturaInventario : frmMantenimientosNew
     {
         #region Variables //##
-        /// <summary>
-        /// Known units of measure. A presentation counts as valid only when it equals a value in
-        /// the UnidadMedida column. DataTable.Select throws if the table is null.
-        /// </summary>
-        DataTable _DtUnidadesMedida;
+
         #endregion //Variables
 
         bool VerificaPresentacionFila(UltraGridRow pRow)

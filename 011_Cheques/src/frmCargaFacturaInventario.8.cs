@@ -22,34 +22,7 @@ namespace Cheques
     public partial class frmCargaFacturaInventario : frmMantenimientosNew
     {
         #region Variables privadas
-        private txtNumerico txtGastos;
-        private txtNumerico txtTipoCambio;
-        private UltraLabel lblTipoCambio;
-        private txtTextEditor txtCodCliente;
-        private txtTextEditor txtProveedor;
-        private txtTextEditor txtNumTemporal;
-        private btnButton btnTipoCambio;
-        protected UltraGrid dgDatosTiposPrecios;
-        private cboCombo cboMoneda;
-        private txtTextEditor txtClasificacion;
-        private cboCombo cboMonedaInventario;        
-        private cboCombo cboImpuesto;
-        private txtNumerico txtDescuento;
-        private btnButton btnBuscarOrigen;
-        private txtTextEditor txtOrigen;
-        private btnButton btnBuscarCodigoCABYS;
-        private txtTextEditor txtCodigoCABYS;
-        private txtTextEditor txtGrupo;
-        private txtTextEditor txtDivision;
-        private txtNumerico txtNumeroRedondeo;
-        private ckCheck ckRedondearPrecioFinal;
-        private int GIdEmpresa;
-        private bool _Actualizando = false;
-        private bool _AplicandoProveedores = false;
-        private bool _AplicandoCriterios = false;
-        private txtNumerico txtDescuentoRef;
-        private DataSet _DatosCabys;
-        private bool _CambioCodigo = false;
+
         #endregion
 
         private void btnGasto_Click(object sender, EventArgs e)

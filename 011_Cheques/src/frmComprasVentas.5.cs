@@ -7,50 +7,11 @@ namespace Cheques
 {
     public partial class frmComprasVentas : Formularios.frmMantenimientosNew
     {
-        private txtNumerico txtImpuestos;
-        private cboCombo cboMoneda;
-        private txtNumerico txtTipoCambio;
-        private Infragistics.Win.Misc.UltraLabel lblTipoCambio;
-        private dtpDateTimeEditor dtpFecha;
-        private txtTextEditor txtNumFactura;
-        private txtTextEditor txtProveedor;
-        private btnButton btnBuscarProveedor;
-        private cboCombo cboTipoFactura;
-        private dtpDateTimeEditor dtpFechaVencimiento;
-        private Infragistics.Win.Misc.UltraLabel lblFechaVencimiento;
-        private cboCombo cboCentroCosto;
-        private Infragistics.Win.Misc.UltraLabel lblCuenta;
-        private Infragistics.Win.Misc.UltraButton btnBuscarCuenta;
-        private cboCombo cboRegion;
-        private btnButton btnTipoCambio;
-        private btnButton btnTemporal;
-        private txtTextEditor txtCodCliente;
-        private Infragistics.Win.Misc.UltraLabel lblSufijoCC;
-        private txtTextEditor txtNumOrden;
-        private txtNumerico txtIVADevuelto;
-        private mskEditor txtCuenta;
-        private Infragistics.Win.Misc.UltraLabel lblTransferencia;
-        private ckCheck ckTransitorio;
         #region Variables Globales
 
-        private InfoCheques.clsInfoComprasVentas.Tipos _Tipo;
-        private InfoCheques.clsInfoProveedores.TipoProveedor vTipoProveedor;
-        private DateTime _FechaTransferencia;
-        private long _IdProveedor;
-        private double _PorcImpuesto;
-        int GIdEmpresa;
-        private int _DiasPlazo;
-        private bool _EsCuentaBanco;
-        private string _NombreBanco;
-        private string _CuentaBanco;
-        private string _MonedaCuenta;
-        private long _NumDocumento;
-        private long _IdCompraVenta;
         #endregion
-
         #region Propiedades de Entrada y Salida
-        public long IdProveedor { get; set; }
-        public string CodigoMoneda { get; set; }
+
         #endregion
         #region Eventos del Formulario
 

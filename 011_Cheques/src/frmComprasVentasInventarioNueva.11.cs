@@ -14,45 +14,6 @@ namespace Cheques
 {
     public partial class frmComprasVentasInventarioNueva : Form
     {
-        private InfoCheques.clsInfoComprasVentas.Tipos _Tipo;
-
-        protected UltraGrid dgDatos;
-        private dtpDateTimeEditor dtpFecha;
-        private txtTextEditor txtNumFactura;
-        private txtTextEditor txtCodCliente;
-        private btnButton btnBuscarProveedor;
-        private txtTextEditor txtProveedor;
-        private string strTipoProveedor;
-        private txtTextEditor txtCodigoEmpleado;
-        private txtTextEditor txtEmpleado;
-        private cboCombo cboTipoFactura;
-        private txtNumerico txtTipoCambio;
-        private cboCombo cboMoneda;
-        private dtpDateTimeEditor dtpFechaVencimiento;
-        private txtNumerico txtCreditoDisponible;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtCuenta;
-        private txtTextEditor txtDetalle;
-        private cboCombo cboTipoSalida;
-        private cboCombo cboEstado;
-        private cboCombo cboCentroCosto;
-        private txtNumerico txtImpuestos;
-        private txtNumerico txtMontoFactura;
-        private Infragistics.Win.Misc.UltraLabel lblVComisionDescuento;
-        private System.Windows.Forms.Panel pnlEnviando;
-
-        private txtNumerico txtConsigActual;
-        protected bool esAgregar;
-        private int GIdEmpresa;
-
-        private InfoCheques.clsInfoRegistroPago _RegistroPago;
-        private DataRow _DrNotaCreditoPago;
-        private long _IdCompraVenta;
-        private double _MontoComisionDesc;
-        private double _MontoPuntosaDescontar;
-        private bool _EsComisionDescuento;
-        private bool _EsTipoVentas;
-        private string _Vuelto;
-        private string _UrlWCFPunto;
 
         private void GuardarComisionPorDescuento(clsInfoComprasVentas pInfoVenta, clsInfoRegistroPago pInfoRegistroPago)
         {

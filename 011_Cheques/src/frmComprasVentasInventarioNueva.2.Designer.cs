@@ -2,10 +2,6 @@ namespace Cheques
 {
     partial class frmComprasVentasInventarioNueva
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Windows Form Designer generated code
 

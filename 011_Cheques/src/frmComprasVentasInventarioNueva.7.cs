@@ -18,41 +18,13 @@ namespace Cheques
     {
         #region Atributos Privados
         #region Atributos Globales
-        private int GIdEmpresa = 0;
 
         #endregion Atributos Globales
-
         #region Válores Iniciales
 
-        private InfoCheques.clsInfoComprasVentas.Tipos _Tipo;
-        private InfoCheques.clsInfoArticulos.Tipos _TipoBusquedaArticulos;
-        private DataTable _Datos;
-        
-        bool GInventarioLotes = false;
-        private int _DiasPlazo = 8;
-
-        private bool _EsExportacion = false;
-        private bool _ActualizacionNombre = false;
-        private bool _RevisionDescuento = false;
-        private bool _Actualizando = false;
-        private bool _ActualizandoDescripcion = false;
         #endregion Valores Iniciales
-
         #region Controles
-        protected global::Infragistics.Win.UltraWinGrid.UltraGrid dgDatos;
-        private txtNumerico txtPorDescuentoTotal;
-        private txtTextEditor txtCodCliente;
-        private txtTextEditor txtProveedor;
-        private txtTextEditor txtCodigoEmpleado;
-        private txtTextEditor txtEmpleado;
-        private cboCombo cboTipoFactura;
-        private cboCombo cboTipoPrecio;
-        private btnButton btnTipoCambio;
-        private txtNumerico txtTipoCambio;
-        private Infragistics.Win.Misc.UltraLabel lblTipoCambio;
-        private cboCombo cboMoneda;
-        private txtNumerico txtCreditoDisponible;
-        private txtNumerico txtConsigActual;
+
         #endregion Controles
         #endregion Atributos Privados
 

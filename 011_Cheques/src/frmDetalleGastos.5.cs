@@ -24,52 +24,10 @@ namespace Cheques
     public class frmDetalleGastos : frmMantenimientosNew
     {
         #region "Controles"
-        private cboCombo cboCentroCosto;
-        private dtpDateTimeEditor dtpFechaVencimiento;
-        private cboCombo cboTipoFactura;
-        private btnButton btnBuscarProveedor;
-        private txtTextEditor txtProveedor;
-        private cboCombo cboEstado;
-        private dtpDateTimeEditor dtpFecha;
-        private txtNumerico txtTipoCambio;
-        private cboCombo cboMoneda;
-        private txtNumerico txtExentas;
-        private txtNumerico txtGravadas;
-        private txtNumerico txtImpuestos;
-        private txtNumerico txtMontoFactura;
-        private txtTextEditor txtNumFactura;
-        private btnButton btnTemporal;
-        private txtTextEditor txtNumOrden;
-        private UltraCheckEditor ckCajaChica;
-        private txtTextEditor txtNumOrdenTrabajo;
-        private cboCombo cboCondicionIVA;
-        private Panel pnlEnviandoHacienda;
-        private txtNumerico txtIVADevuelto;
-        private mskEditor txtCuenta;
-        private UltraLabel lblTransferencia;
-        private ckCheck ckTransitorio;
-        private cboCombo cboRegion;
-        private cboCombo cboTipoCIF;
-        private cboCombo cboEtapa;
-        protected UltraGrid dgDatosArticulosCif;
-        private cboCombo cboTipoGasto;
-        #endregion
 
+        #endregion
         #region "Variables"
-        private clsInfoComprasVentas.Tipos _Tipo;
-        private clsInfoComprasVentas _InfoGasto;
-        private long _IdGasto;
-        private long _IdProveedor;
-        private int GIdEmpresa;
-        private string _NumFacturaCargado;
-        private long _IdProveedorCargado;
-        private string GUsuario;
-        private bool _EsFactSimp;
-        private bool _EsCuentaBanco;
-        private string _MonedaCuenta;
-        private long _NumDocumento;
-        private bool _ManejoIngresosClientes;
-        private bool _EsProduccionAceite;
+
         #endregion
 
         #region "Funciones"

@@ -405,8 +405,6 @@ namespace Cheques
                 new frmMensajes("No existen cambios en los colaboradores.", "Colaboradores", frmMensajes.eMensajesTipo.Informacion);
         }
 
-        PictureBox _PicEnUso = null;
-
         private void picDedo1_MouseDown(object sender, MouseEventArgs e)
         {
             _PicEnUso = (PictureBox)sender;
