@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using BLLCheques;
 using InfoCheques;
-using Cheques.Formularios;
 
 //Infragistics  
 using Infragistics.Win;

@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinEditors;
 using BLLCheques;
 using InfoCheques;
 
-using Cheques.Formularios;
 #endregion
 
 namespace Cheques

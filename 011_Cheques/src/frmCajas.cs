@@ -11,9 +11,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinToolTip;
 using DevExpress.XtraCharts;
-using SECE;
 using Infragistics.Documents.Excel;
 
 namespace Cheques

@@ -14,7 +14,6 @@ using Infragistics.Win;
 using System.Data.SqlClient;
 using Infragistics.Win.UltraWinEditors;
 using System.ServiceModel.Channels;
-using SSO;
 using Microsoft.VisualBasic;
 using Infragistics.Win.UltraWinChart;
 

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using BLLCheques;
-using Consultas;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

@@ -12,7 +12,6 @@ using Infragistics.Shared;
 using Infragistics.Win;
 using CrystalDecisions.ReportSource;
 using CrystalDecisions.CrystalReports.Engine;
-using VALNEVIO;
 
 namespace Cheques
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using BLLCheques;
 using DevExpress.XtraEditors.Controls;
-using Infragistics.Excel;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using InfoCheques;

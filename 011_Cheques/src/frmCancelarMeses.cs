@@ -13,12 +13,9 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinSchedule;
 
 using InfoCheques;
-using Datos;
-using Conexion;
 
 using BLLCheques;
 
-using Utilidades;
 
 
 using Formularios;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using BLLCheques;
 using System.Data;
 using InfoCheques;
-using Cheques.Formularios;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Newtonsoft.Json;

@@ -1,14 +1,10 @@
 using System;
-using BLLInventario;
 using Formularios;
-using Herramientas;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using InfoCheques;
-using Shortcuts;
 using System.Data;
 using System.Windows.Forms;
-using PL_EVVORIA;
 using BLLCheques;
 using System.Drawing;
 

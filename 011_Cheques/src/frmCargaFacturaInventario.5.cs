@@ -3,12 +3,8 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 
-using AccesoBLL;
 using BLLCheques;
-using CFLLEntidades;
-using CFLLLector;
 using DevExpress.XtraEditors.Repository;
-using InfoCheques.Honduras;
 using Formularios;
 
 namespace Cheques

@@ -1,6 +1,5 @@
 #region Referencias
 
-using DevExpress.XtraPrinting.Shape.Native;
 using Newtonsoft.Json;
 using System;
 using System.Data;

@@ -13,7 +13,6 @@ using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinGrid.MultiRowLayout;
 
 #endregion
 

@@ -2,25 +2,11 @@ using System.Windows.Forms;
 
 using Cheques;
 using Formularios;
-using Ayuda;
-using BLL;
-using InfoSE;
-using SQLHelper;
 using Microsoft.VisualBasic.FileIO;
 using Microsoft.Win32;
-using CRGenerico;
-using ReportesCheques;
-using Debitos;
-using General;
 using CrystalDecisions.CrystalReports.Engine;
-using ParametrosSistema;
-using GeneralSE;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Documents.Excel;
-using MotorImpuestos.DocumentoElectronico;
-using Proveedores.DocumentoElectronico;
-using SolBitacora.DocumentoElectronico;
-using TarjetaInventario.DocumentoElectronico;
 
 namespace Cheques
 {

@@ -15,9 +15,6 @@ namespace Cheques
     using Infragistics.Win.UltraWinStatusBar;
     using InfoCheques;
 
-    using ContenedorData;
-    using BusinessLayerWinforms;
-    using BusinessLayer;
 
     #endregion
 

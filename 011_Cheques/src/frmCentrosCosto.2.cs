@@ -5,7 +5,6 @@ using BLLCheques;
 using DevExpress.XtraGauges.Core.Base;
 using Infragistics.Win.UltraWinTabControl;
 using InfoCheques;
-using Utilitarios;
 
 namespace Cheques
 {

@@ -8,10 +8,7 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
-using Base;
 using Infragistics.Win.UltraWinEditors;
-using BLL;
-using Util;
 
 #endregion
 

@@ -1,5 +1,4 @@
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using VALNEVIOControls;
 
 namespace Cheques
 {

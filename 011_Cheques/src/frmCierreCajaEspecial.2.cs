@@ -2,13 +2,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using Comunes;
-using VALNEVIO;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System.Globalization;
-using Generales;
-using Masivos;
 using DevExpress.XtraGrid;
 
 namespace Cheques

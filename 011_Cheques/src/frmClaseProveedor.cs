@@ -1,6 +1,4 @@
 using InfoCheques;
-using Utilitario;
-using Utilitario.Reportes;
 using DevExpress.XtraBars;
 using System;
 using System.ComponentModel;
@@ -8,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using BLLCheques;
 using Formularios;
-using Utilitario.Mensajes;
 using Infragistics.Win;
 
 namespace Cheques

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
@@ -17,8 +16,6 @@ using BLLCheques;
 using DLLEncriptacion;
 using Cheques.Generales;
 using Formularios;
-using Cheques.Bancos;
-using Cheques.Facturacion;
 
 namespace Cheques
 {

@@ -6,7 +6,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Cheques.Properties;
-using SEC.DevEx.Controls;
 using InfoCheques;
 using BLLCheques;
 

@@ -2,7 +2,6 @@
 using System;
 using System.Collections;
 using System.Data;
-using BLL;
 using BLLCheques;
 using Formularios;
 using InfoCheques;
@@ -11,7 +10,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Microsoft.VisualBasic;
 using SELLERA;
-using VALNEVIOInfo;
 #endregion
 namespace Cheques
 {

@@ -8,23 +8,18 @@ using System.Windows.Forms;
 using Nini.Config;
 using SELLERA;
 using InfoCheques;
-using ProcesoCheques;
 using BLLCheques;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using System.Globalization;
-using Cheques.ClasesLocales;
 using Cheques.Generales;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinChart;
-using FacturaElectronicaDatos;
-using Cheques.FacturaElectronica;
 using System.Xml;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.ServiceModel;
-using Cheques.FacturaElectronica.Mensaje;
 
 
 

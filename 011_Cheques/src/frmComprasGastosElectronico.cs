@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using BLLCheques;
 using InfoCheques;
 using Microsoft.VisualBasic;
-using SEC;
-using SECHuella;
 using DevExpress.XtraEditors;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

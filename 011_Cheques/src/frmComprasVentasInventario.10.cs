@@ -4,13 +4,10 @@ using InfoCheques;
 using BLLCheques;
 using Cheques.Reportes.ComprasVentas;
 using Cheques.Reportes.Inventario;
-using Cheques.Reportes.Todos;
 using Infragistics.Win;
 using System.Data;
 using System.Collections;
 using System.Collections.Generic;
-using Cheques.Formularios;
-using Cheques.Formularios.Mantenimientos.MantenimientosCompras;
 
 
 namespace Cheques

@@ -1,4 +1,3 @@
-using Cheques.BLL;
 using BLLCheques;
 using System;
 using System.Data;
@@ -8,8 +7,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using Cheques;
-using Cheques.BLL.DocumentosElectronicos.V4_3;
-using DevExpress.XtraPrinting;
 using DLLEncriptacion;
 using Formularios;
 using Infragistics.Win;

@@ -23,11 +23,9 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinChart;
-using BitMiracle.LibTiff.NET;
 
 using InfoCheques;
 using BLLCheques;

@@ -7,10 +7,7 @@ using Infragistics.Win.UltraWinGrid;
 using BLLCheques;
 using InfoCheques;
 using Formularios;
-using Cheques.frmCertificacionQA;
 using Cheques.Properties;
-using Cheques.FacTicaElectronica.Delivery;
-using Cheques.FacTicaElectronica;
 using Newtonsoft.Json.Linq;
 using System.ServiceModel.Security;
 

@@ -10,8 +10,6 @@ using BLLCheques;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using Infragistics.Win.UltraWinGrid;
-using InfoCheques.Datos;
-using InfoCheques.Extensores;
 using CrystalDecisions.CrystalReports.Engine;
 
 

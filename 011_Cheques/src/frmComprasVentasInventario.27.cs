@@ -8,8 +8,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using InfoCheques;
 using System.Data;
-using Herramientas;
-using ReportesAdicionales;
 using Formularios;
 using Nini.Config;
 using DevExpress.XtraBars;

@@ -11,12 +11,8 @@ using DevExpress.XtraEditors;
 using Formularios;
 using Infragistics.Win.UltraWinGrid;
 using SELLERA;
-using SECE_Usuarios;
-using Utilitarios;
 using InfoCheques;
 
-using BLLSeguridad;
-using Utilitarios.Entidades_de_la_BLL;
 
 namespace Cheques
 {

@@ -8,21 +8,10 @@ using System.Drawing;
 using System.Web;
 using System.Windows.Forms;
 using BLLCheques;
-using CapaFacturacionElectronica.BLL;
-using Cheques.Clases;
-using Cheques.Comercial.Formularios;
-using Cheques.Conta.Conf;
-using Cheques.Conta.Reportes;
-using Cheques.Formularios;
-using Cheques.Produccion;
-using DevExpress.Printing;
 using Formularios;
 using Infragistics.Win.UltraWinGrid;
 using InfoCheques;
 using Newtonsoft.Json;
-using VistaDevelop;
-using DevelopersCards.BLL;
-using DevelopersCards.BLL.DataBase;
 
 #endregion
 

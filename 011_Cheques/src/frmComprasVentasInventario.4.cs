@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using InfoCheques;
 using BLLCheques;
-using CHEQUES_DATOS;
 
 namespace Cheques
 {

@@ -18,7 +18,6 @@ using BLLCheques;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using DevExpress.XtraGrid.Views.Layout;
-using Empresas;
 using Formularios;
 
 namespace Cheques

@@ -5,7 +5,6 @@ using System.Net.Mail;
 using Infragistics.Win.UltraWinGrid;
 using Formularios;
 using BLLCheques;
-using Reportes;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Documents.Excel;
 using System.Xml.XPath;

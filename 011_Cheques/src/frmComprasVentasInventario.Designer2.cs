@@ -16,7 +16,6 @@ using Infragistics.Win.UltraWinStatusBar;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGauges.Win;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Infragistics.Excel;
 using Infragistics.Win.UltraWinChart;
 
 

@@ -7,11 +7,9 @@ using System.Drawing.Printing;
 using DevExpress.XtraBars;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
-using Cheques.Reglas_de_Negocio;
 using InfoCheques;
 using DevExpress.XtraEditors;
 using Infragistics.Win;
-using Cheques.Formularios.Gestion_Clientes;
 
 namespace Cheques
 {

@@ -16,7 +16,6 @@ using Microsoft.Win32;
 
 using Infragistics.Win.UltraWinTree;
 using System.Drawing;
-using com.sharpzebra.designer;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Web.Services;
 using System.ServiceModel;

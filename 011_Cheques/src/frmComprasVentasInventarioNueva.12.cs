@@ -12,11 +12,7 @@ using System.Data.OleDb;
 using InfoCheques;
 using DevExpress.XtraGauges.Core.Model;
 using DevExpress.XtraGauges.Core.Base;
-using Cheques.Reportes.Caja;
-using Cheques.Base;
 using DevExpress.XtraEditors;
-using InfoEldeNo;
-using Cheques.Comunes;
 
 namespace Cheques
 {

@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinGrid;
 using Cheques.Generales;
 using Infragistics.Win.UltraWinEditors;
-using Cheques.Entidades.Desarrollo;
 
 namespace Cheques
 {

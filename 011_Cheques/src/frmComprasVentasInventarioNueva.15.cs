@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraCharts;
 using System.Resources;
 using DevExpress.XtraBars;
-using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Cheques

@@ -11,7 +11,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using BLLCheques;
 using InfoCheques;
 using EldeNo;
-using SELLERA.Controles;
 using System.Xml.Linq;
 using DevExpress.XtraGrid;
 

@@ -10,9 +10,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using DevExpress.XtraGauges.Core.Model;
-using Ralvizo.Utilidades;
 using InfoCheques;
-using Finanzas;
 using Formularios;
 using BLLCheques;
 

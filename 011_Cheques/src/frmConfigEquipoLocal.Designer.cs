@@ -1,5 +1,4 @@
 using Formularios;
-using Utilidades;
 
 namespace Cheques
 {

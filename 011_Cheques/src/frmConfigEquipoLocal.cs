@@ -2,13 +2,11 @@ using BLLCheques;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using Formularios;
-using Informes;
 using System;
 using System.Configuration;
 using System.Data;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Utilidades;
 
 namespace Cheques
 {

@@ -3,9 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using InfoCheques;
-using InfoCheques.General;
 using DevExpress.XtraGrid.Views.Grid;
-using VALNEVIO;
 namespace Cheques
 {
     public partial class frmConsultaArticulosDirect : Formularios.frmBasicaNew

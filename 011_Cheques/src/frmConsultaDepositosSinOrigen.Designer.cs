@@ -1,4 +1,3 @@
-using Controles;
 namespace Cheques
 {
     partial class frmConsultaDepositosSinOrigen

@@ -6,7 +6,6 @@ using CrystalDecisions.Windows.Forms;
 using InfoCheques;
 using BLLCheques;
 using Formularios;
-using ReportesCheques;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;

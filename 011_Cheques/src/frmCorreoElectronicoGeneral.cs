@@ -6,7 +6,6 @@ using BLLCheques;
 using SELLERA;
 using System.Collections.Generic;
 using System.IO;
-using Infragistics.Win.UltraWinDataSource;
 using System.Net.Mail;
 using CrystalDecisions.CrystalReports.Engine;
 

@@ -2,7 +2,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using System.Windows.Forms;
 using BLLCheques;
-using Recursos;
 
 namespace Cheques
 {

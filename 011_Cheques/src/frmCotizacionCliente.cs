@@ -7,10 +7,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinGrid;
 using InfoCheques;
 using BLLCheques;
-using Cheques.Reportes.PrecisionPaginado;
-using Cheques.ReportesDisenoPresentados;
 using System.IO;
-using Cheques.AliceLibrary;
 
 namespace Cheques
 {

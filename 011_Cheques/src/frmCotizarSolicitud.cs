@@ -13,7 +13,6 @@ using System.IO;
 using BLLCheques;
 using InfoCheques;
 using System.Net.Mail;
-using Cheques.BLLReportes;
 using System.Threading;
 
 namespace Cheques

@@ -9,7 +9,6 @@ using BLLCheques;
 using InfoCheques;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Cheques.Controles;
 
 namespace Cheques
 {

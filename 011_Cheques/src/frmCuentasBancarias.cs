@@ -5,7 +5,6 @@ using BLLCheques;
 using InfoCheques;
 using Infragistics.Win.UltraWinGrid;
 using System.Data.SqlClient;
-using VALNEVIOAutorizacion;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;

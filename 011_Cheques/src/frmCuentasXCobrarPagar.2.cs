@@ -8,7 +8,6 @@ namespace Cheques
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinGrid;
-    using Informacion.Cheques;
     using Microsoft.VisualBasic;
     using Newtonsoft.Json;
     using Nini.Config;

@@ -5,7 +5,6 @@ using BLLCheques;
 using InfoCheques;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using DevExpress.XtraPrinting;
 
 namespace Cheques
 {

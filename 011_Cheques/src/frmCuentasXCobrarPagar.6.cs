@@ -4,7 +4,6 @@
     using System.Windows.Forms;
     using InfoCheques;
     using BLLCheques;
-    using Recursos;
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Win;
     using System.Collections.Generic;

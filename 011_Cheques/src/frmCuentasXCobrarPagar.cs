@@ -3,21 +3,10 @@ using System.Windows.Forms;
 using InfoCheques;
 using BLLCheques;
 using Infragistics.Win.UltraWinGrid;
-using BLLEncriptacion;
-using Cheques.RE;
-using Cheques.DLL;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using BLLCuentasXCobrarPagar;
-using BLLClientes;
-using NetFachadaLogica;
-using ClsFormato;
 using Microsoft.VisualBasic;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraPivotGrid.Data;
-using SvcClientes;
-using SvcUbicaciones;
-using ClsFacturacionDetalle;
 
 namespace Cheques
 {

@@ -1,4 +1,3 @@
-using Cheques.EntidadesVista;
 using Cheques.Generales;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

@@ -10,12 +10,10 @@ using Infragistics.Win.UltraWinStatusBar;
 using System.Data.SqlClient;
 using System.Data.Odbc;
 using CrystalDecisions.CrystalReports.Engine;
-using Cheques.Formularios;
 using Infragistics.Documents.Excel;
 using BLLCheques;
 using InfoCheques;
 using DevExpress.XtraCharts;
-using InfoCheques.Contabilidad;
 using System.Drawing;
 
 namespace Cheques

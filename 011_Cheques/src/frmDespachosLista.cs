@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Formularios;
 using BLLCheques;
-using DAOCheques;
 using InfoCheques;
-using Utilitarios;
 using Infragistics.Win.UltraWinGrid;
-using Reportes;
 using Microsoft.VisualBasic.Devices;
 
 namespace Cheques

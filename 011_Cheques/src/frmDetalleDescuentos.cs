@@ -10,7 +10,6 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
-using DevExpress.XtraCharts.Native;
 using Infragistics.Win.UltraWinGrid;
 using InfoCheques;
 using DevExpress.XtraGrid.Views.Base;

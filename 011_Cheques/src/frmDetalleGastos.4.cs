@@ -2,14 +2,12 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using BLLCheques;
-using ColoresInterfase;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using System.Drawing;
 using Infragistics.Win.UltraWinEditors;
 using InfoCheques;
-using Herramientas;
 using Cheques.Reportes;
 using Infragistics.Win.UltraWinSchedule;
 

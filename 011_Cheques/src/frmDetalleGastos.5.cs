@@ -6,7 +6,6 @@ using BLLCheques;
 using System.Collections;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.Preview;
 using System.Data.OleDb;
 using Infragistics.Shared;
 using System.Data.SqlClient;
@@ -21,7 +20,7 @@ using Infragistics.Win.UltraWinMaskedEdit;
 
 namespace Cheques
 {
-    public class frmDetalleGastos : frmMantenimientosNew
+    public partial class frmDetalleGastos : frmMantenimientosNew
     {
         #region "Controles"
 

@@ -15,10 +15,7 @@ using static InfoCheques.clsInfoDocumentosRecepcion;
 using static InfoCheques.clsInfoProveedores;
 using System.Xml;
 using static InfoCheques.clsInfoComprasVentasImpuestos;
-using static InfoCheques.clsInfoCuentasHacienda;
-using static InfoCheques.clsInfoClienteFacturaElectronica;
 using System.Net.NetworkInformation;
-using Com.SharpZebra.Command;
 using Com.SharpZebra.Printing;
 using static InfoCheques.clsInfoProveedores.TiposIdentificacion;
 

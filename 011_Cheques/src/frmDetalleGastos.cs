@@ -9,8 +9,6 @@ using DevExpress.XtraBars;
 
 using InfoCheques;
 using BLLCheques;
-using SBOControlCollection;
-using FuncionesGrid;
 using Newtonsoft.Json;
 using System.Dynamic;
 

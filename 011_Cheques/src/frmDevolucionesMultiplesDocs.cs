@@ -11,14 +11,11 @@ using Infragistics.Shared;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.AppStyling;
 using Infragistics.Win.UltraWinTree;
-using Infragistics.Shared.Serialization;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Formularios;
 using InfoCheques;
 using BLLCheques;
-using RENVEFEN2.Utilidades;
-using RENVEFEN.Utilidades;
 
 namespace Cheques
 {

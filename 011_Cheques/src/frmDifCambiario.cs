@@ -8,7 +8,6 @@ using System.Data.SqlClient;
 using Infragistics.Win.UltraWinGrid;
 using InfoCheques;
 using BLLCheques;
-using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using System.Drawing.Drawing2D;

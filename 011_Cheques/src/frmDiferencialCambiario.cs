@@ -6,9 +6,6 @@ using Infragistics.Win.UltraWinGrid;
 
 using BLLCheques;
 using InfoCheques;
-using Utilitarios;
-using ProyectoReportes;
-using Reportes;
 
 namespace Cheques
 {

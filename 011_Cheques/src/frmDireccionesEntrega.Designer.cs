@@ -1,5 +1,3 @@
-using Utilitarios;
-using Cheques.Formularios;
 
 namespace Cheques
 {

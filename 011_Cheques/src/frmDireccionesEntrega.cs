@@ -1,11 +1,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Cheques.Formularios;
 using Infragistics.Win.UltraWinGrid;
 using System.Xml.XPath;
 using Microsoft.VisualBasic;
-using Utilitarios;
 using Cheques;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
@@ -16,7 +14,6 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Shared;
 using System.Runtime;
-using Reportes;
 
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.Shared;

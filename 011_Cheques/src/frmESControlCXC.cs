@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Ventas;
 using InfoCheques;
 using BLLCheques;
 using System.Security;

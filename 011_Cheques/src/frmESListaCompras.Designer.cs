@@ -1,5 +1,4 @@
 using Formularios;
-using ControlesUsuario;
 
 namespace Cheques
 {

@@ -7,7 +7,6 @@ using InfoCheques;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic.Devices;
 using Infragistics.Win;
-using ControlesUsuario;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinMaskedEdit;
 

@@ -2,9 +2,7 @@
 
 using System;
 using System.Windows.Forms;
-using BLL;
 using BLLCheques;
-using ClasesCheques;
 
 #endregion
 

@@ -7,7 +7,6 @@ using Formularios;
 
 using Infragistics.Win.UltraWinGrid;
 using System.Runtime.InteropServices;
-using Configuracion.AppConfig;
 #endregion
 
 namespace Cheques

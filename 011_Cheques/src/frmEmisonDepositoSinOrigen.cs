@@ -5,7 +5,6 @@ using BLLCheques;
 using InfoCheques;
 using System.Collections;
 using System.Collections.Generic;
-using VALNEVIO.Windows.Forms;
 using Infragistics.Win.Misc;
 
 using Infragistics.Win;

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using UILib;
 using SELLERA;
 using EldeNo;
 using BLLCheques;

@@ -5,8 +5,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Formularios;
 using BLLCheques;
-using Reportes;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraBars;
 using DevExpress.Utils;
 

@@ -4,12 +4,10 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Formularios;
-using AccesoDatos;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System.Drawing.Imaging;
 using BLLCheques;
-using BasesPersonalizadas;
 using InfoCheques;
 
 namespace Cheques

@@ -3,10 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using InfoCheques;
 using BLLCheques;
-using Cheques.Catalogos;
-using Cheques.Mantenimientos;
-using ClasesCheques;
-using ClasesCheques.Logica;
 
 namespace Cheques
 {

@@ -1,15 +1,10 @@
 using System.Windows.Forms;
-using Interfaces;
 using Infragistics.Win.UltraWinGrid;
-using BLL.Trabajo;
 using InfoCheques;
-using BLLCheques.Plantillas;
-using InterfacesLegados;
 using SELLERA;
 using DevExpress.XtraCharts;
 using System.Runtime.Serialization.Json;
 using Newtonsoft.Json;
-using BLL.NucleoBase;
 using DLLEncriptacion;
 using DevExpress.XtraBars;
 

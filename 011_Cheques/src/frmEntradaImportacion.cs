@@ -1,7 +1,6 @@
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using BLLCheques;
-using DevExpress.Data.Filtering;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

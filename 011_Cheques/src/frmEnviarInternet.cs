@@ -7,12 +7,10 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Documents.Excel;
-using Infragistics.Win.Printing;
 
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 
-using BLL.Mantenimientos;
 using InfoCheques;
 using BLLCheques;
 using Formularios; 

@@ -4,8 +4,6 @@ namespace Cheques
     using Formularios;
     using Infragistics.Win.UltraWinGrid;
     using InfoCheques;
-    using Informes;
-    using VALNEVIOControls;
     using System;
     using System.Collections;
 
