@@ -1,14 +1,10 @@
 using System;
-using BLLInventario;
 using Formularios;
-using Herramientas;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using InfoCheques;
-using Shortcuts;
 using System.Data;
 using System.Windows.Forms;
-using PL_EVVORIA;
 using BLLCheques;
 using System.Drawing;
 
@@ -17,11 +13,7 @@ namespace Cheques
     public partial class frmCargaFacturaInventario : frmMantenimientosNew
     {
         #region Variables //##
-        /// <summary>
-        /// Known units of measure. A presentation counts as valid only when it equals a value in
-        /// the UnidadMedida column. DataTable.Select throws if the table is null.
-        /// </summary>
-        DataTable _DtUnidadesMedida;
+
         #endregion //Variables
 
         bool VerificaPresentacionFila(UltraGridRow pRow)
