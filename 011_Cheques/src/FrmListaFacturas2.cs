@@ -7,7 +7,6 @@ using System.Data;
 using BLLCheques;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
-using AccesoRegistro;
 using DevExpress.XtraPivotGrid;
 using Formularios;
 using Infragistics.Win.UltraWinGrid;

@@ -5,7 +5,6 @@ using InfoCheques;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Util;
 
 #endregion
 

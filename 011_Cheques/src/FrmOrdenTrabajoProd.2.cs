@@ -9,8 +9,6 @@ using System.Security.Principal;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.FluentDesignSystem;
-using DevExpress.XtraBars.Helpers;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 

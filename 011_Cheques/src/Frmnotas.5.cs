@@ -11,29 +11,8 @@ namespace Cheques
 {
     public partial class frmNotas : Formularios.frmMantenimientosNew
     {
-        private btnButton btnBuscarProveedor;
-        private txtTextEditor txtProveedor;
-        private txtTextEditor txtReferencia;
-        private txtNumerico txtImpuestos;
-        private btnButton btnBuscarCXCyCXCP;
-        private txtTextEditor txtCodCliente;
-        private cboCombo cboTipoFactura;
-        private cboCombo cboRegion;
-        private Infragistics.Win.Misc.UltraButton btnLimpiarCTEfectivo;
-        private Infragistics.Win.Misc.UltraButton btnBuscarCuentaEfectivo;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtCuentaEfectivo;
-        private Infragistics.Win.Misc.UltraLabel lblCTEfectivo;
-        private cboCombo cboImpuesto;
-
         #region Variables Privadas
-        private InfoCheques.clsInfoComprasVentas.Tipos _Tipo;
-        private InfoCheques.clsInfoProveedores.TipoProveedor _TipoProveedor;
-        private double _PorcImpuesto;
-        private double _PorcImpuestoProveedor;
-        private int _DiasPlazo;
-        private int GIdEmpresa;
-        private bool _CalculaMontos;
-        private bool _EnviarNotasElectronicas;
+
         #endregion
 
         #region Eventos

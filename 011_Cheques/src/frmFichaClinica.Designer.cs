@@ -1,4 +1,3 @@
-using Cheques.General;
 namespace Cheques
 {
     partial class frmFichaClinica

@@ -9,15 +9,12 @@ using System.Globalization;
 
 using Infragistics.Win.UltraWinGrid;
 using Formularios;
-using Clases_Generales;
 using Infragistics.Win;
 using System.Collections.Generic;
-using WebCam_Capture;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using InfoCheques;
 using BLLCheques;
-using VALNEVIO.Login;
 
 namespace Cheques
 {

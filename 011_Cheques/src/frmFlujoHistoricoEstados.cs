@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Cheques.Clases;
 using Formularios;
 
 

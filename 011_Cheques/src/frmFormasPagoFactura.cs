@@ -1,4 +1,3 @@
-using DevExpress.Data.Filtering;
 using System;
 using System.Windows.Forms;
 using BLLCheques;

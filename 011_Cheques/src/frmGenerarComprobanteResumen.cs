@@ -1,7 +1,5 @@
 using System;
 using BLLCheques;
-using BLLGlobales;
-using Controles;
 using DevExpress.XtraEditors;
 using Formularios;
 using System.Windows.Forms;

@@ -1,5 +1,3 @@
-using Cheques.CommonCliente;
-using Cheques.Formularios;
 using Cheques.Generales;
 
 namespace Cheques

@@ -2,20 +2,15 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Cheques.CommonCliente;
 using InfoCheques;
 using BLL=BLLCheques;
-using SELSARIOOrdenCompra.CommonCliente;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using System.Collections;
 using Infragistics.Win.UltraWinGrid;
-using Cheques.Cheques_Reportes;
-using Cheques.Formularios;
 using Cheques.Generales;
 using Cheques.Reportes.ComprasVentas;
 using CrystalDecisions.CrystalReports.Engine;
-using Cheques.Transacciones;
 using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques

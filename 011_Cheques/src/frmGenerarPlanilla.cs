@@ -4,7 +4,6 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Data;
 
-using SECEUIUtilidades;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
@@ -12,10 +11,8 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 
 
 
-using clsVALNEVIOConfig;
 using InfoCheques;
 
-using BLLCheques.Controles;
 using System.Collections.Generic;
 using System.Net.Mail;
 using CrystalDecisions.CrystalReports.Engine;

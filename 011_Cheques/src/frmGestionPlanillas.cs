@@ -14,8 +14,6 @@ using Infragistics.Win.UltraWinEditors;
 using Cheques.Generales;
 using Cheques.Reportes;
 using Cheques.Reportes.Contabilidad;
-using Cheques.Reportes.Inventario;
-using Cheques.Clases;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts;

@@ -12,9 +12,6 @@ using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Documents.Excel;
 using Cheques;
-using SECEPermisos;
-using SELLERA.Conciliaciones;
-using SELLERA.Suscritos;
 using InfoCheques;
 using BLLCheques;
 

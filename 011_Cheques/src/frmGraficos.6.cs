@@ -8,17 +8,11 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
-using InfoSoftGlobal;
 using DevExpress.XtraCharts;
 using DevExpress.XtraPivotGrid;
-using InfoCheques.FacturasCobrarTableAdapters;
-using InfoCheques.AbastecimientoTableAdapters;
-using InfoCheques.SeccionGranjaTableAdapters;
 using System.ServiceModel;
 using Infragistics.Documents.Excel;
 using System.Runtime.Serialization.Formatters.Binary;
-using ticLibGlobales;
-using DevExpress.XtraPivotGrid.Data;
 using DevExpress.XtraEditors;
 
 namespace Cheques

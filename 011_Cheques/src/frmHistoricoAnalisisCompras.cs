@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Formularios;
 using BLLCheques;
-using Utilerias;
 using InfoCheques;
 
 

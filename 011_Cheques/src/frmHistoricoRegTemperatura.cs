@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using SELLERA;
-using Comunes.Formularios;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using System.Drawing.Printing;

@@ -4,9 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using BLLCheques;
-using Cheques.Formularios;
 using System.Data;
-using ModelConventional.Util;
 using Infragistics.Win.Misc;
 
 namespace Cheques

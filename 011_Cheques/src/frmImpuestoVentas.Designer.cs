@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Formularios;
-using ToolsAttributes;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using System.ServiceModel;

@@ -1,5 +1,4 @@
 using Infragistics.Win.Misc;
-using Cheques.Formularios;
 
 namespace Cheques
 {

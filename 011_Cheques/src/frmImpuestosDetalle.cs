@@ -6,7 +6,6 @@ using InfoCheques;
 using System.Drawing;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Cheques.LSProcesos;
 
 namespace Cheques
 {

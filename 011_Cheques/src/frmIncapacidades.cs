@@ -9,10 +9,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 
-using Cheques.Procesos;
-using DatosGlobales;
 using Formularios;
-using Cheques.Catalogos;
 using InfoCheques;
 
 namespace Cheques

@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using InfoCheques;
 using BLLCheques;
-using Themes;
-using Common;
 using Formularios;
 using DevExpress.XtraCharts;
 using DevExpress.UserSkins;

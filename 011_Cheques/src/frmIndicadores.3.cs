@@ -14,7 +14,6 @@ using DevExpress.XtraGauges.Win;
 using DevExpress.XtraGauges.Core.Base;
 using System.Data.SqlClient;
 using DevExpress.XtraGauges.Win.Gauges;
-using DevExpress.XtraGauges.Win.Base;
 
 namespace Cheques
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Formularios;
 using BLLCheques;
-using Controles;
 
 namespace Cheques
 {

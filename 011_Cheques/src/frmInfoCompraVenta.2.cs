@@ -9,7 +9,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 using Cheques.Reportes.Facturas;
 using CrystalDecisions.Shared;
-using Cheques.Reportes.Inventario;
 using Infragistics.Win.UltraWinTabControl;
 using Nini;
 using Cheques.Reportes.Facturas.GeneralCorta;

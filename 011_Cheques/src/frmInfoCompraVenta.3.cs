@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using InfoCheques;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Utilerias;
 using BLLCheques;
 
 namespace Cheques

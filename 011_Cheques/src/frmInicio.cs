@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Globalization;
 using Infragistics.Win;
-using InfoCheques.Util;
 using System.Configuration;
 using System.IO;
 using InfoCheques;

@@ -701,6 +701,18 @@ namespace Cheques
             picImagen.Tag = "";
             _InfoArticulo.FechaUltActFoto = DateTime.Now;
         }
+
+        private void picImagen_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            if (_InfoArticulo != null)
+            {
+                Image imagen4 = clsUtilidades.CargarImagen(_InfoArticulo.Foto, _InfoArticulo.Codigo);
+
+                frmVerImagen frmV = new frmVerImagen(imagen4);
+                frmV.Tag = this;
+                frmV.ShowDialog();
+            }
+        }
         #endregion Eventos
     }
 }

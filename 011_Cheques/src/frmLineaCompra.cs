@@ -7,7 +7,6 @@ using BLLCheques;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinEditors;
-using SeleccionImagen;
 using System.Drawing.Imaging;
 using Microsoft.VisualBasic;
 

@@ -6,9 +6,7 @@ using DevExpress.XtraBars;
 using Infragistics.Win.UltraWinGrid;
 using InfoCheques;
 using BLLCheques;
-using Classboot;
 using Nini.Config;
-using SistemaTrans;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 

@@ -4,9 +4,6 @@ using System.Data;
 using System.Drawing;
 
 using BLLCheques;
-using Cheques.Formularios;
-using Cheques.FuncionesComunes;
-using Cheques.FuncionesComunes.Excepciones;
 using InfoCheques;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

@@ -6,12 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using InfoCheques;
 using BLLCheques;
-using Cheques.LogicaNegocios;
-using Modelos.Reportes.Cheques;
-using Cheques.Reportes.Ventas;
-using Cheques.Reportes.ContabilidadReportes;
-using Cheques.Reportes.Inventario;
-using Cheques.Modelo.Inventario;
 
 namespace Cheques
 {

@@ -8,7 +8,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using Cheques.Reportes.Facturas.Ixrizo;
 using System.Data.OleDb;
 
 namespace Cheques

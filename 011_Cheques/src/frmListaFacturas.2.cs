@@ -1,6 +1,4 @@
-using Cheques_Datos;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraPivotGrid;
 using Formularios;
 using Infragistics.Win.UltraWinGrid;

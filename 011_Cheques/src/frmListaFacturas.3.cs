@@ -16,7 +16,6 @@ using DevExpress.XtraNavBar;
 using BLLCheques;
 using InfoCheques;
 using Formularios;
-using Cheques.Reportes.Inventario;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 

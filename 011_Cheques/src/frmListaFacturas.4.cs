@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Ayuda;
 using BLLCheques;
 using Infragistics.Win.UltraWinGrid;
 using InfoCheques;

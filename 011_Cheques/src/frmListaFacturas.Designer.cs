@@ -4,9 +4,6 @@ using System.Windows.Forms;
 
 using System.Data.SqlClient;
 
-using Cheques.ClasesGenerales;
-using Utilerias;
-using InfoSuperCheques;
 using InfoCheques;
 using System.Drawing;
 using Infragistics.Shared;
@@ -17,9 +14,6 @@ using System.Runtime.InteropServices;
 using BLLCheques;
 using Nini.Config;
 using SELLERA;
-using FacturaElectronica;
-using FacturaElectronica.ClasesGenerales;
-using Cheques.AccesoWeb;
 
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Formularios;
-using BLL;
 using BLLCheques;
 
 namespace Cheques

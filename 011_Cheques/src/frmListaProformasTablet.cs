@@ -9,7 +9,6 @@ using BLLCheques;
 using Formularios;
 using Cheques.SrvArticulos;
 using System.Configuration;
-using FormulariosFacturacion;
 
 namespace Cheques
 {

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using Formularios;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using Infragistics.Win.Printing;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinSchedule;

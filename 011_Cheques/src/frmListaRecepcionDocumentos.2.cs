@@ -4,28 +4,20 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using Cheques.GUI.Configuracion;
-using Cheques.GUI.Transaccion;
-using Cheques.GUI.FacturacionElectronica;
-using Cheques.GUI.Consultas;
-using Cheques.GUI.Servicio;
 
 using BLLCheques;
 using DLLEncriptacion;
-using Cheques.GUI.Procesos;
 
 using InfoCheques;
 
 using SELLERA;
 using EldeNo;
 
-using Cheques.GUI;
 
 using Newtonsoft.Json;
 using Infragistics.Win.UltraWinGrid;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using InformacionReferenciaFE;
 
 #endregion
 

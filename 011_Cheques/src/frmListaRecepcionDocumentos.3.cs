@@ -14,8 +14,6 @@ using InfoCheques;
 using BLLCheques;
 using System.Data.SqlClient;
 using SELLERA;
-using Cheques.Formularios;
-using Cheques.RecepcionDocumentos;
 using System.Xml;
 using DevExpress.XtraBars.Ribbon;
 using System.Resources;

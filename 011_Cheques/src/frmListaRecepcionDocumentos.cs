@@ -2,21 +2,11 @@ using System;
 using System.ComponentModel;
 using DevExpress.XtraBars;
 using System.Windows.Forms;
-using SaleNetServices;
-using SaleNetServices.Utilidades;
-using SaleNetServices.GeneraComponentes;
-using SaleNetServices.GeneraComponentes.Objetos;
-using SaleNetServices.Reportes;
-using SaleNetServices.ClasesDAL;
-using SaleNetServices.Utilidades.PuntoEmision;
-using SaleNetServices.ClasesCOM;
 using System.Xml.Serialization;
 using InfoCheques;
 using BLLCheques;
 using EldeNo;
 
-using Infragistics.Excel;
-using MelneLor.Utilidades.PuntoEmision;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using DLLEncriptacion;
 

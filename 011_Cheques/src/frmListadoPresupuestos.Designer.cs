@@ -1,4 +1,3 @@
-using Skin;
 
 namespace Cheques
 {

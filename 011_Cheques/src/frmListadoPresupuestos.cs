@@ -2,14 +2,12 @@ using System;
 using System.Windows.Forms;
 using Formularios;
 using SELLERA;
-using Skin;
 using System.Data.SqlClient;
 using BLLCheques;
 using InfoCheques;
 using DevExpress.Data;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Properties;
 
 namespace Cheques
 {

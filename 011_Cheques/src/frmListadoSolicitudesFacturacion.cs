@@ -6,7 +6,6 @@ using System.Media;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinGrid;
 using System.Collections;
-using WebCam_Capture;
 using Infragistics.Win;
 using InfoCheques;
 using BLLCheques;

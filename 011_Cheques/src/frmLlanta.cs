@@ -6,11 +6,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Microsoft.PointOfService;
 using InfoCheques;
-using Reportes;
-using Flujo;
-using BLLFlujoCaja;
 using DevExpress.Utils;
-using Utilitarios;
 using Formularios;
 using BLLCheques;
 namespace Cheques

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using InfoCheques;
-using ModelosBusiness;
 using Formularios;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;

@@ -3,20 +3,14 @@ using System;
 using System.Windows.Forms;
 using Formularios;
 using DevExpress.XtraEditors;
-using DevExpress.XtraTab;
 using BLLCheques;
-using Controles;
 using InfoCheques;
 using System.Drawing;
 using Microsoft.Win32;
 using DevExpress.XtraBars;
-using DevExpress.XtraPrinting;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using Cheques.Win.Clases.ServicioGoogleDrive;
-using Cheques.Win.Actualizar;
 using Infragistics.Win.UltraWinEditors;
-using Cheques.Win.Reportes;
 
 
 

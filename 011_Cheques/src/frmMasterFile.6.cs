@@ -9,9 +9,6 @@
     using Infragistics.Win;
     using Infragistics.Win.UltraWinGrid;
 
-    using CapaNegocios;
-    using CapaPreTesoreria;
-using Cheques.Formularios;
 using Infragistics.Win.UltraWinTabControl;
 
 #endregion

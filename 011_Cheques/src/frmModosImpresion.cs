@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 //Importandi espacios de nombres propios del proyecto
 using Formularios;
-using Funciones;
-using CapaLogicaNegocios;
-using CapaModeloNegocios;
 
 namespace Cheques
 {

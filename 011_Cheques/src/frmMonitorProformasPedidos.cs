@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using Infragistics.Win.UltraWinGrid;
-using CodigoBarra;
 using InfoCheques;
 using System.Drawing;
 

@@ -4,8 +4,6 @@ using Infragistics.Win.UltraWinEditors;
 using System.Data.OleDb;
 using Infragistics.Documents.Excel;
 using Infragistics.UltraChart.Shared.Styles;
-using Infragistics.UltraChart.Shared.Events;
-using Infragistics.UltraChart.Data;
 using System.Xml.XPath;
 
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Utilidades;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
@@ -11,18 +10,11 @@ using DevExpress.XtraBars.Ribbon;
 using System.Drawing;
 using InfoCheques;
 using BLLCheques;
-using InfoCheques.Agricolas;
-using BLLCheques.Agricolas;
-using Informes;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using ImagenesIniciales;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using Resultados;
-using Informes.Administracion;
-using Preimpresos;
 using Formularios;
 
 namespace Cheques

@@ -6,17 +6,11 @@ namespace Cheques
     using System.ComponentModel;
     using DevExpress.XtraEditors;
     using BLLCheques;
-    using SHBLL;
-    using CONBLL;
-    using CONINFO.DESGLOSECOSTO;
-    using InfoRALRIREL;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinGrid;
     using System.Drawing;
     using Infragistics.Win;
 
-    using Procesos.sp_UsuarioEmpresasRow;
-    using BLL_RALRIREL;
 
 
     /// <summary>
@@ -24,14 +18,6 @@ namespace Cheques
     /// </summary>
     public partial class frmNotaElectronica : Formularios.frmMantenimientosNew
     {        
-        /// <summary>
-        /// Initializes a new instance of the <see cref="frmNotaElectronica" /> class.
-        /// </summary>
-        public frmNotaElectronica()
-        {
-            // Event handlers are wired inside this call.
-            this.InitializeComponent();
-        }
 
         /// <summary>
         /// Configures controls inherited from the base form (ribbon, dgDatos, tbcInformacion) and

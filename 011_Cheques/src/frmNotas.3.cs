@@ -6,13 +6,10 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using System.Collections.Generic;
 using DevExpress.XtraEditors;
-using Formularios.ClasesMigradas;
 using Cheques.Reportes.Facturas;
 using BLLCheques;
-using BLLCheques.ClasesMigradas;
 using CrystalDecisions.CrystalReports.Engine;
 using InfoCheques;
-using InfoCheques.ClasesMigradas;
 
 namespace Cheques {
     public partial class frmNotas : Formularios.frmMantenimientosNew {

@@ -7,16 +7,12 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using AlviLia.Utilitarios;
 using InfoCheques;
 using BLLCheques;
 using Formularios;
-using Cheques.Clases;
 using CrystalDecisions.Shared;
-using Cheques.Configuracion;
 using Infragistics.Documents.Excel;
 using CrystalDecisions.CrystalReports.Engine;
-using Cheques.Mantenimientos.Accesorios;
 
 
 namespace Cheques

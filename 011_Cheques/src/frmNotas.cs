@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
-using Utilidades;
-using Clases = SELLERA.BLLClases;
 using System.Drawing.Drawing2D;
 using InfoCheques;
 

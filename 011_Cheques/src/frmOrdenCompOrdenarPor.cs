@@ -13,7 +13,6 @@ using BLLCheques;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using InfoCheques;
-using SELLERA.WSSucursal;
 using SELLERA;
 
 using System.Data.OleDb;

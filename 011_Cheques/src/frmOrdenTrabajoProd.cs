@@ -6,7 +6,6 @@ using System.IO;
 using System.Windows.Forms;
 using BLLCheques;
 using DevExpress.XtraEditors.Repository;
-using Funciones;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
@@ -212,7 +211,6 @@ namespace Cheques
         private txtTextEditor txtCodigoEmpleado;
         private txtTextEditor txtEmpleado;
         private UltraLabel lblVendedor;
-        private IContainer components = null;
 
         #endregion
 
