@@ -69,7 +69,24 @@ namespace InfoCheques
             CentroCostos = 0x12,
             TiposPrecio = 0x13,
             Sucursales = 20,
-            CondicionIVADefecto = 0x15
+            CondicionIVADefecto = 0x15,
+            Basico = 22,
+            Bodegas = 23,
+            ComboBox = 24,
+            CuentaBancaria = 25,
+            DHora = 26,
+            DType = 27,
+            Emisor = 28,
+            Entero_LargoConDecimales = 29,
+            File = 30,
+            ImpresorasCheques = 31,
+            ImpresorasEpson = 32,
+            Int1a = 33,
+            MorosidadCuentas = 34,
+            PerfilUsuario = 35,
+            TI = 36,
+            UsuariosResponsablesPreautorizacion = 37,
+            infoEmpresaCompleta = 38,
         }
 
         /// <summary>

@@ -44,17 +44,19 @@ namespace InfoCheques
             PorHoraComercial,
 			DiarioConSeguro,
 			DOCENTE,
-			DOCENTE_MENSUAL,
+			DiarioPorHora,
 			HORA_DOCENTE,
-			MENSUAL_8,
-			MENSUAL_MEDIO,
+			MensualPorHora,
 			OrdenTrabajo,
 			POR_QUINCENA_DOCENTE,
+			PorSemana,
 			QControl,
 			QUINCENAL_8,
 			QUINCENAL_DOCENTE,
 			QUINCENAL_HORA,
 			QUINCENAL_MEDIO,
+			QuincenalPorDia,
+			QuincenalPorSemana,
 			SEMANAL_DOCENTE,
 			SEMANAL_HORA,
 			SEMANAL_LAB_S_EXT_M_A,
@@ -63,6 +65,7 @@ namespace InfoCheques
 			SEMANAL_LAB_S_EXT_M_A_L,
 			SEMANAL_LAB_S_EXT_M_A_S_MEDIO,
 			SEMANAL_LAB_S_EXT_M_A_V,
+			SemanalPorDia,
 			TELETRABAJO,
 			TIEMPO_COMPLETO,
 		}
@@ -76,7 +79,14 @@ namespace InfoCheques
 		public enum TiposPantalla
 		{
 			SoloLectura,
-			EsAgregar
+			EsAgregar,
+			Empleado,
+			Info,
+			Manual,
+			Metodos,
+			Modificar,
+			Normal,
+			POS,
 		}
 
 		public enum Estados
@@ -95,14 +105,25 @@ namespace InfoCheques
 			Fallecimiento = 10,
 			SalidaMutuoAcuerdo = 11,
 			LicenciaPaternidad = 12,
-			LicenciaSinSalarioMaternidad = 13,
+			Cesantia = 13,
+			Contratado = 14,
+			EnProcesoContratacion = 15,
+			EnProcesoIncapacitado = 16,
+			EnProcesoRecontratacion = 17,
+			Enfermo = 18,
+			Pendiente = 19,
+			Permiso = 20,
+			Recontratacion = 21,
 		}
 
 		public enum TiposHorario
 		{
 			Fijo,
             Rotativo,
+			AMERICANO,
 			EstablecerEnEmpleado,
+			Mensual,
+			Ordinario,
 		}
 
 		public enum EstadosCiviles
@@ -117,7 +138,8 @@ namespace InfoCheques
 		public enum Generos
 		{
 			Femenino,
-			Masculino
+			Masculino,
+			Ninguno,
 		}
 
 		public enum TiposAccionEstado

@@ -33,7 +33,16 @@ namespace InfoCheques
             PersonaJuridica = 1,
             Dimex = 3,
             Nite = 4,
-            JuntaEducacion = 5,
+            Cedula = 5,
+            Empresa = 6,
+            EntidadGubernamental = 7,
+            EsApersona = 8,
+            Extranjero = 9,
+            Fisico = 10,
+            JuntaEducacion = 11,
+            Pasaporte = 12,
+            Persona = 13,
+            Personal = 14,
         }
         public enum EstadosCiviles
         {

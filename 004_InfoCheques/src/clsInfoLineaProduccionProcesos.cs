@@ -56,6 +56,8 @@ namespace InfoCheques {
             Apertura = 0,
             Intermedio = 1,
             Cierre = 2,
+            Costura = 3,
+            Despachos = 4,
         }
 		#endregion Propiedades
 		#region Constructores

@@ -11,14 +11,19 @@ namespace InfoCheques
             Todos = -1,
             Kilometraje = 0,
             Horimetro = 1,
-            NoAplica = 2
+            NoAplica = 2,
+            Ninguno = 3,
         };
 
         public enum Estados
         {
             Todos = -1,
             Activo = 0,
-            Inactivo = 1
+            Inactivo = 1,
+            Bueno = 2,
+            Nada = 3,
+            Ninguno = 4,
+            Operativo = 5,
         };
 
         public enum Tipos
@@ -27,7 +32,11 @@ namespace InfoCheques
             Propio = 0,
             Cliente = 1,
             Fletero = 2,
-            Tractor = 3,
+            GUnidad = 3,
+            Ninguno = 4,
+            Normal = 5,
+            Tractor = 6,
+            Vehiculo = 7,
         }
 
         /// <summary>

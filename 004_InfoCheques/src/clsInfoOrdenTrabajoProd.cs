@@ -260,7 +260,17 @@ namespace InfoCheques
             Finalizada = 8,
             Aprobado = 9,
             GestionDiseño = 10,
-            Registrada = 11,
+            Activo = 11,
+            Aplicada = 12,
+            Cancelado = 13,
+            ConInsumos = 14,
+            Ninguno = 15,
+            NoConforme = 16,
+            NoDefinido = 17,
+            Pendiente = 18,
+            Planificada = 19,
+            Registrada = 20,
+            Verificado = 21,
         }
 
     }

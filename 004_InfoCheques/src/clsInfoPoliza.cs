@@ -133,8 +133,10 @@ namespace InfoCheques
             Anulado = 1,
             Cargado = 2,
             Aprobado = 3,
-            cscInactiva = 4,
-            cscNinguno = 5,
+            PorFacturar = 4,
+            Temporal = 5,
+            cscInactiva = 6,
+            cscNinguno = 7,
         }
 
     }

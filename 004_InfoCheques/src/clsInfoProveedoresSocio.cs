@@ -14,7 +14,8 @@ namespace InfoCheques
             UsuarioVisitante = 1,
             UsuarioCorporativo = 2,
             VisitanteAdicional = 3,
-            AccionistaAdicional = 4
+            AccionistaAdicional = 4,
+            Joven = 5,
         }
 
         private long _IdProveedor;

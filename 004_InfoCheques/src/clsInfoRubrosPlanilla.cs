@@ -18,10 +18,23 @@ namespace InfoCheques
             CantidadDias = 5,
             ServiciosProfesionales = 6,
             CANTIDAD = 7,
-            RUBRO_FIJO = 8,
-            SALARIO_DIARIO = 9,
-            SALARIO_HORA = 10,
-            SALARIO_MENSUAL = 11,
+            Calculado = 8,
+            FORMULA = 9,
+            Horas_Extra = 10,
+            Ingresos = 11,
+            NO_DEFINIDO = 12,
+            Otro = 13,
+            PagoPorDia = 14,
+            PagoPorHoraDiurna = 15,
+            PagoXUnidad = 16,
+            RELOJ = 17,
+            RUBRO_FIJO = 18,
+            SALARIO_DIARIO = 19,
+            SALARIO_HORA = 20,
+            SALARIO_MENSUAL = 21,
+            Salario = 22,
+            TEXTO = 23,
+            TEXTO_FORMULA = 24,
         }
 
         /// <summary>
@@ -81,7 +94,8 @@ namespace InfoCheques
             ExtraDiurno = 1,
             Doble = 2,
             ExtraMixto = 3,
-            ExtraNocturno = 4
+            ExtraNocturno = 4,
+            Todo = 5,
         }
 
         /// <summary>

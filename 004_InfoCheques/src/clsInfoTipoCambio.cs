@@ -105,7 +105,8 @@ namespace InfoCheques
             PagoContado = 32,
             OrdenCompra = 33,
             SolicitudOrdenCompra = 34,
-            CuentasxPagar=35
+            CuentasxPagar=35,
+            ChequeTransferencia = 36,
 
         }
 

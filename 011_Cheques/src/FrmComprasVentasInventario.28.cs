@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using BLLCheques;
 using InfoCheques;
-using Cheques.Formularios;
 
 //Infragistics  
 using Infragistics.Win;
@@ -17,7 +16,7 @@ using Infragistics.Documents.Excel;
 
 namespace Cheques
 {
-    public partial class frmComprasVentasInventario : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmComprasVentasInventario : Formularios.frmMantenimientosNew
     {
         void BusquedaArticulosXBodega(UltraGridCell pCelda, int lIndexColumna, string pTextoBusqueda)
         {

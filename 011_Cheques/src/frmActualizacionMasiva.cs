@@ -5,8 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraDataLayout;
 using System.Windows.Forms.Design;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;
@@ -20,7 +18,7 @@ using Infragistics.Win.UltraWinProgressBar;
 
 namespace Cheques
 {
-    public partial class frmActualizacionMasiva : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmActualizacionMasiva : Formularios.frmMantenimientosNew
     {
         private DevExpress.XtraBars.Ribbon.RibbonPageCategory ribbonPageCategory1;
         private System.Windows.Forms.RadioButton rbtnPrecios;

@@ -3,15 +3,14 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using DevExpress.UserSkins;
 
-using Cheques.Formularios;
-using Cheques.Comunes.Classes;
-using Cheques.Comunes.Classes.Diccionarios;
+using Formularios;
 
 namespace Cheques
 {
@@ -213,13 +212,13 @@ namespace Cheques
         #endregion
         #region Controls
 
-        private Cheques.Comunes.Clases.btnButton btnBuscarAnimal;
-        private Cheques.Comunes.Clases.txtTextEditor txtAnimal;
+        private Cheques.btnButton btnBuscarAnimal;
+        private Cheques.txtTextEditor txtAnimal;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
         private Infragistics.Win.Misc.UltraLabel ultraLabel3;
         private Infragistics.Win.Misc.UltraLabel lblUltCompra;
         private Infragistics.Win.Misc.UltraLabel ultraLabel5;
-        private Cheques.Comunes.Clases.txtNumerico txtPeso;
+        private Cheques.txtNumerico txtPeso;
         private Infragistics.Win.Misc.UltraLabel ultraLabel6;
         private Infragistics.Win.Misc.UltraLabel ultraLabel8;
         private Infragistics.Win.Misc.UltraLabel ultraLabel7;
@@ -231,7 +230,7 @@ namespace Cheques
         private Infragistics.Win.Misc.UltraLabel lblNumLote;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
         private System.Windows.Forms.GroupBox groupBox1;
-        private Cheques.Comunes.Clases.dtpDateTimeEditor dtpFecha;
+        private Cheques.dtpDateTimeEditor dtpFecha;
 
         private System.ComponentModel.IContainer components = null;
 
@@ -279,13 +278,13 @@ namespace Cheques
             Infragistics.Win.Appearance appearance24 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance23 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance21 = new Infragistics.Win.Appearance();
-            this.btnBuscarAnimal = new Cheques.Comunes.Clases.btnButton();
-            this.txtAnimal = new Cheques.Comunes.Clases.txtTextEditor();
+            this.btnBuscarAnimal = new Cheques.btnButton();
+            this.txtAnimal = new Cheques.txtTextEditor();
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
             this.lblUltCompra = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel5 = new Infragistics.Win.Misc.UltraLabel();
-            this.txtPeso = new Cheques.Comunes.Clases.txtNumerico();
+            this.txtPeso = new Cheques.txtNumerico();
             this.ultraLabel6 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel7 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel8 = new Infragistics.Win.Misc.UltraLabel();
@@ -297,7 +296,7 @@ namespace Cheques
             this.lblArete = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel10 = new Infragistics.Win.Misc.UltraLabel();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.dtpFecha = new Cheques.Comunes.Clases.dtpDateTimeEditor();
+            this.dtpFecha = new Cheques.dtpDateTimeEditor();
             ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();

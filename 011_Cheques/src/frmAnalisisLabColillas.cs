@@ -6,9 +6,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
-using Cheques.InfoCheques;
-using Cheques.BLLCheques;
-using Cheques.Formularios;
+using Formularios;
 
 namespace Cheques
 {

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 using InfoCheques;
@@ -16,7 +17,7 @@ namespace Cheques
     /// Form for one soil analysis: the date and measured values in the editors, and in dgDatos one
     /// row per farm with the comma-joined codes of its plots.
     /// </summary>
-    public class frmAnalisisSuelos : Cheques.Formularios.frmMantenimientosNew
+    public class frmAnalisisSuelos : Formularios.frmMantenimientosNew
     {
 
         private clsInfoFCAnalisisSuelos _InfoAnalisisSuelos;

@@ -1,10 +1,11 @@
 using System;
 using System.ComponentModel;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using BLLCheques;
 using System.Windows.Forms;
 using Cheques;
-using Cheques.Formularios;
+using Formularios;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

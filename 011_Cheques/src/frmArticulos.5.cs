@@ -7,15 +7,13 @@ using BLLCheques;
 using InfoCheques;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using Tyx.DocumentosElectronicos;
 using CrystalDecisions;
 using DLLEncriptacion;
-using Tyx.webService.v43;
 using DevExpress.XtraEditors;
 
 namespace Cheques
 {
-    public partial class frmArticulos : Cheques.Formularios.frmMantenimientosSGridNew
+    public partial class frmArticulos : Formularios.frmMantenimientosSGridNew
     {
         protected override void Agregar()
         {

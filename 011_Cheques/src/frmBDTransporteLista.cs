@@ -2,10 +2,11 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {
-    public partial class frmBDTransporteLista : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmBDTransporteLista : Formularios.frmMantenimientosNew
     {
         #region Globales
         /// <summary>

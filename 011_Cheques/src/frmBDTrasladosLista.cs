@@ -1,9 +1,10 @@
-using Cheques.Formularios;
+using Formularios;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Cheques.Reportes.Inventario.Bodegas;
 using InfoCheques;
 

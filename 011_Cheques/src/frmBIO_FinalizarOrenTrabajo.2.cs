@@ -12,10 +12,8 @@ using Infragistics.Win.Misc;
 using DevExpress.XtraBars;
 
 using InfoCheques;
-using LibUtilitarios;
 using BLLCheques;
-using PuntoVenta;
-using Cheques.Formularios;
+using Formularios;
 
 namespace Cheques
 {

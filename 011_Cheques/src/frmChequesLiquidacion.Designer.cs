@@ -1,5 +1,4 @@
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using VALNEVIOControls;
 
 namespace Cheques
 {
@@ -43,14 +42,14 @@ namespace Cheques
             Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance12 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance15 = new Infragistics.Win.Appearance();
-            btnBuscarCuentaBancaria = new VALNEVIOControls.btnButton();
-            txtCuentaBancaria = new VALNEVIOControls.txtTextEditor();
+            btnBuscarCuentaBancaria = new Cheques.btnButton();
+            txtCuentaBancaria = new Cheques.txtTextEditor();
             lblCuentaBancaria = new Infragistics.Win.Misc.UltraLabel();
-            cboBanco = new VALNEVIOControls.cboCombo();
+            cboBanco = new Cheques.cboCombo();
             lblBanco = new Infragistics.Win.Misc.UltraLabel();
-            txtNumCheque = new VALNEVIOControls.txtNumerico();
+            txtNumCheque = new Cheques.txtNumerico();
             lblNumCheque = new Infragistics.Win.Misc.UltraLabel();
-            ckSeleccionarTodos = new VALNEVIOControls.ckCheck();
+            ckSeleccionarTodos = new Cheques.ckCheck();
             LblRequerido = new Infragistics.Win.Misc.UltraLabel();
             ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();

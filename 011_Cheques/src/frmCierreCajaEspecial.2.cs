@@ -2,18 +2,14 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using Comunes;
-using VALNEVIO;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System.Globalization;
-using Generales;
-using Masivos;
 using DevExpress.XtraGrid;
 
 namespace Cheques
 {
-    public partial class frmCierreCajaEspecial : Cheques.Formularios.frmMantenimientosSGridNew
+    public partial class frmCierreCajaEspecial : Formularios.frmMantenimientosSGridNew
     {
         /// <summary>
         /// Recomputes the charge and credit totals from the on-screen fields and shows them with

@@ -1,6 +1,4 @@
 using InfoCheques;
-using Utilitario;
-using Utilitario.Reportes;
 using DevExpress.XtraBars;
 using System;
 using System.ComponentModel;
@@ -8,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using BLLCheques;
 using Formularios;
-using Utilitario.Mensajes;
 using Infragistics.Win;
 
 namespace Cheques
@@ -173,7 +170,7 @@ namespace Cheques
             Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
-            this.txtNombre = new Utilitario.txtTextEditor();
+            this.txtNombre = new Cheques.txtTextEditor();
             this.LblRequerido = new Infragistics.Win.Misc.UltraLabel();
             ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
@@ -16,9 +15,7 @@ using InfoCheques;
 using BLLCheques;
 using DLLEncriptacion;
 using Cheques.Generales;
-using Cheques.Formularios;
-using Cheques.Bancos;
-using Cheques.Facturacion;
+using Formularios;
 
 namespace Cheques
 {

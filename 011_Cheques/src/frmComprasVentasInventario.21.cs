@@ -6,11 +6,8 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using BLLCheques;
 using InfoCheques;
-using Cheques.Formularios;
-using Cheques.frmCertificacionQA;
+using Formularios;
 using Cheques.Properties;
-using Cheques.FacTicaElectronica.Delivery;
-using Cheques.FacTicaElectronica;
 using Newtonsoft.Json.Linq;
 using System.ServiceModel.Security;
 

@@ -16,14 +16,13 @@ using Infragistics.Win.UltraWinStatusBar;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGauges.Win;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Infragistics.Excel;
 using Infragistics.Win.UltraWinChart;
 
 
 
 namespace Cheques
 {
-    public partial class frmComprasVentasInventario : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmComprasVentasInventario : Formularios.frmMantenimientosNew
     {
         /// <summary>
         /// Each SetChildIndex(…, 0) brings its control to the front, so call order sets stacking:

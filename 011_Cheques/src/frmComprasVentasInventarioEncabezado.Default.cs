@@ -7,15 +7,13 @@ using System.Drawing.Printing;
 using DevExpress.XtraBars;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
-using Cheques.Reglas_de_Negocio;
 using InfoCheques;
 using DevExpress.XtraEditors;
 using Infragistics.Win;
-using Cheques.Formularios.Gestion_Clientes;
 
 namespace Cheques
 {
-    public partial class frmComprasVentasInventario : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmComprasVentasInventario : Formularios.frmMantenimientosNew
     {
 
         #region "Eventos"

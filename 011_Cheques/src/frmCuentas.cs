@@ -4,12 +4,11 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Cheques.Formularios;
+using Formularios;
 using BLLCheques;
 using InfoCheques;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Cheques.Controles;
 
 namespace Cheques
 {

@@ -3,13 +3,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using BLLCheques;
-using BLLUtilidades;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using InfoCheques;
-using Cheques.Formularios;
+using Formularios;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 

@@ -4,8 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Cheques.Clases;
-using Cheques.Formularios;
+using Formularios;
 
 
 namespace Cheques

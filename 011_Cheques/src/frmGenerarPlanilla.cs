@@ -4,7 +4,6 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Data;
 
-using SECEUIUtilidades;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
@@ -12,10 +11,8 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 
 
 
-using clsVALNEVIOConfig;
 using InfoCheques;
 
-using BLLCheques.Controles;
 using System.Collections.Generic;
 using System.Net.Mail;
 using CrystalDecisions.CrystalReports.Engine;
@@ -28,7 +25,7 @@ namespace Cheques
     /// Screen that generates the payroll for an active pay period, shows each employee's totals in
     /// the grid, and prints the salary summary and individual pay slips.
     /// </summary>
-    public class frmGenerarPlanilla : Cheques.Formularios.frmMantenimientosNew
+    public class frmGenerarPlanilla : Formularios.frmMantenimientosNew
     {
         private cboCombo cboPlanilla;
         private Infragistics.Win.Misc.UltraLabel lblPlanilla;

@@ -14,8 +14,6 @@ using Infragistics.Win.UltraWinEditors;
 using Cheques.Generales;
 using Cheques.Reportes;
 using Cheques.Reportes.Contabilidad;
-using Cheques.Reportes.Inventario;
-using Cheques.Clases;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
@@ -28,7 +26,7 @@ using System.Threading;
 using System.Configuration;
 namespace Cheques
 {
-    public class frmGestionPlanillas : Cheques.Formularios.frmMantenimientosNew
+    public class frmGestionPlanillas : Formularios.frmMantenimientosNew
     {
         #region Variables Globales
 

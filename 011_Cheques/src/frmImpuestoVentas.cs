@@ -10,72 +10,12 @@ using BLLCheques;
 
 namespace Cheques
 {
-    public partial class frmImpuestoVentas : Cheques.Formularios.frmMantenimientosSGridNew
+    public partial class frmImpuestoVentas : Formularios.frmMantenimientosSGridNew
     {
         clsInfoD104Declaracion _InfoD104Delaracion;
         int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
         DataSet _DsDatos = null;
-        Infragistics.Win.Misc.UltraLabel lblIVADevengado;
-        System.Windows.Forms.GroupBox gboVentas;
-        protected Infragistics.Win.UltraWinGrid.UltraGrid dgVentas;
-        Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl2;
-        System.Windows.Forms.GroupBox gboResumenCompras;
         private long _IdDeclaracion = -1;
-        private Infragistics.Win.Misc.UltraLabel lblIVASoportado;
-        protected Infragistics.Win.UltraWinGrid.UltraGrid dgCompras;
-        private Infragistics.Win.Misc.UltraLabel lblTIVASoportado;
-        Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl3;
-        System.Windows.Forms.GroupBox groupBox3;
-        protected Infragistics.Win.UltraWinGrid.UltraGrid dgCreditosProporcion;
-        System.Windows.Forms.GroupBox groupBox2;
-        protected Infragistics.Win.UltraWinGrid.UltraGrid dgCreditosIVA;
-        Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl4;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel7;
-        private Infragistics.Win.Misc.UltraLabel lblTIVADevueltoR;
-        private Infragistics.Win.Misc.UltraLabel lblIVADeducible;
-        private Infragistics.Win.Misc.UltraLabel lblIVADeducibleComprasR;
-        private Infragistics.Win.Misc.UltraLabel lblIVADevengadoR;
-        private Infragistics.Win.Misc.UltraLabel lbITIVADevengadoR;
-        private Infragistics.Win.Misc.UltraLabel lblTotalAPagar;
-        private Infragistics.Win.Misc.UltraLabel lblTTotalAPagar;
-        private Infragistics.Win.Misc.UltraLabel lblCostoGastoIVA;
-        private Infragistics.Win.Misc.UltraLabel lblCostoGastoIVAR;
-        System.Windows.Forms.GroupBox groupBox4;
-        protected Infragistics.Win.UltraWinGrid.UltraGrid dgVentasNoSujetas;
-        private txtNumerico txtPorcProporcion;
-        private System.Windows.Forms.Panel pnlProgreso;
-        private Infragistics.Win.UltraWinProgressBar.UltraProgressBar prgProgreso;
-        private Infragistics.Win.Misc.UltraLabel lblCargando;
-        private System.Windows.Forms.GroupBox gboSujetasExentas;
-        protected Infragistics.Win.UltraWinGrid.UltraGrid dgVentasExentas;
-        private System.Windows.Forms.GroupBox groupBox1;
-        protected Infragistics.Win.UltraWinGrid.UltraGrid dgComprasExentas;
-        private System.Windows.Forms.Panel pnlProgreso2;
-        private Infragistics.Win.UltraWinProgressBar.UltraProgressBar prgProgreso2;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel2;
-        private cboCombo cboTarifaUnica;
-        private Panel pnlProgreso3;
-        private Infragistics.Win.UltraWinProgressBar.UltraProgressBar prgProgreso3;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel3;
-        private btnButton btnCalcularCreditos;
-        private ckCheck ckProporcion;
-        private ckCheck ckTarifaUnica;
-        private Infragistics.Win.Misc.UltraLabel lblPorcIVAAplicado;
-        private txtNumerico txtPorcIVAAplicado;
-        private dtpDateTimeEditor dtpFechaInicio;
-        private Infragistics.Win.Misc.UltraLabel lblFecha;
-        private dtpDateTimeEditor dtpFechaFin;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel4;
-        private Infragistics.Win.Misc.UltraLabel lblTIVADevengado;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel5;
-        private Infragistics.Win.Misc.UltraLabel lblSubtotal;
-        private Infragistics.Win.Misc.UltraLabel lblSubtotalAPagar;
-        private txtNumerico txtRetencionTarjetas;
-        private txtNumerico txtSaldoFavor;
-        private Infragistics.Win.Misc.UltraLabel ultraLabel1;
-        private Infragistics.Win.Misc.UltraLabel lblTotal;
-        private Infragistics.Win.Misc.UltraButton btnSaldoFavorIVA;
-        private Infragistics.Win.Misc.UltraButton btnSaldosRetencionTarjetas;
         private System.ComponentModel.IContainer components = null;
         /// <summary>
         /// Constructor de la clase

@@ -9,10 +9,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 
-using Cheques.Procesos;
-using DatosGlobales;
-using Cheques.Formularios;
-using Cheques.Catalogos;
+using Formularios;
 using InfoCheques;
 
 namespace Cheques

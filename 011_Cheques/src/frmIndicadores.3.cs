@@ -8,13 +8,12 @@ using Microsoft.VisualBasic;
 using System.Runtime.InteropServices;
 using DevExpress.XtraEditors;
 using DevExpress.XtraCharts;
-using Cheques.Formularios;
+using Formularios;
 using DevExpress.XtraGauges.Core.Model;
 using DevExpress.XtraGauges.Win;
 using DevExpress.XtraGauges.Core.Base;
 using System.Data.SqlClient;
 using DevExpress.XtraGauges.Win.Gauges;
-using DevExpress.XtraGauges.Win.Base;
 
 namespace Cheques
 {

@@ -14,15 +14,13 @@ using InfoCheques;
 using BLLCheques;
 using System.Data.SqlClient;
 using SELLERA;
-using Cheques.Formularios;
-using Cheques.RecepcionDocumentos;
 using System.Xml;
 using DevExpress.XtraBars.Ribbon;
 using System.Resources;
 
 namespace Cheques
 {
-    public partial class frmListaRecepcionDocumentos : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmListaRecepcionDocumentos : Formularios.frmMantenimientosNew
     {
         private void dgDatos_BeforeRowFilterDropDownPopulate(object sender, BeforeRowFilterDropDownPopulateEventArgs e)
         {

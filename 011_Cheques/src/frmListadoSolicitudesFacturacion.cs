@@ -6,14 +6,13 @@ using System.Media;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinGrid;
 using System.Collections;
-using WebCam_Capture;
 using Infragistics.Win;
 using InfoCheques;
 using BLLCheques;
 
 namespace Cheques
 {
-    public partial class frmListadoSolicitudesFacturacion : Cheques.Formularios.frmMantenimientosNew
+    public partial class frmListadoSolicitudesFacturacion : Formularios.frmMantenimientosNew
     {
         #region "Variables"
 
