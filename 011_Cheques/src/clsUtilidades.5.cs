@@ -108,7 +108,7 @@ namespace Cheques
                             pConSubReporteDetalle = true;
                             return crReportGGCP;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                         {
                             var crReportGGC = new Cheques.Reportes.Facturas.GeneralCorta.rptFacturaCortaNoTimbrada();
                             pNombre = crReportGGC.ResourceName;
@@ -155,7 +155,7 @@ namespace Cheques
                             pConSubReporteDetalle = true;
                             return crReportGGCPP;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                         {
                             var crReportGGC = new Cheques.Reportes.Facturas.GeneralCorta.rptFacturaCortaNoTimbrada();
                             pNombre = crReportGGC.ResourceName;
@@ -231,7 +231,7 @@ namespace Cheques
                                 return crReportGGLP;
                             }
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                         {
                             var crFormOrden = new frmImprimirOrdenarPor(pTipo);
                             crFormOrden.ShowDialog();
@@ -330,7 +330,7 @@ namespace Cheques
                                     return crReportGGLP;
                                 }
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                             {
                                 if (clsDatosGlobales.GConf.HabilitaFracciones)
                                 {
@@ -428,7 +428,7 @@ namespace Cheques
                                     return crReportOP2LP;
                                 }
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                             {
                                 if (clsDatosGlobales.GConf.HabilitaFracciones)
                                 {
@@ -514,7 +514,7 @@ namespace Cheques
                                     return crReportOP2LP32;
                                 }
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                             {
                                 if (clsDatosGlobales.GConf.HabilitaFracciones)
                                 {
@@ -603,7 +603,7 @@ namespace Cheques
                                     return crReportOPSP;
                                 }
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                             {
                                 if (clsDatosGlobales.GConf.HabilitaFracciones)
                                 {
@@ -632,7 +632,7 @@ namespace Cheques
                         {
                             // Quotes are the only type returned as a page layout in this arm.
                             // Every other type returns null with this format's key.
-                            if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                            if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                             {
                                 if (clsDatosGlobales.GConf.HabilitaFracciones)
                                 {
@@ -681,7 +681,7 @@ namespace Cheques
                                     return crReportOPS32P;
                                 }
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                             {
                                 if (clsDatosGlobales.GConf.HabilitaFracciones)
                                 {
@@ -708,7 +708,7 @@ namespace Cheques
                         }
                         else
                         {
-                            if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                            if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                             {
                                 if (clsDatosGlobales.GConf.HabilitaFracciones)
                                 {
@@ -760,7 +760,7 @@ namespace Cheques
                             pConSubReporteDetalle = false;
                             return crReportDTLP;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                         {
                             // With pVer false, quotes return null under the plain "OPOS" key, not
                             // this format's name.
@@ -784,7 +784,7 @@ namespace Cheques
                             pConSubReporteDetalle = false;
                             return crReportDTLPRO;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Entrada | pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Entradas | pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                         {
                             var crReportDTND = new Cheques.Reportes.Facturas.LansatoBikes.rptNotaLansatoTimbrada();
                             pNombre = crReportDTND.ResourceName;
@@ -820,7 +820,7 @@ namespace Cheques
                             pConSubReporteDetalle = false;
                             return crReportDTP;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                         {
                             var crFormOrden = new frmImprimirOrdenarPor(pTipo);
                             crFormOrden.ShowDialog();
@@ -837,7 +837,7 @@ namespace Cheques
                             pConSubReporteDetalle = false;
                             return crReportDTE;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Entrada | pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Entradas | pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                         {
                             var crReportDTND = new Cheques.Reportes.Facturas.Ixrizo.rptNotaIxrizoTimbrada();
                             pNombre = crReportDTND.ResourceName;
@@ -876,7 +876,7 @@ namespace Cheques
                             pReporteProduccion = true;
                             return crReportA;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                         {
                             var crReportA = new Cheques.Reportes.Produccion.rptArenaFacturaNoTimbradaCopiaOriginal();
                             pNombre = crReportA.ResourceName;
@@ -978,7 +978,7 @@ namespace Cheques
                             pConSubReporteDetalle = false;
                             return crReportGGLP;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                         {
                             var crReportGGLC = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaNoTimbrada();
                             pNombre = crReportGGLC.ResourceName;
@@ -1046,7 +1046,7 @@ namespace Cheques
                             pConSubReporteDetalle = false;
                             return crReportGGLP;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                         {
                             var crReportGGLC = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaNoTimbrada();
                             pNombre = crReportGGLC.ResourceName;
@@ -1086,7 +1086,7 @@ namespace Cheques
                             pConSubReporteDetalle = false;
                             return crReportGGCP;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                         {
                             var crReportGGC = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaNoTimbrada();
                             pNombre = crReportGGC.ResourceName;
@@ -1127,7 +1127,7 @@ namespace Cheques
                             pConSubReporteDetalle = false;
                             return crReportGGCP;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                         {
                             var crReportGGL = new Cheques.Reportes.Facturas.GeneralCorta.rptFacturaCortaNoTimbrada();
                             pNombre = crReportGGL.ResourceName;
@@ -1181,7 +1181,7 @@ namespace Cheques
                                 pConSubReporteDetalle = false;
                                 return crReportGGLP;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                             {
                                 var crReportGGLC = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaNoTimbrada();
                                 pNombre = crReportGGLC.ResourceName;
@@ -1227,7 +1227,7 @@ namespace Cheques
                                 pConSubReporteDetalle = false;
                                 return crReportGGLP;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                             {
                                 var crReportGGLC = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaNoTimbrada();
                                 pNombre = crReportGGLC.ResourceName;
@@ -1269,7 +1269,7 @@ namespace Cheques
                                 pConSubReporteDetalle = false;
                                 return crReportGGLP;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                             {
                                 var crReportGGLC = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaNoTimbrada();
                                 pNombre = crReportGGLC.ResourceName;
@@ -1290,7 +1290,7 @@ namespace Cheques
                                 pConSubReporteDetalle = false;
                                 return crReportGGLND;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Entrada)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Entradas)
                             {
                                 var crReportGGLNC = new Cheques.Reportes.Facturas.rtpFacturaElectronicaLansato43();
                                 pNombre = crReportGGLNC.ResourceName;
@@ -1319,7 +1319,7 @@ namespace Cheques
                                 pConSubReporteDetalle = false;
                                 return crReportGGLP;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                             {
                                 var crReportGGLC = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaNoTimbrada();
                                 pNombre = crReportGGLC.ResourceName;
@@ -1340,7 +1340,7 @@ namespace Cheques
                                 pConSubReporteDetalle = false;
                                 return crReportGGLND;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Entrada)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Entradas)
                             {
                                 var crReportGGLNC = new Cheques.Reportes.Facturas.rtpFacturaElectronicaLansato43();
                                 pNombre = crReportGGLNC.ResourceName;
@@ -1368,7 +1368,7 @@ namespace Cheques
                                 pConSubReporteDetalle = false;
                                 return crReportGGLP;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                             {
                                 var crReportGGLC = new Cheques.Reportes.Facturas.SEA.rptFacturaLargaNoTimbradaSEA();
                                 pNombre = crReportGGLC.ResourceName;
@@ -1389,7 +1389,7 @@ namespace Cheques
                                 pConSubReporteDetalle = false;
                                 return crReportGGLND;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Entrada)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Entradas)
                             {
                                 var crReportGGLNC = new Cheques.Reportes.Facturas.rtpFacturaElectronicaLansato43();
                                 pNombre = crReportGGLNC.ResourceName;
@@ -1418,7 +1418,7 @@ namespace Cheques
                                 pConSubReporteDetalle = false;
                                 return crReportGGLP;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                             {
                                 var crReportGGLC = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaNoTimbrada();
                                 pNombre = crReportGGLC.ResourceName;
@@ -1439,7 +1439,7 @@ namespace Cheques
                                 pConSubReporteDetalle = false;
                                 return crReportGGLND;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Entrada)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Entradas)
                             {
                                 var crReportGGLNC = new Cheques.Reportes.Facturas.rtpFacturaElectronicaLansato43();
                                 pNombre = crReportGGLNC.ResourceName;
@@ -1473,7 +1473,7 @@ namespace Cheques
                                 pConSubReporteDetalle = false;
                                 return crReportGGLP;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                             {
                                 var crReportGGLC = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaNoTimbrada();
                                 pNombre = crReportGGLC.ResourceName;
@@ -1497,7 +1497,7 @@ namespace Cheques
                                 pConSubReporteDetalle = false;
                                 return crReportGGCOC;
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                             {
                                 var crReportGGLC = new Cheques.Reportes.Facturas.GeneralLarga.rptFacturaLargaNoTimbrada();
                                 pNombre = crReportGGLC.ResourceName;
@@ -1532,7 +1532,7 @@ namespace Cheques
                             pConSubReporteDetalle = false;
                             return crReportGGLP;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                         {
                             var crFormOrden = new frmImprimirOrdenarPor(pTipo);
                             crFormOrden.ShowDialog();
@@ -1585,7 +1585,7 @@ namespace Cheques
                             pConSubReporteDetalle = true;
                             return crReportDTLP;
                         }
-                        else if (pTipo == clsInfoComprasVentas.Tipos.Cotizar)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                         {
                             var crReportGGLC = new Cheques.Reportes.Facturas.GeneralCorta.rptFacturaCobro();
                             pNombre = crReportGGLC.ResourceName;

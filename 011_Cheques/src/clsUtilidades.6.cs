@@ -162,7 +162,7 @@ namespace Cheques
                     return System.Configuration.ConfigurationManager.AppSettings["NombreImpresoraMayorista"];
                 if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
                     return System.Configuration.ConfigurationManager.AppSettings["NombreImpresoraPedido"];
-                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizar)
+                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma)
                     return System.Configuration.ConfigurationManager.AppSettings["NombreImpresoraPedido"];
                 if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Gastos)
                     return System.Configuration.ConfigurationManager.AppSettings["NombreImpresoraMayorista"];
@@ -183,7 +183,7 @@ namespace Cheques
                     return System.Configuration.ConfigurationManager.AppSettings["NombreImpresoraMayorista"];
                 if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
                     return System.Configuration.ConfigurationManager.AppSettings["NombreImpresoraPedido"];
-                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizar)
+                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma)
                     return System.Configuration.ConfigurationManager.AppSettings["NombreImpresoraPedido"];
                 if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Gastos)
                     return System.Configuration.ConfigurationManager.AppSettings["NombreImpresoraMayorista"];

@@ -1145,7 +1145,7 @@ namespace Cheques
                         Frm = new frmDestinos();
                         break;
                     case "mnuClientesVenta":
-                        Frm = new frmProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Clientes, false, false);
+                        Frm = new frmProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, false, false);
                         break;
                     case "mnuImportarFacturas":
                         Frm = new frmImportaFacturasFOX();
@@ -1312,7 +1312,7 @@ namespace Cheques
                         Frm = new frmCuentasBancaria();
                         break;
                     case "mnuCheques":
-                        Frm = new frmCheques(InfoCheques.clsInfoCheque.Tipos.Normal);
+                        Frm = new frmCheques(InfoCheques.clsInfoCheque.Tipos.NORMAL);
                         break;                    
                     case "mnuTransferencias":
                         Frm = new frmCheques(InfoCheques.clsInfoCheque.Tipos.Transferencia);
@@ -1451,7 +1451,7 @@ namespace Cheques
                         Frm = new frmControlPlanilla();
                         break;
                     case "mnuRHPersona":
-                        Frm = new frmBIO_Persona(InfoCheques.clsInfoBIO_Persona.Pantalla.Empleado);
+                        Frm = new frmBIO_Persona(InfoCheques.clsInfoBIO_Persona.Pantalla.RRHH);
                         break;
                     case "mnuRegistroTemperatura":
                         Frm = new frmRegistroTemperatura();
@@ -1541,7 +1541,7 @@ namespace Cheques
                     case "mnuPresupuestoCheques":
                         // The trailing true opens the check form in budget mode. The banking
                         // entries use the same types without it.
-                        Frm = new frmCheques(InfoCheques.clsInfoCheque.Tipos.Normal,true);
+                        Frm = new frmCheques(InfoCheques.clsInfoCheque.Tipos.NORMAL,true);
                         break;
                     case "mnuPresupuestoTransferencia":
                         Frm = new frmCheques(InfoCheques.clsInfoCheque.Tipos.Transferencia, true);
@@ -1671,10 +1671,10 @@ namespace Cheques
                         Frm = new frmPagoFleteros();
                         break;
                     case "mnuComprobantesReajustes":
-                        Frm = new frmChequesReajuste(InfoCheques.clsInfoChequesCania.Tipos.REA);
+                        Frm = new frmChequesReajuste(InfoCheques.clsInfoChequesCania.Tipos.ReajustePrecio);
                         break;
                     case "mnuReajusteRendimiento":
-                        Frm = new frmChequesReajuste(InfoCheques.clsInfoChequesCania.Tipos.RENDI);
+                        Frm = new frmChequesReajuste(InfoCheques.clsInfoChequesCania.Tipos.ReajusteRendimiento);
                         break;
                     case "mnuResumenComprobantes":
                         Frm = new frmComprobantesResumen();
@@ -2016,7 +2016,7 @@ namespace Cheques
                         Frm = new frmListadoOrdenTrabajoProd(frmListadoOrdenTrabajoProd.tipoLista.Listado, InfoCheques.clsInfoOrdenTrabajoProd.Estados.Aprobado);
                         break;
                     case "mnuListadoOrdenTrabajoProdDiseño":
-                        Frm = new frmListadoOrdenTrabajoProd(frmListadoOrdenTrabajoProd.tipoLista.OpcionesOcultasSegunEstado, InfoCheques.clsInfoOrdenTrabajoProd.Estados.OTDiseno);
+                        Frm = new frmListadoOrdenTrabajoProd(frmListadoOrdenTrabajoProd.tipoLista.OpcionesOcultasSegunEstado, InfoCheques.clsInfoOrdenTrabajoProd.Estados.EnPreparacion);
                         break;
                     case "mnuListadoOrdenTrabajoProdIngenieria":
                         Frm = new frmListadoOrdenTrabajoProd(frmListadoOrdenTrabajoProd.tipoLista.OpcionesOcultasSegunEstado, InfoCheques.clsInfoOrdenTrabajoProd.Estados.Ingenieria);
@@ -2211,7 +2211,7 @@ namespace Cheques
                         {
                             // This form comes from a different namespace from the company-level
                             // analysis form of the same name.
-                            SELLERA.frmAnalisisDatos frmGrf = new SELLERA.frmAnalisisDatos(SELLERA.frmAnalisisDatos.TipoDePantalla.SucursalInterna);
+                            frmAnalisisDatos frmGrf = new frmAnalisisDatos(frmAnalisisDatos.TipoDePantalla.SucursalInterna);
                             frmGrf.MdiParent = this;
                             frmGrf.Show();
                         }
@@ -2223,7 +2223,7 @@ namespace Cheques
                                 Frm = new frmBIO_Maquinas();
                                 break;
                             case "mnuBIOPersona":
-                                Frm = new frmBIO_Persona(InfoCheques.clsInfoBIO_Persona.Pantalla.Reloj);
+                                Frm = new frmBIO_Persona(InfoCheques.clsInfoBIO_Persona.Pantalla.Personas);
                                 break;
                             case "mnuBIOInsumos":
                                 Frm = new frmBioInsumos();
