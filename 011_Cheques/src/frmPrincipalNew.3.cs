@@ -190,7 +190,7 @@ namespace Cheques
                         break;
 
                     case "mnuCorreoElectronico":
-                        frmCorreoElectronico frmCorreo = new frmCorreoElectronico();
+                        frmConfiguracionCorreo frmCorreo = new frmConfiguracionCorreo();
                         frmCorreo.MdiParent = this;
                         frmCorreo.Show();
                         break;
