@@ -320,6 +320,14 @@ BEGIN
     ORDER BY (Usuario <> ''), Descripcion;
 END //
 
+-- Guarda un valor de la empresa (pUsuario vacío) o del usuario; lo crea si no existe.
+CREATE OR REPLACE PROCEDURE Proc_Configuraciones_Modificar(pDescripcion VARCHAR(100), pValor VARCHAR(1000), pIdEmpresa INT, pUsuario VARCHAR(50))
+BEGIN
+    INSERT INTO Configuraciones (IdEmpresa, Usuario, Descripcion, Valor)
+    VALUES (pIdEmpresa, IFNULL(pUsuario, ''), pDescripcion, pValor)
+    ON DUPLICATE KEY UPDATE Valor = pValor;
+END //
+
 -- Recordatorios activos asignados al usuario (pIdNotificacion = -1: todos); no se guardan por empresa.
 CREATE OR REPLACE PROCEDURE Proc_Notificaciones_SeleccionarActivas(pIdEmpresa INT, pUsuario VARCHAR(50), pIdNotificacion BIGINT)
 BEGIN

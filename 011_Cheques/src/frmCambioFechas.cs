@@ -5,7 +5,9 @@ using System.Windows.Forms;
 namespace Cheques
 {
     /// <summary>
-    /// Pide un rango de fechas. Quien la abre pone FechaInicio y FechaFin y, si OK, lee las escogidas.
+    /// Pide un rango de fechas. Quien la abre pone FechaInicio y FechaFin y, si OK, lee las escogidas. La de tipo
+    /// Global cambia el período de trabajo del usuario (clsDatosGlobales.GConf.FechaInicio/FechaFin, guardado en sus
+    /// configuraciones FechaInicio y FechaFin), que se propone al abrirla.
     /// </summary>
     public class frmCambioFechas : Form
     {
@@ -49,8 +51,16 @@ namespace Cheques
         {
             _Tipo = pTipo;
             InitializeComponent();
-            FechaInicio = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
-            FechaFin = DateTime.Today;
+            if (_Tipo == Tipo.Global && clsDatosGlobales.GConf != null)
+            {
+                FechaInicio = clsDatosGlobales.GConf.FechaInicio;
+                FechaFin = clsDatosGlobales.GConf.FechaFin;
+            }
+            else
+            {
+                FechaInicio = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+                FechaFin = DateTime.Today;
+            }
             Text = _Tipo == Tipo.Global ? "Período" : "Rango de Fechas";
         }
 
@@ -60,6 +70,14 @@ namespace Cheques
             {
                 frmMensajes frm = new frmMensajes("La Fecha Inicio no puede ser mayor que la Fecha Fin.", "Fechas", frmMensajes.eMensajesTipo.Informacion);
                 return;
+            }
+            if (_Tipo == Tipo.Global && clsDatosGlobales.GConf != null)
+            {
+                BLLCheques.clsConfiguraciones bllConf = new BLLCheques.clsConfiguraciones();
+                bllConf.ModificarConfiguracionUsuario("FechaInicio", FechaInicio.ToString("yyyy-MM-dd"), clsDatosGlobales.GIdEmpresa, clsDatosGlobales.GUsuario);
+                bllConf.ModificarConfiguracionUsuario("FechaFin", FechaFin.ToString("yyyy-MM-dd"), clsDatosGlobales.GIdEmpresa, clsDatosGlobales.GUsuario);
+                clsDatosGlobales.GConf.FechaInicio = FechaInicio;
+                clsDatosGlobales.GConf.FechaFin = FechaFin;
             }
             _OK = true;
             Close();
