@@ -1,0 +1,40 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Text;
+
+namespace Cheques
+{
+    /// <summary>
+    /// Envía texto sin formato (comandos de la impresora incluidos) directo a una impresora por su nombre: las
+    /// impresoras de tiquetes y etiquetas (SECEPOSPrinter, SATOPrint). Se entrega al sistema de impresión (lp) en
+    /// modo raw.
+    /// </summary>
+    public static class RawPrinterHelper
+    {
+        public static bool SendStringToPrinter(string szPrinterName, string szString)
+        {
+            string lArchivo = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllBytes(lArchivo, Encoding.GetEncoding(850).GetBytes(szString ?? ""));
+                ProcessStartInfo lInicio = new ProcessStartInfo("lp", "-d \"" + szPrinterName + "\" -o raw \"" + lArchivo + "\"");
+                lInicio.UseShellExecute = false;
+                lInicio.CreateNoWindow = true;
+                using (Process lProceso = Process.Start(lInicio))
+                {
+                    lProceso.WaitForExit();
+                    return lProceso.ExitCode == 0;
+                }
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+            finally
+            {
+                File.Delete(lArchivo);
+            }
+        }
+    }
+}
