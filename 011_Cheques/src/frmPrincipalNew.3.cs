@@ -190,7 +190,7 @@ namespace Cheques
                         break;
 
                     case "mnuCorreoElectronico":
-                        frmConfiguracionCorreo frmCorreo = new frmConfiguracionCorreo();
+                        frmCorreoElectronico frmCorreo = new frmCorreoElectronico();
                         frmCorreo.MdiParent = this;
                         frmCorreo.Show();
                         break;
