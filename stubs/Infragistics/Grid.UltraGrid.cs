@@ -309,26 +309,37 @@ namespace Infragistics.Win.UltraWinGrid
         private void FillRow(DataGridViewRow vr, UltraGridRow r)
         {
             var ra = r.AppearanceIfSet;
-            var rs = vr.DefaultCellStyle;
-            rs.BackColor = Color.Empty; rs.ForeColor = Color.Empty; rs.Font = null;
-            ApplyStyle(rs, ra);
-            ApplyStyle(rs, r.CellAppearanceIfSet);
+            if (ra != null || r.CellAppearanceIfSet != null || vr.HasDefaultCellStyle)
+            {
+                var want = new DataGridViewCellStyle();
+                ApplyStyle(want, ra);
+                ApplyStyle(want, r.CellAppearanceIfSet);
+                var rs = vr.DefaultCellStyle;
+                if (rs.BackColor != want.BackColor) rs.BackColor = want.BackColor;
+                if (rs.ForeColor != want.ForeColor) rs.ForeColor = want.ForeColor;
+                if (!object.Equals(rs.Font, want.Font)) rs.Font = want.Font;
+                if (rs.Alignment != want.Alignment) rs.Alignment = want.Alignment;
+            }
             bool rowReadOnly = r.Activation != Activation.AllowEdit;
             for (int i = 0; i < dgv.Columns.Count; i++)
             {
                 var col = dgv.Columns[i];
                 var c = (UltraGridColumn)col.Tag;
                 var cell = vr.Cells[i];
-                cell.Value = ViewValue(c, r.ReadValue(c), col);
+                object nv = ViewValue(c, r.ReadValue(c), col);
+                if (!object.Equals(cell.Value, nv)) cell.Value = nv;
                 UltraGridCell uc;
-                if (r.Cells.TryGet(c, out uc))
+                bool cellReadOnly = rowReadOnly;
+                if (r.Cells.TryGet(c, out uc) && (uc.AppearanceIfSet != null || uc.Activation != Activation.AllowEdit || r.Activation == Activation.Disabled || cell.HasStyle))
                 {
-                    cell.Style = new DataGridViewCellStyle();
-                    ApplyStyle(cell.Style, uc.AppearanceIfSet);
-                    if (uc.Activation != Activation.AllowEdit || rowReadOnly) cell.ReadOnly = true;
-                    if (uc.Activation == Activation.Disabled || r.Activation == Activation.Disabled) cell.Style.ForeColor = SystemColors.GrayText;
+                    var st = new DataGridViewCellStyle();
+                    ApplyStyle(st, uc.AppearanceIfSet);
+                    if (uc.Activation == Activation.Disabled || r.Activation == Activation.Disabled) st.ForeColor = SystemColors.GrayText;
+                    if (!cell.HasStyle || cell.Style.BackColor != st.BackColor || cell.Style.ForeColor != st.ForeColor || !object.Equals(cell.Style.Font, st.Font) || cell.Style.Alignment != st.Alignment) cell.Style = st;
+                    cellReadOnly |= uc.Activation != Activation.AllowEdit;
                 }
-                else if (rowReadOnly) cell.ReadOnly = true;
+                if (cellReadOnly && !cell.ReadOnly) cell.ReadOnly = true;
+                else if (!cellReadOnly && cell.ReadOnly && !col.ReadOnly && !dgv.ReadOnly) cell.ReadOnly = false;
             }
         }
 
@@ -350,13 +361,35 @@ namespace Infragistics.Win.UltraWinGrid
             else RefreshViewRow(row);
         }
         protected override void OnRowInitialized(UltraGridRow row) { RefreshViewRow(row); }
+        // Rows whose values changed are redrawn together once the code that changed them is done:
+        // a DataGridView cell write costs much under Mono, and the forms change many cells in loops.
+        private readonly HashSet<UltraGridRow> staleRows = new HashSet<UltraGridRow>();
+        private bool stalePosted;
         private void RefreshViewRow(UltraGridRow row)
         {
             if (viewDirty || filling) return;
-            DataGridViewRow vr;
-            if (!viewRows.TryGetValue(row, out vr) || vr.Index < 0) return;
+            if (!viewRows.ContainsKey(row)) return;
+            staleRows.Add(row);
+            if (staleRows.Count > 200 || !IsHandleCreated) { staleRows.Clear(); MarkDirty(); return; }
+            if (stalePosted) return;
+            stalePosted = true;
+            try { BeginInvoke((MethodInvoker)FlushStaleRows); } catch (InvalidOperationException) { stalePosted = false; staleRows.Clear(); viewDirty = true; }
+        }
+        private void FlushStaleRows()
+        {
+            stalePosted = false;
+            var rows = new List<UltraGridRow>(staleRows);
+            staleRows.Clear();
+            if (viewDirty) { EnsureView(); return; }
             filling = true;
-            try { FillRow(vr, row); }
+            try
+            {
+                foreach (var row in rows)
+                {
+                    DataGridViewRow vr;
+                    if (viewRows.TryGetValue(row, out vr) && vr.DataGridView != null) FillRow(vr, row);
+                }
+            }
             finally { filling = false; }
             UpdateSummaries();
         }
