@@ -23,6 +23,8 @@ namespace InfoCheques
             NoCortaCargadora = 4,
             EsCorta5050 = 5,
             Integral = 6,
+            Ninguno = 7,
+            NoDefinido = 8,
         }
         #endregion
         #region "Atributos"

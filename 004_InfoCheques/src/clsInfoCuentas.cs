@@ -16,7 +16,10 @@ namespace InfoCheques
         {
             Todas = -1, 
             Activa = 0, 
-            Inactiva = 1
+            Inactiva = 1,
+            Ninguno = 2,
+            None = 3,
+            VIGENTE = 4,
         }
         /// <summary>
         /// Todas is 5, between the real types 0..4 and Compras at 6, so the numbers are not a
@@ -31,8 +34,39 @@ namespace InfoCheques
             Gasto = 4, 
             Todas = 5,
             Compras = 6,
-            CentroCosto = 7,
-            Costos = 8,        
+            APLICACION_ANTICIPO = 7,
+            Asientos = 8,
+            Auxiliar = 9,
+            Cambio_Status = 10,
+            CentroCosto = 11,
+            CodigoAsignable = 12,
+            Convencional = 13,
+            Corriente = 14,
+            Cuenta = 15,
+            CuentaBanco = 16,
+            CuentasMayor = 17,
+            DETALLE_GASTOS = 18,
+            DeDetalle = 19,
+            De_Movimiento = 20,
+            Detalle = 21,
+            DetallePago = 22,
+            Egreso = 23,
+            GRUPO = 24,
+            Gravables = 25,
+            Mayor = 26,
+            Movimiento = 27,
+            NA = 28,
+            Naturaleza = 29,
+            Normal = 30,
+            Presupuesto = 31,
+            Produccion = 32,
+            Resultado = 33,
+            TCaja = 34,
+            TResultado = 35,
+            Tarjeta = 36,
+            Titulo = 37,
+            Titulo_OD = 38,
+            cuentaCobrarPago = 39,        
         }
         #endregion
         #region Propiedades

@@ -21,7 +21,10 @@ namespace InfoCheques
             Recibido = 1,
             Anulado = 2,
             Ninguno = 3,
-            PorAprobar = 4,
+            NoPendiente = 4,
+            Pedido = 5,
+            Pendiente = 6,
+            PorAprobar = 7,
         }
         #endregion
 

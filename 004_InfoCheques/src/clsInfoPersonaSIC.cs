@@ -278,7 +278,8 @@ namespace InfoCheques
         public enum OrigenesCedula
         {
             Mascara = 0,
-            SIC = 1
+            SIC = 1,
+            Manual = 2,
         }
 
         public enum TiposIdentificacion

@@ -29,14 +29,19 @@ namespace InfoCheques
         {
             DescuentoPorcentual = 1,
             DescuentoCantidad = 2,
-            DescuentoCantidadVariada = 3
+            DescuentoCantidadVariada = 3,
+            Articulo = 4,
+            Cliente = 5,
+            Variada = 6,
         }
 
         public enum Clases
         {
             Todos = -1,
             Global = 0,
-            Cliente = 1
+            Cliente = 1,
+            Menu = 2,
+            Regulares = 3,
         }
 
         private int _IdPromocion;

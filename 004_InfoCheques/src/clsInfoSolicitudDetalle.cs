@@ -74,7 +74,12 @@ namespace InfoCheques
             /// Numbers are stored values; RecibidoParcial was given 8, so later states must use new
             /// numbers.
             /// </summary>
-            RecibidoParcial=8
+            RecibidoParcial=8,
+            Activa = 9,
+            En_tramite = 10,
+            Facturado = 11,
+            Ingreso = 12,
+            OrdenEnviada = 13,
         }
 
         private Estados _Estado;

@@ -2,16 +2,13 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Cheques.Formularios;
+using Formularios;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;
 using CrystalDecisions.CrystalReports.Engine;
-using Seguridad;
-using CapturaHuella;
-using PuntoVenta.Utilities;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid;
 
@@ -95,22 +92,22 @@ namespace Cheques.Principal
                 case "chartVentasXCategoria":
                     // Only this view clears its series before reloading; the other cases do not.
                     _Chart.Series.Clear();
-                    Graficos.clsGraficos.GraficoVentasCategoria(_Chart, false, DateTime.Parse(dtpFechaDesde.Value.ToString()),DateTime.Parse( dtpFechaHasta.Value.ToString()));
+                    clsGraficos.GraficoVentasCategoria(_Chart, false, DateTime.Parse(dtpFechaDesde.Value.ToString()),DateTime.Parse( dtpFechaHasta.Value.ToString()));
                     break;
                 case "chartVentas12Meses":
-                    Graficos.clsGraficos.GraficoVentas12Meses(_Chart,false, DateTime.Parse(dtpFechaDesde.Value.ToString()), DateTime.Parse(dtpFechaHasta.Value.ToString()));
+                    clsGraficos.GraficoVentas12Meses(_Chart,false, DateTime.Parse(dtpFechaDesde.Value.ToString()), DateTime.Parse(dtpFechaHasta.Value.ToString()));
                     break;
                 case "chartVentasXSemana":
-                    Graficos.clsGraficos.GraficoVentasXSemana(_Chart, false, DateTime.Parse(dtpFechaDesde.Value.ToString()), DateTime.Parse(dtpFechaHasta.Value.ToString()));
+                    clsGraficos.GraficoVentasXSemana(_Chart, false, DateTime.Parse(dtpFechaDesde.Value.ToString()), DateTime.Parse(dtpFechaHasta.Value.ToString()));
                     break;
                 case "chartVentasXDias":
-                    Graficos.clsGraficos.GraficoVentasXCaja(_Chart,false, DateTime.Parse(dtpFechaDesde.Value.ToString()), DateTime.Parse(dtpFechaHasta.Value.ToString()));
+                    clsGraficos.GraficoVentasXCaja(_Chart,false, DateTime.Parse(dtpFechaDesde.Value.ToString()), DateTime.Parse(dtpFechaHasta.Value.ToString()));
                     break;
                 case "gridArticulos":
-                    Graficos.clsGraficos.GraficoVentasTopArticulos(_Grid, false, DateTime.Parse(dtpFechaDesde.Value.ToString()), DateTime.Parse(dtpFechaHasta.Value.ToString()));
+                    clsGraficos.GraficoVentasTopArticulos(_Grid, false, DateTime.Parse(dtpFechaDesde.Value.ToString()), DateTime.Parse(dtpFechaHasta.Value.ToString()));
                     break;
                 case "chartComparativo":
-                    Graficos.clsGraficos.GraficoVentasComparativo(_Chart, false, DateTime.Parse(dtpFechaDesde.Value.ToString()), DateTime.Parse(dtpFechaHasta.Value.ToString()));
+                    clsGraficos.GraficoVentasComparativo(_Chart, false, DateTime.Parse(dtpFechaDesde.Value.ToString()), DateTime.Parse(dtpFechaHasta.Value.ToString()));
                     break;
             }
         }
