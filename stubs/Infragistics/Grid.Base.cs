@@ -99,7 +99,7 @@ namespace Infragistics.Win.UltraWinGrid
         public string StyleSetName { get; set; }
         public object SyncWithCurrencyManager { get; set; }
         public UpdateMode UpdateMode { get; set; }
-        public KeyActionMappingsCollection KeyActionMappings { get; } = new KeyActionMappingsCollection();
+        public GridKeyActionMappings KeyActionMappings { get; } = new GridKeyActionMappings();
         public EventManager EventManager { get { return eventManager ?? (eventManager = new EventManager()); } }
         private EventManager eventManager;
         public object ActiveRowScrollRegion { get { return new RowScrollRegion(this); } }
@@ -484,7 +484,7 @@ namespace Infragistics.Win.UltraWinGrid
     }
     [Flags] public enum SpecialKeys { None = 0, Shift = 1, Ctrl = 2, Alt = 4, All = 7, AltCtrl = 6, ShiftCtrl = 3, ShiftAlt = 5 }
 
-    public class KeyActionMappingsCollection : IEnumerable<GridKeyActionMapping>
+    public class GridKeyActionMappings : IEnumerable<GridKeyActionMapping>
     {
         private readonly List<GridKeyActionMapping> items = new List<GridKeyActionMapping>();
         public int Add(GridKeyActionMapping m) { items.Add(m); return items.Count - 1; }
@@ -492,8 +492,17 @@ namespace Infragistics.Win.UltraWinGrid
         public void Clear() { items.Clear(); }
         public int Count { get { return items.Count; } }
         public GridKeyActionMapping this[int i] { get { return items[i]; } }
-        public IEnumerator<GridKeyActionMapping> GetEnumerator() { return items.GetEnumerator(); }
+        public GridKeyActionMappingEnumerator GetEnumerator() { return new GridKeyActionMappingEnumerator(items.GetEnumerator()); }
+        IEnumerator<GridKeyActionMapping> IEnumerable<GridKeyActionMapping>.GetEnumerator() { return items.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return items.GetEnumerator(); }
+        public class GridKeyActionMappingEnumerator : IDisposable
+        {
+            private List<GridKeyActionMapping>.Enumerator en;
+            internal GridKeyActionMappingEnumerator(List<GridKeyActionMapping>.Enumerator e) { en = e; }
+            public bool MoveNext() { return en.MoveNext(); }
+            public GridKeyActionMapping Current { get { return en.Current; } }
+            public void Dispose() { en.Dispose(); }
+        }
         internal GridKeyActionMapping Find(Keys key, Keys modifiers)
         {
             SpecialKeys sk = SpecialKeys.None;
