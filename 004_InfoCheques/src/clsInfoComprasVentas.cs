@@ -958,6 +958,17 @@ namespace InfoCheques
             set { _InfoCompraVenta2 = value; }
         }
 
+        private string _ClaveFE;
+
+        /// <summary>
+        /// Electronic-invoice key (clave) of the document.
+        /// </summary>
+        public string ClaveFE
+        {
+            get { return _ClaveFE; }
+            set { _ClaveFE = value; }
+        }
+
 	    #endregion Generales
 
         #endregion Propiedades
