@@ -99,7 +99,7 @@ namespace Infragistics.Win.UltraWinGrid
         public string StyleSetName { get; set; }
         public object SyncWithCurrencyManager { get; set; }
         public UpdateMode UpdateMode { get; set; }
-        public KeyActionMappingsCollection KeyActionMappings { get; } = new KeyActionMappingsCollection();
+        public GridKeyActionMappings KeyActionMappings { get; } = new GridKeyActionMappings();
         public EventManager EventManager { get { return eventManager ?? (eventManager = new EventManager()); } }
         private EventManager eventManager;
         public object ActiveRowScrollRegion { get { return new RowScrollRegion(this); } }
@@ -484,16 +484,27 @@ namespace Infragistics.Win.UltraWinGrid
     }
     [Flags] public enum SpecialKeys { None = 0, Shift = 1, Ctrl = 2, Alt = 4, All = 7, AltCtrl = 6, ShiftCtrl = 3, ShiftAlt = 5 }
 
-    public class KeyActionMappingsCollection : IEnumerable<GridKeyActionMapping>
+    public class GridKeyActionMappings : IEnumerable<GridKeyActionMapping>
     {
         private readonly List<GridKeyActionMapping> items = new List<GridKeyActionMapping>();
+        public class GridKeyActionMappingEnumerator : IEnumerator<GridKeyActionMapping>
+        {
+            private readonly List<GridKeyActionMapping> items; private int i = -1;
+            internal GridKeyActionMappingEnumerator(List<GridKeyActionMapping> items) { this.items = new List<GridKeyActionMapping>(items); }
+            public GridKeyActionMapping Current { get { return items[i]; } }
+            object IEnumerator.Current { get { return Current; } }
+            public bool MoveNext() { return ++i < items.Count; }
+            public void Reset() { i = -1; }
+            public void Dispose() { }
+        }
         public int Add(GridKeyActionMapping m) { items.Add(m); return items.Count - 1; }
         public void Remove(GridKeyActionMapping m) { items.Remove(m); }
         public void Clear() { items.Clear(); }
         public int Count { get { return items.Count; } }
         public GridKeyActionMapping this[int i] { get { return items[i]; } }
-        public IEnumerator<GridKeyActionMapping> GetEnumerator() { return items.GetEnumerator(); }
-        IEnumerator IEnumerable.GetEnumerator() { return items.GetEnumerator(); }
+        public GridKeyActionMappingEnumerator GetEnumerator() { return new GridKeyActionMappingEnumerator(items); }
+        IEnumerator<GridKeyActionMapping> IEnumerable<GridKeyActionMapping>.GetEnumerator() { return GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
         internal GridKeyActionMapping Find(Keys key, Keys modifiers)
         {
             SpecialKeys sk = SpecialKeys.None;
