@@ -272,14 +272,16 @@ namespace Infragistics.Win.UltraWinGrid
         internal List<UltraGridColumn> List { get { return cols; } }
 
         public UltraGridColumn this[int index] { get { return cols[index]; } }
-        /// <summary>The column with that key; a key the list does not have gets an unbound column, as the layout does for designer columns.</summary>
+        /// <summary>The column with that key. Before the band is bound a new key makes a column (the layout
+        /// declares columns ahead of the data); once bound, a key the band lacks is an error.</summary>
         public UltraGridColumn this[string key]
         {
             get
             {
                 var c = Find(key);
-                if (c == null) c = Add(key);
-                return c;
+                if (c != null) return c;
+                if (band.Properties != null) throw new ArgumentException("Key not found: " + key, "key");
+                return Add(key);
             }
         }
         public UltraGridColumn this[UltraGridColumn column] { get { return column; } }
