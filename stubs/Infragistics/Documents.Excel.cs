@@ -174,7 +174,6 @@ namespace Infragistics.Documents.Excel
         public Workbook(WorkbookFormat format) : this() { CurrentFormat = format; }
         public WorksheetCollection Worksheets { get; private set; }
         public WorkbookFormat CurrentFormat { get; set; }
-        public Worksheet ActiveWorksheet { get { return Worksheets.Count > 0 ? Worksheets[0] : null; } }
 
         /// <summary>Reads an .xls or .xlsx file.</summary>
         public static Workbook Load(string fileName)

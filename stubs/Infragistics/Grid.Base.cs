@@ -33,35 +33,19 @@ namespace Infragistics.Win.UltraWinGrid
         public event BeforeRowsDeletedEventHandler BeforeRowsDeleted;
         public event EventHandler AfterRowsDeleted;
         public event RowEventHandler AfterRowInsert;
-        public event RowEventHandler AfterRowUpdate;
-        public event CancelableRowEventHandler BeforeRowUpdate;
-        public event CancelableRowEventHandler BeforeRowInsert;
         public event AfterSelectChangeEventHandler AfterSelectChange;
         public event BeforeSelectChangeEventHandler BeforeSelectChange;
         public event BeforeExitEditModeEventHandler BeforeExitEditMode;
-        public event EventHandler AfterExitEditMode;
         public event CancelEventHandler BeforeEnterEditMode;
         public event EventHandler AfterEnterEditMode;
         public event EventHandler AfterRowActivate;
-        public event CancelableRowEventHandler BeforeRowActivate;
-        public event EventHandler AfterCellActivate;
-        public event CancelableCellEventHandler BeforeCellActivate;
-        public event CancelableCellEventHandler BeforeCellDeactivate;
-        public event CancelEventHandler BeforeRowDeactivate;
         public event BandEventHandler AfterSortChange;
         public event CellDataErrorEventHandler CellDataError;
-        public event ErrorEventHandler Error;
         public event CellEventHandler AfterCellListCloseUp;
-        public event CellEventHandler BeforeCellListDropDown;
         public event CancelableRowEventHandler BeforeRowExpanded;
         public event RowEventHandler AfterRowExpanded;
-        public event CancelableRowEventHandler BeforeRowCollapsed;
-        public event RowEventHandler AfterRowCollapsed;
         public event BeforeRowFilterDropDownPopulateEventHandler BeforeRowFilterDropDownPopulate;
         public event AfterHeaderCheckStateChangedEventHandler AfterHeaderCheckStateChanged;
-        public event InitializeGroupByRowEventHandler InitializeGroupByRow;
-        public event RowEventHandler AfterRowFilterChanged;
-        public event EventHandler AfterRowCancelUpdate;
         public event EventHandler MouseEnterElement;
         public event EventHandler MouseLeaveElement;
 
@@ -87,24 +71,16 @@ namespace Infragistics.Win.UltraWinGrid
         public object DataSource { get { return dataSource; } set { dataSource = value; Bind(); } }
         public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; if (dataSource != null) Bind(); } }
         public void SetDataBinding(object dataSource, string dataMember) { this.dataSource = dataSource; this.dataMember = dataMember ?? ""; Bind(); }
-        public void SetDataBinding(object dataSource, string dataMember, bool hideNewColumns) { SetDataBinding(dataSource, dataMember); if (hideNewColumns) { } }
-        public void SetDataBinding(object dataSource, string dataMember, bool hideNewColumns, bool hideNewBands) { SetDataBinding(dataSource, dataMember, hideNewColumns); }
         public void DataBind() { Bind(); }
-        public bool IsDataSourceBound { get { return list != null; } }
         internal IList List { get { return list; } }
 
         public bool UseAppStyling { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
-        public bool UseFlatMode { get; set; }
-        public string StyleSetName { get; set; }
-        public object SyncWithCurrencyManager { get; set; }
         public UpdateMode UpdateMode { get; set; }
         public GridKeyActionMappings KeyActionMappings { get; } = new GridKeyActionMappings();
         public EventManager EventManager { get { return eventManager ?? (eventManager = new EventManager()); } }
         private EventManager eventManager;
         public object ActiveRowScrollRegion { get { return new RowScrollRegion(this); } }
-        public object ActiveColScrollRegion { get { return new RowScrollRegion(this); } }
-        public bool IsInEditMode { get { return IsEditing; } }
         internal virtual bool IsEditing { get { return false; } }
 
         // ---------------- binding ----------------
@@ -303,7 +279,6 @@ namespace Infragistics.Win.UltraWinGrid
         internal void RaiseCellDataError(Exception ex)
         {
             if (CellDataError != null) CellDataError(this, new CellDataErrorEventArgs(false));
-            else if (Error != null) Error(this, new ErrorEventArgs(ex.Message, ex));
         }
         protected void RaiseCellChange(UltraGridCell cell) { if (CellChange != null && EventManager.IsEnabled(GridEventIds.CellChange)) CellChange(this, new CellEventArgs(cell)); }
         protected void RaiseClickCellButton(UltraGridCell cell) { if (ClickCellButton != null) ClickCellButton(this, new CellEventArgs(cell)); }
@@ -313,14 +288,10 @@ namespace Infragistics.Win.UltraWinGrid
         protected void RaiseAfterSelectChange(Type t) { if (AfterSelectChange != null && EventManager.IsEnabled(GridEventIds.AfterSelectChange)) AfterSelectChange(this, new AfterSelectChangeEventArgs(t)); }
         protected bool RaiseBeforeSelectChange(Type t) { if (BeforeSelectChange == null) return true; var e = new BeforeSelectChangeEventArgs(t, selected); BeforeSelectChange(this, e); return !e.Cancel; }
         protected bool RaiseBeforeExitEditMode(bool force) { if (BeforeExitEditMode == null) return true; var e = new BeforeExitEditModeEventArgs(force, false); BeforeExitEditMode(this, e); return force || !e.Cancel; }
-        protected void RaiseAfterExitEditMode() { if (AfterExitEditMode != null) AfterExitEditMode(this, EventArgs.Empty); }
         protected bool RaiseBeforeEnterEditMode() { if (BeforeEnterEditMode == null) return true; var e = new CancelEventArgs(); BeforeEnterEditMode(this, e); return !e.Cancel; }
         protected void RaiseAfterEnterEditMode() { if (AfterEnterEditMode != null) AfterEnterEditMode(this, EventArgs.Empty); }
-        protected bool RaiseBeforeRowActivate(UltraGridRow row) { if (BeforeRowActivate == null || row == null) return true; var e = new CancelableRowEventArgs(row); BeforeRowActivate(this, e); return !e.Cancel; }
         protected void RaiseAfterRowActivate() { if (AfterRowActivate != null && EventManager.IsEnabled(GridEventIds.AfterRowActivate)) AfterRowActivate(this, EventArgs.Empty); }
-        protected void RaiseAfterCellActivate() { if (AfterCellActivate != null) AfterCellActivate(this, EventArgs.Empty); }
         protected void RaiseAfterCellListCloseUp(UltraGridCell cell) { if (AfterCellListCloseUp != null) AfterCellListCloseUp(this, new CellEventArgs(cell)); }
-        protected void RaiseAfterRowUpdate(UltraGridRow row) { if (AfterRowUpdate != null) AfterRowUpdate(this, new RowEventArgs(row)); }
 
         private UltraGridRow pendingAdd;
         /// <summary>Adds a new item to the bound list (Bands[n].AddNew()).</summary>
@@ -335,7 +306,6 @@ namespace Infragistics.Win.UltraWinGrid
                 if (band.Index == 0 && list != null && !list.IsFixedSize && !list.IsReadOnly && bindingList == null) { }
                 else if (band.Index != 0) return null;
             }
-            if (BeforeRowInsert != null) { var be = new CancelableRowEventArgs(null); BeforeRowInsert(this, be); if (be.Cancel) return null; }
             object o;
             quietRows = fromView;
             try { o = bindingList != null ? bindingList.AddNew() : null; }
@@ -406,7 +376,6 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 if (activeRowField == value) return;
-                if (!RaiseBeforeRowActivate(value)) return;
                 activeRowField = value;
                 RaiseAfterRowActivate();
             }
@@ -430,19 +399,10 @@ namespace Infragistics.Win.UltraWinGrid
         public virtual bool PerformAction(UltraGridAction action) { return false; }
         public virtual bool PerformAction(UltraGridAction action, bool shift, bool control) { return PerformAction(action); }
         public virtual void UpdateData() { CommitPendingAdd(); }
-        public void BeginUpdate() { updating++; }
-        public void EndUpdate() { EndUpdate(true); }
-        public void EndUpdate(bool invalidate) { if (updating > 0) updating--; if (updating == 0) OnRowsChanged(); }
-        public void ResetDisplayLayout() { }
         public void Refresh(RefreshRow action) { rows.Refresh(action); }
         public void BeginInit() { }
         public void EndInit() { }
 
-        /// <summary>Prints the grid's rows (the print preview of the product is not reproduced).</summary>
-        public void Print() { }
-        public void PrintPreview() { }
-        public void Print(object layout) { }
-        public void PrintPreview(object layout) { }
     }
 
     public class RowScrollRegion
@@ -451,11 +411,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal RowScrollRegion(UltraGridBase grid) { this.grid = grid; }
         public void Scroll(RowScrollAction action) { (grid as UltraGrid)?.ScrollView(action); }
         public void ScrollRowIntoView(UltraGridRow row) { if (row != null) (grid as UltraGrid)?.ScrollRowIntoView(row); }
-        public void ScrollCellIntoView(UltraGridCell cell) { if (cell != null) ScrollRowIntoView(cell.Row); }
         public UltraGridRow FirstRow { get { return (grid as UltraGrid)?.FirstDisplayedRow; } set { if (value != null) ScrollRowIntoView(value); } }
-        public int ScrollPosition { get; set; }
-        public void ScrollColIntoView(UltraGridColumn c) { }
-        public void ScrollColIntoView(UltraGridColumn c, bool leftAlign) { }
         public int Position { get; set; }
     }
 
@@ -463,10 +419,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class EventManager
     {
         private readonly HashSet<GridEventIds> disabled = new HashSet<GridEventIds>();
-        public void SetEnabled(GridEventIds id, bool enabled) { if (enabled) disabled.Remove(id); else disabled.Add(id); }
         public bool IsEnabled(GridEventIds id) { return !disabled.Contains(id); }
-        public void AllEventsEnabled(bool enabled) { if (enabled) disabled.Clear(); else foreach (GridEventIds id in Enum.GetValues(typeof(GridEventIds))) disabled.Add(id); }
-        public bool AllEventsEnabled_ { get { return disabled.Count == 0; } }
     }
 
     [Flags] public enum UltraGridState { None = 0, InEdit = 1, Cell = 2, Row = 4, RowFirst = 8, RowLast = 16, CellFirst = 32, CellLast = 64, AddRow = 128, IsDroppedDown = 256, IsCheckbox = 512, HasEdit = 1024, FirstRowInGrid = 2048, LastRowInGrid = 4096 }

@@ -27,12 +27,6 @@ namespace Infragistics.Win.UltraWinGrid
     }
     public delegate void CellEventHandler(object sender, CellEventArgs e);
 
-    public class CancelableCellEventArgs : CancelEventArgs
-    {
-        public CancelableCellEventArgs(UltraGridCell cell) { Cell = cell; }
-        public UltraGridCell Cell { get; private set; }
-    }
-    public delegate void CancelableCellEventHandler(object sender, CancelableCellEventArgs e);
 
     public class ClickCellEventArgs : EventArgs
     {
@@ -123,7 +117,6 @@ namespace Infragistics.Win.UltraWinGrid
         public CellDataErrorEventArgs(bool forceExit) { ForceExit = forceExit; }
         public bool ForceExit { get; private set; }
         public bool RaiseErrorEvent { get; set; } = true;
-        public bool RestoreOriginalValue { get; set; } = true;
         public bool StayInEditMode { get; set; }
     }
     public delegate void CellDataErrorEventHandler(object sender, CellDataErrorEventArgs e);
@@ -151,20 +144,6 @@ namespace Infragistics.Win.UltraWinGrid
     }
     public delegate void AfterHeaderCheckStateChangedEventHandler(object sender, AfterHeaderCheckStateChangedEventArgs e);
 
-    public class ErrorEventArgs : EventArgs
-    {
-        public ErrorEventArgs(string text, Exception ex) { ErrorText = text; Exception = ex; }
-        public string ErrorText { get; set; }
-        public Exception Exception { get; private set; }
-        public bool Cancel { get; set; }
-    }
-    public delegate void ErrorEventHandler(object sender, ErrorEventArgs e);
 
-    public class CancelableAutoSizeEditEventArgs : CancelEventArgs { }
 
-    public class InitializeGroupByRowEventArgs : EventArgs
-    {
-        public UltraGridRow Row { get; set; }
-    }
-    public delegate void InitializeGroupByRowEventHandler(object sender, InitializeGroupByRowEventArgs e);
 }

@@ -29,8 +29,6 @@ namespace Infragistics.Win.UltraWinGrid
         public AllowMultiCellOperation AllowMultiCellOperations { get; set; }
         public DefaultableBoolean RowSelectors { get; set; }
         public SelectType SelectTypeRow { get; set; }
-        public SelectType SelectTypeCell { get; set; }
-        public SelectType SelectTypeCol { get; set; }
         public FilterUIType FilterUIType { get; set; }
         public FilterOperatorDropDownItems FilterOperatorDropDownItems { get; set; }
         public FilterOperatorDefaultValue FilterOperatorDefaultValue { get; set; }
@@ -41,24 +39,17 @@ namespace Infragistics.Win.UltraWinGrid
         public HeaderStyle HeaderStyle { get; set; }
         public UIElementBorderStyle BorderStyleRow { get; set; }
         public UIElementBorderStyle BorderStyleCell { get; set; }
-        public UIElementBorderStyle BorderStyleHeader { get; set; }
         public DefaultableBoolean ActiveAppearancesEnabled { get; set; }
         public DefaultableBoolean FixedHeaderIndicator { get; set; }
         public DefaultableBoolean ShowCalculatingText { get; set; }
-        public DefaultableBoolean AllowRowSummaries { get; set; }
-        public DefaultableBoolean CellMultiLine { get; set; }
         public int DefaultRowHeight { get; set; }
         public int DefaultColWidth { get; set; }
         public int CellPadding { get; set; }
-        public int CellSpacing { get; set; }
-        public int RowSelectorWidth { get; set; }
-        public int MaxSelectedRows { get; set; }
         public Color FixedCellSeparatorColor { get; set; }
         public Appearance HeaderAppearance { get; set; } = new Appearance();
         public Appearance CardAreaAppearance { get; set; } = new Appearance();
         public Appearance RowSelectorAppearance { get; set; } = new Appearance();
         public Appearance SelectedRowAppearance { get; set; } = new Appearance();
-        public Appearance SelectedCellAppearance { get; set; } = new Appearance();
         public Appearance RowAlternateAppearance { get; set; } = new Appearance();
         public Appearance RowAppearance { get; set; } = new Appearance();
         public Appearance CellAppearance { get; set; } = new Appearance();
@@ -73,12 +64,6 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance FilterRowPromptAppearance { get; set; } = new Appearance();
         public Appearance TemplateAddRowAppearance { get; set; } = new Appearance();
         public Appearance GroupByRowAppearance { get; set; } = new Appearance();
-        public Appearance AddRowAppearance { get; set; } = new Appearance();
-        public Appearance RowPreviewAppearance { get; set; } = new Appearance();
-        public Appearance FixedHeaderAppearance { get; set; } = new Appearance();
-        public Appearance GroupByColumnHeaderAppearance { get; set; } = new Appearance();
-        public Appearance HotTrackRowAppearance { get; set; } = new Appearance();
-        public Appearance HotTrackCellAppearance { get; set; } = new Appearance();
     }
 
     public enum AllowColSizing { Default, None, Free, Synchronized }
@@ -108,7 +93,6 @@ namespace Infragistics.Win.UltraWinGrid
         public BandsCollection BandsSerializer { get { return bands; } }
         public UltraGridOverride Override { get { return over; } }
         public AutoFitStyle AutoFitStyle { get { return autoFitStyle; } set { autoFitStyle = value; OnChanged(); } }
-        public bool AutoFitColumns { get { return autoFitStyle != AutoFitStyle.None; } set { AutoFitStyle = value ? AutoFitStyle.ResizeAllColumns : AutoFitStyle.None; } }
         public ValueListsCollection ValueLists { get; } = new ValueListsCollection();
         public GroupByBox GroupByBox { get; } = new GroupByBox();
         public Appearance Appearance { get; set; } = new Appearance();
@@ -128,8 +112,6 @@ namespace Infragistics.Win.UltraWinGrid
         public Color DefaultSelectedBackColor { get; set; }
         public Color DefaultSelectedForeColor { get; set; }
         public TabNavigation TabNavigation { get; set; }
-        public EmptyRowSettings EmptyRowSettings { get; } = new EmptyRowSettings();
-        public bool LoadStyle { get; set; }
         public UIElement UIElement { get { return new UIElement(Grid); } }
         public UltraGridRow ActiveRow { get { return Grid == null ? null : Grid.ActiveRow; } set { if (Grid != null) Grid.ActiveRow = value; } }
         public UltraGridCell ActiveCell { get { return Grid == null ? null : Grid.ActiveCell; } set { if (Grid != null) Grid.ActiveCell = value; } }
@@ -141,18 +123,11 @@ namespace Infragistics.Win.UltraWinGrid
         public void PerformAutoResizeColumns(bool sizeHiddenColumns, PerformAutoSizeType autoSizeType, bool includeHeader) { PerformAutoResizeColumns(sizeHiddenColumns, autoSizeType); }
         public void PerformAutoResizeColumns(bool sizeHiddenColumns, PerformAutoSizeType autoSizeType, AutoResizeColumnWidthOptions options) { PerformAutoResizeColumns(sizeHiddenColumns, autoSizeType); }
         public void Reset() { }
-        public void ClearChildBands() { }
     }
 
     [Flags] public enum AutoResizeColumnWidthOptions { IncludeCells = 1, IncludeHeader = 2, All = 3 }
     public enum TabNavigation { NextCell, NextControl, NextControlOnLastCell }
 
-    public class EmptyRowSettings
-    {
-        public bool ShowEmptyRows { get; set; }
-        public EmptyRowStyle Style { get; set; }
-    }
-    public enum EmptyRowStyle { PrefixWithEmptyCell, AlignWithDataRows, ExtendFirstCell, HideRowSelector }
 
     public class BandsCollection : IEnumerable<UltraGridBand>
     {
@@ -220,7 +195,6 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridLayout Layout { get { return Layout_; } internal set { Layout_ = value; } }
         public ColumnsCollection Columns { get { return columns; } }
         public UltraGridOverride Override { get { return over; } }
-        public UltraGridBand ParentBand { get { return parentIndex >= 0 && Layout_ != null && parentIndex < Layout_.Bands.Count ? Layout_.Bands[parentIndex] : null; } }
         public BandHeader Header { get; } = new BandHeader();
         public bool HeaderVisible { get; set; }
         public bool ColHeadersVisible { get { return colHeadersVisible; } set { colHeadersVisible = value; if (Layout_ != null) Layout_.OnChanged(); } }
@@ -231,13 +205,9 @@ namespace Infragistics.Win.UltraWinGrid
         public SortedColumnsCollection SortedColumns { get { return sorted ?? (sorted = new SortedColumnsCollection(this)); } }
         private SortedColumnsCollection sorted;
         public RowLayoutStyle RowLayoutStyle { get; set; }
-        public bool UseRowLayout { get; set; }
         public int MaxRows { get; set; }
         public string SummaryFooterCaption { get; set; }
-        public int Indentation { get; set; }
         public Appearance CardAreaAppearance { get; set; } = new Appearance();
-        public int LevelCount { get; set; }
-        public bool CardView { get; set; }
 
         /// <summary>Adds a row to the bound list and returns it.</summary>
         public UltraGridRow AddNew()
@@ -258,7 +228,6 @@ namespace Infragistics.Win.UltraWinGrid
                 else foreach (var cb in r.ChildBands) if (cb.Band == this) foreach (var cr in cb.Rows) yield return cr;
             }
         }
-        public IEnumerable GetRows() { return Layout_ != null && Layout_.Grid != null && Index == 0 ? Layout_.Grid.Rows : (IEnumerable)new UltraGridRow[0]; }
         public override string ToString() { return Key; }
     }
 
@@ -309,7 +278,6 @@ namespace Infragistics.Win.UltraWinGrid
         public void Remove(string key) { var c = Find(key); if (c != null) Remove(c); }
         public void Remove(UltraGridColumn c) { cols.Remove(c); Reindex(); band.Layout_?.OnChanged(); }
         public void RemoveAt(int index) { cols.RemoveAt(index); Reindex(); band.Layout_?.OnChanged(); }
-        public void ClearUnbound() { cols.RemoveAll(c => !c.IsBound); Reindex(); band.Layout_?.OnChanged(); }
         internal void Reindex() { for (int i = 0; i < cols.Count; i++) cols[i].Index = i; }
         public IEnumerator<UltraGridColumn> GetEnumerator() { return cols.ToList().GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
@@ -358,16 +326,11 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class RowLayoutColumnInfo
     {
-        public int OriginX { get; set; }
-        public int OriginY { get; set; }
         public int SpanX { get; set; }
         public int SpanY { get; set; }
         public Size PreferredCellSize { get; set; }
-        public Size PreferredLabelSize { get; set; }
         public UltraGridGroup ParentGroup { get; set; }
-        public LabelPosition LabelPosition { get; set; }
     }
-    public enum LabelPosition { Default, None, Left, Right, Top, Bottom, LabelOnly }
 
     public class UltraGridColumn : Infragistics.Shared.KeyedSubObjectBase
     {
@@ -389,14 +352,10 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridBand Band { get; internal set; }
         public ColumnHeader Header { get { return header; } }
         public bool IsBound { get { return Property != null; } }
-        public string BaseColumnName { get { return Key; } }
         public bool Hidden { get { return hidden; } set { hidden = value; Changed(); } }
         public int Width { get { return width; } set { width = value; widthSet = true; Changed(); } }
         internal void SetWidthFromView(int w) { width = w; }
-        public int MinWidth { get; set; }
-        public int MaxWidth { get; set; }
         public string Format { get { return format; } set { format = value; Changed(); } }
-        public IFormatProvider FormatInfo { get; set; }
         public Activation CellActivation { get { return cellActivation; } set { cellActivation = value; Changed(); } }
         public ColumnStyle Style { get { return style; } set { style = value; Changed(); } }
         public SortIndicator SortIndicator
@@ -423,14 +382,11 @@ namespace Infragistics.Win.UltraWinGrid
         public CellClickAction CellClickAction { get; set; }
         public Appearance CellAppearance { get; set; } = new Appearance();
         public Appearance CellButtonAppearance { get; set; } = new Appearance();
-        public Appearance MergedCellAppearance { get; set; } = new Appearance();
         public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskDisplayMode { get; set; }
         public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskDataMode { get; set; }
         public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskClipMode { get; set; }
         public DefaultableBoolean AllowRowFiltering { get; set; }
         public DefaultableBoolean AllowGroupBy { get; set; }
-        public DefaultableBoolean AllowRowSummaries { get; set; }
-        public DefaultableBoolean CellMultiLine { get; set; }
         public DefaultableBoolean TabStop { get; set; }
         public bool UseEditorMaskSettings { get; set; }
         public MergedCellStyle MergedCellStyle { get; set; }
@@ -440,13 +396,10 @@ namespace Infragistics.Win.UltraWinGrid
         public System.Windows.Forms.CharacterCasing CharacterCasing { get; set; }
         public object EditorComponent { get; set; }
         public object Editor { get; set; }
-        public object EditorControl { get { return EditorComponent; } set { EditorComponent = value; } }
         public RowLayoutColumnInfo RowLayoutColumnInfo { get; } = new RowLayoutColumnInfo();
         public UltraGridGroup Group { get; set; }
         public int Level { get; set; }
         public bool Selected { get; set; }
-        public string FilterOperandStyle { get; set; }
-        public bool IsVisibleInLayout { get { return !hidden; } }
         public int VisiblePosition { get { return header.VisiblePosition; } }
         public string Text { get { return Header.Caption; } }
         public UltraGridColumn[] Columns { get { return new UltraGridColumn[0]; } }
@@ -484,7 +437,6 @@ namespace Infragistics.Win.UltraWinGrid
         public string Key { get; set; }
         public BandHeader Header { get; } = new BandHeader();
         public Appearance CellAppearance { get; set; } = new Appearance();
-        public RowLayoutColumnInfo RowLayoutGroupInfo { get; } = new RowLayoutColumnInfo();
         public bool Hidden { get; set; }
         public int Width { get; set; }
     }
@@ -529,7 +481,6 @@ namespace Infragistics.Win.UltraWinGrid
         public int Add(UltraGridColumn c, bool descending, bool groupBy) { return Add(c, descending); }
         public void Clear() { foreach (var kv in cols) kv.Key.SetSortIndicatorOnly(SortIndicator.None); cols.Clear(); }
         public void Remove(UltraGridColumn c) { cols.RemoveAll(kv => kv.Key == c); c.SetSortIndicatorOnly(SortIndicator.None); }
-        public void RefreshSort(bool regroup) { band.Layout_?.Grid?.SortRows(); }
         public int Count { get { return cols.Count; } }
         public UltraGridColumn this[int i] { get { return cols[i].Key; } }
         public IEnumerator<UltraGridColumn> GetEnumerator() { foreach (var kv in cols) yield return kv.Key; }

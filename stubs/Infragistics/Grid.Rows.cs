@@ -32,7 +32,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridBand Band { get; private set; }
         public object ListObject { get { return listObject; } }
-        public int ListIndex { get { return parentCollection == null || parentCollection.List == null ? -1 : parentCollection.List.IndexOf(listObject); } }
         public int Index { get { return parentCollection == null ? -1 : parentCollection.IndexOf(this); } }
         public int VisibleIndex { get { return Index; } }
         public RowsCollection ParentCollection { get { return parentCollection; } }
@@ -49,7 +48,6 @@ namespace Infragistics.Win.UltraWinGrid
         internal Appearance AppearanceIfSet { get { return appearance; } }
         internal Appearance CellAppearanceIfSet { get { return cellAppearance; } }
         public Appearance RowSelectorAppearance { get; set; } = new Appearance();
-        public Appearance SelectedAppearance { get; set; } = new Appearance();
         public object Tag { get; set; }
         public bool Expanded { get; set; }
         public int Height { get; set; }
@@ -58,15 +56,9 @@ namespace Infragistics.Win.UltraWinGrid
         public bool IsTemplateAddRow { get { return false; } }
         public bool IsUnmodifiedTemplateAddRow { get { return false; } }
         public bool IsFilterRow { get { return false; } }
-        public bool IsGroupByRow { get { return false; } }
-        public bool IsDataRow { get { return true; } }
-        public bool IsSummaryRow { get { return false; } }
         public bool IsActiveRow { get { return grid != null && grid.ActiveRow == this; } }
         public bool Activated { get { return IsActiveRow; } set { if (value) Activate(); } }
-        public bool DataChanged { get { var drv = listObject as DataRowView; return drv != null && drv.Row.RowState == DataRowState.Modified; } }
-        public GridRowType RowType { get { return GridRowType.DataRow; } }
         public bool Hidden { get { return hidden; } set { hidden = value; if (grid != null) grid.OnRowHiddenChanged(this); } }
-        public bool IsFilteredOut { get { return false; } }
         public Activation Activation { get { return activation; } set { activation = value; if (grid != null) grid.OnRowChanged(this, false); } }
         public bool Selected
         {
@@ -82,26 +74,10 @@ namespace Infragistics.Win.UltraWinGrid
             if (edit != null) edit.EndEdit();
             return true;
         }
-        public void CancelUpdate() { var edit = listObject as IEditableObject; if (edit != null) edit.CancelEdit(); grid?.OnRowChanged(this, false); }
         public void Refresh() { Refresh(RefreshRow.RefreshDisplay); }
         public void Refresh(RefreshRow action) { if (grid != null) grid.OnRowChanged(this, action == RefreshRow.FireInitializeRow); }
         public void ExpandAll() { Expanded = true; }
         public void CollapseAll() { Expanded = false; }
-        public UltraGridRow GetSibling(SiblingRow which)
-        {
-            if (parentCollection == null) return null;
-            int i = Index;
-            switch (which)
-            {
-                case SiblingRow.First: return parentCollection.Count > 0 ? parentCollection[0] : null;
-                case SiblingRow.Last: return parentCollection.Count > 0 ? parentCollection[parentCollection.Count - 1] : null;
-                case SiblingRow.Next: return i + 1 < parentCollection.Count ? parentCollection[i + 1] : null;
-                default: return i > 0 ? parentCollection[i - 1] : null;
-            }
-        }
-        public object GetCellValue(UltraGridColumn column) { return Cells[column].Value; }
-        public string GetCellText(UltraGridColumn column) { return Cells[column].Text; }
-        public object GetCellValue(string key) { return Cells[key].Value; }
         public override string ToString() { return listObject == null ? base.ToString() : listObject.ToString(); }
 
         internal object ReadValue(UltraGridColumn column)
@@ -147,7 +123,6 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
-    public enum SiblingRow { First, Last, Next, Previous }
 
     public class UltraGridChildBand
     {
@@ -228,14 +203,13 @@ namespace Infragistics.Win.UltraWinGrid
             if (vl != null) return vl.GetText(v);
             string f = Column.DisplayFormat;
             if (!string.IsNullOrEmpty(f) && v is IFormattable)
-                try { return ((IFormattable)v).ToString(f, Column.FormatInfo ?? CultureInfo.CurrentCulture); } catch (FormatException) { }
+                try { return ((IFormattable)v).ToString(f, CultureInfo.CurrentCulture); } catch (FormatException) { }
             if (v is bool) return (bool)v ? "True" : "False";
             return Convert.ToString(v, CultureInfo.CurrentCulture);
         }
         public Appearance Appearance { get { return appearance ?? (appearance = new Appearance()); } set { appearance = value; } }
         internal Appearance AppearanceIfSet { get { return appearance; } }
         public Appearance ButtonAppearance { get { return buttonAppearance ?? (buttonAppearance = new Appearance()); } set { buttonAppearance = value; } }
-        public Appearance SelectedAppearance { get; set; } = new Appearance();
         public Activation Activation { get { return activation; } set { activation = value; if (Row.grid != null) Row.grid.OnRowChanged(Row, false); } }
         public ColumnStyle Style { get; set; }
         public object Tag { get; set; }
@@ -243,19 +217,14 @@ namespace Infragistics.Win.UltraWinGrid
         public IValueList ValueListResolved { get { return (ValueList ?? Column.ValueList) as IValueList; } }
         public object EditorComponent { get; set; }
         public object Editor { get; set; }
-        public object EditorComponentResolved { get { return EditorComponent ?? Column.EditorComponent; } }
         public string ToolTipText { get; set; }
         public bool Hidden { get; set; }
         public bool Selected { get; set; }
         public bool Activated { get { return Row.grid != null && Row.grid.ActiveCell == this; } set { if (value) Activate(); } }
-        public bool IsActiveCell { get { return Activated; } }
         public bool DataChanged { get; internal set; }
         public bool IsInEditMode { get { return Row.grid != null && Row.grid.IsEditingCell(this); } }
-        public bool IsFilterRowCell { get { return false; } }
-        public bool IsDisabled { get { return activation == Activation.Disabled || Column.CellActivation == Activation.Disabled; } }
         public int SelStart { get { return Row.grid == null ? 0 : Row.grid.EditSelStart; } set { if (Row.grid != null) Row.grid.EditSelStart = value; } }
         public int SelLength { get { return Row.grid == null ? 0 : Row.grid.EditSelLength; } set { if (Row.grid != null) Row.grid.EditSelLength = value; } }
-        public string SelText { get { return ""; } }
         public void Activate() { if (Row.grid != null) Row.grid.ActiveCell = this; }
         public void SelectAll() { if (Row.grid != null) Row.grid.SelectAllInEditor(); }
         public void SetValue(object value, bool storeInUndo) { Value = value; }
@@ -363,19 +332,11 @@ namespace Infragistics.Win.UltraWinGrid
         public bool Contains(UltraGridRow row) { return Inner.Contains(row); }
         public UltraGridRow GetRowWithListIndex(int listIndex) { if (List == null || listIndex < 0 || listIndex >= List.Count) return null; return RowFor(List[listIndex]); }
         public UltraGridRow GetRowWithListIndex(int listIndex, bool ignoreCache) { return GetRowWithListIndex(listIndex); }
-        public UltraGridRow GetRowAtVisibleIndex(int index) { var v = Inner.FindAll(r => !r.Hidden); return index >= 0 && index < v.Count ? v[index] : null; }
         public object[] All { get { return Inner.ToArray(); } }
-        public UltraGridRow[] GetAllNonGroupByRows() { return Inner.ToArray(); }
-        public UltraGridRow[] GetFilteredInNonGroupByRows() { return Inner.FindAll(r => !r.Hidden).ToArray(); }
-        public UltraGridRow[] GetFilteredOutNonGroupByRows() { return new UltraGridRow[0]; }
         public int VisibleRowCount { get { return Inner.FindAll(r => !r.Hidden).Count; } }
-        public int FilteredInRowCount { get { return VisibleRowCount; } }
-        public int FilteredInNonGroupByRowCount { get { return VisibleRowCount; } }
         public UltraGridRow FilterRow { get { return null; } }
         public UltraGridRow TemplateAddRow { get { return null; } }
-        public bool IsGroupByRows { get { return false; } }
         public SummaryValuesCollection SummaryValues { get { return new SummaryValuesCollection(this); } }
-        public ColumnFiltersCollection ColumnFilters { get; } = new ColumnFiltersCollection();
         public void ExpandAll(bool recursive) { foreach (var r in Inner) r.Expanded = true; }
         public void CollapseAll(bool recursive) { foreach (var r in Inner) r.Expanded = false; }
         public void Refresh(RefreshRow action) { if (grid != null) grid.RefreshRows(this, action == RefreshRow.FireInitializeRow); }
@@ -411,24 +372,6 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
-    public class ColumnFilter
-    {
-        public FilterConditionsCollection FilterConditions { get; } = new FilterConditionsCollection();
-        public FilterLogicalOperator LogicalOperator { get; set; }
-    }
-    public enum FilterLogicalOperator { And, Or }
-    public enum FilterComparisionOperator { Equals, NotEquals, LessThan, LessThanOrEqualTo, GreaterThan, GreaterThanOrEqualTo, Like, Match, NotLike, DoesNotMatch, StartsWith, Contains, EndsWith, DoesNotStartWith, DoesNotContain, DoesNotEndWith, Custom }
-    public class FilterConditionsCollection : List<object>
-    {
-        public void Add(FilterComparisionOperator op, object value) { base.Add(new object[] { op, value }); }
-    }
-    public class ColumnFiltersCollection
-    {
-        private readonly Dictionary<string, ColumnFilter> filters = new Dictionary<string, ColumnFilter>(StringComparer.OrdinalIgnoreCase);
-        public ColumnFilter this[string key] { get { ColumnFilter f; if (!filters.TryGetValue(key, out f)) filters[key] = f = new ColumnFilter(); return f; } }
-        public ColumnFilter this[UltraGridColumn c] { get { return this[c.Key]; } }
-        public void ClearAllFilters() { filters.Clear(); }
-    }
 
     public class SelectedRowsCollection : IEnumerable<UltraGridRow>
     {

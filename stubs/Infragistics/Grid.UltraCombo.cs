@@ -52,10 +52,6 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.AutoCompleteMode AutoCompleteMode { get; set; }
         public string NullText { get; set; }
         public bool AlwaysInEditMode { get; set; }
-        public int MaxDropDownItems { get; set; }
-        public int DropDownWidth { get; set; }
-        public bool LimitToList { get; set; }
-        public bool AutoEdit { get; set; }
         private Appearance appearance;
         public Appearance Appearance
         {
@@ -88,11 +84,6 @@ namespace Infragistics.Win.UltraWinGrid
         private object lastValue;
         public event EventHandler ValueChanged;
         public event RowSelectedEventHandler RowSelected;
-        public event CancelEventHandler BeforeDropDown;
-        public event EventHandler AfterDropDown;
-        public event EventHandler AfterCloseUp;
-        public event CancelEventHandler BeforeCloseUp;
-        public event EventHandler ItemNotInList;
 
         private sealed class Item
         {
@@ -118,8 +109,6 @@ namespace Infragistics.Win.UltraWinGrid
                 OnTextChanged(EventArgs.Empty);
                 if (combo.DropDownStyle != ComboBoxStyle.DropDownList && combo.SelectedIndex < 0 && selectedRow != null && combo.Text != TextOf(selectedRow)) SelectRow(null, false);
             };
-            combo.DropDown += delegate { if (BeforeDropDown != null) BeforeDropDown(this, new CancelEventArgs()); if (AfterDropDown != null) AfterDropDown(this, EventArgs.Empty); };
-            combo.DropDownClosed += delegate { if (AfterCloseUp != null) AfterCloseUp(this, EventArgs.Empty); };
             combo.KeyDown += (s, e) => OnKeyDown(e);
             combo.KeyPress += (s, e) => OnKeyPress(e);
             combo.KeyUp += (s, e) => OnKeyUp(e);
@@ -128,7 +117,6 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 if (combo.DropDownStyle == ComboBoxStyle.DropDownList || selectedRow != null || combo.Text.Length == 0) return;
                 foreach (Item it in combo.Items) if (string.Equals(it.Text, combo.Text, StringComparison.CurrentCultureIgnoreCase)) { combo.SelectedItem = it; return; }
-                if (ItemNotInList != null) ItemNotInList(this, EventArgs.Empty);
             };
         }
         protected override void AppearanceChanged(object sender, EventArgs e) { if (combo != null) AppearanceHelper.Apply(combo, Appearance, Font); }
@@ -229,8 +217,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
         public string GetText(object dataValue) { var r = FindRow(dataValue); return r == null ? (dataValue == null ? "" : dataValue.ToString()) : TextOf(r); }
-        public bool IsItemInList() { return selectedRow != null; }
-        public bool IsItemInList(string text) { foreach (Item it in combo.Items) if (it.Text == text) return true; return false; }
 
         private bool readOnly;
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; combo.Enabled = Enabled && !value; } }
@@ -239,17 +225,11 @@ namespace Infragistics.Win.UltraWinGrid
             get { return combo.DropDownStyle == ComboBoxStyle.DropDownList ? UltraComboStyle.DropDownList : UltraComboStyle.DropDown; }
             set { combo.DropDownStyle = value == UltraComboStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
         }
-        public bool IsDroppedDown { get { return combo.DroppedDown; } }
-        public void ToggleDropdown() { combo.DroppedDown = !combo.DroppedDown; }
-        public void PerformDropDown() { combo.DroppedDown = true; }
-        public void CloseUp() { combo.DroppedDown = false; }
         public string SelectedText { get { return combo.SelectedText; } set { combo.SelectedText = value; } }
         public int SelectionStart { get { return combo.SelectionStart; } set { combo.SelectionStart = value; } }
         public int SelectionLength { get { return combo.SelectionLength; } set { combo.SelectionLength = value; } }
         public int SelStart { get { return SelectionStart; } set { SelectionStart = value; } }
         public int SelLength { get { return SelectionLength; } set { SelectionLength = value; } }
-        public string SelText { get { return SelectedText; } }
         public void SelectAll() { if (combo.DropDownStyle != ComboBoxStyle.DropDownList) combo.SelectAll(); }
-        public bool IsInEditMode_ { get { return combo.Focused; } }
     }
 }

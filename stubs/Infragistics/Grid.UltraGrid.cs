@@ -49,7 +49,7 @@ namespace Infragistics.Win.UltraWinGrid
             dgv.CurrentCellChanged += Dgv_CurrentCellChanged;
             dgv.SelectionChanged += (s, e) => { if (!filling && !suppressSelect) RaiseAfterSelectChange(typeof(UltraGridRow)); };
             dgv.CellBeginEdit += Dgv_CellBeginEdit;
-            dgv.CellEndEdit += (s, e) => { editingControl = null; RaiseAfterExitEditMode(); };
+            dgv.CellEndEdit += (s, e) => { editingControl = null; };
             dgv.CellValidating += Dgv_CellValidating;
             dgv.CellValueChanged += Dgv_CellValueChanged;
             dgv.CurrentCellDirtyStateChanged += Dgv_CurrentCellDirtyStateChanged;
@@ -484,7 +484,6 @@ namespace Infragistics.Win.UltraWinGrid
                 CommitPendingAddIfLeft(row);
                 RaiseAfterRowActivate();
             }
-            if (cell != null) RaiseAfterCellActivate();
         }
         private void CommitPendingAddIfLeft(UltraGridRow newRow) { CommitPendingAdd(); }
 
@@ -582,7 +581,6 @@ namespace Infragistics.Win.UltraWinGrid
                     lastActiveRow = null; lastActiveCell = null;
                     return;
                 }
-                if (!RaiseBeforeRowActivate(value)) return;
                 DataGridViewRow vr;
                 if (!viewRows.TryGetValue(value, out vr) || !vr.Visible)
                 {
@@ -813,14 +811,6 @@ namespace Infragistics.Win.UltraWinGrid
             return null;
         }
 
-        /// <summary>Shows the grid's DataGridView as an image (for printing the rows).</summary>
-        internal Bitmap Snapshot()
-        {
-            EnsureView();
-            var bmp = new Bitmap(Math.Max(1, dgv.Width), Math.Max(1, dgv.Height));
-            dgv.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
-            return bmp;
-        }
     }
 
     internal static class ColumnWidthExt

@@ -29,8 +29,6 @@ namespace Infragistics.Win
         public DefaultableBoolean Underline { get { return underline; } set { underline = value; OnChanged(); } }
         public DefaultableBoolean Strikeout { get { return strikeout; } set { strikeout = value; OnChanged(); } }
         public string BoldAsString { get { return bold.ToString(); } set { Bold = Parse(value); } }
-        public string ItalicAsString { get { return italic.ToString(); } set { Italic = Parse(value); } }
-        public string UnderlineAsString { get { return underline.ToString(); } set { Underline = Parse(value); } }
         public string StrikeoutAsString { get { return strikeout.ToString(); } set { Strikeout = Parse(value); } }
         private static DefaultableBoolean Parse(string s) { DefaultableBoolean b; return Enum.TryParse(s, true, out b) ? b : DefaultableBoolean.Default; }
         private void OnChanged() { if (Changed != null) Changed(this, EventArgs.Empty); }
@@ -89,7 +87,6 @@ namespace Infragistics.Win
         public BackHatchStyle BackHatchStyle { get; set; }
         public Alpha BackColorAlpha { get; set; }
         public Alpha BorderAlpha { get; set; }
-        public Alpha ImageAlpha { get; set; }
         public Alpha ThemedElementAlpha { get; set; }
         public int AlphaLevel { get; set; }
         public HAlign ImageHAlign { get; set; }

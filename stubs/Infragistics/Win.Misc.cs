@@ -36,8 +36,6 @@ namespace Infragistics.Win.Misc
         public Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
         public bool UseAppStyling { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
-        public string StyleSetName { get; set; }
-        public bool UseFlatMode { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -52,7 +50,6 @@ namespace Infragistics.Win.Misc
         public Size ImageSize { get; set; }
         public Color ImageTransparentColor { get; set; }
         public object ImageList { get; set; }
-        public int Padding2 { get; set; }
 
         [Browsable(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public override bool AutoSize { get { return autoSize; } set { autoSize = value; FitSize(); } }
@@ -112,16 +109,12 @@ namespace Infragistics.Win.Misc
             base.OnClick(e);
         }
         public Size ImageSize { get { return imageSize; } set { imageSize = value; Invalidate(); } }
-        public Appearance HotTrackAppearance { get; set; } = new Appearance();
-        public Appearance PressedAppearance { get; set; } = new Appearance();
-        public Appearance FocusAppearance { get; set; } = new Appearance();
         public bool ShowFocusRect { get; set; } = true;
         public bool ShowOutline { get; set; } = true;
         public bool AcceptsFocus { get; set; } = true;
         public Color ImageTransparentColor { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }
         public bool WrapText { get; set; } = true;
-        public bool UseHotTracking { get; set; }
         public object ImageList { get; set; }
         public string ToolTipText { get; set; }
         public event EventHandler MouseEnterElement;
@@ -221,7 +214,6 @@ namespace Infragistics.Win.Misc
             AppearanceHelper.Apply(this, appearance, Font);
             if (appearance != null && appearance.ImageBackground != null) BackgroundImage = appearance.ImageBackground;
         }
-        public bool AutoScrollClientArea { get { return clientArea.AutoScroll; } set { clientArea.AutoScroll = value; } }
         public UIElementBorderStyle BorderStyleInner { get; set; }
         public UIElementBorderStyle BorderStyleOuter { get; set; }
         public bool UseAppStyling { get; set; }
@@ -230,20 +222,4 @@ namespace Infragistics.Win.Misc
         public void EndInit() { }
     }
 
-    public class UltraGroupBox : GroupBox, ISupportInitialize
-    {
-        private Appearance appearance;
-        public UltraGroupBox() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
-        public Appearance Appearance
-        {
-            get { if (appearance == null) Appearance = new Appearance(); return appearance; }
-            set { appearance = value; AppearanceHelper.Apply(this, appearance, Font); }
-        }
-        public Appearance HeaderAppearance { get; set; } = new Appearance();
-        public Appearance ContentAreaAppearance { get; set; } = new Appearance();
-        public bool UseAppStyling { get; set; }
-        public DefaultableBoolean UseOsThemes { get; set; }
-        public void BeginInit() { }
-        public void EndInit() { }
-    }
 }

@@ -25,10 +25,9 @@ namespace Infragistics.Win.AppStyling
     /// <summary>Application style libraries only change the look: the stand-in remembers which one was loaded.</summary>
     public static class StyleManager
     {
-        public static string LoadedLibrary { get; private set; }
-        public static void Load(string fileName) { LoadedLibrary = fileName; }
-        public static void Load(System.IO.Stream stream) { LoadedLibrary = "(stream)"; }
-        public static void Reset() { LoadedLibrary = null; }
+        private static string loaded;
+        public static void Load(string fileName) { loaded = fileName; }
+        public static void Reset() { loaded = null; }
     }
 }
 
@@ -54,19 +53,13 @@ namespace Infragistics.Win.Misc
         public UltraDesktopAlert() { }
         public UltraDesktopAlert(IContainer container) { if (container != null) container.Add(this); }
         public DefaultableBoolean AutoClose { get; set; }
-        public int AutoCloseDelay { get; set; } = 5000;
+        private const int AutoCloseDelay = 5000;
         public DefaultableBoolean CloseButtonVisible { get; set; }
         public DefaultableBoolean TreatTextAsLink { get; set; }
-        public DefaultableBoolean TreatCaptionAsLink { get; set; }
-        public DefaultableBoolean PinButtonVisible { get; set; }
-        public DefaultableBoolean DropDownButtonVisible { get; set; }
         public Appearance TextAppearance { get; set; } = new Appearance();
         public Appearance CaptionAppearance { get; set; } = new Appearance();
-        public Appearance FooterTextAppearance { get; set; } = new Appearance();
         public Appearance Appearance { get; set; } = new Appearance();
         public object Style { get; set; }
-        public bool MultipleWindowDisplayStyle { get; set; }
-        public int WindowCount { get { open.RemoveAll(f => f.IsDisposed); return open.Count; } }
 
         public object Show(string caption, string text) { return Show(new UltraDesktopAlertShowWindowInfo(caption, text)); }
         public object Show(string caption, string text, string footerText) { return Show(new UltraDesktopAlertShowWindowInfo(caption, text) { FooterText = footerText }); }
@@ -115,7 +108,6 @@ namespace Infragistics.Win.Misc.CommonControls
         }
         public AnimationType AnimationSource { get; set; }
         public new BorderStyle BorderStyle { get; set; }
-        public bool IsPlaying { get { return timer.Enabled; } }
         public void Play() { timer.Start(); }
         public void Stop() { timer.Stop(); pos = 0; Invalidate(); }
         protected override void OnPaint(PaintEventArgs e)
@@ -139,8 +131,6 @@ namespace Infragistics.Win.UltraWinSchedule
     {
         internal MonthCalendar cal;
         public Day ActiveDay { get { return new Day(cal.SelectionStart); } set { if (value != null) cal.SetDate(value.Date); } }
-        public DateTime MinDate { get { return cal.MinDate; } set { cal.MinDate = value; } }
-        public DateTime MaxDate { get { return cal.MaxDate; } set { cal.MaxDate = value; } }
     }
 
     /// <summary>Month calendar: the clicked day becomes the active day.</summary>

@@ -27,7 +27,6 @@ namespace Infragistics.Win.UltraWinStatusBar
         public int Index { get { return owner == null ? -1 : owner.Panels.IndexOf(this); } }
         public UIElementBorderStyle BorderStyle { get; set; }
         public SizingMode SizingMode { get; set; }
-        public int MinWidth { get; set; }
         public override string ToString() { return text; }
     }
     public enum SizingMode { Default, Adjustable, Automatic, Fixed, Spring }
@@ -64,8 +63,6 @@ namespace Infragistics.Win.UltraWinStatusBar
         private readonly PanelsCollection panels;
         private readonly List<KeyValuePair<Rectangle, UltraStatusPanel>> rects = new List<KeyValuePair<Rectangle, UltraStatusPanel>>();
         public event PanelEventHandler ButtonClick;
-        public event PanelEventHandler PanelClick;
-        public event PanelEventHandler PanelDoubleClick;
         public UltraStatusBar()
         {
             panels = new PanelsCollection(this);
@@ -75,12 +72,9 @@ namespace Infragistics.Win.UltraWinStatusBar
         public PanelsCollection Panels { get { return panels; } }
         public ViewStyle ViewStyle { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
-        public Appearance PanelAppearance { get; set; } = new Appearance();
         public bool UseAppStyling { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
-        public bool SizeGripVisible { get; set; }
         public DefaultableBoolean ButtonStyle { get; set; }
-        public int InterPanelSpacing { get; set; }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
@@ -106,13 +100,7 @@ namespace Infragistics.Win.UltraWinStatusBar
             {
                 if (!kv.Key.Contains(e.Location) || !kv.Value.Enabled || !Enabled) continue;
                 if ((kv.Value.Style == PanelStyle.Button || kv.Value.Style == PanelStyle.StatusBarButton) && ButtonClick != null) ButtonClick(this, new PanelEventArgs(kv.Value));
-                if (PanelClick != null) PanelClick(this, new PanelEventArgs(kv.Value));
             }
-        }
-        protected override void OnMouseDoubleClick(MouseEventArgs e)
-        {
-            base.OnMouseDoubleClick(e);
-            foreach (var kv in rects) if (kv.Key.Contains(e.Location) && PanelDoubleClick != null) PanelDoubleClick(this, new PanelEventArgs(kv.Value));
         }
         public void BeginInit() { }
         public void EndInit() { }
@@ -121,8 +109,6 @@ namespace Infragistics.Win.UltraWinStatusBar
 
 namespace Infragistics.Win.UltraWinProgressBar
 {
-    public enum ProgressBarStyle { Default, Continuous, Segmented, SegmentedPartial }
-    public enum FillMethod { Default, Horizontal, Vertical }
 
     public class UltraProgressBar : Control, ISupportInitialize
     {
@@ -148,16 +134,11 @@ namespace Infragistics.Win.UltraWinProgressBar
         }
         public int Step { get { return step; } set { step = value; } }
         public void PerformStep() { Value = value + step; }
-        public void Increment(int v) { Value = value + v; }
-        public void ResetValue() { Value = min; }
         public Appearance Appearance { get; set; } = new Appearance();
-        public Appearance FillAppearance { get; set; } = new Appearance();
-        public ProgressBarStyle Style { get; set; }
-        public FillMethod Orientation { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
         public bool UseAppStyling { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
-        public int Percent { get { return max == min ? 0 : (int)((long)(value - min) * 100 / (max - min)); } }
+        private int Percent { get { return max == min ? 0 : (int)((long)(value - min) * 100 / (max - min)); } }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);

@@ -11,7 +11,6 @@ namespace Infragistics.Win
         public UIElement(Control control) { this.control = control; }
         private UIElement(Control control, Point p) { this.control = control; point = p; hasPoint = true; }
         public Control Control { get { return control; } }
-        public Rectangle Rect { get { return control == null ? Rectangle.Empty : control.ClientRectangle; } }
         public UIElement Parent { get { return null; } }
         public UIElement ElementFromPoint(Point p) { return new UIElement(control, p); }
         public object GetContext(Type type) { return GetContext(type, true); }
@@ -23,7 +22,5 @@ namespace Infragistics.Win
             return null;
         }
         public object GetContext() { return GetContext(typeof(object)); }
-        public T GetAncestor<T>() where T : class { return null; }
-        public UIElement GetAncestor(Type t) { return null; }
     }
 }

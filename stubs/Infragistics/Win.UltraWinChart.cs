@@ -11,30 +11,18 @@ using System.Windows.Forms;
 using Infragistics.UltraChart.Resources.Appearance;
 using Infragistics.UltraChart.Shared.Styles;
 
-namespace Infragistics.UltraChart.Shared.Styles
-{
-    public enum AxisNumber { X_Axis, Y_Axis, Z_Axis, X2_Axis, Y2_Axis, Z2_Axis }
-}
-
 namespace Infragistics.UltraChart.Resources.Appearance
 {
     public class PaintElement
     {
         public PaintElementType ElementType { get; set; }
         public Color Fill { get; set; }
-        public Color FillStopColor { get; set; }
-        public Color Stroke { get; set; }
-        public int StrokeWidth { get; set; }
-        public byte FillOpacity { get; set; }
     }
     public class PieChartAppearance
     {
         public int ColumnIndex { get; set; }
         public int RadiusFactor { get; set; } = 90;
-        public bool ShowConcentricLegend { get; set; }
         public PieLabelsAppearance Labels { get; } = new PieLabelsAppearance();
-        public int BreakDistancePercentage { get; set; }
-        public bool BreakAllSlices { get; set; }
     }
     public class PieLabelsAppearance
     {
@@ -49,7 +37,6 @@ namespace Infragistics.UltraChart.Resources.Appearance
         public LineDrawStyle DrawStyle { get; set; }
         public Color Color { get; set; }
         public byte AlphaLevel { get; set; }
-        public int Thickness { get; set; }
     }
     public class SeriesLabelsAppearance
     {
@@ -78,9 +65,6 @@ namespace Infragistics.UltraChart.Resources.Appearance
         public AxisLabelsAppearance Labels { get; } = new AxisLabelsAppearance();
         public GridLinesAppearance MajorGridLines { get; } = new GridLinesAppearance();
         public GridLinesAppearance MinorGridLines { get; } = new GridLinesAppearance();
-        public int LineThickness { get; set; }
-        public int TickmarkInterval { get; set; }
-        public int Extent { get; set; }
     }
     public class AxisAppearance
     {
@@ -96,13 +80,10 @@ namespace Infragistics.UltraChart.Resources.Appearance
     public class ColorModelAppearance
     {
         public byte AlphaLevel { get; set; } = 255;
-        public object ModelStyle { get; set; }
-        public Color[] CustomPalette { get; set; }
     }
     public class LegendAppearance
     {
         public bool Visible { get; set; }
-        public int SpanPercentage { get; set; } = 25;
         public object Location { get; set; }
         public Font Font { get; set; }
     }
@@ -140,9 +121,6 @@ namespace Infragistics.Win.UltraWinChart
         public LegendAppearance Legend { get; } = new LegendAppearance();
         public PieChartAppearance PieChart { get; set; } = new PieChartAppearance();
         public TitleAppearance TitleTop { get; } = new TitleAppearance();
-        public TitleAppearance TitleBottom { get; } = new TitleAppearance();
-        public TitleAppearance TitleLeft { get; } = new TitleAppearance();
-        public TitleAppearance TitleRight { get; } = new TitleAppearance();
         public TooltipsAppearance Tooltips { get; } = new TooltipsAppearance();
         public object Data { get { return dataSource; } }
         public object DataSource { get { return dataSource; } set { dataSource = value; Invalidate(); } }
@@ -199,7 +177,7 @@ namespace Infragistics.Win.UltraWinChart
             }
             var pts = Points();
             if (pts.Count == 0) { TextRenderer.DrawText(g, EmptyChartText, Font, r, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter); return; }
-            int legendW = Legend.Visible ? Math.Max(80, r.Width * Math.Max(10, Legend.SpanPercentage) / 100) : 0;
+            int legendW = Legend.Visible ? Math.Max(80, r.Width / 4) : 0;
             var area = new Rectangle(r.Left + 8, top, Math.Max(10, r.Width - legendW - 16), Math.Max(10, r.Bottom - top - 8));
             if (ChartType == ChartType.PieChart)
             {

@@ -115,7 +115,6 @@ namespace Infragistics.Win.UltraWinEditors
         public CharacterCasing CharacterCasing { get { var tb = InnerTextBox; return tb == null ? CharacterCasing.Normal : tb.CharacterCasing; } set { var tb = InnerTextBox; if (tb != null) tb.CharacterCasing = value; } }
         public ScrollBars Scrollbars { get { var tb = InnerTextBox; return tb == null ? ScrollBars.None : tb.ScrollBars; } set { var tb = InnerTextBox; if (tb != null) tb.ScrollBars = value; } }
         public bool AcceptsTab { get { var tb = InnerTextBox; return tb != null && tb.AcceptsTab; } set { var tb = InnerTextBox; if (tb != null) tb.AcceptsTab = value; } }
-        public bool AcceptsReturn { get { var tb = InnerTextBox; return tb != null && tb.AcceptsReturn; } set { var tb = InnerTextBox; if (tb != null) tb.AcceptsReturn = value; } }
         public bool HideSelection { get { var tb = InnerTextBox; return tb == null || tb.HideSelection; } set { var tb = InnerTextBox; if (tb != null) tb.HideSelection = value; } }
         public int SelectionStart { get { var tb = InnerTextBox; return tb == null ? 0 : tb.SelectionStart; } set { var tb = InnerTextBox; if (tb != null) tb.SelectionStart = value; } }
         public int SelectionLength { get { var tb = InnerTextBox; return tb == null ? 0 : tb.SelectionLength; } set { var tb = InnerTextBox; if (tb != null) tb.SelectionLength = value; } }
@@ -123,7 +122,6 @@ namespace Infragistics.Win.UltraWinEditors
         public virtual void SelectAll() { var tb = InnerTextBox; if (tb != null) tb.SelectAll(); }
         public int SelStart { get { return SelectionStart; } set { SelectionStart = value; } }
         public int SelLength { get { return SelectionLength; } set { SelectionLength = value; } }
-        public string SelText { get { return SelectedText; } set { SelectedText = value; } }
         public string[] Lines { get { var tb = InnerTextBox; return tb == null ? new string[0] : tb.Lines; } set { var tb = InnerTextBox; if (tb != null) tb.Lines = value; } }
         public new ImeMode ImeMode { get { return inner.ImeMode; } set { inner.ImeMode = value; } }
         public override ContextMenuStrip ContextMenuStrip { get { return inner.ContextMenuStrip; } set { inner.ContextMenuStrip = value; } }
@@ -134,14 +132,10 @@ namespace Infragistics.Win.UltraWinEditors
         public DefaultableBoolean UseOsThemes { get; set; }
         public bool UseAppStyling { get; set; }
         public bool AlwaysInEditMode { get; set; }
-        public bool AutoSizeEdit { get; set; }
         public string NullText { get; set; }
-        public string StyleSetName { get; set; }
         public Color ImageTransparentColor { get; set; }
         public object ButtonAppearance { get; set; }
-        public bool WordWrap { get; set; }
         public ShowInkButton ShowInkButton { get; set; }
-        public bool IsInEditMode { get { return Focused; } }
         public void Clear() { Value = null; }
         public UIElement UIElement { get { return new UIElement(this); } }
         public event EventHandler MouseEnterElement;
@@ -166,11 +160,8 @@ namespace Infragistics.Win.UltraWinEditors
         public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskDataMode { get; set; }
         public char PromptChar { get; set; } = '_';
         public string FormatString { get; set; }
-        public IFormatProvider FormatProvider { get; set; }
         public ButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
         public bool Nullable { get; set; }
-        public bool AutoSelect { get; set; }
-        public bool SpinWrap { get; set; }
     }
 
     /// <summary>Number editor: Value is the number typed (int, double or decimal after NumericType).</summary>
@@ -267,14 +258,8 @@ namespace Infragistics.Win.UltraWinEditors
         public int Int { get { return Convert.ToInt32(number ?? 0m); } }
         public double Double { get { return Convert.ToDouble(number ?? 0m); } }
         public decimal Decimal { get { return number ?? 0m; } }
-        public bool IsValueNull { get { return number == null; } }
     }
 
-    public class UltraCurrencyEditor : UltraNumericEditorBase
-    {
-        public UltraCurrencyEditor() { NumericType = NumericType.Decimal; }
-        public override object Value { get { return number ?? 0m; } set { base.Value = value; } }
-    }
 
     /// <summary>Date editor on a DateTimePicker: DateTime is the date, Value the date or null.</summary>
     public class UltraDateTimeEditor : UltraWinEditorMaskedControlBase
@@ -286,7 +271,6 @@ namespace Infragistics.Win.UltraWinEditors
         {
             Picker.ValueChanged += delegate { isNull = false; ShowFormat(); OnValueChanged(EventArgs.Empty); };
             Picker.CloseUp += (s, e) => { if (AfterCloseUp != null) AfterCloseUp(this, e); };
-            Picker.DropDown += (s, e) => { if (BeforeDropDown != null) BeforeDropDown(this, new CancelEventArgs()); if (AfterDropDown != null) AfterDropDown(this, e); };
         }
         protected override void OnInnerTextChanged() { OnTextChanged(EventArgs.Empty); }
         protected override void OnMaskChanged() { ShowFormat(); }
@@ -327,20 +311,13 @@ namespace Infragistics.Win.UltraWinEditors
             }
         }
         public override string Text { get { return isNull ? "" : Picker.Value.ToString(DateFormat); } set { Value = value; } }
-        public DateTime MinDate { get { return Picker.MinDate; } set { Picker.MinDate = value; } }
         public void ResetMinDate() { Picker.MinDate = DateTimePicker.MinimumDateTime; }
         public void ResetMaxDate() { Picker.MaxDate = DateTimePicker.MaximumDateTime; }
         public event EventHandler AfterCloseUp;
-        public event EventHandler AfterDropDown;
-        public event CancelEventHandler BeforeDropDown;
-        public DateTime MaxDate { get { return Picker.MaxDate; } set { Picker.MaxDate = value; } }
         public ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
-        public DropDownButtonAlignment DropDownButtonAlignment { get; set; }
-        public object DropDownCalendarAppearance { get; set; }
         protected override void OnReadOnlyChanged() { Picker.Enabled = !ReadOnly && Enabled; }
     }
 
-    public enum DropDownButtonAlignment { Right, Left }
 
     /// <summary>Check box with appearance.</summary>
     public class UltraCheckEditor : CheckBox, ISupportInitialize
@@ -372,12 +349,9 @@ namespace Infragistics.Win.UltraWinEditors
         public Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
         public UIElementBorderStyle BorderStyle { get; set; }
         public object Value { get { return CheckState == CheckState.Indeterminate ? null : (object)Checked; } set { if (value == null || value is DBNull) CheckState = CheckState.Indeterminate; else Checked = Convert.ToBoolean(value); } }
-        public bool CheckedValue { get { return Checked; } set { Checked = value; } }
         public bool UseAppStyling { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
         public bool WrapText { get; set; }
-        public Size GlyphSize { get; set; }
-        public object GlyphInfo { get; set; }
         public Infragistics.Win.EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
@@ -397,14 +371,11 @@ namespace Infragistics.Win.UltraWinEditors
         }
         public ValueListItemsCollection Items { get { return items; } }
         public Point ItemOrigin { get; set; }
-        public int ItemSpacingVertical { get; set; }
-        public int ItemSpacingHorizontal { get; set; }
         public Appearance ItemAppearance { get; set; } = new Appearance();
         public Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
         public new UIElementBorderStyle BorderStyle { get; set; }
         public bool UseAppStyling { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
-        public bool ColumnsFirst { get; set; }
         public Infragistics.Win.EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public Appearance Appearance { get { if (appearance == null) appearance = new Appearance(); return appearance; } set { appearance = value; AppearanceHelper.Apply(this, appearance, Font); } }
         private void Rebuild()
@@ -417,7 +388,7 @@ namespace Infragistics.Win.UltraWinEditors
                 var rb = new RadioButton { Text = items[i].DisplayText, AutoSize = true, Location = new Point(x, y), Tag = i, Checked = i == checkedIndex, BackColor = Color.Transparent };
                 rb.CheckedChanged += (s, e) => { var r = (RadioButton)s; if (r.Checked) SetChecked((int)r.Tag); };
                 Controls.Add(rb);
-                y += rb.PreferredSize.Height + ItemSpacingVertical + 2;
+                y += rb.PreferredSize.Height + 2;
                 if (y + rb.PreferredSize.Height > Height && Height > 0 && i < items.Count - 1) { y = ItemOrigin.Y; x += Math.Max(80, rb.PreferredSize.Width + 10); }
             }
             ResumeLayout();
@@ -431,7 +402,7 @@ namespace Infragistics.Win.UltraWinEditors
             if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
         }
         public int CheckedIndex { get { return checkedIndex; } set { SetChecked(value < 0 || value >= items.Count ? -1 : value); } }
-        public ValueListItem CheckedItem { get { return checkedIndex < 0 ? null : items[checkedIndex]; } set { CheckedIndex = value == null ? -1 : items.IndexOf(value); } }
+        private ValueListItem CheckedItem { get { return checkedIndex < 0 ? null : items[checkedIndex]; } }
         public object Value
         {
             get { return CheckedItem == null ? null : CheckedItem.DataValue; }
@@ -455,7 +426,6 @@ namespace Infragistics.Win.UltraWinEditors
         public Color BorderShadowColor { get; set; }
         public new UIElementBorderStyle BorderStyle { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
-        public bool AutoSizeImage { get; set; }
         public bool UseAppStyling { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
         public Color BorderColor { get; set; }

@@ -13,7 +13,6 @@ namespace Infragistics.Win.UltraWinTabs
     public enum TabLayoutStyle { Default, SingleRowAutoSize, SingleRowFixed, SingleRowCompressed, SingleRowSizeToFit, MultiRowAutoSize, MultiRowFixed, MultiRowSizeToFit }
     public enum TabOrientation { Default, TopLeft, TopRight, BottomLeft, BottomRight, LeftTop, LeftBottom, RightTop, RightBottom }
     public enum TextOrientation { Default, Horizontal, Vertical, Horizontal180, Vertical180, VerticalLeftFacing, VerticalRightFacing, HorizontalTop, HorizontalBottom }
-    public enum TabCloseButtonVisibility { Default, Never, Always, WhenSelected }
 }
 
 namespace Infragistics.Win.UltraWinTabControl
@@ -31,26 +30,12 @@ namespace Infragistics.Win.UltraWinTabControl
     }
     public delegate void SelectedTabChangedEventHandler(object sender, SelectedTabChangedEventArgs e);
 
-    public class SelectedTabChangingEventArgs : CancelEventArgs
-    {
-        public SelectedTabChangingEventArgs(UltraTab tab) { Tab = tab; }
-        public UltraTab Tab { get; private set; }
-    }
-    public delegate void SelectedTabChangingEventHandler(object sender, SelectedTabChangingEventArgs e);
 
     public class ActiveTabChangingEventArgs : CancelEventArgs
     {
         public ActiveTabChangingEventArgs(UltraTab tab) { Tab = tab; }
         public UltraTab Tab { get; private set; }
     }
-    public delegate void ActiveTabChangingEventHandler(object sender, ActiveTabChangingEventArgs e);
-    public class ActiveTabChangedEventArgs : EventArgs
-    {
-        public ActiveTabChangedEventArgs(UltraTab previous, UltraTab tab) { PreviousActiveTab = previous; Tab = tab; }
-        public UltraTab Tab { get; private set; }
-        public UltraTab PreviousActiveTab { get; private set; }
-    }
-    public delegate void ActiveTabChangedEventHandler(object sender, ActiveTabChangedEventArgs e);
 
     public class UltraTab
     {
@@ -76,18 +61,11 @@ namespace Infragistics.Win.UltraWinTabControl
             get { if (owner == null || !visible) return -1; int i = 0; foreach (var t in owner.Tabs) { if (t == this) return i; if (t.Visible) i++; } return -1; }
             set { if (owner != null) owner.Tabs.MoveTo(this, value); }
         }
-        public UltraTabControlBase TabControl { get { return owner; } }
         public Appearance Appearance { get; set; } = new Appearance();
-        public Appearance SelectedAppearance { get; set; } = new Appearance();
-        public Appearance ActiveAppearance { get; set; } = new Appearance();
-        public Appearance HotTrackAppearance { get; set; } = new Appearance();
-        public Appearance ClientAreaAppearance { get; set; } = new Appearance();
         public int FixedWidth { get; set; }
         public object Tag { get; set; }
         public string ToolTipText { get; set; }
-        public bool AllowClosing { get; set; }
         public override string ToString() { return text; }
-        public void EnsureTabInView() { }
     }
 
     public class UltraTabsCollection : IEnumerable<UltraTab>
@@ -135,7 +113,6 @@ namespace Infragistics.Win.UltraWinTabControl
         internal UltraTab tab;
         public UltraTabPageControl() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
         public UltraTab Tab { get { return tab; } }
-        public UltraTabControlBase TabControl { get { return Parent as UltraTabControlBase; } }
     }
 
     public class UltraTabSharedControlsPage : Panel
@@ -160,9 +137,6 @@ namespace Infragistics.Win.UltraWinTabControl
         private readonly List<Rectangle> headerRects = new List<Rectangle>();
         protected const int HeaderHeight = 22;
         public event SelectedTabChangedEventHandler SelectedTabChanged;
-        public event SelectedTabChangingEventHandler SelectedTabChanging;
-        public event ActiveTabChangingEventHandler ActiveTabChanging;
-        public event ActiveTabChangedEventHandler ActiveTabChanged;
 
         public UltraTabControlBase()
         {
@@ -181,13 +155,10 @@ namespace Infragistics.Win.UltraWinTabControl
                 var prev = selected;
                 if (value != null)
                 {
-                    if (SelectedTabChanging != null) { var c = new SelectedTabChangingEventArgs(value); SelectedTabChanging(this, c); if (c.Cancel) return; }
-                    if (ActiveTabChanging != null) { var c = new ActiveTabChangingEventArgs(value); ActiveTabChanging(this, c); if (c.Cancel) return; }
                 }
                 selected = value;
                 ShowSelectedPage();
                 Invalidate();
-                if (ActiveTabChanged != null) ActiveTabChanged(this, new ActiveTabChangedEventArgs(prev, value));
                 if (SelectedTabChanged != null) SelectedTabChanged(this, new SelectedTabChangedEventArgs(prev, value));
             }
         }
@@ -272,10 +243,7 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance SelectedTabAppearance { get; set; } = new Appearance();
-        public Appearance ActiveTabAppearance { get; set; } = new Appearance();
         public Appearance TabHeaderAreaAppearance { get; set; } = new Appearance();
-        public Appearance ClientAreaAppearance { get; set; } = new Appearance();
-        public Appearance HotTrackAppearance { get; set; } = new Appearance();
         public Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
         public ViewStyle ViewStyle { get; set; }
         public UltraTabControlStyle Style { get; set; }
@@ -285,16 +253,9 @@ namespace Infragistics.Win.UltraWinTabControl
         public TabLayoutStyle TabLayoutStyle { get; set; }
         public TabOrientation TabOrientation { get; set; }
         public TextOrientation TextOrientation { get; set; }
-        public TabCloseButtonVisibility CloseButtonVisibility { get; set; }
         public Margins TabPageMargins { get; } = new Margins();
-        public int MinTabWidth { get; set; }
-        public int InterTabSpacing { get; set; }
         public bool UseAppStyling { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
-        public DefaultableBoolean UseHotTracking { get; set; }
-        public DefaultableBoolean ShowTabListButton { get; set; }
-        public DefaultableBoolean ShowButtonSeparators { get; set; }
-        public bool AllowTabClosing { get; set; }
         public void BeginInit() { }
         public void EndInit() { OnTabsChanged(); }
     }

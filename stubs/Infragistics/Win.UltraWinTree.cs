@@ -13,17 +13,10 @@ namespace Infragistics.Win.UltraWinTree
         private NodeStyle nodeStyle;
         internal event EventHandler Changed;
         public Appearance NodeAppearance { get; set; } = new Appearance();
-        public Appearance SelectedNodeAppearance { get; set; } = new Appearance();
-        public Appearance ActiveNodeAppearance { get; set; } = new Appearance();
-        public Appearance ExpandedNodeAppearance { get; set; } = new Appearance();
         public NodeStyle NodeStyle { get { return nodeStyle; } set { nodeStyle = value; if (Changed != null) Changed(this, EventArgs.Empty); } }
         public SelectType SelectionType { get; set; }
         public object Tag { get; set; }
         public object Image { get; set; }
-        public DefaultableBoolean LabelEdit { get; set; }
-        public DefaultableBoolean ShowExpansionIndicator { get; set; }
-        public DefaultableBoolean HotTracking { get; set; }
-        public int ItemHeight { get; set; }
     }
 
     public class OverrideCollection : IEnumerable<Override>
@@ -65,7 +58,6 @@ namespace Infragistics.Win.UltraWinTree
         public UltraTreeNode Parent { get { return Of(tn.Parent); } }
         public TreeNodesCollection ParentNodesCollection { get { var p = Parent; if (p != null) return p.Nodes; var t = Control; return t == null ? null : t.Nodes; } }
         public UltraTree Control { get { return tn.TreeView as UltraTree.InnerTree == null ? null : ((UltraTree.InnerTree)tn.TreeView).Owner; } }
-        public UltraTreeNode RootNode { get { var n = this; while (n.Parent != null) n = n.Parent; return n; } }
         public string FullPath { get { var p = Parent; return p == null ? Text : p.FullPath + "\\" + Text; } }
         public int Level { get { return tn.Level; } }
         public int Index { get { return tn.Index; } }
@@ -75,7 +67,6 @@ namespace Infragistics.Win.UltraWinTree
             get { var t = Control; return t != null && t.SelectedNodes.Contains(this); }
             set { var t = Control; if (t != null) { if (value) t.SelectNode(this); else t.SelectedNodes.Remove(this); } }
         }
-        public bool IsActive { get { var t = Control; return t != null && t.ActiveNode == this; } }
         public bool Enabled { get; set; } = true;
         public bool Visible
         {
@@ -97,33 +88,14 @@ namespace Infragistics.Win.UltraWinTree
         }
         public bool Checked { get { return tn.Checked; } set { tn.Checked = value; } }
         public Override Override { get { if (over == null) { over = new Override(); over.Changed += delegate { Control?.ApplyCheckBoxes(); }; } return over; } }
-        public List<object> LeftImages { get; } = new List<object>();
         public Appearance Appearance { get; set; } = new Appearance();
         public string ToolTipText { get { return tn.ToolTipText; } set { tn.ToolTipText = value; } }
-        public bool HasNodes { get { return tn.Nodes.Count > 0; } }
-        public UltraTreeNode NextVisibleNode { get { return Of(tn.NextVisibleNode); } }
-        public UltraTreeNode PrevVisibleNode { get { return Of(tn.PrevVisibleNode); } }
-        public UltraTreeNode GetSibling(NodePosition pos)
-        {
-            switch (pos)
-            {
-                case NodePosition.Next: return Of(tn.NextNode);
-                case NodePosition.Previous: return Of(tn.PrevNode);
-                case NodePosition.First: return Of(tn.Parent != null ? tn.Parent.FirstNode : tn.TreeView?.Nodes.Count > 0 ? tn.TreeView.Nodes[0] : null);
-                default: return Of(tn.Parent != null ? tn.Parent.LastNode : null);
-            }
-        }
         public void Remove() { tn.Remove(); }
         public void ExpandAll() { tn.ExpandAll(); }
-        public void ExpandAll(ExpandAllType type) { tn.ExpandAll(); }
         public void CollapseAll() { tn.Collapse(false); }
-        public void BringIntoView() { tn.EnsureVisible(); }
-        public void BringIntoView(bool alignAtTop) { tn.EnsureVisible(); }
         public void Select() { Selected = true; }
         public override string ToString() { return Text; }
     }
-    public enum NodePosition { First, Last, Next, Previous }
-    public enum ExpandAllType { Always, OnlyNodesWithChildren }
 
     public class TreeNodesCollection : IEnumerable<UltraTreeNode>
     {
@@ -176,24 +148,12 @@ namespace Infragistics.Win.UltraWinTree
         public SelectedNodesCollection NewSelections { get; private set; }
     }
     public delegate void AfterNodeSelectEventHandler(object sender, SelectEventArgs e);
-    public class BeforeSelectEventArgs : CancelEventArgs
-    {
-        public BeforeSelectEventArgs(SelectedNodesCollection newSelections) { NewSelections = newSelections; }
-        public SelectedNodesCollection NewSelections { get; private set; }
-    }
-    public delegate void BeforeNodeSelectEventHandler(object sender, BeforeSelectEventArgs e);
     public class NodeEventArgs : EventArgs
     {
         public NodeEventArgs(UltraTreeNode node) { TreeNode = node; }
         public UltraTreeNode TreeNode { get; private set; }
     }
     public delegate void AfterNodeChangedEventHandler(object sender, NodeEventArgs e);
-    public class CancelableNodeEventArgs : CancelEventArgs
-    {
-        public CancelableNodeEventArgs(UltraTreeNode node) { TreeNode = node; }
-        public UltraTreeNode TreeNode { get; private set; }
-    }
-    public delegate void BeforeNodeChangedEventHandler(object sender, CancelableNodeEventArgs e);
 
     public class UltraTree : Control, ISupportInitialize, ISelectionManager
     {
@@ -208,17 +168,9 @@ namespace Infragistics.Win.UltraWinTree
         private readonly SelectedNodesCollection selectedNodes = new SelectedNodesCollection();
         private readonly Override over = new Override();
         private readonly OverrideCollection levelOverrides = new OverrideCollection();
-        private bool checking;
 
         public event AfterNodeSelectEventHandler AfterSelect;
-        public event BeforeNodeSelectEventHandler BeforeSelect;
-        public event AfterNodeChangedEventHandler AfterActivate;
         public event AfterNodeChangedEventHandler AfterCheck;
-        public event AfterNodeChangedEventHandler AfterExpand;
-        public event AfterNodeChangedEventHandler AfterCollapse;
-        public event BeforeNodeChangedEventHandler BeforeExpand;
-        public event BeforeNodeChangedEventHandler BeforeCheck;
-        public event BeforeNodeChangedEventHandler BeforeActivate;
 
         public UltraTree()
         {
@@ -232,20 +184,9 @@ namespace Infragistics.Win.UltraWinTree
                 var n = UltraTreeNode.Of(e.Node);
                 selectedNodes.Clear();
                 if (n != null) selectedNodes.Add(n);
-                if (AfterActivate != null && n != null) AfterActivate(this, new NodeEventArgs(n));
                 if (AfterSelect != null) AfterSelect(this, new SelectEventArgs(selectedNodes));
             };
-            tv.BeforeSelect += (s, e) =>
-            {
-                var n = UltraTreeNode.Of(e.Node);
-                if (BeforeActivate != null && n != null) { var c = new CancelableNodeEventArgs(n); BeforeActivate(this, c); if (c.Cancel) { e.Cancel = true; return; } }
-                if (BeforeSelect != null) { var sel = new SelectedNodesCollection(); if (n != null) sel.Add(n); var c = new BeforeSelectEventArgs(sel); BeforeSelect(this, c); e.Cancel = c.Cancel; }
-            };
-            tv.BeforeCheck += (s, e) => { var n = UltraTreeNode.Of(e.Node); if (BeforeCheck != null && n != null && !checking) { var c = new CancelableNodeEventArgs(n); BeforeCheck(this, c); e.Cancel = c.Cancel; } };
             tv.AfterCheck += (s, e) => { var n = UltraTreeNode.Of(e.Node); if (AfterCheck != null && n != null) AfterCheck(this, new NodeEventArgs(n)); };
-            tv.AfterExpand += (s, e) => { var n = UltraTreeNode.Of(e.Node); if (AfterExpand != null && n != null) AfterExpand(this, new NodeEventArgs(n)); };
-            tv.AfterCollapse += (s, e) => { var n = UltraTreeNode.Of(e.Node); if (AfterCollapse != null && n != null) AfterCollapse(this, new NodeEventArgs(n)); };
-            tv.BeforeExpand += (s, e) => { var n = UltraTreeNode.Of(e.Node); if (BeforeExpand != null && n != null) { var c = new CancelableNodeEventArgs(n); BeforeExpand(this, c); e.Cancel = c.Cancel; } };
             tv.MouseDown += (s, e) => OnMouseDown(e);
             tv.MouseUp += (s, e) => OnMouseUp(e);
             tv.MouseClick += (s, e) => OnMouseClick(e);
@@ -293,13 +234,9 @@ namespace Infragistics.Win.UltraWinTree
         public bool PerformAction(UltraTreeAction action) { return PerformAction(action, false, false); }
         public void ExpandAll() { tv.ExpandAll(); }
         public void CollapseAll() { tv.CollapseAll(); }
-        public void ExpandAll(ExpandAllType t) { tv.ExpandAll(); }
         public void ResetNodes() { tv.Nodes.Clear(); }
-        public void BeginUpdate() { tv.BeginUpdate(); }
-        public void EndUpdate() { tv.EndUpdate(); }
         public bool HideSelection { get { return tv.HideSelection; } set { tv.HideSelection = value; } }
         public bool ShowLines { get { return tv.ShowLines; } set { tv.ShowLines = value; } }
-        public bool ShowRootLines { get { return tv.ShowRootLines; } set { tv.ShowRootLines = value; } }
         public NodeConnectorStyle NodeConnectorStyle { get { return tv.ShowLines ? NodeConnectorStyle.Dotted : NodeConnectorStyle.None; } set { tv.ShowLines = value != NodeConnectorStyle.None; } }
         public Color NodeConnectorColor { get; set; }
         public Color ImageTransparentColor { get; set; }
@@ -309,9 +246,6 @@ namespace Infragistics.Win.UltraWinTree
         public Scrollbar Scrollbars { get; set; }
         public bool UseAppStyling { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
-        public bool FullRowSelect { get { return tv.FullRowSelect; } set { tv.FullRowSelect = value; } }
-        public int Indent { get { return tv.Indent; } set { tv.Indent = value; } }
-        public string PathSeparator { get { return tv.PathSeparator; } set { tv.PathSeparator = value; } }
         public override ContextMenuStrip ContextMenuStrip { get { return tv.ContextMenuStrip; } set { tv.ContextMenuStrip = value; } }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); tv.Font = Font; }
         public void BeginInit() { }

@@ -58,20 +58,14 @@ namespace Infragistics.Win
         public ValueList(string key) { Key = key; }
         public string Key { get; set; }
         public ValueListItemsCollection ValueListItems { get { return items; } }
-        public ValueListDisplayStyle DisplayStyle { get; set; }
-        public ValueListSortStyle SortStyle { get; set; }
-        public int MaxDropDownItems { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
         public object Tag { get; set; }
         public int SelectedIndex { get; set; } = -1;
         public ValueListItem SelectedItem { get { return SelectedIndex >= 0 && SelectedIndex < items.Count ? items[SelectedIndex] : null; } set { SelectedIndex = value == null ? -1 : items.IndexOf(value); } }
         public string GetText(object dataValue) { var it = items.FindByValue(dataValue); return it == null ? (dataValue == null ? "" : dataValue.ToString()) : it.DisplayText; }
-        public ValueListItem FindByDataValue(object dataValue) { return items.FindByValue(dataValue); }
         public ValueList Clone() { var v = new ValueList(Key); foreach (var it in items) v.ValueListItems.Add(it.DataValue, it.DisplayText); return v; }
     }
 
-    public enum ValueListDisplayStyle { Default, DisplayText, DataValue, DisplayTextAndPicture, Picture }
-    public enum ValueListSortStyle { None, Ascending, Descending }
 
     public class ValueListsCollection : IEnumerable<ValueList>
     {
