@@ -134,7 +134,7 @@ namespace Cheques
                 pCelda.Row.Cells["Descripcion"].Appearance.ForeColor = Color.Black;
             }
             pCelda.Row.Cells["Lote"].Value = GInventarioLotes ? pDr["Lote"].ToString() : "";
-            if (InfoArticulos.Tipo != clsInfoArticulos.Tipos.SERVICIO && !(int.Parse(pDr["_IdBodega"].ToString()) == -1))
+            if (InfoArticulos.Tipo != clsInfoArticulos.Tipos.Servicio && !(int.Parse(pDr["_IdBodega"].ToString()) == -1))
             {
                 clsInfoBodegas InfoBodega = new BLLCheques.clsBodegas().CargarBodega(int.Parse(pDr["_IdBodega"].ToString()), GIdEmpresa);
                 pCelda.Row.Cells["IdBodega"].Value = InfoBodega.IdBodega;
@@ -147,7 +147,7 @@ namespace Cheques
                     _HtBodegas.Add(InfoBodega.IdBodega, _LstColores[_HtBodegas.Count]);
                 }
             }
-            else if (InfoArticulos.Tipo == clsInfoArticulos.Tipos.SERVICIO)
+            else if (InfoArticulos.Tipo == clsInfoArticulos.Tipos.Servicio)
             {
                 pCelda.Row.Cells["IdBodega"].Value = -1;
                 pCelda.Row.Cells["CodBodega"].Value = "SRV";
@@ -157,7 +157,7 @@ namespace Cheques
                 pCelda.Row.Cells["IdBodega"].Value = -1;
                 pCelda.Row.Cells["CodBodega"].Value = "";
             }
-            pCelda.Row.Cells["TipoProducto"].Value = (InfoArticulos.Tipo == clsInfoArticulos.Tipos.SERVICIO ? clsInfoComprasVentasImpuestos.TiposProductos.SERVICIO : clsInfoComprasVentasImpuestos.TiposProductos.BIEN);
+            pCelda.Row.Cells["TipoProducto"].Value = (InfoArticulos.Tipo == clsInfoArticulos.Tipos.Servicio ? clsInfoComprasVentasImpuestos.TiposProductos.Servicio : clsInfoComprasVentasImpuestos.TiposProductos.Bien);
             pCelda.Row.Cells["TipoUsado"].Value = InfoArticulos.TipoUsado;
             pCelda.Row.Cells["FactorIVA"].Value = 0;
             if (InfoArticulos.TipoUsado != 0) pCelda.Row.Cells["FactorIVA"].Value = new BLLCheques.clsArticulos().CargarFactorIVAXTipoUsado(InfoArticulos.IdTipoUsado);
@@ -167,7 +167,7 @@ namespace Cheques
             DeterminarColorCeldaInfo(clsUtilidades.ValorCelda(pCelda.Row.Cells["Cantidad"].Text), clsUtilidades.ValorCelda(pCelda.Row.Cells["CantidadEquivalente"].Text), InfoArticulos, pCelda.Row);
             // A repeated code still adds the line; it is only highlighted and tagged "Repetido&"
             // in the informative message field.
-            if (clsUtilidades.ValorRepetido(dgDatos, "Codigo", InfoArticulos.Codigo) && InfoArticulos.Tipo != clsInfoArticulos.Tipos.SERVICIO)
+            if (clsUtilidades.ValorRepetido(dgDatos, "Codigo", InfoArticulos.Codigo) && InfoArticulos.Tipo != clsInfoArticulos.Tipos.Servicio)
             {
                 pCelda.Row.Appearance.BackColor = Color.LemonChiffon;
                 pCelda.Row.Cells["MsjDetalleInformativo"].Value += "Repetido&";
@@ -192,7 +192,7 @@ namespace Cheques
             _IdProforma = -1;
             // The copy gets a new number from the sequence. A quote (presupuesto) takes the
             // invoice sequence, and the sequence is kept per register when ConsecutivoXCaja is on.
-            txtNumFactura.Text = new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, _Tipo == clsInfoComprasVentas.Tipos.PRESUPUESTO ? clsInfoComprasVentas.Tipos.FACTURA : _Tipo, (clsDatosGlobales.GConf.ConsecutivoXCaja) ? clsDatosGlobales.GNumCaja : 0);
+            txtNumFactura.Text = new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, _Tipo == clsInfoComprasVentas.Tipos.Presupuestos ? clsInfoComprasVentas.Tipos.Ventas : _Tipo, (clsDatosGlobales.GConf.ConsecutivoXCaja) ? clsDatosGlobales.GNumCaja : 0);
         }
 
         private void btnBuscarFactura_Click(object sender, EventArgs e)
@@ -370,11 +370,11 @@ namespace Cheques
                     Fila.Cells["Total"].Value = 0;
                     Fila.Cells["CostoArticulo"].Value = InfoArticulos.Costo;
                     Fila.Cells["Detalle"].Value = "";
-                    Fila.Cells["Estado"].Value = clsInfoComprasVentasDetalle.Estados.VIGENTE;
+                    Fila.Cells["Estado"].Value = clsInfoComprasVentasDetalle.Estados.Vigente;
                     Fila.Cells["Ubicacion1"].Value = InfoArticulos.Ubicacion1;
                     Fila.Cells["SM"].Value = InfoArticulos.SM;
                     Fila.Cells["Existencias"].Value = InfoArticulos.Disponible(clsDatosGlobales.GConf.HabilitarReservas,clsDatosGlobales.GConf.HabilitarConsignaciones,_SoloExistencias);
-                    Fila.Cells["TipoProducto"].Value = (InfoArticulos.Tipo== clsInfoArticulos.Tipos.SERVICIO ? clsInfoComprasVentasImpuestos.TiposProductos.SERVICIO : clsInfoComprasVentasImpuestos.TiposProductos.BIEN);
+                    Fila.Cells["TipoProducto"].Value = (InfoArticulos.Tipo== clsInfoArticulos.Tipos.Servicio ? clsInfoComprasVentasImpuestos.TiposProductos.Servicio : clsInfoComprasVentasImpuestos.TiposProductos.Bien);
                     Fila.Cells["TipoUsado"].Value = InfoArticulos.TipoUsado;
                     Fila.Cells["FactorIVA"].Value = 0;
                     Fila.Cells["IdPromocion"].Value = -1;
@@ -389,13 +389,13 @@ namespace Cheques
                     // ValorRepetido runs after Codigo is set on this row, so a code already in the
                     // grid or earlier in the same sheet marks this row. Services are never
                     // flagged.
-                    if (clsUtilidades.ValorRepetido(dgDatos, "Codigo", InfoArticulos.Codigo) && InfoArticulos.Tipo != clsInfoArticulos.Tipos.SERVICIO)
+                    if (clsUtilidades.ValorRepetido(dgDatos, "Codigo", InfoArticulos.Codigo) && InfoArticulos.Tipo != clsInfoArticulos.Tipos.Servicio)
                     {
                         Fila.Appearance.BackColor = Color.LemonChiffon;
                         Fila.Cells["MsjDetalleInformativo"].Value += "Repetido&";
                         codRepetidos++;
                     }
-                    if(_Tipo == clsInfoComprasVentas.Tipos.ORDEN_COMPRA && _InfoClienteProveedor != null)
+                    if(_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras && _InfoClienteProveedor != null)
                     {
                         if(_DtPedidosCompras!=null)
                         {
@@ -425,8 +425,8 @@ namespace Cheques
                     {
                         // Entries, warehouse transfers and types 8 and 17 skip the pack-size
                         // check. Other types check it only when ValidarMinimoVenta is on.
-                        if(_Tipo != clsInfoComprasVentas.Tipos.ENTRADAS 
-                            && _Tipo != clsInfoComprasVentas.Tipos.TRASLADO_BODEGAS
+                        if(_Tipo != clsInfoComprasVentas.Tipos.Entradas 
+                            && _Tipo != clsInfoComprasVentas.Tipos.TrasladoBodega
                             && _Tipo != (clsInfoComprasVentas.Tipos)8
                             && _Tipo != (clsInfoComprasVentas.Tipos)17)
                         {
@@ -455,12 +455,12 @@ namespace Cheques
                 // After loading, new-row entry is turned off for documents built from a sales
                 // header, and for purchase orders tied to an existing order unless receiving more
                 // than ordered is allowed.
-                dgDatos.DisplayLayout.Override.AllowAddNew = (_VentasEncabezado || (!clsDatosGlobales.GConf.RecibirMasOrdenado && _Tipo == clsInfoComprasVentas.Tipos.ORDEN_COMPRA && _IdOrdenCompra != -1)) ? AllowAddNew.No : AllowAddNew.TemplateOnTop;
+                dgDatos.DisplayLayout.Override.AllowAddNew = (_VentasEncabezado || (!clsDatosGlobales.GConf.RecibirMasOrdenado && _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras && _IdOrdenCompra != -1)) ? AllowAddNew.No : AllowAddNew.TemplateOnTop;
                 // These types, and entries under electronic invoicing, never allow adding rows by
                 // hand, and this line overrides the previous one.
-                if (_Tipo == (clsInfoComprasVentas.Tipos)0 || _Tipo == (clsInfoComprasVentas.Tipos)27 || _Tipo == (clsInfoComprasVentas.Tipos)18 || (_Tipo == clsInfoComprasVentas.Tipos.ENTRADAS && clsDatosGlobales.GConf.FacturacionElectronica)) dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
+                if (_Tipo == (clsInfoComprasVentas.Tipos)0 || _Tipo == (clsInfoComprasVentas.Tipos)27 || _Tipo == (clsInfoComprasVentas.Tipos)18 || (_Tipo == clsInfoComprasVentas.Tipos.Entradas && clsDatosGlobales.GConf.FacturacionElectronica)) dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
                 _Cargando = false;
-                MantenerRowActivo = _Tipo == clsInfoComprasVentas.Tipos.FACTURA || _Tipo == clsInfoComprasVentas.Tipos.RECIBIDO;
+                MantenerRowActivo = _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.RECIBIDO;
             }
 
 

@@ -164,7 +164,7 @@ namespace Cheques
                 // The address is the location text and the free-text address joined by ", ", for
                 // example "San José / Escazú / Centro, 100 m norte".
                 objInfoEmpresa = new clsInfoEmpresa(_IdEmpresaSECE, txtNombreSucursal.Text.Trim().ToUpper(), txtTelefono.Text.Trim(), "",
-                                                    txtUbicacion.Text +", "+ txtDireccion.Text, bt, logo, clsInfoEmpresa.Estados.Activo, txtCorreo.Text.Trim(),
+                                                    txtUbicacion.Text +", "+ txtDireccion.Text, bt, logo, clsInfoEmpresa.Estados.Activa, txtCorreo.Text.Trim(),
                                                     GInfoEmpresa.Tipo, _ds.Tables[0].Rows[0]["Nota"].ToString(), "", DateTime.Now,
                                                     GInfoEmpresa.Cedula, "", "", "", null, hijos, Estado, false, clsDatosGlobales.GInfoEmpresa.MonedaLocal);
 
@@ -286,7 +286,7 @@ namespace Cheques
                         // Unlike InsertarEmpresa, this reads EsRegimenSimplificado and MonedaLocal
                         // from the local record, so those columns must be present in the row.
                         objEmpresas.ModificarEmpresa(new clsInfoEmpresa(int.Parse(ds.Tables[0].Rows[0]["IdEmpresa"].ToString()), txtNombreSucursal.Text.Trim().ToUpper(), txtTelefono.Text.Trim(), "",
-                                                    txtUbicacion.Text +", "+ txtDireccion.Text, bt, logo, clsInfoEmpresa.Estados.Activo, txtCorreo.Text.Trim(),
+                                                    txtUbicacion.Text +", "+ txtDireccion.Text, bt, logo, clsInfoEmpresa.Estados.Activa, txtCorreo.Text.Trim(),
                                                     GInfoEmpresa.Tipo, _ds.Tables[0].Rows[0]["Nota"].ToString(), "", DateTime.Now,
                                                     GInfoEmpresa.Cedula, "", "", "", null, int.Parse(ds.Tables[0].Rows[0]["CantHijos"].ToString()), 
                                                     (clsInfoEmpresa.EstadosCiviles)int.Parse(ds.Tables[0].Rows[0]["EstadoCivil"].ToString()),

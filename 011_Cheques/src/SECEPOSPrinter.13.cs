@@ -543,7 +543,7 @@ namespace Cheques
                     this.ImprimirLineaTexto("Fecha: " + inPagos.Fecha.ToString("dd/MM/yyyy"), false, 20);
                     // A second lookup fetches the client name, and a failure in that lookup aborts
                     // the whole slip.
-                    this.ImprimirLineaTexto("Cliente: " + new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, clsDatosGlobales.GIdEmpresa, inPagos.IdProveedor).NombreProveedor);
+                    this.ImprimirLineaTexto("Cliente: " + new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, clsDatosGlobales.GIdEmpresa, inPagos.IdProveedor).NombreProveedor);
                     ImprimirLineaTexto("Chofer: " + inPagos.NombreChofer);
                     ImprimirTexto("Placa: " + inPagos.Placa, false, 20, true);
                     ImprimirLineaTexto("Marchamo: " + inPagos.Marchamo, false, 20);

@@ -303,7 +303,7 @@ namespace Cheques
 
                 // The dispatch's own invoice supplies the header: phone, address, date and
                 // employee.
-                DataSet LDataSetEncabezado = new clsComprasVentas().ReporteComprasVentasInventario(clsDatosGlobales.GIdEmpresa, LInfoPrescripcionesDespachos.IdCompraVenta, clsInfoComprasVentas.Tipos.Factura, false);
+                DataSet LDataSetEncabezado = new clsComprasVentas().ReporteComprasVentasInventario(clsDatosGlobales.GIdEmpresa, LInfoPrescripcionesDespachos.IdCompraVenta, clsInfoComprasVentas.Tipos.Ventas, false);
 
                 if (LDataSetEncabezado.Tables[0].Rows.Count > 0)
                 {
@@ -333,7 +333,7 @@ namespace Cheques
 
                     this.NuevaLinea();
 
-                    this.ImprimirLineaTexto("Cliente: " + new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, LInfoPrescripciones.IdEmpresa, LInfoPrescripciones.IdCliente).NombreProveedor);
+                    this.ImprimirLineaTexto("Cliente: " + new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, LInfoPrescripciones.IdEmpresa, LInfoPrescripciones.IdCliente).NombreProveedor);
 
                     this.ImprimirTexto("Prescripcion No. " + LInfoPrescripciones.IdPrescripcion, false, 20, true);
                     this.ImprimirLineaTexto("Despacho No. " + LInfoPrescripcionesDespachos.IdDespacho.ToString(), true, 20, Formato_Negrita.ConNegrita);
@@ -423,7 +423,7 @@ namespace Cheques
 
                     // The owner, legal ID, phone and address block is printed only for invoice,
                     // wholesale and order types.
-                    if (pTipo == clsInfoComprasVentas.Tipos.Factura || pTipo == clsInfoComprasVentas.Tipos.Mayoreo || pTipo == clsInfoComprasVentas.Tipos.Pedido)
+                    if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.VentasMayoristas || pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                     {
                         if (clsDatosGlobales.GConf.DuenioEmpresa != string.Empty)
                             this.ImprimirTextoCentradoTruncado(clsDatosGlobales.GConf.DuenioEmpresa, Formato_Colores.Negro, Formato_Negrita.SinNegrita);
@@ -521,9 +521,9 @@ namespace Cheques
                     // "NombreImpresoraMayorista", order and Mayoreo use "NombreImpresoraPedido",
                     // and all other types use "NombreImpresora".
                     string LNombreImpresora = System.Configuration.ConfigurationManager.AppSettings["NombreImpresora"];
-                    if (pTipo == clsInfoComprasVentas.Tipos.PedidoMayorista || pTipo == clsInfoComprasVentas.Tipos.FacturaMayoreo || pTipo == clsInfoComprasVentas.Tipos.CotizacionMayorista)
+                    if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas || pTipo == clsInfoComprasVentas.Tipos.VentasMayoristas || pTipo == clsInfoComprasVentas.Tipos.Proforma)
                         LNombreImpresora = System.Configuration.ConfigurationManager.AppSettings["NombreImpresoraMayorista"];
-                    else if (pTipo == clsInfoComprasVentas.Tipos.Pedido || pTipo == clsInfoComprasVentas.Tipos.Mayoreo)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas || pTipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                         LNombreImpresora = System.Configuration.ConfigurationManager.AppSettings["NombreImpresoraPedido"];
 
                     this.EnviarTextoImpresora(LNombreImpresora);

@@ -42,7 +42,7 @@ namespace Cheques
                     // Only retail cash invoices, quotes and orders print the owner, legal id,
                     // phone and address header. Wholesale and other types go straight to the slip
                     // title.
-                    if (pTipo == clsInfoComprasVentas.Tipos.FACTURA_CONTADO || pTipo == clsInfoComprasVentas.Tipos.COTIZACION || pTipo == clsInfoComprasVentas.Tipos.PEDIDO)
+                    if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Proforma || pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                     {
                         if (clsDatosGlobales.GConf.DuenioEmpresa != string.Empty) ImprimirTextoCentradoTruncado(clsDatosGlobales.GConf.DuenioEmpresa, SECEPOSPrinter.Formato_Colores.Negro, SECEPOSPrinter.Formato_Negrita.SinNegrita);
                         if (clsDatosGlobales.GConf.CedulaJuridica != string.Empty) ImprimirTextoCentradoTruncado("Cedula: " + clsDatosGlobales.GConf.CedulaJuridica, SECEPOSPrinter.Formato_Colores.Negro, SECEPOSPrinter.Formato_Negrita.SinNegrita);
@@ -156,9 +156,9 @@ namespace Cheques
                         // The default printer is replaced by the wholesale printer for wholesale
                         // types, or by the order printer for retail orders and quotes.
                         string vNombreImpresora = ConfigurationManager.AppSettings["NombreImpresora"];
-                        if (pTipo == clsInfoComprasVentas.Tipos.FACTURA_MAYORISTA || pTipo == clsInfoComprasVentas.Tipos.COTIZACION_MAYORISTA || pTipo == clsInfoComprasVentas.Tipos.PEDIDO_MAYORISTA)
+                        if (pTipo == clsInfoComprasVentas.Tipos.VentasMayoristas || pTipo == clsInfoComprasVentas.Tipos.Proforma || pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                             vNombreImpresora = ConfigurationManager.AppSettings["NombreImpresoraMayorista"];
-                        else if (pTipo == clsInfoComprasVentas.Tipos.PEDIDO || pTipo == clsInfoComprasVentas.Tipos.COTIZACION)
+                        else if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas || pTipo == clsInfoComprasVentas.Tipos.Proforma)
                             vNombreImpresora = ConfigurationManager.AppSettings["NombreImpresoraPedido"];
 
 
@@ -435,7 +435,7 @@ namespace Cheques
                     {
                         // For criteria-based raffles, the qualifying amount is taken from the
                         // invoice's matching lines rather than its total.
-                        if (item.Tipo == clsInfoRifas.Tipos.CRITERIAS) vMontoFactura = clsRifas.ObtenerMontoRifaCriterios(clsDatosGlobales.GIdEmpresa, pIdCompraVenta, item.IdRifa);
+                        if (item.Tipo == clsInfoRifas.Tipos.Criterios) vMontoFactura = clsRifas.ObtenerMontoRifaCriterios(clsDatosGlobales.GIdEmpresa, pIdCompraVenta, item.IdRifa);
                         // The number of tickets is the amount divided by the raffle's ticket
                         // price, with the fraction dropped. For example, 25000 / 10000 = 2.5,
                         // which gives 2 tickets. An amount under one ticket price records and

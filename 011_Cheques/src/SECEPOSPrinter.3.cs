@@ -59,7 +59,7 @@ namespace Cheques
                     ImprimirNombreEmpresa();
                     // The owner, ID, phone and address block appears only on customer-facing sale,
                     // order, quote and ticket documents.
-                    if (pTipo == clsInfoComprasVentas.Tipos.Venta || pTipo == clsInfoComprasVentas.Tipos.Pedido || pTipo == clsInfoComprasVentas.Tipos.Proforma || pTipo == clsInfoComprasVentas.Tipos.TiqueteElectronico)
+                    if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.PedidosVentas || pTipo == clsInfoComprasVentas.Tipos.Proforma || pTipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                         if (clsDatosGlobales.GConf.DuenioEmpresa != string.Empty)
                             ImprimirTextoCentradoTruncado(clsDatosGlobales.GConf.DuenioEmpresa, Formato_Colores.Negro, Formato_Negrita.SinNegrita);
@@ -76,11 +76,11 @@ namespace Cheques
                     // The header text depends on whether the document is electronic and whether it
                     // already has a consecutive number. A "0" consecutive means it was issued
                     // under contingency.
-                    if (lEsElec && (pTipo == clsInfoComprasVentas.Tipos.FacturaIndirecta || pTipo == clsInfoComprasVentas.Tipos.Venta || pTipo == clsInfoComprasVentas.Tipos.NotaCredito || pTipo == clsInfoComprasVentas.Tipos.NotaDebito))
+                    if (lEsElec && (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC))
                     {
                         if (lFilaPrin["NumConsecutivo"].ToString() != "0")
                         {
-                            if (pTipo == clsInfoComprasVentas.Tipos.FacturaIndirecta)
+                            if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                             {
                                 if (lFilaPrin["TiqueteElectronico"].ToString() == "S")
                                 {
@@ -89,11 +89,11 @@ namespace Cheques
                                 else
                                     lTesxtoEncabezado = "FACTURA ELECTRONICA";
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCredito)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                             {
                                 lTesxtoEncabezado = "NOTA CREDITO";
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebito)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                             {
                                 lTesxtoEncabezado = "NOTA DEBITO";
                             }
@@ -105,14 +105,14 @@ namespace Cheques
 
                     // This runs after the block above. It replaces the generic "FACTURA" set for
                     // non-electronic credit and debit notes.
-                    if (pTipo == clsInfoComprasVentas.Tipos.NotaCredito && !lEsElec)
+                    if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && !lEsElec)
                         lTesxtoEncabezado = "NOTA CREDITO";
-                    else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebito && !lEsElec)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC && !lEsElec)
                         lTesxtoEncabezado = "NOTA DEBITO";
 
-                    if (pTipo == clsInfoComprasVentas.Tipos.Entrada)
+                    if (pTipo == clsInfoComprasVentas.Tipos.IngresoMercaderia)
                         lComprobanteReg = "COMPROBANTE DE REGISTRO DE COMPRA";
-                    else if (pTipo == clsInfoComprasVentas.Tipos.TiqueteElectronico)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                         lComprobanteReg = "";
                         // An electronic ticket always gets this header, whatever the earlier
@@ -130,11 +130,11 @@ namespace Cheques
                         // culture.
                         lClave += clsArchivoBanco.ColocaCerosInicio(2, DateTime.Parse(lFilaPrin["FechaMovimiento"].ToString()).Day.ToString()) + clsArchivoBanco.ColocaCerosInicio(2, DateTime.Parse(lFilaPrin["FechaMovimiento"].ToString()).Month.ToString()) + DateTime.Parse(lFilaPrin["FechaMovimiento"].ToString()).Year.ToString().Substring(2, 2) + clsArchivoBanco.ColocaCerosInicio(12, clsDatosGlobales.GConf.CedulaJuridica) + lConsecutivo + ("1" + "00000001");
                     }
-                    else if (pTipo == clsInfoComprasVentas.Tipos.Pedido || pTipo == clsInfoComprasVentas.Tipos.Proforma)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas || pTipo == clsInfoComprasVentas.Tipos.Proforma)
                     {
                         lTesxtoEncabezado = "PROFORMA";
                     }
-                    else if (pTipo == clsInfoComprasVentas.Tipos.OrdenCompra)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras)
                     {
                         lTesxtoEncabezado = "ORDEN DE COMPRA";
                     }
@@ -146,7 +146,7 @@ namespace Cheques
                     // Electronic documents with a consecutive number print the number on its own
                     // line, because it is too long to share the title line. Contingency and
                     // non-electronic documents use the short invoice number inline.
-                    if (lEsElec && (pTipo == clsInfoComprasVentas.Tipos.FacturaIndirecta || pTipo == clsInfoComprasVentas.Tipos.Venta || pTipo == clsInfoComprasVentas.Tipos.NotaCredito || pTipo == clsInfoComprasVentas.Tipos.NotaDebito))
+                    if (lEsElec && (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC))
                     {
                         if (lFilaPrin["NumConsecutivo"].ToString() != "0")
                         {
@@ -163,7 +163,7 @@ namespace Cheques
                             ImprimirLineaTexto(lTesxtoEncabezado + " No. " + lFilaPrin["NumeroFactura"].ToString(), true, 30, Formato_Negrita.ConNegrita);
                         }
                     }
-                    else if (pTipo == clsInfoComprasVentas.Tipos.TiqueteElectronico)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                         lNumFacturaMostrar = lConsecutivo;
                         ImprimirTexto(lFilaPrin["TipoFactura"].ToString(), false, 18, true);
@@ -195,7 +195,7 @@ namespace Cheques
                     // throws.
                     if (lFilaPrin["TipoFactura"].ToString() != "Contado")
                         ImprimirLineaTexto("Vence: " + ((DateTime)lFilaPrin["FechaVencimiento"]).ToString("dd/MM/yyyy"));
-                    if (pTipo == clsInfoComprasVentas.Tipos.Entrada)
+                    if (pTipo == clsInfoComprasVentas.Tipos.IngresoMercaderia)
                         ImprimirLineaTexto("Proveedor: " + lFilaPrin["ANombreDe"].ToString());
                     else
                     {
@@ -236,7 +236,7 @@ namespace Cheques
                         }
                     }
 
-                    if (pTipo == clsInfoComprasVentas.Tipos.FacturaIndirecta || pTipo == clsInfoComprasVentas.Tipos.TiqueteElectronico)
+                    if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                         // Falls back to the user name when vendors are disabled or the employee is
                         // null. An employee that is present but blank prints no line at all.
@@ -317,7 +317,7 @@ namespace Cheques
 
                         // Purchase orders can hide costs. The blank keeps the line break with a
                         // 9-character column.
-                        if (pTipo == clsInfoComprasVentas.Tipos.OrdenCompra && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
+                        if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
                             ImprimirLineaTexto(" ", true, 9);
                         else
                             ImprimirLineaTexto(" " + lMonto.ToString("#0." + clsArchivoBanco.ColocaCerosFinal(clsDatosGlobales.GConf.CantidadDecimales, "")), true, lwid);
@@ -341,7 +341,7 @@ namespace Cheques
                             ImprimirTextoLineasNecesarias(lFila["Detalle"].ToString(), 6, 34);
                     }
 
-                    if (pTipo == clsInfoComprasVentas.Tipos.OrdenCompra && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
+                    if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
                         NuevaLinea();
                     else
                     {
@@ -420,14 +420,14 @@ namespace Cheques
                             ImprimirTextoLineasNecesarias(lFilaPrin["Observaciones"].ToString().Substring(31), 0, 40);
                         ImprimirLineaCompleta();
                     }
-                    if (clsDatosGlobales.GConf.MensajeImpresion != string.Empty && pTipo == clsInfoComprasVentas.Tipos.Venta)
+                    if (clsDatosGlobales.GConf.MensajeImpresion != string.Empty && pTipo == clsInfoComprasVentas.Tipos.Ventas)
                         ImprimirTextoCentradoCompleto(clsDatosGlobales.GConf.MensajeImpresion, Formato_Colores.Negro, Formato_Negrita.SinNegrita);
                     // The layaway legend applies only to sales of type "Apartado".
-                    if (clsDatosGlobales.GConf.LeyendaApartado != string.Empty && pTipo == clsInfoComprasVentas.Tipos.Venta && lFilaPrin["TipoFactura"].ToString() == "Apartado")
+                    if (clsDatosGlobales.GConf.LeyendaApartado != string.Empty && pTipo == clsInfoComprasVentas.Tipos.Ventas && lFilaPrin["TipoFactura"].ToString() == "Apartado")
                         ImprimirTextoCentradoCompleto(clsDatosGlobales.GConf.LeyendaApartado, Formato_Colores.Negro, Formato_Negrita.SinNegrita);
                     if (pReimpresion)
                         ImprimirLineaTexto("******* REIMPRESION DE DOCUMENTO *******");
-                    if (pTipo == clsInfoComprasVentas.Tipos.Venta || pTipo == clsInfoComprasVentas.Tipos.NotaCredito || pTipo == clsInfoComprasVentas.Tipos.NotaDebito)
+                    if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                     {
                         NuevaLinea();
                         if (lEsElec)
@@ -447,7 +447,7 @@ namespace Cheques
                         }
                         else ImprimirLineaTextoCompleta("Autorizado mediante resolucion No.11-97 de Regimen Simplificado");
                     }
-                    else if (pTipo == clsInfoComprasVentas.Tipos.TiqueteElectronico)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
 
                         ImprimirLineaTexto("Clave");
@@ -458,7 +458,7 @@ namespace Cheques
                     // Return documents get signature and ID lines when configured. Otherwise only
                     // credit sales get a signature line.
                     if (clsDatosGlobales.GConf.ImprimirDatosClienteFirmaDevoluciones &&
-                        (pTipo == clsInfoComprasVentas.Tipos.NotaDebito || pTipo == clsInfoComprasVentas.Tipos.NotaCredito))
+                        (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC))
                     {
                         NuevaLinea();
                         ImprimirLineaCompleta();
@@ -489,11 +489,11 @@ namespace Cheques
                     // Wholesale documents and electronic tickets go to the wholesale printer, and
                     // orders and quotes go to the order printer. Every other type uses the default
                     // printer.
-                    if (pTipo == clsInfoComprasVentas.Tipos.VentaMayorista ||
-                        pTipo == clsInfoComprasVentas.Tipos.TiqueteElectronico ||
-                        pTipo == clsInfoComprasVentas.Tipos.ProformaMayorista)
+                    if (pTipo == clsInfoComprasVentas.Tipos.VentasMayoristas ||
+                        pTipo == clsInfoComprasVentas.Tipos.Ventas ||
+                        pTipo == clsInfoComprasVentas.Tipos.Proforma)
                         lnompreimp = ConfigurationManager.AppSettings["NombreImpresoraMayorista"];
-                    else if (pTipo == clsInfoComprasVentas.Tipos.Pedido || pTipo == clsInfoComprasVentas.Tipos.Proforma)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas || pTipo == clsInfoComprasVentas.Tipos.Proforma)
                         lnompreimp = ConfigurationManager.AppSettings["NombreImpresoraPedido"];
                     EnviarTextoImpresora(lnompreimp, pCantCopias);
                 }

@@ -55,7 +55,7 @@ namespace Cheques
 
                     // The owner, legal ID, phone and address block is printed only for
                     // customer-facing types, not for purchases, credit notes or purchase orders.
-                    if (pTipo == clsInfoComprasVentas.Tipos.Venta || pTipo == clsInfoComprasVentas.Tipos.Proforma || pTipo == clsInfoComprasVentas.Tipos.Pedido || pTipo == clsInfoComprasVentas.Tipos.Tiquete)
+                    if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Proforma || pTipo == clsInfoComprasVentas.Tipos.PedidosVentas || pTipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                             if (clsDatosGlobales.GConf.DuenioEmpresa != string.Empty)  ImprimirTextoCentradoTruncado(clsDatosGlobales.GConf.DuenioEmpresa, Formato_Colores.Negro, Formato_Negrita.SinNegrita);
                             if (clsDatosGlobales.GConf.CedulaJuridica != string.Empty)  ImprimirTextoCentradoTruncado("Cedula: " + clsDatosGlobales.GConf.CedulaJuridica, Formato_Colores.Negro, Formato_Negrita.SinNegrita);
@@ -78,12 +78,12 @@ namespace Cheques
                     // NumConsecutivo of "0" means no consecutive was assigned, and the document
                     // prints as contingency.
                     if (llEsElectronico
-                        && (pTipo == clsInfoComprasVentas.Tipos.Venta || pTipo == clsInfoComprasVentas.Tipos.NotaCredito ||
-                            pTipo == clsInfoComprasVentas.Tipos.NotaDebito))
+                        && (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                            pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC))
                     {
                         if (drDatos["NumConsecutivo"].ToString() != "0")
                         {
-                            if (pTipo == clsInfoComprasVentas.Tipos.Venta)
+                            if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                             {
                                 if (drDatos["TiqueteElectronico"].ToString() == "S")
                                 {
@@ -92,11 +92,11 @@ namespace Cheques
                                 else
                                     lTipoDocumento = "FACTURA ELECTRONICA";
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCredito)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                             {
                                 lTipoDocumento = "NOTA CREDITO";
                             }
-                            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebito)
+                            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                             {
                                 lTipoDocumento = "NOTA DEBITO";
                             }
@@ -109,9 +109,9 @@ namespace Cheques
                     // This chain runs after the electronic one and overrides lTipoDocumento for
                     // tickets, quotes, orders, credit notes and purchase orders. Purchases keep
                     // the earlier title and add a detail line.
-                    if (pTipo == clsInfoComprasVentas.Tipos.Compra)
+                    if (pTipo == clsInfoComprasVentas.Tipos.Compras)
                         lTipoDetalle = "COMPROBANTE DE REGISTRO DE COMPRA";
-                    else if (pTipo == clsInfoComprasVentas.Tipos.Tiquete)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                         lTipoDetalle = "";
                         lTipoDocumento = "TIQUETE ELECTRONICO.";
@@ -128,11 +128,11 @@ namespace Cheques
                     }
                     else if (pTipo == clsInfoComprasVentas.Tipos.Proforma)
                         lTipoDocumento = "PROFORMA";
-                    else if (pTipo == clsInfoComprasVentas.Tipos.Pedido)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                         lTipoDocumento = "PEDIDO";
-                    else if (pTipo == clsInfoComprasVentas.Tipos.NotaCredito)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                         lTipoDocumento = "NOTA CREDITO";
-                    else if (pTipo == clsInfoComprasVentas.Tipos.OrdenCompra)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras)
                         lTipoDocumento = "ORDEN DE COMPRA";
 
                     if (lTipoDetalle != string.Empty)
@@ -142,8 +142,8 @@ namespace Cheques
 
                     string lNumeroFactura = "";
                     if (llEsElectronico
-                        && (pTipo == clsInfoComprasVentas.Tipos.Venta || pTipo == clsInfoComprasVentas.Tipos.NotaCredito ||
-                            pTipo == clsInfoComprasVentas.Tipos.NotaDebito))
+                        && (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                            pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC))
                     {
                         if (drDatos["NumConsecutivo"].ToString() != "0")
                         {
@@ -165,7 +165,7 @@ namespace Cheques
                         }
                         
                     }
-                    else if (pTipo == clsInfoComprasVentas.Tipos.Tiquete)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                         // A ticket shows lClave (20 characters) as its number, in the same two-row
                         // layout as electronic documents.
@@ -211,7 +211,7 @@ namespace Cheques
                     if (drDatos["TipoFactura"].ToString() != "Contado")
                         ImprimirLineaTexto("Vence: " + ((DateTime)drDatos["FechaVencimiento"]).ToString("dd/MM/yyyy"));
 
-                    if (pTipo == clsInfoComprasVentas.Tipos.Compra)
+                    if (pTipo == clsInfoComprasVentas.Tipos.Compras)
                         ImprimirLineaTexto("Proveedor: " + drDatos["ANombreDe"].ToString());
                     else
                     {
@@ -267,7 +267,7 @@ namespace Cheques
 
                     // The attending employee is shown only on sales and tickets, and only when the
                     // name is not blank.
-                    if (drDatos["NombreEmpleado"] != DBNull.Value && (pTipo == clsInfoComprasVentas.Tipos.Venta || pTipo == clsInfoComprasVentas.Tipos.Tiquete))
+                    if (drDatos["NombreEmpleado"] != DBNull.Value && (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Ventas))
                     {
                         if (drDatos["NombreEmpleado"].ToString().Trim() != string.Empty)
                             ImprimirLineaTexto("Atendido Por: " + drDatos["NombreEmpleado"].ToString());
@@ -297,7 +297,7 @@ namespace Cheques
                             lArticuloImpresion = drDetalleFactura["DArticuloDetalle"].ToString();
                             ImprimirLineaTexto(lCodigoImpresion + " " + lArticuloImpresion, false, 40);
                             
-                            if (pTipo == clsInfoComprasVentas.Tipos.Pedido)
+                            if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                                 if(drDetalleFactura["Ubicacion1"].ToString() != "")
                                     ImprimirLineaTexto("UBIC.:" + drDetalleFactura["Ubicacion1"].ToString(), false, 40);
 
@@ -324,7 +324,7 @@ namespace Cheques
                             {
                                 // Purchase orders with hidden cost omit the unit price and the
                                 // line total, so a padded blank replaces the 13-column amount.
-                                if (pTipo == clsInfoComprasVentas.Tipos.OrdenCompra && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
+                                if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
                                     lTextoImpresion += " PAQ.";
                                 else
                                     lTextoImpresion += " x " + lMontoUnitario.ToString("#0." + clsArchivoBanco.ColocaCerosFinal(clsDatosGlobales.GConf.CantidadDecimales, "")) + " PAQ.";
@@ -333,7 +333,7 @@ namespace Cheques
                                 lTextoImpresion += " x " + lMontoUnitario.ToString("#0." + clsArchivoBanco.ColocaCerosFinal(clsDatosGlobales.GConf.CantidadDecimales, "")) + " " + drDetalleFactura["Presentacion"].ToString();
 
                             ImprimirTexto(lTextoImpresion, false, 27, true);
-                            if (pTipo == clsInfoComprasVentas.Tipos.OrdenCompra && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
+                            if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
                                 ImprimirLineaTexto(" ", true, 9);
                             else
                                 ImprimirLineaTexto(" " + lMonto.ToString("#0." + clsArchivoBanco.ColocaCerosFinal(clsDatosGlobales.GConf.CantidadDecimales, "")), true, 13);
@@ -366,13 +366,13 @@ namespace Cheques
                                                   (double.Parse(drDetalleFactura["ImpuestoArticulo"].ToString())/100);
                                 lMonto = lMontoUnitario*double.Parse(drDetalleFactura["CantidadEquivalente"].ToString());
                             }
-                            if (pTipo == clsInfoComprasVentas.Tipos.OrdenCompra && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
+                            if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
                                 lTextoImpresion += " FRACC.";
                             else
                                 lTextoImpresion += " x " + lMontoUnitario.ToString("#0." + clsArchivoBanco.ColocaCerosFinal(clsDatosGlobales.GConf.CantidadDecimales, "")) + " FRACC.";
 
                             ImprimirTexto(lTextoImpresion, false, 27, true);
-                            if (pTipo == clsInfoComprasVentas.Tipos.OrdenCompra && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
+                            if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
                                 ImprimirLineaTexto(" ", true, 9);
                             else
                                 ImprimirLineaTexto(" " + lMonto.ToString("#0." + clsArchivoBanco.ColocaCerosFinal(clsDatosGlobales.GConf.CantidadDecimales, "")), true, 13);
@@ -387,7 +387,7 @@ namespace Cheques
                     
                     // With hidden cost, a purchase order gets no totals section, only a blank
                     // line.
-                    if (pTipo == clsInfoComprasVentas.Tipos.OrdenCompra && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
+                    if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
                         NuevaLinea();
                     else {
                         ImprimirLineaCompleta();
@@ -475,7 +475,7 @@ namespace Cheques
                     }
 
                     #region Leyenda de Impresion
-                    if (clsDatosGlobales.GConf.MensajeImpresion != string.Empty && pTipo == clsInfoComprasVentas.Tipos.Venta)
+                    if (clsDatosGlobales.GConf.MensajeImpresion != string.Empty && pTipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                         ImprimirTextoCentradoCompleto(clsDatosGlobales.GConf.MensajeImpresion, Formato_Colores.Negro, Formato_Negrita.SinNegrita);
                     }
@@ -483,7 +483,7 @@ namespace Cheques
                     
                     #region Leyenda de Apartado
                     // The layaway notice appears only on sales whose payment type is "Apartado".
-                    if (clsDatosGlobales.GConf.LeyendaApartado != string.Empty && pTipo == clsInfoComprasVentas.Tipos.Venta && drDatos["TipoFactura"].ToString() == "Apartado")
+                    if (clsDatosGlobales.GConf.LeyendaApartado != string.Empty && pTipo == clsInfoComprasVentas.Tipos.Ventas && drDatos["TipoFactura"].ToString() == "Apartado")
                     {
                         ImprimirTextoCentradoCompleto(clsDatosGlobales.GConf.LeyendaApartado, Formato_Colores.Negro, Formato_Negrita.SinNegrita);
                     }
@@ -494,7 +494,7 @@ namespace Cheques
                         ImprimirLineaTexto("******* REIMPRESION DE DOCUMENTO *******");
 
 
-                    if (pTipo == clsInfoComprasVentas.Tipos.Venta || pTipo == clsInfoComprasVentas.Tipos.NotaCredito || pTipo == clsInfoComprasVentas.Tipos.NotaDebito)
+                    if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                     {
                         NuevaLinea();
                         if (llEsElectronico)
@@ -518,7 +518,7 @@ namespace Cheques
                             ImprimirLineaTextoCompleta(
                                 "Autorizado mediante resolucion No.11-97 de la gaceta No.171 del 05-09-1997 D.G.D.T.D.");
                     }
-                    else if (pTipo == clsInfoComprasVentas.Tipos.Tiquete)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                         ImprimirLineaTexto("Clave");
                         ImprimirLineaTexto(lCedJuridica.Substring(0,40));
@@ -529,7 +529,7 @@ namespace Cheques
                     // Credit and debit notes get signature, ID and phone lines plus an
                     // authorization line when the setting is on. Otherwise only "Crédito"
                     // documents get a signature line.
-                    if (clsDatosGlobales.GConf.ImprimirDatosClienteFirmaDevoluciones && (pTipo == clsInfoComprasVentas.Tipos.NotaCredito || pTipo == clsInfoComprasVentas.Tipos.NotaDebito))
+                    if (clsDatosGlobales.GConf.ImprimirDatosClienteFirmaDevoluciones && (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC))
                     {
                         NuevaLinea();NuevaLinea();
                         ImprimirLineaCompleta();

@@ -59,10 +59,10 @@ namespace Cheques
                     //Imprimir encabezado
                     ImprimirNombreEmpresa();
 
-                    if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta ||
+                    if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
                         pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma ||
-                        pTipo == InfoCheques.clsInfoComprasVentas.Tipos.TiqueteVenta ||
-                        pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoLista)
+                        pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                        pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
                     {
                         // Empty config values are skipped so no blank centred line is printed.
                         if (clsDatosGlobales.GConf.DuenioEmpresa != string.Empty)
@@ -92,15 +92,15 @@ namespace Cheques
                     // The electronic headings apply only to electronic invoices and debit or
                     // credit notes; every other case falls back to "FACTURA" and may be
                     // overwritten further down.
-                    if (lEsElectronico && (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta ||
-                        pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebito ||
-                        pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito))
+                    if (lEsElectronico && (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                        pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
+                        pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC))
                     {
                         // A consecutive number of "0" means no electronic number has been assigned
                         // yet, so the document is printed as contingency.
                         if (eItemCompraVenta["NumConsecutivo"].ToString() != "0")
                         {
-                            if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta)
+                            if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                             {
                                 //Si es cliente especial con electronica se deja el texto FACTURA ELECTRONICA
                                 if (eItemCompraVenta["TiqueteElectronico"].ToString() == "S")
@@ -112,12 +112,12 @@ namespace Cheques
 
                             }
                             else
-                                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito)
+                                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                                 {
                                     lTextoEnc = "NOTA CREDITO";
                                 }
                                 else
-                                    if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebito)
+                                    if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                                     {
                                         lTextoEnc = "NOTA DEBITO";
                                     }
@@ -132,10 +132,10 @@ namespace Cheques
                     // This second chain overrides the heading by type. NotaCredito is set again
                     // here, so an electronic credit note in contingency still prints "NOTA
                     // CREDITO" rather than "CONTINGENCIA".
-                    if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.RegistroCompra)
+                    if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras)
                         lTitulo = "COMPROBANTE DE REGISTRO DE COMPRA";
                     else
-                        if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.TiqueteVenta)
+                        if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                         {
                             lTitulo = "";
                             lTextoEnc = "TIQUETE ELECTRONICO.";
@@ -161,17 +161,17 @@ namespace Cheques
                                 lTextoEnc = "PROFORMA";
                             }
                             else
-                                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoLista)
+                                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
                                 {
                                     lTextoEnc = "PEDIDO";
                                 }
                                 else
-                                    if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito)
+                                    if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                                     {
                                         lTextoEnc = "NOTA CREDITO";
                                     }
                                     else
-                                        if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra)
+                                        if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras)
                                         {
                                             lTextoEnc = "ORDEN DE COMPRA";
                                         }
@@ -185,9 +185,9 @@ namespace Cheques
                     // then the number on its own right-aligned line (12 + 20), or the heading with
                     // the number inline.
                     string lNumeroFac;
-                    if (lEsElectronico && (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta ||
-                        pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebito ||
-                        pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito))
+                    if (lEsElectronico && (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                        pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
+                        pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC))
                     {
                         if (eItemCompraVenta["NumConsecutivo"].ToString() != "0")
                         {
@@ -209,7 +209,7 @@ namespace Cheques
                         }
                     }
                     else
-                        if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.TiqueteVenta)
+                        if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                         {
                             lNumeroFac = lClaveElectronico;
                             ImprimirTexto(eItemCompraVenta["TipoFactura"].ToString(), false, 10, true);
@@ -252,7 +252,7 @@ namespace Cheques
                     if (eItemCompraVenta["TipoFactura"].ToString() != "Contado")
                         ImprimirLineaTexto("Vence: " + ((DateTime)eItemCompraVenta["FechaVencimiento"]).ToString("dd/MM/yyyy"));
 
-                    if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.RegistroCompra)
+                    if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras)
                         ImprimirLineaTexto("Proveedor: " + eItemCompraVenta["ANombreDe"].ToString());
                     else
                     {
@@ -301,8 +301,8 @@ namespace Cheques
 
                     // Only the first word of the employee name is printed, to keep it on one line.
                     if (eItemCompraVenta["NombreEmpleado"] != DBNull.Value)
-                        if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta ||
-                         pTipo == InfoCheques.clsInfoComprasVentas.Tipos.TiqueteVenta)
+                        if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                         pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                             if (eItemCompraVenta["NombreEmpleado"].ToString().Trim() != string.Empty)
                                 ImprimirLineaTexto("Atendido Por: " + eItemCompraVenta["NombreEmpleado"].ToString().Split(' ')[0]);
 
@@ -344,7 +344,7 @@ namespace Cheques
                             //Imprimir el codigo y el articulo
                             ImprimirLineaTexto(lStCodigo + " " + lStNombre, false, 32);
 
-                            if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoLista)
+                            if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
                                 if (eItemFac["Ubicacion1"].ToString() != "")
                                     //Imprimir ubicación del artículo
                                     ImprimirLineaTexto("UBIC.:" + eItemFac["Ubicacion1"].ToString(), false, 32);
@@ -369,7 +369,7 @@ namespace Cheques
                                 ("#0." + clsArchivoBanco.ColocaCerosFinal(clsDatosGlobales.GConf.CantidadDecimalesCantidad, ""));
                             if (clsDatosGlobales.GConf.HabilitaFracciones)
                             {
-                                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
+                                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
                                     lStCantidad = lStCantidad + " PAQ.";
                                 else
                                     lStCantidad = lStCantidad + " x " + lPrecioUnit.ToString
@@ -385,7 +385,7 @@ namespace Cheques
                             // right-aligned 11, which together make 32.
                             ImprimirTexto(lStCantidad, false, 21, true);
 
-                            if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
+                            if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
                                 ImprimirLineaTexto(" ", true, 11);
                             else
                                 ImprimirLineaTexto(" " + lTotalPrecio.ToString
@@ -439,7 +439,7 @@ namespace Cheques
                             }
 
 
-                            if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
+                            if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
                                 lStCantidad = lStCantidad + " FRACC.";
                             else
                                 lStCantidad = lStCantidad + " x " + lPrecioUnit.ToString
@@ -447,7 +447,7 @@ namespace Cheques
 
                             ImprimirTexto(lStCantidad, false, 21, true);
 
-                            if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
+                            if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
                                 ImprimirLineaTexto(" ", true, 11);
                             else
                                 ImprimirLineaTexto(" " + lTotalPrecio.ToString
@@ -470,7 +470,7 @@ namespace Cheques
 
 
                     // When costs are hidden on a purchase order, all totals are left out as well.
-                    if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
+                    if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
                     {
 
                         NuevaLinea();
@@ -582,9 +582,9 @@ namespace Cheques
                     }
 
                     //Imprime el mensaje del pie de factura	
-                    if (clsDatosGlobales.GConf.MensajeImpresion != string.Empty && pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta)
+                    if (clsDatosGlobales.GConf.MensajeImpresion != string.Empty && pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                         ImprimirTextoCentradoCompleto(clsDatosGlobales.GConf.MensajeImpresion, Formato_Colores.Negro, Formato_Negrita.SinNegrita);
-                    if (clsDatosGlobales.GConf.LeyendaApartado != string.Empty && pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta
+                    if (clsDatosGlobales.GConf.LeyendaApartado != string.Empty && pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                         && eItemCompraVenta["TipoFactura"].ToString() == "Apartado")
                         ImprimirTextoCentradoCompleto(clsDatosGlobales.GConf.LeyendaApartado, Formato_Colores.Negro, Formato_Negrita.SinNegrita);
 
@@ -592,8 +592,8 @@ namespace Cheques
                         ImprimirLineaTexto("*** REIMPRESION DE DOCUMENTO ***");
 
                     //Imprime la leyenda de la resolucion
-                    if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito ||
-                        pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebito)
+                    if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                        pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                     {
                         NuevaLinea();
 
@@ -619,7 +619,7 @@ namespace Cheques
                         else
                             ImprimirLineaTextoCompleta("Autorizado mediante resolucion No.11-97 de la gaceta No.171 del 05-09-1997 D.G.D.T.D.");
                     }
-                    else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.TiqueteVenta)
+                    else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                     {
                         ImprimirLineaTexto("Clave");
                         // The customer key is split into 32 + 18 to fit the line width.
@@ -629,7 +629,7 @@ namespace Cheques
 					}
 
                     //Imprimir espacios para firma en devoluciones o si es factura por credito
-                    if (clsDatosGlobales.GConf.ImprimirDatosClienteFirmaDevoluciones && (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebito))
+                    if (clsDatosGlobales.GConf.ImprimirDatosClienteFirmaDevoluciones && (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC))
                     {
                         NuevaLinea();
                         ImprimirLineaCompleta();

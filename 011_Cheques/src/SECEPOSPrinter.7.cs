@@ -41,8 +41,8 @@ namespace Cheques
                     ImprimirNombreEmpresa();
 
                     //Dependiendo del tipo de Impresion se imprime
-                    if (pTipo == clsInfoComprasVentas.Tipos.facturaventa ||
-                            pTipo == clsInfoComprasVentas.Tipos.PedidoVenta ||
+                    if (pTipo == clsInfoComprasVentas.Tipos.Ventas ||
+                            pTipo == clsInfoComprasVentas.Tipos.PedidosVentas ||
                             pTipo == clsInfoComprasVentas.Tipos.Proforma)
                     {
                         //Confirmamos que exista nombre del dueño
@@ -64,21 +64,21 @@ namespace Cheques
 
                     // Only purchases and wholesale invoices get a title line. The other types
                     // change only the label in front of the number, which defaults to FACTURA.
-                    if (pTipo == clsInfoComprasVentas.Tipos.Compra) lTextoTitulo = "COMPROBANTE DE REGISTRO DE COMPRA";
-                    else if (pTipo == clsInfoComprasVentas.Tipos.facturamayorista)
+                    if (pTipo == clsInfoComprasVentas.Tipos.Compras) lTextoTitulo = "COMPROBANTE DE REGISTRO DE COMPRA";
+                    else if (pTipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                     {
                         lTextoTitulo = "FACTURA MAYORISTA";
                         lDOCUMENTO = "DOCUMENTO";
                     }
-                    else if (pTipo == clsInfoComprasVentas.Tipos.Proforma || pTipo == clsInfoComprasVentas.Tipos.PedidoVenta)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.Proforma || pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                     {
                         lDOCUMENTO = "PROFORMA";
                     }
-                    else if (pTipo == clsInfoComprasVentas.Tipos.Nota_Credito)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                     {
                         lDOCUMENTO = "NOTA CREDITO";
                     }
-                    else if (pTipo == clsInfoComprasVentas.Tipos.PedidoCompra)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras)
                     {
                         lDOCUMENTO = "ORDEN DE COMPRA";
                     }
@@ -107,7 +107,7 @@ namespace Cheques
                     //Verificamos Tipo de factura
                     if (rowGeneral["TipoFactura"].ToString() != "Contado") ImprimirLineaTexto("Vence: " + ((DateTime)rowGeneral["FechaVencimiento"]).ToString("dd/MM/yyyy"));
                     //Definimos la referencia
-                    if (pTipo == clsInfoComprasVentas.Tipos.Compra) ImprimirLineaTexto("Proveedor: " + rowGeneral["ANombreDe"].ToString());
+                    if (pTipo == clsInfoComprasVentas.Tipos.Compras) ImprimirLineaTexto("Proveedor: " + rowGeneral["ANombreDe"].ToString());
                     else
                     {
                         //Impresion de la información del cliente solo en el formato de venta y proforma
@@ -129,7 +129,7 @@ namespace Cheques
                         }
                     }
                     //Mostrar el nombre del asociado
-                    if (rowGeneral["NombreEmpleado"] != DBNull.Value && (pTipo == clsInfoComprasVentas.Tipos.facturaventa || pTipo == clsInfoComprasVentas.Tipos.facturamayorista))
+                    if (rowGeneral["NombreEmpleado"] != DBNull.Value && (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.VentasMayoristas))
                     {
                         // Only the first word of the employee name is printed.
                         if (rowGeneral["NombreEmpleado"].ToString().Trim() != String.Empty)
@@ -180,11 +180,11 @@ namespace Cheques
 						// When purchase-order costs are hidden, the price and subtotal are left
 						// out. The padding below (width 9 instead of 13) keeps the line at the
 						// same printed layout without the amount.
-						if (pTipo == clsInfoComprasVentas.Tipos.PedidoCompra && clsDatosGlobales.GConf.OcultarCostoPedidoCompra) Valores += " PAQ.";
+						if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.OcultarCostoPedidoCompra) Valores += " PAQ.";
                         else Valores += " x " + Precio.ToString("N2", NumberFormatInfo.InvariantInfo) + " PAQ.";
 
                         ImprimirTexto(Valores, false, 27, true);
-                        if (pTipo == clsInfoComprasVentas.Tipos.PedidoCompra && clsDatosGlobales.GConf.OcultarCostoPedidoCompra) ImprimirLineaTexto(" ", true, 9);
+                        if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.OcultarCostoPedidoCompra) ImprimirLineaTexto(" ", true, 9);
                         else ImprimirLineaTexto(" " + Subtotal.ToString("N2", NumberFormatInfo.InvariantInfo), true, 13);
 
                         //Si se desea se imprime el monto del descuento.
@@ -218,11 +218,11 @@ namespace Cheques
                         Subtotal = Precio * double.Parse(row["CantidadEquivalente"].ToString());
                         //Imprimimos el segundo renglón con cantidad a facturar, precio unitario y unidad de medida del producto.
                         Valores = double.Parse(row["CantidadEquivalente"].ToString()).ToString("N1", NumberFormatInfo.InvariantInfo);
-						if (pTipo == clsInfoComprasVentas.Tipos.PedidoCompra && clsDatosGlobales.GConf.OcultarCostoPedidoCompra) Valores += " FRACC.";
+						if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.OcultarCostoPedidoCompra) Valores += " FRACC.";
                         else Valores += " x " + Precio.ToString("N2", NumberFormatInfo.InvariantInfo) + " FRACC.";
 
                         ImprimirTexto(Valores, false, 27, true);
-                        if (pTipo == clsInfoComprasVentas.Tipos.PedidoCompra && clsDatosGlobales.GConf.OcultarCostoPedidoCompra) ImprimirLineaTexto(" ", true, 9);
+                        if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.OcultarCostoPedidoCompra) ImprimirLineaTexto(" ", true, 9);
                         else ImprimirLineaTexto(" " + Subtotal.ToString("N2", NumberFormatInfo.InvariantInfo), true, 13);
 
                         //Si se desea se imprime el monto del descuento.
@@ -236,7 +236,7 @@ namespace Cheques
 
                     // With hidden purchase-order costs the discount and TOTAL lines are also
                     // skipped, so no amounts at all appear on the order.
-                    if (pTipo == clsInfoComprasVentas.Tipos.PedidoCompra && clsDatosGlobales.GConf.OcultarCostoPedidoCompra) NuevaLinea();
+                    if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.OcultarCostoPedidoCompra) NuevaLinea();
                     else
                     {
                         ImprimirLineaCompleta();
@@ -292,20 +292,20 @@ namespace Cheques
 
                     //Imprimimos los mensajes de la empresa para imprimir en el tiquete
                     ImprimirLineaCompleta();
-                    if (clsDatosGlobales.GConf.MensajeImpresion != string.Empty && (pTipo == clsInfoComprasVentas.Tipos.facturaventa)) ImprimirTextoCentradoCompleto(clsDatosGlobales.GConf.MensajeImpresion, SECEPOSPrinter.Formato_Colores.Negro, SECEPOSPrinter.Formato_Negrita.SinNegrita);
+                    if (clsDatosGlobales.GConf.MensajeImpresion != string.Empty && (pTipo == clsInfoComprasVentas.Tipos.Ventas)) ImprimirTextoCentradoCompleto(clsDatosGlobales.GConf.MensajeImpresion, SECEPOSPrinter.Formato_Colores.Negro, SECEPOSPrinter.Formato_Negrita.SinNegrita);
                     // Reprints are marked so they cannot be mistaken for the first copy. The cash
                     // drawer was already skipped earlier for reprints.
                     if (pReimpresion) ImprimirLineaTexto("******* REIMPRESION DE DOCUMENTO *******");
 
                     //Imprimimos mensaje del sistema: Ultima linea de la impresión (de configuración)
-                    if (clsDatosGlobales.GConf.MensajeDGDTD && (pTipo == clsInfoComprasVentas.Tipos.facturaventa))
+                    if (clsDatosGlobales.GConf.MensajeDGDTD && (pTipo == clsInfoComprasVentas.Tipos.Ventas))
                     {
                         NuevaLinea();
                         ImprimirLineaTextoCompleta("Autorizado por D.G.D.T.D. bajo regimen simplificado.");
                     }
 
                     //Imprimimos Firma Cédula y Teléfono cuando se hagan devoluciones de cliente
-                    if (clsDatosGlobales.GConf.ImprimirDatosClienteFirmaDevoluciones && (pTipo == clsInfoComprasVentas.Tipos.Nota_Credito || pTipo == clsInfoComprasVentas.Tipos.Devo_Cliente))
+                    if (clsDatosGlobales.GConf.ImprimirDatosClienteFirmaDevoluciones && (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC))
                     {
                         NuevaLinea();
                         ImprimirLineaCompleta();
@@ -339,9 +339,9 @@ namespace Cheques
                     String NombreImpresoraTemp = ConfigurationManager.AppSettings["NombreImpresora"];
                     // Wholesale types use their own printer, and quotes and sales orders use
                     // another; everything else goes to the default NombreImpresora setting.
-                    if (pTipo == clsInfoComprasVentas.Tipos.facturamayorista || pTipo == clsInfoComprasVentas.Tipos.notacreditomayorista || pTipo == clsInfoComprasVentas.Tipos.devolucionmayorista)
+                    if (pTipo == clsInfoComprasVentas.Tipos.VentasMayoristas || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
                         NombreImpresoraTemp = ConfigurationManager.AppSettings["NombreImpresoraMayorista"];
-                    else if (pTipo == clsInfoComprasVentas.Tipos.Proforma || pTipo == clsInfoComprasVentas.Tipos.PedidoVenta)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.Proforma || pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                         NombreImpresoraTemp = ConfigurationManager.AppSettings["NombreImpresoraPedido"];
 
                     // The buffered receipt is sent once, with the requested number of copies.

@@ -51,7 +51,7 @@ namespace Cheques
                     this.ImprimirLogo(row["IdCentroCosto"].ToString());
                     ImprimirNombreEmpresa();
                     // The owner, ID, phone and address appear only on cash invoices and quotes.
-                    if (pTipo == clsInfoComprasVentas.Tipos.FacturaContado || pTipo == clsInfoComprasVentas.Tipos.Proforma || pTipo == clsInfoComprasVentas.Tipos.ProformaDevolucion)
+                    if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Proforma || pTipo == clsInfoComprasVentas.Tipos.Proforma)
                     {
                         if (clsDatosGlobales.GConf.DuenioEmpresa != string.Empty)
                             ImprimirTextoCentradoTruncado(clsDatosGlobales.GConf.DuenioEmpresa, Formato_Colores.Negro, Formato_Negrita.SinNegrita);
@@ -66,22 +66,22 @@ namespace Cheques
                     }
                     string nombre = "";
                     string titulo = "FACTURA";
-                    if (pTipo == clsInfoComprasVentas.Tipos.FacturaCompra)
+                    if (pTipo == clsInfoComprasVentas.Tipos.Compras)
                         nombre = "COMPROBANTE DE REGISTRO DE COMPRA";
-                    else if (pTipo == clsInfoComprasVentas.Tipos.FacturaDirecta)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                         nombre = "FACTURA MAYORISTA";
                         titulo = "DOCUMENTO";
                     }
-                    else if (pTipo == clsInfoComprasVentas.Tipos.Proforma || pTipo == clsInfoComprasVentas.Tipos.ProformaDevolucion)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.Proforma || pTipo == clsInfoComprasVentas.Tipos.Proforma)
                     {
                         titulo = "PROFORMA";
                     }
-                    else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionMultiple)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                     {
                         titulo = "NOTA CREDITO";
                     }
-                    else if (pTipo == clsInfoComprasVentas.Tipos.PedidoCompraLocal)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras)
                     {
                         titulo = "ORDEN DE COMPRA";
                     }
@@ -109,7 +109,7 @@ namespace Cheques
                     // non-null for the cast to work.
                     if (row["TipoFactura"].ToString() != "Contado")
                         ImprimirLineaTexto("Vence: " + ((DateTime)row["FechaVencimiento"]).ToString("dd/MM/yyyy"));
-                    if (pTipo == clsInfoComprasVentas.Tipos.FacturaCompra)
+                    if (pTipo == clsInfoComprasVentas.Tipos.Compras)
                         ImprimirLineaTexto("Proveedor: " + row["ANombreDe"].ToString());
                     else
                     {
@@ -132,7 +132,7 @@ namespace Cheques
 
 
                     }
-                    if (row["NombreEmpleado"] != DBNull.Value && (pTipo == clsInfoComprasVentas.Tipos.FacturaContado || pTipo == clsInfoComprasVentas.Tipos.FacturaDirecta))
+                    if (row["NombreEmpleado"] != DBNull.Value && (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Ventas))
                     {
                         if (row["NombreEmpleado"].ToString().Trim() != string.Empty)
                             ImprimirLineaTexto("Atendido Por: " + row["NombreEmpleado"].ToString().Split(' ')[0]);
@@ -168,7 +168,7 @@ namespace Cheques
                             // totals need not add up exactly to row "Monto" in the TOTAL line.
                             mTotalDetalle = mMontoUnitario * double.Parse(row4["Cantidad"].ToString());
                             mCantidad = double.Parse(row4["Cantidad"].ToString()).ToString("N1", System.Globalization.NumberFormatInfo.InvariantInfo);
-                            if (pTipo == clsInfoComprasVentas.Tipos.PedidoCompraLocal && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
+                            if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
                             {
                                 mCantidad += " PAQ.";
                             }
@@ -177,7 +177,7 @@ namespace Cheques
                             // Quantity and price take 21 columns, and the right-aligned total
                             // takes the remaining 11.
                             ImprimirTexto(mCantidad, false, 21, false);
-                            if (pTipo == clsInfoComprasVentas.Tipos.PedidoCompraLocal && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
+                            if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
                                 ImprimirLineaTexto(" ", true, 11);
                             else
                                 ImprimirLineaTexto(" " + mTotalDetalle.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo), true, 11);
@@ -203,14 +203,14 @@ namespace Cheques
                             mMontoUnitario = clsUtilidades.RedondeoSobreNumeroHaciaArriba(mMontoUnitario, 5);
                             mTotalDetalle = mMontoUnitario * double.Parse(row4["CantidadEquivalente"].ToString());
                             mCantidad = double.Parse(row4["CantidadEquivalente"].ToString()).ToString("N1", System.Globalization.NumberFormatInfo.InvariantInfo);
-                            if (pTipo == clsInfoComprasVentas.Tipos.PedidoCompraLocal && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
+                            if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
                             {
                                 mCantidad += " FRACC.";
                             }
                             else
                                 mCantidad += " x " + mMontoUnitario.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo) + " FRACC.";
                             ImprimirTexto(mCantidad, false, 21, false);
-                            if (pTipo == clsInfoComprasVentas.Tipos.PedidoCompraLocal && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
+                            if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
                                 ImprimirLineaTexto(" ", true, 11);
                             else
                                 ImprimirLineaTexto(" " + mTotalDetalle.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo), true, 11);
@@ -225,7 +225,7 @@ namespace Cheques
                     }
 
                     // Hiding the cost of purchase orders also hides the discount and total block.
-                    if (pTipo == clsInfoComprasVentas.Tipos.PedidoCompraLocal && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
+                    if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.OcultarCostoPedidoCompra)
                         NuevaLinea();
                     else
                     {
@@ -285,13 +285,13 @@ namespace Cheques
                     ImprimirLineaCompleta();
 
                     // The custom closing message appears only on cash invoices.
-                    if (clsDatosGlobales.GConf.MensajeImpresion != string.Empty && pTipo == clsInfoComprasVentas.Tipos.FacturaContado)
+                    if (clsDatosGlobales.GConf.MensajeImpresion != string.Empty && pTipo == clsInfoComprasVentas.Tipos.Ventas)
                         ImprimirTextoCentradoCompleto(clsDatosGlobales.GConf.MensajeImpresion, Formato_Colores.Negro, Formato_Negrita.SinNegrita);
 
                     if (pReimpresion)
                         ImprimirLineaTexto("******* REIMPRESION DE DOCUMENTO *******");
 
-                    if (clsDatosGlobales.GConf.MensajeDGDTD && pTipo == clsInfoComprasVentas.Tipos.FacturaContado)
+                    if (clsDatosGlobales.GConf.MensajeDGDTD && pTipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                         NuevaLinea();
                         ImprimirLineaTextoCompleta("Autorizado por D.G.D.T.D. bajo regimen simplificado.");
@@ -299,8 +299,8 @@ namespace Cheques
 
                     // Returns get signature, ID and phone lines plus an authorization line when
                     // configured. Otherwise only credit documents get a signature line.
-                    if (clsDatosGlobales.GConf.ImprimirDatosClienteFirmaDevoluciones && (pTipo == clsInfoComprasVentas.Tipos.DevolucionMultiple
-                        || pTipo == clsInfoComprasVentas.Tipos.DevolucionMercaderia))
+                    if (clsDatosGlobales.GConf.ImprimirDatosClienteFirmaDevoluciones && (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                        || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC))
                     {
                         NuevaLinea();
                         ImprimirLineaCompleta();
@@ -328,9 +328,9 @@ namespace Cheques
                     string mNombreImpresora = ConfigurationManager.AppSettings["NombreImpresora"];
                     // Wholesale documents and quotes can go to their own printers. Everything else
                     // uses NombreImpresora.
-                    if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoMayorista || pTipo == clsInfoComprasVentas.Tipos.FacturaDirecta || pTipo == clsInfoComprasVentas.Tipos.DevolucionMayorista)
+                    if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo || pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
                         mNombreImpresora = ConfigurationManager.AppSettings["NombreImpresoraMayorista"];
-                    else if (pTipo == clsInfoComprasVentas.Tipos.ProformaDevolucion || pTipo == clsInfoComprasVentas.Tipos.Proforma)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.Proforma || pTipo == clsInfoComprasVentas.Tipos.Proforma)
                         mNombreImpresora = ConfigurationManager.AppSettings["NombreImpresoraPedido"];
                     EnviarTextoImpresora(mNombreImpresora, pCantCopias);
                 }

@@ -36,7 +36,7 @@ namespace Cheques
                 DataTable lDtFacturas = aFacturas.CargarCuentasCobrarPagar(pIdProveedor,
                     DateTime.Parse("1990/01/01"),
                     DateTime.Parse("2200/01/01"),
-                    clsInfoComprasVentas.Tipos.Todas,
+                    clsInfoComprasVentas.Tipos.Todos,
                     pIdEmpresa,
                     "Crédito",
                     -1,
@@ -175,7 +175,7 @@ namespace Cheques
 
                 // Bank transfers get a readable label; every other type prints its enum name as it
                 // stands.
-                if (pTipoCheque == clsInfoCheque.Tipos.TransferenciaBancaria)
+                if (pTipoCheque == clsInfoCheque.Tipos.Transferencia)
                 {
                     ImprimirTexto("Forma de pago: ", true, 18, true);
                     ImprimirLineaTexto("Transferencia Bancaria", true, 22);

@@ -588,13 +588,13 @@ namespace Cheques
 
                         // MONTO uses the value as the total. The other listed types multiply by
                         // quantity. Any other type keeps the Asignacion from the previous row.
-                        if (TipoSalida == clsInfoRubrosPlanilla.Tipos.MONTO)
+                        if (TipoSalida == clsInfoRubrosPlanilla.Tipos.Monto)
                             Asignacion = Valor;
                         else if (TipoSalida == clsInfoRubrosPlanilla.Tipos.RELOJ || TipoSalida == clsInfoRubrosPlanilla.Tipos.TEXTO || TipoSalida == clsInfoRubrosPlanilla.Tipos.FORMULA || TipoSalida == clsInfoRubrosPlanilla.Tipos.TEXTO_FORMULA)
                             Asignacion = Valor * Montoval;
 
                         // Debits print as negative totals with the unit value shown as 0.
-                        if (int.Parse(drDet["CategoriaOriginal"].ToString()) == (int)clsInfoRubrosPlanilla.Categorias.DEBITO)
+                        if (int.Parse(drDet["CategoriaOriginal"].ToString()) == (int)clsInfoRubrosPlanilla.Categorias.Deduccion)
                         {
                             Asignacion = -Asignacion;
                             Valor = 0;

@@ -1415,7 +1415,7 @@ namespace Cheques
                 if (sMensaje != "")
                 {
                     frmMensajes oMens = new frmMensajes(sMensaje, "Archivo INS", frmMensajes.eMensajesTipo.Informacion);
-                    frmEmpleados oEmpleados = new frmEmpleados(clsInfoEmpleados.TiposPantalla.MODIFICAR, -1);
+                    frmEmpleados oEmpleados = new frmEmpleados(clsInfoEmpleados.TiposPantalla.Modificar, -1);
                     oEmpleados.IdEmpleado = long.Parse(drw["IDEMPLEADO"].ToString());
 
                     oEmpleados.ShowDialog();
@@ -1639,7 +1639,7 @@ namespace Cheques
                     if (infoProveedor.FormaPago == clsInfoCheque.Tipos.Transferencia)
                     {
                         iContador += 1;
-                        alLineasArchivo.Add(GeneraLineaProveedoresBac(infoProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.CEDULA ? infoProveedor.Cedula : "", infoProveedor.NombreProveedor,
+                        alLineasArchivo.Add(GeneraLineaProveedoresBac(infoProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Cedula ? infoProveedor.Cedula : "", infoProveedor.NombreProveedor,
                                                                       pFecha.Year.ToString(), pFecha.Month.ToString(), pFecha.Day.ToString(),
                                                                       double.Parse(drProveedor["Abono"].ToString()), iContador, drProveedor["NumDoc"].ToString(),
                                                                       sCodigoSB[0], pCuentaClienteInternet, lNumConsecutivo));

@@ -997,17 +997,17 @@ namespace Cheques
                     case "ProveedorEnvio":
                         objConf.ProveedorEnvio = dtrFila["Valor"].ToString();
                         break;
-                    case "NumCuentaInnovajc":
-                        objConf.NumCuentaInnovajc = int.Parse(dtrFila["Valor"].ToString());
+                    case "NumCuentaDalnovo":
+                        objConf.NumCuentaDalnovo = int.Parse(dtrFila["Valor"].ToString());
                         break;
-                    case "ClaveInnovajc":
-                        objConf.ClaveInnovajc = dtrFila["Valor"].ToString();
+                    case "ClaveDalnovo":
+                        objConf.ClaveDalnovo = dtrFila["Valor"].ToString();
                         break;
-                    case "URLInnovajc":
-                        objConf.URLInnovajc = dtrFila["Valor"].ToString();
+                    case "URLDalnovo":
+                        objConf.URLDalnovo = dtrFila["Valor"].ToString();
                         break;
-                    case "SucursalInnovajc":
-                        objConf.SucursalInnovajc = int.Parse(dtrFila["Valor"].ToString());
+                    case "SucursalDalnovo":
+                        objConf.SucursalDalnovo = int.Parse(dtrFila["Valor"].ToString());
                         break;
                     case "RecepcionAutomatica":
                         objConf.RecepcionAutomatica = dtrFila["Valor"].ToString().ToUpper() == "S";

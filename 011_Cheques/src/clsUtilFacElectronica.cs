@@ -50,7 +50,7 @@ namespace Cheques
             {
                 _IdEmpresa = pIdEmpresa;
                 //La en la situación está depentiendo de que haya internet o no
-                situacion = (clsDatosGlobales.GConexionInternet && !pRenvioPendientes) ? clsInfoComprasVentasElectronica.SituacionEnvios.EnvioTiempoReal : clsInfoComprasVentasElectronica.SituacionEnvios.Pendiente;
+                situacion = (clsDatosGlobales.GConexionInternet && !pRenvioPendientes) ? clsInfoComprasVentasElectronica.SituacionEnvios.Normal : clsInfoComprasVentasElectronica.SituacionEnvios.Pendiente;
 
                 //Creamos la trama que enviaremos, es el XML de la factura
                 if (!pErrorConexion)
@@ -203,13 +203,13 @@ namespace Cheques
             Boolean otema = false;
             String otemaMensaje = string.Empty;
 
-            if (pInfoProveedores.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Ninguno)
+            if (pInfoProveedores.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Indefinido)
             {
                 otemaMensaje += "Tipo Identificación|";
                 otema = true;
             }
 
-            if (pInfoProveedores.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Extranjero)
+            if (pInfoProveedores.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Extranjera)
             {
                 // Foreign ids shorter than 12 are flagged here, and the format check below flags
                 // lengths outside 11..12 again. An 11-character id can therefore list "Cédula"
@@ -284,7 +284,7 @@ namespace Cheques
 
                         break;
                     }
-                case clsInfoProveedores.TiposIdentificacion.Extranjero:
+                case clsInfoProveedores.TiposIdentificacion.Extranjera:
                     {
                         if (pInfoProveedores.Cedula.Length < 11 || pInfoProveedores.Cedula.Length > 12)
                         {
@@ -294,7 +294,7 @@ namespace Cheques
 
                         break;
                     }
-                case clsInfoProveedores.TiposIdentificacion.DIMEX:
+                case clsInfoProveedores.TiposIdentificacion.Dimex:
                     {
                         if (pInfoProveedores.Cedula.Length != 10)
                         {
@@ -503,16 +503,16 @@ namespace Cheques
             switch (pdsTipo)
             {
                 case "NC":
-                    tipo = clsInfoComprasVentas.Tipos.NotasCredito;
+                    tipo = clsInfoComprasVentas.Tipos.NotaCreditoCXC;
                     break;
                 case "ND":
-                    tipo = clsInfoComprasVentas.Tipos.NotasDebito;
+                    tipo = clsInfoComprasVentas.Tipos.NotaDebitoCXC;
                     break;
                 case "CS":
-                    tipo = clsInfoComprasVentas.Tipos.VentasCredito;
+                    tipo = clsInfoComprasVentas.Tipos.Ventas;
                     break;
                 default:
-                    tipo = clsInfoComprasVentas.Tipos.VentaContado;
+                    tipo = clsInfoComprasVentas.Tipos.Ventas;
                     break;
             }
             return tipo;
@@ -839,7 +839,7 @@ namespace Cheques
                 case clsInfoComprasVentasElectronica.EstadosEnviosHacienda.Aceptado:
                     mostrar = true;
                     break;
-                case clsInfoComprasVentasElectronica.EstadosEnviosHacienda.AceptadoParcialmente:
+                case clsInfoComprasVentasElectronica.EstadosEnviosHacienda.Aceptado:
                     mostrar = true;
                     break;
                 default:
@@ -1009,7 +1009,7 @@ namespace Cheques
             clsInfoComprasVentas2 infoCompraVenta2 = objCompraVenta2.CargarComprasVentas2(pIdEmpresa,pIdCompraVenta);
             if (infoCompraVenta2 != null)
             {
-                if (infoCompraVenta2.CompraSimplificada && (pTipo == clsInfoComprasVentas.Tipos.Egreso || pTipo == clsInfoComprasVentas.Tipos.VentasCredito))
+                if (infoCompraVenta2.CompraSimplificada && (pTipo == clsInfoComprasVentas.Tipos.Egreso || pTipo == clsInfoComprasVentas.Tipos.Ventas))
                 {
                     clsComprasVentasElectronica objComprasvtas = new clsComprasVentasElectronica();
                     clsInfoComprasVentasElectronica infoCompraVenta = objComprasvtas.CargarCompraVentaElectronica(pIdCompraVenta, pIdEmpresa);
@@ -1077,10 +1077,10 @@ namespace Cheques
             Int32 codigo = 0;
             switch (FacturaElectronicaTipos(pTipo))
             {
-                case clsInfoComprasVentas.Tipos.NotasCredito:
+                case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
                     codigo = 3;
                     break;
-                case clsInfoComprasVentas.Tipos.NotasDebito:
+                case clsInfoComprasVentas.Tipos.NotaDebitoCXC:
                     codigo = 3;
                     break;
             }

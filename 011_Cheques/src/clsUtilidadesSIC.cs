@@ -44,9 +44,9 @@ namespace Cheques
         private static OrigenConsulta Origen(clsInfoPersonaSIC.TiposIdentificacion pTipoIndentificacion)
         {
             OrigenConsulta origen = OrigenConsulta.Fisico;
-            if (pTipoIndentificacion == clsInfoPersonaSIC.TiposIdentificacion.Juridica)
+            if (pTipoIndentificacion == clsInfoPersonaSIC.TiposIdentificacion.Juridico)
                 origen = OrigenConsulta.Juridico;
-            else if (pTipoIndentificacion == clsInfoPersonaSIC.TiposIdentificacion.DIMEX)
+            else if (pTipoIndentificacion == clsInfoPersonaSIC.TiposIdentificacion.Extranjero)
                 origen = OrigenConsulta.DIMEX;
 
             return origen;
@@ -74,7 +74,7 @@ namespace Cheques
 
                 clsInfoPersonaSIC info = null;
 
-                if (pTipoIdentificacion == clsInfoPersonaSIC.TiposIdentificacion.Fisica || pTipoIdentificacion == clsInfoPersonaSIC.TiposIdentificacion.DIMEX)
+                if (pTipoIdentificacion == clsInfoPersonaSIC.TiposIdentificacion.Fisico || pTipoIdentificacion == clsInfoPersonaSIC.TiposIdentificacion.Extranjero)
                 {
                     info = new clsInfoPersonaSIC(pTipoIdentificacion, row["CEDULA"].ToString(), row["NOMBRE1"].ToString(), row["NOMBRE2"].ToString(), row["APELLIDO1"].ToString(), row["APELLIDO2"].ToString(), "");
                 }
@@ -118,12 +118,12 @@ namespace Cheques
                 DataRow drNew = dtConsulta.NewRow();
 
 
-                if (pTipoIndentificacion == clsInfoPersonaSIC.TiposIdentificacion.Fisica || pTipoIndentificacion == clsInfoPersonaSIC.TiposIdentificacion.DIMEX)
+                if (pTipoIndentificacion == clsInfoPersonaSIC.TiposIdentificacion.Fisico || pTipoIndentificacion == clsInfoPersonaSIC.TiposIdentificacion.Extranjero)
                     info = new clsInfoPersonaSIC(pTipoIndentificacion, row["CEDULA"].ToString(), row["NOMBRE1"].ToString(), row["NOMBRE2"].ToString(), row["APELLIDO1"].ToString(), row["APELLIDO2"].ToString(), "");
                 else
                     info = new clsInfoPersonaSIC(pTipoIndentificacion, row["CEDULA"].ToString(), "", "", "", "", row["NOMBRE"].ToString());
 
-                drNew["CEDULA"] = info.CedulaVALNEVIO;
+                drNew["CEDULA"] = info.CedulaSECE;
                 drNew["NOMBRE"] = info.NombreCompleto;
                 dtConsulta.Rows.Add(drNew);
             }
@@ -271,14 +271,14 @@ namespace Cheques
             string mascara = "";
             switch (pTipoIdentificacion)
             {
-                case clsInfoEmpresa.TiposEmpresa.Fisica:
-                    mascara = clsInfoProveedores.MascaraCedula(clsInfoProveedores.TiposIdentificacion.Fisica);
+                case clsInfoEmpresa.TiposEmpresa.PersonaFisica:
+                    mascara = clsInfoProveedores.MascaraCedula(clsInfoProveedores.TiposIdentificacion.CedulaFisica);
                     break;
-                case clsInfoEmpresa.TiposEmpresa.Juridica:
-                    mascara = clsInfoProveedores.MascaraCedula(clsInfoProveedores.TiposIdentificacion.Juridica);
+                case clsInfoEmpresa.TiposEmpresa.PersonaJuridica:
+                    mascara = clsInfoProveedores.MascaraCedula(clsInfoProveedores.TiposIdentificacion.CedulaJuridica);
                     break;
-                case clsInfoEmpresa.TiposEmpresa.DIMEX:
-                    mascara = clsInfoProveedores.MascaraCedula(clsInfoProveedores.TiposIdentificacion.DIMEX);
+                case clsInfoEmpresa.TiposEmpresa.Dimex:
+                    mascara = clsInfoProveedores.MascaraCedula(clsInfoProveedores.TiposIdentificacion.Dimex);
                     break;
                 case clsInfoEmpresa.TiposEmpresa.Empresa:
                     mascara = clsInfoProveedores.MascaraCedula(clsInfoProveedores.TiposIdentificacion.Empresa);

@@ -378,11 +378,11 @@ namespace Cheques
                 // value for the previous kind is not carried over.
                 InfoCheques.clsInfoACE_TiposMerma.Tipos tipo = (InfoCheques.clsInfoACE_TiposMerma.Tipos)int.Parse(formBus.FilaSeleccionada["_Tipo"].ToString());
 
-                txtPorcentaje.Visible = tipo == InfoCheques.clsInfoACE_TiposMerma.Tipos.Porcentaje;
+                txtPorcentaje.Visible = tipo == InfoCheques.clsInfoACE_TiposMerma.Tipos.Porcentual;
                 txtCantidadMerma.Visible = tipo == InfoCheques.clsInfoACE_TiposMerma.Tipos.Cantidad;
                 txtPorcentaje.Value = 0;
                 txtCantidadMerma.Value = 0;
-                lblCantidad.Text = tipo == InfoCheques.clsInfoACE_TiposMerma.Tipos.Porcentaje? "Porc. Merma:": "Cant. Merma:";
+                lblCantidad.Text = tipo == InfoCheques.clsInfoACE_TiposMerma.Tipos.Porcentual? "Porc. Merma:": "Cant. Merma:";
                 lblCargarArticulo.Visible = false;
 
                 if (tipo == InfoCheques.clsInfoACE_TiposMerma.Tipos.Cantidad)

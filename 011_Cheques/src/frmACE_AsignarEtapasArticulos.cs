@@ -289,13 +289,13 @@ namespace Cheques
             switch (pEtapa)
             {
                 case 1:
-                    this._Etapa = InfoCheques.clsInfoACE_EtapasArticulos.Etapas.compra;
+                    this._Etapa = InfoCheques.clsInfoACE_EtapasArticulos.Etapas.Compra;
                     break;
                 case 2:
-                    this._Etapa = InfoCheques.clsInfoACE_EtapasArticulos.Etapas.proceso;
+                    this._Etapa = InfoCheques.clsInfoACE_EtapasArticulos.Etapas.Proceso;
                     break;
                 default:
-                    this._Etapa = InfoCheques.clsInfoACE_EtapasArticulos.Etapas.venta;
+                    this._Etapa = InfoCheques.clsInfoACE_EtapasArticulos.Etapas.Venta;
                     break;
             }
             dgDatos.DataSource = objEtapasArticulo.CargarACE_EtapasArticulos(GIdEmpresa, this._Etapa).Tables[0];
@@ -351,7 +351,7 @@ namespace Cheques
                 Cheques.frmBusqueda f = new Cheques.frmBusqueda(
                                                         "Artículos",
                                                         new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activo, -1,
-                                                            InfoCheques.clsInfoArticulos.Tipos.NINGUNO,
+                                                            InfoCheques.clsInfoArticulos.Tipos.Ninguno,
                                                             pCelda.Row.Cells["Codigo"].Text,
                                                             pCelda.Row.Cells["Descripcion"].Text,
                                                             -1));
@@ -413,14 +413,14 @@ namespace Cheques
                                             new BLLCheques.clsArticulos().BusquedaArticulos(
                                             GIdEmpresa,
                                             InfoCheques.clsInfoArticulos.Estados.Activo, -1,
-                                            InfoCheques.clsInfoArticulos.Tipos.NINGUNO,
+                                            InfoCheques.clsInfoArticulos.Tipos.Ninguno,
                                             sCodigo, sDescripcion, -1));
                 f.PalabraBusqueda = string.Empty;
             }
             else
             {
                 f = new Cheques.frmBusqueda("Artículos",
-                                            new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activo, -1, InfoCheques.clsInfoArticulos.Tipos.NINGUNO, "", "", -1));
+                                            new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activo, -1, InfoCheques.clsInfoArticulos.Tipos.Ninguno, "", "", -1));
                 f.PalabraBusqueda = pCelda.Row.Cells["Codigo"].Text;
             }
             f.ActiveCellIndex = lIndexColumna;
@@ -481,7 +481,7 @@ namespace Cheques
                 if (e.Cell.Value.ToString().IndexOf("@") == 0)
                     vInfoArt = ObjArticulos.CargarArticuloSinFoto(clsDatosGlobales.GInfoEmpresa.IdEmpresa, long.Parse(e.Cell.Value.ToString().Substring(1)));
                 else
-                    vInfoArt = ObjArticulos.CargarArticuloXCodigos(GIdEmpresa, e.Cell.Value.ToString(), clsDatosGlobales.GConf, -1, InfoCheques.clsInfoArticulos.Estados.Activo, -1, InfoCheques.clsInfoArticulos.Tipos.NINGUNO);
+                    vInfoArt = ObjArticulos.CargarArticuloXCodigos(GIdEmpresa, e.Cell.Value.ToString(), clsDatosGlobales.GConf, -1, InfoCheques.clsInfoArticulos.Estados.Activo, -1, InfoCheques.clsInfoArticulos.Tipos.Ninguno);
                 if (vInfoArt != null)
                 {
                     // Set before the duplicate check and the cell writes, and cleared on every

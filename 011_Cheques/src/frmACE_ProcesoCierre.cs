@@ -541,12 +541,12 @@ namespace Cheques
                 Infragistics.Win.Misc.UltraLabel objlblEditor = sender as Infragistics.Win.Misc.UltraLabel;
 
                 // Todas acts only as the "no match" marker and is never passed to the dialog.
-                InfoCheques.clsInfoACE_GastosProduccion.Etapas eEtapa = InfoCheques.clsInfoACE_GastosProduccion.Etapas.Todas;
+                InfoCheques.clsInfoACE_GastosProduccion.Etapas eEtapa = InfoCheques.clsInfoACE_GastosProduccion.Etapas.Todos;
                 if (objlblEditor.Name.Contains("Compras")) eEtapa = InfoCheques.clsInfoACE_GastosProduccion.Etapas.Compra;
-                if (objlblEditor.Name.Contains("Produccion")) eEtapa = InfoCheques.clsInfoACE_GastosProduccion.Etapas.Produccion;
+                if (objlblEditor.Name.Contains("Produccion")) eEtapa = InfoCheques.clsInfoACE_GastosProduccion.Etapas.Proceso;
                 if (objlblEditor.Name.Contains("Ventas")) eEtapa = InfoCheques.clsInfoACE_GastosProduccion.Etapas.Venta;
 
-                if (eEtapa != InfoCheques.clsInfoACE_GastosProduccion.Etapas.Todas)
+                if (eEtapa != InfoCheques.clsInfoACE_GastosProduccion.Etapas.Todos)
                 {
                     // Shows every kind of expense for the stage and period, filtered to
                     // distributed CIF.
@@ -555,7 +555,7 @@ namespace Cheques
                     objFrmGastos.FechaInicio = dtpFechaDesde.DateTime;
                     objFrmGastos.FechaFin = dtpFechaHasta.DateTime;
                     objFrmGastos.Etapa = eEtapa;
-                    objFrmGastos.CIF = InfoCheques.clsInfoACE_GastosProduccion.CIFs.Distribuidos;
+                    objFrmGastos.CIF = InfoCheques.clsInfoACE_GastosProduccion.CIFs.Distribuido;
                     objFrmGastos.ShowDialog();
                 }
             }

@@ -289,7 +289,7 @@ namespace Cheques
             // _IdArticulo. Every other stage goes through CargarACE_Cierre_Detalles with the
             // article filter. The dataset that is not filled stays an empty DataSet, so each case
             // below must use the one its stage filled.
-            if (_Etapa != clsInfoACE_GastosProduccion.Etapas.Merma)
+            if (_Etapa != clsInfoACE_GastosProduccion.Etapas.Mermas)
                 dsInformacion = clsGastos.CargarACE_Cierre_Detalles(GIdEmpresa, _FechaInicio, _FechaFin, _Etapa, _IdArticulo);
             else
                 dsMermas = new BLLCheques.clsACE_OrdenMermas().CantidadesOrdenMermasXTipoMerma(GIdEmpresa, _FechaInicio, _FechaFin, false);
@@ -299,19 +299,19 @@ namespace Cheques
             // data source.
             switch (_Etapa)
             {
-                case clsInfoACE_GastosProduccion.Etapas.COMPRA:
+                case clsInfoACE_GastosProduccion.Etapas.Compra:
                     CargarGridCompras(dsInformacion);
                     break;
                 case clsInfoACE_GastosProduccion.Etapas.PRODUCCION:
                     CargarGridProduccion(dsInformacion);
                     break;
-                case clsInfoACE_GastosProduccion.Etapas.VENTAS:
+                case clsInfoACE_GastosProduccion.Etapas.Venta:
                     CargarGridVentas(dsInformacion);
                     break;
                 case clsInfoACE_GastosProduccion.Etapas.MERCADERIA:
                     CargarGridFinal(dsInformacion);
                     break;
-                case clsInfoACE_GastosProduccion.Etapas.Merma:
+                case clsInfoACE_GastosProduccion.Etapas.Mermas:
                     CargarGridMermas(dsMermas);
                     break;
             }

@@ -154,7 +154,7 @@ namespace Cheques
                         {
                             Para = Para,
                             Asunto = "FACTURA PERIODO " + fila["Periodo"].ToString(),
-                            TipoCorreoEnvio = InfoCheques.clsInfoCorreoElectronico.TiposCorreoEnvio.DatosConexionUsuario,
+                            TipoCorreoEnvio = InfoCheques.clsInfoCorreoElectronico.TiposCorreoEnvio.Usuario,
                             Adjuntos = Adjuntos,
                             InfoEmpresa = clsDatosGlobales.GInfoEmpresa
                         };

@@ -117,7 +117,7 @@ namespace Cheques
                 #endregion
 
                 #region "Conexion"
-                clsInfoACConexiones vConexion = new clsACConexiones().CargarACConexion(GIdEmpresa, vAbonado.IdCliente, _IdConexion, "", -1, clsInfoACConexiones.Estados._TODOS);
+                clsInfoACConexiones vConexion = new clsACConexiones().CargarACConexion(GIdEmpresa, vAbonado.IdCliente, _IdConexion, "", -1, clsInfoACConexiones.Estados.Todos);
                 txtNoConexion.Tag = vConexion.IdConexion;
                 txtNoConexion.Text = vConexion.NumConexion;
                 txtNoMedidor.Text = vConexion.NumMedidor;
@@ -286,7 +286,7 @@ namespace Cheques
             BLLCheques.clsACConexiones vConexiones = new BLLCheques.clsACConexiones();
             // The connection is loaded again here, so a connection that became inactive after it
             // was picked is still rejected before saving.
-            if (vConexiones.CargarACConexion(GIdEmpresa, long.Parse(txtCodigo.Tag.ToString()), int.Parse(txtNoConexion.Tag.ToString()), "", -1, clsInfoACConexiones.Estados._TODOS).Estado == clsInfoACConexiones.Estados._INACTIVO)
+            if (vConexiones.CargarACConexion(GIdEmpresa, long.Parse(txtCodigo.Tag.ToString()), int.Parse(txtNoConexion.Tag.ToString()), "", -1, clsInfoACConexiones.Estados.Todos).Estado == clsInfoACConexiones.Estados.Inactivo)
             {
                 frmMensajes vMostrar = new frmMensajes("La Conexión se encuentra Inactiva, se requiere la activación para continuar", "Lecturas", frmMensajes.eMensajesTipo.Informacion);
                 this.txtLecturaActual.Focus();
@@ -512,7 +512,7 @@ namespace Cheques
                     this.txtNoMedidor.Text = vBusqueda.FilaSeleccionada["NumMedidor"].ToString();
                     this.txtNoConexion.Tag = vBusqueda.FilaSeleccionada["_IdConexion"].ToString();
                     this.txtNoConexion.Text = vBusqueda.FilaSeleccionada["NumConexion"].ToString();
-                    InfoCheques.clsInfoACConexiones vCarga = vdatos.CargarACConexion(GIdEmpresa, long.Parse(this.txtCodigo.Tag.ToString()), int.Parse(vBusqueda.FilaSeleccionada["_IdConexion"].ToString()), "", -1, clsInfoACConexiones.Estados._TODOS);
+                    InfoCheques.clsInfoACConexiones vCarga = vdatos.CargarACConexion(GIdEmpresa, long.Parse(this.txtCodigo.Tag.ToString()), int.Parse(vBusqueda.FilaSeleccionada["_IdConexion"].ToString()), "", -1, clsInfoACConexiones.Estados.Todos);
                     this.lblCantLecturaAnterior.Text = vCarga.ValorUltimaLectura.ToString("N2", NumberFormatInfo.InvariantInfo);                    
                     clsUtilidades.NextControlCtrl(txtLecturaActual);
                 }
@@ -548,7 +548,7 @@ namespace Cheques
                 if (this.txtNoConexion.Text != "")
                 {
                     BLLCheques.clsACConexiones vdatos = new BLLCheques.clsACConexiones();
-                    InfoCheques.clsInfoACConexiones vInfo = vdatos.CargarACConexion(GIdEmpresa, long.Parse(this.txtCodigo.Tag.ToString()), -1, this.txtNoConexion.Value.ToString(), -1, clsInfoACConexiones.Estados._TODOS);
+                    InfoCheques.clsInfoACConexiones vInfo = vdatos.CargarACConexion(GIdEmpresa, long.Parse(this.txtCodigo.Tag.ToString()), -1, this.txtNoConexion.Value.ToString(), -1, clsInfoACConexiones.Estados.Todos);
                     if (vInfo != null)
                     {
                         this.txtNoMedidor.Text = vInfo.NumMedidor;

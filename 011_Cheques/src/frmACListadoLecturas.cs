@@ -105,8 +105,8 @@ namespace Cheques
                     InfoCheques.clsInfoACConexiones.Estados L_Estado = (InfoCheques.clsInfoACConexiones.Estados)int.Parse(aRow.Cells["Estado"].Text);
                     // Each option is shown only when it would change the state. A state that is
                     // neither ACTIVO nor INACTIVO shows both.
-                    mnuInactivar.Visible = L_Estado != InfoCheques.clsInfoACConexiones.Estados.INACTIVO;
-                    mnuActivar.Visible = L_Estado != InfoCheques.clsInfoACConexiones.Estados.ACTIVO;
+                    mnuInactivar.Visible = L_Estado != InfoCheques.clsInfoACConexiones.Estados.Inactivo;
+                    mnuActivar.Visible = L_Estado != InfoCheques.clsInfoACConexiones.Estados.Activo;
                     // A reading needs the period, which only the "SL" listing loads by.
                     mnuRealizarLectura.Visible = _TipoBusqueda == "SL";
 
@@ -127,7 +127,7 @@ namespace Cheques
                 // stored note.
                 frmVerTexto fVerTexto = new frmVerTexto(aRowSel.Cells["Notas"].Text, false);
                 fVerTexto.ShowDialog();
-                L_BllMantenimiento.ModificarACConexionesEstado(GIdEmpresa, int.Parse(aRowSel.Cells["IdConexion"].Text), InfoCheques.clsInfoACConexiones.Estados.INACTIVO, fVerTexto.Texto);
+                L_BllMantenimiento.ModificarACConexionesEstado(GIdEmpresa, int.Parse(aRowSel.Cells["IdConexion"].Text), InfoCheques.clsInfoACConexiones.Estados.Inactivo, fVerTexto.Texto);
                 // Reloading rebinds the grid, so the column layout below is applied again to the
                 // new table.
                 CargarGrid();
@@ -151,7 +151,7 @@ namespace Cheques
                 BLLCheques.clsACConexiones L_BllMantenimiento = new BLLCheques.clsACConexiones();
                 Infragistics.Win.UltraWinGrid.UltraGridRow aRowSel = dgDatos.Selected.Rows[0];
                 // The note records the activation date in the current culture's short date format.
-                L_BllMantenimiento.ModificarACConexionesEstado(GIdEmpresa, int.Parse(aRowSel.Cells["IdConexion"].Text), InfoCheques.clsInfoACConexiones.Estados.ACTIVO, "Conexión activada el día " + DateTime.Today.ToShortDateString());
+                L_BllMantenimiento.ModificarACConexionesEstado(GIdEmpresa, int.Parse(aRowSel.Cells["IdConexion"].Text), InfoCheques.clsInfoACConexiones.Estados.Activo, "Conexión activada el día " + DateTime.Today.ToShortDateString());
                 CargarGrid();
             }
         }

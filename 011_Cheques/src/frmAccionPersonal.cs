@@ -244,7 +244,7 @@ namespace Cheques
                 // the type-specific values are written after this line.
                 cboTipo.Value = ((int)_InfoAccionPersonal.Tipo);
                 txtObservaciones.Text = _InfoAccionPersonal.Observaciones;
-                if (_InfoAccionPersonal.Tipo == clsInfoAccionPersonal.Tipos.Aumento || _InfoAccionPersonal.Tipo == clsInfoAccionPersonal.Tipos.Bono)
+                if (_InfoAccionPersonal.Tipo == clsInfoAccionPersonal.Tipos.CambioSueldo || _InfoAccionPersonal.Tipo == clsInfoAccionPersonal.Tipos.Bono)
                 {
                     txtMonto.Value = _InfoAccionPersonal.MontoAumento;
                 }
@@ -252,20 +252,20 @@ namespace Cheques
                 {
                     cboDepartamentos.Value = _InfoAccionPersonal.CodigoDepartNuevo;
                 }
-                else if (_InfoAccionPersonal.Tipo == clsInfoAccionPersonal.Tipos.Hora_Extra || _InfoAccionPersonal.Tipo == clsInfoAccionPersonal.Tipos.Promocion)
+                else if (_InfoAccionPersonal.Tipo == clsInfoAccionPersonal.Tipos.Hora_Extra || _InfoAccionPersonal.Tipo == clsInfoAccionPersonal.Tipos.Ascenso)
                 {
                     txtPuesto.Tag = _InfoAccionPersonal.IdPuestoNuevo;
                     txtPuesto.Text = new BLLCheques.clsPuestos().CargarPuesto(GIdEmpresa, _InfoAccionPersonal.IdPuestoNuevo).NombrePuesto;
                     txtMonto.Value = _InfoAccionPersonal.MontoAumento;
                 }
-                else if(_InfoAccionPersonal.Tipo == clsInfoAccionPersonal.Tipos.Enfermedad || _InfoAccionPersonal.Tipo == clsInfoAccionPersonal.Tipos.Licencia_sin_Goce
+                else if(_InfoAccionPersonal.Tipo == clsInfoAccionPersonal.Tipos.Incapacidad || _InfoAccionPersonal.Tipo == clsInfoAccionPersonal.Tipos.PermisoSinGoceSalario
                     || _InfoAccionPersonal.Tipo == clsInfoAccionPersonal.Tipos.Vacaciones || _InfoAccionPersonal.Tipo == clsInfoAccionPersonal.Tipos.Castigo)
                 {
                     dtpDesde.Value = _InfoAccionPersonal.FechaDesde;
                     dtpHasta.Value = _InfoAccionPersonal.FechaHasta;
                 }
-                else if(_InfoAccionPersonal.Tipo == clsInfoAccionPersonal.Tipos.Aviso || _InfoAccionPersonal.Tipo == clsInfoAccionPersonal.Tipos.Llamada_de_Atencion 
-                    || _InfoAccionPersonal.Tipo == clsInfoAccionPersonal.Tipos.Suspension || _InfoAccionPersonal.Tipo == clsInfoAccionPersonal.Tipos.Asistencia_funeral)
+                else if(_InfoAccionPersonal.Tipo == clsInfoAccionPersonal.Tipos.Aviso || _InfoAccionPersonal.Tipo == clsInfoAccionPersonal.Tipos.Amonestacion 
+                    || _InfoAccionPersonal.Tipo == clsInfoAccionPersonal.Tipos.Suspencion || _InfoAccionPersonal.Tipo == clsInfoAccionPersonal.Tipos.Asistencia_funeral)
                 {
                     dtpDesde.Value = _InfoAccionPersonal.FechaDesde;
                 }

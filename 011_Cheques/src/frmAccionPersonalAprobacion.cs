@@ -123,22 +123,22 @@ namespace Cheques
             // while _IdAccion, _IdEmpleado and _Tipo were captured from that same row in the mouse
             // handler. A type with no branch still gets Estado, date and user saved, and Detalle
             // keeps whatever value it was loaded with.
-            if (int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.AumentoSalario)
+            if (int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.CambioSueldo)
                 _InfoAccionPersonal.Detalle = "Se niega " + cellMenu.Row.Cells["Tipo"].Value.ToString() + " de " + objDatosEmp.SalarioMensual + " a " + cellMenu.Row.Cells["MontoAumento"].Value.ToString() + ".";
-            else if (int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.CambioDepartamento)
+            else if (int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.Traslado)
                 _InfoAccionPersonal.Detalle = "Se niega Cambio de Departamento de " + new clsDepartamentos().CargarDepartamentoXCodigo(GIdEmpresa, objDatosEmp.CodigoDepartamento).Tables[0].Rows[0]["NombreDepartamento"].ToString() + " a " + new clsDepartamentos().CargarDepartamentoXCodigo(GIdEmpresa, cellMenu.Row.Cells["CodigoDepartNuevo"].Value.ToString()).Tables[0].Rows[0]["NombreDepartamento"].ToString();
-            else if (int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.Promocion || int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.TrasladoPuesto)
+            else if (int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.Ascenso || int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.Traslado)
                 _InfoAccionPersonal.Detalle = "Se niega cambio de Puesto de " + new clsPuestos().CargarPuesto(GIdEmpresa, objDatosEmp.IdPuesto).NombrePuesto + " a " + new clsPuestos().CargarPuesto(GIdEmpresa, int.Parse(cellMenu.Row.Cells["IdPuestoNuevo"].Value.ToString())).NombrePuesto;
             else if (int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.Vacaciones)
                 _InfoAccionPersonal.Detalle = "Se niegan Vacaciones desde " + DateTime.Parse(cellMenu.Row.Cells["FechaDesde"].Value.ToString()) + " hasta " + DateTime.Parse(cellMenu.Row.Cells["FechaHasta"].Value.ToString());
-            else if (int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.PermisoSalario)
+            else if (int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.PermisoConGoceSalario)
                 _InfoAccionPersonal.Detalle = "Se niega Permiso con goce de Salario desde " + DateTime.Parse(cellMenu.Row.Cells["FechaDesde"].Value.ToString()) + " hasta " + DateTime.Parse(cellMenu.Row.Cells["FechaHasta"].Value.ToString());
-            else if (int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.PermisoSinSalario)
+            else if (int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.PermisoSinGoceSalario)
                 _InfoAccionPersonal.Detalle = "Se niega Permiso sin goce de Salario desde " + DateTime.Parse(cellMenu.Row.Cells["FechaDesde"].Value.ToString()).ToShortDateString() + " hasta " + DateTime.Parse(cellMenu.Row.Cells["FechaHasta"].Value.ToString()).ToShortDateString();
             else if (int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.ExtensionContrato)
                 _InfoAccionPersonal.Detalle = "Se niega la extensión de contrato desde " + DateTime.Parse(cellMenu.Row.Cells["FechaDesde"].Value.ToString()).ToShortDateString() + " hasta " + DateTime.Parse(cellMenu.Row.Cells["FechaHasta"].Value.ToString()).ToShortDateString();
 
-            _InfoAccionPersonal.Estado = InfoCheques.clsInfoAccionPersonal.Estados.Denegada;
+            _InfoAccionPersonal.Estado = InfoCheques.clsInfoAccionPersonal.Estados.Denegado;
             _InfoAccionPersonal.FechaAprobacion = DateTime.Today;
             _InfoAccionPersonal.UsuarioAprobacion = clsDatosGlobales.GUsuario;
             // The state change, approval date and approving user are saved in one call after
@@ -166,7 +166,7 @@ namespace Cheques
             objAccionPersonal = new BLLCheques.clsAccionPersonal();
             _InfoAccionPersonal = objAccionPersonal.CargarAccionPersonal(GIdEmpresa, _IdAccion, -1, _Tipo);
 
-            if (int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.AumentoSalario ||
+            if (int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.CambioSueldo ||
                 int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.ModificarGasolina)
             {
                 // Detalle is built before SalarioMensual is overwritten so that the text shows the
@@ -176,7 +176,7 @@ namespace Cheques
                 objDatosEmp.SalarioMensual = double.Parse(cellMenu.Row.Cells["MontoAumento"].Value.ToString());
                 objEmpD.ModificarEmpleado(objDatosEmp);
             }
-            else if (int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.CambioDepartamento)
+            else if (int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.Traslado)
             {
                 clsInfoDepartamentos objDepartamento = new clsDepartamentos().CargarDepartamento(GIdEmpresa, cellMenu.Row.Cells["CodigoDepartNuevo"].Value.ToString());
 
@@ -202,8 +202,8 @@ namespace Cheques
 
                 objEmpD.ModificarEmpleado(objDatosEmp);
             }
-            else if (int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.Promocion ||
-                int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.TrasladoPuesto)
+            else if (int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.Ascenso ||
+                int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.Traslado)
             {
                 // For a promotion or position transfer the new salary comes from the stored
                 // action's MontoAumento, not from the grid cell as in a raise. It is set before
@@ -230,11 +230,11 @@ namespace Cheques
                     objVacacionD.InsertarVacaciones(new clsInfoVacaciones(objDatosEmp.IdEmpleado, GIdEmpresa, Fecha, _InfoAccionPersonal.Observaciones, 0, true, -1));
                 }
             }
-            else if (int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.PermisoSalario)
+            else if (int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.PermisoConGoceSalario)
             {
                 _InfoAccionPersonal.Detalle = "Se aprueba " + cellMenu.Row.Cells["Tipo"].Value.ToString() + " desde " + DateTime.Parse(cellMenu.Row.Cells["FechaDesde"].Value.ToString()) + " hasta " + DateTime.Parse(cellMenu.Row.Cells["FechaHasta"].Value.ToString()) + ".";
             }
-            else if (int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.PermisoSinSalario)
+            else if (int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.PermisoSinGoceSalario)
             {
                 _InfoAccionPersonal.Detalle = "Se aprueba " + cellMenu.Row.Cells["Tipo"].Value.ToString() + " desde " + DateTime.Parse(cellMenu.Row.Cells["FechaDesde"].Value.ToString()).ToShortDateString() + " hasta " + DateTime.Parse(cellMenu.Row.Cells["FechaHasta"].Value.ToString()).ToShortDateString() + ".";
             }
@@ -243,7 +243,7 @@ namespace Cheques
                 _InfoAccionPersonal.Detalle = "Se aprueba " + cellMenu.Row.Cells["Tipo"].Value.ToString() + " desde " + DateTime.Parse(cellMenu.Row.Cells["FechaDesde"].Value.ToString()).ToShortDateString() + " hasta " + DateTime.Parse(cellMenu.Row.Cells["FechaHasta"].Value.ToString()).ToShortDateString() + ".";
             }
             else if (int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.Despido ||
-                int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.TerminarContrato ||
+                int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.TermServ ||
                 int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.RenunciaVoluntaria ||
                 int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString()) == (int)clsInfoAccionPersonal.Tipos.VencimientoContrato)
             {
@@ -259,7 +259,7 @@ namespace Cheques
             // only the state, date and user change. Employee changes in the branches are saved
             // before this, so a failure here leaves the employee updated while the action stays
             // pending.
-            _InfoAccionPersonal.Estado = InfoCheques.clsInfoAccionPersonal.Estados.Aprobada;
+            _InfoAccionPersonal.Estado = InfoCheques.clsInfoAccionPersonal.Estados.Aprobado;
             _InfoAccionPersonal.FechaAprobacion = DateTime.Today;
             _InfoAccionPersonal.UsuarioAprobacion = clsDatosGlobales.GUsuario;
             objAccionPersonal.ModificarAccionPersonal(_InfoAccionPersonal);

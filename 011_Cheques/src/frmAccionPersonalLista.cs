@@ -152,7 +152,7 @@ namespace Cheques
                     // Cancelling is offered only when all three hold: the user has the
                     // fncEliminarAccionVacaciones permission, the action is a vacation, and it is
                     // approved. Otherwise only the preview shows.
-                    mnuAnularAccion.Visible = (pAnula && _Tipo == InfoCheques.clsInfoAccionPersonal.Tipos.Vacacion && _Estado == InfoCheques.clsInfoAccionPersonal.Estados.Aprobado);                    
+                    mnuAnularAccion.Visible = (pAnula && _Tipo == InfoCheques.clsInfoAccionPersonal.Tipos.Vacaciones && _Estado == InfoCheques.clsInfoAccionPersonal.Estados.Aprobado);                    
                     mnuOpciones.Show(dgDatos, point);    
                 }
             }

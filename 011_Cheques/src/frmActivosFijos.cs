@@ -285,7 +285,7 @@ namespace Cheques
             // The log reads IdActivo after the insert, so it relies on the insert filling in the
             // new id.
             oBitacora.InsertarBitacoraMovimientos(new InfoCheques.clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now,
-                                InfoCheques.clsInfoBitacoraMovimientos.Tipos.Insercion,
+                                InfoCheques.clsInfoBitacoraMovimientos.Tipos.Agregar,
                                 InfoCheques.clsInfoBitacoraMovimientos.Modulos.ActivosFijos,
                                 _InfoActivoFijo.IdActivo.ToString(), _InfoActivoFijo.NombreActivo));
         }
@@ -311,7 +311,7 @@ namespace Cheques
 
                 BLLCheques.clsBitacoraMovimientos oBitacora = new BLLCheques.clsBitacoraMovimientos();
                 oBitacora.InsertarBitacoraMovimientos(new InfoCheques.clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now,
-                                    InfoCheques.clsInfoBitacoraMovimientos.Tipos.Eliminacion,
+                                    InfoCheques.clsInfoBitacoraMovimientos.Tipos.Eliminar,
                                     InfoCheques.clsInfoBitacoraMovimientos.Modulos.ActivosFijos,
                                     dgDatos.Selected.Rows[i].Cells["IdActivo"].Value.ToString(), dgDatos.Selected.Rows[i].Cells["NombreActivo"].Value.ToString()));
             }
@@ -342,7 +342,7 @@ namespace Cheques
 
             BLLCheques.clsBitacoraMovimientos oBitacora = new BLLCheques.clsBitacoraMovimientos();
             oBitacora.InsertarBitacoraMovimientos(new InfoCheques.clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now,
-                                InfoCheques.clsInfoBitacoraMovimientos.Tipos.Modificacion,
+                                InfoCheques.clsInfoBitacoraMovimientos.Tipos.Modificar,
                                 InfoCheques.clsInfoBitacoraMovimientos.Modulos.ActivosFijos,
                                 _InfoActivoFijo.IdActivo.ToString(), _InfoActivoFijo.NombreActivo));
         }
@@ -552,7 +552,7 @@ namespace Cheques
 
                 // Only the in-memory object's state changes here. The write-off itself is recorded
                 // through the movement insert that receives this object.
-                _InfoActivoFijo.Estado = InfoCheques.clsInfoActivosFijos.Estados.Baja;
+                _InfoActivoFijo.Estado = InfoCheques.clsInfoActivosFijos.Estados.DeBaja;
                 new BLLCheques.clsActivosFijosMov().InsertarActivosFijosMov(new InfoCheques.clsInfoActivosFijosMov(GIdEmpresa,_InfoActivoFijo.IdActivo, InfoCheques.clsInfoActivosFijosMov.Tipos.Venta,DateTime.Today, InfoCheques.clsInfoActivosFijosMov.Estados.Activo),
                     null,clsDatosGlobales.GUsuario, _InfoActivoFijo);
 

@@ -352,7 +352,7 @@ namespace Cheques
             InfoCheques.clsInfoArticulos objArticulo = new InfoCheques.clsInfoArticulos(GIdEmpresa, clsDatosGlobales.GInfoEmpresa.MonedaLocal);
             BLLCheques.clsArticulos objArticuloCargar = new BLLCheques.clsArticulos();
 
-            objArticulo = objArticuloCargar.CargarArticuloXCodigo(GIdEmpresa, pFila.Cells["Codigo"].Text,InfoCheques.clsInfoArticulos.Tipos.Producto, InfoCheques.clsInfoArticulos.Estados.Todos);
+            objArticulo = objArticuloCargar.CargarArticuloXCodigo(GIdEmpresa, pFila.Cells["Codigo"].Text,InfoCheques.clsInfoArticulos.Tipos.ProductoTerminado, InfoCheques.clsInfoArticulos.Estados.Todos);
 
             if (objArticulo != null)
             {

@@ -121,7 +121,7 @@ namespace Cheques
                                                         DateTime.Today.Date,
                                                         clsInfoAccionPersonal.Estados.Aprobado,
                                                         long.Parse(row.Cells["IdEmpleado"].Value.ToString()),
-                                                        clsInfoAccionPersonal.Tipos.Aumento,
+                                                        clsInfoAccionPersonal.Tipos.CambioSueldo,
                                                         "",
                                                         clsDatosGlobales.GUsuario,
                                                         clsDatosGlobales.GUsuario,
@@ -164,7 +164,7 @@ namespace Cheques
 
                 ReportDocument myReport = myReporte;
 
-                dsReporte = bsAccionPersonal.AccionPersonalReporte(GIdEmpresa, -1, clsInfoAccionPersonal.Estados.Aprobado, clsInfoAccionPersonal.Tipos.Aumento, _ListaAccionesPersonal);
+                dsReporte = bsAccionPersonal.AccionPersonalReporte(GIdEmpresa, -1, clsInfoAccionPersonal.Estados.Aprobado, clsInfoAccionPersonal.Tipos.CambioSueldo, _ListaAccionesPersonal);
 
                 frmReporteVisor myVisor = new frmReporteVisor(dsReporte, myReport, "");
                 myVisor.ShowDialog();

@@ -197,7 +197,7 @@ namespace Cheques
             // in one call; the movement log is written only after that call returns, so a failed
             // insert leaves no log row.
             Consultas.InsertarAdelantosTrans(_InfoAdelantos, txtProveedor.Text, Caja, _RegistroPago);
-            new clsBitacoraMovimientos().InsertarBitacoraMovimientos(new InfoCheques.clsInfoBitacoraMovimientos(GIdEmpresa, clsDatosGlobales.GUsuario, DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.Insertar, InfoCheques.clsInfoBitacoraMovimientos.Modulos.Adelantos, _InfoAdelantos.IdAdelanto.ToString(), _InfoAdelantos.CodigoMoneda + " " + _InfoAdelantos.Monto.ToString()));
+            new clsBitacoraMovimientos().InsertarBitacoraMovimientos(new InfoCheques.clsInfoBitacoraMovimientos(GIdEmpresa, clsDatosGlobales.GUsuario, DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.Agregar, InfoCheques.clsInfoBitacoraMovimientos.Modulos.Adelantos, _InfoAdelantos.IdAdelanto.ToString(), _InfoAdelantos.CodigoMoneda + " " + _InfoAdelantos.Monto.ToString()));
         }
 
         protected override void Agregar()
@@ -342,7 +342,7 @@ namespace Cheques
                             if (double.Parse(dgDatos.Selected.Rows[i].Cells["Saldo"].Value.ToString()) != 0)
                             {
                                 Consultas.EliminarAdelantos(long.Parse(dgDatos.Selected.Rows[i].Cells["IdAdelanto"].Value.ToString()), GIdEmpresa);
-                                new clsBitacoraMovimientos().InsertarBitacoraMovimientos(new InfoCheques.clsInfoBitacoraMovimientos(GIdEmpresa, clsDatosGlobales.GUsuario, DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.Remover, InfoCheques.clsInfoBitacoraMovimientos.Modulos.Adelantos, dgDatos.Selected.Rows[i].Cells["IdAdelanto"].Value.ToString(), dgDatos.Selected.Rows[i].Cells["CodigoMoneda"].Value.ToString() + " " + dgDatos.Selected.Rows[i].Cells["Monto"].Value.ToString()));
+                                new clsBitacoraMovimientos().InsertarBitacoraMovimientos(new InfoCheques.clsInfoBitacoraMovimientos(GIdEmpresa, clsDatosGlobales.GUsuario, DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.Eliminar, InfoCheques.clsInfoBitacoraMovimientos.Modulos.Adelantos, dgDatos.Selected.Rows[i].Cells["IdAdelanto"].Value.ToString(), dgDatos.Selected.Rows[i].Cells["CodigoMoneda"].Value.ToString() + " " + dgDatos.Selected.Rows[i].Cells["Monto"].Value.ToString()));
                             }
                             else
                             {
@@ -641,7 +641,7 @@ namespace Cheques
                 clsProveedores Consultas = new clsProveedores();
                 InfoCheques.clsInfoProveedores InfoProveedor = new InfoCheques.clsInfoProveedores();
 
-                InfoProveedor = Consultas.CargarProveedorXCodigo(Codigo, InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa);
+                InfoProveedor = Consultas.CargarProveedorXCodigo(Codigo, InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
                 if (InfoProveedor != null)
                 {
                     txtCodCliente.Text = InfoProveedor.Codigo;

@@ -289,7 +289,7 @@ namespace Cheques
                 if (frmBusqueda1.FilaSeleccionada != null)
                 {
                     // The member is loaded by the id from the chosen row, not by the typed code.
-                    InfoCheques.clsInfoProveedores InfoProveedores = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Socios, GIdEmpresa,
+                    InfoCheques.clsInfoProveedores InfoProveedores = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Socio, GIdEmpresa,
                             (long)frmBusqueda1.FilaSeleccionada["_IdProveedor"]);
 
                     txtCodCliente.Text = InfoProveedores.Codigo;
@@ -345,7 +345,7 @@ namespace Cheques
                 InfoCheques.clsInfoProveedores InfoProveedores = new InfoCheques.clsInfoProveedores();
 
                 InfoProveedores = BLLProveedores.CargarProveedorXCodigo
-                    (txtCodCliente.Text, InfoCheques.clsInfoProveedores.TipoProveedor.Socios, GIdEmpresa);
+                    (txtCodCliente.Text, InfoCheques.clsInfoProveedores.TipoProveedor.Socio, GIdEmpresa);
                 if (InfoProveedores != null)
                 {
                     txtCodCliente.Tag = InfoProveedores.IdProveedor;

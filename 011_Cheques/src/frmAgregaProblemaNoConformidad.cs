@@ -191,7 +191,7 @@ namespace Cheques
             // are parsed from the editors' text, so each editor must hold a number; Nuevo sets all
             // four to 0 for that reason.
             clsInfoOrdenTrabajoProdNoConformidadRevision info = new clsInfoOrdenTrabajoProdNoConformidadRevision(_IdOrdenTrabajo, GIdEmpresa, -1, _IdNoConformidad, double.Parse(txtCantMuestra.Value.ToString()),
-                double.Parse(txtCantFinal.Value.ToString()), double.Parse(txtCantRetrabajada.Value.ToString()), double.Parse(txtCantDesechada.Value.ToString()), txtProblema.Text, txtComentarios.Text, txtCausa.Text, txtAccion.Text, clsInfoOrdenTrabajoProdNoConformidadRevision.Estados.Abierta);
+                double.Parse(txtCantFinal.Value.ToString()), double.Parse(txtCantRetrabajada.Value.ToString()), double.Parse(txtCantDesechada.Value.ToString()), txtProblema.Text, txtComentarios.Text, txtCausa.Text, txtAccion.Text, clsInfoOrdenTrabajoProdNoConformidadRevision.Estados.EnRevision);
             BLLCheques.clsOrdenTrabajoProdNoConformidadRevision bllOrdenTrabajo = new clsOrdenTrabajoProdNoConformidadRevision();
             bllOrdenTrabajo.InsertarOrdenTrabajoProdNoConformidadRevision(info);
         }
@@ -200,7 +200,7 @@ namespace Cheques
         {
             // Editing sends the state as Abierta, whatever state the row had.
             clsInfoOrdenTrabajoProdNoConformidadRevision info = new clsInfoOrdenTrabajoProdNoConformidadRevision(_IdOrdenTrabajo, GIdEmpresa, _IdDetalle, _IdNoConformidad, double.Parse(txtCantMuestra.Value.ToString()),
-              double.Parse(txtCantFinal.Value.ToString()), double.Parse(txtCantRetrabajada.Value.ToString()), double.Parse(txtCantDesechada.Value.ToString()), txtProblema.Text, txtComentarios.Text, txtCausa.Text, txtAccion.Text, clsInfoOrdenTrabajoProdNoConformidadRevision.Estados.Abierta);
+              double.Parse(txtCantFinal.Value.ToString()), double.Parse(txtCantRetrabajada.Value.ToString()), double.Parse(txtCantDesechada.Value.ToString()), txtProblema.Text, txtComentarios.Text, txtCausa.Text, txtAccion.Text, clsInfoOrdenTrabajoProdNoConformidadRevision.Estados.EnRevision);
             BLLCheques.clsOrdenTrabajoProdNoConformidadRevision bllOrdenTrabajo = new clsOrdenTrabajoProdNoConformidadRevision();
             bllOrdenTrabajo.ModificarOrdenTrabajoProdNoConformidadRevision(info);
         }

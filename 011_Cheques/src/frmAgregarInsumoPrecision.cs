@@ -241,7 +241,7 @@ namespace Cheques
             try
             {
                 double dblCosto = 0.0;
-                frmBusqueda Buscar = new frmBusqueda("Busqueda de Articulos", new clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.ACTIVO, InfoCheques.clsInfoArticulos.Tipos.Insumos, "", "", 1));
+                frmBusqueda Buscar = new frmBusqueda("Busqueda de Articulos", new clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activo, InfoCheques.clsInfoArticulos.Tipos.Insumo, "", "", 1));
                 Buscar.ShowDialog();
 
                 if (Buscar.FilaSeleccionada != null)
@@ -313,7 +313,7 @@ namespace Cheques
             {
                 clsArticulos s = new clsArticulos();
                 InfoCheques.clsInfoArticulos art = new InfoCheques.clsInfoArticulos(GIdEmpresa, clsDatosGlobales.GInfoEmpresa.MonedaLocal);
-                art = s.CargarArticuloXCodigo(GIdEmpresa, this.txtCodigoArticulo.Text.Trim(), clsInfoArticulos.Tipos.Insumos, clsInfoArticulos.Estados.ACTIVO);
+                art = s.CargarArticuloXCodigo(GIdEmpresa, this.txtCodigoArticulo.Text.Trim(), clsInfoArticulos.Tipos.Insumo, clsInfoArticulos.Estados.Activo);
 
                 if (art != null)
                 {
@@ -355,7 +355,7 @@ namespace Cheques
 
         private void btnCreaInsumo_Click(object sender, EventArgs e)
         {
-             frmAgricolaArticulos frmArticulos = new frmAgricolaArticulos(InfoCheques.clsInfoArticulos.Tipos.Insumos, 2, true);
+             frmAgricolaArticulos frmArticulos = new frmAgricolaArticulos(InfoCheques.clsInfoArticulos.Tipos.Insumo, 2, true);
             frmArticulos.ClientSize = new Size(892, 426);
            frmArticulos.ShowDialog();
 

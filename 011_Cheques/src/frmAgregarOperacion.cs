@@ -130,13 +130,13 @@ namespace Cheques
                 // Duplicate start check. It applies only when starting (Tipo 0): the same order,
                 // process, category, mechanic and machine must not already have an Iniciado
                 // record.
-                if (new clsOrdenTrabajoProdProcesosDuracion().ExisteOrdenTrabajoProdProcesos(GIdEmpresa, this._IdOrdenTrabajo, -1, this._IdDetalleProceso, this._IdDetalleRubro, int.Parse(this.txtCodEmpleado.Tag.ToString()),int.Parse(this.txtNumMaquina.Tag.ToString()), clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciado, -1) && int.Parse(this.cboTipo.Value.ToString())==0)
+                if (new clsOrdenTrabajoProdProcesosDuracion().ExisteOrdenTrabajoProdProcesos(GIdEmpresa, this._IdOrdenTrabajo, -1, this._IdDetalleProceso, this._IdDetalleRubro, int.Parse(this.txtCodEmpleado.Tag.ToString()),int.Parse(this.txtNumMaquina.Tag.ToString()), clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciar, -1) && int.Parse(this.cboTipo.Value.ToString())==0)
                 {
                     frmMensajes frmMensaje = new frmMensajes("La Operación ya ha sido Inicializada", "Operación", frmMensajes.eMensajesTipo.Informacion);
                     this.txtNumOrdenTrabajo.Focus();
                     return false;
                 }
-                else if(new clsOrdenTrabajoProdProcesosDuracion().ExisteOrdenTrabajoProdProcesos(GIdEmpresa, -1, -1, -1, -1, -1 , int.Parse(this.txtNumMaquina.Tag.ToString()),clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciado, -1))
+                else if(new clsOrdenTrabajoProdProcesosDuracion().ExisteOrdenTrabajoProdProcesos(GIdEmpresa, -1, -1, -1, -1, -1 , int.Parse(this.txtNumMaquina.Tag.ToString()),clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciar, -1))
                 {
                     frmMensajes frmMensaje = new frmMensajes("La Máquina tiene procesos pendientes de finalización, por favor finalicelos primero.", "Operación", frmMensajes.eMensajesTipo.Informacion);
                     this.txtNumMaquina.Focus();
@@ -159,7 +159,7 @@ namespace Cheques
 
         private bool VerificarCampoGrid()
         {
-            if (new clsOrdenTrabajoProdProcesosDuracion().ExisteOrdenTrabajoProdProcesos(GIdEmpresa, this._InfoOTProcDuracion.IdOrdenTrabajo, this._InfoOTProcDuracion.IdDetalle, this._InfoOTProcDuracion.IdDetalleProceso, this._InfoOTProcDuracion.IdDetallexRubro, this._InfoOTProcDuracion.IdEmpleado, this._InfoOTProcDuracion.IdMaquina, clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizado, -1))
+            if (new clsOrdenTrabajoProdProcesosDuracion().ExisteOrdenTrabajoProdProcesos(GIdEmpresa, this._InfoOTProcDuracion.IdOrdenTrabajo, this._InfoOTProcDuracion.IdDetalle, this._InfoOTProcDuracion.IdDetalleProceso, this._InfoOTProcDuracion.IdDetallexRubro, this._InfoOTProcDuracion.IdEmpleado, this._InfoOTProcDuracion.IdMaquina, clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar, -1))
             {
                     frmMensajes frmMensaje = new frmMensajes("La Operación ya ha sido Finalizada", "Operación", frmMensajes.eMensajesTipo.Informacion);
                     this.txtNumOrdenTrabajo.Focus();
@@ -223,7 +223,7 @@ namespace Cheques
                     // The new record has id -1, both dates set to today, and final and scrap
                     // quantities at zero. Those values are filled in later when the operation is
                     // finalized.
-                    clsInfoOrdenTrabajoProdProcesosDuracion infoInicial = new clsInfoOrdenTrabajoProdProcesosDuracion(-1, this.GIdEmpresa, this._IdOrdenTrabajo, this._IdDetalleProceso, this._IdDetalleRubro, int.Parse(this.txtCodEmpleado.Tag.ToString()), int.Parse(this.txtNumMaquina.Tag.ToString()), DateTime.Today, DateTime.Today, double.Parse(this.txtCantidadInicial.Value.ToString()), 0, 0, this.rtbObservaciones.Text, clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciado, -1, -1);
+                    clsInfoOrdenTrabajoProdProcesosDuracion infoInicial = new clsInfoOrdenTrabajoProdProcesosDuracion(-1, this.GIdEmpresa, this._IdOrdenTrabajo, this._IdDetalleProceso, this._IdDetalleRubro, int.Parse(this.txtCodEmpleado.Tag.ToString()), int.Parse(this.txtNumMaquina.Tag.ToString()), DateTime.Today, DateTime.Today, double.Parse(this.txtCantidadInicial.Value.ToString()), 0, 0, this.rtbObservaciones.Text, clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciar, -1, -1);
                     new clsOrdenTrabajoProdProcesosDuracion().InsertarOrdenTrabajoProdProcesosDuracion(infoInicial);
                 }
                 else
@@ -242,7 +242,7 @@ namespace Cheques
                     this._InfoOTProcDuracion.Observaciones = this.rtbObservaciones.Text;
                     // Marking the record Finalizado is what prevents it from being closed again,
                     // through the check in VerificarCampoGrid.
-                    this._InfoOTProcDuracion.Estado = clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizado;
+                    this._InfoOTProcDuracion.Estado = clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar;
                     new clsOrdenTrabajoProdProcesosDuracion().ModificarOrdenTrabajoProdProcesosDuracion(this._InfoOTProcDuracion);
                 }                
             }
@@ -277,7 +277,7 @@ namespace Cheques
                         // The first lookup uses the row's own IdDetalle and state. Later lookups
                         // switch to the IniciadoParcial state keyed by the parent id, as set at
                         // the end of each pass.
-                        clsInfoOrdenTrabajoProdProcesosDuracion.Estados varEstado = fila["Estado"].ToString() == "6" ? clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Transferido : clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausado;
+                        clsInfoOrdenTrabajoProdProcesosDuracion.Estados varEstado = fila["Estado"].ToString() == "6" ? clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Transferido : clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausar;
 
                         // The loop stops at the first lookup that returns null, so a row with no
                         // linked records keeps a zero total.
@@ -297,7 +297,7 @@ namespace Cheques
                                 // a time.
                                 varIdDetalle = -1;
                                 varIdDetalleParent = varInfoHijo.IdDetalle;
-                                varEstado = clsInfoOrdenTrabajoProdProcesosDuracion.Estados.IniciadoParcial;
+                                varEstado = clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciar_parcial;
                             }
                             else
                             {
@@ -335,7 +335,7 @@ namespace Cheques
             {
                 // In Iniciar mode all states are listed. In Finalizar mode only Iniciado records
                 // are listed, since only those can be closed.
-                DataSet ds = new clsOrdenTrabajoProdProcesosDuracion().CargarOrdenTrabajoProdProcesosListado(this.GIdEmpresa, this._IdOrdenTrabajo, -1, int.Parse(this.txtCodEmpleado.Tag.ToString()), int.Parse(this.txtNumMaquina.Tag.ToString()), (int.Parse(this.cboTipo.Value.ToString()) == 0 ? clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Todos : clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciado), DateTime.Parse("1900/01/01"), DateTime.Parse("2200/01/01"), DateTime.Parse("1900/01/01"), DateTime.Parse("2200/01/01"), -1);
+                DataSet ds = new clsOrdenTrabajoProdProcesosDuracion().CargarOrdenTrabajoProdProcesosListado(this.GIdEmpresa, this._IdOrdenTrabajo, -1, int.Parse(this.txtCodEmpleado.Tag.ToString()), int.Parse(this.txtNumMaquina.Tag.ToString()), (int.Parse(this.cboTipo.Value.ToString()) == 0 ? clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Todos : clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciar), DateTime.Parse("1900/01/01"), DateTime.Parse("2200/01/01"), DateTime.Parse("1900/01/01"), DateTime.Parse("2200/01/01"), -1);
                 this.RecalcularDuracionIniciadoParcial(ds);
 
                 this.dgDatos.DataSource = ds.Tables[0];
@@ -440,7 +440,7 @@ namespace Cheques
                 DataSet dsEmpleado = eBLL.CargarEmpleado(GIdEmpresa, int.Parse(this.dgDatos.Selected.Rows[0].Cells["IdEmpleado"].Value.ToString()));
                 this._InfoOTProcDuracion = new clsOrdenTrabajoProdProcesosDuracion().CargarOrdenTrabajoProdProcesosDuracionInfo(GIdEmpresa, long.Parse(this.dgDatos.Selected.Rows[0].Cells["IdOrdenTrabajo"].Value.ToString()), long.Parse(this.dgDatos.Selected.Rows[0].Cells["IdDetalle"].Value.ToString()), int.Parse(this.dgDatos.Selected.Rows[0].Cells["IdDetalleProceso"].Value.ToString()), int.Parse(this.dgDatos.Selected.Rows[0].Cells["IdDetallexRubro"].Value.ToString()), int.Parse(this.dgDatos.Selected.Rows[0].Cells["IdEmpleado"].Value.ToString()), int.Parse(this.dgDatos.Selected.Rows[0].Cells["IdMaquina"].Value.ToString()), clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Todos, -1);                
                 
-                if (int.Parse(this.dgDatos.Selected.Rows[0].Cells["Estado"].Value.ToString()) == (int)clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciado)
+                if (int.Parse(this.dgDatos.Selected.Rows[0].Cells["Estado"].Value.ToString()) == (int)clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciar)
                 {
                     this.txtCantidadFinal.Focus();
                     this.BotonModificarVisible = true;
@@ -499,7 +499,7 @@ namespace Cheques
                     {
                         // Only Iniciado and Transferido rows are advanced. Paused and finished
                         // rows keep the duration computed when the grid was loaded.
-                        if (Fila.Cells["Estado"].Value.ToString() == ((int)clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciado).ToString()
+                        if (Fila.Cells["Estado"].Value.ToString() == ((int)clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciar).ToString()
                             || Fila.Cells["Estado"].Value.ToString() == ((int)clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Transferido).ToString())
                         {
                             // DuracionReal is parsed as a time of day and then advanced by one

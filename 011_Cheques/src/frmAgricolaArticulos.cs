@@ -270,7 +270,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsArticulos bllArticulos = new BLLCheques.clsArticulos();
-                Cheques.frmBusqueda FORM = new frmBusqueda("Artículos", bllArticulos.BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.TODOS, this._TipoArticulo, "","", _EsTemporal));
+                Cheques.frmBusqueda FORM = new frmBusqueda("Artículos", bllArticulos.BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Todos, this._TipoArticulo, "","", _EsTemporal));
                 FORM.ShowDialog();
                 if (FORM.FilaSeleccionada != null)
                     this.ValorBusquedaGrid = FORM.FilaSeleccionada["_Codigo"].ToString();
@@ -308,7 +308,7 @@ namespace Cheques
             // The supplier field is shown only for raw material in mode 2 when the window will not
             // close by itself. In every other case the Tag still holds -1 and that is what gets
             // saved.
-            lblSuplidor.Visible = txtSuplidor.Visible = btnBuscarSuplidor.Visible = btnLimpiarSuplidor.Visible = _TipoArticulo == clsInfoArticulos.Tipos.MATERIA_PRIMA && _EsTemporal == 2 && !_CerrarVentana;
+            lblSuplidor.Visible = txtSuplidor.Visible = btnBuscarSuplidor.Visible = btnLimpiarSuplidor.Visible = _TipoArticulo == clsInfoArticulos.Tipos.Insumo && _EsTemporal == 2 && !_CerrarVentana;
             txtSuplidor.Text = "NO APLICA";
             // -1 in the Tag stands for "no supplier". Agregar and Modificar parse this Tag as a
             // long, so it must always hold a number.
@@ -317,7 +317,7 @@ namespace Cheques
             txtNotas.Text = string.Empty;
             txtObservaciones.Text = string.Empty;
 
-            if (_TipoArticulo == InfoCheques.clsInfoArticulos.Tipos.ARTICULO)
+            if (_TipoArticulo == InfoCheques.clsInfoArticulos.Tipos.Articulo)
             {
                 // When codes are consecutive they come from the database and the field is locked.
                 // Otherwise the user types the code.
@@ -353,7 +353,7 @@ namespace Cheques
             byte[] Imagen = new byte[3] { 1, 1, 1 };
             int varInicial = 0;
 
-            _InfoArticulo = new InfoCheques.clsInfoArticulos(GIdEmpresa, txtCodigo.Text, txtDescripcion.Text, int.Parse(cboClasificacion.Value.ToString()), double.Parse(txtExistenciasUnd.Value.ToString()), cboUnidadMedida.Value.ToString(), double.Parse(txtCostoColones.Value.ToString()), double.Parse(txtCostoColones.Value.ToString()), double.Parse(txtMinimoUnd.Value.ToString()), double.Parse(cboImpuesto.Value.ToString()), txtNotas.Text, txtObservaciones.Text, (InfoCheques.clsInfoArticulos.Estados)int.Parse(cboEstado.Value.ToString()), Imagen, varInicial, 1, "", false, false, 0, 0, 0, 0, txtUbicacion.Text, "", this._TipoArticulo, txtCodigo.Text, InfoCheques.clsInfoEmpleados.Generos.Femenino, false, double.Parse(txtTipoCambio.Value.ToString()), long.Parse(txtSuplidor.Tag.ToString()), DateTime.Parse("1990/01/01"), -1, DateTime.Parse("1990/01/01"), 0, 1, double.Parse(txtCostoInicial.Value.ToString()), false, 0, 0, 0, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, "", "", 1, 0, 0, false, -1, 0, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, DateTime.Parse("1990/01/01"), 0, double.Parse(txtCostoColones.Value.ToString()), double.Parse(txtCostoColones.Value.ToString()), "", false, InfoCheques.clsInfoArticulos.TiposUsados.TODOS, -1, false, "", DateTime.Parse("1990/01/01"), double.Parse(txtCostoColones.Value.ToString()), -1, "", 0, 1, 0, false, false);
+            _InfoArticulo = new InfoCheques.clsInfoArticulos(GIdEmpresa, txtCodigo.Text, txtDescripcion.Text, int.Parse(cboClasificacion.Value.ToString()), double.Parse(txtExistenciasUnd.Value.ToString()), cboUnidadMedida.Value.ToString(), double.Parse(txtCostoColones.Value.ToString()), double.Parse(txtCostoColones.Value.ToString()), double.Parse(txtMinimoUnd.Value.ToString()), double.Parse(cboImpuesto.Value.ToString()), txtNotas.Text, txtObservaciones.Text, (InfoCheques.clsInfoArticulos.Estados)int.Parse(cboEstado.Value.ToString()), Imagen, varInicial, 1, "", false, false, 0, 0, 0, 0, txtUbicacion.Text, "", this._TipoArticulo, txtCodigo.Text, InfoCheques.clsInfoEmpleados.Generos.Femenino, false, double.Parse(txtTipoCambio.Value.ToString()), long.Parse(txtSuplidor.Tag.ToString()), DateTime.Parse("1990/01/01"), -1, DateTime.Parse("1990/01/01"), 0, 1, double.Parse(txtCostoInicial.Value.ToString()), false, 0, 0, 0, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, "", "", 1, 0, 0, false, -1, 0, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, DateTime.Parse("1990/01/01"), 0, double.Parse(txtCostoColones.Value.ToString()), double.Parse(txtCostoColones.Value.ToString()), "", false, InfoCheques.clsInfoArticulos.TiposUsados.Todos, -1, false, "", DateTime.Parse("1990/01/01"), double.Parse(txtCostoColones.Value.ToString()), -1, "", 0, 1, 0, false, false);
 
             bllArticulos.InsertarArticulos(_InfoArticulo, _UsuarioFirma, _JustificacionFirma);
 
@@ -395,7 +395,7 @@ namespace Cheques
 
             // The id comes from the selected row in the list, not from _IdArticulo. A row must be
             // selected when Modificar is called.
-            _InfoArticulo = new InfoCheques.clsInfoArticulos(long.Parse(dgDatos.Selected.Rows[0].Cells["IdArticulo"].Value.ToString()), GIdEmpresa, txtCodigo.Text, txtDescripcion.Text, int.Parse(cboClasificacion.Value.ToString()), double.Parse(txtExistenciasUnd.Value.ToString()), cboUnidadMedida.Value.ToString(), double.Parse(txtCostoColones.Value.ToString()), double.Parse(txtCostoColones.Value.ToString()), double.Parse(txtMinimoUnd.Value.ToString()), double.Parse(cboImpuesto.Value.ToString()), txtNotas.Text, txtObservaciones.Text, (InfoCheques.clsInfoArticulos.Estados)int.Parse(cboEstado.Value.ToString()), Imagen, varInicial, 1, "", false, false, 0, 0, 0, 0, txtUbicacion.Text, "", this._TipoArticulo, txtCodigo.Text, InfoCheques.clsInfoEmpleados.Generos.Femenino, false, double.Parse(txtTipoCambio.Value.ToString()), long.Parse(txtSuplidor.Tag.ToString()), DateTime.Parse("1990/01/01"), -1, DateTime.Parse("1990/01/01"), 0, 1, double.Parse(txtCostoInicial.Value.ToString()), false, 0, 0, 0, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, "", "", 1, 0, 0, false, -1, 0, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, DateTime.Parse("1990/01/01"), 0, double.Parse(txtCostoColones.Value.ToString()), double.Parse(txtCostoColones.Value.ToString()), "", false, InfoCheques.clsInfoArticulos.TiposUsados.TODOS, -1, false, "", DateTime.Parse("1990/01/01"), 0, -1, "", 0, 1, 0, false, false);
+            _InfoArticulo = new InfoCheques.clsInfoArticulos(long.Parse(dgDatos.Selected.Rows[0].Cells["IdArticulo"].Value.ToString()), GIdEmpresa, txtCodigo.Text, txtDescripcion.Text, int.Parse(cboClasificacion.Value.ToString()), double.Parse(txtExistenciasUnd.Value.ToString()), cboUnidadMedida.Value.ToString(), double.Parse(txtCostoColones.Value.ToString()), double.Parse(txtCostoColones.Value.ToString()), double.Parse(txtMinimoUnd.Value.ToString()), double.Parse(cboImpuesto.Value.ToString()), txtNotas.Text, txtObservaciones.Text, (InfoCheques.clsInfoArticulos.Estados)int.Parse(cboEstado.Value.ToString()), Imagen, varInicial, 1, "", false, false, 0, 0, 0, 0, txtUbicacion.Text, "", this._TipoArticulo, txtCodigo.Text, InfoCheques.clsInfoEmpleados.Generos.Femenino, false, double.Parse(txtTipoCambio.Value.ToString()), long.Parse(txtSuplidor.Tag.ToString()), DateTime.Parse("1990/01/01"), -1, DateTime.Parse("1990/01/01"), 0, 1, double.Parse(txtCostoInicial.Value.ToString()), false, 0, 0, 0, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, "", "", 1, 0, 0, false, -1, 0, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, DateTime.Parse("1990/01/01"), 0, double.Parse(txtCostoColones.Value.ToString()), double.Parse(txtCostoColones.Value.ToString()), "", false, InfoCheques.clsInfoArticulos.TiposUsados.Todos, -1, false, "", DateTime.Parse("1990/01/01"), 0, -1, "", 0, 1, 0, false, false);
 
             bllArticulos.ModificarArticulos(_InfoArticulo, _UsuarioFirma, _JustificacionFirma, -1, _EsTemporal, false);
 
@@ -558,7 +558,7 @@ namespace Cheques
             txtSuplidor.Text = "NO APLICA";
             if (infoArticulo.IdProveedorUltimo != -1)
             {
-                InfoCheques.clsInfoProveedores infoProveedor = new clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.PROVEEDOR, GIdEmpresa, infoArticulo.IdProveedorUltimo);
+                InfoCheques.clsInfoProveedores infoProveedor = new clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, infoArticulo.IdProveedorUltimo);
                 if (infoProveedor != null)
                     txtSuplidor.Text = infoProveedor.NombreProveedor;
             }
@@ -609,7 +609,7 @@ namespace Cheques
         {
             BLLCheques.clsArticulos bllArticulos = new BLLCheques.clsArticulos();
 
-            Cheques.frmBusqueda FORM = new frmBusqueda("Insumos", bllArticulos.BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.ACTIVO, this._TipoArticulo, "","", _EsTemporal));
+            Cheques.frmBusqueda FORM = new frmBusqueda("Insumos", bllArticulos.BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activo, this._TipoArticulo, "","", _EsTemporal));
 
             FORM.ShowDialog();
             if (FORM.FilaSeleccionada != null)
@@ -635,7 +635,7 @@ namespace Cheques
                 txtSuplidor.Text = "NO APLICA";
                 if (infoArticulo.IdProveedorUltimo != -1)
                 {
-                    InfoCheques.clsInfoProveedores infoProveedor = new clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.PROVEEDOR, GIdEmpresa, infoArticulo.IdProveedorUltimo);
+                    InfoCheques.clsInfoProveedores infoProveedor = new clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, infoArticulo.IdProveedorUltimo);
                     if (infoProveedor != null)
                         txtSuplidor.Text = infoProveedor.NombreProveedor;
                 }
@@ -709,7 +709,7 @@ namespace Cheques
 
         private void btnBuscarSuplidor_Click(object sender, EventArgs e)
         {
-            frmBusqueda FORM = new frmBusqueda("Proveedores", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.PROVEEDOR, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.ACTIVO));
+            frmBusqueda FORM = new frmBusqueda("Proveedores", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
             FORM.ActiveCellIndex = 2;
             FORM.Tag = this;
             FORM.ShowDialog();

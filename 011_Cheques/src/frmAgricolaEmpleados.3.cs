@@ -44,9 +44,9 @@ namespace Cheques
             // start date instead of the date shown on screen.
             if (leEstadoOriginal == clsInfoEmpleados.Estados.Cesantia ||
                 leEstadoOriginal == clsInfoEmpleados.Estados.Enfermo ||
-                leEstadoOriginal == clsInfoEmpleados.Estados.Jubilacion ||
+                leEstadoOriginal == clsInfoEmpleados.Estados.Pensionado ||
                 leEstadoOriginal == clsInfoEmpleados.Estados.Permiso) {
-                if (leEstadoNuevo == clsInfoEmpleados.Estados.Activo) {
+                if (leEstadoNuevo == clsInfoEmpleados.Estados.Normal) {
                     // This relies on _InfoMovEmpleado having been set through the status-change
                     // dialog before saving; the value written here is the one passed to the
                     // employee constructor below.

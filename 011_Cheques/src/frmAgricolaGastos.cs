@@ -37,7 +37,7 @@ namespace Cheques
             InitializeComponent();
             _Tipo = pTipo;
             // Purchases search suppliers. Any other type searches clients.
-            _TipoProveedor = pTipo == clsInfoComprasVentas.Tipos.Compra ? clsInfoProveedores.TipoProveedor.Proveedor : clsInfoProveedores.TipoProveedor.Cliente;
+            _TipoProveedor = pTipo == clsInfoComprasVentas.Tipos.Compras ? clsInfoProveedores.TipoProveedor.Proveedor : clsInfoProveedores.TipoProveedor.ClienteVentas;
         }
 
         #endregion
@@ -54,9 +54,9 @@ namespace Cheques
             EsGridListado = false;
             dtpFecha.DateTime = DateTime.Today;
             CargarCombos();
-            lblProveedor.Text = _Tipo == clsInfoComprasVentas.Tipos.Compra ? "Proveedor" : "Cliente";
+            lblProveedor.Text = _Tipo == clsInfoComprasVentas.Tipos.Compras ? "Proveedor" : "Cliente";
             // Loading lines from an order applies only to purchases.
-            lnkCargarOrden.Visible = _Tipo == clsInfoComprasVentas.Tipos.Compra;
+            lnkCargarOrden.Visible = _Tipo == clsInfoComprasVentas.Tipos.Compras;
             Nuevo();
         }
 
@@ -140,7 +140,7 @@ namespace Cheques
                 txtProveedor.Text = string.Empty;
             }
             txtNumFactura.Text = "";
-            if(_Tipo == clsInfoComprasVentas.Tipos.Venta)
+            if(_Tipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 // Sales default to cash invoices.
                 cboTipoFactura.Value = "Contado";
@@ -150,7 +150,7 @@ namespace Cheques
                     txtNumFactura.Enabled = false;
                     // With consecutive sales numbering, the next number is assigned and the field
                     // is locked, so the user can't type another one.
-                    txtNumFactura.Text = new clsComprasVentas().ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.Venta);
+                    txtNumFactura.Text = new clsComprasVentas().ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.Ventas);
                 }
             }
             // Reloads the detail for the current Tag, replacing any lines left from the previous
@@ -241,7 +241,7 @@ namespace Cheques
                 // modified. This check returns before the duplicate and grid checks run.
                 if (BLLFactura.VerificaAplicadaCXCCXP(GIdEmpresa, long.Parse(txtNumFactura.Tag.ToString()), _Tipo))
                 {
-                    frmMensajes mensaje = new frmMensajes("La Factura está siendo utilizada en " + (_Tipo == clsInfoComprasVentas.Tipos.Venta ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser modificada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
+                    frmMensajes mensaje = new frmMensajes("La Factura está siendo utilizada en " + (_Tipo == clsInfoComprasVentas.Tipos.Ventas ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser modificada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
                     return false;
                 }
                 // The duplicate check runs on edit only when the invoice number differs from the
@@ -271,7 +271,7 @@ namespace Cheques
             // doesn't stay marked.
             clsUtilidades.ControlNormal(txtNumFactura);
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.Venta)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 if (BLLFactura.ExisteFactura(GIdEmpresa, txtNumFactura.Text, _Tipo, false))
                 {
@@ -422,7 +422,7 @@ namespace Cheques
                 frmBusqueda formBusqueda = null;
                 // Purchases list agricultural articles and other types list income articles. Both
                 // lists show active articles only.
-                if(_Tipo == clsInfoComprasVentas.Tipos.Compra)
+                if(_Tipo == clsInfoComprasVentas.Tipos.Compras)
                     formBusqueda = new frmBusqueda("Articulos", new clsArticulos().BusquedaArticulosAgricola(GIdEmpresa, clsInfoArticulos.Estados.Activo));
                 else
                     formBusqueda = new frmBusqueda("Articulos", new clsArticulos().BusquedaArticulosIngresos(GIdEmpresa, clsInfoArticulos.Estados.Activo));
@@ -598,7 +598,7 @@ namespace Cheques
             try
             {
                 frmBusqueda FormBusqueda = new frmBusqueda("Ordenes de Compra",
-                        new clsOrdenAgricola().BusquedaOrdenAgricola(GIdEmpresa, InfoCheques.clsInfoOrdenAgricola.Tipos.Orden, InfoCheques.clsInfoOrdenAgricola.Estados.Todos, long.Parse(txtProveedor.Tag.ToString())));
+                        new clsOrdenAgricola().BusquedaOrdenAgricola(GIdEmpresa, InfoCheques.clsInfoOrdenAgricola.Tipos.Orden, InfoCheques.clsInfoOrdenAgricola.Estados.Todas, long.Parse(txtProveedor.Tag.ToString())));
                 FormBusqueda.Orden = frmBusqueda.eOrdenBusqueda.DESC;
                 FormBusqueda.ShowDialog();
                 if (FormBusqueda.FilaSeleccionada != null)

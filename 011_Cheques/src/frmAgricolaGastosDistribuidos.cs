@@ -535,7 +535,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda frm = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.TODOS, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
+                frmBusqueda frm = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
                 frm.ShowDialog();
 
                 if (frm.FilaSeleccionada != null)

@@ -48,11 +48,11 @@ namespace Cheques
             InitializeComponent();
 
             _Tipo = pTipo;
-            this.Text = "Registro de " + ((_Tipo == clsInfoComprasVentas.Tipos.DebitoClientes || _Tipo == clsInfoComprasVentas.Tipos.DebitoProveedores) ? "Notas de Débito" : "Notas de Crédito");
+            this.Text = "Registro de " + ((_Tipo == clsInfoComprasVentas.Tipos.DebitoClientes || _Tipo == clsInfoComprasVentas.Tipos.DebitoProveedor) ? "Notas de Débito" : "Notas de Crédito");
 
             // Client notes (credit or debit) search and create clients, and all other types use
             // suppliers. The same test decides the party label and the messages.
-            vTipoProveedor = (_Tipo == clsInfoComprasVentas.Tipos.CreditoClientes || _Tipo == clsInfoComprasVentas.Tipos.DebitoClientes) ? clsInfoProveedores.TipoProveedor.Cliente : clsInfoProveedores.TipoProveedor.Proveedor;
+            vTipoProveedor = (_Tipo == clsInfoComprasVentas.Tipos.CreditoClientes || _Tipo == clsInfoComprasVentas.Tipos.DebitoClientes) ? clsInfoProveedores.TipoProveedor.ClienteVentas : clsInfoProveedores.TipoProveedor.Proveedor;
             strTipoProveedor = (_Tipo == clsInfoComprasVentas.Tipos.CreditoClientes || _Tipo == clsInfoComprasVentas.Tipos.DebitoClientes) ? "Cliente" : "Proveedor";
             lblProveedor.Text = strTipoProveedor + ":";
         }

@@ -33,7 +33,7 @@ namespace Cheques
                 if (_Tipo == clsInfoOrdenAgricola.Tipos.Agricola)
                    dgDatos.DataSource = objOrdenDetalle.CargarOrdenAgricolaDetalleXDia(GIdEmpresa, clsInfoOrdenAgricola.Tipos.Bodega, _Fecha, _IdProveedor).Tables[0];
                 else
-                    dgDatos.DataSource = objOrdenDetalle.CargarOrdenAgricolaDetalle(GIdEmpresa, long.Parse(txtNumOrden.Tag.ToString()), clsInfoOrdenAgricolaDetalle.Estados.Todas, false).Tables[0];
+                    dgDatos.DataSource = objOrdenDetalle.CargarOrdenAgricolaDetalle(GIdEmpresa, long.Parse(txtNumOrden.Tag.ToString()), clsInfoOrdenAgricolaDetalle.Estados.Todos, false).Tables[0];
 
             }
             else
@@ -244,7 +244,7 @@ namespace Cheques
                 // integer value.
                 if (!esAgregar)
                 {
-                    if (int.Parse(cboEstado.Value.ToString()) != (int)clsInfoOrdenAgricola.Estados.Activa)
+                    if (int.Parse(cboEstado.Value.ToString()) != (int)clsInfoOrdenAgricola.Estados.Activo)
                     {
                         frmMensajes MensajeNoModificar = new frmMensajes("Sólo las Ordenes Activas pueden ser modificadas.", "Ordenes", frmMensajes.eMensajesTipo.Informacion);
                         return false;
@@ -434,7 +434,7 @@ namespace Cheques
                                         clsUtilidades.ValorCelda(Fila.Cells["CantidadOriginal"].Text),
                                         Fila.Cells["Presentacion"].Text,
                                         clsUtilidades.ValorCelda(Fila.Cells["Equivalencia"].Text),
-                                        clsInfoOrdenAgricolaDetalle.Estados.Activa,
+                                        clsInfoOrdenAgricolaDetalle.Estados.Activo,
                                         clsUtilidades.ValorCelda(Fila.Cells["Monto"].Text),
                                         DateTime.Parse(Fila.Cells["DUE"].Text),
                                         DateTime.Parse(Fila.Cells["ETA"].Text),
@@ -485,7 +485,7 @@ namespace Cheques
                                                                         Fila.Cells["Descripcion"].Text,
                                                                         clsUtilidades.ValorCelda(Fila.Cells["CantidadOriginal"].Text),
                                                                         clsUtilidades.ValorCelda(Fila.Cells["Monto"].Text),
-                                                                        clsInfoSolicitudDetalle.Estados.Aprobada,
+                                                                        clsInfoSolicitudDetalle.Estados.Aprobado,
                                                                         Fila.Cells["Presentacion"].Text,
                                                                         _InfoOrden.IdOrden, 0, correlativoArticulo, Fila.Cells["OT"].Text);
 

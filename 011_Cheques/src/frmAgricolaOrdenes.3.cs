@@ -28,7 +28,7 @@ namespace Cheques
                     // Every line is saved as ABIERTA. Unreadable DUE or ETA dates, or a missing
                     // Tag on the order number, throw and stop the save at the catch.
                     clsInfoOrdenAgricolaDetalle lDetalleOrden = new clsInfoOrdenAgricolaDetalle(long.Parse(txtNumOrden.Tag.ToString()), GIdEmpresa, clsUtilidades.ValorCeldaLong(dr.Cells["IdArticulo"].Text),
-                        clsUtilidades.ValorCelda(dr.Cells["CantidadOriginal"].Text), dr.Cells["Presentacion"].Text, clsUtilidades.ValorCelda(dr.Cells["Equivalencia"].Text), clsInfoOrdenAgricolaDetalle.Estados.ABIERTA,
+                        clsUtilidades.ValorCelda(dr.Cells["CantidadOriginal"].Text), dr.Cells["Presentacion"].Text, clsUtilidades.ValorCelda(dr.Cells["Equivalencia"].Text), clsInfoOrdenAgricolaDetalle.Estados.Activo,
                         clsUtilidades.ValorCelda(dr.Cells["Monto"].Text), DateTime.Parse(dr.Cells["DUE"].Text), DateTime.Parse(dr.Cells["ETA"].Text), dr.Cells["OT"].Text.Trim(), dr.Cells["Observaciones"].Text.Trim(),
                         clsUtilidades.ValorCelda(dr.Cells["Descuento"].Text), clsUtilidades.ValorCelda(dr.Cells["Impuesto"].Value.ToString()));
 
@@ -60,7 +60,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda frm = new frmBusqueda("Articulos", new clsArticulos().BusquedaArticulosAgricola(GIdEmpresa, clsInfoArticulos.Estados.ACTIVO));
+                frmBusqueda frm = new frmBusqueda("Articulos", new clsArticulos().BusquedaArticulosAgricola(GIdEmpresa, clsInfoArticulos.Estados.Activo));
                 frm.ActiveCellIndex = 2;
                 frm.ShowDialog();
                 if (frm.FilaSeleccionada != null)
@@ -133,14 +133,14 @@ namespace Cheques
                 if (pCelda.Column.Key == "Descripcion")
                     lDescripcion = pCelda.Text;
 
-                frm = new frmBusqueda("Artículos", new clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.ACTIVO, clsInfoArticulos.Tipos.TODOS, lCodigo, lDescripcion, -1));
+                frm = new frmBusqueda("Artículos", new clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.Todos, lCodigo, lDescripcion, -1));
                 // When searching by name, the text is already applied as a filter, so the dialog
                 // gets no extra search word.
                 frm.PalabraBusqueda = string.Empty;
             }
             else
             {
-                frm = new frmBusqueda("Artículos", new clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.ACTIVO, clsInfoArticulos.Tipos.TODOS, "", "", -1));
+                frm = new frmBusqueda("Artículos", new clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.Todos, "", "", -1));
                 frm.PalabraBusqueda = pCelda.Row.Cells["Codigo"].Text;
             }
             frm.ActiveCellIndex = lIndexColumna;
@@ -347,7 +347,7 @@ namespace Cheques
 
             // Inactive articles are still added, but they are marked in red and bold so the user
             // notices them.
-            if (pInfoArticulo.Estado != clsInfoArticulos.Estados.ACTIVO)
+            if (pInfoArticulo.Estado != clsInfoArticulos.Estados.Activo)
             {
                 pDr.Appearance.BackColor = Color.FromArgb(255, 205, 194);
                 pDr.Appearance.FontData.Bold = Infragistics.Win.DefaultableBoolean.True;
@@ -528,7 +528,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda frm = new frmBusqueda("Proveedores", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.PROVEEDOR, GIdEmpresa, clsInfoProveedores.Estados.ACTIVO));
+                frmBusqueda frm = new frmBusqueda("Proveedores", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.Activo));
                 frm.ShowDialog();
                 if (frm.FilaSeleccionada != null)
                 {
@@ -546,7 +546,7 @@ namespace Cheques
         }
         private void lblNuevoProveedor_Click(object sender, EventArgs e)
         {
-            frmProveedores frm = new frmProveedores(clsInfoProveedores.TipoProveedor.PROVEEDOR);
+            frmProveedores frm = new frmProveedores(clsInfoProveedores.TipoProveedor.Proveedor);
             frm.EsPantallaAgregar = true;
             frm.ShowDialog();
 
@@ -598,7 +598,7 @@ namespace Cheques
             if (esInicio ||  cboMoneda.SelectedRow == null)
                 return;
 
-            clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, clsInfoComprasVentas.Tipos.ORDEN_COMPRA);
+            clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, clsInfoComprasVentas.Tipos.PedidosCompras);
             // Costs are recomputed before the totals so the totals use the prices in the new
             // currency.
             ModificarPreciosxCambioMoneda();
@@ -607,7 +607,7 @@ namespace Cheques
         }
         private void btnTipoCambio_Click(object sender, EventArgs e)
         {
-            Generales.frmTipoCambio frm = new Generales.frmTipoCambio(dtpFecha.DateTime, clsInfoComprasVentas.Tipos.ORDEN_COMPRA);
+            Generales.frmTipoCambio frm = new Generales.frmTipoCambio(dtpFecha.DateTime, clsInfoComprasVentas.Tipos.PedidosCompras);
             frm.Tag = this;
             frm.ShowDialog();
             dtpFecha.Value = frm.Fecha;

@@ -260,7 +260,7 @@ namespace Cheques
             if (cboEstado.Rows.Count > 0)
                 cboEstado.SelectedRow = cboEstado.Rows[0];
           
-            clsCargarCombos.CargarCentrosCosto(cboProyecto, clsInfoCentrosCosto.Tipos.TODOS);
+            clsCargarCombos.CargarCentrosCosto(cboProyecto, clsInfoCentrosCosto.Tipos.Todos);
             clsCargarCombos.CargarSucursales(cboSucursales, true);
             clsCargarCombos.CargarMonedas(cboMoneda);
         }
@@ -323,7 +323,7 @@ namespace Cheques
         protected override Boolean Buscar()
         {
             // The search is limited to the current order type and supplier, across all states.
-            var dt = new BLLCheques.clsOrdenAgricola().BusquedaOrdenAgricola(GIdEmpresa, this._Tipo, InfoCheques.clsInfoOrdenAgricola.Estados.TODOS, long.Parse(this.txtProveedor.Tag.ToString()));
+            var dt = new BLLCheques.clsOrdenAgricola().BusquedaOrdenAgricola(GIdEmpresa, this._Tipo, InfoCheques.clsInfoOrdenAgricola.Estados.Todas, long.Parse(this.txtProveedor.Tag.ToString()));
             var f = new frmBusqueda(_Tipo.ToString(), dt);
             f.Orden = frmBusqueda.eOrdenBusqueda.DESC;
             f.ShowDialog();

@@ -26,7 +26,7 @@ namespace Cheques
             clsInfoProveedores InfoProveedor = new BLLCheques.clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Normal, GIdEmpresa, 2);
 
             //Cargar detalles de receta
-            DataSet dsReceta = oReceta.CargarRecetaAgricolaDetalle(GIdEmpresa, _IdReceta, clsInfoRecetaAgricolaDetalle.Tipos.Todo);
+            DataSet dsReceta = oReceta.CargarRecetaAgricolaDetalle(GIdEmpresa, _IdReceta, clsInfoRecetaAgricolaDetalle.Tipos.Todos);
 
             //Cargar plan de distribución
             BLLCheques.clsRecetaAgricolaDistribucion oDistribucion = new BLLCheques.clsRecetaAgricolaDistribucion();

@@ -258,7 +258,7 @@ namespace Cheques
 
             CargarGrid(InfoCheques.clsInfoRecetaAgricolaDetalle.Tipos.Atomizado, dgDatosAtomizado);
             CargarGrid(InfoCheques.clsInfoRecetaAgricolaDetalle.Tipos.Inyectado, dgDatosInyectado);
-            CargarGrid(InfoCheques.clsInfoRecetaAgricolaDetalle.Tipos.Tallo, dgDatosAlTallo);
+            CargarGrid(InfoCheques.clsInfoRecetaAgricolaDetalle.Tipos.AlTallo, dgDatosAlTallo);
             CargarGrid(InfoCheques.clsInfoRecetaAgricolaDetalle.Tipos.Otros, dgDatosOtros);
             
             // Totals are recalculated after all four grids are bound, so the labels match the rows
@@ -351,7 +351,7 @@ namespace Cheques
                 return false;
             else if (!VerificaGrid(clsInfoRecetaAgricolaDetalle.Tipos.Inyectado, dgDatosInyectado))
                 return false;
-            else if (!VerificaGrid(clsInfoRecetaAgricolaDetalle.Tipos.Tallo, dgDatosAlTallo))
+            else if (!VerificaGrid(clsInfoRecetaAgricolaDetalle.Tipos.AlTallo, dgDatosAlTallo))
                 return false;
             else if (!VerificaGrid(clsInfoRecetaAgricolaDetalle.Tipos.Otros, dgDatosOtros))
                 return false;
@@ -501,7 +501,7 @@ namespace Cheques
 
             AgregarDetalles(clsInfoRecetaAgricolaDetalle.Tipos.Atomizado, dgDatosAtomizado, arrDetalles);
             AgregarDetalles(clsInfoRecetaAgricolaDetalle.Tipos.Inyectado, dgDatosInyectado, arrDetalles);
-            AgregarDetalles(clsInfoRecetaAgricolaDetalle.Tipos.Tallo, dgDatosAlTallo, arrDetalles);
+            AgregarDetalles(clsInfoRecetaAgricolaDetalle.Tipos.AlTallo, dgDatosAlTallo, arrDetalles);
             AgregarDetalles(clsInfoRecetaAgricolaDetalle.Tipos.Otros, dgDatosOtros, arrDetalles);
 
             clsInfoRecetaAgricola infoReceta = new clsInfoRecetaAgricola(_IdReceta, GIdEmpresa,

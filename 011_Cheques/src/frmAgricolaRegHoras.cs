@@ -146,8 +146,8 @@ namespace Cheques
                         else _Total -= _NuevoValor;
                     }
                     else
-                        if (_Tipo == InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas || _Tipo == InfoCheques.clsInfoRubrosPlanilla.Tipos.PagoXUnidad ||
-                             _Tipo == InfoCheques.clsInfoRubrosPlanilla.Tipos.Cantidad)
+                        if (_Tipo == InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras || _Tipo == InfoCheques.clsInfoRubrosPlanilla.Tipos.PagoXUnidad ||
+                             _Tipo == InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadSalarios)
                         {
                             if (_Categoria == InfoCheques.clsInfoRubrosPlanilla.Categorias.Ingreso) _Total += (_NuevoValor * _Cantidad);
                             else _Total -= (_NuevoValor * _Cantidad);

@@ -43,7 +43,7 @@ namespace Cheques
             this.txtProyecto.Tag = "";
             // Projects are loaded once, when the screen initialises. Navigation and search index
             // into this snapshot, and _CantProyectos is its row count.
-            _Proyectos = new clsCentrosCosto().CargarCentrosCosto(GIdEmpresa, clsInfoCentrosCosto.Estados.Activo, clsInfoCentrosCosto.Tipos.TODOS);
+            _Proyectos = new clsCentrosCosto().CargarCentrosCosto(GIdEmpresa, clsInfoCentrosCosto.Estados.Activo, clsInfoCentrosCosto.Tipos.Todos);
             
             _CantProyectos = _Proyectos.Tables[0].Rows.Count;
             _PosProyecto = 0;
@@ -53,7 +53,7 @@ namespace Cheques
             this.txtProyecto.Text = _Proyectos.Tables[0].Rows[_PosProyecto]["DescripcionCentroCosto"].ToString();
 
           
-            clsCargarCombos.CargarPlanillas(cboPlanilla, clsInfoPlanillas.Estados.Activo);
+            clsCargarCombos.CargarPlanillas(cboPlanilla, clsInfoPlanillas.Estados.Activa);
             // Nuevo runs only when at least one active payroll exists; otherwise only the
             // informational message is shown.
             if (cboPlanilla.Rows.Count == 0)

@@ -980,7 +980,7 @@ namespace Cheques
 
         private void lblNuevoEmpleado_Click(object sender, EventArgs e)
         {
-            frmEmpleados _ptwpantallaEmpleado = new frmEmpleados(InfoCheques.clsInfoEmpleados.TiposPantalla.Agregar, -1);
+            frmEmpleados _ptwpantallaEmpleado = new frmEmpleados(InfoCheques.clsInfoEmpleados.TiposPantalla.EsAgregar, -1);
             _ptwpantallaEmpleado.EsPantallaAgregar = true;
             _ptwpantallaEmpleado.ShowDialog();
             if (_ptwpantallaEmpleado.Agrego)

@@ -208,7 +208,7 @@ namespace Cheques
         /// </summary>
         private void mnoModificarCliente_Click(object sender, EventArgs e)
         {
-            frmProveedores NewForm = new frmProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, long.Parse(dgDatos.Selected.Rows[0].Cells["IdProveedor"].Text), false);
+            frmProveedores NewForm = new frmProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, long.Parse(dgDatos.Selected.Rows[0].Cells["IdProveedor"].Text), false);
             NewForm.EsExterna = true;
             NewForm.EsPantallaModificar = true;
             NewForm.Tag = this;
@@ -251,7 +251,7 @@ namespace Cheques
                 BLLCheques.clsProveedores Pro = new BLLCheques.clsProveedores();
                 InfoCheques.clsInfoProveedores Info = new InfoCheques.clsInfoProveedores();
 
-                Info = Pro.CargarProveedorXCodigo(Valor, InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa);
+                Info = Pro.CargarProveedorXCodigo(Valor, InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
 
                 if (Info != null)
                 {

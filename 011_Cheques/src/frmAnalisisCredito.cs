@@ -71,7 +71,7 @@ namespace Cheques
             // Only pre-orders in the Enviado state are listed. Once a pre-order is closed or
             // cancelled, the reload drops it from the grid.
             dgDatos.DataSource = new BLLCheques.clsComprasVentas()
-                .CargarPedidosProcesar(this.GIdEmpresa, -1, _IdProveedor, InfoCheques.clsInfoComprasVentas.Estados.Enviado, dtpFechaDesde.DateTime, dtpFechaHasta.DateTime, InfoCheques.clsInfoComprasVentas.Tipos.PrePedido)
+                .CargarPedidosProcesar(this.GIdEmpresa, -1, _IdProveedor, InfoCheques.clsInfoComprasVentas.Estados.Enviado, dtpFechaDesde.DateTime, dtpFechaHasta.DateTime, InfoCheques.clsInfoComprasVentas.Tipos.Prepedido)
                 .Tables[0];
 
             // These column names must match the columns returned by CargarPedidosProcesar. The
@@ -164,7 +164,7 @@ namespace Cheques
 
                     // The alert text records the signer and the justification taken from the
                     // signature dialog. It therefore has to be built after ShowDialog returns.
-                    bla.GenerarNotificacionesXAlerta(InfoCheques.clsInfoAlertasAutomaticas.TipoAlertas.SobrepasaCreditoFactura, clsDatosGlobales.GUsuario,
+                    bla.GenerarNotificacionesXAlerta(InfoCheques.clsInfoAlertasAutomaticas.TipoAlertas.SobregiroCredito, clsDatosGlobales.GUsuario,
                         "Se emitió la Factura No."+ pInfoCompraVenta.NumeroFactura + " con Sobregiro de Crédito a nombre de " + pInfoCompraVenta.ANombreDe  + " por un monto de "
                         + pInfoCompraVenta.Monto + "." + Environment.NewLine + "Usuario Autorización: " + frmF.Usuario + Environment.NewLine 
                         + "Fecha: " + DateTime.Today.ToShortDateString() + Environment.NewLine + "Justificación: " + frmF.Justificacion,
@@ -228,7 +228,7 @@ namespace Cheques
 
             // This reads the selected row, which the right-click handler selects before the menu
             // opens.
-            InfoCheques.clsInfoComprasVentas cv = bl.CargarCompraVenta(long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Text), InfoCheques.clsInfoComprasVentas.Tipos.PrePedido, this.GIdEmpresa);
+            InfoCheques.clsInfoComprasVentas cv = bl.CargarCompraVenta(long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Text), InfoCheques.clsInfoComprasVentas.Tipos.Prepedido, this.GIdEmpresa);
 
             // The credit checks, including any sign-off and alert, run before the delivery date is
             // asked for. Declining the date dialog leaves the pre-order as it was, but an alert
@@ -271,7 +271,7 @@ namespace Cheques
                     cell.Row.Activate();
                     // The client is loaded here, before the menu is shown, because
                     // VerificarCreditoPrePedidos reads it instead of reloading it.
-                    _InfoClienteProveedor = (new BLLCheques.clsProveedores()).CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, this.GIdEmpresa, long.Parse (dgDatos.Selected.Rows[0].Cells["IdProveedor"].Value.ToString()));
+                    _InfoClienteProveedor = (new BLLCheques.clsProveedores()).CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, this.GIdEmpresa, long.Parse (dgDatos.Selected.Rows[0].Cells["IdProveedor"].Value.ToString()));
                    
                     this.mnuOpciones.Show(this.dgDatos, point);
                 }
@@ -289,7 +289,7 @@ namespace Cheques
 
                 // The current state is parsed from the hidden Estado column and passed along with
                 // the target state Anulada.
-                bl.ActualizarEstadoGestionPedidosTrans(long.Parse (dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Text), - 1, this.GIdEmpresa, (InfoCheques.clsInfoComprasVentas.Estados)int.Parse (dgDatos.Selected.Rows[0].Cells["Estado"].Text), InfoCheques.clsInfoComprasVentas.Estados.Anulada, clsDatosGlobales.GUsuario);
+                bl.ActualizarEstadoGestionPedidosTrans(long.Parse (dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Text), - 1, this.GIdEmpresa, (InfoCheques.clsInfoComprasVentas.Estados)int.Parse (dgDatos.Selected.Rows[0].Cells["Estado"].Text), InfoCheques.clsInfoComprasVentas.Estados.Nula, clsDatosGlobales.GUsuario);
 
                 CargarGrid();
 
@@ -299,7 +299,7 @@ namespace Cheques
 
         private void mnoModificarCliente_Click(object sender, EventArgs e)
         {
-            frmProveedores frm = new frmProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, long.Parse(dgDatos.Selected.Rows[0].Cells["IdProveedor"].Text), false);
+            frmProveedores frm = new frmProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, long.Parse(dgDatos.Selected.Rows[0].Cells["IdProveedor"].Text), false);
             frm.EsExterna = true;
             frm.Tag = this;
             frm.ShowDialog();
@@ -372,7 +372,7 @@ namespace Cheques
 
         private void mnuCtasXCobrar_Click(object sender, EventArgs e)
         {
-            frmCuentasXCobrarPagar frm = new frmCuentasXCobrarPagar(null, InfoCheques.clsInfoComprasVentas.Tipos.Factura, "Crédito");
+            frmCuentasXCobrarPagar frm = new frmCuentasXCobrarPagar(null, InfoCheques.clsInfoComprasVentas.Tipos.Ventas, "Crédito");
             frm.EsPantallaAnalisisCredito = true;
             frm.IdProveedor = long.Parse ( dgDatos.Selected.Rows[0].Cells["IdProveedor"].Text);
             frm.StartPosition = FormStartPosition.CenterScreen;            
@@ -384,7 +384,7 @@ namespace Cheques
             BLLCheques.clsComprasVentasExportacion blv = new BLLCheques.clsComprasVentasExportacion();
             
             // The last argument is true only when an export record exists for this pre-order.
-            clsUtilidades.ImprimirDocumentoFacturacion(this, long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Text), InfoCheques.clsInfoComprasVentas.Tipos.PrePedido, 
+            clsUtilidades.ImprimirDocumentoFacturacion(this, long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Text), InfoCheques.clsInfoComprasVentas.Tipos.Prepedido, 
                 true, true, clsDatosGlobales.GConf, blv.CargarComprasVentasExportacion(long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Text), this.GIdEmpresa)!=null);
 
         }

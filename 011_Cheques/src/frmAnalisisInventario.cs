@@ -540,7 +540,7 @@ namespace Cheques
             {
                 var IdArticulo = Int64.Parse(dgDatos.Selected.Rows[0].Cells["IdArticulo"].Value.ToString());
                 var FrmHistorico = new frmHistoricoCompras(IdArticulo,
-                    InfoCheques.clsInfoComprasVentas.Tipos.COMPRA);
+                    InfoCheques.clsInfoComprasVentas.Tipos.Compras);
                 FrmHistorico.Titulo = "Histórico de Compras";
                 FrmHistorico.ShowDialog();
                 txtCodigo.Focus();
@@ -553,7 +553,7 @@ namespace Cheques
             if (dgDatos.Selected.Rows.Count > 0)
             {
                 var IdArticulo = Int64.Parse(dgDatos.Selected.Rows[0].Cells["IdArticulo"].Value.ToString());
-                var FrmHistorico = new frmHistoricoCompras(IdArticulo, clsInfoComprasVentas.Tipos.VENTA);
+                var FrmHistorico = new frmHistoricoCompras(IdArticulo, clsInfoComprasVentas.Tipos.Ventas);
                 FrmHistorico.Titulo = "Histórico de Ventas";
                 FrmHistorico.ShowDialog();
                 txtCodigo.Focus();
@@ -619,7 +619,7 @@ namespace Cheques
         private void btnButton1_Click(object sender, EventArgs e)
         {
             var FrmBusqueda = new frmBusqueda("Proveedores",
-                new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.AMBOS, GIdEmpresa, clsInfoProveedores.Estados.TODOS));
+                new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Ambos, GIdEmpresa, clsInfoProveedores.Estados.Todos));
             FrmBusqueda.ActiveCellIndex = 2;
             FrmBusqueda.ShowDialog();
             if (FrmBusqueda.FilaSeleccionada != null)

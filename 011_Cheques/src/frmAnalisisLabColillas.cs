@@ -97,7 +97,7 @@ namespace Cheques
             clsMuestra objMuestra = new clsMuestra();
             // The stub number is parsed from the filter box. Its mask allows at most seven digits,
             // within -9999999..9999999, so it always fits an int.
-            dgDatosPendientes.DataSource = objMuestra.CargarMuestraLaboratorio(GIdEmpresa, dtpFechaPendientes.DateTime, InfoCheques.clsInfoMuestra.Estados.PENDIENTES, int.Parse(txtColillaPendientes.Value.ToString())).Tables[0];
+            dgDatosPendientes.DataSource = objMuestra.CargarMuestraLaboratorio(GIdEmpresa, dtpFechaPendientes.DateTime, InfoCheques.clsInfoMuestra.Estados.SinAnalisisLaboratorio, int.Parse(txtColillaPendientes.Value.ToString())).Tables[0];
 
             // Rows can be edited but not added or deleted here. Samples are only created through
             // the clients tab save.
@@ -159,7 +159,7 @@ namespace Cheques
         private void CargarGridProcesadas()
         {
             clsMuestra objMuestra = new clsMuestra();
-            dgDatosProcesadas.DataSource = objMuestra.CargarMuestraLaboratorio(GIdEmpresa, dtpFechaProcesadas.DateTime, InfoCheques.clsInfoMuestra.Estados.PROCESADAS, int.Parse(txtColillaProcesada.Value.ToString())).Tables[0];
+            dgDatosProcesadas.DataSource = objMuestra.CargarMuestraLaboratorio(GIdEmpresa, dtpFechaProcesadas.DateTime, InfoCheques.clsInfoMuestra.Estados.ConAnalisisLaboratorio, int.Parse(txtColillaProcesada.Value.ToString())).Tables[0];
 
             dgDatosProcesadas.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
             dgDatosProcesadas.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.True;
@@ -298,7 +298,7 @@ namespace Cheques
                                                                 clsUtilidades.ValorCelda(row.Cells["Pol"].Text),
                                                                 clsUtilidades.ValorCelda(row.Cells["TortaRes"].Text),
                                                                 0,
-                                                                InfoCheques.clsInfoMuestra.Estados.PROCESADAS,
+                                                                InfoCheques.clsInfoMuestra.Estados.ConAnalisisLaboratorio,
                                                                 clsUtilidades.ValorCelda(row.Cells["PesoMuestra"].Text),
                                                                 clsUtilidades.ValorCelda(row.Cells["PesoMateriaExtrania"].Text));
 
@@ -347,7 +347,7 @@ namespace Cheques
                                                             clsUtilidades.ValorCelda(row.Cells["Pol"].Text),
                                                             clsUtilidades.ValorCelda(row.Cells["TortaRes"].Text),
                                                             0,
-                                                            InfoCheques.clsInfoMuestra.Estados.PROCESADAS,
+                                                            InfoCheques.clsInfoMuestra.Estados.ConAnalisisLaboratorio,
                                                             clsUtilidades.ValorCelda(row.Cells["PesoMuestra"].Text),
                                                             clsUtilidades.ValorCelda(row.Cells["PesoMateriaExtrania"].Text));
 

@@ -205,7 +205,7 @@ namespace Cheques
                         return true;
                     // Masa requires no readings. It passes as soon as a date and an analysis type
                     // are chosen.
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.Masa:
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.MasaA:
                         return true;
                     case clsInfoLaboratorioTipoAnalisis.Clasificaciones.Cachaza:
                         if (clsUtilidades.ControlVacio(txtPesoClasif6))
@@ -217,7 +217,7 @@ namespace Cheques
                         }
 
                         return true;
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.Meladura:
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.ClarificadorMeladura:
                         if (clsUtilidades.ControlVacio(txtBrixClasif7))
                         {
                             frmMensajes Mensaje = new frmMensajes("El Brix es requerido.", "Brix", frmMensajes.eMensajesTipo.Informacion);

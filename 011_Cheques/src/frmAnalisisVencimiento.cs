@@ -37,9 +37,9 @@ namespace Cheques
             // This maps the screen type to the purchase/sale kind expected by the data layer:
             // payables use purchases, receivables use sales.
             if (_Tipo == Tipos.CXP)
-                _TipoCompraVenta = clsInfoComprasVentas.Tipos.Compra;
+                _TipoCompraVenta = clsInfoComprasVentas.Tipos.Compras;
             else if (_Tipo == Tipos.CXC)
-                _TipoCompraVenta = clsInfoComprasVentas.Tipos.Venta;
+                _TipoCompraVenta = clsInfoComprasVentas.Tipos.Ventas;
             
 
             

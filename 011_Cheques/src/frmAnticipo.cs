@@ -363,7 +363,7 @@ namespace Cheques
                                                     clsUtilidades.ValorCelda(txtMontoDeposito.Value.ToString()), _MonedaAnticipo, vTipoCambioRecibo, clsInfoRecibos.Estados.Anulado,
                                                          dtpFecha.DateTime, clsDatosGlobales.GUsuario, true, "", "", _SaldoTotal,
                                                              clsUtilidades.EnLetras(clsUtilidades.ValorCelda(txtMontoDeposito.Value.ToString()), _MonedaFactura),
-                                                                "", "-1", clsInfoComprasVentas.Tipos.Venta, "Se Aplica Anticipo.", -1, 0, -1, 0, 0, "", false);
+                                                                "", "-1", clsInfoComprasVentas.Tipos.Ventas, "Se Aplica Anticipo.", -1, 0, -1, 0, 0, "", false);
             // The receipt number is appended to the deposit note. It must be set before the insert
             // so it is stored with the deposit.
             vInfoDeposito.Observaciones = vInfoDeposito.Observaciones + ". Recibo N° " + vRecibo.NumRecibo;
@@ -381,7 +381,7 @@ namespace Cheques
             try
             {
                 clsCuentas vDatos = new clsCuentas();
-                frmBusqueda vVentana = new frmBusqueda("Cuentas", vDatos.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, clsInfoCuentas.Estados.Activo));
+                frmBusqueda vVentana = new frmBusqueda("Cuentas", vDatos.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, clsInfoCuentas.Estados.Activa));
                 vVentana.ShowDialog();
 
                 if (vVentana.FilaSeleccionada != null)
@@ -429,7 +429,7 @@ namespace Cheques
             if (cboMoneda.DataSource == null) return;
 
             // ValidaTipoCambio adjusts the rate controls for the chosen currency and date.
-            clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, clsInfoComprasVentas.Tipos.Venta);
+            clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, clsInfoComprasVentas.Tipos.Ventas);
         }
 
         private void btnTipoCambio_Click(object sender, EventArgs e)

@@ -259,7 +259,7 @@ namespace Cheques
 
             clsBitacoraMovimientos movimiento = new clsBitacoraMovimientos();
 
-            movimiento.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Insertar, clsInfoBitacoraMovimientos.Modulos.Planillas, _IdPlanilla.ToString(), rtbObservaciones.Text));
+            movimiento.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Agregar, clsInfoBitacoraMovimientos.Modulos.Planillas, _IdPlanilla.ToString(), rtbObservaciones.Text));
         }
         /// <summary>
         /// Deletes every selected row that passes all checks. Each row is decided on its own, so
@@ -650,7 +650,7 @@ namespace Cheques
             {
                 try
                 {
-                    QKO.QuickBooksConectorEjecutar(GIdEmpresa, clsInfoQuickBooksPlanilla.TipoPantalla.FormPlanillas, vIdPlanillaAnt, vIdTipoPlanilla, vTotales, clsDatosGlobales.GConf.CCSSFijo,
+                    QKO.QuickBooksConectorEjecutar(GIdEmpresa, clsInfoQuickBooksPlanilla.TipoPantalla.Planilla, vIdPlanillaAnt, vIdTipoPlanilla, vTotales, clsDatosGlobales.GConf.CCSSFijo,
                         clsDatosGlobales.GConf.CCSSOperadora, clsDatosGlobales.GConf.CCSSPatrono, clsDatosGlobales.GConf.ReservaAguinaldo,
                         clsDatosGlobales.GConf.ReservaVacaciones, clsDatosGlobales.GConf.ReservaCesantia);
                 }
@@ -905,7 +905,7 @@ namespace Cheques
         private void barConfiguracionQKO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             clsQuickBooksConector QKO = new clsQuickBooksConector();
-            QKO.QuickBooksConectorEjecutar(GIdEmpresa, clsInfoQuickBooksPlanilla.TipoPantalla.ConfiguracionQKO);
+            QKO.QuickBooksConectorEjecutar(GIdEmpresa, clsInfoQuickBooksPlanilla.TipoPantalla.Configuracion);
         }
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace Cheques
     {
         #region "Atributos"
         private int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
-        private clsInfoComprasVentas.Tipos _Tipo = clsInfoComprasVentas.Tipos.Venta;
+        private clsInfoComprasVentas.Tipos _Tipo = clsInfoComprasVentas.Tipos.Ventas;
         private double _SaldoFactura = 0;
         private long _IdProveedor = -1;
         private string _NombreProveedor = string.Empty;
@@ -189,7 +189,7 @@ namespace Cheques
                                         _MonedaFactura, this._TipoCambioFactura, clsInfoRecibos.Estados.Aplicado ,
                                         this._FechaRecibo, clsDatosGlobales.GUsuario, true,
                                         "", "", this._Total, clsUtilidades.EnLetras(AbonoConvertido, _MonedaFactura),
-                                        "", "-1", clsInfoComprasVentas.Tipos.Venta, "Se Aplica Adelantos N°: " + Adelantos + " .",
+                                        "", "-1", clsInfoComprasVentas.Tipos.Ventas, "Se Aplica Adelantos N°: " + Adelantos + " .",
                                         -1, 0, -1, 0, 0, "", false);
             
             // The returned value is the receipt numbers to print, which Imprimir splits on commas.
@@ -250,7 +250,7 @@ namespace Cheques
                     else
                     {
                         clsInfoCorreoElectronico InfoCorreo = new clsInfoCorreoElectronico();
-                        clsUtilidades.ObtenerInfoCorreoElectronico(InfoCorreo, long.Parse(this.txtProveedor.Tag.ToString()), clsInfoProveedores.TipoProveedor.Cliente);
+                        clsUtilidades.ObtenerInfoCorreoElectronico(InfoCorreo, long.Parse(this.txtProveedor.Tag.ToString()), clsInfoProveedores.TipoProveedor.ClienteVentas);
                         InfoCorreo.Asunto = "Recibos " + this._RecibosAImprimir + "( " + this.txtProveedor.Text + " )";
                         InfoCorreo.CuerpoCorreo = "Se adjunta Documento. \n \n Muchas Gracias.";
                         InfoCorreo.NombreArchivo = "Recibo";

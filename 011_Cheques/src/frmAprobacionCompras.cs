@@ -321,7 +321,7 @@ namespace Cheques
                         clsUtilidades.ValorCeldaLong(Fila.Cells["IdProveedor"].Text),
                         13, dblTotal, dblImpuestos, Fila.Cells["CodigoMoneda"].Value.ToString(),
                         dblIva, dblSubtotal, clsUtilidades.ValorCelda(Fila.Cells["TipoCambio"].Text),
-                        clsInfoComprasVentas.Tipos.Compra, clsInfoComprasVentas.Estados.Vigente, GIdEmpresa, "Crédito",
+                        clsInfoComprasVentas.Tipos.Compras, clsInfoComprasVentas.Estados.Activa, GIdEmpresa, "Crédito",
                         DateTime.Parse(Fila.Cells["FechaCompraVenta"].Value.ToString()).AddDays(pProveedor.DiasPlazo),
                         DateTime.Parse(Fila.Cells["FechaCompraVenta"].Value.ToString()),
                         -1, -1, false, 0, pProveedor.NombreProveedor, clsDatosGlobales.GUsuario, "01",
@@ -342,7 +342,7 @@ namespace Cheques
 
                     // Marks the receipt as approved. This runs once per row, so the receipt ends
                     // up approved after the first row is saved.
-                    pRecibos.ActualizarEstadoReciboMercaderiaEnc(_InfoReciboMercaderia.IdRecibo, GIdEmpresa, clsInfoReciboMercaderiaEnc.Estados.Aprobado);
+                    pRecibos.ActualizarEstadoReciboMercaderiaEnc(_InfoReciboMercaderia.IdRecibo, GIdEmpresa, clsInfoReciboMercaderiaEnc.Estados.Aplicado);
                 }
 
                 frmMensajes Mensaje = new frmMensajes("Recibo Aprobado exitosamente.", "Aprobación de Compras", frmMensajes.eMensajesTipo.Informacion);

@@ -457,7 +457,7 @@ namespace Cheques
 
             BLLCheques.clsBitacoraMovimientos cls1 = new BLLCheques.clsBitacoraMovimientos();
             cls1.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now,
-                clsInfoBitacoraMovimientos.Tipos.Modificar, clsInfoBitacoraMovimientos.Modulos.Articulo, _InfoArticulo.IdArticulo.ToString(), _InfoArticulo.Descripcion));
+                clsInfoBitacoraMovimientos.Tipos.Modificar, clsInfoBitacoraMovimientos.Modulos.Articulos, _InfoArticulo.IdArticulo.ToString(), _InfoArticulo.Descripcion));
 
             // Sync runs only when the configuration enables it and the company has branches. It
             // opens after the save, so it works on the stored article.

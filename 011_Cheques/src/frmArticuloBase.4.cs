@@ -151,7 +151,7 @@ namespace Cheques
                                                                                             GUsuario, 
                                                                                             DateTime.Now, 
                                                                                             InfoCheques.clsInfoBitacoraMovimientos.Tipos.Agregar, 
-                                                                                            InfoCheques.clsInfoBitacoraMovimientos.Modulos.Articulo, 
+                                                                                            InfoCheques.clsInfoBitacoraMovimientos.Modulos.Articulos, 
                                                                                             _InfoArticulo.IdArticulo.ToString(), 
                                                                                             _InfoArticulo.Descripcion));
 

@@ -143,7 +143,7 @@ namespace Cheques
                 }
             }
             // Reached only when every row matched, including an empty grid.
-            _EstadoDespacho = InfoCheques.clsInfoBDDespachos.Estados.Completo;
+            _EstadoDespacho = InfoCheques.clsInfoBDDespachos.Estados.Despachado;
             return true;
         }
         protected override bool VerificaControles()

@@ -125,7 +125,7 @@ namespace Cheques
                     // for pending tickets; detail and reprint only for printed ones.
                     InfoCheques.clsInfoBDTransporte.Estados estadoActual = ((InfoCheques.clsInfoBDTransporte.Estados)(int.Parse(cell.Row.Cells["Estado"].Text)));
 
-                    mnuImprimir.Enabled = estadoActual == InfoCheques.clsInfoBDTransporte.Estados.Pendiente_Impresion;
+                    mnuImprimir.Enabled = estadoActual == InfoCheques.clsInfoBDTransporte.Estados.Pendiente;
                     mnuVerDetalle.Enabled = estadoActual == InfoCheques.clsInfoBDTransporte.Estados.Impreso;
                     mnuReimprimir.Enabled = estadoActual == InfoCheques.clsInfoBDTransporte.Estados.Impreso;
 

@@ -82,7 +82,7 @@ namespace Cheques
         {
             // The location and requester ids are read from the Tags, not the Text. Tags hold "-1"
             // or the id set by a lookup, so int.Parse and long.Parse need one of those values.
-            _InfoBDTraslado = new InfoCheques.clsInfoBDTraslados(GIdEmpresa, int.Parse(txtCodBodegaOrigen.Tag.ToString()), int.Parse(txtCodBodegaDestino.Tag.ToString()), dtpFecha.DateTime, clsDatosGlobales.GUsuario, InfoCheques.clsInfoBDTraslados.Estados.Emitido, txtDescripcion.Text, long.Parse(txtCodEmpleado.Tag.ToString()));
+            _InfoBDTraslado = new InfoCheques.clsInfoBDTraslados(GIdEmpresa, int.Parse(txtCodBodegaOrigen.Tag.ToString()), int.Parse(txtCodBodegaDestino.Tag.ToString()), dtpFecha.DateTime, clsDatosGlobales.GUsuario, InfoCheques.clsInfoBDTraslados.Estados.Activo, txtDescripcion.Text, long.Parse(txtCodEmpleado.Tag.ToString()));
             List<InfoCheques.clsInfoBDTrasladosDetalles> list = new List<InfoCheques.clsInfoBDTrasladosDetalles>();
             foreach (UltraGridRow _Filas in dgDatos.Rows)
             {

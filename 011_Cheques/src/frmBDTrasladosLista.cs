@@ -108,7 +108,7 @@ namespace Cheques
         {
             if (new frmMensajes("¿Desea anular a este Traslado?", "Traslado", frmMensajes.eMensajesTipo.Pregunta).Presionado == frmMensajes.eMensajesBoton.Si)
             {
-                _objBDTraslado.ModificarBDTrasladosEstado(long.Parse(dgDatos.Selected.Rows[0].Cells["IdTraslado"].Text), GIdEmpresa, clsInfoBDTraslados.Estados.Anulada, int.Parse(dgDatos.Selected.Rows[0].Cells["IdBodegaOrigen"].Text), int.Parse(dgDatos.Selected.Rows[0].Cells["IdBodegaDestino"].Text));
+                _objBDTraslado.ModificarBDTrasladosEstado(long.Parse(dgDatos.Selected.Rows[0].Cells["IdTraslado"].Text), GIdEmpresa, clsInfoBDTraslados.Estados.Nulo, int.Parse(dgDatos.Selected.Rows[0].Cells["IdBodegaOrigen"].Text), int.Parse(dgDatos.Selected.Rows[0].Cells["IdBodegaDestino"].Text));
                 // The grid is reloaded so the new state and the highlighting show. InitializeRow
                 // only runs when rows are bound.
                 CargarGrid();
@@ -134,7 +134,7 @@ namespace Cheques
                 // and the row highlighting both read it.
                 clsInfoBDTraslados.Estados oEstado = (clsInfoBDTraslados.Estados)(int.Parse(oCell.Row.Cells["Estado"].Text));
                 // This stops a transfer that is already cancelled from being cancelled again.
-                mnuAnular.Enabled = oEstado== clsInfoBDTraslados.Estados.Anulada?false:true;
+                mnuAnular.Enabled = oEstado== clsInfoBDTraslados.Estados.Nulo?false:true;
 
                 // The menu handlers read Selected.Rows[0]. Selecting the row before the menu opens
                 // is what gives them a row to act on.

@@ -239,7 +239,7 @@ namespace Cheques
             // null, and ids not yet assigned with -1.
             _InfoOrdenTrabajo = new clsInfoBIO_OrdenTrabajo(GIdEmpresa,
                                                             -1                             , pIdMaquina,
-                                                            System.DateTime.Now            , clsInfoBIO_OrdenTrabajo.Estados.Nueva,
+                                                            System.DateTime.Now            , clsInfoBIO_OrdenTrabajo.Estados.Pendiente,
                                                             new DateTime(1990, 01, 01)     , GUsuario             , string.Empty,
                                                             0                              , string.Empty         , GUsuario,             
                                                             pTecnico1                      , pTecnico2            , -1,

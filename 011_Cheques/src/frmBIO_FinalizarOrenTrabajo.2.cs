@@ -251,7 +251,7 @@ namespace Cheques
             // A rejected order shows the rejection tab. The reason is looked up by order and by
             // the login held in txtSolicitadoPor.Tag. If UsuarioSolicitud was empty, that Tag is
             // whatever it held before, which after Nuevo is -1.
-            if (pInfoBIOOrden.Estado==clsInfoBIO_OrdenTrabajo.Estados.Rechazada)
+            if (pInfoBIOOrden.Estado==clsInfoBIO_OrdenTrabajo.Estados.Rechazado)
             {
                 tbcInformacion.Tabs["MotivoRechazo"].Visible = true;
                 gboMotivoRechazo.Visible = true;
@@ -472,7 +472,7 @@ namespace Cheques
             // Cerrada with the combined start and end.
             ModificarOrdenTrabajo();
             
-            objUno.OrdenTrabajoActualizarEstado(_InfoOrdenTrabajo.IdOrden, GIdEmpresa, clsInfoBIO_OrdenTrabajo.Estados.Cerrada, dttInicio, dttFin);
+            objUno.OrdenTrabajoActualizarEstado(_InfoOrdenTrabajo.IdOrden, GIdEmpresa, clsInfoBIO_OrdenTrabajo.Estados.Finalizado, dttInicio, dttFin);
             new frmMensajes("La orden trabajo fue finalizada con éxito.", "Orden de Trabajo", frmMensajes.eMensajesTipo.Informacion);
             _OK = true;
             this.Close();

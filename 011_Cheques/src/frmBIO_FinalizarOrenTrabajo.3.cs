@@ -60,7 +60,7 @@ namespace Cheques
             {
                 // Only the tool reconciliation grid sends a real extracted quantity, read from its
                 // CantidadExtraido column.
-                _Info = new clsInfoBIO_OrdenTrabajoInsumos(_InfoOrdenTrabajo.IdOrden, GIdEmpresa, long.Parse(row.Cells["IdInsumo"].Text.ToString()), clsInfoBIO_OrdenTrabajoInsumos.TiposInsumo.MaterialesHerramienta,
+                _Info = new clsInfoBIO_OrdenTrabajoInsumos(_InfoOrdenTrabajo.IdOrden, GIdEmpresa, long.Parse(row.Cells["IdInsumo"].Text.ToString()), clsInfoBIO_OrdenTrabajoInsumos.TiposInsumo.Herramientas,
                                                 double.Parse(row.Cells["Cantidad"].Text.ToString().Replace("_", "")), double.Parse(row.Cells["CantidadExtraido"].Text.ToString().Replace("_", "")));
                 pLstProcedimientoMaterialesHerramientas.Add(_Info);
             }

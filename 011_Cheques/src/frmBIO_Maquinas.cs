@@ -178,7 +178,7 @@ namespace Cheques
             foreach (UltraGridRow ugr in dgArchivos.Rows)
             {
                 InfoCheques.clsInfoBIO_MaquinasArchivos pInfoBIO_MaquinasArchivos = new InfoCheques.clsInfoBIO_MaquinasArchivos(_InfoBIO_Maquina.IdMaquina, GIdEmpresa,
-                                                                                long.Parse(ugr.Cells["IdArchivo"].Text), InfoCheques.clsInfoBIO_MaquinasArchivos.Tipos.Archivo);
+                                                                                long.Parse(ugr.Cells["IdArchivo"].Text), InfoCheques.clsInfoBIO_MaquinasArchivos.Tipos.Documento);
 
                 pInfoBIO_MaquinasArchivos.InfoArhivo = new InfoCheques.clsInfoArchivos(long.Parse(ugr.Cells["IdArchivo"].Text), GIdEmpresa,
                         ugr.Cells["Nombre"].Text, ugr.Cells["Extension"].Text, (byte[])ugr.Cells["Archivo"].Value);
@@ -325,7 +325,7 @@ namespace Cheques
         private void CargarGridArchivos(long pIdMaquina)
         {
             BLLCheques.clsBIO_MaquinasArchivos objBIO_MaquinasArchivos = new BLLCheques.clsBIO_MaquinasArchivos();
-            dgArchivos.DataSource = objBIO_MaquinasArchivos.CargarBIO_MaquinasArchivos(pIdMaquina, GIdEmpresa, -1, InfoCheques.clsInfoBIO_MaquinasArchivos.Tipos.Archivo).Tables[0];
+            dgArchivos.DataSource = objBIO_MaquinasArchivos.CargarBIO_MaquinasArchivos(pIdMaquina, GIdEmpresa, -1, InfoCheques.clsInfoBIO_MaquinasArchivos.Tipos.Documento).Tables[0];
             dgArchivos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
             dgArchivos.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.True;
             dgArchivos.DisplayLayout.Override.AllowAddNew = AllowAddNew.FixedAddRowOnTop;
@@ -533,7 +533,7 @@ namespace Cheques
 
         private void dgArchivos_ClickCellButton(object sender, CellEventArgs e)
         {
-            AgregarAdjuntos(e.Cell, InfoCheques.clsInfoBIO_MaquinasArchivos.Tipos.Archivo);
+            AgregarAdjuntos(e.Cell, InfoCheques.clsInfoBIO_MaquinasArchivos.Tipos.Documento);
         }
 
         private void btnAgregarRepuestos_Click(object sender, EventArgs e)

@@ -332,7 +332,7 @@ namespace Cheques
 
                     clsInfoBIO_OrdenTrabajo.Estados estado = (clsInfoBIO_OrdenTrabajo.Estados)int.Parse(clickedCell.Row.Cells["Estado"].Value.ToString());
 
-                    if (estado == clsInfoBIO_OrdenTrabajo.Estados.Finalizado || estado == clsInfoBIO_OrdenTrabajo.Estados.FinalizadoSinAprobacion)
+                    if (estado == clsInfoBIO_OrdenTrabajo.Estados.Finalizado || estado == clsInfoBIO_OrdenTrabajo.Estados.Finalizado)
                         this.mnuFinalizarOrden.Visible = false;
 
                     if (clickedCell.Row.Cells["TipoMantenimiento"].Value.ToString().Equals("1"))
@@ -398,7 +398,7 @@ namespace Cheques
             DataRow drRow = dsDatos.Tables[0].Rows[0];
 
             //Detalle Insumos utilizados
-            DataTable dbTabla = this._ObjOrdenTrabajo.SubReporteOrdenTrabajoInsumos(GIdEmpresa, long.Parse(ugr.Cells["IdOrden"].Value.ToString()), clsInfoBIO_OrdenTrabajoInsumos.TiposInsumo.Utilizado).Tables[0];
+            DataTable dbTabla = this._ObjOrdenTrabajo.SubReporteOrdenTrabajoInsumos(GIdEmpresa, long.Parse(ugr.Cells["IdOrden"].Value.ToString()), clsInfoBIO_OrdenTrabajoInsumos.TiposInsumo.Utilizados).Tables[0];
 
             rpt.OpenSubreport("rptInsumosUtilizados").SetDataSource(dbTabla);
 
@@ -512,7 +512,7 @@ namespace Cheques
                                                                                               frm.IdRecorrido,
                                                                                               clsInfoBIO_AsignacionRecorridos.Estados.Pendiente);
             }
-            else if (TipoInspeccion == clsInfoBIO_AsignacionRecorridos.TiposInspeccion.TemperaturaMolino)
+            else if (TipoInspeccion == clsInfoBIO_AsignacionRecorridos.TiposInspeccion.Temperaturas)
             {
                 frmBIO_InspeccionTemperaturas frm = new frmBIO_InspeccionTemperaturas(long.Parse(this.dgDatos.Selected.Rows[0].Cells["IdRecorrido"].Text),
                                                                                       DateTime.Parse(this.dgDatos.Selected.Rows[0].Cells["Fecha"].Text),
@@ -570,7 +570,7 @@ namespace Cheques
                 frmReporteVisor frm = new frmReporteVisor(dsDatos, rpt, "");
                 frm.Show();
             }
-            else if (TipoInspeccion == clsInfoBIO_AsignacionRecorridos.TiposInspeccion.TemperaturaMolino)
+            else if (TipoInspeccion == clsInfoBIO_AsignacionRecorridos.TiposInspeccion.Temperaturas)
             {
                 DataSet dsDatos = new clsBIO_InspeccionTemperaturasEnc().ReporteBIO_InspeccionTemperaturasEnc(DateTime.Parse(this.dgDatos.Selected.Rows[0].Cells["Fecha"].Text), this.GIdEmpresa);
                 Cheques.Reportes.Renberex.rptBIO_InspeccionTemperatura rpt = new Reportes.Renberex.rptBIO_InspeccionTemperatura();

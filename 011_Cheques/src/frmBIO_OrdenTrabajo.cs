@@ -162,7 +162,7 @@ namespace Cheques
 
             // The last argument is 1 for Preventivo and 2 for Solicitud. The creator is the login
             // kept in txtUsuario.Tag, not the displayed text.
-            _InfoOrdenTrabajo = new InfoCheques.clsInfoBIO_OrdenTrabajo(GIdEmpresa, _IdSolicitud, _IdMaquina, DateTime.Now, InfoCheques.clsInfoBIO_OrdenTrabajo.Estados.Abierto, new DateTime(1990, 1, 1), txtUsuario.Tag.ToString(), txtDetalle.Text, _Tipo == TipoPantalla.Preventivo ? 1 : 2);
+            _InfoOrdenTrabajo = new InfoCheques.clsInfoBIO_OrdenTrabajo(GIdEmpresa, _IdSolicitud, _IdMaquina, DateTime.Now, InfoCheques.clsInfoBIO_OrdenTrabajo.Estados.Pendiente, new DateTime(1990, 1, 1), txtUsuario.Tag.ToString(), txtDetalle.Text, _Tipo == TipoPantalla.Preventivo ? 1 : 2);
             _objOrdenTrabajo.InsertarBIO_OrdenTrabajo(_InfoOrdenTrabajo, _listaInfoOrden, null);
             // OK is set only after the insert returns, so callers see false if the insert throws.
             _OK = true;

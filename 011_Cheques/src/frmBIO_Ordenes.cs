@@ -156,7 +156,7 @@ namespace Cheques
             // and the person in txtPersona.Tag. Any other mode parses the combo value as a state
             // and uses txtPersona.Tag. The -1 and false arguments are passed unchanged to the
             // loader.
-            DataTable dtDatos  = this._objBIOOrden.CargarBIO_OrdenTrabajo(this.GIdEmpresa, this.dtpFechaDesde.DateTime, this.dtpFechaHasta.DateTime, (this._EsAprobarSolicitud && this._Tipo == TiposPantalla.AprobacionOrden) ? clsInfoBIO_OrdenTrabajo.Estados.SolicitudModificada : this._Tipo == TiposPantalla.AprobacionOrden ? clsInfoBIO_OrdenTrabajo.Estados.SolicitudIngresada : (clsInfoBIO_OrdenTrabajo.Estados)int.Parse(this.cboEstado.Value.ToString()), (this._EsAprobarSolicitud && this._Tipo == TiposPantalla.AprobacionOrden)? this.GUsuario : this.txtPersona.Tag.ToString(), -1, this._IdMaquina, false).Tables[0];
+            DataTable dtDatos  = this._objBIOOrden.CargarBIO_OrdenTrabajo(this.GIdEmpresa, this.dtpFechaDesde.DateTime, this.dtpFechaHasta.DateTime, (this._EsAprobarSolicitud && this._Tipo == TiposPantalla.AprobacionOrden) ? clsInfoBIO_OrdenTrabajo.Estados.SolicitudModificada : this._Tipo == TiposPantalla.AprobacionOrden ? clsInfoBIO_OrdenTrabajo.Estados.Pendiente : (clsInfoBIO_OrdenTrabajo.Estados)int.Parse(this.cboEstado.Value.ToString()), (this._EsAprobarSolicitud && this._Tipo == TiposPantalla.AprobacionOrden)? this.GUsuario : this.txtPersona.Tag.ToString(), -1, this._IdMaquina, false).Tables[0];
             dgDatos.DataSource = dtDatos;
             // Auto-resizes the columns before the fixed widths below. The widths set afterwards
             // win.
@@ -664,7 +664,7 @@ namespace Cheques
             DataRow dr = dsReporte.Tables[0].Rows[0];
 
             //Subreporte Insumos Generales
-            DataTable dtDatos = this._objBIOOrden.SubReporteOrdenTrabajoInsumos(GIdEmpresa, long.Parse(row.Cells["IdOrden"].Value.ToString()), clsInfoBIO_OrdenTrabajoInsumos.TiposInsumo.Utilizado).Tables[0];
+            DataTable dtDatos = this._objBIOOrden.SubReporteOrdenTrabajoInsumos(GIdEmpresa, long.Parse(row.Cells["IdOrden"].Value.ToString()), clsInfoBIO_OrdenTrabajoInsumos.TiposInsumo.Utilizados).Tables[0];
             rptGenerico.OpenSubreport("rptInsumosUtilizados").SetDataSource(dtDatos);
             //Subreporte Insumos Consumibles
             dtDatos = this._objBIOOrden.SubReporteOrdenTrabajoInsumos(GIdEmpresa, long.Parse(row.Cells["IdOrden"].Value.ToString()), clsInfoBIO_OrdenTrabajoInsumos.TiposInsumo.Utilizar).Tables[0];
@@ -749,7 +749,7 @@ namespace Cheques
 
                     // Approve and Reject appear only in approval mode. Orders must be
                     // SolicitudIngresada, or SolicitudModificada when approving requests.
-                    this.mnuAprobar.Visible = this.mnuRechazar.Visible = (this._Tipo == TiposPantalla.AprobacionOrden && (Estado == clsInfoBIO_OrdenTrabajo.Estados.SolicitudIngresada || (Estado == clsInfoBIO_OrdenTrabajo.Estados.SolicitudModificada && this._EsAprobarSolicitud)));
+                    this.mnuAprobar.Visible = this.mnuRechazar.Visible = (this._Tipo == TiposPantalla.AprobacionOrden && (Estado == clsInfoBIO_OrdenTrabajo.Estados.Pendiente || (Estado == clsInfoBIO_OrdenTrabajo.Estados.SolicitudModificada && this._EsAprobarSolicitud)));
                     // Printing is offered only in ListaOrdenes and only for finalised orders.
                     this.mnuImprimir.Visible = (this._Tipo == TiposPantalla.ListaOrdenes && Estado == clsInfoBIO_OrdenTrabajo.Estados.Finalizado);
                     this.mnuOpciones.Show(this.dgDatos, point);
@@ -795,7 +795,7 @@ namespace Cheques
                 // The rejection is stored with today's date, the signer from the dialog, and a
                 // text that joins order number, justification and rejection date on separate
                 // lines.
-                clsInfoBIO_OrdenesAprobacion infoOrdenAprob = new clsInfoBIO_OrdenesAprobacion(Convert.ToInt64(row.Cells["IdOrden"].Value.ToString()), Convert.ToInt32(row.Cells["IdEmpresa"].Value.ToString()), lfrmFirmaAnula.Usuario, DateTime.Today, "Se rechaza la Orden # " + row.Cells["IdOrden"].Value.ToString() + Environment.NewLine + "Justificación: " + lfrmFirmaAnula.Justificacion + Environment.NewLine + "Fecha Rechazo: " + DateTime.Today.ToShortDateString(), clsInfoBIO_OrdenesAprobacion.Estados.Rechazada);
+                clsInfoBIO_OrdenesAprobacion infoOrdenAprob = new clsInfoBIO_OrdenesAprobacion(Convert.ToInt64(row.Cells["IdOrden"].Value.ToString()), Convert.ToInt32(row.Cells["IdEmpresa"].Value.ToString()), lfrmFirmaAnula.Usuario, DateTime.Today, "Se rechaza la Orden # " + row.Cells["IdOrden"].Value.ToString() + Environment.NewLine + "Justificación: " + lfrmFirmaAnula.Justificacion + Environment.NewLine + "Fecha Rechazo: " + DateTime.Today.ToShortDateString(), clsInfoBIO_OrdenesAprobacion.Estados.Rechazado);
                 clsBIO_OrdenesAprobacion objOrdenAprobacion = new clsBIO_OrdenesAprobacion();
                 objOrdenAprobacion.ModificarBIO_OrdenesAprobacionEstado(infoOrdenAprob);
                 new frmMensajes("Órden Rechazada Satisfactoriamente", this.Text, frmMensajes.eMensajesTipo.Informacion);

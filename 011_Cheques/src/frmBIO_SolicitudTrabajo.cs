@@ -199,7 +199,7 @@ namespace Cheques
 
             // The rejection tab and group are hidden in the designer and are shown only for
             // Rechazada. Loading another request does not hide them again.
-            if (pInfoBIOSolicitud.Estado == clsInfoBIO_SolicitudTrabajo.Estados.Rechazada)
+            if (pInfoBIOSolicitud.Estado == clsInfoBIO_SolicitudTrabajo.Estados.Rechazado)
             {
                 tbcInformacion.Tabs["Rechazo"].Visible =
                     gboMotivoRechazo.Visible = true;
@@ -463,7 +463,7 @@ namespace Cheques
                     txtSolicitadoPor.Tag.ToString(),
                     long.Parse(txtMaquina.Tag.ToString()),
                     "",
-                    clsInfoBIO_SolicitudTrabajo.Estados.Pendiente,
+                    clsInfoBIO_SolicitudTrabajo.Estados.Solicitado,
                     "",
                     DateTime.Parse("1990/01/01"),
                     "",
@@ -528,7 +528,7 @@ namespace Cheques
                     txtSolicitadoPor.Tag.ToString(),
                     long.Parse(txtMaquina.Tag.ToString()),
                     "",
-                    clsInfoBIO_SolicitudTrabajo.Estados.Pendiente,
+                    clsInfoBIO_SolicitudTrabajo.Estados.Solicitado,
                     "",
                     DateTime.Parse("1990/01/01"),
                     "",

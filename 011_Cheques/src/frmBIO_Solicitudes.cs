@@ -294,7 +294,7 @@ namespace Cheques
                     _objBIOSolicitud.ModificarBIO_SolicitudTrabajoEstado(
                         long.Parse(row.Cells["IdSolicitud"].Value.ToString()),
                         int.Parse(row.Cells["IdEmpresa"].Value.ToString()),
-                        clsInfoBIO_SolicitudTrabajo.Estados.APROBADO,
+                        clsInfoBIO_SolicitudTrabajo.Estados.Aprobado,
                         GUsuario,
                         DateTime.Today,
                         string.Empty
@@ -302,7 +302,7 @@ namespace Cheques
 
                     // The row is updated in place, and the grid is then reloaded from the database
                     // anyway.
-                    row.Cells["Estado"].Value = clsInfoBIO_SolicitudTrabajo.Estados.APROBADO;
+                    row.Cells["Estado"].Value = clsInfoBIO_SolicitudTrabajo.Estados.Aprobado;
                     row.Cells["TipoEstado"].Value = "Aprobado";
 
                     new frmMensajes("Solicitud Aprobada Correctamente", this.Text, frmMensajes.eMensajesTipo.Informacion);
@@ -333,13 +333,13 @@ namespace Cheques
                 _objBIOSolicitud.ModificarBIO_SolicitudTrabajoEstado(
                     long.Parse(row.Cells["IdSolicitud"].Value.ToString()),
                     int.Parse(row.Cells["IdEmpresa"].Value.ToString()),
-                    clsInfoBIO_SolicitudTrabajo.Estados.RECHAZADO,
+                    clsInfoBIO_SolicitudTrabajo.Estados.Rechazado,
                     GUsuario,
                     DateTime.Today,
                     frmMot.Motivo
                     );
 
-                row.Cells["Estado"].Value = clsInfoBIO_SolicitudTrabajo.Estados.RECHAZADO;
+                row.Cells["Estado"].Value = clsInfoBIO_SolicitudTrabajo.Estados.Rechazado;
                 row.Cells["TipoEstado"].Value = "Rechazado";
 
                 new frmMensajes("Solicitud Rechazada Satisfactoriamente", this.Text, frmMensajes.eMensajesTipo.Informacion);
@@ -373,7 +373,7 @@ namespace Cheques
                     // Approve and reject are offered only on the review screen and only for
                     // requests in NO_APROBADO, so a request already decided cannot be decided
                     // again from here.
-                    mnuAprobar.Visible = mnuRechazar.Visible = (_Tipo == TiposPantalla.RevisionSolicitudes) && (estado == clsInfoBIO_SolicitudTrabajo.Estados.NO_APROBADO);
+                    mnuAprobar.Visible = mnuRechazar.Visible = (_Tipo == TiposPantalla.RevisionSolicitudes) && (estado == clsInfoBIO_SolicitudTrabajo.Estados.Aprobado);
 
                     mnuOpciones.Show(dgDatos, point);
                 }

@@ -171,7 +171,7 @@ namespace Cheques
                 bool.Parse(ckCertificado.Checked.ToString()),
                 long.Parse(txtNoGGN.Text),
                 00.00,
-                InfoCheques.clsInfoBoletaEntrega.Estados.Abierto);
+                InfoCheques.clsInfoBoletaEntrega.Estados.Registrada);
 
                 bllBoletaEntrega.InsertarBoletaEntrega(_InfoBoletaEntrega);
                   // The form is cleared before closing.
@@ -453,7 +453,7 @@ namespace Cheques
             {
                 BLLCheques.clsBoletaEntrega bllBoletaEntrega = new BLLCheques.clsBoletaEntrega();
                 frmBusquedTablet _FrmBusqueda = new frmBusquedTablet("Boletas", bllBoletaEntrega.BusquedaBoletaEntrega(this.GIdEmpresa,
-                    InfoCheques.clsInfoBoletaEntrega.Estados.Pendiente, true ));
+                    InfoCheques.clsInfoBoletaEntrega.Estados.Registrada, true ));
                 _FrmBusqueda.ShowDialog();
                 if (_FrmBusqueda.FilaSeleccionada != null)
                 {

@@ -177,7 +177,7 @@ namespace Cheques
         private void CargarGridBonificado()
         {
             BLLCheques.clsBonificacionesDetalle objBonificacionDetalle = new BLLCheques.clsBonificacionesDetalle();
-            dgDatosBonificado.DataSource = objBonificacionDetalle.CargarBonificacionesDetalle(_IdBonificacion, GIdEmpresa, InfoCheques.clsInfoBonificacionesDetalle.Tipo.Bonificado).Tables[0];
+            dgDatosBonificado.DataSource = objBonificacionDetalle.CargarBonificacionesDetalle(_IdBonificacion, GIdEmpresa, InfoCheques.clsInfoBonificacionesDetalle.Tipo.ProductoBonificado).Tables[0];
             dgDatosBonificado.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
             dgDatosBonificado.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.True;
             dgDatosBonificado.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.TemplateOnTopWithTabRepeat;
@@ -228,7 +228,7 @@ namespace Cheques
             foreach (UltraGridRow objeto in dgDatosBonificado.Rows)
             {
                 InfoCheques.clsInfoBonificacionesDetalle objBonificacion2 = new InfoCheques.clsInfoBonificacionesDetalle(-1, _IdBonificacion, GIdEmpresa,
-                    long.Parse(objeto.Cells["IdArticulo"].Value.ToString()), InfoCheques.clsInfoBonificacionesDetalle.Tipo.Bonificado);
+                    long.Parse(objeto.Cells["IdArticulo"].Value.ToString()), InfoCheques.clsInfoBonificacionesDetalle.Tipo.ProductoBonificado);
                 objBonificacionSaleList.Add(objBonificacion2);
             }
             // The dates go through ToString and DateTime.Parse, so the round trip depends on the
@@ -266,7 +266,7 @@ namespace Cheques
                     if (objeto.Tag != null)
                     {
                         InfoCheques.clsInfoBonificacionesDetalle objBonificacion2 = new InfoCheques.clsInfoBonificacionesDetalle(-1, _IdBonificacion, GIdEmpresa,
-                        long.Parse(objeto.Cells["IdArticulo"].Text.Trim()), InfoCheques.clsInfoBonificacionesDetalle.Tipo.Bonificado);
+                        long.Parse(objeto.Cells["IdArticulo"].Text.Trim()), InfoCheques.clsInfoBonificacionesDetalle.Tipo.ProductoBonificado);
                         objBonificacionSaleList.Add(objBonificacion2);
                     }
                 }
@@ -359,7 +359,7 @@ namespace Cheques
                     else
                     {
                         objArticuloInfo = objArticulo.CargarArticuloXCodigos(GIdEmpresa, Codigo, clsDatosGlobales.GConf,
-                            clsInfoArticulos.Estados.activo, clsInfoArticulos.Tipos.Todos);
+                            clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.Todos);
                     }
                 }
                 // When the code is empty or matches no article, a search dialog opens with the
@@ -374,7 +374,7 @@ namespace Cheques
                         "Artículos",
                         new BLLCheques.clsArticulos().BusquedaArticulos(
                         GIdEmpresa,
-                        InfoCheques.clsInfoArticulos.Estados.activo,
+                        InfoCheques.clsInfoArticulos.Estados.Activo,
                         -1,
                         InfoCheques.clsInfoArticulos.Tipos.Todos,
                         "",
@@ -398,7 +398,7 @@ namespace Cheques
                     "Artículos",
                     new BLLCheques.clsArticulos().BusquedaArticulos(
                     GIdEmpresa,
-                    InfoCheques.clsInfoArticulos.Estados.activo,
+                    InfoCheques.clsInfoArticulos.Estados.Activo,
                     -1,
                     InfoCheques.clsInfoArticulos.Tipos.Todos,
                     Codigo,

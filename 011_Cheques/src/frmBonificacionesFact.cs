@@ -84,7 +84,7 @@ namespace Cheques
         private void CargarGridBonificado()
         {
             clsBonificacionesDetalle ioConsultaOypc = new clsBonificacionesDetalle();
-            dgDatosBonificado.DataSource = ioConsultaOypc.CargarBonificacionesDetalle(long.Parse(txtBonificacion.Tag.ToString()), GIdEmpresa, clsInfoBonificacionesDetalle.Tipo.Bonificacion).Tables[0];
+            dgDatosBonificado.DataSource = ioConsultaOypc.CargarBonificacionesDetalle(long.Parse(txtBonificacion.Tag.ToString()), GIdEmpresa, clsInfoBonificacionesDetalle.Tipo.ProductoBonificacion).Tables[0];
 
             dgDatosBonificado.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
             dgDatosBonificado.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.True;
@@ -317,7 +317,7 @@ namespace Cheques
                                 LimpiaLineaIngreso();
                             }
                             break;
-                        case clsInfoBonificacionesDetalle.Tipo.Bonificacion:
+                        case clsInfoBonificacionesDetalle.Tipo.ProductoBonificacion:
                              // The result of this check does not change the outcome. Both branches
                              // add the article to the free-item grid.
                              if (!ValidarExistencia(dgDatosBonificacion, pObjInfoArticulo, "Bonificacion", int.Parse(txtBonificacion.Tag.ToString())))

@@ -937,7 +937,7 @@ namespace Cheques
             }
             else if (e.Cell.Column.Key == "#VerOrdenCompra")
             {
-                frmAgricolaOrdenes f = new frmAgricolaOrdenes(clsInfoOrdenAgricola.Tipos.OrdenesCompra);
+                frmAgricolaOrdenes f = new frmAgricolaOrdenes(clsInfoOrdenAgricola.Tipos.OrdenCompra);
                 f.IdOrden = long.Parse(e.Cell.Row.Cells["_IdOrden"].Value.ToString());
                 f.EsPantallaConsultar = true;
                 f.ShowDialog();

@@ -194,7 +194,7 @@ namespace Cheques
                     InfoCheques.Cabys lNodo = clsUtilFacElectronica.ConsultarCabysCodigo(codigo);
                     System.Collections.Hashtable lDatos = clsUtilFacElectronica.GenerarCategoriasCabys(lNodo.codigo, lNodo.categorias);
 
-                    InfoCheques.CabysVALNEVIO lCabysGuardar = new InfoCheques.CabysVALNEVIO();
+                    InfoCheques.CabysSECE lCabysGuardar = new InfoCheques.CabysSECE();
                     lCabysGuardar.Codigo = lNodo.codigo;
                     lCabysGuardar.Descripcion = lNodo.descripcion;
                     lCabysGuardar.Impuesto = lNodo.impuesto;

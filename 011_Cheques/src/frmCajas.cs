@@ -734,7 +734,7 @@ namespace Cheques
             // GuardarCaja sets _IdCaja from the inserted record, and the log entry needs that id.
             GuardarCaja();
             BLLCheques.clsBitacoraMovimientos pBitacora = new BLLCheques.clsBitacoraMovimientos();
-            pBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, System.DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Ingresar, clsInfoBitacoraMovimientos.Modulos.Cajas,
+            pBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, System.DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Agregar, clsInfoBitacoraMovimientos.Modulos.Cajas,
                 _IdCaja.ToString(), rtbObservaciones.Text));
         }
 
@@ -851,7 +851,7 @@ namespace Cheques
             try
             {
                 frmBusqueda pBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle,
-                    clsInfoCuentas.Estados.Activo));
+                    clsInfoCuentas.Estados.Activa));
                 pBusqueda.ShowDialog();
                 if (pBusqueda.FilaSeleccionada != null)
                 {
@@ -996,7 +996,7 @@ namespace Cheques
                         pDr.Cells["MontoHaber"].Value = 0;
 
                     }
-                    else if (pCuenta.TipoCuenta == clsInfoCuentas.TiposCuenta.Pasivo || pCuenta.TipoCuenta == clsInfoCuentas.TiposCuenta.Capital || pCuenta.TipoCuenta == clsInfoCuentas.TiposCuenta.Ingreso)
+                    else if (pCuenta.TipoCuenta == clsInfoCuentas.TiposCuenta.Pasivo || pCuenta.TipoCuenta == clsInfoCuentas.TiposCuenta.Patrimonio || pCuenta.TipoCuenta == clsInfoCuentas.TiposCuenta.Ingreso)
                     {
                         pDr.Cells["MontoHaber"].Value = pForms.InfoPreCajaDetalle.Monto;
                         pDr.Cells["MontoDebe"].Value = 0;
@@ -1033,7 +1033,7 @@ namespace Cheques
                     pDr.Cells["MontoHaber"].Value = 0;
 
                 }
-                else if (pCuenta.TipoCuenta == clsInfoCuentas.TiposCuenta.Pasivo || pCuenta.TipoCuenta == clsInfoCuentas.TiposCuenta.Capital || pCuenta.TipoCuenta == clsInfoCuentas.TiposCuenta.Ingreso)
+                else if (pCuenta.TipoCuenta == clsInfoCuentas.TiposCuenta.Pasivo || pCuenta.TipoCuenta == clsInfoCuentas.TiposCuenta.Patrimonio || pCuenta.TipoCuenta == clsInfoCuentas.TiposCuenta.Ingreso)
                 {
                     pDr.Cells["MontoHaber"].Value = pForms.InfoPreCajaDetalle.Monto;
                     pDr.Cells["MontoDebe"].Value = 0;
@@ -1614,10 +1614,10 @@ namespace Cheques
             DataColumnCollection pColumns = _dtFacturas.Columns;
             // Credit notes, debit notes and other invoices are grouped only for the observation
             // text. All payment amounts add to the same total.
-            if (_dtFacturas.Select("Tipo = " + (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito).Length > 0)
+            if (_dtFacturas.Select("Tipo = " + (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC).Length > 0)
             {
                 ObservacionCXC += " Notas de Crédito: ";
-                foreach (DataRow dr in _dtFacturas.Select("Tipo = " + (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito))
+                foreach (DataRow dr in _dtFacturas.Select("Tipo = " + (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC))
                 {
                     if (double.Parse(dr["AbonoConvertido"].ToString()) != 0)
                     {
@@ -1627,10 +1627,10 @@ namespace Cheques
                     }
                 }
             }
-            if (_dtFacturas.Select("Tipo = " + (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebito).Length > 0)
+            if (_dtFacturas.Select("Tipo = " + (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC).Length > 0)
             {
                 ObservacionCXC += " Notas de Débito: ";
-                foreach (DataRow dr in _dtFacturas.Select("Tipo = " + (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebito))
+                foreach (DataRow dr in _dtFacturas.Select("Tipo = " + (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC))
                 {
                     if (double.Parse(dr["AbonoConvertido"].ToString()) != 0)
                     {
@@ -1640,10 +1640,10 @@ namespace Cheques
                     }
                 }
             }
-            if (_dtFacturas.Select("Tipo <> " + (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebito + " AND Tipo <> " + (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito).Length > 0)
+            if (_dtFacturas.Select("Tipo <> " + (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC + " AND Tipo <> " + (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC).Length > 0)
             {
                 ObservacionCXC += " Pago de Facturas: ";
-                foreach (DataRow dr in _dtFacturas.Select("Tipo <> " + ((int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebito).ToString() + " AND Tipo <> " + ((int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito).ToString()))
+                foreach (DataRow dr in _dtFacturas.Select("Tipo <> " + ((int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC).ToString() + " AND Tipo <> " + ((int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC).ToString()))
                 {
                     if (double.Parse(dr["AbonoConvertido"].ToString()) != 0)
                     {
@@ -1859,7 +1859,7 @@ namespace Cheques
                             // An unknown account opens the search filtered by what was typed.
                             // Cancelling clears the whole row.
                             frmBusqueda pFormBusqueda = new frmBusqueda("Cuentas Contables",
-                                new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, InfoCheques.clsInfoCuentas.Estados.Activo));
+                                new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, InfoCheques.clsInfoCuentas.Estados.Activa));
                             pFormBusqueda.ActiveCellIndex = 1;
                             pFormBusqueda.PalabraBusqueda = CuentaMascara;
                             pFormBusqueda.ShowDialog();

@@ -63,7 +63,7 @@ namespace Cheques
             clsConsecutivosTemp O = new clsConsecutivosTemp();
             // The grid binds to the first table of the result. Every column named below must exist
             // in it, or the column indexer fails.
-            dgDatos.DataSource = O.CargarConsecutivosTemp(this.GIdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.Facturas, long.Parse(txtProveedor.Tag.ToString()), dtpFechaInicio.DateTime, dtpFechaFin.DateTime).Tables[0];
+            dgDatos.DataSource = O.CargarConsecutivosTemp(this.GIdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.FacturasGastos, long.Parse(txtProveedor.Tag.ToString()), dtpFechaInicio.DateTime, dtpFechaFin.DateTime).Tables[0];
 
             dgDatos.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
             dgDatos.DisplayLayout.Override.AllowUpdate = DefaultableBoolean.True;
@@ -130,7 +130,7 @@ namespace Cheques
             clsConsecutivosTemp O = new clsConsecutivosTemp();
             // Uses the same company, supplier and date filters as the grid, but not the numbers
             // typed into it.
-            DataSet myData = O.ReporteConsecutivosTemp(this.GIdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.Facturas, long.Parse(txtProveedor.Tag.ToString()), dtpFechaInicio.DateTime, dtpFechaFin.DateTime);
+            DataSet myData = O.ReporteConsecutivosTemp(this.GIdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.FacturasGastos, long.Parse(txtProveedor.Tag.ToString()), dtpFechaInicio.DateTime, dtpFechaFin.DateTime);
 
             frmReporteVisor myReporte = new frmReporteVisor(myData, new Reportes.Facturas.rptFacturasPendientes(), "");
             myReporte.Show();
@@ -166,7 +166,7 @@ namespace Cheques
 
                     //### Verificar si ya existe la factura ### 
 
-                    if (myTipo == clsInfoComprasVentas.Tipos.Financiamiento || myTipo == clsInfoComprasVentas.Tipos.Servicios || myTipo == clsInfoComprasVentas.Tipos.NotaCreditoFinanciamiento)
+                    if (myTipo == clsInfoComprasVentas.Tipos.Financiamiento || myTipo == clsInfoComprasVentas.Tipos.Servicios || myTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                     {
                         if (myComprasVentas.ExisteFactura(this.GIdEmpresa, myRow.Cells["NumFacturaNuevo"].Text, myTipo, false))
                         {

@@ -80,7 +80,7 @@ namespace Cheques
             _IdTraslado=_IdRecibo= -1;
             _MontoTotal = 0;
             _PreciosXSucursal = false;
-            _TipoDocumento = InfoCheques.clsInfoComprasVentas.Tipos.ENTRADA;
+            _TipoDocumento = InfoCheques.clsInfoComprasVentas.Tipos.Entradas;
 
             txtCodigoArticulo.Text = "";
             txtDocumRecibo.Text = "";
@@ -593,7 +593,7 @@ namespace Cheques
 
             // DEVOLUCION and DEVPROVEE post as returns, TRASLADOBQ posts as a transfer, and every
             // other type posts as a purchase receipt.
-            if (_TipoDocumento == InfoCheques.clsInfoComprasVentas.Tipos.DEVOLUCION ||
+            if (_TipoDocumento == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
                _TipoDocumento == InfoCheques.clsInfoComprasVentas.Tipos.DEVPROVEE)
                 TipoRecibo = frmReciboMercaderia.TiposRecibo.Devolucion;
 

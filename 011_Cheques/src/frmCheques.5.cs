@@ -166,11 +166,11 @@ namespace Cheques
 
             // The exchange-rate screen depends on the payment type: bank cheques by default,
             // transfers and customer-receivable deductions each have their own.
-            InfoCheques.clsInfoTipoCambio.Pantallas Pantalla = InfoCheques.clsInfoTipoCambio.Pantallas.ChequesBancos;
+            InfoCheques.clsInfoTipoCambio.Pantallas Pantalla = InfoCheques.clsInfoTipoCambio.Pantallas.Cheques;
             if (_TipoCheque == clsInfoCheque.Tipos.Transferencia)
                 Pantalla = InfoCheques.clsInfoTipoCambio.Pantallas.Transferencias;
             else if (_TipoCheque == InfoCheques.clsInfoCheque.Tipos.RebajoCXC)
-                Pantalla = InfoCheques.clsInfoTipoCambio.Pantallas.ChequeCXC;
+                Pantalla = InfoCheques.clsInfoTipoCambio.Pantallas.Cheques;
 
             clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, Pantalla);
             CalculaTotales();
@@ -338,7 +338,7 @@ namespace Cheques
             try
             {
                 frmBusqueda BuscarForm = new frmBusqueda("Clientes de Caña",
-                                                         new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Cliente,
+                                                         new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas,
                                                          GIdEmpresa, clsInfoProveedores.Estados.Activo));
                 BuscarForm.ShowDialog();
 
@@ -468,7 +468,7 @@ namespace Cheques
             }
             else
             {
-                frmCuentasXCobrarPagar Form = new frmCuentasXCobrarPagar(picFacturas.Image, InfoCheques.clsInfoComprasVentas.Tipos.ComprasContado, "Crédito");
+                frmCuentasXCobrarPagar Form = new frmCuentasXCobrarPagar(picFacturas.Image, InfoCheques.clsInfoComprasVentas.Tipos.Compras, "Crédito");
                 Form.EsPatantallaCheques = true;
                 Form.IdProveedor = _IdProveedor;
                 Form.NombreProveedor = txtProveedor.Text;
@@ -512,7 +512,7 @@ namespace Cheques
         /// </summary>
         private void ChequeCXPEmpleado()
         {
-            frmCuentasXCobrarPagar Form = new frmCuentasXCobrarPagar(picFacturas.Image, InfoCheques.clsInfoComprasVentas.Tipos.ComprasContado, "Crédito");
+            frmCuentasXCobrarPagar Form = new frmCuentasXCobrarPagar(picFacturas.Image, InfoCheques.clsInfoComprasVentas.Tipos.Compras, "Crédito");
             Form.EsPatantallaCheques = true;
             Form.IdProveedor = -1;
             Form.NombreProveedor = "";
@@ -695,7 +695,7 @@ namespace Cheques
             }
             else
             {
-                frmComprasVentas FormComprasVentas = new frmComprasVentas(null, InfoCheques.clsInfoComprasVentas.Tipos.ComprasContado);
+                frmComprasVentas FormComprasVentas = new frmComprasVentas(null, InfoCheques.clsInfoComprasVentas.Tipos.Compras);
                 FormComprasVentas.EsPantallaAgregar = true;
                 FormComprasVentas.IdProveedor = _IdProveedor;
                 FormComprasVentas.CodigoMoneda = cboMoneda.Value.ToString();

@@ -39,7 +39,7 @@ namespace Cheques
 
             if (pCelda.Column.Key == "CodigoCuenta")
             {
-                frmBusqueda Buscar = clsDatosGlobales.GConf.HabilitarProyectos ? new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, InfoCheques.clsInfoCuentas.Estados.Activas)) : new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activas));
+                frmBusqueda Buscar = clsDatosGlobales.GConf.HabilitarProyectos ? new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, InfoCheques.clsInfoCuentas.Estados.Activa)) : new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
 
                 Buscar.ShowDialog();
                 if (Buscar.FilaSeleccionada != null)
@@ -51,7 +51,7 @@ namespace Cheques
             }
             else if (pCelda.Column.Key == "CtaPresupuesto")
             {
-                frmBusqueda Buscar = clsDatosGlobales.GConf.HabilitarProyectos ? new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, InfoCheques.clsInfoCuentas.Estados.Activas)) : new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activas));
+                frmBusqueda Buscar = clsDatosGlobales.GConf.HabilitarProyectos ? new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, InfoCheques.clsInfoCuentas.Estados.Activa)) : new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
                 // Liquidations restrict the budget account search to result accounts; other types
                 // use detail accounts.
                 clsInfoCuentas.TiposCuenta Tipo = _TipoCV == clsInfoComprasVentas.Tipos.Liquidacion ? clsInfoCuentas.TiposCuenta.Resultado : clsInfoCuentas.TiposCuenta.Detalle;
@@ -108,7 +108,7 @@ namespace Cheques
                 }
                 // For fixed assets with multiple accounts, each row must carry its fixed asset in
                 // Tag; the first missing row is coloured and validation stops.
-                if (_TipoCV == clsInfoComprasVentas.Tipos.ActivosFijos && ckCuentasMultiples.Checked && Fila.Tag == null)
+                if (_TipoCV == clsInfoComprasVentas.Tipos.ComprasActivos && ckCuentasMultiples.Checked && Fila.Tag == null)
                 {
                     Fila.Appearance.BackColor = Color.Coral;
                     new frmMensajes("Agregue un Activo Fijo para cada línea.", "Activo Fijo", frmMensajes.eMensajesTipo.Informacion);
@@ -295,7 +295,7 @@ namespace Cheques
         /// </summary>
         private void ObtenerDatosCuentaBancos(string pCuenta)
         {
-            if (_TipoCV == clsInfoComprasVentas.Tipos.Gastos || _TipoCV == clsInfoComprasVentas.Tipos.Liquidacion || _TipoCV == clsInfoComprasVentas.Tipos.ActivosFijos)
+            if (_TipoCV == clsInfoComprasVentas.Tipos.Gastos || _TipoCV == clsInfoComprasVentas.Tipos.Liquidacion || _TipoCV == clsInfoComprasVentas.Tipos.ComprasActivos)
             {
                 DataSet ds = new clsCuentasBancarias().CargarCuentasBancarias(GIdEmpresa, pCuenta);
                 if (ds.Tables[0].Rows.Count > 0)
@@ -458,7 +458,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda Buscar = new frmBusqueda("Cuentas", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, InfoCheques.clsInfoCuentas.Estados.Activas));
+                frmBusqueda Buscar = new frmBusqueda("Cuentas", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, InfoCheques.clsInfoCuentas.Estados.Activa));
                 Buscar.ShowDialog();
                 if (Buscar.FilaSeleccionada != null)
                 {
@@ -468,7 +468,7 @@ namespace Cheques
                     // account on expense, liquidation or fixed-asset documents. Otherwise any
                     // previous transfer data is cleared.
                     if (cboTipoFactura.Value.ToString() == "Contado" && _EsCuentaBanco &&
-                        (_TipoCV == clsInfoComprasVentas.Tipos.Gastos || _TipoCV == clsInfoComprasVentas.Tipos.Liquidacion || _TipoCV == clsInfoComprasVentas.Tipos.ActivosFijos))
+                        (_TipoCV == clsInfoComprasVentas.Tipos.Gastos || _TipoCV == clsInfoComprasVentas.Tipos.Liquidacion || _TipoCV == clsInfoComprasVentas.Tipos.ComprasActivos))
                     {
                         MostrarPantTransferencia();
                     }
@@ -502,7 +502,7 @@ namespace Cheques
         {
             // A cost centre is required first, except for fixed assets, because the account search
             // below filters by it when projects are disabled.
-            if(_TipoCV != clsInfoComprasVentas.Tipos.ActivosFijos)
+            if(_TipoCV != clsInfoComprasVentas.Tipos.ComprasActivos)
             {
                 if (clsUtilidades.ControlVacio(cboCentroCosto))
                 {
@@ -515,10 +515,10 @@ namespace Cheques
 
             frmBusqueda Buscar;
             if (clsDatosGlobales.GConf.HabilitarProyectos)
-                Buscar = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, InfoCheques.clsInfoCuentas.Estados.Activas));
+                Buscar = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, InfoCheques.clsInfoCuentas.Estados.Activa));
             else
             {
-                Buscar = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activas));
+                Buscar = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
                 // The liquidation restriction to result accounts applies only on the cost-centre
                 // search path.
                 if (_TipoCV == clsInfoComprasVentas.Tipos.Liquidacion)

@@ -24,13 +24,13 @@ namespace Cheques
             // The transitory option exists only for credit purchases and purchase credit notes. It
             // is unticked when hidden so a stale tick cannot carry over to an invoice type that
             // does not offer it.
-            ckTransitorio.Visible = cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Crédito" && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCompra);
+            ckTransitorio.Visible = cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Crédito" && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP);
             if (!ckTransitorio.Visible)
                 ckTransitorio.Checked = false;
             CalculaVencimiento();
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoVenta)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 lblCuenta.Visible = btnBuscarCuenta.Visible = txtCuenta.Visible = cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Contado" && clsDatosGlobales.GConf.CuentaContaFacturas;
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Extraordinarias)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Extraordinarias)
                 lblCuenta.Visible = btnBuscarCuenta.Visible = txtCuenta.Visible = cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Contado" && clsDatosGlobales.GConf.CuentaContaGastos;
             if (cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Contado")
                 txtCuenta.Text = string.Empty;
@@ -102,7 +102,7 @@ namespace Cheques
                     // note whose account is a bank account. Any other pick clears the transfer
                     // data. _EsCuentaBanco must be set by ObtenerDatosCuentaBancos before this
                     // test runs.
-                    if (cboTipoFactura.Value.ToString() == "Contado" && _EsCuentaBanco && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCompra))
+                    if (cboTipoFactura.Value.ToString() == "Contado" && _EsCuentaBanco && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP))
                     {
                         MostrarPantTransferencia();
                     }
@@ -141,7 +141,7 @@ namespace Cheques
                 else
                 {
                     ObtenerDatosCuentaBancos(sCuenta);
-                    if (cboTipoFactura.Value.ToString() == "Contado" && _EsCuentaBanco && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCompra))
+                    if (cboTipoFactura.Value.ToString() == "Contado" && _EsCuentaBanco && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP))
                     {
                         MostrarPantTransferencia();
                     }
@@ -168,7 +168,7 @@ namespace Cheques
                 // The temporary number is the prefix for purchase/sale transactions followed by
                 // the next temporary consecutive. The field is locked so the number is not edited
                 // by hand.
-                txtNumFactura.Value = clsUtilidades.ObtenerPrefijoConsecutivoTemp(InfoCheques.clsInfoConsecutivosTemp.TiposConsecutivos.TransCompraVenta) + BllConsecutivoTemp.CargarConsecutivoTemp(GIdEmpresa, InfoCheques.clsInfoConsecutivosTemp.TiposConsecutivos.TransCompraVenta);
+                txtNumFactura.Value = clsUtilidades.ObtenerPrefijoConsecutivoTemp(InfoCheques.clsInfoConsecutivosTemp.TiposConsecutivos.FacturasGastos) + BllConsecutivoTemp.CargarConsecutivoTemp(GIdEmpresa, InfoCheques.clsInfoConsecutivosTemp.TiposConsecutivos.FacturasGastos);
                 txtNumFactura.Enabled = false;
             }
             else
@@ -256,7 +256,7 @@ namespace Cheques
             {
                 // Only approved purchase orders of the current supplier are listed, newest first.
                 // With no supplier resolved, the previous _IdProveedor filters the list.
-                frmBusqueda Consulta = new frmBusqueda("Ordenes de Compra", (new BLLCheques.clsOrdenAgricola()).BusquedaOrdenAgricola(GIdEmpresa, InfoCheques.clsInfoOrdenAgricola.Tipos.ORDENCOMPRA, InfoCheques.clsInfoOrdenAgricola.Estados.Aprobada, _IdProveedor));
+                frmBusqueda Consulta = new frmBusqueda("Ordenes de Compra", (new BLLCheques.clsOrdenAgricola()).BusquedaOrdenAgricola(GIdEmpresa, InfoCheques.clsInfoOrdenAgricola.Tipos.OrdenCompra, InfoCheques.clsInfoOrdenAgricola.Estados.Aprobada, _IdProveedor));
                 Consulta.Orden = frmBusqueda.eOrdenBusqueda.DESC;
                 Consulta.ShowDialog();
 
@@ -322,7 +322,7 @@ namespace Cheques
                     frm._XML = XMLString;
                     // The electronic invoice opens read-only as accepted and external, so the
                     // reception screen does not process it again.
-                    frm._Estado = InfoCheques.clsInfoDocumentosRecepcion.Estados.Aceptado;
+                    frm._Estado = InfoCheques.clsInfoDocumentosRecepcion.Estados.Aprobada;
                     frm._EsExterno = true;
                     frm.Tag = this;
                     frm.ShowDialog();

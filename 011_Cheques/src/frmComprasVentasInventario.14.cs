@@ -277,7 +277,7 @@ namespace Cheques
             // Special prices apply only outside a document search (type -1), and never to credit
             // notes or issued withholdings.
             if (_TipoEnBusqueda != (clsInfoComprasVentas.Tipos)(-1)) return;
-            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCredito ||
+            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
                 _Tipo == clsInfoComprasVentas.Tipos.RetencionEmitida) return;
 
             var lBLL = new clsArticuloPrecioEspecial();
@@ -355,8 +355,8 @@ namespace Cheques
 
                     // A sent transfer arrives at the branch as an invoice, and a sent remission
                     // arrives as a pre-invoice.
-                    if (_Tipo == clsInfoComprasVentas.Tipos.TrasladoEnviado) pInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.Facturas;
-                    if (_Tipo == clsInfoComprasVentas.Tipos.RemisionEnviada) pInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.PreFactura;
+                    if (_Tipo == clsInfoComprasVentas.Tipos.TrasladoEnviado) pInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.Ventas;
+                    if (_Tipo == clsInfoComprasVentas.Tipos.RemisionEnviada) pInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.Proforma;
                     lMensaje = lWebService.RecibirFacturaDeMercaderia(pInfoCompraVenta, lRecibo);
                     
                     // Only a reply of "OK", in any letter case, counts as success. Any other text
@@ -365,7 +365,7 @@ namespace Cheques
                     {
                         // The local transfer is recorded as sent and pending processing only after
                         // the branch accepts the document.
-                        lBLLTrasladoMercaderia.InsertarTrasladoMercaderia(new clsInfoTrasladoMercaderia(GIdEmpresa, DateTime.Today, frmEnviarInternet.IdSucursal, clsInfoTrasladoMercaderia.Tipos.Enviado, pInfoCompraVenta.IdCompraVenta, clsInfoTrasladoMercaderia.Estados.X_Procesar , clsDatosGlobales.GUsuario,-1,pInfoCompraVenta.NumeroFactura));
+                        lBLLTrasladoMercaderia.InsertarTrasladoMercaderia(new clsInfoTrasladoMercaderia(GIdEmpresa, DateTime.Today, frmEnviarInternet.IdSucursal, clsInfoTrasladoMercaderia.Tipos.Enviados, pInfoCompraVenta.IdCompraVenta, clsInfoTrasladoMercaderia.Estados.X_Procesar , clsDatosGlobales.GUsuario,-1,pInfoCompraVenta.NumeroFactura));
                         pnlEnviando.Visible = false;
                         new frmMensajes("El Documento se envió con éxito", "Envío", frmMensajes.eMensajesTipo.Informacion);
                     }
@@ -430,7 +430,7 @@ namespace Cheques
 
                         // A pre-purchase order is received at the destination as a sales order.
                         if (_Tipo == clsInfoComprasVentas.Tipos.OrdenPreompra)
-                            lInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.PedidosV;
+                            lInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.PedidosVentas;
                     }
 
                     var lMensaje = lWebService.RecibirPedidos(lInfoCompraVenta, lListaDetalles, lListaDetallesTallaColor, clsDatosGlobales.GInfoEmpresa != null ? clsDatosGlobales.GInfoEmpresa.Cedula : "");
@@ -440,7 +440,7 @@ namespace Cheques
                         // The document is reloaded before being marked ENVIADO, so the update
                         // starts from the stored copy.
                         var lInfo = lBLLComprasVentas.CargarCompraVenta(pIdCompraVenta, _Tipo, GIdEmpresa);
-                        lInfo.Estado = clsInfoComprasVentas.Estados.ENVIADO;
+                        lInfo.Estado = clsInfoComprasVentas.Estados.Enviado;
                         lBLLComprasVentas.ModificarComprasVentas(lInfo, false, new clsInfoComprasVentas2(lInfo.IdCompraVenta, GIdEmpresa, _Exonerada, "", txtLugarEntrega.Text, false,
                             -1, DateTime.Parse("10/01/01"), 0,0, "", "", int.Parse(clsParamsEquipo.ObtenerValorUsuario("Bodega","-1")),false,"", 0, "", DateTime.Parse("1990/01/01"),"",false, 0, clsInfoComprasVentas2.CondicionesIVA.Ninguna,"",-1, -1), null);
                         new frmMensajes("El Documento se envió con éxito", "Envío", frmMensajes.eMensajesTipo.Informacion);
@@ -485,7 +485,7 @@ namespace Cheques
            // for other types.
            new clsAdelantosAbonos().ModificarAdelantosAbonosSaldos(long.Parse(_DrAdelantos["_IdAdelanto"].ToString()),
                                 GIdEmpresa, DateTime.Today, int.Parse(_DrAdelantos["_NumAbono"].ToString()), _RegistroPago.PagaCon, double.Parse(_DrAdelantos["Saldo"].ToString()), 
-                                txtNumFactura.Text, _IdCompraVenta, _Tipo == clsInfoComprasVentas.Tipos.Facturas ? "V" :  _Tipo == clsInfoComprasVentas.Tipos.PreFactura   ? "VM" : "");
+                                txtNumFactura.Text, _IdCompraVenta, _Tipo == clsInfoComprasVentas.Tipos.Ventas ? "V" :  _Tipo == clsInfoComprasVentas.Tipos.Proforma   ? "VM" : "");
         }
         #endregion
 
@@ -564,7 +564,7 @@ namespace Cheques
                 lFila.Cells["FactorIVA"].Value = 0;
                 // FactorIVA stays 0 for new articles. It is loaded by used-item type only for
                 // articles whose TipoUsado is not Nuevo.
-                if (lInfoArticulos.TipoUsado != clsInfoArticulos.TipoUsados.Nuevo)
+                if (lInfoArticulos.TipoUsado != clsInfoArticulos.TiposUsados.Nuevo)
                     lFila.Cells["FactorIVA"].Value = new clsArticulos().CargarFactorIVAXTipoUsado(lInfoArticulos.IdTipoUsado);
                 lFila.Cells["CodigoCABYS"].Value = lDetalle["CodigoCABYS"].ToString();
                 lFila.Cells["Exonerado"].Value = false;
@@ -592,8 +592,8 @@ namespace Cheques
 
             // These types, and electronic receipts, never allow new lines after loading
             // consignment, whatever the previous setting was.
-            if ((clsDatosGlobales.GConf.FacturaContraPedido || _Tipo == clsInfoComprasVentas.Tipos.Presupuestos || _Tipo == clsInfoComprasVentas.Tipos.PreFacturaCompra || _Tipo == clsInfoComprasVentas.Tipos.ExportacionTemporal)
-                || _Tipo == clsInfoComprasVentas.Tipos.Tiquetes && clsDatosGlobales.GConf.FacturacionElectronica)
+            if ((clsDatosGlobales.GConf.FacturaContraPedido || _Tipo == clsInfoComprasVentas.Tipos.Presupuestos || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.ExportacionTemporal)
+                || _Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.FacturacionElectronica)
                 dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
             _Cargando = false;
             _Actualizando = false;

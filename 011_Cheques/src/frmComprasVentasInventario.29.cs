@@ -257,7 +257,7 @@ namespace Cheques
                             case "MontoEnCero":
                                 // Sales documents other than the two budget types are checked on
                                 // price; the rest are checked on cost.
-                                mMensaje += "* El " + ((_EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.Presupuesto && _Tipo != clsInfoComprasVentas.Tipos.PresupuestoEnBodega) ? "Precio" : "Costo") + " está en 0." + Environment.NewLine;
+                                mMensaje += "* El " + ((_EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.PresupuestoEnBodega) ? "Precio" : "Costo") + " está en 0." + Environment.NewLine;
                                 break;
 
                             case "MonedaArticulo":
@@ -364,16 +364,16 @@ namespace Cheques
             lUGRow.Cells["Total"].Value = 0;
             lUGRow.Cells["CostoArticulo"].Value = pInfoArticulo.Costo;
             lUGRow.Cells["Detalle"].Value = "";
-                lUGRow.Cells["Estado"].Value = clsInfoComprasVentasDetalle.Estados.Activo;
+                lUGRow.Cells["Estado"].Value = clsInfoComprasVentasDetalle.Estados.Activa;
             lUGRow.Cells["Ubicacion1"].Value = pInfoArticulo.Ubicacion1;
             lUGRow.Cells["SM"].Value = pInfoArticulo.SM;
             lUGRow.Cells["Existencias"].Value = pInfoArticulo.Disponible(clsDatosGlobales.GConf.HabilitarReservas, clsDatosGlobales.GConf.HabilitarConsignaciones, _SoloExistencias);
-            lUGRow.Cells["TipoProducto"].Value = pInfoArticulo.Tipo == clsInfoArticulos.Tipos.Servicio ? clsInfoComprasVentasImpuestos.TiposProductos.Servicios : clsInfoComprasVentasImpuestos.TiposProductos.Productos;
+            lUGRow.Cells["TipoProducto"].Value = pInfoArticulo.Tipo == clsInfoArticulos.Tipos.Servicio ? clsInfoComprasVentasImpuestos.TiposProductos.Servicio : clsInfoComprasVentasImpuestos.TiposProductos.Productos;
             lUGRow.Cells["TipoUsado"].Value = pInfoArticulo.TipoUsado;
             lUGRow.Cells["FactorIVA"].Value = 0;
             // FactorIVA stays 0 unless the article has a used-goods type, in which case the factor
             // is loaded for that type.
-            if (pInfoArticulo.TipoUsado != clsInfoArticulos.TipoUsados.Ninguno)
+            if (pInfoArticulo.TipoUsado != clsInfoArticulos.TiposUsados.Ninguno)
                 lUGRow.Cells["FactorIVA"].Value = new clsArticulos().CargarFactorIVAXTipoUsado(pInfoArticulo.IdTipoUsado);
             lUGRow.Cells["CodigoCABYS"].Value = pInfoArticulo.CodigoCABYS;
             lUGRow.Cells["Exonerado"].Value = false;
@@ -392,7 +392,7 @@ namespace Cheques
 
             // These document types and settings always forbid adding rows by hand, overriding the
             // previous line.
-            if (clsDatosGlobales.GConf.FacturaContraPedido || _Tipo == clsInfoComprasVentas.Tipos.Factura || _Tipo == clsInfoComprasVentas.Tipos.OrdenSalidaInterna || _Tipo == clsInfoComprasVentas.Tipos.OrdenSalidaDevolucion || (_Tipo == clsInfoComprasVentas.Tipos.PlanillaGuia && clsDatosGlobales.GConf.FacturacionElectronica))
+            if (clsDatosGlobales.GConf.FacturaContraPedido || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP || (_Tipo == clsInfoComprasVentas.Tipos.PlanillaGuia && clsDatosGlobales.GConf.FacturacionElectronica))
                 dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
             
             _Cargando = false;

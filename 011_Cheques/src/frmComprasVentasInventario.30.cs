@@ -33,7 +33,7 @@ namespace Cheques
                 // Each product is looked up by its code across all types and states, and codes
                 // that match nothing are skipped without notice.
                 InfoCheques.clsInfoArticulos vInfo =  new BLLCheques.clsArticulos().CargarArticuloXCodigo(GIdEmpresa, vRow["CodigoProducto"].ToString(),
-                    InfoCheques.clsInfoArticulos.Tipos.Todos, InfoCheques.clsInfoArticulos.Estados.TODOS);
+                    InfoCheques.clsInfoArticulos.Tipos.Todos, InfoCheques.clsInfoArticulos.Estados.Todos);
                 if (vInfo != null)
                 {
                     // The unit price from the XML replaces the catalogue sale price before the
@@ -89,7 +89,7 @@ namespace Cheques
                 BLLCheques.clsArticulos vBll = new BLLCheques.clsArticulos();
                 InfoCheques.clsInfoArticulos vInfo = new InfoCheques.clsInfoArticulos(GIdEmpresa,clsDatosGlobales.GInfoEmpresa.MonedaLocal);
                 // For both order types the active grid row is kept after a product is added.
-                MantenerRowActivo = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoYaFactura || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoTienda;
+                MantenerRowActivo = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas;
                 double vCantidad = 0;
                 string vCodigoArticulo = txtCodArticuloV.Text;
                 // A weighed barcode carries both the product code and a quantity; when it is
@@ -343,10 +343,10 @@ namespace Cheques
             // configured and the document is one of the invoice types or an order that becomes an
             // invoice; otherwise the standard customer screen is used.
             if (clsDatosGlobales.GConf.UrlWCFPuntosCliente != "" && 
-                ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Factura
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCompleta
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaExportacion)                    
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoYaFactura))
+                ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)                    
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas))
             {
                 frmPuntosCliente vFrm = new frmPuntosCliente(-1);
                 vFrm.EsPantallaAgregar = true;
@@ -360,7 +360,7 @@ namespace Cheques
 
                     InfoCheques.clsInfoProveedores vInfoProveedor = new InfoCheques.clsInfoProveedores();
                     BLLCheques.clsProveedores vBllProveedores = new BLLCheques.clsProveedores();
-                    vInfoProveedor = vBllProveedores.CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente,
+                    vInfoProveedor = vBllProveedores.CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas,
                         clsDatosGlobales.GIdEmpresa, vFrm.IdProveedor);
                     txtProveedor.Tag = vInfoProveedor.IdProveedor;
                     txtProveedor.Text = vInfoProveedor.NombreProveedor;

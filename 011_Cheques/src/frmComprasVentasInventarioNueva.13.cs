@@ -161,7 +161,7 @@ namespace Cheques
             if (!clsDatosGlobales.GConf.ReservaExistenciasClientes)
                 return;
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proformas ||
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma ||
                 _Tipo == clsInfoComprasVentas.Tipos.RequisiciondeProduccion)
             {
                 double cantidadXSolicitudes = new BLLCheques.clsArticulos().CantidadXArticuloSolicitudDev(pInfoArticulo.IdArticulo, GIdEmpresa);
@@ -282,13 +282,13 @@ namespace Cheques
 								// others at cost. Cost never gets tax added.
 								if (infoArticulo.CodigoMoneda == clsDatosGlobales.GInfoEmpresa.MonedaLocal)
 								{
-                                    dr.Cells["MontoUnitario"].Value  = (vTipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.Cliente ? infoArticulo.PrecioVenta: infoArticulo.Costo) / double.Parse(txtTipoCambio.Value.ToString());
-                                    dr.Cells["MontoUnitarioIVI"].Value = (vTipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.Cliente ? infoArticulo.PrecioVenta * (1 + (infoArticulo.Impuesto / 100)) : infoArticulo.Costo) / double.Parse(txtTipoCambio.Value.ToString());
+                                    dr.Cells["MontoUnitario"].Value  = (vTipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas ? infoArticulo.PrecioVenta: infoArticulo.Costo) / double.Parse(txtTipoCambio.Value.ToString());
+                                    dr.Cells["MontoUnitarioIVI"].Value = (vTipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas ? infoArticulo.PrecioVenta * (1 + (infoArticulo.Impuesto / 100)) : infoArticulo.Costo) / double.Parse(txtTipoCambio.Value.ToString());
 								}
 								else
 								{
-                                    dr.Cells["MontoUnitario"].Value = (vTipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.Cliente ? infoArticulo.PrecioVenta : infoArticulo.Costo);
-                                    dr.Cells["MontoUnitarioIVI"].Value = (vTipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.Cliente ? infoArticulo.PrecioVenta * (1 + (infoArticulo.Impuesto / 100)) : infoArticulo.Costo);
+                                    dr.Cells["MontoUnitario"].Value = (vTipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas ? infoArticulo.PrecioVenta : infoArticulo.Costo);
+                                    dr.Cells["MontoUnitarioIVI"].Value = (vTipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas ? infoArticulo.PrecioVenta * (1 + (infoArticulo.Impuesto / 100)) : infoArticulo.Costo);
 								}
 							}
 						}
@@ -317,7 +317,7 @@ namespace Cheques
 
 				// Billing requests and client credit notes search pending sales. Every other
 				// document type searches pending purchases.
-				if (_Tipo == clsInfoComprasVentas.Tipos.SolicitudFacturacion || _Tipo == clsInfoComprasVentas.Tipos.NotasCreditoClientes)
+				if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
 					Tipo = InfoCheques.clsInfoComprasVentas.Tipos.Ventas;
 				else
 					Tipo = InfoCheques.clsInfoComprasVentas.Tipos.Compras;
@@ -383,7 +383,7 @@ namespace Cheques
 		{
 			try
 			{
-				frmBusqueda frm = new frmBusqueda("Cuentas", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Auxiliar, InfoCheques.clsInfoCuentas.Estados.Activo));
+				frmBusqueda frm = new frmBusqueda("Cuentas", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Auxiliar, InfoCheques.clsInfoCuentas.Estados.Activa));
 				frm.ShowDialog();
 
 				if (frm.FilaSeleccionada != null)
@@ -440,13 +440,13 @@ namespace Cheques
 			// Only sales-like types without a fixed payment term fall back to cash when the name
 			// is retyped.
 			if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion
-				&& _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.CompraarProveedores
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionProveedores
+				&& _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compras
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ProductosTerminados
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.RequisiciondeProduccion
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SolicitudFacturacion
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoClientes
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.RetiroPorOrden
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.RequiciciondeProduccionMP
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.RecepciondeProduccion

@@ -70,7 +70,7 @@ namespace Cheques
                         // An online customer is matched to the local list by Cedula; an existing
                         // record is refreshed with the online name, phone, address, email and
                         // barcode, otherwise a new local client is inserted with default values.
-                        objInfoProveedores = objProveedores.CargarProveedorXCedula(frmBusqueda.FilaSeleccionada["Cedula"].ToString(), clsInfoProveedores.TipoProveedor.Cliente, clsDatosGlobales.GIdEmpresa);
+                        objInfoProveedores = objProveedores.CargarProveedorXCedula(frmBusqueda.FilaSeleccionada["Cedula"].ToString(), clsInfoProveedores.TipoProveedor.ClienteVentas, clsDatosGlobales.GIdEmpresa);
 
                         if(objInfoProveedores != null)
                         {
@@ -86,10 +86,10 @@ namespace Cheques
                         {
                             // The new local record starts with zero credit limit, discount and
                             // term, so the fields filled below reflect those defaults.
-                            objInfoProveedores = new clsInfoProveedores(frmBusqueda.FilaSeleccionada["Nombre"].ToString(), frmBusqueda.FilaSeleccionada["Cedula"].ToString(), frmBusqueda.FilaSeleccionada["_Telefono"].ToString(), 0, clsInfoProveedores.TipoProveedor.Cliente,
+                            objInfoProveedores = new clsInfoProveedores(frmBusqueda.FilaSeleccionada["Nombre"].ToString(), frmBusqueda.FilaSeleccionada["Cedula"].ToString(), frmBusqueda.FilaSeleccionada["_Telefono"].ToString(), 0, clsInfoProveedores.TipoProveedor.ClienteVentas,
                                                                                             clsDatosGlobales.GIdEmpresa, 0, 0, 0, false, 0, 0, "", "", frmBusqueda.FilaSeleccionada["_Correo"].ToString(), frmBusqueda.FilaSeleccionada["_Direccion"].ToString(), "", -1, "", 0, -1, -1, -1, clsInfoCheque.Tipos.NORMAL,
                                                                                             "", "", "", clsInfoProveedores.Estados.Activo, false, 0, frmBusqueda.FilaSeleccionada["_CodigoBarra"].ToString(), null, clsInfoProveedores.Regiones.Normal, "",
-                                                                                            "", "", "", -1, DateTime.Parse("1990/01/01"), false, 0, 0, false, -1, "", false, -1, clsInfoProveedores.TiposIdentificacion.N_D,
+                                                                                            "", "", "", -1, DateTime.Parse("1990/01/01"), false, 0, 0, false, -1, "", false, -1, clsInfoProveedores.TiposIdentificacion.Indefinido,
                                                                                             false,false,"",false,clsInfoProveedores.TiposExenciones.N_D,false,false, DateTime.Now);
 
                             objProveedores.InsertarProveedor(objInfoProveedores);
@@ -120,12 +120,12 @@ namespace Cheques
                         this.txtConsigActual.Value = objInfoProveedores.LimiteConsignacion - objInfoProveedores.ConsignacionActual;
                         // Quotes, budgets and proformas keep whatever invoice type they have; only
                         // other document types get it set from the customer.
-                        if (this._Tipo != clsInfoComprasVentas.Tipos.CotizacionCredito & this._Tipo != clsInfoComprasVentas.Tipos.COTIZACION_DC &
-                            this._Tipo != clsInfoComprasVentas.Tipos.COTIZACION_MULTIPLE & this._Tipo != clsInfoComprasVentas.Tipos.COTIZACION_MULTIPLE_DC &
-                            this._Tipo != clsInfoComprasVentas.Tipos.PresupuestoCredito & this._Tipo != clsInfoComprasVentas.Tipos.PRESUPUESTO_DC &
-                            this._Tipo != clsInfoComprasVentas.Tipos.PresupuestoContado & this._Tipo != clsInfoComprasVentas.Tipos.PresupuestoMultipleContado &
-                            this._Tipo != clsInfoComprasVentas.Tipos.PresupuestoMultipleCredito & this._Tipo != clsInfoComprasVentas.Tipos.PROFORMA_DC &
-                            this._Tipo != clsInfoComprasVentas.Tipos.PROFORMA_MULTIPLE_DC)
+                        if (this._Tipo != clsInfoComprasVentas.Tipos.Proforma & this._Tipo != clsInfoComprasVentas.Tipos.Proforma &
+                            this._Tipo != clsInfoComprasVentas.Tipos.Proforma & this._Tipo != clsInfoComprasVentas.Tipos.Proforma &
+                            this._Tipo != clsInfoComprasVentas.Tipos.Proforma & this._Tipo != clsInfoComprasVentas.Tipos.PRESUPUESTO_DC &
+                            this._Tipo != clsInfoComprasVentas.Tipos.Proforma & this._Tipo != clsInfoComprasVentas.Tipos.Proforma &
+                            this._Tipo != clsInfoComprasVentas.Tipos.Proforma & this._Tipo != clsInfoComprasVentas.Tipos.Proforma &
+                            this._Tipo != clsInfoComprasVentas.Tipos.Proforma)
                             if (double.Parse(this.txtPorDescuentoTotal.Value.ToString()) == 100.0)
                                 this.cboTipoFactura.Value = "Contado";
                             else
@@ -186,7 +186,7 @@ namespace Cheques
                     if (vTipoProveedor == clsInfoProveedores.TipoProveedor.Proveedor)
                         eTipoBusqueda = frmBusquedaBlanco.TiposBusqueda.ProveedoresActivos;
 
-                    else if (vTipoProveedor == clsInfoProveedores.TipoProveedor.Cliente)
+                    else if (vTipoProveedor == clsInfoProveedores.TipoProveedor.ClienteVentas)
                         eTipoBusqueda = frmBusquedaBlanco.TiposBusqueda.ClientesActivos;
 
                     var frmBusqueda = new frmBusquedaBlanco(eTipoBusqueda, null, "", false) { ActiveCellIndex = 2 };
@@ -213,12 +213,12 @@ namespace Cheques
                         this.lblEsMayorista.Visible = this._EsClienteMayorista = bool.Parse(frmBusqueda.FilaSeleccionada["_EsMayorista"].ToString());
                         this.CalculaVencimiento();
                         this.txtConsigActual.Value = double.Parse(frmBusqueda.FilaSeleccionada["_LimiteConsignacion"].ToString()) - double.Parse(frmBusqueda.FilaSeleccionada["_ConsigActual"].ToString());
-                        if (this._Tipo != clsInfoComprasVentas.Tipos.CotizacionCredito & this._Tipo != clsInfoComprasVentas.Tipos.COTIZACION_DC &
-                            this._Tipo != clsInfoComprasVentas.Tipos.COTIZACION_MULTIPLE & this._Tipo != clsInfoComprasVentas.Tipos.COTIZACION_MULTIPLE_DC &
-                            this._Tipo != clsInfoComprasVentas.Tipos.PresupuestoCredito & this._Tipo != clsInfoComprasVentas.Tipos.PRESUPUESTO_DC &
-                            this._Tipo != clsInfoComprasVentas.Tipos.PresupuestoContado & this._Tipo != clsInfoComprasVentas.Tipos.PresupuestoMultipleContado &
-                            this._Tipo != clsInfoComprasVentas.Tipos.PresupuestoMultipleCredito & this._Tipo != clsInfoComprasVentas.Tipos.PROFORMA_DC &
-                            this._Tipo != clsInfoComprasVentas.Tipos.PROFORMA_MULTIPLE_DC)
+                        if (this._Tipo != clsInfoComprasVentas.Tipos.Proforma & this._Tipo != clsInfoComprasVentas.Tipos.Proforma &
+                            this._Tipo != clsInfoComprasVentas.Tipos.Proforma & this._Tipo != clsInfoComprasVentas.Tipos.Proforma &
+                            this._Tipo != clsInfoComprasVentas.Tipos.Proforma & this._Tipo != clsInfoComprasVentas.Tipos.PRESUPUESTO_DC &
+                            this._Tipo != clsInfoComprasVentas.Tipos.Proforma & this._Tipo != clsInfoComprasVentas.Tipos.Proforma &
+                            this._Tipo != clsInfoComprasVentas.Tipos.Proforma & this._Tipo != clsInfoComprasVentas.Tipos.Proforma &
+                            this._Tipo != clsInfoComprasVentas.Tipos.Proforma)
                             if (double.Parse(this.txtPorDescuentoTotal.Value.ToString()) == 100.0)
                                 this.cboTipoFactura.Value = "Contado";
                             else
@@ -265,7 +265,7 @@ namespace Cheques
 
                         // Stock reservations are loaded only when customer reservations are turned
                         // on, and only for cash or credit invoices and multiple quotes.
-                        if (clsDatosGlobales.GConf.ReservaExistenciasClientes && (this._Tipo == clsInfoComprasVentas.Tipos.FacturaCredito | this._Tipo == clsInfoComprasVentas.Tipos.FacturaContado | this._Tipo == clsInfoComprasVentas.Tipos.COTIZACION_MULTIPLE))
+                        if (clsDatosGlobales.GConf.ReservaExistenciasClientes && (this._Tipo == clsInfoComprasVentas.Tipos.Ventas | this._Tipo == clsInfoComprasVentas.Tipos.Ventas | this._Tipo == clsInfoComprasVentas.Tipos.Proforma))
                             CargarReservas((long)frmBusqueda.FilaSeleccionada["_IdProveedor"]);
 
                         // The tax rate comes straight from the search row and is cast to double,
@@ -288,7 +288,7 @@ namespace Cheques
         {
             // && binds tighter than |, so the service URL test applies only to FacturaCredito; the
             // other three types open the loyalty screen even when no URL is set.
-            if (clsDatosGlobales.GConf.UrlWCFPuntosCliente != "" && this._Tipo == clsInfoComprasVentas.Tipos.FacturaCredito | this._Tipo == clsInfoComprasVentas.Tipos.FacturaContado | this._Tipo == clsInfoComprasVentas.Tipos.CotizacionCredito | this._Tipo == clsInfoComprasVentas.Tipos.COTIZACION_MULTIPLE)
+            if (clsDatosGlobales.GConf.UrlWCFPuntosCliente != "" && this._Tipo == clsInfoComprasVentas.Tipos.Ventas | this._Tipo == clsInfoComprasVentas.Tipos.Ventas | this._Tipo == clsInfoComprasVentas.Tipos.Proforma | this._Tipo == clsInfoComprasVentas.Tipos.Proforma)
             {
                 frmPuntosCliente frmPuntosCliente = new frmPuntosCliente(-1) { EsPantallaAgregar = true, Tag = this };
                 frmPuntosCliente.ShowDialog();
@@ -300,7 +300,7 @@ namespace Cheques
                     clsInfoProveedores objProv = new clsInfoProveedores();
                     var objProveedores = new clsProveedores();
                     objProv = objProveedores.CargarProveedor(
-                              clsInfoProveedores.TipoProveedor.Cliente,
+                              clsInfoProveedores.TipoProveedor.ClienteVentas,
                               clsDatosGlobales.GIdEmpresa,
                               frmPuntosCliente.IdProveedor);
 
@@ -456,7 +456,7 @@ namespace Cheques
         private void txtRedondeo_ValueChanged(object sender, EventArgs e)
         {
             // Rounding only changes totals for credit budgets.
-            if (_Tipo == clsInfoComprasVentas.Tipos.PresupuestoCredito)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
             {
                 CalculaTotales();
             }

@@ -396,7 +396,7 @@ namespace Cheques
                                        clsUtilidades.ValorCelda(lFila["Cantidad"].ToString()),
                                        0);
                 BLLCheques.clsProveedores lbllProveedor = new BLLCheques.clsProveedores();
-                InfoCheques.clsInfoProveedores lProveedor = lbllProveedor.CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, long.Parse(lFila["IdProveedor"].ToString()));
+                InfoCheques.clsInfoProveedores lProveedor = lbllProveedor.CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, long.Parse(lFila["IdProveedor"].ToString()));
 
                 // The cast to object makes this a plain reference check that ignores any
                 // overloaded == on the type.
@@ -426,16 +426,16 @@ namespace Cheques
                     // The invoice type is derived only for document types outside this list. For
                     // those types, a 100% discount forces "Contado". Otherwise the supplier type
                     // is used, with "Credito" spelled as the accented combo value "Crédito".
-                    if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionSalida &&
-                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionDevolucion &&
-                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Cotizacion &&
-                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionDespacho &&
-                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionFacturacion &&
-                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.OrdenVenta &&
-                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentas &&
-                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.FacturaVentas &&
+                    if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion &&
+                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion &&
+                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma &&
+                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion &&
+                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion &&
+                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas &&
+                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC &&
+                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas &&
                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteDOA_NotaEntrada &&
-                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaVentas &&
+                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas &&
                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Despacho)
                     {
                         if (double.Parse(txtPorDescuentoTotal.Value.ToString()) == 100)

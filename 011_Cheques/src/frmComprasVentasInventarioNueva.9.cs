@@ -94,7 +94,7 @@ namespace Cheques
                     foreach (DataRow DR in DtOrden.Rows)
                     {
                         BLLCheques.clsArticulos BArticulo = new BLLCheques.clsArticulos();
-                        InfoCheques.clsInfoArticulos Articulo = BArticulo.CargarArticulos(GIdEmpresa, Convert.ToInt64(DR["IdArticulo"]), -1, clsInfoArticulos.Estados.Habilitado, -2, false, 1, -1);
+                        InfoCheques.clsInfoArticulos Articulo = BArticulo.CargarArticulos(GIdEmpresa, Convert.ToInt64(DR["IdArticulo"]), -1, clsInfoArticulos.Estados.Activo, -2, false, 1, -1);
 
                         // Values are given by position, so the array must match the column order
                         // of the grid table. IdDetalle fills both the line id columns and the
@@ -119,10 +119,10 @@ namespace Cheques
         /// </summary>
         private void FacturacionGeneral()
         {
-            if (_Tipo == clsInfoComprasVentas.Tipos.Venta ||
-                _Tipo == clsInfoComprasVentas.Tipos.Compra || 
-                _Tipo == clsInfoComprasVentas.Tipos.OrdenCompra ||
-                _Tipo == clsInfoComprasVentas.Tipos.OrdenVenta ||
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas ||
+                _Tipo == clsInfoComprasVentas.Tipos.Compras || 
+                _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras ||
+                _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ||
                 _Tipo == clsInfoComprasVentas.Tipos.Proforma)
             {
                 // The flag is inverted on purpose. When general invoicing is on, the invoice type

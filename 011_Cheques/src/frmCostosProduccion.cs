@@ -1160,7 +1160,7 @@ namespace Cheques
                     "Usuario    : " + clsDatosGlobales.GUsuario + System.Environment.NewLine +
                     "Fecha Hora : " + System.DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss tt");
 
-                lBLLAlertasAutomaticas.GenerarNotificacionesXAlerta(InfoCheques.clsInfoAlertasAutomaticas.TipoAlertas.ProductosCambioPrecios, clsDatosGlobales.GUsuario, lMensajeNotificacion, GIdEmpresa,false);
+                lBLLAlertasAutomaticas.GenerarNotificacionesXAlerta(InfoCheques.clsInfoAlertasAutomaticas.TipoAlertas.CambioPrecio, clsDatosGlobales.GUsuario, lMensajeNotificacion, GIdEmpresa,false);
             }
         }
 

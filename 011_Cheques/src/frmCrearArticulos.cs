@@ -277,7 +277,7 @@ namespace Cheques
                             {
                                 Hashtable htCategorias = clsUtilFacElectronica.GenerarCategoriasCabys(infoCabys.codigo, infoCabys.categorias);
 
-                                InfoCheques.CabysVALNEVIO _info = new InfoCheques.CabysVALNEVIO();
+                                InfoCheques.CabysSECE _info = new InfoCheques.CabysSECE();
 
                                 // CONFIGURACION DE CABYS
                                 _info.Codigo = infoCabys.codigo;
@@ -641,9 +641,9 @@ namespace Cheques
                                                                                                 fila.Cells["Nombre"].Text, clsDatosGlobales.GConf.ClasifBaseCargaArticulos, 0, 
                                                                                                 fila.Cells["Unidad"].Text, clsUtilidades.ValorCelda(fila.Cells["CostoBodega"].Text), 
                                                                                                 clsUtilidades.ValorCelda(fila.Cells["Precio"].Text), 0, clsUtilidades.ValorCelda(fila.Cells["CabysIVA"].Text), 
-                                                                                                "", "", InfoCheques.clsInfoArticulos.Estados.ACT, null, 0, 1, "", true, false, 
+                                                                                                "", "", InfoCheques.clsInfoArticulos.Estados.Activo, null, 0, 1, "", true, false, 
                                                                                                 clsUtilidades.ValorCelda(fila.Cells["Precio"].Text), 0, 0, 0, "", "", 
-                                                                                                InfoCheques.clsInfoArticulos.Tipos.NORMAL, fila.Cells["Codigo2"].Text, InfoCheques.clsInfoEmpleados.Generos.MASCULINO,
+                                                                                                InfoCheques.clsInfoArticulos.Tipos.Normal, fila.Cells["Codigo2"].Text, InfoCheques.clsInfoEmpleados.Generos.Masculino,
                                                                                                 false, 1, long.Parse(fila.Cells["IdProveedor"].Text), DateTime.Parse("1990/01/01"), -1, 
                                                                                                 DateTime.Parse("1990/01/01"), 0, 0, clsUtilidades.ValorCelda(fila.Cells["CostoBodega"].Text), false, 
                                                                                                 0, 0, int.Parse(fila.Cells["Grupo"].Text), 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 

@@ -94,8 +94,8 @@ namespace Cheques
                 return;
             }
 
-            if (Tipo == clsInfoComprasVentas.Tipos.Ventas || Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || Tipo == clsInfoComprasVentas.Tipos.DevolucionVentas ||
-                Tipo == clsInfoComprasVentas.Tipos.DevolucionVentasMayoristas)
+            if (Tipo == clsInfoComprasVentas.Tipos.Ventas || Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
             {
                 clsUtilidades.ImprimirDocumentoFacturacion(this, long.Parse(oRow.Cells["IdCompraVenta"].Value.ToString()), Tipo, true, true, clsDatosGlobales.GConf, false);
             }
@@ -132,7 +132,7 @@ namespace Cheques
             // movement date and register number, not the invoice date.
             if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                 if (!clsUtilidades.ValidarCierreCaja(DateTime.Parse(dgDatos.Selected.Rows[0].Cells["FechaMovimiento"].Value.ToString()),int.Parse(dgDatos.Selected.Rows[0].Cells["NumCaja"].Text),
-                    clsInfoRegistroPagoCola.Tipos.Venta, dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Text)) return;
+                    clsInfoRegistroPagoCola.Tipos.Factura, dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Text)) return;
                 
 
             clsInfoComprasVentas.Estados EstadoFactura = (clsInfoComprasVentas.Estados)int.Parse(dgDatos.Selected.Rows[0].Cells["Estado"].Value.ToString());
@@ -142,7 +142,7 @@ namespace Cheques
             
             // Only approved, converted, prepared or consigned documents can be voided; any other
             // state gets the already-voided message.
-            if (EstadoFactura == clsInfoComprasVentas.Estados.Aprobado || EstadoFactura == clsInfoComprasVentas.Estados.Convertido || 
+            if (EstadoFactura == clsInfoComprasVentas.Estados.Aprobada || EstadoFactura == clsInfoComprasVentas.Estados.Convertido || 
                 EstadoFactura == clsInfoComprasVentas.Estados.Preparado || EstadoFactura == clsInfoComprasVentas.Estados.Consignado)
             {
                 // The credit note lookup applies only to retail sales with electronic billing on.
@@ -165,14 +165,14 @@ namespace Cheques
                         {
                             // The last argument is true only when an export record exists for the
                             // credit note, so the printout matches the export layout.
-                            clsUtilidades.ImprimirDocumentoFacturacion(this, noCredito, clsInfoComprasVentas.Tipos.DevolucionVentas, true, true, clsDatosGlobales.GConf, new clsComprasVentasExportacion().CargarComprasVentasExportacion(noCredito, GIdEmpresa) != null ? true : false);
+                            clsUtilidades.ImprimirDocumentoFacturacion(this, noCredito, clsInfoComprasVentas.Tipos.NotaCreditoCXC, true, true, clsDatosGlobales.GConf, new clsComprasVentasExportacion().CargarComprasVentasExportacion(noCredito, GIdEmpresa) != null ? true : false);
                         }
                         return;
                     }
                 }
 
                 if (_Tipo != clsInfoComprasVentas.Tipos.ServicioMedico && _Tipo != clsInfoComprasVentas.Tipos.AnticipoCXC &&
-                    _Tipo != clsInfoComprasVentas.Tipos.ProformasVentas && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas &&
+                    _Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas &&
                     _Tipo !=clsInfoComprasVentas.Tipos.Consignacion && _Tipo != clsInfoComprasVentas.Tipos.DetalleServicio) 
                 {
                     // Invoices already applied in receivables or payables cannot be voided. This
@@ -214,7 +214,7 @@ namespace Cheques
                             }
                             // Only exemptions of type OTROS are checked for expiry against the
                             // external lookup. If the lookup returns null, the check is skipped.
-                            if (InfoCompVenExore.TipoDocumento == clsInfoComprasVentasExonera.TipoDoc.OTROS)
+                            if (InfoCompVenExore.TipoDocumento == clsInfoComprasVentasExonera.TipoDoc.Otros)
                             {
                                 infoexoneracion exon = clsUtilidadesSIC.ObtenerExoneracion(InfoCompVenExore.NumeroDocumento);
                                 if (exon != null)
@@ -332,10 +332,10 @@ namespace Cheques
 
                         // Returns, advances and special returns are voided as debit or credit
                         // notes; every other type goes through AnularComprasVentas.
-                        if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionVentas || _Tipo == clsInfoComprasVentas.Tipos.DevolucionVentasMayoristas ||
+                        if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo ||
                             _Tipo==clsInfoComprasVentas.Tipos.AnticipoCXC||_Tipo==clsInfoComprasVentas.Tipos.AnticipoCXP||
-                            _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompras || _Tipo == clsInfoComprasVentas.Tipos.DevolucionComprasMayoristas ||
-                            _Tipo == clsInfoComprasVentas.Tipos.DevolucionVentasEspecial) 
+                            _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXPMayo ||
+                            _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) 
                         {
                             BLLCompVen.AnularNotasDebitoCredito(long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value.ToString()), GIdEmpresa, _Tipo,
                                 DateTime.Parse(dgDatos.Selected.Rows[0].Cells["Fecha"].Value.ToString()), dgDatos.Selected.Rows[0].Cells["NumeroFactura"].Value.ToString(),
@@ -355,13 +355,13 @@ namespace Cheques
                                 // exists when the annulment creates the linked credit note of type
                                 // DevolucionVentas.
                                 string ClaveNotaCredito = clsUtilFacElectronica.CalcularClave(long.Parse(dgDatos.Selected.Rows[0].Cells["IdProveedor"].Value.ToString()),
-                                    clsDatosGlobales.GIdEmpresa, clsDatosGlobales.GUsuario, 0, clsInfoComprasVentas.Tipos.DevolucionVentas);
+                                    clsDatosGlobales.GIdEmpresa, clsDatosGlobales.GUsuario, 0, clsInfoComprasVentas.Tipos.NotaCreditoCXC);
 
                                 BLLCompVen.AnularComprasVentas(long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value.ToString()), GIdEmpresa,
                                     _Tipo, DateTime.Parse(dgDatos.Selected.Rows[0].Cells["Fecha"].Value.ToString()), dgDatos.Selected.Rows[0].Cells["NumeroFactura"].Value.ToString(),
                                     _UsuarioFirma, _JustificacionFirma, true, new clsInfoComprasVentas()
                                     {
-                                        Tipo = clsInfoComprasVentas.Tipos.DevolucionVentas,
+                                        Tipo = clsInfoComprasVentas.Tipos.NotaCreditoCXC,
                                         IdProveedor = long.Parse(dgDatos.Selected.Rows[0].Cells["IdProveedor"].Value.ToString()),
                                         Usuario = clsDatosGlobales.GUsuario,
                                         ClaveFE = ClaveNotaCredito
@@ -397,7 +397,7 @@ namespace Cheques
                         if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo==clsInfoComprasVentas.Tipos.PedidosVentas)
                         {
                             clsAlertasAutomaticas BLLAlerta = new clsAlertasAutomaticas();
-                            BLLAlerta.GenerarNotificacionesXAlerta(_Tipo==clsInfoComprasVentas.Tipos.PedidosVentas ? clsInfoAlertasAutomaticas.TipoAlertas.AnulaPedido : clsInfoAlertasAutomaticas.TipoAlertas.AnulaDocumento,
+                            BLLAlerta.GenerarNotificacionesXAlerta(_Tipo==clsInfoComprasVentas.Tipos.PedidosVentas ? clsInfoAlertasAutomaticas.TipoAlertas.AnulacionPedidos : clsInfoAlertasAutomaticas.TipoAlertas.AnulaDocumento,
                                 clsDatosGlobales.GUsuario, "Se anuló el " + (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ? "Pedido " : "Documento ") + " No." + dgDatos.Selected.Rows[0].Cells["NumeroFactura"].Text + " de " + dgDatos.Selected.Rows[0].Cells["CodigoProveedor"].Text +
                                 " - " + dgDatos.Selected.Rows[0].Cells["NombreProveedor"].Text +
                                 " por un monto de " + dgDatos.Selected.Rows[0].Cells["CodigoMoneda"].Text + dgDatos.Selected.Rows[0].Cells["Monto"].Text + "." + System.Environment.NewLine +
@@ -432,25 +432,25 @@ namespace Cheques
                     return "fncAnularComprasMayo";
                 case clsInfoComprasVentas.Tipos.Consignacion:
                     return "fncAnularConsignacion";
-                case clsInfoComprasVentas.Tipos.DevolconsigDevolconcom:
+                case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
                     return "fncAnularDevolConsignacion";
                 case clsInfoComprasVentas.Tipos.IngresoMercaderia:
                     return "fncAnularIngresoMercaderia";
-                case clsInfoComprasVentas.Tipos.DevolucionVentas:
+                case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
                     return "fncAnularDevolucionVenta";
-                case clsInfoComprasVentas.Tipos.DevolucionVentasMayoristas:
+                case clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo:
                     return "fncAnularDevolucionVentaMay";
-                case clsInfoComprasVentas.Tipos.DevolucionCompras:
+                case clsInfoComprasVentas.Tipos.NotaCreditoCXP:
                     return "fncAnularDevolucionCompras";
-                case clsInfoComprasVentas.Tipos.DevolucionComprasMayoristas:
+                case clsInfoComprasVentas.Tipos.NotaCreditoCXPMayo:
                     return "fncAnularDevolucionComprasMayo";
-                case clsInfoComprasVentas.Tipos.DevolucionPedidosVentas:
+                case clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP:
                     return "fncAnularPedidosDevolucion";
                 case clsInfoComprasVentas.Tipos.PedidosCompras:
                     return "fncAnularPedidoCompras";
                 case clsInfoComprasVentas.Tipos.PedidosVentas:
                     return "fncAnularPedidoVenta";
-                case clsInfoComprasVentas.Tipos.ProformasVentas:
+                case clsInfoComprasVentas.Tipos.Proforma:
                     return "fncAnularProforma";
                 case clsInfoComprasVentas.Tipos.SalidaMercaderia:
                     return "fncAnularSalidaMercaderia";
@@ -460,7 +460,7 @@ namespace Cheques
                     return "fncAnularVentas";
                 case clsInfoComprasVentas.Tipos.VentasMayoristas:
                     return "fncAnularVentasMayoristas";
-                case clsInfoComprasVentas.Tipos.PrePedido:
+                case clsInfoComprasVentas.Tipos.Prepedido:
                     return "fncAnularPrePedido";
 
                 default:
@@ -515,7 +515,7 @@ namespace Cheques
                 return null;
             else
             {
-                frmPago _frmPago = new frmPago(Monto, "Ventas", Condicion, clsInfoComprasVentas.Tipos.DevolucionVentas, TipoCambio, long.Parse(dgDatos.Selected.Rows[0].Cells["IdProveedor"].Text), dgDatos.Selected.Rows[0].Cells["CodigoMoneda"].Text,"-1");
+                frmPago _frmPago = new frmPago(Monto, "Ventas", Condicion, clsInfoComprasVentas.Tipos.NotaCreditoCXC, TipoCambio, long.Parse(dgDatos.Selected.Rows[0].Cells["IdProveedor"].Text), dgDatos.Selected.Rows[0].Cells["CodigoMoneda"].Text,"-1");
                 _frmPago.Tag = this;
                 _frmPago.ShowDialog();
                 // This is null if the payment dialog closed without recording a payment.

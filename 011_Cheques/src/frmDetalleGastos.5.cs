@@ -107,7 +107,7 @@ namespace Cheques
                 txtNumFactura.Focus();
                 return false;
             }
-            else if (clsUtilidades.ControlVacio(cboCondicionIVA) && (_Tipo == clsInfoComprasVentas.Tipos.ActivoFijo || _Tipo == clsInfoComprasVentas.Tipos.CuentasPagar))
+            else if (clsUtilidades.ControlVacio(cboCondicionIVA) && (_Tipo == clsInfoComprasVentas.Tipos.ComprasActivos || _Tipo == clsInfoComprasVentas.Tipos.CuentasPagar))
             {
                 new frmMensajes("La Condición del IVA es requerido.", "Condición IVA", frmMensajes.eMensajesTipo.Informacion);
                 cboCondicionIVA.Focus();
@@ -175,7 +175,7 @@ namespace Cheques
                 // Rejects suppliers whose identification type is Extranjero, Ninguno or
                 // Razon_Social. Only those identification types can be checked against the tax
                 // authority for a simplified purchase.
-                if (!(infoProveedor.TipoIdentificacion != clsInfoProveedores.TiposIdentificacion.Extranjero && infoProveedor.TipoIdentificacion != clsInfoProveedores.TiposIdentificacion.Ninguno)
+                if (!(infoProveedor.TipoIdentificacion != clsInfoProveedores.TiposIdentificacion.Extranjera && infoProveedor.TipoIdentificacion != clsInfoProveedores.TiposIdentificacion.Indefinido)
                     || infoProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Razon_Social)
                 {
                     new frmMensajes("El Proveedor se definio con Identificación: " + infoProveedor.TipoIdentificacion + ", por lo que se debe verificar, ya que para realizar el proceso solo se permite Cédula Física, Júrida, Dimex o Nite.", "Compra Simplificada", frmMensajes.eMensajesTipo.Informacion);
@@ -186,7 +186,7 @@ namespace Cheques
                 // For Cedula_Fisica, one leading zero is dropped; other identification types keep
                 // the number as is apart from trimming. Example: "0123456789" becomes "123456789".
                 // The dashes are removed later, before the lookup.
-                string Cedula = infoProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Cedula_Fisica ? infoProveedor.Cedula.ToString().StartsWith("0") ? infoProveedor.Cedula.ToString().Substring(1).Trim() : infoProveedor.Cedula.ToString() : infoProveedor.Cedula.ToString().Trim();
+                string Cedula = infoProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.CedulaFisica ? infoProveedor.Cedula.ToString().StartsWith("0") ? infoProveedor.Cedula.ToString().Substring(1).Trim() : infoProveedor.Cedula.ToString() : infoProveedor.Cedula.ToString().Trim();
 
                 // Any failure of the remote lookup blocks the save. Each failure returns false
                 // after showing its own message.
@@ -336,7 +336,7 @@ namespace Cheques
             }
 
             if (cboTipoFactura.Value.ToString() == "Contado" && _EsCuentaBanco
-                && (_Tipo == clsInfoComprasVentas.Tipos.Compra || _Tipo == clsInfoComprasVentas.Tipos.CuentasPagar))
+                && (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.CuentasPagar))
             {
                 // An empty _MonedaCuenta means the selected account has no currency of its own, so
                 // any currency is accepted.
@@ -367,7 +367,7 @@ namespace Cheques
 
             // Production expenses need a stage and a CIF type. The MP type also needs at least one
             // article line.
-            if (int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoComprasVentasDetalle.TiposGastos.Producción)
+            if (int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoACE_GastosProduccion.TipoGastos.Produccion)
             {
                 if (clsUtilidades.ControlVacio(cboEtapa))
                 {
@@ -444,7 +444,7 @@ namespace Cheques
                         return true;
                     }
                 }
-                else if (_Tipo == clsInfoComprasVentas.Tipos.Compra)
+                else if (_Tipo == clsInfoComprasVentas.Tipos.Compras)
                 {
                     if (objCompraVenta.ExisteFacturaCompras(_IdProveedor, GIdEmpresa, txtNumFactura.Text, false))
                     {
@@ -465,8 +465,8 @@ namespace Cheques
                 // The accounting account is required on each line except for sales, purchases and
                 // production expenses. For sales and purchases, Agregar replaces the account
                 // anyway.
-                if (_Tipo != clsInfoComprasVentas.Tipos.Venta && _Tipo != clsInfoComprasVentas.Tipos.Compra
-                    && int.Parse(cboTipoGasto.Value.ToString()) != (int)clsInfoComprasVentasDetalle.TiposGastos.Producción)
+                if (_Tipo != clsInfoComprasVentas.Tipos.Ventas && _Tipo != clsInfoComprasVentas.Tipos.Compras
+                    && int.Parse(cboTipoGasto.Value.ToString()) != (int)clsInfoACE_GastosProduccion.TipoGastos.Produccion)
                 {
                     if (clsUtilidades.ControlVacio(row.Cells["CodigoCuenta"]))
                     {
@@ -485,7 +485,7 @@ namespace Cheques
 
 
 
-                if (_Tipo == clsInfoComprasVentas.Tipos.ActivoFijo)
+                if (_Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                 {
                     // For fixed assets each row's Tag must hold a clsInfoActivosFijos; a row
                     // without one fails the cast.
@@ -493,7 +493,7 @@ namespace Cheques
 
                     // Only lines whose asset is Adquirido, EnUso or MantenimientoPreventivo may be
                     // saved. The later test for Vendido is already covered by that list.
-                    if (!(InfoActivoFijo.Estado != clsInfoActivosFijos.Estados.Adquirido  && InfoActivoFijo.Estado != clsInfoActivosFijos.Estados.EnUso && InfoActivoFijo.Estado != clsInfoActivosFijos.Estados.MantenimientoPreventivo) || InfoActivoFijo.Estado == clsInfoActivosFijos.Estados.Vendido)
+                    if (!(InfoActivoFijo.Estado != clsInfoActivosFijos.Estados.Adquirido  && InfoActivoFijo.Estado != clsInfoActivosFijos.Estados.Activo && InfoActivoFijo.Estado != clsInfoActivosFijos.Estados.MantenimientoPreventivo) || InfoActivoFijo.Estado == clsInfoActivosFijos.Estados.Vendido)
                     {
                         new frmMensajes("Esta compra no puede ser Eliminada ni Modificada debido a que el activo " + InfoActivoFijo.NombreActivo + " se encuentra en estado " + InfoActivoFijo.Estado.ToString()  + ".", this.Text, frmMensajes.eMensajesTipo.Informacion);
                         clsUtilidades.SetFocus(dgDatos, row.Cells["Descripcion"]);
@@ -526,7 +526,7 @@ namespace Cheques
 
                 if (_Tipo == clsInfoComprasVentas.Tipos.CuentasPagar)
                 {
-                    if (int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoComprasVentasDetalle.TiposGastos.Producción)
+                    if (int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoACE_GastosProduccion.TipoGastos.Produccion)
                     {
                         if (clsUtilidades.ControlVacio(row.Cells["CtaPresupuesto"]))
                         {
@@ -579,13 +579,13 @@ namespace Cheques
             {
                 string Cuenta = row.Cells["CodigoCuenta"].Text;
                 double PorImpuesto = clsUtilidades.ValorCelda(row.Cells["PorcImpuesto"].Text);
-                if (_Tipo == clsInfoComprasVentas.Tipos.Compra)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Compras)
                 {
                     // Purchase and sale lines ignore the grid account. A 0% rate goes to the
                     // exempt account, and any other rate goes to the taxed account.
                     Cuenta = (PorImpuesto == 0 ? clsDatosGlobales.GConf.CtaComprasExentas : clsDatosGlobales.GConf.CtaComprasGravadas);
                 }
-                else if (_Tipo == clsInfoComprasVentas.Tipos.Venta)
+                else if (_Tipo == clsInfoComprasVentas.Tipos.Ventas)
                 {
                     Cuenta = (PorImpuesto == 0 ? clsDatosGlobales.GConf.CtaVentasExentas : clsDatosGlobales.GConf.CtaVentasGravadas);
                 }
@@ -594,7 +594,7 @@ namespace Cheques
                     clsUtilidades.ValorCelda(row.Cells["Monto"].Text), clsUtilidades.ValorCelda(row.Cells["Impuestos"].Text),
                     -1, clsUtilidades.ValorCeldaBool(row.Cells["AplicaImpuestoConta"].Text)
                     , row.Tag != null ? (clsInfoActivosFijos)row.Tag : null, PorImpuesto, 
-                        _EsProduccionAceite && (int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoComprasVentasDetalle.TiposGastos.Producción) ? row.Cells["CtaPresupuesto"].Text : "");
+                        _EsProduccionAceite && (int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoACE_GastosProduccion.TipoGastos.Produccion) ? row.Cells["CtaPresupuesto"].Text : "");
 
                 // The net amount is line amount minus tax. Example: Monto 113 with Impuestos 13
                 // gives 100 as the unit price, subtotal and total.
@@ -603,7 +603,7 @@ namespace Cheques
                     clsUtilidades.ValorCelda(row.Cells["PorcImpuesto"].Text), 0, _Tipo, 0, false, row.Cells["NombreCuenta"].Text, 
                     clsUtilidades.ValorCelda(row.Cells["Monto"].Text) - clsUtilidades.ValorCelda(row.Cells["Impuestos"].Text), 0, 1, "UND", "", 
                     null, null, clsInfoComprasVentasDetalle.Estados.Vigente, true, 1, 0, "", 0, -1, 0, clsUtilidades.ValorCelda(row.Cells["Impuestos"].Text), 
-                       (_Tipo == clsInfoComprasVentas.Tipos.Compra || _Tipo == clsInfoComprasVentas.Tipos.Venta || _Tipo == clsInfoComprasVentas.Tipos.ActivoFijo) ? clsInfoComprasVentasImpuestos.TiposProductos.Exento : clsInfoComprasVentasImpuestos.TiposProductos.Ninguno
+                       (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.ComprasActivos) ? clsInfoComprasVentasImpuestos.TiposProductos.Exento : clsInfoComprasVentasImpuestos.TiposProductos.Ninguno
                         , clsInfoArticulos.TiposUsados.Nuevo, -1, row.Cells["CodigoCabys"].Value.ToString(),false);
 
 
@@ -636,7 +636,7 @@ namespace Cheques
 
             // Production article ids are collected only for production expenses of the aceite
             // mode. Otherwise infogastosProd stays null.
-            if (_EsProduccionAceite && int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoComprasVentasDetalle.TiposGastos.Producción)
+            if (_EsProduccionAceite && int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoACE_GastosProduccion.TipoGastos.Produccion)
             {
                 foreach (UltraGridRow row in dgDatosArticulosCif.Rows)
                     ListaIdArticulos.Add(long.Parse(row.Cells["IdArticulo"].Text));

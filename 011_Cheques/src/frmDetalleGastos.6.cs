@@ -35,7 +35,7 @@ namespace Cheques
             //Se insertan la cuentas por Pagar
             string sMonto = clsUtilidades.EnLetras(Double.Parse(txtMontoFactura.Value.ToString()), cboMoneda.Text);
             InfoCheques.clsInfoCheque oInfoCheque = new clsInfoCheque(_NumDocumento, _IdProveedor, _IdBanco, _FechaTransferencia, Double.Parse(txtMontoFactura.Value.ToString()), sMonto, _CuentaBanco,
-                                                                      clsInfoCheque.Tipos.TRANSFERENCIA, "Pago de Factura: " + txtNumFactura.Text, cboMoneda.Value.ToString(),
+                                                                      clsInfoCheque.Tipos.Transferencia, "Pago de Factura: " + txtNumFactura.Text, cboMoneda.Value.ToString(),
                                                                       (clsInfoCheque.Estados)int.Parse(cboEstado.Value.ToString()), GIdEmpresa, -1, -1, -1, clsDatosGlobales.GUsuario,
                                                                       Double.Parse(txtTipoCambio.Value.ToString()), "", "", DateTime.Today, false);
             // The array of detail lines and the table of applications are passed together, so each
@@ -60,14 +60,14 @@ namespace Cheques
             {
                 string sCuenta = oFila.Cells["CodigoCuenta"].Text;
                 double dPorcImpuesto = clsUtilidades.ValorCelda(oFila.Cells["PorcImpuesto"].Text);
-                if (_Tipo == clsInfoComprasVentas.Tipos.COMPRA)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Compras)
                 {
                     // For purchases and sales the account typed in the grid is replaced. A zero
                     // rate picks the configured exempt account and any other rate picks the taxed
                     // account. Expense and other types keep the account from the grid.
                     sCuenta = dPorcImpuesto == 0 ? clsDatosGlobales.GConf.CtaComprasExentas : clsDatosGlobales.GConf.CtaComprasGravadas;
                 }
-                else if (_Tipo == clsInfoComprasVentas.Tipos.VENTA)
+                else if (_Tipo == clsInfoComprasVentas.Tipos.Ventas)
                 {
                     sCuenta = dPorcImpuesto == 0 ? clsDatosGlobales.GConf.CtaVentasExentas : clsDatosGlobales.GConf.CtaVentasGravadas;
                 }
@@ -95,9 +95,9 @@ namespace Cheques
                                                                                           0, 1, "UND", "", null, null,
                                                                                           clsInfoComprasVentasDetalle.Estados.AGREGADA, true, 1, 0, "", 0, -1, 0,
                                                                                           clsUtilidades.ValorCelda(oFila.Cells["Impuestos"].Text),
-                                                                                          (_Tipo == clsInfoComprasVentas.Tipos.VENTA || _Tipo == clsInfoComprasVentas.Tipos.COMPRA) ?
+                                                                                          (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Compras) ?
                                                                                               InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.IMPORTACION : InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.NACIONAL,
-                                                                                          clsInfoArticulos.TiposUsados.NUEVO, -1, oFila.Cells["CodigoCabys"].Value.ToString(), false);
+                                                                                          clsInfoArticulos.TiposUsados.Nuevo, -1, oFila.Cells["CodigoCabys"].Value.ToString(), false);
                 lstComprasVentasDetalle.Add(oInfoCVDetalle);
                 iNum++;
             }
@@ -114,7 +114,7 @@ namespace Cheques
                                                                                 lstArticulos);
             }
             //Se hacen los cambios
-            InfoCheques.clsInfoComprasVentas.Estados nEstado = cboEstado.Value.ToString() == "0" ? clsInfoComprasVentas.Estados.PENDIENTE : clsInfoComprasVentas.Estados.TERMINADA;
+            InfoCheques.clsInfoComprasVentas.Estados nEstado = cboEstado.Value.ToString() == "0" ? clsInfoComprasVentas.Estados.Pendiente : clsInfoComprasVentas.Estados.Terminado;
             InfoCheques.clsInfoComprasVentas oInfoCompraVenta = new clsInfoComprasVentas(_IdGasto, dtpFecha.DateTime, txtNumFactura.Text, _IdProveedor, 0, (double)txtMontoFactura.Value,
                                                                                          Math.Round((double)txtImpuestos.Value, 2), cboMoneda.Value.ToString(), Math.Round((double)txtGravadas.Value, 2),
                                                                                          Math.Round((double)txtExentas.Value, 2), (double)txtTipoCambio.Value, _Tipo, nEstado, GIdEmpresa,
@@ -135,7 +135,7 @@ namespace Cheques
             if (_NumDocumento != -1) InsertarTransferencia();
 
             clsBitacoraMovimientos oBitacora = new clsBitacoraMovimientos();
-            oBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.MODIFICADO, clsInfoBitacoraMovimientos.Modulos.GASTOS,
+            oBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Modificar, clsInfoBitacoraMovimientos.Modulos.Gastos,
                                                                                  _IdGasto.ToString(), txtNumFactura.Text));
             // Nuevo clears the form after the change has been logged. The log entry uses
             // txtNumFactura.Text, so it must be written before the reset.
@@ -202,7 +202,7 @@ namespace Cheques
                     lstDetalleGastos.Add(oInfoDetalleGastos);
                 }
 
-                InfoCheques.clsInfoComprasVentas.Estados nEstado = cboEstado.Value.ToString() == "0" ? clsInfoComprasVentas.Estados.PENDIENTE : clsInfoComprasVentas.Estados.TERMINADA;
+                InfoCheques.clsInfoComprasVentas.Estados nEstado = cboEstado.Value.ToString() == "0" ? clsInfoComprasVentas.Estados.Pendiente : clsInfoComprasVentas.Estados.Terminado;
                 InfoCheques.clsInfoComprasVentas oInfoCompraVenta = new clsInfoComprasVentas(_IdGasto, dtpFecha.DateTime, txtNumFactura.Text, _IdProveedor, 0, (double)txtMontoFactura.Value,
                                                                                              Math.Round((double)txtImpuestos.Value, 2), cboMoneda.Value.ToString(), Math.Round((double)txtGravadas.Value, 2),
                                                                                              Math.Round((double)txtExentas.Value, 2), (double)txtTipoCambio.Value, _Tipo, nEstado, GIdEmpresa,
@@ -231,7 +231,7 @@ namespace Cheques
             if (oComprasVentas.VerificaAplicadaCXCCXP(GIdEmpresa, _IdGasto, _Tipo))
             {
                 frmMensajes msg = new frmMensajes("La Factura: " + txtNumFactura.Text + " está siendo utilizada en Cuentas por " +
-                                                      (_Tipo == clsInfoComprasVentas.Tipos.GASTO || _Tipo == clsInfoComprasVentas.Tipos.COMPRA ? "Pagar" : "Cobrar") + ". No podrá ser Eliminada.",
+                                                      (_Tipo == clsInfoComprasVentas.Tipos.Gastos || _Tipo == clsInfoComprasVentas.Tipos.Compras ? "Pagar" : "Cobrar") + ". No podrá ser Eliminada.",
                                                                                         "Eliminar Factura", frmMensajes.eMensajesTipo.Informacion);
             }
             else
@@ -239,15 +239,15 @@ namespace Cheques
                 // Fixed-asset purchases are blocked once an asset is depreciating, inactive,
                 // retired or sold, or has any accumulated depreciation. Rows without an asset in
                 // the Tag are skipped.
-                if (_Tipo == clsInfoComprasVentas.Tipos.ACTIVO_FIJO)
+                if (_Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                 {
                     foreach (UltraGridRow dr in dgDatos.Rows)
                     {
                         clsInfoActivosFijos oInfoActivo = (clsInfoActivosFijos)dr.Tag;
                         if (oInfoActivo != null)
                         {
-                            if (oInfoActivo.Estado == clsInfoActivosFijos.Estados.DEPRECIANDO || oInfoActivo.Estado == clsInfoActivosFijos.Estados.INACTIVO ||
-                                oInfoActivo.Estado == clsInfoActivosFijos.Estados.RETIRADO || oInfoActivo.Estado == clsInfoActivosFijos.Estados.VENDIDO)
+                            if (oInfoActivo.Estado == clsInfoActivosFijos.Estados.DEPRECIANDO || oInfoActivo.Estado == clsInfoActivosFijos.Estados.Activo ||
+                                oInfoActivo.Estado == clsInfoActivosFijos.Estados.DeBaja || oInfoActivo.Estado == clsInfoActivosFijos.Estados.Vendido)
                             {
                                 new frmMensajes("Esta compra no se puede eliminar ni modificar debido a que el activo " + oInfoActivo.NombreActivo + " se encuentra en estado " + oInfoActivo.Estado.ToString() + ".", 
                                     this.Text, frmMensajes.eMensajesTipo.Informacion);
@@ -281,7 +281,7 @@ namespace Cheques
                 //Se coloca en Bitacora
                 clsBitacoraMovimientos oBitacora = new clsBitacoraMovimientos();
                 oBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.ELIMINADO,
-                                                                                     clsInfoBitacoraMovimientos.Modulos.GASTOS, _IdGasto.ToString(), txtNumFactura.Text));
+                                                                                     clsInfoBitacoraMovimientos.Modulos.Gastos, _IdGasto.ToString(), txtNumFactura.Text));
             }
         }
 
@@ -299,8 +299,8 @@ namespace Cheques
             if (oComprasVentas.VerificaAplicadaCXCCXP(GIdEmpresa, _IdGasto, _Tipo))
             {
                 frmMensajes msg = new frmMensajes("La Factura: " + txtNumFactura.Text + " está siendo utilizada en Cuentas por " +
-                                                       (_Tipo == clsInfoComprasVentas.Tipos.GASTO ? "Pagar" : "Cobrar") + ". No podrá ser Anulada.",
-                                                                                        "Anulación " + (_Tipo == clsInfoComprasVentas.Tipos.GASTO ? "Gasto" : "Ingreso"),
+                                                       (_Tipo == clsInfoComprasVentas.Tipos.Gastos ? "Pagar" : "Cobrar") + ". No podrá ser Anulada.",
+                                                                                        "Anulación " + (_Tipo == clsInfoComprasVentas.Tipos.Gastos ? "Gasto" : "Ingreso"),
                                                                                                                                   frmMensajes.eMensajesTipo.Informacion);
             }
             else
@@ -320,7 +320,7 @@ namespace Cheques
                 {
                     // Account searches filter by cost centre, so one must be chosen first. Fixed
                     // assets are the exception because their search ignores the cost centre.
-                    if (_Tipo != clsInfoComprasVentas.Tipos.ACTIVO_FIJO && clsUtilidades.ControlVacio(cboCentroCosto))
+                    if (_Tipo != clsInfoComprasVentas.Tipos.ComprasActivos && clsUtilidades.ControlVacio(cboCentroCosto))
                     {
                         frmMensajes msg1 = new frmMensajes("Primer debe seleccionar el centro de Costo.",
                                                         "Centro Costo", frmMensajes.eMensajesTipo.Informacion);
@@ -328,10 +328,10 @@ namespace Cheques
                     }
                     //Se llama el formulario de búsqueda genérica
                     frmBusqueda oBusqueda;
-                    if (_Tipo == clsInfoComprasVentas.Tipos.ACTIVO_FIJO)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                     {
                         oBusqueda = new frmBusqueda("Cuentas Contables",
-                        new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.TODAS, clsInfoCuentas.Estados.ACTIVA));
+                        new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, clsInfoCuentas.Estados.Activa));
                     }
                     else
                     {
@@ -340,13 +340,13 @@ namespace Cheques
                         // centre and then narrows to expense or income accounts.
                         if (clsDatosGlobales.GConf.HabilitarProyectos)
                         {
-                            oBusqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.DETALLE, clsInfoCuentas.Estados.ACTIVA));
+                            oBusqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, clsInfoCuentas.Estados.Activa));
                         }
                         else
                         {
                             oBusqueda = new frmBusqueda("Cuentas Contables",
-                                                new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.DETALLE, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.ACTIVA));
-                            clsInfoCuentas.TiposCuenta nTipoCuenta = _Tipo == clsInfoComprasVentas.Tipos.GASTO ? clsInfoCuentas.TiposCuenta.DETALLE_GASTOS : _ManejoIngresosClientes ? clsInfoCuentas.TiposCuenta.DETALLE_INGRESOS : clsInfoCuentas.TiposCuenta.DETALLE;
+                                                new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Activa));
+                            clsInfoCuentas.TiposCuenta nTipoCuenta = _Tipo == clsInfoComprasVentas.Tipos.Gastos ? clsInfoCuentas.TiposCuenta.DETALLE_GASTOS : _ManejoIngresosClientes ? clsInfoCuentas.TiposCuenta.Ingreso : clsInfoCuentas.TiposCuenta.Detalle;
                             oBusqueda.TipoCuenta = nTipoCuenta;
                         }
                     }
@@ -380,7 +380,7 @@ namespace Cheques
                 }
                 else if (pCelda.Column.Key == "CtaPresupuesto")
                 {
-                    if (_Tipo != clsInfoComprasVentas.Tipos.ACTIVO_FIJO && clsUtilidades.ControlVacio(cboCentroCosto))
+                    if (_Tipo != clsInfoComprasVentas.Tipos.ComprasActivos && clsUtilidades.ControlVacio(cboCentroCosto))
                     {
                         frmMensajes msg1 = new frmMensajes("Primer debe seleccionar el centro de Costo.",
                                                         "Centro Costo", frmMensajes.eMensajesTipo.Informacion);
@@ -390,13 +390,13 @@ namespace Cheques
                     frmBusqueda oBusqueda;
                     if (clsDatosGlobales.GConf.HabilitarProyectos)
                     {
-                        oBusqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.DETALLE, clsInfoCuentas.Estados.ACTIVA));
+                        oBusqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, clsInfoCuentas.Estados.Activa));
                     }
                     else
                     {
                         oBusqueda = new frmBusqueda("Cuentas Contables",
-                                            new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.DETALLE, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.ACTIVA));
-                        clsInfoCuentas.TiposCuenta nTipoCuenta = _Tipo == clsInfoComprasVentas.Tipos.GASTO ? clsInfoCuentas.TiposCuenta.DETALLE_GASTOS : _ManejoIngresosClientes ? clsInfoCuentas.TiposCuenta.DETALLE_INGRESOS : clsInfoCuentas.TiposCuenta.DETALLE;
+                                            new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Activa));
+                        clsInfoCuentas.TiposCuenta nTipoCuenta = _Tipo == clsInfoComprasVentas.Tipos.Gastos ? clsInfoCuentas.TiposCuenta.DETALLE_GASTOS : _ManejoIngresosClientes ? clsInfoCuentas.TiposCuenta.Ingreso : clsInfoCuentas.TiposCuenta.Detalle;
                         oBusqueda.TipoCuenta = nTipoCuenta;
                     }
                     oBusqueda.ShowDialog();

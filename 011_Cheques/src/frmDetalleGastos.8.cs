@@ -29,7 +29,7 @@ namespace Cheques
             txtTipoCambio.Value = Tipo.TipoCambio;
 
             Double dTipoCambio = clsUtilidades.ValorCelda(txtTipoCambio.Value.ToString());
-            if (_Tipo == clsInfoComprasVentas.Tipos.ActivosFijos)
+            if (_Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
             {
                 foreach (UltraGridRow row in dgDatos.Rows)
                 {
@@ -56,7 +56,7 @@ namespace Cheques
             lblFechaVencimiento.Visible = cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Crédito";
             // The transitory flag applies only to credit national purchases or fuel imports. It is
             // unchecked when hidden so that a stale value is not kept.
-            ckTransitorio.Visible = cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Crédito" && (_Tipo == clsInfoComprasVentas.Tipos.ComprasNacionales || _Tipo == clsInfoComprasVentas.Tipos.ImportacionCombustible);
+            ckTransitorio.Visible = cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Crédito" && (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.ImportacionCombustible);
             if (!ckTransitorio.Visible) ckTransitorio.Checked = false;
 
             // The due date is recalculated whenever the term type changes, because credit depends
@@ -86,7 +86,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsProveedores Proveedor = new BLLCheques.clsProveedores();
-                DataTable Dts = Proveedor.BusquedaProveedores(_ManejoIngresosClientes ? clsInfoProveedores.TipoProveedor.Cliente : clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.Activo);
+                DataTable Dts = Proveedor.BusquedaProveedores(_ManejoIngresosClientes ? clsInfoProveedores.TipoProveedor.ClienteVentas : clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.Activo);
                 Cheques.frmBusqueda Busqueda = new Cheques.frmBusqueda(_ManejoIngresosClientes ? "Clientes" : "Proveedores", Dts);
                 Busqueda.ShowDialog();
                 if (Busqueda.FilaSeleccionada != null)
@@ -116,7 +116,7 @@ namespace Cheques
 
         private void lblNuevoProveedor_Click(object sender, EventArgs e)
         {
-            Cheques.frmProveedores Proveedores = new frmProveedores(_ManejoIngresosClientes ? clsInfoProveedores.TipoProveedor.Cliente : clsInfoProveedores.TipoProveedor.Proveedor, _EsFactSimp, false);
+            Cheques.frmProveedores Proveedores = new frmProveedores(_ManejoIngresosClientes ? clsInfoProveedores.TipoProveedor.ClienteVentas : clsInfoProveedores.TipoProveedor.Proveedor, _EsFactSimp, false);
             Proveedores.EsPantallaAgregar = true;
             Proveedores.Tag = this;
             Proveedores.ShowDialog();
@@ -143,7 +143,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsCuentas Cuentas = new BLLCheques.clsCuentas();
-                DataTable Dts = Cuentas.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayores, clsInfoCuentas.Estados.Activo);
+                DataTable Dts = Cuentas.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayor, clsInfoCuentas.Estados.Activa);
                 Cheques.frmBusqueda Busqueda = new Cheques.frmBusqueda("Cuentas", Dts);
                 Busqueda.ShowDialog();
                 if (Busqueda.FilaSeleccionada != null)
@@ -153,7 +153,7 @@ namespace Cheques
 
                     // A transfer is asked for only when a cash invoice uses a bank account on
                     // national purchases or fuel imports. Otherwise the transfer data is cleared.
-                    if (cboTipoFactura.Value.ToString() == "Contado" && _EsCuentaBanco && (_Tipo == clsInfoComprasVentas.Tipos.ComprasNacionales || _Tipo == clsInfoComprasVentas.Tipos.ImportacionCombustible))
+                    if (cboTipoFactura.Value.ToString() == "Contado" && _EsCuentaBanco && (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.ImportacionCombustible))
                     {
                         MostrarPantTransferencia();
                     }
@@ -217,7 +217,7 @@ namespace Cheques
                 {
                     ObtenerDatosCuentaBancos(sNumCuenta);
 
-                    if (cboTipoFactura.Value.ToString() == "Contado" && _EsCuentaBanco && (_Tipo == clsInfoComprasVentas.Tipos.ComprasNacionales || _Tipo == clsInfoComprasVentas.Tipos.ImportacionCombustible))
+                    if (cboTipoFactura.Value.ToString() == "Contado" && _EsCuentaBanco && (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.ImportacionCombustible))
                     {
                         MostrarPantTransferencia();
                     }
@@ -250,8 +250,8 @@ namespace Cheques
             {
                 clsConsecutivosTemp ConsecutivoTemp = new clsConsecutivosTemp();
                 btnTemporal.Text = "N";
-                txtNumFactura.Value = clsUtilidades.ObtenerPrefijoConsecutivoTemp(clsInfoConsecutivosTemp.TiposConsecutivos.ComprasNacionales) +
-                                      ConsecutivoTemp.CargarConsecutivoTemp(GIdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.ComprasNacionales);
+                txtNumFactura.Value = clsUtilidades.ObtenerPrefijoConsecutivoTemp(clsInfoConsecutivosTemp.TiposConsecutivos.FacturasGastos) +
+                                      ConsecutivoTemp.CargarConsecutivoTemp(GIdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.FacturasGastos);
                 txtNumFactura.Enabled = false;
             }
             else
@@ -344,10 +344,10 @@ namespace Cheques
                             // projects are disabled.
                             if (clsDatosGlobales.GConf.HabilitarProyectos)
                                 Busqueda = new frmBusqueda("Cuentas Contables",
-                                    new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayores, clsInfoCuentas.Estados.Activo));
+                                    new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayor, clsInfoCuentas.Estados.Activa));
                             else
                                 Busqueda = new frmBusqueda("Cuentas Contables",
-                                    new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayores, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Activo));
+                                    new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayor, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Activa));
 
                             Busqueda.ActiveCellIndex = 1;
                             Busqueda.PalabraBusqueda = sCodigoCuenta;
@@ -387,7 +387,7 @@ namespace Cheques
         private void txtTipoCambio_ValueChanged(object sender, EventArgs e)
         {
             Double dTipoCambio = clsUtilidades.ValorCelda(txtTipoCambio.Value.ToString());
-            if (_Tipo == clsInfoComprasVentas.Tipos.ActivosFijos)
+            if (_Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
             {
                 foreach (UltraGridRow row in dgDatos.Rows)
                 {
@@ -451,7 +451,7 @@ namespace Cheques
                     }
                     Cheques.frmRecepcionDocumento Frm = new frmRecepcionDocumento();
                     Frm._XML = Xml;
-                    Frm._Estado = clsInfoDocumentosRecepcion.Estados.Aprobado;
+                    Frm._Estado = clsInfoDocumentosRecepcion.Estados.Aprobada;
                     Frm._EsExterno = true;
                     Frm.Tag = this;
                     Frm.ShowDialog();
@@ -548,7 +548,7 @@ namespace Cheques
                             // Only reached when the emitter's id matches this company's id, both
                             // padded to 12 digits with dashes removed. Characters 21 to 40 of the
                             // numeric key are used as the invoice number for the duplicate check.
-                            clsInfoComprasVentas InfoCompraVenta = oComVen.CargarCompraVenta(InfoDocRecepcion.ClaveNumerica.Substring(21, 20), clsInfoComprasVentas.Tipos.VentasNacionales, GIdEmpresa);
+                            clsInfoComprasVentas InfoCompraVenta = oComVen.CargarCompraVenta(InfoDocRecepcion.ClaveNumerica.Substring(21, 20), clsInfoComprasVentas.Tipos.Ventas, GIdEmpresa);
                             if (InfoCompraVenta != null)
                             {
                                 sTieneError = "El Documento con Número Factura: " + InfoDocRecepcion.ClaveNumerica.Substring(21, 20) + ", ya existe.";
@@ -636,7 +636,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda Busqueda = new Cheques.frmBusqueda("Artículos", new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.Producto, "", ""));
+                frmBusqueda Busqueda = new Cheques.frmBusqueda("Artículos", new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.ProductoTerminado, "", ""));
                 Busqueda.ShowDialog();
                 if (Busqueda.FilaSeleccionada != null)
                 {
@@ -678,7 +678,7 @@ namespace Cheques
                         _Actualizando = true;
 
                         //Verificar si existe el código del artículo
-                        clsInfoArticulos InfoArticulo = new BLLCheques.clsArticulos().CargarArticuloXCodigo(GIdEmpresa, sCodigo, clsInfoArticulos.Tipos.Producto, clsInfoArticulos.Estados.Activo);
+                        clsInfoArticulos InfoArticulo = new BLLCheques.clsArticulos().CargarArticuloXCodigo(GIdEmpresa, sCodigo, clsInfoArticulos.Tipos.ProductoTerminado, clsInfoArticulos.Estados.Activo);
                         if (InfoArticulo != null)
                         {
                             cell.Row.Cells["IdArticulo"].Value = InfoArticulo.IdArticulo;
@@ -686,7 +686,7 @@ namespace Cheques
                         }
                         else
                         {
-                            frmBusqueda Busqueda = new frmBusqueda("Artículos", new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.Producto, "", ""));
+                            frmBusqueda Busqueda = new frmBusqueda("Artículos", new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.ProductoTerminado, "", ""));
                             Busqueda.ActiveCellIndex = 1;
                             Busqueda.PalabraBusqueda = sCodigo;
                             Busqueda.ShowDialog();

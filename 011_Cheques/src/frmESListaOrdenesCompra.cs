@@ -181,7 +181,7 @@ using System.Collections.Generic;
                     // here keeps the visibility from the previous right-click.
                     if (int.Parse(row.Cells["Estado"].Text) == (int)clsInfoESOrdenCompra.Estados.Registrada)
                         mnuEliminar.Visible = mnuAnular.Visible = true;
-                    else if (int.Parse(row.Cells["Estado"].Text) == (int)clsInfoESOrdenCompra.Estados.Ingresada || int.Parse(row.Cells["Estado"].Text) == (int)clsInfoESOrdenCompra.Estados.Anulada)
+                    else if (int.Parse(row.Cells["Estado"].Text) == (int)clsInfoESOrdenCompra.Estados.Ingresada || int.Parse(row.Cells["Estado"].Text) == (int)clsInfoESOrdenCompra.Estados.Nulo)
                         mnuEliminar.Visible = mnuAnular.Visible = false;
 
                     // The menu opens only when the click lands on a row, so the menu handlers
@@ -222,7 +222,7 @@ using System.Collections.Generic;
                     // This changes each order's state to voided; no rows are deleted. The reload
                     // then repaints the voided rows.
                     foreach (UltraGridRow Fila in this.dgDatos.Selected.Rows)
-                        new BLLCheques.clsESOrdenCompra().ModificarEstado(long.Parse(Fila.Cells["IdOrden"].Text), GIdEmpresa, clsInfoESOrdenCompra.Estados.Anulada);
+                        new BLLCheques.clsESOrdenCompra().ModificarEstado(long.Parse(Fila.Cells["IdOrden"].Text), GIdEmpresa, clsInfoESOrdenCompra.Estados.Nulo);
 
                     CargarGrid();
                 }
@@ -233,7 +233,7 @@ using System.Collections.Generic;
         {
             // InitializeRow runs for every row each time the grid is bound. This keeps the
             // highlight correct after each reload without a separate pass over the rows.
-            if (int.Parse(e.Row.Cells["Estado"].Text) == (int)clsInfoESOrdenCompra.Estados.Anulada)
+            if (int.Parse(e.Row.Cells["Estado"].Text) == (int)clsInfoESOrdenCompra.Estados.Nulo)
                 e.Row.Appearance.BackColor = Color.Coral;
         }
 

@@ -254,7 +254,7 @@ namespace Cheques
                             " intentos del calculo de la cantidad de litros que contiene el tanque " + cboTanque.Text + ". Fecha: " + fecha.ToString();
 
                         BLLCheques.clsAlertasAutomaticas _clsAlertasAutomaticas = new clsAlertasAutomaticas();
-                        _clsAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.VariosIntentosCalculoLitrosenTomaFisica,
+                        _clsAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.ControlTomaFisicaTanque,
                             clsDatosGlobales.GUsuario, _mensajeNotificacion, GIdEmpresa, false);
                     }
                 }

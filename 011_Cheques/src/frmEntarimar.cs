@@ -190,7 +190,7 @@ namespace Cheques
                     {
                         BLLCheques.clsArticulos nBLLArticulo = new BLLCheques.clsArticulos();
                         List<InfoCheques.clsInfoArticulos> nListaArticulos = nBLLArticulo.CargarArticuloXCodigosArr(GIdEmpresa, txtCodigoArticulo.Text, clsDatosGlobales.GConf,
-                            InfoCheques.clsInfoArticulos.Estados._Todos, -1, InfoCheques.clsInfoArticulos.Tipos._Articulos);
+                            InfoCheques.clsInfoArticulos.Estados.Todos, -1, InfoCheques.clsInfoArticulos.Tipos.Articulo);
                         InfoCheques.clsInfoArticulos nInfoArticulo = null;
                         if (nListaArticulos.Count > 0)
                         {
@@ -213,8 +213,8 @@ namespace Cheques
                                     return;
                                 }
 
-                                DataSet nDataBusqueda = new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados._Todos, -1,
-                                InfoCheques.clsInfoArticulos.Tipos._Articulos, this.txtCodigoArticulo.Text, "");
+                                DataSet nDataBusqueda = new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Todos, -1,
+                                InfoCheques.clsInfoArticulos.Tipos.Articulo, this.txtCodigoArticulo.Text, "");
 
                                 // Fewer than two search rows keeps the article chosen in
                                 // frmSelArticulo. Two or more lets the search dialog override it.
@@ -528,8 +528,8 @@ new frmBusqueda("Artículos", nDataBusqueda);
                 if (VerificaControlesLinea())
                 {
                     BLLCheques.clsArticulos nBLLArticulo = new BLLCheques.clsArticulos();
-                    DataSet nDataBusqueda = nBLLArticulo.BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados._Todos, -1,
-                        InfoCheques.clsInfoArticulos.Tipos._Articulos, "", this.txtNombreArticulo.Text);
+                    DataSet nDataBusqueda = nBLLArticulo.BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Todos, -1,
+                        InfoCheques.clsInfoArticulos.Tipos.Articulo, "", this.txtNombreArticulo.Text);
 
                     frmBusqueda nFrmBusqueda = new frmBusqueda("Artículos", nDataBusqueda);
                     nFrmBusqueda.PalabraBusqueda = string.Empty;

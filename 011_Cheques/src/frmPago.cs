@@ -884,8 +884,8 @@ namespace Cheques
             _TipoFactura = pTipoFactura;
             // Sales types are mapped to their counter-sale equivalents. If wholesale cash closing
             // is off in the configuration, the type is always forced to Mostrador.
-            _TipoCierre = pTipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.Venta ? InfoCheques.clsInfoComprasVentas.Tipos.Mostrador :
-                                            pTipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.VentaMayorista ? InfoCheques.clsInfoComprasVentas.Tipos.VentaMayoristaMostrador :
+            _TipoCierre = pTipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? InfoCheques.clsInfoComprasVentas.Tipos.Mostrador :
+                                            pTipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ? InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas :
                                             pTipoCierre;
             _TipoCambio = pTipoCambio;
             _CedulaClientePuntos = pCedulaClientePuntos;
@@ -906,8 +906,8 @@ namespace Cheques
             _MontoTotal = pMontoTotal;
             _Modulo = pModulo;
             _TipoFactura = pTipoFactura;
-            _TipoCierre = pTipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.Venta ? InfoCheques.clsInfoComprasVentas.Tipos.Mostrador :
-                                            pTipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.VentaMayorista ? InfoCheques.clsInfoComprasVentas.Tipos.VentaMayoristaMostrador :
+            _TipoCierre = pTipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? InfoCheques.clsInfoComprasVentas.Tipos.Mostrador :
+                                            pTipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ? InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas :
                                             pTipoCierre;
             _TipoCambio = pTipoCambio;
             _CedulaClientePuntos = pCedulaClientePuntos;
@@ -1115,16 +1115,16 @@ namespace Cheques
             // rate only for dollars or advances on a non-local-currency invoice.
             _RegistroPago = new InfoCheques.clsInfoRegistroPago(GIdEmpresa,
                                                        iFpComprador,
-                                                       (iFpComprador == InfoCheques.clsInfoRegistroPago.eFormasPago.Dolares || iFpComprador == InfoCheques.clsInfoRegistroPago.eFormasPago.Adelanto)
+                                                       (iFpComprador == InfoCheques.clsInfoRegistroPago.eFormasPago.Dolares || iFpComprador == InfoCheques.clsInfoRegistroPago.eFormasPago.Adelantos)
                                                             && _CodigoMoneda != clsDatosGlobales.GInfoEmpresa.MonedaLocal ? (_MontoTotal - ((_DevuelveIVA) ? _IVADevuelto : 0)) * _TipoCambioDia : (_MontoTotal - ((_DevuelveIVA) ? _IVADevuelto : 0)),
-                                                       iFpComprador == InfoCheques.clsInfoRegistroPago.eFormasPago.Dolares || (iFpComprador == InfoCheques.clsInfoRegistroPago.eFormasPago.Adelanto
+                                                       iFpComprador == InfoCheques.clsInfoRegistroPago.eFormasPago.Dolares || (iFpComprador == InfoCheques.clsInfoRegistroPago.eFormasPago.Adelantos
                                                             && _CodigoMoneda != clsDatosGlobales.GInfoEmpresa.MonedaLocal) ? Paga * _TipoCambioDia : Paga,
                                                        clsDatosGlobales.GNumCaja,
                                                        iFpComprador2,
                                                        iFpComprador2 == InfoCheques.clsInfoRegistroPago.eFormasPago.Dolares ? PagaCon * (_CodigoMoneda != clsDatosGlobales.GInfoEmpresa.MonedaLocal ? 1 : _TipoCambioDia) : PagaCon,
                                                        _Modulo,
                                                        _TipoFactura,
-                                                       InfoCheques.clsInfoRegistroPago.eEstado.Vigente,
+                                                       InfoCheques.clsInfoRegistroPago.eEstado.Activa,
                                                        _TipoCierre,
                                                        this.txtReferencia1.Text,
                                                        this.txtReferencia2.Text);
@@ -1277,9 +1277,9 @@ namespace Cheques
                     _DevuelveIVA = true;
                 }
             }
-            else if (SeleccionTipoPago == InfoCheques.clsInfoRegistroPago.eFormasPago.TarjetaCreditoDolar || SeleccionTipoPago == InfoCheques.clsInfoRegistroPago.eFormasPago.TarjetaCreditoNacional ||
-                     SeleccionTipoPago == InfoCheques.clsInfoRegistroPago.eFormasPago.TarjetaDebitoDolar || SeleccionTipoPago == InfoCheques.clsInfoRegistroPago.eFormasPago.TarjetaDebitoNacional ||
-                     SeleccionTipoPago == InfoCheques.clsInfoRegistroPago.eFormasPago.TarjetasCreditoNacional)
+            else if (SeleccionTipoPago == InfoCheques.clsInfoRegistroPago.eFormasPago.TarjetaCreditoDolar || SeleccionTipoPago == InfoCheques.clsInfoRegistroPago.eFormasPago.Tarjeta ||
+                     SeleccionTipoPago == InfoCheques.clsInfoRegistroPago.eFormasPago.TarjetaDebitoDolar || SeleccionTipoPago == InfoCheques.clsInfoRegistroPago.eFormasPago.Tarjeta ||
+                     SeleccionTipoPago == InfoCheques.clsInfoRegistroPago.eFormasPago.Tarjeta)
             {
                 txtPagaCon.Value = _MontoTotal;
             }
@@ -1288,9 +1288,9 @@ namespace Cheques
                 txtPagaCon.Value = 0;
             }
 
-            btnBuscarNotaCredito.Visible = SeleccionTipoPago == InfoCheques.clsInfoRegistroPago.eFormasPago.NotaCredito || SeleccionTipoPago == InfoCheques.clsInfoRegistroPago.eFormasPago.Adelanto;
+            btnBuscarNotaCredito.Visible = SeleccionTipoPago == InfoCheques.clsInfoRegistroPago.eFormasPago.NotaCredito || SeleccionTipoPago == InfoCheques.clsInfoRegistroPago.eFormasPago.Adelantos;
 
-            if (SeleccionTipoPago == InfoCheques.clsInfoRegistroPago.eFormasPago.Adelanto)
+            if (SeleccionTipoPago == InfoCheques.clsInfoRegistroPago.eFormasPago.Adelantos)
                 txtPagaCon.Enabled = false;
 
             // Changing the first method drops any chosen credit note or advance, and Tag -1 marks
@@ -1546,10 +1546,10 @@ namespace Cheques
 
                 case InfoCheques.clsInfoRegistroPago.eFormasPago.NotaCredito:
 
-                    string iTipoDoc = this._TipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.Mostrador ? "Nota de Crédito" : (this._TipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.VentaMayoristaMostrador ? "Nota de Crédito Mayorista" : "");
+                    string iTipoDoc = this._TipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.Mostrador ? "Nota de Crédito" : (this._TipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ? "Nota de Crédito Mayorista" : "");
 
-                    InfoCheques.clsInfoComprasVentas.Tipos iInfoVentas = (InfoCheques.clsInfoComprasVentas.Tipos)(this._TipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.Mostrador ? InfoCheques.clsInfoComprasVentas.Tipos.Venta :
-                                                                                 (this._TipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.VentaMayoristaMostrador ? InfoCheques.clsInfoComprasVentas.Tipos.VentaMayorista : InfoCheques.clsInfoComprasVentas.Tipos.Venta));
+                    InfoCheques.clsInfoComprasVentas.Tipos iInfoVentas = (InfoCheques.clsInfoComprasVentas.Tipos)(this._TipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.Mostrador ? InfoCheques.clsInfoComprasVentas.Tipos.Ventas :
+                                                                                 (this._TipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ? InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas : InfoCheques.clsInfoComprasVentas.Tipos.Ventas));
 
                     frmBusqueda frm = new frmBusqueda(iTipoDoc, new BLLCheques.clsComprasVentas().BusquedaCXCoCXP(this.GIdEmpresa, _IdProveedor, iInfoVentas, _CodigoMoneda, ""));
 
@@ -1568,7 +1568,7 @@ namespace Cheques
 
                     break;
 
-                case InfoCheques.clsInfoRegistroPago.eFormasPago.Adelanto:
+                case InfoCheques.clsInfoRegistroPago.eFormasPago.Adelantos:
 
                     frmBusqueda f = new frmBusqueda("Adelantos", new BLLCheques.clsAdelantos().BusquedaAdelantosPagos(this._IdProveedor, this.GIdEmpresa, this._CodigoMoneda));
 

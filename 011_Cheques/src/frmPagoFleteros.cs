@@ -78,7 +78,7 @@ namespace Cheques
         private void ConsecutivoCheques()
         {
             BLLCheques.clsCheques oConsecutivoCheque = new BLLCheques.clsCheques();
-            txtNumCheque.Value = oConsecutivoCheque.CargarConsecutivo(GIdEmpresa, InfoCheques.clsInfoCheque.Tipos.ChequeNormal, this.txtCuentaBancaria.Text);
+            txtNumCheque.Value = oConsecutivoCheque.CargarConsecutivo(GIdEmpresa, InfoCheques.clsInfoCheque.Tipos.Cheque, this.txtCuentaBancaria.Text);
         }
 
         /// <summary>
@@ -410,7 +410,7 @@ namespace Cheques
                         // NumDoc is unlocked. NumDoc is not reset on these rows.
                         foreach (UltraGridRow r in dgDatos.Rows)
                         {
-                            r.Cells["TipoPago"].Value = (int)clsInfoCheque.Tipos.ChequeManual;
+                            r.Cells["TipoPago"].Value = (int)clsInfoCheque.Tipos.Cheque;
                             r.Cells["NumDoc"].Activation = Activation.AllowEdit;
                         }
                     }

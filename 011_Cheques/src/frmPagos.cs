@@ -31,7 +31,7 @@ namespace Cheques
         private clsInfoRegistroPago _RegistroPago = null;
         private string _Vuelto = "";
         private string _NombreProveedor = "";
-        private clsInfoComprasVentas.Tipos _Tipo = clsInfoComprasVentas.Tipos.Venta;
+        private clsInfoComprasVentas.Tipos _Tipo = clsInfoComprasVentas.Tipos.Ventas;
         private List<clsInfoEstudiantePagos> _lstEstudiantePagos = new List<clsInfoEstudiantePagos>();
         private clsEstudiantePagos objEstudiantePagos = new clsEstudiantePagos();
         private DataTable dtDetalles = new DataTable();
@@ -228,7 +228,7 @@ namespace Cheques
             clsUtilidades.ControlNormal(this.txtNumFactura);
 
             
-            if ((this._Tipo == clsInfoComprasVentas.Tipos.Venta) & (clsDatosGlobales.GConf.ConsecutivoVentas == false))
+            if ((this._Tipo == clsInfoComprasVentas.Tipos.Ventas) & (clsDatosGlobales.GConf.ConsecutivoVentas == false))
             {
                 if (new clsComprasVentas().ExisteFactura(this.GIdEmpresa, this.txtNumFactura.Text, this._Tipo, true))
                 {
@@ -279,30 +279,30 @@ namespace Cheques
                 // auto-generate.
                 switch (this._Tipo)
                 {
-                    case clsInfoComprasVentas.Tipos.Venta:
+                    case clsInfoComprasVentas.Tipos.Ventas:
                         AutoGenerarConsecutivo = clsDatosGlobales.GConf.ConsecutivoVentas;
                         break;
-                    case clsInfoComprasVentas.Tipos.Compra:
+                    case clsInfoComprasVentas.Tipos.Compras:
                         AutoGenerarConsecutivo = clsDatosGlobales.GConf.ConsecutivoCompras;
                         break;
-                    case clsInfoComprasVentas.Tipos.VentaMayor:
+                    case clsInfoComprasVentas.Tipos.VentasMayoristas:
                         AutoGenerarConsecutivo = clsDatosGlobales.GConf.ConsecutivoVentasMayor;
                         break;
-                    case clsInfoComprasVentas.Tipos.NotaCreditoVentaLocal:
-                    case clsInfoComprasVentas.Tipos.NotaCreditoVentaExportacion:
-                    case clsInfoComprasVentas.Tipos.NotaDebitoVentaLocal:
-                    case clsInfoComprasVentas.Tipos.NotaDebitoVentaExportacion:
-                    case clsInfoComprasVentas.Tipos.NotaCreditoProveedor:
-                    case clsInfoComprasVentas.Tipos.NotaDebitoProveedor:
+                    case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
+                    case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
+                    case clsInfoComprasVentas.Tipos.NotaDebitoCXC:
+                    case clsInfoComprasVentas.Tipos.NotaDebitoCXC:
+                    case clsInfoComprasVentas.Tipos.NotaCreditoCXP:
+                    case clsInfoComprasVentas.Tipos.NotaDebitoCXP:
                         AutoGenerarConsecutivo = clsDatosGlobales.GConf.ConsecutivoNotas;
                         break;
-                    case clsInfoComprasVentas.Tipos.SalidaxMercaderiaxVenta:
+                    case clsInfoComprasVentas.Tipos.SalidaMercaderia:
                         AutoGenerarConsecutivo = clsDatosGlobales.GConf.ConsecutivoSalidaMercad;
                         break;
-                    case clsInfoComprasVentas.Tipos.SalidaxMercaderiaxDevolucionVenta:
+                    case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
                         AutoGenerarConsecutivo = clsDatosGlobales.GConf.ConsecutivoSalidaMercad;
                         break;
-                    case clsInfoComprasVentas.Tipos.TiqueteClientes:
+                    case clsInfoComprasVentas.Tipos.Ventas:
                         AutoGenerarConsecutivo = clsDatosGlobales.GConf.ConsecutivoVentas;
                         break;
                     default:
@@ -320,7 +320,7 @@ namespace Cheques
                     , 0, 0, 1, "", "");
                     lstDetalles.Add(objInfoDetalle);
                 } 
-                clsInfoComprasVentas objInfo = new clsInfoComprasVentas(this.dtpFecha.DateTime, this.txtNumFactura.Text, long.Parse(this.txtProveedor.Tag.ToString()), double.Parse("0"), double.Parse(this.lblVTotal.Text), this._Impuestos, this.cboMoneda.Value.ToString(), this._Gravado, this._Exento, double.Parse(this.txtTipoCambio.Value.ToString()), this._Tipo, clsInfoComprasVentas.Estados.Activo, GIdEmpresa, "Contado", DateTime.Parse("01/01/2200"), this.dtpFecha.DateTime, -1, -1, AutoGenerarConsecutivo, 0, this._InfoProveedor.NombreProveedor, clsDatosGlobales.GUsuario, "1",
+                clsInfoComprasVentas objInfo = new clsInfoComprasVentas(this.dtpFecha.DateTime, this.txtNumFactura.Text, long.Parse(this.txtProveedor.Tag.ToString()), double.Parse("0"), double.Parse(this.lblVTotal.Text), this._Impuestos, this.cboMoneda.Value.ToString(), this._Gravado, this._Exento, double.Parse(this.txtTipoCambio.Value.ToString()), this._Tipo, clsInfoComprasVentas.Estados.Activa, GIdEmpresa, "Contado", DateTime.Parse("01/01/2200"), this.dtpFecha.DateTime, -1, -1, AutoGenerarConsecutivo, 0, this._InfoProveedor.NombreProveedor, clsDatosGlobales.GUsuario, "1",
                     "", "", "", 0, -1, "", -1, -1, false, default(clsInfoProveedores.Regiones), true, clsDatosGlobales.GNumCaja);
               
                 clsComprasVentas objBLL = new clsComprasVentas();
@@ -337,7 +337,7 @@ namespace Cheques
                 
                 // The electronic invoice is sent only for sales, and only after the insert has
                 // returned the new id.
-                if ((clsDatosGlobales.GConf.FacturacionElectronica) & (this._Tipo == clsInfoComprasVentas.Tipos.Venta))
+                if ((clsDatosGlobales.GConf.FacturacionElectronica) & (this._Tipo == clsInfoComprasVentas.Tipos.Ventas))
                 {
                     clsUtilFacElectronica.EnviarFacturacionElectronica(GIdEmpresa, _IdCompraVenta, _Tipo, false, 0, true, false, false);
                 }
@@ -496,7 +496,7 @@ namespace Cheques
                 if (_InfoEstudianteRutas != null && _InfoEstudiante != null)
                 {
                     // Ambos and Ida both charge Precio1; any other price type charges Precio2.
-                    if ((_InfoEstudiante.TipoPrecio == clsInfoEstudiante.TipoPrecios.Ambos) || (_InfoEstudiante.TipoPrecio == clsInfoEstudiante.TipoPrecios.Ida))
+                    if ((_InfoEstudiante.TipoPrecio == clsInfoEstudiante.TipoPrecios.IdyVuelta) || (_InfoEstudiante.TipoPrecio == clsInfoEstudiante.TipoPrecios.Ida))
                         MontoXPagar = _InfoEstudianteRutas.Precio1;
                     else
                         MontoXPagar = _InfoEstudianteRutas.Precio2;
@@ -819,7 +819,7 @@ namespace Cheques
                     this._MontoAjuste = 0;
                     // Electronic invoice data is checked only for sales when
                     // FacturacionElectronica is on.
-                    if ((clsDatosGlobales.GConf.FacturacionElectronica) & (this._Tipo == clsInfoComprasVentas.Tipos.Venta))
+                    if ((clsDatosGlobales.GConf.FacturacionElectronica) & (this._Tipo == clsInfoComprasVentas.Tipos.Ventas))
                     {
                         if (!ModificarCliente(_InfoProveedor))
                             return;

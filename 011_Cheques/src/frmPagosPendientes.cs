@@ -124,7 +124,7 @@ namespace Cheques
         private void btnBuscarProveedor_Click(object sender, EventArgs e)
         {
             try{
-                frmBusqueda o = new frmBusqueda("Socios", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Clientes, GIdEmpresa, clsInfoProveedores.Estados.Activo));
+                frmBusqueda o = new frmBusqueda("Socios", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, clsInfoProveedores.Estados.Activo));
                 o.ActiveCellIndex = 2;
                 o.ShowDialog();
                 // FilaSeleccionada stays null when the search dialog is closed without a choice,
@@ -157,7 +157,7 @@ namespace Cheques
             try{
                 clsProveedores fProveedor = new clsProveedores();
                 clsInfoProveedores InfoProveedor = new clsInfoProveedores();
-                InfoProveedor = fProveedor.CargarProveedorXCodigo(txtCodCliente.Text, clsInfoProveedores.TipoProveedor.Clientes, GIdEmpresa);
+                InfoProveedor = fProveedor.CargarProveedorXCodigo(txtCodCliente.Text, clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
                 if (InfoProveedor != null)
                 {
                     _ActualizacionSocio = true;

@@ -78,7 +78,7 @@ namespace Cheques
                                                    , pEstado
                                                    , DateTime.Parse("1990/01/01")
                                                    , DateTime.Parse("2200/01/01")
-                                                   , clsInfoComprasVentas.Tipos.PedidoCliente).Tables[0];
+                                                   , clsInfoComprasVentas.Tipos.PedidosVentas).Tables[0];
 
             dgDatos.DataSource = dtDatos;
 
@@ -239,7 +239,7 @@ namespace Cheques
                 // is.
                 DataSet dsPedidos = new BLLCheques.clsComprasVentasDetalleFlujo()
                     .ReporteComprasVentasDetalleFlujoDivision(GIdEmpresa
-                                                             , InfoCheques.clsInfoComprasVentas.Tipos.PedidoCliente
+                                                             , InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas
                                                              , pIdPedido
                                                              , stDivision.ToString().Substring(0, stDivision.ToString().Length - 1));
                 if (pEsImprimir == false)
@@ -290,22 +290,22 @@ namespace Cheques
 
                     clsInfoComprasVentas.Estados pEstado = (clsInfoComprasVentas.Estados)int.Parse(rowSplit.Cells["Estado"].Text);
 
-                    mnuDescartar.Visible = (pEstado == clsInfoComprasVentas.Estados.Alistado || pEstado == clsInfoComprasVentas.Estados.Pedido);
+                    mnuDescartar.Visible = (pEstado == clsInfoComprasVentas.Estados.PAlistado || pEstado == clsInfoComprasVentas.Estados.Pedido);
                     mnuReactivar.Visible = (pEstado == clsInfoComprasVentas.Estados.Descartado);
-                    mnuRegresarAlistar.Visible = (pEstado == clsInfoComprasVentas.Estados.Alistado);
+                    mnuRegresarAlistar.Visible = (pEstado == clsInfoComprasVentas.Estados.PAlistado);
                     mnuDividir.Visible = (pEstado == clsInfoComprasVentas.Estados.Pedido);
-                    mnuAsignacionEmpleados.Visible = (pEstado == clsInfoComprasVentas.Estados.Alistado || pEstado == clsInfoComprasVentas.Estados.Pedido);
+                    mnuAsignacionEmpleados.Visible = (pEstado == clsInfoComprasVentas.Estados.PAlistado || pEstado == clsInfoComprasVentas.Estados.Pedido);
                     mnuEnviarChequeo.Visible = (pEstado == clsInfoComprasVentas.Estados.Pedido);
-                    mnuImprimir.Visible = (pEstado == clsInfoComprasVentas.Estados.Alistado || pEstado == clsInfoComprasVentas.Estados.Pedido);
+                    mnuImprimir.Visible = (pEstado == clsInfoComprasVentas.Estados.PAlistado || pEstado == clsInfoComprasVentas.Estados.Pedido);
                     // Each invoice item is shown only when the user holds the matching permission.
                     // Facturar appears only for Chequeado rows and only if at least one of the
                     // items under it is visible.
                     mnuFactVentas.Visible = _objUsuarios.ExistePermisosUsuario(GUsuario, 0, "mnuFacturacionVentas");
                     mnuFactMayorista.Visible = _objUsuarios.ExistePermisosUsuario(GUsuario, 0, "mnuFacturacionMayorista");
                     mnuFactConsigna.Visible = _objUsuarios.ExistePermisosUsuario(GUsuario, 0, "mnuConsignacion");
-                    mnuFacturar.Visible = (pEstado == clsInfoComprasVentas.Estados.Chequeado && mnuFacturar.HasDropDownItems);
-                    mnuVistaPrevia.Visible = (pEstado == clsInfoComprasVentas.Estados.Alistado || pEstado == clsInfoComprasVentas.Estados.Pedido);
-                    mnuHistoricoMovimientos.Visible = !(pEstado == clsInfoComprasVentas.Estados.Anulado);
+                    mnuFacturar.Visible = (pEstado == clsInfoComprasVentas.Estados.PChequeado && mnuFacturar.HasDropDownItems);
+                    mnuVistaPrevia.Visible = (pEstado == clsInfoComprasVentas.Estados.PAlistado || pEstado == clsInfoComprasVentas.Estados.Pedido);
+                    mnuHistoricoMovimientos.Visible = !(pEstado == clsInfoComprasVentas.Estados.Nula);
 
                     // The selection is cleared first so that exactly this row is Selected.Rows[0]
                     // when a menu item runs.
@@ -327,8 +327,8 @@ namespace Cheques
 
             // Reloads with the state that matches the current mode. Descartados leads to
             // Descartado, and Pedido is used when no flag is set.
-            CargarGrid(_Alistar ? InfoCheques.clsInfoComprasVentas.Estados.NULL : _Chequeo ? InfoCheques.clsInfoComprasVentas.Estados.Alistado :
-                _Facturar ? InfoCheques.clsInfoComprasVentas.Estados.Chequeado : _Descartados ? InfoCheques.clsInfoComprasVentas.Estados.Descartado :
+            CargarGrid(_Alistar ? InfoCheques.clsInfoComprasVentas.Estados.NULL : _Chequeo ? InfoCheques.clsInfoComprasVentas.Estados.PAlistado :
+                _Facturar ? InfoCheques.clsInfoComprasVentas.Estados.PChequeado : _Descartados ? InfoCheques.clsInfoComprasVentas.Estados.Descartado :
                 InfoCheques.clsInfoComprasVentas.Estados.Pedido);
 
         }
@@ -343,10 +343,10 @@ namespace Cheques
             long pIdPedido = long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Text);
             InfoCheques.clsInfoComprasVentas.Estados pEstado = (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(dgDatos.Selected.Rows[0].Cells["Estado"].Text);
 
-            if (pEstado == InfoCheques.clsInfoComprasVentas.Estados.Alistado)
+            if (pEstado == InfoCheques.clsInfoComprasVentas.Estados.PAlistado)
             {
                 DataSet dsPedidos = new BLLCheques.clsComprasVentasDetalleFlujo()
-                    .ReporteComprasVentasDetalleFlujoDivision(GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.PedidoCliente, pIdPedido, "");
+                    .ReporteComprasVentasDetalleFlujoDivision(GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas, pIdPedido, "");
                 SECEPOSPrinter oPrinter = new SECEPOSPrinter();
                 oPrinter.ImprimirPedidosCompleto(dsPedidos);
 
@@ -370,13 +370,13 @@ namespace Cheques
         private void barChequear_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             _Chequeo = true;_Alistar = _Facturar = false;
-            CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.Alistado);
+            CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.PAlistado);
         }
 
         private void barFacturar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             _Facturar = true;_Alistar = _Chequeo = false;
-            CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.Chequeado);
+            CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.PChequeado);
         }
 
         /// <summary>
@@ -405,8 +405,8 @@ namespace Cheques
                     new frmMensajes("Pedido descartado con éxito.",
                     "Gestión de Pedidos", frmMensajes.eMensajesTipo.Informacion);
 
-                    CargarGrid(_Alistar ? clsInfoComprasVentas.Estados.NULL : _Chequeo ? clsInfoComprasVentas.Estados.Alistado :
-                                _Facturar ? clsInfoComprasVentas.Estados.Chequeado : _Descartados ? clsInfoComprasVentas.Estados.Descartado :
+                    CargarGrid(_Alistar ? clsInfoComprasVentas.Estados.NULL : _Chequeo ? clsInfoComprasVentas.Estados.PAlistado :
+                                _Facturar ? clsInfoComprasVentas.Estados.PChequeado : _Descartados ? clsInfoComprasVentas.Estados.Descartado :
                                 clsInfoComprasVentas.Estados.Pedido);
                 }
             }
@@ -437,7 +437,7 @@ namespace Cheques
                     frmDatos.StartPosition = FormStartPosition.CenterScreen;
                     frmDatos.ShowDialog();
 
-                    CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.Alistado);
+                    CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.PAlistado);
                 }
                 else if (_Facturar)
                 {
@@ -476,15 +476,15 @@ namespace Cheques
                     else
                         pDr.Cells["Img"].Appearance.Image = lblNuevo.Appearance.Image;
                     break;
-                case InfoCheques.clsInfoComprasVentas.Estados.Alistado:
+                case InfoCheques.clsInfoComprasVentas.Estados.PAlistado:
                     pDr.Cells["Img"].Appearance.Image = lblEnChequeo.Appearance.Image;
                     break;
-                case InfoCheques.clsInfoComprasVentas.Estados.Chequeado:
+                case InfoCheques.clsInfoComprasVentas.Estados.PChequeado:
                     pDr.Cells["Img"].Appearance.Image = lblFacturar.Appearance.Image;
                     break;
                 // Anulado rows reuse the credit-analysis legend icon. States not listed here keep
                 // whatever image the cell already has.
-                case InfoCheques.clsInfoComprasVentas.Estados.Anulado:
+                case InfoCheques.clsInfoComprasVentas.Estados.Nula:
                     pDr.Cells["Img"].Appearance.Image = lblAnalisisCredito.Appearance.Image;
                     break;
             }
@@ -568,8 +568,8 @@ namespace Cheques
                     new frmMensajes("Se regreso con éxito el Pedido a Alistar. con éxito.",
                     "Gestión de Pedidos", frmMensajes.eMensajesTipo.Informacion);
 
-                    CargarGrid(_Alistar ? clsInfoComprasVentas.Estados.NULL : _Chequeo ? clsInfoComprasVentas.Estados.Alistado :
-                        _Facturar ? clsInfoComprasVentas.Estados.Chequeado : _Descartados ? clsInfoComprasVentas.Estados.Descartado :
+                    CargarGrid(_Alistar ? clsInfoComprasVentas.Estados.NULL : _Chequeo ? clsInfoComprasVentas.Estados.PAlistado :
+                        _Facturar ? clsInfoComprasVentas.Estados.PChequeado : _Descartados ? clsInfoComprasVentas.Estados.Descartado :
                         clsInfoComprasVentas.Estados.Pedido);
                 }
             }
@@ -624,7 +624,7 @@ namespace Cheques
                                                             -1,
                                                             GIdEmpresa,
                                                             (clsInfoComprasVentas.Estados)int.Parse(dgDatos.Selected.Rows[0].Cells["Estado"].Text),
-                                                            clsInfoComprasVentas.Estados.Alistado,
+                                                            clsInfoComprasVentas.Estados.PAlistado,
                                                             clsDatosGlobales.GUsuario);
 
             CargarGrid(clsInfoComprasVentas.Estados.NULL);
@@ -636,8 +636,8 @@ namespace Cheques
         private void barRefresh_ItemClick(object sender, ItemClickEventArgs e)
         {
             if (_Alistar) CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.NULL);
-            else if (_Chequeo) CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.Alistado);
-            else if (_Facturar) CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.Chequeado);
+            else if (_Chequeo) CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.PAlistado);
+            else if (_Facturar) CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.PChequeado);
         }
 
         /// <summary>
@@ -652,7 +652,7 @@ namespace Cheques
             // grid is loaded with NULL, but here it asks only for Pedido, so the poll never adds
             // rows in other states.
             clsInfoComprasVentas.Estados pEstado = _Alistar ? clsInfoComprasVentas.Estados.Pedido :
-            _Chequeo ? clsInfoComprasVentas.Estados.Alistado : _Facturar ? clsInfoComprasVentas.Estados.Chequeado :
+            _Chequeo ? clsInfoComprasVentas.Estados.PAlistado : _Facturar ? clsInfoComprasVentas.Estados.PChequeado :
             _Descartados ? clsInfoComprasVentas.Estados.Descartado : clsInfoComprasVentas.Estados.Pedido;
             DataSet dsDatos = new BLLCheques.clsComprasVentas()
                                     .CargarPedidosProcesar(GIdEmpresa
@@ -661,7 +661,7 @@ namespace Cheques
                                                          , pEstado
                                                          , DateTime.Today
                                                          , DateTime.Today
-                                                         , clsInfoComprasVentas.Tipos.PedidoCliente);
+                                                         , clsInfoComprasVentas.Tipos.PedidosVentas);
 
             DataTable dtDatos = dsDatos.Tables[0];
 
@@ -826,7 +826,7 @@ namespace Cheques
             {
                 DataSet dsPedidos = new BLLCheques.clsComprasVentasDetalleFlujo()
                     .ReporteComprasVentasDetalleFlujoDivision(GIdEmpresa, 
-                    InfoCheques.clsInfoComprasVentas.Tipos.PedidoCliente, pIdPedido, "");
+                    InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas, pIdPedido, "");
                 
                 string pNomRpt = "Pedido División";
                 ReportDocument crReporte = clsUtilidades.ObtenerRptPedidoCompleto(ref pNomRpt);
@@ -852,7 +852,7 @@ namespace Cheques
             long pIdPedido = long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Text);
 
             frmComprasVentasInventario frmDatos = new frmComprasVentasInventario(pIdPedido
-                                                                               , clsInfoComprasVentas.Tipos.FacturaVenta
+                                                                               , clsInfoComprasVentas.Tipos.Ventas
                                                                                , true);
 
             frmDatos.Tag = this;
@@ -867,7 +867,7 @@ namespace Cheques
             long pIdPedido = long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Text);
 
             frmComprasVentasInventario frmDatos = new frmComprasVentasInventario(pIdPedido
-                                                                               , clsInfoComprasVentas.Tipos.FacturaVentaMayorista
+                                                                               , clsInfoComprasVentas.Tipos.VentasMayoristas
                                                                                , true);
 
             frmDatos.Tag = this;
@@ -882,7 +882,7 @@ namespace Cheques
             long pIdPedido = long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Text);
 
             frmComprasVentasInventario frmDatos = new frmComprasVentasInventario(pIdPedido
-                                                                               , clsInfoComprasVentas.Tipos.Consignaciones
+                                                                               , clsInfoComprasVentas.Tipos.Consignacion
                                                                                , true);
 
             frmDatos.Tag = this;

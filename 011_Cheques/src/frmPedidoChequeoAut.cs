@@ -381,12 +381,12 @@ namespace Cheques
 
         private void btnBuscarPedido_Click(object sender, EventArgs e)
         {
-            frmBusqueda frmBuscar = new frmBusqueda("Pedidos", new BLLCheques.clsComprasVentas().BusquedaComprasVentas(GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.PEDIDO, InfoCheques.clsInfoComprasVentas.Estados.LFActualizado, "", false, false));
+            frmBusqueda frmBuscar = new frmBusqueda("Pedidos", new BLLCheques.clsComprasVentas().BusquedaComprasVentas(GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas, InfoCheques.clsInfoComprasVentas.Estados.LFActualizado, "", false, false));
             frmBuscar.ShowDialog();
             if (frmBuscar.FilaSeleccionada != null)
             {
                 // The grid is reloaded only when a row was picked in the search.
-                _InfoPedido = new BLLCheques.clsComprasVentas().CargarCompraVenta(long.Parse(frmBuscar.FilaSeleccionada["_Codigo"].ToString()), InfoCheques.clsInfoComprasVentas.Tipos.PEDIDO, GIdEmpresa);
+                _InfoPedido = new BLLCheques.clsComprasVentas().CargarCompraVenta(long.Parse(frmBuscar.FilaSeleccionada["_Codigo"].ToString()), InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas, GIdEmpresa);
                 txtPedido.Text = frmBuscar.FilaSeleccionada["No Documento"].ToString();
                 CargarGrid();
             }
@@ -447,7 +447,7 @@ namespace Cheques
             // Only the text before the first '%' is used as the document number. When there is no
             // '%', the whole text is used.
             string[] _Nodocumento = txtPedido.Text.Split('%');
-            _InfoPedido = new BLLCheques.clsComprasVentas().CargarCompraVenta(_Nodocumento[0], InfoCheques.clsInfoComprasVentas.Tipos.PEDIDO, GIdEmpresa);
+            _InfoPedido = new BLLCheques.clsComprasVentas().CargarCompraVenta(_Nodocumento[0], InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas, GIdEmpresa);
             if (_InfoPedido != null)
             {
                 // Only orders in LFActualizado state can be checked. This is the same state the

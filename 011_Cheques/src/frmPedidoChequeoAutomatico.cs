@@ -606,7 +606,7 @@ namespace Cheques
                     {
                         switch (_InfoCompraVenta.Tipo)
                         {
-                            case InfoCheques.clsInfoComprasVentas.Tipos.Venta:
+                            case InfoCheques.clsInfoComprasVentas.Tipos.Ventas:
                                 _Etiqueta = "Ventas";
 
                                 // Offline contingency applies only when electronic invoicing is
@@ -623,7 +623,7 @@ namespace Cheques
                                     pnlEnviandoHacienda.Visible = true;
                                     Application.DoEvents();
                                     InfoCheques.clsUtilFacElectronica.EnviarFacturacionElectronica(GIdEmpresa, _InfoCompraVenta.IdCompraVenta,
-                                        InfoCheques.clsInfoComprasVentas.Tipos.Venta, false, 0, true);
+                                        InfoCheques.clsInfoComprasVentas.Tipos.Ventas, false, 0, true);
                                     pnlEnviandoHacienda.Visible = false;
                                 }
                                 // Called as a new invoice, so a document without a consecutive
@@ -631,10 +631,10 @@ namespace Cheques
                                 // here.
                                 ValidarImpresionFacturaElectronica(true, _InfoCompraVenta);
                                 InfoCheques.clsUtilidades.ImprimirDocumentoFacturacion(this, _InfoCompraVenta.IdCompraVenta,
-                                    InfoCheques.clsInfoComprasVentas.Tipos.Venta, false, false, InfoCheques.clsDatosGlobales.GConf);
+                                    InfoCheques.clsInfoComprasVentas.Tipos.Ventas, false, false, InfoCheques.clsDatosGlobales.GConf);
 
                                 InfoCheques.clsInfoProveedores _Pro = new BLLCheques.clsProveedores().CargarProveedor(
-                                    InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, _InfoCompraVenta.IdProveedor);
+                                    InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, _InfoCompraVenta.IdProveedor);
 
                                 // Customers with procedures configured get one procedure record,
                                 // built from the first row of their pending procedures with amount
@@ -665,10 +665,10 @@ namespace Cheques
 
                                 break;
 
-                            case InfoCheques.clsInfoComprasVentas.Tipos.VentaMayorista:
+                            case InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas:
                                 _Etiqueta = "Ventas Mayoristas";
                                 InfoCheques.clsUtilidades.ImprimirDocumentoFacturacion(this, _InfoCompraVenta.IdCompraVenta,
-                                    InfoCheques.clsInfoComprasVentas.Tipos.VentaMayorista, false, false, InfoCheques.clsDatosGlobales.GConf);
+                                    InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas, false, false, InfoCheques.clsDatosGlobales.GConf);
                                 break;
                         }
 
@@ -864,7 +864,7 @@ namespace Cheques
 
         private void btnBuscarPedido_Click(object sender, EventArgs e)
         {
-            frmBusqueda _frmBusqueda = new frmBusqueda("Pedidos", _ObjComprasVentas.BusquedaComprasVentas(GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.Pedido, 
+            frmBusqueda _frmBusqueda = new frmBusqueda("Pedidos", _ObjComprasVentas.BusquedaComprasVentas(GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas, 
                 InfoCheques.clsInfoComprasVentas.Estados.VerificadoTotal, "", false, 
                 !InfoCheques.clsDatosGlobales.GConf.IncluirPrepedidoMayo));
             _frmBusqueda.ShowDialog();
@@ -874,11 +874,11 @@ namespace Cheques
                 // Selecting from the search uses the internal id; typing the number goes through
                 // txtPedido_KeyUp instead, which also checks the order state.
                 _InfoPedido = _ObjComprasVentas.CargarCompraVenta(long.Parse(_frmBusqueda.FilaSeleccionada["_Codigo"].ToString()), 
-                    InfoCheques.clsInfoComprasVentas.Tipos.Pedido, GIdEmpresa);
+                    InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas, GIdEmpresa);
 
                 txtPedido.Text = _frmBusqueda.FilaSeleccionada["No Documento"].ToString();               
 
-                _InfoProveedores = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, _InfoPedido.IdProveedor);
+                _InfoProveedores = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, _InfoPedido.IdProveedor);
                               
                 txtCliente .Text = _InfoProveedores != null ? _InfoProveedores.NombreProveedor : "";
 
@@ -1010,7 +1010,7 @@ namespace Cheques
                 string[] _Serie = txtPedido.Text.Split('%');
 
                 _InfoPedido = _ObjComprasVentas.CargarCompraVenta(_Serie[0], 
-                        InfoCheques.clsInfoComprasVentas.Tipos.Pedido, GIdEmpresa);
+                        InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas, GIdEmpresa);
 
                 if (_InfoPedido != null)
                 {
@@ -1042,7 +1042,7 @@ namespace Cheques
                     txtNoBulto.Value = _ObjComprasVentaDtaFlujo.CargarUltimoNumBulto(GIdEmpresa,
                         _InfoPedido.IdCompraVenta, InfoCheques.clsInfoComprasVentasDetalleFlujo.Estados.Pendiente);
 
-                    _InfoProveedores = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, _InfoPedido.IdProveedor);
+                    _InfoProveedores = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, _InfoPedido.IdProveedor);
                     
                     txtCliente.Text = _InfoProveedores != null ? _InfoProveedores.NombreProveedor : "";
 

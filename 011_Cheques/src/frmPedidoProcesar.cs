@@ -113,7 +113,7 @@ namespace Cheques
 
         private void CargarPedido()
         {
-            _InfoPedido = new clsComprasVentas().CargarCompraVenta(_IdPedido, clsInfoComprasVentas.Tipos.PedidoAlista, GIdEmpresa);
+            _InfoPedido = new clsComprasVentas().CargarCompraVenta(_IdPedido, clsInfoComprasVentas.Tipos.PedidosVentas, GIdEmpresa);
             clsInfoComprasVentas2 _InfoP = new clsComprasVentas2().CargarComprasVentas2(GIdEmpresa, _IdPedido);
             // When the order has no extra record, delivery defaults to today and counts and text
             // fields to zero or empty.
@@ -124,7 +124,7 @@ namespace Cheques
             txtOtros.Value = _InfoP != null ? _InfoP.Observaciones : "";
 
             txtNumFactura.Text = _InfoPedido.NumeroFactura;
-            txtCodCliente.Text = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, _InfoPedido.IdProveedor).Codigo;
+            txtCodCliente.Text = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, _InfoPedido.IdProveedor).Codigo;
             txtProveedor.Text = _InfoPedido.ANombreDe;
             dtpFecha.Value = _InfoPedido.Fecha;
             lblVTotalComision.Text = _InfoPedido.Monto.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
@@ -144,7 +144,7 @@ namespace Cheques
 
             if (_TipoPantalla == TipoPantalla.Chequear)
             {
-                DataSet dsReporte = new clsComprasVentasDetalleFlujo().ReporteComprasVentasDetalleFlujoDivision(GIdEmpresa, clsInfoComprasVentas.Tipos.PedidoAlista, _IdPedido, "");
+                DataSet dsReporte = new clsComprasVentasDetalleFlujo().ReporteComprasVentasDetalleFlujoDivision(GIdEmpresa, clsInfoComprasVentas.Tipos.PedidosVentas, _IdPedido, "");
                 SECEPOSPrinter csEPOSPrinter = new SECEPOSPrinter();
                 csEPOSPrinter.ImprimirPedidosCompleto(dsReporte);
 
@@ -427,7 +427,7 @@ namespace Cheques
             // form stays open.
             if (Filas.Count > 0)
             {
-                DataSet dsReporte = new clsComprasVentasDetalleFlujo().ReporteComprasVentasDetalleFlujoDivision(GIdEmpresa, clsInfoComprasVentas.Tipos.PedidoAlista, _IdPedido, sbDivisiones.ToString().Substring(0, sbDivisiones.ToString().Length - 1));
+                DataSet dsReporte = new clsComprasVentasDetalleFlujo().ReporteComprasVentasDetalleFlujoDivision(GIdEmpresa, clsInfoComprasVentas.Tipos.PedidosVentas, _IdPedido, sbDivisiones.ToString().Substring(0, sbDivisiones.ToString().Length - 1));
 
                 if (!pEsImprimir)
                 {
@@ -508,7 +508,7 @@ namespace Cheques
                 Guardar(false);
                 if (_TipoPantalla == TipoPantalla.Chequear)
                 {
-                    DataSet dsReporte = new clsComprasVentasDetalleFlujo().ReporteComprasVentasDetalleFlujoDivision(GIdEmpresa, clsInfoComprasVentas.Tipos.PedidoAlista, _IdPedido, "");
+                    DataSet dsReporte = new clsComprasVentasDetalleFlujo().ReporteComprasVentasDetalleFlujoDivision(GIdEmpresa, clsInfoComprasVentas.Tipos.PedidosVentas, _IdPedido, "");
 
                     string NombreReporte = "Pedido División";
                     CrystalDecisions.CrystalReports.Engine.ReportDocument myReportDocument = clsUtilidades.ObtenerRptPedidoCompleto(ref NombreReporte);

@@ -1248,7 +1248,7 @@ namespace Cheques
 
             clsComprasVentas Pedido = new clsComprasVentas();
             txtNumFactura.Enabled = false;
-            txtNumFactura.Text = Pedido.ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.Pedido);
+            txtNumFactura.Text = Pedido.ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.PedidosVentas);
             tbcInformacion.SelectedTab = tbcInformacion.Tabs[0];
             pnlAsignado.Visible = false;
             dgDatosDistCatalogo.DataSource = null;
@@ -1265,8 +1265,8 @@ namespace Cheques
         /// </summary>
         protected override bool Buscar()
         {
-            frmBusqueda Busqueda = new frmBusqueda("Pedidos de Ventas", new clsComprasVentas().BusquedaComprasVentas(GIdEmpresa, clsInfoComprasVentas.Tipos.Pedido,
-                clsInfoComprasVentas.Estados.Aprobado, clsDatosGlobales.GUsuario, true, false));
+            frmBusqueda Busqueda = new frmBusqueda("Pedidos de Ventas", new clsComprasVentas().BusquedaComprasVentas(GIdEmpresa, clsInfoComprasVentas.Tipos.PedidosVentas,
+                clsInfoComprasVentas.Estados.Aprobada, clsDatosGlobales.GUsuario, true, false));
 
             Busqueda.Orden = frmBusqueda.eOrdenBusqueda.DESC;
             Busqueda.ShowDialog();
@@ -1916,10 +1916,10 @@ namespace Cheques
                 if (Msg.Presionado == frmMensajes.eMensajesBoton.Si)
                 {
                     clsProveedores Proveedores = new clsProveedores();
-                    clsInfoProveedores Proveedor = Proveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente,
+                    clsInfoProveedores Proveedor = Proveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas,
                         GIdEmpresa, long.Parse(txtProveedor.Tag.ToString()));
 
-                    frmEnvioCorreoElectronico Enviar = new frmEnvioCorreoElectronico(_IdPedido, clsInfoComprasVentas.Tipos.Pedido, Proveedor.NombreProveedor, Proveedor.CorreoElectronico);
+                    frmEnvioCorreoElectronico Enviar = new frmEnvioCorreoElectronico(_IdPedido, clsInfoComprasVentas.Tipos.PedidosVentas, Proveedor.NombreProveedor, Proveedor.CorreoElectronico);
 
                     if (Enviar.CorreoPara != Proveedor.CorreoElectronico)
                     {
@@ -1982,7 +1982,7 @@ namespace Cheques
                     1, //Multi = double 
                     clsUtilidades.ValorCelda(RowLinea.Cells["Impuestos"].Text), //Impuestos = double 
                     0, //Descuentos = double
-                    clsInfoComprasVentas.Tipos.Pedido, //Tipo = clsInfoComprasVentas.Tipos
+                    clsInfoComprasVentas.Tipos.PedidosVentas, //Tipo = clsInfoComprasVentas.Tipos
                     0,//CantidadEquivalente = double
                     false,//EquivalenteArticulo = bool
                     RowLinea.Cells["Descripcion"].Text, //Descripcion = string
@@ -2024,8 +2024,8 @@ namespace Cheques
                 0, //MontoDescuento = double
                 double.Parse(txtMontoTotal.Value.ToString()), //MontoDigitado = double
                 1, //TipoCambio = double
-                clsInfoComprasVentas.Tipos.Pedido, //Tipo = clsInfoComprasVentas.Tipos
-                clsInfoComprasVentas.Estados.Aprobado, //Estado = clsInfoComprasVentas.Estados
+                clsInfoComprasVentas.Tipos.PedidosVentas, //Tipo = clsInfoComprasVentas.Tipos
+                clsInfoComprasVentas.Estados.Aprobada, //Estado = clsInfoComprasVentas.Estados
                 GIdEmpresa, //IdEmpresa = int
                 "Pedido", //Detalle = string
                 dtpFecha.DateTime, //FechaVencimiento = DateTime
@@ -2076,7 +2076,7 @@ namespace Cheques
                 clsComprasVentas clsComprasVentas = new clsComprasVentas();
 
                 DataSet dsCompraVentaTalla = clsCompraVentaTallaColor.ReporteCompraVentaTalla(GIdEmpresa, _IdPedido);
-                DataSet dsDetalleFactura = clsComprasVentas.ReporteComprasVentasInventario(GIdEmpresa, _IdPedido, clsInfoComprasVentas.Tipos.Pedido, false);
+                DataSet dsDetalleFactura = clsComprasVentas.ReporteComprasVentasInventario(GIdEmpresa, _IdPedido, clsInfoComprasVentas.Tipos.PedidosVentas, false);
 
                 Reportes.Produccion.rptPedidosProduccion rpt = new Reportes.Produccion.rptPedidosProduccion();
 
@@ -2094,7 +2094,7 @@ namespace Cheques
         protected override void Eliminar()
         {
             clsComprasVentas compra = new clsComprasVentas();
-            compra.EliminarComprasVentas(_IdPedido, GIdEmpresa, clsInfoComprasVentas.Tipos.Pedido, clsDatosGlobales.GUsuario);
+            compra.EliminarComprasVentas(_IdPedido, GIdEmpresa, clsInfoComprasVentas.Tipos.PedidosVentas, clsDatosGlobales.GUsuario);
         }
 
         protected override void Modificar()
@@ -2112,7 +2112,7 @@ namespace Cheques
         {
             ArrayList DetalleFactura = new ArrayList();
             clsComprasVentas compra = new clsComprasVentas();
-            compra.EliminarComprasVentas(_IdPedido, GIdEmpresa, clsInfoComprasVentas.Tipos.Pedido, clsDatosGlobales.GUsuario);
+            compra.EliminarComprasVentas(_IdPedido, GIdEmpresa, clsInfoComprasVentas.Tipos.PedidosVentas, clsDatosGlobales.GUsuario);
 
             GuardarPedido();
         }
@@ -2437,7 +2437,7 @@ namespace Cheques
             try
             {
                 frmBusqueda Busqueda = new frmBusqueda("Clientes",
-                    new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, clsInfoProveedores.Estados.Todos));
+                    new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, clsInfoProveedores.Estados.Todos));
                 Busqueda.ActiveCellIndex = 1;
                 Busqueda.ShowDialog();
 
@@ -2490,7 +2490,7 @@ namespace Cheques
                 clsProveedores clsProveedores = new clsProveedores();
                 clsInfoProveedores Proveedor = new clsInfoProveedores();
 
-                Proveedor = clsProveedores.CargarProveedorXCodigo(CodCliente, clsInfoProveedores.TipoProveedor.Cliente,
+                Proveedor = clsProveedores.CargarProveedorXCodigo(CodCliente, clsInfoProveedores.TipoProveedor.ClienteVentas,
                     GIdEmpresa);
 
                 if (Proveedor != null)
@@ -2710,7 +2710,7 @@ namespace Cheques
 
         private void lblInfoProv_Click(object sender, EventArgs e)
         {
-            frmProveedorInfoNew frm = new frmProveedorInfoNew(long.Parse(txtProveedor.Tag.ToString()), clsInfoProveedores.TipoProveedor.Cliente, null);
+            frmProveedorInfoNew frm = new frmProveedorInfoNew(long.Parse(txtProveedor.Tag.ToString()), clsInfoProveedores.TipoProveedor.ClienteVentas, null);
             frm.ShowDialog();
         }
 

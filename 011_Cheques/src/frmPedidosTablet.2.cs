@@ -58,21 +58,21 @@ namespace Cheques
 			this.InitializeComponent();
 			// PedidosVentas and ListaInventario map to Pedido. Every other value, including
 			// TomaInventario, maps to InventarioFisico.
-			this._Tipo = ((pTipoPedido != frmPedidosTablet.TiposPedidos.PedidosVentas) ? ((pTipoPedido != frmPedidosTablet.TiposPedidos.ListaInventario) ? InfoCheques.clsInfoComprasVentas.Tipos.InventarioFisico : InfoCheques.clsInfoComprasVentas.Tipos.Pedido) : InfoCheques.clsInfoComprasVentas.Tipos.Pedido);
+			this._Tipo = ((pTipoPedido != frmPedidosTablet.TiposPedidos.PedidosVentas) ? ((pTipoPedido != frmPedidosTablet.TiposPedidos.ListaInventario) ? InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario : InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas) : InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas);
 			this._TipoPedido = pTipoPedido;
 			// This runs after the mapping above and reads its result. With the PrepedidoTablet
 			// setting on, both PedidosVentas and ListaInventario become Prepedido;
 			// InventarioFisico is never changed.
-			this._Tipo = ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Pedido && clsDatosGlobales.GConf.PrepedidoTablet) ? InfoCheques.clsInfoComprasVentas.Tipos.Prepedido : this._Tipo);
+			this._Tipo = ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.PrepedidoTablet) ? InfoCheques.clsInfoComprasVentas.Tipos.Prepedido : this._Tipo);
 		}
 
 		private void InicializaPantalla()
 		{
 			this.StatusBateria();
-			this.lblENumPedido.Text = ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Pedido) ? "N° Pedido" : ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Prepedido) ? "N° Prepedido" : "N° Toma"));
-			this.lblCantidad.Text = ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Pedido) ? "Cantidad:" : "Paq/Fra:");
-			this.btnNuevo.Text = "Limpiar " + ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Pedido) ? "Pedido" : ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Prepedido) ? "Prepedido" : "Toma"));
-			this.btnBuscarPedido.Text = "Buscar " + ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Pedido) ? "Pedido" : ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Prepedido) ? "Prepedido" : "Toma"));
+			this.lblENumPedido.Text = ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas) ? "N° Pedido" : ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Prepedido) ? "N° Prepedido" : "N° Toma"));
+			this.lblCantidad.Text = ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas) ? "Cantidad:" : "Paq/Fra:");
+			this.btnNuevo.Text = "Limpiar " + ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas) ? "Pedido" : ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Prepedido) ? "Prepedido" : "Toma"));
+			this.btnBuscarPedido.Text = "Buscar " + ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas) ? "Pedido" : ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Prepedido) ? "Prepedido" : "Toma"));
 			if (clsDatosGlobales.GConf.HabilitaFracciones)
 			{
 				this.txtCantidadEqui.Visible = true;
@@ -130,7 +130,7 @@ namespace Cheques
 			this.LimpiarArticulo();
 			// A Prepedido draws its number from the Pedido series, so both types share one
 			// consecutive sequence.
-			this.lblNumPedido.Text = new BLLCheques.clsComprasVentas().ConsecutivoFactura(clsDatosGlobales.GIdEmpresa, (this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Prepedido) ? InfoCheques.clsInfoComprasVentas.Tipos.Pedido : this._Tipo);
+			this.lblNumPedido.Text = new BLLCheques.clsComprasVentas().ConsecutivoFactura(clsDatosGlobales.GIdEmpresa, (this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Prepedido) ? InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas : this._Tipo);
 			this.CargarGrid();
 			this.CalcularTotales();
 			this.txtCodCliente.Focus();
@@ -270,7 +270,7 @@ namespace Cheques
 				}
 				// In a physical count, a product that already appears anywhere in the list asks
 				// before adding. Answering no discards the entry and clears the article fields.
-				if (this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.InventarioFisico && dataTable.Select("IdArticulo = '" + this._IdArticulo + "'").Length > 0)
+				if (this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario && dataTable.Select("IdArticulo = '" + this._IdArticulo + "'").Length > 0)
 				{
 					bool flag3 = new frmMensajes("El Código ya se encuentra en lista. ¿Desea sumarlo?", "Código Existe", frmMensajes.eMensajesTipo.Pregunta).Presionado == frmMensajes.eMensajesBoton.Si;
 					if (!flag3)
@@ -281,7 +281,7 @@ namespace Cheques
 					}
 					flag2 = true;
 				}
-				if (flag2 && this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.InventarioFisico)
+				if (flag2 && this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario)
 				{
 					// Every existing row for the product gets the new quantities added, not only
 					// the first match.
@@ -308,7 +308,7 @@ namespace Cheques
 						dataRow2["Descripcion"] = this.txtDescripcionArticulo.Text;
 						dataRow2["CantidadA"] = num;
 						// CantidadB is filled only for a physical count, where it holds fractions.
-						dataRow2["CantidadB"] = ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.InventarioFisico) ? num2 : 0.0);
+						dataRow2["CantidadB"] = ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario) ? num2 : 0.0);
 						dataRow2["CantidadC"] = 0;
 						dataRow2["CantidadD"] = 0;
 						dataRow2["CantidadE"] = 0;
@@ -330,7 +330,7 @@ namespace Cheques
 					else
 					{
 						dataRow["CantidadA"] = double.Parse(dataRow["CantidadA"].ToString()) + num;
-						if (this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.InventarioFisico) dataRow["CantidadB"] = double.Parse(dataRow["CantidadB"].ToString()) + num2;
+						if (this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario) dataRow["CantidadB"] = double.Parse(dataRow["CantidadB"].ToString()) + num2;
 					}
 				}
 				// Pending grid edits are committed to the DataTable before scrolling, totals and
@@ -403,7 +403,7 @@ namespace Cheques
 			}
 			// A physical count may legitimately record zero, so the zero-line check applies only
 			// to orders and pre-orders.
-			if (this._Tipo != InfoCheques.clsInfoComprasVentas.Tipos.InventarioFisico)
+			if (this._Tipo != InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario)
 			{
 				foreach (UltraGridRow ultraGridRow in this.dgDatos.Rows)
 				{

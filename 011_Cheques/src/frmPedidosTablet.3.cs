@@ -76,7 +76,7 @@ namespace Cheques
                             _IdPedido, clsDatosGlobales.GIdEmpresa, long.Parse(Row.Cells["IdArticulo"].Text), clsUtilidades.ValorCelda(Row.Cells["Cantidad"].Text),
                             0, clsUtilidades.ValorCelda(Row.Cells["MontoUnitario"].Text), 0, clsUtilidades.ValorCelda(Row.Cells["Impuestos"].Text), 0, _Tipo,
                             0, false, Row.Cells["Descripcion"].Text, _RetencionIVA, 0, 1, Row.Cells["Presentacion"].Text, Row.Cells["Detalle"].Text,
-                            infComprasVentasDetalleDist, null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Activo, true, 0, 0, "", 0, -1, 0,
+                            infComprasVentasDetalleDist, null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Activa, true, 0, 0, "", 0, -1, 0,
                             clsUtilidades.ValorCelda(Row.Cells["Cantidad"].Text) * clsUtilidades.ValorCelda(Row.Cells["MontoUnitario"].Text) * clsUtilidades.ValorCelda(Row.Cells["Impuestos"].Text) / 100,
                             InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.SinDefinir, InfoCheques.clsInfoArticulos.TiposUsados.SinDefinir, -1, "", false);
 
@@ -94,7 +94,7 @@ namespace Cheques
                 // When exporting, infProveedor is replaced by the server record found by code. The
                 // header below then stores the server's IdProveedor instead of _IdCliente, and a
                 // code missing on the server stops the save before anything is written.
-                infProveedor = bllProveedor2.CargarProveedorXCodigoSERVIDOR(txtCodCliente.Text, clsInfoProveedores.TipoProveedor.Cliente, clsDatosGlobales.GIdEmpresaServidor);
+                infProveedor = bllProveedor2.CargarProveedorXCodigoSERVIDOR(txtCodCliente.Text, clsInfoProveedores.TipoProveedor.ClienteVentas, clsDatosGlobales.GIdEmpresaServidor);
 
                 if (infProveedor == null)
                 {
@@ -119,7 +119,7 @@ namespace Cheques
 
             clsInfoComprasVentas.Estados _Estatus;
             // Reserva documents are stored as Aprobado; every other type is stored as Activo.
-            _Estatus = (_Tipo == clsInfoComprasVentas.Tipos.Reserva ? clsInfoComprasVentas.Estados.Aprobado : clsInfoComprasVentas.Estados.Activo);
+            _Estatus = (_Tipo == clsInfoComprasVentas.Tipos.Reserva ? clsInfoComprasVentas.Estados.Aprobada : clsInfoComprasVentas.Estados.Activa);
 
             InfoCheques.clsInfoComprasVentas2 infComprasVentas2;
             infComprasVentas2 = new InfoCheques.clsInfoComprasVentas2(-1, clsDatosGlobales.GIdEmpresa, false, "", "", false, -1, DateTime.Parse("1990/01/01"), 0, 0, "", "", -1, false, "", 0, "", DateTime.Parse("1990/01/01"), "",
@@ -261,7 +261,7 @@ namespace Cheques
             bllProveedor = new BLLCheques.clsProveedores();
 
             InfoCheques.clsInfoProveedores infProveedor;
-            infProveedor = bllProveedor.CargarProveedorXCodigo(txtCodCliente.Text, clsInfoProveedores.TipoProveedor.Cliente, clsDatosGlobales.GIdEmpresa);
+            infProveedor = bllProveedor.CargarProveedorXCodigo(txtCodCliente.Text, clsInfoProveedores.TipoProveedor.ClienteVentas, clsDatosGlobales.GIdEmpresa);
 
             if (infProveedor != null)
             {
@@ -272,7 +272,7 @@ namespace Cheques
             else
             {
                 DataSet dsProveedores;
-                dsProveedores = bllProveedor.BusquedaProveedoresTablet(clsInfoProveedores.TipoProveedor.Cliente, clsDatosGlobales.GIdEmpresa, txtCodCliente.Text, "");
+                dsProveedores = bllProveedor.BusquedaProveedoresTablet(clsInfoProveedores.TipoProveedor.ClienteVentas, clsDatosGlobales.GIdEmpresa, txtCodCliente.Text, "");
 
                 frmBusquedaTablet frmBusqueda;
                 frmBusqueda = new frmBusquedaTablet("CLIENTES", dsProveedores.Tables[0]);
@@ -336,7 +336,7 @@ namespace Cheques
                 BLLCheques.clsProveedores bllProveedor;
                 bllProveedor = new BLLCheques.clsProveedores();
                 DataSet dsProveedores;
-                dsProveedores = bllProveedor.BusquedaProveedoresTablet(clsInfoProveedores.TipoProveedor.Cliente, clsDatosGlobales.GIdEmpresa, "", txtNombreCliente.Text);
+                dsProveedores = bllProveedor.BusquedaProveedoresTablet(clsInfoProveedores.TipoProveedor.ClienteVentas, clsDatosGlobales.GIdEmpresa, "", txtNombreCliente.Text);
 
                 frmBusquedaTablet frmBusqueda;
                 frmBusqueda = new frmBusquedaTablet("CLIENTES", dsProveedores.Tables[0]);
@@ -369,8 +369,8 @@ namespace Cheques
             {
                 // The lookup tries id, code and barcode as enabled by the checkboxes. Only when it
                 // finds nothing does the text search by code run.
-                infArticulo = clsUtilidades.BusquedaArticulosXCodigos(txtCodArticulo.Text, clsInfoArticulos.Estados.ACTIVO, -1,
-                    ckArticulosXID.Checked, ckArticulosXCodigo.Checked, ckArticulosXBarras.Checked, this, clsInfoArticulos.Tipos.Producto);
+                infArticulo = clsUtilidades.BusquedaArticulosXCodigos(txtCodArticulo.Text, clsInfoArticulos.Estados.Activo, -1,
+                    ckArticulosXID.Checked, ckArticulosXCodigo.Checked, ckArticulosXBarras.Checked, this, clsInfoArticulos.Tipos.ProductoTerminado);
 
                 if (infArticulo != null)
                 {
@@ -397,7 +397,7 @@ namespace Cheques
                 else
                 {
                     DataSet dsDatos;
-                    dsDatos = bllArticulo.BusquedaArticulosTablet(clsDatosGlobales.GIdEmpresa, clsInfoArticulos.Estados.ACTIVO, txtCodArticulo.Text, "");
+                    dsDatos = bllArticulo.BusquedaArticulosTablet(clsDatosGlobales.GIdEmpresa, clsInfoArticulos.Estados.Activo, txtCodArticulo.Text, "");
                     // With no matches, the article is cleared without opening the search dialog.
                     if (dsDatos.Tables[0].Rows.Count == 0)
                     {
@@ -448,7 +448,7 @@ namespace Cheques
                 BLLCheques.clsArticulos bllArticulo;
                 bllArticulo = new BLLCheques.clsArticulos();
                 DataSet dsDatos;
-                dsDatos = bllArticulo.BusquedaArticulosTablet(clsDatosGlobales.GIdEmpresa, clsInfoArticulos.Estados.ACTIVO, "", txtDescripcionArticulo.Text);
+                dsDatos = bllArticulo.BusquedaArticulosTablet(clsDatosGlobales.GIdEmpresa, clsInfoArticulos.Estados.Activo, "", txtDescripcionArticulo.Text);
                 if (dsDatos.Tables[0].Rows.Count == 0)
                 {
                     LimpiarArticulo();
@@ -501,7 +501,7 @@ namespace Cheques
             frmBusquedaTablet frmBusqueda;
             // Only the Pedido type is titled PEDIDOS; every other type is shown as TOMA
             // INVENTARIO.
-            frmBusqueda = new frmBusquedaTablet(_Tipo == clsInfoComprasVentas.Tipos.Pedido ? "PEDIDOS" : "TOMA INVENTARIO", dsDatos.Tables[0], _Tipo);
+            frmBusqueda = new frmBusquedaTablet(_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ? "PEDIDOS" : "TOMA INVENTARIO", dsDatos.Tables[0], _Tipo);
             frmBusqueda.ConFechas = true;
             frmBusqueda.ShowDialog();
             if (frmBusqueda.Seleccionado != null)
@@ -615,7 +615,7 @@ namespace Cheques
 
             foreach (UltraGridRow Row in dgDatos.Rows)
             {
-                infArticulo = bllArticulo.CargarArticuloXCodigoSERVIDOR(clsDatosGlobales.GIdEmpresaServidor, Row.Cells["Codigo"].Text, clsInfoArticulos.Tipos.Producto, clsInfoArticulos.Estados.TODOS);
+                infArticulo = bllArticulo.CargarArticuloXCodigoSERVIDOR(clsDatosGlobales.GIdEmpresaServidor, Row.Cells["Codigo"].Text, clsInfoArticulos.Tipos.ProductoTerminado, clsInfoArticulos.Estados.Todos);
                 if (infArticulo == null)
                 {
                     frmMensajes mensaje;
@@ -626,7 +626,7 @@ namespace Cheques
                 if (infArticulo.PrecioVenta != clsUtilidades.ValorCelda(Row.Cells["MontoUnitario"].Text) ||
                         infArticulo.Presentacion != Row.Cells["Presentacion"].Text)
                 {
-                    infArticuloLocal = bllArticulo.CargarArticuloXCodigo(clsDatosGlobales.GIdEmpresa, Row.Cells["Codigo"].Text, clsInfoArticulos.Tipos.Producto, clsInfoArticulos.Estados.TODOS);
+                    infArticuloLocal = bllArticulo.CargarArticuloXCodigo(clsDatosGlobales.GIdEmpresa, Row.Cells["Codigo"].Text, clsInfoArticulos.Tipos.ProductoTerminado, clsInfoArticulos.Estados.Todos);
                     infArticuloLocal.Ubicacion1 = infArticulo.Ubicacion1;
                     infArticuloLocal.PrecioVenta = infArticulo.PrecioVenta;
                     infArticuloLocal.Presentacion = infArticulo.Presentacion;

@@ -347,7 +347,7 @@ namespace Cheques
             // line.
             CalcularTotales();
 
-            clsInfoProveedores InfoClieTemp = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, long.Parse(txtCodCliente.Tag.ToString()));
+            clsInfoProveedores InfoClieTemp = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, long.Parse(txtCodCliente.Tag.ToString()));
             if (_Tipo != clsInfoComprasVentas.Tipos.TomaInventario)
             {
                 // Available credit is LimiteCredito minus CreditoActual, and _MontoFactura, built
@@ -390,9 +390,9 @@ namespace Cheques
                 clsInfoComprasVentas InfoCompraVenta = new clsInfoComprasVentas(DateTime.Today, mNumPedido,
                 long.Parse(txtCodCliente.Tag.ToString()), 
                 0, 0, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 0, 0, 1, _Tipo,
-                _Tipo == clsInfoComprasVentas.Tipos.Prepedido ? clsInfoComprasVentas.Estados.Proformas_No_Aplicadas :
+                _Tipo == clsInfoComprasVentas.Tipos.Prepedido ? clsInfoComprasVentas.Estados.Proforma :
                 _Tipo == clsInfoComprasVentas.Tipos.TomaInventario ? clsInfoComprasVentas.Estados.Inventario_Sin_Tomar :
-                clsInfoComprasVentas.Estados.Vigente,
+                clsInfoComprasVentas.Estados.Activa,
                 clsDatosGlobales.GIdEmpresa,
                 _Tipo == clsInfoComprasVentas.Tipos.Prepedido ? "Prepedido" : "Toma Inventario", DateTime.Today, DateTime.Today, mIdEmpleado, -1,
                 false, 0, txtNombreCliente.Text, clsDatosGlobales.GUsuario, "01", "", mPrefijoCaja, "", 0, _IdPedido,"",-1,0,false,clsInfoProveedores.Regiones.Ninguna,true,clsDatosGlobales.GNumCaja);
@@ -491,8 +491,8 @@ namespace Cheques
 
                 // An article with no warehouse is refused only for Factura, ReciboDinero and
                 // Pedido, and never when it is a service.
-                if (rwArti["_IdBodega"].ToString() == "-1" && int.Parse(rwArti["_TipoArticulo"].ToString()) != (int)clsInfoArticulos.TiposArticulos.Servicio &&
-                    ((_Tipo == clsInfoComprasVentas.Tipos.Factura || _Tipo == clsInfoComprasVentas.Tipos.ReciboDinero) || _Tipo == clsInfoComprasVentas.Tipos.Pedido))
+                if (rwArti["_IdBodega"].ToString() == "-1" && int.Parse(rwArti["_TipoArticulo"].ToString()) != (int)clsInfoArticulos.Tipos.Servicio &&
+                    ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.ReciboDinero) || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas))
                 {
                     new frmMensajes("El Código " + rwArti["Codigo"].ToString() + " - " + rwArti["Nombre"].ToString() + " no está asignado a ninguna bodega.", "Producto sin bodega", frmMensajes.eMensajesTipo.Exclamacion);
                     return;
@@ -529,8 +529,8 @@ namespace Cheques
                 // were.
                 if (mBusca.FilaSeleccionada != null)
                 {
-                    if (mBusca.FilaSeleccionada["_IdBodega"].ToString() == "-1" && int.Parse(mBusca.FilaSeleccionada["_TipoArticulo"].ToString()) != (int)clsInfoArticulos.TiposArticulos.Servicio &&
-                    ((_Tipo == clsInfoComprasVentas.Tipos.Factura || _Tipo == clsInfoComprasVentas.Tipos.ReciboDinero) || _Tipo == clsInfoComprasVentas.Tipos.Pedido))
+                    if (mBusca.FilaSeleccionada["_IdBodega"].ToString() == "-1" && int.Parse(mBusca.FilaSeleccionada["_TipoArticulo"].ToString()) != (int)clsInfoArticulos.Tipos.Servicio &&
+                    ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.ReciboDinero) || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas))
                     {
                         new frmMensajes("El Código " + mBusca.FilaSeleccionada["Codigo"].ToString() + " - " + mBusca.FilaSeleccionada["Nombre"].ToString() + " no está asignado a ninguna bodega.", "Producto sin bodega", frmMensajes.eMensajesTipo.Exclamacion);
                         return;

@@ -23,7 +23,7 @@ namespace Cheques
             DataSet ds = oArticulo.BusquedaArticulosXBodega(GIdEmpresa,
                                                string.Empty,
                                                sTextoBuscar,
-                                               clsInfoArticulos.Estados.ACTIVO,
+                                               clsInfoArticulos.Estados.Activo,
                                                int.Parse(clsParamsEquipo.ObtenerValorUsuario("Bodega", "-1")),
                                                false);
 
@@ -36,7 +36,7 @@ namespace Cheques
                 // A non-service article with warehouse "-1" has no warehouse. It is refused only
                 // on invoices, layaways and proformas; pre-orders and stock counts accept it.
                 // Returning leaves the previously shown article fields as they were.
-                if (dFila["_IdBodega"].ToString() == "-1" && int.Parse(dFila["_TipoArticulo"].ToString()) != (int)clsInfoArticulos.Tipos.SERVICIO && (_Tipo == clsInfoComprasVentas.Tipos.FACTURAS || _Tipo == clsInfoComprasVentas.Tipos.APARTADOS || _Tipo == clsInfoComprasVentas.Tipos.PROFORMAS))
+                if (dFila["_IdBodega"].ToString() == "-1" && int.Parse(dFila["_TipoArticulo"].ToString()) != (int)clsInfoArticulos.Tipos.Servicio && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Apartado || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
                 {
                     frmMensajes f = new frmMensajes("El Artículo " + dFila["Codigo"].ToString()+" - "+ dFila["Nombre"].ToString() + " no está asignado a ninguna bodega.", "Producto sin bodega", frmMensajes.eMensajesTipo.Exclamacion);
                     return;
@@ -62,7 +62,7 @@ namespace Cheques
                 lblPrecioVenta.Tag = ckIncluirImpuestos.Checked ? double.Parse(dFila["_Impuesto"].ToString()).ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo) : "0";
                 lblVUbicacion.Text = dFila["_Ubicacion1"].ToString();
 
-                txtCantidad.Text = _Tipo == clsInfoComprasVentas.Tipos.TOMA_INVENTARIO ? "" : "";
+                txtCantidad.Text = _Tipo == clsInfoComprasVentas.Tipos.TomaInventario ? "" : "";
 
                 txtCantidad.Focus();
             }
@@ -75,7 +75,7 @@ namespace Cheques
                 oBusqueda.ShowDialog();
                 if (oBusqueda.FilaSeleccionada != null)
                 {
-                    if (oBusqueda.FilaSeleccionada["_IdBodega"].ToString() == "-1" && int.Parse(oBusqueda.FilaSeleccionada["_TipoArticulo"].ToString()) != (int)clsInfoArticulos.Tipos.SERVICIO && (_Tipo == clsInfoComprasVentas.Tipos.FACTURAS || _Tipo == clsInfoComprasVentas.Tipos.APARTADOS || _Tipo == clsInfoComprasVentas.Tipos.PROFORMAS))
+                    if (oBusqueda.FilaSeleccionada["_IdBodega"].ToString() == "-1" && int.Parse(oBusqueda.FilaSeleccionada["_TipoArticulo"].ToString()) != (int)clsInfoArticulos.Tipos.Servicio && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Apartado || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
                     {
                         frmMensajes f = new frmMensajes("El Artículo " + oBusqueda.FilaSeleccionada["Codigo"].ToString() + " - " + oBusqueda.FilaSeleccionada["Nombre"].ToString() + " no está asignado a ninguna bodega.", "Producto sin bodega", frmMensajes.eMensajesTipo.Exclamacion);
                         return;
@@ -95,7 +95,7 @@ namespace Cheques
                     lblPrecioVenta.Text = double.Parse(dFila["_PrecioVenta"].ToString()).ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
                     lblPrecioVenta.Tag = ckIncluirImpuestos.Checked ? double.Parse(dFila["_Impuesto"].ToString()).ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo) : "0";
                     lblVUbicacion.Text = dFila["_Ubicacion1"].ToString();
-                    txtCantidad.Text = _Tipo == clsInfoComprasVentas.Tipos.TOMA_INVENTARIO ? "" : "";
+                    txtCantidad.Text = _Tipo == clsInfoComprasVentas.Tipos.TomaInventario ? "" : "";
                     txtCantidad.Focus();
                 }
             }
@@ -115,7 +115,7 @@ namespace Cheques
                 LimpiarArticulo();
             else
             {
-                nInfoArticulo = clsUtilidades.BusquedaArticulosXCodigos(txtCodArticulo.Text, clsInfoArticulos.Estados.ACTIVO, -1, ckArticulosXID.Checked, ckArticulosXCodigo.Checked, ckArticulosXBarras.Checked, this, clsInfoArticulos.Tipos.PRODUCTO);
+                nInfoArticulo = clsUtilidades.BusquedaArticulosXCodigos(txtCodArticulo.Text, clsInfoArticulos.Estados.Activo, -1, ckArticulosXID.Checked, ckArticulosXCodigo.Checked, ckArticulosXBarras.Checked, this, clsInfoArticulos.Tipos.PRODUCTO);
 
                 if (nInfoArticulo != null)
                 {
@@ -130,7 +130,7 @@ namespace Cheques
                     // included.
                     lblPrecioVenta.Tag = ckIncluirImpuestos.Checked ? nInfoArticulo.Impuesto : 0.0;
                     lblVUbicacion.Text = nInfoArticulo.Ubicacion1;
-                    if (_Tipo == clsInfoComprasVentas.Tipos.TOMA_INVENTARIO)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario)
                         txtCantidad.Text = "";
 
                     txtCantidad.Focus();
@@ -139,7 +139,7 @@ namespace Cheques
                 {
 
                     DataSet ds = oArticulo.BusquedaArticulosTablet(clsDatosGlobales.GIdEmpresa,
-                                                    clsInfoArticulos.Estados.ACTIVO, txtCodArticulo.Text,
+                                                    clsInfoArticulos.Estados.Activo, txtCodArticulo.Text,
                                                     string.Empty);
 
                     if (ds.Tables[0].Rows.Count == 0)
@@ -165,7 +165,7 @@ namespace Cheques
                             lblPrecioVenta.Text = nInfoArticulo.PrecioVenta.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
                             lblPrecioVenta.Tag = ckIncluirImpuestos.Checked ? nInfoArticulo.Impuesto : 0.0;
                             lblVUbicacion.Text = nInfoArticulo.Ubicacion1;
-                            if (_Tipo == clsInfoComprasVentas.Tipos.TOMA_INVENTARIO)
+                            if (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario)
                                 txtCantidad.Text = "";
 
                             txtCantidad.Focus();
@@ -193,7 +193,7 @@ namespace Cheques
 
             BLLCheques.clsArticulos oArticulo = new BLLCheques.clsArticulos();
             DataSet ds = oArticulo.BusquedaArticulosTablet(clsDatosGlobales.GIdEmpresa,
-                                               clsInfoArticulos.Estados.ACTIVO, "", txtDescripcionArticulo.Text);
+                                               clsInfoArticulos.Estados.Activo, "", txtDescripcionArticulo.Text);
             if (ds.Tables[0].Rows.Count == 0)
             {
                 LimpiarArticulo();
@@ -215,7 +215,7 @@ namespace Cheques
                     lblPrecioVenta.Text = nInfoArticulo.PrecioVenta.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
                     lblPrecioVenta.Tag = ckIncluirImpuestos.Checked ? nInfoArticulo.Impuesto : 0.0;
                     lblVUbicacion.Text = nInfoArticulo.Ubicacion1;
-                    if (_Tipo == clsInfoComprasVentas.Tipos.TOMA_INVENTARIO)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario)
                         txtCantidad.Text = "";
                     txtCantidad.Focus();
                 }
@@ -236,7 +236,7 @@ namespace Cheques
             BLLCheques.clsComprasVentas oPedido = new BLLCheques.clsComprasVentas();
 
             DataSet ds = oPedido.BusquedaPedidosTablet(clsDatosGlobales.GIdEmpresa, _Tipo, DateTime.Today);
-            frmBusquedaTablet oBusqueda = new frmBusquedaTablet((_Tipo == clsInfoComprasVentas.Tipos.PEDIDOS ? "PEDIDOS" : "TOMA INVENTARIO"), ds.Tables[0], _Tipo);
+            frmBusquedaTablet oBusqueda = new frmBusquedaTablet((_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ? "PEDIDOS" : "TOMA INVENTARIO"), ds.Tables[0], _Tipo);
             oBusqueda.ConFechas = true;
             oBusqueda.ShowDialog();
             if (oBusqueda.Seleccionado != null)
@@ -303,7 +303,7 @@ namespace Cheques
             if (VerificaControles())
             {
 
-                String sTipo = _Tipo == clsInfoComprasVentas.Tipos.TOMA_INVENTARIO ? "la Toma de Inventario" : "el Prepedido?";
+                String sTipo = _Tipo == clsInfoComprasVentas.Tipos.TomaInventario ? "la Toma de Inventario" : "el Prepedido?";
                 frmMensajes f = new frmMensajes("¿Desea finalizar " + sTipo , "Pedido", frmMensajes.eMensajesTipo.Pregunta);
                 if (f.Presionado == frmMensajes.eMensajesBoton.Si)
                 {

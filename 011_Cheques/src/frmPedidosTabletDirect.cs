@@ -215,12 +215,12 @@ namespace Cheques
             // Three-way choice used for every caption here: PreventaDist gives the order wording,
             // LlenadoDist gives the pre-order wording, and any other type falls through to the
             // count ("Toma") wording.
-            lblENumPedido.Text = (_Tipo == clsInfoComprasVentas.Tipos.PreventaDist ? "N° Pedido" : _Tipo == clsInfoComprasVentas.Tipos.LlenadoDist ? "N° Prepedido" : "N° Toma");
+            lblENumPedido.Text = (_Tipo == clsInfoComprasVentas.Tipos.Ventas ? "N° Pedido" : _Tipo == clsInfoComprasVentas.Tipos.LlenadoDist ? "N° Prepedido" : "N° Toma");
             // With fractions enabled, quantity is entered as packages plus fractions in two boxes.
             // This caption and the visibility of txtCantidadEqui follow that setting.
             lblCantidad.Text = clsDatosGlobales.GConf.HabilitaFracciones ? "Paq/Fra::" : "Cantidad";
-            btnNuevo.Text = "Limpiar " + (_Tipo == clsInfoComprasVentas.Tipos.PreventaDist ? "Pedido" : _Tipo == clsInfoComprasVentas.Tipos.LlenadoDist ? "Prepedido" : "Toma");
-            btnBuscarPedido.Text = "Buscar " + (_Tipo == clsInfoComprasVentas.Tipos.PreventaDist ? "Pedido" : _Tipo == clsInfoComprasVentas.Tipos.LlenadoDist ? "Prepedido" : "Toma");
+            btnNuevo.Text = "Limpiar " + (_Tipo == clsInfoComprasVentas.Tipos.Ventas ? "Pedido" : _Tipo == clsInfoComprasVentas.Tipos.LlenadoDist ? "Prepedido" : "Toma");
+            btnBuscarPedido.Text = "Buscar " + (_Tipo == clsInfoComprasVentas.Tipos.Ventas ? "Pedido" : _Tipo == clsInfoComprasVentas.Tipos.LlenadoDist ? "Prepedido" : "Toma");
 
             if (clsDatosGlobales.GConf.HabilitaFracciones)
             {

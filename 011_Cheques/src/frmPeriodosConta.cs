@@ -1296,7 +1296,7 @@ namespace Cheques
             CargarGrid();
             CargarGridImpuestoRenta(dgDatosIRPersFisica, InfoCheques.clsInfoPeriodosConta.TiposImpuestoRenta.PersonaFisica, false);
             CargarGridImpuestoRenta(dgDatosIRPersJuridica, InfoCheques.clsInfoPeriodosConta.TiposImpuestoRenta.PersonaJuridica, false);
-            CargarGridImpuestoRenta(dgDatosIRSalario, InfoCheques.clsInfoPeriodosConta.TiposImpuestoRenta.SalarioRenta, false);
+            CargarGridImpuestoRenta(dgDatosIRSalario, InfoCheques.clsInfoPeriodosConta.TiposImpuestoRenta.Salario, false);
 
             txtDescripcion.Focus();
 
@@ -1343,7 +1343,7 @@ namespace Cheques
                 _IdPeriodo = _InfoPeriodo.IdPeriodo;
                 GuardarImpuestosRenta(dgDatosIRPersFisica, InfoCheques.clsInfoPeriodosConta.TiposImpuestoRenta.PersonaFisica);
                 GuardarImpuestosRenta(dgDatosIRPersJuridica, InfoCheques.clsInfoPeriodosConta.TiposImpuestoRenta.PersonaJuridica);
-                GuardarImpuestosRenta(dgDatosIRSalario, InfoCheques.clsInfoPeriodosConta.TiposImpuestoRenta.SalarioRenta);
+                GuardarImpuestosRenta(dgDatosIRSalario, InfoCheques.clsInfoPeriodosConta.TiposImpuestoRenta.Salario);
             }
 
             CargarCombos();
@@ -1389,7 +1389,7 @@ namespace Cheques
 
             // A period in Cerrado_X_Ajuste state is never saved here. The combo is still reloaded
             // and no message is shown.
-            if (!(int.Parse(dgDatos.Selected.Rows[0].Cells["Estado"].Value.ToString()) == (int)InfoCheques.clsInfoPeriodosConta.Estados.Cerrado_X_Ajuste))
+            if (!(int.Parse(dgDatos.Selected.Rows[0].Cells["Estado"].Value.ToString()) == (int)InfoCheques.clsInfoPeriodosConta.Estados.Cerrado))
             {
                 BLLCheques.clsPeriodosConta objPeriodo = new BLLCheques.clsPeriodosConta();
 
@@ -1417,7 +1417,7 @@ namespace Cheques
                     {
                         GuardarImpuestosRenta(dgDatosIRPersFisica, InfoCheques.clsInfoPeriodosConta.TiposImpuestoRenta.PersonaFisica);
                         GuardarImpuestosRenta(dgDatosIRPersJuridica, InfoCheques.clsInfoPeriodosConta.TiposImpuestoRenta.PersonaJuridica);
-                        GuardarImpuestosRenta(dgDatosIRSalario, InfoCheques.clsInfoPeriodosConta.TiposImpuestoRenta.SalarioRenta);
+                        GuardarImpuestosRenta(dgDatosIRSalario, InfoCheques.clsInfoPeriodosConta.TiposImpuestoRenta.Salario);
                     }
                 }
             }
@@ -1517,7 +1517,7 @@ namespace Cheques
 
             CargarGridImpuestoRenta(dgDatosIRPersFisica, InfoCheques.clsInfoPeriodosConta.TiposImpuestoRenta.PersonaFisica, false);
             CargarGridImpuestoRenta(dgDatosIRPersJuridica, InfoCheques.clsInfoPeriodosConta.TiposImpuestoRenta.PersonaJuridica, false);
-            CargarGridImpuestoRenta(dgDatosIRSalario, InfoCheques.clsInfoPeriodosConta.TiposImpuestoRenta.SalarioRenta, false);
+            CargarGridImpuestoRenta(dgDatosIRSalario, InfoCheques.clsInfoPeriodosConta.TiposImpuestoRenta.Salario, false);
 
             // The annual amounts are the monthly deduction times 12. For example, 1,500.00 per
             // month gives 18,000.00 per year. They are set here directly from the row rather than
@@ -1572,10 +1572,10 @@ namespace Cheques
                     // Cerrado_X_Ajuste. Activating is offered only for those two states, so the
                     // two items never show at the same time.
                     mnuCerrarPeriodo.Visible = !(int.Parse(aGridRow.Cells["Estado"].Text) == (int)InfoCheques.clsInfoPeriodosConta.Estados.Cerrado ||
-                        int.Parse(aGridRow.Cells["Estado"].Text) == (int)InfoCheques.clsInfoPeriodosConta.Estados.Cerrado_X_Ajuste);
+                        int.Parse(aGridRow.Cells["Estado"].Text) == (int)InfoCheques.clsInfoPeriodosConta.Estados.Cerrado);
 
                     mnuActivar.Visible = int.Parse(aGridRow.Cells["Estado"].Text) == (int)InfoCheques.clsInfoPeriodosConta.Estados.Cerrado ||
-                        int.Parse(aGridRow.Cells["Estado"].Text) == (int)InfoCheques.clsInfoPeriodosConta.Estados.Cerrado_X_Ajuste;
+                        int.Parse(aGridRow.Cells["Estado"].Text) == (int)InfoCheques.clsInfoPeriodosConta.Estados.Cerrado;
 
                     mnuOpciones.Show(dgDatos, loc);
                 }
@@ -1735,7 +1735,7 @@ namespace Cheques
                 CargarMontosFamilia();
                 CargarGridImpuestoRenta(dgDatosIRPersFisica, InfoCheques.clsInfoPeriodosConta.TiposImpuestoRenta.PersonaFisica, true);
                 CargarGridImpuestoRenta(dgDatosIRPersJuridica, InfoCheques.clsInfoPeriodosConta.TiposImpuestoRenta.PersonaJuridica, true);
-                CargarGridImpuestoRenta(dgDatosIRSalario, InfoCheques.clsInfoPeriodosConta.TiposImpuestoRenta.SalarioRenta, true);
+                CargarGridImpuestoRenta(dgDatosIRSalario, InfoCheques.clsInfoPeriodosConta.TiposImpuestoRenta.Salario, true);
 
                 // The "no data" message appears only when all three grids are empty and both
                 // family deductions are 0.

@@ -53,7 +53,7 @@ namespace Cheques
         protected override Boolean Buscar()
         {
             BLLCheques.clsPlanillas lMetodos = new BLLCheques.clsPlanillas();
-            frmBusqueda lfrmBusqueda = new frmBusqueda("Planillas", lMetodos.BusquedaPlanillas(GIdEmpresa, InfoCheques.clsInfoPlanillas.Estados.NINGUNO));
+            frmBusqueda lfrmBusqueda = new frmBusqueda("Planillas", lMetodos.BusquedaPlanillas(GIdEmpresa, InfoCheques.clsInfoPlanillas.Estados.Ninguno));
             lfrmBusqueda.Orden = frmBusqueda.eOrdenBusqueda.DESC;
             lfrmBusqueda.ShowDialog();
             if (lfrmBusqueda.FilaSeleccionada != null)
@@ -63,7 +63,7 @@ namespace Cheques
                 _IdPlanilla = Int64.Parse(lfrmBusqueda.FilaSeleccionada["_Codigo"].ToString());
                 BLLCheques.clsPlanillas lDatosPlanilla = new BLLCheques.clsPlanillas();
                 DataSet dsPlanilla = lDatosPlanilla.CargarPlanilla(_IdPlanilla, GIdEmpresa,
-                                                                   InfoCheques.clsInfoPlanillas.Estados.NINGUNO);
+                                                                   InfoCheques.clsInfoPlanillas.Estados.Ninguno);
                 dtpFechaFin.DateTime = DateTime.Parse(dsPlanilla.Tables[0].Rows[0]["Fecha"].ToString());
                 cboTipPlanilla.Value = dsPlanilla.Tables[0].Rows[0]["IdTipoPlanilla"];
                 rtbObservaciones.Text = dsPlanilla.Tables[0].Rows[0]["Descripcion"].ToString();
@@ -305,7 +305,7 @@ namespace Cheques
             GuardarPlanilla();
             BLLCheques.clsBitacoraMovimientos lBitacora = new BLLCheques.clsBitacoraMovimientos();
             lBitacora.InsertarBitacoraMovimientos(new InfoCheques.clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, System.DateTime.Now,
-                                           InfoCheques.clsInfoBitacoraMovimientos.Tipos.Ingreso, InfoCheques.clsInfoBitacoraMovimientos.Modulos.Planilla,
+                                           InfoCheques.clsInfoBitacoraMovimientos.Tipos.Agregar, InfoCheques.clsInfoBitacoraMovimientos.Modulos.Planillas,
                                            _IdPlanilla.ToString(), rtbObservaciones.Text));
         }
 
@@ -319,7 +319,7 @@ namespace Cheques
             // The stored cheque ids and the worker and employer amounts are carried over from the
             // saved record. Every other field is rebuilt from the screen, and the status is reset
             // to POR_APROBAR.
-            lInfo = new InfoCheques.clsInfoPlanillas(_IdPlanilla, dtpFechaFin.DateTime, rtbObservaciones.Text, GIdEmpresa, int.Parse(cboTipPlanilla.Value.ToString()), dtpFechaInicio.DateTime, InfoCheques.clsInfoPlanillas.Estados.POR_APROBAR, clsDatosGlobales.GUsuario, lInfo.IdCheque, lInfo.IdChequeCCSS, lInfo.MontoObrero, lInfo.MontoPatronal,-1);
+            lInfo = new InfoCheques.clsInfoPlanillas(_IdPlanilla, dtpFechaFin.DateTime, rtbObservaciones.Text, GIdEmpresa, int.Parse(cboTipPlanilla.Value.ToString()), dtpFechaInicio.DateTime, InfoCheques.clsInfoPlanillas.Estados.Activa, clsDatosGlobales.GUsuario, lInfo.IdCheque, lInfo.IdChequeCCSS, lInfo.MontoObrero, lInfo.MontoPatronal,-1);
             foreach (UltraGridRow lFila in dgDatos.Rows)
             {
                 double lSalario = clsUtilidades.ValorCelda(lFila.Cells["Salario"].Text);
@@ -354,7 +354,7 @@ namespace Cheques
             lTotalesPlanillasMetodos.ModificarTotalesPlanillasSimple(lInfo, lDetalles, lTotales, GIdEmpresa, clsDatosGlobales.GConf, ConfigurationManager.AppSettings["TipoMaquina"] == "AGRICOLA");
             BLLCheques.clsBitacoraMovimientos lBitacora = new BLLCheques.clsBitacoraMovimientos();
             lBitacora.InsertarBitacoraMovimientos(new InfoCheques.clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, System.DateTime.Now,
-                                           InfoCheques.clsInfoBitacoraMovimientos.Tipos.Modificacion, InfoCheques.clsInfoBitacoraMovimientos.Modulos.Planilla,
+                                           InfoCheques.clsInfoBitacoraMovimientos.Tipos.Modificar, InfoCheques.clsInfoBitacoraMovimientos.Modulos.Planillas,
                                            _IdPlanilla.ToString(), rtbObservaciones.Text));
         }
 
@@ -365,7 +365,7 @@ namespace Cheques
             lPlanillaMetodos.EliminarPlanilla(_IdPlanilla, GIdEmpresa);
             BLLCheques.clsBitacoraMovimientos lBitacora = new BLLCheques.clsBitacoraMovimientos();
             lBitacora.InsertarBitacoraMovimientos(new InfoCheques.clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, System.DateTime.Now,
-                                           InfoCheques.clsInfoBitacoraMovimientos.Tipos.Anulacion, InfoCheques.clsInfoBitacoraMovimientos.Modulos.Planilla,
+                                           InfoCheques.clsInfoBitacoraMovimientos.Tipos.Eliminar, InfoCheques.clsInfoBitacoraMovimientos.Modulos.Planillas,
                                            _IdPlanilla.ToString(), rtbObservaciones.Text));
         }
 
@@ -376,7 +376,7 @@ namespace Cheques
             List<InfoCheques.clsInfoTotalesPlanillas> lTotales = new List<InfoCheques.clsInfoTotalesPlanillas>();
             List<InfoCheques.clsInfoPlanillasDetalle> lDetalles = new List<InfoCheques.clsInfoPlanillasDetalle>();
             InfoCheques.clsInfoPlanillas lInfo = new InfoCheques.clsInfoPlanillas(-1, dtpFechaFin.DateTime, rtbObservaciones.Text, GIdEmpresa,
-                                                                        int.Parse(cboTipPlanilla.Value.ToString()), dtpFechaInicio.DateTime, InfoCheques.clsInfoPlanillas.Estados.POR_APROBAR,
+                                                                        int.Parse(cboTipPlanilla.Value.ToString()), dtpFechaInicio.DateTime, InfoCheques.clsInfoPlanillas.Estados.Activa,
                                                                         clsDatosGlobales.GUsuario, -1, -1, 0, 0,-1);
             foreach (UltraGridRow lFila in dgDatos.Rows)
             {

@@ -77,7 +77,7 @@ namespace Cheques
 
             // The transitory payable option is offered only for a credit invoice type on a
             // purchase or expense document.
-            if (cboTipoFactura.Value.ToString() == "Crédito" && (_TipoCV == clsInfoComprasVentas.Tipos.Compra || _TipoCV == clsInfoComprasVentas.Tipos.Gasto))
+            if (cboTipoFactura.Value.ToString() == "Crédito" && (_TipoCV == clsInfoComprasVentas.Tipos.Compras || _TipoCV == clsInfoComprasVentas.Tipos.Gastos))
             {
                 ckTransitorio.Visible = true;
             }
@@ -410,7 +410,7 @@ namespace Cheques
         /// </summary>
         private void btnCuentaGasto_Click(object sender, EventArgs e)
         {
-            if (_TipoCV != clsInfoComprasVentas.Tipos.GastoRápido)
+            if (_TipoCV != clsInfoComprasVentas.Tipos.Gastos)
             {
                 if (clsUtilidades.ControlVacio(cboCentroCosto))
                 {

@@ -196,7 +196,7 @@ namespace Cheques
         {
             frmBusqueda frmBus = new frmBusqueda("Artículos",
                     new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa,
-                    InfoCheques.clsInfoArticulos.Estados.Activo, InfoCheques.clsInfoArticulos.Tipos.Producto,
+                    InfoCheques.clsInfoArticulos.Estados.Activo, InfoCheques.clsInfoArticulos.Tipos.ProductoTerminado,
                     "",""));
             frmBus.ShowDialog();
 
@@ -307,7 +307,7 @@ namespace Cheques
                 // handed to the viewer for the main report.
                 DataSet ds = obj.ReporteCompraVentaTalla(GIdEmpresa, idCompraVenta);
                 DataSet ds2 = obj2.ReporteComprasVentasInventario(GIdEmpresa, idCompraVenta,
-                    InfoCheques.clsInfoComprasVentas.Tipos.PedidoProToDosAjustes, false);
+                    InfoCheques.clsInfoComprasVentas.Tipos.Todos, false);
 
                 Reportes.Produccion.rptPedidosProduccion rptPedidosProduccion = new Reportes.Produccion.rptPedidosProduccion();
                 rptPedidosProduccion.OpenSubreport("Rpt_Tallas").SetDataSource(ds.Tables[0]);
@@ -336,7 +336,7 @@ namespace Cheques
             if (this.txtCodigo.Text.Trim() != "")
             {
                 InfoCheques.clsInfoArticulos InfoArticulos = new BLLCheques.clsArticulos().CargarArticuloXCodigo(GIdEmpresa, this.txtCodigo.Text,
-                    InfoCheques.clsInfoArticulos.Tipos.Producto, InfoCheques.clsInfoArticulos.Estados.Activo);
+                    InfoCheques.clsInfoArticulos.Tipos.ProductoTerminado, InfoCheques.clsInfoArticulos.Estados.Activo);
 
                 if (InfoArticulos != null)
                 {

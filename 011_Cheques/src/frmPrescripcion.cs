@@ -110,7 +110,7 @@ namespace Cheques
                                                               txtDosis.Text,
                                                               
                                                               int.Parse(txtDoctor.Tag.ToString()),
-                                                              clsInfoPrescripciones.Estados.Activo,
+                                                              clsInfoPrescripciones.Estados.Registrada,
                                                               txtObservaciones.Text,
                                                               clsDatosGlobales.GUsuario,
                                                               dtpFechaVence.DateTime);
@@ -134,7 +134,7 @@ namespace Cheques
                                                               txtDosis.Text,
                                                              
                                                               int.Parse(txtDoctor.Tag.ToString()),
-                                                              clsInfoPrescripciones.Estados.Activo,
+                                                              clsInfoPrescripciones.Estados.Registrada,
                                                               txtObservaciones.Text,
                                                               clsDatosGlobales.GUsuario,
                                                               dtpFechaVence.DateTime);
@@ -216,7 +216,7 @@ namespace Cheques
             }
             if (_InfoPrescripcion.IdCliente != -1)
             {
-                InfoCheques.clsInfoProveedores _InfoProveedor = new BLLCheques.clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, _InfoPrescripcion.IdCliente);
+                InfoCheques.clsInfoProveedores _InfoProveedor = new BLLCheques.clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, _InfoPrescripcion.IdCliente);
                 txtCodCliente.Text = _InfoProveedor.Codigo;
                 txtCodCliente.Tag = _InfoProveedor.IdProveedor;
                 txtProveedor.Text = _InfoProveedor.NombreProveedor;
@@ -244,7 +244,7 @@ namespace Cheques
 
         protected override bool Buscar()
         {
-            frmBusqueda _frmBusqueda = new frmBusqueda("Prescripciones", new BLLCheques.clsPrescripciones().BusquedaPrescripciones(GIdEmpresa, clsInfoPrescripciones.Estados.Activo));
+            frmBusqueda _frmBusqueda = new frmBusqueda("Prescripciones", new BLLCheques.clsPrescripciones().BusquedaPrescripciones(GIdEmpresa, clsInfoPrescripciones.Estados.Registrada));
             _frmBusqueda.ShowDialog();
             //--- si se selecciono una prescripción
             if (_frmBusqueda.FilaSeleccionada != null)
@@ -284,7 +284,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda _FrmBusqueda = new frmBusqueda("Clientes", new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, clsInfoProveedores.Estados.Activo));
+                frmBusqueda _FrmBusqueda = new frmBusqueda("Clientes", new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, clsInfoProveedores.Estados.Activo));
                 _FrmBusqueda.ActiveCellIndex = 2;
                 _FrmBusqueda.ShowDialog();
                 if (_FrmBusqueda.FilaSeleccionada != null)
@@ -323,7 +323,7 @@ namespace Cheques
 
         private void lblNuevoProveedor_Click(object sender, EventArgs e)
         {
-            frmProveedores _frmPro = new frmProveedores(clsInfoProveedores.TipoProveedor.Cliente, false, false);
+            frmProveedores _frmPro = new frmProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, false, false);
             _frmPro.EsPantallaAgregar = true;
             _frmPro.Tag = this;
             _frmPro.ShowDialog();
@@ -411,7 +411,7 @@ namespace Cheques
             {
                 clsProveedores _BllProv = new clsProveedores();
                 clsInfoProveedores _InfoProveedor = new clsInfoProveedores();
-                _InfoProveedor = _BllProv.CargarProveedorXCodigo(_NumProv, clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa);
+                _InfoProveedor = _BllProv.CargarProveedorXCodigo(_NumProv, clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
 
                 if (_InfoProveedor != null)
                 {

@@ -65,7 +65,7 @@ namespace Cheques
             // for "no client" and for the unused filter. The state is always requested as Todas,
             // because the open/all choice is applied locally below.
             DataSet dt = new clsPrescripciones().CargarPrescripciones(Prescripcion == 0 ? -1 : Prescripcion,
-                GIdEmpresa, long.Parse(txtCodCliente.Tag.ToString()), -1 , this.dtpFechaDesde.DateTime, this.dtpFechaHasta.DateTime, clsInfoPrescripciones.Estados.Todas);
+                GIdEmpresa, long.Parse(txtCodCliente.Tag.ToString()), -1 , this.dtpFechaDesde.DateTime, this.dtpFechaHasta.DateTime, clsInfoPrescripciones.Estados.Todos);
 
             if (ckTodas.Checked)
                 this.dgDatos.DataSource = dt.Tables[0];
@@ -135,7 +135,7 @@ namespace Cheques
             try
             {
                 frmBusqueda frmBuscar = new frmBusqueda("Clientes",
-                    new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Clientes, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
+                    new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
 
                 frmBuscar.ActiveCellIndex = 2;
                 frmBuscar.ShowDialog();
@@ -180,7 +180,7 @@ namespace Cheques
                 InfoCheques.clsInfoProveedores Proveedores = new InfoCheques.clsInfoProveedores();
 
                 Proveedores = BLProveedores.CargarProveedorXCodigo(Codigo,
-                    InfoCheques.clsInfoProveedores.TipoProveedor.Clientes, GIdEmpresa);
+                    InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
 
                 if (Proveedores != null)
                 {

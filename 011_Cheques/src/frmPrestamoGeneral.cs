@@ -117,7 +117,7 @@ namespace Cheques
 
             // The grid lists loans of every state for the company and user. The columns hidden
             // below stay in the row so OnLineaSeleccionada and the checks can read them.
-            dgDatos.DataSource = objPrestamoGeneral.CargarPrestamoGeneral(GIdEmpresa, clsInfoPrestamoGeneral.Estados.TODOS, clsDatosGlobales.GUsuario).Tables[0];
+            dgDatos.DataSource = objPrestamoGeneral.CargarPrestamoGeneral(GIdEmpresa, clsInfoPrestamoGeneral.Estados.Todos, clsDatosGlobales.GUsuario).Tables[0];
             dgDatos.DisplayLayout.Bands[0].Columns["IdPrestamo"].Hidden = true;
             dgDatos.DisplayLayout.Bands[0].Columns["IdEmpresa"].Hidden = true;
 
@@ -380,7 +380,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda objBusqueda = new frmBusqueda("Proveedores", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.E, GIdEmpresa, clsInfoProveedores.Estados.TODOS));
+                frmBusqueda objBusqueda = new frmBusqueda("Proveedores", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.E, GIdEmpresa, clsInfoProveedores.Estados.Todos));
                 objBusqueda.ShowDialog();
                 if (objBusqueda.FilaSeleccionada != null)
                 {
@@ -428,7 +428,7 @@ namespace Cheques
             {
                 // Sugarcane growers are supplier records of type C, while the plain supplier
                 // search uses type E. Both fill _IdProveedor.
-                frmBusqueda objBusqueda = new frmBusqueda("Clientes de Caña", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.C, GIdEmpresa, clsInfoProveedores.Estados.TODOS));
+                frmBusqueda objBusqueda = new frmBusqueda("Clientes de Caña", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.C, GIdEmpresa, clsInfoProveedores.Estados.Todos));
                 objBusqueda.ShowDialog();
                 if (objBusqueda.FilaSeleccionada != null)
                 {

@@ -384,7 +384,7 @@ namespace Cheques
             //Limpia el origen de la grilla
             dgDatosIngresos.DataSource = null;
 
-            DataSet dsDatosTemp = new clsPresupuestoDetalle().CargarCuentasContablesDetalle(GIdEmpresa, clsInfoCuentas.TiposCuenta.Ingresos, clsInfoCuentas.Estados.Todos);
+            DataSet dsDatosTemp = new clsPresupuestoDetalle().CargarCuentasContablesDetalle(GIdEmpresa, clsInfoCuentas.TiposCuenta.Ingreso, clsInfoCuentas.Estados.Todas);
 
             dgDatosIngresos.DisplayLayout.Override.AllowUpdate = DefaultableBoolean.True;
             dgDatosIngresos.DisplayLayout.Override.CellClickAction = CellClickAction.Edit;
@@ -464,7 +464,7 @@ namespace Cheques
             //Limpia el origen de la grilla
             dgDatosEgresos.DataSource = null;
 
-            DataSet dsDatosTemp = new clsPresupuestoDetalle().CargarCuentasContablesDetalle(GIdEmpresa, clsInfoCuentas.TiposCuenta.Egresos, clsInfoCuentas.Estados.Todos);
+            DataSet dsDatosTemp = new clsPresupuestoDetalle().CargarCuentasContablesDetalle(GIdEmpresa, clsInfoCuentas.TiposCuenta.Egreso, clsInfoCuentas.Estados.Todas);
 
             dgDatosEgresos.DisplayLayout.Override.CellClickAction = CellClickAction.Edit;
             dgDatosEgresos.DisplayLayout.AutoFitStyle = AutoFitStyle.None;

@@ -31,7 +31,7 @@ namespace Cheques
                 if (this.ActiveMdiChild != null)
                     this.ActiveMdiChild.Close();
 
-                DataSet dts = (new clsEmpresas()).BusquedaEmpresas(clsInfoEmpresa.Estados.Activo);
+                DataSet dts = (new clsEmpresas()).BusquedaEmpresas(clsInfoEmpresa.Estados.Activa);
 
                 //Primero revisa si hay empresas y coloca la seleccionada en el Caption del Tool
                 if (dts.Tables[0].Rows.Count == 0)
@@ -103,9 +103,9 @@ namespace Cheques
                 else if (pKey == "mnuRestaurarAG")
                     objForma = new frmBaseDatos(frmBaseDatos.TipoManejoBD.Restaurar);
                 else if (pKey == "mnuProveedorAG")
-                    objForma = new frmProveedores(clsInfoProveedores.TipoProveedor.Acreedor, false, false);
+                    objForma = new frmProveedores(clsInfoProveedores.TipoProveedor.Proveedor, false, false);
                 else if (pKey == "mnuClientesVentaAG")
-                    objForma = new frmProveedores(clsInfoProveedores.TipoProveedor.ClientesVenta, false, false);
+                    objForma = new frmProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, false, false);
                 else if (pKey == "mnuCuentasAG")
                     objForma = new frmCuentas();
                 else if (pKey == "mnuRecetasAG")
@@ -125,7 +125,7 @@ namespace Cheques
                 else if (pKey == "mnuEmpleadosAG")
                     objForma = new frmAgricolaEmpleados();
                 else if (pKey == "mnuArticulosAG")
-                    objForma = new frmAgricolaArticulos(clsInfoArticulos.Tipos.TODOS, 0, false);
+                    objForma = new frmAgricolaArticulos(clsInfoArticulos.Tipos.Todos, 0, false);
                 else if (pKey == "mnuOrdenesCompraAG")
                     objForma = new frmAgricolaOrdenes(clsInfoOrdenAgricola.Tipos.OrdenCompra);
                 else if (pKey == "mnuOrdenesInvAG")
@@ -133,9 +133,9 @@ namespace Cheques
                 else if (pKey == "mnuCuentasBancariasAG")
                     objForma = new frmCuentasBancaria();
                 else if (pKey == "mnuGastosAG")
-                    objForma = new frmAgricolaGastos(clsInfoComprasVentas.Tipos.GastosFinca);
+                    objForma = new frmAgricolaGastos(clsInfoComprasVentas.Tipos.Gastos);
                 else if (pKey == "mnuCuentasXPagarAG")
-                    objForma = new frmCuentasXCobrarPagar(null, clsInfoComprasVentas.Tipos.Compra, "Crédito");
+                    objForma = new frmCuentasXCobrarPagar(null, clsInfoComprasVentas.Tipos.Compras, "Crédito");
                 else if (pKey == "mnuChequesAG")
                     objForma = new frmCheques(clsInfoCheque.Tipos.Cheque, false);
                 else if (pKey == "mnuTransferenciasAG")
@@ -157,7 +157,7 @@ namespace Cheques
                 else if (pKey == "mnuUtilidadesPlanillaAG")
                     objForma = new frmAgricolaUtilidadesPlanilla();
                 else if (pKey == "mnuIngresosAG")
-                    objForma = new frmAgricolaGastos(clsInfoComprasVentas.Tipos.IngresosFinca);
+                    objForma = new frmAgricolaGastos(clsInfoComprasVentas.Tipos.Ingresos);
                 else if (pKey == "mnuDetalleReportesAG")
                     objForma = new frmReportes();
                 else if (pKey == "mnuRegistroRubrosAG")
@@ -181,9 +181,9 @@ namespace Cheques
                     objForma = new frmTomateSocios();
                 }
                 else if (pKey == "mnuVentas")
-                    objForma = new frmComprasVentas(null, clsInfoComprasVentas.Tipos.Venta);
+                    objForma = new frmComprasVentas(null, clsInfoComprasVentas.Tipos.Ventas);
                 else if (pKey == "mnuCompras")
-                    objForma = new frmComprasVentas(null, clsInfoComprasVentas.Tipos.Compra);
+                    objForma = new frmComprasVentas(null, clsInfoComprasVentas.Tipos.Compras);
                 else if (pKey == "mnuCheques")
                     objForma = new frmCheques(clsInfoCheque.Tipos.Cheque, false);
                 else if (pKey == "mnuDetalleReportes")
@@ -211,11 +211,11 @@ namespace Cheques
                 else if (pKey == "mnuPresupuestoCajas")
                     objForma = new frmCajasPresupuesto();
                 else if (pKey == "mnuCuentasXCobrar")
-                    objForma = new frmCuentasXCobrarPagar(null, clsInfoComprasVentas.Tipos.Venta, "Crédito");
+                    objForma = new frmCuentasXCobrarPagar(null, clsInfoComprasVentas.Tipos.Ventas, "Crédito");
                 else if (pKey == "mnuCuentasXPagar")
-                    objForma = new frmCuentasXCobrarPagar(null, clsInfoComprasVentas.Tipos.Compra, "Crédito");
+                    objForma = new frmCuentasXCobrarPagar(null, clsInfoComprasVentas.Tipos.Compras, "Crédito");
                 else if (pKey == "mnuApartados")
-                    objForma = new frmCuentasXCobrarPagar(null, clsInfoComprasVentas.Tipos.Venta, "Apartado");
+                    objForma = new frmCuentasXCobrarPagar(null, clsInfoComprasVentas.Tipos.Ventas, "Apartado");
                 else if (pKey == "mnuTransferencias")
                     objForma = new frmCheques(clsInfoCheque.Tipos.Transferencia, false);
                 else if (pKey == "mnuPagoEfectivo")
@@ -241,17 +241,17 @@ namespace Cheques
                 else if (pKey == "mnuArticulos")
                     objForma = new frmArticulos();
                 else if (pKey == "mnuFacturacionVentas")
-                    objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.Venta);
+                    objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.Ventas);
                 else if (pKey == "mnuFacturacionMayorista")
-                    objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.VentaMayorista);
+                    objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.VentasMayoristas);
                 else if (pKey == "mnuDevolucionVentas")
                     objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.CreditoCliente);
                 else if (pKey == "mnuFacturacionCompras")
-                    objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.Compra);
+                    objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.Compras);
                 else if (pKey == "mnuDevolucionCompras")
                     objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.CreditoProveedor);
                 else if (pKey == "mnuFacturacionPreVenta")
-                    objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.PreVenta);
+                    objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.Ventas);
                 else if (pKey == "mnuSalidaMercaderia")
                     objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.SalidaMercaderia);
                 else if (pKey == "mnuActualizacionArticulos")
@@ -261,13 +261,13 @@ namespace Cheques
                 else if (pKey == "mnuRecetas")
                     objForma = new frmRecetas();
                 else if (pKey == "mnuListaPreVentas")
-                    objForma = new frmListaFacturas(clsInfoComprasVentas.Tipos.PreVenta);
+                    objForma = new frmListaFacturas(clsInfoComprasVentas.Tipos.Ventas);
                 else if (pKey == "mnuListaVentas")
-                    objForma = new frmListaFacturas(clsInfoComprasVentas.Tipos.Venta);
+                    objForma = new frmListaFacturas(clsInfoComprasVentas.Tipos.Ventas);
                 else if (pKey == "mnuListaCompras")
-                    objForma = new frmListaFacturas(clsInfoComprasVentas.Tipos.Compra);
+                    objForma = new frmListaFacturas(clsInfoComprasVentas.Tipos.Compras);
                 else if (pKey == "mnuListaVentasMayoristas")
-                    objForma = new frmListaFacturas(clsInfoComprasVentas.Tipos.VentaMayorista);
+                    objForma = new frmListaFacturas(clsInfoComprasVentas.Tipos.VentasMayoristas);
                 else if (pKey == "mnuListaSalidaMercaderia")
                     objForma = new frmListaFacturas(clsInfoComprasVentas.Tipos.SalidaMercaderia);
                 else if (pKey == "mnuCierreCaja")
@@ -277,7 +277,7 @@ namespace Cheques
                 else if (pKey == "mnuCentrosCosto")
                     objForma = new frmCentrosCosto();
                 else if (pKey == "mnuGastos")
-                    objForma = new frmDetalleGastos(clsInfoComprasVentas.Tipos.GastosFinca, false);
+                    objForma = new frmDetalleGastos(clsInfoComprasVentas.Tipos.Gastos, false);
                 else if (pKey == "mnuTanques")
                     objForma = new frmTanques();
                 else if (pKey == "mnuMaquinas")
@@ -319,7 +319,7 @@ namespace Cheques
                 else if (pKey == "mnuNotasCreditoCXC")
                     objForma = new frmNotas(clsInfoComprasVentas.Tipos.CreditoCliente, false);
                 else if (pKey == "mnuListaRecibos")
-                    objForma = new frmRecibos(clsInfoComprasVentas.Tipos.Venta);
+                    objForma = new frmRecibos(clsInfoComprasVentas.Tipos.Ventas);
                 else if (pKey == "mnuAcumulados")
                     objForma = new frmAcumulados();
                 else if (pKey == "mnuResumenComprobantes")
@@ -345,7 +345,7 @@ namespace Cheques
                 else if (pKey == "mnuInventarioGeneral")
                     objForma = new frmInventarioGeneral();
                 else if (pKey == "mnuIngresos")
-                    objForma = new frmDetalleGastos(clsInfoComprasVentas.Tipos.IngresosFinca, false);
+                    objForma = new frmDetalleGastos(clsInfoComprasVentas.Tipos.Ingresos, false);
                 else if (pKey == "mnuCategoriasProveedor")
                     objForma = new frmCategoriasProveedor();
                 else if (pKey == "mnuTiposActivos")
@@ -462,7 +462,7 @@ namespace Cheques
                 // Open notifications are closed first so repeated timer ticks don't pile up copies
                 // of the same alert.
                 this.daNotificaciones.CloseAll();
-                DataSet dtsPreCancelaciones = bllCompVent.CargarProveedoresComprasVentasCancela(clsInfoComprasVentas.Tipos.Compra, clsDatosGlobales.GIdEmpresa);
+                DataSet dtsPreCancelaciones = bllCompVent.CargarProveedoresComprasVentasCancela(clsInfoComprasVentas.Tipos.Compras, clsDatosGlobales.GIdEmpresa);
 
                 if (dtsPreCancelaciones.Tables[0].Rows.Count > 0)
                 {
@@ -676,7 +676,7 @@ namespace Cheques
 
         private void barEmpresa_ItemClick(object sender, ItemClickEventArgs e)
         {
-            frmBusqueda frmB = new frmBusqueda("Empresas", (new clsEmpresas()).BusquedaEmpresas(clsInfoEmpresa.Estados.Activo));
+            frmBusqueda frmB = new frmBusqueda("Empresas", (new clsEmpresas()).BusquedaEmpresas(clsInfoEmpresa.Estados.Activa));
             frmB.ShowDialog();
 
             if (frmB.FilaSeleccionada != null)

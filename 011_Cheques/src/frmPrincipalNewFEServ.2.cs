@@ -97,7 +97,7 @@ namespace Cheques
                     if (clsDatosGlobales.GIdEmpresa == -1)
                     {
                         DataSet dsEmpresas = new clsEmpresas().BusquedaEmpresasSeguridad(InfoCheques.clsInfoEmpresa.Estados.Activa, clsDatosGlobales.GUsuario);
-                        DataSet dsEmpresasTotal = new clsEmpresas().BusquedaEmpresas(clsInfoEmpresa.Estados.Todas);
+                        DataSet dsEmpresasTotal = new clsEmpresas().BusquedaEmpresas(clsInfoEmpresa.Estados.Todos);
 
                         // Companies exist, but this user is linked to none of the active ones. The
                         // request stops here because no company could be chosen.
@@ -238,30 +238,30 @@ namespace Cheques
                         break;
 
                     case "mnuFacturacionPedidosS":
-                        frmPantalla = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.PedidosSRV, clsInfoArticulos.Tipos.Servicio, false);
+                        frmPantalla = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.PedidosVentas, clsInfoArticulos.Tipos.Servicio, false);
                         break;
 
                     case "mnuFacturacionVentasS":
                         // The sales screen is created only when the company passes the
                         // electronic-billing state check. If it fails, frmPantalla stays null and
                         // nothing opens.
-                        if (clsUtilFacElectronica.ValidarEstadoEmpresa()) frmPantalla = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.FacturasSRV, clsInfoArticulos.Tipos.Servicio, false);
+                        if (clsUtilFacElectronica.ValidarEstadoEmpresa()) frmPantalla = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.Ventas, clsInfoArticulos.Tipos.Servicio, false);
                         break;
 
                     case "mnuFacturacionMayoristaS":
-                        frmPantalla = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.FacturasSMayoristasSRV, clsInfoArticulos.Tipos.Servicio, false);
+                        frmPantalla = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.VentasMayoristas, clsInfoArticulos.Tipos.Servicio, false);
                         break;
 
                     case "mnuListaPedidosS":
-                        frmPantalla = new frmListaFacturas(clsInfoComprasVentas.Tipos.ListaPedidosSRV, true);
+                        frmPantalla = new frmListaFacturas(clsInfoComprasVentas.Tipos.PedidosVentas, true);
                         break;
 
                     case "mnuListaVentasS":
-                        if (clsUtilFacElectronica.ValidarEstadoEmpresa()) frmPantalla = new frmListaFacturas(clsInfoComprasVentas.Tipos.FacturasSRV, true);
+                        if (clsUtilFacElectronica.ValidarEstadoEmpresa()) frmPantalla = new frmListaFacturas(clsInfoComprasVentas.Tipos.Ventas, true);
                         break;
 
                     case "mnuListaVentasMayoristasS":
-                        frmPantalla = new frmListaFacturas(clsInfoComprasVentas.Tipos.FacturasSMayoristasSRV, true);
+                        frmPantalla = new frmListaFacturas(clsInfoComprasVentas.Tipos.VentasMayoristas, true);
                         break;
 
                     case "mnuCierreCajaS":
@@ -273,21 +273,21 @@ namespace Cheques
                         break;
 
                     case "mnuClientesVenta":
-                        frmPantalla = new frmProveedores(clsInfoProveedores.TipoProveedor.Cliente, false, false);
+                        frmPantalla = new frmProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, false, false);
                         break;
 
                     case "mnuCuentasXCobrar":
-                        frmPantalla = new frmCuentasXCobrarPagar(null, clsInfoComprasVentas.Tipos.FacturasSRV, "Crédito");
+                        frmPantalla = new frmCuentasXCobrarPagar(null, clsInfoComprasVentas.Tipos.Ventas, "Crédito");
                         break;
 
                     case "mnuListaRecibos":
-                        frmPantalla = new frmRecibos(clsInfoComprasVentas.Tipos.FacturasSRV);
+                        frmPantalla = new frmRecibos(clsInfoComprasVentas.Tipos.Ventas);
                         break;
                     case "mnuNotasDebitoCXC":
-                        frmPantalla = new frmNotas(clsInfoComprasVentas.Tipos.NotasDebito, false);
+                        frmPantalla = new frmNotas(clsInfoComprasVentas.Tipos.NotaDebitoCXC, false);
                         break;
                     case "mnuNotasCreditoCXC":
-                        frmPantalla = new frmNotas(clsInfoComprasVentas.Tipos.NotasCredito, false);
+                        frmPantalla = new frmNotas(clsInfoComprasVentas.Tipos.NotaCreditoCXC, false);
                         break;
                     case "mnuIndicadoresFacElectronica":
                         frmPantalla = new frmIndicadoresFacElectronica(true);
@@ -302,7 +302,7 @@ namespace Cheques
                         frmPantalla = new frmComprasVentas(null, clsInfoComprasVentas.Tipos.Compras);
                         break;
                     case "mnuGastos":
-                        frmPantalla = new frmDetalleGastos(clsInfoComprasVentas.Tipos.DevGastos, false);
+                        frmPantalla = new frmDetalleGastos(clsInfoComprasVentas.Tipos.NotaCreditoCXC, false);
                         break;
                     case "mnuRecepcionDocumentos":
                         frmPantalla = new frmListaRecepcionDocumentos();
@@ -708,7 +708,7 @@ namespace Cheques
                     barEmpresa.Caption = frmBus.FilaSeleccionada["NombreEmpresa"].ToString();
                     clsDatosGlobales.CargarParametrosEmpresaGlobal();
 
-                    clsDatosGlobales.GInfoZafraActiva = new clsZafra().CargarZafraActiva(clsDatosGlobales.GIdEmpresa, clsInfoZafra.Estados.Activa);
+                    clsDatosGlobales.GInfoZafraActiva = new clsZafra().CargarZafraActiva(clsDatosGlobales.GIdEmpresa, clsInfoZafra.Estados.Activo);
 
                     // The open child is closed because it was built for the previous company.
                     if (this.ActiveMdiChild != null) this.ActiveMdiChild.Close();

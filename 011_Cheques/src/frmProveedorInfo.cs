@@ -277,7 +277,7 @@ namespace Cheques
             {
                 BLLCheques.clsProveedores proveedoresBLL = new BLLCheques.clsProveedores();
                 InfoCheques.clsInfoProveedores infoProveedor = new InfoCheques.clsInfoProveedores();
-                infoProveedor = proveedoresBLL.CargarProveedorXCedula(pInfoProveedor.Cedula, InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, clsDatosGlobales.GIdEmpresa);
+                infoProveedor = proveedoresBLL.CargarProveedorXCedula(pInfoProveedor.Cedula, InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, clsDatosGlobales.GIdEmpresa);
                 infoProveedor.EnMaster = true;
                 proveedoresBLL.ModificarProveedor(infoProveedor);
             }
@@ -293,7 +293,7 @@ namespace Cheques
             BLLCheques.clsComprasVentas cxcBLL = new BLLCheques.clsComprasVentas();
 
             this.dgCXC.DataSource = cxcBLL.CargarCuentasCobrarPagar(_IdProveedor, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"),
-                (_InfoProveedor.Tipo == InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor ? InfoCheques.clsInfoComprasVentas.Tipos.Compra : InfoCheques.clsInfoComprasVentas.Tipos.Venta),
+                (_InfoProveedor.Tipo == InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor ? InfoCheques.clsInfoComprasVentas.Tipos.Compras : InfoCheques.clsInfoComprasVentas.Tipos.Ventas),
                         GIdEmpresa, "Crédito", -1, -1, false, "", "").Tables[0];
             this.dgCXC.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
             this.dgCXC.DisplayLayout.Override.AllowUpdate = DefaultableBoolean.True;
@@ -464,10 +464,10 @@ namespace Cheques
         {
             double Monto = 0;
 
-            if (int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.Nota_De_Credito &&
+            if (int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC &&
                 int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.Anticipo &&
-                int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.Factura_Anticipo &&
-                int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.Nota_De_Credito_NO_REBAJAR)
+                int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.Ventas &&
+                int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
                 if (pFila.Cells["SaldoConvertido"].GetType().Name != "DBNull")
                 {
@@ -592,7 +592,7 @@ namespace Cheques
             BLLCheques.clsComprasVentas ventasBLL = new BLLCheques.clsComprasVentas();
 
             DataSet dsCXCCXP = ventasBLL.CargarReporteCXCXCP(_InfoProveedor.IdProveedor, DateTime.Parse("1900/01/01"), DateTime.Parse("2200/01/01"),
-                InfoCheques.clsInfoComprasVentas.Tipos.Venta, GIdEmpresa, "", "Crédito", 0, "01", -1, 0, -1, -1, -1, InfoCheques.clsInfoComprasVentas.ClasesCuenta.Todas, -1, -1, -1, -1, -1, 0, -1);
+                InfoCheques.clsInfoComprasVentas.Tipos.Ventas, GIdEmpresa, "", "Crédito", 0, "01", -1, 0, -1, -1, -1, InfoCheques.clsInfoComprasVentas.ClasesCuenta.Todos, -1, -1, -1, -1, -1, 0, -1);
             if (dsCXCCXP.Tables[0].Rows.Count > 0)
             {
                 Cheques.Reportes.CXCCXP.rptDetalleCXCCXPxCliente Reporte = new Cheques.Reportes.CXCCXP.rptDetalleCXCCXPxCliente();

@@ -132,18 +132,18 @@ namespace Cheques
             _EsCompraSimplificado = pEsSimplificado;
             _EsInfoBasicaProveedor = pEsInfoBasicaProveedor;
             Tipo = pTipo;
-            if (Tipo == clsInfoProveedores.TipoProveedor.PROVEEDOR)
+            if (Tipo == clsInfoProveedores.TipoProveedor.Proveedor)
                 _Titulo = "Proveedores";
             else if (Tipo == clsInfoProveedores.TipoProveedor.CLIENTE)
                 _Titulo = "Clientes de Ventas";
-            else if (Tipo == clsInfoProveedores.TipoProveedor.CLIENTE_CANA)
+            else if (Tipo == clsInfoProveedores.TipoProveedor.ClienteCania)
                 _Titulo = "Cliente de Caña";
 
             // Tipo and _Titulo are set before InitializeComponent. The bar item below only exists
             // after InitializeComponent has run.
             InitializeComponent();
 
-            barPredeterminarResgistro.Visibility = Tipo == clsInfoProveedores.TipoProveedor.PROVEEDOR ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
+            barPredeterminarResgistro.Visibility = Tipo == clsInfoProveedores.TipoProveedor.Proveedor ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
         }
 
         /// <summary>
@@ -155,11 +155,11 @@ namespace Cheques
         {
             _EsCompraSimplificado = pEsSimplificado;
             Tipo = pTipo;
-            if (pTipo == clsInfoProveedores.TipoProveedor.PROVEEDOR)
+            if (pTipo == clsInfoProveedores.TipoProveedor.Proveedor)
                 _Titulo = "Proveedores";
             else if (pTipo == clsInfoProveedores.TipoProveedor.CLIENTE)
                 _Titulo = "Clientes de Ventas";
-            else if (pTipo == clsInfoProveedores.TipoProveedor.CLIENTE_CANA)
+            else if (pTipo == clsInfoProveedores.TipoProveedor.ClienteCania)
                 _Titulo = "Cliente de Caña";
 
             _InfoProveedor = new clsInfoProveedores();
@@ -215,8 +215,8 @@ namespace Cheques
                 ckMoroso.Enabled = ModificarCreditos;
             }
 
-            if (Tipo == clsInfoProveedores.TipoProveedor.CLIENTE_CANA ||
-                Tipo == clsInfoProveedores.TipoProveedor.PROVEEDOR_CANA || Tipo == clsInfoProveedores.TipoProveedor.PROVEEDOR
+            if (Tipo == clsInfoProveedores.TipoProveedor.ClienteCania ||
+                Tipo == clsInfoProveedores.TipoProveedor.Proveedor || Tipo == clsInfoProveedores.TipoProveedor.Proveedor
              )
             {
                 lblClaseProveedor.Visible = txtClaseProveedor.Visible = btnBuscarClaseProveedor.Visible = btnLimpiarClaseProveedor.Visible = false;
@@ -243,11 +243,11 @@ namespace Cheques
             else
                 tbcInformacion.Tabs["Descuentos"].Visible = false;
 
-            tbcInformacion.Tabs["Conta"].Visible = tbcInformacion.Tabs["FormaPago"].Visible = Tipo == clsInfoProveedores.TipoProveedor.PROVEEDOR;
+            tbcInformacion.Tabs["Conta"].Visible = tbcInformacion.Tabs["FormaPago"].Visible = Tipo == clsInfoProveedores.TipoProveedor.Proveedor;
             tbcInformacion.Tabs["Tramites"].Visible = Tipo == clsInfoProveedores.TipoProveedor.CLIENTE;
             tbcInformacion.Tabs["Login"].Visible = Tipo == clsInfoProveedores.TipoProveedor.CLIENTE;
             tbcInformacion.Tabs["Carnet"].Visible = Tipo == clsInfoProveedores.TipoProveedor.CLIENTE;
-            tbcInformacion.Tabs["Exoneracion"].Visible = (Tipo == clsInfoProveedores.TipoProveedor.CLIENTE || Tipo == clsInfoProveedores.TipoProveedor.CLIENTE_CANA);
+            tbcInformacion.Tabs["Exoneracion"].Visible = (Tipo == clsInfoProveedores.TipoProveedor.CLIENTE || Tipo == clsInfoProveedores.TipoProveedor.ClienteCania);
             tbcInformacion.Tabs["Promociones"].Visible = Tipo == clsInfoProveedores.TipoProveedor.CLIENTE &&
                                                          ExistePermiso.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncPromociones");
 
@@ -299,7 +299,7 @@ namespace Cheques
             
             barAsignarVendedores.Visibility = Tipo == clsInfoProveedores.TipoProveedor.CLIENTE ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
-            _Modulo = Tipo == clsInfoProveedores.TipoProveedor.CLIENTE ? clsInfoBitacoraMovimientos.Modulos.CLIENTES : clsInfoBitacoraMovimientos.Modulos.PROVEEDORES;
+            _Modulo = Tipo == clsInfoProveedores.TipoProveedor.CLIENTE ? clsInfoBitacoraMovimientos.Modulos.Clientes : clsInfoBitacoraMovimientos.Modulos.Proveedores;
 
             // Expects cboTipoDocumento to hold a numeric value. CargarCombos selects its first
             // row, so an empty list or null value throws here. Only document type 4 shows the

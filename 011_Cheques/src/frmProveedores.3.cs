@@ -84,7 +84,7 @@ namespace Cheques
         /// </summary>
         protected override void Exportar()
         {
-            if (Tipo == clsInfoProveedores.TipoProveedor.PROVEEDOR)
+            if (Tipo == clsInfoProveedores.TipoProveedor.Proveedor)
             {
                 var Formu = new frmExportarDatos(frmExportarDatos.ConsultasExportar.Proveedores);
                 Formu.ShowDialog();

@@ -85,12 +85,12 @@ namespace Cheques
             // When automatic numbering is on, the next code is fetched and the box is locked.
             // Customer codes are padded with leading zeros up to the configured digit count, while
             // supplier codes are not padded.
-            if (Tipo == clsInfoProveedores.TipoProveedor.Cliente && clsDatosGlobales.GConf.ConsecutivoClientes)
+            if (Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas && clsDatosGlobales.GConf.ConsecutivoClientes)
             {
                 txtCodigo.Enabled = false;
                 txtCodigo.Text = clsArchivoBanco.ColocaCerosInicio(clsDatosGlobales.GConf.DigitosConsCliente, new BLLCheques.clsProveedores().CargarConsecutivo(Tipo, GIdEmpresa).ToString());
             }
-            else if (Tipo == clsInfoProveedores.TipoProveedor.Prov && clsDatosGlobales.GConf.ConsecutivoProveedores)
+            else if (Tipo == clsInfoProveedores.TipoProveedor.Proveedor && clsDatosGlobales.GConf.ConsecutivoProveedores)
             {
                 txtCodigo.Enabled = false;
                 txtCodigo.Text = new BLLCheques.clsProveedores().CargarConsecutivo(Tipo, GIdEmpresa).ToString();
@@ -102,9 +102,9 @@ namespace Cheques
             txtClaseProveedor.Text = "";
             txtClaseProveedor.Tag = "-1";
             ckEsDistribuir.Checked = false;
-            ckEsDistribuir.Visible = Tipo == clsInfoProveedores.TipoProveedor.Cliente;
+            ckEsDistribuir.Visible = Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas;
             dtpFechaNac.DateTime = DateTime.Today;
-            lblLimiteConsig.Visible = txtLimiteConsig.Visible = Tipo == clsInfoProveedores.TipoProveedor.Cliente;
+            lblLimiteConsig.Visible = txtLimiteConsig.Visible = Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas;
             txtConsigActual.Value = txtLimiteConsig.Value = 0;
             txtUbicacion.Text = string.Empty;
             txtUbicacion.Tag = "-1";
@@ -142,7 +142,7 @@ namespace Cheques
             CargarGridPromociones(-1);
 
             // Branches apply only to customers; -2 matches the unsaved id set above.
-            if (Tipo == clsInfoProveedores.TipoProveedor.Cliente)
+            if (Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas)
                 CargarGridSucursales(-2);
 
             txtCedula.Tag = "";
@@ -165,7 +165,7 @@ namespace Cheques
             if (picFoto.Tag.ToString() != "")
                 miByte = clsUtilidades.ImagenABytes(picFoto.Image);
 
-            if (Tipo == clsInfoProveedores.TipoProveedor.Cliente && VerificarCambiosEnDescuentos())
+            if (Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas && VerificarCambiosEnDescuentos())
             {
                 // Branches are looked up with the id still held from Nuevo or the last load,
                 // before _InfoProveedor is rebuilt from the form. For a record started with Nuevo
@@ -202,14 +202,14 @@ namespace Cheques
             // An exemption is stored only for customers or records of both kinds, and only when
             // its percentage is above zero and a document number is present. The percentage is
             // taken from the combo or the masked box, depending on _AplicaCambioExo.
-            if (Tipo == clsInfoProveedores.TipoProveedor.Cliente || Tipo == clsInfoProveedores.TipoProveedor.Ambos)
+            if (Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas || Tipo == clsInfoProveedores.TipoProveedor.Ambos)
                 if (double.Parse(_AplicaCambioExo ? cboPorcExoneracion.Value.ToString() : mskPorcExoneracion.Value.ToString()) > 0 && txtDocumentoExo.Text != "")
                     infoExonera = new clsInfoProveedorExonera(-1, GIdEmpresa, double.Parse(_AplicaCambioExo ? cboPorcExoneracion.Value.ToString() : mskPorcExoneracion.Value.ToString()), txtNombreInstitucion.Text, dtpFechaExonera.DateTime, int.Parse(cboTipoDocumento.Value.ToString()), txtDocumentoExo.Text, dtpFechaVencimientoExo.DateTime);
 
             // For a supplier paid by method 2, the bank grid's pending cell edit is committed
             // first; if that commit throws, the save is abandoned before anything is written, so
             // no record, login or exemption is stored.
-            if (_Tipo == clsInfoProveedores.TipoProveedor.Prov && int.Parse(cboFormaPago.Value.ToString()) == 2)
+            if (_Tipo == clsInfoProveedores.TipoProveedor.Proveedor && int.Parse(cboFormaPago.Value.ToString()) == 2)
             {
                 try
                 {
@@ -234,11 +234,11 @@ namespace Cheques
             ModficarClasificaciones(_InfoProveedor.IdProveedor);
             ModificarProveedores(_InfoProveedor.IdProveedor);
             ModificarPromociones(_InfoProveedor.IdProveedor);
-            if (_Tipo == clsInfoProveedores.TipoProveedor.Prov)
+            if (_Tipo == clsInfoProveedores.TipoProveedor.Proveedor)
                 ModificarCuentasBancarias(_InfoProveedor.IdProveedor);
 
             BLLCheques.clsBitacoraMovimientos InfoBitacoraMovimientos = new BLLCheques.clsBitacoraMovimientos();
-            InfoBitacoraMovimientos.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Insertar, _Modulo, _InfoProveedor.IdProveedor.ToString(), _InfoProveedor.NombreProveedor));
+            InfoBitacoraMovimientos.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Agregar, _Modulo, _InfoProveedor.IdProveedor.ToString(), _InfoProveedor.NombreProveedor));
         }
         #endregion "Este es el metodo Agregar()"
 
@@ -274,7 +274,7 @@ namespace Cheques
             // The branch prompts appear only for customers, and only when discounts or promotions
             // differ from what was loaded. Each question is asked on its own, so the user can copy
             // one kind without the other.
-            if (Tipo == clsInfoProveedores.TipoProveedor.Cliente && (VerificarCambiosEnDescuentos() || VerificarCambiosEnPromociones()))
+            if (Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas && (VerificarCambiosEnDescuentos() || VerificarCambiosEnPromociones()))
             {
                 DataSet DsResultado = new BLLCheques.clsProveedores().CargarHijosProveedorPadre(GIdEmpresa, _InfoProveedor.IdProveedor);
                 if (DsResultado.Tables[0].Rows.Count > 0)
@@ -321,13 +321,13 @@ namespace Cheques
             }
 
               clsInfoProveedorExonera infoExonera = null;
-            if (Tipo == clsInfoProveedores.TipoProveedor.Cliente || Tipo == clsInfoProveedores.TipoProveedor.Ambos)
+            if (Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas || Tipo == clsInfoProveedores.TipoProveedor.Ambos)
                 if (double.Parse(_AplicaCambioExo ? cboPorcExoneracion.Value.ToString() : mskPorcExoneracion.Value.ToString()) > 0 && txtDocumentoExo.Text != "")
                     infoExonera = new clsInfoProveedorExonera(_InfoProveedor.IdProveedor, GIdEmpresa, double.Parse(_AplicaCambioExo ? cboPorcExoneracion.Value.ToString() : mskPorcExoneracion.Value.ToString()), txtNombreInstitucion.Text, dtpFechaExonera.DateTime, int.Parse(cboTipoDocumento.Value.ToString()), txtDocumentoExo.Text, dtpFechaVencimientoExo.DateTime);
 
             // Same rule as in Agregar: a failed commit of the bank grid ends the save with nothing
             // stored and no log entry.
-            if (_Tipo == clsInfoProveedores.TipoProveedor.Prov && int.Parse(cboFormaPago.Value.ToString()) == 2)
+            if (_Tipo == clsInfoProveedores.TipoProveedor.Proveedor && int.Parse(cboFormaPago.Value.ToString()) == 2)
             {
                 try
                 {
@@ -346,7 +346,7 @@ namespace Cheques
             ModficarClasificaciones(_InfoProveedor.IdProveedor);
             ModificarProveedores(_InfoProveedor.IdProveedor);
             ModificarPromociones(_InfoProveedor.IdProveedor);
-            if (_Tipo == clsInfoProveedores.TipoProveedor.Prov)
+            if (_Tipo == clsInfoProveedores.TipoProveedor.Proveedor)
                 ModificarCuentasBancarias(_InfoProveedor.IdProveedor);
 
             BLLCheques.clsBitacoraMovimientos InfoBitacoraMovimientos = new BLLCheques.clsBitacoraMovimientos();

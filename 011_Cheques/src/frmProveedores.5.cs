@@ -143,7 +143,7 @@ namespace Cheques
             // invoicing is on, and to simplified purchases under either electronic invoicing or
             // simplified purchase registration. Suppliers outside those cases skip the whole
             // block.
-            if ((clsDatosGlobales.GConf.FacturacionElectronica && (Tipo == InfoCheques.clsInfoProveedores.TipoProveedor.Cliente || _EsCompraSimplificado)) || (clsDatosGlobales.GConf.RegistroComprasSimplificado && _EsCompraSimplificado))
+            if ((clsDatosGlobales.GConf.FacturacionElectronica && (Tipo == InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas || _EsCompraSimplificado)) || (clsDatosGlobales.GConf.RegistroComprasSimplificado && _EsCompraSimplificado))
             {
                 if (clsUtilidades.ControlVacio(txtEmail))
                 {
@@ -218,7 +218,7 @@ namespace Cheques
                 // For a customer with a branch, the ID is checked for duplicates only when
                 // txtCedula.Tag is non-empty and differs from the typed ID, so reusing the Tag
                 // value does not count as a duplicate. Every other record is always checked.
-                if (txtSucursal.Text != "" && Tipo == InfoCheques.clsInfoProveedores.TipoProveedor.Cliente)
+                if (txtSucursal.Text != "" && Tipo == InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas)
                 {
                     if (txtCedula.Tag.ToString() != "" && txtCedula.Tag.ToString() != txtCedula.Text)
                     {
@@ -245,7 +245,7 @@ namespace Cheques
                     if (VerificaCodigoDuplicado())
                         return false;
 
-                if (txtSucursal.Text != "" && Tipo == InfoCheques.clsInfoProveedores.TipoProveedor.Cliente)
+                if (txtSucursal.Text != "" && Tipo == InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas)
                 {
                     if (txtCedula.Tag.ToString() != "" && txtCedula.Tag.ToString() != txtCedula.Text && _CedulaCargada != txtCedula.Text)
                     {
@@ -289,7 +289,7 @@ namespace Cheques
 
             switch (int.Parse(cboTipoIdentificacion.Value.ToString()))
             {
-                case (int)InfoCheques.clsInfoEmpresa.TiposNumIdentificacion.Fisica:
+                case (int)InfoCheques.clsInfoEmpresa.TiposEmpresa.PersonaFisica:
 
                     // A physical ID needs at least 2, 4 and 4 characters per group, for example
                     // "01-2345-6789", and the first group must start with "0".
@@ -313,7 +313,7 @@ namespace Cheques
 
                     break;
 
-                case (int)InfoCheques.clsInfoEmpresa.TiposNumIdentificacion.Juridica:
+                case (int)InfoCheques.clsInfoEmpresa.TiposEmpresa.PersonaJuridica:
 
                     // A legal-entity ID needs at least 1, 3 and 6 characters per group, for
                     // example "3-101-123456".
@@ -330,7 +330,7 @@ namespace Cheques
                     break;
             }
 
-            if (int.Parse(cboTipoIdentificacion.Value.ToString()) == (int)InfoCheques.clsInfoEmpresa.TiposNumIdentificacion.DImex)
+            if (int.Parse(cboTipoIdentificacion.Value.ToString()) == (int)InfoCheques.clsInfoEmpresa.TiposEmpresa.Dimex)
             {
                 // DIMEX is checked only by total length, with at least 12 characters and no group
                 // structure.
@@ -701,7 +701,7 @@ namespace Cheques
             if (Tipo == InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor)
                 tipo = frmBusquedaBlanco.TiposBusqueda.Proveedores;
 
-            else if (Tipo == InfoCheques.clsInfoProveedores.TipoProveedor.Cliente)
+            else if (Tipo == InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas)
                 tipo = frmBusquedaBlanco.TiposBusqueda.Clientes;
 
 

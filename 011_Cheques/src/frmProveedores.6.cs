@@ -163,7 +163,7 @@ namespace Cheques
             ckTiquete.Checked = _InfoProveedor.Tiquete;
             CargarExoneraciones(pIdProveedor, GIdEmpresa);
             CargarGridPromociones(_InfoProveedor.IdProveedor);
-            if (Tipo == InfoCheques.clsInfoProveedores.TipoProveedor.Cliente)
+            if (Tipo == InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas)
                 CargarGridSucursales(pIdProveedor);
             PermisoInfoCritica(false);
             dtpFechaApertura.Value = _InfoProveedor.FechaApertura;
@@ -171,7 +171,7 @@ namespace Cheques
         }
         private void PermisoInfoCritica(bool pEsNuevo)
         {
-            if (Tipo == InfoCheques.clsInfoProveedores.TipoProveedor.Cliente)
+            if (Tipo == InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas)
             {
                 if (!pEsNuevo && !_ValorSIC && !_TienePermisoInfoCritica)
                     cboTipoIdentificacion.Enabled = false;
@@ -307,7 +307,7 @@ namespace Cheques
         }
         private void ValidacionDireccion(int pIdDistrito)
         {
-            if (clsDatosGlobales.GConf.FacturacionElectronica && Tipo == InfoCheques.clsInfoProveedores.TipoProveedor.Cliente)
+            if (clsDatosGlobales.GConf.FacturacionElectronica && Tipo == InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas)
             {
                 lblValidacionDireccion.Visible = pIdDistrito == -1 ? false : true;
             }

@@ -237,7 +237,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda fBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.De_Movimiento, InfoCheques.clsInfoCuentas.Estados.Todos));
+                frmBusqueda fBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.De_Movimiento, InfoCheques.clsInfoCuentas.Estados.Todas));
                 // The account type is set before the dialog is shown so the search can use it.
                 fBusqueda.TipoCuenta = InfoCheques.clsInfoCuentas.TiposCuenta.Asientos;
                 fBusqueda.ShowDialog();
@@ -257,7 +257,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda fBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.De_Movimiento, InfoCheques.clsInfoCuentas.Estados.Todos));
+                frmBusqueda fBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.De_Movimiento, InfoCheques.clsInfoCuentas.Estados.Todas));
                 // Same as for the payable account, with a different account type, before the
                 // dialog is shown.
                 fBusqueda.TipoCuenta = InfoCheques.clsInfoCuentas.TiposCuenta.cuentaCobrarPago;
@@ -308,7 +308,7 @@ namespace Cheques
                 // screen is in customer mode.
                 frmBusquedaBlanco.TiposBusqueda fBus = frmBusquedaBlanco.TiposBusqueda.Proveedores;
 
-                if (Tipo == clsInfoProveedores.TipoProveedor.Clientes)
+                if (Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas)
                     fBus = frmBusquedaBlanco.TiposBusqueda.Clientes;
 
                 frmBusquedaBlanco fBusqueda = new frmBusquedaBlanco(fBus, null, "", false);
@@ -344,7 +344,7 @@ namespace Cheques
                 return;
 
             // Types other than customer or supplier open no synchronization screen.
-            if (Tipo == clsInfoProveedores.TipoProveedor.Clientes)
+            if (Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas)
             {
                 frmSincronizacionArticulos f = new frmSincronizacionArticulos(frmSincronizacionArticulos.TiposSincronizacion.Clientes);
                 f.ShowDialog();
@@ -420,7 +420,7 @@ namespace Cheques
             }
             else
             {
-                if (Tipo == clsInfoProveedores.TipoProveedor.Clientes)
+                if (Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas)
                     txtLimiteCredito.Enabled = new BLLCheques.clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)InfoCheques.clsInfoUsuarios.Modulos.Ventas, "fncCreditosClientes");
                 else
                     txtLimiteCredito.Enabled = true;
@@ -539,7 +539,7 @@ namespace Cheques
 
             // IdProveedor -2 marks a record not yet saved. A consecutive foreign ID is generated
             // only for new records, never over an existing one.
-            if (int.Parse(cboTipoIdentificacion.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.Extrajero && _InfoProveedor.IdProveedor == -2)
+            if (int.Parse(cboTipoIdentificacion.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.Extranjera && _InfoProveedor.IdProveedor == -2)
             {
                 clsProveedores cProv = new clsProveedores();
                 txtCedula.Text = cProv.CargarConsecutivoCedulaExtrajera(GIdEmpresa, int.Parse(cboTipoIdentificacion.Value.ToString()));
@@ -640,7 +640,7 @@ namespace Cheques
                 // For a physical-person ID the first character of the masked value is skipped
                 // before the lookup. Every other ID type is sent whole. Dashes are removed at the
                 // call below.
-                string Cedula = int.Parse(cboTipoIdentificacion.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.Cedula_Fisica ? txtCedula.Value.ToString().Substring(1).Trim() : txtCedula.Value.ToString().Trim();
+                string Cedula = int.Parse(cboTipoIdentificacion.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.CedulaFisica ? txtCedula.Value.ToString().Substring(1).Trim() : txtCedula.Value.ToString().Trim();
 
                 lblCargando.Visible = true;
                 lblCargando.Text = "Verificando...";

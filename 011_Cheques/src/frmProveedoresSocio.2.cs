@@ -176,7 +176,7 @@ namespace Cheques
 
             switch (int.Parse(cboTipoIdentificacion.Value.ToString()))
             {
-                case (int)clsInfoProveedores.TiposIdentificacion.Fisica:
+                case (int)clsInfoProveedores.TiposIdentificacion.CedulaFisica:
                     if (Cedula[0].Length < 2 || Cedula[1].Length < 4 || Cedula[2].Length < 4)
                     {
                         frmMensajes Datos = new frmMensajes("Formato para el tipo de Cédula Física incorrecto, favor verificar.", "Cédula", frmMensajes.eMensajesTipo.Informacion);
@@ -190,7 +190,7 @@ namespace Cheques
                         return false;
                     }
                     break;
-                case (int)clsInfoProveedores.TiposIdentificacion.Juridica:
+                case (int)clsInfoProveedores.TiposIdentificacion.CedulaJuridica:
                     if (Cedula[0].Length < 1 || Cedula[1].Length < 3 || Cedula[2].Length < 6)
                     {
                         frmMensajes Datos = new frmMensajes("Formato para el tipo de Cédula Jurídica incorrecto, favor verificar.", "Cédula", frmMensajes.eMensajesTipo.Informacion);
@@ -213,7 +213,7 @@ namespace Cheques
             // Cliente.
             if (clsDatosGlobales.GConf.FacturacionElectronica)
             {
-                if (_Tipo == InfoCheques.clsInfoProveedores.TipoProveedor.Cliente)
+                if (_Tipo == InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas)
                 {
                     if (clsUtilidades.ControlVacio(txtEmail))
                     {
@@ -508,7 +508,7 @@ namespace Cheques
         {
             if (clsDatosGlobales.GConf.FacturacionElectronica)
             {
-                if (_Tipo == clsInfoProveedores.TipoProveedor.Cliente)
+                if (_Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas)
                     lblValidacionDireccion.Visible = (pIdDistrito != -1);
             }
         }

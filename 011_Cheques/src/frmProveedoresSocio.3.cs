@@ -125,7 +125,7 @@ namespace Cheques
         {
             // This reads the first selected row, not the active row. It depends on
             // dgPagos_MouseDown having selected exactly one row before the menu opened.
-            clsUtilidades.ImprimirDocumentoFacturacion(this, Int64.Parse(dgPagos.Selected.Rows[0].Cells["IdCompraVenta"].Value.ToString()), clsInfoComprasVentas.Tipos.Factura,
+            clsUtilidades.ImprimirDocumentoFacturacion(this, Int64.Parse(dgPagos.Selected.Rows[0].Cells["IdCompraVenta"].Value.ToString()), clsInfoComprasVentas.Tipos.Ventas,
                                                        true, false, clsDatosGlobales.GConf, false);
         }
 
@@ -235,7 +235,7 @@ namespace Cheques
             // && binds tighter than ||, so REG0 always loads a generated consecutive number, while
             // CedulaExtranjero loads one only when IdProveedor is -2.
             if (int.Parse(cboTipoIdentificacion.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.REG0 ||
-                int.Parse(cboTipoIdentificacion.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.CedulaExtranjero && _InfoProveedor.IdProveedor == -2)
+                int.Parse(cboTipoIdentificacion.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.Extranjera && _InfoProveedor.IdProveedor == -2)
             {
                 BLLCheques.clsProveedores ClaseProveedor = new BLLCheques.clsProveedores();
                 txtCedula.Text = ClaseProveedor.CargarConsecutivoCedulaExtrajera(GIdEmpresa, int.Parse(cboTipoIdentificacion.Value.ToString()));

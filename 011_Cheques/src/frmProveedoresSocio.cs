@@ -71,7 +71,7 @@ namespace Cheques
         /// <summary>
         ///     The _ tipo
         /// </summary>
-        private clsInfoProveedores.TipoProveedor _Tipo = clsInfoProveedores.TipoProveedor.SOCIO;
+        private clsInfoProveedores.TipoProveedor _Tipo = clsInfoProveedores.TipoProveedor.Socio;
 
         /// <summary>
         ///     Required designer variable.

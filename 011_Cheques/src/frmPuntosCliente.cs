@@ -133,9 +133,9 @@ namespace Cheques
                             InfoCheques.clsInfoProveedores.TipoProveedor.Usuarios, clsDatosGlobales.GIdEmpresa, 0.0, 0, 0.0, false,
                             double.Parse(txtDescuento.Value.ToString()), InfoCheques.clsInfoProveedores.Tipos.PersonasFisica, txtContacto.Text, "",
                             txtEmail.Text, txtDireccion.Text, txtCondiciones.Text, -1, pCodigoProveedor, 0.0, 2, -1, -1, InfoCheques.clsInfoCheque.Tipos.Banco,
-                            "-1", "", "", InfoCheques.clsInfoProveedores.Estados.Registrado, picSIC.Visible, 0, txtCodigo.Text, null, InfoCheques.clsInfoProveedores.Regiones.CostaRica, "", "", "", "", -1,
+                            "-1", "", "", InfoCheques.clsInfoProveedores.Estados.Activo, picSIC.Visible, 0, txtCodigo.Text, null, InfoCheques.clsInfoProveedores.Regiones.Nacional, "", "", "", "", -1,
                             DateTime.Parse("1990/01/01"), false, 0.0, 0.0, picMaster.Visible, -1, "", false, -1,
-                            InfoCheques.clsInfoProveedores.TiposIdentificacion.Ninguna, false, false, "", false, InfoCheques.clsInfoProveedores.TiposExenciones.Ninguno, false, false, DateTime.Now);
+                            InfoCheques.clsInfoProveedores.TiposIdentificacion.Indefinido, false, false, "", false, InfoCheques.clsInfoProveedores.TiposExenciones.Ninguna, false, false, DateTime.Now);
                 vProveedores.InsertarProveedor(infoProveedor);
             }
             else
@@ -321,13 +321,13 @@ namespace Cheques
             if (cboTipoIdentificacion.Value != null)
             {
                 if (int.Parse(cboTipoIdentificacion.Value.ToString()) ==
-                    (int)InfoCheques.clsInfoPersonaSIC.TiposIdentificacion.Cedula)
+                    (int)InfoCheques.clsInfoPersonaSIC.TiposIdentificacion.Fisico)
                 {
                     // Physical cédula mask: 1 + 4 + 4 digits.
                     txtCedula.Mask = "0-0000-0000";
                 }
                 else if (int.Parse(cboTipoIdentificacion.Value.ToString()) ==
-                    (int)InfoCheques.clsInfoPersonaSIC.TiposIdentificacion.Juridica)
+                    (int)InfoCheques.clsInfoPersonaSIC.TiposIdentificacion.Juridico)
                 {
                     // Legal-entity mask: 1 + 3 + 6 digits.
                     txtCedula.Mask = "0-000-000000";

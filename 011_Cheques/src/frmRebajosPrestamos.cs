@@ -368,7 +368,7 @@ namespace Cheques {
 
         private void btnBuscarClienteCania_Click(object sender, EventArgs e) {
             try {
-                frmBusqueda frmb = new frmBusqueda("Clientes de Caña", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteCana, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Todos));
+                frmBusqueda frmb = new frmBusqueda("Clientes de Caña", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteCania, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Todos));
 
                 frmb.ShowDialog();
 

@@ -398,7 +398,7 @@ namespace Cheques
                                                 Microsoft.VisualBasic.FileSystem.Rename(this._Archivo, System.IO.Path.GetDirectoryName(this._Archivo) + "\\" + System.IO.Path.GetFileNameWithoutExtension(this._Archivo) + "_" + pTipoRecepcion.ToString() + ".xml");
                                             }
                                         }
-                                        if (infoDocumentoRecepcion.TipoDocumentoRecepcion == clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.RecepcionAceptado)
+                                        if (infoDocumentoRecepcion.TipoDocumentoRecepcion == clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.Aceptado)
                                         {
                                             // Two digits are read starting at index 29 of the
                                             // numeric key, and the value 3 selects the credit-note
@@ -507,7 +507,7 @@ namespace Cheques
         private void CambioControles()
         {
             this.btnCargarXML.Enabled = false;
-            if (_Estado == clsInfoDocumentosRecepcion.Estados.Aceptado || _Estado == clsInfoDocumentosRecepcion.Estados.Aceptado_Parcial || _Estado == clsInfoDocumentosRecepcion.Estados.Rechazado || clsDatosGlobales.GConf.EmisorNoReceptor)
+            if (_Estado == clsInfoDocumentosRecepcion.Estados.Aprobada || _Estado == clsInfoDocumentosRecepcion.Estados.Aceptado_Parcial || _Estado == clsInfoDocumentosRecepcion.Estados.Rechazado || clsDatosGlobales.GConf.EmisorNoReceptor)
             {
                 this.barAceptar.Enabled = this.barAceptarParcial.Enabled = this.barRechazar.Enabled = false;
                 this.barAceptar.Visibility = _EsImportar ? DevExpress.XtraBars.BarItemVisibility.Never : DevExpress.XtraBars.BarItemVisibility.Always;
@@ -535,10 +535,10 @@ namespace Cheques
                 bool noesValido = false;
                 switch (clsDatosGlobales.GInfoEmpresa.Tipo)
                 {
-                    case clsInfoEmpresa.TiposEmpresa.Fisica: noesValido = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.Fisico; break ;
-                    case clsInfoEmpresa.TiposEmpresa.Juridica: noesValido = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.Juridico; break;
-                    case clsInfoEmpresa.TiposEmpresa.DIMEX: noesValido = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.DIMEX; break;
-                    case clsInfoEmpresa.TiposEmpresa.NITE: noesValido = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.NITE; break;
+                    case clsInfoEmpresa.TiposEmpresa.PersonaFisica: noesValido = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.Fisico; break ;
+                    case clsInfoEmpresa.TiposEmpresa.PersonaJuridica: noesValido = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.Juridico; break;
+                    case clsInfoEmpresa.TiposEmpresa.Dimex: noesValido = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.Dimex; break;
+                    case clsInfoEmpresa.TiposEmpresa.Nite: noesValido = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.Nite; break;
                 }
 
 
@@ -590,7 +590,7 @@ namespace Cheques
             // Actions require either a file chosen in this screen or an externally supplied XML.
             if (_Archivo != null || _EsExterno)
             {
-                this.EnviarRecepcion(clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.RecepcionAceptado);
+                this.EnviarRecepcion(clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.Aceptado);
             }
             else
             {
@@ -616,7 +616,7 @@ namespace Cheques
                     frmMensajes frmMensajes = new frmMensajes("¿Desea Aceptar parcialmente el documento?", "Recepción Documento", frmMensajes.eMensajesTipo.Pregunta);
                     if (frmMensajes.Presionado == (frmMensajes.eMensajesBoton.Si))
                     {
-                        this.EnviarRecepcion(clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.RecepcionParcialmenteAceptado);
+                        this.EnviarRecepcion(clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.Aceptado);
                     }
                 }
             }
@@ -642,7 +642,7 @@ namespace Cheques
                     frmMensajes frmMensajes = new frmMensajes("¿Desea Rechazar el documento?", "Recepción Documento", frmMensajes.eMensajesTipo.Pregunta);
                     if (frmMensajes.Presionado == (frmMensajes.eMensajesBoton.Si))
                     {
-                        this.EnviarRecepcion(clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.RecepcionRechazado);
+                        this.EnviarRecepcion(clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.Rechazo);
                     }
                 }
             }

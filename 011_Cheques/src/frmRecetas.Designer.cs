@@ -1097,7 +1097,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda Busqueda = new frmBusqueda("Paciente", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente,GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.TODOS));
+                frmBusqueda Busqueda = new frmBusqueda("Paciente", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas,GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Todos));
                 Busqueda.ShowDialog();
                 if (Busqueda.FilaSeleccionada != null)
                 {
@@ -1225,7 +1225,7 @@ namespace Cheques
                 }
                 else
                 {
-                    lInfoArticulo = BLLArticulo.CargarArticuloXCodigos(GIdEmpresa,e.Cell.Value.ToString(), clsDatosGlobales.GConf, -1, InfoCheques.clsInfoArticulos.Estados.TODOS, -1, InfoCheques.clsInfoArticulos.Tipos.TODOS);
+                    lInfoArticulo = BLLArticulo.CargarArticuloXCodigos(GIdEmpresa,e.Cell.Value.ToString(), clsDatosGlobales.GConf, -1, InfoCheques.clsInfoArticulos.Estados.Todos, -1, InfoCheques.clsInfoArticulos.Tipos.Todos);
                 }
 
                 if (lInfoArticulo != null)

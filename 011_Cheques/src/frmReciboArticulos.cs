@@ -62,7 +62,7 @@ namespace Cheques
             if (cboMoneda.Rows.Count > 0) cboMoneda.Value = clsDatosGlobales.GConf.MonedaDefecto;
 
             BLLCheques.clsComprasVentas vBLLCompraVenta = new BLLCheques.clsComprasVentas();
-            cboTipoFactura.DataSource = vBLLCompraVenta.CargarTiposFacturaComprasVentas(clsInfoComprasVentas.Tipos.FacturaVenta, clsDatosGlobales.GConf.HabilitarApartados);
+            cboTipoFactura.DataSource = vBLLCompraVenta.CargarTiposFacturaComprasVentas(clsInfoComprasVentas.Tipos.Ventas, clsDatosGlobales.GConf.HabilitarApartados);
             cboTipoFactura.ValueMember = "Codigo";
             cboTipoFactura.DisplayMember = "Descripcion";
             cboTipoFactura.DisplayLayout.Bands[0].Columns["Codigo"].Hidden = true;
@@ -129,7 +129,7 @@ namespace Cheques
 
                 if (pIdProveedor != -1)
                     _InfoClienteProveedor = vBLLProveedores.CargarProveedorXId(pIdProveedor, GIdEmpresa);
-                else _InfoClienteProveedor = vBLLProveedores.CargarProveedorXCodigo(pCodigo, clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa);
+                else _InfoClienteProveedor = vBLLProveedores.CargarProveedorXCodigo(pCodigo, clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
 
                 if (null != _InfoClienteProveedor)
                 {
@@ -245,7 +245,7 @@ namespace Cheques
             clsInfoArticulos.TiposUsados vTipoUsado = (clsInfoArticulos.TiposUsados)int.Parse(cboCondicion.Value.ToString());
             switch (vTipoUsado)
             {
-                case clsInfoArticulos.TiposUsados.NINGUNO:
+                case clsInfoArticulos.TiposUsados.Ninguno:
                     {
                         vTarifaImpuesto = (double)clsUtilidades.ValorCelda(cboCabys.Value.ToString());
                         // The final price is taken as tax-included at the rate read from the CABYS
@@ -278,7 +278,7 @@ namespace Cheques
                                 (double)clsUtilidades.ValorCelda(txtPrecioArticuloUsado.Value.ToString()),//PrecioVenta
                                 vPrecio,//Costo
                                 InfoCheques.clsInfoArticulos.Estados.Activo,//Estado
-                                clsInfoArticulos.Tipos.Producto_Terminado,//Tipo
+                                clsInfoArticulos.Tipos.ProductoTerminado,//Tipo
                                 1,//Impuesto
                                 cboPresentacion.Value.ToString(),//NoCodigoTributarioVenta
                                 false,//Mantenimiento
@@ -303,7 +303,7 @@ namespace Cheques
 
             // The invoice number comes from the box's own sequence only when ConsecutivoXCaja is
             // set. Otherwise it comes from sequence 0.
-            String vNumFactura = new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.FacturaVenta,
+            String vNumFactura = new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.Ventas,
                                 clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0);
 
             clsInfoComprasVentas vInfoComprasVentas = new InfoCheques.clsInfoComprasVentas(
@@ -317,8 +317,8 @@ cboMoneda.Value.ToString(), //Moneda
 vTaxExento,
 vTax,
 _TipoCambio,
-clsInfoComprasVentas.Tipos.FacturaVenta,
-clsInfoComprasVentas.Estados.Activo,
+clsInfoComprasVentas.Tipos.Ventas,
+clsInfoComprasVentas.Estados.Activa,
 GIdEmpresa,
 cboTipoFactura.Value.ToString() == "Contado" ? "Crédito" : cboTipoFactura.Value.ToString(), //TipoPago
 cboTipoFactura.Value.ToString() == "Contado" ? dtpFecha.DateTime : dtpFechaVencimiento.DateTime,//FechaVencimiento
@@ -356,7 +356,7 @@ clsDatosGlobales.GNumCaja);
                         vPriceBase,//MontoTotalTotal
                         _InfoArticuloNuevo.Impuesto,
                         0,//Descuento
-                        InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta,
+                        InfoCheques.clsInfoComprasVentas.Tipos.Ventas,
                         0,//Arancel
                         false,//AplicoImpuestoPropio
                         txtArticuloNuevo.Text,
@@ -367,14 +367,14 @@ clsDatosGlobales.GNumCaja);
                         "",//Observaciones
                         null,//Distribuciones
                         null,//Seriales
-                        InfoCheques.clsInfoComprasVentasDetalle.Estados.Activo,
+                        InfoCheques.clsInfoComprasVentasDetalle.Estados.Activa,
                         true,//pVisible
                         _InfoArticuloNuevo.Costo, 0, "", 0, null
             ,-1,
             0
             , vPriceBase * _InfoArticuloNuevo.Impuesto / 100
-            ,clsInfoComprasVentasImpuestos.TiposProductos.Mercancias
-            ,clsInfoArticulos.TiposUsados.NINGUNO
+            ,clsInfoComprasVentasImpuestos.TiposProductos.Bien
+            ,clsInfoArticulos.TiposUsados.Ninguno
             , -1
             ,""
             ,
@@ -397,7 +397,7 @@ clsDatosGlobales.GNumCaja);
             }
 
             // Nota de crédito por el artículo usado, aplicada a la factura
-            String vNumNotaCredito = new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.NotaCreditoVenta, clsDatosGlobales.GNumCaja);
+            String vNumNotaCredito = new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.NotaCreditoCXC, clsDatosGlobales.GNumCaja);
             // The credit note carries the used item's price as its amount, with no tax. It
             // references the invoice number, and its description is "Recibo de Producto".
             clsInfoComprasVentas vInfoNotaCredito = new InfoCheques.clsInfoComprasVentas(
@@ -411,8 +411,8 @@ cboMoneda.Value.ToString(), //Moneda
 0,
 double.Parse(txtPrecioArticuloUsado.Value.ToString()),
 double.Parse(txtTipoCambio.Value.ToString()),
-clsInfoComprasVentas.Tipos.NotaCreditoVenta,
-clsInfoComprasVentas.Estados.Activo,
+clsInfoComprasVentas.Tipos.NotaCreditoCXC,
+clsInfoComprasVentas.Estados.Activa,
 GIdEmpresa,
 "Crédito",
 dtpFechaVencimiento.DateTime,
@@ -454,7 +454,7 @@ clsDatosGlobales.GNumCaja);
 
             if (clsDatosGlobales.GConf.FacturacionElectronica)
             {
-                clsUtilFacElectronica.EnviarFacturacionElectronica(GIdEmpresa, vIdNotaCredito, clsInfoComprasVentas.Tipos.NotaCreditoVenta, false, 3, false, false, false, null);
+                clsUtilFacElectronica.EnviarFacturacionElectronica(GIdEmpresa, vIdNotaCredito, clsInfoComprasVentas.Tipos.NotaCreditoCXC, false, 3, false, false, false, null);
             }
 
             BLLCheques.clsRecibos vBLLRecibos = new BLLCheques.clsRecibos();
@@ -464,7 +464,7 @@ clsDatosGlobales.GNumCaja);
             if (cboTipoFactura.Value.ToString() == "Contado")
             {
                 string vNumRecibo;
-                vNumRecibo = vBLLRecibos.ConsecutivoRecibos(GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta);
+                vNumRecibo = vBLLRecibos.ConsecutivoRecibos(GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.Ventas);
 
                 vInfoRecibos = new InfoCheques.clsInfoRecibos(
                                                             vNumRecibo,
@@ -483,7 +483,7 @@ clsDatosGlobales.GNumCaja);
                                                             clsUtilidades.EnLetras(vInfoComprasVentas.Monto - vInfoNotaCredito.Monto, this.cboMoneda.Text),
                                                             "",
                                                             "01",
-                                                            clsInfoComprasVentas.Tipos.FacturaVenta,
+                                                            clsInfoComprasVentas.Tipos.Ventas,
                                                             "Recibo de Artículo Usado"
                                                             , -1,
                                                                0,
@@ -496,7 +496,7 @@ clsDatosGlobales.GNumCaja);
                 // invoice id. The code expects at least one row and writes the payment into the
                 // first row.
                 DataTable vdtCxC = vBLLCompraVenta.CargarCuentasCobrarPagar(Convert.ToInt64(txtProveedor.Tag.ToString()),
-                    DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), clsInfoComprasVentas.Tipos.FacturaVenta,
+                    DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), clsInfoComprasVentas.Tipos.Ventas,
                     GIdEmpresa, "Crédito", -1L, vIdFactura, false, "", "").Tables[0];
                 ArrayList _RecibosCXCSeleccionadosArray = new ArrayList();
                 vdtCxC.Rows[0]["Abono"] = vInfoComprasVentas.Monto - vInfoNotaCredito.Monto;
@@ -515,7 +515,7 @@ clsDatosGlobales.GNumCaja);
             if (pImprimir)
             {
                 clsUtilidades.ImprimirDocumentoFacturacion(this, vInfoComprasVentas.IdCompraVenta,
-                                         clsInfoComprasVentas.Tipos.FacturaVenta,
+                                         clsInfoComprasVentas.Tipos.Ventas,
                                          false, false, clsDatosGlobales.GConf,false);
 
                 // The receipt is printed only for a cash sale, because that is the only case where
@@ -537,7 +537,7 @@ clsDatosGlobales.GNumCaja);
             DataSet vDataSet;
 
             string vFormato = "";
-            ReportDocument vReportDocument = clsUtilidades.ObtenerRptReciboCXC(ref vFormato, clsInfoComprasVentas.Tipos.FacturaVenta,false);
+            ReportDocument vReportDocument = clsUtilidades.ObtenerRptReciboCXC(ref vFormato, clsInfoComprasVentas.Tipos.Ventas,false);
 
             // These format names match the ones checked in _ConfiguracionMaquinaOPOS.
             if ((vFormato == "OPOS") || (vFormato == "OPOS 2LINEAS") || (vFormato == "OPOS SIMPLIF") || (vFormato == "OPOS SIMPLIF 32"))
@@ -559,7 +559,7 @@ clsDatosGlobales.GNumCaja);
 
                     InfoCheques.clsInfoCorreoElectronico vInfoCorreoElectronico = new InfoCheques.clsInfoCorreoElectronico();
 
-                    clsUtilidades.ObtenerInfoCorreoElectronico(vInfoCorreoElectronico, pIdProveedor, clsInfoProveedores.TipoProveedor.Cliente);
+                    clsUtilidades.ObtenerInfoCorreoElectronico(vInfoCorreoElectronico, pIdProveedor, clsInfoProveedores.TipoProveedor.ClienteVentas);
 
                     vInfoCorreoElectronico.Asunto = "Recibo No." + pNumRecibo + " ( " + txtProveedor.Text + " )";
                     vInfoCorreoElectronico.CuerpoCorreo = "Se adjunta Documento. \n \n Muchas Gracias.";
@@ -573,7 +573,7 @@ clsDatosGlobales.GNumCaja);
                     vSubrptRecibosFacturas.SetDataSource(vDataSetFacturas.Tables[0]);
                     frmReporteVisor vfrmReporteVisor = new frmReporteVisor(vDataSet, vReportDocument, "");
                     vfrmReporteVisor.InfoCorreoElectronico = vInfoCorreoElectronico;
-                    vfrmReporteVisor.TiposDatosCorreo = InfoCheques.clsInfoConfiguracionCorreos.Tipos.Recibo;
+                    vfrmReporteVisor.TiposDatosCorreo = InfoCheques.clsInfoConfiguracionCorreos.Tipos.Recibos;
                     vfrmReporteVisor.ShowDialog();
                 }
             }
@@ -760,7 +760,7 @@ clsDatosGlobales.GNumCaja);
                     {
                         if (cboTipoFactura.Value.ToString() == "Contado")
                         {
-                            frmPago frmPago1 = new frmPago(double.Parse(lblVTotalGlobal.Tag.ToString()), "CXC", cboTipoFactura.Value.ToString() == "Contado" ? "Crédito" : cboTipoFactura.Value.ToString(), clsInfoComprasVentas.Tipos.FacturaVenta,
+                            frmPago frmPago1 = new frmPago(double.Parse(lblVTotalGlobal.Tag.ToString()), "CXC", cboTipoFactura.Value.ToString() == "Contado" ? "Crédito" : cboTipoFactura.Value.ToString(), clsInfoComprasVentas.Tipos.Ventas,
                                                             double.Parse(txtTipoCambio.Value.ToString()), long.Parse(txtProveedor.Tag.ToString()), cboMoneda.Value.ToString(), "-1");
                             frmPago1.Tag = this;
                             frmPago1.ShowDialog();
@@ -861,7 +861,7 @@ clsDatosGlobales.GNumCaja);
                 BLLCheques.clsArticulos vBLLArticulos = new BLLCheques.clsArticulos();
                 clsInfoArticulos vInfoArticulos = new clsInfoArticulos(GIdEmpresa, clsDatosGlobales.GInfoEmpresa.MonedaLocal);
 
-                vInfoArticulos = vBLLArticulos.CargarArticuloXCodigo(GIdEmpresa, txtCodArticuloNuevo.Text, clsInfoArticulos.Tipos.Producto_Terminado, clsInfoArticulos.Estados.Activo);
+                vInfoArticulos = vBLLArticulos.CargarArticuloXCodigo(GIdEmpresa, txtCodArticuloNuevo.Text, clsInfoArticulos.Tipos.ProductoTerminado, clsInfoArticulos.Estados.Activo);
                 if (null != vInfoArticulos)
                 {
                     this.txtCodArticuloNuevo.Tag = vInfoArticulos.IdArticulo;
@@ -985,7 +985,7 @@ clsDatosGlobales.GNumCaja);
 
         private void lblNuevoProveedor_Click(object sender, EventArgs e)
         {
-            frmProveedores vFrmProveedores = new frmProveedores(clsInfoProveedores.TipoProveedor.Cliente, false, false);
+            frmProveedores vFrmProveedores = new frmProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, false, false);
             vFrmProveedores.EsPantallaAgregar = true;
             vFrmProveedores.Tag = this;
             vFrmProveedores.ShowDialog();
@@ -1013,7 +1013,7 @@ clsDatosGlobales.GNumCaja);
             if (this.esInicio) return;
             if (this.cboMoneda.SelectedRow.Cells["CodigoMoneda"].Value == null) return;
             clsUtilidades.ValidaTipoCambio(this.cboMoneda, this.dtpFecha, this.txtTipoCambio,
-                this.lblTipoCambio, this.btnTipoCambio, clsInfoComprasVentas.Tipos.FacturaVenta);
+                this.lblTipoCambio, this.btnTipoCambio, clsInfoComprasVentas.Tipos.Ventas);
             // Changing the currency clears both items and their prices, so no amount stays in the
             // old currency.
             txtCodigoArticulo.Tag = -1;
@@ -1101,7 +1101,7 @@ clsDatosGlobales.GNumCaja);
             clsInfoArticulos.TiposUsados vTipoUsado = (clsInfoArticulos.TiposUsados)int.Parse(cboCondicion.Value.ToString());
             switch (vTipoUsado)
             {
-                case clsInfoArticulos.TiposUsados.NINGUNO:
+                case clsInfoArticulos.TiposUsados.Ninguno:
                     {
                         lblFactorIVA.Visible = cboFactorIVA.Visible = false;
                         // With no used-goods condition, the IVA factor goes back to the first row

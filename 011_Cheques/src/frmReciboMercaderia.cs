@@ -31,12 +31,12 @@ namespace Cheques
             // The default type is purchase. Returns and credit notes become a return, and a
             // transfer is checked last. Credit notes and supplier authorizations also set
             // _EsMayorista, so the type and the wholesale flag are independent.
-            if (pTipo == clsInfoComprasVentas.Tipos.Devoluciones || pTipo == clsInfoComprasVentas.Tipos.NotasCredito)
+            if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 _TipoRecibo = TiposRecibo.Devolucion;
             if (pTipo == clsInfoComprasVentas.Tipos.Traslado)
                 _TipoRecibo = TiposRecibo.Traslado;
 
-            _EsMayorista = (pTipo == clsInfoComprasVentas.Tipos.NotasCredito || pTipo == clsInfoComprasVentas.Tipos.AutorizacionesAProveedores);
+            _EsMayorista = (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.AutorizacionesAProveedores);
             // A price change only happens for a supplier authorization with a zero total. With any
             // other type, or with a nonzero amount, the receipt posts normally.
             _EsCambioPrecio = (pTipo == clsInfoComprasVentas.Tipos.AutorizacionesAProveedores && _MontoTotal == 0);

@@ -361,7 +361,7 @@ namespace Cheques
                     // decide which receipt is returned.
                     DataSet PReporte = ComprasVentas.ReporteRecibos(GIdEmpresa, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), long.Parse(row.Cells["IdProveedor"].Value.ToString()), row.Cells["NumRecibo"].Value.ToString(), -1, -1, "");
                     InfoCheques.clsInfoCorreoElectronico pInfoCorreo = new clsInfoCorreoElectronico();
-                    clsUtilidades.ObtenerInfoCorreoElectronico(pInfoCorreo, Int64.Parse(row.Cells["IdProveedor"].Text), InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, "RC");
+                    clsUtilidades.ObtenerInfoCorreoElectronico(pInfoCorreo, Int64.Parse(row.Cells["IdProveedor"].Text), InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, "RC");
                     pInfoCorreo.Asunto = "Recibo No." + row.Cells["NumRecibo"].Text + " ( " + row.Cells["NombreProveedor"].Text + " )";
                     pInfoCorreo.CuerpoCorreo = "Se adjunta Documento. \n \n Muchas Gracias.";
                     pInfoCorreo.NombreArchivo = "Recibo No." + row.Cells["NumRecibo"].Text;
@@ -376,7 +376,7 @@ namespace Cheques
 
                     frmReporteVisor Reporte = new frmReporteVisor(PReporte, ReporteReciboCxC, "");
                     Reporte.InfoCorreoElectronico = pInfoCorreo;
-                    Reporte.TiposDatosCorreo = InfoCheques.clsInfoConfiguracionCorreos.Tipos.RecibosCobro;
+                    Reporte.TiposDatosCorreo = InfoCheques.clsInfoConfiguracionCorreos.Tipos.Recibos;
                     Reporte.ShowDialog();
                 }
             }            
@@ -403,14 +403,14 @@ namespace Cheques
             reporteChild.SetDataSource(reporteReciboFacturas.Tables[0]);
             frmReporteVisor Reporte = new frmReporteVisor(PReporte, ReporteReciboCxC, "");
             InfoCheques.clsInfoCorreoElectronico pInfoCorreo = new clsInfoCorreoElectronico();
-            clsUtilidades.ObtenerInfoCorreoElectronico(pInfoCorreo, Int64.Parse(row.Cells["IdProveedor"].Text), InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, "RC");
+            clsUtilidades.ObtenerInfoCorreoElectronico(pInfoCorreo, Int64.Parse(row.Cells["IdProveedor"].Text), InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, "RC");
             pInfoCorreo.Asunto = "Recibo No." + row.Cells["NumRecibo"].Text + " ( " + row.Cells["NombreProveedor"].Text + " )";
             pInfoCorreo.CuerpoCorreo = "Se adjunta Documento. \n \n Muchas Gracias.";
             pInfoCorreo.NombreArchivo = "Recibo No." + row.Cells["NumRecibo"].Text;
             pInfoCorreo.InfoEmpresa = clsDatosGlobales.GInfoEmpresa;
             pInfoCorreo.Usuario = BLLCheques.clsDatosGlobales.GUsuario;
             Reporte.InfoCorreoElectronico = pInfoCorreo;
-            Reporte.TiposDatosCorreo = InfoCheques.clsInfoConfiguracionCorreos.Tipos.RecibosCobro;
+            Reporte.TiposDatosCorreo = InfoCheques.clsInfoConfiguracionCorreos.Tipos.Recibos;
             Reporte.Show();
         }
 
@@ -434,7 +434,7 @@ namespace Cheques
 
             
             BLLCheques.clsProveedores proveedor = new BLLCheques.clsProveedores();
-            InfoCheques.clsInfoProveedores infoProveedor = proveedor.CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, BLLCheques.clsDatosGlobales.GIdEmpresa, Int64.Parse(row.Cells["IdProveedor"].Text));
+            InfoCheques.clsInfoProveedores infoProveedor = proveedor.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, BLLCheques.clsDatosGlobales.GIdEmpresa, Int64.Parse(row.Cells["IdProveedor"].Text));
 
             
             InfoCheques.clsInfoCorreoElectronico pInfoCorreo = new clsInfoCorreoElectronico();
@@ -449,7 +449,7 @@ namespace Cheques
                 pInfoCorreo.Usuario = BLLCheques.clsDatosGlobales.GUsuario;                                
             }
             frmEnvioCorreoElectronicoGeneral frmEnvioCorreo = new frmEnvioCorreoElectronicoGeneral(ReporteReciboCxC,
-                pInfoCorreo, new BLLCheques.clsConfiguracionCorreos().CargarConfiguracionCorreos(GIdEmpresa, InfoCheques.clsInfoConfiguracionCorreos.Tipos.RecibosCobro));
+                pInfoCorreo, new BLLCheques.clsConfiguracionCorreos().CargarConfiguracionCorreos(GIdEmpresa, InfoCheques.clsInfoConfiguracionCorreos.Tipos.Recibos));
             frmEnvioCorreo.ShowDialog();
         }
 
@@ -513,11 +513,11 @@ namespace Cheques
         {
             try
             {
-                InfoCheques.clsInfoProveedores.TipoProveedor pTipo = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ? InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor : InfoCheques.clsInfoProveedores.TipoProveedor.Cliente;
+                InfoCheques.clsInfoProveedores.TipoProveedor pTipo = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ? InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor : InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas;
                 frmBusquedaBlanco.TiposBusqueda TipoBusqueda = frmBusquedaBlanco.TiposBusqueda.Proveedores;
                 if (pTipo == InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor)
                     TipoBusqueda = frmBusquedaBlanco.TiposBusqueda.Proveedores;
-                else if (pTipo == InfoCheques.clsInfoProveedores.TipoProveedor.Cliente)
+                else if (pTipo == InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas)
                     TipoBusqueda = frmBusquedaBlanco.TiposBusqueda.Clientes;
 
                 frmBusquedaBlanco frmBusqueda = new frmBusquedaBlanco(TipoBusqueda);
@@ -551,7 +551,7 @@ namespace Cheques
                 e.Row.Appearance.BackColor = Color.MistyRose;
             else if (Estado == InfoCheques.clsInfoRecibos.Estados.Contabilizado)
                 e.Row.Appearance.BackColor = Color.LightBlue;
-            else if (Estado == InfoCheques.clsInfoRecibos.Estados.Reversado)
+            else if (Estado == InfoCheques.clsInfoRecibos.Estados.Anulado)
                 e.Row.Appearance.BackColor = Color.FromArgb(198, 223, 217);
         }
 

@@ -213,7 +213,7 @@ namespace Cheques
             List<clsInfoReciboMercaderia> lst = new List<clsInfoReciboMercaderia>();
 
             _InfoReciboMercaderiaEnc = new clsInfoReciboMercaderiaEnc(GIdEmpresa, double.Parse(lblVTotal.Text), (clsInfoReciboMercaderiaEnc.Estados)Int32.Parse(this.cboEstado.Value.ToString()), dtpFecha.DateTime
-                , clsInfoComprasVentas.Tipos.COMPRA, dtpFecha.DateTime, 0, 0, 0, long.Parse(this.txtProveedor.Tag.ToString()));
+                , clsInfoComprasVentas.Tipos.Compras, dtpFecha.DateTime, 0, 0, 0, long.Parse(this.txtProveedor.Tag.ToString()));
 
             foreach (UltraGridRow vRow in this.dgDatos.Rows)
             {
@@ -296,7 +296,7 @@ namespace Cheques
                 // This must be set before CargarGrid below, which loads the lines for this id.
                 _IdRecibo = Int64.Parse(frmBusqueda.FilaSeleccionada[clsReciboMercaderiaEnc.Campos.NoDocumento.ToString()].ToString());
                 txtProveedor.Tag = long.Parse(frmBusqueda.FilaSeleccionada[clsReciboMercaderiaEnc.Campos._IdProveedor.ToString()].ToString());
-                this.txtProveedor.Text = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.PROVEEDOR, GIdEmpresa, Int64.Parse(frmBusqueda.FilaSeleccionada[clsReciboMercaderiaEnc.Campos._IdProveedor.ToString()].ToString())).NombreProveedor;
+                this.txtProveedor.Text = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, Int64.Parse(frmBusqueda.FilaSeleccionada[clsReciboMercaderiaEnc.Campos._IdProveedor.ToString()].ToString())).NombreProveedor;
 
                 CargarGrid();
 
@@ -315,7 +315,7 @@ namespace Cheques
         /// </summary>
         public void BusquedaArticulo(UltraGridCell pCelda, int pIndexColumna)
         {
-            frmBusqueda busq = new frmBusqueda(strBusqueda: "Artículos", dtbDatos: new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.NADA, clsInfoArticulos.Tipos.TODOS, "", ""));
+            frmBusqueda busq = new frmBusqueda(strBusqueda: "Artículos", dtbDatos: new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.NADA, clsInfoArticulos.Tipos.Todos, "", ""));
             busq.PalabraBusqueda = pCelda.Text;
             busq.ActiveCellIndex = pIndexColumna;
             busq.ShowDialog();
@@ -357,7 +357,7 @@ namespace Cheques
                 // An empty code is looked up as "-1", so an empty cell falls through to the search
                 // dialog.
                 if (pCelda.Text == "") codigo = "-1";
-                clsInfoArticulos infoArticulo = new BLLCheques.clsArticulos().CargarArticuloXCodigo(GIdEmpresa, codigo, clsInfoArticulos.Tipos.TODOS, clsInfoArticulos.Estados.NADA);
+                clsInfoArticulos infoArticulo = new BLLCheques.clsArticulos().CargarArticuloXCodigo(GIdEmpresa, codigo, clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.NADA);
                 if (infoArticulo != null)
                 {
                     _ActualizandoArticulo = true;
@@ -374,7 +374,7 @@ namespace Cheques
                 }
             }
 
-            busq = new frmBusqueda(strBusqueda: "Artículos", dtbDatos: new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.NADA, clsInfoArticulos.Tipos.TODOS, "", ""));
+            busq = new frmBusqueda(strBusqueda: "Artículos", dtbDatos: new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.NADA, clsInfoArticulos.Tipos.Todos, "", ""));
             busq.PalabraBusqueda = pCelda.Text;
             busq.ActiveCellIndex = pIndexColumna;
             busq.ShowDialog();
@@ -522,7 +522,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda frmBusqueda = new frmBusqueda(strBusqueda: "Ordenes de Compra", dtbDatos: new BLLCheques.clsOrdenAgricola().BusquedaOrdenAgricola(GIdEmpresa, clsInfoOrdenAgricola.Tipos.COMPRA, clsInfoOrdenAgricola.Estados.NADA, -1));
+                frmBusqueda frmBusqueda = new frmBusqueda(strBusqueda: "Ordenes de Compra", dtbDatos: new BLLCheques.clsOrdenAgricola().BusquedaOrdenAgricola(GIdEmpresa, clsInfoOrdenAgricola.Tipos.Compra, clsInfoOrdenAgricola.Estados.NADA, -1));
                 frmBusqueda.Orden = frmBusqueda.eOrdenBusqueda.DESC;
                 frmBusqueda.ShowDialog();
                 if (frmBusqueda.FilaSeleccionada != null)
@@ -558,7 +558,7 @@ namespace Cheques
             {
                 clsProveedores Proveedores = new clsProveedores();
                 clsInfoProveedores InfoProveedores = new clsInfoProveedores();
-                InfoProveedores = Proveedores.CargarProveedorXCodigo(CarnetFormateado, clsInfoProveedores.TipoProveedor.PROVEEDOR, GIdEmpresa);
+                InfoProveedores = Proveedores.CargarProveedorXCodigo(CarnetFormateado, clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa);
 
                 if (InfoProveedores != null)
                 {
@@ -595,7 +595,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda frmBusqueda = new frmBusqueda(strBusqueda: "Proveedores", dtbDatos: new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.PROVEEDOR, GIdEmpresa, clsInfoProveedores.Estados.NADA));
+                frmBusqueda frmBusqueda = new frmBusqueda(strBusqueda: "Proveedores", dtbDatos: new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.NADA));
                 frmBusqueda.ActiveCellIndex = 2;
                 frmBusqueda.ShowDialog();
 

@@ -336,7 +336,7 @@ namespace Cheques
                     oAdelanto.GeneraAsiento(rRegistro);
                     // An annulled advance gets its original entry first and then the annulment
                     // entry. Entries for active advances are generated only once.
-                    if (rRegistro.Estado == clsInfoAdelantos.Estados.Anulado)
+                    if (rRegistro.Estado == clsInfoAdelantos.Estados.Nula)
                         oAdelanto.GeneraAsientoAnulacion(rRegistro);
 
                     prgProgreso.PerformStep();

@@ -67,7 +67,7 @@ namespace Cheques
 					_infoArt = artt.CargarArticulo(GIdEmpresa, _infoArt.IdArticulo, -1);
 					// Aqua rows and professional-service items keep their stored data. They still
 					// get a purchase line in the next loop.
-					if (row.Appearance.BackColor != Color.Aqua && _infoArt.Tipo != clsInfoArticulos.Tipos.ServiciosProfesionales)
+					if (row.Appearance.BackColor != Color.Aqua && _infoArt.Tipo != clsInfoArticulos.Tipos.Servicio)
 					{
                         _infoArt.Descripcion = row.Cells["Descripcion"].Text;
 						_infoArt.CostoDolares = clsUtilidades.ValorCelda(row.Cells["PrecioUnitarioFactura"].Value.ToString());
@@ -147,14 +147,14 @@ namespace Cheques
 							clsInfoComprasVentas.Tipos.Contado, 0,
 							false,
 							row.Cells["Descripcion"].Text, clsUtilidades.ValorCelda(row.Cells["PrecioUnitarioFactura"].Text), 0, 1, row.Cells["PresentacionArticulo"].Text,
-							"", null, null, clsInfoComprasVentasDetalle.Estados.Activo, 
+							"", null, null, clsInfoComprasVentasDetalle.Estados.Activa, 
 							true,
 							clsUtilidades.ValorCelda(row.Cells["PrecioUnitarioFactura"].Text), 0, "",
 							0,
 							_infoArt,clsUtilidades.ValorCeldaInt(row.Cells["IdBodega"].Value.ToString()),
 							0,
 							clsUtilidades.ValorCelda(row.Cells["I.V.Factura"].Text),
-							_infoArt.Tipo == clsInfoArticulos.Tipos.ServiciosProfesionales ? clsInfoComprasVentasImpuestos.TiposProductos.Servicios : clsInfoComprasVentasImpuestos.TiposProductos.Producto,
+							_infoArt.Tipo == clsInfoArticulos.Tipos.Servicio ? clsInfoComprasVentasImpuestos.TiposProductos.Servicio : clsInfoComprasVentasImpuestos.TiposProductos.Bien,
 							clsInfoArticulos.TiposUsados.Nuevo,
 							_infoArt.CodigoCABYS, false);
 						list.Add(info);
@@ -247,7 +247,7 @@ namespace Cheques
 				// above are not overwritten.
 				if (dr["Codigo"].ToString() == string.Empty)
 				{
-					var _InfoArt = blArticulos.CargarArticuloXCodigo(GIdEmpresa, dr["CodigoProveedor"].ToString(), clsInfoArticulos.Tipos.Producto, clsInfoArticulos.Estados.Producto);
+					var _InfoArt = blArticulos.CargarArticuloXCodigo(GIdEmpresa, dr["CodigoProveedor"].ToString(), clsInfoArticulos.Tipos.ProductoTerminado, clsInfoArticulos.Estados.Producto);
 					if (_InfoArt != null)
 						IncluirDatosArticulo(dr, _InfoArt);
 				}

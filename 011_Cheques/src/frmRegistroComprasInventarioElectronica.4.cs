@@ -208,7 +208,7 @@ namespace Cheques
         {   
             try
             {
-                frmBusqueda f = new frmBusqueda("Cuentas", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Mayor, InfoCheques.clsInfoCuentas.Estados.Activo));
+                frmBusqueda f = new frmBusqueda("Cuentas", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Mayor, InfoCheques.clsInfoCuentas.Estados.Activa));
                 f.ShowDialog();
                 if (f.FilaSeleccionada != null)
                 {
@@ -344,13 +344,13 @@ namespace Cheques
         private void cboMonedaVenta_ValueChanged(object sender, EventArgs e)
         {
             if(cboMonedaVenta.SelectedRow == null) return;
-            ValidaTipoCambio(cboMonedaVenta, dtpFechaDocumento, txtTipoCambioVenta, lblTipoCambioVenta, btnTipoCambioVenta, InfoCheques.clsInfoComprasVentas.Tipos.Venta, cboMoneda);
+            ValidaTipoCambio(cboMonedaVenta, dtpFechaDocumento, txtTipoCambioVenta, lblTipoCambioVenta, btnTipoCambioVenta, InfoCheques.clsInfoComprasVentas.Tipos.Ventas, cboMoneda);
         }
         
         private void btnTipoCambioVenta_Click(object sender, EventArgs e)
         {
             // The rate dialog for the sale currency is opened with the purchase type.
-            Generales.frmTipoCambio Formulario = new Generales.frmTipoCambio(dtpFechaDocumento.DateTime, InfoCheques.clsInfoComprasVentas.Tipos.Compra);
+            Generales.frmTipoCambio Formulario = new Generales.frmTipoCambio(dtpFechaDocumento.DateTime, InfoCheques.clsInfoComprasVentas.Tipos.Compras);
             Formulario.Tag = this;
             Formulario.ShowDialog();
             

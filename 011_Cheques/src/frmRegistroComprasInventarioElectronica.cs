@@ -328,7 +328,7 @@ namespace Cheques
                 var fProv = new frmComprasGastosElectronico();
                 fProv.XML = _XML;
                 fProv.EsInventario = true;
-                fProv.Tipo = clsInfoComprasVentas.Tipos.Compra;
+                fProv.Tipo = clsInfoComprasVentas.Tipos.Compras;
                 fProv.Tag = this;
                 fProv.ShowDialog();
 

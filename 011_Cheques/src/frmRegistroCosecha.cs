@@ -464,7 +464,7 @@ namespace Cheques
         private void btnBuscarMaquina_Click(object sender, EventArgs e)
         {
           // Only machines in DISPONIBLE state can be picked.
-          frmBusqueda f = new frmBusqueda("Máquinas", new BLLCheques.clsMaquinas().BusquedaMaquinas(GIdEmpresa, InfoCheques.clsInfoMaquinas.Estados.DISPONIBLE));
+          frmBusqueda f = new frmBusqueda("Máquinas", new BLLCheques.clsMaquinas().BusquedaMaquinas(GIdEmpresa, InfoCheques.clsInfoMaquinas.Estados.Activo));
           f.ActiveCellIndex = 1;
           f.ShowDialog();
             if (f.FilaSeleccionada != null)
@@ -575,7 +575,7 @@ namespace Cheques
                 }
                 // The current lots are passed in so they appear preselected. An empty text starts
                 // with no selection.
-                Formularios.frmSelecciones f = new Formularios.frmSelecciones("Lotes", new BLLCheques.clsLotesClienteCania().BusquedaLotesClienteCania(GIdEmpresa, long.Parse(this.txtCodCliente.Tag.ToString()), InfoCheques.clsInfoLotesClienteCania.Estados.TODOS), true,
+                Formularios.frmSelecciones f = new Formularios.frmSelecciones("Lotes", new BLLCheques.clsLotesClienteCania().BusquedaLotesClienteCania(GIdEmpresa, long.Parse(this.txtCodCliente.Tag.ToString()), InfoCheques.clsInfoLotesClienteCania.Estados.Todos), true,
                                     this.txtLotes.Text == "" ? new System.Collections.ArrayList() : Utilidades.clsUtilidades.CargarFilasSeleccionadas(this.txtLotes.Text, "Codigo" ), "Codigo");
                 f.Tag = this;
                 f.ShowDialog();

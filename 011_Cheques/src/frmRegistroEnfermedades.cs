@@ -154,7 +154,7 @@ namespace Cheques
                 // record.
                 txtReporteador.Text = new clsUsuarios().CargarUsuario(clsDatosGlobales.GUsuario).NombreUsuario;
 
-                clsInfoProveedores Info = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, _InfoEnfermedad.IdProveedor);
+                clsInfoProveedores Info = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, _InfoEnfermedad.IdProveedor);
                 if (Info != null)
                 {
                     txtCodCliente.Tag = _InfoEnfermedad.IdProveedor;

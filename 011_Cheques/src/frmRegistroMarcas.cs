@@ -95,7 +95,7 @@ namespace Cheques
             // from FechaInicio to Fecha, in every state. The hidden columns must exist in the
             // returned table, because the column lookups below and in OnLineaSeleccionada use them
             // by name.
-            this.dgDatos.DataSource = _objMarcas.CargarMarcasLimpias(GIdEmpresa, long.Parse(txtCodigoEmpleado.Tag.ToString()), clsInfoMarcas.Estados.TODOS, DateTime.Parse(cboPlanilla.SelectedRow.Cells["FechaInicio"].Value.ToString()), DateTime.Parse(cboPlanilla.SelectedRow.Cells["Fecha"].Value.ToString())).Tables[0];
+            this.dgDatos.DataSource = _objMarcas.CargarMarcasLimpias(GIdEmpresa, long.Parse(txtCodigoEmpleado.Tag.ToString()), clsInfoMarcas.Estados.Todas, DateTime.Parse(cboPlanilla.SelectedRow.Cells["FechaInicio"].Value.ToString()), DateTime.Parse(cboPlanilla.SelectedRow.Cells["Fecha"].Value.ToString())).Tables[0];
 
             // Rows cannot be deleted from the grid directly; removal goes through Eliminar, which
             // deletes them by IdMarca.
@@ -154,7 +154,7 @@ namespace Cheques
             // value either way.
             if (cboFechaSalida.Value == null) _Estado = clsInfoMarcas.Estados.ACTIVO;
             if (cboFechaSalida.Value == System.DBNull.Value) _Estado = clsInfoMarcas.Estados.ACTIVO;
-            _objMarcas.InsertarMarcas(new clsInfoMarcas(GIdEmpresa, long.Parse(txtCodigoEmpleado.Tag.ToString()), FechaHoraEntrada(), FechaHoraSalida(), clsDatosGlobales.GUsuario, _Estado, clsInfoMarcas.Tipos.NORMAL));
+            _objMarcas.InsertarMarcas(new clsInfoMarcas(GIdEmpresa, long.Parse(txtCodigoEmpleado.Tag.ToString()), FechaHoraEntrada(), FechaHoraSalida(), clsDatosGlobales.GUsuario, _Estado, clsInfoMarcas.Tipos.Normal));
         }
 
         protected override void Eliminar() 
@@ -175,7 +175,7 @@ namespace Cheques
             if (cboFechaSalida.Value == null) _Estado = clsInfoMarcas.Estados.ACTIVO;
             if (cboFechaSalida.Value == System.DBNull.Value) _Estado = clsInfoMarcas.Estados.ACTIVO;
             // Edits only the first selected row, even when several rows are selected.
-            _objMarcas.ModificarMarcas(new clsInfoMarcas(((long)(this.dgDatos.Selected.Rows[0].Cells["IdMarca"].Value)), GIdEmpresa, long.Parse(txtCodigoEmpleado.Tag.ToString()), FechaHoraEntrada(), FechaHoraSalida(), clsDatosGlobales.GUsuario, _Estado, clsInfoMarcas.Tipos.NORMAL));
+            _objMarcas.ModificarMarcas(new clsInfoMarcas(((long)(this.dgDatos.Selected.Rows[0].Cells["IdMarca"].Value)), GIdEmpresa, long.Parse(txtCodigoEmpleado.Tag.ToString()), FechaHoraEntrada(), FechaHoraSalida(), clsDatosGlobales.GUsuario, _Estado, clsInfoMarcas.Tipos.Normal));
         }
         
         protected override bool VerificaControles()

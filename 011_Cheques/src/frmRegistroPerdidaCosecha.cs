@@ -152,7 +152,7 @@ namespace Cheques
                     txtOperador.Text = infosOperador.NombreCompleto;
                 }
 
-                clsInfoProveedores infosCliente = (new clsProveedores()).CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, _InfoPerdida.IdProveedor);
+                clsInfoProveedores infosCliente = (new clsProveedores()).CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, _InfoPerdida.IdProveedor);
                 if (infosCliente != null)
                 {
                     txtCodCliente.Tag = _InfoPerdida.IdProveedor;

@@ -66,7 +66,7 @@ namespace Cheques
             if (_InfoPreCosecha != null)
             {
                 dtpFecha.Value = _InfoPreCosecha.Fecha;
-                clsInfoProveedores InfoCliente = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.TipoClienteCania, GIdEmpresa, _InfoPreCosecha.IdProveedor);
+                clsInfoProveedores InfoCliente = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteCania, GIdEmpresa, _InfoPreCosecha.IdProveedor);
                 // If the farm or lot lookup returns null, that field keeps its previous text and
                 // Tag.
                 if (InfoCliente != null)

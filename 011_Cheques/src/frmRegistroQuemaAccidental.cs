@@ -310,7 +310,7 @@ namespace Cheques
                 // the fire can still be picked. The codes already in the box are passed in as the
                 // current selection.
                 frmSelecciones pFrmSelecciones = new frmSelecciones("Lotes"
-                    , new clsLotesClienteCania().BusquedaLotesClienteCania(GIdEmpresa, long.Parse(txtCodCliente.Tag.ToString()), clsInfoLotesClienteCania.Estados.Activo | clsInfoLotesClienteCania.Estados.Inactivo)
+                    , new clsLotesClienteCania().BusquedaLotesClienteCania(GIdEmpresa, long.Parse(txtCodCliente.Tag.ToString()), clsInfoLotesClienteCania.Estados.Activos | clsInfoLotesClienteCania.Estados.Inactivo)
                     , true, txtLotes.Text == "" ? new ArrayList() : clsUtilidades.CargarFilasSeleccionadas(txtLotes.Text, "Codigo"), "Codigo");
 
                 pFrmSelecciones.ShowDialog();

@@ -138,7 +138,7 @@ namespace Cheques
             {
                 this.dtpFecha.Value = _InfoRiego.Fecha;
                 this.ckAprobado.Checked = _InfoRiego.Aprobado;
-                clsInfoProveedores _InfoCliente = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Clientes, GIdEmpresa, _InfoRiego.IdProveedor);
+                clsInfoProveedores _InfoCliente = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, _InfoRiego.IdProveedor);
                 if (_InfoCliente != null)
                 {
                     // The Tag is set only when the farm lookup succeeds. If it fails, the Tag

@@ -466,12 +466,12 @@ namespace Cheques
             // Any type not listed here leaves the previous label in place.
             switch ((clsInfoRubrosPlanilla.Tipos)int.Parse(cboRubro.SelectedRow.Cells["Tipo"].Value.ToString()))
             {
-                case clsInfoRubrosPlanilla.Tipos.Horas:
+                case clsInfoRubrosPlanilla.Tipos.CantidadHoras:
                 case clsInfoRubrosPlanilla.Tipos.PagoPorDia:
                 case clsInfoRubrosPlanilla.Tipos.PagoPorHoraDiurna:
                     lblValor.Text = "Cantidad";
                     break;
-                case clsInfoRubrosPlanilla.Tipos.PagoFijo:
+                case clsInfoRubrosPlanilla.Tipos.Monto:
                     lblValor.Text = "Monto";
                     break;
                 case clsInfoRubrosPlanilla.Tipos.Salario:

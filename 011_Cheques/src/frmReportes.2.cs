@@ -123,7 +123,7 @@ namespace Cheques
                     break;
                 case "nListadoClientesVenta":
                     {
-                        ds = objProveedoresCliente.CargarProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa);
+                        ds = objProveedoresCliente.CargarProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptProveedores();
                     }
                     break;
@@ -377,7 +377,7 @@ namespace Cheques
                     break;
                 case "nCarnetCliente":
                     {
-                        ds = objProveedores.CargarProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, _ListaClientes);
+                        ds = objProveedores.CargarProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, _ListaClientes);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptCarnetCliente();
                     }
                     break;
@@ -496,7 +496,7 @@ namespace Cheques
                     {
                         // These zone reports always use active invoices, whatever the invoice
                         // status combo shows.
-                        ds = objVentas.CargarReporteComprasVentas(_IdCliente, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasE, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Activo, -1, -1, -1, _IdZona, _IdDistrito, _IdCanton, _IdProvincia, cboTipoFactura.Value.ToString(), -1, -1, -1);
+                        ds = objVentas.CargarReporteComprasVentas(_IdCliente, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasE, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Activa, -1, -1, -1, _IdZona, _IdDistrito, _IdCanton, _IdProvincia, cboTipoFactura.Value.ToString(), -1, -1, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptDetalleVentasXZonaXClientes();
 
                         // The report shows amounts without conversion; the date is passed for the
@@ -507,13 +507,13 @@ namespace Cheques
                     break;
                 case "nResumenVentasXZona":
                     {
-                        ds = objVentas.CargarReporteComprasVentas(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasE, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Activo, -1, -1, -1, _IdZona, _IdDistrito, _IdCanton, _IdProvincia, cboTipoFactura.Value.ToString(), -1, -1, -1);
+                        ds = objVentas.CargarReporteComprasVentas(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasE, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Activa, -1, -1, -1, _IdZona, _IdDistrito, _IdCanton, _IdProvincia, cboTipoFactura.Value.ToString(), -1, -1, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptResumenVentasXZona();
                     }
                     break;
                 case "nDetalleVentasXZonaXFacturas":
                     {
-                        ds = objVentas.CargarReporteComprasVentas(_IdCliente, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasE, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Activo, -1, -1, -1, _IdZona, _IdDistrito, _IdCanton, _IdProvincia, cboTipoFactura.Value.ToString(), -1, -1, -1);
+                        ds = objVentas.CargarReporteComprasVentas(_IdCliente, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasE, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Activa, -1, -1, -1, _IdZona, _IdDistrito, _IdCanton, _IdProvincia, cboTipoFactura.Value.ToString(), -1, -1, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptDetalleVentasXZonaXFacturas();
                     }
                     break;
@@ -786,7 +786,7 @@ namespace Cheques
                     break;
                 case "nDetalleComprasXZonaXClientes":
                     {
-                        ds = objVentas.CargarReporteComprasVentas(_IdCliente, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Activo, -1, -1, -1, _IdZona, _IdDistrito, _IdCanton, _IdProvincia, cboTipoFactura.Value.ToString(), -1, -1, -1);
+                        ds = objVentas.CargarReporteComprasVentas(_IdCliente, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Activa, -1, -1, -1, _IdZona, _IdDistrito, _IdCanton, _IdProvincia, cboTipoFactura.Value.ToString(), -1, -1, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptDetalleComprasXZonaXClientes();
 
                         hash.Add("ConTipoCambio", false);
@@ -795,13 +795,13 @@ namespace Cheques
                     break;
                 case "nResumenComprasXZona":
                     {
-                        ds = objVentas.CargarReporteComprasVentas(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Activo, -1, -1, -1, _IdZona, _IdDistrito, _IdCanton, _IdProvincia, cboTipoFactura.Value.ToString(), -1, -1, -1);
+                        ds = objVentas.CargarReporteComprasVentas(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Activa, -1, -1, -1, _IdZona, _IdDistrito, _IdCanton, _IdProvincia, cboTipoFactura.Value.ToString(), -1, -1, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptResumenComprasXZona();
                     }
                     break;
                 case "nDetalleComprasXZonaXFacturas":
                     {
-                        ds = objVentas.CargarReporteComprasVentas(_IdCliente, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Activo, -1, -1, -1, _IdZona, _IdDistrito, _IdCanton, _IdProvincia, cboTipoFactura.Value.ToString(), -1, -1, -1);
+                        ds = objVentas.CargarReporteComprasVentas(_IdCliente, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Activa, -1, -1, -1, _IdZona, _IdDistrito, _IdCanton, _IdProvincia, cboTipoFactura.Value.ToString(), -1, -1, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptDetalleVentasXZonaXFacturas();
                     }
                     break;
@@ -985,19 +985,19 @@ namespace Cheques
                         // ds1 to ds7 hold the hours for seven consecutive weekdays starting at the
                         // payroll start day. Each later day comes from SumarEnRango on the one
                         // before.
-                        DataSet ds1 = objRegistroRubros.ReporteRegistroRubros(GIdEmpresa, _IdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas, dia, "", cboDepartamento.Value.ToString());
+                        DataSet ds1 = objRegistroRubros.ReporteRegistroRubros(GIdEmpresa, _IdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, dia, "", cboDepartamento.Value.ToString());
                         dia = clsUtilidades.SumarEnRango(dia, 7);
-                        DataSet ds2 = objRegistroRubros.ReporteRegistroRubros(GIdEmpresa, _IdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas, dia, "", cboDepartamento.Value.ToString());
+                        DataSet ds2 = objRegistroRubros.ReporteRegistroRubros(GIdEmpresa, _IdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, dia, "", cboDepartamento.Value.ToString());
                         dia = clsUtilidades.SumarEnRango(dia, 7);
-                        DataSet ds3 = objRegistroRubros.ReporteRegistroRubros(GIdEmpresa, _IdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas, dia, "", cboDepartamento.Value.ToString());
+                        DataSet ds3 = objRegistroRubros.ReporteRegistroRubros(GIdEmpresa, _IdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, dia, "", cboDepartamento.Value.ToString());
                         dia = clsUtilidades.SumarEnRango(dia, 7);
-                        DataSet ds4 = objRegistroRubros.ReporteRegistroRubros(GIdEmpresa, _IdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas, dia, "", cboDepartamento.Value.ToString());
+                        DataSet ds4 = objRegistroRubros.ReporteRegistroRubros(GIdEmpresa, _IdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, dia, "", cboDepartamento.Value.ToString());
                         dia = clsUtilidades.SumarEnRango(dia, 7);
-                        DataSet ds5 = objRegistroRubros.ReporteRegistroRubros(GIdEmpresa, _IdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas, dia, "", cboDepartamento.Value.ToString());
+                        DataSet ds5 = objRegistroRubros.ReporteRegistroRubros(GIdEmpresa, _IdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, dia, "", cboDepartamento.Value.ToString());
                         dia = clsUtilidades.SumarEnRango(dia, 7);
-                        DataSet ds6 = objRegistroRubros.ReporteRegistroRubros(GIdEmpresa, _IdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas, dia, "", cboDepartamento.Value.ToString());
+                        DataSet ds6 = objRegistroRubros.ReporteRegistroRubros(GIdEmpresa, _IdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, dia, "", cboDepartamento.Value.ToString());
                         dia = clsUtilidades.SumarEnRango(dia, 7);
-                        DataSet ds7 = objRegistroRubros.ReporteRegistroRubros(GIdEmpresa, _IdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas, dia, "", cboDepartamento.Value.ToString());
+                        DataSet ds7 = objRegistroRubros.ReporteRegistroRubros(GIdEmpresa, _IdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, dia, "", cboDepartamento.Value.ToString());
 
                         // The weekly layout does not use the seven daily subreports, so ds1 to ds7
                         // are bound only in the other layout.
@@ -1614,7 +1614,7 @@ namespace Cheques
                         long IdCliente = _IdCliente;
                         if (IdCliente == -1) IdCliente = _IdClienteCania;
 
-                        ds = objVentas.CargarReporteCXCXCP(IdCliente, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasNC, GIdEmpresa, "", "Crédito", int.Parse(cboClaseFactura.Value.ToString()), _IdCentroCosto, -1, 0, _IdEmpleado, -1, _IdZona, (InfoCheques.clsInfoComprasVentas.ClasesCuenta)int.Parse(cboClasesCXC.Value.ToString()), _IdEmpleadoFactura, _IdDistrito, _IdCanton, _IdProvincia, -1, int.Parse(txtDiasVence.Value.ToString()), -1);
+                        ds = objVentas.CargarReporteCXCXCP(IdCliente, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP, GIdEmpresa, "", "Crédito", int.Parse(cboClaseFactura.Value.ToString()), _IdCentroCosto, -1, 0, _IdEmpleado, -1, _IdZona, (InfoCheques.clsInfoComprasVentas.ClasesCuenta)int.Parse(cboClasesCXC.Value.ToString()), _IdEmpleadoFactura, _IdDistrito, _IdCanton, _IdProvincia, -1, int.Parse(txtDiasVence.Value.ToString()), -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptDetalleNotasPendientes();
                         hash.Add("ConTipoCambio", false);
                     }
@@ -1635,7 +1635,7 @@ namespace Cheques
                         // the end is passed.
                         if (ds.Tables[0].Rows.Count == 0)
                         {
-                            InfoCheques.clsInfoProveedores objCliente = new clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, _IdCliente);
+                            InfoCheques.clsInfoProveedores objCliente = new clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, _IdCliente);
                             DataRow item = ds.Tables[0].NewRow();
                             item["IdProveedor"] = objCliente.IdProveedor;
                             // The name comes from the text box rather than the loaded client, so
@@ -2074,7 +2074,7 @@ namespace Cheques
                     break;
                 case "nJustificacionAnulaVentas":
                     {
-                        ds = objArticulos.ReporteMovimientosArticulos(GIdEmpresa, FechaInicio(), FechaFin(), -1, InfoCheques.clsInfoArticulos.TiposMovimientos.DevolucionVenta);
+                        ds = objArticulos.ReporteMovimientosArticulos(GIdEmpresa, FechaInicio(), FechaFin(), -1, InfoCheques.clsInfoArticulos.TiposMovimientos.Devolucion);
                         rptCrystal = new Cheques.Reportes.Inventario.rptAnulacionFacturas();
                     }
                     break;
@@ -2082,7 +2082,7 @@ namespace Cheques
                     {
                         // Goods-receipt numbers are filtered by the typed receipt text, and goods
                         // issues by the issue-type combo text.
-                        ds = objVentas.CargarReporteComprasVentas(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.SalidaInterna, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), -1, ValorNumero(), -1, -1, -1, -1, -1, "", txtIngresoMercaderia.Text, -1);
+                        ds = objVentas.CargarReporteComprasVentas(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), -1, ValorNumero(), -1, -1, -1, -1, -1, "", txtIngresoMercaderia.Text, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptDetalleComprasVentasConsecutivo();
                     }
                     break;
@@ -2327,19 +2327,19 @@ namespace Cheques
                 #region Maquinaria
                 case "nMovSalidaXTanque":
                     {
-                        ds = objMovDiesel.ReporteMovimientosDiesel(GIdEmpresa, FechaInicio(), FechaFin(), _IdTanque, InfoCheques.clsInfoMovimientosDiesel.Tipos.Todos, -1, cboPropietario.Text);
+                        ds = objMovDiesel.ReporteMovimientosDiesel(GIdEmpresa, FechaInicio(), FechaFin(), _IdTanque, InfoCheques.clsInfoMovimientosDiesel.Tipos.TodosSinCompras, -1, cboPropietario.Text);
                         rptCrystal = new Cheques.Reportes.Maquinaria.rptControlDieselSalidasTanque();
                     }
                     break;
                 case "nDetalleGastosXMaquina":
                     {
-                        ds = objMovDiesel.ReporteMovimientosDiesel(GIdEmpresa, FechaInicio(), FechaFin(), -1, InfoCheques.clsInfoMovimientosDiesel.Tipos.Todos, _IdMaquina, cboPropietario.Text);
+                        ds = objMovDiesel.ReporteMovimientosDiesel(GIdEmpresa, FechaInicio(), FechaFin(), -1, InfoCheques.clsInfoMovimientosDiesel.Tipos.TodosSinCompras, _IdMaquina, cboPropietario.Text);
                         rptCrystal = new Cheques.Reportes.Maquinaria.rptControlDieselGastoMaquina();
                     }
                     break;
                 case "nResumenGastosXMaquina":
                     {
-                        ds = objMovDiesel.ReporteMovimientosDiesel(GIdEmpresa, FechaInicio(), FechaFin(), -1, InfoCheques.clsInfoMovimientosDiesel.Tipos.Todos, -1, cboPropietario.Text);
+                        ds = objMovDiesel.ReporteMovimientosDiesel(GIdEmpresa, FechaInicio(), FechaFin(), -1, InfoCheques.clsInfoMovimientosDiesel.Tipos.TodosSinCompras, -1, cboPropietario.Text);
                         rptCrystal = new Cheques.Reportes.Maquinaria.rptControlDieselGastoMaquinaResumen();
                     }
                     break;
@@ -2372,19 +2372,19 @@ namespace Cheques
                 #region PreVentas
                 case "nResumenPreVentaxCliente":
                     {
-                        ds = objVentas.CargarReporteComprasVentas(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.PreFacturas, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Todos, _IdEmpleado, -1, _IdEmpleadoFactura, -1, -1, -1, -1, "", -1, -1, -1);
+                        ds = objVentas.CargarReporteComprasVentas(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.Proforma, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Todos, _IdEmpleado, -1, _IdEmpleadoFactura, -1, -1, -1, -1, "", -1, -1, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptResumenComprasVentasxCliente();
                     }
                     break;
                 case "nDetallePreVentaxCliente":
                     {
-                        ds = objVentas.CargarReporteComprasVentas(_IdCliente, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.PreFacturas, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Todos, _IdEmpleado, -1, _IdEmpleadoFactura, -1, -1, -1, -1, "", -1, -1, -1);
+                        ds = objVentas.CargarReporteComprasVentas(_IdCliente, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.Proforma, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Todos, _IdEmpleado, -1, _IdEmpleadoFactura, -1, -1, -1, -1, "", -1, -1, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptDetalleComprasVentasxCliente();
                     }
                     break;
                 case "nResumenPreVentaXArticulo":
                     {
-                        ds = objVentas.ReporteComprasVentasInventario(GIdEmpresa, FechaInicio(), FechaFin(), -1, InfoCheques.clsInfoComprasVentas.Tipos.PreFacturas, -1, _IdArticulo, _CategoriaArticulo, _SubCategoriaArticulo, -1, string.Empty, -1, -1, -1, false);
+                        ds = objVentas.ReporteComprasVentasInventario(GIdEmpresa, FechaInicio(), FechaFin(), -1, InfoCheques.clsInfoComprasVentas.Tipos.Proforma, -1, _IdArticulo, _CategoriaArticulo, _SubCategoriaArticulo, -1, string.Empty, -1, -1, -1, false);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptResumenComprasVentasxArticulo();
                     }
                     break;
@@ -2393,61 +2393,61 @@ namespace Cheques
                 #region VentasMayo
                 case "nResumenVentaMayoCliente":
                     {
-                        ds = objVentas.CargarReporteComprasVentas(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.VentasMayor, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, ValorNumero(), _IdEmpleadoFactura, -1, -1, -1, -1, cboTipoFactura.Value.ToString(), -1, _IdClaseProveedor, -1);
+                        ds = objVentas.CargarReporteComprasVentas(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, ValorNumero(), _IdEmpleadoFactura, -1, -1, -1, -1, cboTipoFactura.Value.ToString(), -1, _IdClaseProveedor, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptResumenComprasVentasxCliente();
                     }
                     break;
                 case "nDetalleVentaMayoxCliente":
                     {
-                        ds = objVentas.CargarReporteComprasVentas(_IdCliente, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.VentasMayor, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, ValorNumero(), _IdEmpleadoFactura, -1, -1, -1, -1, cboTipoFactura.Value.ToString(), -1, _IdClaseProveedor, -1);
+                        ds = objVentas.CargarReporteComprasVentas(_IdCliente, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, ValorNumero(), _IdEmpleadoFactura, -1, -1, -1, -1, cboTipoFactura.Value.ToString(), -1, _IdClaseProveedor, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptDetalleComprasVentasxCliente();
                     }
                     break;
                 case "nResumenVentaMayoXArticulo":
                     {
-                        ds = objVentas.ReporteComprasVentasInventario(GIdEmpresa, FechaInicio(), FechaFin(), -1, InfoCheques.clsInfoComprasVentas.Tipos.VentasMayor, -1, _IdArticulo, _CategoriaArticulo, _SubCategoriaArticulo, -1, string.Empty, -1, _IdGrupoArticulo, -1, false);
+                        ds = objVentas.ReporteComprasVentasInventario(GIdEmpresa, FechaInicio(), FechaFin(), -1, InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas, -1, _IdArticulo, _CategoriaArticulo, _SubCategoriaArticulo, -1, string.Empty, -1, _IdGrupoArticulo, -1, false);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptResumenComprasVentasxArticulo();
                     }
                     break;
                 case "nResumenVentaMayoXVendedor":
                     {
-                        ds = objVentas.CargarReporteComprasVentas(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.VentasMayor, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, ValorNumero(), _IdEmpleadoFactura, -1, -1, -1, -1, cboTipoFactura.Value.ToString(), -1, -1, -1);
+                        ds = objVentas.CargarReporteComprasVentas(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, ValorNumero(), _IdEmpleadoFactura, -1, -1, -1, -1, cboTipoFactura.Value.ToString(), -1, -1, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptResumenComprasVentasxVendedor();
                     }
                     break;
                 case "nDetalleConsVentasMayo":
                     {
-                        ds = objVentas.CargarReporteComprasVentas(_IdCliente, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.VentasMayor, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, ValorNumero(), _IdEmpleadoFactura, -1, -1, -1, -1, cboTipoFactura.Value.ToString(), -1, -1, -1);
+                        ds = objVentas.CargarReporteComprasVentas(_IdCliente, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, ValorNumero(), _IdEmpleadoFactura, -1, -1, -1, -1, cboTipoFactura.Value.ToString(), -1, -1, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptDetalleComprasVentasConsecutivo();
                     }
                     break;
                 case "nAcumuladoVentasMayoArticulos":
                     {
-                        ds = objVentas.ReporteAcumladoPedidosXArticulo(GIdEmpresa, -1, _IdTemporada, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.VentasMayor, _CategoriaArticulo, _SubCategoriaArticulo);
+                        ds = objVentas.ReporteAcumladoPedidosXArticulo(GIdEmpresa, -1, _IdTemporada, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas, _CategoriaArticulo, _SubCategoriaArticulo);
                         rptCrystal = new Cheques.Reportes.Produccion.rptAcumladoPedidosXArticulo();
                         break;
                     }
                 case "nDetalleUtilidadXArticuloColonesMay":
                     {
-                        ds = objArticulos.ReporteUtilidadXArticulo(GIdEmpresa, FechaInicio(), FechaFin(), _IdCliente, _IdArticulo, _CategoriaArticulo, _SubCategoriaArticulo, InfoCheques.clsInfoComprasVentas.Tipos.VentasMayor, ValorNumero());
+                        ds = objArticulos.ReporteUtilidadXArticulo(GIdEmpresa, FechaInicio(), FechaFin(), _IdCliente, _IdArticulo, _CategoriaArticulo, _SubCategoriaArticulo, InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas, ValorNumero());
                         rptCrystal = new Cheques.Reportes.Inventario.rptDetalleUtilidadXArticuloColones();
                     }
                     break;
                 case "nResumenUtilidadXArticuloColonesMay":
                     {
-                        ds = objArticulos.ReporteUtilidadXArticulo(GIdEmpresa, FechaInicio(), FechaFin(), _IdCliente, _IdArticulo, _CategoriaArticulo, _SubCategoriaArticulo, InfoCheques.clsInfoComprasVentas.Tipos.VentasMayor, ValorNumero());
+                        ds = objArticulos.ReporteUtilidadXArticulo(GIdEmpresa, FechaInicio(), FechaFin(), _IdCliente, _IdArticulo, _CategoriaArticulo, _SubCategoriaArticulo, InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas, ValorNumero());
                         rptCrystal = new Cheques.Reportes.Inventario.rptResumenUtilidadXArticuloColones();
                     }
                     break;
                 case "nDetalleUtilidadXArticuloDolaresMay":
                     {
-                        ds = objArticulos.ReporteUtilidadXArticulo(GIdEmpresa, FechaInicio(), FechaFin(), _IdCliente, _IdArticulo, _CategoriaArticulo, _SubCategoriaArticulo, InfoCheques.clsInfoComprasVentas.Tipos.VentasMayor, ValorNumero());
+                        ds = objArticulos.ReporteUtilidadXArticulo(GIdEmpresa, FechaInicio(), FechaFin(), _IdCliente, _IdArticulo, _CategoriaArticulo, _SubCategoriaArticulo, InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas, ValorNumero());
                         rptCrystal = new Cheques.Reportes.Inventario.rptDetalleUtilidadXArticuloDolares();
                     }
                     break;
                 case "nResumenUtilidadXArticuloDolaresMay":
                     {
-                        ds = objArticulos.ReporteUtilidadXArticulo(GIdEmpresa, FechaInicio(), FechaFin(), _IdCliente, _IdArticulo, _CategoriaArticulo, _SubCategoriaArticulo, InfoCheques.clsInfoComprasVentas.Tipos.VentasMayor, ValorNumero());
+                        ds = objArticulos.ReporteUtilidadXArticulo(GIdEmpresa, FechaInicio(), FechaFin(), _IdCliente, _IdArticulo, _CategoriaArticulo, _SubCategoriaArticulo, InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas, ValorNumero());
                         rptCrystal = new Cheques.Reportes.Inventario.rptResumenUtilidadXArticuloDolares();
                     }
                     break;
@@ -2530,31 +2530,31 @@ namespace Cheques
                 #region Devoluciones Compra / Notas Debito
                 case "nResumenDevolCompraxCliente":
                     {
-                        ds = objVentas.CargarReporteComprasVentas(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.DevolCompra, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, -1, _IdEmpleadoFactura, -1, -1, -1, -1, "", -1, -1, -1);
+                        ds = objVentas.CargarReporteComprasVentas(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, -1, _IdEmpleadoFactura, -1, -1, -1, -1, "", -1, -1, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptResumenComprasVentasxCliente();
                     }
                     break;
                 case "nDetalleDevolCompraxCliente":
                     {
-                        ds = objVentas.CargarReporteComprasVentas(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.DevolCompra, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, -1, _IdEmpleadoFactura, -1, -1, -1, -1, "", -1, -1, -1);
+                        ds = objVentas.CargarReporteComprasVentas(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, -1, _IdEmpleadoFactura, -1, -1, -1, -1, "", -1, -1, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptDetalleComprasVentasxCliente();
                     }
                     break;
                 case "nResumenDevolCompraXArticulo":
                     {
-                        ds = objVentas.ReporteComprasVentasInventario(GIdEmpresa, FechaInicio(), FechaFin(), -1, InfoCheques.clsInfoComprasVentas.Tipos.DevolCompra, -1, _IdArticulo, _CategoriaArticulo, _SubCategoriaArticulo, -1, string.Empty, -1, _IdGrupoArticulo, -1, false);
+                        ds = objVentas.ReporteComprasVentasInventario(GIdEmpresa, FechaInicio(), FechaFin(), -1, InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP, -1, _IdArticulo, _CategoriaArticulo, _SubCategoriaArticulo, -1, string.Empty, -1, _IdGrupoArticulo, -1, false);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptResumenComprasVentasxArticulo();
                     }
                     break;
                 case "nResumenNotaDebito":
                     {
-                        ds = objVentas.CargarReporteComprasVentas(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasND, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, -1, _IdEmpleadoFactura, -1, -1, -1, -1, "", -1, -1, -1);
+                        ds = objVentas.CargarReporteComprasVentas(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, -1, _IdEmpleadoFactura, -1, -1, -1, -1, "", -1, -1, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptResumenComprasVentasxCliente();
                     }
                     break;
                 case "nDetalleNotasDebito":
                     {
-                        ds = objVentas.CargarReporteComprasVentas(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasND, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, -1, _IdEmpleadoFactura, -1, -1, -1, -1, "", -1, -1, -1);
+                        ds = objVentas.CargarReporteComprasVentas(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, -1, _IdEmpleadoFactura, -1, -1, -1, -1, "", -1, -1, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptDetalleComprasVentasxCliente();
                     }
                     break;
@@ -2800,7 +2800,7 @@ namespace Cheques
 
                             // Child and spouse credits apply only to companies that are not legal
                             // entities; for legal entities the child count is 0.
-                            bool esJuridica = clsDatosGlobales.GInfoEmpresa.Tipo == InfoCheques.clsInfoEmpresa.TiposEmpresa.Juridica;
+                            bool esJuridica = clsDatosGlobales.GInfoEmpresa.Tipo == InfoCheques.clsInfoEmpresa.TiposEmpresa.PersonaJuridica;
                             dtOpciones.Rows[0]["AplicanCreditos"] = !esJuridica;
                             dtOpciones.Rows[0]["CantHijos"] = esJuridica ? 0 : clsDatosGlobales.GInfoEmpresa.CantHijos;
                             dtOpciones.Rows[0]["CreditoXHijos"] = objCierre.CreditoHijos;
@@ -2902,7 +2902,7 @@ namespace Cheques
                             dtOpciones.Rows[0]["GastosND"] = drGastosND.Length != 0;
                             rptCrystal.OpenSubreport("rptSubGastosNoDeducibles").SetDataSource(drGastosND.Length != 0 ? drGastosND.CopyToDataTable() : dsNoGravables.Tables[0].Clone());
 
-                            bool esJuridica = clsDatosGlobales.GInfoEmpresa.Tipo == InfoCheques.clsInfoEmpresa.TiposEmpresa.Juridica;
+                            bool esJuridica = clsDatosGlobales.GInfoEmpresa.Tipo == InfoCheques.clsInfoEmpresa.TiposEmpresa.PersonaJuridica;
                             dtOpciones.Rows[0]["AplicanCreditos"] = !esJuridica;
                             dtOpciones.Rows[0]["CantHijos"] = esJuridica ? 0 : clsDatosGlobales.GInfoEmpresa.CantHijos;
                             // Credits and tax payable stay at 0 for the monthly statement;
@@ -3240,31 +3240,31 @@ namespace Cheques
                 #region Devoluciones
                 case "nResumenDevolVentaxCliente":
                     {
-                        ds = objVentas.CargarReporteComprasVentasDevoluciones(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.DevolucionV, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, -1, _IdEmpleadoFactura, -1, -1, -1, -1, "", -1);
+                        ds = objVentas.CargarReporteComprasVentasDevoluciones(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, -1, _IdEmpleadoFactura, -1, -1, -1, -1, "", -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptResumenComprasVentasxClienteDevoluciones();
                     }
                     break;
                 case "nDetalleDevolVentaxCliente":
                     {
-                        ds = objVentas.CargarReporteComprasVentasDevoluciones(_IdCliente, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.DevolucionV, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, -1, _IdEmpleadoFactura, -1, -1, -1, -1, "", -1);
+                        ds = objVentas.CargarReporteComprasVentasDevoluciones(_IdCliente, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, -1, _IdEmpleadoFactura, -1, -1, -1, -1, "", -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptDetalleComprasVentasxClienteDevoluciones();
                     }
                     break;
                 case "nResumenDevolVentaXArticulo":
                     {
-                        ds = objVentas.ReporteComprasVentasInventario(GIdEmpresa, FechaInicio(), FechaFin(), -1, InfoCheques.clsInfoComprasVentas.Tipos.DevolucionV, -1, _IdArticulo, _CategoriaArticulo, _SubCategoriaArticulo, -1, string.Empty, -1, _IdGrupoArticulo, -1, false);
+                        ds = objVentas.ReporteComprasVentasInventario(GIdEmpresa, FechaInicio(), FechaFin(), -1, InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC, -1, _IdArticulo, _CategoriaArticulo, _SubCategoriaArticulo, -1, string.Empty, -1, _IdGrupoArticulo, -1, false);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptResumenComprasVentasxArticulo();
                     }
                     break;
                 case "nResumenDevolVentaXVendedor":
                     {
-                        ds = objVentas.CargarReporteComprasVentas(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.DevolucionV, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, -1, _IdEmpleadoFactura, -1, -1, -1, -1, "", -1, -1, -1);
+                        ds = objVentas.CargarReporteComprasVentas(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, -1, _IdEmpleadoFactura, -1, -1, -1, -1, "", -1, -1, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptResumenComprasVentasxVendedor();
                     }
                     break;
                 case "nAcumuladoDevolVentaArticulos":
                     {
-                        ds = objVentas.ReporteAcumladoPedidosXArticulo(GIdEmpresa, -1, _IdTemporada, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.DevolucionV, _CategoriaArticulo, _SubCategoriaArticulo);
+                        ds = objVentas.ReporteAcumladoPedidosXArticulo(GIdEmpresa, -1, _IdTemporada, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC, _CategoriaArticulo, _SubCategoriaArticulo);
                         rptCrystal = new Cheques.Reportes.Produccion.rptAcumladoPedidosXArticulo();
                         break;
                     }
@@ -3273,25 +3273,25 @@ namespace Cheques
                 #region Pedidos
                 case "nResumenPedidosXCliente":
                     {
-                        ds = objVentas.CargarReporteComprasVentas(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.Pedidos, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Todos, _IdEmpleado, -1, _IdEmpleadoFactura, -1, -1, -1, -1, "", -1, -1, -1);
+                        ds = objVentas.CargarReporteComprasVentas(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Todos, _IdEmpleado, -1, _IdEmpleadoFactura, -1, -1, -1, -1, "", -1, -1, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptResumenComprasVentasxCliente();
                     }
                     break;
                 case "nDetallePedidosXCliente":
                     {
-                        ds = objVentas.CargarReporteComprasVentas(_IdCliente, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.Pedidos, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Todos, _IdEmpleado, -1, _IdEmpleadoFactura, -1, -1, -1, -1, "", -1, -1, -1);
+                        ds = objVentas.CargarReporteComprasVentas(_IdCliente, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Todos, _IdEmpleado, -1, _IdEmpleadoFactura, -1, -1, -1, -1, "", -1, -1, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptDetalleComprasVentasxCliente();
                     }
                     break;
                 case "nResumenPedidosXArticulo":
                     {
-                        ds = objVentas.ReporteComprasVentasInventario(GIdEmpresa, FechaInicio(), FechaFin(), -1, InfoCheques.clsInfoComprasVentas.Tipos.Pedidos, -1, _IdArticulo, _CategoriaArticulo, _SubCategoriaArticulo, -1, string.Empty, -1, _IdGrupoArticulo, -1, false);
+                        ds = objVentas.ReporteComprasVentasInventario(GIdEmpresa, FechaInicio(), FechaFin(), -1, InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas, -1, _IdArticulo, _CategoriaArticulo, _SubCategoriaArticulo, -1, string.Empty, -1, _IdGrupoArticulo, -1, false);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptResumenComprasVentasxArticulo();
                     }
                     break;
                 case "nAcumuladoPedidosArticulos":
                     {
-                        ds = objVentas.ReporteAcumladoPedidosXArticulo(GIdEmpresa, -1, _IdTemporada, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.Pedidos, _CategoriaArticulo, _SubCategoriaArticulo);
+                        ds = objVentas.ReporteAcumladoPedidosXArticulo(GIdEmpresa, -1, _IdTemporada, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas, _CategoriaArticulo, _SubCategoriaArticulo);
                         rptCrystal = new Cheques.Reportes.Produccion.rptAcumladoPedidosXArticulo();
                     }
                     break;
@@ -3328,7 +3328,7 @@ namespace Cheques
                             return;
                         }
 
-                        ds = objArticulos.ReporteFichaTecnica(GIdEmpresa, _IdLineaProduccion, InfoCheques.clsInfoArticulos.Tipos.Servicios, -1, InfoCheques.clsInfoArticulos.Estados.Todos, true);
+                        ds = objArticulos.ReporteFichaTecnica(GIdEmpresa, _IdLineaProduccion, InfoCheques.clsInfoArticulos.Tipos.Servicio, -1, InfoCheques.clsInfoArticulos.Estados.Todos, true);
                         rptCrystal = new Cheques.Reportes.Produccion.rptFichaTecnicaInfo();
                         // The process subreport looks up the production line of the selected
                         // article first, then loads that line's processes.

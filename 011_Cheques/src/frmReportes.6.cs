@@ -138,7 +138,7 @@ namespace Cheques
             // allows more than one payroll to be selected.
             frmSelecciones Form = new frmSelecciones("Planillas",
                                                      oClsPlanillas.BusquedaPlanillas(GIdEmpresa,
-                                                     InfoCheques.clsInfoPlanillas.Estados.Todas__1 //Default: Reporte no filtra solo activas.
+                                                     InfoCheques.clsInfoPlanillas.Estados.Todos //Default: Reporte no filtra solo activas.
                                                      ), true);
             Form.ShowDialog();
             if (!Form.Selecciono)
@@ -625,7 +625,7 @@ namespace Cheques
             try
             {
                 // This lists only suppliers of the cane-client type for the current company.
-                frmBusqueda form = new frmBusqueda("Clientes Caña", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.CLIENTECAÑA, this.GIdEmpresa));
+                frmBusqueda form = new frmBusqueda("Clientes Caña", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteCania, this.GIdEmpresa));
                 form.ShowDialog();
                 if (form.FilaSeleccionada != null)
                 {
@@ -671,7 +671,7 @@ namespace Cheques
             {
                 // Only active accounts of the movement type for the current company can be chosen.
                 // The code is stored alone, while the box shows "code / name".
-                frmBusqueda form = new frmBusqueda("Cuentas", new BLLCheques.clsCuentas().BusquedaCuentas(this.GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.MOVIMIENTO, InfoCheques.clsInfoCuentas.Estados.ACTIVO));
+                frmBusqueda form = new frmBusqueda("Cuentas", new BLLCheques.clsCuentas().BusquedaCuentas(this.GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Movimiento, InfoCheques.clsInfoCuentas.Estados.Activa));
                 form.ShowDialog();
 
                 if (form.FilaSeleccionada != null)

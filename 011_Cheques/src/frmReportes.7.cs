@@ -229,7 +229,7 @@ public partial class frmReportes : Form
         {
             try
             {
-                frmBusqueda Busqueda = new frmBusqueda("Clientes Caña", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.PROVEEDOR, GIdEmpresa, clsInfoProveedores.Estados.Todos));
+                frmBusqueda Busqueda = new frmBusqueda("Clientes Caña", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.Todos));
                 Busqueda.ShowDialog();
 
                 if (Busqueda.FilaSeleccionada != null)
@@ -466,7 +466,7 @@ public partial class frmReportes : Form
 
                 clsBoletaEntrega BoletaEntrega = new clsBoletaEntrega();
                 // Only boletas in the Vigentes state are listed in this search.
-                frmBusqueda Busqueda = new frmBusqueda("Boletas", BoletaEntrega.BusquedaBoletaEntrega(GIdEmpresa, InfoCheques.clsInfoBoletaEntrega.Estados.Vigentes, true));
+                frmBusqueda Busqueda = new frmBusqueda("Boletas", BoletaEntrega.BusquedaBoletaEntrega(GIdEmpresa, InfoCheques.clsInfoBoletaEntrega.Estados.Registrada, true));
                 Busqueda.ShowDialog();
                 if (Busqueda.FilaSeleccionada != null)
                 {
@@ -509,7 +509,7 @@ public partial class frmReportes : Form
         {
             try
             {
-                frmBusqueda Busqueda = new frmBusqueda("Productores", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.PRODUCTOR, GIdEmpresa, clsInfoProveedores.Estados.Todos));
+                frmBusqueda Busqueda = new frmBusqueda("Productores", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Productor, GIdEmpresa, clsInfoProveedores.Estados.Todos));
                 Busqueda.ShowDialog();
                 if (Busqueda.FilaSeleccionada != null)
                 {

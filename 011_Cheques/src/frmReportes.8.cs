@@ -94,7 +94,7 @@ namespace Cheques
             {
                 // Lookup is limited to open current accounts of the active company, for both the
                 // start and the end account.
-                var f01 = new frmBusqueda("Cuentas", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Corriente, clsInfoCuentas.Estados.Abierta));
+                var f01 = new frmBusqueda("Cuentas", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Corriente, clsInfoCuentas.Estados.Activa));
                 f01.ShowDialog();
 
                 if (f01.FilaSeleccionada != null)

@@ -471,10 +471,10 @@ namespace Cheques
         private double _Monto = 0;
         private long _IdBoleta = -1;
         private string _NumBoleta = "";
-        private clsInfoBoletaEntrega.Estados _EstadoBoleta = clsInfoBoletaEntrega.Estados.TODOS;
+        private clsInfoBoletaEntrega.Estados _EstadoBoleta = clsInfoBoletaEntrega.Estados.Todos;
         private string _NumTarima = "";
         private long _IdProductor = -1;
-        private clsInfoInvTarimas.Estados _EstadoTarima = clsInfoInvTarimas.Estados.TODOS;
+        private clsInfoInvTarimas.Estados _EstadoTarima = clsInfoInvTarimas.Estados.Todos;
         private long _IdLineaProduccion = -1;
         /// <summary>
         /// The amount range starts at 0 to 0.

@@ -155,7 +155,7 @@ namespace Cheques
             new BLLCheques.clsREReservacionEnc().InsertarREReservacionEnc(new InfoCheques.clsInfoREReservacionEnc(-1, GIdEmpresa, clsUtilidades.ValorCeldaLong(txtCodCliente.Tag.ToString()),
                 new BLLCheques.clsREReservacionEnc().ConsecutivoReservacion(GIdEmpresa, dtpFecha.DateTime), dtpFecha.DateTime, this.txtDetalle.Text,
                 clsUtilidades.ValorCelda(this.txtCantPasajeros.Value.ToString()), clsDatosGlobales.GUsuario, DateTime.Today,
-                this.txtReferencia.Text, InfoCheques.clsInfoREReservacionEnc.Estado.Activo, cboMoneda.Value.ToString(), clsUtilidades.ValorCelda(this.txtTipoCambio.Value.ToString()),
+                this.txtReferencia.Text, InfoCheques.clsInfoREReservacionEnc.Estado.Pendiente, cboMoneda.Value.ToString(), clsUtilidades.ValorCelda(this.txtTipoCambio.Value.ToString()),
                 clsUtilidades.ValorCeldaLong(this.txtPaquete.Tag.ToString())),
                 L_Detalles);
 
@@ -168,7 +168,7 @@ namespace Cheques
         {
             BLLCheques.clsREReservacionEnc L_ItemManejo = new BLLCheques.clsREReservacionEnc();
 
-            frmBusqueda frmbusqueda = new frmBusqueda("Reservaciones", L_ItemManejo.BusquedaREReservacionEnc(GIdEmpresa, InfoCheques.clsInfoREReservacionEnc.Estado.Activo));
+            frmBusqueda frmbusqueda = new frmBusqueda("Reservaciones", L_ItemManejo.BusquedaREReservacionEnc(GIdEmpresa, InfoCheques.clsInfoREReservacionEnc.Estado.Pendiente));
             frmbusqueda.ShowDialog();
             if (frmbusqueda.FilaSeleccionada != null)
             {
@@ -177,7 +177,7 @@ namespace Cheques
                 this.txtCodCliente.Tag = frmbusqueda.FilaSeleccionada["_IdProveedor"].ToString();
                 BLLCheques.clsProveedores L_ItemCliente = new BLLCheques.clsProveedores();
                 InfoCheques.clsInfoProveedores L_RegCliente = new InfoCheques.clsInfoProveedores();
-                L_RegCliente = L_ItemCliente.CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Clientes, GIdEmpresa, long.Parse(frmbusqueda.FilaSeleccionada["_IdProveedor"].ToString()));
+                L_RegCliente = L_ItemCliente.CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, long.Parse(frmbusqueda.FilaSeleccionada["_IdProveedor"].ToString()));
                 this.txtCodCliente.Text = L_RegCliente.Codigo;
                 this.txtProveedor.Text = L_RegCliente.NombreProveedor;
 
@@ -226,7 +226,7 @@ namespace Cheques
                 new InfoCheques.clsInfoREReservacionEnc(_IdReservacion, GIdEmpresa, 
                 clsUtilidades.ValorCeldaLong(txtCodCliente.Tag.ToString()), txtReservacion.Text, dtpFecha.DateTime, this.txtDetalle.Text,
                 clsUtilidades.ValorCelda(this.txtCantPasajeros.Value.ToString()), 
-                clsDatosGlobales.GUsuario, DateTime.Today, this.txtReferencia.Text, InfoCheques.clsInfoREReservacionEnc.Estado.Activo, 
+                clsDatosGlobales.GUsuario, DateTime.Today, this.txtReferencia.Text, InfoCheques.clsInfoREReservacionEnc.Estado.Pendiente, 
                 cboMoneda.Value.ToString(), clsUtilidades.ValorCelda(this.txtTipoCambio.Value.ToString()),
                 clsUtilidades.ValorCeldaLong(this.txtPaquete.Tag.ToString())),
                 L_Detalles);
@@ -575,7 +575,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsProveedores L_Proveedor = new BLLCheques.clsProveedores();
-                frmBusqueda frmbusqueda = new frmBusqueda("Cliente", L_Proveedor.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Clientes, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
+                frmBusqueda frmbusqueda = new frmBusqueda("Cliente", L_Proveedor.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
                 frmbusqueda.ActiveCellIndex = 2;
                 frmbusqueda.ShowDialog();
                 if (frmbusqueda.FilaSeleccionada != null)
@@ -601,7 +601,7 @@ namespace Cheques
             {
                 BLLCheques.clsProveedores L_ItemProveedores = new BLLCheques.clsProveedores();
                 InfoCheques.clsInfoProveedores L_CodProveedor = new InfoCheques.clsInfoProveedores();
-                L_CodProveedor = L_ItemProveedores.CargarProveedorXCodigo(txtCodCliente.Text, InfoCheques.clsInfoProveedores.TipoProveedor.Clientes, GIdEmpresa);
+                L_CodProveedor = L_ItemProveedores.CargarProveedorXCodigo(txtCodCliente.Text, InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
                 if (L_CodProveedor != null)
                 {
                     this.txtCodCliente.Tag = L_CodProveedor.IdProveedor;

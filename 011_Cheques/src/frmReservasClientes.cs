@@ -341,7 +341,7 @@ namespace Cheques
             {
                 BLLCheques.clsProveedores mClase = new BLLCheques.clsProveedores();
                 InfoCheques.clsInfoProveedores mInfo = new InfoCheques.clsInfoProveedores();
-                mInfo = mClase.CargarProveedorXCodigo(pCodigo, InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa);
+                mInfo = mClase.CargarProveedorXCodigo(pCodigo, InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
                 if (mInfo != null)
                 {
                     txtProveedor.Tag = mInfo.IdProveedor;

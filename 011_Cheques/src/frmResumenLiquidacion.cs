@@ -189,10 +189,10 @@ namespace Cheques
                 if (ckCesantía.Checked == true)
                 {
                     oInfoLiquidacionDeta = oLiquidaciones.CalcularRubro(long.Parse(oRow["_Codigo"].ToString()), GIdEmpresa,
-                        dtpFecha.DateTime, InfoCheques.clsInfoLiquidacionesDetalle.RubrosLiquidacion.Cesantía, InfoCheques.clsInfoEmpleados.DiasCalculoLiquidacion((InfoCheques.clsInfoEmpleados.TiposPago)TipoPago));
+                        dtpFecha.DateTime, InfoCheques.clsInfoLiquidacionesDetalle.RubrosLiquidacion.Cesantia, InfoCheques.clsInfoEmpleados.DiasCalculoLiquidacion((InfoCheques.clsInfoEmpleados.TiposPago)TipoPago));
                     LiquidacionesRow["Cesantia"] = oInfoLiquidacionDeta.Monto;
                     TotalCesantia += oInfoLiquidacionDeta.Monto;
-                    HashEmpleadoDetalle.Add((int)InfoCheques.clsInfoLiquidacionesDetalle.RubrosLiquidacion.Cesantía, oInfoLiquidacionDeta);
+                    HashEmpleadoDetalle.Add((int)InfoCheques.clsInfoLiquidacionesDetalle.RubrosLiquidacion.Cesantia, oInfoLiquidacionDeta);
                 }
 
                 LiquidacionesRow["Vacaciones"] = 0;
@@ -209,10 +209,10 @@ namespace Cheques
                 if (ckPreaviso.Checked == true)
                 {
                     oInfoLiquidacionDeta = oLiquidaciones.CalcularRubro(long.Parse(oRow["_Codigo"].ToString()), GIdEmpresa,
-                        dtpFecha.DateTime, InfoCheques.clsInfoLiquidacionesDetalle.RubrosLiquidacion.Preaviso, InfoCheques.clsInfoEmpleados.DiasCalculoLiquidacion((InfoCheques.clsInfoEmpleados.TiposPago)TipoPago));
+                        dtpFecha.DateTime, InfoCheques.clsInfoLiquidacionesDetalle.RubrosLiquidacion.PreAviso, InfoCheques.clsInfoEmpleados.DiasCalculoLiquidacion((InfoCheques.clsInfoEmpleados.TiposPago)TipoPago));
                     LiquidacionesRow["Preaviso"] = oInfoLiquidacionDeta.Monto;
                     TotalPreaviso += oInfoLiquidacionDeta.Monto;
-                    HashEmpleadoDetalle.Add((int)InfoCheques.clsInfoLiquidacionesDetalle.RubrosLiquidacion.Preaviso , oInfoLiquidacionDeta);
+                    HashEmpleadoDetalle.Add((int)InfoCheques.clsInfoLiquidacionesDetalle.RubrosLiquidacion.PreAviso , oInfoLiquidacionDeta);
                 }
 
                 LiquidacionesRow["ServiciosProf"] = 0;
@@ -482,7 +482,7 @@ namespace Cheques
 
                     if (OGrid.Cells["Cesantia"].Column.Hidden == false)
                     {
-                        Detalle = (InfoCheques.clsInfoLiquidacionesDetalle)((Hashtable)_HashLiquidaciones[long.Parse(OGrid.Cells["IdEmpleado"].Value.ToString())])[(int)InfoCheques.clsInfoLiquidacionesDetalle.RubrosLiquidacion.Cesantía];
+                        Detalle = (InfoCheques.clsInfoLiquidacionesDetalle)((Hashtable)_HashLiquidaciones[long.Parse(OGrid.Cells["IdEmpleado"].Value.ToString())])[(int)InfoCheques.clsInfoLiquidacionesDetalle.RubrosLiquidacion.Cesantia];
                         Detalle.Monto = clsUtilidades. ValorCelda(OGrid.Cells["Cesantia"].Text);
                         ArrayDetalles.Add(Detalle);
                     }
@@ -496,7 +496,7 @@ namespace Cheques
 
                     if (OGrid.Cells["Preaviso"].Column.Hidden == false)
                     {
-                        Detalle = (InfoCheques.clsInfoLiquidacionesDetalle)((Hashtable)_HashLiquidaciones[long.Parse(OGrid.Cells["IdEmpleado"].Value.ToString())])[(int)InfoCheques.clsInfoLiquidacionesDetalle.RubrosLiquidacion.Preaviso];
+                        Detalle = (InfoCheques.clsInfoLiquidacionesDetalle)((Hashtable)_HashLiquidaciones[long.Parse(OGrid.Cells["IdEmpleado"].Value.ToString())])[(int)InfoCheques.clsInfoLiquidacionesDetalle.RubrosLiquidacion.PreAviso];
                         Detalle.Monto = clsUtilidades. ValorCelda(OGrid.Cells["Preaviso"].Text);
                         ArrayDetalles.Add(Detalle);
                     }
@@ -540,7 +540,7 @@ namespace Cheques
             // Depends on the row that MouseDown selected. IdEmpleado is hidden but still readable
             // through Text.
             long _Codigo = long.Parse(dgDatos.Selected.Rows[0].Cells["IdEmpleado"].Text);
-            frmEmpleados oFrm = new frmEmpleados(InfoCheques.clsInfoEmpleados.TiposPantalla.Consulta, _Codigo);
+            frmEmpleados oFrm = new frmEmpleados(InfoCheques.clsInfoEmpleados.TiposPantalla.SoloLectura, _Codigo);
             oFrm.Show();
         }
 

@@ -132,7 +132,7 @@ namespace Cheques
                             else
                             {
                                 dr["EstadoRecibo"] = "Recibido";
-                                dr["Estado"] = (int)clsInfoTrasladoMercaderia.Estados.Recibida;
+                                dr["Estado"] = (int)clsInfoTrasladoMercaderia.Estados.Recibido;
                             }
                         }
                     }
@@ -236,7 +236,7 @@ namespace Cheques
                 e.Row.Cells["Img"].Appearance.Image = imgListEstados.Images[0]; else
                 if (est == clsInfoTrasladoMercaderia.Estados.Pendiente)
                     e.Row.Cells["Img"].Appearance.Image = imgListEstados.Images[3]; else
-                if (est == clsInfoTrasladoMercaderia.Estados.Recibida)
+                if (est == clsInfoTrasladoMercaderia.Estados.Recibido)
                     e.Row.Cells["Img"].Appearance.Image = imgListEstados.Images[1]; else
                 if (est == clsInfoTrasladoMercaderia.Estados.Anulada)
                     e.Row.Cells["Img"].Appearance.Image = imgListEstados.Images[4];              

@@ -82,7 +82,7 @@ namespace Cheques
             // The employee filter is 0 when the employee grid is empty; otherwise it parses the id
             // held in txtCodigoEmpleado.Tag, so that Tag must always hold a numeric id or the "-2"
             // placeholder set on start-up.
-            dgDatos.DataSource = Elementos.CargarMarcasLimpias(GIdEmpresa, dgEmpleados.Rows.Count > 0 ? long.Parse(txtCodigoEmpleado.Tag.ToString()) : 0, InfoCheques.clsInfoMarcas.Estados.Todos, DateTime.Parse(cboPlanilla.SelectedRow.Cells["FechaInicio"].Value.ToString()), DateTime.Parse(cboPlanilla.SelectedRow.Cells["Fecha"].Value.ToString())).Tables[0];
+            dgDatos.DataSource = Elementos.CargarMarcasLimpias(GIdEmpresa, dgEmpleados.Rows.Count > 0 ? long.Parse(txtCodigoEmpleado.Tag.ToString()) : 0, InfoCheques.clsInfoMarcas.Estados.Todas, DateTime.Parse(cboPlanilla.SelectedRow.Cells["FechaInicio"].Value.ToString()), DateTime.Parse(cboPlanilla.SelectedRow.Cells["Fecha"].Value.ToString())).Tables[0];
             dgDatos.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
             
             dgDatos.DisplayLayout.Bands[0].Columns["IdMarca"].Hidden = true;

@@ -703,7 +703,7 @@ namespace Cheques
                 else
                 {
                     clsLotesClienteCania BLL = new clsLotesClienteCania();
-                    frmBusqueda frmBusqueda = new frmBusqueda("Lotes", BLL.BusquedaLotesClienteCania(this.GIdEmpresa, long.Parse(this.txtCodCliente.Tag.ToString()), clsInfoLotesClienteCania.Estados.eTodos));
+                    frmBusqueda frmBusqueda = new frmBusqueda("Lotes", BLL.BusquedaLotesClienteCania(this.GIdEmpresa, long.Parse(this.txtCodCliente.Tag.ToString()), clsInfoLotesClienteCania.Estados.Todos));
                     frmBusqueda.ShowDialog();
                     if (frmBusqueda.FilaSeleccionada != null)
                     {

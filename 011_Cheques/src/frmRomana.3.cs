@@ -35,7 +35,7 @@ namespace Cheques
                 clsInfoLotesClienteCania lotesClienteCania = objLotesClienteCania.CargarLotesClienteCania(GIdEmpresa, int.Parse(txtCodCliente.Tag.ToString()), int.Parse(txtCodLote.Text));
                 clsFCLoteSeccion objFCLoteSeccion = new clsFCLoteSeccion();
                 DataSet Datos = objFCLoteSeccion.BusquedaFCLoteSeccionUnidosActivo(clsDatosGlobales.GIdEmpresa, long.Parse(txtCodCliente.Tag.ToString()),
-                                                                               InfoCheques.clsInfoFCLoteSeccion.Estados.ACTIVO, int.Parse(txtCodLote.Text));
+                                                                               InfoCheques.clsInfoFCLoteSeccion.Estados.Activo, int.Parse(txtCodLote.Text));
 
                 // _AnalisisCliente is set when the client code is validated; without analysis the
                 // lot only has to exist for the client, with analysis it must also be an active
@@ -469,7 +469,7 @@ namespace Cheques
         {
             try
             {
-                DataSet Datos = new clsMaquinas().BusquedaMaquinas(GIdEmpresa, clsInfoMaquinas.Estados.Habilitado);
+                DataSet Datos = new clsMaquinas().BusquedaMaquinas(GIdEmpresa, clsInfoMaquinas.Estados.Activo);
                 frmBusqueda fConsulta = new frmBusqueda("Cargadora o Cosechadora", Datos);
                 fConsulta.ShowDialog();
                 if (fConsulta.FilaSeleccionada != null)
@@ -513,7 +513,7 @@ namespace Cheques
         {
             try
             {
-                DataSet Datos = new clsMaquinas().BusquedaMaquinas(GIdEmpresa, clsInfoMaquinas.Estados.Habilitado);
+                DataSet Datos = new clsMaquinas().BusquedaMaquinas(GIdEmpresa, clsInfoMaquinas.Estados.Activo);
                 frmBusqueda fConsulta = new frmBusqueda("Carretas", Datos);
                 fConsulta.ShowDialog();
                 if (fConsulta.FilaSeleccionada != null)

@@ -374,7 +374,7 @@ namespace Cheques
             // When consecutive receipt numbering is on, the next number is filled in and the box
             // is locked. Otherwise the user types it.
             if (clsDatosGlobales.GConf.ConsecutivoReciboRomana == true)
-                txtNumRecibo.Text = (new BLLCheques.clsConsecutivos()).CargarValor(GIdEmpresa, InfoCheques.clsInfoConsecutivos.TiposConsecutivos.RecibosRomana).ToString();
+                txtNumRecibo.Text = (new BLLCheques.clsConsecutivos()).CargarValor(GIdEmpresa, InfoCheques.clsInfoConsecutivos.TiposConsecutivos.Romana).ToString();
 
             txtNumRecibo.Enabled = !(clsDatosGlobales.GConf.ConsecutivoReciboRomana);
 

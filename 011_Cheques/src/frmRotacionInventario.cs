@@ -216,13 +216,13 @@ namespace Cheques
                 // already ordered recently are counted.
                 _CantPedidosSolicitados = 0;
 
-                frmSelDatosEncFactura pFrmEncFactura = new frmSelDatosEncFactura(clsInfoComprasVentas.Tipos.Pedidos);
+                frmSelDatosEncFactura pFrmEncFactura = new frmSelDatosEncFactura(clsInfoComprasVentas.Tipos.PedidosVentas);
                 pFrmEncFactura.ShowDialog();
                 // If Generar is false, the header dialog was cancelled and nothing is built or
                 // saved.
                 if (pFrmEncFactura.Generar)
                 {
-                    InfoCheques.clsInfoProveedores pProveedor = new BLLCheques.clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Clientes, GIdEmpresa, pFrmEncFactura.IdProveedor);
+                    InfoCheques.clsInfoProveedores pProveedor = new BLLCheques.clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, pFrmEncFactura.IdProveedor);
                     double mTotal = 0;
                     // Detail line numbers start at 1 and count only the rows that are actually
                     // ordered.
@@ -242,7 +242,7 @@ namespace Cheques
                             // The unit cost is Costo divided by Equivalente when Equivalente is
                             // positive, otherwise Costo. For example, Costo 120 with Equivalente
                             // 12 gives 10.
-                            clsInfoComprasVentasDetalle pInfoDetalle = new clsInfoComprasVentasDetalle(mVar, -1, GIdEmpresa, long.Parse(gDatos.Cells["IdArticulo"].Text), clsUtilidades.ValorCelda(gDatos.Cells["CantPedir"].Text), 0, pInfoArticulo.Costo, pInfoArticulo.Equivalente > 0 ? pInfoArticulo.Costo / pInfoArticulo.Equivalente : pInfoArticulo.Costo, 0, 0, clsInfoComprasVentas.Tipos.Pedidos, 0, false, gDatos.Cells["Descripcion"].Text, 0,
+                            clsInfoComprasVentasDetalle pInfoDetalle = new clsInfoComprasVentasDetalle(mVar, -1, GIdEmpresa, long.Parse(gDatos.Cells["IdArticulo"].Text), clsUtilidades.ValorCelda(gDatos.Cells["CantPedir"].Text), 0, pInfoArticulo.Costo, pInfoArticulo.Equivalente > 0 ? pInfoArticulo.Costo / pInfoArticulo.Equivalente : pInfoArticulo.Costo, 0, 0, clsInfoComprasVentas.Tipos.PedidosVentas, 0, false, gDatos.Cells["Descripcion"].Text, 0,
                     0, pInfoArticulo.Equivalente, pInfoArticulo.Presentacion, "", null, null, clsInfoComprasVentasDetalle.Estados.Original, true, pInfoArticulo.Costo, 0, "", 0, -1, 0, 0, clsInfoComprasVentasImpuestos.TiposProductos.Ninguno, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
                             pCompraDetal.Add(pInfoDetalle);
                             // The header total uses the full Costo, not the unit cost. For
@@ -264,7 +264,7 @@ namespace Cheques
                         else { return; }
                     }
                     //Aplicar pedido
-                    clsInfoComprasVentas pInfoCompVenta = new clsInfoComprasVentas(pFrmEncFactura.Fecha, pFrmEncFactura.NumFactura, pProveedor.IdProveedor, 0, mTotal, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 0, mTotal, 1, clsInfoComprasVentas.Tipos.Pedidos, clsInfoComprasVentas.Estados.Final, GIdEmpresa, "Pedido Compra", System.DateTime.Today, System.DateTime.Today, -1, -1, false, 0, pProveedor.NombreProveedor, clsDatosGlobales.GUsuario, "", "", "", "", 0, -1, "", -1, 0, false, pProveedor.Region, true, clsDatosGlobales.GNumCaja);
+                    clsInfoComprasVentas pInfoCompVenta = new clsInfoComprasVentas(pFrmEncFactura.Fecha, pFrmEncFactura.NumFactura, pProveedor.IdProveedor, 0, mTotal, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 0, mTotal, 1, clsInfoComprasVentas.Tipos.PedidosVentas, clsInfoComprasVentas.Estados.Final, GIdEmpresa, "Pedido Compra", System.DateTime.Today, System.DateTime.Today, -1, -1, false, 0, pProveedor.NombreProveedor, clsDatosGlobales.GUsuario, "", "", "", "", 0, -1, "", -1, 0, false, pProveedor.Region, true, clsDatosGlobales.GNumCaja);
                     pInfoCompraVenta2 = new clsInfoComprasVentas2(-1, GIdEmpresa, false, "", "", false, -1, DateTime.Today, 0, 0, "", "", -1, false, "", 0, "", System.DateTime.Parse("1/1/1990"), "", false, 0, clsInfoComprasVentas2.CondicionesIVA.Normal, "", -1, -1);
                     // The order is saved only here, after every check and confirmation above.
                     pBCompra.InsertarComprasVentasTrans(pInfoCompVenta, false, pCompraDetal, clsDatosGlobales.GUsuario, "", false, null, false, null, null, null, pInfoCompraVenta2, false, -1);
@@ -457,7 +457,7 @@ namespace Cheques
         {
             try
             {
-                frmEnviarInternet frmEnviarInternet = new frmEnviarInternet(frmEnviarInternet.TiposEnvios.TrasladoPedidos, pIdCompraVenta, clsInfoComprasVentas.Tipos.Pedidos);
+                frmEnviarInternet frmEnviarInternet = new frmEnviarInternet(frmEnviarInternet.TiposEnvios.TrasladoPedidos, pIdCompraVenta, clsInfoComprasVentas.Tipos.PedidosVentas);
                 frmEnviarInternet.Tag = this;
                 frmEnviarInternet.ShowDialog();
 
@@ -472,8 +472,8 @@ namespace Cheques
                     BLLCheques.clsComprasVentasDetalle pBCompDetal = new BLLCheques.clsComprasVentasDetalle();
                     BLLCheques.clsCompraVentaTallaColor pBCompraVentaTallaColor = new BLLCheques.clsCompraVentaTallaColor();
 
-                    InfoCheques.clsInfoComprasVentas pInfCompra = pBCompra.CargarCompraVenta(pIdCompraVenta, InfoCheques.clsInfoComprasVentas.Tipos.Pedidos, GIdEmpresa);
-                    List<InfoCheques.clsInfoComprasVentasDetalle> pCompDetalle = pBCompDetal.CargarComprasVentasDetalleList(GIdEmpresa, pIdCompraVenta, InfoCheques.clsInfoComprasVentas.Tipos.Pedidos);
+                    InfoCheques.clsInfoComprasVentas pInfCompra = pBCompra.CargarCompraVenta(pIdCompraVenta, InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas, GIdEmpresa);
+                    List<InfoCheques.clsInfoComprasVentasDetalle> pCompDetalle = pBCompDetal.CargarComprasVentasDetalleList(GIdEmpresa, pIdCompraVenta, InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas);
                     List<InfoCheques.clsInfoCompraVentaTallaColor> pCompVentaTallaColor = pBCompraVentaTallaColor.CargarCompraVentaTallaColorList(GIdEmpresa, pIdCompraVenta);
 
                     // Any detail line with a nonzero CantidadEquivalente stops the whole send,
@@ -499,7 +499,7 @@ namespace Cheques
                         }
                         pInfCompra.IdProveedor = pProveedor.IdProveedor;
                         pInfCompra.ANombreDe = pProveedor.NombreProveedor;
-                        pInfCompra.Tipo = clsInfoComprasVentas.Tipos.PedidosA;
+                        pInfCompra.Tipo = clsInfoComprasVentas.Tipos.PedidosVentas;
                     }
                     #region ENVÍO FACTURA WEB
                     string mResultado = string.Empty;
@@ -512,8 +512,8 @@ namespace Cheques
                     {
                         // The order is reloaded from storage rather than the re-addressed copy, so
                         // the local supplier and type stay unchanged.
-                        InfoCheques.clsInfoComprasVentas pInfoCompVentaModif = pBCompra.CargarCompraVenta(pIdCompraVenta, clsInfoComprasVentas.Tipos.Pedidos, GIdEmpresa);
-                        pInfoCompVentaModif.Estado = clsInfoComprasVentas.Estados.Enviada;
+                        InfoCheques.clsInfoComprasVentas pInfoCompVentaModif = pBCompra.CargarCompraVenta(pIdCompraVenta, clsInfoComprasVentas.Tipos.PedidosVentas, GIdEmpresa);
+                        pInfoCompVentaModif.Estado = clsInfoComprasVentas.Estados.Enviado;
                         pBCompra.ModificarComprasVentas(pInfoCompVentaModif, false, new clsInfoComprasVentas2(pInfoCompVentaModif.IdCompraVenta, GIdEmpresa, false, "", "", false, -1,
                             DateTime.Parse("10/01/01"), 0, 0, "", "", int.Parse(clsParamsEquipo.ObtenerValorUsuario("Bodega", "-1")), false, "", 0, "", System.DateTime.Parse("1990/01/01"), "", false, 0, clsInfoComprasVentas2.CondicionesIVA.Normal, "", -1, -1), null);
                         new frmMensajes("El Documento se envió con éxito", "Envío", frmMensajes.eMensajesTipo.Informacion);

@@ -1179,7 +1179,7 @@ namespace Cheques
                     // Aprobado. Eliminar passes status -1 instead, so it blocks on any payroll
                     // that uses the item.
                     if (new BLLCheques.clsRubrosPlanilla().RubrosPlanillaExisteEnPlanilla(GIdEmpresa, -1, this._IdRubro, 
-                        InfoCheques.clsInfoPlanillas.Estados.Aprobado))
+                        InfoCheques.clsInfoPlanillas.Estados.Aprobada))
                     {
                         frmMensajes Mensaje = new frmMensajes("El Rubro ya se encuentra registrado en Planilla(s) Aprobada(s).", "Rubros Planillas",
                                 frmMensajes.eMensajesTipo.Informacion);
@@ -1244,7 +1244,7 @@ namespace Cheques
 
             // Choosing ServProf always unchecks C.C.S.S. Any other type rechecks it, which
             // overwrites a manual choice each time the type changes.
-            if (int.Parse(cboTipo.Value.ToString()) == (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.ServProf)
+            if (int.Parse(cboTipo.Value.ToString()) == (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.ServiciosProfesionales)
             {
                 this.ckAplicaCaja.Checked = false;
             }
@@ -1258,7 +1258,7 @@ namespace Cheques
         {
             // The amount field is shown only for ValFijos. Any other type resets the amount to 0,
             // so only fixed-value items are saved with a nonzero Valor.
-            if (int.Parse(this.cboTipo.Value.ToString()) == (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.ValFijos)
+            if (int.Parse(this.cboTipo.Value.ToString()) == (int)InfoCheques.clsInfoRubrosPlanilla.Tipos.ValorRubro)
             {
                 this.lblValor.Visible = this.txtValor.Visible = true;
             }
@@ -1294,7 +1294,7 @@ namespace Cheques
         {
             BLLCheques.clsCuentas Respuesta = new BLLCheques.clsCuentas();
             // Only active expense accounts of this company are offered.
-            frmBusqueda Ventana = new Cheques.frmBusqueda("Cuentas Contables", Respuesta.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Egresos, InfoCheques.clsInfoCuentas.Estados.Activas));
+            frmBusqueda Ventana = new Cheques.frmBusqueda("Cuentas Contables", Respuesta.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Egreso, InfoCheques.clsInfoCuentas.Estados.Activa));
             Ventana.ShowDialog();
             if (Ventana.FilaSeleccionada != null)
             {

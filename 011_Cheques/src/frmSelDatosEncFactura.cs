@@ -100,7 +100,7 @@ namespace Cheques
 		{				
             try 
             {
-                frmBusqueda frm = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa, clsInfoProveedores.Estados.TODOS));
+                frmBusqueda frm = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa, clsInfoProveedores.Estados.Todos));
                 // Starts the search grid on column 2.
                 frm.ActiveCellIndex = 2;
                 frm.ShowDialog();

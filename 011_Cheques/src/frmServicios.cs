@@ -106,7 +106,7 @@ namespace Cheques
 
                 // This search lists articles of type Producto in every state, even though this
                 // screen manages services.
-                frmBusqueda busq = new frmBusqueda("Servicios", Articulos.BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Todos,InfoCheques.clsInfoArticulos.Tipos.Producto,"",""));
+                frmBusqueda busq = new frmBusqueda("Servicios", Articulos.BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Todos,InfoCheques.clsInfoArticulos.Tipos.ProductoTerminado,"",""));
                 busq.ShowDialog();
 
                 if (busq.FilaSeleccionada != null)
@@ -279,7 +279,7 @@ namespace Cheques
                 GIdEmpresa,
                 GUsuario,
                 DateTime.Now,
-                InfoCheques.clsInfoBitacoraMovimientos.Tipos.Agrego,
+                InfoCheques.clsInfoBitacoraMovimientos.Tipos.Agregar,
                 InfoCheques.clsInfoBitacoraMovimientos.Modulos.Articulos,
                 _IdArticulo.ToString(),
                 _InfoArticulo.Descripcion
@@ -418,7 +418,7 @@ namespace Cheques
                 GIdEmpresa,
                 GUsuario,
                 DateTime.Now,
-                InfoCheques.clsInfoBitacoraMovimientos.Tipos.Elimino,
+                InfoCheques.clsInfoBitacoraMovimientos.Tipos.Eliminar,
                 InfoCheques.clsInfoBitacoraMovimientos.Modulos.Articulos,
                 dgDatos.Selected.Rows[i].Cells["IdArticulo"].Value.ToString(),
                 dgDatos.Selected.Rows[i].Cells["Descripcion"].Value.ToString()
@@ -465,7 +465,7 @@ namespace Cheques
                 GIdEmpresa,
                 GUsuario,
                 DateTime.Now,
-                InfoCheques.clsInfoBitacoraMovimientos.Tipos.Modifico,
+                InfoCheques.clsInfoBitacoraMovimientos.Tipos.Modificar,
                 InfoCheques.clsInfoBitacoraMovimientos.Modulos.Articulos,
                 _IdArticulo.ToString(),
                 _InfoArticulo.Descripcion
@@ -538,7 +538,7 @@ namespace Cheques
                 clsCuentas oCuenta = new clsCuentas();
 
                 // Only income accounts in any state are offered for selection.
-                frmBusqueda busq = new frmBusqueda("Cuentas", oCuenta.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Ingresos, InfoCheques.clsInfoCuentas.Estados.Todos));
+                frmBusqueda busq = new frmBusqueda("Cuentas", oCuenta.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Ingreso, InfoCheques.clsInfoCuentas.Estados.Todas));
 
                 busq.ShowDialog();
 

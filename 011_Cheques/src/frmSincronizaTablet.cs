@@ -377,7 +377,7 @@ namespace Cheques
                 BLLCheques.clsProveedores objBLLClientesServidor = new BLLCheques.clsProveedores();
                 BLLCheques.clsProveedores objBLLClientesTableta = new BLLCheques.clsProveedores();
 
-                System.Data.DataSet dsClientes = objBLLClientesServidor.CargarProveedoresSERVIDOR(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, IdEmpresaServidor, "");
+                System.Data.DataSet dsClientes = objBLLClientesServidor.CargarProveedoresSERVIDOR(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, IdEmpresaServidor, "");
                 prgSincronizacion.Maximum = dsClientes.Tables[0].Rows.Count;
                 prgSincronizacion.Step = 1;
 
@@ -387,15 +387,15 @@ namespace Cheques
                     // that is blank or repeated on the server matches whichever single record this
                     // call returns.
                     InfoCheques.clsInfoProveedores objClienteTableta = objBLLClientesTableta.CargarProveedorXCodigo(dr["Codigo"].ToString(),
-                        InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, IdEmpresaTableta);
+                        InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, IdEmpresaTableta);
                     if (objClienteTableta == null)
                     {
                         // New customers keep the server's IdProveedor and Codigo. All other fields
                         // take fixed defaults, including the credit limit of 100000000 and 30
                         // days.
                         objClienteTableta = new InfoCheques.clsInfoProveedores(long.Parse(dr["IdProveedor"].ToString()), dr["NombreProveedor"].ToString(),
-                        "", "", 0, InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, IdEmpresaTableta, 100000000, 30, 0, false, 0, InfoCheques.clsInfoProveedores.Tipos.Nacional,
-                        "", "", "", "", "", -1, dr["Codigo"].ToString(), 0, 1, -1, 0, InfoCheques.clsInfoCheque.Tipos.Interno, "", "", "", InfoCheques.clsInfoProveedores.Estados.Buen_Estado, false,
+                        "", "", 0, InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, IdEmpresaTableta, 100000000, 30, 0, false, 0, InfoCheques.clsInfoProveedores.Tipos.Nacional,
+                        "", "", "", "", "", -1, dr["Codigo"].ToString(), 0, 1, -1, 0, InfoCheques.clsInfoCheque.Tipos.Interno, "", "", "", InfoCheques.clsInfoProveedores.Estados.Activo, false,
                         0, dr["CodigoBarras"].ToString(), null, InfoCheques.clsInfoProveedores.Regiones.Metropolitana, "", "", "", "", -1, DateTime.Parse("1990/01/01"), false, 0, 0, false, -1, "", false,
                         -1, InfoCheques.clsInfoProveedores.TiposIdentificacion.Cedula, false, false, "", false, InfoCheques.clsInfoProveedores.TiposExenciones.Cedula, false, false, DateTime.Now);
 

@@ -359,7 +359,7 @@ namespace Cheques
                     clsInfoProveedores cliente = new clsProveedores()
                         .CargarProveedorXCodigoSERVIDOR(
                             clsDatosGlobales.GConf.CodClienteCentral,
-                            clsInfoProveedores.TipoProveedor.Cliente, 
+                            clsInfoProveedores.TipoProveedor.ClienteVentas, 
                             GIdEmpresa);
                     // A code that is not registered as a client on the server stops the run with a
                     // message. The article checkpoint is left untouched.
@@ -457,7 +457,7 @@ namespace Cheques
                 Application.DoEvents();
                 clsProveedores _clsProveedores = new BLLCheques.clsProveedores();
                 List<clsInfoProveedores> lstProveedores = 
-                    _clsProveedores.CargarProveedoresSincronizacionSERVIDOR(_GIdEmpresaServ, _UltSincClientes.UltimaSincronizacion, clsInfoProveedores.TipoProveedor.Cliente);
+                    _clsProveedores.CargarProveedoresSincronizacionSERVIDOR(_GIdEmpresaServ, _UltSincClientes.UltimaSincronizacion, clsInfoProveedores.TipoProveedor.ClienteVentas);
                 prgProgresoCliente.Value = 0;
                 prgProgresoCliente.Step = 1;
                 // The bar counts records, one step per client. An empty list leaves a maximum of

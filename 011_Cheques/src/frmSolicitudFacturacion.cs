@@ -563,8 +563,8 @@ namespace Cheques
                 else
                 {
                     lotes = new clsInfoInventarioLotes(prod2.NumOrdenTrabajo, articulos.IdArticulo, this.GIdEmpresa, clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), file2.CostoTotal, -1L, "", 0.0, DateTime.Today);
-                    movs = new clsInfoInventarioLotesMovs(prod2.NumOrdenTrabajo, articulos.IdArticulo, this.GIdEmpresa, -1L, clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), DateTime.Today, clsDatosGlobales.GUsuario, (int) clsInfoComprasVentas.Tipos.Ingreso_x_Producción);
-                    clsInfoComprasVentasDetalle info4 = new clsInfoComprasVentasDetalle(1L, -1L, this.GIdEmpresa, articulos.IdArticulo, clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), 0.0, file2.CostoTotal, 0.0, 0.0, 0.0, clsInfoComprasVentas.Tipos.Ingreso_x_Producción, 0.0, false, articulos.Descripcion, 0.0, 0.0, articulos.Equivalente, articulos.Presentacion, "", null, null, clsInfoComprasVentasDetalle.Estados.Normal, true, file2.CostoTotal, 0.0, prod2.NumOrdenTrabajo, 0.0, -1, 0.0, 0.0, clsInfoComprasVentasImpuestos.TiposProductos.Bienes, clsInfoArticulos.TiposUsados.Ninguno, -1, "", false);
+                    movs = new clsInfoInventarioLotesMovs(prod2.NumOrdenTrabajo, articulos.IdArticulo, this.GIdEmpresa, -1L, clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), DateTime.Today, clsDatosGlobales.GUsuario, (int) clsInfoComprasVentas.Tipos.Ingresos);
+                    clsInfoComprasVentasDetalle info4 = new clsInfoComprasVentasDetalle(1L, -1L, this.GIdEmpresa, articulos.IdArticulo, clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), 0.0, file2.CostoTotal, 0.0, 0.0, 0.0, clsInfoComprasVentas.Tipos.Ingresos, 0.0, false, articulos.Descripcion, 0.0, 0.0, articulos.Equivalente, articulos.Presentacion, "", null, null, clsInfoComprasVentasDetalle.Estados.Normal, true, file2.CostoTotal, 0.0, prod2.NumOrdenTrabajo, 0.0, -1, 0.0, 0.0, clsInfoComprasVentasImpuestos.TiposProductos.Bien, clsInfoArticulos.TiposUsados.Ninguno, -1, "", false);
                     data.Add(info4);
                     // The document total is quantity times the master file's total cost. Example:
                     // 12 pieces at a cost of 3.5 give 42.
@@ -578,7 +578,7 @@ namespace Cheques
                     // The document number is taken from the consecutive for production stock
                     // entries; the supplier name falls back to empty when the default supplier
                     // isn't found.
-                    clsInfoComprasVentas ventas = new clsInfoComprasVentas(date, venta.ConsecutivoFactura(this.GIdEmpresa, clsInfoComprasVentas.Tipos.Ingreso_x_Producción, 0), clsDatosGlobales.GConf.CodProveedorDefecto, 0.0, num, 0.0, prod2.CodigoMoneda, 0.0, num, file2.TipoCambio, clsInfoComprasVentas.Tipos.Ingreso_x_Producción, clsInfoComprasVentas.Estados.Normal, this.GIdEmpresa, "Ingreso Mercaderia", DateTime.Today, clsUtilidades.FechaServidor().Date, -1L, -1L, clsDatosGlobales.GConf.ConsecutivoSalidaMercad, 0.0, (prov != null) ? prov.NombreProveedor : "", clsDatosGlobales.GUsuario, "", "", "Ingreso por producción.", "", 0.0, -1L, "", -1L, -1, false, clsInfoProveedores.Regiones.NINGUNA, true, clsDatosGlobales.GNumCaja);
+                    clsInfoComprasVentas ventas = new clsInfoComprasVentas(date, venta.ConsecutivoFactura(this.GIdEmpresa, clsInfoComprasVentas.Tipos.Ingresos, 0), clsDatosGlobales.GConf.CodProveedorDefecto, 0.0, num, 0.0, prod2.CodigoMoneda, 0.0, num, file2.TipoCambio, clsInfoComprasVentas.Tipos.Ingresos, clsInfoComprasVentas.Estados.Activa, this.GIdEmpresa, "Ingreso Mercaderia", DateTime.Today, clsUtilidades.FechaServidor().Date, -1L, -1L, clsDatosGlobales.GConf.ConsecutivoSalidaMercad, 0.0, (prov != null) ? prov.NombreProveedor : "", clsDatosGlobales.GUsuario, "", "", "Ingreso por producción.", "", 0.0, -1L, "", -1L, -1, false, clsInfoProveedores.Regiones.Ninguna, true, clsDatosGlobales.GNumCaja);
                     clsComprasVentas.TipoGeneracionAsiento noGenerarAsiento = clsComprasVentas.TipoGeneracionAsiento.noGenerarAsiento;
                     // The fixed 1990/01/01 dates and -1 ids fill the secondary document fields,
                     // which this entry does not use.
@@ -604,7 +604,7 @@ namespace Cheques
                     {
                         lotes2.InsertarInventarioLotes(lotes);
                     }
-                    clsUtilidades.ImprimirDocumentoFacturacion(this, num2, clsInfoComprasVentas.Tipos.Ingreso_x_Producción, true, false, clsDatosGlobales.GConf, false);
+                    clsUtilidades.ImprimirDocumentoFacturacion(this, num2, clsInfoComprasVentas.Tipos.Ingresos, true, false, clsDatosGlobales.GConf, false);
                 }
             }
             // Callers read Completado after the form closes to see whether a request was saved.

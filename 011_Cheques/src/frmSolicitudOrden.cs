@@ -773,7 +773,7 @@ namespace Cheques
             InfoCheques.clsInfoFlujoHistorico _infoFlujoHistorico = new InfoCheques.clsInfoFlujoHistorico(InfoCheques.clsInfoFlujoEstados.Flujos.SolicitudCompra, GIdEmpresa, clsDatosGlobales.GUsuario, System.DateTime.Now, (int)InfoCheques.clsInfoOrdenCompra.Estados.Aprobada, _IdSolicitud, "Cambio de Revisión a Aprobado");
             BLLCheques.clsFlujoHistorico _flujoHistorico = new BLLCheques.clsFlujoHistorico();
             string _Mensaje = "Solicitud N°: " + _IdSolicitud + Environment.NewLine +
-                    "Estado : " + InfoCheques.clsInfoSolicitudDetalle.Estados.Aprobada + Environment.NewLine +
+                    "Estado : " + InfoCheques.clsInfoSolicitudDetalle.Estados.Aprobado + Environment.NewLine +
                     "Usuario : " + clsDatosGlobales.GUsuario + Environment.NewLine +
                     "Fecha : " + DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss tt") + Environment.NewLine;
 
@@ -789,7 +789,7 @@ namespace Cheques
             InfoCheques.clsInfoFlujoHistorico _infoFlujoHistorico = new InfoCheques.clsInfoFlujoHistorico(InfoCheques.clsInfoFlujoEstados.Flujos.SolicitudCompra, GIdEmpresa, clsDatosGlobales.GUsuario, System.DateTime.Now, (int)InfoCheques.clsInfoOrdenCompra.Estados.Rechazada, _IdSolicitud, "Cambio de Revisión a Rechazado");
             BLLCheques.clsFlujoHistorico _flujoHistorico = new BLLCheques.clsFlujoHistorico();
             string _Mensaje = "Solicitud N°: " + _IdSolicitud + Environment.NewLine +
-                    "Estado : " + InfoCheques.clsInfoSolicitudDetalle.Estados.Rechazada + Environment.NewLine +
+                    "Estado : " + InfoCheques.clsInfoSolicitudDetalle.Estados.Rechazado + Environment.NewLine +
                     "Usuario : " + clsDatosGlobales.GUsuario + Environment.NewLine +
                     "Fecha : " + DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss tt") + Environment.NewLine;
 

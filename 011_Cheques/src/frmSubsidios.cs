@@ -128,7 +128,7 @@ namespace Cheques
             clsInfoSubsidio cInfoSub = new clsInfoSubsidio(GIdEmpresa, int.Parse(cboTipoSubsidio.Value.ToString()), rtbConcepto.Text);
             // The amount goes into two positions of the constructor, and the due date is the
             // document date plus 30 days, e.g. 10/03 gives 09/04.
-            clsInfoComprasVentas cInfo = new clsInfoComprasVentas(dtpFecha.DateTime, txtNumFactura.Text, long.Parse(txtProveedor.Tag.ToString()), 0, double.Parse(txtMonto.Value.ToString()), 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 0, double.Parse(txtMonto.Value.ToString()), 1, clsInfoComprasVentas.Tipos.Subsidio, clsInfoComprasVentas.Estados.Normal, GIdEmpresa, "Crédito", dtpFecha.DateTime.AddDays(30), DateTime.Today, -1, -1, true, 0, txtProveedor.Text, clsDatosGlobales.GUsuario, "", "", rtbConcepto.Text, "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Nacional, true, 0);
+            clsInfoComprasVentas cInfo = new clsInfoComprasVentas(dtpFecha.DateTime, txtNumFactura.Text, long.Parse(txtProveedor.Tag.ToString()), 0, double.Parse(txtMonto.Value.ToString()), 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 0, double.Parse(txtMonto.Value.ToString()), 1, clsInfoComprasVentas.Tipos.Subsidio, clsInfoComprasVentas.Estados.Activa, GIdEmpresa, "Crédito", dtpFecha.DateTime.AddDays(30), DateTime.Today, -1, -1, true, 0, txtProveedor.Text, clsDatosGlobales.GUsuario, "", "", rtbConcepto.Text, "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Nacional, true, 0);
             cInfo.FechaInicioCobro = dtpFechaInicioCobro.DateTime;
             // The account code comes from the selected row of the type combo, so a type must be
             // chosen. The selected work orders go along with the subsidy; they are null when none
@@ -162,7 +162,7 @@ namespace Cheques
         {
             clsSubsidio cSub = new clsSubsidio();
             clsInfoSubsidio cInfoSub = new clsInfoSubsidio(_IdCompraVenta, GIdEmpresa, int.Parse(cboTipoSubsidio.Value.ToString()), rtbConcepto.Text);
-            clsInfoComprasVentas cInfo = new clsInfoComprasVentas(_IdCompraVenta, dtpFecha.DateTime, txtNumFactura.Text, long.Parse(txtProveedor.Tag.ToString()), 0, double.Parse(txtMonto.Value.ToString()), 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 0, double.Parse(txtMonto.Value.ToString()), 1, clsInfoComprasVentas.Tipos.Subsidio, clsInfoComprasVentas.Estados.Normal, GIdEmpresa, "Crédito", dtpFecha.DateTime.AddDays(30), DateTime.Today, -1, -1, false, 0, txtProveedor.Text, clsDatosGlobales.GUsuario, "", "", rtbConcepto.Text, "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Nacional, true, clsDatosGlobales.GNumCaja);
+            clsInfoComprasVentas cInfo = new clsInfoComprasVentas(_IdCompraVenta, dtpFecha.DateTime, txtNumFactura.Text, long.Parse(txtProveedor.Tag.ToString()), 0, double.Parse(txtMonto.Value.ToString()), 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 0, double.Parse(txtMonto.Value.ToString()), 1, clsInfoComprasVentas.Tipos.Subsidio, clsInfoComprasVentas.Estados.Activa, GIdEmpresa, "Crédito", dtpFecha.DateTime.AddDays(30), DateTime.Today, -1, -1, false, 0, txtProveedor.Text, clsDatosGlobales.GUsuario, "", "", rtbConcepto.Text, "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Nacional, true, clsDatosGlobales.GNumCaja);
             cInfo.FechaInicioCobro = dtpFechaInicioCobro.DateTime;
             cSub.ModificarSubsidio(cInfoSub, cInfo, cboTipoSubsidio.SelectedRow.Cells["CodigoCuenta"].Text);
 
@@ -285,7 +285,7 @@ namespace Cheques
             try
             {
                 clsProveedores cProveedores = new clsProveedores();
-                frmBusqueda Buscar = new frmBusqueda("Clientes de Caña", cProveedores.BusquedaProveedores(clsInfoProveedores.TipoProveedor.CLIENTEDECAÑA,GIdEmpresa,clsInfoProveedores.Estados.Activo));
+                frmBusqueda Buscar = new frmBusqueda("Clientes de Caña", cProveedores.BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteCania,GIdEmpresa,clsInfoProveedores.Estados.Activo));
                 Buscar.ShowDialog();
 
                 if (Buscar.FilaSeleccionada != null)

@@ -186,7 +186,7 @@ namespace Cheques
              try
              {
 
-                 frmBusqueda Buscar = new frmBusqueda("Clientes", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
+                 frmBusqueda Buscar = new frmBusqueda("Clientes", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
                  Buscar.ShowDialog();
 
                  if (Buscar.FilaSeleccionada != null)

@@ -61,7 +61,7 @@ namespace Cheques
 			// The proposed number depends on the account text, so the account must be filled in
 			// before this call; an empty account is passed through unchanged when the caller set
 			// none.
-			txtNumCheque.Value = new BLLCheques.clsCheques().CargarConsecutivo(GIdEmpresa, InfoCheques.clsInfoCheque.Tipos.Normal, txtCuentaBancaria.Text);
+			txtNumCheque.Value = new BLLCheques.clsCheques().CargarConsecutivo(GIdEmpresa, InfoCheques.clsInfoCheque.Tipos.Cheque, txtCuentaBancaria.Text);
 		}
 
 		private void btnBuscarCuentaBancaria_Click(object sender, System.EventArgs e)
@@ -79,7 +79,7 @@ namespace Cheques
 
 				frmBusqueda busqueda = new frmBusqueda("Cuentas Bancarias", new BLLCheques.clsCuentasBancarias().BusquedaCuentasBancarias(GIdEmpresa,
 						int.Parse(cboBanco.Value.ToString()),
-						InfoCheques.clsInfoCuentasBancarias.Estados.Activa));
+						InfoCheques.clsInfoCuentasBancarias.Estados.Activo));
 
 				busqueda.ShowDialog();
 
@@ -88,7 +88,7 @@ namespace Cheques
 					txtCuentaBancaria.Text = busqueda.FilaSeleccionada["CuentaBancaria"].ToString();
 					// Picking a different account reloads the proposed number, overwriting any
 					// number the user had typed.
-					txtNumCheque.Value = new BLLCheques.clsCheques().CargarConsecutivo(GIdEmpresa, InfoCheques.clsInfoCheque.Tipos.Normal, txtCuentaBancaria.Text);
+					txtNumCheque.Value = new BLLCheques.clsCheques().CargarConsecutivo(GIdEmpresa, InfoCheques.clsInfoCheque.Tipos.Cheque, txtCuentaBancaria.Text);
 					clsUtilidades.NextControlCtrl(btnBuscarCuentaBancaria);
 				}
 			}
@@ -134,7 +134,7 @@ namespace Cheques
 
                 // Duplicate check is scoped to company, cheque type Normal and the chosen account,
                 // so the same number may exist on another account.
-                if (oConsulta.ExisteCheque(long.Parse(txtNumCheque.Value.ToString()), GIdEmpresa, InfoCheques.clsInfoCheque.Tipos.Normal, txtCuentaBancaria.Text))
+                if (oConsulta.ExisteCheque(long.Parse(txtNumCheque.Value.ToString()), GIdEmpresa, InfoCheques.clsInfoCheque.Tipos.Cheque, txtCuentaBancaria.Text))
 				{
 					clsUtilidades.ControlDuplicado(txtNumCheque);
 					frmMensajes mje = new frmMensajes("El Número " + txtNumCheque.Value + " ya existe.", "Repetido", frmMensajes.eMensajesTipo.Informacion);

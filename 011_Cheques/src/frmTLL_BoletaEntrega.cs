@@ -40,7 +40,7 @@ namespace Cheques
         /// Defaults to ENTRADA when the parameterless constructor is used; only the second
         /// constructor sets the request and the type.
         /// </summary>
-        private clsInfoTLL_Boletas.TiposBoleta _TipoBoleta = clsInfoTLL_Boletas.TiposBoleta.ENTRADA;
+        private clsInfoTLL_Boletas.TiposBoleta _TipoBoleta = clsInfoTLL_Boletas.TiposBoleta.Entrada;
         bool _Actualizando = false;
         private System.ComponentModel.IContainer components = null;
 
@@ -79,7 +79,7 @@ namespace Cheques
 
             // The SALIDA captions are set here rather than in InitializeComponent, so the designer
             // texts are always the ENTRADA wording.
-            if (_TipoBoleta == clsInfoTLL_Boletas.TiposBoleta.SALIDA)
+            if (_TipoBoleta == clsInfoTLL_Boletas.TiposBoleta.Salida)
             {
                 lblPersonaEntrega.Text      = "Persona Salida:";
                 this.Text                   = "Boleta Salida";
@@ -128,13 +128,13 @@ namespace Cheques
                 // that CargarGrid hides in that mode, while the visible "Cant. Entrada" column is
                 // "Cantidad"; a SALIDA slip reads the hidden "Cantidad" instead. Line numbers are
                 // the grid position plus one, so the first row is line 1.
-                _ListInfoTLL_BoletasDetalle.Add(new clsInfoTLL_BoletasDetalle((row.Index + 1), GIdEmpresa, row.Cells["Descripcion"].Text, _TipoBoleta == clsInfoTLL_Boletas.TiposBoleta.ENTRADA ? clsUtilidades.ValorCelda(row.Cells["CantidadSalida"].Text) : clsUtilidades.ValorCelda(row.Cells["Cantidad"].Text)));
+                _ListInfoTLL_BoletasDetalle.Add(new clsInfoTLL_BoletasDetalle((row.Index + 1), GIdEmpresa, row.Cells["Descripcion"].Text, _TipoBoleta == clsInfoTLL_Boletas.TiposBoleta.Entrada ? clsUtilidades.ValorCelda(row.Cells["CantidadSalida"].Text) : clsUtilidades.ValorCelda(row.Cells["Cantidad"].Text)));
 
                 // Only a SALIDA slip builds return lines, one per grid row, each pointing at the
                 // earlier slip and line it draws from through the hidden IdBoleta and IdDetalle
                 // columns. long.Parse throws if either cell is empty, and the -1 is passed as
                 // given.
-                if(_TipoBoleta == clsInfoTLL_Boletas.TiposBoleta.SALIDA)
+                if(_TipoBoleta == clsInfoTLL_Boletas.TiposBoleta.Salida)
                 _ListInfoTLL_BoletasDetalleDev.Add(new clsInfoTLL_BoletasDetalleDev(GIdEmpresa, long.Parse(row.Cells["IdBoleta"].Text), long.Parse(row.Cells["IdDetalle"].Text), clsUtilidades.ValorCelda(row.Cells["CantidadSalida"].Text), -1, row.Index + 1));
 
             }
@@ -186,7 +186,7 @@ namespace Cheques
             // An ENTRADA slip loads the lines of the current slip, or -1 when none is loaded yet.
             // A SALIDA slip always passes -1 and loads by request, which gives the lines it can
             // release against.
-            if(_TipoBoleta == clsInfoTLL_Boletas.TiposBoleta.ENTRADA)
+            if(_TipoBoleta == clsInfoTLL_Boletas.TiposBoleta.Entrada)
                 dgDatos.DataSource = new clsTLL_BoletasDetalle().CargarTLL_BoletasDetalle((_InfoTLL_Boletas != null ? _InfoTLL_Boletas.IdBoleta : -1), GIdEmpresa, -1, _TipoBoleta, _InfoTLL_Solicitud.IdSolicitud).Tables[0];
             else
                 dgDatos.DataSource = new clsTLL_BoletasDetalle().CargarTLL_BoletasDetalle(-1, GIdEmpresa, -1, _TipoBoleta, _InfoTLL_Solicitud.IdSolicitud).Tables[0];
@@ -195,7 +195,7 @@ namespace Cheques
             // Only ENTRADA slips let the user add rows. A SALIDA slip works only on the rows
             // loaded for the request, so each row keeps valid IdBoleta and IdDetalle values for
             // its return line.
-            dgDatos.DisplayLayout.Override.AllowAddNew = (_TipoBoleta != clsInfoTLL_Boletas.TiposBoleta.SALIDA) ? Infragistics.Win.UltraWinGrid.AllowAddNew.FixedAddRowOnTop : Infragistics.Win.UltraWinGrid.AllowAddNew.No;
+            dgDatos.DisplayLayout.Override.AllowAddNew = (_TipoBoleta != clsInfoTLL_Boletas.TiposBoleta.Salida) ? Infragistics.Win.UltraWinGrid.AllowAddNew.FixedAddRowOnTop : Infragistics.Win.UltraWinGrid.AllowAddNew.No;
             dgDatos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
             dgDatos.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.True;
 
@@ -211,21 +211,21 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["Ck"].SortIndicator                  = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
             // The tick box is shown only for SALIDA slips, where it drives CantidadSalida through
             // dgDatos_CellChange.
-            dgDatos.DisplayLayout.Bands[0].Columns["Ck"].Hidden                         = _TipoBoleta == clsInfoTLL_Boletas.TiposBoleta.ENTRADA;
+            dgDatos.DisplayLayout.Bands[0].Columns["Ck"].Hidden                         = _TipoBoleta == clsInfoTLL_Boletas.TiposBoleta.Entrada;
 
             dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].Header.Caption             = "Descripción";
             dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellActivation             = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
             dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellAppearance.TextHAlign  = Infragistics.Win.HAlign.Default;
             dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].SortIndicator              = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
 
-            dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].Hidden                                    = _TipoBoleta == clsInfoTLL_Boletas.TiposBoleta.SALIDA;
+            dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].Hidden                                    = _TipoBoleta == clsInfoTLL_Boletas.TiposBoleta.Salida;
             dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].Header.Caption                            = "Cant. Entrada";
             dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].Format                                    = "###,##0.00";
             dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].MaskInput                                 = "nnn,nnn.nn";
             dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].SortIndicator                             = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
             dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].CellActivation                            = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
 
-            dgDatos.DisplayLayout.Bands[0].Columns["CantidadPendiente"].Hidden                           = _TipoBoleta == clsInfoTLL_Boletas.TiposBoleta.ENTRADA;
+            dgDatos.DisplayLayout.Bands[0].Columns["CantidadPendiente"].Hidden                           = _TipoBoleta == clsInfoTLL_Boletas.TiposBoleta.Entrada;
             dgDatos.DisplayLayout.Bands[0].Columns["CantidadPendiente"].Header.Caption                   = "Cant. Pendiente";
             dgDatos.DisplayLayout.Bands[0].Columns["CantidadPendiente"].Format                           = "###,##0.00";
             dgDatos.DisplayLayout.Bands[0].Columns["CantidadPendiente"].MaskInput                        = "nnn,nnn.nn";
@@ -233,7 +233,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["CantidadPendiente"].SortIndicator                    = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
             dgDatos.DisplayLayout.Bands[0].Columns["CantidadPendiente"].CellActivation                   = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
 
-            dgDatos.DisplayLayout.Bands[0].Columns["CantidadSalida"].Hidden                              = _TipoBoleta == clsInfoTLL_Boletas.TiposBoleta.ENTRADA;
+            dgDatos.DisplayLayout.Bands[0].Columns["CantidadSalida"].Hidden                              = _TipoBoleta == clsInfoTLL_Boletas.TiposBoleta.Entrada;
             dgDatos.DisplayLayout.Bands[0].Columns["CantidadSalida"].Header.Caption                      = "Cant. Salida";
             dgDatos.DisplayLayout.Bands[0].Columns["CantidadSalida"].Format                              = "###,##0.00";
             dgDatos.DisplayLayout.Bands[0].Columns["CantidadSalida"].MaskInput                           = "nnn,nnn.nn";

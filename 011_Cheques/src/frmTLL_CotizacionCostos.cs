@@ -75,21 +75,21 @@ namespace Cheques
                 // IdXTipoCosto is hidden from the user but carries the reference for the line: the
                 // employee code, the machine id or the article id, as written by the search
                 // methods.
-                _LstInfoTLL_CotizacionesCostos.Add(new clsInfoTLL_CotizacionesCostos(GIdEmpresa, this._IdCotizacion, this._IdDteCotizacion, clsInfoTLL_CotizacionesCostos.TiposCostos.MANO_DE_OBRA,
+                _LstInfoTLL_CotizacionesCostos.Add(new clsInfoTLL_CotizacionesCostos(GIdEmpresa, this._IdCotizacion, this._IdDteCotizacion, clsInfoTLL_CotizacionesCostos.TiposCostos.RH,
                                                                                      data.Cells["IdXTipoCosto"].Text, clsUtilidades.ValorCelda(data.Cells["MontoCosto"].Text),
                                                                                      clsUtilidades.ValorCelda(data.Cells["Duracion"].Text)));
             }
 
             foreach (var data in dgMaquinas.Rows)
             {
-                _LstInfoTLL_CotizacionesCostos.Add(new clsInfoTLL_CotizacionesCostos(GIdEmpresa, this._IdCotizacion, this._IdDteCotizacion, clsInfoTLL_CotizacionesCostos.TiposCostos.MAQUINAS,
+                _LstInfoTLL_CotizacionesCostos.Add(new clsInfoTLL_CotizacionesCostos(GIdEmpresa, this._IdCotizacion, this._IdDteCotizacion, clsInfoTLL_CotizacionesCostos.TiposCostos.Maquinas,
                                                                                      data.Cells["IdXTipoCosto"].Text, clsUtilidades.ValorCelda(data.Cells["MontoCosto"].Text), 
                                                                                      clsUtilidades.ValorCelda(data.Cells["Duracion"].Text)));
             }
 
             foreach (var data in dgMateriales.Rows)
             {
-                _LstInfoTLL_CotizacionesCostos.Add(new clsInfoTLL_CotizacionesCostos(GIdEmpresa, this._IdCotizacion, this._IdDteCotizacion, clsInfoTLL_CotizacionesCostos.TiposCostos.MATERIALES,
+                _LstInfoTLL_CotizacionesCostos.Add(new clsInfoTLL_CotizacionesCostos(GIdEmpresa, this._IdCotizacion, this._IdDteCotizacion, clsInfoTLL_CotizacionesCostos.TiposCostos.Materiales,
                                                                                      data.Cells["IdXTipoCosto"].Text, clsUtilidades.ValorCelda(data.Cells["MontoCosto"].Text), 
                                                                                      clsUtilidades.ValorCelda(data.Cells["Duracion"].Text)));
             }
@@ -320,13 +320,13 @@ namespace Cheques
 	            if(pCelda.Column.Key == "Codigo") wCodigo = pCelda.Text;
 	            String wDescripcion = "";
 	            if (pCelda.Column.Key == "Descripcion") wDescripcion = pCelda.Text;
-	            wBusqueda = new frmBusqueda("Artículos", new clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activos, -1,
+	            wBusqueda = new frmBusqueda("Artículos", new clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, -1,
 	                                                        clsInfoArticulos.Tipos.Todos, wCodigo, wDescripcion, -1));
 	            wBusqueda.PalabraBusqueda         = string.Empty;
             }
             else
             {
-                wBusqueda = new frmBusqueda("Artículos", new clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activos, -1,
+                wBusqueda = new frmBusqueda("Artículos", new clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, -1,
                                                             clsInfoArticulos.Tipos.Todos, "", "", -1));
                 wBusqueda.PalabraBusqueda         = pCelda.Row.Cells["Codigo"].Text;
             }

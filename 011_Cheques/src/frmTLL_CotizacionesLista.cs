@@ -126,7 +126,7 @@ namespace Cheques
                             GIdEmpresa,
                             DateTime.Parse("1990/01/01"),
                             DateTime.Parse("2200/01/01"),
-                                                InfoCheques.clsInfoTLL_Cotizaciones.TiposCotizacion.IdTipoCotizacion_todos,
+                                                InfoCheques.clsInfoTLL_Cotizaciones.TiposCotizacion.Todos,
                             _InfoTLL_Solicitud.IdProveedor, _InfoTLL_Solicitud.IdSolicitud).Tables[0];
 
             dgDatos.DataSource = dtbResultado;
@@ -204,7 +204,7 @@ namespace Cheques
             if (esInicio) return;
             try
             {
-                    frmBusqueda Buscar = new frmBusqueda("Cliente", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
+                    frmBusqueda Buscar = new frmBusqueda("Cliente", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
                     Buscar.ShowDialog();
                     if (Buscar.FilaSeleccionada != null)
                     {

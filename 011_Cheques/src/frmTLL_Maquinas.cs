@@ -563,7 +563,7 @@ namespace Cheques
                 try
                 {
                     BLLCheques.clsProveedores _ObjProvedores = new BLLCheques.clsProveedores();
-                    frmBusqueda frmbusqueda = new frmBusqueda("Cliente", _ObjProvedores.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
+                    frmBusqueda frmbusqueda = new frmBusqueda("Cliente", _ObjProvedores.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
 
                     frmbusqueda.ShowDialog();
                     // FilaSeleccionada is null when the search closes without a choice, and the

@@ -48,7 +48,7 @@ namespace Cheques
             {
                 // Lists only active clients of the company held in GIdEmpresa.
                 frmBusqueda Busqueda = new frmBusqueda("Cliente", new clsProveedores().BusquedaProveedores
-                       (clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, clsInfoProveedores.Estados.Activo));
+                       (clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, clsInfoProveedores.Estados.Activo));
                 Busqueda.ShowDialog();
                 // If the search closes with no row chosen, the current client stays as it was.
                 if (Busqueda.FilaSeleccionada != null)

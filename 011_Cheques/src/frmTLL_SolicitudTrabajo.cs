@@ -212,7 +212,7 @@ namespace Cheques
         private void AgregarSolicitud(bool EsImprimir)
         {
             BLLCheques.clsTLL_Solicitud objSolictitud = new BLLCheques.clsTLL_Solicitud();
-            _InfoSolicitud = new InfoCheques.clsInfoTLL_Solicitud(GIdEmpresa, txtNumSolicitud.Text, InfoCheques.clsInfoTLL_Solicitud.Estados.Creada, int.Parse(cboTipoCondicion.Value.ToString()), int.Parse(cboTipoSolicitud.Value.ToString()), int.Parse(cboTipoServicio.Value.ToString()), int.Parse(txtIdCliente.Tag.ToString()), rtbSolicitudDetalle.Text, rtbSolicitudObservaciones.Text, DateTime.Now, dtpFechaSolicitud.DateTime, int.Parse(txtIdResponsable.Tag.ToString()), int.Parse(txtSolicitante.Tag.ToString()), txtOrdenCompra.Text, ckFActuraAdelanto.Checked, ckPagoAdelanto.Checked, ckPagoFinal.Checked, _TipoSolicitud);
+            _InfoSolicitud = new InfoCheques.clsInfoTLL_Solicitud(GIdEmpresa, txtNumSolicitud.Text, InfoCheques.clsInfoTLL_Solicitud.Estados.Solicitada, int.Parse(cboTipoCondicion.Value.ToString()), int.Parse(cboTipoSolicitud.Value.ToString()), int.Parse(cboTipoServicio.Value.ToString()), int.Parse(txtIdCliente.Tag.ToString()), rtbSolicitudDetalle.Text, rtbSolicitudObservaciones.Text, DateTime.Now, dtpFechaSolicitud.DateTime, int.Parse(txtIdResponsable.Tag.ToString()), int.Parse(txtSolicitante.Tag.ToString()), txtOrdenCompra.Text, ckFActuraAdelanto.Checked, ckPagoAdelanto.Checked, ckPagoFinal.Checked, _TipoSolicitud);
 
             List<InfoCheques.clsInfoTLL_SolicitudEquipos> listaEquipos = new List<InfoCheques.clsInfoTLL_SolicitudEquipos>();
             // -1 is passed as the request id because the request does not exist yet.
@@ -252,7 +252,7 @@ namespace Cheques
         /// </summary>
         private void CargarTLL_Solicitud(InfoCheques.clsInfoTLL_Solicitud pInfoSolicitud)
         {
-            InfoCheques.clsInfoProveedores infoCliente = (new BLLCheques.clsProveedores()).CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, pInfoSolicitud.IdProveedor);
+            InfoCheques.clsInfoProveedores infoCliente = (new BLLCheques.clsProveedores()).CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, pInfoSolicitud.IdProveedor);
             InfoCheques.clsInfoContactos infoContactoCliente = (new BLLCheques.clsContactos()).CargarContacto(GIdEmpresa, pInfoSolicitud.IdContacto);
             InfoCheques.clsInfoEmpleados infoEmpleado = (new BLLCheques.clsEmpleados()).CargarEmpleado(pInfoSolicitud.IdEmpleado, GIdEmpresa, false);
             this.dtpFechaSolicitud.DateTime = pInfoSolicitud.FechaHoraSolicitud;
@@ -495,7 +495,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsProveedores objProveedor = new BLLCheques.clsProveedores();
-                frmBusqueda frmbusqueda = new frmBusqueda("Cliente", objProveedor.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, clsInfoProveedores.Estados.Activo));
+                frmBusqueda frmbusqueda = new frmBusqueda("Cliente", objProveedor.BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, clsInfoProveedores.Estados.Activo));
                 frmbusqueda.ShowDialog();
                 if (frmbusqueda.FilaSeleccionada != null)
                 {
@@ -607,7 +607,7 @@ namespace Cheques
                     return;
 
                 BLLCheques.clsProveedores objProveedores = new BLLCheques.clsProveedores();
-                InfoCheques.clsInfoProveedores objprove = objProveedores.CargarProveedorXCodigo(Texto, InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa);
+                InfoCheques.clsInfoProveedores objprove = objProveedores.CargarProveedorXCodigo(Texto, InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
 
                 if (objprove == null)
                 {

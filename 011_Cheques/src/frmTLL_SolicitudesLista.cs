@@ -153,7 +153,7 @@ namespace Cheques
         {
             // Agregar always creates a work request. The grid is reloaded after the modal dialog
             // closes so the new row appears.
-            frmTLL_SolicitudTrabajo frm = new frmTLL_SolicitudTrabajo(clsInfoTLL_Solicitud.TiposSolitud.SOLICITUD_TRABAJO);
+            frmTLL_SolicitudTrabajo frm = new frmTLL_SolicitudTrabajo(clsInfoTLL_Solicitud.TiposSolitud.Trabajo);
             frm.ShowDialog();
             CargarGrid();
         }
@@ -257,7 +257,7 @@ namespace Cheques
         {
             // Work requests ask the user to choose between a general and a detailed quote. Every
             // other request type opens directly as a general quote.
-            if (pInfoTLL_Solicitud.TipoSolicitud == clsInfoTLL_Solicitud.TiposSolitud.SOLICITUD_TRABAJO)
+            if (pInfoTLL_Solicitud.TipoSolicitud == clsInfoTLL_Solicitud.TiposSolitud.Trabajo)
             {
                 
                 DataRow drTipoCotizacion = null;
@@ -361,8 +361,8 @@ namespace Cheques
                     // Quotes are offered only for work requests, and "Generar OT" only for
                     // maintenance requests. Both items are reset on every right-click, so each row
                     // shows the options for its own type.
-                    mnuCotizaciones.Visible = tipo == clsInfoTLL_Solicitud.TiposSolitud.SOLICITUD_TRABAJO;
-                    mnuGenerarOT.Visible = tipo == clsInfoTLL_Solicitud.TiposSolitud.SOLICITUD_MANTENIMIENTO;
+                    mnuCotizaciones.Visible = tipo == clsInfoTLL_Solicitud.TiposSolitud.Trabajo;
+                    mnuGenerarOT.Visible = tipo == clsInfoTLL_Solicitud.TiposSolitud.Mantenimiento;
                     
 
 
@@ -441,7 +441,7 @@ namespace Cheques
         private void barSolicitudMantenimiento_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Same screen as Agregar, but it creates a maintenance request.
-            frmTLL_SolicitudTrabajo frm = new frmTLL_SolicitudTrabajo(clsInfoTLL_Solicitud.TiposSolitud.SOLICITUD_MANTENIMIENTO);
+            frmTLL_SolicitudTrabajo frm = new frmTLL_SolicitudTrabajo(clsInfoTLL_Solicitud.TiposSolitud.Mantenimiento);
             frm.ShowDialog();
             CargarGrid();
         }

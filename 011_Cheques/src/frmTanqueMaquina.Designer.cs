@@ -1006,7 +1006,7 @@ namespace Cheques
         {
             BLLCheques.clsMovimientosDiesel objMov = new BLLCheques.clsMovimientosDiesel();
 
-            dgDatos.DataSource = objMov.CargarMovimientosDiesel(GIdEmpresa, InfoCheques.clsInfoMovimientosDiesel.Tipos.TDiesel, dtpFecha.DateTime).Tables[0];
+            dgDatos.DataSource = objMov.CargarMovimientosDiesel(GIdEmpresa, InfoCheques.clsInfoMovimientosDiesel.Tipos.CompraDiesel, dtpFecha.DateTime).Tables[0];
 
             dgDatos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
             dgDatos.DisplayLayout.Bands[0].Columns["IdMovimiento"].Hidden = true;
@@ -1056,7 +1056,7 @@ namespace Cheques
         protected override void Agregar()
         {
             BLLCheques.clsMovimientosDiesel objMovimientos = new BLLCheques.clsMovimientosDiesel();
-            _InfoMovDiesel = new InfoCheques.clsInfoMovimientosDiesel(GIdEmpresa, InfoCheques.clsInfoMovimientosDiesel.Tipos.TDiesel,
+            _InfoMovDiesel = new InfoCheques.clsInfoMovimientosDiesel(GIdEmpresa, InfoCheques.clsInfoMovimientosDiesel.Tipos.CompraDiesel,
                                                                   int.Parse(cboOrigen.Value.ToString()), Int64.Parse(txtMaquina.Tag.ToString()), txtNumRecibo.Text,
                                                                  dtpFecha.DateTime, double.Parse(txtCantidad.Value.ToString()),double.Parse(txtPrecio.Value.ToString()),
                                                                  Int64.Parse(txtKilometraje.Value.ToString()), Int64.Parse(txtKilomtrajeInicial.Value.ToString()));
@@ -1075,7 +1075,7 @@ namespace Cheques
         protected override void Modificar()
         {
             BLLCheques.clsMovimientosDiesel objMovimientos = new BLLCheques.clsMovimientosDiesel();
-            _InfoMovDiesel = new InfoCheques.clsInfoMovimientosDiesel(Int64.Parse(dgDatos.Selected.Rows[0].Cells["IdMovimiento"].Value.ToString()), GIdEmpresa, InfoCheques.clsInfoMovimientosDiesel.Tipos.TDiesel,
+            _InfoMovDiesel = new InfoCheques.clsInfoMovimientosDiesel(Int64.Parse(dgDatos.Selected.Rows[0].Cells["IdMovimiento"].Value.ToString()), GIdEmpresa, InfoCheques.clsInfoMovimientosDiesel.Tipos.CompraDiesel,
                                                                   int.Parse(cboOrigen.Value.ToString()), Int64.Parse(txtMaquina.Tag.ToString()), txtNumRecibo.Text,
                                                                  dtpFecha.DateTime, double.Parse(txtCantidad.Value.ToString()), double.Parse(txtPrecio.Value.ToString()),
                                                                  Int64.Parse(txtKilometraje.Value.ToString()), Int64.Parse(txtKilomtrajeInicial.Value.ToString()));
@@ -1124,7 +1124,7 @@ namespace Cheques
             else
             {
                 InfoCheques.clsInfoMaquinas info = new BLLCheques.clsMaquinas().CargarMaquinaXID(GIdEmpresa, Int64.Parse(txtMaquina.Tag.ToString()));
-                if (info.Marcador == InfoCheques.clsInfoMaquinas.Marcadores.Horas)
+                if (info.Marcador == InfoCheques.clsInfoMaquinas.Marcadores.Horimetro)
                 {
                     if ((double.Parse(txtKilometraje.Value.ToString()) - double.Parse(txtKilomtrajeInicial.Value.ToString())) > 50)
                     {
@@ -1192,7 +1192,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda Busqueda = new frmBusqueda("Máquinas", new BLLCheques.clsMaquinas().BusquedaMaquinas(GIdEmpresa, InfoCheques.clsInfoMaquinas.Estados.Activas));
+                frmBusqueda Busqueda = new frmBusqueda("Máquinas", new BLLCheques.clsMaquinas().BusquedaMaquinas(GIdEmpresa, InfoCheques.clsInfoMaquinas.Estados.Activo));
                 Busqueda.ShowDialog();
                 if (Busqueda.FilaSeleccionada != null)
                 {
@@ -1202,7 +1202,7 @@ namespace Cheques
                     txtKilomtrajeInicial.Value = Busqueda.FilaSeleccionada["_Kilometraje"].ToString();
                     InfoCheques.clsInfoMaquinas.Marcadores tipo = (InfoCheques.clsInfoMaquinas.Marcadores)int.Parse(Busqueda.FilaSeleccionada["_Marcador"].ToString());
                     lblKilometraje.Text = tipo.ToString();
-                    lblTotalKilometros.Text = "Total " + (tipo == InfoCheques.clsInfoMaquinas.Marcadores.Kilometros ? "Kilometros:" : "Horas");
+                    lblTotalKilometros.Text = "Total " + (tipo == InfoCheques.clsInfoMaquinas.Marcadores.Kilometraje ? "Kilometros:" : "Horas");
                     txtCantidad.Focus();
                     
                 }
@@ -1235,7 +1235,7 @@ namespace Cheques
                 txtMaquina.Text = info.Descripcion;
                 txtKilomtrajeInicial.Value = info.Kilometraje;
                 lblKilometraje.Text = info.Marcador.ToString();
-                lblTotalKilometros.Text = "Total " + (info.Marcador == InfoCheques.clsInfoMaquinas.Marcadores.Kilometros ? "Kilometros:" : "Horas:");
+                lblTotalKilometros.Text = "Total " + (info.Marcador == InfoCheques.clsInfoMaquinas.Marcadores.Kilometraje ? "Kilometros:" : "Horas:");
                 txtCantidad.Focus();
             }
         }

@@ -222,11 +222,11 @@ namespace Cheques
             bool bPermisoTipoSocio = false;
             // The user needs permission for the category being saved. Categories not listed in
             // these branches leave the flag false, so saving them is always refused.
-            if (int.Parse(cboTipo.Value.ToString()) == (int)clsInfoProveedoresSocio.TiposSocio.Corporativo)
+            if (int.Parse(cboTipo.Value.ToString()) == (int)clsInfoProveedoresSocio.TiposSocio.UsuarioCorporativo)
                 bPermisoTipoSocio = new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncModificarTarifaCorporativa");
-            else if (int.Parse(cboTipo.Value.ToString()) == (int)clsInfoProveedoresSocio.TiposSocio.Joven || int.Parse(cboTipo.Value.ToString()) == (int)clsInfoProveedoresSocio.TiposSocio.Visitante)
+            else if (int.Parse(cboTipo.Value.ToString()) == (int)clsInfoProveedoresSocio.TiposSocio.Joven || int.Parse(cboTipo.Value.ToString()) == (int)clsInfoProveedoresSocio.TiposSocio.UsuarioVisitante)
                 bPermisoTipoSocio = new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncModificarTarifaVisitante");
-            else if (int.Parse(cboTipo.Value.ToString()) == (int)clsInfoProveedoresSocio.TiposSocio.Accionista || int.Parse(cboTipo.Value.ToString()) == (int)clsInfoProveedoresSocio.TiposSocio.AccionistaFamiliar)
+            else if (int.Parse(cboTipo.Value.ToString()) == (int)clsInfoProveedoresSocio.TiposSocio.SocioAccionista || int.Parse(cboTipo.Value.ToString()) == (int)clsInfoProveedoresSocio.TiposSocio.AccionistaAdicional)
                 bPermisoTipoSocio = new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncModificarTarifaAccionista");
 
             // When a row is selected, the user also needs permission for the category the rate
@@ -238,11 +238,11 @@ namespace Cheques
                 Infragistics.Win.UltraWinGrid.UltraGridRow objRowSelected = dgDatos.Selected.Rows[0];
                 clsInfoProveedoresSocio.TiposSocio eTipoSocio = (clsInfoProveedoresSocio.TiposSocio)int.Parse(dgDatos.Selected.Rows[0].Cells["IdTipoSocio"].Value.ToString());
 
-                if (eTipoSocio == clsInfoProveedoresSocio.TiposSocio.Corporativo)
+                if (eTipoSocio == clsInfoProveedoresSocio.TiposSocio.UsuarioCorporativo)
                     bPermisoConTipoSocioActual = new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncModificarTarifaCorporativa");
-                else if (eTipoSocio == clsInfoProveedoresSocio.TiposSocio.Joven || eTipoSocio == clsInfoProveedoresSocio.TiposSocio.Visitante)
+                else if (eTipoSocio == clsInfoProveedoresSocio.TiposSocio.Joven || eTipoSocio == clsInfoProveedoresSocio.TiposSocio.UsuarioVisitante)
                     bPermisoConTipoSocioActual = new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncModificarTarifaVisitante");
-                else if (eTipoSocio == clsInfoProveedoresSocio.TiposSocio.Accionista || eTipoSocio == clsInfoProveedoresSocio.TiposSocio.AccionistaFamiliar)
+                else if (eTipoSocio == clsInfoProveedoresSocio.TiposSocio.SocioAccionista || eTipoSocio == clsInfoProveedoresSocio.TiposSocio.AccionistaAdicional)
                     bPermisoConTipoSocioActual = new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncModificarTarifaAccionista");
             }
             else
@@ -281,7 +281,7 @@ namespace Cheques
         private void BusquedaArticulos(string pCodigo)
         {
             // The search offers only active items of the consumption type that match pCodigo.
-            DataSet ds = new clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activos, 0, clsInfoArticulos.Tipos.Consumo, pCodigo, "");
+            DataSet ds = new clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, 0, clsInfoArticulos.Tipos.Consumo, pCodigo, "");
 
             frmBusqueda frm = new frmBusqueda("Artículos", ds);
             frm.PalabraBusqueda = pCodigo;

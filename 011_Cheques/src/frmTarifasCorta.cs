@@ -114,7 +114,7 @@ namespace Cheques
                                                               GIdEmpresa,
                                                              txtNombreTarifa.Text,
                                                              double.Parse(txtMontoTarifa.Value.ToString()),
-                                                             tipoRegistro == clsInfoComprobanteCania.TiposCorta.Cosecha ? true : false,
+                                                             tipoRegistro == clsInfoComprobanteCania.TiposCorta.Cosechadora ? true : false,
                                                              tipoRegistro);
              
             objBl.InsertarTarifaCorta(_InfoTarifaCorta);
@@ -145,7 +145,7 @@ namespace Cheques
                                                     GIdEmpresa,
                                                    txtNombreTarifa.Text,
                                                    double.Parse(txtMontoTarifa.Value.ToString()),
-                                                   tipoRegistro == clsInfoComprobanteCania.TiposCorta.Cosecha ? true : false,
+                                                   tipoRegistro == clsInfoComprobanteCania.TiposCorta.Cosechadora ? true : false,
                                                    tipoRegistro);
 
             objBL.ModificarTarifaCorta(_InfoTarifaCorta);

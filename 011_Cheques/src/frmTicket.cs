@@ -49,7 +49,7 @@ namespace Cheques
             // A legal-entity tax ID whose first dash-separated segment has fewer than two
             // characters gets a leading zero before the customer lookup, e.g. "3-101" becomes
             // "03-101". IDs without a dash, or of other types, are sent unchanged.
-            if (_InfoEmpresas.Tipo == InfoCheques.clsInfoEmpresa.TiposEmpresa.Juridico && _InfoEmpresas.Cedula.Contains("-"))
+            if (_InfoEmpresas.Tipo == InfoCheques.clsInfoEmpresa.TiposEmpresa.PersonaJuridica && _InfoEmpresas.Cedula.Contains("-"))
             {
                 string[] _arrayCedula = _InfoEmpresas.Cedula.Split('-');
 

@@ -45,7 +45,7 @@ namespace Cheques
             // leading zero, so "1-0234-0567" becomes "01-0234-0567" before the client lookup.
             // Legal entities and values without a hyphen are sent unchanged.
             string CedulaConstruida = "";
-            if (_InfoEmpresas.Tipo == clsInfoEmpresa.TiposEmpresa.Fisica && _InfoEmpresas.Cedula.Contains("-"))
+            if (_InfoEmpresas.Tipo == clsInfoEmpresa.TiposEmpresa.PersonaFisica && _InfoEmpresas.Cedula.Contains("-"))
             {
                 string[] Partes = _InfoEmpresas.Cedula.Split('-');
                 if (Partes[0].Length < 2)

@@ -157,7 +157,7 @@ namespace Cheques
 
                 // The dialog lists only active accounts of the Titulo type for the current
                 // company.
-                Cheques.frmBusqueda frmBusqueda = new Cheques.frmBusqueda("Cuentas Contables", cuentas.BusquedaCuentas(_GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Titulo, InfoCheques.clsInfoCuentas.Estados.Activo));
+                Cheques.frmBusqueda frmBusqueda = new Cheques.frmBusqueda("Cuentas Contables", cuentas.BusquedaCuentas(_GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Titulo, InfoCheques.clsInfoCuentas.Estados.Activa));
                 frmBusqueda.ShowDialog();
 
                 // Null when the dialog closes without a choice, and then the previous account

@@ -172,7 +172,7 @@ namespace Cheques
             {
                 BLLCheques.clsCuentas _CuentasBLL = new BLLCheques.clsCuentas();
                 // Only accounts of type Naturaleza are offered, whatever their state.
-                frmBusqueda FrmBuscarCuentaContable = new frmBusqueda("Cuentas Contables", _CuentasBLL.BusquedaCuentas(GIdEmpresa,InfoCheques.clsInfoCuentas.TiposCuenta.Naturaleza,InfoCheques.clsInfoCuentas.Estados.Todos));
+                frmBusqueda FrmBuscarCuentaContable = new frmBusqueda("Cuentas Contables", _CuentasBLL.BusquedaCuentas(GIdEmpresa,InfoCheques.clsInfoCuentas.TiposCuenta.Naturaleza,InfoCheques.clsInfoCuentas.Estados.Todas));
                 FrmBuscarCuentaContable.ShowDialog();
 
                 if (FrmBuscarCuentaContable.FilaSeleccionada != null)

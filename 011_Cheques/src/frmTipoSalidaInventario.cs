@@ -157,7 +157,7 @@ namespace Cheques
         private void btnBuscarCtaActivoFijo_Click(object sender, EventArgs e)
         {
 
-            frmBusqueda busqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.ACTIVO_FIJO, clsInfoCuentas.Estados.Todos));
+            frmBusqueda busqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Activo, clsInfoCuentas.Estados.Todas));
             busqueda.ShowDialog();
             if (busqueda.FilaSeleccionada != null)
             {

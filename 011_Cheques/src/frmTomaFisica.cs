@@ -35,7 +35,7 @@ namespace Cheques
         /// </summary>
         public frmTomaFisica(long pIdCompraVenta)
         {
-            _InfoTomaFisica = new clsComprasVentas().CargarCompraVenta(pIdCompraVenta, clsInfoComprasVentas.Tipos.TomaFisica, GIdEmpresa);
+            _InfoTomaFisica = new clsComprasVentas().CargarCompraVenta(pIdCompraVenta, clsInfoComprasVentas.Tipos.TomaInventario, GIdEmpresa);
             InitializeComponent();
         }
 
@@ -101,7 +101,7 @@ namespace Cheques
 
             // Once applied, this column shows the stock recorded at that time. Before that, it
             // shows current stock.
-            dgDatos.DisplayLayout.Bands[0].Columns["Habia"].Header.Caption = (_InfoTomaFisica.Estado == clsInfoComprasVentas.Estados.Anulado) ? "Habia" : "Existencias";
+            dgDatos.DisplayLayout.Bands[0].Columns["Habia"].Header.Caption = (_InfoTomaFisica.Estado == clsInfoComprasVentas.Estados.Nula) ? "Habia" : "Existencias";
             dgDatos.DisplayLayout.Bands[0].Columns["Habia"].CellActivation = Activation.NoEdit;
             dgDatos.DisplayLayout.Bands[0].Columns["Habia"].CellAppearance.TextHAlign = HAlign.Center;
             dgDatos.DisplayLayout.Bands[0].Columns["Habia"].Format = "###,###,###,##";
@@ -125,7 +125,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["Usuario"].Header.Caption = "Usuario";
             dgDatos.DisplayLayout.Bands[0].Columns["Usuario"].CellActivation = Activation.NoEdit;
 
-            dgDatos.DisplayLayout.Bands[0].Columns["FechaHora"].Header.Caption = (_InfoTomaFisica.Estado == clsInfoComprasVentas.Estados.Anulado) ? "Fecha Cargada" : "Ultima Carga";
+            dgDatos.DisplayLayout.Bands[0].Columns["FechaHora"].Header.Caption = (_InfoTomaFisica.Estado == clsInfoComprasVentas.Estados.Nula) ? "Fecha Cargada" : "Ultima Carga";
             dgDatos.DisplayLayout.Bands[0].Columns["FechaHora"].CellActivation = Activation.NoEdit;
             dgDatos.DisplayLayout.Bands[0].Columns["FechaHora"].Format = "dd/MM/yyyy hh:mm tt";
 
@@ -161,7 +161,7 @@ namespace Cheques
             // Anulado is the marker that this count has been applied. The column captions in
             // CargarGrid and the row colouring in dgDatos_InitializeRow read it to tell an applied
             // count from one still to be loaded.
-            LogicaCompraVenta.ActualizarEstadoCompraVenta(_InfoTomaFisica.IdCompraVenta, GIdEmpresa, clsInfoComprasVentas.Estados.Anulado);
+            LogicaCompraVenta.ActualizarEstadoCompraVenta(_InfoTomaFisica.IdCompraVenta, GIdEmpresa, clsInfoComprasVentas.Estados.Nula);
 
             frmMensajes Mensaje = new frmMensajes("La Toma de Inventario se aplicó con éxito.", "Toma Inventario", frmMensajes.eMensajesTipo.Informacion);
             Close();
@@ -211,7 +211,7 @@ namespace Cheques
         /// </summary>
         private void dgDatos_InitializeRow(object sender, Infragistics.Win.UltraWinGrid.InitializeRowEventArgs e)
         {
-            if (_InfoTomaFisica.Estado == clsInfoComprasVentas.Estados.Anulado) //Toma Fisica ya Cargada
+            if (_InfoTomaFisica.Estado == clsInfoComprasVentas.Estados.Nula) //Toma Fisica ya Cargada
             {
                 if (e.Row.Cells["DTipo"].Value.ToString() == "S")
                     e.Row.CellAppearance.BackColor = Color.Coral;
@@ -279,7 +279,7 @@ namespace Cheques
         /// </summary>
         private void mnuTomasAnteriores_Click_1(object sender, EventArgs e)
         {
-            frmMovimientosArticulos frmMovimientoArticulos = new frmMovimientosArticulos(clsInfoComprasVentas.Tipos.TomaFisica);
+            frmMovimientosArticulos frmMovimientoArticulos = new frmMovimientosArticulos(clsInfoComprasVentas.Tipos.TomaInventario);
             frmMovimientoArticulos.IdArticulo = long.Parse(dgDatos.Selected.Rows[0].Cells["IdArticulo"].Text.ToString());
             frmMovimientoArticulos.WindowState = FormWindowState.Maximized;
             frmMovimientoArticulos.Tag = this;

@@ -64,7 +64,7 @@ namespace Cheques
         {
             // A new count always starts active. Its start comes from the disabled start-date
             // control, and its end is a fixed 1990-01-01 value that only closing replaces.
-            _InfoTomaInventario = new clsInfoTomasInventario(GIdEmpresa, dtpFechaInicio.DateTime, DateTime.Parse("1990/01/01"), clsDatosGlobales.GUsuario, clsInfoTomasInventario.Estados.Activa);
+            _InfoTomaInventario = new clsInfoTomasInventario(GIdEmpresa, dtpFechaInicio.DateTime, DateTime.Parse("1990/01/01"), clsDatosGlobales.GUsuario, clsInfoTomasInventario.Estados.Activo);
             _objTomaInventario.InsertarTomasInventario(_InfoTomaInventario);
         }
 
@@ -85,7 +85,7 @@ namespace Cheques
                 dgDatos.Selected.Rows[0].Cells["Usuario"].Text, (clsInfoTomasInventario.Estados)int.Parse(dgDatos.Selected.Rows[0].Cells["Estado"].Text));
             cboEstado.Value = (int)_InfoTomaInventario.Estado;
             // Deleting is offered only for an active count.
-            BotonEliminarVisible = _InfoTomaInventario.Estado == clsInfoTomasInventario.Estados.Activa;
+            BotonEliminarVisible = _InfoTomaInventario.Estado == clsInfoTomasInventario.Estados.Activo;
         }
 
         protected override bool VerificaControles()
@@ -93,7 +93,7 @@ namespace Cheques
             // This only applies when adding. It reads the table already loaded in the grid, not a
             // fresh query, so any row whose Estado equals the Activa value blocks starting another
             // count.
-            if (esAgregar && ((DataTable)dgDatos.DataSource).Select("Estado = '" + ((int)clsInfoTomasInventario.Estados.Activa).ToString() + "'").Length > 0)
+            if (esAgregar && ((DataTable)dgDatos.DataSource).Select("Estado = '" + ((int)clsInfoTomasInventario.Estados.Activo).ToString() + "'").Length > 0)
             {
                     frmMensajes frmMsj = new frmMensajes("No puede haber mas de una Toma de Inventario Activa.", "Toma Inventario", frmMensajes.eMensajesTipo.Informacion);
                     dtpFechaFin.Focus();
@@ -142,7 +142,7 @@ namespace Cheques
             BLLCheques.clsComprasVentas oBLLComprasVentas = new BLLCheques.clsComprasVentas();
             // Any current initial-stock document for the company blocks closing before the user is
             // even asked.
-            DataSet DsComprasVentas = oBLLComprasVentas.CargarComprasVentas(-1, InfoCheques.clsInfoComprasVentas.Tipos.InventarioInicial, GIdEmpresa, InfoCheques.clsInfoComprasVentas.Estados.Vigente);
+            DataSet DsComprasVentas = oBLLComprasVentas.CargarComprasVentas(-1, InfoCheques.clsInfoComprasVentas.Tipos.InventarioInicial, GIdEmpresa, InfoCheques.clsInfoComprasVentas.Estados.Activa);
 
             if (DsComprasVentas.Tables[0].Rows.Count > 0)
             {
@@ -190,7 +190,7 @@ namespace Cheques
                     row.Activate();
                     // Finalizar is shown only while _InfoTomaInventario, the count last taken from
                     // a selected row, is active.
-                    mnuFinalizar.Visible = _InfoTomaInventario.Estado == clsInfoTomasInventario.Estados.Activa;
+                    mnuFinalizar.Visible = _InfoTomaInventario.Estado == clsInfoTomasInventario.Estados.Activo;
                     mnuOpciones.Show(dgDatos, point);
                 }
             }

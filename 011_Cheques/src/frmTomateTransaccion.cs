@@ -74,7 +74,7 @@ namespace Cheques
             BLLCheques.clsTomateProyectos Proyectos = new BLLCheques.clsTomateProyectos();
             // Only projects in the Vigente state are offered, so new entries can only point to
             // those projects.
-            cboProyecto.DataSource = Proyectos.CargarTomateProyectos(GIdEmpresa, InfoCheques.clsInfoTomateProyectos.Estados.Vigente).Tables[0];
+            cboProyecto.DataSource = Proyectos.CargarTomateProyectos(GIdEmpresa, InfoCheques.clsInfoTomateProyectos.Estados.Activo).Tables[0];
             cboProyecto.ValueMember = "IdProyecto";
             cboProyecto.DisplayMember = "NombreProyecto";
             cboProyecto.DisplayLayout.Bands[0].Columns["IdProyecto"].Hidden = true;

@@ -143,7 +143,7 @@ namespace Cheques
 
                 InfoCheques.clsInfoCorreoElectronico objInfoCorreo = new InfoCheques.clsInfoCorreoElectronico();
                 // The e-mail recipient comes from the client of the selected row.
-                clsUtilidades.ObtenerInfoCorreoElectronico(objInfoCorreo, long.Parse(drFila.Cells["IdProveedor"].Text), InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, "EC");
+                clsUtilidades.ObtenerInfoCorreoElectronico(objInfoCorreo, long.Parse(drFila.Cells["IdProveedor"].Text), InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, "EC");
                 objInfoCorreo.Asunto = "Trámites";
                 objInfoCorreo.CuerpoCorreo = "Se adjunta Documento del Trámite. " + "\n" + " " + "\n" + " Muchas Gracias.";
                 objInfoCorreo.NombreArchivo = "Trámite # " + objTramite.IdTramite;

@@ -273,7 +273,7 @@ namespace Cheques
             try
             {
                 clsCuentas v_CuentasContables = new clsCuentas();
-                frmBusqueda frmBusqueda = new frmBusqueda("Cuentas Contables", v_CuentasContables.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Gasto, clsInfoCuentas.Estados.Vigente));
+                frmBusqueda frmBusqueda = new frmBusqueda("Cuentas Contables", v_CuentasContables.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Gasto, clsInfoCuentas.Estados.Activa));
                 frmBusqueda.ShowDialog();
                 if (frmBusqueda.FilaSeleccionada != null)
                 {
@@ -325,7 +325,7 @@ namespace Cheques
             try
             {
                 clsProveedores clsProveedores = new clsProveedores();
-                frmBusqueda frmBusqueda = new frmBusqueda("Proveedores", clsProveedores.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Concesionario, GIdEmpresa, clsInfoProveedores.Estados.Vigente));
+                frmBusqueda frmBusqueda = new frmBusqueda("Proveedores", clsProveedores.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Concesionario, GIdEmpresa, clsInfoProveedores.Estados.Activo));
                 frmBusqueda.ShowDialog();
                 if (frmBusqueda.FilaSeleccionada != null)
                 {
@@ -393,7 +393,7 @@ namespace Cheques
                             clsCuentas v_CuentasContables = new clsCuentas();
                             // This fallback search lists accounts of type Cuenta, while the
                             // edit-button search in BusquedaCampoGrid lists only Gasto accounts.
-                            frmBusqueda frmBusqueda = new frmBusqueda("Cuentas Contables", v_CuentasContables.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Cuenta, clsInfoCuentas.Estados.Vigente));
+                            frmBusqueda frmBusqueda = new frmBusqueda("Cuentas Contables", v_CuentasContables.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Cuenta, clsInfoCuentas.Estados.Activa));
                             frmBusqueda.ActiveCellIndex = 2;
                             frmBusqueda.PalabraBusqueda = e.Cell.Value.ToString();
                             frmBusqueda.ShowDialog();

@@ -583,7 +583,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsProveedores oclsProveedores = new BLLCheques.clsProveedores();
-                frmBusqueda pantalla = new frmBusqueda("Clientes", oclsProveedores.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
+                frmBusqueda pantalla = new frmBusqueda("Clientes", oclsProveedores.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
                 pantalla.ShowDialog();
 
                 if (pantalla.FilaSeleccionada != null)

@@ -191,8 +191,8 @@ namespace Cheques
             // The log entry is written after the insert and references the transfer id and the
             // origin document number.
             BLLbiticoraMov.InsertarBitacoraMovimientos(new InfoCheques.clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario,
-                                                                                              System.DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.Insert,
-                                                                                              InfoCheques.clsInfoBitacoraMovimientos.Modulos.Traspasos,
+                                                                                              System.DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.Agregar,
+                                                                                              InfoCheques.clsInfoBitacoraMovimientos.Modulos.TraspasosBanco,
                                                                                               _InfoTraspasoBanco.IdTraspaso.ToString(), _InfoTraspasoBanco.NumDocOrigen));
 
         }
@@ -216,8 +216,8 @@ namespace Cheques
             //Se inserta el movimiento en la Bitacora           
             BLLCheques.clsBitacoraMovimientos BLLbiticoraMov = new BLLCheques.clsBitacoraMovimientos();
             BLLbiticoraMov.InsertarBitacoraMovimientos(new InfoCheques.clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario,
-                                                                                              System.DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.Update,
-                                                                                              InfoCheques.clsInfoBitacoraMovimientos.Modulos.Traspasos,
+                                                                                              System.DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.Modificar,
+                                                                                              InfoCheques.clsInfoBitacoraMovimientos.Modulos.TraspasosBanco,
                                                                                               _InfoTraspasoBanco.IdTraspaso.ToString(), _InfoTraspasoBanco.NumDocOrigen));
         }
 
@@ -243,8 +243,8 @@ namespace Cheques
            //Se inserta el movimiento en la Bitacora           
             BLLCheques.clsBitacoraMovimientos BLLbiticoraMov = new BLLCheques.clsBitacoraMovimientos();
             BLLbiticoraMov.InsertarBitacoraMovimientos(new InfoCheques.clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario,
-                                                                                              System.DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.Delete,
-                                                                                              InfoCheques.clsInfoBitacoraMovimientos.Modulos.Traspasos,
+                                                                                              System.DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.Eliminar,
+                                                                                              InfoCheques.clsInfoBitacoraMovimientos.Modulos.TraspasosBanco,
                                                                                               _InfoTraspasoBanco.IdTraspaso.ToString(), _InfoTraspasoBanco.NumDocOrigen));
         }
 
@@ -524,7 +524,7 @@ namespace Cheques
             {
                 BLLCheques.clsCuentasBancarias BLLCuentasBancarias = new BLLCheques.clsCuentasBancarias();
                 frmBusqueda Buscar = new frmBusqueda("Cuentas Bancarias",
-                                                      BLLCuentasBancarias.BusquedaCuentasBancarias(GIdEmpresa, -1, InfoCheques.clsInfoCuentasBancarias.Estados.Habilitado));
+                                                      BLLCuentasBancarias.BusquedaCuentasBancarias(GIdEmpresa, -1, InfoCheques.clsInfoCuentasBancarias.Estados.Activo));
                 Buscar.ShowDialog();
                 if (Buscar.FilaSeleccionada != null)
                 {
@@ -553,7 +553,7 @@ namespace Cheques
             {
                 BLLCheques.clsCuentasBancarias BLLCuentasBancarias = new BLLCheques.clsCuentasBancarias();
                 frmBusqueda Buscar = new frmBusqueda("Cuentas Bancarias",
-                                                      BLLCuentasBancarias.BusquedaCuentasBancarias(GIdEmpresa, -1, InfoCheques.clsInfoCuentasBancarias.Estados.Habilitado));
+                                                      BLLCuentasBancarias.BusquedaCuentasBancarias(GIdEmpresa, -1, InfoCheques.clsInfoCuentasBancarias.Estados.Activo));
                 Buscar.ShowDialog();
                 if (Buscar.FilaSeleccionada != null)
                 {
@@ -585,7 +585,7 @@ namespace Cheques
             // Shows or hides the rate controls for the chosen currency before the amounts are
             // recalculated with that rate.
             clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio,
-                              btnTipoCambio, InfoCheques.clsInfoComprasVentas.Tipos.Compra);
+                              btnTipoCambio, InfoCheques.clsInfoComprasVentas.Tipos.Compras);
 
             CalcularMontos();
         }
@@ -597,7 +597,7 @@ namespace Cheques
             if (cboMonedaDestino.SelectedRow == null) return;
 
             clsUtilidades.ValidaTipoCambio(cboMonedaDestino, dtpFecha, txtTipoCambioDestino, lblTipoCambioDestino,
-                              btnTipoCambioDestino, InfoCheques.clsInfoComprasVentas.Tipos.Compra);
+                              btnTipoCambioDestino, InfoCheques.clsInfoComprasVentas.Tipos.Compras);
 
             CalcularMontos();
         }
@@ -628,7 +628,7 @@ namespace Cheques
                 BLLCheques.clsCuentas BLLCuentas = new BLLCheques.clsCuentas();
                 frmBusqueda Buscar = new frmBusqueda("Cuentas",
                                                       BLLCuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Titulo_OD,
-                                                      InfoCheques.clsInfoCuentas.Estados.Habilitado));
+                                                      InfoCheques.clsInfoCuentas.Estados.Activa));
                 Buscar.ShowDialog();
                 if (Buscar.FilaSeleccionada != null)
                 {

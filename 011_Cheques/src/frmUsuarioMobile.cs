@@ -81,7 +81,7 @@ namespace Cheques
                     // "01-2345-6789" becomes "123456789"; other ID types keep every digit. This is
                     // the value sent to the mobile service, so changing it changes which mobile
                     // record is found.
-                    cedula = _InfoEmpleado.TipoIdentificacion == clsInfoEmpleados.TiposIdentificacion.Cedula && ClienteCedula.StartsWith("0") ? ClienteCedula.Substring(1).Trim().Replace("-", "") : ClienteCedula.Trim().Replace("-", "");
+                    cedula = _InfoEmpleado.TipoIdentificacion == clsInfoEmpleados.TiposIdentificacion.CedulaNacional && ClienteCedula.StartsWith("0") ? ClienteCedula.Substring(1).Trim().Replace("-", "") : ClienteCedula.Trim().Replace("-", "");
                 }
                 else
                 {

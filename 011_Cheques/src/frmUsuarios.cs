@@ -440,7 +440,7 @@ namespace Cheques
             if (clsDatosGlobales.GIdEmpresa == -1)
             {
                 //verifica si tiene acceso a solo una empresa
-                DataSet ds = new clsEmpresas().BusquedaEmpresasSeguridad(InfoCheques.clsInfoEmpresa.Estados.Funcionando, clsDatosGlobales.GUsuario);
+                DataSet ds = new clsEmpresas().BusquedaEmpresasSeguridad(InfoCheques.clsInfoEmpresa.Estados.Activa, clsDatosGlobales.GUsuario);
                 if (ds.Tables[0].Rows.Count == 1)
                 {
                     //cargamos los datos de la empresa
@@ -506,7 +506,7 @@ namespace Cheques
         {
             if (e.Cell.Column.Key == "NombreEmpresa")
             {
-                frmBusqueda Busqueda = new frmBusqueda("Empresas", new BLLCheques.clsEmpresas().BusquedaEmpresas(InfoCheques.clsInfoEmpresa.Estados.Funcionando));
+                frmBusqueda Busqueda = new frmBusqueda("Empresas", new BLLCheques.clsEmpresas().BusquedaEmpresas(InfoCheques.clsInfoEmpresa.Estados.Activa));
                 Busqueda.ShowDialog();
                 if (Busqueda.FilaSeleccionada != null)
                 {

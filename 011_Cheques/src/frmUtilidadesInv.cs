@@ -113,7 +113,7 @@ namespace Cheques
                 // Every line gets the same exit type, read from the combo when Apply is pressed. A
                 // change to the combo after the query therefore affects every line.
                 linea.Detalle = cboTipoSalida.Value.ToString();
-                linea.Tipo = clsInfoComprasVentas.Tipos.DevolucionCaja;
+                linea.Tipo = clsInfoComprasVentas.Tipos.NotaCreditoCXC;
 
                 lineas.Add(linea);
             }
@@ -129,7 +129,7 @@ namespace Cheques
             // The counter is read again after the update so the Current field shows the value
             // stored now for this register. A second rollback then starts from that value and not
             // from the one on screen before.
-            txtConsecActual.Text = new clsComprasVentas().ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.Venta, int.Parse(cboNumCaja.Value.ToString()));
+            txtConsecActual.Text = new clsComprasVentas().ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.Ventas, int.Parse(cboNumCaja.Value.ToString()));
         }
         private void CalcularMontoDevCajas()
         {
@@ -177,7 +177,7 @@ namespace Cheques
         {
             // This runs on every change of the register, including while the combo is loading. A
             // null or non-numeric value makes int.Parse throw.
-            txtConsecActual.Text = new clsComprasVentas().ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.Venta, int.Parse(cboNumCaja.Value.ToString()));
+            txtConsecActual.Text = new clsComprasVentas().ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.Ventas, int.Parse(cboNumCaja.Value.ToString()));
         }
         private void btnAplicarDevCaja_Click(object sender, EventArgs e)
         {

@@ -993,14 +993,14 @@ namespace Cheques
 		{
 			BLLCheques.clsCheques lCheques = new BLLCheques.clsCheques();
 
-			txtNumCheque.Value = lCheques.CargarConsecutivo(GIdEmpresa, InfoCheques.clsInfoCheque.Tipos.Comun, txtCuentaBancaria.Text);
+			txtNumCheque.Value = lCheques.CargarConsecutivo(GIdEmpresa, InfoCheques.clsInfoCheque.Tipos.Cheque, txtCuentaBancaria.Text);
 		}
 
 		private void CargarCombos()
 		{
 			BLLCheques.clsPlanillas lPlanillas = new BLLCheques.clsPlanillas();
 
-			cboPlanilla.DataSource = lPlanillas.CargarPlanillas(GIdEmpresa, InfoCheques.clsInfoPlanillas.Estados.Activo);
+			cboPlanilla.DataSource = lPlanillas.CargarPlanillas(GIdEmpresa, InfoCheques.clsInfoPlanillas.Estados.Activa);
 			cboPlanilla.ValueMember = "Codigo";
 			cboPlanilla.DisplayMember = "Descripcion";
 
@@ -1277,7 +1277,7 @@ namespace Cheques
 			DataSet dstMarcas = lMarcas.ReporteMarcas(this.GIdEmpresa, 
 													  DateTime.Parse(this.cboPlanilla.SelectedRow.Cells["FechaInicio"].Value.ToString()),
 													  DateTime.Parse(this.cboPlanilla.SelectedRow.Cells["Fecha"].Value.ToString()), 
-													  clsInfoMarcas.Estados.Todos);
+													  clsInfoMarcas.Estados.Todas);
 
 			frmReporteVisor frmReporteVisor = new frmReporteVisor(dstMarcas, new Cheques.Reportes.Planillas.rptDetalleMarcasxEmpleado(), "");
 			frmReporteVisor.Show();
@@ -1367,7 +1367,7 @@ namespace Cheques
 
 				// The number is rejected if a common-type cheque with it already exists for this
 				// company, whatever the account.
-				if(lCheques.ExisteCheque(Int64.Parse(this.txtNumCheque.Value.ToString()), this.GIdEmpresa, InfoCheques.clsInfoCheque.Tipos.Comun))
+				if(lCheques.ExisteCheque(Int64.Parse(this.txtNumCheque.Value.ToString()), this.GIdEmpresa, InfoCheques.clsInfoCheque.Tipos.Cheque))
 				{
 					clsUtilidades.ControlDuplicado(this.txtNumCheque);
 					frmMensajes frmMensajes =	new frmMensajes("El Número " + this.txtNumCheque.Value + " ya existe.", "Repetido" , frmMensajes.eMensajesTipo.Informacion);

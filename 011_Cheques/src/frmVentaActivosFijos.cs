@@ -156,19 +156,19 @@ namespace Cheques
             // selection is repeated for the detail line and the invoice totals.
             clsInfoArticulos InfoArticuloDestino = new clsInfoArticulos(GIdEmpresa, -1, "AF-" + _InfoActivoFijo.Codigo, _InfoActivoFijo.NombreActivo, clsDatosGlobales.GConf.ClasificacionVentaActivo, "UND", 0, _InfoActivoFijo.Costo,
                  double.Parse(this.cboMoneda.Value.ToString() == "$" ? txtValorVentaDolares.Value.ToString() : txtValorVenta.Value.ToString())
-                , clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.Producto, 1, "UND", false, 0, cboMoneda.Value.ToString(), clsInfoArticulos.TiposUsados.Nuevo, -1, "");
+                , clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.ProductoTerminado, 1, "UND", false, 0, cboMoneda.Value.ToString(), clsInfoArticulos.TiposUsados.Nuevo, -1, "");
 
             ArrayList MArrayDetalle = new ArrayList();
-            MArrayDetalle.Add(new clsInfoComprasVentasDetalle(-1, GIdEmpresa, InfoArticuloDestino.IdArticulo, 1, 0, double.Parse(this.cboMoneda.Value.ToString() == "$" ? txtValorVentaDolares.Value.ToString() : txtValorVenta.Value.ToString()), 0, 0, 0, clsInfoComprasVentas.Tipos.Factura, 0, false, InfoArticuloDestino.Descripcion, 0, 0, 1, InfoArticuloDestino.Presentacion, "Venta de Activo Fijo", null, null,
-               clsInfoComprasVentasDetalle.Estados.Activo, false, -1, 0, 0, "", 0, -1, 0, 0, clsInfoComprasVentasImpuestos.TiposProductos.Normal, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false));
+            MArrayDetalle.Add(new clsInfoComprasVentasDetalle(-1, GIdEmpresa, InfoArticuloDestino.IdArticulo, 1, 0, double.Parse(this.cboMoneda.Value.ToString() == "$" ? txtValorVentaDolares.Value.ToString() : txtValorVenta.Value.ToString()), 0, 0, 0, clsInfoComprasVentas.Tipos.Ventas, 0, false, InfoArticuloDestino.Descripcion, 0, 0, 1, InfoArticuloDestino.Presentacion, "Venta de Activo Fijo", null, null,
+               clsInfoComprasVentasDetalle.Estados.Activa, false, -1, 0, 0, "", 0, -1, 0, 0, clsInfoComprasVentasImpuestos.TiposProductos.Normal, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false));
 
-            clsInfoProveedores InfoClienteVend = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, long.Parse(txtProveedor.Tag.ToString()));
+            clsInfoProveedores InfoClienteVend = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, long.Parse(txtProveedor.Tag.ToString()));
             // The invoice number comes from the per-register sequence only when ConsecutivoXCaja
             // is on; otherwise register 0 is used. The exchange rate is stored as 1 for any
             // currency other than "$".
-            clsInfoComprasVentas MInfoVenta = new clsInfoComprasVentas(dtpFecha.DateTime.Date, new clsComprasVentas().ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.Factura, clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0), long.Parse(txtProveedor.Tag.ToString()), 0, double.Parse(this.cboMoneda.Value.ToString() == "$" ? txtValorVentaDolares.Value.ToString() : txtValorVenta.Value.ToString()),
+            clsInfoComprasVentas MInfoVenta = new clsInfoComprasVentas(dtpFecha.DateTime.Date, new clsComprasVentas().ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.Ventas, clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0), long.Parse(txtProveedor.Tag.ToString()), 0, double.Parse(this.cboMoneda.Value.ToString() == "$" ? txtValorVentaDolares.Value.ToString() : txtValorVenta.Value.ToString()),
             0, cboMoneda.Value.ToString(), 0, double.Parse(this.cboMoneda.Value.ToString() == "$" ? txtValorVentaDolares.Value.ToString() : txtValorVenta.Value.ToString()),
-                this.cboMoneda.Value.ToString() == "$" ? double.Parse(txtTipoCambio.Value.ToString()) : 1, clsInfoComprasVentas.Tipos.Factura, clsInfoComprasVentas.Estados.Anulada, GIdEmpresa, "Crédito", System.DateTime.Today, System.DateTime.Today, -1, -1, false, 0, txtProveedor.Text, clsDatosGlobales.GUsuario, _InfoActivoFijo.IdCentroCosto, "", "", "", 0, -1, "", -1, -1, false, InfoClienteVend.Region, true, 1);
+                this.cboMoneda.Value.ToString() == "$" ? double.Parse(txtTipoCambio.Value.ToString()) : 1, clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Nula, GIdEmpresa, "Crédito", System.DateTime.Today, System.DateTime.Today, -1, -1, false, 0, txtProveedor.Text, clsDatosGlobales.GUsuario, _InfoActivoFijo.IdCentroCosto, "", "", "", 0, -1, "", -1, -1, false, InfoClienteVend.Region, true, 1);
             
             // The asset is marked as sold before the movement is inserted, because the same object
             // is passed into InsertarActivosFijosMov together with the invoice, article and
@@ -183,7 +183,7 @@ namespace Cheques
             
             // Printing uses the invoice id after the insert, so it runs only after
             // InsertarActivosFijosMov has returned.
-            clsUtilidades.ImprimirDocumentoFacturacion(this, MInfoVenta.IdCompraVenta, clsInfoComprasVentas.Tipos.Factura, true, true, clsDatosGlobales.GConf, false);
+            clsUtilidades.ImprimirDocumentoFacturacion(this, MInfoVenta.IdCompraVenta, clsInfoComprasVentas.Tipos.Ventas, true, true, clsDatosGlobales.GConf, false);
             
             this.Close();
         }
@@ -261,7 +261,7 @@ namespace Cheques
             try
             {
                 clsProveedores _ProveedoresBLL = new clsProveedores();
-                frmBusqueda BusquedaProveedores = new frmBusqueda("Clientes", _ProveedoresBLL.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Cliente, this.GIdEmpresa, clsInfoProveedores.Estados.Activo));
+                frmBusqueda BusquedaProveedores = new frmBusqueda("Clientes", _ProveedoresBLL.BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, this.GIdEmpresa, clsInfoProveedores.Estados.Activo));
                 BusquedaProveedores.ShowDialog();
 
                 if (BusquedaProveedores.FilaSeleccionada != null)
@@ -297,7 +297,7 @@ namespace Cheques
             {
                 clsProveedores _ProveedoresBLL = new clsProveedores();
                 clsInfoProveedores _InfoProveedoresBLL = new clsInfoProveedores();
-                _InfoProveedoresBLL = _ProveedoresBLL.CargarProveedorXCodigo(lcCodCliente, clsInfoProveedores.TipoProveedor.Cliente, this.GIdEmpresa);
+                _InfoProveedoresBLL = _ProveedoresBLL.CargarProveedorXCodigo(lcCodCliente, clsInfoProveedores.TipoProveedor.ClienteVentas, this.GIdEmpresa);
 
                 if (_InfoProveedoresBLL != null)
                 {
@@ -324,7 +324,7 @@ namespace Cheques
 
         private void lblNuevoProveedor_Click(object sender, EventArgs e)
         {
-            frmProveedores frm = new frmProveedores(clsInfoProveedores.TipoProveedor.Cliente, false, false);
+            frmProveedores frm = new frmProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, false, false);
             frm.EsPantallaAgregar = true;
             frm.Tag = this;
             frm.ShowDialog();
@@ -367,7 +367,7 @@ namespace Cheques
             // for recalculation.
             if (this.cboMoneda.SelectedRow.Cells["CodigoMoneda"].Value == null) return;
 
-            clsUtilidades.ValidaTipoCambio(this.cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, clsInfoComprasVentas.Tipos.Factura);
+            clsUtilidades.ValidaTipoCambio(this.cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, clsInfoComprasVentas.Tipos.Ventas);
             CalcularMontoDolores();
         }
 

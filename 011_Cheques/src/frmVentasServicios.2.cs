@@ -16,14 +16,14 @@ namespace Cheques
             {
                 bool AgregoTodos = false;
             System.Data.DataRow drBuscar = null;
-            if (_Tipo == clsInfoComprasVentas.Tipos.Pedido)
+            if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
             {
                 frmBusquedaBlanco f = new frmBusquedaBlanco(frmBusquedaBlanco.TiposBusqueda.PedidosVentasActivos, null, "", false);
                 f.ActiveCellIndex = 2;
                 f.ShowDialog();
                 drBuscar = f.FilaSeleccionada;
             }
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Proformas)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
             {
                 frmBusquedaBlanco f = new frmBusquedaBlanco(frmBusquedaBlanco.TiposBusqueda.ProformasActivas, null, "", false);
                 f.ActiveCellIndex = 2;
@@ -59,8 +59,8 @@ namespace Cheques
                     _IdPedido = long.Parse(drBuscar["_Codigo"].ToString());
                     _NuevoCons = (bool)drBuscar["_NuevoCons"];
                 }
-                if (_Tipo == clsInfoComprasVentas.Tipos.Pedido || _Tipo == clsInfoComprasVentas.Tipos.Proformas ||
-                    _Tipo == clsInfoComprasVentas.Tipos.OrdenCompra || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoPedidoVentas || _Tipo == clsInfoComprasVentas.Tipos.Prepedido)
+                if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Proforma ||
+                    _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.Prepedido)
                     txtNumFactura.Text = drBuscar["No Documento"].ToString();
                 else
                     txtNumOrden.Text = drBuscar["No Documento"].ToString();
@@ -79,7 +79,7 @@ namespace Cheques
                 _ActualizacionNombre = true;
                 txtProveedor.Text = drBuscar["A Nombre De"].ToString();
                 _ActualizacionNombre = false;
-                if (_Tipo == clsInfoComprasVentas.Tipos.Pedido)
+                if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                 {
                     _EsClienteMayorista = _InfoClienteProveedor.EsMayorista;
                 }
@@ -89,11 +89,11 @@ namespace Cheques
                 txtTipoCambio.Value = double.Parse(drBuscar["_TipoCambio"].ToString());
                 _TipoEnBusqueda = (clsInfoComprasVentas.Tipos)int.Parse(drBuscar["_Tipo"].ToString());
                 //si la opción es correcta o si el tipo de busqueda es proformas, encendemos el switche
-                if ((clsDatosGlobales.GConf.FacturaContraPedido || _Tipo == _TipoEnBusqueda) || _TipoEnBusqueda == clsInfoComprasVentas.Tipos.Proformas)
+                if ((clsDatosGlobales.GConf.FacturaContraPedido || _Tipo == _TipoEnBusqueda) || _TipoEnBusqueda == clsInfoComprasVentas.Tipos.Proforma)
                 {
                     _MantenerDescuentos = true; //regla: se mantienen los descuentos
                 }
-                else if (_TipoEnBusqueda == clsInfoComprasVentas.Tipos.Pedido && (_Tipo != clsInfoComprasVentas.Tipos.Proformas && _Tipo != clsInfoComprasVentas.Tipos.Pedido))
+                else if (_TipoEnBusqueda == clsInfoComprasVentas.Tipos.PedidosVentas && (_Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas))
                 {
                     //muestra un frm en el que le pregunta si se mantendrán los descuentos
                     Cheques.frmTipoDescuento f = new Cheques.frmTipoDescuento();
@@ -102,7 +102,7 @@ namespace Cheques
                 }
                 // Credit and wholesale invoices do not copy the found document's notes; a
                 // non-empty note turns the notes tab red so it is noticed.
-                if ((drBuscar["_Detalle"] != DBNull.Value) && (_Tipo != clsInfoComprasVentas.Tipos.Credito && _Tipo != clsInfoComprasVentas.Tipos.Mayorista))
+                if ((drBuscar["_Detalle"] != DBNull.Value) && (_Tipo != clsInfoComprasVentas.Tipos.Credito && _Tipo != clsInfoComprasVentas.Tipos.VentasMayoristas))
                 {
                     txtDetallesFact.Text = drBuscar["_Detalle"].ToString();
                     if (drBuscar["_Detalle"].ToString() != "")
@@ -110,19 +110,19 @@ namespace Cheques
                 }
                 // Order, proforma, inventory and note screens get a fixed document type; other
                 // screens take the type stored on the found row.
-                if (_Tipo == clsInfoComprasVentas.Tipos.Pedido)
+                if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                     cboTipoFactura.Value = "Pedido Venta";
-                else if (_Tipo == clsInfoComprasVentas.Tipos.OrdenCompra)
+                else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras)
                     cboTipoFactura.Value = "Pedido Compra";
-                else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoPedidoVentas)
+                else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
                     cboTipoFactura.Value = "Pedido NotaCredito";
-                else if (_Tipo == clsInfoComprasVentas.Tipos.Proformas)
+                else if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                     cboTipoFactura.Value = "Proforma";
                 else if (_Tipo == clsInfoComprasVentas.Tipos.MovInv)
                     cboTipoFactura.Value = "Salida Mercaderia";
-                else if (_Tipo == clsInfoComprasVentas.Tipos.EntradaMovInventario)
+                else if (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia)
                     cboTipoFactura.Value = "Ingreso Mercaderia";
-                else if (_Tipo == clsInfoComprasVentas.Tipos.NotaDebito || _Tipo == clsInfoComprasVentas.Tipos.NotaCredito || _Tipo == clsInfoComprasVentas.Tipos.Devolucion || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoProveedor)
+                else if (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                     cboTipoFactura.Value = "Crédito";
                 else
                     cboTipoFactura.Value = drBuscar["_TipoProveedor"].ToString();
@@ -182,11 +182,11 @@ namespace Cheques
                 CalculaVencimiento();
                 // Only plain sale and purchase screens pick the document type from the customer;
                 // all the listed order, note, inventory and consignment types keep their own.
-                if (_Tipo != clsInfoComprasVentas.Tipos.Proformas && _Tipo != clsInfoComprasVentas.Tipos.MovInv && _Tipo != clsInfoComprasVentas.Tipos.Pedido
-                    && _Tipo != clsInfoComprasVentas.Tipos.EntradaMovInventario && _Tipo != clsInfoComprasVentas.Tipos.OrdenCompra && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoPedidoVentas
-                    && _Tipo != clsInfoComprasVentas.Tipos.NotaDebito && _Tipo != clsInfoComprasVentas.Tipos.NotaCredito && _Tipo != clsInfoComprasVentas.Tipos.Devolucion
-                    && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoProveedor && _Tipo != clsInfoComprasVentas.Tipos.Cotizacion && _Tipo != clsInfoComprasVentas.Tipos.Consignaciones &&
-                    _Tipo != clsInfoComprasVentas.Tipos.NotaConsigna && _Tipo != clsInfoComprasVentas.Tipos.Prepedido)
+                if (_Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.MovInv && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas
+                    && _Tipo != clsInfoComprasVentas.Tipos.IngresoMercaderia && _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras && _Tipo != clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP
+                    && _Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                    && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP && _Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.Consignacion &&
+                    _Tipo != clsInfoComprasVentas.Tipos.Consignacion && _Tipo != clsInfoComprasVentas.Tipos.Prepedido)
                 {
                     // A customer with a 100 percent discount is always set to cash.
                     if (double.Parse(this.txtPorDescuentoTotal.Value.ToString()) == 100)
@@ -226,10 +226,10 @@ namespace Cheques
                 this.cboMoneda.Value = clsDatosGlobales.GConf.MonedaDefecto;
             clsComprasVentas BLComprasVentas = new clsComprasVentas();
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.Proformas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 this.cboEstado.DataSource = BLComprasVentas.CargarEstadosProforma();
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Pedido || _Tipo == clsInfoComprasVentas.Tipos.OrdenCompra 
-                || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoPedidoVentas)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras 
+                || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
                 this.cboEstado.DataSource = BLComprasVentas.CargarEstadosPedidoVenta();
             else
                 this.cboEstado.DataSource = BLComprasVentas.CargarEstadosComprasVentas();
@@ -300,10 +300,10 @@ namespace Cheques
             ckMarcarTodos.Visible = false;
             // Status codes used for a new document: 2 for proformas, 4 for orders, 0 for
             // everything else.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Proformas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 cboEstado.Value = 2;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Pedido || _Tipo == clsInfoComprasVentas.Tipos.OrdenCompra || 
-                _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoPedidoVentas)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || 
+                _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
                 cboEstado.Value = 4;
             else
                 cboEstado.Value = 0;
@@ -311,24 +311,24 @@ namespace Cheques
             // A number is pre-filled only when the setting for that document type is on; quotes
             // and proformas always get one.
             if ((_Tipo == clsInfoComprasVentas.Tipos.Contado && clsDatosGlobales.GConf.ConsecutivoCompras) ||
-                (_Tipo == clsInfoComprasVentas.Tipos.ComprasSinOrden && clsDatosGlobales.GConf.ConsecutivoCompras) ||
+                (_Tipo == clsInfoComprasVentas.Tipos.Compras && clsDatosGlobales.GConf.ConsecutivoCompras) ||
                 (_Tipo == clsInfoComprasVentas.Tipos.Credito && clsDatosGlobales.GConf.ConsecutivoVentas) ||
-                 (_Tipo == clsInfoComprasVentas.Tipos.Mayorista && clsDatosGlobales.GConf.ConsecutivoVentasMayor) ||
-                 (_Tipo == clsInfoComprasVentas.Tipos.NotaCredito && clsDatosGlobales.GConf.ConsecutivoNotas) ||
-                 (_Tipo == clsInfoComprasVentas.Tipos.Devolucion && clsDatosGlobales.GConf.ConsecutivoNotas) ||
-                 (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoProveedor && clsDatosGlobales.GConf.ConsecutivoNotas) ||
-                 (_Tipo == clsInfoComprasVentas.Tipos.NotaDebito && clsDatosGlobales.GConf.ConsecutivoNotas) ||
-                 (_Tipo == clsInfoComprasVentas.Tipos.Pedido && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
+                 (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas && clsDatosGlobales.GConf.ConsecutivoVentasMayor) ||
+                 (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
+                 (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
+                 (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoNotas) ||
+                 (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
+                 (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
                  (_Tipo == clsInfoComprasVentas.Tipos.Prepedido && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
-                 _Tipo == clsInfoComprasVentas.Tipos.Cotizacion || (_Tipo == clsInfoComprasVentas.Tipos.MovInv && clsDatosGlobales.GConf.ConsecutivoSalidaMercad) ||
-                 (_Tipo == clsInfoComprasVentas.Tipos.EntradaMovInventario && clsDatosGlobales.GConf.ConsecutivoSalidaMercad) ||
-                 (_Tipo == clsInfoComprasVentas.Tipos.OrdenCompra && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
-                 (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoPedidoVentas && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
-                 _Tipo == clsInfoComprasVentas.Tipos.Proformas ||
-                 (_Tipo == clsInfoComprasVentas.Tipos.Consignaciones && clsDatosGlobales.GConf.ConsecutivoConsignaciones) ||
-                 (_Tipo == clsInfoComprasVentas.Tipos.NotaConsigna && clsDatosGlobales.GConf.ConsecutivoConsignaciones))
+                 _Tipo == clsInfoComprasVentas.Tipos.Proforma || (_Tipo == clsInfoComprasVentas.Tipos.MovInv && clsDatosGlobales.GConf.ConsecutivoSalidaMercad) ||
+                 (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad) ||
+                 (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
+                 (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
+                 _Tipo == clsInfoComprasVentas.Tipos.Proforma ||
+                 (_Tipo == clsInfoComprasVentas.Tipos.Consignacion && clsDatosGlobales.GConf.ConsecutivoConsignaciones) ||
+                 (_Tipo == clsInfoComprasVentas.Tipos.Consignacion && clsDatosGlobales.GConf.ConsecutivoConsignaciones))
                 this.txtNumFactura.Text = new clsComprasVentas().ConsecutivoFactura(GIdEmpresa,
-                    (_Tipo == clsInfoComprasVentas.Tipos.Prepedido) ? clsInfoComprasVentas.Tipos.Pedido : _Tipo,
+                    (_Tipo == clsInfoComprasVentas.Tipos.Prepedido) ? clsInfoComprasVentas.Tipos.PedidosVentas : _Tipo,
                     (clsDatosGlobales.GConf.ConsecutivoXCaja) ? clsDatosGlobales.GNumCaja : 0);
             if (txtNumFactura.Enabled)
                 this.txtNumFactura.Focus();

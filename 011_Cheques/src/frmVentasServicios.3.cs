@@ -71,25 +71,25 @@ namespace Cheques
             // and invoicing against orders is enabled. In that case the lines come from the source
             // document and must not be added or removed.
             bool EsFacturaContraPedido = (_IdPedido != -1 || _IdProforma != -1)
-                && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.ProformaVenta)
+                && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 && clsDatosGlobales.GConf.FacturaContraPedido;
 
             // Returns need two columns that link each line to the document and line being
             // returned. They are added empty so the grid can be bound before those values are
             // filled; the line id is typed short to match IdCompraVentaDetalle.
-            if (!dtDatos.Columns.Contains("IdCompraVentaDev") && (_Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta || clsInfoComprasVentas.Tipos.DevolucionCompra == _Tipo))
+            if (!dtDatos.Columns.Contains("IdCompraVentaDev") && (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || clsInfoComprasVentas.Tipos.NotaCreditoCXP == _Tipo))
                 dtDatos.Columns.Add("IdCompraVentaDev", typeof(long));
 
-            if (!dtDatos.Columns.Contains("IdCompraVentaDetalleDev") && (_Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta || clsInfoComprasVentas.Tipos.DevolucionCompra == _Tipo))
+            if (!dtDatos.Columns.Contains("IdCompraVentaDetalleDev") && (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || clsInfoComprasVentas.Tipos.NotaCreditoCXP == _Tipo))
                 dtDatos.Columns.Add("IdCompraVentaDetalleDev", typeof(short));
 
 
             // Sale invoices, proformas and orders carry a link to a consolidated source document
             // and line. The columns are created here and hidden at the end of the method.
-            if (!dtDatos.Columns.Contains("IdCompraVentaCon") && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.ProformaVenta || _Tipo == clsInfoComprasVentas.Tipos.PedidoVenta))
+            if (!dtDatos.Columns.Contains("IdCompraVentaCon") && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas))
                 dtDatos.Columns.Add("IdCompraVentaCon", typeof(long));
 
-            if (!dtDatos.Columns.Contains("IdCompraVentaDetalleCon") && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.ProformaVenta || _Tipo == clsInfoComprasVentas.Tipos.PedidoVenta))
+            if (!dtDatos.Columns.Contains("IdCompraVentaDetalleCon") && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas))
                 dtDatos.Columns.Add("IdCompraVentaDetalleCon", typeof(short));
 
             // The table must be bound before any column is configured, because Bands[0].Columns
@@ -117,7 +117,7 @@ namespace Cheques
 
             // The same lock applies to every sale invoice or proforma whenever invoicing against
             // orders is on, even one not opened from an order.
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.ProformaVenta))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
             {
                 dgDatos.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
                 dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
@@ -132,7 +132,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["IdEmpresa"].Hidden = true;
 
             // The article id is shown only on purchase orders.
-            dgDatos.DisplayLayout.Bands[0].Columns["IdArticulo"].Hidden = _Tipo != clsInfoComprasVentas.Tipos.PedidoCompra;
+            dgDatos.DisplayLayout.Bands[0].Columns["IdArticulo"].Hidden = _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras;
             dgDatos.DisplayLayout.Bands[0].Columns["IdArticulo"].Header.Caption = "Id.";
             dgDatos.DisplayLayout.Bands[0].Columns["IdArticulo"].CellActivation = Activation.NoEdit;
             dgDatos.DisplayLayout.Bands[0].Columns["CodigoCuenta"].Hidden = true;
@@ -146,7 +146,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Style = ColumnStyle.Default;
             // Type 0 and inventory entries always get the search button on the code column. Other
             // types get it only when article descriptions may be changed.
-            if (_Tipo == 0 || _Tipo == clsInfoComprasVentas.Tipos.IngresoInventario)
+            if (_Tipo == 0 || _Tipo == clsInfoComprasVentas.Tipos.Ingresos)
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Style = ColumnStyle.EditButton;
             else if (clsDatosGlobales.GConf.ModificaDescArticulo)
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Style = ColumnStyle.EditButton;
@@ -159,7 +159,7 @@ namespace Cheques
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].CellActivation = Activation.NoEdit;
             }
 
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.ProformaVenta))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Style = ColumnStyle.Default;
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].CellActivation = Activation.NoEdit;
@@ -180,7 +180,7 @@ namespace Cheques
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellActivation = clsDatosGlobales.GConf.ModificaDescArticulo ? Activation.AllowEdit : Activation.NoEdit;
             }
 
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.ProformaVenta))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].Style = ColumnStyle.Default;
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellActivation = clsDatosGlobales.GConf.ModificaDescArticulo ? Activation.AllowEdit : Activation.NoEdit;
@@ -192,8 +192,8 @@ namespace Cheques
             // The input mask gets a leading "-" so quantities can be typed as negative only on
             // document types other than returns and remissions, and only when
             // DigitarCantNegativoFacturar is set. Returns and remissions never get the minus sign.
-            string SimboloNegativo = _Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra
-                || _Tipo == clsInfoComprasVentas.Tipos.RemisionVenta || _Tipo == clsInfoComprasVentas.Tipos.RemisionCompra
+            string SimboloNegativo = _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
+                || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Compras
                 ? "" : clsDatosGlobales.GConf.DigitarCantNegativoFacturar ? "-" : "";
 
             dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].Header.Caption = "Cant.";
@@ -210,10 +210,10 @@ namespace Cheques
 
             // Quantities cannot be edited on sale invoices or proformas either when invoicing
             // against orders or when the quantity lock setting is on.
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.ProformaVenta))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
                 dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].CellActivation = Activation.NoEdit;
 
-            if (clsDatosGlobales.GConf.BloqueoCantidadFact && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.ProformaVenta))
+            if (clsDatosGlobales.GConf.BloqueoCantidadFact && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
                 dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].CellActivation = Activation.NoEdit;
 
             // The equivalent-quantity column is shown only when fractions are enabled, and then it
@@ -225,31 +225,31 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].DefaultCellValue = double.Parse(clsDatosGlobales.GConf.UnidadesDefecto ? "0" : "1");
             dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].Hidden = !clsDatosGlobales.GConf.HabilitaFracciones;
 
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.ProformaVenta))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
                 dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].CellActivation = Activation.NoEdit;
 
             dgDatos.DisplayLayout.Bands[0].Columns["EquivalenteArticulo"].Hidden = true;
             // ProformaCompra can count as a sales type, so it is excluded explicitly to get the
             // "Costo" caption.
-            dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Header.Caption = _EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.ProformaCompra ? "Precio" : "Costo";
+            dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Header.Caption = _EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.Proforma ? "Precio" : "Costo";
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Format = _FormatoPrecio.Replace("n", "#");
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].MaskInput = _FormatoPrecio;
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].CellAppearance.TextHAlign = HAlign.Right;
             // Either the price without tax or the price with tax (IVI) is shown, chosen by
             // ModificaPrecioVenta. Both are hidden on purchase orders when their cost is to be
             // hidden.
-            dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Hidden = clsDatosGlobales.GConf.ModificaPrecioVenta || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == clsInfoComprasVentas.Tipos.PedidoCompra);
+            dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Hidden = clsDatosGlobales.GConf.ModificaPrecioVenta || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras);
 
-            dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].Header.Caption = _EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.ProformaCompra ? "Precio I.V.I" : "Costo I.V.I";
+            dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].Header.Caption = _EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.Proforma ? "Precio I.V.I" : "Costo I.V.I";
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].Format = _FormatoPrecio.Replace("n", "#");
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].MaskInput = _FormatoPrecio;
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].CellAppearance.TextHAlign = HAlign.Right;
-            dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].Hidden = !clsDatosGlobales.GConf.ModificaPrecioVenta || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == clsInfoComprasVentas.Tipos.PedidoCompra);
+            dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].Hidden = !clsDatosGlobales.GConf.ModificaPrecioVenta || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras);
 
             // The caption is built in steps. For example, with fractions on it reads "Precio Frc."
             // and then "Precio Frc. I.V.I"; with fractions off it reads "Precio" and then "Precio
             // I.V.I".
-            string mMonto = _EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.ProformaCompra ? "Precio Frc." : "Costo Frc.";
+            string mMonto = _EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.Proforma ? "Precio Frc." : "Costo Frc.";
             if (!clsDatosGlobales.GConf.HabilitaFracciones) mMonto = mMonto.Replace(" Frc.", "");
             dgDatos.DisplayLayout.Bands[0].Columns["MontoFraccion"].Header.Caption = mMonto;
             dgDatos.DisplayLayout.Bands[0].Columns["MontoFraccion"].Format = _FormatoPrecio.Replace("n", "#");
@@ -258,7 +258,7 @@ namespace Cheques
             // The fraction price columns follow the same rule as the unit prices: without tax when
             // ModificaPrecioVenta is off, with tax when it is on, and only when fractions are
             // enabled.
-            dgDatos.DisplayLayout.Bands[0].Columns["MontoFraccion"].Hidden = !(clsDatosGlobales.GConf.HabilitaFracciones && !clsDatosGlobales.GConf.ModificaPrecioVenta) || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == clsInfoComprasVentas.Tipos.PedidoCompra);
+            dgDatos.DisplayLayout.Bands[0].Columns["MontoFraccion"].Hidden = !(clsDatosGlobales.GConf.HabilitaFracciones && !clsDatosGlobales.GConf.ModificaPrecioVenta) || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras);
 
             // At this point mMonto already has " Frc." removed when fractions are off, so this
             // replace changes nothing.
@@ -268,7 +268,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["MontoFraccionIVI"].Format = _FormatoPrecio.Replace("n", "#");
             dgDatos.DisplayLayout.Bands[0].Columns["MontoFraccionIVI"].MaskInput = _FormatoPrecio;
             dgDatos.DisplayLayout.Bands[0].Columns["MontoFraccionIVI"].CellAppearance.TextHAlign = HAlign.Right;
-            dgDatos.DisplayLayout.Bands[0].Columns["MontoFraccionIVI"].Hidden = !(clsDatosGlobales.GConf.HabilitaFracciones && clsDatosGlobales.GConf.ModificaPrecioVenta) || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == clsInfoComprasVentas.Tipos.PedidoCompra);
+            dgDatos.DisplayLayout.Bands[0].Columns["MontoFraccionIVI"].Hidden = !(clsDatosGlobales.GConf.HabilitaFracciones && clsDatosGlobales.GConf.ModificaPrecioVenta) || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras);
 
             // Reuses the caption that already ends in " I.V.I". The entered amount is shown only
             // on sales documents that apply discounts to the price.
@@ -286,8 +286,8 @@ namespace Cheques
             // On sales documents the tax rate comes from the article and cannot be typed; on
             // purchase documents it can be edited.
             dgDatos.DisplayLayout.Bands[0].Columns["Impuestos"].CellActivation = _EsTipoVentas ? Activation.NoEdit : Activation.AllowEdit;
-            dgDatos.DisplayLayout.Bands[0].Columns["Impuestos"].Hidden = _Tipo == clsInfoComprasVentas.Tipos.ProformaCompra || _Tipo == clsInfoComprasVentas.Tipos.Reevaluacion
-                || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == clsInfoComprasVentas.Tipos.PedidoCompra);
+            dgDatos.DisplayLayout.Bands[0].Columns["Impuestos"].Hidden = _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Reevaluacion
+                || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras);
 
             dgDatos.DisplayLayout.Bands[0].Columns["Descuentos"].Header.Caption = "%Desc.";
             dgDatos.DisplayLayout.Bands[0].Columns["Descuentos"].Format = "###,###,###.00";
@@ -297,10 +297,10 @@ namespace Cheques
             // The discount percentage follows the purchase setting for type 0 and inventory
             // entries and the sales setting for all other types. It is never shown on purchase
             // proformas, revaluations or purchase orders.
-            dgDatos.DisplayLayout.Bands[0].Columns["Descuentos"].Hidden = !((_Tipo == 0 || _Tipo == clsInfoComprasVentas.Tipos.IngresoInventario ? clsDatosGlobales.GConf.DescuentoPorcentajeCompras : clsDatosGlobales.GConf.DescuentoPorcentajeVentas)
-                && _Tipo != clsInfoComprasVentas.Tipos.ProformaCompra && _Tipo != clsInfoComprasVentas.Tipos.Reevaluacion
-                && _Tipo != clsInfoComprasVentas.Tipos.PedidoCompra)
-                || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == clsInfoComprasVentas.Tipos.PedidoCompra);
+            dgDatos.DisplayLayout.Bands[0].Columns["Descuentos"].Hidden = !((_Tipo == 0 || _Tipo == clsInfoComprasVentas.Tipos.Ingresos ? clsDatosGlobales.GConf.DescuentoPorcentajeCompras : clsDatosGlobales.GConf.DescuentoPorcentajeVentas)
+                && _Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.Reevaluacion
+                && _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras)
+                || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras);
 
             dgDatos.DisplayLayout.Bands[0].Columns["Descuentos2"].Hidden = true;
 
@@ -326,7 +326,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["Total"].MaskInput = _FormatoPrecio;
             dgDatos.DisplayLayout.Bands[0].Columns["Total"].CellAppearance.TextHAlign = HAlign.Right;
             dgDatos.DisplayLayout.Bands[0].Columns["Total"].CellActivation = Activation.NoEdit;
-            dgDatos.DisplayLayout.Bands[0].Columns["Total"].Hidden = clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == clsInfoComprasVentas.Tipos.PedidoCompra;
+            dgDatos.DisplayLayout.Bands[0].Columns["Total"].Hidden = clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras;
 
             dgDatos.DisplayLayout.Bands[0].Columns["CostoArticulo"].Hidden = true;
             dgDatos.DisplayLayout.Bands[0].Columns["PrecioMinimo"].Hidden = true;
@@ -388,7 +388,7 @@ namespace Cheques
 
             // Hidden last because these columns exist only for these types; for other types
             // Columns lookup would throw.
-            if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.ProformaVenta || _Tipo == clsInfoComprasVentas.Tipos.PedidoVenta)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVentaCon"].Hidden = true;
                 dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVentaDetalleCon"].Hidden = true;

@@ -64,14 +64,14 @@ namespace Cheques
         /// </summary>
         protected override void AgregarNuevoAListaGrid(UltraGridCell pCelda)
         {
-            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.COTIZACIONES || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ENTRADA_DE_MERCADERIA) && !clsDatosGlobales.GConf.BloqueoIngresoArticulos)
+            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia) && !clsDatosGlobales.GConf.BloqueoIngresoArticulos)
             {
                 if (pCelda.Column.Key == "Codigo")
                 {
                     bool Agrego = false;
                     InfoCheques.clsInfoArticulos InfoArticuloAgregado = null;
 
-                    frmAgricolaArticulos frmArt = new frmAgricolaArticulos(InfoCheques.clsInfoArticulos.Tipos.TODOS, 0, false);
+                    frmAgricolaArticulos frmArt = new frmAgricolaArticulos(InfoCheques.clsInfoArticulos.Tipos.Todos, 0, false);
                     frmArt.EsPantallaAgregar = true;
                     frmArt.Tag = this;
                     frmArt.ShowDialog();
@@ -164,7 +164,7 @@ namespace Cheques
             // company-wide.
             if (_IdPedido == -1)
             {
-                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PEDIDOS)
+                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
                 {
                     if (clsDatosGlobales.GConf.ConsecutivoPedidoVentas)
                         txtNumFactura.Text = new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, _Tipo, clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0); ;
@@ -174,7 +174,7 @@ namespace Cheques
             // New proformas always take the next number, with no configuration switch.
             if (_IdProforma == -1)
             {
-                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PROFORMAS)
+                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma)
                 {
                     txtNumFactura.Text = new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, _Tipo, clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0);
                 }
@@ -196,11 +196,11 @@ namespace Cheques
             long vIdPedido = -1;
             // The linked order or proforma id is passed only when it matches the current document
             // type and is a positive id.
-            if (_IdPedido > 0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PEDIDOS)
+            if (_IdPedido > 0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
             {
                 vIdPedido = _IdPedido;
             }
-            else if (_IdProforma > 0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PROFORMAS)
+            else if (_IdProforma > 0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma)
             {
                 vIdPedido = _IdProforma;
             }
@@ -232,11 +232,11 @@ namespace Cheques
                         clsUtilidades.ValorCelda(row.Cells["Descuentos2"].Text),
                         clsUtilidades.ValorCelda(row.Cells["EquivalenteArticulo"].Text),
                         row.Cells["Presentacion"].Text, row.Cells["Detalle"].Text, null, null,
-                        clsInfoComprasVentasDetalle.Estados.NORMAL,
+                        clsInfoComprasVentasDetalle.Estados.Normal,
                         true, clsUtilidades.ValorCelda(row.Cells["CostoArticulo"].Text),
                         clsUtilidades.ValorCelda(row.Cells["Peso"].Text), "", clsUtilidades.ValorCelda(row.Cells["PesoNeto"].Text),
                         row.Tag != null ? (clsInfoArticulos)row.Tag : null,
-                        -1, 0.0, clsUtilidades.ValorCelda(row.Cells["MontoImpuesto"].Text), clsInfoComprasVentasImpuestos.TiposProductos.BienesGravados, clsInfoArticulos.TiposUsados.NUEVO, -1, "", false
+                        -1, 0.0, clsUtilidades.ValorCelda(row.Cells["MontoImpuesto"].Text), clsInfoComprasVentasImpuestos.TiposProductos.Bien, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false
                     );
 
                     arrDetalles.Add(InfoCompraVentaDetalle);
@@ -247,17 +247,17 @@ namespace Cheques
             // Chooses which consecutive-number setting applies to this document type.
             // Small-business invoices share the purchases setting, and goods entry shares the
             // goods-exit setting. Any type not listed gets false.
-            bool vBoolConsecutivo = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FACTURA ? (clsDatosGlobales.GConf.ConsecutivoVentas) : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.COMPRA ? (clsDatosGlobales.GConf.ConsecutivoCompras)
-                : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FACTURAPEQUEÑAEMPRESA ? (clsDatosGlobales.GConf.ConsecutivoCompras)
-                    : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PEDIDOSVENTASMAYOREO ? (clsDatosGlobales.GConf.ConsecutivoVentasMayor)
-                        : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DEVOLUCIONESCOMPRAS
-                        || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DEVOLUCIONESVENTAS
-                        || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NOTASCREDITOXDEVOLUCION
-                        || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NOTASDEBITOXINTERESES
-                        || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NOTASCREDITOXDESCUENTO
+            bool vBoolConsecutivo = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? (clsDatosGlobales.GConf.ConsecutivoVentas) : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ? (clsDatosGlobales.GConf.ConsecutivoCompras)
+                : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? (clsDatosGlobales.GConf.ConsecutivoCompras)
+                    : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas ? (clsDatosGlobales.GConf.ConsecutivoVentasMayor)
+                        : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
+                        || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                        || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                        || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC
+                        || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
                         || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NOTASDEBITOXCOBROSADICIONALES) ? (clsDatosGlobales.GConf.ConsecutivoNotas)
-                            : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SALIDA_DE_MERCADERIA) ? (clsDatosGlobales.GConf.ConsecutivoSalidaMercad)
-                                : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ENTRADA_DE_MERCADERIA) ? (clsDatosGlobales.GConf.ConsecutivoSalidaMercad) : false)));
+                            : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia) ? (clsDatosGlobales.GConf.ConsecutivoSalidaMercad)
+                                : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia) ? (clsDatosGlobales.GConf.ConsecutivoSalidaMercad) : false)));
 
             string vTipoDocumento = cboTipoFactura.Value.ToString();
             string vDetallesFact = txtDetallesFact.Text;
@@ -268,7 +268,7 @@ namespace Cheques
             bool vConsecutivo = true;
             // An existing order keeps its number unless _NuevoCons asks for a new one. Every other
             // case requests numbering.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PEDIDOS && _IdPedido != -1)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _IdPedido != -1)
                 vConsecutivo = _NuevoCons;
 
             clsInfoComprasVentas InfoCompraVenta = new clsInfoComprasVentas(vFecha,
@@ -303,7 +303,7 @@ namespace Cheques
             // 0.
             vInfoCompraVenta2 = new clsInfoComprasVentas2
                                 (-1, GIdEmpresa, _Exonerada, "", "", false, -1, System.DateTime.Today, 0.0, 0.0, "", "", -1, false, "", _ExisteDocContingencia ? 8 : 0 /*Contingencia*/,
-                                _NumeroContingencia, _FechaContingencia, _RazonContingencia, false, 0, clsInfoComprasVentas2.CondicionesIVA.NORMAL,
+                                _NumeroContingencia, _FechaContingencia, _RazonContingencia, false, 0, clsInfoComprasVentas2.CondicionesIVA.Normal,
                                 "", -1, -1L);
 
             // The returned id is kept in _IdCompraVenta. The printing calls in Imprimir and
@@ -313,7 +313,7 @@ namespace Cheques
 
             // Only invoices are sent electronically, and only when electronic invoicing is
             // enabled.
-            if (clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FACTURA)
+            if (clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
             {
                 // A fresh sender thread is created here. It is started only after the current
                 // invoice has been sent, so the document being saved goes first.
@@ -496,9 +496,9 @@ namespace Cheques
 
             // These document types never carry tax (ObtenerImpuesto returns 0 for the same three),
             // so the tax and discount labels are hidden for them.
-            bool vVisibleImpuesto = _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SALIDA_DE_MERCADERIA
-                    && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ENTRADA_DE_MERCADERIA
-                    && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PEDIDOS_COTIZACION
+            bool vVisibleImpuesto = _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia
+                    && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia
+                    && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas
                     ;
             lblImpuestos.Visible = vVisibleImpuesto;
             lblVImpuestos.Visible = vVisibleImpuesto;
@@ -514,21 +514,21 @@ namespace Cheques
         {
             // Goods movements and order quotes are always tax-free, whatever the configuration
             // says.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SALIDA_DE_MERCADERIA
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ENTRADA_DE_MERCADERIA
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PEDIDOS_COTIZACION)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
             {
                 return 0;
             }
 
             // Wholesale orders and additional-charge debit notes drop tax only when the wholesale
             // setting is on. Otherwise they fall through to the article's own rate.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PEDIDOSVENTASMAYOREO || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NOTASDEBITOXCOBROSADICIONALES)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NOTASDEBITOXCOBROSADICIONALES)
             {
                 if (clsDatosGlobales.GConf.MayoristasSinImpuestos)
                     return 0;
             }
-            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PEDIDOS || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PEDIDOS_COTIZACION || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.COTIZACIONES || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PRESUPUESTOAVANZADO)
+            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PRESUPUESTOAVANZADO)
             {
                 if (clsDatosGlobales.GConf.PedidosSinImpuestos)
                     return 0;
@@ -546,11 +546,11 @@ namespace Cheques
             try
             {
                 frmBusqueda fmrBusqueda = new frmBusqueda("Servicios",
-                    new clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.ACTIVO, /*opcion codigo vacio*/0,
+                    new clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activo, /*opcion codigo vacio*/0,
                                                         _TipoBusquedaArticulos, pCelda.Row.Cells["Codigo"].Text,
                                                         pCelda.Row.Cells["Descripcion"].Text, _InfoClienteProveedor != null ? _InfoClienteProveedor.IdProveedor : -1L,
                                                         false,
-                                                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ENTRADA_DE_MERCADERIA ? 1 : 0,""
+                                                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia ? 1 : 0,""
                                                         )
                                                         );
 

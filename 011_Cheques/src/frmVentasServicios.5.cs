@@ -40,7 +40,7 @@ namespace Cheques
 
             if (_InfoClienteProveedor != null)
             {
-                if (_InfoClienteProveedor.Estado == clsInfoProveedores.Estados.INACTIVO)
+                if (_InfoClienteProveedor.Estado == clsInfoProveedores.Estados.Inactivo)
                 {
                     frmMensajes frmMen = new frmMensajes("El " + strTipoProveedor + " " + _InfoClienteProveedor.NombreProveedor + " está inactivo.", strTipoProveedor, frmMensajes.eMensajesTipo.Informacion);
                     txtNumFactura.Focus();
@@ -185,7 +185,7 @@ namespace Cheques
             #endregion
 
             #region " Autorizar Monto Superior "
-            if (this._Tipo == clsInfoComprasVentas.Tipos.VENTAS)
+            if (this._Tipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 // The limit is compared in local currency: the invoice total times the exchange
                 // rate. Going over it needs both a confirmation and a signature; declining either
@@ -216,7 +216,7 @@ namespace Cheques
 
                 if (clsDatosGlobales.GConf.PantallaPagoVentas)
                 {
-                    if (cboTipoFactura.Value.ToString() == "Contado" && (this._Tipo == clsInfoComprasVentas.Tipos.VENTAS || this._Tipo == clsInfoComprasVentas.Tipos.COTIZACION_CLIENTE))
+                    if (cboTipoFactura.Value.ToString() == "Contado" && (this._Tipo == clsInfoComprasVentas.Tipos.Ventas || this._Tipo == clsInfoComprasVentas.Tipos.Proforma))
                     {
                         clsProveedores bllProveedores = new clsProveedores();
                         clsInfoProveedores InfoCliente = new clsInfoProveedores();
@@ -339,7 +339,7 @@ namespace Cheques
         {
             bool Imprir = false;
 
-            if (clsDatosGlobales.GConf.FacturacionElectronica && this._Tipo == clsInfoComprasVentas.Tipos.VENTAS)
+            if (clsDatosGlobales.GConf.FacturacionElectronica && this._Tipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 clsComprasVentasElectronica bContable = new clsComprasVentasElectronica();
                 DataSet oDSet = null;
@@ -452,9 +452,9 @@ namespace Cheques
             // For wholesale customers on a sale, any discount entry is reset to 0 and both
             // discount columns are locked. Because this runs after the repricing block above, the
             // totals are recalculated again with the zeroed discount.
-            if (e.Cell.Column.Key == "Descuentos" && (this._Tipo == clsInfoComprasVentas.Tipos.VENTAS || this._Tipo == clsInfoComprasVentas.Tipos.DEVOLUCION_VENTA || this._Tipo == clsInfoComprasVentas.Tipos.COTIZACION_CLIENTE || this._Tipo == clsInfoComprasVentas.Tipos.APARTADO))
+            if (e.Cell.Column.Key == "Descuentos" && (this._Tipo == clsInfoComprasVentas.Tipos.Ventas || this._Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || this._Tipo == clsInfoComprasVentas.Tipos.Proforma || this._Tipo == clsInfoComprasVentas.Tipos.Apartado))
             {
-                if (this._Tipo == clsInfoComprasVentas.Tipos.VENTAS && _EsClienteMayorista)
+                if (this._Tipo == clsInfoComprasVentas.Tipos.Ventas && _EsClienteMayorista)
                 {
                     frmMensajes frmMen = new frmMensajes("No se puede establecer descuentos a un cliente con precios al por mayor.", "Atención", frmMensajes.eMensajesTipo.Exclamacion, false);
                     e.Cell.Row.Cells["Descuentos"].Activation = e.Cell.Row.Cells["Descuentos2"].Activation = Activation.NoEdit;
@@ -497,7 +497,7 @@ namespace Cheques
                         int idBodega = 0;
                         // An idBodega of 0 and a provider id of -2 are passed when no customer is
                         // chosen; only active articles are looked up.
-                        InfoArticulos = bllArticulos.CargarArticuloXCodigos(GIdEmpresa, e.Cell.Value.ToString(), clsDatosGlobales.GConf, _InfoClienteProveedor != null ? _InfoClienteProveedor.IdProveedor : -2, clsInfoArticulos.Estados.ACTIVO, idBodega,this._TipoBusquedaArticulos);
+                        InfoArticulos = bllArticulos.CargarArticuloXCodigos(GIdEmpresa, e.Cell.Value.ToString(), clsDatosGlobales.GConf, _InfoClienteProveedor != null ? _InfoClienteProveedor.IdProveedor : -2, clsInfoArticulos.Estados.Activo, idBodega,this._TipoBusquedaArticulos);
 
                         // Encontro
                         if (InfoArticulos != null)

@@ -44,7 +44,7 @@ namespace Cheques
                 // is loaded.
                 BuscarArticulos = new frmBusqueda("Artículos",
                     new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, 0, 0, _TipoBusquedaArticulos,
-                        lcodigo, lNombre, _InfoClienteProveedor != null ? _InfoClienteProveedor.IdProveedor : -1, false, _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Pedido || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizar || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturar || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Presupuesto ? 1 : 0, ""));
+                        lcodigo, lNombre, _InfoClienteProveedor != null ? _InfoClienteProveedor.IdProveedor : -1, false, _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma ? 1 : 0, ""));
 
                 BuscarArticulos.PalabraBusqueda = string.Empty;
             }
@@ -53,7 +53,7 @@ namespace Cheques
 
                 BuscarArticulos = new frmBusqueda("Artículos",
                  new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, 0, 0, _TipoBusquedaArticulos, "", "",
-                  _InfoClienteProveedor != null ? _InfoClienteProveedor.IdProveedor : -1, false, _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Pedido || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizar || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturar || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Presupuesto ? 1 : 0, ""));
+                  _InfoClienteProveedor != null ? _InfoClienteProveedor.IdProveedor : -1, false, _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma ? 1 : 0, ""));
 
                 BuscarArticulos.PalabraBusqueda = pCelda.Row.Cells["Codigo"].Text;
             }
@@ -269,7 +269,7 @@ namespace Cheques
                 var _TipoProveedor = frmBusquedaBlanco.TiposBusqueda.ProveedoresActivos;
                 if (vTipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor)
                     _TipoProveedor = frmBusquedaBlanco.TiposBusqueda.ProveedoresActivos;
-                else if (vTipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.Cliente)
+                else if (vTipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas)
                     _TipoProveedor = frmBusquedaBlanco.TiposBusqueda.ClientesActivos;
 
                 frmBusquedaBlanco frm = new frmBusquedaBlanco(_TipoProveedor, null, "", false);
@@ -316,14 +316,14 @@ namespace Cheques
             // The due date and available credit are shown only for "Crédito" or "Apartado", and
             // never for purchase orders, debit notes, credit notes or transformations.
             lblFechaVencimiento.Visible = dtpFechaVencimiento.Visible = lblCreditoDisponible.Visible = txtCreditoDisponible.Visible = (lValue == "Crédito" || lValue == "Apartado")
-                && (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotasDebito
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotasCredito && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Transformacion);
+                && (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Transformacion);
 
 
             // "Pedido Venta" also shows the credit field when FacturaContraPedido is set, under
             // the same type exclusions.
-            if (lValue == "Pedido Venta" && clsDatosGlobales.GConf.FacturaContraPedido && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotasDebito
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotasCredito && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Transformacion)
+            if (lValue == "Pedido Venta" && clsDatosGlobales.GConf.FacturaContraPedido && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Transformacion)
                 lblCreditoDisponible.Visible = txtCreditoDisponible.Visible = true;
 
             CalculaVencimiento();
@@ -426,16 +426,16 @@ namespace Cheques
             if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Apartado &&
                 _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Orden &&
                 _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Traslado &&
-                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Pedido &&
-                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Presupuesto &&
-                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Cotizar &&
-                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra &&
-                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotasDebito &&
-                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotasCredito &&
+                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas &&
+                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma &&
+                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma &&
+                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras &&
+                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC &&
+                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC &&
                    _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Transformacion &&
-                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SalidaTraslado &&
+                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia &&
                 _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.RecepcionTraslado &&
-                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SalidaDescargo)
+                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia)
             {
                 cboTipoFactura.Value = "Contado";
             }
@@ -473,7 +473,7 @@ namespace Cheques
                         {
                             // An approved discount raises a Descuentos alert that records the
                             // approver and the justification.
-                            new BLLCheques.clsAlertasAutomaticas().GenerarNotificacionesXAlerta(InfoCheques.clsInfoAlertasAutomaticas.TipoAlertas.Descuentos,
+                            new BLLCheques.clsAlertasAutomaticas().GenerarNotificacionesXAlerta(InfoCheques.clsInfoAlertasAutomaticas.TipoAlertas.DescuentosEspeciales,
                                 clsDatosGlobales.GUsuario, "Se aprobó descuento especial de " + txtPorDescuentoTotal.Value.ToString() + "% a la Factura No."
                                 + txtNumFactura.Text + " a nombre de " + txtProveedor.Text + ". " + Environment.NewLine + "Usuario Autorización: " + frm.Usuario +
                                 Environment.NewLine + "Fecha: " + DateTime.Today.ToShortDateString() + Environment.NewLine + "Justificación: " + frm.Justificacion, GIdEmpresa, false);
@@ -604,7 +604,7 @@ namespace Cheques
             // Only RecepcionTraslado and SalidaDescargo renumber lines after sorting.
             if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.RecepcionTraslado)
                 Reenumerar();
-            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaDescargo)
+            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia)
                 Reenumerar();
         }
 

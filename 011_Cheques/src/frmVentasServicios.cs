@@ -114,7 +114,7 @@ namespace Cheques
         private bool _EsTipoVentas = true;
         private DataRow _drFactura;
         private long _IdRegistroCompra = -1;
-        private InfoCheques.clsInfoComprasVentas.Tipos _TipoEnBusqueda = InfoCheques.clsInfoComprasVentas.Tipos.TODAS;
+        private InfoCheques.clsInfoComprasVentas.Tipos _TipoEnBusqueda = InfoCheques.clsInfoComprasVentas.Tipos.Todos;
         private bool _MantenerDescuentos = false;
         ArrayList _ArrPedidos;
         private bool _EsNuevo = false;
@@ -167,7 +167,7 @@ namespace Cheques
 
             _EsTipoVentas = true;
 
-            vTipoProveedor = InfoCheques.clsInfoProveedores.TipoProveedor.Cliente;
+            vTipoProveedor = InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas;
             strTipoProveedor = "Cliente";
 
             lblProveedor.Text = strTipoProveedor + ":";
@@ -203,11 +203,11 @@ namespace Cheques
             switch (_Tipo)
             {
                 //Ventas Mayoristas
-                case InfoCheques.clsInfoComprasVentas.Tipos.VentaMayorista:
+                case InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas:
                     tbcInformacion.Appearance.BackColor2 = Color.SkyBlue;
                     break;
                 //Pedidos de Venta
-                case InfoCheques.clsInfoComprasVentas.Tipos.PedidoVenta:
+                case InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas:
                     tbcInformacion.Appearance.BackColor2 = Color.Tan;
                     break;
                 //Proformas
@@ -215,7 +215,7 @@ namespace Cheques
                     tbcInformacion.Appearance.BackColor2 = Color.Olive;
                     break;
                 //Venta
-                case InfoCheques.clsInfoComprasVentas.Tipos.Venta:
+                case InfoCheques.clsInfoComprasVentas.Tipos.Ventas:
                     tbcInformacion.Appearance.BackColor2 = Color.SteelBlue;
                     break;
             }
@@ -235,33 +235,33 @@ namespace Cheques
             // discount. Goods exits and inbound transfers never show it.
             txtPorDescuentoTotal.Visible = !_EsTipoVentas ? clsDatosGlobales.GConf.DescuentoTotalCompras : clsDatosGlobales.GConf.DescuentoTotalVentas;
 
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMerca || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TrasladoIn)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TrasladoIn)
                 txtPorDescuentoTotal.Visible = false;
 
             switch (_Tipo)
             {
                 //Ventas
-                case InfoCheques.clsInfoComprasVentas.Tipos.Venta:
+                case InfoCheques.clsInfoComprasVentas.Tipos.Ventas:
                     dtpFechaVencimiento.Enabled = clsDatosGlobales.GConf.VencimientoVentas;
                     txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoVentas;
                     break;
-                case InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionSalida:
+                case InfoCheques.clsInfoComprasVentas.Tipos.Consignacion:
                     dtpFechaVencimiento.Enabled = clsDatosGlobales.GConf.VencimientoVentas;
                     txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoConsignaciones;
                     break;
-                case InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionDev:
+                case InfoCheques.clsInfoComprasVentas.Tipos.Consignacion:
                     dtpFechaVencimiento.Enabled = clsDatosGlobales.GConf.VencimientoVentas;
                     txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoConsignaciones;
                     break;
                 //Venta Mayorista
-                case InfoCheques.clsInfoComprasVentas.Tipos.VentaMayorista:
+                case InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas:
                     dtpFechaVencimiento.Enabled = clsDatosGlobales.GConf.VencimientoVentas;
                     txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoVentasMayor;
                     break;
                 //Compra
-                case InfoCheques.clsInfoComprasVentas.Tipos.Compra:
+                case InfoCheques.clsInfoComprasVentas.Tipos.Compras:
                 //Devolucion Compra
-                case InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompra:
+                case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP:
                     dtpFechaVencimiento.Enabled = clsDatosGlobales.GConf.VencimientoCompras;
                     txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoCompras;
                     lblNumOrden.Visible = false;
@@ -270,37 +270,37 @@ namespace Cheques
                 //Proforma
                 case InfoCheques.clsInfoComprasVentas.Tipos.Proforma:
                 //Pedido de venta
-                case InfoCheques.clsInfoComprasVentas.Tipos.PedidoVenta:
+                case InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas:
                 //Salidad de Mercadería
-                case InfoCheques.clsInfoComprasVentas.Tipos.SalidaMerca:
+                case InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia:
                 case InfoCheques.clsInfoComprasVentas.Tipos.TrasladoIn:
                 case InfoCheques.clsInfoComprasVentas.Tipos.Consignacion:
                 //Pedido Venta con Precios
-                case InfoCheques.clsInfoComprasVentas.Tipos.PedidoVentaPrecios:
+                case InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas:
                 //Remisión
                 case InfoCheques.clsInfoComprasVentas.Tipos.Remision:
                 //Devolucion Venta
-                case InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta:
+                case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC:
                     // These types have no invoice kind, due date or order number, and their number
                     // is never typed by hand. Orders, consignments, remissions and sales returns
                     // may have it typed when the order sequence is off.
                     cboTipoFactura.Visible = dtpFechaVencimiento.Visible = lblFechaVencimiento.Visible =
                     lblTipoFactura.Visible = lblNumOrden.Visible = txtNumOrden.Visible =
                     txtNumFactura.Enabled = false;
-                    if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVenta || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion ||
-                            _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Remision || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta)
+                    if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion ||
+                            _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Remision || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                     {
                         txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoPedidoVentas;                        
                     }
                       break;
                 //Nota Débito
-                case InfoCheques.clsInfoComprasVentas.Tipos.NotaDebito:
+                case InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC:
                 //Nota Crédito
-                case InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito:
+                case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC:
                 //Nota Débito Proveedores
-                case InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoProv:
+                case InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP:
                 //Nota Crédito Proveedores
-                case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoProv:
+                case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP:
                     lblNumOrden.Visible = txtNumOrden.Visible = false;
                     txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoNotas;
                     break;
@@ -308,13 +308,13 @@ namespace Cheques
 
             // Printing wholesale sales needs its own permission. For plain sales, the add button
             // depends on a print-only permission whose name ends in the service security suffix.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaMayorista)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas)
                 BotonImprimirVisible = BLLUsuarios.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncImpresionMayorista");
             else
-                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Venta)
+                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                     BotonAgregarVisible = BLLUsuarios.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncVentasSoloImprimir" + _SeguridadServ);
 
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVentaPrecios)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
             {
                 BotonVistaPreviaVisible = BotonImprimirVisible = false;
             }
@@ -324,7 +324,7 @@ namespace Cheques
                 case InfoCheques.clsInfoComprasVentas.Tipos.Proforma:
                     cboTipoFactura.Value = "Proforma";
                     break;
-                case InfoCheques.clsInfoComprasVentas.Tipos.PedidoVenta:
+                case InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas:
                     cboTipoFactura.Value = "Pedido Venta";
                     break;
                 default:
@@ -338,23 +338,23 @@ namespace Cheques
             // When the sequence setting for this type is on, the next number is fetched. Priced
             // orders share the order sequence, proformas use the sales sequence, and the sequence
             // is counted per cash register when that option is set.
-            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compra && clsDatosGlobales.GConf.ConsecutivoCompras) ||
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompra && clsDatosGlobales.GConf.ConsecutivoCompras) ||
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Venta && clsDatosGlobales.GConf.ConsecutivoVentas) ||
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaMayorista && clsDatosGlobales.GConf.ConsecutivoVentasMayor) ||
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebito && clsDatosGlobales.GConf.ConsecutivoNotas) ||
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito && clsDatosGlobales.GConf.ConsecutivoNotas) ||
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoProv && clsDatosGlobales.GConf.ConsecutivoNotas) ||
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoProv && clsDatosGlobales.GConf.ConsecutivoNotas) ||
-                ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVenta || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVentaPrecios) && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMerca && clsDatosGlobales.GConf.ConsecutivoSalidaMercad) ||
+            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras && clsDatosGlobales.GConf.ConsecutivoCompras) ||
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoCompras) ||
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.ConsecutivoVentas) ||
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas && clsDatosGlobales.GConf.ConsecutivoVentasMayor) ||
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP && clsDatosGlobales.GConf.ConsecutivoNotas) ||
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoNotas) ||
+                ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas) && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad) ||
                 (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TrasladoIn && clsDatosGlobales.GConf.ConsecutivoSalidaMercad) ||
                 (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma && clsDatosGlobales.GConf.ConsecutivoVentas) ||
                 (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Remision && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionSalida && clsDatosGlobales.GConf.ConsecutivoConsignaciones) ||
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionDev && clsDatosGlobales.GConf.ConsecutivoConsignaciones))
-                txtNumFactura.Text = new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVentaPrecios ? InfoCheques.clsInfoComprasVentas.Tipos.PedidoVenta : _Tipo, clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0);
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion && clsDatosGlobales.GConf.ConsecutivoConsignaciones) ||
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion && clsDatosGlobales.GConf.ConsecutivoConsignaciones))
+                txtNumFactura.Text = new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas ? InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas : _Tipo, clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0);
 
             CalculaTotales();
         }
@@ -370,7 +370,7 @@ namespace Cheques
                 if (Row.Tag != null)
                 {
                     InfoCheques.clsInfoArticulos InfoItem = (InfoCheques.clsInfoArticulos)Row.Tag;
-                    Row.Cells["Impuestos"].Value = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaMayorista ? 0 : InfoItem.Impuesto;
+                    Row.Cells["Impuestos"].Value = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ? 0 : InfoItem.Impuesto;
                 }
             }
         }
@@ -389,26 +389,26 @@ namespace Cheques
             barVistaPrevia.Caption = "Imprimir" + "   " + "en" + " " + "Pantalla";
             EsGridListado = false;
             _CustomMovilidadGrid = true;
-            ribInternet.Visible = clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Venta;
+            ribInternet.Visible = clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas;
             _FormatoPrecio = clsUtilidades.FormatoPrecioFacturas(false);
             _FormatoCantidad = clsUtilidades.FormatoCantidadFacturas();
             // The document date comes from the server, not from the local clock. Outside purchases
             // and purchase returns, it can be changed only when the setting allows it.
             dtpFecha.DateTime = clsUtilidades.FechaServidor().Date;
-            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compra && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompra)
+            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compras && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                 dtpFecha.Enabled = clsDatosGlobales.GConf.ModificaFechaVentas;
             lblEstado.Visible = cboEstado.Visible = false;
             dtpFechaVencimiento.DateTime = DateTime.Today;
             // The customer field is editable only when no default customer is configured, which is
             // the -1 setting.
             txtProveedor.Enabled = clsDatosGlobales.GConf.CodClienteDefecto == -1 ? true : false;
-            lblCambiarTipoFactura.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Venta || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaMayorista;
+            lblCambiarTipoFactura.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas;
             CambioDeTipoFactura();
             Nuevo();
             barCajaDinero.Visibility = new BLLCheques.clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncAbrirCajaDinero") ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
             // The Details tab needs the setting on, and it is never shown for goods exits, inbound
             // transfers or debit notes.
-            tbcInformacion.Tabs["Detalles"].Visible = clsDatosGlobales.GConf.DetallesFacturasVentas ? _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SalidaMerca && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.TrasladoIn && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaDebito : false;
+            tbcInformacion.Tabs["Detalles"].Visible = clsDatosGlobales.GConf.DetallesFacturasVentas ? _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.TrasladoIn && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC : false;
             // The icon index reflects the Internet connection found when the screen opened, 17
             // when connected and 39 when not. It is not refreshed here.
             btnInternet.LargeImageIndex = clsUtilidades.VerificarConexionInternet() ? 17 : 39;
@@ -422,7 +422,7 @@ namespace Cheques
         private void CargarCompraVenta(long pIdCompraVenta, bool pBloquearEdicion, bool pBloquearDescuentos, bool pPermiteExonerar)
         {
             bool CargoVarias = false;
-            InfoCheques.clsInfoComprasVentas InfoCompraVenta = new BLLCheques.clsComprasVentas().CargarCompraVenta(pIdCompraVenta, InfoCheques.clsInfoComprasVentas.Tipos.TODAS, GIdEmpresa);
+            InfoCheques.clsInfoComprasVentas InfoCompraVenta = new BLLCheques.clsComprasVentas().CargarCompraVenta(pIdCompraVenta, InfoCheques.clsInfoComprasVentas.Tipos.Todos, GIdEmpresa);
             // If the customer or supplier of the loaded document cannot be loaded, nothing else is
             // filled in and the form keeps its earlier state.
             if (!CargarClienteProveedor(InfoCompraVenta.IdProveedor, "", false))
@@ -433,7 +433,7 @@ namespace Cheques
             _IdPedido = _IdProforma = -1;
             if (InfoCompraVenta.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma)
                 _IdProforma = InfoCompraVenta.IdCompraVenta;
-            else if (InfoCompraVenta.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVenta)
+            else if (InfoCompraVenta.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
             {
                 _IdPedido = InfoCompraVenta.IdCompraVenta;
                 _NuevoCons = InfoCompraVenta.NuevoCons;
@@ -442,11 +442,11 @@ namespace Cheques
             // For orders, proformas, remissions, sales returns and priced orders, the loaded
             // document's number becomes this document's number. For other types it is recorded as
             // the order reference.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVenta ||
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Remision ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVentaPrecios)
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
                 txtNumFactura.Text = InfoCompraVenta.NumeroFactura;
             else
                 txtNumOrden.Text = InfoCompraVenta.NumeroFactura;
@@ -478,13 +478,13 @@ namespace Cheques
                 _MantenerDescuentos = true;
             // Sales and wholesale sales never take over the loaded detail text. When another type
             // receives some, the Details tab is shown in red so the user notices it.
-            if (InfoCompraVenta.Detalle != "" && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Venta && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.VentaMayorista)
+            if (InfoCompraVenta.Detalle != "" && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas)
             {
                 txtDetallesFact.Text = InfoCompraVenta.Detalle;
                 if (InfoCompraVenta.Detalle != "")
                     ultraTabPageControl3.Tab.Appearance.BackColor = Color.Red;
             }
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVenta)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
                 cboTipoFactura.Value = "Pedido Venta";
             else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma)
                 cboTipoFactura.Value = "Proforma";
@@ -501,7 +501,7 @@ namespace Cheques
                 Reenumerar();
             // The reserve column and the mark-all box exist only for these four types and depend
             // on whether invoicing from reserve is enabled.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Venta || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaMayorista || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoProv || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoProv)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP)
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["Reserva"].Hidden = clsDatosGlobales.GConf.FacturarReserva ? false : true;
                 ckMarcarTodos.Visible = clsDatosGlobales.GConf.FacturarReserva ? true : false;
