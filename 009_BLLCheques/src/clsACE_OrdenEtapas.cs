@@ -364,12 +364,12 @@ namespace BLLCheques
                    // Unit scrap keeps its quantity, and its percentage is derived from it. For
                    // example, 5 out of an input of 200 gives 2.5%. An input of zero gives 0%,
                    // which avoids dividing by zero.
-                   if (infoMerma.Tipo == clsInfoACE_TiposMerma.Tipos.Unidad)
+                   if (infoMerma.Tipo == clsInfoACE_TiposMerma.Tipos.Cantidad)
                    {
                        infoMerma.Porcentaje = infoEtapa.CantIngreso == 0 ? 0 : ((infoMerma.Cantidad) / infoEtapa.CantIngreso * 100);
                        infoMerma.CantidadTotal =  infoMerma.Cantidad;
                    }
-                   else if (infoMerma.Tipo == clsInfoACE_TiposMerma.Tipos.Porcentaje)
+                   else if (infoMerma.Tipo == clsInfoACE_TiposMerma.Tipos.Porcentual)
                    {
                        infoMerma.CantidadTotal = infoEtapa.CantIngreso == 0 ? 0 : ((infoEtapa.CantIngreso * infoMerma.Porcentaje / 100));
                        infoMerma.Cantidad = infoEtapa.CantIngreso == 0 ? 0 : ((infoEtapa.CantIngreso * infoMerma.Porcentaje / 100));
@@ -440,7 +440,7 @@ namespace BLLCheques
 
             // For a deletion, the entry is labelled with the previous stage number, because that
             // stage is the source of the recalculation.
-            clsInfoAsientos infoAsientoActual = new clsInfoAsientos(pInfoACE_OrdenEtapas.IdAsiento, pInfoACE_OrdenEtapas.IdEmpresa, System.DateTime.Today, "Etapa N°" + (pEsEliminar ? pInfoACE_OrdenEtapas.Etapa - 1 : pInfoACE_OrdenEtapas.Etapa), clsInfoAsientos.Modulos.Produccion, (pEsEliminar ? pInfoACE_OrdenEtapas.Etapa - 1 : pInfoACE_OrdenEtapas.Etapa).ToString(), pInfoACE_OrdenEtapas.IdOrden.ToString(), pInfoACE_OrdenEtapas.IdProceso.ToString(), clsInfoAsientos.Estados.Normal, pUsuario);
+            clsInfoAsientos infoAsientoActual = new clsInfoAsientos(pInfoACE_OrdenEtapas.IdAsiento, pInfoACE_OrdenEtapas.IdEmpresa, System.DateTime.Today, "Etapa N°" + (pEsEliminar ? pInfoACE_OrdenEtapas.Etapa - 1 : pInfoACE_OrdenEtapas.Etapa), clsInfoAsientos.Modulos.Produccion, (pEsEliminar ? pInfoACE_OrdenEtapas.Etapa - 1 : pInfoACE_OrdenEtapas.Etapa).ToString(), pInfoACE_OrdenEtapas.IdOrden.ToString(), pInfoACE_OrdenEtapas.IdProceso.ToString(), clsInfoAsientos.Estados.Activo, pUsuario);
 
             capaNegocioAsiento.GeneraAsiento(infoAsientoActual, lstAsientoDetalle);
 

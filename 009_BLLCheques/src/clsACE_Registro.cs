@@ -169,7 +169,7 @@ namespace BLLCheques
             // entry and delete it.
             infoAsiento = new InfoCheques.clsInfoAsientos(pIdEmpresa,pFechaInicio, "Cierre Procesos del " + pFechaInicio.ToShortDateString() + " al " + pFechaFin.ToShortDateString(), 
                                                             InfoCheques.clsInfoAsientos.Modulos.Compras,pIdRegistro.ToString(), string.Empty, pIdRegistro.ToString(),
-                                                            InfoCheques.clsInfoAsientos.Estados.Normal, pUsuario);
+                                                            InfoCheques.clsInfoAsientos.Estados.Activo, pUsuario);
            
             clsAsientosDal.GeneraAsiento(infoAsiento, lstDetallesAsiento);
         }

@@ -201,17 +201,17 @@ namespace BLLCheques
 
              // The Aumento member is shown as "Cambio de Sueldo", so the enum name must not be
              // used as the label.
-             dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.Aumento,"Cambio de Sueldo");
+             dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.CambioSueldo,"Cambio de Sueldo");
              dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.Ascenso,"Ascenso");
              dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.Traslado, "Traslado");
              dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.Vacaciones, "Vacaciones");
-             dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.PermisoSinGoce, "Permiso sin Goce de Salario");
-             dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.PermisoConGoce, "Permiso con Goce de Salario");
+             dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.PermisoSinGoceSalario, "Permiso sin Goce de Salario");
+             dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.PermisoConGoceSalario, "Permiso con Goce de Salario");
              dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.Suspencion, "Suspención");
              dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.Reanudacion, "Reanudación");
              dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.Ingreso, "Ingreso");
              dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.Despido, "Despido");
-             dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.TerminoServicio, "Term. de Serv.");
+             dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.TermServ, "Term. de Serv.");
              dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.Anualidad, "Anualidad");
              dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.Otros, "Otros");
              dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.ExtensionContrato, "Extensión de Contrato");
@@ -235,8 +235,8 @@ namespace BLLCheques
              dtTipos.Columns.Add("Descripcion");
 
              dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.Vacaciones, "Vacaciones");
-             dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.PermisoSinGoce, "Permiso sin Goce de Salario");
-             dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.PermisoConGoce, "Permiso con Goce de Salario");
+             dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.PermisoSinGoceSalario, "Permiso sin Goce de Salario");
+             dtTipos.Rows.Add((int)clsInfoAccionPersonal.Tipos.PermisoConGoceSalario, "Permiso con Goce de Salario");
              
 
              return dtTipos;

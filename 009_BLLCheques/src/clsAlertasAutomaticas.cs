@@ -91,7 +91,7 @@ namespace BLLCheques
 				if (bool.Parse(row["Sistema"].ToString()))
 				{
 					// A fixed 1990/01/01 date is passed as the initial date of the new user link.
-					objInfoNotificacionUsuario = new clsInfoNotificacionesUsuario(objInfoNotificacion.IdNotificacion, row["Usuario"].ToString(), clsInfoNotificacionesUsuario.Estados.NUEVA, DateTime.Parse("1990/01/01"));
+					objInfoNotificacionUsuario = new clsInfoNotificacionesUsuario(objInfoNotificacion.IdNotificacion, row["Usuario"].ToString(), clsInfoNotificacionesUsuario.Estados.Pendiente, DateTime.Parse("1990/01/01"));
 					objDALNotificaciones.InsertarNotificacionesUsuario(objInfoNotificacionUsuario);
 				}
 

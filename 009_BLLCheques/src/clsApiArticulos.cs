@@ -218,7 +218,7 @@ namespace BLLCheques
                             // so it matches the stored unit price. Cantidad is parsed as an int,
                             // so a fractional quantity in the row throws and rolls back the whole
                             // batch.
-                            pArrDetalles.Add(new InfoCheques.clsInfoComprasVentasDetalle(-1L, -1L, pIdEmpresa, articulosInfo.IdArticulo, (double)int.Parse(row2["Cantidad"].ToString()), 0.0, articulosInfo.PrecioVenta, articulosInfo.PrecioVentaFraccion(), articulosInfo.Impuesto, (double)(flag3 ? 0.0 : articulosInfo.PorcGeneralDesc), pInfoCompraVenta.Tipo, 0.0, false, articulosInfo.Descripcion, 0.0, 0.0, articulosInfo.Equivalente, articulosInfo.Presentacion, "", null, null, 0, true, 0.0, 0.0, "", 0.0, -1, 0.0, ((articulosInfo.PrecioVenta * articulosInfo.Impuesto) / 100.0), InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Mercancias, InfoCheques.clsInfoArticulos.TiposUsados.Nuevo, articulosInfo.IdPromocion, articulosInfo.CodigoCABYS, false));
+                            pArrDetalles.Add(new InfoCheques.clsInfoComprasVentasDetalle(-1L, -1L, pIdEmpresa, articulosInfo.IdArticulo, (double)int.Parse(row2["Cantidad"].ToString()), 0.0, articulosInfo.PrecioVenta, articulosInfo.PrecioVentaFraccion(), articulosInfo.Impuesto, (double)(flag3 ? 0.0 : articulosInfo.PorcGeneralDesc), pInfoCompraVenta.Tipo, 0.0, false, articulosInfo.Descripcion, 0.0, 0.0, articulosInfo.Equivalente, articulosInfo.Presentacion, "", null, null, 0, true, 0.0, 0.0, "", 0.0, -1, 0.0, ((articulosInfo.PrecioVenta * articulosInfo.Impuesto) / 100.0), InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Bien, InfoCheques.clsInfoArticulos.TiposUsados.Nuevo, articulosInfo.IdPromocion, articulosInfo.CodigoCABYS, false));
                         }
                     }
                     this.CalcularMontos(pArrDetalles, pInfoCompraVenta);
@@ -425,7 +425,7 @@ namespace BLLCheques
                 // These document types always take the date picked by the user, whatever
                 // pModificaFechaVentas says.
                 if (vTipo == InfoCheques.clsInfoComprasVentas.Tipos.Estancia || vTipo == InfoCheques.clsInfoComprasVentas.Tipos.DebitoPorDano ||
-                    vTipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizar || vTipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenDespacho ||
+                    vTipo == InfoCheques.clsInfoComprasVentas.Tipos.CotizacionProd || vTipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenDespacho ||
                     vTipo == InfoCheques.clsInfoComprasVentas.Tipos.TransformacionInventario)
                 {
                     pFecha = new DateTime(dtpFecha.Year, dtpFecha.Month, dtpFecha.Day, DateTime.Now.Hour, DateTime.Now.Minute,
@@ -498,14 +498,14 @@ namespace BLLCheques
                 clsRegistroRubros rubros = new clsRegistroRubros();
                 if (pIdRegistro != -1)
                 {
-                    InfoCheques.clsInfoRegistroRubros pInfoRegRubro = new InfoCheques.clsInfoRegistroRubros(pIdRegistro, pIdEmpresa, pIdEmpleado, pFecha, pFecha, InfoCheques.clsInfoRegistroRubros.Estados.Registrado, pIdPlanilla, "Modificado desde VALNEVIO Móvil", -1, 1, pValor, pIdCentroCosto, pFecha, pUsuario, -1L, -1, 1);
+                    InfoCheques.clsInfoRegistroRubros pInfoRegRubro = new InfoCheques.clsInfoRegistroRubros(pIdRegistro, pIdEmpresa, pIdEmpleado, pFecha, pFecha, InfoCheques.clsInfoRegistroRubros.Estados.Activo, pIdPlanilla, "Modificado desde VALNEVIO Móvil", -1, 1, pValor, pIdCentroCosto, pFecha, pUsuario, -1L, -1, 1);
                     rubros.ModificarRegistroRubros(pInfoRegRubro);
                 }
                 else
                 {
                     if (pValor != 0.0)
                     {
-                        InfoCheques.clsInfoRegistroRubros pInfoRubro = new InfoCheques.clsInfoRegistroRubros(pIdEmpresa, pIdEmpleado, pFecha, pFecha, InfoCheques.clsInfoRegistroRubros.Estados.Registrado, pIdPlanilla, "Registrado desde VALNEVIO Móvil", -1, 1, pValor, pIdCentroCosto, pFecha, pUsuario, -1L, -1, 1);
+                        InfoCheques.clsInfoRegistroRubros pInfoRubro = new InfoCheques.clsInfoRegistroRubros(pIdEmpresa, pIdEmpleado, pFecha, pFecha, InfoCheques.clsInfoRegistroRubros.Estados.Activo, pIdPlanilla, "Registrado desde VALNEVIO Móvil", -1, 1, pValor, pIdCentroCosto, pFecha, pUsuario, -1L, -1, 1);
                         rubros.InsertarRegistroRubros(pInfoRubro);
                     }
                 }

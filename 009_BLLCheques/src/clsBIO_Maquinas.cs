@@ -101,7 +101,7 @@ namespace BLLCheques
             oBIO_Maquinas.ModificarBIO_Maquinas(pInfoBIO_Maquinas);
 
             clsBitacoraMovimientos oBitacoraMovimientos = new clsBitacoraMovimientos();
-            oBitacoraMovimientos.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(pInfoBIO_Maquinas.IdEmpresa, pUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Modificación, clsInfoBitacoraMovimientos.Modulos.SBII_Maquinas, pInfoBIO_Maquinas.IdMaquina.ToString(),pInfoBIO_Maquinas.Nombre));
+            oBitacoraMovimientos.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(pInfoBIO_Maquinas.IdEmpresa, pUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Modificar, clsInfoBitacoraMovimientos.Modulos.SBII_Maquinas, pInfoBIO_Maquinas.IdMaquina.ToString(),pInfoBIO_Maquinas.Nombre));
 
         }
 

@@ -45,7 +45,7 @@ namespace BLLCheques
                      new clsInfoBitacoraMovimientos(pInfoBIO_SolicitudTrabajo.IdEmpresa,
                                                     pUsuario,
                                                     DateTime.Now,
-                                                    clsInfoBitacoraMovimientos.Tipos.Inserción,
+                                                    clsInfoBitacoraMovimientos.Tipos.Agregar,
                                                     clsInfoBitacoraMovimientos.Modulos.BIO_SOLICITUDTRABAJO,
                                                     pInfoBIO_SolicitudTrabajo.IdSolicitud.ToString(),
                                                     pInfoBIO_SolicitudTrabajo.NumSolicitud)
@@ -79,7 +79,7 @@ namespace BLLCheques
                     new clsInfoBitacoraMovimientos(pIdEmpresa,
                                                    pUsuario,
                                                    DateTime.Now,
-                                                   clsInfoBitacoraMovimientos.Tipos.Eliminacion,
+                                                   clsInfoBitacoraMovimientos.Tipos.Eliminar,
                                                    clsInfoBitacoraMovimientos.Modulos.BIO_SOLICITUDTRABAJO,
                                                    pIdSolicitud.ToString(),
                                                    "")
@@ -96,7 +96,7 @@ namespace BLLCheques
                      new clsInfoBitacoraMovimientos(pInfoBIO_SolicitudTrabajo.IdEmpresa,
                                                     pUsuario,
                                                     DateTime.Now,
-                                                    clsInfoBitacoraMovimientos.Tipos.Modificado,
+                                                    clsInfoBitacoraMovimientos.Tipos.Modificar,
                                                     clsInfoBitacoraMovimientos.Modulos.BIO_SOLICITUDTRABAJO,
                                                     pInfoBIO_SolicitudTrabajo.IdSolicitud.ToString(),
                                                     pInfoBIO_SolicitudTrabajo.NumSolicitud)

@@ -55,7 +55,7 @@ namespace BLLCheques
                 mstrVectorRecibos += "'" + mRowRecibo["Recibo"].ToString() + "'";
             }
             if (mstrVectorRecibos.Length > 0)
-                mObjRecibos.ModificarReciboEstado(mstrVectorRecibos, pInfoCaja.IdEmpresa, clsInfoRecibos.Estados.Aplicada, pInfoCaja.IdCaja);
+                mObjRecibos.ModificarReciboEstado(mstrVectorRecibos, pInfoCaja.IdEmpresa, clsInfoRecibos.Estados.Aplicado, pInfoCaja.IdCaja);
             String mstrAdelantos = string.Empty;
             if (pArrAdelantos != null)
             {
@@ -324,7 +324,7 @@ namespace BLLCheques
             }
             // The box id is used as the document reference of the journal entry; EliminarCaja
             // deletes entries by this same key in the CJ module.
-            clsInfoAsientos mInfoAss = new clsInfoAsientos(pInfoCaja.IdEmpresa, pInfoCaja.Fecha, pInfoCaja.Observaciones, clsInfoAsientos.Modulos.CJ, pInfoCaja.IdCaja.ToString(), string.Empty, pInfoCaja.IdCaja.ToString() , clsInfoAsientos.Estados.Normal, pInfoCaja.Usuario);
+            clsInfoAsientos mInfoAss = new clsInfoAsientos(pInfoCaja.IdEmpresa, pInfoCaja.Fecha, pInfoCaja.Observaciones, clsInfoAsientos.Modulos.CJ, pInfoCaja.IdCaja.ToString(), string.Empty, pInfoCaja.IdCaja.ToString() , clsInfoAsientos.Estados.Activo, pInfoCaja.Usuario);
             mObjContabilidad.GeneraAsiento(mInfoAss, mArrAsientosDetalles);
         }
         #endregion

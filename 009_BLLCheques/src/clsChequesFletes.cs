@@ -50,8 +50,8 @@ namespace BLLCheques
                 clsInfoCuentas hayCuenta = new clsCuentas().CargarCuenta(pParametros.CtaPagoFletesPropia, pInfoChequesFletes.IdEmpresa);
                 // The expense number is a temporary consecutive, a prefix plus the next temp
                 // value, because the expense is flagged EsTemporal.
-                string strConsecutivoTemp = clsUtilidades.ObtenerPrefijoConsecutivoTemp(clsInfoConsecutivosTemp.TiposConsecutivos.Gastos) +
-                    bllConsecutivoTemp.CargarConsecutivoTemp(pInfoChequesFletes.IdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.Gastos);
+                string strConsecutivoTemp = clsUtilidades.ObtenerPrefijoConsecutivoTemp(clsInfoConsecutivosTemp.TiposConsecutivos.FacturasGastos) +
+                    bllConsecutivoTemp.CargarConsecutivoTemp(pInfoChequesFletes.IdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.FacturasGastos);
 
                 // The pending balance is Total less RebajoPrestamo. For example, a total of 500
                 // with a loan of 100 leaves 400.

@@ -272,7 +272,7 @@ namespace BLLCheques
                         pIdEmpresa, pIdArticuloGeneralGastos, 1, 0, (infoComprasVentas.Gravado + infoComprasVentas.Exento), (infoComprasVentas.Gravado + infoComprasVentas.Exento),
                         porImpuesto, 0, infoComprasVentas.Tipo, 0, false, "Gasto General", infoComprasVentas.Gravado + infoComprasVentas.Exento, 0, 1, "UND",
                         "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, 1, 0, "", 0, -1, 0, infoComprasVentas.Impuestos,
-                        (pTipo == clsInfoComprasVentas.Tipos.Compras ? clsInfoComprasVentasImpuestos.TiposProductos.Mercancias : clsInfoComprasVentasImpuestos.TiposProductos.Bien)); 
+                        (pTipo == clsInfoComprasVentas.Tipos.Compras ? clsInfoComprasVentasImpuestos.TiposProductos.Bien : clsInfoComprasVentasImpuestos.TiposProductos.Bien)); 
 
                         arrayListDetallesFactura.Add(infoDetalleFinal);
                     }
@@ -470,8 +470,8 @@ namespace BLLCheques
             // Only these sale, quote and tablet types get the configured CodigoTableta followed by
             // "-" as a prefix. If the setting is missing, the prefix is just "-". Other types get
             // no prefix.
-            if ((pTipo == clsInfoComprasVentas.Tipos.Cotizar) || (pTipo == clsInfoComprasVentas.Tipos.Ventas)
-                || (pTipo == clsInfoComprasVentas.Tipos.Cotizar) || (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
+            if ((pTipo == clsInfoComprasVentas.Tipos.CotizacionProd) || (pTipo == clsInfoComprasVentas.Tipos.Ventas)
+                || (pTipo == clsInfoComprasVentas.Tipos.CotizacionProd) || (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                 || (pTipo == clsInfoComprasVentas.Tipos.Ventas))
                 strPrefijo = ConfigurationManager.AppSettings["CodigoTableta"] + "-";
 

@@ -74,7 +74,7 @@ namespace BLLCheques
                     || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.POS)
                     Tipo = clsInfoConsecutivosTemp.TiposConsecutivos.NotaCreditoCompra;
                 else
-                    Tipo = clsInfoConsecutivosTemp.TiposConsecutivos.Facturas;
+                    Tipo = clsInfoConsecutivosTemp.TiposConsecutivos.facCXC;
                 // NumeroFactura must have the form "prefix-number". The part after the first dash
                 // must parse as Int64, otherwise Split and Parse throw before any detail line is
                 // saved.
@@ -127,9 +127,9 @@ namespace BLLCheques
 			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compras)
 				MovimientoTipo = clsInfoArticulos.TiposMovimientos.Compra;
 			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
-				MovimientoTipo = clsInfoArticulos.TiposMovimientos.NOTA_CREDITO;
+				MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
 			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
-                MovimientoTipo = clsInfoArticulos.TiposMovimientos.NOTA_CREDITO;
+                MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
 			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compras)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.Compra;
             else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Traslado)
@@ -149,15 +149,15 @@ namespace BLLCheques
             else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
             else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
-                MovimientoTipo = clsInfoArticulos.TiposMovimientos.NOTA_CREDITO;
+                MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
             else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
-                MovimientoTipo = clsInfoArticulos.TiposMovimientos.NOTA_CREDITO;
+                MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
             else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
-                MovimientoTipo = clsInfoArticulos.TiposMovimientos.NOTA_CREDITO;
+                MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
             else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.Compra;
             else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.POS)
-                MovimientoTipo = clsInfoArticulos.TiposMovimientos.NOTA_CREDITO;
+                MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
 
             #region Ingreso de Detalles de Factura
             if (pArrDetalles != null)

@@ -78,7 +78,7 @@ namespace BLLCheques
 
                     // The consecutive is stored as used, tied to the new id, so the same temporary
                     // number is not handed out again.
-                    clsInfoConsecutivosTemp infoConsecTemp1 = new clsInfoConsecutivosTemp(pInfoComprasVentas.IdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.TransCompraVenta, vNumSep[0], long.Parse(vNumSep[1]), vIdGasto.ToString(), clsInfoConsecutivosTemp.Estados.Actualizada);
+                    clsInfoConsecutivosTemp infoConsecTemp1 = new clsInfoConsecutivosTemp(pInfoComprasVentas.IdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.FacturasGastos, vNumSep[0], long.Parse(vNumSep[1]), vIdGasto.ToString(), clsInfoConsecutivosTemp.Estados.Actualizada);
 
                     clsConsecutivosTemp vBllConsecutivosTemp = new clsConsecutivosTemp();
 
@@ -211,7 +211,7 @@ namespace BLLCheques
                 {
                     string[] vNumSep = pInfoComprasVentas.NumeroFactura.Split('-');
 
-                    clsInfoConsecutivosTemp infoConsecTemp1 = new clsInfoConsecutivosTemp(pInfoComprasVentas.IdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.TransCompraVenta, vNumSep[0], long.Parse(vNumSep[1]), vIdGasto.ToString(), clsInfoConsecutivosTemp.Estados.Actualizada);
+                    clsInfoConsecutivosTemp infoConsecTemp1 = new clsInfoConsecutivosTemp(pInfoComprasVentas.IdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.FacturasGastos, vNumSep[0], long.Parse(vNumSep[1]), vIdGasto.ToString(), clsInfoConsecutivosTemp.Estados.Actualizada);
 
                     clsConsecutivosTemp vBllConsecutivosTemp = new clsConsecutivosTemp();
 
@@ -369,7 +369,7 @@ namespace BLLCheques
                 {
                     string[] vNumSep = pInfoComprasVentas.NumeroFactura.Split('-');
 
-                    clsInfoConsecutivosTemp infoConsecTemp1 = new clsInfoConsecutivosTemp(pInfoComprasVentas.IdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.TransCompraVenta, vNumSep[0], long.Parse(vNumSep[1]), vIdGasto.ToString(), clsInfoConsecutivosTemp.Estados.Actualizada);
+                    clsInfoConsecutivosTemp infoConsecTemp1 = new clsInfoConsecutivosTemp(pInfoComprasVentas.IdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.FacturasGastos, vNumSep[0], long.Parse(vNumSep[1]), vIdGasto.ToString(), clsInfoConsecutivosTemp.Estados.Actualizada);
 
                     clsConsecutivosTemp vBllConsecutivosTemp = new clsConsecutivosTemp();
 

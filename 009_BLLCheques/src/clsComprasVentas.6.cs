@@ -454,7 +454,7 @@ namespace BLLCheques
                 else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionVenta;
                 else if (pTipo == clsInfoComprasVentas.Tipos.Ventas) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
                 else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
-                else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP) lnTipoMov = clsInfoArticulos.TiposMovimientos.NOTA_CREDITO;
+                else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
                 else if (pTipo == clsInfoComprasVentas.Tipos.ComprasConsignacion) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulaConsignacionCompra;
                 else if (pTipo == clsInfoComprasVentas.Tipos.EgresoBodega) lnTipoMov = clsInfoArticulos.TiposMovimientos.SalidaBodega;
                 else if (pTipo == clsInfoComprasVentas.Tipos.TransferenciaEgreso) lnTipoMov = clsInfoArticulos.TiposMovimientos.TransferenciaSalida;

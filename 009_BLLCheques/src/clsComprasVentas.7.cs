@@ -115,7 +115,7 @@ namespace BLLCheques
                     clsRegistroPagoCola nRegistroPagoCola = new clsRegistroPagoCola();
                     // Only a queue entry of type TransaccionVenta is marked Anulado. When none
                     // exists, this step is skipped.
-                    clsInfoRegistroPagoCola infoRegistroPagoCola = nRegistroPagoCola.CargaRegistroPagoCola(pIdEmpresa, clsInfoRegistroPagoCola.Tipos.Venta, pIdComprasVentas.ToString(), true, true);
+                    clsInfoRegistroPagoCola infoRegistroPagoCola = nRegistroPagoCola.CargaRegistroPagoCola(pIdEmpresa, clsInfoRegistroPagoCola.Tipos.Ventas, pIdComprasVentas.ToString(), true, true);
                     if (infoRegistroPagoCola != null)
                     {
                         infoRegistroPagoCola.Estado = clsInfoRegistroPagoCola.Estados.Anulado;
@@ -139,7 +139,7 @@ namespace BLLCheques
                     // company has the matching setting turned on as "S".
                     if (pTipo == clsInfoComprasVentas.Tipos.Reserva && new clsConfiguraciones().CargarConfiguracion("HabilitarReservas", pIdEmpresa) == "S")
                         new clsArticulos().ActualizarReserva(pIdEmpresa);
-                    else if ((pTipo == clsInfoComprasVentas.Tipos.Cotizar || pTipo == clsInfoComprasVentas.Tipos.PedidosVentas || pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Apartado) && new clsConfiguraciones().CargarConfiguracion("HabilitarConsignaciones", pIdEmpresa) == "S")
+                    else if ((pTipo == clsInfoComprasVentas.Tipos.CotizacionProd || pTipo == clsInfoComprasVentas.Tipos.PedidosVentas || pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Apartado) && new clsConfiguraciones().CargarConfiguracion("HabilitarConsignaciones", pIdEmpresa) == "S")
                         new clsArticulos().ActualizarConsignacion(pIdEmpresa);
 
                     new clsActivosFijos().EliminarActivosFijosXCompra(pIdComprasVentas, pIdEmpresa);
@@ -174,17 +174,17 @@ namespace BLLCheques
                 else if (pTipo == clsInfoComprasVentas.Tipos.Apartado)
                     Modulo = clsInfoAsientos.Modulos.Compras;
                 else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
-                    Modulo = clsInfoAsientos.Modulos.DEVV;
+                    Modulo = clsInfoAsientos.Modulos.Devoluciones;
                 else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
-                    Modulo = clsInfoAsientos.Modulos.DEVV;
+                    Modulo = clsInfoAsientos.Modulos.Devoluciones;
                 else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
-                    Modulo = clsInfoAsientos.Modulos.NCR;
+                    Modulo = clsInfoAsientos.Modulos.NotasCreditoCXC;
                 else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
-                    Modulo = clsInfoAsientos.Modulos.NCR;
+                    Modulo = clsInfoAsientos.Modulos.NotasCreditoCXC;
                 else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
-                    Modulo = clsInfoAsientos.Modulos.NDB;
+                    Modulo = clsInfoAsientos.Modulos.NotasDebitoCXC;
                 else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
-                    Modulo = clsInfoAsientos.Modulos.NDB;
+                    Modulo = clsInfoAsientos.Modulos.NotasDebitoCXC;
                 else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP)
                     Modulo = clsInfoAsientos.Modulos.NDOGA;
                 else if (pTipo == clsInfoComprasVentas.Tipos.ComprasActivos)
@@ -259,7 +259,7 @@ namespace BLLCheques
 
                 //Anular en la cola de electrónicos la venta original
                 clsRegistroPagoCola nRegistroPagoCola = new clsRegistroPagoCola();
-                clsInfoRegistroPagoCola infoRegistroPagoCola = nRegistroPagoCola.CargaRegistroPagoCola(pIdEmpresa, clsInfoRegistroPagoCola.Tipos.Venta, pIdComprasVentas.ToString(), true, true);
+                clsInfoRegistroPagoCola infoRegistroPagoCola = nRegistroPagoCola.CargaRegistroPagoCola(pIdEmpresa, clsInfoRegistroPagoCola.Tipos.Ventas, pIdComprasVentas.ToString(), true, true);
                 if (infoRegistroPagoCola != null)
                 {
                     infoRegistroPagoCola.Estado = clsInfoRegistroPagoCola.Estados.Anulado;
@@ -471,7 +471,7 @@ namespace BLLCheques
 
             // Anular el registro de la cola de electrónicos
             clsRegistroPagoCola nRegistroPagoCola = new clsRegistroPagoCola();
-            clsInfoRegistroPagoCola infoRegistroPagoCola = nRegistroPagoCola.CargaRegistroPagoCola(pIdEmpresa, clsInfoRegistroPagoCola.Tipos.Venta, pIdComprasVentas.ToString(), true, true);
+            clsInfoRegistroPagoCola infoRegistroPagoCola = nRegistroPagoCola.CargaRegistroPagoCola(pIdEmpresa, clsInfoRegistroPagoCola.Tipos.Ventas, pIdComprasVentas.ToString(), true, true);
             if (infoRegistroPagoCola != null)
             {
                 infoRegistroPagoCola.Estado = clsInfoRegistroPagoCola.Estados.Anulado;
@@ -509,21 +509,21 @@ namespace BLLCheques
             else if (pTipo == clsInfoComprasVentas.Tipos.RecepcionCombustible)
                 Modulo = clsInfoAsientos.Modulos.ControlDiesel;
             else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
-                Modulo = clsInfoAsientos.Modulos.DEVV;
+                Modulo = clsInfoAsientos.Modulos.Devoluciones;
             else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
-                Modulo = clsInfoAsientos.Modulos.DEVV;
+                Modulo = clsInfoAsientos.Modulos.Devoluciones;
                 electronicos = true;
             }
             else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
-                Modulo = clsInfoAsientos.Modulos.NCR;
+                Modulo = clsInfoAsientos.Modulos.NotasCreditoCXC;
             else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
-                Modulo = clsInfoAsientos.Modulos.NCR;
+                Modulo = clsInfoAsientos.Modulos.NotasCreditoCXC;
             else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
-                Modulo = clsInfoAsientos.Modulos.NDB;
+                Modulo = clsInfoAsientos.Modulos.NotasDebitoCXC;
             else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
             {
-                Modulo = clsInfoAsientos.Modulos.NDB;
+                Modulo = clsInfoAsientos.Modulos.NotasDebitoCXC;
                 electronicos = true;
             }
             else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP)
@@ -543,7 +543,7 @@ namespace BLLCheques
                     hayAsiento = (new clsConfiguraciones().CargarConfiguracion("GenerarAsientosVentasMayoristas", pIdEmpresa).ToUpper() == "S");
                 }
                 if (hayAsiento)
-                    nAsientos.AnularAsientos(pIdEmpresa, pFechaAnulacion, clsInfoAsientos.Estados.Vigente, pUsuarioFirma, Modulo, pNumeroFactura, "", pIdComprasVentas.ToString());
+                    nAsientos.AnularAsientos(pIdEmpresa, pFechaAnulacion, clsInfoAsientos.Estados.Activo, pUsuarioFirma, Modulo, pNumeroFactura, "", pIdComprasVentas.ToString());
             }
 
             #endregion
@@ -553,7 +553,7 @@ namespace BLLCheques
 
             if (pTipo == clsInfoComprasVentas.Tipos.Reserva && new clsConfiguraciones().CargarConfiguracion("HabilitarReservas", pIdEmpresa) == "S")
                 new clsArticulos().ActualizarReserva(pIdEmpresa);
-            else if ((pTipo == clsInfoComprasVentas.Tipos.Cotizar || pTipo == clsInfoComprasVentas.Tipos.PedidosVentas || pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Apartado) && new clsConfiguraciones().CargarConfiguracion("HabilitarConsignaciones", pIdEmpresa) == "S")
+            else if ((pTipo == clsInfoComprasVentas.Tipos.CotizacionProd || pTipo == clsInfoComprasVentas.Tipos.PedidosVentas || pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Apartado) && new clsConfiguraciones().CargarConfiguracion("HabilitarConsignaciones", pIdEmpresa) == "S")
                 new clsArticulos().ActualizarConsignacion(pIdEmpresa);
 
             if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Ventas)

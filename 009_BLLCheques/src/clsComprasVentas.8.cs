@@ -68,9 +68,9 @@ namespace BLLCheques
             else if (pTipo == clsInfoComprasVentas.Tipos.Traslado)
                 modulo = clsInfoAsientos.Modulos.TrasladoMercaderia;
             else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
-                modulo = clsInfoAsientos.Modulos.DevolucionesVentas;
+                modulo = clsInfoAsientos.Modulos.Devoluciones;
             else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
-                modulo = clsInfoAsientos.Modulos.DevolucionesVentas;
+                modulo = clsInfoAsientos.Modulos.Devoluciones;
             else if (pTipo == clsInfoComprasVentas.Tipos.Ingresos)
                 modulo = clsInfoAsientos.Modulos.Ingresos;
             else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)

@@ -178,7 +178,7 @@ namespace BLLCheques
                     // With SincronizaXCodigo only product-type articles are matched by code,
                     // unlike the other receipt methods which search all types.
                     if (pParametros.SincronizaXCodigo)
-                        pInfoArticulo = pArticulos.CargarArticuloXCodigo(pIdEmpresa, pRow["Codigo"].ToString(), clsInfoArticulos.Tipos.Productos, clsInfoArticulos.Estados.Todos);
+                        pInfoArticulo = pArticulos.CargarArticuloXCodigo(pIdEmpresa, pRow["Codigo"].ToString(), clsInfoArticulos.Tipos.ProductoTerminado, clsInfoArticulos.Estados.Todos);
                     else
                         pInfoArticulo = pArticulos.CargarArticulos(pIdEmpresa, long.Parse(pRow["IdArticulo"].ToString()), 0, -1);
 

@@ -629,7 +629,7 @@ namespace BLLCheques
 
                 // Pedido and Cotizacion documents are dated on the day they are received; other
                 // types keep the date they were sent with.
-                if (pInfoCompraVenta.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || pInfoCompraVenta.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizar)
+                if (pInfoCompraVenta.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || pInfoCompraVenta.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.CotizacionProd)
                 {
                     pInfoCompraVenta.Fecha = DateTime.Today;
                 }

@@ -92,7 +92,7 @@ namespace BLLCheques
                             );
                     else if (pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || 
                         pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                        pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Entrada)
+                        pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Entradas)
                         clInventarioProduccion.AumentarInventarioProduccion(new InfoCheques.clsInfoInventarioProduccion(pInfoComprasVentasDetalle.IdArticulo,
                             pInfoComprasVentasDetalle.IdEmpresa, item.IdColor, item.IdTalla, CantidadPreparadaTemp),
                             pUsuario,

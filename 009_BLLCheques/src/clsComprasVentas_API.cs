@@ -85,7 +85,7 @@ namespace BLLCheques
                 // Delivery notes, proformas, quotations and pre-invoices take the server date on
                 // arrival. Other types keep the date the agent typed, and the alert above already
                 // captured that typed date.
-                if (pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.NotaEntrega || pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.Proforma || pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.Cotizar || pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.Proforma)
+                if (pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.NotaEntrega || pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.Proforma || pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.CotizacionProd || pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.Proforma)
                     pInfoCompraVenta.Fecha = clsUtilidades.FechaServidor();
 
                 // A pre-invoice from an agent is marked as received from the seller so it can be

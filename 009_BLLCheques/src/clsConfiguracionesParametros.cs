@@ -124,7 +124,7 @@ namespace BLLCheques
             objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.CuentasContables).ToString() ,"Cuentas Contables" });
             objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.RESERVACION).ToString() ,"Reservaciones" });
             objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.Consecutivos).ToString() ,"Consecutivos" });
-            objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.FACTURA_ELECTRONICA).ToString() ,"Facturación Electrónica" });
+            objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.FacturacionElectronica).ToString() ,"Facturación Electrónica" });
             objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.Movil).ToString() ,"Movil" });              
             objDataTable.Rows.Add(new object[] { ((int)clsInfoConfiguracionesParametros.Modulos.MecanicaPrecision).ToString(), "Mecanica de Precisión" });
 			return objDataTable;

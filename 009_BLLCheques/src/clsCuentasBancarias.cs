@@ -32,7 +32,7 @@ namespace BLLCheques
                                 pInfoCuentasBancarias.IdEmpresa
                                 , pUsuario
                                 , DateTime.Now
-                                , InfoCheques.clsInfoBitacoraMovimientos.Tipos.Inserción
+                                , InfoCheques.clsInfoBitacoraMovimientos.Tipos.Agregar
                                 , InfoCheques.clsInfoBitacoraMovimientos.Modulos.CuentasBancarias
                                 , pInfoCuentasBancarias.CuentaBancaria.ToString()
                                 , pInfoCuentasBancarias.CuentaBancaria.ToString()));
@@ -53,7 +53,7 @@ namespace BLLCheques
                                             pIdEmpresa
                                             , pUsuario
                                             , DateTime.Now
-                                            , InfoCheques.clsInfoBitacoraMovimientos.Tipos.Eliminacion
+                                            , InfoCheques.clsInfoBitacoraMovimientos.Tipos.Eliminar
                                             , InfoCheques.clsInfoBitacoraMovimientos.Modulos.CuentasBancarias
                                             , pCuentaBancaria
                                             , pCuentaBancaria));
@@ -74,7 +74,7 @@ namespace BLLCheques
                                             pInfoCuentasBancarias.IdEmpresa
                                             , pUsuario
                                             , DateTime.Now
-                                            , InfoCheques.clsInfoBitacoraMovimientos.Tipos.Modificación
+                                            , InfoCheques.clsInfoBitacoraMovimientos.Tipos.Modificar
                                             , InfoCheques.clsInfoBitacoraMovimientos.Modulos.CuentasBancarias
                                             , pInfoCuentasBancarias.CuentaBancaria.ToString()
                                             , pInfoCuentasBancarias.CuentaBancaria.ToString()));

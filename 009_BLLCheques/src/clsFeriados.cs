@@ -150,7 +150,7 @@ namespace BLLCheques
                         // The description uses the payroll end date's year. For a holiday falling
                         // in FechaInicio's year, in a period that spans a year change, the text
                         // shows the later year.
-                        Obj.InsertarRegistroRubros(new clsInfoRegistroRubros(pIdEmpresa, InfoEmpleado.IdEmpleado, InfoPlanillas.FechaInicio, InfoPlanillas.Fecha, clsInfoRegistroRubros.Estados.Normal, InfoPlanillas.IdPlanilla, "Pago Correspondiente al Feriado " + drFeriado["Dia"].ToString() + " de " + drFeriado["Mes"].ToString() + " del " + InfoPlanillas.Fecha.Year.ToString(), -1, 45, HorasCobrarVacaciones, InfoEmpleado.IdCentroCosto, InfoPlanillas.Fecha, "", -1, -1, 1));
+                        Obj.InsertarRegistroRubros(new clsInfoRegistroRubros(pIdEmpresa, InfoEmpleado.IdEmpleado, InfoPlanillas.FechaInicio, InfoPlanillas.Fecha, clsInfoRegistroRubros.Estados.Activo, InfoPlanillas.IdPlanilla, "Pago Correspondiente al Feriado " + drFeriado["Dia"].ToString() + " de " + drFeriado["Mes"].ToString() + " del " + InfoPlanillas.Fecha.Year.ToString(), -1, 45, HorasCobrarVacaciones, InfoEmpleado.IdCentroCosto, InfoPlanillas.Fecha, "", -1, -1, 1));
                     }
                 }
             }

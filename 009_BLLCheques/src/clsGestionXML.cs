@@ -171,7 +171,7 @@ namespace BLLCheques
                 , pdsFactura);
 
             if (pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.NotaCreditoElectronica
-                || pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.Nota_débito)
+                || pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.NotaDebitoElectronica)
             {
                 XmlNode pNodoInformacionReferencia = pXmlDoc.CreateElement("InformacionDeReferencia");
                 pNodoElementoRaiz.AppendChild(pNodoInformacionReferencia);
@@ -982,7 +982,7 @@ namespace BLLCheques
             // even to a plain invoice.
             bool vContingencia = (pdsFactura.Tables[0].Rows[0]["TpoDocRefContingencia"].ToString() == "8" ? true : false);
             if ((pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.NotaCreditoElectronica
-                || pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.Nota_débito) | vContingencia)
+                || pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.NotaDebitoElectronica) | vContingencia)
             {
                 XmlNode pInformacionReferenciaNode = pXmlDoc.CreateElement("InformacionReferencia");
                 pFacturaElectronicaNode.AppendChild(pInformacionReferenciaNode);
@@ -1378,7 +1378,7 @@ namespace BLLCheques
 
                         if ((bool)drLinea["Exonerada"])
                         {
-                            if (int.Parse(drLinea["TipoDoc"].ToString()) != (int)clsInfoComprasVentasElectronica.TipoDocumento.Nota_débito
+                            if (int.Parse(drLinea["TipoDoc"].ToString()) != (int)clsInfoComprasVentasElectronica.TipoDocumento.NotaDebitoElectronica
                                 || int.Parse(drLinea["TipoDoc"].ToString()) != (int)clsInfoComprasVentasElectronica.TipoDocumento.NotaCreditoElectronica)
                             {
                                 // This runs whenever the line is marked exonerated, because an int
@@ -1541,7 +1541,7 @@ namespace BLLCheques
 
                         if ((bool)drLinea["Exonerada"])
                         {
-                            if (int.Parse(drLinea["TipoDoc"].ToString()) != (int)clsInfoComprasVentasElectronica.TipoDocumento.Nota_débito
+                            if (int.Parse(drLinea["TipoDoc"].ToString()) != (int)clsInfoComprasVentasElectronica.TipoDocumento.NotaDebitoElectronica
                                 || int.Parse(drLinea["TipoDoc"].ToString()) != (int)clsInfoComprasVentasElectronica.TipoDocumento.NotaCreditoElectronica)
                             {
                                 xMontoExonerado = decimal.Parse(drLinea["MontoImpuestoExoneracionEqui"].ToString());
@@ -2147,7 +2147,7 @@ namespace BLLCheques
             bool vContingencia = (pdsFactura.Tables[0].Rows[0]["TpoDocRefContingencia"].ToString() == "8" ? true : false);
 
             if ((pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.NotaCreditoElectronica
-                || pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.Nota_débito) | vContingencia)
+                || pTipoDoc == clsInfoComprasVentasElectronica.TipoDocumento.NotaDebitoElectronica) | vContingencia)
             {
                 XmlNode pInformacionReferenciaNode = pXmlDoc.CreateElement("InformacionReferencia");
                 pFacturaElectronicaNode.AppendChild(pInformacionReferenciaNode);
@@ -2788,7 +2788,7 @@ namespace BLLCheques
                             // The line is exonerated and the document is not an export. The inner
                             // check lets every document type through, so pLineaExonerada alone
                             // decides whether an Exoneracion node is written.
-                            if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.Nota_débito
+                            if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.NotaDebitoElectronica
                             || pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.NotaCreditoElectronica)
                             {
 
@@ -3030,7 +3030,7 @@ namespace BLLCheques
 
 
                             if (pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.NotaCreditoElectronica
-                            || pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.Nota_débito)
+                            || pTipoDoc != clsInfoComprasVentasElectronica.TipoDocumento.NotaDebitoElectronica)
                             {
 
                                 if (pLineaExonerada)
@@ -3190,7 +3190,7 @@ namespace BLLCheques
 
                 if (pRow["PartidaArancelaria"].ToString() == "" && (bool)pRow["Exonerada"])
                 {
-                    if (int.Parse(pRow["TipoDoc"].ToString()) != (int)clsInfoComprasVentasElectronica.TipoDocumento.Nota_débito
+                    if (int.Parse(pRow["TipoDoc"].ToString()) != (int)clsInfoComprasVentasElectronica.TipoDocumento.NotaDebitoElectronica
                         || int.Parse(pRow["TipoDoc"].ToString()) != (int)clsInfoComprasVentasElectronica.TipoDocumento.NotaCreditoElectronica)
                     {
                         // Exonerated amount = tax × PorcentajeCompra / 100. For example, 130 at 50

@@ -640,7 +640,7 @@ namespace BLLCheques
             vArrDetalles.Insert(0, vInfoAsientosDetalles);
 
             clsInfoAsientos vInfoAsientos = new clsInfoAsientos(pInfoLiquidacion.IdEmpresa, pInfoLiquidacion.Fecha, "Liquidación de Empleado", clsInfoAsientos.Modulos.Liquidaciones,
-                pInfoLiquidacion.IdLiquidacion.ToString(), vInfoEmpleados.NombreCompleto, pInfoLiquidacion.IdLiquidacion.ToString(), clsInfoAsientos.Estados.Aplicado, pUsuario);
+                pInfoLiquidacion.IdLiquidacion.ToString(), vInfoEmpleados.NombreCompleto, pInfoLiquidacion.IdLiquidacion.ToString(), clsInfoAsientos.Estados.Aprobado, pUsuario);
             vAsientos.GeneraAsiento(vInfoAsientos, vArrDetalles);
 
         }

@@ -128,7 +128,7 @@ namespace BLLCheques
 
             vAsientos.GeneraAsiento(new clsInfoAsientos(pInfoMovimientosDiesel.IdEmpresa, pInfoMovimientosDiesel.Fecha,
                 "Compra de Diesel", clsInfoAsientos.Modulos.ControlDiesel, pInfoMovimientosDiesel.NumDocumento, "",
-                pInfoMovimientosDiesel.IdMovimiento.ToString(), clsInfoAsientos.Estados.Normal, pUsuario), lstAsientosDet);
+                pInfoMovimientosDiesel.IdMovimiento.ToString(), clsInfoAsientos.Estados.Activo, pUsuario), lstAsientosDet);
         }
 
         private void GeneraAsientoMovDiesel(clsInfoMovimientosDiesel pInfoMovimientosDiesel,
@@ -155,7 +155,7 @@ namespace BLLCheques
             // The entry for consumption also carries the "Compra de Diesel" description.
             vAsientos.GeneraAsiento(new clsInfoAsientos(pInfoMovimientosDiesel.IdEmpresa, pInfoMovimientosDiesel.Fecha,
                 "Compra de Diesel", clsInfoAsientos.Modulos.ControlDiesel, pInfoMovimientosDiesel.NumDocumento, "",
-                pInfoMovimientosDiesel.IdMovimiento.ToString(), clsInfoAsientos.Estados.Normal, pUsuario), lstAsientosDet);
+                pInfoMovimientosDiesel.IdMovimiento.ToString(), clsInfoAsientos.Estados.Activo, pUsuario), lstAsientosDet);
         }
 
         public void EliminarMovimientosDiesel(Int64 pIdMovimiento, int pIdEmpresa)

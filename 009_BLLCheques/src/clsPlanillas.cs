@@ -62,7 +62,7 @@ namespace BLLCheques
                         long.Parse(dr["IdEmpleado"].ToString()),
                         pInfoPlanilla.Fecha,
                         pInfoPlanilla.Fecha,
-                        InfoCheques.clsInfoRegistroRubros.Estados.Definitivo,
+                        InfoCheques.clsInfoRegistroRubros.Estados.Aprobado,
                         pInfoPlanilla.IdPlanilla,
                         dr["Descripcion"].ToString() + " - Saldo: " + double.Parse(dr["SaldoFinal"].ToString()).ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo),
                         -1,

@@ -61,7 +61,7 @@ namespace BLLCheques
                new clsPrescripciones().ModificarEstado(pInfoPrescripcionesDespachos.IdPrescripcion, pInfoPrescripcionesDespachos.IdEmpresa, clsInfoPrescripciones.Estados.Pendiente);
             }
             // Stops when the number of non-cancelled dispatches equals this dispatch's id.
-            if (new clsPrescripcionesDespachos().CargarPrescripcionesDespachos(pInfoPrescripciones.IdPrescripcion, pInfoPrescripciones.IdEmpresa, clsInfoPrescripcionesDespachos.Estados.Ingresado).Tables[0].Rows.Count == pInfoPrescripcionesDespachos.IdDespacho) 
+            if (new clsPrescripcionesDespachos().CargarPrescripcionesDespachos(pInfoPrescripciones.IdPrescripcion, pInfoPrescripciones.IdEmpresa, clsInfoPrescripcionesDespachos.Estados.Pendiente).Tables[0].Rows.Count == pInfoPrescripcionesDespachos.IdDespacho) 
                 return;
             System.Data.DataSet _DsCantidadesPendientes = CargarPrescripcionesDespachos(pInfoPrescripcionesDespachos.IdPrescripcion, pInfoPrescripcionesDespachos.IdEmpresa, clsInfoPrescripcionesDespachos.Estados.Despachado);
             if (_DsCantidadesPendientes.Tables[0].Rows.Count > 0)

@@ -91,7 +91,7 @@ namespace BLLCheques
         public clsInfoPrestamoGeneral CargarPrestamoGeneralPorCheque(int pIdEmpresa, long pIdCheque)
         {
             DALCheques.clsPrestamoGeneral ObjPrestamoGeneral = new DALCheques.clsPrestamoGeneral();
-            DataSet DtsPrestamo = ObjPrestamoGeneral.CargarPrestamoGeneral(pIdEmpresa, clsInfoPrestamoGeneral.Estados.Seleccione, "Todos", pIdCheque);
+            DataSet DtsPrestamo = ObjPrestamoGeneral.CargarPrestamoGeneral(pIdEmpresa, clsInfoPrestamoGeneral.Estados.Todos, "Todos", pIdCheque);
             if (DtsPrestamo.Tables[0].Rows.Count == 0) return null;
             DataRow Registro = DtsPrestamo.Tables[0].Rows[0];
             // Every column is read through ToString and then parsed. A DBNull value gives an empty

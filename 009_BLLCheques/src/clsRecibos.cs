@@ -589,7 +589,7 @@ namespace BLLCheques
             clsInfoRegistroPagoCola vInfoRegistroPagoCola = obRegistroPagoCola.CargaRegistroPagoCola(pInfoRecibos.IdEmpresa, clsInfoRegistroPagoCola.Tipos.Recibo, pInfoRecibos.NumRecibo, true, true);
             if (vInfoRegistroPagoCola != null)
             {
-                vInfoRegistroPagoCola.Estado = clsInfoRegistroPagoCola.Estados.Eliminado;
+                vInfoRegistroPagoCola.Estado = clsInfoRegistroPagoCola.Estados.Anulado;
                 obRegistroPagoCola.EliminarRegistroPagoCola(vInfoRegistroPagoCola.IdCola, vInfoRegistroPagoCola.IdEmpresa);
             }
 
@@ -661,7 +661,7 @@ namespace BLLCheques
             clsInfoRegistroPagoCola vInfoRegistroPagoCola = obRegistroPagoCola.CargaRegistroPagoCola(pInfoRecibos.IdEmpresa, clsInfoRegistroPagoCola.Tipos.Recibo, pInfoRecibos.NumRecibo, true, true);
             if (vInfoRegistroPagoCola!= null)
             {
-                vInfoRegistroPagoCola.Estado = clsInfoRegistroPagoCola.Estados.Eliminado;
+                vInfoRegistroPagoCola.Estado = clsInfoRegistroPagoCola.Estados.Anulado;
                 obRegistroPagoCola.ModificarRegistroPagoCola(vInfoRegistroPagoCola, pInfoRecibos.IdPago != -1 ? pInfoRecibos.IdPago : vIdPago);
             }
             obAsientos.AnularAsientos(pInfoRecibos.IdEmpresa, pFechaAnulacion, clsInfoAsientos.Estados.Activo, pInfoRecibos.Usuario, clsInfoAsientos.Modulos.RecibosCXC, pInfoRecibos.NumRecibo, "", pInfoRecibos.NumRecibo);//Anular asiento

@@ -278,7 +278,7 @@ namespace BLLCheques
                 clsBitacoraMovimientos bitMovimientos = new clsBitacoraMovimientos();
                 // The record is filed as an insertion under the payroll-items module. The old and
                 // new ids are written into its text.
-                bitMovimientos.InsertarBitacoraMovimientos(new InfoCheques.clsInfoBitacoraMovimientos(pIdEmpresa, pUsuario, DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.Inserción, InfoCheques.clsInfoBitacoraMovimientos.Modulos.Planillas, "Acción realizada 'Mover A'", "Se pasan los datos del rubro " + pIdRubroAnterior.ToString() + " al rubro " + pIdRubroNuevo.ToString()));
+                bitMovimientos.InsertarBitacoraMovimientos(new InfoCheques.clsInfoBitacoraMovimientos(pIdEmpresa, pUsuario, DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.Agregar, InfoCheques.clsInfoBitacoraMovimientos.Modulos.Planillas, "Acción realizada 'Mover A'", "Se pasan los datos del rubro " + pIdRubroAnterior.ToString() + " al rubro " + pIdRubroNuevo.ToString()));
 
                 DALCheques.clsConexionBD.CommitTransaccion();
             }

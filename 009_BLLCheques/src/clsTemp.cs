@@ -124,7 +124,7 @@ namespace BLLCheques
                 // queued entry exists, this step is skipped.
                 if (lInfoRegistroPagoCola != null)
                 {
-                    lInfoRegistroPagoCola.Estado = clsInfoRegistroPagoCola.Estados.Confirmada;
+                    lInfoRegistroPagoCola.Estado = clsInfoRegistroPagoCola.Estados.Pagado;
                     lBLLRegistroPagoCola.ModificarRegistroPagoCola(lInfoRegistroPagoCola, -1);
                 }
 

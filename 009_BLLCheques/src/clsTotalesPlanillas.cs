@@ -575,7 +575,7 @@ namespace BLLCheques
             // ones, and PENDIENTE otherwise. For example, 3 chosen out of 5 pending gives
             // INACTIVA. The nested assignment sets Estado before the outer assignment sets it
             // again to the same value.
-            _InfoPlanilla.Estado = Convert.ToInt64(_ListaIdEmpleados.Count) != pCantidadPendientes ? clsInfoPlanillas.Estados.Pendiente : _InfoPlanilla.Estado = clsInfoPlanillas.Estados.Pendiente;
+            _InfoPlanilla.Estado = Convert.ToInt64(_ListaIdEmpleados.Count) != pCantidadPendientes ? clsInfoPlanillas.Estados.PENDIENTE : _InfoPlanilla.Estado = clsInfoPlanillas.Estados.PENDIENTE;
 
             clsIncapacidad _BLIncapacidad = new clsIncapacidad();
             _BLIncapacidad.RegistrarIncapacidades(pIdEmpresa, _InfoPlanilla, _InfoTipoPlanilla, pHtIdEmpleadosAplicar, pListaIdEmpleados);
@@ -1010,7 +1010,7 @@ namespace BLLCheques
                         _DeduccionesSCaja += _Cantidad * _Monto;
                     }
                 }
-                else if (_Tipo == clsInfoRubrosPlanilla.Tipos.Cantidad)
+                else if (_Tipo == clsInfoRubrosPlanilla.Tipos.CANTIDAD)
                 {
                     _Monto = _ValorRubro;
                     if (_TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.Doble)
@@ -1186,7 +1186,7 @@ namespace BLLCheques
                 _Divisor = 2;
                 _EsTipoSemanalDocente = true;
             }
-            else if (pInfoEmpleado.TipoPago == clsInfoEmpleados.TiposPago.Semanal
+            else if (pInfoEmpleado.TipoPago == clsInfoEmpleados.TiposPago.Semanal48Horas
                 || pInfoEmpleado.TipoPago == clsInfoEmpleados.TiposPago.SEMANAL_HORA
                 || pInfoEmpleado.TipoPago == clsInfoEmpleados.TiposPago.SEMANAL_DOCENTE)
             {

@@ -92,7 +92,7 @@ namespace BLLCheques
                         InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.TIEMPO_COMPLETO &&
                         InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.SEMANAL_LAB_S_EXT_M_A_L &&
                         InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.SEMANAL_LAB_S_EXT_M_A) ||
-                        InfoEmpleado.TipoPago == InfoCheques.clsInfoEmpleados.TiposPago.Semanal)
+                        InfoEmpleado.TipoPago == InfoCheques.clsInfoEmpleados.TiposPago.Semanal48Horas)
                     {
                         // These two types are paid in hours through item 43 instead of a day count
                         // on item 40.
