@@ -7,12 +7,10 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Formularios;
-using Utilitarios;
 using InfoCheques;
-using SECUsuarios;
 using BLLCheques;
-using DevExpress.Data.Async;
 using DevExpress.XtraBars;
 
 namespace Cheques
