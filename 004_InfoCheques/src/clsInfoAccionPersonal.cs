@@ -163,7 +163,8 @@ namespace InfoCheques
             Solicitado = 0,
             Aprobado = 1,
             Denegado = 2,
-            Anulado = 3
+            Anulado = 3,
+            Pendiente = 4,
         }
         public enum Tipos : int
         {
@@ -193,10 +194,16 @@ namespace InfoCheques
             /// name as text must use the same spelling.
             /// </summary>
             Democión = 16,
-            Aumento = 17,
-            PermisoConGoce = 18,
-            PermisoSinGoce = 19,
-            TerminoServicio = 20,
+            Asistencia_funeral = 17,
+            Aviso = 18,
+            Bono = 19,
+            Castigo = 20,
+            Departamento = 21,
+            Hora_Extra = 22,
+            Jornada_Nocturna = 23,
+            ModificarGasolina = 24,
+            RenunciaVoluntaria = 25,
+            VencimientoContrato = 26,
         }
 
         /// <summary>

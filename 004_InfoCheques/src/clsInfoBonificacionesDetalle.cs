@@ -13,7 +13,9 @@ namespace InfoCheques
             /// </summary>
             Todos = -1,
             ProductoBonificacion,
-            ProductoBonificado
+            ProductoBonificado,
+            Bonifica,
+            PorCada,
         }
 
         private int _IdDetalleBonificacion;

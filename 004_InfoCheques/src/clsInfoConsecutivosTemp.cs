@@ -19,7 +19,8 @@ namespace InfoCheques
         public enum TiposConsecutivos
         {
             FacturasGastos = 0,
-            NotaCreditoCompra = 1
+            NotaCreditoCompra = 1,
+            facCXC = 2,
         }
 
         //---------------------------------------------------------------

@@ -14,9 +14,18 @@ namespace InfoCheques
             Usuario = 1,
             Empresarial = 2,
             Soporte = 3,
-            Boletines = 4,
-            EXPLICITO = 5,
-            General = 6,
+            Automatico = 4,
+            Boletines = 5,
+            Desde_Original = 6,
+            ENVIO_REPORTE_ORDEN_COMPRA = 7,
+            EXPLICITO = 8,
+            ErrorFacturacionElectronica = 9,
+            FacturaAcueducto = 10,
+            FacturaCreditoElectronica = 11,
+            General = 12,
+            Rapido = 13,
+            WebMethod = 14,
+            proveedor = 15,
         }
 
         /// <summary>

@@ -19,7 +19,13 @@ namespace InfoCheques
             Procesando = 2,
             Rechazado = 3,
             Pendiente = 4,
-            EnvioCorrecto = 5,
+            Aceptado_Parcial = 5,
+            Enviado = 6,
+            EnvioCorrecto = 7,
+            NoEnviado = 8,
+            Procesado = 9,
+            Recibido = 10,
+            SinAprobar = 11,
         }
 
         public enum TiposDocumentosRecepcion
@@ -32,7 +38,11 @@ namespace InfoCheques
             Aceptado = 1,
             AceptacionParcial = 2,
             Rechazo = 3,
-            SINTIPO = 4,
+            FacturaElectronica = 4,
+            Manual = 5,
+            Recibido = 6,
+            SINTIPO = 7,
+            Sistemas = 8,
         }
 
 

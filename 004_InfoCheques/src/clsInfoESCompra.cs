@@ -14,7 +14,8 @@ namespace InfoCheques
             Todos=-1,
             Activo=0,
             Nulo=1,
-            Asignado=2
+            Asignado=2,
+            Ninguno = 3,
         }
 
         #endregion

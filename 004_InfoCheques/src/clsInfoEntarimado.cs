@@ -82,7 +82,11 @@ namespace InfoCheques
 		{
 			Todos = 0,
 			EnProceso = 1,
-			Finalizado = 2
+			Finalizado = 2,
+			Abierto = 3,
+			Activo = 4,
+			_Exportado = 5,
+			_Guardado = 6,
 		}
 		#endregion
 	}

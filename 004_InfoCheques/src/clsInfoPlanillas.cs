@@ -87,8 +87,11 @@ namespace InfoCheques
             Aprobada = 1,
             Anulada = 2,
             Recalcular = 3,
-            INACTIVA = 4,
-            PENDIENTE = 5,
+            Cancelado = 4,
+            Cerrada = 5,
+            Ninguno = 6,
+            PENDIENTE = 7,
+            Pagada = 8,
         }
 	    #endregion
         

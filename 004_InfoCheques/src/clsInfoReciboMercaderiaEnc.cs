@@ -18,6 +18,7 @@ namespace InfoCheques
             Pendiente = 00,
             Aplicado = 1,
             Activo = 2,
+            NADA = 3,
         }
         #endregion
 

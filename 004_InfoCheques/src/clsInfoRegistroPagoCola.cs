@@ -146,6 +146,7 @@ namespace InfoCheques
             Ninguno = 3,
             POS = 4,
             TransaccionCredito = 5,
+            Ventas = 6,
         }
 
         /// <summary>
@@ -159,9 +160,8 @@ namespace InfoCheques
             Pagado = 1,
             Anulado = 2,
             Activo = 3,
-            Confirmada = 4,
-            Eliminado = 5,
-            Generado = 6,
+            Cerrado = 4,
+            Generado = 5,
         }
     }
 }

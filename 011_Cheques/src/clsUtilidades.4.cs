@@ -8,7 +8,6 @@ using InfoCheques;
 using CrystalDecisions.CrystalReports.Engine;
 using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraEditors;
-using CrystalDecisions.CrystalReports.ViewerObjectModel;
 using DevExpress.XtraCharts;
 using System.Drawing.Printing;
 using System.Drawing.Text;
@@ -54,7 +53,7 @@ namespace Cheques
                 {
                     clsUsuarios bllUsuarios = new clsUsuarios();
                     reporteOriginal = false;
-                    if (bllUsuarios.ExistePermisosUsuario(clsDatosGlobales.GUsuario, Byte.Parse("0"), "fncImprimirOriginal") && estado != clsInfoComprasVentas.Estados.Anulada)
+                    if (bllUsuarios.ExistePermisosUsuario(clsDatosGlobales.GUsuario, Byte.Parse("0"), "fncImprimirOriginal") && estado != clsInfoComprasVentas.Estados.Nula)
                     {
                         Cheques.frmOriginalCopia formFactura = new Cheques.frmOriginalCopia();
                         formFactura.ShowDialog();
@@ -158,7 +157,7 @@ namespace Cheques
                 {
                     clsUsuarios bllUsuarios = new clsUsuarios();
                     reporteOriginal = false;
-                    if (bllUsuarios.ExistePermisosUsuario(clsDatosGlobales.GUsuario, Byte.Parse("0"), "fncImprimirOriginal") && estado != clsInfoComprasVentas.Estados.Anulada)
+                    if (bllUsuarios.ExistePermisosUsuario(clsDatosGlobales.GUsuario, Byte.Parse("0"), "fncImprimirOriginal") && estado != clsInfoComprasVentas.Estados.Nula)
                     {
                         Cheques.frmOriginalCopia formFactura = new Cheques.frmOriginalCopia();
                         formFactura.ShowDialog();

@@ -4,12 +4,10 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Formularios;
-using AccesoDatos;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System.Drawing.Imaging;
 using BLLCheques;
-using BasesPersonalizadas;
 using InfoCheques;
 
 namespace Cheques
@@ -404,8 +402,6 @@ namespace Cheques
             else
                 new frmMensajes("No existen cambios en los colaboradores.", "Colaboradores", frmMensajes.eMensajesTipo.Informacion);
         }
-
-        PictureBox _PicEnUso = null;
 
         private void picDedo1_MouseDown(object sender, MouseEventArgs e)
         {
