@@ -109,7 +109,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
             dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].CellActivation = Activation.NoEdit;
             dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].Width = 75;
-            Utiles.clsUtilidades.ConfigurarColumnaSummaryGrid(this.dgDatos, "Cantidad");
+            clsUtilidades.ConfigurarColumnaSummaryGrid(this.dgDatos, "Cantidad");
 
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Header.Caption = "Precio Compra";
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Format = "###,###,###.00";
@@ -124,7 +124,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["Total"].Width = 95;
 
             // This is called once, after every summary column for this layout has been registered.
-            Utiles.clsUtilidades.ConfigurarFormatoSummaryGrid(this.dgDatos);
+            clsUtilidades.ConfigurarFormatoSummaryGrid(this.dgDatos);
         }
 
         /// <summary>
@@ -181,9 +181,9 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["CantidadMezcla"].Format = "###,###,###.00";
             dgDatos.DisplayLayout.Bands[0].Columns["CantidadMezcla"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
             dgDatos.DisplayLayout.Bands[0].Columns["CantidadMezcla"].CellActivation = Activation.NoEdit;
-            Utiles.clsUtilidades.ConfigurarColumnaSummaryGrid(this.dgDatos, "CantidadMezcla");
+            clsUtilidades.ConfigurarColumnaSummaryGrid(this.dgDatos, "CantidadMezcla");
 
-            Utiles.clsUtilidades.ConfigurarFormatoSummaryGrid(this.dgDatos);
+            clsUtilidades.ConfigurarFormatoSummaryGrid(this.dgDatos);
         }
 
         /// <summary>
@@ -220,7 +220,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
             dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].CellActivation = Activation.NoEdit;
             dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].Width = 75;
-            Utiles.clsUtilidades.ConfigurarColumnaSummaryGrid(this.dgDatos, "Cantidad");
+            clsUtilidades.ConfigurarColumnaSummaryGrid(this.dgDatos, "Cantidad");
 
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Header.Caption = "Precio Venta";
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Format = "###,###,###.00";
@@ -234,7 +234,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["Total"].CellActivation = Activation.NoEdit;
             dgDatos.DisplayLayout.Bands[0].Columns["Total"].Width = 95;
 
-            Utiles.clsUtilidades.ConfigurarFormatoSummaryGrid(this.dgDatos);
+            clsUtilidades.ConfigurarFormatoSummaryGrid(this.dgDatos);
         }
 
         private void CargarGridMermas(DataSet ds)
@@ -258,9 +258,9 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["CantTotalMermas"].Format = "###,###,###.00";
             dgDatos.DisplayLayout.Bands[0].Columns["CantTotalMermas"].CellActivation = Activation.NoEdit;
             dgDatos.DisplayLayout.Bands[0].Columns["CantTotalMermas"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
-            Utiles.clsUtilidades.ConfigurarColumnaSummaryGrid(this.dgDatos, "CantTotalMermas");
+            clsUtilidades.ConfigurarColumnaSummaryGrid(this.dgDatos, "CantTotalMermas");
 
-            Utiles.clsUtilidades.ConfigurarFormatoSummaryGrid(this.dgDatos);
+            clsUtilidades.ConfigurarFormatoSummaryGrid(this.dgDatos);
         }
 
         /// <summary>
@@ -268,7 +268,7 @@ namespace Cheques
         /// </summary>
         protected override void Exportar()
         {
-            Utiles.clsUtilidades.ExportarExcel(dgDatos);
+            clsUtilidades.ExportarExcel(dgDatos);
         }
 
         #endregion

@@ -7,13 +7,15 @@ namespace Cheques
         /// </summary>
         /// <param name="disposing">Value = true to release the managed and unmanaged resources.<BR>
         /// Value = false to release the unmanaged resources only.</param>
+        private System.ComponentModel.IContainer components = null;
+
         protected override void Dispose(bool disposing)
         {
             if (disposing)
             {
-                if (ae != null)
+                if (components != null)
                 {
-                    ae.Dispose();
+                    components.Dispose();
                 }
             }
             base.Dispose(disposing);
