@@ -346,7 +346,7 @@ namespace Cheques
         {
             try
             {
-                DataTable Datos = new clsACAbonados().BusquedaACAbonados(clsDatosGlobales.GIdEmpresa, txtCodigo.Text, -1);
+                DataSet Datos = new clsACAbonados().BusquedaACAbonados(clsDatosGlobales.GIdEmpresa, txtCodigo.Text, -1);
 
                 frmBusqueda frmBuscar = new frmBusqueda("Abonados", Datos);
                 frmBuscar.StartPosition = FormStartPosition.CenterScreen;//Propiedad para que salga al frente y al centro la ventana
@@ -428,7 +428,7 @@ namespace Cheques
                     return;
                 }
 
-                DataTable Datos = new clsACConexiones().BusquedaACConexiones(clsDatosGlobales.GIdEmpresa, long.Parse(txtCodigo.Tag.ToString()), -1);
+                DataSet Datos = new clsACConexiones().BusquedaACConexiones(clsDatosGlobales.GIdEmpresa, long.Parse(txtCodigo.Tag.ToString()), -1);
 
                 frmBusqueda frmBuscar = new frmBusqueda("Conexiones", Datos);
                 frmBuscar.StartPosition = FormStartPosition.CenterScreen;//Propiedad para que salga al frente y al centro la ventana
@@ -467,7 +467,7 @@ namespace Cheques
         {
             try
             {
-                DataTable Datos = new clsZona().BusquedaZona(GIdEmpresa);
+                DataSet Datos = new clsZona().BusquedaZona(GIdEmpresa);
 
                 frmBusqueda frmBuscar = new frmBusqueda("Zonas", Datos);
                 frmBuscar.ShowDialog();

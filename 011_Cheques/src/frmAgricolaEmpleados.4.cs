@@ -20,7 +20,7 @@ namespace Cheques
             try
             {
                 clsEmpleados oEmpleados = new clsEmpleados();
-                DataTable oData = oEmpleados.BusquedaEmpleados(GIdEmpresa, true);
+                DataSet oData = oEmpleados.BusquedaEmpleados(GIdEmpresa, true);
 
                 frmBusqueda oBusqueda = new frmBusqueda("Colaboradores", oData);
                 oBusqueda.ShowDialog();

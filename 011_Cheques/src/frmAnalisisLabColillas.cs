@@ -84,9 +84,9 @@ namespace Cheques
             clsUsuarios objUsua = new clsUsuarios();
             // Each tab is shown only if the user holds the matching form permission. Tabs 0, 1 and
             // 2 follow the same index order that Nuevo, Agregar and VerificaControles switch on.
-            tbcInformacion.Tabs[0].Visible = objUsua.ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)Cheques.InfoLogin.clsInfoLogin.NivelPermiso.Formulario, "fncColillasPendientes");
-            tbcInformacion.Tabs[1].Visible = objUsua.ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)Cheques.InfoLogin.clsInfoLogin.NivelPermiso.Formulario, "fncClienteSAnalisis");
-            tbcInformacion.Tabs[2].Visible = objUsua.ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)Cheques.InfoLogin.clsInfoLogin.NivelPermiso.Formulario, "fncColillasProcesadas");
+            tbcInformacion.Tabs[0].Visible = objUsua.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncColillasPendientes");
+            tbcInformacion.Tabs[1].Visible = objUsua.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncClienteSAnalisis");
+            tbcInformacion.Tabs[2].Visible = objUsua.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncColillasProcesadas");
 
             dtpFechaPendientes.Focus();
             Nuevo();
@@ -325,7 +325,7 @@ namespace Cheques
                                                                 clsUtilidades.ValorCelda(row.Cells["Pol"].Text),
                                                                 clsUtilidades.ValorCelda(row.Cells["TortaRes"].Text),
                                                                 0,
-                                                                Cheques.InfoCheques.clsInfoMuestra.Estados.SINANALISIS,
+                                                                InfoCheques.clsInfoMuestra.Estados.SINANALISIS,
                                                                 clsUtilidades.ValorCelda(row.Cells["PesoMuestra"].Text),
                                                                 clsUtilidades.ValorCelda(row.Cells["PesoMateriaExtrania"].Text));
 

@@ -277,7 +277,7 @@ namespace Cheques
         {
             try
             {
-                DataTable dt;
+                DataSet dt;
 
                 dt = new BLLCheques.clsZona().BusquedaZona(GIdEmpresa);
 

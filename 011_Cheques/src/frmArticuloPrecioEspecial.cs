@@ -73,7 +73,7 @@ namespace Cheques
             {
                 clsArticuloPrecioEspecial articuloPrecioEspecialBLL = new clsArticuloPrecioEspecial();
 
-                DataTable dt = articuloPrecioEspecialBLL.BusquedaArticuloPrecioEspecial(GIdEmpresa);
+                DataSet dt = articuloPrecioEspecialBLL.BusquedaArticuloPrecioEspecial(GIdEmpresa);
 
                 frmBusqueda fBusqueda = new frmBusqueda("Articulos Especial", dt);
 
@@ -315,7 +315,7 @@ namespace Cheques
             try
             {
                 clsArticulos articulosBLL = new clsArticulos();
-                DataTable dt = articulosBLL.BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.Todos, "", "", 1);
+                DataSet dt = articulosBLL.BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.Todos, "", "", 1);
 
                 frmBusqueda fBusqueda = new frmBusqueda("Búsqueda de Articulos", dt);
 

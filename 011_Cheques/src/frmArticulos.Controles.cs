@@ -2,7 +2,8 @@ namespace Cheques
 {
     public partial class frmArticulos
     {
-        // Controles que InitializeComponent crea y que ninguna parte de la clase declaraba.
+        // Contenedor y controles que InitializeComponent crea y que ninguna parte de la clase declaraba.
+        private System.ComponentModel.IContainer components = null;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl6;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl4;
         private Infragistics.Win.UltraWinGrid.UltraGrid dgArticulosPrecios;

@@ -149,7 +149,7 @@ namespace Cheques
 
         protected override bool Buscar()
         {
-            Formularios.frmBusqueda f = new Formularios.frmBusqueda("Órdenes de Trabajo", _objOrdenTrabajo.BusquedaBIO_OrdenTrabajo(GIdEmpresa));
+            frmBusqueda f = new frmBusqueda("Órdenes de Trabajo", _objOrdenTrabajo.BusquedaBIO_OrdenTrabajo(GIdEmpresa));
             f.ShowDialog();
             // Closing the search without a selection leaves the current order and screen
             // unchanged. The method returns true either way.
