@@ -683,7 +683,7 @@ namespace Cheques
             {
                 if (clsUtilidades.ControlVacio(txtCodigo) || (txtCodigo.Tag.ToString() == "-1"))
                 {
-                    frmMensajes frm = new frmMensajes("El Código del Abonado es requerido.", "Abonado", frmMensajes.eMensajesTipo.Informacion);
+                    frmMensajes frmMensaje = new frmMensajes("El Código del Abonado es requerido.", "Abonado", frmMensajes.eMensajesTipo.Informacion);
                     tbcInformacion.SelectedTab = tbcInformacion.Tabs["Informacion"];
                     txtCodigo.Focus();
                     return;

@@ -19,10 +19,10 @@ namespace Cheques
             // 1990/01/01 stands for "no date" in every date field of this method: an active
             // employee has no end date, and an unchecked benefit box saves that date instead of
             // the picker value.
-            DateTime ldtFechaFinalizacion = (bool.Parse(lblActivo.Tag.ToString())) ? DateTime.Parse("1990/01/01") : dtpFechaFinalizacion.Value;
-            DateTime ldtFechaPrestaciones = (!ckPrestaciones.Checked ? DateTime.Parse("1990/01/01") : dtpFechaPrestaciones.Value);
-            DateTime ldtFechaLiquidacion = (!ckLiquidacion.Checked ? DateTime.Parse("1990/01/01") : dtpFechaLiquidacion.Value);
-            DateTime ldtFechaVacaciones = (!ckVacaciones.Checked ? DateTime.Parse("1990/01/01") : dtpFechaVacaciones.Value);
+            DateTime ldtFechaFinalizacion = (bool.Parse(lblActivo.Tag.ToString())) ? DateTime.Parse("1990/01/01") : (DateTime)dtpFechaFinalizacion.Value;
+            DateTime ldtFechaPrestaciones = (!ckPrestaciones.Checked ? DateTime.Parse("1990/01/01") : (DateTime)dtpFechaPrestaciones.Value);
+            DateTime ldtFechaLiquidacion = (!ckLiquidacion.Checked ? DateTime.Parse("1990/01/01") : (DateTime)dtpFechaLiquidacion.Value);
+            DateTime ldtFechaVacaciones = (!ckVacaciones.Checked ? DateTime.Parse("1990/01/01") : (DateTime)dtpFechaVacaciones.Value);
 
             // The photo tag holds "" when the photo was not touched, "Eliminar" when it was
             // removed, or a file path when a new one was loaded; only a path is read into bytes,

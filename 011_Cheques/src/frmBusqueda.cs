@@ -946,7 +946,7 @@ namespace Cheques
             {
                 //Consultar el artículo.
                 InfoCheques.clsInfoArticulos info = new BLLCheques.clsArticulos().CargarArticulo(clsDatosGlobales.GIdEmpresa, long.Parse(e.Cell.Row.Cells["_Codigo"].Value.ToString()), -1);
-                string foto = info.Foto;
+                byte[] foto = info.Foto;
                 string codigo = e.Cell.Row.Cells["Codigo"].Value.ToString();
                 System.Drawing.Image mImage = clsUtilidades.CargarImagen(foto, codigo);
                 frmVerImagen f = new frmVerImagen(mImage);

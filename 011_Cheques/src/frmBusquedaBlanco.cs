@@ -156,7 +156,7 @@ namespace Cheques
         private DataSet _dsFiltros;
       
         #region Contructor
-        public frmBusquedaBlanco(TiposBusqueda pTipo, DataSet pDsDatosUltimaBusqueda, string pUrlWCFPunto = "", bool pMultiple = false)
+        public frmBusquedaBlanco(TiposBusqueda pTipo, DataSet pDsDatosUltimaBusqueda = null, string pUrlWCFPunto = "", bool pMultiple = false)
         {
             InitializeComponent();
             _TipoBusqueda = pTipo;
