@@ -116,4 +116,18 @@ namespace Cheques.Reportes.Produccion
 			}
 		}
 	}
+
+	public class rpttOrdenProduccionCantidadDiferencias : ReportClass
+	{
+		public override string ResourceName
+		{
+			get
+			{
+				return "rpttOrdenProduccionCantidadDiferencias.rpt";
+			}
+			set
+			{
+			}
+		}
+	}
 }
