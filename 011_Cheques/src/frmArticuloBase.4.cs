@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using BLLCheques;
 using InfoCheques;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Formularios;

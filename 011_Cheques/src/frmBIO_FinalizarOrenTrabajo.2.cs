@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinStatusBar;

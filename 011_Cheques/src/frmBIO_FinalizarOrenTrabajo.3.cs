@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using BLLCheques;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using DevExpress.XtraBars;
 using System.Collections;
 using System.Collections.Generic;
