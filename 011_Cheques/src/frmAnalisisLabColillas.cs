@@ -6,6 +6,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
+using InfoCheques;
+using BLLCheques;
 using Formularios;
 
 namespace Cheques
