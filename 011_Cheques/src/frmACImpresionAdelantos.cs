@@ -175,7 +175,7 @@ namespace Cheques
                 // the marking below is never reached, so that row is still unmarked when the grid
                 // reloads.
                 printer.ImprimirReciboAcueductoCXC(row.Cells["NumRecibo"].Value.ToString(), clsUtilidades.ValorCeldaLong(row.Cells["IdCliente"].Value.ToString()),
-                                                    false, true, saldoActualCliente, false, "", clsUtilidades.ValorCelda(row.Cells["MontoAplicado"].Value.ToString()));
+                                                    false, true, saldoActualCliente, false, "", clsUtilidades.ValorCelda(row.Cells["MontoAplicado"].Value.ToString()), 0);
 
                 // Reloads the stored advance by company, advance and customer, and flips only
                 // Imprimir before saving it back.
