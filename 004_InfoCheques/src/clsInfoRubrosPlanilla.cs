@@ -85,6 +85,26 @@ namespace InfoCheques
             CCSS = 101,
             Viaticos = 102
         }
+
+        /// <summary>
+        /// Rubros que el calculo de la planilla reconoce o genera por codigo; los que tambien son
+        /// RubrosFijos llevan el mismo codigo. Los de 103 en adelante no tienen rubro fijo.
+        /// </summary>
+        public enum RubrosSistema
+        {
+            HORAS_ORDINARIAS = 10,
+            HORAS_EXTRAS = 11,
+            HORAS_DOBLES = 12,
+            RUBRO_REDONDEO = 20,
+            RETENCION_SALARIAL = 36,
+            RETENCION_SALARIAL_REBAJO = 37,
+            RUBRO_CCSS = 101,
+            RUBRO_INTERESES = 103,
+            RUBRO_INCAPACIDAD = 104,
+            INCAPACIDAD = 105,
+            INCAPACIDAD_50 = 106,
+            INCAPACIDAD_100 = 107
+        }
         /// <summary>
         /// Normales is 0, so an item built without a calculation type counts as normal hours.
         /// </summary>
