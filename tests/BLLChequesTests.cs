@@ -1,0 +1,87 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using BLLCheques;
+using InfoCheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Reglas de la capa de negocio (BLLCheques).
+    /// </summary>
+    public class BLLChequesTests
+    {
+        private static clsInfoComprasVentasDetalle Linea(clsInfoComprasVentasImpuestos.TiposProductos pTipo, double pImpuestos,
+            double pCantidad, double pMontoUnitario, double pMontoImpuesto)
+        {
+            clsInfoComprasVentasDetalle vLinea = new clsInfoComprasVentasDetalle();
+            vLinea.IdEmpresa = 1;
+            vLinea.TipoProducto = pTipo;
+            vLinea.Impuestos = pImpuestos;
+            vLinea.Cantidad = pCantidad;
+            vLinea.MontoUnitario = pMontoUnitario;
+            vLinea.MontoImpuesto = pMontoImpuesto;
+            return vLinea;
+        }
+
+        [Fact]
+        public void ImpuestosDeLaFacturaSeAgrupanPorTipoYTarifaConDescuentosEnCascada()
+        {
+            clsInfoComprasVentasDetalle vConDescuentos = Linea(clsInfoComprasVentasImpuestos.TiposProductos.Bien, 13, 10, 5, 4.55);
+            vConDescuentos.Descuentos = 10;
+            vConDescuentos.Descuentos2 = 20;
+            vConDescuentos.MontoDescuento = 1;
+            clsInfoComprasVentasDetalle vConEquivalente = Linea(clsInfoComprasVentasImpuestos.TiposProductos.Bien, 13, 2, 10, 2.99);
+            vConEquivalente.CantidadEquivalente = 1;
+            vConEquivalente.MontoUnitarioEqui = 3;
+            ArrayList vDetalles = new ArrayList
+            {
+                vConDescuentos, vConEquivalente,
+                Linea(clsInfoComprasVentasImpuestos.TiposProductos.Servicio, 13, 1, 100, 13),
+                Linea(clsInfoComprasVentasImpuestos.TiposProductos.Bien, 4, 1, 50, 2)
+            };
+
+            List<clsInfoComprasVentasImpuestos> vImpuestos = new clsComprasVentas().CargarComprasVentasImpuestos(vDetalles, false);
+
+            Assert.Equal(3, vImpuestos.Count);
+            // 10 x 5 = 50, menos 10% (5), menos 20% de 45 (9), menos 1: 35; mas 2 x 10 + 1 x 3 = 23.
+            clsInfoComprasVentasImpuestos vBien13 = vImpuestos.Single(i => i.TipoProducto == clsInfoComprasVentasImpuestos.TiposProductos.Bien && i.Impuesto == 13);
+            Assert.Equal(58, vBien13.Monto, 6);
+            Assert.Equal(7.54, vBien13.MontoImpuestos, 6);
+            Assert.Equal(100, vImpuestos.Single(i => i.TipoProducto == clsInfoComprasVentasImpuestos.TiposProductos.Servicio).Monto, 6);
+
+            // Con credito el neto va a MontoConCredito y no al monto gravado.
+            clsInfoComprasVentasImpuestos vCredito = new clsComprasVentas().CargarComprasVentasImpuestos(vDetalles, true)
+                .Single(i => i.TipoProducto == clsInfoComprasVentasImpuestos.TiposProductos.Bien && i.Impuesto == 13);
+            Assert.Equal(58, vCredito.MontoConCredito, 6);
+            Assert.Equal(0, vCredito.Monto);
+        }
+    }
+
+    /// <summary>
+    /// Negocio sobre la MariaDB local (db/), en la coleccion "BaseDatos": la transaccion de
+    /// clsConexionBD es compartida.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class BLLChequesDatosTests
+    {
+        [Fact]
+        public void CodigoEspecialRepetidoSeRechazaYSuTransaccionSeDeshace()
+        {
+            const int IdEmpresa = 9001;
+            clsCodigosArticulosEspecial vCodigos = new clsCodigosArticulosEspecial();
+            vCodigos.EliminarCodigosArticulosEspecial(IdEmpresa, "ESP-PRUEBA");
+
+            vCodigos.InsertarCodigosArticulosEspecial(new clsInfoCodigosArticulosEspecial(IdEmpresa, "ESP-PRUEBA", DateTime.Now, "prueba"));
+            Assert.True(vCodigos.ExisteCodigoEspecial(IdEmpresa, "ESP-PRUEBA"));
+
+            Assert.ThrowsAny<Exception>(() => vCodigos.InsertarCodigosArticulosEspecial(new clsInfoCodigosArticulosEspecial(IdEmpresa, "ESP-PRUEBA", DateTime.Now, "otro")));
+            Assert.Null(DALCheques.clsConexionBD.GTransaction);
+
+            vCodigos.EliminarCodigosArticulosEspecial(IdEmpresa, "ESP-PRUEBA");
+            Assert.False(vCodigos.ExisteCodigoEspecial(IdEmpresa, "ESP-PRUEBA"));
+        }
+    }
+}
