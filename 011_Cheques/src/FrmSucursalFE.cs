@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Formularios;
 using BLLCheques;
 using InfoCheques;
-using Herramientas.MensajesInformacion;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 

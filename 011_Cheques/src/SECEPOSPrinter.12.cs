@@ -3,7 +3,6 @@ using System.Data;
 using Microsoft.PointOfService;
 using System.Globalization;
 using BLLCheques;
-using LogicaNegocios_Contabilidad;
 
 namespace Cheques
 {

@@ -3,8 +3,6 @@ using Microsoft.PointOfService;
 using System.Data;
 using InfoCheques;
 using BLLCheques;
-using ControlesUsuario;
-using Esquemas;
 using SELLERA;
 using System.Windows.Forms;
 

@@ -3,7 +3,6 @@ using DevExpress.XtraCharts;
 using BitMiracle.LibTiff.Classic;
 using System.Drawing.Printing;
 using System.Configuration;
-using DevExpress.XtraPrinting;
 using System.Data;
 using System.Windows.Forms;
 using InfoCheques;

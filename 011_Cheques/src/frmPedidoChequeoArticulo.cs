@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Fennetra.Librerias.Util;
 using Infragistics.Shared;
 
 namespace Cheques

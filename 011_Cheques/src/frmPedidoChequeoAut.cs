@@ -4,13 +4,11 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using System.Data;
 using System.Threading;
-using BLL;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win;
 using System.Collections.Generic;
 using Formularios;
 using DevExpress.XtraBars;
-using Framework.Librerias.Funciones.General.ExportarExcel;
 #endregion
 
 

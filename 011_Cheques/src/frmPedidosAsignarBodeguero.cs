@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using Infragistics.Win.Misc;
 using BLLCheques;
 using InfoCheques;
-using Utilitarios;
 
 namespace Cheques
 {

@@ -7,7 +7,6 @@ using InfoCheques;
 using BLLCheques;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Base;
-using Cheques.ListaPrecios;
 using System.Drawing.Drawing2D;
 
 namespace Cheques

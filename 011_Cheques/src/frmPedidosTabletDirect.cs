@@ -29,7 +29,6 @@ using SELLERA;
 using System.Security.Cryptography;
 using Formularios;
 using Infragistics.Win;
-using DevExpress.XtraPrinting;
 
 namespace Cheques
 {

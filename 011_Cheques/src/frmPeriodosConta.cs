@@ -1,5 +1,3 @@
-using Cheques.Controles;
-using Cheques.Formularios;
 using DevExpress.XtraBars;  
 using System;
 using System.Data;

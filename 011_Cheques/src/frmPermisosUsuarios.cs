@@ -1,10 +1,7 @@
-using Formularios.Utilerias;
 using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
 using System.Windows.Forms;
-using SeguridadEmpresas.Entidad;
 using System.ServiceModel;
 using static Cheques.Utilerias.UtilitariosCheques;
 using Infragistics.Win.UltraWinStatusBar;

@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Documents.Excel;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraEditors;
-using DevExpress.Data.Filtering;
 
 namespace Cheques
 {

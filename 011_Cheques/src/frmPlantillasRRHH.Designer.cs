@@ -1,5 +1,3 @@
-using ControlesUsuario;
-using ControlesUsuario.Clases;
 
 namespace Cheques
 {

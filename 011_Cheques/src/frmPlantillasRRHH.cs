@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using InfoCheques;
 using BLLCheques;
-using ControlesUsuario.Clases;
-using ControlesUsuario;
 using RicherTextBox;
 using Formularios;
 

@@ -5,9 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using InfoCheques;
 using Infragistics.Win.UltraWinGrid;
-using InfoCheques.General;
 using BLLCheques;
-using InfoCheques.Clientes;
 
 namespace Cheques
 {

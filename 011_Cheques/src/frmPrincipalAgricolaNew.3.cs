@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Columns;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
-using DevExpress.XtraGrid.Selection;
 
 
 namespace Cheques

@@ -4,7 +4,6 @@ using System.IO.Compression;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using Agricola.BLL;
 using BLLCheques;
 using DevExpress.LookAndFeel;
 using DevExpress.UserSkins;

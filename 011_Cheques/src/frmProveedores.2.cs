@@ -8,11 +8,8 @@ using Formularios;
 using System.Drawing.Printing;
 using DevExpress.XtraCharts;
 using SELLERA;
-using EldeNo.Esquemas;
 using Newtonsoft.Json;
 using static SELLERA.clsWebServicesPuntos;
-using InfoDocumentosElec.InfoFacturaElectronica;
-using Facturacion.Utilitario.CR;
 
 
 

@@ -9,15 +9,12 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using InfoCheques;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Cheques.Formularios;
-using Cheques.Auxiliares;
 using BLLCheques;
 using Formularios;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraBars;
 using DevExpress.XtraGauges.Win;
 using DevExpress.XtraGauges.Core.Base;
-using DevExpress.XtraGauges.Core.Editors;
 using DevExpress.XtraGauges.Core.Model;
 using Infragistics.Win.UltraWinStatusBar;
 

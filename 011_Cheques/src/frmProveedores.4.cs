@@ -9,7 +9,6 @@ using DevExpress.XtraPivotGrid;
 using Formularios;
 using InfoCheques;
 using BLLCheques;
-using WebCam_Capture;
 
 namespace Cheques
 {

@@ -6,15 +6,11 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using DevExpress.XtraBars;
 using Formularios;
-using Formularios.Utilidades;
-using Resources;
 using Newtonsoft.Json;
 using SELLERA;
 using EldeNo;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraLayout;
 using DevExpress.XtraGrid.Views.Card;
-using Utilidades;
 #endregion
 
 namespace Cheques

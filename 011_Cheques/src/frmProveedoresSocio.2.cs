@@ -1,7 +1,6 @@
 using BLLCheques;
 using Formularios;
 using Cheques.Properties;
-using ComprobanteElectronico;
 using InfoCheques;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

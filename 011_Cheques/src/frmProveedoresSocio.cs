@@ -5,8 +5,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using BLLCheques;
-using Cheques.Clases;
-using DevExpress.Printing.Native;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
@@ -14,13 +12,11 @@ using Infragistics.Win.UltraWinTabControl;
 using InfoCheques;
 using Microsoft.PointOfService;
 using EldeNo;
-using WebCam_Capture;
 
 #endregion
 
 namespace Cheques
 {
-    using Cheques.ClasesGlobales;
 
     using DevExpress.XtraEditors;
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using SYSGESTION.BDLogica;
 using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraEditors;
 using Formularios;

@@ -1,11 +1,7 @@
 using System;
-using Common.General;
-using Common.General.EventArguments;
-using Common.Controles;
 using Formularios;
 using System.Drawing;
 using System.Windows.Forms;
-using Common.Utilidades;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Documents.Excel;
@@ -13,12 +9,7 @@ using Infragistics.Win;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using BLLCheques;
-using Nini.Xml;
 using Nini.Config;
-using Common.Clases;
-using Common.Formularios;
-using Common.Interfaces;
-using Cheques.Procesos;
 
 
 namespace Cheques

@@ -1,5 +1,3 @@
-using BLL;
-using Cheques.ControlesUsuario;
 using DevExpress.XtraBars;
 using Formularios;
 using Infragistics.Win.UltraWinGrid;

@@ -12,7 +12,6 @@
 	using BLLCheques;
 	using Formularios;
     using Infragistics.Documents.Excel;
-	using Herramientas;
 #endregion
 
 namespace Cheques

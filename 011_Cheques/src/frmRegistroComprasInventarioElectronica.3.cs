@@ -3,9 +3,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using BLL.FE;
 using BLLCheques;
-using ClasesGlobales;
 using Formularios;
 using InfoCheques;
 using System.Drawing;

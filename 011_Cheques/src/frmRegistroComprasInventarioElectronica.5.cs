@@ -1,4 +1,3 @@
-using BLL;
 using DevExpress.XtraEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTree;

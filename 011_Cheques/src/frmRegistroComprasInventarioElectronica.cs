@@ -11,11 +11,9 @@ using BLLCheques;
 using DevExpress.XtraBars;
 using Infragistics.Win.Misc;
 using InfoCheques;
-using FuncionesVarias;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
-using Utiles;
 
 namespace Cheques
 {

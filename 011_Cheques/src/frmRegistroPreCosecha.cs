@@ -4,7 +4,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using InfoCheques;
 using BLLCheques;
-using Cheques.Busquedas;
 
 namespace Cheques
 {

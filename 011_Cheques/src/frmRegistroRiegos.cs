@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraNavBar;
-using Infragistics.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using InfoCheques;
 using BLLCheques;

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using InfoCheques;
 using BLLCheques;
-using Cheques.Catalogos;
 
 namespace Cheques
 {

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.ServiceModel;
 using System.Timers;
 using System.Windows.Forms;
-using EldeNo.HuellaHelper;
 using CheckBox = System.Windows.Forms.CheckBox;
 
 #endregion

@@ -8,17 +8,13 @@ using CrystalDecisions.CrystalReports.Engine;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinStatusBar;
-using Infragistics.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.UltraChart.Resources.Appearance;
 using Infragistics.Win;
 using Infragistics.UltraChart.Shared.Styles;
-using Infragistics.UltraChart.Data;
-using Infragistics.UltraChart.Core.Layers;
 using System.Linq.Expressions;
-using DevExpress.XtraPrinting;
 using Com.SharpZebra;
 
 namespace Cheques

@@ -2,13 +2,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BLLCuentasPagar;
-using BLLCuentasPorCobrar;
 using BLLCheques;
-using BLLActivos;
-using BLLProduccion;
 using InfoCheques;
-using BLLArticulos;
 
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win;

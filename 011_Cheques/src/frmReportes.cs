@@ -8,29 +8,19 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraPivotGrid;
 
 
-using Renlavex.Utilitarios;
 using Infragistics.Win.UltraWinGrid;
 using Nini;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 using System.ComponentModel.Design;
 using CrystalDecisions.Shared;
-using Renlavex.Cheques.Reportes;
 using InfoCheques;
-using InfoCheques.Documentos.PlantillaLibro;
 
 using DevExpress.XtraBars;
-using CheCore.Excepciones;
-using CheCore.Entidades;
-using CheCore.GestionExportaciones;
 using System.Drawing.Imaging;
-using CheCore.Controles;
 using CrystalDecisions;
 using DevExpress.Utils;
-using CheCore.DataBases;
-using CheCore.GestionAportaciones;
 using BLLCheques;
-using CheCore.Enumeradores;
 namespace Cheques
 {
     public partial class frmReportes : System.Windows.Forms.Form

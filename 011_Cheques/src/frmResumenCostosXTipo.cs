@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Cheques.Reportes.Crystal;
 using SELLERA;
 using InfoCheques;
 using BLLCheques;

@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinGrid;
 using InfoCheques;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using CrystalDecisions.Windows.Forms;
-using Cheques.Formularios;
 
 
 namespace Cheques

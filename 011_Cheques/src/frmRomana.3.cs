@@ -11,7 +11,6 @@ using Infragistics.Win;
 using BLLCheques;
 using InfoCheques;
 using DevExpress.XtraBars;
-using Cheques.Funciones.Caña;
 
 
 namespace Cheques

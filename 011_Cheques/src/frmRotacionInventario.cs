@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Cheques.Financiero;
 using Formularios;
 using Cheques.Properties;
 using Cheques.SrvArticulos;

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using BLLCheques;
-using Componentes.Controles;
-using Componentes.Utilidades;
 using DevExpress.XtraBars.Ribbon;
 using InfoCheques;
 using Infragistics.Win;

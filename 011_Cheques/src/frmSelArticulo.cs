@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using DevExpress.XtraEditors;
-using Presentacion;
 using InfoCheques;
 using BLLCheques;
 

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using InfoCheques;
-using InfoGeneral;
 using Infragistics.Win.Misc;
 
 namespace Cheques

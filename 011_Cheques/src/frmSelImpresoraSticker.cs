@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ModLibreriaImpresion;
 namespace Cheques
 {
     public partial class frmSelImpresoraSticker : Formularios.frmBasicaNew

@@ -1,4 +1,3 @@
-using Herramientas;
 
 namespace Cheques
 {

@@ -1,7 +1,5 @@
 using InfoCheques;
 using BLLCheques;
-using Herramientas;
-using Herramientas.Data;
 using System;
 using System.Collections.Generic;
 using System.Linq;

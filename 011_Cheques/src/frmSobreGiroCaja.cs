@@ -11,16 +11,12 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPivotGrid;
 
 using SELLERA;
-using SELLERA.cs;
 using InfoCheques;
 using BLLCheques;
-using SELLERA.ReportForms;
 using Formularios;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using Introspectors;
-using Infragistics.Win.Formatters;
 
 namespace Cheques
 {

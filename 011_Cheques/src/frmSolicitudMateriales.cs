@@ -9,8 +9,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using BLLCheques;
-using CommonCheques;
-using DevExpress.XtraPrinting;
 using Formularios;
 using InfoCheques;
 using System.Globalization;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using Infragistics.Win.UltraWinGrid;
 using System.Collections.Generic;
-using DevExpress.XtraPrinting;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 

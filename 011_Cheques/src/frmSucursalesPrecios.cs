@@ -9,7 +9,6 @@ using Infragistics.Win.Misc;
 using BLLCheques;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Utilitarios;
 
 namespace Cheques
 {

@@ -6,7 +6,6 @@ using BLLCheques;
 using System.Collections.Generic;
 using InfoCheques;
 using CrystalDecisions.CrystalReports.Engine;
-using Interfases.Reportes;
 
 namespace Cheques
 {

@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinGrid;
 using System.Collections.Generic;
 using InfoCheques;
 using BLLCheques;
-using Cheques.Procesos;
 
 namespace Cheques
 {

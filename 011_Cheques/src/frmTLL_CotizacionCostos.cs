@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using BLLCheques;
 using InfoCheques;
-using SELLERA.Interfaz_Usuario.Utilitarios;
 using System.Drawing;
 using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 

@@ -5,7 +5,6 @@ using BLLCheques;
 using Formularios;
 using Infragistics.Win.UltraWinTabControl;
 using InfoCheques;
-using InfoCheques.CuentasCorrentes;
 using System.ServiceModel;
 using SELLERA;
 

@@ -8,15 +8,11 @@ using InfoCheques;
 using Infragistics.Win.UltraWinGrid;
 using Formularios;
 using Infragistics.Documents.Excel;
-using Infragistics.Win.Printing;
 using CrystalDecisions.CrystalReports.Engine;
-using UtilitariosComponentes;
-using DalnoVo.Utilitarios.Utilidades;
 using System.Linq;
 using Cheques.srvTicket;
 using Cheques.srvContactos;
 using Cheques.srvClientesSoporte;
-using Sistemas;
 
 namespace Cheques
 {

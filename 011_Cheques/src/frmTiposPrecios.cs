@@ -4,7 +4,6 @@ using Formularios;
 using Infragistics.Win.UltraWinGrid;
 using InfoCheques;
 using BLLCheques;
-using Funciones;
 using DevExpress.XtraCharts;
 
 namespace Cheques

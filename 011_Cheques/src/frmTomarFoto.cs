@@ -3,10 +3,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using Cheques.Clases;
-using Cheques.WebCam;
 using Formularios;
-using FormulariosInicio;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 

@@ -5,7 +5,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System.Drawing;
 using DevExpress.XtraCharts;
-using DevExpress.XtraPivotGrid.Customization;
 using DevExpress.XtraNavBar;
 
 namespace Cheques

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using BLLCheques;
-using Cheques.Objetos;
 using Infragistics.Win.Misc;
 
 namespace Cheques

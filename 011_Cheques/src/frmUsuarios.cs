@@ -7,7 +7,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using DLLEncriptacion;
 using Infragistics.Documents.Excel;
-using DevExpress.XtraBars.Docking;
 using System.ServiceModel;
 using BLLCheques;
 using InfoCheques;

@@ -14,8 +14,6 @@ using BLLCheques;
 using Formularios;
 using CrystalDecisions.CrystalReports.Engine;
 using EldeNo;
-using Seguridad;
-using Informacion;
 #endregion
 
 namespace Cheques

@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
 using Infragistics.Win;
-using Infragistics.Win.UltraWinDockManager;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.Misc;
 using Infragistics.Documents.Excel;
@@ -18,7 +16,6 @@ using Infragistics.Win.UltraWinEditors;
 using InfoCheques;
 using BLLCheques;
 
-using VALNEVIO_Tipos;
 using Cheques.Reportes;
 
 namespace Cheques

@@ -10,8 +10,6 @@ using System.Data;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Drawing.Printing;
 using BitMiracle.LibTiff.Classic;
-using Cheques.Controles;
-using EncriptacionDLL.Criptograficos;
 
 namespace Cheques
 {

@@ -9,7 +9,6 @@ using Nini.Config;
 
 using BLLCheques;
 using InfoCheques;
-using Cheques.Datos;
 using DevExpress.UserSkins;
 using Infragistics.Shared;
 using Infragistics.Win;

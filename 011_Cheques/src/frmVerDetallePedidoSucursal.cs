@@ -8,7 +8,6 @@ using Formularios;
 using InfoCheques;
 using System.Linq;
 using Infragistics.Win.UltraWinGrid;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using System.Collections.Generic;
 using System.Data;
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using System.Xml.Serialization;
 using InfoCheques;
-using Infragistics.Win.Printing;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTree;
@@ -11,7 +10,6 @@ using Microsoft.Win32;
 using BLLCheques;
 using Infragistics.Documents.Excel;
 using CrystalDecisions.CrystalReports.Engine;
-using Cheques.AdmonPersonas;
 
 namespace Cheques {
     /// <summary>

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using BLLCheques;
-using GeneralCheques;
 
 
 namespace Cheques
