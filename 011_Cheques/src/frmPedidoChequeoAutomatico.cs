@@ -687,7 +687,7 @@ namespace Cheques
             {
                 BLLCheques.clsTrasladoMercaderia _BllTrasladoMerca = new BLLCheques.clsTrasladoMercaderia();
                 string _Resultado = "";
-                SrvArticulos.ArticulosClient _ProxySrv = InfoCheques.clsWCFUtils.CrearInstanciaSrvArticulos(pInfoSucursal.DireccionWeb);
+                SrvArticulos.ArticulosClient _ProxySrv = clsWCFUtils.CrearInstanciaSrvArticulos(pInfoSucursal.DireccionWeb);
 
                 pnlEnviando.Visible = true;
                 pnlEnviando.Refresh();

@@ -3,7 +3,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
 using System.Windows.Forms;
 using System.ServiceModel;
-using static Cheques.Utilerias.UtilitariosCheques;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win;
 using Formularios;
@@ -181,18 +180,6 @@ namespace Cheques
 
 
         #region Propiedades
-
-        /// <summary>
-        /// Chosen once in the constructor and kept for the form's lifetime. Funciones, Reportes,
-        /// Graficos and ReportesDinamicos are the only values.
-        /// </summary>
-        public enum Tipos
-        {
-            Funciones,
-            Reportes,
-            Graficos,
-            ReportesDinamicos
-        }
 
         private Tipos _TipoPermiso;
 

@@ -9,14 +9,11 @@ using System.Drawing.Printing;
 using DevExpress.XtraCharts;
 using SELLERA;
 using Newtonsoft.Json;
-using static SELLERA.clsWebServicesPuntos;
 
 
 
 
 
-using ServicioFE = FacturaElectronicaCR.Integracion;
-using SerF = FacturaElectronicaCR;
 
 namespace Cheques
 {

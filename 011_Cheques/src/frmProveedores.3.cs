@@ -15,8 +15,6 @@ namespace Cheques
     {
         #region Variables Locales
 
-        public InfoCheques.clsInfoProveedores.TipoProveedor Tipo { get; set; }
-        public String NombreProveedor { get; set; }
         protected Infragistics.Win.UltraWinGrid.UltraGrid dgDatosArticulos;
         private mskEditor txtCtaBancaria;
         private cboCombo cboFormaPago;
@@ -26,14 +24,7 @@ namespace Cheques
         protected UltraGrid dgPromociones;
         protected Infragistics.Win.UltraWinGrid.UltraGrid dgDatosBancos;
 
-        clsInfoProveedores _InfoProveedor;
-        int GIdEmpresa;
-        public bool _Modifico = false;
 
-        int _CantDescuentosArticulos;
-        int _CantDescuentosClasificaciones;
-        int _CantDescuentosProveedores;
-        int _CantPromociones;
 
         #endregion
 

@@ -10,7 +10,6 @@ using Newtonsoft.Json;
 using SELLERA;
 using EldeNo;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Card;
 #endregion
 
 namespace Cheques

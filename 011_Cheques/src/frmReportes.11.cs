@@ -9,11 +9,8 @@ namespace Cheques
   /// Bare report window with no controls of its own; the only resource it holds is the designer
   /// components container.
   /// </summary>
-  public class frmReportes : System.Windows.Forms.Form
+  public partial class frmReportes : System.Windows.Forms.Form
   {
-    // Required designer variable.
-    private System.ComponentModel.IContainer components = null;
-
     /// <summary>
     /// Clean up any resources being used.
     /// </summary>

@@ -19,7 +19,7 @@ namespace Cheques
     public partial class frmTicketLista : frmMantenimientosNew
     {
         private clsInfoEmpresa _InfoEmpresas = clsDatosGlobales.GInfoEmpresa;
-        private clsInfoClientes _InfoClientes = null;
+        private srvClientesSoporte.clsInfoClientes _InfoClientes = null;
 
         public frmTicketLista()
         {

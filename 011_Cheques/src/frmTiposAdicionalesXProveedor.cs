@@ -13,7 +13,6 @@ using Infragistics.Documents.Excel;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraPivotGrid;
 #endregion
 namespace Cheques
