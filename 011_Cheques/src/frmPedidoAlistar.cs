@@ -16,6 +16,7 @@ using Infragistics.Win.UltraWinGrid;
 using BLLCheques;
 using InfoCheques;
 using Microsoft.PointOfService;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

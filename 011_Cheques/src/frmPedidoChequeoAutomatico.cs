@@ -17,7 +17,7 @@ namespace Cheques
 
         InfoCheques.clsInfoComprasVentas _InfoPedido = null;
 
-        int GIdEmpresa = InfoCheques.clsDatosGlobales.GIdEmpresa;
+        int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
 
         bool _Error = false;
 
@@ -29,7 +29,7 @@ namespace Cheques
         string _CodigoAnterior = "";
         bool _CargarImagen = false;
 
-        string GUsuario = InfoCheques.clsDatosGlobales.GUsuario;
+        string GUsuario = clsDatosGlobales.GUsuario;
 
         #endregion
 
@@ -45,9 +45,9 @@ namespace Cheques
 
             // The inherited regenerate button is relabelled and reused as the reset of the check.
             barRegenerar.Caption = "Reiniciar";
-            gboListaArtiPedidos.Visible = InfoCheques.clsDatosGlobales.GConf.MostrarListaArticulosChequeoAutPedido;
-            barVerDetalles.Visibility = InfoCheques.clsDatosGlobales.GConf.MostrarListaArticulosChequeoAutPedido ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
-            barVerDetalles.Caption = InfoCheques.clsDatosGlobales.GConf.MostrarListaArticulosChequeoAutPedido ? "Ocultar Detalles" : "Ver Detalles";
+            gboListaArtiPedidos.Visible = clsDatosGlobales.GConf.MostrarListaArticulosChequeoAutPedido;
+            barVerDetalles.Visibility = clsDatosGlobales.GConf.MostrarListaArticulosChequeoAutPedido ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
+            barVerDetalles.Caption = clsDatosGlobales.GConf.MostrarListaArticulosChequeoAutPedido ? "Ocultar Detalles" : "Ver Detalles";
             
             BotonNuevoVisible= BotonBuscarVisible =
             BotonAgregarVisible= BotonModificarVisible =
@@ -74,7 +74,7 @@ namespace Cheques
 
             _CargarImagen = false;
             _CodigoAnterior = "";
-            picImagen.Image = InfoCheques.clsUtilidades.CargarImagen("blank");
+            picImagen.Image = clsUtilidades.CargarImagen("blank");
             picImagen.Tag = "";
             RecargaDataSet();
             CargarGrid();
@@ -118,8 +118,8 @@ namespace Cheques
             dgDatosArtChequeados.DisplayLayout.Bands[0].Columns["CantChequeadoFinal"].Header.Caption = "Cant. Chequeado";
             // With fractions enabled the format shows whole numbers only; otherwise the configured
             // invoice quantity pattern is used, with mask digits "n" turned into "#" placeholders.
-            dgDatosArtChequeados.DisplayLayout.Bands[0].Columns["CantChequeadoFinal"].Format = InfoCheques.clsDatosGlobales.GConf.HabilitaFracciones ? "###,###,###" : InfoCheques.clsUtilidades.FormatoCantidadFacturas().Replace("n", "#");
-            dgDatosArtChequeados.DisplayLayout.Bands[0].Columns["CantChequeadoFinal"].MaskInput = InfoCheques.clsDatosGlobales.GConf.HabilitaFracciones ? "nnn,nnn,nnn" : InfoCheques.clsUtilidades.FormatoCantidadFacturas();
+            dgDatosArtChequeados.DisplayLayout.Bands[0].Columns["CantChequeadoFinal"].Format = clsDatosGlobales.GConf.HabilitaFracciones ? "###,###,###" : clsUtilidades.FormatoCantidadFacturas().Replace("n", "#");
+            dgDatosArtChequeados.DisplayLayout.Bands[0].Columns["CantChequeadoFinal"].MaskInput = clsDatosGlobales.GConf.HabilitaFracciones ? "nnn,nnn,nnn" : clsUtilidades.FormatoCantidadFacturas();
             dgDatosArtChequeados.DisplayLayout.Bands[0].Columns["CantChequeadoFinal"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
             dgDatosArtChequeados.DisplayLayout.Bands[0].Columns["CantChequeadoFinal"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
             dgDatosArtChequeados.DisplayLayout.Bands[0].Columns["CantChequeadoFinal"].Width = 50;
@@ -168,16 +168,16 @@ namespace Cheques
                 {
                     _Dta = new InfoCheques.clsInfoComprasVentasDetalleFlujo(long.Parse(_Dr["IdDetalle"].ToString()),
                               long.Parse(_Dr["IdCompraVenta"].ToString()), GIdEmpresa, long.Parse(_Dr["Orden"].ToString()),
-                              InfoCheques.clsUtilidades.ValorCelda(_Dr["CanAlistada"].ToString()),
-                              InfoCheques.clsUtilidades.ValorCelda(_Dr["Mayorista"].ToString()), 0,
-                              InfoCheques.clsUtilidades.ValorCelda(_Dr["CantFactura"].ToString()), 
-                              InfoCheques.clsUtilidades.ValorCelda(_Dr["Venta"].ToString()),0,                              
-                              InfoCheques.clsUtilidades.ValorCelda(_Dr["CantFacturaVenta"].ToString()),
+                              clsUtilidades.ValorCelda(_Dr["CanAlistada"].ToString()),
+                              clsUtilidades.ValorCelda(_Dr["Mayorista"].ToString()), 0,
+                              clsUtilidades.ValorCelda(_Dr["CantFactura"].ToString()), 
+                              clsUtilidades.ValorCelda(_Dr["Venta"].ToString()),0,                              
+                              clsUtilidades.ValorCelda(_Dr["CantFacturaVenta"].ToString()),
                               _Dr["Division"].ToString(),
                               (InfoCheques.clsInfoComprasVentasDetalleFlujo.Estados)int.Parse(_Dr["Estado"].ToString()),
                               _Dr["Observaciones"].ToString(), 0,
                               int.Parse(_Dr["CantBultos"].ToString()), DateTime.Now,
-                              InfoCheques.clsDatosGlobales.GUsuario,0,0);
+                              clsDatosGlobales.GUsuario,0,0);
 
                     txtNoBulto.Value = 1;
                     _ObjComprasVentaDtaFlujo.ModificarComprasVentasDetalleFlujo(_Dta);
@@ -187,16 +187,16 @@ namespace Cheques
                 {
                     _Dta = new InfoCheques.clsInfoComprasVentasDetalleFlujo(long.Parse(_Dr["IdDetalle"].ToString()),
                               long.Parse(_Dr["IdCompraVenta"].ToString()), GIdEmpresa, long.Parse(_Dr["Orden"].ToString()),
-                              InfoCheques.clsUtilidades.ValorCelda(_Dr["CanAlistada"].ToString()),
-                              InfoCheques.clsUtilidades.ValorCelda(_Dr["Mayorista"].ToString()), 0,
-                              InfoCheques.clsUtilidades.ValorCelda(_Dr["CantFactura"].ToString()), 
-                              InfoCheques.clsUtilidades.ValorCelda(_Dr["Venta"].ToString()),0,                               
-                              InfoCheques.clsUtilidades.ValorCelda(_Dr["CantFacturaVenta"].ToString()),
+                              clsUtilidades.ValorCelda(_Dr["CanAlistada"].ToString()),
+                              clsUtilidades.ValorCelda(_Dr["Mayorista"].ToString()), 0,
+                              clsUtilidades.ValorCelda(_Dr["CantFactura"].ToString()), 
+                              clsUtilidades.ValorCelda(_Dr["Venta"].ToString()),0,                               
+                              clsUtilidades.ValorCelda(_Dr["CantFacturaVenta"].ToString()),
                               _Dr["Division"].ToString(),
                               (InfoCheques.clsInfoComprasVentasDetalleFlujo.Estados)int.Parse(_Dr["Estado"].ToString()),
                               _Dr["Observaciones"].ToString(), 0,
                               int.Parse(_Dr["CantBultos"].ToString()), DateTime.Now,
-                              InfoCheques.clsDatosGlobales.GUsuario, 0,0);
+                              clsDatosGlobales.GUsuario, 0,0);
 
                     txtNoBulto.Value = 1;
                     _ObjComprasVentaDtaFlujo.ModificarComprasVentasDetalleFlujo(_Dta);
@@ -208,7 +208,7 @@ namespace Cheques
                 txtCodigoArticulo.Text = "";
                 _CargarImagen = false;
                 _CodigoAnterior = "";
-                picImagen.Image = InfoCheques.clsUtilidades.CargarImagen("blank");
+                picImagen.Image = clsUtilidades.CargarImagen("blank");
                 picImagen.Tag = "";
             }
         }
@@ -244,8 +244,8 @@ namespace Cheques
             dgDatosArticulosPedido.DisplayLayout.Bands[0].Columns["DtaDetalle"].Hidden = true;
 
             dgDatosArticulosPedido.DisplayLayout.Bands[0].Columns["Cantidad"].Header.Caption = "Cant. Pedido";
-            dgDatosArticulosPedido.DisplayLayout.Bands[0].Columns["Cantidad"].Format = InfoCheques.clsDatosGlobales.GConf.HabilitaFracciones ? "###,###,###" : InfoCheques.clsUtilidades.FormatoCantidadFacturas().Replace("n", "#");
-            dgDatosArticulosPedido.DisplayLayout.Bands[0].Columns["Cantidad"].MaskInput = InfoCheques.clsDatosGlobales.GConf.HabilitaFracciones ? "nnn,nnn,nnn" : InfoCheques.clsUtilidades.FormatoCantidadFacturas();
+            dgDatosArticulosPedido.DisplayLayout.Bands[0].Columns["Cantidad"].Format = clsDatosGlobales.GConf.HabilitaFracciones ? "###,###,###" : clsUtilidades.FormatoCantidadFacturas().Replace("n", "#");
+            dgDatosArticulosPedido.DisplayLayout.Bands[0].Columns["Cantidad"].MaskInput = clsDatosGlobales.GConf.HabilitaFracciones ? "nnn,nnn,nnn" : clsUtilidades.FormatoCantidadFacturas();
             dgDatosArticulosPedido.DisplayLayout.Bands[0].Columns["Cantidad"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
             dgDatosArticulosPedido.DisplayLayout.Bands[0].Columns["Cantidad"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
             dgDatosArticulosPedido.DisplayLayout.Bands[0].Columns["Cantidad"].Width = 50;
@@ -321,7 +321,7 @@ namespace Cheques
                 // partly checked line is also caught here.
                 if (_CantChequeo > _CantPedido)
                 {
-                    InfoCheques.clsUtilidades.ReproducirSonido(Application.StartupPath + "\\Sonidos\\Error.wav");
+                    clsUtilidades.ReproducirSonido(Application.StartupPath + "\\Sonidos\\Error.wav");
                     new frmMensajes("La Cantidad de Artículos Chequeados es Mayor a la Cantidad del Pedido.",
                                     "Chequeo Pedidos", frmMensajes.eMensajesTipo.Informacion);
                     txtCodigoArticulo.Text = "";
@@ -329,9 +329,9 @@ namespace Cheques
                     txtCantidad.Value = 1;
                     lblCantidad.Text = "1";
                 }
-                else if (InfoCheques.clsDatosGlobales.GConf.FacturarSinNegativos && _CantChequeo+_CantChequeada > _Disponible)
+                else if (clsDatosGlobales.GConf.FacturarSinNegativos && _CantChequeo+_CantChequeada > _Disponible)
                 {
-                    InfoCheques.clsUtilidades.ReproducirSonido(Application.StartupPath + "\\Sonidos\\Error.wav");
+                    clsUtilidades.ReproducirSonido(Application.StartupPath + "\\Sonidos\\Error.wav");
                     new frmMensajes("El Artículo no tiene disponible.",
                                     "Chequeo Pedidos", frmMensajes.eMensajesTipo.Informacion);
                     txtCodigoArticulo.Text = "";
@@ -345,7 +345,7 @@ namespace Cheques
                     // scan, which txtCodigoArticulo_KeyUp records in _CargarImagen; repeated scans
                     // of one article skip the image load. A DBNull photo column is passed on as
                     // null.
-                    if (_CargarImagen) InfoCheques.clsUtilidades.CargarImagen(_Dt.Rows[0]["Foto"].GetType().Name == "DBNull" ? null : (byte[])_Dt.Rows[0]["Foto"], pCodigo, picImagen);
+                    if (_CargarImagen) clsUtilidades.CargarImagen(_Dt.Rows[0]["Foto"].GetType().Name == "DBNull" ? null : (byte[])_Dt.Rows[0]["Foto"], pCodigo, picImagen);
 
                     // Iterates the copied rows but edits the matching live row _Dr1, found again
                     // by IdDetalle and IdCompraVenta, because changes to the copy would not reach
@@ -373,9 +373,9 @@ namespace Cheques
                                         double.Parse(_Dr1["CantChequeoVenta"].ToString()),
                                         double.Parse(_Dr1["CantFacturaVenta"].ToString()), _Dr1["Division"].ToString(),
                                         (InfoCheques.clsInfoComprasVentasDetalleFlujo.Estados)int.Parse(_Dr1["Estado"].ToString()),
-                                        _Dr1["Observaciones"].ToString(), InfoCheques.clsUtilidades.ValorCeldaInt(txtNoBulto.Value.ToString()),
+                                        _Dr1["Observaciones"].ToString(), clsUtilidades.ValorCeldaInt(txtNoBulto.Value.ToString()),
                                         int.Parse(_Dr1["CantBultos"].ToString()), DateTime.Now,
-                                        InfoCheques.clsDatosGlobales.GUsuario, double.Parse(_Dr1["CantChequeadoFinal"].ToString()),
+                                        clsDatosGlobales.GUsuario, double.Parse(_Dr1["CantChequeadoFinal"].ToString()),
                                         double.Parse(_Dr1["CantPorChequear"].ToString()));
 
                         _ObjComprasVentaDtaFlujo.ModificarComprasVentasDetalleFlujo(_Dta);
@@ -398,7 +398,7 @@ namespace Cheques
             {
                 // Unknown code: _Error drives the error picture shown by MostrarImagen.
                 _Error = true;
-                InfoCheques.clsUtilidades.ReproducirSonido(Application.StartupPath + "\\Sonidos\\Error.wav");
+                clsUtilidades.ReproducirSonido(Application.StartupPath + "\\Sonidos\\Error.wav");
                 MostrarImagen();
                 txtCodigoArticulo.Text = "";
                 txtCodigoArticulo.Focus();
@@ -447,7 +447,7 @@ namespace Cheques
                     // The scan covers the whole remaining quantity: only that remainder is
                     // recorded, and the excess is returned to txtCantidad for the next matching
                     // line. Example: remaining 3, scanned 5, records 3 and leaves 2.
-                    if (pCantidad >= InfoCheques.clsUtilidades.ValorCelda(pDr["Cantidad"].ToString()))
+                    if (pCantidad >= clsUtilidades.ValorCelda(pDr["Cantidad"].ToString()))
                     {
                         _Dr["IdCompraVenta"] = long.Parse(pDr["IdCompraVenta"].ToString());
                         _Dr["IdDetalle"] = long.Parse(pDr["IdDetalle"].ToString());
@@ -459,10 +459,10 @@ namespace Cheques
                         _Dr["Codigo"] = pDr["Codigo"].ToString();
                         _Dr["Descripcion"] = pDr["Descripcion"].ToString();
                         _Dr["DArticulo"] = pDr["DArticulo"].ToString();
-                        _Dr["CantChequeadoFinal"] = InfoCheques.clsUtilidades.ValorCelda(pDr["Cantidad"].ToString());
+                        _Dr["CantChequeadoFinal"] = clsUtilidades.ValorCelda(pDr["Cantidad"].ToString());
                         // The order line's own Cantidad is not reduced here; it is removed
                         // instead, because the method returns true.
-                        txtCantidad.Value = (pCantidad - InfoCheques.clsUtilidades.ValorCelda(pDr["Cantidad"].ToString()));
+                        txtCantidad.Value = (pCantidad - clsUtilidades.ValorCelda(pDr["Cantidad"].ToString()));
                         _Dt.Rows.InsertAt(_Dr, 0);
                         dgDatosArtChequeados.UpdateData();
                         dgDatosArtChequeados.ActiveRowScrollRegion.Scroll(Infragistics.Win.UltraWinGrid.RowScrollAction.Top);
@@ -482,7 +482,7 @@ namespace Cheques
                         // Partial scan: the line keeps the difference as its remaining quantity.
                         // Example: remaining 5, scanned 2, leaves 3.
                         _Dr["CantChequeadoFinal"] = pCantidad;
-                        pDr["Cantidad"] = InfoCheques.clsUtilidades.ValorCelda(pDr["Cantidad"].ToString()) - pCantidad;
+                        pDr["Cantidad"] = clsUtilidades.ValorCelda(pDr["Cantidad"].ToString()) - pCantidad;
                         _Dt.Rows.InsertAt(_Dr, 0);
                         dgDatosArtChequeados.UpdateData();
                         dgDatosArtChequeados.ActiveRowScrollRegion.Scroll(Infragistics.Win.UltraWinGrid.RowScrollAction.Top);
@@ -500,11 +500,11 @@ namespace Cheques
 
                 // The remaining quantity is only reduced when it covers the scan; once it reaches
                 // 0 the line is flagged for removal.
-                if (pCantidad <= InfoCheques.clsUtilidades.ValorCelda(pDr["Cantidad"].ToString()))
+                if (pCantidad <= clsUtilidades.ValorCelda(pDr["Cantidad"].ToString()))
                 {
-                    pDr["Cantidad"] = InfoCheques.clsUtilidades.ValorCelda(pDr["Cantidad"].ToString()) - pCantidad;
+                    pDr["Cantidad"] = clsUtilidades.ValorCelda(pDr["Cantidad"].ToString()) - pCantidad;
                     dgDatosArticulosPedido.UpdateData();
-                    if (InfoCheques.clsUtilidades.ValorCelda(pDr["Cantidad"].ToString()) == 0) _FilaNueva = true;
+                    if (clsUtilidades.ValorCelda(pDr["Cantidad"].ToString()) == 0) _FilaNueva = true;
                 }
             }
 
@@ -519,7 +519,7 @@ namespace Cheques
             pDr["CantChequeadoFinal"] = _CantChequeadaFinal;
             // Pending equals the prepared quantity (CanAlistada) minus everything checked, so it
             // can go negative if more is checked than was prepared.
-            pDr["CantPorChequear"] = InfoCheques.clsUtilidades.ValorCelda(pDr["CanAlistada"].ToString()) - _CantChequeadaFinal;
+            pDr["CantPorChequear"] = clsUtilidades.ValorCelda(pDr["CanAlistada"].ToString()) - _CantChequeadaFinal;
 
             return _FilaNueva;
         }
@@ -572,8 +572,8 @@ namespace Cheques
                 if (!VerificaControles()) return;               
 
                 _ListaCompraVenta = _ObjComprasVentas.FacturarPedidos(GIdEmpresa, _InfoPedido, 
-                    InfoCheques.clsDatosGlobales.GConf, InfoCheques.clsDatosGlobales.GNumCaja, 
-                    InfoCheques.clsDatosGlobales.GUsuario);
+                    clsDatosGlobales.GConf, clsDatosGlobales.GNumCaja, 
+                    clsDatosGlobales.GUsuario);
 
                 if (_ListaCompraVenta.Count > 0)
                 {
@@ -595,16 +595,16 @@ namespace Cheques
                                 // on, this workstation's ModoContingencia parameter is "S", and
                                 // the invoice is for the default customer; such sales skip
                                 // submission.
-                                bool _ModoContingenciaOffline = (InfoCheques.clsDatosGlobales.GConf.FacturacionElectronica
-                                                    && (clsParamsEquipo.ObtenerValorUsuario("ModoContingencia", "N") == "S" && _InfoCompraVenta.IdProveedor == InfoCheques.clsDatosGlobales.GConf.CodClienteDefecto));
+                                bool _ModoContingenciaOffline = (clsDatosGlobales.GConf.FacturacionElectronica
+                                                    && (clsParamsEquipo.ObtenerValorUsuario("ModoContingencia", "N") == "S" && _InfoCompraVenta.IdProveedor == clsDatosGlobales.GConf.CodClienteDefecto));
 
-                                if (InfoCheques.clsDatosGlobales.GConf.FacturacionElectronica && !_ModoContingenciaOffline)
+                                if (clsDatosGlobales.GConf.FacturacionElectronica && !_ModoContingenciaOffline)
                                 {
                                     // DoEvents lets the waiting panel paint before the blocking
                                     // submission call.
                                     pnlEnviandoHacienda.Visible = true;
                                     Application.DoEvents();
-                                    InfoCheques.clsUtilFacElectronica.EnviarFacturacionElectronica(GIdEmpresa, _InfoCompraVenta.IdCompraVenta,
+                                    clsUtilFacElectronica.EnviarFacturacionElectronica(GIdEmpresa, _InfoCompraVenta.IdCompraVenta,
                                         InfoCheques.clsInfoComprasVentas.Tipos.Venta, false, 0, true);
                                     pnlEnviandoHacienda.Visible = false;
                                 }
@@ -612,8 +612,8 @@ namespace Cheques
                                 // number only produces a notice; the returned flag is not used
                                 // here.
                                 ValidarImpresionFacturaElectronica(true, _InfoCompraVenta);
-                                InfoCheques.clsUtilidades.ImprimirDocumentoFacturacion(this, _InfoCompraVenta.IdCompraVenta,
-                                    InfoCheques.clsInfoComprasVentas.Tipos.Venta, false, false, InfoCheques.clsDatosGlobales.GConf);
+                                clsUtilidades.ImprimirDocumentoFacturacion(this, _InfoCompraVenta.IdCompraVenta,
+                                    InfoCheques.clsInfoComprasVentas.Tipos.Venta, false, false, clsDatosGlobales.GConf);
 
                                 InfoCheques.clsInfoProveedores _Pro = new BLLCheques.clsProveedores().CargarProveedor(
                                     InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, _InfoCompraVenta.IdProveedor);
@@ -622,7 +622,7 @@ namespace Cheques
                                 // built from the first row of their pending procedures with amount
                                 // 0 when there are none, and its report is printed directly.
                                 if (_Pro != null && _Pro.Tramites != string.Empty && 
-                                    InfoCheques.clsDatosGlobales.GConf.EjecutarTramiteEnVenta)
+                                    clsDatosGlobales.GConf.EjecutarTramiteEnVenta)
                                 {
                                     DataTable _DtTramites = new BLLCheques.clsComprasVentas().ComprasVentasCargarTramites(GIdEmpresa,
                                         "", _Pro.IdProveedor).Tables[0];
@@ -631,7 +631,7 @@ namespace Cheques
                                     InfoCheques.clsInfoTramites _InfoTramite = new InfoCheques.clsInfoTramites(
                                         GIdEmpresa, _Pro.IdProveedor, _DtTramites.Rows.Count > 0 ?
                                         double.Parse(_DtTramites.Rows[0]["Monto"].ToString()) : 0,
-                                        _InfoCompraVenta.Fecha, InfoCheques.clsDatosGlobales.GUsuario);
+                                        _InfoCompraVenta.Fecha, clsDatosGlobales.GUsuario);
 
                                     _BllTramites.InsertarTramites(_InfoTramite,
                                         _DtTramites.Rows.Count > 0 ? _DtTramites.Rows[0]["IdsCompraVenta"].ToString().Split(',') : string.Empty.Split(','),
@@ -642,15 +642,15 @@ namespace Cheques
 
                                     _Rpt.SetDataSource(_DsTramites.Tables[0]);
 
-                                    InfoCheques.clsUtilidades.ImprimirDirecto(_Rpt);
+                                    clsUtilidades.ImprimirDirecto(_Rpt);
                                 }
 
                                 break;
 
                             case InfoCheques.clsInfoComprasVentas.Tipos.VentaMayorista:
                                 _Etiqueta = "Ventas Mayoristas";
-                                InfoCheques.clsUtilidades.ImprimirDocumentoFacturacion(this, _InfoCompraVenta.IdCompraVenta,
-                                    InfoCheques.clsInfoComprasVentas.Tipos.VentaMayorista, false, false, InfoCheques.clsDatosGlobales.GConf);
+                                clsUtilidades.ImprimirDocumentoFacturacion(this, _InfoCompraVenta.IdCompraVenta,
+                                    InfoCheques.clsInfoComprasVentas.Tipos.VentaMayorista, false, false, clsDatosGlobales.GConf);
                                 break;
                         }
 
@@ -692,14 +692,14 @@ namespace Cheques
                 pnlEnviando.Visible = true;
                 pnlEnviando.Refresh();
 
-                if (InfoCheques.clsDatosGlobales.GConf.CodClienteCentral.Trim() == "")
+                if (clsDatosGlobales.GConf.CodClienteCentral.Trim() == "")
                 {
                     pnlEnviando.Visible = false;
                     return false;
                 }
 
                 InfoCheques.clsInfoProveedores _ProSucursal;
-                _ProSucursal = _ProxySrv.GetInfoProveedorXCodigo(InfoCheques.clsDatosGlobales.GConf.CodClienteCentral);
+                _ProSucursal = _ProxySrv.GetInfoProveedorXCodigo(clsDatosGlobales.GConf.CodClienteCentral);
 
                 if (_ProSucursal == null)
                 {
@@ -723,7 +723,7 @@ namespace Cheques
                         InfoCheques.clsInfoTrasladoMercaderia.Tipos.SalidaCentral,
                         pInfoCompraVenta.IdCompraVenta,
                         InfoCheques.clsInfoTrasladoMercaderia.Estados.Activo,
-                        InfoCheques.clsDatosGlobales.GUsuario, -1, pInfoCompraVenta.NumeroFactura));
+                        clsDatosGlobales.GUsuario, -1, pInfoCompraVenta.NumeroFactura));
 
                     pnlEnviando.Visible = false;
                     return true;
@@ -798,7 +798,7 @@ namespace Cheques
                     ((Timer)s).Stop();
                     pcError.Visible = false;
                     picImagen.Visible = true;
-                    picImagen.Image = InfoCheques.clsUtilidades.CargarImagen("blank");
+                    picImagen.Image = clsUtilidades.CargarImagen("blank");
                     picImagen.Tag = "";
                     _CodigoAnterior = "";
                 };
@@ -848,7 +848,7 @@ namespace Cheques
         {
             frmBusqueda _frmBusqueda = new frmBusqueda("Pedidos", _ObjComprasVentas.BusquedaComprasVentas(GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.Pedido, 
                 InfoCheques.clsInfoComprasVentas.Estados.VerificadoTotal, "", false, 
-                !InfoCheques.clsDatosGlobales.GConf.IncluirPrepedidoMayo));
+                !clsDatosGlobales.GConf.IncluirPrepedidoMayo));
             _frmBusqueda.ShowDialog();
 
             if (_frmBusqueda.FilaSeleccionada != null)
@@ -915,12 +915,12 @@ namespace Cheques
         /// </summary>
         private void btnNuevoBulto_Click(object sender, EventArgs e)
         {
-            InfoCheques.ZebraPrint.ImprimirEtiquetaBulto(InfoCheques.clsUtilidades.ValorCeldaInt(txtNoBulto.Value.ToString()),
+            ZebraPrint.ImprimirEtiquetaBulto(clsUtilidades.ValorCeldaInt(txtNoBulto.Value.ToString()),
             _InfoProveedores != null ? _InfoProveedores.NombreProveedor : "", txtPedido.Text,
             _InfoProveedores != null ? _InfoProveedores.Direccion : "",
             _InfoProveedores != null ? _InfoProveedores.Transporte : "", GUsuario, "0", 1);
 
-            txtNoBulto.Value = InfoCheques.clsUtilidades.ValorCeldaInt(txtNoBulto.Value.ToString()) + 1;
+            txtNoBulto.Value = clsUtilidades.ValorCeldaInt(txtNoBulto.Value.ToString()) + 1;
             txtCodigoArticulo.Focus();
         }
 
@@ -961,7 +961,7 @@ namespace Cheques
             {
                 if (txtCodigoArticulo.Text == "") return;
 
-                txtCodigoArticulo.Text = InfoCheques.clsUtilidades.LimpiarTextoLectorCodigoBarras(txtCodigoArticulo.Text);
+                txtCodigoArticulo.Text = clsUtilidades.LimpiarTextoLectorCodigoBarras(txtCodigoArticulo.Text);
 
                 if (_CodigoAnterior == txtCodigoArticulo.Text)
                 {
@@ -987,7 +987,7 @@ namespace Cheques
             {
                 if (txtPedido.Text == "") return;
 
-                txtPedido.Text = InfoCheques.clsUtilidades.LimpiarTextoLectorCodigoBarras(txtPedido.Text);
+                txtPedido.Text = clsUtilidades.LimpiarTextoLectorCodigoBarras(txtPedido.Text);
 
                 string[] _Serie = txtPedido.Text.Split('%');
 
@@ -996,7 +996,7 @@ namespace Cheques
 
                 if (_InfoPedido != null)
                 {
-                    if (InfoCheques.clsDatosGlobales.GConf.IncluirPrepedidoMayo)
+                    if (clsDatosGlobales.GConf.IncluirPrepedidoMayo)
                     {
                         if (_InfoPedido.Estado != InfoCheques.clsInfoComprasVentas.Estados.VerificadoTotal)
                         {

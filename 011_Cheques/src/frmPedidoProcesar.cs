@@ -12,6 +12,7 @@ using Infragistics.Win;
 using System.Windows.Forms;
 using BLLCheques;
 using SELLERA;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

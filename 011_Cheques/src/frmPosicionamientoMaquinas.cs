@@ -19,7 +19,7 @@ namespace Cheques
         bool _AsignaraPosicionLimpia;
         long _IdMaquinaAnterior;
         InfoCheques.clsInfoLLPosicionamiento _InfoPosicionamiento = new InfoCheques.clsInfoLLPosicionamiento();
-        int GIdEmpresa = InfoCheques.clsDatosGlobales.GIdEmpresa;
+        int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
         bool _CompletaProceso = false;
         bool _EsMover = false;
 
@@ -506,7 +506,7 @@ namespace Cheques
                                 _InfoLLMovimientos = new InfoCheques.clsInfoLLMovimientos(-1, GIdEmpresa, oewewLlantas.InfoLlanta.IdLlanta,
                                                                         _IdMaquina, _InfoPosicionamiento.Eje,
                                                                         _InfoPosicionamiento.Posicion, InfoCheques.clsInfoLLMovimientos.TipoMovimiento.Compra,
-                                                                        fqw.Fecha, InfoCheques.clsDatosGlobales.GUsuario, fqw.Observaciones, fqw.Fecha,
+                                                                        fqw.Fecha, clsDatosGlobales.GUsuario, fqw.Observaciones, fqw.Fecha,
                                                                         (int)InfoCheques.clsInfoLLMovimientos.Estados.Compra, 0, 0, true);
 
                                 ModificarEstado(oewewLlantas.InfoLlanta.IdLlanta, Estados.Asignada, _InfoLLMovimientos);
@@ -543,7 +543,7 @@ namespace Cheques
                         _InfoLLMovimientos = new InfoCheques.clsInfoLLMovimientos(-1, GIdEmpresa, _IdLlantaEnPosicion,
                                                      _IdMaquina, int.Parse(_BotonActivo.Tag.ToString().Substring(0, 1).ToString()),
                                                      int.Parse(_BotonActivo.Tag.ToString().Substring(2, 1).ToString()), InfoCheques.clsInfoLLMovimientos.TipoMovimiento.Compra,
-                                                     rr.Fecha, InfoCheques.clsDatosGlobales.GUsuario, rr.Observaciones, rr.Fecha,
+                                                     rr.Fecha, clsDatosGlobales.GUsuario, rr.Observaciones, rr.Fecha,
                                                      (int)InfoCheques.clsInfoLLMovimientos.Estados.Recauche, 0, 0, true);
 
                         ModificarEstado(_IdLlantaEnPosicion, Estados.Recauche, _InfoLLMovimientos);
@@ -577,7 +577,7 @@ namespace Cheques
                         _InfoLLMovimientos = new InfoCheques.clsInfoLLMovimientos(-1, GIdEmpresa, _IdLlantaEnPosicion,
                                                      _IdMaquina, int.Parse(_BotonActivo.Tag.ToString().Substring(0, 1).ToString()),
                                                      int.Parse(_BotonActivo.Tag.ToString().Substring(2, 1).ToString()), InfoCheques.clsInfoLLMovimientos.TipoMovimiento.Salida,
-                                                     ruruur.Fecha, InfoCheques.clsDatosGlobales.GUsuario, ruruur.Observaciones, ruruur.Fecha,
+                                                     ruruur.Fecha, clsDatosGlobales.GUsuario, ruruur.Observaciones, ruruur.Fecha,
                                                      (int)InfoCheques.clsInfoLLMovimientos.Estados.Desecho, 0, 0, true);
 
                         ModificarEstado(_IdLlantaEnPosicion, Estados.Desecho, _InfoLLMovimientos);
@@ -608,7 +608,7 @@ namespace Cheques
                         _InfoLLMovimientos = new InfoCheques.clsInfoLLMovimientos(-1, GIdEmpresa, _IdLlantaEnPosicion,
                                                      _IdMaquina, int.Parse(_BotonActivo.Tag.ToString().Substring(0, 1).ToString()),
                                                      int.Parse(_BotonActivo.Tag.ToString().Substring(2, 1).ToString()), InfoCheques.clsInfoLLMovimientos.TipoMovimiento.Compra,
-                                                     ruruur.Fecha, InfoCheques.clsDatosGlobales.GUsuario, ruruur.Observaciones, ruruur.Fecha,
+                                                     ruruur.Fecha, clsDatosGlobales.GUsuario, ruruur.Observaciones, ruruur.Fecha,
                                                      (int)InfoCheques.clsInfoLLMovimientos.Estados.Reparacion, 0, 0, true);
 
                         // A repair only changes the status and records a movement. The slot is not
@@ -636,7 +636,7 @@ namespace Cheques
                         _InfoLLMovimientos = new InfoCheques.clsInfoLLMovimientos(-1, GIdEmpresa, _IdLlantaEnPosicion,
                                                      _IdMaquina, int.Parse(_BotonActivo.Tag.ToString().Substring(0, 1).ToString()),
                                                      int.Parse(_BotonActivo.Tag.ToString().Substring(2, 1).ToString()), InfoCheques.clsInfoLLMovimientos.TipoMovimiento.Salida,
-                                                     ruruur.Fecha, InfoCheques.clsDatosGlobales.GUsuario, ruruur.Observaciones, ruruur.Fecha,
+                                                     ruruur.Fecha, clsDatosGlobales.GUsuario, ruruur.Observaciones, ruruur.Fecha,
                                                      (int)InfoCheques.clsInfoLLMovimientos.Estados.Inventario, 0, 0, true);
 
                         ModificarEstado(_IdLlantaEnPosicion, Estados.Inventario, _InfoLLMovimientos);
@@ -743,7 +743,7 @@ namespace Cheques
                     _InfoLLMovimientos = new InfoCheques.clsInfoLLMovimientos();
                     _InfoLLMovimientos = new InfoCheques.clsInfoLLMovimientos(-1, GIdEmpresa, pIdLlantaAsignar,
                                                  _IdMaquina, int.Parse(pPosicionAsignar.Tag.ToString().Substring(0, 1).ToString()),
-                                                 int.Parse(pPosicionAsignar.Tag.ToString().Substring(2, 1).ToString()), InfoCheques.clsInfoLLMovimientos.TipoMovimiento.Compra, dasr.Fecha, InfoCheques.clsDatosGlobales.GUsuario, dasr.Observaciones, dasr.Fecha, 
+                                                 int.Parse(pPosicionAsignar.Tag.ToString().Substring(2, 1).ToString()), InfoCheques.clsInfoLLMovimientos.TipoMovimiento.Compra, dasr.Fecha, clsDatosGlobales.GUsuario, dasr.Observaciones, dasr.Fecha, 
                                                  (int)this._Opcion,
                                                  0, 0, true);
 

@@ -6,6 +6,7 @@ using Formularios;
 using BLLCheques;
 using InfoCheques;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -897,10 +897,10 @@ namespace Cheques
                         Frm = new frmListaPreciosxCliente();
                         break;
                     case "mnuPrePedido":
-                        Frm = new frmComprasVentasInventario(null, Cheques.InfoCheques.clsInfoComprasVentas.Tipos.ProFormaVenta, InfoCheques.clsInfoArticulos.Tipos.Todos, false);
+                        Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.ProFormaVenta, InfoCheques.clsInfoArticulos.Tipos.Todos, false);
                         break;
                     case "mnuListaPrePedidos":
-                        Frm = new frmListaFacturas(Cheques.InfoCheques.clsInfoComprasVentas.Tipos.ProFormaVenta);
+                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.ProFormaVenta);
                         break;
                     case "mnuProcesarPedido":
                         Frm = new frmPedidoAlistar();
@@ -1451,7 +1451,7 @@ namespace Cheques
                         Frm = new frmControlPlanilla();
                         break;
                     case "mnuRHPersona":
-                        Frm = new frmBIO_Persona(Cheques.InfoCheques.clsInfoBIO_Persona.Pantalla.Empleado);
+                        Frm = new frmBIO_Persona(InfoCheques.clsInfoBIO_Persona.Pantalla.Empleado);
                         break;
                     case "mnuRegistroTemperatura":
                         Frm = new frmRegistroTemperatura();
@@ -2223,7 +2223,7 @@ namespace Cheques
                                 Frm = new frmBIO_Maquinas();
                                 break;
                             case "mnuBIOPersona":
-                                Frm = new frmBIO_Persona(Cheques.InfoCheques.clsInfoBIO_Persona.Pantalla.Reloj);
+                                Frm = new frmBIO_Persona(InfoCheques.clsInfoBIO_Persona.Pantalla.Reloj);
                                 break;
                             case "mnuBIOInsumos":
                                 Frm = new frmBioInsumos();

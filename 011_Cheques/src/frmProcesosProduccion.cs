@@ -5,6 +5,7 @@ using Formularios;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using InfoCheques;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -4,6 +4,7 @@ using Formularios;
 using Infragistics.Win.UltraWinGrid;
 using InfoCheques;
 using BLLCheques;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques {
     public partial class frmProductores : frmMantenimientosNew {

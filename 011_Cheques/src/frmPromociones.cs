@@ -5,6 +5,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
 using System.Data.SqlClient;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 
 

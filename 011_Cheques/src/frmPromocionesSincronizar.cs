@@ -10,6 +10,7 @@ using InfoCheques;
 using BLLCheques;
 using Formularios;
 using System.ComponentModel;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

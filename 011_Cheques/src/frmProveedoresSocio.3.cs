@@ -9,6 +9,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System.IO;
 using System.Diagnostics;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 #endregion Using
 

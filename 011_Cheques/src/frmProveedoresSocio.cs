@@ -19,6 +19,7 @@ namespace Cheques
 {
 
     using DevExpress.XtraEditors;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
     /// <summary>
     ///     Class frmProveedoresSocio.

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraEditors;
 using Formularios;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -17,7 +17,7 @@ namespace Cheques
         string _NumRecibo = "";
         bool _EsBusqueda = false;
         private bool _PermisoBancos = false;
-        string GUsuario = BLLCheques.clsDatosGlobales.GUsuario;
+        string GUsuario = clsDatosGlobales.GUsuario;
         #endregion
         #region Eventos de la Pantalla
 
@@ -366,7 +366,7 @@ namespace Cheques
                     pInfoCorreo.CuerpoCorreo = "Se adjunta Documento. \n \n Muchas Gracias.";
                     pInfoCorreo.NombreArchivo = "Recibo No." + row.Cells["NumRecibo"].Text;
                     pInfoCorreo.InfoEmpresa = clsDatosGlobales.GInfoEmpresa;
-                    pInfoCorreo.Usuario = BLLCheques.clsDatosGlobales.GUsuario;
+                    pInfoCorreo.Usuario = clsDatosGlobales.GUsuario;
 
                     var reporteReciboFacturas = ComprasVentas.ReporteRecibosFacturas(GIdEmpresa, row.Cells["NumRecibo"].Value.ToString());
                     // The invoice subreport needs its own data source. Without this step it
@@ -408,7 +408,7 @@ namespace Cheques
             pInfoCorreo.CuerpoCorreo = "Se adjunta Documento. \n \n Muchas Gracias.";
             pInfoCorreo.NombreArchivo = "Recibo No." + row.Cells["NumRecibo"].Text;
             pInfoCorreo.InfoEmpresa = clsDatosGlobales.GInfoEmpresa;
-            pInfoCorreo.Usuario = BLLCheques.clsDatosGlobales.GUsuario;
+            pInfoCorreo.Usuario = clsDatosGlobales.GUsuario;
             Reporte.InfoCorreoElectronico = pInfoCorreo;
             Reporte.TiposDatosCorreo = InfoCheques.clsInfoConfiguracionCorreos.Tipos.RecibosCobro;
             Reporte.Show();
@@ -434,7 +434,7 @@ namespace Cheques
 
             
             BLLCheques.clsProveedores proveedor = new BLLCheques.clsProveedores();
-            InfoCheques.clsInfoProveedores infoProveedor = proveedor.CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, BLLCheques.clsDatosGlobales.GIdEmpresa, Int64.Parse(row.Cells["IdProveedor"].Text));
+            InfoCheques.clsInfoProveedores infoProveedor = proveedor.CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, clsDatosGlobales.GIdEmpresa, Int64.Parse(row.Cells["IdProveedor"].Text));
 
             
             InfoCheques.clsInfoCorreoElectronico pInfoCorreo = new clsInfoCorreoElectronico();
@@ -446,7 +446,7 @@ namespace Cheques
                 pInfoCorreo.CuerpoCorreo = "Se adjunta Documento. \n \n Muchas Gracias.";
                 pInfoCorreo.NombreArchivo = "Recibo No." + row.Cells["NumRecibo"].Text;
                 pInfoCorreo.InfoEmpresa = clsDatosGlobales.GInfoEmpresa;
-                pInfoCorreo.Usuario = BLLCheques.clsDatosGlobales.GUsuario;                                
+                pInfoCorreo.Usuario = clsDatosGlobales.GUsuario;                                
             }
             frmEnvioCorreoElectronicoGeneral frmEnvioCorreo = new frmEnvioCorreoElectronicoGeneral(ReporteReciboCxC,
                 pInfoCorreo, new BLLCheques.clsConfiguracionCorreos().CargarConfiguracionCorreos(GIdEmpresa, InfoCheques.clsInfoConfiguracionCorreos.Tipos.RecibosCobro));

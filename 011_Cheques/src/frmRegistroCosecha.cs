@@ -5,6 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 namespace Cheques
 {
     public class frmRegistroCosecha : Formularios.frmMantenimientosSGridNew
@@ -58,13 +59,13 @@ namespace Cheques
         private txtNumerico txtInicioMotor;
         private txtNumerico txtFinElevador;
         private txtNumerico txtInicioElevador;
-        private int GIdEmpresa = BLLCheques.clsDatosGlobales.GIdEmpresa;
+        private int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
         /// <summary>
         /// Read once when the form is built, so a permission change takes effect only when the form
         /// is reopened. It decides both the approval checkbox and the approval flag saved by
         /// Agregar and Modificar.
         /// </summary>
-        private bool _EsUsuarioAprobador = new BLLCheques.clsUsuarios().ExistePermisosUsuario( BLLCheques.clsDatosGlobales.GUsuario, 0, "mnuAprobacionRegistros");
+        private bool _EsUsuarioAprobador = new BLLCheques.clsUsuarios().ExistePermisosUsuario( clsDatosGlobales.GUsuario, 0, "mnuAprobacionRegistros");
         private long _IdCosecha = -1;
         /// <summary>
         /// System.ComponentModel.Container
@@ -323,7 +324,7 @@ namespace Cheques
             _InfoCosecha = new InfoCheques.clsInfoFCCosecha(GIdEmpresa, dtpFecha.DateTime, int.Parse(this.txtInicioElevador.Value.ToString()), int.Parse(this.txtFinElevador.Value.ToString()),
                               int.Parse(this.txtInicioMotor.Value.ToString()), int.Parse(this.txtFinMotor.Value.ToString()), long.Parse(this.txtMaquina.Tag.ToString()),
                               long.Parse(this.txtCodCliente.Tag.ToString()), ckCuchillas.Checked, ckEngraso.Checked, ckFiltros.Checked, ckRadiador.Checked,
-                             (InfoCheques.clsInfoFCCosecha.EfectividadAcarreo)int.Parse(this.cboAcarreoTractores.Value.ToString()), (InfoCheques.clsInfoFCCosecha.EfectividadAcarreo)int.Parse(this.cboAcarreoCamiones.Value.ToString()), (InfoCheques.clsInfoFCCosecha.CantidadPiedra)int.Parse(this.cboPiedra.Value.ToString()),ckAprobado.Checked,BLLCheques.clsDatosGlobales.GUsuario);
+                             (InfoCheques.clsInfoFCCosecha.EfectividadAcarreo)int.Parse(this.cboAcarreoTractores.Value.ToString()), (InfoCheques.clsInfoFCCosecha.EfectividadAcarreo)int.Parse(this.cboAcarreoCamiones.Value.ToString()), (InfoCheques.clsInfoFCCosecha.CantidadPiedra)int.Parse(this.cboPiedra.Value.ToString()),ckAprobado.Checked,clsDatosGlobales.GUsuario);
 
             
       //cargo los lotes
@@ -357,7 +358,7 @@ namespace Cheques
             _InfoCosecha = new InfoCheques.clsInfoFCCosecha(_InfoCosecha.IdCosecha,GIdEmpresa, dtpFecha.DateTime, int.Parse(this.txtInicioElevador.Value.ToString()), int.Parse(this.txtFinElevador.Value.ToString()),
                               int.Parse(this.txtInicioMotor.Value.ToString()), int.Parse(this.txtFinMotor.Value.ToString()), long.Parse(this.txtMaquina.Tag.ToString()),
                               long.Parse(this.txtCodCliente.Tag.ToString()), ckCuchillas.Checked, ckEngraso.Checked, ckFiltros.Checked, ckRadiador.Checked,
-                             (InfoCheques.clsInfoFCCosecha.EfectividadAcarreo)int.Parse(this.cboAcarreoTractores.Value.ToString()), (InfoCheques.clsInfoFCCosecha.EfectividadAcarreo)int.Parse(this.cboAcarreoCamiones.Value.ToString()), (InfoCheques.clsInfoFCCosecha.CantidadPiedra)int.Parse(this.cboPiedra.Value.ToString()), ckAprobado.Checked, BLLCheques.clsDatosGlobales.GUsuario);
+                             (InfoCheques.clsInfoFCCosecha.EfectividadAcarreo)int.Parse(this.cboAcarreoTractores.Value.ToString()), (InfoCheques.clsInfoFCCosecha.EfectividadAcarreo)int.Parse(this.cboAcarreoCamiones.Value.ToString()), (InfoCheques.clsInfoFCCosecha.CantidadPiedra)int.Parse(this.cboPiedra.Value.ToString()), ckAprobado.Checked, clsDatosGlobales.GUsuario);
 
             
             //cargo los lotes
@@ -392,20 +393,20 @@ namespace Cheques
             // machine is checked first, so its error is shown first.
             if (Utilidades.clsUtilidades.ControlVacio(this.txtMaquina))
             {
-                Formularios.frmMensajes fMessage = new Formularios.frmMensajes("La Máquina es requerida.", this.Text, Formularios.frmMensajes.eMensajesTipo.Informacion);
+                frmMensajes fMessage = new frmMensajes("La Máquina es requerida.", this.Text, frmMensajes.eMensajesTipo.Informacion);
                 this.btnBuscarMaquina.Focus();
                 return false;
             }
             if (Utilidades.clsUtilidades.ControlVacio(this.txtCodCliente))
             {
-                Formularios.frmMensajes fMessage = new Formularios.frmMensajes("La Finca es requerida.", this.Text, Formularios.frmMensajes.eMensajesTipo.Informacion);
+                frmMensajes fMessage = new frmMensajes("La Finca es requerida.", this.Text, frmMensajes.eMensajesTipo.Informacion);
                 this.txtCodCliente.Focus();
                 return false;
             }
 
             if (Utilidades.clsUtilidades.ControlVacio(this.txtLotes))
             {
-                Formularios.frmMensajes fMessage = new Formularios.frmMensajes("Debe seleccionar al menos un lote.", this.Text, Formularios.frmMensajes.eMensajesTipo.Informacion);
+                frmMensajes fMessage = new frmMensajes("Debe seleccionar al menos un lote.", this.Text, frmMensajes.eMensajesTipo.Informacion);
                 this.btnBuscarLotes.Focus();
                 return false;
             }
@@ -414,9 +415,9 @@ namespace Cheques
             if (esAgregar)
             {
                 BLLCheques.clsFCCosecha BllCosecha  = new BLLCheques.clsFCCosecha();
-                if (BllCosecha.ExisteFCCosecha(this.dtpFecha.DateTime, BLLCheques.clsDatosGlobales.GIdEmpresa, long.Parse(this.txtMaquina.Tag.ToString()) ))
+                if (BllCosecha.ExisteFCCosecha(this.dtpFecha.DateTime, clsDatosGlobales.GIdEmpresa, long.Parse(this.txtMaquina.Tag.ToString()) ))
                 {
-                    Formularios.frmMensajes fMsg = new Formularios.frmMensajes("Ya existe un registro para la fecha y máquina seleccionados .", this.Text, Formularios.frmMensajes.eMensajesTipo.Informacion);
+                    frmMensajes fMsg = new frmMensajes("Ya existe un registro para la fecha y máquina seleccionados .", this.Text, frmMensajes.eMensajesTipo.Informacion);
                     return false;
                 }
             }
@@ -436,7 +437,7 @@ namespace Cheques
                 if (Utilidades.clsUtilidades.ControlVacio(Fila.Cells["SistemaAveria"]))
                 {
                     Utilidades.clsUtilidades.SetFocus(dgDatosInsumos, Fila.Cells["SistemaAveria"]);
-                    Formularios.frmMensajes f = new Formularios.frmMensajes("El Sistema de Avería es requerido para todas las líneas.", "Sistemas de Averías", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                    frmMensajes f = new frmMensajes("El Sistema de Avería es requerido para todas las líneas.", "Sistemas de Averías", frmMensajes.eMensajesTipo.Informacion);
                     return false;
                 }
             }
@@ -453,7 +454,7 @@ namespace Cheques
             if (!VerificaControles()) return;
             this.Modificar();
             new BLLCheques.clsFCCosecha().AprobarFCCosecha(_InfoCosecha.IdCosecha, GIdEmpresa);
-            Formularios.frmMensajes f = new Formularios.frmMensajes("Aprobación realizada con éxito", "Aprobación", Formularios.frmMensajes.eMensajesTipo.Informacion);
+            frmMensajes f = new frmMensajes("Aprobación realizada con éxito", "Aprobación", frmMensajes.eMensajesTipo.Informacion);
             this.Close();
               
         }
@@ -507,7 +508,7 @@ namespace Cheques
                         {
                             // For an unknown code, the code, name and lots are cleared, and focus
                             // returns to the code box.
-                            Formularios.frmMensajes msg = new Formularios.frmMensajes("El código ingresado no existe por favor verifique.", "Información", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                            frmMensajes msg = new frmMensajes("El código ingresado no existe por favor verifique.", "Información", frmMensajes.eMensajesTipo.Informacion);
                             this.txtCodCliente.Text = "";
                             this.txtCliente.Text = "";
                             this.txtCodCliente.Focus();
@@ -518,8 +519,8 @@ namespace Cheques
                 }
                 catch
                 {
-                    Formularios.frmMensajes msg = new Formularios.frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error",
-                                                                 Formularios.frmMensajes.eMensajesTipo.Error);
+                    frmMensajes msg = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error",
+                                                                 frmMensajes.eMensajesTipo.Error);
                 }
             
            
@@ -547,8 +548,8 @@ namespace Cheques
             }
             catch
             {
-                Formularios.frmMensajes msg = new Formularios.frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error",
-                                                                 Formularios.frmMensajes.eMensajesTipo.Error);
+                frmMensajes msg = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error",
+                                                                 frmMensajes.eMensajesTipo.Error);
             }
         }
 
@@ -568,14 +569,14 @@ namespace Cheques
                 // Lots are filtered by farm, so a farm is required first.
                 if (Utilidades.clsUtilidades.ControlVacio(this.txtCodCliente))
                 {
-                    Formularios.frmMensajes msg = new Formularios.frmMensajes("Primero debe seleccionar una Finca.", "Finca",
-                                                                 Formularios.frmMensajes.eMensajesTipo.Informacion);
+                    frmMensajes msg = new frmMensajes("Primero debe seleccionar una Finca.", "Finca",
+                                                                 frmMensajes.eMensajesTipo.Informacion);
                     this.txtCodCliente.Focus();
                     return;
                 }
                 // The current lots are passed in so they appear preselected. An empty text starts
                 // with no selection.
-                Formularios.frmSelecciones f = new Formularios.frmSelecciones("Lotes", new BLLCheques.clsLotesClienteCania().BusquedaLotesClienteCania(GIdEmpresa, long.Parse(this.txtCodCliente.Tag.ToString()), InfoCheques.clsInfoLotesClienteCania.Estados.TODOS), true,
+                frmSelecciones f = new frmSelecciones("Lotes", new BLLCheques.clsLotesClienteCania().BusquedaLotesClienteCania(GIdEmpresa, long.Parse(this.txtCodCliente.Tag.ToString()), InfoCheques.clsInfoLotesClienteCania.Estados.TODOS), true,
                                     this.txtLotes.Text == "" ? new System.Collections.ArrayList() : Utilidades.clsUtilidades.CargarFilasSeleccionadas(this.txtLotes.Text, "Codigo" ), "Codigo");
                 f.Tag = this;
                 f.ShowDialog();
@@ -596,8 +597,8 @@ namespace Cheques
             }
             catch
             {
-                Formularios.frmMensajes msg = new Formularios.frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error",
-                                                                 Formularios.frmMensajes.eMensajesTipo.Error);
+                frmMensajes msg = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error",
+                                                                 frmMensajes.eMensajesTipo.Error);
             }
         }
 

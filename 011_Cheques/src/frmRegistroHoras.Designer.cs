@@ -827,7 +827,7 @@ namespace Cheques
                             "",
                             -1,
                             long.Parse(Row.Cells[i].Column.Key.Split('%')[0]),
-                            Formularios.clsUtilidades.ValorCelda(Row.Cells[i + 1].Text),
+                            clsUtilidades.ValorCelda(Row.Cells[i + 1].Text),
                             infoEmpleado.IdCentroCosto,
                             Convert.ToDateTime(Row.Cells["Fecha"].Value.ToString()),
                             clsDatosGlobales.GUsuario,
@@ -837,7 +837,7 @@ namespace Cheques
                     }
                     else
                     {
-                        if (Formularios.clsUtilidades.ValorCelda(Row.Cells[i + 1].Text) != 0)
+                        if (clsUtilidades.ValorCelda(Row.Cells[i + 1].Text) != 0)
                         {
                             bllRegistroRubros.InsertarRegistroRubros(new InfoCheques.clsInfoRegistroRubros(GIdEmpresa,
                             infoEmpleado.IdEmpleado,
@@ -848,7 +848,7 @@ namespace Cheques
                             "",
                             -1,
                             long.Parse(Row.Cells[i].Column.Key.Split('%')[0]),
-                            Formularios.clsUtilidades.ValorCelda(Row.Cells[i + 1].Text),
+                            clsUtilidades.ValorCelda(Row.Cells[i + 1].Text),
                             infoEmpleado.IdCentroCosto,
                             Convert.ToDateTime(Row.Cells["Fecha"].Value.ToString()),
                             clsDatosGlobales.GUsuario,
@@ -871,14 +871,14 @@ namespace Cheques
 
         protected override bool VerificaControles()
         {
-            if (Formularios.clsUtilidades.ControlVacio(cboPlanilla))
+            if (clsUtilidades.ControlVacio(cboPlanilla))
             {
                 frmMensajes frmMensaje = new frmMensajes("La planilla es requerida.", "Planilla", frmMensajes.eMensajesTipo.Informacion);
 
                 cboPlanilla.Focus();
                 return false;
             }
-            else if (Formularios.clsUtilidades.ControlVacio(txtEmpleado))
+            else if (clsUtilidades.ControlVacio(txtEmpleado))
             {
                 frmMensajes frmMensaje = new frmMensajes("El Colaborador es requerido.", "Colaborador", frmMensajes.eMensajesTipo.Informacion);
                 txtCodigoEmpleado.Focus();
@@ -945,7 +945,7 @@ namespace Cheques
             txtCodigoEmpleado.Tag = InfoEmpleado.IdEmpleado;
             txtEmpleado.Text = InfoEmpleado.NombreCompleto;
             CargarGrid();
-            Formularios.clsUtilidades.SetFocus(dgDatos, dgDatos.Rows[0].Cells["1%HorasDiurnas"]);
+            clsUtilidades.SetFocus(dgDatos, dgDatos.Rows[0].Cells["1%HorasDiurnas"]);
         }
 
         private void btnBuscarEmpleado_Click(object sender, EventArgs e)
@@ -953,7 +953,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsEmpleados bllEmpleado = new BLLCheques.clsEmpleados();
-                Formularios.frmBusqueda frmBusqueda = new Formularios.frmBusqueda("Empleados", bllEmpleado.BusquedaEmpleados(GIdEmpresa, true));
+                frmBusqueda frmBusqueda = new frmBusqueda("Empleados", bllEmpleado.BusquedaEmpleados(GIdEmpresa, true));
                 frmBusqueda.ShowDialog();
                 if (frmBusqueda.FilaSeleccionada != null)
                 {
@@ -961,7 +961,7 @@ namespace Cheques
                     txtCodigoEmpleado.Tag = frmBusqueda.FilaSeleccionada["_Codigo"].ToString();
                     txtEmpleado.Text = frmBusqueda.FilaSeleccionada["Nombre"].ToString();
                     CargarGrid();
-                    Formularios.clsUtilidades.SetFocus(dgDatos, dgDatos.Rows[0].Cells["1%HorasDiurnas"]);
+                    clsUtilidades.SetFocus(dgDatos, dgDatos.Rows[0].Cells["1%HorasDiurnas"]);
                 }
             }
             catch

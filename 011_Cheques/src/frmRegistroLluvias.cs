@@ -4,6 +4,7 @@ using Infragistics.Win.UltraWinGrid;
 using InfoCheques;
 using BLLCheques;
 using Infragistics.Win;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 namespace Cheques
 {
     public class frmRegistroLluvias : Formularios.frmMantenimientosNew

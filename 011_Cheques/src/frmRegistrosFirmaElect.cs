@@ -8,6 +8,7 @@ using Infragistics.Win.UltraWinGrid;
 using BLLCheques;
 using Infragistics.Shared;
 using Microsoft.VisualBasic;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

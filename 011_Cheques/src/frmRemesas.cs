@@ -11,6 +11,7 @@ using Infragistics.Win.UltraWinGrid;
 using CrystalDecisions.CrystalReports.Engine;
 using BLLCheques;
 using InfoCheques;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

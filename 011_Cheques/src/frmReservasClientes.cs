@@ -16,6 +16,7 @@ using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
 using Infragistics.Win.UltraWinChart;
 using System.Globalization;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 namespace Cheques
 {
     public class frmReservasClientes : Formularios.frmMantenimientosSGridNew

@@ -10,6 +10,7 @@ using DevExpress.XtraEditors.Controls;
 using InfoCheques;
 using Formularios;
 using BLLCheques;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -9,6 +9,7 @@ using InfoCheques;
 using BLLCheques;
 using SELLERA;
 using Cheques.SrvArticulos;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 
 namespace Cheques

@@ -69,7 +69,7 @@ namespace  Cheques
         {
             try
             {
-                Formularios.frmBusqueda pConsulta = new Formularios.frmBusqueda("Roles", new BLLCheques.clsRoles().BusquedaRoles());
+                frmBusqueda pConsulta = new frmBusqueda("Roles", new BLLCheques.clsRoles().BusquedaRoles());
                 pConsulta.ShowDialog();
 
                 //Se cargan en las variables globales de la clase, el regristro seleccionado de la consulta.
@@ -83,7 +83,7 @@ namespace  Cheques
             }
             catch
             {
-                Formularios.frmMensajes fMensaje = new Formularios.frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", Formularios.frmMensajes.eMensajesTipo.Error);
+                frmMensajes fMensaje = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error);
                 return;
             }
         }
@@ -145,13 +145,13 @@ namespace  Cheques
         {
             if (clsUtilidades.ControlVacio(txtNombreRol))
             {
-                Formularios.frmMensajes fMensaje = new Formularios.frmMensajes("El Nombre del Rol es requerido.", "Nombre Rol", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                frmMensajes fMensaje = new frmMensajes("El Nombre del Rol es requerido.", "Nombre Rol", frmMensajes.eMensajesTipo.Informacion);
                 txtNombreRol.Focus();
                 return false;
             }
             if (clsUtilidades.ControlVacio(txtCodigoRol))
             {
-                Formularios.frmMensajes fMensaje = new Formularios.frmMensajes("El Codigo del Rol es requerido.", "Codigo Rol", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                frmMensajes fMensaje = new frmMensajes("El Codigo del Rol es requerido.", "Codigo Rol", frmMensajes.eMensajesTipo.Informacion);
                 txtCodigoRol.Focus();
                 return false;
             }
@@ -160,7 +160,7 @@ namespace  Cheques
             // CargarGrid.
             if (esAgregar &&  clsUtilidades.ValorExiste(dgDatos, "IdRol", txtCodigoRol))
             {
-                Formularios.frmMensajes fMensaje = new Formularios.frmMensajes("El Codigo de Rol ya Existe.", "Roles", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                frmMensajes fMensaje = new frmMensajes("El Codigo de Rol ya Existe.", "Roles", frmMensajes.eMensajesTipo.Informacion);
                 txtCodigoRol.Focus();
                 return false;
 

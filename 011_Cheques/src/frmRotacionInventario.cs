@@ -12,6 +12,7 @@ using InfoCheques;
 using System.Collections;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -8,6 +8,7 @@ using System.Data.SqlClient;
 using Infragistics.Win.UltraWinGrid;
 using Formularios;
 using Infragistics.Win;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

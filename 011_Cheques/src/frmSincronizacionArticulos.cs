@@ -349,7 +349,7 @@ namespace Cheques
                         lblInfoArticulosSinc.Visible = true;
                         dtpFechaArticulos.Enabled = true;
                         HabilitaBotones(true);
-                        new Formularios.frmMensajes("No se ha establecido el Cód. de Cliente de esta sucursal.",
+                        new frmMensajes("No se ha establecido el Cód. de Cliente de esta sucursal.",
                             this.Text, frmMensajes.eMensajesTipo.Informacion);
                         return;
                     }
@@ -369,7 +369,7 @@ namespace Cheques
                         lblInfoArticulosSinc.Visible = true;
                         dtpFechaArticulos.Enabled = true;
                         HabilitaBotones(true);
-                        new Formularios.frmMensajes("El Codigo de esta Sucursal no ha sido establecido como Cliente en la Sucursal Central.",
+                        new frmMensajes("El Codigo de esta Sucursal no ha sido establecido como Cliente en la Sucursal Central.",
                             this.Text, frmMensajes.eMensajesTipo.Informacion);
                         return;
                     }

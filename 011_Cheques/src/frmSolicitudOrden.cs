@@ -4,6 +4,7 @@ using Infragistics.Win.UltraWinGrid;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

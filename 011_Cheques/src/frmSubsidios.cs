@@ -8,6 +8,7 @@ using BLLCheques;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using InfoCheques;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

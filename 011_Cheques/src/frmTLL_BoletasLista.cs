@@ -7,6 +7,7 @@ using Infragistics.Win.UltraWinGrid;
 using System.Collections.Generic;
 using InfoCheques;
 using BLLCheques;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

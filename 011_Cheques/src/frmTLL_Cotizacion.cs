@@ -12,6 +12,7 @@ using BLLCheques;
 
 using Infragistics.Win.UltraWinGrid;
 using System.Collections.Generic;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

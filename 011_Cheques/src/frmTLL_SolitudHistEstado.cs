@@ -3,6 +3,7 @@
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 #endregion
 
@@ -19,7 +20,7 @@ namespace Cheques
         /// The company id is read once, when the form is created, and filters the history together
         /// with the request id.
         /// </summary>
-        int GIdEmpresa = EldeNo.clsDatosGlobales.GInfoEmpresa.IdEmpresa;
+        int GIdEmpresa = clsDatosGlobales.GInfoEmpresa.IdEmpresa;
         private long _IdSolicitud = -1;
 
         /// <summary>

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Formularios;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

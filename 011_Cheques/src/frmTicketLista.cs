@@ -13,6 +13,7 @@ using System.Linq;
 using Cheques.srvTicket;
 using Cheques.srvContactos;
 using Cheques.srvClientesSoporte;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -16,7 +16,7 @@ namespace Cheques
         /// Read once when the form is built, so this form keeps using that company even if the
         /// global value changes later.
         /// </summary>
-        private int GIdEmpresa = InfoCheques.clsDatosGlobales.GIdEmpresa;
+        private int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
 
         #endregion
 

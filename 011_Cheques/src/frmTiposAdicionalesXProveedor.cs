@@ -14,6 +14,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPivotGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 #endregion
 namespace Cheques
 {

@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -25,6 +25,7 @@ using CrystalDecisions.CrystalReports.Engine;
 
 
 using System.Runtime.InteropServices;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -206,7 +206,7 @@ namespace Cheques
             }
             catch (Exception Ex)
             {
-                new Formularios.frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error, Ex);
+                new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error, Ex);
                 return;
             }
         }
@@ -367,11 +367,11 @@ namespace Cheques
                         // turned off afterwards because nothing is left to send.
                         if (_ListDetalles.Count == 1)
                         {
-                            Msj = new Formularios.frmMensajes("Si elimina todas la líneas se procederá a eliminar el pedido. " +
-                                "¿Desea Continuar?", "", Formularios.frmMensajes.eMensajesTipo.Pregunta);
+                            Msj = new frmMensajes("Si elimina todas la líneas se procederá a eliminar el pedido. " +
+                                "¿Desea Continuar?", "", frmMensajes.eMensajesTipo.Pregunta);
                             // Nothing is removed unless the user answers Si; any other answer
                             // leaves the order untouched.
-                            if (Msj.Presionado == Formularios.frmMensajes.eMensajesBoton.Si)
+                            if (Msj.Presionado == frmMensajes.eMensajesBoton.Si)
                             {
                                 if (vInfoDetalle != null)
                                 {
@@ -407,7 +407,7 @@ namespace Cheques
             }
             catch (Exception vEx)
             {
-                new Formularios.frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.",
+                new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.",
                     "Error", frmMensajes.eMensajesTipo.Error, vEx);
             }
         }
