@@ -346,7 +346,7 @@ namespace Cheques
             // not used on that path.
             if (TipoImpresion == "OPOS" || TipoImpresion == "OPOS 2LINEAS" || TipoImpresion == "OPOS SIMPLIF" || TipoImpresion == "OPOS SIMPLIF 32")
             {
-                SECEPOSPrinter.SECEPOSPrinter m_posPrinter = new SECEPOSPrinter.SECEPOSPrinter();
+                SECEPOSPrinter m_posPrinter = new SECEPOSPrinter();
                 m_posPrinter.ImprimirReciboCXC(row.Cells["NumRecibo"].Value.ToString(), true);
             }
             else
