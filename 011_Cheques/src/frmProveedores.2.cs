@@ -82,6 +82,11 @@ namespace Cheques
         private bool _AplicaCambioExo = DateTime.Now.Date >= (new DateTime(2020, 7, 2)).Date;
 
         private bool _EsInfoBasicaProveedor = false;
+        private bool _EsCompraSimplificado = false;
+        private string _Titulo = "";
+        private clsInfoBitacoraMovimientos.Modulos _Modulo;
+        private bool _TienePermisoInfoCritica = false;
+        private clsInfoUsuariosProveedores _InfoUsuarioProveedor = null;
         #endregion
 
         #region Propiedades

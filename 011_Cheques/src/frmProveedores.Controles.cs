@@ -3,6 +3,7 @@ namespace Cheques
     partial class frmProveedores
     {
         #region Controles
+        private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraBars.BarButtonItem barAnalisisClientes;
         private DevExpress.XtraBars.BarButtonItem barAsignarVendedores;
         private DevExpress.XtraBars.BarButtonItem barDescuentos;

@@ -391,20 +391,20 @@ namespace Cheques
         {
             // The checks run in screen order, and the first missing field stops validation. The
             // machine is checked first, so its error is shown first.
-            if (Utilidades.clsUtilidades.ControlVacio(this.txtMaquina))
+            if (clsUtilidades.ControlVacio(this.txtMaquina))
             {
                 frmMensajes fMessage = new frmMensajes("La Máquina es requerida.", this.Text, frmMensajes.eMensajesTipo.Informacion);
                 this.btnBuscarMaquina.Focus();
                 return false;
             }
-            if (Utilidades.clsUtilidades.ControlVacio(this.txtCodCliente))
+            if (clsUtilidades.ControlVacio(this.txtCodCliente))
             {
                 frmMensajes fMessage = new frmMensajes("La Finca es requerida.", this.Text, frmMensajes.eMensajesTipo.Informacion);
                 this.txtCodCliente.Focus();
                 return false;
             }
 
-            if (Utilidades.clsUtilidades.ControlVacio(this.txtLotes))
+            if (clsUtilidades.ControlVacio(this.txtLotes))
             {
                 frmMensajes fMessage = new frmMensajes("Debe seleccionar al menos un lote.", this.Text, frmMensajes.eMensajesTipo.Informacion);
                 this.btnBuscarLotes.Focus();
@@ -434,9 +434,9 @@ namespace Cheques
             {
                 // The failure system is the only column required in each row. Times and comments
                 // are not checked here.
-                if (Utilidades.clsUtilidades.ControlVacio(Fila.Cells["SistemaAveria"]))
+                if (clsUtilidades.ControlVacio(Fila.Cells["SistemaAveria"]))
                 {
-                    Utilidades.clsUtilidades.SetFocus(dgDatosInsumos, Fila.Cells["SistemaAveria"]);
+                    clsUtilidades.SetFocus(dgDatosInsumos, Fila.Cells["SistemaAveria"]);
                     frmMensajes f = new frmMensajes("El Sistema de Avería es requerido para todas las líneas.", "Sistemas de Averías", frmMensajes.eMensajesTipo.Informacion);
                     return false;
                 }
@@ -567,7 +567,7 @@ namespace Cheques
             try
             {
                 // Lots are filtered by farm, so a farm is required first.
-                if (Utilidades.clsUtilidades.ControlVacio(this.txtCodCliente))
+                if (clsUtilidades.ControlVacio(this.txtCodCliente))
                 {
                     frmMensajes msg = new frmMensajes("Primero debe seleccionar una Finca.", "Finca",
                                                                  frmMensajes.eMensajesTipo.Informacion);
@@ -577,7 +577,7 @@ namespace Cheques
                 // The current lots are passed in so they appear preselected. An empty text starts
                 // with no selection.
                 frmSelecciones f = new frmSelecciones("Lotes", new BLLCheques.clsLotesClienteCania().BusquedaLotesClienteCania(GIdEmpresa, long.Parse(this.txtCodCliente.Tag.ToString()), InfoCheques.clsInfoLotesClienteCania.Estados.TODOS), true,
-                                    this.txtLotes.Text == "" ? new System.Collections.ArrayList() : Utilidades.clsUtilidades.CargarFilasSeleccionadas(this.txtLotes.Text, "Codigo" ), "Codigo");
+                                    this.txtLotes.Text == "" ? new System.Collections.ArrayList() : clsUtilidades.CargarFilasSeleccionadas(this.txtLotes.Text, "Codigo" ), "Codigo");
                 f.Tag = this;
                 f.ShowDialog();
                 // If the dialog returns no rows, the previous lots stay unchanged.

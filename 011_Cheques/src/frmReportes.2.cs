@@ -1153,7 +1153,7 @@ namespace Cheques
                             {
                                 // Substring drops the last ", ". For example, "Ventas(error), "
                                 // becomes "Ventas(error)".
-                                frmMensajes frmMensajesError = new frmMensajes("Comprobante NO enviado a: " + strMensaje.Substring(0, strMensaje.Length - 2), "Envío Comprobantes", frmMensajes.eMensajesTipo.Informacion);
+                                frmMensajes frmMensajesError = new frmMensajes("Comprobante NO enviado a: " + strMensaje.Substring(0, strMensaje.Length - 2), "Envío Comprobantes", Cheques.frmMensajes.eMensajesTipo.Informacion);
                             }
                             pnlProgreso.Visible = false;
                             // This message is shown after the run in every case, including after

@@ -638,7 +638,6 @@ namespace Cheques
             _Override3});
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
             this.InitializeComponentPart5();
             this.InitializeComponentPart6();
             this.InitializeComponentPart7();

@@ -25,14 +25,14 @@ namespace Cheques
         protected override bool VerificaControles()
         {
             //Verifica Numero de Recibo
-            if (this.clsUtilidades.ControlVacio(this.txtNumRecibo))
+            if (clsUtilidades.ControlVacio(this.txtNumRecibo))
             {
                 frmMensajes Msj = new frmMensajes("El Número de Recibo es requerido.", "Número Recibo", frmMensajes.eMensajesTipo.Informacion);
 
                 this.txtNumRecibo.Focus();
                 return false;
             }
-            else if (this.clsUtilidades.ControlVacio(this.dtpFecha))
+            else if (clsUtilidades.ControlVacio(this.dtpFecha))
             {
                 frmMensajes Msj = new frmMensajes("La Fecha es requerida.", "Fecha", frmMensajes.eMensajesTipo.Informacion);
 
@@ -41,7 +41,7 @@ namespace Cheques
             }
 
             //Pesos
-            else if (this.clsUtilidades.ControlVacio(this.txtPesoBruto))
+            else if (clsUtilidades.ControlVacio(this.txtPesoBruto))
             {
                 frmMensajes Msj = new frmMensajes("El Peso Bruto es requerido.", "Peso Bruto", frmMensajes.eMensajesTipo.Informacion);
 
@@ -58,7 +58,7 @@ namespace Cheques
             }
 
             //Verifica Cliente
-            else if (this.clsUtilidades.ControlVacio(this.txtCodCliente))
+            else if (clsUtilidades.ControlVacio(this.txtCodCliente))
             {
                 frmMensajes Msj = new frmMensajes("El Cliente es requerido.", "Cliente", frmMensajes.eMensajesTipo.Informacion);
 
@@ -67,14 +67,14 @@ namespace Cheques
             }
 
             //Verifica Lote
-            else if (this.clsUtilidades.ControlVacio(this.txtCodLote))
+            else if (clsUtilidades.ControlVacio(this.txtCodLote))
             {
                 frmMensajes Msj = new frmMensajes("El Lote es requerido.", "Lote", frmMensajes.eMensajesTipo.Informacion);
 
                 this.txtCodLote.Focus();
                 return false;
             }
-            else if (this.clsUtilidades.ControlVacio(this.txtNumPlaca))
+            else if (clsUtilidades.ControlVacio(this.txtNumPlaca))
             {
                 frmMensajes Msj = new frmMensajes("La Placa es requerida.", "Placa", frmMensajes.eMensajesTipo.Informacion);
 
@@ -88,14 +88,14 @@ namespace Cheques
                 this.txtNumPlaca.Focus();
                 return false;
             }
-            else if (this.clsUtilidades.ControlVacio(this.txtCodTecle))
+            else if (clsUtilidades.ControlVacio(this.txtCodTecle))
             {
                 frmMensajes Msj = new frmMensajes("El Tecle es requerido.", "Tecle", frmMensajes.eMensajesTipo.Informacion);
 
                 this.txtCodTecle.Focus();
                 return false;
             }
-            else if (this.clsUtilidades.ControlVacio(this.txtCodTipoCorta))
+            else if (clsUtilidades.ControlVacio(this.txtCodTipoCorta))
             {
                 frmMensajes Msj = new frmMensajes("El Tipo de Corta es requerido.", "Tipo Corta", frmMensajes.eMensajesTipo.Informacion);
 
@@ -108,7 +108,7 @@ namespace Cheques
                 // the harvester type (see btnBuscarTipoCorta_Click).
                 if (int.Parse(this.txtCodTipoCorta.Text) == 0)
                 {
-                    if (this.clsUtilidades.ControlVacio(this.txtPlacaCargadora))
+                    if (clsUtilidades.ControlVacio(this.txtPlacaCargadora))
                     {
                         frmMensajes Msj = new frmMensajes("La Cosechadora es requerida.", "Cosechadora", frmMensajes.eMensajesTipo.Informacion);
 
@@ -137,7 +137,7 @@ namespace Cheques
                     clsComprobanteCania BLL = new clsComprobanteCania();
 
                     // This clears any earlier duplicate highlight before the check is run again.
-                    this.clsUtilidades.ControlNormal(this.txtNumRecibo);
+                    clsUtilidades.ControlNormal(this.txtNumRecibo);
                     // The stored receipt is the number plus '-' plus the references text, for
                     // example "1500" and "A" give "1500-A". It is looked up within the company and
                     // the active zafra, and must match the value built in GuardarComprobante and
@@ -147,7 +147,7 @@ namespace Cheques
                     {
                         frmMensajes Msj = new frmMensajes("El Numero de Recibo ya Existe.", "Numero Recibo", frmMensajes.eMensajesTipo.Informacion);
 
-                        this.clsUtilidades.ControlDuplicado(this.txtNumRecibo);
+                        clsUtilidades.ControlDuplicado(this.txtNumRecibo);
                         this.txtNumRecibo.Focus();
                         return false;
                     }
@@ -173,29 +173,29 @@ namespace Cheques
 
             foreach (UltraGridRow Row in this.dgDatosMuestras.Rows)
             {
-                if (!this.clsUtilidades.IsTemplateRow(Row, this.dgDatosMuestras.Rows.Count))
+                if (!clsUtilidades.IsTemplateRow(Row, this.dgDatosMuestras.Rows.Count))
                 {
                     //Verifica Colilla
-                    if (this.clsUtilidades.ControlVacio(Row.Cells["IdColilla"]))
+                    if (clsUtilidades.ControlVacio(Row.Cells["IdColilla"]))
                     {
                         frmMensajes Msj = new frmMensajes("La Colilla es requerida para todas las lineas.", "Colilla", frmMensajes.eMensajesTipo.Informacion);
 
-                        this.clsUtilidades.SetFocus(this.dgDatosMuestras, Row.Cells["IdColilla"]);
+                        clsUtilidades.SetFocus(this.dgDatosMuestras, Row.Cells["IdColilla"]);
                         return false;
                     }
 
                     // This resets the cell style so a duplicate mark from a previous run does not
                     // linger.
-                    this.clsUtilidades.ControlNormal(Row.Cells["IdColilla"]);
-                    if (datosLineas.ContainsKey(this.clsUtilidades.ValorCeldaInt(Row.Cells["IdColilla"].Text)))
+                    clsUtilidades.ControlNormal(Row.Cells["IdColilla"]);
+                    if (datosLineas.ContainsKey(clsUtilidades.ValorCeldaInt(Row.Cells["IdColilla"].Text)))
                     {
                         frmMensajes Msj = new frmMensajes("El Número de Colilla no puede repetirse.", "Número Colilla", frmMensajes.eMensajesTipo.Informacion);
 
-                        this.clsUtilidades.ControlDuplicado(Row.Cells["IdColilla"]);
-                        this.clsUtilidades.SetFocus(this.dgDatosMuestras, Row.Cells["IdColilla"]);
+                        clsUtilidades.ControlDuplicado(Row.Cells["IdColilla"]);
+                        clsUtilidades.SetFocus(this.dgDatosMuestras, Row.Cells["IdColilla"]);
                         return false;
                     }
-                    else datosLineas.Add(this.clsUtilidades.ValorCeldaInt(Row.Cells["IdColilla"].Text), Row.Cells["IdColilla"].Text);
+                    else datosLineas.Add(clsUtilidades.ValorCeldaInt(Row.Cells["IdColilla"].Text), Row.Cells["IdColilla"].Text);
                 }
             }
 
@@ -216,70 +216,70 @@ namespace Cheques
             foreach (UltraGridRow Row in this.dgDatosCortadores.Rows)
             {
                 //Verifica ReciboCortador
-                if (this.clsUtilidades.ControlVacio(Row.Cells["ReciboCortador"]))
+                if (clsUtilidades.ControlVacio(Row.Cells["ReciboCortador"]))
                 {
                     frmMensajes Msj = new frmMensajes("El Recibo del Cortador es requerido para todas las lineas.", "Recibo Cortador", frmMensajes.eMensajesTipo.Informacion);
 
-                    this.clsUtilidades.SetFocus(this.dgDatosCortadores, Row.Cells["ReciboCortador"]);
+                    clsUtilidades.SetFocus(this.dgDatosCortadores, Row.Cells["ReciboCortador"]);
                     return false;
                 }
 
                 // This clears a previous duplicate highlight on the cell before the repeat test.
-                this.clsUtilidades.ControlNormal(Row.Cells["ReciboCortador"]);
-                if (datosLineas.ContainsKey(this.clsUtilidades.ValorCeldaLong(Row.Cells["ReciboCortador"].Text)))
+                clsUtilidades.ControlNormal(Row.Cells["ReciboCortador"]);
+                if (datosLineas.ContainsKey(clsUtilidades.ValorCeldaLong(Row.Cells["ReciboCortador"].Text)))
                 {
                     frmMensajes Msj = new frmMensajes("El Número de Recibo del Cortador no puede repetirse.", "Número Recibo", frmMensajes.eMensajesTipo.Informacion);
 
-                    this.clsUtilidades.ControlDuplicado(Row.Cells["ReciboCortador"]);
-                    this.clsUtilidades.SetFocus(this.dgDatosCortadores, Row.Cells["ReciboCortador"]);
+                    clsUtilidades.ControlDuplicado(Row.Cells["ReciboCortador"]);
+                    clsUtilidades.SetFocus(this.dgDatosCortadores, Row.Cells["ReciboCortador"]);
                     return false;
                 }
-                else datosLineas.Add(this.clsUtilidades.ValorCeldaLong(Row.Cells["ReciboCortador"].Text), Row.Cells["ReciboCortador"].Text);
+                else datosLineas.Add(clsUtilidades.ValorCeldaLong(Row.Cells["ReciboCortador"].Text), Row.Cells["ReciboCortador"].Text);
 
                 //Verifica TarifaCorta
-                if (this.clsUtilidades.ControlVacio(Row.Cells["IdTarifaCorta"]))
+                if (clsUtilidades.ControlVacio(Row.Cells["IdTarifaCorta"]))
                 {
                     frmMensajes Msj = new frmMensajes("La Tarifa del Cortador es requerida para todas las lineas.", "Tarifa Cortador", frmMensajes.eMensajesTipo.Informacion);
 
-                    this.clsUtilidades.SetFocus(this.dgDatosCortadores, Row.Cells["IdTarifaCorta"]);
+                    clsUtilidades.SetFocus(this.dgDatosCortadores, Row.Cells["IdTarifaCorta"]);
                     return false;
                 }
 
-                if (modTarifa == -1) modTarifa = this.clsUtilidades.ValorCeldaInt(Row.Cells["IdTarifaCorta"].Text);
-                if (!(this.clsUtilidades.ValorCeldaInt(Row.Cells["IdTarifaCorta"].Text) == modTarifa))
+                if (modTarifa == -1) modTarifa = clsUtilidades.ValorCeldaInt(Row.Cells["IdTarifaCorta"].Text);
+                if (!(clsUtilidades.ValorCeldaInt(Row.Cells["IdTarifaCorta"].Text) == modTarifa))
                 {
                     frmMensajes Msj = new frmMensajes("La Tarifa del Cortador debe ser la misma todas las lineas.", "Tarifa Cortador", frmMensajes.eMensajesTipo.Informacion);
 
-                    this.clsUtilidades.SetFocus(this.dgDatosCortadores, Row.Cells["IdTarifaCorta"]);
+                    clsUtilidades.SetFocus(this.dgDatosCortadores, Row.Cells["IdTarifaCorta"]);
                     return false;
                 }
 
                 //Verifica MontoCorta
-                if (this.clsUtilidades.ControlVacio(Row.Cells["MontoCorta"]))
+                if (clsUtilidades.ControlVacio(Row.Cells["MontoCorta"]))
                 {
                     frmMensajes Msj = new frmMensajes("El Monto de Corta es requerido para todas las lineas.", "Monto Corta", frmMensajes.eMensajesTipo.Informacion);
 
-                    this.clsUtilidades.SetFocus(this.dgDatosCortadores, Row.Cells["MontoCorta"]);
+                    clsUtilidades.SetFocus(this.dgDatosCortadores, Row.Cells["MontoCorta"]);
                     return false;
                 }
 
                 //Verifica PorcCorta
-                if (this.clsUtilidades.ControlVacio(Row.Cells["PorcCorta"]))
+                if (clsUtilidades.ControlVacio(Row.Cells["PorcCorta"]))
                 {
                     frmMensajes Msj = new frmMensajes("El % de Corta es requerida para todas las lineas.", "Porcentaje Corta", frmMensajes.eMensajesTipo.Informacion);
 
-                    this.clsUtilidades.SetFocus(this.dgDatosCortadores, Row.Cells["PorcCorta"]);
+                    clsUtilidades.SetFocus(this.dgDatosCortadores, Row.Cells["PorcCorta"]);
                     return false;
                 }
 
                 //Verifica Cortador
                 if (this.txtCodTipoCorta.Text != "0")
                 {
-                    if (this.clsUtilidades.ControlVacio(Row.Cells["CodigoEmpleado"]))
+                    if (clsUtilidades.ControlVacio(Row.Cells["CodigoEmpleado"]))
                     {
                         frmMensajes Msj = new frmMensajes("El Cortador es requerido para todas las lineas.", "Cortador", frmMensajes.eMensajesTipo.Informacion);
 
-                        this.clsUtilidades.SetFocus(this.dgDatosCortadores, Row.Cells["CodigoEmpleado"]);
+                        clsUtilidades.SetFocus(this.dgDatosCortadores, Row.Cells["CodigoEmpleado"]);
                         return false;
                     }
                 }
@@ -372,15 +372,15 @@ namespace Cheques
                 {
                     clsInfoComprobanteCaniaCorta InfoCorta = new clsInfoComprobanteCaniaCorta(
                                                                                                 this._IdComprobante,
-                                                                                                this.clsUtilidades.ValorCeldaLong(Row.Cells["ReciboCortador"].Text),
+                                                                                                clsUtilidades.ValorCeldaLong(Row.Cells["ReciboCortador"].Text),
                                                                                                 this.GIdEmpresa,
-                                                                                                this.clsUtilidades.ValorCeldaLong(Row.Cells["IdEmpleado"].Text),
-                                                                                                this.clsUtilidades.ValorCeldaInt(Row.Cells["IdTarifaCorta"].Text),
-                                                                                                this.clsUtilidades.ValorCelda(Row.Cells["MontoCorta"].Text),
-                                                                                                this.clsUtilidades.ValorCelda(Row.Cells["Peso"].Text),
-                                                                                                this.clsUtilidades.ValorCelda(Row.Cells["PesoTara"].Text),
+                                                                                                clsUtilidades.ValorCeldaLong(Row.Cells["IdEmpleado"].Text),
+                                                                                                clsUtilidades.ValorCeldaInt(Row.Cells["IdTarifaCorta"].Text),
+                                                                                                clsUtilidades.ValorCelda(Row.Cells["MontoCorta"].Text),
+                                                                                                clsUtilidades.ValorCelda(Row.Cells["Peso"].Text),
+                                                                                                clsUtilidades.ValorCelda(Row.Cells["PesoTara"].Text),
                                                                                                 (bool)Row.Cells["EsCosechadora"].Value,
-                                                                                                this.clsUtilidades.ValorCelda(Row.Cells["PorcCorta"].Text));
+                                                                                                clsUtilidades.ValorCelda(Row.Cells["PorcCorta"].Text));
 
                     ListaDatosCorta.Add(InfoCorta);
 
@@ -392,13 +392,13 @@ namespace Cheques
                     // are sent as zero.
                     clsInfoMuestra InfoMuestra = new clsInfoMuestra(
                                                                     this._IdComprobante,
-                                                                    this.clsUtilidades.ValorCeldaInt(Row.Cells["IdColilla"].Text),
+                                                                    clsUtilidades.ValorCeldaInt(Row.Cells["IdColilla"].Text),
                                                                     this.GIdEmpresa,
                                                                     0,
                                                                     0,
                                                                     0,
                                                                     0,
-                                                                    (clsInfoMuestra.Estados)this.clsUtilidades.ValorCeldaInt(Row.Cells["Estado"].Text),
+                                                                    (clsInfoMuestra.Estados)clsUtilidades.ValorCeldaInt(Row.Cells["Estado"].Text),
                                                                     0,
                                                                     0);
 
@@ -470,15 +470,15 @@ namespace Cheques
             {
                 clsInfoComprobanteCaniaCorta InfoCorta = new clsInfoComprobanteCaniaCorta(
                                                                                             this._IdComprobante,
-                                                                                            this.clsUtilidades.ValorCeldaLong(Row.Cells["ReciboCortador"].Text),
+                                                                                            clsUtilidades.ValorCeldaLong(Row.Cells["ReciboCortador"].Text),
                                                                                             this.GIdEmpresa,
-                                                                                            this.clsUtilidades.ValorCeldaLong(Row.Cells["IdEmpleado"].Text),
-                                                                                            this.clsUtilidades.ValorCeldaInt(Row.Cells["IdTarifaCorta"].Text),
-                                                                                            this.clsUtilidades.ValorCelda(Row.Cells["MontoCorta"].Text),
-                                                                                            this.clsUtilidades.ValorCelda(Row.Cells["Peso"].Text),
-                                                                                            this.clsUtilidades.ValorCelda(Row.Cells["PesoTara"].Text),
+                                                                                            clsUtilidades.ValorCeldaLong(Row.Cells["IdEmpleado"].Text),
+                                                                                            clsUtilidades.ValorCeldaInt(Row.Cells["IdTarifaCorta"].Text),
+                                                                                            clsUtilidades.ValorCelda(Row.Cells["MontoCorta"].Text),
+                                                                                            clsUtilidades.ValorCelda(Row.Cells["Peso"].Text),
+                                                                                            clsUtilidades.ValorCelda(Row.Cells["PesoTara"].Text),
                                                                                             (bool)Row.Cells["EsCosechadora"].Value,
-                                                                                            this.clsUtilidades.ValorCelda(Row.Cells["PorcCorta"].Text));
+                                                                                            clsUtilidades.ValorCelda(Row.Cells["PorcCorta"].Text));
 
                 ListaDatosCorta.Add(InfoCorta);
 
@@ -488,13 +488,13 @@ namespace Cheques
             {
                 clsInfoMuestra InfoMuestra = new clsInfoMuestra(
                                                                 this._IdComprobante,
-                                                                this.clsUtilidades.ValorCeldaInt(Row.Cells["IdColilla"].Text),
+                                                                clsUtilidades.ValorCeldaInt(Row.Cells["IdColilla"].Text),
                                                                 this.GIdEmpresa,
                                                                 0,
                                                                 0,
                                                                 0,
                                                                 0,
-                                                                (clsInfoMuestra.Estados)this.clsUtilidades.ValorCeldaInt(Row.Cells["Estado"].Text),
+                                                                (clsInfoMuestra.Estados)clsUtilidades.ValorCeldaInt(Row.Cells["Estado"].Text),
                                                                 0,
                                                                 0);
 
@@ -677,7 +677,7 @@ namespace Cheques
             try
             {
                 // Plots are listed per client, so a client must be chosen first.
-                if (this.clsUtilidades.ControlVacio(this.txtCodCliente))
+                if (clsUtilidades.ControlVacio(this.txtCodCliente))
                 {
                     frmMensajes Msj = new frmMensajes("Primero debe seleccionar un Cliente.", "Cliente", frmMensajes.eMensajesTipo.Informacion);
 

@@ -7,7 +7,7 @@ namespace Cheques
         /// <summary>
         /// Read once, when the form is constructed.
         /// </summary>
-        int GIdEmpresa = LibUsuario.clsDatosGlobales.GIdEmpresa;
+        int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
 
         /// <summary>
         /// Setter only, defaulting to -1. The value is read once, when CargarGrid runs from
@@ -53,7 +53,7 @@ namespace Cheques
 
         protected override void Exportar()
         {
-            LibUsuario.Utilidades.clsUtilidades.ExportarExcel(dgDatos);
+            clsUtilidades.ExportarExcel(dgDatos);
         }
 
         private void CargarGrid()

@@ -110,7 +110,7 @@ namespace Cheques
 
         protected override bool VerificaControles()
         {
-            if (Utilidades.clsUtilidades.ControlVacio(txtTipoSalida))
+            if (clsUtilidades.ControlVacio(txtTipoSalida))
             {
                 frmMensajes msg = new frmMensajes("El valor Tipo de Salida es requerido", "Tipo de Salida", frmMensajes.eMensajesTipo.Informacion);
                 txtTipoSalida.Focus();

@@ -26,6 +26,7 @@ namespace Cheques
         private btnButton btnButton2;
         private UltraLabel lblNombreArticulo;
         private UltraLabel ultraLabel1;
+        private System.ComponentModel.IContainer components = null;
         public System.Drawing.Image Foto
         {
             get
