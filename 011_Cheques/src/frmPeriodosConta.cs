@@ -1615,7 +1615,7 @@ namespace Cheques
 
                         if (ds.Tables[0].Rows.Count > 0)
                         {
-                            Cheques.Controles.frmAlertasCierrePeriodo frmAlertasCP = new Controles.frmAlertasCierrePeriodo(ds);
+                            frmAlertasCierrePeriodo frmAlertasCP = new frmAlertasCierrePeriodo(ds);
                             frmAlertasCP.IdPeriodo = _IdPeriodo;
                             frmAlertasCP.ShowDialog();
 
@@ -1673,7 +1673,7 @@ namespace Cheques
 
                         if (ds.Tables[0].Rows.Count > 0)
                         {
-                            Cheques.Controles.frmAlertasCierrePeriodo frmAlertasCP = new Controles.frmAlertasCierrePeriodo(ds);
+                            frmAlertasCierrePeriodo frmAlertasCP = new frmAlertasCierrePeriodo(ds);
                             frmAlertasCP.IdPeriodo = _IdPeriodo;
                             frmAlertasCP.ShowDialog();
 

@@ -470,7 +470,7 @@ namespace Cheques
 
                 if (_BotonActivo.Tag.ToString().Substring(4, _BotonActivo.Tag.ToString().Length - 4).ToString() != "-1")
                 {
-                    Controles.frmMensajes oT = new Controles.frmMensajes("La llanta n° serie " + _InfoLLantaEnPosicion.NumSerie + " no puede ser asignada, porqué solo se puede asignar en una posición limpia.", "Posicionamiento", Controles.frmMensajes.eMensajesTipo.Exclamacion, false);
+                    frmMensajes oT = new frmMensajes("La llanta n° serie " + _InfoLLantaEnPosicion.NumSerie + " no puede ser asignada, porqué solo se puede asignar en una posición limpia.", "Posicionamiento", frmMensajes.eMensajesTipo.Exclamacion, false);
                     return;
                 }
                 else
@@ -510,7 +510,7 @@ namespace Cheques
                                                                         (int)InfoCheques.clsInfoLLMovimientos.Estados.Compra, 0, 0, true);
 
                                 ModificarEstado(oewewLlantas.InfoLlanta.IdLlanta, Estados.Asignada, _InfoLLMovimientos);
-                                Controles.frmMensajes oJ = new Controles.frmMensajes("Se completo con éxito.", "Posicionamiento", Controles.frmMensajes.eMensajesTipo.Informacion, false);
+                                frmMensajes oJ = new frmMensajes("Se completo con éxito.", "Posicionamiento", frmMensajes.eMensajesTipo.Informacion, false);
                             }
 
                             // The display is reloaded even when the tire form returns an id of -1
@@ -522,7 +522,7 @@ namespace Cheques
             }
             catch (Exception e)
             {
-                Controles.frmMensajes otresM = new Controles.frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", Controles.frmMensajes.eMensajesTipo.Error);
+                frmMensajes otresM = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error);
             }
         }
 
@@ -531,9 +531,9 @@ namespace Cheques
             long _IdLlantaEnPosicion = long.Parse(_BotonActivo.Tag.ToString().Substring(4, _BotonActivo.Tag.ToString().Length - 4).ToString());
             if (_IdLlantaEnPosicion != -1)
             {
-                Controles.frmMensajes ob = new Controles.frmMensajes((_IdLlantaEnPosicion != -1 ? "La llanta n° serie " + _BotonActivo.Text + " será enviada a recauchar. " : "") + " ¿Desea continuar?", "Posicionamiento", Controles.frmMensajes.eMensajesTipo.Pregunta);
+                frmMensajes ob = new frmMensajes((_IdLlantaEnPosicion != -1 ? "La llanta n° serie " + _BotonActivo.Text + " será enviada a recauchar. " : "") + " ¿Desea continuar?", "Posicionamiento", frmMensajes.eMensajesTipo.Pregunta);
 
-                if (ob.Presionado == Controles.frmMensajes.eMensajesBoton.Si)
+                if (ob.Presionado == frmMensajes.eMensajesBoton.Si)
                 {
                     frmLlantasFechaObserv rr = new frmLlantasFechaObserv(_IdLlanta, "Recauche");
                     rr.ShowDialog();
@@ -565,9 +565,9 @@ namespace Cheques
             long _IdLlantaEnPosicion = long.Parse(_BotonActivo.Tag.ToString().Substring(4, _BotonActivo.Tag.ToString().Length - 4).ToString());
             if (_IdLlantaEnPosicion != -1)
             {
-                Controles.frmMensajes op = new Controles.frmMensajes((_IdLlantaEnPosicion != -1 ? "La llanta n° serie " + _BotonActivo.Text + " será enviada a desecho. " : "") + " ¿Desea continuar? ", "Posicionamiento", Controles.frmMensajes.eMensajesTipo.Pregunta);
+                frmMensajes op = new frmMensajes((_IdLlantaEnPosicion != -1 ? "La llanta n° serie " + _BotonActivo.Text + " será enviada a desecho. " : "") + " ¿Desea continuar? ", "Posicionamiento", frmMensajes.eMensajesTipo.Pregunta);
 
-                if (op.Presionado == Controles.frmMensajes.eMensajesBoton.Si)
+                if (op.Presionado == frmMensajes.eMensajesBoton.Si)
                 {
                     frmLlantasFechaObserv ruruur = new frmLlantasFechaObserv(_IdLlanta, "Desechar");
                     ruruur.ShowDialog();
@@ -596,9 +596,9 @@ namespace Cheques
             long _IdLlantaEnPosicion = long.Parse(_BotonActivo.Tag.ToString().Substring(4, _BotonActivo.Tag.ToString().Length - 4).ToString());
             if (_IdLlantaEnPosicion != -1)
             {
-                Controles.frmMensajes op = new Controles.frmMensajes((_IdLlantaEnPosicion != -1 ? "La llanta n° serie " + _BotonActivo.Text + " será enviada a reparación. " : "") + " ¿Desea continuar? ", "Posicionamiento", Controles.frmMensajes.eMensajesTipo.Pregunta);
+                frmMensajes op = new frmMensajes((_IdLlantaEnPosicion != -1 ? "La llanta n° serie " + _BotonActivo.Text + " será enviada a reparación. " : "") + " ¿Desea continuar? ", "Posicionamiento", frmMensajes.eMensajesTipo.Pregunta);
 
-                if (op.Presionado == Controles.frmMensajes.eMensajesBoton.Si)
+                if (op.Presionado == frmMensajes.eMensajesBoton.Si)
                 {
                     frmLlantasFechaObserv ruruur = new frmLlantasFechaObserv(_IdLlanta, "Enviar Reparación");
                     ruruur.ShowDialog();
@@ -624,9 +624,9 @@ namespace Cheques
             long _IdLlantaEnPosicion = long.Parse(_BotonActivo.Tag.ToString().Substring(4, _BotonActivo.Tag.ToString().Length - 4).ToString());
             if (_IdLlantaEnPosicion != -1)
             {
-                Controles.frmMensajes oPre = new Controles.frmMensajes("La llanta n° serie " + _BotonActivo.Text + " será enviada al inventario. ¿Desea Continuar?", "Posicionamiento", Controles.frmMensajes.eMensajesTipo.Pregunta);
+                frmMensajes oPre = new frmMensajes("La llanta n° serie " + _BotonActivo.Text + " será enviada al inventario. ¿Desea Continuar?", "Posicionamiento", frmMensajes.eMensajesTipo.Pregunta);
 
-                if (oPre.Presionado == Controles.frmMensajes.eMensajesBoton.Si)
+                if (oPre.Presionado == frmMensajes.eMensajesBoton.Si)
                 {
                     frmLlantasFechaObserv ruruur = new frmLlantasFechaObserv(_IdLlanta, "Enviar a Bodega");
                     ruruur.ShowDialog();
@@ -670,12 +670,12 @@ namespace Cheques
                 // anything is written.
                 if (pPosicionAsignar.Tag.ToString().Substring(4, _BotonActivo.Tag.ToString().Length - 4).ToString() != "-1")
                 {
-                    Controles.frmMensajes oT = new Controles.frmMensajes("La llanta n° serie " + _InfoLLantaAsignar.NumSerie + " no puede ser asignada, porqué solo se puede asignar en una posición limpia.", "Posicionamiento", Controles.frmMensajes.eMensajesTipo.Exclamacion, false);
+                    frmMensajes oT = new frmMensajes("La llanta n° serie " + _InfoLLantaAsignar.NumSerie + " no puede ser asignada, porqué solo se puede asignar en una posición limpia.", "Posicionamiento", frmMensajes.eMensajesTipo.Exclamacion, false);
                     return;
                 }
 
                 //Busca la llanta para asignar
-                Controles.frmBusqueda oBuscq = new Controles.frmBusqueda("Llanta a Asignar", new BLLCheques.clsLLantas().BusquedaLLantas(GIdEmpresa));
+                frmBusqueda oBuscq = new frmBusqueda("Llanta a Asignar", new BLLCheques.clsLLantas().BusquedaLLantas(GIdEmpresa));
                 if (pIdLlantaAsignar == -1)
                     oBuscq.ShowDialog();
 
@@ -701,7 +701,7 @@ namespace Cheques
                 // completes.
                 if ((_InfoLLantaAsignar.Ubicacion == 1 || _InfoLLantaAsignar.Ubicacion == 8 || _InfoLLantaAsignar.Ubicacion == 4) && !_EsMover && _InfoLLMovimientos.Eje != -1)
                 {
-                    Controles.frmMensajes oTw = new Controles.frmMensajes("La llanta n° serie " + _InfoLLantaAsignar.NumSerie + " ya se encuentra asignada.", "Posicionamiento", Controles.frmMensajes.eMensajesTipo.Exclamacion, false);
+                    frmMensajes oTw = new frmMensajes("La llanta n° serie " + _InfoLLantaAsignar.NumSerie + " ya se encuentra asignada.", "Posicionamiento", frmMensajes.eMensajesTipo.Exclamacion, false);
                     return;
                 }
 
@@ -712,7 +712,7 @@ namespace Cheques
                 if (_PosicionNoValida != "0-0" && pPosicionAsignar.Tag.ToString().Substring(0, 1).ToString() + "-" + pPosicionAsignar.Tag.ToString().Substring(2, 1).ToString() == _PosicionNoValida
                     && _IdMaquinaAnterior == _IdMaquina)
                 {
-                    Controles.frmMensajes oErr = new Controles.frmMensajes("La llanta n° serie " + _InfoLLantaAsignar.NumSerie + " no puede ser asignada, porqué una llanta será asignada despúes de finalizar este proceso.", "Posicionamiento", Controles.frmMensajes.eMensajesTipo.Exclamacion, false);
+                    frmMensajes oErr = new frmMensajes("La llanta n° serie " + _InfoLLantaAsignar.NumSerie + " no puede ser asignada, porqué una llanta será asignada despúes de finalizar este proceso.", "Posicionamiento", frmMensajes.eMensajesTipo.Exclamacion, false);
                     return;
                 }
 
@@ -770,7 +770,7 @@ namespace Cheques
             }
             catch
             {
-                Controles.frmMensajes oToe = new Controles.frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", Controles.frmMensajes.eMensajesTipo.Error);
+                frmMensajes oToe = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error);
             }
         }
 
@@ -856,7 +856,7 @@ namespace Cheques
 
         private void mnuMover_Click(object sender, EventArgs e)
         {
-            Controles.frmBusqueda oBuscar = new Controles.frmBusqueda("Máquinas", new BLLCheques.clsMaquinas().BusquedaMaquinas(GIdEmpresa, InfoCheques.clsInfoMaquinas.Estados.Activo));
+            frmBusqueda oBuscar = new frmBusqueda("Máquinas", new BLLCheques.clsMaquinas().BusquedaMaquinas(GIdEmpresa, InfoCheques.clsInfoMaquinas.Estados.Activo));
             oBuscar.ShowDialog();
 
             if (oBuscar.FilaSeleccionada != null)
