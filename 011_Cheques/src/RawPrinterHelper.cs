@@ -1,39 +1,39 @@
 using System;
 using System.Diagnostics;
+using System.IO;
 using System.Text;
 
 namespace Cheques
 {
     /// <summary>
-    /// Envia texto y comandos tal cual (sin controlador) a la impresora indicada, por la cola de
-    /// impresion del sistema (lp -o raw).
+    /// Envía texto sin formato (comandos de la impresora incluidos) directo a una impresora por su nombre: las
+    /// impresoras de tiquetes y etiquetas (SECEPOSPrinter, SATOPrint). Se entrega al sistema de impresión (lp) en
+    /// modo raw.
     /// </summary>
-    public class RawPrinterHelper
+    public static class RawPrinterHelper
     {
         public static bool SendStringToPrinter(string szPrinterName, string szString)
         {
+            string lArchivo = Path.GetTempFileName();
             try
             {
-                ProcessStartInfo psi = new ProcessStartInfo("lp", (string.IsNullOrEmpty(szPrinterName) ? "" : "-d \"" + szPrinterName + "\" ") + "-o raw")
+                File.WriteAllBytes(lArchivo, Encoding.GetEncoding(850).GetBytes(szString ?? ""));
+                ProcessStartInfo lInicio = new ProcessStartInfo("lp", "-d \"" + szPrinterName + "\" -o raw \"" + lArchivo + "\"");
+                lInicio.UseShellExecute = false;
+                lInicio.CreateNoWindow = true;
+                using (Process lProceso = Process.Start(lInicio))
                 {
-                    UseShellExecute = false,
-                    RedirectStandardInput = true,
-                    RedirectStandardOutput = true,
-                    RedirectStandardError = true
-                };
-                using (Process p = Process.Start(psi))
-                {
-                    // Cada caracter es un byte: los comandos llevan valores de 0 a 255.
-                    byte[] datos = Encoding.GetEncoding(28591).GetBytes(szString);
-                    p.StandardInput.BaseStream.Write(datos, 0, datos.Length);
-                    p.StandardInput.Close();
-                    p.WaitForExit();
-                    return p.ExitCode == 0;
+                    lProceso.WaitForExit();
+                    return lProceso.ExitCode == 0;
                 }
             }
             catch (Exception)
             {
                 return false;
+            }
+            finally
+            {
+                File.Delete(lArchivo);
             }
         }
     }

@@ -68,7 +68,7 @@ using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
         /// <summary>
         ///     The _ tipo
         /// </summary>
-        private clsInfoProveedores.TipoProveedor _Tipo = clsInfoProveedores.TipoProveedor.SOCIO;
+        private clsInfoProveedores.TipoProveedor _Tipo = clsInfoProveedores.TipoProveedor.Socio;
 
         /// <summary>
         ///     Required designer variable.

@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 namespace Cheques
 {
     public class frmRegistroCosecha : Formularios.frmMantenimientosSGridNew
@@ -465,7 +464,7 @@ namespace Cheques
         private void btnBuscarMaquina_Click(object sender, EventArgs e)
         {
           // Only machines in DISPONIBLE state can be picked.
-          frmBusqueda f = new frmBusqueda("Máquinas", new BLLCheques.clsMaquinas().BusquedaMaquinas(GIdEmpresa, InfoCheques.clsInfoMaquinas.Estados.DISPONIBLE));
+          frmBusqueda f = new frmBusqueda("Máquinas", new BLLCheques.clsMaquinas().BusquedaMaquinas(GIdEmpresa, InfoCheques.clsInfoMaquinas.Estados.Activo));
           f.ActiveCellIndex = 1;
           f.ShowDialog();
             if (f.FilaSeleccionada != null)
@@ -576,7 +575,7 @@ namespace Cheques
                 }
                 // The current lots are passed in so they appear preselected. An empty text starts
                 // with no selection.
-                frmSelecciones f = new frmSelecciones("Lotes", new BLLCheques.clsLotesClienteCania().BusquedaLotesClienteCania(GIdEmpresa, long.Parse(this.txtCodCliente.Tag.ToString()), InfoCheques.clsInfoLotesClienteCania.Estados.TODOS), true,
+                frmSelecciones f = new frmSelecciones("Lotes", new BLLCheques.clsLotesClienteCania().BusquedaLotesClienteCania(GIdEmpresa, long.Parse(this.txtCodCliente.Tag.ToString()), InfoCheques.clsInfoLotesClienteCania.Estados.Todos), true,
                                     this.txtLotes.Text == "" ? new System.Collections.ArrayList() : clsUtilidades.CargarFilasSeleccionadas(this.txtLotes.Text, "Codigo" ), "Codigo");
                 f.Tag = this;
                 f.ShowDialog();
