@@ -7,25 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using InfoCheques;
 using BLLCheques;
-using Cheques.Localization.Facturacion;
 using Newtonsoft.Json.Linq;
-using Cheques.Formularios;
-using Cheques.Admin;
-using Cheques.Login;
-using Cheques.Localization;
-using Cheques.Localidad;
-using Cheques.Costos;
-using Cheques.CTasPagar;
-using Cheques.CTasCobrar;
-using Cheques.Terminal;
-using Cheques.Movimientos;
-using Cheques.Clientes;
-using Cheques.Sucursal;
-using Cheques.Configuracion;
-using Cheques.Proveedor;
-using Cheques.Conteos;
-using Cheques.Valida;
-using Cheques.Quitar;
 
 namespace Cheques
 {
