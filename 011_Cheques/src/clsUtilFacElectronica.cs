@@ -794,7 +794,7 @@ namespace Cheques
                     String configuraciones = objXml.XmlCongif(clsDatosGlobales.GConf, clsDatosGlobales.GNumCaja, pIdCompraVenta, pIdEmpresa);
 
                     Cheques.srvLansato.FacturaElectronicaClient objSrv = clsWCFUtils.CrearInstanciaDalnovoBatch();
-                    return objSrv.ConsultarEstadoDocumento(configuraciones, pConsecutivo, pEsPdf);
+                    return (clsInfoComprasVentasElectronica.EstadosEnviosHacienda)objSrv.ConsultarEstadoDocumento(configuraciones, pConsecutivo, pEsPdf);
                 }
                 else
                     return clsInfoComprasVentasElectronica.EstadosEnviosHacienda.Procesando;
