@@ -542,7 +542,7 @@ namespace Cheques
             if (txtEmpleado.Text == "")
                 return;
 
-            Catalogos.frmEmpleados frm = new frmEmpleados(clsInfoEmpleados.TiposPantalla.Metodos, long.Parse(txtCodigoEmpleado.Tag.ToString()));
+            frmEmpleados frm = new frmEmpleados(clsInfoEmpleados.TiposPantalla.Metodos, long.Parse(txtCodigoEmpleado.Tag.ToString()));
             frm.Show();
         }
 

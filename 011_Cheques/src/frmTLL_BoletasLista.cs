@@ -140,7 +140,7 @@ namespace Cheques
             // Deletion acts on Selected.Rows[0], which the right-click handler sets to the clicked
             // row after clearing the selection. The signature form receives the procedure name and
             // the message naming the slip number.
-            Procesos.frmFirma _frm = new Procesos.frmFirma("fncTLL_EliminarBoleta", " Se eliminó la Boleta N° " + this.dgDatos.Selected.Rows[0].Cells["NumBoleta"].Text);
+            frmFirma _frm = new frmFirma("fncTLL_EliminarBoleta", " Se eliminó la Boleta N° " + this.dgDatos.Selected.Rows[0].Cells["NumBoleta"].Text);
             _frm.Tag = this;
             _frm.ShowDialog();
 

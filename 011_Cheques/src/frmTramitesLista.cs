@@ -138,7 +138,7 @@ namespace Cheques
 
                 Point point = new Point(e.X, e.Y);
 
-                UIElement element = ((Infragistics.Win.UltraWinGrid.UltraGrid)(sender)).
+                Infragistics.Win.UIElement element = ((Infragistics.Win.UltraWinGrid.UltraGrid)(sender)).
                       DisplayLayout.UIElement.ElementFromPoint(point);
 
                 // GetContext gives null when the click is off a cell, such as on a header or empty
