@@ -159,7 +159,7 @@ namespace Cheques
             Reportes.Taller.rptTLL_BoletaEntrada rptTLL_BoletaEntrada = new Reportes.Taller.rptTLL_BoletaEntrada();
             DataSet _data = _objTLL_Boleta.ReporteTLL_Boletas(GIdEmpresa, long.Parse(_IdRow.Cells["IdBoleta"].Value.ToString()));
 
-            Procesos.frmReporteVisor _frm = new Procesos.frmReporteVisor(_data, rptTLL_BoletaEntrada, "");
+            frmReporteVisor _frm = new frmReporteVisor(_data, rptTLL_BoletaEntrada, "");
             _frm.Show();
         }
 
