@@ -193,7 +193,7 @@ namespace Cheques
         /// Returns an empty string when there is nothing to check or nothing is wrong. Otherwise it
         /// returns one message that lists each failing field, joined by " ,".
         /// </summary>
-        public static string ValidarCamposProveedorFacturaElectronica(clsInfoProveedores pInfoProveedores, bool pCSimplificada)
+        public static string ValidarCamposProveedorFacturaElectronica(clsInfoProveedores pInfoProveedores, bool pCSimplificada = false)
         {           
             // Checks run when electronic invoicing is on, or when this is a simplified purchase
             // and simplified purchase registration is enabled.
