@@ -3,10 +3,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using Cheques.Clases;
-using Cheques.WebCam;
 using Formularios;
-using FormulariosInicio;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 
@@ -29,6 +26,7 @@ namespace Cheques
         private btnButton btnButton2;
         private UltraLabel lblNombreArticulo;
         private UltraLabel ultraLabel1;
+        private System.ComponentModel.IContainer components = null;
         public System.Drawing.Image Foto
         {
             get
