@@ -50,7 +50,7 @@ namespace Cheques
             {
                 clsProveedores objProveedor = new clsProveedores();
                 // Only active suppliers of the current company are offered.
-                DataTable dtbProveedor = objProveedor.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.Activo); 
+                DataSet dtbProveedor = objProveedor.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.Activo); 
                 frmBusqueda frm = new frmBusqueda("Proveedores", dtbProveedor);
 
                 frm.ActiveCellIndex = 2;

@@ -363,7 +363,7 @@ namespace Cheques
 
                 clsCuentasBancarias oCuentasBancarias = new clsCuentasBancarias();
 
-                DataTable dt = oCuentasBancarias.BusquedaCuentasBancarias(GIdEmpresa, int.Parse(cboBanco.Value.ToString()), clsInfoCuentasBancarias.Estados.Activo);
+                DataSet dt = oCuentasBancarias.BusquedaCuentasBancarias(GIdEmpresa, int.Parse(cboBanco.Value.ToString()), clsInfoCuentasBancarias.Estados.Activo);
 
                 frmBusqueda ofrmBusqueda = new frmBusqueda("Cuentas Bancarias", dt);
                 ofrmBusqueda.ShowDialog();

@@ -718,7 +718,7 @@ namespace Cheques
             try
             {
 
-                frmBusqueda frmBusqueda = new frmBusqueda("Cliente", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Estudiante, GIdEmpresa));
+                frmBusqueda frmBusqueda = new frmBusqueda("Cliente", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Estudiante, GIdEmpresa, clsInfoProveedores.Estados.Activo));
                 frmBusqueda.Tag = this;
                 frmBusqueda.ShowDialog();
 

@@ -76,7 +76,7 @@ namespace Cheques
             new BLLCheques.clsPrefijosClasificaciones().InsertarPrefijosClasificaciones(new InfoCheques.clsInfoPrefijosClasificaciones(this.cboClasificacion.Text,
                                                                                                                                         GIdEmpresa,
                                                                                                                                         this.txtPrefijo.Text, 
-                                                                                                                                        long.Parse(this.txtConsecutivo.Value.ToString())));
+                                                                                                                                        int.Parse(this.txtConsecutivo.Value.ToString())));
         }
 
         protected override void Modificar()
@@ -84,7 +84,7 @@ namespace Cheques
             new BLLCheques.clsPrefijosClasificaciones().ModificarPrefijosClasificaciones(new InfoCheques.clsInfoPrefijosClasificaciones(this.cboClasificacion.Text,
                                                                                                                                        GIdEmpresa,
                                                                                                                                        this.txtPrefijo.Text,
-                                                                                                                                       long.Parse(this.txtConsecutivo.Value.ToString())));        
+                                                                                                                                       int.Parse(this.txtConsecutivo.Value.ToString())));        
         }
 
         protected override void Eliminar()

@@ -132,7 +132,7 @@ namespace Cheques
                     // An id of -1 means the record has no employee, zone or district, so no lookup
                     // is made and the text box keeps its default.
                     if (_InfoProveedor.IdEmpleado != -1)
-                        txtEmpleado.Text = new BLLCheques.clsEmpleados().CargarEmpleado(_InfoProveedor.IdEmpleado, clsDatosGlobales.GIdEmpresa).NombreCompleto;
+                        txtEmpleado.Text = new BLLCheques.clsEmpleados().CargarEmpleado(_InfoProveedor.IdEmpleado, clsDatosGlobales.GIdEmpresa, false).NombreCompleto;
                     if (_InfoProveedor.IdZona != -1)
                         txtZona.Text = new BLLCheques.clsZona().CargarZona(clsDatosGlobales.GIdEmpresa, _InfoProveedor.IdZona).Nombre;
                     if (_InfoProveedor.IdDistrito != -1)

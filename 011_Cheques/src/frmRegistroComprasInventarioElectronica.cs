@@ -222,7 +222,7 @@ namespace Cheques
             cboTipoFactura.DisplayLayout.Bands[0].Columns["Descripcion"].Width = cboTipoFactura.Width;
             cboTipoFactura.SelectedRow = cboTipoFactura.Rows[0];
 
-            clsCargarCombos.CargarCentrosCosto(cboCentroCosto);
+            clsCargarCombos.CargarCentrosCosto(cboCentroCosto, clsInfoCentrosCosto.Tipos.Compras);
 
             var Centro = clsUtilidades.TraerIdCentroCostosSeleccionar();
             if (Centro != "-1") cboCentroCosto.Value = Centro;

@@ -359,7 +359,7 @@ namespace Cheques
                     }
                     else
                     {
-                        frmBusqueda frmBusqueda = new frmBusqueda("Lotes", new clsLotesClienteCania().BusquedaLotesClienteCania(GIdEmpresa, long.Parse(txtCodCliente.Tag.ToString())));
+                        frmBusqueda frmBusqueda = new frmBusqueda("Lotes", new clsLotesClienteCania().BusquedaLotesClienteCania(GIdEmpresa, long.Parse(txtCodCliente.Tag.ToString()), clsInfoLotesClienteCania.Estados.Todos));
                         frmBusqueda.ShowDialog();
                         if (frmBusqueda.FilaSeleccionada != null)
                         {
@@ -399,7 +399,7 @@ namespace Cheques
                         e.Cell.Row.Cells["IdLote"].Value = pInfoLoteSeccion.IdLote.ToString() + (pInfoLoteSeccion.IdSeccion == 0 ? "" : "-" + pInfoLoteSeccion.IdSeccion);
                     else
                     {
-                        frmBusqueda frmBusqueda = new frmBusqueda("Lotes", new clsLotesClienteCania().BusquedaLotesClienteCania(GIdEmpresa, long.Parse(txtCodCliente.Tag.ToString())));
+                        frmBusqueda frmBusqueda = new frmBusqueda("Lotes", new clsLotesClienteCania().BusquedaLotesClienteCania(GIdEmpresa, long.Parse(txtCodCliente.Tag.ToString()), clsInfoLotesClienteCania.Estados.Todos));
                         frmBusqueda.ActiveCellIndex = 0;
                         frmBusqueda.ShowDialog();
                         if (frmBusqueda.FilaSeleccionada != null)

@@ -446,13 +446,13 @@ namespace Cheques
                     {
                         // The zone is cast to long for this query, and the supplier status combo
                         // supplies a clsInfoProveedores.Estados code.
-                        ds = objClientes.ReporteClientesSinMovimientos(GIdEmpresa, (long)_IdZona, FechaInicio(), FechaFin(), _IdEmpleado, (InfoCheques.clsInfoProveedores.Estados)int.Parse(cboEstadoProveedor.Value.ToString()));
+                        ds = objClientes.ReporteClientesSinMovimientos(GIdEmpresa, (int)_IdZona, FechaInicio(), FechaFin(), _IdEmpleado, (InfoCheques.clsInfoProveedores.Estados)int.Parse(cboEstadoProveedor.Value.ToString()));
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptClientesSinMov();
                     }
                     break;
                 case "nInformeTopClientes":
                     {
-                        ds = objClientes.ReporteClientesTop(GIdEmpresa, (long)_IdZona, FechaInicio(), FechaFin());
+                        ds = objClientes.ReporteClientesTop(GIdEmpresa, (int)_IdZona, FechaInicio(), FechaFin());
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptClientesTop();
                     }
                     break;

@@ -622,7 +622,7 @@ namespace Cheques
             try
             {
                 // This lists only suppliers of the cane-client type for the current company.
-                frmBusqueda form = new frmBusqueda("Clientes Caña", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteCania, this.GIdEmpresa));
+                frmBusqueda form = new frmBusqueda("Clientes Caña", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteCania, this.GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
                 form.ShowDialog();
                 if (form.FilaSeleccionada != null)
                 {

@@ -534,7 +534,7 @@ namespace Cheques
                 this.txtPaquete.Text = frmbusqueda.FilaSeleccionada["Paquete"].ToString();
                 _ActualizaFechaDia = false;
                 BLLCheques.clsREPaqueteDetalle L_RePaqueteDetalle = new BLLCheques.clsREPaqueteDetalle();
-                System.Data.DataTable Dt = L_RePaqueteDetalle.CargarREPaqueteDetalleSelecciones(GIdEmpresa, long.Parse(frmbusqueda.FilaSeleccionada["_IdPaquete"].ToString()), int.Parse(cboMovil.Value.ToString()));
+                System.Data.DataSet Dt = L_RePaqueteDetalle.CargarREPaqueteDetalleSelecciones(GIdEmpresa, long.Parse(frmbusqueda.FilaSeleccionada["_IdPaquete"].ToString()), int.Parse(cboMovil.Value.ToString()));
                 frmSelecciones frmSeleccion = new frmSelecciones("Servicios de Paquete", Dt, true);
                 frmSeleccion.ShowDialog();
                 System.Collections.ArrayList records = frmSeleccion.FilasSeleccionadas;

@@ -66,7 +66,7 @@ namespace Cheques
         {
             try
             {
-                DataTable Datos = new clsTiposPrestamo().BusquedaTiposPrestamo(GIdEmpresa);
+                DataSet Datos = new clsTiposPrestamo().BusquedaTiposPrestamo(GIdEmpresa);
                 frmBusqueda FBusqueda = new frmBusqueda("Tipos Prestamo", Datos);
                 FBusqueda.ShowDialog();
                 if (FBusqueda.FilaSeleccionada != null)
