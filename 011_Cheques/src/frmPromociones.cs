@@ -200,7 +200,7 @@ namespace Cheques
 
         private void barSincronizar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            frmSincronizaPromo form = new frmSincronizaPromo();
+            frmPromocionesSincronizar form = new frmPromocionesSincronizar(-1);
             form.ShowDialog();
         }
 
