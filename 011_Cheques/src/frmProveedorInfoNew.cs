@@ -571,7 +571,7 @@ namespace Cheques
         private void btnExportar_Click(object sender, EventArgs e)
         {
             //Desplegamos el SaveFileDialog para preguntar por donde exportar los datos en excel
-            using (SaveFileDialog wSAVE = new SaveFileDialog())
+            using (System.Windows.Forms.SaveFileDialog wSAVE = new System.Windows.Forms.SaveFileDialog())
             {
                 wSAVE.Filter = "Excel (2003)(.xls)|*.xls|Excel (2010) (.xlsx)|*.xlsx |RichText File (.rtf)|*.rtf |Pdf File (.pdf)|*.pdf |Html File (.html)|*.html";
                 // Cancelling the dialog writes nothing.

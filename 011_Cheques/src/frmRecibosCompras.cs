@@ -284,7 +284,7 @@ namespace Cheques
         /// </summary>
         protected override bool Buscar()
         {
-            frmBusqueda frmBusqueda = new frmBusqueda(strBusqueda: "Recibos Mercadería", dtbDatos: new BLLCheques.clsReciboMercaderiaEnc().BusquedaReciboMercaderiaEnc(GIdEmpresa, clsInfoReciboMercaderiaEnc.Estados.NADA));
+            frmBusqueda frmBusqueda = new frmBusqueda(pTitulo: "Recibos Mercadería", pdsDatos: new BLLCheques.clsReciboMercaderiaEnc().BusquedaReciboMercaderiaEnc(GIdEmpresa, clsInfoReciboMercaderiaEnc.Estados.NADA));
             frmBusqueda.ShowDialog();
 
             if (frmBusqueda.FilaSeleccionada != null)
@@ -315,7 +315,7 @@ namespace Cheques
         /// </summary>
         public void BusquedaArticulo(UltraGridCell pCelda, int pIndexColumna)
         {
-            frmBusqueda busq = new frmBusqueda(strBusqueda: "Artículos", dtbDatos: new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.NADA, clsInfoArticulos.Tipos.Todos, "", ""));
+            frmBusqueda busq = new frmBusqueda(pTitulo: "Artículos", pdsDatos: new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.NADA, clsInfoArticulos.Tipos.Todos, "", ""));
             busq.PalabraBusqueda = pCelda.Text;
             busq.ActiveCellIndex = pIndexColumna;
             busq.ShowDialog();
@@ -374,7 +374,7 @@ namespace Cheques
                 }
             }
 
-            busq = new frmBusqueda(strBusqueda: "Artículos", dtbDatos: new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.NADA, clsInfoArticulos.Tipos.Todos, "", ""));
+            busq = new frmBusqueda(pTitulo: "Artículos", pdsDatos: new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.NADA, clsInfoArticulos.Tipos.Todos, "", ""));
             busq.PalabraBusqueda = pCelda.Text;
             busq.ActiveCellIndex = pIndexColumna;
             busq.ShowDialog();
@@ -522,7 +522,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda frmBusqueda = new frmBusqueda(strBusqueda: "Ordenes de Compra", dtbDatos: new BLLCheques.clsOrdenAgricola().BusquedaOrdenAgricola(GIdEmpresa, clsInfoOrdenAgricola.Tipos.Compra, clsInfoOrdenAgricola.Estados.NADA, -1));
+                frmBusqueda frmBusqueda = new frmBusqueda(pTitulo: "Ordenes de Compra", pdsDatos: new BLLCheques.clsOrdenAgricola().BusquedaOrdenAgricola(GIdEmpresa, clsInfoOrdenAgricola.Tipos.Compra, clsInfoOrdenAgricola.Estados.NADA, -1));
                 frmBusqueda.Orden = frmBusqueda.eOrdenBusqueda.DESC;
                 frmBusqueda.ShowDialog();
                 if (frmBusqueda.FilaSeleccionada != null)
@@ -595,7 +595,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda frmBusqueda = new frmBusqueda(strBusqueda: "Proveedores", dtbDatos: new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.NADA));
+                frmBusqueda frmBusqueda = new frmBusqueda(pTitulo: "Proveedores", pdsDatos: new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.NADA));
                 frmBusqueda.ActiveCellIndex = 2;
                 frmBusqueda.ShowDialog();
 

@@ -400,7 +400,7 @@ namespace Cheques
                       
             Tipo = new BLLCheques.clsTipoCambio();
             TipoCambio = double.Parse(pTxtTipoCambio.Value.ToString());
-            DS = new BLLCheques.clsTipoCambio().CargarTipoCambioPantalla(pTipo);
+            DS = new BLLCheques.clsTipoCambio().CargarTipoCambioPantalla((InfoCheques.clsInfoTipoCambio.Pantallas)pTipo);
             blnEsta = true;
             if (DS.Tables[0] != null)
             {
