@@ -93,7 +93,7 @@ namespace Cheques
 
                 if (rbtUsuario.Checked || rbtEmpresarial.Checked)
                 {
-                    clsCorreoElectronico.SetEstado(clsCorreoElectronico.EstadoEnvioCorreo.Procesando, pnlEnviando, pnlEnviar,
+                    clsCorreoElectronico.SetEstado(BLLCheques.clsCorreoElectronico.EstadoEnvioCorreo.Procesando, pnlEnviando, pnlEnviar,
                                                     pnlEnviadoConExito, pnlError);
 
 
@@ -183,7 +183,7 @@ namespace Cheques
                     }
                     // The success panel is shown only after every entry has been sent without an
                     // exception.
-                    clsCorreoElectronico.SetEstado(clsCorreoElectronico.EstadoEnvioCorreo.Exito, pnlEnviando, pnlEnviar,
+                    clsCorreoElectronico.SetEstado(BLLCheques.clsCorreoElectronico.EstadoEnvioCorreo.Exito, pnlEnviando, pnlEnviar,
                                                     pnlEnviadoConExito, pnlError);
                 }
 
@@ -192,7 +192,7 @@ namespace Cheques
                 #region Correo por medio de Outlook
                 else if (rbtOutlook.Checked)
                 {
-                    clsCorreoElectronico.SetEstado(clsCorreoElectronico.EstadoEnvioCorreo.Procesando, pnlEnviando, pnlEnviar,
+                    clsCorreoElectronico.SetEstado(BLLCheques.clsCorreoElectronico.EstadoEnvioCorreo.Procesando, pnlEnviando, pnlEnviar,
                                                     pnlEnviadoConExito, pnlError);
                     Microsoft.Office.Interop.Outlook.Application outlookApp = null;
 
@@ -301,7 +301,7 @@ namespace Cheques
 
                         Actual++;
                     }
-                    clsCorreoElectronico.SetEstado(clsCorreoElectronico.EstadoEnvioCorreo.Exito, pnlEnviando, pnlEnviar,
+                    clsCorreoElectronico.SetEstado(BLLCheques.clsCorreoElectronico.EstadoEnvioCorreo.Exito, pnlEnviando, pnlEnviar,
                                                     pnlEnviadoConExito, pnlError);
                 }
                 #endregion Correo por Outlook
@@ -314,7 +314,7 @@ namespace Cheques
                 // Only the stack trace is kept for the Details button; the exception message
                 // itself is not stored.
                 _Error = ex.StackTrace;
-                clsCorreoElectronico.SetEstado(clsCorreoElectronico.EstadoEnvioCorreo.Error, pnlEnviando, pnlEnviar,
+                clsCorreoElectronico.SetEstado(BLLCheques.clsCorreoElectronico.EstadoEnvioCorreo.Error, pnlEnviando, pnlEnviar,
                                                 pnlEnviadoConExito, pnlError);
 
                 this.EnviarCorreo = false;
