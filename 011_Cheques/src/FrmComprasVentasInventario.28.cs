@@ -192,7 +192,7 @@ namespace Cheques
             _IdProforma = -1;
             // The copy gets a new number from the sequence. A quote (presupuesto) takes the
             // invoice sequence, and the sequence is kept per register when ConsecutivoXCaja is on.
-            txtNumFactura.Text = new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, _Tipo == clsInfoComprasVentas.Tipos.PRESUPUESTO ? clsInfoComprasVentas.Tipos.FACTURA : _Tipo, (clsDatosGlobales.GConf.ConsecutivoXCaja) ? clsDatosGlobales.GNumCaja : 0);
+            txtNumFactura.Text = new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, _Tipo == clsInfoComprasVentas.Tipos.Proforma ? clsInfoComprasVentas.Tipos.Ventas : _Tipo, (clsDatosGlobales.GConf.ConsecutivoXCaja) ? clsDatosGlobales.GNumCaja : 0);
         }
 
         private void btnBuscarFactura_Click(object sender, EventArgs e)
@@ -395,7 +395,7 @@ namespace Cheques
                         Fila.Cells["MsjDetalleInformativo"].Value += "Repetido&";
                         codRepetidos++;
                     }
-                    if(_Tipo == clsInfoComprasVentas.Tipos.ORDEN_COMPRA && _InfoClienteProveedor != null)
+                    if(_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras && _InfoClienteProveedor != null)
                     {
                         if(_DtPedidosCompras!=null)
                         {
@@ -425,8 +425,8 @@ namespace Cheques
                     {
                         // Entries, warehouse transfers and types 8 and 17 skip the pack-size
                         // check. Other types check it only when ValidarMinimoVenta is on.
-                        if(_Tipo != clsInfoComprasVentas.Tipos.ENTRADAS 
-                            && _Tipo != clsInfoComprasVentas.Tipos.TRASLADO_BODEGAS
+                        if(_Tipo != clsInfoComprasVentas.Tipos.IngresoMercaderia 
+                            && _Tipo != clsInfoComprasVentas.Tipos.Traslado
                             && _Tipo != (clsInfoComprasVentas.Tipos)8
                             && _Tipo != (clsInfoComprasVentas.Tipos)17)
                         {
@@ -455,12 +455,12 @@ namespace Cheques
                 // After loading, new-row entry is turned off for documents built from a sales
                 // header, and for purchase orders tied to an existing order unless receiving more
                 // than ordered is allowed.
-                dgDatos.DisplayLayout.Override.AllowAddNew = (_VentasEncabezado || (!clsDatosGlobales.GConf.RecibirMasOrdenado && _Tipo == clsInfoComprasVentas.Tipos.ORDEN_COMPRA && _IdOrdenCompra != -1)) ? AllowAddNew.No : AllowAddNew.TemplateOnTop;
+                dgDatos.DisplayLayout.Override.AllowAddNew = (_VentasEncabezado || (!clsDatosGlobales.GConf.RecibirMasOrdenado && _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras && _IdOrdenCompra != -1)) ? AllowAddNew.No : AllowAddNew.TemplateOnTop;
                 // These types, and entries under electronic invoicing, never allow adding rows by
                 // hand, and this line overrides the previous one.
-                if (_Tipo == (clsInfoComprasVentas.Tipos)0 || _Tipo == (clsInfoComprasVentas.Tipos)27 || _Tipo == (clsInfoComprasVentas.Tipos)18 || (_Tipo == clsInfoComprasVentas.Tipos.ENTRADAS && clsDatosGlobales.GConf.FacturacionElectronica)) dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
+                if (_Tipo == (clsInfoComprasVentas.Tipos)0 || _Tipo == (clsInfoComprasVentas.Tipos)27 || _Tipo == (clsInfoComprasVentas.Tipos)18 || (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia && clsDatosGlobales.GConf.FacturacionElectronica)) dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
                 _Cargando = false;
-                MantenerRowActivo = _Tipo == clsInfoComprasVentas.Tipos.FACTURA || _Tipo == clsInfoComprasVentas.Tipos.RECIBIDO;
+                MantenerRowActivo = _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.RECIBIDO;
             }
 
 

@@ -105,7 +105,7 @@ namespace Cheques
             // The status group boxes and the "Morosos" tab exist only for sales, and only when the
             // current company's Cedula equals this literal. The same test is repeated in
             // CargarDatosCXC_CXP and dgDatos_MouseDown and must stay in step.
-            if (clsDatosGlobales.GInfoEmpresa.Cedula == "3-101-690230" && _Tipo == clsInfoComprasVentas.Tipos.Venta)
+            if (clsDatosGlobales.GInfoEmpresa.Cedula == "3-101-690230" && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
             { 
                 gboEstado.Visible = true;
                 gboVerificarEstado.Visible = true;
@@ -115,10 +115,10 @@ namespace Cheques
                 tbcInformacion.Tabs["Morosos"].Visible = true;
             }
 
-            this.Text = _Tipo == clsInfoComprasVentas.Tipos.Venta ? "Cuentas por Cobrar" : "Cuentas por Pagar";
-            _TipoProveedor = _Tipo == clsInfoComprasVentas.Tipos.Venta ? clsInfoProveedores.TipoProveedor.Clientes :
+            this.Text = _Tipo == clsInfoComprasVentas.Tipos.Ventas ? "Cuentas por Cobrar" : "Cuentas por Pagar";
+            _TipoProveedor = _Tipo == clsInfoComprasVentas.Tipos.Ventas ? clsInfoProveedores.TipoProveedor.Clientes :
                                                                          clsInfoProveedores.TipoProveedor.Proveedores;
-            strTipoProveedor = _Tipo == clsInfoComprasVentas.Tipos.Venta ? "Cliente" : "Proveedor";
+            strTipoProveedor = _Tipo == clsInfoComprasVentas.Tipos.Ventas ? "Cliente" : "Proveedor";
 
             lblClienteProveedor.Text = strTipoProveedor + ":";
 
@@ -164,7 +164,7 @@ namespace Cheques
                 // must hold a parseable number, and it starts at 1.
                 ldt_base = lbll_base.CuentasXCobrarPagar(_Tipo, GIdEmpresa, _TipoFactura, cboMoneda.Value.ToString(), long.Parse(txtProveedor.Tag.ToString()), double.Parse(txtTipoCambio.Value.ToString()), int.Parse(txtZona.Tag.ToString())).Tables[0];
 
-                if (clsDatosGlobales.GInfoEmpresa.Cedula == "3-101-690230" && _Tipo == clsInfoComprasVentas.Tipos.Venta)
+                if (clsDatosGlobales.GInfoEmpresa.Cedula == "3-101-690230" && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
                 {
                     DataTable lDt = new DataTable();
                     List<string> lista_columnas = new List<string>();
@@ -647,7 +647,7 @@ namespace Cheques
                     // The clicked row was just selected, so Selected.Rows has at least one entry
                     // here.
                     string lstrEstado = dgDatos.Selected.Rows[0].Cells["ImgEstado"].Text;
-                    if (clsDatosGlobales.GInfoEmpresa.Cedula == "3-101-690230" && _Tipo == clsInfoComprasVentas.Tipos.Venta)
+                    if (clsDatosGlobales.GInfoEmpresa.Cedula == "3-101-690230" && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                         if (tbcInformacion.Tabs["Informacion"].Selected)
                         {

@@ -386,7 +386,7 @@ namespace Cheques {
                                                      FormaPago2, 
                                                      FormaPago2 == clsInfoRegistroPago.eFormasPago.Dolares ? PagaCon2 * _TipoCambioDia : PagaCon2,
                                                      Modulo, sTipoFactura, InfoCheques.clsInfoRegistroPago.eEstado.Pendiente, 
-                                                     InfoCheques.clsInfoComprasVentas.Tipos.Venta, 
+                                                     InfoCheques.clsInfoComprasVentas.Tipos.Ventas, 
                                                      txtReferencia1.Text, txtReferencia2.Text);
                     objRegPago.InsertarRegistroPago(IPago);
                     // IdPago is read back from the info object after the insert, and then passed
@@ -439,7 +439,7 @@ namespace Cheques {
                     {
                         InfoCheques.clsInfoComprasVentas ICV =
 							new BLLCheques.clsComprasVentas().CargarCompraVenta(long.Parse(Referencia), 
-                                ((FilaSel.Cells["Tipo"].Value.ToString() == "2") ? InfoCheques.clsInfoComprasVentas.Tipos.Devolucion : InfoCheques.clsInfoComprasVentas.Tipos.Venta), 
+                                ((FilaSel.Cells["Tipo"].Value.ToString() == "2") ? InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC : InfoCheques.clsInfoComprasVentas.Tipos.Ventas), 
                                 GIdEmpresa);
                         // When the typed lookup finds nothing, the document is loaded by id alone.
                         if (ICV == null)
@@ -448,9 +448,9 @@ namespace Cheques {
 						_ArrTipoFactura.Add(ICV.TipoFactura);
                         // Returns are stored and summed as negative amounts. Example: a sale of
                         // 1000 and a return of 200 give a total of 800.
-                        _ArrMontos.Add((ICV.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Devolucion || ICV.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionSalvado)
+                        _ArrMontos.Add((ICV.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || ICV.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                                             ? -1 * ICV.Monto : ICV.Monto);
-						dMontoTotal += (ICV.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Devolucion || ICV.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionSalvado)
+						dMontoTotal += (ICV.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || ICV.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                                             ? -1 * ICV.Monto : ICV.Monto;
                     }
 					else{
@@ -548,7 +548,7 @@ namespace Cheques {
             
 			CrystalDecisions.CrystalReports.Engine.ReportDocument rptReporte;
 			objComprasVentas = new BLLCheques.clsComprasVentas();
-			rptReporte = Cheques.clsUtilidades.ObtenerRptReciboCXC(ref CadenaCrystal, InfoCheques.clsInfoComprasVentas.Tipos.Venta, true);
+			rptReporte = Cheques.clsUtilidades.ObtenerRptReciboCXC(ref CadenaCrystal, InfoCheques.clsInfoComprasVentas.Tipos.Ventas, true);
 			// The wide date range keeps the report from filtering by date, so only the receipt
 			// number selects the data.
 			DReporte = objComprasVentas.ReporteRecibos(GIdEmpresa,

@@ -1614,10 +1614,10 @@ namespace Cheques
             DataColumnCollection pColumns = _dtFacturas.Columns;
             // Credit notes, debit notes and other invoices are grouped only for the observation
             // text. All payment amounts add to the same total.
-            if (_dtFacturas.Select("Tipo = " + (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito).Length > 0)
+            if (_dtFacturas.Select("Tipo = " + (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC).Length > 0)
             {
                 ObservacionCXC += " Notas de Crédito: ";
-                foreach (DataRow dr in _dtFacturas.Select("Tipo = " + (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito))
+                foreach (DataRow dr in _dtFacturas.Select("Tipo = " + (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC))
                 {
                     if (double.Parse(dr["AbonoConvertido"].ToString()) != 0)
                     {
@@ -1627,10 +1627,10 @@ namespace Cheques
                     }
                 }
             }
-            if (_dtFacturas.Select("Tipo = " + (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebito).Length > 0)
+            if (_dtFacturas.Select("Tipo = " + (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC).Length > 0)
             {
                 ObservacionCXC += " Notas de Débito: ";
-                foreach (DataRow dr in _dtFacturas.Select("Tipo = " + (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebito))
+                foreach (DataRow dr in _dtFacturas.Select("Tipo = " + (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC))
                 {
                     if (double.Parse(dr["AbonoConvertido"].ToString()) != 0)
                     {
@@ -1640,10 +1640,10 @@ namespace Cheques
                     }
                 }
             }
-            if (_dtFacturas.Select("Tipo <> " + (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebito + " AND Tipo <> " + (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito).Length > 0)
+            if (_dtFacturas.Select("Tipo <> " + (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC + " AND Tipo <> " + (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC).Length > 0)
             {
                 ObservacionCXC += " Pago de Facturas: ";
-                foreach (DataRow dr in _dtFacturas.Select("Tipo <> " + ((int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebito).ToString() + " AND Tipo <> " + ((int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito).ToString()))
+                foreach (DataRow dr in _dtFacturas.Select("Tipo <> " + ((int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC).ToString() + " AND Tipo <> " + ((int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC).ToString()))
                 {
                     if (double.Parse(dr["AbonoConvertido"].ToString()) != 0)
                     {

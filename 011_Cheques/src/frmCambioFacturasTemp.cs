@@ -166,7 +166,7 @@ namespace Cheques
 
                     //### Verificar si ya existe la factura ### 
 
-                    if (myTipo == clsInfoComprasVentas.Tipos.Financiamiento || myTipo == clsInfoComprasVentas.Tipos.Servicios || myTipo == clsInfoComprasVentas.Tipos.NotaCreditoFinanciamiento)
+                    if (myTipo == clsInfoComprasVentas.Tipos.Financiamiento || myTipo == clsInfoComprasVentas.Tipos.Servicios || myTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                     {
                         if (myComprasVentas.ExisteFactura(this.GIdEmpresa, myRow.Cells["NumFacturaNuevo"].Text, myTipo, false))
                         {

@@ -55,7 +55,7 @@ namespace Cheques
             // the value unchanged.
             rbtVenta.Checked = _TipoFactura == InfoCheques.clsInfoComprasVentas.Tipos.Remito;
             rbtVentaMayorista.Checked = _TipoFactura == InfoCheques.clsInfoComprasVentas.Tipos.RemitoBonificado;
-            rbtPedido.Checked = _TipoFactura == InfoCheques.clsInfoComprasVentas.Tipos.Pedido;
+            rbtPedido.Checked = _TipoFactura == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas;
         }
 
         private void btnCargarPedido_Click(object sender, EventArgs e)
@@ -68,7 +68,7 @@ namespace Cheques
                 _TipoFactura = InfoCheques.clsInfoComprasVentas.Tipos.RemitoBonificado;
             else
             if (rbtPedido.Checked)
-                _TipoFactura = InfoCheques.clsInfoComprasVentas.Tipos.Pedido;
+                _TipoFactura = InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas;
 
             Close();
         }

@@ -80,7 +80,7 @@ namespace Cheques
             _IdTraslado=_IdRecibo= -1;
             _MontoTotal = 0;
             _PreciosXSucursal = false;
-            _TipoDocumento = InfoCheques.clsInfoComprasVentas.Tipos.ENTRADA;
+            _TipoDocumento = InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia;
 
             txtCodigoArticulo.Text = "";
             txtDocumRecibo.Text = "";
@@ -593,8 +593,8 @@ namespace Cheques
 
             // DEVOLUCION and DEVPROVEE post as returns, TRASLADOBQ posts as a transfer, and every
             // other type posts as a purchase receipt.
-            if (_TipoDocumento == InfoCheques.clsInfoComprasVentas.Tipos.DEVOLUCION ||
-               _TipoDocumento == InfoCheques.clsInfoComprasVentas.Tipos.DEVPROVEE)
+            if (_TipoDocumento == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+               _TipoDocumento == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                 TipoRecibo = frmReciboMercaderia.TiposRecibo.Devolucion;
 
             if (_TipoDocumento == InfoCheques.clsInfoComprasVentas.Tipos.TRASLADOBQ)
@@ -602,8 +602,8 @@ namespace Cheques
 
             // Descarga is true only for DEVPROVEE and TRASLADODEV. The zero-amount flag applies
             // only to TRASLADODEV with a total of 0.
-            bool Descarga = _TipoDocumento == InfoCheques.clsInfoComprasVentas.Tipos.DEVPROVEE || _TipoDocumento == InfoCheques.clsInfoComprasVentas.Tipos.TRASLADODEV;
-            bool _TrasladoDevolucCero = _TipoDocumento == InfoCheques.clsInfoComprasVentas.Tipos.TRASLADODEV && _MontoTotal == 0;
+            bool Descarga = _TipoDocumento == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP || _TipoDocumento == InfoCheques.clsInfoComprasVentas.Tipos.Traslado;
+            bool _TrasladoDevolucCero = _TipoDocumento == InfoCheques.clsInfoComprasVentas.Tipos.Traslado && _MontoTotal == 0;
 
             // When the receipt has no rows, nothing is posted and the form keeps its state.
             if (dtRecibos.Rows.Count > 0)

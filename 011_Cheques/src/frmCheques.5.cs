@@ -468,7 +468,7 @@ namespace Cheques
             }
             else
             {
-                frmCuentasXCobrarPagar Form = new frmCuentasXCobrarPagar(picFacturas.Image, InfoCheques.clsInfoComprasVentas.Tipos.ComprasContado, "Crédito");
+                frmCuentasXCobrarPagar Form = new frmCuentasXCobrarPagar(picFacturas.Image, InfoCheques.clsInfoComprasVentas.Tipos.Compras, "Crédito");
                 Form.EsPatantallaCheques = true;
                 Form.IdProveedor = _IdProveedor;
                 Form.NombreProveedor = txtProveedor.Text;
@@ -512,7 +512,7 @@ namespace Cheques
         /// </summary>
         private void ChequeCXPEmpleado()
         {
-            frmCuentasXCobrarPagar Form = new frmCuentasXCobrarPagar(picFacturas.Image, InfoCheques.clsInfoComprasVentas.Tipos.ComprasContado, "Crédito");
+            frmCuentasXCobrarPagar Form = new frmCuentasXCobrarPagar(picFacturas.Image, InfoCheques.clsInfoComprasVentas.Tipos.Compras, "Crédito");
             Form.EsPatantallaCheques = true;
             Form.IdProveedor = -1;
             Form.NombreProveedor = "";
@@ -695,7 +695,7 @@ namespace Cheques
             }
             else
             {
-                frmComprasVentas FormComprasVentas = new frmComprasVentas(null, InfoCheques.clsInfoComprasVentas.Tipos.ComprasContado);
+                frmComprasVentas FormComprasVentas = new frmComprasVentas(null, InfoCheques.clsInfoComprasVentas.Tipos.Compras);
                 FormComprasVentas.EsPantallaAgregar = true;
                 FormComprasVentas.IdProveedor = _IdProveedor;
                 FormComprasVentas.CodigoMoneda = cboMoneda.Value.ToString();

@@ -47,7 +47,7 @@ namespace Cheques
                 }
             }
 
-            frmDetalleGastos frmDetalleGastos = new frmDetalleGastos(InfoCheques.clsInfoComprasVentas.Tipos.ActivosFijos, false);
+            frmDetalleGastos frmDetalleGastos = new frmDetalleGastos(InfoCheques.clsInfoComprasVentas.Tipos.ComprasActivos, false);
             frmDetalleGastos.EsPantallaAgregar = true;
             frmDetalleGastos.IdProveedor = _IdProveedor;
             frmDetalleGastos.CodigoMoneda = cboMoneda.Value.ToString();

@@ -1075,7 +1075,7 @@ namespace Cheques
             dr.Cells["PorCobrar"].Value = MontoEnDolar;
 
             BLLCheques.clsComprasVentas LogicaCompVentas = new BLLCheques.clsComprasVentas();
-            MontoEnDolar = LogicaCompVentas.CargarMontoCuentasCobrarPagar(IdProveedor, InfoCheques.clsInfoComprasVentas.Tipos.VENTA, GIdEmpresa);
+            MontoEnDolar = LogicaCompVentas.CargarMontoCuentasCobrarPagar(IdProveedor, InfoCheques.clsInfoComprasVentas.Tipos.Ventas, GIdEmpresa);
             if (MontoEnDolar != 0)
             {
                 dr.Cells["ServicioPorCobrar"].Appearance.BackColor = Color.LightBlue;
@@ -1143,7 +1143,7 @@ namespace Cheques
                 #region Columna Servicios
                 else if (e.Cell.Column.Key == "Servicio")
                 {
-                    frmCuentasXCobrarPagar frm = new frmCuentasXCobrarPagar(null, InfoCheques.clsInfoComprasVentas.Tipos.VENTA, "Crédito");
+                    frmCuentasXCobrarPagar frm = new frmCuentasXCobrarPagar(null, InfoCheques.clsInfoComprasVentas.Tipos.Ventas, "Crédito");
                     frm.Tag = this;
                     frm.EsPatantallaCheques = true;
                     BLLCheques.clsProveedores logicaProveedor = new BLLCheques.clsProveedores();

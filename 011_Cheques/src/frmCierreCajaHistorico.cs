@@ -383,7 +383,7 @@ namespace Cheques
 
             // The sales are filtered by the closing's own start and end, its register number and
             // its closing id. The -1 and "" arguments are passed as they stand.
-            DataSet odsFacturas = new clsComprasVentas().CargarReporteComprasVentas(-1, DateTime.Parse(gRowCierreCaja.Cells["FechaHoraInicio"].Value.ToString()), DateTime.Parse(gRowCierreCaja.Cells["FechaHoraFin"].Value.ToString()), clsInfoComprasVentas.Tipos.Facturas, GIdEmpresa, "", clsInfoComprasVentas.Estados.Todos, -1,
+            DataSet odsFacturas = new clsComprasVentas().CargarReporteComprasVentas(-1, DateTime.Parse(gRowCierreCaja.Cells["FechaHoraInicio"].Value.ToString()), DateTime.Parse(gRowCierreCaja.Cells["FechaHoraFin"].Value.ToString()), clsInfoComprasVentas.Tipos.Ventas, GIdEmpresa, "", clsInfoComprasVentas.Estados.Todos, -1,
                 int.Parse(gRowCierreCaja.Cells["NumCaja"].Value.ToString()), -1, -1, -1, -1, -1 ,  "", -1, -1, long.Parse(gRowCierreCaja.Cells["IdCierreCaja"].Value.ToString()));
 
             rptDetalleComprasVentasConsecutivo oReport = new rptDetalleComprasVentasConsecutivo();

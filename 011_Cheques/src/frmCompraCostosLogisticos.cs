@@ -632,7 +632,7 @@ namespace Cheques
             if (this.cboMoneda.Value == null)
                 return;
 
-            clsUtilidades.ValidaTipoCambio(cboMoneda, this.dtpFecha, this.txtTipoCambio, this.lblTipoCambio, this.btnTipoCambio, clsInfoComprasVentas.Tipos.Compra);
+            clsUtilidades.ValidaTipoCambio(cboMoneda, this.dtpFecha, this.txtTipoCambio, this.lblTipoCambio, this.btnTipoCambio, clsInfoComprasVentas.Tipos.Compras);
         }
 
         #endregion

@@ -108,7 +108,7 @@ namespace Cheques
                 }
                 // For fixed assets with multiple accounts, each row must carry its fixed asset in
                 // Tag; the first missing row is coloured and validation stops.
-                if (_TipoCV == clsInfoComprasVentas.Tipos.ActivosFijos && ckCuentasMultiples.Checked && Fila.Tag == null)
+                if (_TipoCV == clsInfoComprasVentas.Tipos.ComprasActivos && ckCuentasMultiples.Checked && Fila.Tag == null)
                 {
                     Fila.Appearance.BackColor = Color.Coral;
                     new frmMensajes("Agregue un Activo Fijo para cada línea.", "Activo Fijo", frmMensajes.eMensajesTipo.Informacion);
@@ -295,7 +295,7 @@ namespace Cheques
         /// </summary>
         private void ObtenerDatosCuentaBancos(string pCuenta)
         {
-            if (_TipoCV == clsInfoComprasVentas.Tipos.Gastos || _TipoCV == clsInfoComprasVentas.Tipos.Liquidacion || _TipoCV == clsInfoComprasVentas.Tipos.ActivosFijos)
+            if (_TipoCV == clsInfoComprasVentas.Tipos.Gastos || _TipoCV == clsInfoComprasVentas.Tipos.Liquidacion || _TipoCV == clsInfoComprasVentas.Tipos.ComprasActivos)
             {
                 DataSet ds = new clsCuentasBancarias().CargarCuentasBancarias(GIdEmpresa, pCuenta);
                 if (ds.Tables[0].Rows.Count > 0)
@@ -468,7 +468,7 @@ namespace Cheques
                     // account on expense, liquidation or fixed-asset documents. Otherwise any
                     // previous transfer data is cleared.
                     if (cboTipoFactura.Value.ToString() == "Contado" && _EsCuentaBanco &&
-                        (_TipoCV == clsInfoComprasVentas.Tipos.Gastos || _TipoCV == clsInfoComprasVentas.Tipos.Liquidacion || _TipoCV == clsInfoComprasVentas.Tipos.ActivosFijos))
+                        (_TipoCV == clsInfoComprasVentas.Tipos.Gastos || _TipoCV == clsInfoComprasVentas.Tipos.Liquidacion || _TipoCV == clsInfoComprasVentas.Tipos.ComprasActivos))
                     {
                         MostrarPantTransferencia();
                     }
@@ -502,7 +502,7 @@ namespace Cheques
         {
             // A cost centre is required first, except for fixed assets, because the account search
             // below filters by it when projects are disabled.
-            if(_TipoCV != clsInfoComprasVentas.Tipos.ActivosFijos)
+            if(_TipoCV != clsInfoComprasVentas.Tipos.ComprasActivos)
             {
                 if (clsUtilidades.ControlVacio(cboCentroCosto))
                 {

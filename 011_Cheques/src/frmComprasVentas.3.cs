@@ -95,7 +95,7 @@ namespace Cheques
             this.Text = "Registro de " + _Tipo;
             // Sales and wholesale documents work with customers; every other type works with
             // suppliers.
-            vTipoProveedor = (_Tipo == clsInfoComprasVentas.Tipos.Facturas || _Tipo == clsInfoComprasVentas.Tipos.Mayoristas)
+            vTipoProveedor = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                              ? clsInfoProveedores.TipoProveedor.Cliente
                              : clsInfoProveedores.TipoProveedor.Proveedor;
             //Este proceso es general para que todo el mundo busque la propiedad de la aplicación
@@ -103,7 +103,7 @@ namespace Cheques
             string SCambioCliente = clsParamsEquipo.ObtenerValorUsuario("CambioCliente", "");
             // The customer label can be renamed through the user-level "CambioCliente" setting; an
             // empty value falls back to "Cliente".
-            strTipoProveedor = (_Tipo == clsInfoComprasVentas.Tipos.Facturas || _Tipo == clsInfoComprasVentas.Tipos.Mayoristas)
+            strTipoProveedor = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                                ? (SCambioCliente != "" ? SCambioCliente : "Cliente")
                                : "Proveedor";
             lblProveedor.Text = strTipoProveedor + ":";
@@ -111,31 +111,31 @@ namespace Cheques
             dtpFechaVencimiento.DateTime = DateTime.Today;
 
             //Seccion de Factura de Compra (valido si es activa el vencimiento c)
-            if (_Tipo == clsInfoComprasVentas.Tipos.Facturas || _Tipo == clsInfoComprasVentas.Tipos.Mayoristas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                 dtpFechaVencimiento.Enabled = clsDatosGlobales.GConf.VencimientoVentas;
             else
                 dtpFechaVencimiento.Enabled = clsDatosGlobales.GConf.VencimientoCompras;
 
             //CuentasContables de Ventas.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Facturas || _Tipo == clsInfoComprasVentas.Tipos.Mayoristas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                 lblCuenta.Visible = btnBuscarCuenta.Visible = txtCuenta.Visible = clsDatosGlobales.GConf.CuentaContaFacturas;
 
             //CuentasContables de COmpras
-            if (_Tipo == clsInfoComprasVentas.Tipos.FacturaCompra || _Tipo == clsInfoComprasVentas.Tipos.Gastos)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Gastos)
                 lblCuenta.Visible = btnBuscarCuenta.Visible = txtCuenta.Visible = clsDatosGlobales.GConf.CuentaContaGastos;
 
             txtCuenta.InputMask = clsDatosGlobales.GConf.MascaraCuentas;
             // Excel import is offered only for sales invoices, sales returns and credit notes.
-            this.barImportarExcel.Visibility = (_Tipo != clsInfoComprasVentas.Tipos.Facturas
-                                                && _Tipo != clsInfoComprasVentas.Tipos.DevolucionVenta
-                                                && _Tipo != clsInfoComprasVentas.Tipos.NotasCredito)
+            this.barImportarExcel.Visibility = (_Tipo != clsInfoComprasVentas.Tipos.Ventas
+                                                && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                                                && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                                                ? DevExpress.XtraBars.BarItemVisibility.Never
                                                : DevExpress.XtraBars.BarItemVisibility.Always;
 
-            btnTemporal.Visible = (_Tipo == clsInfoComprasVentas.Tipos.FacturaCompra);
-            ckCajaChica.Visible = (_Tipo == clsInfoComprasVentas.Tipos.FacturaCompra);
+            btnTemporal.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Compras);
+            ckCajaChica.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Compras);
             ckCajaChica.Checked = false;
-            btnVerDetalles.Visible = ((_Tipo == clsInfoComprasVentas.Tipos.FacturaCompra) && EsPantallaAgregar == false);
+            btnVerDetalles.Visible = ((_Tipo == clsInfoComprasVentas.Tipos.Compras) && EsPantallaAgregar == false);
 
             CargarCombos();
 
@@ -145,8 +145,8 @@ namespace Cheques
             // Nuevo must run after the combos are loaded, because the credit check below reads the
             // invoice type combo's value.
             Nuevo();
-            if (cboTipoFactura.Value.ToString() == "Crédito" && (_Tipo == clsInfoComprasVentas.Tipos.FacturaCompra ||
-                _Tipo == clsInfoComprasVentas.Tipos.FacturaVenta))
+            if (cboTipoFactura.Value.ToString() == "Crédito" && (_Tipo == clsInfoComprasVentas.Tipos.Compras ||
+                _Tipo == clsInfoComprasVentas.Tipos.Ventas))
                 ckTransitorio.Visible = true;
 
             // In add mode the party is fixed by IdProveedor and the currency by CodigoMoneda, so
@@ -161,11 +161,11 @@ namespace Cheques
                 BotonImprimirVisible = false;
 
                 lblNuevoProveedor.Visible = btnBuscarProveedor.Visible = false;
-                if (_Tipo == clsInfoComprasVentas.Tipos.FacturaCompra)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Compras)
                 {
                     vTipoProveedor = clsInfoProveedores.TipoProveedor.Proveedor;   
                 }
-                if (_Tipo == clsInfoComprasVentas.Tipos.Facturas)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Ventas)
                 {
                     vTipoProveedor = clsInfoProveedores.TipoProveedor.Cliente;
                 }
@@ -181,10 +181,10 @@ namespace Cheques
                 cboMoneda.Value = _CodigoMoneda;
                 cboMoneda.Enabled = cboTipoFactura.Enabled = false;
             }
-            lblReferncia.Visible = txtReferencia.Visible = (clsDatosGlobales.GConf.HabilitarReferenciaComprasVentas && _Tipo == clsInfoComprasVentas.Tipos.Facturas);
-            lblNumOrden.Visible = btnBuscarOrden.Visible = txtNumOrden.Visible = (_Tipo == clsInfoComprasVentas.Tipos.FacturaCompra);
+            lblReferncia.Visible = txtReferencia.Visible = (clsDatosGlobales.GConf.HabilitarReferenciaComprasVentas && _Tipo == clsInfoComprasVentas.Tipos.Ventas);
+            lblNumOrden.Visible = btnBuscarOrden.Visible = txtNumOrden.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Compras);
 
-            lblIVADevuelto.Visible = txtIVADevuelto.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Facturas);
+            lblIVADevuelto.Visible = txtIVADevuelto.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas);
         }
         /// <summary>
         /// Cash invoices fall due on the invoice date. Otherwise the due date is the invoice date
@@ -275,7 +275,7 @@ namespace Cheques
             {
                 Cheques.frmMensajes fMsg = new Cheques.frmMensajes("La Facturas: (" + vListaUsados.Substring(1, vListaUsados.Length - 1)
                                                                     + ") están siendo utilizada en " +
-                                                                   ((_Tipo == clsInfoComprasVentas.Tipos.Facturas || _Tipo == clsInfoComprasVentas.Tipos.Mayoristas)
+                                                                   ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                                                                      ? "Cuentas por Cobrar"
                                                                      : "Cuentas por Pagar") +
                                                                    ". No podrá ser modificada.",
@@ -290,22 +290,22 @@ namespace Cheques
         protected override void Exportar()
         {
             frmExportarDatos.ConsultasExportar vConsultaExportar = frmExportarDatos.ConsultasExportar.ListaFacturaVentas;
-            if (_Tipo == clsInfoComprasVentas.Tipos.Facturas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.FacturasVentas;
-            if (_Tipo == clsInfoComprasVentas.Tipos.Mayoristas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.FacturasVentasMayoristas;
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta)
+            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.DevolucionesVentas;
-            if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionMayorista)
+            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.DevolucionesVentasMayoristas;
-            if (_Tipo == clsInfoComprasVentas.Tipos.FacturaCompra)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Compras)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.FacturasCompras;
-            if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra)
+            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.DevolucionesCompras;
-            if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCliente)
+            if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.Pedidos;
-            if (_Tipo == clsInfoComprasVentas.Tipos.Proformas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.Proformas;
 
             frmExportarDatos pfrmExportar = new frmExportarDatos(vConsultaExportar);
@@ -328,7 +328,7 @@ namespace Cheques
                 {
                     Cheques.frmMensajes fMsg = new Cheques.frmMensajes("La Factura: (" + dgDatos.Selected.Rows[0].Cells["NumeroFactura"].Value.ToString()
                                                                     + ") están siendo utilizada en " +
-                                                                       ((_Tipo == clsInfoComprasVentas.Tipos.Facturas || _Tipo == clsInfoComprasVentas.Tipos.Mayoristas)
+                                                                       ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                                                                          ? "Cuentas por Cobrar"
                                                                          : "Cuentas por Pagar") +
                                                                        ". No podrá ser modificada.",

@@ -24,13 +24,13 @@ namespace Cheques
             // The transitory option exists only for credit purchases and purchase credit notes. It
             // is unticked when hidden so a stale tick cannot carry over to an invoice type that
             // does not offer it.
-            ckTransitorio.Visible = cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Crédito" && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCompra);
+            ckTransitorio.Visible = cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Crédito" && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP);
             if (!ckTransitorio.Visible)
                 ckTransitorio.Checked = false;
             CalculaVencimiento();
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoVenta)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 lblCuenta.Visible = btnBuscarCuenta.Visible = txtCuenta.Visible = cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Contado" && clsDatosGlobales.GConf.CuentaContaFacturas;
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Extraordinarias)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Extraordinarias)
                 lblCuenta.Visible = btnBuscarCuenta.Visible = txtCuenta.Visible = cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Contado" && clsDatosGlobales.GConf.CuentaContaGastos;
             if (cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Contado")
                 txtCuenta.Text = string.Empty;
@@ -102,7 +102,7 @@ namespace Cheques
                     // note whose account is a bank account. Any other pick clears the transfer
                     // data. _EsCuentaBanco must be set by ObtenerDatosCuentaBancos before this
                     // test runs.
-                    if (cboTipoFactura.Value.ToString() == "Contado" && _EsCuentaBanco && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCompra))
+                    if (cboTipoFactura.Value.ToString() == "Contado" && _EsCuentaBanco && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP))
                     {
                         MostrarPantTransferencia();
                     }
@@ -141,7 +141,7 @@ namespace Cheques
                 else
                 {
                     ObtenerDatosCuentaBancos(sCuenta);
-                    if (cboTipoFactura.Value.ToString() == "Contado" && _EsCuentaBanco && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCompra))
+                    if (cboTipoFactura.Value.ToString() == "Contado" && _EsCuentaBanco && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP))
                     {
                         MostrarPantTransferencia();
                     }

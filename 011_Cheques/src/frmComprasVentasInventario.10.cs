@@ -50,7 +50,7 @@ namespace Cheques
         /// </summary>
         private void GuardarComisionPorDescuento(clsInfoComprasVentas pInfoVenta, clsInfoRegistroPago pInfoRegistroPago)
         {
-            if (clsUtilidades.ValorCelda(lblVComisionDescuento.Text) > 0 && (_Tipo == clsInfoComprasVentas.Tipos.Factura || _Tipo == clsInfoComprasVentas.Tipos.Devolucion))
+            if (clsUtilidades.ValorCelda(lblVComisionDescuento.Text) > 0 && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC))
             {
                 clsRecibos oLista = new clsRecibos();
                 clsInfoRecibos vInfoRecibo;
@@ -126,7 +126,7 @@ namespace Cheques
                 vTabla.Columns["IdCompraVenta"].ColumnName = "_IdCompraVenta";
                 vTabla.Columns["NumAbono"].ColumnName = "_NumAbono";
                 string vObservacion = "";
-                if (this._Tipo == clsInfoComprasVentas.Tipos.SalidasMercaderia)
+                if (this._Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia)
                     vObservacion = this.txtObservacionesSalidaMercaderia.Text;
                 oLibroVenta.InsertarComprasVentas(new clsInfoComprasVentas(this.dtpFecha.DateTime
                                                                                    , new clsComprasVentas().ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.Nota)
@@ -203,7 +203,7 @@ namespace Cheques
         {
             BLLCheques.clsFaltantes vBLLFaltantes = new BLLCheques.clsFaltantes();
             // Inserta faltantes
-            if ((_Tipo == clsInfoComprasVentas.Tipos.Factura || _Tipo == clsInfoComprasVentas.Tipos.Devolucion)
+            if ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                  && clsDatosGlobales.GConf.FaltantesAlFacturar)
             {
                 if ((pInfoArticulo.Existencias < pInfoArticulo.CantidadMinima) && pInfoArticulo.CantidadMinima != 0)
@@ -227,10 +227,10 @@ namespace Cheques
             // returns, notes and quote orders.
             GuardarFactura(false); // no preguntar si desea imprimir
             ValidarImpresionFacturaElectronica(true);
-            if (this._Tipo == clsInfoComprasVentas.Tipos.Factura ||
-                this._Tipo == clsInfoComprasVentas.Tipos.Devolucion ||
+            if (this._Tipo == clsInfoComprasVentas.Tipos.Ventas ||
+                this._Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
                 this._Tipo == clsInfoComprasVentas.Tipos.Nota ||
-                this._Tipo == clsInfoComprasVentas.Tipos.OrdenPedidoCotizacion)
+                this._Tipo == clsInfoComprasVentas.Tipos.Proforma)
             {
                 SECEPOSPrinter vPOSprinter = new SECEPOSPrinter();
                 vPOSprinter.AbrirCajon(1);
@@ -319,7 +319,7 @@ namespace Cheques
                             {
                                 // In contingency mode, the invoice is printed in the return
                                 // format.
-                                clsUtilidades.ImprimirDocumentoFacturacion(this, _IdCompraVenta, (_ModoContingencia) ? clsInfoComprasVentas.Tipos.Devolucion : _Tipo, false, false, clsDatosGlobales.GConf, _HabilitarExportacion);
+                                clsUtilidades.ImprimirDocumentoFacturacion(this, _IdCompraVenta, (_ModoContingencia) ? clsInfoComprasVentas.Tipos.NotaCreditoCXC : _Tipo, false, false, clsDatosGlobales.GConf, _HabilitarExportacion);
                             }
                             foreach (var vDespacho in _lstDespachos)
                             {
@@ -332,10 +332,10 @@ namespace Cheques
                             frmMensajes frmMensajesPoloizaPagoDoc = new frmMensajes("¿Desea Imprimir el Pedido de la reserva?", "Pedido Reserva", frmMensajes.eMensajesTipo.Pregunta);
                             if (frmMensajesPoloizaPagoDoc.Presionado == frmMensajes.eMensajesBoton.Si)
                             {
-                                clsUtilidades.ImprimirDocumentoFacturacion(this, _IdNuevoPedido, clsInfoComprasVentas.Tipos.Pedido, false, false, clsDatosGlobales.GConf, false);
+                                clsUtilidades.ImprimirDocumentoFacturacion(this, _IdNuevoPedido, clsInfoComprasVentas.Tipos.PedidosVentas, false, false, clsDatosGlobales.GConf, false);
                             }
                         }
-                        if (_Tipo == clsInfoComprasVentas.Tipos.Factura)
+                        if (_Tipo == clsInfoComprasVentas.Tipos.Ventas)
                         {
                             clsProveedores vBLLTodo = new clsProveedores();
                             clsInfoProveedores Proveedor = vBLLTodo.CargarProveedor(vTipoProveedor, this.GIdEmpresa, long.Parse(txtProveedor.Tag.ToString()));
@@ -351,7 +351,7 @@ namespace Cheques
                                 clsUtilidades.ImprimirDirecto(vTramites);
                             }
                         }
-                        if (_Tipo == clsInfoComprasVentas.Tipos.Nota || _Tipo == clsInfoComprasVentas.Tipos.OrdenPedidoCotizacion)
+                        if (_Tipo == clsInfoComprasVentas.Tipos.Nota || _Tipo == clsInfoComprasVentas.Tipos.Proforma)
                         {
                             frmMensajes frmMensajesUbicaciones = new frmMensajes("¿Desea imprimir el Comprobante para Ubicaciones?", "Ubicaciones", frmMensajes.eMensajesTipo.Pregunta);
                             if (frmMensajesUbicaciones.Presionado == frmMensajes.eMensajesBoton.Si)
@@ -373,7 +373,7 @@ namespace Cheques
                     }
                     // Dispatch slips print once per warehouse, even when a warehouse has several
                     // dispatch rows.
-                    if (_Tipo == clsInfoComprasVentas.Tipos.Factura || _Tipo == clsInfoComprasVentas.Tipos.Devolucion)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                     {
                         if (this._HtBodegas.Count > 0)
                         {
@@ -439,7 +439,7 @@ namespace Cheques
             string PClave = "";
             // Fills PClave with the configured receipt format. The OPOS formats print on the POS
             // printer instead of through Crystal Reports.
-            CrystalDecisions.CrystalReports.Engine.ReportDocument vReporte = clsUtilidades.ObtenerRptReciboCXC(ref PClave, clsInfoComprasVentas.Tipos.Factura, false);
+            CrystalDecisions.CrystalReports.Engine.ReportDocument vReporte = clsUtilidades.ObtenerRptReciboCXC(ref PClave, clsInfoComprasVentas.Tipos.Ventas, false);
 
             if (PClave == "OPOS" || PClave == "OPOS 2LINEAS" || PClave == "OPOS SIMPLIF" || PClave == "OPOS SIMPLIF 32")
             {
@@ -497,9 +497,9 @@ namespace Cheques
         /// </summary>
         private double RedondeoVentas(double pMonto, string pMonedaArticulo)
         {
-            if (_Tipo == clsInfoComprasVentas.Tipos.Factura || _Tipo == clsInfoComprasVentas.Tipos.Devolucion || _Tipo == clsInfoComprasVentas.Tipos.Formula ||
-                _Tipo == clsInfoComprasVentas.Tipos.Pedido || _Tipo == clsInfoComprasVentas.Tipos.Reserva || _Tipo == clsInfoComprasVentas.Tipos.Nota ||
-                _Tipo == clsInfoComprasVentas.Tipos.OrdenPedidoCotizacion)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.Formula ||
+                _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Reserva || _Tipo == clsInfoComprasVentas.Tipos.Nota ||
+                _Tipo == clsInfoComprasVentas.Tipos.Proforma)
             {
                 if (clsDatosGlobales.GConf.RedondeoVentas > 0)
                 {
@@ -515,9 +515,9 @@ namespace Cheques
         /// </summary>
         private double RedondeoVentas(double pMonto)
         {
-            if (_Tipo == clsInfoComprasVentas.Tipos.Factura || _Tipo == clsInfoComprasVentas.Tipos.Devolucion || _Tipo == clsInfoComprasVentas.Tipos.Formula ||
-                _Tipo == clsInfoComprasVentas.Tipos.Pedido || _Tipo == clsInfoComprasVentas.Tipos.Reserva || _Tipo == clsInfoComprasVentas.Tipos.Nota ||
-                _Tipo == clsInfoComprasVentas.Tipos.OrdenPedidoCotizacion)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.Formula ||
+                _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Reserva || _Tipo == clsInfoComprasVentas.Tipos.Nota ||
+                _Tipo == clsInfoComprasVentas.Tipos.Proforma)
             {
                 if (clsDatosGlobales.GConf.RedondeoVentas > 0)
                 {

@@ -58,7 +58,7 @@ namespace Cheques
                     if (clsDatosGlobales.GConf.PantallaPagoVentas || _ConfiguracionMaquinaOPOS)
                     {
                         if (cboTipoFactura.Value.ToString() == "Contado" &&
-                            (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayor || _Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.NCVentasMayor))
+                            (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo))
                         {
                             BLLCheques.clsProveedores BLLProveedor = new BLLCheques.clsProveedores();
                             InfoCheques.clsInfoProveedores infoProv = new InfoCheques.clsInfoProveedores();
@@ -75,7 +75,7 @@ namespace Cheques
                             double MontoAux = double.Parse(txtMontoFactura.Value.ToString());
                             // Returns and wholesale credit notes pass a negative amount, so the
                             // payment screen treats them as money going back to the customer.
-                            if (_Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.NCVentasMayor)
+                            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
                                 MontoAux = double.Parse(txtMontoFactura.Value.ToString()) * -1;
 
                             // When _EsComisionDescuento is set, the commission discount amount
@@ -199,7 +199,7 @@ namespace Cheques
 
                 // On machines configured for credit-only invoicing, cash sales are rejected unless
                 // the machine has the point-of-sale configuration.
-                if ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayor)
+                if ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                     && clsDatosGlobales.GConf.FacturacionSoloCredito)
                 {
                     if (!_ConfiguracionMaquinaOPOS && cboTipoFactura.Value.ToString() == "Contado")
@@ -251,7 +251,7 @@ namespace Cheques
                 // available consignment. Example: 100 in a foreign currency at a rate of 520 gives
                 // 52000 against the local-currency balance.
                 if (double.Parse(txtMontoFactura.Value.ToString()) * (cboMoneda.Value.ToString() != clsDatosGlobales.GInfoEmpresa.MonedaLocal ? double.Parse(txtTipoCambio.Value.ToString()) : 1) > double.Parse(txtConsigActual.Value.ToString())
-                    && _Tipo == clsInfoComprasVentas.Tipos.ConsignacionProveedor)
+                    && _Tipo == clsInfoComprasVentas.Tipos.ComprasConsignacion)
                 {
                     new frmMensajes("El Monto de la factura sobrepasa el Monto de Consignación disponible.", "Consignación Disponible", frmMensajes.eMensajesTipo.Informacion);
                     return false;
@@ -260,9 +260,9 @@ namespace Cheques
                 // Which setting decides whether a bank account is required depends on whether the
                 // document is a sale or a purchase. All other types never require one.
                 bool VerificarCuenta = false;
-                if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayor)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                     VerificarCuenta = clsDatosGlobales.GConf.CuentaContaFacturas;
-                if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.CompraGastos || _Tipo == clsInfoComprasVentas.Tipos.CompraSimplificada )
+                if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Gastos || _Tipo == clsInfoComprasVentas.Tipos.Compras )
                     VerificarCuenta = clsDatosGlobales.GConf.CuentaContaGastos;
 
 
@@ -315,7 +315,7 @@ namespace Cheques
                     }
                 }
 
-                if (_Tipo == clsInfoComprasVentas.Tipos.SalidaInventario)
+                if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia)
                 {
                     if (clsUtilidades.ControlVacio(cboTipoSalida))
                     {
@@ -327,9 +327,9 @@ namespace Cheques
 
                 // When sellers are enabled, these document types need an employee. Work orders
                 // call it the person responsible instead of the seller.
-                if ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayor || _Tipo == clsInfoComprasVentas.Tipos.Cotizaciones || _Tipo == clsInfoComprasVentas.Tipos.SalidaInventario
-                || _Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.NCVentasMayor || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentasMayor || _Tipo == clsInfoComprasVentas.Tipos.Pedidos
-                || _Tipo == clsInfoComprasVentas.Tipos.EntradaInventario || _Tipo == clsInfoComprasVentas.Tipos.OrdenesTrabajo)
+                if ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia
+                || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas
+                || _Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia || _Tipo == clsInfoComprasVentas.Tipos.OrdenesTrabajo)
                     &&  clsDatosGlobales.GConf.HabilitaVendedoresVentas)
                 {
                     string strMensajeVendedor = _Tipo == clsInfoComprasVentas.Tipos.OrdenesTrabajo ? "Responsable" : "Vendedor";
@@ -375,7 +375,7 @@ namespace Cheques
                     if (BLLCompraVentas.VerificaAplicadaCXCCXP(GIdEmpresa, long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value.ToString()), _Tipo))
                     {
                         new frmMensajes("La Factura está siendo utilizada en " +
-                            (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayor ? "Cuentas por Cobrar" : "Cuentas por Pagar") +
+                            (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas ? "Cuentas por Cobrar" : "Cuentas por Pagar") +
                         ". No podrá ser modificada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
                         return false;
                     }
@@ -402,7 +402,7 @@ namespace Cheques
                             }
                         }
                     }
-                    if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayor)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                     {
                         if (!clsDatosGlobales.GConf.ConsecutivoVentasMayor)
                         {
@@ -415,7 +415,7 @@ namespace Cheques
                             }
                         }
                     }
-                    else if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.CompraGastos || _Tipo == clsInfoComprasVentas.Tipos.CompraSimplificada)
+                    else if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Gastos || _Tipo == clsInfoComprasVentas.Tipos.Compras)
                     {
                         if (!clsDatosGlobales.GConf.ConsecutivoCompras)
                         {
@@ -430,7 +430,7 @@ namespace Cheques
                             }
                         }
                     }
-                    else if (_Tipo == clsInfoComprasVentas.Tipos.SalidaInventario || _Tipo == clsInfoComprasVentas.Tipos.EntradaInventario)
+                    else if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia)
                     {
                         if (!clsDatosGlobales.GConf.ConsecutivoSalidaMercad)
                         {
@@ -443,8 +443,8 @@ namespace Cheques
                             }
                         }
                     }
-                    else if (_Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.NCVentasMayor || _Tipo == clsInfoComprasVentas.Tipos.NDVentasMayor
-                        || _Tipo == clsInfoComprasVentas.Tipos.NDVentas || _Tipo == clsInfoComprasVentas.Tipos.NCCompras)
+                    else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXCMayo
+                        || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                     {
                         if (!clsDatosGlobales.GConf.ConsecutivoNotas)
                         {
@@ -469,7 +469,7 @@ namespace Cheques
                     }
                 }
 
-                if (_Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.NCVentasMayor)
+                if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
                 {
                     // The signature record is built first and passed to the permission check. A
                     // user who already has the permission is recorded under the fixed
@@ -492,7 +492,7 @@ namespace Cheques
 
                 // When printing an order, the credit check applies only if it is enabled for
                 // orders. This comparison uses the amount without currency conversion.
-                if (_EsImprimir && _Tipo == clsInfoComprasVentas.Tipos.Pedidos)
+                if (_EsImprimir && _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                 {
                     if (clsDatosGlobales.GConf.ValidarCreditoPedidos)
                         if (double.Parse(txtMontoFactura.Value.ToString()) > double.Parse(txtCreditoDisponible.Value.ToString()))
@@ -512,7 +512,7 @@ namespace Cheques
                         }
                 }
 
-                if (_Tipo == clsInfoComprasVentas.Tipos.SalidaInventario)
+                if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia)
                 {
                     // Inventory exits use the same rule as returns: users with the permission skip
                     // the signature.
@@ -528,7 +528,7 @@ namespace Cheques
 
                 //Validación de la Factura Electrónica
 
-                if (_Tipo == clsInfoComprasVentas.Tipos.Devoluciones && clsDatosGlobales.GConf.FacturacionElectronica)
+                if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.FacturacionElectronica)
                 {
                     // Under electronic invoicing a return needs a description.
                     if (clsUtilidades.ControlVacio(txtObservaciones))
@@ -677,10 +677,10 @@ namespace Cheques
                     // This overdraft check applies only when invoicing against orders is off. The
                     // listed types and layaway are never checked against available credit.
                     if (!clsDatosGlobales.GConf.FacturaContraPedido)
-                        if (double.Parse(txtMontoFactura.Value.ToString()) * (cboMoneda.Value.ToString() != clsDatosGlobales.GInfoEmpresa.MonedaLocal ? double.Parse(txtTipoCambio.Value.ToString()) : 1) > double.Parse(txtCreditoDisponible.Value.ToString()) && _Tipo != clsInfoComprasVentas.Tipos.Devoluciones && _Tipo != clsInfoComprasVentas.Tipos.NCVentasMayor
-                            && _Tipo != clsInfoComprasVentas.Tipos.NDVentasMayor && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentasMayor && _Tipo != clsInfoComprasVentas.Tipos.Traslados && _Tipo != clsInfoComprasVentas.Tipos.SalidaInventario && _Tipo != clsInfoComprasVentas.Tipos.ConsignacionProveedor
-                            && _Tipo != clsInfoComprasVentas.Tipos.RecetaProduccion && _Tipo != clsInfoComprasVentas.Tipos.Prepedidos && cboTipoFactura.Value.ToString() != "Apartado"
-                            && _Tipo != clsInfoComprasVentas.Tipos.CompraSimplificada && _Tipo != clsInfoComprasVentas.Tipos.NCCompras)
+                        if (double.Parse(txtMontoFactura.Value.ToString()) * (cboMoneda.Value.ToString() != clsDatosGlobales.GInfoEmpresa.MonedaLocal ? double.Parse(txtTipoCambio.Value.ToString()) : 1) > double.Parse(txtCreditoDisponible.Value.ToString()) && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo
+                            && _Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXCMayo && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas && _Tipo != clsInfoComprasVentas.Tipos.Traslado && _Tipo != clsInfoComprasVentas.Tipos.SalidaMercaderia && _Tipo != clsInfoComprasVentas.Tipos.ComprasConsignacion
+                            && _Tipo != clsInfoComprasVentas.Tipos.RecetaProduccion && _Tipo != clsInfoComprasVentas.Tipos.Prepedido && cboTipoFactura.Value.ToString() != "Apartado"
+                            && _Tipo != clsInfoComprasVentas.Tipos.Compras && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                         {
                             frmMensajes Mensaje1 = new frmMensajes("El Monto de la factura sobrepasa el crédito disponible. ¿Desea ingresarla de todas formas?.", "Crédito Disponible", frmMensajes.eMensajesTipo.Pregunta);
 
@@ -711,11 +711,11 @@ namespace Cheques
 
                 // For credit orders when invoicing against orders is on, the overdraft and
                 // overdue-invoice states are stored in fields so that later steps can use them.
-                if (clsDatosGlobales.GConf.FacturaContraPedido && _Tipo == clsInfoComprasVentas.Tipos.Pedidos && !ckContado.Checked)
+                if (clsDatosGlobales.GConf.FacturaContraPedido && _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && !ckContado.Checked)
                 {
-                    _ConSobregiro = double.Parse(txtMontoFactura.Value.ToString()) * (cboMoneda.Value.ToString() != clsDatosGlobales.GInfoEmpresa.MonedaLocal ? double.Parse(txtTipoCambio.Value.ToString()) : 1) > double.Parse(txtCreditoDisponible.Value.ToString()) && _Tipo != clsInfoComprasVentas.Tipos.Devoluciones && _Tipo != clsInfoComprasVentas.Tipos.NCVentasMayor
-                            && _Tipo != clsInfoComprasVentas.Tipos.NDVentasMayor && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentasMayor && _Tipo != clsInfoComprasVentas.Tipos.Traslados && _Tipo != clsInfoComprasVentas.Tipos.SalidaInventario && _Tipo != clsInfoComprasVentas.Tipos.ConsignacionProveedor
-                            && _Tipo != clsInfoComprasVentas.Tipos.RecetaProduccion && _Tipo != clsInfoComprasVentas.Tipos.CompraSimplificada && _Tipo != clsInfoComprasVentas.Tipos.NCCompras;
+                    _ConSobregiro = double.Parse(txtMontoFactura.Value.ToString()) * (cboMoneda.Value.ToString() != clsDatosGlobales.GInfoEmpresa.MonedaLocal ? double.Parse(txtTipoCambio.Value.ToString()) : 1) > double.Parse(txtCreditoDisponible.Value.ToString()) && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo
+                            && _Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXCMayo && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas && _Tipo != clsInfoComprasVentas.Tipos.Traslado && _Tipo != clsInfoComprasVentas.Tipos.SalidaMercaderia && _Tipo != clsInfoComprasVentas.Tipos.ComprasConsignacion
+                            && _Tipo != clsInfoComprasVentas.Tipos.RecetaProduccion && _Tipo != clsInfoComprasVentas.Tipos.Compras && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP;
 
                     // The customer info is read without a null check here, so it is assumed to be
                     // loaded.
@@ -809,7 +809,7 @@ namespace Cheques
 
                     //Trae problema. Cuando sale el mensaje de Artíclos Sin Disponible se va 1 padre para abajo,
                     //entonces se mantiene el ultimo activo en la grilla.
-                    MantenerRowActivo = _Tipo == clsInfoComprasVentas.Tipos.Pedidos || _Tipo == clsInfoComprasVentas.Tipos.EntradaInventario;
+                    MantenerRowActivo = _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia;
 
                     if (new frmMensajes("Los siguientes Artículos no tienen Disponible: " + _ArticulosSinDisponible + ". ¿Desea facturarlos de todos modos?", "Disponible", frmMensajes.eMensajesTipo.Pregunta).Presionado == frmMensajes.eMensajesBoton.Si)
                     {
@@ -855,7 +855,7 @@ namespace Cheques
                     if (clsDatosGlobales.GConf.PantallaPagoVentas || _ConfiguracionMaquinaOPOS || clsParamsEquipo.ObtenerValorUsuario("PantallaPagos", "N") == "S")
                     {
                         if ((cboTipoFactura.Value.ToString() == "Contado" || cboTipoFactura.Value.ToString() == "Apartado") &&
-                            (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayor || _Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.NCVentasMayor))
+                            (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo))
                         {
                             BLLCheques.clsProveedores BLLProveedor = new BLLCheques.clsProveedores();
                             InfoCheques.clsInfoProveedores infoProv = new InfoCheques.clsInfoProveedores();
@@ -871,7 +871,7 @@ namespace Cheques
                             // After an accepted layaway only the down payment is charged. Returns
                             // and credit notes charge the negated full amount instead.
                             double MontoAux = _OKApartado ? _MontoPrima : double.Parse(txtMontoFactura.Value.ToString());
-                            if (_Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.NCVentasMayor)
+                            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
                                 MontoAux = double.Parse(txtMontoFactura.Value.ToString()) * -1;
 
                             if (_OKApartado)
@@ -910,14 +910,14 @@ namespace Cheques
 
                 // An electronic return must reference the invoice it reverses. This check runs
                 // after the payment screen.
-                if (txtFactura.Text == "" && _Tipo == clsInfoComprasVentas.Tipos.Devoluciones && clsDatosGlobales.GConf.FacturacionElectronica)
+                if (txtFactura.Text == "" && _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.FacturacionElectronica)
                 {
                     new frmMensajes("El Número de Factura de la que se va a realizar la Devolución es requerido.", "Nota", frmMensajes.eMensajesTipo.Informacion);
                     btnBuscarFactura.Focus();
                     return false;
                 }
 
-                if (_CerrandoPrepedido && _Tipo == clsInfoComprasVentas.Tipos.Prepedidos)
+                if (_CerrandoPrepedido && _Tipo == clsInfoComprasVentas.Tipos.Prepedido)
                 {
                     if (clsDatosGlobales.GConf.IncluirPrepedidoMayo)
                     {
@@ -958,7 +958,7 @@ namespace Cheques
                 }
 
                 //Declaración Hacienda Simplificada
-                if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.CompraSimplificada)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Compras)
                 {
                     // Purchases dated in a period whose D104 return already exists are rejected.
                     clsD104Declaracion D104 = new BLLCheques.clsD104Declaracion();

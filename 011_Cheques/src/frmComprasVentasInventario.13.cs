@@ -168,7 +168,7 @@ namespace Cheques
                             return false;
                         }
 
-                        if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Venta && _SeguridadServ == "S")
+                        if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas && _SeguridadServ == "S")
                         {
                             if (info.CodigoCABYS == "")
                             {
@@ -236,10 +236,10 @@ namespace Cheques
 
 
                     if (_Tipo == clsInfoComprasVentas.Tipos.Proforma
-                        || _Tipo == clsInfoComprasVentas.Tipos.Venta
-                        || _Tipo == clsInfoComprasVentas.Tipos.Cotizacion
-                        || _Tipo == clsInfoComprasVentas.Tipos.Compra
-                        || _Tipo == clsInfoComprasVentas.Tipos.DevoluVentas)
+                        || _Tipo == clsInfoComprasVentas.Tipos.Ventas
+                        || _Tipo == clsInfoComprasVentas.Tipos.Proforma
+                        || _Tipo == clsInfoComprasVentas.Tipos.Compras
+                        || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                     {
                         if (clsDatosGlobales.GConf.FacturarSinNegativos)
                         {
@@ -269,12 +269,12 @@ namespace Cheques
                                     CantidadArticulos = CantidadArticulos + (double.Parse(_Row["Cantidad"].ToString()) * info.Equivalente + double.Parse(_Row["CantidadEquivalente"].ToString()));
                             }
 
-                            if (_Tipo == clsInfoComprasVentas.Tipos.Cotizacion
-                                || _Tipo == clsInfoComprasVentas.Tipos.Pedido
-                                || _Tipo == clsInfoComprasVentas.Tipos.DevoluVentas
-                                || _Tipo == clsInfoComprasVentas.Tipos.Venta
+                            if (_Tipo == clsInfoComprasVentas.Tipos.Proforma
+                                || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas
+                                || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                                || _Tipo == clsInfoComprasVentas.Tipos.Ventas
                                 || _Tipo == clsInfoComprasVentas.Tipos.Proforma
-                                || _Tipo == clsInfoComprasVentas.Tipos.Compra)
+                                || _Tipo == clsInfoComprasVentas.Tipos.Compras)
                             {
                                 // Reservations are reloaded before computing availability, and
                                 // quantities stored in _HashCantidades for the article are added
@@ -328,8 +328,8 @@ namespace Cheques
                         if ((((InfoCheques.clsInfoArticulos)row.Tag).Estado == InfoCheques.clsInfoArticulos.Estados.Inactivo
                             || ((InfoCheques.clsInfoArticulos)row.Tag).Estado == InfoCheques.clsInfoArticulos.Estados.NoCompraVentaInventario
                             || ((InfoCheques.clsInfoArticulos)row.Tag).Estado == InfoCheques.clsInfoArticulos.Estados.EnEstudio)
-                            && (_Tipo != clsInfoComprasVentas.Tipos.Orden_Compra
-                            && _Tipo != clsInfoComprasVentas.Tipos.Consignacion_Baja)
+                            && (_Tipo != clsInfoComprasVentas.Tipos.PedidosCompras
+                            && _Tipo != clsInfoComprasVentas.Tipos.DevolucionConsignacion)
                             && !(_Tipo == clsInfoComprasVentas.Tipos.Descarte))
 
                         {
@@ -341,13 +341,13 @@ namespace Cheques
                         }
                     }
 
-                    if (_Tipo == clsInfoComprasVentas.Tipos.Venta
-                        || _Tipo == clsInfoComprasVentas.Tipos.Consignacion_Baja
+                    if (_Tipo == clsInfoComprasVentas.Tipos.Ventas
+                        || _Tipo == clsInfoComprasVentas.Tipos.DevolucionConsignacion
                         || _Tipo == clsInfoComprasVentas.Tipos.Proforma
                         || _Tipo == clsInfoComprasVentas.Tipos.Descarte
-                        || _Tipo == clsInfoComprasVentas.Tipos.Compra
-                        || _Tipo == clsInfoComprasVentas.Tipos.DevoluVentas
-                        || _Tipo == clsInfoComprasVentas.Tipos.DevoluCompra)
+                        || _Tipo == clsInfoComprasVentas.Tipos.Compras
+                        || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                        || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                     {
                         // A zero unit price, or cost on purchases, is rejected only when the
                         // branch from txtProveedor.Tag was found.
@@ -355,7 +355,7 @@ namespace Cheques
                             if (clsUtilidades.ValorCelda(row.Cells["MontoUnitario"].Text) == 0)
                             {
                                 frmMensajes mes = new frmMensajes("En la lista existen Artículos con " +
-                              (_Tipo == clsInfoComprasVentas.Tipos.Compra ? "Costo" : "Precio") +
+                              (_Tipo == clsInfoComprasVentas.Tipos.Compras ? "Costo" : "Precio") +
                               " en cero. Favor verificar para poder continuar. ", "Artículo",
                               frmMensajes.eMensajesTipo.Exclamacion);
                                 clsUtilidades.SetFocus(dgDatos, row.Cells["MontoUnitario"]);
@@ -365,10 +365,10 @@ namespace Cheques
                 }
 
                 //Determina las líneas que fueron cambiadas
-                if (clsDatosGlobales.GConf.FacturarReserva && (_Tipo == clsInfoComprasVentas.Tipos.Venta
+                if (clsDatosGlobales.GConf.FacturarReserva && (_Tipo == clsInfoComprasVentas.Tipos.Ventas
                     || _Tipo == clsInfoComprasVentas.Tipos.Proforma
                     || _Tipo == clsInfoComprasVentas.Tipos.Consignacion
-                    || _Tipo == clsInfoComprasVentas.Tipos.ConsignacionCliente))
+                    || _Tipo == clsInfoComprasVentas.Tipos.Consignacion))
                 {
                     if (row.Tag != null)
                     {
@@ -390,7 +390,7 @@ namespace Cheques
                     // except on orders. With CambioBodegaXLote the message speaks of the lot
                     // instead.
                     if (row.Cells["IdBodega"].Text == "-1" && info.Tipo == InfoCheques.clsInfoArticulos.Tipos.Articulo
-                        && _Tipo != clsInfoComprasVentas.Tipos.Pedido)
+                        && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas)
                     {
                         frmMensajes mes = new frmMensajes((clsDatosGlobales.GConf.CambioBodegaXLote ?
                             "El Lote " : "La Bodega ") +
@@ -401,14 +401,14 @@ namespace Cheques
                     }
                 }
                 if ((clsDatosGlobales.GConf.FacturacionElectronica
-                    && (_Tipo == clsInfoComprasVentas.Tipos.Consignacion_Baja
-                    || _Tipo == clsInfoComprasVentas.Tipos.Venta))
-                    || _Tipo == clsInfoComprasVentas.Tipos.TomaFisicaAjuste)
+                    && (_Tipo == clsInfoComprasVentas.Tipos.DevolucionConsignacion
+                    || _Tipo == clsInfoComprasVentas.Tipos.Ventas))
+                    || _Tipo == clsInfoComprasVentas.Tipos.TomaInventario)
                 {
 
                     // For physical count adjustments a non-positive quantity only moves focus; the
                     // checks that follow decide whether saving stops.
-                    if (_Tipo == clsInfoComprasVentas.Tipos.TomaFisicaAjuste)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario)
                     {
                         if (clsUtilidades.ValorCelda(row.Cells["Cantidad"].Text) <= 0)
                             clsUtilidades.SetFocus(dgDatos, row.Cells["Cantidad"]);
@@ -435,7 +435,7 @@ namespace Cheques
                     }
                 }
 
-                if (_Tipo == clsInfoComprasVentas.Tipos.Orden_Compra)
+                if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras)
                 {
                     // Purchase order lines whose two quantities add up to zero are collected in
                     // _HtPedidoCompra, keyed by the row so each appears once; they are not

@@ -277,7 +277,7 @@ namespace Cheques
             // Special prices apply only outside a document search (type -1), and never to credit
             // notes or issued withholdings.
             if (_TipoEnBusqueda != (clsInfoComprasVentas.Tipos)(-1)) return;
-            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCredito ||
+            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
                 _Tipo == clsInfoComprasVentas.Tipos.RetencionEmitida) return;
 
             var lBLL = new clsArticuloPrecioEspecial();
@@ -355,8 +355,8 @@ namespace Cheques
 
                     // A sent transfer arrives at the branch as an invoice, and a sent remission
                     // arrives as a pre-invoice.
-                    if (_Tipo == clsInfoComprasVentas.Tipos.TrasladoEnviado) pInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.Facturas;
-                    if (_Tipo == clsInfoComprasVentas.Tipos.RemisionEnviada) pInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.PreFactura;
+                    if (_Tipo == clsInfoComprasVentas.Tipos.TrasladoEnviado) pInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.Ventas;
+                    if (_Tipo == clsInfoComprasVentas.Tipos.RemisionEnviada) pInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.Proforma;
                     lMensaje = lWebService.RecibirFacturaDeMercaderia(pInfoCompraVenta, lRecibo);
                     
                     // Only a reply of "OK", in any letter case, counts as success. Any other text
@@ -430,7 +430,7 @@ namespace Cheques
 
                         // A pre-purchase order is received at the destination as a sales order.
                         if (_Tipo == clsInfoComprasVentas.Tipos.OrdenPreompra)
-                            lInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.PedidosV;
+                            lInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.PedidosVentas;
                     }
 
                     var lMensaje = lWebService.RecibirPedidos(lInfoCompraVenta, lListaDetalles, lListaDetallesTallaColor, clsDatosGlobales.GInfoEmpresa != null ? clsDatosGlobales.GInfoEmpresa.Cedula : "");
@@ -485,7 +485,7 @@ namespace Cheques
            // for other types.
            new clsAdelantosAbonos().ModificarAdelantosAbonosSaldos(long.Parse(_DrAdelantos["_IdAdelanto"].ToString()),
                                 GIdEmpresa, DateTime.Today, int.Parse(_DrAdelantos["_NumAbono"].ToString()), _RegistroPago.PagaCon, double.Parse(_DrAdelantos["Saldo"].ToString()), 
-                                txtNumFactura.Text, _IdCompraVenta, _Tipo == clsInfoComprasVentas.Tipos.Facturas ? "V" :  _Tipo == clsInfoComprasVentas.Tipos.PreFactura   ? "VM" : "");
+                                txtNumFactura.Text, _IdCompraVenta, _Tipo == clsInfoComprasVentas.Tipos.Ventas ? "V" :  _Tipo == clsInfoComprasVentas.Tipos.Proforma   ? "VM" : "");
         }
         #endregion
 
@@ -592,8 +592,8 @@ namespace Cheques
 
             // These types, and electronic receipts, never allow new lines after loading
             // consignment, whatever the previous setting was.
-            if ((clsDatosGlobales.GConf.FacturaContraPedido || _Tipo == clsInfoComprasVentas.Tipos.Presupuestos || _Tipo == clsInfoComprasVentas.Tipos.PreFacturaCompra || _Tipo == clsInfoComprasVentas.Tipos.ExportacionTemporal)
-                || _Tipo == clsInfoComprasVentas.Tipos.Tiquetes && clsDatosGlobales.GConf.FacturacionElectronica)
+            if ((clsDatosGlobales.GConf.FacturaContraPedido || _Tipo == clsInfoComprasVentas.Tipos.Presupuestos || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.ExportacionTemporal)
+                || _Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.FacturacionElectronica)
                 dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
             _Cargando = false;
             _Actualizando = false;

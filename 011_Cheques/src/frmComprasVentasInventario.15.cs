@@ -19,7 +19,7 @@ namespace Cheques {
         private void ValidarMontoUnitario(UltraGridRow pDr) {
             // Only sales invoices are checked; a unit amount that reads as zero marks the row with
             // a colour and an informative message.
-            if ((_Tipo == clsInfoComprasVentas.Tipos.FACTURAVENTA || _Tipo == clsInfoComprasVentas.Tipos.FACTURAVENTAPEDIDOS) && clsUtilidades.ValorCelda(pDr.Cells["MontoUnitario"].Text) == 0) {
+            if ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas) && clsUtilidades.ValorCelda(pDr.Cells["MontoUnitario"].Text) == 0) {
                 pDr.Appearance.BackColor = System.Drawing.Color.Bisque;
                 pDr.Cells["MsjDetalleInformativo"].Value = "MontoEnCero&";
             }
@@ -63,7 +63,7 @@ namespace Cheques {
             bool _Imprimir = false;
             // Printing is allowed without checks unless electronic invoicing is on, the type is a
             // sales invoice and contingency mode is off.
-            if (clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == clsInfoComprasVentas.Tipos.FACTURAVENTA && !_ModoContingencia) {
+            if (clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == clsInfoComprasVentas.Tipos.Ventas && !_ModoContingencia) {
                 clsComprasVentasElectronica _BllComprasVentasElectronica = new clsComprasVentasElectronica();
                 DataSet _DataSet = null;
                 _DataSet = _BllComprasVentasElectronica.CargarComprasVentasElectronica(_IdCompraVenta, GIdEmpresa);
@@ -127,7 +127,7 @@ namespace Cheques {
             string _Expresion = "";
             // Quotes and consignments search only articles with stock per warehouse; other types
             // search active finished products.
-            frmBusquedaBlanco.TiposBusqueda _TipoBusqueda = (_Tipo == clsInfoComprasVentas.Tipos.PRESUPUESTO || _Tipo == clsInfoComprasVentas.Tipos.CONSIGNACION) ? frmBusquedaBlanco.TiposBusqueda.ArticulosConStockXBodega : frmBusquedaBlanco.TiposBusqueda.ArticulosProdTerminadoActivos;
+            frmBusquedaBlanco.TiposBusqueda _TipoBusqueda = (_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Consignacion) ? frmBusquedaBlanco.TiposBusqueda.ArticulosConStockXBodega : frmBusquedaBlanco.TiposBusqueda.ArticulosProdTerminadoActivos;
             // Single quotes are doubled so the text stays inside the LIKE filter literal. A
             // description, when given, replaces the code filter.
             if (pTxt.Text != "")
@@ -201,7 +201,7 @@ namespace Cheques {
                     // Cash purchases, cash sale returns and external purchases ask for cost, and
                     // add one unit only when Ok is pressed; any other button clears the entry
                     // line.
-                    if (_Tipo == clsInfoComprasVentas.Tipos.COMPRACONTADO || _Tipo == clsInfoComprasVentas.Tipos.DEVOLUCIONVENTACONTADO || _Tipo == clsInfoComprasVentas.Tipos.COMPRAEXTERNA) {
+                    if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.Compras) {
                         frmMensajes _FrmMensajes = new frmMensajes("Costo", "Costo", frmMensajes.eMensajesTipo.EdicionNumerico, true, _InfoArticulo.Costo);
                         if (_FrmMensajes.Presionado == frmMensajes.eMensajesBoton.Ok) {
                             // The cost typed in is written to both the cost and the dollar cost.
@@ -246,13 +246,13 @@ namespace Cheques {
             // Without a message, only the setting and the document type count; whether the
             // warehouse box is filled is ignored.
             if (!pConMensaje) {
-                if (clsDatosGlobales.GConf.BodegaEncabezado && _Tipo != clsInfoComprasVentas.Tipos.COMPRACONTADO)
+                if (clsDatosGlobales.GConf.BodegaEncabezado && _Tipo != clsInfoComprasVentas.Tipos.Compras)
                     return true;
                 else
                     return false;
             } else {
                 // Cash purchases never require a header warehouse.
-                if (clsDatosGlobales.GConf.BodegaEncabezado && _Tipo != clsInfoComprasVentas.Tipos.COMPRACONTADO && clsUtilidades.ControlVacio(cboBodega)) {
+                if (clsDatosGlobales.GConf.BodegaEncabezado && _Tipo != clsInfoComprasVentas.Tipos.Compras && clsUtilidades.ControlVacio(cboBodega)) {
                     new frmMensajes("La Bodega es requerida.", "Bodega", frmMensajes.eMensajesTipo.Informacion);
                     cboBodega.Focus();
                     return true;

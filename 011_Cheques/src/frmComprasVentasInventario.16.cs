@@ -498,7 +498,7 @@ namespace Cheques
         private void DisminuirPrecio(UltraGridRow pRow, double pMinValue)
         {
             if (!(_Tipo != clsInfoComprasVentas.Tipos.Ventas || new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncDisminuirPrecioVenta")) ||
-                (_Tipo == clsInfoComprasVentas.Tipos.VentasPrepedido && !new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncDisminuirPrecioVentaPrepedido")))
+                (_Tipo == clsInfoComprasVentas.Tipos.Prepedido && !new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncDisminuirPrecioVentaPrepedido")))
             {
                 UltraMaskedEdit lUltMask = new UltraMaskedEdit();
                 lUltMask.MinValue = pMinValue;
@@ -515,7 +515,7 @@ namespace Cheques
         /// </summary>
         private void RevaluarControlTCHistorico()
         {
-            if ((_Tipo == clsInfoComprasVentas.Tipos.Compras|| _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoProveedores)
+            if ((_Tipo == clsInfoComprasVentas.Tipos.Compras|| _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                 && (cboMoneda.Value.ToString() == clsDatosGlobales.GInfoEmpresa.MonedaLocal && clsDatosGlobales.GConf.TipoCambioHistoricoCompra) && !_EsCompraSimplificada)
                 lblTipoCambio.Visible = btnTipoCambio.Visible = txtTipoCambio.Visible = true;
         }

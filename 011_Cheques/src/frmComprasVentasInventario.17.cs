@@ -59,14 +59,14 @@ namespace Cheques
             dtpFecha.Value = DateTime.Parse(miDt.Rows[0]["Fecha"].ToString());
             cboMoneda.Value = miDt.Rows[0]["CodigoMoneda"].ToString();
             txtTipoCambio.Value = double.Parse(miDt.Rows[0]["TipoCambio"].ToString());
-            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotasDevReclamo && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotasDevReclamoCliente
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.RequisicionBodega
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Cotizaciones 
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.CotizacionesCliente
+            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.RequisicionBodega
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma 
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Contratos && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ProformaCompra && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ssmp
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ssmp
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.mpps && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Apartados
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ComprasActivoFijo && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion)
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ComprasActivos && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion)
             {
                 // A discount of 100% leaves nothing to owe, so the sale is forced to cash. This
                 // check comes before the point-of-sale and credit-only settings, so it wins over
@@ -189,7 +189,7 @@ namespace Cheques
         {
             // The historic-rate mode applies only to ordinary and fixed-asset purchases that are
             // not simplified, and only when the setting is on.
-            if ((_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.ComprasActivoFijo)
+            if ((_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                 && !_EsCompraSimplificada
                 && clsDatosGlobales.GConf.TipoCambioHistoricoCompra)
             {
@@ -207,7 +207,7 @@ namespace Cheques
             // Under historic-rate purchases in the local currency, a rate other than 1 is ignored
             // and 1 is returned.
             if (clsDatosGlobales.GConf.TipoCambioHistoricoCompra
-                && (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.ComprasActivoFijo)
+                && (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                 && !_EsCompraSimplificada
                 && cboMoneda.Value.ToString() == clsDatosGlobales.GInfoEmpresa.MonedaLocal
                 && clsUtilidades.ValorCelda(txtTipoCambio.Value.ToString()) != 1)
@@ -230,7 +230,7 @@ namespace Cheques
 
             frmBusqueda f = new frmBusqueda("Artículos", barticulos.BusquedaArticulos(GIdEmpresa, _EstadoArticulos, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos
                                                                                         , "", "", (_InfoClienteProveedor != null ? _InfoClienteProveedor.IdProveedor : -1), GInventarioLotes && 
-                                                                                         ((_CargaSolicitudFacturacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasDevReclamoCliente) 
+                                                                                         ((_CargaSolicitudFacturacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC) 
                                                                                             || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.RequisicionBodega)
                                                                                       , _Tipo == clsInfoComprasVentas.Tipos.RequisicionBodega ? 1 : 0
                                                                                       , ""), true);

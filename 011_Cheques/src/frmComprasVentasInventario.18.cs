@@ -55,7 +55,7 @@ namespace Cheques
             //Monto, impuestos
             if ((e.Cell.Column.Key == "MontoUnitarioIVI" ||
                 e.Cell.Column.Key == "MontoFraccionIVI") ||
-                ((_Tipo == clsInfoComprasVentas.Tipos.Cotizacion || _Tipo == clsInfoComprasVentas.Tipos.Pedido)) && e.Cell.Column.Key == "Impuestos")
+                ((_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)) && e.Cell.Column.Key == "Impuestos")
             {
                 // The tax percentage defaults to the Impuestos cell but is overridden by FactorIVA
                 // when that factor is non-zero.
@@ -103,7 +103,7 @@ namespace Cheques
                 e.Cell.Column.Key == "Peso" ||
                 e.Cell.Column.Key == "Cantidad" ||
                 e.Cell.Column.Key == "CantidadEquivalente" ||
-                ((_Tipo != clsInfoComprasVentas.Tipos.Cotizacion || _Tipo != clsInfoComprasVentas.Tipos.Pedido) && e.Cell.Column.Key == "Impuestos") ||
+                ((_Tipo != clsInfoComprasVentas.Tipos.Proforma || _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas) && e.Cell.Column.Key == "Impuestos") ||
                 e.Cell.Column.Key == "MontoDescuento" ||
                 e.Cell.Column.Key == "Descuentos2")
             {
@@ -118,7 +118,7 @@ namespace Cheques
 
                     // Transfers and returns keep the prices already on the line; only the totals
                     // and the stock colouring are refreshed.
-                    if (_Tipo != clsInfoComprasVentas.Tipos.TrasladoBodega && _Tipo != clsInfoComprasVentas.Tipos.Devolucion)
+                    if (_Tipo != clsInfoComprasVentas.Tipos.TrasladoBodega && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                     {
                         // Consignment articles reprice from the price already on the line; all
                         // others start from the article's PrecioVenta.
@@ -237,7 +237,7 @@ namespace Cheques
             }
 
             //Que la cantidad no sobrepase la cantidad del pedido
-            if ((_Tipo == clsInfoComprasVentas.Tipos.Venta || _Tipo == clsInfoComprasVentas.Tipos.ServicioPedido) && e.Cell.Row.Cells["IdCompraVenta"].Text != "")
+            if ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas) && e.Cell.Row.Cells["IdCompraVenta"].Text != "")
             {
                 // Under FacturaContraPedido a sale cannot invoice more than the quantity of its
                 // pedido line.
@@ -309,12 +309,12 @@ namespace Cheques
                     CalculaTotales();
                 }
             }
-            if (e.Cell.Column.Key == "Descuentos" && (_Tipo == clsInfoComprasVentas.Tipos.Venta || _Tipo == clsInfoComprasVentas.Tipos.Apartado || _Tipo == clsInfoComprasVentas.Tipos.ServicioPedido || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
+            if (e.Cell.Column.Key == "Descuentos" && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Apartado || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
             {
                 frmMensajes frm;
                 // Wholesale clients on a sale cannot get line discounts: both discount cells are
                 // zeroed and locked, and the handler stops here.
-                if (_Tipo == clsInfoComprasVentas.Tipos.Venta && _EsClienteMayorista)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Ventas && _EsClienteMayorista)
                 {
                     frm = new frmMensajes("No se puede establecer descuentos a un cliente con precios al por mayor.", "Atención", frmMensajes.eMensajesTipo.Exclamacion, false);
                     e.Cell.Row.Cells["Descuentos"].Activation = e.Cell.Row.Cells["Descuentos2"].Activation = Activation.Disabled;

@@ -66,7 +66,7 @@ namespace Cheques
                     // filter is on only when billing without negatives is configured and the
                     // document is not a customer return, because returns bring stock back.
                     dtsInventario = b.CargarInventarioLotes(clsUtilidades.ValorCeldaLong(e.Cell.Row.Cells["IdArticulo"].Text),
-                    GIdEmpresa, "-1", e.Cell.Row.Cells["Lote"].Text, -1, (clsDatosGlobales.GConf.FacturarSinNegativos && (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NOTADEDEVOLUCIONCLIENTE)), false);
+                    GIdEmpresa, "-1", e.Cell.Row.Cells["Lote"].Text, -1, (clsDatosGlobales.GConf.FacturarSinNegativos && (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)), false);
 
                     // The first lot row supplies the code, cost and quantity. If no lot matches,
                     // the code falls back to a search on the row's code.
@@ -241,7 +241,7 @@ namespace Cheques
                             // The default quantity is 0 for price-change quotations and purchase
                             // quotations. Otherwise it is 1 when default units are on and 0 when
                             // they are off.
-                            double cantidadDple = ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.COTIZACION && _EsCambioPreciosSucursal) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.COTIZACIONCOMPRA) ? double.Parse("0") : double.Parse(clsDatosGlobales.GConf.UnidadesDefecto ? "1" : "0");
+                            double cantidadDple = ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _EsCambioPreciosSucursal) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma) ? double.Parse("0") : double.Parse(clsDatosGlobales.GConf.UnidadesDefecto ? "1" : "0");
                             double cantidad = cantidadDple;
 
                             if (InfoArticulo.EnConsignacion || InfoArticulo.AGranel)
@@ -361,7 +361,7 @@ namespace Cheques
                         {
                             // Only entry documents offer to create the article or link the code to
                             // an existing one. Other types open the search.
-                            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ENTRADAS)
+                            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia)
                             {
                                 //No encuentra en el inventario, agrega un articulo nuevo, o busca el código en la lista    
                                 frmMensajes Msj = new frmMensajes("El código no se encontró. Presione SI para agregar nuevo Artículo o NO para agregar el Código a uno de la lista", "Artículos", frmMensajes.eMensajesTipo.Pregunta);
@@ -456,7 +456,7 @@ namespace Cheques
                                 }
                                 else if (Msj.Presionado == frmMensajes.eMensajesBoton.No)
                                 {
-                                    frmBusqueda Frm = new frmBusqueda("Artículos", new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.NINGUNO, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos, e.Cell.Row.Cells["Codigo"].Text, string.Empty, (_InfoClienteProveedor != null) ? _InfoClienteProveedor.IdProveedor : -1, (GInventarioLotes && ((_CargaSolicitudFacturacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TRANSFERENCIAAOTROSCENTROS) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NOTADEDEVOLUCIONCLIENTE)), _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NOTADEDEVOLUCIONCLIENTE ? 1 : 0, ""));
+                                    frmBusqueda Frm = new frmBusqueda("Artículos", new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.NINGUNO, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos, e.Cell.Row.Cells["Codigo"].Text, string.Empty, (_InfoClienteProveedor != null) ? _InfoClienteProveedor.IdProveedor : -1, (GInventarioLotes && ((_CargaSolicitudFacturacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TRANSFERENCIAAOTROSCENTROS) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)), _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ? 1 : 0, ""));
                                     Frm.ActiveCellIndex = 2;
                                     Frm.ShowDialog();
                                     if (Frm.FilaSeleccionada != null)

@@ -42,9 +42,9 @@ namespace Cheques
             // Wholesale customers on sales, debit notes and wholesale orders use the item's
             // special price when one exists and is non-zero; a zero special price keeps the list
             // price.
-            if (_EsClienteMayorista && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.NotaDebito ||
+            if (_EsClienteMayorista && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
                 _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas ||
-                _Tipo == clsInfoComprasVentas.Tipos.PedidosMayoristas))
+                _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas))
             {
                 clsArticuloPrecioEspecial vBLLArticuloPrecioEspecial = new clsArticuloPrecioEspecial();
                 InfoCheques.clsInfoArticuloPrecioEspecial vInfoArticuloPrecioEspecial = new clsInfoArticuloPrecioEspecial();
@@ -58,7 +58,7 @@ namespace Cheques
             // On debit and credit notes, items last bought on or after the configured
             // wholesale-tax start date get tax added into the price, unless the document is a
             // branch shipment.
-            if ((_Tipo == clsInfoComprasVentas.Tipos.NotaDebito || _Tipo == clsInfoComprasVentas.Tipos.NotaCredito) && vInfoArticulo != null)
+            if ((_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) && vInfoArticulo != null)
             {
 
                 if (_InfoClienteProveedor != null)
@@ -82,15 +82,15 @@ namespace Cheques
 
             // These document types ignore the item's tax rate when the matching configuration says
             // they carry no tax; VentasSimplificadasNC never carries tax.
-            if (_Tipo == clsInfoComprasVentas.Tipos.NotaDebito && clsDatosGlobales.GConf.MayoristasSinImpuestos)
+            if (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC && clsDatosGlobales.GConf.MayoristasSinImpuestos)
                 pImpuesto = 0;
-            if (_Tipo == clsInfoComprasVentas.Tipos.Pedido && clsDatosGlobales.GConf.PedidosSinImpuestos)
+            if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.PedidosSinImpuestos)
                 pImpuesto = 0;
-            if (_Tipo == clsInfoComprasVentas.Tipos.FacturacionEnEspera && clsDatosGlobales.GConf.PedidosSinImpuestos)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.PedidosSinImpuestos)
                 pImpuesto = 0;
-            if (_Tipo == clsInfoComprasVentas.Tipos.PedidosConsignacion && clsDatosGlobales.GConf.PedidosSinImpuestos)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Consignacion && clsDatosGlobales.GConf.PedidosSinImpuestos)
                 pImpuesto = 0;
-            if (_Tipo == clsInfoComprasVentas.Tipos.VentasSimplificadasNC)
+            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 pImpuesto = 0;
 
 
@@ -99,7 +99,7 @@ namespace Cheques
             // Purchase-type documents, work orders and VentasSimplificadasNC price from cost; all
             // other sales price from offer, discounted or list price, per fraction of the
             // equivalent quantity.
-            if (!(_EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.OrdenesTrabajo) || _Tipo == clsInfoComprasVentas.Tipos.VentasSimplificadasNC)
+            if (!(_EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.OrdenesTrabajo) || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
                 // No guard exists on pCantidadEquivalente here: a zero gives infinity or NaN with
                 // doubles, not an exception.
@@ -162,7 +162,7 @@ namespace Cheques
             // flag so the user can see it.
             if (pDr != null)
             {
-                if (_Tipo == clsInfoComprasVentas.Tipos.NotaDebito || _Tipo == clsInfoComprasVentas.Tipos.FacturaVenta)
+                if (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.Ventas)
                     if (vMontoCosto == 0)
                     {
                         pDr.Appearance.BackColor = Color.Bisque;
@@ -260,12 +260,12 @@ namespace Cheques
             else if (txtCodigoArticulo.Visible)
                 txtCodigoArticulo.Focus();
             else if (clsDatosGlobales.GConf.HabilitaVendedoresVentas && clsDatosGlobales.GConf.CodClienteDefecto != -1 &&
-                    (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.NotaDebito || _Tipo == clsInfoComprasVentas.Tipos.Pedido || _Tipo == clsInfoComprasVentas.Tipos.VentasSimplificadasNC))
+                    (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC))
                 txtCodigoEmpleado.Focus();
             else if (txtNumFactura.Enabled)
                 txtNumFactura.Focus();
-            else if (clsDatosGlobales.GConf.CodClienteDefecto != -1 && !_VentasEncabezado && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.Pedido ||
-                                                                       _Tipo == clsInfoComprasVentas.Tipos.NotaDebito || _Tipo == clsInfoComprasVentas.Tipos.ProformaGasolinera))
+            else if (clsDatosGlobales.GConf.CodClienteDefecto != -1 && !_VentasEncabezado && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ||
+                                                                       _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
             {
                 // With a default customer already set, entry starts straight in the code cell of
                 // the grid's add row.
@@ -296,7 +296,7 @@ namespace Cheques
 
             // When sale prices cannot be edited by hand, line prices are repriced for the new
             // currency; held invoices keep their prices.
-            if (!clsDatosGlobales.GConf.ModificaPrecioVenta && _Tipo != clsInfoComprasVentas.Tipos.FacturacionEnEspera)
+            if (!clsDatosGlobales.GConf.ModificaPrecioVenta && _Tipo != clsInfoComprasVentas.Tipos.Ventas)
             {
                 ModificarPreciosxCambioMoneda();
             }
@@ -334,12 +334,12 @@ namespace Cheques
 
             // Orders always check for overdue invoices when blocking is on; invoices and debit
             // notes check only when invoicing against orders is off.
-            if (clsDatosGlobales.GConf.BloqueoXVencimiento && _Tipo == clsInfoComprasVentas.Tipos.Pedido)
+            if (clsDatosGlobales.GConf.BloqueoXVencimiento && _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                 vValidarFacturasVencidas = true;
 
             if (!vValidarFacturasVencidas)
             {
-                if (!clsDatosGlobales.GConf.FacturaContraPedido && clsDatosGlobales.GConf.BloqueoXVencimiento && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.NotaDebito))
+                if (!clsDatosGlobales.GConf.FacturaContraPedido && clsDatosGlobales.GConf.BloqueoXVencimiento && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC))
                     vValidarFacturasVencidas = true;
             }
 
@@ -360,7 +360,7 @@ namespace Cheques
                                 // Invoices and debit notes need the overdue-invoice permission for
                                 // this service; other types use the order credit-overdraft
                                 // permission.
-                                frmFirma vFrmFirma = new frmFirma((_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.NotaDebito) ? "fncFacturarClienteVencimiento" + _SeguridadServ : "fncSobregiroCreditoPedido",
+                                frmFirma vFrmFirma = new frmFirma((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) ? "fncFacturarClienteVencimiento" + _SeguridadServ : "fncSobregiroCreditoPedido",
                                                                 "Se autorizó la facturación al Cliente: " + vCodCliente + " - " + vNombreCliente + ", el cual estaba bloqueado por vencimiento de facturas.");
 
                                 vFrmFirma.ShowDialog();
@@ -397,7 +397,7 @@ namespace Cheques
                         frmMensajes f1 = new frmMensajes("El Cliente se encuentra bloqueado por vencimiento de facturas. ¿Desea siempre facturar?", "Cliente Bloqueado", frmMensajes.eMensajesTipo.Pregunta);
                         if (f1.Presionado == frmMensajes.eMensajesBoton.Si)
                         {
-                            frmFirma vFrmFirma = new frmFirma((_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.NotaDebito) ? "fncFacturarClienteVencimiento" + _SeguridadServ : "fncSobregiroCreditoPedido",
+                            frmFirma vFrmFirma = new frmFirma((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) ? "fncFacturarClienteVencimiento" + _SeguridadServ : "fncSobregiroCreditoPedido",
                                                             "Se autorizó la facturación al Cliente: " + vCodCliente + " - " + vNombreCliente + ", el cual estaba bloqueado por vencimiento de facturas.");
 
                             vFrmFirma.ShowDialog();
@@ -455,7 +455,7 @@ namespace Cheques
                         dgDatos.Focus();
 
 
-                    if (clsDatosGlobales.GConf.ReservaExistenciasClientes && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.NotaDebito || _Tipo == clsInfoComprasVentas.Tipos.Pedido))
+                    if (clsDatosGlobales.GConf.ReservaExistenciasClientes && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas))
                         CargarReservas((long)f.FilaSeleccionada["_IdProveedor"], true);
 
                     // The tax rate is taken from the search row instead of the loaded customer.
@@ -467,7 +467,7 @@ namespace Cheques
 
                 // Special prices are reloaded even when the search was cancelled, for every type
                 // except NA, Cotizacion and FacturacionEnEspera.
-                if (_Tipo != clsInfoComprasVentas.Tipos.NA && _Tipo != clsInfoComprasVentas.Tipos.Cotizacion && _Tipo != clsInfoComprasVentas.Tipos.FacturacionEnEspera)
+                if (_Tipo != clsInfoComprasVentas.Tipos.NA && _Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.Ventas)
                 {
                     if (!_CargaSolicitudFacturacion && !clsDatosGlobales.GConf.ModificaPrecioVenta)
                         CargarArticulosPrecioEspecial();
@@ -476,10 +476,10 @@ namespace Cheques
                 // Electronic invoicing and simplified purchases need full customer data, so
                 // missing fields are filled in before going on.
                 if (clsDatosGlobales.GConf.FacturacionElectronica &&
-                    (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.FacturaExportacion ||
-                     _Tipo == clsInfoComprasVentas.Tipos.Pedido || _Tipo == clsInfoComprasVentas.Tipos.ProformaGasolinera || _Tipo == clsInfoComprasVentas.Tipos.VentasSimplificadasVE) ||
+                    (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.Ventas ||
+                     _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Ventas) ||
                     _Tipo == clsInfoComprasVentas.Tipos.NA && _EsCompraSimplificada ||
-                    (clsDatosGlobales.GConf.RegistroComprasSimplificado && (_Tipo == clsInfoComprasVentas.Tipos.NA || _Tipo == clsInfoComprasVentas.Tipos.CompraEventual) && _EsCompraSimplificada))
+                    (clsDatosGlobales.GConf.RegistroComprasSimplificado && (_Tipo == clsInfoComprasVentas.Tipos.NA || _Tipo == clsInfoComprasVentas.Tipos.Compras) && _EsCompraSimplificada))
                 {
                     if (!ModificarCliente(_InfoClienteProveedor))
                         return;
@@ -504,21 +504,21 @@ namespace Cheques
             // The due date and available credit show only for credit or layaway sales, not for
             // returns, notes, consignments or loans.
             lblFechaVencimiento.Visible = dtpFechaVencimiento.Visible = lblCreditoDisponible.Visible = txtCreditoDisponible.Visible =
-                (vForma == "Crédito" || vForma == "Apartado") && (_Tipo != clsInfoComprasVentas.Tipos.CompraEventual && _Tipo != clsInfoComprasVentas.Tipos.Devoluciones && _Tipo != clsInfoComprasVentas.Tipos.NotaCredito && _Tipo != clsInfoComprasVentas.Tipos.DevolucionCompra && _Tipo != clsInfoComprasVentas.Tipos.Consignaciones && _Tipo != clsInfoComprasVentas.Tipos.Prestamos);
+                (vForma == "Crédito" || vForma == "Apartado") && (_Tipo != clsInfoComprasVentas.Tipos.Compras && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP && _Tipo != clsInfoComprasVentas.Tipos.Consignacion && _Tipo != clsInfoComprasVentas.Tipos.Prestamos);
 
-            if ((vForma == "Pedido Venta" || vForma == "Prepedido") && (clsDatosGlobales.GConf.FacturaContraPedido || clsDatosGlobales.GConf.ValidarCreditoDisponible) && _Tipo != clsInfoComprasVentas.Tipos.Devoluciones && _Tipo != clsInfoComprasVentas.Tipos.NotaCredito && _Tipo != clsInfoComprasVentas.Tipos.DevolucionCompra && _Tipo != clsInfoComprasVentas.Tipos.Consignaciones)
+            if ((vForma == "Pedido Venta" || vForma == "Prepedido") && (clsDatosGlobales.GConf.FacturaContraPedido || clsDatosGlobales.GConf.ValidarCreditoDisponible) && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP && _Tipo != clsInfoComprasVentas.Tipos.Consignacion)
                 lblCreditoDisponible.Visible = txtCreditoDisponible.Visible = true;
 
             CalculaVencimiento();
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.NotaDebito || _Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.NotaCredito)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
                 lblCuenta.Visible = btnBuscarCuenta.Visible = txtCuenta.Visible =
                     cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Contado" && clsDatosGlobales.GConf.CuentaContaFacturas;
             }
 
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.NA || _Tipo == clsInfoComprasVentas.Tipos.CompraEventual || _Tipo == clsInfoComprasVentas.Tipos.Cotizacion || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.Consignaciones || _Tipo == clsInfoComprasVentas.Tipos.Prestamos)
+            if (_Tipo == clsInfoComprasVentas.Tipos.NA || _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.Prestamos)
             {
                 lblCuenta.Visible = btnBuscarCuenta.Visible = txtCuenta.Visible =
                     cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Contado" && clsDatosGlobales.GConf.CuentaContaGastos;
@@ -528,7 +528,7 @@ namespace Cheques
             if (cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Contado")
                 txtCuenta.Text = string.Empty;
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCompra)
+            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
             {
                 if (cboTipoFactura.Text == "Contado")
                 {
@@ -601,10 +601,10 @@ namespace Cheques
                 else
                 {
                     string c = dgDatos.ActiveCell.Column.Key;
-                    if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.NotaDebito || _Tipo == clsInfoComprasVentas.Tipos.ProformaGasolinera || _Tipo == clsInfoComprasVentas.Tipos.OrdenesTrabajo ||
-                                        _Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.NotaCredito || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.Consignaciones ||
-                                        _Tipo == clsInfoComprasVentas.Tipos.FacturacionEnEspera || _Tipo == clsInfoComprasVentas.Tipos.Pedido || _Tipo == clsInfoComprasVentas.Tipos.VentasSimplificadasNC || _Tipo == clsInfoComprasVentas.Tipos.VentasSimplificadasND ||
-                                        _Tipo == clsInfoComprasVentas.Tipos.PedidosConsignacion || _Tipo == clsInfoComprasVentas.Tipos.VentasSimplificadasVE ||
+                    if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.OrdenesTrabajo ||
+                                        _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.Consignacion ||
+                                        _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
+                                        _Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.Ventas ||
                                         _Tipo == clsInfoComprasVentas.Tipos.Prestamos)
                     {
                         if (c == "Cantidad" || c == "CantidadEquivalente" || c == "Descuentos" || c == "MontoDescuento" || c == "MontoUnitario" || c == "MontoEquivalente")
@@ -625,7 +625,7 @@ namespace Cheques
                         }
 
                     }
-                    else if (_Tipo == clsInfoComprasVentas.Tipos.NA || _Tipo == clsInfoComprasVentas.Tipos.CompraEventual || _Tipo == clsInfoComprasVentas.Tipos.Cotizacion)
+                    else if (_Tipo == clsInfoComprasVentas.Tipos.NA || _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Proforma)
                     {
                         if (dgDatos.ActiveCell.Column.Key == "Descuentos")
                             clsUtilidades.SetFocus(dgDatos, dgDatos.ActiveCell.Row.Cells["Total"]);

@@ -72,7 +72,7 @@ namespace Cheques
             clsInfoArticulosPresentaciones infoPresent = null;
             // A branch price change on a wholesale foreign-currency sale starts with quantity 0,
             // so the line carries only prices. Otherwise a quantity of 0 is treated as 1.
-            txtCantidad.Value = _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristasDivisas && _EsCambioPreciosSucursal ? 0 : pCantidad == 0 ? 1 : pCantidad;
+            txtCantidad.Value = _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas && _EsCambioPreciosSucursal ? 0 : pCantidad == 0 ? 1 : pCantidad;
 
             double dValorCantidad = 0;
             double dValorCantEquivalente = 0;
@@ -172,7 +172,7 @@ namespace Cheques
                     // Only sale-side documents (invoice, wholesale, proforma, quote, exhibition,
                     // order, layaway) carry discounts. Purchases, stock counts and write-offs
                     // always get 0.
-                    if (_Tipo == clsInfoComprasVentas.Tipos.Factura || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristasDivisas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Cotizacion || _Tipo == clsInfoComprasVentas.Tipos.VentaExhibicion || _Tipo == clsInfoComprasVentas.Tipos.Pedido || _Tipo == clsInfoComprasVentas.Tipos.Apartado)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Apartado)
                     {
                         // An offer price already is the discounted price, so no percentage
                         // discount is stacked on it.
@@ -213,7 +213,7 @@ namespace Cheques
                     // A positive special price for wholesale invoices, wholesale foreign-currency
                     // sales and purchases replaces any discount. This runs after the discount
                     // step, so it overrides it.
-                    if ((_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.Factura) || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristasDivisas || _Tipo == clsInfoComprasVentas.Tipos.OrdenCompra || _Tipo == clsInfoComprasVentas.Tipos.Compra)
+                    if ((_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.Ventas) || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.Compras)
                     {
                         BLLCheques.clsArticuloPrecioEspecial bl = new clsArticuloPrecioEspecial();
                         InfoCheques.clsInfoArticuloPrecioEspecial li = new clsInfoArticuloPrecioEspecial();
@@ -229,7 +229,7 @@ namespace Cheques
                     }
 
                     // Write-offs are valued at the warehouse cost, not the general article cost.
-                    double dCosto = _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderiaMerma ? pInfoArticulo.CostoBodega : pInfoArticulo.Costo;
+                    double dCosto = _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia ? pInfoArticulo.CostoBodega : pInfoArticulo.Costo;
                     // The quantity price applies only once the line reaches CantidadDescuento
                     // units. Otherwise 0 is passed, meaning no quantity price.
                     double dValorMontoUnitario = ObtenerMontoUnitario(dCosto, pInfoArticulo.PrecioVenta, pInfoArticulo.PrecioPorMayor, Impuesto, pInfoArticulo.PrecioOferta, pInfoArticulo.CodigoMoneda, lPorcentajeDesc, pInfoArticulo.IdArticulo, dValorCantidad >= pInfoArticulo.CantidadDescuento ? pInfoArticulo.PrecioCantidad : 0);
@@ -334,7 +334,7 @@ namespace Cheques
                     dr["Cantidad"] = double.Parse(dr["Cantidad"].ToString()) + dValorCantidad;
 
                     double lPorcentajeDesc = double.Parse(txtPorDescuentoTotal.Value.ToString());
-                    if (_Tipo == clsInfoComprasVentas.Tipos.Factura || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristasDivisas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Cotizacion || _Tipo == clsInfoComprasVentas.Tipos.VentaExhibicion || _Tipo == clsInfoComprasVentas.Tipos.Pedido || _Tipo == clsInfoComprasVentas.Tipos.Apartado)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Apartado)
                     {
 
                         // This check uses only the article's PermiteDescuento flag. The client
@@ -367,7 +367,7 @@ namespace Cheques
                         dr["Descuentos"] = 0;
                         dr["Descuentos2"] = 0;
                     }
-                    if ((_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.Factura) || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristasDivisas || _Tipo == clsInfoComprasVentas.Tipos.OrdenCompra || _Tipo == clsInfoComprasVentas.Tipos.Compra)
+                    if ((_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.Ventas) || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.Compras)
                     {
                         BLLCheques.clsArticuloPrecioEspecial bl = new clsArticuloPrecioEspecial();
                         InfoCheques.clsInfoArticuloPrecioEspecial li = new clsInfoArticuloPrecioEspecial();
@@ -382,7 +382,7 @@ namespace Cheques
                         }
                     }
 
-                    double dCosto = _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderiaMerma ? pInfoArticulo.CostoBodega : pInfoArticulo.Costo;
+                    double dCosto = _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia ? pInfoArticulo.CostoBodega : pInfoArticulo.Costo;
                     // The quantity-price threshold is also tested against the accumulated
                     // quantity.
                     double dValorMontoUnitario = ObtenerMontoUnitario(dCosto, pInfoArticulo.PrecioVenta, pInfoArticulo.PrecioPorMayor, Impuesto, pInfoArticulo.PrecioOferta, pInfoArticulo.CodigoMoneda, lPorcentajeDesc, pInfoArticulo.IdArticulo, double.Parse(dr["Cantidad"].ToString()) >= pInfoArticulo.CantidadDescuento ? pInfoArticulo.PrecioCantidad : 0);
@@ -554,7 +554,7 @@ namespace Cheques
                     }
                     double lPorcentajeDesc = AsignarDescuento(infoArticulo, row);
 
-                    double dCosto = _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderiaMerma ? infoArticulo.CostoBodega : infoArticulo.Costo;
+                    double dCosto = _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia ? infoArticulo.CostoBodega : infoArticulo.Costo;
                     double dValorMontoUnitario = ObtenerMontoUnitario(dCosto, infoArticulo.PrecioVenta, infoArticulo.PrecioPorMayor, infoArticulo.Impuesto, infoArticulo.PrecioOferta, infoArticulo.CodigoMoneda, lPorcentajeDesc, infoArticulo.IdArticulo, double.Parse(row.Cells["Cantidad"].Value.ToString()) >= infoArticulo.CantidadDescuento ? infoArticulo.PrecioCantidad : 0, row);
                     row.Cells["MontoUnitario"].Value = dValorMontoUnitario;
                     row.Cells["MontoUnitarioIVI"].Value = dValorMontoUnitario * (1 + infoArticulo.Impuesto / 100);
@@ -592,7 +592,7 @@ namespace Cheques
 
         private void barVentas_ItemClick(object sender, ItemClickEventArgs e)
         {
-            _Tipo = clsInfoComprasVentas.Tipos.Factura;
+            _Tipo = clsInfoComprasVentas.Tipos.Ventas;
             // Switching document type clears the search type (-1) before CambioDeTipoFactura
             // reconfigures the screen. The other type buttons follow the same order.
             _TipoEnBusqueda = (InfoCheques.clsInfoComprasVentas.Tipos)(-1);
@@ -601,21 +601,21 @@ namespace Cheques
 
         private void barVentasMayoristas_ItemClick(object sender, ItemClickEventArgs e)
         {
-            _Tipo = clsInfoComprasVentas.Tipos.VentasMayoristasDivisas;
+            _Tipo = clsInfoComprasVentas.Tipos.VentasMayoristas;
             _TipoEnBusqueda = (InfoCheques.clsInfoComprasVentas.Tipos)(-1);
             CambioDeTipoFactura();
         }
 
         private void barPedidos_ItemClick(object sender, ItemClickEventArgs e)
         {
-            _Tipo = clsInfoComprasVentas.Tipos.Pedido;
+            _Tipo = clsInfoComprasVentas.Tipos.PedidosVentas;
             _TipoEnBusqueda = (InfoCheques.clsInfoComprasVentas.Tipos)(-1);
             CambioDeTipoFactura();
         }
 
         private void barSalidaMercaderia_ItemClick(object sender, ItemClickEventArgs e)
         {
-            _Tipo = clsInfoComprasVentas.Tipos.SalidaMercaderiaMerma;
+            _Tipo = clsInfoComprasVentas.Tipos.SalidaMercaderia;
             _TipoEnBusqueda = (InfoCheques.clsInfoComprasVentas.Tipos)(-1);
             CambioDeTipoFactura();
         }

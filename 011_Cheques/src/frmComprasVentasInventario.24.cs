@@ -76,7 +76,7 @@ namespace Cheques
                 // for local-currency purchases (local or foreign) that are not simplified
                 // purchases, and only when the historical purchase rate is configured.
                 txtTipoCambio.Enabled = btnTipoCambio.Visible = cboMoneda.Enabled = false;
-                txtTipoCambio.Enabled = btnTipoCambio.Visible = ((_Tipo == clsInfoComprasVentas.Tipos.Compra || _Tipo == clsInfoComprasVentas.Tipos.CompraExterior) && !_EsCompraSimplificada && clsDatosGlobales.GConf.TipoCambioHistoricoCompra && cboMoneda.Value.ToString() == clsDatosGlobales.GInfoEmpresa.MonedaLocal);//Si la compra es en moneda extranjera el tipo de cambio es obligatorio
+                txtTipoCambio.Enabled = btnTipoCambio.Visible = ((_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Compras) && !_EsCompraSimplificada && clsDatosGlobales.GConf.TipoCambioHistoricoCompra && cboMoneda.Value.ToString() == clsDatosGlobales.GInfoEmpresa.MonedaLocal);//Si la compra es en moneda extranjera el tipo de cambio es obligatorio
             }
 
         }
@@ -483,7 +483,7 @@ namespace Cheques
         {
             // Wholesale customers on invoices have special prices and cannot also get a special
             // discount.
-            if(_EsClienteMayorista == true && _Tipo == clsInfoComprasVentas.Tipos.Factura )
+            if(_EsClienteMayorista == true && _Tipo == clsInfoComprasVentas.Tipos.Ventas )
             {
                 frmMensajes frm = new frmMensajes("Este código no permite descuentos especiales, porqué tiene precios especiales como cliente al por mayor.", "Descuento", frmMensajes.eMensajesTipo.Informacion);
                 return;
@@ -524,7 +524,7 @@ namespace Cheques
                         mnu_AsignarCodigo.Visible = mnu_GenerarNuevoCodigo.Visible = false;
                         // Quantity changes are offered only on unchecked invoices, and on
                         // unchecked foreign remittances that are not branch price changes.
-                        mnu_ModificarCantidad.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Factura && _IdCompraVentasChequeo == -1) || (_Tipo == clsInfoComprasVentas.Tipos.RemisionExterior && _IdCompraVentasChequeo == -1 && _EsCambioPreciosSucursal==false);
+                        mnu_ModificarCantidad.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas && _IdCompraVentasChequeo == -1) || (_Tipo == clsInfoComprasVentas.Tipos.RemisionExterior && _IdCompraVentasChequeo == -1 && _EsCambioPreciosSucursal==false);
                         if (dgDatos.Rows.Count > 0)
                         {
                             clsArticulos bs = new clsArticulos();
@@ -538,7 +538,7 @@ namespace Cheques
                                 objArticulo = bs.CargarArticulosConTallasYColores(GIdEmpresa, Int64.Parse(cell.Row.Cells["IdArticulo"].Value.ToString()), false, 2);
                                 // Code reassignment is offered only on credit notes and only when
                                 // the article loads.
-                                if (_Tipo == clsInfoComprasVentas.Tipos.NotaCredito && objArticulo != null)
+                                if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && objArticulo != null)
                                     mnu_AsignarCodigo.Visible = mnu_GenerarNuevoCodigo.Visible = true;
                             }
                             mnuAsignarCabys.Visible = cell.Row.Cells["CodigoCABYS"].Value.ToString() == "";

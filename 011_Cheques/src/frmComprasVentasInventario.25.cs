@@ -64,7 +64,7 @@ namespace Cheques
         {
             // Wholesale customers already get special prices on invoices, so line discounts are
             // refused for them before any row is looked at.
-            if (_EsClienteMayorista && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Factura)
+            if (_EsClienteMayorista && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
             {
                 frmMensajes msgs = new frmMensajes("Este código no permite descuentos especiales, porqué tiene precios especiales como cliente al por mayor.", "Descuento", frmMensajes.eMensajesTipo.Informacion);
                 return;

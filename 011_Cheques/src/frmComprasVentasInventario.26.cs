@@ -11,7 +11,7 @@ namespace Cheques
 
             // Wholesale customers already have special prices, so the special discount is blocked
             // on invoices only.
-            if (_EsClienteMayorista && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas)
+            if (_EsClienteMayorista && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
             {
                 var oMsj = new frmMensajes("Este código no permite descuentos especiales, porqué tiene precios especiales como cliente al por mayor.", "Descuento",
                     frmMensajes.eMensajesTipo.Informacion);
@@ -150,7 +150,7 @@ namespace Cheques
 
                 dbrtDatos["Descuentos"] = valorDesc;
             }
-            double oCosto = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SolicitudDevolucion ? pInfoArticulo.CostoBodega : pInfoArticulo.Costo;
+            double oCosto = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ? pInfoArticulo.CostoBodega : pInfoArticulo.Costo;
             // The quantity price is passed only when the entered quantity reaches the article's
             // discount threshold. Otherwise 0 is passed, so a quantity of 9 against a threshold of
             // 10 gets no quantity price.
@@ -275,7 +275,7 @@ namespace Cheques
 
             if ((clsDatosGlobales.GConf.ReservaExistenciasClientes))
             {
-                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traslados || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
+                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traslado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                 {
 
                     //solidtud devolucion
@@ -342,7 +342,7 @@ namespace Cheques
 
                 // The cast of pDr.Tag is not null-checked here, unlike the block above, so this
                 // test reaches the cast only after the earlier conditions in the chain pass.
-                if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Devoluciones && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Cotizaciones && _EsTipoVentas && (!dgDatos.DisplayLayout.Bands[0].Columns["Existencias"].Hidden) && ((InfoCheques.clsInfoArticulos)pDr.Tag).Tipo != InfoCheques.clsInfoArticulos.Tipos.Servicio && (clsUtilidades.ValorCelda(pDr.Cells["Cantidad"].Text) > clsUtilidades.ValorCelda(pDr.Cells["Existencias"].Text)))
+                if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _EsTipoVentas && (!dgDatos.DisplayLayout.Bands[0].Columns["Existencias"].Hidden) && ((InfoCheques.clsInfoArticulos)pDr.Tag).Tipo != InfoCheques.clsInfoArticulos.Tipos.Servicio && (clsUtilidades.ValorCelda(pDr.Cells["Cantidad"].Text) > clsUtilidades.ValorCelda(pDr.Cells["Existencias"].Text)))
                 {
                     pDr.Appearance.BackColor = System.Drawing.Color.LightCoral;
                     pDr.Cells["MsjDetalleInformativo"].Value += "CantMayorExistencias&";
@@ -369,7 +369,7 @@ namespace Cheques
             // For purchase orders, the pack-multiple check runs whenever there is a supplier,
             // without the ValidarMinimoVenta setting. Other document types need that setting and
             // are not returns, quotes, return requests or consignments.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidodeCompra && _InfoClienteProveedor != null)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras && _InfoClienteProveedor != null)
             {
                 if ((_DtPedidosCompras != null))
                 {
@@ -396,7 +396,7 @@ namespace Cheques
                     pDr.Cells["MsjDetalleInformativo"].Value += "Multiplo&";
                 }
             }
-            else if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Devoluciones && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Cotizaciones && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SolicitudDevolucion && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionesInventario  && clsDatosGlobales.GConf.ValidarMinimoVenta && !clsUtilidades.EsMultiplo(pCantidad, pInfoArticulo.MinimoEmpVenta))
+            else if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion  && clsDatosGlobales.GConf.ValidarMinimoVenta && !clsUtilidades.EsMultiplo(pCantidad, pInfoArticulo.MinimoEmpVenta))
             {
                 pDr.Appearance.BackColor = System.Drawing.Color.PeachPuff;
                 pDr.Cells["MsjDetalleInformativo"].Value += "Multiplo&";

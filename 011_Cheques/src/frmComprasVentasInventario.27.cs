@@ -26,7 +26,7 @@ namespace Cheques
 
                 // Sales and quotations need either the quantity-change permission or an electronic
                 // signature with justification; other document types change quantity freely.
-                if ((_Tipo == clsInfoComprasVentas.Tipos.Venta || _Tipo == clsInfoComprasVentas.Tipos.Cotizacion) && !new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncModificarCantidadVenta"))
+                if ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma) && !new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncModificarCantidadVenta"))
                 {
                     if (!clsUtilidades.ValidaFirmaElectronica(ref _UsuarioFirma, ref _JustificacionFirma, "fncModificarCantidadVenta", "La factura " + txtNumFactura.Text + " fue modificada su cantidad de " + row.Cells["Cantidad"].Text + " a " + FrmMensaje.DatoNumerico + "."))
                     {
@@ -402,7 +402,7 @@ namespace Cheques
         {
             // Flag is set before validation, so it stays set even if VerificaControles rejects the
             // close.
-            if (_Tipo == clsInfoComprasVentas.Tipos.CotizacionCompra)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 _CerrandoPrepedido = true;
 
             clsComprasVentas BLLComprasVentas = new clsComprasVentas();
@@ -455,10 +455,10 @@ namespace Cheques
             if (!clsDatosGlobales.GConf.FacturaContraPedido)
                 if (((Double)txtMontoFactura.Value * ((cboMoneda.Value).ToString() != clsDatosGlobales.GInfoEmpresa.MonedaLocal ? (double)txtTipoCambio.Value : 1) > Double.Parse(txtCreditoDisponible.Value.ToString()))
                     && _Tipo != clsInfoComprasVentas.Tipos.Contado && _Tipo != clsInfoComprasVentas.Tipos.Apartado
-                    && _Tipo != clsInfoComprasVentas.Tipos.CartaExiportacion && _Tipo != clsInfoComprasVentas.Tipos.SalidaEspecial
+                    && _Tipo != clsInfoComprasVentas.Tipos.CartaExiportacion && _Tipo != clsInfoComprasVentas.Tipos.SalidaMercaderia
                     && _Tipo != clsInfoComprasVentas.Tipos.Consignacion && _Tipo != clsInfoComprasVentas.Tipos.EntregaBodega
-                    && _Tipo != clsInfoComprasVentas.Tipos.Financiamiento && _Tipo != clsInfoComprasVentas.Tipos.VentaPerdida
-                    && _Tipo != clsInfoComprasVentas.Tipos.OrdenCompra && _Tipo != clsInfoComprasVentas.Tipos.DevolucionCompra)
+                    && _Tipo != clsInfoComprasVentas.Tipos.Financiamiento && _Tipo != clsInfoComprasVentas.Tipos.Ventas
+                    && _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                     return false;
 
             // A positive day count selects the overdue check that allows a grace period after due

@@ -257,7 +257,7 @@ namespace Cheques
                             case "MontoEnCero":
                                 // Sales documents other than the two budget types are checked on
                                 // price; the rest are checked on cost.
-                                mMensaje += "* El " + ((_EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.Presupuesto && _Tipo != clsInfoComprasVentas.Tipos.PresupuestoEnBodega) ? "Precio" : "Costo") + " está en 0." + Environment.NewLine;
+                                mMensaje += "* El " + ((_EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.PresupuestoEnBodega) ? "Precio" : "Costo") + " está en 0." + Environment.NewLine;
                                 break;
 
                             case "MonedaArticulo":
@@ -392,7 +392,7 @@ namespace Cheques
 
             // These document types and settings always forbid adding rows by hand, overriding the
             // previous line.
-            if (clsDatosGlobales.GConf.FacturaContraPedido || _Tipo == clsInfoComprasVentas.Tipos.Factura || _Tipo == clsInfoComprasVentas.Tipos.OrdenSalidaInterna || _Tipo == clsInfoComprasVentas.Tipos.OrdenSalidaDevolucion || (_Tipo == clsInfoComprasVentas.Tipos.PlanillaGuia && clsDatosGlobales.GConf.FacturacionElectronica))
+            if (clsDatosGlobales.GConf.FacturaContraPedido || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP || (_Tipo == clsInfoComprasVentas.Tipos.PlanillaGuia && clsDatosGlobales.GConf.FacturacionElectronica))
                 dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
             
             _Cargando = false;

@@ -270,12 +270,12 @@ namespace Cheques
 
             // These kinds treat the counterpart as a client, and every other kind treats it as a
             // supplier. Note that FacturasCompras and CotizacionesCompras are in this list.
-            _EsTipoVentas = _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.FacturasCompras ||
-                            _Tipo == clsInfoComprasVentas.Tipos.DevolucionesVentas || _Tipo == clsInfoComprasVentas.Tipos.NotasDebito ||
-                            _Tipo == clsInfoComprasVentas.Tipos.CotizacionesCompras || _Tipo == clsInfoComprasVentas.Tipos.Remisiones ||
-                            _Tipo == clsInfoComprasVentas.Tipos.NotasCredito || _Tipo == clsInfoComprasVentas.Tipos.FacturasVentasComisiones ||
-                            _Tipo == clsInfoComprasVentas.Tipos.Consignaciones || _Tipo == clsInfoComprasVentas.Tipos.AbonoFactura ||
-                            _Tipo == clsInfoComprasVentas.Tipos.CambiosPrecios || _Tipo == clsInfoComprasVentas.Tipos.FacturasProduccionTerceros;
+            _EsTipoVentas = _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Compras ||
+                            _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
+                            _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Ventas ||
+                            _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.Ventas ||
+                            _Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.AbonoFactura ||
+                            _Tipo == clsInfoComprasVentas.Tipos.CambiosPrecios || _Tipo == clsInfoComprasVentas.Tipos.Ventas;
 
             vTipoProveedor = _EsTipoVentas ? clsInfoProveedores.TipoProveedor.Cliente : clsInfoProveedores.TipoProveedor.Proveedor;
             strTipoProveedor = _EsTipoVentas ? "Cliente" : "Proveedor";
@@ -470,21 +470,21 @@ namespace Cheques
                     // The invoice type is set from the customer only for document kinds outside
                     // this list. Quotations, orders, credit and debit notes and the like keep
                     // whatever invoice type they already have.
-                    if (_Tipo != clsInfoComprasVentas.Tipos.FacturasProduccionTerceros
-                        && _Tipo != clsInfoComprasVentas.Tipos.NotasDebito
-                        && _Tipo != clsInfoComprasVentas.Tipos.CierresFacturacion
-                        && _Tipo != clsInfoComprasVentas.Tipos.DevolucionesVentas
-                        && _Tipo != clsInfoComprasVentas.Tipos.Cotizaciones
-                        && _Tipo != clsInfoComprasVentas.Tipos.Pedidos
-                        && _Tipo != clsInfoComprasVentas.Tipos.CotizacionesCompras
-                        && _Tipo != clsInfoComprasVentas.Tipos.Remisiones
-                        && _Tipo != clsInfoComprasVentas.Tipos.NotasCredito
-                        && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoEnvioDevolucion
-                        && _Tipo != clsInfoComprasVentas.Tipos.CotizacionesEstimadas
-                        && _Tipo != clsInfoComprasVentas.Tipos.FacturasVentasComisiones
+                    if (_Tipo != clsInfoComprasVentas.Tipos.Ventas
+                        && _Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXC
+                        && _Tipo != clsInfoComprasVentas.Tipos.Ventas
+                        && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                        && _Tipo != clsInfoComprasVentas.Tipos.Proforma
+                        && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas
+                        && _Tipo != clsInfoComprasVentas.Tipos.Proforma
+                        && _Tipo != clsInfoComprasVentas.Tipos.Ventas
+                        && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                        && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                        && _Tipo != clsInfoComprasVentas.Tipos.Proforma
+                        && _Tipo != clsInfoComprasVentas.Tipos.Ventas
                         && _Tipo != clsInfoComprasVentas.Tipos.AbonoFactura
                         && _Tipo != clsInfoComprasVentas.Tipos.CambiosPrecios
-                        && _Tipo != clsInfoComprasVentas.Tipos.OrdenesVentasEmpleados
+                        && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas
                         && _Tipo != clsInfoComprasVentas.Tipos.RegistroOrdenPago)
                     {
                         // A 100% discount forces a cash invoice no matter what the customer's
@@ -607,20 +607,20 @@ namespace Cheques
                 // The same list of document kinds as in the billing-request load, except that
                 // FacturasProduccionTerceros is missing here, so its invoice type is set from the
                 // customer.
-                if (_Tipo != clsInfoComprasVentas.Tipos.NotasDebito
-                    && _Tipo != clsInfoComprasVentas.Tipos.CierresFacturacion
-                    && _Tipo != clsInfoComprasVentas.Tipos.DevolucionesVentas
-                    && _Tipo != clsInfoComprasVentas.Tipos.Cotizaciones
-                    && _Tipo != clsInfoComprasVentas.Tipos.Pedidos
-                    && _Tipo != clsInfoComprasVentas.Tipos.CotizacionesCompras
-                    && _Tipo != clsInfoComprasVentas.Tipos.Remisiones
-                    && _Tipo != clsInfoComprasVentas.Tipos.NotasCredito
-                    && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoEnvioDevolucion
-                    && _Tipo != clsInfoComprasVentas.Tipos.CotizacionesEstimadas
-                    && _Tipo != clsInfoComprasVentas.Tipos.FacturasVentasComisiones
+                if (_Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXC
+                    && _Tipo != clsInfoComprasVentas.Tipos.Ventas
+                    && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                    && _Tipo != clsInfoComprasVentas.Tipos.Proforma
+                    && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas
+                    && _Tipo != clsInfoComprasVentas.Tipos.Proforma
+                    && _Tipo != clsInfoComprasVentas.Tipos.Ventas
+                    && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                    && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                    && _Tipo != clsInfoComprasVentas.Tipos.Proforma
+                    && _Tipo != clsInfoComprasVentas.Tipos.Ventas
                     && _Tipo != clsInfoComprasVentas.Tipos.AbonoFactura
                     && _Tipo != clsInfoComprasVentas.Tipos.CambiosPrecios
-                    && _Tipo != clsInfoComprasVentas.Tipos.OrdenesVentasEmpleados
+                    && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas
                     && _Tipo != clsInfoComprasVentas.Tipos.RegistroOrdenPago)
                 {
                     if (double.Parse(txtPorDescuentoTotal.Value.ToString()) == 100)

@@ -89,7 +89,7 @@ namespace Cheques
                 BLLCheques.clsArticulos vBll = new BLLCheques.clsArticulos();
                 InfoCheques.clsInfoArticulos vInfo = new InfoCheques.clsInfoArticulos(GIdEmpresa,clsDatosGlobales.GInfoEmpresa.MonedaLocal);
                 // For both order types the active grid row is kept after a product is added.
-                MantenerRowActivo = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoYaFactura || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoTienda;
+                MantenerRowActivo = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas;
                 double vCantidad = 0;
                 string vCodigoArticulo = txtCodArticuloV.Text;
                 // A weighed barcode carries both the product code and a quantity; when it is
@@ -343,10 +343,10 @@ namespace Cheques
             // configured and the document is one of the invoice types or an order that becomes an
             // invoice; otherwise the standard customer screen is used.
             if (clsDatosGlobales.GConf.UrlWCFPuntosCliente != "" && 
-                ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Factura
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCompleta
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaExportacion)                    
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoYaFactura))
+                ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)                    
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas))
             {
                 frmPuntosCliente vFrm = new frmPuntosCliente(-1);
                 vFrm.EsPantallaAgregar = true;

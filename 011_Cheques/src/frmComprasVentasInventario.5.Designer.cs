@@ -12,7 +12,7 @@ namespace Cheques
                 {
                     InfoCheques.clsInfoArticulos IArticulo = (InfoCheques.clsInfoArticulos)Fila.Tag;
 
-                    Fila.Cells["Impuestos"].Value = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlCredito ||
+                    Fila.Cells["Impuestos"].Value = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
                         _EsExportacion ? 00 : IArticulo.Impuesto;
                 }
             }
@@ -20,20 +20,20 @@ namespace Cheques
 
         private bool DeterminaDocumentoGeneraLote()
         {
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.EspecificacionesFacturacion ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Prefactura ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompras ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlContado ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlCredito ||
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.CompraInventarioFisico ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traslados ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoCompras ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVentas ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traslado ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.CargosDebitos ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Exonerar ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.RequisicionMateriaPrima ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoConsignacion)
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion)
                 return true;
             else
                 return false;
@@ -65,15 +65,15 @@ namespace Cheques
                       _dtPromocionesActivas.Tables[1].Rows.Count > 0 ||
                       _dtPromocionesVariadas.Tables[0].Rows.Count > 0);
 
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlCredito ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizaciones || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Exonerar)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Exonerar)
                 this.tbcInformacion.Height = 260;
 
-            this.ribInternet.Visible = (clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlContado);
-            this._VentasEncabezado = (clsDatosGlobales.GConf.VentasEnEncabezado && (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.EspecificacionesFacturacion)) ||
-                (clsParamsEquipo.ObtenerValorUsuario("FacturaEncabezado", "N") == "S" && (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.EspecificacionesFacturacion));
+            this.ribInternet.Visible = (clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas);
+            this._VentasEncabezado = (clsDatosGlobales.GConf.VentasEnEncabezado && (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas)) ||
+                (clsParamsEquipo.ObtenerValorUsuario("FacturaEncabezado", "N") == "S" && (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas));
 
-            this.barCerrar.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Presupuesto ? DevExpress.XtraBars.BarItemVisibility.Always :
+            this.barCerrar.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma ? DevExpress.XtraBars.BarItemVisibility.Always :
                 DevExpress.XtraBars.BarItemVisibility.Never;
 
             _NotificarArticulosNegativo = new BLLCheques.clsAlertasAutomaticas().CargarUsuariosAlerta(InfoCheques.clsInfoAlertasAutomaticas.TipoAlertas.Articulos_Negativos).Tables[0].Rows.Count > 0;
@@ -92,20 +92,20 @@ namespace Cheques
                 this.tbcInformacion.SelectedTab = tbcInformacion.Tabs["tbExportacion"];
             }
 
-            _FormatoPrecio = clsUtilidades.FormatoPrecioFacturas(_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.EspecificacionesFacturacion
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traslados || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras);
+            _FormatoPrecio = clsUtilidades.FormatoPrecioFacturas(_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traslado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras);
             _FormatoCantidad = clsUtilidades.FormatoCantidadFacturas();
 
             // Establesco la fecha
             dtpFecha.DateTime = clsUtilidades.FechaServidor().Date;
 
-            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compras && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.CompraInventarioFisico &&
-                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidoCompras && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AccionesPoliza &&
-                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionAccionesPoliza && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.EspecificacionesFacturacion &&
+            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compras && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compras &&
+                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AccionesPoliza &&
+                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas &&
                 _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ServicioTecnico)
                 this.dtpFecha.Enabled = clsDatosGlobales.GConf.ModificaFechaVentas;
 
-            if (clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlContado)
+            if (clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
             {
                 this.dtpFecha.Enabled = false;
             }
@@ -117,35 +117,35 @@ namespace Cheques
 
             txtProveedor.Enabled = clsDatosGlobales.GConf.CodClienteDefecto != -1;
 
-            lblCambiarTipoFactura.Visible = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlContado ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlCredito);
+            lblCambiarTipoFactura.Visible = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas);
 
-            barValidaDevolucion.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlContado ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlCredito ? DevExpress.XtraBars.BarItemVisibility.Always :
+            barValidaDevolucion.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ? DevExpress.XtraBars.BarItemVisibility.Always :
                 DevExpress.XtraBars.BarItemVisibility.Never;
 
-            this.lblTipoSalida.Visible = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMateriales ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traslados || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.EspecificacionesFacturacion ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Prefactura);
+            this.lblTipoSalida.Visible = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traslado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma);
 
-            this.cboTipoSalida.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMateriales && !clsDatosGlobales.GConf.DigitarDetalleSalidaMerc;
+            this.cboTipoSalida.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia && !clsDatosGlobales.GConf.DigitarDetalleSalidaMerc;
 
-            this.cboTipoIngreso.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traslados && !clsDatosGlobales.GConf.DigitarDetalleIngresoMerc;
+            this.cboTipoIngreso.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traslado && !clsDatosGlobales.GConf.DigitarDetalleIngresoMerc;
 
-            this.txtDetalle.Visible = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMateriales && clsDatosGlobales.GConf.DigitarDetalleSalidaMerc) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traslados &&
-                clsDatosGlobales.GConf.DigitarDetalleIngresoMerc) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.EspecificacionesFacturacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Prefactura;
+            this.txtDetalle.Visible = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia && clsDatosGlobales.GConf.DigitarDetalleSalidaMerc) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traslado &&
+                clsDatosGlobales.GConf.DigitarDetalleIngresoMerc) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma;
 
             #region Cambio de Layout para Entrada Rapida de Articulos (Codigo de barra)
 
             this.pnlLineasDatos.Visible = lblCantidad.Visible = this.txtNombreArticulo.Visible = _VentasEncabezado;
 
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlContado && clsDatosGlobales.GConf.FacturacionElectronica)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.FacturacionElectronica)
                 this.pnlLineasDatos.Visible = false;
 
             this.pnlLineasCompra.Visible = false;
 
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoCompras ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.CompraInventarioFisico)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras)
             {
                 this.pnlLineasDatos.Visible = false;
 
@@ -160,15 +160,15 @@ namespace Cheques
             this.CambioDeTipoFactura();
             #endregion
 
-            barConsignaciones.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlCredito ||
-              _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionCliente ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
+            barConsignaciones.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+              _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
             barCajaDinero.Visibility = new BLLCheques.clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)0, "fncAbrirCajaDinero") ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
             this.Nuevo();
 
             // Opciones de Redondeo
-            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.EspecificacionesFacturacion)
+            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
             {
                 this.lblRedondeo.Visible = this.txtRedondeo.Visible = false;
             }
@@ -179,19 +179,19 @@ namespace Cheques
             if (_CargaSolicitudFacturacion)
                 CargarSolicitudFacturacionOT();
 
-            this.barDevoluciones.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlContado ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlCredito ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
+            this.barDevoluciones.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
-            this.barVerificarExistencias.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.EspecificacionesFacturacion ? DevExpress.XtraBars.BarItemVisibility.Always :
+            this.barVerificarExistencias.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? DevExpress.XtraBars.BarItemVisibility.Always :
                 DevExpress.XtraBars.BarItemVisibility.Never;
 
-            this.tbcInformacion.Tabs["Detalles"].Visible = clsDatosGlobales.GConf.DetallesFacturasVentas && (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SalidaMateriales &&
-                          _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Traslados && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlContado &&
-                          _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlCredito && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AccionesPoliza &&
-                          _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionAccionesPoliza && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ServicioTecnico);
+            this.tbcInformacion.Tabs["Detalles"].Visible = clsDatosGlobales.GConf.DetallesFacturasVentas && (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia &&
+                          _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Traslado && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC &&
+                          _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AccionesPoliza &&
+                          _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ServicioTecnico);
 
-            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SalidaMateriales &&
-                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Traslados)
+            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia &&
+                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Traslado)
             {
                 this.btnBuscarOT.Visible = lblNumOT.Visible = this.txtNumOT.Visible = false;
             }
@@ -202,8 +202,8 @@ namespace Cheques
             }
 
             this.lblObservaciones.Visible = this.txtObservaciones.Visible =
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.AccionesPoliza || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionAccionesPoliza ||_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ServicioTecnico ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlCredito;
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.AccionesPoliza || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ServicioTecnico ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC;
 
             if (_IdReservacion != -1)
                 CargarReservaciones();
@@ -225,8 +225,8 @@ namespace Cheques
             this._LstColores.Add(Color.Blue.ToArgb().ToString());
             this._LstColores.Add(Color.Orange.ToArgb().ToString());
 
-            barTransporte.Visibility = !(clsDatosGlobales.GConf.GenerarBoletasTransporte && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlContado ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlCredito)) ? DevExpress.XtraBars.BarItemVisibility.Never :
+            barTransporte.Visibility = !(clsDatosGlobales.GConf.GenerarBoletasTransporte && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)) ? DevExpress.XtraBars.BarItemVisibility.Never :
                 DevExpress.XtraBars.BarItemVisibility.Always;
 
             this.lblOrdenCompra.Visible = this.txtNumOrdenCompra.Visible = this.btnBuscarOrden.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras;
@@ -235,9 +235,9 @@ namespace Cheques
 
             this.barCargarPedidosVentas.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Exonerar ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
-            _EstadoArticulos = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlCredito ? InfoCheques.clsInfoArticulos.Estados.Todos : InfoCheques.clsInfoArticulos.Estados.Activo;
+            _EstadoArticulos = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ? InfoCheques.clsInfoArticulos.Estados.Todos : InfoCheques.clsInfoArticulos.Estados.Activo;
 
-            if (this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMateriales)
+            if (this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia)
             {
                 this.tbcInformacion.Tabs[5].Visible = true;
                 this.tbcInformacion.Tabs[5].Text = "Detalle de Salida";
@@ -249,7 +249,7 @@ namespace Cheques
             this.barCargarFacturasFenteno.Visibility = clsDatosGlobales.GInfoEmpresa.Cedula == "3-101-000000" ? DevExpress.XtraBars.BarItemVisibility.Always :
                 DevExpress.XtraBars.BarItemVisibility.Never;
 
-            if (this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVentas)
+            if (this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
             {
                 //Cambiar apariencia de la pantalla
                 this.ribCambiarGrupo.Visible = false;
@@ -277,9 +277,9 @@ namespace Cheques
 
                 this.tbcInformacion.Size = _VentasEncabezado ? new System.Drawing.Size(1189, 195) : new System.Drawing.Size(1189, 170);
             }
-            if (_POSVentas && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlCredito ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Exonerar || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizaciones ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Presupuesto))
+            if (_POSVentas && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Exonerar || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma))
             {
                 this.tbcInformacion.Height = 270;
                 this.tbcInformacion.Tabs[0].Visible = false;

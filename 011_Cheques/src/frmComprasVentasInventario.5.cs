@@ -35,29 +35,29 @@ namespace Cheques
             // Clear every source-document id first so that only the one matching the loaded
             // document's type carries its id; the others stay -1.
             _IdPrePedido = _IdPedidoNotaCredito = _IdPedidoCompra = _IdProforma = _IdPedido = -1;
-            if (InfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.PROFORMA) _IdProforma = InfoCompraVenta.IdCompraVenta;
-            else if (InfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.PEDIDO)
+            if (InfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.Proforma) _IdProforma = InfoCompraVenta.IdCompraVenta;
+            else if (InfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
             {
                 _IdPedido = InfoCompraVenta.IdCompraVenta;
                 _NuevoCons = InfoCompraVenta.NuevoCons;
             }
-            else if (InfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.PEDIDOCOMPRA)
+            else if (InfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.PedidosCompras)
             {
                 _IdPedidoCompra = InfoCompraVenta.IdCompraVenta;
                 _NuevoCons = InfoCompraVenta.NuevoCons;
             }
-            else if (InfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.PEDIDONOTACREDITO)
+            else if (InfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
             {
                 _IdPedidoNotaCredito = InfoCompraVenta.IdCompraVenta;
             }
-            else if (InfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.PREPEDIDO)
+            else if (InfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.Prepedido)
                 _IdPrePedido = InfoCompraVenta.IdCompraVenta;
 
             // For orders, quotes and pre-orders the stored number goes into the invoice number
             // box; for every other type it goes into the order number box.
-            if (_Tipo == clsInfoComprasVentas.Tipos.PEDIDO || _Tipo == clsInfoComprasVentas.Tipos.PROFORMA ||
-                _Tipo == clsInfoComprasVentas.Tipos.PEDIDOCOMPRA || _Tipo == clsInfoComprasVentas.Tipos.PEDIDONOTACREDITO ||
-                _Tipo == clsInfoComprasVentas.Tipos.PREPEDIDO)
+            if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Proforma ||
+                _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP ||
+                _Tipo == clsInfoComprasVentas.Tipos.Prepedido)
                 txtNumFactura.Text = InfoCompraVenta.NumeroFactura;
             else
                 txtNumOrden.Text = InfoCompraVenta.NumeroFactura;
@@ -76,7 +76,7 @@ namespace Cheques
             _ActualizacionNombre = true;
             txtProveedor.Text = InfoCompraVenta.ANombreDe;
             _ActualizacionNombre = false;
-            if (_Tipo == clsInfoComprasVentas.Tipos.PEDIDO)
+            if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                 lblEsMayorista.Visible = _EsClienteMayorista = _InfoClienteProveedor.EsMayorista;
 
             cboMoneda.Enabled = clsDatosGlobales.GConf.HabilitaMonedaFact;
@@ -95,7 +95,7 @@ namespace Cheques
             {
                 _MantenerDescuentos = true;
             }
-            if (_TipoEnBusqueda == clsInfoComprasVentas.Tipos.PROFORMA)
+            if (_TipoEnBusqueda == clsInfoComprasVentas.Tipos.Proforma)
                 _MantenerDescuentos = true;
 
             // An employee id of -1 means none, and the employee fields keep whatever they held
@@ -109,8 +109,8 @@ namespace Cheques
             }
             // Notes are not copied into invoices. When they are copied, the notes tab turns red to
             // show it has content.
-            if (InfoCompraVenta.Detalle != "" && _Tipo != clsInfoComprasVentas.Tipos.FACTURA &&
-                _Tipo != clsInfoComprasVentas.Tipos.FACTURACONTADO)
+            if (InfoCompraVenta.Detalle != "" && _Tipo != clsInfoComprasVentas.Tipos.Ventas &&
+                _Tipo != clsInfoComprasVentas.Tipos.Ventas)
             {
                 txtDetalle.Text = InfoCompraVenta.Detalle;
                 txtDetallesFact.Text = InfoCompraVenta.Detalle;
@@ -118,26 +118,26 @@ namespace Cheques
                     ultraTabPageControl3.Tab.Appearance.BackColor = Color.Red;
             }
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.PEDIDO)
+            if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                 cboTipoFactura.Value = "Pedido Venta";
-            else if (_Tipo == clsInfoComprasVentas.Tipos.PEDIDOCOMPRA)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras)
                 cboTipoFactura.Value = "Pedido Compra";
-            else if (_Tipo == clsInfoComprasVentas.Tipos.PEDIDONOTACREDITO)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
                 cboTipoFactura.Value = "Pedido NotaCredito";
-            else if (_Tipo == clsInfoComprasVentas.Tipos.PROFORMA)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 cboTipoFactura.Value = "Proforma";
-            else if (_Tipo == clsInfoComprasVentas.Tipos.SALIDAMERCADERIA)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia)
                 cboTipoFactura.Value = "Salida Mercaderia";
-            else if (_Tipo == clsInfoComprasVentas.Tipos.INGRESOMERCADERIA)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia)
                 cboTipoFactura.Value = "Ingreso Mercaderia";
-            else if (_Tipo == clsInfoComprasVentas.Tipos.PREPEDIDO)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.Prepedido)
                 cboTipoFactura.Value = "Prepedido";
-            else if (_Tipo == clsInfoComprasVentas.Tipos.TOMAINVENTARIO)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario)
                 cboTipoFactura.Value = "Toma Inventario";
-            else if (_Tipo == clsInfoComprasVentas.Tipos.NOTADEBITO || _Tipo == clsInfoComprasVentas.Tipos.NOTACREDITO ||
-                    _Tipo == clsInfoComprasVentas.Tipos.COMPRA || _Tipo == clsInfoComprasVentas.Tipos.PEDIDOVENTASPROD)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                    _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                 cboTipoFactura.Value = "Crédito";
-            else if (_Tipo == clsInfoComprasVentas.Tipos.COMPRASERVICIOS || _Tipo == clsInfoComprasVentas.Tipos.COMPRASCONTADO)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Compras)
                 cboTipoFactura.Value = "Crédito";
             else
             {
@@ -176,9 +176,9 @@ namespace Cheques
             if (_HabilitarExportacion)
                 CargarExportacion(InfoCompraVenta.IdCompraVenta);
             CargarGrid(_Datos);
-            if (InfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.PEDIDO)
+            if (InfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
             {
-                if (_Tipo == clsInfoComprasVentas.Tipos.PROFORMA)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 {
                     // A sales order loaded into a quote becomes a new quote, so the order id is
                     // dropped to -1 after the grid has been loaded from it.
@@ -186,11 +186,11 @@ namespace Cheques
                 }
             }
             if (_MostrarGrupoListaPrecios) Reenumerar();
-            if (_Tipo == clsInfoComprasVentas.Tipos.FACTURA ||
-                _Tipo == clsInfoComprasVentas.Tipos.FACTURACONTADO ||
-                _Tipo == clsInfoComprasVentas.Tipos.COMPRA ||
-                _Tipo == clsInfoComprasVentas.Tipos.PEDIDOVENTASPROD ||
-                _Tipo == clsInfoComprasVentas.Tipos.COMPRASCONTADO)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas ||
+                _Tipo == clsInfoComprasVentas.Tipos.Ventas ||
+                _Tipo == clsInfoComprasVentas.Tipos.Compras ||
+                _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ||
+                _Tipo == clsInfoComprasVentas.Tipos.Compras)
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["Reserva"].Hidden = !clsDatosGlobales.GConf.FacturarReserva;
                 ckMarcarTodos.Visible = clsDatosGlobales.GConf.FacturarReserva;
@@ -208,7 +208,7 @@ namespace Cheques
             clsUsuarios user = new clsUsuarios();
             // On invoices the add button depends on the user's print-only permission, with the
             // security suffix added to the permission name.
-            if (_Tipo == clsInfoComprasVentas.Tipos.FACTURA)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas)
                 BotonAgregarVisible = user.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncVentasSoloImprimir" + _SeguridadServ);
             // Rows may still be added, but every column starts disabled. Only Descuentos, when
             // discounts are not locked, and MontoUnitario, on invoices not billed against an
@@ -219,8 +219,8 @@ namespace Cheques
                 Columna.CellActivation = Activation.Disabled;
                 if (Columna.Key == "Descuentos" && !pBloquearDescuentos)
                     Columna.CellActivation = Activation.AllowEdit;
-                if (Columna.Key == "MontoUnitario" && (_Tipo == clsInfoComprasVentas.Tipos.FACTURA ||
-                      _Tipo == clsInfoComprasVentas.Tipos.FACTURACONTADO) &&
+                if (Columna.Key == "MontoUnitario" && (_Tipo == clsInfoComprasVentas.Tipos.Ventas ||
+                      _Tipo == clsInfoComprasVentas.Tipos.Ventas) &&
                       !clsDatosGlobales.GConf.FacturaContraPedido)
                     Columna.CellActivation = Activation.AllowEdit;
             }
@@ -265,16 +265,16 @@ namespace Cheques
         /// </summary>
         private void FacturacionGeneral()
         {
-            if (_Tipo == clsInfoComprasVentas.Tipos.FACTURA ||
-                _Tipo == clsInfoComprasVentas.Tipos.FACTURACONTADO ||
-                _Tipo == clsInfoComprasVentas.Tipos.SALIDAMERCADERIA ||
-                _Tipo == clsInfoComprasVentas.Tipos.PEDIDO || _Tipo == clsInfoComprasVentas.Tipos.INGRESOMERCADERIA ||
-                _Tipo == clsInfoComprasVentas.Tipos.NOTADEBITO ||
-                _Tipo == clsInfoComprasVentas.Tipos.NOTACREDITO ||
-                _Tipo == clsInfoComprasVentas.Tipos.COMPRA ||
-                _Tipo == clsInfoComprasVentas.Tipos.PEDIDOVENTASPROD ||
-                _Tipo == clsInfoComprasVentas.Tipos.NOTACREDITOCOMPRA || _Tipo == clsInfoComprasVentas.Tipos.PEDIDOSALIDAMERCADERIA ||
-                _Tipo == clsInfoComprasVentas.Tipos.COMPRACREDITO)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas ||
+                _Tipo == clsInfoComprasVentas.Tipos.Ventas ||
+                _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia ||
+                _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia ||
+                _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
+                _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                _Tipo == clsInfoComprasVentas.Tipos.Compras ||
+                _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ||
+                _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ||
+                _Tipo == clsInfoComprasVentas.Tipos.Compras)
             {
                 bool _HabilitarTipoPago = !clsDatosGlobales.GConf.FacturacionGeneral;
                 if (_ConfiguracionMaquinaOPOS)
@@ -291,14 +291,14 @@ namespace Cheques
                     // Notes, purchases and these order types always default to credit outside
                     // point of sale. The service and cash purchase types in this test can never
                     // match, because the outer condition leaves them out.
-                    if (_Tipo == clsInfoComprasVentas.Tipos.NOTADEBITO ||
-                    _Tipo == clsInfoComprasVentas.Tipos.NOTACREDITO ||
-                    _Tipo == clsInfoComprasVentas.Tipos.COMPRA ||
-                    _Tipo == clsInfoComprasVentas.Tipos.PEDIDOVENTASPROD ||
-                    _Tipo == clsInfoComprasVentas.Tipos.NOTACREDITOCOMPRA ||
-                    _Tipo == clsInfoComprasVentas.Tipos.PEDIDOSALIDAMERCADERIA ||
-                    _Tipo == clsInfoComprasVentas.Tipos.COMPRACREDITO ||
-                    _Tipo == clsInfoComprasVentas.Tipos.COMPRASERVICIOS || _Tipo == clsInfoComprasVentas.Tipos.COMPRASCONTADO)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
+                    _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                    _Tipo == clsInfoComprasVentas.Tipos.Compras ||
+                    _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ||
+                    _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP ||
+                    _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ||
+                    _Tipo == clsInfoComprasVentas.Tipos.Compras ||
+                    _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Compras)
                         cboTipoFactura.Value = "Crédito";
                 }
             }

@@ -146,9 +146,9 @@ namespace Cheques
             // every other document type shares the general one.
             if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 cboEstado.DataSource = clComprasVentas.CargarEstadosProforma();
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Pedido || _Tipo == clsInfoComprasVentas.Tipos.PedidoTemporal || _Tipo == clsInfoComprasVentas.Tipos.FacturaProforma)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 cboEstado.DataSource = clComprasVentas.CargarEstadosPedidoVenta();
-            else if (_Tipo == clsInfoComprasVentas.Tipos.OrdenPedidoProveedor)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras)
                 cboEstado.DataSource = clComprasVentas.CargarEstadosPrepedido();
             else
                 cboEstado.DataSource = clComprasVentas.CargarEstadosComprasVentas();
@@ -175,9 +175,9 @@ namespace Cheques
 
             // Inventory movements and returns take cost centres by movement; every other type
             // takes them by ledger account.
-            if (_Tipo == clsInfoComprasVentas.Tipos.SalidaInventario ||
-                    _Tipo == clsInfoComprasVentas.Tipos.IngresoInventario || _Tipo == clsInfoComprasVentas.Tipos.TrasladoInventario ||
-                    _Tipo == clsInfoComprasVentas.Tipos.AjusteInventario || _Tipo == clsInfoComprasVentas.Tipos.Devolucion)
+            if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia ||
+                    _Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia || _Tipo == clsInfoComprasVentas.Tipos.TrasladoInventario ||
+                    _Tipo == clsInfoComprasVentas.Tipos.AjusteInventario || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 clsCargarCombos.CargarCentrosCosto(cboCentroCosto, clsInfoCentrosCosto.Tipos.Por_Movimiento);
             else
                 clsCargarCombos.CargarCentrosCosto(cboCentroCosto, clsInfoCentrosCosto.Tipos.Cuenta_Mayor);
@@ -204,7 +204,7 @@ namespace Cheques
 
 
             clsCargarCombos.CargarTiposSalidasInventario(cboTipoSalida, false);
-            clsCargarCombos.CargarTiposMoviMercaderia(cboTipoIngreso, false, clsInfoComprasVentas.Tipos.Compra);
+            clsCargarCombos.CargarTiposMoviMercaderia(cboTipoIngreso, false, clsInfoComprasVentas.Tipos.Compras);
           
             clsBodegas clBodegas = new clsBodegas();
             cboBodega.DataSource = clBodegas.CargarBodegas(GIdEmpresa, true);
@@ -230,12 +230,12 @@ namespace Cheques
             clsCargarCombos.CargarCondicionesIVA(cboCondicionIVA, false);
 
             // Tax percentage value lists are loaded only for invoices and layaways.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Factura || _Tipo == clsInfoComprasVentas.Tipos.Apartado)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Apartado)
                 CargarValueListPorcImpuestos();
 
 
 
-            clsCargarCombos.CargarPrioridadesComprasVentas2(cboPrioridad, _Tipo != clsInfoComprasVentas.Tipos.Pedido, _ConfiguracionMaquinaOPOS);
+            clsCargarCombos.CargarPrioridadesComprasVentas2(cboPrioridad, _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas, _ConfiguracionMaquinaOPOS);
 
 
 

@@ -32,19 +32,19 @@ namespace Cheques
                 BLLCheques.clsComprasVentasDetalle cmpVtaDetalle = new BLLCheques.clsComprasVentasDetalle();
 
                 long IdCompraVentaBusqueda = _IdProforma;
-                if (_TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.ProformaVenta)
+                if (_TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.Proforma)
                     IdCompraVentaBusqueda = _IdProforma;
 
-                if (_TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVenta)
+                if (_TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
                     IdCompraVentaBusqueda = _IdPedido;
 
-                if (_TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra)
+                if (_TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras)
                     IdCompraVentaBusqueda = _IdPedidoCompra;
 
-                if (_TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.PedidoNotaCredito)
+                if (_TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
                     IdCompraVentaBusqueda = _IdPedidoNotaCredito;
 
-                if (_TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.PreVenta)
+                if (_TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.Proforma)
                     IdCompraVentaBusqueda = _IdPrePedido;
 
                 // The checking id is tested after the external id, so it wins when both are set.
@@ -88,27 +88,27 @@ namespace Cheques
 
             
 
-            bool PedidoContraFact = ((_IdPedido != -1 || _IdProforma != -1) && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito) && clsDatosGlobales.GConf.FacturaContraPedido);
+            bool PedidoContraFact = ((_IdPedido != -1 || _IdProforma != -1) && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas) && clsDatosGlobales.GConf.FacturaContraPedido);
 
             // The return reference columns are added only for credit notes. The same two type
             // checks at the end of the method hide them, so the column list and those checks must
             // stay in step.
-            if (!dtCompraVentaDetalle.Columns.Contains("IdCompraVentaDev") && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoVenta || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCompra))
+            if (!dtCompraVentaDetalle.Columns.Contains("IdCompraVentaDev") && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP))
                 dtCompraVentaDetalle.Columns.Add("IdCompraVentaDev", typeof(long));
-            if (!dtCompraVentaDetalle.Columns.Contains("IdCompraVentaDetalleDev") && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoVenta || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCompra))
+            if (!dtCompraVentaDetalle.Columns.Contains("IdCompraVentaDetalleDev") && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP))
                 dtCompraVentaDetalle.Columns.Add("IdCompraVentaDetalleDev", typeof(short));
 
             // The consignment reference columns are added only for cash invoices, credit invoices
             // and consignments. They are hidden further down under the same three types.
-            if (!dtCompraVentaDetalle.Columns.Contains("IdCompraVentaCon") && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion))
+            if (!dtCompraVentaDetalle.Columns.Contains("IdCompraVentaCon") && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion))
                 dtCompraVentaDetalle.Columns.Add("IdCompraVentaCon", typeof(long));
-            if (!dtCompraVentaDetalle.Columns.Contains("IdCompraVentaDetalleCon") && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion))
+            if (!dtCompraVentaDetalle.Columns.Contains("IdCompraVentaDetalleCon") && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion))
                 dtCompraVentaDetalle.Columns.Add("IdCompraVentaDetalleCon", typeof(short));
 
             // The column goes to the end of the column order so the columns loaded from the detail
             // keep their positions. It exists only for purchase orders, and the purchase order
             // block at the end is the only place that touches it.
-            if (!dtCompraVentaDetalle.Columns.Contains("Img") && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra)
+            if (!dtCompraVentaDetalle.Columns.Contains("Img") && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras)
                 dtCompraVentaDetalle.Columns.Add("Img", typeof(string)).SetOrdinal(dtCompraVentaDetalle.Columns.Count - 1);
             
             // This column and MinEmpaqueVenta are always added, so the unconditional Hidden
@@ -129,11 +129,11 @@ namespace Cheques
             // New rows go in a fixed add row at the top. Adding is turned off for header-driven
             // sales, and for a purchase order loaded from an existing order (_IdOrdenCompra != -1)
             // when receiving more than was ordered is not allowed.
-            dgDatos.DisplayLayout.Override.AllowAddNew = ((_VentasEncabezado) || (!clsDatosGlobales.GConf.RecibirMasOrdenado && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra && _IdOrdenCompra != -1)) ? Infragistics.Win.UltraWinGrid.AllowAddNew.No : Infragistics.Win.UltraWinGrid.AllowAddNew.FixedAddRowOnTop;
+            dgDatos.DisplayLayout.Override.AllowAddNew = ((_VentasEncabezado) || (!clsDatosGlobales.GConf.RecibirMasOrdenado && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras && _IdOrdenCompra != -1)) ? Infragistics.Win.UltraWinGrid.AllowAddNew.No : Infragistics.Win.UltraWinGrid.AllowAddNew.FixedAddRowOnTop;
 
             // This runs after the assignment above and can only turn adding off, never back on.
-            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nada || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizacion
-            || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaPorCP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoVenta && clsDatosGlobales.GConf.FacturacionElectronica))
+            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nada || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma
+            || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.FacturacionElectronica))
                 dgDatos.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.No;
 
             dgDatos.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.Default;
@@ -147,7 +147,7 @@ namespace Cheques
                 dgDatos.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.No;
             }
 
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas))
             {
                 dgDatos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
                 dgDatos.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.No;
@@ -169,7 +169,7 @@ namespace Cheques
 
             dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVenta"].Hidden= true;
             dgDatos.DisplayLayout.Bands[0].Columns["IdEmpresa"].Hidden = true;
-            dgDatos.DisplayLayout.Bands[0].Columns["IdArticulo"].Hidden = _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra;
+            dgDatos.DisplayLayout.Bands[0].Columns["IdArticulo"].Hidden = _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras;
             dgDatos.DisplayLayout.Bands[0].Columns["IdArticulo"].Header.Caption = "Id.";
             dgDatos.DisplayLayout.Bands[0].Columns["IdArticulo"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
             dgDatos.DisplayLayout.Bands[0].Columns["IdArticulo"].Width = 35;
@@ -192,7 +192,7 @@ namespace Cheques
             // The edit button on the code cell opens article lookup. Later blocks turn it back to
             // Default where codes must not be changed, so those blocks have to stay after this
             // one.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nada || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaPorCP)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nada || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Style = ColumnStyle.EditButton;
             else if (clsDatosGlobales.GConf.ModificaDescArticulo)
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Style = ColumnStyle.EditButton;
@@ -202,7 +202,7 @@ namespace Cheques
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Style = ColumnStyle.Default;
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
             }
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas))
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Style = ColumnStyle.Default;
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
@@ -228,7 +228,7 @@ namespace Cheques
             // && binds tighter than ||. The first group needs header-driven sales with a type
             // other than Nada. The second group is the locked purchase order case also used for
             // AllowAddNew.
-            if ((_VentasEncabezado) && (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Nada) || (!clsDatosGlobales.GConf.RecibirMasOrdenado && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra && _IdOrdenCompra != -1))
+            if ((_VentasEncabezado) && (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Nada) || (!clsDatosGlobales.GConf.RecibirMasOrdenado && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras && _IdOrdenCompra != -1))
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
@@ -243,7 +243,7 @@ namespace Cheques
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellActivation = ((clsDatosGlobales.GConf.ModificaDescArticulo) ? Infragistics.Win.UltraWinGrid.Activation.AllowEdit : Infragistics.Win.UltraWinGrid.Activation.NoEdit);
             }
            
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas))
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].Style = ColumnStyle.Default;
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellActivation = ((clsDatosGlobales.GConf.ModificaDescArticulo) ? Infragistics.Win.UltraWinGrid.Activation.AllowEdit : Infragistics.Win.UltraWinGrid.Activation.NoEdit);
@@ -255,8 +255,8 @@ namespace Cheques
 
             // A leading "-" in the mask lets the user type a negative quantity. It applies to
             // credit invoices, and to cash invoices only without electronic invoicing.
-            string MaskCantidad = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito ? "-" : "";
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaContado && !clsDatosGlobales.GConf.FacturacionElectronica)
+            string MaskCantidad = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? "-" : "";
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas && !clsDatosGlobales.GConf.FacturacionElectronica)
                 MaskCantidad = "-";
 
              dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].Width = 45;
@@ -269,17 +269,17 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
             // The default quantity is 0 for inventory and for branch price-change credit invoices.
             // Otherwise it is 1 when UnidadesDefecto is on and 0 when it is off.
-            dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].DefaultCellValue = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito && _EsCambioPreciosSucursal) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Inventario) ? double.Parse("0") : double.Parse(clsDatosGlobales.GConf.UnidadesDefecto ? "1" : "0");
+            dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].DefaultCellValue = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas && _EsCambioPreciosSucursal) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Inventario) ? double.Parse("0") : double.Parse(clsDatosGlobales.GConf.UnidadesDefecto ? "1" : "0");
 
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas))
                 dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
 
-            if (clsDatosGlobales.GConf.BloqueoCantidadFact && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito))
+            if (clsDatosGlobales.GConf.BloqueoCantidadFact && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas))
                 dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
 
 
 
-            dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].Hidden = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito && _EsCambioPreciosSucursal;
+            dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].Hidden = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas && _EsCambioPreciosSucursal;
 
 
             dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].Width = 45;
@@ -291,13 +291,13 @@ namespace Cheques
             // This default is the reverse of the Cantidad default. With UnidadesDefecto on, a new
             // row starts as 1 unit and 0 fractions. With it off, it starts as 0 units and 1
             // fraction. Both are 0 for inventory and branch price-change credit invoices.
-            dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].DefaultCellValue = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito && _EsCambioPreciosSucursal) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Inventario) ? double.Parse("0") : double.Parse(clsDatosGlobales.GConf.UnidadesDefecto ? "0" : "1");
+            dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].DefaultCellValue = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas && _EsCambioPreciosSucursal) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Inventario) ? double.Parse("0") : double.Parse(clsDatosGlobales.GConf.UnidadesDefecto ? "0" : "1");
 
             // The fraction column is shown only when fractions are enabled. Like Cantidad, it is
             // also hidden for branch price-change credit invoices.
-            dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].Hidden = (!clsDatosGlobales.GConf.HabilitaFracciones) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito && _EsCambioPreciosSucursal);
+            dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].Hidden = (!clsDatosGlobales.GConf.HabilitaFracciones) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas && _EsCambioPreciosSucursal);
 
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas))
                 dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
 
             dgDatos.DisplayLayout.Bands[0].Columns["EquivalenteArticulo"].Hidden = true;
@@ -307,13 +307,13 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Format = _FormatoPrecio.Replace("n", "#");
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].MaskInput = _FormatoPrecio;
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
-            dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Hidden = clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra;
+            dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Hidden = clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras;
 
             // A user without the matching price-decrease permission edits the price through the
             // editor mask settings. The permission is checked per user against the database each
             // time the grid loads.
-            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVenta && !new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncDisminuirPrecioVenta")) ||
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PreVenta && !new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncDisminuirPrecioVentaPrepedido")))
+            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && !new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncDisminuirPrecioVenta")) ||
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma && !new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncDisminuirPrecioVentaPrepedido")))
                 dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].UseEditorMaskSettings = true;
 
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Width = 50;
@@ -327,7 +327,7 @@ namespace Cheques
             // The tax-inclusive price is shown only when the sale price may be modified. It is
             // never shown for inventory, and it is hidden for purchase orders when costs are
             // hidden.
-            dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].Hidden = !clsDatosGlobales.GConf.ModificaPrecioVenta || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Inventario;
+            dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].Hidden = !clsDatosGlobales.GConf.ModificaPrecioVenta || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Inventario;
             string PrecioFraccion = (_EsTipoVentas && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.OrdenDespacho && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Inventario) ? "Precio Frc." : "Costo Frc.";
             // Without fractions the suffix is dropped. For example "Precio Frc." becomes "Precio".
             if (!clsDatosGlobales.GConf.HabilitaFracciones) PrecioFraccion = PrecioFraccion.Replace(" Frc.", "");
@@ -338,7 +338,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["MontoFraccion"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
             // The net fraction price is shown only with fractions on and sale price editing off.
             // The tax-inclusive columns cover the case where price editing is on.
-            dgDatos.DisplayLayout.Bands[0].Columns["MontoFraccion"].Hidden = !(clsDatosGlobales.GConf.HabilitaFracciones && !clsDatosGlobales.GConf.ModificaPrecioVenta) || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra);
+            dgDatos.DisplayLayout.Bands[0].Columns["MontoFraccion"].Hidden = !(clsDatosGlobales.GConf.HabilitaFracciones && !clsDatosGlobales.GConf.ModificaPrecioVenta) || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras);
             if (!clsDatosGlobales.GConf.HabilitaFracciones) PrecioFraccion = PrecioFraccion.Replace(" Frc.", "");
             // The caption gains " IVA", for example "Precio Frc. IVA", or "Costo IVA" without
             // fractions.
@@ -348,7 +348,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["MontoFraccionIVI"].Format = _FormatoPrecio.Replace("n", "#");
             dgDatos.DisplayLayout.Bands[0].Columns["MontoFraccionIVI"].MaskInput = _FormatoPrecio;
             dgDatos.DisplayLayout.Bands[0].Columns["MontoFraccionIVI"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
-            dgDatos.DisplayLayout.Bands[0].Columns["MontoFraccionIVI"].Hidden = !clsDatosGlobales.GConf.HabilitaFracciones || !clsDatosGlobales.GConf.ModificaPrecioVenta || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Inventario;
+            dgDatos.DisplayLayout.Bands[0].Columns["MontoFraccionIVI"].Hidden = !clsDatosGlobales.GConf.HabilitaFracciones || !clsDatosGlobales.GConf.ModificaPrecioVenta || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Inventario;
 
             // The typed-amount column reuses the tax-inclusive fraction caption built just above.
             // It is shown only for sales with discount-with-price enabled.
@@ -366,10 +366,10 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["Impuestos"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
             // Only local expense and cost master documents get the tax value list, and only those
             // two may edit the tax rate.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.GastoLocalVenta || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.MaestroCostosVenta)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gastos || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                 dgDatos.DisplayLayout.Bands[0].Columns["Impuestos"].ValueList = dgDatos.DisplayLayout.ValueLists["Impuesto"];
-            dgDatos.DisplayLayout.Bands[0].Columns["Impuestos"].CellActivation = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.GastoLocalVenta || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.MaestroCostosVenta) ? Infragistics.Win.UltraWinGrid.Activation.AllowEdit : Infragistics.Win.UltraWinGrid.Activation.NoEdit;
-            dgDatos.DisplayLayout.Bands[0].Columns["Impuestos"].Hidden = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenDespacho || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ProduccionConsumo || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Inventario)|| (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra);
+            dgDatos.DisplayLayout.Bands[0].Columns["Impuestos"].CellActivation = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gastos || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas) ? Infragistics.Win.UltraWinGrid.Activation.AllowEdit : Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            dgDatos.DisplayLayout.Bands[0].Columns["Impuestos"].Hidden = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenDespacho || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ProduccionConsumo || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Inventario)|| (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras);
 
             dgDatos.DisplayLayout.Bands[0].Columns["Descuentos"].Header.Caption = "%Desc.";
             dgDatos.DisplayLayout.Bands[0].Columns["Descuentos"].Width = 45;
@@ -380,8 +380,8 @@ namespace Cheques
             // The percentage discount column is visible for Nada, quotations, FacturaPorCP, or
             // when percentage sales discounts are on. It stays hidden for dispatch, production,
             // purchase orders and inventory, and for purchase orders whenever costs are hidden.
-            dgDatos.DisplayLayout.Bands[0].Columns["Descuentos"].Hidden = (!((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nada || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaPorCP || clsDatosGlobales.GConf.DescuentoPorcentajeVentas) && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.OrdenDespacho && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ProduccionConsumo &&
-                     _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Inventario)) || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra);
+            dgDatos.DisplayLayout.Bands[0].Columns["Descuentos"].Hidden = (!((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nada || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || clsDatosGlobales.GConf.DescuentoPorcentajeVentas) && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.OrdenDespacho && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ProduccionConsumo &&
+                     _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Inventario)) || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras);
 
             dgDatos.DisplayLayout.Bands[0].Columns["Descuentos2"].Hidden = true;
 
@@ -418,7 +418,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["Total"].MaskInput = _FormatoPrecio;
             dgDatos.DisplayLayout.Bands[0].Columns["Total"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
             dgDatos.DisplayLayout.Bands[0].Columns["Total"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
-            dgDatos.DisplayLayout.Bands[0].Columns["Total"].Hidden = clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra;
+            dgDatos.DisplayLayout.Bands[0].Columns["Total"].Hidden = clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras;
             dgDatos.DisplayLayout.Bands[0].Columns["Total"].Width = 50;
 
             dgDatos.DisplayLayout.Bands[0].Columns["CostoArticulo"].Hidden = true;
@@ -479,7 +479,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["PesoNeto"].Format = "###,###,###.00";
             dgDatos.DisplayLayout.Bands[0].Columns["PesoNeto"].MaskInput = "nnn,nnn,nnn.nn";
             dgDatos.DisplayLayout.Bands[0].Columns["PesoNeto"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
-            dgDatos.DisplayLayout.Bands[0].Columns["PesoNeto"].Hidden = !_HabilitarExportacion && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Nada && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra;
+            dgDatos.DisplayLayout.Bands[0].Columns["PesoNeto"].Hidden = !_HabilitarExportacion && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Nada && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras;
 
             dgDatos.DisplayLayout.Bands[0].Columns["IdDetalleOrden"].Hidden = true;
             dgDatos.DisplayLayout.Bands[0].Columns["CantidadOriginal"].Hidden = true;
@@ -511,7 +511,7 @@ namespace Cheques
             }
             // These columns exist only for credit notes, because they are added at the top under
             // the same types.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoVenta || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCompra)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP)
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVentaDev"].Hidden = true;
                 dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVentaDetalleDev"].Hidden = true;
@@ -520,7 +520,7 @@ namespace Cheques
 
             // These columns exist only for these three types, because they are added at the top
             // under the same condition.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion)
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVentaCon"].Hidden = true;
@@ -529,7 +529,7 @@ namespace Cheques
 
              // This block runs after the earlier invoice-against-order blocks and sets the final
              // grid and cell permissions for these invoices. The last assignment wins.
-             if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito) && clsDatosGlobales.GConf.FacturaContraPedido)
+             if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas) && clsDatosGlobales.GConf.FacturaContraPedido)
             {
                 dgDatos.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.No;
                 dgDatos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
@@ -554,8 +554,8 @@ namespace Cheques
 
             // The warehouse code is editable, with a lookup button, only for the listed types. The
             // Activation and Style conditions must stay identical.
-            dgDatos.DisplayLayout.Bands[0].Columns["CodBodega"].CellActivation = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nada || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaPorCP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoVenta || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ProduccionConsumo || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra) ? Infragistics.Win.UltraWinGrid.Activation.AllowEdit : Infragistics.Win.UltraWinGrid.Activation.NoEdit;
-            dgDatos.DisplayLayout.Bands[0].Columns["CodBodega"].Style = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nada || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaPorCP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoVenta || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ProduccionConsumo || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra) ? ColumnStyle.EditButton : ColumnStyle.Default;
+            dgDatos.DisplayLayout.Bands[0].Columns["CodBodega"].CellActivation = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nada || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ProduccionConsumo || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras) ? Infragistics.Win.UltraWinGrid.Activation.AllowEdit : Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            dgDatos.DisplayLayout.Bands[0].Columns["CodBodega"].Style = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nada || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ProduccionConsumo || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras) ? ColumnStyle.EditButton : ColumnStyle.Default;
             dgDatos.DisplayLayout.Bands[0].Columns["CodBodega"].Width = 45;
 
             dgDatos.DisplayLayout.Bands[0].Columns["FactorIVA"].Hidden = true;
@@ -576,7 +576,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["CostoDolares"].Hidden = true;
             dgDatos.DisplayLayout.Bands[0].Columns["PorcGastoUltimo"].Hidden = true;
 
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras)
             {
 
                 // The minimum package column is shown, read-only, only on purchase orders with

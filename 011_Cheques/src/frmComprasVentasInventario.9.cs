@@ -44,18 +44,18 @@ namespace Cheques
             // counter. When numbering is per cash register, the register number is passed;
             // otherwise 0 is passed so all registers share one counter.
             if (_IdPedido == -1)
-                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVentas)
+                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
                     if (clsDatosGlobales.GConf.ConsecutivoPedidoVentas)
                         txtNumFactura.Text = new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, _Tipo, (clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0));
             // Purchase orders are gated by the same ConsecutivoPedidoVentas flag that sales orders
             // use.
             if (_IdPedidoCompra == -1)
-                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden)
+                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
                     if (clsDatosGlobales.GConf.ConsecutivoPedidoVentas)
                         txtNumFactura.Text = new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, _Tipo, (clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0));
             // Proformas always take a fresh number when new, with no configuration flag involved.
             if (_IdProforma == -1)
-                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proformas)
+                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma)
                     txtNumFactura.Text = new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, _Tipo, (clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0));
 
 
@@ -75,26 +75,26 @@ namespace Cheques
             // Contingency mode applies only to electronic invoices made out to the default client.
             // In that mode the header is saved as FacturasMayoreo, and the electronic send further
             // down is skipped.
-            _ModoContingencia = (clsDatosGlobales.GConf.FacturacionElectronica && (clsParamsEquipo.ObtenerValorUsuario("ModoContingencia", "N") == "S" &&  _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas && IdProveedor == clsDatosGlobales.GConf.CodClienteDefecto));//Cuando el cliente sea el generico.
+            _ModoContingencia = (clsDatosGlobales.GConf.FacturacionElectronica && (clsParamsEquipo.ObtenerValorUsuario("ModoContingencia", "N") == "S" &&  _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas && IdProveedor == clsDatosGlobales.GConf.CodClienteDefecto));//Cuando el cliente sea el generico.
 
             bool Diferencias = false;
             // IdPedido holds the linked source document passed to the transactional insert. It
             // stays -1 unless the source type matches the current _Tipo.
             long IdPedido = -1;
 
-            if (_IdPedidoNotaCredito > 0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionesVentas)
+            if (_IdPedidoNotaCredito > 0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
                 IdPedido = _IdPedidoNotaCredito;
             }
-            else if (_IdPedido > 0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVentas)
+            else if (_IdPedido > 0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
             {
                 IdPedido = _IdPedido;
             }
-            else if (_IdPedidoCompra > 0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden)
+            else if (_IdPedidoCompra > 0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
             {
                 IdPedido = _IdPedidoCompra;
             }
-            else if (_IdProforma > 0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proformas)
+            else if (_IdProforma > 0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma)
             {
                 IdPedido = _IdProforma;
             }
@@ -102,7 +102,7 @@ namespace Cheques
             // The question is asked only for invoices that come from an order with differing
             // quantities and only when FacturarReserva is on. A Yes keeps the unbilled items
             // reserved on that order.
-            if (_IdPedido > 0 && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturasMayoreo) && clsDatosGlobales.GConf.FacturarReserva && _Diferencias)
+            if (_IdPedido > 0 && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas) && clsDatosGlobales.GConf.FacturarReserva && _Diferencias)
             {
                 frmMensajes frmMensaje = new frmMensajes("¿Desea mantener reservados los articulos que no se facturaron?", "Articulos", frmMensajes.eMensajesTipo.Pregunta);
                 Diferencias = (frmMensaje.Presionado == frmMensajes.eMensajesBoton.Si);
@@ -110,7 +110,7 @@ namespace Cheques
 
             // A PDA order replaces its temporary pre-order, so the temporary record and its first
             // tracking log row are deleted before the new one is written.
-            if(_IdPrePedido>0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoPDA)//QUITA EL PEDIDO TEMPORAL Y SUS REFRENCIAS ASOCIADAS
+            if(_IdPrePedido>0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)//QUITA EL PEDIDO TEMPORAL Y SUS REFRENCIAS ASOCIADAS
             {
                 GestorComprasVentas.EliminarComprasVentas(_IdPrePedido, GIdEmpresa, _Tipo, clsDatosGlobales.GUsuario);
                 DataSet dsBitacora = new BLLCheques.clsBitacoraGestionPedidos().CargarBitacoraGestionPedidosXIdCV(GIdEmpresa, _IdPrePedido);
@@ -172,7 +172,7 @@ namespace Cheques
                         if (dsLS != null)
                         {
                             if (dsLS.Tables[0].Rows.Count > 0)
-                                if ((!_CargaSolicitudFacturacion || (_CargaSolicitudFacturacion && _CargaFacturacionCotizacionProd)) && ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturasExportacion) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturasMayoreo))
+                                if ((!_CargaSolicitudFacturacion || (_CargaSolicitudFacturacion && _CargaFacturacionCotizacionProd)) && ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas))
                                 {
                                     InfoOTFacturacion = new InfoCheques.clsInfoOrdenTrabajoProdFacturacion(-1, GIdEmpresa, long.Parse(dsLS.Tables[0].Rows[0]["IdOrdenTrabajo"].ToString()), clsDatosGlobales.GUsuario, DateTime.Today, double.Parse(rowItem.Cells["Cantidad"].Value.ToString()), -1, _CargaSolicitudFacturacion ? 1 : 2, 1, -1);
                                     listaOTCompraVentaDetalle.Add(InfoOTFacturacion);
@@ -183,8 +183,8 @@ namespace Cheques
 
                         // Branch price-change wholesale invoices carry zero quantities, so they
                         // move no stock.
-                        double CantidadNC = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturasMayoreo && _EsCambioPreciosSucursal) ? 0 : clsUtilidades.ValorCelda(rowItem.Cells["Cantidad"].Text);
-                        double CantidadEquivNC = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturasMayoreo && _EsCambioPreciosSucursal) ? 0 : clsUtilidades.ValorCelda(rowItem.Cells["CantidadEquivalente"].Text);
+                        double CantidadNC = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas && _EsCambioPreciosSucursal) ? 0 : clsUtilidades.ValorCelda(rowItem.Cells["Cantidad"].Text);
+                        double CantidadEquivNC = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas && _EsCambioPreciosSucursal) ? 0 : clsUtilidades.ValorCelda(rowItem.Cells["CantidadEquivalente"].Text);
 
                         InfoCheques.clsInfoComprasVentasDetalle InfoComprasVentasDetalle = new InfoCheques.clsInfoComprasVentasDetalle(
                         int.Parse(rowItem.Cells["IdCompraVentaDetalle"].Value.ToString()),
@@ -219,7 +219,7 @@ namespace Cheques
                         listaDetalles.Add(InfoComprasVentasDetalle);
                         // Credit note lines that point to an original invoice line are queued as
                         // returns. Their IdDevolucion is filled in after the insert.
-                        if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS) && rowItem.Cells["IdCompraVentaDev"].Text != "")
+                        if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC) && rowItem.Cells["IdCompraVentaDev"].Text != "")
                             _LstDevoluciones.Add(new InfoCheques.clsInfoDevoluciones(GIdEmpresa,
                             clsUtilidades.ValorCeldaLong(rowItem.Cells["IdCompraVentaDev"].Text), 
                             clsUtilidades.ValorCeldaLong(rowItem.Cells["IdCompraVentaDetalleDev"].Text), 
@@ -230,7 +230,7 @@ namespace Cheques
                         // presence is checked before any cell is read.
                         if (((DataTable)dgDatos.DataSource).Columns.Contains("IdCompraVentaDetalleCon"))//SI LA COLUMNA CONTIENE EL VALOR DEL DETALLE DE CONSIGANCION
                         {
-                            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturasMayoreo || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturasGlobales) && rowItem.Cells["IdCompraVentaCon"].Text != "")
+                            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas) && rowItem.Cells["IdCompraVentaCon"].Text != "")
                                 _LstConsignaciones.Add(new InfoCheques.clsInfoConsignaciones(GIdEmpresa,
                                 clsUtilidades.ValorCeldaLong(rowItem.Cells["IdCompraVentaCon"].Text),
                                 clsUtilidades.ValorCeldaLong(rowItem.Cells["IdCompraVentaDetalleCon"].Text),
@@ -304,12 +304,12 @@ namespace Cheques
             }
 
             // Only returns, credit notes and credit confirmations ask the insert to check stock.
-            bool pVerificaExistencias = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionesCompras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito);
+            bool pVerificaExistencias = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito);
 
 
             //Cuando la nota de credito es Electronica se guarda la exoneracion de la factura original.
 
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoVentas && clsDatosGlobales.GConf.FacturacionElectronica)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.FacturacionElectronica)
             {
 
                 long IdFacturaDevuelve = _LstDevoluciones.Count > 0 ? _LstDevoluciones[0].IdCompraVenta : -1;
@@ -369,37 +369,37 @@ namespace Cheques
 
             InfoCheques.clsInfoComprasVentas.Estados EstadoFactura = (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstado.Value.ToString());
             // PDA orders always start pending approval, whatever the status combo shows.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoPDA) EstadoFactura = InfoCheques.clsInfoComprasVentas.Estados.PendienteVB;
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas) EstadoFactura = InfoCheques.clsInfoComprasVentas.Estados.PendienteVB;
 
             // These three checks run in order, and the last match wins. Overdraft together with
             // overdue receivables therefore ends in the combined status.
-            if (!_AutorizoPedido && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVentas && _ConSobregiro) EstadoFactura = InfoCheques.clsInfoComprasVentas.Estados.SobreGiroCustomerServices;
-            if (!_AutorizoPedido && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVentas && _ConFacturasVencidas) EstadoFactura = InfoCheques.clsInfoComprasVentas.Estados.CxCVencidasCustomerServices;
-            if (!_AutorizoPedido && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVentas && _ConSobregiro && _ConFacturasVencidas) EstadoFactura = InfoCheques.clsInfoComprasVentas.Estados.SobreGiroCxCCustomerServices;
+            if (!_AutorizoPedido && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _ConSobregiro) EstadoFactura = InfoCheques.clsInfoComprasVentas.Estados.SobreGiroCustomerServices;
+            if (!_AutorizoPedido && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _ConFacturasVencidas) EstadoFactura = InfoCheques.clsInfoComprasVentas.Estados.CxCVencidasCustomerServices;
+            if (!_AutorizoPedido && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _ConSobregiro && _ConFacturasVencidas) EstadoFactura = InfoCheques.clsInfoComprasVentas.Estados.SobreGiroCxCCustomerServices;
 
             // Chooses the configuration flag that decides whether the insert assigns a consecutive
             // number for this type. Orders get one only when they are not reopening a document of
             // the same type; unlisted types get none.
             bool GeneraConsecutivo =
-            _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas ?
+            _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ?
             clsDatosGlobales.GConf.ConsecutivoVentas : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ?
-            clsDatosGlobales.GConf.ConsecutivoCompras : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia ? 
-            clsDatosGlobales.GConf.ConsecutivoCompras : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia2 ? 
-            clsDatosGlobales.GConf.ConsecutivoCompras : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturasMayoreo ? 
-            clsDatosGlobales.GConf.ConsecutivoVentasMayor : ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoVentas)
-            || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasDebitoVentas)
-            || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS)
-            ) ? clsDatosGlobales.GConf.ConsecutivoNotas : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasDebitoCompras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionesCompras) ? clsDatosGlobales.GConf.ConsecutivoNotasCXP : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia ? clsDatosGlobales.GConf.ConsecutivoSalidaMercad :  _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoPDA ? (_TipoEnBusqueda != _Tipo) && true : ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVentas) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden)) ? (_TipoEnBusqueda != _Tipo) && clsDatosGlobales.GConf.ConsecutivoPedidoVentas : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia ? clsDatosGlobales.GConf.ConsecutivoSalidaMercad : false;
+            clsDatosGlobales.GConf.ConsecutivoCompras : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ? 
+            clsDatosGlobales.GConf.ConsecutivoCompras : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ? 
+            clsDatosGlobales.GConf.ConsecutivoCompras : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ? 
+            clsDatosGlobales.GConf.ConsecutivoVentasMayor : ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)
+            || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            ) ? clsDatosGlobales.GConf.ConsecutivoNotas : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP) ? clsDatosGlobales.GConf.ConsecutivoNotasCXP : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia ? clsDatosGlobales.GConf.ConsecutivoSalidaMercad :  _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas ? (_TipoEnBusqueda != _Tipo) && true : ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)) ? (_TipoEnBusqueda != _Tipo) && clsDatosGlobales.GConf.ConsecutivoPedidoVentas : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia ? clsDatosGlobales.GConf.ConsecutivoSalidaMercad : false;
    
             string TipoFactura = cboTipoFactura.Value.ToString();
             // The cash/credit rules apply only to the invoice-like types that are not listed here.
-            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoVentas && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra
-                    && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotasDebitoCompras
-                    && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proformas && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia
-                    && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidoVentas && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteInventario
-                    && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden
-                    && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionesVentas && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignaciones
-                    && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia2
+            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
+                    && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP
+                    && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia
+                    && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteInventario
+                    && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas
+                    && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion
+                    && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compras
                     && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito)
             {
                 // At an OPOS register the combo is set to cash. The TipoFactura local was read
@@ -411,7 +411,7 @@ namespace Cheques
                 }
                 else
                 {
-                    if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturasMayoreo)
+                    if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas)
                         && clsDatosGlobales.GConf.FacturacionSoloCredito)
                     {
                         cboTipoFactura.Value = "Crédito";
@@ -438,10 +438,10 @@ namespace Cheques
                 detalle = txtDetalle.Text;
             else if (clsDatosGlobales.GConf.DetallesFacturasVentas && tbcInformacion.Tabs["Detalles"].Visible)
                 detalle = txtDetallesFact.Text;
-            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoVentas
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionesCompras
+            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
                     || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito)
                 detalle = txtObservaciones.Text;
 
@@ -451,7 +451,7 @@ namespace Cheques
             string NumCuenta = txtCuenta.Text;
             // Purchase orders take their account from the inventory account of the first line's
             // article classification.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
             {
                 if (listaDetalles.Count > 0)
                 {
@@ -466,9 +466,9 @@ namespace Cheques
             // value by document type.
             DateTime pFecha = clsDatosGlobales.GConf.ModificaFechaVentas ? new DateTime(dtpFecha.DateTime.Year, dtpFecha.DateTime.Month, dtpFecha.DateTime.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second, DateTime.Now.Millisecond) : clsUtilidades.FechaServidor();
 
-            if ((int)_Tipo != 0 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia2
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionesCompras
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito)
+            if ((int)_Tipo != 0 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compras && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compras
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito)
                 if (clsDatosGlobales.GConf.ModificaFechaVentas)
                     pFecha = new DateTime(dtpFecha.DateTime.Year, dtpFecha.DateTime.Month, dtpFecha.DateTime.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second, DateTime.Now.Millisecond);
                 else
@@ -478,14 +478,14 @@ namespace Cheques
 
             // Electronic invoices always carry the server date, which overrides every earlier
             // choice.
-            if (clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas)//Siempre se tiene que poner la fecha del servidor.
+            if (clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)//Siempre se tiene que poner la fecha del servidor.
                 pFecha = clsUtilidades.FechaServidor();
 
             bool Nuevo = true;
             // Reopened orders keep the new-number flag that was captured when they were loaded.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVentas && _IdPedido != -1)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _IdPedido != -1)
                 Nuevo = _NuevoCons;
-            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden && _IdPedidoCompra != -1)
+            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _IdPedidoCompra != -1)
                 Nuevo = _NuevoCons;
 
             InfoCheques.clsInfoComprasVentas InfoComprasVentas =
@@ -499,7 +499,7 @@ namespace Cheques
                 double.Parse(txtGravadas.Value.ToString()),
                 double.Parse(txtExentas.Value.ToString()),
                 double.Parse(txtTipoCambio.Value.ToString()),
-                _ModoContingencia ? InfoCheques.clsInfoComprasVentas.Tipos.FacturasMayoreo : _Tipo,
+                _ModoContingencia ? InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas : _Tipo,
                 EstadoFactura,
                 GIdEmpresa,
                 TipoFactura,
@@ -608,7 +608,7 @@ namespace Cheques
             if(_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia)
                 ObservacionesSalMer = txtObservacionesSalidaMercaderia.Text;
 
-            if (((int)_Tipo == 0 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia2) && _EsCompraSimplificada)
+            if (((int)_Tipo == 0 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras) && _EsCompraSimplificada)
                 CondicionIVA = (InfoCheques.clsInfoComprasVentas2.CondicionesIVA)int.Parse(cboCondicionIVA.Value.ToString());
 
             // Warehouse comes from the header combo when configured, otherwise from the per-user
@@ -624,7 +624,7 @@ namespace Cheques
             }
 
             InfoCheques.clsInfoBDTransporte InfoBDTransporte = null;
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturasMayoreo)//Pregunta si desea llenar la BD de Transporte
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas)//Pregunta si desea llenar la BD de Transporte
             {
                 // When the transport dialog returns nothing, an empty active record is saved in
                 // its place.
@@ -652,7 +652,7 @@ namespace Cheques
             // a receipt below.
             _IdCompraVenta = GestorComprasVentas.InsertarComprasVentasTrans(InfoComprasVentas, pVerificaExistencias, listaDetalles, clsDatosGlobales.GUsuario, "", false, TipoGeneracion, _drFactura, Diferencias, listaPedidosNoFacturados, _ArrPedidos, !_EsComisionDescuento ? (_OKApartado ? null : _RegistroPago) : null, InfoCompraVenta2, false, IdPedido, InfoBDTransporte, _LstComprasVentasAdicionales, -1, _LstInfoComprasVentasDetalleFlujo, LstImpuestos, _ListInfoComprasVentasOtrosCargos,_LstConsignaciones,false,_EsCambioPreciosSucursal,_TCHistorico);//GESTIONA LAS TRASANCCIONES DE LA FACTURAS
 
-            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVentas) && _AplicoDescuento)
+            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas) && _AplicoDescuento)
             {
                 new BLLCheques.clsBitacoraMovimientos().InsertarBitacoraMovimientos(new InfoCheques.clsInfoBitacoraMovimientos(GIdEmpresa, clsDatosGlobales.GUsuario, DateTime.Now,
                 InfoCheques.clsInfoBitacoraMovimientos.Tipos.AJA, InfoCheques.clsInfoBitacoraMovimientos.Modulos.Ninguno, _IdCompraVenta.ToString(), "Aplicación de descuentos sobre precios de Artículos en Venta."));
@@ -674,13 +674,13 @@ namespace Cheques
                 false, "", "",
                 double.Parse(txtMontoFactura.Value.ToString()),
                 clsUtilidades.EnLetras(_MontoPrima, cboMoneda.Text),
-                "", "01", InfoCheques.clsInfoComprasVentas.Tipos.Facturas, "Recibo de Apartado",
+                "", "01", InfoCheques.clsInfoComprasVentas.Tipos.Ventas, "Recibo de Apartado",
                 -1, 0, long.Parse(txtEmpleado.Tag.ToString()), 0, 0, "", false);
 
                 DataTable CuentasCYP = GestorComprasVentas.CargarCuentasCobrarPagar(long.Parse(txtProveedor.Tag.ToString()),
                                                          DateTime.Parse("1990/01/01"),
                                                          DateTime.Parse("2200/01/01"),
-                                                         InfoCheques.clsInfoComprasVentas.Tipos.Facturas,
+                                                         InfoCheques.clsInfoComprasVentas.Tipos.Ventas,
                                                          GIdEmpresa,
                                                          "Apartado", -1, _IdCompraVenta, false, "", "").Tables[0];
 
@@ -709,13 +709,13 @@ namespace Cheques
             if (_EsComisionDescuento)
                 GuardarComisionPorDescuento(InfoComprasVentas, _RegistroPago);
 
-            bool FactEleCVentas = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas || (((int)_Tipo == 0 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia2) && _EsCompraSimplificada);
+            bool FactEleCVentas = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || (((int)_Tipo == 0 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras) && _EsCompraSimplificada);
 
             // Electronic sending happens after every local insert, so the document id already
             // exists. The panel and DoEvents keep the waiting notice visible while the call
             // blocks.
             if ((clsDatosGlobales.GConf.FacturacionElectronica && FactEleCVentas) && !_ModoContingencia
-                || (clsDatosGlobales.GConf.RegistroComprasSimplificado && ((int)_Tipo == 0 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia2) && _EsCompraSimplificada && !_ModoContingencia))
+                || (clsDatosGlobales.GConf.RegistroComprasSimplificado && ((int)_Tipo == 0 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras) && _EsCompraSimplificada && !_ModoContingencia))
             {
                 pnlEnviandoHacienda.Visible = true;
                 Application.DoEvents();
@@ -740,7 +740,7 @@ namespace Cheques
             if (dsLS != null)
             {
                 if (dsLS.Tables[0].Rows.Count > 0)
-                    if ((!_CargaSolicitudFacturacion || (_CargaSolicitudFacturacion && _CargaFacturacionCotizacionProd)) && ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturasExportacion) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturasMayoreo))
+                    if ((!_CargaSolicitudFacturacion || (_CargaSolicitudFacturacion && _CargaFacturacionCotizacionProd)) && ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas))
                     {
                         if (listaOTCompraVentaDetalle.Count > 0)
                         {
@@ -799,7 +799,7 @@ namespace Cheques
                 if (ExisteConfiguracionPuntos())// Si existe o se registro la configuración de puntos
                 {
                     
-                    if (_RegistrarPuntos && _UrlWCFPunto != "" && ((InfoCheques.clsInfoComprasVentas.Tipos.Facturas == _Tipo) || (InfoCheques.clsInfoComprasVentas.Tipos.FacturasMayoreo == _Tipo)))
+                    if (_RegistrarPuntos && _UrlWCFPunto != "" && ((InfoCheques.clsInfoComprasVentas.Tipos.Ventas == _Tipo) || (InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas == _Tipo)))
                     {
                         // With no internet connection, the points are stored locally and the
                         // remote registration is skipped.
@@ -890,7 +890,7 @@ namespace Cheques
             //Si es factura se se descuenta el inventario de al pedido de cliente
             if (_IdPedido > 0)
             {
-                _IdNuevoPedido = GestorComprasVentas.ActualizarReservaInventarioPedido(InfoComprasVentas, listaDetalles, _IdPedido, Diferencias, this.txtNumOrden.Text, clsDatosGlobales.GUsuario, listaPedidosNoFacturados, InfoCheques.clsInfoComprasVentas.Tipos.PedidoVentas);
+                _IdNuevoPedido = GestorComprasVentas.ActualizarReservaInventarioPedido(InfoComprasVentas, listaDetalles, _IdPedido, Diferencias, this.txtNumOrden.Text, clsDatosGlobales.GUsuario, listaPedidosNoFacturados, InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas);
 
                 if (_ArrPedidos != null)
                 {
@@ -901,7 +901,7 @@ namespace Cheques
                 }
             }
 
-            if (_IdPedidoNotaCredito > 0 && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito) && clsDatosGlobales.GConf.FacturarReserva)
+            if (_IdPedidoNotaCredito > 0 && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito) && clsDatosGlobales.GConf.FacturarReserva)
             {
                 if (_Diferencias)
                 {
@@ -933,7 +933,7 @@ namespace Cheques
 
             InfoCheques.clsInfoArticulos InfoArt = null;
             BLLCheques.clsArticulos GesArt = new BLLCheques.clsArticulos();
-            if (((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturasMayoreo) && clsDatosGlobales.GConf.FaltantesAlFacturar))
+            if (((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas) && clsDatosGlobales.GConf.FaltantesAlFacturar))
             {
                 foreach (UltraGridRow rowItem in dgDatos.Rows)
                 {
@@ -948,7 +948,7 @@ namespace Cheques
                 GestorRegistroCompraFactura.InsertarRegistroCompraFactura(new InfoCheques.clsInfoRegistroCompraFactura(_IdRegistroCompra, _IdCompraVenta, GIdEmpresa, InfoCheques.clsInfoRegistroCompraFactura.Tipos.Enlazar));
             }
 
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas) ImprimirStickerRifas(_IdCompraVenta);
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas) ImprimirStickerRifas(_IdCompraVenta);
 
             // When the address is changed in the email dialog, it is saved back to the client.
             if (!pSoloImprimir && clsDatosGlobales.GConf.EnviarCorreoFactura)
@@ -986,9 +986,9 @@ namespace Cheques
                 if (!this.MaximizeBox)
                     this.Close();
 
-            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturasMayoreo ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignaciones) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturasGlobales)
+            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
             {
                 if (_EsCambioPreciosSucursal)
                 {
@@ -1005,7 +1005,7 @@ namespace Cheques
                             EnviarFacturaASucursal(InfoComprasVentas);
                 }
             }   
-            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden)
+            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
             {
                 if (new BLLCheques.clsSucursales().CargarSucursales(GIdEmpresa).Tables[0].Rows.Count > 0)
                     if (new frmMensajes("¿Desea enviar esta Factura a la sucursal?", "Envío de Facturas", frmMensajes.eMensajesTipo.Pregunta).Presionado == frmMensajes.eMensajesBoton.Si)
@@ -1057,7 +1057,7 @@ namespace Cheques
                 _IdReservacion = -1;
             }
             // Credit and debit notes are sent electronically after all local steps, with mode 3.
-            if (clsDatosGlobales.GConf.FacturacionElectronica && ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoVentas) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasDebitoVentas)))
+            if (clsDatosGlobales.GConf.FacturacionElectronica && ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)))
             {
                 pnlEnviandoHacienda.Visible = true;
                 Application.DoEvents();
@@ -1077,7 +1077,7 @@ namespace Cheques
                         new BLLCheques.clsPromocionCodigos().ModificarEstadoPromocionCodigos(_CodigoPromocion,InfoCheques.clsInfoPromocionCodigos.Estados.Utilizado,txtProveedor.Text);
             }
 
-            if (((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturasMayoreo) && _DtDetallesConsignacion != null) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignaciones || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturasGlobales)
+            if (((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas) && _DtDetallesConsignacion != null) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
             {
                 if (new frmMensajes("Desea imprimir el reporte de Saldos de Consignaciones?", "Saldos Consignaciones", frmMensajes.eMensajesTipo.Pregunta).Presionado == frmMensajes.eMensajesBoton.Si)
                 {
@@ -1088,7 +1088,7 @@ namespace Cheques
                 }
             }
 
-            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoPDA || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden) && !this.txtNumFactura.Visible)
+            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas) && !this.txtNumFactura.Visible)
             {
                 if(InfoComprasVentas != null)
                     new frmMensajes("El No. Documento generado es el siguiente: " + InfoComprasVentas.NumeroFactura, "Número Documento", frmMensajes.eMensajesTipo.Informacion);

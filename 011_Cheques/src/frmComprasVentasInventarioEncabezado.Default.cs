@@ -25,7 +25,7 @@ namespace Cheques
             // The points screen is used only when a points service URL is configured and the
             // document is an invoice, layaway, credit approval or proforma; every other case uses
             // the plain customer/supplier form.
-            if (clsDatosGlobales.GConf.UrlWCFPuntosCliente != "" && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Factura || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Apartado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.AprobacionCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma))
+            if (clsDatosGlobales.GConf.UrlWCFPuntosCliente != "" && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Apartado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.AprobacionCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma))
             {
                 frmPuntosCliente frm = new frmPuntosCliente(-1);
                 frm.EsPantallaAgregar = true;
@@ -135,7 +135,7 @@ namespace Cheques
 						txtCantidad.Value = txtCantidadV.Value = frm.DatoNumerico;
 						lblCantidad.Text= lblCantidadV.Text = frm.DatoNumerico.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
 					}
-					else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.AjusteInv)	
+					else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.AjusteInv)	
                     {btnAgregarLinea_Click(null, null);}
                     else
                     {txtDescuentos.Focus();}
@@ -171,17 +171,17 @@ namespace Cheques
             // back to the configured default code, so a free-typed name is never saved against the
             // previous record's id.
             txtProveedor.Tag =(_EsTipoVentas)? clsDatosGlobales.GConf.CodClienteDefecto.ToString():clsDatosGlobales.GConf.CodProveedorDefecto.ToString();
-            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AprobacionCredito && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.despacho && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteIRecepcion && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AprobacionFactura
+            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AprobacionCredito && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.despacho && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteIRecepcion && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AnularAprobacion
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCliente
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteInvNeg
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteIBodega
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Traslado
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteIGarantia
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteIOtroIng              
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompra
-                && !(_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.solicitudPedidos))
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
+                && !(_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas))
             {
                 // For the document types not excluded here, a free-typed (default) customer is
                 // forced to a cash sale, since no credit terms are known for it.
@@ -265,7 +265,7 @@ namespace Cheques
             
             // The && binds tighter than ||, so the empty order number condition applies only to
             // documents that are not transfers; transfers are compacted by Reordenar instead.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.AprobacionFactura || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.AnularAprobacion || txtNumOrden.Text.Trim() == "" && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Traslado)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.AnularAprobacion || txtNumOrden.Text.Trim() == "" && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Traslado)
                 Reenumerar();
 
             if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traslado)
@@ -367,10 +367,10 @@ namespace Cheques
                 InfoCheques.clsInfoComprasVentas.Tipos _TipoBusqueda;
                 // Customer returns and debit notes point to pending sales invoices; all other
                 // types point to pending purchases.
-                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCliente)
-                    _TipoBusqueda = InfoCheques.clsInfoComprasVentas.Tipos.Factura;
+                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)
+                    _TipoBusqueda = InfoCheques.clsInfoComprasVentas.Tipos.Ventas;
                 else
-                    _TipoBusqueda = InfoCheques.clsInfoComprasVentas.Tipos.Compra;
+                    _TipoBusqueda = InfoCheques.clsInfoComprasVentas.Tipos.Compras;
 
                 BLLCheques.clsComprasVentas BLLCV = new BLLCheques.clsComprasVentas();
                 frmBusqueda FBusqueda = new frmBusqueda("Facturas Pendientes", BLLCV.BusquedaCXCoCXP(GIdEmpresa, long.Parse(txtProveedor.Tag.ToString()), _TipoBusqueda, "", ""));
@@ -417,18 +417,18 @@ namespace Cheques
                 if (!CargarClienteProveedor(-1, sCodCliente, true)) return;
                 if (txtCodigoEmpleado.Visible) txtCodigoEmpleado.Focus(); else dgDatos.Focus();                
                 _ActualizacionNombre = false;
-                if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compra && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteInv && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AprobacionFactura)
+                if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compras && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteInv && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                 {
                     // Special prices are loaded only when the selling price cannot be edited by
                     // hand and the document was not loaded from a billing request.
                     if (!_CargaSolicitudFacturacion && !clsDatosGlobales.GConf.ModificaPrecioVenta) CargarArticulosPrecioEspecial();
                 }
 
-                if (clsDatosGlobales.GConf.ReservaExistenciasClientes && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Factura || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Apartado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma)) CargarReservas(_InfoClienteProveedor.IdProveedor, true);
-                if (clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Factura || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta ||
-                                                            _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCliente || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || 
-                                                            _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.AprobacionCredito || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compra && _EsCompraSimplificada)) ||
-                    clsDatosGlobales.GConf.RegistroComprasSimplificado && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompra) && _EsCompraSimplificada)
+                if (clsDatosGlobales.GConf.ReservaExistenciasClientes && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Apartado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma)) CargarReservas(_InfoClienteProveedor.IdProveedor, true);
+                if (clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                                                            _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || 
+                                                            _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.AprobacionCredito || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras && _EsCompraSimplificada)) ||
+                    clsDatosGlobales.GConf.RegistroComprasSimplificado && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP) && _EsCompraSimplificada)
                 {
                     // For electronic invoicing and simplified purchases the customer record is
                     // opened for completion; if that is cancelled the remaining steps stop.
@@ -479,17 +479,17 @@ namespace Cheques
                 // already holds.
                 txtConsigActual.Value = double.Parse(FBusqueda.FilaSeleccionada["_LimiteConsignacion"].ToString()) - new BLLCheques.clsComprasVentas().CargarConsignacionActual(GIdEmpresa, (long)FBusqueda.FilaSeleccionada["_IdProveedor"]);
 
-                if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AprobacionCredito && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.despacho && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteIRecepcion && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AprobacionFactura
+                if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AprobacionCredito && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.despacho && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteIRecepcion && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AnularAprobacion
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCliente
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteInvNeg
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteIBodega
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Traslado
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteIGarantia
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteIOtroIng
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompra
-                && !(_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.solicitudPedidos))
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
+                && !(_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas))
                 {
                     cboTipoFactura.Value = FBusqueda.FilaSeleccionada["_TipoProveedor"].ToString();
                 }          

@@ -19,7 +19,7 @@ namespace Cheques
         {
             // Runs only for retail or wholesale sales that show a commission amount above zero.
             // Otherwise nothing is written.
-            if (clsUtilidades.ValorCelda(lblVComisionDescuento.Text) > 0 && (_Tipo == clsInfoComprasVentas.Tipos.Venta || _Tipo == clsInfoComprasVentas.Tipos.VentaMayor))
+            if (clsUtilidades.ValorCelda(lblVComisionDescuento.Text) > 0 && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas))
             {
                 var LRecibos = new clsRecibos();
                 InfoCheques.clsInfoRecibos LInfoRecibo;
@@ -359,10 +359,10 @@ namespace Cheques
                     // then a signed authorization.
                     if (Double.Parse(txtMontoFactura.Value.ToString()) > Double.Parse(txtCreditoDisponible.Value.ToString()) &&
                         _Tipo != clsInfoComprasVentas.Tipos.NotaCred &&
-                        _Tipo != clsInfoComprasVentas.Tipos.NotaDeb &&
+                        _Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXC &&
                         _Tipo != clsInfoComprasVentas.Tipos.NotaEntrada &&
-                        _Tipo != clsInfoComprasVentas.Tipos.NotaSalida &&
-                        _Tipo != clsInfoComprasVentas.Tipos.NotaDevolCompra &&
+                        _Tipo != clsInfoComprasVentas.Tipos.SalidaMercaderia &&
+                        _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP &&
                         _Tipo != clsInfoComprasVentas.Tipos.SalidaMercaderia)
                     {
                         frmMensajes LfrmMsg = new frmMensajes("El Monto de la factura sobrepasa el crédito disponible. ¿Desea ingresarla de todas formas?.", "Crédito Disponible", frmMensajes.eMensajesTipo.Pregunta);
@@ -380,7 +380,7 @@ namespace Cheques
                 // For consignment exits, the invoice may not exceed the current consignment
                 // amount. This cannot be overridden.
                 if (Double.Parse(txtMontoFactura.Value.ToString()) > Double.Parse(txtConsigActual.Value.ToString()) &&
-                    _Tipo == clsInfoComprasVentas.Tipos.ConsignacionSalidas)
+                    _Tipo == clsInfoComprasVentas.Tipos.Consignacion)
                 {
                     new frmMensajes("El Monto de la factura sobrepasa el Monto de Consignación disponible.", "Consignación Disponible", frmMensajes.eMensajesTipo.Informacion);
                     return false;
@@ -435,11 +435,11 @@ namespace Cheques
 
                     // The salesperson is enforced only when salespeople are enabled. A code that
                     // did not resolve leaves the Tag at "-1" and is treated as empty.
-                    if ((_Tipo == clsInfoComprasVentas.Tipos.Venta || _Tipo == clsInfoComprasVentas.Tipos.VentaMayor ||
-                           _Tipo == clsInfoComprasVentas.Tipos.CodDevVenta || _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia ||
-                           _Tipo == clsInfoComprasVentas.Tipos.NotaCred || _Tipo == clsInfoComprasVentas.Tipos.NotaDeb ||
-                           _Tipo == clsInfoComprasVentas.Tipos.NotaSalida || _Tipo == clsInfoComprasVentas.Tipos.Cotizacion ||
-                           _Tipo == clsInfoComprasVentas.Tipos.OrdenPedido) && clsDatosGlobales.GConf.HabilitaVendedoresVentas)
+                    if ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas ||
+                           _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia ||
+                           _Tipo == clsInfoComprasVentas.Tipos.NotaCred || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
+                           _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == clsInfoComprasVentas.Tipos.Proforma ||
+                           _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas) && clsDatosGlobales.GConf.HabilitaVendedoresVentas)
                     {
                         if (clsUtilidades.ControlVacio(txtCodigoEmpleado))
                         {
@@ -477,7 +477,7 @@ namespace Cheques
                             // selected.
                             if (LBLLComprasVentas.VerificaAplicadaCXCCXP(GIdEmpresa, (long)dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value, _Tipo))
                             {
-                                new frmMensajes("La Factura está siendo utilizada en " + (_Tipo == clsInfoComprasVentas.Tipos.Venta || _Tipo == clsInfoComprasVentas.Tipos.VentaMayor ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser modificada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
+                                new frmMensajes("La Factura está siendo utilizada en " + (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser modificada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
                                 return false;
                             }
                         }
@@ -487,7 +487,7 @@ namespace Cheques
                             // Document numbers are checked for duplicates only when the configured
                             // consecutive numbering for that type is off. Purchases are checked
                             // per supplier.
-                            if (_Tipo == clsInfoComprasVentas.Tipos.Venta)
+                            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas)
                             {
                                 if (!clsDatosGlobales.GConf.ConsecutivoVentas)
                                 {
@@ -502,7 +502,7 @@ namespace Cheques
                             }
                             // This is a separate if, not an else-if, so for a retail sale the
                             // chain below is also evaluated, but none of its branches match.
-                            if (_Tipo == clsInfoComprasVentas.Tipos.VentaMayor)
+                            if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                             {
                                 if (!clsDatosGlobales.GConf.ConsecutivoVentasMayor)
                                 {
@@ -515,7 +515,7 @@ namespace Cheques
                                     }
                                 }
                             }
-                            else if (_Tipo == clsInfoComprasVentas.Tipos.Compra || _Tipo == clsInfoComprasVentas.Tipos.APCompra)
+                            else if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Compras)
                             {
                                 if (!clsDatosGlobales.GConf.ConsecutivoCompras)
                                 {
@@ -528,7 +528,7 @@ namespace Cheques
                                     }
                                 }
                             }
-                            else if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == clsInfoComprasVentas.Tipos.OrdenPedido)
+                            else if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                             {
                                 if (!clsDatosGlobales.GConf.ConsecutivoSalidaMercad)
                                 {
@@ -541,7 +541,7 @@ namespace Cheques
                                     }
                                 }
                             }
-                            else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCred || _Tipo == clsInfoComprasVentas.Tipos.NotaDeb || _Tipo == clsInfoComprasVentas.Tipos.NotaEntrada || _Tipo == clsInfoComprasVentas.Tipos.NotaEgreso)
+                            else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCred || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaEntrada || _Tipo == clsInfoComprasVentas.Tipos.NotaEgreso)
                             {
                                 if (!clsDatosGlobales.GConf.ConsecutivoNotas)
                                 {
@@ -571,7 +571,7 @@ namespace Cheques
                                 // Opens the payment screen only for new cash sales when the
                                 // configuration enables it. Cancelling it makes this method return
                                 // false, so the sale is not saved.
-                                if (clsDatosGlobales.GConf.PantallaPagoVentas && cboTipoFactura.Value.ToString() == "Contado" && (_Tipo == clsInfoComprasVentas.Tipos.Venta || _Tipo == clsInfoComprasVentas.Tipos.VentaMayor))
+                                if (clsDatosGlobales.GConf.PantallaPagoVentas && cboTipoFactura.Value.ToString() == "Contado" && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas))
                                 {
                                     var lblproveedor = new BLLCheques.clsProveedores();
                                     var infoproveedor = new InfoCheques.clsInfoProveedores();

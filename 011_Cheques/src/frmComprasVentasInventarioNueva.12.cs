@@ -340,11 +340,11 @@ namespace Cheques
             // provider. For the other types, a 100 percent total discount forces Contado, and the
             // credit-only setting forces Crédito. The discount read here is the value already on
             // screen, not one from the draft.
-            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ProductoTerminado && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DetalleConsignacionesProveedores
-            && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacionesProveedor && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PerdidaPrima
-            && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.RetornoConsignacionesCliente && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionMateriaPrima
+            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ProductoTerminado && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion
+            && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PerdidaPrima
+            && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
             && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Reestructurados && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.MaterialEmpaque 
-            && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionMaterialEmpaque && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteInventario
+            && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteInventario
             && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ControlEmpaque)
             {
                 if (double.Parse(txtPorDescuentoTotal.Value.ToString()) == 100) cboTipoFactura.Value = "Contado";

@@ -161,7 +161,7 @@ namespace Cheques
             if (!clsDatosGlobales.GConf.ReservaExistenciasClientes)
                 return;
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proformas ||
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma ||
                 _Tipo == clsInfoComprasVentas.Tipos.RequisiciondeProduccion)
             {
                 double cantidadXSolicitudes = new BLLCheques.clsArticulos().CantidadXArticuloSolicitudDev(pInfoArticulo.IdArticulo, GIdEmpresa);
@@ -317,7 +317,7 @@ namespace Cheques
 
 				// Billing requests and client credit notes search pending sales. Every other
 				// document type searches pending purchases.
-				if (_Tipo == clsInfoComprasVentas.Tipos.SolicitudFacturacion || _Tipo == clsInfoComprasVentas.Tipos.NotasCreditoClientes)
+				if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
 					Tipo = InfoCheques.clsInfoComprasVentas.Tipos.Ventas;
 				else
 					Tipo = InfoCheques.clsInfoComprasVentas.Tipos.Compras;
@@ -440,13 +440,13 @@ namespace Cheques
 			// Only sales-like types without a fixed payment term fall back to cash when the name
 			// is retyped.
 			if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion
-				&& _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.CompraarProveedores
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionProveedores
+				&& _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compras
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ProductosTerminados
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.RequisiciondeProduccion
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SolicitudFacturacion
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoClientes
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.RetiroPorOrden
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.RequiciciondeProduccionMP
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.RecepciondeProduccion

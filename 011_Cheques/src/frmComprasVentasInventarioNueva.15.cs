@@ -50,7 +50,7 @@ namespace Cheques
                     }
                     DataSet dsArticulos = new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activo,
                         int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos, InfoArticulos.Codigo, InfoArticulos.Descripcion, -1, GInventarioLotes,
-                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.EnvioConsignacion ? 1 : 0, "");
+                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion ? 1 : 0, "");
                     if (dsArticulos.Tables[0].Rows.Count >= 2)
                     {
                         frmBusqueda fb = new frmBusqueda("Artículos", dsArticulos);
@@ -76,7 +76,7 @@ namespace Cheques
                 // Purchases and transfer requisitions always prompt for the cost, pre-filled with
                 // the stored cost. The value entered is written to both the local and dollar cost.
                 // Cancelling clears the line.
-                if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.RequisicionTraslado))
+                if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.RequisicionTraslado))
                 {
                     frmMensajes frmMensaje = new frmMensajes("Costo", "Costo", frmMensajes.eMensajesTipo.EdicionNumerico, true, InfoArticulos.Costo);
                     if (frmMensaje.Presionado == frmMensajes.eMensajesBoton.Ok)
@@ -116,7 +116,7 @@ namespace Cheques
             {
                 // An unknown code on a purchase or requisition offers to create the article. The
                 // line is filled only if the new article was actually added.
-                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.RequisicionTraslado)
+                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.RequisicionTraslado)
                 {
                     frmMensajes frmMensajes = new frmMensajes("El código no se encontró. Presione SI, si desea crear el artículo como nuevo", 
                     "Artículos",frmMensajes.eMensajesTipo.Pregunta);
@@ -149,7 +149,7 @@ namespace Cheques
         {
             if (txtNombreArticulo.Text.Trim() == string.Empty || _ActualizacionNombre) return;
             frmBusqueda fb = new frmBusqueda("Artículos", new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activo,
-                int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos, "", txtNombreArticulo.Text, -1, GInventarioLotes, _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.EnvioConsignacion ? 1 : 0, ""));
+                int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos, "", txtNombreArticulo.Text, -1, GInventarioLotes, _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion ? 1 : 0, ""));
             fb.PalabraBusqueda = string.Empty;
             fb.ActiveCellIndex = 2;
             fb.ShowDialog();
@@ -159,7 +159,7 @@ namespace Cheques
                                  int.Parse(cboTipoPrecio.Value.ToString()));
                 InfoArticulos.PrecioVenta = double.Parse(fb.FilaSeleccionada["Precio"].ToString());
                 InfoArticulos.Presentacion = fb.FilaSeleccionada["Presentacion"].ToString();
-                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.RequisicionTraslado)
+                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.RequisicionTraslado)
                 {
                     frmMensajes frmMensaje = new frmMensajes("Costo", "Costo", frmMensajes.eMensajesTipo.EdicionNumerico, true, InfoArticulos.Costo);
                     if (frmMensaje.Presionado == frmMensajes.eMensajesBoton.Ok)
@@ -366,14 +366,14 @@ namespace Cheques
             // counter sales. They run after the repricing above, so a capped discount prices the
             // row a second time.
             if (e.Cell.Column.Key == "Descuentos" &&
-               (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Venta || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizacion ||
-               _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaMostrador))
+               (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma ||
+               _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas))
             {
 
                 // Wholesale customers on a sale get no discount. Both discount cells are disabled
                 // and zeroed, totals are recomputed, and the method returns before the limit
                 // check.
-                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Venta && _EsClienteMayorista)
+                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas && _EsClienteMayorista)
                 {
                     new frmMensajes("No se puede establecer descuentos a un cliente con precios al por mayor.", "Atención",
                     frmMensajes.eMensajesTipo.Exclamacion, false);

@@ -263,7 +263,7 @@ namespace Cheques
                             // pre-adjustments. Yes creates an article, No links the code to an
                             // existing one, and any other answer resets the row. Other document
                             // types fall back to a name search instead.
-                            if (_Tipo == clsInfoComprasVentas.Tipos.Entrada || _Tipo == clsInfoComprasVentas.Tipos.PreAjusteInventario)
+                            if (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia || _Tipo == clsInfoComprasVentas.Tipos.PreAjusteInventario)
                             {
                                 frmMensajes m = new frmMensajes("El código no se encontró. Presione SI para agregar nuevo Artículo o NO para agregar el Código a uno de la lista", "Artículos", frmMensajes.eMensajesTipo.Pregunta);
 

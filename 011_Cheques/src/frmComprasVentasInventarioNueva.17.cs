@@ -91,7 +91,7 @@ namespace Cheques
                 else
                 {
                     string Columna = this.dgDatos.ActiveCell.Column.Key;
-                    if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayorista || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ordenes || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenesAgricolas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDevolVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDevolCompras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Pedidos || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ProformaExportacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.MovimientosBodega)
+                    if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenesAgricolas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.MovimientosBodega)
                     {
                         // After a value column, Return starts the next line in the add-new
                         // template row instead of moving along the current row.
@@ -101,7 +101,7 @@ namespace Cheques
                             clsUtilidades.SetFocus(this.dgDatos, this.dgDatos.Rows.TemplateAddRow.Cells["IdCompraVentaDetalle"]);
                         }
                     }
-                    else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasDebito)
+                    else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                     {
                         // For purchases and debit notes, Return on the discount column jumps to
                         // the row's total.
@@ -138,7 +138,7 @@ namespace Cheques
                 Reenumerar();
                 this.txtCodigoArticulo.Focus();
             }
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Pedidos || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenesAgricolas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.MovimientosBodega || (this.txtNumOrden.Text.Trim() == ""))
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenesAgricolas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.MovimientosBodega || (this.txtNumOrden.Text.Trim() == ""))
                 Reenumerar();
         }
 
@@ -214,7 +214,7 @@ namespace Cheques
         /// </summary>
         private void dgDatos_AfterSortChange(object sender, BandEventArgs e)
         {
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Pedidos)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
                 Reenumerar();
             else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario)
                 Reenumerar();
@@ -528,13 +528,13 @@ namespace Cheques
 
         private void barVentasMayoristas_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            _Tipo = clsInfoComprasVentas.Tipos.VentasMayorista;
+            _Tipo = clsInfoComprasVentas.Tipos.VentasMayoristas;
             CambioDeTipoFactura();
         }
 
         private void barPedidos_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            _Tipo = clsInfoComprasVentas.Tipos.Pedidos;
+            _Tipo = clsInfoComprasVentas.Tipos.PedidosVentas;
             CambioDeTipoFactura();
         }
 

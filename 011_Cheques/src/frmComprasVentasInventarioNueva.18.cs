@@ -263,7 +263,7 @@ namespace Cheques
         {
             if (txtCodigoArticulo.Visible) txtCodigoArticulo.Focus();
             else if (clsDatosGlobales.GConf.HabilitaVendedoresVentas && clsDatosGlobales.GConf.CodClienteDefecto != -1 &&
-                    ((_Tipo == clsInfoComprasVentas.Tipos.VENTAS || _Tipo == clsInfoComprasVentas.Tipos.DEVOLUCIONINVENTARIO) || _Tipo == clsInfoComprasVentas.Tipos.PROFORMA)) txtCodigoEmpleado.Focus();
+                    ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) || _Tipo == clsInfoComprasVentas.Tipos.Proforma)) txtCodigoEmpleado.Focus();
             else if (txtNumFactura.Enabled) txtNumFactura.Focus();
             else if (txtCodCliente.Enabled) txtCodCliente.Focus();
             else txtProveedor.Focus();
@@ -332,7 +332,7 @@ namespace Cheques
         {
             // Wholesale customers on sales already get special prices, so an invoice-wide discount
             // is refused.
-            if (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.VENTAS)
+            if (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 frmMensajes frmMen = new frmMensajes("Este código no permite descuentos especiales, porqué tiene precios especiales como cliente al por mayor.", "Descuento", frmMensajes.eMensajesTipo.Informacion);
                 return;
@@ -642,7 +642,7 @@ namespace Cheques
         #region barComisionDesc_ItemClick
         private void barComisionDesc_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.VENTAS)
+            if (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 frmMensajes frmMen = new frmMensajes("Este código no permite descuentos especiales, porqué tiene precios especiales como cliente al por mayor.", "Descuento", frmMensajes.eMensajesTipo.Informacion);
                 return;
@@ -675,13 +675,13 @@ namespace Cheques
         #region barFacturarPedido_ItemClick
         private void barFacturarPedido_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Buscar(clsInfoComprasVentas.Tipos.PEDIDOVENTA);
+            Buscar(clsInfoComprasVentas.Tipos.PedidosVentas);
         }
         #endregion
         #region barFacturarProforma_ItemClick
         private void barFacturarProforma_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Buscar(clsInfoComprasVentas.Tipos.PROFORMA);
+            Buscar(clsInfoComprasVentas.Tipos.Proforma);
         }
         #endregion
         #region frmVentas_KeyUp

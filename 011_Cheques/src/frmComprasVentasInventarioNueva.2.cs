@@ -70,7 +70,7 @@ namespace Cheques
             // The starting status depends on the document type: 2 for quotes, 4 for the three
             // order types, 0 for everything else.
             if (_Tipo == clsInfoComprasVentas.Tipos.Proforma) cboEstado.Value = 2;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoVenta || _Tipo == clsInfoComprasVentas.Tipos.PedidoCompra || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCredito)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
                 cboEstado.Value = 4;
             else cboEstado.Value = 0;
 
@@ -90,13 +90,13 @@ namespace Cheques
             // one only when its own configuration flag is on. Several credit-note types share
             // ConsecutivoNotas, and purchase and credit-note orders reuse ConsecutivoPedidoVentas.
             // Otherwise the number field stays empty, as cleared at the top of this method.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Compra && clsDatosGlobales.GConf.ConsecutivoCompras || _Tipo == clsInfoComprasVentas.Tipos.NotaCredCompra && clsDatosGlobales.GConf.ConsecutivoCompras ||
-                _Tipo == clsInfoComprasVentas.Tipos.Venta && clsDatosGlobales.GConf.ConsecutivoVentas || _Tipo == clsInfoComprasVentas.Tipos.VentaMayor && clsDatosGlobales.GConf.ConsecutivoVentasMayor ||
-                _Tipo == clsInfoComprasVentas.Tipos.NotaCredito && clsDatosGlobales.GConf.ConsecutivoNotas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoMayor && clsDatosGlobales.GConf.ConsecutivoNotas ||
-                _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoEspecial && clsDatosGlobales.GConf.ConsecutivoNotas || _Tipo == clsInfoComprasVentas.Tipos.DevoluCliente && clsDatosGlobales.GConf.ConsecutivoNotas ||
-                _Tipo == clsInfoComprasVentas.Tipos.PedidoVenta && clsDatosGlobales.GConf.ConsecutivoPedidoVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidoCono ||
+            if (_Tipo == clsInfoComprasVentas.Tipos.Compras && clsDatosGlobales.GConf.ConsecutivoCompras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoCompras ||
+                _Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.ConsecutivoVentas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas && clsDatosGlobales.GConf.ConsecutivoVentasMayor ||
+                _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo && clsDatosGlobales.GConf.ConsecutivoNotas ||
+                _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas ||
+                _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.ConsecutivoPedidoVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ||
                 _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad || _Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad ||
-                _Tipo == clsInfoComprasVentas.Tipos.PedidoCompra && clsDatosGlobales.GConf.ConsecutivoPedidoVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCredito && clsDatosGlobales.GConf.ConsecutivoPedidoVentas ||
+                _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.ConsecutivoPedidoVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoPedidoVentas ||
                 _Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 txtNumFactura.Text = new clsComprasVentas().ConsecutivoFactura(GIdEmpresa, _Tipo, clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0);
 
@@ -105,9 +105,9 @@ namespace Cheques
             // configured), then document number, then customer code, then supplier.
             if (txtCodigoArticulo.Visible)
                 txtCodigoArticulo.Focus();
-            else if (clsDatosGlobales.GConf.HabilitaVendedoresVentas && clsDatosGlobales.GConf.CodClienteDefecto != -1 && (_Tipo == clsInfoComprasVentas.Tipos.Venta ||
-                    _Tipo == clsInfoComprasVentas.Tipos.VentaMayor || _Tipo == clsInfoComprasVentas.Tipos.PedidoVenta || 
-                    _Tipo == clsInfoComprasVentas.Tipos.PedidoCono))
+            else if (clsDatosGlobales.GConf.HabilitaVendedoresVentas && clsDatosGlobales.GConf.CodClienteDefecto != -1 && (_Tipo == clsInfoComprasVentas.Tipos.Ventas ||
+                    _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || 
+                    _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas))
                 txtCodigoEmpleado.Focus();
             else if (txtNumFactura.Enabled)
                 txtNumFactura.Focus();
@@ -156,7 +156,7 @@ namespace Cheques
                 f.ShowDialog();
                 _dr = f.FilaSeleccionada;
             }
-            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoVenta)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
             {
                 frmBusquedaBlanco f = new frmBusquedaBlanco(frmBusquedaBlanco.TiposBusqueda.PedidosVentasActivos, null, "", false);
                 f.ActiveCellIndex = 2;
@@ -192,7 +192,7 @@ namespace Cheques
                     _MantenerDescuentos = mensajes.Presionado == frmMensajes.eMensajesBoton.Si;
                 }
             }
-            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCredito || _Tipo == clsInfoComprasVentas.Tipos.DevoluCliente || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoEspecial)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
                 frmBusquedaBlanco f = new frmBusquedaBlanco(frmBusquedaBlanco.TiposBusqueda.PedidosDevolucionActivos, null, "", false);
                 f.ActiveCellIndex = 2;
@@ -221,22 +221,22 @@ namespace Cheques
                 _IdPedidoNotaCredito = _IdPedidoCompra = _IdProforma = _IdPedido = -1;
                 if (int.Parse(_dr["_Tipo"].ToString()) == (int)clsInfoComprasVentas.Tipos.Proforma)
                     _IdProforma = long.Parse(_dr["_Codigo"].ToString());
-                else if (int.Parse(_dr["_Tipo"].ToString()) == (int)clsInfoComprasVentas.Tipos.PedidoVenta)
+                else if (int.Parse(_dr["_Tipo"].ToString()) == (int)clsInfoComprasVentas.Tipos.PedidosVentas)
                 {
                     _IdPedido = long.Parse(_dr["_Codigo"].ToString());
                     // Only sales orders carry _NuevoCons. The row must have it as a bool or the
                     // cast throws.
                     _NuevoCons = (bool)_dr["_NuevoCons"];
                 }
-                else if (int.Parse(_dr["_Tipo"].ToString()) == (int)clsInfoComprasVentas.Tipos.PedidoCompra)
+                else if (int.Parse(_dr["_Tipo"].ToString()) == (int)clsInfoComprasVentas.Tipos.PedidosCompras)
                     _IdPedidoCompra = long.Parse(_dr["_Codigo"].ToString());
-                else if (int.Parse(_dr["_Tipo"].ToString()) == (int)clsInfoComprasVentas.Tipos.PedidoNotaCredito)
+                else if (int.Parse(_dr["_Tipo"].ToString()) == (int)clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
                     _IdPedidoNotaCredito = long.Parse(_dr["_Codigo"].ToString());
 
                 // On order and quote screens the source number becomes this document's number. On
                 // other screens it is kept as the order reference instead.
-                if (_Tipo == clsInfoComprasVentas.Tipos.PedidoVenta || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidoCompra ||
-                    _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCredito)
+                if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras ||
+                    _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
                     txtNumFactura.Text = _dr["No Documento"].ToString();
                 else
                     txtNumOrden.Text = _dr["No Documento"].ToString();
@@ -256,7 +256,7 @@ namespace Cheques
                 txtProveedor.Text = _dr["A Nombre De"].ToString();
                 txtProveedor.Tag = (long)_dr["_IdProveedor"];
                 
-                if (_Tipo == clsInfoComprasVentas.Tipos.PedidoVenta)
+                if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                 {
                     clsInfoProveedores _info = new clsInfoProveedores();
                     clsProveedores _bllProv = new clsProveedores();
@@ -301,11 +301,11 @@ namespace Cheques
 
                 // The document kind shown is fixed by the screen type. The source's own payment
                 // type is used only on other screens, and only when credit-only billing is off.
-                if (_Tipo == clsInfoComprasVentas.Tipos.PedidoVenta)
+                if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                     cboTipoFactura.Value = "Pedido Venta";
-                else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoCompra)
+                else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras)
                     cboTipoFactura.Value = "Pedido Compra";
-                else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCredito)
+                else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
                     cboTipoFactura.Value = "Pedido NotaCredito";
                 else if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                     cboTipoFactura.Value = "Proforma";
@@ -313,8 +313,8 @@ namespace Cheques
                     cboTipoFactura.Value = "Salida Mercaderia";
                 else if (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia)
                     cboTipoFactura.Value = "Ingreso Mercaderia";
-                else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCredito || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoMayor ||
-                    _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoEspecial || _Tipo == clsInfoComprasVentas.Tipos.DevoluCliente)
+                else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo ||
+                    _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                     cboTipoFactura.Value = "Crédito";
                 else if (clsDatosGlobales.GConf.FacturacionSoloCredito)
                     cboTipoFactura.Value = "Crédito";
@@ -328,8 +328,8 @@ namespace Cheques
                 CargarGrid();
                 if (_ok)
                     Reenumerar();
-                if (_Tipo == clsInfoComprasVentas.Tipos.Venta || _Tipo == clsInfoComprasVentas.Tipos.VentaMayor ||
-                    _Tipo == clsInfoComprasVentas.Tipos.DevoluCliente || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoEspecial)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas ||
+                    _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 {
                     // The reservation column is shown only on sale and customer-return screens,
                     // and only when reservations are enabled.
@@ -353,7 +353,7 @@ namespace Cheques
         {
             bool _ok = false;
             DataRow _dr = null;
-            if (pTipo == clsInfoComprasVentas.Tipos.PedidoVenta)
+            if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
             {
                 frmBusquedaBlanco f = new frmBusquedaBlanco(frmBusquedaBlanco.TiposBusqueda.PedidosVentasActivos, null, "", false);
                 f.ActiveCellIndex = 2;
@@ -388,18 +388,18 @@ namespace Cheques
                 _IdPedidoNotaCredito = _IdPedidoCompra = _IdProforma = _IdPedido = -1;
                 if (int.Parse(_dr["_Tipo"].ToString()) == (int)clsInfoComprasVentas.Tipos.Proforma)
                     _IdProforma = long.Parse(_dr["_Codigo"].ToString());
-                else if (int.Parse(_dr["_Tipo"].ToString()) == (int)clsInfoComprasVentas.Tipos.PedidoVenta)
+                else if (int.Parse(_dr["_Tipo"].ToString()) == (int)clsInfoComprasVentas.Tipos.PedidosVentas)
                 {
                     _IdPedido = long.Parse(_dr["_Codigo"].ToString());
                     _NuevoCons = (bool)_dr["_NuevoCons"];
                 }
-                else if (int.Parse(_dr["_Tipo"].ToString()) == (int)clsInfoComprasVentas.Tipos.PedidoCompra)
+                else if (int.Parse(_dr["_Tipo"].ToString()) == (int)clsInfoComprasVentas.Tipos.PedidosCompras)
                     _IdPedidoCompra = long.Parse(_dr["_Codigo"].ToString());
-                else if (int.Parse(_dr["_Tipo"].ToString()) == (int)clsInfoComprasVentas.Tipos.PedidoNotaCredito)
+                else if (int.Parse(_dr["_Tipo"].ToString()) == (int)clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
                     _IdPedidoNotaCredito = long.Parse(_dr["_Codigo"].ToString());
 
-                if (_Tipo == clsInfoComprasVentas.Tipos.PedidoVenta || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidoCompra ||
-                    _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCredito)
+                if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras ||
+                    _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
                     txtNumFactura.Text = _dr["No Documento"].ToString();
                 else
                     txtNumOrden.Text = _dr["No Documento"].ToString();
@@ -418,7 +418,7 @@ namespace Cheques
                 txtProveedor.Text = _dr["A Nombre De"].ToString();
                 txtProveedor.Tag = (long)_dr["_IdProveedor"];
 
-                if (_Tipo == clsInfoComprasVentas.Tipos.PedidoVenta)
+                if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                 {
                     clsInfoProveedores _info = new clsInfoProveedores();
                     clsProveedores _bllProv = new clsProveedores();
@@ -454,11 +454,11 @@ namespace Cheques
                 _DiasPlazo = int.Parse(_dr["_DiasPlazo"].ToString());
                 CalculaVencimiento();
 
-                if (_Tipo == clsInfoComprasVentas.Tipos.PedidoVenta)
+                if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                     cboTipoFactura.Value = "Pedido Venta";
-                else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoCompra)
+                else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras)
                     cboTipoFactura.Value = "Pedido Compra";
-                else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCredito)
+                else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
                     cboTipoFactura.Value = "Pedido NotaCredito";
                 else if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                     cboTipoFactura.Value = "Proforma";
@@ -466,8 +466,8 @@ namespace Cheques
                     cboTipoFactura.Value = "Salida Mercaderia";
                 else if (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia)
                     cboTipoFactura.Value = "Ingreso Mercaderia";
-                else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCredito || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoMayor ||
-                    _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoEspecial || _Tipo == clsInfoComprasVentas.Tipos.DevoluCliente)
+                else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo ||
+                    _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                     cboTipoFactura.Value = "Crédito";
                 else if (clsDatosGlobales.GConf.FacturacionSoloCredito)
                     cboTipoFactura.Value = "Crédito";
@@ -479,8 +479,8 @@ namespace Cheques
                 CargarGrid();
                 if (_ok)
                     Reenumerar();
-                if (_Tipo == clsInfoComprasVentas.Tipos.Venta || _Tipo == clsInfoComprasVentas.Tipos.VentaMayor ||
-                    _Tipo == clsInfoComprasVentas.Tipos.DevoluCliente || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoEspecial)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas ||
+                    _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 {
                     dgDatos.DisplayLayout.Bands[0].Columns["Reserva"].Hidden = !clsDatosGlobales.GConf.FacturarReserva;
                 }
@@ -557,7 +557,7 @@ namespace Cheques
                     frmMensajes _mensajes = new frmMensajes("¿Desea Imprimir el Pedido de la reserva?","Pedido Reserva", frmMensajes.eMensajesTipo.Pregunta);
                     if (_mensajes.Presionado == frmMensajes.eMensajesBoton.Si)
                     {
-                        clsUtilidades.ImprimirDocumentoFacturacion(this, _IdNuevoPedido, clsInfoComprasVentas.Tipos.PedidoVenta, false, false, clsDatosGlobales.GConf, false);
+                        clsUtilidades.ImprimirDocumentoFacturacion(this, _IdNuevoPedido, clsInfoComprasVentas.Tipos.PedidosVentas, false, false, clsDatosGlobales.GConf, false);
                     }
                 }
             }

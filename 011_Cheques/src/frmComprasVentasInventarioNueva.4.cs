@@ -71,18 +71,18 @@ namespace Cheques
             // FacturaContraPedido on. The FacturaContraPedido checks further down apply to any
             // invoice, whether it is linked or not.
             bool factConPedido = (_IdPedido != -1 || _IdProforma != -1) &&
-                                 (_Tipo == clsInfoComprasVentas.Tipos.Factura ||
-                                  _Tipo == clsInfoComprasVentas.Tipos.ExtFactura) &&
+                                 (_Tipo == clsInfoComprasVentas.Tipos.Ventas ||
+                                  _Tipo == clsInfoComprasVentas.Tipos.Ventas) &&
                                  clsDatosGlobales.GConf.FacturaContraPedido;
 
             // The credit-note columns are added before binding so that the hide calls at the end
             // find them in the band. Columns that already exist are left as they are.
-            if (!lDatos.Columns.Contains("IdCompraVentaDev") && (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoVentas ||
-                                 _Tipo == clsInfoComprasVentas.Tipos.ExtNotaCreditoVentas))
+            if (!lDatos.Columns.Contains("IdCompraVentaDev") && (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                                 _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC))
                 lDatos.Columns.Add("IdCompraVentaDev", typeof(long));
 
-            if (!lDatos.Columns.Contains("IdCompraVentaDetalleDev") && (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoVentas ||
-                                 _Tipo == clsInfoComprasVentas.Tipos.ExtNotaCreditoVentas))
+            if (!lDatos.Columns.Contains("IdCompraVentaDetalleDev") && (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                                 _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC))
                 lDatos.Columns.Add("IdCompraVentaDetalleDev", typeof(short));
 
 
@@ -106,7 +106,7 @@ namespace Cheques
                 AllowAddNew.FixedAddRowOnTop : AllowAddNew.No;
 
             // Purchases never get an add row, whatever the rule above returned.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Compra || _Tipo == clsInfoComprasVentas.Tipos.ExtCompra)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Compras)
                 dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
 
             dgDatos.DisplayLayout.Override.CellClickAction = CellClickAction.Default;
@@ -124,8 +124,8 @@ namespace Cheques
 
             // This also covers an invoice with no linked order when FacturaContraPedido is on.
             if (clsDatosGlobales.GConf.FacturaContraPedido &&
-                (_Tipo == clsInfoComprasVentas.Tipos.Factura ||
-                _Tipo == clsInfoComprasVentas.Tipos.ExtFactura))
+                (_Tipo == clsInfoComprasVentas.Tipos.Ventas ||
+                _Tipo == clsInfoComprasVentas.Tipos.Ventas))
             {
                 dgDatos.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
                 dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
@@ -150,7 +150,7 @@ namespace Cheques
 
             // EditButton gives the code cell a button. Purchases always get it; other types get it
             // only when ModificaDescArticulo is on.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Compra || _Tipo == clsInfoComprasVentas.Tipos.ExtCompra)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Compras)
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Style = ColumnStyle.EditButton;
             else if (clsDatosGlobales.GConf.ModificaDescArticulo)
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Style = ColumnStyle.EditButton;
@@ -164,7 +164,7 @@ namespace Cheques
             }
 
             if (clsDatosGlobales.GConf.FacturaContraPedido &&
-                (_Tipo == clsInfoComprasVentas.Tipos.Factura || _Tipo == clsInfoComprasVentas.Tipos.ExtFactura))
+                (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas))
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Style = ColumnStyle.Default;
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].CellActivation = Activation.Disabled;
@@ -191,7 +191,7 @@ namespace Cheques
 
             // This locks code and description for header-only sales that are not purchases, and
             // for a reception tied to a purchase order that cannot exceed the ordered amounts.
-            if ((_VentasEncabezado && _Tipo != clsInfoComprasVentas.Tipos.Compra) || (!clsDatosGlobales.GConf.RecibirMasOrdenado && _Tipo == clsInfoComprasVentas.Tipos.Recepcion && _IdOrdenCompra != -1))
+            if ((_VentasEncabezado && _Tipo != clsInfoComprasVentas.Tipos.Compras) || (!clsDatosGlobales.GConf.RecibirMasOrdenado && _Tipo == clsInfoComprasVentas.Tipos.Recepcion && _IdOrdenCompra != -1))
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellActivation = Activation.Disabled;
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].CellActivation = Activation.Disabled;
@@ -209,7 +209,7 @@ namespace Cheques
             }
 
             if (clsDatosGlobales.GConf.FacturaContraPedido &&
-                (_Tipo == clsInfoComprasVentas.Tipos.Factura || _Tipo == clsInfoComprasVentas.Tipos.ExtFactura))
+                (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas))
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].Style = ColumnStyle.Default;
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellActivation = clsDatosGlobales.GConf.ModificaDescArticulo
@@ -231,7 +231,7 @@ namespace Cheques
             // other way round.
             dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].DefaultCellValue = double.Parse(clsDatosGlobales.GConf.UnidadesDefecto ? "1" : "0");
 
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Factura || _Tipo == clsInfoComprasVentas.Tipos.ExtFactura))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas))
                 dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].CellActivation = Activation.Disabled;
 
             dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].Header.Caption = clsDatosGlobales.GConf.HabilitaFracciones ? "Frc." : "Cant.";
@@ -242,13 +242,13 @@ namespace Cheques
             // The fraction quantity is shown only when fractions are enabled.
             dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].Hidden = !clsDatosGlobales.GConf.HabilitaFracciones;
 
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Factura || _Tipo == clsInfoComprasVentas.Tipos.ExtFactura))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas))
                 dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].CellActivation = Activation.Disabled;
 
             dgDatos.DisplayLayout.Bands[0].Columns["EquivalenteArticulo"].Hidden = true;
 
             // Sales documents say "Precio", but a quote says "Costo" like the purchase side.
-            dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Header.Caption = (_EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.Cotizacion) ? "Precio" : "Costo";
+            dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Header.Caption = (_EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.Proforma) ? "Precio" : "Costo";
             // _CantidadDecimales is an 'n' mask such as "nn". Here that gives Format
             // "###,###,###.00" and MaskInput "nnn,nnn,nnn.nn". This mask has no "-", so a negative
             // unit amount cannot be typed.
@@ -259,7 +259,7 @@ namespace Cheques
             // switches entry to the tax-included price.
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Hidden = clsDatosGlobales.GConf.ModificaPrecioVenta;
 
-            dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].Header.Caption = (_EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.Cotizacion) ? "Precio I.V.I" : "Costo I.V.I";
+            dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].Header.Caption = (_EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.Proforma) ? "Precio I.V.I" : "Costo I.V.I";
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].Format = "###,###,###." + _CantidadDecimales.Replace("n", "0");
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].MaskInput = "nnn,nnn,nnn." + _CantidadDecimales;
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].CellAppearance.TextHAlign = HAlign.Right;
@@ -269,7 +269,7 @@ namespace Cheques
             // with fractions on, this gives "Precio Frc." for MontoFraccion and "Precio Frc.
             // I.V.I" for MontoFraccionIVI. With fractions off, they become "Precio" and "Precio
             // I.V.I".
-            var lDesc = (_EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.Cotizacion) ? "Precio Frc." : "Costo Frc.";
+            var lDesc = (_EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.Proforma) ? "Precio Frc." : "Costo Frc.";
             if (!clsDatosGlobales.GConf.HabilitaFracciones) lDesc = lDesc.Replace(" Frc.", "");
 
             dgDatos.DisplayLayout.Bands[0].Columns["MontoFraccion"].Header.Caption = lDesc;
@@ -305,7 +305,7 @@ namespace Cheques
             // The tax percentage can be edited only on the purchase side. On sales it is disabled.
             dgDatos.DisplayLayout.Bands[0].Columns["Impuestos"].CellActivation = !_EsTipoVentas ? Activation.AllowEdit : Activation.Disabled;
             // Quotes and loyalty-program documents show no tax column.
-            dgDatos.DisplayLayout.Bands[0].Columns["Impuestos"].Hidden = _Tipo == clsInfoComprasVentas.Tipos.Cotizacion || _Tipo == clsInfoComprasVentas.Tipos.ProgramaLealtad;
+            dgDatos.DisplayLayout.Bands[0].Columns["Impuestos"].Hidden = _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.ProgramaLealtad;
 
             dgDatos.DisplayLayout.Bands[0].Columns["Descuentos"].Header.Caption = "%Desc.";
             dgDatos.DisplayLayout.Bands[0].Columns["Descuentos"].Format = "###,###,###.00";
@@ -315,7 +315,7 @@ namespace Cheques
             // The setting that controls the discount column depends on the side:
             // DescuentoPorcentajeCompras for purchases, DescuentoPorcentajeVentas for everything
             // else. Quotes, loyalty-program documents and receptions always hide it.
-            dgDatos.DisplayLayout.Bands[0].Columns["Descuentos"].Hidden = ((_Tipo == clsInfoComprasVentas.Tipos.Compra || _Tipo == clsInfoComprasVentas.Tipos.ExtCompra ? !clsDatosGlobales.GConf.DescuentoPorcentajeCompras : !clsDatosGlobales.GConf.DescuentoPorcentajeVentas) || _Tipo == clsInfoComprasVentas.Tipos.Cotizacion || _Tipo == clsInfoComprasVentas.Tipos.ProgramaLealtad || _Tipo == clsInfoComprasVentas.Tipos.Recepcion);
+            dgDatos.DisplayLayout.Bands[0].Columns["Descuentos"].Hidden = ((_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Compras ? !clsDatosGlobales.GConf.DescuentoPorcentajeCompras : !clsDatosGlobales.GConf.DescuentoPorcentajeVentas) || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.ProgramaLealtad || _Tipo == clsInfoComprasVentas.Tipos.Recepcion);
 
             dgDatos.DisplayLayout.Bands[0].Columns["Descuentos2"].Hidden = true;
 
@@ -409,7 +409,7 @@ namespace Cheques
             else
             {
                 // Outside export documents, weights are shown only for purchases and receptions.
-                dgDatos.DisplayLayout.Bands[0].Columns["Peso"].Hidden = dgDatos.DisplayLayout.Bands[0].Columns["PesoNeto"].Hidden = _Tipo != clsInfoComprasVentas.Tipos.Compra && _Tipo != clsInfoComprasVentas.Tipos.Recepcion;
+                dgDatos.DisplayLayout.Bands[0].Columns["Peso"].Hidden = dgDatos.DisplayLayout.Bands[0].Columns["PesoNeto"].Hidden = _Tipo != clsInfoComprasVentas.Tipos.Compras && _Tipo != clsInfoComprasVentas.Tipos.Recepcion;
             }
 
             dgDatos.DisplayLayout.Bands[0].Columns["IdDetalleOrden"].Hidden = true;
@@ -451,8 +451,8 @@ namespace Cheques
 
             // The return-reference columns added at 62 are kept in the data for credit notes but
             // never shown.
-            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoVentas ||
-                                 _Tipo == clsInfoComprasVentas.Tipos.ExtNotaCreditoVentas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                                 _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 {
                     dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVentaDev"].Hidden = true;
                     dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVentaDetalleDev"].Hidden = true;

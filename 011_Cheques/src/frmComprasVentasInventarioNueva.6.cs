@@ -31,8 +31,8 @@ namespace Cheques
 
             // Shortages are offered only on cash or credit invoices, and only when the setting
             // asks for them at billing.
-            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionContado ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionCredito) && clsDatosGlobales.GConf.FaltantesAlFacturar)
+            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas) && clsDatosGlobales.GConf.FaltantesAlFacturar)
             {
                 if (pInfoArticulo.Existencias < pInfoArticulo.CantidadMinima)
                 {
@@ -123,8 +123,8 @@ namespace Cheques
                     double impuesto;
                     impuesto = ObtenerImpuesto(pInfoArticulo);
 
-                    if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionContado ||
-                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionCreditoImpresa || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionApartado ||
+                    if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
                         _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SolicitudCliente)
                     {
 
@@ -169,7 +169,7 @@ namespace Cheques
 
                     // For wholesale clients on credit, a special price above zero clears any
                     // discount chosen above, so special price and discount never stack.
-                    if (_EsClienteMayorista && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionCredito)
+                    if (_EsClienteMayorista && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                     {
                         BLLCheques.clsArticuloPrecioEspecial oClsPrecioEspecial = new BLLCheques.clsArticuloPrecioEspecial();
                         InfoCheques.clsInfoArticuloPrecioEspecial oInfoPrecioEspecial = new InfoCheques.clsInfoArticuloPrecioEspecial();
@@ -408,10 +408,10 @@ namespace Cheques
                     }
 
                     //Verificación de los negativos en inventario
-                    if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionContado ||
-                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionCredito ||
+                    if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
                         _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FTSImpresa ||
-                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizacion)
+                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma)
                     {
                         if (clsDatosGlobales.GConf.FacturarSinNegativos)
                         {
@@ -429,9 +429,9 @@ namespace Cheques
                                 else
                                     CantidadPedida += double.Parse(oRow["Cantidad"].ToString()) * oInfoArticulo.Equivalente + double.Parse(oRow["CantidadEquivalente"].ToString());
 
-                            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionContado ||
-                                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionCredito ||
-                                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizacion)
+                            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma)
                             {
                                 // Services and lot-managed inventory are left out of the plain
                                 // stock check, since lots are checked above.
@@ -443,11 +443,11 @@ namespace Cheques
                                 }
                             }
                             else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FTSImpresa ||
-                                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionApartado)
+                                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                             {
                                 // Availability adds back the quantity held in _HashCantidades for
                                 // this article, when one exists.
-                                double oCantidadDisponible = oInfoArticulo.Disponible(clsDatosGlobales.GConf.HabilitarReservas, clsDatosGlobales.GConf.HabilitarConsignaciones, _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizacion);
+                                double oCantidadDisponible = oInfoArticulo.Disponible(clsDatosGlobales.GConf.HabilitarReservas, clsDatosGlobales.GConf.HabilitarConsignaciones, _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma);
                                 if (_HashCantidades.ContainsKey(Cheques.clsUtilidades.ValorCeldaLong(row.Cells["IdArticulo"].Text)))
                                     oCantidadDisponible += double.Parse(_HashCantidades[Cheques.clsUtilidades.ValorCeldaLong(row.Cells["IdArticulo"].Text)].ToString());
                                 if (CantidadPedida > oCantidadDisponible  && oInfoArticulo.Tipo != InfoCheques.clsInfoArticulos.Tipos.Servicio)
@@ -479,8 +479,8 @@ namespace Cheques
                 // A line counts as reduced when its present quantity, in fractions, is below the
                 // value it was loaded with. Loaded 3 packages of 10 and now 2 packages plus 5
                 // fractions gives 30 against 25.
-                if (clsDatosGlobales.GConf.FacturarReserva && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionCredito
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TrasladoPorFacturar))
+                if (clsDatosGlobales.GConf.FacturarReserva && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traslado))
                 {
                     if (row.Tag != null)
                     {
@@ -507,17 +507,17 @@ namespace Cheques
         private bool DeterminaDocumentoGeneraLote()
         {
             return (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Produccion ||
-                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCliente ||
-                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.MedicionConsignacion ||
-                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionApartado ||
-                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionCreditoImpresa ||
-                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCompra ||
-                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoInterna ||
-                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoInterna ||
+                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion ||
+                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ||
+                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
                     _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SolicitudCliente ||
                     _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenServicio ||
                     _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion ||
-                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traslados ||
+                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traslado ||
                     _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SolicitudClienteTemporal) ||
                     _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SolicitudClienteTemporal;
         }

@@ -29,16 +29,16 @@ namespace Cheques
         /// </summary>
         private void CambioDeTipoFactura()
         {
-            if (_Tipo == clsInfoComprasVentas.Tipos.VentaMayoreo) tbcInformacion.Appearance.BackColor2 = Color.SkyBlue;
+            if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas) tbcInformacion.Appearance.BackColor2 = Color.SkyBlue;
             else if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia) tbcInformacion.Appearance.BackColor2 = Color.ForestGreen;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.VentaPedido) tbcInformacion.Appearance.BackColor2 = Color.Tan;
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas) tbcInformacion.Appearance.BackColor2 = Color.Tan;
             else if (_Tipo == clsInfoComprasVentas.Tipos.Proforma) tbcInformacion.Appearance.BackColor2 = Color.Olive;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Venta) tbcInformacion.Appearance.BackColor2 = Color.SteelBlue;
+            else if (_Tipo == clsInfoComprasVentas.Tipos.Ventas) tbcInformacion.Appearance.BackColor2 = Color.SteelBlue;
             else if (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario) tbcInformacion.Appearance.BackColor2 = Color.WhiteSmoke;
             else if (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia) tbcInformacion.Appearance.BackColor2 = Color.Beige;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra) tbcInformacion.Appearance.BackColor2 = Color.WhiteSmoke;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.OrdenCompra) tbcInformacion.Appearance.BackColor2 = Color.DarkSalmon;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.OCNotaCredito) tbcInformacion.Appearance.BackColor2 = Color.Gray;
+            else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP) tbcInformacion.Appearance.BackColor2 = Color.WhiteSmoke;
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras) tbcInformacion.Appearance.BackColor2 = Color.DarkSalmon;
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP) tbcInformacion.Appearance.BackColor2 = Color.Gray;
             else if (_Tipo == clsInfoComprasVentas.Tipos.Consignacion) tbcInformacion.Appearance.BackColor2 = Color.Thistle;
 
             BLLCheques.clsUsuarios brsUsuario = new BLLCheques.clsUsuarios();
@@ -53,14 +53,14 @@ namespace Cheques
                 // Each switch entry appears only when the user holds that permission and the form
                 // is not already of that type, so the current type is never offered as a switch.
                 barProforma.Visibility = brsUsuario.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuFacturacionPreVenta") && _Tipo != clsInfoComprasVentas.Tipos.Proforma ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
-                barVentas.Visibility = brsUsuario.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuFacturacionVentas") && _Tipo != clsInfoComprasVentas.Tipos.Venta ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
-                barVentasMayoristas.Visibility = brsUsuario.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuFacturacionMayorista") && _Tipo != clsInfoComprasVentas.Tipos.VentaMayoreo ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
-                barPedidos.Visibility = brsUsuario.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuFacturacionPedidos") && _Tipo != clsInfoComprasVentas.Tipos.VentaPedido ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
+                barVentas.Visibility = brsUsuario.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuFacturacionVentas") && _Tipo != clsInfoComprasVentas.Tipos.Ventas ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
+                barVentasMayoristas.Visibility = brsUsuario.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuFacturacionMayorista") && _Tipo != clsInfoComprasVentas.Tipos.VentasMayoristas ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
+                barPedidos.Visibility = brsUsuario.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuFacturacionPedidos") && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
                 barTomaInventario.Visibility = brsUsuario.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuTomaInventario") && _Tipo != clsInfoComprasVentas.Tipos.TomaInventario ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
                 barSalidaMercaderia.Visibility = brsUsuario.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuSalidaMercaderia") && _Tipo != clsInfoComprasVentas.Tipos.SalidaMercaderia ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
             }
-            barOrdenCompra.Visibility = _Tipo == clsInfoComprasVentas.Tipos.OrdenCompra ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
-            barPromocion.Visibility = _Tipo == clsInfoComprasVentas.Tipos.Venta ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
+            barOrdenCompra.Visibility = _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
+            barPromocion.Visibility = _Tipo == clsInfoComprasVentas.Tipos.Ventas ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
             CargarCombos();
             if (_EsExportacion) CargarCombosExportacion();
@@ -72,17 +72,17 @@ namespace Cheques
 
             // The reference and the search button for a source document appear only on returns and
             // credit notes, but per-register numbering hides the reference field again.
-            txtReferencia.Visible = lblReferencia.Visible = btnBuscarCXCyCXCP.Visible = _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoProveedor || _Tipo == clsInfoComprasVentas.Tipos.DevolucionNC || _Tipo == clsInfoComprasVentas.Tipos.Devolucion || _Tipo == clsInfoComprasVentas.Tipos.NotaCredito;
+            txtReferencia.Visible = lblReferencia.Visible = btnBuscarCXCyCXCP.Visible = _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC;
             if (clsDatosGlobales.GConf.ConsecutivoXCaja) txtReferencia.Visible = false;
 
             lblNuevoProveedor.Visible = true;
             if (!_EsTipoVentas || !clsDatosGlobales.GConf.AgregarClienteVentas) lblNuevoProveedor.Visible = false;
-            lblFechaIngreso.Visible = dtpFechaIngreso.Visible = _Tipo == clsInfoComprasVentas.Tipos.Compra || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra;
+            lblFechaIngreso.Visible = dtpFechaIngreso.Visible = _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP;
 
             txtPorDescuentoTotal.Visible = !_EsTipoVentas ? clsDatosGlobales.GConf.DescuentoTotalCompras : clsDatosGlobales.GConf.DescuentoTotalVentas;
             if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia) txtPorDescuentoTotal.Visible = false;
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.Venta)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 dtpFechaVencimiento.Enabled = clsDatosGlobales.GConf.VencimientoVentas;
                 txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoVentas;
@@ -90,31 +90,31 @@ namespace Cheques
                 // same holds for the order types further down.
                 if (_EsExportacion) txtNumFactura.Enabled = _EsExportacion;
             }
-            else if (_Tipo == clsInfoComprasVentas.Tipos.VentaMayoreo)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
             {
                 dtpFechaVencimiento.Enabled = clsDatosGlobales.GConf.VencimientoVentas;
                 txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoVentasMayor;
             }
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Compra || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
             {
                 dtpFechaVencimiento.Enabled = clsDatosGlobales.GConf.VencimientoCompras;
                 txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoCompras;
                 lblNumOrden.Visible = false;
                 txtNumOrden.Visible = false;
             }
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == clsInfoComprasVentas.Tipos.VentaPedido || _Tipo == clsInfoComprasVentas.Tipos.TomaInventario || _Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia || _Tipo == clsInfoComprasVentas.Tipos.OrdenCompra || _Tipo == clsInfoComprasVentas.Tipos.OCNotaCredito)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.TomaInventario || _Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
             {
                 // Order, proforma and stock documents hide the invoice type, due date and order
                 // number. Their number starts locked, and only the order types and the stock count
                 // unlock it again, by the sales-order numbering flag.
                 cboTipoFactura.Visible = lblTipoFactura.Visible = lblFechaVencimiento.Visible = dtpFechaVencimiento.Visible = lblNumOrden.Visible = txtNumOrden.Visible = txtNumFactura.Enabled = false;
-                if (_Tipo == clsInfoComprasVentas.Tipos.VentaPedido || _Tipo == clsInfoComprasVentas.Tipos.TomaInventario || _Tipo == clsInfoComprasVentas.Tipos.OrdenCompra || _Tipo == clsInfoComprasVentas.Tipos.OCNotaCredito)
+                if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.TomaInventario || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
                 {
                     txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoPedidoVentas;
                     if (_EsExportacion) txtNumFactura.Enabled = _EsExportacion;
                 }
             }
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Devolucion || _Tipo == clsInfoComprasVentas.Tipos.NotaCredito || _Tipo == clsInfoComprasVentas.Tipos.DevolucionNC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoProveedor)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
             {
                 lblTipoFactura.Visible = cboTipoFactura.Visible = lblNumOrden.Visible = txtNumOrden.Visible = false;
                 txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoNotas;
@@ -123,7 +123,7 @@ namespace Cheques
             lblCuenta.Visible = txtCuenta.Visible = btnBuscarCuenta.Visible = clsDatosGlobales.GConf.CuentaContaFacturas;
             // Order, proforma and stock count documents never show the accounting account, even
             // when it is enabled in the settings.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.VentaPedido || _Tipo == clsInfoComprasVentas.Tipos.TomaInventario || _Tipo == clsInfoComprasVentas.Tipos.OrdenCompra || _Tipo == clsInfoComprasVentas.Tipos.OCNotaCredito) btnBuscarCuenta.Visible = lblCuenta.Visible = txtCuenta.Visible = false;
+            if (_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.TomaInventario || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP) btnBuscarCuenta.Visible = lblCuenta.Visible = txtCuenta.Visible = false;
 
             lblCentroCosto.Visible = cboCentroCosto.Visible = clsDatosGlobales.GConf.CentrosCosto;
 
@@ -131,7 +131,7 @@ namespace Cheques
             // supplier credit notes, purchase returns and debit notes, 1 for everything else.
             if (_SolnoBex)
             {
-                if (_Tipo == clsInfoComprasVentas.Tipos.VentaMayoreo || _Tipo == clsInfoComprasVentas.Tipos.DevolucionNC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoProveedor || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.NotaDebito) cboCentroCosto.Value = "2";
+                if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) cboCentroCosto.Value = "2";
                 else cboCentroCosto.Value = "1";
                 cboCentroCosto.Enabled = false;
             }
@@ -139,25 +139,25 @@ namespace Cheques
             // invoice type value below, so either one can be overwritten by its counterpart.
             FacturacionGeneral();
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.VentaMayoreo) barImprimir.Visibility = brsUsuario.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncImpresionMayorista") ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Venta) barAgregar.Visibility = brsUsuario.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncVentasSoloImprimir") ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
+            if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas) barImprimir.Visibility = brsUsuario.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncImpresionMayorista") ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
+            else if (_Tipo == clsInfoComprasVentas.Tipos.Ventas) barAgregar.Visibility = brsUsuario.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncVentasSoloImprimir") ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
             // These texts must match the Codigo values loaded into cboTipoFactura by CargarCombos;
             // any other type falls back to credit or cash according to the settings.
             if (_Tipo == clsInfoComprasVentas.Tipos.Proforma) cboTipoFactura.Value = "Proforma";
-            else if (_Tipo == clsInfoComprasVentas.Tipos.VentaPedido) cboTipoFactura.Value = "Pedido Venta";
-            else if (_Tipo == clsInfoComprasVentas.Tipos.OrdenCompra) cboTipoFactura.Value = "Pedido Compra";
-            else if (_Tipo == clsInfoComprasVentas.Tipos.OCNotaCredito) cboTipoFactura.Value = "Pedido NotaCredito";
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas) cboTipoFactura.Value = "Pedido Venta";
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras) cboTipoFactura.Value = "Pedido Compra";
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP) cboTipoFactura.Value = "Pedido NotaCredito";
             else if (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario) cboTipoFactura.Value = "Toma Inventario";
             else if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia) cboTipoFactura.Value = "Salida Mercaderia";
             else if (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia) cboTipoFactura.Value = "Ingreso Mercaderia";
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Devolucion || _Tipo == clsInfoComprasVentas.Tipos.NotaCredito || _Tipo == clsInfoComprasVentas.Tipos.DevolucionNC) cboTipoFactura.Value = "Crédito";
+            else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) cboTipoFactura.Value = "Crédito";
             else
             {
                 if (clsDatosGlobales.GConf.FacturacionSoloCredito) cboTipoFactura.Value = "Crédito";
                 else cboTipoFactura.Value = "Contado";
             }
-            barPrescripcion.Visibility = (_Tipo == clsInfoComprasVentas.Tipos.Venta || _Tipo == clsInfoComprasVentas.Tipos.VentaMayoreo) ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
+            barPrescripcion.Visibility = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas) ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
             // The number is cleared first, so a type without automatic numbering starts with an
             // empty field instead of the number from the previous type.
@@ -166,18 +166,18 @@ namespace Cheques
             // goods receipts share the issue flag, proformas share the sales flag, and purchase
             // orders share the sales-order flag. With numbering per cash register the register
             // number is passed, otherwise 0.
-            if ((_Tipo == clsInfoComprasVentas.Tipos.Compra && clsDatosGlobales.GConf.ConsecutivoCompras) ||
-                (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra && clsDatosGlobales.GConf.ConsecutivoCompras) ||
-                (_Tipo == clsInfoComprasVentas.Tipos.Venta && clsDatosGlobales.GConf.ConsecutivoVentas) ||
-                (_Tipo == clsInfoComprasVentas.Tipos.VentaMayoreo && clsDatosGlobales.GConf.ConsecutivoVentasMayor) ||
-                (_Tipo == clsInfoComprasVentas.Tipos.NotaCredito && clsDatosGlobales.GConf.ConsecutivoNotas) ||
-                (_Tipo == clsInfoComprasVentas.Tipos.DevolucionNC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
-                (_Tipo == clsInfoComprasVentas.Tipos.Devolucion && clsDatosGlobales.GConf.ConsecutivoNotas) ||
-                (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoProveedor && clsDatosGlobales.GConf.ConsecutivoNotas) ||
-                (_Tipo == clsInfoComprasVentas.Tipos.VentaPedido && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
+            if ((_Tipo == clsInfoComprasVentas.Tipos.Compras && clsDatosGlobales.GConf.ConsecutivoCompras) ||
+                (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoCompras) ||
+                (_Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.ConsecutivoVentas) ||
+                (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas && clsDatosGlobales.GConf.ConsecutivoVentasMayor) ||
+                (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
+                (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
+                (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
+                (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoNotas) ||
+                (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
                 (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad) ||
                 (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad) ||
-                (_Tipo == clsInfoComprasVentas.Tipos.Proforma && clsDatosGlobales.GConf.ConsecutivoVentas) || (_Tipo == clsInfoComprasVentas.Tipos.OrdenCompra && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) || (_Tipo == clsInfoComprasVentas.Tipos.OCNotaCredito && clsDatosGlobales.GConf.ConsecutivoPedidoVentas))
+                (_Tipo == clsInfoComprasVentas.Tipos.Proforma && clsDatosGlobales.GConf.ConsecutivoVentas) || (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) || (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoPedidoVentas))
                 txtNumFactura.Text = new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, _Tipo, clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0);
 
             // Lot handling stays on only when the document does not generate lots, or when it is a
@@ -212,7 +212,7 @@ namespace Cheques
             // Proformas and the order types each have their own status list; all other types share
             // the list for purchases and sales.
             if (_Tipo == clsInfoComprasVentas.Tipos.Proforma) cboEstado.DataSource = brsCompraVenta.CargarEstadosProforma();
-            else if (_Tipo == clsInfoComprasVentas.Tipos.VentaPedido || _Tipo == clsInfoComprasVentas.Tipos.OrdenCompra || _Tipo == clsInfoComprasVentas.Tipos.OCNotaCredito) cboEstado.DataSource = brsCompraVenta.CargarEstadosPedidoVenta();
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP) cboEstado.DataSource = brsCompraVenta.CargarEstadosPedidoVenta();
             else cboEstado.DataSource = brsCompraVenta.CargarEstadosComprasVentas();
             cboEstado.ValueMember = "Codigo";
             cboEstado.DisplayMember = "Descripcion";
@@ -234,7 +234,7 @@ namespace Cheques
             // Purchase returns, supplier credit notes, debit notes and wholesale sales list only
             // the Inmueble cost centres, which matches the cost centre 2 group used in
             // CambioDeTipoFactura.
-            if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.DevolucionNC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoProveedor || _Tipo == clsInfoComprasVentas.Tipos.NotaDebito || _Tipo == clsInfoComprasVentas.Tipos.VentaMayoreo)
+            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                 clsCargarCombos.CargarCentrosCosto(cboCentroCosto, clsInfoCentrosCosto.Tipos.Inmueble);
             else clsCargarCombos.CargarCentrosCosto(cboCentroCosto, clsInfoCentrosCosto.Tipos.None);
 
@@ -252,10 +252,10 @@ namespace Cheques
             //CALCULA Y ACTUALIZA LOS MONTOS SEGUN EL TIPO DE LOS CODIGOS SELECCIONADOS
             if (_TipoEnBusqueda == _Tipo) return;
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.Venta || _Tipo == clsInfoComprasVentas.Tipos.VentaMayoreo)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
             {
                 if (_TipoEnBusqueda == clsInfoComprasVentas.Tipos.Proforma) return;
-                else if (_TipoEnBusqueda == clsInfoComprasVentas.Tipos.VentaPedido)
+                else if (_TipoEnBusqueda == clsInfoComprasVentas.Tipos.PedidosVentas)
                 {
                     // Coming from a sales order into a sale or wholesale sale, prices and taxes
                     // are recalculated but discounts are kept when _MantenerDescuentos is set;
@@ -275,7 +275,7 @@ namespace Cheques
         {
             // Only sale-side documents and stock issues are recalculated; purchases, purchase
             // returns, order documents and stock counts keep the amounts already on their lines.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Venta || _Tipo == clsInfoComprasVentas.Tipos.VentaMayoreo || _Tipo == clsInfoComprasVentas.Tipos.VentaPedido || _Tipo == clsInfoComprasVentas.Tipos.NotaCredito || _Tipo == clsInfoComprasVentas.Tipos.DevolucionNC || _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia)
             {
                 InfoCheques.clsInfoArticulos vArticulo = null;
                 foreach (UltraGridRow vFila in dgDatos.Rows)

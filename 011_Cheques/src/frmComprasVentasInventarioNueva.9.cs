@@ -119,10 +119,10 @@ namespace Cheques
         /// </summary>
         private void FacturacionGeneral()
         {
-            if (_Tipo == clsInfoComprasVentas.Tipos.Venta ||
-                _Tipo == clsInfoComprasVentas.Tipos.Compra || 
-                _Tipo == clsInfoComprasVentas.Tipos.OrdenCompra ||
-                _Tipo == clsInfoComprasVentas.Tipos.OrdenVenta ||
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas ||
+                _Tipo == clsInfoComprasVentas.Tipos.Compras || 
+                _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras ||
+                _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ||
                 _Tipo == clsInfoComprasVentas.Tipos.Proforma)
             {
                 // The flag is inverted on purpose. When general invoicing is on, the invoice type

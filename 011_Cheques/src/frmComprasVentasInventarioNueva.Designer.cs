@@ -20,7 +20,7 @@ namespace Cheques
         }
         private void AgregarNuevoAListaGrid(Infragistics.Win.UltraWinGrid.UltraGridCell pCelda)
         {
-            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra
+            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras
                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.RequisicionProduccion)
                 && !Cheques.clsDatosGlobales.GConf.BloqueoIngresoArticulos)
             {
@@ -236,13 +236,13 @@ namespace Cheques
             this.Text = "Registro de " + _Tipo.ToString();
 
             _EsTipoVentas = (
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Venta
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizacion
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Pedido
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas
                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Garantia
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidasInv
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebito
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC
                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Apartado) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma;
 
             vTipoProveedor = _EsTipoVentas ? InfoCheques.clsInfoProveedores.TipoProveedor.Cliente : InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor;
@@ -281,7 +281,7 @@ namespace Cheques
             _CustomMovilidadGrid = true;
             _ReacomodoColumnasAuto = false;
 
-            _VentasEncabezado = ((clsDatosGlobales.GConf.VentasEnEncabezado) && !(_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra)) || clsParamsEquipo.ObtenerValorUsuario("FacturaEncabezado", "N") == "S" && !(_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra);
+            _VentasEncabezado = ((clsDatosGlobales.GConf.VentasEnEncabezado) && !(_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras)) || clsParamsEquipo.ObtenerValorUsuario("FacturaEncabezado", "N") == "S" && !(_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras);
 
             InfoCheques.clsInfoEmpresa pEmpresa = new InfoCheques.clsInfoEmpresa();
 
@@ -301,34 +301,34 @@ namespace Cheques
             }
             for (int i = 0; i < Cheques.clsDatosGlobales.GConf.CantidadDecimales; i++) _CantidadDecimales += "n";
             dtpFecha.DateTime = clsUtilidades.FechaServidor().Date;
-            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compra && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.EntradasInv)
+            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compras && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia)
                 dtpFecha.Enabled = clsDatosGlobales.GConf.ModificaFechaVentas;
             lblEstado.Visible = cboEstado.Visible = false;
             dtpFechaVencimiento.DateTime = System.DateTime.Today;
             dtpFechaIngreso.DateTime = System.DateTime.Today;
             cboTipoFactura.Enabled = !clsDatosGlobales.GConf.FacturacionSoloCredito;
             txtProveedor.Enabled = clsDatosGlobales.GConf.CodClienteDefecto != -1;
-            barCambiarTipo.Visibility = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Venta || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Cotizacion) ?
+            barCambiarTipo.Visibility = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma) ?
                 DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
-            barValidaDevolucion.Visibility = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebito) ?
+            barValidaDevolucion.Visibility = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC) ?
                 DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
-            lblTipoSalida.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidasInv
+            lblTipoSalida.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia
                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.RequisicionProduccion
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras
                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TrasladoInv;
 
-            cboTipoSalida.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidasInv && !clsDatosGlobales.GConf.DigitarDetalleSalidaMerc;
+            cboTipoSalida.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia && !clsDatosGlobales.GConf.DigitarDetalleSalidaMerc;
 
-            txtDetalle.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidasInv && clsDatosGlobales.GConf.DigitarDetalleSalidaMerc || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.RequisicionProduccion 
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra
+            txtDetalle.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia && clsDatosGlobales.GConf.DigitarDetalleSalidaMerc || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.RequisicionProduccion 
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras
                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TrasladoInv);
 
             pnlLineasDatos.Visible = txtNombreArticulo.Visible = lblCantidad.Visible = _VentasEncabezado;
             if (!_VentasEncabezado) pnlEncabezadoFactura.Size = new System.Drawing.Size(pnlEncabezadoFactura.Width, pnlEncabezadoFactura.Height - 50);
             pnlLineasCompra.Visible = false;
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.EntradasInv)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia)
             {
                 pnlLineasDatos.Visible = false;
                 pnlLineasCompra.Visible = true;
@@ -340,7 +340,7 @@ namespace Cheques
             CambioDeTipoFactura();
             Nuevo();
 
-            if (!(_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra))
+            if (!(_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras))
             {
                 lblRedondeo.Visible = txtRedondeo.Visible = false;
             }
@@ -353,15 +353,15 @@ namespace Cheques
 
             txtCodCliente.Enabled = _UrlWCFPunto == "";
 
-            barDevoluciones.Visibility = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebito) ?
+            barDevoluciones.Visibility = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC) ?
                 DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
-            barVerificarExistencias.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenCompra ?
+            barVerificarExistencias.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras ?
                 DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
-            tbcInformacion.Tabs["Detalles"].Visible = clsDatosGlobales.GConf.DetallesFacturasVentas && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Venta;
+            tbcInformacion.Tabs["Detalles"].Visible = clsDatosGlobales.GConf.DetallesFacturasVentas && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas;
 
-            if(_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SalidasInv)
+            if(_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia)
             {
                 txtNumOT.Visible = false;
                 lblNumOT.Visible = false;

@@ -38,7 +38,7 @@ namespace Cheques
                     frmBuscar.ShowDialog();
                     dRowSeleccionada = frmBuscar.FilaSeleccionada;
                 }
-                else if (this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVenta)
+                else if (this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
                 {
                     frmBusquedaBlanco frmBuscar = new frmBusquedaBlanco(frmBusquedaBlanco.TiposBusqueda.PedidosProformasActivos);
                     frmBuscar.ActiveCellIndex = 2;
@@ -80,8 +80,8 @@ namespace Cheques
                     frmBuscar.ShowDialog();
                     dRowSeleccionada = frmBuscar.FilaSeleccionada;
                 }
-                else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCredito || _Tipo == clsInfoComprasVentas.Tipos.Devolucion ||
-                    _Tipo == clsInfoComprasVentas.Tipos.DevolucionSimplificada || _Tipo == clsInfoComprasVentas.Tipos.ConsignacionDevolucion)
+                else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                    _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.DevolucionConsignacion)
                 {
                     frmBusquedaBlanco frmBuscar = new frmBusquedaBlanco(frmBusquedaBlanco.TiposBusqueda.PedidosDevolucionActivos);
                     frmBuscar.ActiveCellIndex = 2;
@@ -118,8 +118,8 @@ namespace Cheques
 
                     // With electronic invoicing, an invoice built from a sales order or quote
                     // first lets the user complete the customer data; cancelling stops the copy.
-                    if (clsDatosGlobales.GConf.FacturacionElectronica && (_TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVenta || _TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.Proforma )
-                        && _Tipo == clsInfoComprasVentas.Tipos.Factura)
+                    if (clsDatosGlobales.GConf.FacturacionElectronica && (_TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.Proforma )
+                        && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                         if (!ModificarCliente(_InfoClienteProveedor))
                             return false;
@@ -136,7 +136,7 @@ namespace Cheques
                         this._IdProforma = this._IdPrePedido = long.Parse(dRowSeleccionada["_Codigo"].ToString());
                     }
                     else
-                        if (int.Parse(dRowSeleccionada["_Tipo"].ToString()) == (int)clsInfoComprasVentas.Tipos.PedidoVenta )
+                        if (int.Parse(dRowSeleccionada["_Tipo"].ToString()) == (int)clsInfoComprasVentas.Tipos.PedidosVentas )
                     {
                         this._IdPedido = long.Parse(dRowSeleccionada["_Codigo"].ToString());
                         // A sales order also carries the quote it came from, so both ids are set.
@@ -144,13 +144,13 @@ namespace Cheques
                         this._NuevoCons = (bool)dRowSeleccionada["_NuevoCons"];
                     }
                     else
-                            if (int.Parse(dRowSeleccionada["_Tipo"].ToString()) == (int)clsInfoComprasVentas.Tipos.PedidoCompra)
+                            if (int.Parse(dRowSeleccionada["_Tipo"].ToString()) == (int)clsInfoComprasVentas.Tipos.PedidosCompras)
                     {
                         this._IdPedidoCompra = long.Parse(dRowSeleccionada["_Codigo"].ToString());
                         this._NuevoCons = (bool)dRowSeleccionada["_NuevoCons"];
                     }
                     else
-                        if (int.Parse(dRowSeleccionada["_Tipo"].ToString()) == (int)clsInfoComprasVentas.Tipos.PedidoNotaCredito)
+                        if (int.Parse(dRowSeleccionada["_Tipo"].ToString()) == (int)clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
                     {
                         this._IdPedidoNotaCredito = long.Parse(dRowSeleccionada["_Codigo"].ToString());
                     }
@@ -160,8 +160,8 @@ namespace Cheques
                     }
 
                     //Numero de documento en la cabecera luego de realizar la busqueda
-                    if (this._Tipo == clsInfoComprasVentas.Tipos.PedidoVenta || this._Tipo == clsInfoComprasVentas.Tipos.Proforma  ||
-                        this._Tipo == clsInfoComprasVentas.Tipos.PedidoCompra || this._Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCredito ||
+                    if (this._Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || this._Tipo == clsInfoComprasVentas.Tipos.Proforma  ||
+                        this._Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || this._Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP ||
                         this._Tipo == clsInfoComprasVentas.Tipos.Prepedido)
                         this.txtNumFactura.Text = dRowSeleccionada["No Documento"].ToString();
                     else
@@ -180,7 +180,7 @@ namespace Cheques
                     // For pre-orders and purchase orders the number field shows only when the
                     // found document has the same type, that is, when an existing one is being
                     // edited.
-                    if (_Tipo == clsInfoComprasVentas.Tipos.Prepedido || _Tipo == clsInfoComprasVentas.Tipos.PedidoCompra)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.Prepedido || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras)
                         this.lblNumFactura.Visible = this.txtNumFactura.Visible = _TipoEnBusqueda == _Tipo;
 
                     // The flag is set around the text change so name-change handlers can tell a
@@ -190,7 +190,7 @@ namespace Cheques
                     _ActualizacionNombre = false;
 
                     // Muestra Label MAYORISTA
-                    if (_Tipo == clsInfoComprasVentas.Tipos.PedidoVenta )
+                    if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas )
                         this.lblEsMayorista.Visible = _EsClienteMayorista = _InfoClienteProveedor.EsMayorista;
 
                     this.cboMoneda.Value = dRowSeleccionada["_CodigoMoneda"].ToString();
@@ -203,7 +203,7 @@ namespace Cheques
                     {
                         _MantenerDescuentos = true;  // PEDIDOS - DESCUENTOS  DEL CLIENTE SE LO CONSIDERA NORMAL
                     }
-                    else if (_TipoEnBusqueda == clsInfoComprasVentas.Tipos.PedidoVenta && (_Tipo != clsInfoComprasVentas.Tipos.Proforma  && _Tipo!= clsInfoComprasVentas.Tipos.PedidoVenta))
+                    else if (_TipoEnBusqueda == clsInfoComprasVentas.Tipos.PedidosVentas && (_Tipo != clsInfoComprasVentas.Tipos.Proforma  && _Tipo!= clsInfoComprasVentas.Tipos.PedidosVentas))
                     {
                         if (clsDatosGlobales.GConf.RecalcularDescuentosClientes)
                         {
@@ -227,9 +227,9 @@ namespace Cheques
                         this.txtEmpleado.Text = dRowSeleccionada["_NombreEmpleado"].ToString();
                     }
                     else if ((clsDatosGlobales.GConf.MantenerVendedorCliente && _TipoEnBusqueda == clsInfoComprasVentas.Tipos.Proforma && 
-                        _Tipo == clsInfoComprasVentas.Tipos.PedidoVenta ) ||
+                        _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ) ||
                         (clsDatosGlobales.GConf.MantenerVendedorCliente && (_TipoEnBusqueda == clsInfoComprasVentas.Tipos.Proforma  || 
-                        _TipoEnBusqueda == clsInfoComprasVentas.Tipos.PedidoVenta )))  //Si mantiene el Vendedor del Cliente & viene de un Pedido
+                        _TipoEnBusqueda == clsInfoComprasVentas.Tipos.PedidosVentas )))  //Si mantiene el Vendedor del Cliente & viene de un Pedido
                     {
                         //Cargar vendedor
                         if (_InfoClienteProveedor != null)
@@ -251,7 +251,7 @@ namespace Cheques
 
                     // A non-empty note turns the tab red so the user sees it. Invoices and
                     // receipts copy the note only when MostrarDetalleDocumEnFact is on.
-                    if (dRowSeleccionada["_Detalle"] != DBNull.Value && (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Factura && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Tiquete))
+                    if (dRowSeleccionada["_Detalle"] != DBNull.Value && (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas))
                     {
                         this.txtDetalle.Text = dRowSeleccionada["_Detalle"].ToString();
                         this.txtDetallesFact.Text = dRowSeleccionada["_Detalle"].ToString();
@@ -260,7 +260,7 @@ namespace Cheques
                     }
                     else
                     {
-                        if (dRowSeleccionada["_Detalle"] != DBNull.Value && _Tipo == clsInfoComprasVentas.Tipos.Factura && clsDatosGlobales.GConf.MostrarDetalleDocumEnFact) 
+                        if (dRowSeleccionada["_Detalle"] != DBNull.Value && _Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.MostrarDetalleDocumEnFact) 
                         {
                             this.txtDetalle.Text = dRowSeleccionada["_Detalle"].ToString(); 
                             this.txtDetallesFact.Text = dRowSeleccionada["_Detalle"].ToString();
@@ -271,21 +271,21 @@ namespace Cheques
 
                     // The payment-type value follows the document type being created. Purchases,
                     // returns and consignment returns are always set to credit.
-                    if (_Tipo == clsInfoComprasVentas.Tipos.PedidoVenta ) this.cboTipoFactura.Value = "Pedido Venta";
-                    else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoCompra) this.cboTipoFactura.Value = "Pedido Compra";
-                    else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCredito) this.cboTipoFactura.Value = "Pedido NotaCredito";
+                    if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ) this.cboTipoFactura.Value = "Pedido Venta";
+                    else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras) this.cboTipoFactura.Value = "Pedido Compra";
+                    else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP) this.cboTipoFactura.Value = "Pedido NotaCredito";
                     else if (_Tipo == clsInfoComprasVentas.Tipos.Proforma) this.cboTipoFactura.Value = "Proforma";
                     else if (_Tipo == clsInfoComprasVentas.Tipos.MofificacionMaterial) this.cboTipoFactura.Value = "Salida Mercaderia";
-                    else if (_Tipo == clsInfoComprasVentas.Tipos.DevMofificacionMaterial) this.cboTipoFactura.Value = "Ingreso Mercaderia";
+                    else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) this.cboTipoFactura.Value = "Ingreso Mercaderia";
                     else if (_Tipo == clsInfoComprasVentas.Tipos.Prepedido) this.cboTipoFactura.Value = "Prepedido";
                     else if (_Tipo == clsInfoComprasVentas.Tipos.Consignacion) this.cboTipoFactura.Value = "Consignado";
                     else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario) this.cboTipoFactura.Value = "Toma Inventario";
                    
-                    else if (_Tipo == clsInfoComprasVentas.Tipos.Compra  || this._Tipo == clsInfoComprasVentas.Tipos.Devolucion ||
-                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.GastoActivosFijos || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionSimplificada)
+                    else if (_Tipo == clsInfoComprasVentas.Tipos.Compras  || this._Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasActivos || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                         this.cboTipoFactura.Value = "Crédito";
 
-                    else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionDevolucionSimplificada || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionDevolucion)
+                    else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion)
                         this.cboTipoFactura.Value = "Crédito";
 
                     else if (_ConfiguracionMaquinaOPOS)
@@ -330,7 +330,7 @@ namespace Cheques
 
                     // For sales orders and material-return documents the active grid row is kept
                     // while loading, for the promotional-line calculation.
-                    this.MantenerRowActivo = _Tipo == clsInfoComprasVentas.Tipos.PedidoVenta  || _Tipo == clsInfoComprasVentas.Tipos.DevMofificacionMaterial ; // Mantener dgDatos.ActiveRow para Cálculo Lineas Promocionales
+                    this.MantenerRowActivo = _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas  || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ; // Mantener dgDatos.ActiveRow para Cálculo Lineas Promocionales
                     this.CargarGrid();
 
 
@@ -338,9 +338,9 @@ namespace Cheques
                     if (seBuscoPedido) this.Reenumerar();
 
                     // Reserva al Facturar
-                    if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Factura || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Tiquete || 
-                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Devolucion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionSimplificada ||
-                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionDevolucion)
+                    if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || 
+                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion)
                     {
                         // The reserve column and the mark-all box are shown only when invoicing of
                         // reservations is enabled.
@@ -357,7 +357,7 @@ namespace Cheques
                         // A new sales order built from another kind of document starts at low
                         // priority; otherwise the source priority is copied. An empty value also
                         // falls back to low.
-                        this.cboPrioridad.Value = _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidoVenta || _TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVenta ? infoC2.Prioridad : new clsPrioridades().PrioridadBaja(GIdEmpresa);
+                        this.cboPrioridad.Value = _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas ? infoC2.Prioridad : new clsPrioridades().PrioridadBaja(GIdEmpresa);
                         if (clsUtilidades.ControlVacio(this.cboPrioridad))
                         {
                             cboPrioridad.Value = new clsPrioridades().PrioridadBaja(GIdEmpresa);
@@ -448,14 +448,14 @@ namespace Cheques
 
                 // Tipo de Factura
                 if (_Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.MofificacionMaterial  && 
-                _Tipo != clsInfoComprasVentas.Tipos.PedidoVenta  && _Tipo != clsInfoComprasVentas.Tipos.DevMofificacionMaterial  &&
-                _Tipo != clsInfoComprasVentas.Tipos.NotaCredito  && _Tipo != clsInfoComprasVentas.Tipos.Devolucion  && 
-                _Tipo != clsInfoComprasVentas.Tipos.PedidoCompra  && _Tipo != clsInfoComprasVentas.Tipos.PedidoNotaCredito  &&
-                    _Tipo != clsInfoComprasVentas.Tipos.Compra  && 
+                _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas  && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC  &&
+                _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC  && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC  && 
+                _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras  && _Tipo != clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP  &&
+                    _Tipo != clsInfoComprasVentas.Tipos.Compras  && 
                     _Tipo != clsInfoComprasVentas.Tipos.TomaInventario  &&  _Tipo != clsInfoComprasVentas.Tipos.Consignacion  &&
-                    _Tipo != clsInfoComprasVentas.Tipos.ConsignacionDevolucion  && _Tipo != clsInfoComprasVentas.Tipos.GastoActivosFijos 
-                    && _Tipo != clsInfoComprasVentas.Tipos.Prepedido  && _Tipo != clsInfoComprasVentas.Tipos.DevolucionSimplificada   && 
-                    _Tipo != clsInfoComprasVentas.Tipos.ConsignacionDevolucionSimplificada )
+                    _Tipo != clsInfoComprasVentas.Tipos.DevolucionConsignacion  && _Tipo != clsInfoComprasVentas.Tipos.ComprasActivos 
+                    && _Tipo != clsInfoComprasVentas.Tipos.Prepedido  && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC   && 
+                    _Tipo != clsInfoComprasVentas.Tipos.DevolucionConsignacion )
                 {
                     
                     // A 100 percent discount forces cash, whatever the party's payment type.
@@ -522,7 +522,7 @@ namespace Cheques
                 }
 
                 // CREDITO CLIENTE
-                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Factura || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Tiquete)
+                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                 {
                     // A customer in arrears or with blocked credit only gets a notice here.
                     // Whether the document is still allowed is decided somewhere else.
@@ -532,7 +532,7 @@ namespace Cheques
                     }
                 }
                 // CREDITO CLIENTE
-                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Factura || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Tiquete)
+                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                 {
                     if (_InfoClienteProveedor.BloqueoCredito && VerificaCredito )
                     {
@@ -576,7 +576,7 @@ namespace Cheques
                 }
                 
                 if (_Tipo != clsInfoComprasVentas.Tipos.MofificacionMaterial && 
-                    _Tipo != clsInfoComprasVentas.Tipos.DevMofificacionMaterial  && 
+                    _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC  && 
                     _InfoClienteProveedor.IdTipoPrecio != -1)
                 {
                     CambiarTipoPrecio(); 
@@ -594,15 +594,15 @@ namespace Cheques
                 }
 
                 this.btnAdicionales.Visible = new clsTiposAdicionales().ExistenTiposAdicionales(GIdEmpresa, _InfoClienteProveedor.IdProveedor) &&
-                    _Tipo == clsInfoComprasVentas.Tipos.Factura;
+                    _Tipo == clsInfoComprasVentas.Tipos.Ventas;
 
-                this.btnOtrosCargos.Visible = _Tipo == clsInfoComprasVentas.Tipos.Factura && clsDatosGlobales.GConf.FacturacionElectronica && !_EsExportacion && 
+                this.btnOtrosCargos.Visible = _Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.FacturacionElectronica && !_EsExportacion && 
                     !_EsCompraSimplificada && _InfoClienteProveedor.Tipo == clsInfoProveedores.TipoProveedor.Cliente;
 
                 // Extra charges collected for the previous party are discarded.
                 _LstComprasVentasAdicionales = new System.Collections.Generic.List<clsInfoComprasVentasAdicionales>();
 
-                if (_Tipo == clsInfoComprasVentas.Tipos.PedidoVenta && _InfoClienteProveedor.TProveedor == clsInfoProveedores.Tipos.Contado)
+                if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && _InfoClienteProveedor.TProveedor == clsInfoProveedores.Tipos.Contado)
                 {
                     this.ckContado.Checked = true;
                     this.ckContado.BackColor = Color.Coral;

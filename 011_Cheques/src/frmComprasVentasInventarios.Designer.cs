@@ -28,7 +28,7 @@ namespace Cheques
             btnBuscarProveedor.Enabled = true;
             txtPorDescuentoTotal.Enabled = true;
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.NotasCredito)
+            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 txtCodCliente.Enabled = txtProveedor.Enabled = true;
 
             MantenerRowActivo = false;
@@ -125,7 +125,7 @@ namespace Cheques
 
                 if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                     cboEstado.Value = 2; //Bloqueada
-                else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidoCompras || _Tipo == clsInfoComprasVentas.Tipos.PedidosNotaCredito)
+                else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
                     cboEstado.Value = 4; //Aprobada
                 else if (_Tipo == clsInfoComprasVentas.Tipos.Prepedido)
                     cboEstado.Value = 10; //PrePedido
@@ -141,25 +141,25 @@ namespace Cheques
                 txtEmpleado.Text = string.Empty;
 
                 if ((_Tipo == clsInfoComprasVentas.Tipos.Compras && clsDatosGlobales.GConf.ConsecutivoCompras) ||
-                     (_Tipo == clsInfoComprasVentas.Tipos.Otros_Ingresos && clsDatosGlobales.GConf.ConsecutivoCompras) ||
-                     (_Tipo == clsInfoComprasVentas.Tipos.Devolucion && clsDatosGlobales.GConf.ConsecutivoCompras) ||
+                     (_Tipo == clsInfoComprasVentas.Tipos.Ingresos && clsDatosGlobales.GConf.ConsecutivoCompras) ||
+                     (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoCompras) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.ConsecutivoVentas) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas && clsDatosGlobales.GConf.ConsecutivoVentasMayor) ||
-                     (_Tipo == clsInfoComprasVentas.Tipos.NotasCredito && clsDatosGlobales.GConf.ConsecutivoNotas) ||
-                     (_Tipo == clsInfoComprasVentas.Tipos.NotaDevolucion && clsDatosGlobales.GConf.ConsecutivoNotas) ||
-                     (_Tipo == clsInfoComprasVentas.Tipos.NotaDebito && clsDatosGlobales.GConf.ConsecutivoNotasCXP) ||
-                     (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoDevolucion && clsDatosGlobales.GConf.ConsecutivoNotasCXP) ||
-                     (_Tipo == clsInfoComprasVentas.Tipos.NotaDebito_Devolucion && clsDatosGlobales.GConf.ConsecutivoNotasCXP) ||
+                     (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
+                     (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
+                     (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC && clsDatosGlobales.GConf.ConsecutivoNotasCXP) ||
+                     (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotasCXP) ||
+                     (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotasCXP) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.Prepedido) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad) ||
-                     (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercadería && clsDatosGlobales.GConf.ConsecutivoSalidaMercad) ||
-                     (_Tipo == clsInfoComprasVentas.Tipos.PedidoCompras && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
-                     (_Tipo == clsInfoComprasVentas.Tipos.PedidosNotaCredito && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
+                     (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad) ||
+                     (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
+                     (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.Proforma) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.Consignacion && clsDatosGlobales.GConf.ConsecutivoConsignaciones) ||
-                     (_Tipo == clsInfoComprasVentas.Tipos.ConsignacionPedidos && clsDatosGlobales.GConf.ConsecutivoConsignaciones))
+                     (_Tipo == clsInfoComprasVentas.Tipos.Consignacion && clsDatosGlobales.GConf.ConsecutivoConsignaciones))
                 {
                     txtNumFactura.Text = new clsComprasVentas().ConsecutivoFactura(GIdEmpresa, _Tipo == clsInfoComprasVentas.Tipos.Prepedido && !clsDatosGlobales.GConf.ConsecutivoPrepedidos ? clsInfoComprasVentas.Tipos.PedidosVentas : _Tipo, clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0);
                 }
@@ -183,7 +183,7 @@ namespace Cheques
                 if (_Tipo == clsInfoComprasVentas.Tipos.Prepedido)
                     lblNumFactura.Visible = txtNumFactura.Visible   = !clsDatosGlobales.GConf.OcultarNumPrepedido;
 
-                if (_Tipo == clsInfoComprasVentas.Tipos.PedidoCompras)
+                if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras)
                     lblNumFactura.Visible = txtNumFactura.Visible   = !clsDatosGlobales.GConf.OcultarNumPedidoCompra;
 
                 if (_HabilitarExportacion)
@@ -254,10 +254,10 @@ namespace Cheques
                 _RecibosAImprimir = "";
                 _EsFacturaFenteno = false;
 
-                if (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercadería && !clsDatosGlobales.GConf.DigitarDetalleIngresoMerc)
+                if (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia && !clsDatosGlobales.GConf.DigitarDetalleIngresoMerc)
                 {
                     cboTipoIngreso.DataSource = null;
-                    clsCargarCombos.CargarTiposMoviMercaderia(cboTipoIngreso, false, clsInfoComprasVentas.Tipos.IngresoMercadería);
+                    clsCargarCombos.CargarTiposMoviMercaderia(cboTipoIngreso, false, clsInfoComprasVentas.Tipos.IngresoMercaderia);
                 }
                 BLLCheques.clsCierreCaja oCierreCaja = new BLLCheques.clsCierreCaja();
 
@@ -310,7 +310,7 @@ namespace Cheques
             _DtDetallesConsignacion = null;
             _DtDetallesDevolucion = null;
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.PedidoCompras)
+            if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras)
             {
                 this._CantPedidosSolicitados = 0;
                 this._DtPedidosCompras = new clsComprasVentas().CargarPedidosCompras(GIdEmpresa, clsDatosGlobales.GConf.CantDiasUltimosPedidos).Tables[0];
@@ -355,11 +355,11 @@ namespace Cheques
             }
             else if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                 this.cboTipoFactura.Value = "Pedido Venta";
-            else if (pTipo == clsInfoComprasVentas.Tipos.PedidoCompras)
+            else if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras)
                 this.cboTipoFactura.Value = "Pedido Compra";
 
             
-            else if (pTipo == clsInfoComprasVentas.Tipos.PedidosNotaCredito)
+            else if (pTipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
                 this.cboTipoFactura.Value = "Pedido NotaCredito"; 
  
             
@@ -367,13 +367,13 @@ namespace Cheques
                 this.cboTipoFactura.Value = "Toma Inventario";
             else if (pTipo == clsInfoComprasVentas.Tipos.SalidaMercaderia)
                 this.cboTipoFactura.Value = "Salida Mercaderia";
-            else if (pTipo == clsInfoComprasVentas.Tipos.IngresoMercadería)
+            else if (pTipo == clsInfoComprasVentas.Tipos.IngresoMercaderia)
                 this.cboTipoFactura.Value = "Ingreso Mercaderia";
-            else if (pTipo == clsInfoComprasVentas.Tipos.Consignacion || pTipo == clsInfoComprasVentas.Tipos.ConsignacionPedidos)
+            else if (pTipo == clsInfoComprasVentas.Tipos.Consignacion || pTipo == clsInfoComprasVentas.Tipos.Consignacion)
                 this.cboTipoFactura.Value = "Consignado";
             else if (pTipo == clsInfoComprasVentas.Tipos.Prepedido)
                 this.cboTipoFactura.Value = "Prepedido";
-            else if (pTipo == clsInfoComprasVentas.Tipos.Devolucion || pTipo == clsInfoComprasVentas.Tipos.NotaDebito_Devolucion)
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 this.cboTipoFactura.Value = "Crédito";
             else
             {

@@ -234,7 +234,7 @@ namespace Cheques
             // still empty, and then txtProveedor.Tag is "-1".
             if ((esAgregar) && (clsDatosGlobales.GConf.PantallaPagoVentas))
             {
-                frmPago FormPago = new frmPago((double)txtMonto.Value, "Ventas", "Contado", clsInfoComprasVentas.Tipos.VENTA, 1, long.Parse(txtProveedor.Tag.ToString()), clsDatosGlobales.GInfoEmpresa.MonedaLocal, "-1");
+                frmPago FormPago = new frmPago((double)txtMonto.Value, "Ventas", "Contado", clsInfoComprasVentas.Tipos.Ventas, 1, long.Parse(txtProveedor.Tag.ToString()), clsDatosGlobales.GInfoEmpresa.MonedaLocal, "-1");
                 FormPago.Tag = this;
                 FormPago.ShowDialog();
 

@@ -647,7 +647,7 @@ namespace Cheques
                 fila.Cells["PorCobrar"].Value = valor;
 
                 BLLCheques.clsComprasVentas bllCargosCompra = new clsComprasVentas();
-                valor = bllCargosCompra.CargarMontoCuentasCobrarPagar(idProveedor, InfoCheques.clsInfoComprasVentas.Tipos.COMPRA, GIdEmpresa);
+                valor = bllCargosCompra.CargarMontoCuentasCobrarPagar(idProveedor, InfoCheques.clsInfoComprasVentas.Tipos.Compras, GIdEmpresa);
                 if (valor != 0)
                 {
                     fila.Cells["ServicioPorCobrar"].Appearance.BackColor = Color.LightBlue;
@@ -725,7 +725,7 @@ namespace Cheques
                     else if (e.Cell.Column.Key == "Servicio")
                     {
 
-                        frmCuentasXCobrarPagar frmPantalla = new frmCuentasXCobrarPagar(null, clsInfoComprasVentas.Tipos.COMPRA, "Crédito");
+                        frmCuentasXCobrarPagar frmPantalla = new frmCuentasXCobrarPagar(null, clsInfoComprasVentas.Tipos.Compras, "Crédito");
                         frmPantalla.EsPatantallaCheques = true;
                         
                         bllProveedor = new clsProveedores();

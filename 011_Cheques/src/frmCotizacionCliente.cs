@@ -87,7 +87,7 @@ namespace Cheques
             }
 
             // Runs last so that the rate control reflects the currency and date loaded above.
-            clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, clsInfoComprasVentas.Tipos.Venta);
+            clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, clsInfoComprasVentas.Tipos.Ventas);
         }
 
         /// <summary>
@@ -1092,7 +1092,7 @@ namespace Cheques
         {
             double Total = 0;
             // Actualizar los precios segun la cotizacion
-            clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, clsInfoComprasVentas.Tipos.Venta);
+            clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, clsInfoComprasVentas.Tipos.Ventas);
 
             foreach (UltraGridRow row in dgDatos.Rows)
             {

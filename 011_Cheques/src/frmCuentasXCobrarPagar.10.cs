@@ -211,16 +211,16 @@ namespace Cheques
                 InfoCheques.clsInfoComprasVentas.Tipos TipoTemp = (InfoCheques.clsInfoComprasVentas.Tipos)int.Parse(dgDatos.Selected.Rows[0].Cells["Tipo"].Text);
                 // Any invoice type other than Factura or FacturaMayorista searches retail credit
                 // notes with an empty title.
-                clsInfoComprasVentas.Tipos BuscaTipo = clsInfoComprasVentas.Tipos.NotadeCreditoVentas;
+                clsInfoComprasVentas.Tipos BuscaTipo = clsInfoComprasVentas.Tipos.NotaCreditoCXC;
 
-                if (TipoTemp == clsInfoComprasVentas.Tipos.Factura)
+                if (TipoTemp == clsInfoComprasVentas.Tipos.Ventas)
                 {
-                    BuscaTipo = clsInfoComprasVentas.Tipos.NotadeCreditoVentas;
+                    BuscaTipo = clsInfoComprasVentas.Tipos.NotaCreditoCXC;
                     Titutlo = "Nota de Crédito";
                 }
-                else if (TipoTemp == clsInfoComprasVentas.Tipos.FacturaMayorista)
+                else if (TipoTemp == clsInfoComprasVentas.Tipos.VentasMayoristas)
                 {
-                    BuscaTipo = clsInfoComprasVentas.Tipos.NotaCreditoMayorista;
+                    BuscaTipo = clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo;
                     Titutlo = "Nota de Crédito Mayorista";
                 }
 
@@ -364,7 +364,7 @@ namespace Cheques
                         clsUtilidades.EnLetras(InfoAdelantosAbonos.MontoAbono, cboMoneda.Value.ToString()),
                         "",
                         "",
-                        clsInfoComprasVentas.Tipos.Factura,
+                        clsInfoComprasVentas.Tipos.Ventas,
                         "Pago generado automáticamente por el sistema, por motivo de adelanto.",
                         -1,
                         0,
@@ -379,7 +379,7 @@ namespace Cheques
                     DataSet ds = BLLComprasVentas.CargarCuentasCobrarPagar((long)txtProveedor.Tag,
                                 DateTime.Parse("1900/01/01"),
                                 DateTime.Parse("2200/01/01"),
-                                clsInfoComprasVentas.Tipos.Factura,
+                                clsInfoComprasVentas.Tipos.Ventas,
                                 GIdEmpresa,
                                 "Crédito",
                                 -1,
@@ -495,7 +495,7 @@ namespace Cheques
 
         private void barEnvioCorreo_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            frmEnvioCXC frm = new frmEnvioCXC(InfoCheques.clsInfoComprasVentas.Tipos.Factura, "Crédito");
+            frmEnvioCXC frm = new frmEnvioCXC(InfoCheques.clsInfoComprasVentas.Tipos.Ventas, "Crédito");
             frm.ShowDialog();
         }
 

@@ -62,7 +62,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["Consecutivo"].Width = 92;
             // Consecutivo is shown only when electronic invoicing is on and the document is an
             // invoice, a credit note or a debit note.
-            dgDatos.DisplayLayout.Bands[0].Columns["Consecutivo"].Hidden = (clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == clsInfoComprasVentas.Tipos.Factura || _Tipo == clsInfoComprasVentas.Tipos.NotaCredito || _Tipo == clsInfoComprasVentas.Tipos.NotaDebito)) ? false : true;
+            dgDatos.DisplayLayout.Bands[0].Columns["Consecutivo"].Hidden = (clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)) ? false : true;
             dgDatos.DisplayLayout.Bands[0].Columns["Consecutivo"].AllowRowFiltering = DefaultableBoolean.True;
 						
 			dgDatos.DisplayLayout.Bands[0].Columns["Fecha"].Header.Caption = "Fecha";
@@ -77,7 +77,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["Referencia2"].CellActivation = Activation.NoEdit;
             // The reference column is shown only for invoices, and only when the company enables
             // references on purchases and sales.
-            dgDatos.DisplayLayout.Bands[0].Columns["Referencia2"].Hidden = (_Tipo == clsInfoComprasVentas.Tipos.Factura && clsDatosGlobales.GConf.HabilitarReferenciaComprasVentas) ? false : true ;
+            dgDatos.DisplayLayout.Bands[0].Columns["Referencia2"].Hidden = (_Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.HabilitarReferenciaComprasVentas) ? false : true ;
             
             dgDatos.DisplayLayout.Bands[0].Columns["NumOrden"].Header.Caption = "Número Orden";
             dgDatos.DisplayLayout.Bands[0].Columns["NumOrden"].CellActivation = Activation.NoEdit;
@@ -117,7 +117,7 @@ namespace Cheques
 			// a late-interest percentage nor fixed interest. Lines 112, 132 and 141 repeat this
 			// same condition, so all four columns must be changed together or they will show and
 			// hide out of step.
-			dgDatos.DisplayLayout.Bands[0].Columns["IntMorosidad"].Hidden = _Tipo == clsInfoComprasVentas.Tipos.Compra || (clsDatosGlobales.GConf.PorcInteresXMora == 0 && !clsDatosGlobales.GConf.InteresMorosidadFija);
+			dgDatos.DisplayLayout.Bands[0].Columns["IntMorosidad"].Hidden = _Tipo == clsInfoComprasVentas.Tipos.Compras || (clsDatosGlobales.GConf.PorcInteresXMora == 0 && !clsDatosGlobales.GConf.InteresMorosidadFija);
 			dgDatos.DisplayLayout.Bands[0].Columns["IntMorosidad"].Width = 60;
 			dgDatos.DisplayLayout.Bands[0].Columns["IntMorosidad"].CellAppearance.BackColorDisabled = Color.LightSlateGray;
 
@@ -126,7 +126,7 @@ namespace Cheques
 			dgDatos.DisplayLayout.Bands[0].Columns["SaldoTotal"].CellAppearance.TextHAlign = HAlign.Center;
 			dgDatos.DisplayLayout.Bands[0].Columns["SaldoTotal"].CellAppearance.FontData.Bold = DefaultableBoolean.True;
 			dgDatos.DisplayLayout.Bands[0].Columns["SaldoTotal"].CellActivation = Activation.NoEdit;
-			dgDatos.DisplayLayout.Bands[0].Columns["SaldoTotal"].Hidden = _Tipo == clsInfoComprasVentas.Tipos.Compra || (clsDatosGlobales.GConf.PorcInteresXMora == 0 && !clsDatosGlobales.GConf.InteresMorosidadFija);
+			dgDatos.DisplayLayout.Bands[0].Columns["SaldoTotal"].Hidden = _Tipo == clsInfoComprasVentas.Tipos.Compras || (clsDatosGlobales.GConf.PorcInteresXMora == 0 && !clsDatosGlobales.GConf.InteresMorosidadFija);
 			dgDatos.DisplayLayout.Bands[0].Columns["SaldoTotal"].Width = 60;
 			dgDatos.DisplayLayout.Bands[0].Columns["SaldoTotal"].CellAppearance.BackColorDisabled = Color.LightSlateGray;
 
@@ -148,7 +148,7 @@ namespace Cheques
 			dgDatos.DisplayLayout.Bands[0].Columns["AbonoConvertido"].MaskInput = "-nnn,nnn,nnn,nnn.nn";
 			dgDatos.DisplayLayout.Bands[0].Columns["AbonoConvertido"].CellAppearance.TextHAlign = HAlign.Center;
 			dgDatos.DisplayLayout.Bands[0].Columns["AbonoConvertido"].CellActivation = Activation.NoEdit;
-			dgDatos.DisplayLayout.Bands[0].Columns["AbonoConvertido"].Hidden = _Tipo == clsInfoComprasVentas.Tipos.Compra || (clsDatosGlobales.GConf.PorcInteresXMora == 0 && !clsDatosGlobales.GConf.InteresMorosidadFija);
+			dgDatos.DisplayLayout.Bands[0].Columns["AbonoConvertido"].Hidden = _Tipo == clsInfoComprasVentas.Tipos.Compras || (clsDatosGlobales.GConf.PorcInteresXMora == 0 && !clsDatosGlobales.GConf.InteresMorosidadFija);
 			dgDatos.DisplayLayout.Bands[0].Columns["AbonoConvertido"].Width = 60;
 			dgDatos.DisplayLayout.Bands[0].Columns["AbonoConvertido"].CellAppearance.BackColorDisabled = Color.LightSlateGray;
 
@@ -157,7 +157,7 @@ namespace Cheques
 			dgDatos.DisplayLayout.Bands[0].Columns["AbonoInteres"].MaskInput = "-nnn,nnn,nnn,nnn.nn";
 			dgDatos.DisplayLayout.Bands[0].Columns["AbonoInteres"].CellAppearance.TextHAlign = HAlign.Center;
 			dgDatos.DisplayLayout.Bands[0].Columns["AbonoInteres"].CellActivation = Activation.NoEdit;
-			dgDatos.DisplayLayout.Bands[0].Columns["AbonoInteres"].Hidden = _Tipo == clsInfoComprasVentas.Tipos.Compra || (clsDatosGlobales.GConf.PorcInteresXMora == 0 && !clsDatosGlobales.GConf.InteresMorosidadFija);
+			dgDatos.DisplayLayout.Bands[0].Columns["AbonoInteres"].Hidden = _Tipo == clsInfoComprasVentas.Tipos.Compras || (clsDatosGlobales.GConf.PorcInteresXMora == 0 && !clsDatosGlobales.GConf.InteresMorosidadFija);
 			dgDatos.DisplayLayout.Bands[0].Columns["AbonoInteres"].Width = 60;
 			dgDatos.DisplayLayout.Bands[0].Columns["AbonoInteres"].CellAppearance.BackColorDisabled = Color.LightSlateGray;
 

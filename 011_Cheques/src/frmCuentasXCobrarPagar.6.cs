@@ -49,7 +49,7 @@
 
                 // These three types are the wholesale group; every other type goes to the retail
                 // receipt. VerificaMontosRecibos splits lines the same way.
-                if (tipo == clsInfoComprasVentas.Tipos.factura_mayor || tipo == clsInfoComprasVentas.Tipos.NDMayorista || tipo == clsInfoComprasVentas.Tipos.NCMayorista)
+                if (tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || tipo == clsInfoComprasVentas.Tipos.NDMayorista || tipo == clsInfoComprasVentas.Tipos.NCMayorista)
                 {
                     arlVentasMayorista.Add(dr);
                     dMontoVentasMayorista += clsUtilidades.ValorCelda(dr["AbonoTotal"].ToString());
@@ -76,7 +76,7 @@
                 //Datos Recibo Venta
                 switch (_Tipo)
                 {
-                    case clsInfoComprasVentas.Tipos.factura:
+                    case clsInfoComprasVentas.Tipos.Ventas:
                         _InfoRecibo = new clsInfoRecibos(txtNumRecibo2.Text, GIdEmpresa, long.Parse(txtProveedor.Tag.ToString()),
                                      dMontoRecibo, cboMoneda.Value.ToString(), cambio, clsInfoRecibos.Estados.Activo, dtpFecha.DateTime,
                                      clsDatosGlobales.GUsuario, ckEfectivo.Checked, txtNumCheque.Text, txtNumTransf.Value.ToString(), _Total, clsUtilidades.EnLetras(dMontoRecibo, cboMoneda.Text),
@@ -92,7 +92,7 @@
                 // out of the pending-deposits account in the credit column. The lines after it put
                 // the deposit, discount and adjustments in the debit column, except for the upward
                 // adjustment, which is a credit.
-                if (_Tipo == clsInfoComprasVentas.Tipos.factura && _InfoPantallaDeposito != null)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Ventas && _InfoPantallaDeposito != null)
                 {
 
                     List<clsInfoCajaDetalle> listaDetalle = new List<clsInfoCajaDetalle>();
@@ -160,7 +160,7 @@
                 infoReciboMayorista = new clsInfoRecibos(txtNumRecibo2.Text, GIdEmpresa, long.Parse(txtProveedor.Tag.ToString()),
                                     dMontoVentasMayorista, cboMoneda.Value.ToString(), cambio, clsInfoRecibos.Estados.Activo, dtpFecha.DateTime,
                                     clsDatosGlobales.GUsuario, ckEfectivo.Checked, txtNumCheque.Text, txtNumTransf.Value.ToString(), _Total - dMontoVentas, clsUtilidades.EnLetras(dMontoVentasMayorista, cboMoneda.Text),
-                                    txtBanco.Text, cboCentroCosto.Value.ToString(), clsInfoComprasVentas.Tipos.factura_mayor, txtDetalle.Text, -1,
+                                    txtBanco.Text, cboCentroCosto.Value.ToString(), clsInfoComprasVentas.Tipos.VentasMayoristas, txtDetalle.Text, -1,
                                     dInteresVentasMayorista, long.Parse(txtCodigoEmpleado.Tag.ToString()), 0, double.Parse(txtDescuento.Value.ToString()), txtCuentaAjuste.Tag.ToString(), ckTarjeta.Checked);
             }
 
@@ -280,7 +280,7 @@
                 return false;
             }
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.factura && clsDatosGlobales.GConf.RecibosReferencia && !clsDatosGlobales.GConf.ConsecutivoRecibos)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.RecibosReferencia && !clsDatosGlobales.GConf.ConsecutivoRecibos)
             {
                 if (clsUtilidades.ControlVacio(txtNumRecibo2))
                 {
@@ -304,7 +304,7 @@
 
                 return false;
             }
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.factura)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
             {
                 if (clsDatosGlobales.GConf.CierreCajaIndependiente)
                 {
@@ -334,7 +334,7 @@
                 }
             }
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.factura && clsDatosGlobales.GConf.HabilitaVendedoresCXC)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.HabilitaVendedoresCXC)
             {
                 if ((!EsPatantallaCheques) && clsUtilidades.ControlVacio(txtCodigoEmpleado))
                 {
@@ -368,7 +368,7 @@
             BLLCheques.clsPermisos gestPermiso = new BLLCheques.clsPermisos();
             if (gestPermiso.ExistePermiso("mnuModSocios"))
             {
-                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.factura)
+                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                 {
                     if (!VerificaFechas())
                     {
@@ -385,9 +385,9 @@
 
             if (esAgregar)
             {
-                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.factura)
+                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                 {
-                    InfoCheques.clsInfoComprasVentas.Tipos tipo = InfoCheques.clsInfoComprasVentas.Tipos.factura;
+                    InfoCheques.clsInfoComprasVentas.Tipos tipo = InfoCheques.clsInfoComprasVentas.Tipos.Ventas;
                     if (clsDatosGlobales.GConf.CierreCajaMayorista)
                     {
                         // tipo comes back as the common type of the paid lines, and it is used for
@@ -513,7 +513,7 @@
                 if (clsUtilidades.ValorCelda(row.Cells["Abono"].Text) == 0)
                     continue;
 
-                if (tipo == InfoCheques.clsInfoComprasVentas.Tipos.factura_mayor || tipo == InfoCheques.clsInfoComprasVentas.Tipos.NDMayorista || tipo == InfoCheques.clsInfoComprasVentas.Tipos.NCMayorista)
+                if (tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas || tipo == InfoCheques.clsInfoComprasVentas.Tipos.NDMayorista || tipo == InfoCheques.clsInfoComprasVentas.Tipos.NCMayorista)
                 {
                     dMontoVentaMayoristas += clsUtilidades.ValorCelda(row.Cells["Abono"].Text);
                 }

@@ -44,7 +44,7 @@ namespace Cheques
                     this.txtProveedor.Text = f.FilaSeleccionada["Nombre"].ToString();
                     // The client status display runs only for this company identifier and only on
                     // sales.
-                    if (clsDatosGlobales.GInfoEmpresa.Cedula == "3-101-123456" && _Tipo == clsInfoComprasVentas.Tipos.Venta)
+                    if (clsDatosGlobales.GInfoEmpresa.Cedula == "3-101-123456" && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                        // A client without an ID number is passed as "SinCedula", so the status
                        // lookup never gets an empty string.
@@ -53,7 +53,7 @@ namespace Cheques
                     }
                     CargarVendendorXCliente();
                     //Conviene Mostrar cuando se utiliza la busqueda con Clientes, y cuando tienes varias facturas pendientes hay un aviso para evitar que el cliente cuente pidiendo abonos de Facturas 
-                    if (clsDatosGlobales.GConf.AlertaCXCMultiEmpresa && _Tipo == clsInfoComprasVentas.Tipos.Venta && tipoBusqueda == frmBusquedaBlanco.TiposBusqueda.ClientesActivos)
+                    if (clsDatosGlobales.GConf.AlertaCXCMultiEmpresa && _Tipo == clsInfoComprasVentas.Tipos.Ventas && tipoBusqueda == frmBusquedaBlanco.TiposBusqueda.ClientesActivos)
                     {
                         if (_InfoProveedor != null)
                         {
@@ -64,7 +64,7 @@ namespace Cheques
                                 // The fixed date bounds take in every pending credit document for
                                 // the client's ID number across companies.
                                 DataSet ds = new clsComprasVentas().CargarCuentasCobrarPagarMultipleEmpresa(_InfoProveedor.Cedula, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"),
-                                        clsInfoComprasVentas.Tipos.Venta, "Crédito", "", "");
+                                        clsInfoComprasVentas.Tipos.Ventas, "Crédito", "", "");
                                 if (ds.Tables[0].Rows.Count > 0)
                                 {
                                     frmAlertaCXCMultipleEmpresas frm = new frmAlertaCXCMultipleEmpresas();
@@ -78,7 +78,7 @@ namespace Cheques
 
                     // Pre-cancelled invoices are loaded only for purchases, and InitializeRow
                     // reads them to colour the rows.
-                    if (_Tipo == clsInfoComprasVentas.Tipos.Compra)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.Compras)
                         _FacturasPreCanceladas = new clsComprasVentas()
                             .CargarComprasVentasCancela(long.Parse(this.txtProveedor.Tag.ToString()),
                             _Tipo, GIdEmpresa).Tables[0];
@@ -256,7 +256,7 @@ namespace Cheques
                 e.Row.Appearance.BackColor = Color.MistyRose;
             }
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.Compra && _FacturasPreCanceladas != null)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Compras && _FacturasPreCanceladas != null)
             {
                 //Si está marcada como cancelada por el abono pendiente entonces la pinto en verde
                 if (_FacturasPreCanceladas.Select("Cancelada = 1 AND IdCompraVenta = " + e.Row.Cells["IdCompraVenta"].Value.ToString() +
@@ -324,7 +324,7 @@ namespace Cheques
             this.txtTipoCambio.Value = new clsTipoCambio().CargarTipoCambio(this.dtpFecha.DateTime, "$", GIdEmpresa);
             //Al cambiar la fecha Actualizar el saldo Convertido, para que cambie la el interes por mora en Cuentas Por COBRAR
             //Si es un proveedor, no cambia debido a que no se cobra el interes.
-            if (_IdProveedor!=-1 && _Tipo == clsInfoComprasVentas.Tipos.Venta && clsDatosGlobales.GConf.InteresMorosidadFija)
+            if (_IdProveedor!=-1 && _Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.InteresMorosidadFija)
                 this.ActualizaSaldoConvertido();
         }
 
@@ -584,7 +584,7 @@ namespace Cheques
                     this.txtProveedor.Tag = (long)f.FilaSeleccionada["_IdProveedor"];
                     _IdProveedor = (long)f.FilaSeleccionada["_IdProveedor"];
                     this.txtProveedor.Text = f.FilaSeleccionada["Nombre"].ToString();
-                    if (_Tipo == clsInfoComprasVentas.Tipos.Compra)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.Compras)
                         _FacturasPreCanceladas = new clsComprasVentas().CargarComprasVentasCancela(long.Parse(this.txtProveedor.Tag.ToString()),
                             _Tipo, GIdEmpresa).Tables[0];
                     clsUtilidades.NextControlCtrl(this.btnBuscarProveedor);
@@ -625,23 +625,23 @@ namespace Cheques
                     cell.Row.Selected = true;
                     cell.Row.Activate();
                     // Deleting is offered only for purchases, and staged discount only for sales.
-                    mnuEliminar.Visible = _Tipo == clsInfoComprasVentas.Tipos.Compra;
-                    mnuDescuentoEscalonado.Visible = _Tipo == clsInfoComprasVentas.Tipos.Venta;
+                    mnuEliminar.Visible = _Tipo == clsInfoComprasVentas.Tipos.Compras;
+                    mnuDescuentoEscalonado.Visible = _Tipo == clsInfoComprasVentas.Tipos.Ventas;
                     clsInfoComprasVentas.Tipos vTipo = (clsInfoComprasVentas.Tipos)int.Parse(cell.Row.Cells["Tipo"].Value.ToString());
                     // Applying a note or an advance is offered only on sale and wholesale credit
                     // note rows. The caption follows the type.
-                    mnuAplicarNotaCredito.Visible = vTipo == clsInfoComprasVentas.Tipos.Venta ||
-                        vTipo == clsInfoComprasVentas.Tipos.NotaCreditoMayorista;
-                    if (vTipo == clsInfoComprasVentas.Tipos.Venta)
+                    mnuAplicarNotaCredito.Visible = vTipo == clsInfoComprasVentas.Tipos.Ventas ||
+                        vTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo;
+                    if (vTipo == clsInfoComprasVentas.Tipos.Ventas)
                         mnuAplicarNotaCredito.Text = "Aplicar Nota de Crédito";
-                    else if (vTipo == clsInfoComprasVentas.Tipos.NotaCreditoMayorista)
+                    else if (vTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
                         mnuAplicarNotaCredito.Text = "Aplicar Nota de Crédito Mayorista";
 
                     // Associating an advance depends on the user holding the "mnuModSocios"
                     // permission.
                     mnuAsociarAdelanto.Visible = new clsPermisos().ExistePermiso("mnuModSocios");
-                    mnuAplicarAdelanto.Visible = vTipo == clsInfoComprasVentas.Tipos.Venta ||
-                        vTipo == clsInfoComprasVentas.Tipos.NotaCreditoMayorista;
+                    mnuAplicarAdelanto.Visible = vTipo == clsInfoComprasVentas.Tipos.Ventas ||
+                        vTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo;
                     mnuOpciones.Show(this.dgDatos, point);
                 }
             }

@@ -64,7 +64,7 @@ namespace Cheques
                     // The client status display only applies to this one company tax ID, and only
                     // on sales. An empty cedula is sent as "SinCedula" so the lookup always gets a
                     // value.
-                    if (clsDatosGlobales.GInfoEmpresa.Cedula == "3-101-123456" && _Tipo == clsInfoComprasVentas.Tipos.Venta)
+                    if (clsDatosGlobales.GInfoEmpresa.Cedula == "3-101-123456" && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                         _CedulaParaActualizarEstado = _InfoProveedor.Cedula == "" ? "SinCedula" : _InfoProveedor.Cedula;
                         MostrarEstadoCliente(_CedulaParaActualizarEstado);
@@ -80,7 +80,7 @@ namespace Cheques
 
 					CargarVendendorXCliente();
 
-                    if (clsDatosGlobales.GConf.AlertaCXCMultiEmpresa && _Tipo == clsInfoComprasVentas.Tipos.Venta)
+                    if (clsDatosGlobales.GConf.AlertaCXCMultiEmpresa && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                         // The default client is never checked for debts at other companies.
                         if (_InfoProveedor != null && _InfoProveedor.IdProveedor != clsDatosGlobales.GConf.CodClienteDefecto)
@@ -89,7 +89,7 @@ namespace Cheques
                             BLLCheques.clsComprasVentas myComprasVentas = new BLLCheques.clsComprasVentas();
                             // The wide 1990 to 2200 range covers every credit sale of this client,
                             // matched by cedula across all companies.
-                            DataSet dsCXC = myComprasVentas.CargarCuentasCobrarPagarMultipleEmpresa(_InfoProveedor.Cedula, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), InfoCheques.clsInfoComprasVentas.Tipos.Venta, "Crédito", "", "");
+                            DataSet dsCXC = myComprasVentas.CargarCuentasCobrarPagarMultipleEmpresa(_InfoProveedor.Cedula, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), InfoCheques.clsInfoComprasVentas.Tipos.Ventas, "Crédito", "", "");
 
                             if (dsCXC.Tables[0].Rows.Count > 0)
                             {
@@ -106,7 +106,7 @@ namespace Cheques
 
                     // Purchases only: loads the invoices already pre-cancelled for this supplier
                     // from the Tag that was just set.
-                    if (_Tipo == clsInfoComprasVentas.Tipos.Compra)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.Compras)
                         _FacturasPreCanceladas = new BLLCheques.clsComprasVentas().CargarComprasVentasCancela(Int64.Parse(txtProveedor.Tag.ToString()),_Tipo, GIdEmpresa).Tables[0];
 
                     clsUtilidades.NextControlCtrl(btnBuscarProveedor);
@@ -219,7 +219,7 @@ namespace Cheques
                             vNumeroFacturaNC = result.DatoEdicion;
                         }
 
-                        InfoCheques.clsInfoComprasVentas vCompraVenta = vBLNotasCreDeb.CargarCompraVenta(Int64.Parse(vFila.Cells["IdCompraVenta"].Value.ToString()), InfoCheques.clsInfoComprasVentas.Tipos.Venta, GIdEmpresa);
+                        InfoCheques.clsInfoComprasVentas vCompraVenta = vBLNotasCreDeb.CargarCompraVenta(Int64.Parse(vFila.Cells["IdCompraVenta"].Value.ToString()), InfoCheques.clsInfoComprasVentas.Tipos.Ventas, GIdEmpresa);
 
                         DataSet vDSabono = vBLNotasCreDeb.CargarComprasVentasAbonos(GIdEmpresa, vCompraVenta.IdCompraVenta, -1);
 
@@ -250,7 +250,7 @@ namespace Cheques
 
                             ArrayList varCompraVentaDetalle = new ArrayList();
 
-                            InfoCheques.clsInfoComprasVentasDetalle vInfoVentasDetalle = new InfoCheques.clsInfoComprasVentasDetalle(1, -1, GIdEmpresa, vInfoArticulo.IdArticulo, 1, 0, dMontoNC, dMontoNC, vInfoArticulo.Impuesto, 0, clsInfoComprasVentas.Tipos.NotaDebitoVenta, 0, false, vInfoArticulo.Descripcion, dMontoNC, 0, 1, vInfoArticulo.Presentacion, "", null, null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Ninguno, false, 1, 0, "", 0, -1, 0, dImpuesto, InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Exentos, InfoCheques.clsInfoArticulos.TiposUsados.NoUsado, -1, vInfoArticulo.CodigoCABYS,false);
+                            InfoCheques.clsInfoComprasVentasDetalle vInfoVentasDetalle = new InfoCheques.clsInfoComprasVentasDetalle(1, -1, GIdEmpresa, vInfoArticulo.IdArticulo, 1, 0, dMontoNC, dMontoNC, vInfoArticulo.Impuesto, 0, clsInfoComprasVentas.Tipos.NotaDebitoCXC, 0, false, vInfoArticulo.Descripcion, dMontoNC, 0, 1, vInfoArticulo.Presentacion, "", null, null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Ninguno, false, 1, 0, "", 0, -1, 0, dImpuesto, InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Exentos, InfoCheques.clsInfoArticulos.TiposUsados.NoUsado, -1, vInfoArticulo.CodigoCABYS,false);
                             varCompraVentaDetalle.Add(vInfoVentasDetalle);
 
                             List<InfoCheques.clsInfoComprasVentasImpuestos> _ListaImpuestosCompVentDet = vBLNotasCreDeb.CargarComprasVentasImpuestos(
@@ -270,7 +270,7 @@ namespace Cheques
                                                 new clsInfoComprasVentas(DateTime.Now, vNumeroFacturaNC
                                                     , vCompraVenta.IdProveedor, vInfoArticulo.Impuesto, dMontoNC, dImpuesto
                                                     , vCompraVenta.CodigoMoneda, dImporte, dTotal, vCompraVenta.TipoCambio
-                                                    , clsInfoComprasVentas.Tipos.NotaDebitoVenta, clsInfoComprasVentas.Estados.Ninguno, GIdEmpresa, "Contado", DateTime.Now, DateTime.Now
+                                                    , clsInfoComprasVentas.Tipos.NotaDebitoCXC, clsInfoComprasVentas.Estados.Ninguno, GIdEmpresa, "Contado", DateTime.Now, DateTime.Now
                                                     , -1, -1, clsDatosGlobales.GConf.ConsecutivoNotas, 0, vCompraVenta.ANombreDe
                                                     , clsDatosGlobales.GUsuario, vCompraVenta.IdCentroCosto, "", "Servicio Cancelación Apartado"
                                                     , vCompraVenta.NumeroFactura, 0, -1, "", -1, 0, false, vCompraVenta.Region
@@ -285,12 +285,12 @@ namespace Cheques
                         if (clsDatosGlobales.GConf.FacturacionElectronica && clsDatosGlobales.GConf.EnviarNotasElectronicas  && vNumeroNota != -1)
                         {
                             string resp = string.Empty;
-                            resp = clsUtilFacElectronica.EnviarFacturacionElectronica(this.GIdEmpresa, vNumeroNota, clsInfoComprasVentas.Tipos.NotaDebitoVenta, false, 3, false, false, false);
+                            resp = clsUtilFacElectronica.EnviarFacturacionElectronica(this.GIdEmpresa, vNumeroNota, clsInfoComprasVentas.Tipos.NotaDebitoCXC, false, 3, false, false, false);
                         }
 
                         // Electronic sales are voided by issuing an electronic credit note. That
                         // note is then sent. Everything else goes through AnularComprasVentas.
-                        if (clsDatosGlobales.GConf.FacturacionElectronica && vCompraVenta.Tipo == clsInfoComprasVentas.Tipos.Venta)
+                        if (clsDatosGlobales.GConf.FacturacionElectronica && vCompraVenta.Tipo == clsInfoComprasVentas.Tipos.Ventas)
                         {
                             // If the company's electronic invoicing state fails validation, the
                             // method stops before voiding the sale. Any debit note inserted above
@@ -315,7 +315,7 @@ namespace Cheques
                             , null
                             , true);
 
-                            clsUtilFacElectronica.EnviarFacturacionElectronica(this.GIdEmpresa, vTipoDocumento, clsInfoComprasVentas.Tipos.NotaCredito, true, 1, false, false, false);
+                            clsUtilFacElectronica.EnviarFacturacionElectronica(this.GIdEmpresa, vTipoDocumento, clsInfoComprasVentas.Tipos.NotaCreditoCXC, true, 1, false, false, false);
                         }
                         else
                         {
@@ -367,7 +367,7 @@ namespace Cheques
 
                     long vIdNota = new BLLCheques.clsComprasVentas().InsertarComprasVentasTrans(new clsInfoComprasVentas(dtpFecha.DateTime, vNumeroFactura,
                                                 Int64.Parse(txtProveedor.Tag.ToString()), 0, vFrmDesc.MontoNota, vFrmDesc.Impuestos, cboMoneda.Value.ToString(), vFrmDesc.Gravado, vFrmDesc.Exento, double.Parse(txtTipoCambio.Value.ToString()),
-                                                _Tipo == clsInfoComprasVentas.Tipos.Compra ? clsInfoComprasVentas.Tipos.NotaDebitoCompra : clsInfoComprasVentas.Tipos.NotaCredito, clsInfoComprasVentas.Estados.Ninguno, GIdEmpresa, "Crédito",
+                                                _Tipo == clsInfoComprasVentas.Tipos.Compras ? clsInfoComprasVentas.Tipos.NotaDebitoCXP : clsInfoComprasVentas.Tipos.NotaCreditoCXC, clsInfoComprasVentas.Estados.Ninguno, GIdEmpresa, "Crédito",
                                                 dtpFecha.DateTime.AddDays(_InfoProveedor.DiasPlazo), DateTime.Today,
                                                  -1, -1, false, 0, txtProveedor.Text, clsDatosGlobales.GUsuario, cboCentroCosto.Value.ToString(), "",
                                                 "Descuento por Pronto Pago", "", 0, -1, vCuenta, -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.Ninguno,true, clsDatosGlobales.GNumCaja), false, 
@@ -376,7 +376,7 @@ namespace Cheques
                     DataRow vNewRow = ((DataTable)dgDatos.DataSource).NewRow();
                     vNewRow["IdCompraVenta"] = vIdNota;
                     vNewRow["NumeroFactura"] = vNumeroFactura;
-                    vNewRow["Tipo"] = _Tipo == clsInfoComprasVentas.Tipos.Venta ? clsInfoComprasVentas.Tipos.NotaCredito : clsInfoComprasVentas.Tipos.NotaDebitoCompra;
+                    vNewRow["Tipo"] = _Tipo == clsInfoComprasVentas.Tipos.Ventas ? clsInfoComprasVentas.Tipos.NotaCreditoCXC : clsInfoComprasVentas.Tipos.NotaDebitoCXP;
                     vNewRow["NombreTipo"] = "NC";
                     vNewRow["NumDoc"] = "";
                     vNewRow["Fecha"] = DateTime.Today.Date;
@@ -437,14 +437,14 @@ namespace Cheques
             {
 
                 // Sumado el IF de la Cancelacion de Apartados para que unicamente elimine las notas que no sean de cancelacion de apartados
-                if (Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito ||
-                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoElectronica ||
-                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCompra ||
-                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCompraElectronica ||
-                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoVenta ||
-                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoVentaElectronica ||
+                if (Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP ||
+                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP ||
+                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
+                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
 
-                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.Preventa
+                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.Proforma
                     )
                 {
                     // Invoices already applied in receivables or payables are skipped. Their
@@ -480,7 +480,7 @@ namespace Cheques
             {
                 // Substring(1) drops the leading comma of the collected list. Example: ",A1,B2"
                 // becomes "A1,B2".
-                frmMensajes vMensaje = new frmMensajes("La Factura " + varFacturaAplicada.Substring(1, varFacturaAplicada.Length - 1) + " está siendo utilizada en " + (_Tipo == clsInfoComprasVentas.Tipos.Venta ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser eliminada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
+                frmMensajes vMensaje = new frmMensajes("La Factura " + varFacturaAplicada.Substring(1, varFacturaAplicada.Length - 1) + " está siendo utilizada en " + (_Tipo == clsInfoComprasVentas.Tipos.Ventas ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser eliminada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
             }
         }
 
@@ -511,17 +511,17 @@ namespace Cheques
                 BLLCheques.clsComprasVentas vComprasVentas = new BLLCheques.clsComprasVentas();
 
                 DataSet vDataSetDetalle = vComprasVentas.CargarReporteCXCCXPHistoricoAFecha(Int64.Parse(txtProveedor.Tag.ToString()),
-                    DateTime.Parse("2200/01/01"), "Crédito", clsInfoComprasVentas.Tipos.Venta, GIdEmpresa,
+                    DateTime.Parse("2200/01/01"), "Crédito", clsInfoComprasVentas.Tipos.Ventas, GIdEmpresa,
                     "", -1, clsInfoComprasVentas.ClasesCuenta.Todas, 0);
 
                 vReporte = new rptEstadoCuenta();
                 // subreport
                 vReporte.OpenSubreport("rptEstadoCuentaResumen.rpt").SetDataSource(vComprasVentas.ReporteEstadoCuentaResumen(
                                         clsDatosGlobales.GConf.FechaInicio, clsDatosGlobales.GConf.FechaFin, Int64.Parse(txtProveedor.Tag.ToString()),
-                                        clsInfoComprasVentas.Tipos.Venta, GIdEmpresa, "Crédito", -1, "", clsInfoComprasVentas.ClasesCuenta.Todas).Tables[0]);
+                                        clsInfoComprasVentas.Tipos.Ventas, GIdEmpresa, "Crédito", -1, "", clsInfoComprasVentas.ClasesCuenta.Todas).Tables[0]);
                 vReporte.OpenSubreport("rptEstadoCuentaUltPagos.rpt").SetDataSource(vComprasVentas.ReporteEstadoCuentaUltPagos(
                                         clsDatosGlobales.GConf.FechaInicio, clsDatosGlobales.GConf.FechaFin, Int64.Parse(txtProveedor.Tag.ToString()),
-                                        clsInfoComprasVentas.Tipos.Venta, GIdEmpresa, "Crédito", -1, "").Tables[0]);
+                                        clsInfoComprasVentas.Tipos.Ventas, GIdEmpresa, "Crédito", -1, "").Tables[0]);
 
                 vHashParametros.Add("TipoDocEnvio", clsInfoComprasVentas.ClasesCuenta.Todas.ToString());
 

@@ -78,9 +78,9 @@ namespace Cheques
             // The consecutive number is shown only when electronic invoicing is on and the
             // document type is an invoice, a credit note or a debit note.
             dgDatos.DisplayLayout.Bands[0].Columns["Consecutivo"].Hidden = !(clsDatosGlobales.GConf.FacturacionElectronica &&
-               (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Factura || 
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito || 
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebito));
+               (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || 
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || 
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC));
 
             dgDatos.DisplayLayout.Bands[0].Columns["Fecha"].Header.Caption = "Fecha";
             dgDatos.DisplayLayout.Bands[0].Columns["Fecha"].Format = "dd/MM/yyyy";
@@ -110,7 +110,7 @@ namespace Cheques
             // The interest, total, applied-amount and interest-payment columns are hidden for
             // purchases or when the configured rate is zero. The values are still computed by
             // ActualizaSaldoConvertido.
-            dgDatos.DisplayLayout.Bands[0].Columns["IntMorosidad"].Hidden = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compra || 
+            dgDatos.DisplayLayout.Bands[0].Columns["IntMorosidad"].Hidden = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || 
                 clsDatosGlobales.GConf.PorcInteresXMora == 0;
 
             // This Hidden setting is overwritten a few lines below by the Compra/rate rule.
@@ -120,7 +120,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["SaldoTotal"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
             dgDatos.DisplayLayout.Bands[0].Columns["SaldoTotal"].CellAppearance.FontData.Bold = Infragistics.Win.DefaultableBoolean.True;
             dgDatos.DisplayLayout.Bands[0].Columns["SaldoTotal"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
-            dgDatos.DisplayLayout.Bands[0].Columns["SaldoTotal"].Hidden = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compra || 
+            dgDatos.DisplayLayout.Bands[0].Columns["SaldoTotal"].Hidden = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || 
                 clsDatosGlobales.GConf.PorcInteresXMora == 0;
 
 
@@ -133,7 +133,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["AbonoConvertido"].MaskInput = "-nnn,nnn,nnn.nn";
             dgDatos.DisplayLayout.Bands[0].Columns["AbonoConvertido"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
             dgDatos.DisplayLayout.Bands[0].Columns["AbonoConvertido"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
-            dgDatos.DisplayLayout.Bands[0].Columns["AbonoConvertido"].Hidden = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compra || 
+            dgDatos.DisplayLayout.Bands[0].Columns["AbonoConvertido"].Hidden = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || 
                 clsDatosGlobales.GConf.PorcInteresXMora == 0;
 
             dgDatos.DisplayLayout.Bands[0].Columns["AbonoInteres"].Header.Caption = "Abono Int.";
@@ -141,7 +141,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["AbonoInteres"].MaskInput = "-nnn,nnn,nnn.nn";
             dgDatos.DisplayLayout.Bands[0].Columns["AbonoInteres"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
             dgDatos.DisplayLayout.Bands[0].Columns["AbonoInteres"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
-            dgDatos.DisplayLayout.Bands[0].Columns["AbonoInteres"].Hidden = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compra || 
+            dgDatos.DisplayLayout.Bands[0].Columns["AbonoInteres"].Hidden = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || 
                 clsDatosGlobales.GConf.PorcInteresXMora == 0;
 
             dgDatos.DisplayLayout.Bands[0].Columns["AbonoTotal"].Hidden = true;
@@ -291,21 +291,21 @@ namespace Cheques
             EsGridListado = false;
 
             
-            this.Text = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Factura ? "Cuentas por Cobrar" : "Cuentas por Pagar");
+            this.Text = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? "Cuentas por Cobrar" : "Cuentas por Pagar");
 
-            vTipoProveedor = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Factura ? InfoCheques.clsInfoProveedores.TipoProveedor.Cliente : InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor;
-            strTipoProveedor = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Factura ? "Cliente" : "Proveedor";
+            vTipoProveedor = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? InfoCheques.clsInfoProveedores.TipoProveedor.Cliente : InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor;
+            strTipoProveedor = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? "Cliente" : "Proveedor";
 
             this.lblClienteProveedor.Text = strTipoProveedor + ":";
 
-            btnBuscarClienteCania.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Factura || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Liquidacion;
+            btnBuscarClienteCania.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Liquidacion;
             txtProveedor.Tag = _IdProveedor;
 
             if (_IdProveedor != -1)
             {
                 // Only purchases load the list of already-applied documents that InitializeRow
                 // uses for green highlighting; other types leave it null.
-                if (_Tipo == clsInfoComprasVentas.Tipos.Compra) 
+                if (_Tipo == clsInfoComprasVentas.Tipos.Compras) 
                     _FacturasPreCanceladas = new clsComprasVentas().CargarComprasVentasCancela(long.Parse(txtProveedor.Tag.ToString()), _Tipo, GIdEmpresa).Tables[0];
                 btnBuscarProveedor.Visible = false;
                 btnBuscarClienteCania.Visible = false;
@@ -357,17 +357,17 @@ namespace Cheques
 
             // Expense documents open in the detail form, and invoices, settlements, credit notes
             // and receipts open in the billing print view. Any other type does nothing.
-            if (oTipo == InfoCheques.clsInfoComprasVentas.Tipos.Gasto)
+            if (oTipo == InfoCheques.clsInfoComprasVentas.Tipos.Gastos)
             {
-                frmDetalleGastos frmF = new frmDetalleGastos(InfoCheques.clsInfoComprasVentas.Tipos.Gasto, false);
+                frmDetalleGastos frmF = new frmDetalleGastos(InfoCheques.clsInfoComprasVentas.Tipos.Gastos, false);
                 frmF.PantallaAsiento = true;
                 frmF.ReferenciaAsiento = dr.Cells["IdCompraVenta"].Text;
                 frmF.ShowDialog();
                 return;
             }
 
-            if (oTipo == InfoCheques.clsInfoComprasVentas.Tipos.Factura || oTipo == InfoCheques.clsInfoComprasVentas.Tipos.Liquidacion
-                || oTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito || oTipo == InfoCheques.clsInfoComprasVentas.Tipos.Tiquete)
+            if (oTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || oTipo == InfoCheques.clsInfoComprasVentas.Tipos.Liquidacion
+                || oTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || oTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
             {
                 clsUtilidades.ImprimirDocumentoFacturacion(this, long.Parse(dr.Cells["IdCompraVenta"].Value.ToString()), oTipo, 
                     true, true, clsDatosGlobales.GConf, false);
@@ -411,7 +411,7 @@ namespace Cheques
 
                     // The applied-documents list is reloaded before CargarGrid, because the grid's
                     // InitializeRow reads it.
-                    if (_Tipo == clsInfoComprasVentas.Tipos.Compra) 
+                    if (_Tipo == clsInfoComprasVentas.Tipos.Compras) 
                         _FacturasPreCanceladas = new clsComprasVentas().CargarComprasVentasCancela(long.Parse(txtProveedor.Tag.ToString()), _Tipo, GIdEmpresa).Tables[0];
                     clsUtilidades.NextControlCtrl(btnBuscarProveedor);
                     CargarGrid();
@@ -457,7 +457,7 @@ namespace Cheques
                     txtProveedor.Tag = (long)frmB.FilaSeleccionada["_IdProveedor"];
                     txtProveedor.Text = frmB.FilaSeleccionada["Nombre"].ToString();
 
-                    if (_Tipo == clsInfoComprasVentas.Tipos.Compra) 
+                    if (_Tipo == clsInfoComprasVentas.Tipos.Compras) 
                         _FacturasPreCanceladas = new clsComprasVentas().CargarComprasVentasCancela(long.Parse(txtProveedor.Tag.ToString()), _Tipo, GIdEmpresa).Tables[0];
                     clsUtilidades.NextControlCtrl(btnBuscarProveedor);
                     CargarGrid();
@@ -486,7 +486,7 @@ namespace Cheques
                     txtProveedor.Tag = (long)frmB.FilaSeleccionada["_IdProveedor"];
                     txtProveedor.Text = frmB.FilaSeleccionada["Nombre"].ToString();
 
-                    if (_Tipo == clsInfoComprasVentas.Tipos.Compra) 
+                    if (_Tipo == clsInfoComprasVentas.Tipos.Compras) 
                         _FacturasPreCanceladas = new clsComprasVentas().CargarComprasVentasCancela(long.Parse(txtProveedor.Tag.ToString()), _Tipo, GIdEmpresa).Tables[0];
                     clsUtilidades.NextControlCtrl(btnBuscarProveedor);
                     CargarGrid();
@@ -546,7 +546,7 @@ namespace Cheques
 
             // The filter is built from the row's IdCompraVenta and NumAbono values, so both must
             // be non-empty for the expression to parse.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Compra && _FacturasPreCanceladas != null)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Compras && _FacturasPreCanceladas != null)
             {
                 //Pintar en verde las facturas de CXP que ya fueron aplicadas a una CXC
                 if (_FacturasPreCanceladas.Select("Cancelada = 1 AND IdCompraVenta = " + e.Row.Cells["IdCompraVenta"].Value.ToString() + 

@@ -341,11 +341,11 @@ namespace Cheques
             // Suppliers map to a purchase and clients to a sale. Any other type stays Ninguno.
             if (clsUtilidades.ValorCeldaInt(cellMenu.Row.Cells["TipoProveedor"].Text) == (int)InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor)
             {
-                tipo = InfoCheques.clsInfoComprasVentas.Tipos.Compra;
+                tipo = InfoCheques.clsInfoComprasVentas.Tipos.Compras;
             }
             if (clsUtilidades.ValorCeldaInt(cellMenu.Row.Cells["TipoProveedor"].Text) == (int)InfoCheques.clsInfoProveedores.TipoProveedor.Cliente)
             {
-                tipo = InfoCheques.clsInfoComprasVentas.Tipos.Venta;
+                tipo = InfoCheques.clsInfoComprasVentas.Tipos.Ventas;
             }
 
             frmComprasVentas frm = new frmComprasVentas(null, tipo);

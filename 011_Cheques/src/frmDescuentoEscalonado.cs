@@ -206,7 +206,7 @@ namespace Cheques {
                 LstComprasVentasImp.Add(new clsInfoComprasVentasImpuestos(GIdEmpresa, 0, false, 0, 0, 0, clsInfoComprasVentasImpuestos.TiposProductos.Productos, 0, 0, 0, 0, 0, 0, false));
 
                 pIdCompraVenta = cpvCompraVenta.InsertarComprasVentasTrans(new clsInfoComprasVentas(dtpFecha.DateTime, 
-                    cpvCompraVenta.ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.NotaCredito, clsDatosGlobales.GNumCaja), 
+                    cpvCompraVenta.ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.NotaCreditoCXC, clsDatosGlobales.GNumCaja), 
                     _IdProveedor, 
                     0, 
                     clsUtilidades.ValorCelda(Dr.Cells["MontoDescuento"].Text), 
@@ -215,7 +215,7 @@ namespace Cheques {
                     _Retenciones, 
                     _Monto, 
                     txtTipoCambio.Visible ? clsUtilidades.ValorCelda(txtTipoCambio.Value.ToString()) : 1, 
-                    clsInfoComprasVentas.Tipos.NotaCredito, 
+                    clsInfoComprasVentas.Tipos.NotaCreditoCXC, 
                     _EstadoComprasVentas, 
                     GIdEmpresa, 
                     "Crédito", 
@@ -236,7 +236,7 @@ namespace Cheques {
                 // The electronic document is sent only when both configuration flags are on, and
                 // before any printing.
                 if (clsDatosGlobales.GConf.FacturacionElectronica && clsDatosGlobales.GConf.EnviarNotasElectronicas) {
-                    clsUtilFacElectronica.EnviarFacturacionElectronica(GIdEmpresa, pIdCompraVenta, clsInfoComprasVentas.Tipos.NotaCredito, false, 0, true, false, false, null);
+                    clsUtilFacElectronica.EnviarFacturacionElectronica(GIdEmpresa, pIdCompraVenta, clsInfoComprasVentas.Tipos.NotaCreditoCXC, false, 0, true, false, false, null);
                 }
 
                 // With printing, each note opens its own modal viewer, so the next note is not
@@ -310,7 +310,7 @@ namespace Cheques {
         private void cboMoneda_ValueChanged(object sender, EventArgs e) {
             // This skips setup while the selected currency row has no code.
             if (cboMoneda.SelectedRow.Cells["CodigoMoneda"].Value == null) return;
-            clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, clsInfoComprasVentas.Tipos.NotaCredito);
+            clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, clsInfoComprasVentas.Tipos.NotaCreditoCXC);
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace Cheques
 
         private DateTime _FechaInicio = DateTime.Today;
         private DateTime _FechaFin = DateTime.Today;
-        private clsInfoComprasVentas.Tipos _Tipo = clsInfoComprasVentas.Tipos.ND;
+        private clsInfoComprasVentas.Tipos _Tipo = clsInfoComprasVentas.Tipos.NotaDebitoCXC;
         private string _IdCentroCosto = "";
         private string _CodigoCuenta = "";
 
@@ -54,9 +54,9 @@ namespace Cheques
         {
             DataSet datos = null;
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.COMPRAS)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Compras)
                 datos = new BLLCheques.clsAsientos().AuxiliarDetalleRevisionCXP(GIdEmpresa, -1, _FechaInicio, _FechaFin);
-            else if (_Tipo == clsInfoComprasVentas.Tipos.VENTAS)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.Ventas)
                 datos = new BLLCheques.clsAsientos().AuxiliarDetalleRevisionCXC(GIdEmpresa, -1, _FechaInicio, _FechaFin);
             return datos;
         }

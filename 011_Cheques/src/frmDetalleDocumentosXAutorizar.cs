@@ -94,7 +94,7 @@ namespace Cheques
             // The date range from 1990 to 2200 effectively removes the date filter, so every open
             // credit document of the customer is listed. Distributors are queried for sale debit
             // notes; every other customer type is queried for sales.
-            this.dgDatos.DataSource = objCompVentas.CargarCuentasCobrarPagar(pInfoProveedor.IdProveedor, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), (pInfoProveedor.Tipo == InfoCheques.clsInfoProveedores.TipoProveedor.Distribuidor ? InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoVenta : InfoCheques.clsInfoComprasVentas.Tipos.Venta), GIdEmpresa, "Crédito", -1, -1, false, "", "").Tables[0];
+            this.dgDatos.DataSource = objCompVentas.CargarCuentasCobrarPagar(pInfoProveedor.IdProveedor, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), (pInfoProveedor.Tipo == InfoCheques.clsInfoProveedores.TipoProveedor.Distribuidor ? InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC : InfoCheques.clsInfoComprasVentas.Tipos.Ventas), GIdEmpresa, "Crédito", -1, -1, false, "", "").Tables[0];
 
             this.dgDatos.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
             this.dgDatos.DisplayLayout.Override.AllowUpdate = DefaultableBoolean.True;
@@ -278,7 +278,7 @@ namespace Cheques
             // Credit notes, card credit notes, returns and debit-credit notes reduce what the
             // customer owes, so they never accrue late interest. A Tipo cell that is not an
             // integer makes int.Parse throw.
-            if (int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoVenta && int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoVentaTarjeta && int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.Devolucion && int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaAbonoDebito)
+            if (int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaAbonoDebito)
             {
                 if (pFila.Cells["SaldoConvertido"].GetType().Name != "DBNull")
                 {

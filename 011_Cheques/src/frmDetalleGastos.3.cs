@@ -80,7 +80,7 @@ namespace Cheques
             // Income and sale documents work against customers rather than suppliers. This flag
             // drives the label text, the customer/supplier lookup, the returned-VAT field and
             // which due-date and numbering settings apply.
-            _ManejoIngresosClientes = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Venta;
+            _ManejoIngresosClientes = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ingresos || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas;
             _EsFactSimp = pFacturaSimp;
         }
 
@@ -97,9 +97,9 @@ namespace Cheques
             BotonAnularVisible = !PantallaAsiento;
 
             barImportar.Caption = "Importar XML";
-            barImportar.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gasto ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
-            barImportarExcel.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoCXC ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
-            barCargaMasiva.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Venta ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
+            barImportar.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gastos ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
+            barImportarExcel.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ingresos ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
+            barCargaMasiva.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
             #endregion
 
             #region GENERAL
@@ -122,18 +122,18 @@ namespace Cheques
             // The three branches read their settings differently. Sales and expenses enable the
             // number field when automatic numbering is off, while purchases enable it when
             // ConsecutivoCompras is on. Any other type falls into the purchase branch.
-            txtNumFactura.Enabled = _ManejoIngresosClientes ? !clsDatosGlobales.GConf.ConsecutivoVentas : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gasto ? !clsDatosGlobales.GConf.ConsecutivoGastos : clsDatosGlobales.GConf.ConsecutivoCompras;
+            txtNumFactura.Enabled = _ManejoIngresosClientes ? !clsDatosGlobales.GConf.ConsecutivoVentas : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gastos ? !clsDatosGlobales.GConf.ConsecutivoGastos : clsDatosGlobales.GConf.ConsecutivoCompras;
             lblCuenta.Visible = clsDatosGlobales.GConf.CuentaContaGastos;
             txtCuenta.Visible = clsDatosGlobales.GConf.CuentaContaGastos;
             txtCuenta.InputMask = clsDatosGlobales.GConf.MascaraCuentas;
             btnBuscarCuenta.Visible = clsDatosGlobales.GConf.CuentaContaGastos;
             lblIVADevuelto.Visible = txtIVADevuelto.Visible = _ManejoIngresosClientes;
             lblRegion.Visible = cboRegion.Visible = true;
-            lblCondicionIVA.Visible = cboCondicionIVA.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasActivosCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gasto;
-            btnVerDetalles.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gasto && !EsPantallaAgregar;
+            lblCondicionIVA.Visible = cboCondicionIVA.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasActivos || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gastos;
+            btnVerDetalles.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gastos && !EsPantallaAgregar;
 
             _EsProduccionAceite = clsDatosGlobales.GConf.ProduccionAceite;
-            lblTipoGasto.Visible = cboTipoGasto.Visible = _EsProduccionAceite && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gasto;
+            lblTipoGasto.Visible = cboTipoGasto.Visible = _EsProduccionAceite && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gastos;
             tbcInformacion.Tabs["Produccion"].Visible = false;
             #endregion
 
@@ -148,7 +148,7 @@ namespace Cheques
             // The transitory box is shown only when the default invoice type ends up as credit for
             // a purchase or expense. The comparison uses the combo value, so it depends on the
             // codes the invoice-type source returns.
-            if (cboTipoFactura.Value.ToString() == "Crédito" && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gasto))
+            if (cboTipoFactura.Value.ToString() == "Crédito" && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gastos))
                 ckTransitorio.Visible = true;
 
             #region CARGAR DATA VIENE DE ASIENTOS
@@ -197,7 +197,7 @@ namespace Cheques
 
             #endregion
 
-            ckCajaChica.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gasto;
+            ckCajaChica.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gastos;
         }
 
         private void CargarValueListPorcImpuestos()
@@ -354,13 +354,13 @@ namespace Cheques
         // switch it, so Compra and any other type search purchases.
         frmBusquedaBlanco.TiposBusqueda TipoB = frmBusquedaBlanco.TiposBusqueda.ComprasCXP;
          {
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Venta)            
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)            
                 TipoB = frmBusquedaBlanco.TiposBusqueda.VentasCXC;
-            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gasto)            
+            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gastos)            
                 TipoB = frmBusquedaBlanco.TiposBusqueda.GastosCXP;
-            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoCXC)
+            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ingresos)
                 TipoB = frmBusquedaBlanco.TiposBusqueda.IngresosCXC;
-            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasActivosCXP)
+            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasActivos)
                 TipoB = frmBusquedaBlanco.TiposBusqueda.ComprasActivosCXP;
             
         }
@@ -436,7 +436,7 @@ namespace Cheques
                 // value.
                 cboRegion.Value = int.Parse(frmBusqueda.FilaSeleccionada["_Region"].ToString());
 
-                if (_EsProduccionAceite && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gasto)
+                if (_EsProduccionAceite && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gastos)
                 {
                     cboTipoGasto.Value = 0;
 
@@ -539,7 +539,7 @@ namespace Cheques
 
             #region CONDICION IVA
             clsCargarCombos.CargarCondicionesIVA(cboCondicionIVA, false);
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gasto)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gastos)
             {
                 // The default VAT condition applies only to purchases and expenses. Only the
                 // values 1 to 5 are recognised, and any other setting leaves the combo without a

@@ -107,7 +107,7 @@ namespace Cheques
                 txtNumFactura.Focus();
                 return false;
             }
-            else if (clsUtilidades.ControlVacio(cboCondicionIVA) && (_Tipo == clsInfoComprasVentas.Tipos.ActivoFijo || _Tipo == clsInfoComprasVentas.Tipos.CuentasPagar))
+            else if (clsUtilidades.ControlVacio(cboCondicionIVA) && (_Tipo == clsInfoComprasVentas.Tipos.ComprasActivos || _Tipo == clsInfoComprasVentas.Tipos.CuentasPagar))
             {
                 new frmMensajes("La Condición del IVA es requerido.", "Condición IVA", frmMensajes.eMensajesTipo.Informacion);
                 cboCondicionIVA.Focus();
@@ -336,7 +336,7 @@ namespace Cheques
             }
 
             if (cboTipoFactura.Value.ToString() == "Contado" && _EsCuentaBanco
-                && (_Tipo == clsInfoComprasVentas.Tipos.Compra || _Tipo == clsInfoComprasVentas.Tipos.CuentasPagar))
+                && (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.CuentasPagar))
             {
                 // An empty _MonedaCuenta means the selected account has no currency of its own, so
                 // any currency is accepted.
@@ -444,7 +444,7 @@ namespace Cheques
                         return true;
                     }
                 }
-                else if (_Tipo == clsInfoComprasVentas.Tipos.Compra)
+                else if (_Tipo == clsInfoComprasVentas.Tipos.Compras)
                 {
                     if (objCompraVenta.ExisteFacturaCompras(_IdProveedor, GIdEmpresa, txtNumFactura.Text, false))
                     {
@@ -465,7 +465,7 @@ namespace Cheques
                 // The accounting account is required on each line except for sales, purchases and
                 // production expenses. For sales and purchases, Agregar replaces the account
                 // anyway.
-                if (_Tipo != clsInfoComprasVentas.Tipos.Venta && _Tipo != clsInfoComprasVentas.Tipos.Compra
+                if (_Tipo != clsInfoComprasVentas.Tipos.Ventas && _Tipo != clsInfoComprasVentas.Tipos.Compras
                     && int.Parse(cboTipoGasto.Value.ToString()) != (int)clsInfoComprasVentasDetalle.TiposGastos.Producción)
                 {
                     if (clsUtilidades.ControlVacio(row.Cells["CodigoCuenta"]))
@@ -485,7 +485,7 @@ namespace Cheques
 
 
 
-                if (_Tipo == clsInfoComprasVentas.Tipos.ActivoFijo)
+                if (_Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                 {
                     // For fixed assets each row's Tag must hold a clsInfoActivosFijos; a row
                     // without one fails the cast.
@@ -579,13 +579,13 @@ namespace Cheques
             {
                 string Cuenta = row.Cells["CodigoCuenta"].Text;
                 double PorImpuesto = clsUtilidades.ValorCelda(row.Cells["PorcImpuesto"].Text);
-                if (_Tipo == clsInfoComprasVentas.Tipos.Compra)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Compras)
                 {
                     // Purchase and sale lines ignore the grid account. A 0% rate goes to the
                     // exempt account, and any other rate goes to the taxed account.
                     Cuenta = (PorImpuesto == 0 ? clsDatosGlobales.GConf.CtaComprasExentas : clsDatosGlobales.GConf.CtaComprasGravadas);
                 }
-                else if (_Tipo == clsInfoComprasVentas.Tipos.Venta)
+                else if (_Tipo == clsInfoComprasVentas.Tipos.Ventas)
                 {
                     Cuenta = (PorImpuesto == 0 ? clsDatosGlobales.GConf.CtaVentasExentas : clsDatosGlobales.GConf.CtaVentasGravadas);
                 }
@@ -603,7 +603,7 @@ namespace Cheques
                     clsUtilidades.ValorCelda(row.Cells["PorcImpuesto"].Text), 0, _Tipo, 0, false, row.Cells["NombreCuenta"].Text, 
                     clsUtilidades.ValorCelda(row.Cells["Monto"].Text) - clsUtilidades.ValorCelda(row.Cells["Impuestos"].Text), 0, 1, "UND", "", 
                     null, null, clsInfoComprasVentasDetalle.Estados.Vigente, true, 1, 0, "", 0, -1, 0, clsUtilidades.ValorCelda(row.Cells["Impuestos"].Text), 
-                       (_Tipo == clsInfoComprasVentas.Tipos.Compra || _Tipo == clsInfoComprasVentas.Tipos.Venta || _Tipo == clsInfoComprasVentas.Tipos.ActivoFijo) ? clsInfoComprasVentasImpuestos.TiposProductos.Exento : clsInfoComprasVentasImpuestos.TiposProductos.Ninguno
+                       (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.ComprasActivos) ? clsInfoComprasVentasImpuestos.TiposProductos.Exento : clsInfoComprasVentasImpuestos.TiposProductos.Ninguno
                         , clsInfoArticulos.TiposUsados.Nuevo, -1, row.Cells["CodigoCabys"].Value.ToString(),false);
 
 

@@ -60,14 +60,14 @@ namespace Cheques
             {
                 string sCuenta = oFila.Cells["CodigoCuenta"].Text;
                 double dPorcImpuesto = clsUtilidades.ValorCelda(oFila.Cells["PorcImpuesto"].Text);
-                if (_Tipo == clsInfoComprasVentas.Tipos.COMPRA)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Compras)
                 {
                     // For purchases and sales the account typed in the grid is replaced. A zero
                     // rate picks the configured exempt account and any other rate picks the taxed
                     // account. Expense and other types keep the account from the grid.
                     sCuenta = dPorcImpuesto == 0 ? clsDatosGlobales.GConf.CtaComprasExentas : clsDatosGlobales.GConf.CtaComprasGravadas;
                 }
-                else if (_Tipo == clsInfoComprasVentas.Tipos.VENTA)
+                else if (_Tipo == clsInfoComprasVentas.Tipos.Ventas)
                 {
                     sCuenta = dPorcImpuesto == 0 ? clsDatosGlobales.GConf.CtaVentasExentas : clsDatosGlobales.GConf.CtaVentasGravadas;
                 }
@@ -95,7 +95,7 @@ namespace Cheques
                                                                                           0, 1, "UND", "", null, null,
                                                                                           clsInfoComprasVentasDetalle.Estados.AGREGADA, true, 1, 0, "", 0, -1, 0,
                                                                                           clsUtilidades.ValorCelda(oFila.Cells["Impuestos"].Text),
-                                                                                          (_Tipo == clsInfoComprasVentas.Tipos.VENTA || _Tipo == clsInfoComprasVentas.Tipos.COMPRA) ?
+                                                                                          (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Compras) ?
                                                                                               InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.IMPORTACION : InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.NACIONAL,
                                                                                           clsInfoArticulos.TiposUsados.NUEVO, -1, oFila.Cells["CodigoCabys"].Value.ToString(), false);
                 lstComprasVentasDetalle.Add(oInfoCVDetalle);
@@ -231,7 +231,7 @@ namespace Cheques
             if (oComprasVentas.VerificaAplicadaCXCCXP(GIdEmpresa, _IdGasto, _Tipo))
             {
                 frmMensajes msg = new frmMensajes("La Factura: " + txtNumFactura.Text + " está siendo utilizada en Cuentas por " +
-                                                      (_Tipo == clsInfoComprasVentas.Tipos.GASTO || _Tipo == clsInfoComprasVentas.Tipos.COMPRA ? "Pagar" : "Cobrar") + ". No podrá ser Eliminada.",
+                                                      (_Tipo == clsInfoComprasVentas.Tipos.Gastos || _Tipo == clsInfoComprasVentas.Tipos.Compras ? "Pagar" : "Cobrar") + ". No podrá ser Eliminada.",
                                                                                         "Eliminar Factura", frmMensajes.eMensajesTipo.Informacion);
             }
             else
@@ -239,7 +239,7 @@ namespace Cheques
                 // Fixed-asset purchases are blocked once an asset is depreciating, inactive,
                 // retired or sold, or has any accumulated depreciation. Rows without an asset in
                 // the Tag are skipped.
-                if (_Tipo == clsInfoComprasVentas.Tipos.ACTIVO_FIJO)
+                if (_Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                 {
                     foreach (UltraGridRow dr in dgDatos.Rows)
                     {
@@ -299,8 +299,8 @@ namespace Cheques
             if (oComprasVentas.VerificaAplicadaCXCCXP(GIdEmpresa, _IdGasto, _Tipo))
             {
                 frmMensajes msg = new frmMensajes("La Factura: " + txtNumFactura.Text + " está siendo utilizada en Cuentas por " +
-                                                       (_Tipo == clsInfoComprasVentas.Tipos.GASTO ? "Pagar" : "Cobrar") + ". No podrá ser Anulada.",
-                                                                                        "Anulación " + (_Tipo == clsInfoComprasVentas.Tipos.GASTO ? "Gasto" : "Ingreso"),
+                                                       (_Tipo == clsInfoComprasVentas.Tipos.Gastos ? "Pagar" : "Cobrar") + ". No podrá ser Anulada.",
+                                                                                        "Anulación " + (_Tipo == clsInfoComprasVentas.Tipos.Gastos ? "Gasto" : "Ingreso"),
                                                                                                                                   frmMensajes.eMensajesTipo.Informacion);
             }
             else
@@ -320,7 +320,7 @@ namespace Cheques
                 {
                     // Account searches filter by cost centre, so one must be chosen first. Fixed
                     // assets are the exception because their search ignores the cost centre.
-                    if (_Tipo != clsInfoComprasVentas.Tipos.ACTIVO_FIJO && clsUtilidades.ControlVacio(cboCentroCosto))
+                    if (_Tipo != clsInfoComprasVentas.Tipos.ComprasActivos && clsUtilidades.ControlVacio(cboCentroCosto))
                     {
                         frmMensajes msg1 = new frmMensajes("Primer debe seleccionar el centro de Costo.",
                                                         "Centro Costo", frmMensajes.eMensajesTipo.Informacion);
@@ -328,7 +328,7 @@ namespace Cheques
                     }
                     //Se llama el formulario de búsqueda genérica
                     frmBusqueda oBusqueda;
-                    if (_Tipo == clsInfoComprasVentas.Tipos.ACTIVO_FIJO)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                     {
                         oBusqueda = new frmBusqueda("Cuentas Contables",
                         new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.TODAS, clsInfoCuentas.Estados.ACTIVA));
@@ -346,7 +346,7 @@ namespace Cheques
                         {
                             oBusqueda = new frmBusqueda("Cuentas Contables",
                                                 new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.DETALLE, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.ACTIVA));
-                            clsInfoCuentas.TiposCuenta nTipoCuenta = _Tipo == clsInfoComprasVentas.Tipos.GASTO ? clsInfoCuentas.TiposCuenta.DETALLE_GASTOS : _ManejoIngresosClientes ? clsInfoCuentas.TiposCuenta.DETALLE_INGRESOS : clsInfoCuentas.TiposCuenta.DETALLE;
+                            clsInfoCuentas.TiposCuenta nTipoCuenta = _Tipo == clsInfoComprasVentas.Tipos.Gastos ? clsInfoCuentas.TiposCuenta.DETALLE_GASTOS : _ManejoIngresosClientes ? clsInfoCuentas.TiposCuenta.DETALLE_INGRESOS : clsInfoCuentas.TiposCuenta.DETALLE;
                             oBusqueda.TipoCuenta = nTipoCuenta;
                         }
                     }
@@ -380,7 +380,7 @@ namespace Cheques
                 }
                 else if (pCelda.Column.Key == "CtaPresupuesto")
                 {
-                    if (_Tipo != clsInfoComprasVentas.Tipos.ACTIVO_FIJO && clsUtilidades.ControlVacio(cboCentroCosto))
+                    if (_Tipo != clsInfoComprasVentas.Tipos.ComprasActivos && clsUtilidades.ControlVacio(cboCentroCosto))
                     {
                         frmMensajes msg1 = new frmMensajes("Primer debe seleccionar el centro de Costo.",
                                                         "Centro Costo", frmMensajes.eMensajesTipo.Informacion);
@@ -396,7 +396,7 @@ namespace Cheques
                     {
                         oBusqueda = new frmBusqueda("Cuentas Contables",
                                             new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.DETALLE, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.ACTIVA));
-                        clsInfoCuentas.TiposCuenta nTipoCuenta = _Tipo == clsInfoComprasVentas.Tipos.GASTO ? clsInfoCuentas.TiposCuenta.DETALLE_GASTOS : _ManejoIngresosClientes ? clsInfoCuentas.TiposCuenta.DETALLE_INGRESOS : clsInfoCuentas.TiposCuenta.DETALLE;
+                        clsInfoCuentas.TiposCuenta nTipoCuenta = _Tipo == clsInfoComprasVentas.Tipos.Gastos ? clsInfoCuentas.TiposCuenta.DETALLE_GASTOS : _ManejoIngresosClientes ? clsInfoCuentas.TiposCuenta.DETALLE_INGRESOS : clsInfoCuentas.TiposCuenta.DETALLE;
                         oBusqueda.TipoCuenta = nTipoCuenta;
                     }
                     oBusqueda.ShowDialog();

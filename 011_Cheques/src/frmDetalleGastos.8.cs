@@ -29,7 +29,7 @@ namespace Cheques
             txtTipoCambio.Value = Tipo.TipoCambio;
 
             Double dTipoCambio = clsUtilidades.ValorCelda(txtTipoCambio.Value.ToString());
-            if (_Tipo == clsInfoComprasVentas.Tipos.ActivosFijos)
+            if (_Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
             {
                 foreach (UltraGridRow row in dgDatos.Rows)
                 {
@@ -56,7 +56,7 @@ namespace Cheques
             lblFechaVencimiento.Visible = cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Crédito";
             // The transitory flag applies only to credit national purchases or fuel imports. It is
             // unchecked when hidden so that a stale value is not kept.
-            ckTransitorio.Visible = cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Crédito" && (_Tipo == clsInfoComprasVentas.Tipos.ComprasNacionales || _Tipo == clsInfoComprasVentas.Tipos.ImportacionCombustible);
+            ckTransitorio.Visible = cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Crédito" && (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.ImportacionCombustible);
             if (!ckTransitorio.Visible) ckTransitorio.Checked = false;
 
             // The due date is recalculated whenever the term type changes, because credit depends
@@ -153,7 +153,7 @@ namespace Cheques
 
                     // A transfer is asked for only when a cash invoice uses a bank account on
                     // national purchases or fuel imports. Otherwise the transfer data is cleared.
-                    if (cboTipoFactura.Value.ToString() == "Contado" && _EsCuentaBanco && (_Tipo == clsInfoComprasVentas.Tipos.ComprasNacionales || _Tipo == clsInfoComprasVentas.Tipos.ImportacionCombustible))
+                    if (cboTipoFactura.Value.ToString() == "Contado" && _EsCuentaBanco && (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.ImportacionCombustible))
                     {
                         MostrarPantTransferencia();
                     }
@@ -217,7 +217,7 @@ namespace Cheques
                 {
                     ObtenerDatosCuentaBancos(sNumCuenta);
 
-                    if (cboTipoFactura.Value.ToString() == "Contado" && _EsCuentaBanco && (_Tipo == clsInfoComprasVentas.Tipos.ComprasNacionales || _Tipo == clsInfoComprasVentas.Tipos.ImportacionCombustible))
+                    if (cboTipoFactura.Value.ToString() == "Contado" && _EsCuentaBanco && (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.ImportacionCombustible))
                     {
                         MostrarPantTransferencia();
                     }
@@ -387,7 +387,7 @@ namespace Cheques
         private void txtTipoCambio_ValueChanged(object sender, EventArgs e)
         {
             Double dTipoCambio = clsUtilidades.ValorCelda(txtTipoCambio.Value.ToString());
-            if (_Tipo == clsInfoComprasVentas.Tipos.ActivosFijos)
+            if (_Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
             {
                 foreach (UltraGridRow row in dgDatos.Rows)
                 {
@@ -548,7 +548,7 @@ namespace Cheques
                             // Only reached when the emitter's id matches this company's id, both
                             // padded to 12 digits with dashes removed. Characters 21 to 40 of the
                             // numeric key are used as the invoice number for the duplicate check.
-                            clsInfoComprasVentas InfoCompraVenta = oComVen.CargarCompraVenta(InfoDocRecepcion.ClaveNumerica.Substring(21, 20), clsInfoComprasVentas.Tipos.VentasNacionales, GIdEmpresa);
+                            clsInfoComprasVentas InfoCompraVenta = oComVen.CargarCompraVenta(InfoDocRecepcion.ClaveNumerica.Substring(21, 20), clsInfoComprasVentas.Tipos.Ventas, GIdEmpresa);
                             if (InfoCompraVenta != null)
                             {
                                 sTieneError = "El Documento con Número Factura: " + InfoDocRecepcion.ClaveNumerica.Substring(21, 20) + ", ya existe.";

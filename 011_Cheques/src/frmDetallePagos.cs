@@ -109,17 +109,17 @@ namespace Cheques
                     VerRecibo(pID);
                     break;
                 case "NC":
-                    VerFactura(pID, clsInfoComprasVentas.Tipos.Nota_Credito_CXC);
+                    VerFactura(pID, clsInfoComprasVentas.Tipos.NotaCreditoCXC);
                     break;
                 // ND opens with the same credit note type as NC.
                 case "ND":
-                    VerFactura(pID, clsInfoComprasVentas.Tipos.Nota_Credito_CXC);
+                    VerFactura(pID, clsInfoComprasVentas.Tipos.NotaCreditoCXC);
                     break;
                 case "V":
-                    VerFactura(pID, clsInfoComprasVentas.Tipos.Compra);
+                    VerFactura(pID, clsInfoComprasVentas.Tipos.Compras);
                     break;
                 case "VM":
-                    VerFactura(pID, clsInfoComprasVentas.Tipos.Venta_Medicamentos);
+                    VerFactura(pID, clsInfoComprasVentas.Tipos.Ventas);
                     break;
                 default:
                     break;
@@ -140,7 +140,7 @@ namespace Cheques
 
             string ArchivoGenerado = "";
             // Built as the receivable receipt even when the screen shows purchase payments.
-            ReportDocument Reporte = clsUtilidades.ObtenerRptReciboCXC(ref ArchivoGenerado, clsInfoComprasVentas.Tipos.Compra, true);
+            ReportDocument Reporte = clsUtilidades.ObtenerRptReciboCXC(ref ArchivoGenerado, clsInfoComprasVentas.Tipos.Compras, true);
             // The fixed dates span every receipt, so only the supplier and receipt number filter
             // the lookup.
             DataSet DataSetOriginal = ClsComprasVenta.ReporteRecibos(GIdEmpresa, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"),

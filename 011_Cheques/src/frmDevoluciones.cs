@@ -19,7 +19,7 @@ namespace Cheques
         TiposPantalla _TipoPantalla = TiposPantalla.Devolucion;
         string _FormatoPrecio = "";
         string _FormatoCantidad = "";
-        clsInfoComprasVentas.Tipos _Tipo = clsInfoComprasVentas.Tipos.NCFacturaVenta;
+        clsInfoComprasVentas.Tipos _Tipo = clsInfoComprasVentas.Tipos.NotaCreditoCXC;
         clsInfoProveedores _InfoProveedor;
         string _CodigoMoneda = clsDatosGlobales.GInfoEmpresa.MonedaLocal;
         public long IdCompraVentaReferencia
@@ -283,7 +283,7 @@ namespace Cheques
                 // The search is limited to this party's invoices in the chosen currency. A
                 // purchase credit note searches purchase invoices; any other type searches sales
                 // invoices.
-                frmBusquedaBlanco f = new frmBusquedaBlanco(_Tipo == clsInfoComprasVentas.Tipos.NCFacturaCompra ? frmBusquedaBlanco.TiposBusqueda.BCFacturasCompraProveedor : frmBusquedaBlanco.TiposBusqueda.BCFacturasVentaCliente, null,
+                frmBusquedaBlanco f = new frmBusquedaBlanco(_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP ? frmBusquedaBlanco.TiposBusqueda.BCFacturasCompraProveedor : frmBusquedaBlanco.TiposBusqueda.BCFacturasVentaCliente, null,
                                                                         "_IdProveedor =" + _InfoProveedor.IdProveedor.ToString() + " AND CodigoMoneda ='" + _CodigoMoneda + "'", "", false);
                 f.ShowDialog();
                 if (f.FilaSeleccionada != null)

@@ -413,7 +413,7 @@ namespace Cheques
                         clsUtilidades.ValorCelda(Fila["MontoFraccion"].ToString()),
                         clsUtilidades.ValorCelda(Fila["Impuestos"].ToString()),
                         clsUtilidades.ValorCelda(Fila["Descuentos"].ToString()),
-                        clsInfoComprasVentas.Tipos.Devolucion, 0.0, false, Fila["Descripcion"].ToString(), clsUtilidades.ValorCelda(Fila["MontoFraccion"].ToString()), 0.0, 
+                        clsInfoComprasVentas.Tipos.NotaCreditoCXC, 0.0, false, Fila["Descripcion"].ToString(), clsUtilidades.ValorCelda(Fila["MontoFraccion"].ToString()), 0.0, 
                         clsUtilidades.ValorCelda(Fila["Equivalente"].ToString()), Fila["Presentacion"].ToString(), "",
                         null, null, clsInfoComprasVentasDetalle.Estados.Activo, true, 
                         clsUtilidades.ValorCelda(Fila["Costo"].ToString()), 0, "", 0, null, -1, 0.0, Presioniva, 
@@ -430,11 +430,11 @@ namespace Cheques
                 if (items.Count > 0)
                 {
                     clsInfoComprasVentas InfoCompraVenta = comprasVentas.CargarCompraVenta(GIdEmpresa, long.Parse(drCompra["IdCompraVenta"].ToString()));
-                    string Consecutivo = comprasVentas.ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.DevCliente, clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0);
+                    string Consecutivo = comprasVentas.ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.NotaCreditoCXC, clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0);
                     clsInfoComprasVentas compraventa = new clsInfoComprasVentas(dtpFecha.DateTime, Consecutivo, long.Parse(txtProveedor.Tag.ToString()),
                         0, (double)txtMontoFactura.Tag, (double)txtImpuestos.Value, 
                         cboMoneda.Value.ToString(), (double)txtGravadas.Value, (double)txtExentas.Value, (double)txtTipoCambio.Value,
-                        clsInfoComprasVentas.Tipos.DevCliente, clsInfoComprasVentas.Estados.Activo, GIdEmpresa, "Crédito", dtpFecha.DateTime, DateTime.Today.Date, long.Parse(txtCodigoEmpleado.Tag.ToString()), -1, true,
+                        clsInfoComprasVentas.Tipos.NotaCreditoCXC, clsInfoComprasVentas.Estados.Activo, GIdEmpresa, "Crédito", dtpFecha.DateTime, DateTime.Today.Date, long.Parse(txtCodigoEmpleado.Tag.ToString()), -1, true,
                         (double)txtDescuentos.Value, txtProveedor.Text, clsDatosGlobales.GUsuario, InfoCompraVenta.IdCentroCosto, "", txtDetallesFact.Text, "",
                         (double)txtDescuentos2.Value, -1, "", -1, -1, false, InfoCompraVenta.Region, true, clsDatosGlobales.GNumCaja);
 
@@ -459,7 +459,7 @@ namespace Cheques
                     }
 
                     if (pImprimir)
-                        clsUtilidades.ImprimirDocumentoFacturacion(this, compraventa.IdCompraVenta, clsInfoComprasVentas.Tipos.DevCliente, false, false, clsDatosGlobales.GConf, false); 
+                        clsUtilidades.ImprimirDocumentoFacturacion(this, compraventa.IdCompraVenta, clsInfoComprasVentas.Tipos.NotaCreditoCXC, false, false, clsDatosGlobales.GConf, false); 
                 }
             }
 
@@ -516,7 +516,7 @@ namespace Cheques
                         clsUtilidades.ValorCelda(Fila["MontoFraccion"].ToString()),
                         clsUtilidades.ValorCelda(Fila["Impuestos"].ToString()),
                         clsUtilidades.ValorCelda(Fila["Descuentos"].ToString()),
-                        clsInfoComprasVentas.Tipos.Devolucion, 0.0, false, Fila["Descripcion"].ToString(), clsUtilidades.ValorCelda(Fila["MontoFraccion"].ToString()), 0.0,
+                        clsInfoComprasVentas.Tipos.NotaCreditoCXC, 0.0, false, Fila["Descripcion"].ToString(), clsUtilidades.ValorCelda(Fila["MontoFraccion"].ToString()), 0.0,
                         clsUtilidades.ValorCelda(Fila["Equivalente"].ToString()), Fila["Presentacion"].ToString(), "",
                         null, null, clsInfoComprasVentasDetalle.Estados.Activo, true,
                         clsUtilidades.ValorCelda(Fila["Costo"].ToString()), 0, "", 0, null, -1, 0.0, Presioniva,
@@ -532,10 +532,10 @@ namespace Cheques
 
                 if (items2.Count > 0)
                 {
-                    string Consecutivo = comprasVentas.ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.DevClienteFinanciero, clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0);
+                    string Consecutivo = comprasVentas.ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.NotaCreditoCXC, clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0);
                     clsInfoComprasVentas compraventa = new clsInfoComprasVentas(dtpFecha.DateTime, Consecutivo, long.Parse(txtProveedor.Tag.ToString()),
                         0, Monto, Impuestos, cboMoneda.Value.ToString(), Gravadas, Exentas, (double)txtTipoCambio.Value,
-                        clsInfoComprasVentas.Tipos.DevClienteFinanciero, clsInfoComprasVentas.Estados.Activo, GIdEmpresa, "Crédito", dtpFecha.DateTime, DateTime.Today.Date, long.Parse(txtCodigoEmpleado.Tag.ToString()), -1, true,
+                        clsInfoComprasVentas.Tipos.NotaCreditoCXC, clsInfoComprasVentas.Estados.Activo, GIdEmpresa, "Crédito", dtpFecha.DateTime, DateTime.Today.Date, long.Parse(txtCodigoEmpleado.Tag.ToString()), -1, true,
                         (double)txtDescuentos.Value, txtProveedor.Text, clsDatosGlobales.GUsuario, "01", "", txtDetallesFact.Text, "",
                         (double)txtDescuentos2.Value, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Central, true, clsDatosGlobales.GNumCaja);
 
@@ -552,7 +552,7 @@ namespace Cheques
                     lstInfoComprasVentasImpuestos.Add(compraventa);
 
                     if (pImprimir)
-                        clsUtilidades.ImprimirDocumentoFacturacion(this, compraventa.IdCompraVenta, clsInfoComprasVentas.Tipos.DevClienteFinanciero, false, false, clsDatosGlobales.GConf, false); 
+                        clsUtilidades.ImprimirDocumentoFacturacion(this, compraventa.IdCompraVenta, clsInfoComprasVentas.Tipos.NotaCreditoCXC, false, false, clsDatosGlobales.GConf, false); 
                 }
             }
 
@@ -856,7 +856,7 @@ namespace Cheques
             if (cboMoneda.SelectedRow.Cells["CodigoMoneda"].Value == null) return;
 
             clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio,
-                clsInfoComprasVentas.Tipos.Compra);
+                clsInfoComprasVentas.Tipos.Compras);
         }
         private void txtCodigoEmpleado_Leave(object sender, System.EventArgs e)
         {

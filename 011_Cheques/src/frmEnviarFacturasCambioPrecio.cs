@@ -170,11 +170,11 @@ namespace Cheques
                     // Request types are turned into the purchase or purchase-return type before
                     // sending. The change stays on _InfoComprasVentas for any later send from this
                     // screen.
-                    if (_Tipo == clsInfoComprasVentas.Tipos.SolicitudPedidosLocal)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                         _InfoComprasVentas.Tipo = clsInfoComprasVentas.Tipos.Compras;
 
-                    if (_Tipo == clsInfoComprasVentas.Tipos.SolicitudDevoluciones)
-                        _InfoComprasVentas.Tipo = clsInfoComprasVentas.Tipos.DevolucionesCompras;
+                    if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                        _InfoComprasVentas.Tipo = clsInfoComprasVentas.Tipos.NotaCreditoCXP;
 
 
                     //Envía los datos de la factura

@@ -133,7 +133,7 @@ namespace Cheques
             this._IdSucursal = int.Parse(this.cboSucursal.Value.ToString());
           
             //Verificar si hay registros que estan en existencia cero.
-            if (this._TipoEnvio == TiposEnvios.TrasladoPedidos && _Tipo != clsInfoComprasVentas.Tipos.PedidosLocales && _Tipo != clsInfoComprasVentas.Tipos.OrdenReposicionLocales)
+            if (this._TipoEnvio == TiposEnvios.TrasladoPedidos && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas && _Tipo != clsInfoComprasVentas.Tipos.OrdenReposicionLocales)
             {
                 // Local orders and local restock orders skip the stock check, so EnviarPedido
                 // stays at its previous value, true unless set otherwise.

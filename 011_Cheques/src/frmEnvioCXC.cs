@@ -165,7 +165,7 @@ namespace Cheques
 
             // The fixed 2200/01/01 cutoff sits far in the future, so every movement up to today is
             // included in the historical balance.
-            DataSet ds = (DataSet)cValorizacion.CargarReporteCXCCXPHistoricoAFecha(pIdProveedor, DateTime.Parse("2200/01/01"), "Crédito", clsInfoComprasVentas.Tipos.Venta, GIdEmpresa, "", -1, pTipoDocEnvio, 0);
+            DataSet ds = (DataSet)cValorizacion.CargarReporteCXCCXPHistoricoAFecha(pIdProveedor, DateTime.Parse("2200/01/01"), "Crédito", clsInfoComprasVentas.Tipos.Ventas, GIdEmpresa, "", -1, pTipoDocEnvio, 0);
             Reporte = new Cheques.Reportes.ComprasVentas.rptEstadoCuenta();
             // When the customer has no movements, a placeholder row with Saldo 0 is inserted so
             // the statement still prints the customer header and a zero balance instead of an
@@ -187,11 +187,11 @@ namespace Cheques
             // The summary and last-payments subreports use the configured FechaInicio to FechaFin
             // period, not the 2200 cutoff of the main data, so their ranges can differ from the
             // body.
-            rptSubReporteCardEstadoCtaResumen.SetDataSource(cValorizacion.ReporteEstadoCuentaResumen(clsDatosGlobales.GConf.FechaInicio, clsDatosGlobales.GConf.FechaFin, pIdProveedor, clsInfoComprasVentas.Tipos.Venta, GIdEmpresa,
+            rptSubReporteCardEstadoCtaResumen.SetDataSource(cValorizacion.ReporteEstadoCuentaResumen(clsDatosGlobales.GConf.FechaInicio, clsDatosGlobales.GConf.FechaFin, pIdProveedor, clsInfoComprasVentas.Tipos.Ventas, GIdEmpresa,
     "Crédito", -1, "", pTipoDocEnvio).Tables[0]);
 
             CrystalDecisions.CrystalReports.Engine.ReportDocument rptSubReporteCardEstadoCtaUltPagos = Reporte.OpenSubreport("rptEstadoCuentaUltPagos.rpt");
-            rptSubReporteCardEstadoCtaUltPagos.SetDataSource(cValorizacion.ReporteEstadoCuentaUltPagos(clsDatosGlobales.GConf.FechaInicio, clsDatosGlobales.GConf.FechaFin, pIdProveedor, clsInfoComprasVentas.Tipos.Venta, GIdEmpresa, "Crédito", -1, "").Tables[0]);
+            rptSubReporteCardEstadoCtaUltPagos.SetDataSource(cValorizacion.ReporteEstadoCuentaUltPagos(clsDatosGlobales.GConf.FechaInicio, clsDatosGlobales.GConf.FechaFin, pIdProveedor, clsInfoComprasVentas.Tipos.Ventas, GIdEmpresa, "Crédito", -1, "").Tables[0]);
             //----------------------------------------
 
             CargarInformacionReporte(ref Reporte, ds, "Estado de cuenta", "", "");
@@ -218,7 +218,7 @@ namespace Cheques
             // filters come from the screen's current Tags, so the detail follows the grid's
             // filters at send time.
             DataSet ds = (DataSet)cValorizacion.CargarReporteCXCXCP(pIdProveedor, DateTime.Parse("1900/01/01"), DateTime.Parse("2200/01/01"),
-                 clsInfoComprasVentas.Tipos.Venta, GIdEmpresa, "", "Crédito", 0, "01", -1, 0, Int64.Parse(this.txtEmpleado.Tag.ToString()), -1, int.Parse(this.txtZona.Tag.ToString()),
+                 clsInfoComprasVentas.Tipos.Ventas, GIdEmpresa, "", "Crédito", 0, "01", -1, 0, Int64.Parse(this.txtEmpleado.Tag.ToString()), -1, int.Parse(this.txtZona.Tag.ToString()),
                  clsInfoComprasVentas.ClasesCuenta.Factura, -1, -1, -1, -1, -1, 0, -1);
 
             Reporte = new Cheques.Reportes.CXCCXP.rptDetalleCXCCXPxCliente();

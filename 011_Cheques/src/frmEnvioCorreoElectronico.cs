@@ -102,23 +102,23 @@ namespace Cheques
         {
             if (clsDatosGlobales.GConf.FacturacionElectronica && _TipoFactura == clsInfoComprasVentas.Tipos.Contado)
                 return "Factura Electrónica N° " + pNumDocumento;
-            else if (clsDatosGlobales.GConf.FacturacionElectronica && _TipoFactura == clsInfoComprasVentas.Tipos.NotaCredito)
+            else if (clsDatosGlobales.GConf.FacturacionElectronica && _TipoFactura == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 return "Nota Crédito Electrónica N° " + pNumDocumento;
-            else if (clsDatosGlobales.GConf.FacturacionElectronica && _TipoFactura == clsInfoComprasVentas.Tipos.NotaDebito)
+            else if (clsDatosGlobales.GConf.FacturacionElectronica && _TipoFactura == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 return "Nota Débito Electrónica N° " + pNumDocumento;
             else if (_TipoFactura == clsInfoComprasVentas.Tipos.Contado)
                 return "Factura Digital " + pNumDocumento;
             else if (_TipoFactura == clsInfoComprasVentas.Tipos.Proforma)
                 return "Proforma Digital " + pNumDocumento;
-            else if (_TipoFactura == clsInfoComprasVentas.Tipos.OrdenPedido)
+            else if (_TipoFactura == clsInfoComprasVentas.Tipos.PedidosVentas)
                 return "Orden Pedido Digital " + pNumDocumento;
-            else if (_TipoFactura == clsInfoComprasVentas.Tipos.NotaCredito)
+            else if (_TipoFactura == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 return "Nota Crédito Digital " + pNumDocumento;
-            else if (_TipoFactura == clsInfoComprasVentas.Tipos.NotaDebito)
+            else if (_TipoFactura == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 return "Nota Débito Digital " + pNumDocumento;
-            else if (_TipoFactura == clsInfoComprasVentas.Tipos.NotaPedido)
+            else if (_TipoFactura == clsInfoComprasVentas.Tipos.PedidosVentas)
                 return "Nota Pedido Digital " + pNumDocumento;
-            else if (_TipoFactura == clsInfoComprasVentas.Tipos.Pedido)
+            else if (_TipoFactura == clsInfoComprasVentas.Tipos.PedidosVentas)
                 return "Pedido Digital " + pNumDocumento;
             else
                 return "Documento Digital " + pNumDocumento;
@@ -132,23 +132,23 @@ namespace Cheques
         {
             if (clsDatosGlobales.GConf.FacturacionElectronica && _TipoFactura == clsInfoComprasVentas.Tipos.Contado)
                 return "Factura Electrónica N° " + pNumDocumento + ".pdf";
-            else if (clsDatosGlobales.GConf.FacturacionElectronica && _TipoFactura == clsInfoComprasVentas.Tipos.NotaCredito)
+            else if (clsDatosGlobales.GConf.FacturacionElectronica && _TipoFactura == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 return "Nota Crédito Electrónica N° " + pNumDocumento + ".pdf";
-            else if (clsDatosGlobales.GConf.FacturacionElectronica && _TipoFactura == clsInfoComprasVentas.Tipos.NotaDebito)
+            else if (clsDatosGlobales.GConf.FacturacionElectronica && _TipoFactura == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 return "Nota Débito Electrónica N° " + pNumDocumento + ".pdf";
             else if (_TipoFactura == clsInfoComprasVentas.Tipos.Contado)
                 return "Factura " + pNumDocumento + ".pdf";
             else if (_TipoFactura == clsInfoComprasVentas.Tipos.Proforma)
                 return "Proforma " + pNumDocumento + ".pdf";
-            else if (_TipoFactura == clsInfoComprasVentas.Tipos.OrdenPedido)
+            else if (_TipoFactura == clsInfoComprasVentas.Tipos.PedidosVentas)
                 return "OrdenPedido " + pNumDocumento + ".pdf";
-            else if (_TipoFactura == clsInfoComprasVentas.Tipos.NotaCredito)
+            else if (_TipoFactura == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 return "NotaCredito " + pNumDocumento + ".pdf";
-            else if (_TipoFactura == clsInfoComprasVentas.Tipos.NotaDebito)
+            else if (_TipoFactura == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 return "NotaDebito " + pNumDocumento + ".pdf";
-            else if (_TipoFactura == clsInfoComprasVentas.Tipos.NotaPedido)
+            else if (_TipoFactura == clsInfoComprasVentas.Tipos.PedidosVentas)
                 return "NotaPedido " + pNumDocumento + ".pdf";
-            else if (_TipoFactura == clsInfoComprasVentas.Tipos.Pedido)
+            else if (_TipoFactura == clsInfoComprasVentas.Tipos.PedidosVentas)
                 return "Pedido " + pNumDocumento + ".pdf";
             else
                 return "Documento " + pNumDocumento + ".pdf";
@@ -355,7 +355,7 @@ namespace Cheques
         private void CargarInfoCorreo()
         {
             if (clsDatosGlobales.GConf.FacturacionElectronica && clsDatosGlobales.GConf.ProveedorEnvio == "INNOVAJC" && (_TipoFactura == clsInfoComprasVentas.Tipos.Contado ||
-                    _TipoFactura == clsInfoComprasVentas.Tipos.NotaCredito || _TipoFactura == clsInfoComprasVentas.Tipos.NotaDebito))
+                    _TipoFactura == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _TipoFactura == clsInfoComprasVentas.Tipos.NotaDebitoCXC))
             {
                 rbtEmpresarial.Text = "F.Electrónica";
                 // Checking this radio raises CheckedChanged, which calls this method again. The
@@ -426,7 +426,7 @@ namespace Cheques
                 txtCorreoPara.Focus();
             }
             else if(clsDatosGlobales.GConf.FacturacionElectronica && clsDatosGlobales.GConf.ProveedorEnvio == "INNOVAJC" && (_TipoFactura == clsInfoComprasVentas.Tipos.Contado ||
-                    _TipoFactura == clsInfoComprasVentas.Tipos.NotaCredito || _TipoFactura == clsInfoComprasVentas.Tipos.NotaDebito))
+                    _TipoFactura == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _TipoFactura == clsInfoComprasVentas.Tipos.NotaDebitoCXC))
             {
                 if (clsUtilidades.VerificarConexionInternet())
                 {
