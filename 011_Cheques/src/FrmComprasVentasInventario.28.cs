@@ -134,7 +134,7 @@ namespace Cheques
                 pCelda.Row.Cells["Descripcion"].Appearance.ForeColor = Color.Black;
             }
             pCelda.Row.Cells["Lote"].Value = GInventarioLotes ? pDr["Lote"].ToString() : "";
-            if (InfoArticulos.Tipo != clsInfoArticulos.Tipos.SERVICIO && !(int.Parse(pDr["_IdBodega"].ToString()) == -1))
+            if (InfoArticulos.Tipo != clsInfoArticulos.Tipos.Servicio && !(int.Parse(pDr["_IdBodega"].ToString()) == -1))
             {
                 clsInfoBodegas InfoBodega = new BLLCheques.clsBodegas().CargarBodega(int.Parse(pDr["_IdBodega"].ToString()), GIdEmpresa);
                 pCelda.Row.Cells["IdBodega"].Value = InfoBodega.IdBodega;
@@ -147,7 +147,7 @@ namespace Cheques
                     _HtBodegas.Add(InfoBodega.IdBodega, _LstColores[_HtBodegas.Count]);
                 }
             }
-            else if (InfoArticulos.Tipo == clsInfoArticulos.Tipos.SERVICIO)
+            else if (InfoArticulos.Tipo == clsInfoArticulos.Tipos.Servicio)
             {
                 pCelda.Row.Cells["IdBodega"].Value = -1;
                 pCelda.Row.Cells["CodBodega"].Value = "SRV";
@@ -157,7 +157,7 @@ namespace Cheques
                 pCelda.Row.Cells["IdBodega"].Value = -1;
                 pCelda.Row.Cells["CodBodega"].Value = "";
             }
-            pCelda.Row.Cells["TipoProducto"].Value = (InfoArticulos.Tipo == clsInfoArticulos.Tipos.SERVICIO ? clsInfoComprasVentasImpuestos.TiposProductos.SERVICIO : clsInfoComprasVentasImpuestos.TiposProductos.BIEN);
+            pCelda.Row.Cells["TipoProducto"].Value = (InfoArticulos.Tipo == clsInfoArticulos.Tipos.Servicio ? clsInfoComprasVentasImpuestos.TiposProductos.Servicio : clsInfoComprasVentasImpuestos.TiposProductos.Bien);
             pCelda.Row.Cells["TipoUsado"].Value = InfoArticulos.TipoUsado;
             pCelda.Row.Cells["FactorIVA"].Value = 0;
             if (InfoArticulos.TipoUsado != 0) pCelda.Row.Cells["FactorIVA"].Value = new BLLCheques.clsArticulos().CargarFactorIVAXTipoUsado(InfoArticulos.IdTipoUsado);
@@ -167,7 +167,7 @@ namespace Cheques
             DeterminarColorCeldaInfo(clsUtilidades.ValorCelda(pCelda.Row.Cells["Cantidad"].Text), clsUtilidades.ValorCelda(pCelda.Row.Cells["CantidadEquivalente"].Text), InfoArticulos, pCelda.Row);
             // A repeated code still adds the line; it is only highlighted and tagged "Repetido&"
             // in the informative message field.
-            if (clsUtilidades.ValorRepetido(dgDatos, "Codigo", InfoArticulos.Codigo) && InfoArticulos.Tipo != clsInfoArticulos.Tipos.SERVICIO)
+            if (clsUtilidades.ValorRepetido(dgDatos, "Codigo", InfoArticulos.Codigo) && InfoArticulos.Tipo != clsInfoArticulos.Tipos.Servicio)
             {
                 pCelda.Row.Appearance.BackColor = Color.LemonChiffon;
                 pCelda.Row.Cells["MsjDetalleInformativo"].Value += "Repetido&";
@@ -374,7 +374,7 @@ namespace Cheques
                     Fila.Cells["Ubicacion1"].Value = InfoArticulos.Ubicacion1;
                     Fila.Cells["SM"].Value = InfoArticulos.SM;
                     Fila.Cells["Existencias"].Value = InfoArticulos.Disponible(clsDatosGlobales.GConf.HabilitarReservas,clsDatosGlobales.GConf.HabilitarConsignaciones,_SoloExistencias);
-                    Fila.Cells["TipoProducto"].Value = (InfoArticulos.Tipo== clsInfoArticulos.Tipos.SERVICIO ? clsInfoComprasVentasImpuestos.TiposProductos.SERVICIO : clsInfoComprasVentasImpuestos.TiposProductos.BIEN);
+                    Fila.Cells["TipoProducto"].Value = (InfoArticulos.Tipo== clsInfoArticulos.Tipos.Servicio ? clsInfoComprasVentasImpuestos.TiposProductos.Servicio : clsInfoComprasVentasImpuestos.TiposProductos.Bien);
                     Fila.Cells["TipoUsado"].Value = InfoArticulos.TipoUsado;
                     Fila.Cells["FactorIVA"].Value = 0;
                     Fila.Cells["IdPromocion"].Value = -1;
@@ -389,7 +389,7 @@ namespace Cheques
                     // ValorRepetido runs after Codigo is set on this row, so a code already in the
                     // grid or earlier in the same sheet marks this row. Services are never
                     // flagged.
-                    if (clsUtilidades.ValorRepetido(dgDatos, "Codigo", InfoArticulos.Codigo) && InfoArticulos.Tipo != clsInfoArticulos.Tipos.SERVICIO)
+                    if (clsUtilidades.ValorRepetido(dgDatos, "Codigo", InfoArticulos.Codigo) && InfoArticulos.Tipo != clsInfoArticulos.Tipos.Servicio)
                     {
                         Fila.Appearance.BackColor = Color.LemonChiffon;
                         Fila.Cells["MsjDetalleInformativo"].Value += "Repetido&";

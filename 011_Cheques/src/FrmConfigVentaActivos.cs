@@ -228,7 +228,7 @@ namespace Cheques
             {
                 try
                 {
-                    frmBusqueda _frmBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(this.GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, clsInfoCuentas.Estados.Activas));
+                    frmBusqueda _frmBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(this.GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, clsInfoCuentas.Estados.Activa));
                     _frmBusqueda.ShowDialog();
                     // A null FilaSeleccionada means the search closed with no row picked, and
                     // nothing changes.

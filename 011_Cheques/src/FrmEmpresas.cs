@@ -145,7 +145,7 @@ namespace Cheques
                 esInicio = _EsNuevo = _EsPlantilla = false;
 
                 _dtConfiguraciones = new BLLCheques.clsConfiguracionesParametros().CargarConfiguracionesParametros(GIdEmpresa, 
-                                                   InfoCheques.clsInfoConfiguracionesParametros.Modulos.TODOS).Tables[0];
+                                                   InfoCheques.clsInfoConfiguracionesParametros.Modulos.Todos).Tables[0];
 
                 CargarEmpresa(GIdEmpresa);
 
@@ -243,7 +243,7 @@ namespace Cheques
             _dtFactElectronica = null;
 
             _dtConfiguraciones = new BLLCheques.clsConfiguracionesParametros().CargarConfiguracionesParametros(GIdEmpresa,
-                                               InfoCheques.clsInfoConfiguracionesParametros.Modulos.TODOS).Tables[0];
+                                               InfoCheques.clsInfoConfiguracionesParametros.Modulos.Todos).Tables[0];
             _IdPlantilla = -1;
 
             esInicio = _EsPlantilla = false;
@@ -292,8 +292,8 @@ namespace Cheques
 
             //Almacena la bitácora
             BLLCheques.clsBitacoraMovimientos objBitacora = new BLLCheques.clsBitacoraMovimientos();
-            objBitacora.InsertarBitacoraMovimientos(new InfoCheques.clsInfoBitacoraMovimientos(_InfoEmpresa.IdEmpresa, GUsuario, DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.INSERTAR,
-							InfoCheques.clsInfoBitacoraMovimientos.Modulos.EMPRESA, _InfoEmpresa.IdEmpresa.ToString(), _InfoEmpresa.NombreEmpresa));
+            objBitacora.InsertarBitacoraMovimientos(new InfoCheques.clsInfoBitacoraMovimientos(_InfoEmpresa.IdEmpresa, GUsuario, DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.Agregar,
+							InfoCheques.clsInfoBitacoraMovimientos.Modulos.Empresas, _InfoEmpresa.IdEmpresa.ToString(), _InfoEmpresa.NombreEmpresa));
 		}
 
         /// <summary>
@@ -317,8 +317,8 @@ namespace Cheques
 					objBLL.EliminarEmpresa(_InfoEmpresa.IdEmpresa);
 
 					BLLCheques.clsBitacoraMovimientos objBitacora = new BLLCheques.clsBitacoraMovimientos();
-					objBitacora.InsertarBitacoraMovimientos(new InfoCheques.clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.ELIMINAR,
-							InfoCheques.clsInfoBitacoraMovimientos.Modulos.EMPRESA, _InfoEmpresa.IdEmpresa.ToString(), _InfoEmpresa.NombreEmpresa));
+					objBitacora.InsertarBitacoraMovimientos(new InfoCheques.clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.Eliminar,
+							InfoCheques.clsInfoBitacoraMovimientos.Modulos.Empresas, _InfoEmpresa.IdEmpresa.ToString(), _InfoEmpresa.NombreEmpresa));
 				}
 			}
         }
@@ -361,8 +361,8 @@ namespace Cheques
 				clsDatosGlobales.GEmpresaValidada = true;
 
             BLLCheques.clsBitacoraMovimientos objBitacora = new BLLCheques.clsBitacoraMovimientos();
-            objBitacora.InsertarBitacoraMovimientos(new InfoCheques.clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.MODIFICAR,
-								  InfoCheques.clsInfoBitacoraMovimientos.Modulos.EMPRESA, _InfoEmpresa.IdEmpresa.ToString(), _InfoEmpresa.NombreEmpresa));
+            objBitacora.InsertarBitacoraMovimientos(new InfoCheques.clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.Modificar,
+								  InfoCheques.clsInfoBitacoraMovimientos.Modulos.Empresas, _InfoEmpresa.IdEmpresa.ToString(), _InfoEmpresa.NombreEmpresa));
 
             EsPantallaModificar = true;
 
@@ -453,7 +453,7 @@ namespace Cheques
         /// </summary>
         protected override bool Buscar()
         {
-            frmBusqueda busqueda = new frmBusqueda("Empresas", new BLLCheques.clsEmpresas().BusquedaEmpresas(InfoCheques.clsInfoEmpresa.Estados.TODOS));
+            frmBusqueda busqueda = new frmBusqueda("Empresas", new BLLCheques.clsEmpresas().BusquedaEmpresas(InfoCheques.clsInfoEmpresa.Estados.Todos));
 
             busqueda.ShowDialog();
             if (busqueda.FilaSeleccionada != null)
@@ -465,7 +465,7 @@ namespace Cheques
                 esInicio = _EsNuevo = _EsPlantilla = false;
 
                 _dtConfiguraciones = new BLLCheques.clsConfiguracionesParametros().CargarConfiguracionesParametros(GIdEmpresa,
-                                                   InfoCheques.clsInfoConfiguracionesParametros.Modulos.TODOS).Tables[0];
+                                                   InfoCheques.clsInfoConfiguracionesParametros.Modulos.Todos).Tables[0];
 
                 CargarEmpresa(GIdEmpresa);
 
@@ -513,7 +513,7 @@ namespace Cheques
 
         private DataTable FiltrarConfiguraciones()
         {
-            string filtro = int.Parse(cboModulos.Value.ToString()) == (Int32)InfoCheques.clsInfoConfiguracionesParametros.Modulos.TODOS ? 
+            string filtro = int.Parse(cboModulos.Value.ToString()) == (Int32)InfoCheques.clsInfoConfiguracionesParametros.Modulos.Todos ? 
                                  "Modulo <> " + int.Parse(cboModulos.Value.ToString()) : "Modulo = " + int.Parse(cboModulos.Value.ToString());
 
             DataTable dt = new DataTable();
@@ -613,7 +613,7 @@ namespace Cheques
             {
                 switch ((InfoCheques.clsInfoConfiguracionesParametros.TiposDatos)int.Parse(dr.Cells["TipoDato"].Text))
                 {
-                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Logico:
+                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Bool:
 					    //Campo Lógico
 					    dr.Cells["Valor"].EditorComponent = this.ckCheck;
 
@@ -624,11 +624,11 @@ namespace Cheques
                         else
                             dr.Cells["Valor"].Value = false;
                         break;
-                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Fecha: // Fecha
+                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Date: // Fecha
 					    //Campo Fecha
 					    dr.Cells["Valor"].EditorComponent = this.dtpFecha;
                         break;
-                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Porcentaje: // Porcentajes
+                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Double: // Porcentajes
 					    //Campo Doble
 					    dr.Cells["Valor"].EditorComponent = txtDouble;
                         break;
@@ -638,18 +638,18 @@ namespace Cheques
                     case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Entero_LargoConDecimales: //Enteros
                         dr.Cells["Valor"].EditorComponent = txtEntero;
                         break;
-                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Cuenta:
-                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Carpeta:
-                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.FormatoImpresion:
-                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Banco:
-                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Cliente:
-                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Proveedor:
-                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Articulo:
-                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Clasificaciones:
-                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.FormatoReciboImpresion:
-                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.CentroCosto:
-                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.TipoPrecio:
-                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Sucursal:
+                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.CuentaContable:
+                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Directorio:
+                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.FormatosFactura:
+                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Bancos:
+                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Clientes:
+                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Proveedores:
+                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Articulos:
+                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Clasificacion:
+                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.FormatosRecibo:
+                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.CentroCostos:
+                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.TiposPrecio:
+                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Sucursales:
 					    //Mascara con botones
 					    dr.Cells["Valor"].Style = ColumnStyle.EditButton;
 					    dr.Cells["Valor"].Activation = Activation.NoEdit;
@@ -659,11 +659,11 @@ namespace Cheques
                         // Every ComboBox-type setting uses the rounding value list.
                         dr.Cells["Valor"].ValueList = dgDatos.DisplayLayout.ValueLists["ValoresRedondeo"];
                         break;
-                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.TextDefault: //Default Text
+                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.String: //Default Text
 					    //Campo Default
 					    dr.Cells["Valor"].Style = ColumnStyle.Edit;
                         break;
-                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.CondicionIVADefault: //Tipo de documento Default
+                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.CondicionIVADefecto: //Tipo de documento Default
                         dr.Cells["Valor"].Style = ColumnStyle.DropDownList;
                         dr.Cells["Valor"].ValueList = dgDatos.DisplayLayout.ValueLists["CondicionIVADefecto"];
                         break;
@@ -714,11 +714,11 @@ namespace Cheques
 					if (int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Basico ||
 						int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Entero_LargoConDecimales)
 						dr["Valor"] = clsUtilidades.ValorCeldaInt(dr["Valor"].ToString());
-					if (int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Porcentaje)
+					if (int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Double)
 						dr["Valor"] = clsUtilidades.ValorCelda(dr["Valor"].ToString());
                     // The grid shows the condition's description, so it is mapped back to its code
                     // before saving. An unmatched value falls back to "1".
-                    if (int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.CondicionIVADefault)
+                    if (int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.CondicionIVADefecto)
                         dr["Valor"] = ValorCndicionIVADefecto(dr["Valor"].ToString());
 
 					// The original value is sent along with the new one, presumably so the
@@ -875,21 +875,21 @@ namespace Cheques
                 {
                     switch ((InfoCheques.clsInfoConfiguracionesParametros.TiposDatos)int.Parse(e.Cell.Row.Cells["TipoDato"].Text))
                     {
-                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Cuenta:
+                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.CuentaContable:
                             frmBusqueda objBusq = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa,
-                                                  InfoCheques.clsInfoCuentas.TiposCuenta.Movimientos, InfoCheques.clsInfoCuentas.Estados.TODOS));
+                                                  InfoCheques.clsInfoCuentas.TiposCuenta.Movimientos, InfoCheques.clsInfoCuentas.Estados.Todas));
                             objBusq.ProtegerCuentasContables = false;
                             objBusq.ShowDialog();
                             if (objBusq.FilaSeleccionada != null)
                                 e.Cell.Row.Cells["Valor"].Value = objBusq.FilaSeleccionada["CodigoCuenta"].ToString();
                             break;
-                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.TipoMoneda: //Buscar Monedas
+                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Monedas: //Buscar Monedas
                             frmBusqueda objBusqMon = new frmBusqueda("Monedas", new BLLCheques.clsMonedas().BusquedaMonedas());
                             objBusqMon.ShowDialog();
                             if (objBusqMon.FilaSeleccionada != null)
                                 e.Cell.Row.Cells["Valor"].Value = objBusqMon.FilaSeleccionada["Codigo"].ToString();
                             break;
-                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Banco:
+                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Bancos:
                             frmBusqueda objBusqBan = new frmBusqueda("Bancos", new BLLCheques.clsBancos().BusquedaBancosPlanilla());
                             objBusqBan.ShowDialog();
                             if (objBusqBan.FilaSeleccionada != null)
@@ -910,12 +910,12 @@ namespace Cheques
 
                             }
                             break;
-                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Carpeta:
+                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Directorio:
                             DialogResult res = folderBrowserDialog1.ShowDialog();
                             if (res == DialogResult.OK)
                                 e.Cell.Row.Cells["Valor"].Value = folderBrowserDialog1.SelectedPath;
                             break;
-                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.FormatoImpresion:
+                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.FormatosFactura:
 							frmMensajes msg = new frmMensajes("Ingrese Contraseña", "Cambio Formato", frmMensajes.eMensajesTipo.Clave);
 
 							if (msg.Presionado == frmMensajes.eMensajesBoton.Ok)
@@ -945,35 +945,35 @@ namespace Cheques
 								}
 							}
                             break;
-                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Cliente:
-                            frmBusqueda objBusqCli = new frmBusqueda("Clientes", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa,
-                                InfoCheques.clsInfoProveedores.Estados.TODOS));
+                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Clientes:
+                            frmBusqueda objBusqCli = new frmBusqueda("Clientes", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa,
+                                InfoCheques.clsInfoProveedores.Estados.Todos));
                             objBusqCli.ShowDialog();
                             if (objBusqCli.FilaSeleccionada != null)
                                 e.Cell.Row.Cells["Valor"].Value = objBusqCli.FilaSeleccionada["_IdProveedor"].ToString();
                             break;
-                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Proveedor:
+                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Proveedores:
                             frmBusqueda objBusqProv = new frmBusqueda("Clientes", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa,
-                                InfoCheques.clsInfoProveedores.Estados.TODOS));
+                                InfoCheques.clsInfoProveedores.Estados.Todos));
                             objBusqProv.ShowDialog();
                             if (objBusqProv.FilaSeleccionada != null)
                                 e.Cell.Row.Cells["Valor"].Value = objBusqProv.FilaSeleccionada["_IdProveedor"].ToString();
                             break;
-                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Articulo:
+                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Articulos:
                             object[] row2 = clsUtilidades.TipoBusquedaArticulosConfEmpresas(e.Cell.Row.Cells["Descripcion"].Text);
-                            frmBusqueda objBusqArt = new frmBusqueda(row2[1].ToString(), new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.TODOS,
+                            frmBusqueda objBusqArt = new frmBusqueda(row2[1].ToString(), new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Todos,
                                 (InfoCheques.clsInfoArticulos.Tipos)int.Parse(row2[0].ToString()), "", ""));
                             objBusqArt.ShowDialog();
                             if (objBusqArt.FilaSeleccionada != null)
                                 e.Cell.Row.Cells["Valor"].Value = objBusqArt.FilaSeleccionada["_Codigo"].ToString();
                             break;
-                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Clasificaciones:
+                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Clasificacion:
                             frmBusqueda objBusqClas = new frmBusqueda("Clasificaciones", new BLLCheques.clsClasificaciones().BusquedaClasificaciones(GIdEmpresa));
                             objBusqClas.ShowDialog();
                             if (objBusqClas.FilaSeleccionada != null)
                                 e.Cell.Row.Cells["Valor"].Value = objBusqClas.FilaSeleccionada["Codigo"].ToString();
                             break;
-                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.FormatoReciboImpresion:
+                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.FormatosRecibo:
                             msg = new frmMensajes("Ingrese Contraseña", "Cambio Formato", frmMensajes.eMensajesTipo.Clave);
 
                             if (msg.Presionado == frmMensajes.eMensajesBoton.Ok)
@@ -989,19 +989,19 @@ namespace Cheques
                                 }
                             }
                             break;
-                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.CentroCosto:
-                            frmBusqueda objBusqCentro = new frmBusqueda("Centros Costos", new BLLCheques.clsCentrosCosto().BusquedaCentrosCosto(GIdEmpresa,InfoCheques.clsInfoCentrosCosto.Estados.TODOS));
+                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.CentroCostos:
+                            frmBusqueda objBusqCentro = new frmBusqueda("Centros Costos", new BLLCheques.clsCentrosCosto().BusquedaCentrosCosto(GIdEmpresa,InfoCheques.clsInfoCentrosCosto.Estados.Todos));
                             objBusqCentro.ShowDialog();
                             if (objBusqCentro.FilaSeleccionada != null)
                                 e.Cell.Row.Cells["Valor"].Value = objBusqCentro.FilaSeleccionada["Codigo"].ToString();
                             break;
-                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.TipoPrecio:
+                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.TiposPrecio:
                             frmBusqueda objBusqTipoPrec = new frmBusqueda("Tipos Precios", new BLLCheques.clsTiposPrecios().BusquedaTiposPrecios(GIdEmpresa));
                             objBusqTipoPrec.ShowDialog();
                             if (objBusqTipoPrec.FilaSeleccionada != null)
                                 e.Cell.Row.Cells["Valor"].Value = objBusqTipoPrec.FilaSeleccionada["Codigo"].ToString();
                             break;
-                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Sucursal:
+                        case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Sucursales:
                             frmBusqueda objBusqSuc = new frmBusqueda("Sucursales", new BLLCheques.clsSucursales().BusquedaSucursales(GIdEmpresa));
                             objBusqSuc.ShowDialog();
                             if (objBusqSuc.FilaSeleccionada != null)
@@ -1153,7 +1153,7 @@ namespace Cheques
                 {
                     dr["Valor"] = clsUtilidades.ValorCeldaInt(dr["Valor"].ToString());
                 }
-                if (int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Porcentaje)
+                if (int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Double)
                 {
                     dr["Valor"] = clsUtilidades.ValorCelda(dr["Valor"].ToString());
                 }
@@ -1323,16 +1323,16 @@ namespace Cheques
 
                     // Now you can show context menu
                     InfoCheques.clsInfoConfiguracionesParametros.TiposDatos datos = (InfoCheques.clsInfoConfiguracionesParametros.TiposDatos)int.Parse(row.Cells["TipoDato"].Text);
-                    mnuLimpiar.Visible = (datos == InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Cuenta || 
-                                          datos == InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Carpeta ||
-                                          datos == InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Banco ||
-                                          datos == InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Cliente || 
-                                          datos == InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Proveedor || 
-                                          datos == InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Articulo ||
-                                          datos == InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Clasificaciones ||
-                                          datos == InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.CentroCosto ||
-                                          datos == InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.TipoPrecio ||
-                                          datos == InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Sucursal);
+                    mnuLimpiar.Visible = (datos == InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.CuentaContable || 
+                                          datos == InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Directorio ||
+                                          datos == InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Bancos ||
+                                          datos == InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Clientes || 
+                                          datos == InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Proveedores || 
+                                          datos == InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Articulos ||
+                                          datos == InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Clasificacion ||
+                                          datos == InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.CentroCostos ||
+                                          datos == InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.TiposPrecio ||
+                                          datos == InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Sucursales);
                     mnuOpciones.Show(dgDatos, loc);
                 }
             }

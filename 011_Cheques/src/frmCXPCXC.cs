@@ -116,8 +116,8 @@ namespace Cheques
             }
 
             this.Text = _Tipo == clsInfoComprasVentas.Tipos.Ventas ? "Cuentas por Cobrar" : "Cuentas por Pagar";
-            _TipoProveedor = _Tipo == clsInfoComprasVentas.Tipos.Ventas ? clsInfoProveedores.TipoProveedor.Clientes :
-                                                                         clsInfoProveedores.TipoProveedor.Proveedores;
+            _TipoProveedor = _Tipo == clsInfoComprasVentas.Tipos.Ventas ? clsInfoProveedores.TipoProveedor.ClienteVentas :
+                                                                         clsInfoProveedores.TipoProveedor.Proveedor;
             strTipoProveedor = _Tipo == clsInfoComprasVentas.Tipos.Ventas ? "Cliente" : "Proveedor";
 
             lblClienteProveedor.Text = strTipoProveedor + ":";
@@ -530,9 +530,9 @@ namespace Cheques
             try
             {
                 frmBusquedaBlanco.TiposBusqueda lTipoBusqueda = frmBusquedaBlanco.TiposBusqueda.Proveedores;
-                if (_TipoProveedor == clsInfoProveedores.TipoProveedor.Proveedores)
+                if (_TipoProveedor == clsInfoProveedores.TipoProveedor.Proveedor)
                     lTipoBusqueda = frmBusquedaBlanco.TiposBusqueda.ProveedoresActivos;
-                else if (_TipoProveedor == clsInfoProveedores.TipoProveedor.Clientes)
+                else if (_TipoProveedor == clsInfoProveedores.TipoProveedor.ClienteVentas)
                     lTipoBusqueda = frmBusquedaBlanco.TiposBusqueda.ClientesActivos;
 
                 frmBusquedaBlanco lfrmUnidad = new frmBusquedaBlanco(lTipoBusqueda, null, "", false);

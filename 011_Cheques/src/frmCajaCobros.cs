@@ -142,7 +142,7 @@ namespace Cheques {
 			// Defaults are cash for the first form and card for the second. Setting the first
 			// combo raises cboFormaPago_ValueChanged, which resets txtPagaCon.
 			cboFormaPago.Value = (int) InfoCheques.clsInfoRegistroPago.eFormasPago.Efectivo;
-            cboFormaPago2.Value = (int)InfoCheques.clsInfoRegistroPago.eFormasPago.TarjetasdeCreditoDebito;
+            cboFormaPago2.Value = (int)InfoCheques.clsInfoRegistroPago.eFormasPago.Tarjeta;
 			lblVVuelto.Text="0.00";
 		}
 
@@ -661,7 +661,7 @@ namespace Cheques {
 			}
 			else
 			{
-				if(iFormaPago==InfoCheques.clsInfoRegistroPago.eFormasPago.TarjetasdeCreditoDebito 
+				if(iFormaPago==InfoCheques.clsInfoRegistroPago.eFormasPago.Tarjeta 
 					|| iFormaPago==InfoCheques.clsInfoRegistroPago.eFormasPago.Cheque 
 					|| iFormaPago==InfoCheques.clsInfoRegistroPago.eFormasPago.ValesTicketsCanjes)
 				{

@@ -734,7 +734,7 @@ namespace Cheques
             // GuardarCaja sets _IdCaja from the inserted record, and the log entry needs that id.
             GuardarCaja();
             BLLCheques.clsBitacoraMovimientos pBitacora = new BLLCheques.clsBitacoraMovimientos();
-            pBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, System.DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Ingresar, clsInfoBitacoraMovimientos.Modulos.Cajas,
+            pBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, System.DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Agregar, clsInfoBitacoraMovimientos.Modulos.Cajas,
                 _IdCaja.ToString(), rtbObservaciones.Text));
         }
 
@@ -851,7 +851,7 @@ namespace Cheques
             try
             {
                 frmBusqueda pBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle,
-                    clsInfoCuentas.Estados.Activo));
+                    clsInfoCuentas.Estados.Activa));
                 pBusqueda.ShowDialog();
                 if (pBusqueda.FilaSeleccionada != null)
                 {
@@ -996,7 +996,7 @@ namespace Cheques
                         pDr.Cells["MontoHaber"].Value = 0;
 
                     }
-                    else if (pCuenta.TipoCuenta == clsInfoCuentas.TiposCuenta.Pasivo || pCuenta.TipoCuenta == clsInfoCuentas.TiposCuenta.Capital || pCuenta.TipoCuenta == clsInfoCuentas.TiposCuenta.Ingreso)
+                    else if (pCuenta.TipoCuenta == clsInfoCuentas.TiposCuenta.Pasivo || pCuenta.TipoCuenta == clsInfoCuentas.TiposCuenta.Patrimonio || pCuenta.TipoCuenta == clsInfoCuentas.TiposCuenta.Ingreso)
                     {
                         pDr.Cells["MontoHaber"].Value = pForms.InfoPreCajaDetalle.Monto;
                         pDr.Cells["MontoDebe"].Value = 0;
@@ -1033,7 +1033,7 @@ namespace Cheques
                     pDr.Cells["MontoHaber"].Value = 0;
 
                 }
-                else if (pCuenta.TipoCuenta == clsInfoCuentas.TiposCuenta.Pasivo || pCuenta.TipoCuenta == clsInfoCuentas.TiposCuenta.Capital || pCuenta.TipoCuenta == clsInfoCuentas.TiposCuenta.Ingreso)
+                else if (pCuenta.TipoCuenta == clsInfoCuentas.TiposCuenta.Pasivo || pCuenta.TipoCuenta == clsInfoCuentas.TiposCuenta.Patrimonio || pCuenta.TipoCuenta == clsInfoCuentas.TiposCuenta.Ingreso)
                 {
                     pDr.Cells["MontoHaber"].Value = pForms.InfoPreCajaDetalle.Monto;
                     pDr.Cells["MontoDebe"].Value = 0;
@@ -1859,7 +1859,7 @@ namespace Cheques
                             // An unknown account opens the search filtered by what was typed.
                             // Cancelling clears the whole row.
                             frmBusqueda pFormBusqueda = new frmBusqueda("Cuentas Contables",
-                                new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, InfoCheques.clsInfoCuentas.Estados.Activo));
+                                new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, InfoCheques.clsInfoCuentas.Estados.Activa));
                             pFormBusqueda.ActiveCellIndex = 1;
                             pFormBusqueda.PalabraBusqueda = CuentaMascara;
                             pFormBusqueda.ShowDialog();

@@ -406,7 +406,7 @@ namespace Cheques
             {
                 clsCuentas vBLL = new clsCuentas();
 // Only active accounts of the budget type are offered.
-frmBusqueda f = new frmBusqueda("Cuentas Contables", vBLL.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Presupuestos, clsInfoCuentas.Estados.Activo));
+frmBusqueda f = new frmBusqueda("Cuentas Contables", vBLL.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Presupuestos, clsInfoCuentas.Estados.Activa));
                 f.ShowDialog();
                 if (f.FilaSeleccionada != null)
                 {

@@ -213,7 +213,7 @@ namespace Cheques
             // Any type other than Fresado gets the turning layout. Only GralDiamExt and
             // GralDiamInt relabel it; any other non-milling type keeps the designer's labels and
             // group caption.
-            if (_TipoCalculo != clsInfoCalculoTiemposPrecision.Tipos.Fresado)
+            if (_TipoCalculo != clsInfoCalculoTiemposPrecision.Tipos.CalculoTiemposDesbFresado)
             {
                 gbFresado.Visible = false;
                 gbTiemposDesbAcab.Visible = true;
@@ -223,7 +223,7 @@ namespace Cheques
                 btnAceptar.Location = new System.Drawing.Point(388,683);
                 Size = new System.Drawing.Size(507,755);
 
-                if (_TipoCalculo == clsInfoCalculoTiemposPrecision.Tipos.GralDiamExt)
+                if (_TipoCalculo == clsInfoCalculoTiemposPrecision.Tipos.CalculoTiemposDesbAcabGralDiamExterno)
                 {
                     // Only the captions differ between outer and inner diameter. Both use the same
                     // txtFinal and txtStock inputs.
@@ -231,7 +231,7 @@ namespace Cheques
                     lblStock.Text = "OD Stock:";
                     gbTiemposDesbAcab.Text = "Cálculo de Tiempos Desbaste y Acabado en Gral Diam Externo";
                 }
-                else if (_TipoCalculo == clsInfoCalculoTiemposPrecision.Tipos.GralDiamInt)
+                else if (_TipoCalculo == clsInfoCalculoTiemposPrecision.Tipos.CalculoTiemposDesbAcabGralDiamInterno)
                 {
                     lblFinal.Text = "ID Final:";
                     lblStock.Text = "ID Stock:";

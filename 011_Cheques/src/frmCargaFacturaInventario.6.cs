@@ -567,7 +567,7 @@ namespace Cheques
             try
             {
                 frmBusqueda Busqueda = new frmBusqueda("Proveedores", new clsProveedores().
-                    BusquedaProveedores(clsInfoProveedores.TipoProveedor.PROVEEDOR, GIdEmpresa, clsInfoProveedores.Estados.Activo));
+                    BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.Activo));
                 Busqueda.ActiveCellIndex = 2;
                 Busqueda.ShowDialog();
                 if (Busqueda.FilaSeleccionada != null)

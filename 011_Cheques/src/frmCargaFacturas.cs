@@ -144,7 +144,7 @@ namespace Cheques
                     srvArticulos.InsertarTrasladoMercaderia(
                         new clsInfoTrasladoMercaderia(
                             GIdEmpresa,
-                            DateTime.Today, _InfoSucursal.IdSucursal, clsInfoTrasladoMercaderia.Tipos.Envío,
+                            DateTime.Today, _InfoSucursal.IdSucursal, clsInfoTrasladoMercaderia.Tipos.Enviados,
                             pFactura.IdCompraVenta, clsInfoTrasladoMercaderia.Estados.Enviado,
                             clsDatosGlobales.GUsuario + " (Carga Exterior)", -1, pFactura.NumeroFactura));
                     lblMensaje.Visible = false;

@@ -87,7 +87,7 @@ namespace Cheques
             if (_InfoProforma != null)
             {
                 this.lblNumProfoma.Text = _InfoProforma.NumeroFactura;
-                this.lblCliente.Text = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, clsDatosGlobales.GIdEmpresa, _InfoProforma.IdProveedor).NombreProveedor;
+                this.lblCliente.Text = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, clsDatosGlobales.GIdEmpresa, _InfoProforma.IdProveedor).NombreProveedor;
                 this.txtDetalle.Text = _InfoProforma.Detalle;
             }
 

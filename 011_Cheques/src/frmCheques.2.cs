@@ -460,9 +460,9 @@ namespace Cheques
                     // cost-of-sales lines require one; TipoCuenta must hold an integer for the
                     // cast.
                     pTipoCuenta = (clsInfoCuentas.TiposCuenta)int.Parse(row.Cells["TipoCuenta"].Value.ToString());
-                    if (pTipoCuenta == clsInfoCuentas.TiposCuenta.Cuentas_de_Ingreso ||
-                        pTipoCuenta == clsInfoCuentas.TiposCuenta.Gastos_Generales ||
-                        pTipoCuenta == clsInfoCuentas.TiposCuenta.Costo_de_Ventas)
+                    if (pTipoCuenta == clsInfoCuentas.TiposCuenta.Ingreso ||
+                        pTipoCuenta == clsInfoCuentas.TiposCuenta.Gasto ||
+                        pTipoCuenta == clsInfoCuentas.TiposCuenta.Gasto)
                     {
                         if (clsUtilidades.ControlVacio(row.Cells["IdCentroCosto"]))
                         {

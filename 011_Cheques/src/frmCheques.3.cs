@@ -128,7 +128,7 @@ namespace Cheques
 			// the new id.
 			GuardarCheque();
 			BLLCheques.clsBitacoraMovimientos BL = new BLLCheques.clsBitacoraMovimientos();
-			BL.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, System.DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Creado,_Modulos, _IdCheque.ToString(), this.txtNumCheque.Value.ToString()));																																						
+			BL.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, System.DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Agregar,_Modulos, _IdCheque.ToString(), this.txtNumCheque.Value.ToString()));																																						
 		}
 
 		/// <summary>
@@ -193,7 +193,7 @@ namespace Cheques
                 this.Close();
 
             BLLCheques.clsBitacoraMovimientos BLMovimientos = new BLLCheques.clsBitacoraMovimientos();
-			BLMovimientos.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, System.DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Modificado, _Modulos, _IdCheque.ToString(), this.txtNumCheque.Value.ToString()));
+			BLMovimientos.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, System.DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Modificar, _Modulos, _IdCheque.ToString(), this.txtNumCheque.Value.ToString()));
 		}
 
 		protected override void Eliminar()
@@ -217,7 +217,7 @@ namespace Cheques
 			}
 
 			BLLCheques.clsBitacoraMovimientos BLMovimientos = new BLLCheques.clsBitacoraMovimientos();
-			BLMovimientos.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, System.DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Eliminado, _Modulos, _IdCheque.ToString(), this.txtNumCheque.Value.ToString()));																																						
+			BLMovimientos.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, System.DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Eliminar, _Modulos, _IdCheque.ToString(), this.txtNumCheque.Value.ToString()));																																						
 		}
 
 		protected override void Anular()
@@ -264,7 +264,7 @@ namespace Cheques
 			string CuentaBancaria = (_TipoCheque == clsInfoCheque.Tipos.TransEfectMN || _TipoCheque == clsInfoCheque.Tipos.TransEfectME) ? txtCuentaBancaria.Text : "";
 			clsInfoCheque InfoCheque = new clsInfoCheque(_IdCheque, Int64.Parse(this.txtNumCheque.Value.ToString()), _IdProveedor, IdBanco,
 				dtpFecha.DateTime, double.Parse(this.txtMonto.Text), lblValorMontoLetras.Text, CuentaBancaria, _TipoCheque,
-				this.rtbConcepto.Text, this.cboMoneda.Value.ToString(), clsInfoCheque.Estados.Anulado, GIdEmpresa, this.txtProveedor.Text,
+				this.rtbConcepto.Text, this.cboMoneda.Value.ToString(), clsInfoCheque.Estados.Nulo, GIdEmpresa, this.txtProveedor.Text,
 				_IdEmpleado, -1, -1, clsDatosGlobales.GUsuario, double.Parse(this.txtTipoCambio.Value.ToString()), this.txtReferencia.Text,
 				this.txtActa.Text, dtpFechaAprobacion.DateTime, _EnviarCheque);
 
@@ -381,7 +381,7 @@ namespace Cheques
 		{
 			try
 			{
-				frmBusqueda Frm = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, clsInfoCuentas.Estados.Activo));
+				frmBusqueda Frm = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, clsInfoCuentas.Estados.Activa));
 				Frm.ShowDialog();
 
 				if (Frm.FilaSeleccionada != null)

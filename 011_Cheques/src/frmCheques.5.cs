@@ -166,11 +166,11 @@ namespace Cheques
 
             // The exchange-rate screen depends on the payment type: bank cheques by default,
             // transfers and customer-receivable deductions each have their own.
-            InfoCheques.clsInfoTipoCambio.Pantallas Pantalla = InfoCheques.clsInfoTipoCambio.Pantallas.ChequesBancos;
+            InfoCheques.clsInfoTipoCambio.Pantallas Pantalla = InfoCheques.clsInfoTipoCambio.Pantallas.Cheques;
             if (_TipoCheque == clsInfoCheque.Tipos.Transferencia)
                 Pantalla = InfoCheques.clsInfoTipoCambio.Pantallas.Transferencias;
             else if (_TipoCheque == InfoCheques.clsInfoCheque.Tipos.RebajoCXC)
-                Pantalla = InfoCheques.clsInfoTipoCambio.Pantallas.ChequeCXC;
+                Pantalla = InfoCheques.clsInfoTipoCambio.Pantallas.Cheques;
 
             clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, Pantalla);
             CalculaTotales();
@@ -338,7 +338,7 @@ namespace Cheques
             try
             {
                 frmBusqueda BuscarForm = new frmBusqueda("Clientes de Caña",
-                                                         new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Cliente,
+                                                         new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas,
                                                          GIdEmpresa, clsInfoProveedores.Estados.Activo));
                 BuscarForm.ShowDialog();
 

@@ -37,7 +37,7 @@ namespace Cheques
             }
 
             // A bank account is required for every cheque type except CXPCheque.
-            if (_TipoCheque != clsInfoCheque.Tipos.CXPCheque)
+            if (_TipoCheque != clsInfoCheque.Tipos.Cheque)
             {
                 if (clsUtilidades.ControlVacio(txtCuentaBancaria))
                 {
@@ -538,10 +538,10 @@ namespace Cheques
 
             // The exchange-rate rules depend on the screen: the default is Compras, with separate
             // screens for cheque payables and for payables paid by bank transfer.
-            if (_TipoCheque == InfoCheques.clsInfoCheque.Tipos.CXPCheque)
+            if (_TipoCheque == InfoCheques.clsInfoCheque.Tipos.Cheque)
                 _Pantallas = InfoCheques.clsInfoTipoCambio.Pantallas.Cheques;
 
-            else if (_TipoCheque == InfoCheques.clsInfoCheque.Tipos.CXPTransferencia) //Si es Cheques y trasnferencia bancaria
+            else if (_TipoCheque == InfoCheques.clsInfoCheque.Tipos.Transferencia) //Si es Cheques y trasnferencia bancaria
                 _Pantallas = InfoCheques.clsInfoTipoCambio.Pantallas.ChequeTransferencia; //Pantalla de registro de cheques por transferencia bancaria.
 
             clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, _Pantallas);

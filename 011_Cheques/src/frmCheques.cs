@@ -555,7 +555,7 @@ namespace Cheques
             // transfer is logged as PagoAdelReembolsoGastos.
             _Modulos = _TipoCheque == InfoCheques.clsInfoCheque.Tipos.Cheque ? clsInfoBitacoraMovimientos.Modulos.Cheques :
                 (_TipoCheque == InfoCheques.clsInfoCheque.Tipos.Transferencia ?
-                InfoCheques.clsInfoBitacoraMovimientos.Modulos.Transferencias : clsInfoBitacoraMovimientos.Modulos.PagoAdelReembolsoGastos);
+                InfoCheques.clsInfoBitacoraMovimientos.Modulos.Transferencia : clsInfoBitacoraMovimientos.Modulos.PagoAdelReembolsoGastos);
         }
 
         /// <summary>

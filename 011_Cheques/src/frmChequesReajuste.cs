@@ -83,7 +83,7 @@ namespace Cheques
             // The "before" and "now" boxes both start at the stored value, so a price adjustment
             // starts with a difference of zero until the user edits a "now" box. Price adjustments
             // use the advance prices, and yield adjustments use the cane factors.
-            if (_TipoReajuste == InfoCheques.clsInfoChequesCania.Tipos.REAJUSTE_PRECIO)
+            if (_TipoReajuste == InfoCheques.clsInfoChequesCania.Tipos.ReajustePrecio)
             {
                 txtAzucarCuotaAntes.Value = clsDatosGlobales.GConf.PrecioAdelantoAzucar;
                 txtMielAntes.Value = clsDatosGlobales.GConf.PrecioAlelantoMiel;
@@ -591,7 +591,7 @@ namespace Cheques
         /// </summary>
         private void CargarGrid()
         {
-            if (_TipoReajuste == InfoCheques.clsInfoChequesCania.Tipos.REAJUSTE_PRECIO)
+            if (_TipoReajuste == InfoCheques.clsInfoChequesCania.Tipos.ReajustePrecio)
                 CargarGridReajustePrecio();
             else
                 CargarGridReajusteRendimiento();
@@ -702,7 +702,7 @@ namespace Cheques
             // now minus before. For example, a rate of 12.5 now against 12.0 before gives 0.5 per
             // unit. For a yield adjustment, the stored factor is the current advance price from
             // the configuration instead.
-            if (_TipoReajuste == InfoCheques.clsInfoChequesCania.Tipos.REAJUSTE_PRECIO)
+            if (_TipoReajuste == InfoCheques.clsInfoChequesCania.Tipos.ReajustePrecio)
             {
                 FactorAzucar = double.Parse(txtAzucarCuotaAhora.Value.ToString()) - double.Parse(txtAzucarCuotaAntes.Value.ToString());
                 FactorMiel = double.Parse(txtMielAhora.Value.ToString()) - double.Parse(txtMielAntes.Value.ToString());
@@ -771,7 +771,7 @@ namespace Cheques
                 // number used always matches what was written.
                 LogicaCheque.InsertarChequesCania(Cania, int.Parse(cboBanco.Value.ToString()), txtCuentaBancaria.Text,
                                                   clsUtilidades.ValorCeldaLong(row.Cells["IdProveedor"].Text), row.Cells["NombreProveedor"].Text, int.Parse(row.Cells["TipoPago"].Value.ToString())==0 ? IdChequeTranferencia : IdChequeManual,
-                                                  clsDatosGlobales.GUsuario, ChequeCaniaReajuste, dtPrestamos, dtServicios, _TipoReajuste == InfoCheques.clsInfoChequesCania.Tipos.REAJUSTE_RENDIMIENTO,
+                                                  clsDatosGlobales.GUsuario, ChequeCaniaReajuste, dtPrestamos, dtServicios, _TipoReajuste == InfoCheques.clsInfoChequesCania.Tipos.ReajusteRendimiento,
                                                   clsDatosGlobales.GInfoZafraActiva.IdZafra);
 
                 // Only cheques of type 0 are added to gListaCheques. The printed report therefore
@@ -837,23 +837,23 @@ namespace Cheques
                             // For a yield adjustment, a summary record is written per child with
                             // that child's kilos, priced at the current advance prices from the
                             // configuration. A price adjustment writes no summary at all.
-                            if (_TipoReajuste == InfoCheques.clsInfoChequesCania.Tipos.REAJUSTE_RENDIMIENTO)
+                            if (_TipoReajuste == InfoCheques.clsInfoChequesCania.Tipos.ReajusteRendimiento)
                             {
                                 BLLCheques.clsComprobanteResumenCania LogicaResumenCania = new BLLCheques.clsComprobanteResumenCania();
                                 LogicaResumenCania.InsertarComprobanteResumenCania(new InfoCheques.clsInfoComprobanteResumenCania(GIdEmpresa, clsUtilidades.ValorCeldaLong(rowI.Cells["IdProveedor"].Text), Cania.Fecha, 1,
 										            clsUtilidades.ValorCelda(rowI.Cells["KilosAzucarCuota"].Text), clsUtilidades.ValorCelda(rowI.Cells["KilosMiel"].Text), 0, 0, clsDatosGlobales.GConf.PrecioAdelantoAzucar,
-                                                                                                             clsDatosGlobales.GConf.PrecioAlelantoMiel, true, 0, 0, 0, 0, InfoCheques.clsInfoComprobanteResumenCania.TiposAnalisis.REAJUSTE_RENDIMIENTO, 0, 0, 0, 0, 0, 0, clsDatosGlobales.GInfoZafraActiva.IdZafra, 0, 0));
+                                                                                                             clsDatosGlobales.GConf.PrecioAlelantoMiel, true, 0, 0, 0, 0, InfoCheques.clsInfoComprobanteResumenCania.TiposAnalisis.ReajusteRendimiento, 0, 0, 0, 0, 0, 0, clsDatosGlobales.GInfoZafraActiva.IdZafra, 0, 0));
                             }
                         }
                     }
                     else
                     {
-                        if (_TipoReajuste == InfoCheques.clsInfoChequesCania.Tipos.REAJUSTE_RENDIMIENTO)
+                        if (_TipoReajuste == InfoCheques.clsInfoChequesCania.Tipos.ReajusteRendimiento)
                         {
                             BLLCheques.clsComprobanteResumenCania LogicaResumenCania = new BLLCheques.clsComprobanteResumenCania();
                             LogicaResumenCania.InsertarComprobanteResumenCania(new InfoCheques.clsInfoComprobanteResumenCania(Cania.IdEmpresa, Cania.IdProveedor, Cania.Fecha, 1,
                                                                                 Cania.KilosAzucarCuota, Cania.KilosMiel, 0, 0, clsDatosGlobales.GConf.PrecioAdelantoAzucar, clsDatosGlobales.GConf.PrecioAlelantoMiel,
-                                                                                true, 0, 0, 0, 0, InfoCheques.clsInfoComprobanteResumenCania.TiposAnalisis.REAJUSTE_RENDIMIENTO, 0, 0, 0, 0, 0, 0,
+                                                                                true, 0, 0, 0, 0, InfoCheques.clsInfoComprobanteResumenCania.TiposAnalisis.ReajusteRendimiento, 0, 0, 0, 0, 0, 0,
                                                                                     clsDatosGlobales.GInfoZafraActiva.IdZafra, 0, 0));
                         }
                     }
@@ -870,7 +870,7 @@ namespace Cheques
             // "before" values. If a row fails partway through, the rates stay as they were, but
             // any rows already written stay written.
             BLLCheques.clsConfiguraciones LogicaConfiguraciones = new BLLCheques.clsConfiguraciones();
-            if (_TipoReajuste == InfoCheques.clsInfoChequesCania.Tipos.REAJUSTE_PRECIO)
+            if (_TipoReajuste == InfoCheques.clsInfoChequesCania.Tipos.ReajustePrecio)
             {
                 LogicaConfiguraciones.ModificarConfiguracion("PrecioAdelantoAzucar", txtAzucarCuotaAhora.Value.ToString(), clsDatosGlobales.GIdEmpresa);
                 LogicaConfiguraciones.ModificarConfiguracion("PrecioAlelantoMiel", txtMielAhora.Value.ToString(), clsDatosGlobales.GIdEmpresa);
@@ -896,7 +896,7 @@ namespace Cheques
         /// </summary>
         private void ImprimirCheque()
         {
-            if (_TipoReajuste == InfoCheques.clsInfoChequesCania.Tipos.REAJUSTE_PRECIO)
+            if (_TipoReajuste == InfoCheques.clsInfoChequesCania.Tipos.ReajustePrecio)
             {
                 clsUtilidades.VALNEVIOPrintEnPantalla(clsUtilidades.eReportes.ChequesReajuste,
                                                     new string[]{gListaCheques,dtpFecha.DateTime.ToString()});
@@ -983,7 +983,7 @@ namespace Cheques
                 }
 
                 BLLCheques.clsCuentasBancarias logica = new BLLCheques.clsCuentasBancarias();
-                frmBusqueda frmBusqueda = new frmBusqueda("Cuentas Bancarias", logica.BusquedaCuentasBancarias(GIdEmpresa, int.Parse(cboBanco.Value.ToString()), InfoCheques.clsInfoCuentasBancarias.Estados.TODOS));
+                frmBusqueda frmBusqueda = new frmBusqueda("Cuentas Bancarias", logica.BusquedaCuentasBancarias(GIdEmpresa, int.Parse(cboBanco.Value.ToString()), InfoCheques.clsInfoCuentasBancarias.Estados.Todos));
                 frmBusqueda.ShowDialog();
 
                 if (frmBusqueda.FilaSeleccionada != null)

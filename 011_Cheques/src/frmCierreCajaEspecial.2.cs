@@ -194,7 +194,7 @@ namespace Cheques
         /// </summary>
         private void CargarGridAbonos()
         {
-            dgAbonos.DataSource = FiltrarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Acreedor);
+            dgAbonos.DataSource = FiltrarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Acreedores);
             dgAbonos.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
             dgAbonos.DisplayLayout.Override.AllowUpdate = DefaultableBoolean.True;
             dgAbonos.DisplayLayout.Override.CellClickAction = CellClickAction.Default;
@@ -268,7 +268,7 @@ namespace Cheques
             dgAbonos.DisplayLayout.Bands[0].Columns["IdCentroCosto"].Hidden = true;
 
             // Runs only after the grid is bound and its columns are laid out.
-            this.ActualizaDatosCredito(InfoCheques.clsInfoProveedores.TipoProveedor.Acreedor);
+            this.ActualizaDatosCredito(InfoCheques.clsInfoProveedores.TipoProveedor.Acreedores);
         }
     }
 }

@@ -18,7 +18,7 @@ namespace Cheques
 
             // Every column key used below must exist in the table FiltrarProveedor builds for CXP.
             // An unknown key throws when it is looked up.
-            this.dgAbonosCXP.DataSource = FiltrarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.CXP);
+            this.dgAbonosCXP.DataSource = FiltrarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor);
 
             this.dgAbonosCXP.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
             this.dgAbonosCXP.DisplayLayout.Override.AllowUpdate = DefaultableBoolean.True;
@@ -103,7 +103,7 @@ namespace Cheques
             this.dgAbonosCXP.DisplayLayout.Bands[0].Columns["FechaIntereses"].Hidden = true;
 
             // This fills SaldoFinal and the payment labels for the rows just bound.
-            ActualizaDatosCredito(clsInfoProveedores.TipoProveedor.CXP);
+            ActualizaDatosCredito(clsInfoProveedores.TipoProveedor.Proveedor);
         }
 
         private void CargarGridCreditos(long pIdCierre)
@@ -141,9 +141,9 @@ namespace Cheques
         private void ActualizaDatosCredito(clsInfoProveedores.TipoProveedor pTipoProveedor)
         {
             RowsCollection myGridRows;
-            DataRowCollection myDataRows = pTipoProveedor == clsInfoProveedores.TipoProveedor.CXP ? _dtAbonosCXP.Rows : _dtAbonos.Rows;
+            DataRowCollection myDataRows = pTipoProveedor == clsInfoProveedores.TipoProveedor.Proveedor ? _dtAbonosCXP.Rows : _dtAbonos.Rows;
 
-            if (pTipoProveedor == clsInfoProveedores.TipoProveedor.CXP)
+            if (pTipoProveedor == clsInfoProveedores.TipoProveedor.Proveedor)
             {
                 // UpdateData commits the cell being edited, so the loops below read the value just
                 // typed.
@@ -175,7 +175,7 @@ namespace Cheques
                 mTotalCXP = mTotalCXP + clsUtilidades.ValorCelda(myDr["AbonoTotal"].ToString());
             }
 
-            if (pTipoProveedor == clsInfoProveedores.TipoProveedor.CXP)
+            if (pTipoProveedor == clsInfoProveedores.TipoProveedor.Proveedor)
             {
                 // With invariant formatting, 1234.5 is always shown as "1,234.50", whatever the
                 // machine culture.
@@ -263,7 +263,7 @@ namespace Cheques
             // The Tag of the supplier box must hold a numeric id. A missing or non-numeric Tag
             // throws here before any filtering happens. Parsing to long also keeps the filter
             // expression a plain number.
-            string filterExpression = "IdProveedor = " + long.Parse(pTipoProveedor == clsInfoProveedores.TipoProveedor.CXP ?
+            string filterExpression = "IdProveedor = " + long.Parse(pTipoProveedor == clsInfoProveedores.TipoProveedor.Proveedor ?
                                                         this.txtNombreProveedor.Tag.ToString() : this.txtProveedor.Tag.ToString());
 
             DataTable mytblAbonos = new DataTable();
@@ -277,7 +277,7 @@ namespace Cheques
             mytblAbonos.Columns.Add("FechaVencimiento", typeof(DateTime));
             // Referencia2 and FechaIntereses exist only in the CXP layout. CargarGridCXP looks
             // both of them up by key, so the CXP branch must keep adding them.
-            if (pTipoProveedor == clsInfoProveedores.TipoProveedor.CXP)
+            if (pTipoProveedor == clsInfoProveedores.TipoProveedor.Proveedor)
                 mytblAbonos.Columns.Add("Referencia2", typeof(string));
             mytblAbonos.Columns.Add("VenceDoc", typeof(string));
             mytblAbonos.Columns.Add("CodigoMoneda", typeof(string));
@@ -296,12 +296,12 @@ namespace Cheques
             mytblAbonos.Columns.Add("AbonoTotal", typeof(double));
             mytblAbonos.Columns.Add("SaldoFinal", typeof(double));
             mytblAbonos.Columns.Add("IdCentroCosto", typeof(string));
-            if (pTipoProveedor == clsInfoProveedores.TipoProveedor.CXP)
+            if (pTipoProveedor == clsInfoProveedores.TipoProveedor.Proveedor)
                 mytblAbonos.Columns.Add("FechaIntereses", typeof(DateTime));
             mytblAbonos.Columns.Add("IdProveedor", typeof(long));
 
             DataRow[] dr;
-            if (pTipoProveedor == clsInfoProveedores.TipoProveedor.CXP)
+            if (pTipoProveedor == clsInfoProveedores.TipoProveedor.Proveedor)
                 dr = _dtAbonosCXP.Select(filterExpression);
             else
                 dr = _dtAbonos.Select(filterExpression);

@@ -44,7 +44,7 @@ namespace Cheques
             try
             {
                 frmBusqueda Buscar = new frmBusqueda("Clientes",
-                                  new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Clientes , GIdEmpresa, clsInfoProveedores.Estados.Vigente));
+                                  new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas , GIdEmpresa, clsInfoProveedores.Estados.Activo));
                 Buscar.ShowDialog();
 
                 if (Buscar.FilaSeleccionada != null)
@@ -96,7 +96,7 @@ namespace Cheques
                 if (e.Cell.Column.Key == "Cliente") //Busquedas asociadas al grid.
                 {
                     frmBusqueda Buscar = new frmBusqueda("Clientes",
-                                        new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Clientes, GIdEmpresa, clsInfoProveedores.Estados.Vigente));
+                                        new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, clsInfoProveedores.Estados.Activo));
                     Buscar.ShowDialog();
                     if (Buscar.FilaSeleccionada != null)
                     {
@@ -139,7 +139,7 @@ namespace Cheques
                 Fila = _dtAbonos.Select("IdCompraVenta = '" + dgAbonos.ActiveRow.Cells["IdCompraVenta"].Text.Replace("'", "''") + "' AND IdProveedor = " + long.Parse(txtProveedor.Tag.ToString()));
                 Fila[0]["AbonoTotal"] = clsUtilidades.ValorCelda(dgAbonos.ActiveRow.Cells["AbonoTotal"].Text);
                 Fila[0]["SaldoFinal"] = clsUtilidades.ValorCelda(dgAbonos.ActiveRow.Cells["SaldoFinal"].Text);
-                ActualizaDatosCredito(clsInfoProveedores.TipoProveedor.Clientes);
+                ActualizaDatosCredito(clsInfoProveedores.TipoProveedor.ClienteVentas);
                 VerificarMontos(false);
             }
         }
@@ -226,7 +226,7 @@ namespace Cheques
                 Fila = _dtAbonos.Select("IdCompraVenta = '" + dgAbonos.ActiveRow.Cells["IdCompraVenta"].Text.Replace("'", "''") + "' AND IdProveedor = " + long.Parse(txtProveedor.Tag.ToString()));
                 Fila[0]["AbonoTotal"] = clsUtilidades.ValorCelda(dgAbonos.ActiveRow.Cells["AbonoTotal"].Text);
                 Fila[0]["SaldoFinal"] = clsUtilidades.ValorCelda(dgAbonos.ActiveRow.Cells["SaldoFinal"].Text);
-                ActualizaDatosCredito(clsInfoProveedores.TipoProveedor.Clientes);
+                ActualizaDatosCredito(clsInfoProveedores.TipoProveedor.ClienteVentas);
             }
         }
 
@@ -344,7 +344,7 @@ namespace Cheques
                 Fila = _dtAbonosCXP.Select("IdCompraVenta = '" + dgAbonosCXP.ActiveRow.Cells["IdCompraVenta"].Text.Replace("'", "''") + "' AND IdProveedor = " + long.Parse(txtNombreProveedor.Tag.ToString()));
                 Fila[0]["AbonoTotal"] = clsUtilidades.ValorCelda(dgAbonosCXP.ActiveRow.Cells["AbonoTotal"].Text);
                 Fila[0]["SaldoFinal"] = clsUtilidades.ValorCelda(dgAbonosCXP.ActiveRow.Cells["SaldoFinal"].Text);
-                ActualizaDatosCredito(clsInfoProveedores.TipoProveedor.Proveedores);
+                ActualizaDatosCredito(clsInfoProveedores.TipoProveedor.Proveedor);
                 VerificarMontos(false);
             }
         }
@@ -365,7 +365,7 @@ namespace Cheques
             try
             {
                 frmBusqueda Buscar = new frmBusqueda("Proveedores",
-                                   new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedores, GIdEmpresa, clsInfoProveedores.Estados.Vigente));
+                                   new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.Activo));
                 // The search dialog starts on column index 2.
                 Buscar.ActiveCellIndex = 2;
                 Buscar.ShowDialog();
@@ -406,7 +406,7 @@ namespace Cheques
                 Fila = _dtAbonosCXP.Select("IdCompraVenta = '" + dgAbonosCXP.ActiveRow.Cells["IdCompraVenta"].Text.Replace("'", "''") + "' AND IdProveedor = " + long.Parse(txtNombreProveedor.Tag.ToString()));
                 Fila[0]["AbonoTotal"] = clsUtilidades.ValorCelda(dgAbonosCXP.ActiveRow.Cells["AbonoTotal"].Text);
                 Fila[0]["SaldoFinal"] = clsUtilidades.ValorCelda(dgAbonosCXP.ActiveRow.Cells["SaldoFinal"].Text);
-                ActualizaDatosCredito(clsInfoProveedores.TipoProveedor.Proveedores);
+                ActualizaDatosCredito(clsInfoProveedores.TipoProveedor.Proveedor);
             }
         }
 
@@ -442,7 +442,7 @@ namespace Cheques
                         else
                         {
                             frmBusqueda myFrmBusqueda = null;
-                            myFrmBusqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, clsInfoCuentas.Estados.Vigente));
+                            myFrmBusqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, clsInfoCuentas.Estados.Activa));
                             myFrmBusqueda.ActiveCellIndex = 1;
                             myFrmBusqueda.PalabraBusqueda = lcodigo;
                             myFrmBusqueda.ShowDialog();

@@ -258,7 +258,7 @@ namespace Cheques
                     double Saldo = clsUtilidades.ValorCelda(row["Saldo"].ToString());
                     AbonoIntereses += clsUtilidades.ValorCelda(row["AbonoInteres"].ToString());
                     //Guarda en la tabla dt el abono realizado para enviarlo a la capa de negocios
-                    infoRecibo = new clsInfoRecibos(txtNumCierre.Text + "_" + _ConsecutivoCierre.ToString(), GIdEmpresa, long.Parse(row["IdProveedor"].ToString()), TotalAbono, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 1, clsInfoRecibos.Estados.Vigente, dtpFecha.DateTime, clsDatosGlobales.GUsuario, true, "", "", Saldo, clsUtilidades.EnLetras(TotalAbono, "Colones"), "", "", InfoCheques.clsInfoComprasVentas.Tipos.CuentasXCobrar, "", -1, AbonoIntereses, -1, 0, 0, "", false);
+                    infoRecibo = new clsInfoRecibos(txtNumCierre.Text + "_" + _ConsecutivoCierre.ToString(), GIdEmpresa, long.Parse(row["IdProveedor"].ToString()), TotalAbono, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 1, clsInfoRecibos.Estados.Activo, dtpFecha.DateTime, clsDatosGlobales.GUsuario, true, "", "", Saldo, clsUtilidades.EnLetras(TotalAbono, "Colones"), "", "", InfoCheques.clsInfoComprasVentas.Tipos.CuentasXCobrar, "", -1, AbonoIntereses, -1, 0, 0, "", false);
                     object[] valores = row.ItemArray;
                     _dtTemporal.Rows.Add(valores);
                     arlTemporal.Add(row);
@@ -271,7 +271,7 @@ namespace Cheques
                     // balances below are changed. Those balance updates reference
                     // infoRecibo.NumRecibo, so this insert must come first.
                     bllRecibo.InsertarRecibos(infoRecibo, _dtTemporal, -1, (clsInfoCajas)null, BLLCheques.clsRecibos.TipoGeneracionAsiento.Definitiva, (DataTable)null);
-                    clsInfoCVCierreDiarioAbono InfoCierreDiarioAbono = new clsInfoCVCierreDiarioAbono(infoRecibo.NumRecibo, -1, GIdEmpresa, clsInfoCVCierreDiarioAbono.TipoDocumentos.CuentaxCobrar);
+                    clsInfoCVCierreDiarioAbono InfoCierreDiarioAbono = new clsInfoCVCierreDiarioAbono(infoRecibo.NumRecibo, -1, GIdEmpresa, clsInfoCVCierreDiarioAbono.TipoDocumentos.CXC);
                     listReturn.Add(InfoCierreDiarioAbono);
 
                     // The counter is shared with GuardarAbonosCXP and moves only for a supplier
@@ -327,7 +327,7 @@ namespace Cheques
                     double Saldo = clsUtilidades.ValorCelda(row["Saldo"].ToString());
                     AbonoIntereses += clsUtilidades.ValorCelda(row["AbonoInteres"].ToString());
                     //Guarda en la tabla dt el abono realizado para enviarlo a la capa de negocios
-                    infoRecibo = new clsInfoRecibos(txtNumCierre.Text + "_" + _ConsecutivoCierre.ToString(), GIdEmpresa, long.Parse(row["IdProveedor"].ToString()), TotalAbono, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 1, clsInfoRecibos.Estados.Vigente, dtpFecha.DateTime, clsDatosGlobales.GUsuario, true, "", "", Saldo, clsUtilidades.EnLetras(TotalAbono, "Colones"), "", "", InfoCheques.clsInfoComprasVentas.Tipos.CuentasXPagar, "", -1, AbonoIntereses, -1, 0, 0, "", false);
+                    infoRecibo = new clsInfoRecibos(txtNumCierre.Text + "_" + _ConsecutivoCierre.ToString(), GIdEmpresa, long.Parse(row["IdProveedor"].ToString()), TotalAbono, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 1, clsInfoRecibos.Estados.Activo, dtpFecha.DateTime, clsDatosGlobales.GUsuario, true, "", "", Saldo, clsUtilidades.EnLetras(TotalAbono, "Colones"), "", "", InfoCheques.clsInfoComprasVentas.Tipos.CuentasXPagar, "", -1, AbonoIntereses, -1, 0, 0, "", false);
                     object[] valores = row.ItemArray;
                     _dtTemporal.Rows.Add(valores);
                     arlTemporal.Add(row);
@@ -337,7 +337,7 @@ namespace Cheques
                 // balance update below passes an empty receipt number.
                 if (arlTemporal.Count > 0)
                 {
-                    clsInfoCVCierreDiarioAbono InfoCierreDiarioAbono = new clsInfoCVCierreDiarioAbono(infoRecibo.NumRecibo, -1, GIdEmpresa, clsInfoCVCierreDiarioAbono.TipoDocumentos.CuentaxPagar);
+                    clsInfoCVCierreDiarioAbono InfoCierreDiarioAbono = new clsInfoCVCierreDiarioAbono(infoRecibo.NumRecibo, -1, GIdEmpresa, clsInfoCVCierreDiarioAbono.TipoDocumentos.CXP);
                     listReturn.Add(InfoCierreDiarioAbono);
 
                     _ConsecutivoCierre++;
@@ -382,7 +382,7 @@ namespace Cheques
                         clsInfoComprasVentas infoComprasVentas = new clsInfoComprasVentas(pFecha, Linea.Cells["NumeroFactura"].Value.ToString(), pIdProveedor, 0, clsUtilidades.ValorCelda(Linea.Cells["MontoDoc"].Value.ToString()), 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 0, clsUtilidades.ValorCelda(Linea.Cells["MontoDoc"].Value.ToString()), 1, InfoCheques.clsInfoComprasVentas.Tipos.CuentasXCobrar, InfoCheques.clsInfoComprasVentas.Estados.Pendiente,
                                                     GIdEmpresa, "Crédito", pFecha, DateTime.Today,
                                                     -1, -1, false, 0,
-                                                    Linea.Cells["Cliente"].Value.ToString(), clsDatosGlobales.GUsuario, "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Local, false, clsDatosGlobales.GNumCaja);
+                                                    Linea.Cells["Cliente"].Value.ToString(), clsDatosGlobales.GUsuario, "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, clsDatosGlobales.GNumCaja);
                         long pIdDocumento = bllCompraVenta.InsertarComprasVentas(infoComprasVentas, false, (ArrayList)null, clsDatosGlobales.GUsuario, "", false, BLLCheques.clsComprasVentas.TipoGeneracionAsiento.Definitiva, (DataRow)null, false, (ArrayList)null, (ArrayList)null, (clsInfoRegistroPago)null, (clsInfoComprasVentas2)null, false, (clsInfoBDTransporte)null, new List<clsInfoComprasVentasAdicionales>(), (List<clsInfoComprasVentasImpuestos>)null);
 
                         // Links the new document to the closing. The closing id is filled in when
@@ -493,7 +493,7 @@ namespace Cheques
                 if (dsCompraVenta.Tables[0] == null || dsCompraVenta.Tables[0].Rows.Count == 0) return true;
                 InfoCheques.clsInfoComprasVentas.Estados pEstado = (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(dsCompraVenta.Tables[0].Rows[0]["Estado"].ToString());
 
-                if (pEstado == InfoCheques.clsInfoComprasVentas.Estados.Pendiente || pEstado == InfoCheques.clsInfoComprasVentas.Estados.Parcial || pEstado == InfoCheques.clsInfoComprasVentas.Estados.Cancelado)
+                if (pEstado == InfoCheques.clsInfoComprasVentas.Estados.Pendiente || pEstado == InfoCheques.clsInfoComprasVentas.Estados.Parcial || pEstado == InfoCheques.clsInfoComprasVentas.Estados.Cancelada)
                 {
                     if (bllCV.VerificaAplicadaCXCCXP(GIdEmpresa, long.Parse(drCredito["IdCompraVenta"].ToString()), (InfoCheques.clsInfoComprasVentas.Tipos)int.Parse(dsCompraVenta.Tables[0].Rows[0]["Tipo"].ToString())))
                     {

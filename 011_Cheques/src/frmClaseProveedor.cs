@@ -29,7 +29,7 @@ namespace Cheques
             // This title is reused as the window text, the Nombre column caption, the search
             // dialog title and the caption of the validation messages. Every type other than
             // Cliente gets "Clase Proveedor".
-            this._lTituloVentana = ((_TipoProveedor == InfoCheques.clsInfoClaseProveedor.TipoProveedor.Cliente)? "Clase Cliente" : "Clase Proveedor");
+            this._lTituloVentana = ((_TipoProveedor == InfoCheques.clsInfoClaseProveedor.TipoProveedor.ClienteVentas)? "Clase Cliente" : "Clase Proveedor");
             this.Text = _lTituloVentana;
         }
 

@@ -864,7 +864,7 @@ namespace Cheques
             try
             {
 
-                frmBusqueda frmBusq = new frmBusqueda("Cuentas", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Ingresos, InfoCheques.clsInfoCuentas.Estados.Activa));
+                frmBusqueda frmBusq = new frmBusqueda("Cuentas", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Ingreso, InfoCheques.clsInfoCuentas.Estados.Activa));
                 frmBusq.ShowDialog();
                 if (frmBusq.FilaSeleccionada != null)
                 {

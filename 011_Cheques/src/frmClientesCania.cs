@@ -227,7 +227,7 @@ namespace Cheques
         private void ModificarLote()
         {
             BLLCheques.clsLotesClienteCania bllLotesClienteCania = new BLLCheques.clsLotesClienteCania();
-            bllLotesClienteCania.InsertarModificarLotesClienteCania(new InfoCheques.clsInfoLotesClienteCania(1, _IdCliente, GIdEmpresa, 1, InfoCheques.clsInfoLotesClienteCania.Estados.Activo,-1,-1,""));
+            bllLotesClienteCania.InsertarModificarLotesClienteCania(new InfoCheques.clsInfoLotesClienteCania(1, _IdCliente, GIdEmpresa, 1, InfoCheques.clsInfoLotesClienteCania.Estados.Activos,-1,-1,""));
         }
 
         /// <summary>
@@ -311,7 +311,7 @@ namespace Cheques
             clsUtilidades.ControlNormal(txtCodigo);
             BLLCheques.clsProveedores bllProveedores = new BLLCheques.clsProveedores();
             if (esAgregar)
-                if (bllProveedores.ExisteProveedorXCodigo(txtCodigo.Text, InfoCheques.clsInfoProveedores.TipoProveedor.Cania, GIdEmpresa))
+                if (bllProveedores.ExisteProveedorXCodigo(txtCodigo.Text, InfoCheques.clsInfoProveedores.TipoProveedor.ClienteCania, GIdEmpresa))
                 {
                     frmMensajes frm = new frmMensajes("El Código ya Existe.", "Código", frmMensajes.eMensajesTipo.Informacion);
                     txtCodigo.Focus();
@@ -353,7 +353,7 @@ namespace Cheques
             BLLCheques.clsProveedores bllProveedor = new BLLCheques.clsProveedores();
 
             _InfoCliente = bllClienteCania.CargarClienteCania(GIdEmpresa, pIdClienteCania,-1);
-            InfoCheques.clsInfoProveedores infoProveedor = bllProveedor.CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Cania, GIdEmpresa, pIdClienteCania);
+            InfoCheques.clsInfoProveedores infoProveedor = bllProveedor.CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteCania, GIdEmpresa, pIdClienteCania);
 
             _IdCliente = pIdClienteCania;
             txtCodigo.Text = _InfoCliente.Codigo.ToString();
@@ -388,7 +388,7 @@ namespace Cheques
             txtCtaBancaria.Text = infoProveedor.CuentaBancaria;
             ckAnalisisCliente.Checked = _InfoCliente.AnalisisCliente;
             ckFacturarLabores.Checked = _InfoCliente.FacturarLabor;
-            InfoCheques.clsInfoProveedores _InfoProveedores = new BLLCheques.clsProveedores().CargarProveedorXCodigo(_InfoCliente.Codigo.ToString(), InfoCheques.clsInfoProveedores.TipoProveedor.Cania, GIdEmpresa);
+            InfoCheques.clsInfoProveedores _InfoProveedores = new BLLCheques.clsProveedores().CargarProveedorXCodigo(_InfoCliente.Codigo.ToString(), InfoCheques.clsInfoProveedores.TipoProveedor.ClienteCania, GIdEmpresa);
             // The payee is cleared first so that a value from a previously loaded record never
             // remains when this record has no parent.
             txtRazonSocial.Tag = "-1";
@@ -399,7 +399,7 @@ namespace Cheques
             if (_InfoProveedores != null)
                 if (_InfoProveedores.IdProveedorPadre != -1)
                 {
-                    _InfoProveedores = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Cania, GIdEmpresa, _InfoProveedores.IdProveedorPadre);
+                    _InfoProveedores = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteCania, GIdEmpresa, _InfoProveedores.IdProveedorPadre);
                     txtRazonSocial.Tag = _InfoProveedores.IdProveedor;
                     txtRazonSocial.Text = _InfoProveedores.NombreProveedor;
                 }

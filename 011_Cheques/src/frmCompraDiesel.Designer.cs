@@ -885,7 +885,7 @@ namespace Cheques
         {
             BLLCheques.clsMovimientosDiesel ObjMovDiesel = new BLLCheques.clsMovimientosDiesel();
             this.dgDatos.DataSource =
-            ObjMovDiesel.CargarMovimientosDiesel(this.GIdEmpresa, InfoCheques.clsInfoMovimientosDiesel.Tipos.Compra).Tables[0];
+            ObjMovDiesel.CargarMovimientosDiesel(this.GIdEmpresa, InfoCheques.clsInfoMovimientosDiesel.Tipos.CompraDiesel).Tables[0];
             this.dgDatos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
             this.dgDatos.DisplayLayout.Bands[0].Columns["IdMovimiento"].Hidden = true;
             this.dgDatos.DisplayLayout.Bands[0].Columns["IdEmpresa"].Hidden = true;
@@ -929,7 +929,7 @@ namespace Cheques
         {
             BLLCheques.clsMovimientosDiesel ObjMovDiesel = new BLLCheques.clsMovimientosDiesel();
 
-            InfoCheques.clsInfoMovimientosDiesel.Tipos Tipo = InfoCheques.clsInfoMovimientosDiesel.Tipos.Compra;
+            InfoCheques.clsInfoMovimientosDiesel.Tipos Tipo = InfoCheques.clsInfoMovimientosDiesel.Tipos.CompraDiesel;
             this._InfoMovDiesel = new InfoCheques.clsInfoMovimientosDiesel
                 (this.GIdEmpresa,
                 Tipo,
@@ -957,7 +957,7 @@ namespace Cheques
         {
             BLLCheques.clsMovimientosDiesel ObjMovDiesel = new BLLCheques.clsMovimientosDiesel();
 
-            InfoCheques.clsInfoMovimientosDiesel.Tipos Tipo = InfoCheques.clsInfoMovimientosDiesel.Tipos.Compra;
+            InfoCheques.clsInfoMovimientosDiesel.Tipos Tipo = InfoCheques.clsInfoMovimientosDiesel.Tipos.CompraDiesel;
             this._InfoMovDiesel = new InfoCheques.clsInfoMovimientosDiesel
                 (long.Parse(this.dgDatos.Selected.Rows[0].Cells["IdMovimiento"].Value.ToString()),
                 this.GIdEmpresa,

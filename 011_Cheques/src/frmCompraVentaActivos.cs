@@ -479,7 +479,7 @@ namespace Cheques
 				}
 
 				// Estado "0" saves as active; any other value saves as voided.
-				clsInfoComprasVentas.Estados pEstado = (cboEstado.Value.ToString() == "0") ? clsInfoComprasVentas.Estados.Activo : clsInfoComprasVentas.Estados.Anulado;
+				clsInfoComprasVentas.Estados pEstado = (cboEstado.Value.ToString() == "0") ? clsInfoComprasVentas.Estados.Activa : clsInfoComprasVentas.Estados.Nula;
 				clsInfoComprasVentas pGastoInfo = new clsInfoComprasVentas(dtpFecha.DateTime, txtNumFactura.Text, _IdProveedor, _PorcImpuesto, (double)txtMontoFactura.Value, Math.Round((double)txtImpuestos.Value, 2), 
 					cboMoneda.Value.ToString(), Math.Round((double)txtGravadas.Value, 2), Math.Round((double)txtExentas.Value, 2), (double)txtTipoCambio.Value, _Tipo, pEstado, GIdEmpresa, cboTipoFactura.Text,
 					dtpFechaVencimiento.DateTime, DateTime.Today, -1, -1, clsDatosGlobales.GConf.ConsecutivoCompras, 0.0, txtProveedor.Text, clsDatosGlobales.GUsuario, cboCentroCosto.Value.ToString(), string.Empty, string.Empty, string.Empty, 0.0, -1, 
@@ -519,7 +519,7 @@ namespace Cheques
 					pListDetalle.Add(pInfoDetalle);
 				}
 
-				clsInfoComprasVentas.Estados pEstado = (cboEstado.Value.ToString() == "0") ? clsInfoComprasVentas.Estados.Activo : clsInfoComprasVentas.Estados.Anulado;
+				clsInfoComprasVentas.Estados pEstado = (cboEstado.Value.ToString() == "0") ? clsInfoComprasVentas.Estados.Activa : clsInfoComprasVentas.Estados.Nula;
 				clsInfoComprasVentas pGastoInfo = new clsInfoComprasVentas(_IdGasto, dtpFecha.DateTime, txtNumFactura.Text, _IdProveedor, 0.0, (double)txtMontoFactura.Value, Math.Round((double)txtImpuestos.Value, 2), cboMoneda.Value.ToString(), 
 					Math.Round((double)txtGravadas.Value, 2), Math.Round((double)txtExentas.Value, 2), (double)txtTipoCambio.Value, _Tipo, pEstado, GIdEmpresa, cboTipoFactura.Text,
 					dtpFechaVencimiento.DateTime, DateTime.Today, -1, -1, clsDatosGlobales.GConf.ConsecutivoCompras, 0.0, txtProveedor.Text, clsDatosGlobales.GUsuario, cboCentroCosto.Value.ToString(), string.Empty, 
@@ -571,7 +571,7 @@ namespace Cheques
                                                                                 clsUtilidades.ValorCelda(pFila.Cells["Monto"].Text), clsUtilidades.ValorCelda(pFila.Cells["Impuestos"].Text), -1, false, null, _PorcImpuesto, string.Empty);
 					pListDetalle.Add(pInfoDetalle);
 				}
-				clsInfoComprasVentas.Estados pEstado = (cboEstado.Value.ToString() == "0") ? clsInfoComprasVentas.Estados.Activo : clsInfoComprasVentas.Estados.Anulado;
+				clsInfoComprasVentas.Estados pEstado = (cboEstado.Value.ToString() == "0") ? clsInfoComprasVentas.Estados.Activa : clsInfoComprasVentas.Estados.Nula;
 				clsInfoComprasVentas pGastoInfo = new clsInfoComprasVentas(_IdGasto, dtpFecha.DateTime, txtNumFactura.Text, _IdProveedor, 0.0, (double)txtMontoFactura.Value, Math.Round((double)txtImpuestos.Value, 2), cboMoneda.Value.ToString(),
 					Math.Round((double)txtGravadas.Value, 2), Math.Round((double)txtExentas.Value, 2), (double)txtTipoCambio.Value, _Tipo, pEstado, GIdEmpresa, cboTipoFactura.Text, dtpFechaVencimiento.DateTime, 
                     DateTime.Today, -1, -1, clsDatosGlobales.GConf.ConsecutivoCompras, 0.0, txtProveedor.Text, clsDatosGlobales.GUsuario, cboCentroCosto.Value.ToString(), string.Empty, 
@@ -620,7 +620,7 @@ namespace Cheques
 					return;
 				}
 
-				frmBusqueda pBuscar = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa,(_Tipo==clsInfoComprasVentas.Tipos.Compras ? clsInfoCuentas.TiposCuenta.GastosOperativos : clsInfoCuentas.TiposCuenta.Ingresos), cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Activo));
+				frmBusqueda pBuscar = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa,(_Tipo==clsInfoComprasVentas.Tipos.Compras ? clsInfoCuentas.TiposCuenta.Gasto : clsInfoCuentas.TiposCuenta.Ingreso), cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Activa));
 				pBuscar.ShowDialog();
 				if (pBuscar.FilaSeleccionada != null)
 				{
@@ -767,7 +767,7 @@ namespace Cheques
 						// la cuenta no existe
 						else
 						{
-							frmBusqueda pBuscar = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, (_Tipo == clsInfoComprasVentas.Tipos.Compras ? clsInfoCuentas.TiposCuenta.GastosOperativos : clsInfoCuentas.TiposCuenta.Ingresos), cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Activo));
+							frmBusqueda pBuscar = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, (_Tipo == clsInfoComprasVentas.Tipos.Compras ? clsInfoCuentas.TiposCuenta.Gasto : clsInfoCuentas.TiposCuenta.Ingreso), cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Activa));
 							pBuscar.ActiveCellIndex = 2;
 							pBuscar.PalabraBusqueda = e.Cell.Value.ToString();
 							pBuscar.ShowDialog();
@@ -868,7 +868,7 @@ namespace Cheques
 		{
 			try
 			{
-				frmBusqueda fBus = new frmBusqueda(_Tipo == clsInfoComprasVentas.Tipos.Compras ? "Proveedores" : "Clientes", new clsProveedores().BusquedaProveedores(_Tipo == clsInfoComprasVentas.Tipos.Compras ? clsInfoProveedores.TipoProveedor.Proveedor : clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, clsInfoProveedores.Estados.Activo));
+				frmBusqueda fBus = new frmBusqueda(_Tipo == clsInfoComprasVentas.Tipos.Compras ? "Proveedores" : "Clientes", new clsProveedores().BusquedaProveedores(_Tipo == clsInfoComprasVentas.Tipos.Compras ? clsInfoProveedores.TipoProveedor.Proveedor : clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, clsInfoProveedores.Estados.Activo));
 				fBus.ShowDialog();
 				if (fBus.FilaSeleccionada != null)
 				{
@@ -888,7 +888,7 @@ namespace Cheques
 
 		private void lblNuevoProveedor_Click(object sender, System.EventArgs e)
 		{
-			frmProveedores pAgregarProveedor = new frmProveedores(_Tipo == clsInfoComprasVentas.Tipos.Compras ? clsInfoProveedores.TipoProveedor.Proveedor : clsInfoProveedores.TipoProveedor.Cliente, false, false);
+			frmProveedores pAgregarProveedor = new frmProveedores(_Tipo == clsInfoComprasVentas.Tipos.Compras ? clsInfoProveedores.TipoProveedor.Proveedor : clsInfoProveedores.TipoProveedor.ClienteVentas, false, false);
 			pAgregarProveedor.EsPantallaAgregar = true;
 			pAgregarProveedor.ShowDialog();
 			if (pAgregarProveedor.Agrego)
@@ -914,7 +914,7 @@ namespace Cheques
 		{
 			try
 			{
-				frmBusqueda fBus = new frmBusqueda("Cuentas", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, clsInfoCuentas.Estados.Activo));
+				frmBusqueda fBus = new frmBusqueda("Cuentas", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, clsInfoCuentas.Estados.Activa));
 				fBus.ShowDialog();
 				if (fBus.FilaSeleccionada != null)
 				{

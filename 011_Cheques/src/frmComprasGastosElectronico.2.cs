@@ -172,7 +172,7 @@ namespace Cheques
 					// The supplier id is taken from _InfoProveedor after the insert or update
 					// above.
 					_IdProveedor = _InfoProveedor.IdProveedor;
-					clsInfoComprasVentas.Estados estado = cboEstado.Value.ToString() == "0" ? clsInfoComprasVentas.Estados.Normal : clsInfoComprasVentas.Estados.Anulado;
+					clsInfoComprasVentas.Estados estado = cboEstado.Value.ToString() == "0" ? clsInfoComprasVentas.Estados.Activa : clsInfoComprasVentas.Estados.Nula;
 
 					
 					// The exchange rate is 1 in local currency. A pending transfer (_NumDocumento

@@ -113,9 +113,9 @@ namespace Cheques
                             // account. Without projects, it is limited to the selected cost
                             // center, so cboCentroCosto must have a value or ToString fails.
                             if (clsDatosGlobales.GConf.HabilitarProyectos)
-                                BCuentas = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, InfoCheques.clsInfoCuentas.Estados.Activado));
+                                BCuentas = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, InfoCheques.clsInfoCuentas.Estados.Activa));
                             else
-                                BCuentas = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activado));
+                                BCuentas = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
 
                             BCuentas.ActiveCellIndex = 1;
                             BCuentas.PalabraBusqueda = strCodigo;
@@ -202,9 +202,9 @@ namespace Cheques
             {
                 frmBusqueda BCuentas = null;
                 if (clsDatosGlobales.GConf.HabilitarProyectos)
-                    BCuentas = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, InfoCheques.clsInfoCuentas.Estados.Activado));
+                    BCuentas = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, InfoCheques.clsInfoCuentas.Estados.Activa));
                 else
-                    BCuentas = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activado));
+                    BCuentas = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
 
                 BCuentas.ActiveCellIndex = 1;
                 BCuentas.PalabraBusqueda = strCodigo;
@@ -404,7 +404,7 @@ namespace Cheques
             try
             {
                 frmBusqueda BCategoria = new frmBusqueda("Artículos", new BLLCheques.clsArticulos().BusquedaArticulos(
-                    GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activado, InfoCheques.clsInfoArticulos.Tipos.Inventariable, "", ""));
+                    GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activo, InfoCheques.clsInfoArticulos.Tipos.Inventariable, "", ""));
                 BCategoria.ShowDialog();
                 if (BCategoria.FilaSeleccionada != null)
                 {
@@ -456,7 +456,7 @@ namespace Cheques
                         clsArticulos oArticulos = new clsArticulos();
                         // Only active inventory items match. Other items fall through to the
                         // search dialog.
-                        InfoCheques.clsInfoArticulos info = oArticulos.CargarArticuloXCodigo(GIdEmpresa, strCodigo, InfoCheques.clsInfoArticulos.Tipos.Inventariable, InfoCheques.clsInfoArticulos.Estados.Activado);
+                        InfoCheques.clsInfoArticulos info = oArticulos.CargarArticuloXCodigo(GIdEmpresa, strCodigo, InfoCheques.clsInfoArticulos.Tipos.Inventariable, InfoCheques.clsInfoArticulos.Estados.Activo);
 
                         if (info != null)
                         {
@@ -466,7 +466,7 @@ namespace Cheques
                         else
                         {
                             frmBusqueda BArticulos = new frmBusqueda("Artículos", new BLLCheques.clsArticulos().BusquedaArticulos(
-                            GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activado, InfoCheques.clsInfoArticulos.Tipos.Inventariable, "", ""));
+                            GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activo, InfoCheques.clsInfoArticulos.Tipos.Inventariable, "", ""));
                             BArticulos.ActiveCellIndex = 1;
                             BArticulos.PalabraBusqueda = strCodigo;
                             BArticulos.ShowDialog();
@@ -509,9 +509,9 @@ namespace Cheques
             {
                 frmBusqueda BCuentas = null;
                 if (clsDatosGlobales.GConf.HabilitarProyectos)
-                    BCuentas = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, InfoCheques.clsInfoCuentas.Estados.Activado));
+                    BCuentas = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, InfoCheques.clsInfoCuentas.Estados.Activa));
                 else
-                    BCuentas = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activado));
+                    BCuentas = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
 
                 BCuentas.ActiveCellIndex = 1;
                 BCuentas.PalabraBusqueda = strCodigo;
@@ -549,11 +549,11 @@ namespace Cheques
 
             if (clsDatosGlobales.GConf.HabilitarProyectos)
             {
-                BCuentas = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, InfoCheques.clsInfoCuentas.Estados.Activado));
+                BCuentas = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, InfoCheques.clsInfoCuentas.Estados.Activa));
             }
             else
             {
-                BCuentas = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activado));
+                BCuentas = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
                 // For Presupuesto, the dialog is restricted to budget accounts, but only when
                 // projects are disabled.
                 if (_TipoCV == InfoCheques.clsInfoComprasVentas.Tipos.Proforma)

@@ -96,7 +96,7 @@ namespace Cheques
             // Sales and wholesale documents work with customers; every other type works with
             // suppliers.
             vTipoProveedor = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
-                             ? clsInfoProveedores.TipoProveedor.Cliente
+                             ? clsInfoProveedores.TipoProveedor.ClienteVentas
                              : clsInfoProveedores.TipoProveedor.Proveedor;
             //Este proceso es general para que todo el mundo busque la propiedad de la aplicación
             //Y no por computadora que hay muchas de la misma.
@@ -167,7 +167,7 @@ namespace Cheques
                 }
                 if (_Tipo == clsInfoComprasVentas.Tipos.Ventas)
                 {
-                    vTipoProveedor = clsInfoProveedores.TipoProveedor.Cliente;
+                    vTipoProveedor = clsInfoProveedores.TipoProveedor.ClienteVentas;
                 }
                 //Cargo el Proveedor
                 clsProveedores pProveedores = new clsProveedores();

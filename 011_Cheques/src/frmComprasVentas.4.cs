@@ -133,7 +133,7 @@ namespace Cheques
 
             // The secondary record starts with -1 ids and 1990-01-01 dates as placeholder values.
             // Only the reference, contado flag and returned IVA come from the form.
-            var CxVen2 = new InfoCheques.clsInfoComprasVentas2(-1, GIdEmpresa, false, txtReferencia.Text, "", false, -1, DateTime.Parse("1990/01/01"), 0, 0, "", "", -1, this.ckTransitorio.Checked, "", 0, "", DateTime.Parse("1990/01/01"), "", false, (double)this.txtIVADevuelto.Value, InfoCheques.clsInfoComprasVentas2.CondicionesIVA.No_aplica, "", -1, -1);
+            var CxVen2 = new InfoCheques.clsInfoComprasVentas2(-1, GIdEmpresa, false, txtReferencia.Text, "", false, -1, DateTime.Parse("1990/01/01"), 0, 0, "", "", -1, this.ckTransitorio.Checked, "", 0, "", DateTime.Parse("1990/01/01"), "", false, (double)this.txtIVADevuelto.Value, InfoCheques.clsInfoComprasVentas2.CondicionesIVA.NoAplica, "", -1, -1);
 
             // In this form, a button caption of "N" marks the invoice as temporary.
             _EsTemporal = btnTemporal.Text == "N";
@@ -156,7 +156,7 @@ namespace Cheques
             // _PorcImpuesto. Purchases are classed as Producto and sales as Articulo for the tax
             // lines.
             clsInfoComprasVentasDetalle InfoComprasVentasDetalle = new clsInfoComprasVentasDetalle(1, -1, GIdEmpresa, -1, 1, 0, double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()), double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()), _PorcImpuesto, 0, _Tipo, 0, false, "Gasto General", double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()), 0, 1, "UND", "",
-                                                                                                    null, null, clsInfoComprasVentasDetalle.Estados.Activo, true, 1, 0, "", 0, -1, 0, double.Parse(txtImpuestos.Value.ToString()), _Tipo == clsInfoComprasVentas.Tipos.Compras ? clsInfoComprasVentasImpuestos.TiposProductos.Producto : clsInfoComprasVentasImpuestos.TiposProductos.Articulo);
+                                                                                                    null, null, clsInfoComprasVentasDetalle.Estados.Activo, true, 1, 0, "", 0, -1, 0, double.Parse(txtImpuestos.Value.ToString()), _Tipo == clsInfoComprasVentas.Tipos.Compras ? clsInfoComprasVentasImpuestos.TiposProductos.Bien : clsInfoComprasVentasImpuestos.TiposProductos.Bien);
             DetallesCompraVenta.Add(InfoComprasVentasDetalle);
 
             // Derives the tax lines from the detail list. This must come after the detail is
@@ -257,7 +257,7 @@ namespace Cheques
             // Rebuilds the same single "Gasto General" line as Agregar, so an edit replaces the
             // tax lines with ones derived from the current form totals.
             clsInfoComprasVentasDetalle InfoComprasVentasDetalle = new clsInfoComprasVentasDetalle(1, -1, GIdEmpresa, -1, 1, 0, double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()), double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()), _PorcImpuesto, 0, _Tipo, 0, false, "Gasto General", double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()), 0, 1, "UND", "",
-                                                                                                    null, null, clsInfoComprasVentasDetalle.Estados.Activo, true, 1, 0, "", 0, -1, 0, double.Parse(txtImpuestos.Value.ToString()), _Tipo == clsInfoComprasVentas.Tipos.Compras ? clsInfoComprasVentasImpuestos.TiposProductos.Producto : clsInfoComprasVentasImpuestos.TiposProductos.Articulo);
+                                                                                                    null, null, clsInfoComprasVentasDetalle.Estados.Activo, true, 1, 0, "", 0, -1, 0, double.Parse(txtImpuestos.Value.ToString()), _Tipo == clsInfoComprasVentas.Tipos.Compras ? clsInfoComprasVentasImpuestos.TiposProductos.Bien : clsInfoComprasVentasImpuestos.TiposProductos.Bien);
             DetallesCompraVenta.Add(InfoComprasVentasDetalle);
 
             List<clsInfoComprasVentasImpuestos> imptosTodos = BdComprasVentas.CargarComprasVentasImpuestos(DetallesCompraVenta, false);

@@ -171,7 +171,7 @@ namespace Cheques
                     null
                     , new clsInfoComprasVentas2(-1, GIdEmpresa, false, "", "", false, -1, DateTime.Parse("1990/01/01"), 0, 0
                                                     , vObservacion
-                                                    , "", -1, false, "", 0, "", DateTime.Parse("1990/01/01"), "", false, 0, clsInfoComprasVentas2.CondicionesIVA.Gravado, "", -1, -1)
+                                                    , "", -1, false, "", 0, "", DateTime.Parse("1990/01/01"), "", false, 0, clsInfoComprasVentas2.CondicionesIVA.GeneraCreditoIVA, "", -1, -1)
                     , new List<clsInfoComprasVentasImpuestos>());
             }
         }
@@ -457,7 +457,7 @@ namespace Cheques
                     DataSet Ds = oLibro.ReporteRecibos(GIdEmpresa, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), pIdProveedor, pNumRecibo, -1, -1, "");
 
                     InfoCheques.clsInfoCorreoElectronico vInfoCorreo = new InfoCheques.clsInfoCorreoElectronico();
-                    clsUtilidades.ObtenerInfoCorreoElectronico(vInfoCorreo, pIdProveedor, InfoCheques.clsInfoProveedores.TipoProveedor.Cliente);
+                    clsUtilidades.ObtenerInfoCorreoElectronico(vInfoCorreo, pIdProveedor, InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas);
                     vInfoCorreo.Asunto = "Recibo No." + pNumRecibo + " ( " + txtProveedor.Text + " )";
                     vInfoCorreo.CuerpoCorreo = "Se adjunta Documento. \n \n Muchas Gracias.";
                     vInfoCorreo.NombreArchivo = "Recibo No." + pNumRecibo;
@@ -473,7 +473,7 @@ namespace Cheques
 
                     frmReporteVisor Visor = new frmReporteVisor(Ds, vReporte, "");
                     Visor.InfoCorreoElectronico = vInfoCorreo;
-                    Visor.TiposDatosCorreo = InfoCheques.clsInfoConfiguracionCorreos.Tipos.EnviarRecibo;
+                    Visor.TiposDatosCorreo = InfoCheques.clsInfoConfiguracionCorreos.Tipos.Recibos;
                     Visor.ShowDialog();
                 }
             }

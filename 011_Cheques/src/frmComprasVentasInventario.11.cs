@@ -49,7 +49,7 @@ namespace Cheques
             _MontoTotalSinDescuento = 0;
             _HsImpuestos = new Hashtable();
             _IVADevuelto = 0;
-            bool tieneCreditoExento = _InfoClienteProveedor != null && (_InfoClienteProveedor.TipoExencion != clsInfoProveedores.TiposExenciones.Sin);
+            bool tieneCreditoExento = _InfoClienteProveedor != null && (_InfoClienteProveedor.TipoExencion != clsInfoProveedores.TiposExenciones.Sujeto);
 
             foreach (UltraGridRow Row in dgDatos.Rows)
             {
@@ -427,7 +427,7 @@ namespace Cheques
                             vDr.Cells["IdBodega"].Value = clsDatosGlobales.GConf.BodegaEncabezado ? int.Parse(cboBodega.Value.ToString()) : -1;
                             vDr.Cells["CodBodega"].Value = clsDatosGlobales.GConf.BodegaEncabezado ? cboBodega.SelectedRow.Cells["Codigo"].Text : "";
 
-                            if (BodegaEncabezadoRequerida(false) && InfoArticulo.Tipo != clsInfoArticulos.Tipos.Servicios)
+                            if (BodegaEncabezadoRequerida(false) && InfoArticulo.Tipo != clsInfoArticulos.Tipos.Servicio)
                             {
                                 if (!_HtBodegas.ContainsKey(int.Parse(cboBodega.Value.ToString())))
                                 {
@@ -438,8 +438,8 @@ namespace Cheques
                                 }
                             }
 
-                            vDr.Cells["TipoProducto"].Value = InfoArticulo.Tipo == clsInfoArticulos.Tipos.Servicios ? clsInfoComprasVentasImpuestos.TiposProductos.Servicios :
-                                                                                        clsInfoComprasVentasImpuestos.TiposProductos.Bienes;
+                            vDr.Cells["TipoProducto"].Value = InfoArticulo.Tipo == clsInfoArticulos.Tipos.Servicio ? clsInfoComprasVentasImpuestos.TiposProductos.Servicio :
+                                                                                        clsInfoComprasVentasImpuestos.TiposProductos.Bien;
 
                             vDr.Cells["TipoUsado"].Value = InfoArticulo.TipoUsado;
                             vDr.Cells["FactorIVA"].Value = 0;
@@ -458,7 +458,7 @@ namespace Cheques
                             DeterminarColorCeldaInfo(clsUtilidades.ValorCelda(vDr.Cells["Cantidad"].Text), clsUtilidades.ValorCelda(vDr.Cells["CantidadEquivalente"].Text), InfoArticulo, vDr);
 
                             if (clsUtilidades.ValorRepetido(dgDatos, "Codigo", InfoArticulo.Codigo) &&
-                                InfoArticulo.Tipo != clsInfoArticulos.Tipos.Servicios)
+                                InfoArticulo.Tipo != clsInfoArticulos.Tipos.Servicio)
                             {
                                 vDr.Appearance.BackColor = Color.LemonChiffon;
                                 vDr.Cells["MsjDetalleInformativo"].Value += "Repetido&";

@@ -69,7 +69,7 @@ namespace Cheques
 
                             // F10 preselects credit card in the payment screen; every other key
                             // preselects cash.
-                            InfoCheques.clsInfoRegistroPago.eFormasPago FormaPagoRef = TeclaPresionada == System.Windows.Forms.Keys.F10 ? InfoCheques.clsInfoRegistroPago.eFormasPago.TarjetaCredito :
+                            InfoCheques.clsInfoRegistroPago.eFormasPago FormaPagoRef = TeclaPresionada == System.Windows.Forms.Keys.F10 ? InfoCheques.clsInfoRegistroPago.eFormasPago.Tarjeta :
                                                                                        InfoCheques.clsInfoRegistroPago.eFormasPago.Efectivo;
 
                             double MontoAux = double.Parse(txtMontoFactura.Value.ToString());
@@ -548,9 +548,9 @@ namespace Cheques
                 {
                     // A cast value of -1 means the identification type is not set. It is rejected
                     // together with passport and foreign IDs.
-                    if (_InfoClienteProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Pasaporte ||
+                    if (_InfoClienteProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.PASAPORTE ||
                         ((int)_InfoClienteProveedor.TipoIdentificacion == -1 ) ||
-                        _InfoClienteProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Extranjero)
+                        _InfoClienteProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Extranjera)
                     {
                         new frmMensajes("El Proveedor se definio con Identificación: " + _InfoClienteProveedor.TipoIdentificacion + ", por lo que se" +
                             " debe verificar, ya que para realizar el proceso solo se permite Cédula Física, Jurídica, Dimex o Nite.", "Compra Simplificada", frmMensajes.eMensajesTipo.Informacion);
@@ -561,7 +561,7 @@ namespace Cheques
                     // Physical-person IDs lose one leading zero, so "0123456789" becomes
                     // "123456789". All other ID types are only trimmed. Hyphens are removed before
                     // both lookups.
-                    string cedulaProveedor = _InfoClienteProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Fisica? _InfoClienteProveedor.Cedula.ToString().StartsWith("0")?_InfoClienteProveedor.Cedula.ToString().Substring(1).Trim(): _InfoClienteProveedor.Cedula.ToString():_InfoClienteProveedor.Cedula.ToString().Trim();
+                    string cedulaProveedor = _InfoClienteProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.CedulaFisica? _InfoClienteProveedor.Cedula.ToString().StartsWith("0")?_InfoClienteProveedor.Cedula.ToString().Substring(1).Trim(): _InfoClienteProveedor.Cedula.ToString():_InfoClienteProveedor.Cedula.ToString().Trim();
 
                     try
                     {
@@ -864,7 +864,7 @@ namespace Cheques
                                 infoProv = BLLProveedor.CargarProveedorXId(long.Parse(txtProveedor.Tag.ToString()), GIdEmpresa);
                             }
 
-                            InfoCheques.clsInfoRegistroPago.eFormasPago FormaPagoRef = TeclaPresionada == System.Windows.Forms.Keys.F10 ? InfoCheques.clsInfoRegistroPago.eFormasPago.TarjetaCredito :
+                            InfoCheques.clsInfoRegistroPago.eFormasPago FormaPagoRef = TeclaPresionada == System.Windows.Forms.Keys.F10 ? InfoCheques.clsInfoRegistroPago.eFormasPago.Tarjeta :
                                                                                        TeclaPresionada == System.Windows.Forms.Keys.F11 ? InfoCheques.clsInfoRegistroPago.eFormasPago.Efectivo :
                                                                                        InfoCheques.clsInfoRegistroPago.eFormasPago.Efectivo;
 

@@ -365,7 +365,7 @@ namespace Cheques
                     {
                         // The local transfer is recorded as sent and pending processing only after
                         // the branch accepts the document.
-                        lBLLTrasladoMercaderia.InsertarTrasladoMercaderia(new clsInfoTrasladoMercaderia(GIdEmpresa, DateTime.Today, frmEnviarInternet.IdSucursal, clsInfoTrasladoMercaderia.Tipos.Enviado, pInfoCompraVenta.IdCompraVenta, clsInfoTrasladoMercaderia.Estados.X_Procesar , clsDatosGlobales.GUsuario,-1,pInfoCompraVenta.NumeroFactura));
+                        lBLLTrasladoMercaderia.InsertarTrasladoMercaderia(new clsInfoTrasladoMercaderia(GIdEmpresa, DateTime.Today, frmEnviarInternet.IdSucursal, clsInfoTrasladoMercaderia.Tipos.Enviados, pInfoCompraVenta.IdCompraVenta, clsInfoTrasladoMercaderia.Estados.X_Procesar , clsDatosGlobales.GUsuario,-1,pInfoCompraVenta.NumeroFactura));
                         pnlEnviando.Visible = false;
                         new frmMensajes("El Documento se envió con éxito", "Envío", frmMensajes.eMensajesTipo.Informacion);
                     }
@@ -440,7 +440,7 @@ namespace Cheques
                         // The document is reloaded before being marked ENVIADO, so the update
                         // starts from the stored copy.
                         var lInfo = lBLLComprasVentas.CargarCompraVenta(pIdCompraVenta, _Tipo, GIdEmpresa);
-                        lInfo.Estado = clsInfoComprasVentas.Estados.ENVIADO;
+                        lInfo.Estado = clsInfoComprasVentas.Estados.Enviado;
                         lBLLComprasVentas.ModificarComprasVentas(lInfo, false, new clsInfoComprasVentas2(lInfo.IdCompraVenta, GIdEmpresa, _Exonerada, "", txtLugarEntrega.Text, false,
                             -1, DateTime.Parse("10/01/01"), 0,0, "", "", int.Parse(clsParamsEquipo.ObtenerValorUsuario("Bodega","-1")),false,"", 0, "", DateTime.Parse("1990/01/01"),"",false, 0, clsInfoComprasVentas2.CondicionesIVA.Ninguna,"",-1, -1), null);
                         new frmMensajes("El Documento se envió con éxito", "Envío", frmMensajes.eMensajesTipo.Informacion);

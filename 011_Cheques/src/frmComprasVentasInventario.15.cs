@@ -135,7 +135,7 @@ namespace Cheques {
             if (pDescripcion != "")
                 _Expresion = "Descripcion LIKE '%" + pDescripcion.Replace("'", "''") + "%'";
             if (clsDatosGlobales.GConf.InventarioXBodegas) {
-                DataSet _DsListado = new clsArticulos().BusquedaArticulosXBodega(GIdEmpresa, "", pDescripcion, clsInfoArticulos.Estados.Activos, Convert.ToInt32(clsParamsEquipo.ObtenerValorUsuario("Bodega", "-1")), clsDatosGlobales.GConf.BodegasIndependientes);
+                DataSet _DsListado = new clsArticulos().BusquedaArticulosXBodega(GIdEmpresa, "", pDescripcion, clsInfoArticulos.Estados.Activo, Convert.ToInt32(clsParamsEquipo.ObtenerValorUsuario("Bodega", "-1")), clsDatosGlobales.GConf.BodegasIndependientes);
 
                 frmBusqueda frmBusqueda = new frmBusqueda("Artículos", _DsListado);
                 frmBusqueda.ActiveCellIndex = 3; // Descripción

@@ -75,7 +75,7 @@ namespace Cheques
                         // The lookup passes -2 as the supplier. The code path below passes the
                         // current supplier or -2.
                         InfoArticulo = articulo.CargarArticuloXCodigos(GIdEmpresa, dtsInventario.Tables[0].Rows[0]["Codigo"].ToString(),
-                        clsDatosGlobales.GConf, -2, InfoCheques.clsInfoArticulos.Estados.NINGUNO, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos);
+                        clsDatosGlobales.GConf, -2, InfoCheques.clsInfoArticulos.Estados.Ninguno, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos);
 
                         if (InfoArticulo != null)
                         {
@@ -137,7 +137,7 @@ namespace Cheques
                                     e.Cell.Row.Cells["PesoNeto"].Value = infoPesos.PesoNeto;
                                 }
                                 //Tipo de producto
-                                e.Cell.Row.Cells["TipoProducto"].Value = (InfoArticulo.Tipo == InfoCheques.clsInfoArticulos.Tipos.SERVICIO ? InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Servicio : InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Mercaderia);
+                                e.Cell.Row.Cells["TipoProducto"].Value = (InfoArticulo.Tipo == InfoCheques.clsInfoArticulos.Tipos.Servicio ? InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Servicio : InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Bien);
 
                                 //Tipo usado
                                 e.Cell.Row.Cells["TipoUsado"].Value = InfoArticulo.TipoUsado;
@@ -295,10 +295,10 @@ namespace Cheques
                                 e.Cell.Row.Cells["MinEmpaqueVenta"].Value = InfoArticulo.MinimoEmpVenta;
                                 // Services never get a warehouse. Other articles take the header
                                 // warehouse when one is used, otherwise -1.
-                                e.Cell.Row.Cells["IdBodega"].Value = clsDatosGlobales.GConf.BodegaEncabezado && (InfoArticulo.Tipo != InfoCheques.clsInfoArticulos.Tipos.SERVICIO) ? int.Parse(cboBodega.Value.ToString()) : -1;
-                                e.Cell.Row.Cells["CodBodega"].Value = clsDatosGlobales.GConf.BodegaEncabezado && (InfoArticulo.Tipo != InfoCheques.clsInfoArticulos.Tipos.SERVICIO) ? cboBodega.SelectedRow.Cells["Codigo"].Text : "";
+                                e.Cell.Row.Cells["IdBodega"].Value = clsDatosGlobales.GConf.BodegaEncabezado && (InfoArticulo.Tipo != InfoCheques.clsInfoArticulos.Tipos.Servicio) ? int.Parse(cboBodega.Value.ToString()) : -1;
+                                e.Cell.Row.Cells["CodBodega"].Value = clsDatosGlobales.GConf.BodegaEncabezado && (InfoArticulo.Tipo != InfoCheques.clsInfoArticulos.Tipos.Servicio) ? cboBodega.SelectedRow.Cells["Codigo"].Text : "";
 
-                                if (BodegaEncabezadoRequerida(false) && InfoArticulo.Tipo != InfoCheques.clsInfoArticulos.Tipos.SERVICIO)
+                                if (BodegaEncabezadoRequerida(false) && InfoArticulo.Tipo != InfoCheques.clsInfoArticulos.Tipos.Servicio)
                                 {
                                     // Each warehouse gets the next color from _LstColores on first
                                     // use. This assumes there are no more warehouses than colors.
@@ -321,7 +321,7 @@ namespace Cheques
                                     e.Cell.Row.Cells["PesoNeto"].Value = infoPesos.PesoNeto;
                                 }
                                 //Tipo de producto
-                                e.Cell.Row.Cells["TipoProducto"].Value = (InfoArticulo.Tipo == InfoCheques.clsInfoArticulos.Tipos.SERVICIO ? InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Servicio : InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Mercaderia);
+                                e.Cell.Row.Cells["TipoProducto"].Value = (InfoArticulo.Tipo == InfoCheques.clsInfoArticulos.Tipos.Servicio ? InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Servicio : InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Bien);
 
                                 //Tipo usado
                                 e.Cell.Row.Cells["TipoUsado"].Value = InfoArticulo.TipoUsado;
@@ -336,7 +336,7 @@ namespace Cheques
                                 DeterminarColorCeldaInfo(clsUtilidades.ValorCelda(e.Cell.Row.Cells["Cantidad"].Text), clsUtilidades.ValorCelda(e.Cell.Row.Cells["CantidadEquivalente"].Text), InfoArticulo, e.Cell.Row);
 
                                 //Validar repetido
-                                if(clsUtilidades.ValorRepetido(dgDatos,"Codigo", InfoArticulo.Codigo) == true && InfoArticulo.Tipo != InfoCheques.clsInfoArticulos.Tipos.SERVICIO)
+                                if(clsUtilidades.ValorRepetido(dgDatos,"Codigo", InfoArticulo.Codigo) == true && InfoArticulo.Tipo != InfoCheques.clsInfoArticulos.Tipos.Servicio)
                                 {
                                     e.Cell.Row.Appearance.BackColor = System.Drawing.Color.LemonChiffon;
                                     e.Cell.Row.Cells["MsjDetalleInformativo"].Value = e.Cell.Row.Cells["MsjDetalleInformativo"].Value + "Repetido&";
@@ -434,7 +434,7 @@ namespace Cheques
                                         }
 
                                         //Tipo de producto
-                                        e.Cell.Row.Cells["TipoProducto"].Value = (Articulo.Tipo == InfoCheques.clsInfoArticulos.Tipos.SERVICIO ? InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Servicio : InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Mercaderia);
+                                        e.Cell.Row.Cells["TipoProducto"].Value = (Articulo.Tipo == InfoCheques.clsInfoArticulos.Tipos.Servicio ? InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Servicio : InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Bien);
 
                                         //Tipo usado
                                         e.Cell.Row.Cells["TipoUsado"].Value = Articulo.TipoUsado;
@@ -456,7 +456,7 @@ namespace Cheques
                                 }
                                 else if (Msj.Presionado == frmMensajes.eMensajesBoton.No)
                                 {
-                                    frmBusqueda Frm = new frmBusqueda("Artículos", new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.NINGUNO, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos, e.Cell.Row.Cells["Codigo"].Text, string.Empty, (_InfoClienteProveedor != null) ? _InfoClienteProveedor.IdProveedor : -1, (GInventarioLotes && ((_CargaSolicitudFacturacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TRANSFERENCIAAOTROSCENTROS) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)), _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ? 1 : 0, ""));
+                                    frmBusqueda Frm = new frmBusqueda("Artículos", new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Ninguno, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos, e.Cell.Row.Cells["Codigo"].Text, string.Empty, (_InfoClienteProveedor != null) ? _InfoClienteProveedor.IdProveedor : -1, (GInventarioLotes && ((_CargaSolicitudFacturacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TRANSFERENCIAAOTROSCENTROS) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)), _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ? 1 : 0, ""));
                                     Frm.ActiveCellIndex = 2;
                                     Frm.ShowDialog();
                                     if (Frm.FilaSeleccionada != null)
@@ -465,7 +465,7 @@ namespace Cheques
                                         // chosen article, then reloads by that code.
                                         // txtProveedor.Tag must hold the supplier id.
                                         articulo.InsertarProveedores(long.Parse(Frm.FilaSeleccionada["_Codigo"].ToString()), long.Parse(txtProveedor.Tag.ToString()), e.Cell.Text, GIdEmpresa);
-                                        InfoArticulo = articulo.CargarArticuloXCodigos(GIdEmpresa, e.Cell.Text, (_InfoClienteProveedor != null) ? _InfoClienteProveedor.IdProveedor : -2, InfoCheques.clsInfoArticulos.Estados.NINGUNO, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos);
+                                        InfoArticulo = articulo.CargarArticuloXCodigos(GIdEmpresa, e.Cell.Text, (_InfoClienteProveedor != null) ? _InfoClienteProveedor.IdProveedor : -2, InfoCheques.clsInfoArticulos.Estados.Ninguno, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos);
 
                                         // If the reload returns null, the row keeps its earlier
                                         // values and is not cleared.
@@ -503,7 +503,7 @@ namespace Cheques
                                             }
 
                                             //Tipo de producto
-                                            e.Cell.Row.Cells["TipoProducto"].Value = (InfoArticulo.Tipo == InfoCheques.clsInfoArticulos.Tipos.SERVICIO ? InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Servicio : InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Mercaderia);
+                                            e.Cell.Row.Cells["TipoProducto"].Value = (InfoArticulo.Tipo == InfoCheques.clsInfoArticulos.Tipos.Servicio ? InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Servicio : InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Bien);
 
                                             //Tipo usado
                                             e.Cell.Row.Cells["TipoUsado"].Value = InfoArticulo.TipoUsado;

@@ -330,7 +330,7 @@ namespace Cheques
                     {
                         InfoCheques.clsInfoBodegas lInfoBodega = new BLLCheques.clsBodegas().CargarBodega(
                             int.Parse(cboBodega.Value.ToString()), GIdEmpresa);
-                        if (lInfoBodega != null && lInfoArticulo.Tipo != InfoCheques.clsInfoArticulos.Tipos.Servicios)
+                        if (lInfoBodega != null && lInfoArticulo.Tipo != InfoCheques.clsInfoArticulos.Tipos.Servicio)
                         {
                             lDrFila.Cells["IdBodega"].Value = lInfoBodega.IdBodega;
                             lDrFila.Cells["CodBodega"].Value = lInfoBodega.Codigo;
@@ -361,7 +361,7 @@ namespace Cheques
 
                     // A repeated code is still added but marked and flagged with a message;
                     // services may repeat freely.
-                    if (clsUtilidades.ValorRepetido(dgDatos, "Codigo", lInfoArticulo.Codigo) && lInfoArticulo.Tipo != InfoCheques.clsInfoArticulos.Tipos.Servicios)
+                    if (clsUtilidades.ValorRepetido(dgDatos, "Codigo", lInfoArticulo.Codigo) && lInfoArticulo.Tipo != InfoCheques.clsInfoArticulos.Tipos.Servicio)
                     {
                         lDrFila.Appearance.BackColor = Color.LemonChiffon;
                         lDrFila.Cells["MsjDetalleInformativo"].Value += "Repetido&";
@@ -369,7 +369,7 @@ namespace Cheques
             frmMensajes.eMensajesTipo.Informacion);
                     }
                     ValidarMonedaClienteSucursal(lDrFila, true);
-                    lDrFila.Cells["TipoProducto"].Value = lInfoArticulo.Tipo == InfoCheques.clsInfoArticulos.Tipos.Servicios ? clsInfoComprasVentasImpuestos.TiposProductos.Servicios :
+                    lDrFila.Cells["TipoProducto"].Value = lInfoArticulo.Tipo == InfoCheques.clsInfoArticulos.Tipos.Servicio ? clsInfoComprasVentasImpuestos.TiposProductos.Servicio :
                      clsInfoComprasVentasImpuestos.TiposProductos.Mercancía;
                     lDrFila.Cells["TipoUsado"].Value = lInfoArticulo.TipoUsado;
 

@@ -427,7 +427,7 @@ namespace Cheques
 
                 if (vTipoProveedor == clsInfoProveedores.TipoProveedor.Proveedor)
                     tipo = frmBusquedaBlanco.TiposBusqueda.ProveedoresActivos;
-                else if (vTipoProveedor == clsInfoProveedores.TipoProveedor.Cliente)
+                else if (vTipoProveedor == clsInfoProveedores.TipoProveedor.ClienteVentas)
                     tipo = frmBusquedaBlanco.TiposBusqueda.ClientesActivos;
 
 

@@ -446,7 +446,7 @@ namespace Cheques
                         // For foreign, diplomatic or NoAplica customers the row taxes stay
                         // reduced, but the stored exemption record is reset to an empty Nota and
                         // _Exonerada is cleared.
-                        if (_InfoClienteProveedor.Region == clsInfoProveedores.Regiones.Extranjera || (_InfoClienteProveedor.TipoExencion == clsInfoProveedores.TiposExenciones.Diplomatico || _InfoClienteProveedor.TipoExencion == clsInfoProveedores.TiposExenciones.NoAplica))
+                        if (_InfoClienteProveedor.Region == clsInfoProveedores.Regiones.Internacional || (_InfoClienteProveedor.TipoExencion == clsInfoProveedores.TiposExenciones.Diplomatico || _InfoClienteProveedor.TipoExencion == clsInfoProveedores.TiposExenciones.NoAplica))
                         {
                             _InfoComprasVentasExonera = new clsInfoComprasVentasExonera();
                             _InfoComprasVentasExonera.NumeroDocumento = string.Empty;

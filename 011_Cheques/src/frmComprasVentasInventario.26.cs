@@ -195,7 +195,7 @@ namespace Cheques
             }
 
             dbrtDatos["TipoProducto"] = (pInfoArticulo.Tipo == InfoCheques.clsInfoArticulos.Tipos.Servicio) ?
-            InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.ServicioGravado : InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.BienGravado;
+            InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Servicio : InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Bien;
 
             dbrtDatos["TipoUsado"] = pInfoArticulo.TipoUsado;
             dbrtDatos["FactorIVA"] = 0;
@@ -488,7 +488,7 @@ namespace Cheques
                         dtDr["Existencias"] = infoArt.Disponible(clsDatosGlobales.GConf.HabilitarReservas, clsDatosGlobales.GConf.HabilitarConsignaciones, _SoloExistencias);
 
                         dtDr["TipoProducto"] = (infoArt.Tipo == InfoCheques.clsInfoArticulos.Tipos.Servicio) ?
-                        InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.ServicioGravado : InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.BienGravado;
+                        InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Servicio : InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Bien;
 
 
                         dtDr["TipoUsado"] = infoArt.TipoUsado;

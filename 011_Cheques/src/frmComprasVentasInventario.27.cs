@@ -420,7 +420,7 @@ namespace Cheques
             }
             else
             {
-                BLLComprasVentas.ActualizarEstadoGestionPedidosTrans(_IdCompraVenta, -1, GIdEmpresa, clsInfoComprasVentas.Estados.Cerrado, clsInfoComprasVentas.Estados.AnalisisCredito, clsDatosGlobales.GUsuario);
+                BLLComprasVentas.ActualizarEstadoGestionPedidosTrans(_IdCompraVenta, -1, GIdEmpresa, clsInfoComprasVentas.Estados.Cerrada, clsInfoComprasVentas.Estados.AnalisisCredito, clsDatosGlobales.GUsuario);
                 new frmMensajes("El PrePedido fue enviado a Análisis de Crédito ya que el cliente presenta inconvenientes.", "PrePedido", frmMensajes.eMensajesTipo.Informacion);
             }
 

@@ -368,7 +368,7 @@ namespace Cheques
             lUGRow.Cells["Ubicacion1"].Value = pInfoArticulo.Ubicacion1;
             lUGRow.Cells["SM"].Value = pInfoArticulo.SM;
             lUGRow.Cells["Existencias"].Value = pInfoArticulo.Disponible(clsDatosGlobales.GConf.HabilitarReservas, clsDatosGlobales.GConf.HabilitarConsignaciones, _SoloExistencias);
-            lUGRow.Cells["TipoProducto"].Value = pInfoArticulo.Tipo == clsInfoArticulos.Tipos.Servicio ? clsInfoComprasVentasImpuestos.TiposProductos.Servicios : clsInfoComprasVentasImpuestos.TiposProductos.Productos;
+            lUGRow.Cells["TipoProducto"].Value = pInfoArticulo.Tipo == clsInfoArticulos.Tipos.Servicio ? clsInfoComprasVentasImpuestos.TiposProductos.Servicio : clsInfoComprasVentasImpuestos.TiposProductos.Productos;
             lUGRow.Cells["TipoUsado"].Value = pInfoArticulo.TipoUsado;
             lUGRow.Cells["FactorIVA"].Value = 0;
             // FactorIVA stays 0 unless the article has a used-goods type, in which case the factor

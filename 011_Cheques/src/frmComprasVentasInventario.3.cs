@@ -144,7 +144,7 @@ namespace Cheques
         private bool _ConSobregiro = false;
         private bool _ConFacturasVencidas = false;
         private bool _AutorizoPedido = false;
-        private clsInfoArticulos.Estados _EstadoArticulos = clsInfoArticulos.Estados.ACT;
+        private clsInfoArticulos.Estados _EstadoArticulos = clsInfoArticulos.Estados.Activo;
         private bool _EncabezadoSolictCant = clsDatosGlobales.GConf.FactEncaSolicCantidad ||
                                              clsParamsEquipo.ObtenerValorUsuario("FactEncabezadoSolicitaCant", "N") ==
                                              "S";
@@ -277,13 +277,13 @@ namespace Cheques
                             _Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.AbonoFactura ||
                             _Tipo == clsInfoComprasVentas.Tipos.CambiosPrecios || _Tipo == clsInfoComprasVentas.Tipos.Ventas;
 
-            vTipoProveedor = _EsTipoVentas ? clsInfoProveedores.TipoProveedor.Cliente : clsInfoProveedores.TipoProveedor.Proveedor;
+            vTipoProveedor = _EsTipoVentas ? clsInfoProveedores.TipoProveedor.ClienteVentas : clsInfoProveedores.TipoProveedor.Proveedor;
             strTipoProveedor = _EsTipoVentas ? "Cliente" : "Proveedor";
 
             lblProveedor.Text = strTipoProveedor + ":";
 
             // Journal entries are generated for every article search type except Producto.
-            _GeneraAsiento = pTipoBusquedaArticulos != clsInfoArticulos.Tipos.Producto;
+            _GeneraAsiento = pTipoBusquedaArticulos != clsInfoArticulos.Tipos.ProductoTerminado;
             // A per-user setting can rename the customer or supplier label. An empty setting keeps
             // the default label.
             if ((clsParamsEquipo.ObtenerValorUsuario("CambioCliente", "").ToUpper() != string.Empty))
@@ -441,7 +441,7 @@ namespace Cheques
                     0, 0, 0, clsUtilidades.ValorCelda(Dr["Impuesto"].ToString()), 0, 0, 0, 0, 0, 0, clsUtilidades.ValorCelda(Dr["CostoTotal"].ToString()), "", 0, InfoArt.Ubicacion1, InfoArt.SM, Existencia, "", "", 0, 0, s, clsUtilidades.ValorCelda(Dr["Cantidad"].ToString()), -1, "", 0, 0, clsInfoComprasVentasImpuestos.TiposProductos.Normal, -1, -1, "", false);
                 //        41 42 43  44  45                     46 47 48 49                 50 51 52 53     54  55  56 57 58 59     60
                 BLLCheques.clsProveedores Prov = new BLLCheques.clsProveedores();
-                clsInfoProveedores InfoProveedor = Prov.CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, long.Parse(Dr["IdProveedor"].ToString()));
+                clsInfoProveedores InfoProveedor = Prov.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, long.Parse(Dr["IdProveedor"].ToString()));
                 if (InfoProveedor != null)
                 {
                     _ActualizacionNombre = true;
@@ -585,7 +585,7 @@ namespace Cheques
             BLLCheques.clsProveedores Prov = new BLLCheques.clsProveedores();
             // If _Datos has no rows, pIdProveedor stays -1, and whatever the loader returns for
             // that id decides whether the header gets filled.
-            clsInfoProveedores InfoProveedor = Prov.CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, pIdProveedor);
+            clsInfoProveedores InfoProveedor = Prov.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, pIdProveedor);
             if (InfoProveedor != null)
             {
                 _ActualizacionNombre = true;

@@ -33,7 +33,7 @@ namespace Cheques
                 // Each product is looked up by its code across all types and states, and codes
                 // that match nothing are skipped without notice.
                 InfoCheques.clsInfoArticulos vInfo =  new BLLCheques.clsArticulos().CargarArticuloXCodigo(GIdEmpresa, vRow["CodigoProducto"].ToString(),
-                    InfoCheques.clsInfoArticulos.Tipos.Todos, InfoCheques.clsInfoArticulos.Estados.TODOS);
+                    InfoCheques.clsInfoArticulos.Tipos.Todos, InfoCheques.clsInfoArticulos.Estados.Todos);
                 if (vInfo != null)
                 {
                     // The unit price from the XML replaces the catalogue sale price before the
@@ -360,7 +360,7 @@ namespace Cheques
 
                     InfoCheques.clsInfoProveedores vInfoProveedor = new InfoCheques.clsInfoProveedores();
                     BLLCheques.clsProveedores vBllProveedores = new BLLCheques.clsProveedores();
-                    vInfoProveedor = vBllProveedores.CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente,
+                    vInfoProveedor = vBllProveedores.CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas,
                         clsDatosGlobales.GIdEmpresa, vFrm.IdProveedor);
                     txtProveedor.Tag = vInfoProveedor.IdProveedor;
                     txtProveedor.Text = vInfoProveedor.NombreProveedor;

@@ -253,7 +253,7 @@ namespace Cheques
             {
                 NumeroDocumento = string.Empty,
                 FechaEmision = DateTime.Now,
-                TipoDocumento = clsInfoComprasVentasExonera.TipoDoc.OtroDoc,
+                TipoDocumento = clsInfoComprasVentasExonera.TipoDoc.Otros,
                 NombreInstitucion = string.Empty
             };
         }

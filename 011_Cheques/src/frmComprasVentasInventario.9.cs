@@ -832,7 +832,7 @@ namespace Cheques
                         //Proceso para envios los clientes de forma local al master en caso de error
                         if (InfoClientesPuntos == null)
                         {
-                            string consecutivoClientes = GestProvedores.CargarConsecutivo(InfoCheques.clsInfoProveedores.TipoProveedor.Clientes, clsDatosGlobales.GIdEmpresa);
+                            string consecutivoClientes = GestProvedores.CargarConsecutivo(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, clsDatosGlobales.GIdEmpresa);
                             if (InfoProveedores != null)
                             {
                                 //Proceso para insertar los clientes de forma local
@@ -896,7 +896,7 @@ namespace Cheques
                 {
                     foreach (long IdItem in _ArrPedidos)
                     {
-                        GestorComprasVentas.ActualizarEstadoCompraVenta(IdItem, GIdEmpresa, InfoCheques.clsInfoComprasVentas.Estados.Cotizado);
+                        GestorComprasVentas.ActualizarEstadoCompraVenta(IdItem, GIdEmpresa, InfoCheques.clsInfoComprasVentas.Estados.Proforma);
                     }
                 }
             }
@@ -916,7 +916,7 @@ namespace Cheques
                     foreach (long IdItem in _ArrPedidos)
                     {
                         GestorComprasVentas.ActualizarEstadoCompraVenta(IdItem, GIdEmpresa, InfoCheques.clsInfoComprasVentas.
-                        Estados.Cotizado);
+                        Estados.Proforma);
                     }
                 }
             }
@@ -926,7 +926,7 @@ namespace Cheques
                 // _ArrPedidos is not null-checked here, unlike the branches above.
                 foreach (long IdItem in _ArrPedidos)
                 {
-                    GestorComprasVentas.ActualizarEstadoCompraVenta(IdItem, GIdEmpresa, InfoCheques.clsInfoComprasVentas.Estados.Cotizado);
+                    GestorComprasVentas.ActualizarEstadoCompraVenta(IdItem, GIdEmpresa, InfoCheques.clsInfoComprasVentas.Estados.Proforma);
                 }
             }
 
@@ -1073,7 +1073,7 @@ namespace Cheques
 
                 // Single-use promotion codes are marked used for this client.
                 if (lInfoDetallePromocion != null)
-                    if(lInfoDetallePromocion.Tipos == InfoCheques.clsInfoPromocion.Tipo.Unico)
+                    if(lInfoDetallePromocion.Tipos == InfoCheques.clsInfoPromocion.Tipo.CodigoUnico)
                         new BLLCheques.clsPromocionCodigos().ModificarEstadoPromocionCodigos(_CodigoPromocion,InfoCheques.clsInfoPromocionCodigos.Estados.Utilizado,txtProveedor.Text);
             }
 

@@ -37,7 +37,7 @@ namespace Cheques
                     _ActualizacionNombre = true;
                     InfoCheques.clsInfoProveedores oreg=new InfoCheques.clsInfoProveedores();
                     BLLCheques.clsProveedores regreg=new BLLCheques.clsProveedores();
-                    oreg = regreg.CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente,clsDatosGlobales.GIdEmpresa, frm.IdProveedor);
+                    oreg = regreg.CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas,clsDatosGlobales.GIdEmpresa, frm.IdProveedor);
                     txtProveedor.Tag = oreg.IdProveedor;
                     txtProveedor.Text = oreg.NombreProveedor;
                     txtCodCliente.Text = oreg.Codigo;

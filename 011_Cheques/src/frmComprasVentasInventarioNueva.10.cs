@@ -377,7 +377,7 @@ namespace Cheques
             BLLCheques.clsComprasVentas.TipoGeneracionAsiento TipoGeneracionAsiento = _GeneraAsiento ?
                 BLLCheques.clsComprasVentas.TipoGeneracionAsiento.Integrador : BLLCheques.clsComprasVentas.TipoGeneracionAsiento.Sencilla;
 
-            TipoGeneracionAsiento = _TipoBusquedaArticulos == InfoCheques.clsInfoArticulos.Tipos.ProdTerminado ? BLLCheques.clsComprasVentas.TipoGeneracionAsiento.SoloDBD : TipoGeneracionAsiento;
+            TipoGeneracionAsiento = _TipoBusquedaArticulos == InfoCheques.clsInfoArticulos.Tipos.ProductoTerminado ? BLLCheques.clsComprasVentas.TipoGeneracionAsiento.SoloDBD : TipoGeneracionAsiento;
 
             // Stays -1 unless a production stock entry is created. It is then stored on the
             // billing record.
@@ -474,7 +474,7 @@ namespace Cheques
 
                 // This sets the main document's mode, not the entry's own. The entry is inserted
                 // with TipoGeneracionAsiento2, so SoloDBD is never applied to it.
-                TipoGeneracionAsiento = _TipoBusquedaArticulos == InfoCheques.clsInfoArticulos.Tipos.ProdTerminado ?
+                TipoGeneracionAsiento = _TipoBusquedaArticulos == InfoCheques.clsInfoArticulos.Tipos.ProductoTerminado ?
                     BLLCheques.clsComprasVentas.TipoGeneracionAsiento.SoloDBD : TipoGeneracionAsiento2;
 
                 // The reservations, order list and payment record are passed to both inserts.
@@ -759,7 +759,7 @@ namespace Cheques
             // Each reservation in _lstReservas is set back to Activa with its quantities once the
             // document is saved.
             foreach (InfoCheques.clsInfoReservasClientes oInfoR in _lstReservas)
-                new BLLCheques.clsReservasClientes().ModificarEstadoReservasClientes(oInfoR.IdReserva, GIdEmpresa, InfoCheques.clsInfoReservasClientes.Estados.Activa, oInfoR.Cantidad, oInfoR.CantidadEquivalente);
+                new BLLCheques.clsReservasClientes().ModificarEstadoReservasClientes(oInfoR.IdReserva, GIdEmpresa, InfoCheques.clsInfoReservasClientes.Estados.Activo, oInfoR.Cantidad, oInfoR.CantidadEquivalente);
             // A pending credit note is applied only when both the note row and a payment record
             // are present.
             if (_DrNotaCreditoPago != null && _RegistroPago != null)

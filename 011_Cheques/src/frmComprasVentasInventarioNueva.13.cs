@@ -282,13 +282,13 @@ namespace Cheques
 								// others at cost. Cost never gets tax added.
 								if (infoArticulo.CodigoMoneda == clsDatosGlobales.GInfoEmpresa.MonedaLocal)
 								{
-                                    dr.Cells["MontoUnitario"].Value  = (vTipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.Cliente ? infoArticulo.PrecioVenta: infoArticulo.Costo) / double.Parse(txtTipoCambio.Value.ToString());
-                                    dr.Cells["MontoUnitarioIVI"].Value = (vTipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.Cliente ? infoArticulo.PrecioVenta * (1 + (infoArticulo.Impuesto / 100)) : infoArticulo.Costo) / double.Parse(txtTipoCambio.Value.ToString());
+                                    dr.Cells["MontoUnitario"].Value  = (vTipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas ? infoArticulo.PrecioVenta: infoArticulo.Costo) / double.Parse(txtTipoCambio.Value.ToString());
+                                    dr.Cells["MontoUnitarioIVI"].Value = (vTipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas ? infoArticulo.PrecioVenta * (1 + (infoArticulo.Impuesto / 100)) : infoArticulo.Costo) / double.Parse(txtTipoCambio.Value.ToString());
 								}
 								else
 								{
-                                    dr.Cells["MontoUnitario"].Value = (vTipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.Cliente ? infoArticulo.PrecioVenta : infoArticulo.Costo);
-                                    dr.Cells["MontoUnitarioIVI"].Value = (vTipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.Cliente ? infoArticulo.PrecioVenta * (1 + (infoArticulo.Impuesto / 100)) : infoArticulo.Costo);
+                                    dr.Cells["MontoUnitario"].Value = (vTipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas ? infoArticulo.PrecioVenta : infoArticulo.Costo);
+                                    dr.Cells["MontoUnitarioIVI"].Value = (vTipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas ? infoArticulo.PrecioVenta * (1 + (infoArticulo.Impuesto / 100)) : infoArticulo.Costo);
 								}
 							}
 						}
@@ -383,7 +383,7 @@ namespace Cheques
 		{
 			try
 			{
-				frmBusqueda frm = new frmBusqueda("Cuentas", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Auxiliar, InfoCheques.clsInfoCuentas.Estados.Activo));
+				frmBusqueda frm = new frmBusqueda("Cuentas", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Auxiliar, InfoCheques.clsInfoCuentas.Estados.Activa));
 				frm.ShowDialog();
 
 				if (frm.FilaSeleccionada != null)

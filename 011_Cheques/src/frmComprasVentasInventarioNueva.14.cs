@@ -70,7 +70,7 @@ namespace Cheques
                         // An online customer is matched to the local list by Cedula; an existing
                         // record is refreshed with the online name, phone, address, email and
                         // barcode, otherwise a new local client is inserted with default values.
-                        objInfoProveedores = objProveedores.CargarProveedorXCedula(frmBusqueda.FilaSeleccionada["Cedula"].ToString(), clsInfoProveedores.TipoProveedor.Cliente, clsDatosGlobales.GIdEmpresa);
+                        objInfoProveedores = objProveedores.CargarProveedorXCedula(frmBusqueda.FilaSeleccionada["Cedula"].ToString(), clsInfoProveedores.TipoProveedor.ClienteVentas, clsDatosGlobales.GIdEmpresa);
 
                         if(objInfoProveedores != null)
                         {
@@ -86,10 +86,10 @@ namespace Cheques
                         {
                             // The new local record starts with zero credit limit, discount and
                             // term, so the fields filled below reflect those defaults.
-                            objInfoProveedores = new clsInfoProveedores(frmBusqueda.FilaSeleccionada["Nombre"].ToString(), frmBusqueda.FilaSeleccionada["Cedula"].ToString(), frmBusqueda.FilaSeleccionada["_Telefono"].ToString(), 0, clsInfoProveedores.TipoProveedor.Cliente,
+                            objInfoProveedores = new clsInfoProveedores(frmBusqueda.FilaSeleccionada["Nombre"].ToString(), frmBusqueda.FilaSeleccionada["Cedula"].ToString(), frmBusqueda.FilaSeleccionada["_Telefono"].ToString(), 0, clsInfoProveedores.TipoProveedor.ClienteVentas,
                                                                                             clsDatosGlobales.GIdEmpresa, 0, 0, 0, false, 0, 0, "", "", frmBusqueda.FilaSeleccionada["_Correo"].ToString(), frmBusqueda.FilaSeleccionada["_Direccion"].ToString(), "", -1, "", 0, -1, -1, -1, clsInfoCheque.Tipos.NORMAL,
                                                                                             "", "", "", clsInfoProveedores.Estados.Activo, false, 0, frmBusqueda.FilaSeleccionada["_CodigoBarra"].ToString(), null, clsInfoProveedores.Regiones.Normal, "",
-                                                                                            "", "", "", -1, DateTime.Parse("1990/01/01"), false, 0, 0, false, -1, "", false, -1, clsInfoProveedores.TiposIdentificacion.N_D,
+                                                                                            "", "", "", -1, DateTime.Parse("1990/01/01"), false, 0, 0, false, -1, "", false, -1, clsInfoProveedores.TiposIdentificacion.Indefinido,
                                                                                             false,false,"",false,clsInfoProveedores.TiposExenciones.N_D,false,false, DateTime.Now);
 
                             objProveedores.InsertarProveedor(objInfoProveedores);
@@ -186,7 +186,7 @@ namespace Cheques
                     if (vTipoProveedor == clsInfoProveedores.TipoProveedor.Proveedor)
                         eTipoBusqueda = frmBusquedaBlanco.TiposBusqueda.ProveedoresActivos;
 
-                    else if (vTipoProveedor == clsInfoProveedores.TipoProveedor.Cliente)
+                    else if (vTipoProveedor == clsInfoProveedores.TipoProveedor.ClienteVentas)
                         eTipoBusqueda = frmBusquedaBlanco.TiposBusqueda.ClientesActivos;
 
                     var frmBusqueda = new frmBusquedaBlanco(eTipoBusqueda, null, "", false) { ActiveCellIndex = 2 };
@@ -300,7 +300,7 @@ namespace Cheques
                     clsInfoProveedores objProv = new clsInfoProveedores();
                     var objProveedores = new clsProveedores();
                     objProv = objProveedores.CargarProveedor(
-                              clsInfoProveedores.TipoProveedor.Cliente,
+                              clsInfoProveedores.TipoProveedor.ClienteVentas,
                               clsDatosGlobales.GIdEmpresa,
                               frmPuntosCliente.IdProveedor);
 

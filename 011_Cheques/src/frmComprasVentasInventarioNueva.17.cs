@@ -374,7 +374,7 @@ namespace Cheques
         private void mnu_AsignarCodigo_Click(object sender, EventArgs e)
         {
             //asignar codigos de articulo de las ordenes agrizola del momento
-            frmBusqueda frm_Bsq = new frmBusqueda("Busqueda de Insumos", new BLLCheques.clsArticulos().BusquedaArticulos(this.GIdEmpresa, clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.Insumos, "", ""));
+            frmBusqueda frm_Bsq = new frmBusqueda("Busqueda de Insumos", new BLLCheques.clsArticulos().BusquedaArticulos(this.GIdEmpresa, clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.Insumo, "", ""));
             frm_Bsq.ShowDialog();
             // If no input is picked in the search, nothing is changed.
             if (frm_Bsq.FilaSeleccionada != null)
@@ -494,7 +494,7 @@ namespace Cheques
                     clsArticulos NArticulos = new clsArticulos();
 
                     //se verifica que no existe el codigo cuando se edita la linea
-                    if (NArticulos.CargarArticuloXCodigo(this.GIdEmpresa, Mensajes.DatoEdicion.Trim(), clsInfoArticulos.Tipos.TODOS, clsInfoArticulos.Estados.Activo) != null)
+                    if (NArticulos.CargarArticuloXCodigo(this.GIdEmpresa, Mensajes.DatoEdicion.Trim(), clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Activo) != null)
                     {
                         frmMensajes Mensajess = new frmMensajes("El código digitado ya existe, por favor verífique.", "Solicitud de Compra", SELLERA.Controles.frmMensajes.eMensajesTipo.Exclamacion);
                         return;

@@ -169,7 +169,7 @@ namespace Cheques
         /// </summary>
         private void barCargarPoliza_ItemClick(object sender, ItemClickEventArgs e)
         {
-            frmBusqueda frmBusq = new frmBusqueda("Pólizas", new BLLCheques.clsPoliza().BusquedaPoliza(GIdEmpresa, clsInfoPoliza.Estados.APLICADO));
+            frmBusqueda frmBusq = new frmBusqueda("Pólizas", new BLLCheques.clsPoliza().BusquedaPoliza(GIdEmpresa, clsInfoPoliza.Estados.Aprobado));
             frmBusq.ShowDialog();
 
             if (frmBusq.FilaSeleccionada != null)
@@ -202,7 +202,7 @@ namespace Cheques
                         System.Data.DataRow DR = DTConsulta.NewRow();
 
                         clsInfoArticulos Articulo = BArticulos.CargarArticuloXCodigos(GIdEmpresa, Row["CodigoExcel"].ToString(), -2, 
-                            clsInfoArticulos.Estados.ACTIVO, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos);
+                            clsInfoArticulos.Estados.Activo, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos);
 
                         if (Articulo == null)
                         {

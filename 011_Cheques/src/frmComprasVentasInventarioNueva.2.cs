@@ -260,7 +260,7 @@ namespace Cheques
                 {
                     clsInfoProveedores _info = new clsInfoProveedores();
                     clsProveedores _bllProv = new clsProveedores();
-                    _info = _bllProv.CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, (long)_dr["_IdProveedor"]);
+                    _info = _bllProv.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, (long)_dr["_IdProveedor"]);
                     _EsClienteMayorista = lblEsMayorista.Visible = _info.EsMayorista;
                 }
                 _TipoEnBusqueda = (clsInfoComprasVentas.Tipos)(int.Parse(_dr["_Tipo"].ToString()));
@@ -422,7 +422,7 @@ namespace Cheques
                 {
                     clsInfoProveedores _info = new clsInfoProveedores();
                     clsProveedores _bllProv = new clsProveedores();
-                    _info = _bllProv.CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, (long)_dr["_IdProveedor"]);
+                    _info = _bllProv.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, (long)_dr["_IdProveedor"]);
                     _EsClienteMayorista = lblEsMayorista.Visible = _info.EsMayorista;
                 }
                 _TipoEnBusqueda = (clsInfoComprasVentas.Tipos)(int.Parse(_dr["_Tipo"].ToString()));

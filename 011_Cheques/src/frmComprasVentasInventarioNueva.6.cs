@@ -466,7 +466,7 @@ namespace Cheques
                         // always blocks.
                         if (((InfoCheques.clsInfoArticulos)row.Tag).Estado != InfoCheques.clsInfoArticulos.Estados.Activo &&
                             ((InfoCheques.clsInfoArticulos)row.Tag).Estado != InfoCheques.clsInfoArticulos.Estados.SinNegativos
-                            || ((InfoCheques.clsInfoArticulos)row.Tag).Estado == InfoCheques.clsInfoArticulos.Estados.Estudio)
+                            || ((InfoCheques.clsInfoArticulos)row.Tag).Estado == InfoCheques.clsInfoArticulos.Estados.EnEstudio)
                         {
                             frmMensajes oMensajes = new frmMensajes("En la lista existen Artículos que no se pueden Facturar, Inactivos o en Estudio. Favor verificar para poder continuar. ", "Artículo", frmMensajes.eMensajesTipo.Informacion);
                             Cheques.clsUtilidades.SetFocus(dgDatos, row.Cells["Codigo"]);

@@ -396,7 +396,7 @@ namespace Cheques
                                        clsUtilidades.ValorCelda(lFila["Cantidad"].ToString()),
                                        0);
                 BLLCheques.clsProveedores lbllProveedor = new BLLCheques.clsProveedores();
-                InfoCheques.clsInfoProveedores lProveedor = lbllProveedor.CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, long.Parse(lFila["IdProveedor"].ToString()));
+                InfoCheques.clsInfoProveedores lProveedor = lbllProveedor.CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, long.Parse(lFila["IdProveedor"].ToString()));
 
                 // The cast to object makes this a plain reference check that ignores any
                 // overloaded == on the type.

@@ -94,7 +94,7 @@ namespace Cheques
                     foreach (DataRow DR in DtOrden.Rows)
                     {
                         BLLCheques.clsArticulos BArticulo = new BLLCheques.clsArticulos();
-                        InfoCheques.clsInfoArticulos Articulo = BArticulo.CargarArticulos(GIdEmpresa, Convert.ToInt64(DR["IdArticulo"]), -1, clsInfoArticulos.Estados.Habilitado, -2, false, 1, -1);
+                        InfoCheques.clsInfoArticulos Articulo = BArticulo.CargarArticulos(GIdEmpresa, Convert.ToInt64(DR["IdArticulo"]), -1, clsInfoArticulos.Estados.Activo, -2, false, 1, -1);
 
                         // Values are given by position, so the array must match the column order
                         // of the grid table. IdDetalle fills both the line id columns and the

@@ -245,7 +245,7 @@ namespace Cheques
                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC
                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Apartado) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma;
 
-            vTipoProveedor = _EsTipoVentas ? InfoCheques.clsInfoProveedores.TipoProveedor.Cliente : InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor;
+            vTipoProveedor = _EsTipoVentas ? InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas : InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor;
             strTipoProveedor = _EsTipoVentas ? "Cliente" : "Proveedor";
 
             lblProveedor.Text = strTipoProveedor + ":";

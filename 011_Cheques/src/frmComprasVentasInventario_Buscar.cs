@@ -597,7 +597,7 @@ namespace Cheques
                     _Tipo == clsInfoComprasVentas.Tipos.Ventas;
 
                 this.btnOtrosCargos.Visible = _Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.FacturacionElectronica && !_EsExportacion && 
-                    !_EsCompraSimplificada && _InfoClienteProveedor.Tipo == clsInfoProveedores.TipoProveedor.Cliente;
+                    !_EsCompraSimplificada && _InfoClienteProveedor.Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas;
 
                 // Extra charges collected for the previous party are discarded.
                 _LstComprasVentasAdicionales = new System.Collections.Generic.List<clsInfoComprasVentasAdicionales>();

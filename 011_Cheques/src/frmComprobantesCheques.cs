@@ -420,7 +420,7 @@ namespace Cheques
                 , clsUtilidades.ValorCelda(fila.Cells["KilosMiel"].Text), clsUtilidades.ValorCelda(fila.Cells["PrecioMiel"].Text), clsUtilidades.ValorCelda(fila.Cells["AcarreoTractor"].Text)
                 , clsUtilidades.ValorCelda(fila.Cells["Corta"].Text), clsUtilidades.ValorCelda(fila.Cells["Carga"].Text), clsUtilidades.ValorCelda(fila.Cells["Servicio"].Text)
                 , clsUtilidades.ValorCelda(fila.Cells["MontoAzucar"].Text), clsUtilidades.ValorCelda(fila.Cells["MontoMiel"].Text), -1, dtpFechaFin.DateTime
-                , int.Parse(fila.Cells["TipoPago"].Value.ToString()), InfoCheques.clsInfoChequesCania.Tipos.NORMAL, 0, clsUtilidades.ValorCelda(fila.Cells["Prestamo"].Text)
+                , int.Parse(fila.Cells["TipoPago"].Value.ToString()), InfoCheques.clsInfoChequesCania.Tipos.Compra, 0, clsUtilidades.ValorCelda(fila.Cells["Prestamo"].Text)
                 , clsUtilidades.ValorCelda(fila.Cells["TrasbordoTecle"].Text), clsUtilidades.ValorCelda(fila.Cells["AcarreoTecle"].Text), -1);
                 
                 // The Tag on Prestamo and Servicio holds the repayment table copied from the
@@ -562,7 +562,7 @@ namespace Cheques
 
                     #region BUSCAR CUENTAS BANCARIAS
 
-                    frmBuscar = new frmBusqueda("Cuentas Bancarias", new clsCuentasBancarias().BusquedaCuentasBancarias(GIdEmpresa, int.Parse(cboBanco.Value.ToString()), clsInfoCuentasBancarias.Estados.ACTIVO));
+                    frmBuscar = new frmBusqueda("Cuentas Bancarias", new clsCuentasBancarias().BusquedaCuentasBancarias(GIdEmpresa, int.Parse(cboBanco.Value.ToString()), clsInfoCuentasBancarias.Estados.Activo));
                     frmBuscar.ShowDialog();
 
                     // Cancelling the search leaves the account and check number unchanged.
@@ -701,7 +701,7 @@ namespace Cheques
                         frmPantalla.CodigoMoneda = clsDatosGlobales.GInfoEmpresa.MonedaLocal;
                         
                         bllProveedor = new clsProveedores();
-                        InfoCheques.clsInfoProveedores infoProveedor = bllProveedor.CargarProveedor(clsInfoProveedores.TipoProveedor.PROVEEDOR, GIdEmpresa, long.Parse(e.Cell.Row.Cells["IdProveedor"].Text));
+                        InfoCheques.clsInfoProveedores infoProveedor = bllProveedor.CargarProveedor(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, long.Parse(e.Cell.Row.Cells["IdProveedor"].Text));
                         
                         frmPantalla.IdProveedor = infoProveedor.IdProveedor;
                         frmPantalla.NombreProveedor = infoProveedor.NombreProveedor;
@@ -729,7 +729,7 @@ namespace Cheques
                         frmPantalla.EsPatantallaCheques = true;
                         
                         bllProveedor = new clsProveedores();
-                        InfoCheques.clsInfoProveedores infoProveedor = bllProveedor.CargarProveedor(clsInfoProveedores.TipoProveedor.PROVEEDOR, GIdEmpresa, long.Parse(e.Cell.Row.Cells["IdProveedor"].Text));
+                        InfoCheques.clsInfoProveedores infoProveedor = bllProveedor.CargarProveedor(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, long.Parse(e.Cell.Row.Cells["IdProveedor"].Text));
                         
                         frmPantalla.IdProveedor = infoProveedor.IdProveedor;
                         frmPantalla.NombreProveedor = infoProveedor.NombreProveedor;

@@ -70,7 +70,7 @@ namespace Cheques
                 // Any other _TipoProveedor keeps the unfiltered Proveedores search.
                 if (_TipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor)
                     Tipo = frmBusquedaBlanco.TiposBusqueda.ProveedoresActivos;
-                else if (_TipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.Cliente)
+                else if (_TipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas)
                     Tipo = frmBusquedaBlanco.TiposBusqueda.ClientesActivos;
                 frmBusquedaBlanco Buscar = new frmBusquedaBlanco(Tipo, null, "", false);
                 Buscar.ActiveCellIndex = 2;

@@ -114,21 +114,21 @@ namespace Cheques
                         dr.Cells["Valor"].Value = false;
                 break;
 
-                case clsInfoConfiguracionesParametros.TiposDatos.DateTime:
+                case clsInfoConfiguracionesParametros.TiposDatos.Date:
                     dr.Cells["Valor"].EditorComponent = dtpFecha;
                 break;
 
-                case clsInfoConfiguracionesParametros.TiposDatos.Decimal:
+                case clsInfoConfiguracionesParametros.TiposDatos.Double:
                     // Shared double editor, limited to -999,999,999.99 through 999,999,999.99.
                     dr.Cells["Valor"].EditorComponent = txtDouble;
                 break;
 
-                case clsInfoConfiguracionesParametros.TiposDatos.Int:
+                case clsInfoConfiguracionesParametros.TiposDatos.Entero:
                     dr.Cells["Valor"].EditorComponent = txtEntero;
                 break;
 
                 // Int1 shares the integer editor, limited to ±999,999,999.
-                case clsInfoConfiguracionesParametros.TiposDatos.Int1:
+                case clsInfoConfiguracionesParametros.TiposDatos.Entero:
                     dr.Cells["Valor"].EditorComponent = txtEntero;
                 break;
 
@@ -157,7 +157,7 @@ namespace Cheques
                     dr.Cells["Valor"].ValueList = this.dgDatos.DisplayLayout.ValueLists["ValoresRedondeo"];
                 break;
 
-                case clsInfoConfiguracionesParametros.TiposDatos.FilePath:
+                case clsInfoConfiguracionesParametros.TiposDatos.File:
                     dr.Cells["Valor"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.Edit;
                 break;
 

@@ -138,7 +138,7 @@ namespace Cheques
             {
                 // The checkbox editor holds True/False, but the setting is stored as "S"/"N". This
                 // is the reverse of the conversion in AsignarControl.
-                if (int.Parse(row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.TrueFalse)
+                if (int.Parse(row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Bool)
                 {
                     if (row.Cells["Valor"].Text == "False")
                         row.Cells["Valor"].Value = "N";
@@ -149,12 +149,12 @@ namespace Cheques
                 //'Y al guardar eso se convierte a texto y se pierde la conversion del grid. 
                 //'Así me aseguro que obtenga el valor que esta allí en el grid
 
-                else if (int.Parse(row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Entero || int.Parse(row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Porcentaje)
+                else if (int.Parse(row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Entero || int.Parse(row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Double)
                 {
                     row.Cells["Valor"].Value = clsUtilidades.ValorCeldaInt(row.Cells["Valor"].Text);
                 }
 
-                if (int.Parse(row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Decimal)
+                if (int.Parse(row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Double)
                 {
                     row.Cells["Valor"].Value = clsUtilidades.ValorCelda(row.Cells["Valor"].Text);
                 }
@@ -264,7 +264,7 @@ namespace Cheques
             switch ((clsInfoConfiguracionesParametros.TiposDatos)int.Parse(dr.Cells["TipoDato"].Text))
             {
 
-                case clsInfoConfiguracionesParametros.TiposDatos.TrueFalse:
+                case clsInfoConfiguracionesParametros.TiposDatos.Bool:
                     dr.Cells["Valor"].EditorComponent = ckCheck;
 
                     // "S", "True" and "1" count as checked. Any other value, including an empty
@@ -274,29 +274,29 @@ namespace Cheques
                     else
                         dr.Cells["Valor"].Value = false;
                     break;
-                case clsInfoConfiguracionesParametros.TiposDatos.Fecha:
+                case clsInfoConfiguracionesParametros.TiposDatos.Date:
                     dr.Cells["Valor"].EditorComponent = dtpFecha;
                     break;
-                case clsInfoConfiguracionesParametros.TiposDatos.Decimal:
+                case clsInfoConfiguracionesParametros.TiposDatos.Double:
                     dr.Cells["Valor"].EditorComponent = txtDouble;
                     break;
                 case clsInfoConfiguracionesParametros.TiposDatos.Entero:
                     dr.Cells["Valor"].EditorComponent = txtEntero;
                     break;
-                case clsInfoConfiguracionesParametros.TiposDatos.Porcentaje:
+                case clsInfoConfiguracionesParametros.TiposDatos.Double:
                     dr.Cells["Valor"].EditorComponent = txtEntero;
                     break;
                 case clsInfoConfiguracionesParametros.TiposDatos.CuentaContable:
-                case clsInfoConfiguracionesParametros.TiposDatos.Ruta:
-                case clsInfoConfiguracionesParametros.TiposDatos.Banco:
-                case clsInfoConfiguracionesParametros.TiposDatos.FormatoImpresion:
+                case clsInfoConfiguracionesParametros.TiposDatos.Directorio:
+                case clsInfoConfiguracionesParametros.TiposDatos.Bancos:
+                case clsInfoConfiguracionesParametros.TiposDatos.FormatosFactura:
                 case clsInfoConfiguracionesParametros.TiposDatos.Clientes:
                 case clsInfoConfiguracionesParametros.TiposDatos.Proveedores:
                 case clsInfoConfiguracionesParametros.TiposDatos.Articulos:
-                case clsInfoConfiguracionesParametros.TiposDatos.Clasificaciones:
+                case clsInfoConfiguracionesParametros.TiposDatos.Clasificacion:
                 case clsInfoConfiguracionesParametros.TiposDatos.Bodegas:
-                case clsInfoConfiguracionesParametros.TiposDatos.CentroCosto:
-                case clsInfoConfiguracionesParametros.TiposDatos.TiposPrecios:
+                case clsInfoConfiguracionesParametros.TiposDatos.CentroCostos:
+                case clsInfoConfiguracionesParametros.TiposDatos.TiposPrecio:
                 case clsInfoConfiguracionesParametros.TiposDatos.Sucursales:
                     // Lookup types cannot be typed into. Their value is set only through the cell
                     // button handled in dgDatos_ClickCellButton, or reset by "Limpiar Valor".
@@ -304,12 +304,12 @@ namespace Cheques
                     dr.Cells["Valor"].Activation = Activation.NoEdit;
                     break;
 
-                case clsInfoConfiguracionesParametros.TiposDatos.ValoresRedondeoConta:
+                case clsInfoConfiguracionesParametros.TiposDatos.ValoresRedondeo:
                     dr.Cells["Valor"].Style = ColumnStyle.DropDownList;
                     dr.Cells["Valor"].ValueList = dgDatos.DisplayLayout.ValueLists["ValoresRedondeo"];
                     break;
 
-                case clsInfoConfiguracionesParametros.TiposDatos.Texto:
+                case clsInfoConfiguracionesParametros.TiposDatos.String:
                     dr.Cells["Valor"].Style = ColumnStyle.Edit;
                     break;
 
@@ -327,11 +327,11 @@ namespace Cheques
                 else if (item["Valor"].ToString() == "False")
                     item["Valor"] = "N";
 
-                if (int.Parse(item["TipoDato"].ToString()) == (int)clsInfoConfiguracionesParametros.TiposDatos.Entero || int.Parse(item["TipoDato"].ToString()) == (int)clsInfoConfiguracionesParametros.TiposDatos.Porcentaje)
+                if (int.Parse(item["TipoDato"].ToString()) == (int)clsInfoConfiguracionesParametros.TiposDatos.Entero || int.Parse(item["TipoDato"].ToString()) == (int)clsInfoConfiguracionesParametros.TiposDatos.Double)
                 {
                     item["Valor"] = clsUtilidades.ValorCeldaInt(item["Valor"].ToString());
                 }
-                if (int.Parse(item["TipoDato"].ToString()) == (int)clsInfoConfiguracionesParametros.TiposDatos.Decimal)
+                if (int.Parse(item["TipoDato"].ToString()) == (int)clsInfoConfiguracionesParametros.TiposDatos.Double)
                 {
                     item["Valor"] = clsUtilidades.ValorCelda(item["Valor"].ToString());
                 }
@@ -432,7 +432,7 @@ namespace Cheques
                     //'Si es cuenta contable
                     if (int.Parse(e.Cell.Row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.CuentaContable)
                     {
-                        busqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Movimiento, clsInfoCuentas.Estados.Activo));
+                        busqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Movimiento, clsInfoCuentas.Estados.Activa));
 
                         busqueda.ShowDialog();
                         if (busqueda.FilaSeleccionada != null)
@@ -443,7 +443,7 @@ namespace Cheques
 
                     #region Cuadro de Monedas
 
-                    else if (int.Parse(e.Cell.Row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Moneda)
+                    else if (int.Parse(e.Cell.Row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Monedas)
                     {
                         busqueda = new frmBusqueda("Monedas", new clsMonedas().BusquedaMonedas());
 
@@ -456,7 +456,7 @@ namespace Cheques
 
                     #endregion Cuadro de Monedas
 
-                    else if (int.Parse(e.Cell.Row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Banco)
+                    else if (int.Parse(e.Cell.Row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Bancos)
                     {
                         busqueda = new frmBusqueda("Bancos", new clsBancos().BusquedaBancosPlanilla());
 
@@ -480,7 +480,7 @@ namespace Cheques
 
                     }
 
-                    else if (int.Parse(e.Cell.Row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Ruta)
+                    else if (int.Parse(e.Cell.Row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Directorio)
                     {
                         DialogResult carpeta = folderBrowserDialog1.ShowDialog();
 
@@ -489,7 +489,7 @@ namespace Cheques
                             e.Cell.Row.Cells["Valor"].Value = folderBrowserDialog1.SelectedPath;
                         }
                     }
-                    else if (int.Parse(e.Cell.Row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.FormatoImpresion)
+                    else if (int.Parse(e.Cell.Row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.FormatosFactura)
                     {
                         // Changing the print format is gated by a password prompt. A wrong
                         // password or cancel does nothing.
@@ -525,7 +525,7 @@ namespace Cheques
                     //'Esto para elegir un cliente.
                     else if (int.Parse(e.Cell.Row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Clientes)
                     {
-                        busqueda = new frmBusqueda("Clientes", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, clsInfoProveedores.Estados.Activo));
+                        busqueda = new frmBusqueda("Clientes", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, clsInfoProveedores.Estados.Activo));
 
                         busqueda.ShowDialog();
                         if (busqueda.FilaSeleccionada != null)
@@ -555,7 +555,7 @@ namespace Cheques
                         }
 
                     }
-                    else if (int.Parse(e.Cell.Row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Clasificaciones)
+                    else if (int.Parse(e.Cell.Row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Clasificacion)
                     {
                         busqueda = new frmBusqueda("Clasificaciones", new clsClasificaciones().BusquedaClasificaciones(GIdEmpresa));
 
@@ -566,7 +566,7 @@ namespace Cheques
 
                     // These blocks are separate ifs rather than else-ifs. The TipoDato values
                     // differ, so at most one branch runs for a row.
-                    if (int.Parse(e.Cell.Row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.CentroCosto)
+                    if (int.Parse(e.Cell.Row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.CentroCostos)
                     {
                         busqueda = new frmBusqueda("Centros Costos", new clsCentrosCosto().BusquedaCentrosCosto(GIdEmpresa, clsInfoCentrosCosto.Estados.Activo));
 
@@ -575,7 +575,7 @@ namespace Cheques
                             e.Cell.Row.Cells["Valor"].Value = busqueda.FilaSeleccionada["Codigo"].ToString();
 
                     }
-                    if (int.Parse(e.Cell.Row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.TiposPrecios)
+                    if (int.Parse(e.Cell.Row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.TiposPrecio)
                     {
                         busqueda = new frmBusqueda("Tipos Precios", new clsTiposPrecios().BusquedaTiposPrecios(GIdEmpresa));
 
@@ -665,14 +665,14 @@ namespace Cheques
                     // Clearing is offered only for lookup types, because their cells cannot be
                     // edited by typing.
                     mnuLimpiar.Visible = tipoDato == clsInfoConfiguracionesParametros.TiposDatos.CuentaContable ||
-                                        tipoDato == clsInfoConfiguracionesParametros.TiposDatos.Ruta ||
-                                        tipoDato == clsInfoConfiguracionesParametros.TiposDatos.Banco ||
+                                        tipoDato == clsInfoConfiguracionesParametros.TiposDatos.Directorio ||
+                                        tipoDato == clsInfoConfiguracionesParametros.TiposDatos.Bancos ||
                                         tipoDato == clsInfoConfiguracionesParametros.TiposDatos.Clientes ||
                                         tipoDato == clsInfoConfiguracionesParametros.TiposDatos.Articulos ||
                                         tipoDato == clsInfoConfiguracionesParametros.TiposDatos.Proveedores ||
-                                        tipoDato == clsInfoConfiguracionesParametros.TiposDatos.Clasificaciones ||
-                                        tipoDato == clsInfoConfiguracionesParametros.TiposDatos.CentroCosto ||
-                                        tipoDato == clsInfoConfiguracionesParametros.TiposDatos.TiposPrecios ||
+                                        tipoDato == clsInfoConfiguracionesParametros.TiposDatos.Clasificacion ||
+                                        tipoDato == clsInfoConfiguracionesParametros.TiposDatos.CentroCostos ||
+                                        tipoDato == clsInfoConfiguracionesParametros.TiposDatos.TiposPrecio ||
                                         tipoDato == clsInfoConfiguracionesParametros.TiposDatos.Sucursales;
                     mnuOpciones.Show(this.dgDatos, point);
                 }

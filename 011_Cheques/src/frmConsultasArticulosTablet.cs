@@ -260,7 +260,7 @@ namespace Cheques
             var xInfArtic = new clsInfoArticulos(clsDatosGlobales.GIdEmpresa, clsDatosGlobales.GInfoEmpresa.MonedaLocal);
             var xInfArtPrec = new clsInfoArticulosPrecios();
 
-            var xArr = xLNArtic.CargarArticuloXCodigosArr(clsDatosGlobales.GIdEmpresa, txtCodArticulo.Text, clsDatosGlobales.GConf, clsInfoArticulos.Estados.todos, -1, clsInfoArticulos.Tipos.producto_terminado);
+            var xArr = xLNArtic.CargarArticuloXCodigosArr(clsDatosGlobales.GIdEmpresa, txtCodArticulo.Text, clsDatosGlobales.GConf, clsInfoArticulos.Estados.Todos, -1, clsInfoArticulos.Tipos.ProductoTerminado);
             if (xArr.Count > 0)
             {
                 //si se encontro un art, se busca este por medio del codigo, se carga el codigo y los datos generales del Articulo: id, codigo, Descripcion, Presentacion y precio de venta.

@@ -323,7 +323,7 @@ namespace Cheques
                 try
                 {
                     BLLCheques.clsProveedores oProveedor = new BLLCheques.clsProveedores(); 
-                    frmBusqueda b = new frmBusqueda("Cliente", oProveedor.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
+                    frmBusqueda b = new frmBusqueda("Cliente", oProveedor.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
                     b.ShowDialog();
                     if (b.FilaSeleccionada != null)
                     {

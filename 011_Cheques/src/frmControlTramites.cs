@@ -229,7 +229,7 @@ namespace Cheques
                                                       long.Parse(fila.Cells["IdCompraVenta"].Text), GIdEmpresa,
                                                       DateTime.Parse(fila.Cells["Fecha"].Text),
                                                       long.Parse(fila.Cells["IdEmpleado"].Text),
-                                                      clsInfoControlTramites.Estados.Tramitado));
+                                                      clsInfoControlTramites.Estados.Tramitada));
                 else if (clsUtilidades.ValorCeldaBool(fila.Cells["CkDevuelta"].Text))
                     cTra.EliminarControlTramites(long.Parse(fila.Cells["IdCompraVenta"].Text), GIdEmpresa);
             }

@@ -237,7 +237,7 @@ namespace Cheques
                         InfoCorreoElectronico.CuerpoCorreo = txtDetalleCorreo.Text;
                         // Only the Usuario option maps to the user account. Every other case that
                         // reaches this branch (Empresarial) sends through the company account.
-                        InfoCorreoElectronico.TipoCorreoEnvio = rbtUsuario.Checked ? InfoCheques.clsInfoCorreoElectronico.TiposCorreoEnvio.Usuario : InfoCheques.clsInfoCorreoElectronico.TiposCorreoEnvio.Empresa;
+                        InfoCorreoElectronico.TipoCorreoEnvio = rbtUsuario.Checked ? InfoCheques.clsInfoCorreoElectronico.TiposCorreoEnvio.Usuario : InfoCheques.clsInfoCorreoElectronico.TiposCorreoEnvio.Empresarial;
                         InfoCorreoElectronico.Usuario = clsDatosGlobales.GUsuario;
                         InfoCorreoElectronico.InfoEmpresa = clsDatosGlobales.GInfoEmpresa;
                         BLLCheques.clsCorreoElectronico oCorreoElectronico = new BLLCheques.clsCorreoElectronico(InfoCorreoElectronico);

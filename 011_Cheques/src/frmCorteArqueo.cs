@@ -58,7 +58,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Override.AllowUpdate = DefaultableBoolean.True;
             dgDatos.DisplayLayout.Override.CellClickAction = CellClickAction.Default;
 
-            dgDatos.DataSource = _bllValoresMonedas.CargarValoresMonedas(GIdEmpresa, -1, clsInfoValoresMonedas.Estados.ACTIVO).Tables[0];
+            dgDatos.DataSource = _bllValoresMonedas.CargarValoresMonedas(GIdEmpresa, -1, clsInfoValoresMonedas.Estados.Activo).Tables[0];
 
 
             dgDatos.DisplayLayout.Bands[0].Columns["IdValorMoneda"].Hidden = true;

@@ -510,7 +510,7 @@ namespace Cheques
         {
             BotonModificarActivado = true;
             BLLCheques.clsProveedores _bllProveedores = new BLLCheques.clsProveedores();
-            frmBusqueda frmBusqueda = new frmBusqueda("Clientes", _bllProveedores.BusquedaProveedoresCosecha(clsInfoProveedores.TipoProveedor.Clientes, GIdEmpresa, "", ""));
+            frmBusqueda frmBusqueda = new frmBusqueda("Clientes", _bllProveedores.BusquedaProveedoresCosecha(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, "", ""));
             frmBusqueda.Orden = frmBusqueda.eOrdenBusqueda.ASC;
             frmBusqueda.ShowDialog();
             DataRow objBusqueda = frmBusqueda.FilaSeleccionada;
@@ -859,7 +859,7 @@ namespace Cheques
         private void btnBuscarCliente_Click(object sender, System.EventArgs e)
         {
             BLLCheques.clsProveedores _bllClientes = new BLLCheques.clsProveedores();
-            frmBusqueda frmBusqueda = new frmBusqueda("Clientes", _bllClientes.BusquedaProveedoresCosecha(clsInfoProveedores.TipoProveedor.Clientes, GIdEmpresa, "", ""));
+            frmBusqueda frmBusqueda = new frmBusqueda("Clientes", _bllClientes.BusquedaProveedoresCosecha(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, "", ""));
             frmBusqueda.ShowDialog();
             DataRow objBusqueda = frmBusqueda.FilaSeleccionada;
             if (objBusqueda != null)

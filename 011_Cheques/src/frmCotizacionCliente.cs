@@ -142,7 +142,7 @@ namespace Cheques
                 txtCliente.Tag = infoCotizacion.IdProveedor;
                 BLLCheques.clsProveedores objProveedor = new BLLCheques.clsProveedores();
                 clsInfoProveedores infoProveedor = new clsInfoProveedores();
-                infoProveedor = objProveedor.CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, infoCotizacion.IdProveedor);
+                infoProveedor = objProveedor.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, infoCotizacion.IdProveedor);
                 txtCliente.Text = infoProveedor.NombreProveedor;
                 #endregion
 
@@ -590,7 +590,7 @@ namespace Cheques
 
             BLLCheques.clsCotizacionProd rCotizacionProd = new clsCotizacionProd();
             BLLCheques.clsProveedores objProveedor = new BLLCheques.clsProveedores();
-            clsInfoProveedores infoProveedor = objProveedor.CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, clsUtilidades.ValorCeldaInt(txtCliente.Tag.ToString()));
+            clsInfoProveedores infoProveedor = objProveedor.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, clsUtilidades.ValorCeldaInt(txtCliente.Tag.ToString()));
             // The report is fetched by the key and number just saved, not by what is on screen.
             DataSet ds = rCotizacionProd.ReporteCotizacionProd(GIdEmpresa, _InfoCotizacionProv.IdCotizacion, _InfoCotizacionProv.NumCotizacion);
             Reportes.Precision.rptFormatoCotizacion rCotizacion = new Cheques.Reportes.Precision.rptFormatoCotizacion();
@@ -951,7 +951,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsProveedores rProveedores = new clsProveedores();
-                frmBusqueda objBusqueda = new frmBusqueda("Cliente", rProveedores.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, clsInfoProveedores.Estados.Activo));
+                frmBusqueda objBusqueda = new frmBusqueda("Cliente", rProveedores.BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, clsInfoProveedores.Estados.Activo));
                 objBusqueda.ShowDialog();
                 if (objBusqueda.FilaSeleccionada != null)
                 {

@@ -194,7 +194,7 @@ namespace Cheques
                         _Detalle.ModificarIdCotizacionSolicitud(int.Parse(fila.Cells["IdSolicitud"].Value.ToString()), 
                             int.Parse(fila.Cells["IdDetalle"].Value.ToString()), _IdCotizacion, GIdEmpresa);
                         _Detalle.ModificarEstadoSolicitud(int.Parse(fila.Cells["IdSolicitud"].Value.ToString()),
-                            int.Parse(fila.Cells["IdDetalle"].Value.ToString()), GIdEmpresa, clsInfoSolicitudDetalle.Estados.COTIZADO, -1, fila.Cells["NombreArticulo"].Text);
+                            int.Parse(fila.Cells["IdDetalle"].Value.ToString()), GIdEmpresa, clsInfoSolicitudDetalle.Estados.Cotizando, -1, fila.Cells["NombreArticulo"].Text);
                     }
                 }
 

@@ -89,7 +89,7 @@ namespace Cheques
 
                         // Physical, foreign and internal IDs identify a person, so they need a
                         // name and both surnames. Any other type needs only the business name.
-                        if (int.Parse(cboTipoCedula.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.Fisico || int.Parse(cboTipoCedula.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.Extranjero || int.Parse(cboTipoCedula.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.Interno)
+                        if (int.Parse(cboTipoCedula.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.Fisico || int.Parse(cboTipoCedula.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.Extranjera || int.Parse(cboTipoCedula.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.Interno)
                         {
                             if (clsUtilidades.ControlVacio(txtNombre))
                             {

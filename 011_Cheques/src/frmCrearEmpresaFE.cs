@@ -220,7 +220,7 @@ namespace Cheques
                     txtCedula.Text = string.Empty;
                     LimpiarDatos();
                     break;
-                case clsInfoProveedores.TiposIdentificacion.Extranjero:
+                case clsInfoProveedores.TiposIdentificacion.Extranjera:
                     txtNombre.Text = "";
                     txtApellido1.Text = "";
                     txtApellido2.Text = "";
@@ -454,7 +454,7 @@ namespace Cheques
                 txtUbicacion.Text + ", " + txtDireccion.Text,
                 imgFotoLogo,
                 lGuardarImagenLogo,
-                clsInfoEmpresa.Estados.Activo,
+                clsInfoEmpresa.Estados.Activa,
                 txtCorreo.Text.Trim(),
                 int.Parse(cboTipoCedula.Value.ToString()) == 1 ? clsInfoEmpresa.TiposEmpresa.EntidadJuridica :
                 int.Parse(cboTipoCedula.Value.ToString()) == 2 ? clsInfoEmpresa.TiposEmpresa.Personal :

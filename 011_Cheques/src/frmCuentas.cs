@@ -144,7 +144,7 @@ namespace Cheques
             try
             {
                 clsCuentas bllCuentas = new clsCuentas();
-                frmBusqueda frmBuscar = new frmBusqueda("Cuentas Contables", bllCuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CuentasMayor, InfoCheques.clsInfoCuentas.Estados.ConTodos));
+                frmBusqueda frmBuscar = new frmBusqueda("Cuentas Contables", bllCuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CuentasMayor, InfoCheques.clsInfoCuentas.Estados.Todas));
                 frmBuscar.ShowDialog();
                 if (frmBuscar.FilaSeleccionada != null)
                 {
@@ -198,7 +198,7 @@ namespace Cheques
             bllCuentas.InsertarCuenta(_InfoCuenta,pCuentasCodCAByS);
             clsBitacoraMovimientos bllBitacora = new clsBitacoraMovimientos();
             bllBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now,
-            clsInfoBitacoraMovimientos.Tipos.Inserción, clsInfoBitacoraMovimientos.Modulos.Cuentas,_InfoCuenta.CodigoCuenta, _InfoCuenta.NombreCuenta));
+            clsInfoBitacoraMovimientos.Tipos.Agregar, clsInfoBitacoraMovimientos.Modulos.CuentasContables,_InfoCuenta.CodigoCuenta, _InfoCuenta.NombreCuenta));
 
             // The flag stays set after this call. Nothing in this form clears it, apart from the
             // next add that checks a parent with postings.
@@ -223,7 +223,7 @@ namespace Cheques
                 bllCuentas.EliminarCuenta(dgDatos.Selected.Rows[i].Cells["CodigoCuenta"].Value.ToString(),GIdEmpresa);
                 clsBitacoraMovimientos bllBitacora = new clsBitacoraMovimientos();
                 bllBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now,
-                clsInfoBitacoraMovimientos.Tipos.Eliminación, clsInfoBitacoraMovimientos.Modulos.Cuentas, dgDatos.Selected.Rows[i].Cells["CodigoCuenta"].Value.ToString(), dgDatos.Selected.Rows[i].Cells["_NombreCuenta"].Value.ToString()));
+                clsInfoBitacoraMovimientos.Tipos.Eliminación, clsInfoBitacoraMovimientos.Modulos.CuentasContables, dgDatos.Selected.Rows[i].Cells["CodigoCuenta"].Value.ToString(), dgDatos.Selected.Rows[i].Cells["_NombreCuenta"].Value.ToString()));
               
             }
         }
@@ -246,7 +246,7 @@ namespace Cheques
             bllCuentas.ModificarCuentaEstado(GIdEmpresa, dgDatos.Selected.Rows[0].Cells["CodigoCuenta"].Value.ToString(), (clsInfoCuentas.Estados)int.Parse(cboEstado.Value.ToString()));
             clsBitacoraMovimientos bllBitacora = new clsBitacoraMovimientos();
             bllBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now,
-                clsInfoBitacoraMovimientos.Tipos.Modificación, InfoCheques.clsInfoBitacoraMovimientos.Modulos.Cuentas, _InfoCuenta.CodigoCuenta, _InfoCuenta.NombreCuenta));
+                clsInfoBitacoraMovimientos.Tipos.Modificar, InfoCheques.clsInfoBitacoraMovimientos.Modulos.CuentasContables, _InfoCuenta.CodigoCuenta, _InfoCuenta.NombreCuenta));
         }
         /// <summary>
         /// Checks run in order and stop at the first failure, which puts focus on the offending
@@ -418,7 +418,7 @@ namespace Cheques
             try
             {
                 clsCuentas bllCuentas = new clsCuentas();
-                frmBusqueda frmBuscar = new frmBusqueda("Cuentas", bllCuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CuentasMayor, InfoCheques.clsInfoCuentas.Estados.ConTodos));
+                frmBusqueda frmBuscar = new frmBusqueda("Cuentas", bllCuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CuentasMayor, InfoCheques.clsInfoCuentas.Estados.Todas));
                 frmBuscar.TodasSeleccionables = true;
                 frmBuscar.ShowDialog();
                 if (frmBuscar.FilaSeleccionada != null)
@@ -651,9 +651,9 @@ namespace Cheques
         private void cboTipoCuenta_ValueChanged(object sender, EventArgs e)
         {
             InfoCheques.clsInfoCuentas.TiposCuenta tipoCuenta = (clsInfoCuentas.TiposCuenta)int.Parse(cboTipoCuenta.Value.ToString());
-            ckNoDeducible.Visible = (tipoCuenta == clsInfoCuentas.TiposCuenta.Tarjeta || tipoCuenta == clsInfoCuentas.TiposCuenta.CuentasPorPagar);
+            ckNoDeducible.Visible = (tipoCuenta == clsInfoCuentas.TiposCuenta.Tarjeta || tipoCuenta == clsInfoCuentas.TiposCuenta.Pasivo);
             tbcInformacion.Tabs["CAByS"].Visible = tipoCuenta == clsInfoCuentas.TiposCuenta.Tarjeta;
-            if (tipoCuenta == clsInfoCuentas.TiposCuenta.CuentasPorPagar) ckNoDeducible.Text = "No Gravable";
+            if (tipoCuenta == clsInfoCuentas.TiposCuenta.Pasivo) ckNoDeducible.Text = "No Gravable";
             if (tipoCuenta == clsInfoCuentas.TiposCuenta.Tarjeta) ckNoDeducible.Text = "No Deducible";
         }
 
@@ -664,7 +664,7 @@ namespace Cheques
         private void dgDatos_InitializeRow(object sender, InitializeRowEventArgs e)
         {
             InfoCheques.clsInfoCuentas.Estados estado = (clsInfoCuentas.Estados)int.Parse(e.Row.Cells["Estado"].Value.ToString());
-            if (estado == clsInfoCuentas.Estados.Activo)
+            if (estado == clsInfoCuentas.Estados.Activa)
                 e.Row.Cells["Img"].Appearance.Image = this.lblActivo.Appearance.Image;
             else
                 e.Row.Cells["Img"].Appearance.Image = this.lblInactivo.Appearance.Image;
@@ -681,16 +681,16 @@ namespace Cheques
             InfoCheques.clsInfoCuentas.Estados estado = (clsInfoCuentas.Estados)int.Parse(fila.Cells["Estado"].Text);
             BLLCheques.clsCuentas bllCuenta = new BLLCheques.clsCuentas();
              _InfoCuenta = new clsInfoCuentas(fila.Cells["CodigoCuenta"].Value.ToString(), txtNombreCuenta.Text.ToString(), GIdEmpresa, (clsInfoCuentas.TiposCuenta)int.Parse(cboTipoCuenta.Value.ToString()),
-            dtpFechaInicio.DateTime, 0, txtCuentaMayor.Tag.ToString(), cboCentroCosto.Value.ToString(), -1, estado == clsInfoCuentas.Estados.Activo ? clsInfoCuentas.Estados.Inactivo : clsInfoCuentas.Estados.Activo, ckNoDeducible.Checked);
+            dtpFechaInicio.DateTime, 0, txtCuentaMayor.Tag.ToString(), cboCentroCosto.Value.ToString(), -1, estado == clsInfoCuentas.Estados.Activa ? clsInfoCuentas.Estados.Inactiva : clsInfoCuentas.Estados.Activa, ckNoDeducible.Checked);
             List<clsInfoCuentasCodCAByS> pCuentasCodCAByS = new List<clsInfoCuentasCodCAByS>();
             foreach (UltraGridRow row in dgCAByS.Rows)
                 pCuentasCodCAByS.Add(new clsInfoCuentasCodCAByS(txtCodigoCuenta.Text.ToString(), GIdEmpresa, row.Cells["CodCAByS"].Text));
             bllCuenta.ModificarCuenta(_InfoCuenta,pCuentasCodCAByS);
-            new BLLCheques.clsCuentas().ModificarCuentaEstado(GIdEmpresa, fila.Cells["CodigoCuenta"].Value.ToString(), estado == clsInfoCuentas.Estados.Activo ? clsInfoCuentas.Estados.Inactivo : clsInfoCuentas.Estados.Activo);
+            new BLLCheques.clsCuentas().ModificarCuentaEstado(GIdEmpresa, fila.Cells["CodigoCuenta"].Value.ToString(), estado == clsInfoCuentas.Estados.Activa ? clsInfoCuentas.Estados.Inactiva : clsInfoCuentas.Estados.Activa);
 
             clsBitacoraMovimientos bllBitacora = new clsBitacoraMovimientos();
             bllBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now,
-                clsInfoBitacoraMovimientos.Tipos.Modificación, InfoCheques.clsInfoBitacoraMovimientos.Modulos.Cuentas, _InfoCuenta.CodigoCuenta, _InfoCuenta.NombreCuenta));
+                clsInfoBitacoraMovimientos.Tipos.Modificar, InfoCheques.clsInfoBitacoraMovimientos.Modulos.CuentasContables, _InfoCuenta.CodigoCuenta, _InfoCuenta.NombreCuenta));
 
             Nuevo();
         }
@@ -713,7 +713,7 @@ namespace Cheques
                     row.Selected = true;
                     InfoCheques.clsInfoCuentas.Estados estado = (clsInfoCuentas.Estados)int.Parse(dgDatos.Selected.Rows[0].Cells["Estado"].Text);
                     // The menu label shows the action that would flip the current state.
-                    this.mnuHabilitacion.Text = estado == clsInfoCuentas.Estados.Activo ? "Inactivar" : "Activar";
+                    this.mnuHabilitacion.Text = estado == clsInfoCuentas.Estados.Activa ? "Inactivar" : "Activar";
                     bool TieneCuentasBancarias = new BLLCheques.clsCuentasBancarias().CuentasBancarias_ExisteCuentaContable(GIdEmpresa, dgDatos.Selected.Rows[0].Cells["CodigoCuenta"].Value.ToString());
                     //Habilitar según opción que se va a utilizar mover movimientos.
                     if (int.Parse(dgDatos.Selected.Rows[0].Cells["CantHijos"].Value.ToString()) > 0 | TieneCuentasBancarias) mnuMoverMovimientos.Enabled = false;
@@ -734,7 +734,7 @@ namespace Cheques
             {
                 UltraGridRow fila = dgDatos.ActiveRow;
                 clsCuentas bllCuentas = new clsCuentas();
-                frmBusqueda frmBuscar = new frmBusqueda("Cuentas Contables", bllCuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CuentasMayor, InfoCheques.clsInfoCuentas.Estados.Activo));
+                frmBusqueda frmBuscar = new frmBusqueda("Cuentas Contables", bllCuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CuentasMayor, InfoCheques.clsInfoCuentas.Estados.Activa));
                 frmBuscar.TipoCuenta = clsInfoCuentas.TiposCuenta.CuentasMayor;
                 frmBuscar.ShowDialog();
 

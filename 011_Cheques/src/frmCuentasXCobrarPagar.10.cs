@@ -298,7 +298,7 @@ namespace Cheques
             try
             {
                 clsCuentas Cuentas = new clsCuentas();
-                frmBusqueda objBusqueda = new frmBusqueda("Cuentas", Cuentas.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Activa, clsInfoCuentas.Estados.Todas));
+                frmBusqueda objBusqueda = new frmBusqueda("Cuentas", Cuentas.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Activo, clsInfoCuentas.Estados.Todas));
                 objBusqueda.ShowDialog();
                 if (objBusqueda.FilaSeleccionada != null)
                 {

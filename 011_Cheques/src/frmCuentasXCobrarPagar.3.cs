@@ -107,7 +107,7 @@ namespace Cheques
             EsGridListado = false;
 
             Text = _Tipo == clsInfoComprasVentas.Tipos.Ventas ? "Cuentas por Cobrar" : "Cuentas por Pagar";
-            vTipoProveedor = _Tipo == clsInfoComprasVentas.Tipos.Ventas ? clsInfoProveedores.TipoProveedor.Cliente : clsInfoProveedores.TipoProveedor.Proveedor;
+            vTipoProveedor = _Tipo == clsInfoComprasVentas.Tipos.Ventas ? clsInfoProveedores.TipoProveedor.ClienteVentas : clsInfoProveedores.TipoProveedor.Proveedor;
             var _clienteProveedor = clsParamsEquipo.ObtenerValorUsuario("CambioCliente", "");
             strTipoProveedor = _Tipo == clsInfoComprasVentas.Tipos.Ventas ? _clienteProveedor == "" ? "Cliente" : _clienteProveedor : "Proveedor";
             lblClienteProveedor.Text = strTipoProveedor + ":";
@@ -240,7 +240,7 @@ namespace Cheques
         protected void CargarCombos()
         {
             clsCargarCombos.CargarMonedas(cboMoneda);
-            clsCargarCombos.CargarCentrosCosto(cboCentroCosto, !clsDatosGlobales.GConf.HabilitarCCMayorista, clsInfoCentrosCosto.Tipos.NINGUNO);
+            clsCargarCombos.CargarCentrosCosto(cboCentroCosto, !clsDatosGlobales.GConf.HabilitarCCMayorista, clsInfoCentrosCosto.Tipos.Ninguno);
         }
 
         protected override void Nuevo()

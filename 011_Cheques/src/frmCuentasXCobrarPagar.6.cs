@@ -229,7 +229,7 @@
                     else
                     {
                         InfoCheques.clsInfoCorreoElectronico InfoCorreoElectronico = new InfoCheques.clsInfoCorreoElectronico();
-                        clsUtilidades.ObtenerInfoCorreoElectronico(InfoCorreoElectronico, long.Parse(txtProveedor.Tag.ToString()), clsInfoProveedores.TipoProveedor.cliente);
+                        clsUtilidades.ObtenerInfoCorreoElectronico(InfoCorreoElectronico, long.Parse(txtProveedor.Tag.ToString()), clsInfoProveedores.TipoProveedor.ClienteVentas);
                         InfoCorreoElectronico.Asunto = "Recibos " + _RecibosAImprimir + "( " + txtProveedor.Text + " )";
                         InfoCorreoElectronico.CuerpoCorreo = "Se adjunta Documento. \n \n Muchas Gracias.";
                         InfoCorreoElectronico.NombreArchivo = "Recibo";

@@ -132,7 +132,7 @@ namespace Cheques
             // movement date and register number, not the invoice date.
             if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                 if (!clsUtilidades.ValidarCierreCaja(DateTime.Parse(dgDatos.Selected.Rows[0].Cells["FechaMovimiento"].Value.ToString()),int.Parse(dgDatos.Selected.Rows[0].Cells["NumCaja"].Text),
-                    clsInfoRegistroPagoCola.Tipos.Venta, dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Text)) return;
+                    clsInfoRegistroPagoCola.Tipos.Ventas, dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Text)) return;
                 
 
             clsInfoComprasVentas.Estados EstadoFactura = (clsInfoComprasVentas.Estados)int.Parse(dgDatos.Selected.Rows[0].Cells["Estado"].Value.ToString());
@@ -142,7 +142,7 @@ namespace Cheques
             
             // Only approved, converted, prepared or consigned documents can be voided; any other
             // state gets the already-voided message.
-            if (EstadoFactura == clsInfoComprasVentas.Estados.Aprobado || EstadoFactura == clsInfoComprasVentas.Estados.Convertido || 
+            if (EstadoFactura == clsInfoComprasVentas.Estados.Aprobada || EstadoFactura == clsInfoComprasVentas.Estados.Convertido || 
                 EstadoFactura == clsInfoComprasVentas.Estados.Preparado || EstadoFactura == clsInfoComprasVentas.Estados.Consignado)
             {
                 // The credit note lookup applies only to retail sales with electronic billing on.
@@ -214,7 +214,7 @@ namespace Cheques
                             }
                             // Only exemptions of type OTROS are checked for expiry against the
                             // external lookup. If the lookup returns null, the check is skipped.
-                            if (InfoCompVenExore.TipoDocumento == clsInfoComprasVentasExonera.TipoDoc.OTROS)
+                            if (InfoCompVenExore.TipoDocumento == clsInfoComprasVentasExonera.TipoDoc.Otros)
                             {
                                 infoexoneracion exon = clsUtilidadesSIC.ObtenerExoneracion(InfoCompVenExore.NumeroDocumento);
                                 if (exon != null)

@@ -29,7 +29,7 @@ namespace Cheques
                 // other type keeps the general supplier search.
                 if (this.vTipoProveedor == clsInfoProveedores.TipoProveedor.Proveedor)
                     tipoBusqueda = frmBusquedaBlanco.TiposBusqueda.ProveedoresActivos;
-                else if (this.vTipoProveedor == clsInfoProveedores.TipoProveedor.Cliente)
+                else if (this.vTipoProveedor == clsInfoProveedores.TipoProveedor.ClienteVentas)
                     tipoBusqueda = frmBusquedaBlanco.TiposBusqueda.ClientesActivos;
 
                 frmBusquedaBlanco f = new frmBusquedaBlanco(tipoBusqueda);

@@ -250,7 +250,7 @@ namespace Cheques
 
                             ArrayList varCompraVentaDetalle = new ArrayList();
 
-                            InfoCheques.clsInfoComprasVentasDetalle vInfoVentasDetalle = new InfoCheques.clsInfoComprasVentasDetalle(1, -1, GIdEmpresa, vInfoArticulo.IdArticulo, 1, 0, dMontoNC, dMontoNC, vInfoArticulo.Impuesto, 0, clsInfoComprasVentas.Tipos.NotaDebitoCXC, 0, false, vInfoArticulo.Descripcion, dMontoNC, 0, 1, vInfoArticulo.Presentacion, "", null, null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Ninguno, false, 1, 0, "", 0, -1, 0, dImpuesto, InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Exentos, InfoCheques.clsInfoArticulos.TiposUsados.NoUsado, -1, vInfoArticulo.CodigoCABYS,false);
+                            InfoCheques.clsInfoComprasVentasDetalle vInfoVentasDetalle = new InfoCheques.clsInfoComprasVentasDetalle(1, -1, GIdEmpresa, vInfoArticulo.IdArticulo, 1, 0, dMontoNC, dMontoNC, vInfoArticulo.Impuesto, 0, clsInfoComprasVentas.Tipos.NotaDebitoCXC, 0, false, vInfoArticulo.Descripcion, dMontoNC, 0, 1, vInfoArticulo.Presentacion, "", null, null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Ninguno, false, 1, 0, "", 0, -1, 0, dImpuesto, InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Exento, InfoCheques.clsInfoArticulos.TiposUsados.NoUsado, -1, vInfoArticulo.CodigoCABYS,false);
                             varCompraVentaDetalle.Add(vInfoVentasDetalle);
 
                             List<InfoCheques.clsInfoComprasVentasImpuestos> _ListaImpuestosCompVentDet = vBLNotasCreDeb.CargarComprasVentasImpuestos(
@@ -370,7 +370,7 @@ namespace Cheques
                                                 _Tipo == clsInfoComprasVentas.Tipos.Compras ? clsInfoComprasVentas.Tipos.NotaDebitoCXP : clsInfoComprasVentas.Tipos.NotaCreditoCXC, clsInfoComprasVentas.Estados.Ninguno, GIdEmpresa, "Crédito",
                                                 dtpFecha.DateTime.AddDays(_InfoProveedor.DiasPlazo), DateTime.Today,
                                                  -1, -1, false, 0, txtProveedor.Text, clsDatosGlobales.GUsuario, cboCentroCosto.Value.ToString(), "",
-                                                "Descuento por Pronto Pago", "", 0, -1, vCuenta, -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.Ninguno,true, clsDatosGlobales.GNumCaja), false, 
+                                                "Descuento por Pronto Pago", "", 0, -1, vCuenta, -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.Ninguna,true, clsDatosGlobales.GNumCaja), false, 
                                                 new ArrayList(), clsDatosGlobales.GUsuario, "", true, null, false, null, null, null);
 
                     DataRow vNewRow = ((DataTable)dgDatos.DataSource).NewRow();
@@ -512,18 +512,18 @@ namespace Cheques
 
                 DataSet vDataSetDetalle = vComprasVentas.CargarReporteCXCCXPHistoricoAFecha(Int64.Parse(txtProveedor.Tag.ToString()),
                     DateTime.Parse("2200/01/01"), "Crédito", clsInfoComprasVentas.Tipos.Ventas, GIdEmpresa,
-                    "", -1, clsInfoComprasVentas.ClasesCuenta.Todas, 0);
+                    "", -1, clsInfoComprasVentas.ClasesCuenta.Todos, 0);
 
                 vReporte = new rptEstadoCuenta();
                 // subreport
                 vReporte.OpenSubreport("rptEstadoCuentaResumen.rpt").SetDataSource(vComprasVentas.ReporteEstadoCuentaResumen(
                                         clsDatosGlobales.GConf.FechaInicio, clsDatosGlobales.GConf.FechaFin, Int64.Parse(txtProveedor.Tag.ToString()),
-                                        clsInfoComprasVentas.Tipos.Ventas, GIdEmpresa, "Crédito", -1, "", clsInfoComprasVentas.ClasesCuenta.Todas).Tables[0]);
+                                        clsInfoComprasVentas.Tipos.Ventas, GIdEmpresa, "Crédito", -1, "", clsInfoComprasVentas.ClasesCuenta.Todos).Tables[0]);
                 vReporte.OpenSubreport("rptEstadoCuentaUltPagos.rpt").SetDataSource(vComprasVentas.ReporteEstadoCuentaUltPagos(
                                         clsDatosGlobales.GConf.FechaInicio, clsDatosGlobales.GConf.FechaFin, Int64.Parse(txtProveedor.Tag.ToString()),
                                         clsInfoComprasVentas.Tipos.Ventas, GIdEmpresa, "Crédito", -1, "").Tables[0]);
 
-                vHashParametros.Add("TipoDocEnvio", clsInfoComprasVentas.ClasesCuenta.Todas.ToString());
+                vHashParametros.Add("TipoDocEnvio", clsInfoComprasVentas.ClasesCuenta.Todos.ToString());
 
                 // With no movements, a single row with zero balance is added so the report still
                 // shows the client header.
@@ -542,7 +542,7 @@ namespace Cheques
 				frmReporteVisor frmReporte = new frmReporteVisor(vDataSetDetalle, vReporte, "");
 
                 InfoCheques.clsInfoCorreoElectronico vInfoCorreo = new InfoCheques.clsInfoCorreoElectronico();
-                clsUtilidades.ObtenerInfoCorreoElectronico(vInfoCorreo, Int64.Parse(txtProveedor.Tag.ToString()), InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, "EC");
+                clsUtilidades.ObtenerInfoCorreoElectronico(vInfoCorreo, Int64.Parse(txtProveedor.Tag.ToString()), InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, "EC");
                 vInfoCorreo.Asunto = "Estado de Cuenta del Cliente " + txtProveedor.Text;
                 vInfoCorreo.CuerpoCorreo = "Se adjunta Documento. \n \n Muchas Gracias.";
                 vInfoCorreo.NombreArchivo = "Estado de Cuenta del Cliente " + txtProveedor.Text;

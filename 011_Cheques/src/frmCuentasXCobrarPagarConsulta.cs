@@ -293,7 +293,7 @@ namespace Cheques
             
             this.Text = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? "Cuentas por Cobrar" : "Cuentas por Pagar");
 
-            vTipoProveedor = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? InfoCheques.clsInfoProveedores.TipoProveedor.Cliente : InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor;
+            vTipoProveedor = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas : InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor;
             strTipoProveedor = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? "Cliente" : "Proveedor";
 
             this.lblClienteProveedor.Text = strTipoProveedor + ":";
@@ -442,7 +442,7 @@ namespace Cheques
                 Cheques.frmBusquedaBlanco.TiposBusqueda tipoBusqueda = Cheques.frmBusquedaBlanco.TiposBusqueda.Proveedores;
                 if (vTipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor)
                     tipoBusqueda = Cheques.frmBusquedaBlanco.TiposBusqueda.ProveedoresActivos;
-                else if (vTipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.Cliente)
+                else if (vTipoProveedor == InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas)
                     tipoBusqueda = Cheques.frmBusquedaBlanco.TiposBusqueda.ClientesActivos;
 
 

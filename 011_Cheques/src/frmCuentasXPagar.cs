@@ -82,7 +82,7 @@ namespace Cheques
         /// </summary>
         protected override void Nuevo()
         {
-            clsUtilidades.ValidaTipoCambio(cboMoneda.Value.ToString(), dtpFecha.DateTime, txtTipoCambio, clsInfoTipoCambio.Pantallas.CxP);
+            clsUtilidades.ValidaTipoCambio(cboMoneda.Value.ToString(), dtpFecha.DateTime, txtTipoCambio, clsInfoTipoCambio.Pantallas.CuentasxPagar);
             cboBanco.SelectedRow = cboBanco.Rows[0];
             dtpFecha.DateTime = DateTime.Today;
             txtCuentaBancaria.Text = "";
@@ -266,7 +266,7 @@ namespace Cheques
             InfoCheques.clsInfoProveedores objProveedor = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa, long.Parse(pDr.Cells["IdProveedor"].Text));
             // Domestic suppliers use the national payable account and all others the foreign one.
             // If no foreign account is set up, the national one is used.
-            string CuentaCxP = objProveedor.Region == InfoCheques.clsInfoProveedores.Regiones.Costarricense ?
+            string CuentaCxP = objProveedor.Region == InfoCheques.clsInfoProveedores.Regiones.Nacional ?
                 new clsAsientos().CuentaCXPNacional(GIdEmpresa, CodigoCentroCostoDefecto) : new clsAsientos().CuentaCXPExtranjero(GIdEmpresa, CodigoCentroCostoDefecto);
 
             if (CuentaCxP == "")
@@ -421,7 +421,7 @@ namespace Cheques
 
             clsInfoCheque InfoCheque = new clsInfoCheque(PorImprimir, clsDatosGlobales.GConf.CodProveedorDefecto, int.Parse(cboBanco.Value.ToString()),
                     dtpFecha.DateTime, TotalCheque, clsUtilidades.EnLetras(TotalCheque, cboMoneda.Value.ToString()), 
-                    txtCuentaBancaria.Text, clsInfoCheque.Tipos.TransferenciaMultiple, "Pago Facturas a múltiples proveedores", 
+                    txtCuentaBancaria.Text, clsInfoCheque.Tipos.Transferencia, "Pago Facturas a múltiples proveedores", 
                     cboMoneda.Value.ToString(), clsInfoCheque.Estados.Activo, GIdEmpresa, -1, -1, -1, clsDatosGlobales.GUsuario,
                     cboMoneda.Value.ToString() != clsDatosGlobales.GInfoEmpresa.MonedaLocal ? double.Parse(txtTipoCambio.Value.ToString()) : 1,
                     "", "", dtpFecha.DateTime, false);
@@ -640,7 +640,7 @@ namespace Cheques
                     return;
                 }
 
-                frmBusqueda objBusqueda = new frmBusqueda("Cuentas Bancarias", new clsCuentasBancarias().BusquedaCuentasBancarias(GIdEmpresa, int.Parse(cboBanco.Value.ToString()), clsInfoCuentasBancarias.Estados.Activa));
+                frmBusqueda objBusqueda = new frmBusqueda("Cuentas Bancarias", new clsCuentasBancarias().BusquedaCuentasBancarias(GIdEmpresa, int.Parse(cboBanco.Value.ToString()), clsInfoCuentasBancarias.Estados.Activo));
                 objBusqueda.ShowDialog();
                 if (objBusqueda.FilaSeleccionada != null)
                 {
@@ -828,7 +828,7 @@ namespace Cheques
         private void dgDatos_InitializeRow(object sender, Infragistics.Win.UltraWinGrid.InitializeRowEventArgs e)
         {
             if (_TipoPantalla == TiposPantalla.ArchivoBanco)
-                e.Row.Cells["TipoPago"].Value = (int)clsInfoCheque.Tipos.TransferenciaMultiple;
+                e.Row.Cells["TipoPago"].Value = (int)clsInfoCheque.Tipos.Transferencia;
         }
 
         /// <summary>

@@ -130,8 +130,8 @@ namespace Cheques
                 _InfoInspeccionBoleta = new clsInfoInspeccionBoleta(GIdEmpresa, _InfoBoletaEntrega.IdBoleta, long.Parse(btnInspector.Tag.ToString()), DateTime.Now, dtpHoraInicioEmpaque.DateTime, DateTime.Parse("2200/01/01"), clsDatosGlobales.GUsuario, 0, 0, 0, 0);
                 new clsInspeccionBoleta().InsertarInspeccionBoleta(_InfoInspeccionBoleta, new List<clsInfoInspeccionMuestras>(), new List<clsInfoInspeccionRechazos>());
                 //Modificar estado en BolEntr_
-                new clsBoletaEntrega().ModificarEstado(_InfoBoletaEntrega.IdBoleta, GIdEmpresa, clsInfoBoletaEntrega.Estados.Inspeccion);
-                _InfoBoletaEntrega.Estado = clsInfoBoletaEntrega.Estados.Inspeccion ;
+                new clsBoletaEntrega().ModificarEstado(_InfoBoletaEntrega.IdBoleta, GIdEmpresa, clsInfoBoletaEntrega.Estados.EnInspeccion);
+                _InfoBoletaEntrega.Estado = clsInfoBoletaEntrega.Estados.EnInspeccion ;
                 Close();
             }
             catch
@@ -147,7 +147,7 @@ namespace Cheques
                 clsBoletaEntrega objBoletaEntrega = new clsBoletaEntrega();
                 // Start mode lists only Pendiente slips. Finish mode lists only slips already in
                 // Inspeccion, so each mode offers just the slips it can act on.
-                frmBusquedTablet frm = new frmBusquedTablet("Boletas", objBoletaEntrega.BusquedaBoletaEntrega(GIdEmpresa, _Tipo == Tipo.Inicio ? clsInfoBoletaEntrega.Estados.Pendiente : clsInfoBoletaEntrega.Estados.Inspeccion, true));
+                frmBusquedTablet frm = new frmBusquedTablet("Boletas", objBoletaEntrega.BusquedaBoletaEntrega(GIdEmpresa, _Tipo == Tipo.Inicio ? clsInfoBoletaEntrega.Estados.Pendiente : clsInfoBoletaEntrega.Estados.EnInspeccion, true));
                 frm.ShowDialog();
                 if (frm.FilaSeleccionada != null)
                 {

@@ -343,7 +343,7 @@ namespace Cheques
             {
                 tipo = InfoCheques.clsInfoComprasVentas.Tipos.Compras;
             }
-            if (clsUtilidades.ValorCeldaInt(cellMenu.Row.Cells["TipoProveedor"].Text) == (int)InfoCheques.clsInfoProveedores.TipoProveedor.Cliente)
+            if (clsUtilidades.ValorCeldaInt(cellMenu.Row.Cells["TipoProveedor"].Text) == (int)InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas)
             {
                 tipo = InfoCheques.clsInfoComprasVentas.Tipos.Ventas;
             }
@@ -600,7 +600,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsProveedores bllProveedor = new BLLCheques.clsProveedores();
-                Cheques.frmBusqueda frm = new frmBusqueda("Clientes", bllProveedor.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
+                Cheques.frmBusqueda frm = new frmBusqueda("Clientes", bllProveedor.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
                 frm.ShowDialog();
                 if (frm.FilaSeleccionada != null)
                 {
@@ -637,7 +637,7 @@ namespace Cheques
                     {
                         mnuAgregarMovimiento.Text = "Agregar Compra";
                     }
-                    if (clsUtilidades.ValorCeldaInt(cellMenu.Row.Cells["TipoProveedor"].Text) == (int)InfoCheques.clsInfoProveedores.TipoProveedor.Cliente)
+                    if (clsUtilidades.ValorCeldaInt(cellMenu.Row.Cells["TipoProveedor"].Text) == (int)InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas)
                     {
                         mnuAgregarMovimiento.Text = "Agregar Venta";
                     }

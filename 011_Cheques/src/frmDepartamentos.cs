@@ -105,7 +105,7 @@ namespace Cheques
         void CargarCombos()
         {
             // Cost centres load without a company filter. The other combos use GIdEmpresa.
-            clsCargarCombos.CargarCentrosCosto(cboCentroCosto, InfoCheques.clsInfoCentrosCosto.Tipos.TodosCentrosCosto);
+            clsCargarCombos.CargarCentrosCosto(cboCentroCosto, InfoCheques.clsInfoCentrosCosto.Tipos.Todos);
             clsCargarCombos.CargarZona(cboZona, GIdEmpresa);
             clsCargarCombos.CargarTipoPoliza(cboTipoPoliza, GIdEmpresa);
             clsCargarCombos.CargarNumPolizaDepartamentos(cboNumPoliza, GIdEmpresa);

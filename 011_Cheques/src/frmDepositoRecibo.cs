@@ -436,7 +436,7 @@ namespace Cheques
                 frmBusqueda frmBusqueda = new frmBusqueda("Cuentas",
                     new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa,
                     InfoCheques.clsInfoCuentas.TiposCuenta.TCaja,
-                    InfoCheques.clsInfoCuentas.Estados.Activo));
+                    InfoCheques.clsInfoCuentas.Estados.Activa));
                 frmBusqueda.ShowDialog();
 
                 if (frmBusqueda.FilaSeleccionada != null)
@@ -517,7 +517,7 @@ namespace Cheques
                     new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa,
                         InfoCheques.clsInfoCuentas.TiposCuenta.TResultado,
                         _InfoPantallaDeposito.IdCentroCosto,
-                    InfoCheques.clsInfoCuentas.Estados.Activo));
+                    InfoCheques.clsInfoCuentas.Estados.Activa));
                 frmBusqueda.ShowDialog();
 
                 if (frmBusqueda.FilaSeleccionada != null)
@@ -553,7 +553,7 @@ namespace Cheques
                     new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa,
                         InfoCheques.clsInfoCuentas.TiposCuenta.TResultado,
                         _InfoPantallaDeposito.IdCentroCosto,
-                    InfoCheques.clsInfoCuentas.Estados.Activo));
+                    InfoCheques.clsInfoCuentas.Estados.Activa));
                 frmBusqueda.ShowDialog();
 
                 if (frmBusqueda.FilaSeleccionada != null)

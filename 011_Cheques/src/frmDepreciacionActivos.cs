@@ -236,8 +236,8 @@ namespace Cheques
                 GuardarDepreciacion();
 
                 clsInfoBitacoraMovimientos Bitacora = new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario,
-                    DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Insertar,
-                    clsInfoBitacoraMovimientos.Modulos.Activos,
+                    DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Agregar,
+                    clsInfoBitacoraMovimientos.Modulos.ActivosFijos,
                     _IdDepreciacion.ToString(), txtDescripcion.Text);
 
                 clsBitacoraMovimientos BitacoraBLL = new clsBitacoraMovimientos();
@@ -262,8 +262,8 @@ namespace Cheques
                 DepreciacionBLL.ModificarDepreciacion(Encabezado, Detalle);
 
                 clsInfoBitacoraMovimientos Bitacora = new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario,
-                    DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Editar, 
-                    clsInfoBitacoraMovimientos.Modulos.Activos,
+                    DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Modificar, 
+                    clsInfoBitacoraMovimientos.Modulos.ActivosFijos,
                     Encabezado.IdDepreciacion.ToString(), Encabezado.Descripcion);
 
                 clsBitacoraMovimientos BitacoraBLL = new clsBitacoraMovimientos();
@@ -322,7 +322,7 @@ namespace Cheques
                         // the delete branch and the blocked branch.
                         clsInfoBitacoraMovimientos Bitacora = new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario,
                             DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Eliminar,
-                            clsInfoBitacoraMovimientos.Modulos.Activos,
+                            clsInfoBitacoraMovimientos.Modulos.ActivosFijos,
                             _IdDepreciacion.ToString(), txtDescripcion.Text);
 
                         clsBitacoraMovimientos BitacoraBLL = new clsBitacoraMovimientos();

@@ -142,7 +142,7 @@ namespace Cheques
             try
             {
                 clsCuentas BLLCuentas = new clsCuentas();
-                frmBusqueda pVenBusq = new frmBusqueda("Cuentas", BLLCuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Gravables, InfoCheques.clsInfoCuentas.Estados.Activo));
+                frmBusqueda pVenBusq = new frmBusqueda("Cuentas", BLLCuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Gravables, InfoCheques.clsInfoCuentas.Estados.Activa));
                 pVenBusq.ShowDialog();
                 if (pVenBusq.FilaSeleccionada != null)
                 {

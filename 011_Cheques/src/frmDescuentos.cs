@@ -107,7 +107,7 @@ namespace Cheques
                 if (_InfoCliente == null)
                     _InfoCliente = (pIdCliente != -1) ?
                         new clsProveedores().CargarProveedorXId(pIdCliente, GIdEmpresa) :
-                        new clsProveedores().CargarProveedorXCodigo(pCodigo, clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa);
+                        new clsProveedores().CargarProveedorXCodigo(pCodigo, clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
 
                 // Filling the fields and reloading the grid happen only on a hit. A miss clears
                 // the code and name, sets the tag back to -1 and returns focus so the user can
@@ -150,7 +150,7 @@ namespace Cheques
                 // replaces the previous one.
                 _InfoProveedor = (pIdProveedor != -1) ?
                         new clsProveedores().CargarProveedorXId(pIdProveedor, GIdEmpresa) :
-                        new clsProveedores().CargarProveedorXCodigo(pCodigo, clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa);
+                        new clsProveedores().CargarProveedorXCodigo(pCodigo, clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
 
                 if (_InfoProveedor != null)
                 {
@@ -354,7 +354,7 @@ namespace Cheques
                 clsArticulos BllArticulo = new clsArticulos();
                 clsInfoArticulos Articulo = new clsInfoArticulos(GIdEmpresa, clsDatosGlobales.GInfoEmpresa.MonedaLocal);
                 // Any product with this code is accepted, whatever its state.
-                Articulo = BllArticulo.CargarArticuloXCodigo(GIdEmpresa, txtCodigoArticulo.Text, clsInfoArticulos.Tipos.Producto, clsInfoArticulos.Estados.Todos);
+                Articulo = BllArticulo.CargarArticuloXCodigo(GIdEmpresa, txtCodigoArticulo.Text, clsInfoArticulos.Tipos.ProductoTerminado, clsInfoArticulos.Estados.Todos);
                 if (Articulo != null)
                 {
                     txtCodigoArticulo.Tag = Articulo.IdArticulo;

@@ -50,7 +50,7 @@ namespace Cheques
             int pIdPrescripcionDespacho = new clsPrescripcionesDespachos().CargarPrescripcionesDespachos(_InfoPrescripcion.IdPrescripcion, GIdEmpresa, clsInfoPrescripcionesDespachos.Estados.Todos).Tables[0].Rows.Count + 1;
             // The pending amount stored is the remainder left after this dispatch, as shown on
             // screen, not the amount before it.
-            _InfoPrescripcionDespacho = new clsInfoPrescripcionesDespachos(pIdPrescripcionDespacho, _InfoPrescripcion.IdPrescripcion, GIdEmpresa, Double.Parse(txtCantidadDespacho.Value.ToString()), Double.Parse(txtCantidadPendiente.Value.ToString()), txtObservaciones.Text, -1, clsInfoPrescripcionesDespachos.Estados.Ingresado);
+            _InfoPrescripcionDespacho = new clsInfoPrescripcionesDespachos(pIdPrescripcionDespacho, _InfoPrescripcion.IdPrescripcion, GIdEmpresa, Double.Parse(txtCantidadDespacho.Value.ToString()), Double.Parse(txtCantidadPendiente.Value.ToString()), txtObservaciones.Text, -1, clsInfoPrescripcionesDespachos.Estados.Pendiente);
         }
 
         private void CargarPrescripcion()
@@ -59,7 +59,7 @@ namespace Cheques
             {
                 txtNumPrescripcion.Text = _InfoPrescripcion.IdPrescripcion.ToString();
 
-                txtProveedor.Text = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Clientes, GIdEmpresa, _InfoPrescripcion.IdCliente).NombreProveedor;
+                txtProveedor.Text = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, _InfoPrescripcion.IdCliente).NombreProveedor;
                 txtCantidadPendiente.Value = _CantidadPendiente;
 
             }

@@ -64,14 +64,14 @@ namespace Cheques
             BotonBuscarVisible = false;
             // Adding a delivery is offered only while the order is neither CERRADO nor ANULADO;
             // any other state counts as open.
-            btnAgregarDespacho.Visible = !(_InfoPrescripcion.Estado == clsInfoPrescripciones.Estados.CERRADO || _InfoPrescripcion.Estado == clsInfoPrescripciones.Estados.ANULADO);
+            btnAgregarDespacho.Visible = !(_InfoPrescripcion.Estado == clsInfoPrescripciones.Estados.Finalizada || _InfoPrescripcion.Estado == clsInfoPrescripciones.Estados.Anulada);
             CargarPrescripcion();
             CargarGrid();
         }
 
         private void CargarGrid()
         {
-            dgDatos.DataSource = new clsPrescripcionesDespachos().CargarPrescripcionesDespachos(_InfoPrescripcion.IdPrescripcion, GIdEmpresa,clsInfoPrescripcionesDespachos.Estados.TODOS).Tables[0];
+            dgDatos.DataSource = new clsPrescripcionesDespachos().CargarPrescripcionesDespachos(_InfoPrescripcion.IdPrescripcion, GIdEmpresa,clsInfoPrescripcionesDespachos.Estados.Todos).Tables[0];
             dgDatos.DisplayLayout.Bands[0].Columns["Fecha"].Header.Caption = "Fecha Despacho";
             dgDatos.DisplayLayout.Bands[0].Columns["Fecha"].CellActivation = Activation.NoEdit;
             dgDatos.DisplayLayout.Bands[0].Columns["IdPrescripcion"].Hidden = true;

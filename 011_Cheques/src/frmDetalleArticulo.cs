@@ -1194,7 +1194,7 @@ namespace Cheques
                 // is on, otherwise from the item's own Reservado field. btnVerReservas_Click
                 // branches on the same setting, so its list matches this figure.
                 txtReservado.Value = clsDatosGlobales.GConf.ReservaExistenciasClientes
-                    ? new BLLCheques.clsReservasClientes().CargarReservasClientesCantidad(_InfoArticulo.IdArticulo, GIdEmpresa, InfoCheques.clsInfoReservasClientes.Estados.Activa)
+                    ? new BLLCheques.clsReservasClientes().CargarReservasClientesCantidad(_InfoArticulo.IdArticulo, GIdEmpresa, InfoCheques.clsInfoReservasClientes.Estados.Activo)
                     : _InfoArticulo.Reservado;
                 // Available quantity is stock minus reserved, return-requested and consigned. For
                 // example, 100 in stock with 10 reserved, 5 requested for return and 20 consigned

@@ -249,7 +249,7 @@ namespace Cheques
                 }
                 if (_InfoArticulo.IdProveedorUltimo != -1)
                 {
-                    InfoCheques.clsInfoProveedores InfoProveedor = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.PRO, clsDatosGlobales.GIdEmpresa, _InfoArticulo.IdProveedorUltimo);
+                    InfoCheques.clsInfoProveedores InfoProveedor = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor, clsDatosGlobales.GIdEmpresa, _InfoArticulo.IdProveedorUltimo);
                     if (InfoProveedor != null)
                         txtProveedor.Text = InfoProveedor.NombreProveedor;
                 }
@@ -267,7 +267,7 @@ namespace Cheques
                 // reservations service with state Reservado. Otherwise it comes from the item's
                 // own Reservado field. txtReservado_ButtonClick branches on the same setting, so
                 // the figure and the dialog it opens stay in step.
-                txtReservado.Text = clsDatosGlobales.GConf.ReservaExistenciasClientes ? new BLLCheques.clsReservasClientes().CargarReservasClientesCantidad(_InfoArticulo.IdArticulo, GIdEmpresa, InfoCheques.clsInfoReservasClientes.Estados.Reservado).ToString() : _InfoArticulo.Reservado.ToString();
+                txtReservado.Text = clsDatosGlobales.GConf.ReservaExistenciasClientes ? new BLLCheques.clsReservasClientes().CargarReservasClientesCantidad(_InfoArticulo.IdArticulo, GIdEmpresa, InfoCheques.clsInfoReservasClientes.Estados.Pendiente).ToString() : _InfoArticulo.Reservado.ToString();
 
                 // Available stock is existencias plus purchase consignment, minus reserved,
                 // pending return requests and sales consignment. It reads three of those figures
@@ -294,7 +294,7 @@ namespace Cheques
             DataTable dt = (DataTable)dgDatosProveedores.DataSource;
 
             //Realizar la busqueda del proveedor a agregar
-            frmBusqueda fBusqueda = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.PRO, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.ACT));
+            frmBusqueda fBusqueda = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
 
             fBusqueda.ShowDialog();
 

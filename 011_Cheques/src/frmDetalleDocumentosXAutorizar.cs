@@ -73,7 +73,7 @@ namespace Cheques
             {
                 txtMontoPedido.Value = _InfoComprasVentas.Monto;
 
-                InfoCheques.clsInfoProveedores iProveedor = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, _InfoComprasVentas.IdProveedor);
+                InfoCheques.clsInfoProveedores iProveedor = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, _InfoComprasVentas.IdProveedor);
                 if (iProveedor != null)
                 {
                     txtCreditoActual.Value = iProveedor.CreditoActual;
@@ -331,7 +331,7 @@ namespace Cheques
             {
                 // The state becomes Emitida before the print prompt, so the order stays authorized
                 // even if printing is declined or fails.
-                _objComprasVentas.ActualizarEstadoCompraVenta(_InfoComprasVentas.IdCompraVenta, GIdEmpresa, InfoCheques.clsInfoComprasVentas.Estados.Emitida);
+                _objComprasVentas.ActualizarEstadoCompraVenta(_InfoComprasVentas.IdCompraVenta, GIdEmpresa, InfoCheques.clsInfoComprasVentas.Estados.Activa);
 
                 // The last argument tells the print routine whether an export record exists for
                 // this order.

@@ -178,7 +178,7 @@ namespace Cheques
                 if (_IdProveedor != -1)
                 {
                     BLLCheques.clsProveedores bllProveedores = new BLLCheques.clsProveedores();
-                    InfoCheques.clsInfoProveedores infoProveedor = bllProveedores.CargarProveedor(_ManejoIngresosClientes ? InfoCheques.clsInfoProveedores.TipoProveedor.Cliente : InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, _IdProveedor);
+                    InfoCheques.clsInfoProveedores infoProveedor = bllProveedores.CargarProveedor(_ManejoIngresosClientes ? InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas : InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, _IdProveedor);
 
                     txtProveedor.Text = infoProveedor.NombreProveedor;
                     _DiasPlazo = infoProveedor.DiasPlazo;

@@ -175,7 +175,7 @@ namespace Cheques
                 // Rejects suppliers whose identification type is Extranjero, Ninguno or
                 // Razon_Social. Only those identification types can be checked against the tax
                 // authority for a simplified purchase.
-                if (!(infoProveedor.TipoIdentificacion != clsInfoProveedores.TiposIdentificacion.Extranjero && infoProveedor.TipoIdentificacion != clsInfoProveedores.TiposIdentificacion.Ninguno)
+                if (!(infoProveedor.TipoIdentificacion != clsInfoProveedores.TiposIdentificacion.Extranjera && infoProveedor.TipoIdentificacion != clsInfoProveedores.TiposIdentificacion.Indefinido)
                     || infoProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Razon_Social)
                 {
                     new frmMensajes("El Proveedor se definio con Identificación: " + infoProveedor.TipoIdentificacion + ", por lo que se debe verificar, ya que para realizar el proceso solo se permite Cédula Física, Júrida, Dimex o Nite.", "Compra Simplificada", frmMensajes.eMensajesTipo.Informacion);
@@ -186,7 +186,7 @@ namespace Cheques
                 // For Cedula_Fisica, one leading zero is dropped; other identification types keep
                 // the number as is apart from trimming. Example: "0123456789" becomes "123456789".
                 // The dashes are removed later, before the lookup.
-                string Cedula = infoProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Cedula_Fisica ? infoProveedor.Cedula.ToString().StartsWith("0") ? infoProveedor.Cedula.ToString().Substring(1).Trim() : infoProveedor.Cedula.ToString() : infoProveedor.Cedula.ToString().Trim();
+                string Cedula = infoProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.CedulaFisica ? infoProveedor.Cedula.ToString().StartsWith("0") ? infoProveedor.Cedula.ToString().Substring(1).Trim() : infoProveedor.Cedula.ToString() : infoProveedor.Cedula.ToString().Trim();
 
                 // Any failure of the remote lookup blocks the save. Each failure returns false
                 // after showing its own message.

@@ -35,7 +35,7 @@ namespace Cheques
             //Se insertan la cuentas por Pagar
             string sMonto = clsUtilidades.EnLetras(Double.Parse(txtMontoFactura.Value.ToString()), cboMoneda.Text);
             InfoCheques.clsInfoCheque oInfoCheque = new clsInfoCheque(_NumDocumento, _IdProveedor, _IdBanco, _FechaTransferencia, Double.Parse(txtMontoFactura.Value.ToString()), sMonto, _CuentaBanco,
-                                                                      clsInfoCheque.Tipos.TRANSFERENCIA, "Pago de Factura: " + txtNumFactura.Text, cboMoneda.Value.ToString(),
+                                                                      clsInfoCheque.Tipos.Transferencia, "Pago de Factura: " + txtNumFactura.Text, cboMoneda.Value.ToString(),
                                                                       (clsInfoCheque.Estados)int.Parse(cboEstado.Value.ToString()), GIdEmpresa, -1, -1, -1, clsDatosGlobales.GUsuario,
                                                                       Double.Parse(txtTipoCambio.Value.ToString()), "", "", DateTime.Today, false);
             // The array of detail lines and the table of applications are passed together, so each
@@ -97,7 +97,7 @@ namespace Cheques
                                                                                           clsUtilidades.ValorCelda(oFila.Cells["Impuestos"].Text),
                                                                                           (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Compras) ?
                                                                                               InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.IMPORTACION : InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.NACIONAL,
-                                                                                          clsInfoArticulos.TiposUsados.NUEVO, -1, oFila.Cells["CodigoCabys"].Value.ToString(), false);
+                                                                                          clsInfoArticulos.TiposUsados.Nuevo, -1, oFila.Cells["CodigoCabys"].Value.ToString(), false);
                 lstComprasVentasDetalle.Add(oInfoCVDetalle);
                 iNum++;
             }
@@ -114,7 +114,7 @@ namespace Cheques
                                                                                 lstArticulos);
             }
             //Se hacen los cambios
-            InfoCheques.clsInfoComprasVentas.Estados nEstado = cboEstado.Value.ToString() == "0" ? clsInfoComprasVentas.Estados.PENDIENTE : clsInfoComprasVentas.Estados.TERMINADA;
+            InfoCheques.clsInfoComprasVentas.Estados nEstado = cboEstado.Value.ToString() == "0" ? clsInfoComprasVentas.Estados.Pendiente : clsInfoComprasVentas.Estados.Terminado;
             InfoCheques.clsInfoComprasVentas oInfoCompraVenta = new clsInfoComprasVentas(_IdGasto, dtpFecha.DateTime, txtNumFactura.Text, _IdProveedor, 0, (double)txtMontoFactura.Value,
                                                                                          Math.Round((double)txtImpuestos.Value, 2), cboMoneda.Value.ToString(), Math.Round((double)txtGravadas.Value, 2),
                                                                                          Math.Round((double)txtExentas.Value, 2), (double)txtTipoCambio.Value, _Tipo, nEstado, GIdEmpresa,
@@ -135,7 +135,7 @@ namespace Cheques
             if (_NumDocumento != -1) InsertarTransferencia();
 
             clsBitacoraMovimientos oBitacora = new clsBitacoraMovimientos();
-            oBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.MODIFICADO, clsInfoBitacoraMovimientos.Modulos.GASTOS,
+            oBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Modificar, clsInfoBitacoraMovimientos.Modulos.Gastos,
                                                                                  _IdGasto.ToString(), txtNumFactura.Text));
             // Nuevo clears the form after the change has been logged. The log entry uses
             // txtNumFactura.Text, so it must be written before the reset.
@@ -202,7 +202,7 @@ namespace Cheques
                     lstDetalleGastos.Add(oInfoDetalleGastos);
                 }
 
-                InfoCheques.clsInfoComprasVentas.Estados nEstado = cboEstado.Value.ToString() == "0" ? clsInfoComprasVentas.Estados.PENDIENTE : clsInfoComprasVentas.Estados.TERMINADA;
+                InfoCheques.clsInfoComprasVentas.Estados nEstado = cboEstado.Value.ToString() == "0" ? clsInfoComprasVentas.Estados.Pendiente : clsInfoComprasVentas.Estados.Terminado;
                 InfoCheques.clsInfoComprasVentas oInfoCompraVenta = new clsInfoComprasVentas(_IdGasto, dtpFecha.DateTime, txtNumFactura.Text, _IdProveedor, 0, (double)txtMontoFactura.Value,
                                                                                              Math.Round((double)txtImpuestos.Value, 2), cboMoneda.Value.ToString(), Math.Round((double)txtGravadas.Value, 2),
                                                                                              Math.Round((double)txtExentas.Value, 2), (double)txtTipoCambio.Value, _Tipo, nEstado, GIdEmpresa,
@@ -281,7 +281,7 @@ namespace Cheques
                 //Se coloca en Bitacora
                 clsBitacoraMovimientos oBitacora = new clsBitacoraMovimientos();
                 oBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.ELIMINADO,
-                                                                                     clsInfoBitacoraMovimientos.Modulos.GASTOS, _IdGasto.ToString(), txtNumFactura.Text));
+                                                                                     clsInfoBitacoraMovimientos.Modulos.Gastos, _IdGasto.ToString(), txtNumFactura.Text));
             }
         }
 
@@ -331,7 +331,7 @@ namespace Cheques
                     if (_Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                     {
                         oBusqueda = new frmBusqueda("Cuentas Contables",
-                        new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.TODAS, clsInfoCuentas.Estados.ACTIVA));
+                        new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, clsInfoCuentas.Estados.Activa));
                     }
                     else
                     {
@@ -340,13 +340,13 @@ namespace Cheques
                         // centre and then narrows to expense or income accounts.
                         if (clsDatosGlobales.GConf.HabilitarProyectos)
                         {
-                            oBusqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.DETALLE, clsInfoCuentas.Estados.ACTIVA));
+                            oBusqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Gasto, clsInfoCuentas.Estados.Activa));
                         }
                         else
                         {
                             oBusqueda = new frmBusqueda("Cuentas Contables",
-                                                new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.DETALLE, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.ACTIVA));
-                            clsInfoCuentas.TiposCuenta nTipoCuenta = _Tipo == clsInfoComprasVentas.Tipos.Gastos ? clsInfoCuentas.TiposCuenta.DETALLE_GASTOS : _ManejoIngresosClientes ? clsInfoCuentas.TiposCuenta.DETALLE_INGRESOS : clsInfoCuentas.TiposCuenta.DETALLE;
+                                                new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Gasto, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Activa));
+                            clsInfoCuentas.TiposCuenta nTipoCuenta = _Tipo == clsInfoComprasVentas.Tipos.Gastos ? clsInfoCuentas.TiposCuenta.DETALLE_GASTOS : _ManejoIngresosClientes ? clsInfoCuentas.TiposCuenta.Ingreso : clsInfoCuentas.TiposCuenta.Gasto;
                             oBusqueda.TipoCuenta = nTipoCuenta;
                         }
                     }
@@ -390,13 +390,13 @@ namespace Cheques
                     frmBusqueda oBusqueda;
                     if (clsDatosGlobales.GConf.HabilitarProyectos)
                     {
-                        oBusqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.DETALLE, clsInfoCuentas.Estados.ACTIVA));
+                        oBusqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Gasto, clsInfoCuentas.Estados.Activa));
                     }
                     else
                     {
                         oBusqueda = new frmBusqueda("Cuentas Contables",
-                                            new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.DETALLE, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.ACTIVA));
-                        clsInfoCuentas.TiposCuenta nTipoCuenta = _Tipo == clsInfoComprasVentas.Tipos.Gastos ? clsInfoCuentas.TiposCuenta.DETALLE_GASTOS : _ManejoIngresosClientes ? clsInfoCuentas.TiposCuenta.DETALLE_INGRESOS : clsInfoCuentas.TiposCuenta.DETALLE;
+                                            new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Gasto, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Activa));
+                        clsInfoCuentas.TiposCuenta nTipoCuenta = _Tipo == clsInfoComprasVentas.Tipos.Gastos ? clsInfoCuentas.TiposCuenta.DETALLE_GASTOS : _ManejoIngresosClientes ? clsInfoCuentas.TiposCuenta.Ingreso : clsInfoCuentas.TiposCuenta.Gasto;
                         oBusqueda.TipoCuenta = nTipoCuenta;
                     }
                     oBusqueda.ShowDialog();

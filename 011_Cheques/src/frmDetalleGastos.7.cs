@@ -424,7 +424,7 @@ namespace Cheques
                                 // so invoices that already exist still add entries; these are only
                                 // used for invoices placed in the list.
                                 impuestos.Add(clave, new clsInfoComprasVentasImpuestos(GIdEmpresa, ctaCV, false, double.Parse(dr.Cells[celdaInicio].Value.ToString().Trim()), double.Parse(dr.Cells[celdaInicio + 1].Value.ToString().Trim()),
-                                    double.Parse(dr.Cells[celdaInicio + 2].Value.ToString().Trim()), clsInfoComprasVentasImpuestos.TiposProductos.Servicios, 0, 0, 0, 0, 0, 0, false));
+                                    double.Parse(dr.Cells[celdaInicio + 2].Value.ToString().Trim()), clsInfoComprasVentasImpuestos.TiposProductos.Servicio, 0, 0, 0, 0, 0, 0, false));
                             }
                             celdaInicio += 3;
                         }
@@ -456,7 +456,7 @@ namespace Cheques
 
                                 pProveedor = new clsInfoProveedores(-1, clsUtilidades.FormatoNombre(dr.Cells[3].Value.ToString().Trim()), pCedula, dr.Cells[4].Value.ToString().Trim(), 0, clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, 0, 0, 0,
                                             false, 0, clsInfoProveedores.Tipos.Ninguno, "", "", "", dr.Cells[5].Value.ToString().Trim(), "", -1, cons, 0, 2, -1, -1,
-                                            clsInfoCheque.Tipos.Normal, "1", "", "", clsInfoProveedores.Estados.Activo, false, 0, "", null, clsInfoProveedores.Regiones.Central,
+                                            clsInfoCheque.Tipos.Cheque, "1", "", "", clsInfoProveedores.Estados.Activo, false, 0, "", null, clsInfoProveedores.Regiones.Central,
                                             "", "", "", "", -1, DateTime.Parse("1990/01/01"), false, 0, 0, false, -1, "", false, -1, (clsInfoProveedores.TiposIdentificacion)int.Parse(dr.Cells[16].Value.ToString().Trim()), false, false, "", false,
                                             clsInfoProveedores.TiposExenciones.Ninguna, false, false, DateTime.Now);
                                 _bllProv.InsertarProveedor(pProveedor);
@@ -482,7 +482,7 @@ namespace Cheques
 
                         clsInfoComprasVentas pCompra = new clsInfoComprasVentas(DateTime.Parse(myDateValue), dr.Cells[6].Value.ToString().Trim(), pProveedor.IdProveedor, 0, montoImpuestos, por,
                             dr.Cells[9].Value.ToString().Trim(), montoExentas, montoGravadas, double.Parse(dr.Cells[10].Value.ToString().Trim()), pTipo,
-                            clsInfoComprasVentas.Estados.Vigente, GIdEmpresa, dr.Cells[14].Value.ToString().Trim(), DateTime.Today, DateTime.Today, -1, -1, false, 0, pProveedor.NombreProveedor,
+                            clsInfoComprasVentas.Estados.Activa, GIdEmpresa, dr.Cells[14].Value.ToString().Trim(), DateTime.Today, DateTime.Today, -1, -1, false, 0, pProveedor.NombreProveedor,
                             clsDatosGlobales.GUsuario, "01", "", "", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Central, false, clsDatosGlobales.GNumCaja);
 
                         listaComprasVentas.Add(pCompra);
@@ -519,7 +519,7 @@ namespace Cheques
 
                             clsInfoComprasVentasDetalle contenidoDetalleCV = new clsInfoComprasVentasDetalle(conta, -1, GIdEmpresa, clsDatosGlobales.GConf.ArticuloPlanilla, 1, 0,
                                 totalCon - impuestos2.MontoImpuestos, totalCon - impuestos2.MontoImpuestos, impuestos2.Impuesto, 0, pCompra.Tipo, 0, false, new BLLCheques.clsCuentas().CargarCuenta(cuenta, GIdEmpresa).NombreCuenta,
-                                totalCon - impuestos2.MontoImpuestos, 0, 1, "UND", "", null, null, clsInfoComprasVentasDetalle.Estados.Activo, true, 1, 0, "", 0, -1, 0, impuestos2.MontoImpuestos, clsInfoComprasVentasImpuestos.TiposProductos.Servicios,
+                                totalCon - impuestos2.MontoImpuestos, 0, 1, "UND", "", null, null, clsInfoComprasVentasDetalle.Estados.Activo, true, 1, 0, "", 0, -1, 0, impuestos2.MontoImpuestos, clsInfoComprasVentasImpuestos.TiposProductos.Servicio,
                                 clsInfoArticulos.TiposUsados.Ninguno, -1, "", false);
 
                             pDetalle.InfoComprasVentasDetalle = contenidoDetalleCV;

@@ -86,7 +86,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsProveedores Proveedor = new BLLCheques.clsProveedores();
-                DataTable Dts = Proveedor.BusquedaProveedores(_ManejoIngresosClientes ? clsInfoProveedores.TipoProveedor.Cliente : clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.Activo);
+                DataTable Dts = Proveedor.BusquedaProveedores(_ManejoIngresosClientes ? clsInfoProveedores.TipoProveedor.ClienteVentas : clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.Activo);
                 Cheques.frmBusqueda Busqueda = new Cheques.frmBusqueda(_ManejoIngresosClientes ? "Clientes" : "Proveedores", Dts);
                 Busqueda.ShowDialog();
                 if (Busqueda.FilaSeleccionada != null)
@@ -116,7 +116,7 @@ namespace Cheques
 
         private void lblNuevoProveedor_Click(object sender, EventArgs e)
         {
-            Cheques.frmProveedores Proveedores = new frmProveedores(_ManejoIngresosClientes ? clsInfoProveedores.TipoProveedor.Cliente : clsInfoProveedores.TipoProveedor.Proveedor, _EsFactSimp, false);
+            Cheques.frmProveedores Proveedores = new frmProveedores(_ManejoIngresosClientes ? clsInfoProveedores.TipoProveedor.ClienteVentas : clsInfoProveedores.TipoProveedor.Proveedor, _EsFactSimp, false);
             Proveedores.EsPantallaAgregar = true;
             Proveedores.Tag = this;
             Proveedores.ShowDialog();
@@ -143,7 +143,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsCuentas Cuentas = new BLLCheques.clsCuentas();
-                DataTable Dts = Cuentas.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayores, clsInfoCuentas.Estados.Activo);
+                DataTable Dts = Cuentas.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayores, clsInfoCuentas.Estados.Activa);
                 Cheques.frmBusqueda Busqueda = new Cheques.frmBusqueda("Cuentas", Dts);
                 Busqueda.ShowDialog();
                 if (Busqueda.FilaSeleccionada != null)
@@ -344,10 +344,10 @@ namespace Cheques
                             // projects are disabled.
                             if (clsDatosGlobales.GConf.HabilitarProyectos)
                                 Busqueda = new frmBusqueda("Cuentas Contables",
-                                    new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayores, clsInfoCuentas.Estados.Activo));
+                                    new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayores, clsInfoCuentas.Estados.Activa));
                             else
                                 Busqueda = new frmBusqueda("Cuentas Contables",
-                                    new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayores, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Activo));
+                                    new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayores, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Activa));
 
                             Busqueda.ActiveCellIndex = 1;
                             Busqueda.PalabraBusqueda = sCodigoCuenta;
@@ -636,7 +636,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda Busqueda = new Cheques.frmBusqueda("Artículos", new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.Producto, "", ""));
+                frmBusqueda Busqueda = new Cheques.frmBusqueda("Artículos", new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.ProductoTerminado, "", ""));
                 Busqueda.ShowDialog();
                 if (Busqueda.FilaSeleccionada != null)
                 {
@@ -678,7 +678,7 @@ namespace Cheques
                         _Actualizando = true;
 
                         //Verificar si existe el código del artículo
-                        clsInfoArticulos InfoArticulo = new BLLCheques.clsArticulos().CargarArticuloXCodigo(GIdEmpresa, sCodigo, clsInfoArticulos.Tipos.Producto, clsInfoArticulos.Estados.Activo);
+                        clsInfoArticulos InfoArticulo = new BLLCheques.clsArticulos().CargarArticuloXCodigo(GIdEmpresa, sCodigo, clsInfoArticulos.Tipos.ProductoTerminado, clsInfoArticulos.Estados.Activo);
                         if (InfoArticulo != null)
                         {
                             cell.Row.Cells["IdArticulo"].Value = InfoArticulo.IdArticulo;
@@ -686,7 +686,7 @@ namespace Cheques
                         }
                         else
                         {
-                            frmBusqueda Busqueda = new frmBusqueda("Artículos", new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.Producto, "", ""));
+                            frmBusqueda Busqueda = new frmBusqueda("Artículos", new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.ProductoTerminado, "", ""));
                             Busqueda.ActiveCellIndex = 1;
                             Busqueda.PalabraBusqueda = sCodigo;
                             Busqueda.ShowDialog();

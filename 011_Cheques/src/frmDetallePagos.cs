@@ -162,7 +162,7 @@ namespace Cheques
             InfoCorreoElectronico.InfoEmpresa = clsDatosGlobales.GInfoEmpresa;
             InfoCorreoElectronico.Usuario = clsDatosGlobales.GUsuario;
             frm.InfoCorreoElectronico = InfoCorreoElectronico;
-            frm.TiposDatosCorreo = clsInfoConfiguracionCorreos.Tipos.CXC;
+            frm.TiposDatosCorreo = clsInfoConfiguracionCorreos.Tipos.Recibos;
             frm.Show();
         }
 

@@ -207,7 +207,7 @@ namespace Cheques
             {
                 _InfoClienteProveedor = pIdProveedor != -1 ?
                     new clsProveedores().CargarProveedorXId(pIdProveedor, GIdEmpresa) :
-                    new clsProveedores().CargarProveedorXCodigo(pCodigo, clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa);
+                    new clsProveedores().CargarProveedorXCodigo(pCodigo, clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
 
                 if (_InfoClienteProveedor != null)
                 {
@@ -417,7 +417,7 @@ namespace Cheques
                         clsUtilidades.ValorCelda(Fila["Equivalente"].ToString()), Fila["Presentacion"].ToString(), "",
                         null, null, clsInfoComprasVentasDetalle.Estados.Activo, true, 
                         clsUtilidades.ValorCelda(Fila["Costo"].ToString()), 0, "", 0, null, -1, 0.0, Presioniva, 
-                        clsInfoComprasVentasImpuestos.TiposProductos.BienGravado, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
+                        clsInfoComprasVentasImpuestos.TiposProductos.Bien, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
 
                     items.Add(compraventadetalle);
                     lstDevoluciones.Add(new clsInfoDevoluciones(GIdEmpresa, long.Parse(Fila["IdCompraVenta"].ToString()),
@@ -434,7 +434,7 @@ namespace Cheques
                     clsInfoComprasVentas compraventa = new clsInfoComprasVentas(dtpFecha.DateTime, Consecutivo, long.Parse(txtProveedor.Tag.ToString()),
                         0, (double)txtMontoFactura.Tag, (double)txtImpuestos.Value, 
                         cboMoneda.Value.ToString(), (double)txtGravadas.Value, (double)txtExentas.Value, (double)txtTipoCambio.Value,
-                        clsInfoComprasVentas.Tipos.NotaCreditoCXC, clsInfoComprasVentas.Estados.Activo, GIdEmpresa, "Crédito", dtpFecha.DateTime, DateTime.Today.Date, long.Parse(txtCodigoEmpleado.Tag.ToString()), -1, true,
+                        clsInfoComprasVentas.Tipos.NotaCreditoCXC, clsInfoComprasVentas.Estados.Activa, GIdEmpresa, "Crédito", dtpFecha.DateTime, DateTime.Today.Date, long.Parse(txtCodigoEmpleado.Tag.ToString()), -1, true,
                         (double)txtDescuentos.Value, txtProveedor.Text, clsDatosGlobales.GUsuario, InfoCompraVenta.IdCentroCosto, "", txtDetallesFact.Text, "",
                         (double)txtDescuentos2.Value, -1, "", -1, -1, false, InfoCompraVenta.Region, true, clsDatosGlobales.GNumCaja);
 
@@ -520,7 +520,7 @@ namespace Cheques
                         clsUtilidades.ValorCelda(Fila["Equivalente"].ToString()), Fila["Presentacion"].ToString(), "",
                         null, null, clsInfoComprasVentasDetalle.Estados.Activo, true,
                         clsUtilidades.ValorCelda(Fila["Costo"].ToString()), 0, "", 0, null, -1, 0.0, Presioniva,
-                        clsInfoComprasVentasImpuestos.TiposProductos.BienGravado, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
+                        clsInfoComprasVentasImpuestos.TiposProductos.Bien, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
 
                     items2.Add(compraventadetalle);
                     lstDevoluciones.Add(new clsInfoDevoluciones(GIdEmpresa, long.Parse(Fila["IdCompraVenta"].ToString()),
@@ -535,7 +535,7 @@ namespace Cheques
                     string Consecutivo = comprasVentas.ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.NotaCreditoCXC, clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0);
                     clsInfoComprasVentas compraventa = new clsInfoComprasVentas(dtpFecha.DateTime, Consecutivo, long.Parse(txtProveedor.Tag.ToString()),
                         0, Monto, Impuestos, cboMoneda.Value.ToString(), Gravadas, Exentas, (double)txtTipoCambio.Value,
-                        clsInfoComprasVentas.Tipos.NotaCreditoCXC, clsInfoComprasVentas.Estados.Activo, GIdEmpresa, "Crédito", dtpFecha.DateTime, DateTime.Today.Date, long.Parse(txtCodigoEmpleado.Tag.ToString()), -1, true,
+                        clsInfoComprasVentas.Tipos.NotaCreditoCXC, clsInfoComprasVentas.Estados.Activa, GIdEmpresa, "Crédito", dtpFecha.DateTime, DateTime.Today.Date, long.Parse(txtCodigoEmpleado.Tag.ToString()), -1, true,
                         (double)txtDescuentos.Value, txtProveedor.Text, clsDatosGlobales.GUsuario, "01", "", txtDetallesFact.Text, "",
                         (double)txtDescuentos2.Value, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Central, true, clsDatosGlobales.GNumCaja);
 

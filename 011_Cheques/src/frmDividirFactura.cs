@@ -84,7 +84,7 @@ namespace Cheques
             BotonAprobarActivado = true;
 
             dtpFecha.DateTime = _InfoCompraVenta.Fecha;
-            var lInfoCliente = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa,
+            var lInfoCliente = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa,
                 _InfoCompraVenta.IdProveedor);
             txtCodCliente.Text = lInfoCliente.Codigo;
             txtProveedor.Text = lInfoCliente.NombreProveedor;
@@ -642,7 +642,7 @@ namespace Cheques
                     DateTime.Now, _InfoCompraVenta.IdEmpleado, -1, _InfoCompraVenta.ConConsecutivo,
                     lMontoDescuento, txtProveedor.Text, clsDatosGlobales.GUsuario, _InfoCompraVenta.IdCentroCosto,
                     _InfoCompraVenta.NumOrden, _InfoCompraVenta.Detalle, _InfoCompraVenta.Referencia, lMontoDescuento2,
-                    _InfoCompraVenta.IdPreventa, _InfoCompraVenta.CodigoCuenta, _InfoCompraVenta.IdPedido, _InfoCompraVenta.IdTipoPrecio, false, clsInfoProveedores.Regiones.Ninguno,
+                    _InfoCompraVenta.IdPreventa, _InfoCompraVenta.CodigoCuenta, _InfoCompraVenta.IdPedido, _InfoCompraVenta.IdTipoPrecio, false, clsInfoProveedores.Regiones.Ninguna,
                     false, clsDatosGlobales.GNumCaja);
                 new clsComprasVentas().InsertarComprasVentas(lInfoComprasVentas, false, pDetallesPedido, clsDatosGlobales.GUsuario, "", false,
                     clsComprasVentas.TipoGeneracionAsiento.Normal, null, false, new ArrayList(),

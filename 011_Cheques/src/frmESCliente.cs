@@ -94,11 +94,11 @@ namespace Cheques
             // "nnn" allows at most three digits (0–999 days), even though MaxValue is larger.
             // Every other argument is a fixed default for a new customer of type Cliente in the
             // current company.
-            _InfoProveedor = new clsInfoProveedores(txtNombreProveedor.Text, txtCedula.Text, txtTelefono.Text, 0, clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa,
+            _InfoProveedor = new clsInfoProveedores(txtNombreProveedor.Text, txtCedula.Text, txtTelefono.Text, 0, clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa,
                                                     Double.Parse(txtLimiteCredito.Value.ToString()), Int32.Parse(txtPlazoCredito.Value.ToString()), 0, false,
                                                     0, clsInfoProveedores.Tipos.Nacional, "", "", "", txtDireccion.Text, "", -1, txtCodigo.Text, 0, 2, -1, -1, clsInfoCheque.Tipos.Ninguno,
-                                                    "", "", "", clsInfoProveedores.Estados.Normal, false, 0, "", null, clsInfoProveedores.Regiones.MinimaSaldo, "", "", "", "", -1,
-                                                    DateTime.Parse("1990/01/01"), false, 0, 0, false, -1, "", false, -1, clsInfoProveedores.TiposIdentificacion.Ninguna, false, false, "", false,
+                                                    "", "", "", clsInfoProveedores.Estados.Activo, false, 0, "", null, clsInfoProveedores.Regiones.MinimaSaldo, "", "", "", "", -1,
+                                                    DateTime.Parse("1990/01/01"), false, 0, 0, false, -1, "", false, -1, clsInfoProveedores.TiposIdentificacion.Indefinido, false, false, "", false,
                                                     clsInfoProveedores.TiposExenciones.Ninguna,false,false, DateTime.Now);
 
             // The form closes only after the insert returns; if InsertarProveedor throws, the
@@ -135,13 +135,13 @@ namespace Cheques
                 this.txtPlazoCredito.Focus();
                 return false;
             }
-            else if (esAgregar && new clsProveedores().ExisteProveedorXCodigo(txtCodigo.Text,clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa))
+            else if (esAgregar && new clsProveedores().ExisteProveedorXCodigo(txtCodigo.Text,clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa))
             {
                 frmMensajes Mensaje = new frmMensajes("El Código ya Existe.", "Código", frmMensajes.eMensajesTipo.Informacion);
                 this.txtCodigo.Focus();
                 return false;
             }
-            else if (esAgregar && new clsProveedores().ExisteProveedorXCedula(txtCedula.Text, clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa))
+            else if (esAgregar && new clsProveedores().ExisteProveedorXCedula(txtCedula.Text, clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa))
             {
                 frmMensajes Mensaje = new frmMensajes("La Cédula ingresada ya Existe.", "Cédula", frmMensajes.eMensajesTipo.Informacion);
                 this.txtCedula.Focus();

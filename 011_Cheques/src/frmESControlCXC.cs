@@ -107,7 +107,7 @@ namespace Cheques
             try
             {
                 frmBusqueda f = new frmBusqueda("Clientes",
-                    new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Cliente, this.GIdEmpresa, clsInfoProveedores.Estados.Todos));
+                    new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, this.GIdEmpresa, clsInfoProveedores.Estados.Todos));
                 f.ShowDialog();
 
                 // This is null when the search window is closed without choosing a row, and the
@@ -145,7 +145,7 @@ namespace Cheques
                 clsProveedores oClsProvee = new clsProveedores();
                 clsInfoProveedores oInfoProvee = new clsInfoProveedores();
 
-                oInfoProvee = oClsProvee.CargarProveedorXCodigo(GCodigo, clsInfoProveedores.TipoProveedor.Cliente, this.GIdEmpresa);
+                oInfoProvee = oClsProvee.CargarProveedorXCodigo(GCodigo, clsInfoProveedores.TipoProveedor.ClienteVentas, this.GIdEmpresa);
                 if (oInfoProvee != null)
                 {
                     txtProveedor.Tag = oInfoProvee.IdProveedor;

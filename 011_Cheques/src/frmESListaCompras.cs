@@ -50,7 +50,7 @@ namespace Cheques
             // The date pickers and the supplier tag are the only filters. All states are requested
             // so that the state column can drive highlighting and the menu.
             dgDatos.DataSource = new clsESCompra().CargarESCompra(-1, GIdEmpresa, "",
-            clsInfoESCompra.Estados.TODOS, dtpFechaDesde.DateTime, dtpFechaHasta.DateTime,
+            clsInfoESCompra.Estados.Todos, dtpFechaDesde.DateTime, dtpFechaHasta.DateTime,
             long.Parse(txtProveedor.Tag.ToString()));
 
             // These columns stay hidden but must still be present in the result. The right-click
@@ -239,7 +239,7 @@ namespace Cheques
                     foreach (UltraGridRow fila in dgDatos.Selected.Rows)
                         new clsESCompra().EliminarESCompra(new clsInfoESCompra(long.Parse(fila.Cells["IdCompra"].Text), GIdEmpresa,
                         long.Parse(fila.Cells["IdProveedor"].Text), fila.Cells["NumFactura"].Text, DateTime.Parse(fila.Cells["Fecha"].Text),
-                        long.Parse(fila.Cells["IdOrden"].Text), clsInfoESCompra.Estados.Eliminada ,
+                        long.Parse(fila.Cells["IdOrden"].Text), clsInfoESCompra.Estados.Nulo ,
                         fila.Cells["Usuario"].Text, double.Parse(fila.Cells["Monto"].Text)));
 
                     // Reloading replaces the data source, so the highlight and menu rules are
@@ -267,7 +267,7 @@ namespace Cheques
                         new clsESCompra().ModificarEstado(new clsInfoESCompra(long.Parse(fila.Cells["IdCompra"].Text), GIdEmpresa,
                         long.Parse(fila.Cells["IdProveedor"].Text), fila.Cells["NumFactura"].Text, DateTime.Parse(fila.Cells["Fecha"].Text),
                         long.Parse(fila.Cells["IdOrden"].Text), 
-                        clsInfoESCompra.Estados.Eliminada,fila.Cells["Usuario"].Text, double.Parse(fila.Cells["Monto"].Text)));
+                        clsInfoESCompra.Estados.Nulo,fila.Cells["Usuario"].Text, double.Parse(fila.Cells["Monto"].Text)));
 
                     CargarGrid();
                 }

@@ -100,12 +100,12 @@ namespace Cheques
                                 InfoCheques.clsInfoEmpleados objEmpleado = new BLLCheques.clsEmpleados().CargarEmpleadoXCodigo(aLinea[10], GIdEmpresa, false, false); // Aqui se esta cargando el pistero
                                 if (objEmpleado == null)
                                 {
-                                    objEmpleado = new InfoCheques.clsInfoEmpleados(Cheques.clsDatosGlobales.GIdEmpresa, aLinea[11], "", "", "", "", 1, InfoCheques.clsInfoEmpleados.Estados.Activo, "", "", "","", aLinea[10], true, false, 0, "", Cheques.clsDatosGlobales.GInfoEmpresa.MonedaLocal);
+                                    objEmpleado = new InfoCheques.clsInfoEmpleados(Cheques.clsDatosGlobales.GIdEmpresa, aLinea[11], "", "", "", "", 1, InfoCheques.clsInfoEmpleados.Estados.Normal, "", "", "","", aLinea[10], true, false, 0, "", Cheques.clsDatosGlobales.GInfoEmpresa.MonedaLocal);
                                     new BLLCheques.clsEmpleados().InsertarEmpleado(objEmpleado);
                                 }
                                 // The client is matched by the code in field 16 as a client of
                                 // this company.
-                                InfoCheques.clsInfoProveedores objCliente = new BLLCheques.clsProveedores().CargarProveedorXCodigo(aLinea[16], InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa);
+                                InfoCheques.clsInfoProveedores objCliente = new BLLCheques.clsProveedores().CargarProveedorXCodigo(aLinea[16], InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
                                 // When the account type in field 8 is 4 and the client is unknown,
                                 // the user must add the client by hand, with the code and name
                                 // filled in from fields 16 and 17. If the dialog is closed without
@@ -127,7 +127,7 @@ namespace Cheques
                                 {
                                     // For any other account type, an unknown client is created
                                     // automatically from fields 16 and 17.
-                                    objCliente = new InfoCheques.clsInfoProveedores(aLinea[17], "", "", 0, InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, 0, 0, 0, false, 0, InfoCheques.clsInfoProveedores.Tipos.Retencion, "", "", "", "", "", -1, aLinea[16], 0, -1, -1, -1, (InfoCheques.clsInfoCheque.Tipos)(-1), "",  "", "", InfoCheques.clsInfoProveedores.Estados.Activo, false, 0, "",  null, InfoCheques.clsInfoProveedores.Regiones.Ninguna, "", "", "", "", -1, DateTime.Parse("1990/01/01"), false, 0, 0, false, -1, "", false, -1, (InfoCheques.clsInfoProveedores.TiposIdentificacion)(-1), false, false, "", false, InfoCheques.clsInfoProveedores.TiposExenciones.Ninguna, false, false, DateTime.Now);
+                                    objCliente = new InfoCheques.clsInfoProveedores(aLinea[17], "", "", 0, InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, 0, 0, 0, false, 0, InfoCheques.clsInfoProveedores.Tipos.Retencion, "", "", "", "", "", -1, aLinea[16], 0, -1, -1, -1, (InfoCheques.clsInfoCheque.Tipos)(-1), "",  "", "", InfoCheques.clsInfoProveedores.Estados.Activo, false, 0, "",  null, InfoCheques.clsInfoProveedores.Regiones.Ninguna, "", "", "", "", -1, DateTime.Parse("1990/01/01"), false, 0, 0, false, -1, "", false, -1, (InfoCheques.clsInfoProveedores.TiposIdentificacion)(-1), false, false, "", false, InfoCheques.clsInfoProveedores.TiposExenciones.Ninguna, false, false, DateTime.Now);
                                     new BLLCheques.clsProveedores().InsertarProveedor(objCliente);
                                 }
                                 // Dates and amounts are parsed with the current culture. A field
@@ -255,7 +255,7 @@ namespace Cheques
             {
                 BLLCheques.clsProveedores obj = new BLLCheques.clsProveedores();
                 InfoCheques.clsInfoProveedores infoProveedores = new InfoCheques.clsInfoProveedores();
-                infoProveedores = obj.CargarProveedorXCodigo(CodigoProveedor, InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa);
+                infoProveedores = obj.CargarProveedorXCodigo(CodigoProveedor, InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
 
                 if (infoProveedores != null)
                 {
@@ -310,7 +310,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsProveedores obj = new BLLCheques.clsProveedores();
-                frmBusqueda frmBusqueda = new frmBusqueda("Clientes", obj.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
+                frmBusqueda frmBusqueda = new frmBusqueda("Clientes", obj.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
                 frmBusqueda.ActiveCellIndex = 2;
                 frmBusqueda.ShowDialog();
                 if (frmBusqueda.FilaSeleccionada != null)

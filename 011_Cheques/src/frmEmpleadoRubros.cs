@@ -217,7 +217,7 @@ namespace Cheques
                     cboRubro.Appearance.BackColor = cboRubro.SelectedRow.Cells["DRubro"].Appearance.BackColor;
                 }
 
-                clsCargarCombos.CargarCentrosCosto(cboCentroCosto, InfoCheques.clsInfoCentrosCosto.Tipos.TODOS);
+                clsCargarCombos.CargarCentrosCosto(cboCentroCosto, InfoCheques.clsInfoCentrosCosto.Tipos.Todos);
 
                 clsCargarCombos.CargarTurnos(cboTurno, false);
                 // The shift selector is shown only when there is more than one row.
@@ -256,11 +256,11 @@ namespace Cheques
                 {
                     // The period's Fecha is passed for all three date arguments, so every record
                     // from this view falls on the period date and not on a single day.
-                    clsRubros.InsertarRegistroRubros(new clsInfoRegistroRubros(GIdEmpresa, long.Parse(row.Cells["IdEmpleado"].Text), DateTime.Parse(cboPlanilla.SelectedRow.Cells["Fecha"].Value.ToString()), DateTime.Parse(cboPlanilla.SelectedRow.Cells["Fecha"].Value.ToString()), clsInfoRegistroRubros.Estados.Desactivado, long.Parse(cboPlanilla.Value.ToString()), "", -1, long.Parse(cboRubro.Value.ToString()), clsUtilidades.ValorCelda(row.Cells["Valor"].Text), row.Cells["IDCentroCosto"].Value.ToString(), DateTime.Parse(cboPlanilla.SelectedRow.Cells["Fecha"].Value.ToString()), clsDatosGlobales.GUsuario, -1, 1, int.Parse(cboTurno.Value.ToString())));
+                    clsRubros.InsertarRegistroRubros(new clsInfoRegistroRubros(GIdEmpresa, long.Parse(row.Cells["IdEmpleado"].Text), DateTime.Parse(cboPlanilla.SelectedRow.Cells["Fecha"].Value.ToString()), DateTime.Parse(cboPlanilla.SelectedRow.Cells["Fecha"].Value.ToString()), clsInfoRegistroRubros.Estados.Anulado, long.Parse(cboPlanilla.Value.ToString()), "", -1, long.Parse(cboRubro.Value.ToString()), clsUtilidades.ValorCelda(row.Cells["Valor"].Text), row.Cells["IDCentroCosto"].Value.ToString(), DateTime.Parse(cboPlanilla.SelectedRow.Cells["Fecha"].Value.ToString()), clsDatosGlobales.GUsuario, -1, 1, int.Parse(cboTurno.Value.ToString())));
                 }
                 else if (long.Parse(row.Cells["IdRegistro"].Text) != -1 && clsUtilidades.ValorCelda(row.Cells["Valor"].Text) != 0)
                 {
-                    clsRubros.ModificarRegistroRubros(new clsInfoRegistroRubros(long.Parse(row.Cells["IdRegistro"].Text), GIdEmpresa, long.Parse(row.Cells["IdEmpleado"].Text), DateTime.Parse(cboPlanilla.SelectedRow.Cells["Fecha"].Value.ToString()), DateTime.Parse(cboPlanilla.SelectedRow.Cells["Fecha"].Value.ToString()), clsInfoRegistroRubros.Estados.Desactivado, long.Parse(cboPlanilla.Value.ToString()), "", -1, long.Parse(cboRubro.Value.ToString()), clsUtilidades.ValorCelda(row.Cells["Valor"].Text), row.Cells["IdCentroCosto"].Value.ToString(), DateTime.Parse(cboPlanilla.SelectedRow.Cells["Fecha"].Value.ToString()), clsDatosGlobales.GUsuario, -1, -1, int.Parse(cboTurno.Value.ToString())));
+                    clsRubros.ModificarRegistroRubros(new clsInfoRegistroRubros(long.Parse(row.Cells["IdRegistro"].Text), GIdEmpresa, long.Parse(row.Cells["IdEmpleado"].Text), DateTime.Parse(cboPlanilla.SelectedRow.Cells["Fecha"].Value.ToString()), DateTime.Parse(cboPlanilla.SelectedRow.Cells["Fecha"].Value.ToString()), clsInfoRegistroRubros.Estados.Anulado, long.Parse(cboPlanilla.Value.ToString()), "", -1, long.Parse(cboRubro.Value.ToString()), clsUtilidades.ValorCelda(row.Cells["Valor"].Text), row.Cells["IdCentroCosto"].Value.ToString(), DateTime.Parse(cboPlanilla.SelectedRow.Cells["Fecha"].Value.ToString()), clsDatosGlobales.GUsuario, -1, -1, int.Parse(cboTurno.Value.ToString())));
                 }
                 else if (long.Parse(row.Cells["IdRegistro"].Text) != -1 && clsUtilidades.ValorCelda(row.Cells["Valor"].Text) == 0)
                 {
@@ -299,7 +299,7 @@ namespace Cheques
                         // Here the third date comes from the column key, so each record belongs to
                         // the day of its column. Unlike the department view, the cost centre comes
                         // from the filter combo and not from the row.
-                        lstregistros.Add(new clsInfoRegistroRubros(GIdEmpresa, long.Parse(row.Cells["IdEmpleado"].Text), DateTime.Parse(cboPlanilla.SelectedRow.Cells["Fecha"].Value.ToString()), DateTime.Parse(cboPlanilla.SelectedRow.Cells["Fecha"].Value.ToString()), clsInfoRegistroRubros.Estados.Desactivado, long.Parse(cboPlanilla.Value.ToString()), "", -1, long.Parse(cboRubro.Value.ToString()), clsUtilidades.ValorCelda(row.Cells[item.Key].Text), cboCentroCosto.Value.ToString(), DateTime.Parse(splitdia[0]), clsDatosGlobales.GUsuario, -1, 1, 1));
+                        lstregistros.Add(new clsInfoRegistroRubros(GIdEmpresa, long.Parse(row.Cells["IdEmpleado"].Text), DateTime.Parse(cboPlanilla.SelectedRow.Cells["Fecha"].Value.ToString()), DateTime.Parse(cboPlanilla.SelectedRow.Cells["Fecha"].Value.ToString()), clsInfoRegistroRubros.Estados.Anulado, long.Parse(cboPlanilla.Value.ToString()), "", -1, long.Parse(cboRubro.Value.ToString()), clsUtilidades.ValorCelda(row.Cells[item.Key].Text), cboCentroCosto.Value.ToString(), DateTime.Parse(splitdia[0]), clsDatosGlobales.GUsuario, -1, 1, 1));
                     }
 
                 }

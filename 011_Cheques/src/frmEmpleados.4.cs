@@ -208,7 +208,7 @@ namespace Cheques
             //Bitacora
             BLLCheques.clsBitacoraMovimientos clsBit = new BLLCheques.clsBitacoraMovimientos();
             clsBit.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario,
-                DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Insert, clsInfoBitacoraMovimientos.Modulos.Empleados,
+                DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Agregar, clsInfoBitacoraMovimientos.Modulos.Empleados,
                 _InfoEmpleado.IdEmpleado.ToString(), _InfoEmpleado.NombreEmpleado + " " + _InfoEmpleado.Apellido1)); 
         }
 
@@ -231,7 +231,7 @@ namespace Cheques
 
                 // The biometric action is keyed by the employee code parsed as long, so a
                 // non-numeric code throws here after the fingerprints are already written.
-                clsInfoEmpleadosAccionBio clsInfoBio = new clsInfoEmpleadosAccionBio(-1, GIdEmpresa, long.Parse(_InfoEmpleado.Codigo), esAgregar ? clsInfoEmpleadosAccionBio.Acciones.Agregar : clsInfoEmpleadosAccionBio.Acciones.Modifico, DateTime.Today, false, "", DateTime.Today);
+                clsInfoEmpleadosAccionBio clsInfoBio = new clsInfoEmpleadosAccionBio(-1, GIdEmpresa, long.Parse(_InfoEmpleado.Codigo), esAgregar ? clsInfoEmpleadosAccionBio.Acciones.Insertar : clsInfoEmpleadosAccionBio.Acciones.Actualizar, DateTime.Today, false, "", DateTime.Today);
 
                 BLLCheques.clsEmpleadosAccionBio ClsEmplAccionbio = new BLLCheques.clsEmpleadosAccionBio();
                 ClsEmplAccionbio.InsertarEmpleadosAccionBio(clsInfoBio); 
@@ -269,7 +269,7 @@ namespace Cheques
 
             // The delete is logged for the biometric device with the employee code, so the code
             // must still be numeric here.
-            clsInfoEmpleadosAccionBio clsInfoBio = new clsInfoEmpleadosAccionBio(-1, GIdEmpresa, long.Parse(_InfoEmpleado.Codigo), clsInfoEmpleadosAccionBio.Acciones.Elimino, DateTime.Today, false, "", DateTime.Today);
+            clsInfoEmpleadosAccionBio clsInfoBio = new clsInfoEmpleadosAccionBio(-1, GIdEmpresa, long.Parse(_InfoEmpleado.Codigo), clsInfoEmpleadosAccionBio.Acciones.Eliminar, DateTime.Today, false, "", DateTime.Today);
 
             BLLCheques.clsEmpleadosAccionBio ClsEmplAccionbio = new BLLCheques.clsEmpleadosAccionBio();
             ClsEmplAccionbio.InsertarEmpleadosAccionBio(clsInfoBio);
@@ -277,7 +277,7 @@ namespace Cheques
             //Bitacora
             BLLCheques.clsBitacoraMovimientos clsBit = new BLLCheques.clsBitacoraMovimientos();
             clsBit.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now,
-                clsInfoBitacoraMovimientos.Tipos.Delete, clsInfoBitacoraMovimientos.Modulos.Empleados,
+                clsInfoBitacoraMovimientos.Tipos.Eliminar, clsInfoBitacoraMovimientos.Modulos.Empleados,
                 _InfoEmpleado.IdEmpleado.ToString(), _InfoEmpleado.NombreEmpleado + " " + _InfoEmpleado.Apellido1));  
         }
 
@@ -318,7 +318,7 @@ namespace Cheques
                         // Moving from a pending or in-process state to Activo takes the hire date
                         // from the recorded movement date, so _InfoMovEmpleado must be set before
                         // saving.
-                        if ((clsInfoEmpleados.Estados)int.Parse(cboEstado.Value.ToString()) == clsInfoEmpleados.Estados.Activo)
+                        if ((clsInfoEmpleados.Estados)int.Parse(cboEstado.Value.ToString()) == clsInfoEmpleados.Estados.Normal)
                             dtpFechaIngreso.DateTime = _InfoMovEmpleado.Fecha;
                         break;
                     }
@@ -375,7 +375,7 @@ namespace Cheques
             //Bitacora
             BLLCheques.clsBitacoraMovimientos clsBit = new BLLCheques.clsBitacoraMovimientos();
             clsBit.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now,
-                clsInfoBitacoraMovimientos.Tipos.Update, clsInfoBitacoraMovimientos.Modulos.Empleados,
+                clsInfoBitacoraMovimientos.Tipos.Modificar, clsInfoBitacoraMovimientos.Modulos.Empleados,
                 _InfoEmpleado.IdEmpleado.ToString(), _InfoEmpleado.NombreEmpleado + " " + _InfoEmpleado.Apellido1)); 
 
             // When the form was opened for one given employee, it closes after saving and flags

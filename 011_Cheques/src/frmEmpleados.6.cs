@@ -283,8 +283,8 @@ namespace Cheques
                     txtMontoXHora.Value = Math.Round(double.Parse(txtSalarioMensual.Value.ToString()) / 8, 2);
                     lblTipoSalarioFinal.Visible = lblDSalarioFinal.Visible = txtSalarioFinal.Visible = clsDatosGlobales.GConf.HabilitarSalarioFinal;
                     break;
-                case clsInfoEmpleados.TiposPago.Horas:
-                case clsInfoEmpleados.TiposPago.HoraPorHora:
+                case clsInfoEmpleados.TiposPago.PorHora:
+                case clsInfoEmpleados.TiposPago.PorHora:
                     lblTipoSalario.Text = "Por Hora.";
                     // Hourly pay types already hold an hourly amount, so it is copied unchanged.
                     txtMontoXHora.Value = txtSalarioMensual.Value;
@@ -295,8 +295,8 @@ namespace Cheques
                     // = 48000, and 48000 / 8 = 6000 per hour.
                     txtMontoXHora.Value = Math.Round((double.Parse(txtSalarioMensual.Value.ToString()) * 48 / 7) / 8, 2);
                     break;
-                case clsInfoEmpleados.TiposPago.Semanal:
-                case clsInfoEmpleados.TiposPago.SemanalPorHora:
+                case clsInfoEmpleados.TiposPago.Semanal48Horas:
+                case clsInfoEmpleados.TiposPago.Semanal48Horas:
                     lblTipoSalario.Text = "Semanal.";
                     // The weekly amount is divided by 48 hours, e.g. 96000 / 48 = 2000 per hour.
                     txtMontoXHora.Value = Math.Round(double.Parse(txtSalarioMensual.Value.ToString()) / 48, 2);
@@ -307,8 +307,8 @@ namespace Cheques
                     // 2000.
                     txtMontoXHora.Value = Math.Round((double.Parse(txtSalarioMensual.Value.ToString()) / 7) / 8, 2);
                     break;
-                case clsInfoEmpleados.TiposPago.Quincenal:
-                case clsInfoEmpleados.TiposPago.QuincenalPorHora:
+                case clsInfoEmpleados.TiposPago.Quincenal15Dias:
+                case clsInfoEmpleados.TiposPago.Quincenal96Horas:
                     lblTipoSalario.Text = "Quincenal.";
                     // The fortnightly amount is spread over 15 days of 8 hours, e.g. 240000 / 15 /
                     // 8 = 2000.
@@ -323,7 +323,7 @@ namespace Cheques
                     break;
                 case clsInfoEmpleados.TiposPago.Mensual:
                 case clsInfoEmpleados.TiposPago.MensualPorHora:
-                case clsInfoEmpleados.TiposPago.MensualPorDia:
+                case clsInfoEmpleados.TiposPago.Mensual:
                     lblTipoSalario.Text = "Mensual.";
                     // All monthly variants use a 30-day month of 8-hour days, e.g. 480000 / 30 / 8
                     // = 2000.

@@ -242,7 +242,7 @@ namespace Cheques
         {
             // Only the Juridica type requires a legal name; every other type requires the name and
             // both surnames.
-            if (cboTipoCedula.Value.ToString() == ((int)InfoCheques.clsInfoProveedores.TiposIdentificacion.Juridica).ToString())
+            if (cboTipoCedula.Value.ToString() == ((int)InfoCheques.clsInfoProveedores.TiposIdentificacion.CedulaJuridica).ToString())
             {
                 if (clsUtilidades.ControlVacio(txtRazonSocial))
                 {
@@ -308,9 +308,9 @@ namespace Cheques
 
             // Fisica, DIMEX and NITE are treated as persons; any other type shows the legal-name
             // field.
-            if (int.Parse(cboTipoCedula.Value.ToString()) == (int)InfoCheques.clsInfoProveedores.TiposIdentificacion.Fisica
-                || int.Parse(cboTipoCedula.Value.ToString()) == (int)InfoCheques.clsInfoProveedores.TiposIdentificacion.DIMEX
-                || int.Parse(cboTipoCedula.Value.ToString()) == (int)InfoCheques.clsInfoProveedores.TiposIdentificacion.NITE)
+            if (int.Parse(cboTipoCedula.Value.ToString()) == (int)InfoCheques.clsInfoProveedores.TiposIdentificacion.CedulaFisica
+                || int.Parse(cboTipoCedula.Value.ToString()) == (int)InfoCheques.clsInfoProveedores.TiposIdentificacion.Dimex
+                || int.Parse(cboTipoCedula.Value.ToString()) == (int)InfoCheques.clsInfoProveedores.TiposIdentificacion.Nite)
             {
                 lblRazonSocial.Visible = txtRazonSocial.Visible = false;
                 lblNombre.Visible = txtNombre.Visible = lblApellido1.Visible = txtApellido1.Visible = txtApellido2.Visible = lblApellido2.Visible = true;

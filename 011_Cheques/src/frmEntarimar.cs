@@ -190,7 +190,7 @@ namespace Cheques
                     {
                         BLLCheques.clsArticulos nBLLArticulo = new BLLCheques.clsArticulos();
                         List<InfoCheques.clsInfoArticulos> nListaArticulos = nBLLArticulo.CargarArticuloXCodigosArr(GIdEmpresa, txtCodigoArticulo.Text, clsDatosGlobales.GConf,
-                            InfoCheques.clsInfoArticulos.Estados._Todos, -1, InfoCheques.clsInfoArticulos.Tipos._Articulos);
+                            InfoCheques.clsInfoArticulos.Estados.Todos, -1, InfoCheques.clsInfoArticulos.Tipos._Articulos);
                         InfoCheques.clsInfoArticulos nInfoArticulo = null;
                         if (nListaArticulos.Count > 0)
                         {
@@ -213,7 +213,7 @@ namespace Cheques
                                     return;
                                 }
 
-                                DataSet nDataBusqueda = new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados._Todos, -1,
+                                DataSet nDataBusqueda = new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Todos, -1,
                                 InfoCheques.clsInfoArticulos.Tipos._Articulos, this.txtCodigoArticulo.Text, "");
 
                                 // Fewer than two search rows keeps the article chosen in
@@ -528,7 +528,7 @@ new frmBusqueda("Artículos", nDataBusqueda);
                 if (VerificaControlesLinea())
                 {
                     BLLCheques.clsArticulos nBLLArticulo = new BLLCheques.clsArticulos();
-                    DataSet nDataBusqueda = nBLLArticulo.BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados._Todos, -1,
+                    DataSet nDataBusqueda = nBLLArticulo.BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Todos, -1,
                         InfoCheques.clsInfoArticulos.Tipos._Articulos, "", this.txtNombreArticulo.Text);
 
                     frmBusqueda nFrmBusqueda = new frmBusqueda("Artículos", nDataBusqueda);

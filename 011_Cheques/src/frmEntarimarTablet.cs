@@ -142,7 +142,7 @@ namespace Cheques
                 BLLCheques.clsArticulos BLLArticulos = new BLLCheques.clsArticulos();
                 // Tries a direct lookup with the search modes chosen in options first. When that
                 // finds nothing, a list search is shown for the worker to pick from.
-                InfoCheques.clsInfoArticulos Articulo = clsUtilidades.BusquedaArticulosXCodigos(txtCodArticulo.Text, InfoCheques.clsInfoArticulos.Estados.Todos, -1, ckArticulosXID.Checked, ckArticulosXCodigo.Checked, ckArticulosXBarras.Checked, this, InfoCheques.clsInfoArticulos.Tipos.Producto);
+                InfoCheques.clsInfoArticulos Articulo = clsUtilidades.BusquedaArticulosXCodigos(txtCodArticulo.Text, InfoCheques.clsInfoArticulos.Estados.Todos, -1, ckArticulosXID.Checked, ckArticulosXCodigo.Checked, ckArticulosXBarras.Checked, this, InfoCheques.clsInfoArticulos.Tipos.ProductoTerminado);
                 if (Articulo==null)
                 {
                     System.Data.DataSet Data = BLLArticulos.BusquedaArticulosTablet(clsDatosGlobales.GIdEmpresa, clsInfoArticulos.Estados.Activo, txtCodArticulo.Text, "");
@@ -437,7 +437,7 @@ namespace Cheques
       private void BuscarEntarimados()
       {
          BLLCheques.clsEntarimado BLLEntarimado = new BLLCheques.clsEntarimado();
-         System.Data.DataSet Data = BLLEntarimado.BusquedaEntarimado(clsDatosGlobales.GIdEmpresa, clsInfoEntarimado.Estados.Cerrado);
+         System.Data.DataSet Data = BLLEntarimado.BusquedaEntarimado(clsDatosGlobales.GIdEmpresa, clsInfoEntarimado.Estados.Finalizado);
          frmBusquedaTablet Selecciona = new frmBusquedaTablet("ENTARIMADOS", Data.Tables[0]);
          Selecciona.ShowDialog();
          if (Selecciona.Seleccionado != null)

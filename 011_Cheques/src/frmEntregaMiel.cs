@@ -387,7 +387,7 @@ namespace Cheques
             {
                 BLLCheques.clsProveedores MiDatos = new BLLCheques.clsProveedores();
 
-                frmBusqueda Busqueda = new frmBusqueda("Clientes", MiDatos.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Todos));
+                frmBusqueda Busqueda = new frmBusqueda("Clientes", MiDatos.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Todos));
                 Busqueda.ShowDialog();
 
                 if (Busqueda.FilaSeleccionada != null)
@@ -408,7 +408,7 @@ namespace Cheques
         /// </summary>
         private void lblNuevoProveedor_Click(object sender, EventArgs e)
         {
-            frmProveedores frm = new frmProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, false, false);
+            frmProveedores frm = new frmProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, false, false);
             frm.EsPantallaAgregar = true;
             frm.Tag = this;
             frm.ShowDialog();

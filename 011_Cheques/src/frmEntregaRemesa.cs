@@ -82,7 +82,7 @@ namespace Cheques
                     {
                         _clase.ModificarRemesasEstado(clsUtilidades.ValorCeldaLong(_fila.Cells["IdSobre"].Text),
                                                       GIdEmpresa,
-                                                      clsInfoRemesas.Estados.Entregada,
+                                                      clsInfoRemesas.Estados.Entregado,
                                                       _date,
                                                       _IdEntrega,
                                                       txtNoBoletaRemesero.Text.Trim());

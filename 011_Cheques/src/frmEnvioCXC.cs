@@ -219,7 +219,7 @@ namespace Cheques
             // filters at send time.
             DataSet ds = (DataSet)cValorizacion.CargarReporteCXCXCP(pIdProveedor, DateTime.Parse("1900/01/01"), DateTime.Parse("2200/01/01"),
                  clsInfoComprasVentas.Tipos.Ventas, GIdEmpresa, "", "Crédito", 0, "01", -1, 0, Int64.Parse(this.txtEmpleado.Tag.ToString()), -1, int.Parse(this.txtZona.Tag.ToString()),
-                 clsInfoComprasVentas.ClasesCuenta.Factura, -1, -1, -1, -1, -1, 0, -1);
+                 clsInfoComprasVentas.ClasesCuenta.CXC, -1, -1, -1, -1, -1, 0, -1);
 
             Reporte = new Cheques.Reportes.CXCCXP.rptDetalleCXCCXPxCliente();
             // These values go through AsignaParametrosEspecificos, which sets only the parameters
@@ -555,12 +555,12 @@ namespace Cheques
             if (rbtEstadoCta.Checked)
             {
                 _AsuntoCorreo = "Estado de Cuenta Ventas";
-                _TipoDocEnvio = clsInfoComprasVentas.ClasesCuenta.Factura;
+                _TipoDocEnvio = clsInfoComprasVentas.ClasesCuenta.CXC;
             }
             if (rbtEstadoCuentaVMayorista.Checked)
             {
                 _AsuntoCorreo = "Estado de Cuenta Mayorista";
-                _TipoDocEnvio = clsInfoComprasVentas.ClasesCuenta.FacturaMayorista;
+                _TipoDocEnvio = clsInfoComprasVentas.ClasesCuenta.CXCMay;
             }
             if (rbtDetalleCXC.Checked)
             {

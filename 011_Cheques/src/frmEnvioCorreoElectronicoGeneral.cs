@@ -258,7 +258,7 @@ namespace Cheques
 
                     // Empresarial maps to Empresa. The choice tells clsCorreoElectronico which
                     // configured account to send from.
-                    _InfoCorreoElectronico.TipoCorreoEnvio = rbtUsuario.Checked ? clsInfoCorreoElectronico.TiposCorreoEnvio.Usuario : clsInfoCorreoElectronico.TiposCorreoEnvio.Empresa;
+                    _InfoCorreoElectronico.TipoCorreoEnvio = rbtUsuario.Checked ? clsInfoCorreoElectronico.TiposCorreoEnvio.Usuario : clsInfoCorreoElectronico.TiposCorreoEnvio.Empresarial;
 
                     _InfoCorreoElectronico.InfoEmpresa = clsDatosGlobales.GInfoEmpresa;
                     _InfoCorreoElectronico.Usuario = clsDatosGlobales.GUsuario;

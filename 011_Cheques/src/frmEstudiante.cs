@@ -32,7 +32,7 @@ namespace Cheques
             // The client record is loaded before InitializeComponent. InicializarPantalla then
             // sees a non-null _InfoProveedor and opens the screen in edit-only mode for that
             // student.
-            _InfoProveedor = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, IdProveedor);
+            _InfoProveedor = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, IdProveedor);
             InitializeComponent();
         }
 
@@ -96,7 +96,7 @@ namespace Cheques
             // enables consecutive client codes. Otherwise it stays empty for the user to type.
             if (clsDatosGlobales.GConf.ConsecutivoClientes)
             {
-                txtCarnet.Text = clsArchivoBanco.ColocaCerosInicio(clsDatosGlobales.GConf.DigitosConsCliente, (new clsProveedores().CargarConsecutivo(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa)).ToString());
+                txtCarnet.Text = clsArchivoBanco.ColocaCerosInicio(clsDatosGlobales.GConf.DigitosConsCliente, (new clsProveedores().CargarConsecutivo(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa)).ToString());
             }
             txtCedMadre.Text = "";
             txtNombreMadre.Text = "";
@@ -238,7 +238,7 @@ namespace Cheques
             // When the screen is opened externally, the client loaded in the constructor is kept
             // instead of being read again.
             if (!_EsExterna)
-                _InfoProveedor = (new clsProveedores()).CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, pIdEstudiante);
+                _InfoProveedor = (new clsProveedores()).CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, pIdEstudiante);
 
             txtCarnet.Text = _InfoEstudiante.NumCarnet;
             txtNombre.Text = _InfoEstudiante.Nombre;
@@ -270,7 +270,7 @@ namespace Cheques
             // Consumidor_Final is displayed as Sin_información. VerificaControles rejects
             // Sin_información, so the user must pick a real type before saving.
             if (_InfoProveedor.TipoIdentificacion == InfoCheques.clsInfoProveedores.TiposIdentificacion.Consumidor_Final)
-                _InfoProveedor.TipoIdentificacion = clsInfoProveedores.TiposIdentificacion.Sin_información;
+                _InfoProveedor.TipoIdentificacion = clsInfoProveedores.TiposIdentificacion.Indefinido;
 
             cboTipoIdentificacion.Value = (int)_InfoProveedor.TipoIdentificacion;
             txtCedula.Text = _InfoProveedor.Cedula;
@@ -395,7 +395,7 @@ namespace Cheques
                 clsUtilidades.ControlNormal(txtCarnet);
                 // The duplicate carnet check applies only when adding. A modified record keeps its
                 // own code.
-                if ((esAgregar) && new clsProveedores().ExisteProveedorXCodigo(txtCarnet.Text, clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa))
+                if ((esAgregar) && new clsProveedores().ExisteProveedorXCodigo(txtCarnet.Text, clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa))
                 {
                     frmMensajes f = new frmMensajes("El Código ya Existe.", "Código", frmMensajes.eMensajesTipo.Informacion);
                     txtCarnet.Focus();
@@ -422,7 +422,7 @@ namespace Cheques
                     txtEmail.Focus();
                     return false;
                 }
-                else if (cboTipoIdentificacion.Value.ToString() == ((int)InfoCheques.clsInfoProveedores.TiposIdentificacion.Sin_información).ToString())
+                else if (cboTipoIdentificacion.Value.ToString() == ((int)InfoCheques.clsInfoProveedores.TiposIdentificacion.Indefinido).ToString())
                 {
                     frmMensajes f = new frmMensajes("Debe indicar un tipo de indentificación.", "Tipo Identificación", frmMensajes.eMensajesTipo.Informacion);
                     tbcInformacion.SelectedTab = tbcInformacion.Tabs["Informacion"];
@@ -560,8 +560,8 @@ namespace Cheques
 
             // For the foreign identification types, the cédula is filled from a per-company
             // consecutive instead of being typed.
-            if (int.Parse(cboTipoIdentificacion.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.Extranjero_Sin_ID ||
-                int.Parse(cboTipoIdentificacion.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.Extranjero_ID
+            if (int.Parse(cboTipoIdentificacion.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.Extranjera ||
+                int.Parse(cboTipoIdentificacion.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.Extranjera
                 && _InfoProveedor.IdProveedor == -2)
             {
                 clsProveedores L = new clsProveedores();

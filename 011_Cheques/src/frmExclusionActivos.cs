@@ -103,7 +103,7 @@ namespace Cheques
                     // so times within one batch can differ slightly.
                     lact.Add(new InfoCheques.clsInfoActivosFijosMov(GIdEmpresa,
                         clsUtilidades.ValorCeldaLong(r.Cells["IdActivo"].Text),
-                        InfoCheques.clsInfoActivosFijosMov.Tipos.Exclusion,
+                        InfoCheques.clsInfoActivosFijosMov.Tipos.Excluido,
                         System.DateTime.Now,
                         InfoCheques.clsInfoActivosFijosMov.Estados.Pendiente));
                 }

@@ -117,8 +117,8 @@ namespace Cheques
                     ValidaFechaVencimiento(_InfoProveedorExonera);
                 }
                 if (_InfoProveedores.Region == clsInfoProveedores.Regiones.Exportacion ||
-                    (_InfoProveedores.TipoExencion == clsInfoProveedores.TiposExenciones.CCSS ||
-                     _InfoProveedores.TipoExencion == clsInfoProveedores.TiposExenciones.Municipalidad))
+                    (_InfoProveedores.TipoExencion == clsInfoProveedores.TiposExenciones.NoSujetoCCSS ||
+                     _InfoProveedores.TipoExencion == clsInfoProveedores.TiposExenciones.NoSujetoMunicipalidades))
                 {
                     gboExoneracion.Visible = false;
                     gboNoExoneracion.Visible = true;
@@ -130,7 +130,7 @@ namespace Cheques
                     {
                         txtPorcentaje.Value = 100;
                     }
-                    lblMensaje.Text = _InfoProveedores.Region == clsInfoProveedores.Regiones.Exportacion ? "EXPORTACION" : _InfoProveedores.TipoExencion == clsInfoProveedores.TiposExenciones.CCSS ? "C.C.S.S" : _InfoProveedores.TipoExencion == clsInfoProveedores.TiposExenciones.Municipalidad ? "MUNICIPALIDAD" : "";
+                    lblMensaje.Text = _InfoProveedores.Region == clsInfoProveedores.Regiones.Exportacion ? "EXPORTACION" : _InfoProveedores.TipoExencion == clsInfoProveedores.TiposExenciones.NoSujetoCCSS ? "C.C.S.S" : _InfoProveedores.TipoExencion == clsInfoProveedores.TiposExenciones.NoSujetoMunicipalidades ? "MUNICIPALIDAD" : "";
                 }
             }
             _InfoComprasVentasExonera = new InfoCheques.clsInfoComprasVentasExonera();
@@ -244,8 +244,8 @@ namespace Cheques
 
             if (_InfoProveedores != null &&
                 (_InfoProveedores.Region == clsInfoProveedores.Regiones.Exportacion ||
-                        (_InfoProveedores.TipoExencion == clsInfoProveedores.TiposExenciones.CCSS ||
-                        _InfoProveedores.TipoExencion == clsInfoProveedores.TiposExenciones.Municipalidad)))
+                        (_InfoProveedores.TipoExencion == clsInfoProveedores.TiposExenciones.NoSujetoCCSS ||
+                        _InfoProveedores.TipoExencion == clsInfoProveedores.TiposExenciones.NoSujetoMunicipalidades)))
             {
                 _Presionado = eMensajesBoton.Ok;
                 Close();
@@ -290,7 +290,7 @@ namespace Cheques
                     infoexoneracion exoneracion = clsUtilidadesSIC.ObtenerExoneracion(this.txtNumeroDoc.Text);
                     if (exoneracion != null)
                     {
-                        var identificaionExoneracion = _InfoProveedores.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Juridica ? exoneracion.identificacion.Trim().Substring(0, 10) : exoneracion.identificacion.Trim();
+                        var identificaionExoneracion = _InfoProveedores.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.CedulaJuridica ? exoneracion.identificacion.Trim().Substring(0, 10) : exoneracion.identificacion.Trim();
 
                         var valida = identificaionExoneracion.Trim() == identificacionProveedor.Replace("-", "").Trim();
                         if (!valida)

@@ -33,7 +33,7 @@ namespace Cheques
                 {
                     // Safe to parse here because the empty-bank case was handled above. Only
                     // active accounts of the chosen bank are offered.
-                    frmBusqueda busqueda = new frmBusqueda("Cuentas Bancarias", new clsCuentasBancarias().BusquedaCuentasBancarias(this.GIdEmpresa, int.Parse(this.cboBanco.Value.ToString()), clsInfoCuentasBancarias.Estados.Activa));
+                    frmBusqueda busqueda = new frmBusqueda("Cuentas Bancarias", new clsCuentasBancarias().BusquedaCuentasBancarias(this.GIdEmpresa, int.Parse(this.cboBanco.Value.ToString()), clsInfoCuentasBancarias.Estados.Activo));
                     busqueda.ShowDialog();
                     // FilaSeleccionada stays null when the search is closed without a pick,
                     // leaving the account unchanged.
@@ -89,7 +89,7 @@ namespace Cheques
         {
             // The next number depends on the account text. It is therefore refreshed whenever an
             // account is picked, as well as on Nuevo.
-            this.txtNumCheque.Value =new clsCheques().CargarConsecutivo(this.GIdEmpresa, clsInfoCheque.Tipos.Normal, this.txtCuentaBancaria.Text);
+            this.txtNumCheque.Value =new clsCheques().CargarConsecutivo(this.GIdEmpresa, clsInfoCheque.Tipos.Cheque, this.txtCuentaBancaria.Text);
         }
 
         protected override void Dispose(bool disposing)
@@ -132,7 +132,7 @@ namespace Cheques
                             // line.
                             detalles = new ArrayList();
                             clsInfoMonedas monedas = new clsMonedas().CargarMonedas(clsDatosGlobales.GInfoEmpresa.MonedaLocal);
-                            clsInfoCheque cheque = new clsInfoCheque(num, -1L, int.Parse(this.cboBanco.Value.ToString()), DateTime.Parse(row.Cells["Fecha"].Text), clsUtilidades.ValorCelda(row.Cells["Monto"].Text), clsUtilidades.EnLetras(clsUtilidades.ValorCelda(row.Cells["Monto"].Text), monedas.NombreMoneda), this.txtCuentaBancaria.Text, clsInfoCheque.Tipos.Normal, "Pago de Liquidación a Colaborador", clsDatosGlobales.GInfoEmpresa.MonedaLocal, clsInfoCheque.Estados.Emitido, this.GIdEmpresa, row.Cells["NombreEmpleado"].Text, long.Parse(row.Cells["IdEmpleado"].Text), -1L, long.Parse(row.Cells["IdLiquidacion"].Text), clsDatosGlobales.GUsuario, 1.0, "", "", DateTime.Parse(row.Cells["Fecha"].Text), false);
+                            clsInfoCheque cheque = new clsInfoCheque(num, -1L, int.Parse(this.cboBanco.Value.ToString()), DateTime.Parse(row.Cells["Fecha"].Text), clsUtilidades.ValorCelda(row.Cells["Monto"].Text), clsUtilidades.EnLetras(clsUtilidades.ValorCelda(row.Cells["Monto"].Text), monedas.NombreMoneda), this.txtCuentaBancaria.Text, clsInfoCheque.Tipos.Cheque, "Pago de Liquidación a Colaborador", clsDatosGlobales.GInfoEmpresa.MonedaLocal, clsInfoCheque.Estados.Activo, this.GIdEmpresa, row.Cells["NombreEmpleado"].Text, long.Parse(row.Cells["IdEmpleado"].Text), -1L, long.Parse(row.Cells["IdLiquidacion"].Text), clsDatosGlobales.GUsuario, 1.0, "", "", DateTime.Parse(row.Cells["Fecha"].Text), false);
                             // Each cheque gets a single line on GConf.CtaCXPEmpleados. The full
                             // amount goes in the first amount slot and 0 in the second.
                             clsInfoChequeDetalle detalle2 = new clsInfoChequeDetalle(-1L, clsDatosGlobales.GConf.CtaCXPEmpleados, "", clsUtilidades.ValorCelda(row.Cells["Monto"].Text), 0.0, this.GIdEmpresa, "");
@@ -199,7 +199,7 @@ namespace Cheques
             clsUtilidades.ControlNormal(this.txtNumCheque);
             // Only the starting number is looked up among this company's Normal cheques. The
             // earlier checks guarantee a value exists before the parse.
-            if (new clsCheques().ExisteCheque(long.Parse(this.txtNumCheque.Value.ToString()), this.GIdEmpresa, clsInfoCheque.Tipos.Normal))
+            if (new clsCheques().ExisteCheque(long.Parse(this.txtNumCheque.Value.ToString()), this.GIdEmpresa, clsInfoCheque.Tipos.Cheque))
             {
                 clsUtilidades.ControlDuplicado(this.txtNumCheque);
                 new frmMensajes("El Número " + this.txtNumCheque.Value + " ya existe.", "Repetido", frmMensajes.eMensajesTipo.Informacion);
