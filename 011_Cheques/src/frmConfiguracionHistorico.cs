@@ -127,11 +127,6 @@ namespace Cheques
                     dr.Cells["Valor"].EditorComponent = txtEntero;
                 break;
 
-                // Int1 shares the integer editor, limited to ±999,999,999.
-                case clsInfoConfiguracionesParametros.TiposDatos.Entero:
-                    dr.Cells["Valor"].EditorComponent = txtEntero;
-                break;
-
                 case clsInfoConfiguracionesParametros.TiposDatos.Int1a:
                 case clsInfoConfiguracionesParametros.TiposDatos.String:
                 case clsInfoConfiguracionesParametros.TiposDatos.CuentaBancaria:
@@ -155,10 +150,6 @@ namespace Cheques
                     // Looks up the list by key, so a value list named "ValoresRedondeo" must be
                     // present in the grid layout.
                     dr.Cells["Valor"].ValueList = this.dgDatos.DisplayLayout.ValueLists["ValoresRedondeo"];
-                break;
-
-                case clsInfoConfiguracionesParametros.TiposDatos.File:
-                    dr.Cells["Valor"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.Edit;
                 break;
 
                 default:

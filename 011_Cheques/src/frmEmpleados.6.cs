@@ -284,7 +284,6 @@ namespace Cheques
                     lblTipoSalarioFinal.Visible = lblDSalarioFinal.Visible = txtSalarioFinal.Visible = clsDatosGlobales.GConf.HabilitarSalarioFinal;
                     break;
                 case clsInfoEmpleados.TiposPago.PorHora:
-                case clsInfoEmpleados.TiposPago.PorHora:
                     lblTipoSalario.Text = "Por Hora.";
                     // Hourly pay types already hold an hourly amount, so it is copied unchanged.
                     txtMontoXHora.Value = txtSalarioMensual.Value;
@@ -295,7 +294,6 @@ namespace Cheques
                     // = 48000, and 48000 / 8 = 6000 per hour.
                     txtMontoXHora.Value = Math.Round((double.Parse(txtSalarioMensual.Value.ToString()) * 48 / 7) / 8, 2);
                     break;
-                case clsInfoEmpleados.TiposPago.Semanal48Horas:
                 case clsInfoEmpleados.TiposPago.Semanal48Horas:
                     lblTipoSalario.Text = "Semanal.";
                     // The weekly amount is divided by 48 hours, e.g. 96000 / 48 = 2000 per hour.
@@ -323,7 +321,6 @@ namespace Cheques
                     break;
                 case clsInfoEmpleados.TiposPago.Mensual:
                 case clsInfoEmpleados.TiposPago.MensualPorHora:
-                case clsInfoEmpleados.TiposPago.Mensual:
                     lblTipoSalario.Text = "Mensual.";
                     // All monthly variants use a 30-day month of 8-hour days, e.g. 480000 / 30 / 8
                     // = 2000.
