@@ -377,5 +377,46 @@ namespace Cheques
             }
         }
         #endregion
+            #region Transferencia
+
+        private void ObtenerDatosCuentaBancos(string pCuenta)
+        {
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+            {
+                System.Data.DataSet dstCuentasBancarias = new BLLCheques.clsCuentasBancarias().CargarCuentasBancarias(GIdEmpresa, pCuenta);
+                if (dstCuentasBancarias.Tables[0].Rows.Count != 0)
+                {
+                    System.Data.DataRow drCuentas = dstCuentasBancarias.Tables[0].Rows[0];
+                    _NombreBanco = drCuentas["NombreBanco"].ToString();
+                    _CuentaBanco = drCuentas["CuentaBancaria"].ToString();
+                    _MonedaCuenta = drCuentas["CodigoMoneda"].ToString();
+                    _IdBanco = int.Parse(drCuentas["IdBanco"].ToString());
+                    _EsCuentaBanco = bool.Parse(drCuentas["Conciliacion"].ToString());
+                }
+                else
+                {
+                    LimpiarDatosTransferencia();
+                }
+            }
+        }
+
+        private void LimpiarDatosTransferencia()
+        {
+            _EsCuentaBanco = false;
+            _NombreBanco = "";
+            _CuentaBanco = "";
+            _MonedaCuenta = "";
+            _IdBanco = -1;
+            _NumDocumento = -1;
+            _FechaTransferencia = DateTime.Today;
+        }
+
+        private void MostrarPantTransferencia()
+        {
+            lblTransferencia.Visible = true;
+            lblTransferencia_Click(lblTransferencia, EventArgs.Empty);
+        }
+
+        #endregion
     }
 }
