@@ -12,7 +12,8 @@ namespace InfoCheques
         public enum TiposOrdenes
         {
             Preventivo = 0,
-            Correctivo = 1
+            Correctivo = 1,
+            ORDEN_MANTENIMIENTO = 2,
         }
 
         public enum Estados

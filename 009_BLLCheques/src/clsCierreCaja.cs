@@ -135,7 +135,7 @@ namespace BLLCheques
         {
             DALCheques.clsCierreCaja oCierreDALC = new DALCheques.clsCierreCaja();
             // With no search type given, all closings are searched.
-            return oCierreDALC.BusquedaCierreCaja(pIdEmpresa, clsInfoCierreCaja.TiposBusquedaCierre.TodosLosCierres);
+            return oCierreDALC.BusquedaCierreCaja(pIdEmpresa, clsInfoCierreCaja.TiposBusquedaCierre.Todos);
         }
 
         public DataSet BusquedaCierreCaja(int pIdEmpresa, clsInfoCierreCaja.TiposBusquedaCierre pTipoBusquedaCierre)
@@ -155,8 +155,8 @@ namespace BLLCheques
             dtbTable.Columns.Add("Codigo");
             dtbTable.Columns.Add("Descripcion");
 
-            dtbTable.Rows.Add((int)clsInfoCierreCaja.Tipos.Ventas, "Ventas");
-            dtbTable.Rows.Add((int)clsInfoCierreCaja.Tipos.Mayoristas, "Mayoristas");
+            dtbTable.Rows.Add((int)clsInfoComprasVentas.Tipos.Ventas, "Ventas");
+            dtbTable.Rows.Add((int)clsInfoComprasVentas.Tipos.VentasMayoristas, "Mayoristas");
 
             return dtbTable;
         }
@@ -168,8 +168,8 @@ namespace BLLCheques
             dtbTable.Columns.Add("Codigo");
             dtbTable.Columns.Add("Descripcion");
 
-            dtbTable.Rows.Add((int)clsInfoCierreCaja.Turnos.PrimerTurno, "Primer Turno");
-            dtbTable.Rows.Add((int)clsInfoCierreCaja.Turnos.SegundoTurno, "Segundo Turno");
+            dtbTable.Rows.Add((int)clsInfoFondoCaja.Turnos.PrimerTurno, "Primer Turno");
+            dtbTable.Rows.Add((int)clsInfoFondoCaja.Turnos.SegundoTurno, "Segundo Turno");
 
             return dtbTable;
         }
@@ -339,11 +339,11 @@ namespace BLLCheques
                         dblTipoCambio = Double.Parse(dtrMovimiento["TipoCambio"].ToString());
                         // Voided invoices are counted as voided and also as issued. They add
                         // nothing to the amounts because of the Emitida check below.
-                        if (Int32.Parse(dtrMovimiento["Estado"].ToString()) == (int)clsInfoCajaPuente.EstadosFactura.Anulada) intFacAnuladas++;
+                        if (Int32.Parse(dtrMovimiento["Estado"].ToString()) == (int)clsInfoComprasVentas.Estados.Nula) intFacAnuladas++;
                         intFacEmitidas++;
 
                         //Verificar estados para sumar los montos
-                        if (Int32.Parse(dtrMovimiento["Estado"].ToString()) == (int)clsInfoCajaPuente.EstadosFactura.Emitida)
+                        if (Int32.Parse(dtrMovimiento["Estado"].ToString()) == (int)clsInfoComprasVentas.Estados.Activa)
                         {
                             // Every invoice amount is multiplied by its own rate, with no check on
                             // currency. Local-currency rows therefore depend on the stored rate
@@ -383,13 +383,13 @@ namespace BLLCheques
                     dblTotalRecibos = 0;
                     foreach (DataRow dtrRecibo in dtbRecibos.Rows)
                     {
-                        if (Int32.Parse(dtrRecibo["Estado"].ToString()) == (int)clsInfoRecibos.EstadosRecibo.Anulada) intRecibosAnulados++;
+                        if (Int32.Parse(dtrRecibo["Estado"].ToString()) == (int)clsInfoRecibos.Estados.Anulado) intRecibosAnulados++;
                         intRecibosEmitidos++;
                         // Receipts count toward the total when they are Emitida or Impreso. Only
                         // receipts in a currency other than the company's local currency are
                         // converted with their own rate.
-                        if (Int32.Parse(dtrRecibo["Estado"].ToString()) == (int)clsInfoRecibos.EstadosRecibo.Emitida
-                            || Int32.Parse(dtrRecibo["Estado"].ToString()) == (int)clsInfoRecibos.EstadosRecibo.Impreso)
+                        if (Int32.Parse(dtrRecibo["Estado"].ToString()) == (int)clsInfoRecibos.Estados.Activo
+                            || Int32.Parse(dtrRecibo["Estado"].ToString()) == (int)clsInfoRecibos.Estados.Activo)
                         {
                             dblTotalRecibos += (dtrRecibo["CodigoMoneda"].ToString() != oInfoEmpresa.MonedaLocal
                                 ? (Double.Parse(dtrRecibo["Monto"].ToString()) * Double.Parse(dtrRecibo["TipoCambio"].ToString()))
@@ -408,11 +408,11 @@ namespace BLLCheques
                     dblTotalAdelantos = 0;
                     foreach (DataRow dtrAdelanto in dtbAdelantos.Rows)
                     {
-                        if (Int32.Parse(dtrAdelanto["Estado"].ToString()) == (int)clsInfoAdelantos.EstadosAdelanto.Anulada) intAdelantoAnulados++;
+                        if (Int32.Parse(dtrAdelanto["Estado"].ToString()) == (int)clsInfoAdelantos.Estados.Nula) intAdelantoAnulados++;
                         intAdelantoEmitidos++;
                         // Advances are compared with the receipt-state enum, not the advance-state
                         // enum. Only that state adds to the advance total.
-                        if (Int32.Parse(dtrAdelanto["Estado"].ToString()) == (int)clsInfoRecibos.EstadosRecibo.Emitida)
+                        if (Int32.Parse(dtrAdelanto["Estado"].ToString()) == (int)clsInfoRecibos.Estados.Activo)
                         {
                             dblTotalAdelantos += (dtrAdelanto["CodigoMoneda"].ToString() != oInfoEmpresa.MonedaLocal
                                 ? (Double.Parse(dtrAdelanto["Monto"].ToString()) * Double.Parse(dtrAdelanto["TipoCambio"].ToString()))
@@ -437,11 +437,11 @@ namespace BLLCheques
                 // difference.
                 foreach (DataRow rowDatos in dstDatos.Tables[0].Rows)
                 {
-                    if (Int32.Parse(rowDatos["IdFormaPago"].ToString()) == (int)clsInfoFormasPagoRecibos.FormasPago.Efectivo || 
-                        Int32.Parse(rowDatos["IdFormaPago"].ToString()) == (int)clsInfoFormasPagoRecibos.FormasPago.Vuelto)
+                    if (Int32.Parse(rowDatos["IdFormaPago"].ToString()) == (int)clsInfoRegistroPago.eFormasPago.Efectivo || 
+                        Int32.Parse(rowDatos["IdFormaPago"].ToString()) == (int)clsInfoRegistroPago.eFormasPago.Vuelto)
                         dblTotalEfec += Double.Parse(rowDatos["TotalFormaPago"].ToString());
                     totalIngresos += Double.Parse(rowDatos["TotalFormaPago"].ToString());
-                    if (Int32.Parse(rowDatos["IdFormaPago"].ToString()) == (int)clsInfoFormasPagoRecibos.FormasPago.TarjetaCredito)
+                    if (Int32.Parse(rowDatos["IdFormaPago"].ToString()) == (int)clsInfoRegistroPago.eFormasPago.Tarjeta)
                         dblTotalTC += Double.Parse(rowDatos["TotalFormaPago"].ToString());
                     dttCierreCajaFormasPago.Rows.Add(pIdCierreCaja, rowDatos["Descripcion"].ToString().ToUpper(), Double.Parse(rowDatos["TotalFormaPago"].ToString()));
                 }
@@ -620,7 +620,7 @@ namespace BLLCheques
                     // The alert must be generated before the flag is set. Both happen inside the
                     // transaction, so a failed update also undoes the notification work done on
                     // this connection.
-                    oAlertasAuto.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.CierreDeCajaSinRemesa, pUsuario, strMensaje
+                    oAlertasAuto.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.CierredeCajasinRemesa, pUsuario, strMensaje
                         , pIdEmpresa, false);
 
                     //actualiza flag de notificacion.

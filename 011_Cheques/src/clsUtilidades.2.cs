@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraPrinting;
 using InfoCheques;
 using BLLCheques;
 using CrystalDecisions.CrystalReports.Engine;
@@ -11,7 +10,6 @@ using Infragistics.Win.UltraWinGrid;
 using System.Collections;
 using System.IO;
 using System.Net.Mail;
-using SECEPOS;
 using System.Linq;
 
 namespace Cheques
@@ -465,7 +463,7 @@ namespace Cheques
             // for credit or cash invoices. That dataset carries other charges in Tables[1].
             if (pFormulario.Text == "Lista Recepción de Documentos")
             {
-                if (pTipo == clsInfoComprasVentas.Tipos.FacturaCredito || pTipo == clsInfoComprasVentas.Tipos.FacturaContado)
+                if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Ventas)
                 {
                     vDatosImpresion = new clsComprasVentasElectronica().CargarReporteFacturaElectronicaDalnovo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pTipo, pIdCompraVenta);
                     vEsrptFacturaElectronicaLansato = true;
@@ -525,7 +523,7 @@ namespace Cheques
                     vTmpOriginal = false;
                     if (vGestorUsuario.ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)0, "fncImprimirOriginal"))
                     {
-                        if (vEstado != clsInfoComprasVentas.Estados.Anulada)
+                        if (vEstado != clsInfoComprasVentas.Estados.Nula)
                         {
                             frmOriginalCopia vOrigCopia = new frmOriginalCopia();
                             vOrigCopia.ShowDialog();
@@ -746,7 +744,7 @@ namespace Cheques
                         vTmpOriginal = false;
                         if (vGestorUsuario.ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)0, "fncImprimirOriginal"))
                         {
-                            if (vEstado != clsInfoComprasVentas.Estados.Anulada)
+                            if (vEstado != clsInfoComprasVentas.Estados.Nula)
                             {
                                 frmOriginalCopia vOrigCopia = new frmOriginalCopia();
                                 vOrigCopia.ShowDialog();

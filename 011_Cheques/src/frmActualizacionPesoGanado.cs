@@ -3,15 +3,14 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using DevExpress.UserSkins;
 
-using Cheques.Formularios;
-using Cheques.Comunes.Classes;
-using Cheques.Comunes.Classes.Diccionarios;
+using Formularios;
 
 namespace Cheques
 {
