@@ -8,6 +8,7 @@ using Infragistics.Win.UltraWinGrid;
 using BLLCheques;
 using InfoCheques;
 using Cheques.Reportes.Presupuestos;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

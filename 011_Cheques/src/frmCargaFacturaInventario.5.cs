@@ -6,6 +6,7 @@ using Infragistics.Win.UltraWinGrid;
 using BLLCheques;
 using DevExpress.XtraEditors.Repository;
 using Formularios;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -14,6 +14,7 @@ namespace Cheques
     using System.Drawing.Drawing2D;
     using System.IO;
     using System.Windows.Forms;
+    using Appearance = Infragistics.Win.Appearance;
 
     public class frmCargarImagenesArt : frmBasicaNew
     {

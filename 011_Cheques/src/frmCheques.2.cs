@@ -17,6 +17,7 @@ using DevExpress.XtraBars;
 using System.Xml.Serialization;
 using Cheques;
 using System.Windows.Forms.VisualStyles;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 namespace Cheques
 {
     public partial class frmCheques : Formularios.frmMantenimientosNew

@@ -9,6 +9,7 @@ using Cheques.Reportes.Bancos;
 using Cheques.Reportes.Presupuestos;
 using System.Linq;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -6,6 +6,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System.Globalization;
 using DevExpress.XtraGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

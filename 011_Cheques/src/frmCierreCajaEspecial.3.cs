@@ -6,6 +6,7 @@ using BLLCheques;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 namespace Cheques
 {
     public partial class frmCierreCajaEspecial : Formularios.frmMantenimientosSGridNew

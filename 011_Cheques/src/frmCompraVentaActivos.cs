@@ -8,6 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using Cheques.Properties;
 using InfoCheques;
 using BLLCheques;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

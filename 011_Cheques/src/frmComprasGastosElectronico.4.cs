@@ -20,6 +20,7 @@ using System.Xml;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.ServiceModel;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 
 

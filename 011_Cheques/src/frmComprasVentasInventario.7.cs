@@ -16,6 +16,7 @@ using SELLERA;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.Net.NetworkInformation;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

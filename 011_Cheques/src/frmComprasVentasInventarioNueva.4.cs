@@ -5,6 +5,7 @@ using InfoCheques;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using BLLCheques;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 
 namespace Cheques

@@ -5,6 +5,7 @@ using Infragistics.Win.UltraWinGrid;
 using InfoCheques;
 using BLLCheques;
 using System.Data;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 namespace Cheques
 {
     public class frmComprobantesCheques :Formularios.frmMantenimientosNew

@@ -2,6 +2,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Windows.Forms;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using InfoCheques;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

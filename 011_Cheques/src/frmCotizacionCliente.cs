@@ -8,6 +8,7 @@ using Infragistics.Win.UltraWinGrid;
 using InfoCheques;
 using BLLCheques;
 using System.IO;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

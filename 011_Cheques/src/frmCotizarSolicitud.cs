@@ -14,6 +14,7 @@ using BLLCheques;
 using InfoCheques;
 using System.Net.Mail;
 using System.Threading;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

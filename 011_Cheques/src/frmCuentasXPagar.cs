@@ -8,6 +8,7 @@ using System.Collections;
 using Infragistics.Win.UltraWinGrid;
 using System.Collections.Generic;
 using System.Linq;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

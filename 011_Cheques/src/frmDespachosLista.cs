@@ -6,6 +6,7 @@ using BLLCheques;
 using InfoCheques;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic.Devices;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -10,6 +10,7 @@ using Infragistics.Win.UltraWinEditors;
 using InfoCheques;
 using Cheques.Reportes;
 using Infragistics.Win.UltraWinSchedule;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -6,6 +6,7 @@ using BLLCheques;
 using CrystalDecisions.CrystalReports.Engine;
 using Formularios;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -9,6 +9,7 @@ using DevExpress.Utils;
 using DevExpress.XtraBars.Ribbon;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -9,6 +9,7 @@ using Infragistics.Win;
 using InfoCheques;
 using BLLCheques;
 using System.Collections.Generic;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
     #endregion
 
     /// <summary>

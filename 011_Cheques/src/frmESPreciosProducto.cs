@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using InfoCheques;
 using BLLCheques;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -7,6 +7,7 @@ using Formularios;
 using BLLCheques;
 using DevExpress.XtraBars;
 using DevExpress.Utils;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -10,6 +10,7 @@ using Infragistics.Win.UltraWinGrid;
 using BLLCheques;
 using System.Collections.Generic;
 using DevExpress.Utils;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -11,6 +11,7 @@ using BLLCheques;
 using CrystalDecisions.CrystalReports.Engine;
 using Infragistics.Win.Misc;
 using InfoCheques;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {
