@@ -22,7 +22,7 @@ namespace Cheques
         {
             if (clsUtilidades.ControlVacio(txtProveedor))
             {
-                Formularios.frmMensajes Mensaje = new Formularios.frmMensajes("El Proveedor es requerido.", "Proveedor", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                frmMensajes Mensaje = new frmMensajes("El Proveedor es requerido.", "Proveedor", frmMensajes.eMensajesTipo.Informacion);
                 btnBuscarProveedor.Focus();
                 return;
             }
@@ -31,7 +31,7 @@ namespace Cheques
             // the payee. Fixed-asset invoices can only be registered against a supplier.
             if (_IdProveedor == -1)
             {
-                Formularios.frmMensajes Mensaje = new Formularios.frmMensajes("Solo Registro de Compras a Proveedores.", "Compras", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                frmMensajes Mensaje = new frmMensajes("Solo Registro de Compras a Proveedores.", "Compras", frmMensajes.eMensajesTipo.Informacion);
                 btnBuscarProveedor.Focus();
                 return;
             }
@@ -41,7 +41,7 @@ namespace Cheques
             {
                 if (clsUtilidades.ControlVacio(txtCuentaBancaria))
                 {
-                    Formularios.frmMensajes Mensaje = new Formularios.frmMensajes("La Cuenta Bancaria es requerida.", "Cuenta Bancaria", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                    frmMensajes Mensaje = new frmMensajes("La Cuenta Bancaria es requerida.", "Cuenta Bancaria", frmMensajes.eMensajesTipo.Informacion);
                     btnBuscarCuentaBancaria.Focus();
                     return;
                 }
@@ -68,7 +68,7 @@ namespace Cheques
         {
             if (clsUtilidades.ControlVacio(txtCuentaBancaria))
             {
-                Formularios.frmMensajes Mensaje = new Formularios.frmMensajes("Debe seleccionar una cuenta bancaria", "Seleccionar Cuenta Bancaria", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                frmMensajes Mensaje = new frmMensajes("Debe seleccionar una cuenta bancaria", "Seleccionar Cuenta Bancaria", frmMensajes.eMensajesTipo.Informacion);
                 return;
             }
 
@@ -78,7 +78,7 @@ namespace Cheques
                 // the rate is passed to the selection screen.
                 if (double.Parse(txtTipoCambio.Value.ToString()) <= 1)
                 {
-                    Formularios.frmMensajes msj = new Formularios.frmMensajes("El tipo de cambio debe ser mayor a 1", "Tipo Cambio", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                    frmMensajes msj = new frmMensajes("El tipo de cambio debe ser mayor a 1", "Tipo Cambio", frmMensajes.eMensajesTipo.Informacion);
                     return;
                 }
             }
@@ -189,7 +189,7 @@ namespace Cheques
         {
             if (clsUtilidades.ControlVacio(txtCuentaBancaria))
             {
-                Formularios.frmMensajes Mensaje = new Formularios.frmMensajes("Debe seleccionar una cuenta bancaria", "Seleccionar Cuenta Bancaria", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                frmMensajes Mensaje = new frmMensajes("Debe seleccionar una cuenta bancaria", "Seleccionar Cuenta Bancaria", frmMensajes.eMensajesTipo.Informacion);
                 return;
             }
 
@@ -197,7 +197,7 @@ namespace Cheques
             {
                 if (double.Parse(txtTipoCambio.Value.ToString()) <= 1)
                 {
-                    Formularios.frmMensajes msj = new Formularios.frmMensajes("El tipo de cambio debe ser mayor a 1", "Tipo Cambio", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                    frmMensajes msj = new frmMensajes("El tipo de cambio debe ser mayor a 1", "Tipo Cambio", frmMensajes.eMensajesTipo.Informacion);
                     return;
                 }
             }
@@ -220,7 +220,7 @@ namespace Cheques
             // treated as locked, and deleting it is refused.
             if(e.Rows[0].Cells["CodigoCuenta"].Style == Infragistics.Win.UltraWinGrid.ColumnStyle.Edit && e.Rows[0].Cells["CodigoCuenta"].Activation == Infragistics.Win.UltraWinGrid.Activation.Disabled)
             {
-                Formularios.frmMensajes msj = new Formularios.frmMensajes("Está linea está bloqueada para eliminar.", "Bloqueo", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                frmMensajes msj = new frmMensajes("Está linea está bloqueada para eliminar.", "Bloqueo", frmMensajes.eMensajesTipo.Informacion);
                 return false;
             }
 
@@ -265,7 +265,7 @@ namespace Cheques
 
                 if (clsUtilidades.ControlVacio(txtProveedor))
                 {
-                    Formularios.frmMensajes Mensaje = new Formularios.frmMensajes("El Proveedor es requerido.", "Proveedor", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                    frmMensajes Mensaje = new frmMensajes("El Proveedor es requerido.", "Proveedor", frmMensajes.eMensajesTipo.Informacion);
                     btnBuscarProveedor.Focus();
                     return;
                 }
@@ -460,7 +460,7 @@ namespace Cheques
             }
             catch
             {
-                Formularios.frmMensajes Mensaje = new Formularios.frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", Formularios.frmMensajes.eMensajesTipo.Error);
+                frmMensajes Mensaje = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error);
             }
         }
 
@@ -482,7 +482,7 @@ namespace Cheques
             }
             catch (Exception ex)
             {
-                Formularios.frmMensajes Mensaje = new Formularios.frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", Formularios.frmMensajes.eMensajesTipo.Error, ex);
+                frmMensajes Mensaje = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error, ex);
             }
         }
         #region -_barImrpimirTiquete_ItemClick_-
@@ -521,7 +521,7 @@ namespace Cheques
             }
             catch
             {
-                Formularios.frmMensajes Mensaje = new Formularios.frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", Formularios.frmMensajes.eMensajesTipo.Error);
+                frmMensajes Mensaje = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error);
             }
         }
         #endregion

@@ -116,7 +116,7 @@ namespace Cheques
                 return;
             }
 
-            Formularios.frmBusqueda lFrmBusqueda = null;
+            frmBusqueda lFrmBusqueda = null;
             frmBusquedaBlanco lFrmBusquedaBlanco = null;
             System.Data.DataRow[] lDrArticulos = null;
             UltraGridRow lDrFila = null;

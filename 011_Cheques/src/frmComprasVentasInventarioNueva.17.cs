@@ -246,8 +246,8 @@ namespace Cheques
             // calls elsewhere in this form pass straight through.
             if (e.DisplayPromptMsg)
             {
-                frmMensajes Mensajes = new frmMensajes("¿Desea Eliminar las líneas seleccionadas?", "Eliminar", SELLERA.Controles.frmMensajes.eMensajesTipo.Pregunta);
-                if (Mensajes.Presionado == SELLERA.Controles.frmMensajes.eMensajesBoton.Si)
+                frmMensajes Mensajes = new frmMensajes("¿Desea Eliminar las líneas seleccionadas?", "Eliminar", frmMensajes.eMensajesTipo.Pregunta);
+                if (Mensajes.Presionado == frmMensajes.eMensajesBoton.Si)
                 {
                     // The flag must be set before DeleteSelectedRows and cleared after it. If it
                     // stays true, later prompted deletions would skip the confirmation.
@@ -290,8 +290,8 @@ namespace Cheques
 
             // The repricing overwrites prices on every line and cannot be undone, so the user must
             // confirm first.
-            frmMensajes Mensajes = new frmMensajes("¿Está seguro que desea cambiar el precio de todas las lineas a " + this.cboTipoPrecio.Text + "? Está acción no podrá ser reversada.", "Cambio Tipo Precio", SELLERA.Controles.frmMensajes.eMensajesTipo.Pregunta);
-            if (Mensajes.Presionado == SELLERA.Controles.frmMensajes.eMensajesBoton.No)
+            frmMensajes Mensajes = new frmMensajes("¿Está seguro que desea cambiar el precio de todas las lineas a " + this.cboTipoPrecio.Text + "? Está acción no podrá ser reversada.", "Cambio Tipo Precio", frmMensajes.eMensajesTipo.Pregunta);
+            if (Mensajes.Presionado == frmMensajes.eMensajesBoton.No)
                 return;
 
 
@@ -348,13 +348,13 @@ namespace Cheques
             // Wholesale customers on sales documents already have special prices, so line
             // discounts are refused for them.
             if (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
-                new frmMensajes("Este código no permite descuentos especiales, porqué tiene precios especiales como cliente al por mayor.", "Descuento", SELLERA.Controles.frmMensajes.eMensajesTipo.Informacion);
+                new frmMensajes("Este código no permite descuentos especiales, porqué tiene precios especiales como cliente al por mayor.", "Descuento", frmMensajes.eMensajesTipo.Informacion);
             else if (this.dgDatos.ActiveRow != null)
             {
                 // A disabled discount cell marks an article that does not accept special
                 // discounts.
                 if (this.dgDatos.ActiveRow.Cells["Descuentos"].Activation == Activation.Disabled)
-                    new frmMensajes("Este código no permite descuentos especiales", "Descuento", SELLERA.Controles.frmMensajes.eMensajesTipo.Informacion);
+                    new frmMensajes("Este código no permite descuentos especiales", "Descuento", frmMensajes.eMensajesTipo.Informacion);
                 else
                 {
                     // The dialog is limited by the configured maximum sales discount percentage.
@@ -392,8 +392,8 @@ namespace Cheques
                     return;
 
 
-                frmMensajes Mensajes = new frmMensajes("¿Se procederá asignar un código de artículo de la linea seleccionada, desea continuar?", "Solicitud de Compra", SELLERA.Controles.frmMensajes.eMensajesTipo.Pregunta);
-                if (Mensajes.Presionado != SELLERA.Controles.frmMensajes.eMensajesBoton.Si)
+                frmMensajes Mensajes = new frmMensajes("¿Se procederá asignar un código de artículo de la linea seleccionada, desea continuar?", "Solicitud de Compra", frmMensajes.eMensajesTipo.Pregunta);
+                if (Mensajes.Presionado != frmMensajes.eMensajesBoton.Si)
                 {
                     return;
                 }
@@ -476,15 +476,15 @@ namespace Cheques
         {
             // Both dialogs are shown before any check, so the description is asked for even if the
             // code prompt is later cancelled.
-            frmMensajes Mensajes = new frmMensajes("Por favor dígite el código.", "Solicitud de Compra", SELLERA.Controles.frmMensajes.eMensajesTipo.Edicion);
-            frmMensajes Mensajes1 = new frmMensajes("¿Desea modificar la descripción del artículo.", "Solicitud de Compra", SELLERA.Controles.frmMensajes.eMensajesTipo.Pregunta);
+            frmMensajes Mensajes = new frmMensajes("Por favor dígite el código.", "Solicitud de Compra", frmMensajes.eMensajesTipo.Edicion);
+            frmMensajes Mensajes1 = new frmMensajes("¿Desea modificar la descripción del artículo.", "Solicitud de Compra", frmMensajes.eMensajesTipo.Pregunta);
             string Descripcion = "";
-            if(Mensajes1.Presionado == SELLERA.Controles.frmMensajes.eMensajesBoton.Si)
+            if(Mensajes1.Presionado == frmMensajes.eMensajesBoton.Si)
             {
-                frmMensajes Mensajes2 = new frmMensajes("Por favor dígite la descripción.", "Solicitud de Compra", SELLERA.Controles.frmMensajes.eMensajesTipo.Edicion);
+                frmMensajes Mensajes2 = new frmMensajes("Por favor dígite la descripción.", "Solicitud de Compra", frmMensajes.eMensajesTipo.Edicion);
                 Descripcion = Mensajes2.DatoEdicion;
             }
-            if (Mensajes.Presionado == SELLERA.Controles.frmMensajes.eMensajesBoton.Ok)
+            if (Mensajes.Presionado == frmMensajes.eMensajesBoton.Ok)
             {
                 // A blank code saves nothing.
                 if (Mensajes.DatoEdicion.Trim() != "")
@@ -496,7 +496,7 @@ namespace Cheques
                     //se verifica que no existe el codigo cuando se edita la linea
                     if (NArticulos.CargarArticuloXCodigo(this.GIdEmpresa, Mensajes.DatoEdicion.Trim(), clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Activo) != null)
                     {
-                        frmMensajes Mensajess = new frmMensajes("El código digitado ya existe, por favor verífique.", "Solicitud de Compra", SELLERA.Controles.frmMensajes.eMensajesTipo.Exclamacion);
+                        frmMensajes Mensajess = new frmMensajes("El código digitado ya existe, por favor verífique.", "Solicitud de Compra", frmMensajes.eMensajesTipo.Exclamacion);
                         return;
                     }
 

@@ -148,7 +148,7 @@ namespace Cheques
                     , double.Parse(Row.Cells["Amortizaciones"].Value.ToString()), double.Parse(Row.Cells["Deducciones"].Value.ToString()), double.Parse(Row.Cells["SaldoFinal"].Value.ToString())
                     ,double.Parse(Row.Cells["PorCobrar"].Value.ToString())));
             }
-            frmMensajes F = new frmMensajes("Los Datos han sido Ingresados con éxito.", "Control Préstamos", Formularios.frmMensajes.eMensajesTipo.Informacion);
+            frmMensajes F = new frmMensajes("Los Datos han sido Ingresados con éxito.", "Control Préstamos", frmMensajes.eMensajesTipo.Informacion);
         }
 
         protected override void Eliminar()
@@ -159,7 +159,7 @@ namespace Cheques
             // last date including its time part.
             if (FechaUltima != this.dtpFecha.DateTime)
             {
-                frmMensajes F = new frmMensajes("Solamente puede ser eliminado el último control de préstamos. La información NO fue eliminada.", "Control Préstamos", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                frmMensajes F = new frmMensajes("Solamente puede ser eliminado el último control de préstamos. La información NO fue eliminada.", "Control Préstamos", frmMensajes.eMensajesTipo.Informacion);
             }
             else
             {
@@ -169,7 +169,7 @@ namespace Cheques
                 {
                     clsControlPrestamos.EliminarControlPrestamos(long.Parse(Row.Cells["IdControlPrestamo"].Value.ToString()), GIdEmpresa);
                 }
-                frmMensajes F = new frmMensajes("Los Datos han sido eliminados con éxito.", "Control Préstamos", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                frmMensajes F = new frmMensajes("Los Datos han sido eliminados con éxito.", "Control Préstamos", frmMensajes.eMensajesTipo.Informacion);
             }
         }
 
@@ -190,7 +190,7 @@ namespace Cheques
         {
             if (clsUtilidades.ControlVacio(this.dtpFecha))
             {
-                frmMensajes F = new frmMensajes("La fecha es requerida.", "Fecha", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                frmMensajes F = new frmMensajes("La fecha es requerida.", "Fecha", frmMensajes.eMensajesTipo.Informacion);
                 this.dtpFecha.Focus();
                 return false;
             }

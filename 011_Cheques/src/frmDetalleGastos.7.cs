@@ -88,7 +88,7 @@ namespace Cheques
                 string msg = clsUtilFacElectronica.ValidarCamposProveedorFacturaElectronica(pInfoProveedores, _EsFactSimp);
                 if (msg != string.Empty)
                 {
-                    frmMensajes frmMensaje = new frmMensajes(msg, "Verifique Información del Cliente", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                    frmMensajes frmMensaje = new frmMensajes(msg, "Verifique Información del Cliente", frmMensajes.eMensajesTipo.Informacion);
                     frmProveedores frm = new frmProveedores(pInfoProveedores.Tipo, pInfoProveedores.IdProveedor, _EsFactSimp);
                     frm.Tag = this;
                     frm.EsExterna = true;
@@ -140,7 +140,7 @@ namespace Cheques
                 }
                 else
                 {
-                    frmMensajes ventanaMsgE = new frmMensajes("La Cédula del Receptor no corresponde con la información de la Empresa", "Recepción Documento", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                    frmMensajes ventanaMsgE = new frmMensajes("La Cédula del Receptor no corresponde con la información de la Empresa", "Recepción Documento", frmMensajes.eMensajesTipo.Informacion);
                 }
 
             }
@@ -383,7 +383,7 @@ namespace Cheques
                             dr.Cells[7].Value == null || dr.Cells[8].Value == null || dr.Cells[9].Value == null || dr.Cells[10].Value == null ||
                             dr.Cells[12].Value == null || dr.Cells[13].Value == null) || dr.Cells[15].Value == null)
                         {
-                            new frmMensajes("Existen campos vacíos en la Fila No" + contFila.ToString() + ". Favor revisar.", "Importar Datos", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                            new frmMensajes("Existen campos vacíos en la Fila No" + contFila.ToString() + ". Favor revisar.", "Importar Datos", frmMensajes.eMensajesTipo.Informacion);
                             pnlProgreso.Visible = false;
                             return;
                         }
@@ -392,7 +392,7 @@ namespace Cheques
                         // padding or dash removal, unlike the XML import.
                         if (dr.Cells[0].Value.ToString().Trim() != clsDatosGlobales.GInfoEmpresa.Cedula)
                         {
-                            new frmMensajes("La cédula del Excel no coincide con la empresa en la que inició sesión. Favor revisar.", "Importar Datos", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                            new frmMensajes("La cédula del Excel no coincide con la empresa en la que inició sesión. Favor revisar.", "Importar Datos", frmMensajes.eMensajesTipo.Informacion);
                             pnlProgreso.Visible = false;
                             return;
                         }
@@ -531,12 +531,12 @@ namespace Cheques
                     }
                     pnlProgreso.Visible = false;
 
-                    new frmMensajes("La importación se a realizado correctamente", "Importar Datos", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                    new frmMensajes("La importación se a realizado correctamente", "Importar Datos", frmMensajes.eMensajesTipo.Informacion);
                 }
             }
             catch (Exception)
             {
-                new frmMensajes("El archivo que desea importar se encuentra abierto, Favor verificar.", "Importar Datos", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                new frmMensajes("El archivo que desea importar se encuentra abierto, Favor verificar.", "Importar Datos", frmMensajes.eMensajesTipo.Informacion);
             }
         }
 
@@ -598,7 +598,7 @@ namespace Cheques
                 // CAByS codes are looked up per account, so an account is required first.
                 if (e.Cell.Row.Cells["CodigoCuenta"].Text == "")
                 {
-                    new frmMensajes("Debe seleccionar una Cuenta Contable", "Cuenta Contable", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                    new frmMensajes("Debe seleccionar una Cuenta Contable", "Cuenta Contable", frmMensajes.eMensajesTipo.Informacion);
                     return;
                 }
                 frmBusqueda frmBusqueda = new frmBusqueda("CAByS por Cuenta Contable", new BLLCheques.clsCuentasCodCAByS().BusquedaCuentasCodCAByS(GIdEmpresa, e.Cell.Row.Cells["CodigoCuenta"].Text));
@@ -611,7 +611,7 @@ namespace Cheques
             {
                 if (e.Cell.Row.Cells["CodigoCuenta"].Text == "")
                 {
-                    new frmMensajes("Debe seleccionar una Cuenta Contable", "Cuenta Contable", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                    new frmMensajes("Debe seleccionar una Cuenta Contable", "Cuenta Contable", frmMensajes.eMensajesTipo.Informacion);
                     clsUtilidades.SetFocus(dgDatos, e.Cell.Row.Cells["CodigoCuenta"]);
                     return;
                 }

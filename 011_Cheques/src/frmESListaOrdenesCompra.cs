@@ -199,7 +199,7 @@ using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
             {
                 // The signature message names only the first selected row, even when several rows
                 // are selected. The signature is checked once for the whole batch.
-                if (SELLERA.Clases.clsUtilidades.ValidaFirmaElectronica(ref _UsuarioFirma, ref _JustificacionFirma
+                if (clsUtilidades.ValidaFirmaElectronica(ref _UsuarioFirma, ref _JustificacionFirma
                     , "fncEliminarESOrdenCompra", "Se eliminó la Orden No." + this.dgDatos.Selected.Rows[0].Cells["NumOrden"].Text + " del Proveedor " + this.dgDatos.Selected.Rows[0].Cells["NombreProveedor"].Text + "."))
                 {
                     // Each order is deleted separately, and the grid is reloaded once after the
@@ -217,7 +217,7 @@ using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
             frmMensajes MensajeAnularOrden = new frmMensajes("¿Desea anular la(s) Ordene(s) de Compra(s) seleccionada(s)?", " Ordenes de Compras", frmMensajes.eMensajesTipo.Pregunta);
             if (MensajeAnularOrden.Presionado == frmMensajes.eMensajesBoton.Si)
             {
-                if (SELLERA.Clases.clsUtilidades.ValidaFirmaElectronica(ref _UsuarioFirma, ref _JustificacionFirma
+                if (clsUtilidades.ValidaFirmaElectronica(ref _UsuarioFirma, ref _JustificacionFirma
                     , "fncAnularESOrdenCompra", "Se anuló la Orden No." + this.dgDatos.Selected.Rows[0].Cells["NumOrden"].Text + " del Proveedor " + this.dgDatos.Selected.Rows[0].Cells["NombreProveedor"].Text + "."))
                 {
                     // This changes each order's state to voided; no rows are deleted. The reload
