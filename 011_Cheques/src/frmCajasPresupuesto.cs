@@ -407,7 +407,7 @@ namespace Cheques
             {
                 clsCuentas vBLL = new clsCuentas();
 // Only active accounts of the budget type are offered.
-frmBusqueda f = new frmBusqueda("Cuentas Contables", vBLL.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Presupuestos, clsInfoCuentas.Estados.Activa));
+frmBusqueda f = new frmBusqueda("Cuentas Contables", vBLL.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Presupuesto, clsInfoCuentas.Estados.Activa));
                 f.ShowDialog();
                 if (f.FilaSeleccionada != null)
                 {

@@ -21,20 +21,20 @@ namespace Cheques
         {
             // Labels are read through their Text and editors through Value.ToString(), so every
             // amount goes through the same ValorCelda conversion.
-            double GMontoVentasGravadas = Utilidades.clsUtilidades.ValorCelda(lblVentasGravadas.Text);
-            double GMontoVentasNoGravadas = Utilidades.clsUtilidades.ValorCelda(txtVentasExentas.Value.ToString());
+            double GMontoVentasGravadas = clsUtilidades.ValorCelda(lblVentasGravadas.Text);
+            double GMontoVentasNoGravadas = clsUtilidades.ValorCelda(txtVentasExentas.Value.ToString());
             double GMontoVentasTasa0 = 0;
-            double GMontoIVA = Utilidades.clsUtilidades.ValorCelda(txtImpuestoVentas.Value.ToString());
-            double GMontoImpuestoServicio = Utilidades.clsUtilidades.ValorCelda(txtImpuestoServicio.Value.ToString());
-            double GMontoAbonos = Utilidades.clsUtilidades.ValorCelda(lblAbonos.Text);
-            double GMontoSobrantes = Utilidades.clsUtilidades.ValorCelda(txtSobrantes.Value.ToString());
-            double GMontoRegalias = Utilidades.clsUtilidades.ValorCelda(txtRegalias.Value.ToString());
-            double GMontoRetiros = Utilidades.clsUtilidades.ValorCelda(txtRetiros.Value.ToString());
-            double GMontoTarjetas = Utilidades.clsUtilidades.ValorCelda(txtTarjetas.Value.ToString());
-            double GMontoFaltantes = Utilidades.clsUtilidades.ValorCelda(txtFaltantes.Value.ToString());
-            double GMontoGastos = Utilidades.clsUtilidades.ValorCelda(lblGastos.Text);
-            double GMontoCreditos = Utilidades.clsUtilidades.ValorCelda(lblCreditos.Text);
-            double GMontoAbonosPrv = Utilidades.clsUtilidades.ValorCelda(lblAbonosCXP.Text);
+            double GMontoIVA = clsUtilidades.ValorCelda(txtImpuestoVentas.Value.ToString());
+            double GMontoImpuestoServicio = clsUtilidades.ValorCelda(txtImpuestoServicio.Value.ToString());
+            double GMontoAbonos = clsUtilidades.ValorCelda(lblAbonos.Text);
+            double GMontoSobrantes = clsUtilidades.ValorCelda(txtSobrantes.Value.ToString());
+            double GMontoRegalias = clsUtilidades.ValorCelda(txtRegalias.Value.ToString());
+            double GMontoRetiros = clsUtilidades.ValorCelda(txtRetiros.Value.ToString());
+            double GMontoTarjetas = clsUtilidades.ValorCelda(txtTarjetas.Value.ToString());
+            double GMontoFaltantes = clsUtilidades.ValorCelda(txtFaltantes.Value.ToString());
+            double GMontoGastos = clsUtilidades.ValorCelda(lblGastos.Text);
+            double GMontoCreditos = clsUtilidades.ValorCelda(lblCreditos.Text);
+            double GMontoAbonosPrv = clsUtilidades.ValorCelda(lblAbonosCXP.Text);
 
             //Cargos
             
@@ -80,30 +80,30 @@ namespace Cheques
             // first empty field of the first faulty row is reported and focused.
             foreach (UltraGridRow Row in dgCreditos.Rows)
             {
-                if (Utilidades.clsUtilidades.ControlVacio(Row.Cells["Cliente"]))
+                if (clsUtilidades.ControlVacio(Row.Cells["Cliente"]))
                 {
                     frmMensajes Men = new frmMensajes("El Cliente es requerido para todas las lineas.", 
                         "Cierre de Ventas", frmMensajes.eMensajesTipo.Informacion);
                     tbcInformacion.SelectedTab = tbcInformacion.Tabs["Creditos"];
-                    Utilidades.clsUtilidades.SetFocus(dgCreditos, Row.Cells["Cliente"]);
+                    clsUtilidades.SetFocus(dgCreditos, Row.Cells["Cliente"]);
                     return false;
                 }
 
-                if (Utilidades.clsUtilidades.ControlVacio(Row.Cells["Fecha"]))
+                if (clsUtilidades.ControlVacio(Row.Cells["Fecha"]))
                 {
                     frmMensajes Men = new frmMensajes("La Fecha es requerido para todas las lineas.",
                         "Cierre de Ventas", frmMensajes.eMensajesTipo.Informacion);
                     tbcInformacion.SelectedTab = tbcInformacion.Tabs["Creditos"];
-                    Utilidades.clsUtilidades.SetFocus(dgCreditos, Row.Cells["Fecha"]);
+                    clsUtilidades.SetFocus(dgCreditos, Row.Cells["Fecha"]);
                     return false;
                 }
 
-                if (Utilidades.clsUtilidades.ControlVacio(Row.Cells["MontoDoc"]))
+                if (clsUtilidades.ControlVacio(Row.Cells["MontoDoc"]))
                 {
                     frmMensajes Men = new frmMensajes("El Monto es requerido para todas las lineas.",
                         "Cierre de Ventas", frmMensajes.eMensajesTipo.Informacion);
                     tbcInformacion.SelectedTab = tbcInformacion.Tabs["Creditos"];
-                    Utilidades.clsUtilidades.SetFocus(dgCreditos, Row.Cells["MontoDoc"]);
+                    clsUtilidades.SetFocus(dgCreditos, Row.Cells["MontoDoc"]);
                     return false;
                 }
             }
@@ -111,12 +111,12 @@ namespace Cheques
             // Expense rows only require Monto here; account and description may be left empty.
             foreach (UltraGridRow Row in this.dgDatosGastos.Rows)
             {
-                if (Utilidades.clsUtilidades.ControlVacio(Row.Cells["Monto"]))
+                if (clsUtilidades.ControlVacio(Row.Cells["Monto"]))
                 {
                     frmMensajes Men = new frmMensajes("El Monto es requerido para todas las lineas.",
                         "Cierre de Ventas", frmMensajes.eMensajesTipo.Informacion);
                     tbcInformacion.SelectedTab = tbcInformacion.Tabs["Gastos"];
-                    Utilidades.clsUtilidades.SetFocus(dgDatosGastos, Row.Cells["Monto"]);
+                    clsUtilidades.SetFocus(dgDatosGastos, Row.Cells["Monto"]);
                     return false;
                 }
             }
@@ -128,7 +128,7 @@ namespace Cheques
                 // The second condition lets a zero payment pass even when the balance is negative,
                 // e.g. Saldo -5 and AbonoTotal 0. A payment equal to Saldo passes, and any
                 // positive payment above Saldo is rejected.
-                if (Utilidades.clsUtilidades.ValorCelda(Row["AbonoTotal"].ToString()) > Utilidades.clsUtilidades.ValorCelda(Row["Saldo"].ToString()) && Utilidades.clsUtilidades.ValorCelda(Row["AbonoTotal"].ToString()) > 0)
+                if (clsUtilidades.ValorCelda(Row["AbonoTotal"].ToString()) > clsUtilidades.ValorCelda(Row["Saldo"].ToString()) && clsUtilidades.ValorCelda(Row["AbonoTotal"].ToString()) > 0)
                 {
                         frmMensajes Men = new frmMensajes("El Monto del abono no puede ser mayor al saldo, por favor revisar","Cierre de Ventas", frmMensajes.eMensajesTipo.Informacion);
                     tbcInformacion.SelectedTab = tbcInformacion.Tabs["Abonos"];
@@ -159,7 +159,7 @@ namespace Cheques
             dgDatosGastos.DisplayLayout.Bands[0].Columns["CodigoCuenta"].Style = ColumnStyle.EditButton;
             // The account mask comes from the global configuration, so the accepted code shape
             // follows that setting.
-            dgDatosGastos.DisplayLayout.Bands[0].Columns["CodigoCuenta"].MaskInput = Publicas.clsDatosGlobales.GConf.MascaraCuentas;
+            dgDatosGastos.DisplayLayout.Bands[0].Columns["CodigoCuenta"].MaskInput = clsDatosGlobales.GConf.MascaraCuentas;
             // Prompt characters are kept in the stored value and on the clipboard as well as on
             // screen, so the account code keeps the shape of the mask.
             dgDatosGastos.DisplayLayout.Bands[0].Columns["CodigoCuenta"].MaskDataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludePromptChars;

@@ -253,7 +253,7 @@ namespace Cheques
                 if (clsDatosGlobales.GConf.MayoristasSinImpuestos)
                     return 0;
             }
-            else if ((_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.ProduccionExterna) || _Tipo == clsInfoComprasVentas.Tipos.Reservas)
+            else if ((_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.ProduccionExterna) || _Tipo == clsInfoComprasVentas.Tipos.Reserva)
             {
                 if (clsDatosGlobales.GConf.PedidosSinImpuestos)
                     return 0;

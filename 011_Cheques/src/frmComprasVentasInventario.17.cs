@@ -65,7 +65,7 @@ namespace Cheques
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Contratos && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ssmp
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.mpps && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Apartados
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.mpps && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Apartado
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ComprasActivos && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion)
             {
                 // A discount of 100% leaves nothing to owe, so the sale is forced to cash. This

@@ -14,7 +14,7 @@ namespace Cheques
             // and those writes raise this event again. Without this return they would run the
             // lookups a second time. It also does nothing during form load and for the NINGUNO and
             // PRODUCTOSUERO document types.
-            if (_Actualizando == true || _Cargando == true || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NINGUNO || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PRODUCTOSUERO)
+            if (_Actualizando == true || _Cargando == true || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ninguno || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PRODUCTOSUERO)
                 return;
             BLLCheques.clsArticulos articulo = new BLLCheques.clsArticulos();
             // This is a default object. The lot and code paths replace it with the lookup result,

@@ -504,7 +504,7 @@ namespace Cheques
             // The due date and available credit show only for credit or layaway sales, not for
             // returns, notes, consignments or loans.
             lblFechaVencimiento.Visible = dtpFechaVencimiento.Visible = lblCreditoDisponible.Visible = txtCreditoDisponible.Visible =
-                (vForma == "Crédito" || vForma == "Apartado") && (_Tipo != clsInfoComprasVentas.Tipos.Compras && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP && _Tipo != clsInfoComprasVentas.Tipos.Consignacion && _Tipo != clsInfoComprasVentas.Tipos.Prestamos);
+                (vForma == "Crédito" || vForma == "Apartado") && (_Tipo != clsInfoComprasVentas.Tipos.Compras && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP && _Tipo != clsInfoComprasVentas.Tipos.Consignacion && _Tipo != clsInfoComprasVentas.Tipos.Prestamo);
 
             if ((vForma == "Pedido Venta" || vForma == "Prepedido") && (clsDatosGlobales.GConf.FacturaContraPedido || clsDatosGlobales.GConf.ValidarCreditoDisponible) && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP && _Tipo != clsInfoComprasVentas.Tipos.Consignacion)
                 lblCreditoDisponible.Visible = txtCreditoDisponible.Visible = true;
@@ -518,7 +518,7 @@ namespace Cheques
             }
 
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.NA || _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.Prestamos)
+            if (_Tipo == clsInfoComprasVentas.Tipos.NA || _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.Prestamo)
             {
                 lblCuenta.Visible = btnBuscarCuenta.Visible = txtCuenta.Visible =
                     cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Contado" && clsDatosGlobales.GConf.CuentaContaGastos;
@@ -605,7 +605,7 @@ namespace Cheques
                                         _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.Consignacion ||
                                         _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
                                         _Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.Ventas ||
-                                        _Tipo == clsInfoComprasVentas.Tipos.Prestamos)
+                                        _Tipo == clsInfoComprasVentas.Tipos.Prestamo)
                     {
                         if (c == "Cantidad" || c == "CantidadEquivalente" || c == "Descuentos" || c == "MontoDescuento" || c == "MontoUnitario" || c == "MontoEquivalente")
                         {

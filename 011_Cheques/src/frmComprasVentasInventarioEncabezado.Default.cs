@@ -171,7 +171,7 @@ namespace Cheques
             // back to the configured default code, so a free-typed name is never saved against the
             // previous record's id.
             txtProveedor.Tag =(_EsTipoVentas)? clsDatosGlobales.GConf.CodClienteDefecto.ToString():clsDatosGlobales.GConf.CodProveedorDefecto.ToString();
-            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AprobacionCredito && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.despacho && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteIRecepcion && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas
+            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AprobacionCredito && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Despacho && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteIRecepcion && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AnularAprobacion
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC
@@ -479,7 +479,7 @@ namespace Cheques
                 // already holds.
                 txtConsigActual.Value = double.Parse(FBusqueda.FilaSeleccionada["_LimiteConsignacion"].ToString()) - new BLLCheques.clsComprasVentas().CargarConsignacionActual(GIdEmpresa, (long)FBusqueda.FilaSeleccionada["_IdProveedor"]);
 
-                if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AprobacionCredito && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.despacho && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteIRecepcion && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas
+                if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AprobacionCredito && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Despacho && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteIRecepcion && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AnularAprobacion
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC
@@ -571,7 +571,7 @@ namespace Cheques
 
                         // Dispatch documents price from the warehouse cost; every other type uses
                         // the article cost.
-                        double _Costo = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.despacho ? InfoArt.CostoBodega : InfoArt.Costo;
+                        double _Costo = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Despacho ? InfoArt.CostoBodega : InfoArt.Costo;
 
                         // With a zero exchange rate the lines keep their current prices rather
                         // than being converted.

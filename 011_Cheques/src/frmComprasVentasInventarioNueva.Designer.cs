@@ -137,7 +137,7 @@ namespace Cheques
         private bool GInventarioLotes = clsDatosGlobales.GConf.InventarioPorLotes;
         private bool _GrupoArena = clsDatosGlobales.GInfoEmpresa.NombreEmpresa.ToUpper() == "EMPRESA MODELO" || clsDatosGlobales.GInfoEmpresa.NombreEmpresa.ToUpper() == "COMPANIA EJEMPLO LTDA";
         private InfoCheques.clsInfoComprasVentas.Tipos _TipoEnBusqueda = InfoCheques.clsInfoComprasVentas.Tipos.Todos;
-        private InfoCheques.clsInfoArticulos.Tipos _TipoBusquedaArticulos = InfoCheques.clsInfoArticulos.Tipos.TodosSinKits;
+        private InfoCheques.clsInfoArticulos.Tipos _TipoBusquedaArticulos = InfoCheques.clsInfoArticulos.Tipos.Todos;
         private InfoCheques.clsInfoProveedores _InfoProveedor = null;
         private InfoCheques.clsInfoRegistroPago _RegistroPago = null;
         private InfoCheques.clsInfoPromociones _InfoPromocion = null;
@@ -199,7 +199,7 @@ namespace Cheques
         public frmComprasVentasInventarioNueva(System.Drawing.Image pImagen, InfoCheques.clsInfoComprasVentas.Tipos pTipo)
         {
             InitializeComponent();
-            Constructor(pImagen, pTipo, InfoCheques.clsInfoArticulos.Tipos.TodosSinKits);
+            Constructor(pImagen, pTipo, InfoCheques.clsInfoArticulos.Tipos.Todos);
         }
 
         public frmComprasVentasInventarioNueva(System.Drawing.Image pImagen, InfoCheques.clsInfoComprasVentas.Tipos pTipo

@@ -147,7 +147,7 @@ namespace Cheques
                 clsBoletaEntrega objBoletaEntrega = new clsBoletaEntrega();
                 // Start mode lists only Pendiente slips. Finish mode lists only slips already in
                 // Inspeccion, so each mode offers just the slips it can act on.
-                frmBusquedTablet frm = new frmBusquedTablet("Boletas", objBoletaEntrega.BusquedaBoletaEntrega(GIdEmpresa, _Tipo == Tipo.Inicio ? clsInfoBoletaEntrega.Estados.Pendiente : clsInfoBoletaEntrega.Estados.EnInspeccion, true));
+                frmBusquedTablet frm = new frmBusquedTablet("Boletas", objBoletaEntrega.BusquedaBoletaEntrega(GIdEmpresa, _Tipo == Tipo.Inicio ? clsInfoBoletaEntrega.Estados.Registrada : clsInfoBoletaEntrega.Estados.EnInspeccion, true));
                 frm.ShowDialog();
                 if (frm.FilaSeleccionada != null)
                 {

@@ -143,7 +143,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsCuentas Cuentas = new BLLCheques.clsCuentas();
-                DataTable Dts = Cuentas.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayores, clsInfoCuentas.Estados.Activa);
+                DataTable Dts = Cuentas.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayor, clsInfoCuentas.Estados.Activa);
                 Cheques.frmBusqueda Busqueda = new Cheques.frmBusqueda("Cuentas", Dts);
                 Busqueda.ShowDialog();
                 if (Busqueda.FilaSeleccionada != null)
@@ -344,10 +344,10 @@ namespace Cheques
                             // projects are disabled.
                             if (clsDatosGlobales.GConf.HabilitarProyectos)
                                 Busqueda = new frmBusqueda("Cuentas Contables",
-                                    new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayores, clsInfoCuentas.Estados.Activa));
+                                    new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayor, clsInfoCuentas.Estados.Activa));
                             else
                                 Busqueda = new frmBusqueda("Cuentas Contables",
-                                    new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayores, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Activa));
+                                    new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayor, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Activa));
 
                             Busqueda.ActiveCellIndex = 1;
                             Busqueda.PalabraBusqueda = sCodigoCuenta;
