@@ -418,5 +418,54 @@ namespace Cheques
         }
 
         #endregion
+            #region Proveedor y Moneda
+
+        private void btnBuscarProveedor_Click(object sender, System.EventArgs e)
+        {
+            try
+            {
+                BLLCheques.clsProveedores BllProveedor = new BLLCheques.clsProveedores();
+                System.Data.DataSet Dts = BllProveedor.BusquedaProveedores(vTipoProveedor, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo);
+                frmBusqueda Busqueda = new frmBusqueda(strTipoProveedor, Dts);
+                Busqueda.ShowDialog();
+                if (Busqueda.FilaSeleccionada != null)
+                {
+                    InfoCheques.clsInfoProveedores InfoProveedor = BllProveedor.CargarProveedorXId((long)Busqueda.FilaSeleccionada["_IdProveedor"], GIdEmpresa);
+                    _IdProveedor = InfoProveedor.IdProveedor;
+                    txtProveedor.Tag = InfoProveedor.IdProveedor;
+                    txtProveedor.Text = InfoProveedor.NombreProveedor;
+                    txtCodCliente.Text = InfoProveedor.Codigo;
+                    _PorcImpuesto = InfoProveedor.Impuesto;
+                    _DiasPlazo = InfoProveedor.DiasPlazo;
+                    cboRegion.Value = (int)InfoProveedor.Region;
+                    txtImpuestos.Value = 0;
+                    txtImpuestos.Enabled = _PorcImpuesto != 0;
+                    CalculaVencimiento();
+                    Nuevo();
+                    dtpFecha.Focus();
+                }
+            }
+            catch (Exception ex)
+            {
+                frmMensajes f2 = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error, ex);
+            }
+        }
+
+        private void btnTipoCambio_Click(object sender, System.EventArgs e)
+        {
+            Cheques.Generales.frmTipoCambio Tipo = new Cheques.Generales.frmTipoCambio(dtpFecha.DateTime, _Tipo);
+            Tipo.Tag = this;
+            Tipo.ShowDialog();
+            dtpFecha.Value = Tipo.Fecha;
+            txtTipoCambio.Value = Tipo.TipoCambio;
+        }
+
+        private void cboMoneda_ValueChanged(object sender, System.EventArgs e)
+        {
+            if (cboMoneda.SelectedRow == null) return;
+            clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, _Tipo);
+        }
+
+        #endregion
     }
 }
