@@ -155,7 +155,7 @@ namespace Cheques {
                 frmBusqueda.ShowDialog();
                 if (frmBusqueda.FilaSeleccionada != null) {
                     clsInfoArticulos _InfoArticulo = new clsArticulos().CargarArticulo(GIdEmpresa, long.Parse(frmBusqueda.FilaSeleccionada["IdArticulo"].ToString()), Convert.ToInt32(cboTipoPrecio.Value.ToString()), _InfoClienteProveedor != null ? _InfoClienteProveedor.IdProveedor : -2);
-                    if (!VerificaEsArticuloConsignado(_InfoArticulo)) return;
+                    if (!VerificaEsArticuloConsignado(_InfoArticulo, true)) return;
                     DataTable _Presentaciones = new clsArticulos().CargarPresentaciones(GIdEmpresa, _InfoArticulo.IdArticulo).Tables[0];
                     if (_Presentaciones.Rows.Count != 0) {
                         // The presentation prompt appears only when the chosen code is not the
@@ -232,7 +232,7 @@ namespace Cheques {
             frmInfoArticulo.ShowDialog();
 
             if (frmInfoArticulo.Incluir) {
-                if (!VerificaEsArticuloConsignado(frmInfoArticulo.InfoArticulo)) return;
+                if (!VerificaEsArticuloConsignado(frmInfoArticulo.InfoArticulo, true)) return;
                 if (frmInfoArticulo.InfoArticulo.EnConsignacion || frmInfoArticulo.InfoArticulo.AGranel) {
                     MostrarPantallaDigitacionPreciosCantidades(frmInfoArticulo.InfoArticulo, true);
                 } else {

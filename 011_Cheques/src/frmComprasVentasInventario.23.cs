@@ -232,12 +232,12 @@ namespace Cheques
                     double dCosto = _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia ? pInfoArticulo.CostoBodega : pInfoArticulo.Costo;
                     // The quantity price applies only once the line reaches CantidadDescuento
                     // units. Otherwise 0 is passed, meaning no quantity price.
-                    double dValorMontoUnitario = ObtenerMontoUnitario(dCosto, pInfoArticulo.PrecioVenta, pInfoArticulo.PrecioPorMayor, Impuesto, pInfoArticulo.PrecioOferta, pInfoArticulo.CodigoMoneda, lPorcentajeDesc, pInfoArticulo.IdArticulo, dValorCantidad >= pInfoArticulo.CantidadDescuento ? pInfoArticulo.PrecioCantidad : 0);
+                    double dValorMontoUnitario = ObtenerMontoUnitario(dCosto, pInfoArticulo.PrecioVenta, pInfoArticulo.PrecioPorMayor, Impuesto, pInfoArticulo.PrecioOferta, pInfoArticulo.CodigoMoneda, lPorcentajeDesc, pInfoArticulo.IdArticulo, dValorCantidad >= pInfoArticulo.CantidadDescuento ? pInfoArticulo.PrecioCantidad : 0, null);
 
                     dr["MontoUnitario"] = dValorMontoUnitario;
                     // IVI columns are tax-inclusive. Example: 100 with 13% tax gives 113.
                     dr["MontoUnitarioIVI"] = dValorMontoUnitario * (1 + Impuesto / 100);
-                    double dValorMontoFraccion = ObtenerMontoUnitarioFraccion(dCosto, pInfoArticulo.PrecioVenta, pInfoArticulo.Equivalente, pInfoArticulo.PrecioPorMayor, Impuesto, pInfoArticulo.PrecioOferta, pInfoArticulo.CodigoMoneda, lPorcentajeDesc, pInfoArticulo.IdArticulo);
+                    double dValorMontoFraccion = ObtenerMontoUnitarioFraccion(dCosto, pInfoArticulo.PrecioVenta, pInfoArticulo.Equivalente, pInfoArticulo.PrecioPorMayor, Impuesto, pInfoArticulo.PrecioOferta, pInfoArticulo.CodigoMoneda, lPorcentajeDesc, pInfoArticulo.IdArticulo, null);
                     dr["MontoFraccion"] = dValorMontoFraccion;
                     dr["MontoFraccionIVI"] = dValorMontoFraccion * (1 + Impuesto / 100);
                     // The typed amount starts as the fraction price, so later edits compare
@@ -385,14 +385,14 @@ namespace Cheques
                     double dCosto = _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia ? pInfoArticulo.CostoBodega : pInfoArticulo.Costo;
                     // The quantity-price threshold is also tested against the accumulated
                     // quantity.
-                    double dValorMontoUnitario = ObtenerMontoUnitario(dCosto, pInfoArticulo.PrecioVenta, pInfoArticulo.PrecioPorMayor, Impuesto, pInfoArticulo.PrecioOferta, pInfoArticulo.CodigoMoneda, lPorcentajeDesc, pInfoArticulo.IdArticulo, double.Parse(dr["Cantidad"].ToString()) >= pInfoArticulo.CantidadDescuento ? pInfoArticulo.PrecioCantidad : 0);
+                    double dValorMontoUnitario = ObtenerMontoUnitario(dCosto, pInfoArticulo.PrecioVenta, pInfoArticulo.PrecioPorMayor, Impuesto, pInfoArticulo.PrecioOferta, pInfoArticulo.CodigoMoneda, lPorcentajeDesc, pInfoArticulo.IdArticulo, double.Parse(dr["Cantidad"].ToString()) >= pInfoArticulo.CantidadDescuento ? pInfoArticulo.PrecioCantidad : 0, null);
 
                     dr["MontoUnitario"] = dValorMontoUnitario;
                     dr["MontoUnitarioIVI"] = dValorMontoUnitario * (1 + Impuesto / 100);
 
                     // The fraction price here is derived from the just-recalculated MontoUnitario
                     // and the stored discount, not from the list price.
-                    double dValorMontoFraccion = ObtenerMontoUnitarioFraccion(dCosto, double.Parse(dr["MontoUnitario"].ToString()), pInfoArticulo.Equivalente, pInfoArticulo.PrecioPorMayor, Impuesto, pInfoArticulo.PrecioOferta, pInfoArticulo.CodigoMoneda, double.Parse(dr["Descuentos"].ToString()), pInfoArticulo.IdArticulo);
+                    double dValorMontoFraccion = ObtenerMontoUnitarioFraccion(dCosto, double.Parse(dr["MontoUnitario"].ToString()), pInfoArticulo.Equivalente, pInfoArticulo.PrecioPorMayor, Impuesto, pInfoArticulo.PrecioOferta, pInfoArticulo.CodigoMoneda, double.Parse(dr["Descuentos"].ToString()), pInfoArticulo.IdArticulo, null);
                     dr["MontoFraccion"] = dValorMontoFraccion;
                     dr["MontoFraccionIVI"] = dValorMontoFraccion * (1 + Impuesto / 100);
                     // Fraction quantities accumulate separately from package quantities.

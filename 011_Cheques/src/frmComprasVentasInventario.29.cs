@@ -335,23 +335,23 @@ namespace Cheques
             lUGRow.Cells["MontoUnitario"].Value = ObtenerMontoUnitario(
                 mCosto, pInfoArticulo.PrecioVenta, pInfoArticulo.PrecioPorMayor, pInfoArticulo.Impuesto, pInfoArticulo.PrecioOferta,
                     pInfoArticulo.CodigoMoneda,
-                    mPorcDescuento, pInfoArticulo.IdArticulo, pCantidad >= pInfoArticulo.CantidadDescuento ? pInfoArticulo.PrecioCantidad : 0);
+                    mPorcDescuento, pInfoArticulo.IdArticulo, pCantidad >= pInfoArticulo.CantidadDescuento ? pInfoArticulo.PrecioCantidad : 0, null);
 
             // IVI values add tax to the unit amount: 100 with Impuesto 13 gives 100 × 1.13 = 113.
             lUGRow.Cells["MontoUnitarioIVI"].Value = ObtenerMontoUnitario(
                 mCosto, pInfoArticulo.PrecioVenta, pInfoArticulo.PrecioPorMayor, pInfoArticulo.Impuesto, pInfoArticulo.PrecioOferta,
                     pInfoArticulo.CodigoMoneda,
-                    mPorcDescuento, pInfoArticulo.IdArticulo, pCantidadEquivalente >= pInfoArticulo.CantidadDescuento ? pInfoArticulo.PrecioCantidad : 0) * (1 + (pInfoArticulo.Impuesto / 100));
+                    mPorcDescuento, pInfoArticulo.IdArticulo, pCantidadEquivalente >= pInfoArticulo.CantidadDescuento ? pInfoArticulo.PrecioCantidad : 0, null) * (1 + (pInfoArticulo.Impuesto / 100));
 
             lUGRow.Cells["EquivalenteArticulo"].Value = pInfoArticulo.Equivalente;
             lUGRow.Cells["MontoFraccion"].Value = ObtenerMontoUnitarioFraccion(
                 mCosto, pInfoArticulo.PrecioVenta, pInfoArticulo.Equivalente, pInfoArticulo.PrecioPorMayor, pInfoArticulo.Impuesto, pInfoArticulo.PrecioOferta,
                     pInfoArticulo.CodigoMoneda,
-                    mPorcDescuento, pInfoArticulo.IdArticulo);
+                    mPorcDescuento, pInfoArticulo.IdArticulo, null);
             lUGRow.Cells["MontoFraccionIVI"].Value = ObtenerMontoUnitarioFraccion(
                 mCosto, pInfoArticulo.PrecioVenta, pInfoArticulo.Equivalente, pInfoArticulo.PrecioPorMayor, pInfoArticulo.Impuesto, pInfoArticulo.PrecioOferta,
                     pInfoArticulo.CodigoMoneda,
-                    mPorcDescuento, pInfoArticulo.IdArticulo) * (1 + (pInfoArticulo.Impuesto / 100));
+                    mPorcDescuento, pInfoArticulo.IdArticulo, null) * (1 + (pInfoArticulo.Impuesto / 100));
             lUGRow.Cells["MontoDigitado"].Value = 0;
             lUGRow.Cells["Impuestos"].Value = ObtenerImpuesto(pInfoArticulo);
             lUGRow.Cells["Descuentos"].Value = pPorDescuento;
