@@ -840,7 +840,7 @@ namespace Cheques
             try
             {
                 clsZona lbllZona = new clsZona();
-                DataTable ldt = lbllZona.BusquedaZona(GIdEmpresa);
+                DataSet ldt = lbllZona.BusquedaZona(GIdEmpresa);
 
                 frmBusqueda lfrmBusquedaZona = new frmBusqueda("Zonas", ldt);
                 lfrmBusquedaZona.ShowDialog();

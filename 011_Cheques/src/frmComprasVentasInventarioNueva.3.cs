@@ -43,7 +43,7 @@ namespace Cheques
 
                 // The search uses the Codigo and Descripcion text already typed in the row as
                 // filters. The last flag is 1 only for TiqueteVenta.
-                DataTable vDatos = new clsArticulos().BusquedaArticulos(GIdEmpresa,
+                DataSet vDatos = new clsArticulos().BusquedaArticulos(GIdEmpresa,
                                                                                 InfoCheques.clsInfoArticulos.Estados.Activo, 
                                                                                 int.Parse(cboTipoPrecio.Value.ToString()), 
                                                                                 _TipoBusquedaArticulos, 

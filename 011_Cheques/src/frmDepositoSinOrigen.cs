@@ -94,7 +94,7 @@ namespace Cheques
                 BLLCheques.clsDepositosSinOrigen _LogicaDepositos = new BLLCheques.clsDepositosSinOrigen();
                 // The wide date range makes the search effectively unbounded by date; only
                 // deposits in the Disponible state are offered.
-                DataTable Tabla =  _LogicaDepositos.BusquedaDepositosSinOrigen(Convert.ToDateTime("1990/01/01"), Convert.ToDateTime("2050/01/01"), GIdEmpresa,  InfoCheques.clsInfoDepositosSinOrigen.Estados.Disponible);
+                DataSet Tabla =  _LogicaDepositos.BusquedaDepositosSinOrigen(Convert.ToDateTime("1990/01/01"), Convert.ToDateTime("2050/01/01"), GIdEmpresa,  InfoCheques.clsInfoDepositosSinOrigen.Estados.Disponible);
                 frmBusqueda Frm = new frmBusqueda("Depósitos Sin Origen", Tabla);
                 Frm.ShowDialog();
 
@@ -224,7 +224,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsCuentas _LogicaCuentas = new BLLCheques.clsCuentas();
-                DataTable Tabla = _LogicaCuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Movimiento, _InfoPantallaDeposito.IdCentroCosto, InfoCheques.clsInfoCuentas.Estados.Activa);
+                DataSet Tabla = _LogicaCuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Movimiento, _InfoPantallaDeposito.IdCentroCosto, InfoCheques.clsInfoCuentas.Estados.Activa);
                 frmBusqueda Frm = new frmBusqueda("Cuentas", Tabla);
                 Frm.ShowDialog();
 
