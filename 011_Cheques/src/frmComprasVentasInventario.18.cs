@@ -358,11 +358,11 @@ namespace Cheques
                                 // Asks for a signature under the function "fncDescuentosVentas"
                                 // plus the service suffix, recording the article, the invoice and
                                 // the percentage.
-                                frmFirma frm = new frmFirma("fncDescuentosVentas" + _SeguridadServ, "Se realizó un descuento Especial al Artículo: " + e.Cell.Row.Cells["Codigo"].Text + " - " + e.Cell.Row.Cells["Descripcion"].Text + " en la Factura No. " + txtNumFactura.Text + "." + Environment.NewLine + "Porcentaje Descuento: " + clsUtilidades.ValorCelda(e.Cell.Text).ToString(), clsUtilidades.ValorCelda(e.Cell.Text));
-                                frm.Tag = this;
-                                frm.ShowDialog();
+                                frmFirma frmFirmaDescuento = new frmFirma("fncDescuentosVentas" + _SeguridadServ, "Se realizó un descuento Especial al Artículo: " + e.Cell.Row.Cells["Codigo"].Text + " - " + e.Cell.Row.Cells["Descripcion"].Text + " en la Factura No. " + txtNumFactura.Text + "." + Environment.NewLine + "Porcentaje Descuento: " + clsUtilidades.ValorCelda(e.Cell.Text).ToString(), clsUtilidades.ValorCelda(e.Cell.Text));
+                                frmFirmaDescuento.Tag = this;
+                                frmFirmaDescuento.ShowDialog();
 
-                                if (!frm.OK)
+                                if (!frmFirmaDescuento.OK)
                                 {
                                     // A rejected signature or a "No" answer resets the discount to
                                     // the applicable maximum, not to 0.
@@ -376,7 +376,7 @@ namespace Cheques
                                     // authorizing user and the justification. Note that the
                                     // message reports the limit variable Descuento, not the
                                     // discount that was entered.
-                                    _TLAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.AutorizaPorcDescMayorUMD, clsDatosGlobales.GUsuario, "Se aprobó descuento especial de "+Descuento.ToString()+"% a la Factura No."+txtNumFactura.Text+" a nombre de "+txtProveedor.Text+". "+Environment.NewLine + "Usuario Autorización: " + frm.Usuario+Environment.NewLine+"Fecha: "+DateTime.Today.ToShortDateString()+Environment.NewLine+"Justificación: "+frm.Justificacion, GIdEmpresa,false);
+                                    _TLAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.AutorizaPorcDescMayorUMD, clsDatosGlobales.GUsuario, "Se aprobó descuento especial de "+Descuento.ToString()+"% a la Factura No."+txtNumFactura.Text+" a nombre de "+txtProveedor.Text+". "+Environment.NewLine + "Usuario Autorización: " + frmFirmaDescuento.Usuario+Environment.NewLine+"Fecha: "+DateTime.Today.ToShortDateString()+Environment.NewLine+"Justificación: "+frmFirmaDescuento.Justificacion, GIdEmpresa,false);
                                 }
                             }
                             else

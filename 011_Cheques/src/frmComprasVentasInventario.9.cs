@@ -335,19 +335,19 @@ namespace Cheques
                             foreach (InfoCheques.clsInfoComprasVentasDetalle InfoDetalle in listaDetalles)
                             {
                                 double Impuesto = 0;
-                                InfoCheques.clsInfoArticulos InfoArt = new BLLCheques.clsArticulos().CargarArticulo(GIdEmpresa, InfoDetalle.IdArticulo, -1);
+                                InfoCheques.clsInfoArticulos InfoArtDetalle = new BLLCheques.clsArticulos().CargarArticulo(GIdEmpresa, InfoDetalle.IdArticulo, -1);
                                 // Line tax equals the discounted subtotal times the article tax
                                 // rate, with both percentages rounded to 2 decimals first.
                                 // Example: 2 × 50 with a 10% discount and 13% tax gives 90 × 0.13
                                 // = 11.7.
-                                Impuesto = (InfoDetalle.Cantidad * InfoDetalle.MontoUnitario - (InfoDetalle.Cantidad * InfoDetalle.MontoUnitario) * Math.Round(InfoDetalle.Descuentos / 100, 2)) * Math.Round(InfoArt.Impuesto / 100d, 2);
+                                Impuesto = (InfoDetalle.Cantidad * InfoDetalle.MontoUnitario - (InfoDetalle.Cantidad * InfoDetalle.MontoUnitario) * Math.Round(InfoDetalle.Descuentos / 100, 2)) * Math.Round(InfoArtDetalle.Impuesto / 100d, 2);
 
                                 //Si el porcentaje exonerado es menor al impuesto del articulo, se resta el impuesto del detalle
 
                                 double PorcTotCompra = 100;
 
                                 if (DateTime.Now.Date >= new DateTime(2020, 7, 2).Date)
-                                    PorcTotCompra = InfoArt.Impuesto;
+                                    PorcTotCompra = InfoArtDetalle.Impuesto;
 
                                 // When the exemption covers less than the full rate, the line's
                                 // own taxed amount is subtracted, so only the exempted part is
