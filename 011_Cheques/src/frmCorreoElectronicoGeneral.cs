@@ -196,7 +196,7 @@ namespace Cheques
                         List<MailAddress> Cco = new List<MailAddress>();
                         lstAdjuntos = new List<Attachment>();
 
-                        clsCorreoElectronico.SetEstado(clsCorreoElectronico.EstadoEnvioCorreo.Enviando, pnlEnviando, pnlEnviar, pnlEnviadoConExito, pnlError);
+                        clsCorreoElectronico.SetEstado(BLLCheques.clsCorreoElectronico.EstadoEnvioCorreo.Enviando, pnlEnviando, pnlEnviar, pnlEnviadoConExito, pnlError);
 
                         if (_InfoCorreo == null)
                             return;
@@ -240,12 +240,12 @@ namespace Cheques
                         InfoCorreoElectronico.TipoCorreoEnvio = rbtUsuario.Checked ? InfoCheques.clsInfoCorreoElectronico.TiposCorreoEnvio.Usuario : InfoCheques.clsInfoCorreoElectronico.TiposCorreoEnvio.Empresarial;
                         InfoCorreoElectronico.Usuario = clsDatosGlobales.GUsuario;
                         InfoCorreoElectronico.InfoEmpresa = clsDatosGlobales.GInfoEmpresa;
-                        BLLCheques.clsCorreoElectronico oCorreoElectronico = new BLLCheques.clsCorreoElectronico(InfoCorreoElectronico);
+                        BLLCheques.clsCorreoElectronico oCorreoElectronico = new BLLCheques.clsCorreoElectronico(InfoCorreoElectronico, GIdEmpresa);
                         oCorreoElectronico.EnviarCorreo(clsDatosGlobales.GIdEmpresa, false);
 
                         // The success panel is shown only if EnviarCorreo returns without
                         // throwing. Any exception skips this line and goes to the NoEnviado state.
-                        clsCorreoElectronico.SetEstado(clsCorreoElectronico.EstadoEnvioCorreo.Enviado, pnlEnviando, pnlEnviar, pnlEnviadoConExito, pnlError);
+                        clsCorreoElectronico.SetEstado(BLLCheques.clsCorreoElectronico.EstadoEnvioCorreo.Enviado, pnlEnviando, pnlEnviar, pnlEnviadoConExito, pnlError);
                     }
                     else if (rbtOutlook.Checked)
                     {
@@ -283,7 +283,7 @@ namespace Cheques
                 catch (Exception ex)
                 {
                     _Error = ex.StackTrace;
-                    clsCorreoElectronico.SetEstado(clsCorreoElectronico.EstadoEnvioCorreo.NoEnviado, pnlEnviando, pnlEnviar, pnlEnviadoConExito, pnlError);
+                    clsCorreoElectronico.SetEstado(BLLCheques.clsCorreoElectronico.EstadoEnvioCorreo.NoEnviado, pnlEnviando, pnlEnviar, pnlEnviadoConExito, pnlError);
                 }
             }
 
@@ -493,7 +493,7 @@ namespace Cheques
             {
                 // The state goes back to Preparando so the form can be edited again. Nothing is
                 // resent until Enviar is pressed.
-                clsCorreoElectronico.SetEstado(clsCorreoElectronico.EstadoEnvioCorreo.Preparando, pnlEnviando, pnlEnviar, pnlEnviadoConExito, pnlError);
+                clsCorreoElectronico.SetEstado(BLLCheques.clsCorreoElectronico.EstadoEnvioCorreo.Preparando, pnlEnviando, pnlEnviar, pnlEnviadoConExito, pnlError);
             }
 
             private void btnAceptar_Click(object sender, EventArgs e)

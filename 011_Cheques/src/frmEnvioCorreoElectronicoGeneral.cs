@@ -17,7 +17,7 @@ namespace Cheques
         #region Atributos
 
         /// <summary>
-        /// Same members and values as clsCorreoElectronico.EstadoEnvioCorreo. This class always
+        /// Same members and values as BLLCheques.clsCorreoElectronico.EstadoEnvioCorreo. This class always
         /// passes that other enum to SetEstado.
         /// </summary>
         public enum EstadoEnvioCorreo
@@ -192,7 +192,7 @@ namespace Cheques
                     _InfoCorreoElectronico.Para = new List<MailAddress>();
                     _InfoCorreoElectronico.Adjuntos = new List<Attachment>();
 
-                    clsCorreoElectronico.SetEstado(clsCorreoElectronico.EstadoEnvioCorreo.Enviando, pnlEnviando, pnlEnviar, pnlEnviadoConExito, pnlError);
+                    clsCorreoElectronico.SetEstado(BLLCheques.clsCorreoElectronico.EstadoEnvioCorreo.Enviando, pnlEnviando, pnlEnviar, pnlEnviadoConExito, pnlError);
 
                     for (int i = 0; i < lvDestinatarios.Items.Count; i++)
                     {
@@ -267,7 +267,7 @@ namespace Cheques
                     mCorreo.EnviarCorreo(clsDatosGlobales.GIdEmpresa, false);
 
                     // The success panel is reached only if EnviarCorreo returns without throwing.
-                    clsCorreoElectronico.SetEstado(clsCorreoElectronico.EstadoEnvioCorreo.Enviado, pnlEnviando, pnlEnviar, pnlEnviadoConExito, pnlError);
+                    clsCorreoElectronico.SetEstado(BLLCheques.clsCorreoElectronico.EstadoEnvioCorreo.Enviado, pnlEnviando, pnlEnviar, pnlEnviadoConExito, pnlError);
                 }
                 else if (rbtOutlook.Checked)
                 {
@@ -350,7 +350,7 @@ namespace Cheques
                 // this text.
                 _Error = ex.StackTrace;
 
-                clsCorreoElectronico.SetEstado(clsCorreoElectronico.EstadoEnvioCorreo.NoEnviado, pnlEnviando, pnlEnviar, pnlEnviadoConExito, pnlError);
+                clsCorreoElectronico.SetEstado(BLLCheques.clsCorreoElectronico.EstadoEnvioCorreo.NoEnviado, pnlEnviando, pnlEnviar, pnlEnviadoConExito, pnlError);
 
                 EnviarCorreo = false;
             }
@@ -468,7 +468,7 @@ namespace Cheques
         {
             // Preparando shows the editing panel again with the entered data kept, so the user can
             // correct it and press "Enviar" once more.
-            clsCorreoElectronico.SetEstado(clsCorreoElectronico.EstadoEnvioCorreo.Preparando, pnlEnviando, pnlEnviar, pnlEnviadoConExito, pnlError);
+            clsCorreoElectronico.SetEstado(BLLCheques.clsCorreoElectronico.EstadoEnvioCorreo.Preparando, pnlEnviando, pnlEnviar, pnlEnviadoConExito, pnlError);
         }
 
         private void btnAceptar_Click(object sender, EventArgs e)
