@@ -158,7 +158,7 @@ namespace Cheques
                         if (myComprasVentas.ExisteFacturaGastos(long.Parse(myRow.Cells["IdProveedor"].Text), this.GIdEmpresa, myRow.Cells["NumFacturaNuevo"].Text, false))
                         {
                             frmMensajes myMensaje = new frmMensajes("La Número de Factura: " + myRow.Cells["NumFacturaNuevo"].Text + " ya existe para el Proveedor: " + myRow.Cells["NombreProveedor"].Text, "Número Factura", frmMensajes.eMensajesTipo.Informacion);
-                            VALNEVIO.clsUtilidades.SetFocus(dgDatos, myRow.Cells["NumFacturaNuevo"]);
+                            clsUtilidades.SetFocus(dgDatos, myRow.Cells["NumFacturaNuevo"]);
                             return false;
 
                         }
@@ -171,7 +171,7 @@ namespace Cheques
                         if (myComprasVentas.ExisteFactura(this.GIdEmpresa, myRow.Cells["NumFacturaNuevo"].Text, myTipo, false))
                         {
                             frmMensajes myMensaje = new frmMensajes("El Número de Factura: " + myRow.Cells["NumFacturaNuevo"].Text + " ya existe.", "Número Factura", frmMensajes.eMensajesTipo.Informacion);
-                            VALNEVIO.clsUtilidades.SetFocus(dgDatos, myRow.Cells["NumFacturaNuevo"]);
+                            clsUtilidades.SetFocus(dgDatos, myRow.Cells["NumFacturaNuevo"]);
                             return false;
                         }
                     }
@@ -183,7 +183,7 @@ namespace Cheques
                         if (myComprasVentas.ExisteFacturaCompras(long.Parse(myRow.Cells["IdProveedor"].Text), this.GIdEmpresa, myRow.Cells["NumFacturaNuevo"].Text, false))
                         {
                             frmMensajes myMensaje = new frmMensajes("La Número de Factura: " + myRow.Cells["NumFacturaNuevo"].Text + " ya existe para el Proveedor: " + myRow.Cells["NombreProveedor"].Text, "Número Factura", frmMensajes.eMensajesTipo.Informacion);
-                            VALNEVIO.clsUtilidades.SetFocus(dgDatos, myRow.Cells["NumFacturaNuevo"]);
+                            clsUtilidades.SetFocus(dgDatos, myRow.Cells["NumFacturaNuevo"]);
                             return false;
 
                         }

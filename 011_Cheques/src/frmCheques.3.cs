@@ -54,7 +54,7 @@ namespace Cheques
 			// are all skipped for them.
 			if (_TipoCheque == clsInfoCheque.Tipos.TransEfectMN && _IdFormato == 2)
 			{
-				clsUtilidades.VALNEVIOPrintEnPantalla(clsUtilidades.eReportes.Cheques, IdsCheques);
+				clsUtilidades.SECEPrintEnPantalla(clsUtilidades.eReportes.Cheques, IdsCheques);
 			}
 			else if(_TipoCheque==clsInfoCheque.Tipos.TransEfectMN && _IdFormato == 5)
 			{

@@ -899,12 +899,12 @@ namespace Cheques
         {
             if (_TipoReajuste == InfoCheques.clsInfoChequesCania.Tipos.ReajustePrecio)
             {
-                clsUtilidades.VALNEVIOPrintEnPantalla(clsUtilidades.eReportes.ChequesReajuste,
+                clsUtilidades.SECEPrintEnPantalla(clsUtilidades.eReportes.ChequesReajuste,
                                                     new string[]{gListaCheques,dtpFecha.DateTime.ToString()});
             }
             else
             {
-                clsUtilidades.VALNEVIOPrintEnPantalla(clsUtilidades.eReportes.ChequesReajusteRendimiento,
+                clsUtilidades.SECEPrintEnPantalla(clsUtilidades.eReportes.ChequesReajusteRendimiento,
                                                     new string[] { gListaCheques, dtpFecha.DateTime.ToString() });
             }
             

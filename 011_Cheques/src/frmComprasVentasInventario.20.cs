@@ -44,9 +44,9 @@ namespace Cheques
             // Any one of the setting, the sale-price permission, the client flag or either
             // price-decrease permission is enough to allow price changes on sales documents.
             bool lModificarPrecio = (clsDatosGlobales.GConf.ModificaPrecioVenta ||
-                new BLLCheques.clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)InfoCheques.clsInfoComprasVentas.Monedas.Local, "fncModificacionPrecioVenta") || lEsModificablePrecio) ||
-                new BLLCheques.clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)InfoCheques.clsInfoComprasVentas.Monedas.Local, "fncDisminuirPrecioVenta")
-                || new BLLCheques.clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)InfoCheques.clsInfoComprasVentas.Monedas.Local, "fncDisminuirPrecioVentaPrepedido");
+                new BLLCheques.clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncModificacionPrecioVenta") || lEsModificablePrecio) ||
+                new BLLCheques.clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncDisminuirPrecioVenta")
+                || new BLLCheques.clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncDisminuirPrecioVentaPrepedido");
 
             // For credit notes and customer returns, prices are editable unless the user holds the
             // permission that denies entering item data.
@@ -54,7 +54,7 @@ namespace Cheques
                     _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP)
             {
                 pDr.Cells["MontoUnitario"].Activation = pDr.Cells["MontoFraccion"].Activation = pDr.Cells["MontoUnitarioIVI"].Activation = pDr.Cells["MontoFraccionIVI"].Activation =
-                    new BLLCheques.clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)InfoCheques.clsInfoComprasVentas.Monedas.Local, "fcnNegarIngresoInfoArticuloCompra") ?
+                    new BLLCheques.clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fcnNegarIngresoInfoArticuloCompra") ?
                     Activation.NoEdit : Activation.AllowEdit;
             }
             else
