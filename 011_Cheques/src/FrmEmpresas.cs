@@ -1142,7 +1142,7 @@ namespace Cheques
             {
                 // Electronic-invoice settings are never stored in a template; they stay specific
                 // to each company.
-                if (int.Parse(dr["Modulo"].ToString()) == (Int32)InfoCheques.clsInfoConfiguracionesParametros.Modulos.FACTURA_ELECTRONICA) continue;
+                if (int.Parse(dr["Modulo"].ToString()) == (Int32)InfoCheques.clsInfoConfiguracionesParametros.Modulos.FacturacionElectronica) continue;
 
                 if (dr["Valor"].ToString() == "True")
                     dr["Valor"] = "S";

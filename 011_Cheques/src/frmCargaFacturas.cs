@@ -64,10 +64,10 @@ namespace Cheques
                     // type chosen in the combo is translated before querying it; a type not listed
                     // falls back to FacturaVenta.
                     if (_Tipo == clsInfoComprasVentas.Tipos.Ventas) pTipoSucursal = clsInfoComprasVentas.Tipos.NotaCreditoCXC;
-                    else if(_Tipo == clsInfoComprasVentas.Tipos.Compras) pTipoSucursal = clsInfoComprasVentas.Tipos.ExportacionMercaderia;
-                    else if(_Tipo == clsInfoComprasVentas.Tipos.Compras) pTipoSucursal = clsInfoComprasVentas.Tipos.ExportacionServicios;
+                    else if(_Tipo == clsInfoComprasVentas.Tipos.Ventas) pTipoSucursal = clsInfoComprasVentas.Tipos.ExportacionMercaderia;
+                    else if(_Tipo == clsInfoComprasVentas.Tipos.Ventas) pTipoSucursal = clsInfoComprasVentas.Tipos.ExportacionServicios;
                     else if (_Tipo == clsInfoComprasVentas.Tipos.Exportacion) pTipoSucursal = clsInfoComprasVentas.Tipos.Gastos;
-                    else if (_Tipo == clsInfoComprasVentas.Tipos.Compras) pTipoSucursal = clsInfoComprasVentas.Tipos.ExportacionOtros;
+                    else if (_Tipo == clsInfoComprasVentas.Tipos.Ventas) pTipoSucursal = clsInfoComprasVentas.Tipos.ExportacionOtros;
                     
                     lblMensaje.Text = "Verificando datos de Sucursal...";
                     // Checked before any remote lookup, since an empty code cannot identify this

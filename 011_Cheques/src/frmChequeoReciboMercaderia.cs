@@ -80,7 +80,7 @@ namespace Cheques
             _IdTraslado=_IdRecibo= -1;
             _MontoTotal = 0;
             _PreciosXSucursal = false;
-            _TipoDocumento = InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia;
+            _TipoDocumento = InfoCheques.clsInfoComprasVentas.Tipos.Entradas;
 
             txtCodigoArticulo.Text = "";
             txtDocumRecibo.Text = "";
@@ -594,7 +594,7 @@ namespace Cheques
             // DEVOLUCION and DEVPROVEE post as returns, TRASLADOBQ posts as a transfer, and every
             // other type posts as a purchase receipt.
             if (_TipoDocumento == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-               _TipoDocumento == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+               _TipoDocumento == InfoCheques.clsInfoComprasVentas.Tipos.DEVPROVEE)
                 TipoRecibo = frmReciboMercaderia.TiposRecibo.Devolucion;
 
             if (_TipoDocumento == InfoCheques.clsInfoComprasVentas.Tipos.TRASLADOBQ)

@@ -5,94 +5,128 @@ using System.Windows.Forms;
 namespace Cheques
 {
     /// <summary>
-    /// Datos de la transferencia bancaria de una compra o gasto de contado pagado desde una cuenta
-    /// de bancos: muestra el banco y la cuenta, y pide el número de documento y la fecha de la
-    /// transferencia. Quien la abre lee NumDocumento y FechaTransferencia solo si EsAceptar.
+    /// Datos de la transferencia con que se paga una compra o gasto: número de documento y fecha de la
+    /// transferencia, sobre el banco y la cuenta dados. EsAceptar indica que el usuario los aceptó.
     /// </summary>
     public class frmCompraGastoTransferencia : Form
     {
-        #region Controles
+        bool _EsAceptar = false;
         private Infragistics.Win.Misc.UltraLabel lblBanco;
-        private txtTextEditor txtBanco;
-        private Infragistics.Win.Misc.UltraLabel lblCuentaBancaria;
-        private txtTextEditor txtCuentaBancaria;
         private Infragistics.Win.Misc.UltraLabel lblNumDocumento;
+        private Infragistics.Win.Misc.UltraLabel lblFecha;
         private txtNumerico txtNumDocumento;
-        private Infragistics.Win.Misc.UltraLabel lblFechaTransferencia;
         private dtpDateTimeEditor dtpFechaTransferencia;
-        private btnButton btnAceptar;
-        private btnButton btnCancelar;
-        #endregion
+        private Infragistics.Win.Misc.UltraButton btnAceptar;
+        private Infragistics.Win.Misc.UltraButton btnCancelar;
+        string _Banco = "";
+        string _CuentaBancaria = "";
 
-        #region Propiedades
-        public DateTime Fecha { get; set; }
-        public string Banco { get; set; }
-        public string CuentaBancaria { get; set; }
-        public long NumDocumento { get; set; }
-        public DateTime FechaTransferencia { get; set; }
-        public bool EsAceptar { get; private set; }
-        #endregion
+        public bool EsAceptar { get { return _EsAceptar; } }
+
+        /// <summary>Fecha del documento; es la que se propone para la transferencia.</summary>
+        public DateTime Fecha
+        {
+            set { dtpFechaTransferencia.Value = value; }
+        }
+
+        public string Banco
+        {
+            set { _Banco = value; MostrarBanco(); }
+        }
+
+        public string CuentaBancaria
+        {
+            set { _CuentaBancaria = value; MostrarBanco(); }
+        }
+
+        public long NumDocumento
+        {
+            get { return (long)clsUtilidades.ValorCelda(txtNumDocumento.Value.ToString()); }
+            set { txtNumDocumento.Value = value < 0 ? 0 : value; }
+        }
+
+        public DateTime FechaTransferencia
+        {
+            get { return DateTime.Parse(dtpFechaTransferencia.Value.ToString()).Date; }
+            set { if (value != DateTime.MinValue) dtpFechaTransferencia.Value = value; }
+        }
 
         public frmCompraGastoTransferencia()
         {
-            NumDocumento = -1;
             InitializeComponent();
+            dtpFechaTransferencia.Value = DateTime.Today;
+            txtNumDocumento.Value = 0;
         }
 
-        private void InitializeComponent()
+        private void MostrarBanco()
         {
-            lblBanco = new Infragistics.Win.Misc.UltraLabel { Text = "Banco:", Location = new Point(12, 15), Size = new Size(110, 20) };
-            txtBanco = new txtTextEditor { Location = new Point(128, 12), Size = new Size(250, 21), ReadOnly = true, TabStop = false };
-            lblCuentaBancaria = new Infragistics.Win.Misc.UltraLabel { Text = "Cuenta Bancaria:", Location = new Point(12, 42), Size = new Size(110, 20) };
-            txtCuentaBancaria = new txtTextEditor { Location = new Point(128, 39), Size = new Size(250, 21), ReadOnly = true, TabStop = false };
-            lblNumDocumento = new Infragistics.Win.Misc.UltraLabel { Text = "No. Documento:", Location = new Point(12, 69), Size = new Size(110, 20) };
-            txtNumDocumento = new txtNumerico { Location = new Point(128, 66), Size = new Size(150, 21), TabIndex = 0 };
-            lblFechaTransferencia = new Infragistics.Win.Misc.UltraLabel { Text = "Fecha:", Location = new Point(12, 96), Size = new Size(110, 20) };
-            dtpFechaTransferencia = new dtpDateTimeEditor { Location = new Point(128, 93), Size = new Size(150, 21), TabIndex = 1 };
-            btnAceptar = new btnButton { Text = "&Aceptar", Location = new Point(206, 128), Size = new Size(82, 26), TabIndex = 2 };
-            btnCancelar = new btnButton { Text = "&Cancelar", Location = new Point(296, 128), Size = new Size(82, 26), TabIndex = 3 };
-            btnAceptar.Click += btnAceptar_Click;
-            btnCancelar.Click += btnCancelar_Click;
-
-            Controls.AddRange(new Control[] { lblBanco, txtBanco, lblCuentaBancaria, txtCuentaBancaria, lblNumDocumento, txtNumDocumento,
-                lblFechaTransferencia, dtpFechaTransferencia, btnAceptar, btnCancelar });
-            ClientSize = new Size(392, 166);
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            MaximizeBox = MinimizeBox = false;
-            StartPosition = FormStartPosition.CenterParent;
-            Text = "Transferencia";
-            Load += frmCompraGastoTransferencia_Load;
-        }
-
-        private void frmCompraGastoTransferencia_Load(object sender, EventArgs e)
-        {
-            txtBanco.Text = Banco;
-            txtCuentaBancaria.Text = CuentaBancaria;
-            if (NumDocumento > 0)
-                txtNumDocumento.Value = NumDocumento;
-            // Sin fecha de transferencia anterior se propone la fecha del documento.
-            dtpFechaTransferencia.Value = FechaTransferencia == DateTime.MinValue ? (Fecha == DateTime.MinValue ? DateTime.Today : Fecha) : FechaTransferencia;
+            lblBanco.Text = _Banco + (_CuentaBancaria != "" ? " - Cuenta " + _CuentaBancaria : "");
         }
 
         private void btnAceptar_Click(object sender, EventArgs e)
         {
-            long vNumero;
-            if (txtNumDocumento.Value == null || !long.TryParse(txtNumDocumento.Value.ToString(), out vNumero) || vNumero <= 0)
+            if (NumDocumento <= 0)
             {
-                new frmMensajes("Debe digitar el número de documento de la transferencia.", this.Text, frmMensajes.eMensajesTipo.Informacion);
-                txtNumDocumento.Focus();
+                frmMensajes frm = new frmMensajes("El Número de Documento de la transferencia es requerido.", "Transferencia", frmMensajes.eMensajesTipo.Informacion);
                 return;
             }
-            NumDocumento = vNumero;
-            FechaTransferencia = dtpFechaTransferencia.DateTime;
-            EsAceptar = true;
+            _EsAceptar = true;
             Close();
         }
 
         private void btnCancelar_Click(object sender, EventArgs e)
         {
-            EsAceptar = false;
+            _EsAceptar = false;
             Close();
+        }
+
+        private void InitializeComponent()
+        {
+            this.lblBanco = new Infragistics.Win.Misc.UltraLabel();
+            this.lblNumDocumento = new Infragistics.Win.Misc.UltraLabel();
+            this.lblFecha = new Infragistics.Win.Misc.UltraLabel();
+            this.txtNumDocumento = new txtNumerico();
+            this.dtpFechaTransferencia = new dtpDateTimeEditor();
+            this.btnAceptar = new Infragistics.Win.Misc.UltraButton();
+            this.btnCancelar = new Infragistics.Win.Misc.UltraButton();
+            this.SuspendLayout();
+            this.lblBanco.Location = new Point(12, 12);
+            this.lblBanco.Size = new Size(330, 21);
+            this.lblNumDocumento.Location = new Point(12, 45);
+            this.lblNumDocumento.Size = new Size(110, 21);
+            this.lblNumDocumento.Text = "No. Documento";
+            this.txtNumDocumento.Location = new Point(128, 42);
+            this.txtNumDocumento.Size = new Size(140, 21);
+            this.txtNumDocumento.Name = "txtNumDocumento";
+            this.lblFecha.Location = new Point(12, 75);
+            this.lblFecha.Size = new Size(110, 21);
+            this.lblFecha.Text = "Fecha";
+            this.dtpFechaTransferencia.Location = new Point(128, 72);
+            this.dtpFechaTransferencia.Size = new Size(140, 21);
+            this.dtpFechaTransferencia.Name = "dtpFechaTransferencia";
+            this.btnAceptar.Location = new Point(162, 108);
+            this.btnAceptar.Size = new Size(85, 26);
+            this.btnAceptar.Text = "Aceptar";
+            this.btnAceptar.Click += new EventHandler(this.btnAceptar_Click);
+            this.btnCancelar.Location = new Point(257, 108);
+            this.btnCancelar.Size = new Size(85, 26);
+            this.btnCancelar.Text = "Cancelar";
+            this.btnCancelar.Click += new EventHandler(this.btnCancelar_Click);
+            this.ClientSize = new Size(354, 148);
+            this.Controls.Add(this.lblBanco);
+            this.Controls.Add(this.lblNumDocumento);
+            this.Controls.Add(this.txtNumDocumento);
+            this.Controls.Add(this.lblFecha);
+            this.Controls.Add(this.dtpFechaTransferencia);
+            this.Controls.Add(this.btnAceptar);
+            this.Controls.Add(this.btnCancelar);
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Name = "frmCompraGastoTransferencia";
+            this.Text = "Transferencia";
+            this.ResumeLayout(false);
         }
     }
 }

@@ -168,7 +168,7 @@ namespace Cheques
                 // The temporary number is the prefix for purchase/sale transactions followed by
                 // the next temporary consecutive. The field is locked so the number is not edited
                 // by hand.
-                txtNumFactura.Value = clsUtilidades.ObtenerPrefijoConsecutivoTemp(InfoCheques.clsInfoConsecutivosTemp.TiposConsecutivos.TransCompraVenta) + BllConsecutivoTemp.CargarConsecutivoTemp(GIdEmpresa, InfoCheques.clsInfoConsecutivosTemp.TiposConsecutivos.TransCompraVenta);
+                txtNumFactura.Value = clsUtilidades.ObtenerPrefijoConsecutivoTemp(InfoCheques.clsInfoConsecutivosTemp.TiposConsecutivos.FacturasGastos) + BllConsecutivoTemp.CargarConsecutivoTemp(GIdEmpresa, InfoCheques.clsInfoConsecutivosTemp.TiposConsecutivos.FacturasGastos);
                 txtNumFactura.Enabled = false;
             }
             else
@@ -322,7 +322,7 @@ namespace Cheques
                     frm._XML = XMLString;
                     // The electronic invoice opens read-only as accepted and external, so the
                     // reception screen does not process it again.
-                    frm._Estado = InfoCheques.clsInfoDocumentosRecepcion.Estados.Aceptado;
+                    frm._Estado = InfoCheques.clsInfoDocumentosRecepcion.Estados.Aprobada;
                     frm._EsExterno = true;
                     frm.Tag = this;
                     frm.ShowDialog();

@@ -171,7 +171,7 @@ namespace Cheques
                     null
                     , new clsInfoComprasVentas2(-1, GIdEmpresa, false, "", "", false, -1, DateTime.Parse("1990/01/01"), 0, 0
                                                     , vObservacion
-                                                    , "", -1, false, "", 0, "", DateTime.Parse("1990/01/01"), "", false, 0, clsInfoComprasVentas2.CondicionesIVA.GeneraCreditoIVA, "", -1, -1)
+                                                    , "", -1, false, "", 0, "", DateTime.Parse("1990/01/01"), "", false, 0, clsInfoComprasVentas2.CondicionesIVA.Gravada, "", -1, -1)
                     , new List<clsInfoComprasVentasImpuestos>());
             }
         }
@@ -230,7 +230,7 @@ namespace Cheques
             if (this._Tipo == clsInfoComprasVentas.Tipos.Ventas ||
                 this._Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
                 this._Tipo == clsInfoComprasVentas.Tipos.Nota ||
-                this._Tipo == clsInfoComprasVentas.Tipos.Proforma)
+                this._Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
             {
                 SECEPOSPrinter vPOSprinter = new SECEPOSPrinter();
                 vPOSprinter.AbrirCajon(1);
@@ -351,7 +351,7 @@ namespace Cheques
                                 clsUtilidades.ImprimirDirecto(vTramites);
                             }
                         }
-                        if (_Tipo == clsInfoComprasVentas.Tipos.Nota || _Tipo == clsInfoComprasVentas.Tipos.Proforma)
+                        if (_Tipo == clsInfoComprasVentas.Tipos.Nota || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                         {
                             frmMensajes frmMensajesUbicaciones = new frmMensajes("¿Desea imprimir el Comprobante para Ubicaciones?", "Ubicaciones", frmMensajes.eMensajesTipo.Pregunta);
                             if (frmMensajesUbicaciones.Presionado == frmMensajes.eMensajesBoton.Si)
@@ -499,7 +499,7 @@ namespace Cheques
         {
             if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.Formula ||
                 _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Reserva || _Tipo == clsInfoComprasVentas.Tipos.Nota ||
-                _Tipo == clsInfoComprasVentas.Tipos.Proforma)
+                _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
             {
                 if (clsDatosGlobales.GConf.RedondeoVentas > 0)
                 {
@@ -517,7 +517,7 @@ namespace Cheques
         {
             if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.Formula ||
                 _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Reserva || _Tipo == clsInfoComprasVentas.Tipos.Nota ||
-                _Tipo == clsInfoComprasVentas.Tipos.Proforma)
+                _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
             {
                 if (clsDatosGlobales.GConf.RedondeoVentas > 0)
                 {

@@ -548,7 +548,7 @@ namespace Cheques
                 {
                     // A cast value of -1 means the identification type is not set. It is rejected
                     // together with passport and foreign IDs.
-                    if (_InfoClienteProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.PASAPORTE ||
+                    if (_InfoClienteProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Extranjera ||
                         ((int)_InfoClienteProveedor.TipoIdentificacion == -1 ) ||
                         _InfoClienteProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Extranjera)
                     {
@@ -697,7 +697,7 @@ namespace Cheques
 
                                 // The overdraft alert is sent only after a successful signature.
                                 // It records the authorizing user and that user's justification.
-                                new BLLCheques.clsAlertasAutomaticas().GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.Sobregiro, clsDatosGlobales.GUsuario,
+                                new BLLCheques.clsAlertasAutomaticas().GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.SobregiroCredito, clsDatosGlobales.GUsuario,
                                 "Se emitió la Factura No." + txtNumFactura.Text + " con Sobregiro de Crédito a nombre de " + txtProveedor.Text + " por un monto de " + lblVTotal.Text + "." + Environment.NewLine
                                 + "Usuario Autorización: " + Firma.Usuario + Environment.NewLine + "Fecha: " + DateTime.Today.ToShortDateString() + Environment.NewLine + "Justificación: " + Firma.Justificacion,
                                 GIdEmpresa);

@@ -329,7 +329,7 @@ namespace Cheques
                             || ((InfoCheques.clsInfoArticulos)row.Tag).Estado == InfoCheques.clsInfoArticulos.Estados.NoCompraVentaInventario
                             || ((InfoCheques.clsInfoArticulos)row.Tag).Estado == InfoCheques.clsInfoArticulos.Estados.EnEstudio)
                             && (_Tipo != clsInfoComprasVentas.Tipos.PedidosCompras
-                            && _Tipo != clsInfoComprasVentas.Tipos.DevolucionConsignacion)
+                            && _Tipo != clsInfoComprasVentas.Tipos.Consignacion)
                             && !(_Tipo == clsInfoComprasVentas.Tipos.Descarte))
 
                         {
@@ -342,7 +342,7 @@ namespace Cheques
                     }
 
                     if (_Tipo == clsInfoComprasVentas.Tipos.Ventas
-                        || _Tipo == clsInfoComprasVentas.Tipos.DevolucionConsignacion
+                        || _Tipo == clsInfoComprasVentas.Tipos.Consignacion
                         || _Tipo == clsInfoComprasVentas.Tipos.Proforma
                         || _Tipo == clsInfoComprasVentas.Tipos.Descarte
                         || _Tipo == clsInfoComprasVentas.Tipos.Compras
@@ -368,7 +368,7 @@ namespace Cheques
                 if (clsDatosGlobales.GConf.FacturarReserva && (_Tipo == clsInfoComprasVentas.Tipos.Ventas
                     || _Tipo == clsInfoComprasVentas.Tipos.Proforma
                     || _Tipo == clsInfoComprasVentas.Tipos.Consignacion
-                    || _Tipo == clsInfoComprasVentas.Tipos.Consignacion))
+                    || _Tipo == clsInfoComprasVentas.Tipos.DevolucionConsignacion))
                 {
                     if (row.Tag != null)
                     {
@@ -401,7 +401,7 @@ namespace Cheques
                     }
                 }
                 if ((clsDatosGlobales.GConf.FacturacionElectronica
-                    && (_Tipo == clsInfoComprasVentas.Tipos.DevolucionConsignacion
+                    && (_Tipo == clsInfoComprasVentas.Tipos.Consignacion
                     || _Tipo == clsInfoComprasVentas.Tipos.Ventas))
                     || _Tipo == clsInfoComprasVentas.Tipos.TomaInventario)
                 {

@@ -564,7 +564,7 @@ namespace Cheques
                 lFila.Cells["FactorIVA"].Value = 0;
                 // FactorIVA stays 0 for new articles. It is loaded by used-item type only for
                 // articles whose TipoUsado is not Nuevo.
-                if (lInfoArticulos.TipoUsado != clsInfoArticulos.TipoUsados.Nuevo)
+                if (lInfoArticulos.TipoUsado != clsInfoArticulos.TiposUsados.Nuevo)
                     lFila.Cells["FactorIVA"].Value = new clsArticulos().CargarFactorIVAXTipoUsado(lInfoArticulos.IdTipoUsado);
                 lFila.Cells["CodigoCABYS"].Value = lDetalle["CodigoCABYS"].ToString();
                 lFila.Cells["Exonerado"].Value = false;

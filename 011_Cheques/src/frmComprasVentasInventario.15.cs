@@ -127,7 +127,7 @@ namespace Cheques {
             string _Expresion = "";
             // Quotes and consignments search only articles with stock per warehouse; other types
             // search active finished products.
-            frmBusquedaBlanco.TiposBusqueda _TipoBusqueda = (_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Consignacion) ? frmBusquedaBlanco.TiposBusqueda.ArticulosConStockXBodega : frmBusquedaBlanco.TiposBusqueda.ArticulosProdTerminadoActivos;
+            frmBusquedaBlanco.TiposBusqueda _TipoBusqueda = (_Tipo == clsInfoComprasVentas.Tipos.Presupuestos || _Tipo == clsInfoComprasVentas.Tipos.Consignacion) ? frmBusquedaBlanco.TiposBusqueda.ArticulosConStockXBodega : frmBusquedaBlanco.TiposBusqueda.ArticulosProdTerminadoActivos;
             // Single quotes are doubled so the text stays inside the LIKE filter literal. A
             // description, when given, replaces the code filter.
             if (pTxt.Text != "")

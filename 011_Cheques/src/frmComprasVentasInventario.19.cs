@@ -361,7 +361,7 @@ namespace Cheques
                         {
                             // Only entry documents offer to create the article or link the code to
                             // an existing one. Other types open the search.
-                            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia)
+                            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Entradas)
                             {
                                 //No encuentra en el inventario, agrega un articulo nuevo, o busca el código en la lista    
                                 frmMensajes Msj = new frmMensajes("El código no se encontró. Presione SI para agregar nuevo Artículo o NO para agregar el Código a uno de la lista", "Artículos", frmMensajes.eMensajesTipo.Pregunta);

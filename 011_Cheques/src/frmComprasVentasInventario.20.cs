@@ -378,7 +378,7 @@ namespace Cheques
 
                     #region Factor IVA a Nivel de Producto ACTIVO-USADO
 
-                    if (lInfoArticulo.TipoUsado != InfoCheques.TipoUsado.Nuevo)
+                    if (lInfoArticulo.TipoUsado != InfoCheques.clsInfoArticulos.TiposUsados.Nuevo)
                         lDrFila.Cells["FactorIVA"].Value =
                             new BLLCheques.clsArticulos().CargarFactorIVAXTipoUsado(lInfoArticulo.IdTipoUsado);
                     #endregion

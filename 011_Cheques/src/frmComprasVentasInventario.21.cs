@@ -88,7 +88,7 @@ namespace Cheques
                 pImpuesto = 0;
             if (_Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.PedidosSinImpuestos)
                 pImpuesto = 0;
-            if (_Tipo == clsInfoComprasVentas.Tipos.Consignacion && clsDatosGlobales.GConf.PedidosSinImpuestos)
+            if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.PedidosSinImpuestos)
                 pImpuesto = 0;
             if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 pImpuesto = 0;
@@ -604,7 +604,7 @@ namespace Cheques
                     if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.OrdenesTrabajo ||
                                         _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.Consignacion ||
                                         _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
-                                        _Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.Ventas ||
+                                        _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Ventas ||
                                         _Tipo == clsInfoComprasVentas.Tipos.Prestamo)
                     {
                         if (c == "Cantidad" || c == "CantidadEquivalente" || c == "Descuentos" || c == "MontoDescuento" || c == "MontoUnitario" || c == "MontoEquivalente")

@@ -483,7 +483,7 @@ namespace Cheques
             if (pInfoArticulo.EnConsignacion)
             {
                 double vImpuesto = pInfoArticulo.Impuesto;
-                if (pInfoArticulo.TipoUsado != clsInfoArticulos.TipoPrecioUsado.Nuevo)
+                if (pInfoArticulo.TipoUsado != clsInfoArticulos.TiposUsados.Nuevo)
                     vImpuesto = (new BLLCheques.clsArticulos().CargarFactorIVAXTipoUsado(pInfoArticulo.IdTipoUsado) - 1) * 100;
                 frmLineaVenta pantallaLinea = new frmLineaVenta(pInfoArticulo.Descripcion, vImpuesto);
                 pantallaLinea.Tag = this;

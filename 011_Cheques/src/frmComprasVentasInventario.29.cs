@@ -373,7 +373,7 @@ namespace Cheques
             lUGRow.Cells["FactorIVA"].Value = 0;
             // FactorIVA stays 0 unless the article has a used-goods type, in which case the factor
             // is loaded for that type.
-            if (pInfoArticulo.TipoUsado != clsInfoArticulos.TipoUsados.Ninguno)
+            if (pInfoArticulo.TipoUsado != clsInfoArticulos.TiposUsados.Ninguno)
                 lUGRow.Cells["FactorIVA"].Value = new clsArticulos().CargarFactorIVAXTipoUsado(pInfoArticulo.IdTipoUsado);
             lUGRow.Cells["CodigoCABYS"].Value = pInfoArticulo.CodigoCABYS;
             lUGRow.Cells["Exonerado"].Value = false;
@@ -392,7 +392,7 @@ namespace Cheques
 
             // These document types and settings always forbid adding rows by hand, overriding the
             // previous line.
-            if (clsDatosGlobales.GConf.FacturaContraPedido || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP || (_Tipo == clsInfoComprasVentas.Tipos.PlanillaGuia && clsDatosGlobales.GConf.FacturacionElectronica))
+            if (clsDatosGlobales.GConf.FacturaContraPedido || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP || (_Tipo == clsInfoComprasVentas.Tipos.PlanillaGuia && clsDatosGlobales.GConf.FacturacionElectronica))
                 dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
             
             _Cargando = false;

@@ -272,7 +272,7 @@ namespace Cheques
             // supplier. Note that FacturasCompras and CotizacionesCompras are in this list.
             _EsTipoVentas = _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Compras ||
                             _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
-                            _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Ventas ||
+                            _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Remision ||
                             _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.Ventas ||
                             _Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.AbonoFactura ||
                             _Tipo == clsInfoComprasVentas.Tipos.CambiosPrecios || _Tipo == clsInfoComprasVentas.Tipos.Ventas;
@@ -477,14 +477,14 @@ namespace Cheques
                         && _Tipo != clsInfoComprasVentas.Tipos.Proforma
                         && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas
                         && _Tipo != clsInfoComprasVentas.Tipos.Proforma
-                        && _Tipo != clsInfoComprasVentas.Tipos.Ventas
+                        && _Tipo != clsInfoComprasVentas.Tipos.Remision
                         && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
                         && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
                         && _Tipo != clsInfoComprasVentas.Tipos.Proforma
                         && _Tipo != clsInfoComprasVentas.Tipos.Ventas
                         && _Tipo != clsInfoComprasVentas.Tipos.AbonoFactura
                         && _Tipo != clsInfoComprasVentas.Tipos.CambiosPrecios
-                        && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas
+                        && _Tipo != clsInfoComprasVentas.Tipos.Ventas
                         && _Tipo != clsInfoComprasVentas.Tipos.RegistroOrdenPago)
                     {
                         // A 100% discount forces a cash invoice no matter what the customer's
@@ -613,14 +613,14 @@ namespace Cheques
                     && _Tipo != clsInfoComprasVentas.Tipos.Proforma
                     && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas
                     && _Tipo != clsInfoComprasVentas.Tipos.Proforma
-                    && _Tipo != clsInfoComprasVentas.Tipos.Ventas
+                    && _Tipo != clsInfoComprasVentas.Tipos.Remision
                     && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
                     && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
                     && _Tipo != clsInfoComprasVentas.Tipos.Proforma
                     && _Tipo != clsInfoComprasVentas.Tipos.Ventas
                     && _Tipo != clsInfoComprasVentas.Tipos.AbonoFactura
                     && _Tipo != clsInfoComprasVentas.Tipos.CambiosPrecios
-                    && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas
+                    && _Tipo != clsInfoComprasVentas.Tipos.Ventas
                     && _Tipo != clsInfoComprasVentas.Tipos.RegistroOrdenPago)
                 {
                     if (double.Parse(txtPorDescuentoTotal.Value.ToString()) == 100)

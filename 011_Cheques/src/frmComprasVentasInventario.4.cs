@@ -60,7 +60,7 @@ namespace Cheques
                 tbcInformacion.Appearance.BackColor2 = System.Drawing.Color.MediumTurquoise;
             else if (_Tipo == clsInfoComprasVentas.Tipos.CarnetRecepcion)
                 tbcInformacion.Appearance.BackColor2 = System.Drawing.Color.FromArgb(208, 253, 215);
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Compras)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.Ventas)
                 tbcInformacion.Appearance.BackColor2 = System.Drawing.Color.FromArgb(204, 215, 163);
 
             // One user-permission object serves every ExistePermisosUsuario check below.
@@ -167,12 +167,12 @@ namespace Cheques
 
             }
             else if (_Tipo == clsInfoComprasVentas.Tipos.CuentasPorCobrar || _Tipo == clsInfoComprasVentas.Tipos.CuentasPorPagar ||
-                        _Tipo == clsInfoComprasVentas.Tipos.Compras)
+                        _Tipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 lblNumOrden.Visible = txtNumOrden.Visible = false;
                 txtNumFactura.Enabled = (!(clsDatosGlobales.GConf.ConsecutivoNotasCXP)) ? true : false;
 
-                lblTipoFactura.Visible = cboTipoFactura.Visible = _Tipo != clsInfoComprasVentas.Tipos.Compras;
+                lblTipoFactura.Visible = cboTipoFactura.Visible = _Tipo != clsInfoComprasVentas.Tipos.Ventas;
             }
             // The account field shows only for cash invoices when the matching accounting option
             // is on: the invoice account for sales and notes, the expense account for purchases
@@ -183,7 +183,7 @@ namespace Cheques
                     (cboTipoFactura.Value.ToString() == "Contado" && clsDatosGlobales.GConf.CuentaContaFacturas);
             }
             if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.CarnetRecepcion ||
-                _Tipo == clsInfoComprasVentas.Tipos.CuentasPorPagar || _Tipo == clsInfoComprasVentas.Tipos.CuentasPorCobrar || _Tipo == clsInfoComprasVentas.Tipos.Compras)
+                _Tipo == clsInfoComprasVentas.Tipos.CuentasPorPagar || _Tipo == clsInfoComprasVentas.Tipos.CuentasPorCobrar || _Tipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 btnBuscarCuenta.Visible = txtCuenta.Visible = lblCuenta.Visible =
                     (cboTipoFactura.Value.ToString() == "Contado" && clsDatosGlobales.GConf.CuentaContaGastos);
@@ -205,7 +205,7 @@ namespace Cheques
             if (_GrupoArena)
             {
                 if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.CuentasPorCobrar ||
-                    _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.SolicitaNC) cboCentroCosto.Value = "2";
+                    _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) cboCentroCosto.Value = "2";
                 else cboCentroCosto.Value = "1";
                 cboCentroCosto.Enabled = false;
             }
@@ -240,7 +240,7 @@ namespace Cheques
                 _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC && clsDatosGlobales.GConf.ConsecutivoNotas ||
                 _Tipo == clsInfoComprasVentas.Tipos.CuentasPorPagar && clsDatosGlobales.GConf.ConsecutivoNotasCXP ||
                 _Tipo == clsInfoComprasVentas.Tipos.CuentasPorCobrar && clsDatosGlobales.GConf.ConsecutivoNotasCXP ||
-                _Tipo == clsInfoComprasVentas.Tipos.Compras && clsDatosGlobales.GConf.ConsecutivoNotasCXP ||
+                _Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.ConsecutivoNotasCXP ||
                 _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.ConsecutivoPedidoVentas ||
                 _Tipo == clsInfoComprasVentas.Tipos.Prepedido ||
                 _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad ||

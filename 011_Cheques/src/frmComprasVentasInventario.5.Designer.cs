@@ -33,7 +33,7 @@ namespace Cheques
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.CargosDebitos ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Exonerar ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.RequisicionMateriaPrima ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion)
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion)
                 return true;
             else
                 return false;
@@ -76,7 +76,7 @@ namespace Cheques
             this.barCerrar.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma ? DevExpress.XtraBars.BarItemVisibility.Always :
                 DevExpress.XtraBars.BarItemVisibility.Never;
 
-            _NotificarArticulosNegativo = new BLLCheques.clsAlertasAutomaticas().CargarUsuariosAlerta(InfoCheques.clsInfoAlertasAutomaticas.TipoAlertas.Articulos_Negativos).Tables[0].Rows.Count > 0;
+            _NotificarArticulosNegativo = new BLLCheques.clsAlertasAutomaticas().CargarUsuariosAlerta(InfoCheques.clsInfoAlertasAutomaticas.TipoAlertas.FacturacionProductosEnNegativo).Tables[0].Rows.Count > 0;
 
             //Botones el Ribbon
             this.barCopiar.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Exonerar ? DevExpress.XtraBars.BarItemVisibility.Always :
@@ -161,7 +161,7 @@ namespace Cheques
             #endregion
 
             barConsignaciones.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
-              _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
+              _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
             barCajaDinero.Visibility = new BLLCheques.clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)0, "fncAbrirCajaDinero") ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 

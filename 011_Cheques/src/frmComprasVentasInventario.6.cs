@@ -176,7 +176,7 @@ namespace Cheques
             // Inventory movements and returns take cost centres by movement; every other type
             // takes them by ledger account.
             if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia ||
-                    _Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia || _Tipo == clsInfoComprasVentas.Tipos.TrasladoInventario ||
+                    _Tipo == clsInfoComprasVentas.Tipos.Ingresos || _Tipo == clsInfoComprasVentas.Tipos.TrasladoInventario ||
                     _Tipo == clsInfoComprasVentas.Tipos.AjusteInventario || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 clsCargarCombos.CargarCentrosCosto(cboCentroCosto, clsInfoCentrosCosto.Tipos.Por_Movimiento);
             else

@@ -45,7 +45,7 @@ namespace Cheques
                 if (_TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
                     IdCompraVentaBusqueda = _IdPedidoNotaCredito;
 
-                if (_TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.Proforma)
+                if (_TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                     IdCompraVentaBusqueda = _IdPrePedido;
 
                 // The checking id is tested after the external id, so it wins when both are set.
@@ -314,7 +314,7 @@ namespace Cheques
             // editor mask settings. The permission is checked per user against the database each
             // time the grid loads.
             if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && !new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncDisminuirPrecioVenta")) ||
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma && !new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncDisminuirPrecioVentaPrepedido")))
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas && !new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncDisminuirPrecioVentaPrepedido")))
                 dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].UseEditorMaskSettings = true;
 
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Width = 50;

@@ -60,7 +60,7 @@ namespace Cheques
             if (clsDatosGlobales.GConf.FacturarSinNegativos && (!(_Tipo != _TipoEnBusqueda &&
                 _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas &&
                 _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
-                || _TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.Proforma))
+                || _TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.Ventas))
             {
                 _HashCantidades = new Hashtable();
                 double cantidad = 0;
@@ -101,10 +101,10 @@ namespace Cheques
                 return;
             if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion)
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion)
             {
                 // en caso de cargar un pedido en una factura (facturar el pedido)
                 //solo calcula los impuesto porque el monto y el descuento estan en la tabla
@@ -117,7 +117,7 @@ namespace Cheques
                     return;
 
                 }
-                if (_TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.Proforma)
+                if (_TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                 {
                     // A pre-sale keeps its amounts and discounts when _MantenerDescuentos is set.
                     // Otherwise both are recalculated, along with the taxes.
@@ -251,13 +251,13 @@ namespace Cheques
         {
             if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traspaso ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion)
             {

@@ -215,7 +215,7 @@ namespace Cheques
                         {
                             // A signed special discount raises an automatic alert with the
                             // approving user and the justification.
-                            new BLLCheques.clsAlertasAutomaticas().GenerarNotificacionesXAlerta(InfoCheques.clsInfoAlertasAutomaticas.TipoAlertas.descuentoEspecialVentas, clsDatosGlobales.GUsuario, "Se aprobó descuento especial de " + txtPorDescuentoTotal.Value.ToString() + "% a la Factura No." + txtNumFactura.Text + " a nombre de " + txtProveedor.Text + ". " + System.Environment.NewLine + "Usuario Autorización: " + frm.Usuario + System.Environment.NewLine + "Fecha: " + DateTime.Today.ToShortDateString() + System.Environment.NewLine + "Justificación: " + frm.Justificacion, GIdEmpresa, false);
+                            new BLLCheques.clsAlertasAutomaticas().GenerarNotificacionesXAlerta(InfoCheques.clsInfoAlertasAutomaticas.TipoAlertas.DescuentosEspeciales, clsDatosGlobales.GUsuario, "Se aprobó descuento especial de " + txtPorDescuentoTotal.Value.ToString() + "% a la Factura No." + txtNumFactura.Text + " a nombre de " + txtProveedor.Text + ". " + System.Environment.NewLine + "Usuario Autorización: " + frm.Usuario + System.Environment.NewLine + "Fecha: " + DateTime.Today.ToShortDateString() + System.Environment.NewLine + "Justificación: " + frm.Justificacion, GIdEmpresa, false);
                         }
                     }
                     else

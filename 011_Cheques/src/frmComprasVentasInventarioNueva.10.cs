@@ -759,7 +759,7 @@ namespace Cheques
             // Each reservation in _lstReservas is set back to Activa with its quantities once the
             // document is saved.
             foreach (InfoCheques.clsInfoReservasClientes oInfoR in _lstReservas)
-                new BLLCheques.clsReservasClientes().ModificarEstadoReservasClientes(oInfoR.IdReserva, GIdEmpresa, InfoCheques.clsInfoReservasClientes.Estados.Activo, oInfoR.Cantidad, oInfoR.CantidadEquivalente);
+                new BLLCheques.clsReservasClientes().ModificarEstadoReservasClientes(oInfoR.IdReserva, GIdEmpresa, InfoCheques.clsInfoReservasClientes.Estados.Pendiente, oInfoR.Cantidad, oInfoR.CantidadEquivalente);
             // A pending credit note is applied only when both the note row and a payment record
             // are present.
             if (_DrNotaCreditoPago != null && _RegistroPago != null)

@@ -49,7 +49,7 @@ namespace Cheques
                                                                                 LVMonto,
                                                                                 cboMoneda.Value.ToString(),
                                                                                 pInfoVenta.TipoCambio,
-                                                                                InfoCheques.clsInfoRecibos.Estados.Aplicado,
+                                                                                InfoCheques.clsInfoRecibos.Estados.Activo,
                                                                                 dtpFecha.DateTime,
                                                                                 clsDatosGlobales.GUsuario,
                                                                                 true,

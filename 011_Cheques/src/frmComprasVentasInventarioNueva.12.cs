@@ -341,8 +341,8 @@ namespace Cheques
             // credit-only setting forces Crédito. The discount read here is the value already on
             // screen, not one from the draft.
             if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ProductoTerminado && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion
-            && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PerdidaPrima
-            && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
+            && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompraConsigna && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PerdidaPrima
+            && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
             && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Reestructurados && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.MaterialEmpaque 
             && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteInventario
             && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ControlEmpaque)

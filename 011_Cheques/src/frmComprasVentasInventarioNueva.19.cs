@@ -219,11 +219,11 @@ namespace Cheques
                          _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion &&
                          _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario &&
                          _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion &&
-                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion &&
+                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma &&
                          _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion &&
                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                         && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma
-                        && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion
+                        && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma
                         )
                     {
                         // A 100 % discount forces cash ("Contado"), whatever terms the customer

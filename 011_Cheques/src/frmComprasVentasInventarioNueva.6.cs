@@ -480,7 +480,7 @@ namespace Cheques
                 // value it was loaded with. Loaded 3 packages of 10 and now 2 packages plus 5
                 // fractions gives 30 against 25.
                 if (clsDatosGlobales.GConf.FacturarReserva && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traslado))
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas))
                 {
                     if (row.Tag != null)
                     {
@@ -508,7 +508,7 @@ namespace Cheques
         {
             return (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Produccion ||
                     _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion ||
+                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion ||
                     _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
                     _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
                     _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ||

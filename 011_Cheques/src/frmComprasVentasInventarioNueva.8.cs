@@ -38,7 +38,7 @@ namespace Cheques
             else if (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia) tbcInformacion.Appearance.BackColor2 = Color.Beige;
             else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP) tbcInformacion.Appearance.BackColor2 = Color.WhiteSmoke;
             else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras) tbcInformacion.Appearance.BackColor2 = Color.DarkSalmon;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP) tbcInformacion.Appearance.BackColor2 = Color.Gray;
+            else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) tbcInformacion.Appearance.BackColor2 = Color.Gray;
             else if (_Tipo == clsInfoComprasVentas.Tipos.Consignacion) tbcInformacion.Appearance.BackColor2 = Color.Thistle;
 
             BLLCheques.clsUsuarios brsUsuario = new BLLCheques.clsUsuarios();
@@ -102,13 +102,13 @@ namespace Cheques
                 lblNumOrden.Visible = false;
                 txtNumOrden.Visible = false;
             }
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.TomaInventario || _Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.TomaInventario || _Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
                 // Order, proforma and stock documents hide the invoice type, due date and order
                 // number. Their number starts locked, and only the order types and the stock count
                 // unlock it again, by the sales-order numbering flag.
                 cboTipoFactura.Visible = lblTipoFactura.Visible = lblFechaVencimiento.Visible = dtpFechaVencimiento.Visible = lblNumOrden.Visible = txtNumOrden.Visible = txtNumFactura.Enabled = false;
-                if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.TomaInventario || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
+                if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.TomaInventario || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 {
                     txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoPedidoVentas;
                     if (_EsExportacion) txtNumFactura.Enabled = _EsExportacion;
@@ -123,7 +123,7 @@ namespace Cheques
             lblCuenta.Visible = txtCuenta.Visible = btnBuscarCuenta.Visible = clsDatosGlobales.GConf.CuentaContaFacturas;
             // Order, proforma and stock count documents never show the accounting account, even
             // when it is enabled in the settings.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.TomaInventario || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP) btnBuscarCuenta.Visible = lblCuenta.Visible = txtCuenta.Visible = false;
+            if (_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.TomaInventario || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) btnBuscarCuenta.Visible = lblCuenta.Visible = txtCuenta.Visible = false;
 
             lblCentroCosto.Visible = cboCentroCosto.Visible = clsDatosGlobales.GConf.CentrosCosto;
 
@@ -147,7 +147,7 @@ namespace Cheques
             if (_Tipo == clsInfoComprasVentas.Tipos.Proforma) cboTipoFactura.Value = "Proforma";
             else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas) cboTipoFactura.Value = "Pedido Venta";
             else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras) cboTipoFactura.Value = "Pedido Compra";
-            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP) cboTipoFactura.Value = "Pedido NotaCredito";
+            else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) cboTipoFactura.Value = "Pedido NotaCredito";
             else if (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario) cboTipoFactura.Value = "Toma Inventario";
             else if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia) cboTipoFactura.Value = "Salida Mercaderia";
             else if (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia) cboTipoFactura.Value = "Ingreso Mercaderia";
@@ -177,7 +177,7 @@ namespace Cheques
                 (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
                 (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad) ||
                 (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad) ||
-                (_Tipo == clsInfoComprasVentas.Tipos.Proforma && clsDatosGlobales.GConf.ConsecutivoVentas) || (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) || (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoPedidoVentas))
+                (_Tipo == clsInfoComprasVentas.Tipos.Proforma && clsDatosGlobales.GConf.ConsecutivoVentas) || (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoPedidoVentas))
                 txtNumFactura.Text = new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, _Tipo, clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0);
 
             // Lot handling stays on only when the document does not generate lots, or when it is a
@@ -212,7 +212,7 @@ namespace Cheques
             // Proformas and the order types each have their own status list; all other types share
             // the list for purchases and sales.
             if (_Tipo == clsInfoComprasVentas.Tipos.Proforma) cboEstado.DataSource = brsCompraVenta.CargarEstadosProforma();
-            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP) cboEstado.DataSource = brsCompraVenta.CargarEstadosPedidoVenta();
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) cboEstado.DataSource = brsCompraVenta.CargarEstadosPedidoVenta();
             else cboEstado.DataSource = brsCompraVenta.CargarEstadosComprasVentas();
             cboEstado.ValueMember = "Codigo";
             cboEstado.DisplayMember = "Descripcion";

@@ -148,8 +148,8 @@ namespace Cheques
                      (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC && clsDatosGlobales.GConf.ConsecutivoNotasCXP) ||
-                     (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotasCXP) ||
-                     (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotasCXP) ||
+                     (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC && clsDatosGlobales.GConf.ConsecutivoNotasCXP) ||
+                     (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC && clsDatosGlobales.GConf.ConsecutivoNotasCXP) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.Prepedido) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario) ||
@@ -159,7 +159,7 @@ namespace Cheques
                      (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.Proforma) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.Consignacion && clsDatosGlobales.GConf.ConsecutivoConsignaciones) ||
-                     (_Tipo == clsInfoComprasVentas.Tipos.Consignacion && clsDatosGlobales.GConf.ConsecutivoConsignaciones))
+                     (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.ConsecutivoConsignaciones))
                 {
                     txtNumFactura.Text = new clsComprasVentas().ConsecutivoFactura(GIdEmpresa, _Tipo == clsInfoComprasVentas.Tipos.Prepedido && !clsDatosGlobales.GConf.ConsecutivoPrepedidos ? clsInfoComprasVentas.Tipos.PedidosVentas : _Tipo, clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0);
                 }
@@ -369,11 +369,11 @@ namespace Cheques
                 this.cboTipoFactura.Value = "Salida Mercaderia";
             else if (pTipo == clsInfoComprasVentas.Tipos.IngresoMercaderia)
                 this.cboTipoFactura.Value = "Ingreso Mercaderia";
-            else if (pTipo == clsInfoComprasVentas.Tipos.Consignacion || pTipo == clsInfoComprasVentas.Tipos.Consignacion)
+            else if (pTipo == clsInfoComprasVentas.Tipos.Consignacion || pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                 this.cboTipoFactura.Value = "Consignado";
             else if (pTipo == clsInfoComprasVentas.Tipos.Prepedido)
                 this.cboTipoFactura.Value = "Prepedido";
-            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 this.cboTipoFactura.Value = "Crédito";
             else
             {

@@ -456,7 +456,7 @@ namespace Cheques
                 lGuardarImagenLogo,
                 clsInfoEmpresa.Estados.Activa,
                 txtCorreo.Text.Trim(),
-                int.Parse(cboTipoCedula.Value.ToString()) == 1 ? clsInfoEmpresa.TiposEmpresa.EntidadJuridica :
+                int.Parse(cboTipoCedula.Value.ToString()) == 1 ? clsInfoEmpresa.TiposEmpresa.PersonaJuridica :
                 int.Parse(cboTipoCedula.Value.ToString()) == 2 ? clsInfoEmpresa.TiposEmpresa.Personal :
                 int.Parse(cboTipoCedula.Value.ToString()) == 3 ? clsInfoEmpresa.TiposEmpresa.EntidadGubernamental : clsInfoEmpresa.TiposEmpresa.Extranjero,
                 rtbLeyenda.Text,

@@ -49,7 +49,7 @@
 
                 // These three types are the wholesale group; every other type goes to the retail
                 // receipt. VerificaMontosRecibos splits lines the same way.
-                if (tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || tipo == clsInfoComprasVentas.Tipos.NDMayorista || tipo == clsInfoComprasVentas.Tipos.NCMayorista)
+                if (tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXCMayo || tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
                 {
                     arlVentasMayorista.Add(dr);
                     dMontoVentasMayorista += clsUtilidades.ValorCelda(dr["AbonoTotal"].ToString());
@@ -513,7 +513,7 @@
                 if (clsUtilidades.ValorCelda(row.Cells["Abono"].Text) == 0)
                     continue;
 
-                if (tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas || tipo == InfoCheques.clsInfoComprasVentas.Tipos.NDMayorista || tipo == InfoCheques.clsInfoComprasVentas.Tipos.NCMayorista)
+                if (tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas || tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXCMayo || tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
                 {
                     dMontoVentaMayoristas += clsUtilidades.ValorCelda(row.Cells["Abono"].Text);
                 }

@@ -132,7 +132,7 @@ namespace Cheques
             // movement date and register number, not the invoice date.
             if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                 if (!clsUtilidades.ValidarCierreCaja(DateTime.Parse(dgDatos.Selected.Rows[0].Cells["FechaMovimiento"].Value.ToString()),int.Parse(dgDatos.Selected.Rows[0].Cells["NumCaja"].Text),
-                    clsInfoRegistroPagoCola.Tipos.Ventas, dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Text)) return;
+                    clsInfoRegistroPagoCola.Tipos.Factura, dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Text)) return;
                 
 
             clsInfoComprasVentas.Estados EstadoFactura = (clsInfoComprasVentas.Estados)int.Parse(dgDatos.Selected.Rows[0].Cells["Estado"].Value.ToString());
@@ -397,7 +397,7 @@ namespace Cheques
                         if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo==clsInfoComprasVentas.Tipos.PedidosVentas)
                         {
                             clsAlertasAutomaticas BLLAlerta = new clsAlertasAutomaticas();
-                            BLLAlerta.GenerarNotificacionesXAlerta(_Tipo==clsInfoComprasVentas.Tipos.PedidosVentas ? clsInfoAlertasAutomaticas.TipoAlertas.AnulaPedido : clsInfoAlertasAutomaticas.TipoAlertas.AnulaDocumento,
+                            BLLAlerta.GenerarNotificacionesXAlerta(_Tipo==clsInfoComprasVentas.Tipos.PedidosVentas ? clsInfoAlertasAutomaticas.TipoAlertas.AnulacionPedidos : clsInfoAlertasAutomaticas.TipoAlertas.AnulaDocumento,
                                 clsDatosGlobales.GUsuario, "Se anuló el " + (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ? "Pedido " : "Documento ") + " No." + dgDatos.Selected.Rows[0].Cells["NumeroFactura"].Text + " de " + dgDatos.Selected.Rows[0].Cells["CodigoProveedor"].Text +
                                 " - " + dgDatos.Selected.Rows[0].Cells["NombreProveedor"].Text +
                                 " por un monto de " + dgDatos.Selected.Rows[0].Cells["CodigoMoneda"].Text + dgDatos.Selected.Rows[0].Cells["Monto"].Text + "." + System.Environment.NewLine +
@@ -432,7 +432,7 @@ namespace Cheques
                     return "fncAnularComprasMayo";
                 case clsInfoComprasVentas.Tipos.Consignacion:
                     return "fncAnularConsignacion";
-                case clsInfoComprasVentas.Tipos.DevolucionConsignacion:
+                case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
                     return "fncAnularDevolConsignacion";
                 case clsInfoComprasVentas.Tipos.IngresoMercaderia:
                     return "fncAnularIngresoMercaderia";

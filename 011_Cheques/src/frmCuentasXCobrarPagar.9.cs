@@ -444,7 +444,7 @@ namespace Cheques
                     Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
                     Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
 
-                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.Proforma
+                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                     )
                 {
                     // Invoices already applied in receivables or payables are skipped. Their

@@ -50,7 +50,7 @@ namespace Cheques
             int pIdPrescripcionDespacho = new clsPrescripcionesDespachos().CargarPrescripcionesDespachos(_InfoPrescripcion.IdPrescripcion, GIdEmpresa, clsInfoPrescripcionesDespachos.Estados.Todos).Tables[0].Rows.Count + 1;
             // The pending amount stored is the remainder left after this dispatch, as shown on
             // screen, not the amount before it.
-            _InfoPrescripcionDespacho = new clsInfoPrescripcionesDespachos(pIdPrescripcionDespacho, _InfoPrescripcion.IdPrescripcion, GIdEmpresa, Double.Parse(txtCantidadDespacho.Value.ToString()), Double.Parse(txtCantidadPendiente.Value.ToString()), txtObservaciones.Text, -1, clsInfoPrescripcionesDespachos.Estados.Pendiente);
+            _InfoPrescripcionDespacho = new clsInfoPrescripcionesDespachos(pIdPrescripcionDespacho, _InfoPrescripcion.IdPrescripcion, GIdEmpresa, Double.Parse(txtCantidadDespacho.Value.ToString()), Double.Parse(txtCantidadPendiente.Value.ToString()), txtObservaciones.Text, -1, clsInfoPrescripcionesDespachos.Estados.Despachado);
         }
 
         private void CargarPrescripcion()

@@ -367,7 +367,7 @@ namespace Cheques
 
             // Production expenses need a stage and a CIF type. The MP type also needs at least one
             // article line.
-            if (int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoComprasVentasDetalle.TiposGastos.Producción)
+            if (int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoACE_GastosProduccion.TipoGastos.Produccion)
             {
                 if (clsUtilidades.ControlVacio(cboEtapa))
                 {
@@ -466,7 +466,7 @@ namespace Cheques
                 // production expenses. For sales and purchases, Agregar replaces the account
                 // anyway.
                 if (_Tipo != clsInfoComprasVentas.Tipos.Ventas && _Tipo != clsInfoComprasVentas.Tipos.Compras
-                    && int.Parse(cboTipoGasto.Value.ToString()) != (int)clsInfoComprasVentasDetalle.TiposGastos.Producción)
+                    && int.Parse(cboTipoGasto.Value.ToString()) != (int)clsInfoACE_GastosProduccion.TipoGastos.Produccion)
                 {
                     if (clsUtilidades.ControlVacio(row.Cells["CodigoCuenta"]))
                     {
@@ -493,7 +493,7 @@ namespace Cheques
 
                     // Only lines whose asset is Adquirido, EnUso or MantenimientoPreventivo may be
                     // saved. The later test for Vendido is already covered by that list.
-                    if (!(InfoActivoFijo.Estado != clsInfoActivosFijos.Estados.Adquirido  && InfoActivoFijo.Estado != clsInfoActivosFijos.Estados.EnUso && InfoActivoFijo.Estado != clsInfoActivosFijos.Estados.MantenimientoPreventivo) || InfoActivoFijo.Estado == clsInfoActivosFijos.Estados.Vendido)
+                    if (!(InfoActivoFijo.Estado != clsInfoActivosFijos.Estados.Adquirido  && InfoActivoFijo.Estado != clsInfoActivosFijos.Estados.Activo && InfoActivoFijo.Estado != clsInfoActivosFijos.Estados.MantenimientoPreventivo) || InfoActivoFijo.Estado == clsInfoActivosFijos.Estados.Vendido)
                     {
                         new frmMensajes("Esta compra no puede ser Eliminada ni Modificada debido a que el activo " + InfoActivoFijo.NombreActivo + " se encuentra en estado " + InfoActivoFijo.Estado.ToString()  + ".", this.Text, frmMensajes.eMensajesTipo.Informacion);
                         clsUtilidades.SetFocus(dgDatos, row.Cells["Descripcion"]);
@@ -526,7 +526,7 @@ namespace Cheques
 
                 if (_Tipo == clsInfoComprasVentas.Tipos.CuentasPagar)
                 {
-                    if (int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoComprasVentasDetalle.TiposGastos.Producción)
+                    if (int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoACE_GastosProduccion.TipoGastos.Produccion)
                     {
                         if (clsUtilidades.ControlVacio(row.Cells["CtaPresupuesto"]))
                         {
@@ -594,7 +594,7 @@ namespace Cheques
                     clsUtilidades.ValorCelda(row.Cells["Monto"].Text), clsUtilidades.ValorCelda(row.Cells["Impuestos"].Text),
                     -1, clsUtilidades.ValorCeldaBool(row.Cells["AplicaImpuestoConta"].Text)
                     , row.Tag != null ? (clsInfoActivosFijos)row.Tag : null, PorImpuesto, 
-                        _EsProduccionAceite && (int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoComprasVentasDetalle.TiposGastos.Producción) ? row.Cells["CtaPresupuesto"].Text : "");
+                        _EsProduccionAceite && (int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoACE_GastosProduccion.TipoGastos.Produccion) ? row.Cells["CtaPresupuesto"].Text : "");
 
                 // The net amount is line amount minus tax. Example: Monto 113 with Impuestos 13
                 // gives 100 as the unit price, subtotal and total.
@@ -636,7 +636,7 @@ namespace Cheques
 
             // Production article ids are collected only for production expenses of the aceite
             // mode. Otherwise infogastosProd stays null.
-            if (_EsProduccionAceite && int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoComprasVentasDetalle.TiposGastos.Producción)
+            if (_EsProduccionAceite && int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoACE_GastosProduccion.TipoGastos.Produccion)
             {
                 foreach (UltraGridRow row in dgDatosArticulosCif.Rows)
                     ListaIdArticulos.Add(long.Parse(row.Cells["IdArticulo"].Text));

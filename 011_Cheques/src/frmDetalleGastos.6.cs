@@ -246,8 +246,8 @@ namespace Cheques
                         clsInfoActivosFijos oInfoActivo = (clsInfoActivosFijos)dr.Tag;
                         if (oInfoActivo != null)
                         {
-                            if (oInfoActivo.Estado == clsInfoActivosFijos.Estados.DEPRECIANDO || oInfoActivo.Estado == clsInfoActivosFijos.Estados.INACTIVO ||
-                                oInfoActivo.Estado == clsInfoActivosFijos.Estados.RETIRADO || oInfoActivo.Estado == clsInfoActivosFijos.Estados.VENDIDO)
+                            if (oInfoActivo.Estado == clsInfoActivosFijos.Estados.DEPRECIANDO || oInfoActivo.Estado == clsInfoActivosFijos.Estados.Activo ||
+                                oInfoActivo.Estado == clsInfoActivosFijos.Estados.DeBaja || oInfoActivo.Estado == clsInfoActivosFijos.Estados.Vendido)
                             {
                                 new frmMensajes("Esta compra no se puede eliminar ni modificar debido a que el activo " + oInfoActivo.NombreActivo + " se encuentra en estado " + oInfoActivo.Estado.ToString() + ".", 
                                     this.Text, frmMensajes.eMensajesTipo.Informacion);
@@ -340,13 +340,13 @@ namespace Cheques
                         // centre and then narrows to expense or income accounts.
                         if (clsDatosGlobales.GConf.HabilitarProyectos)
                         {
-                            oBusqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Gasto, clsInfoCuentas.Estados.Activa));
+                            oBusqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, clsInfoCuentas.Estados.Activa));
                         }
                         else
                         {
                             oBusqueda = new frmBusqueda("Cuentas Contables",
-                                                new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Gasto, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Activa));
-                            clsInfoCuentas.TiposCuenta nTipoCuenta = _Tipo == clsInfoComprasVentas.Tipos.Gastos ? clsInfoCuentas.TiposCuenta.DETALLE_GASTOS : _ManejoIngresosClientes ? clsInfoCuentas.TiposCuenta.Ingreso : clsInfoCuentas.TiposCuenta.Gasto;
+                                                new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Activa));
+                            clsInfoCuentas.TiposCuenta nTipoCuenta = _Tipo == clsInfoComprasVentas.Tipos.Gastos ? clsInfoCuentas.TiposCuenta.DETALLE_GASTOS : _ManejoIngresosClientes ? clsInfoCuentas.TiposCuenta.Ingreso : clsInfoCuentas.TiposCuenta.Detalle;
                             oBusqueda.TipoCuenta = nTipoCuenta;
                         }
                     }
@@ -390,13 +390,13 @@ namespace Cheques
                     frmBusqueda oBusqueda;
                     if (clsDatosGlobales.GConf.HabilitarProyectos)
                     {
-                        oBusqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Gasto, clsInfoCuentas.Estados.Activa));
+                        oBusqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, clsInfoCuentas.Estados.Activa));
                     }
                     else
                     {
                         oBusqueda = new frmBusqueda("Cuentas Contables",
-                                            new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Gasto, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Activa));
-                        clsInfoCuentas.TiposCuenta nTipoCuenta = _Tipo == clsInfoComprasVentas.Tipos.Gastos ? clsInfoCuentas.TiposCuenta.DETALLE_GASTOS : _ManejoIngresosClientes ? clsInfoCuentas.TiposCuenta.Ingreso : clsInfoCuentas.TiposCuenta.Gasto;
+                                            new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Activa));
+                        clsInfoCuentas.TiposCuenta nTipoCuenta = _Tipo == clsInfoComprasVentas.Tipos.Gastos ? clsInfoCuentas.TiposCuenta.DETALLE_GASTOS : _ManejoIngresosClientes ? clsInfoCuentas.TiposCuenta.Ingreso : clsInfoCuentas.TiposCuenta.Detalle;
                         oBusqueda.TipoCuenta = nTipoCuenta;
                     }
                     oBusqueda.ShowDialog();

@@ -86,7 +86,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsProveedores Proveedor = new BLLCheques.clsProveedores();
-                DataSet Dts = Proveedor.BusquedaProveedores(_ManejoIngresosClientes ? clsInfoProveedores.TipoProveedor.ClienteVentas : clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.Activo);
+                DataTable Dts = Proveedor.BusquedaProveedores(_ManejoIngresosClientes ? clsInfoProveedores.TipoProveedor.ClienteVentas : clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.Activo);
                 Cheques.frmBusqueda Busqueda = new Cheques.frmBusqueda(_ManejoIngresosClientes ? "Clientes" : "Proveedores", Dts);
                 Busqueda.ShowDialog();
                 if (Busqueda.FilaSeleccionada != null)
@@ -143,7 +143,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsCuentas Cuentas = new BLLCheques.clsCuentas();
-                DataSet Dts = Cuentas.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayor, clsInfoCuentas.Estados.Activa);
+                DataTable Dts = Cuentas.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayor, clsInfoCuentas.Estados.Activa);
                 Cheques.frmBusqueda Busqueda = new Cheques.frmBusqueda("Cuentas", Dts);
                 Busqueda.ShowDialog();
                 if (Busqueda.FilaSeleccionada != null)
@@ -250,8 +250,8 @@ namespace Cheques
             {
                 clsConsecutivosTemp ConsecutivoTemp = new clsConsecutivosTemp();
                 btnTemporal.Text = "N";
-                txtNumFactura.Value = clsUtilidades.ObtenerPrefijoConsecutivoTemp(clsInfoConsecutivosTemp.TiposConsecutivos.ComprasNacionales) +
-                                      ConsecutivoTemp.CargarConsecutivoTemp(GIdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.ComprasNacionales);
+                txtNumFactura.Value = clsUtilidades.ObtenerPrefijoConsecutivoTemp(clsInfoConsecutivosTemp.TiposConsecutivos.FacturasGastos) +
+                                      ConsecutivoTemp.CargarConsecutivoTemp(GIdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.FacturasGastos);
                 txtNumFactura.Enabled = false;
             }
             else
@@ -451,7 +451,7 @@ namespace Cheques
                     }
                     Cheques.frmRecepcionDocumento Frm = new frmRecepcionDocumento();
                     Frm._XML = Xml;
-                    Frm._Estado = clsInfoDocumentosRecepcion.Estados.Aprobado;
+                    Frm._Estado = clsInfoDocumentosRecepcion.Estados.Aprobada;
                     Frm._EsExterno = true;
                     Frm.Tag = this;
                     Frm.ShowDialog();
