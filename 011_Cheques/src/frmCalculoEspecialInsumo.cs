@@ -6,7 +6,6 @@ using System.ServiceModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraNavBar;
 using BLLCheques;
 using Infragistics.Win.UltraWinGrid;

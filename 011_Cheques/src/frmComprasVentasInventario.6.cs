@@ -17,7 +17,6 @@ using BLLCheques;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using DevExpress.XtraGrid.Views.Layout;
 using Formularios;
 
 namespace Cheques
