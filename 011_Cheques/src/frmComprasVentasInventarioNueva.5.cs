@@ -221,11 +221,9 @@ namespace Cheques
             switch (_Tipo)
             {
                 case clsInfoComprasVentas.Tipos.VentasMayoristas:
-                case clsInfoComprasVentas.Tipos.VentasMayoristas:
                     if (clsDatosGlobales.GConf.MayoristasSinImpuestos) return 0;
                     break;
                 case clsInfoComprasVentas.Tipos.Ventas:
-                case clsInfoComprasVentas.Tipos.PedidosVentas:
                 case clsInfoComprasVentas.Tipos.PedidosVentas:
                     if (clsDatosGlobales.GConf.PedidosSinImpuestos) return 0;
                     break;

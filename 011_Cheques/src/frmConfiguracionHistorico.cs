@@ -127,10 +127,6 @@ namespace Cheques
                     dr.Cells["Valor"].EditorComponent = txtEntero;
                 break;
 
-                // Int1 shares the integer editor, limited to ±999,999,999.
-                case clsInfoConfiguracionesParametros.TiposDatos.Entero:
-                    dr.Cells["Valor"].EditorComponent = txtEntero;
-                break;
 
                 case clsInfoConfiguracionesParametros.TiposDatos.Int1a:
                 case clsInfoConfiguracionesParametros.TiposDatos.String:

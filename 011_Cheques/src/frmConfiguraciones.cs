@@ -284,9 +284,6 @@ namespace Cheques
                 case clsInfoConfiguracionesParametros.TiposDatos.Entero:
                     dr.Cells["Valor"].EditorComponent = txtEntero;
                     break;
-                case clsInfoConfiguracionesParametros.TiposDatos.Double:
-                    dr.Cells["Valor"].EditorComponent = txtEntero;
-                    break;
                 case clsInfoConfiguracionesParametros.TiposDatos.CuentaContable:
                 case clsInfoConfiguracionesParametros.TiposDatos.Directorio:
                 case clsInfoConfiguracionesParametros.TiposDatos.Bancos:

@@ -432,7 +432,7 @@ namespace Cheques
                     return "fncAnularComprasMayo";
                 case clsInfoComprasVentas.Tipos.Consignacion:
                     return "fncAnularConsignacion";
-                case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
+                case clsInfoComprasVentas.Tipos.DevolucionConsignacion:
                     return "fncAnularDevolConsignacion";
                 case clsInfoComprasVentas.Tipos.IngresoMercaderia:
                     return "fncAnularIngresoMercaderia";

@@ -590,9 +590,9 @@ namespace Cheques
             // The account's print format decides the report: 2 and 5 print directly, 3 and 4 use
             // bank-specific layouts, and anything else uses the generic cheque layout.
             if (_InfoCuentaBancaria.IdFormato == 2)
-                clsUtilidades.VALNEVIOPrintEnPantalla(clsUtilidades.eReportes.Cheques, new string[] { IdsCheques });
+                clsUtilidades.SECEPrintEnPantalla(clsUtilidades.eReportes.Cheques, new string[] { IdsCheques });
             else if (_InfoCuentaBancaria.IdFormato == 5)
-                clsUtilidades.VALNEVIOPrintEnPantalla(clsUtilidades.eReportes.ChequesBCR, new string[] { IdsCheques });
+                clsUtilidades.SECEPrintEnPantalla(clsUtilidades.eReportes.ChequesBCR, new string[] { IdsCheques });
             else if (_InfoCuentaBancaria.IdFormato == 3)
             {
                 frmReporteVisor obj = new frmReporteVisor(dsReporte, new Cheques.Reportes.Bancos.rptChequeBCRIndividual(), "");

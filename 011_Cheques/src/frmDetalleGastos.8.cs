@@ -86,7 +86,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsProveedores Proveedor = new BLLCheques.clsProveedores();
-                DataTable Dts = Proveedor.BusquedaProveedores(_ManejoIngresosClientes ? clsInfoProveedores.TipoProveedor.ClienteVentas : clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.Activo);
+                DataSet Dts = Proveedor.BusquedaProveedores(_ManejoIngresosClientes ? clsInfoProveedores.TipoProveedor.ClienteVentas : clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.Activo);
                 Cheques.frmBusqueda Busqueda = new Cheques.frmBusqueda(_ManejoIngresosClientes ? "Clientes" : "Proveedores", Dts);
                 Busqueda.ShowDialog();
                 if (Busqueda.FilaSeleccionada != null)
@@ -143,7 +143,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsCuentas Cuentas = new BLLCheques.clsCuentas();
-                DataTable Dts = Cuentas.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayor, clsInfoCuentas.Estados.Activa);
+                DataSet Dts = Cuentas.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayor, clsInfoCuentas.Estados.Activa);
                 Cheques.frmBusqueda Busqueda = new Cheques.frmBusqueda("Cuentas", Dts);
                 Busqueda.ShowDialog();
                 if (Busqueda.FilaSeleccionada != null)

@@ -25,7 +25,7 @@ using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
         /// The company is read once, when the form is created. A later change to the global value
         /// does not affect this screen.
         /// </summary>
-        int GIdEmpresa = SELLERA.Clases.clsDatosGlobales.GIdEmpresa;
+        int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
 
         #endregion
 
@@ -123,7 +123,7 @@ using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
             // String.Replace throws an error when given an empty search value. When no suffix is
             // configured, a single space is used instead, so spaces are removed from the code. For
             // example, with suffix "-C", the input "ab12-c" becomes "AB12".
-            string CadenaCarnet = SELLERA.Clases.clsDatosGlobales.GConf.SufijoCarnet == "" ? " " : SELLERA.Clases.clsDatosGlobales.GConf.SufijoCarnet;
+            string CadenaCarnet = clsDatosGlobales.GConf.SufijoCarnet == "" ? " " : clsDatosGlobales.GConf.SufijoCarnet;
             string ValorABuscar = txtCodCliente.Text.ToUpper().Replace(CadenaCarnet, "");
             txtCodCliente.Text = ValorABuscar;
 

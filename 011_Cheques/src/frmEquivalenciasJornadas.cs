@@ -17,7 +17,7 @@ namespace Cheques
         /// The company id is read once, when the form is constructed. Later loads, inserts and
         /// deletes all use this copy.
         /// </summary>
-        int GIdEmpresa = SELLERA.clsDatosGlobales.GIdEmpresa;
+        int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
 
         public frmEquivalenciasJornadas()
         {

@@ -147,7 +147,7 @@ namespace Cheques
                     // Drops the trailing comma. If no row produced a cheque, the report is still
                     // called with an empty string.
                     cheques2 = (cheques2.Length > 0) ? cheques2.Substring(0, cheques2.Length - 1) : "";
-                    clsUtilidades.VALNEVIOPrintEnPantalla(clsUtilidades.eReportes.ChequeLiquidacion, new string[] { cheques2 });
+                    clsUtilidades.SECEPrintEnPantalla(clsUtilidades.eReportes.ChequeLiquidacion, new string[] { cheques2 });
                     // Reloads banks, the next number and the grid after the batch.
                     this.Nuevo();
                 }
