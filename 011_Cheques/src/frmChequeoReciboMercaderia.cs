@@ -594,7 +594,7 @@ namespace Cheques
             // DEVOLUCION and DEVPROVEE post as returns, TRASLADOBQ posts as a transfer, and every
             // other type posts as a purchase receipt.
             if (_TipoDocumento == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-               _TipoDocumento == InfoCheques.clsInfoComprasVentas.Tipos.DEVPROVEE)
+               _TipoDocumento == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                 TipoRecibo = frmReciboMercaderia.TiposRecibo.Devolucion;
 
             if (_TipoDocumento == InfoCheques.clsInfoComprasVentas.Tipos.TRASLADOBQ)
