@@ -9,6 +9,7 @@ using InfoCheques;
 using BLLCheques;
 using System.IO;
 using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
+using HAlign = Infragistics.Win.HAlign;
 
 namespace Cheques
 {
