@@ -193,7 +193,7 @@ namespace Cheques
         /// Returns an empty string when there is nothing to check or nothing is wrong. Otherwise it
         /// returns one message that lists each failing field, joined by " ,".
         /// </summary>
-        public static string ValidarCamposProveedorFacturaElectronica(clsInfoProveedores pInfoProveedores, bool pCSimplificada)
+        public static string ValidarCamposProveedorFacturaElectronica(clsInfoProveedores pInfoProveedores, bool pCSimplificada = false)
         {           
             // Checks run when electronic invoicing is on, or when this is a simplified purchase
             // and simplified purchase registration is enabled.
@@ -794,7 +794,7 @@ namespace Cheques
                     String configuraciones = objXml.XmlCongif(clsDatosGlobales.GConf, clsDatosGlobales.GNumCaja, pIdCompraVenta, pIdEmpresa);
 
                     Cheques.srvLansato.FacturaElectronicaClient objSrv = clsWCFUtils.CrearInstanciaDalnovoBatch();
-                    return objSrv.ConsultarEstadoDocumento(configuraciones, pConsecutivo, pEsPdf);
+                    return (clsInfoComprasVentasElectronica.EstadosEnviosHacienda)objSrv.ConsultarEstadoDocumento(configuraciones, pConsecutivo, pEsPdf);
                 }
                 else
                     return clsInfoComprasVentasElectronica.EstadosEnviosHacienda.Procesando;

@@ -2,13 +2,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BLLCuentasPagar;
-using BLLCuentasPorCobrar;
 using BLLCheques;
-using BLLActivos;
-using BLLProduccion;
 using InfoCheques;
-using BLLArticulos;
 
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win;
@@ -643,7 +638,6 @@ namespace Cheques
             _Override3});
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
             this.InitializeComponentPart5();
             this.InitializeComponentPart6();
             this.InitializeComponentPart7();

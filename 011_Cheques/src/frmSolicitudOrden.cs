@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using Infragistics.Win.UltraWinGrid;
 using System.Collections.Generic;
-using DevExpress.XtraPrinting;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -13,8 +13,8 @@ using Infragistics.Documents.Excel;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraPivotGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 #endregion
 namespace Cheques
 {
