@@ -443,7 +443,7 @@ namespace Cheques
 
                             vDr.Cells["TipoUsado"].Value = InfoArticulo.TipoUsado;
                             vDr.Cells["FactorIVA"].Value = 0;
-                            if ((TiposUsado)InfoArticulo.TipoUsado != TiposUsado.Nuevo)
+                            if ((clsInfoArticulos.TiposUsados)InfoArticulo.TipoUsado != clsInfoArticulos.TiposUsados.Nuevo)
                                 vDr.Cells["FactorIVA"].Value = new clsArticulos().CargarFactorIVAXTipoUsado(InfoArticulo.IdTipoUsado);
                             vDr.Cells["CodigoCABYS"].Value = InfoArticulo.CodigoCABYS;
 

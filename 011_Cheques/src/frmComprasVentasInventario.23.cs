@@ -266,7 +266,7 @@ namespace Cheques
                         // Each warehouse other than -1 and the user's default warehouse gets the
                         // next color from _LstColores the first time it appears. The index is the
                         // number of warehouses already colored.
-                        if (!_HtBodegas.ContainsKey(pIdBodega) && pIdBodega != -1 && !(infoBod.IdBodega == int.Parse(BLLBase.clsParamsEquipo.ObtenerValorUsuario("Bodega", "-1").ToString())))
+                        if (!_HtBodegas.ContainsKey(pIdBodega) && pIdBodega != -1 && !(infoBod.IdBodega == int.Parse(clsParamsEquipo.ObtenerValorUsuario("Bodega", "-1").ToString())))
                         {
                             _HtBodegas.Add(pIdBodega, _LstColores[_HtBodegas.Count]);
                         }
@@ -295,7 +295,7 @@ namespace Cheques
                     // Used articles take an IVA factor from their used-type. New articles keep 0.
                     dr["FactorIVA"] = 0;
 
-                    if (pInfoArticulo.TipoUsado != TipoArticuloUsado.Nuevo)
+                    if (pInfoArticulo.TipoUsado != clsInfoArticulos.TiposUsados.Nuevo)
                         dr["FactorIVA"] = blArt.CargarFactorIVAXTipoUsado(pInfoArticulo.IdTipoUsado);
                     dr["CodigoCABYS"] = pInfoArticulo.CodigoCABYS;
                     dr["Exonerado"] = false;
@@ -485,7 +485,7 @@ namespace Cheques
             dr["CodBodega"] = frmLinea.InfoBodega == null ? "" : frmLinea.InfoBodega.Codigo;
             // Warehouse coloring follows the same rule as in AgregarNuevaLinea: skip -1 and the
             // user's default warehouse, and color each new warehouse once.
-            if (!_HtBodegas.ContainsKey(frmLinea.InfoBodega == null ? -1 : frmLinea.InfoBodega.IdBodega) && (frmLinea.InfoBodega == null ? -1 : frmLinea.InfoBodega.IdBodega) != -1 && !((frmLinea.InfoBodega == null ? -1 : frmLinea.InfoBodega.IdBodega) == int.Parse(BLLBase.clsParamsEquipo.ObtenerValorUsuario("Bodega", "-1").ToString())))
+            if (!_HtBodegas.ContainsKey(frmLinea.InfoBodega == null ? -1 : frmLinea.InfoBodega.IdBodega) && (frmLinea.InfoBodega == null ? -1 : frmLinea.InfoBodega.IdBodega) != -1 && !((frmLinea.InfoBodega == null ? -1 : frmLinea.InfoBodega.IdBodega) == int.Parse(clsParamsEquipo.ObtenerValorUsuario("Bodega", "-1").ToString())))
             {
                 _HtBodegas.Add(frmLinea.InfoBodega.IdBodega, _LstColores[_HtBodegas.Count]);
             }
