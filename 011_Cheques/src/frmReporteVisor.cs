@@ -42,6 +42,12 @@ namespace Cheques
             set { _TituloReporte = value; Text = value; }
         }
 
+        public string MesAnio
+        {
+            get { return _MesAnio; }
+            set { _MesAnio = value; }
+        }
+
         /// <summary>Parámetros propios del reporte (nombre, valor).</summary>
         public Hashtable HashParamentros
         {

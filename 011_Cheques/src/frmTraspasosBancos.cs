@@ -100,7 +100,7 @@ namespace Cheques
             cboMonedaDestino.DisplayLayout.Bands[0].Columns["NombreMoneda"].Width = cboMonedaDestino.Width;
             cboMonedaDestino.SelectedRow = cboMonedaDestino.Rows[1];
 
-            clsCargarCombos.CargarCentrosCosto(cboCentroCosto, clsInfoCentrosCosto.Tipos.Todos);
+            clsCargarCombos.CargarCentrosCosto(cboCentroCosto, InfoCheques.clsInfoCentrosCosto.Tipos.Todos);
         }
        
 
