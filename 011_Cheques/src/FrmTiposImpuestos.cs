@@ -136,7 +136,7 @@ namespace Cheques
             // The duplicate-rate check runs only when adding. When editing, the rate is locked and
             // already matches its own row.
             if (esAgregar)
-                if (dgDatos.ValorExiste("Impuesto", txtImpuesto.Value.ToString()))
+                if (clsUtilidades.ValorExiste(dgDatos, "Impuesto", txtImpuesto.Value.ToString()))
                 {
                     new frmMensajes("El Impuesto ya Existe.", "Impuesto", frmMensajes.eMensajesTipo.Informacion);
                     txtImpuesto.Focus();

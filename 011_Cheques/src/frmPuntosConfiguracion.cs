@@ -108,7 +108,7 @@ namespace Cheques
             servicio.Endpoint.Address = new  EndpointAddress( this._UrlWCFPunto + "/svrPuntos.svc");
             
             // The columns are untyped, so cell values are strings. They are read back through
-            // Text.ValorCelda() when saving.
+            // clsUtilidades.ValorCelda(Text) when saving.
             DataTable dt = new DataTable();
             dt.Columns.Add("Desde");
             dt.Columns.Add("Hasta");
@@ -180,8 +180,8 @@ namespace Cheques
             string tipo = this.rbnRango.Checked ? "1" : "2";
 
             clsInfoPuntosConfiguracion infoPuntosConfiguracion = new clsInfoPuntosConfiguracion(tipo
-                                                                                , txtValorCompra.Text.ValorCelda()
-                                                                                , txtValorVenta.Text.ValorCelda()
+                                                                                , clsUtilidades.ValorCelda(txtValorCompra.Text)
+                                                                                , clsUtilidades.ValorCelda(txtValorVenta.Text)
                                                                                 , int.Parse(txtConsecCodigo.Text));
 
             servicio.ModificarPuntosConfiguracion(infoPuntosConfiguracion);
@@ -194,9 +194,9 @@ namespace Cheques
             {
                 // Rows are inserted in grid display order, which can differ from load order after
                 // sorting.
-                clsInfoPuntosRango infoPuntosRango = new clsInfoPuntosRango(filaActual.Cells["Desde"].Text.ToString().ValorCelda()
-                                                                            , filaActual.Cells["Hasta"].Text.ToString().ValorCelda()
-                                                                            , filaActual.Cells["CantPunto"].Text.ToString().ValorCelda());
+                clsInfoPuntosRango infoPuntosRango = new clsInfoPuntosRango(clsUtilidades.ValorCelda(filaActual.Cells["Desde"].Text.ToString())
+                                                                            , clsUtilidades.ValorCelda(filaActual.Cells["Hasta"].Text.ToString())
+                                                                            , clsUtilidades.ValorCelda(filaActual.Cells["CantPunto"].Text.ToString()));
 
                 servicio.InsertarPuntosRango(infoPuntosRango);
             }
