@@ -102,7 +102,7 @@ namespace Cheques
             {
                 // Months are listed from two years before yesterday up to today, newest first, so
                 // the most recent months appear at the top of the search.
-                frmBusqueda form = new frmBusqueda("Meses", clsUtilidades.cargarMesesConAniosDESC(DateTime.Today.AddDays(-1).AddYears(-2), DateTime.Today));
+                frmBusqueda form = new frmBusqueda("Meses", BLLCheques.clsUtilidades.cargarMesesConAniosDESC(DateTime.Today.AddDays(-1).AddYears(-2), DateTime.Today));
                 form.Orden = frmBusqueda.eOrdenBusqueda.DESC;
                 form.ShowDialog();
                 if (form.FilaSeleccionada != null)
