@@ -659,7 +659,7 @@ namespace Cheques
                         frmMensajes Msj = new frmMensajes("Para el tipo de corta cosechadora el tecle debe ser Ingenio. ¿Desea Cambiarlo?", "Consulta", frmMensajes.eMensajesTipo.Pregunta);
                         if (Msj.Presionado == frmMensajes.eMensajesBoton.Si)
                         {
-                            InfoCheques.clsInfoGallaza InfoTecle = new clsGallaza().CargarGallaza(this.GIdEmpresa, (int)clsInfoGallaza.Tipos.Ingenio);
+                            InfoCheques.clsInfoGallaza InfoTecle = new clsGallaza().CargarGallaza(this.GIdEmpresa, 1);
                             this.txtCodTecle.Text = InfoTecle.IdTecle.ToString();
                             this.txtTecle.Text = InfoTecle.Descripcion;
                         }
