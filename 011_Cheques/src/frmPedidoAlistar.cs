@@ -264,7 +264,7 @@ namespace Cheques
 
                 clsComprasVentasImpresion oComprasVentasImpresion = new clsComprasVentasImpresion();
                 oComprasVentasImpresion.InsertarComprasVentasImpresion(new clsInfoComprasVentasImpresion(pIdPedido,
-                    clsDatosGlobales.GIdEmpresa, clsDatosGlobales.GUsuario, DateTime.Now, (int)clsInfoComprasVentasImpresion.Tipos.ImpresionSistema));
+                    clsDatosGlobales.GIdEmpresa, clsDatosGlobales.GUsuario, DateTime.Now, 1));
 
                 DeterminarAccionEImagen(dr);
             }
@@ -353,7 +353,7 @@ namespace Cheques
 
                 clsComprasVentasImpresion oComprasVentasImpresion = new clsComprasVentasImpresion();
                 oComprasVentasImpresion.InsertarComprasVentasImpresion(new clsInfoComprasVentasImpresion(pIdPedido,
-                    clsDatosGlobales.GIdEmpresa, clsDatosGlobales.GUsuario, DateTime.Now, (int)clsInfoComprasVentasImpresion.Tipos.ImpresionSistema));
+                    clsDatosGlobales.GIdEmpresa, clsDatosGlobales.GUsuario, DateTime.Now, 1));
                 dgDatos.Selected.Rows[0].Cells["CantImpresiones"].Value = clsUtilidades.ValorCeldaInt(dgDatos.Selected.Rows[0].Cells["CantImpresiones"].Text) + 1;
             }
             else
@@ -837,7 +837,7 @@ namespace Cheques
 
                 clsComprasVentasImpresion oComprasVentasImpresion = new clsComprasVentasImpresion();
                 oComprasVentasImpresion.InsertarComprasVentasImpresion(new clsInfoComprasVentasImpresion(pIdPedido,
-                    clsDatosGlobales.GIdEmpresa, clsDatosGlobales.GUsuario, DateTime.Now, (int)clsInfoComprasVentasImpresion.Tipos.ImpresionSistema));
+                    clsDatosGlobales.GIdEmpresa, clsDatosGlobales.GUsuario, DateTime.Now, 1));
                 dgDatos.Selected.Rows[0].Cells["CantImpresiones"].Value = clsUtilidades.ValorCeldaInt(dgDatos.Selected.Rows[0].Cells["CantImpresiones"].Text) + 1;
             }
             else
