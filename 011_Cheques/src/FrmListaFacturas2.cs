@@ -27,7 +27,7 @@ namespace Cheques
             // Voided documents need an extra permission to reprint. The permission name gets the
             // _SeguridadServ suffix, so each service type is authorized separately. Documents in
             // any other state reprint without this check.
-            if (estado == clsInfoComprasVentas.Estados.Nulo)
+            if (estado == clsInfoComprasVentas.Estados.Nula)
             {
                 if (new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncReimprimirDocumentosNulos"+ _SeguridadServ) == false)
                 {
@@ -45,7 +45,7 @@ namespace Cheques
             clsInfoComprasVentas.Estados estado = (clsInfoComprasVentas.Estados)(Int32.Parse(dr.Cells["Estado"].Value.ToString()));
             // This is the same permission as reprinting, so a user allowed to reprint voided
             // documents may also preview them.
-            if (estado == clsInfoComprasVentas.Estados.Nulo)
+            if (estado == clsInfoComprasVentas.Estados.Nula)
             {
                 if (new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncReimprimirDocumentosNulos"+ _SeguridadServ) == false)
                 {
@@ -69,7 +69,7 @@ namespace Cheques
 
             clsProveedores oProvCliente = new clsProveedores();
 
-            clsInfoProveedores InfoProveedor = oProvCliente.CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, Int64.Parse(dr.Cells["IdProveedor"].Value.ToString()));
+            clsInfoProveedores InfoProveedor = oProvCliente.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, Int64.Parse(dr.Cells["IdProveedor"].Value.ToString()));
             frmEnvioCorreoElectronico f = new frmEnvioCorreoElectronico(Int64.Parse(dr.Cells["IdCompraVenta"].Value.ToString())
                                                                         , _Tipo, InfoProveedor.NombreProveedor, InfoProveedor.CorreoElectronico);
             f.ShowDialog();
@@ -100,7 +100,7 @@ namespace Cheques
             UltraGridRow dr = dgDatos.ActiveRow;
             clsInfoComprasVentas.Estados estado = (clsInfoComprasVentas.Estados)(Int32.Parse(dr.Cells["Estado"].Value.ToString()));
             // Only an active document may be moved to sales; a voided or paid one is refused.
-            if (estado != clsInfoComprasVentas.Estados.Activo)
+            if (estado != clsInfoComprasVentas.Estados.Activa)
             {
                 frmMensajes f = new frmMensajes("La Factura debe estar activa para moverla a Ventas"
                                       , "Factura", frmMensajes.eMensajesTipo.Informacion);
@@ -144,7 +144,7 @@ namespace Cheques
             clsInfoComprasVentas.Estados estado = (clsInfoComprasVentas.Estados)(Int32.Parse(dr.Cells["Estado"].Value.ToString()));
             // Voided documents are never sent to branches. Price-change mode uses its own dialog,
             // and the grid is reloaded only if at least one branch was chosen there.
-            if (estado == clsInfoComprasVentas.Estados.Nulo)
+            if (estado == clsInfoComprasVentas.Estados.Nula)
             {
                 frmMensajes f = new frmMensajes("La Factura se encuentra Nula y no podrá ser enviada."
                                       , "Factura Nula", frmMensajes.eMensajesTipo.Informacion);
@@ -170,7 +170,7 @@ namespace Cheques
         {
             // Each document-type button sets _Tipo first, because CambioDeTipoFactura reads it to
             // rebuild the list for that type.
-            _Tipo = clsInfoComprasVentas.Tipos.Venta;
+            _Tipo = clsInfoComprasVentas.Tipos.Ventas;
             CambioDeTipoFactura();
         }
 
@@ -182,13 +182,13 @@ namespace Cheques
 
         private void barVentasMayoristas_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            _Tipo = clsInfoComprasVentas.Tipos.VentaMayorista;
+            _Tipo = clsInfoComprasVentas.Tipos.VentasMayoristas;
             CambioDeTipoFactura();
         }
 
         private void barPedidos_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            _Tipo = clsInfoComprasVentas.Tipos.Pedido;
+            _Tipo = clsInfoComprasVentas.Tipos.PedidosVentas;
             CambioDeTipoFactura();
         }
 
@@ -205,36 +205,36 @@ namespace Cheques
         }
         private void barComprasMayoristas_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            _Tipo = clsInfoComprasVentas.Tipos.CompraMayorista;
+            _Tipo = clsInfoComprasVentas.Tipos.ComprasMayoristas;
             CambioDeTipoFactura();
         }
         private void barDevolucionesVentas_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            _Tipo = clsInfoComprasVentas.Tipos.Devolucion;
+            _Tipo = clsInfoComprasVentas.Tipos.NotaCreditoCXC;
             CambioDeTipoFactura();
         }
 
         private void barDevolucionesVentasMayoristas_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            _Tipo = clsInfoComprasVentas.Tipos.DevolucionMayorista;
+            _Tipo = clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo;
             CambioDeTipoFactura();
         }
 
         private void barDevolucionesCompras_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            _Tipo = clsInfoComprasVentas.Tipos.DevolucionCompra;
+            _Tipo = clsInfoComprasVentas.Tipos.NotaCreditoCXP;
             CambioDeTipoFactura();
         }
 
         private void barDevolucionesComprasMayoristas_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            _Tipo = clsInfoComprasVentas.Tipos.DevolucionMayoristaCompra;
+            _Tipo = clsInfoComprasVentas.Tipos.NotaCreditoCXPMayo;
             CambioDeTipoFactura();
         }
 
         private void barPedidosCompras_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            _Tipo = clsInfoComprasVentas.Tipos.PedidoCompra;
+            _Tipo = clsInfoComprasVentas.Tipos.PedidosCompras;
             CambioDeTipoFactura();
         }
         #endregion
@@ -281,7 +281,7 @@ namespace Cheques
             frm.ShowDialog();
             // Only the order list can show the newly generated order, so the reload happens just
             // there and only when the dialog confirms.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Pedido && frm.Ok)
+            if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && frm.Ok)
                 CargarGrid();
         }
 
@@ -290,13 +290,13 @@ namespace Cheques
             // The default is Venta, so document types not listed below open the dialog in sale
             // mode.
             frmCambiarCentroCosto.Tipos tipo = frmCambiarCentroCosto.Tipos.Venta;
-            if (_Tipo == clsInfoComprasVentas.Tipos.Venta)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas)
                 tipo = frmCambiarCentroCosto.Tipos.Venta;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.VentaMayorista)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                 tipo = frmCambiarCentroCosto.Tipos.VentaMayorista;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Devolucion)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 tipo = frmCambiarCentroCosto.Tipos.Devolucion;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionMayorista)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
                 tipo = frmCambiarCentroCosto.Tipos.DevolucionMayorista;
             // The document's date must lie in an open accounting period. Otherwise the dialog
             // never opens and the method returns silently after the check's own message.
@@ -307,18 +307,18 @@ namespace Cheques
             // Any other state falls through the switch and nothing happens.
             switch (estado)
             {
-                case clsInfoComprasVentas.Estados.Activo:
+                case clsInfoComprasVentas.Estados.Activa:
                 case clsInfoComprasVentas.Estados.PagadoCredito:
                 case clsInfoComprasVentas.Estados.PagadoCheque:
                     // The receivable/payable check is skipped for quotes, orders, goods issues and
                     // inventory adjustments. For every other type, a document already applied in
                     // accounts receivable or payable blocks the cost-centre change.
-                    if (_Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.Pedido
+                    if (_Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas
                         && _Tipo != clsInfoComprasVentas.Tipos.SalidaMercaderia
                         && _Tipo != clsInfoComprasVentas.Tipos.AjusteInventario)
                         if (oComprasVentas.VerificaAplicadaCXCCXP(GIdEmpresa, Int64.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value.ToString()), _Tipo))
                         {
-                            new frmMensajes("La Factura está siendo utilizada en " + (_Tipo == clsInfoComprasVentas.Tipos.Venta ?
+                            new frmMensajes("La Factura está siendo utilizada en " + (_Tipo == clsInfoComprasVentas.Tipos.Ventas ?
                                             "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser anulada.",
                                             "Factura", frmMensajes.eMensajesTipo.Informacion);
                             return;
@@ -545,11 +545,11 @@ namespace Cheques
             {
                 fscv.IdProforma =Int64.Parse( dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Text);
             }
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Pedido)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
             {
                 fscv.IdPedido = Int64.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Text);
             }
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Venta)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 fscv.IdVenta = Int64.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Text);
             }
@@ -573,10 +573,10 @@ namespace Cheques
             // The detail form gets true for sales, wholesale sales, purchases and both kinds of
             // sales returns. Every other type, including purchase returns, orders and quotes, gets
             // false.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Venta || _Tipo == clsInfoComprasVentas.Tipos.VentaMayorista
-                || _Tipo == clsInfoComprasVentas.Tipos.Compra
-                || _Tipo == clsInfoComprasVentas.Tipos.Devolucion
-                || _Tipo == clsInfoComprasVentas.Tipos.DevolucionMayorista)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas
+                || _Tipo == clsInfoComprasVentas.Tipos.Compras
+                || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
                 tipo = 1;
             else
                 tipo = 0;

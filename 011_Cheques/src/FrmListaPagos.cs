@@ -145,10 +145,10 @@ namespace Cheques
                     // If either slot holds a cash method (EFECTIVO or EFECTIVO_A), both menu items
                     // are disabled, even when the second slot carries no amount. Every code cell
                     // must parse as an integer.
-                    if ((int.Parse(c.Row.Cells["FormaPago"].Value.ToString()) == (int)clsInfoRegistroPago.eFormasPago.EFECTIVO ||
-                         int.Parse(c.Row.Cells["FormaPago2"].Value.ToString()) == (int)clsInfoRegistroPago.eFormasPago.EFECTIVO ||
-                         int.Parse(c.Row.Cells["FormaPago"].Value.ToString()) == (int)clsInfoRegistroPago.eFormasPago.EFECTIVO_A) ||
-                         int.Parse(c.Row.Cells["FormaPago2"].Value.ToString()) == (int)clsInfoRegistroPago.eFormasPago.EFECTIVO_A)
+                    if ((int.Parse(c.Row.Cells["FormaPago"].Value.ToString()) == (int)clsInfoRegistroPago.eFormasPago.Efectivo ||
+                         int.Parse(c.Row.Cells["FormaPago2"].Value.ToString()) == (int)clsInfoRegistroPago.eFormasPago.Efectivo ||
+                         int.Parse(c.Row.Cells["FormaPago"].Value.ToString()) == (int)clsInfoRegistroPago.eFormasPago.Efectivo) ||
+                         int.Parse(c.Row.Cells["FormaPago2"].Value.ToString()) == (int)clsInfoRegistroPago.eFormasPago.Efectivo)
                     {
                         mnuCambiarFormaPago1.Enabled = false;
                         mnuCambiarFormaPago2.Enabled = false;

@@ -67,7 +67,7 @@ namespace Cheques
                              "Fecha Entrega : " + dtpFechaEntrega.DateTime.ToShortDateString();
 
             // The alert is sent for the current user and company with the text built above.
-            GenerarAlerta.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.NuevaOrdenTrabajo
+            GenerarAlerta.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.RegistroOrdenTrabajo
                                                        , clsDatosGlobales.GUsuario, Mensaje
                                                         , GIdEmpresa, false);
 
@@ -370,7 +370,7 @@ namespace Cheques
             BLLCheques.clsAlertasAutomaticas GenerarAlerta = new clsAlertasAutomaticas();
             // The deletion alert uses the same alert type as creation, with the order number from
             // the screen.
-            GenerarAlerta.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.NuevaOrdenTrabajo
+            GenerarAlerta.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.RegistroOrdenTrabajo
                                                        , clsDatosGlobales.GUsuario, "SE ELIMINA OT #" + txtNumOT.Text
                                                         , GIdEmpresa, false);
         }

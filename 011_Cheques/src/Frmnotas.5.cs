@@ -45,7 +45,7 @@ namespace Cheques
                     cboRegion.Value = (Int32)infoProveedor.Region;
                     // Employee credit notes and expenses never carry tax, whatever rate the
                     // partner record holds.
-                    if (_Tipo == clsInfoComprasVentas.Tipos.NC_Empleado || _Tipo == clsInfoComprasVentas.Tipos.Gasto)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.NC_Empleado || _Tipo == clsInfoComprasVentas.Tipos.Gastos)
                         _PorcImpuesto = _PorcImpuestoProveedor = 0;
                     _DiasPlazo = infoProveedor.DiasPlazo;
                     CalculaVencimiento();
@@ -98,7 +98,7 @@ namespace Cheques
             // The cash account picker shows only for cash notes, and then for: supplier notes when
             // electronic invoicing is on but electronic notes are not sent; customer notes when
             // electronic invoicing is on; and expense or employee notes always.
-            lblCTEfectivo.Visible = txtCuentaEfectivo.Visible = btnBuscarCuentaEfectivo.Visible = btnLimpiarCTEfectivo.Visible = (cboTipoFactura.Text == "Contado" && ((clsDatosGlobales.GConf.FacturacionElectronica == true && _EnviarNotasElectronicas == false && (_Tipo == clsInfoComprasVentas.Tipos.Nota_Debito_Proveedor || _Tipo == clsInfoComprasVentas.Tipos.Nota_Credito_Proveedor)) || (clsDatosGlobales.GConf.FacturacionElectronica == true && (_Tipo == clsInfoComprasVentas.Tipos.Nota_Debito_Cliente || _Tipo == clsInfoComprasVentas.Tipos.Nota_Credito_Cliente)) || (_Tipo == clsInfoComprasVentas.Tipos.Gasto || _Tipo == clsInfoComprasVentas.Tipos.NC_Empleado || _Tipo == clsInfoComprasVentas.Tipos.ND_Empleado)));
+            lblCTEfectivo.Visible = txtCuentaEfectivo.Visible = btnBuscarCuentaEfectivo.Visible = btnLimpiarCTEfectivo.Visible = (cboTipoFactura.Text == "Contado" && ((clsDatosGlobales.GConf.FacturacionElectronica == true && _EnviarNotasElectronicas == false && (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)) || (clsDatosGlobales.GConf.FacturacionElectronica == true && (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)) || (_Tipo == clsInfoComprasVentas.Tipos.Gastos || _Tipo == clsInfoComprasVentas.Tipos.NC_Empleado || _Tipo == clsInfoComprasVentas.Tipos.ND_Empleado)));
         }
 
         private void btnBuscarCuentaEfectivo_Click(Object sender, EventArgs e)

@@ -39,7 +39,7 @@ namespace Cheques
             CargarCombos();
             // Only growers (Productor) have the crop list tab. Dealers keep just the single base
             // crop type.
-            tbcInformacion.Tabs["TiposCultivos"].Visible = (_Tipo == clsInfoFDCliente.Tipos.Productor);
+            tbcInformacion.Tabs["TiposCultivos"].Visible = (_Tipo == clsInfoFDCliente.Tipos.Productores);
             CargarValueLists(false);
             Nuevo();
         }
@@ -102,7 +102,7 @@ namespace Cheques
 
         protected override bool Buscar() 
         {
-             frmBusqueda goBuscador = new frmBusqueda(_Tipo == clsInfoFDCliente.Tipos.Productor ? "Productores" : "Agroservicios", _objFDCliente.BusquedaFDCliente(GIdEmpresa, _Tipo, -1));
+             frmBusqueda goBuscador = new frmBusqueda(_Tipo == clsInfoFDCliente.Tipos.Productores ? "Productores" : "Agroservicios", _objFDCliente.BusquedaFDCliente(GIdEmpresa, _Tipo, -1));
              goBuscador.ShowDialog();
              if (goBuscador.FilaSeleccionada != null)
              {
@@ -204,25 +204,25 @@ namespace Cheques
         {
             if (clsUtilidades.ControlVacio(txtCodigo))
             {
-                new frmMensajes("El Código " + (_Tipo == clsInfoFDCliente.Tipos.Productor ? "Productor" : "Agroservicio") + " requerido.", "Código", frmMensajes.eMensajesTipo.Informacion);
+                new frmMensajes("El Código " + (_Tipo == clsInfoFDCliente.Tipos.Productores ? "Productor" : "Agroservicio") + " requerido.", "Código", frmMensajes.eMensajesTipo.Informacion);
                 txtCodigo.Focus();
                 return false;
             }
             else if (clsUtilidades.ControlVacio(txtNombre))
             {
-                new frmMensajes("El Nombre " + (_Tipo == clsInfoFDCliente.Tipos.Productor ? "Productor" : "Agroservicio") + " requerido.", "Nombre", frmMensajes.eMensajesTipo.Informacion);
+                new frmMensajes("El Nombre " + (_Tipo == clsInfoFDCliente.Tipos.Productores ? "Productor" : "Agroservicio") + " requerido.", "Nombre", frmMensajes.eMensajesTipo.Informacion);
                 txtNombre.Focus();
                 return false;
             }          
             else if (clsUtilidades.ControlVacio(txtTelefono))
             {
-                new frmMensajes("El Teléfono 1 " + (_Tipo == clsInfoFDCliente.Tipos.Productor ? "Productor" : "Agroservicio") + " requerido.", "Teléfono", frmMensajes.eMensajesTipo.Informacion);
+                new frmMensajes("El Teléfono 1 " + (_Tipo == clsInfoFDCliente.Tipos.Productores ? "Productor" : "Agroservicio") + " requerido.", "Teléfono", frmMensajes.eMensajesTipo.Informacion);
                 txtTelefono.Focus();
                 return false;
             }
             else if (clsUtilidades.ControlVacio(txtTipoCultivo))
             {
-                new frmMensajes("El Tipo Cultivo " + (_Tipo == clsInfoFDCliente.Tipos.Productor ? "Productor" : "Agroservicio") + " requerido.", "Tipo Cultivo", frmMensajes.eMensajesTipo.Informacion);
+                new frmMensajes("El Tipo Cultivo " + (_Tipo == clsInfoFDCliente.Tipos.Productores ? "Productor" : "Agroservicio") + " requerido.", "Tipo Cultivo", frmMensajes.eMensajesTipo.Informacion);
                 txtTipoCultivo.Focus();
                 return false;
             }

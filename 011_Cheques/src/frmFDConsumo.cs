@@ -360,7 +360,7 @@ namespace Cheques
         }
         private void btnBuscarCliente_Click(object sender, EventArgs e)
         {
-            frmBusqueda LBusqueda = new frmBusqueda("Productores", new clsFDCliente().BusquedaFDCliente(GIdEmpresa, clsInfoFDCliente.Tipos.Productor, int.Parse(cboPais.Value.ToString())));
+            frmBusqueda LBusqueda = new frmBusqueda("Productores", new clsFDCliente().BusquedaFDCliente(GIdEmpresa, clsInfoFDCliente.Tipos.Productores, int.Parse(cboPais.Value.ToString())));
             LBusqueda.ShowDialog();
             if (LBusqueda.FilaSeleccionada != null)
             {
@@ -376,7 +376,7 @@ namespace Cheques
         }
         private void btnBuscarAgroservicio_Click(object sender, EventArgs e)
         {
-            frmBusqueda LBusqueda = new frmBusqueda("Agroservicios", new clsFDCliente().BusquedaFDCliente(GIdEmpresa, clsInfoFDCliente.Tipos.Agroservicio, int.Parse(cboPais.Value.ToString())));
+            frmBusqueda LBusqueda = new frmBusqueda("Agroservicios", new clsFDCliente().BusquedaFDCliente(GIdEmpresa, clsInfoFDCliente.Tipos.Agroservicios, int.Parse(cboPais.Value.ToString())));
             LBusqueda.ShowDialog();
             if (LBusqueda.FilaSeleccionada != null)
             {
@@ -417,7 +417,7 @@ namespace Cheques
             }
             else
             {
-                clsInfoFDCliente LPersona = new clsFDCliente().CargarFDCliente(GIdEmpresa, txtCodCliente.Text, clsInfoFDCliente.Tipos.Productor, int.Parse(cboPais.Value.ToString()));
+                clsInfoFDCliente LPersona = new clsFDCliente().CargarFDCliente(GIdEmpresa, txtCodCliente.Text, clsInfoFDCliente.Tipos.Productores, int.Parse(cboPais.Value.ToString()));
                 if (LPersona != null)
                 {
                     txtCodCliente.Text = LPersona.Codigo;
@@ -454,7 +454,7 @@ namespace Cheques
             }
             else
             {
-                clsInfoFDCliente LPersona = new clsFDCliente().CargarFDCliente(GIdEmpresa, txtCodAgroservicio.Text, clsInfoFDCliente.Tipos.Agroservicio, int.Parse(cboPais.Value.ToString()));
+                clsInfoFDCliente LPersona = new clsFDCliente().CargarFDCliente(GIdEmpresa, txtCodAgroservicio.Text, clsInfoFDCliente.Tipos.Agroservicios, int.Parse(cboPais.Value.ToString()));
                 if (LPersona != null)
                 {
                     txtCodAgroservicio.Text = LPersona.Codigo;

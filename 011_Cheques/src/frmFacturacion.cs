@@ -206,27 +206,27 @@ namespace Cheques
             // _Tipo is only set at its declaration in this form, so the Venta branch is the one
             // taken here. The other branches pick the manual-numbering flag for the other document
             // types.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Venta)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                 _ConsecutivoManual = clsDatosGlobales.GConf.ConsecutivoVentas;
 
             else
-                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compra)
+                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras)
                     _ConsecutivoManual = clsDatosGlobales.GConf.ConsecutivoCompras;
 
-                else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaMayorista)
+                else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas)
                     _ConsecutivoManual = clsDatosGlobales.GConf.ConsecutivoVentasMayor;
-                else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nota_de_Credito ||
-                         _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nota_de_Debito ||
-                         _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.EntradaxDevolucion ||
+                else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                         _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
+                         _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
                          _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.EntradaxNota_DB ||
                          _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.EntradaxNota_CR)
                     _ConsecutivoManual = clsDatosGlobales.GConf.ConsecutivoNotas;
 
                 else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ProductoAFabricado)
                     _ConsecutivoManual = clsDatosGlobales.GConf.ConsecutivoSalidaMercad;
-                else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaSalidaEntregas)
+                else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia)
                     _ConsecutivoManual = clsDatosGlobales.GConf.ConsecutivoSalidaMercad;
-                else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ProyeccionVentas)
+                else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                     _ConsecutivoManual = clsDatosGlobales.GConf.ConsecutivoVentas;
                 else
                     _ConsecutivoManual = false;
@@ -242,7 +242,7 @@ namespace Cheques
                     GIdEmpresa, Int64.Parse(_Fila.Cells["IdArticulo"].Text), clsUtilidades.ValorCelda(_Fila.Cells["Cantidad"].Text), 
                     0, clsUtilidades.ValorCelda(_Fila.Cells["MontoUnitario"].Text), 0, 0, clsUtilidades.ValorCelda(_Fila.Cells["Descuento"].Text), 
                     _Tipo, 0, false, _Fila.Cells["Descripcion"].Text, 0, 0, 1, "", 
-                    "", null, null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Activo, true, 0, 0,
+                    "", null, null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Activa, true, 0, 0,
                     "", 0, -1, 0, 0, InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Inventariable, InfoCheques.clsInfoArticulos.TiposUsados.Nada, -1, "", false);
                                                            
 
@@ -252,7 +252,7 @@ namespace Cheques
             InfoCheques.clsInfoComprasVentas _Info = new InfoCheques.clsInfoComprasVentas(dtpFecha.DateTime, txtNumFactura.Text, _IdSocio, 0,
                                                                                           double.Parse(lblVTotal.Text), 0, cboMoneda.Value.ToString(),
                                                                                            0, double.Parse(lblVTotal.Text), Double.Parse(txtTipoCambio.Value.ToString()),
-                                                                                          _Tipo, InfoCheques.clsInfoComprasVentas.Estados.Activo, GIdEmpresa,
+                                                                                          _Tipo, InfoCheques.clsInfoComprasVentas.Estados.Activa, GIdEmpresa,
                                                                                           "Contado", DateTime.Parse("01/01/2200"), dtpFecha.DateTime, 
                                                                                           Int64.Parse(txtEmpleado.Tag == null ? "-1" : txtEmpleado.Tag.ToString()), -1, _ConsecutivoManual, 
                                                                                           0, txtProveedor.Text, 
@@ -471,7 +471,7 @@ namespace Cheques
         string _Vuelto = "";
         long _IdSocio = -1;
         string _NombreProveedor = "";
-        InfoCheques.clsInfoComprasVentas.Tipos _Tipo = InfoCheques.clsInfoComprasVentas.Tipos.Venta;
+        InfoCheques.clsInfoComprasVentas.Tipos _Tipo = InfoCheques.clsInfoComprasVentas.Tipos.Ventas;
 
         List<InfoCheques.clsInfoComprasVentasDetalle> _lstMensualidades = new List<InfoCheques.clsInfoComprasVentasDetalle>();
 

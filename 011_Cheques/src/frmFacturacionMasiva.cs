@@ -181,7 +181,7 @@ namespace Cheques
                                     GMensajeCorreo += "Saludos Cordiales.";
 
                                     //se genera el reporte
-                                    DataSet GDatosRpt = GComprasVentas.ReporteComprasVentasInventario(GIdEmpresa, long.Parse(GFila["IdCompraVenta"].ToString()),InfoCheques.clsInfoComprasVentas.Tipos.Factura,false);
+                                    DataSet GDatosRpt = GComprasVentas.ReporteComprasVentasInventario(GIdEmpresa, long.Parse(GFila["IdCompraVenta"].ToString()),InfoCheques.clsInfoComprasVentas.Tipos.Ventas,false);
 
                                     bool MostrarDetalleFactura = false;
                                     bool MostrarDetalleTallas = false;
@@ -192,7 +192,7 @@ namespace Cheques
                                     bool EsElectronico = GDatosRpt.Tables[0].Columns.Contains("EsElectronico") ? GDatosRpt.Tables[0].Rows[0]["EsElectronico"].ToString() != "-1" : false;
 
                                     CrystalDecisions.CrystalReports.Engine.ReportDocument GReporteFactura = clsUtilidades.ObtenerRptFacturaImpresion(ref rutaImgQR, ref MostrarDetalleFactura
-                                        , InfoCheques.clsInfoComprasVentas.Tipos.Factura, true, ref MostrarDetalleTallas, EsElectronico, "", false);
+                                        , InfoCheques.clsInfoComprasVentas.Tipos.Ventas, true, ref MostrarDetalleTallas, EsElectronico, "", false);
 
                                     if (MostrarDetalleFactura)
                                     {
@@ -560,7 +560,7 @@ namespace Cheques
                 double Monto = 0;
                 // cvTipo is always Factura here, so the electronic-invoice test below depends only
                 // on the configuration flag.
-                InfoCheques.clsInfoComprasVentas.Tipos cvTipo = InfoCheques.clsInfoComprasVentas.Tipos.Factura;
+                InfoCheques.clsInfoComprasVentas.Tipos cvTipo = InfoCheques.clsInfoComprasVentas.Tipos.Ventas;
                 // IdCompraVenta still holds the previous member's invoice id, or -1 on the first
                 // row, when the socio link is built. It is replaced with the new id before the
                 // link is inserted.
@@ -599,7 +599,7 @@ namespace Cheques
                       "",//F_NoImportacion
                       null, //F_InfoLote IN "InfoCheques".clsinfocomprasventasdetalledist, 
                       null, //F_InfoDetSeries IN System.Collections.arraylist, 
-                    InfoCheques.clsInfoComprasVentasDetalle.Estados.Activo, 
+                    InfoCheques.clsInfoComprasVentasDetalle.Estados.Activa, 
                       true, // F_PendRebaje IN boolean,
                       0, //F_CostoAnterior IN double precision, 
                       0, //F_Peso IN double precision, 
@@ -639,7 +639,7 @@ namespace Cheques
                                         montoExonerado, //F_Exonerado IN double precision, 
                                         GFila["CodigoMoneda"].ToString().Trim() == clsDatosGlobales.GInfoEmpresa.MonedaLocal ? 1 : pTipoCambio, //F_TipoCambio IN double precision, 
                                         cvTipo, //F_Tipo IN character, 
-                                        InfoCheques.clsInfoComprasVentas.Estados.Activo, //F_Estado IN character, 
+                                        InfoCheques.clsInfoComprasVentas.Estados.Activa, //F_Estado IN character, 
                                         pIdEmpresa, //F_IdEmpresa IN integer, 
                         "Crédito", //F_CondicionPago IN character varying, 
                     pFecha, //F_FechaRegistro IN date, 
@@ -730,7 +730,7 @@ namespace Cheques
                         InfoSocios.IdCompraVenta = IdCompraVenta;
 
                         //procede a facturar electronicamente
-                        if (clsDatosGlobales.GConf.FacturacionElectronica && cvTipo == InfoCheques.clsInfoComprasVentas.Tipos.Factura)
+                        if (clsDatosGlobales.GConf.FacturacionElectronica && cvTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                         {
                              // The electronic invoice is sent right after the invoice insert,
                              // before the socio link and any advance payment are written.
@@ -801,7 +801,7 @@ namespace Cheques
                     clsUtilidades.EnLetras(InfoAbonoAdelanto.MontoAbono, InfoCompraVenta.CodigoMoneda), //F_MontoEnLetras IN character varying, 
                     "", //F_NotaAnulacion IN character varying, 
                     "", //F_Banco IN character varying, 
-                     InfoCheques.clsInfoComprasVentas.Tipos.FacturasVentas, //F_Tipo IN character, 
+                     InfoCheques.clsInfoComprasVentas.Tipos.Ventas, //F_Tipo IN character, 
                      "Pago generado automáticamente por el sistema, por motivo de adelanto.", //F_Comentario IN character varying, 
                       -1, //F_Timestamp IN bigint, 
                       0, //F_ComisionTarCredito IN double precision, 
@@ -815,7 +815,7 @@ namespace Cheques
            
 
                     //cuenta por cobrar
-                    DataSet dtsCuenta = GComprasVentas.CargarCuentasCobrarPagar(InfoCompraVenta.IdProveedor, System.DateTime.Parse("1900/01/01"), System.DateTime.Parse("2200/01/01"), InfoCheques.clsInfoComprasVentas.Tipos.FacturasVentas,pIdEmpresa,"Crédito",-1,InfoCompraVenta.IdCompraVenta,false,InfoCompraVenta.IdCentroCosto,"");
+                    DataSet dtsCuenta = GComprasVentas.CargarCuentasCobrarPagar(InfoCompraVenta.IdProveedor, System.DateTime.Parse("1900/01/01"), System.DateTime.Parse("2200/01/01"), InfoCheques.clsInfoComprasVentas.Tipos.Ventas,pIdEmpresa,"Crédito",-1,InfoCompraVenta.IdCompraVenta,false,InfoCompraVenta.IdCentroCosto,"");
 
                     // se inserta el recibo
                     GRecibo.InsertarRecibos(InfoRec,dtsCuenta.Tables[0],-1,null,BLLCheques.clsRecibos.TipoGeneracionAsiento.Rapido,null);

@@ -120,7 +120,7 @@ namespace Cheques
 
             Hashtable lHasParametros = new Hashtable();
 
-            DataSet lDstReporte = lObjComprasVentas.ReporteComprasVentasInventario(GIdEmpresa, pIdCompraVenta, clsInfoComprasVentas.Tipos.pedido, false);
+            DataSet lDstReporte = lObjComprasVentas.ReporteComprasVentasInventario(GIdEmpresa, pIdCompraVenta, clsInfoComprasVentas.Tipos.PedidosVentas, false);
 
             bool lBolDetalle = false;
             bool lBolTallas = false;
@@ -134,7 +134,7 @@ namespace Cheques
 
             // This call fills lStrRptName, lBolDetalle and lBolTallas by reference. The subreport
             // blocks below depend on those flags, so this call must run before them.
-            ReportDocument lRptReporte = clsUtilidades.ObtenerRptFacturaImpresion(ref lStrRptName, ref lBolDetalle, clsInfoComprasVentas.Tipos.pedido, true, ref lBolTallas, lBoolEsElectronico, "", false);
+            ReportDocument lRptReporte = clsUtilidades.ObtenerRptFacturaImpresion(ref lStrRptName, ref lBolDetalle, clsInfoComprasVentas.Tipos.PedidosVentas, true, ref lBolTallas, lBoolEsElectronico, "", false);
 
             //Ver si se carga el detalle
             if (lBolDetalle)
@@ -165,7 +165,7 @@ namespace Cheques
             // The original/copy choice is offered only when the user holds the fncImprimirOriginal
             // permission under the Eliminar operation and the order is not voided. Otherwise
             // lBolOriginal stays false and the report prints as a copy.
-            if (lObjUsuariosNeg.ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)clsUsuarios.Operaciones.Eliminar, "fncImprimirOriginal") && lIntEstadoComprasVentas != clsInfoComprasVentas.Estados.Anulado)
+            if (lObjUsuariosNeg.ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)clsUsuarios.Operaciones.Eliminar, "fncImprimirOriginal") && lIntEstadoComprasVentas != clsInfoComprasVentas.Estados.Nula)
             {
                 frmOriginalCopia frmOriginalCopia = new frmOriginalCopia();
                 frmOriginalCopia.ShowDialog();
@@ -191,7 +191,7 @@ namespace Cheques
 
             // The order id is passed with the venta type; frmDetalleVentasRapidas builds the
             // retail invoice from the order.
-            frmDetalleVentasRapidas frm = new frmDetalleVentasRapidas(pIdCompra, clsInfoComprasVentas.Tipos.venta);
+            frmDetalleVentasRapidas frm = new frmDetalleVentasRapidas(pIdCompra, clsInfoComprasVentas.Tipos.Ventas);
             frm.ShowDialog();
         }
 
@@ -202,7 +202,7 @@ namespace Cheques
                 return;
 
             // Same flow as GenerarFacturaVenta, but with the ventaMayorista type.
-            frmDetalleVentasRapidas frm = new frmDetalleVentasRapidas(pIdCompra, clsInfoComprasVentas.Tipos.ventaMayorista);
+            frmDetalleVentasRapidas frm = new frmDetalleVentasRapidas(pIdCompra, clsInfoComprasVentas.Tipos.VentasMayoristas);
             frm.ShowDialog();
         }
         #endregion
@@ -238,7 +238,7 @@ namespace Cheques
             try
             {
                 clsProveedores lClsProveedores = new clsProveedores();
-                frmBusqueda frmBusqueda = new frmBusqueda("Clientes", lClsProveedores.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, clsInfoProveedores.Estados.Inactivo));
+                frmBusqueda frmBusqueda = new frmBusqueda("Clientes", lClsProveedores.BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, clsInfoProveedores.Estados.Inactivo));
                 frmBusqueda.ShowDialog();
 
                 if (frmBusqueda.FilaSeleccionada != null)
@@ -277,7 +277,7 @@ namespace Cheques
                 clsProveedores lObjProveedorNeg = new clsProveedores();
                 clsInfoProveedores lObjProveedor = new clsInfoProveedores();
 
-                lObjProveedor = lObjProveedorNeg.CargarProveedorXCodigo(lStrCedula, clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa);
+                lObjProveedor = lObjProveedorNeg.CargarProveedorXCodigo(lStrCedula, clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
 
                 if (lObjProveedor != null)
                 {

@@ -358,7 +358,7 @@ namespace Cheques
                             // general description typed on the screen. The tax amount passed is
                             // price × rate / 100 × quantity and is not rounded here.
                             clsInfoComprasVentasDetalle tmpInfoinfoDetalleCV = new clsInfoComprasVentasDetalle(-1, infoDetalleActual.IdEmpresa, infoDetalleActual.IdArticulo,
-                                    infoDetalleActual.Cantidad, 0, infoDetalleActual.Monto, 0, infoDetalleActual.Impuestos, 0, clsInfoComprasVentas.Tipos.Venta, 0, false, infoDetalleActual.Descripcion + " - " + txtDescripcion.Text,
+                                    infoDetalleActual.Cantidad, 0, infoDetalleActual.Monto, 0, infoDetalleActual.Impuestos, 0, clsInfoComprasVentas.Tipos.Ventas, 0, false, infoDetalleActual.Descripcion + " - " + txtDescripcion.Text,
                                     0, 0, 1, "", "", null, null, clsInfoComprasVentasDetalle.Estados.Normal, true, -1, 0, 0, "", 0, -1, 0,
                                     (infoDetalleActual.Monto * infoDetalleActual.Impuestos / 100) * infoDetalleActual.Cantidad, clsInfoComprasVentasImpuestos.TiposProductos.Estandar, clsInfoArticulos.TiposUsados.Nuevo, -1, "", exoneraItem);
                             lstDatosComprasVentasDetalle.Add(tmpInfoinfoDetalleCV);
@@ -404,7 +404,7 @@ namespace Cheques
                                 GIdEmpresa, Int64.Parse(filaActual["IdProveedor"].ToString()), (clsInfoFacturasRecurrentes.Estados)int.Parse(filaActual["Estado"].ToString()),
                                 filaActual["Moneda"].ToString(), TotalFactura, TotalImpuestos, TotalGravado, TotalExento, filaActual["Tipo"].ToString(),
                                     (clsInfoFacturasRecurrentes.Periocidades)int.Parse(filaActual["Periocidad"].ToString()), int.Parse(filaActual["MesCobro"].ToString()),
-                                    filaActual["Usuario"].ToString(), filaActual["TipoFactura"].ToString() == "V" ? clsInfoFacturasRecurrentes.TipoFacturas.Venta : clsInfoFacturasRecurrentes.TipoFacturas.CompraVenta, filaActual["IdCentrosCosto"].ToString());
+                                    filaActual["Usuario"].ToString(), filaActual["TipoFactura"].ToString() == "V" ? clsInfoFacturasRecurrentes.TipoFacturas.Ventas : clsInfoFacturasRecurrentes.TipoFacturas.CompraVenta, filaActual["IdCentrosCosto"].ToString());
                         
                         // EXONERACIONES
                         INFOCOMPRASVENTAS2 = new clsInfoComprasVentas2(-1, objInfoFacturasRecurrentes.IdEmpresa, (exoneracioneCount > 0),
@@ -425,14 +425,14 @@ namespace Cheques
                         }
                         // The invoice number is requested separately for each invoice, right
                         // before it is inserted.
-                        string TMP_NUMEROFACTURA = COPnegocioCVentas.ConsecutivoFactura(objInfoFacturasRecurrentes.IdEmpresa, clsInfoComprasVentas.Tipos.Venta, 0);
+                        string TMP_NUMEROFACTURA = COPnegocioCVentas.ConsecutivoFactura(objInfoFacturasRecurrentes.IdEmpresa, clsInfoComprasVentas.Tipos.Ventas, 0);
                         // Invoices in local currency take a rate of 1. Any other currency takes
                         // the rate typed on the screen. The document is always a credit sale,
                         // approved, and dated now.
                         clsInfoComprasVentas InfoComprasVentas = new clsInfoComprasVentas(-1, System.DateTime.Now, TMP_NUMEROFACTURA, objInfoFacturasRecurrentes.IdProveedor,
                                     0, TotalFactura, TotalImpuestos, objInfoFacturasRecurrentes.Moneda, TotalGravado, TotalExento, filaActual["Moneda"].ToString() == clsDatosGlobales.GInfoEmpresa.MonedaLocal ? 1 : clsUtilidades.ValorCelda(txtTipoCambio.Value.ToString()),
-                                    filaActual["TipoFactura"].ToString() == "V" ? clsInfoComprasVentas.Tipos.Venta : clsInfoComprasVentas.Tipos.CompraVenta,
-                                    clsInfoComprasVentas.Estados.Aprobado, objInfoFacturasRecurrentes.IdEmpresa,
+                                    filaActual["TipoFactura"].ToString() == "V" ? clsInfoComprasVentas.Tipos.Ventas : clsInfoComprasVentas.Tipos.Compras,
+                                    clsInfoComprasVentas.Estados.Aprobada, objInfoFacturasRecurrentes.IdEmpresa,
                                     "Crédito",
                                     FechaVenceCredito,
                                     filaActual["NombreProveedor"].ToString(), -1, clsDatosGlobales.GNumCaja, clsDatosGlobales.GUsuario, objInfoFacturasRecurrentes.IdCentroCosto);
@@ -467,7 +467,7 @@ namespace Cheques
                         string formatoPrnt = clsParamsEquipo.ObtenerValorUsuario("FormatoImpresion", "") != "" ? clsParamsEquipo.ObtenerValorUsuario("FormatoImpresion", "") : clsDatosGlobales.GConf.FormatoFacturas;
                         // Only sales go to electronic invoicing. The emailed PDF path is used only
                         // when electronic invoicing is off and the format is "CONDOMINIO".
-                        if (clsDatosGlobales.GConf.FacturacionElectronica && InfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Venta)
+                        if (clsDatosGlobales.GConf.FacturacionElectronica && InfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas)
                         {
                             clsUtilFacElectronica.EnviarFacturacionElectronica(GIdEmpresa, ResultadoProceso, InfoComprasVentas.Tipo, false, 0, true,false,false,null);
                         }
@@ -743,13 +743,13 @@ namespace Cheques
         {
             // A month filter only makes sense for annual templates. For "all" and monthly it is
             // reset to all months and hidden.
-            if (int.Parse(cboPeriocidad.Value.ToString()) == (int)clsInfoFacturasRecurrentes.Periocidades.TODOS ||
-                int.Parse(cboPeriocidad.Value.ToString()) == (int)clsInfoFacturasRecurrentes.Periocidades.MENSUAL)
+            if (int.Parse(cboPeriocidad.Value.ToString()) == (int)clsInfoFacturasRecurrentes.Periocidades.Todos ||
+                int.Parse(cboPeriocidad.Value.ToString()) == (int)clsInfoFacturasRecurrentes.Periocidades.Mensual)
             {
                 cboMes.Value = (int)clsInfoFacturasRecurrentes.Meses.TODOS;
                 lblMes.Visible = cboMes.Visible = false;
             }
-            else if (int.Parse(cboPeriocidad.Value.ToString()) == (int)clsInfoFacturasRecurrentes.Periocidades.ANUAL)
+            else if (int.Parse(cboPeriocidad.Value.ToString()) == (int)clsInfoFacturasRecurrentes.Periocidades.Anual)
             {
                 cboMes.Value = (int)clsInfoFacturasRecurrentes.Meses.TODOS;
                 lblMes.Visible = cboMes.Visible = true;

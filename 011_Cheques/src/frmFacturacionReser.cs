@@ -263,7 +263,7 @@ namespace Cheques
                     // if it is already applied in receivables or payables.
                     if (objComprasVentas.VerificaAplicadaCXCCXP(GIdEmpresa, (long)dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value, _Tipo))
                     {
-                        frmMensajes objMens = new frmMensajes("La Factura está siendo utilizada en " + ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.FacturaCaja) ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser modificada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
+                        frmMensajes objMens = new frmMensajes("La Factura está siendo utilizada en " + ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas) ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser modificada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
                         return false;
                     }
                 }
@@ -296,7 +296,7 @@ namespace Cheques
                 // For this one legal-ID client an order number is mandatory. ClienteICE shows the
                 // field for the same condition.
                 if (_InfoClienteProveedor != null
-                    && _InfoClienteProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.CEDULA_JURIDICA
+                    && _InfoClienteProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.CedulaJuridica
                     && _InfoClienteProveedor.Cedula.Replace("-", "") == "4000042139" && txtNumOrden.Text == string.Empty)
                 {
                     frmMensajes objMens = new frmMensajes("Debe indicar el Número de Orden.", "Número Orden", frmMensajes.eMensajesTipo.Informacion);
@@ -340,12 +340,12 @@ namespace Cheques
                         // signature, and sends a SobregiroCredito alert. Return and credit-note
                         // types are exempt.
                         if (double.Parse(this.lblVTotal.Text) > double.Parse(txtCreditoDisponible.Value.ToString()) &&
-                        _Tipo != clsInfoComprasVentas.Tipos.DevolucionVenta &&
-                        _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoNoDevueltoCliente &&
-                        _Tipo != clsInfoComprasVentas.Tipos.DevolucionCompra &&
-                        _Tipo != clsInfoComprasVentas.Tipos.Cotizacion &&
-                        _Tipo != clsInfoComprasVentas.Tipos.CreditoCliente && _Tipo != clsInfoComprasVentas.Tipos.CompraRecibida &&
-                        _Tipo != clsInfoComprasVentas.Tipos.PedidoVenta && _Tipo != clsInfoComprasVentas.Tipos.DocEntregaVenta && _Tipo != clsInfoComprasVentas.Tipos.Apartado
+                        _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC &&
+                        _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC &&
+                        _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP &&
+                        _Tipo != clsInfoComprasVentas.Tipos.Proforma &&
+                        _Tipo != clsInfoComprasVentas.Tipos.CreditoCliente && _Tipo != clsInfoComprasVentas.Tipos.Compras &&
+                        _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas && _Tipo != clsInfoComprasVentas.Tipos.Ventas && _Tipo != clsInfoComprasVentas.Tipos.Apartado
                         )
                         {
                             frmMensajes objMens = new frmMensajes("El Monto de la factura sobrepasa el crédito disponible. ¿Desea ingresarla de todas formas?.", "Crédito Disponible", frmMensajes.eMensajesTipo.Pregunta);
@@ -372,7 +372,7 @@ namespace Cheques
                     if (clsDatosGlobales.GConf.PantallaPagoVentas || !_ValidarFactCredito)
                     {
                         if (cboTipoFactura.Value.ToString() == "Contado" &&
-                            (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.FacturaCaja))
+                            (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas))
                         {
                             BLLCheques.clsProveedores objProveedores = new BLLCheques.clsProveedores();
                             InfoCheques.clsInfoProveedores objInfoProveedor = new clsInfoProveedores();
@@ -408,7 +408,7 @@ namespace Cheques
         {
             BLLCheques.clsComprasVentas objComprasVentas = new BLLCheques.clsComprasVentas();
             BLLCheques.clsComprasVentasDetalle objComprasVentasDetalle = new BLLCheques.clsComprasVentasDetalle();
-            InfoCheques.clsInfoProveedores infoProveedor = new BLLCheques.clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, long.Parse(txtProveedor.Tag.ToString()));
+            InfoCheques.clsInfoProveedores infoProveedor = new BLLCheques.clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, long.Parse(txtProveedor.Tag.ToString()));
             InfoCheques.clsInfoComprasVentas2 objInfoComprasVentas2 = new InfoCheques.clsInfoComprasVentas2();
 
             long _IdCli = -1;
@@ -462,7 +462,7 @@ namespace Cheques
                     clsUtilidades.ValorCelda(row.Cells["MontoFraccion"].Text), clsUtilidades.ValorCelda(row.Cells["Impuestos"].Text),
                     clsUtilidades.ValorCelda(row.Cells["Descuentos"].Text), _Tipo, clsUtilidades.ValorCelda(row.Cells["MontoDescuento"].Text), false, row.Cells["Codigo"].Text + " - " + row.Cells["Descripcion"].Text + " - " + row.Cells["Presentacion"].Text,
                     clsUtilidades.ValorCelda(row.Cells["MontoDigitado"].Text), clsUtilidades.ValorCelda(row.Cells["Descuentos2"].Text),
-                    clsUtilidades.ValorCelda(row.Cells["EquivalenteArticulo"].Text), row.Cells["Presentacion"].Text, row.Cells["Detalle"].Text, null, null, clsInfoComprasVentasDetalle.Estados.Activo, true,
+                    clsUtilidades.ValorCelda(row.Cells["EquivalenteArticulo"].Text), row.Cells["Presentacion"].Text, row.Cells["Detalle"].Text, null, null, clsInfoComprasVentasDetalle.Estados.Activa, true,
                     clsUtilidades.ValorCelda(row.Cells["CostoArticulo"].Text), clsUtilidades.ValorCelda(row.Cells["Peso"].Text), "", clsUtilidades.ValorCelda(row.Cells["PesoNeto"].Text), row.Tag != null ? (clsInfoArticulos)row.Tag : null,
                             -1, 0, _ImpuestosSinRedondear,clsInfoComprasVentasImpuestos.TiposProductos.PRODUCTOS_NACIONALES, clsInfoArticulos.TiposUsados.Nuevo, -1, 
                             row.Cells["CodigoCABYS"].Text, bool.Parse(row.Cells["Exonerado"].Value.ToString()));
@@ -471,7 +471,7 @@ namespace Cheques
 
             }
 
-            clsInfoComprasVentas.Estados objEstado = clsInfoComprasVentas.Estados.Activo;
+            clsInfoComprasVentas.Estados objEstado = clsInfoComprasVentas.Estados.Activa;
             string _TipoFactura = cboTipoFactura.Value.ToString();
 
             // When FacturacionSoloCredito is set, every invoice is saved as credit whatever the
@@ -530,7 +530,7 @@ namespace Cheques
             if (!pSoloImprimir && clsDatosGlobales.GConf.EnviarCorreoFactura)
             {
                 BLLCheques.clsProveedores objProv = new BLLCheques.clsProveedores();
-                InfoCheques.clsInfoProveedores infoProv = objProv.CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, _IdCli);
+                InfoCheques.clsInfoProveedores infoProv = objProv.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, _IdCli);
                 frmEnvioCorreoElectronico objEnvioCorreo = new frmEnvioCorreoElectronico(_IdCompraVenta, _Tipo, infoProv.NombreProveedor, infoProv.CorreoElectronico);
                 objEnvioCorreo.Tag = this;
                 objEnvioCorreo.ShowDialog();
@@ -673,7 +673,7 @@ namespace Cheques
             this.txtCodCliente.Focus();
 
             BLLCheques.clsProveedores objProv = new BLLCheques.clsProveedores();
-            _InfoClienteProveedor = objProv.CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, idProveedor);
+            _InfoClienteProveedor = objProv.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, idProveedor);
             if (_InfoClienteProveedor != null)
             {
                 this.txtProveedor.Tag = _InfoClienteProveedor.IdProveedor;
@@ -756,25 +756,25 @@ namespace Cheques
             if (!dt.Columns.Contains("PrecioMinimo"))
                 dt.Columns.Add("PrecioMinimo", System.Type.GetType("System.Double"));
 
-            bool _FacturaConPedidoVenta = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.FacturaCaja)
+            bool _FacturaConPedidoVenta = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas)
                             && (clsDatosGlobales.GConf.FacturaContraPedido);
 
             if (!dt.Columns.Contains("IdCompraVentaDev") &&
-                    (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoNoDevueltoCliente))
+                    (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC))
                 dt.Columns.Add("IdCompraVentaDev", typeof(long));
 
             if (!dt.Columns.Contains("IdCompraVentaDetalleDev") &&
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoNoDevueltoCliente))
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC))
                 dt.Columns.Add("IdCompraVentaDetalleDev", typeof(short));
 
-            if (!dt.Columns.Contains("IdCompraVentaCon") && ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCaja)
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DocEntregaVenta))
+            if (!dt.Columns.Contains("IdCompraVentaCon") && ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas))
                 dt.Columns.Add("IdCompraVentaCon", typeof(long));
 
-            if (!dt.Columns.Contains("IdCompraVentaDetalleCon") && ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCaja)
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DocEntregaVenta))
+            if (!dt.Columns.Contains("IdCompraVentaDetalleCon") && ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas))
                 dt.Columns.Add("IdCompraVentaDetalleCon", typeof(short));
 
             dgDatos.DataSource = dt;
@@ -794,7 +794,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVentaDetalle"].CellActivation = Activation.NoEdit;
             dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVenta"].Hidden = true;
             dgDatos.DisplayLayout.Bands[0].Columns["IdEmpresa"].Hidden = true;
-            dgDatos.DisplayLayout.Bands[0].Columns["IdArticulo"].Hidden = _Tipo != clsInfoComprasVentas.Tipos.PedidoCompra;
+            dgDatos.DisplayLayout.Bands[0].Columns["IdArticulo"].Hidden = _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras;
             dgDatos.DisplayLayout.Bands[0].Columns["IdArticulo"].Header.Caption = "Id.";
             dgDatos.DisplayLayout.Bands[0].Columns["IdArticulo"].CellActivation = Activation.NoEdit;
             dgDatos.DisplayLayout.Bands[0].Columns["CodigoCuenta"].Hidden = true;
@@ -823,7 +823,7 @@ namespace Cheques
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellActivation = clsDatosGlobales.GConf.ModificaDescArticulo ? Activation.AllowEdit : Activation.NoEdit;
             }
 
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.FacturaCaja))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas))
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].Style = ColumnStyle.Default;
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellActivation = clsDatosGlobales.GConf.ModificaDescArticulo ? Activation.AllowEdit : Activation.NoEdit;
@@ -834,10 +834,10 @@ namespace Cheques
 
             // A leading minus in the quantity mask is allowed only for sales types and only when
             // DigitarCantNegativoFacturar is set.
-            string simboloNegativo = (_Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta
-                || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoNoDevueltoCliente
-                || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra
-                || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoNoDevueltoProveedor
+            string simboloNegativo = (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
+                || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
                 ) ? "" : (clsDatosGlobales.GConf.DigitarCantNegativoFacturar ? "-" : "");
 
             dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].Header.Caption = "Cant.";
@@ -863,13 +863,13 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Format = "###,###,###.00";
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].MaskInput = "-nnn,nnn,nnn.nn";
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
-            dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Hidden = clsDatosGlobales.GConf.ModificaPrecioVenta || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoCompra);
+            dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Hidden = clsDatosGlobales.GConf.ModificaPrecioVenta || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras);
 
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].Header.Caption = "Precio";
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].Format = "###,###,###.00";
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].MaskInput = "-nnn,nnn,nnn.nn";
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
-            dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].Hidden = !clsDatosGlobales.GConf.ModificaPrecioVenta || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoCompra);
+            dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].Hidden = !clsDatosGlobales.GConf.ModificaPrecioVenta || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras);
 
             string _Strpf = "Precio Frc.";
             if (!clsDatosGlobales.GConf.HabilitaFracciones)
@@ -935,7 +935,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["Total"].MaskInput = "-nnn,nnn,nnn.nn";
             dgDatos.DisplayLayout.Bands[0].Columns["Total"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
             dgDatos.DisplayLayout.Bands[0].Columns["Total"].CellActivation = Activation.NoEdit;
-            dgDatos.DisplayLayout.Bands[0].Columns["Total"].Hidden = clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoCompra;
+            dgDatos.DisplayLayout.Bands[0].Columns["Total"].Hidden = clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras;
 
 
             dgDatos.DisplayLayout.Bands[0].Columns["CostoArticulo"].Hidden = true;
@@ -998,7 +998,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["CodigoCABYS"].Hidden =
             dgDatos.DisplayLayout.Bands[0].Columns["Exonerado"].Hidden = true;
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.FacturaCaja || _Tipo == clsInfoComprasVentas.Tipos.DocEntregaVenta)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVentaCon"].Hidden =
                 dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVentaDetalleCon"].Hidden = true;
@@ -1007,7 +1007,7 @@ namespace Cheques
 
             // For invoicing against an order, quantities become editable while prices and
             // discounts are locked.
-            if ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.FacturaCaja)
+            if ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas)
                             && (clsDatosGlobales.GConf.FacturaContraPedido))
             {
                 dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.Yes;
@@ -1256,7 +1256,7 @@ namespace Cheques
             // VerificaControles.
             lblNumOrden.Visible = txtNumOrden.Visible =
                 _InfoClienteProveedor != null
-                    && _InfoClienteProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.CEDULA_JURIDICA
+                    && _InfoClienteProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.CedulaJuridica
                     && _InfoClienteProveedor.Cedula.Replace("-", "") == "4000042139";
             txtNumOrden.Text = string.Empty;
         }
@@ -1265,13 +1265,13 @@ namespace Cheques
         {
             try
             {
-                DataTable dtBusqueda = new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, clsInfoProveedores.Estados.Activo);
+                DataTable dtBusqueda = new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, clsInfoProveedores.Estados.Activo);
                 frmBusqueda objfrmBusqueda = new frmBusqueda("Cliente", dtBusqueda);
                 objfrmBusqueda.ActiveCellIndex = 2;
                 objfrmBusqueda.ShowDialog();
                 if (objfrmBusqueda.FilaSeleccionada != null)
                 {
-                    CargarClienteProveedor((long)objfrmBusqueda.FilaSeleccionada["_IdProveedor"], objfrmBusqueda.FilaSeleccionada["Codigo"].ToString(), true, clsInfoProveedores.TipoProveedor.Cliente);
+                    CargarClienteProveedor((long)objfrmBusqueda.FilaSeleccionada["_IdProveedor"], objfrmBusqueda.FilaSeleccionada["Codigo"].ToString(), true, clsInfoProveedores.TipoProveedor.ClienteVentas);
                 }
             }
             catch
@@ -1295,7 +1295,7 @@ namespace Cheques
             this.txtCodCliente.Text = this.txtCodCliente.Text.ToUpper().Replace(_Sufijo, "");
             try
             {
-                if (!CargarClienteProveedor(-1, this.txtCodCliente.Text, true, clsInfoProveedores.TipoProveedor.Cliente)) return;
+                if (!CargarClienteProveedor(-1, this.txtCodCliente.Text, true, clsInfoProveedores.TipoProveedor.ClienteVentas)) return;
             }
             catch
             {

@@ -208,7 +208,7 @@ namespace Cheques
             {
                 clsProveedores p = new clsProveedores();
 
-                frmBusqueda frmBusquedaProveedores = new frmBusqueda("Clientes de Caña", p.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Clientes_Caña, GIdEmpresa, clsInfoProveedores.Estados.A));
+                frmBusqueda frmBusquedaProveedores = new frmBusqueda("Clientes de Caña", p.BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteCania, GIdEmpresa, clsInfoProveedores.Estados.Activo));
                 frmBusquedaProveedores.ShowDialog();
 
                 if (frmBusquedaProveedores.FilaSeleccionada != null)

@@ -39,7 +39,7 @@ namespace Cheques
        private void CargarGrid()
         {
             BLLCheques.clsComprasVentas LogicaComprasVentas = new BLLCheques.clsComprasVentas();
-            dgDatos.DataSource=LogicaComprasVentas.CargarComprasVentasCancela(long.Parse(txtProveedor.Tag.ToString()), InfoCheques.clsInfoComprasVentas.Tipos.Compra , GIdEmpresa).Tables[0]; 
+            dgDatos.DataSource=LogicaComprasVentas.CargarComprasVentasCancela(long.Parse(txtProveedor.Tag.ToString()), InfoCheques.clsInfoComprasVentas.Tipos.Compras , GIdEmpresa).Tables[0]; 
             dgDatos.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.True;
             dgDatos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
             dgDatos.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.Default;

@@ -162,7 +162,7 @@ namespace Cheques
             _Actualizando = true;
             
             txtCodCliente.Tag = _InfoFacturaRecurrente.IdProveedor;            
-            clsInfoProveedores infoProveedor = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, _InfoFacturaRecurrente.IdProveedor);
+            clsInfoProveedores infoProveedor = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, _InfoFacturaRecurrente.IdProveedor);
             txtCodCliente.Text =    infoProveedor.Codigo;
             txtProveedor.Text = infoProveedor.NombreProveedor;
             cboEstado.Value = (int) _InfoFacturaRecurrente.Estado;
@@ -355,14 +355,14 @@ namespace Cheques
                 if (pCelda.Column.Key == "Descripcion")
                     lDescripcionArt = pCelda.Text;
 
-                f = new frmBusqueda("Artículos", new clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activos, -1, clsInfoArticulos.Tipos.todos, lCodigoArt, lDescripcionArt, long.Parse(txtCodCliente.Tag.ToString())));
+                f = new frmBusqueda("Artículos", new clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, -1, clsInfoArticulos.Tipos.Todos, lCodigoArt, lDescripcionArt, long.Parse(txtCodCliente.Tag.ToString())));
                 f.PalabraBusqueda = string.Empty;
             }
             else
             {
                 //Si NO tiene configurado que busque con palabra en descripcion entonces abro normalmente pero coloco la palabra de
                 //búsqueda dentro del buscador
-                f = new frmBusqueda("Artículos", new clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activos, -1, clsInfoArticulos.Tipos.todos, "", "", long.Parse(txtCodCliente.Tag.ToString())));
+                f = new frmBusqueda("Artículos", new clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, -1, clsInfoArticulos.Tipos.Todos, "", "", long.Parse(txtCodCliente.Tag.ToString())));
                 f.PalabraBusqueda = pCelda.Row.Cells["Codigo"].Text;
             }
 
@@ -472,7 +472,7 @@ namespace Cheques
             try
             {
                 //Abro el form con la busquedas
-                frmBusqueda f = new frmBusqueda("Artículos", new clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activos, -1, clsInfoArticulos.Tipos.todos, pCelda.Row.Cells["Codigo"].Text, pCelda.Row.Cells["Descripcion"].Text, long.Parse(txtCodCliente.Tag.ToString())));
+                frmBusqueda f = new frmBusqueda("Artículos", new clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, -1, clsInfoArticulos.Tipos.Todos, pCelda.Row.Cells["Codigo"].Text, pCelda.Row.Cells["Descripcion"].Text, long.Parse(txtCodCliente.Tag.ToString())));
 
                 // 1 is the column index inside the search grid that starts out active.
                 f.ActiveCellIndex = 1; //Indices del grid de la busqueda
@@ -700,7 +700,7 @@ namespace Cheques
                 if (f.FilaSeleccionada != null)
                 {
                     clsProveedores bllProveedor = new clsProveedores();
-                    _InfoClienteProveedor = bllProveedor.CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, (long)f.FilaSeleccionada["_IdProveedor"]);
+                    _InfoClienteProveedor = bllProveedor.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, (long)f.FilaSeleccionada["_IdProveedor"]);
 
                     this.txtCodCliente.Text = f.FilaSeleccionada["Codigo"].ToString();
                     this.txtCodCliente.Tag = (long)f.FilaSeleccionada["_IdProveedor"];
@@ -731,7 +731,7 @@ namespace Cheques
             try
             {
                 clsProveedores bllProveedor = new clsProveedores();
-                _InfoClienteProveedor = bllProveedor.CargarProveedorXCodigo(lCodigo, clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa);
+                _InfoClienteProveedor = bllProveedor.CargarProveedorXCodigo(lCodigo, clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
                 if (_InfoClienteProveedor != null)
                 {
 
@@ -758,7 +758,7 @@ namespace Cheques
 
         private void lblNuevoProveedor_Click(object sender, EventArgs e)
         {
-            clsInfoProveedores.TipoProveedor tipoProveedor = clsInfoProveedores.TipoProveedor.Cliente;
+            clsInfoProveedores.TipoProveedor tipoProveedor = clsInfoProveedores.TipoProveedor.ClienteVentas;
 
             frmProveedores f = new frmProveedores(tipoProveedor, false, false);
             f.EsPantallaAgregar = true;
@@ -795,7 +795,7 @@ namespace Cheques
                 }
                 else
                 {
-                    infoArticulo = bllArticulos.CargarArticuloXCodigos(GIdEmpresa, e.Cell.Value.ToString(), clsDatosGlobales.GConf, long.Parse(txtCodCliente.Tag.ToString()), clsInfoArticulos.Estados.Activos, -1, clsInfoArticulos.Tipos.todos);
+                    infoArticulo = bllArticulos.CargarArticuloXCodigos(GIdEmpresa, e.Cell.Value.ToString(), clsDatosGlobales.GConf, long.Parse(txtCodCliente.Tag.ToString()), clsInfoArticulos.Estados.Activo, -1, clsInfoArticulos.Tipos.Todos);
                 }
 
                 if (infoArticulo != null)

@@ -147,7 +147,7 @@ namespace Cheques
                 clsFacturasRecurrentes bo = new clsFacturasRecurrentes();
                 // Only an Activa row becomes Anulada. Any other state is set back to Activa, so
                 // this item works as an on/off switch.
-                bo.ModificarEstadoFacturasRecurrentes(info.IdRecurrente, this.GIdEmpresa, inframos_estado == clsInfoFacturasRecurrentes.Estados.Activa ? clsInfoFacturasRecurrentes.Estados.Anulada : clsInfoFacturasRecurrentes.Estados.Activa);
+                bo.ModificarEstadoFacturasRecurrentes(info.IdRecurrente, this.GIdEmpresa, inframos_estado == clsInfoFacturasRecurrentes.Estados.Activo ? clsInfoFacturasRecurrentes.Estados.Anulada : clsInfoFacturasRecurrentes.Estados.Activo);
                 CargarGrid();
             }
         }
@@ -179,7 +179,7 @@ namespace Cheques
                     clsInfoFacturasRecurrentes.Estados infraestado_frecurrente = (clsInfoFacturasRecurrentes.Estados)int.Parse(dgDatos.Selected.Rows[0].Cells["Estado"].Text);
                     // The menu caption follows the row's state and is also reused in the
                     // confirmation question of mnuAnular_Click.
-                    mnuAnular.Text = infraestado_frecurrente == clsInfoFacturasRecurrentes.Estados.Activa ? "Inactivar" : "Activar";
+                    mnuAnular.Text = infraestado_frecurrente == clsInfoFacturasRecurrentes.Estados.Activo ? "Inactivar" : "Activar";
 
                     mnuOpciones.Show(dgDatos, point);
                 }
@@ -248,7 +248,7 @@ namespace Cheques
             try
             {
                 clsProveedores boProv = new clsProveedores();
-                _InfoClienteProveedor = boProv.CargarProveedorXCodigo(cod, clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa);
+                _InfoClienteProveedor = boProv.CargarProveedorXCodigo(cod, clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
                 if (_InfoClienteProveedor != null)
                 {
                     txtCodCliente.Tag = _InfoClienteProveedor.IdProveedor;
@@ -288,7 +288,7 @@ namespace Cheques
                     clsProveedores boprov = new clsProveedores();
                     // The client record is loaded by id from the search row. The code and name
                     // shown come from the search row itself.
-                    _InfoClienteProveedor = boprov.CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, (long)(frm.FilaSeleccionada["_IdProveedor"]));
+                    _InfoClienteProveedor = boprov.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, (long)(frm.FilaSeleccionada["_IdProveedor"]));
                     txtCodCliente.Text = frm.FilaSeleccionada["Codigo"].ToString();
                     txtCodCliente.Tag = (long)frm.FilaSeleccionada["_IdProveedor"];
                     txtProveedor.Text = frm.FilaSeleccionada["_Nombre"].ToString();

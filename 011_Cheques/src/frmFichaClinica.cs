@@ -92,7 +92,7 @@ namespace Cheques
             
             // Client code for a new record: the next consecutive, left-padded with zeros to the
             // configured digit count. For example, consecutive 7 with 5 digits gives "00007".
-            _CodigoProveedor = clsArchivoBanco.ColocaCerosInicio(clsDatosGlobales.GConf.DigitosConsCliente, new BLLCheques.clsProveedores().CargarConsecutivo(InfoCheques.clsInfoProveedores.TipoProveedor.Clientes, GIdEmpresa).ToString());
+            _CodigoProveedor = clsArchivoBanco.ColocaCerosInicio(clsDatosGlobales.GConf.DigitosConsCliente, new BLLCheques.clsProveedores().CargarConsecutivo(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa).ToString());
             this.dtpFechaFichaClinica.DateTime = DateTime.Now;
 
             CargarCombos();
@@ -338,7 +338,7 @@ namespace Cheques
                                                                                 this.txtCedula.Text,
                                                                                 this.txtTelefono.Text,
                                                                                 13,
-                                                                                InfoCheques.clsInfoProveedores.TipoProveedor.Clientes,
+                                                                                InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas,
                                                                                 GIdEmpresa,
                                                                                 0,
                                                                                 0,
@@ -545,7 +545,7 @@ namespace Cheques
             // cédula is used as it stands, and pIdProveedor is then ignored.
             if (this._InfoProvedores == null)
             {
-                this._InfoProvedores = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Clientes, GIdEmpresa, pIdProveedor);
+                this._InfoProvedores = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, pIdProveedor);
             }
 
             this._IdProveedore = this._InfoProvedores.IdProveedor;
@@ -654,7 +654,7 @@ namespace Cheques
             if (this.txtCedula.Text.Trim() == string.Empty)
                 return false;
 
-            this._InfoProvedores = new BLLCheques.clsProveedores().CargarProveedorXCedula(this.txtCedula.Text, InfoCheques.clsInfoProveedores.TipoProveedor.Clientes, GIdEmpresa);
+            this._InfoProvedores = new BLLCheques.clsProveedores().CargarProveedorXCedula(this.txtCedula.Text, InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
             if (this._InfoProvedores != null)
             {
                 CargarProveedor(-1, -1);
@@ -700,7 +700,7 @@ namespace Cheques
             }
 
             //12 dígitos Dimex para extranjeros.
-            if ((int.Parse(this.cboTipoIdentificacion.Value.ToString()) == (int)InfoCheques.clsInfoProveedores.TiposIdentificacion.CedulaDIMEX))
+            if ((int.Parse(this.cboTipoIdentificacion.Value.ToString()) == (int)InfoCheques.clsInfoProveedores.TiposIdentificacion.Dimex))
             {
                 if (this.txtCedula.Text.Length < 12)
                 {
@@ -849,7 +849,7 @@ namespace Cheques
            
             // For this DIMEX type on a client object whose id is -2, the cédula is filled with the
             // next consecutive from the data layer instead of being typed.
-            if (int.Parse(this.cboTipoIdentificacion.Value.ToString()) == (int)InfoCheques.clsInfoProveedores.TiposIdentificacion.DimexED
+            if (int.Parse(this.cboTipoIdentificacion.Value.ToString()) == (int)InfoCheques.clsInfoProveedores.TiposIdentificacion.Dimex
                 && this._InfoProvedores != null && this._InfoProvedores.IdProveedor == -2)
             {
                 BLLCheques.clsProveedores logicaProveedor = new BLLCheques.clsProveedores();

@@ -90,14 +90,14 @@ namespace Cheques
             Cheques.clsCargarCombos.CargarEstadosArticulos(cboEstado);
             Cheques.clsCargarCombos.CargarTemporadas(cboTemporada);
             Cheques.clsCargarCombos.CargarGenerosEmpleados(cboGenero);
-            Cheques.clsCargarCombos.CargarCodigosGenerales(cboTipoEmpresa, InfoCheques.clsInfoCodigosGenerales.TiposCodigos.TipoEmpresa);
-            Cheques.clsCargarCombos.CargarCodigosGenerales(cboGenero, InfoCheques.clsInfoCodigosGenerales.TiposCodigos.Genero);
-            Cheques.clsCargarCombos.CargarCodigosGenerales(cboTipo, InfoCheques.clsInfoCodigosGenerales.TiposCodigos.TipoApparel);
-            Cheques.clsCargarCombos.CargarCodigosGenerales(cboCategoria1, InfoCheques.clsInfoCodigosGenerales.TiposCodigos.Categoria1);
-            Cheques.clsCargarCombos.CargarCodigosGenerales(cboCategoria2, InfoCheques.clsInfoCodigosGenerales.TiposCodigos.Categoria2);
-            Cheques.clsCargarCombos.CargarCodigosGenerales(cboCategoria3, InfoCheques.clsInfoCodigosGenerales.TiposCodigos.Categoria3);
-            Cheques.clsCargarCombos.CargarCodigosGenerales(cboCategoria4, InfoCheques.clsInfoCodigosGenerales.TiposCodigos.Categoria4);
-            Cheques.clsCargarCombos.CargarCodigosGenerales(cboAcabado, InfoCheques.clsInfoCodigosGenerales.TiposCodigos.Acabado);
+            Cheques.clsCargarCombos.CargarCodigosGenerales(cboTipoEmpresa, InfoCheques.clsInfoCodigosGenerales.TiposCodigos.PRTipoEmpresa);
+            Cheques.clsCargarCombos.CargarCodigosGenerales(cboGenero, InfoCheques.clsInfoCodigosGenerales.TiposCodigos.PRGenero);
+            Cheques.clsCargarCombos.CargarCodigosGenerales(cboTipo, InfoCheques.clsInfoCodigosGenerales.TiposCodigos.PRTipo);
+            Cheques.clsCargarCombos.CargarCodigosGenerales(cboCategoria1, InfoCheques.clsInfoCodigosGenerales.TiposCodigos.PRCategoria1);
+            Cheques.clsCargarCombos.CargarCodigosGenerales(cboCategoria2, InfoCheques.clsInfoCodigosGenerales.TiposCodigos.PRCategoria2);
+            Cheques.clsCargarCombos.CargarCodigosGenerales(cboCategoria3, InfoCheques.clsInfoCodigosGenerales.TiposCodigos.PRCategoria3);
+            Cheques.clsCargarCombos.CargarCodigosGenerales(cboCategoria4, InfoCheques.clsInfoCodigosGenerales.TiposCodigos.PRCategoria4);
+            Cheques.clsCargarCombos.CargarCodigosGenerales(cboAcabado, InfoCheques.clsInfoCodigosGenerales.TiposCodigos.PRAcabado);
         }
 
         protected void CargarValueLists()
@@ -342,7 +342,7 @@ namespace Cheques
             // photo date is now only when a new image is stored (mode 1). Otherwise the fixed 1990
             // date is used.
             _InfoArticulo = new clsInfoArticulos(GIdEmpresa, txtCodigo.Text, txtDescripcion.Text,int.Parse(txtClasificacion.Tag.ToString()), 0,
-                "UND", 900, 1260, 0, 13, txtNotas.Text, "", (clsInfoArticulos.Estados)int.Parse(cboEstado.Value.ToString()), bFoto, iGuardarImagen, 1, "", false, false, 1260, 0, 0, 0, "", "", clsInfoArticulos.Tipos.ProdTerminado, string.Empty,
+                "UND", 900, 1260, 0, 13, txtNotas.Text, "", (clsInfoArticulos.Estados)int.Parse(cboEstado.Value.ToString()), bFoto, iGuardarImagen, 1, "", false, false, 1260, 0, 0, 0, "", "", clsInfoArticulos.Tipos.ProductoTerminado, string.Empty,
                 (clsInfoEmpleados.Generos)int.Parse(cboGenero.Value.ToString()), ckVentasXInternet.Checked, 1, -1, DateTime.Parse("1990/01/01"), -1, DateTime.Parse("1990/01/01"), 0, 1, 1,false,0,0,0,0,clsDatosGlobales.GInfoEmpresa.MonedaLocal,"","",1,0,0,false,-1,0,0,clsDatosGlobales.GInfoEmpresa.MonedaLocal,iGuardarImagen == 1 ?DateTime.Now: DateTime.Parse("1990/01/01"),0,0,0,"",false,clsInfoArticulos.TiposUsados.Nuevo,-1,false, "", DateTime.Parse("1990/01/01"), 0, -1, txtCodigoCABYS.Tag.ToString(), 0, 1, 0, false, false);
             objArticulos.InsertarArticulos(_InfoArticulo, _UsuarioFirma, _JustificacionFirma,int.Parse(cboTemporada.Value.ToString()));
             // The identity is read back from the info object after the insert. It must be taken

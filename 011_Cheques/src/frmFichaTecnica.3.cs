@@ -410,11 +410,11 @@ namespace Cheques
                 // Index 0 is tested before the last index, so with one row the Entrada branch
                 // wins.
                 if (Fila.Index == 0)
-                    Fila.Cells["TipoProceso"].Value = (int)clsInfoLineaProduccionProcesos.TiposProcesos.Entrada;
+                    Fila.Cells["TipoProceso"].Value = (int)clsInfoLineaProduccionProcesos.TiposProcesos.Apertura;
                 else if (Fila.Index == dgDatosProcesos.Rows.Count - 1)
-                    Fila.Cells["TipoProceso"].Value = (int)clsInfoLineaProduccionProcesos.TiposProcesos.Salida;
+                    Fila.Cells["TipoProceso"].Value = (int)clsInfoLineaProduccionProcesos.TiposProcesos.Cierre;
                 else
-                    Fila.Cells["TipoProceso"].Value = (int)clsInfoLineaProduccionProcesos.TiposProcesos.Proceso;
+                    Fila.Cells["TipoProceso"].Value = (int)clsInfoLineaProduccionProcesos.TiposProcesos.Intermedio;
             }
         }
 

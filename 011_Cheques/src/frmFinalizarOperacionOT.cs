@@ -61,7 +61,7 @@ namespace Cheques
                     {
                         long IdDetalle = long.Parse(fila["IdDetalle"].ToString());
                         long IdDetalleSigte = -1;
-                        clsInfoOrdenTrabajoProdProcesosDuracion.Estados Estado = (fila["Estado"].ToString() == "6" ? clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciado : clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausado);
+                        clsInfoOrdenTrabajoProdProcesosDuracion.Estados Estado = (fila["Estado"].ToString() == "6" ? clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciar : clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausar);
                         // Walks the chain of partial segments: the first lookup uses the row's own
                         // IdDetalle and state, and each following lookup asks for the
                         // FinalizadoParcial segment whose successor is the one just read. The loop
@@ -79,14 +79,14 @@ namespace Cheques
                                 // Only a running (Iniciado) first segment is measured up to the
                                 // current time; a paused one and every earlier partial segment use
                                 // their recorded end date.
-                                DateTime FechaFinComparar = (Estado == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciado ?
+                                DateTime FechaFinComparar = (Estado == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciar ?
                                     DateTime.Now : _info.FechaFin);
                                 ts = ts.Add(FechaFinComparar.Subtract(_info.FechaInicio));
                                 // After the first pass the search is by successor id instead of by
                                 // detail id, so IdDetalle is reset to -1.
                                 IdDetalle = -1;
                                 IdDetalleSigte = _info.IdDetalle;
-                                Estado = clsInfoOrdenTrabajoProdProcesosDuracion.Estados.FinalizadoParcial;
+                                Estado = clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar_parcial;
                             }
                             else
                             {
@@ -137,8 +137,8 @@ namespace Cheques
             {
                 DataSet Ds = new clsOrdenTrabajoProdProcesosDuracion().CargarOrdenTrabajoProdProcesosDuracionInicializado(
                     (txtCodigo.Tag.ToString() == "-1" ? -1 : GIdEmpresa), -1, -1, int.Parse(txtCodigo.Tag.ToString()), -1, //Empleado
-                    (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.FinalizandoParcial ? 
-                    clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausado : clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Nada));
+                    (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar_parcial ? 
+                    clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausar : clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Nada));
                 RecalcularDuracionIniciadoParcial(Ds);
                 dgDatos.DataSource = Ds.Tables[0];
                 gvDatos.Columns["Mecanico"].Visible = false;
@@ -148,8 +148,8 @@ namespace Cheques
             {
                 DataSet Ds = new clsOrdenTrabajoProdProcesosDuracion().CargarOrdenTrabajoProdProcesosDuracionInicializado(
                     (txtCodigo.Tag.ToString() == "-1" ? -1 : GIdEmpresa), -1, -1, -1, int.Parse(txtCodigo.Tag.ToString()),
-                    (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.FinalizandoParcial ?
-                    clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausado : clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Nada));
+                    (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar_parcial ?
+                    clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausar : clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Nada));
                 RecalcularDuracionIniciadoParcial(Ds);
                 dgDatos.DataSource = Ds.Tables[0];
                 gvDatos.Columns["Maquina"].Visible = false;
@@ -160,8 +160,8 @@ namespace Cheques
                 DataSet Ds = new clsOrdenTrabajoProdProcesosDuracion().CargarOrdenTrabajoProdProcesosDuracionInicializado(
                     (txtCodigo.Tag.ToString() == "-1" ? -1 : GIdEmpresa), long.Parse(txtCodigo.Tag.ToString()),
                     -1, -1, -1, //Empleado
-                    (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.FinalizandoParcial ?
-                    clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausado : clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Nada));
+                    (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar_parcial ?
+                    clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausar : clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Nada));
 
                 RecalcularDuracionIniciadoParcial(Ds);
                 dgDatos.DataSource = Ds.Tables[0];
@@ -171,7 +171,7 @@ namespace Cheques
 
             // The live clock runs only while a row is selected, and never in the resume
             // (FinalizandoParcial) mode, where the listed operations are paused.
-            tmrReloj.Enabled = ((gvDatos.SelectedRowsCount > 0) && (_Accion != clsInfoOrdenTrabajoProdProcesosDuracion.Estados.FinalizandoParcial));
+            tmrReloj.Enabled = ((gvDatos.SelectedRowsCount > 0) && (_Accion != clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar_parcial));
 
             gvDatos.OptionsBehavior.AllowDeleteRows = DevExpress.Utils.DefaultBoolean.False;
             gvDatos.OptionsBehavior.AllowDeleteRows = DevExpress.Utils.DefaultBoolean.False;
@@ -270,13 +270,13 @@ namespace Cheques
                 return false;
             }
 
-            if (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizado)
+            if (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar)
             {
                 if (new clsOrdenTrabajoProdProcesosDuracion().ExisteOrdenTrabajoProdProcesos(
                     GIdEmpresa, _InfoOTProcDuracion.IdOrdenTrabajo, _InfoOTProcDuracion.IdDetalle, 
                     _InfoOTProcDuracion.IdDetalleProceso, _InfoOTProcDuracion.IdDetallexRubro, 
                     _InfoOTProcDuracion.IdEmpleado, _InfoOTProcDuracion.IdMaquina, 
-                    clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizado, -1))
+                    clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar, -1))
                 {
                     frmMensajes _MensajeBorrar = new frmMensajes("La Operación ya ha sido Finalizada",
                     "Operación", frmMensajes.eMensajesTipo.Informacion);
@@ -310,7 +310,7 @@ namespace Cheques
             _InfoOTProcDuracion.CantFinal = double.Parse(txtCantFinal.Value.ToString());
             _InfoOTProcDuracion.CantScrap = double.Parse(txtCantScrap.Value.ToString());
             _InfoOTProcDuracion.Observaciones = txtObservaciones.Text;
-            _InfoOTProcDuracion.Estado = clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizado;
+            _InfoOTProcDuracion.Estado = clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar;
 
             // The Finalizado state is saved before the follow-up form opens, so that form receives
             // an info object already marked finished.
@@ -419,7 +419,7 @@ namespace Cheques
                         ID = InfoOT.IdOrdenTrabajo;
                         // For a work order, the name shown is the customer of the order, taken
                         // from its supplier id.
-                        Nombre = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, 
+                        Nombre = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, 
                             InfoOT.IdProveedor).NombreProveedor;
                     }
                     MensajeError = "El N° de Orden de Trabajo no existe.";
@@ -489,7 +489,7 @@ namespace Cheques
 
         private void btnAccion_Click(object sender, EventArgs e)
         {
-            if (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizado)
+            if (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar)
             {
                 if (VerificarControles())
                 {
@@ -497,14 +497,14 @@ namespace Cheques
                     RemoveFormInPanel();
                 }
             }
-            else if (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausado)
+            else if (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausar)
             {
                 if (VerificarControles())
                 {
                     _InfoOTProcDuracion.CantFinal = double.Parse(txtCantFinal.Value.ToString());
                     _InfoOTProcDuracion.CantScrap = double.Parse(txtCantScrap.Value.ToString());
                     _InfoOTProcDuracion.Observaciones = txtObservaciones.Text;
-                    _InfoOTProcDuracion.Estado = clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausado;
+                    _InfoOTProcDuracion.Estado = clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausar;
 
                     // The interruption reason is chosen in a modal dialog before the pause is
                     // saved. The value from InfoMotivoInterupcion is written into the record.
@@ -521,7 +521,7 @@ namespace Cheques
                     }
                 }
             }
-            else if (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.FinalizandoParcial)
+            else if (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar_parcial)
             {
                 if (VerificarControles())
                 {
@@ -533,12 +533,12 @@ namespace Cheques
                     _InfoOTProcDuracion.CantFinal = double.Parse(txtCantFinal.Value.ToString());
                     _InfoOTProcDuracion.CantScrap = double.Parse(txtCantScrap.Value.ToString());
                     _InfoOTProcDuracion.Observaciones = txtObservaciones.Text;
-                    _InfoOTProcDuracion.Estado = clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciado;
+                    _InfoOTProcDuracion.Estado = clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciar;
 
                     new clsOrdenTrabajoProdProcesosDuracion().InsertarOrdenTrabajoProdProcesosDuracion(_InfoOTProcDuracion);
 
                     //Actualizo el parcial anterior
-                    _InfoOTProcDuracion.Estado = clsInfoOrdenTrabajoProdProcesosDuracion.Estados.FinalizadoParcial;
+                    _InfoOTProcDuracion.Estado = clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar_parcial;
                     _InfoOTProcDuracion.IdDetalleSigte = _InfoOTProcDuracion.IdDetalle;
                     // The earlier segment's id is restored before the update so that the old
                     // record, not the new one, is marked FinalizadoParcial.
@@ -656,16 +656,16 @@ namespace Cheques
 
         private void frmFinalizarOperacionOT_Load(object sender, EventArgs e)
         {
-            if (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausado)
+            if (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausar)
             {
                 btnAccion.Text = "PAUSAR";
                 // Pause and resume modes hide both quantity editors. Their values are still
                 // written into the record, since the handlers read them anyway.
                 txtCantScrap.Visible = lblCantidad.Visible = txtCantFinal.Visible = lblCantScrap.Visible = false;
             }
-            else if (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizado)
+            else if (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar)
                 btnAccion.Text = "FINALIZAR";
-            else if (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.FinalizandoParcial)
+            else if (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar_parcial)
             {
                 btnAccion.Text = "RETOMAR";
                 txtCantScrap.Visible = lblCantidad.Visible = txtCantFinal.Visible = lblCantScrap.Visible = false;

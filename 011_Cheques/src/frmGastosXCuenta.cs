@@ -42,8 +42,8 @@ namespace Cheques {
 
             // The configured default VAT condition is stored as the integer of the enum in text
             // form. A value that matches none of these leaves the combo unchanged.
-            if (clsDatosGlobales.GConf.CondicionIVADefecto == Convert.ToString((int)InfoCheques.clsInfoComprasVentas2.CondicionesIVA.Ninguno))
-                cboCondicionIVA.Value = (int)InfoCheques.clsInfoComprasVentas2.CondicionesIVA.Ninguno;
+            if (clsDatosGlobales.GConf.CondicionIVADefecto == Convert.ToString((int)InfoCheques.clsInfoComprasVentas2.CondicionesIVA.Ninguna))
+                cboCondicionIVA.Value = (int)InfoCheques.clsInfoComprasVentas2.CondicionesIVA.Ninguna;
             else if (clsDatosGlobales.GConf.CondicionIVADefecto == Convert.ToString((int)InfoCheques.clsInfoComprasVentas2.CondicionesIVA.Servicios))
                 cboCondicionIVA.Value = (int)InfoCheques.clsInfoComprasVentas2.CondicionesIVA.Servicios;
             else if (clsDatosGlobales.GConf.CondicionIVADefecto == Convert.ToString((int)InfoCheques.clsInfoComprasVentas2.CondicionesIVA.Bienes))
@@ -86,10 +86,10 @@ namespace Cheques {
                     InfoCheques.clsInfoComprasVentasDetalle infoComprasVentasDetalle = new InfoCheques.clsInfoComprasVentasDetalle(i, -1, GIdEmpresa, clsDatosGlobales.GConf.ArticuloPlanilla, 1, 0, 
                                                                                             clsUtilidades.ValorCelda(filaDetalle.Cells["Monto"].Text) - clsUtilidades.ValorCelda(filaDetalle.Cells["Impuestos"].Text),
                                                                                             clsUtilidades.ValorCelda(filaDetalle.Cells["Monto"].Text) - clsUtilidades.ValorCelda(filaDetalle.Cells["Impuestos"].Text),
-                                                                                            clsUtilidades.ValorCelda(filaDetalle.Cells["PorcImpuesto"].Text), 0, InfoCheques.clsInfoComprasVentas.Tipos.Gasto, 0, false, txtCtaContaDesc.Text,
+                                                                                            clsUtilidades.ValorCelda(filaDetalle.Cells["PorcImpuesto"].Text), 0, InfoCheques.clsInfoComprasVentas.Tipos.Gastos, 0, false, txtCtaContaDesc.Text,
                                                                                             clsUtilidades.ValorCelda(filaDetalle.Cells["Monto"].Text) - clsUtilidades.ValorCelda(filaDetalle.Cells["Impuestos"].Text), 0, 1, "UND", "", null, null,
                                                                                             InfoCheques.clsInfoComprasVentasDetalle.Estados.Producto, true, 1, 0, "", 0,-1,0,
-                                                                                            clsUtilidades.ValorCelda(filaDetalle.Cells["Impuestos"].Text), InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.GRAVADO, InfoCheques.clsInfoArticulos.TiposUsados.Ninguno, -1, "",false);
+                                                                                            clsUtilidades.ValorCelda(filaDetalle.Cells["Impuestos"].Text), InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Gravados, InfoCheques.clsInfoArticulos.TiposUsados.Ninguno, -1, "",false);
                     lstDetalleCompra.Add(infoComprasVentasDetalle);
                     i++;
                 }
@@ -97,11 +97,11 @@ namespace Cheques {
                 // total and the exchange rate are passed as they are.
                 _InfoGasto = new InfoCheques.clsInfoComprasVentas(dtpFecha.DateTime, txtNumFactura.Text, _IdProveedor, 0,
                                                 (double)txtMontoFactura.Value, Math.Round((double)txtImpuestos.Value, 2), cboMoneda.Value.ToString(), Math.Round((double)txtGravadas.Value, 2),
-                                                Math.Round((double)txtExentas.Value, 2), (double)txtTipoCambio.Value, InfoCheques.clsInfoComprasVentas.Tipos.Gasto, 
+                                                Math.Round((double)txtExentas.Value, 2), (double)txtTipoCambio.Value, InfoCheques.clsInfoComprasVentas.Tipos.Gastos, 
                                                 InfoCheques.clsInfoComprasVentas.Estados.Pendiente, GIdEmpresa, cboTipoFactura.Text,
                                                 dtpFechaVencimiento.DateTime, DateTime.Today, -1, -1, false, 0,
                                                 txtProveedor.Text, clsDatosGlobales.GUsuario, cboCentroCosto.Value.ToString(),
-                                                "", "", "", 0, -1, clsUtilidades.ValorCeldaMascara(txtCuenta.Text), -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.Nacionales, false,clsDatosGlobales.GNumCaja);
+                                                "", "", "", 0, -1, clsUtilidades.ValorCeldaMascara(txtCuenta.Text), -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.Nacional, false,clsDatosGlobales.GNumCaja);
                 InfoCheques.clsInfoComprasVentas2 infoComprasVentas2 = new InfoCheques.clsInfoComprasVentas2(-1, GIdEmpresa, false, "", "", false, -1, DateTime.Today, 0, 0, "", "", -1, false, "", 0, "", DateTime.Today, "", false, 0, (InfoCheques.clsInfoComprasVentas2.CondicionesIVA)int.Parse(cboCondicionIVA.Value.ToString()),"",-1,-1);
                 // The button caption carries the state: "N" means a temporary number was
                 // generated, so the invoice is flagged temporary.
@@ -393,7 +393,7 @@ namespace Cheques {
                 if (esAgregar) {
                     if (VerificaDocumentoDuplicado())
                         return false;
-                    if (clsUtilidades.ValidaExisteD104(dtpFecha.DateTime, InfoCheques.clsInfoComprasVentas.Tipos.Gasto, GIdEmpresa, esAgregar)) {
+                    if (clsUtilidades.ValidaExisteD104(dtpFecha.DateTime, InfoCheques.clsInfoComprasVentas.Tipos.Gastos, GIdEmpresa, esAgregar)) {
                         dtpFecha.Focus();
                         return false;
                     }
@@ -466,7 +466,7 @@ namespace Cheques {
                 int i = 1;
                 // Simplified purchases are not edited from here. The method returns silently and
                 // the form keeps its values.
-                if (clsUtilFacElectronica.EsCompraSimplificada(_InfoGasto.IdCompraVenta, GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.Gasto))
+                if (clsUtilFacElectronica.EsCompraSimplificada(_InfoGasto.IdCompraVenta, GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.Gastos))
                     return;
 
                 foreach (UltraGridRow filaDetalle in dgDtaGasto.Rows) {
@@ -478,10 +478,10 @@ namespace Cheques {
                     InfoCheques.clsInfoComprasVentasDetalle infoComprasVentasDetalle = new InfoCheques.clsInfoComprasVentasDetalle(i, _InfoGasto.IdCompraVenta, GIdEmpresa, clsDatosGlobales.GConf.ArticuloPlanilla, 1, 0,
                                                                                             clsUtilidades.ValorCelda(filaDetalle.Cells["Monto"].Text) - clsUtilidades.ValorCelda(filaDetalle.Cells["Impuestos"].Text),
                                                                                             clsUtilidades.ValorCelda(filaDetalle.Cells["Monto"].Text) - clsUtilidades.ValorCelda(filaDetalle.Cells["Impuestos"].Text),
-                                                                                            clsUtilidades.ValorCelda(filaDetalle.Cells["PorcImpuesto"].Text), 0, InfoCheques.clsInfoComprasVentas.Tipos.Gasto, 0, false, txtCtaContaDesc.Text,
+                                                                                            clsUtilidades.ValorCelda(filaDetalle.Cells["PorcImpuesto"].Text), 0, InfoCheques.clsInfoComprasVentas.Tipos.Gastos, 0, false, txtCtaContaDesc.Text,
                                                                                             clsUtilidades.ValorCelda(filaDetalle.Cells["Monto"].Text) - clsUtilidades.ValorCelda(filaDetalle.Cells["Impuestos"].Text), 0, 1, "UND", "", null, null,
                                                                                             InfoCheques.clsInfoComprasVentasDetalle.Estados.Producto, true, 1, 0, "", 0,-1,0,
-                                                                                            clsUtilidades.ValorCelda(filaDetalle.Cells["Impuestos"].Text), InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.GRAVADO, InfoCheques.clsInfoArticulos.TiposUsados.Ninguno, -1, "",false);
+                                                                                            clsUtilidades.ValorCelda(filaDetalle.Cells["Impuestos"].Text), InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Gravados, InfoCheques.clsInfoArticulos.TiposUsados.Ninguno, -1, "",false);
                     lstDetalleCompra.Add(infoComprasVentasDetalle);
                     i++;
                 }
@@ -490,18 +490,18 @@ namespace Cheques {
                 // false.
                 _InfoGasto = new InfoCheques.clsInfoComprasVentas(_InfoGasto.IdCompraVenta, dtpFecha.DateTime, txtNumFactura.Text, _IdProveedor, 0,
                                                 (double)txtMontoFactura.Value, Math.Round((double)txtImpuestos.Value, 2), cboMoneda.Value.ToString(), Math.Round((double)txtGravadas.Value, 2),
-                                                Math.Round((double)txtExentas.Value, 2), (double)txtTipoCambio.Value, InfoCheques.clsInfoComprasVentas.Tipos.Gasto,
+                                                Math.Round((double)txtExentas.Value, 2), (double)txtTipoCambio.Value, InfoCheques.clsInfoComprasVentas.Tipos.Gastos,
                                                 InfoCheques.clsInfoComprasVentas.Estados.Pendiente, GIdEmpresa, cboTipoFactura.Text,
                                                 dtpFechaVencimiento.DateTime, DateTime.Today, -1, -1, clsDatosGlobales.GConf.ConsecutivoCompras, 0,
                                                 txtProveedor.Text, clsDatosGlobales.GUsuario, cboCentroCosto.Value.ToString(),
-                                                "", "", "", 0, -1, clsUtilidades.ValorCeldaMascara(txtCuenta.Text), -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.Nacionales, false,clsDatosGlobales.GNumCaja);
+                                                "", "", "", 0, -1, clsUtilidades.ValorCeldaMascara(txtCuenta.Text), -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.Nacional, false,clsDatosGlobales.GNumCaja);
                 InfoCheques.clsInfoComprasVentas2 infoComprasVentas2 = new InfoCheques.clsInfoComprasVentas2(-1, GIdEmpresa, false, "", "", false, -1, DateTime.Today, 0, 0, "", "", -1, false, "", 0, "", DateTime.Today, "", false, 0, (InfoCheques.clsInfoComprasVentas2.CondicionesIVA)int.Parse(cboCondicionIVA.Value.ToString()),"",-1,-1);
                 insComprasVentas.ModificarGastos(_InfoGasto, infoComprasVentas2, lstDetalleGasto, lstDetalleCompra, "",null);
 
                 BLLCheques.clsBitacoraMovimientos insBitacora = new BLLCheques.clsBitacoraMovimientos();
                 // The audit entry is written only after ModificarGastos returns, so an update that
                 // throws leaves no audit row.
-                insBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, clsDatosGlobales.GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Modificado,
+                insBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, clsDatosGlobales.GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Modificar,
                                                                                         clsInfoBitacoraMovimientos.Modulos.CGas, _InfoGasto.IdCompraVenta.ToString(), txtNumFactura.Text));
                 Nuevo();
         }
@@ -515,12 +515,12 @@ namespace Cheques {
                 // record was loaded, since DateTime.Parse throws on a null Tag.
                 if (!clsUtilidades.ValidaPeriodoConta(DateTime.Parse(dtpFecha.Tag.ToString()), true) || !clsUtilidades.ValidaBloqueoIV(DateTime.Parse(dtpFecha.Tag.ToString()), true))
                     return;
-                if (clsUtilidades.ValidaExisteD104(dtpFecha.DateTime, InfoCheques.clsInfoComprasVentas.Tipos.Gasto, GIdEmpresa, true))
+                if (clsUtilidades.ValidaExisteD104(dtpFecha.DateTime, InfoCheques.clsInfoComprasVentas.Tipos.Gastos, GIdEmpresa, true))
                     return;
                 // Invoices already applied in payables or receivables are blocked from deletion
                 // with a message instead of being removed.
                 if (insC.VerificaAplicadaCXCCXP(GIdEmpresa, _InfoGasto.IdCompraVenta, _InfoGasto.Tipo)) {
-                    frmMensajes VMensajes = new frmMensajes("La Factura: " + txtNumFactura.Text + " está siendo utilizada en Cuentas por " + (_InfoGasto.Tipo == clsInfoComprasVentas.Tipos.Gasto? "Pagar": "Cobrar") + ". No podrá ser Eliminada.", "Eliminar Factura",
+                    frmMensajes VMensajes = new frmMensajes("La Factura: " + txtNumFactura.Text + " está siendo utilizada en Cuentas por " + (_InfoGasto.Tipo == clsInfoComprasVentas.Tipos.Gastos? "Pagar": "Cobrar") + ". No podrá ser Eliminada.", "Eliminar Factura",
                         frmMensajes.eMensajesTipo.Informacion);
                 }
                 else {
@@ -532,7 +532,7 @@ namespace Cheques {
                         return;
                     insC.EliminarComprasVentas(_InfoGasto.IdCompraVenta, GIdEmpresa, _InfoGasto.Tipo, clsDatosGlobales.GUsuario);
                     BLLCheques.clsBitacoraMovimientos insBitacora = new BLLCheques.clsBitacoraMovimientos();
-                    insBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, clsDatosGlobales.GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Eliminado,
+                    insBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, clsDatosGlobales.GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Eliminar,
                                                                                         clsInfoBitacoraMovimientos.Modulos.CGas, _InfoGasto.IdCompraVenta.ToString(), txtNumFactura.Text));
 
                 }
@@ -544,10 +544,10 @@ namespace Cheques {
                 frmBusqueda insBusqueda = null;
                 if (clsDatosGlobales.GConf.HabilitarProyectos)
                     insBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.DetallePago,
-                                                                                                                                            InfoCheques.clsInfoCuentas.Estados.Activo));
+                                                                                                                                            InfoCheques.clsInfoCuentas.Estados.Activa));
                 else
                     insBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.DetallePago,
-                                                                                                cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activo));
+                                                                                                cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
                 insBusqueda.ShowDialog();
                 if (insBusqueda.FilaSeleccionada != null) {
                     txtCuenta.Text = insBusqueda.FilaSeleccionada["CodigoCuenta"].ToString();
@@ -572,10 +572,10 @@ namespace Cheques {
                         frmBusqueda insBusqueda = null;
                         if(clsDatosGlobales.GConf.HabilitarProyectos)
                             insBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.DetallePago, 
-                            InfoCheques.clsInfoCuentas.Estados.Activo));
+                            InfoCheques.clsInfoCuentas.Estados.Activa));
                         else
                             insBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.DetallePago,
-                            cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activo));
+                            cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
 
                         insBusqueda.ActiveCellIndex = 1;
                         insBusqueda.ShowDialog();
@@ -600,8 +600,8 @@ namespace Cheques {
                 btnTemporal.Text = "N";
                 // The number is the configured prefix plus the next temporary consecutive, and the
                 // field is locked while it is in use.
-                txtNumFactura.Value = clsUtilidades.ObtenerPrefijoConsecutivoTemp(InfoCheques.clsInfoConsecutivosTemp.TiposConsecutivos.Gastos)
-                                        + bllConsecutivosTemp.CargarConsecutivoTemp(GIdEmpresa, InfoCheques.clsInfoConsecutivosTemp.TiposConsecutivos.Gastos);
+                txtNumFactura.Value = clsUtilidades.ObtenerPrefijoConsecutivoTemp(InfoCheques.clsInfoConsecutivosTemp.TiposConsecutivos.FacturasGastos)
+                                        + bllConsecutivosTemp.CargarConsecutivoTemp(GIdEmpresa, InfoCheques.clsInfoConsecutivosTemp.TiposConsecutivos.FacturasGastos);
                 txtNumFactura.Enabled = false;
             }
             else {
@@ -621,7 +621,7 @@ namespace Cheques {
             if (cboMoneda.SelectedRow == null)
                 return;
             // The rate is refreshed for the new date before the list is reloaded for that date.
-            clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, InfoCheques.clsInfoComprasVentas.Tipos.Gasto);
+            clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, InfoCheques.clsInfoComprasVentas.Tipos.Gastos);
             CargarGrid();
         }
 
@@ -643,12 +643,12 @@ namespace Cheques {
         private void cboMoneda_ValueChanged(object sender, EventArgs e) {            
             if (cboMoneda.SelectedRow == null)
                 return;
-            clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, InfoCheques.clsInfoComprasVentas.Tipos.Gasto);
+            clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, InfoCheques.clsInfoComprasVentas.Tipos.Gastos);
 
         }
 
         private void btnTipoCambio_Click(object sender, EventArgs e) {
-            InfoCheques.clsInfoComprasVentas.Tipos tipo = InfoCheques.clsInfoComprasVentas.Tipos.Gasto;
+            InfoCheques.clsInfoComprasVentas.Tipos tipo = InfoCheques.clsInfoComprasVentas.Tipos.Gastos;
             Cheques.Generales.frmTipoCambio insFormTipoCambio = new Cheques.Generales.frmTipoCambio(dtpFecha.DateTime, tipo);
             insFormTipoCambio.Tag = this;
             insFormTipoCambio.ShowDialog();
@@ -735,7 +735,7 @@ namespace Cheques {
         }
         private void btnBuscarCuentaContable_Click(object sender, EventArgs e) {
             try {
-                frmBusqueda insBusqueda = new frmBusqueda("Cuentas", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.DetallePago, InfoCheques.clsInfoCuentas.Estados.Activo));
+                frmBusqueda insBusqueda = new frmBusqueda("Cuentas", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.DetallePago, InfoCheques.clsInfoCuentas.Estados.Activa));
                 insBusqueda.ShowDialog();
                 if (insBusqueda.FilaSeleccionada != null) {
                     txtCuentaContable.Text = insBusqueda.FilaSeleccionada["CodigoCuenta"].ToString();
@@ -768,10 +768,10 @@ namespace Cheques {
                         frmBusqueda insBusqueda =null;
                         if (clsDatosGlobales.GConf.HabilitarProyectos)
                             insBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.DetallePago,
-                            InfoCheques.clsInfoCuentas.Estados.Activo));
+                            InfoCheques.clsInfoCuentas.Estados.Activa));
                         else
                             insBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.DetallePago,
-                            cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activo));
+                            cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
 
                         insBusqueda.ActiveCellIndex = 1;
                         insBusqueda.ShowDialog();

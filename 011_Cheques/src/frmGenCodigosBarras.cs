@@ -145,7 +145,7 @@ namespace Cheques
 
 			BLLCheques.clsLineaProduccion mbllLinea = new BLLCheques.clsLineaProduccion();
 
-			Cheques.Formularios.frmBusqueda BuscarDatos = new Cheques.Formularios.frmBusqueda("Referencias", mbllLinea.BusquedaLineaProduccion(GIdEmpresa, InfoCheques.clsInfoLineaProduccion.Estados.Activado));
+			Cheques.Formularios.frmBusqueda BuscarDatos = new Cheques.Formularios.frmBusqueda("Referencias", mbllLinea.BusquedaLineaProduccion(GIdEmpresa, InfoCheques.clsInfoLineaProduccion.Estados.Activo));
 
 			BuscarDatos.ShowDialog();
 			if (BuscarDatos.FilaSeleccionada != null)
@@ -161,7 +161,7 @@ namespace Cheques
 		{
 			if (this.txtReferencia.Text.Trim() != "")
 			{
-				InfoCheques.clsInfoArticulos miInfo = new BLLCheques.clsArticulos().CargarArticuloXCodigos(GIdEmpresa, this.txtReferencia.Text, InfoCheques.clsInfoArticulos.Estados.Eliminado, InfoCheques.clsInfoArticulos.Tipos.Producido);
+				InfoCheques.clsInfoArticulos miInfo = new BLLCheques.clsArticulos().CargarArticuloXCodigos(GIdEmpresa, this.txtReferencia.Text, InfoCheques.clsInfoArticulos.Estados.Eliminado, InfoCheques.clsInfoArticulos.Tipos.ProductoTerminado);
 				if (miInfo != null)
 				{
 					this.txtReferencia.Tag = miInfo.IdArticulo;

@@ -163,7 +163,7 @@ namespace Cheques
             {
                 clsProveedores BLLProveedor = new clsProveedores();
                 clsInfoProveedores InfoProveedor = new clsInfoProveedores();
-                InfoProveedor = BLLProveedor.CargarProveedorXCodigo(txtCodCliente.Text, clsInfoProveedores.TipoProveedor.Proveedores, GIdEmpresa);
+                InfoProveedor = BLLProveedor.CargarProveedorXCodigo(txtCodCliente.Text, clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa);
                 if (InfoProveedor != null)
                 {
                     txtCodCliente.Tag = InfoProveedor.IdProveedor;
@@ -190,7 +190,7 @@ namespace Cheques
             try
             {
                 clsProveedores BLLProveedores = new clsProveedores();
-                frmBusqueda frmBusqueda = new frmBusqueda("Proveedores", BLLProveedores.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedores,GIdEmpresa, clsInfoProveedores.Estados.Activo));
+                frmBusqueda frmBusqueda = new frmBusqueda("Proveedores", BLLProveedores.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedor,GIdEmpresa, clsInfoProveedores.Estados.Activo));
                 frmBusqueda.ActiveCellIndex = 2;
                 frmBusqueda.ShowDialog();
 

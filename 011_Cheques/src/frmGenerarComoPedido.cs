@@ -60,7 +60,7 @@ namespace Cheques
                 if (pIdProveedor != -1)
                     _InfoClienteProveedor = new BLLCheques.clsProveedores().CargarProveedorXId(pIdProveedor, GIdEmpresa);
                 else
-                    _InfoClienteProveedor = new BLLCheques.clsProveedores().CargarProveedorXCodigo(pCodigo, clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa);
+                    _InfoClienteProveedor = new BLLCheques.clsProveedores().CargarProveedorXCodigo(pCodigo, clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
 
                 if (_InfoClienteProveedor != null)
                 {
@@ -98,8 +98,8 @@ namespace Cheques
             clsInfoComprasVentas vComprasVentas = blComComprasVentas.CargarCompraVenta( _IdCompraVenta, _Tipo, GIdEmpresa);
             // The new number comes from the sales-order sequence; with per-till numbering on, the
             // till number picks the sequence, and 0 is passed otherwise.
-            vComprasVentas.NumeroFactura = blComComprasVentas.ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.PedidosVent, clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0);
-            vComprasVentas.Tipo = clsInfoComprasVentas.Tipos.PedidosVent;
+            vComprasVentas.NumeroFactura = blComComprasVentas.ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.PedidosVentas, clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0);
+            vComprasVentas.Tipo = clsInfoComprasVentas.Tipos.PedidosVentas;
             vComprasVentas.TipoFactura = "Pedido Venta";
             vComprasVentas.Estado = clsInfoComprasVentas.Estados.Activa;
             vComprasVentas.Fecha = System.DateTime.Today;
@@ -116,12 +116,12 @@ namespace Cheques
                 // With discounts on, the lines are priced with the chosen client's discounts, and
                 // the totals must be recalculated to match them; the plain copy keeps the source
                 // totals.
-                vComprasVentasDetalle = blCompraVentaDet.CargarcomprasVentasDetalleDescuentoProveedor(GIdEmpresa, _IdCompraVenta, _Tipo, clsInfoComprasVentas.Tipos.PedidosVent, _InfoClienteProveedor.IdProveedor);
+                vComprasVentasDetalle = blCompraVentaDet.CargarcomprasVentasDetalleDescuentoProveedor(GIdEmpresa, _IdCompraVenta, _Tipo, clsInfoComprasVentas.Tipos.PedidosVentas, _InfoClienteProveedor.IdProveedor);
                 blComComprasVentas.CalcularMontos(vComprasVentasDetalle, vComprasVentas);
             }
             else
             {
-                vComprasVentasDetalle = blCompraVentaDet.CargarArregloComprasVentasDetalle(GIdEmpresa, _IdCompraVenta, _Tipo, clsInfoComprasVentas.Tipos.PedidosVent);
+                vComprasVentasDetalle = blCompraVentaDet.CargarArregloComprasVentasDetalle(GIdEmpresa, _IdCompraVenta, _Tipo, clsInfoComprasVentas.Tipos.PedidosVentas);
             }
             // Copied lines may carry the source's state; every line of the new order starts
             // active.

@@ -327,7 +327,7 @@ namespace Cheques
                                                                         "", 
                                                                         InfoCheques.clsInfoArticulos.Tipos.Planta,
                                                                         "", 
-                                                                        InfoCheques.clsInfoEmpleados.Generos.Hombre, 
+                                                                        InfoCheques.clsInfoEmpleados.Generos.Masculino, 
                                                                         false,
                                                                         0, 
                                                                         -1, 
@@ -876,7 +876,7 @@ namespace Cheques
                     return;
                 if (cboMoneda.SelectedRow == null)
                     return;
-                clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, InfoCheques.clsInfoComprasVentas.Tipos.Factura);
+                clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, InfoCheques.clsInfoComprasVentas.Tipos.Ventas);
                 foreach (UltraGridRow fila in dgDatos.Rows)
                 {
                     fila.Cells["Costo"].Value = double.Parse(fila.Cells["CostoBase"].Value.ToString()) * double.Parse(txtTipoCambio.Value.ToString());

@@ -650,7 +650,7 @@ namespace Cheques
         {
 
             BLLCheques.clsPlanillas Cls = new BLLCheques.clsPlanillas();
-            cboPlanilla.DataSource = Cls.CargarPlanillas(GIdEmpresa, InfoCheques.clsInfoPlanillas.Estados.Activo);
+            cboPlanilla.DataSource = Cls.CargarPlanillas(GIdEmpresa, InfoCheques.clsInfoPlanillas.Estados.Activa);
             cboPlanilla.ValueMember = "Codigo";
             cboPlanilla.DisplayMember = "Descripcion";
 
@@ -1017,7 +1017,7 @@ namespace Cheques
             clsUtilidades.ValidaTipoCambio("$",
                                           DateTime.Today,
                                           this.txtTipoCambio,
-                                          clsInfoTipoCambio.Pantallas.Planilla);
+                                          clsInfoTipoCambio.Pantallas.Planillas);
         }
 
 

@@ -61,7 +61,7 @@ namespace Cheques
         {
             clsCargarCombos.CargarCategoriasMaquinas(this.cboCategoria, false);
             clsCargarCombos.CargarRubrosPresupuesto(this.cboRubro);
-            clsCargarCombos.CargarCentrosCosto(this.cboCentroCosto, false, clsInfoCentrosCosto.Tipos.TODOS);
+            clsCargarCombos.CargarCentrosCosto(this.cboCentroCosto, false, clsInfoCentrosCosto.Tipos.Todos);
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace Cheques
             int Categoria = -1;
             clsInfoRubrosPresupuesto.Tipos TipoRubro = (clsInfoRubrosPresupuesto.Tipos)int.Parse(this.cboRubro.SelectedRow.Cells["Tipo"].Value.ToString());
 
-            if (TipoRubro == clsInfoRubrosPresupuesto.Tipos.MAQUINARIA)
+            if (TipoRubro == clsInfoRubrosPresupuesto.Tipos.Maquinaria)
                 Categoria = int.Parse(this.cboCategoria.Value.ToString());
             return Categoria;
         }
@@ -173,11 +173,11 @@ namespace Cheques
             this.dgDatos.DisplayLayout.Bands[0].Columns["Placa"].Header.Fixed = true;
             this.dgDatos.DisplayLayout.Bands[0].Columns["Placa"].CellActivation = Activation.NoEdit;
             this.dgDatos.DisplayLayout.Bands[0].Columns["Placa"].Width = 100;
-            this.dgDatos.DisplayLayout.Bands[0].Columns["Placa"].Hidden = TipoRubro != clsInfoRubrosPresupuesto.Tipos.MAQUINARIA;
+            this.dgDatos.DisplayLayout.Bands[0].Columns["Placa"].Hidden = TipoRubro != clsInfoRubrosPresupuesto.Tipos.Maquinaria;
              
             this.dgDatos.DisplayLayout.Bands[0].Columns["IdCentroCosto"].Hidden = true;
             this.dgDatos.DisplayLayout.Bands[0].Columns["CodigoDepartamento"].Hidden = true;
-            this.dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].Header.Caption = TipoRubro == clsInfoRubrosPresupuesto.Tipos.MAQUINARIA ? "Máquina" : "Departamento";
+            this.dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].Header.Caption = TipoRubro == clsInfoRubrosPresupuesto.Tipos.Maquinaria ? "Máquina" : "Departamento";
             this.dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellActivation = Activation.NoEdit;
             this.dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].Header.Fixed = true;
             this.dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].Width = 180;
@@ -307,7 +307,7 @@ namespace Cheques
                 clsPresupuestos BLL = new clsPresupuestos();
                 // Lists active budgets across a wide fixed date range, so the date filter is
                 // effectively not applied.
-                frmBusqueda frm = new frmBusqueda("Presupuestos", BLL.CargarPresupuestos(GIdEmpresa, clsInfoPresupuestos.Estados.ACTIVO, DateTime.Parse("1900/01/01"), DateTime.Parse("2200/01/01"), -1));
+                frmBusqueda frm = new frmBusqueda("Presupuestos", BLL.CargarPresupuestos(GIdEmpresa, clsInfoPresupuestos.Estados.Activo, DateTime.Parse("1900/01/01"), DateTime.Parse("2200/01/01"), -1));
                 frm.ShowDialog();
 
                 if (frm.FilaSeleccionada != null)
@@ -333,7 +333,7 @@ namespace Cheques
         {
             if (this.cboRubro.Value == null) return;
 
-            this.cboCategoria.Visible = this.lblCategoria.Visible = int.Parse(this.cboRubro.SelectedRow.Cells["Tipo"].Value.ToString()) == (int)clsInfoRubrosPresupuesto.Tipos.MAQUINARIA;
+            this.cboCategoria.Visible = this.lblCategoria.Visible = int.Parse(this.cboRubro.SelectedRow.Cells["Tipo"].Value.ToString()) == (int)clsInfoRubrosPresupuesto.Tipos.Maquinaria;
             this.cboCentroCosto.Visible = this.lblCentroCosto.Visible = int.Parse(this.cboRubro.SelectedRow.Cells["Tipo"].Value.ToString()) == (int)clsInfoRubrosPresupuesto.Tipos.CENTRO_COSTO;
             this.lblRepresentacion.Text = "Valores Representados en ( " + this.cboRubro.SelectedRow.Cells["Metrica"].Value.ToString() + " )";
             CargarGrid();

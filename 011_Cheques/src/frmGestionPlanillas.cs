@@ -84,7 +84,7 @@ namespace Cheques
             // hidden whatever the state.
             BotonNuevoVisible = BotonImportarVisible = BotonExportarVisible = BotonImprimirVisible = BotonRechazarVisible = BotonRegenerarVisible = BotonAnularVisible = BotonAprobarVisible = BotonEliminarVisible = BotonModificarVisible = BotonBuscarVisible = BotonAgregarVisible = false;
 
-            if (_InfoPlanilla.Estado == clsInfoPlanillas.Estados.Cerrado)
+            if (_InfoPlanilla.Estado == clsInfoPlanillas.Estados.Cerrada)
             {
                 barAprobarPlanilla.Caption = "Activar";
                 barCalcularTodos.Enabled = barCalcularPendiente.Enabled = barRegistroRubros.Enabled = barColaboradorXRubro.Enabled = barAccionesPersonal.Enabled = barAprobacionAccionPersonal.Enabled = barIncapacidades.Enabled = barGenerarArchivoBanco.Enabled = barRebajoPrestamos.Enabled = false;
@@ -122,7 +122,7 @@ namespace Cheques
             CargarPlanilla();
             ValidaPlanillaDolares();
             CargarGrid();
-            clsUtilidades.ValidaTipoCambio("$", DateTime.Today, txtTipoCambio, clsInfoTipoCambio.Pantallas.Planilla);
+            clsUtilidades.ValidaTipoCambio("$", DateTime.Today, txtTipoCambio, clsInfoTipoCambio.Pantallas.Planillas);
         }
 
         private System.Data.DataTable CargarTablaTotalesPlanilla()
@@ -470,8 +470,8 @@ namespace Cheques
             try
             {
                 BLLCheques.clsPlanillas _blPlanilla = new clsPlanillas();
-                string msjRespuesta = (pEstado == clsInfoPlanillas.Estados.Activo || pEstado == clsInfoPlanillas.Estados.Pendiente) ? "Aprobada " : "Activada ";
-                _InfoPlanilla.Estado = (pEstado == clsInfoPlanillas.Estados.Activo || pEstado == clsInfoPlanillas.Estados.Pendiente) ? clsInfoPlanillas.Estados.Cerrado : clsInfoPlanillas.Estados.Activo;
+                string msjRespuesta = (pEstado == clsInfoPlanillas.Estados.Activa || pEstado == clsInfoPlanillas.Estados.Activa) ? "Aprobada " : "Activada ";
+                _InfoPlanilla.Estado = (pEstado == clsInfoPlanillas.Estados.Activa || pEstado == clsInfoPlanillas.Estados.Activa) ? clsInfoPlanillas.Estados.Cerrada : clsInfoPlanillas.Estados.Activa;
                 // The last argument is true only when the TipoMaquina app setting is exactly
                 // "AGRICOLA".
                 _blPlanilla.ModificarPlanilla(_InfoPlanilla, null, clsDatosGlobales.GConf, ConfigurationManager.AppSettings["TipoMaquina"] == "AGRICOLA");
@@ -669,7 +669,7 @@ namespace Cheques
 
                     // Editing entries appear only while the period is pending or active.
                     // "Calcular" appears only for rows in the "P" state.
-                    if (_InfoPlanilla.Estado == clsInfoPlanillas.Estados.Pendiente || _InfoPlanilla.Estado == clsInfoPlanillas.Estados.Activo)
+                    if (_InfoPlanilla.Estado == clsInfoPlanillas.Estados.Activa || _InfoPlanilla.Estado == clsInfoPlanillas.Estados.Activa)
                     {
                         mnuRegistroRubro.Visible = mnuRegistrarHoras.Visible = mnuVerColaborador.Visible = mnuModificarColab.Visible = true;
                         mnuCalcular.Visible = dgDatos.Selected.Rows[0].Cells["ValorIndicador"].Text.Equals("P");
@@ -877,7 +877,7 @@ namespace Cheques
 
         private void mnuVerColaborador_Click(object sender, EventArgs e)
         {
-            frmEmpleados frm = new frmEmpleados(InfoCheques.clsInfoEmpleados.TiposPantalla.Consultar, long.Parse(dgDatos.Selected.Rows[0].Cells["IdEmpleado"].Text.ToString()));
+            frmEmpleados frm = new frmEmpleados(InfoCheques.clsInfoEmpleados.TiposPantalla.SoloLectura, long.Parse(dgDatos.Selected.Rows[0].Cells["IdEmpleado"].Text.ToString()));
             frm.Show();
         }
 
@@ -963,7 +963,7 @@ namespace Cheques
 
             switch(_InfoPlanilla.Estado)
             {
-                case clsInfoPlanillas.Estados.Cerrado:
+                case clsInfoPlanillas.Estados.Cerrada:
                 case clsInfoPlanillas.Estados.Cancelado:
                     frmFirma _frm = new frmFirma("fncActivarPlanilla", " Se Activó la Planilla " + _InfoPlanilla.Descripcion);
                     _frm.Tag = this;
@@ -1240,7 +1240,7 @@ namespace Cheques
             {
                 try
                 {
-                    quickBooksConector.QuickBooksConectorEjecutar(GIdEmpresa, clsInfoQuickBooksPlanilla.TipoPantalla.Planillas, infoPlanilla, infoTipoPlanilla, lstTotalesPlanillasCC
+                    quickBooksConector.QuickBooksConectorEjecutar(GIdEmpresa, clsInfoQuickBooksPlanilla.TipoPantalla.Planilla, infoPlanilla, infoTipoPlanilla, lstTotalesPlanillasCC
                     , clsDatosGlobales.GConf.CCSSFijo, clsDatosGlobales.GConf.CCSSOperadora, clsDatosGlobales.GConf.CCSSPatrono, clsDatosGlobales.GConf.ReservaAguinaldo, clsDatosGlobales.GConf.ReservaVacaciones, clsDatosGlobales.GConf.ReservaCesantia);
                 }
                 catch (Exception ex)
@@ -1529,7 +1529,7 @@ namespace Cheques
                         InfoCorreoElectronico.Adjuntos.Add(new System.Net.Mail.Attachment(clsCrystalReports.ExportarReporteToPDF(Informe), _InfoPlanilla.Descripcion + ".pdf"));
                         InfoCorreoElectronico.Asunto = "Informe de la Planilla - " + _InfoPlanilla.Descripcion;
                         InfoCorreoElectronico.CuerpoCorreo = "Se adjunta Documento. \n \n Muchas Gracias.";
-                        InfoCorreoElectronico.TipoCorreoEnvio = clsInfoCorreoElectronico.TiposCorreoEnvio.CuentaGeneral;
+                        InfoCorreoElectronico.TipoCorreoEnvio = clsInfoCorreoElectronico.TiposCorreoEnvio.Empresarial;
                         InfoCorreoElectronico.InfoEmpresa = clsDatosGlobales.GInfoEmpresa;
                         InfoCorreoElectronico.Usuario = clsDatosGlobales.GUsuario;
 

@@ -301,7 +301,7 @@ namespace Cheques
             {
                 // Only clients are offered here, in every state.
                 frmBusqueda fBusquedas = new frmBusqueda("Clientes",
-                    new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, clsInfoProveedores.Estados.Todos));
+                    new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, clsInfoProveedores.Estados.Todos));
                 fBusquedas.ShowDialog();
 
                 if (fBusquedas.FilaSeleccionada != null)
@@ -347,7 +347,7 @@ namespace Cheques
             {
                 // Only sugar-cane producers are offered.
                 frmBusqueda fBusquedas = new frmBusqueda("Clientes Caña",
-                    new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.CanaProductor, GIdEmpresa, clsInfoProveedores.Estados.Todos));
+                    new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteCania, GIdEmpresa, clsInfoProveedores.Estados.Todos));
                 fBusquedas.ShowDialog();
 
                 if (fBusquedas.FilaSeleccionada != null)
@@ -368,7 +368,7 @@ namespace Cheques
             try
             {
                 // Offers the same client search as the single-client lookup.
-                frmBusqueda fBusquedas = new frmBusqueda("Clientes de Ventas", new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, clsInfoProveedores.Estados.Todos));
+                frmBusqueda fBusquedas = new frmBusqueda("Clientes de Ventas", new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, clsInfoProveedores.Estados.Todos));
                 fBusquedas.ShowDialog();
 
                 if (fBusquedas.FilaSeleccionada != null)
@@ -390,7 +390,7 @@ namespace Cheques
             {
                 // Lists only active detail accounts, so a summary account can never be picked as a
                 // filter.
-                frmBusqueda fBusquedas = new frmBusqueda("Cuentas", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, clsInfoCuentas.Estados.Activo));
+                frmBusqueda fBusquedas = new frmBusqueda("Cuentas", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, clsInfoCuentas.Estados.Activa));
                 fBusquedas.ShowDialog();
 
                 if (fBusquedas.FilaSeleccionada != null)
@@ -678,7 +678,7 @@ namespace Cheques
             string sDescripcion = "";
 
             frmSelecciones fSelecciones = new frmSelecciones("Clientes",
-                new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, clsInfoProveedores.Estados.Todos), true);
+                new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, clsInfoProveedores.Estados.Todos), true);
             fSelecciones.ShowDialog();
 
             // If nothing was confirmed, the current client list is left untouched.

@@ -15,7 +15,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda oBusquedas = new frmBusqueda("Clientes Caña", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteCaña, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.TodosEstados));
+                frmBusqueda oBusquedas = new frmBusqueda("Clientes Caña", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteCania, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Todos));
                 oBusquedas.ShowDialog();
                 if (oBusquedas.FilaSeleccionada != null)
                 {

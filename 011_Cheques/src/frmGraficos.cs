@@ -369,16 +369,16 @@ namespace Cheques
             {
                 // Per-machine percentage chart filters by tank only; the machine argument is -1 so
                 // all machines come back for comparison.
-                ds = _Diesel.ReporteMovimientosDiesel(GIdEmpresa, FechaInicio(), FechaFin(), _IdTanque, InfoCheques.clsInfoMovimientosDiesel.Tipos.Todos, -1, cboPropietario.Text);
+                ds = _Diesel.ReporteMovimientosDiesel(GIdEmpresa, FechaInicio(), FechaFin(), _IdTanque, InfoCheques.clsInfoMovimientosDiesel.Tipos.TodosSinCompras, -1, cboPropietario.Text);
             }
             else if (sTipoReporte == "gRendimientoPorcXEmpleado") {
                 // Per-employee percentage chart narrows by the chosen machine instead and leaves
                 // the tank open.
-                ds = _Diesel.ReporteMovimientosDiesel(GIdEmpresa, FechaInicio(), FechaFin(), -1, InfoCheques.clsInfoMovimientosDiesel.Tipos.Todos, _IdMaquina, cboPropietario.Text);
+                ds = _Diesel.ReporteMovimientosDiesel(GIdEmpresa, FechaInicio(), FechaFin(), -1, InfoCheques.clsInfoMovimientosDiesel.Tipos.TodosSinCompras, _IdMaquina, cboPropietario.Text);
             }  else if (sTipoReporte == "gRendimientoValorXMaquina"){
                 // Value-per-machine chart passes -1 for both tank and machine, so only dates and
                 // owner text narrow it.
-                ds = _Diesel.ReporteMovimientosDiesel(GIdEmpresa, FechaInicio(), FechaFin(), -1, InfoCheques.clsInfoMovimientosDiesel.Tipos.Todos, -1,cboPropietario.Text);
+                ds = _Diesel.ReporteMovimientosDiesel(GIdEmpresa, FechaInicio(), FechaFin(), -1, InfoCheques.clsInfoMovimientosDiesel.Tipos.TodosSinCompras, -1,cboPropietario.Text);
             }
             else if (sTipoReporte == "gRendimientoValorXEmpleado")
             {

@@ -395,7 +395,7 @@ namespace Cheques
                     BLLCheques.clsGuiaEncabezado vGuiaEncabezado = new clsGuiaEncabezado();
 
                     // IdProveedor must hold a number here, because it is parsed with long.Parse.
-                    frmSelecciones vfrmSelecciones = new frmSelecciones("Facturas", vGuiaEncabezado.BusquedaGuiaComprasVentas(GIdEmpresa, clsInfoComprasVentas.Estados.Activo, long.Parse(pCelda.Row.Cells["IdProveedor"].Value.ToString()), ""),true);
+                    frmSelecciones vfrmSelecciones = new frmSelecciones("Facturas", vGuiaEncabezado.BusquedaGuiaComprasVentas(GIdEmpresa, clsInfoComprasVentas.Estados.Activa, long.Parse(pCelda.Row.Cells["IdProveedor"].Value.ToString()), ""),true);
                     vfrmSelecciones.ShowDialog();
 
                     if (!vfrmSelecciones.Selecciono) return;
@@ -526,7 +526,7 @@ namespace Cheques
 
                 BLLCheques.clsGuiaEncabezado vGuiaEncabezado = new clsGuiaEncabezado();
 
-                frmBusqueda f = new frmBusqueda("Facturas", vGuiaEncabezado.BusquedaGuiaComprasVentas(GIdEmpresa, clsInfoComprasVentas.Estados.Activo, -1, pCelda.Cells["NumeroFactura"].Value.ToString()));
+                frmBusqueda f = new frmBusqueda("Facturas", vGuiaEncabezado.BusquedaGuiaComprasVentas(GIdEmpresa, clsInfoComprasVentas.Estados.Activa, -1, pCelda.Cells["NumeroFactura"].Value.ToString()));
                 f.ActiveCellIndex = 1;
                 f.Tag = this;
                 f.ShowDialog();
@@ -669,7 +669,7 @@ namespace Cheques
 
             if (dgDatos.ActiveCell.Column.Key == "NumeroFactura" && row.Cells["NumeroFactura"].Text.Trim() != "")
             {
-                DataSet ds = vGuiaEncabezado.BusquedaGuiaComprasVentas(GIdEmpresa, clsInfoComprasVentas.Estados.Activo, -1, row.Cells["NumeroFactura"].Text);
+                DataSet ds = vGuiaEncabezado.BusquedaGuiaComprasVentas(GIdEmpresa, clsInfoComprasVentas.Estados.Activa, -1, row.Cells["NumeroFactura"].Text);
 
                 // An empty result is reported as an invoice that does not exist or has already
                 // been dispatched. The flag lets the next Enter clear the row.
@@ -717,9 +717,9 @@ namespace Cheques
 
                     // Any other invoice type leaves Tipo blank.
                     if (vInfoComprasVentas.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas) Strtipo = "Ventas";
-                    else if (vInfoComprasVentas.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayorsita) Strtipo = "Ventas Mayoristas";
-                    else if (vInfoComprasVentas.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.CreditosCompras) Strtipo = "Notas Crédito";
-                    else if (vInfoComprasVentas.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.CreditosComprasMayoristas) Strtipo = "Notas Crédito Mayoristas";
+                    else if (vInfoComprasVentas.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas) Strtipo = "Ventas Mayoristas";
+                    else if (vInfoComprasVentas.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras) Strtipo = "Notas Crédito";
+                    else if (vInfoComprasVentas.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasMayoristas) Strtipo = "Notas Crédito Mayoristas";
 
                     row.Cells["Tipo"].Value = Strtipo;
 

@@ -72,7 +72,7 @@ namespace Cheques
                 BLLCheques.clsBIO_Persona bllBIO_Persona = new BLLCheques.clsBIO_Persona();
                 DataTable dtbDatos;
 
-                dtbDatos = bllBIO_Persona.BusquedaBIO_Persona(GIdEmpresa, InfoCheques.clsInfoBIO_Persona.TiposPersona.EMPLEADO);
+                dtbDatos = bllBIO_Persona.BusquedaBIO_Persona(GIdEmpresa, InfoCheques.clsInfoBIO_Persona.TiposPersona.RRHH);
                 Formularios.frmBusqueda frmBusqueda = new Formularios.frmBusqueda("Persona", dtbDatos);
                 frmBusqueda.ShowDialog();
 

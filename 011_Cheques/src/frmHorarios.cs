@@ -57,7 +57,7 @@ namespace Cheques
             clsCargarCombos.CargarDepartamentos(cboDepartamento);
 
             BLLCheques.clsPlanillas clsPlanillas = new BLLCheques.clsPlanillas();
-            cboPlanilla.DataSource = clsPlanillas.CargarPlanillas(GIdEmpresa, InfoCheques.clsInfoPlanillas.Estados.Activo);
+            cboPlanilla.DataSource = clsPlanillas.CargarPlanillas(GIdEmpresa, InfoCheques.clsInfoPlanillas.Estados.Activa);
             cboPlanilla.ValueMember = "Codigo";
             cboPlanilla.DisplayMember = "Descripcion";
 

@@ -171,9 +171,9 @@ namespace Cheques
                         // The next customer code is read before the dialog opens so it can be used
                         // if the user closes the dialog without saving; it is padded with zeros to
                         // the configured number of digits.
-                        string Consecutivo = clsArchivoBanco.ColocaCerosInicio(clsDatosGlobales.GConf.DigitosConsCliente, bllProv.CargarConsecutivo(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa).ToString());
+                        string Consecutivo = clsArchivoBanco.ColocaCerosInicio(clsDatosGlobales.GConf.DigitosConsCliente, bllProv.CargarConsecutivo(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa).ToString());
 
-                        frmProveedores frm = new frmProveedores(clsInfoProveedores.TipoProveedor.Cliente, false, false);
+                        frmProveedores frm = new frmProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, false, false);
                         frm.NombreProveedor = row.Cells["NombreCliente"].Text;
                         frm.EsPantallaAgregar = true;
                         frm.ShowDialog();
@@ -183,12 +183,12 @@ namespace Cheques
                         // customer.
                         if (!frm.Agrego)
                         {
-                            InfoCliente = new InfoCheques.clsInfoProveedores(row.Cells["NombreCliente"].Text, "", "", 0, clsInfoProveedores.TipoProveedor.Cliente,
+                            InfoCliente = new InfoCheques.clsInfoProveedores(row.Cells["NombreCliente"].Text, "", "", 0, clsInfoProveedores.TipoProveedor.ClienteVentas,
                                 clsDatosGlobales.GIdEmpresa,
                                 100000000, 30, 0, false, 0, clsInfoProveedores.Tipos.Proveedor, "", "", "", "", "", -1, Consecutivo,
                                 0, 2, -1, 0, clsInfoCheque.Tipos.Crédito, "1", "", "", clsInfoProveedores.Estados.Activo,
                                 false, 0, "", null, clsInfoProveedores.Regiones.SIN_DEFINIR, "", "", "", "",
-                                -1, DateTime.Parse("1990/01/01"), false, 0, 0, false, -1, "", false, -1, clsInfoProveedores.TiposIdentificacion.NoDefinido,
+                                -1, DateTime.Parse("1990/01/01"), false, 0, 0, false, -1, "", false, -1, clsInfoProveedores.TiposIdentificacion.Indefinido,
                                 false, false, "", false, clsInfoProveedores.TiposExenciones.NoDefinido, false, false, DateTime.Now);
 
                             bllProv.InsertarProveedor(InfoCliente);
@@ -210,7 +210,7 @@ namespace Cheques
                     {
                         numFacturasPorImportar++;
 
-                        if (bllCompVent.ExisteFactura(GIdEmpresa, row.Cells["Factura"].Text, clsInfoComprasVentas.Tipos.Venta, false, double.Parse(row.Cells["Monto"].Text)))
+                        if (bllCompVent.ExisteFactura(GIdEmpresa, row.Cells["Factura"].Text, clsInfoComprasVentas.Tipos.Ventas, false, double.Parse(row.Cells["Monto"].Text)))
                             continue;
 
                         // The due date is the invoice date plus the customer's credit days, and
@@ -225,7 +225,7 @@ namespace Cheques
                                                                                                                             0,
                                                                                                                             double.Parse(row.Cells["Monto"].Text),
                                                                                                                             1,
-                                                                                                                            clsInfoComprasVentas.Tipos.Venta,
+                                                                                                                            clsInfoComprasVentas.Tipos.Ventas,
                                                                                                                             clsInfoComprasVentas.Estados.Pendiente,
                                                                                                                             clsDatosGlobales.GIdEmpresa,
                                                                                                                             "Crédito",
@@ -250,7 +250,7 @@ namespace Cheques
                                                                                                                             false, null, false, null, null, null,
                                                                                                                             new InfoCheques.clsInfoComprasVentas2(-1, clsDatosGlobales.GIdEmpresa, false, "", "", false,
                                                                                                                                 -1, DateTime.Parse("1990/01/01"), double.Parse(row.Cells["Litros"].Text), 0, "", "", -1, false, 
-                                                                                                                                "", 0, "", DateTime.Parse("1990/01/01"), "", false, 0, clsInfoComprasVentas2.CondicionesIVA.GRAVADO,
+                                                                                                                                "", 0, "", DateTime.Parse("1990/01/01"), "", false, 0, clsInfoComprasVentas2.CondicionesIVA.Gravada,
                                                                                                                                 "", -1, -1), false, -1, null);
 
                         // AdelantoAbono equals Monto only for prepaid rows that
@@ -410,9 +410,9 @@ namespace Cheques
                         // stores the name in the same form, so the _HtClientes keys built from
                         // NombreProveedor only match grid names when the stored name is also upper
                         // case.
-                        InfoProve = clsProve.CargarProveedoresXNombre(((dr.Cells[12].Value).ToString().Trim()).ToUpper(), "", InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa);
+                        InfoProve = clsProve.CargarProveedoresXNombre(((dr.Cells[12].Value).ToString().Trim()).ToUpper(), "", InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
 
-                        _ExisteFactura = clsCompraVenta.ExisteFactura(GIdEmpresa, (dr.Cells[15].Value).ToString().Trim(), InfoCheques.clsInfoComprasVentas.Tipos.Venta, false, double.Parse((dr.Cells[6].Value).ToString().Trim()));
+                        _ExisteFactura = clsCompraVenta.ExisteFactura(GIdEmpresa, (dr.Cells[15].Value).ToString().Trim(), InfoCheques.clsInfoComprasVentas.Tipos.Ventas, false, double.Parse((dr.Cells[6].Value).ToString().Trim()));
 
                         string factura = (dr.Cells[15].Value).ToString().Trim();
                         // The invoice number is the grouping key: single quotes are doubled so the
@@ -600,7 +600,7 @@ namespace Cheques
         {
             clsComprasVentas bllCompPago = new clsComprasVentas();
             DataTable dtpendientes = bllCompPago.CargarCuentasCobrarPagar(pInfoCliente.IdProveedor, DateTime.Parse("1990/01/01"),
-                                         DateTime.Parse("2200/01/01"), clsInfoComprasVentas.Tipos.Venta, GIdEmpresa, "Crédito", -1, -1, false,
+                                         DateTime.Parse("2200/01/01"), clsInfoComprasVentas.Tipos.Ventas, GIdEmpresa, "Crédito", -1, -1, false,
                                          "01", clsDatosGlobales.GInfoEmpresa.MonedaLocal).Tables[0];
             // _Total is a field that ActualizaSaldoConvertido adds to, so it has to be cleared
             // here or the receipt would carry totals left over from earlier invoices.
@@ -733,13 +733,13 @@ namespace Cheques
             lstCXC.Add(dtSeleccion.Rows[0]);
 
             clsRecibos bllRecibos = new clsRecibos();
-            string NumRecibo = bllRecibos.ConsecutivoRecibos(GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.Venta);
+            string NumRecibo = bllRecibos.ConsecutivoRecibos(GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.Ventas);
 
             // The receipt amount is the converted total taken from the advances, and its
             // description lists the ids of the advances that were applied, separated by commas.
             InfoCheques.clsInfoRecibos InfoRecibo = new clsInfoRecibos(NumRecibo, GIdEmpresa, pInfoCliente.IdProveedor, Abonototal, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 1,
                     InfoCheques.clsInfoRecibos.Estados.Pendiente, DateTime.Now.Date, clsDatosGlobales.GUsuario, true, "", "", _Total, clsUtilidades.EnLetras(Abonototal,
-                    clsDatosGlobales.GInfoEmpresa.MonedaLocal), "", "01", InfoCheques.clsInfoComprasVentas.Tipos.Venta, "Se Aplica Adelantos N°: " + IdAdelanto + " .", -1, 0, -1, 0, 0, "", false);
+                    clsDatosGlobales.GInfoEmpresa.MonedaLocal), "", "01", InfoCheques.clsInfoComprasVentas.Tipos.Ventas, "Se Aplica Adelantos N°: " + IdAdelanto + " .", -1, 0, -1, 0, 0, "", false);
 
             new clsRecibos().InsertarRecibosCXC(dtSeleccion, null, InfoRecibo, lstCXC, -1, null, null, null, clsDatosGlobales.GConf, null, dtadelantos);
         }

@@ -422,7 +422,7 @@ namespace Cheques
             //Chequea si el documento Existe
             if (pInfoProveedores != null)
             {
-                if (pTipo == clsInfoComprasVentas.Tipos.GastosGenerados)
+                if (pTipo == clsInfoComprasVentas.Tipos.Gastos)
                 {
                     bool vExisteFactura = cc.ExisteFacturaGastos(pInfoProveedores.IdProveedor, this.GIdEmpresa,this.txtConsecutivo.Text, false);
                     if (vExisteFactura)
@@ -598,8 +598,8 @@ namespace Cheques
                         }
 
                         _InfoGasto = new InfoCheques.clsInfoComprasVentas(this.dtpFecha.DateTime, this.txtConsecutivo.Text, _InfoProveedor.IdProveedor, _InfoProveedor.Impuesto, clsUtilidades.ValorCelda(this.txtMonto.Value.ToString()), vImpuesto,
-                            this.txtMoneda.Value.ToString(), pGravado, pExento, (double)txtTipoCambio.Value, clsInfoComprasVentas.Tipos.GastosGenerados,
-                            clsInfoComprasVentas.Estados.Aplicado, this.GIdEmpresa, this.cboTipoFactura.Value.ToString(), this.dtpFechaVencimiento.DateTime, DateTime.Today,
+                            this.txtMoneda.Value.ToString(), pGravado, pExento, (double)txtTipoCambio.Value, clsInfoComprasVentas.Tipos.Gastos,
+                            clsInfoComprasVentas.Estados.Aplicada, this.GIdEmpresa, this.cboTipoFactura.Value.ToString(), this.dtpFechaVencimiento.DateTime, DateTime.Today,
                             -1, -1, false, 0, _InfoProveedor.NombreProveedor, clsDatosGlobales.GUsuario, vCentroCosto, "", "", "", 0,
                             -1, this.txtCuenta.Text, -1, 0, false, _InfoProveedor.Region, false, clsDatosGlobales.GNumCaja);
 
@@ -635,7 +635,7 @@ namespace Cheques
 
                     _InfoComprasVentas = new InfoCheques.clsInfoComprasVentas(this.dtpFecha.DateTime, this.txtConsecutivo.Text ?? "", _InfoProveedor.IdProveedor,
                         _InfoProveedor.Impuesto, (double)txtMonto.Value, vImpuesto, this.txtMoneda.Text, pGravado, pExento,
-                        (double)txtTipoCambio.Value, clsInfoComprasVentas.Tipos.Compras, clsInfoComprasVentas.Estados.Aplicado, this.GIdEmpresa,
+                        (double)txtTipoCambio.Value, clsInfoComprasVentas.Tipos.Compras, clsInfoComprasVentas.Estados.Aplicada, this.GIdEmpresa,
                         this.cboTipoFactura.Value.ToString(), this.dtpFechaVencimiento.DateTime, DateTime.Today, -1,
                         -1, false, 0, _InfoProveedor.NombreProveedor, clsDatosGlobales.GUsuario, vCentroCosto, "", "", "", 0,
                         -1, this.txtCuenta.Text, -1, 0, false, _InfoProveedor.Region, false, clsDatosGlobales.GNumCaja);
@@ -855,7 +855,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsCuentas cl = new BLLCheques.clsCuentas();
-                frmBusqueda frm = new frmBusqueda("Cuentas", cl.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Gastos, clsInfoCuentas.Estados.Activa));
+                frmBusqueda frm = new frmBusqueda("Cuentas", cl.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Gasto, clsInfoCuentas.Estados.Activa));
                 frm.ShowDialog();
                 if (frm.FilaSeleccionada != null)
                 {
@@ -979,7 +979,7 @@ namespace Cheques
                 }
                 // This runs before validation, so a duplicate is removed from the grid even if
                 // other fields are incomplete.
-                if (VerificaDocumentoDuplicado((this.rbtnCompras.Checked ? clsInfoComprasVentas.Tipos.Compras : clsInfoComprasVentas.Tipos.GastosGenerados), this._InfoProveedor))
+                if (VerificaDocumentoDuplicado((this.rbtnCompras.Checked ? clsInfoComprasVentas.Tipos.Compras : clsInfoComprasVentas.Tipos.Gastos), this._InfoProveedor))
                 {
                     this.LimpiarDatosCompraGasto();
                     return;
@@ -1013,7 +1013,7 @@ namespace Cheques
                                 -1, -1, InfoCheques.clsInfoCheque.Tipos.Nominativo, "1", "", "", clsInfoProveedores.Estados.Activo, false, 0, "",
                                 null, clsInfoProveedores.Regiones.NoAplica, "", "", "", "", -1, Convert.ToDateTime("1990/01/01"), false, 0, 0, false,
                                 -1, "", false, -1, (clsInfoProveedores.TiposIdentificacion)int.Parse(this.cboTipoIdentificacion.Value.ToString()), false,
-                                false, "", false, clsInfoProveedores.TiposExenciones.SinExenciones, false, false, DateTime.Now);
+                                false, "", false, clsInfoProveedores.TiposExenciones.Sujeto, false, false, DateTime.Now);
 
                         //Procedimiento Insertar Nuevo Proveedor
                         bl.InsertarProveedor(InfoNuevoProv);
@@ -1069,7 +1069,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsCuentas cl = new BLLCheques.clsCuentas();
-                frmBusqueda frm = new frmBusqueda("Cuentas", cl.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Gastos, clsInfoCuentas.Estados.Activa));
+                frmBusqueda frm = new frmBusqueda("Cuentas", cl.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Gasto, clsInfoCuentas.Estados.Activa));
                 frm.ShowDialog();
                 if (frm.FilaSeleccionada != null)
                 {

@@ -145,7 +145,7 @@ namespace Cheques
 
                     // The type code maps as FE to sale invoice and NC to credit note. Any other
                     // code, not only ND, is treated as a debit note.
-                    InfoCheques.clsInfoComprasVentas.Tipos _tipoFacturadoc = row["Tipo"].ToString() == "FE" ? InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta : row["Tipo"].ToString() == "NC" ? InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoVenta : InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoVenta;
+                    InfoCheques.clsInfoComprasVentas.Tipos _tipoFacturadoc = row["Tipo"].ToString() == "FE" ? InfoCheques.clsInfoComprasVentas.Tipos.Ventas : row["Tipo"].ToString() == "NC" ? InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC : InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC;
 
                     #region Clientes
              
@@ -162,16 +162,16 @@ namespace Cheques
                                                                                        row["TipoIdentificacion"].ToString() == "DX" || row["TipoIdentificacion"].ToString() == "RE" ? InfoCheques.clsInfoProveedores.TiposIdentificacion.Dimex :
                                                                                        row["TipoIdentificacion"].ToString() == "NT" ? InfoCheques.clsInfoProveedores.TiposIdentificacion.Nite :
                                                                                        row["TipoIdentificacion"].ToString() == "EX" || row["TipoIdentificacion"].ToString() == "PA" ?
-                                                                                       InfoCheques.clsInfoProveedores.TiposIdentificacion.Pasaporte : (InfoCheques.clsInfoProveedores.TiposIdentificacion)(-1);
+                                                                                       InfoCheques.clsInfoProveedores.TiposIdentificacion.Extranjera : (InfoCheques.clsInfoProveedores.TiposIdentificacion)(-1);
 
                         _info = new InfoCheques.clsInfoProveedores(row["NombreCliente"].ToString(), row["CedulaCliente"].ToString(), row["Telefono"].ToString(),
-                                                                0, InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, clsDatosGlobales.GIdEmpresa,
+                                                                0, InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, clsDatosGlobales.GIdEmpresa,
                                                100000000, 30,
-                                               0, false, 0, InfoCheques.clsInfoProveedores.Tipos.Creditos, "", "", row["Correo"].ToString(), "", "", -1, row["CodigoCliente"].ToString(), 0, 2, -1, 0 , InfoCheques.clsInfoCheque.Tipos.Efectivo, "1", "", "", InfoCheques.clsInfoProveedores.Estados.Normal, false, 0,
+                                               0, false, 0, InfoCheques.clsInfoProveedores.Tipos.Crédito, "", "", row["Correo"].ToString(), "", "", -1, row["CodigoCliente"].ToString(), 0, 2, -1, 0 , InfoCheques.clsInfoCheque.Tipos.Efectivo, "1", "", "", InfoCheques.clsInfoProveedores.Estados.Activo, false, 0,
                                                "", null, InfoCheques.clsInfoProveedores.Regiones.None, "", "", "", "",
                                                -1, DateTime.Parse("1990/01/01"), false, 0, 0, false, -1, "",
                                                 false, -1, _tipoIden, false, false, "", false,
-                                               InfoCheques.clsInfoProveedores.TiposExenciones.Normal, false, false, DateTime.Now);
+                                               InfoCheques.clsInfoProveedores.TiposExenciones.Sujeto, false, false, DateTime.Now);
 
                       
                         // The first row with a new code inserts the client and caches it. Later
@@ -233,11 +233,11 @@ namespace Cheques
                         if (_info.IdProveedor == 0)
                         { 
                             //Si no se lregistro con la cedula buscar la cedula por cuando el cliente es nuevo
-                            _info = _clsProveedores.CargarProveedorXCodigo(row["CodigoCliente"].ToString(), InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa);
+                            _info = _clsProveedores.CargarProveedorXCodigo(row["CodigoCliente"].ToString(), InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
 
                             if (_info.Cedula.Trim() != row["CedulaCliente"].ToString().Trim())
                             {
-                                _info = _clsProveedores.CargarProveedorXCedula(row["CedulaCliente"].ToString(), InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa); 
+                                _info = _clsProveedores.CargarProveedorXCedula(row["CedulaCliente"].ToString(), InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa); 
                             }
                         }
                        
@@ -271,7 +271,7 @@ namespace Cheques
                                                                                                                                    , clsUtilidades.ValorCelda(rowDetalle["MontoUnitario"].ToString()) 
                                                                                                                                    , clsUtilidades.ValorCelda(rowDetalle["MontoUnitario"].ToString())
                                                                                                                                    , clsUtilidades.ValorCelda(rowDetalle["PorcIVA"].ToString())
-                                                                                                                                   , 0, InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta
+                                                                                                                                   , 0, InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                                                                                                                                    , 0, false, rowDetalle["Descripcion"].ToString(), clsUtilidades.ValorCelda(rowDetalle["MontoUnitario"].ToString()) 
                                                                                                                                    , 0, 1, rowDetalle["UnidadMedida"].ToString(), "", null
                                                                                                                                    , null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Normal, true, 1, 0
@@ -296,12 +296,12 @@ namespace Cheques
                             InfoCheques.clsInfoComprasVentas _infoFactura = null;
 
                             //Macheo de pago cuando la factura es nota credito de ventas
-                            if (_tipoFacturadoc != InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta)
+                            if (_tipoFacturadoc != InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                             {
                                 // Notes look up the invoice named in FacturaReferencia. When it is
                                 // not found, _rowFactVentas stays null and the note is created
                                 // without being applied.
-                                _infoFactura = _clsComprasVentas.CargarCompraVenta(row["FacturaReferencia"].ToString(), InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta, GIdEmpresa);
+                                _infoFactura = _clsComprasVentas.CargarCompraVenta(row["FacturaReferencia"].ToString(), InfoCheques.clsInfoComprasVentas.Tipos.Ventas, GIdEmpresa);
 
                                 if (_infoFactura != null)
                                 {
@@ -339,9 +339,9 @@ namespace Cheques
                             InfoCheques.clsInfoComprasVentas _infoCompraVenta = new InfoCheques.clsInfoComprasVentas(DateTime.Parse(row["Fecha"].ToString()), row["Factura"].ToString(), _info.IdProveedor, 0, double.Parse(row["Monto"].ToString()),
                                                                          double.Parse(row["Impuesto"].ToString()), row["CodigoMoneda"].ToString(), double.Parse(row["Gravado"].ToString()),
                                                                          double.Parse(row["Exento"].ToString()), double.Parse(row["TipoCambio"].ToString()), _tipoFacturadoc,
-                                                                         InfoCheques.clsInfoComprasVentas.Estados.Normal, clsDatosGlobales.GIdEmpresa, "Crédito", DateTime.Parse(row["Fecha"].ToString()).AddDays(_info.DiasPlazo),
+                                                                         InfoCheques.clsInfoComprasVentas.Estados.Activa, clsDatosGlobales.GIdEmpresa, "Crédito", DateTime.Parse(row["Fecha"].ToString()).AddDays(_info.DiasPlazo),
                                                                         DateTime.Now, -1, -1, false, 0, row["NombreCliente"].ToString(), clsDatosGlobales.GUsuario, "01", "", row["Detalle"].ToString(),
-                                                                        _tipoFacturadoc == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta ? "" : row["FacturaReferencia"].ToString(), 0,
+                                                                        _tipoFacturadoc == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? "" : row["FacturaReferencia"].ToString(), 0,
                                                                         -1, "", -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.None, false, 0);
                          
                             InfoCheques.clsInfoComprasVentas2 _infoCompVentAdic = new InfoCheques.clsInfoComprasVentas2(-1, clsDatosGlobales.GIdEmpresa, false, "", "", false, -1, DateTime.Parse("1990/01/01"), 0, 0, "", "", -1, false, "", 0, "",
@@ -382,7 +382,7 @@ namespace Cheques
 
                                         new BLLCheques.clsComprasVentas2().AplicarNotaCreditoCuentaCobrarPagar(_infoFactura.IdCompraVenta, GIdEmpresa, DateTime.Parse(row["Fecha"].ToString()),
                                                                                                                double.Parse(row["Monto"].ToString()), double.Parse(_rowFactVentas["Saldo"].ToString()), -1, -1, -1,
-                                                                                                               row["Factura"].ToString(), _tipoFacturadoc == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoVenta ? "NC" : "ND", _idGenerado, -1, -1, 0,
+                                                                                                               row["Factura"].ToString(), _tipoFacturadoc == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ? "NC" : "ND", _idGenerado, -1, -1, 0,
                                                                                                                DateTime.Parse(row["Fecha"].ToString()), _saldosIguales);
 
                                     }
@@ -734,7 +734,7 @@ namespace Cheques
                                                                                                row.Cells[1].Value.ToString() == "DX" || row.Cells[1].Value.ToString() == "RE" ? InfoCheques.clsInfoProveedores.TiposIdentificacion.Dimex :
                                                                                                row.Cells[1].Value.ToString() == "NT" ? InfoCheques.clsInfoProveedores.TiposIdentificacion.Nite :
                                                                                                row.Cells[1].Value.ToString() == "EX" || row.Cells[1].Value.ToString() == "PA" ?
-                                                                                               InfoCheques.clsInfoProveedores.TiposIdentificacion.Pasaporte : (InfoCheques.clsInfoProveedores.TiposIdentificacion)(-1);
+                                                                                               InfoCheques.clsInfoProveedores.TiposIdentificacion.Extranjera : (InfoCheques.clsInfoProveedores.TiposIdentificacion)(-1);
 
                                         // Stores the identification number in the format used by
                                         // existing clients, so the string comparisons with Cedula
@@ -871,7 +871,7 @@ namespace Cheques
                     #region Preparar DataSet
                     // Snapshots of existing clients and documents, taken once. Agregar keeps the
                     // document snapshot current as it inserts.
-                    _dsProveedores = _clsProveedores.CargarProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa);                    
+                    _dsProveedores = _clsProveedores.CargarProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);                    
                     _dsFacturasExiste = _clsComprasVentas.ExisteFacturaMasivo(GIdEmpresa, nofacturas);                    
                    
                         #region DatosExcel
@@ -932,7 +932,7 @@ namespace Cheques
                                                 case InfoCheques.clsInfoProveedores.TiposIdentificacion.Dimex:
                                                     _tipoIdentificacion = "DX";
                                                     break;
-                                                case InfoCheques.clsInfoProveedores.TiposIdentificacion.Pasaporte:
+                                                case InfoCheques.clsInfoProveedores.TiposIdentificacion.Extranjera:
                                                     _tipoIdentificacion = "PA";
                                                     break;
                                                 case InfoCheques.clsInfoProveedores.TiposIdentificacion.Nite:
@@ -968,8 +968,8 @@ namespace Cheques
                             }
 
 
-                            InfoCheques.clsInfoComprasVentas.Tipos _tipoFactura = row["Tipo"].ToString() == "FE" ? InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta :
-                                                                                  row["Tipo"].ToString() == "NC" ? InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoVenta : InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoVenta;
+                            InfoCheques.clsInfoComprasVentas.Tipos _tipoFactura = row["Tipo"].ToString() == "FE" ? InfoCheques.clsInfoComprasVentas.Tipos.Ventas :
+                                                                                  row["Tipo"].ToString() == "NC" ? InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC : InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC;
                             // A document exists only when both the number and the type match.
                             DataRow[] _rowExiste = _dsFacturasExiste.Tables[0].Select("NumeroFactura = '" + row["Factura"].ToString() + "' AND  Tipo = " + ((int)(_tipoFactura)));
 
@@ -1043,7 +1043,7 @@ namespace Cheques
             foreach (DataRow rowPagos in _dsFacturas.Tables["Pagos"].Rows)
             {
                 // Payments are matched only against sale invoices, never against notes.
-                DataRow[] row = dsFacturas.Tables[0].Select("NumeroFactura = '" + rowPagos["Factura"].ToString() + "' AND  Tipo = " + (int)(InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta));
+                DataRow[] row = dsFacturas.Tables[0].Select("NumeroFactura = '" + rowPagos["Factura"].ToString() + "' AND  Tipo = " + (int)(InfoCheques.clsInfoComprasVentas.Tipos.Ventas));
 
                 if (row.Count() > 0)
                 {
@@ -1056,15 +1056,15 @@ namespace Cheques
                         // The date range from 1990 to 2200 covers every open balance of the
                         // client.
                         DataTable dtCuentasCobrarPagar = _clsFacturas.CargarCuentasCobrarPagar(long.Parse(row[0]["IdProveedor"].ToString()), DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"),
-                                                                                               InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta, GIdEmpresa, "Crédito", -1, -1,  //-1 -- tipo factura(contado, credito)
+                                                                                               InfoCheques.clsInfoComprasVentas.Tipos.Ventas, GIdEmpresa, "Crédito", -1, -1,  //-1 -- tipo factura(contado, credito)
                                                                                                false, "01", clsDatosGlobales.GInfoEmpresa.MonedaLocal).Tables[0];
 
-                        rows = dtCuentasCobrarPagar.Select("IdProveedor = " + long.Parse(row[0]["IdProveedor"].ToString()) + "AND NumeroFactura = '" + rowPagos["Factura"].ToString() + "' AND  Tipo = " + (int)(InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta));
+                        rows = dtCuentasCobrarPagar.Select("IdProveedor = " + long.Parse(row[0]["IdProveedor"].ToString()) + "AND NumeroFactura = '" + rowPagos["Factura"].ToString() + "' AND  Tipo = " + (int)(InfoCheques.clsInfoComprasVentas.Tipos.Ventas));
                     }
                     else
                     {
                         //Si la factura todavia no tiene ningun pago aplicado
-                        rows = dsFacturas.Tables[1].Select("IdProveedor = " + long.Parse(row[0]["IdProveedor"].ToString()) + " AND  Tipo = " + (int)(InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta));
+                        rows = dsFacturas.Tables[1].Select("IdProveedor = " + long.Parse(row[0]["IdProveedor"].ToString()) + " AND  Tipo = " + (int)(InfoCheques.clsInfoComprasVentas.Tipos.Ventas));
                     }
 
                     if (rows.Count() > 0)
@@ -1152,29 +1152,29 @@ namespace Cheques
                             cuentas.Add(dtRows.Rows[0]);
 
 
-                            string _consecutivoRC = new BLLCheques.clsRecibos().ConsecutivoRecibos(GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta);
+                            string _consecutivoRC = new BLLCheques.clsRecibos().ConsecutivoRecibos(GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.Ventas);
 
 
-                            InfoCheques.clsInfoRecibos _info = new InfoCheques.clsInfoRecibos(_consecutivoRC, GIdEmpresa, long.Parse(row[0]["IdProveedor"].ToString()), _Abono, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 1, InfoCheques.clsInfoRecibos.Estados.Normal, DateTime.Parse(rowPagos["Fecha"].ToString()),
-                                                                                  clsDatosGlobales.GUsuario, false, "", rowPagos["NumeroTransferencia"].ToString(), _Total, clsUtilidades.EnLetras(_Abono, clsDatosGlobales.GInfoEmpresa.MonedaLocal), "BNCR", "01", InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta, "Abono aplicado Factura: " + rowPagos["Factura"].ToString(),
+                            InfoCheques.clsInfoRecibos _info = new InfoCheques.clsInfoRecibos(_consecutivoRC, GIdEmpresa, long.Parse(row[0]["IdProveedor"].ToString()), _Abono, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 1, InfoCheques.clsInfoRecibos.Estados.Activo, DateTime.Parse(rowPagos["Fecha"].ToString()),
+                                                                                  clsDatosGlobales.GUsuario, false, "", rowPagos["NumeroTransferencia"].ToString(), _Total, clsUtilidades.EnLetras(_Abono, clsDatosGlobales.GInfoEmpresa.MonedaLocal), "BNCR", "01", InfoCheques.clsInfoComprasVentas.Tipos.Ventas, "Abono aplicado Factura: " + rowPagos["Factura"].ToString(),
                                                                                   -1, 0, -1, 0, 0, "", false);
 
                             // Deposit entry for the receipt. Its exchange rate comes from the
                             // payment row, not from the invoice.
                             InfoCheques.clsInfoCajas _infoCaja = new InfoCheques.clsInfoCajas(-1, DateTime.Parse(rowPagos["Fecha"].ToString()), clsDatosGlobales.GInfoEmpresa.MonedaLocal, GIdEmpresa, "Depósito de Recibo N° " + _consecutivoRC,
-                                                                                              InfoCheques.clsInfoCajas.Estados.Normal, double.Parse(rowPagos["TipoCambio"].ToString()), clsDatosGlobales.GUsuario);
+                                                                                              InfoCheques.clsInfoCajas.Estados.Activo, double.Parse(rowPagos["TipoCambio"].ToString()), clsDatosGlobales.GUsuario);
 
                             List<InfoCheques.clsInfoCajaDetalle> _listaDetCaja = new List<InfoCheques.clsInfoCajaDetalle>();
                             // The same amount goes in opposite columns on the pending-deposits
                             // account and on the chosen account, so the two lines balance.
                             _listaDetCaja.Add(new InfoCheques.clsInfoCajaDetalle(-1, cuentaBanco, DateTime.Parse(rowPagos["Fecha"].ToString()), rowPagos["NumeroTransferencia"].ToString(), 0, _Abono, GIdEmpresa,
-                                                                                InfoCheques.clsInfoCajas.Estados.Normal, ""));
+                                                                                InfoCheques.clsInfoCajas.Estados.Activo, ""));
 
 
                             // txtCuenta.Tag holds the account code set by btnBuscarCuenta_Click.
                             // VerificaControles requires it whenever there are payments.
                             _listaDetCaja.Add(new InfoCheques.clsInfoCajaDetalle(-1, txtCuenta.Tag.ToString(), DateTime.Parse(rowPagos["Fecha"].ToString()), rowPagos["NumeroTransferencia"].ToString(), _Abono, 0, GIdEmpresa,
-                                                                                    InfoCheques.clsInfoCajas.Estados.Normal, ""));
+                                                                                    InfoCheques.clsInfoCajas.Estados.Activo, ""));
 
                             _infoCaja.ListaDetalles = _listaDetCaja;
 
@@ -1282,7 +1282,7 @@ namespace Cheques
             try
             { 
                 BLLCheques.clsCuentas _clscuentas = new BLLCheques.clsCuentas();
-                DataSet _dsCuenta = _clscuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CuentaBanco,InfoCheques.clsInfoCuentas.Estados.Normal);
+                DataSet _dsCuenta = _clscuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CuentaBanco,InfoCheques.clsInfoCuentas.Estados.Activa);
                 frmBusqueda formCuentas = new frmBusqueda("Cuentas", _dsCuenta);
                 formCuentas.ShowDialog();
 
@@ -1325,7 +1325,7 @@ namespace Cheques
                     mascara = InfoCheques.clsInfoProveedores.MascaraCedula(InfoCheques.clsInfoProveedores.TiposIdentificacion.Nite);
                     break;
                     
-                case InfoCheques.clsInfoProveedores.TiposIdentificacion.Pasaporte:
+                case InfoCheques.clsInfoProveedores.TiposIdentificacion.Extranjera:
                     return pCedula;
 
             }

@@ -15,7 +15,7 @@ namespace Cheques
         private Int32 GIdEmpresa = Cheques.clsDatosGlobales.GIdEmpresa;
         List<clsInfoDocumentosRecepcion> _ListIngresos = new List<clsInfoDocumentosRecepcion>();
         clsInfoProveedores _InfoProveedor = new clsInfoProveedores();
-        clsInfoProveedores.TipoProveedor _TipoProveedor = clsInfoProveedores.TipoProveedor.Cliente;
+        clsInfoProveedores.TipoProveedor _TipoProveedor = clsInfoProveedores.TipoProveedor.ClienteVentas;
 
         public frmImportarIngresos()
         {
@@ -68,7 +68,7 @@ namespace Cheques
         /// </summary>
         private void InicializarVariables()
         {
-            _InfoProveedor = new clsInfoProveedores("", "", "", 13, _TipoProveedor, GIdEmpresa, 0, 0, 0, false, 0, clsInfoProveedores.Tipos.Nacional, "", "", "", "", "", -1, "", 0, 2, -1, 0, clsInfoCheque.Tipos.Normal, "1", "", "", clsInfoProveedores.Estados.Normal, true, 0, "", null, clsInfoProveedores.Regiones.Nacionales, "", "", "", "", -1, DateTime.Today, false, 0, 0, false, -1, "", false, -1, clsInfoProveedores.TiposIdentificacion.Sin_identificacion, false, false, "", false, clsInfoProveedores.TiposExenciones.Normal, false, false, DateTime.Now);
+            _InfoProveedor = new clsInfoProveedores("", "", "", 13, _TipoProveedor, GIdEmpresa, 0, 0, 0, false, 0, clsInfoProveedores.Tipos.Nacional, "", "", "", "", "", -1, "", 0, 2, -1, 0, clsInfoCheque.Tipos.Cheque, "1", "", "", clsInfoProveedores.Estados.Activo, true, 0, "", null, clsInfoProveedores.Regiones.Nacional, "", "", "", "", -1, DateTime.Today, false, 0, 0, false, -1, "", false, -1, clsInfoProveedores.TiposIdentificacion.Indefinido, false, false, "", false, clsInfoProveedores.TiposExenciones.Sujeto, false, false, DateTime.Now);
         }
 
         protected override void Agregar()
@@ -200,11 +200,11 @@ namespace Cheques
                                                   row.Cells["Consecutivo"].Value.ToString().Trim(), _InfoProveedor.IdProveedor,
                                                   0, lDblTotal, lDblImpuestos, row.Cells["Moneda"].Value.ToString().Trim(), lDblGravado,
                                                   lDblExento, lDblTipoCambio, clsInfoComprasVentas.Tipos.Contado,
-                                                  clsInfoComprasVentas.Estados.Normal, GIdEmpresa, row.Cells["TipoFactura"].Value.ToString(),
+                                                  clsInfoComprasVentas.Estados.Activa, GIdEmpresa, row.Cells["TipoFactura"].Value.ToString(),
                                                   DateTime.Today, DateTime.Today, -1, -1, false, 0, 
                                                   _InfoProveedor.NombreProveedor, 
                                                   clsDatosGlobales.GUsuario, row.Cells["CentroCosto"].Value.ToString(), 
-                                                  "","","",0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Nacionales, false,
+                                                  "","","",0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Nacional, false,
                                                   clsDatosGlobales.GNumCaja);
 
                 // The consecutive is added to this table only after InsertarGastos returns. An
@@ -285,7 +285,7 @@ namespace Cheques
             else
                 cboTipoFactura.SelectedRow = cboTipoFactura.Rows[0];
 
-            clsCargarCombos.CargarCentrosCosto(cboCentroCosto, clsInfoCentrosCosto.Tipos.Todas);
+            clsCargarCombos.CargarCentrosCosto(cboCentroCosto, clsInfoCentrosCosto.Tipos.Todos);
             String IdCC = clsUtilidades.TraerIdCentroCostosSeleccionar();
             if (IdCC != "-1")
                 cboCentroCosto.Value = IdCC;
@@ -345,20 +345,20 @@ namespace Cheques
                     // has no error text.
                     switch ((clsInfoComprasVentasElectronica.TipoDocumento)int.Parse(lInfoDocs.ClaveNumerica.Substring(29, 2)))
                     {
-                        case clsInfoComprasVentasElectronica.TipoDocumento.Factura:
+                        case clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronica:
                             dr["Tipo"] = "FE";
                             break;
-                        case clsInfoComprasVentasElectronica.TipoDocumento.Tiquete_electrónico:
+                        case clsInfoComprasVentasElectronica.TipoDocumento.TiqueteElectronico:
                             dr["Tipo"] = "TE";
                             break;
-                        case clsInfoComprasVentasElectronica.TipoDocumento.Nota_de_Crédito:
+                        case clsInfoComprasVentasElectronica.TipoDocumento.NotaCreditoElectronica:
                             dr["Tipo"] = "NC";
                             // Credit notes get error text when they have none, so Agregar always
                             // skips them and the grid shows them in pink. Any error text already
                             // present is kept.
                             lInfoDocs.DescripcionError = lInfoDocs.DescripcionError != "" ? lInfoDocs.DescripcionError : "El Documento corresponde a una Nota de Crédito";
                             break;
-                        case clsInfoComprasVentasElectronica.TipoDocumento.Nota_débito:
+                        case clsInfoComprasVentasElectronica.TipoDocumento.NotaDebitoElectronica:
                             dr["Tipo"] = "ND";
                             // Debit notes get the same treatment as credit notes: they are given
                             // error text so the import skips them.
@@ -367,7 +367,7 @@ namespace Cheques
                         case clsInfoComprasVentasElectronica.TipoDocumento.Comprobante_electrónico:
                             dr["Tipo"] = "CS";
                             break;
-                        case clsInfoComprasVentasElectronica.TipoDocumento.Factura_electrónica_de_exportación:
+                        case clsInfoComprasVentasElectronica.TipoDocumento.FacturaElectronicaExportacion:
                             dr["Tipo"] = "FEX";
                             break;
                     }

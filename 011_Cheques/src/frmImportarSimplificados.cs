@@ -206,7 +206,7 @@ namespace Cheques
                                 EstadoLinea = "NoCoinciden";
                             }
                             else
-                                InfoProveedor = bllProveedores.CargarProveedoresXNombre("", Cedula, clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa);
+                                InfoProveedor = bllProveedores.CargarProveedoresXNombre("", Cedula, clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
                         }
 
                         // The duplicate-invoice check needs a client ID, so it runs only for
@@ -214,7 +214,7 @@ namespace Cheques
                         // "No" here.
                         if (Factura != "")
                             if(InfoProveedor!=null)
-                                _ExisteFactura = bllComprasVentas.ExisteFactura(GIdEmpresa, InfoProveedor.IdProveedor, Factura, clsInfoComprasVentas.Tipos.Venta,false);
+                                _ExisteFactura = bllComprasVentas.ExisteFactura(GIdEmpresa, InfoProveedor.IdProveedor, Factura, clsInfoComprasVentas.Tipos.Ventas,false);
 
                         if (_ExisteFactura)
                         {
@@ -595,21 +595,21 @@ namespace Cheques
                     else
                     {
                         //Se guarda el Proveedor
-                        string Codigo = clsArchivoBanco.ColocaCerosInicio(clsDatosGlobales.GConf.DigitosConsCliente, bllProveedores.CargarConsecutivo(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa).ToString());
-                        clsInfoProveedores.TiposIdentificacion TipoCedula = clsInfoProveedores.TiposIdentificacion.Ninguna;
+                        string Codigo = clsArchivoBanco.ColocaCerosInicio(clsDatosGlobales.GConf.DigitosConsCliente, bllProveedores.CargarConsecutivo(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa).ToString());
+                        clsInfoProveedores.TiposIdentificacion TipoCedula = clsInfoProveedores.TiposIdentificacion.Indefinido;
                         switch (row.Cells["TipoCedula"].Text)
                         {
                             case "F":
-                                TipoCedula = clsInfoProveedores.TiposIdentificacion.CEDFisica;
+                                TipoCedula = clsInfoProveedores.TiposIdentificacion.CedulaFisica;
                                 break;
                             case "J":
-                                TipoCedula = clsInfoProveedores.TiposIdentificacion.CEDJuridica;
+                                TipoCedula = clsInfoProveedores.TiposIdentificacion.CedulaJuridica;
                                 break;
                             case "D":
-                                TipoCedula = clsInfoProveedores.TiposIdentificacion.DIMEX;
+                                TipoCedula = clsInfoProveedores.TiposIdentificacion.Dimex;
                                 break;
                             case "N":
-                                TipoCedula = clsInfoProveedores.TiposIdentificacion.NITE;
+                                TipoCedula = clsInfoProveedores.TiposIdentificacion.Nite;
                                 break;
                             default:
                                 break;
@@ -623,7 +623,7 @@ namespace Cheques
                             row.Cells["Cedula"].Text,
                             "",
                             0,
-                            clsInfoProveedores.TipoProveedor.Cliente,
+                            clsInfoProveedores.TipoProveedor.ClienteVentas,
                             clsDatosGlobales.GIdEmpresa,
                             0,
                             0,
@@ -680,7 +680,7 @@ namespace Cheques
                     }
                     // Invoices are re-checked at save time, so rows whose invoice already exists
                     // for this client are skipped without counting as sales.
-                    if (bllComprasVentas.ExisteFactura(GIdEmpresa, InfoProveedor.IdProveedor, Documento, clsInfoComprasVentas.Tipos.Venta, false))
+                    if (bllComprasVentas.ExisteFactura(GIdEmpresa, InfoProveedor.IdProveedor, Documento, clsInfoComprasVentas.Tipos.Ventas, false))
                         continue;
 
                     // Existing clients are updated only when the zone differs or the address or
@@ -741,7 +741,7 @@ namespace Cheques
                             Equivalente = 1,
                             Presentacion = InfoArticulo.Presentacion,
                             Detalle = "",
-                            Estado = clsInfoComprasVentasDetalle.Estados.Activo,
+                            Estado = clsInfoComprasVentasDetalle.Estados.Activa,
                             IdCompraVentaDespacho = -1,
                             PesoNeto = 0,
                             Peso = 0,
@@ -749,7 +749,7 @@ namespace Cheques
                             IdBodega = -1,
                             FactorIVA = 0,
                             MontoImpuesto = 0,
-                            TipoProducto = clsInfoComprasVentasImpuestos.TiposProductos.ProductoTerminado,
+                            TipoProducto = clsInfoComprasVentasImpuestos.TiposProductos.Bien,
                             TipoUsado = clsInfoArticulos.TiposUsados.Ninguno
                         };
 
@@ -774,7 +774,7 @@ namespace Cheques
                                 0,
                                 double.Parse(row.Cells["Total"].Text),
                                 1,
-                                clsInfoComprasVentas.Tipos.Venta,
+                                clsInfoComprasVentas.Tipos.Ventas,
                                 clsInfoComprasVentas.Estados.Activa,
                                 clsDatosGlobales.GIdEmpresa,
                                 "Contado",
@@ -846,7 +846,7 @@ namespace Cheques
 
                         // An electronic invoice is sent only when the company has electronic
                         // invoicing enabled and this form was opened for sales.
-                        bool EsVenta = (this._Tipo == clsInfoComprasVentas.Tipos.Venta);
+                        bool EsVenta = (this._Tipo == clsInfoComprasVentas.Tipos.Ventas);
 
                         if (clsDatosGlobales.GConf.FacturacionElectronica && EsVenta)
                             clsUtilFacElectronica.EnviarFacturacionElectronica(GIdEmpresa, IdCompraVenta, _Tipo, false, 0, true, false, false, null);

@@ -34,8 +34,8 @@ namespace Cheques
 			InitializeComponent();
 			// Invoices and sales returns default to description order; clearing the line-number
 			// option first keeps the designer default from winning.
-			if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Factura 
-				|| pTipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta)
+			if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas 
+				|| pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
 			{
 				rbtNumeroLinea.Checked = false;
 				rbtDescripcionArticulo.Checked = true;

@@ -191,17 +191,17 @@ namespace Cheques
             List<clsInfoImpuestoVentasDetalle> lde = new List<clsInfoImpuestoVentasDetalle>();
             //tipo 1 ventas
             foreach (UltraGridRow item in this.dgVentas.Rows)
-                lde.Add(new clsInfoImpuestoVentasDetalle(-1, GIdEmpresa, clsInfoImpuestoVentasDetalle.Tipos.Venta, double.Parse(item.Cells["Impuesto"].Text), 
+                lde.Add(new clsInfoImpuestoVentasDetalle(-1, GIdEmpresa, clsInfoImpuestoVentasDetalle.Tipos.Ventas, double.Parse(item.Cells["Impuesto"].Text), 
                     double.Parse(item.Cells["Monto"].Text), double.Parse(item.Cells["Impuestos"].Text), 0, 0));
 
             //ventas no sujetas tipo 4
             foreach (UltraGridRow item in this.dgVentasNoSujetas.Rows)
-                lde.Add(new clsInfoImpuestoVentasDetalle(-1, GIdEmpresa, clsInfoImpuestoVentasDetalle.Tipos.VentaNoSujeta, double.Parse(item.Cells["Impuesto"].Text), 
+                lde.Add(new clsInfoImpuestoVentasDetalle(-1, GIdEmpresa, clsInfoImpuestoVentasDetalle.Tipos.VentasNoSujetas, double.Parse(item.Cells["Impuesto"].Text), 
                     double.Parse(item.Cells["Monto"].Text), double.Parse(item.Cells["Impuestos"].Text), 0, 0));
 
             //compras tipo 0
             foreach (UltraGridRow item in this.dgCompras.Rows)
-                lde.Add(new clsInfoImpuestoVentasDetalle(-1, GIdEmpresa, clsInfoImpuestoVentasDetalle.Tipos.Compra, double.Parse(item.Cells["Impuesto"].Text),
+                lde.Add(new clsInfoImpuestoVentasDetalle(-1, GIdEmpresa, clsInfoImpuestoVentasDetalle.Tipos.Compras, double.Parse(item.Cells["Impuesto"].Text),
                     double.Parse(item.Cells["Monto"].Text), double.Parse(item.Cells["Impuestos"].Text), 0, 0));
 
             //tipo 2 creditos iva

@@ -606,8 +606,8 @@ namespace Cheques
                     // Proration applies only to deductible expenses and assets, and to CAP or SAP
                     // lines that have their own account code. Every other line keeps its full tax
                     // as credit.
-                    if (mTipoCV == clsInfoComprasVentas.Tipos.GastosDeducible ||
-                        mTipoCV == clsInfoComprasVentas.Tipos.Activos ||
+                    if (mTipoCV == clsInfoComprasVentas.Tipos.Gastos ||
+                        mTipoCV == clsInfoComprasVentas.Tipos.ComprasActivos ||
                         ((mTipoCV == clsInfoComprasVentas.Tipos.CAP ||
                         mTipoCV == clsInfoComprasVentas.Tipos.SAP) && !mbDefaultIVA))
                     {

@@ -256,7 +256,7 @@ namespace Cheques
         {
             clsInfoD104Declaracion.Estados eEstado = (clsInfoD104Declaracion.Estados)Int32.Parse(e.Row.Cells["Estado"].Value.ToString());
 
-            if (eEstado == clsInfoD104Declaracion.Estados.Activa)
+            if (eEstado == clsInfoD104Declaracion.Estados.Activo)
                 e.Row.Cells["Img"].Appearance.Image = lblActivo.Appearance.Image;
             else
                 e.Row.Cells["Img"].Appearance.Image = lblPagado.Appearance.Image;

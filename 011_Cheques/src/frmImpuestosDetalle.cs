@@ -234,7 +234,7 @@ namespace Cheques
             clsProveedores Cliente = new clsProveedores();
 
             InfoCheques.clsInfoProveedores DatosCliente = new InfoCheques.clsInfoProveedores();
-            DatosCliente = Cliente.CargarProveedorXCodigo(vCodigo, InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, this.GIdEmpresa);
+            DatosCliente = Cliente.CargarProveedorXCodigo(vCodigo, InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, this.GIdEmpresa);
 
             if (DatosCliente != null)
             {

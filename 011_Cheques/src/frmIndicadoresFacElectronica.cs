@@ -263,7 +263,7 @@ namespace Cheques
 
                 // The list opens only when a branch is set in the configuration. Otherwise only
                 // the message is shown.
-                if (clsDatosGlobales.GConf.SucursalInnovajc == 0)
+                if (clsDatosGlobales.GConf.SucursalDalnovo == 0)
                 {
                      frmMensajes f1 = new frmMensajes("Debe indicar una Surcursal en Configuraciones.", "Facturación Electrónica", frmMensajes.eMensajesTipo.Exclamacion);
                 }

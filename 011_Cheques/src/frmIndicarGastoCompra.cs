@@ -55,13 +55,13 @@ namespace Cheques
 					// Compra Simplificada
 					if(ckCompra.Checked)
 					{					
-						frmComprasVentasInventario frm = new frmComprasVentasInventario(null,InfoCheques.clsInfoComprasVentas.Tipos.Comprador){Tag = this, EsCompraSimplificada = true};
+						frmComprasVentasInventario frm = new frmComprasVentasInventario(null,InfoCheques.clsInfoComprasVentas.Tipos.Compras){Tag = this, EsCompraSimplificada = true};
 							frm.ShowDialog();
 					}
 					if(ckGasto.Checked)
 					{
 						// Gasto
-						frmDetalleGastos frm = new frmDetalleGastos(InfoCheques.clsInfoComprasVentas.Tipos.Gasto,true);
+						frmDetalleGastos frm = new frmDetalleGastos(InfoCheques.clsInfoComprasVentas.Tipos.Gastos,true);
 						frm.WindowState = FormWindowState.Maximized;
 						frm.ShowDialog();
 					}
@@ -75,7 +75,7 @@ namespace Cheques
 						frmComprasGastosElectronico frm = new frmComprasGastosElectronico();
 						frm.XML = _XML;
 						// An unchecked Gasto box means a purchase.
-						frm.Tipo = (ckGasto.Checked ? InfoCheques.clsInfoComprasVentas.Tipos.Gasto : InfoCheques.clsInfoComprasVentas.Tipos.Comprador);
+						frm.Tipo = (ckGasto.Checked ? InfoCheques.clsInfoComprasVentas.Tipos.Gastos : InfoCheques.clsInfoComprasVentas.Tipos.Compras);
 						frm.Tag = this;
 						frm.ShowDialog();
 					}

@@ -87,7 +87,7 @@ namespace Cheques
             BLLCheques.clsCategoriaProveedor clsCategoria = new BLLCheques.clsCategoriaProveedor();
             // Only customer categories are loaded, matching the customer record loaded in
             // CargarInformacion.
-            cboCategoria.DataSource = clsCategoria.CargarCategoriaProveedor(GIdEmpresa, InfoCheques.clsInfoProveedores.TipoProveedor.Cliente);
+            cboCategoria.DataSource = clsCategoria.CargarCategoriaProveedor(GIdEmpresa, InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas);
             cboCategoria.ValueMember = "IdCategoria";
             cboCategoria.DisplayMember = "Descripcion";
             cboCategoria.DisplayLayout.Bands[0].Columns["IdCategoria"].Hidden = true;
@@ -111,7 +111,7 @@ namespace Cheques
             // This must run first, because CargarGrid and the three discount grids all read
             // _InfoProveedor.IdProveedor. long.Parse throws if the IdProveedor cell is empty or
             // not numeric.
-            _InfoProveedor = new clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, long.Parse(_DrSeleccionada.Cells["IdProveedor"].Text));
+            _InfoProveedor = new clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, long.Parse(_DrSeleccionada.Cells["IdProveedor"].Text));
 
             // These values come from the caller's grid row, not from the loaded record. They are
             // parsed from display text with the current culture, so an empty cell or one formatted

@@ -30,7 +30,7 @@ namespace Cheques
             // disabled for cancelled, deleted and rejected documents.
             clsInfoComprasVentas.Estados curEstado = (clsInfoComprasVentas.Estados)int.Parse(_drInfo["Estado"].ToString());
             _Tipo = (clsInfoComprasVentas.Tipos)int.Parse(_drInfo["Tipo"].ToString());
-            btnImprimir.Enabled = !(curEstado == clsInfoComprasVentas.Estados.Anulada || curEstado == clsInfoComprasVentas.Estados.Eliminada || curEstado == clsInfoComprasVentas.Estados.Rechazada);
+            btnImprimir.Enabled = !(curEstado == clsInfoComprasVentas.Estados.Nula || curEstado == clsInfoComprasVentas.Estados.Eliminada || curEstado == clsInfoComprasVentas.Estados.Rechazada);
 
             // The type name is prepended to the designer caption, so calling this method twice
             // would repeat the prefix.
@@ -43,11 +43,11 @@ namespace Cheques
             // With electronic invoicing, sales invoices and credit and debit notes show their
             // number as a reference, and the consecutive field (see below) is hidden for those
             // same three types.
-            lblNumDocumento.Text = clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == clsInfoComprasVentas.Tipos.FacturasVenta || _Tipo == clsInfoComprasVentas.Tipos.NotasCredito || _Tipo == clsInfoComprasVentas.Tipos.NotasDebito) ? "N° Referencia" : "N° Documento";
+            lblNumDocumento.Text = clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) ? "N° Referencia" : "N° Documento";
 
             txtFecha.Text = _drInfo["Fecha"].ToString();
 
-            lblNumConsecutivo.Visible = txtConsecutivo.Visible = !(clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == clsInfoComprasVentas.Tipos.FacturasVenta || _Tipo == clsInfoComprasVentas.Tipos.NotasCredito || _Tipo == clsInfoComprasVentas.Tipos.NotasDebito));
+            lblNumConsecutivo.Visible = txtConsecutivo.Visible = !(clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC));
             txtConsecutivo.Text = _drInfo["Consecutivo"].ToString();
             // The tag holds ConsecutivoReferencia, the same column that is shown as the
             // cancellation consecutive when a cancelling note exists.
@@ -65,14 +65,14 @@ namespace Cheques
             // RemisionTecnicoInterno sits outside the inner parentheses, but because every term is
             // OR'ed the result is the same: these types show "Cliente:" and every other type shows
             // "Proveedor:".
-            string xLabelNombre = ((clsInfoComprasVentas.Tipos.FacturasVenta == _Tipo ||
-                                    clsInfoComprasVentas.Tipos.FacturasCompra == _Tipo ||
-                                    clsInfoComprasVentas.Tipos.PedidosVenta == _Tipo ||
-                                    clsInfoComprasVentas.Tipos.FacturasPendienteE == _Tipo ||
-                                    clsInfoComprasVentas.Tipos.PedidosCompra == _Tipo ||
-                                    clsInfoComprasVentas.Tipos.NotasDebito == _Tipo ||
-                                    clsInfoComprasVentas.Tipos.FacturasCreditoFiscal == _Tipo ||
-                                    clsInfoComprasVentas.Tipos.NotasCredito == _Tipo ||
+            string xLabelNombre = ((clsInfoComprasVentas.Tipos.Ventas == _Tipo ||
+                                    clsInfoComprasVentas.Tipos.Compras == _Tipo ||
+                                    clsInfoComprasVentas.Tipos.PedidosVentas == _Tipo ||
+                                    clsInfoComprasVentas.Tipos.Ventas == _Tipo ||
+                                    clsInfoComprasVentas.Tipos.PedidosCompras == _Tipo ||
+                                    clsInfoComprasVentas.Tipos.NotaDebitoCXC == _Tipo ||
+                                    clsInfoComprasVentas.Tipos.Ventas == _Tipo ||
+                                    clsInfoComprasVentas.Tipos.NotaCreditoCXC == _Tipo ||
                                     clsInfoComprasVentas.Tipos.RemisionClienteObsequio == _Tipo ||
                                     clsInfoComprasVentas.Tipos.RemisionClienteMuestra == _Tipo) || clsInfoComprasVentas.Tipos.RemisionTecnicoInterno == _Tipo)
                                     ? "Cliente:" : "Proveedor:";
@@ -84,7 +84,7 @@ namespace Cheques
             txtNumOrden.Text = _drInfo["NumOrden"].ToString();
             // The order number field is reused: on a purchase invoice it holds the assigned order,
             // and on a purchase order it holds the assigned invoice.
-            lblNumOrden.Text = (_Tipo == clsInfoComprasVentas.Tipos.FacturasCompra ? "Pedido Asig." : _Tipo == clsInfoComprasVentas.Tipos.PedidosCompra ? "Fact Asig." : "N° Orden");
+            lblNumOrden.Text = (_Tipo == clsInfoComprasVentas.Tipos.Compras ? "Pedido Asig." : _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras ? "Fact Asig." : "N° Orden");
 
             txtEmpleado.Text = _drInfo["NombreEmpleado"].ToString();
 
@@ -99,22 +99,22 @@ namespace Cheques
 
             // The guide number needs both a matching sales type and the "mnuGuia" permission; the
             // permission is checked every time this runs.
-            lblNumGuia.Visible = txtNumGuia.Visible = ((_Tipo == clsInfoComprasVentas.Tipos.FacturasVenta || _Tipo == clsInfoComprasVentas.Tipos.PedidosVenta ||
-                _Tipo == clsInfoComprasVentas.Tipos.NotasDebito || _Tipo == clsInfoComprasVentas.Tipos.FacturasCreditoFiscal) && new clsPermisos().ExistePermiso("mnuGuia"));
+            lblNumGuia.Visible = txtNumGuia.Visible = ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ||
+                _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.Ventas) && new clsPermisos().ExistePermiso("mnuGuia"));
             txtNumGuia.Value = _drInfo["NumGuia"].ToString();
             clsInfoTrasladoMercaderia.Estados curEstadoEnvio = (clsInfoTrasladoMercaderia.Estados)int.Parse(_drInfo["EstadoEnvio"].ToString());
-            ckEnviado.Checked = curEstadoEnvio == clsInfoTrasladoMercaderia.Estados.Enviada;
+            ckEnviado.Checked = curEstadoEnvio == clsInfoTrasladoMercaderia.Estados.Enviado;
 
             // The shipped check and icon are only considered for sales-side types, and even then
             // only when the company has branches. Other types keep their designer visibility.
-            if (_Tipo == clsInfoComprasVentas.Tipos.FacturasVenta || _Tipo == clsInfoComprasVentas.Tipos.PedidosVenta || _Tipo == clsInfoComprasVentas.Tipos.NotasCredito ||
-                _Tipo == clsInfoComprasVentas.Tipos.FacturasCreditoFiscal || _Tipo == clsInfoComprasVentas.Tipos.FacturasPendienteE)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas)
                 lblImagenEnvio.Visible = ckEnviado.Visible = _TieneSucursales;
 
             // Icons 0, 1 and 2 of imlEstadosEnvio must match Generada, Enviada and Confirmada. Any
             // other state leaves the designer image in place.
             if (curEstadoEnvio == clsInfoTrasladoMercaderia.Estados.Generada) lblImagenEnvio.Appearance.Image = imlEstadosEnvio.Images[0];
-            else if (curEstadoEnvio == clsInfoTrasladoMercaderia.Estados.Enviada) lblImagenEnvio.Appearance.Image = imlEstadosEnvio.Images[1];
+            else if (curEstadoEnvio == clsInfoTrasladoMercaderia.Estados.Enviado) lblImagenEnvio.Appearance.Image = imlEstadosEnvio.Images[1];
             else if (curEstadoEnvio == clsInfoTrasladoMercaderia.Estados.Confirmada) lblImagenEnvio.Appearance.Image = imlEstadosEnvio.Images[2];
 
             lblRefencia.Visible = txtNumRefencia.Visible = _drInfo["Referencia"].ToString() != "";
@@ -142,7 +142,7 @@ namespace Cheques
 
             // The tracking grid is shown only for these four types, and CargarGrid loads it right
             // away.
-            if (_Tipo == clsInfoComprasVentas.Tipos.RemisionTecnicoInterno || _Tipo == clsInfoComprasVentas.Tipos.FacturasCompra || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompra || _Tipo == clsInfoComprasVentas.Tipos.FacturasVenta)
+            if (_Tipo == clsInfoComprasVentas.Tipos.RemisionTecnicoInterno || _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 lblSeguimiento.Visible = dgDatos.Visible = true;
                 CargarGrid();
@@ -224,12 +224,12 @@ namespace Cheques
             // compares the amount with the client's whole credit limit, looked up by IdProveedor
             // as a client. For example, an amount of 1200 against a limit of 1000 asks for
             // confirmation.
-            if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompra && clsDatosGlobales.GConf.ValidarCreditoPedidos)
+            if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.ValidarCreditoPedidos)
             {
                 // The state is compared against the Normal value of the debit/credit note enum,
                 // not the purchase/sale state enum.
                 if (int.Parse(pDr["Estado"].ToString()) == (int)clsInfoNotasDebitoCredito.Estados.Normal &&
-                    double.Parse(pDr["Monto"].ToString()) > new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa,
+                    double.Parse(pDr["Monto"].ToString()) > new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa,
                                                                              long.Parse(pDr["IdProveedor"].ToString())).LimiteCredito)
                 {
                     frmMensajes _frmMensajes = new frmMensajes("El Monto de la Pedido sobrepasa el crédito disponible. ¿Desea emitirlo de todas formas?.",
@@ -284,7 +284,7 @@ namespace Cheques
                 DataSet dsRecibo = _bllCompraVenta.ReporteRecibos(GIdEmpresa, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), long.Parse(pDr.Cells["IdProveedor"].Value.ToString()), pDr.Cells["NumRecibo"].Value.ToString(), -1, -1, "");
 
                 clsInfoCorreoElectronico _InfoCorreoElectronico = new clsInfoCorreoElectronico();
-                clsUtilidades.ObtenerInfoCorreoElectronico(_InfoCorreoElectronico, long.Parse(pDr.Cells["IdProveedor"].Text), clsInfoProveedores.TipoProveedor.Cliente, clsInfoArchivosAdjuntos.Codigos.RC.ToString());
+                clsUtilidades.ObtenerInfoCorreoElectronico(_InfoCorreoElectronico, long.Parse(pDr.Cells["IdProveedor"].Text), clsInfoProveedores.TipoProveedor.ClienteVentas, clsInfoArchivosAdjuntos.Codigos.RC.ToString());
                 _InfoCorreoElectronico.Asunto = "Recibo No." + pDr.Cells["NumRecibo"].Text + " ( " + pDr.Cells["NombreProveedor"].Text + " )";
                 _InfoCorreoElectronico.CuerpoCorreo = "Se adjunta Documento. \n \n Muchas Gracias.";
                 _InfoCorreoElectronico.NombreArchivo = "Recibo No." + pDr.Cells["NumRecibo"].Text;
@@ -299,7 +299,7 @@ namespace Cheques
 
                 frmReporteVisor frm = new frmReporteVisor(dsRecibo, r, "");
                 frm.InfoCorreoElectronico = _InfoCorreoElectronico;
-                frm.TiposDatosCorreo = InfoCheques.clsInfoConfiguracionCorreos.Tipos.RecibosCXC;
+                frm.TiposDatosCorreo = InfoCheques.clsInfoConfiguracionCorreos.Tipos.Recibos;
                 frm.ShowDialog();
             }
 
@@ -313,7 +313,7 @@ namespace Cheques
             // This reads the first selected row of dgDatos, so at least one row must be selected
             // or the indexer throws. The electronic format is used only when that row has a
             // consecutive.
-            if (clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == clsInfoComprasVentas.Tipos.NotasDebito || _Tipo == clsInfoComprasVentas.Tipos.NotasCredito) &&
+            if (clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) &&
                 dgDatos.Selected.Rows[0].Cells["Consecutivo"].Text != "")
             {
                 BLLCheques.clsComprasVentasElectronica _bllComprasVentasElectronica = new BLLCheques.clsComprasVentasElectronica();

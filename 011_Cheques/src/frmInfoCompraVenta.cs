@@ -169,9 +169,9 @@ namespace Cheques
                 // Invoices, voided invoices, special invoices and debit notes get " de Cobros",
                 // purchases get " de Pagos", and every other type gets an empty suffix, leaving
                 // the tab title unchanged.
-                _strTextoTab = (_Tipo == clsInfoComprasVentas.Tipos.Factura || _Tipo == clsInfoComprasVentas.Tipos.FacturaAnulada || _Tipo == clsInfoComprasVentas.Tipos.FacturaEspecial
-                            || _Tipo == clsInfoComprasVentas.Tipos.NotaDebito) ? " de Cobros" :
-                            _Tipo == clsInfoComprasVentas.Tipos.Compra ? " de Pagos" : "";
+                _strTextoTab = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas
+                            || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) ? " de Cobros" :
+                            _Tipo == clsInfoComprasVentas.Tipos.Compras ? " de Pagos" : "";
                 // The suffix is appended to the existing tab text, so running this method twice on
                 // the same form would append it twice.
                 this.tbcInformacion.Tabs["Historico"].Text += _strTextoTab;
@@ -199,7 +199,7 @@ namespace Cheques
             // the others are -1: service and purchase orders go in the order slot, receipt guides
             // in the guide slot, and invoices in the invoice slot. For any other type all three
             // are -1.
-            dgDatos.DataSource = (oComprasVentas.SeguimientoComprasVentas(GIdEmpresa, (_Tipo == clsInfoComprasVentas.Tipos.OrdenServicio || _Tipo == clsInfoComprasVentas.Tipos.OrdenCompra ? _IdCompraVenta : -1), (_Tipo == clsInfoComprasVentas.Tipos.GuiaRecepcion ? _IdCompraVenta : -1), (_Tipo == clsInfoComprasVentas.Tipos.Factura ? _IdCompraVenta : -1))).Tables[0];
+            dgDatos.DataSource = (oComprasVentas.SeguimientoComprasVentas(GIdEmpresa, (_Tipo == clsInfoComprasVentas.Tipos.OrdenServicio || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP ? _IdCompraVenta : -1), (_Tipo == clsInfoComprasVentas.Tipos.GuiaRecepcion ? _IdCompraVenta : -1), (_Tipo == clsInfoComprasVentas.Tipos.Ventas ? _IdCompraVenta : -1))).Tables[0];
             dgDatos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
             // Kept in the data source but hidden, so rows still carry their document id.
             dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVenta"].Hidden = true;

@@ -39,10 +39,10 @@ namespace Cheques
             this.txtNumDocumento.Tag = long.Parse(_drInfo["IdCompraVenta"].ToString());
             // With electronic invoicing on, invoices, consignments and credit notes show their
             // number as a reference, and the consecutive box is hidden for those same three types.
-            this.lblNumDocumento.Text = clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Factura || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito) ? "N° Referencia" : "N° Documento";
+            this.lblNumDocumento.Text = clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC) ? "N° Referencia" : "N° Documento";
 
             this.txtFecha.Text = _drInfo["Fecha"].ToString();
-            this.lblNumConsecutivo.Visible = txtConsecutivo.Visible = !(clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Factura || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito));
+            this.lblNumConsecutivo.Visible = txtConsecutivo.Visible = !(clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC));
             this.txtConsecutivo.Text = _drInfo["Consecutivo"].ToString();
             this.txtConsecutivo.Tag = _drInfo["ConsecutivoReferencia"].ToString();
 
@@ -59,7 +59,7 @@ namespace Cheques
             string asClienteProveedor;
             // These document types face a customer; every other type is shown as a supplier
             // document.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Factura || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosARetirar || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionColon || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Preventa || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosElectronicos || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturasAlPermisoBanco || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nota || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Receta || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionPedidos)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nota || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Receta || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
             {
                 asClienteProveedor = "Cliente:";
             }
@@ -74,11 +74,11 @@ namespace Cheques
             this.txtNumOrden.Text = _drInfo["NumOrden"].ToString();
             // The same NumOrden column means an assigned order for pickup orders and an assigned
             // invoice for electronic orders.
-            this.lblNumOrden.Text = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosARetirar ? "Pedido Asig." : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosElectronicos ? "Fact Asig." : "N° Orden");
+            this.lblNumOrden.Text = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas ? "Pedido Asig." : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas ? "Fact Asig." : "N° Orden");
 
             this.txtEmpleado.Text = _drInfo["NombreEmpleado"].ToString();
             this.txtUsuario.Text = _drInfo["Usuario"].ToString();
-            this.lblCantImpresion.Visible = txtCantImpresiones.Visible = _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Cotizacion;
+            this.lblCantImpresion.Visible = txtCantImpresiones.Visible = _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma;
             this.txtCantImpresiones.Text = _drInfo["CantImpresiones"].ToString();
             this.txtCantDetalles.Text = _drInfo["CantDetalles"].ToString();
 
@@ -86,13 +86,13 @@ namespace Cheques
             this.txtNumCaja.Text = _drInfo["NumCaja"].ToString();
 
             // The waybill number needs both a matching document type and the mnuGuia permission.
-            this.lblNumGuia.Visible = txtNumGuia.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Factura || _Tipo == clsInfoComprasVentas.Tipos.DevolucionColon || _Tipo == clsInfoComprasVentas.Tipos.NotaCredito || _Tipo == clsInfoComprasVentas.Tipos.FacturasAlPermisoBanco) && new clsPermisos().ExistePermiso("mnuGuia");
+            this.lblNumGuia.Visible = txtNumGuia.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.Ventas) && new clsPermisos().ExistePermiso("mnuGuia");
             this.txtNumGuia.Text = _drInfo["NumGuia"].ToString();
             // EstadoEnvio is read for every document, so the column must be present and numeric
             // even where the shipping controls stay hidden.
             clsInfoTrasladoMercaderia.Estados Estado_EnvioCompra = (clsInfoTrasladoMercaderia.Estados)int.Parse(_drInfo["EstadoEnvio"].ToString());
             this.ckEnviado.Checked = Estado_EnvioCompra == clsInfoTrasladoMercaderia.Estados.Recibido;
-            if (_Tipo == clsInfoComprasVentas.Tipos.Factura || _Tipo == clsInfoComprasVentas.Tipos.DevolucionColon || _Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.FacturasAlPermisoBanco || _Tipo == clsInfoComprasVentas.Tipos.Preventa)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 // The shipping indicator only shows for these types when the company has branches;
                 // for other types its designer visibility is left unchanged.
@@ -101,11 +101,11 @@ namespace Cheques
 
             // Image indexes 0, 1 and 2 in imlEstadosEnvio must match these three states; any other
             // state leaves the image as it was.
-            if (Estado_EnvioCompra == clsInfoTrasladoMercaderia.Estados.Por_Enviar)
+            if (Estado_EnvioCompra == clsInfoTrasladoMercaderia.Estados.PendienteEnviar)
                 this.lblImagenEnvio.Appearance.Image = imlEstadosEnvio.Images[0];
             else if (Estado_EnvioCompra == clsInfoTrasladoMercaderia.Estados.Recibido)
                 this.lblImagenEnvio.Appearance.Image = imlEstadosEnvio.Images[1];
-            else if (Estado_EnvioCompra == clsInfoTrasladoMercaderia.Estados.Pendiente_por_Recibir)
+            else if (Estado_EnvioCompra == clsInfoTrasladoMercaderia.Estados.PendienteRecibir)
                 this.lblImagenEnvio.Appearance.Image = imlEstadosEnvio.Images[2];
 
             this.lblRefencia.Visible = txtNumRefencia.Visible = _drInfo["Referencia"].ToString() != "";
@@ -134,7 +134,7 @@ namespace Cheques
 
             this._IdCompraVenta = long.Parse(_drInfo["IdCompraVenta"].ToString());
             // Only these types load the detail grid, so for other types the grid stays empty.
-            if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionPedidos || _Tipo == clsInfoComprasVentas.Tipos.PedidosARetirar || _Tipo == clsInfoComprasVentas.Tipos.PedidosElectronicos || _Tipo == clsInfoComprasVentas.Tipos.Factura)
+            if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 CargarGrid();
             }
@@ -211,13 +211,13 @@ namespace Cheques
         /// </summary>
         private bool ValidarImpresionPedidos(DataRow pDr)
         {
-            if (_Tipo == clsInfoComprasVentas.Tipos.PedidosElectronicos)
+            if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
             {
                 if (clsDatosGlobales.GConf.ValidarCreditoPedidos)
                 {
                     // Validar Credito
                     if (int.Parse(pDr["Estado"].ToString()) == (int)clsInfoComprasVentas.Estados.Crédito)
-                        if (double.Parse(pDr["Monto"].ToString()) > new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, long.Parse(pDr["IdProveedor"].ToString())).LimiteCredito)
+                        if (double.Parse(pDr["Monto"].ToString()) > new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, long.Parse(pDr["IdProveedor"].ToString())).LimiteCredito)
                         {
                             frmMensajes lfrmMensaje = new frmMensajes("El Monto de la Pedido sobrepasa el crédito disponible. ¿Desea emitirlo de todas formas?.", "Crédito Disponible", frmMensajes.eMensajesTipo.Pregunta);
                             // Declining stops the print before any signature is requested.
@@ -263,7 +263,7 @@ namespace Cheques
                     // customer, not by date.
                     DataSet ldtsReportes = lLogicaFacturas.ReporteRecibos(GIdEmpresa, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), long.Parse(pDr["IdProveedor"].ToString()), pDr["NumRecibo"].ToString(), -1, -1, "");
                     clsInfoCorreoElectronico lInfoCorreo = new clsInfoCorreoElectronico();
-                    clsUtilidades.ObtenerInfoCorreoElectronico(lInfoCorreo, Convert.ToInt64(pDr["IdProveedor"].ToString()), clsInfoProveedores.TipoProveedor.Cliente, "RC");
+                    clsUtilidades.ObtenerInfoCorreoElectronico(lInfoCorreo, Convert.ToInt64(pDr["IdProveedor"].ToString()), clsInfoProveedores.TipoProveedor.ClienteVentas, "RC");
                     lInfoCorreo.Asunto = "Recibo No." + pDr["NumRecibo"].ToString() + " ( " + pDr["NombreProveedor"].ToString() + " )";
                     lInfoCorreo.CuerpoCorreo = "Se adjunta Documento. \n \n Muchas Gracias.";
                     lInfoCorreo.NombreArchivo = "Recibo No." + pDr["NumRecibo"].ToString();
@@ -278,7 +278,7 @@ namespace Cheques
 
                     frmReporteVisor lfrmReporte = new frmReporteVisor(ldtsReportes, lRptSignos, "");
                     lfrmReporte.InfoCorreoElectronico = lInfoCorreo;
-                    lfrmReporte.TiposDatosCorreo = clsInfoConfiguracionCorreos.Tipos.Recibo;
+                    lfrmReporte.TiposDatosCorreo = clsInfoConfiguracionCorreos.Tipos.Recibos;
                     lfrmReporte.ShowDialog();
                 }
             }
@@ -298,7 +298,7 @@ namespace Cheques
 
                 // The electronic layout is used only when electronic invoicing is on, the type is
                 // a credit note or consignment, and the row has a consecutive number.
-                if (clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion) && lrow["Consecutivo"].ToString() != "")
+                if (clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion) && lrow["Consecutivo"].ToString() != "")
                 {
                     clsComprasVentasElectronica lrptElectronica = new clsComprasVentasElectronica();
                     lds = lrptElectronica.CargarReporteFacturaElectronicaInnovajc(this.GIdEmpresa, this._Tipo, this._IdCompraVenta);

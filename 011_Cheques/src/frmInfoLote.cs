@@ -491,7 +491,7 @@ namespace Cheques
             InfoCheques.clsInfoFCLoteSeccion.Estados _ClsFcLoteSeccionEstados = InfoCheques.clsInfoFCLoteSeccion.Estados.PendienteProgramacion;
             // A plot marked for renovation opens its section in renovation state instead of
             // pending programming.
-            if (_InfoLote.Renovacion) _ClsFcLoteSeccionEstados = InfoCheques.clsInfoFCLoteSeccion.Estados.Renovacion;
+            if (_InfoLote.Renovacion) _ClsFcLoteSeccionEstados = InfoCheques.clsInfoFCLoteSeccion.Estados.EnRenovacion;
 
             InfoCheques.clsInfoFCLoteSeccion _clsInfoFCLoteSeccio = new InfoCheques.clsInfoFCLoteSeccion(
                 GIdEmpresa,
@@ -511,12 +511,12 @@ namespace Cheques
             // Se guardan los trabajos a realizar del lote
             BLLCheques.clsFCTrabajosLote _clsFCTrabajoLote_N = new BLLCheques.clsFCTrabajosLote();
 
-            InfoCheques.clsInfoFCTrabajosLote.Estados _ClsFcTrabajosLotesEstados = InfoCheques.clsInfoFCTrabajosLote.Estados.PendienteProgramacion;
+            InfoCheques.clsInfoFCTrabajosLote.Estados _ClsFcTrabajosLotesEstados = InfoCheques.clsInfoFCTrabajosLote.Estados.Pendiente;
             foreach (System.Data.DataRow _Fila in _ArrTrabajos)
             {
                 // The state is reset on each row so a renovation state from an earlier row is not
                 // carried over.
-                _ClsFcTrabajosLotesEstados = InfoCheques.clsInfoFCTrabajosLote.Estados.PendienteProgramacion;
+                _ClsFcTrabajosLotesEstados = InfoCheques.clsInfoFCTrabajosLote.Estados.Pendiente;
                 // Renovation state applies only to jobs whose category is 0. Every other selected
                 // job stays pending programming even on a renovated plot.
                 if (_InfoLote.Renovacion && Int32.Parse(_Fila["_CategoriaTrabajo"].ToString()) == 0) _ClsFcTrabajosLotesEstados = InfoCheques.clsInfoFCTrabajosLote.Estados.Renovacion;

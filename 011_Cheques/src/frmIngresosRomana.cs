@@ -94,7 +94,7 @@ namespace Cheques
         txtPlaca.Text = "";
         // The next receipt number comes from the invoice sequence for this income type. The field
         // is disabled, so the operator cannot change it.
-        txtNumFactura.Text = new clsComprasVentas().ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.IngresoRomana);
+        txtNumFactura.Text = new clsComprasVentas().ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.Ingresos);
         rbtFijo.Checked = true;
         CargarGrid();
 
@@ -117,7 +117,7 @@ namespace Cheques
         clsInfoIngresoPesas infoPesa = new clsInfoIngresoPesas(GIdEmpresa, txtNumFactura.Text, dtpFecha.DateTime, tipo, 
           txtProveedor.Text, double.Parse(txtTara.Value.ToString()), double.Parse(txtBruto.Value.ToString()), 
           double.Parse(txtPrecio.Value.ToString()), _Total, txtPlaca.Text, int.Parse(cboTipoSubsidio.Value.ToString()), _IdCompraVenta);
-        clsInfoComprasVentas infoPago = new clsInfoComprasVentas(dtpFecha.DateTime, txtNumFactura.Text, clsDatosGlobales.GConf.CodClienteDefecto, 0, _Total, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 0, _Total, 1, clsInfoComprasVentas.Tipos.IngresoRomana, clsInfoComprasVentas.Estados.EnCobro, GIdEmpresa, "Crédito", dtpFecha.DateTime.AddDays(60), System.DateTime.Today, -1, -1, true, 0, txtProveedor.Text, clsDatosGlobales.GUsuario, "", "", "Ingreso de Romana", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Exterior, true, 0);
+        clsInfoComprasVentas infoPago = new clsInfoComprasVentas(dtpFecha.DateTime, txtNumFactura.Text, clsDatosGlobales.GConf.CodClienteDefecto, 0, _Total, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 0, _Total, 1, clsInfoComprasVentas.Tipos.Ingresos, clsInfoComprasVentas.Estados.EnCobro, GIdEmpresa, "Crédito", dtpFecha.DateTime.AddDays(60), System.DateTime.Today, -1, -1, true, 0, txtProveedor.Text, clsDatosGlobales.GUsuario, "", "", "Ingreso de Romana", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Internacional, true, 0);
 
         info.InsertarIngresoPesas(infoPesa, infoPago, cboTipoSubsidio.SelectedRow.Cells["CodigoCuenta"].Text);
         // The insert fills in the new ids on the info objects; keeping them here lets a following
@@ -136,7 +136,7 @@ namespace Cheques
         for (int i = 0; i < dgDatos.Selected.Rows.Count; i++)
         {
           if (infoPago.VerificaAplicadaCXCCXP(GIdEmpresa, long.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Value.ToString()),
-            clsInfoComprasVentas.Tipos.IngresoRomana))
+            clsInfoComprasVentas.Tipos.Ingresos))
           {
             frmMensajes msj = new frmMensajes("La Factura ya fue recibida. No se puede eliminar.", "Ingreso", frmMensajes.eMensajesTipo.Informacion);
             return;
@@ -155,9 +155,9 @@ namespace Cheques
           double.Parse(txtBruto.Value.ToString()), double.Parse(txtPrecio.Value.ToString()), _Total, txtPlaca.Text, int.Parse(cboTipoSubsidio.Value.ToString()), _IdCompraVenta);
         clsInfoComprasVentas infoPago = new clsInfoComprasVentas(_IdCompraVenta, dtpFecha.DateTime, txtNumFactura.Text, 
           clsDatosGlobales.GConf.CodClienteDefecto, 0, _Total, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 0, _Total, 1, 
-          clsInfoComprasVentas.Tipos.IngresoRomana, clsInfoComprasVentas.Estados.EnCobro, GIdEmpresa, "Crédito", dtpFecha.DateTime.AddDays(60), 
+          clsInfoComprasVentas.Tipos.Ingresos, clsInfoComprasVentas.Estados.EnCobro, GIdEmpresa, "Crédito", dtpFecha.DateTime.AddDays(60), 
           System.DateTime.Today, -1, -1, true, 0, txtProveedor.Text, clsDatosGlobales.GUsuario, "", "", "Ingreso de Romana", 
-          "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Exterior, true, 0);
+          "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Internacional, true, 0);
 
         info.ModificarIngresoPesas(infoPesa, infoPago, cboTipoSubsidio.SelectedRow.Cells["CodigoCuenta"].Text);
       }
@@ -250,7 +250,7 @@ namespace Cheques
         if (!esAgregar)
         {
           clsComprasVentas info = new clsComprasVentas();
-          if (info.VerificaAplicadaCXCCXP(GIdEmpresa, _IdCompraVenta, clsInfoComprasVentas.Tipos.IngresoRomana))
+          if (info.VerificaAplicadaCXCCXP(GIdEmpresa, _IdCompraVenta, clsInfoComprasVentas.Tipos.Ingresos))
           {
             frmMensajes msj = new frmMensajes("La Factura ya fue recibida. No podrá ser modificada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
             return false;

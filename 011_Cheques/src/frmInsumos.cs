@@ -775,7 +775,7 @@ namespace Cheques
         protected void CargarCombos()
         {
             clsCargarCombos.CargarEstadosArticulos(cboEstado);
-            clsCargarCombos.CargarUbicaciones1Articulos(cboUbicacion1, InfoCheques.clsInfoArticulos.Tipos.Insumos);
+            clsCargarCombos.CargarUbicaciones1Articulos(cboUbicacion1, InfoCheques.clsInfoArticulos.Tipos.Insumo);
         }
 
         /// <summary>
@@ -931,7 +931,7 @@ namespace Cheques
             // The costo value is used for cost, sale price and the other price fields, so a new
             // supply item starts with all of them equal to its cost. The remaining arguments are
             // fixed defaults for this item type, and the code is also stored as the barcode.
-            _InfoArticulo = new InfoCheques.clsInfoArticulos(GIdEmpresa, txtCodigo.Text, txtDescripcion.Text, 1, 0, txtPresentacion.Text, double.Parse(txtCosto.Value.ToString()), double.Parse(txtCosto.Value.ToString()), 0, 0, "", "", (InfoCheques.clsInfoArticulos.Estados)(int.Parse(cboEstado.Value.ToString())), ImagenNull, IdTemp, double.Parse(txtEquivalencia.Value.ToString()), txtPresentacionEqui.Text, false, false, 0, 0, 0, 0, this.cboUbicacion1.Text, "", InfoCheques.clsInfoArticulos.Tipos.Insumos, this.txtCodigo.Text, InfoCheques.clsInfoEmpleados.Generos.Ninguno, false, 1, -1, DateTime.Parse("1990/01/01"), -1, DateTime.Parse("1990/01/01"), 0, 1, double.Parse(txtCosto.Value.ToString()), false,0,0,0,0, clsDatosGlobales.GInfoEmpresa.MonedaLocal,"","",1,0,0,false,-1,0,0,clsDatosGlobales.GInfoEmpresa.MonedaLocal,DateTime.Parse("1990/01/01"),0, double.Parse(txtCosto.Value.ToString()), double.Parse(txtCosto.Value.ToString()), "", false, InfoCheques.clsInfoArticulos.TiposUsados.NoAplicable, -1, false, "", DateTime.Parse("1990/01/01"), double.Parse(txtCosto.Value.ToString()),-1,"",0,1,0,false,false);
+            _InfoArticulo = new InfoCheques.clsInfoArticulos(GIdEmpresa, txtCodigo.Text, txtDescripcion.Text, 1, 0, txtPresentacion.Text, double.Parse(txtCosto.Value.ToString()), double.Parse(txtCosto.Value.ToString()), 0, 0, "", "", (InfoCheques.clsInfoArticulos.Estados)(int.Parse(cboEstado.Value.ToString())), ImagenNull, IdTemp, double.Parse(txtEquivalencia.Value.ToString()), txtPresentacionEqui.Text, false, false, 0, 0, 0, 0, this.cboUbicacion1.Text, "", InfoCheques.clsInfoArticulos.Tipos.Insumo, this.txtCodigo.Text, InfoCheques.clsInfoEmpleados.Generos.Ninguno, false, 1, -1, DateTime.Parse("1990/01/01"), -1, DateTime.Parse("1990/01/01"), 0, 1, double.Parse(txtCosto.Value.ToString()), false,0,0,0,0, clsDatosGlobales.GInfoEmpresa.MonedaLocal,"","",1,0,0,false,-1,0,0,clsDatosGlobales.GInfoEmpresa.MonedaLocal,DateTime.Parse("1990/01/01"),0, double.Parse(txtCosto.Value.ToString()), double.Parse(txtCosto.Value.ToString()), "", false, InfoCheques.clsInfoArticulos.TiposUsados.NoAplicable, -1, false, "", DateTime.Parse("1990/01/01"), double.Parse(txtCosto.Value.ToString()),-1,"",0,1,0,false,false);
             
             pArticulos.InsertarArticulos(_InfoArticulo, _UsuarioFirma, _JustificacionFirma);
             
@@ -997,7 +997,7 @@ namespace Cheques
         {
             BLLCheques.clsArticulos pArticulos = new BLLCheques.clsArticulos();
             
-            frmBusqueda frmBusqueda = new frmBusqueda("Insumos", pArticulos.BusquedaArticulos(GIdEmpresa, (InfoCheques.clsInfoArticulos.Estados)(-1), InfoCheques.clsInfoArticulos.Tipos.Insumos,"",""));
+            frmBusqueda frmBusqueda = new frmBusqueda("Insumos", pArticulos.BusquedaArticulos(GIdEmpresa, (InfoCheques.clsInfoArticulos.Estados)(-1), InfoCheques.clsInfoArticulos.Tipos.Insumo,"",""));
             frmBusqueda.ActiveCellIndex = 2;
             frmBusqueda.ShowDialog();
 
@@ -1149,7 +1149,7 @@ namespace Cheques
             
             // Any item of type Insumos with this code, in any state (the -1), counts as a
             // duplicate.
-            if (pArticulos.CargarArticuloXCodigo(GIdEmpresa, txtCodigo.Text, InfoCheques.clsInfoArticulos.Tipos.Insumos, (InfoCheques.clsInfoArticulos.Estados)(-1)) != null)
+            if (pArticulos.CargarArticuloXCodigo(GIdEmpresa, txtCodigo.Text, InfoCheques.clsInfoArticulos.Tipos.Insumo, (InfoCheques.clsInfoArticulos.Estados)(-1)) != null)
             {
                 frmMensajes frmMensaje = new frmMensajes("El Código ya Existe.", "Código", frmMensajes.eMensajesTipo.Informacion);
                 this.txtCodigo.Focus();

@@ -88,7 +88,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda Buscar = new frmBusqueda("Servicios", new clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Todos, clsInfoArticulos.Tipos.Productos, "", ""));
+                frmBusqueda Buscar = new frmBusqueda("Servicios", new clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Todos, clsInfoArticulos.Tipos.ProductoTerminado, "", ""));
                 Buscar.ShowDialog();
                 if (Buscar.FilaSeleccionada != null)
                 {
@@ -126,7 +126,7 @@ namespace Cheques
             clsArticulos Parametro = new clsArticulos();
             // Only the first table of the result is bound. The column names below must match what
             // that query returns, or the indexer fails when the grid is loaded.
-            dgDatos.DataSource = Parametro.CargarArticulos(GIdEmpresa, clsInfoArticulos.Tipos.Productos, "", 0, -1).Tables[0];
+            dgDatos.DataSource = Parametro.CargarArticulos(GIdEmpresa, clsInfoArticulos.Tipos.ProductoTerminado, "", 0, -1).Tables[0];
             // Rows can't be deleted from inside the grid, so deletion goes through Eliminar.
             dgDatos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
             dgDatos.DisplayLayout.Bands[0].Columns["IdArticulo"].Hidden = true;
@@ -200,7 +200,7 @@ namespace Cheques
             // txtClasificacion.Tag, which stays -1 until one is picked in the search dialog, so an
             // unpicked classification is sent as -1. Minimum stock and location are sent as 0 and
             // empty here; only Modificar passes them.
-            _InfoArticulo = new clsInfoArticulos(GIdEmpresa, Codigo, txtDescripcion.Text, int.Parse(txtClasificacion.Tag.ToString()), double.Parse(txtExistenciasUnd.Value.ToString()), txtPresentacion.Text, double.Parse(txtCosto.Value.ToString()), 0, 0, 0, "", txtObservaciones.Text, (clsInfoArticulos.Estados)int.Parse(cboEstado.Value.ToString()), null, -1, double.Parse(txtEquivalencia.Value.ToString()), txtPresentacionEqui.Text, false, false, 0, 0, 0, 0, "", "", clsInfoArticulos.Tipos.Productos, "", clsInfoEmpleados.Generos.Masculino, false, 0, -1, System.DateTime.Parse("1990/01/01"), 0, System.DateTime.Parse("1990/01/01"), 0, 0, 0, false, 0, 0, 0, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, "", "", 1, 0, 0, false, -1, 0, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, System.DateTime.Parse("1990/01/01"), 0, 0, 0, "", false, clsInfoArticulos.TiposUsados.Nuevo, -1, false, "", System.DateTime.Parse("1990/01/01"), double.Parse(txtCosto.Value.ToString()), -1, "", 0,1,0, false, false);
+            _InfoArticulo = new clsInfoArticulos(GIdEmpresa, Codigo, txtDescripcion.Text, int.Parse(txtClasificacion.Tag.ToString()), double.Parse(txtExistenciasUnd.Value.ToString()), txtPresentacion.Text, double.Parse(txtCosto.Value.ToString()), 0, 0, 0, "", txtObservaciones.Text, (clsInfoArticulos.Estados)int.Parse(cboEstado.Value.ToString()), null, -1, double.Parse(txtEquivalencia.Value.ToString()), txtPresentacionEqui.Text, false, false, 0, 0, 0, 0, "", "", clsInfoArticulos.Tipos.ProductoTerminado, "", clsInfoEmpleados.Generos.Masculino, false, 0, -1, System.DateTime.Parse("1990/01/01"), 0, System.DateTime.Parse("1990/01/01"), 0, 0, 0, false, 0, 0, 0, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, "", "", 1, 0, 0, false, -1, 0, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, System.DateTime.Parse("1990/01/01"), 0, 0, 0, "", false, clsInfoArticulos.TiposUsados.Nuevo, -1, false, "", System.DateTime.Parse("1990/01/01"), double.Parse(txtCosto.Value.ToString()), -1, "", 0,1,0, false, false);
             Articulo.InsertarArticulos(_InfoArticulo, _UsuarioFirma, _JustificacionFirma);
             // Reads the id back from the same info object after the insert, so it relies on
             // InsertarArticulos setting IdArticulo on the object it receives.
@@ -224,7 +224,7 @@ namespace Cheques
             // The record to update is identified by the first selected grid row, so a row must be
             // selected before this runs. Unlike Agregar, this also sends the minimum stock and the
             // first location from the form.
-            _InfoArticulo = new clsInfoArticulos(long.Parse(this.dgDatos.Selected.Rows[0].Cells["IdArticulo"].Value.ToString()), GIdEmpresa, txtCodigo.Text, txtDescripcion.Text, int.Parse(txtClasificacion.Tag.ToString()), double.Parse(txtExistenciasUnd.Value.ToString()), txtPresentacion.Text, double.Parse(txtCosto.Value.ToString()), 0, double.Parse(txtMinimoUnd.Value.ToString()), 0, "", txtObservaciones.Text, (clsInfoArticulos.Estados)int.Parse(cboEstado.Value.ToString()), null, -1, double.Parse(txtEquivalencia.Value.ToString()), txtPresentacionEqui.Text, false, false, 0, 0, 0, 0, txtUbicacion1.Text, "", clsInfoArticulos.Tipos.Productos, "", clsInfoEmpleados.Generos.Masculino, false, 0, -1, System.DateTime.Parse("1990/01/01"), 0, System.DateTime.Parse("1990/01/01"), 0, 0, 0, false, 0, 0, 0, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, "", "", 1, 0, 0, false, -1, 0, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, System.DateTime.Parse("1990/01/01"), 0, 0, 0, "", false, clsInfoArticulos.TiposUsados.Nuevo, -1, false, "", System.DateTime.Parse("1990/01/01"), double.Parse(txtCosto.Value.ToString()), -1, "", 0, 1, 0, false, false);
+            _InfoArticulo = new clsInfoArticulos(long.Parse(this.dgDatos.Selected.Rows[0].Cells["IdArticulo"].Value.ToString()), GIdEmpresa, txtCodigo.Text, txtDescripcion.Text, int.Parse(txtClasificacion.Tag.ToString()), double.Parse(txtExistenciasUnd.Value.ToString()), txtPresentacion.Text, double.Parse(txtCosto.Value.ToString()), 0, double.Parse(txtMinimoUnd.Value.ToString()), 0, "", txtObservaciones.Text, (clsInfoArticulos.Estados)int.Parse(cboEstado.Value.ToString()), null, -1, double.Parse(txtEquivalencia.Value.ToString()), txtPresentacionEqui.Text, false, false, 0, 0, 0, 0, txtUbicacion1.Text, "", clsInfoArticulos.Tipos.ProductoTerminado, "", clsInfoEmpleados.Generos.Masculino, false, 0, -1, System.DateTime.Parse("1990/01/01"), 0, System.DateTime.Parse("1990/01/01"), 0, 0, 0, false, 0, 0, 0, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, "", "", 1, 0, 0, false, -1, 0, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, System.DateTime.Parse("1990/01/01"), 0, 0, 0, "", false, clsInfoArticulos.TiposUsados.Nuevo, -1, false, "", System.DateTime.Parse("1990/01/01"), double.Parse(txtCosto.Value.ToString()), -1, "", 0, 1, 0, false, false);
             Articulo.ModificarArticulos(_InfoArticulo, _UsuarioFirma, _JustificacionFirma,false);
             _IdArticulo = _InfoArticulo.IdArticulo;
         }

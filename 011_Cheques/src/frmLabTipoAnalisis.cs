@@ -67,7 +67,7 @@ namespace Cheques
         {
             clsLaboratorioTipoAnalisis Negocio = new clsLaboratorioTipoAnalisis();
 
-            this.dgDatos.DataSource = Negocio.CargarLaboratorioTipoAnalisis(GIdEmpresa, clsInfoLaboratorioTipoAnalisis.Clasificaciones.Todos).Tables[0];
+            this.dgDatos.DataSource = Negocio.CargarLaboratorioTipoAnalisis(GIdEmpresa, clsInfoLaboratorioTipoAnalisis.Clasificaciones.Todas).Tables[0];
             this.dgDatos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
             this.dgDatos.DisplayLayout.Bands[0].Columns["IdTipoAnalisis"].Hidden = true;
             this.dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].Header.Caption = "Descripción";

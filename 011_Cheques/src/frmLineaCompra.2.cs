@@ -212,7 +212,7 @@ namespace Cheques
                 clsUtilidades.ValorCelda(txtTipoCambio.Value.ToString()), ckCostoReal.Checked, clsDatosGlobales.GConf.CargarDescuentoLineaCompra);
                 // Only new articles are flagged as consigned, based on the purchase type. Updates
                 // leave the existing flag untouched.
-                _InfoArticulo.ArticuloConsignado = _TipoCompra == clsInfoComprasVentas.Tipos.CompraConsignacion;
+                _InfoArticulo.ArticuloConsignado = _TipoCompra == clsInfoComprasVentas.Tipos.ComprasConsignacion;
 
                 loArticulos.InsertarArticulos(_InfoArticulo, 
                     clsDatosGlobales.GUsuario, "Carga Inventario por Factura");

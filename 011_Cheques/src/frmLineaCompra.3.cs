@@ -188,7 +188,7 @@ namespace Cheques
                 clsUtilidades.ControlNormal(txtCodigoArticulo);
 
                 clsArticulos _clsArticulos = new clsArticulos();
-                if (!(_clsArticulos.CargarArticuloXCodigo(GIdEmpresa, txtCodigoArticulo.Text, InfoCheques.clsInfoArticulos.Tipos.Producto, (InfoCheques.clsInfoArticulos.Estados)(-1)) == null))
+                if (!(_clsArticulos.CargarArticuloXCodigo(GIdEmpresa, txtCodigoArticulo.Text, InfoCheques.clsInfoArticulos.Tipos.ProductoTerminado, (InfoCheques.clsInfoArticulos.Estados)(-1)) == null))
                 {
                     frmMensajes _frmMensajes = new frmMensajes("El Código ya Existe.", "Código", frmMensajes.eMensajesTipo.Informacion);
                     txtCodigoArticulo.Focus();
@@ -278,7 +278,7 @@ namespace Cheques
             
 
 			// Verifica si el artículo es de Consignación en caso de haber sido seleccionado.
-			if (_InfoArticulo != null && _TipoCompra == clsInfoComprasVentas.Tipos.EntradaConsignacion && !_InfoArticulo.ArticuloConsignado)
+			if (_InfoArticulo != null && _TipoCompra == clsInfoComprasVentas.Tipos.Consignacion && !_InfoArticulo.ArticuloConsignado)
 			{
 				frmMensajes _frmMensajesError = new frmMensajes("El artículo seleccionado no es de Consignación", "Compras", frmMensajes.eMensajesTipo.Informacion);
 				return false;
@@ -465,22 +465,22 @@ namespace Cheques
             _VentaUltMesD = _clsComprasVentas.ReporteAcumladoVentasXArticulo(GIdEmpresa,
                                                                       _InfoArticulo.IdArticulo,
                                                                       DateTime.Parse(DateTime.Today.AddDays(-30).ToString()),
-                                                                      DateTime.Today, clsInfoComprasVentas.Tipos.Venta);
+                                                                      DateTime.Today, clsInfoComprasVentas.Tipos.Ventas);
 
             _VentaUlt3MesD = _clsComprasVentas.ReporteAcumladoVentasXArticulo(GIdEmpresa,
                                                                         _InfoArticulo.IdArticulo,
                                                                         DateTime.Parse(DateTime.Today.AddDays(-90).ToString()),
-                                                                        DateTime.Today, clsInfoComprasVentas.Tipos.Venta);
+                                                                        DateTime.Today, clsInfoComprasVentas.Tipos.Ventas);
 
             _VentaUlt6MesD = _clsComprasVentas.ReporteAcumladoVentasXArticulo(GIdEmpresa,
                                                                         _InfoArticulo.IdArticulo,
                                                                         DateTime.Parse(DateTime.Today.AddDays(-180).ToString()),
-                                                                        DateTime.Today, clsInfoComprasVentas.Tipos.Venta);
+                                                                        DateTime.Today, clsInfoComprasVentas.Tipos.Ventas);
 
             _DevuelUlt3MesD = _clsComprasVentas.ReporteAcumladoVentasXArticulo(GIdEmpresa,
                                                                         _InfoArticulo.IdArticulo,
                                                                         DateTime.Parse(DateTime.Today.AddDays(-90).ToString()),
-                                                                        DateTime.Today, clsInfoComprasVentas.Tipos.Devolucion);
+                                                                        DateTime.Today, clsInfoComprasVentas.Tipos.NotaCreditoCXC);
 
             lblVentaUlt1Mes.Text = _VentaUltMesD.ToString("N2", CultureInfo.InvariantCulture.NumberFormat);
             lblVentaUlt3Mes.Text = _VentaUlt3MesD.ToString("N2", CultureInfo.InvariantCulture.NumberFormat);

@@ -250,7 +250,7 @@ namespace Cheques
                 _InfoArticulo.GuardarImagen = pGuardaImagen;
                 _InfoArticulo.Foto = imagen;
                 // Only a consignment purchase marks the item as consigned.
-                _InfoArticulo.ArticuloConsignado = (_TipoCompra == clsInfoComprasVentas.Tipos.Venta_Consignada);
+                _InfoArticulo.ArticuloConsignado = (_TipoCompra == clsInfoComprasVentas.Tipos.Consignacion);
 
                 // The insert is expected to set IdArticulo, which the invoice line and the price
                 // and supplier lists below read.

@@ -193,7 +193,7 @@ namespace Cheques {
             lblTCHistorico.Text = pInfoArticulo.TipoCambioHistorico.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
             // The consignment match labels are only changed for consignment settlement purchases.
             // For other purchase types they keep their current visibility.
-            if (_TipoCompra == clsInfoComprasVentas.Tipos.Liquidacion_Consignacion) {
+            if (_TipoCompra == clsInfoComprasVentas.Tipos.DevolucionConsignacion) {
                 if (pInfoArticulo.ArticuloConsignado==false) {
                     lblNoCoincide.Visible = true;
                     lblCoincide.Visible = false;
@@ -264,13 +264,13 @@ namespace Cheques {
         /// </summary>
         private clsInfoConfiguracionesParametros.TiposDatos AsignaTipoDatoColumna(int pPosicion, bool pCompra) {
             clsInfoConfiguracionesParametros.TiposDatos Tipo = clsInfoConfiguracionesParametros.TiposDatos.DType;
-            if (pPosicion == 0 & pCompra) Tipo = clsInfoConfiguracionesParametros.TiposDatos.GCodigoMoneda;
+            if (pPosicion == 0 & pCompra) Tipo = clsInfoConfiguracionesParametros.TiposDatos.Monedas;
             if (pPosicion == 6 & pCompra) Tipo = clsInfoConfiguracionesParametros.TiposDatos.TI;
             // Quantity rows only take integers when fractions are enabled; otherwise they keep the
             // decimal editor.
-            if ((pPosicion == 1 || pPosicion == 2) & pCompra && clsDatosGlobales.GConf.HabilitaFracciones) Tipo = clsInfoConfiguracionesParametros.TiposDatos.DEntero;
-            if (((pPosicion == 4) || (pPosicion == 7)) & pCompra) Tipo = clsInfoConfiguracionesParametros.TiposDatos.DPorcentaje;
-            if (pPosicion == 3 && !pCompra) Tipo = clsInfoConfiguracionesParametros.TiposDatos.DPorcentaje;
+            if ((pPosicion == 1 || pPosicion == 2) & pCompra && clsDatosGlobales.GConf.HabilitaFracciones) Tipo = clsInfoConfiguracionesParametros.TiposDatos.Entero;
+            if (((pPosicion == 4) || (pPosicion == 7)) & pCompra) Tipo = clsInfoConfiguracionesParametros.TiposDatos.Double;
+            if (pPosicion == 3 && !pCompra) Tipo = clsInfoConfiguracionesParametros.TiposDatos.Double;
             return Tipo;
         }
 
@@ -280,13 +280,13 @@ namespace Cheques {
                 case clsInfoConfiguracionesParametros.TiposDatos.DType:
                     dr.Cells["Valor"].EditorComponent = _MskMascaraDouble;
                     break;
-                case clsInfoConfiguracionesParametros.TiposDatos.DPorcentaje:
+                case clsInfoConfiguracionesParametros.TiposDatos.Double:
                     dr.Cells["Valor"].EditorComponent = _MskMascaraPorcentaje;
                     break;
-                case clsInfoConfiguracionesParametros.TiposDatos.DEntero:
+                case clsInfoConfiguracionesParametros.TiposDatos.Entero:
                     dr.Cells["Valor"].EditorComponent = _MskMascaraEntero;
                     break;
-                case clsInfoConfiguracionesParametros.TiposDatos.GCodigoMoneda:
+                case clsInfoConfiguracionesParametros.TiposDatos.Monedas:
                     // The currency and tax rows are dropdowns backed by value lists looked up by
                     // name, so CargarValueLists must have run first.
                     dr.Cells["Valor"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
@@ -296,7 +296,7 @@ namespace Cheques {
                     dr.Cells["Valor"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
                     dr.Cells["Valor"].ValueList = dgDatosCompra.DisplayLayout.ValueLists["Impuestos"];
                     break;
-                case clsInfoConfiguracionesParametros.TiposDatos.DMoneda:
+                case clsInfoConfiguracionesParametros.TiposDatos.Monedas:
                     break;
                 case clsInfoConfiguracionesParametros.TiposDatos.DHora:
                     break;

@@ -302,7 +302,7 @@ namespace Cheques
 			if (_InfoClienteProveedor == null)
 				_InfoClienteProveedor = new clsInfoProveedores();
 
-			lblImportacion.Visible = (_InfoClienteProveedor.Region == clsInfoProveedores.Regiones.FUERA);
+			lblImportacion.Visible = (_InfoClienteProveedor.Region == clsInfoProveedores.Regiones.Internacional);
 
 			InicializarValoresGridCostos();
 

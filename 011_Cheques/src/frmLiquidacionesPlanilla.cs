@@ -987,7 +987,7 @@ namespace Cheques
             GuardarLiquidacion();
 
             clsBitacoraMovimientos BitacoraMovimientos = new clsBitacoraMovimientos();
-            BitacoraMovimientos.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, System.DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Insertar, clsInfoBitacoraMovimientos.Modulos.Liquidacion_de_Prestaciones, _IdLiquidacion.ToString(), txtEmpleado.Text));
+            BitacoraMovimientos.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, System.DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Agregar, clsInfoBitacoraMovimientos.Modulos.PrestacionesLaborales, _IdLiquidacion.ToString(), txtEmpleado.Text));
         }
 
         protected override void Modificar()
@@ -995,7 +995,7 @@ namespace Cheques
             GuardarLiquidacion();
 
             clsBitacoraMovimientos BitacoraMovimientos = new clsBitacoraMovimientos();
-            BitacoraMovimientos.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, System.DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Modificar, clsInfoBitacoraMovimientos.Modulos.Liquidacion_de_Prestaciones, _IdLiquidacion.ToString(), txtEmpleado.Text));
+            BitacoraMovimientos.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, System.DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Modificar, clsInfoBitacoraMovimientos.Modulos.PrestacionesLaborales, _IdLiquidacion.ToString(), txtEmpleado.Text));
         }
 
         protected override void Eliminar()
@@ -1004,7 +1004,7 @@ namespace Cheques
             ELiquidaciones.EliminarLiquidaciones(_IdLiquidacion, GIdEmpresa, long.Parse(txtCodigoEmpleado.Tag.ToString()));
 
             clsBitacoraMovimientos BitacoraMovimientos = new clsBitacoraMovimientos();
-            BitacoraMovimientos.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, System.DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Eliminar, clsInfoBitacoraMovimientos.Modulos.Liquidacion_de_Prestaciones, _IdLiquidacion.ToString(), txtEmpleado.Text));
+            BitacoraMovimientos.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, System.DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Eliminar, clsInfoBitacoraMovimientos.Modulos.PrestacionesLaborales, _IdLiquidacion.ToString(), txtEmpleado.Text));
 
         }
 
@@ -1021,7 +1021,7 @@ namespace Cheques
 
             // A total of exactly 0 saves the settlement as Pagada instead of Pendiente, so it no
             // longer appears in Buscar, which lists only pending settlements.
-            if (double.Parse(txtMonto.Value.ToString()) == 0) Estado = clsInfoLiquidaciones.Estados.Pagada;
+            if (double.Parse(txtMonto.Value.ToString()) == 0) Estado = clsInfoLiquidaciones.Estados.Pagado;
 
             clsInfoLiquidaciones InfoLiquidaciones = new clsInfoLiquidaciones(_IdLiquidacion, GIdEmpresa, long.Parse(txtCodigoEmpleado.Tag.ToString()), dtpFecha.DateTime, double.Parse(txtMonto.Value.ToString()), Estado, -1);
 
@@ -1081,7 +1081,7 @@ namespace Cheques
 
                 // The deduction is stored as a positive amount. CalculaTotales subtracts it
                 // because of its rubro code.
-                return new clsInfoLiquidacionesDetalle(-1, GIdEmpresa, clsInfoLiquidacionesDetalle.RubrosLiquidacion.Prestamo, Monto, "", System.DateTime.Today, 0, 0);
+                return new clsInfoLiquidacionesDetalle(-1, GIdEmpresa, clsInfoLiquidacionesDetalle.RubrosLiquidacion.RebajoPrestamo, Monto, "", System.DateTime.Today, 0, 0);
             }
             else
                 return null;

@@ -236,7 +236,7 @@ namespace Cheques
                         clsInfoAdelantos.Usuario = clsDatosGlobales.GUsuario;
                         clsBLLAdelantos.AnulacionAdelantos(clsInfoAdelantos, GIdEmpresa);
                         BLLCheques.clsBitacoraMovimientos clsBllBitacoraMovimientos = new BLLCheques.clsBitacoraMovimientos();
-                        InfoCheques.clsInfoBitacoraMovimientos clsInfoBitacoraMovimientos = new InfoCheques.clsInfoBitacoraMovimientos(GIdEmpresa, clsDatosGlobales.GUsuario, System.DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.Anulacion, InfoCheques.clsInfoBitacoraMovimientos.Modulos.Adelantos, dgDatos.Selected.Rows[0].Cells["IdAdelanto"].Value.ToString(), dgDatos.Selected.Rows[0].Cells["CodigoMoneda"].Value.ToString() + " " + dgDatos.Selected.Rows[0].Cells["Monto"].Value.ToString());
+                        InfoCheques.clsInfoBitacoraMovimientos clsInfoBitacoraMovimientos = new InfoCheques.clsInfoBitacoraMovimientos(GIdEmpresa, clsDatosGlobales.GUsuario, System.DateTime.Now, InfoCheques.clsInfoBitacoraMovimientos.Tipos.Eliminar, InfoCheques.clsInfoBitacoraMovimientos.Modulos.Adelantos, dgDatos.Selected.Rows[0].Cells["IdAdelanto"].Value.ToString(), dgDatos.Selected.Rows[0].Cells["CodigoMoneda"].Value.ToString() + " " + dgDatos.Selected.Rows[0].Cells["Monto"].Value.ToString());
                         clsBllBitacoraMovimientos.InsertarBitacoraMovimientos(clsInfoBitacoraMovimientos);
                         new Cheques.frmMensajes("El Documento fue anulado con éxito.", "Anulación", frmMensajes.eMensajesTipo.Informacion);
                     }

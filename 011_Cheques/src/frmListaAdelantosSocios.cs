@@ -115,7 +115,7 @@ namespace Cheques
             {
                 clsProveedores pr = new clsProveedores();
                 clsInfoProveedores info = new clsInfoProveedores();
-                info = pr.CargarProveedorXCodigo(txtCodCliente.Text, clsInfoProveedores.TipoProveedor.Socios, GIdEmpresa);
+                info = pr.CargarProveedorXCodigo(txtCodCliente.Text, clsInfoProveedores.TipoProveedor.Socio, GIdEmpresa);
 
                 if (info != null)
                 {
@@ -144,7 +144,7 @@ namespace Cheques
             try
             {
                 clsProveedores pr = new clsProveedores();
-                DataTable datos = pr.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Socios, GIdEmpresa,
+                DataTable datos = pr.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Socio, GIdEmpresa,
                     clsInfoProveedores.Estados.Activo);
                 frmBusqueda frm = new frmBusqueda("Socios", datos);
                 frm.ActiveCellIndex = 2;

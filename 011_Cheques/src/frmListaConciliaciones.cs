@@ -102,7 +102,7 @@ namespace Cheques
             // nothing is logged and the error goes to the handler in mnuEliminar_Click. It still
             // reads the selected row, so it must run before CargarGrid rebinds the grid.
             new clsBitacoraMovimientos().InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, clsDatosGlobales.GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Eliminar,
-                                                                                                    clsInfoBitacoraMovimientos.Modulos.Conciliacion, dgDatos.Selected.Rows[0].Cells["IdConciliacion"].Value.ToString(),
+                                                                                                    clsInfoBitacoraMovimientos.Modulos.Conciliaciones, dgDatos.Selected.Rows[0].Cells["IdConciliacion"].Value.ToString(),
                                                                                                     dgDatos.Selected.Rows[0].Cells["CodigoCuenta"].Value.ToString()));
             CargarGrid();
         }

@@ -72,7 +72,7 @@ namespace Cheques
             // tipo is always Ventas, so TipoProveedor always resolves to Cliente.
             InfoCheques.clsInfoComprasVentas.Tipos tipo = (InfoCheques.clsInfoComprasVentas.Tipos)InfoCheques.clsInfoComprasVentas.Tipos.Ventas;
             InfoCheques.clsInfoProveedores.TipoProveedor TipoProveedor = tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ?
-                InfoCheques.clsInfoProveedores.TipoProveedor.Cliente : InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor;
+                InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas : InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor;
             try
             {
                 frmBusqueda Buscar = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(TipoProveedor, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
@@ -99,7 +99,7 @@ namespace Cheques
         {
             InfoCheques.clsInfoComprasVentas.Tipos tipo = (InfoCheques.clsInfoComprasVentas.Tipos)InfoCheques.clsInfoComprasVentas.Tipos.Ventas;
             InfoCheques.clsInfoProveedores.TipoProveedor TipoProveedor = tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ?
-                InfoCheques.clsInfoProveedores.TipoProveedor.Cliente : InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor;
+                InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas : InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor;
             // string.Replace throws on an empty search value, so a blank suffix becomes a single
             // space. For suffix "-C", "123-c" becomes "123". With no suffix, " 12 3" becomes
             // "123".

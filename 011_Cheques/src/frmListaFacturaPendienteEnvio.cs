@@ -300,8 +300,8 @@ namespace Cheques
                         InfoCheques.clsInfoComprasVentas.Tipos idTipoDevolucion = clsUtilFacElectronica.FacturaElectronicaTipos(oRow.Cells["Tipo"].Text);
                         switch (idTipoDevolucion)
                         {
-                            case InfoCheques.clsInfoComprasVentas.Tipos.Devolucion: idTipo = 3; break;
-                            case InfoCheques.clsInfoComprasVentas.Tipos.DevolucionRapida: idTipo = 3; break;
+                            case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC: idTipo = 3; break;
+                            case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC: idTipo = 3; break;
                         }
                         BLLCheques.clsDevoluciones oDevoluciones = new BLLCheques.clsDevoluciones();
                         // A row counts as a return when return records exist for this sale id,
@@ -334,7 +334,7 @@ namespace Cheques
                         if (clsDatosGlobales.GConf.FacturacionElectronica)
                             clsUtilFacElectronica.EnviarFacturacionElectronica(GIdEmpresa, System.Int64.Parse(oRow.Cells["IdCompraVenta"].Text), clsUtilFacElectronica.FacturaElectronicaTipos(oRow.Cells["Tipo"].Text),
                                                                                 EsDevolucion, idTipo, true, false, false, null);
-                        else if (clsDatosGlobales.GConf.RegistroComprasSimplificado && idTipoDevolucion == InfoCheques.clsInfoComprasVentas.Tipos.Factura)
+                        else if (clsDatosGlobales.GConf.RegistroComprasSimplificado && idTipoDevolucion == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                             clsUtilFacElectronica.EnviarFacturacionElectronica(GIdEmpresa, System.Int64.Parse(oRow.Cells["IdCompraVenta"].Text), clsUtilFacElectronica.FacturaElectronicaTipos(oRow.Cells["Tipo"].Text),
                                                                                 EsDevolucion, idTipo, true, false, false, null);
                         // j counts processed checked rows, so the label reads "1 DE n" where n is
@@ -460,8 +460,8 @@ namespace Cheques
 
             switch (clsUtilFacElectronica.FacturaElectronicaTipos(oRow.Cells["Tipo"].Value.ToString()))
             {
-                case InfoCheques.clsInfoComprasVentas.Tipos.Devolucion: idTipo = 3; break;
-                case InfoCheques.clsInfoComprasVentas.Tipos.DevolucionRapida: idTipo = 3; break;
+                case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC: idTipo = 3; break;
+                case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC: idTipo = 3; break;
             }
             bool EsDevolucion = oDevoluciones.CargarDevoluciones(-1,
                                                                     System.Int32.Parse(oRow.Cells["IdEmpresa"].Value.ToString()),
@@ -470,7 +470,7 @@ namespace Cheques
             // The situation written into the XML depends on whether the internet check passes at
             // the moment of generation, not at the time of the first send.
             clsInfoComprasVentasElectronica.SituacionEnvios Situacion = clsUtilidades.VerificarConexionInternet() ? clsInfoComprasVentasElectronica.SituacionEnvios.Normal
-                                                                                                                 : clsInfoComprasVentasElectronica.SituacionEnvios.SinInternet;
+                                                                                                                 : clsInfoComprasVentasElectronica.SituacionEnvios.SinIternet;
             // Configuration is loaded for GIdEmpresa, while the XML itself uses the row's
             // IdEmpresa. In the all-companies list these differ.
             InfoCheques.clsInfoListaConfiguraciones oConfiguraciones = clsDatosGlobales.CargarConfiguracionesEmpresa(GIdEmpresa);

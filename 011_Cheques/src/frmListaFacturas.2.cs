@@ -62,25 +62,25 @@ namespace Cheques
         {
             InitializeComponent();
             _Tipo = pTipo;
-            if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaContado
+            if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                     || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCredito
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
                     || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Proformas
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCXC
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCXCMayo
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidasMercaderia
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignaciones
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignaciones)
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion)
             {
                 strTipoProveedor = "Cliente";
-                _TipoProveedor = InfoCheques.clsInfoProveedores.TipoProveedor.Clientes;
+                _TipoProveedor = InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas;
             }
             else
             {
                 strTipoProveedor = "Proveedor";
-                _TipoProveedor = InfoCheques.clsInfoProveedores.TipoProveedor.Proveedores;
+                _TipoProveedor = InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor;
             }
             _SeguridadServ = pPermisosServicios ? "S" : "";
             // True when the company has at least one branch row. It later decides whether
@@ -91,25 +91,25 @@ namespace Cheques
         {
             InitializeComponent();
             _Tipo = pTipo;
-            if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaContado
+            if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                     || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCredito
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
                     || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Proformas
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCXC
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCXCMayo
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidasMercaderia
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignaciones
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignaciones)
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion)
             {
                 strTipoProveedor = "Cliente";
-                _TipoProveedor = InfoCheques.clsInfoProveedores.TipoProveedor.Clientes;
+                _TipoProveedor = InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas;
             }
             else
             {
                 strTipoProveedor = "Proveedor";
-                _TipoProveedor = InfoCheques.clsInfoProveedores.TipoProveedor.Proveedores;
+                _TipoProveedor = InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor;
             }
             _TieneSucursales = new BLLCheques.clsSucursales().CargarSucursales(GIdEmpresa).Tables[0].Rows.Count > 0;
         }
@@ -121,25 +121,25 @@ namespace Cheques
         {
             InitializeComponent();
             _Tipo = pTipo;
-            if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaContado
+            if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                     || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCredito
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
                     || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Proformas
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCXC
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCXCMayo
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidasMercaderia
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignaciones
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignaciones)
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion)
             {
                 strTipoProveedor = "Cliente";
-                _TipoProveedor = InfoCheques.clsInfoProveedores.TipoProveedor.Clientes;
+                _TipoProveedor = InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas;
             }
             else
             {
                 strTipoProveedor = "Proveedor";
-                _TipoProveedor = InfoCheques.clsInfoProveedores.TipoProveedor.Proveedores;
+                _TipoProveedor = InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor;
             }
             _TieneSucursales = new BLLCheques.clsSucursales().CargarSucursales(GIdEmpresa).Tables[0].Rows.Count > 0;
             _Estado = pEstado;
@@ -153,25 +153,25 @@ namespace Cheques
         {
             InitializeComponent();
             _Tipo = pTipo;
-            if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaContado
+            if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                     || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCredito
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
                     || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Proformas
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCXC
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCXCMayo
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidasMercaderia
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignaciones
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignaciones)
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion)
             {
                 strTipoProveedor = "Cliente";
-                _TipoProveedor = InfoCheques.clsInfoProveedores.TipoProveedor.Clientes;
+                _TipoProveedor = InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas;
             }
             else
             {
                 strTipoProveedor = "Proveedor";
-                _TipoProveedor = InfoCheques.clsInfoProveedores.TipoProveedor.Proveedores;
+                _TipoProveedor = InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor;
             }
             _TieneSucursales = new BLLCheques.clsSucursales().CargarSucursales(GIdEmpresa).Tables[0].Rows.Count > 0;
             _EsCambioPrecios = pCambioPrecio;
@@ -188,24 +188,24 @@ namespace Cheques
             // Search is offered only for the types that Buscar maps to a specific search;
             // VentaContado and NotasCredito are not in this list. Price-change mode later forces
             // it off.
-            BotonBuscarVisible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proformas
+            BotonBuscarVisible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma
                                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas
-                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas
+                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas
-                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCXC
-                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCXCMayo
-                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCXP
-                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCXPMayo
+                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo
+                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
+                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXPMayo
                                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras
                                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasMayoristas
-                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignaciones
+                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion
                                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras
                                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario
-                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresosMercaderia
-                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignaciones
-                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidasMercaderia
-                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompraConsignas
-                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignaciones;
+                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia
+                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion
+                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia
+                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompraConsigna
+                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion;
 
             BotonImprimirVisible = false;
             BotonAgregarVisible = false;
@@ -228,8 +228,8 @@ namespace Cheques
             clsCargarCombos.CargarNumCajas(cboNumCaja, true);
             // The parentheses matter. Facturas preselects the current register only when
             // electronic invoicing is on, but NotasCreditoCXC always preselects it.
-            if ((clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas)
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCXC)
+            if ((clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
                 cboNumCaja.Value = clsDatosGlobales.GNumCaja;
             }
@@ -299,20 +299,20 @@ namespace Cheques
             // Transport slips appear only when the company setting is on and the type is invoices
             // or wholesale sales.
             barTransporte.Visibility = clsDatosGlobales.GConf.GenerarBoletasTransporte
-                                    && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas
+                                    && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                                             || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas) ?
                                     DevExpress.XtraBars.BarItemVisibility.Always :
                                     DevExpress.XtraBars.BarItemVisibility.Never;
 
-            barExportarFacturas.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas
-                                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCredito
-                                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCXC ?
+            barExportarFacturas.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
+                                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                                                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ?
                                             DevExpress.XtraBars.BarItemVisibility.Always :
                                             DevExpress.XtraBars.BarItemVisibility.Never;
 
-            barVentasxArticulo.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas
+            barVentasxArticulo.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                                             || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas
-                                            || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidasMercaderia ?
+                                            || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia ?
                                         DevExpress.XtraBars.BarItemVisibility.Always :
                                         DevExpress.XtraBars.BarItemVisibility.Never;
 
@@ -362,22 +362,22 @@ namespace Cheques
             frmBusquedaBlanco.TiposBusqueda tipoBusqueda = frmBusquedaBlanco.TiposBusqueda.Ventas;
             switch (_Tipo)
             {
-                case InfoCheques.clsInfoComprasVentas.Tipos.Proformas:
+                case InfoCheques.clsInfoComprasVentas.Tipos.Proforma:
                     tipoBusqueda = frmBusquedaBlanco.TiposBusqueda.Proformas;
                     break;
                 case InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas:
                     tipoBusqueda = frmBusquedaBlanco.TiposBusqueda.PedidosVentas;
                     break;
-                case InfoCheques.clsInfoComprasVentas.Tipos.Facturas:
+                case InfoCheques.clsInfoComprasVentas.Tipos.Ventas:
                     tipoBusqueda = frmBusquedaBlanco.TiposBusqueda.Ventas;
                     break;
                 case InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas:
                     tipoBusqueda = frmBusquedaBlanco.TiposBusqueda.VentasMayoristas;
                     break;
-                case InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCXC:
+                case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC:
                     tipoBusqueda = frmBusquedaBlanco.TiposBusqueda.NotasCreditoCXC;
                     break;
-                case InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCXCMayo:
+                case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo:
                     tipoBusqueda = frmBusquedaBlanco.TiposBusqueda.NotasCreditoCXCMayo;
                     break;
                 case InfoCheques.clsInfoComprasVentas.Tipos.Compras:
@@ -386,13 +386,13 @@ namespace Cheques
                 case InfoCheques.clsInfoComprasVentas.Tipos.ComprasMayoristas:
                     tipoBusqueda = frmBusquedaBlanco.TiposBusqueda.ComprasMayoristas;
                     break;
-                case InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCXP:
+                case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP:
                     tipoBusqueda = frmBusquedaBlanco.TiposBusqueda.NotasCreditoCXP;
                     break;
-                case InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCXPMayo:
+                case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXPMayo:
                     tipoBusqueda = frmBusquedaBlanco.TiposBusqueda.NotasCreditoCXPMayo;
                     break;
-                case InfoCheques.clsInfoComprasVentas.Tipos.Consignaciones:
+                case InfoCheques.clsInfoComprasVentas.Tipos.Consignacion:
                     tipoBusqueda = frmBusquedaBlanco.TiposBusqueda.Consignaciones;
                     break;
                 case InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras:
@@ -401,19 +401,19 @@ namespace Cheques
                 case InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario:
                     tipoBusqueda = frmBusquedaBlanco.TiposBusqueda.TomaInventario;
                     break;
-                case InfoCheques.clsInfoComprasVentas.Tipos.IngresosMercaderia:
+                case InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia:
                     tipoBusqueda = frmBusquedaBlanco.TiposBusqueda.IngresosMercaderia;
                     break;
-                case InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignaciones:
+                case InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion:
                     tipoBusqueda = frmBusquedaBlanco.TiposBusqueda.DevolucionConsignaciones;
                     break;
-                case InfoCheques.clsInfoComprasVentas.Tipos.SalidasMercaderia:
+                case InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia:
                     tipoBusqueda = frmBusquedaBlanco.TiposBusqueda.SalidasMercaderia;
                     break;
-                case InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignaciones:
+                case InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion:
                     tipoBusqueda = frmBusquedaBlanco.TiposBusqueda.ComprasConsignaciones;
                     break;
-                case InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompraConsignas:
+                case InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompraConsigna:
                     tipoBusqueda = frmBusquedaBlanco.TiposBusqueda.DevolucionCompraConsignas;
                     break;
             }
@@ -467,7 +467,7 @@ namespace Cheques
                 mnuReimprimir.Enabled = clsUtilidades.ValidaPermisoFuncionSeguridad("fncReImpresionMayorista" + _SeguridadServ);
                 mnuHistoricoMovimientos.Visible = true;
             }
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
             {
                 mnuHistoricoMovimientos.Visible = true;
             }
@@ -506,28 +506,28 @@ namespace Cheques
             // and only when branches exist.
             mnuEnvioSucursal.Visible = false;
             barRevisarReciboFact.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                     || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCXC
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCXCMayo
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidasMercaderia
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignaciones
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignaciones)
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion)
             {
                 mnuEnvioSucursal.Visible = true;
                 if (_TieneSucursales)
                     barRevisarReciboFact.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
             }
 
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaContado)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
             {
                 mnuHistoricoMovimientos.Visible = true;
             }
 
             // The email item is visible only for invoices and CXC credit notes. Its enabled state
             // is still computed for every type and uses the suffixed permission name.
-            mnuEnviarCorreo.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Facturas
-                                        || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCXC;
+            mnuEnviarCorreo.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
+                                        || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC;
             mnuEnviarCorreo.Enabled = clsUtilidades.ValidaPermisoFuncionSeguridad("fncEnviarCorreoVentas" + _SeguridadServ);
         }
     }

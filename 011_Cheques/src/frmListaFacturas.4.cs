@@ -17,20 +17,20 @@ namespace Cheques
         {
             // Proformas, quotations and goods receipts skip the receivables/payables check; every
             // other type is blocked once it has been applied in accounts.
-            if (_Tipo != clsInfoComprasVentas.Tipos.ProformaVentas)
-                if (_Tipo != clsInfoComprasVentas.Tipos.COTIZACION)
-                    if (_Tipo != clsInfoComprasVentas.Tipos.ReciboMercaderia)
+            if (_Tipo != clsInfoComprasVentas.Tipos.Proforma)
+                if (_Tipo != clsInfoComprasVentas.Tipos.Proforma)
+                    if (_Tipo != clsInfoComprasVentas.Tipos.IngresoMercaderia)
                     {
                         if (new clsComprasVentas().VerificaAplicadaCXCCXP(GIdEmpresa, long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value.ToString()), _Tipo))
                         {
-                            frmMensajes Mensaje = new frmMensajes("La Factura está siendo utilizada en " + (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentas ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser eliminada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
+                            frmMensajes Mensaje = new frmMensajes("La Factura está siendo utilizada en " + (_Tipo == clsInfoComprasVentas.Tipos.Ventas ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser eliminada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
                             return;
                         }
                     }
 
             // Only purchase invoices are checked for simplified purchases and received electronic
             // documents; sales types go straight to the search.
-            if (_Tipo == clsInfoComprasVentas.Tipos.FacturaCompras)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Compras)
             {
                 var _CompraVenta2 = new clsComprasVentas2();
                 clsInfoComprasVentas2 InfoCompraVenta2 = _CompraVenta2.CargarComprasVentas2(GIdEmpresa, long.Parse(pFila.Cells["IdCompraVenta"].Text));
@@ -68,7 +68,7 @@ namespace Cheques
                 clsInfoComprasVentas InfoCompraVenta = _CompraVenta.CargarCompraVenta(long.Parse(pFila.Cells["IdCompraVenta"].Text), _Tipo, GIdEmpresa);
                 // The credit limit only applies to sales invoices and sales debit notes, and only
                 // when the document is on credit. Cash documents change owner without this check.
-                if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoVentas)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 {
                     if (InfoCompraVenta.TipoFactura == "Crédito" && InfoCompraVenta.Monto > LimCre)
                     {
@@ -96,13 +96,13 @@ namespace Cheques
             if (frmPorcentaje.OK)
             {
                 var _CompraVenta = new clsComprasVentas();
-                clsInfoComprasVentas DatosCopia = _CompraVenta.ConvertirFactura(GIdEmpresa, long.Parse(pFila.Cells["IdCompraVenta"].Text), frmPorcentaje.PorcDesc, _Tipo, clsInfoComprasVentas.Tipos.FacturaVentas, clsDatosGlobales.GUsuario, -1);
+                clsInfoComprasVentas DatosCopia = _CompraVenta.ConvertirFactura(GIdEmpresa, long.Parse(pFila.Cells["IdCompraVenta"].Text), frmPorcentaje.PorcDesc, _Tipo, clsInfoComprasVentas.Tipos.Ventas, clsDatosGlobales.GUsuario, -1);
                 if (DatosCopia != null)
                 {
                     // The message and grid reload only happen when electronic invoicing is on and
                     // the copy is a sales invoice. Otherwise the conversion finishes with no
                     // feedback and no refresh.
-                    if (clsDatosGlobales.GConf.FacturacionElectronica && DatosCopia.Tipo == clsInfoComprasVentas.Tipos.FacturaVentas)
+                    if (clsDatosGlobales.GConf.FacturacionElectronica && DatosCopia.Tipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                         pnlEnviandoHacienda.Visible = true;
                         // Lets the panel paint before the electronic send blocks the UI thread.
@@ -141,10 +141,10 @@ namespace Cheques
                 // The customer credit limit is only enforced for sales invoices and sales debit
                 // notes. For example, an amount of 120 against a limit of 300 with 200 used is
                 // refused.
-                if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentas ||_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoVentas)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Ventas ||_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 {
                     var _Proveedores = new clsProveedores();
-                    clsInfoProveedores InfoProveedor = _Proveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.Clientes, GIdEmpresa, pIdProveedor);
+                    clsInfoProveedores InfoProveedor = _Proveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, pIdProveedor);
                     double LimCre = InfoProveedor.LimiteCredito - InfoProveedor.CreditoActual;
                     if (InfoCompraVenta.Monto > LimCre)
                     {
@@ -223,7 +223,7 @@ namespace Cheques
 
                     // A sales quotation is re-addressed to the central customer and sent as
                     // COTIZACION. An empty central code sends it unchanged.
-                    if (_Tipo == clsInfoComprasVentas.Tipos.CotizacionVentas)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                     {
                         if (clsDatosGlobales.GConf.CodClienteCentral.Trim() != "")
                         {
@@ -236,8 +236,8 @@ namespace Cheques
                             }
                             InfoCompraVenta.IdProveedor = InfoProveedor.IdProveedor;
                             InfoCompraVenta.ANombreDe = InfoProveedor.NombreProveedor;
-                            if (_Tipo == clsInfoComprasVentas.Tipos.CotizacionVentas)
-                                InfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.COTIZACION;
+                            if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
+                                InfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.Proforma;
                         }
                     }
 
@@ -251,7 +251,7 @@ namespace Cheques
                         // type rewritten for the branch are not saved locally. Only the state
                         // changes.
                         InfoCompraVenta = _CompraVenta.CargarCompraVenta(pIdCompraVenta, _Tipo, GIdEmpresa);
-                        InfoCompraVenta.Estado = clsInfoComprasVentas.Estados.DocumentoEnviado;
+                        InfoCompraVenta.Estado = clsInfoComprasVentas.Estados.Enviado;
 
                         clsInfoComprasVentas2 InfoCv2 = new clsComprasVentas2().CargarComprasVentas2(GIdEmpresa, InfoCompraVenta.IdCompraVenta);
                         _CompraVenta.ModificarComprasVentas(InfoCompraVenta, false, InfoCv2, null);
@@ -374,10 +374,10 @@ namespace Cheques
             InfoCompraVenta.IdProveedor = InfoProveedor.IdProveedor;
             // Return types are remapped so the destination records them as the matching debit or
             // credit note.
-            if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra)
-                InfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.NotaDebitoVentas;
-            if (_Tipo == clsInfoComprasVentas.Tipos.PedidoDevolucionVenta)
-                InfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.NotaCreditoPedidoVenta;
+            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+                InfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.NotaDebitoCXC;
+            if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
+                InfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP;
             
             string _Retorno = oServicio.AnularFacturaDeMercaderia(InfoCompraVenta);
             
@@ -398,10 +398,10 @@ namespace Cheques
             List<clsInfoReciboMercaderia> ReciboMercaderia = _TransMercaderia.CargarTrasladoMercaderiaList(GIdEmpresa, pInfoCompraVenta.IdCompraVenta, pInfoCompraVenta.NumeroFactura, pInfoCompraVenta.Tipo, -1);
             // Same type remapping as in AnularReciboMercaderia. It is done after loading the
             // transfer list, so the list is queried with the original type.
-            if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra)
-                pInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.NotaDebitoVentas;
-            if (_Tipo == clsInfoComprasVentas.Tipos.PedidoDevolucionVenta)
-                pInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.NotaCreditoPedidoVenta;
+            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+                pInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.NotaDebitoCXC;
+            if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
+                pInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP;
             return oServicio.RecibirFacturaDeMercaderia(pInfoCompraVenta, ReciboMercaderia);
         }
 
@@ -427,7 +427,7 @@ namespace Cheques
 
             // Only voided documents can be reactivated. Any other state only gets an informational
             // message.
-            if (_Estado == clsInfoComprasVentas.Estados.Anulado)
+            if (_Estado == clsInfoComprasVentas.Estados.Nula)
             {
                 frmMensajes _Mensaje = new frmMensajes("¿Está seguro que desea reactivar la factura?", "Reactivar", frmMensajes.eMensajesTipo.Pregunta);
 
@@ -463,7 +463,7 @@ namespace Cheques
 
             // The cash register closure check applies only to sales invoices and sales debit
             // notes, using the movement date and register number.
-            if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoVentas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 if (!clsUtilidades.ValidarCierreCaja(DateTime.Parse(dgDatos.Selected.Rows[0].Cells["FechaMovimiento"].Value.ToString()), int.Parse(dgDatos.Selected.Rows[0].Cells["NumCaja"].Text), clsInfoRegistroPagoCola.Tipos.Ventas, dgDatos.Selected.Rows[0].Cells["NumCaja"].Text))
                     return;
 
@@ -474,15 +474,15 @@ namespace Cheques
             // the "already voided" message.
             switch (_Estado)
             {
-                case clsInfoComprasVentas.Estados.Activo:
+                case clsInfoComprasVentas.Estados.Activa:
                 case clsInfoComprasVentas.Estados.Enviado:
-                case clsInfoComprasVentas.Estados.Autorizado:
+                case clsInfoComprasVentas.Estados.Autorizadas:
                     {
-                        if (_Tipo != clsInfoComprasVentas.Tipos.ProformaVentas && _Tipo != clsInfoComprasVentas.Tipos.COTIZACION  && _Tipo != clsInfoComprasVentas.Tipos.ReciboMercaderia)
+                        if (_Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.Proforma  && _Tipo != clsInfoComprasVentas.Tipos.IngresoMercaderia)
                         {
                             if(_Ventas.VerificaAplicadaCXCCXP(GIdEmpresa, long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value.ToString()), _Tipo))
                             {
-                                frmMensajes Mensaje = new frmMensajes("La Factura está siendo utilizada en " + (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentas ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser eliminada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
+                                frmMensajes Mensaje = new frmMensajes("La Factura está siendo utilizada en " + (_Tipo == clsInfoComprasVentas.Tipos.Ventas ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser eliminada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
                                 BlnValida = false;
                             }
                         }
@@ -503,7 +503,7 @@ namespace Cheques
                                     // NotaDebitoPedidoVenta. Those are deleted through the notes
                                     // routine, and every other type goes through
                                     // EliminarComprasVentas.
-                                    if (!(_Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCompras && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoPedidoVenta && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoVentas && _Tipo != clsInfoComprasVentas.Tipos.NotaDebitoPedidoCompra && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCompras && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoPedidoCompra) || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoPedidoVenta)
+                                    if (!(_Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXP && _Tipo != clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP && _Tipo != clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP) || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                                     {
                                         _Ventas.EliminarNotasDebitoCredito(long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value.ToString()), GIdEmpresa, _Tipo, _UsuarioFirma);
                                     }
@@ -523,7 +523,7 @@ namespace Cheques
 
                                     // Only quotation deletions raise an automatic alert. It
                                     // carries the signer, the date and the justification.
-                                    if (_Tipo == clsInfoComprasVentas.Tipos.COTIZACION)
+                                    if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                                     {
                                         new BLLCheques.clsAlertasAutomaticas().GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.ELIMINACIONCOTIZACION, clsDatosGlobales.GUsuario, "Se eliminó el Pedido No." + dgDatos.Selected.Rows[0].Cells["NumeroFactura"].Text + " de " + dgDatos.Selected.Rows[0].Cells["CodigoProveedor"].Text + " - " + dgDatos.Selected.Rows[0].Cells["NombreProveedor"].Text + " por un monto de " + dgDatos.Selected.Rows[0].Cells["CodigoMoneda"].Text + dgDatos.Selected.Rows[0].Cells["Monto"].Text + "." + Environment.NewLine + "Usuario Eliminación: " + _UsuarioFirma + Environment.NewLine + "Fecha Eliminación: " + DateTime.Today.ToShortDateString() + Environment.NewLine + "Justificación: " + _JustificacionFirma, GIdEmpresa, false);
                                     }

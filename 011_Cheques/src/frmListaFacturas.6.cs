@@ -47,45 +47,45 @@ namespace Cheques
         {
             switch (pTipo)
             {
-                case clsInfoComprasVentas.Tipos.ComprasMercaderia:
+                case clsInfoComprasVentas.Tipos.Compras:
                     return "fncAnularCompra";
-                case clsInfoComprasVentas.Tipos.ComprasMayo:
+                case clsInfoComprasVentas.Tipos.ComprasMayoristas:
                     return "fncAnularComprasMayo";
                 case clsInfoComprasVentas.Tipos.Condicional:
                     return "fncAnularConsignacion";
-                case clsInfoComprasVentas.Tipos.ConsigProveedorDevolucion:
+                case clsInfoComprasVentas.Tipos.NotaCreditoCXP:
                     return "fncAnularDevolConsignacion";
                 case clsInfoComprasVentas.Tipos.ConsigProveedorMercaderia:
                     return "fncAnularIngresoMercaderia";
-                case clsInfoComprasVentas.Tipos.DevolucionVentasMercaderia:
+                case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
                     return "fncAnularDevolucionVenta";
-                case clsInfoComprasVentas.Tipos.DevolucionVentaMay:
+                case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
                     return "fncAnularDevolucionVentaMay";
-                case clsInfoComprasVentas.Tipos.DevolucionComprasMercaderia:
+                case clsInfoComprasVentas.Tipos.NotaCreditoCXP:
                     return "fncAnularDevolucionCompras";
-                case clsInfoComprasVentas.Tipos.DevolucionComprasMayo:
+                case clsInfoComprasVentas.Tipos.NotaCreditoCXPMayo:
                     return "fncAnularDevolucionComprasMayo";
-                case clsInfoComprasVentas.Tipos.DevolucionPedidos:
+                case clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP:
                     return "fncAnularPedidosDevolucion";
-                case clsInfoComprasVentas.Tipos.PedidoCompra:
+                case clsInfoComprasVentas.Tipos.PedidosCompras:
                     return "fncAnularPedidoCompras";
                 case clsInfoComprasVentas.Tipos.PedidosVentas:
                     return "fncAnularPedidoVenta";
                 case clsInfoComprasVentas.Tipos.Proforma:
                     return "fncAnularProforma";
-                case clsInfoComprasVentas.Tipos.SalidasMercaderia:
+                case clsInfoComprasVentas.Tipos.SalidaMercaderia:
                     return "fncAnularSalidaMercaderia";
                 case clsInfoComprasVentas.Tipos.TomaInventario:
                     return "fncAnularTomaInventario";
-                case clsInfoComprasVentas.Tipos.VentaContado:
+                case clsInfoComprasVentas.Tipos.Ventas:
                     return "fncAnularVentas";
                 case clsInfoComprasVentas.Tipos.VentasMayoristas:
                     return "fncAnularVentasMayoristas";
-                case clsInfoComprasVentas.Tipos.PreIngreso:
+                case clsInfoComprasVentas.Tipos.Ingresos:
                     return "fncAnularPrePedido";
-                case clsInfoComprasVentas.Tipos.CompraConsignacion:
+                case clsInfoComprasVentas.Tipos.ComprasConsignacion:
                     return "fncAnularCompraConsignacion";
-                case clsInfoComprasVentas.Tipos.DevolCompraConsignacion:
+                case clsInfoComprasVentas.Tipos.ComprasConsignacion:
                     return "fncAnularDevolCompraConsignacion";
                 default:
                     return "fncAnularVentas";
@@ -97,7 +97,7 @@ namespace Cheques
 
             // Only cash sales with electronic invoicing enabled go through the pending-send check.
             // Every other case falls straight to the plain view or reprint at the end.
-            if (clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == clsInfoComprasVentas.Tipos.VentaContado)
+            if (clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
             {
 
                 BLLCheques.clsComprasVentasElectronica NCVEle = new BLLCheques.clsComprasVentasElectronica();
@@ -126,10 +126,10 @@ namespace Cheques
                             // keeps 0 unless an annulment-by-note record is found below.
                             switch (clsUtilFacElectronica.FacturaElectronicaTipos(vRow.Cells["Tipo"].Text))
                             {
-                                case clsInfoComprasVentas.Tipos.DevolucionVentasMercaderia:
+                                case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
                                     iTipoDocumento = 3;
                                     break;
-                                case clsInfoComprasVentas.Tipos.NotaCredito:
+                                case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
                                     iTipoDocumento = 3;
                                     break;
                             }
@@ -381,13 +381,13 @@ namespace Cheques
                 e.Row.Appearance.BackColor = System.Drawing.Color.MistyRose;
 
             clsInfoComprasVentas.Estados iEstados = ((clsInfoComprasVentas.Estados)(int.Parse(e.Row.Cells["Estado"].Value.ToString())));
-            if (iEstados == clsInfoComprasVentas.Estados.Vigente || iEstados == clsInfoComprasVentas.Estados.Pagado)
+            if (iEstados == clsInfoComprasVentas.Estados.Activa || iEstados == clsInfoComprasVentas.Estados.Pagada)
             {
                 e.Row.Cells["Img"].Appearance.Image = lblActivo.Appearance.Image;
             }
             else
 
-            if (iEstados == clsInfoComprasVentas.Estados.Nula || iEstados == clsInfoComprasVentas.Estados.Anulada)
+            if (iEstados == clsInfoComprasVentas.Estados.Nula || iEstados == clsInfoComprasVentas.Estados.Nula)
             {
                 e.Row.Cells["Img"].Appearance.Image = lblNula.Appearance.Image;
             }
@@ -412,18 +412,18 @@ namespace Cheques
                 e.Row.Cells["Img"].Appearance.Image = lblDesapachado.Appearance.Image;
             }
             else
-            if (iEstados == clsInfoComprasVentas.Estados.Alistado)
+            if (iEstados == clsInfoComprasVentas.Estados.PAlistado)
             {
                 e.Row.Cells["Img"].Appearance.Image = lblAlistado.Appearance.Image;
             }
             else
-            if (iEstados == clsInfoComprasVentas.Estados.Chequeado)
+            if (iEstados == clsInfoComprasVentas.Estados.PChequeado)
             {
                 e.Row.Cells["Img"].Appearance.Image = lblChequeado.Appearance.Image;
             }
             else
 
-            if (iEstados == clsInfoComprasVentas.Estados.Cerrado)
+            if (iEstados == clsInfoComprasVentas.Estados.Cerrada)
             {
                 e.Row.Cells["Img"].Appearance.Image = lblCerrado.Appearance.Image;
             }
@@ -466,7 +466,7 @@ namespace Cheques
                 if (_TipoProveedor == clsInfoProveedores.TipoProveedor.Proveedor)
                     TipoBusqueda = frmBusquedaBlanco.TiposBusqueda.Proveedores;
                 else
-                    if (_TipoProveedor == clsInfoProveedores.TipoProveedor.Cliente)
+                    if (_TipoProveedor == clsInfoProveedores.TipoProveedor.ClienteVentas)
                         TipoBusqueda = frmBusquedaBlanco.TiposBusqueda.Clientes;
 
                 frmBusquedaBlanco VentanaConsulta = new frmBusquedaBlanco(TipoBusqueda, null, "", false);
@@ -480,7 +480,7 @@ namespace Cheques
                     txtProveedor.Text = VentanaConsulta.FilaSeleccionada["Nombre"].ToString();
                     // The consignment balances item is shown only for consignment document types.
                     // Nothing here hides it again when a different party is chosen.
-                    if (_Tipo == clsInfoComprasVentas.Tipos.Condicional || _Tipo == clsInfoComprasVentas.Tipos.ConsigProveedorDevolucion)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.Condicional || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                         barSaldosConsignaciones.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;    
                     CargarGrid();
                 }
@@ -530,7 +530,7 @@ namespace Cheques
                     _IdProveedor = _InfoProveedor.IdProveedor;
                     txtProveedor.Tag = _IdProveedor;
                     txtProveedor.Text = _InfoProveedor.NombreProveedor;
-                    if (_Tipo == clsInfoComprasVentas.Tipos.Condicional || _Tipo == clsInfoComprasVentas.Tipos.ConsigProveedorDevolucion)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.Condicional || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                         barSaldosConsignaciones.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
                     CargarGrid();
                 }
@@ -568,22 +568,22 @@ namespace Cheques
                     // applied. Those settings take effect on the menu already shown.
                     mnuOpcionesFactura.Show(dgDatos, point);
 
-                    mnuCambiarCentroCosto.Visible = (_Tipo == clsInfoComprasVentas.Tipos.VentaContado || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.DevolucionVentasMercaderia || _Tipo == clsInfoComprasVentas.Tipos.DevolucionVentaMay) && (!_EsCambioPrecios);
-                    mnuPasarCredito.Visible = (_Tipo != clsInfoComprasVentas.Tipos.VentaContado) && (!_EsCambioPrecios);
+                    mnuCambiarCentroCosto.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) && (!_EsCambioPrecios);
+                    mnuPasarCredito.Visible = (_Tipo != clsInfoComprasVentas.Tipos.Ventas) && (!_EsCambioPrecios);
 
-                    mnuAutorizarPedidoVentas.Visible = (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas) && (iEstados == clsInfoComprasVentas.Estados.PedidoPendiente || iEstados == clsInfoComprasVentas.Estados.Autorizado || iEstados == clsInfoComprasVentas.Estados.PedidoIncompleto);
+                    mnuAutorizarPedidoVentas.Visible = (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas) && (iEstados == clsInfoComprasVentas.Estados.Pedido || iEstados == clsInfoComprasVentas.Estados.Autorizadas || iEstados == clsInfoComprasVentas.Estados.Pedido);
                     // Orders still pending, authorized or incomplete cannot be reprinted or
                     // previewed.
-                    mnuReimprimir.Enabled = mnuVistaPrevia.Enabled = !(iEstados == clsInfoComprasVentas.Estados.PedidoPendiente || iEstados == clsInfoComprasVentas.Estados.Autorizado || iEstados == clsInfoComprasVentas.Estados.PedidoIncompleto);
+                    mnuReimprimir.Enabled = mnuVistaPrevia.Enabled = !(iEstados == clsInfoComprasVentas.Estados.Pedido || iEstados == clsInfoComprasVentas.Estados.Autorizadas || iEstados == clsInfoComprasVentas.Estados.Pedido);
 
                     mnuModificarDatos.Visible = (!_EsCambioPrecios);
                     mnuImprimirTiquete.Visible  = mnuDividirPedido.Visible = (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas);
 
-                    mnuComprobanteRegalo.Visible = (_Tipo == clsInfoComprasVentas.Tipos.VentaContado);
-                    mnuBoletaEnvio.Visible = (_Tipo == clsInfoComprasVentas.Tipos.VentaContado);
+                    mnuComprobanteRegalo.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas);
+                    mnuBoletaEnvio.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas);
                     mnuComprobanteUbicaciones.Visible = (!_EsCambioPrecios);
 
-                    mnuExcelEtiquetas.Visible = (_Tipo == clsInfoComprasVentas.Tipos.ComprasMercaderia || _Tipo == clsInfoComprasVentas.Tipos.CompraConsignacion || _Tipo == clsInfoComprasVentas.Tipos.ComprasMayo);
+                    mnuExcelEtiquetas.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.ComprasConsignacion || _Tipo == clsInfoComprasVentas.Tipos.ComprasMayoristas);
 
                     // One shipment-slip lookup per right-click decides whether the menu item reads
                     // "view" or "generate". The result is kept in _InfoBoletaEnvio for the item's
@@ -594,7 +594,7 @@ namespace Cheques
                     else
                         mnuBoletaEnvio.Text = "Generar Boleta de Envío";
 
-                    mnuRevisadoCXC.Visible = (_Tipo == clsInfoComprasVentas.Tipos.VentaContado || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas) && (!_EsCambioPrecios);
+                    mnuRevisadoCXC.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas) && (!_EsCambioPrecios);
 
                     if (clsDatosGlobales.GConf.FacturacionElectronica && clsDatosGlobales.GEsFactElectronicaSrv)
                     {
@@ -609,7 +609,7 @@ namespace Cheques
                     // earlier row.
                     if (_Codigo.Length == 20)
                     {
-                        mnuFacturaElectronica.Visible = ((clsDatosGlobales.GConf.FacturacionElectronica || clsDatosGlobales.GEsFactElectronicaSrv) && _Tipo == clsInfoComprasVentas.Tipos.DevolucionVentasMercaderia) || _Tipo == clsInfoComprasVentas.Tipos.VentaContado;
+                        mnuFacturaElectronica.Visible = ((clsDatosGlobales.GConf.FacturacionElectronica || clsDatosGlobales.GEsFactElectronicaSrv) && _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) || _Tipo == clsInfoComprasVentas.Tipos.Ventas;
                         mnuXMLFirmado.Visible = (!string.IsNullOrEmpty(_Codigo) && clsDatosGlobales.GConf.FacturacionElectronica && clsDatosGlobales.GConf.ProveedorEnvio == "INNOVAJC");
                         mnuXMLRespuesta.Visible = (!string.IsNullOrEmpty(_Codigo) && clsDatosGlobales.GConf.FacturacionElectronica && clsDatosGlobales.GConf.ProveedorEnvio == "INNOVAJC");
                         // The PDF item is hidden when the character at index 9 of the consecutive
@@ -622,21 +622,21 @@ namespace Cheques
                         mnuFacturaElectronica.Visible = false;
                     }
 
-                    bool esFactura = _Tipo == clsInfoComprasVentas.Tipos.VentaContado || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PreIngreso;
+                    bool esFactura = _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Ingresos;
                     // The photo export is offered only for cash sales, proformas and pre-entries,
                     // and only when an image URL or an image directory is configured.
                     mnuExportarListaConLogo.Visible = esFactura && (!string.IsNullOrEmpty(clsDatosGlobales.GConf.URLImagenes) || !string.IsNullOrEmpty(clsDatosGlobales.GConf.DirImagenesArticulo));
 
                     mnuPasoVentas.Visible = _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas && (!_EsCambioPrecios);
-                    mnuHistoricoMovimientos.Visible = (_Tipo == clsInfoComprasVentas.Tipos.VentaContado || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PreIngreso) && (!_EsCambioPrecios);
+                    mnuHistoricoMovimientos.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Ingresos) && (!_EsCambioPrecios);
                     mnuInfoCV.Visible = mnuImprimirSticker.Visible = mnuGnenerPedido.Visible = (!_EsCambioPrecios);
 
                     mnuAplicarInventario.Visible = (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario);
                     // Inventory counts can be applied only while the row is Vigente.
-                    mnuAplicarInventario.Enabled = (iEstados == clsInfoComprasVentas.Estados.Vigente);
+                    mnuAplicarInventario.Enabled = (iEstados == clsInfoComprasVentas.Estados.Activa);
 
-                    mnuListaEmpaque.Visible = (_Tipo == clsInfoComprasVentas.Tipos.VentaContado || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas) && (!_EsCambioPrecios);
-                    mnuImprimirEtiqueta.Visible = (_Tipo == clsInfoComprasVentas.Tipos.ComprasMercaderia || _Tipo == clsInfoComprasVentas.Tipos.CompraConsignacion || _Tipo == clsInfoComprasVentas.Tipos.ComprasMayo);
+                    mnuListaEmpaque.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas) && (!_EsCambioPrecios);
+                    mnuImprimirEtiqueta.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.ComprasConsignacion || _Tipo == clsInfoComprasVentas.Tipos.ComprasMayoristas);
 
                 }
             }

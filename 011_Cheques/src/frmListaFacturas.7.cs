@@ -124,7 +124,7 @@ namespace Cheques
             // double click.
             if (estado == clsInfoComprasVentas.Estados.Aprobada ||
                  estado == clsInfoComprasVentas.Estados.WA_Inicial ||
-                 estado == clsInfoComprasVentas.Estados.FacturaElectronica_Anulada)
+                 estado == clsInfoComprasVentas.Estados.Nula)
                 return;
 
             // Voided (Nula) documents are previewed only when the user holds the reprint-voided
@@ -170,7 +170,7 @@ namespace Cheques
         {
             // Consignment balances exist only for consignment sale or purchase lists; other list
             // types do nothing here.
-            if (_Tipo == clsInfoComprasVentas.Tipos.ConsignacionVenta || _Tipo == clsInfoComprasVentas.Tipos.ConsignacionCompra)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.ComprasConsignacion)
             {
                 BLLCheques.clsArticulos objArticulos = new BLLCheques.clsArticulos();
                 // Passes -1 as the second filter together with the current supplier.
@@ -195,7 +195,7 @@ namespace Cheques
             BLLCheques.clsComprasVentasDetalleFlujo objDetalleFlujoBLL = new BLLCheques.clsComprasVentasDetalleFlujo();
             // The flow report is requested as a Prefactura for the first selected row.
             DataSet dsFlujo = objDetalleFlujoBLL.ReporteComprasVentasDetalleFlujoDivision(GIdEmpresa,
-                                                                        clsInfoComprasVentas.Tipos.Prefactura,
+                                                                        clsInfoComprasVentas.Tipos.Proforma,
                                                                         long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Text),
                                                                         "");
             SECEPOSPrinter objPrinter = new SECEPOSPrinter();
@@ -212,7 +212,7 @@ namespace Cheques
             {
                 try
                 {
-                    objQuickBooks.QuickBooksConectorEjecutar(GIdEmpresa, clsInfoQuickBooksPlanilla.TipoPantalla.FacturasVentas);
+                    objQuickBooks.QuickBooksConectorEjecutar(GIdEmpresa, clsInfoQuickBooksPlanilla.TipoPantalla.Ventas);
                 }
                 catch (Exception ex)
                 {

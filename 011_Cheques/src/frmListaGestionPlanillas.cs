@@ -95,7 +95,7 @@ namespace Cheques
             // Passing -1 as the id together with Estados.Todas loads every sheet for the company
             // within the chosen range. The column names used below must match what this query
             // returns, or setting up the grid will fail.
-            var dtData = pPlanillas.CargarPlanillas(-1, GIdEmpresa, clsInfoPlanillas.Estados.Todas, dtpFechaInicio.DateTime, dtpFechaFin.DateTime).Tables[0];
+            var dtData = pPlanillas.CargarPlanillas(-1, GIdEmpresa, clsInfoPlanillas.Estados.Todos, dtpFechaInicio.DateTime, dtpFechaFin.DateTime).Tables[0];
             dgDatos.DataSource = dtData;
 
             dgDatos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;

@@ -540,7 +540,7 @@ namespace Cheques
                 if (int.Parse(dgDatos.Selected.Rows[0].Cells["Tipo"].Value.ToString()) == (int)InfoCheques.clsInfoActivosFijosMov.Tipos.Venta)
                 {
                     //Verifica si la Factura ha sido Aplicada en CXC/CXP
-                    if (new clsComprasVentas().VerificaAplicadaCXCCXP(GIdEmpresa, Int64.Parse(dgDatos.Selected.Rows[0].Cells["IdVenta"].Value.ToString()), clsInfoComprasVentas.Tipos.Factura))
+                    if (new clsComprasVentas().VerificaAplicadaCXCCXP(GIdEmpresa, Int64.Parse(dgDatos.Selected.Rows[0].Cells["IdVenta"].Value.ToString()), clsInfoComprasVentas.Tipos.Ventas))
                     {
                         frmMensajes MiMensaje = new frmMensajes("La Factura está siendo utilizada en Cuentas por Cobrar. No podrá ser anulada.", "Factura", 
                             frmMensajes.eMensajesTipo.Informacion);
@@ -577,7 +577,7 @@ namespace Cheques
         {
             clsUtilidades.ImprimirDocumentoFacturacion(this,
                 long.Parse(dgDatos.Selected.Rows[0].Cells["IdVenta"].Value.ToString()),
-                clsInfoComprasVentas.Tipos.Factura, true, true, clsDatosGlobales.GConf, false);           
+                clsInfoComprasVentas.Tipos.Ventas, true, true, clsDatosGlobales.GConf, false);           
         }
 
         private void dgDatos_InitializeRow(object sender, Infragistics.Win.UltraWinGrid.InitializeRowEventArgs e)

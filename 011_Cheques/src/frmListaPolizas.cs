@@ -81,7 +81,7 @@ namespace Cheques
         /// </summary>
         protected override bool Buscar()
         {
-            DataTable dtDatos = new clsPoliza().BusquedaPoliza(GIdEmpresa, clsInfoPoliza.Estados.TODOS);
+            DataTable dtDatos = new clsPoliza().BusquedaPoliza(GIdEmpresa, clsInfoPoliza.Estados.Todos);
             frmBusqueda Buscar = new frmBusqueda("Poliza", dtDatos);
             // The search list is shown in descending order.
             Buscar.Orden = frmBusqueda.eOrdenBusqueda.DESC;
@@ -113,7 +113,7 @@ namespace Cheques
         private void CargarGrid()
         {
             clsPoliza oPoliza = new clsPoliza();
-            dgDatos.DataSource = oPoliza.CargarPoliza(GIdEmpresa, clsInfoPoliza.Estados.TODOS, "", dtpFechaInicio.DateTime, dtpFechaFin.DateTime, Int64.Parse(txtCodigoProveedor.Tag.ToString())).Tables[0];
+            dgDatos.DataSource = oPoliza.CargarPoliza(GIdEmpresa, clsInfoPoliza.Estados.Todos, "", dtpFechaInicio.DateTime, dtpFechaFin.DateTime, Int64.Parse(txtCodigoProveedor.Tag.ToString())).Tables[0];
             dgDatos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
 
             // These columns are only hidden, not removed. The menu handlers read IdPoliza and
@@ -147,7 +147,7 @@ namespace Cheques
         {
             try
             {
-                DataTable dtDatos = new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.TODOS, GIdEmpresa, clsInfoProveedores.Estados.TODOS);
+                DataTable dtDatos = new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa, clsInfoProveedores.Estados.Todos);
                 frmBusqueda Buscar = new frmBusqueda("Proveedores", dtDatos);
                 Buscar.ActiveCellIndex = 2;
                 Buscar.ShowDialog();
@@ -204,7 +204,7 @@ namespace Cheques
                     // must parse as an int.
                     clsInfoPoliza.Estados Estado = (clsInfoPoliza.Estados)int.Parse(obj.Row.Cells["Estado"].Text);
                     // Approval is offered only for policies in the GENERADA state.
-                    if (Estado == clsInfoPoliza.Estados.GENERADA)
+                    if (Estado == clsInfoPoliza.Estados.Cargado)
                         mnuAprobarPoliza.Visible = true;
                     else
                         mnuAprobarPoliza.Visible = false;
@@ -253,7 +253,7 @@ namespace Cheques
             {
                 clsProveedores oProveedor = new clsProveedores();
                 clsInfoProveedores oInfo = new clsInfoProveedores();
-                oInfo = oProveedor.CargarProveedorXCodigo(txtCodigoProveedor.Text, clsInfoProveedores.TipoProveedor.TODOS, GIdEmpresa);
+                oInfo = oProveedor.CargarProveedorXCodigo(txtCodigoProveedor.Text, clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa);
                 if (oInfo != null)
                 {
                     // The found id goes into txtProveedor.Tag, not txtCodigoProveedor.Tag, which
@@ -333,7 +333,7 @@ namespace Cheques
         {
             clsPoliza oPoliza = new clsPoliza();
             long IdPoliza = Int64.Parse(dgDatos.Selected.Rows[0].Cells["IdPoliza"].Text);
-            oPoliza.ModificarEstadoPoliza(IdPoliza, GIdEmpresa, clsInfoPoliza.Estados.APROBADA);
+            oPoliza.ModificarEstadoPoliza(IdPoliza, GIdEmpresa, clsInfoPoliza.Estados.Aprobado);
             frmMensajes Mensaje = new frmMensajes("Póliza Aprobada con éxito.","Póliza",frmMensajes.eMensajesTipo.Informacion);
             CargarGrid();
         }

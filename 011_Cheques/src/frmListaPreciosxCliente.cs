@@ -405,7 +405,7 @@ namespace Cheques
                 BLLCheques.clsProveedores Proveedor_Codigo = new BLLCheques.clsProveedores();
                 InfoCheques.clsInfoProveedores Proveedor_Info = new InfoCheques.clsInfoProveedores();
                
-                Proveedor_Info = Proveedor_Codigo.CargarProveedorXCodigo(_tmpCodigo, InfoCheques.clsInfoProveedores.TipoProveedor.Clientes, GIdEmpresa);
+                Proveedor_Info = Proveedor_Codigo.CargarProveedorXCodigo(_tmpCodigo, InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
              
                 if (Proveedor_Info != null)
                 {

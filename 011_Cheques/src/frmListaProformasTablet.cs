@@ -295,7 +295,7 @@ namespace Cheques
                     {
                         Traslado.InsertarTrasladoMercaderia(new clsInfoTrasladoMercaderia(clsDatosGlobales.GIdEmpresa, DateTime.Today, 
                             frmTipoEnvio.IdSucursal, clsInfoTrasladoMercaderia.Tipos.FacturaCompra, pIdCompraVenta, 
-                            clsInfoTrasladoMercaderia.Estados.Enviada, clsDatosGlobales.GUsuario, -1, pNumeroFactura));
+                            clsInfoTrasladoMercaderia.Estados.Enviado, clsDatosGlobales.GUsuario, -1, pNumeroFactura));
                         pnlEnvio.Visible = false;
                         frmMensajes frm = new frmMensajes("El Documento se envió con éxito", "Envío", frmMensajes.eMensajesTipo.Informacion);
                         CargarGrid();
@@ -424,7 +424,7 @@ namespace Cheques
             long pIdCompVenta = _InfoCompraVenta.IdCompraVenta;
             // Only a voided document can be reactivated, and only after the user confirms with
             // Yes.
-            if (Estado == clsInfoComprasVentas.Estados.Anulada)
+            if (Estado == clsInfoComprasVentas.Estados.Nula)
             {
                 frmMensajes frm = new frmMensajes("¿Está seguro que desea reactivar el documento?", "Reactivar", frmMensajes.eMensajesTipo.Pregunta);
                 if (frm.Presionado == frmMensajes.eMensajesBoton.Si)
@@ -462,7 +462,7 @@ namespace Cheques
         /// </summary>
         private void btnBuscarCliente_Click(object sender, EventArgs e)
         {
-            frmListaClientes frm = new frmListaClientes(clsInfoProveedores.TipoProveedor.Cliente);
+            frmListaClientes frm = new frmListaClientes(clsInfoProveedores.TipoProveedor.ClienteVentas);
             frm.ShowDialog();
             if (frm.InfoProveedor != null)
             {
@@ -523,7 +523,7 @@ namespace Cheques
         {
             // Loading is allowed only when the document is neither voided, transferred nor
             // invoiced.
-            if (!(_InfoCompraVenta.Estado != clsInfoComprasVentas.Estados.Anulada && _InfoCompraVenta.Estado != clsInfoComprasVentas.Estados.Transladado) || _InfoCompraVenta.Estado == clsInfoComprasVentas.Estados.Facturada)
+            if (!(_InfoCompraVenta.Estado != clsInfoComprasVentas.Estados.Nula && _InfoCompraVenta.Estado != clsInfoComprasVentas.Estados.Transladado) || _InfoCompraVenta.Estado == clsInfoComprasVentas.Estados.Facturada)
             {
                 frmMensajes frm = new frmMensajes("Este Documento no puede ser cargada.", (_Tipo == clsInfoComprasVentas.Tipos.Prepedido)?"Prepedidos":"Proformas", frmMensajes.eMensajesTipo.Informacion);
                 return;
@@ -545,7 +545,7 @@ namespace Cheques
             // The customer's stored e-mail address is loaded fresh for each send and handed to the
             // e-mail form as the recipient.
             frmEnvioCorreoElectronico frm = new frmEnvioCorreoElectronico(_InfoCompraVenta.IdCompraVenta,
-                _Tipo, _InfoCompraVenta.ANombreDe, Proveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, clsDatosGlobales.GIdEmpresa,
+                _Tipo, _InfoCompraVenta.ANombreDe, Proveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, clsDatosGlobales.GIdEmpresa,
                 _InfoCompraVenta.IdProveedor).CorreoElectronico);
             frm.ShowDialog();
         }
@@ -555,7 +555,7 @@ namespace Cheques
             // A voided or already transferred document is not sent again. TrasladoFactura marks a
             // successful send as Transladado, so this check blocks a second send of the same
             // document.
-            if (_InfoCompraVenta.Estado == clsInfoComprasVentas.Estados.Anulada || _InfoCompraVenta.Estado == clsInfoComprasVentas.Estados.Transladado)
+            if (_InfoCompraVenta.Estado == clsInfoComprasVentas.Estados.Nula || _InfoCompraVenta.Estado == clsInfoComprasVentas.Estados.Transladado)
             {
                 frmMensajes frm = new frmMensajes("Este Documento no puede ser enviada.", "Enviar Sucursal", frmMensajes.eMensajesTipo.Informacion);
                 return;

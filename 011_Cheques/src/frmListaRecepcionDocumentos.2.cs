@@ -380,7 +380,7 @@ namespace Cheques
                     // numeric.
                     InfoCheques.clsInfoComprasVentas.Estados Estado = (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(Fila.Cells["Estado"].Text);
 
-                    if (Estado != clsInfoComprasVentas.Estados.Anulado && Estado != clsInfoComprasVentas.Estados.Eliminado)
+                    if (Estado != clsInfoComprasVentas.Estados.Nula && Estado != clsInfoComprasVentas.Estados.Eliminada)
                     {
                        
                         // Each amount is converted with its row's exchange rate before it is

@@ -440,13 +440,13 @@ namespace Cheques
                 {
                     case clsInfoEmpresa.TiposEmpresa.Fisico:
 
-                        _EsValidoTipoIdentificacion = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.FISICO;
+                        _EsValidoTipoIdentificacion = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.Fisico;
                         break;
-                    case clsInfoEmpresa.TiposEmpresa.Juridico:
-                        _EsValidoTipoIdentificacion = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.JURDICO;
+                    case clsInfoEmpresa.TiposEmpresa.PersonaJuridica:
+                        _EsValidoTipoIdentificacion = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.CedulaJuridica;
                         break;
                     case clsInfoEmpresa.TiposEmpresa.Cedula:
-                        _EsValidoTipoIdentificacion = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.CEDULA;
+                        _EsValidoTipoIdentificacion = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.Cedula;
                         break;
                     case clsInfoEmpresa.TiposEmpresa.Pasaporte:
                         _EsValidoTipoIdentificacion = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.PASAPORTE;
@@ -514,7 +514,7 @@ namespace Cheques
                             clsInfoComprasVentas nInfo = analiza.CargarCompraVenta(GIdEmpresa, long.Parse(i.Cells["IdCompraVenta"].Value.ToString()));
                             if (nInfo != null)
                             {
-                                frmMensajes nMensajes = new frmMensajes("El documento ya se proceso como " + (nInfo.Tipo == clsInfoComprasVentas.Tipos.Entrada ? "una: " : "un: ") + nInfo.Tipo, "Recepción Documento", frmMensajes.eMensajesTipo.Informacion);
+                                frmMensajes nMensajes = new frmMensajes("El documento ya se proceso como " + (nInfo.Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia ? "una: " : "un: ") + nInfo.Tipo, "Recepción Documento", frmMensajes.eMensajesTipo.Informacion);
                                 _Analiza = false;
                                 // Returning here skips the remaining selected rows and the grid
                                 // reload at the end of the method.
@@ -537,7 +537,7 @@ namespace Cheques
                             // Notes are turned away here because stock purchases accept only
                             // invoices and receipts.
                             clsInfoComprasVentasElectronica.TipoDocumento pTipodoc = (clsInfoComprasVentasElectronica.TipoDocumento)int.Parse(i.Cells["ClaveNumerica"].Value.ToString().Substring(29, 2));
-                            if (pTipodoc == clsInfoComprasVentasElectronica.TipoDocumento.NotaCredito || pTipodoc == clsInfoComprasVentasElectronica.TipoDocumento.NotaDebito)
+                            if (pTipodoc == clsInfoComprasVentasElectronica.TipoDocumento.NotaCreditoElectronica || pTipodoc == clsInfoComprasVentasElectronica.TipoDocumento.NotaDebitoElectronica)
                             {
                                 frmMensajes frmm = new frmMensajes("El Documento corresponde a una Nota.", "Compra Inventario", frmMensajes.eMensajesTipo.Informacion);
                                 // This return likewise ends the whole selection without reloading
@@ -603,7 +603,7 @@ namespace Cheques
                         if (_Analiza && ValidarExisteDocReferencia(pXMLRecepcion))
                         {
                             // A credit note becomes a return; a debit note becomes a charge.
-                            clsInfoComprasVentas.Tipos pTipo = (i.Cells["Tipo"].Value.ToString() == "NC") ? clsInfoComprasVentas.Tipos.Devolucion : clsInfoComprasVentas.Tipos.Rebajos;
+                            clsInfoComprasVentas.Tipos pTipo = (i.Cells["Tipo"].Value.ToString() == "NC") ? clsInfoComprasVentas.Tipos.NotaCreditoCXC : clsInfoComprasVentas.Tipos.Rebajos;
                             frmNotaElectronica nFrm = new frmNotaElectronica();
                             nFrm.Tag = this;
                             nFrm.Tipo = pTipo;
@@ -652,7 +652,7 @@ namespace Cheques
                 // value of the enum.
                 clsInfoComprasVentas.Tipos pTipo = (clsInfoComprasVentas.Tipos)int.Parse(dgDatos.Selected.Rows[0].Cells["Tipo"].Value.ToString());
                 if (!clsUtilidades.ValidaPeriodoConta(DateTime.Parse(dgDatos.Selected.Rows[0].Cells["Fecha"].Value.ToString()),true)) return;
-                if (pTipo == clsInfoComprasVentas.Tipos.Salida)
+                if (pTipo == clsInfoComprasVentas.Tipos.SalidaMercaderia)
                     if (!clsUtilidades.ValidaBloqueoIV(DateTime.Parse(dgDatos.Selected.Rows[0].Cells["Fecha"].Value.ToString()),true)) return;
                 clsInfoComprasVentas.Estados _Estado = (clsInfoComprasVentas.Estados)int.Parse(dgDatos.Selected.Rows[0].Cells["Estado"].Value.ToString());
                 // Voiding is blocked when a tax return already exists for that date and document
@@ -669,10 +669,10 @@ namespace Cheques
                         {
                             // Inside this branch pTipo is already fixed, so the inner conditional
                             // always picks the same wording.
-                            if (pTipo == clsInfoComprasVentas.Tipos.Entrada)
-                                new frmMensajes("La Factura está siendo utilizada en " + (pTipo == clsInfoComprasVentas.Tipos.Ingreso ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser anulada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
-                            if (pTipo == clsInfoComprasVentas.Tipos.Salida)
-                                new frmMensajes("La Factura: " + dgDatos.Selected.Rows[0].Cells["NumeroFactura"].Value.ToString() + " está siendo utilizada en Cuentas por " + (pTipo == clsInfoComprasVentas.Tipos.Salida ? "Pagar" : "Cobrar") + ". No podrá ser Anulada.", "Anulación " + (pTipo == clsInfoComprasVentas.Tipos.Salida ? "Gasto" : "Ingreso"), frmMensajes.eMensajesTipo.Informacion);
+                            if (pTipo == clsInfoComprasVentas.Tipos.IngresoMercaderia)
+                                new frmMensajes("La Factura está siendo utilizada en " + (pTipo == clsInfoComprasVentas.Tipos.Ingresos ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser anulada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
+                            if (pTipo == clsInfoComprasVentas.Tipos.SalidaMercaderia)
+                                new frmMensajes("La Factura: " + dgDatos.Selected.Rows[0].Cells["NumeroFactura"].Value.ToString() + " está siendo utilizada en Cuentas por " + (pTipo == clsInfoComprasVentas.Tipos.SalidaMercaderia ? "Pagar" : "Cobrar") + ". No podrá ser Anulada.", "Anulación " + (pTipo == clsInfoComprasVentas.Tipos.SalidaMercaderia ? "Gasto" : "Ingreso"), frmMensajes.eMensajesTipo.Informacion);
                             _Analisis = false;
                         }
                     }

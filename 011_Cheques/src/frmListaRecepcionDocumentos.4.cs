@@ -160,7 +160,7 @@ namespace Cheques
             objInfoCOV.IdCompraVenta = -1;
             objInfoCOV.Usuario = clsDatosGlobales.GUsuario;
             objInfoCOV.NumeroFactura = NroFactura + "-A";
-            objInfoCOV.Estado = clsInfoComprasVentas.Estados.Aprobado;
+            objInfoCOV.Estado = clsInfoComprasVentas.Estados.Aprobada;
 
             //OBTENGO EL DETALLE DE LA COMPRA
             foreach (InfoCheques.clsInfoComprasVentasDetalle infoCVD in objInfoCOVD)
@@ -258,7 +258,7 @@ namespace Cheques
 
                 // The note or original choice is offered only for a cancelled simplified purchase.
                 // In every other case the main document's key and date are used.
-                if (estado == clsInfoComprasVentas.Estados.Anulado && _EsCompraSim)
+                if (estado == clsInfoComprasVentas.Estados.Nula && _EsCompraSim)
                 {
                     frmMensajes AtraviesaNota = new frmMensajes(
                         "¿Descargar Compra Simplifica (Nota)?",
@@ -365,7 +365,7 @@ namespace Cheques
 
         private void mnuRegistrarCompraActivo_Click(object sender, EventArgs e)
         {
-            this.RegistraCompraGasto(clsInfoComprasVentas.Tipos.ActivoFijo, false, false);
+            this.RegistraCompraGasto(clsInfoComprasVentas.Tipos.ComprasActivos, false, false);
         }
 
         private void dgDatos_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
@@ -426,14 +426,14 @@ namespace Cheques
                                         mnuRegistrarCompra.Visible = mnuRegistrarGasto.Visible = mnuEliminar.Visible =
                                         mnuRecepcion.Visible = false;
                                 }
-                            if (InfoCheques.clsInfoDocumentosRecepcion.Estados.NoAprobado == estado)
+                            if (InfoCheques.clsInfoDocumentosRecepcion.Estados.Aprobada == estado)
                             {
                                 mnuDetalleXML.Visible = true;
                                 mnuDetalle.Visible = mnuReenviar.Visible = mnuRegistrarCompraInventario.Visible = mnuRegistrarCompra.Visible =
                                     mnuRegistrarGasto.Visible = mnuEliminar.Visible = mnuRegistrarNC.Visible = mnuRegistrarCompraActivo.Visible =
                                     mnuDevolucionNC.Visible = mnuRecepcion.Visible = false;
                             }
-                            if (InfoCheques.clsInfoDocumentosRecepcion.Estados.Aprobado == estado)
+                            if (InfoCheques.clsInfoDocumentosRecepcion.Estados.Aprobada == estado)
                             {
                                 mnuRecepcion.Visible = mnuDetalleXML.Visible = true;
                                 // Registering is allowed only for FE or TE documents, for users
@@ -511,7 +511,7 @@ namespace Cheques
                             // Anular needs both an approved state and the row's Anular flag. The
                             // non-short-circuit & evaluates both operands, but both parses already
                             // happened above.
-                            mnuAnular.Visible = estado == clsInfoComprasVentas.Estados.Aprobado & anular;
+                            mnuAnular.Visible = estado == clsInfoComprasVentas.Estados.Aprobada & anular;
                             mnuRecepcion.Visible = true;
                             mnuRecepcion.Text = "Archivos";
                             mnuXMLDocumento.Text = "CS PDF";

@@ -80,7 +80,7 @@ namespace Cheques
                 
                 InfoCheques.clsInfoComprasVentas.Estados estado = (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(e.Row.Cells["Estado"].Value.ToString());
                 if (estado == InfoCheques.clsInfoComprasVentas.Estados.Activa || estado == InfoCheques.clsInfoComprasVentas.Estados.Cobrada) e.Row.Cells["Img"].Appearance.Image = lblActivo.Appearance.Image;
-                else if (estado == InfoCheques.clsInfoComprasVentas.Estados.NULA || estado == InfoCheques.clsInfoComprasVentas.Estados.CobradasNula) e.Row.Cells["Img"].Appearance.Image = lblNula.Appearance.Image;                
+                else if (estado == InfoCheques.clsInfoComprasVentas.Estados.Nula || estado == InfoCheques.clsInfoComprasVentas.Estados.Nula) e.Row.Cells["Img"].Appearance.Image = lblNula.Appearance.Image;                
             }
         }
 
@@ -123,7 +123,7 @@ namespace Cheques
 
         private void barAceptacion_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EnviarRecepcion(InfoCheques.clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.Aceptar);
+            EnviarRecepcion(InfoCheques.clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.Aceptado);
         }
 
         private void barAceptacionParcial_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -133,7 +133,7 @@ namespace Cheques
             frmMensajes frmMensajes = new frmMensajes("¿Desea Aceptar parcialmente el documento?", "Recepción Documento", frmMensajes.eMensajesTipo.Pregunta);
             if (frmMensajes.Presionado == frmMensajes.eMensajesBoton.Si)
             {
-                EnviarRecepcion(InfoCheques.clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.AceptarParcial);
+                EnviarRecepcion(InfoCheques.clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.AceptacionParcial);
             }
         }
 
@@ -142,7 +142,7 @@ namespace Cheques
             frmMensajes frmMensajes = new frmMensajes("¿Desea Rechazar el documento?", "Recepción Documento", frmMensajes.eMensajesTipo.Pregunta);
             if (frmMensajes.Presionado == frmMensajes.eMensajesBoton.Si)
             {
-                EnviarRecepcion(InfoCheques.clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.Rechazar);
+                EnviarRecepcion(InfoCheques.clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.Rechazo);
             }
         }
 
@@ -336,7 +336,7 @@ namespace Cheques
                     {
                         // In this branch, only Tipos.Gasto is reported as "Pagar", while the
                         // accepted branch below also reports Compra as "Pagar".
-                        new frmMensajes("La Factura está siendo utilizada en Cuentas por " + (int.Parse(Fila.Cells["Tipo"].Value.ToString()) == (int)InfoCheques.clsInfoComprasVentas.Tipos.Gasto ? "Pagar" : "Cobrar") + ". No podrá ser Eliminada.", "Eliminar Factura", frmMensajes.eMensajesTipo.Informacion);
+                        new frmMensajes("La Factura está siendo utilizada en Cuentas por " + (int.Parse(Fila.Cells["Tipo"].Value.ToString()) == (int)InfoCheques.clsInfoComprasVentas.Tipos.Gastos ? "Pagar" : "Cobrar") + ". No podrá ser Eliminada.", "Eliminar Factura", frmMensajes.eMensajesTipo.Informacion);
                     }
                     else
                     {
@@ -362,7 +362,7 @@ namespace Cheques
                     {
                         if (metodos.VerificaAplicadaCXCCXP(GIdEmpresa, vInfo.IdCompraVenta, vInfo.Tipo))
                         {
-                            frmMensajes frmMensajes = new frmMensajes("El Documento N°: " + vInfo.NumeroFactura + " está siendo utilizada en Cuentas por " + (vInfo.Tipo == clsInfoComprasVentas.Tipos.Gasto || vInfo.Tipo == clsInfoComprasVentas.Tipos.Compra ? "Pagar" : "Cobrar") + ". No podrá ser Eliminada.", "Eliminar Factura", frmMensajes.eMensajesTipo.Informacion);
+                            frmMensajes frmMensajes = new frmMensajes("El Documento N°: " + vInfo.NumeroFactura + " está siendo utilizada en Cuentas por " + (vInfo.Tipo == clsInfoComprasVentas.Tipos.Gastos || vInfo.Tipo == clsInfoComprasVentas.Tipos.Compras ? "Pagar" : "Cobrar") + ". No podrá ser Eliminada.", "Eliminar Factura", frmMensajes.eMensajesTipo.Informacion);
                         }
                         else
                         {
@@ -374,7 +374,7 @@ namespace Cheques
                                 // the invoice number taken from vInfo, which was loaded before the
                                 // delete.
                                 metodos.EliminarComprasVentas(vInfo.IdCompraVenta, GIdEmpresa, vInfo.Tipo, clsDatosGlobales.GUsuario);
-                                metodosBit.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Eliminar, vInfo.Tipo == clsInfoComprasVentas.Tipos.Gasto ? clsInfoBitacoraMovimientos.Modulos.Cuentas_a_Pagar : clsInfoBitacoraMovimientos.Modulos.Facturacion, vInfo.IdCompraVenta.ToString(), vInfo.NumeroFactura));
+                                metodosBit.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Eliminar, vInfo.Tipo == clsInfoComprasVentas.Tipos.Gastos ? clsInfoBitacoraMovimientos.Modulos.Cuentas_a_Pagar : clsInfoBitacoraMovimientos.Modulos.Facturacion, vInfo.IdCompraVenta.ToString(), vInfo.NumeroFactura));
 
                                 CargarGrid();
                             }
@@ -407,12 +407,12 @@ namespace Cheques
 
         private void mnuRegistrarGasto_Click(object sender, EventArgs e)
         {
-            RegistraCompraGasto(InfoCheques.clsInfoComprasVentas.Tipos.Gasto, false, false);
+            RegistraCompraGasto(InfoCheques.clsInfoComprasVentas.Tipos.Gastos, false, false);
         }
 
         private void mnuRegistrarCompra_Click(object sender, EventArgs e)
         {
-            RegistraCompraGasto(InfoCheques.clsInfoComprasVentas.Tipos.Compra, false, false);
+            RegistraCompraGasto(InfoCheques.clsInfoComprasVentas.Tipos.Compras, false, false);
         }
 
         private void barExportarExcel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -430,8 +430,8 @@ namespace Cheques
         private void mnuRegistrarCompraInventario_Click(object sender, EventArgs e)
         {
             // Inventory purchases are blocked while a stock count is active for the company.
-            if (!clsUtilidades.VerificaTomaInventarioActivo(clsDatosGlobales.GIdEmpresa, (clsInfoComprasVentas.Tipos)((int)clsInfoComprasVentas.Tipos.Compra)))
-                RegistraCompraGasto(InfoCheques.clsInfoComprasVentas.Tipos.Compra, true, false);
+            if (!clsUtilidades.VerificaTomaInventarioActivo(clsDatosGlobales.GIdEmpresa, (clsInfoComprasVentas.Tipos)((int)clsInfoComprasVentas.Tipos.Compras)))
+                RegistraCompraGasto(InfoCheques.clsInfoComprasVentas.Tipos.Compras, true, false);
         }
 
         private void barCompraSimplificada_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -527,7 +527,7 @@ namespace Cheques
             // Resending marks only the active row and reuses the accept flow. Other rows that are
             // already checked are sent as well.
             Fila.Cells["Ck"].Value = true;
-            EnviarRecepcion(InfoCheques.clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.Aceptar);
+            EnviarRecepcion(InfoCheques.clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.Aceptado);
         }
 
         private void mnuRegistrarNC_Click(object sender, EventArgs e)
@@ -559,7 +559,7 @@ namespace Cheques
         {
             try
             {
-                frmImportarSimplificados f = new frmImportarSimplificados(InfoCheques.clsInfoComprasVentas.Tipos.Compra);
+                frmImportarSimplificados f = new frmImportarSimplificados(InfoCheques.clsInfoComprasVentas.Tipos.Compras);
                 f.ShowDialog();
             }
             catch (Exception ex)
@@ -618,7 +618,7 @@ namespace Cheques
 
         private void mnuRegistrarCompraInsumo_Click(object sender, EventArgs e)
         {
-            RegistraCompraGasto(InfoCheques.clsInfoComprasVentas.Tipos.Compra, true, true);
+            RegistraCompraGasto(InfoCheques.clsInfoComprasVentas.Tipos.Compras, true, true);
         }
 
         #endregion

@@ -80,7 +80,7 @@ namespace Cheques
         {
             BLLCheques.clsRegistroCompra oRegistroCompra = new clsRegistroCompra();
             dgDatos.DataSource = oRegistroCompra.CargarRegistroCompra(-1, GIdEmpresa, dtpFechaInicio.DateTime, dtpFechaFin.DateTime, "",
-                                                                        clsInfoRegistroCompra.Estados.TODO, (clsInfoRegistroCompra.Tipos)int.Parse(cboTipos.Value.ToString())).Tables[0];
+                                                                        clsInfoRegistroCompra.Estados.Todos, (clsInfoRegistroCompra.Tipos)int.Parse(cboTipos.Value.ToString())).Tables[0];
             // Id and state columns are hidden rather than removed. The context menu and action
             // handlers read IdRegistro, IdEstado, IdTipo, InventarioAnticipado and UsuarioIngreso
             // from the row cells, so these columns must stay in the data source.
@@ -161,20 +161,20 @@ namespace Cheques
                         // are the ones that take effect.
                         mnuFinalizar.Visible = mnuAnular.Visible = mnuAgregarCompra.Visible = mnuAgregarCostoLogistico.Visible =
                             (Estado != clsInfoRegistroCompra.Estados.Finalizado && Estado != clsInfoRegistroCompra.Estados.Anulado &&
-                             Estado != clsInfoRegistroCompra.Estados.Aprobado && Estado != clsInfoRegistroCompra.Estados.Aplicado);
+                             Estado != clsInfoRegistroCompra.Estados.Aprobado && Estado != clsInfoRegistroCompra.Estados.Aprobado);
 
                         // Muestra la opción si ha sido aprobado
                         mnuAplicarInventario.Visible = (Estado == clsInfoRegistroCompra.Estados.Aprobado && clsUtilidades.ValorCelda(cell.Row.Cells["InventarioAnticipado"].Value.ToString()) == 0);
                         // Early posting is offered only on a Pendiente record that has not already
                         // been posted early. Normal posting is offered only on an Aprobado record
                         // without early posting.
-                        mnu_InventarioAnticipado.Visible = (Estado == clsInfoRegistroCompra.Estados.Pendiente) && clsUtilidades.ValorCelda(cell.Row.Cells["InventarioAnticipado"].Value.ToString()) == 0;
+                        mnu_InventarioAnticipado.Visible = (Estado == clsInfoRegistroCompra.Estados.EnAprobacion) && clsUtilidades.ValorCelda(cell.Row.Cells["InventarioAnticipado"].Value.ToString()) == 0;
                         
                         // No se puede anular si se seleccionó inventario anticipado
                         mnuAnular.Visible = clsUtilidades.ValorCelda(cell.Row.Cells["InventarioAnticipado"].Value.ToString()) == 0;
 
                         // No se pueden agregar compras si el registro de compra fue seleccionado inventario anticipado
-                        mnuAgregarCompra.Visible = (clsUtilidades.ValorCelda(cell.Row.Cells["InventarioAnticipado"].Value.ToString()) == 0 && Estado == clsInfoRegistroCompra.Estados.Pendiente);
+                        mnuAgregarCompra.Visible = (clsUtilidades.ValorCelda(cell.Row.Cells["InventarioAnticipado"].Value.ToString()) == 0 && Estado == clsInfoRegistroCompra.Estados.EnAprobacion);
                     }
                     else
                     {
@@ -281,7 +281,7 @@ namespace Cheques
             if (dgDatos.ActiveRow != null)
             {
                 frmComprasVentasInventario oCompraXRegistro = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.Registro);
-                oCompraXRegistro.TipoBusquedaArticulos = clsInfoArticulos.Tipos.TODO;
+                oCompraXRegistro.TipoBusquedaArticulos = clsInfoArticulos.Tipos.Todos;
                 oCompraXRegistro.StartPosition = FormStartPosition.CenterScreen;
                 oCompraXRegistro.WindowState = FormWindowState.Maximized;
 
@@ -342,7 +342,7 @@ namespace Cheques
             clsInfoRegistroCompra InfoRegistroCompra = new clsInfoRegistroCompra(clsUtilidades.ValorCeldaLong(oRow.Cells["IdRegistro"].Text), GIdEmpresa,
                                                                                  DateTime.Parse(oRow.Cells["Fecha"].Text), oRow.Cells["NumDUA"].Text,
                                                                                  (clsUtilidades.ValorCeldaInt(oRow.Cells["InventarioAnticipado"].Text) == 1) ?
-                                                                                    clsInfoRegistroCompra.Estados.Aplicado : clsInfoRegistroCompra.Estados.Aprobado,
+                                                                                    clsInfoRegistroCompra.Estados.Aprobado : clsInfoRegistroCompra.Estados.Aprobado,
                                                                                  (clsInfoRegistroCompra.Tipos)int.Parse(oRow.Cells["IdTipo"].Text), oRow.Cells["UsuarioIngreso"].Text,
                                                                                  clsDatosGlobales.GUsuario, DateTime.Today, (clsUtilidades.ValorCeldaInt(oRow.Cells["InventarioAnticipado"].Text)));
 
@@ -354,7 +354,7 @@ namespace Cheques
             // Desde inventario anticipado se aplica al inventario
             if (clsUtilidades.ValorCeldaInt(oRow.Cells["InventarioAnticipado"].Text) == 1)
             {
-                InfoRegistroCompra.Estado = clsInfoRegistroCompra.Estados.Aplicado;
+                InfoRegistroCompra.Estado = clsInfoRegistroCompra.Estados.Aprobado;
                 oRegistroCompra.AplicarAlInventario(InfoRegistroCompra, clsDatosGlobales.GUsuario, true, clsDatosGlobales.GConf.InventarioPorLotes);
             }
 
@@ -381,7 +381,7 @@ namespace Cheques
 
             // Rechazar
             clsInfoRegistroCompra InfoRegistroCompra = new clsInfoRegistroCompra(clsUtilidades.ValorCeldaLong(oRow.Cells["IdRegistro"].Text), GIdEmpresa,
-                                                                                 DateTime.Parse(oRow.Cells["Fecha"].Text), oRow.Cells["NumDUA"].Text, clsInfoRegistroCompra.Estados.Pendiente,
+                                                                                 DateTime.Parse(oRow.Cells["Fecha"].Text), oRow.Cells["NumDUA"].Text, clsInfoRegistroCompra.Estados.EnAprobacion,
                                                                                  (clsInfoRegistroCompra.Tipos)int.Parse(oRow.Cells["IdTipo"].Text), oRow.Cells["UsuarioIngreso"].Text,
                                                                                  clsDatosGlobales.GUsuario, DateTime.Today, 0);
 
@@ -431,7 +431,7 @@ namespace Cheques
                 // Aplicado
                 clsInfoRegistroCompra InfoRegistroCompra = new clsInfoRegistroCompra(clsUtilidades.ValorCeldaLong(oRow.Cells["IdRegistro"].Text), GIdEmpresa,
                                                                                      DateTime.Parse(oRow.Cells["Fecha"].Text), oRow.Cells["NumDUA"].Text,
-                                                                                     clsInfoRegistroCompra.Estados.Aplicado, (clsInfoRegistroCompra.Tipos)int.Parse(oRow.Cells["IdTipo"].Text),
+                                                                                     clsInfoRegistroCompra.Estados.Aprobado, (clsInfoRegistroCompra.Tipos)int.Parse(oRow.Cells["IdTipo"].Text),
                                                                                      oRow.Cells["UsuarioIngreso"].Text, clsDatosGlobales.GUsuario, DateTime.Today, 0);
 
                 clsRegistroCompra oRegistroCompra = new clsRegistroCompra();
@@ -480,7 +480,7 @@ namespace Cheques
                 // Pendiente con inventario anticipado
                 clsInfoRegistroCompra InfoRegistroCompra = new clsInfoRegistroCompra(clsUtilidades.ValorCeldaLong(oRow.Cells["IdRegistro"].Text), GIdEmpresa,
                                                                                      DateTime.Parse(oRow.Cells["Fecha"].Text), oRow.Cells["NumDUA"].Text,
-                                                                                     clsInfoRegistroCompra.Estados.Pendiente, (clsInfoRegistroCompra.Tipos)int.Parse(oRow.Cells["IdTipo"].Text),
+                                                                                     clsInfoRegistroCompra.Estados.EnAprobacion, (clsInfoRegistroCompra.Tipos)int.Parse(oRow.Cells["IdTipo"].Text),
                                                                                      oRow.Cells["UsuarioIngreso"].Text, clsDatosGlobales.GUsuario, DateTime.Today, 1);
 
                 clsRegistroCompra oRegistroCompra = new clsRegistroCompra();

@@ -471,7 +471,7 @@ namespace Cheques
 							this.mnu_Anular.Visible = false;
 							this.mnu_DevolverEnRevision.Visible = false;
 							break;
-						case clsInfoSolicitudDetalle.Estados.Revisión:
+						case clsInfoSolicitudDetalle.Estados.EnRevision:
 							this.mnu_Aprobar.Visible = false;
 							this.mnu_Anular.Visible = false;
 							this.mnu_DevolverEnRevision.Visible = false;
@@ -485,7 +485,7 @@ namespace Cheques
 							this.mnu_rechazar.Visible = false;
 							this.mnu_DevolverEnRevision.Visible = false;
 							break;
-						case clsInfoSolicitudDetalle.Estados.Parcial:
+						case clsInfoSolicitudDetalle.Estados.RecibidoParcial:
 							this.mnu_DevolverEnRevision.Visible = false;
 							break;
 						case clsInfoSolicitudDetalle.Estados.Rechazado:
@@ -528,7 +528,7 @@ namespace Cheques
 						this._IdSolicitud,
 						Environment.NewLine,
 						"Estado : ",
-						clsInfoSolicitudDetalle.Estados.Revisión,
+						clsInfoSolicitudDetalle.Estados.EnRevision,
 						Environment.NewLine,
 						"Usuario : ",
 						clsDatosGlobales.GUsuario,
@@ -540,7 +540,7 @@ namespace Cheques
 					clsFlujoHistorico.ModificarFlujoHistorico(clsInfoFlujoHistorico, pDetalle);
 					clsSolicitudDetalle clsSolicitudDetalle = new clsSolicitudDetalle();
 					UltraGridRow activeRow = this.dgDatos.ActiveRow;
-					clsSolicitudDetalle.ModificarEstadoSolicitud(long.Parse(activeRow.Cells["IdSolicitud"].Value.ToString()), int.Parse(activeRow.Cells["IdDetalle"].Value.ToString()), this.GIdEmpresa, clsInfoSolicitudDetalle.Estados.Revisión, -1L, activeRow.Cells["NombreArticulo"].Text);
+					clsSolicitudDetalle.ModificarEstadoSolicitud(long.Parse(activeRow.Cells["IdSolicitud"].Value.ToString()), int.Parse(activeRow.Cells["IdDetalle"].Value.ToString()), this.GIdEmpresa, clsInfoSolicitudDetalle.Estados.EnRevision, -1L, activeRow.Cells["NombreArticulo"].Text);
 					clsInfoSolicitudOrden clsInfoSolicitudOrden = new clsInfoSolicitudOrden();
 					clsSolicitudOrden clsSolicitudOrden = new clsSolicitudOrden();
 					clsInfoSolicitudOrden = clsSolicitudOrden.CargarSolicitudOrdenInfo(this.GIdEmpresa, long.Parse(activeRow.Cells["IdSolicitud"].Value.ToString()));
@@ -576,7 +576,7 @@ namespace Cheques
 					this._IdSolicitud,
 					Environment.NewLine,
 					"Estado : ",
-					clsInfoSolicitudDetalle.Estados.Revisión,
+					clsInfoSolicitudDetalle.Estados.EnRevision,
 					Environment.NewLine,
 					"Usuario : ",
 					clsDatosGlobales.GUsuario,

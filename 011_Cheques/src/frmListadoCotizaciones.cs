@@ -316,7 +316,7 @@ namespace Cheques
                             dr.Cells["Cantidad"].Value});
                 // The sales form gets the prepared one-line detail. The list is not reloaded after
                 // it closes.
-                Cheques.frmComprasVentasInventario Formulario = new frmComprasVentasInventario(clsInfoComprasVentas.Tipos.VentasInventario,
+                Cheques.frmComprasVentasInventario Formulario = new frmComprasVentasInventario(clsInfoComprasVentas.Tipos.Ventas,
                                                                                     clsInfoArticulos.Tipos.Ninguno, dtDetalleFactura);
                 if (Formulario.MaximizeBox) Formulario.WindowState = FormWindowState.Maximized;
                 Formulario.ShowDialog();

@@ -180,7 +180,7 @@ namespace Cheques
 
                 BLLCheques.clsProveedores obj = new BLLCheques.clsProveedores();
 
-                frmBusqueda frm = new frmBusqueda("Busqueda de Cliente", obj.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Clientes, this.GIdEmpresa, clsInfoProveedores.Estados.Activo));
+                frmBusqueda frm = new frmBusqueda("Busqueda de Cliente", obj.BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, this.GIdEmpresa, clsInfoProveedores.Estados.Activo));
                 frm.ShowDialog();
 
                 if ((frm.FilaSeleccionada != null))

@@ -216,7 +216,7 @@ namespace Cheques
             {
                 //Actualizar estado
                 clsOrdenTrabajoProdNoConformidad datoNoConformidad = new clsOrdenTrabajoProdNoConformidad();
-                datoNoConformidad.ModificarEstadoOrdenTrabajoProdNoConformidad(clsUtilidades.ValorCeldaLong(band.Cells["IdOrdenTrabajo"].Value.ToString()), GIdEmpresa, clsUtilidades.ValorCeldaLong(band.Cells["IdNoConformidad"].Value.ToString()), clsInfoOrdenTrabajoProdNoConformidad.Estados.REVISION);
+                datoNoConformidad.ModificarEstadoOrdenTrabajoProdNoConformidad(clsUtilidades.ValorCeldaLong(band.Cells["IdOrdenTrabajo"].Value.ToString()), GIdEmpresa, clsUtilidades.ValorCeldaLong(band.Cells["IdNoConformidad"].Value.ToString()), clsInfoOrdenTrabajoProdNoConformidad.Estados.Revisado);
             }
 
             // Reloads the grid so the state change, and anything edited in the dialog, is shown.

@@ -78,13 +78,13 @@ namespace Cheques
 
                 foreach (DataRow i in ds.Tables[0].Rows)
                 {
-                    if (i["Estado"].ToString() == Convert.ToByte(clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Reanudado).ToString() 
-                        || i["Estado"].ToString() == Convert.ToByte(clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausado).ToString())
+                    if (i["Estado"].ToString() == Convert.ToByte(clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Retomar).ToString() 
+                        || i["Estado"].ToString() == Convert.ToByte(clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausar).ToString())
                     {
                         long lIdDetalle = long.Parse(i["IdDetalle"].ToString());
                         long lIdDetalleAnt = -1;
-                        clsInfoOrdenTrabajoProdProcesosDuracion.Estados lIdEstado = i["Estado"].ToString() == Convert.ToByte(clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Reanudado).ToString() ?
-                            clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Reanudado : clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausado;
+                        clsInfoOrdenTrabajoProdProcesosDuracion.Estados lIdEstado = i["Estado"].ToString() == Convert.ToByte(clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Retomar).ToString() ?
+                            clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Retomar : clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausar;
 
                         // Walks back through the chain of duration records for this operation. The
                         // first lookup uses the row's IdDetalle; each later lookup passes -1 as
@@ -104,7 +104,7 @@ namespace Cheques
                                 // open, so it is measured up to DateTime.Now. Every other segment
                                 // uses its own FechaFin. For example, a resume 10 minutes ago plus
                                 // an earlier 1 h 5 min segment gives a total of 1:15:00.
-                                lDuracionTotal = lDuracionTotal.Add((lIdEstado == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Reanudado ?
+                                lDuracionTotal = lDuracionTotal.Add((lIdEstado == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Retomar ?
                                     DateTime.Now : lInfo.FechaFin).Subtract(lInfo.FechaInicio));
 
                                 // After the first step the lookup switches to the Parcial state
@@ -160,7 +160,7 @@ namespace Cheques
                 // En el caso de seleccionar al mecanico siempre traera  todos estado iniciado
 
                 DataSet ds = new clsOrdenTrabajoProdProcesosDuracion().CargarOrdenTrabajoProdProcesosDuracionInicializado(Convert.ToInt32(txtCodigo.Tag) == -1 ? -1 : GIdEmpresa, -1, -1,
-                    Convert.ToInt32(txtCodigo.Tag), -1, clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciado);
+                    Convert.ToInt32(txtCodigo.Tag), -1, clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciar);
 
                 RecalcularDuracionIniciadoParcial(ds);
 
@@ -173,7 +173,7 @@ namespace Cheques
                 // En el caso de seleccionar la maquina buscara si viene con o sin mecanico, depende del lo que se haya ingresado la operacion
 
                 DataSet ds = new clsOrdenTrabajoProdProcesosDuracion().CargarOrdenTrabajoProdProcesosDuracionInicializado(Convert.ToInt32(txtCodigo.Tag) == -1 ? -1 : GIdEmpresa, -1, -1,
-                    -1, Convert.ToInt32(txtCodigo.Tag), clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciado);
+                    -1, Convert.ToInt32(txtCodigo.Tag), clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciar);
 
                 RecalcularDuracionIniciadoParcial(ds);
 
@@ -186,7 +186,7 @@ namespace Cheques
                 //En el caso de una orden buscara todas las operaciones iniciados
 
                 DataSet ds = new clsOrdenTrabajoProdProcesosDuracion().CargarOrdenTrabajoProdProcesosDuracionInicializado(Convert.ToInt32(txtCodigo.Tag) == -1 ? -1 : GIdEmpresa,
-                    Convert.ToInt32(txtCodigo.Tag) == -1 ? -1 : Convert.ToInt32(txtCodigo.Tag), -1, -1, -1, clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciado);
+                    Convert.ToInt32(txtCodigo.Tag) == -1 ? -1 : Convert.ToInt32(txtCodigo.Tag), -1, -1, -1, clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciar);
 
                 RecalcularDuracionIniciadoParcial(ds);
 
@@ -406,7 +406,7 @@ namespace Cheques
                     {
                         lIdDetalle = lInfoOrdenTrabajo.IdOrdenTrabajo;
                         // For work orders, the client name is shown in place of a description.
-                        lNombre = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, lInfoOrdenTrabajo.IdProveedor).NombreProveedor;
+                        lNombre = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, lInfoOrdenTrabajo.IdProveedor).NombreProveedor;
                     }
 
                     lMensajeNoEsxiste = "El N° de Orden de Trabajo no existe.";
@@ -476,7 +476,7 @@ namespace Cheques
                 }
                 else if (_TipoBusqueda == TipoBusqueda.Maquina)
                 {
-                    frmBusquedTablet lBusquedaTablet = new frmBusquedTablet("Maquinas", new clsMaquinas().BusquedaMaquinasTablet(GIdEmpresa, clsInfoMaquinas.Estados.Activa));
+                    frmBusquedTablet lBusquedaTablet = new frmBusquedTablet("Maquinas", new clsMaquinas().BusquedaMaquinasTablet(GIdEmpresa, clsInfoMaquinas.Estados.Activo));
                     lBusquedaTablet.Tag = this;
                     lBusquedaTablet.ShowDialog();
 

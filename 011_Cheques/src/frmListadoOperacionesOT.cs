@@ -39,7 +39,7 @@ namespace Cheques
                     {
                         Int64 IdDetalle = Int64.Parse(fila["IdDetalle"].ToString());
                         Int64 IdDetalleNodo = -1;
-                        clsInfoOrdenTrabajoProdProcesosDuracion.Estados Estado = fila["Estado"].ToString() == "6" ? clsInfoOrdenTrabajoProdProcesosDuracion.Estados.IniciadoParcial : clsInfoOrdenTrabajoProdProcesosDuracion.Estados.FinalizadoParcial;
+                        clsInfoOrdenTrabajoProdProcesosDuracion.Estados Estado = fila["Estado"].ToString() == "6" ? clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciar_parcial : clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar_parcial;
 
                         // Walks the chain of segments. The first lookup uses the row's IdDetalle
                         // and its own state. Each later lookup passes IdDetalle -1, the previous
@@ -66,10 +66,10 @@ namespace Cheques
                                 // FechaFin, because Estado is no longer IniciadoParcial after the
                                 // first step. Example: segments of 01:00:00 and 00:30:15 add up to
                                 // 01:30:15.
-                                durRealTotal = durRealTotal.Add((Estado == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.IniciadoParcial ? DateTime.Now : OPDInfo.FechaFin).Subtract(OPDInfo.FechaInicio));
+                                durRealTotal = durRealTotal.Add((Estado == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciar_parcial ? DateTime.Now : OPDInfo.FechaFin).Subtract(OPDInfo.FechaInicio));
                                 IdDetalle = -1;
                                 IdDetalleNodo = OPDInfo.IdDetalle;
-                                Estado = clsInfoOrdenTrabajoProdProcesosDuracion.Estados.FinParcial;
+                                Estado = clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar_parcial;
                             }
                             else
                             {
@@ -106,10 +106,10 @@ namespace Cheques
         {
             try
             {
-                clsInfoOrdenTrabajoProdProcesosDuracion.Estados intEstado = clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciado;
+                clsInfoOrdenTrabajoProdProcesosDuracion.Estados intEstado = clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciar;
                 // Iniciado is the fallback state when no radio button is checked.
-                if (rbnIniciadas.Checked) intEstado = clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciado;
-                else if (rbnFinalizadas.Checked) intEstado = clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizado;
+                if (rbnIniciadas.Checked) intEstado = clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciar;
+                else if (rbnFinalizadas.Checked) intEstado = clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar;
                 else if (rbnTodas.Checked) intEstado = clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Todos;
 
                 int IdProveedor;
@@ -435,7 +435,7 @@ namespace Cheques
             // filter in place.
             try
             {
-                frmBusqueda Busqueda = new frmBusqueda("Cliente", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, clsInfoProveedores.Estados.Activo));
+                frmBusqueda Busqueda = new frmBusqueda("Cliente", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, clsInfoProveedores.Estados.Activo));
                 Busqueda.ShowDialog();
 
                 if (Busqueda.FilaSeleccionada != null)

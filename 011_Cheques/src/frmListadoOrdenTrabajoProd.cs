@@ -65,9 +65,9 @@ namespace Cheques
 			// A Tag of -1 means no client filter.
 			txtProveedor.Tag = -1;
 			CargarCombos();
-			if (_Estado == clsInfoOrdenTrabajoProd.Estados.EnRevisionIngenieria)
+			if (_Estado == clsInfoOrdenTrabajoProd.Estados.IngenieriaRevision)
 				_TipoBusqueda = 1;
-			else if (_Estado == clsInfoOrdenTrabajoProd.Estados.EnPorduccion)
+			else if (_Estado == clsInfoOrdenTrabajoProd.Estados.Produccion)
 				_TipoBusqueda = 2;
             else
                 _TipoBusqueda = 0;
@@ -296,17 +296,17 @@ namespace Cheques
 					MostrarDuracionTotal = drFila["Id"].ToString() == "0";
 					// Orders in these three states print from the master file. All other states
 					// print from the order's own data.
-					if(pEstado == clsInfoOrdenTrabajoProd.Estados.Aplicada || pEstado == clsInfoOrdenTrabajoProd.Estados.EnPreparacion || pEstado == clsInfoOrdenTrabajoProd.Estados.EnRevisionIngenieria) {
+					if(pEstado == clsInfoOrdenTrabajoProd.Estados.Aplicada || pEstado == clsInfoOrdenTrabajoProd.Estados.EnPreparacion || pEstado == clsInfoOrdenTrabajoProd.Estados.IngenieriaRevision) {
 						dsOrdenTrabajo = oOrdenTrabajo.ReporteOrdenTrabajoProdMF(GIdEmpresa, pIdOrden, "");
 						Cheques.Reportes.Precision.rptReporteOrdenTrabajoMF oReporte = new Cheques.Reportes.Precision.rptReporteOrdenTrabajoMF();
 						CrystalDecisions.CrystalReports.Engine.ReportDocument SubInsumo = oReporte.OpenSubreport("rptSubReporteOrdenTrabajoInsumosMF.rpt");
 						// In engineering review or Aplicada, the engineering version is used. If
 						// it is -1, meaning none has been assigned, the base Version is used
 						// instead. EnPreparacion always uses the base Version.
-						SubInsumo.SetDataSource(new BLLCheques.clsOrdenTrabajoProd().SubReporteOrdenTrabajoProdInsumosMF(GIdEmpresa, IdMaster, pEstado == clsInfoOrdenTrabajoProd.Estados.EnRevisionIngenieria || pEstado == clsInfoOrdenTrabajoProd.Estados.Aplicada
+						SubInsumo.SetDataSource(new BLLCheques.clsOrdenTrabajoProd().SubReporteOrdenTrabajoProdInsumosMF(GIdEmpresa, IdMaster, pEstado == clsInfoOrdenTrabajoProd.Estados.IngenieriaRevision || pEstado == clsInfoOrdenTrabajoProd.Estados.Aplicada
 							? (VersionIngenieria != -1 ? VersionIngenieria : Version) : Version).Tables[0]);
 						CrystalDecisions.CrystalReports.Engine.ReportDocument SubProceso = oReporte.OpenSubreport("rptSubRepOrdenTrabajoProcesosMF.rpt");
-						DataSet dsSubProceso = new BLLCheques.clsOrdenTrabajoProd().SubReporteOrdenTrabajoProdProcesosMF(GIdEmpresa, IdMaster, pEstado == clsInfoOrdenTrabajoProd.Estados.EnRevisionIngenieria || pEstado == clsInfoOrdenTrabajoProd.Estados.Aplicada
+						DataSet dsSubProceso = new BLLCheques.clsOrdenTrabajoProd().SubReporteOrdenTrabajoProdProcesosMF(GIdEmpresa, IdMaster, pEstado == clsInfoOrdenTrabajoProd.Estados.IngenieriaRevision || pEstado == clsInfoOrdenTrabajoProd.Estados.Aplicada
 							? (VersionIngenieria != -1 ? VersionIngenieria : Version) : Version);
 						// Durations are scaled only for quantities above 1. A quantity of 1 or
 						// less leaves the durations exactly as stored.
@@ -414,7 +414,7 @@ namespace Cheques
 		private void btnBuscarProveedor_Click(object sender, EventArgs e) {
 			try {
 				BLLCheques.clsProveedores oProveedor = new BLLCheques.clsProveedores();
-				frmBusqueda f = new frmBusqueda("Cliente", oProveedor.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activado));
+				frmBusqueda f = new frmBusqueda("Cliente", oProveedor.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
 				f.ShowDialog();
 				if(f.FilaSeleccionada != null) {
 					// The client id is stored in Tag as a long, and CargarGrid parses it as an
@@ -477,12 +477,12 @@ namespace Cheques
 								mnu_EnviarProduccion.Visible = mnu_IngresoProdTerminado.Visible = mnu_DespachoInsumos.Visible = mnu_FinalizarOt.Visible =
 								mnu_EspecificacionInsumos.Visible = mnu_Aprobar.Visible = mnu_RetomarOT.Visible = mnu_VerMovimientoOT.Visible =
 								mnu_Rechazar_aVentas.Visible = mnu_HistoricoEstadosOts.Visible = false;
-						} else if (pEstado == clsInfoOrdenTrabajoProd.Estados.EnGestionDiseno) {
+						} else if (pEstado == clsInfoOrdenTrabajoProd.Estados.GestionDiseño) {
 							mnu_RevisionMasterFile.Visible = mnu_SolicitarMateriales.Visible = mnu_IniciarOT.Visible = mnu_SolicitudFacturacion.Visible =
 								mnu_EnviarProduccion.Visible = mnu_IngresoProdTerminado.Visible = mnu_DespachoInsumos.Visible = mnu_FinalizarOt.Visible = mnu_EspecificacionInsumos.Visible =
 								mnu_Aprobar.Visible = mnu_RetomarOT.Visible = mnu_VerMovimientoOT.Visible = mnuEnviarDiseño.Visible = false;
 							mnu_HistoricoEstadosOts.Visible = false;
-						} else if (pEstado == clsInfoOrdenTrabajoProd.Estados.EnRevisionIngenieria) {
+						} else if (pEstado == clsInfoOrdenTrabajoProd.Estados.IngenieriaRevision) {
 							mnu_EnviarIngenieria.Visible = mnu_IniciarOT.Visible = mnu_SolicitudFacturacion.Visible =
 								mnu_IngresoProdTerminado.Visible = mnu_DespachoInsumos.Visible = mnu_FinalizarOt.Visible =
 								mnu_EspecificacionInsumos.Visible = mnu_EnviarProduccion.Visible = mnu_SolicitarMateriales.Visible = mnu_Rechazar_aVentas.Visible =
@@ -494,17 +494,17 @@ namespace Cheques
 								mnu_EspecificacionInsumos.Visible = mnu_EnviarProduccion.Visible = mnu_SolicitarMateriales.Visible =
 								mnu_RetomarOT.Visible = mnu_VerMovimientoOT.Visible = false;
 							mnu_HistoricoEstadosOts.Visible = false;
-						} else if (pEstado == clsInfoOrdenTrabajoProd.Estados.Aprobada) {
+						} else if (pEstado == clsInfoOrdenTrabajoProd.Estados.Aprobado) {
 							mnu_EnviarIngenieria.Visible = mnu_IniciarOT.Visible = mnu_SolicitudFacturacion.Visible =
 								mnu_IngresoProdTerminado.Visible = mnu_DespachoInsumos.Visible = mnu_FinalizarOt.Visible =
 								mnu_EspecificacionInsumos.Visible = mnu_Aprobar.Visible = mnu_RevisionMasterFile.Visible = mnu_RetomarOT.Visible =
 								mnu_VerMovimientoOT.Visible = mnu_Rechazar_aVentas.Visible = mnuEnviarDiseño.Visible = false;
 							mnu_HistoricoEstadosOts.Visible = false;
-						} else if (pEstado == clsInfoOrdenTrabajoProd.Estados.EnPorduccion) {
+						} else if (pEstado == clsInfoOrdenTrabajoProd.Estados.Produccion) {
 							mnu_EnviarIngenieria.Visible = mnu_RevisionMasterFile.Visible = mnu_EnviarProduccion.Visible = mnu_SolicitarMateriales.Visible =
 								mnu_Aprobar.Visible = mnu_RetomarOT.Visible = mnuEnviarDiseño.Visible = false;
 							mnu_HistoricoEstadosOts.Visible = false;
-						} else if (pEstado == clsInfoOrdenTrabajoProd.Estados.Iniciada || pEstado == clsInfoOrdenTrabajoProd.Estados.Terminada
+						} else if (pEstado == clsInfoOrdenTrabajoProd.Estados.Iniciada || pEstado == clsInfoOrdenTrabajoProd.Estados.Finalizada
 							|| pEstado == clsInfoOrdenTrabajoProd.Estados.NoConforme) {
 							mnu_EnviarIngenieria.Visible = mnu_RevisionMasterFile.Visible = mnu_EnviarProduccion.Visible = mnu_SolicitudFacturacion.Visible =
 								mnu_IniciarOT.Visible = mnu_IngresoProdTerminado.Visible = mnu_DespachoInsumos.Visible = mnu_FinalizarOt.Visible =
@@ -541,7 +541,7 @@ namespace Cheques
 				frmMensajes oframmensaje = new frmMensajes("¿Está seguro que desea enviar a Ingenieria la OT Núm: " + row.Cells["NumOrdenTrabajo"].Value.ToString() + "?"
 					, "Orden de Trabajo", Cheques.frmMensajes.eMensajesTipo.Pregunta);
 				if(oframmensaje.Presionado == Cheques.frmMensajes.eMensajesBoton.Si) {
-					ModificarEstado(clsInfoOrdenTrabajoProd.Estados.EnRevisionIngenieria);
+					ModificarEstado(clsInfoOrdenTrabajoProd.Estados.IngenieriaRevision);
 					BLLCheques.clsOrdenTrabajoProd oOrdenTrabajoProd = new BLLCheques.clsOrdenTrabajoProd();
 					BLLCheques.clsAlertasAutomaticas oAlertasAutomaticas = new BLLCheques.clsAlertasAutomaticas();
 					oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.OrdenTrabajoEstado
@@ -582,7 +582,7 @@ namespace Cheques
 					}
 					// The state change and the notification happen only after the check, so an
 					// early return leaves the order unchanged.
-					ModificarEstado(clsInfoOrdenTrabajoProd.Estados.EnPorduccion);
+					ModificarEstado(clsInfoOrdenTrabajoProd.Estados.Produccion);
 					BLLCheques.clsAlertasAutomaticas oAlertasAutomaticas = new BLLCheques.clsAlertasAutomaticas();
 					oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.OrdenTrabajoProceso
 						, clsDatosGlobales.GUsuario, "Se envió a producción la OT #" + row.Cells["NumOrdenTrabajo"].Value.ToString(), GIdEmpresa, false);
@@ -658,7 +658,7 @@ namespace Cheques
 					oOrdenTrabajoProd.InsertaSolicitudInsumo(long.Parse(row.Cells["IdOrdenTrabajo"].Value.ToString()), clsDatosGlobales.GIdEmpresa);
 					ModificarEstado(clsInfoOrdenTrabajoProd.Estados.ConInsumos);
 					BLLCheques.clsAlertasAutomaticas oAlertasAutomaticas = new BLLCheques.clsAlertasAutomaticas();
-					oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.OrdenTrabajoInsumos
+					oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.SolicitudInsumos
 						, clsDatosGlobales.GUsuario, "Solicitud de insumos de la OT #" + row.Cells["NumOrdenTrabajo"].Value.ToString(), GIdEmpresa, false);
 					frmMensajes oframmensaje = new frmMensajes("Se completó con éxito.", "Orden de Trabajo", Cheques.frmMensajes.eMensajesTipo.Informacion);
 					CargarGrid((clsInfoOrdenTrabajoProd.Estados)clsUtilidades.ValorCeldaInt(cboEstados.Value.ToString()), _TipoBusqueda);
@@ -698,7 +698,7 @@ namespace Cheques
 					// reloads the grid.
 					if(frmSolicitudFactura.Completado) {
 						BLLCheques.clsAlertasAutomaticas oAlertasAutomaticas = new BLLCheques.clsAlertasAutomaticas();
-						oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.OrdenTrabajoSolicitudFac
+						oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.SolicitudFacturacion
 							, clsDatosGlobales.GUsuario, "LA OT #" + row.Cells["NumOrdenTrabajo"].Value.ToString() + " tiene cantidades pendiente de facturación", GIdEmpresa, false);
 						frmMensajes oframmensaje2 = new frmMensajes("Se completó con éxito.", "Orden de Trabajo", Cheques.frmMensajes.eMensajesTipo.Informacion);
 					}
@@ -727,7 +727,7 @@ namespace Cheques
 					frmSolicitudFactura.ShowDialog();
 					if(frmSolicitudFactura.Completado) {
 						BLLCheques.clsAlertasAutomaticas oAlertasAutomaticas = new BLLCheques.clsAlertasAutomaticas();
-						oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.OrdenTrabajoSolicitudFac
+						oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.SolicitudFacturacion
 							, clsDatosGlobales.GUsuario, "LA OT #" + row.Cells["NumOrdenTrabajo"].Value.ToString() + " tiene cantidades pendiente de ingreso de producto terminado.", GIdEmpresa, false);
 						frmMensajes oframmensaje2 = new frmMensajes("Se completó con éxito.", "Orden de Trabajo", Cheques.frmMensajes.eMensajesTipo.Informacion);
 					}
@@ -913,7 +913,7 @@ namespace Cheques
 						, clsDatosGlobales.GUsuario, "LA OT #" + row.Cells["NumOrdenTrabajo"].Value.ToString() + " fue aprobada.", GIdEmpresa, false);
 					// The state moves to Aprobada only after every insert above has succeeded. A
 					// failure earlier leaves the state as it was.
-					ModificarEstado(clsInfoOrdenTrabajoProd.Estados.Aprobada);
+					ModificarEstado(clsInfoOrdenTrabajoProd.Estados.Aprobado);
 					CargarGrid((clsInfoOrdenTrabajoProd.Estados)clsUtilidades.ValorCeldaInt(cboEstados.Value.ToString()), _TipoBusqueda);
 					frmMensajes oframmensaje2 = new frmMensajes("Se completó con éxito.", "Orden de Trabajo", Cheques.frmMensajes.eMensajesTipo.Informacion);
 				}
@@ -935,7 +935,7 @@ namespace Cheques
 					oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.OrdenTrabajoEstado
 						, clsDatosGlobales.GUsuario, "LA OT #" + row.Cells["NumOrdenTrabajo"].Value.ToString() + " fue retomada. Esto significa que ya la OT estaba finalizada y se volvió a retomar.", GIdEmpresa, false);
 					// A retaken order goes back to EnPorduccion, not to the stage it finished in.
-					ModificarEstado(clsInfoOrdenTrabajoProd.Estados.EnPorduccion);
+					ModificarEstado(clsInfoOrdenTrabajoProd.Estados.Produccion);
 					CargarGrid((clsInfoOrdenTrabajoProd.Estados)clsUtilidades.ValorCeldaInt(cboEstados.Value.ToString()), _TipoBusqueda);
 				}
 			}
@@ -951,7 +951,7 @@ namespace Cheques
 				frmSolicitudFactura.ShowDialog();
 				if(frmSolicitudFactura.Completado) {
 					BLLCheques.clsAlertasAutomaticas oAlertasAutomaticas = new BLLCheques.clsAlertasAutomaticas();
-					oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.OrdenTrabajoSolicitudFac
+					oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.SolicitudFacturacion
 						, clsDatosGlobales.GUsuario, "LA OT #" + row.Cells["NumOrdenTrabajo"].Value.ToString() + " tiene cantidades pendiente de ingreso de producto terminado.", GIdEmpresa, false);
 					frmMensajes oframmensaje = new frmMensajes("Se completó con éxito.", "Orden de Trabajo", Cheques.frmMensajes.eMensajesTipo.Informacion);
 				}
@@ -1179,7 +1179,7 @@ namespace Cheques
 				frmMensajes oframmensaje = new frmMensajes("¿Está seguro que desea enviar a Diseño la OT Núm: " + row.Cells["NumOrdenTrabajo"].Value.ToString() + "?"
 					, "Orden de Trabajo", Cheques.frmMensajes.eMensajesTipo.Pregunta);
 				if (oframmensaje.Presionado == Cheques.frmMensajes.eMensajesBoton.Si) {
-					ModificarEstado(clsInfoOrdenTrabajoProd.Estados.EnGestionDiseno);
+					ModificarEstado(clsInfoOrdenTrabajoProd.Estados.GestionDiseño);
 					BLLCheques.clsOrdenTrabajoProd oOrdenTrabajoProd = new BLLCheques.clsOrdenTrabajoProd();
 					BLLCheques.clsAlertasAutomaticas oAlertasAutomaticas = new BLLCheques.clsAlertasAutomaticas();
 					// This step notifies through the complaints alert type, not the work-order

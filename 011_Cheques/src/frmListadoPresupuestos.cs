@@ -95,7 +95,7 @@ namespace Cheques
 
             // Only the first table of the result is bound; the column names used below must match
             // its columns.
-            dgDatos.DataSource = new clsPresupuestos().CargarPresupuestos(GIdEmpresa, clsInfoPresupuestos.Estados._TODOS, dtInicio, dtFin, idFuente).Tables[0];
+            dgDatos.DataSource = new clsPresupuestos().CargarPresupuestos(GIdEmpresa, clsInfoPresupuestos.Estados.Todos, dtInicio, dtFin, idFuente).Tables[0];
             dgDatos.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
             // Updating is allowed for the band, so the date, clasificación and fuente columns are
             // locked one by one with NoEdit.

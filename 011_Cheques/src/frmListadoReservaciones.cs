@@ -109,7 +109,7 @@ namespace Cheques
         protected override bool Buscar()
         {
             BLLCheques.clsREReservacionEnc oConsulta = new BLLCheques.clsREReservacionEnc();
-            frmBusqueda frm = new frmBusqueda("Reservaciones", oConsulta.BusquedaREReservacionEnc(GIdEmpresa, InfoCheques.clsInfoREReservacionEnc.Estado.TODOS));
+            frmBusqueda frm = new frmBusqueda("Reservaciones", oConsulta.BusquedaREReservacionEnc(GIdEmpresa, InfoCheques.clsInfoREReservacionEnc.Estado.Todos));
             frm.ShowDialog();
             if (frm.FilaSeleccionada != null)
             {
@@ -167,8 +167,8 @@ namespace Cheques
                     // Invoicing is offered only for reservations that are neither ANULADO nor
                     // FACTURADO. Reprint is offered only for FACTURADO ones, so an ANULADO row
                     // shows neither item.
-                    mnuFacturar.Visible = (oEstado != InfoCheques.clsInfoREReservacionEnc.Estado.ANULADO && oEstado!= InfoCheques.clsInfoREReservacionEnc.Estado.FACTURADO);
-                    mnuVerPantalla.Visible = (oEstado == InfoCheques.clsInfoREReservacionEnc.Estado.FACTURADO);
+                    mnuFacturar.Visible = (oEstado != InfoCheques.clsInfoREReservacionEnc.Estado.Anulado && oEstado!= InfoCheques.clsInfoREReservacionEnc.Estado.Facturado);
+                    mnuVerPantalla.Visible = (oEstado == InfoCheques.clsInfoREReservacionEnc.Estado.Facturado);
                 }
             }
         }
@@ -234,7 +234,7 @@ namespace Cheques
         {
             // The invoice is printed as VENTA_RESERVACION using the id stored on the reservation
             // row.
-            clsUtilidades.ImprimirDocumentoFacturacion(this,long.Parse(dgDatos.ActiveRow.Cells["IdCompraVenta"].Value.ToString()), InfoCheques.clsInfoComprasVentas.Tipos.VENTA_RESERVACION, true, false, clsDatosGlobales.GConf, false);
+            clsUtilidades.ImprimirDocumentoFacturacion(this,long.Parse(dgDatos.ActiveRow.Cells["IdCompraVenta"].Value.ToString()), InfoCheques.clsInfoComprasVentas.Tipos.Ventas, true, false, clsDatosGlobales.GConf, false);
 
         }
 

@@ -78,7 +78,7 @@ namespace Cheques
                 // and the state and the numeric argument are fixed.
                 dgDatos.DataSource = cls.CargarOrdenTrabajoProdListado
                     (GIdEmpresa, -1, txtNumOT.Text.Trim(), DateTime.Today, DateTime.Today, _IdProveedor,
-                    clsInfoOrdenTrabajoProd.Estados.Todas, 3, DateTime.Today, DateTime.Today).Tables[0];
+                    clsInfoOrdenTrabajoProd.Estados.Todos, 3, DateTime.Today, DateTime.Today).Tables[0];
 
 
                 // checkOT is the selection box that mnuGenerarFactura_ItemClick reads to decide
@@ -311,7 +311,7 @@ namespace Cheques
                 }
 
 
-                frmComprasVentasInventario frm1 = new frmComprasVentasInventario(clsInfoComprasVentas.Tipos.Solicitud, clsInfoArticulos.Tipos.Todas,
+                frmComprasVentasInventario frm1 = new frmComprasVentasInventario(clsInfoComprasVentas.Tipos.Solicitud, clsInfoArticulos.Tipos.Todos,
                 dt, _DrUltimaFilaClickDerecho.Cells["OrdenCompra"].Value.ToString(), infoMF!=null?infoMF.IdEmpleado:-1,_DrUltimaFilaClickDerecho.Cells["NumOrdenTrabajo"].Value.ToString(), true);
                 // The sales form is maximized only when it allows maximizing.
                 if (frm1.MaximizeBox)
@@ -363,7 +363,7 @@ namespace Cheques
             {
 
                 clsProveedores cls = new clsProveedores();
-                DataSet ds = cls.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Cliente,
+                DataSet ds = cls.BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas,
                     GIdEmpresa, clsInfoProveedores.Estados.Activo);
 
                 frmBusqueda f = new frmBusqueda("Cliente", ds);
@@ -372,7 +372,7 @@ namespace Cheques
                 {
                     // FilaSeleccionada carries the id under "_IdProveedor" as a long, so the cast
                     // expects that type.
-                    _InfoProveedor = cls.CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, (long)f.FilaSeleccionada["_IdProveedor"]);
+                    _InfoProveedor = cls.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, (long)f.FilaSeleccionada["_IdProveedor"]);
                     if (!ModificarCliente(_InfoProveedor))
                         return;
                     txtProveedor.Tag = (long)f.FilaSeleccionada["_IdProveedor"];
@@ -553,7 +553,7 @@ namespace Cheques
                 }
 
 
-                frmComprasVentasInventario frm1 = new frmComprasVentasInventario(clsInfoComprasVentas.Tipos.Solicitud, clsInfoArticulos.Tipos.Todas,
+                frmComprasVentasInventario frm1 = new frmComprasVentasInventario(clsInfoComprasVentas.Tipos.Solicitud, clsInfoArticulos.Tipos.Todos,
                 dt, OrdenCompra, infoMF != null ? infoMF.IdEmpleado : -1, NumOrdenTrabajo, true);
                 if (frm1.MaximizeBox)
                     frm1.WindowState = FormWindowState.Maximized;
@@ -591,7 +591,7 @@ namespace Cheques
                 }
                 // Reloads the client so edits made in the editor are validated and kept in
                 // _InfoProveedor.
-                _InfoProveedor = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, pInfoProveedores.IdProveedor);
+                _InfoProveedor = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, pInfoProveedores.IdProveedor);
                 if (clsUtilFacElectronica.ValidarCamposProveedorFacturaElectronica(_InfoProveedor, false) == string.Empty)
                 {
                     return true;

@@ -342,7 +342,7 @@ namespace Cheques
                     _MontoTotal,
                     1.0,
                     clsInfoComprasVentas.Tipos.Insumos_Maquinaria,
-                    clsInfoComprasVentas.Estados.Vigente,
+                    clsInfoComprasVentas.Estados.Activa,
                     GIdEmpresa, "Contado",
                     dtpFecha.DateTime, "AZUCARERA EJEMPLO", this._IdEmpleado, 0);
             // The detail list must be attached before the insert call, which receives the header
@@ -405,7 +405,7 @@ namespace Cheques
                     _MontoTotal,
                     1.0,
                     clsInfoComprasVentas.Tipos.Insumos_Maquinaria,
-                    clsInfoComprasVentas.Estados.Vigente,
+                    clsInfoComprasVentas.Estados.Activa,
                     GIdEmpresa, "Contado",
                     dtpFecha.DateTime, "AZUCARERA EJEMPLO", this._IdEmpleado, 0);
             pInfoComprasVentas.ListaDetallesCompraVenta = pArrayComprasVentasDetalle;
@@ -589,7 +589,7 @@ namespace Cheques
                 BLLCheques.clsMaquinas BLLMaquinas
                     = new BLLCheques.clsMaquinas();
 
-                frmBusqueda pBusqueda = new frmBusqueda("Máquinas", BLLMaquinas.BusquedaMaquinas(GIdEmpresa, clsInfoMaquinas.Estados.Vigente));
+                frmBusqueda pBusqueda = new frmBusqueda("Máquinas", BLLMaquinas.BusquedaMaquinas(GIdEmpresa, clsInfoMaquinas.Estados.Activo));
                 pBusqueda.ShowDialog();
                 if (pBusqueda.FilaSeleccionada != null)
                 {
@@ -646,7 +646,7 @@ namespace Cheques
                 {
                     //Articulos
                     BLLCheques.clsArticulos BLLArticulos = new BLLCheques.clsArticulos();
-                    frmBusqueda pBusqueda = new frmBusqueda("Articulos", BLLArticulos.BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Vigente, clsInfoArticulos.Tipos.Inventario, "", ""));
+                    frmBusqueda pBusqueda = new frmBusqueda("Articulos", BLLArticulos.BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.Inventario, "", ""));
                     pBusqueda.ActiveCellIndex = 1;
                     pBusqueda.ShowDialog();
                     if (pBusqueda.FilaSeleccionada != null)
@@ -681,7 +681,7 @@ namespace Cheques
             {
                 //Articulos
                 BLLCheques.clsArticulos BLLArticulos = new BLLCheques.clsArticulos();
-                frmBusqueda pBusqueda = new frmBusqueda("Articulos", BLLArticulos.BusquedaArticulos(this.GIdEmpresa, clsInfoArticulos.Estados.Vigente, clsInfoArticulos.Tipos.Inventario, "", ""));
+                frmBusqueda pBusqueda = new frmBusqueda("Articulos", BLLArticulos.BusquedaArticulos(this.GIdEmpresa, clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.Inventario, "", ""));
                 pBusqueda.ActiveCellIndex = 1;
                 // The typed text is used as the starting search word, so the user types part of a
                 // name and then picks from the results.
@@ -768,7 +768,7 @@ namespace Cheques
                         = new BLLCheques.clsProveedores();
 
                 frmBusqueda pBusqueda = new frmBusqueda("Clientes de Caña", BLLProveedores.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.TransportistaCanoso,
-                       GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Vigente));
+                       GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
                 pBusqueda.ShowDialog();
                 if (pBusqueda.FilaSeleccionada != null)
                 {

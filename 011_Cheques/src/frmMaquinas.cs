@@ -121,7 +121,7 @@ namespace Cheques
             try
             {
                 //Mostrar la búsqueda para seleccionar el proveedor 
-                frmBusqueda oFrmBusqueda = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Proveedores, GIdEmpresa, clsInfoProveedores.Estados.Todos));
+                frmBusqueda oFrmBusqueda = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.Todos));
 
                 oFrmBusqueda.ShowDialog();
                 //Obtener los datos seleccionados y mostarlos en la pantalla
@@ -144,7 +144,7 @@ namespace Cheques
         private void lblNuevoProveedor_Click(object sender, EventArgs e)
         {
             //Mostar pantalla de proveedores
-            frmProveedores oFrmProveedor = new frmProveedores(clsInfoProveedores.TipoProveedor.Proveedores, false,false);
+            frmProveedores oFrmProveedor = new frmProveedores(clsInfoProveedores.TipoProveedor.Proveedor, false,false);
             oFrmProveedor.EsPantallaAgregar = true;
             oFrmProveedor.ShowDialog();
 
@@ -303,7 +303,7 @@ namespace Cheques
             // it must always hold a number.
             txtEncargado.Tag = "-1";
             txtEncargado.Text = string.Empty;
-            cboEstado.Value = (int)clsInfoMaquinas.Estados.Operativa;            
+            cboEstado.Value = (int)clsInfoMaquinas.Estados.Activo;            
             cboMarcador.Value = (int)clsInfoMaquinas.Marcadores.Kilometraje;
             // The screen starts as GUnidad. cboTipo_ValueChanged then hides the supplier fields.
             cboTipo.Value = (int)clsInfoMaquinas.Tipos.GUnidad;

@@ -112,7 +112,7 @@ namespace Cheques
 
             BLLCheques.clsMaquinas objMaquina = new BLLCheques.clsMaquinas();
             _InfoMaquina = new InfoCheques.clsInfoMaquinas(GIdEmpresa, txtCodigo.Text, txtDescripcion.Text, "",
-                0, (InfoCheques.clsInfoMaquinas.Estados)int.Parse(cboEstado.Value.ToString()), InfoCheques.clsInfoMaquinas.Marcadores.SinMarcador,
+                0, (InfoCheques.clsInfoMaquinas.Estados)int.Parse(cboEstado.Value.ToString()), InfoCheques.clsInfoMaquinas.Marcadores.NoAplica,
                 "01", InfoCheques.clsInfoMaquinas.Tipos.Normal, -1, "", long.Parse(cboCategoria.Value.ToString()), "", bNewImage,
                 -1, cboMoneda.Value.ToString(), double.Parse(txtCostoXHora.Value.ToString()), double.Parse(txtCapacidadHoras.Value.ToString()), -1, 0);
 
@@ -144,7 +144,7 @@ namespace Cheques
             // the id of the machine loaded by Buscar. This requires a prior successful Buscar,
             // because _InfoMaquina is null on a fresh screen.
             _InfoMaquina = new InfoCheques.clsInfoMaquinas(_InfoMaquina.IdMaquina, GIdEmpresa, txtCodigo.Text, txtDescripcion.Text, "",
-                0, (InfoCheques.clsInfoMaquinas.Estados)int.Parse(cboEstado.Value.ToString()), InfoCheques.clsInfoMaquinas.Marcadores.SinMarcador,
+                0, (InfoCheques.clsInfoMaquinas.Estados)int.Parse(cboEstado.Value.ToString()), InfoCheques.clsInfoMaquinas.Marcadores.NoAplica,
                 "01", InfoCheques.clsInfoMaquinas.Tipos.Normal, -1, "", long.Parse(cboCategoria.Value.ToString()), "", bNewImage,
                 -1, cboMoneda.Value.ToString(), double.Parse(txtCostoXHora.Value.ToString()), double.Parse(txtCapacidadHoras.Value.ToString()), -1, 0);
 

@@ -113,7 +113,7 @@ namespace Cheques
                     // Keeps only the text after the last backslash, so "C:\a\b\plano.pdf" gives
                     // "plano.pdf" as the attachment name.
                     string[] texto = file.Split('\\');
-                    AgregarArchivo(texto[texto.Length - 1], file, clsInfoMasterFileArchivos.TiposArchivos.PLANOS);
+                    AgregarArchivo(texto[texto.Length - 1], file, clsInfoMasterFileArchivos.TiposArchivos.Plano);
                 }
             }
         }
@@ -212,7 +212,7 @@ namespace Cheques
 
             // Validates the rate for the selected currency as of the date in dtpFechaUltima, using
             // the purchase rate type, before recalculating.
-            clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFechaUltima, txtTipoCambio, lblTipoCambio, btnTipoCambio, clsInfoComprasVentas.Tipos.Compra);
+            clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFechaUltima, txtTipoCambio, lblTipoCambio, btnTipoCambio, clsInfoComprasVentas.Tipos.Compras);
 
             // Runs after the rate check so the totals use the rate just set.
             Totalizar();
@@ -362,22 +362,22 @@ namespace Cheques
 
         private void btnAgregarMateriales_Click(object sender, EventArgs e)
         {
-            AgregarArchivo(txtDescMateriales, txtRutaArchivoMateriales, clsInfoMasterFileArchivos.TiposArchivos.MATERIALES, -1);
+            AgregarArchivo(txtDescMateriales, txtRutaArchivoMateriales, clsInfoMasterFileArchivos.TiposArchivos.Material, -1);
         }
 
         private void btnAgregarSubContratos_Click(object sender, EventArgs e)
         {
-            AgregarArchivo(txtDescSubContratos, txtRutaArchivoSubContrato, clsInfoMasterFileArchivos.TiposArchivos.SUBCONTRATOS, -1);
+            AgregarArchivo(txtDescSubContratos, txtRutaArchivoSubContrato, clsInfoMasterFileArchivos.TiposArchivos.SubContratos, -1);
         }
 
         private void btnAgregarIT_Click(object sender, EventArgs e)
         {
-            AgregarArchivo(txtDescIT, txtRutaArchivoIT, clsInfoMasterFileArchivos.TiposArchivos.IT, -1);
+            AgregarArchivo(txtDescIT, txtRutaArchivoIT, clsInfoMasterFileArchivos.TiposArchivos.ArchivoIT, -1);
         }
 
         private void btnAgregarOtros_Click(object sender, EventArgs e)
         {
-            AgregarArchivo(txtDescOtros, txtRutaArchivoOtros, clsInfoMasterFileArchivos.TiposArchivos.OTROS, -1);
+            AgregarArchivo(txtDescOtros, txtRutaArchivoOtros, clsInfoMasterFileArchivos.TiposArchivos.ArchivoOtro, -1);
         }
 
         private void mnuEliminar_Click(object sender, EventArgs e)
@@ -433,7 +433,7 @@ namespace Cheques
 
         private void btnAgregarProgramas_Click(object sender, EventArgs e)
         {
-            AgregarArchivo(txtDescPrograma, txtRutaPrograma, clsInfoMasterFileArchivos.TiposArchivos.PROGRAMA, -1);
+            AgregarArchivo(txtDescPrograma, txtRutaPrograma, clsInfoMasterFileArchivos.TiposArchivos.Programa, -1);
         }
 
         private void dgProgramas_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)

@@ -152,7 +152,7 @@ namespace Cheques
                                          , txtTipoCambio
                                          , lblTipoCambio
                                          , btnTipoCambio
-                                         , (clsInfoComprasVentas.Tipos)clsInfoComprasVentas.Tipos.FActura);
+                                         , (clsInfoComprasVentas.Tipos)clsInfoComprasVentas.Tipos.Ventas);
             
         }
 

@@ -126,9 +126,9 @@ namespace Cheques
         private void OpcionesMenu(clsInfoBoletaEntrega.Estados pEstado)
         {
             // Any state other than these three leaves the option buttons exactly as they were.
-            if (pEstado == clsInfoBoletaEntrega.Estados.Anulada || pEstado == clsInfoBoletaEntrega.Estados.Terminada)
+            if (pEstado == clsInfoBoletaEntrega.Estados.Anulada || pEstado == clsInfoBoletaEntrega.Estados.Finalizada)
                 HabilitarOpcionesMenu(false);
-            else if (pEstado == clsInfoBoletaEntrega.Estados.Activa)
+            else if (pEstado == clsInfoBoletaEntrega.Estados.Registrada)
                 HabilitarOpcionesMenu(true);
         }
         #endregion
@@ -183,7 +183,7 @@ namespace Cheques
 
         private void btnInspeccionPorcentaje_Click(object sender, EventArgs e)
         {
-            frmInspeccion oFormHijo = new frmInspeccion(clsInfoTipoInspeccion.Tipos.Porcentaje);
+            frmInspeccion oFormHijo = new frmInspeccion(clsInfoTipoInspeccion.Tipos.Promedio);
             oFormHijo.InfoBoletaEntrega = _InfoBoletaEntrega;
             oFormHijo.InfoInspeccionBoleta = _InfoInspeccionBoleta;
             AddFormInPanel(oFormHijo);
@@ -249,7 +249,7 @@ namespace Cheques
                 {
                     // The state is set to Terminada in storage and then Nuevo clears the screen. A
                     // finished ticket is therefore never left shown with options enabled.
-                    new clsBoletaEntrega().ModificarEstado(long.Parse(lblNumBoleta.Tag.ToString()), GIdEmpresa, clsInfoBoletaEntrega.Estados.Terminada);
+                    new clsBoletaEntrega().ModificarEstado(long.Parse(lblNumBoleta.Tag.ToString()), GIdEmpresa, clsInfoBoletaEntrega.Estados.Finalizada);
                     frmMensajes oMensajes3 = new frmMensajes("Boleta finalizada con éxito.", "Boleta", frmMensajes.eMensajesTipo.Informacion);
                     // Nuevo nulls both the ticket and the inspection, so CargarBoleta takes its
                     // empty branch and disables the menu.
@@ -276,7 +276,7 @@ namespace Cheques
             {
                 clsBoletaEntrega oBoleta = new clsBoletaEntrega();
                 // The search lists only tickets in the Activa state for the current company.
-                frmBusquedTablet oBusqueda = new frmBusquedTablet("Boletas", oBoleta.BusquedaBoletaEntrega(GIdEmpresa, clsInfoBoletaEntrega.Estados.Activa, true));
+                frmBusquedTablet oBusqueda = new frmBusquedTablet("Boletas", oBoleta.BusquedaBoletaEntrega(GIdEmpresa, clsInfoBoletaEntrega.Estados.Registrada, true));
                 oBusqueda.ShowDialog();
                 if (oBusqueda.FilaSeleccionada != null)
                 {

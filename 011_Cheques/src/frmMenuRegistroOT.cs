@@ -103,7 +103,7 @@ namespace Cheques
         {
 
             // Pause, resume and finish share this form, and only the Estados value passed differs.
-            frmFinalizarOperacionOT frm = new frmFinalizarOperacionOT(pnlContenedor, gbxEncabezado, clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausado);
+            frmFinalizarOperacionOT frm = new frmFinalizarOperacionOT(pnlContenedor, gbxEncabezado, clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausar);
             AddFormInPanel(frm);
         }
 

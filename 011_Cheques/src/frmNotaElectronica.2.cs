@@ -28,7 +28,7 @@ namespace Cheques
 
                 // Only the payable note types read ConsecutivoNotasCXP and only the receivable
                 // types read ConsecutivoNotas; any other type is never a pre-invoice.
-                Boolean B_EsPreFactura = (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoDevolucionCXP) ? clsDatosGlobales.GConf.ConsecutivoNotasCXP : (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoDevolucionCXC) ? clsDatosGlobales.GConf.ConsecutivoNotas : false;
+                Boolean B_EsPreFactura = (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP) ? clsDatosGlobales.GConf.ConsecutivoNotasCXP : (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) ? clsDatosGlobales.GConf.ConsecutivoNotas : false;
                 clsInfoComprasVentas.Estados Estado = (clsInfoComprasVentas.Estados)int.Parse(cboEstado.Value.ToString());
 
                 DataSet DS_Nota = clsUtilidadesXML.LeerDataSetArchivoXML(_XML);
@@ -322,7 +322,7 @@ namespace Cheques
 
             // Credit notes of any kind linked to an invoice cannot exceed that invoice's open
             // balance.
-            if (_drFactura != null && ((_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoDevolucionCXC) || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoDevolucionCXP))
+            if (_drFactura != null && ((_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP))
             {
                 if (double.Parse(_drFactura["Saldo"].ToString()) < double.Parse(txtMontoFactura.Value.ToString()))
                 {

@@ -143,9 +143,9 @@ namespace Cheques
                 clsCuentas CtaBLL = new clsCuentas();
                 Cheques.frmBusqueda Frm;
                 if(!pEfectivo)
-                    Frm = new frmBusqueda("Cuentas", CtaBLL.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, clsInfoCuentas.Estados.Activo));
+                    Frm = new frmBusqueda("Cuentas", CtaBLL.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, clsInfoCuentas.Estados.Activa));
                 else
-                    Frm = new frmBusqueda("Cuentas", CtaBLL.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Convencional, clsInfoCuentas.Estados.Activo));
+                    Frm = new frmBusqueda("Cuentas", CtaBLL.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Convencional, clsInfoCuentas.Estados.Activa));
                 Frm.ShowDialog();
 
                 if (Frm.FilaSeleccionada != null)
@@ -318,7 +318,7 @@ namespace Cheques
             {
                 clsProveedores ProveedoresBLL = new clsProveedores();
                 clsInfoProveedores InfoProveedores = new clsInfoProveedores();
-                InfoProveedores = ProveedoresBLL.CargarProveedorXCodigo(cCodCliente, clsInfoProveedores.TipoProveedor.Compras, GIdEmpresa);
+                InfoProveedores = ProveedoresBLL.CargarProveedorXCodigo(cCodCliente, clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa);
                 if (InfoProveedores != null)
                 {
                     txtCodCliente.Text = InfoProveedores.Codigo;
@@ -348,7 +348,7 @@ namespace Cheques
         {
             Cheques.frmRecepcionDocumento FrmRecep = new frmRecepcionDocumento();
             FrmRecep._XML = _XML;
-            FrmRecep._Estado = clsInfoDocumentosRecepcion.Estados.Aprobado;
+            FrmRecep._Estado = clsInfoDocumentosRecepcion.Estados.Aprobada;
             FrmRecep._EsExterno = true;
             FrmRecep._EsImportar = true;
             FrmRecep.Tag = this;
@@ -362,7 +362,7 @@ namespace Cheques
 
         private void lblNuevoProveedor_Click(object sender, EventArgs e)
         {
-            Cheques.frmProveedores Frm = new frmProveedores(clsInfoProveedores.TipoProveedor.Compras, false, false);
+            Cheques.frmProveedores Frm = new frmProveedores(clsInfoProveedores.TipoProveedor.Proveedor, false, false);
             Frm.EsPantallaAgregar = true;
             Frm.ShowDialog();
             if (Frm.Agrego)

@@ -17,7 +17,7 @@ namespace Cheques
     {
         int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
         string _XML = string.Empty;
-        clsInfoComprasVentas.Tipos _Tipo = clsInfoComprasVentas.Tipos.NotaCredito;
+        clsInfoComprasVentas.Tipos _Tipo = clsInfoComprasVentas.Tipos.NotaCreditoCXC;
         clsInfoProveedores _InfoProveedor;
         clsInfoDocumentosRecepcion _RecepcionDoc = null;
         long _IdCompraVenta = -1;
@@ -153,9 +153,9 @@ namespace Cheques
 
             lblArticuloExiste.Visible=lblSinAsignar.Visible = _EsDevolucion;
 
-            lblCodicioIVA.Visible = cboCondicionIVA.Visible = _Tipo == clsInfoComprasVentas.Tipos.NotaCredito || _Tipo == clsInfoComprasVentas.Tipos.NotaDebito;
+            lblCodicioIVA.Visible = cboCondicionIVA.Visible = _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC;
             // Only debit notes change the title; every other type keeps the designer title.
-            this.Text = _Tipo == clsInfoComprasVentas.Tipos.NotaDebito ? "Nota Débito" : this.Text;
+            this.Text = _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC ? "Nota Débito" : this.Text;
             CenterToScreen();
         }
 
@@ -205,7 +205,7 @@ namespace Cheques
             clsCargarCombos.CargarCondicionesIVA(cboCondicionIVA, false);
             // The default VAT condition applies only to expenses, purchases and credit notes;
             // debit notes keep whatever the combo holds.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Gasto || _Tipo == clsInfoComprasVentas.Tipos.Compra || _Tipo == clsInfoComprasVentas.Tipos.NotaCredito)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Gastos || _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
                 // Only the codes 1 to 5 are recognized; any other configured value leaves the
                 // condition unselected.
@@ -265,7 +265,7 @@ namespace Cheques
                             frmComprasGastosElectronico frm = new frmComprasGastosElectronico();
                             frm.XML = _XML;
                             frm.EsInventario = true;
-                            frm.Tipo = clsInfoComprasVentas.Tipos.NotaCredito;
+                            frm.Tipo = clsInfoComprasVentas.Tipos.NotaCreditoCXC;
                             frm.Tag = this;
                             frm.ShowDialog(); 
                             // This check repeats the one above because the dialog may be closed

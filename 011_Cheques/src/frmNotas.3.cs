@@ -21,7 +21,7 @@ namespace Cheques {
         /// </summary>
         protected override void Agregar() {
             Guardar();
-            if (clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasDebito)
+            if (clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 && txtReferencia.Text != "" && _EnviarNotasElectronicas) {
                 String msj = String.Empty;
                 msj = clsUtilFacElectronica.EnviarFacturacionElectronica(GIdEmpresa, _IdCompraVenta, _Tipo, false,
@@ -41,22 +41,22 @@ namespace Cheques {
             bool esAgregarFactura = false;
             // Supplier-side note types follow the ConsecutivoNotasCXP setting and customer-side
             // types follow ConsecutivoNotas. Any other type leaves esAgregarFactura false.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoProveedor
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasDebitoProveedor
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoServicios) esAgregarFactura = clsDatosGlobales.GConf.ConsecutivoNotasCXP;
-            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCredito
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasDebito
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoPlanillas) {
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC) esAgregarFactura = clsDatosGlobales.GConf.ConsecutivoNotasCXP;
+            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC) {
                 esAgregarFactura = clsDatosGlobales.GConf.ConsecutivoNotas;
             }
 
             // The payroll article and the Cabys code are used only for a customer debit note while
             // cboCabys is shown. Every other case passes -1 and an empty code.
-            clsInfoComprasVentasDetalle infoDetalle = new clsInfoComprasVentasDetalle(1, -1, this.GIdEmpresa, (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasDebito && cboCabys.Visible == true) ? clsDatosGlobales.GConf.ArticuloPlanilla : -1, 1, 0, double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()),
+            clsInfoComprasVentasDetalle infoDetalle = new clsInfoComprasVentasDetalle(1, -1, this.GIdEmpresa, (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC && cboCabys.Visible == true) ? clsDatosGlobales.GConf.ArticuloPlanilla : -1, 1, 0, double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()),
                 double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()), _PorcImpuesto, 0, _Tipo, 0, false, "Gasto General", double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()),
                 0, 1, "UND", "", null, null, clsInfoComprasVentasDetalle.Estados.Normal, true, 1, 0, "", 0, -1, 0, double.Parse(txtImpuestos.Value.ToString()),
-                (int)_Tipo == 0 ? clsInfoComprasVentasImpuestos.TiposProductos.Productos : clsInfoComprasVentasImpuestos.TiposProductos.Servicios, clsInfoArticulos.TiposUsados.Ninguno, -1,
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasDebito && cboCabys.Visible == true) ? cboCabys.Value.ToString() : "", false);
+                (int)_Tipo == 0 ? clsInfoComprasVentasImpuestos.TiposProductos.Productos : clsInfoComprasVentasImpuestos.TiposProductos.Servicio, clsInfoArticulos.TiposUsados.Ninguno, -1,
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC && cboCabys.Visible == true) ? cboCabys.Value.ToString() : "", false);
             ArlDetalle.Add(infoDetalle);
             // The tax lines always come from the single detail line, even when the detail list
             // sent to the insert is empty.
@@ -81,7 +81,7 @@ namespace Cheques {
                 dtpFechaVencimiento.DateTime, DateTime.Today, -1, -1, esAgregarFactura, 0, txtProveedor.Text,
                 clsDatosGlobales.GUsuario, cboCentroCosto.Value.ToString(), "", rtbDetalle.Text, _EsFacElectronica ? txtReferencia.Tag.ToString() : txtReferencia.Text, 0, -1, strCuenta, -1,
                 0, false, (clsInfoProveedores.Regiones)int.Parse(cboRegion.Value.ToString()), true, clsDatosGlobales.GNumCaja),
-                false, (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasDebito && cboCabys.Visible == true) ? ArlDetalle : new ArrayList(), clsDatosGlobales.GUsuario, "", false,
+                false, (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC && cboCabys.Visible == true) ? ArlDetalle : new ArrayList(), clsDatosGlobales.GUsuario, "", false,
                 BLLCheques.clsComprasVentas.TipoGeneracionAsiento.Manual, _drFactura, false, null, null, null,
                 new clsInfoComprasVentas2(-1, this.GIdEmpresa, false, "", "", false, -1, DateTime.Parse("1990/01/01"), 0, 0, "", "", -1, false, "", 0, "", DateTime.Parse("1990/01/01"), "", false, 0,
                     (clsInfoComprasVentas2.CondicionesIVA)int.Parse(cboCondicionIVA.Value.ToString()), nCuentaEfectivo, -1, -1),
@@ -100,12 +100,12 @@ namespace Cheques {
             string strCuenta = txtCuenta.Text.IndexOf("(Exentas/Gravadas)") == -1 ? txtCuenta.Text : string.Empty;
             clsInfoComprasVentas.Estados estado = (clsInfoComprasVentas.Estados)int.Parse(cboEstado.Value.ToString());
             bool esAgregarFactura = false;
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoProveedor
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasDebitoProveedor
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoServicios) esAgregarFactura = clsDatosGlobales.GConf.ConsecutivoNotasCXP;
-            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCredito
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasDebito
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoPlanillas) {
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC) esAgregarFactura = clsDatosGlobales.GConf.ConsecutivoNotasCXP;
+            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC) {
                 esAgregarFactura = clsDatosGlobales.GConf.ConsecutivoNotas;
             }
 
@@ -115,14 +115,14 @@ namespace Cheques {
             clsInfoComprasVentasDetalle infoDetalle = new clsInfoComprasVentasDetalle(1, -1, this.GIdEmpresa, -1, 1, 0, double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()),
                 double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()), _PorcImpuesto, 0, _Tipo, 0, false, "Gasto General", double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()),
                 0, 1, "UND", "", null, null, clsInfoComprasVentasDetalle.Estados.Normal, true, 1, 0, "", 0, -1, 0, double.Parse(txtImpuestos.Value.ToString()),
-                (int)_Tipo == 0 ? clsInfoComprasVentasImpuestos.TiposProductos.Productos : clsInfoComprasVentasImpuestos.TiposProductos.Servicios, clsInfoArticulos.TiposUsados.Ninguno, -1, "", false);
+                (int)_Tipo == 0 ? clsInfoComprasVentasImpuestos.TiposProductos.Productos : clsInfoComprasVentasImpuestos.TiposProductos.Servicio, clsInfoArticulos.TiposUsados.Ninguno, -1, "", false);
             ArlDetalle.Add(infoDetalle);
             List<clsInfoComprasVentasImpuestos> ListImpuestos = oCompraVenta.CargarComprasVentasImpuestos(ArlDetalle,false);
 
             // Unlike Guardar, the cash account is kept only for customer and supplier credit
             // notes. Every other type clears it.
             infoOld.CtaActivoNotas = (txtCuentaEfectivo.Text.IndexOf("(Efectivo)") == -1 && cboTipoFactura.Text == "Contado"
-                && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoProveedor)) ? txtCuentaEfectivo.Tag.ToString() : string.Empty;
+                && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP)) ? txtCuentaEfectivo.Tag.ToString() : string.Empty;
 
             oCompraVenta.ModificarComprasVentas(new clsInfoComprasVentas(_IdCompraVenta, dtpFecha.DateTime, txtNumNota.Text, long.Parse(txtProveedor.Tag.ToString()), clsUtilidades.ValorCelda(cboImpuesto.Value.ToString()),
                 double.Parse(txtMontoFactura.Value.ToString()), double.Parse(txtImpuestos.Value.ToString()), cboMoneda.Value.ToString(), double.Parse(txtGravadas.Value.ToString()), double.Parse(txtExentas.Value.ToString()),
@@ -144,7 +144,7 @@ namespace Cheques {
             DataSet ds = null;
             frmReporteVisor oVisor;
 
-            if (clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasDebito)
+            if (clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 && txtReferencia.Text != "" && _EnviarNotasElectronicas) {
                 clsUtilFacElectronica.EnviarFacturacionElectronica(GIdEmpresa, _IdCompraVenta, _Tipo, false,
                     3, false, false, false, null);
@@ -229,7 +229,7 @@ namespace Cheques {
                 // Customer note types are reported as receivables, and every other type as
                 // payables.
                 frmMensajes oMensaje = new frmMensajes("Las Notas: (" + Facts.Substring(1, Facts.Length - 1) + ") están siendo utilizada en " +
-                    (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasDebito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCredito ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser modificada.",
+                    (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser modificada.",
                     "Notas", frmMensajes.eMensajesTipo.Informacion);
                 return;
             }
@@ -248,7 +248,7 @@ namespace Cheques {
 
                 if (oCompraVenta.VerificaAplicadaCXCCXP(GIdEmpresa, (long)dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value, this._Tipo)) {
                     frmMensajes oMensaje = new frmMensajes("La Factura: (" + dgDatos.Selected.Rows[0].Cells["NumeroFactura"].Value.ToString() +
-                        ") están siendo utilizada en " + (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasDebito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCredito ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser modificada.",
+                        ") están siendo utilizada en " + (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser modificada.",
                         "Factura", frmMensajes.eMensajesTipo.Informacion);
                     return;
                 }
@@ -271,7 +271,7 @@ namespace Cheques {
                     return false;
                 }
                 // With electronic sending on, a customer note needs a reference.
-                if (_EnviarNotasElectronicas && clsUtilidades.ControlVacio(txtReferencia) && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasDebito)) {
+                if (_EnviarNotasElectronicas && clsUtilidades.ControlVacio(txtReferencia) && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)) {
                     frmMensajes oMsj = new frmMensajes("La Referencia es requerida", "Referencia", frmMensajes.eMensajesTipo.Informacion);
                     btnBuscarCXCyCXCP.Focus();
                     return false;
@@ -302,8 +302,8 @@ namespace Cheques {
                 rtbDetalle.Focus();
                 return false;
             }
-            else if (clsUtilidades.ControlVacio(this.cboCondicionIVA) && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoProveedor
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasDebitoProveedor)) {
+            else if (clsUtilidades.ControlVacio(this.cboCondicionIVA) && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP)) {
                 frmMensajes oMensaje = new frmMensajes("La Condición del IVA es requerido.", "Condición IVA", frmMensajes.eMensajesTipo.Informacion);
                 cboCondicionIVA.Focus();
                 return false;
@@ -337,9 +337,9 @@ namespace Cheques {
 
                 // A credit note tied to an invoice row may not exceed that invoice's Saldo. For
                 // example, a balance of 500 rejects a note of 600 but accepts one of 500.
-                if (_drFactura != null && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoProveedor
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoPlanillas
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoServicios)) {
+                if (_drFactura != null && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)) {
                     if (double.Parse(_drFactura["Saldo"].ToString()) < double.Parse(txtMontoFactura.Value.ToString())) {
                         frmMensajes oMensaje = new frmMensajes("El Monto de la Nota no puede ser mayor al saldo de la factura.", "Monto Nota", frmMensajes.eMensajesTipo.Informacion);
                         txtMontoFactura.Focus();
@@ -348,8 +348,8 @@ namespace Cheques {
                 }
                 // When AsientoCostoVentas is on, supplier debit and credit notes need a contra
                 // account.
-                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoProveedor && clsDatosGlobales.GConf.AsientoCostoVentas ||
-                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasDebitoProveedor && clsDatosGlobales.GConf.AsientoCostoVentas) {
+                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP && clsDatosGlobales.GConf.AsientoCostoVentas ||
+                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP && clsDatosGlobales.GConf.AsientoCostoVentas) {
                     if (clsUtilidades.ControlVacio(this.txtCuenta)) {
                         frmMensajes oMensaje = new frmMensajes("La cuenta es requerida.", "Cuenta", frmMensajes.eMensajesTipo.Informacion);
                         btnBuscarCuenta.Focus();
@@ -377,7 +377,7 @@ namespace Cheques {
                         }
                         if (oCompraVenta.VerificaAplicadaCXCCXP(GIdEmpresa, (long)dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value, this._Tipo)) {
                             frmMensajes oMensaje = new frmMensajes("La Nota está siendo utilizada en " +
-                                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasDebito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCredito ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser modificada.",
+                                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser modificada.",
                                 "Nota", frmMensajes.eMensajesTipo.Informacion);
                             return false;
                         }
@@ -398,8 +398,8 @@ namespace Cheques {
                     // A "Contado" credit note, or any supplier note, that has a reference is
                     // switched to "Crédito" and rejected. The user has to confirm again with the
                     // corrected value.
-                    if (cboTipoFactura.Text == "Contado" && txtReferencia.Text != "" && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCredito
-                        || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoProveedor || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasDebitoProveedor)) {
+                    if (cboTipoFactura.Text == "Contado" && txtReferencia.Text != "" && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                        || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP)) {
                         frmMensajes oMensaje = new frmMensajes("La Nota no puede ser de Contado pues tiene una Referencia y será aplicada a una Factura de Crédito", "Nota", frmMensajes.eMensajesTipo.Informacion);
                         cboTipoFactura.Value = "Crédito";
                         return false;

@@ -320,7 +320,7 @@ namespace Cheques
             try
             {
                 clsProveedores objBusqueda = new clsProveedores();
-                Formularios.frmBusqueda objBusquedaCliente = new Formularios.frmBusqueda("Clientes", objBusqueda.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, clsInfoProveedores.Estados.Activo));
+                Formularios.frmBusqueda objBusquedaCliente = new Formularios.frmBusqueda("Clientes", objBusqueda.BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, clsInfoProveedores.Estados.Activo));
                 objBusquedaCliente.ShowDialog();
                 if (objBusquedaCliente.FilaSeleccionada != null)
                 {

@@ -137,7 +137,7 @@ namespace Cheques
 
             clsBitacoraMovimientos bitacora = new clsBitacoraMovimientos();
             bitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, System.DateTime.Now,
-                                                clsInfoBitacoraMovimientos.Tipos.Actualiza, clsInfoBitacoraMovimientos.Modulos.Transacciones, rtbObservaciones.Tag.ToString(), rtbObservaciones.Text));
+                                                clsInfoBitacoraMovimientos.Tipos.Modificar, clsInfoBitacoraMovimientos.Modulos.Transacciones, rtbObservaciones.Tag.ToString(), rtbObservaciones.Text));
 
             frmMensajes frmMensaje = new frmMensajes("Se modificó la planilla satisfactoriamente.", "Modificar Planilla", frmMensajes.eMensajesTipo.Informacion);
             frmMensaje.Activate();

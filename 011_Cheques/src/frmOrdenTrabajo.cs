@@ -340,11 +340,11 @@ namespace Cheques
                     this.dtpFechaInicio.Value = InfoOrden.FechaIngreso;
                     // Only an open order may have its state changed. Closed orders keep their
                     // state locked.
-                    cboEstado.Enabled = InfoOrden.Estado == clsInfoOrdenTrabajo.Estados.Abierta;
+                    cboEstado.Enabled = InfoOrden.Estado == clsInfoOrdenTrabajo.Estados.Activo;
                     cboEstado.Value = (int)InfoOrden.Estado;
-                    lblFechaFin.Visible = dtpFechaFin.Visible = (InfoOrden.Estado == clsInfoOrdenTrabajo.Estados.Cerrada);
+                    lblFechaFin.Visible = dtpFechaFin.Visible = (InfoOrden.Estado == clsInfoOrdenTrabajo.Estados.Finalizado);
                     // The meter reading is shown only for closed preventive orders.
-                    lblMarcador.Visible = txtMarcador.Visible = (InfoOrden.Estado == clsInfoOrdenTrabajo.Estados.Cerrada && InfoOrden.TipoOrden == clsInfoOrdenTrabajo.TiposOrdenes.Preventiva);
+                    lblMarcador.Visible = txtMarcador.Visible = (InfoOrden.Estado == clsInfoOrdenTrabajo.Estados.Finalizado && InfoOrden.TipoOrden == clsInfoOrdenTrabajo.TiposOrdenes.Preventivo);
 
                     this.dtpFechaFin.Value = InfoOrden.FechaSalida;
                     this.txtMarcador.Value = InfoOrden.ValorMarcador;
@@ -651,7 +651,7 @@ namespace Cheques
             }
 
             // A supplier is required only when the work is executed at a supplier.
-            if (int.Parse(cboEjecutadoEn.Value.ToString()) == (int)clsInfoOrdenTrabajo.EjecucionesEn.Proveedor)
+            if (int.Parse(cboEjecutadoEn.Value.ToString()) == (int)clsInfoOrdenTrabajo.EjecucionesEn.TallerProveedor)
             {
                 if (clsUtilidades.ControlVacio(txtProveedor))
                 {
@@ -704,7 +704,7 @@ namespace Cheques
                 // cboEstado is enabled only when the loaded order was Abierta, so the closing
                 // dialog appears only when an open order is switched to Cerrada. An order that is
                 // already closed is saved again without asking.
-                if (int.Parse(cboEstado.Value.ToString()) == (int)clsInfoOrdenTrabajo.Estados.Cerrada && cboEstado.Enabled)
+                if (int.Parse(cboEstado.Value.ToString()) == (int)clsInfoOrdenTrabajo.Estados.Finalizado && cboEstado.Enabled)
                 {
                     frmFinalizacionOrden frmFinalizacionOrden = new frmFinalizacionOrden((clsInfoOrdenTrabajo.TiposOrdenes)int.Parse(cboTipoOrden.Value.ToString()), long.Parse(this.txtTipoMantenimiento.Tag.ToString()));
                     frmFinalizacionOrden.ShowDialog();
@@ -922,11 +922,11 @@ namespace Cheques
             clsInfoOrdenTrabajo.EjecucionesEn Ejec = (clsInfoOrdenTrabajo.EjecucionesEn)int.Parse(cboEjecutadoEn.Value.ToString());
 
             // The supplier fields are visible only when the work is executed at a supplier.
-            lblProveedor.Visible = txtProveedor.Visible = btnBuscarProveedor.Visible = Ejec == clsInfoOrdenTrabajo.EjecucionesEn.Proveedor;
+            lblProveedor.Visible = txtProveedor.Visible = btnBuscarProveedor.Visible = Ejec == clsInfoOrdenTrabajo.EjecucionesEn.TallerProveedor;
 
             // Choosing Proveedor always clears any earlier supplier. Choosing another place leaves
             // the supplier Tag unchanged.
-            if (Ejec == clsInfoOrdenTrabajo.EjecucionesEn.Proveedor)
+            if (Ejec == clsInfoOrdenTrabajo.EjecucionesEn.TallerProveedor)
             {
                 txtProveedor.Tag = -1;
                 txtProveedor.Text = "";
@@ -1040,8 +1040,8 @@ namespace Cheques
             if (e.Cell.Column.Key == "NumeroFactura")
             {
                 // Invoices of every state are offered, limited to expense invoices.
-                frmBusqueda frmBusq = new frmBusqueda("Facturas Gastos", new clsComprasVentas().BusquedaComprasVentas(GIdEmpresa, clsInfoComprasVentas.Tipos.Gasto, 
-                    clsInfoComprasVentas.Estados.TODOS, clsDatosGlobales.GUsuario, false, false));
+                frmBusqueda frmBusq = new frmBusqueda("Facturas Gastos", new clsComprasVentas().BusquedaComprasVentas(GIdEmpresa, clsInfoComprasVentas.Tipos.Gastos, 
+                    clsInfoComprasVentas.Estados.Todos, clsDatosGlobales.GUsuario, false, false));
                 // Expense invoices are listed in descending order.
                 frmBusq.Orden = frmBusqueda.eOrdenBusqueda.DESC;
                 frmBusq.ShowDialog();
@@ -1069,7 +1069,7 @@ namespace Cheques
 
             // A preventive order must pick its type through the search, so the text box is locked
             // and the Tag is reset to -1.
-            if (_TipoOrden == clsInfoOrdenTrabajo.TiposOrdenes.Preventiva)
+            if (_TipoOrden == clsInfoOrdenTrabajo.TiposOrdenes.Preventivo)
             {
                 this.txtTipoMantenimiento.Enabled = false;
                 this.btnBuscarTipoMantenimiento.Visible = true;

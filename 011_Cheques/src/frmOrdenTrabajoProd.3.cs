@@ -36,7 +36,7 @@ namespace Cheques
             clsProveedores         vPro     = new clsProveedores();
             clsInfoProveedores     vInfProv = new clsInfoProveedores();
 
-            vInfProv   = vPro.CargarProveedor(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, _InfoOrdenTrabajoProd.IdProveedor);
+            vInfProv   = vPro.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, _InfoOrdenTrabajoProd.IdProveedor);
             txtCliente.Text = vInfProv.NombreProveedor;
             txtCliente.Tag  = _InfoOrdenTrabajoProd.IdProveedor;
 

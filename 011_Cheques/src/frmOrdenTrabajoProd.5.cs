@@ -249,7 +249,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda _Busqueda = new frmBusqueda("Cliente", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, clsInfoProveedores.Estados.Activo));
+                frmBusqueda _Busqueda = new frmBusqueda("Cliente", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, clsInfoProveedores.Estados.Activo));
                 _Busqueda.ShowDialog();
                 if (_Busqueda.FilaSeleccionada != null)
                 {

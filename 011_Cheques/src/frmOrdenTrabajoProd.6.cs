@@ -154,15 +154,15 @@ namespace Cheques
             // ActiveRow is set by the right-click handler on dgFacturas before this menu opens.
             dgSelected = dgFacturas.ActiveRow;
 
-            InfoCheques.clsInfoComprasVentas.Tipos Tipo = InfoCheques.clsInfoComprasVentas.Tipos.Factura;
+            InfoCheques.clsInfoComprasVentas.Tipos Tipo = InfoCheques.clsInfoComprasVentas.Tipos.Ventas;
             // Any type other than "Factura" is printed as a debit note.
             if (dgSelected.Cells["Tipo"].Value.ToString() == "Factura")
             {
-                Tipo = InfoCheques.clsInfoComprasVentas.Tipos.Factura;
+                Tipo = InfoCheques.clsInfoComprasVentas.Tipos.Ventas;
             }
             else
             {
-                Tipo = InfoCheques.clsInfoComprasVentas.Tipos.NotaDebito;
+                Tipo = InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC;
             }
 
             // An IdCompraVenta of "-1" marks a row with no saved document, so there is nothing to
@@ -344,7 +344,7 @@ namespace Cheques
                 {
                     // The order file's id is passed so the Master File entry is tied to the same
                     // stored file.
-                    AgregarArchivoMasterFile(txtDescMateriales, txtRutaArchivoMateriales, InfoCheques.clsInfoMasterFileArchivos.TiposArchivos.Materiales, idArchivo);
+                    AgregarArchivoMasterFile(txtDescMateriales, txtRutaArchivoMateriales, InfoCheques.clsInfoMasterFileArchivos.TiposArchivos.Material, idArchivo);
                 }
             }
         }
@@ -368,7 +368,7 @@ namespace Cheques
                 frmMensajes fMensajes = new frmMensajes("¿Desea agregar el archivo al Master File?", "Atención", frmMensajes.eMensajesTipo.Pregunta);
                 if (fMensajes.Presionado == frmMensajes.eMensajesBoton.Si)
                 {
-                    AgregarArchivoMasterFile(txtDescIT, txtRutaArchivoIT, InfoCheques.clsInfoMasterFileArchivos.TiposArchivos.IT, idArchivo);
+                    AgregarArchivoMasterFile(txtDescIT, txtRutaArchivoIT, InfoCheques.clsInfoMasterFileArchivos.TiposArchivos.ArchivoIT, idArchivo);
                 }
             }
         }
@@ -380,7 +380,7 @@ namespace Cheques
                 frmMensajes fMensajes = new frmMensajes("¿Desea agregar el archivo al Master File?", "Atención", frmMensajes.eMensajesTipo.Pregunta);
                 if (fMensajes.Presionado == frmMensajes.eMensajesBoton.Si)
                 {
-                    AgregarArchivoMasterFile(txtDescPrograma, txtRutaPrograma, InfoCheques.clsInfoMasterFileArchivos.TiposArchivos.Programas, idArchivo);
+                    AgregarArchivoMasterFile(txtDescPrograma, txtRutaPrograma, InfoCheques.clsInfoMasterFileArchivos.TiposArchivos.Programa, idArchivo);
                 }
             }
         }
