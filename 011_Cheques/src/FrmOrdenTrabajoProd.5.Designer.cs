@@ -8,6 +8,7 @@ namespace Cheques
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
+    using Appearance = Infragistics.Win.Appearance;
 
     public partial class frmOrdenTrabajoProd : Formularios.frmMantenimientosSGridNew
     {

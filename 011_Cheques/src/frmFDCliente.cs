@@ -9,6 +9,7 @@ using BLLCheques;
 using System.Xml.Serialization;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -20,6 +20,7 @@ using CrystalDecisions.CrystalReports.Engine;
 
 using System.Collections;
 using System.Drawing.Printing;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 #endregion
 

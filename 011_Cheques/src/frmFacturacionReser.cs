@@ -9,6 +9,7 @@ using System.Data;
 using System.Collections;
 using Cheques.Generales;
 using System.Drawing;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

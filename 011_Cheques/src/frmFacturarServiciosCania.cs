@@ -7,6 +7,7 @@ using Formularios;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System.Drawing;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

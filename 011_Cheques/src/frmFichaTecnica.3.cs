@@ -6,6 +6,7 @@ using InfoCheques;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraBars;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

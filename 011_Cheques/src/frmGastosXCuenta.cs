@@ -7,6 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 using InfoCheques;
 using Infragistics.Win.UltraWinGrid;
 using System.Globalization;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques {
     public partial class frmGastosXCuenta : Formularios.frmMantenimientosNew {

@@ -8,6 +8,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Formularios;
 using Infragistics.Win.UltraWinEditors;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -5,6 +5,7 @@ using Infragistics.Win;
 using InfoCheques;
 using System.Data.SqlClient;
 using Infragistics.Win.Misc;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 
 namespace Cheques

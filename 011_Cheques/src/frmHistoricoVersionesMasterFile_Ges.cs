@@ -8,6 +8,7 @@ using InfoCheques;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 #endregion
 
 namespace Cheques {

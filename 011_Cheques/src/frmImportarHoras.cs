@@ -19,6 +19,7 @@ using Infragistics.Win.UltraWinTree;
 
 using Infragistics.Documents.Excel;
 using DevExpress.XtraBars;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

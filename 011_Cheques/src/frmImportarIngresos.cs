@@ -7,6 +7,7 @@ using Infragistics.Win.UltraWinGrid;
 using BLLCheques;
 using InfoCheques;
 using System.Data;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

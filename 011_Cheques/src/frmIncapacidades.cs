@@ -11,6 +11,7 @@ using Infragistics.Win.Misc;
 
 using Formularios;
 using InfoCheques;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -10,6 +10,7 @@ using DevExpress.XtraPivotGrid;
 using DevExpress.XtraEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 
 namespace Cheques

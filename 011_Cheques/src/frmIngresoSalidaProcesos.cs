@@ -10,6 +10,7 @@ using Microsoft.PointOfService;
 using DevExpress.XtraBars;
 using InfoCheques;
 using BLLCheques;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

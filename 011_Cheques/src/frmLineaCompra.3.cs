@@ -14,6 +14,7 @@ namespace Cheques
     using System.Drawing;
     using System.Globalization;
     using System.Windows.Forms;
+    using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
     public partial class frmLineaCompra : frmMantenimientosSGridNew
     {

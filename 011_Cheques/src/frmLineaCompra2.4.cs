@@ -296,8 +296,6 @@ namespace Cheques {
                     dr.Cells["Valor"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
                     dr.Cells["Valor"].ValueList = dgDatosCompra.DisplayLayout.ValueLists["Impuestos"];
                     break;
-                case clsInfoConfiguracionesParametros.TiposDatos.Monedas:
-                    break;
                 case clsInfoConfiguracionesParametros.TiposDatos.DHora:
                     break;
             }

@@ -301,7 +301,6 @@ namespace Cheques
                         switch (idTipoDevolucion)
                         {
                             case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC: idTipo = 3; break;
-                            case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC: idTipo = 3; break;
                         }
                         BLLCheques.clsDevoluciones oDevoluciones = new BLLCheques.clsDevoluciones();
                         // A row counts as a return when return records exist for this sale id,
@@ -460,7 +459,6 @@ namespace Cheques
 
             switch (clsUtilFacElectronica.FacturaElectronicaTipos(oRow.Cells["Tipo"].Value.ToString()))
             {
-                case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC: idTipo = 3; break;
                 case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC: idTipo = 3; break;
             }
             bool EsDevolucion = oDevoluciones.CargarDevoluciones(-1,

@@ -53,13 +53,13 @@ namespace Cheques
                     return "fncAnularComprasMayo";
                 case clsInfoComprasVentas.Tipos.Condicional:
                     return "fncAnularConsignacion";
-                case clsInfoComprasVentas.Tipos.NotaCreditoCXP:
+                case clsInfoComprasVentas.Tipos.DevolucionConsignacion:
                     return "fncAnularDevolConsignacion";
                 case clsInfoComprasVentas.Tipos.ConsigProveedorMercaderia:
                     return "fncAnularIngresoMercaderia";
                 case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
                     return "fncAnularDevolucionVenta";
-                case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
+                case clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo:
                     return "fncAnularDevolucionVentaMay";
                 case clsInfoComprasVentas.Tipos.NotaCreditoCXP:
                     return "fncAnularDevolucionCompras";
@@ -81,11 +81,11 @@ namespace Cheques
                     return "fncAnularVentas";
                 case clsInfoComprasVentas.Tipos.VentasMayoristas:
                     return "fncAnularVentasMayoristas";
-                case clsInfoComprasVentas.Tipos.Ingresos:
+                case clsInfoComprasVentas.Tipos.Prepedido:
                     return "fncAnularPrePedido";
                 case clsInfoComprasVentas.Tipos.ComprasConsignacion:
                     return "fncAnularCompraConsignacion";
-                case clsInfoComprasVentas.Tipos.ComprasConsignacion:
+                case clsInfoComprasVentas.Tipos.DevolucionCompraConsigna:
                     return "fncAnularDevolCompraConsignacion";
                 default:
                     return "fncAnularVentas";
@@ -126,9 +126,6 @@ namespace Cheques
                             // keeps 0 unless an annulment-by-note record is found below.
                             switch (clsUtilFacElectronica.FacturaElectronicaTipos(vRow.Cells["Tipo"].Text))
                             {
-                                case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
-                                    iTipoDocumento = 3;
-                                    break;
                                 case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
                                     iTipoDocumento = 3;
                                     break;

@@ -6,6 +6,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using InfoCheques;
 using BLLCheques;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

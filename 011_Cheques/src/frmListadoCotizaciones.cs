@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using InfoCheques;
 using Infragistics.Win.UltraWinGrid;
 using BLLCheques;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -9,6 +9,7 @@ using System.Collections;
 using Infragistics.Win;
 using InfoCheques;
 using BLLCheques;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -9,6 +9,7 @@ using DevExpress.XtraBars;
 using Formularios;
 using InfoCheques;
 using BLLCheques;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -9,6 +9,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinMaskedEdit;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 #endregion
 
 namespace Cheques

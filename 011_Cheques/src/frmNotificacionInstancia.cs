@@ -12,6 +12,7 @@ using BLLCheques;
 using InfoCheques;
 using Microsoft.VisualBasic;
 using Formularios;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -6,6 +6,7 @@ using InfoCheques;
 using System.Data;
 using System.Drawing;
 using Infragistics.Win;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {
