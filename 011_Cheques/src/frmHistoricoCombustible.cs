@@ -1,3 +1,5 @@
+using System;
+
 namespace Cheques
 {
     public class frmHistoricoCombustible : Formularios.frmMantenimientosNew
