@@ -1398,7 +1398,7 @@ namespace Cheques
 
                     if (dsTotalesPlanillas.Tables[0].Rows.Count == 0)
                     {
-                        frmMensajes frm = new frmMensajes("La Planilla seleccionada no ha sido Generada.", "Planillas", Cheques.frmMensajes.eMensajesTipo.Informacion);
+                        frmMensajes frmAviso = new frmMensajes("La Planilla seleccionada no ha sido Generada.", "Planillas", Cheques.frmMensajes.eMensajesTipo.Informacion);
                         return;
                     }
 

@@ -291,8 +291,8 @@ namespace Cheques
                 {
                     // The start date is read from the last selected row and the end date from the
                     // first, which assumes the selection is ordered from newest to oldest.
-                    _FechaInicio = DateTime.Parse(_PeriodosSeleccionados[_PeriodosSeleccionados.Count - 1]["Fecha Inicio"].ToString());
-                    _FechaFin = DateTime.Parse(_PeriodosSeleccionados[0]["Fecha Fin"].ToString());
+                    _FechaInicio = DateTime.Parse(((System.Data.DataRow)_PeriodosSeleccionados[_PeriodosSeleccionados.Count - 1])["Fecha Inicio"].ToString());
+                    _FechaFin = DateTime.Parse(((System.Data.DataRow)_PeriodosSeleccionados[0])["Fecha Fin"].ToString());
                 }
 
             }
