@@ -12,7 +12,7 @@ namespace Cheques
             InitializeComponent();
         }
 
-		int GIdEmpresa = InfoCheques.clsDatosGlobales.GIdEmpresa;
+		int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
 		#region Controles generales
 
 		protected override void InicializarPantalla()
@@ -57,7 +57,7 @@ namespace Cheques
 			{
 				if (clsUtilidades.ValorCeldaInt(Fila.Cells["Cantidad"].Text) > 0 && Fila.Cells["CodigoBarras"].Text == "")
 				{
-					Formularios.frmMensajes mensaje = new Formularios.frmMensajes("La linea no se puede imprimir porque no tiene código asignado.", "Código Barras", Cheques.Formularios.frmMensajes.eMensajesTipo.Informacion);
+					frmMensajes mensaje = new frmMensajes("La linea no se puede imprimir porque no tiene código asignado.", "Código Barras", frmMensajes.eMensajesTipo.Informacion);
 					clsUtilidades.SetFocus(dgDatos, Fila.Cells["Cantidad"]);
 					return false;
 				}
@@ -69,7 +69,7 @@ namespace Cheques
 					// checked even when their quantity is zero.
 					if (Fila.Cells["CodigoBarras"].Text.Length != 12)
 					{
-						Formularios.frmMensajes mensaje = new Formularios.frmMensajes("El tamaño para el código de barra no es correcto. Por favor verifique.", "Código Barras", Cheques.Formularios.frmMensajes.eMensajesTipo.Informacion);
+						frmMensajes mensaje = new frmMensajes("El tamaño para el código de barra no es correcto. Por favor verifique.", "Código Barras", frmMensajes.eMensajesTipo.Informacion);
 						clsUtilidades.SetFocus(dgDatos, Fila.Cells["CodigoBarras"]);
 						return false;
 					}
@@ -145,7 +145,7 @@ namespace Cheques
 
 			BLLCheques.clsLineaProduccion mbllLinea = new BLLCheques.clsLineaProduccion();
 
-			Cheques.Formularios.frmBusqueda BuscarDatos = new Cheques.Formularios.frmBusqueda("Referencias", mbllLinea.BusquedaLineaProduccion(GIdEmpresa, InfoCheques.clsInfoLineaProduccion.Estados.Activo));
+			frmBusqueda BuscarDatos = new frmBusqueda("Referencias", mbllLinea.BusquedaLineaProduccion(GIdEmpresa, InfoCheques.clsInfoLineaProduccion.Estados.Activo));
 
 			BuscarDatos.ShowDialog();
 			if (BuscarDatos.FilaSeleccionada != null)
@@ -170,7 +170,7 @@ namespace Cheques
 				}
 				else
 				{
-					Formularios.frmMensajes mensaje = new Cheques.Formularios.frmMensajes("El Código de Referencia no éxiste o se encuentra inactivo. Por favor Verifique.", "Referencia", Cheques.Formularios.frmMensajes.eMensajesTipo.Informacion);
+					frmMensajes mensaje = new frmMensajes("El Código de Referencia no éxiste o se encuentra inactivo. Por favor Verifique.", "Referencia", frmMensajes.eMensajesTipo.Informacion);
 					// The previous article's id and rows are dropped so a later save or print
 					// cannot act on them.
 					this.txtReferencia.Tag = 0;
@@ -203,13 +203,13 @@ namespace Cheques
 				// if the user answers yes.
 				if (e.Cell.Value.ToString() != "")
 				{
-					Formularios.frmMensajes mensaje = new Cheques.Formularios.frmMensajes("El Producto ya tiene código de barras desea generar otro?", "Código Barras", Cheques.Formularios.frmMensajes.eMensajesTipo.Pregunta);
-					generarNuevo = (mensaje.Presionado == Cheques.Formularios.frmMensajes.eMensajesBoton.Si);
+					frmMensajes mensaje = new frmMensajes("El Producto ya tiene código de barras desea generar otro?", "Código Barras", frmMensajes.eMensajesTipo.Pregunta);
+					generarNuevo = (mensaje.Presionado == frmMensajes.eMensajesBoton.Si);
 				}
 				if (generarNuevo)
 				{
 					BLLCheques.clsArticulos miclsArticulo = new BLLCheques.clsArticulos();
-					e.Cell.Value = miclsArticulo.GenerarCodigoBarras(InfoCheques.clsDatosGlobales.GIdEmpresa, long.Parse(e.Cell.Row.Cells["IdArticulo"].Text), int.Parse(e.Cell.Row.Cells["IdTalla"].Text), int.Parse(e.Cell.Row.Cells["IdColor"].Text));
+					e.Cell.Value = miclsArticulo.GenerarCodigoBarras(clsDatosGlobales.GIdEmpresa, long.Parse(e.Cell.Row.Cells["IdArticulo"].Text), int.Parse(e.Cell.Row.Cells["IdTalla"].Text), int.Parse(e.Cell.Row.Cells["IdColor"].Text));
 				}
 			}
 		}

@@ -89,7 +89,7 @@ namespace Cheques
             catch
             {
                 // On any failure the form stays open so the user can retry.
-                Formularios.frmMensajes oMsj = new frmMensajes("Se ha presentado un error inesperado. Contacte al administrador del sistema", "SECE", frmMensajes.eMensajesTipo.Error);
+                frmMensajes oMsj = new frmMensajes("Se ha presentado un error inesperado. Contacte al administrador del sistema", "SECE", frmMensajes.eMensajesTipo.Error);
             }
         }
 

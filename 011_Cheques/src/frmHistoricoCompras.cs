@@ -25,7 +25,7 @@ namespace Cheques
         /// Read once when the form is constructed, so the history always belongs to the company
         /// that was current at that moment, even if the global company changes later.
         /// </summary>
-        int GIdEmpresa = BLLCheques.clsDatosGlobales.GIdEmpresa;
+        int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
 
         public frmHistoricoCompras(long pIdArticulo, InfoCheques.clsInfoComprasVentas.Tipos pTipo)
         {

@@ -73,7 +73,7 @@ namespace Cheques
                 DataTable dtbDatos;
 
                 dtbDatos = bllBIO_Persona.BusquedaBIO_Persona(GIdEmpresa, InfoCheques.clsInfoBIO_Persona.TiposPersona.RRHH);
-                Formularios.frmBusqueda frmBusqueda = new Formularios.frmBusqueda("Persona", dtbDatos);
+                frmBusqueda frmBusqueda = new frmBusqueda("Persona", dtbDatos);
                 frmBusqueda.ShowDialog();
 
                 // When FilaSeleccionada is null, the current filter is left untouched.

@@ -281,7 +281,7 @@ namespace Cheques
         {
             try
             {
-                BLLCheques.clsUtilidades bllUtilidades = new BLLCheques.clsUtilidades();
+                clsUtilidades bllUtilidades = new clsUtilidades();
                 bllUtilidades.RestaurarBaseDatos("");
 
             }

@@ -132,7 +132,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsBIO_NivelPersona objectPersonalizado = new BLLCheques.clsBIO_NivelPersona();
-                Formularios.frmBusqueda BusquedaPersonalizada = new Formularios.frmBusqueda("BIO Nivel Persona", objectPersonalizado.BusquedaBIO_NivelPersona(GIdEmpresa));
+                frmBusqueda BusquedaPersonalizada = new frmBusqueda("BIO Nivel Persona", objectPersonalizado.BusquedaBIO_NivelPersona(GIdEmpresa));
                 BusquedaPersonalizada.ShowDialog();
                 // FilaSeleccionada stays null when the dialog closes without a choice, and then
                 // the search value is left unchanged.

@@ -36,7 +36,7 @@ namespace Cheques
         protected override bool Buscar()
         {
             clsUsuarios objBusqueda = new clsUsuarios();
-            Formularios.frmBusqueda objBusquedaUsuario = new Formularios.frmBusqueda("Usuarios", objBusqueda.BusquedaUsuarios());
+            frmBusqueda objBusquedaUsuario = new frmBusqueda("Usuarios", objBusqueda.BusquedaUsuarios());
             objBusquedaUsuario.ShowDialog();
             // Nuevo runs before the list is reloaded, so the edit fields are cleared even when the
             // dialog is closed without choosing a user. In that case the current user's
@@ -170,7 +170,7 @@ namespace Cheques
             {
                 if (dgDatos.Selected.Rows[big].Cells["UsuarioCreacion"].Text != clsDatosGlobales.GUsuario)
                 {
-                    Formularios.frmMensajes objMensajes = new Formularios.frmMensajes("No se pueden eliminar notificaciones de otros usuarios.", "Usuario de Notificacion", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                    frmMensajes objMensajes = new frmMensajes("No se pueden eliminar notificaciones de otros usuarios.", "Usuario de Notificacion", frmMensajes.eMensajesTipo.Informacion);
                     return;
                 }
                 else objNotificaciones.EliminarNotificaciones(Convert.ToInt64(dgDatos.Selected.Rows[big].Cells["IdNotificacion"].Value));
@@ -209,56 +209,56 @@ namespace Cheques
         {
             if (clsUtilidades.ControlVacio(rtbDescripcion))
             {
-                Formularios.frmMensajes objMensajes = new Formularios.frmMensajes("El Detalle es requerido.", "Detalle", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                frmMensajes objMensajes = new frmMensajes("El Detalle es requerido.", "Detalle", frmMensajes.eMensajesTipo.Informacion);
                 tbcInformacion.SelectedTab = tbcInformacion.Tabs["Informacion"];
                 rtbDescripcion.Focus();
                 return false;
             }
             else if (clsUtilidades.ControlVacio(cboEstado))
             {
-                Formularios.frmMensajes objMensajes = new Formularios.frmMensajes("El Estado es requerido.", "Estado", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                frmMensajes objMensajes = new frmMensajes("El Estado es requerido.", "Estado", frmMensajes.eMensajesTipo.Informacion);
                 tbcInformacion.SelectedTab = tbcInformacion.Tabs["Informacion"];
                 cboEstado.Focus();
                 return false;
             }
             else if (clsUtilidades.ControlVacio(cboNotificarPor))
             {
-                Formularios.frmMensajes objMensajes = new Formularios.frmMensajes("El Medio de Envio es requerido.", "Notificar Por", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                frmMensajes objMensajes = new frmMensajes("El Medio de Envio es requerido.", "Notificar Por", frmMensajes.eMensajesTipo.Informacion);
                 tbcInformacion.SelectedTab = tbcInformacion.Tabs["Informacion"];
                 cboNotificarPor.Focus();
                 return false;
             }
             else if (clsUtilidades.ControlVacio(cboPeriocidad))
             {
-                Formularios.frmMensajes objMensajes = new Formularios.frmMensajes("La periocidad es requerida.", "Periocidad", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                frmMensajes objMensajes = new frmMensajes("La periocidad es requerida.", "Periocidad", frmMensajes.eMensajesTipo.Informacion);
                 tbcInformacion.SelectedTab = tbcInformacion.Tabs["Informacion"];
                 cboPeriocidad.Focus();
                 return false;
             }
             else if (clsUtilidades.ControlVacio(dtpFechaInicio))
             {
-                Formularios.frmMensajes objMensajes = new Formularios.frmMensajes("La Fecha de Inicio es requerida.", "Fecha Inicio", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                frmMensajes objMensajes = new frmMensajes("La Fecha de Inicio es requerida.", "Fecha Inicio", frmMensajes.eMensajesTipo.Informacion);
                 tbcInformacion.SelectedTab = tbcInformacion.Tabs["Informacion"];
                 dtpFechaInicio.Focus();
                 return false;
             }
             else if (clsUtilidades.ControlVacio(dtpHasta))
             {
-                Formularios.frmMensajes objMensajes = new Formularios.frmMensajes("La Fecha Fin es requerida.", "Fecha Fin", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                frmMensajes objMensajes = new frmMensajes("La Fecha Fin es requerida.", "Fecha Fin", frmMensajes.eMensajesTipo.Informacion);
                 tbcInformacion.SelectedTab = tbcInformacion.Tabs["Informacion"];
                 dtpHasta.Focus();
                 return false;
             }
             else if (int.Parse(cboPeriocidad.Value.ToString()) != 0 && clsUtilidades.ControlVacio(txtDiaMes))
             {
-                Formularios.frmMensajes objMensajes = new Formularios.frmMensajes("El día del mes es requerido.", "Día del mes", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                frmMensajes objMensajes = new frmMensajes("El día del mes es requerido.", "Día del mes", frmMensajes.eMensajesTipo.Informacion);
                 tbcInformacion.SelectedTab = tbcInformacion.Tabs["Informacion"];
                 txtDiaMes.Focus();
                 return false;
             }
             else if (dgDatosUsuarios.Rows.Count == 0)
             {
-                Formularios.frmMensajes objMensajes = new Formularios.frmMensajes("Debe existir al menos un usuario.", "Usuario de Notificacion", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                frmMensajes objMensajes = new frmMensajes("Debe existir al menos un usuario.", "Usuario de Notificacion", frmMensajes.eMensajesTipo.Informacion);
                 tbcInformacion.SelectedTab = tbcInformacion.Tabs[1];
                 dgDatosUsuarios.Focus();
                 return false;
@@ -272,7 +272,7 @@ namespace Cheques
                     // compared without regard to case.
                     if (dgDatos.Selected.Rows[0].Cells["UsuarioCreacion"].Text.ToLower() != clsDatosGlobales.GUsuario.ToLower())
                     {
-                        Formularios.frmMensajes objMensajes = new Formularios.frmMensajes("No se pueden modificar notificaciones de otros usuarios.", "Usuario de Notificacion", Formularios.frmMensajes.eMensajesTipo.Informacion);
+                        frmMensajes objMensajes = new frmMensajes("No se pueden modificar notificaciones de otros usuarios.", "Usuario de Notificacion", frmMensajes.eMensajesTipo.Informacion);
                         return false;
                     }
                 }
@@ -307,7 +307,7 @@ namespace Cheques
             if (e.Cell.Column.Key == "Usuario")
             {
                 clsUsuarios objBusqueda = new clsUsuarios();
-                Formularios.frmBusqueda objBusquedaUsuario = new Formularios.frmBusqueda("Usuarios", objBusqueda.BusquedaUsuarios());
+                frmBusqueda objBusquedaUsuario = new frmBusqueda("Usuarios", objBusqueda.BusquedaUsuarios());
                 objBusquedaUsuario.ShowDialog();
                 if (objBusquedaUsuario.FilaSeleccionada != null)
                 {
@@ -321,7 +321,7 @@ namespace Cheques
             try
             {
                 clsProveedores objBusqueda = new clsProveedores();
-                Formularios.frmBusqueda objBusquedaCliente = new Formularios.frmBusqueda("Clientes", objBusqueda.BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, clsInfoProveedores.Estados.Activo));
+                frmBusqueda objBusquedaCliente = new frmBusqueda("Clientes", objBusqueda.BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, clsInfoProveedores.Estados.Activo));
                 objBusquedaCliente.ShowDialog();
                 if (objBusquedaCliente.FilaSeleccionada != null)
                 {
@@ -333,7 +333,7 @@ namespace Cheques
             }
             catch
             {
-                Formularios.frmMensajes objMensajes = new Formularios.frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", Formularios.frmMensajes.eMensajesTipo.Error);
+                frmMensajes objMensajes = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error);
             }
         }
 
@@ -342,7 +342,7 @@ namespace Cheques
             try
             {
                 clsArticulos objBusqueda = new clsArticulos();
-                Formularios.frmBusqueda objBusquedaArticulo = new Formularios.frmBusqueda("Artículos", objBusqueda.BusquedaArticulos(GIdEmpresa,
+                frmBusqueda objBusquedaArticulo = new frmBusqueda("Artículos", objBusqueda.BusquedaArticulos(GIdEmpresa,
                                         clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.Articulo, "", ""));
                 objBusquedaArticulo.ShowDialog();
                 if (objBusquedaArticulo.FilaSeleccionada != null)
@@ -353,7 +353,7 @@ namespace Cheques
             }
             catch
             {
-                Formularios.frmMensajes objMensajes = new Formularios.frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", Formularios.frmMensajes.eMensajesTipo.Error);
+                frmMensajes objMensajes = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error);
             }
         }
 
