@@ -19,10 +19,10 @@ namespace Cheques
             // 1990/01/01 stands for "no date" in every date field of this method: an active
             // employee has no end date, and an unchecked benefit box saves that date instead of
             // the picker value.
-            DateTime ldtFechaFinalizacion = (bool.Parse(lblActivo.Tag.ToString())) ? DateTime.Parse("1990/01/01") : dtpFechaFinalizacion.Value;
-            DateTime ldtFechaPrestaciones = (!ckPrestaciones.Checked ? DateTime.Parse("1990/01/01") : dtpFechaPrestaciones.Value);
-            DateTime ldtFechaLiquidacion = (!ckLiquidacion.Checked ? DateTime.Parse("1990/01/01") : dtpFechaLiquidacion.Value);
-            DateTime ldtFechaVacaciones = (!ckVacaciones.Checked ? DateTime.Parse("1990/01/01") : dtpFechaVacaciones.Value);
+            DateTime ldtFechaFinalizacion = (bool.Parse(lblActivo.Tag.ToString())) ? DateTime.Parse("1990/01/01") : (DateTime)dtpFechaFinalizacion.Value;
+            DateTime ldtFechaPrestaciones = (!ckPrestaciones.Checked ? DateTime.Parse("1990/01/01") : (DateTime)dtpFechaPrestaciones.Value);
+            DateTime ldtFechaLiquidacion = (!ckLiquidacion.Checked ? DateTime.Parse("1990/01/01") : (DateTime)dtpFechaLiquidacion.Value);
+            DateTime ldtFechaVacaciones = (!ckVacaciones.Checked ? DateTime.Parse("1990/01/01") : (DateTime)dtpFechaVacaciones.Value);
 
             // The photo tag holds "" when the photo was not touched, "Eliminar" when it was
             // removed, or a file path when a new one was loaded; only a path is read into bytes,
@@ -44,9 +44,9 @@ namespace Cheques
             // start date instead of the date shown on screen.
             if (leEstadoOriginal == clsInfoEmpleados.Estados.Cesantia ||
                 leEstadoOriginal == clsInfoEmpleados.Estados.Enfermo ||
-                leEstadoOriginal == clsInfoEmpleados.Estados.Jubilacion ||
+                leEstadoOriginal == clsInfoEmpleados.Estados.Pensionado ||
                 leEstadoOriginal == clsInfoEmpleados.Estados.Permiso) {
-                if (leEstadoNuevo == clsInfoEmpleados.Estados.Activo) {
+                if (leEstadoNuevo == clsInfoEmpleados.Estados.Normal) {
                     // This relies on _InfoMovEmpleado having been set through the status-change
                     // dialog before saving; the value written here is the one passed to the
                     // employee constructor below.

@@ -6,6 +6,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
+using InfoCheques;
+using BLLCheques;
 using Formularios;
 
 namespace Cheques
@@ -84,9 +86,9 @@ namespace Cheques
             clsUsuarios objUsua = new clsUsuarios();
             // Each tab is shown only if the user holds the matching form permission. Tabs 0, 1 and
             // 2 follow the same index order that Nuevo, Agregar and VerificaControles switch on.
-            tbcInformacion.Tabs[0].Visible = objUsua.ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)Cheques.InfoLogin.clsInfoLogin.NivelPermiso.Formulario, "fncColillasPendientes");
-            tbcInformacion.Tabs[1].Visible = objUsua.ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)Cheques.InfoLogin.clsInfoLogin.NivelPermiso.Formulario, "fncClienteSAnalisis");
-            tbcInformacion.Tabs[2].Visible = objUsua.ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)Cheques.InfoLogin.clsInfoLogin.NivelPermiso.Formulario, "fncColillasProcesadas");
+            tbcInformacion.Tabs[0].Visible = objUsua.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncColillasPendientes");
+            tbcInformacion.Tabs[1].Visible = objUsua.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncClienteSAnalisis");
+            tbcInformacion.Tabs[2].Visible = objUsua.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncColillasProcesadas");
 
             dtpFechaPendientes.Focus();
             Nuevo();
@@ -97,7 +99,7 @@ namespace Cheques
             clsMuestra objMuestra = new clsMuestra();
             // The stub number is parsed from the filter box. Its mask allows at most seven digits,
             // within -9999999..9999999, so it always fits an int.
-            dgDatosPendientes.DataSource = objMuestra.CargarMuestraLaboratorio(GIdEmpresa, dtpFechaPendientes.DateTime, InfoCheques.clsInfoMuestra.Estados.PENDIENTES, int.Parse(txtColillaPendientes.Value.ToString())).Tables[0];
+            dgDatosPendientes.DataSource = objMuestra.CargarMuestraLaboratorio(GIdEmpresa, dtpFechaPendientes.DateTime, InfoCheques.clsInfoMuestra.Estados.SinAnalisisLaboratorio, int.Parse(txtColillaPendientes.Value.ToString())).Tables[0];
 
             // Rows can be edited but not added or deleted here. Samples are only created through
             // the clients tab save.
@@ -159,7 +161,7 @@ namespace Cheques
         private void CargarGridProcesadas()
         {
             clsMuestra objMuestra = new clsMuestra();
-            dgDatosProcesadas.DataSource = objMuestra.CargarMuestraLaboratorio(GIdEmpresa, dtpFechaProcesadas.DateTime, InfoCheques.clsInfoMuestra.Estados.PROCESADAS, int.Parse(txtColillaProcesada.Value.ToString())).Tables[0];
+            dgDatosProcesadas.DataSource = objMuestra.CargarMuestraLaboratorio(GIdEmpresa, dtpFechaProcesadas.DateTime, InfoCheques.clsInfoMuestra.Estados.ConAnalisisLaboratorio, int.Parse(txtColillaProcesada.Value.ToString())).Tables[0];
 
             dgDatosProcesadas.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
             dgDatosProcesadas.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.True;
@@ -298,7 +300,7 @@ namespace Cheques
                                                                 clsUtilidades.ValorCelda(row.Cells["Pol"].Text),
                                                                 clsUtilidades.ValorCelda(row.Cells["TortaRes"].Text),
                                                                 0,
-                                                                InfoCheques.clsInfoMuestra.Estados.PROCESADAS,
+                                                                InfoCheques.clsInfoMuestra.Estados.ConAnalisisLaboratorio,
                                                                 clsUtilidades.ValorCelda(row.Cells["PesoMuestra"].Text),
                                                                 clsUtilidades.ValorCelda(row.Cells["PesoMateriaExtrania"].Text));
 
@@ -325,7 +327,7 @@ namespace Cheques
                                                                 clsUtilidades.ValorCelda(row.Cells["Pol"].Text),
                                                                 clsUtilidades.ValorCelda(row.Cells["TortaRes"].Text),
                                                                 0,
-                                                                Cheques.InfoCheques.clsInfoMuestra.Estados.SINANALISIS,
+                                                                InfoCheques.clsInfoMuestra.Estados.SINANALISIS,
                                                                 clsUtilidades.ValorCelda(row.Cells["PesoMuestra"].Text),
                                                                 clsUtilidades.ValorCelda(row.Cells["PesoMateriaExtrania"].Text));
 
@@ -347,7 +349,7 @@ namespace Cheques
                                                             clsUtilidades.ValorCelda(row.Cells["Pol"].Text),
                                                             clsUtilidades.ValorCelda(row.Cells["TortaRes"].Text),
                                                             0,
-                                                            InfoCheques.clsInfoMuestra.Estados.PROCESADAS,
+                                                            InfoCheques.clsInfoMuestra.Estados.ConAnalisisLaboratorio,
                                                             clsUtilidades.ValorCelda(row.Cells["PesoMuestra"].Text),
                                                             clsUtilidades.ValorCelda(row.Cells["PesoMateriaExtrania"].Text));
 

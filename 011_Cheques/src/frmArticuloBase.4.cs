@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using BLLCheques;
 using InfoCheques;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Formularios;
@@ -151,7 +152,7 @@ namespace Cheques
                                                                                             GUsuario, 
                                                                                             DateTime.Now, 
                                                                                             InfoCheques.clsInfoBitacoraMovimientos.Tipos.Agregar, 
-                                                                                            InfoCheques.clsInfoBitacoraMovimientos.Modulos.Articulo, 
+                                                                                            InfoCheques.clsInfoBitacoraMovimientos.Modulos.Articulos, 
                                                                                             _InfoArticulo.IdArticulo.ToString(), 
                                                                                             _InfoArticulo.Descripcion));
 

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinStatusBar;
@@ -149,7 +150,7 @@ namespace Cheques
 
         protected override bool Buscar()
         {
-            Formularios.frmBusqueda f = new Formularios.frmBusqueda("Órdenes de Trabajo", _objOrdenTrabajo.BusquedaBIO_OrdenTrabajo(GIdEmpresa));
+            frmBusqueda f = new frmBusqueda("Órdenes de Trabajo", _objOrdenTrabajo.BusquedaBIO_OrdenTrabajo(GIdEmpresa));
             f.ShowDialog();
             // Closing the search without a selection leaves the current order and screen
             // unchanged. The method returns true either way.
@@ -251,7 +252,7 @@ namespace Cheques
             // A rejected order shows the rejection tab. The reason is looked up by order and by
             // the login held in txtSolicitadoPor.Tag. If UsuarioSolicitud was empty, that Tag is
             // whatever it held before, which after Nuevo is -1.
-            if (pInfoBIOOrden.Estado==clsInfoBIO_OrdenTrabajo.Estados.Rechazada)
+            if (pInfoBIOOrden.Estado==clsInfoBIO_OrdenTrabajo.Estados.Rechazado)
             {
                 tbcInformacion.Tabs["MotivoRechazo"].Visible = true;
                 gboMotivoRechazo.Visible = true;
@@ -472,7 +473,7 @@ namespace Cheques
             // Cerrada with the combined start and end.
             ModificarOrdenTrabajo();
             
-            objUno.OrdenTrabajoActualizarEstado(_InfoOrdenTrabajo.IdOrden, GIdEmpresa, clsInfoBIO_OrdenTrabajo.Estados.Cerrada, dttInicio, dttFin);
+            objUno.OrdenTrabajoActualizarEstado(_InfoOrdenTrabajo.IdOrden, GIdEmpresa, clsInfoBIO_OrdenTrabajo.Estados.Finalizado, dttInicio, dttFin);
             new frmMensajes("La orden trabajo fue finalizada con éxito.", "Orden de Trabajo", frmMensajes.eMensajesTipo.Informacion);
             _OK = true;
             this.Close();

@@ -432,7 +432,7 @@ namespace Cheques
                         // approved, and dated now.
                         clsInfoComprasVentas InfoComprasVentas = new clsInfoComprasVentas(-1, System.DateTime.Now, TMP_NUMEROFACTURA, objInfoFacturasRecurrentes.IdProveedor,
                                     0, TotalFactura, TotalImpuestos, objInfoFacturasRecurrentes.Moneda, TotalGravado, TotalExento, filaActual["Moneda"].ToString() == clsDatosGlobales.GInfoEmpresa.MonedaLocal ? 1 : clsUtilidades.ValorCelda(txtTipoCambio.Value.ToString()),
-                                    filaActual["TipoFactura"].ToString() == "V" ? clsInfoComprasVentas.Tipos.Ventas : clsInfoComprasVentas.Tipos.Compras,
+                                    filaActual["TipoFactura"].ToString() == "V" ? clsInfoComprasVentas.Tipos.Ventas : clsInfoComprasVentas.Tipos.CompraVenta,
                                     clsInfoComprasVentas.Estados.Aprobada, objInfoFacturasRecurrentes.IdEmpresa,
                                     "Crédito",
                                     FechaVenceCredito,

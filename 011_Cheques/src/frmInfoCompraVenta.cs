@@ -200,7 +200,7 @@ namespace Cheques
             // the others are -1: service and purchase orders go in the order slot, receipt guides
             // in the guide slot, and invoices in the invoice slot. For any other type all three
             // are -1.
-            dgDatos.DataSource = (oComprasVentas.SeguimientoComprasVentas(GIdEmpresa, (_Tipo == clsInfoComprasVentas.Tipos.OrdenServicio || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP ? _IdCompraVenta : -1), (_Tipo == clsInfoComprasVentas.Tipos.GuiaRecepcion ? _IdCompraVenta : -1), (_Tipo == clsInfoComprasVentas.Tipos.Ventas ? _IdCompraVenta : -1))).Tables[0];
+            dgDatos.DataSource = (oComprasVentas.SeguimientoComprasVentas(GIdEmpresa, (_Tipo == clsInfoComprasVentas.Tipos.OrdenServicio || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras ? _IdCompraVenta : -1), (_Tipo == clsInfoComprasVentas.Tipos.GuiaRecepcion ? _IdCompraVenta : -1), (_Tipo == clsInfoComprasVentas.Tipos.Ventas ? _IdCompraVenta : -1))).Tables[0];
             dgDatos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
             // Kept in the data source but hidden, so rows still carry their document id.
             dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVenta"].Hidden = true;

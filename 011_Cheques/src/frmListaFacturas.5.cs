@@ -94,7 +94,7 @@ namespace Cheques
                 if (_Tipo != clsInfoComprasVentas.Tipos.Proforma &&
                     _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas &&
                     _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas && _Tipo != clsInfoComprasVentas.Tipos.Compras &&
-                    _Tipo != clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP &&
+                    _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras &&
                     _Tipo != clsInfoComprasVentas.Tipos.POS &&
                     _Tipo != clsInfoComprasVentas.Tipos.Consignacion &&
                     _Tipo != clsInfoComprasVentas.Tipos.Compras &&
@@ -635,12 +635,12 @@ namespace Cheques
             lblActivo.Visible = (_Tipo != clsInfoComprasVentas.Tipos.Proforma);
             lblNula.Visible = true;
             lblProforma.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Proforma);
-            lblAsignada.Visible = (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP ||
-                        _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP ||
+            lblAsignada.Visible = (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras ||
+                        _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras ||
                         _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ||
                         _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.POS);
-            lblPedido.Visible = (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP ||
-                                 _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP) || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas;
+            lblPedido.Visible = (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras ||
+                                 _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras) || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas;
             // Shipping, receivables review and dispatch states exist only for sales and
             // merchandise return orders.
             lblEnviado.Visible = lblPendienteEnvio.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas ||

@@ -60,7 +60,7 @@ namespace Cheques
 
             // Under electronic invoicing, NC, CXC and NCTarjCred notes cannot be deleted, modified
             // or voided; all other combinations show those buttons.
-            BotonEliminarVisible = BotonModificarVisible = BotonAnularVisible = esFE && (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.CXC || _Tipo == clsInfoComprasVentas.Tipos.NCTarjCred) ? false : true;
+            BotonEliminarVisible = BotonModificarVisible = BotonAnularVisible = esFE && (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.CXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) ? false : true;
             BotonAprobarVisible = true;
             barAprobar.Caption = "Incluir Histórico";
 

@@ -19,7 +19,7 @@ namespace Cheques
         bool _AsignaraPosicionLimpia;
         long _IdMaquinaAnterior;
         InfoCheques.clsInfoLLPosicionamiento _InfoPosicionamiento = new InfoCheques.clsInfoLLPosicionamiento();
-        int GIdEmpresa = InfoCheques.clsDatosGlobales.GIdEmpresa;
+        int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
         bool _CompletaProceso = false;
         bool _EsMover = false;
 
@@ -470,7 +470,7 @@ namespace Cheques
 
                 if (_BotonActivo.Tag.ToString().Substring(4, _BotonActivo.Tag.ToString().Length - 4).ToString() != "-1")
                 {
-                    Controles.frmMensajes oT = new Controles.frmMensajes("La llanta n° serie " + _InfoLLantaEnPosicion.NumSerie + " no puede ser asignada, porqué solo se puede asignar en una posición limpia.", "Posicionamiento", Controles.frmMensajes.eMensajesTipo.Exclamacion, false);
+                    frmMensajes oT = new frmMensajes("La llanta n° serie " + _InfoLLantaEnPosicion.NumSerie + " no puede ser asignada, porqué solo se puede asignar en una posición limpia.", "Posicionamiento", frmMensajes.eMensajesTipo.Exclamacion, false);
                     return;
                 }
                 else
@@ -506,11 +506,11 @@ namespace Cheques
                                 _InfoLLMovimientos = new InfoCheques.clsInfoLLMovimientos(-1, GIdEmpresa, oewewLlantas.InfoLlanta.IdLlanta,
                                                                         _IdMaquina, _InfoPosicionamiento.Eje,
                                                                         _InfoPosicionamiento.Posicion, InfoCheques.clsInfoLLMovimientos.TipoMovimiento.Compra,
-                                                                        fqw.Fecha, InfoCheques.clsDatosGlobales.GUsuario, fqw.Observaciones, fqw.Fecha,
+                                                                        fqw.Fecha, clsDatosGlobales.GUsuario, fqw.Observaciones, fqw.Fecha,
                                                                         (int)InfoCheques.clsInfoLLMovimientos.Estados.Compra, 0, 0, true);
 
                                 ModificarEstado(oewewLlantas.InfoLlanta.IdLlanta, Estados.Asignada, _InfoLLMovimientos);
-                                Controles.frmMensajes oJ = new Controles.frmMensajes("Se completo con éxito.", "Posicionamiento", Controles.frmMensajes.eMensajesTipo.Informacion, false);
+                                frmMensajes oJ = new frmMensajes("Se completo con éxito.", "Posicionamiento", frmMensajes.eMensajesTipo.Informacion, false);
                             }
 
                             // The display is reloaded even when the tire form returns an id of -1
@@ -522,7 +522,7 @@ namespace Cheques
             }
             catch (Exception e)
             {
-                Controles.frmMensajes otresM = new Controles.frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", Controles.frmMensajes.eMensajesTipo.Error);
+                frmMensajes otresM = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error);
             }
         }
 
@@ -531,9 +531,9 @@ namespace Cheques
             long _IdLlantaEnPosicion = long.Parse(_BotonActivo.Tag.ToString().Substring(4, _BotonActivo.Tag.ToString().Length - 4).ToString());
             if (_IdLlantaEnPosicion != -1)
             {
-                Controles.frmMensajes ob = new Controles.frmMensajes((_IdLlantaEnPosicion != -1 ? "La llanta n° serie " + _BotonActivo.Text + " será enviada a recauchar. " : "") + " ¿Desea continuar?", "Posicionamiento", Controles.frmMensajes.eMensajesTipo.Pregunta);
+                frmMensajes ob = new frmMensajes((_IdLlantaEnPosicion != -1 ? "La llanta n° serie " + _BotonActivo.Text + " será enviada a recauchar. " : "") + " ¿Desea continuar?", "Posicionamiento", frmMensajes.eMensajesTipo.Pregunta);
 
-                if (ob.Presionado == Controles.frmMensajes.eMensajesBoton.Si)
+                if (ob.Presionado == frmMensajes.eMensajesBoton.Si)
                 {
                     frmLlantasFechaObserv rr = new frmLlantasFechaObserv(_IdLlanta, "Recauche");
                     rr.ShowDialog();
@@ -543,7 +543,7 @@ namespace Cheques
                         _InfoLLMovimientos = new InfoCheques.clsInfoLLMovimientos(-1, GIdEmpresa, _IdLlantaEnPosicion,
                                                      _IdMaquina, int.Parse(_BotonActivo.Tag.ToString().Substring(0, 1).ToString()),
                                                      int.Parse(_BotonActivo.Tag.ToString().Substring(2, 1).ToString()), InfoCheques.clsInfoLLMovimientos.TipoMovimiento.Compra,
-                                                     rr.Fecha, InfoCheques.clsDatosGlobales.GUsuario, rr.Observaciones, rr.Fecha,
+                                                     rr.Fecha, clsDatosGlobales.GUsuario, rr.Observaciones, rr.Fecha,
                                                      (int)InfoCheques.clsInfoLLMovimientos.Estados.Recauche, 0, 0, true);
 
                         ModificarEstado(_IdLlantaEnPosicion, Estados.Recauche, _InfoLLMovimientos);
@@ -565,9 +565,9 @@ namespace Cheques
             long _IdLlantaEnPosicion = long.Parse(_BotonActivo.Tag.ToString().Substring(4, _BotonActivo.Tag.ToString().Length - 4).ToString());
             if (_IdLlantaEnPosicion != -1)
             {
-                Controles.frmMensajes op = new Controles.frmMensajes((_IdLlantaEnPosicion != -1 ? "La llanta n° serie " + _BotonActivo.Text + " será enviada a desecho. " : "") + " ¿Desea continuar? ", "Posicionamiento", Controles.frmMensajes.eMensajesTipo.Pregunta);
+                frmMensajes op = new frmMensajes((_IdLlantaEnPosicion != -1 ? "La llanta n° serie " + _BotonActivo.Text + " será enviada a desecho. " : "") + " ¿Desea continuar? ", "Posicionamiento", frmMensajes.eMensajesTipo.Pregunta);
 
-                if (op.Presionado == Controles.frmMensajes.eMensajesBoton.Si)
+                if (op.Presionado == frmMensajes.eMensajesBoton.Si)
                 {
                     frmLlantasFechaObserv ruruur = new frmLlantasFechaObserv(_IdLlanta, "Desechar");
                     ruruur.ShowDialog();
@@ -577,7 +577,7 @@ namespace Cheques
                         _InfoLLMovimientos = new InfoCheques.clsInfoLLMovimientos(-1, GIdEmpresa, _IdLlantaEnPosicion,
                                                      _IdMaquina, int.Parse(_BotonActivo.Tag.ToString().Substring(0, 1).ToString()),
                                                      int.Parse(_BotonActivo.Tag.ToString().Substring(2, 1).ToString()), InfoCheques.clsInfoLLMovimientos.TipoMovimiento.Salida,
-                                                     ruruur.Fecha, InfoCheques.clsDatosGlobales.GUsuario, ruruur.Observaciones, ruruur.Fecha,
+                                                     ruruur.Fecha, clsDatosGlobales.GUsuario, ruruur.Observaciones, ruruur.Fecha,
                                                      (int)InfoCheques.clsInfoLLMovimientos.Estados.Desecho, 0, 0, true);
 
                         ModificarEstado(_IdLlantaEnPosicion, Estados.Desecho, _InfoLLMovimientos);
@@ -596,9 +596,9 @@ namespace Cheques
             long _IdLlantaEnPosicion = long.Parse(_BotonActivo.Tag.ToString().Substring(4, _BotonActivo.Tag.ToString().Length - 4).ToString());
             if (_IdLlantaEnPosicion != -1)
             {
-                Controles.frmMensajes op = new Controles.frmMensajes((_IdLlantaEnPosicion != -1 ? "La llanta n° serie " + _BotonActivo.Text + " será enviada a reparación. " : "") + " ¿Desea continuar? ", "Posicionamiento", Controles.frmMensajes.eMensajesTipo.Pregunta);
+                frmMensajes op = new frmMensajes((_IdLlantaEnPosicion != -1 ? "La llanta n° serie " + _BotonActivo.Text + " será enviada a reparación. " : "") + " ¿Desea continuar? ", "Posicionamiento", frmMensajes.eMensajesTipo.Pregunta);
 
-                if (op.Presionado == Controles.frmMensajes.eMensajesBoton.Si)
+                if (op.Presionado == frmMensajes.eMensajesBoton.Si)
                 {
                     frmLlantasFechaObserv ruruur = new frmLlantasFechaObserv(_IdLlanta, "Enviar Reparación");
                     ruruur.ShowDialog();
@@ -608,7 +608,7 @@ namespace Cheques
                         _InfoLLMovimientos = new InfoCheques.clsInfoLLMovimientos(-1, GIdEmpresa, _IdLlantaEnPosicion,
                                                      _IdMaquina, int.Parse(_BotonActivo.Tag.ToString().Substring(0, 1).ToString()),
                                                      int.Parse(_BotonActivo.Tag.ToString().Substring(2, 1).ToString()), InfoCheques.clsInfoLLMovimientos.TipoMovimiento.Compra,
-                                                     ruruur.Fecha, InfoCheques.clsDatosGlobales.GUsuario, ruruur.Observaciones, ruruur.Fecha,
+                                                     ruruur.Fecha, clsDatosGlobales.GUsuario, ruruur.Observaciones, ruruur.Fecha,
                                                      (int)InfoCheques.clsInfoLLMovimientos.Estados.Reparacion, 0, 0, true);
 
                         // A repair only changes the status and records a movement. The slot is not
@@ -624,9 +624,9 @@ namespace Cheques
             long _IdLlantaEnPosicion = long.Parse(_BotonActivo.Tag.ToString().Substring(4, _BotonActivo.Tag.ToString().Length - 4).ToString());
             if (_IdLlantaEnPosicion != -1)
             {
-                Controles.frmMensajes oPre = new Controles.frmMensajes("La llanta n° serie " + _BotonActivo.Text + " será enviada al inventario. ¿Desea Continuar?", "Posicionamiento", Controles.frmMensajes.eMensajesTipo.Pregunta);
+                frmMensajes oPre = new frmMensajes("La llanta n° serie " + _BotonActivo.Text + " será enviada al inventario. ¿Desea Continuar?", "Posicionamiento", frmMensajes.eMensajesTipo.Pregunta);
 
-                if (oPre.Presionado == Controles.frmMensajes.eMensajesBoton.Si)
+                if (oPre.Presionado == frmMensajes.eMensajesBoton.Si)
                 {
                     frmLlantasFechaObserv ruruur = new frmLlantasFechaObserv(_IdLlanta, "Enviar a Bodega");
                     ruruur.ShowDialog();
@@ -636,7 +636,7 @@ namespace Cheques
                         _InfoLLMovimientos = new InfoCheques.clsInfoLLMovimientos(-1, GIdEmpresa, _IdLlantaEnPosicion,
                                                      _IdMaquina, int.Parse(_BotonActivo.Tag.ToString().Substring(0, 1).ToString()),
                                                      int.Parse(_BotonActivo.Tag.ToString().Substring(2, 1).ToString()), InfoCheques.clsInfoLLMovimientos.TipoMovimiento.Salida,
-                                                     ruruur.Fecha, InfoCheques.clsDatosGlobales.GUsuario, ruruur.Observaciones, ruruur.Fecha,
+                                                     ruruur.Fecha, clsDatosGlobales.GUsuario, ruruur.Observaciones, ruruur.Fecha,
                                                      (int)InfoCheques.clsInfoLLMovimientos.Estados.Inventario, 0, 0, true);
 
                         ModificarEstado(_IdLlantaEnPosicion, Estados.Inventario, _InfoLLMovimientos);
@@ -670,12 +670,12 @@ namespace Cheques
                 // anything is written.
                 if (pPosicionAsignar.Tag.ToString().Substring(4, _BotonActivo.Tag.ToString().Length - 4).ToString() != "-1")
                 {
-                    Controles.frmMensajes oT = new Controles.frmMensajes("La llanta n° serie " + _InfoLLantaAsignar.NumSerie + " no puede ser asignada, porqué solo se puede asignar en una posición limpia.", "Posicionamiento", Controles.frmMensajes.eMensajesTipo.Exclamacion, false);
+                    frmMensajes oT = new frmMensajes("La llanta n° serie " + _InfoLLantaAsignar.NumSerie + " no puede ser asignada, porqué solo se puede asignar en una posición limpia.", "Posicionamiento", frmMensajes.eMensajesTipo.Exclamacion, false);
                     return;
                 }
 
                 //Busca la llanta para asignar
-                Controles.frmBusqueda oBuscq = new Controles.frmBusqueda("Llanta a Asignar", new BLLCheques.clsLLantas().BusquedaLLantas(GIdEmpresa));
+                frmBusqueda oBuscq = new frmBusqueda("Llanta a Asignar", new BLLCheques.clsLLantas().BusquedaLLantas(GIdEmpresa));
                 if (pIdLlantaAsignar == -1)
                     oBuscq.ShowDialog();
 
@@ -701,7 +701,7 @@ namespace Cheques
                 // completes.
                 if ((_InfoLLantaAsignar.Ubicacion == 1 || _InfoLLantaAsignar.Ubicacion == 8 || _InfoLLantaAsignar.Ubicacion == 4) && !_EsMover && _InfoLLMovimientos.Eje != -1)
                 {
-                    Controles.frmMensajes oTw = new Controles.frmMensajes("La llanta n° serie " + _InfoLLantaAsignar.NumSerie + " ya se encuentra asignada.", "Posicionamiento", Controles.frmMensajes.eMensajesTipo.Exclamacion, false);
+                    frmMensajes oTw = new frmMensajes("La llanta n° serie " + _InfoLLantaAsignar.NumSerie + " ya se encuentra asignada.", "Posicionamiento", frmMensajes.eMensajesTipo.Exclamacion, false);
                     return;
                 }
 
@@ -712,7 +712,7 @@ namespace Cheques
                 if (_PosicionNoValida != "0-0" && pPosicionAsignar.Tag.ToString().Substring(0, 1).ToString() + "-" + pPosicionAsignar.Tag.ToString().Substring(2, 1).ToString() == _PosicionNoValida
                     && _IdMaquinaAnterior == _IdMaquina)
                 {
-                    Controles.frmMensajes oErr = new Controles.frmMensajes("La llanta n° serie " + _InfoLLantaAsignar.NumSerie + " no puede ser asignada, porqué una llanta será asignada despúes de finalizar este proceso.", "Posicionamiento", Controles.frmMensajes.eMensajesTipo.Exclamacion, false);
+                    frmMensajes oErr = new frmMensajes("La llanta n° serie " + _InfoLLantaAsignar.NumSerie + " no puede ser asignada, porqué una llanta será asignada despúes de finalizar este proceso.", "Posicionamiento", frmMensajes.eMensajesTipo.Exclamacion, false);
                     return;
                 }
 
@@ -743,7 +743,7 @@ namespace Cheques
                     _InfoLLMovimientos = new InfoCheques.clsInfoLLMovimientos();
                     _InfoLLMovimientos = new InfoCheques.clsInfoLLMovimientos(-1, GIdEmpresa, pIdLlantaAsignar,
                                                  _IdMaquina, int.Parse(pPosicionAsignar.Tag.ToString().Substring(0, 1).ToString()),
-                                                 int.Parse(pPosicionAsignar.Tag.ToString().Substring(2, 1).ToString()), InfoCheques.clsInfoLLMovimientos.TipoMovimiento.Compra, dasr.Fecha, InfoCheques.clsDatosGlobales.GUsuario, dasr.Observaciones, dasr.Fecha, 
+                                                 int.Parse(pPosicionAsignar.Tag.ToString().Substring(2, 1).ToString()), InfoCheques.clsInfoLLMovimientos.TipoMovimiento.Compra, dasr.Fecha, clsDatosGlobales.GUsuario, dasr.Observaciones, dasr.Fecha, 
                                                  (int)this._Opcion,
                                                  0, 0, true);
 
@@ -770,7 +770,7 @@ namespace Cheques
             }
             catch
             {
-                Controles.frmMensajes oToe = new Controles.frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", Controles.frmMensajes.eMensajesTipo.Error);
+                frmMensajes oToe = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error);
             }
         }
 
@@ -856,7 +856,7 @@ namespace Cheques
 
         private void mnuMover_Click(object sender, EventArgs e)
         {
-            Controles.frmBusqueda oBuscar = new Controles.frmBusqueda("Máquinas", new BLLCheques.clsMaquinas().BusquedaMaquinas(GIdEmpresa, InfoCheques.clsInfoMaquinas.Estados.Activo));
+            frmBusqueda oBuscar = new frmBusqueda("Máquinas", new BLLCheques.clsMaquinas().BusquedaMaquinas(GIdEmpresa, InfoCheques.clsInfoMaquinas.Estados.Activo));
             oBuscar.ShowDialog();
 
             if (oBuscar.FilaSeleccionada != null)

@@ -5,8 +5,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using BLLCheques;
-using Cheques.Clases;
-using DevExpress.Printing.Native;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
@@ -14,15 +12,14 @@ using Infragistics.Win.UltraWinTabControl;
 using InfoCheques;
 using Microsoft.PointOfService;
 using EldeNo;
-using WebCam_Capture;
 
 #endregion
 
 namespace Cheques
 {
-    using Cheques.ClasesGlobales;
 
     using DevExpress.XtraEditors;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
     /// <summary>
     ///     Class frmProveedoresSocio.
@@ -71,7 +68,7 @@ namespace Cheques
         /// <summary>
         ///     The _ tipo
         /// </summary>
-        private clsInfoProveedores.TipoProveedor _Tipo = clsInfoProveedores.TipoProveedor.SOCIO;
+        private clsInfoProveedores.TipoProveedor _Tipo = clsInfoProveedores.TipoProveedor.Socio;
 
         /// <summary>
         ///     Required designer variable.

@@ -3,10 +3,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using SYSGESTION.BDLogica;
 using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraEditors;
 using Formularios;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

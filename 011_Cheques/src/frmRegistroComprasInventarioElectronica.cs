@@ -11,11 +11,9 @@ using BLLCheques;
 using DevExpress.XtraBars;
 using Infragistics.Win.Misc;
 using InfoCheques;
-using FuncionesVarias;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
-using Utiles;
 
 namespace Cheques
 {
@@ -328,7 +326,7 @@ namespace Cheques
                 var fProv = new frmComprasGastosElectronico();
                 fProv.XML = _XML;
                 fProv.EsInventario = true;
-                fProv.Tipo = clsInfoComprasVentas.Tipos.Compra;
+                fProv.Tipo = clsInfoComprasVentas.Tipos.Compras;
                 fProv.Tag = this;
                 fProv.ShowDialog();
 

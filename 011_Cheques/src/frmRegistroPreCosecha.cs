@@ -4,7 +4,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using InfoCheques;
 using BLLCheques;
-using Cheques.Busquedas;
 
 namespace Cheques
 {
@@ -66,7 +65,7 @@ namespace Cheques
             if (_InfoPreCosecha != null)
             {
                 dtpFecha.Value = _InfoPreCosecha.Fecha;
-                clsInfoProveedores InfoCliente = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.TipoClienteCania, GIdEmpresa, _InfoPreCosecha.IdProveedor);
+                clsInfoProveedores InfoCliente = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteCania, GIdEmpresa, _InfoPreCosecha.IdProveedor);
                 // If the farm or lot lookup returns null, that field keeps its previous text and
                 // Tag.
                 if (InfoCliente != null)

@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraNavBar;
-using Infragistics.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using InfoCheques;
 using BLLCheques;
@@ -138,7 +137,7 @@ namespace Cheques
             {
                 this.dtpFecha.Value = _InfoRiego.Fecha;
                 this.ckAprobado.Checked = _InfoRiego.Aprobado;
-                clsInfoProveedores _InfoCliente = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Clientes, GIdEmpresa, _InfoRiego.IdProveedor);
+                clsInfoProveedores _InfoCliente = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, _InfoRiego.IdProveedor);
                 if (_InfoCliente != null)
                 {
                     // The Tag is set only when the farm lookup succeeds. If it fails, the Tag

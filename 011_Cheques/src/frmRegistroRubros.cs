@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using InfoCheques;
 using BLLCheques;
-using Cheques.Catalogos;
 
 namespace Cheques
 {
@@ -466,12 +465,12 @@ namespace Cheques
             // Any type not listed here leaves the previous label in place.
             switch ((clsInfoRubrosPlanilla.Tipos)int.Parse(cboRubro.SelectedRow.Cells["Tipo"].Value.ToString()))
             {
-                case clsInfoRubrosPlanilla.Tipos.Horas:
+                case clsInfoRubrosPlanilla.Tipos.CantidadHoras:
                 case clsInfoRubrosPlanilla.Tipos.PagoPorDia:
                 case clsInfoRubrosPlanilla.Tipos.PagoPorHoraDiurna:
                     lblValor.Text = "Cantidad";
                     break;
-                case clsInfoRubrosPlanilla.Tipos.PagoFijo:
+                case clsInfoRubrosPlanilla.Tipos.Monto:
                     lblValor.Text = "Monto";
                     break;
                 case clsInfoRubrosPlanilla.Tipos.Salario:
@@ -543,7 +542,7 @@ namespace Cheques
             if (txtEmpleado.Text == "")
                 return;
 
-            Catalogos.frmEmpleados frm = new frmEmpleados(clsInfoEmpleados.TiposPantalla.Metodos, long.Parse(txtCodigoEmpleado.Tag.ToString()));
+            frmEmpleados frm = new frmEmpleados(clsInfoEmpleados.TiposPantalla.Metodos, long.Parse(txtCodigoEmpleado.Tag.ToString()));
             frm.Show();
         }
 

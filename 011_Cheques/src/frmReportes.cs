@@ -8,29 +8,19 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraPivotGrid;
 
 
-using Renlavex.Utilitarios;
 using Infragistics.Win.UltraWinGrid;
 using Nini;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 using System.ComponentModel.Design;
 using CrystalDecisions.Shared;
-using Renlavex.Cheques.Reportes;
 using InfoCheques;
-using InfoCheques.Documentos.PlantillaLibro;
 
 using DevExpress.XtraBars;
-using CheCore.Excepciones;
-using CheCore.Entidades;
-using CheCore.GestionExportaciones;
 using System.Drawing.Imaging;
-using CheCore.Controles;
 using CrystalDecisions;
 using DevExpress.Utils;
-using CheCore.DataBases;
-using CheCore.GestionAportaciones;
 using BLLCheques;
-using CheCore.Enumeradores;
 namespace Cheques
 {
     public partial class frmReportes : System.Windows.Forms.Form
@@ -471,10 +461,10 @@ namespace Cheques
         private double _Monto = 0;
         private long _IdBoleta = -1;
         private string _NumBoleta = "";
-        private clsInfoBoletaEntrega.Estados _EstadoBoleta = clsInfoBoletaEntrega.Estados.TODOS;
+        private clsInfoBoletaEntrega.Estados _EstadoBoleta = clsInfoBoletaEntrega.Estados.Todos;
         private string _NumTarima = "";
         private long _IdProductor = -1;
-        private clsInfoInvTarimas.Estados _EstadoTarima = clsInfoInvTarimas.Estados.TODOS;
+        private clsInfoInvTarimas.Estados _EstadoTarima = clsInfoInvTarimas.Estados.Todos;
         private long _IdLineaProduccion = -1;
         /// <summary>
         /// The amount range starts at 0 to 0.

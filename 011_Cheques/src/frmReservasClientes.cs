@@ -16,6 +16,7 @@ using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
 using Infragistics.Win.UltraWinChart;
 using System.Globalization;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 namespace Cheques
 {
     public class frmReservasClientes : Formularios.frmMantenimientosSGridNew
@@ -341,7 +342,7 @@ namespace Cheques
             {
                 BLLCheques.clsProveedores mClase = new BLLCheques.clsProveedores();
                 InfoCheques.clsInfoProveedores mInfo = new InfoCheques.clsInfoProveedores();
-                mInfo = mClase.CargarProveedorXCodigo(pCodigo, InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa);
+                mInfo = mClase.CargarProveedorXCodigo(pCodigo, InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
                 if (mInfo != null)
                 {
                     txtProveedor.Tag = mInfo.IdProveedor;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using InfoCheques;
-using InfoGeneral;
 using Infragistics.Win.Misc;
 
 namespace Cheques
@@ -100,7 +99,7 @@ namespace Cheques
 		{				
             try 
             {
-                frmBusqueda frm = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa, clsInfoProveedores.Estados.TODOS));
+                frmBusqueda frm = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa, clsInfoProveedores.Estados.Todos));
                 // Starts the search grid on column 2.
                 frm.ActiveCellIndex = 2;
                 frm.ShowDialog();

@@ -349,7 +349,7 @@ namespace Cheques
                         lblInfoArticulosSinc.Visible = true;
                         dtpFechaArticulos.Enabled = true;
                         HabilitaBotones(true);
-                        new Formularios.frmMensajes("No se ha establecido el Cód. de Cliente de esta sucursal.",
+                        new frmMensajes("No se ha establecido el Cód. de Cliente de esta sucursal.",
                             this.Text, frmMensajes.eMensajesTipo.Informacion);
                         return;
                     }
@@ -359,7 +359,7 @@ namespace Cheques
                     clsInfoProveedores cliente = new clsProveedores()
                         .CargarProveedorXCodigoSERVIDOR(
                             clsDatosGlobales.GConf.CodClienteCentral,
-                            clsInfoProveedores.TipoProveedor.Cliente, 
+                            clsInfoProveedores.TipoProveedor.ClienteVentas, 
                             GIdEmpresa);
                     // A code that is not registered as a client on the server stops the run with a
                     // message. The article checkpoint is left untouched.
@@ -369,7 +369,7 @@ namespace Cheques
                         lblInfoArticulosSinc.Visible = true;
                         dtpFechaArticulos.Enabled = true;
                         HabilitaBotones(true);
-                        new Formularios.frmMensajes("El Codigo de esta Sucursal no ha sido establecido como Cliente en la Sucursal Central.",
+                        new frmMensajes("El Codigo de esta Sucursal no ha sido establecido como Cliente en la Sucursal Central.",
                             this.Text, frmMensajes.eMensajesTipo.Informacion);
                         return;
                     }
@@ -457,7 +457,7 @@ namespace Cheques
                 Application.DoEvents();
                 clsProveedores _clsProveedores = new BLLCheques.clsProveedores();
                 List<clsInfoProveedores> lstProveedores = 
-                    _clsProveedores.CargarProveedoresSincronizacionSERVIDOR(_GIdEmpresaServ, _UltSincClientes.UltimaSincronizacion, clsInfoProveedores.TipoProveedor.Cliente);
+                    _clsProveedores.CargarProveedoresSincronizacionSERVIDOR(_GIdEmpresaServ, _UltSincClientes.UltimaSincronizacion, clsInfoProveedores.TipoProveedor.ClienteVentas);
                 prgProgresoCliente.Value = 0;
                 prgProgresoCliente.Step = 1;
                 // The bar counts records, one step per client. An empty list leaves a maximum of

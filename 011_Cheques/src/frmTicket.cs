@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Formularios;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {
@@ -49,7 +50,7 @@ namespace Cheques
             // A legal-entity tax ID whose first dash-separated segment has fewer than two
             // characters gets a leading zero before the customer lookup, e.g. "3-101" becomes
             // "03-101". IDs without a dash, or of other types, are sent unchanged.
-            if (_InfoEmpresas.Tipo == InfoCheques.clsInfoEmpresa.TiposEmpresa.Juridico && _InfoEmpresas.Cedula.Contains("-"))
+            if (_InfoEmpresas.Tipo == InfoCheques.clsInfoEmpresa.TiposEmpresa.PersonaJuridica && _InfoEmpresas.Cedula.Contains("-"))
             {
                 string[] _arrayCedula = _InfoEmpresas.Cedula.Split('-');
 

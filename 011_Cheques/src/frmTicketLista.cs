@@ -8,22 +8,19 @@ using InfoCheques;
 using Infragistics.Win.UltraWinGrid;
 using Formularios;
 using Infragistics.Documents.Excel;
-using Infragistics.Win.Printing;
 using CrystalDecisions.CrystalReports.Engine;
-using UtilitariosComponentes;
-using DalnoVo.Utilitarios.Utilidades;
 using System.Linq;
 using Cheques.srvTicket;
 using Cheques.srvContactos;
 using Cheques.srvClientesSoporte;
-using Sistemas;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {
     public partial class frmTicketLista : frmMantenimientosNew
     {
         private clsInfoEmpresa _InfoEmpresas = clsDatosGlobales.GInfoEmpresa;
-        private clsInfoClientes _InfoClientes = null;
+        private srvClientesSoporte.clsInfoClientes _InfoClientes = null;
 
         public frmTicketLista()
         {
@@ -45,7 +42,7 @@ namespace Cheques
             // leading zero, so "1-0234-0567" becomes "01-0234-0567" before the client lookup.
             // Legal entities and values without a hyphen are sent unchanged.
             string CedulaConstruida = "";
-            if (_InfoEmpresas.Tipo == clsInfoEmpresa.TiposEmpresa.Fisica && _InfoEmpresas.Cedula.Contains("-"))
+            if (_InfoEmpresas.Tipo == clsInfoEmpresa.TiposEmpresa.PersonaFisica && _InfoEmpresas.Cedula.Contains("-"))
             {
                 string[] Partes = _InfoEmpresas.Cedula.Split('-');
                 if (Partes[0].Length < 2)

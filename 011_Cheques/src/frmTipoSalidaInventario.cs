@@ -110,7 +110,7 @@ namespace Cheques
 
         protected override bool VerificaControles()
         {
-            if (Utilidades.clsUtilidades.ControlVacio(txtTipoSalida))
+            if (clsUtilidades.ControlVacio(txtTipoSalida))
             {
                 frmMensajes msg = new frmMensajes("El valor Tipo de Salida es requerido", "Tipo de Salida", frmMensajes.eMensajesTipo.Informacion);
                 txtTipoSalida.Focus();
@@ -157,7 +157,7 @@ namespace Cheques
         private void btnBuscarCtaActivoFijo_Click(object sender, EventArgs e)
         {
 
-            frmBusqueda busqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.ACTIVO_FIJO, clsInfoCuentas.Estados.Todos));
+            frmBusqueda busqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Activo, clsInfoCuentas.Estados.Todas));
             busqueda.ShowDialog();
             if (busqueda.FilaSeleccionada != null)
             {

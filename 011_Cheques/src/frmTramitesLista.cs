@@ -90,7 +90,7 @@ namespace Cheques
             try
             {
                 clsProveedores ObjPrv = new clsProveedores();
-                DataSet ds = ObjPrv.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Cliente, GIdEmpresa, (InfoCheques.clsInfoProveedores.Estados)0);
+                DataSet ds = ObjPrv.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, (InfoCheques.clsInfoProveedores.Estados)0);
                 frmBusqueda objfrmBusquedaProveedor = new frmBusqueda("Clientes", ds);
                 objfrmBusquedaProveedor.ShowDialog();
 
@@ -138,7 +138,7 @@ namespace Cheques
 
                 Point point = new Point(e.X, e.Y);
 
-                UIElement element = ((Infragistics.Win.UltraWinGrid.UltraGrid)(sender)).
+                Infragistics.Win.UIElement element = ((Infragistics.Win.UltraWinGrid.UltraGrid)(sender)).
                       DisplayLayout.UIElement.ElementFromPoint(point);
 
                 // GetContext gives null when the click is off a cell, such as on a header or empty

@@ -7,7 +7,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using DLLEncriptacion;
 using Infragistics.Documents.Excel;
-using DevExpress.XtraBars.Docking;
 using System.ServiceModel;
 using BLLCheques;
 using InfoCheques;
@@ -440,7 +439,7 @@ namespace Cheques
             if (clsDatosGlobales.GIdEmpresa == -1)
             {
                 //verifica si tiene acceso a solo una empresa
-                DataSet ds = new clsEmpresas().BusquedaEmpresasSeguridad(InfoCheques.clsInfoEmpresa.Estados.Funcionando, clsDatosGlobales.GUsuario);
+                DataSet ds = new clsEmpresas().BusquedaEmpresasSeguridad(InfoCheques.clsInfoEmpresa.Estados.Activa, clsDatosGlobales.GUsuario);
                 if (ds.Tables[0].Rows.Count == 1)
                 {
                     //cargamos los datos de la empresa
@@ -506,7 +505,7 @@ namespace Cheques
         {
             if (e.Cell.Column.Key == "NombreEmpresa")
             {
-                frmBusqueda Busqueda = new frmBusqueda("Empresas", new BLLCheques.clsEmpresas().BusquedaEmpresas(InfoCheques.clsInfoEmpresa.Estados.Funcionando));
+                frmBusqueda Busqueda = new frmBusqueda("Empresas", new BLLCheques.clsEmpresas().BusquedaEmpresas(InfoCheques.clsInfoEmpresa.Estados.Activa));
                 Busqueda.ShowDialog();
                 if (Busqueda.FilaSeleccionada != null)
                 {
