@@ -104,11 +104,11 @@ namespace Cheques
             // branches send the same IdPago, so only the slot differs.
             if (_EsFormaPago1)
             {
-                frmNewCambio = new frmCambiarFormaPago((InfoCheques.clsInfoRegistroPago.eFormasPago)int.Parse(dgDatos.Selected.Rows[0].Cells["FormaPago"].Text), _EsFormaPago1, Util.clsUtilidades.ValorCeldaLong(dgDatos.Selected.Rows[0].Cells["IdPago"].Text));
+                frmNewCambio = new frmCambiarFormaPago((InfoCheques.clsInfoRegistroPago.eFormasPago)int.Parse(dgDatos.Selected.Rows[0].Cells["FormaPago"].Text), _EsFormaPago1, clsUtilidades.ValorCeldaLong(dgDatos.Selected.Rows[0].Cells["IdPago"].Text));
             }
             else
             {
-                frmNewCambio = new frmCambiarFormaPago((InfoCheques.clsInfoRegistroPago.eFormasPago)int.Parse(dgDatos.Selected.Rows[0].Cells["FormaPago2"].Text), _EsFormaPago1, Util.clsUtilidades.ValorCeldaLong(dgDatos.Selected.Rows[0].Cells["IdPago"].Text));
+                frmNewCambio = new frmCambiarFormaPago((InfoCheques.clsInfoRegistroPago.eFormasPago)int.Parse(dgDatos.Selected.Rows[0].Cells["FormaPago2"].Text), _EsFormaPago1, clsUtilidades.ValorCeldaLong(dgDatos.Selected.Rows[0].Cells["IdPago"].Text));
             }
             // The dialog blocks until it closes. The grid is then reloaded whatever the result,
             // which also drops the selection.

@@ -25,7 +25,7 @@ namespace Cheques
         /// Read once when the form is created; a later change of company does not affect an open
         /// form.
         /// </summary>
-        int GIdEmpresa = CommonCliente.clsDatosGlobales.GIdEmpresa;
+        int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
 
         public frmGenerarOrdenCompra(DataTable pDatos)
         {
@@ -43,7 +43,7 @@ namespace Cheques
             cboMoneda.DisplayLayout.Bands[0].Columns["NombreMoneda"].Header.Caption = "Moneda";
             cboMoneda.DisplayLayout.Bands[0].Columns["NombreMoneda"].Width = cboMoneda.Width;
             // Defaults to the company's local currency.
-            cboMoneda.Value = CommonCliente.clsDatosGlobales.GInfoEmpresa.MonedaLocal;
+            cboMoneda.Value = clsDatosGlobales.GInfoEmpresa.MonedaLocal;
         }
 
         private void CargarComboDireccionesEntrega()
@@ -352,7 +352,7 @@ namespace Cheques
                                                                         -1, 
                                                                         0,
                                                                         0, 
-                                                                        CommonCliente.clsDatosGlobales.GInfoEmpresa.MonedaLocal, 
+                                                                        clsDatosGlobales.GInfoEmpresa.MonedaLocal, 
                                                                         DateTime.Parse("1990/01/01"), 
                                                                         0, 
                                                                         double.Parse(dgDatos.Selected.Rows[0].Cells["Costo"].Text.Trim()), 
@@ -652,12 +652,12 @@ namespace Cheques
             {
                 BLL.clsOrdenAgricola clsOrdenAgricola = new BLLCheques.clsOrdenAgricola();
                 BLL.clsUsuarios clsUsu = new BLLCheques.clsUsuarios();
-                InfoCheques.clsInfoUsuarios usuario = clsUsu.CargarUsuario(CommonCliente.clsDatosGlobales.GUsuario);
+                InfoCheques.clsInfoUsuarios usuario = clsUsu.CargarUsuario(clsDatosGlobales.GUsuario);
 
                 // Direccion, Terminos and TerminoPago are parsed with int.Parse, so these combos
                 // and the numeric box must hold a value even when their controls are hidden for
                 // national suppliers.
-                _InfoOrden = new InfoCheques.clsInfoOrdenAgricola(GIdEmpresa, "01", DateTime.Parse(dtpFecha.Value.ToString()), InfoCheques.clsInfoOrdenAgricola.Tipos.SpecialOrder, CommonCliente.clsDatosGlobales.GUsuario, 0, 
+                _InfoOrden = new InfoCheques.clsInfoOrdenAgricola(GIdEmpresa, "01", DateTime.Parse(dtpFecha.Value.ToString()), InfoCheques.clsInfoOrdenAgricola.Tipos.SpecialOrder, clsDatosGlobales.GUsuario, 0, 
                                                                         InfoCheques.clsInfoOrdenAgricola.Estados.OrdenAgricolaNueva, long.Parse(this.txtCodProveedor.Tag.ToString()),
                                                                         this.txtNumOrden.Text.Trim(), this.txtObservaciones.Text.Trim(), 
                                                                         long.Parse(this.txtEmpleado.Tag.ToString()), -1, int.Parse(cboDireccionEnvio.Value.ToString()),
@@ -684,7 +684,7 @@ namespace Cheques
                     }
                 }
                 // The supplier id is passed both inside the header and as a separate argument.
-                clsOrdenAgricola.InsertarOrdenAgricola(_InfoOrden, infoDetalle, long.Parse(this.txtCodProveedor.Tag.ToString()), CommonCliente.clsDatosGlobales.GUsuario);
+                clsOrdenAgricola.InsertarOrdenAgricola(_InfoOrden, infoDetalle, long.Parse(this.txtCodProveedor.Tag.ToString()), clsDatosGlobales.GUsuario);
 
                 BLL.clsSolicitudDetalle clsDetalle = new BLLCheques.clsSolicitudDetalle();
                 // The counter restarts so that each requisition line gets the same consecutive
@@ -717,7 +717,7 @@ namespace Cheques
                 }
 
                 // The alert uses the order Codigo read after the insert.
-                InfoCheques.clsInfoSolicitudOrden infoAlerta = new InfoCheques.clsInfoSolicitudOrden( 0, GIdEmpresa, DateTime.Today, long.Parse(this.txtCodProveedor.Tag.ToString()), CommonCliente.clsDatosGlobales.GUsuario.ToString(), 0, "",_InfoOrden.Codigo);
+                InfoCheques.clsInfoSolicitudOrden infoAlerta = new InfoCheques.clsInfoSolicitudOrden( 0, GIdEmpresa, DateTime.Today, long.Parse(this.txtCodProveedor.Tag.ToString()), clsDatosGlobales.GUsuario.ToString(), 0, "",_InfoOrden.Codigo);
                 BLL.clsSolicitudOrden clsAlerta = new BLLCheques.clsSolicitudOrden();
                 clsAlerta.EnviarAlertaAutomaticaSolicitudCompra("NUEVA ORDEN DE COMPRA ", infoAlerta, null, 1, "", false);
 
