@@ -24,6 +24,7 @@ using CrystalDecisions.Shared;
 using System.Net.Mail;
 using System.Threading;
 using System.Configuration;
+using Cheques.Reportes.Inventario;
 namespace Cheques
 {
     public class frmGestionPlanillas : Formularios.frmMantenimientosNew

@@ -15,6 +15,7 @@ using Cheques.Reportes.Facturas.GeneralCorta;
 using Infragistics.Win.UltraWinGrid;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
+using Cheques.Reportes.Inventario;
 
 namespace Cheques
 {

@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using InfoCheques;
 using BLLCheques;
+using Cheques.Reportes.Inventario;
 
 namespace Cheques
 {

@@ -9,6 +9,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using System.Data.OleDb;
+using Cheques.Reportes.Facturas.Ixrizo;
 
 namespace Cheques
 {

@@ -18,6 +18,7 @@ using InfoCheques;
 using Formularios;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
+using Cheques.Reportes.Inventario;
 using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques

@@ -19,6 +19,7 @@ using DLLEncriptacion;
 using Newtonsoft.Json;
 using bpac;
 using Infragistics.Win;
+using Cheques.Reportes.Inventario;
 
 
 namespace Cheques
