@@ -121,11 +121,11 @@ namespace Cheques
                 {
                     frmMensajes frmfe = new frmMensajes("Por favor indique la fecha de la factura", "Registro de nueva factura", frmMensajes.eMensajesTipo.Fecha);
                     // Cancelling either date prompt leaves without inserting an invoice.
-                    if (frmfe.Presionado != frmMensajes.eMensajesBoton.Aceptar) return;
+                    if (frmfe.Presionado != frmMensajes.eMensajesBoton.Ok) return;
 
 
                     frmMensajes frmfv = new frmMensajes("Por favor indique la fecha de vencimiento de la factura", "Registro de nueva factura", frmMensajes.eMensajesTipo.Fecha);
-                    if (frmfv.Presionado != frmMensajes.eMensajesBoton.Aceptar) return;
+                    if (frmfv.Presionado != frmMensajes.eMensajesBoton.Ok) return;
 
                     clsACFacturas cFacturar = new clsACFacturas();
                     clsACFacturaAbonos cAbono = new clsACFacturaAbonos();

@@ -254,7 +254,7 @@ namespace Cheques
                     List<string> lstCodigosRepetidos = new List<string>();
                     string lCantidadRepetidos = "";
 
-                    Hashtable htArticulos = objArticulo.CargarArticulosLista(GIdEmpresa, lCodigos, "", -1, out lstCodigosRepetidos);
+                    Hashtable htArticulos = objArticulo.CargarArticulosLista(GIdEmpresa, lCodigos, -1, -1, ref lstCodigosRepetidos);
 
                     //Progreso
                     this.prgProgreso.Minimum = 0;

@@ -326,7 +326,7 @@ namespace Cheques
                     if (dr.Cells["Codigo"].Text.ToString().IndexOf("@") == 0)
                         lInfoArticulo = lArticulo.CargarArticuloSinFoto(clsDatosGlobales.GInfoEmpresa.IdEmpresa, long.Parse(dr.Cells["IdArticulo"].Text.Substring(1)));
                     else
-                        lInfoArticulo = lArticulo.CargarArticuloXCodigos(GIdEmpresa, dr.Cells["Codigo"].Text.ToString(), clsDatosGlobales.GConf, -2);
+                        lInfoArticulo = lArticulo.CargarArticuloXCodigos(GIdEmpresa, dr.Cells["Codigo"].Text.ToString(), clsDatosGlobales.GConf, -2, clsInfoArticulos.Estados.Todos, clsInfoArticulos.Tipos.Todos);
 
                     // A rate of 0 in the box leaves the existing cost in place.
                     if (double.Parse(txtTipoCambio.Value.ToString()) != 0)
@@ -630,7 +630,7 @@ namespace Cheques
         }
         private void lblNuevoDireccion_Click(object sender, EventArgs e)
         {
-            frmDireccionesEntrega frm = new frmDireccionesEntrega();
+            frmDireccionesEntrega frm = new frmDireccionesEntrega(-1);
             frm.EsPantallaAgregar = true;
             frm.Size = new Size(799, 315);
             frm.ShowDialog();

@@ -319,7 +319,7 @@ namespace Cheques
                     if (clsUtilidades.ValorCelda(row.Cells["Brix"].Text) > 0)
                     {
                         // These rows have no ticket stub of their own, so a fixed stub number of 1
-                        // is sent. The state is SINANALISIS, and the row is inserted, not updated.
+                        // is sent. The state is SinAnalisisLaboratorio, and the row is inserted, not updated.
                         objInfoMuestra = new clsInfoMuestra(long.Parse(row.Cells["IdComprobante"].Value.ToString()),
                                                                 1,
                                                                 GIdEmpresa,
@@ -327,7 +327,7 @@ namespace Cheques
                                                                 clsUtilidades.ValorCelda(row.Cells["Pol"].Text),
                                                                 clsUtilidades.ValorCelda(row.Cells["TortaRes"].Text),
                                                                 0,
-                                                                InfoCheques.clsInfoMuestra.Estados.SINANALISIS,
+                                                                InfoCheques.clsInfoMuestra.Estados.SinAnalisisLaboratorio,
                                                                 clsUtilidades.ValorCelda(row.Cells["PesoMuestra"].Text),
                                                                 clsUtilidades.ValorCelda(row.Cells["PesoMateriaExtrania"].Text));
 
