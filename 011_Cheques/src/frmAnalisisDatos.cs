@@ -998,6 +998,41 @@ namespace Cheques
         }
 
         /// <summary>
+        /// Pone en el gráfico el tipo que nombra el botón presionado (su Name)
+        /// </summary>
+        /// <param name="pKey">Nombre del botón de la galería de gráficos</param>
+        private void DeterminarTipoGrafico(string pKey)
+        {
+            switch (pKey)
+            {
+                case "barBarrasAgrupadas": chartDatos.SeriesTemplate.ChangeView(ViewType.Bar); break;
+                case "barBarrasApiladas": chartDatos.SeriesTemplate.ChangeView(ViewType.StackedBar); break;
+                case "barBarras100Apiladas": chartDatos.SeriesTemplate.ChangeView(ViewType.FullStackedBar); break;
+                case "barBarrasAgrupadas3D": chartDatos.SeriesTemplate.ChangeView(ViewType.Bar3D); break;
+                case "barBarrasApiladas3D": chartDatos.SeriesTemplate.ChangeView(ViewType.StackedBar3D); break;
+                case "barBarras100Apiladas3D": chartDatos.SeriesTemplate.ChangeView(ViewType.FullStackedBar3D); break;
+                case "barLinealClas": chartDatos.SeriesTemplate.ChangeView(ViewType.Line); break;
+                case "barLinealApilado": chartDatos.SeriesTemplate.ChangeView(ViewType.StackedLine); break;
+                case "barLineal100Apilado": chartDatos.SeriesTemplate.ChangeView(ViewType.FullStackedLine); break;
+                case "barLineal3D": chartDatos.SeriesTemplate.ChangeView(ViewType.Line3D); break;
+                case "barLinealApilado3D": chartDatos.SeriesTemplate.ChangeView(ViewType.StackedLine3D); break;
+                case "barLineal100Apilado3D": chartDatos.SeriesTemplate.ChangeView(ViewType.FullStackedLine3D); break;
+                case "barCircularClas": chartDatos.SeriesTemplate.ChangeView(ViewType.Pie); break;
+                case "barAnillo": chartDatos.SeriesTemplate.ChangeView(ViewType.Doughnut); break;
+                case "barCircular3D": chartDatos.SeriesTemplate.ChangeView(ViewType.Pie3D); break;
+                case "barAnillo3D": chartDatos.SeriesTemplate.ChangeView(ViewType.Doughnut3D); break;
+                case "barAreaClas": chartDatos.SeriesTemplate.ChangeView(ViewType.Area); break;
+                case "barAreaApilada": chartDatos.SeriesTemplate.ChangeView(ViewType.StackedArea); break;
+                case "barArea100Apilada": chartDatos.SeriesTemplate.ChangeView(ViewType.FullStackedArea); break;
+                case "barArea3D": chartDatos.SeriesTemplate.ChangeView(ViewType.Area3D); break;
+                case "barAreaApilada3D": chartDatos.SeriesTemplate.ChangeView(ViewType.StackedArea3D); break;
+                case "barArea100Apilada3D": chartDatos.SeriesTemplate.ChangeView(ViewType.FullStackedArea3D); break;
+                case "barDispersion": chartDatos.SeriesTemplate.ChangeView(ViewType.Point); break;
+                case "barDispersionLineas": chartDatos.SeriesTemplate.ChangeView(ViewType.ScatterLine); break;
+            }
+        }
+
+        /// <summary>
         /// Muestra los filtros, para poder aplicar
         /// </summary>
         /// <param name="sender">Objeto seleccionado</param>
