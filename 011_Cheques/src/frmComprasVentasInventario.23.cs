@@ -232,12 +232,12 @@ namespace Cheques
                     double dCosto = _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia ? pInfoArticulo.CostoBodega : pInfoArticulo.Costo;
                     // The quantity price applies only once the line reaches CantidadDescuento
                     // units. Otherwise 0 is passed, meaning no quantity price.
-                    double dValorMontoUnitario = ObtenerMontoUnitario(dCosto, pInfoArticulo.PrecioVenta, pInfoArticulo.PrecioPorMayor, Impuesto, pInfoArticulo.PrecioOferta, pInfoArticulo.CodigoMoneda, lPorcentajeDesc, pInfoArticulo.IdArticulo, dValorCantidad >= pInfoArticulo.CantidadDescuento ? pInfoArticulo.PrecioCantidad : 0);
+                    double dValorMontoUnitario = ObtenerMontoUnitario(dCosto, pInfoArticulo.PrecioVenta, pInfoArticulo.PrecioPorMayor, Impuesto, pInfoArticulo.PrecioOferta, pInfoArticulo.CodigoMoneda, lPorcentajeDesc, pInfoArticulo.IdArticulo, dValorCantidad >= pInfoArticulo.CantidadDescuento ? pInfoArticulo.PrecioCantidad : 0, null);
 
                     dr["MontoUnitario"] = dValorMontoUnitario;
                     // IVI columns are tax-inclusive. Example: 100 with 13% tax gives 113.
                     dr["MontoUnitarioIVI"] = dValorMontoUnitario * (1 + Impuesto / 100);
-                    double dValorMontoFraccion = ObtenerMontoUnitarioFraccion(dCosto, pInfoArticulo.PrecioVenta, pInfoArticulo.Equivalente, pInfoArticulo.PrecioPorMayor, Impuesto, pInfoArticulo.PrecioOferta, pInfoArticulo.CodigoMoneda, lPorcentajeDesc, pInfoArticulo.IdArticulo);
+                    double dValorMontoFraccion = ObtenerMontoUnitarioFraccion(dCosto, pInfoArticulo.PrecioVenta, pInfoArticulo.Equivalente, pInfoArticulo.PrecioPorMayor, Impuesto, pInfoArticulo.PrecioOferta, pInfoArticulo.CodigoMoneda, lPorcentajeDesc, pInfoArticulo.IdArticulo, null);
                     dr["MontoFraccion"] = dValorMontoFraccion;
                     dr["MontoFraccionIVI"] = dValorMontoFraccion * (1 + Impuesto / 100);
                     // The typed amount starts as the fraction price, so later edits compare
@@ -266,7 +266,7 @@ namespace Cheques
                         // Each warehouse other than -1 and the user's default warehouse gets the
                         // next color from _LstColores the first time it appears. The index is the
                         // number of warehouses already colored.
-                        if (!_HtBodegas.ContainsKey(pIdBodega) && pIdBodega != -1 && !(infoBod.IdBodega == int.Parse(BLLBase.clsParamsEquipo.ObtenerValorUsuario("Bodega", "-1").ToString())))
+                        if (!_HtBodegas.ContainsKey(pIdBodega) && pIdBodega != -1 && !(infoBod.IdBodega == int.Parse(clsParamsEquipo.ObtenerValorUsuario("Bodega", "-1").ToString())))
                         {
                             _HtBodegas.Add(pIdBodega, _LstColores[_HtBodegas.Count]);
                         }
@@ -295,7 +295,7 @@ namespace Cheques
                     // Used articles take an IVA factor from their used-type. New articles keep 0.
                     dr["FactorIVA"] = 0;
 
-                    if (pInfoArticulo.TipoUsado != TipoArticuloUsado.Nuevo)
+                    if (pInfoArticulo.TipoUsado != clsInfoArticulos.TiposUsados.Nuevo)
                         dr["FactorIVA"] = blArt.CargarFactorIVAXTipoUsado(pInfoArticulo.IdTipoUsado);
                     dr["CodigoCABYS"] = pInfoArticulo.CodigoCABYS;
                     dr["Exonerado"] = false;
@@ -385,14 +385,14 @@ namespace Cheques
                     double dCosto = _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia ? pInfoArticulo.CostoBodega : pInfoArticulo.Costo;
                     // The quantity-price threshold is also tested against the accumulated
                     // quantity.
-                    double dValorMontoUnitario = ObtenerMontoUnitario(dCosto, pInfoArticulo.PrecioVenta, pInfoArticulo.PrecioPorMayor, Impuesto, pInfoArticulo.PrecioOferta, pInfoArticulo.CodigoMoneda, lPorcentajeDesc, pInfoArticulo.IdArticulo, double.Parse(dr["Cantidad"].ToString()) >= pInfoArticulo.CantidadDescuento ? pInfoArticulo.PrecioCantidad : 0);
+                    double dValorMontoUnitario = ObtenerMontoUnitario(dCosto, pInfoArticulo.PrecioVenta, pInfoArticulo.PrecioPorMayor, Impuesto, pInfoArticulo.PrecioOferta, pInfoArticulo.CodigoMoneda, lPorcentajeDesc, pInfoArticulo.IdArticulo, double.Parse(dr["Cantidad"].ToString()) >= pInfoArticulo.CantidadDescuento ? pInfoArticulo.PrecioCantidad : 0, null);
 
                     dr["MontoUnitario"] = dValorMontoUnitario;
                     dr["MontoUnitarioIVI"] = dValorMontoUnitario * (1 + Impuesto / 100);
 
                     // The fraction price here is derived from the just-recalculated MontoUnitario
                     // and the stored discount, not from the list price.
-                    double dValorMontoFraccion = ObtenerMontoUnitarioFraccion(dCosto, double.Parse(dr["MontoUnitario"].ToString()), pInfoArticulo.Equivalente, pInfoArticulo.PrecioPorMayor, Impuesto, pInfoArticulo.PrecioOferta, pInfoArticulo.CodigoMoneda, double.Parse(dr["Descuentos"].ToString()), pInfoArticulo.IdArticulo);
+                    double dValorMontoFraccion = ObtenerMontoUnitarioFraccion(dCosto, double.Parse(dr["MontoUnitario"].ToString()), pInfoArticulo.Equivalente, pInfoArticulo.PrecioPorMayor, Impuesto, pInfoArticulo.PrecioOferta, pInfoArticulo.CodigoMoneda, double.Parse(dr["Descuentos"].ToString()), pInfoArticulo.IdArticulo, null);
                     dr["MontoFraccion"] = dValorMontoFraccion;
                     dr["MontoFraccionIVI"] = dValorMontoFraccion * (1 + Impuesto / 100);
                     // Fraction quantities accumulate separately from package quantities.
@@ -485,7 +485,7 @@ namespace Cheques
             dr["CodBodega"] = frmLinea.InfoBodega == null ? "" : frmLinea.InfoBodega.Codigo;
             // Warehouse coloring follows the same rule as in AgregarNuevaLinea: skip -1 and the
             // user's default warehouse, and color each new warehouse once.
-            if (!_HtBodegas.ContainsKey(frmLinea.InfoBodega == null ? -1 : frmLinea.InfoBodega.IdBodega) && (frmLinea.InfoBodega == null ? -1 : frmLinea.InfoBodega.IdBodega) != -1 && !((frmLinea.InfoBodega == null ? -1 : frmLinea.InfoBodega.IdBodega) == int.Parse(BLLBase.clsParamsEquipo.ObtenerValorUsuario("Bodega", "-1").ToString())))
+            if (!_HtBodegas.ContainsKey(frmLinea.InfoBodega == null ? -1 : frmLinea.InfoBodega.IdBodega) && (frmLinea.InfoBodega == null ? -1 : frmLinea.InfoBodega.IdBodega) != -1 && !((frmLinea.InfoBodega == null ? -1 : frmLinea.InfoBodega.IdBodega) == int.Parse(clsParamsEquipo.ObtenerValorUsuario("Bodega", "-1").ToString())))
             {
                 _HtBodegas.Add(frmLinea.InfoBodega.IdBodega, _LstColores[_HtBodegas.Count]);
             }

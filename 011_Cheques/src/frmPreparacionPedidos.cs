@@ -5,9 +5,8 @@ using System.Data;
 using System.Windows.Forms;
 using InfoCheques;
 using Infragistics.Win.UltraWinGrid;
-using InfoCheques.General;
 using BLLCheques;
-using InfoCheques.Clientes;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

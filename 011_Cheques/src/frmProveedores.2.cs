@@ -8,18 +8,12 @@ using Formularios;
 using System.Drawing.Printing;
 using DevExpress.XtraCharts;
 using SELLERA;
-using EldeNo.Esquemas;
 using Newtonsoft.Json;
-using static SELLERA.clsWebServicesPuntos;
-using InfoDocumentosElec.InfoFacturaElectronica;
-using Facturacion.Utilitario.CR;
 
 
 
 
 
-using ServicioFE = FacturaElectronicaCR.Integracion;
-using SerF = FacturaElectronicaCR;
 
 namespace Cheques
 {
@@ -88,6 +82,11 @@ namespace Cheques
         private bool _AplicaCambioExo = DateTime.Now.Date >= (new DateTime(2020, 7, 2)).Date;
 
         private bool _EsInfoBasicaProveedor = false;
+        private bool _EsCompraSimplificado = false;
+        private string _Titulo = "";
+        private clsInfoBitacoraMovimientos.Modulos _Modulo;
+        private bool _TienePermisoInfoCritica = false;
+        private clsInfoUsuariosProveedores _InfoUsuarioProveedor = null;
         #endregion
 
         #region Propiedades

@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinGrid;
 using System.Collections.Generic;
 using InfoCheques;
 using BLLCheques;
-using Cheques.Procesos;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {
@@ -140,7 +140,7 @@ namespace Cheques
             // Deletion acts on Selected.Rows[0], which the right-click handler sets to the clicked
             // row after clearing the selection. The signature form receives the procedure name and
             // the message naming the slip number.
-            Procesos.frmFirma _frm = new Procesos.frmFirma("fncTLL_EliminarBoleta", " Se eliminó la Boleta N° " + this.dgDatos.Selected.Rows[0].Cells["NumBoleta"].Text);
+            frmFirma _frm = new frmFirma("fncTLL_EliminarBoleta", " Se eliminó la Boleta N° " + this.dgDatos.Selected.Rows[0].Cells["NumBoleta"].Text);
             _frm.Tag = this;
             _frm.ShowDialog();
 
@@ -159,7 +159,7 @@ namespace Cheques
             Reportes.Taller.rptTLL_BoletaEntrada rptTLL_BoletaEntrada = new Reportes.Taller.rptTLL_BoletaEntrada();
             DataSet _data = _objTLL_Boleta.ReporteTLL_Boletas(GIdEmpresa, long.Parse(_IdRow.Cells["IdBoleta"].Value.ToString()));
 
-            Procesos.frmReporteVisor _frm = new Procesos.frmReporteVisor(_data, rptTLL_BoletaEntrada, "");
+            frmReporteVisor _frm = new frmReporteVisor(_data, rptTLL_BoletaEntrada, "");
             _frm.Show();
         }
 
