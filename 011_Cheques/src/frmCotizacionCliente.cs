@@ -8,6 +8,8 @@ using Infragistics.Win.UltraWinGrid;
 using InfoCheques;
 using BLLCheques;
 using System.IO;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
+using HAlign = Infragistics.Win.HAlign;
 
 namespace Cheques
 {

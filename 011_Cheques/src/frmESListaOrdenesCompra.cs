@@ -9,6 +9,7 @@ using Infragistics.Win;
 using InfoCheques;
 using BLLCheques;
 using System.Collections.Generic;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
     #endregion
 
     /// <summary>
@@ -24,7 +25,7 @@ using System.Collections.Generic;
         /// The company is read once, when the form is created. A later change to the global value
         /// does not affect this screen.
         /// </summary>
-        int GIdEmpresa = SELLERA.Clases.clsDatosGlobales.GIdEmpresa;
+        int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
 
         #endregion
 
@@ -122,7 +123,7 @@ using System.Collections.Generic;
             // String.Replace throws an error when given an empty search value. When no suffix is
             // configured, a single space is used instead, so spaces are removed from the code. For
             // example, with suffix "-C", the input "ab12-c" becomes "AB12".
-            string CadenaCarnet = SELLERA.Clases.clsDatosGlobales.GConf.SufijoCarnet == "" ? " " : SELLERA.Clases.clsDatosGlobales.GConf.SufijoCarnet;
+            string CadenaCarnet = clsDatosGlobales.GConf.SufijoCarnet == "" ? " " : clsDatosGlobales.GConf.SufijoCarnet;
             string ValorABuscar = txtCodCliente.Text.ToUpper().Replace(CadenaCarnet, "");
             txtCodCliente.Text = ValorABuscar;
 
@@ -198,7 +199,7 @@ using System.Collections.Generic;
             {
                 // The signature message names only the first selected row, even when several rows
                 // are selected. The signature is checked once for the whole batch.
-                if (SELLERA.Clases.clsUtilidades.ValidaFirmaElectronica(ref _UsuarioFirma, ref _JustificacionFirma
+                if (clsUtilidades.ValidaFirmaElectronica(ref _UsuarioFirma, ref _JustificacionFirma
                     , "fncEliminarESOrdenCompra", "Se eliminó la Orden No." + this.dgDatos.Selected.Rows[0].Cells["NumOrden"].Text + " del Proveedor " + this.dgDatos.Selected.Rows[0].Cells["NombreProveedor"].Text + "."))
                 {
                     // Each order is deleted separately, and the grid is reloaded once after the
@@ -216,7 +217,7 @@ using System.Collections.Generic;
             frmMensajes MensajeAnularOrden = new frmMensajes("¿Desea anular la(s) Ordene(s) de Compra(s) seleccionada(s)?", " Ordenes de Compras", frmMensajes.eMensajesTipo.Pregunta);
             if (MensajeAnularOrden.Presionado == frmMensajes.eMensajesBoton.Si)
             {
-                if (SELLERA.Clases.clsUtilidades.ValidaFirmaElectronica(ref _UsuarioFirma, ref _JustificacionFirma
+                if (clsUtilidades.ValidaFirmaElectronica(ref _UsuarioFirma, ref _JustificacionFirma
                     , "fncAnularESOrdenCompra", "Se anuló la Orden No." + this.dgDatos.Selected.Rows[0].Cells["NumOrden"].Text + " del Proveedor " + this.dgDatos.Selected.Rows[0].Cells["NombreProveedor"].Text + "."))
                 {
                     // This changes each order's state to voided; no rows are deleted. The reload
