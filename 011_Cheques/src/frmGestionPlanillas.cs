@@ -24,6 +24,7 @@ using CrystalDecisions.Shared;
 using System.Net.Mail;
 using System.Threading;
 using System.Configuration;
+using Cheques.Reportes.Inventario;
 namespace Cheques
 {
     public class frmGestionPlanillas : Formularios.frmMantenimientosNew
@@ -1398,7 +1399,7 @@ namespace Cheques
 
                     if (dsTotalesPlanillas.Tables[0].Rows.Count == 0)
                     {
-                        frmMensajes frm = new frmMensajes("La Planilla seleccionada no ha sido Generada.", "Planillas", Cheques.frmMensajes.eMensajesTipo.Informacion);
+                        frmMensajes frmAviso = new frmMensajes("La Planilla seleccionada no ha sido Generada.", "Planillas", Cheques.frmMensajes.eMensajesTipo.Informacion);
                         return;
                     }
 
