@@ -377,7 +377,7 @@ namespace Cheques
                 else if (pKey == "mnuRespaldoAuto")
                     objForma = new frmRespaldosAutomaticos();
                 else if (pKey == "mnuLaboratorioAnalisis")
-                    objForma = new frmLaboratorioAnalisis();
+                    objForma = new frmAnalisisLaboratorio();
                 else if (pKey == "mnuLaboratorioAnalisisPeso")
                     objForma = new frmLaboratorioBagazo();
                 else if (pKey == "mnuTiposAnalisis")
