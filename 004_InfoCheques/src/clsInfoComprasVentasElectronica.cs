@@ -54,7 +54,8 @@ namespace InfoCheques
             Procesando = 2,
             Rechazado = 3,
             Recibido = 4,
-            Otro = 5
+            Otro = 5,
+            AceptadoParcialmente = 6
         }
 
         /// <summary>

@@ -87,6 +87,11 @@ namespace InfoCheques
             TI = 36,
             UsuariosResponsablesPreautorizacion = 37,
             infoEmpresaCompleta = 38,
+            DMoneda = 39,
+            Decimal = 40,
+            GCodigoMoneda = 41,
+            Int1 = 42,
+            Porcentaje = 43
         }
 
         /// <summary>

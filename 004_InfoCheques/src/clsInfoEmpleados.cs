@@ -68,6 +68,11 @@ namespace InfoCheques
 			SemanalPorDia,
 			TELETRABAJO,
 			TIEMPO_COMPLETO,
+			HoraPorHora,
+			Horas,
+			MensualPorDia,
+			QuincenalPorHora,
+			SemanalPorHora
 		}
 
 		public enum TiposReporte

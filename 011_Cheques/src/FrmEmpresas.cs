@@ -628,7 +628,7 @@ namespace Cheques
 					    //Campo Fecha
 					    dr.Cells["Valor"].EditorComponent = this.dtpFecha;
                         break;
-                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Double: // Porcentajes
+                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Porcentaje: // Porcentajes
 					    //Campo Doble
 					    dr.Cells["Valor"].EditorComponent = txtDouble;
                         break;
@@ -714,7 +714,7 @@ namespace Cheques
 					if (int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Basico ||
 						int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Entero_LargoConDecimales)
 						dr["Valor"] = clsUtilidades.ValorCeldaInt(dr["Valor"].ToString());
-					if (int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Double)
+					if (int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Porcentaje)
 						dr["Valor"] = clsUtilidades.ValorCelda(dr["Valor"].ToString());
                     // The grid shows the condition's description, so it is mapped back to its code
                     // before saving. An unmatched value falls back to "1".
@@ -1153,7 +1153,7 @@ namespace Cheques
                 {
                     dr["Valor"] = clsUtilidades.ValorCeldaInt(dr["Valor"].ToString());
                 }
-                if (int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Double)
+                if (int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Porcentaje)
                 {
                     dr["Valor"] = clsUtilidades.ValorCelda(dr["Valor"].ToString());
                 }

@@ -839,7 +839,7 @@ namespace Cheques
                 case clsInfoComprasVentasElectronica.EstadosEnviosHacienda.Aceptado:
                     mostrar = true;
                     break;
-                case clsInfoComprasVentasElectronica.EstadosEnviosHacienda.Aceptado:
+                case clsInfoComprasVentasElectronica.EstadosEnviosHacienda.AceptadoParcialmente:
                     mostrar = true;
                     break;
                 default:

@@ -439,7 +439,7 @@ namespace Cheques {
                     {
                         InfoCheques.clsInfoComprasVentas ICV =
 							new BLLCheques.clsComprasVentas().CargarCompraVenta(long.Parse(Referencia), 
-                                ((FilaSel.Cells["Tipo"].Value.ToString() == "2") ? InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC : InfoCheques.clsInfoComprasVentas.Tipos.Ventas), 
+                                ((FilaSel.Cells["Tipo"].Value.ToString() == "2") ? InfoCheques.clsInfoComprasVentas.Tipos.Devolucion : InfoCheques.clsInfoComprasVentas.Tipos.Ventas), 
                                 GIdEmpresa);
                         // When the typed lookup finds nothing, the document is loaded by id alone.
                         if (ICV == null)
@@ -448,9 +448,9 @@ namespace Cheques {
 						_ArrTipoFactura.Add(ICV.TipoFactura);
                         // Returns are stored and summed as negative amounts. Example: a sale of
                         // 1000 and a return of 200 give a total of 800.
-                        _ArrMontos.Add((ICV.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || ICV.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                        _ArrMontos.Add((ICV.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Devolucion || ICV.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                                             ? -1 * ICV.Monto : ICV.Monto);
-						dMontoTotal += (ICV.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || ICV.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+						dMontoTotal += (ICV.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Devolucion || ICV.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                                             ? -1 * ICV.Monto : ICV.Monto;
                     }
 					else{

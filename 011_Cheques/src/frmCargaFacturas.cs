@@ -63,7 +63,7 @@ namespace Cheques
                     // The remote branch stores this document under the mirror type, so the local
                     // type chosen in the combo is translated before querying it; a type not listed
                     // falls back to FacturaVenta.
-                    if (_Tipo == clsInfoComprasVentas.Tipos.Ventas) pTipoSucursal = clsInfoComprasVentas.Tipos.NotaCreditoCXC;
+                    if (_Tipo == clsInfoComprasVentas.Tipos.Ventas) pTipoSucursal = clsInfoComprasVentas.Tipos.DevolucionVenta;
                     else if(_Tipo == clsInfoComprasVentas.Tipos.Ventas) pTipoSucursal = clsInfoComprasVentas.Tipos.ExportacionMercaderia;
                     else if(_Tipo == clsInfoComprasVentas.Tipos.Ventas) pTipoSucursal = clsInfoComprasVentas.Tipos.ExportacionServicios;
                     else if (_Tipo == clsInfoComprasVentas.Tipos.Exportacion) pTipoSucursal = clsInfoComprasVentas.Tipos.Gastos;

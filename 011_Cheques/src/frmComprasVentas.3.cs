@@ -127,7 +127,7 @@ namespace Cheques
             txtCuenta.InputMask = clsDatosGlobales.GConf.MascaraCuentas;
             // Excel import is offered only for sales invoices, sales returns and credit notes.
             this.barImportarExcel.Visibility = (_Tipo != clsInfoComprasVentas.Tipos.Ventas
-                                                && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                                                && _Tipo != clsInfoComprasVentas.Tipos.DevolucionVenta
                                                 && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                                                ? DevExpress.XtraBars.BarItemVisibility.Never
                                                : DevExpress.XtraBars.BarItemVisibility.Always;
@@ -295,13 +295,13 @@ namespace Cheques
             if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.FacturasVentasMayoristas;
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.DevolucionesVentas;
             if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.DevolucionesVentasMayoristas;
             if (_Tipo == clsInfoComprasVentas.Tipos.Compras)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.FacturasCompras;
-            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+            if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.DevolucionesCompras;
             if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.Pedidos;

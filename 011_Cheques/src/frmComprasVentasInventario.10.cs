@@ -50,7 +50,7 @@ namespace Cheques
         /// </summary>
         private void GuardarComisionPorDescuento(clsInfoComprasVentas pInfoVenta, clsInfoRegistroPago pInfoRegistroPago)
         {
-            if (clsUtilidades.ValorCelda(lblVComisionDescuento.Text) > 0 && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC))
+            if (clsUtilidades.ValorCelda(lblVComisionDescuento.Text) > 0 && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Devolucion))
             {
                 clsRecibos oLista = new clsRecibos();
                 clsInfoRecibos vInfoRecibo;
@@ -203,7 +203,7 @@ namespace Cheques
         {
             BLLCheques.clsFaltantes vBLLFaltantes = new BLLCheques.clsFaltantes();
             // Inserta faltantes
-            if ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            if ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Devolucion)
                  && clsDatosGlobales.GConf.FaltantesAlFacturar)
             {
                 if ((pInfoArticulo.Existencias < pInfoArticulo.CantidadMinima) && pInfoArticulo.CantidadMinima != 0)
@@ -228,7 +228,7 @@ namespace Cheques
             GuardarFactura(false); // no preguntar si desea imprimir
             ValidarImpresionFacturaElectronica(true);
             if (this._Tipo == clsInfoComprasVentas.Tipos.Ventas ||
-                this._Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                this._Tipo == clsInfoComprasVentas.Tipos.Devolucion ||
                 this._Tipo == clsInfoComprasVentas.Tipos.Nota ||
                 this._Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
             {
@@ -319,7 +319,7 @@ namespace Cheques
                             {
                                 // In contingency mode, the invoice is printed in the return
                                 // format.
-                                clsUtilidades.ImprimirDocumentoFacturacion(this, _IdCompraVenta, (_ModoContingencia) ? clsInfoComprasVentas.Tipos.NotaCreditoCXC : _Tipo, false, false, clsDatosGlobales.GConf, _HabilitarExportacion);
+                                clsUtilidades.ImprimirDocumentoFacturacion(this, _IdCompraVenta, (_ModoContingencia) ? clsInfoComprasVentas.Tipos.Devolucion : _Tipo, false, false, clsDatosGlobales.GConf, _HabilitarExportacion);
                             }
                             foreach (var vDespacho in _lstDespachos)
                             {
@@ -373,7 +373,7 @@ namespace Cheques
                     }
                     // Dispatch slips print once per warehouse, even when a warehouse has several
                     // dispatch rows.
-                    if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Devolucion)
                     {
                         if (this._HtBodegas.Count > 0)
                         {
@@ -497,7 +497,7 @@ namespace Cheques
         /// </summary>
         private double RedondeoVentas(double pMonto, string pMonedaArticulo)
         {
-            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.Formula ||
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Devolucion || _Tipo == clsInfoComprasVentas.Tipos.Formula ||
                 _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Reserva || _Tipo == clsInfoComprasVentas.Tipos.Nota ||
                 _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
             {
@@ -515,7 +515,7 @@ namespace Cheques
         /// </summary>
         private double RedondeoVentas(double pMonto)
         {
-            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.Formula ||
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Devolucion || _Tipo == clsInfoComprasVentas.Tipos.Formula ||
                 _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Reserva || _Tipo == clsInfoComprasVentas.Tipos.Nota ||
                 _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
             {

@@ -118,7 +118,7 @@ namespace Cheques
 
                     // Transfers and returns keep the prices already on the line; only the totals
                     // and the stock colouring are refreshed.
-                    if (_Tipo != clsInfoComprasVentas.Tipos.TrasladoBodega && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                    if (_Tipo != clsInfoComprasVentas.Tipos.TrasladoBodega && _Tipo != clsInfoComprasVentas.Tipos.Devolucion)
                     {
                         // Consignment articles reprice from the price already on the line; all
                         // others start from the article's PrecioVenta.

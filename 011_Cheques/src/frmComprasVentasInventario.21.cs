@@ -504,9 +504,9 @@ namespace Cheques
             // The due date and available credit show only for credit or layaway sales, not for
             // returns, notes, consignments or loans.
             lblFechaVencimiento.Visible = dtpFechaVencimiento.Visible = lblCreditoDisponible.Visible = txtCreditoDisponible.Visible =
-                (vForma == "Crédito" || vForma == "Apartado") && (_Tipo != clsInfoComprasVentas.Tipos.Compras && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP && _Tipo != clsInfoComprasVentas.Tipos.Consignacion && _Tipo != clsInfoComprasVentas.Tipos.Prestamo);
+                (vForma == "Crédito" || vForma == "Apartado") && (_Tipo != clsInfoComprasVentas.Tipos.Compras && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.DevolucionCompra && _Tipo != clsInfoComprasVentas.Tipos.Consignacion && _Tipo != clsInfoComprasVentas.Tipos.Prestamo);
 
-            if ((vForma == "Pedido Venta" || vForma == "Prepedido") && (clsDatosGlobales.GConf.FacturaContraPedido || clsDatosGlobales.GConf.ValidarCreditoDisponible) && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP && _Tipo != clsInfoComprasVentas.Tipos.Consignacion)
+            if ((vForma == "Pedido Venta" || vForma == "Prepedido") && (clsDatosGlobales.GConf.FacturaContraPedido || clsDatosGlobales.GConf.ValidarCreditoDisponible) && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.DevolucionCompra && _Tipo != clsInfoComprasVentas.Tipos.Consignacion)
                 lblCreditoDisponible.Visible = txtCreditoDisponible.Visible = true;
 
             CalculaVencimiento();
@@ -518,7 +518,7 @@ namespace Cheques
             }
 
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.NA || _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.Prestamo)
+            if (_Tipo == clsInfoComprasVentas.Tipos.NA || _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.Prestamo)
             {
                 lblCuenta.Visible = btnBuscarCuenta.Visible = txtCuenta.Visible =
                     cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Contado" && clsDatosGlobales.GConf.CuentaContaGastos;
@@ -528,7 +528,7 @@ namespace Cheques
             if (cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Contado")
                 txtCuenta.Text = string.Empty;
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
             {
                 if (cboTipoFactura.Text == "Contado")
                 {
@@ -602,7 +602,7 @@ namespace Cheques
                 {
                     string c = dgDatos.ActiveCell.Column.Key;
                     if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.OrdenesTrabajo ||
-                                        _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.Consignacion ||
+                                        _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.Consignacion ||
                                         _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
                                         _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Ventas ||
                                         _Tipo == clsInfoComprasVentas.Tipos.Prestamo)

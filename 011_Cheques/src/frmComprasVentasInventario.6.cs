@@ -177,7 +177,7 @@ namespace Cheques
             // takes them by ledger account.
             if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia ||
                     _Tipo == clsInfoComprasVentas.Tipos.Ingresos || _Tipo == clsInfoComprasVentas.Tipos.TrasladoInventario ||
-                    _Tipo == clsInfoComprasVentas.Tipos.AjusteInventario || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                    _Tipo == clsInfoComprasVentas.Tipos.AjusteInventario || _Tipo == clsInfoComprasVentas.Tipos.Devolucion)
                 clsCargarCombos.CargarCentrosCosto(cboCentroCosto, clsInfoCentrosCosto.Tipos.Por_Movimiento);
             else
                 clsCargarCombos.CargarCentrosCosto(cboCentroCosto, clsInfoCentrosCosto.Tipos.Cuenta_Mayor);

@@ -209,7 +209,7 @@ namespace Cheques
                     // For credit notes and sales returns, a row that points to an original
                     // document is queued for the return table. Its IdDevolucion is set once the
                     // new id exists, near the end.
-                    if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC) && vrow.Cells["IdCompraVentaDev"].Text != "")
+                    if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta) && vrow.Cells["IdCompraVentaDev"].Text != "")
                         _LstDevoluciones.Add(new InfoCheques.clsInfoDevoluciones(GIdEmpresa,
                             clsUtilidades.ValorCeldaLong(vrow.Cells["IdCompraVentaDev"].Text),
                             clsUtilidades.ValorCeldaLong(vrow.Cells["IdCompraVentaDetalleDev"].Text),
@@ -257,8 +257,8 @@ namespace Cheques
             // Only credit notes, sales returns, returns and FacturaBSE pass true as the second
             // insert argument.
             bool vGeneraAsientoCompras = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                                         _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                                         _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                                         _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta ||
+                                         _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Devolucion ||
                                          _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? true : false;
             // cboEstado.Value must be the integer value of an Estados member.
             InfoCheques.clsInfoComprasVentas.Estados vEstado = (InfoCheques.clsInfoComprasVentas.Estados)
@@ -272,8 +272,8 @@ namespace Cheques
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ? clsDatosGlobales.GConf.ConsecutivoCompras :
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ? clsDatosGlobales.GConf.ConsecutivoCompras :
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ? clsDatosGlobales.GConf.ConsecutivoVentasMayor :
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Devolucion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? clsDatosGlobales.GConf.ConsecutivoNotas :
                 (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia) ? clsDatosGlobales.GConf.ConsecutivoSalidaMercad :
                 (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras) ? clsDatosGlobales.GConf.ConsecutivoSalidaMercad :
@@ -642,7 +642,7 @@ namespace Cheques
             //------------------------------------  
 
             //Actualiza la nota de credito con el nuevo id de la nota
-            if (_IdPedidoNotaCredito > 0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.FacturarReserva)
+            if (_IdPedidoNotaCredito > 0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Devolucion && clsDatosGlobales.GConf.FacturarReserva)
             {
                 if (_Diferencias)
                 {
@@ -745,7 +745,7 @@ namespace Cheques
             }
 
             if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia))
             {
                 // The invoice is offered for forwarding only when the selected customer is a

@@ -159,7 +159,7 @@ namespace Cheques
         {
             // Only sale-side document types are rounded; all others, and any setup with
             // RedondeoVentas of zero or less, return the amount unchanged.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Exportacion || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Exportacion || _Tipo == clsInfoComprasVentas.Tipos.RemisionVentasMayoristas)
             {
                 if (clsDatosGlobales.GConf.RedondeoVentas > 0)
                 {
@@ -183,7 +183,7 @@ namespace Cheques
             {
                 if (!clsDatosGlobales.GConf.FacturaContraPedido && clsDatosGlobales.GConf.BloqueoXVencimiento && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
                     vBloqueado = true;
-                else if (!clsDatosGlobales.GConf.FacturaContraPedido && clsDatosGlobales.GConf.BloqueoXVencimiento && _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
+                else if (!clsDatosGlobales.GConf.FacturaContraPedido && clsDatosGlobales.GConf.BloqueoXVencimiento && _Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas)
                     vBloqueado = true;
             }
 
@@ -197,7 +197,7 @@ namespace Cheques
 
                     if (vAut.Presionado == frmMensajes.eMensajesBoton.Si)
                     {
-                        var vFirma = new frmFirma((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas) ? "fncFacturarClienteVencimiento" : "fncSobregiroCreditoPedido", "Se autorizó la facturación al Cliente: " + txtCodCliente.Text + " - " + txtProveedor.Text + ", el cual estaba bloqueado bloqueado por vencimiento de facturas");
+                        var vFirma = new frmFirma((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas) ? "fncFacturarClienteVencimiento" : "fncSobregiroCreditoPedido", "Se autorizó la facturación al Cliente: " + txtCodCliente.Text + " - " + txtProveedor.Text + ", el cual estaba bloqueado bloqueado por vencimiento de facturas");
                         vFirma.ShowDialog();
                         if (vFirma.OK)
                             return true;
@@ -220,13 +220,13 @@ namespace Cheques
 
             switch (_Tipo)
             {
-                case clsInfoComprasVentas.Tipos.VentasMayoristas:
-                case clsInfoComprasVentas.Tipos.VentasMayoristas:
+                case clsInfoComprasVentas.Tipos.FacturaVentasMayoristas:
+                case clsInfoComprasVentas.Tipos.RemisionVentasMayoristas:
                     if (clsDatosGlobales.GConf.MayoristasSinImpuestos) return 0;
                     break;
                 case clsInfoComprasVentas.Tipos.Ventas:
-                case clsInfoComprasVentas.Tipos.PedidosVentas:
-                case clsInfoComprasVentas.Tipos.PedidosVentas:
+                case clsInfoComprasVentas.Tipos.PedidoClientes:
+                case clsInfoComprasVentas.Tipos.PedidoClientesR:
                     if (clsDatosGlobales.GConf.PedidosSinImpuestos) return 0;
                     break;
             }
@@ -262,10 +262,10 @@ namespace Cheques
             }
 
             //Quita el impuesto segun el tipo de documento
-            if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas && clsDatosGlobales.GConf.MayoristasSinImpuestos) pImpuesto = 0;
+            if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas && clsDatosGlobales.GConf.MayoristasSinImpuestos) pImpuesto = 0;
             if (_Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.PedidosSinImpuestos) pImpuesto = 0;
-            if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.PedidosSinImpuestos) pImpuesto = 0;
-            if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.PedidosSinImpuestos) pImpuesto = 0;
+            if (_Tipo == clsInfoComprasVentas.Tipos.PedidoClientes && clsDatosGlobales.GConf.PedidosSinImpuestos) pImpuesto = 0;
+            if (_Tipo == clsInfoComprasVentas.Tipos.PedidoClientesR && clsDatosGlobales.GConf.PedidosSinImpuestos) pImpuesto = 0;
             if (_Tipo == clsInfoComprasVentas.Tipos.Exportacion) pImpuesto = 0;
 
             // Purchase documents always price at cost, ignoring sale, wholesale and offer prices.
@@ -275,7 +275,7 @@ namespace Cheques
                 vRetorno = pPrecioOferta / (1 + (pImpuesto / 100));
             else if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 vRetorno = pPrecioVenta;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas)
                 vRetorno = pPrecioPorMayor;
             else vRetorno = (pPrecioVenta);
 
@@ -322,10 +322,10 @@ namespace Cheques
             }
 
             //Quita el impuesto segun el tipo de documento
-            if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas && clsDatosGlobales.GConf.MayoristasSinImpuestos) pImpuesto = 0;
+            if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas && clsDatosGlobales.GConf.MayoristasSinImpuestos) pImpuesto = 0;
             if (_Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.PedidosSinImpuestos) pImpuesto = 0;
-            if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.PedidosSinImpuestos) pImpuesto = 0;
-            if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.PedidosSinImpuestos) pImpuesto = 0;
+            if (_Tipo == clsInfoComprasVentas.Tipos.PedidoClientes && clsDatosGlobales.GConf.PedidosSinImpuestos) pImpuesto = 0;
+            if (_Tipo == clsInfoComprasVentas.Tipos.PedidoClientesR && clsDatosGlobales.GConf.PedidosSinImpuestos) pImpuesto = 0;
             if (_Tipo == clsInfoComprasVentas.Tipos.Exportacion) pImpuesto = 0;
 
             if (!_EsTipoVentas || (_Tipo == clsInfoComprasVentas.Tipos.Compras))
@@ -334,7 +334,7 @@ namespace Cheques
                 vRetorno = pPrecioOferta / (1 + (pImpuesto / 100)) / pCantidadEquivalente;
             else if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 vRetorno = pPrecioVenta / pCantidadEquivalente;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas)
                 vRetorno = pPrecioPorMayor / pCantidadEquivalente;
             else vRetorno = (pPrecioVenta / pCantidadEquivalente);
 
@@ -360,12 +360,12 @@ namespace Cheques
         {
             // These document types have no minimum price; zero means no floor.
             if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Compras ||
-                _Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
+                _Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.DevolucionVentas ||
+                _Tipo == clsInfoComprasVentas.Tipos.PedidoClientesR || _Tipo == clsInfoComprasVentas.Tipos.PedidoClientes)
                 return 0;
 
             if (_Tipo == clsInfoComprasVentas.Tipos.Proforma) return pPrecioMinimo;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas) return pPrecioMinimoPorMayor;
+            else if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas) return pPrecioMinimoPorMayor;
             return pPrecioMinimo;
         }
 
@@ -446,7 +446,7 @@ namespace Cheques
                     }
                 }
             }
-            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.RemisionVentasMayoristas)
             {
                 var vCmdArt = new clsArticulos();
                 var vCmdClasificacion = new clsClasificaciones();
@@ -540,7 +540,7 @@ namespace Cheques
                 _DiasPlazo = vBus.InfoProveedor.DiasPlazo;
                 CalculaVencimiento();
 
-                if ((_Tipo != clsInfoComprasVentas.Tipos.Proforma) && (_Tipo != clsInfoComprasVentas.Tipos.Compras) && (_Tipo != clsInfoComprasVentas.Tipos.Ventas) && (_Tipo != clsInfoComprasVentas.Tipos.Compras) && (_Tipo != clsInfoComprasVentas.Tipos.PedidosVentas) && (_Tipo != clsInfoComprasVentas.Tipos.PedidosVentas) && (_Tipo != clsInfoComprasVentas.Tipos.Proforma) && (_Tipo != clsInfoComprasVentas.Tipos.VentasMayoristas) && (_Tipo != clsInfoComprasVentas.Tipos.Consignacion) && (_Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC) && (_Tipo != clsInfoComprasVentas.Tipos.Exportacion))
+                if ((_Tipo != clsInfoComprasVentas.Tipos.Proforma) && (_Tipo != clsInfoComprasVentas.Tipos.Compras) && (_Tipo != clsInfoComprasVentas.Tipos.Ventas) && (_Tipo != clsInfoComprasVentas.Tipos.Compras) && (_Tipo != clsInfoComprasVentas.Tipos.PedidoClientes) && (_Tipo != clsInfoComprasVentas.Tipos.PedidoClientesR) && (_Tipo != clsInfoComprasVentas.Tipos.Proforma) && (_Tipo != clsInfoComprasVentas.Tipos.RemisionVentasMayoristas) && (_Tipo != clsInfoComprasVentas.Tipos.Consignacion) && (_Tipo != clsInfoComprasVentas.Tipos.DevolucionVentas) && (_Tipo != clsInfoComprasVentas.Tipos.Exportacion))
                 {
                     // A 100% discount forces a cash invoice; otherwise the credit-only setting or
                     // the customer's own terms apply.

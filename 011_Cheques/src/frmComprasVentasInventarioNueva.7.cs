@@ -426,13 +426,13 @@ namespace Cheques
                     // The invoice type is derived only for document types outside this list. For
                     // those types, a 100% discount forces "Contado". Otherwise the supplier type
                     // is used, with "Credito" spelled as the accented combo value "Crédito".
-                    if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion &&
+                    if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionSalida &&
                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion &&
                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma &&
                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion &&
                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion &&
                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas &&
-                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC &&
+                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentas &&
                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas &&
                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteDOA_NotaEntrada &&
                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas &&

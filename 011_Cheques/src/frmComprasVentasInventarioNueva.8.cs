@@ -36,7 +36,7 @@ namespace Cheques
             else if (_Tipo == clsInfoComprasVentas.Tipos.Ventas) tbcInformacion.Appearance.BackColor2 = Color.SteelBlue;
             else if (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario) tbcInformacion.Appearance.BackColor2 = Color.WhiteSmoke;
             else if (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia) tbcInformacion.Appearance.BackColor2 = Color.Beige;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP) tbcInformacion.Appearance.BackColor2 = Color.WhiteSmoke;
+            else if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra) tbcInformacion.Appearance.BackColor2 = Color.WhiteSmoke;
             else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras) tbcInformacion.Appearance.BackColor2 = Color.DarkSalmon;
             else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) tbcInformacion.Appearance.BackColor2 = Color.Gray;
             else if (_Tipo == clsInfoComprasVentas.Tipos.Consignacion) tbcInformacion.Appearance.BackColor2 = Color.Thistle;
@@ -72,12 +72,12 @@ namespace Cheques
 
             // The reference and the search button for a source document appear only on returns and
             // credit notes, but per-register numbering hides the reference field again.
-            txtReferencia.Visible = lblReferencia.Visible = btnBuscarCXCyCXCP.Visible = _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC;
+            txtReferencia.Visible = lblReferencia.Visible = btnBuscarCXCyCXCP.Visible = _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.Devolucion || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC;
             if (clsDatosGlobales.GConf.ConsecutivoXCaja) txtReferencia.Visible = false;
 
             lblNuevoProveedor.Visible = true;
             if (!_EsTipoVentas || !clsDatosGlobales.GConf.AgregarClienteVentas) lblNuevoProveedor.Visible = false;
-            lblFechaIngreso.Visible = dtpFechaIngreso.Visible = _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP;
+            lblFechaIngreso.Visible = dtpFechaIngreso.Visible = _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra;
 
             txtPorDescuentoTotal.Visible = !_EsTipoVentas ? clsDatosGlobales.GConf.DescuentoTotalCompras : clsDatosGlobales.GConf.DescuentoTotalVentas;
             if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia) txtPorDescuentoTotal.Visible = false;
@@ -95,7 +95,7 @@ namespace Cheques
                 dtpFechaVencimiento.Enabled = clsDatosGlobales.GConf.VencimientoVentas;
                 txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoVentasMayor;
             }
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra)
             {
                 dtpFechaVencimiento.Enabled = clsDatosGlobales.GConf.VencimientoCompras;
                 txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoCompras;
@@ -114,7 +114,7 @@ namespace Cheques
                     if (_EsExportacion) txtNumFactura.Enabled = _EsExportacion;
                 }
             }
-            else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.Devolucion || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
             {
                 lblTipoFactura.Visible = cboTipoFactura.Visible = lblNumOrden.Visible = txtNumOrden.Visible = false;
                 txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoNotas;
@@ -131,7 +131,7 @@ namespace Cheques
             // supplier credit notes, purchase returns and debit notes, 1 for everything else.
             if (_SolnoBex)
             {
-                if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) cboCentroCosto.Value = "2";
+                if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) cboCentroCosto.Value = "2";
                 else cboCentroCosto.Value = "1";
                 cboCentroCosto.Enabled = false;
             }
@@ -151,7 +151,7 @@ namespace Cheques
             else if (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario) cboTipoFactura.Value = "Toma Inventario";
             else if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia) cboTipoFactura.Value = "Salida Mercaderia";
             else if (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia) cboTipoFactura.Value = "Ingreso Mercaderia";
-            else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) cboTipoFactura.Value = "Crédito";
+            else if (_Tipo == clsInfoComprasVentas.Tipos.Devolucion || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) cboTipoFactura.Value = "Crédito";
             else
             {
                 if (clsDatosGlobales.GConf.FacturacionSoloCredito) cboTipoFactura.Value = "Crédito";
@@ -167,12 +167,12 @@ namespace Cheques
             // orders share the sales-order flag. With numbering per cash register the register
             // number is passed, otherwise 0.
             if ((_Tipo == clsInfoComprasVentas.Tipos.Compras && clsDatosGlobales.GConf.ConsecutivoCompras) ||
-                (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoCompras) ||
+                (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra && clsDatosGlobales.GConf.ConsecutivoCompras) ||
                 (_Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.ConsecutivoVentas) ||
                 (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas && clsDatosGlobales.GConf.ConsecutivoVentasMayor) ||
                 (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
                 (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
-                (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
+                (_Tipo == clsInfoComprasVentas.Tipos.Devolucion && clsDatosGlobales.GConf.ConsecutivoNotas) ||
                 (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoNotas) ||
                 (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
                 (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad) ||
@@ -234,7 +234,7 @@ namespace Cheques
             // Purchase returns, supplier credit notes, debit notes and wholesale sales list only
             // the Inmueble cost centres, which matches the cost centre 2 group used in
             // CambioDeTipoFactura.
-            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                 clsCargarCombos.CargarCentrosCosto(cboCentroCosto, clsInfoCentrosCosto.Tipos.Inmueble);
             else clsCargarCombos.CargarCentrosCosto(cboCentroCosto, clsInfoCentrosCosto.Tipos.None);
 

@@ -80,7 +80,7 @@ namespace Cheques
                     frmBuscar.ShowDialog();
                     dRowSeleccionada = frmBuscar.FilaSeleccionada;
                 }
-                else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.Devolucion ||
                     _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.DevolucionConsignacion)
                 {
                     frmBusquedaBlanco frmBuscar = new frmBusquedaBlanco(frmBusquedaBlanco.TiposBusqueda.PedidosDevolucionActivos);
@@ -281,7 +281,7 @@ namespace Cheques
                     else if (_Tipo == clsInfoComprasVentas.Tipos.Consignacion) this.cboTipoFactura.Value = "Consignado";
                     else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario) this.cboTipoFactura.Value = "Toma Inventario";
                    
-                    else if (_Tipo == clsInfoComprasVentas.Tipos.Compras  || this._Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                    else if (_Tipo == clsInfoComprasVentas.Tipos.Compras  || this._Tipo == clsInfoComprasVentas.Tipos.Devolucion ||
                         _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasActivos || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                         this.cboTipoFactura.Value = "Crédito";
 
@@ -339,7 +339,7 @@ namespace Cheques
 
                     // Reserva al Facturar
                     if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || 
-                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Devolucion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
                         _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion)
                     {
                         // The reserve column and the mark-all box are shown only when invoicing of
@@ -449,7 +449,7 @@ namespace Cheques
                 // Tipo de Factura
                 if (_Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.MofificacionMaterial  && 
                 _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas  && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC  &&
-                _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC  && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC  && 
+                _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC  && _Tipo != clsInfoComprasVentas.Tipos.Devolucion  && 
                 _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras  && _Tipo != clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP  &&
                     _Tipo != clsInfoComprasVentas.Tipos.Compras  && 
                     _Tipo != clsInfoComprasVentas.Tipos.TomaInventario  &&  _Tipo != clsInfoComprasVentas.Tipos.Consignacion  &&

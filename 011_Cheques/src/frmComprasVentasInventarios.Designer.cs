@@ -142,7 +142,7 @@ namespace Cheques
 
                 if ((_Tipo == clsInfoComprasVentas.Tipos.Compras && clsDatosGlobales.GConf.ConsecutivoCompras) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.Ingresos && clsDatosGlobales.GConf.ConsecutivoCompras) ||
-                     (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoCompras) ||
+                     (_Tipo == clsInfoComprasVentas.Tipos.Devolucion && clsDatosGlobales.GConf.ConsecutivoCompras) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.ConsecutivoVentas) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas && clsDatosGlobales.GConf.ConsecutivoVentasMayor) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
@@ -373,7 +373,7 @@ namespace Cheques
                 this.cboTipoFactura.Value = "Consignado";
             else if (pTipo == clsInfoComprasVentas.Tipos.Prepedido)
                 this.cboTipoFactura.Value = "Prepedido";
-            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
+            else if (pTipo == clsInfoComprasVentas.Tipos.Devolucion || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 this.cboTipoFactura.Value = "Crédito";
             else
             {

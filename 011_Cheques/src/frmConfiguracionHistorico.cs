@@ -118,7 +118,7 @@ namespace Cheques
                     dr.Cells["Valor"].EditorComponent = dtpFecha;
                 break;
 
-                case clsInfoConfiguracionesParametros.TiposDatos.Double:
+                case clsInfoConfiguracionesParametros.TiposDatos.Decimal:
                     // Shared double editor, limited to -999,999,999.99 through 999,999,999.99.
                     dr.Cells["Valor"].EditorComponent = txtDouble;
                 break;
@@ -128,7 +128,7 @@ namespace Cheques
                 break;
 
                 // Int1 shares the integer editor, limited to ±999,999,999.
-                case clsInfoConfiguracionesParametros.TiposDatos.Entero:
+                case clsInfoConfiguracionesParametros.TiposDatos.Int1:
                     dr.Cells["Valor"].EditorComponent = txtEntero;
                 break;
 

@@ -149,12 +149,12 @@ namespace Cheques
                 //'Y al guardar eso se convierte a texto y se pierde la conversion del grid. 
                 //'Así me aseguro que obtenga el valor que esta allí en el grid
 
-                else if (int.Parse(row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Entero || int.Parse(row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Double)
+                else if (int.Parse(row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Entero || int.Parse(row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Porcentaje)
                 {
                     row.Cells["Valor"].Value = clsUtilidades.ValorCeldaInt(row.Cells["Valor"].Text);
                 }
 
-                if (int.Parse(row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Double)
+                if (int.Parse(row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Decimal)
                 {
                     row.Cells["Valor"].Value = clsUtilidades.ValorCelda(row.Cells["Valor"].Text);
                 }
@@ -277,13 +277,13 @@ namespace Cheques
                 case clsInfoConfiguracionesParametros.TiposDatos.Date:
                     dr.Cells["Valor"].EditorComponent = dtpFecha;
                     break;
-                case clsInfoConfiguracionesParametros.TiposDatos.Double:
+                case clsInfoConfiguracionesParametros.TiposDatos.Decimal:
                     dr.Cells["Valor"].EditorComponent = txtDouble;
                     break;
                 case clsInfoConfiguracionesParametros.TiposDatos.Entero:
                     dr.Cells["Valor"].EditorComponent = txtEntero;
                     break;
-                case clsInfoConfiguracionesParametros.TiposDatos.Double:
+                case clsInfoConfiguracionesParametros.TiposDatos.Porcentaje:
                     dr.Cells["Valor"].EditorComponent = txtEntero;
                     break;
                 case clsInfoConfiguracionesParametros.TiposDatos.CuentaContable:
@@ -327,11 +327,11 @@ namespace Cheques
                 else if (item["Valor"].ToString() == "False")
                     item["Valor"] = "N";
 
-                if (int.Parse(item["TipoDato"].ToString()) == (int)clsInfoConfiguracionesParametros.TiposDatos.Entero || int.Parse(item["TipoDato"].ToString()) == (int)clsInfoConfiguracionesParametros.TiposDatos.Double)
+                if (int.Parse(item["TipoDato"].ToString()) == (int)clsInfoConfiguracionesParametros.TiposDatos.Entero || int.Parse(item["TipoDato"].ToString()) == (int)clsInfoConfiguracionesParametros.TiposDatos.Porcentaje)
                 {
                     item["Valor"] = clsUtilidades.ValorCeldaInt(item["Valor"].ToString());
                 }
-                if (int.Parse(item["TipoDato"].ToString()) == (int)clsInfoConfiguracionesParametros.TiposDatos.Double)
+                if (int.Parse(item["TipoDato"].ToString()) == (int)clsInfoConfiguracionesParametros.TiposDatos.Decimal)
                 {
                     item["Valor"] = clsUtilidades.ValorCelda(item["Valor"].ToString());
                 }

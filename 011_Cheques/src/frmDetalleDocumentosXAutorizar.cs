@@ -278,7 +278,7 @@ namespace Cheques
             // Credit notes, card credit notes, returns and debit-credit notes reduce what the
             // customer owes, so they never accrue late interest. A Tipo cell that is not an
             // integer makes int.Parse throw.
-            if (int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaAbonoDebito)
+            if (int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.Devolucion && int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaAbonoDebito)
             {
                 if (pFila.Cells["SaldoConvertido"].GetType().Name != "DBNull")
                 {

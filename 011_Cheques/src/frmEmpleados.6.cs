@@ -283,8 +283,8 @@ namespace Cheques
                     txtMontoXHora.Value = Math.Round(double.Parse(txtSalarioMensual.Value.ToString()) / 8, 2);
                     lblTipoSalarioFinal.Visible = lblDSalarioFinal.Visible = txtSalarioFinal.Visible = clsDatosGlobales.GConf.HabilitarSalarioFinal;
                     break;
-                case clsInfoEmpleados.TiposPago.PorHora:
-                case clsInfoEmpleados.TiposPago.PorHora:
+                case clsInfoEmpleados.TiposPago.Horas:
+                case clsInfoEmpleados.TiposPago.HoraPorHora:
                     lblTipoSalario.Text = "Por Hora.";
                     // Hourly pay types already hold an hourly amount, so it is copied unchanged.
                     txtMontoXHora.Value = txtSalarioMensual.Value;
@@ -296,7 +296,7 @@ namespace Cheques
                     txtMontoXHora.Value = Math.Round((double.Parse(txtSalarioMensual.Value.ToString()) * 48 / 7) / 8, 2);
                     break;
                 case clsInfoEmpleados.TiposPago.Semanal48Horas:
-                case clsInfoEmpleados.TiposPago.PorHora:
+                case clsInfoEmpleados.TiposPago.SemanalPorHora:
                     lblTipoSalario.Text = "Semanal.";
                     // The weekly amount is divided by 48 hours, e.g. 96000 / 48 = 2000 per hour.
                     txtMontoXHora.Value = Math.Round(double.Parse(txtSalarioMensual.Value.ToString()) / 48, 2);
@@ -308,7 +308,7 @@ namespace Cheques
                     txtMontoXHora.Value = Math.Round((double.Parse(txtSalarioMensual.Value.ToString()) / 7) / 8, 2);
                     break;
                 case clsInfoEmpleados.TiposPago.Quincenal15Dias:
-                case clsInfoEmpleados.TiposPago.PorHora:
+                case clsInfoEmpleados.TiposPago.QuincenalPorHora:
                     lblTipoSalario.Text = "Quincenal.";
                     // The fortnightly amount is spread over 15 days of 8 hours, e.g. 240000 / 15 /
                     // 8 = 2000.
@@ -323,7 +323,7 @@ namespace Cheques
                     break;
                 case clsInfoEmpleados.TiposPago.Mensual:
                 case clsInfoEmpleados.TiposPago.MensualPorHora:
-                case clsInfoEmpleados.TiposPago.Mensual:
+                case clsInfoEmpleados.TiposPago.MensualPorDia:
                     lblTipoSalario.Text = "Mensual.";
                     // All monthly variants use a 30-day month of 8-hour days, e.g. 480000 / 30 / 8
                     // = 2000.

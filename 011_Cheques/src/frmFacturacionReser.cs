@@ -340,9 +340,9 @@ namespace Cheques
                         // signature, and sends a SobregiroCredito alert. Return and credit-note
                         // types are exempt.
                         if (double.Parse(this.lblVTotal.Text) > double.Parse(txtCreditoDisponible.Value.ToString()) &&
+                        _Tipo != clsInfoComprasVentas.Tipos.DevolucionVenta &&
                         _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC &&
-                        _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC &&
-                        _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP &&
+                        _Tipo != clsInfoComprasVentas.Tipos.DevolucionCompra &&
                         _Tipo != clsInfoComprasVentas.Tipos.Proforma &&
                         _Tipo != clsInfoComprasVentas.Tipos.CreditoCliente && _Tipo != clsInfoComprasVentas.Tipos.Compras &&
                         _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas && _Tipo != clsInfoComprasVentas.Tipos.Ventas && _Tipo != clsInfoComprasVentas.Tipos.Apartado
@@ -760,12 +760,12 @@ namespace Cheques
                             && (clsDatosGlobales.GConf.FacturaContraPedido);
 
             if (!dt.Columns.Contains("IdCompraVentaDev") &&
-                    (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                    (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta
                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC))
                 dt.Columns.Add("IdCompraVentaDev", typeof(long));
 
             if (!dt.Columns.Contains("IdCompraVentaDetalleDev") &&
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta
                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC))
                 dt.Columns.Add("IdCompraVentaDetalleDev", typeof(short));
 
@@ -834,9 +834,9 @@ namespace Cheques
 
             // A leading minus in the quantity mask is allowed only for sales types and only when
             // DigitarCantNegativoFacturar is set.
-            string simboloNegativo = (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+            string simboloNegativo = (_Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta
                 || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
+                || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra
                 || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
                 ) ? "" : (clsDatosGlobales.GConf.DigitarCantNegativoFacturar ? "-" : "");
 

@@ -480,7 +480,7 @@ namespace Cheques
             _DevuelUlt3MesD = _clsComprasVentas.ReporteAcumladoVentasXArticulo(GIdEmpresa,
                                                                         _InfoArticulo.IdArticulo,
                                                                         DateTime.Parse(DateTime.Today.AddDays(-90).ToString()),
-                                                                        DateTime.Today, clsInfoComprasVentas.Tipos.NotaCreditoCXC);
+                                                                        DateTime.Today, clsInfoComprasVentas.Tipos.Devolucion);
 
             lblVentaUlt1Mes.Text = _VentaUltMesD.ToString("N2", CultureInfo.InvariantCulture.NumberFormat);
             lblVentaUlt3Mes.Text = _VentaUlt3MesD.ToString("N2", CultureInfo.InvariantCulture.NumberFormat);

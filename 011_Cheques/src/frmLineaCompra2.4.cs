@@ -264,7 +264,7 @@ namespace Cheques {
         /// </summary>
         private clsInfoConfiguracionesParametros.TiposDatos AsignaTipoDatoColumna(int pPosicion, bool pCompra) {
             clsInfoConfiguracionesParametros.TiposDatos Tipo = clsInfoConfiguracionesParametros.TiposDatos.DType;
-            if (pPosicion == 0 & pCompra) Tipo = clsInfoConfiguracionesParametros.TiposDatos.Monedas;
+            if (pPosicion == 0 & pCompra) Tipo = clsInfoConfiguracionesParametros.TiposDatos.GCodigoMoneda;
             if (pPosicion == 6 & pCompra) Tipo = clsInfoConfiguracionesParametros.TiposDatos.TI;
             // Quantity rows only take integers when fractions are enabled; otherwise they keep the
             // decimal editor.
@@ -286,7 +286,7 @@ namespace Cheques {
                 case clsInfoConfiguracionesParametros.TiposDatos.Entero:
                     dr.Cells["Valor"].EditorComponent = _MskMascaraEntero;
                     break;
-                case clsInfoConfiguracionesParametros.TiposDatos.Monedas:
+                case clsInfoConfiguracionesParametros.TiposDatos.GCodigoMoneda:
                     // The currency and tax rows are dropdowns backed by value lists looked up by
                     // name, so CargarValueLists must have run first.
                     dr.Cells["Valor"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
@@ -296,7 +296,7 @@ namespace Cheques {
                     dr.Cells["Valor"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
                     dr.Cells["Valor"].ValueList = dgDatosCompra.DisplayLayout.ValueLists["Impuestos"];
                     break;
-                case clsInfoConfiguracionesParametros.TiposDatos.Monedas:
+                case clsInfoConfiguracionesParametros.TiposDatos.DMoneda:
                     break;
                 case clsInfoConfiguracionesParametros.TiposDatos.DHora:
                     break;

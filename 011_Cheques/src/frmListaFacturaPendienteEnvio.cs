@@ -300,8 +300,8 @@ namespace Cheques
                         InfoCheques.clsInfoComprasVentas.Tipos idTipoDevolucion = clsUtilFacElectronica.FacturaElectronicaTipos(oRow.Cells["Tipo"].Text);
                         switch (idTipoDevolucion)
                         {
-                            case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC: idTipo = 3; break;
-                            case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC: idTipo = 3; break;
+                            case InfoCheques.clsInfoComprasVentas.Tipos.Devolucion: idTipo = 3; break;
+                            case InfoCheques.clsInfoComprasVentas.Tipos.DevolucionRapida: idTipo = 3; break;
                         }
                         BLLCheques.clsDevoluciones oDevoluciones = new BLLCheques.clsDevoluciones();
                         // A row counts as a return when return records exist for this sale id,
@@ -460,8 +460,8 @@ namespace Cheques
 
             switch (clsUtilFacElectronica.FacturaElectronicaTipos(oRow.Cells["Tipo"].Value.ToString()))
             {
-                case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC: idTipo = 3; break;
-                case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC: idTipo = 3; break;
+                case InfoCheques.clsInfoComprasVentas.Tipos.Devolucion: idTipo = 3; break;
+                case InfoCheques.clsInfoComprasVentas.Tipos.DevolucionRapida: idTipo = 3; break;
             }
             bool EsDevolucion = oDevoluciones.CargarDevoluciones(-1,
                                                                     System.Int32.Parse(oRow.Cells["IdEmpresa"].Value.ToString()),

@@ -374,7 +374,7 @@ namespace Cheques
             InfoCompraVenta.IdProveedor = InfoProveedor.IdProveedor;
             // Return types are remapped so the destination records them as the matching debit or
             // credit note.
-            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+            if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra)
                 InfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.NotaDebitoCXC;
             if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
                 InfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP;
@@ -398,7 +398,7 @@ namespace Cheques
             List<clsInfoReciboMercaderia> ReciboMercaderia = _TransMercaderia.CargarTrasladoMercaderiaList(GIdEmpresa, pInfoCompraVenta.IdCompraVenta, pInfoCompraVenta.NumeroFactura, pInfoCompraVenta.Tipo, -1);
             // Same type remapping as in AnularReciboMercaderia. It is done after loading the
             // transfer list, so the list is queried with the original type.
-            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+            if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra)
                 pInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.NotaDebitoCXC;
             if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
                 pInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP;

@@ -53,15 +53,15 @@ namespace Cheques
                     return "fncAnularComprasMayo";
                 case clsInfoComprasVentas.Tipos.Condicional:
                     return "fncAnularConsignacion";
-                case clsInfoComprasVentas.Tipos.NotaCreditoCXP:
+                case clsInfoComprasVentas.Tipos.ConsigProveedorDevolucion:
                     return "fncAnularDevolConsignacion";
                 case clsInfoComprasVentas.Tipos.ConsigProveedorMercaderia:
                     return "fncAnularIngresoMercaderia";
-                case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
+                case clsInfoComprasVentas.Tipos.DevolucionVentasMercaderia:
                     return "fncAnularDevolucionVenta";
-                case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
+                case clsInfoComprasVentas.Tipos.DevolucionVentaMay:
                     return "fncAnularDevolucionVentaMay";
-                case clsInfoComprasVentas.Tipos.NotaCreditoCXP:
+                case clsInfoComprasVentas.Tipos.DevolucionComprasMercaderia:
                     return "fncAnularDevolucionCompras";
                 case clsInfoComprasVentas.Tipos.NotaCreditoCXPMayo:
                     return "fncAnularDevolucionComprasMayo";
@@ -85,7 +85,7 @@ namespace Cheques
                     return "fncAnularPrePedido";
                 case clsInfoComprasVentas.Tipos.ComprasConsignacion:
                     return "fncAnularCompraConsignacion";
-                case clsInfoComprasVentas.Tipos.ComprasConsignacion:
+                case clsInfoComprasVentas.Tipos.DevolCompraConsignacion:
                     return "fncAnularDevolCompraConsignacion";
                 default:
                     return "fncAnularVentas";
@@ -126,7 +126,7 @@ namespace Cheques
                             // keeps 0 unless an annulment-by-note record is found below.
                             switch (clsUtilFacElectronica.FacturaElectronicaTipos(vRow.Cells["Tipo"].Text))
                             {
-                                case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
+                                case clsInfoComprasVentas.Tipos.DevolucionVentasMercaderia:
                                     iTipoDocumento = 3;
                                     break;
                                 case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
@@ -480,7 +480,7 @@ namespace Cheques
                     txtProveedor.Text = VentanaConsulta.FilaSeleccionada["Nombre"].ToString();
                     // The consignment balances item is shown only for consignment document types.
                     // Nothing here hides it again when a different party is chosen.
-                    if (_Tipo == clsInfoComprasVentas.Tipos.Condicional || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.Condicional || _Tipo == clsInfoComprasVentas.Tipos.ConsigProveedorDevolucion)
                         barSaldosConsignaciones.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;    
                     CargarGrid();
                 }
@@ -530,7 +530,7 @@ namespace Cheques
                     _IdProveedor = _InfoProveedor.IdProveedor;
                     txtProveedor.Tag = _IdProveedor;
                     txtProveedor.Text = _InfoProveedor.NombreProveedor;
-                    if (_Tipo == clsInfoComprasVentas.Tipos.Condicional || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.Condicional || _Tipo == clsInfoComprasVentas.Tipos.ConsigProveedorDevolucion)
                         barSaldosConsignaciones.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
                     CargarGrid();
                 }
@@ -568,7 +568,7 @@ namespace Cheques
                     // applied. Those settings take effect on the menu already shown.
                     mnuOpcionesFactura.Show(dgDatos, point);
 
-                    mnuCambiarCentroCosto.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) && (!_EsCambioPrecios);
+                    mnuCambiarCentroCosto.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.DevolucionVentasMercaderia || _Tipo == clsInfoComprasVentas.Tipos.DevolucionVentaMay) && (!_EsCambioPrecios);
                     mnuPasarCredito.Visible = (_Tipo != clsInfoComprasVentas.Tipos.Ventas) && (!_EsCambioPrecios);
 
                     mnuAutorizarPedidoVentas.Visible = (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas) && (iEstados == clsInfoComprasVentas.Estados.Pedido || iEstados == clsInfoComprasVentas.Estados.Autorizadas || iEstados == clsInfoComprasVentas.Estados.Pedido);
@@ -609,7 +609,7 @@ namespace Cheques
                     // earlier row.
                     if (_Codigo.Length == 20)
                     {
-                        mnuFacturaElectronica.Visible = ((clsDatosGlobales.GConf.FacturacionElectronica || clsDatosGlobales.GEsFactElectronicaSrv) && _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) || _Tipo == clsInfoComprasVentas.Tipos.Ventas;
+                        mnuFacturaElectronica.Visible = ((clsDatosGlobales.GConf.FacturacionElectronica || clsDatosGlobales.GEsFactElectronicaSrv) && _Tipo == clsInfoComprasVentas.Tipos.DevolucionVentasMercaderia) || _Tipo == clsInfoComprasVentas.Tipos.Ventas;
                         mnuXMLFirmado.Visible = (!string.IsNullOrEmpty(_Codigo) && clsDatosGlobales.GConf.FacturacionElectronica && clsDatosGlobales.GConf.ProveedorEnvio == "INNOVAJC");
                         mnuXMLRespuesta.Visible = (!string.IsNullOrEmpty(_Codigo) && clsDatosGlobales.GConf.FacturacionElectronica && clsDatosGlobales.GConf.ProveedorEnvio == "INNOVAJC");
                         // The PDF item is hidden when the character at index 9 of the consecutive

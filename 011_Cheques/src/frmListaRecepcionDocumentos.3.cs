@@ -603,7 +603,7 @@ namespace Cheques
                         if (_Analiza && ValidarExisteDocReferencia(pXMLRecepcion))
                         {
                             // A credit note becomes a return; a debit note becomes a charge.
-                            clsInfoComprasVentas.Tipos pTipo = (i.Cells["Tipo"].Value.ToString() == "NC") ? clsInfoComprasVentas.Tipos.NotaCreditoCXC : clsInfoComprasVentas.Tipos.Rebajos;
+                            clsInfoComprasVentas.Tipos pTipo = (i.Cells["Tipo"].Value.ToString() == "NC") ? clsInfoComprasVentas.Tipos.Devolucion : clsInfoComprasVentas.Tipos.Rebajos;
                             frmNotaElectronica nFrm = new frmNotaElectronica();
                             nFrm.Tag = this;
                             nFrm.Tipo = pTipo;

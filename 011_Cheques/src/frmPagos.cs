@@ -288,10 +288,10 @@ namespace Cheques
                     case clsInfoComprasVentas.Tipos.VentasMayoristas:
                         AutoGenerarConsecutivo = clsDatosGlobales.GConf.ConsecutivoVentasMayor;
                         break;
-                    case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
-                    case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
-                    case clsInfoComprasVentas.Tipos.NotaDebitoCXC:
-                    case clsInfoComprasVentas.Tipos.NotaDebitoCXC:
+                    case clsInfoComprasVentas.Tipos.NotaCreditoVentaLocal:
+                    case clsInfoComprasVentas.Tipos.NotaCreditoVentaExportacion:
+                    case clsInfoComprasVentas.Tipos.NotaDebitoVentaLocal:
+                    case clsInfoComprasVentas.Tipos.NotaDebitoVentaExportacion:
                     case clsInfoComprasVentas.Tipos.NotaCreditoCXP:
                     case clsInfoComprasVentas.Tipos.NotaDebitoCXP:
                         AutoGenerarConsecutivo = clsDatosGlobales.GConf.ConsecutivoNotas;
@@ -299,10 +299,10 @@ namespace Cheques
                     case clsInfoComprasVentas.Tipos.SalidaMercaderia:
                         AutoGenerarConsecutivo = clsDatosGlobales.GConf.ConsecutivoSalidaMercad;
                         break;
-                    case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
+                    case clsInfoComprasVentas.Tipos.SalidaxMercaderiaxDevolucionVenta:
                         AutoGenerarConsecutivo = clsDatosGlobales.GConf.ConsecutivoSalidaMercad;
                         break;
-                    case clsInfoComprasVentas.Tipos.Ventas:
+                    case clsInfoComprasVentas.Tipos.TiqueteClientes:
                         AutoGenerarConsecutivo = clsDatosGlobales.GConf.ConsecutivoVentas;
                         break;
                     default:

@@ -122,7 +122,7 @@ namespace Cheques
                     cboTipoFactura.Value = "Salida Mercaderia";
                 else if (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia)
                     cboTipoFactura.Value = "Ingreso Mercaderia";
-                else if (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+                else if (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.Devolucion || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                     cboTipoFactura.Value = "Crédito";
                 else
                     cboTipoFactura.Value = drBuscar["_TipoProveedor"].ToString();
@@ -184,7 +184,7 @@ namespace Cheques
                 // all the listed order, note, inventory and consignment types keep their own.
                 if (_Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.MovInv && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas
                     && _Tipo != clsInfoComprasVentas.Tipos.IngresoMercaderia && _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras && _Tipo != clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP
-                    && _Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                    && _Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.Devolucion
                     && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP && _Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.Consignacion &&
                     _Tipo != clsInfoComprasVentas.Tipos.Consignacion && _Tipo != clsInfoComprasVentas.Tipos.Prepedido)
                 {
@@ -315,7 +315,7 @@ namespace Cheques
                 (_Tipo == clsInfoComprasVentas.Tipos.Credito && clsDatosGlobales.GConf.ConsecutivoVentas) ||
                  (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas && clsDatosGlobales.GConf.ConsecutivoVentasMayor) ||
                  (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
-                 (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
+                 (_Tipo == clsInfoComprasVentas.Tipos.Devolucion && clsDatosGlobales.GConf.ConsecutivoNotas) ||
                  (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoNotas) ||
                  (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
                  (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||

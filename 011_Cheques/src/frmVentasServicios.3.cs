@@ -74,10 +74,10 @@ namespace Cheques
             // Returns need two columns that link each line to the document and line being
             // returned. They are added empty so the grid can be bound before those values are
             // filled; the line id is typed short to match IdCompraVentaDetalle.
-            if (!dtDatos.Columns.Contains("IdCompraVentaDev") && (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || clsInfoComprasVentas.Tipos.NotaCreditoCXP == _Tipo))
+            if (!dtDatos.Columns.Contains("IdCompraVentaDev") && (_Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta || clsInfoComprasVentas.Tipos.DevolucionCompra == _Tipo))
                 dtDatos.Columns.Add("IdCompraVentaDev", typeof(long));
 
-            if (!dtDatos.Columns.Contains("IdCompraVentaDetalleDev") && (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || clsInfoComprasVentas.Tipos.NotaCreditoCXP == _Tipo))
+            if (!dtDatos.Columns.Contains("IdCompraVentaDetalleDev") && (_Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta || clsInfoComprasVentas.Tipos.DevolucionCompra == _Tipo))
                 dtDatos.Columns.Add("IdCompraVentaDetalleDev", typeof(short));
 
 
@@ -189,7 +189,7 @@ namespace Cheques
             // The input mask gets a leading "-" so quantities can be typed as negative only on
             // document types other than returns and remissions, and only when
             // DigitarCantNegativoFacturar is set. Returns and remissions never get the minus sign.
-            string SimboloNegativo = _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
+            string SimboloNegativo = _Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra
                 || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Compras
                 ? "" : clsDatosGlobales.GConf.DigitarCantNegativoFacturar ? "-" : "";
 

@@ -245,11 +245,11 @@ namespace Cheques
                     dtpFechaVencimiento.Enabled = clsDatosGlobales.GConf.VencimientoVentas;
                     txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoVentas;
                     break;
-                case InfoCheques.clsInfoComprasVentas.Tipos.Consignacion:
+                case InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionSalida:
                     dtpFechaVencimiento.Enabled = clsDatosGlobales.GConf.VencimientoVentas;
                     txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoConsignaciones;
                     break;
-                case InfoCheques.clsInfoComprasVentas.Tipos.Consignacion:
+                case InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionDev:
                     dtpFechaVencimiento.Enabled = clsDatosGlobales.GConf.VencimientoVentas;
                     txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoConsignaciones;
                     break;
@@ -261,7 +261,7 @@ namespace Cheques
                 //Compra
                 case InfoCheques.clsInfoComprasVentas.Tipos.Compras:
                 //Devolucion Compra
-                case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP:
+                case InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompra:
                     dtpFechaVencimiento.Enabled = clsDatosGlobales.GConf.VencimientoCompras;
                     txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoCompras;
                     lblNumOrden.Visible = false;
@@ -276,11 +276,11 @@ namespace Cheques
                 case InfoCheques.clsInfoComprasVentas.Tipos.TrasladoIn:
                 case InfoCheques.clsInfoComprasVentas.Tipos.Consignacion:
                 //Pedido Venta con Precios
-                case InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas:
+                case InfoCheques.clsInfoComprasVentas.Tipos.PedidoVentaPrecios:
                 //Remisión
                 case InfoCheques.clsInfoComprasVentas.Tipos.Remision:
                 //Devolucion Venta
-                case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC:
+                case InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta:
                     // These types have no invoice kind, due date or order number, and their number
                     // is never typed by hand. Orders, consignments, remissions and sales returns
                     // may have it typed when the order sequence is off.
@@ -288,7 +288,7 @@ namespace Cheques
                     lblTipoFactura.Visible = lblNumOrden.Visible = txtNumOrden.Visible =
                     txtNumFactura.Enabled = false;
                     if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion ||
-                            _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Remision || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                            _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Remision || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta)
                     {
                         txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoPedidoVentas;                        
                     }
@@ -300,7 +300,7 @@ namespace Cheques
                 //Nota Débito Proveedores
                 case InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP:
                 //Nota Crédito Proveedores
-                case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP:
+                case InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoProv:
                     lblNumOrden.Visible = txtNumOrden.Visible = false;
                     txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoNotas;
                     break;
@@ -314,7 +314,7 @@ namespace Cheques
                 if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                     BotonAgregarVisible = BLLUsuarios.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncVentasSoloImprimir" + _SeguridadServ);
 
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVentaPrecios)
             {
                 BotonVistaPreviaVisible = BotonImprimirVisible = false;
             }
@@ -339,22 +339,22 @@ namespace Cheques
             // orders share the order sequence, proformas use the sales sequence, and the sequence
             // is counted per cash register when that option is set.
             if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras && clsDatosGlobales.GConf.ConsecutivoCompras) ||
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoCompras) ||
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompra && clsDatosGlobales.GConf.ConsecutivoCompras) ||
                 (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.ConsecutivoVentas) ||
                 (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas && clsDatosGlobales.GConf.ConsecutivoVentasMayor) ||
                 (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
                 (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
                 (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP && clsDatosGlobales.GConf.ConsecutivoNotas) ||
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoNotas) ||
-                ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas) && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoProv && clsDatosGlobales.GConf.ConsecutivoNotas) ||
+                ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVentaPrecios) && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
                 (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad) ||
                 (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TrasladoIn && clsDatosGlobales.GConf.ConsecutivoSalidaMercad) ||
                 (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma && clsDatosGlobales.GConf.ConsecutivoVentas) ||
                 (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Remision && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion && clsDatosGlobales.GConf.ConsecutivoConsignaciones) ||
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion && clsDatosGlobales.GConf.ConsecutivoConsignaciones))
-                txtNumFactura.Text = new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas ? InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas : _Tipo, clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0);
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionSalida && clsDatosGlobales.GConf.ConsecutivoConsignaciones) ||
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionDev && clsDatosGlobales.GConf.ConsecutivoConsignaciones))
+                txtNumFactura.Text = new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVentaPrecios ? InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas : _Tipo, clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0);
 
             CalculaTotales();
         }
@@ -395,7 +395,7 @@ namespace Cheques
             // The document date comes from the server, not from the local clock. Outside purchases
             // and purchase returns, it can be changed only when the setting allows it.
             dtpFecha.DateTime = clsUtilidades.FechaServidor().Date;
-            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compras && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compras && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompra)
                 dtpFecha.Enabled = clsDatosGlobales.GConf.ModificaFechaVentas;
             lblEstado.Visible = cboEstado.Visible = false;
             dtpFechaVencimiento.DateTime = DateTime.Today;
@@ -445,8 +445,8 @@ namespace Cheques
             if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Remision ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoVentaPrecios)
                 txtNumFactura.Text = InfoCompraVenta.NumeroFactura;
             else
                 txtNumOrden.Text = InfoCompraVenta.NumeroFactura;
@@ -501,7 +501,7 @@ namespace Cheques
                 Reenumerar();
             // The reserve column and the mark-all box exist only for these four types and depend
             // on whether invoicing from reserve is enabled.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoProv)
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["Reserva"].Hidden = clsDatosGlobales.GConf.FacturarReserva ? false : true;
                 ckMarcarTodos.Visible = clsDatosGlobales.GConf.FacturarReserva ? true : false;
