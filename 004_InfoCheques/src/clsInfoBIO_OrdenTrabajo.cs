@@ -24,6 +24,7 @@ namespace InfoCheques
             FinalizadoPendiente = 5,
             NINGUNO = 6,
             SolicitudModificada = 7,
+            FinalizadoSinAprobacion = 8
         }
 
         /// <summary>

@@ -66,7 +66,9 @@ namespace InfoCheques
             Tarjeta = 36,
             Titulo = 37,
             Titulo_OD = 38,
-            cuentaCobrarPago = 39,        
+            cuentaCobrarPago = 39,
+            Costo_de_Ventas = 40,
+            Gastos_Generales = 41        
         }
         #endregion
         #region Propiedades

@@ -26,6 +26,7 @@ namespace InfoCheques
             Procesado = 9,
             Recibido = 10,
             SinAprobar = 11,
+            NoAprobado = 12
         }
 
         public enum TiposDocumentosRecepcion

@@ -92,6 +92,7 @@ namespace InfoCheques
             Ninguno = 6,
             PENDIENTE = 7,
             Pagada = 8,
+            Pendiente = 9
         }
 	    #endregion
         

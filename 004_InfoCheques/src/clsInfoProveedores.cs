@@ -1260,6 +1260,7 @@ namespace InfoCheques {
             REG0 = 23,
             RUC = 24,
             Razon_Social = 25,
+            Pasaporte = 26
         }
 
         /// <summary>

@@ -211,6 +211,7 @@ namespace InfoCheques
             Guardado = 8,
             Pendiente = 9,
             Propuesto = 10,
+            Reversado = 11
         }
 
         /// <summary>

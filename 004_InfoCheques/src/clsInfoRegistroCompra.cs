@@ -99,6 +99,7 @@ namespace InfoCheques
             Aprobado = 3,
             EnInventario = 4,
             Finalizado = 5,
+            Aplicado = 6
         }
 
         public enum Tipos

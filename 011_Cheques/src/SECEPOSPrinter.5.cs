@@ -55,7 +55,7 @@ namespace Cheques
 
                     // The owner, legal ID, phone and address block is printed only for
                     // customer-facing types, not for purchases, credit notes or purchase orders.
-                    if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Proforma || pTipo == clsInfoComprasVentas.Tipos.PedidosVentas || pTipo == clsInfoComprasVentas.Tipos.Ventas)
+                    if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Proforma || pTipo == clsInfoComprasVentas.Tipos.PedidosVentas || pTipo == clsInfoComprasVentas.Tipos.Tiquete)
                     {
                             if (clsDatosGlobales.GConf.DuenioEmpresa != string.Empty)  ImprimirTextoCentradoTruncado(clsDatosGlobales.GConf.DuenioEmpresa, Formato_Colores.Negro, Formato_Negrita.SinNegrita);
                             if (clsDatosGlobales.GConf.CedulaJuridica != string.Empty)  ImprimirTextoCentradoTruncado("Cedula: " + clsDatosGlobales.GConf.CedulaJuridica, Formato_Colores.Negro, Formato_Negrita.SinNegrita);
@@ -111,7 +111,7 @@ namespace Cheques
                     // the earlier title and add a detail line.
                     if (pTipo == clsInfoComprasVentas.Tipos.Compras)
                         lTipoDetalle = "COMPROBANTE DE REGISTRO DE COMPRA";
-                    else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.Tiquete)
                     {
                         lTipoDetalle = "";
                         lTipoDocumento = "TIQUETE ELECTRONICO.";
@@ -165,7 +165,7 @@ namespace Cheques
                         }
                         
                     }
-                    else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.Tiquete)
                     {
                         // A ticket shows lClave (20 characters) as its number, in the same two-row
                         // layout as electronic documents.
@@ -267,7 +267,7 @@ namespace Cheques
 
                     // The attending employee is shown only on sales and tickets, and only when the
                     // name is not blank.
-                    if (drDatos["NombreEmpleado"] != DBNull.Value && (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Ventas))
+                    if (drDatos["NombreEmpleado"] != DBNull.Value && (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Tiquete))
                     {
                         if (drDatos["NombreEmpleado"].ToString().Trim() != string.Empty)
                             ImprimirLineaTexto("Atendido Por: " + drDatos["NombreEmpleado"].ToString());
@@ -518,7 +518,7 @@ namespace Cheques
                             ImprimirLineaTextoCompleta(
                                 "Autorizado mediante resolucion No.11-97 de la gaceta No.171 del 05-09-1997 D.G.D.T.D.");
                     }
-                    else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.Tiquete)
                     {
                         ImprimirLineaTexto("Clave");
                         ImprimirLineaTexto(lCedJuridica.Substring(0,40));

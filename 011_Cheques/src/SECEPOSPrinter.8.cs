@@ -51,7 +51,7 @@ namespace Cheques
                     this.ImprimirLogo(row["IdCentroCosto"].ToString());
                     ImprimirNombreEmpresa();
                     // The owner, ID, phone and address appear only on cash invoices and quotes.
-                    if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Proforma || pTipo == clsInfoComprasVentas.Tipos.Proforma)
+                    if (pTipo == clsInfoComprasVentas.Tipos.FacturaContado || pTipo == clsInfoComprasVentas.Tipos.Proforma || pTipo == clsInfoComprasVentas.Tipos.ProformaDevolucion)
                     {
                         if (clsDatosGlobales.GConf.DuenioEmpresa != string.Empty)
                             ImprimirTextoCentradoTruncado(clsDatosGlobales.GConf.DuenioEmpresa, Formato_Colores.Negro, Formato_Negrita.SinNegrita);
@@ -66,18 +66,18 @@ namespace Cheques
                     }
                     string nombre = "";
                     string titulo = "FACTURA";
-                    if (pTipo == clsInfoComprasVentas.Tipos.Compras)
+                    if (pTipo == clsInfoComprasVentas.Tipos.FacturaCompra)
                         nombre = "COMPROBANTE DE REGISTRO DE COMPRA";
                     else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                         nombre = "FACTURA MAYORISTA";
                         titulo = "DOCUMENTO";
                     }
-                    else if (pTipo == clsInfoComprasVentas.Tipos.Proforma || pTipo == clsInfoComprasVentas.Tipos.Proforma)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.Proforma || pTipo == clsInfoComprasVentas.Tipos.ProformaDevolucion)
                     {
                         titulo = "PROFORMA";
                     }
-                    else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionMultiple)
                     {
                         titulo = "NOTA CREDITO";
                     }
@@ -109,7 +109,7 @@ namespace Cheques
                     // non-null for the cast to work.
                     if (row["TipoFactura"].ToString() != "Contado")
                         ImprimirLineaTexto("Vence: " + ((DateTime)row["FechaVencimiento"]).ToString("dd/MM/yyyy"));
-                    if (pTipo == clsInfoComprasVentas.Tipos.Compras)
+                    if (pTipo == clsInfoComprasVentas.Tipos.FacturaCompra)
                         ImprimirLineaTexto("Proveedor: " + row["ANombreDe"].ToString());
                     else
                     {
@@ -132,7 +132,7 @@ namespace Cheques
 
 
                     }
-                    if (row["NombreEmpleado"] != DBNull.Value && (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Ventas))
+                    if (row["NombreEmpleado"] != DBNull.Value && (pTipo == clsInfoComprasVentas.Tipos.FacturaContado || pTipo == clsInfoComprasVentas.Tipos.Ventas))
                     {
                         if (row["NombreEmpleado"].ToString().Trim() != string.Empty)
                             ImprimirLineaTexto("Atendido Por: " + row["NombreEmpleado"].ToString().Split(' ')[0]);
@@ -285,13 +285,13 @@ namespace Cheques
                     ImprimirLineaCompleta();
 
                     // The custom closing message appears only on cash invoices.
-                    if (clsDatosGlobales.GConf.MensajeImpresion != string.Empty && pTipo == clsInfoComprasVentas.Tipos.Ventas)
+                    if (clsDatosGlobales.GConf.MensajeImpresion != string.Empty && pTipo == clsInfoComprasVentas.Tipos.FacturaContado)
                         ImprimirTextoCentradoCompleto(clsDatosGlobales.GConf.MensajeImpresion, Formato_Colores.Negro, Formato_Negrita.SinNegrita);
 
                     if (pReimpresion)
                         ImprimirLineaTexto("******* REIMPRESION DE DOCUMENTO *******");
 
-                    if (clsDatosGlobales.GConf.MensajeDGDTD && pTipo == clsInfoComprasVentas.Tipos.Ventas)
+                    if (clsDatosGlobales.GConf.MensajeDGDTD && pTipo == clsInfoComprasVentas.Tipos.FacturaContado)
                     {
                         NuevaLinea();
                         ImprimirLineaTextoCompleta("Autorizado por D.G.D.T.D. bajo regimen simplificado.");
@@ -299,8 +299,8 @@ namespace Cheques
 
                     // Returns get signature, ID and phone lines plus an authorization line when
                     // configured. Otherwise only credit documents get a signature line.
-                    if (clsDatosGlobales.GConf.ImprimirDatosClienteFirmaDevoluciones && (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                        || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC))
+                    if (clsDatosGlobales.GConf.ImprimirDatosClienteFirmaDevoluciones && (pTipo == clsInfoComprasVentas.Tipos.DevolucionMultiple
+                        || pTipo == clsInfoComprasVentas.Tipos.DevolucionMercaderia))
                     {
                         NuevaLinea();
                         ImprimirLineaCompleta();
@@ -330,7 +330,7 @@ namespace Cheques
                     // uses NombreImpresora.
                     if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo || pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
                         mNombreImpresora = ConfigurationManager.AppSettings["NombreImpresoraMayorista"];
-                    else if (pTipo == clsInfoComprasVentas.Tipos.Proforma || pTipo == clsInfoComprasVentas.Tipos.Proforma)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.ProformaDevolucion || pTipo == clsInfoComprasVentas.Tipos.Proforma)
                         mNombreImpresora = ConfigurationManager.AppSettings["NombreImpresoraPedido"];
                     EnviarTextoImpresora(mNombreImpresora, pCantCopias);
                 }

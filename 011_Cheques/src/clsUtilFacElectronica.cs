@@ -509,10 +509,10 @@ namespace Cheques
                     tipo = clsInfoComprasVentas.Tipos.NotaDebitoCXC;
                     break;
                 case "CS":
-                    tipo = clsInfoComprasVentas.Tipos.Ventas;
+                    tipo = clsInfoComprasVentas.Tipos.VentaContado;
                     break;
                 default:
-                    tipo = clsInfoComprasVentas.Tipos.Ventas;
+                    tipo = clsInfoComprasVentas.Tipos.VentaContado;
                     break;
             }
             return tipo;

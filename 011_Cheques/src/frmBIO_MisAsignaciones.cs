@@ -332,7 +332,7 @@ namespace Cheques
 
                     clsInfoBIO_OrdenTrabajo.Estados estado = (clsInfoBIO_OrdenTrabajo.Estados)int.Parse(clickedCell.Row.Cells["Estado"].Value.ToString());
 
-                    if (estado == clsInfoBIO_OrdenTrabajo.Estados.Finalizado || estado == clsInfoBIO_OrdenTrabajo.Estados.Finalizado)
+                    if (estado == clsInfoBIO_OrdenTrabajo.Estados.Finalizado || estado == clsInfoBIO_OrdenTrabajo.Estados.FinalizadoSinAprobacion)
                         this.mnuFinalizarOrden.Visible = false;
 
                     if (clickedCell.Row.Cells["TipoMantenimiento"].Value.ToString().Equals("1"))

@@ -59,15 +59,15 @@ namespace Cheques
 
                     ArticulosClient srvArticulos = clsWCFUtils.CrearInstanciaSrvArticulos(_InfoSucursal.DireccionWeb);
                     
-                    clsInfoComprasVentas.Tipos pTipoSucursal = clsInfoComprasVentas.Tipos.Ventas;
+                    clsInfoComprasVentas.Tipos pTipoSucursal = clsInfoComprasVentas.Tipos.FacturaVenta;
                     // The remote branch stores this document under the mirror type, so the local
                     // type chosen in the combo is translated before querying it; a type not listed
                     // falls back to FacturaVenta.
-                    if (_Tipo == clsInfoComprasVentas.Tipos.Ventas) pTipoSucursal = clsInfoComprasVentas.Tipos.DevolucionVenta;
-                    else if(_Tipo == clsInfoComprasVentas.Tipos.Ventas) pTipoSucursal = clsInfoComprasVentas.Tipos.ExportacionMercaderia;
-                    else if(_Tipo == clsInfoComprasVentas.Tipos.Ventas) pTipoSucursal = clsInfoComprasVentas.Tipos.ExportacionServicios;
+                    if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta) pTipoSucursal = clsInfoComprasVentas.Tipos.DevolucionVenta;
+                    else if(_Tipo == clsInfoComprasVentas.Tipos.FacturaProvMercaderia) pTipoSucursal = clsInfoComprasVentas.Tipos.ExportacionMercaderia;
+                    else if(_Tipo == clsInfoComprasVentas.Tipos.FacturaProvServicios) pTipoSucursal = clsInfoComprasVentas.Tipos.ExportacionServicios;
                     else if (_Tipo == clsInfoComprasVentas.Tipos.Exportacion) pTipoSucursal = clsInfoComprasVentas.Tipos.Gastos;
-                    else if (_Tipo == clsInfoComprasVentas.Tipos.Ventas) pTipoSucursal = clsInfoComprasVentas.Tipos.ExportacionOtros;
+                    else if (_Tipo == clsInfoComprasVentas.Tipos.FacturaProvOtros) pTipoSucursal = clsInfoComprasVentas.Tipos.ExportacionOtros;
                     
                     lblMensaje.Text = "Verificando datos de Sucursal...";
                     // Checked before any remote lookup, since an empty code cannot identify this

@@ -461,8 +461,8 @@ namespace Cheques
                     // cast.
                     pTipoCuenta = (clsInfoCuentas.TiposCuenta)int.Parse(row.Cells["TipoCuenta"].Value.ToString());
                     if (pTipoCuenta == clsInfoCuentas.TiposCuenta.Ingreso ||
-                        pTipoCuenta == clsInfoCuentas.TiposCuenta.Gasto ||
-                        pTipoCuenta == clsInfoCuentas.TiposCuenta.Gasto)
+                        pTipoCuenta == clsInfoCuentas.TiposCuenta.Gastos_Generales ||
+                        pTipoCuenta == clsInfoCuentas.TiposCuenta.Costo_de_Ventas)
                     {
                         if (clsUtilidades.ControlVacio(row.Cells["IdCentroCosto"]))
                         {

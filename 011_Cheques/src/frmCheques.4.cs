@@ -167,7 +167,7 @@ namespace Cheques
 
             //Si el centro de costo del grid no es visible y el tipo de cheque es diferente a cheques de colones
             //se coloca el centro de costo vacio
-            if (!clsDatosGlobales.GConf.CentroCostoEnDetalles && _TipoCheque != clsInfoCheque.Tipos.Cheque)
+            if (!clsDatosGlobales.GConf.CentroCostoEnDetalles && _TipoCheque != clsInfoCheque.Tipos.ChequesColones)
                 pFila.Cells["IdCentroCosto"].Value = "";
             else
             {
@@ -186,7 +186,7 @@ namespace Cheques
                 {
                     pFila.Cells["IdCentroCosto"].Activation = Activation.AllowEdit;
                 }
-                else if (tTipoCuenta == clsInfoCuentas.TiposCuenta.Normal && _TipoCheque == clsInfoCheque.Tipos.Cheque)
+                else if (tTipoCuenta == clsInfoCuentas.TiposCuenta.Normal && _TipoCheque == clsInfoCheque.Tipos.ChequesColones)
                     pFila.Cells["IdCentroCosto"].Activation = Activation.NoEdit;
                 else
                 {
@@ -542,7 +542,7 @@ namespace Cheques
 					// Dollar and colón cheques always get the next number for the bank account;
 					// CRC transfers only when the transfer consecutive setting is on; every other
 					// type gets 0.
-					if((_TipoCheque == clsInfoCheque.Tipos.Cheque || _TipoCheque == clsInfoCheque.Tipos.Cheque) || (_TipoCheque == clsInfoCheque.Tipos.Transferencia && clsDatosGlobales.GConf.ConsecutivoTransferencias)){
+					if((_TipoCheque == clsInfoCheque.Tipos.ChequesDolares || _TipoCheque == clsInfoCheque.Tipos.ChequesColones) || (_TipoCheque == clsInfoCheque.Tipos.Transferencia && clsDatosGlobales.GConf.ConsecutivoTransferencias)){
 
                     	txtNumCheque.Value = new clsCheques().CargarConsecutivo(GIdEmpresa, _TipoCheque, txtCuentaBancaria.Text);
 					}else{

@@ -307,7 +307,7 @@ namespace Cheques
             // is NA, NotaReembolso or Presupuesto. In every other case the stored transfer data is
             // cleared so it is not saved with the invoice.
             if (cboTipoFactura.Value.ToString() == "Contado" && _EsCuentaBanco && (_TipoCV == InfoCheques.clsInfoComprasVentas.Tipos.NA ||
-                        _TipoCV == InfoCheques.clsInfoComprasVentas.Tipos.NotaReembolso || _TipoCV == InfoCheques.clsInfoComprasVentas.Tipos.Proforma))
+                        _TipoCV == InfoCheques.clsInfoComprasVentas.Tipos.NotaReembolso || _TipoCV == InfoCheques.clsInfoComprasVentas.Tipos.Presupuesto))
             {
                 MostrarPantTransferencia();
             }
@@ -556,7 +556,7 @@ namespace Cheques
                 BCuentas = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
                 // For Presupuesto, the dialog is restricted to budget accounts, but only when
                 // projects are disabled.
-                if (_TipoCV == InfoCheques.clsInfoComprasVentas.Tipos.Proforma)
+                if (_TipoCV == InfoCheques.clsInfoComprasVentas.Tipos.Presupuesto)
                     BCuentas.TipoCuenta = InfoCheques.clsInfoCuentas.TiposCuenta.Presupuesto;
             }
 

@@ -121,7 +121,7 @@ namespace Cheques
                 lblCuenta.Visible = btnBuscarCuenta.Visible = txtCuenta.Visible = clsDatosGlobales.GConf.CuentaContaFacturas;
 
             //CuentasContables de COmpras
-            if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Gastos)
+            if (_Tipo == clsInfoComprasVentas.Tipos.FacturaCompra || _Tipo == clsInfoComprasVentas.Tipos.Gastos)
                 lblCuenta.Visible = btnBuscarCuenta.Visible = txtCuenta.Visible = clsDatosGlobales.GConf.CuentaContaGastos;
 
             txtCuenta.InputMask = clsDatosGlobales.GConf.MascaraCuentas;
@@ -132,10 +132,10 @@ namespace Cheques
                                                ? DevExpress.XtraBars.BarItemVisibility.Never
                                                : DevExpress.XtraBars.BarItemVisibility.Always;
 
-            btnTemporal.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Compras);
-            ckCajaChica.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Compras);
+            btnTemporal.Visible = (_Tipo == clsInfoComprasVentas.Tipos.FacturaCompra);
+            ckCajaChica.Visible = (_Tipo == clsInfoComprasVentas.Tipos.FacturaCompra);
             ckCajaChica.Checked = false;
-            btnVerDetalles.Visible = ((_Tipo == clsInfoComprasVentas.Tipos.Compras) && EsPantallaAgregar == false);
+            btnVerDetalles.Visible = ((_Tipo == clsInfoComprasVentas.Tipos.FacturaCompra) && EsPantallaAgregar == false);
 
             CargarCombos();
 
@@ -145,8 +145,8 @@ namespace Cheques
             // Nuevo must run after the combos are loaded, because the credit check below reads the
             // invoice type combo's value.
             Nuevo();
-            if (cboTipoFactura.Value.ToString() == "Crédito" && (_Tipo == clsInfoComprasVentas.Tipos.Compras ||
-                _Tipo == clsInfoComprasVentas.Tipos.Ventas))
+            if (cboTipoFactura.Value.ToString() == "Crédito" && (_Tipo == clsInfoComprasVentas.Tipos.FacturaCompra ||
+                _Tipo == clsInfoComprasVentas.Tipos.FacturaVenta))
                 ckTransitorio.Visible = true;
 
             // In add mode the party is fixed by IdProveedor and the currency by CodigoMoneda, so
@@ -161,7 +161,7 @@ namespace Cheques
                 BotonImprimirVisible = false;
 
                 lblNuevoProveedor.Visible = btnBuscarProveedor.Visible = false;
-                if (_Tipo == clsInfoComprasVentas.Tipos.Compras)
+                if (_Tipo == clsInfoComprasVentas.Tipos.FacturaCompra)
                 {
                     vTipoProveedor = clsInfoProveedores.TipoProveedor.Proveedor;   
                 }
@@ -182,7 +182,7 @@ namespace Cheques
                 cboMoneda.Enabled = cboTipoFactura.Enabled = false;
             }
             lblReferncia.Visible = txtReferencia.Visible = (clsDatosGlobales.GConf.HabilitarReferenciaComprasVentas && _Tipo == clsInfoComprasVentas.Tipos.Ventas);
-            lblNumOrden.Visible = btnBuscarOrden.Visible = txtNumOrden.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Compras);
+            lblNumOrden.Visible = btnBuscarOrden.Visible = txtNumOrden.Visible = (_Tipo == clsInfoComprasVentas.Tipos.FacturaCompra);
 
             lblIVADevuelto.Visible = txtIVADevuelto.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas);
         }
@@ -299,11 +299,11 @@ namespace Cheques
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.DevolucionesVentas;
             if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.DevolucionesVentasMayoristas;
-            if (_Tipo == clsInfoComprasVentas.Tipos.Compras)
+            if (_Tipo == clsInfoComprasVentas.Tipos.FacturaCompra)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.FacturasCompras;
             if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.DevolucionesCompras;
-            if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCliente)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.Pedidos;
             if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.Proformas;

@@ -230,7 +230,7 @@ namespace Cheques
             if (this._Tipo == clsInfoComprasVentas.Tipos.Ventas ||
                 this._Tipo == clsInfoComprasVentas.Tipos.Devolucion ||
                 this._Tipo == clsInfoComprasVentas.Tipos.Nota ||
-                this._Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
+                this._Tipo == clsInfoComprasVentas.Tipos.OrdenPedidoCotizacion)
             {
                 SECEPOSPrinter vPOSprinter = new SECEPOSPrinter();
                 vPOSprinter.AbrirCajon(1);
@@ -351,7 +351,7 @@ namespace Cheques
                                 clsUtilidades.ImprimirDirecto(vTramites);
                             }
                         }
-                        if (_Tipo == clsInfoComprasVentas.Tipos.Nota || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
+                        if (_Tipo == clsInfoComprasVentas.Tipos.Nota || _Tipo == clsInfoComprasVentas.Tipos.OrdenPedidoCotizacion)
                         {
                             frmMensajes frmMensajesUbicaciones = new frmMensajes("¿Desea imprimir el Comprobante para Ubicaciones?", "Ubicaciones", frmMensajes.eMensajesTipo.Pregunta);
                             if (frmMensajesUbicaciones.Presionado == frmMensajes.eMensajesBoton.Si)
@@ -499,7 +499,7 @@ namespace Cheques
         {
             if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Devolucion || _Tipo == clsInfoComprasVentas.Tipos.Formula ||
                 _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Reserva || _Tipo == clsInfoComprasVentas.Tipos.Nota ||
-                _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
+                _Tipo == clsInfoComprasVentas.Tipos.OrdenPedidoCotizacion)
             {
                 if (clsDatosGlobales.GConf.RedondeoVentas > 0)
                 {
@@ -517,7 +517,7 @@ namespace Cheques
         {
             if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Devolucion || _Tipo == clsInfoComprasVentas.Tipos.Formula ||
                 _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Reserva || _Tipo == clsInfoComprasVentas.Tipos.Nota ||
-                _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
+                _Tipo == clsInfoComprasVentas.Tipos.OrdenPedidoCotizacion)
             {
                 if (clsDatosGlobales.GConf.RedondeoVentas > 0)
                 {

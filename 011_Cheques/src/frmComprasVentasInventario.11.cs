@@ -232,7 +232,7 @@ namespace Cheques
 
             // Dispatch notes, dispatch requests and pre-invoices do not show the discount label.
             bool EsDiferenteCuentaTransitoria = _Tipo != clsInfoComprasVentas.Tipos.NotaDespacho && _Tipo != clsInfoComprasVentas.Tipos.SolDeDespacho
-                                               && _Tipo != clsInfoComprasVentas.Tipos.Proforma;
+                                               && _Tipo != clsInfoComprasVentas.Tipos.PreFactura;
 
             lblDescuentos.Visible = EsDiferenteCuentaTransitoria;
             lblVDescuentos.Visible = EsDiferenteCuentaTransitoria;
@@ -244,7 +244,7 @@ namespace Cheques
         {
             // These document types never carry tax. The checks that follow are in precedence
             // order: export, then the wholesale or order settings, then the customer's rate.
-            if (_Tipo == clsInfoComprasVentas.Tipos.NotaDespacho || _Tipo == clsInfoComprasVentas.Tipos.SolDeDespacho || _Tipo == clsInfoComprasVentas.Tipos.Proforma)
+            if (_Tipo == clsInfoComprasVentas.Tipos.NotaDespacho || _Tipo == clsInfoComprasVentas.Tipos.SolDeDespacho || _Tipo == clsInfoComprasVentas.Tipos.PreFactura)
                 return 0;
             if (_EsExportacion)
                 return 0;
@@ -253,7 +253,7 @@ namespace Cheques
                 if (clsDatosGlobales.GConf.MayoristasSinImpuestos)
                     return 0;
             }
-            else if ((_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.ProduccionExterna) || _Tipo == clsInfoComprasVentas.Tipos.Reserva)
+            else if ((_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PreFactura || _Tipo == clsInfoComprasVentas.Tipos.ProduccionExterna) || _Tipo == clsInfoComprasVentas.Tipos.Reserva)
             {
                 if (clsDatosGlobales.GConf.PedidosSinImpuestos)
                     return 0;
@@ -341,7 +341,7 @@ namespace Cheques
                             // default-units setting. Bulk or consignment articles ask for the
                             // quantity, and -1 cancels.
                             double DefCantidad = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas && _EsCambioPreciosSucursal ? double.Parse("0") :
-                                (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma ? double.Parse(clsDatosGlobales.GConf.UnidadesDefecto ? "1" : "0") : double.Parse("0"));
+                                (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PreFactura ? double.Parse(clsDatosGlobales.GConf.UnidadesDefecto ? "1" : "0") : double.Parse("0"));
                             if (InfoArticulo.EnConsignacion || InfoArticulo.AGranel)
                             {
                                 double valor = MostrarPantallaDigitacionPreciosCantidades(InfoArticulo, false);
@@ -529,7 +529,7 @@ namespace Cheques
                      || _Tipo == clsInfoComprasVentas.Tipos.TomaInventario || _Tipo == clsInfoComprasVentas.Tipos.SolDeDespacho) return 0;
 
                 if (_EsClienteMayorista && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas
-                    || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas))
+                    || _Tipo == clsInfoComprasVentas.Tipos.VentasContado || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas))
                 {
                     clsArticuloPrecioEspecial ctrlPrecioEsp = new clsArticuloPrecioEspecial();
                     clsInfoArticuloPrecioEspecial infoPrecioEsp = new clsInfoArticuloPrecioEspecial();
@@ -551,9 +551,9 @@ namespace Cheques
                 double vValor = clsUtilidades.ValorCelda(dr.Cells["Descuentos"].Text);
                 bool vEditable = pInfoArticulo.PermiteDescuento ? true : (_InfoClienteProveedor != null && _InfoClienteProveedor.SinBloqueoDescuento) || pInfoArticulo.EsDescGlobalPromo;
                 if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas
-                                                        || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.Of
+                                                        || _Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.Of
                                                         || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Consignacion
-                                                        || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas)
+                                                        || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasContado)
                 {
                     dr.Cells["Descuentos"].Activation = Activation.AllowEdit;
                     // Discounts are cleared and locked when the article allows none, or when it

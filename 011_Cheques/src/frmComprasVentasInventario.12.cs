@@ -58,7 +58,7 @@ namespace Cheques
                     if (clsDatosGlobales.GConf.PantallaPagoVentas || _ConfiguracionMaquinaOPOS)
                     {
                         if (cboTipoFactura.Value.ToString() == "Contado" &&
-                            (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo))
+                            (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo))
                         {
                             BLLCheques.clsProveedores BLLProveedor = new BLLCheques.clsProveedores();
                             InfoCheques.clsInfoProveedores infoProv = new InfoCheques.clsInfoProveedores();
@@ -75,7 +75,7 @@ namespace Cheques
                             double MontoAux = double.Parse(txtMontoFactura.Value.ToString());
                             // Returns and wholesale credit notes pass a negative amount, so the
                             // payment screen treats them as money going back to the customer.
-                            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
+                            if (_Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
                                 MontoAux = double.Parse(txtMontoFactura.Value.ToString()) * -1;
 
                             // When _EsComisionDescuento is set, the commission discount amount
@@ -262,7 +262,7 @@ namespace Cheques
                 bool VerificarCuenta = false;
                 if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                     VerificarCuenta = clsDatosGlobales.GConf.CuentaContaFacturas;
-                if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Gastos || _Tipo == clsInfoComprasVentas.Tipos.Compras )
+                if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Gastos || _Tipo == clsInfoComprasVentas.Tipos.CompraSimplificada )
                     VerificarCuenta = clsDatosGlobales.GConf.CuentaContaGastos;
 
 
@@ -328,7 +328,7 @@ namespace Cheques
                 // When sellers are enabled, these document types need an employee. Work orders
                 // call it the person responsible instead of the seller.
                 if ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia
-                || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas
+                || _Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentasMayor || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas
                 || _Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia || _Tipo == clsInfoComprasVentas.Tipos.OrdenesTrabajo)
                     &&  clsDatosGlobales.GConf.HabilitaVendedoresVentas)
                 {
@@ -415,7 +415,7 @@ namespace Cheques
                             }
                         }
                     }
-                    else if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Gastos || _Tipo == clsInfoComprasVentas.Tipos.Compras)
+                    else if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Gastos || _Tipo == clsInfoComprasVentas.Tipos.CompraSimplificada)
                     {
                         if (!clsDatosGlobales.GConf.ConsecutivoCompras)
                         {
@@ -443,7 +443,7 @@ namespace Cheques
                             }
                         }
                     }
-                    else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXCMayo
+                    else if (_Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXCMayo
                         || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                     {
                         if (!clsDatosGlobales.GConf.ConsecutivoNotas)
@@ -469,7 +469,7 @@ namespace Cheques
                     }
                 }
 
-                if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
                 {
                     // The signature record is built first and passed to the permission check. A
                     // user who already has the permission is recorded under the fixed
@@ -528,7 +528,7 @@ namespace Cheques
 
                 //Validación de la Factura Electrónica
 
-                if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.FacturacionElectronica)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Devoluciones && clsDatosGlobales.GConf.FacturacionElectronica)
                 {
                     // Under electronic invoicing a return needs a description.
                     if (clsUtilidades.ControlVacio(txtObservaciones))
@@ -548,7 +548,7 @@ namespace Cheques
                 {
                     // A cast value of -1 means the identification type is not set. It is rejected
                     // together with passport and foreign IDs.
-                    if (_InfoClienteProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Extranjera ||
+                    if (_InfoClienteProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Pasaporte ||
                         ((int)_InfoClienteProveedor.TipoIdentificacion == -1 ) ||
                         _InfoClienteProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Extranjera)
                     {
@@ -677,10 +677,10 @@ namespace Cheques
                     // This overdraft check applies only when invoicing against orders is off. The
                     // listed types and layaway are never checked against available credit.
                     if (!clsDatosGlobales.GConf.FacturaContraPedido)
-                        if (double.Parse(txtMontoFactura.Value.ToString()) * (cboMoneda.Value.ToString() != clsDatosGlobales.GInfoEmpresa.MonedaLocal ? double.Parse(txtTipoCambio.Value.ToString()) : 1) > double.Parse(txtCreditoDisponible.Value.ToString()) && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo
-                            && _Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXCMayo && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas && _Tipo != clsInfoComprasVentas.Tipos.Traslado && _Tipo != clsInfoComprasVentas.Tipos.SalidaMercaderia && _Tipo != clsInfoComprasVentas.Tipos.ComprasConsignacion
+                        if (double.Parse(txtMontoFactura.Value.ToString()) * (cboMoneda.Value.ToString() != clsDatosGlobales.GInfoEmpresa.MonedaLocal ? double.Parse(txtTipoCambio.Value.ToString()) : 1) > double.Parse(txtCreditoDisponible.Value.ToString()) && _Tipo != clsInfoComprasVentas.Tipos.Devoluciones && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo
+                            && _Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXCMayo && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentasMayor && _Tipo != clsInfoComprasVentas.Tipos.Traslado && _Tipo != clsInfoComprasVentas.Tipos.SalidaMercaderia && _Tipo != clsInfoComprasVentas.Tipos.ComprasConsignacion
                             && _Tipo != clsInfoComprasVentas.Tipos.RecetaProduccion && _Tipo != clsInfoComprasVentas.Tipos.Prepedido && cboTipoFactura.Value.ToString() != "Apartado"
-                            && _Tipo != clsInfoComprasVentas.Tipos.Compras && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+                            && _Tipo != clsInfoComprasVentas.Tipos.CompraSimplificada && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                         {
                             frmMensajes Mensaje1 = new frmMensajes("El Monto de la factura sobrepasa el crédito disponible. ¿Desea ingresarla de todas formas?.", "Crédito Disponible", frmMensajes.eMensajesTipo.Pregunta);
 
@@ -713,9 +713,9 @@ namespace Cheques
                 // overdue-invoice states are stored in fields so that later steps can use them.
                 if (clsDatosGlobales.GConf.FacturaContraPedido && _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && !ckContado.Checked)
                 {
-                    _ConSobregiro = double.Parse(txtMontoFactura.Value.ToString()) * (cboMoneda.Value.ToString() != clsDatosGlobales.GInfoEmpresa.MonedaLocal ? double.Parse(txtTipoCambio.Value.ToString()) : 1) > double.Parse(txtCreditoDisponible.Value.ToString()) && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo
-                            && _Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXCMayo && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas && _Tipo != clsInfoComprasVentas.Tipos.Traslado && _Tipo != clsInfoComprasVentas.Tipos.SalidaMercaderia && _Tipo != clsInfoComprasVentas.Tipos.ComprasConsignacion
-                            && _Tipo != clsInfoComprasVentas.Tipos.RecetaProduccion && _Tipo != clsInfoComprasVentas.Tipos.Compras && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP;
+                    _ConSobregiro = double.Parse(txtMontoFactura.Value.ToString()) * (cboMoneda.Value.ToString() != clsDatosGlobales.GInfoEmpresa.MonedaLocal ? double.Parse(txtTipoCambio.Value.ToString()) : 1) > double.Parse(txtCreditoDisponible.Value.ToString()) && _Tipo != clsInfoComprasVentas.Tipos.Devoluciones && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo
+                            && _Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXCMayo && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentasMayor && _Tipo != clsInfoComprasVentas.Tipos.Traslado && _Tipo != clsInfoComprasVentas.Tipos.SalidaMercaderia && _Tipo != clsInfoComprasVentas.Tipos.ComprasConsignacion
+                            && _Tipo != clsInfoComprasVentas.Tipos.RecetaProduccion && _Tipo != clsInfoComprasVentas.Tipos.CompraSimplificada && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP;
 
                     // The customer info is read without a null check here, so it is assumed to be
                     // loaded.
@@ -855,7 +855,7 @@ namespace Cheques
                     if (clsDatosGlobales.GConf.PantallaPagoVentas || _ConfiguracionMaquinaOPOS || clsParamsEquipo.ObtenerValorUsuario("PantallaPagos", "N") == "S")
                     {
                         if ((cboTipoFactura.Value.ToString() == "Contado" || cboTipoFactura.Value.ToString() == "Apartado") &&
-                            (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo))
+                            (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo))
                         {
                             BLLCheques.clsProveedores BLLProveedor = new BLLCheques.clsProveedores();
                             InfoCheques.clsInfoProveedores infoProv = new InfoCheques.clsInfoProveedores();
@@ -871,7 +871,7 @@ namespace Cheques
                             // After an accepted layaway only the down payment is charged. Returns
                             // and credit notes charge the negated full amount instead.
                             double MontoAux = _OKApartado ? _MontoPrima : double.Parse(txtMontoFactura.Value.ToString());
-                            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
+                            if (_Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
                                 MontoAux = double.Parse(txtMontoFactura.Value.ToString()) * -1;
 
                             if (_OKApartado)
@@ -910,7 +910,7 @@ namespace Cheques
 
                 // An electronic return must reference the invoice it reverses. This check runs
                 // after the payment screen.
-                if (txtFactura.Text == "" && _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.FacturacionElectronica)
+                if (txtFactura.Text == "" && _Tipo == clsInfoComprasVentas.Tipos.Devoluciones && clsDatosGlobales.GConf.FacturacionElectronica)
                 {
                     new frmMensajes("El Número de Factura de la que se va a realizar la Devolución es requerido.", "Nota", frmMensajes.eMensajesTipo.Informacion);
                     btnBuscarFactura.Focus();
@@ -958,7 +958,7 @@ namespace Cheques
                 }
 
                 //Declaración Hacienda Simplificada
-                if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Compras)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.CompraSimplificada)
                 {
                     // Purchases dated in a period whose D104 return already exists are rejected.
                     clsD104Declaracion D104 = new BLLCheques.clsD104Declaracion();

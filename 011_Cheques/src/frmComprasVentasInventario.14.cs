@@ -356,7 +356,7 @@ namespace Cheques
                     // A sent transfer arrives at the branch as an invoice, and a sent remission
                     // arrives as a pre-invoice.
                     if (_Tipo == clsInfoComprasVentas.Tipos.TrasladoEnviado) pInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.Ventas;
-                    if (_Tipo == clsInfoComprasVentas.Tipos.RemisionEnviada) pInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.Proforma;
+                    if (_Tipo == clsInfoComprasVentas.Tipos.RemisionEnviada) pInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.PreFactura;
                     lMensaje = lWebService.RecibirFacturaDeMercaderia(pInfoCompraVenta, lRecibo);
                     
                     // Only a reply of "OK", in any letter case, counts as success. Any other text
@@ -485,7 +485,7 @@ namespace Cheques
            // for other types.
            new clsAdelantosAbonos().ModificarAdelantosAbonosSaldos(long.Parse(_DrAdelantos["_IdAdelanto"].ToString()),
                                 GIdEmpresa, DateTime.Today, int.Parse(_DrAdelantos["_NumAbono"].ToString()), _RegistroPago.PagaCon, double.Parse(_DrAdelantos["Saldo"].ToString()), 
-                                txtNumFactura.Text, _IdCompraVenta, _Tipo == clsInfoComprasVentas.Tipos.Ventas ? "V" :  _Tipo == clsInfoComprasVentas.Tipos.Proforma   ? "VM" : "");
+                                txtNumFactura.Text, _IdCompraVenta, _Tipo == clsInfoComprasVentas.Tipos.Ventas ? "V" :  _Tipo == clsInfoComprasVentas.Tipos.PreFactura   ? "VM" : "");
         }
         #endregion
 

@@ -62,9 +62,9 @@ namespace Cheques
             if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.RequisicionBodega
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma 
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.CotizacionesCliente
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Contratos && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ssmp
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ProformaCompra && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ssmp
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.mpps && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Apartado
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ComprasActivos && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion)
             {

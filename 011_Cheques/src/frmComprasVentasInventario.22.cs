@@ -46,12 +46,12 @@ namespace Cheques
                 txtConsigActual.Value = (Pantalla.InfoProveedor.LimiteConsignacion - (new clsComprasVentas()).CargarConsignacionActual(GIdEmpresa, Pantalla.InfoProveedor.IdProveedor));
                 // For the document types listed here, the invoice type is left as it is.
                 if ((_Tipo != clsInfoComprasVentas.Tipos.PlasticoConsumo && _Tipo != clsInfoComprasVentas.Tipos.PlasticoCredito &&
-                     _Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.Proforma &&
+                     _Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.PlasticoProforma &&
                      _Tipo != clsInfoComprasVentas.Tipos.PlasticoPresup && _Tipo != clsInfoComprasVentas.Tipos.PlasticoRemision &&
-                     _Tipo != clsInfoComprasVentas.Tipos.PlasticoVales && _Tipo != clsInfoComprasVentas.Tipos.Ventas &&
+                     _Tipo != clsInfoComprasVentas.Tipos.PlasticoVales && _Tipo != clsInfoComprasVentas.Tipos.VentasPlasticoConsumidor &&
                      _Tipo != clsInfoComprasVentas.Tipos.ConsumidorOrdenServicio && _Tipo != clsInfoComprasVentas.Tipos.PlasticoOrdenServicio &&
-                     _Tipo != clsInfoComprasVentas.Tipos.Ventas && _Tipo != clsInfoComprasVentas.Tipos.Ventas &&
-                     _Tipo != clsInfoComprasVentas.Tipos.Ventas && _Tipo != clsInfoComprasVentas.Tipos.Ventas &&
+                     _Tipo != clsInfoComprasVentas.Tipos.PlasticoVentasFE && _Tipo != clsInfoComprasVentas.Tipos.PlasticoTiquetesFE &&
+                     _Tipo != clsInfoComprasVentas.Tipos.PlasticoVentasElectro && _Tipo != clsInfoComprasVentas.Tipos.FacturaConsumoPlastico &&
                      _Tipo != clsInfoComprasVentas.Tipos.Consignacion))
                 {
                     // A 100% discount always makes the invoice cash.
@@ -123,8 +123,8 @@ namespace Cheques
             // not allow editing sale prices.
             if (!clsDatosGlobales.GConf.ModificaPrecioVenta && _Tipo != clsInfoComprasVentas.Tipos.PlasticoPresup)
             {
-                if ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas
-                    || _Tipo == clsInfoComprasVentas.Tipos.Ventas) && 
+                if ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.FacturaConsumoPlastico
+                    || _Tipo == clsInfoComprasVentas.Tipos.FacturaConsumo) && 
                     _Tipo != clsInfoComprasVentas.Tipos.Consignacion)
                 {
                     ModificarPreciosxCambioMoneda();
@@ -269,7 +269,7 @@ namespace Cheques
             clsArticulos infoArticuloBLL = new clsArticulos();
             infoArticulo = new clsInfoArticulos(GIdEmpresa, clsDatosGlobales.GInfoEmpresa.MonedaLocal);
             // For proformas the current row is kept active after the line is added.
-            MantenerRowActivo = (_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Proforma);
+            MantenerRowActivo = (_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PlasticoProforma);
 
             vCodigo = txtCodigoArticulo.Text;
             // A scale label holds both the code and the amount. The code box is rewritten to the
@@ -363,8 +363,8 @@ namespace Cheques
                     }
                     DataSet vResStringBusquedaArt = new clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo,
                         int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos, infoArticulo.Codigo, infoArticulo.Descripcion, _InfoClienteProveedor != null ?
-                        _InfoClienteProveedor.IdProveedor : -1, GInventarioLotes && (_CargaSolicitudFacturacion || _Tipo == clsInfoComprasVentas.Tipos.PlasticoCredito || _Tipo == clsInfoComprasVentas.Tipos.Proforma), 
-                        _Tipo == clsInfoComprasVentas.Tipos.Proforma ? 1 : 0, "");
+                        _InfoClienteProveedor.IdProveedor : -1, GInventarioLotes && (_CargaSolicitudFacturacion || _Tipo == clsInfoComprasVentas.Tipos.PlasticoCredito || _Tipo == clsInfoComprasVentas.Tipos.PlasticoProforma), 
+                        _Tipo == clsInfoComprasVentas.Tipos.PlasticoProforma ? 1 : 0, "");
                     // A second search by the chosen code and description is made. When it returns
                     // two or more rows, the user picks again, and the price and pack size come
                     // from the chosen row.
@@ -392,7 +392,7 @@ namespace Cheques
                 // Purchase types ask for the cost first. Cancelling clears the entry. The entered
                 // cost is used as both the local cost and the dollar cost, and a new line is
                 // always added.
-                if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.FacturaConsumoPlastico || _Tipo == clsInfoComprasVentas.Tipos.FacturaConsumo)
                 {
                     pantalla = new frmMensajes("Costo", "Costo", frmMensajes.eMensajesTipo.EdicionNumerico, true, infoArticulo.Costo);
                     if (pantalla.Presionado == frmMensajes.eMensajesBoton.Ok)
@@ -421,7 +421,7 @@ namespace Cheques
             }
             else
             {
-                if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.FacturaConsumoPlastico || _Tipo == clsInfoComprasVentas.Tipos.FacturaConsumo)
                 {
                     // On purchases an unknown code can be created as a new item, with the typed
                     // code filled in.
@@ -541,7 +541,7 @@ namespace Cheques
             // An empty name, or a name written by code, does not start a search.
             if (txtNombreArticulo.Text.Trim() == string.Empty || _ActualizacionNombre)
                 return;
-            MantenerRowActivo = (_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Proforma);
+            MantenerRowActivo = (_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PlasticoProforma);
             BusquedaArticulos(txtCodigoArticulo, txtNombreArticulo.Text.Trim());
         }
         #endregion

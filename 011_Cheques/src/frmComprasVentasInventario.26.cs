@@ -342,7 +342,7 @@ namespace Cheques
 
                 // The cast of pDr.Tag is not null-checked here, unlike the block above, so this
                 // test reaches the cast only after the earlier conditions in the chain pass.
-                if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _EsTipoVentas && (!dgDatos.DisplayLayout.Bands[0].Columns["Existencias"].Hidden) && ((InfoCheques.clsInfoArticulos)pDr.Tag).Tipo != InfoCheques.clsInfoArticulos.Tipos.Servicio && (clsUtilidades.ValorCelda(pDr.Cells["Cantidad"].Text) > clsUtilidades.ValorCelda(pDr.Cells["Existencias"].Text)))
+                if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Devoluciones && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _EsTipoVentas && (!dgDatos.DisplayLayout.Bands[0].Columns["Existencias"].Hidden) && ((InfoCheques.clsInfoArticulos)pDr.Tag).Tipo != InfoCheques.clsInfoArticulos.Tipos.Servicio && (clsUtilidades.ValorCelda(pDr.Cells["Cantidad"].Text) > clsUtilidades.ValorCelda(pDr.Cells["Existencias"].Text)))
                 {
                     pDr.Appearance.BackColor = System.Drawing.Color.LightCoral;
                     pDr.Cells["MsjDetalleInformativo"].Value += "CantMayorExistencias&";
@@ -396,7 +396,7 @@ namespace Cheques
                     pDr.Cells["MsjDetalleInformativo"].Value += "Multiplo&";
                 }
             }
-            else if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion  && clsDatosGlobales.GConf.ValidarMinimoVenta && !clsUtilidades.EsMultiplo(pCantidad, pInfoArticulo.MinimoEmpVenta))
+            else if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Devoluciones && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion  && clsDatosGlobales.GConf.ValidarMinimoVenta && !clsUtilidades.EsMultiplo(pCantidad, pInfoArticulo.MinimoEmpVenta))
             {
                 pDr.Appearance.BackColor = System.Drawing.Color.PeachPuff;
                 pDr.Cells["MsjDetalleInformativo"].Value += "Multiplo&";

@@ -257,7 +257,7 @@ namespace Cheques
                             case "MontoEnCero":
                                 // Sales documents other than the two budget types are checked on
                                 // price; the rest are checked on cost.
-                                mMensaje += "* El " + ((_EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.PresupuestoEnBodega) ? "Precio" : "Costo") + " está en 0." + Environment.NewLine;
+                                mMensaje += "* El " + ((_EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.Presupuesto && _Tipo != clsInfoComprasVentas.Tipos.PresupuestoEnBodega) ? "Precio" : "Costo") + " está en 0." + Environment.NewLine;
                                 break;
 
                             case "MonedaArticulo":

@@ -271,11 +271,11 @@ namespace Cheques
             // These kinds treat the counterpart as a client, and every other kind treats it as a
             // supplier. Note that FacturasCompras and CotizacionesCompras are in this list.
             _EsTipoVentas = _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Compras ||
-                            _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
-                            _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Remision ||
-                            _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.Ventas ||
+                            _Tipo == clsInfoComprasVentas.Tipos.DevolucionesVentas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
+                            _Tipo == clsInfoComprasVentas.Tipos.CotizacionesCompras || _Tipo == clsInfoComprasVentas.Tipos.Remision ||
+                            _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.FacturasVentasComisiones ||
                             _Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.AbonoFactura ||
-                            _Tipo == clsInfoComprasVentas.Tipos.CambiosPrecios || _Tipo == clsInfoComprasVentas.Tipos.Ventas;
+                            _Tipo == clsInfoComprasVentas.Tipos.CambiosPrecios || _Tipo == clsInfoComprasVentas.Tipos.FacturasProduccionTerceros;
 
             vTipoProveedor = _EsTipoVentas ? clsInfoProveedores.TipoProveedor.ClienteVentas : clsInfoProveedores.TipoProveedor.Proveedor;
             strTipoProveedor = _EsTipoVentas ? "Cliente" : "Proveedor";
@@ -470,21 +470,21 @@ namespace Cheques
                     // The invoice type is set from the customer only for document kinds outside
                     // this list. Quotations, orders, credit and debit notes and the like keep
                     // whatever invoice type they already have.
-                    if (_Tipo != clsInfoComprasVentas.Tipos.Ventas
+                    if (_Tipo != clsInfoComprasVentas.Tipos.FacturasProduccionTerceros
                         && _Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXC
-                        && _Tipo != clsInfoComprasVentas.Tipos.Ventas
-                        && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                        && _Tipo != clsInfoComprasVentas.Tipos.Proforma
+                        && _Tipo != clsInfoComprasVentas.Tipos.CierresFacturacion
+                        && _Tipo != clsInfoComprasVentas.Tipos.DevolucionesVentas
+                        && _Tipo != clsInfoComprasVentas.Tipos.CotizacionesCompras
                         && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas
-                        && _Tipo != clsInfoComprasVentas.Tipos.Proforma
+                        && _Tipo != clsInfoComprasVentas.Tipos.CotizacionesCompras
                         && _Tipo != clsInfoComprasVentas.Tipos.Remision
-                        && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                        && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                        && _Tipo != clsInfoComprasVentas.Tipos.Proforma
-                        && _Tipo != clsInfoComprasVentas.Tipos.Ventas
+                        && _Tipo != clsInfoComprasVentas.Tipos.DevolucionesVentas
+                        && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoEnvioDevolucion
+                        && _Tipo != clsInfoComprasVentas.Tipos.CotizacionesEstimadas
+                        && _Tipo != clsInfoComprasVentas.Tipos.FacturasVentasComisiones
                         && _Tipo != clsInfoComprasVentas.Tipos.AbonoFactura
                         && _Tipo != clsInfoComprasVentas.Tipos.CambiosPrecios
-                        && _Tipo != clsInfoComprasVentas.Tipos.Ventas
+                        && _Tipo != clsInfoComprasVentas.Tipos.OrdenesVentasEmpleados
                         && _Tipo != clsInfoComprasVentas.Tipos.RegistroOrdenPago)
                     {
                         // A 100% discount forces a cash invoice no matter what the customer's
@@ -608,19 +608,19 @@ namespace Cheques
                 // FacturasProduccionTerceros is missing here, so its invoice type is set from the
                 // customer.
                 if (_Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXC
-                    && _Tipo != clsInfoComprasVentas.Tipos.Ventas
-                    && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                    && _Tipo != clsInfoComprasVentas.Tipos.Proforma
+                    && _Tipo != clsInfoComprasVentas.Tipos.CierresFacturacion
+                    && _Tipo != clsInfoComprasVentas.Tipos.DevolucionesVentas
+                    && _Tipo != clsInfoComprasVentas.Tipos.CotizacionesCompras
                     && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas
-                    && _Tipo != clsInfoComprasVentas.Tipos.Proforma
+                    && _Tipo != clsInfoComprasVentas.Tipos.CotizacionesCompras
                     && _Tipo != clsInfoComprasVentas.Tipos.Remision
-                    && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                    && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                    && _Tipo != clsInfoComprasVentas.Tipos.Proforma
-                    && _Tipo != clsInfoComprasVentas.Tipos.Ventas
+                    && _Tipo != clsInfoComprasVentas.Tipos.DevolucionesVentas
+                    && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoEnvioDevolucion
+                    && _Tipo != clsInfoComprasVentas.Tipos.CotizacionesEstimadas
+                    && _Tipo != clsInfoComprasVentas.Tipos.FacturasVentasComisiones
                     && _Tipo != clsInfoComprasVentas.Tipos.AbonoFactura
                     && _Tipo != clsInfoComprasVentas.Tipos.CambiosPrecios
-                    && _Tipo != clsInfoComprasVentas.Tipos.Ventas
+                    && _Tipo != clsInfoComprasVentas.Tipos.OrdenesVentasEmpleados
                     && _Tipo != clsInfoComprasVentas.Tipos.RegistroOrdenPago)
                 {
                     if (double.Parse(txtPorDescuentoTotal.Value.ToString()) == 100)

@@ -344,8 +344,8 @@ namespace Cheques
             // invoice; otherwise the standard customer screen is used.
             if (clsDatosGlobales.GConf.UrlWCFPuntosCliente != "" && 
                 ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)                    
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCompleta
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaExportacion)                    
                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas))
             {
                 frmPuntosCliente vFrm = new frmPuntosCliente(-1);

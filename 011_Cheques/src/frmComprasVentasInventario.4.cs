@@ -34,17 +34,17 @@ namespace Cheques
                     tbcInformacion.Appearance.BackColor2 = System.Drawing.Color.SkyBlue;
                     
             }
-            else if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.RESSalidaMercaderia)
                 tbcInformacion.Appearance.BackColor2 = System.Drawing.Color.ForestGreen;
             else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                 tbcInformacion.Appearance.BackColor2 = System.Drawing.Color.Tan;
             else if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 tbcInformacion.Appearance.BackColor2 = System.Drawing.Color.Olive;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Ventas)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.FacturaCXP)
                 tbcInformacion.Appearance.BackColor2 = System.Drawing.Color.SteelBlue;
             else if (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario)
                 tbcInformacion.Appearance.BackColor2 = System.Drawing.Color.WhiteSmoke;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.RESSalidaMercaderia)
                 tbcInformacion.Appearance.BackColor2 = System.Drawing.Color.Beige;
             else if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra)
                 tbcInformacion.Appearance.BackColor2 = System.Drawing.Color.WhiteSmoke;
@@ -60,7 +60,7 @@ namespace Cheques
                 tbcInformacion.Appearance.BackColor2 = System.Drawing.Color.MediumTurquoise;
             else if (_Tipo == clsInfoComprasVentas.Tipos.CarnetRecepcion)
                 tbcInformacion.Appearance.BackColor2 = System.Drawing.Color.FromArgb(208, 253, 215);
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Ventas)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.FacturaCXP)
                 tbcInformacion.Appearance.BackColor2 = System.Drawing.Color.FromArgb(204, 215, 163);
 
             // One user-permission object serves every ExistePermisosUsuario check below.
@@ -100,7 +100,7 @@ namespace Cheques
             // The salesperson fields show only for sales types or RES goods issues when
             // salespeople are enabled in configuration. Loading a billing request always shows
             // them, whatever the type.
-            lblVendedor.Visible = txtEmpleado.Visible = txtCodigoEmpleado.Visible = ((_EsTipoVentas || _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia) && clsDatosGlobales.GConf.HabilitaVendedoresVentas);
+            lblVendedor.Visible = txtEmpleado.Visible = txtCodigoEmpleado.Visible = ((_EsTipoVentas || _Tipo == clsInfoComprasVentas.Tipos.RESSalidaMercaderia) && clsDatosGlobales.GConf.HabilitaVendedoresVentas);
             if (_CargaSolicitudFacturacion) lblVendedor.Visible = txtEmpleado.Visible = txtCodigoEmpleado.Visible = true;
 
             // By De Morgan this shows the reference search for credit notes, debit notes, payables
@@ -116,7 +116,7 @@ namespace Cheques
             // Whole-document discount follows the purchase or sales setting, and goods issues
             // never show it.
             txtPorDescuentoTotal.Visible = ((!_EsTipoVentas) ? clsDatosGlobales.GConf.DescuentoTotalCompras : clsDatosGlobales.GConf.DescuentoTotalVentas);
-            if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia) txtPorDescuentoTotal.Visible = false;
+            if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == clsInfoComprasVentas.Tipos.RESSalidaMercaderia) txtPorDescuentoTotal.Visible = false;
 
             // For each type family: the due date is editable if configured, and the document
             // number is editable only when that family is not numbered automatically. Export mode
@@ -147,7 +147,7 @@ namespace Cheques
 
             }
             else if (_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.TomaInventario ||
-                    _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.RecepcionOrigen ||
+                    _Tipo == clsInfoComprasVentas.Tipos.RESSalidaMercaderia || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.RecepcionOrigen ||
                     _Tipo == clsInfoComprasVentas.Tipos.Prepedido)
             {
                 // Internal documents hide due date, invoice type and order number and lock the
@@ -167,12 +167,12 @@ namespace Cheques
 
             }
             else if (_Tipo == clsInfoComprasVentas.Tipos.CuentasPorCobrar || _Tipo == clsInfoComprasVentas.Tipos.CuentasPorPagar ||
-                        _Tipo == clsInfoComprasVentas.Tipos.Ventas)
+                        _Tipo == clsInfoComprasVentas.Tipos.FacturaCXP)
             {
                 lblNumOrden.Visible = txtNumOrden.Visible = false;
                 txtNumFactura.Enabled = (!(clsDatosGlobales.GConf.ConsecutivoNotasCXP)) ? true : false;
 
-                lblTipoFactura.Visible = cboTipoFactura.Visible = _Tipo != clsInfoComprasVentas.Tipos.Ventas;
+                lblTipoFactura.Visible = cboTipoFactura.Visible = _Tipo != clsInfoComprasVentas.Tipos.FacturaCXP;
             }
             // The account field shows only for cash invoices when the matching accounting option
             // is on: the invoice account for sales and notes, the expense account for purchases
@@ -183,7 +183,7 @@ namespace Cheques
                     (cboTipoFactura.Value.ToString() == "Contado" && clsDatosGlobales.GConf.CuentaContaFacturas);
             }
             if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.CarnetRecepcion ||
-                _Tipo == clsInfoComprasVentas.Tipos.CuentasPorPagar || _Tipo == clsInfoComprasVentas.Tipos.CuentasPorCobrar || _Tipo == clsInfoComprasVentas.Tipos.Ventas)
+                _Tipo == clsInfoComprasVentas.Tipos.CuentasPorPagar || _Tipo == clsInfoComprasVentas.Tipos.CuentasPorCobrar || _Tipo == clsInfoComprasVentas.Tipos.FacturaCXP)
             {
                 btnBuscarCuenta.Visible = txtCuenta.Visible = lblCuenta.Visible =
                     (cboTipoFactura.Value.ToString() == "Contado" && clsDatosGlobales.GConf.CuentaContaGastos);
@@ -240,11 +240,11 @@ namespace Cheques
                 _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC && clsDatosGlobales.GConf.ConsecutivoNotas ||
                 _Tipo == clsInfoComprasVentas.Tipos.CuentasPorPagar && clsDatosGlobales.GConf.ConsecutivoNotasCXP ||
                 _Tipo == clsInfoComprasVentas.Tipos.CuentasPorCobrar && clsDatosGlobales.GConf.ConsecutivoNotasCXP ||
-                _Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.ConsecutivoNotasCXP ||
+                _Tipo == clsInfoComprasVentas.Tipos.FacturaCXP && clsDatosGlobales.GConf.ConsecutivoNotasCXP ||
                 _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.ConsecutivoPedidoVentas ||
                 _Tipo == clsInfoComprasVentas.Tipos.Prepedido ||
-                _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad ||
-                _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad ||
+                _Tipo == clsInfoComprasVentas.Tipos.RESSalidaMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad ||
+                _Tipo == clsInfoComprasVentas.Tipos.RESSalidaMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad ||
                 _Tipo == clsInfoComprasVentas.Tipos.Proforma && clsDatosGlobales.GConf.ConsecutivoVentas ||
                 _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.ConsecutivoPedidoVentas ||
                 _Tipo == clsInfoComprasVentas.Tipos.RecepcionOrigen && clsDatosGlobales.GConf.ConsecutivoPedidoVentas ||
@@ -261,7 +261,7 @@ namespace Cheques
             // Lot tracking stays on only if it was already on and the document does not create
             // lots. RES goods issues and credit notes keep it on; the check can turn it off but
             // never back on.
-            if (GInventarioLotes) GInventarioLotes = !(DeterminaDocumentoGeneraLote() && _Tipo != clsInfoComprasVentas.Tipos.SalidaMercaderia) || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC;
+            if (GInventarioLotes) GInventarioLotes = !(DeterminaDocumentoGeneraLote() && _Tipo != clsInfoComprasVentas.Tipos.RESSalidaMercaderia) || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC;
 
             // Taxes and discounts are recalculated unless a billing request is being loaded.
             // Totals are recalculated in every case.

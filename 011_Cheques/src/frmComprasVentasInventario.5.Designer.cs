@@ -12,7 +12,7 @@ namespace Cheques
                 {
                     InfoCheques.clsInfoArticulos IArticulo = (InfoCheques.clsInfoArticulos)Fila.Tag;
 
-                    Fila.Cells["Impuestos"].Value = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                    Fila.Cells["Impuestos"].Value = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlCredito ||
                         _EsExportacion ? 00 : IArticulo.Impuesto;
                 }
             }
@@ -20,13 +20,13 @@ namespace Cheques
 
         private bool DeterminaDocumentoGeneraLote()
         {
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.EspecificacionesFacturacion ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlContado ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlCredito ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.CompraInventarioFisico ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.CompraInventarioFisico ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traslado ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas ||
@@ -65,15 +65,15 @@ namespace Cheques
                       _dtPromocionesActivas.Tables[1].Rows.Count > 0 ||
                       _dtPromocionesVariadas.Tables[0].Rows.Count > 0);
 
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlCredito ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Exonerar)
                 this.tbcInformacion.Height = 260;
 
-            this.ribInternet.Visible = (clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas);
-            this._VentasEncabezado = (clsDatosGlobales.GConf.VentasEnEncabezado && (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas)) ||
-                (clsParamsEquipo.ObtenerValorUsuario("FacturaEncabezado", "N") == "S" && (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas));
+            this.ribInternet.Visible = (clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlContado);
+            this._VentasEncabezado = (clsDatosGlobales.GConf.VentasEnEncabezado && (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.EspecificacionesFacturacion)) ||
+                (clsParamsEquipo.ObtenerValorUsuario("FacturaEncabezado", "N") == "S" && (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.EspecificacionesFacturacion));
 
-            this.barCerrar.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma ? DevExpress.XtraBars.BarItemVisibility.Always :
+            this.barCerrar.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Presupuesto ? DevExpress.XtraBars.BarItemVisibility.Always :
                 DevExpress.XtraBars.BarItemVisibility.Never;
 
             _NotificarArticulosNegativo = new BLLCheques.clsAlertasAutomaticas().CargarUsuariosAlerta(InfoCheques.clsInfoAlertasAutomaticas.TipoAlertas.FacturacionProductosEnNegativo).Tables[0].Rows.Count > 0;
@@ -92,20 +92,20 @@ namespace Cheques
                 this.tbcInformacion.SelectedTab = tbcInformacion.Tabs["tbExportacion"];
             }
 
-            _FormatoPrecio = clsUtilidades.FormatoPrecioFacturas(_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
+            _FormatoPrecio = clsUtilidades.FormatoPrecioFacturas(_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.EspecificacionesFacturacion
                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traslado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras);
             _FormatoCantidad = clsUtilidades.FormatoCantidadFacturas();
 
             // Establesco la fecha
             dtpFecha.DateTime = clsUtilidades.FechaServidor().Date;
 
-            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compras && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compras &&
+            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compras && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.CompraInventarioFisico &&
                 _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AccionesPoliza &&
-                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas &&
+                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionAccionesPoliza && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.EspecificacionesFacturacion &&
                 _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ServicioTecnico)
                 this.dtpFecha.Enabled = clsDatosGlobales.GConf.ModificaFechaVentas;
 
-            if (clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
+            if (clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlContado)
             {
                 this.dtpFecha.Enabled = false;
             }
@@ -117,15 +117,15 @@ namespace Cheques
 
             txtProveedor.Enabled = clsDatosGlobales.GConf.CodClienteDefecto != -1;
 
-            lblCambiarTipoFactura.Visible = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas);
+            lblCambiarTipoFactura.Visible = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlContado ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlCredito);
 
-            barValidaDevolucion.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ? DevExpress.XtraBars.BarItemVisibility.Always :
+            barValidaDevolucion.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlContado ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlCredito ? DevExpress.XtraBars.BarItemVisibility.Always :
                 DevExpress.XtraBars.BarItemVisibility.Never;
 
             this.lblTipoSalida.Visible = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traslado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traslado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.EspecificacionesFacturacion ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma);
 
             this.cboTipoSalida.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia && !clsDatosGlobales.GConf.DigitarDetalleSalidaMerc;
@@ -133,19 +133,19 @@ namespace Cheques
             this.cboTipoIngreso.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traslado && !clsDatosGlobales.GConf.DigitarDetalleIngresoMerc;
 
             this.txtDetalle.Visible = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia && clsDatosGlobales.GConf.DigitarDetalleSalidaMerc) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traslado &&
-                clsDatosGlobales.GConf.DigitarDetalleIngresoMerc) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma;
+                clsDatosGlobales.GConf.DigitarDetalleIngresoMerc) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.EspecificacionesFacturacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma;
 
             #region Cambio de Layout para Entrada Rapida de Articulos (Codigo de barra)
 
             this.pnlLineasDatos.Visible = lblCantidad.Visible = this.txtNombreArticulo.Visible = _VentasEncabezado;
 
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.FacturacionElectronica)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlContado && clsDatosGlobales.GConf.FacturacionElectronica)
                 this.pnlLineasDatos.Visible = false;
 
             this.pnlLineasCompra.Visible = false;
 
             if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras)
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.CompraInventarioFisico)
             {
                 this.pnlLineasDatos.Visible = false;
 
@@ -160,15 +160,15 @@ namespace Cheques
             this.CambioDeTipoFactura();
             #endregion
 
-            barConsignaciones.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
-              _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
+            barConsignaciones.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlCredito ||
+              _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
             barCajaDinero.Visibility = new BLLCheques.clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)0, "fncAbrirCajaDinero") ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
             this.Nuevo();
 
             // Opciones de Redondeo
-            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
+            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.EspecificacionesFacturacion)
             {
                 this.lblRedondeo.Visible = this.txtRedondeo.Visible = false;
             }
@@ -179,16 +179,16 @@ namespace Cheques
             if (_CargaSolicitudFacturacion)
                 CargarSolicitudFacturacionOT();
 
-            this.barDevoluciones.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
+            this.barDevoluciones.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlContado ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlCredito ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
-            this.barVerificarExistencias.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? DevExpress.XtraBars.BarItemVisibility.Always :
+            this.barVerificarExistencias.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.EspecificacionesFacturacion ? DevExpress.XtraBars.BarItemVisibility.Always :
                 DevExpress.XtraBars.BarItemVisibility.Never;
 
             this.tbcInformacion.Tabs["Detalles"].Visible = clsDatosGlobales.GConf.DetallesFacturasVentas && (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia &&
-                          _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Traslado && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC &&
-                          _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AccionesPoliza &&
-                          _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ServicioTecnico);
+                          _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Traslado && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlContado &&
+                          _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlCredito && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AccionesPoliza &&
+                          _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionAccionesPoliza && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ServicioTecnico);
 
             if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia &&
                 _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Traslado)
@@ -202,8 +202,8 @@ namespace Cheques
             }
 
             this.lblObservaciones.Visible = this.txtObservaciones.Visible =
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.AccionesPoliza || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ServicioTecnico ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC;
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.AccionesPoliza || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionAccionesPoliza ||_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ServicioTecnico ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlCredito;
 
             if (_IdReservacion != -1)
                 CargarReservaciones();
@@ -225,8 +225,8 @@ namespace Cheques
             this._LstColores.Add(Color.Blue.ToArgb().ToString());
             this._LstColores.Add(Color.Orange.ToArgb().ToString());
 
-            barTransporte.Visibility = !(clsDatosGlobales.GConf.GenerarBoletasTransporte && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)) ? DevExpress.XtraBars.BarItemVisibility.Never :
+            barTransporte.Visibility = !(clsDatosGlobales.GConf.GenerarBoletasTransporte && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlContado ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlCredito)) ? DevExpress.XtraBars.BarItemVisibility.Never :
                 DevExpress.XtraBars.BarItemVisibility.Always;
 
             this.lblOrdenCompra.Visible = this.txtNumOrdenCompra.Visible = this.btnBuscarOrden.Visible = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras;
@@ -235,7 +235,7 @@ namespace Cheques
 
             this.barCargarPedidosVentas.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Exonerar ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
-            _EstadoArticulos = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ? InfoCheques.clsInfoArticulos.Estados.Todos : InfoCheques.clsInfoArticulos.Estados.Activo;
+            _EstadoArticulos = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentasAlCredito ? InfoCheques.clsInfoArticulos.Estados.Todos : InfoCheques.clsInfoArticulos.Estados.Activo;
 
             if (this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia)
             {
@@ -277,9 +277,9 @@ namespace Cheques
 
                 this.tbcInformacion.Size = _VentasEncabezado ? new System.Drawing.Size(1189, 195) : new System.Drawing.Size(1189, 170);
             }
-            if (_POSVentas && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+            if (_POSVentas && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasAlCredito ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Exonerar || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma))
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Presupuesto))
             {
                 this.tbcInformacion.Height = 270;
                 this.tbcInformacion.Tabs[0].Visible = false;

@@ -110,7 +110,7 @@ namespace Cheques
             // Notes are not copied into invoices. When they are copied, the notes tab turns red to
             // show it has content.
             if (InfoCompraVenta.Detalle != "" && _Tipo != clsInfoComprasVentas.Tipos.Ventas &&
-                _Tipo != clsInfoComprasVentas.Tipos.Ventas)
+                _Tipo != clsInfoComprasVentas.Tipos.FACTURACONTADO)
             {
                 txtDetalle.Text = InfoCompraVenta.Detalle;
                 txtDetallesFact.Text = InfoCompraVenta.Detalle;
@@ -135,9 +135,9 @@ namespace Cheques
             else if (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario)
                 cboTipoFactura.Value = "Toma Inventario";
             else if (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                    _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
+                    _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.PEDIDOVENTASPROD)
                 cboTipoFactura.Value = "Crédito";
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Compras)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.COMPRASERVICIOS || _Tipo == clsInfoComprasVentas.Tipos.COMPRASCONTADO)
                 cboTipoFactura.Value = "Crédito";
             else
             {
@@ -187,10 +187,10 @@ namespace Cheques
             }
             if (_MostrarGrupoListaPrecios) Reenumerar();
             if (_Tipo == clsInfoComprasVentas.Tipos.Ventas ||
-                _Tipo == clsInfoComprasVentas.Tipos.Ventas ||
+                _Tipo == clsInfoComprasVentas.Tipos.FACTURACONTADO ||
                 _Tipo == clsInfoComprasVentas.Tipos.Compras ||
-                _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ||
-                _Tipo == clsInfoComprasVentas.Tipos.Compras)
+                _Tipo == clsInfoComprasVentas.Tipos.PEDIDOVENTASPROD ||
+                _Tipo == clsInfoComprasVentas.Tipos.COMPRASCONTADO)
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["Reserva"].Hidden = !clsDatosGlobales.GConf.FacturarReserva;
                 ckMarcarTodos.Visible = clsDatosGlobales.GConf.FacturarReserva;
@@ -220,7 +220,7 @@ namespace Cheques
                 if (Columna.Key == "Descuentos" && !pBloquearDescuentos)
                     Columna.CellActivation = Activation.AllowEdit;
                 if (Columna.Key == "MontoUnitario" && (_Tipo == clsInfoComprasVentas.Tipos.Ventas ||
-                      _Tipo == clsInfoComprasVentas.Tipos.Ventas) &&
+                      _Tipo == clsInfoComprasVentas.Tipos.FACTURACONTADO) &&
                       !clsDatosGlobales.GConf.FacturaContraPedido)
                     Columna.CellActivation = Activation.AllowEdit;
             }
@@ -266,15 +266,15 @@ namespace Cheques
         private void FacturacionGeneral()
         {
             if (_Tipo == clsInfoComprasVentas.Tipos.Ventas ||
-                _Tipo == clsInfoComprasVentas.Tipos.Ventas ||
+                _Tipo == clsInfoComprasVentas.Tipos.FACTURACONTADO ||
                 _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia ||
                 _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia ||
                 _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
                 _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
                 _Tipo == clsInfoComprasVentas.Tipos.Compras ||
-                _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ||
-                _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ||
-                _Tipo == clsInfoComprasVentas.Tipos.Compras)
+                _Tipo == clsInfoComprasVentas.Tipos.PEDIDOVENTASPROD ||
+                _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.PEDIDOSALIDAMERCADERIA ||
+                _Tipo == clsInfoComprasVentas.Tipos.COMPRACREDITO)
             {
                 bool _HabilitarTipoPago = !clsDatosGlobales.GConf.FacturacionGeneral;
                 if (_ConfiguracionMaquinaOPOS)
@@ -293,12 +293,12 @@ namespace Cheques
                     // match, because the outer condition leaves them out.
                     if (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
                     _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                    _Tipo == clsInfoComprasVentas.Tipos.Compras ||
-                    _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ||
+                    _Tipo == clsInfoComprasVentas.Tipos.COMPRACREDITO ||
+                    _Tipo == clsInfoComprasVentas.Tipos.PEDIDOVENTASPROD ||
                     _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP ||
-                    _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ||
-                    _Tipo == clsInfoComprasVentas.Tipos.Compras ||
-                    _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Compras)
+                    _Tipo == clsInfoComprasVentas.Tipos.PEDIDOSALIDAMERCADERIA ||
+                    _Tipo == clsInfoComprasVentas.Tipos.COMPRACREDITO ||
+                    _Tipo == clsInfoComprasVentas.Tipos.COMPRASERVICIOS || _Tipo == clsInfoComprasVentas.Tipos.COMPRASCONTADO)
                         cboTipoFactura.Value = "Crédito";
                 }
             }

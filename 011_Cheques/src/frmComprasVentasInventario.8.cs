@@ -59,8 +59,8 @@ namespace Cheques
             // is a Pre_Venta.
             if (clsDatosGlobales.GConf.FacturarSinNegativos && (!(_Tipo != _TipoEnBusqueda &&
                 _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas &&
-                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
-                || _TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.Ventas))
+                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Nota_de_Venta)
+                || _TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.Pre_Venta))
             {
                 _HashCantidades = new Hashtable();
                 double cantidad = 0;
@@ -100,15 +100,15 @@ namespace Cheques
             if (_TipoEnBusqueda == _Tipo)
                 return;
             if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nota_de_Venta ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Pre_Venta ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Pedido_de_Venta_Librería ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion)
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ingreso_de_Consignacion)
             {
                 // en caso de cargar un pedido en una factura (facturar el pedido)
                 //solo calcula los impuesto porque el monto y el descuento estan en la tabla
-                if (_TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas
+                if (_TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.Pedido_de_Venta
                     && !clsDatosGlobales.GConf.FacturaContraPedido)
                 {
                     // An order that is billed without FacturaContraPedido keeps its stored amounts
@@ -117,7 +117,7 @@ namespace Cheques
                     return;
 
                 }
-                if (_TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
+                if (_TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.Pre_Venta)
                 {
                     // A pre-sale keeps its amounts and discounts when _MantenerDescuentos is set.
                     // Otherwise both are recalculated, along with the taxes.
@@ -250,16 +250,16 @@ namespace Cheques
         private void Reevaluar(bool pMontos, bool pImpuestos, bool pDescuentos)
         {
             if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nota_de_Venta ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Pre_Venta ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Traspaso ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion)
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Pedido_de_Venta ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Solicitud_de_facturacion ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ingreso_de_Consignacion ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nota_de_venta_Librería ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Salida_de_Consignacion)
             {
                 InfoCheques.clsInfoArticulos infoNew = null;
                 foreach (UltraGridRow row in dgDatos.Rows)

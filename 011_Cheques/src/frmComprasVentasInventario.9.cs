@@ -50,7 +50,7 @@ namespace Cheques
             // Purchase orders are gated by the same ConsecutivoPedidoVentas flag that sales orders
             // use.
             if (_IdPedidoCompra == -1)
-                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
+                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden)
                     if (clsDatosGlobales.GConf.ConsecutivoPedidoVentas)
                         txtNumFactura.Text = new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, _Tipo, (clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0));
             // Proformas always take a fresh number when new, with no configuration flag involved.
@@ -82,7 +82,7 @@ namespace Cheques
             // stays -1 unless the source type matches the current _Tipo.
             long IdPedido = -1;
 
-            if (_IdPedidoNotaCredito > 0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            if (_IdPedidoNotaCredito > 0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionesVentas)
             {
                 IdPedido = _IdPedidoNotaCredito;
             }
@@ -90,7 +90,7 @@ namespace Cheques
             {
                 IdPedido = _IdPedido;
             }
-            else if (_IdPedidoCompra > 0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
+            else if (_IdPedidoCompra > 0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden)
             {
                 IdPedido = _IdPedidoCompra;
             }
@@ -110,7 +110,7 @@ namespace Cheques
 
             // A PDA order replaces its temporary pre-order, so the temporary record and its first
             // tracking log row are deleted before the new one is written.
-            if(_IdPrePedido>0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)//QUITA EL PEDIDO TEMPORAL Y SUS REFRENCIAS ASOCIADAS
+            if(_IdPrePedido>0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoPDA)//QUITA EL PEDIDO TEMPORAL Y SUS REFRENCIAS ASOCIADAS
             {
                 GestorComprasVentas.EliminarComprasVentas(_IdPrePedido, GIdEmpresa, _Tipo, clsDatosGlobales.GUsuario);
                 DataSet dsBitacora = new BLLCheques.clsBitacoraGestionPedidos().CargarBitacoraGestionPedidosXIdCV(GIdEmpresa, _IdPrePedido);
@@ -219,7 +219,7 @@ namespace Cheques
                         listaDetalles.Add(InfoComprasVentasDetalle);
                         // Credit note lines that point to an original invoice line are queued as
                         // returns. Their IdDevolucion is filled in after the insert.
-                        if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC) && rowItem.Cells["IdCompraVentaDev"].Text != "")
+                        if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS) && rowItem.Cells["IdCompraVentaDev"].Text != "")
                             _LstDevoluciones.Add(new InfoCheques.clsInfoDevoluciones(GIdEmpresa,
                             clsUtilidades.ValorCeldaLong(rowItem.Cells["IdCompraVentaDev"].Text), 
                             clsUtilidades.ValorCeldaLong(rowItem.Cells["IdCompraVentaDetalleDev"].Text), 
@@ -304,12 +304,12 @@ namespace Cheques
             }
 
             // Only returns, credit notes and credit confirmations ask the insert to check stock.
-            bool pVerificaExistencias = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito);
+            bool pVerificaExistencias = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionesCompras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito);
 
 
             //Cuando la nota de credito es Electronica se guarda la exoneracion de la factura original.
 
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.FacturacionElectronica)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoVentas && clsDatosGlobales.GConf.FacturacionElectronica)
             {
 
                 long IdFacturaDevuelve = _LstDevoluciones.Count > 0 ? _LstDevoluciones[0].IdCompraVenta : -1;
@@ -369,7 +369,7 @@ namespace Cheques
 
             InfoCheques.clsInfoComprasVentas.Estados EstadoFactura = (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstado.Value.ToString());
             // PDA orders always start pending approval, whatever the status combo shows.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas) EstadoFactura = InfoCheques.clsInfoComprasVentas.Estados.PendienteVB;
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoPDA) EstadoFactura = InfoCheques.clsInfoComprasVentas.Estados.PendienteVB;
 
             // These three checks run in order, and the last match wins. Overdraft together with
             // overdue receivables therefore ends in the combined status.
@@ -383,23 +383,23 @@ namespace Cheques
             bool GeneraConsecutivo =
             _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ?
             clsDatosGlobales.GConf.ConsecutivoVentas : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ?
-            clsDatosGlobales.GConf.ConsecutivoCompras : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ? 
-            clsDatosGlobales.GConf.ConsecutivoCompras : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ? 
+            clsDatosGlobales.GConf.ConsecutivoCompras : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia ? 
+            clsDatosGlobales.GConf.ConsecutivoCompras : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia2 ? 
             clsDatosGlobales.GConf.ConsecutivoCompras : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ? 
-            clsDatosGlobales.GConf.ConsecutivoVentasMayor : ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            clsDatosGlobales.GConf.ConsecutivoVentasMayor : ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoVentas)
             || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)
-            || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
-            ) ? clsDatosGlobales.GConf.ConsecutivoNotas : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP) ? clsDatosGlobales.GConf.ConsecutivoNotasCXP : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia ? clsDatosGlobales.GConf.ConsecutivoSalidaMercad :  _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas ? (_TipoEnBusqueda != _Tipo) && true : ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)) ? (_TipoEnBusqueda != _Tipo) && clsDatosGlobales.GConf.ConsecutivoPedidoVentas : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia ? clsDatosGlobales.GConf.ConsecutivoSalidaMercad : false;
+            || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS)
+            ) ? clsDatosGlobales.GConf.ConsecutivoNotas : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionesCompras) ? clsDatosGlobales.GConf.ConsecutivoNotasCXP : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia ? clsDatosGlobales.GConf.ConsecutivoSalidaMercad :  _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoPDA ? (_TipoEnBusqueda != _Tipo) && true : ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden)) ? (_TipoEnBusqueda != _Tipo) && clsDatosGlobales.GConf.ConsecutivoPedidoVentas : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia ? clsDatosGlobales.GConf.ConsecutivoSalidaMercad : false;
    
             string TipoFactura = cboTipoFactura.Value.ToString();
             // The cash/credit rules apply only to the invoice-like types that are not listed here.
-            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
+            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoVentas && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra
                     && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP
                     && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia
                     && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteInventario
-                    && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas
-                    && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion
-                    && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compras
+                    && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden
+                    && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionesVentas && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion
+                    && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia2
                     && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito)
             {
                 // At an OPOS register the combo is set to cash. The TipoFactura local was read
@@ -438,10 +438,10 @@ namespace Cheques
                 detalle = txtDetalle.Text;
             else if (clsDatosGlobales.GConf.DetallesFacturasVentas && tbcInformacion.Tabs["Detalles"].Visible)
                 detalle = txtDetallesFact.Text;
-            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
+            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoVentas
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionesCompras
                     || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito)
                 detalle = txtObservaciones.Text;
 
@@ -451,7 +451,7 @@ namespace Cheques
             string NumCuenta = txtCuenta.Text;
             // Purchase orders take their account from the inventory account of the first line's
             // article classification.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden)
             {
                 if (listaDetalles.Count > 0)
                 {
@@ -466,9 +466,9 @@ namespace Cheques
             // value by document type.
             DateTime pFecha = clsDatosGlobales.GConf.ModificaFechaVentas ? new DateTime(dtpFecha.DateTime.Year, dtpFecha.DateTime.Month, dtpFecha.DateTime.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second, DateTime.Now.Millisecond) : clsUtilidades.FechaServidor();
 
-            if ((int)_Tipo != 0 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compras && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compras
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito)
+            if ((int)_Tipo != 0 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia2
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionesCompras
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito)
                 if (clsDatosGlobales.GConf.ModificaFechaVentas)
                     pFecha = new DateTime(dtpFecha.DateTime.Year, dtpFecha.DateTime.Month, dtpFecha.DateTime.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second, DateTime.Now.Millisecond);
                 else
@@ -485,7 +485,7 @@ namespace Cheques
             // Reopened orders keep the new-number flag that was captured when they were loaded.
             if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _IdPedido != -1)
                 Nuevo = _NuevoCons;
-            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _IdPedidoCompra != -1)
+            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden && _IdPedidoCompra != -1)
                 Nuevo = _NuevoCons;
 
             InfoCheques.clsInfoComprasVentas InfoComprasVentas =
@@ -608,7 +608,7 @@ namespace Cheques
             if(_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia)
                 ObservacionesSalMer = txtObservacionesSalidaMercaderia.Text;
 
-            if (((int)_Tipo == 0 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras) && _EsCompraSimplificada)
+            if (((int)_Tipo == 0 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia2) && _EsCompraSimplificada)
                 CondicionIVA = (InfoCheques.clsInfoComprasVentas2.CondicionesIVA)int.Parse(cboCondicionIVA.Value.ToString());
 
             // Warehouse comes from the header combo when configured, otherwise from the per-user
@@ -709,13 +709,13 @@ namespace Cheques
             if (_EsComisionDescuento)
                 GuardarComisionPorDescuento(InfoComprasVentas, _RegistroPago);
 
-            bool FactEleCVentas = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || (((int)_Tipo == 0 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras) && _EsCompraSimplificada);
+            bool FactEleCVentas = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || (((int)_Tipo == 0 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia2) && _EsCompraSimplificada);
 
             // Electronic sending happens after every local insert, so the document id already
             // exists. The panel and DoEvents keep the waiting notice visible while the call
             // blocks.
             if ((clsDatosGlobales.GConf.FacturacionElectronica && FactEleCVentas) && !_ModoContingencia
-                || (clsDatosGlobales.GConf.RegistroComprasSimplificado && ((int)_Tipo == 0 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras) && _EsCompraSimplificada && !_ModoContingencia))
+                || (clsDatosGlobales.GConf.RegistroComprasSimplificado && ((int)_Tipo == 0 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia2) && _EsCompraSimplificada && !_ModoContingencia))
             {
                 pnlEnviandoHacienda.Visible = true;
                 Application.DoEvents();
@@ -901,7 +901,7 @@ namespace Cheques
                 }
             }
 
-            if (_IdPedidoNotaCredito > 0 && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito) && clsDatosGlobales.GConf.FacturarReserva)
+            if (_IdPedidoNotaCredito > 0 && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito) && clsDatosGlobales.GConf.FacturarReserva)
             {
                 if (_Diferencias)
                 {
@@ -987,8 +987,8 @@ namespace Cheques
                     this.Close();
 
             if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
             {
                 if (_EsCambioPreciosSucursal)
                 {
@@ -1005,7 +1005,7 @@ namespace Cheques
                             EnviarFacturaASucursal(InfoComprasVentas);
                 }
             }   
-            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
+            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden)
             {
                 if (new BLLCheques.clsSucursales().CargarSucursales(GIdEmpresa).Tables[0].Rows.Count > 0)
                     if (new frmMensajes("¿Desea enviar esta Factura a la sucursal?", "Envío de Facturas", frmMensajes.eMensajesTipo.Pregunta).Presionado == frmMensajes.eMensajesBoton.Si)
@@ -1057,7 +1057,7 @@ namespace Cheques
                 _IdReservacion = -1;
             }
             // Credit and debit notes are sent electronically after all local steps, with mode 3.
-            if (clsDatosGlobales.GConf.FacturacionElectronica && ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)))
+            if (clsDatosGlobales.GConf.FacturacionElectronica && ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoVentas) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)))
             {
                 pnlEnviandoHacienda.Visible = true;
                 Application.DoEvents();
@@ -1088,7 +1088,7 @@ namespace Cheques
                 }
             }
 
-            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas) && !this.txtNumFactura.Visible)
+            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoPDA || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden) && !this.txtNumFactura.Visible)
             {
                 if(InfoComprasVentas != null)
                     new frmMensajes("El No. Documento generado es el siguiente: " + InfoComprasVentas.NumeroFactura, "Número Documento", frmMensajes.eMensajesTipo.Informacion);

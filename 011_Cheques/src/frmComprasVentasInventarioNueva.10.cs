@@ -50,7 +50,7 @@ namespace Cheques
                 // A new order or POS sale takes the next number from the server. With
                 // ConsecutivoXCaja the sequence is kept per cash register (GNumCaja), otherwise
                 // register 0 is passed.
-                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
+                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasPOS)
                 {
                     if (clsDatosGlobales.GConf.ConsecutivoPedidoVentas)
                     {
@@ -79,7 +79,7 @@ namespace Cheques
             bool vAnular = false;
             // This only asks when a reserved order is being invoiced with differences. Answering
             // Yes sets vAnular; it goes to both the insert and ActualizarReservaInventarioPedido.
-            if (_IdPedido > 0 && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas) && clsDatosGlobales.GConf.FacturarReserva && _Diferencias)
+            if (_IdPedido > 0 && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasDia || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas) && clsDatosGlobales.GConf.FacturarReserva && _Diferencias)
             {
                 frmMensajes vMensaje = new frmMensajes("¿Desea mantener reservados los articulos que no se facturaron?", "Articulos", frmMensajes.eMensajesTipo.Pregunta);
                 // Any answer other than Si, including closing the dialog, counts as No.
@@ -88,7 +88,7 @@ namespace Cheques
 
             // The earlier version of the loaded record is deleted before the new one is inserted.
             // If the insert below fails, the old record is already gone.
-            if (_IdPedidoNotaCredito > 0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras)
+            if (_IdPedidoNotaCredito > 0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaEx_NotaCompra)
             {
                 oComprasVentas.EliminarComprasVentas(_IdPedidoNotaCredito, GIdEmpresa, _Tipo, clsDatosGlobales.GUsuario);
             }
@@ -96,7 +96,7 @@ namespace Cheques
             {
                 oComprasVentas.EliminarComprasVentas(_IdPedido, GIdEmpresa, _Tipo, clsDatosGlobales.GUsuario);
             }
-            if (_IdPedidoCompra > 0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
+            if (_IdPedidoCompra > 0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasPOS)
             {
                 oComprasVentas.EliminarComprasVentas(_IdPedidoCompra, GIdEmpresa, _Tipo, clsDatosGlobales.GUsuario);
             }
@@ -160,7 +160,7 @@ namespace Cheques
                         // request instead adds the object built above, so the list may hold the
                         // same instance more than once.
                         if (dlr.Tables[0].Rows.Count > 0)
-                            if ((_CargaSolicitudFacturacion == false || (_CargaSolicitudFacturacion == true && _CargaFacturacionCotizacionProd == true)) && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas))
+                            if ((_CargaSolicitudFacturacion == false || (_CargaSolicitudFacturacion == true && _CargaFacturacionCotizacionProd == true)) && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasDia || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas))
                             {
                                 vOrdenTrabajoFacturacion = new InfoCheques.clsInfoOrdenTrabajoProdFacturacion(-1, GIdEmpresa, long.Parse(dlr.Tables[0].Rows[0]["IdOrdenTrabajo"].ToString()),
                                                                     clsDatosGlobales.GUsuario, DateTime.Today, double.Parse(vrow.Cells["Cantidad"].Value.ToString()), -1, _CargaSolicitudFacturacion ? 1 : 2, 1, -1);
@@ -259,7 +259,7 @@ namespace Cheques
             bool vGeneraAsientoCompras = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
                                          _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta ||
                                          _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Devolucion ||
-                                         _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? true : false;
+                                         _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaBSE ? true : false;
             // cboEstado.Value must be the integer value of an Estados member.
             InfoCheques.clsInfoComprasVentas.Estados vEstado = (InfoCheques.clsInfoComprasVentas.Estados)
                                                                 int.Parse(cboEstado.Value.ToString());
@@ -268,16 +268,16 @@ namespace Cheques
             // Chooses whether saving advances the configured number sequence for this kind of
             // document. Plan_Compras uses the goods-issue setting, Plan_Ventas uses the sales
             // setting, and any type not listed never advances a sequence.
-            vActualizarConsecutivo = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? clsDatosGlobales.GConf.ConsecutivoVentas :
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ? clsDatosGlobales.GConf.ConsecutivoCompras :
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ? clsDatosGlobales.GConf.ConsecutivoCompras :
+            vActualizarConsecutivo = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasDia ? clsDatosGlobales.GConf.ConsecutivoVentas :
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaEx_Compra ? clsDatosGlobales.GConf.ConsecutivoCompras :
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaEx_Compra ? clsDatosGlobales.GConf.ConsecutivoCompras :
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ? clsDatosGlobales.GConf.ConsecutivoVentasMayor :
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Devolucion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? clsDatosGlobales.GConf.ConsecutivoNotas :
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaEx_NotaCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaBSE ? clsDatosGlobales.GConf.ConsecutivoNotas :
                 (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia) ? clsDatosGlobales.GConf.ConsecutivoSalidaMercad :
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras) ? clsDatosGlobales.GConf.ConsecutivoSalidaMercad :
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas) ? clsDatosGlobales.GConf.ConsecutivoVentas : false;
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Plan_Compras) ? clsDatosGlobales.GConf.ConsecutivoSalidaMercad :
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Plan_Ventas) ? clsDatosGlobales.GConf.ConsecutivoVentas : false;
 
 
 
@@ -285,14 +285,14 @@ namespace Cheques
 
             // For invoice types outside this list, the payment type is forced to "Crédito" when
             // the company bills only on credit or a discount commission is greater than zero.
-            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas
+            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Plan_Ventas
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compras
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compras
-                && !(_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.FacturaPos
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Plan_Compras
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.VentasPOS
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.FacturaEx_NotaCompra
+                && !(_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaPos)
                 )
             {
                 if (clsDatosGlobales.GConf.FacturacionSoloCredito || clsUtilidades.ValorCelda(lblVComisionDescuento.Text) > 0)
@@ -305,13 +305,13 @@ namespace Cheques
             // enabled. A daily sale stores the invoice-details box when that option is on.
             if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia && !clsDatosGlobales.GConf.DigitarDetalleSalidaMerc)
                 vDetalle = cboTipoSalida.Text;
-            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.DetallesFacturasVentas)
+            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasDia && clsDatosGlobales.GConf.DetallesFacturasVentas)
                 vDetalle = txtDetallesFact.Text;
 
             string vCuentaBancaria = txtCuenta.Text;
             // For a POS sale, the account is replaced by the inventory account of the first line's
             // article classification. Later lines are not consulted.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasPOS)
             {
                 if (vArrDetalle.Count > 0)
                 {
@@ -406,7 +406,7 @@ namespace Cheques
                         1,
                         0,
                         0,
-                        InfoCheques.clsInfoComprasVentas.Tipos.Compras,
+                        InfoCheques.clsInfoComprasVentas.Tipos.Plan_Compras,
                         0,
                         false,
                         vrow.Cells["Descripcion"].Text,
@@ -434,7 +434,7 @@ namespace Cheques
                 // supplier. The whole cost is booked as exempt with no tax, and its sequence flag
                 // follows the goods-issue setting.
                 InfoCheques.clsInfoComprasVentas oInfo2 = new InfoCheques.clsInfoComprasVentas(vFechaMig,
-                    new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.Compras, 0),
+                    new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.Plan_Compras, 0),
                     clsDatosGlobales.GConf.CodProveedorDefecto,
                     0,
                     vTotalCosto,
@@ -443,7 +443,7 @@ namespace Cheques
                     0,
                     vTotalCosto,
                     (double)txtTipoCambio.Value,
-                    InfoCheques.clsInfoComprasVentas.Tipos.Compras,
+                    InfoCheques.clsInfoComprasVentas.Tipos.Plan_Compras,
                     vEstado,
                     GIdEmpresa,
                     "Ingreso Mercaderia",
@@ -513,7 +513,7 @@ namespace Cheques
             if (dlr != null)
             {
                 if (dlr.Tables[0].Rows.Count > 0)
-                    if ((_CargaSolicitudFacturacion == false || (_CargaSolicitudFacturacion == true && _CargaFacturacionCotizacionProd == true)) && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas))
+                    if ((_CargaSolicitudFacturacion == false || (_CargaSolicitudFacturacion == true && _CargaFacturacionCotizacionProd == true)) && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasDia || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas))
                     {
                         // Each finished-product record is linked to the new invoice as state 1,
                         // with one insert per record.
@@ -565,7 +565,7 @@ namespace Cheques
                 // Loyalty points are only handled for daily and wholesale sales when a points
                 // service URL is set. If the internet check fails, the points are stored locally
                 // under the client's Cedula and the web service is skipped.
-                if (_UrlWCFPunto != "" && (InfoCheques.clsInfoComprasVentas.Tipos.Ventas == _Tipo || InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas == _Tipo))
+                if (_UrlWCFPunto != "" && (InfoCheques.clsInfoComprasVentas.Tipos.VentasDia == _Tipo || InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas == _Tipo))
                 {
                     if (!clsUtilidades.VerificarConexionInternet())
                     {
@@ -678,7 +678,7 @@ namespace Cheques
             InfoCheques.clsInfoArticulos oInfoArt = null;
 
             BLLCheques.clsArticulos Art = new BLLCheques.clsArticulos();
-            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas) && clsDatosGlobales.GConf.FaltantesAlFacturar)
+            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasDia || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas) && clsDatosGlobales.GConf.FaltantesAlFacturar)
             {
                 foreach (UltraGridRow vrow in dgDatos.Rows)
                 {
@@ -744,7 +744,7 @@ namespace Cheques
                 }
             }
 
-            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasDia || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia))
             {

@@ -361,7 +361,7 @@ namespace Cheques
                         _Tipo != clsInfoComprasVentas.Tipos.NotaCred &&
                         _Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXC &&
                         _Tipo != clsInfoComprasVentas.Tipos.NotaEntrada &&
-                        _Tipo != clsInfoComprasVentas.Tipos.SalidaMercaderia &&
+                        _Tipo != clsInfoComprasVentas.Tipos.NotaSalida &&
                         _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP &&
                         _Tipo != clsInfoComprasVentas.Tipos.SalidaMercaderia)
                     {
@@ -438,8 +438,8 @@ namespace Cheques
                     if ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas ||
                            _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia ||
                            _Tipo == clsInfoComprasVentas.Tipos.NotaCred || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
-                           _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == clsInfoComprasVentas.Tipos.Proforma ||
-                           _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas) && clsDatosGlobales.GConf.HabilitaVendedoresVentas)
+                           _Tipo == clsInfoComprasVentas.Tipos.NotaSalida || _Tipo == clsInfoComprasVentas.Tipos.Proforma ||
+                           _Tipo == clsInfoComprasVentas.Tipos.OrdenPedido) && clsDatosGlobales.GConf.HabilitaVendedoresVentas)
                     {
                         if (clsUtilidades.ControlVacio(txtCodigoEmpleado))
                         {
@@ -515,7 +515,7 @@ namespace Cheques
                                     }
                                 }
                             }
-                            else if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Compras)
+                            else if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.APCompra)
                             {
                                 if (!clsDatosGlobales.GConf.ConsecutivoCompras)
                                 {
@@ -528,7 +528,7 @@ namespace Cheques
                                     }
                                 }
                             }
-                            else if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
+                            else if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == clsInfoComprasVentas.Tipos.OrdenPedido)
                             {
                                 if (!clsDatosGlobales.GConf.ConsecutivoSalidaMercad)
                                 {

@@ -120,12 +120,12 @@ namespace Cheques
                         this.txtConsigActual.Value = objInfoProveedores.LimiteConsignacion - objInfoProveedores.ConsignacionActual;
                         // Quotes, budgets and proformas keep whatever invoice type they have; only
                         // other document types get it set from the customer.
-                        if (this._Tipo != clsInfoComprasVentas.Tipos.Proforma & this._Tipo != clsInfoComprasVentas.Tipos.Proforma &
-                            this._Tipo != clsInfoComprasVentas.Tipos.Proforma & this._Tipo != clsInfoComprasVentas.Tipos.Proforma &
-                            this._Tipo != clsInfoComprasVentas.Tipos.Proforma & this._Tipo != clsInfoComprasVentas.Tipos.PRESUPUESTO_DC &
-                            this._Tipo != clsInfoComprasVentas.Tipos.Proforma & this._Tipo != clsInfoComprasVentas.Tipos.Proforma &
-                            this._Tipo != clsInfoComprasVentas.Tipos.Proforma & this._Tipo != clsInfoComprasVentas.Tipos.Proforma &
-                            this._Tipo != clsInfoComprasVentas.Tipos.Proforma)
+                        if (this._Tipo != clsInfoComprasVentas.Tipos.CotizacionCredito & this._Tipo != clsInfoComprasVentas.Tipos.COTIZACION_DC &
+                            this._Tipo != clsInfoComprasVentas.Tipos.COTIZACION_MULTIPLE & this._Tipo != clsInfoComprasVentas.Tipos.COTIZACION_MULTIPLE_DC &
+                            this._Tipo != clsInfoComprasVentas.Tipos.PresupuestoCredito & this._Tipo != clsInfoComprasVentas.Tipos.PRESUPUESTO_DC &
+                            this._Tipo != clsInfoComprasVentas.Tipos.PresupuestoContado & this._Tipo != clsInfoComprasVentas.Tipos.PresupuestoMultipleContado &
+                            this._Tipo != clsInfoComprasVentas.Tipos.PresupuestoMultipleCredito & this._Tipo != clsInfoComprasVentas.Tipos.PROFORMA_DC &
+                            this._Tipo != clsInfoComprasVentas.Tipos.PROFORMA_MULTIPLE_DC)
                             if (double.Parse(this.txtPorDescuentoTotal.Value.ToString()) == 100.0)
                                 this.cboTipoFactura.Value = "Contado";
                             else
@@ -213,12 +213,12 @@ namespace Cheques
                         this.lblEsMayorista.Visible = this._EsClienteMayorista = bool.Parse(frmBusqueda.FilaSeleccionada["_EsMayorista"].ToString());
                         this.CalculaVencimiento();
                         this.txtConsigActual.Value = double.Parse(frmBusqueda.FilaSeleccionada["_LimiteConsignacion"].ToString()) - double.Parse(frmBusqueda.FilaSeleccionada["_ConsigActual"].ToString());
-                        if (this._Tipo != clsInfoComprasVentas.Tipos.Proforma & this._Tipo != clsInfoComprasVentas.Tipos.Proforma &
-                            this._Tipo != clsInfoComprasVentas.Tipos.Proforma & this._Tipo != clsInfoComprasVentas.Tipos.Proforma &
-                            this._Tipo != clsInfoComprasVentas.Tipos.Proforma & this._Tipo != clsInfoComprasVentas.Tipos.PRESUPUESTO_DC &
-                            this._Tipo != clsInfoComprasVentas.Tipos.Proforma & this._Tipo != clsInfoComprasVentas.Tipos.Proforma &
-                            this._Tipo != clsInfoComprasVentas.Tipos.Proforma & this._Tipo != clsInfoComprasVentas.Tipos.Proforma &
-                            this._Tipo != clsInfoComprasVentas.Tipos.Proforma)
+                        if (this._Tipo != clsInfoComprasVentas.Tipos.CotizacionCredito & this._Tipo != clsInfoComprasVentas.Tipos.COTIZACION_DC &
+                            this._Tipo != clsInfoComprasVentas.Tipos.COTIZACION_MULTIPLE & this._Tipo != clsInfoComprasVentas.Tipos.COTIZACION_MULTIPLE_DC &
+                            this._Tipo != clsInfoComprasVentas.Tipos.PresupuestoCredito & this._Tipo != clsInfoComprasVentas.Tipos.PRESUPUESTO_DC &
+                            this._Tipo != clsInfoComprasVentas.Tipos.PresupuestoContado & this._Tipo != clsInfoComprasVentas.Tipos.PresupuestoMultipleContado &
+                            this._Tipo != clsInfoComprasVentas.Tipos.PresupuestoMultipleCredito & this._Tipo != clsInfoComprasVentas.Tipos.PROFORMA_DC &
+                            this._Tipo != clsInfoComprasVentas.Tipos.PROFORMA_MULTIPLE_DC)
                             if (double.Parse(this.txtPorDescuentoTotal.Value.ToString()) == 100.0)
                                 this.cboTipoFactura.Value = "Contado";
                             else
@@ -265,7 +265,7 @@ namespace Cheques
 
                         // Stock reservations are loaded only when customer reservations are turned
                         // on, and only for cash or credit invoices and multiple quotes.
-                        if (clsDatosGlobales.GConf.ReservaExistenciasClientes && (this._Tipo == clsInfoComprasVentas.Tipos.Ventas | this._Tipo == clsInfoComprasVentas.Tipos.Ventas | this._Tipo == clsInfoComprasVentas.Tipos.Proforma))
+                        if (clsDatosGlobales.GConf.ReservaExistenciasClientes && (this._Tipo == clsInfoComprasVentas.Tipos.FacturaCredito | this._Tipo == clsInfoComprasVentas.Tipos.FacturaContado | this._Tipo == clsInfoComprasVentas.Tipos.COTIZACION_MULTIPLE))
                             CargarReservas((long)frmBusqueda.FilaSeleccionada["_IdProveedor"]);
 
                         // The tax rate comes straight from the search row and is cast to double,
@@ -288,7 +288,7 @@ namespace Cheques
         {
             // && binds tighter than |, so the service URL test applies only to FacturaCredito; the
             // other three types open the loyalty screen even when no URL is set.
-            if (clsDatosGlobales.GConf.UrlWCFPuntosCliente != "" && this._Tipo == clsInfoComprasVentas.Tipos.Ventas | this._Tipo == clsInfoComprasVentas.Tipos.Ventas | this._Tipo == clsInfoComprasVentas.Tipos.Proforma | this._Tipo == clsInfoComprasVentas.Tipos.Proforma)
+            if (clsDatosGlobales.GConf.UrlWCFPuntosCliente != "" && this._Tipo == clsInfoComprasVentas.Tipos.FacturaCredito | this._Tipo == clsInfoComprasVentas.Tipos.FacturaContado | this._Tipo == clsInfoComprasVentas.Tipos.CotizacionCredito | this._Tipo == clsInfoComprasVentas.Tipos.COTIZACION_MULTIPLE)
             {
                 frmPuntosCliente frmPuntosCliente = new frmPuntosCliente(-1) { EsPantallaAgregar = true, Tag = this };
                 frmPuntosCliente.ShowDialog();
@@ -456,7 +456,7 @@ namespace Cheques
         private void txtRedondeo_ValueChanged(object sender, EventArgs e)
         {
             // Rounding only changes totals for credit budgets.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
+            if (_Tipo == clsInfoComprasVentas.Tipos.PresupuestoCredito)
             {
                 CalculaTotales();
             }

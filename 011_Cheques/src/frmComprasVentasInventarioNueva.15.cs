@@ -367,7 +367,7 @@ namespace Cheques
             // row a second time.
             if (e.Cell.Column.Key == "Descuentos" &&
                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma ||
-               _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas))
+               _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaMostrador))
             {
 
                 // Wholesale customers on a sale get no discount. Both discount cells are disabled

@@ -214,16 +214,16 @@ namespace Cheques
                     // For consignment, quick-credit and quotation document types the invoice type
                     // is left as it is, not derived from the customer.
                     if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion &&
-                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion &&
-                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion &&
-                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion &&
+                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.VentasConsignacion &&
+                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ReservadoConsignacion &&
+                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.TomaInventarioConsignacion &&
                          _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario &&
-                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion &&
-                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma &&
-                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion &&
+                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ReservadoVentaConsignacion &&
+                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PrefacturaVentaConsignacion &&
+                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.RemisionVentaConsignacion &&
                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas
-                        && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma
-                        && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma
+                        && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.CotizacionVenta
+                        && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.CotizacionConsignacion
                         )
                     {
                         // A 100 % discount forces cash ("Contado"), whatever terms the customer
@@ -274,9 +274,9 @@ namespace Cheques
                     // for merchandise sales, POS sales and consignment reservations.
                     if (clsDatosGlobales.GConf.ReservaExistenciasClientes &&
                         (
-                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
-                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
-                         || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion)
+                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaMercaderia ||
+                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaPOS
+                         || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ReservadoConsignacion)
                         )
                         CargarReservas(objInfoCliente.IdProveedor);
                 }

@@ -93,8 +93,8 @@ namespace Cheques
             if (_Tipo == clsInfoComprasVentas.Tipos.Compras && clsDatosGlobales.GConf.ConsecutivoCompras || _Tipo == clsInfoComprasVentas.Tipos.Compras && clsDatosGlobales.GConf.ConsecutivoCompras ||
                 _Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.ConsecutivoVentas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas && clsDatosGlobales.GConf.ConsecutivoVentasMayor ||
                 _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo && clsDatosGlobales.GConf.ConsecutivoNotas ||
-                _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas ||
-                _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.ConsecutivoPedidoVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ||
+                _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoEspecial && clsDatosGlobales.GConf.ConsecutivoNotas || _Tipo == clsInfoComprasVentas.Tipos.DevoluCliente && clsDatosGlobales.GConf.ConsecutivoNotas ||
+                _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.ConsecutivoPedidoVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidoCono ||
                 _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad || _Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad ||
                 _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.ConsecutivoPedidoVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoPedidoVentas ||
                 _Tipo == clsInfoComprasVentas.Tipos.Proforma)
@@ -107,7 +107,7 @@ namespace Cheques
                 txtCodigoArticulo.Focus();
             else if (clsDatosGlobales.GConf.HabilitaVendedoresVentas && clsDatosGlobales.GConf.CodClienteDefecto != -1 && (_Tipo == clsInfoComprasVentas.Tipos.Ventas ||
                     _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || 
-                    _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas))
+                    _Tipo == clsInfoComprasVentas.Tipos.PedidoCono))
                 txtCodigoEmpleado.Focus();
             else if (txtNumFactura.Enabled)
                 txtNumFactura.Focus();
@@ -192,7 +192,7 @@ namespace Cheques
                     _MantenerDescuentos = mensajes.Presionado == frmMensajes.eMensajesBoton.Si;
                 }
             }
-            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.DevoluCliente || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoEspecial)
             {
                 frmBusquedaBlanco f = new frmBusquedaBlanco(frmBusquedaBlanco.TiposBusqueda.PedidosDevolucionActivos, null, "", false);
                 f.ActiveCellIndex = 2;
@@ -314,7 +314,7 @@ namespace Cheques
                 else if (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia)
                     cboTipoFactura.Value = "Ingreso Mercaderia";
                 else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo ||
-                    _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                    _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoEspecial || _Tipo == clsInfoComprasVentas.Tipos.DevoluCliente)
                     cboTipoFactura.Value = "Crédito";
                 else if (clsDatosGlobales.GConf.FacturacionSoloCredito)
                     cboTipoFactura.Value = "Crédito";
@@ -329,7 +329,7 @@ namespace Cheques
                 if (_ok)
                     Reenumerar();
                 if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas ||
-                    _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                    _Tipo == clsInfoComprasVentas.Tipos.DevoluCliente || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoEspecial)
                 {
                     // The reservation column is shown only on sale and customer-return screens,
                     // and only when reservations are enabled.
@@ -467,7 +467,7 @@ namespace Cheques
                 else if (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia)
                     cboTipoFactura.Value = "Ingreso Mercaderia";
                 else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo ||
-                    _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                    _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoEspecial || _Tipo == clsInfoComprasVentas.Tipos.DevoluCliente)
                     cboTipoFactura.Value = "Crédito";
                 else if (clsDatosGlobales.GConf.FacturacionSoloCredito)
                     cboTipoFactura.Value = "Crédito";
@@ -480,7 +480,7 @@ namespace Cheques
                 if (_ok)
                     Reenumerar();
                 if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas ||
-                    _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                    _Tipo == clsInfoComprasVentas.Tipos.DevoluCliente || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoEspecial)
                 {
                     dgDatos.DisplayLayout.Bands[0].Columns["Reserva"].Hidden = !clsDatosGlobales.GConf.FacturarReserva;
                 }

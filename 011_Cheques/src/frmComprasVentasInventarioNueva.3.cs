@@ -51,7 +51,7 @@ namespace Cheques
                                                                                 pCelda.Row.Cells["Descripcion"].Text,
                                                                                 -1, 
                                                                                 GInventarioLotes, 
-                                                                                _Tipo == clsInfoComprasVentas.Tipos.Ventas ? 1 : 0,"");
+                                                                                _Tipo == clsInfoComprasVentas.Tipos.TiqueteVenta ? 1 : 0,"");
                 frmBusqueda vFormularioBusqueda = new frmBusqueda("Artículos", vDatos);
 
                 vFormularioBusqueda.ActiveCellIndex = 1;

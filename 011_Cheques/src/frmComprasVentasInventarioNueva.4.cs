@@ -72,17 +72,17 @@ namespace Cheques
             // invoice, whether it is linked or not.
             bool factConPedido = (_IdPedido != -1 || _IdProforma != -1) &&
                                  (_Tipo == clsInfoComprasVentas.Tipos.Ventas ||
-                                  _Tipo == clsInfoComprasVentas.Tipos.Ventas) &&
+                                  _Tipo == clsInfoComprasVentas.Tipos.ExtFactura) &&
                                  clsDatosGlobales.GConf.FacturaContraPedido;
 
             // The credit-note columns are added before binding so that the hide calls at the end
             // find them in the band. Columns that already exist are left as they are.
-            if (!lDatos.Columns.Contains("IdCompraVentaDev") && (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                                 _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC))
+            if (!lDatos.Columns.Contains("IdCompraVentaDev") && (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoVentas ||
+                                 _Tipo == clsInfoComprasVentas.Tipos.ExtNotaCreditoVentas))
                 lDatos.Columns.Add("IdCompraVentaDev", typeof(long));
 
-            if (!lDatos.Columns.Contains("IdCompraVentaDetalleDev") && (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                                 _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC))
+            if (!lDatos.Columns.Contains("IdCompraVentaDetalleDev") && (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoVentas ||
+                                 _Tipo == clsInfoComprasVentas.Tipos.ExtNotaCreditoVentas))
                 lDatos.Columns.Add("IdCompraVentaDetalleDev", typeof(short));
 
 
@@ -106,7 +106,7 @@ namespace Cheques
                 AllowAddNew.FixedAddRowOnTop : AllowAddNew.No;
 
             // Purchases never get an add row, whatever the rule above returned.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Compras)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.ExtCompra)
                 dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
 
             dgDatos.DisplayLayout.Override.CellClickAction = CellClickAction.Default;
@@ -125,7 +125,7 @@ namespace Cheques
             // This also covers an invoice with no linked order when FacturaContraPedido is on.
             if (clsDatosGlobales.GConf.FacturaContraPedido &&
                 (_Tipo == clsInfoComprasVentas.Tipos.Ventas ||
-                _Tipo == clsInfoComprasVentas.Tipos.Ventas))
+                _Tipo == clsInfoComprasVentas.Tipos.ExtFactura))
             {
                 dgDatos.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
                 dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
@@ -150,7 +150,7 @@ namespace Cheques
 
             // EditButton gives the code cell a button. Purchases always get it; other types get it
             // only when ModificaDescArticulo is on.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Compras)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.ExtCompra)
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Style = ColumnStyle.EditButton;
             else if (clsDatosGlobales.GConf.ModificaDescArticulo)
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Style = ColumnStyle.EditButton;
@@ -164,7 +164,7 @@ namespace Cheques
             }
 
             if (clsDatosGlobales.GConf.FacturaContraPedido &&
-                (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas))
+                (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.ExtFactura))
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Style = ColumnStyle.Default;
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].CellActivation = Activation.Disabled;
@@ -209,7 +209,7 @@ namespace Cheques
             }
 
             if (clsDatosGlobales.GConf.FacturaContraPedido &&
-                (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas))
+                (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.ExtFactura))
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].Style = ColumnStyle.Default;
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellActivation = clsDatosGlobales.GConf.ModificaDescArticulo
@@ -231,7 +231,7 @@ namespace Cheques
             // other way round.
             dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].DefaultCellValue = double.Parse(clsDatosGlobales.GConf.UnidadesDefecto ? "1" : "0");
 
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.ExtFactura))
                 dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].CellActivation = Activation.Disabled;
 
             dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].Header.Caption = clsDatosGlobales.GConf.HabilitaFracciones ? "Frc." : "Cant.";
@@ -242,7 +242,7 @@ namespace Cheques
             // The fraction quantity is shown only when fractions are enabled.
             dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].Hidden = !clsDatosGlobales.GConf.HabilitaFracciones;
 
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.ExtFactura))
                 dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].CellActivation = Activation.Disabled;
 
             dgDatos.DisplayLayout.Bands[0].Columns["EquivalenteArticulo"].Hidden = true;
@@ -315,7 +315,7 @@ namespace Cheques
             // The setting that controls the discount column depends on the side:
             // DescuentoPorcentajeCompras for purchases, DescuentoPorcentajeVentas for everything
             // else. Quotes, loyalty-program documents and receptions always hide it.
-            dgDatos.DisplayLayout.Bands[0].Columns["Descuentos"].Hidden = ((_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Compras ? !clsDatosGlobales.GConf.DescuentoPorcentajeCompras : !clsDatosGlobales.GConf.DescuentoPorcentajeVentas) || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.ProgramaLealtad || _Tipo == clsInfoComprasVentas.Tipos.Recepcion);
+            dgDatos.DisplayLayout.Bands[0].Columns["Descuentos"].Hidden = ((_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.ExtCompra ? !clsDatosGlobales.GConf.DescuentoPorcentajeCompras : !clsDatosGlobales.GConf.DescuentoPorcentajeVentas) || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.ProgramaLealtad || _Tipo == clsInfoComprasVentas.Tipos.Recepcion);
 
             dgDatos.DisplayLayout.Bands[0].Columns["Descuentos2"].Hidden = true;
 
@@ -451,8 +451,8 @@ namespace Cheques
 
             // The return-reference columns added at 62 are kept in the data for credit notes but
             // never shown.
-            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                                 _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoVentas ||
+                                 _Tipo == clsInfoComprasVentas.Tipos.ExtNotaCreditoVentas)
                 {
                     dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVentaDev"].Hidden = true;
                     dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVentaDetalleDev"].Hidden = true;

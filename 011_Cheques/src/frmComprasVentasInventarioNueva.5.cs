@@ -146,7 +146,7 @@ namespace Cheques
 
             // Tax and discount labels are hidden for purchase and export documents, which
             // ObtenerImpuesto treats as tax-free.
-            var vMuestraImpuestos = (_Tipo != clsInfoComprasVentas.Tipos.Compras) && (_Tipo != clsInfoComprasVentas.Tipos.Compras) && (_Tipo != clsInfoComprasVentas.Tipos.Exportacion);
+            var vMuestraImpuestos = (_Tipo != clsInfoComprasVentas.Tipos.CompraInventario) && (_Tipo != clsInfoComprasVentas.Tipos.CompraGRL) && (_Tipo != clsInfoComprasVentas.Tipos.Exportacion);
             lblImpuestos.Visible = vMuestraImpuestos;
             lblVImpuestos.Visible = vMuestraImpuestos;
             lblDescuentos.Visible = vMuestraImpuestos;
@@ -159,7 +159,7 @@ namespace Cheques
         {
             // Only sale-side document types are rounded; all others, and any setup with
             // RedondeoVentas of zero or less, return the amount unchanged.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Exportacion || _Tipo == clsInfoComprasVentas.Tipos.RemisionVentasMayoristas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentas || _Tipo == clsInfoComprasVentas.Tipos.CotizacionVentas || _Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.RemisionVentas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Exportacion || _Tipo == clsInfoComprasVentas.Tipos.RemisionVentasMayoristas)
             {
                 if (clsDatosGlobales.GConf.RedondeoVentas > 0)
                 {
@@ -176,12 +176,12 @@ namespace Cheques
 
             // Delivery notes are blocked by overdue invoices whenever BloqueoXVencimiento is on;
             // retail and wholesale invoices only when invoicing against orders is off too.
-            if (clsDatosGlobales.GConf.BloqueoXVencimiento && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
+            if (clsDatosGlobales.GConf.BloqueoXVencimiento && _Tipo == clsInfoComprasVentas.Tipos.RemisionVentas)
                 vBloqueado = true;
 
             if (!vBloqueado)
             {
-                if (!clsDatosGlobales.GConf.FacturaContraPedido && clsDatosGlobales.GConf.BloqueoXVencimiento && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
+                if (!clsDatosGlobales.GConf.FacturaContraPedido && clsDatosGlobales.GConf.BloqueoXVencimiento && _Tipo == clsInfoComprasVentas.Tipos.FacturaVentas)
                     vBloqueado = true;
                 else if (!clsDatosGlobales.GConf.FacturaContraPedido && clsDatosGlobales.GConf.BloqueoXVencimiento && _Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas)
                     vBloqueado = true;
@@ -197,7 +197,7 @@ namespace Cheques
 
                     if (vAut.Presionado == frmMensajes.eMensajesBoton.Si)
                     {
-                        var vFirma = new frmFirma((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas) ? "fncFacturarClienteVencimiento" : "fncSobregiroCreditoPedido", "Se autorizó la facturación al Cliente: " + txtCodCliente.Text + " - " + txtProveedor.Text + ", el cual estaba bloqueado bloqueado por vencimiento de facturas");
+                        var vFirma = new frmFirma((_Tipo == clsInfoComprasVentas.Tipos.FacturaVentas || _Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas) ? "fncFacturarClienteVencimiento" : "fncSobregiroCreditoPedido", "Se autorizó la facturación al Cliente: " + txtCodCliente.Text + " - " + txtProveedor.Text + ", el cual estaba bloqueado bloqueado por vencimiento de facturas");
                         vFirma.ShowDialog();
                         if (vFirma.OK)
                             return true;
@@ -215,7 +215,7 @@ namespace Cheques
         private double ObtenerImpuesto(InfoCheques.clsInfoArticulos pInfoArticulo)
         {
             // Purchase and export documents never carry tax on their lines.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Exportacion)
+            if (_Tipo == clsInfoComprasVentas.Tipos.CompraInventario || _Tipo == clsInfoComprasVentas.Tipos.CompraGRL || _Tipo == clsInfoComprasVentas.Tipos.Exportacion)
                 return 0;
 
             switch (_Tipo)
@@ -224,7 +224,7 @@ namespace Cheques
                 case clsInfoComprasVentas.Tipos.RemisionVentasMayoristas:
                     if (clsDatosGlobales.GConf.MayoristasSinImpuestos) return 0;
                     break;
-                case clsInfoComprasVentas.Tipos.Ventas:
+                case clsInfoComprasVentas.Tipos.RemisionVentas:
                 case clsInfoComprasVentas.Tipos.PedidoClientes:
                 case clsInfoComprasVentas.Tipos.PedidoClientesR:
                     if (clsDatosGlobales.GConf.PedidosSinImpuestos) return 0;
@@ -243,7 +243,7 @@ namespace Cheques
             double vPrecioConImpuesto = 0.0d;
 
             double vDescuentoIni = 0.0d;
-            if (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
+            if (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.FacturaVentas)
             {
                 var vCmdPrecioEsepcial = new BLLCheques.clsArticuloPrecioEspecial();
                 var vInfoPrecioEspecial = new InfoCheques.clsInfoArticuloPrecioEspecial();
@@ -263,17 +263,17 @@ namespace Cheques
 
             //Quita el impuesto segun el tipo de documento
             if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas && clsDatosGlobales.GConf.MayoristasSinImpuestos) pImpuesto = 0;
-            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.PedidosSinImpuestos) pImpuesto = 0;
+            if (_Tipo == clsInfoComprasVentas.Tipos.RemisionVentas && clsDatosGlobales.GConf.PedidosSinImpuestos) pImpuesto = 0;
             if (_Tipo == clsInfoComprasVentas.Tipos.PedidoClientes && clsDatosGlobales.GConf.PedidosSinImpuestos) pImpuesto = 0;
             if (_Tipo == clsInfoComprasVentas.Tipos.PedidoClientesR && clsDatosGlobales.GConf.PedidosSinImpuestos) pImpuesto = 0;
             if (_Tipo == clsInfoComprasVentas.Tipos.Exportacion) pImpuesto = 0;
 
             // Purchase documents always price at cost, ignoring sale, wholesale and offer prices.
-            if (!_EsTipoVentas || (_Tipo == clsInfoComprasVentas.Tipos.Compras))
+            if (!_EsTipoVentas || (_Tipo == clsInfoComprasVentas.Tipos.CompraInventario))
                 vRetorno = pCosto;
             else if (pPrecioOferta > 0)
                 vRetorno = pPrecioOferta / (1 + (pImpuesto / 100));
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.CotizacionVentas)
                 vRetorno = pPrecioVenta;
             else if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas)
                 vRetorno = pPrecioPorMayor;
@@ -311,7 +311,7 @@ namespace Cheques
             double vPrecioConImpuesto = 0.0d;
             var vDescuentoIni = 0.0d;
 
-            if (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
+            if (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.FacturaVentas)
             {
                 var vCmfPreEsp = new BLLCheques.clsArticuloPrecioEspecial();
                 var vIfPreEsp = new InfoCheques.clsInfoArticuloPrecioEspecial();
@@ -323,16 +323,16 @@ namespace Cheques
 
             //Quita el impuesto segun el tipo de documento
             if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas && clsDatosGlobales.GConf.MayoristasSinImpuestos) pImpuesto = 0;
-            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.PedidosSinImpuestos) pImpuesto = 0;
+            if (_Tipo == clsInfoComprasVentas.Tipos.RemisionVentas && clsDatosGlobales.GConf.PedidosSinImpuestos) pImpuesto = 0;
             if (_Tipo == clsInfoComprasVentas.Tipos.PedidoClientes && clsDatosGlobales.GConf.PedidosSinImpuestos) pImpuesto = 0;
             if (_Tipo == clsInfoComprasVentas.Tipos.PedidoClientesR && clsDatosGlobales.GConf.PedidosSinImpuestos) pImpuesto = 0;
             if (_Tipo == clsInfoComprasVentas.Tipos.Exportacion) pImpuesto = 0;
 
-            if (!_EsTipoVentas || (_Tipo == clsInfoComprasVentas.Tipos.Compras))
+            if (!_EsTipoVentas || (_Tipo == clsInfoComprasVentas.Tipos.CompraInventario))
                 vRetorno = pCosto / pCantidadEquivalente;
             else if (pPrecioOferta > 0)
                 vRetorno = pPrecioOferta / (1 + (pImpuesto / 100)) / pCantidadEquivalente;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.CotizacionVentas)
                 vRetorno = pPrecioVenta / pCantidadEquivalente;
             else if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas)
                 vRetorno = pPrecioPorMayor / pCantidadEquivalente;
@@ -359,12 +359,12 @@ namespace Cheques
         private double ObtenerPrecioMinimo(double pPrecioMinimo, double pPrecioMinimoPorMayor)
         {
             // These document types have no minimum price; zero means no floor.
-            if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Compras ||
-                _Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.DevolucionVentas ||
+            if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.CotizacionProveedor || _Tipo == clsInfoComprasVentas.Tipos.CompraInventario ||
+                _Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.CompraGRL || _Tipo == clsInfoComprasVentas.Tipos.DevolucionVentas ||
                 _Tipo == clsInfoComprasVentas.Tipos.PedidoClientesR || _Tipo == clsInfoComprasVentas.Tipos.PedidoClientes)
                 return 0;
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.Proforma) return pPrecioMinimo;
+            if (_Tipo == clsInfoComprasVentas.Tipos.CotizacionVentas) return pPrecioMinimo;
             else if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas) return pPrecioMinimoPorMayor;
             return pPrecioMinimo;
         }
@@ -385,7 +385,7 @@ namespace Cheques
                     (vInfoArticulo).PrecioPorMayor, (vInfoArticulo).Impuesto,
                     (vInfoArticulo).PrecioOferta, (vInfoArticulo).CodigoMoneda,
                     clsUtilidades.ValorCelda(dr.Cells["Descuentos"].Text),
-                    (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
+                    (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.FacturaVentas)
                         ? vInfoArticulo.IdArticulo
                         : -1);
                 dr.Cells["MontoFraccion"].Value = ObtenerMontoUnitarioFraccion((vInfoArticulo).Costo,
@@ -393,14 +393,14 @@ namespace Cheques
                     (vInfoArticulo).PrecioPorMayor, (vInfoArticulo).Impuesto,
                     (vInfoArticulo).PrecioOferta, (vInfoArticulo).CodigoMoneda,
                     clsUtilidades.ValorCelda(dr.Cells["Descuentos"].Text),
-                    (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
+                    (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.FacturaVentas)
                         ? vInfoArticulo.IdArticulo
                         : -1);
                 dr.Cells["MontoUnitarioIVI"].Value = ObtenerMontoUnitario((vInfoArticulo).Costo, (vInfoArticulo).PrecioVenta,
                     (vInfoArticulo).PrecioPorMayor, (vInfoArticulo).Impuesto,
                     (vInfoArticulo).PrecioOferta, (vInfoArticulo).CodigoMoneda,
                     clsUtilidades.ValorCelda(dr.Cells["Descuentos"].Text),
-                    (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
+                    (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.FacturaVentas)
                         ? vInfoArticulo.IdArticulo
                         : -1) * (1 + ((vInfoArticulo).Impuesto / 100));
                 dr.Cells["MontoFraccionIVI"].Value = ObtenerMontoUnitarioFraccion((vInfoArticulo).Costo,
@@ -408,7 +408,7 @@ namespace Cheques
                     (vInfoArticulo).PrecioPorMayor, (vInfoArticulo).Impuesto,
                     (vInfoArticulo).PrecioOferta, (vInfoArticulo).CodigoMoneda,
                     clsUtilidades.ValorCelda(dr.Cells["Descuentos"].Text),
-                    (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
+                    (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.FacturaVentas)
                         ? vInfoArticulo.IdArticulo
                         : -1) * (1 + ((vInfoArticulo).Impuesto / 100));
 
@@ -430,7 +430,7 @@ namespace Cheques
 
         private void AsignarDescuento(InfoCheques.clsInfoArticulos pInfoArticulo, UltraGridRow dr)
         {
-            if (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
+            if (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.FacturaVentas)
             {
                 var vCmfPreEsp = new BLLCheques.clsArticuloPrecioEspecial();
                 var vIfPreEsp = new InfoCheques.clsInfoArticuloPrecioEspecial();
@@ -446,7 +446,7 @@ namespace Cheques
                     }
                 }
             }
-            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.RemisionVentasMayoristas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentas || _Tipo == clsInfoComprasVentas.Tipos.CotizacionVentas || _Tipo == clsInfoComprasVentas.Tipos.RemisionVentas || _Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.RemisionVentasMayoristas)
             {
                 var vCmdArt = new clsArticulos();
                 var vCmdClasificacion = new clsClasificaciones();
@@ -496,7 +496,7 @@ namespace Cheques
             {
                 pDr.Cells["MontoUnitario"].Activation = pDr.Cells["MontoFraccion"].Activation = pDr.Cells["MontoUnitarioIVI"].Activation = pDr.Cells["MontoFraccionIVI"].Activation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
             }
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Compras)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.CompraInventario || _Tipo == clsInfoComprasVentas.Tipos.CompraGRL)
             {
                 pDr.Cells["MontoUnitario"].Activation = pDr.Cells["MontoFraccion"].Activation = pDr.Cells["MontoUnitarioIVI"].Activation = pDr.Cells["MontoFraccionIVI"].Activation = Infragistics.Win.UltraWinGrid.Activation.Disabled;
             }
@@ -540,7 +540,7 @@ namespace Cheques
                 _DiasPlazo = vBus.InfoProveedor.DiasPlazo;
                 CalculaVencimiento();
 
-                if ((_Tipo != clsInfoComprasVentas.Tipos.Proforma) && (_Tipo != clsInfoComprasVentas.Tipos.Compras) && (_Tipo != clsInfoComprasVentas.Tipos.Ventas) && (_Tipo != clsInfoComprasVentas.Tipos.Compras) && (_Tipo != clsInfoComprasVentas.Tipos.PedidoClientes) && (_Tipo != clsInfoComprasVentas.Tipos.PedidoClientesR) && (_Tipo != clsInfoComprasVentas.Tipos.Proforma) && (_Tipo != clsInfoComprasVentas.Tipos.RemisionVentasMayoristas) && (_Tipo != clsInfoComprasVentas.Tipos.Consignacion) && (_Tipo != clsInfoComprasVentas.Tipos.DevolucionVentas) && (_Tipo != clsInfoComprasVentas.Tipos.Exportacion))
+                if ((_Tipo != clsInfoComprasVentas.Tipos.CotizacionVentas) && (_Tipo != clsInfoComprasVentas.Tipos.CompraInventario) && (_Tipo != clsInfoComprasVentas.Tipos.RemisionVentas) && (_Tipo != clsInfoComprasVentas.Tipos.CompraGRL) && (_Tipo != clsInfoComprasVentas.Tipos.PedidoClientes) && (_Tipo != clsInfoComprasVentas.Tipos.PedidoClientesR) && (_Tipo != clsInfoComprasVentas.Tipos.Proforma) && (_Tipo != clsInfoComprasVentas.Tipos.RemisionVentasMayoristas) && (_Tipo != clsInfoComprasVentas.Tipos.Consignacion) && (_Tipo != clsInfoComprasVentas.Tipos.DevolucionVentas) && (_Tipo != clsInfoComprasVentas.Tipos.Exportacion))
                 {
                     // A 100% discount forces a cash invoice; otherwise the credit-only setting or
                     // the customer's own terms apply.

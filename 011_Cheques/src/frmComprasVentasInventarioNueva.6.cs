@@ -31,8 +31,8 @@ namespace Cheques
 
             // Shortages are offered only on cash or credit invoices, and only when the setting
             // asks for them at billing.
-            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas) && clsDatosGlobales.GConf.FaltantesAlFacturar)
+            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionContado ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionCredito) && clsDatosGlobales.GConf.FaltantesAlFacturar)
             {
                 if (pInfoArticulo.Existencias < pInfoArticulo.CantidadMinima)
                 {
@@ -123,8 +123,8 @@ namespace Cheques
                     double impuesto;
                     impuesto = ObtenerImpuesto(pInfoArticulo);
 
-                    if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
-                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                    if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionContado ||
+                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionCreditoImpresa || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionApartado ||
                         _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SolicitudCliente)
                     {
 
@@ -169,7 +169,7 @@ namespace Cheques
 
                     // For wholesale clients on credit, a special price above zero clears any
                     // discount chosen above, so special price and discount never stack.
-                    if (_EsClienteMayorista && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
+                    if (_EsClienteMayorista && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionCredito)
                     {
                         BLLCheques.clsArticuloPrecioEspecial oClsPrecioEspecial = new BLLCheques.clsArticuloPrecioEspecial();
                         InfoCheques.clsInfoArticuloPrecioEspecial oInfoPrecioEspecial = new InfoCheques.clsInfoArticuloPrecioEspecial();
@@ -408,8 +408,8 @@ namespace Cheques
                     }
 
                     //Verificación de los negativos en inventario
-                    if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
-                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                    if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionContado ||
+                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionCredito ||
                         _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FTSImpresa ||
                         _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma)
                     {
@@ -429,8 +429,8 @@ namespace Cheques
                                 else
                                     CantidadPedida += double.Parse(oRow["Cantidad"].ToString()) * oInfoArticulo.Equivalente + double.Parse(oRow["CantidadEquivalente"].ToString());
 
-                            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
-                                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionContado ||
+                                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionCredito ||
                                     _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma)
                             {
                                 // Services and lot-managed inventory are left out of the plain
@@ -443,7 +443,7 @@ namespace Cheques
                                 }
                             }
                             else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FTSImpresa ||
-                                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
+                                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionApartado)
                             {
                                 // Availability adds back the quantity held in _HashCantidades for
                                 // this article, when one exists.
@@ -479,8 +479,8 @@ namespace Cheques
                 // A line counts as reduced when its present quantity, in fractions, is below the
                 // value it was loaded with. Loaded 3 packages of 10 and now 2 packages plus 5
                 // fractions gives 30 against 25.
-                if (clsDatosGlobales.GConf.FacturarReserva && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas))
+                if (clsDatosGlobales.GConf.FacturarReserva && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionCredito
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TrasladoPorFacturar))
                 {
                     if (row.Tag != null)
                     {
@@ -507,12 +507,12 @@ namespace Cheques
         private bool DeterminaDocumentoGeneraLote()
         {
             return (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Produccion ||
-                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCliente ||
                     _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion ||
-                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
-                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
-                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ||
-                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionApartado ||
+                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionCreditoImpresa ||
+                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCompra ||
+                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoInterna ||
                     _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
                     _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SolicitudCliente ||
                     _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenServicio ||

@@ -427,15 +427,15 @@ namespace Cheques
                     // those types, a 100% discount forces "Contado". Otherwise the supplier type
                     // is used, with "Credito" spelled as the accented combo value "Crédito".
                     if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionSalida &&
-                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion &&
+                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionDevolucion &&
                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma &&
-                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion &&
-                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion &&
+                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionDespacho &&
+                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionFacturacion &&
                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas &&
                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentas &&
-                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas &&
+                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.FacturaVentas &&
                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteDOA_NotaEntrada &&
-                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas &&
+                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaVentas &&
                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Despacho)
                     {
                         if (double.Parse(txtPorDescuentoTotal.Value.ToString()) == 100)

@@ -38,7 +38,7 @@ namespace Cheques
             else if (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia) tbcInformacion.Appearance.BackColor2 = Color.Beige;
             else if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra) tbcInformacion.Appearance.BackColor2 = Color.WhiteSmoke;
             else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras) tbcInformacion.Appearance.BackColor2 = Color.DarkSalmon;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) tbcInformacion.Appearance.BackColor2 = Color.Gray;
+            else if (_Tipo == clsInfoComprasVentas.Tipos.OCNotaCredito) tbcInformacion.Appearance.BackColor2 = Color.Gray;
             else if (_Tipo == clsInfoComprasVentas.Tipos.Consignacion) tbcInformacion.Appearance.BackColor2 = Color.Thistle;
 
             BLLCheques.clsUsuarios brsUsuario = new BLLCheques.clsUsuarios();
@@ -72,7 +72,7 @@ namespace Cheques
 
             // The reference and the search button for a source document appear only on returns and
             // credit notes, but per-register numbering hides the reference field again.
-            txtReferencia.Visible = lblReferencia.Visible = btnBuscarCXCyCXCP.Visible = _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.Devolucion || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC;
+            txtReferencia.Visible = lblReferencia.Visible = btnBuscarCXCyCXCP.Visible = _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.DevolucionNC || _Tipo == clsInfoComprasVentas.Tipos.Devolucion || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC;
             if (clsDatosGlobales.GConf.ConsecutivoXCaja) txtReferencia.Visible = false;
 
             lblNuevoProveedor.Visible = true;
@@ -102,19 +102,19 @@ namespace Cheques
                 lblNumOrden.Visible = false;
                 txtNumOrden.Visible = false;
             }
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.TomaInventario || _Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.TomaInventario || _Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.OCNotaCredito)
             {
                 // Order, proforma and stock documents hide the invoice type, due date and order
                 // number. Their number starts locked, and only the order types and the stock count
                 // unlock it again, by the sales-order numbering flag.
                 cboTipoFactura.Visible = lblTipoFactura.Visible = lblFechaVencimiento.Visible = dtpFechaVencimiento.Visible = lblNumOrden.Visible = txtNumOrden.Visible = txtNumFactura.Enabled = false;
-                if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.TomaInventario || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.TomaInventario || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.OCNotaCredito)
                 {
                     txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoPedidoVentas;
                     if (_EsExportacion) txtNumFactura.Enabled = _EsExportacion;
                 }
             }
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Devolucion || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.Devolucion || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.DevolucionNC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
             {
                 lblTipoFactura.Visible = cboTipoFactura.Visible = lblNumOrden.Visible = txtNumOrden.Visible = false;
                 txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoNotas;
@@ -123,7 +123,7 @@ namespace Cheques
             lblCuenta.Visible = txtCuenta.Visible = btnBuscarCuenta.Visible = clsDatosGlobales.GConf.CuentaContaFacturas;
             // Order, proforma and stock count documents never show the accounting account, even
             // when it is enabled in the settings.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.TomaInventario || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) btnBuscarCuenta.Visible = lblCuenta.Visible = txtCuenta.Visible = false;
+            if (_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.TomaInventario || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.OCNotaCredito) btnBuscarCuenta.Visible = lblCuenta.Visible = txtCuenta.Visible = false;
 
             lblCentroCosto.Visible = cboCentroCosto.Visible = clsDatosGlobales.GConf.CentrosCosto;
 
@@ -131,7 +131,7 @@ namespace Cheques
             // supplier credit notes, purchase returns and debit notes, 1 for everything else.
             if (_SolnoBex)
             {
-                if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) cboCentroCosto.Value = "2";
+                if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.DevolucionNC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) cboCentroCosto.Value = "2";
                 else cboCentroCosto.Value = "1";
                 cboCentroCosto.Enabled = false;
             }
@@ -147,11 +147,11 @@ namespace Cheques
             if (_Tipo == clsInfoComprasVentas.Tipos.Proforma) cboTipoFactura.Value = "Proforma";
             else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas) cboTipoFactura.Value = "Pedido Venta";
             else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras) cboTipoFactura.Value = "Pedido Compra";
-            else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) cboTipoFactura.Value = "Pedido NotaCredito";
+            else if (_Tipo == clsInfoComprasVentas.Tipos.OCNotaCredito) cboTipoFactura.Value = "Pedido NotaCredito";
             else if (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario) cboTipoFactura.Value = "Toma Inventario";
             else if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia) cboTipoFactura.Value = "Salida Mercaderia";
             else if (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia) cboTipoFactura.Value = "Ingreso Mercaderia";
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Devolucion || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) cboTipoFactura.Value = "Crédito";
+            else if (_Tipo == clsInfoComprasVentas.Tipos.Devolucion || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.DevolucionNC) cboTipoFactura.Value = "Crédito";
             else
             {
                 if (clsDatosGlobales.GConf.FacturacionSoloCredito) cboTipoFactura.Value = "Crédito";
@@ -170,14 +170,14 @@ namespace Cheques
                 (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra && clsDatosGlobales.GConf.ConsecutivoCompras) ||
                 (_Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.ConsecutivoVentas) ||
                 (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas && clsDatosGlobales.GConf.ConsecutivoVentasMayor) ||
-                (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
-                (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
+                (_Tipo == clsInfoComprasVentas.Tipos.DevolucionNC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
+                (_Tipo == clsInfoComprasVentas.Tipos.DevolucionNC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
                 (_Tipo == clsInfoComprasVentas.Tipos.Devolucion && clsDatosGlobales.GConf.ConsecutivoNotas) ||
                 (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoNotas) ||
                 (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
                 (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad) ||
                 (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad) ||
-                (_Tipo == clsInfoComprasVentas.Tipos.Proforma && clsDatosGlobales.GConf.ConsecutivoVentas) || (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoPedidoVentas))
+                (_Tipo == clsInfoComprasVentas.Tipos.Proforma && clsDatosGlobales.GConf.ConsecutivoVentas) || (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) || (_Tipo == clsInfoComprasVentas.Tipos.OCNotaCredito && clsDatosGlobales.GConf.ConsecutivoPedidoVentas))
                 txtNumFactura.Text = new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, _Tipo, clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0);
 
             // Lot handling stays on only when the document does not generate lots, or when it is a
@@ -212,7 +212,7 @@ namespace Cheques
             // Proformas and the order types each have their own status list; all other types share
             // the list for purchases and sales.
             if (_Tipo == clsInfoComprasVentas.Tipos.Proforma) cboEstado.DataSource = brsCompraVenta.CargarEstadosProforma();
-            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) cboEstado.DataSource = brsCompraVenta.CargarEstadosPedidoVenta();
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.OCNotaCredito) cboEstado.DataSource = brsCompraVenta.CargarEstadosPedidoVenta();
             else cboEstado.DataSource = brsCompraVenta.CargarEstadosComprasVentas();
             cboEstado.ValueMember = "Codigo";
             cboEstado.DisplayMember = "Descripcion";
@@ -234,7 +234,7 @@ namespace Cheques
             // Purchase returns, supplier credit notes, debit notes and wholesale sales list only
             // the Inmueble cost centres, which matches the cost centre 2 group used in
             // CambioDeTipoFactura.
-            if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.DevolucionNC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                 clsCargarCombos.CargarCentrosCosto(cboCentroCosto, clsInfoCentrosCosto.Tipos.Inmueble);
             else clsCargarCombos.CargarCentrosCosto(cboCentroCosto, clsInfoCentrosCosto.Tipos.None);
 
@@ -275,7 +275,7 @@ namespace Cheques
         {
             // Only sale-side documents and stock issues are recalculated; purchases, purchase
             // returns, order documents and stock counts keep the amounts already on their lines.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.DevolucionNC || _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia)
             {
                 InfoCheques.clsInfoArticulos vArticulo = null;
                 foreach (UltraGridRow vFila in dgDatos.Rows)

@@ -81,7 +81,7 @@ namespace Cheques
                     dRowSeleccionada = frmBuscar.FilaSeleccionada;
                 }
                 else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.Devolucion ||
-                    _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.DevolucionConsignacion)
+                    _Tipo == clsInfoComprasVentas.Tipos.DevolucionSimplificada || _Tipo == clsInfoComprasVentas.Tipos.ConsignacionDevolucion)
                 {
                     frmBusquedaBlanco frmBuscar = new frmBusquedaBlanco(frmBusquedaBlanco.TiposBusqueda.PedidosDevolucionActivos);
                     frmBuscar.ActiveCellIndex = 2;
@@ -251,7 +251,7 @@ namespace Cheques
 
                     // A non-empty note turns the tab red so the user sees it. Invoices and
                     // receipts copy the note only when MostrarDetalleDocumEnFact is on.
-                    if (dRowSeleccionada["_Detalle"] != DBNull.Value && (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas))
+                    if (dRowSeleccionada["_Detalle"] != DBNull.Value && (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Tiquete))
                     {
                         this.txtDetalle.Text = dRowSeleccionada["_Detalle"].ToString();
                         this.txtDetallesFact.Text = dRowSeleccionada["_Detalle"].ToString();
@@ -276,16 +276,16 @@ namespace Cheques
                     else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP) this.cboTipoFactura.Value = "Pedido NotaCredito";
                     else if (_Tipo == clsInfoComprasVentas.Tipos.Proforma) this.cboTipoFactura.Value = "Proforma";
                     else if (_Tipo == clsInfoComprasVentas.Tipos.MofificacionMaterial) this.cboTipoFactura.Value = "Salida Mercaderia";
-                    else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) this.cboTipoFactura.Value = "Ingreso Mercaderia";
+                    else if (_Tipo == clsInfoComprasVentas.Tipos.DevMofificacionMaterial) this.cboTipoFactura.Value = "Ingreso Mercaderia";
                     else if (_Tipo == clsInfoComprasVentas.Tipos.Prepedido) this.cboTipoFactura.Value = "Prepedido";
                     else if (_Tipo == clsInfoComprasVentas.Tipos.Consignacion) this.cboTipoFactura.Value = "Consignado";
                     else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario) this.cboTipoFactura.Value = "Toma Inventario";
                    
                     else if (_Tipo == clsInfoComprasVentas.Tipos.Compras  || this._Tipo == clsInfoComprasVentas.Tipos.Devolucion ||
-                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasActivos || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasActivos || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionSimplificada)
                         this.cboTipoFactura.Value = "Crédito";
 
-                    else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion)
+                    else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionDevolucionSimplificada || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionDevolucion)
                         this.cboTipoFactura.Value = "Crédito";
 
                     else if (_ConfiguracionMaquinaOPOS)
@@ -330,7 +330,7 @@ namespace Cheques
 
                     // For sales orders and material-return documents the active grid row is kept
                     // while loading, for the promotional-line calculation.
-                    this.MantenerRowActivo = _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas  || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ; // Mantener dgDatos.ActiveRow para Cálculo Lineas Promocionales
+                    this.MantenerRowActivo = _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas  || _Tipo == clsInfoComprasVentas.Tipos.DevMofificacionMaterial ; // Mantener dgDatos.ActiveRow para Cálculo Lineas Promocionales
                     this.CargarGrid();
 
 
@@ -338,9 +338,9 @@ namespace Cheques
                     if (seBuscoPedido) this.Reenumerar();
 
                     // Reserva al Facturar
-                    if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || 
-                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Devolucion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion)
+                    if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Tiquete || 
+                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Devolucion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionSimplificada ||
+                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionDevolucion)
                     {
                         // The reserve column and the mark-all box are shown only when invoicing of
                         // reservations is enabled.
@@ -448,14 +448,14 @@ namespace Cheques
 
                 // Tipo de Factura
                 if (_Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.MofificacionMaterial  && 
-                _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas  && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC  &&
+                _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas  && _Tipo != clsInfoComprasVentas.Tipos.DevMofificacionMaterial  &&
                 _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC  && _Tipo != clsInfoComprasVentas.Tipos.Devolucion  && 
                 _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras  && _Tipo != clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP  &&
                     _Tipo != clsInfoComprasVentas.Tipos.Compras  && 
                     _Tipo != clsInfoComprasVentas.Tipos.TomaInventario  &&  _Tipo != clsInfoComprasVentas.Tipos.Consignacion  &&
-                    _Tipo != clsInfoComprasVentas.Tipos.DevolucionConsignacion  && _Tipo != clsInfoComprasVentas.Tipos.ComprasActivos 
-                    && _Tipo != clsInfoComprasVentas.Tipos.Prepedido  && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC   && 
-                    _Tipo != clsInfoComprasVentas.Tipos.DevolucionConsignacion )
+                    _Tipo != clsInfoComprasVentas.Tipos.ConsignacionDevolucion  && _Tipo != clsInfoComprasVentas.Tipos.ComprasActivos 
+                    && _Tipo != clsInfoComprasVentas.Tipos.Prepedido  && _Tipo != clsInfoComprasVentas.Tipos.DevolucionSimplificada   && 
+                    _Tipo != clsInfoComprasVentas.Tipos.ConsignacionDevolucionSimplificada )
                 {
                     
                     // A 100 percent discount forces cash, whatever the party's payment type.
@@ -522,7 +522,7 @@ namespace Cheques
                 }
 
                 // CREDITO CLIENTE
-                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
+                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Tiquete)
                 {
                     // A customer in arrears or with blocked credit only gets a notice here.
                     // Whether the document is still allowed is decided somewhere else.
@@ -532,7 +532,7 @@ namespace Cheques
                     }
                 }
                 // CREDITO CLIENTE
-                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
+                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Tiquete)
                 {
                     if (_InfoClienteProveedor.BloqueoCredito && VerificaCredito )
                     {
@@ -576,7 +576,7 @@ namespace Cheques
                 }
                 
                 if (_Tipo != clsInfoComprasVentas.Tipos.MofificacionMaterial && 
-                    _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC  && 
+                    _Tipo != clsInfoComprasVentas.Tipos.DevMofificacionMaterial  && 
                     _InfoClienteProveedor.IdTipoPrecio != -1)
                 {
                     CambiarTipoPrecio(); 

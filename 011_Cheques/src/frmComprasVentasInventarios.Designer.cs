@@ -145,11 +145,11 @@ namespace Cheques
                      (_Tipo == clsInfoComprasVentas.Tipos.Devolucion && clsDatosGlobales.GConf.ConsecutivoCompras) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.ConsecutivoVentas) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas && clsDatosGlobales.GConf.ConsecutivoVentasMayor) ||
-                     (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
-                     (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
-                     (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC && clsDatosGlobales.GConf.ConsecutivoNotasCXP) ||
-                     (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC && clsDatosGlobales.GConf.ConsecutivoNotasCXP) ||
-                     (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC && clsDatosGlobales.GConf.ConsecutivoNotasCXP) ||
+                     (_Tipo == clsInfoComprasVentas.Tipos.NotaDevolucion && clsDatosGlobales.GConf.ConsecutivoNotas) ||
+                     (_Tipo == clsInfoComprasVentas.Tipos.NotaDevolucion && clsDatosGlobales.GConf.ConsecutivoNotas) ||
+                     (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoDevolucion && clsDatosGlobales.GConf.ConsecutivoNotasCXP) ||
+                     (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoDevolucion && clsDatosGlobales.GConf.ConsecutivoNotasCXP) ||
+                     (_Tipo == clsInfoComprasVentas.Tipos.NotaDebito_Devolucion && clsDatosGlobales.GConf.ConsecutivoNotasCXP) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.Prepedido) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario) ||
@@ -159,7 +159,7 @@ namespace Cheques
                      (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.Proforma) ||
                      (_Tipo == clsInfoComprasVentas.Tipos.Consignacion && clsDatosGlobales.GConf.ConsecutivoConsignaciones) ||
-                     (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.ConsecutivoConsignaciones))
+                     (_Tipo == clsInfoComprasVentas.Tipos.ConsignacionPedidos && clsDatosGlobales.GConf.ConsecutivoConsignaciones))
                 {
                     txtNumFactura.Text = new clsComprasVentas().ConsecutivoFactura(GIdEmpresa, _Tipo == clsInfoComprasVentas.Tipos.Prepedido && !clsDatosGlobales.GConf.ConsecutivoPrepedidos ? clsInfoComprasVentas.Tipos.PedidosVentas : _Tipo, clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0);
                 }
@@ -369,11 +369,11 @@ namespace Cheques
                 this.cboTipoFactura.Value = "Salida Mercaderia";
             else if (pTipo == clsInfoComprasVentas.Tipos.IngresoMercaderia)
                 this.cboTipoFactura.Value = "Ingreso Mercaderia";
-            else if (pTipo == clsInfoComprasVentas.Tipos.Consignacion || pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
+            else if (pTipo == clsInfoComprasVentas.Tipos.Consignacion || pTipo == clsInfoComprasVentas.Tipos.ConsignacionPedidos)
                 this.cboTipoFactura.Value = "Consignado";
             else if (pTipo == clsInfoComprasVentas.Tipos.Prepedido)
                 this.cboTipoFactura.Value = "Prepedido";
-            else if (pTipo == clsInfoComprasVentas.Tipos.Devolucion || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
+            else if (pTipo == clsInfoComprasVentas.Tipos.Devolucion || pTipo == clsInfoComprasVentas.Tipos.NotaDebito_Devolucion)
                 this.cboTipoFactura.Value = "Crédito";
             else
             {

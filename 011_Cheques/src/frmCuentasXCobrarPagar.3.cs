@@ -136,10 +136,10 @@ namespace Cheques
             txtCodigoEmpleado.Visible = _Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.HabilitaVendedoresCXC;
             txtEmpleado.Visible = _Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.HabilitaVendedoresCXC;
 
-            lblNumRecibo.Visible = _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC;
+            lblNumRecibo.Visible = _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDevolucion;
             txtNumRecibo.Visible = false;
             txtNumRecibo2.Visible = false;
-            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDevolucion)
             {
                 txtNumRecibo.Visible = clsDatosGlobales.GConf.ConsecutivoRecibos;
                 txtNumRecibo2.Visible = clsDatosGlobales.GConf.RecibosReferencia;
@@ -153,7 +153,7 @@ namespace Cheques
 
             btnVerDetalle.Visible = _Tipo == clsInfoComprasVentas.Tipos.Compras;
             lblDetalle.Visible = txtDetalle.Visible = _Tipo != clsInfoComprasVentas.Tipos.Compras;
-            btnBuscarClienteCania.Visible = _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC;
+            btnBuscarClienteCania.Visible = _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDevolucion;
             lblAdelantos.Visible = lblValorAdelantos.Visible = _Tipo == clsInfoComprasVentas.Tipos.Ventas;
             CargarCombos();
             VisibilidadTipoCambio();
@@ -258,7 +258,7 @@ namespace Cheques
 
             // The payables screen opened from outside keeps its select-all state.
             if (!_PantallaCuentasXPagar) ckSeleccionarTodos.Checked = false;
-            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDevolucion)
             {
                 if (clsDatosGlobales.GConf.ConsecutivoRecibos)
                 {
@@ -421,7 +421,7 @@ namespace Cheques
             if (!clsDatosGlobales.GConf.InteresMorosidadFija && _PorcInteresXMora == 0) return 0;
 
             double result = 0;
-            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDevolucion)
             {
                 // Debit notes, payment receipts, OC and Solicitud rows never carry late-payment
                 // interest. ActualizaMontoTotal adds these same types into _TotalNotas.

@@ -367,7 +367,7 @@ namespace Cheques
             }
 
             if (oTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || oTipo == InfoCheques.clsInfoComprasVentas.Tipos.Liquidacion
-                || oTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || oTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
+                || oTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || oTipo == InfoCheques.clsInfoComprasVentas.Tipos.Tiquete)
             {
                 clsUtilidades.ImprimirDocumentoFacturacion(this, long.Parse(dr.Cells["IdCompraVenta"].Value.ToString()), oTipo, 
                     true, true, clsDatosGlobales.GConf, false);

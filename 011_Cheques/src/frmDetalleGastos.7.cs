@@ -134,7 +134,7 @@ namespace Cheques
                 {
                     frmComprasGastosElectronico ventana = new frmComprasGastosElectronico();
                     ventana.XML = infoDocumentoRecepcion.XMLDocumento;
-                    ventana.Tipo = clsInfoComprasVentas.Tipos.Gastos;
+                    ventana.Tipo = clsInfoComprasVentas.Tipos.GastosConCF;
                     ventana.Tag = this;
                     ventana.ShowDialog();
                 }
@@ -308,7 +308,7 @@ namespace Cheques
 
         private void ObtenerDatosCuentaBancos(string pCuenta)
         {
-            if (_Tipo == clsInfoComprasVentas.Tipos.Gastos || _Tipo == clsInfoComprasVentas.Tipos.Gastos)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Gastos || _Tipo == clsInfoComprasVentas.Tipos.GastosConCF)
             {
 
                 DataSet dstCuentasBancarias = new BLLCheques.clsCuentasBancarias().CargarCuentasBancarias(GIdEmpresa, pCuenta);
@@ -545,7 +545,7 @@ namespace Cheques
             // The CIF account applies only to cost-center expenses in oil production with expense
             // type 1. Stage 0 means purchases, 1 means production, and any other value means
             // sales.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Gastos && _EsProduccionAceite && int.Parse(cboTipoGasto.Value.ToString()) == 1)
+            if (_Tipo == clsInfoComprasVentas.Tipos.GastosConCF && _EsProduccionAceite && int.Parse(cboTipoGasto.Value.ToString()) == 1)
             {
                 if (int.Parse(cboEtapa.Value.ToString()) == 0) _CodigoCuentaCIF = clsDatosGlobales.GConf.CtaCIFCompras;
                 else if (int.Parse(cboEtapa.Value.ToString()) == 1) _CodigoCuentaCIF = clsDatosGlobales.GConf.CtaCIFProduccion;

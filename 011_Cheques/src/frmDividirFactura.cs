@@ -382,9 +382,9 @@ namespace Cheques
             // Rounding applies only when the type is none of the listed ones, or is an electronic
             // credit note. Even then it applies only when a rounding step is configured.
             if (!(_InfoCompraVenta.Tipo != clsInfoComprasVentas.Tipos.Devolucion &&
-               _InfoCompraVenta.Tipo != clsInfoComprasVentas.Tipos.Ventas &&
-               _InfoCompraVenta.Tipo != clsInfoComprasVentas.Tipos.Ventas &&
-               _InfoCompraVenta.Tipo != clsInfoComprasVentas.Tipos.Ventas &&
+               _InfoCompraVenta.Tipo != clsInfoComprasVentas.Tipos.ReFacturar &&
+               _InfoCompraVenta.Tipo != clsInfoComprasVentas.Tipos.ReFacturar &&
+               _InfoCompraVenta.Tipo != clsInfoComprasVentas.Tipos.FacturasElectronicas &&
                _InfoCompraVenta.Tipo != clsInfoComprasVentas.Tipos.PedidosVentas &&
                _InfoCompraVenta.Tipo != clsInfoComprasVentas.Tipos.Ventas) ||
                _InfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)

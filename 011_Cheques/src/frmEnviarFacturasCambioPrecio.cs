@@ -174,7 +174,7 @@ namespace Cheques
                         _InfoComprasVentas.Tipo = clsInfoComprasVentas.Tipos.Compras;
 
                     if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
-                        _InfoComprasVentas.Tipo = clsInfoComprasVentas.Tipos.NotaCreditoCXP;
+                        _InfoComprasVentas.Tipo = clsInfoComprasVentas.Tipos.DevolucionesCompras;
 
 
                     //Envía los datos de la factura

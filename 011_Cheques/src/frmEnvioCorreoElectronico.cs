@@ -110,15 +110,15 @@ namespace Cheques
                 return "Factura Digital " + pNumDocumento;
             else if (_TipoFactura == clsInfoComprasVentas.Tipos.Proforma)
                 return "Proforma Digital " + pNumDocumento;
-            else if (_TipoFactura == clsInfoComprasVentas.Tipos.PedidosVentas)
+            else if (_TipoFactura == clsInfoComprasVentas.Tipos.OrdenPedido)
                 return "Orden Pedido Digital " + pNumDocumento;
             else if (_TipoFactura == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 return "Nota Crédito Digital " + pNumDocumento;
             else if (_TipoFactura == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 return "Nota Débito Digital " + pNumDocumento;
-            else if (_TipoFactura == clsInfoComprasVentas.Tipos.PedidosVentas)
+            else if (_TipoFactura == clsInfoComprasVentas.Tipos.NotaPedido)
                 return "Nota Pedido Digital " + pNumDocumento;
-            else if (_TipoFactura == clsInfoComprasVentas.Tipos.PedidosVentas)
+            else if (_TipoFactura == clsInfoComprasVentas.Tipos.OrdenPedido)
                 return "Pedido Digital " + pNumDocumento;
             else
                 return "Documento Digital " + pNumDocumento;
@@ -140,15 +140,15 @@ namespace Cheques
                 return "Factura " + pNumDocumento + ".pdf";
             else if (_TipoFactura == clsInfoComprasVentas.Tipos.Proforma)
                 return "Proforma " + pNumDocumento + ".pdf";
-            else if (_TipoFactura == clsInfoComprasVentas.Tipos.PedidosVentas)
+            else if (_TipoFactura == clsInfoComprasVentas.Tipos.OrdenPedido)
                 return "OrdenPedido " + pNumDocumento + ".pdf";
             else if (_TipoFactura == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 return "NotaCredito " + pNumDocumento + ".pdf";
             else if (_TipoFactura == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 return "NotaDebito " + pNumDocumento + ".pdf";
-            else if (_TipoFactura == clsInfoComprasVentas.Tipos.PedidosVentas)
+            else if (_TipoFactura == clsInfoComprasVentas.Tipos.NotaPedido)
                 return "NotaPedido " + pNumDocumento + ".pdf";
-            else if (_TipoFactura == clsInfoComprasVentas.Tipos.PedidosVentas)
+            else if (_TipoFactura == clsInfoComprasVentas.Tipos.NotaPedido)
                 return "Pedido " + pNumDocumento + ".pdf";
             else
                 return "Documento " + pNumDocumento + ".pdf";

@@ -215,9 +215,9 @@ namespace Cheques
 
                 else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas)
                     _ConsecutivoManual = clsDatosGlobales.GConf.ConsecutivoVentasMayor;
-                else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nota_de_Credito ||
                          _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
-                         _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                         _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.EntradaxDevolucion ||
                          _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.EntradaxNota_DB ||
                          _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.EntradaxNota_CR)
                     _ConsecutivoManual = clsDatosGlobales.GConf.ConsecutivoNotas;

@@ -263,7 +263,7 @@ namespace Cheques
                     // if it is already applied in receivables or payables.
                     if (objComprasVentas.VerificaAplicadaCXCCXP(GIdEmpresa, (long)dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value, _Tipo))
                     {
-                        frmMensajes objMens = new frmMensajes("La Factura está siendo utilizada en " + ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas) ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser modificada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
+                        frmMensajes objMens = new frmMensajes("La Factura está siendo utilizada en " + ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.FacturaCaja) ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser modificada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
                         return false;
                     }
                 }
@@ -345,7 +345,7 @@ namespace Cheques
                         _Tipo != clsInfoComprasVentas.Tipos.DevolucionCompra &&
                         _Tipo != clsInfoComprasVentas.Tipos.Proforma &&
                         _Tipo != clsInfoComprasVentas.Tipos.CreditoCliente && _Tipo != clsInfoComprasVentas.Tipos.Compras &&
-                        _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas && _Tipo != clsInfoComprasVentas.Tipos.Ventas && _Tipo != clsInfoComprasVentas.Tipos.Apartado
+                        _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas && _Tipo != clsInfoComprasVentas.Tipos.DocEntregaVenta && _Tipo != clsInfoComprasVentas.Tipos.Apartado
                         )
                         {
                             frmMensajes objMens = new frmMensajes("El Monto de la factura sobrepasa el crédito disponible. ¿Desea ingresarla de todas formas?.", "Crédito Disponible", frmMensajes.eMensajesTipo.Pregunta);
@@ -372,7 +372,7 @@ namespace Cheques
                     if (clsDatosGlobales.GConf.PantallaPagoVentas || !_ValidarFactCredito)
                     {
                         if (cboTipoFactura.Value.ToString() == "Contado" &&
-                            (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas))
+                            (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.FacturaCaja))
                         {
                             BLLCheques.clsProveedores objProveedores = new BLLCheques.clsProveedores();
                             InfoCheques.clsInfoProveedores objInfoProveedor = new clsInfoProveedores();
@@ -756,7 +756,7 @@ namespace Cheques
             if (!dt.Columns.Contains("PrecioMinimo"))
                 dt.Columns.Add("PrecioMinimo", System.Type.GetType("System.Double"));
 
-            bool _FacturaConPedidoVenta = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas)
+            bool _FacturaConPedidoVenta = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.FacturaCaja)
                             && (clsDatosGlobales.GConf.FacturaContraPedido);
 
             if (!dt.Columns.Contains("IdCompraVentaDev") &&
@@ -769,12 +769,12 @@ namespace Cheques
                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC))
                 dt.Columns.Add("IdCompraVentaDetalleDev", typeof(short));
 
-            if (!dt.Columns.Contains("IdCompraVentaCon") && ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas))
+            if (!dt.Columns.Contains("IdCompraVentaCon") && ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCaja)
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DocEntregaVenta))
                 dt.Columns.Add("IdCompraVentaCon", typeof(long));
 
-            if (!dt.Columns.Contains("IdCompraVentaDetalleCon") && ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas))
+            if (!dt.Columns.Contains("IdCompraVentaDetalleCon") && ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCaja)
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DocEntregaVenta))
                 dt.Columns.Add("IdCompraVentaDetalleCon", typeof(short));
 
             dgDatos.DataSource = dt;
@@ -823,7 +823,7 @@ namespace Cheques
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellActivation = clsDatosGlobales.GConf.ModificaDescArticulo ? Activation.AllowEdit : Activation.NoEdit;
             }
 
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.FacturaCaja))
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].Style = ColumnStyle.Default;
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellActivation = clsDatosGlobales.GConf.ModificaDescArticulo ? Activation.AllowEdit : Activation.NoEdit;
@@ -998,7 +998,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["CodigoCABYS"].Hidden =
             dgDatos.DisplayLayout.Bands[0].Columns["Exonerado"].Hidden = true;
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.FacturaCaja || _Tipo == clsInfoComprasVentas.Tipos.DocEntregaVenta)
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVentaCon"].Hidden =
                 dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVentaDetalleCon"].Hidden = true;
@@ -1007,7 +1007,7 @@ namespace Cheques
 
             // For invoicing against an order, quantities become editable while prices and
             // discounts are locked.
-            if ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas)
+            if ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.FacturaCaja)
                             && (clsDatosGlobales.GConf.FacturaContraPedido))
             {
                 dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.Yes;

@@ -470,8 +470,8 @@ namespace Cheques
             try
             {
                 BLLCheques.clsPlanillas _blPlanilla = new clsPlanillas();
-                string msjRespuesta = (pEstado == clsInfoPlanillas.Estados.Activa || pEstado == clsInfoPlanillas.Estados.Activa) ? "Aprobada " : "Activada ";
-                _InfoPlanilla.Estado = (pEstado == clsInfoPlanillas.Estados.Activa || pEstado == clsInfoPlanillas.Estados.Activa) ? clsInfoPlanillas.Estados.Cerrada : clsInfoPlanillas.Estados.Activa;
+                string msjRespuesta = (pEstado == clsInfoPlanillas.Estados.Activa || pEstado == clsInfoPlanillas.Estados.Pendiente) ? "Aprobada " : "Activada ";
+                _InfoPlanilla.Estado = (pEstado == clsInfoPlanillas.Estados.Activa || pEstado == clsInfoPlanillas.Estados.Pendiente) ? clsInfoPlanillas.Estados.Cerrada : clsInfoPlanillas.Estados.Activa;
                 // The last argument is true only when the TipoMaquina app setting is exactly
                 // "AGRICOLA".
                 _blPlanilla.ModificarPlanilla(_InfoPlanilla, null, clsDatosGlobales.GConf, ConfigurationManager.AppSettings["TipoMaquina"] == "AGRICOLA");
@@ -669,7 +669,7 @@ namespace Cheques
 
                     // Editing entries appear only while the period is pending or active.
                     // "Calcular" appears only for rows in the "P" state.
-                    if (_InfoPlanilla.Estado == clsInfoPlanillas.Estados.Activa || _InfoPlanilla.Estado == clsInfoPlanillas.Estados.Activa)
+                    if (_InfoPlanilla.Estado == clsInfoPlanillas.Estados.Pendiente || _InfoPlanilla.Estado == clsInfoPlanillas.Estados.Activa)
                     {
                         mnuRegistroRubro.Visible = mnuRegistrarHoras.Visible = mnuVerColaborador.Visible = mnuModificarColab.Visible = true;
                         mnuCalcular.Visible = dgDatos.Selected.Rows[0].Cells["ValorIndicador"].Text.Equals("P");

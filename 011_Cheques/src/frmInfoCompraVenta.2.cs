@@ -43,11 +43,11 @@ namespace Cheques
             // With electronic invoicing, sales invoices and credit and debit notes show their
             // number as a reference, and the consecutive field (see below) is hidden for those
             // same three types.
-            lblNumDocumento.Text = clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) ? "N° Referencia" : "N° Documento";
+            lblNumDocumento.Text = clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == clsInfoComprasVentas.Tipos.FacturasVenta || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) ? "N° Referencia" : "N° Documento";
 
             txtFecha.Text = _drInfo["Fecha"].ToString();
 
-            lblNumConsecutivo.Visible = txtConsecutivo.Visible = !(clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC));
+            lblNumConsecutivo.Visible = txtConsecutivo.Visible = !(clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == clsInfoComprasVentas.Tipos.FacturasVenta || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC));
             txtConsecutivo.Text = _drInfo["Consecutivo"].ToString();
             // The tag holds ConsecutivoReferencia, the same column that is shown as the
             // cancellation consecutive when a cancelling note exists.
@@ -65,13 +65,13 @@ namespace Cheques
             // RemisionTecnicoInterno sits outside the inner parentheses, but because every term is
             // OR'ed the result is the same: these types show "Cliente:" and every other type shows
             // "Proveedor:".
-            string xLabelNombre = ((clsInfoComprasVentas.Tipos.Ventas == _Tipo ||
+            string xLabelNombre = ((clsInfoComprasVentas.Tipos.FacturasVenta == _Tipo ||
                                     clsInfoComprasVentas.Tipos.Compras == _Tipo ||
                                     clsInfoComprasVentas.Tipos.PedidosVentas == _Tipo ||
-                                    clsInfoComprasVentas.Tipos.Ventas == _Tipo ||
+                                    clsInfoComprasVentas.Tipos.FacturasPendienteE == _Tipo ||
                                     clsInfoComprasVentas.Tipos.PedidosCompras == _Tipo ||
                                     clsInfoComprasVentas.Tipos.NotaDebitoCXC == _Tipo ||
-                                    clsInfoComprasVentas.Tipos.Ventas == _Tipo ||
+                                    clsInfoComprasVentas.Tipos.FacturasCreditoFiscal == _Tipo ||
                                     clsInfoComprasVentas.Tipos.NotaCreditoCXC == _Tipo ||
                                     clsInfoComprasVentas.Tipos.RemisionClienteObsequio == _Tipo ||
                                     clsInfoComprasVentas.Tipos.RemisionClienteMuestra == _Tipo) || clsInfoComprasVentas.Tipos.RemisionTecnicoInterno == _Tipo)
@@ -99,16 +99,16 @@ namespace Cheques
 
             // The guide number needs both a matching sales type and the "mnuGuia" permission; the
             // permission is checked every time this runs.
-            lblNumGuia.Visible = txtNumGuia.Visible = ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ||
-                _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.Ventas) && new clsPermisos().ExistePermiso("mnuGuia"));
+            lblNumGuia.Visible = txtNumGuia.Visible = ((_Tipo == clsInfoComprasVentas.Tipos.FacturasVenta || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ||
+                _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.FacturasCreditoFiscal) && new clsPermisos().ExistePermiso("mnuGuia"));
             txtNumGuia.Value = _drInfo["NumGuia"].ToString();
             clsInfoTrasladoMercaderia.Estados curEstadoEnvio = (clsInfoTrasladoMercaderia.Estados)int.Parse(_drInfo["EstadoEnvio"].ToString());
             ckEnviado.Checked = curEstadoEnvio == clsInfoTrasladoMercaderia.Estados.Enviado;
 
             // The shipped check and icon are only considered for sales-side types, and even then
             // only when the company has branches. Other types keep their designer visibility.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.FacturasVenta || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                _Tipo == clsInfoComprasVentas.Tipos.FacturasCreditoFiscal || _Tipo == clsInfoComprasVentas.Tipos.FacturasPendienteE)
                 lblImagenEnvio.Visible = ckEnviado.Visible = _TieneSucursales;
 
             // Icons 0, 1 and 2 of imlEstadosEnvio must match Generada, Enviada and Confirmada. Any
@@ -142,7 +142,7 @@ namespace Cheques
 
             // The tracking grid is shown only for these four types, and CargarGrid loads it right
             // away.
-            if (_Tipo == clsInfoComprasVentas.Tipos.RemisionTecnicoInterno || _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.Ventas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.RemisionTecnicoInterno || _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.FacturasVenta)
             {
                 lblSeguimiento.Visible = dgDatos.Visible = true;
                 CargarGrid();

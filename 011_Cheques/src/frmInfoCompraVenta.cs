@@ -169,7 +169,7 @@ namespace Cheques
                 // Invoices, voided invoices, special invoices and debit notes get " de Cobros",
                 // purchases get " de Pagos", and every other type gets an empty suffix, leaving
                 // the tab title unchanged.
-                _strTextoTab = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Ventas
+                _strTextoTab = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.FacturaAnulada || _Tipo == clsInfoComprasVentas.Tipos.Ventas
                             || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) ? " de Cobros" :
                             _Tipo == clsInfoComprasVentas.Tipos.Compras ? " de Pagos" : "";
                 // The suffix is appended to the existing tab text, so running this method twice on

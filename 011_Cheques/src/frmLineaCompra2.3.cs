@@ -474,7 +474,7 @@ namespace Cheques
             clsCompraVenta = new BLLCheques.clsComprasVentas();
             double VentaUlt6Meses = clsCompraVenta.ReporteAcumladoVentasXArticulo(GIdEmpresa, _InfoArticulo.IdArticulo, DateTime.Parse(DateTime.Today.AddDays(-180).ToString()), DateTime.Today, VentasTipo);
             
-            VentasTipo = clsInfoComprasVentas.Tipos.NotaCreditoCXC;
+            VentasTipo = clsInfoComprasVentas.Tipos.Devoluciones;
             clsCompraVenta = new BLLCheques.clsComprasVentas();
             double DevUlt3Meses = clsCompraVenta.ReporteAcumladoVentasXArticulo(GIdEmpresa, _InfoArticulo.IdArticulo, DateTime.Parse(DateTime.Today.AddDays(-90).ToString()), DateTime.Today, VentasTipo);
             

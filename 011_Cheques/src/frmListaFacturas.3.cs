@@ -30,7 +30,7 @@ namespace Cheques
             // The tab background color shows which document kind is listed. Tourism sales use a
             // different color when price-change mode is on. Kinds not listed keep the color they
             // had before.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.VentasTurismo)
             {
                 if (_EsCambioPrecios)
                     tbcInformacion.Appearance.BackColor2 = Color.LightGoldenrodYellow;
@@ -41,9 +41,9 @@ namespace Cheques
                 tbcInformacion.Appearance.BackColor2 = Color.ForestGreen;
             else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                 tbcInformacion.Appearance.BackColor2 = Color.Tan;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Ventas)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PreVentas)
                 tbcInformacion.Appearance.BackColor2 = Color.Olive;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Ventas)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PreVentas)
                 tbcInformacion.Appearance.BackColor2 = Color.SteelBlue;
             else if (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario)
                 tbcInformacion.Appearance.BackColor2 = Color.WhiteSmoke;
@@ -53,29 +53,29 @@ namespace Cheques
                 tbcInformacion.Appearance.BackColor2 = Color.WhiteSmoke;
             else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras)
                 tbcInformacion.Appearance.BackColor2 = Color.DarkSalmon;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Compras)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.ComprasTurismo)
                 tbcInformacion.Appearance.BackColor2 = Color.Gray;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Consignacion)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.TomaInventarioConsignacion)
                 tbcInformacion.Appearance.BackColor2 = Color.Thistle;
             else if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionConsignacion)
                 tbcInformacion.Appearance.BackColor2 = Color.Khaki;
             else if (_Tipo == clsInfoComprasVentas.Tipos.AjustesInventario)
                 tbcInformacion.Appearance.BackColor2 = Color.MediumTurquoise;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Compras)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.OrdenesCompra)
                 tbcInformacion.Appearance.BackColor2 = Color.FromArgb(208, 253, 215);
             else if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 tbcInformacion.Appearance.BackColor2 = Color.FromArgb(204, 215, 163);
 
             // These groupings decide which side's switch buttons show. Purchase-side kinds only
             // offer other purchase lists, and sales-side kinds only offer other sales lists.
-            bool EsCompra = (_Tipo == clsInfoComprasVentas.Tipos.Compras) || _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.ComprasMayoristas
-                || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP) || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXPMayo)
-                || (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras) || (_Tipo == clsInfoComprasVentas.Tipos.Compras)
+            bool EsCompra = (_Tipo == clsInfoComprasVentas.Tipos.Compras) || _Tipo == clsInfoComprasVentas.Tipos.OrdenesCompra || _Tipo == clsInfoComprasVentas.Tipos.ComprasMayoristas
+                || (_Tipo == clsInfoComprasVentas.Tipos.DevolucionesCompras) || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXPMayo)
+                || (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras) || (_Tipo == clsInfoComprasVentas.Tipos.ComprasTurismo)
                 || (_Tipo == clsInfoComprasVentas.Tipos.Proforma);
 
-            bool EsVenta = (_Tipo == clsInfoComprasVentas.Tipos.Ventas) || (_Tipo == clsInfoComprasVentas.Tipos.Ventas) || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            bool EsVenta = (_Tipo == clsInfoComprasVentas.Tipos.Ventas) || (_Tipo == clsInfoComprasVentas.Tipos.VentasTurismo) || (_Tipo == clsInfoComprasVentas.Tipos.DevolucionesVentas)
                 || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo) || (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia) || (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario)
-                 || (_Tipo == clsInfoComprasVentas.Tipos.Ventas) || (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas) || (_Tipo == clsInfoComprasVentas.Tipos.Consignacion)
+                 || (_Tipo == clsInfoComprasVentas.Tipos.PreVentas) || (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas) || (_Tipo == clsInfoComprasVentas.Tipos.TomaInventarioConsignacion)
                  || (_Tipo == clsInfoComprasVentas.Tipos.DevolucionConsignacion);
 
             BLLCheques.clsUsuarios Hijo = new BLLCheques.clsUsuarios();
@@ -84,24 +84,24 @@ namespace Cheques
             // the matching side. The button for the kind already shown is hidden.
             barCompras.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaCompras")) && (EsCompra) && (_Tipo != clsInfoComprasVentas.Tipos.Compras)) ? BarItemVisibility.Always : BarItemVisibility.Never;
             barComprasMayoristas.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaComprasMayo")) && (EsCompra) && _Tipo != clsInfoComprasVentas.Tipos.ComprasMayoristas) ? BarItemVisibility.Always : BarItemVisibility.Never;
-            barDevolucionesCompras.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaDevolucionCompras")) && (EsCompra) && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP) ? BarItemVisibility.Always : BarItemVisibility.Never;
+            barDevolucionesCompras.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaDevolucionCompras")) && (EsCompra) && _Tipo != clsInfoComprasVentas.Tipos.DevolucionesCompras) ? BarItemVisibility.Always : BarItemVisibility.Never;
             barDevolucionesComprasMayoristas.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaDevolucionComprasMayo")) && (EsCompra) && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXPMayo) ? BarItemVisibility.Always : BarItemVisibility.Never;
             barPedidosCompras.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaPedidosCompras")) && (EsCompra) && _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras) ? BarItemVisibility.Always : BarItemVisibility.Never;
 
-            barProformas.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaPreVentas")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.Ventas) ? BarItemVisibility.Always : BarItemVisibility.Never;
+            barProformas.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaPreVentas")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.PreVentas) ? BarItemVisibility.Always : BarItemVisibility.Never;
             barVentas.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaVentas")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.Ventas) ? BarItemVisibility.Always : BarItemVisibility.Never;
-            barVentasMayoristas.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaVentasMayoristas")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.Ventas) ? BarItemVisibility.Always : BarItemVisibility.Never;
+            barVentasMayoristas.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaVentasMayoristas")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.VentasTurismo) ? BarItemVisibility.Always : BarItemVisibility.Never;
             barPedidos.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaPedidos")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas) ? BarItemVisibility.Always : BarItemVisibility.Never;
             barTomaInventario.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaTomaInventario")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.TomaInventario) ? BarItemVisibility.Always : BarItemVisibility.Never;
             barSalidaMercaderia.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaSalidaMercaderia")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.SalidaMercaderia) ? BarItemVisibility.Always : BarItemVisibility.Never;
-            barDevolucionesVentas.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaDevolucionVentas")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC) ? BarItemVisibility.Always : BarItemVisibility.Never;
+            barDevolucionesVentas.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaDevolucionVentas")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.DevolucionesVentas) ? BarItemVisibility.Always : BarItemVisibility.Never;
             barDevolucionesVentasMayoristas.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaDevolucionMayorista")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo) ? BarItemVisibility.Always : BarItemVisibility.Never;
 
             // Security functions are applied after the bar visibility is set.
             VerificaFuncionesSeguridad();
 
             // The void menu is hidden only for sales returns.
-            mnuAnulacion.Visible = _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC;
+            mnuAnulacion.Visible = _Tipo != clsInfoComprasVentas.Tipos.DevolucionesVentas;
 
             // The grid is reloaded last, so it uses the kind and filters that were just set.
             CargarGrid();
@@ -167,10 +167,10 @@ namespace Cheques
             // column as a reference number and show the Consecutivo column. Every other case keeps
             // the generic label and hides Consecutivo. The same kind list appears in both lines
             // and they have to match.
-            dgDatos.DisplayLayout.Bands[0].Columns["NumeroFactura"].Header.Caption = (clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)) ? "N° Referencia" : "N° Documento";
+            dgDatos.DisplayLayout.Bands[0].Columns["NumeroFactura"].Header.Caption = (clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.DevolucionesVentas)) ? "N° Referencia" : "N° Documento";
             dgDatos.DisplayLayout.Bands[0].Columns["Consecutivo"].Header.Caption = "Consecutivo";
             dgDatos.DisplayLayout.Bands[0].Columns["Consecutivo"].Width = 75;
-            dgDatos.DisplayLayout.Bands[0].Columns["Consecutivo"].Hidden = (!clsDatosGlobales.GConf.FacturacionElectronica || (_Tipo != clsInfoComprasVentas.Tipos.Ventas && _Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC));
+            dgDatos.DisplayLayout.Bands[0].Columns["Consecutivo"].Hidden = (!clsDatosGlobales.GConf.FacturacionElectronica || (_Tipo != clsInfoComprasVentas.Tipos.Ventas && _Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.DevolucionesVentas));
             dgDatos.DisplayLayout.Bands[0].Columns["ConsecutivoReferencia"].Hidden = true;
             dgDatos.DisplayLayout.Bands[0].Columns["IdProveedor"].Hidden = true;
             dgDatos.DisplayLayout.Bands[0].Columns["CodigoProveedor"].Header.Caption = "Código";
@@ -193,7 +193,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["Exento"].Hidden = true;
             // The caption of the order column depends on the kind. Pre-sales show the assigned
             // order and orders show the assigned invoice.
-            dgDatos.DisplayLayout.Bands[0].Columns["NumOrden"].Header.Caption = _Tipo == clsInfoComprasVentas.Tipos.Ventas ? "Pedido Asig." : _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ? "Factura. Asig" : "N° Orden";
+            dgDatos.DisplayLayout.Bands[0].Columns["NumOrden"].Header.Caption = _Tipo == clsInfoComprasVentas.Tipos.PreVentas ? "Pedido Asig." : _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ? "Factura. Asig" : "N° Orden";
             dgDatos.DisplayLayout.Bands[0].Columns["Usuario"].Header.Caption = "Usuario";
             dgDatos.DisplayLayout.Bands[0].Columns["CodigoMoneda"].Header.Caption = "Moneda";
             dgDatos.DisplayLayout.Bands[0].Columns["CodigoMoneda"].CellAppearance.TextHAlign = HAlign.Center;
@@ -219,8 +219,8 @@ namespace Cheques
             // Enviado starts hidden for every kind. It only shows for the listed sales-side kinds,
             // and only when _TieneSucursales is true.
             dgDatos.DisplayLayout.Bands[0].Columns["Enviado"].Hidden = true;
-            if (((_Tipo == clsInfoComprasVentas.Tipos.Ventas) || (_Tipo == clsInfoComprasVentas.Tipos.Ventas) || (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
-                || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo) || (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia) || (_Tipo == clsInfoComprasVentas.Tipos.Consignacion) || (_Tipo == clsInfoComprasVentas.Tipos.DevolucionConsignacion)) || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            if (((_Tipo == clsInfoComprasVentas.Tipos.Ventas) || (_Tipo == clsInfoComprasVentas.Tipos.VentasTurismo) || (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
+                || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo) || (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia) || (_Tipo == clsInfoComprasVentas.Tipos.TomaInventarioConsignacion) || (_Tipo == clsInfoComprasVentas.Tipos.DevolucionConsignacion)) || _Tipo == clsInfoComprasVentas.Tipos.DevolucionesVentas)
                 dgDatos.DisplayLayout.Bands[0].Columns["Enviado"].Hidden = !_TieneSucursales;
             dgDatos.DisplayLayout.Bands[0].Columns["Detalle"].Hidden = true;
             // In price-change mode, Detalle is shown with the caption "Enviado A". In every other

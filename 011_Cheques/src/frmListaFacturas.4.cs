@@ -17,13 +17,13 @@ namespace Cheques
         {
             // Proformas, quotations and goods receipts skip the receivables/payables check; every
             // other type is blocked once it has been applied in accounts.
-            if (_Tipo != clsInfoComprasVentas.Tipos.Proforma)
+            if (_Tipo != clsInfoComprasVentas.Tipos.ProformaVentas)
                 if (_Tipo != clsInfoComprasVentas.Tipos.Proforma)
                     if (_Tipo != clsInfoComprasVentas.Tipos.IngresoMercaderia)
                     {
                         if (new clsComprasVentas().VerificaAplicadaCXCCXP(GIdEmpresa, long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value.ToString()), _Tipo))
                         {
-                            frmMensajes Mensaje = new frmMensajes("La Factura está siendo utilizada en " + (_Tipo == clsInfoComprasVentas.Tipos.Ventas ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser eliminada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
+                            frmMensajes Mensaje = new frmMensajes("La Factura está siendo utilizada en " + (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentas ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser eliminada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
                             return;
                         }
                     }
@@ -68,7 +68,7 @@ namespace Cheques
                 clsInfoComprasVentas InfoCompraVenta = _CompraVenta.CargarCompraVenta(long.Parse(pFila.Cells["IdCompraVenta"].Text), _Tipo, GIdEmpresa);
                 // The credit limit only applies to sales invoices and sales debit notes, and only
                 // when the document is on credit. Cash documents change owner without this check.
-                if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
+                if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 {
                     if (InfoCompraVenta.TipoFactura == "Crédito" && InfoCompraVenta.Monto > LimCre)
                     {
@@ -96,13 +96,13 @@ namespace Cheques
             if (frmPorcentaje.OK)
             {
                 var _CompraVenta = new clsComprasVentas();
-                clsInfoComprasVentas DatosCopia = _CompraVenta.ConvertirFactura(GIdEmpresa, long.Parse(pFila.Cells["IdCompraVenta"].Text), frmPorcentaje.PorcDesc, _Tipo, clsInfoComprasVentas.Tipos.Ventas, clsDatosGlobales.GUsuario, -1);
+                clsInfoComprasVentas DatosCopia = _CompraVenta.ConvertirFactura(GIdEmpresa, long.Parse(pFila.Cells["IdCompraVenta"].Text), frmPorcentaje.PorcDesc, _Tipo, clsInfoComprasVentas.Tipos.FacturaVentas, clsDatosGlobales.GUsuario, -1);
                 if (DatosCopia != null)
                 {
                     // The message and grid reload only happen when electronic invoicing is on and
                     // the copy is a sales invoice. Otherwise the conversion finishes with no
                     // feedback and no refresh.
-                    if (clsDatosGlobales.GConf.FacturacionElectronica && DatosCopia.Tipo == clsInfoComprasVentas.Tipos.Ventas)
+                    if (clsDatosGlobales.GConf.FacturacionElectronica && DatosCopia.Tipo == clsInfoComprasVentas.Tipos.FacturaVentas)
                     {
                         pnlEnviandoHacienda.Visible = true;
                         // Lets the panel paint before the electronic send blocks the UI thread.
@@ -141,7 +141,7 @@ namespace Cheques
                 // The customer credit limit is only enforced for sales invoices and sales debit
                 // notes. For example, an amount of 120 against a limit of 300 with 200 used is
                 // refused.
-                if (_Tipo == clsInfoComprasVentas.Tipos.Ventas ||_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
+                if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentas ||_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 {
                     var _Proveedores = new clsProveedores();
                     clsInfoProveedores InfoProveedor = _Proveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, pIdProveedor);
@@ -223,7 +223,7 @@ namespace Cheques
 
                     // A sales quotation is re-addressed to the central customer and sent as
                     // COTIZACION. An empty central code sends it unchanged.
-                    if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.CotizacionVentas)
                     {
                         if (clsDatosGlobales.GConf.CodClienteCentral.Trim() != "")
                         {
@@ -236,7 +236,7 @@ namespace Cheques
                             }
                             InfoCompraVenta.IdProveedor = InfoProveedor.IdProveedor;
                             InfoCompraVenta.ANombreDe = InfoProveedor.NombreProveedor;
-                            if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
+                            if (_Tipo == clsInfoComprasVentas.Tipos.CotizacionVentas)
                                 InfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.Proforma;
                         }
                     }
@@ -463,7 +463,7 @@ namespace Cheques
 
             // The cash register closure check applies only to sales invoices and sales debit
             // notes, using the movement date and register number.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
+            if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 if (!clsUtilidades.ValidarCierreCaja(DateTime.Parse(dgDatos.Selected.Rows[0].Cells["FechaMovimiento"].Value.ToString()), int.Parse(dgDatos.Selected.Rows[0].Cells["NumCaja"].Text), clsInfoRegistroPagoCola.Tipos.Ventas, dgDatos.Selected.Rows[0].Cells["NumCaja"].Text))
                     return;
 
@@ -478,11 +478,11 @@ namespace Cheques
                 case clsInfoComprasVentas.Estados.Enviado:
                 case clsInfoComprasVentas.Estados.Autorizadas:
                     {
-                        if (_Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.Proforma  && _Tipo != clsInfoComprasVentas.Tipos.IngresoMercaderia)
+                        if (_Tipo != clsInfoComprasVentas.Tipos.ProformaVentas && _Tipo != clsInfoComprasVentas.Tipos.Proforma  && _Tipo != clsInfoComprasVentas.Tipos.IngresoMercaderia)
                         {
                             if(_Ventas.VerificaAplicadaCXCCXP(GIdEmpresa, long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value.ToString()), _Tipo))
                             {
-                                frmMensajes Mensaje = new frmMensajes("La Factura está siendo utilizada en " + (_Tipo == clsInfoComprasVentas.Tipos.Ventas ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser eliminada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
+                                frmMensajes Mensaje = new frmMensajes("La Factura está siendo utilizada en " + (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentas ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser eliminada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
                                 BlnValida = false;
                             }
                         }
@@ -503,7 +503,7 @@ namespace Cheques
                                     // NotaDebitoPedidoVenta. Those are deleted through the notes
                                     // routine, and every other type goes through
                                     // EliminarComprasVentas.
-                                    if (!(_Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXP && _Tipo != clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP && _Tipo != clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP) || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
+                                    if (!(_Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXP && _Tipo != clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoVentas && _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP && _Tipo != clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP) || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                                     {
                                         _Ventas.EliminarNotasDebitoCredito(long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value.ToString()), GIdEmpresa, _Tipo, _UsuarioFirma);
                                     }

@@ -32,7 +32,7 @@ namespace Cheques
                     DateTime.Parse(dgDatos.Selected.Rows[0].Cells["Fecha"].Value.ToString()), _Tipo, GIdEmpresa, true))
                 return;
             if (_Tipo == clsInfoComprasVentas.Tipos.Ventas ||
-                _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
+                _Tipo == clsInfoComprasVentas.Tipos.PedidosDevMercaderia)
             {
                 // Sales and merchandise return orders need the cash register still open for their
                 // movement date and register number.
@@ -60,9 +60,9 @@ namespace Cheques
             clsComprasVentas vclsComprasVentas = new clsComprasVentas();
             // Only these states can be voided; any other state falls to the message saying the
             // document is already void or cannot be voided.
-            if (vEstado == clsInfoComprasVentas.Estados.Activa || vEstado == clsInfoComprasVentas.Estados.Asignada ||
+            if (vEstado == clsInfoComprasVentas.Estados.Activa || vEstado == clsInfoComprasVentas.Estados.AsignadaOT ||
                 vEstado == clsInfoComprasVentas.Estados.POS || vEstado == clsInfoComprasVentas.Estados.POSOC ||
-                vEstado == clsInfoComprasVentas.Estados.Asignada ||
+                vEstado == clsInfoComprasVentas.Estados.AsignadaPedido ||
                 vEstado == clsInfoComprasVentas.Estados.Despachado)
             {
                 // With electronic invoicing a sale voided before already has a credit note, so the
@@ -85,21 +85,21 @@ namespace Cheques
                             bool mostrarComprobanteProveedor = new clsComprasVentasExportacion().CargarComprasVentasExportacion(
                                 idCompraVentaAnulacion, GIdEmpresa) != null;
                             clsUtilidades.ImprimirDocumentoFacturacion(this, idCompraVentaAnulacion,
-                                clsInfoComprasVentas.Tipos.NotaCreditoCXC, true, true, clsDatosGlobales.GConf, mostrarComprobanteProveedor);
+                                clsInfoComprasVentas.Tipos.NotasCreditoVentas, true, true, clsDatosGlobales.GConf, mostrarComprobanteProveedor);
                         }
                         return;
                     }
                 }
                 // These types are not checked for receivables or payables use.
                 if (_Tipo != clsInfoComprasVentas.Tipos.Proforma &&
-                    _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas &&
-                    _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas && _Tipo != clsInfoComprasVentas.Tipos.Compras &&
-                    _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras &&
+                    _Tipo != clsInfoComprasVentas.Tipos.PedidosCliente2 &&
+                    _Tipo != clsInfoComprasVentas.Tipos.PedidosCliente && _Tipo != clsInfoComprasVentas.Tipos.Compras &&
+                    _Tipo != clsInfoComprasVentas.Tipos.OrdenCompraLocal &&
                     _Tipo != clsInfoComprasVentas.Tipos.POS &&
                     _Tipo != clsInfoComprasVentas.Tipos.Consignacion &&
-                    _Tipo != clsInfoComprasVentas.Tipos.Compras &&
-                    _Tipo != clsInfoComprasVentas.Tipos.Ventas &&
-                    _Tipo != clsInfoComprasVentas.Tipos.Compras)
+                    _Tipo != clsInfoComprasVentas.Tipos.SolicitudesCompraExtranjero &&
+                    _Tipo != clsInfoComprasVentas.Tipos.FacturaImportExport &&
+                    _Tipo != clsInfoComprasVentas.Tipos.SolicitudesCompraLocal)
                 {
                     if (vclsComprasVentas.VerificaAplicadaCXCCXP(GIdEmpresa,
                         long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value.ToString()), _Tipo))
@@ -252,14 +252,14 @@ namespace Cheques
                                 int.Parse(dgDatos.Selected.Rows[0].Cells["EstadoEnvio"].Value.ToString());
                         // These types are voided as notes through a separate call; all other types
                         // go to the general void below.
-                        if ((_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia ||
-                                _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == clsInfoComprasVentas.Tipos.ProduccionOrdenTrabajo ||
+                        if ((_Tipo == clsInfoComprasVentas.Tipos.NotasCreditoVentas || _Tipo == clsInfoComprasVentas.Tipos.SalidasAlmacen ||
+                                _Tipo == clsInfoComprasVentas.Tipos.Salidas || _Tipo == clsInfoComprasVentas.Tipos.ProduccionOrdenTrabajo ||
                                 _Tipo == clsInfoComprasVentas.Tipos.CajaChica || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas) || _Tipo == clsInfoComprasVentas.Tipos.ProduccionProdTerminado)
                         {
                             // A warehouse exit already sent to a branch needs that branch's
                             // receipt voided first; declining or a failed receipt void ends the
                             // method without voiding.
-                            if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia && vInfoSucursal != null &&
+                            if (_Tipo == clsInfoComprasVentas.Tipos.SalidasAlmacen && vInfoSucursal != null &&
                                 vInfoRecibo == clsInfoTrasladoMercaderia.Estados.Enviado)
                             {
                                 var vMensaje = new frmMensajes("¿Desea anular el recibo asociado a esta sucursal?",
@@ -307,13 +307,13 @@ namespace Cheques
                                 // service after the void is stored, or the tax record keeps the
                                 // sale active.
                                 clsUtilFacElectronica.EnviarFacturacionElectronica(GIdEmpresa, (long)value2,
-                                    clsInfoComprasVentas.Tipos.NotaCreditoCXC, true, 1);
+                                    clsInfoComprasVentas.Tipos.NotasCreditoVentas, true, 1);
                             }
                             else
                             {
                                 // Merchandise return orders sent to a branch follow the same
                                 // receipt rule as warehouse exits.
-                                if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && vInfoSucursal != null &&
+                                if (_Tipo == clsInfoComprasVentas.Tipos.PedidosDevMercaderia && vInfoSucursal != null &&
                                     vInfoRecibo == clsInfoTrasladoMercaderia.Estados.Enviado)
                                 {
                                     var vMensaje = new frmMensajes("¿Desea anular el recibo asociado a esta sucursal?",
@@ -339,7 +339,7 @@ namespace Cheques
                                 clsInfoComprasVentas vclsInfoComprasVentas = null;
                                 // Only quotations, import or export invoices and customer orders
                                 // of this type can carry linked pre-sale documents.
-                                if ((_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Ventas) || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
+                                if ((_Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.FacturaImportExport) || _Tipo == clsInfoComprasVentas.Tipos.PedidosCliente2)
                                 {
                                     vclsInfoComprasVentas =
                                         vclsComprasVentas.CargarCompraVenta(
@@ -386,15 +386,15 @@ namespace Cheques
                             frmMensajes.eMensajesTipo.Informacion);
                         // Alerts go out only for sales, merchandise return orders and customer
                         // orders, each order using the quotation alert type.
-                        if ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas) ||
-                            _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
+                        if ((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.PedidosDevMercaderia) ||
+                            _Tipo == clsInfoComprasVentas.Tipos.PedidosCliente2)
                         {
                             new clsAlertasAutomaticas().GenerarNotificacionesXAlerta(
-                                _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas
+                                _Tipo == clsInfoComprasVentas.Tipos.PedidosCliente2
                                     ? clsInfoAlertasAutomaticas.TipoAlertas.CotizacionVenta
                                     : clsInfoAlertasAutomaticas.TipoAlertas.AnulacionVentas, clsDatosGlobales.GUsuario,
                                 "Se anuló el " +
-                                (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ? "Pedido " : "Documento ") + " No." +
+                                (_Tipo == clsInfoComprasVentas.Tipos.PedidosCliente2 ? "Pedido " : "Documento ") + " No." +
                                 dgDatos.Selected.Rows[0].Cells["NumeroFactura"].Text + " de " +
                                 dgDatos.Selected.Rows[0].Cells["CodigoProveedor"].Text + " - " +
                                 dgDatos.Selected.Rows[0].Cells["NombreProveedor"].Text + " por un monto de " +
@@ -488,7 +488,7 @@ namespace Cheques
                     {
                         // Only sales credit notes are voided here; other types pass the signature
                         // and do nothing more.
-                        if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                        if (_Tipo == clsInfoComprasVentas.Tipos.NotasCreditoVentas)
                         {
                             // Without electronic invoicing nothing is reversed here, yet the
                             // success message is still shown.
@@ -500,14 +500,14 @@ namespace Cheques
                                 DateTime d = DateTime.Now;
                                 vclsTemp.AnularNotaAplicada(GIdEmpresa,
                                     long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value.ToString()),
-                                    clsInfoComprasVentas.Tipos.NotaCreditoCXC, _UsuarioFirma, d);
+                                    clsInfoComprasVentas.Tipos.NotasCreditoVentas, _UsuarioFirma, d);
 
                                 // The note is released from what it was applied to before the
                                 // electronic reversal runs; the reversal then takes both the
                                 // related sale id and the note id.
                                 var value2 = vclsTemp.AnularNCFacturaElectronica(idCompraVentaNC,
                                     long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value.ToString()), GIdEmpresa,
-                                    clsInfoComprasVentas.Tipos.NotaCreditoCXC, _UsuarioFirma, clsDatosGlobales.GConf,
+                                    clsInfoComprasVentas.Tipos.NotasCreditoVentas, _UsuarioFirma, clsDatosGlobales.GConf,
                                     clsDatosGlobales.GNumCaja,
                                     clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0,
                                     VerificarRegistroPago(), _ConfiguracionMaquinaOPOS, vInfoComprasVentasExonera);
@@ -549,7 +549,7 @@ namespace Cheques
             }
             else
             {
-                var vPago = new frmPago(vMonto, "Ventas", vTipoPago, clsInfoComprasVentas.Tipos.NotaCreditoCXC, vTipoCambio,
+                var vPago = new frmPago(vMonto, "Ventas", vTipoPago, clsInfoComprasVentas.Tipos.NotasCreditoVentas, vTipoCambio,
                     long.Parse(dgDatos.Selected.Rows[0].Cells["IdProveedor"].Text),
                     dgDatos.Selected.Rows[0].Cells["CodigoMoneda"].Text, "-1")
                 {
@@ -586,7 +586,7 @@ namespace Cheques
                 (clsInfoComprasVentas.Estados)int.Parse(dgDatos.Selected.Rows[0].Cells["Estado"].Value.ToString());
             var vclsComprasVentas = new clsComprasVentas();
             // Only orders still assigned or in quotation can be discarded.
-            if (vEstado == clsInfoComprasVentas.Estados.Asignada ||
+            if (vEstado == clsInfoComprasVentas.Estados.AsignadaPedido ||
                 vEstado == clsInfoComprasVentas.Estados.Proforma)
             {
                 if (
@@ -603,7 +603,7 @@ namespace Cheques
                     new frmMensajes("El Pedido fue descartado con éxito.", "Descartar Pedido",
                         frmMensajes.eMensajesTipo.Informacion);
                     // Only customer orders of this type raise the discard alert.
-                    if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCliente2)
                     {
                         new clsAlertasAutomaticas().GenerarNotificacionesXAlerta(
                             clsInfoAlertasAutomaticas.TipoAlertas.CotizacionVentaDescartada,
@@ -635,21 +635,21 @@ namespace Cheques
             lblActivo.Visible = (_Tipo != clsInfoComprasVentas.Tipos.Proforma);
             lblNula.Visible = true;
             lblProforma.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Proforma);
-            lblAsignada.Visible = (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras ||
-                        _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras ||
-                        _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ||
+            lblAsignada.Visible = (_Tipo == clsInfoComprasVentas.Tipos.OrdenCompraExtranjero ||
+                        _Tipo == clsInfoComprasVentas.Tipos.OrdenCompraLocal ||
+                        _Tipo == clsInfoComprasVentas.Tipos.PedidosCliente2 ||
                         _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.POS);
-            lblPedido.Visible = (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras ||
-                                 _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras) || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas;
+            lblPedido.Visible = (_Tipo == clsInfoComprasVentas.Tipos.OrdenCompraExtranjero ||
+                                 _Tipo == clsInfoComprasVentas.Tipos.OrdenCompraLocal) || _Tipo == clsInfoComprasVentas.Tipos.PedidosCliente2;
             // Shipping, receivables review and dispatch states exist only for sales and
             // merchandise return orders.
             lblEnviado.Visible = lblPendienteEnvio.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas ||
-                                 _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas);
+                                 _Tipo == clsInfoComprasVentas.Tipos.PedidosDevMercaderia);
             lblRevisadoCXC.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas ||
-                                 _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas);
+                                 _Tipo == clsInfoComprasVentas.Tipos.PedidosDevMercaderia);
             lblDesapachado.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas ||
-                                 _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas);
-            lblAlistado.Visible = lblChequeado.Visible = lblCerrado.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas);
+                                 _Tipo == clsInfoComprasVentas.Tipos.PedidosDevMercaderia);
+            lblAlistado.Visible = lblChequeado.Visible = lblCerrado.Visible = (_Tipo == clsInfoComprasVentas.Tipos.FacturaImportExport);
         }
     }
 }

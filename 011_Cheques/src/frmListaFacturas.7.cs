@@ -124,7 +124,7 @@ namespace Cheques
             // double click.
             if (estado == clsInfoComprasVentas.Estados.Aprobada ||
                  estado == clsInfoComprasVentas.Estados.WA_Inicial ||
-                 estado == clsInfoComprasVentas.Estados.Nula)
+                 estado == clsInfoComprasVentas.Estados.FacturaElectronica_Anulada)
                 return;
 
             // Voided (Nula) documents are previewed only when the user holds the reprint-voided

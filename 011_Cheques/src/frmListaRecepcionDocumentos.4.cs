@@ -426,14 +426,14 @@ namespace Cheques
                                         mnuRegistrarCompra.Visible = mnuRegistrarGasto.Visible = mnuEliminar.Visible =
                                         mnuRecepcion.Visible = false;
                                 }
-                            if (InfoCheques.clsInfoDocumentosRecepcion.Estados.Aprobada == estado)
+                            if (InfoCheques.clsInfoDocumentosRecepcion.Estados.NoAprobado == estado)
                             {
                                 mnuDetalleXML.Visible = true;
                                 mnuDetalle.Visible = mnuReenviar.Visible = mnuRegistrarCompraInventario.Visible = mnuRegistrarCompra.Visible =
                                     mnuRegistrarGasto.Visible = mnuEliminar.Visible = mnuRegistrarNC.Visible = mnuRegistrarCompraActivo.Visible =
                                     mnuDevolucionNC.Visible = mnuRecepcion.Visible = false;
                             }
-                            if (InfoCheques.clsInfoDocumentosRecepcion.Estados.Aprobada == estado)
+                            if (InfoCheques.clsInfoDocumentosRecepcion.Estados.NoAprobado == estado)
                             {
                                 mnuRecepcion.Visible = mnuDetalleXML.Visible = true;
                                 // Registering is allowed only for FE or TE documents, for users

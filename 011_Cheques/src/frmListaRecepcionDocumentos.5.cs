@@ -80,7 +80,7 @@ namespace Cheques
                 
                 InfoCheques.clsInfoComprasVentas.Estados estado = (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(e.Row.Cells["Estado"].Value.ToString());
                 if (estado == InfoCheques.clsInfoComprasVentas.Estados.Activa || estado == InfoCheques.clsInfoComprasVentas.Estados.Cobrada) e.Row.Cells["Img"].Appearance.Image = lblActivo.Appearance.Image;
-                else if (estado == InfoCheques.clsInfoComprasVentas.Estados.Nula || estado == InfoCheques.clsInfoComprasVentas.Estados.Nula) e.Row.Cells["Img"].Appearance.Image = lblNula.Appearance.Image;                
+                else if (estado == InfoCheques.clsInfoComprasVentas.Estados.Nula || estado == InfoCheques.clsInfoComprasVentas.Estados.CobradasNula) e.Row.Cells["Img"].Appearance.Image = lblNula.Appearance.Image;                
             }
         }
 

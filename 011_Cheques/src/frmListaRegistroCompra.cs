@@ -161,7 +161,7 @@ namespace Cheques
                         // are the ones that take effect.
                         mnuFinalizar.Visible = mnuAnular.Visible = mnuAgregarCompra.Visible = mnuAgregarCostoLogistico.Visible =
                             (Estado != clsInfoRegistroCompra.Estados.Finalizado && Estado != clsInfoRegistroCompra.Estados.Anulado &&
-                             Estado != clsInfoRegistroCompra.Estados.Aprobado && Estado != clsInfoRegistroCompra.Estados.Aprobado);
+                             Estado != clsInfoRegistroCompra.Estados.Aprobado && Estado != clsInfoRegistroCompra.Estados.Aplicado);
 
                         // Muestra la opción si ha sido aprobado
                         mnuAplicarInventario.Visible = (Estado == clsInfoRegistroCompra.Estados.Aprobado && clsUtilidades.ValorCelda(cell.Row.Cells["InventarioAnticipado"].Value.ToString()) == 0);
@@ -342,7 +342,7 @@ namespace Cheques
             clsInfoRegistroCompra InfoRegistroCompra = new clsInfoRegistroCompra(clsUtilidades.ValorCeldaLong(oRow.Cells["IdRegistro"].Text), GIdEmpresa,
                                                                                  DateTime.Parse(oRow.Cells["Fecha"].Text), oRow.Cells["NumDUA"].Text,
                                                                                  (clsUtilidades.ValorCeldaInt(oRow.Cells["InventarioAnticipado"].Text) == 1) ?
-                                                                                    clsInfoRegistroCompra.Estados.Aprobado : clsInfoRegistroCompra.Estados.Aprobado,
+                                                                                    clsInfoRegistroCompra.Estados.Aplicado : clsInfoRegistroCompra.Estados.Aprobado,
                                                                                  (clsInfoRegistroCompra.Tipos)int.Parse(oRow.Cells["IdTipo"].Text), oRow.Cells["UsuarioIngreso"].Text,
                                                                                  clsDatosGlobales.GUsuario, DateTime.Today, (clsUtilidades.ValorCeldaInt(oRow.Cells["InventarioAnticipado"].Text)));
 
@@ -354,7 +354,7 @@ namespace Cheques
             // Desde inventario anticipado se aplica al inventario
             if (clsUtilidades.ValorCeldaInt(oRow.Cells["InventarioAnticipado"].Text) == 1)
             {
-                InfoRegistroCompra.Estado = clsInfoRegistroCompra.Estados.Aprobado;
+                InfoRegistroCompra.Estado = clsInfoRegistroCompra.Estados.Aplicado;
                 oRegistroCompra.AplicarAlInventario(InfoRegistroCompra, clsDatosGlobales.GUsuario, true, clsDatosGlobales.GConf.InventarioPorLotes);
             }
 
@@ -431,7 +431,7 @@ namespace Cheques
                 // Aplicado
                 clsInfoRegistroCompra InfoRegistroCompra = new clsInfoRegistroCompra(clsUtilidades.ValorCeldaLong(oRow.Cells["IdRegistro"].Text), GIdEmpresa,
                                                                                      DateTime.Parse(oRow.Cells["Fecha"].Text), oRow.Cells["NumDUA"].Text,
-                                                                                     clsInfoRegistroCompra.Estados.Aprobado, (clsInfoRegistroCompra.Tipos)int.Parse(oRow.Cells["IdTipo"].Text),
+                                                                                     clsInfoRegistroCompra.Estados.Aplicado, (clsInfoRegistroCompra.Tipos)int.Parse(oRow.Cells["IdTipo"].Text),
                                                                                      oRow.Cells["UsuarioIngreso"].Text, clsDatosGlobales.GUsuario, DateTime.Today, 0);
 
                 clsRegistroCompra oRegistroCompra = new clsRegistroCompra();

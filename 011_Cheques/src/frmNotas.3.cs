@@ -43,10 +43,10 @@ namespace Cheques {
             // types follow ConsecutivoNotas. Any other type leaves esAgregarFactura false.
             if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC) esAgregarFactura = clsDatosGlobales.GConf.ConsecutivoNotasCXP;
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoServicios) esAgregarFactura = clsDatosGlobales.GConf.ConsecutivoNotasCXP;
             else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC) {
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoPlanillas) {
                 esAgregarFactura = clsDatosGlobales.GConf.ConsecutivoNotas;
             }
 
@@ -102,10 +102,10 @@ namespace Cheques {
             bool esAgregarFactura = false;
             if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC) esAgregarFactura = clsDatosGlobales.GConf.ConsecutivoNotasCXP;
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoServicios) esAgregarFactura = clsDatosGlobales.GConf.ConsecutivoNotasCXP;
             else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC
-                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC) {
+                || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoPlanillas) {
                 esAgregarFactura = clsDatosGlobales.GConf.ConsecutivoNotas;
             }
 
@@ -338,8 +338,8 @@ namespace Cheques {
                 // A credit note tied to an invoice row may not exceed that invoice's Saldo. For
                 // example, a balance of 500 rejects a note of 600 but accepts one of 500.
                 if (_drFactura != null && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)) {
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoPlanillas
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoServicios)) {
                     if (double.Parse(_drFactura["Saldo"].ToString()) < double.Parse(txtMontoFactura.Value.ToString())) {
                         frmMensajes oMensaje = new frmMensajes("El Monto de la Nota no puede ser mayor al saldo de la factura.", "Monto Nota", frmMensajes.eMensajesTipo.Informacion);
                         txtMontoFactura.Focus();

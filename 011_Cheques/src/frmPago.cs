@@ -885,7 +885,7 @@ namespace Cheques
             // Sales types are mapped to their counter-sale equivalents. If wholesale cash closing
             // is off in the configuration, the type is always forced to Mostrador.
             _TipoCierre = pTipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? InfoCheques.clsInfoComprasVentas.Tipos.Mostrador :
-                                            pTipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ? InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas :
+                                            pTipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ? InfoCheques.clsInfoComprasVentas.Tipos.VentaMayoristaMostrador :
                                             pTipoCierre;
             _TipoCambio = pTipoCambio;
             _CedulaClientePuntos = pCedulaClientePuntos;
@@ -907,7 +907,7 @@ namespace Cheques
             _Modulo = pModulo;
             _TipoFactura = pTipoFactura;
             _TipoCierre = pTipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? InfoCheques.clsInfoComprasVentas.Tipos.Mostrador :
-                                            pTipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ? InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas :
+                                            pTipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ? InfoCheques.clsInfoComprasVentas.Tipos.VentaMayoristaMostrador :
                                             pTipoCierre;
             _TipoCambio = pTipoCambio;
             _CedulaClientePuntos = pCedulaClientePuntos;
@@ -1546,10 +1546,10 @@ namespace Cheques
 
                 case InfoCheques.clsInfoRegistroPago.eFormasPago.NotaCredito:
 
-                    string iTipoDoc = this._TipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.Mostrador ? "Nota de Crédito" : (this._TipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ? "Nota de Crédito Mayorista" : "");
+                    string iTipoDoc = this._TipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.Mostrador ? "Nota de Crédito" : (this._TipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.VentaMayoristaMostrador ? "Nota de Crédito Mayorista" : "");
 
                     InfoCheques.clsInfoComprasVentas.Tipos iInfoVentas = (InfoCheques.clsInfoComprasVentas.Tipos)(this._TipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.Mostrador ? InfoCheques.clsInfoComprasVentas.Tipos.Ventas :
-                                                                                 (this._TipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ? InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas : InfoCheques.clsInfoComprasVentas.Tipos.Ventas));
+                                                                                 (this._TipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.VentaMayoristaMostrador ? InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas : InfoCheques.clsInfoComprasVentas.Tipos.Ventas));
 
                     frmBusqueda frm = new frmBusqueda(iTipoDoc, new BLLCheques.clsComprasVentas().BusquedaCXCoCXP(this.GIdEmpresa, _IdProveedor, iInfoVentas, _CodigoMoneda, ""));
 

@@ -853,7 +853,7 @@ namespace Cheques
             long pIdPedido = long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Text);
 
             frmComprasVentasInventario frmDatos = new frmComprasVentasInventario(pIdPedido
-                                                                               , clsInfoComprasVentas.Tipos.Ventas
+                                                                               , clsInfoComprasVentas.Tipos.FacturaVenta
                                                                                , true);
 
             frmDatos.Tag = this;

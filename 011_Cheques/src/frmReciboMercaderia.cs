@@ -31,7 +31,7 @@ namespace Cheques
             // The default type is purchase. Returns and credit notes become a return, and a
             // transfer is checked last. Credit notes and supplier authorizations also set
             // _EsMayorista, so the type and the wholesale flag are independent.
-            if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            if (pTipo == clsInfoComprasVentas.Tipos.Devoluciones || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 _TipoRecibo = TiposRecibo.Devolucion;
             if (pTipo == clsInfoComprasVentas.Tipos.Traslado)
                 _TipoRecibo = TiposRecibo.Traslado;

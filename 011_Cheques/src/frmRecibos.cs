@@ -551,7 +551,7 @@ namespace Cheques
                 e.Row.Appearance.BackColor = Color.MistyRose;
             else if (Estado == InfoCheques.clsInfoRecibos.Estados.Contabilizado)
                 e.Row.Appearance.BackColor = Color.LightBlue;
-            else if (Estado == InfoCheques.clsInfoRecibos.Estados.Anulado)
+            else if (Estado == InfoCheques.clsInfoRecibos.Estados.Reversado)
                 e.Row.Appearance.BackColor = Color.FromArgb(198, 223, 217);
         }
 

@@ -186,7 +186,7 @@ namespace Cheques
                     && _Tipo != clsInfoComprasVentas.Tipos.IngresoMercaderia && _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras && _Tipo != clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP
                     && _Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.Devolucion
                     && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP && _Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.Consignacion &&
-                    _Tipo != clsInfoComprasVentas.Tipos.Consignacion && _Tipo != clsInfoComprasVentas.Tipos.Prepedido)
+                    _Tipo != clsInfoComprasVentas.Tipos.NotaConsigna && _Tipo != clsInfoComprasVentas.Tipos.Prepedido)
                 {
                     // A customer with a 100 percent discount is always set to cash.
                     if (double.Parse(this.txtPorDescuentoTotal.Value.ToString()) == 100)
@@ -326,7 +326,7 @@ namespace Cheques
                  (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
                  _Tipo == clsInfoComprasVentas.Tipos.Proforma ||
                  (_Tipo == clsInfoComprasVentas.Tipos.Consignacion && clsDatosGlobales.GConf.ConsecutivoConsignaciones) ||
-                 (_Tipo == clsInfoComprasVentas.Tipos.Consignacion && clsDatosGlobales.GConf.ConsecutivoConsignaciones))
+                 (_Tipo == clsInfoComprasVentas.Tipos.NotaConsigna && clsDatosGlobales.GConf.ConsecutivoConsignaciones))
                 this.txtNumFactura.Text = new clsComprasVentas().ConsecutivoFactura(GIdEmpresa,
                     (_Tipo == clsInfoComprasVentas.Tipos.Prepedido) ? clsInfoComprasVentas.Tipos.PedidosVentas : _Tipo,
                     (clsDatosGlobales.GConf.ConsecutivoXCaja) ? clsDatosGlobales.GNumCaja : 0);

@@ -68,7 +68,7 @@ namespace Cheques
             // and invoicing against orders is enabled. In that case the lines come from the source
             // document and must not be added or removed.
             bool EsFacturaContraPedido = (_IdPedido != -1 || _IdProforma != -1)
-                && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma)
+                && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 && clsDatosGlobales.GConf.FacturaContraPedido;
 
             // Returns need two columns that link each line to the document and line being
@@ -83,10 +83,10 @@ namespace Cheques
 
             // Sale invoices, proformas and orders carry a link to a consolidated source document
             // and line. The columns are created here and hidden at the end of the method.
-            if (!dtDatos.Columns.Contains("IdCompraVentaCon") && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas))
+            if (!dtDatos.Columns.Contains("IdCompraVentaCon") && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas))
                 dtDatos.Columns.Add("IdCompraVentaCon", typeof(long));
 
-            if (!dtDatos.Columns.Contains("IdCompraVentaDetalleCon") && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas))
+            if (!dtDatos.Columns.Contains("IdCompraVentaDetalleCon") && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas))
                 dtDatos.Columns.Add("IdCompraVentaDetalleCon", typeof(short));
 
             // The table must be bound before any column is configured, because Bands[0].Columns
@@ -114,7 +114,7 @@ namespace Cheques
 
             // The same lock applies to every sale invoice or proforma whenever invoicing against
             // orders is on, even one not opened from an order.
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
             {
                 dgDatos.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
                 dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
@@ -156,7 +156,7 @@ namespace Cheques
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].CellActivation = Activation.NoEdit;
             }
 
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Style = ColumnStyle.Default;
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].CellActivation = Activation.NoEdit;
@@ -177,7 +177,7 @@ namespace Cheques
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellActivation = clsDatosGlobales.GConf.ModificaDescArticulo ? Activation.AllowEdit : Activation.NoEdit;
             }
 
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].Style = ColumnStyle.Default;
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellActivation = clsDatosGlobales.GConf.ModificaDescArticulo ? Activation.AllowEdit : Activation.NoEdit;
@@ -207,10 +207,10 @@ namespace Cheques
 
             // Quantities cannot be edited on sale invoices or proformas either when invoicing
             // against orders or when the quantity lock setting is on.
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
                 dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].CellActivation = Activation.NoEdit;
 
-            if (clsDatosGlobales.GConf.BloqueoCantidadFact && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
+            if (clsDatosGlobales.GConf.BloqueoCantidadFact && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
                 dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].CellActivation = Activation.NoEdit;
 
             // The equivalent-quantity column is shown only when fractions are enabled, and then it
@@ -222,13 +222,13 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].DefaultCellValue = double.Parse(clsDatosGlobales.GConf.UnidadesDefecto ? "0" : "1");
             dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].Hidden = !clsDatosGlobales.GConf.HabilitaFracciones;
 
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
                 dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].CellActivation = Activation.NoEdit;
 
             dgDatos.DisplayLayout.Bands[0].Columns["EquivalenteArticulo"].Hidden = true;
             // ProformaCompra can count as a sales type, so it is excluded explicitly to get the
             // "Costo" caption.
-            dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Header.Caption = _EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.Proforma ? "Precio" : "Costo";
+            dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Header.Caption = _EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.ProformaCompra ? "Precio" : "Costo";
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Format = _FormatoPrecio.Replace("n", "#");
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].MaskInput = _FormatoPrecio;
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].CellAppearance.TextHAlign = HAlign.Right;
@@ -237,7 +237,7 @@ namespace Cheques
             // hidden.
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Hidden = clsDatosGlobales.GConf.ModificaPrecioVenta || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras);
 
-            dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].Header.Caption = _EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.Proforma ? "Precio I.V.I" : "Costo I.V.I";
+            dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].Header.Caption = _EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.ProformaCompra ? "Precio I.V.I" : "Costo I.V.I";
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].Format = _FormatoPrecio.Replace("n", "#");
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].MaskInput = _FormatoPrecio;
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitarioIVI"].CellAppearance.TextHAlign = HAlign.Right;
@@ -246,7 +246,7 @@ namespace Cheques
             // The caption is built in steps. For example, with fractions on it reads "Precio Frc."
             // and then "Precio Frc. I.V.I"; with fractions off it reads "Precio" and then "Precio
             // I.V.I".
-            string mMonto = _EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.Proforma ? "Precio Frc." : "Costo Frc.";
+            string mMonto = _EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.ProformaCompra ? "Precio Frc." : "Costo Frc.";
             if (!clsDatosGlobales.GConf.HabilitaFracciones) mMonto = mMonto.Replace(" Frc.", "");
             dgDatos.DisplayLayout.Bands[0].Columns["MontoFraccion"].Header.Caption = mMonto;
             dgDatos.DisplayLayout.Bands[0].Columns["MontoFraccion"].Format = _FormatoPrecio.Replace("n", "#");
@@ -283,7 +283,7 @@ namespace Cheques
             // On sales documents the tax rate comes from the article and cannot be typed; on
             // purchase documents it can be edited.
             dgDatos.DisplayLayout.Bands[0].Columns["Impuestos"].CellActivation = _EsTipoVentas ? Activation.NoEdit : Activation.AllowEdit;
-            dgDatos.DisplayLayout.Bands[0].Columns["Impuestos"].Hidden = _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Reevaluacion
+            dgDatos.DisplayLayout.Bands[0].Columns["Impuestos"].Hidden = _Tipo == clsInfoComprasVentas.Tipos.ProformaCompra || _Tipo == clsInfoComprasVentas.Tipos.Reevaluacion
                 || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras);
 
             dgDatos.DisplayLayout.Bands[0].Columns["Descuentos"].Header.Caption = "%Desc.";
@@ -295,7 +295,7 @@ namespace Cheques
             // entries and the sales setting for all other types. It is never shown on purchase
             // proformas, revaluations or purchase orders.
             dgDatos.DisplayLayout.Bands[0].Columns["Descuentos"].Hidden = !((_Tipo == 0 || _Tipo == clsInfoComprasVentas.Tipos.Ingresos ? clsDatosGlobales.GConf.DescuentoPorcentajeCompras : clsDatosGlobales.GConf.DescuentoPorcentajeVentas)
-                && _Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.Reevaluacion
+                && _Tipo != clsInfoComprasVentas.Tipos.ProformaCompra && _Tipo != clsInfoComprasVentas.Tipos.Reevaluacion
                 && _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras)
                 || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras);
 
@@ -385,7 +385,7 @@ namespace Cheques
 
             // Hidden last because these columns exist only for these types; for other types
             // Columns lookup would throw.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVentaCon"].Hidden = true;
                 dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVentaDetalleCon"].Hidden = true;

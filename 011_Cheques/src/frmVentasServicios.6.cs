@@ -43,7 +43,7 @@ namespace Cheques
                 // is loaded.
                 BuscarArticulos = new frmBusqueda("Artículos",
                     new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, 0, 0, _TipoBusquedaArticulos,
-                        lcodigo, lNombre, _InfoClienteProveedor != null ? _InfoClienteProveedor.IdProveedor : -1, false, _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma ? 1 : 0, ""));
+                        lcodigo, lNombre, _InfoClienteProveedor != null ? _InfoClienteProveedor.IdProveedor : -1, false, _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Presupuesto ? 1 : 0, ""));
 
                 BuscarArticulos.PalabraBusqueda = string.Empty;
             }
@@ -52,7 +52,7 @@ namespace Cheques
 
                 BuscarArticulos = new frmBusqueda("Artículos",
                  new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, 0, 0, _TipoBusquedaArticulos, "", "",
-                  _InfoClienteProveedor != null ? _InfoClienteProveedor.IdProveedor : -1, false, _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma ? 1 : 0, ""));
+                  _InfoClienteProveedor != null ? _InfoClienteProveedor.IdProveedor : -1, false, _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Presupuesto ? 1 : 0, ""));
 
                 BuscarArticulos.PalabraBusqueda = pCelda.Row.Cells["Codigo"].Text;
             }
@@ -426,8 +426,8 @@ namespace Cheques
                 _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Orden &&
                 _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Traslado &&
                 _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas &&
-                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma &&
-                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma &&
+                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Presupuesto &&
+                _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Presupuesto &&
                 _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras &&
                 _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC &&
                 _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC &&
