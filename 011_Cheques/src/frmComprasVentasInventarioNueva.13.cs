@@ -302,7 +302,7 @@ namespace Cheques
 		private void btnTipoCambio_Click(object sender, EventArgs e)
 		{
 			// The dialog's date and rate are applied even if the user cancels it.
-			Cheques.Generales.frmTipoCambio frm = new frmTipoCambio(dtpFecha.DateTime);
+			Cheques.Generales.frmTipoCambio frm = new Generales.frmTipoCambio(dtpFecha.DateTime);
 			frm.Tag = this;
 			frm.ShowDialog();
 			dtpFecha.Value = frm.Fecha;

@@ -1,4 +1,5 @@
 using BLLCheques;
+using InfoCheques;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using Formularios;

@@ -438,7 +438,7 @@ namespace Cheques
 
         }
 
-        int GIdEmpresa = BLLCheques.Datos.Datos.clsDatosGlobales.GIdEmpresa;
+        int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
        
 		private Infragistics.Win.Misc.UltraLabel LblRequerido;
 		private bool _CargoReporte;

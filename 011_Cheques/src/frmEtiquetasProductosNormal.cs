@@ -232,7 +232,7 @@ namespace Cheques
             {
                 BLLCheques.clsArticulos bllArticulo = new BLLCheques.clsArticulos();
 
-                Cheques.InfoCheques.clsInfoArticulos infoArticulos = new InfoCheques.clsInfoArticulos(GIdEmpresa, clsDatosGlobales.GInfoEmpresa.MonedaLocal);
+                InfoCheques.clsInfoArticulos infoArticulos = new InfoCheques.clsInfoArticulos(GIdEmpresa, clsDatosGlobales.GInfoEmpresa.MonedaLocal);
                 // The type and state filters are passed as raw enum values -1 and 0.
                 infoArticulos = bllArticulo.CargarArticuloXCodigo(GIdEmpresa, txtCodigo.Text.Trim(), (InfoCheques.clsInfoArticulos.Tipos)(-1), (InfoCheques.clsInfoArticulos.Estados)0);
 
@@ -458,7 +458,7 @@ namespace Cheques
         {
             try
             {
-                Cheques.BLLCheques.clsProveedores bllProveedores = new BLLCheques.clsProveedores();
+                BLLCheques.clsProveedores bllProveedores = new BLLCheques.clsProveedores();
                 frmBusqueda frmBusqueda = new frmBusqueda("Proveedores", bllProveedores.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Todos));
                 frmBusqueda.ActiveCellIndex = 2;
                 frmBusqueda.Tag = this;
