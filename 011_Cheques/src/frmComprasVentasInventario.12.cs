@@ -700,7 +700,7 @@ namespace Cheques
                                 new BLLCheques.clsAlertasAutomaticas().GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.SobregiroCredito, clsDatosGlobales.GUsuario,
                                 "Se emitió la Factura No." + txtNumFactura.Text + " con Sobregiro de Crédito a nombre de " + txtProveedor.Text + " por un monto de " + lblVTotal.Text + "." + Environment.NewLine
                                 + "Usuario Autorización: " + Firma.Usuario + Environment.NewLine + "Fecha: " + DateTime.Today.ToShortDateString() + Environment.NewLine + "Justificación: " + Firma.Justificacion,
-                                GIdEmpresa);
+                                GIdEmpresa, false);
                             }
                         }
                 }

@@ -363,7 +363,7 @@ namespace Cheques
                 DataSet dtsArticulos = new DataSet();
                 // Only the first selected row is used; its Detalle cell holds the production order
                 // id.
-                dtsArticulos = clsOP.CargarOrdenTrabajoProdArticulos(long.Parse(dgDatos.Selected.Rows[0].Cells["Detalle"].Value.ToString()), GIdEmpresa);
+                dtsArticulos = clsOP.CargarOrdenTrabajoProdArticulos(long.Parse(dgDatos.Selected.Rows[0].Cells["Detalle"].Value.ToString()), GIdEmpresa, -1, -1);
 
                 // With no items on the order there is nothing to replace, so no confirmation is
                 // asked.
@@ -513,7 +513,7 @@ namespace Cheques
                     clsPresCirugia.ModificarArticulos(presCirugia, "", "", -1);
                     // After taking its new code, the temporary item is turned into a regular input
                     // item.
-                    clsPresCirugia.CambiarArticuloTemporalAInsumo(long.Parse(dgDatos.Selected.Rows[0].Cells["IdArticulo"].Value.ToString()), GIdEmpresa);
+                    clsPresCirugia.CambiarArticuloTemporalAInsumo(long.Parse(dgDatos.Selected.Rows[0].Cells["IdArticulo"].Value.ToString()), GIdEmpresa, 0);
                     dgDatos.Selected.Rows[0].Cells["Codigo"].Value = frmEntradaCodigo.DatoEdicion.Trim();
 
                 }

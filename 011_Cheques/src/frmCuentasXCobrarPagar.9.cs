@@ -371,7 +371,7 @@ namespace Cheques
                                                 dtpFecha.DateTime.AddDays(_InfoProveedor.DiasPlazo), DateTime.Today,
                                                  -1, -1, false, 0, txtProveedor.Text, clsDatosGlobales.GUsuario, cboCentroCosto.Value.ToString(), "",
                                                 "Descuento por Pronto Pago", "", 0, -1, vCuenta, -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.Ninguna,true, clsDatosGlobales.GNumCaja), false, 
-                                                new ArrayList(), clsDatosGlobales.GUsuario, "", true, null, false, null, null, null);
+                                                new ArrayList(), clsDatosGlobales.GUsuario, "", true, null, false, null, null, null, null, false, -1);
 
                     DataRow vNewRow = ((DataTable)dgDatos.DataSource).NewRow();
                     vNewRow["IdCompraVenta"] = vIdNota;

@@ -306,7 +306,7 @@ namespace Cheques
 
                     // All other codes go through the general code lookup, filtered to active
                     // articles and the selected price type.
-                    _InfoArticulo = clsUtilidades.BusquedaArticulosXCodigos(txtCodigo.Text, clsInfoArticulos.Estados.Activo, int.Parse(cboTipoPrecio.Value.ToString()), true, true, true, this);
+                    _InfoArticulo = clsUtilidades.BusquedaArticulosXCodigos(txtCodigo.Text, clsInfoArticulos.Estados.Activo, int.Parse(cboTipoPrecio.Value.ToString()), true, true, true, this, clsInfoArticulos.Tipos.Todos);
                 }
 
                 if (_InfoArticulo == null)
@@ -484,7 +484,8 @@ namespace Cheques
                     // gets a length of -2 and throws, and the catch shows the generic error.
                     Codigos = Codigos.Substring(0, Codigos.Length - 2);
 
-                    Hashtable htArticulos = Articulos.CargarArticulosLista(GIdEmpresa, Codigos, -1, Int32.Parse(cboTipoPrecio.Value.ToString()));
+                    List<string> LstCodigosIguales = new List<string>();
+                    Hashtable htArticulos = Articulos.CargarArticulosLista(GIdEmpresa, Codigos, -1, Int32.Parse(cboTipoPrecio.Value.ToString()), ref LstCodigosIguales);
 
                     prgProgreso.Minimum = 0;
                     prgProgreso.Maximum = Temp.Count;
@@ -775,7 +776,7 @@ namespace Cheques
                 else
                 {
 
-                    _InfoArticulo = clsUtilidades.BusquedaArticulosXCodigos(_InfoArticulo.Codigo, clsInfoArticulos.Estados.Activo, int.Parse(cboTipoPrecio.Value.ToString()), true, true, true, this);
+                    _InfoArticulo = clsUtilidades.BusquedaArticulosXCodigos(_InfoArticulo.Codigo, clsInfoArticulos.Estados.Activo, int.Parse(cboTipoPrecio.Value.ToString()), true, true, true, this, clsInfoArticulos.Tipos.Todos);
                 }
                 GetPreview();
             }
