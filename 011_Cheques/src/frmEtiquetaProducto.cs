@@ -484,7 +484,7 @@ namespace Cheques
                     // gets a length of -2 and throws, and the catch shows the generic error.
                     Codigos = Codigos.Substring(0, Codigos.Length - 2);
 
-                    List<string> LstCodigosIguales = new List<string>();
+                    System.Collections.Generic.List<string> LstCodigosIguales = new System.Collections.Generic.List<string>();
                     Hashtable htArticulos = Articulos.CargarArticulosLista(GIdEmpresa, Codigos, -1, Int32.Parse(cboTipoPrecio.Value.ToString()), ref LstCodigosIguales);
 
                     prgProgreso.Minimum = 0;
