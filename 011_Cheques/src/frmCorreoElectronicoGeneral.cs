@@ -241,7 +241,7 @@ namespace Cheques
                         InfoCorreoElectronico.Usuario = clsDatosGlobales.GUsuario;
                         InfoCorreoElectronico.InfoEmpresa = clsDatosGlobales.GInfoEmpresa;
                         BLLCheques.clsCorreoElectronico oCorreoElectronico = new BLLCheques.clsCorreoElectronico(InfoCorreoElectronico, GIdEmpresa);
-                        oCorreoElectronico.EnviarCorreo(clsDatosGlobales.GIdEmpresa, false);
+                        oCorreoElectronico.EnviarCorreo(false);
 
                         // The success panel is shown only if EnviarCorreo returns without
                         // throwing. Any exception skips this line and goes to the NoEnviado state.
