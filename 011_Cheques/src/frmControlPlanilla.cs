@@ -727,7 +727,7 @@ namespace Cheques
 
         private void tbcInformacion_SelectedTabChanged(object sender, Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventArgs e)
         {
-            if (IsInitializing) return;
+            if (esInicio) return;
 
             // The Resumen tab shows the weekly summary, and any other tab shows the daily entry
             // grid; printing is offered only on Resumen.
