@@ -202,7 +202,7 @@ namespace Cheques
                     // The price can be edited if the configuration allows it, the user has the
                     // fncModificacionPrecioVenta permission, the client or supplier allows it, or
                     // the item is on consignment.
-                    var modificarPrecio = (((clsDatosGlobales.GConf.ModificaPrecioVenta || new BLLCheques.clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)ConfigurarSistema.tipoEventoPermiso.TodosEventos, "fncModificacionPrecioVenta")) || permisoCliProvMod) ||
+                    var modificarPrecio = (((clsDatosGlobales.GConf.ModificaPrecioVenta || new BLLCheques.clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncModificacionPrecioVenta")) || permisoCliProvMod) ||
                                            ((InfoCheques.clsInfoArticulos)row.Tag).EnConsignacion);
                     clsInfoArticulosPresentaciones infoPresentacionArt = null;
                     // The presentation is looked up by the line's code when presentations have
