@@ -7,6 +7,14 @@ namespace InfoCheques
     /// </summary>
     public class clsInfoComprasVentasImpresion
     {
+        /// <summary>
+        /// Passed as CantCopias: a print made by the system counts one copy.
+        /// </summary>
+        public enum Tipos
+        {
+            ImpresionSistema = 1,
+        }
+
         #region Propiedades
 
         private Int32 _IdImpresion;

@@ -5,6 +5,14 @@ namespace InfoCheques
     /// </summary>
     public class clsInfoGallaza
     {
+        /// <summary>
+        /// Ingenio is hoist 1, the one a harvester cut must use (frmRomana).
+        /// </summary>
+        public enum Tipos
+        {
+            Ingenio = 1,
+        }
+
         private int _IdTecle;
 
         public int IdTecle

@@ -8,6 +8,14 @@ namespace InfoCheques
     /// </summary>
     public class clsInfoUsuarios
     {
+        /// <summary>
+        /// Permission type passed to ExistePermisosUsuario; Ventas is the general type 0 that
+        /// most forms pass as a plain 0.
+        /// </summary>
+        public enum Modulos
+        {
+            Ventas = 0,
+        }
 
         private string _Login;
 

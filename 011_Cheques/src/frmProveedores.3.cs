@@ -342,7 +342,7 @@ namespace Cheques
 
             // cboFormaPago.Value must hold an integer. A null value throws on ToString, and a
             // non-numeric value throws in int.Parse.
-            if (int.Parse(this.cboFormaPago.Value.ToString()) == (int)InfoCheques.clsInfoFormasPago.FormaPago.Depósito)
+            if (int.Parse(this.cboFormaPago.Value.ToString()) == (int)InfoCheques.clsInfoCheque.Tipos.Transferencia)
             {
                 foreach (UltraGridRow Row in dgDatosBancos.Rows)
                 {

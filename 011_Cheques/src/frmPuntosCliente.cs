@@ -119,7 +119,7 @@ namespace Cheques
             string pCodigoProveedor = vProveedores.CargarConsecutivo(InfoCheques.clsInfoProveedores.TipoProveedor.Usuarios, clsDatosGlobales.GIdEmpresa);
             // Both the local key and the master key use this formatted cédula, built from the
             // selected type and the masked text.
-            string vCedula = InfoCheques.clsInfoPersonaSIC.FormatoCedulaVALNEVIO(
+            string vCedula = InfoCheques.clsInfoPersonaSIC.FormatoCedulaSECE(
                                 (InfoCheques.clsInfoPersonaSIC.TiposIdentificacion)int.Parse(cboTipoIdentificacion.Value.ToString()), txtCedula.Text,
                              InfoCheques.clsInfoPersonaSIC.OrigenesCedula.Manual);
 
@@ -165,7 +165,7 @@ namespace Cheques
             bool vGuardado = false;
             // The cédula is rebuilt from the current form fields, not from pInfoProveedor. Both
             // the master lookup and the later local reload are keyed by this value.
-            string vCedula = InfoCheques.clsInfoPersonaSIC.FormatoCedulaVALNEVIO(
+            string vCedula = InfoCheques.clsInfoPersonaSIC.FormatoCedulaSECE(
                                 (InfoCheques.clsInfoPersonaSIC.TiposIdentificacion)int.Parse(cboTipoIdentificacion.Value.ToString()),
                                 txtCedula.Text, InfoCheques.clsInfoPersonaSIC.OrigenesCedula.Manual);
 
@@ -240,7 +240,7 @@ namespace Cheques
         {
             BLLCheques.clsProveedores vProveedores = new BLLCheques.clsProveedores();
             InfoCheques.clsInfoProveedores infoProveedor = new InfoCheques.clsInfoProveedores();
-            string vCedula = InfoCheques.clsInfoPersonaSIC.FormatoCedulaVALNEVIO(
+            string vCedula = InfoCheques.clsInfoPersonaSIC.FormatoCedulaSECE(
                                 (InfoCheques.clsInfoPersonaSIC.TiposIdentificacion)int.Parse(cboTipoIdentificacion.Value.ToString()),
                                 txtCedula.Text, InfoCheques.clsInfoPersonaSIC.OrigenesCedula.Manual);
 
@@ -365,7 +365,7 @@ namespace Cheques
             else
             {
                 InfoCheques.clsInfoPersonaSIC.TiposIdentificacion vTipoIdentificacion = (InfoCheques.clsInfoPersonaSIC.TiposIdentificacion)int.Parse(cboTipoIdentificacion.Value.ToString());
-                string vCedula = InfoCheques.clsInfoPersonaSIC.FormatoCedulaVALNEVIO(
+                string vCedula = InfoCheques.clsInfoPersonaSIC.FormatoCedulaSECE(
                                     (InfoCheques.clsInfoPersonaSIC.TiposIdentificacion)int.Parse(cboTipoIdentificacion.Value.ToString()),
                                         txtCedula.Text, InfoCheques.clsInfoPersonaSIC.OrigenesCedula.Manual);
                 if (!clsUtilidadesSIC.VerificaCedula(vTipoIdentificacion, txtCedula.Text))

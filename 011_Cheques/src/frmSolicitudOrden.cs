@@ -465,7 +465,7 @@ namespace Cheques
                     _IdSolicitud = _InfoSolicitudOrden.IdSolicitud;
                     // A history entry is written only when a request is first inserted. Later
                     // changes through ModificarSolicitudOrden add none.
-                    InfoCheques.clsInfoFlujoHistorico _infoFlujoHistorico = new InfoCheques.clsInfoFlujoHistorico(InfoCheques.clsInfoFlujoEstados.Flujos.SolicitudCompra, GIdEmpresa, clsDatosGlobales.GUsuario, System.DateTime.Now, (int)InfoCheques.clsInfoOrdenCompra.Estados.Ingresada, _InfoSolicitudOrden.IdSolicitud, "Ingreso de Solicitud");
+                    InfoCheques.clsInfoFlujoHistorico _infoFlujoHistorico = new InfoCheques.clsInfoFlujoHistorico(InfoCheques.clsInfoFlujoEstados.Flujos.SolicitudCompra, GIdEmpresa, clsDatosGlobales.GUsuario, System.DateTime.Now, (int)InfoCheques.clsInfoSolicitudDetalle.Estados.Ingreso, _InfoSolicitudOrden.IdSolicitud, "Ingreso de Solicitud");
                     BLLCheques.clsFlujoHistorico _flujoHistorico = new BLLCheques.clsFlujoHistorico();
                     string _Mensaje = "Solicitud N°: " + _InfoSolicitudOrden.IdSolicitud + Environment.NewLine +
                             "Estado : " + InfoCheques.clsInfoSolicitudDetalle.Estados.Ingreso + Environment.NewLine +
@@ -770,7 +770,7 @@ namespace Cheques
                                                         txtNumeroSolicitud.Text.Trim());
             // Approval is recorded only as a flow history entry with the approved state. The form
             // then closes, so the caller sees the change when it reloads.
-            InfoCheques.clsInfoFlujoHistorico _infoFlujoHistorico = new InfoCheques.clsInfoFlujoHistorico(InfoCheques.clsInfoFlujoEstados.Flujos.SolicitudCompra, GIdEmpresa, clsDatosGlobales.GUsuario, System.DateTime.Now, (int)InfoCheques.clsInfoOrdenCompra.Estados.Aprobada, _IdSolicitud, "Cambio de Revisión a Aprobado");
+            InfoCheques.clsInfoFlujoHistorico _infoFlujoHistorico = new InfoCheques.clsInfoFlujoHistorico(InfoCheques.clsInfoFlujoEstados.Flujos.SolicitudCompra, GIdEmpresa, clsDatosGlobales.GUsuario, System.DateTime.Now, (int)InfoCheques.clsInfoSolicitudDetalle.Estados.Aprobado, _IdSolicitud, "Cambio de Revisión a Aprobado");
             BLLCheques.clsFlujoHistorico _flujoHistorico = new BLLCheques.clsFlujoHistorico();
             string _Mensaje = "Solicitud N°: " + _IdSolicitud + Environment.NewLine +
                     "Estado : " + InfoCheques.clsInfoSolicitudDetalle.Estados.Aprobado + Environment.NewLine +
@@ -786,7 +786,7 @@ namespace Cheques
         {
             // Like approval, rejection only adds a history entry with the rejected state and then
             // closes the form.
-            InfoCheques.clsInfoFlujoHistorico _infoFlujoHistorico = new InfoCheques.clsInfoFlujoHistorico(InfoCheques.clsInfoFlujoEstados.Flujos.SolicitudCompra, GIdEmpresa, clsDatosGlobales.GUsuario, System.DateTime.Now, (int)InfoCheques.clsInfoOrdenCompra.Estados.Rechazada, _IdSolicitud, "Cambio de Revisión a Rechazado");
+            InfoCheques.clsInfoFlujoHistorico _infoFlujoHistorico = new InfoCheques.clsInfoFlujoHistorico(InfoCheques.clsInfoFlujoEstados.Flujos.SolicitudCompra, GIdEmpresa, clsDatosGlobales.GUsuario, System.DateTime.Now, (int)InfoCheques.clsInfoSolicitudDetalle.Estados.Rechazado, _IdSolicitud, "Cambio de Revisión a Rechazado");
             BLLCheques.clsFlujoHistorico _flujoHistorico = new BLLCheques.clsFlujoHistorico();
             string _Mensaje = "Solicitud N°: " + _IdSolicitud + Environment.NewLine +
                     "Estado : " + InfoCheques.clsInfoSolicitudDetalle.Estados.Rechazado + Environment.NewLine +
