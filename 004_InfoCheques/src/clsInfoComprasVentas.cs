@@ -622,6 +622,14 @@ namespace InfoCheques
         /// <summary>
         /// Selects how balances are grouped by age: from the document date or from the due date.
         /// </summary>
+        /// <summary>
+        /// Passed to ExistePermisosUsuario as the permission type: Local is the general type 0.
+        /// </summary>
+        public enum Monedas
+        {
+            Local = 0,
+        }
+
         public enum TiposVencimientos
         {
             AntiguedadSaldos = 0,

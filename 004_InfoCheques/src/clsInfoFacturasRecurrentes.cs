@@ -11,6 +11,8 @@ namespace InfoCheques
     {
         public enum Estados {Todos = -1, Activo=0, Inactivo=1, Anulada = 2}
         public enum Periocidades {Todos = -1, Mensual=0, Anual=1}
+        /// <summary>TODOS is the "Todas" row (-1) of the month combo (CargarMeses).</summary>
+        public enum Meses {TODOS = -1}
         /// <summary>
         /// Values 1 and 9 are explicit and have a gap; 0 is not named, so the empty constructor
         /// leaves TipoFactura unnamed.

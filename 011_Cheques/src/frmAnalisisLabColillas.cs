@@ -327,7 +327,7 @@ namespace Cheques
                                                                 clsUtilidades.ValorCelda(row.Cells["Pol"].Text),
                                                                 clsUtilidades.ValorCelda(row.Cells["TortaRes"].Text),
                                                                 0,
-                                                                InfoCheques.clsInfoMuestra.Estados.SINANALISIS,
+                                                                InfoCheques.clsInfoMuestra.Estados.SinAnalisisLaboratorio,
                                                                 clsUtilidades.ValorCelda(row.Cells["PesoMuestra"].Text),
                                                                 clsUtilidades.ValorCelda(row.Cells["PesoMateriaExtrania"].Text));
 

@@ -115,7 +115,7 @@ namespace Cheques
                 // Credit notes and fixed-asset purchases either take accounts from the grid
                 // (multiple accounts) or from the single account fields. In the grid case, each
                 // document total must match the total computed from the lines.
-                if (this._TipoCV == Tipos.NotaCredito || this._TipoCV == Tipos.ComprasActivosFijos)
+                if (this._TipoCV == Tipos.NotaCreditoCXP || this._TipoCV == Tipos.ComprasActivos)
                 {
                     if (this.ckCuentasMultiples.Checked)
                     {
@@ -156,7 +156,7 @@ namespace Cheques
                             this.btnCuentaGasto.Focus();
                             return false;
                         }
-                        if (this._TipoCV == Tipos.ComprasActivosFijos && this._InfoActivoFijo == null)
+                        if (this._TipoCV == Tipos.ComprasActivos && this._InfoActivoFijo == null)
                         {
                             new frmMensajes("Agregue un Activo Fijo para continuar.", "Activo fijo.", frmMensajes.eMensajesTipo.Informacion);
                             this.lblNuevaCompraActivo.Focus();
@@ -178,7 +178,7 @@ namespace Cheques
                 // The accounting period must be open for the document date. Sales-tax lock checks
                 // apply to all purchases, but to credit notes only when TocaImpuestoVentas holds.
                 if (!clsUtilidades.ValidaPeriodoConta(this.dtpFechaDocumento.DateTime, true)) return false;
-                if ((this._TipoCV == Tipos.NotaCredito) && this.TocaImpuestoVentas() && !clsUtilidades.ValidaBloqueoIV(this.dtpFechaDocumento.DateTime, true))
+                if ((this._TipoCV == Tipos.NotaCreditoCXP) && this.TocaImpuestoVentas() && !clsUtilidades.ValidaBloqueoIV(this.dtpFechaDocumento.DateTime, true))
                     return false;
                 if (this._TipoCV == Tipos.Compras && !clsUtilidades.ValidaBloqueoIV(this.dtpFechaDocumento.DateTime, true))
                     return false;
@@ -195,7 +195,7 @@ namespace Cheques
                 // Cash payments from a bank account must use the account's currency, and transfer
                 // data must be entered first. _NumDocumento == -1 means no transfer was captured.
                 // An empty _MonedaCuenta skips the currency check.
-                if (this.cboTipoFactura.Value.ToString() == "Contado" && this._EsCuentaBanco && (this._TipoCV == Tipos.Compras || this._TipoCV == Tipos.NotaCredito || this._TipoCV == Tipos.ComprasActivosFijos))
+                if (this.cboTipoFactura.Value.ToString() == "Contado" && this._EsCuentaBanco && (this._TipoCV == Tipos.Compras || this._TipoCV == Tipos.NotaCreditoCXP || this._TipoCV == Tipos.ComprasActivos))
                 {
                     if (this._MonedaCuenta != "" && this._MonedaCuenta != this.cboMoneda.Value.ToString())
                     {
@@ -256,7 +256,7 @@ namespace Cheques
         {
             DataSet gastos = new BLLCheques.clsDetalleGastos().CargarDetalleGastos(-1L, this.GIdEmpresa);
             var dataSource = gastos.Tables[0];
-            if (this._TipoCV == Tipos.ComprasActivosFijos)
+            if (this._TipoCV == Tipos.ComprasActivos)
             {
                 // The fixed-asset button column is added to the table itself and placed at ordinal
                 // 12, before binding, so the grid shows it in that position.
@@ -306,7 +306,7 @@ namespace Cheques
             this.dgDatos.DisplayLayout.Bands[0].Columns["AplicaImpuestoConta"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.CheckBox;
             this.dgDatos.DisplayLayout.Bands[0].Columns["AplicaImpuestoConta"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Center;
             this.dgDatos.DisplayLayout.Bands[0].Columns["AplicaImpuestoConta"].DefaultCellValue = false;
-            if (this._TipoCV == Tipos.ComprasActivosFijos)
+            if (this._TipoCV == Tipos.ComprasActivos)
             {
                 this.dgDatos.DisplayLayout.Bands[0].Columns["ActivoFijo"].Header.Caption = "A.F.";
                 this.dgDatos.DisplayLayout.Bands[0].Columns["ActivoFijo"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.Button;

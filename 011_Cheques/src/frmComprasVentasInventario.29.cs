@@ -49,7 +49,7 @@ namespace Cheques
                 {
                     // A state equal to Activo is treated as the code already having been consumed,
                     // and the name of whoever used it is shown.
-                    if (int.Parse(mDTablaPromociones.Rows[0]["Estado"].ToString()) == (int)clsInfoEnteros.eEstadosActivo.Activo)
+                    if (int.Parse(mDTablaPromociones.Rows[0]["Estado"].ToString()) == (int)clsInfoPromocion.Estados.Activo)
                     {
                         new frmMensajes("El Código de Promoción ya ha sido utilizado por la persona " + mDTablaPromociones.Rows[0]["Nombre"].ToString() + ".", "Códigos Promocionales", frmMensajes.eMensajesTipo.Informacion);
                     }

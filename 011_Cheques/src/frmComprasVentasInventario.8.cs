@@ -303,7 +303,7 @@ namespace Cheques
                             DisminuirPrecio(row, clsUtilidades.ValorCelda(row.Cells["MontoUnitario"].Value.ToString()));
                         }
                         //Que la descripción en el grid se ponga de otro color si el artículo es un Servicio
-                        if (clsUtilidades.ValorCeldaInt(row.Cells["Estado"].Text) == (int)InfoCheques.clsInfoComprasVentas.TipoEstado.Servicio)
+                        if (clsUtilidades.ValorCeldaInt(row.Cells["Estado"].Text) == (int)InfoCheques.clsInfoArticulos.Tipos.Servicio)
                         {
                             row.Cells["Descripcion"].Appearance.FontData.Bold = DefaultableBoolean.True;
                             row.Cells["Descripcion"].Appearance.ForeColor = Color.Red;

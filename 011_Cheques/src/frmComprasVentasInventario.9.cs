@@ -916,7 +916,7 @@ namespace Cheques
                     foreach (long IdItem in _ArrPedidos)
                     {
                         GestorComprasVentas.ActualizarEstadoCompraVenta(IdItem, GIdEmpresa, InfoCheques.clsInfoComprasVentas.
-                        Estados.Cotizado);
+                        Estados.Proforma);
                     }
                 }
             }

@@ -83,7 +83,7 @@ namespace Cheques
             // search, an int, so ToString() is used to compare and parse both forms the same way.
             if (txtBodega.Tag.ToString() != "-1")
             {
-                clsInfoBodegas infoBodega = new clsBodegas().CargarBodega(int.Parse(txtBodega.Tag.ToString()), clsDatosGlobales.GInfoEmpresa.IdEmpresa);
+                InfoCheques.clsInfoBodegas infoBodega = new clsBodegas().CargarBodega(int.Parse(txtBodega.Tag.ToString()), clsDatosGlobales.GInfoEmpresa.IdEmpresa);
                 // If the stored id no longer matches a warehouse, the text is left as it was, but
                 // Tag keeps the id, so saving writes the same id back.
                 if (infoBodega != null)

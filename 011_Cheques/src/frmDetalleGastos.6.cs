@@ -78,7 +78,7 @@ namespace Cheques
                                                                                 clsUtilidades.ValorCeldaBool(oFila.Cells["AplicaImpuestoConta"].Text),
                                                                                 oFila.Tag != null ? (clsInfoActivosFijos)oFila.Tag : null,
                                                                                 dPorcImpuesto,
-                                                                               (_EsProduccionAceite && int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoACE_GastosProduccion.TiposGasto.COMPRA_INVENTARIO) ? oFila.Cells["CtaPresupuesto"].Text : ""
+                                                                               (_EsProduccionAceite && int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoACE_GastosProduccion.TipoGastos.Produccion) ? oFila.Cells["CtaPresupuesto"].Text : ""
                                                                                );
                 lstDetalleGastos.Add(oInfoDetalleGastos);
             }
@@ -103,7 +103,7 @@ namespace Cheques
             }
 
             //Costos de Produccion (ACEITE)
-            if (_EsProduccionAceite && int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoACE_GastosProduccion.TiposGasto.COMPRA_INVENTARIO)
+            if (_EsProduccionAceite && int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoACE_GastosProduccion.TipoGastos.Produccion)
             {
                 foreach (UltraGridRow dr in dgDatosArticulosCif.Rows)
                     lstArticulos.Add(long.Parse(dr.Cells["IdArticulo"].Text));
@@ -197,7 +197,7 @@ namespace Cheques
                                                                                 clsUtilidades.ValorCeldaLong(oFila.Cells["IdActivo"].Text),
                                                                                 bool.Parse(oFila.Cells["AplicaImpuestoConta"].Text),
                                                                                    null, clsUtilidades.ValorCelda(oFila.Cells["PorcImpuesto"].Text),
-                                                                               (_EsProduccionAceite && int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoACE_GastosProduccion.TiposGasto.COMPRA_INVENTARIO) ? oFila.Cells["CtaPresupuesto"].Text : ""
+                                                                               (_EsProduccionAceite && int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoACE_GastosProduccion.TipoGastos.Produccion) ? oFila.Cells["CtaPresupuesto"].Text : ""
                                                                                );
                     lstDetalleGastos.Add(oInfoDetalleGastos);
                 }

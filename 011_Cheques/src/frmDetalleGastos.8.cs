@@ -623,10 +623,10 @@ namespace Cheques
             // lines are kept.
             if (_BusquedaGasto) return;
 
-            tbcInformacion.Tabs["Produccion"].Visible = int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoDetalleComprasVentas.TipoGastoCIF.Costo;
+            tbcInformacion.Tabs["Produccion"].Visible = int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoACE_GastosProduccion.TipoGastos.Produccion;
             // The budget account column is hidden for every expense type except Costo, and the
             // Production tab is shown only for Costo.
-            _HiddenCtaPresupuesto = (int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoDetalleComprasVentas.TipoGastoCIF.Costo ? false : true);
+            _HiddenCtaPresupuesto = (int.Parse(cboTipoGasto.Value.ToString()) == (int)clsInfoACE_GastosProduccion.TipoGastos.Produccion ? false : true);
 
             LimpiarGrid();
             ActualizaTotales();

@@ -132,7 +132,7 @@ namespace Cheques
                      // region list, which would drop a region chosen earlier.
                      cboRegion.Value = _InfoFDCliente.IdRegion;
                      txtDireccion.Text = _InfoFDCliente.Direccion;
-                     txtPorcDescJALDATEC.Value = _InfoFDCliente.PorcDescuentoJALDATEC;
+                     txtPorcDescJALDATEC.Value = _InfoFDCliente.PorcDescuentoUPL;
                      txtPorcDescDist.Value = _InfoFDCliente.PorcDescuentoDist;                     
                      
                      CargarTiposCultivos();

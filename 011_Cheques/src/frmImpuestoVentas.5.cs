@@ -591,7 +591,7 @@ namespace Cheques
 
                 // For simplified-regime documents no credit is taken: the whole tax amount goes to
                 // cost, whatever mode is selected.
-                if (int.Parse(mRow["CondicionIVA"].ToString()) == (int)clsInfoComprasVentas.TiposCondicion.RegimenSimplificado)
+                if (int.Parse(mRow["CondicionIVA"].ToString()) == (int)clsInfoComprasVentas2.CondicionesIVA.Regimen)
                 {
                    mTarifaNueva = 0;
                    mMontoImpNuevo = 0;

@@ -50,7 +50,7 @@ namespace Cheques
                 // text.
                 dt = oDr.CargarDocumentosRecepcion(GIdEmpresa, ckFiltroFechas.Checked ? DateTime.Parse(dtpFechaInicialE.Value.ToString()) : DateTime.Parse("1900/01/01"),
                                                    ckFiltroFechas.Checked ? DateTime.Parse(dtpFechaFinalAE.Value.ToString()) : DateTime.Parse("2200/01/01"),
-                                                   (int)clsInformeAceptancionComprador.Respuesta.Pendiente, -1, ckFiltroFechas.Checked ? this.txtReceptorI.Text : "").Tables[0];
+                                                   (int)clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.Pendientes, -1, ckFiltroFechas.Checked ? this.txtReceptorI.Text : "").Tables[0];
 
                 // MostrarProveedor true hides consecutive, reception date, issuer ID, exchange
                 // rate, invoice type and due-date columns below. Only the Pendientes tab sets it
@@ -63,7 +63,7 @@ namespace Cheques
             {
 
                 dt = oDr.CargarDocumentosRecepcion(GIdEmpresa, DateTime.Parse(dtpFechaInicialA.Value.ToString()),
-                                                DateTime.Parse(dtpFechaFinalA.Value.ToString()), (int)clsInformeAceptancionComprador.Respuesta.Aceptado, -1,
+                                                DateTime.Parse(dtpFechaFinalA.Value.ToString()), (int)clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.Aceptado, -1,
                                                 this.txtReceptorA.Text).Tables[0];
                 CambioContoles(MostrarProveedor, true,false);
                 // The Aceptados tab is the only one that adds and shows the "ImgRegistro" column.
@@ -75,7 +75,7 @@ namespace Cheques
             {
 
                 dt = oDr.CargarDocumentosRecepcion(GIdEmpresa, DateTime.Parse(dtpFechaInicialAP.Value.ToString()),
-                                                DateTime.Parse(dtpFechaFinalAP.Value.ToString()), (int)clsInformeAceptancionComprador.Respuesta.Aceptado_Parcialmente, -1,
+                                                DateTime.Parse(dtpFechaFinalAP.Value.ToString()), (int)clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.AceptacionParcial, -1,
                                                 this.txtReceptorAP.Text).Tables[0];
 
             }
@@ -83,7 +83,7 @@ namespace Cheques
             {
 
                 dt = oDr.CargarDocumentosRecepcion(GIdEmpresa, DateTime.Parse(dtpFechaInicialR.Value.ToString()),
-                                                   DateTime.Parse(dtpFechaFinalR.Value.ToString()), (int)clsInformeAceptancionComprador.Respuesta.Rechazado, -1,
+                                                   DateTime.Parse(dtpFechaFinalR.Value.ToString()), (int)clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.Rechazo, -1,
                                                    this.txtReceptorR.Text).Tables[0];
             }
             else if (this.tbcInformacion.Tabs["ComprasSimplificada"].Selected == true)

@@ -163,12 +163,12 @@ namespace Cheques
         {
             // Each tab shows only the documents of its own category, so the same loader is called
             // once per grid with a different type.
-            CargarGridArchivos(dgOtros, (int)clsInfoMasterFileDocumentos.TipoArchivo.Otros);
-            CargarGridArchivos(dgPlanos, (int)clsInfoMasterFileDocumentos.TipoArchivo.Planos);
-            CargarGridArchivos(dgMateriales, (int)clsInfoMasterFileDocumentos.TipoArchivo.Materiales);
-            CargarGridArchivos(dgSubContratos, (int)clsInfoMasterFileDocumentos.TipoArchivo.SubContratos);
-            CargarGridArchivos(dgIT, (int)clsInfoMasterFileDocumentos.TipoArchivo.IT);
-            CargarGridArchivos(dgProgramas, (int)clsInfoMasterFileDocumentos.TipoArchivo.Programas);
+            CargarGridArchivos(dgOtros, (int)clsInfoMasterFileArchivos.TiposArchivos.ArchivoOtro);
+            CargarGridArchivos(dgPlanos, (int)clsInfoMasterFileArchivos.TiposArchivos.Plano);
+            CargarGridArchivos(dgMateriales, (int)clsInfoMasterFileArchivos.TiposArchivos.Material);
+            CargarGridArchivos(dgSubContratos, (int)clsInfoMasterFileArchivos.TiposArchivos.SubContratos);
+            CargarGridArchivos(dgIT, (int)clsInfoMasterFileArchivos.TiposArchivos.ArchivoIT);
+            CargarGridArchivos(dgProgramas, (int)clsInfoMasterFileArchivos.TiposArchivos.Programa);
 
         }
 
