@@ -1,4 +1,5 @@
 using BLLCheques;
+using InfoCheques;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using Formularios;
@@ -83,7 +84,7 @@ namespace Cheques
             // search, an int, so ToString() is used to compare and parse both forms the same way.
             if (txtBodega.Tag.ToString() != "-1")
             {
-                clsInfoBodegas infoBodega = new clsBodegas().CargarBodega(int.Parse(txtBodega.Tag.ToString()), clsDatosGlobales.GInfoEmpresa.IdEmpresa);
+                InfoCheques.clsInfoBodegas infoBodega = new clsBodegas().CargarBodega(int.Parse(txtBodega.Tag.ToString()), clsDatosGlobales.GInfoEmpresa.IdEmpresa);
                 // If the stored id no longer matches a warehouse, the text is left as it was, but
                 // Tag keeps the id, so saving writes the same id back.
                 if (infoBodega != null)
