@@ -54,7 +54,7 @@ namespace Cheques
             }
 
             BLLCheques.clsUsuarios objUsuarios = new BLLCheques.clsUsuarios();
-            if (objUsuarios.ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)InfoCheques.clsInfoPermisosUsuario.Seccion.Ventas, "mnuListaPedidosXAutorizar"))
+            if (objUsuarios.ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)BLLCheques.clsUsuarios.enmSistemas.Aplicacion, "mnuListaPedidosXAutorizar"))
             {
                 daNotificaciones.CloseAll();
 
@@ -494,7 +494,7 @@ namespace Cheques
                         break;
                 }
                 if (ItemPresionado != "")
-                    if (objUsuarios.ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)InfoCheques.clsInfoPermisosUsuario.Seccion.Ventas, ItemPresionado))
+                    if (objUsuarios.ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)BLLCheques.clsUsuarios.enmSistemas.Aplicacion, ItemPresionado))
                         RevisaItemPresionado(ItemPresionado);
             }
         }

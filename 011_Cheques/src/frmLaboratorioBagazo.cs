@@ -1,0 +1,60 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Infragistics.Win;
+using InfoCheques;
+
+namespace Cheques
+{
+    /// <summary>
+    /// Análisis de laboratorio del bagazo (BLLCheques.clsLaboratorioAnalisis).
+    /// </summary>
+    public class frmLaboratorioBagazo : Formularios.frmMantenimientosNew
+    {
+        /// <summary>
+        /// Se lee al crear la pantalla, como en las demás pantallas de mantenimiento.
+        /// </summary>
+        private int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
+
+        public frmLaboratorioBagazo()
+        {
+            InitializeComponent();
+        }
+
+        protected override void InicializarPantalla()
+        {
+            this.BotonImprimirVisible = false;
+            this.BotonBuscarVisible = false;
+            this.BotonAgregarVisible = false;
+            this.BotonModificarVisible = false;
+            this.BotonEliminarVisible = true;
+            Nuevo();
+        }
+
+        protected override void Nuevo()
+        {
+            CargarGrid();
+        }
+
+        private void CargarGrid()
+        {
+            this.dgDatos.DataSource = new BLLCheques.clsLaboratorioAnalisis().CargarLaboratorioAnalisis(GIdEmpresa, DateTime.Today, DateTime.Today, (int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.Bagazo).Tables[0];
+            dgDatos.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
+        }
+
+        protected override void Eliminar()
+        {
+            BLLCheques.clsLaboratorioAnalisis _BLL = new BLLCheques.clsLaboratorioAnalisis();
+            for (int Fila = 0; Fila < dgDatos.Selected.Rows.Count; Fila++)
+                _BLL.EliminarLaboratorioAnalisis(clsUtilidades.ValorCeldaLong(dgDatos.Selected.Rows[Fila].Cells["IdAnalisis"].Value.ToString()), GIdEmpresa);
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            this.Name = "frmLaboratorioBagazo";
+            this.Text = "Laboratorio Bagazo";
+            this.ResumeLayout(false);
+        }
+    }
+}
