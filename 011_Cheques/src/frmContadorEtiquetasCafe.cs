@@ -1,0 +1,67 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Infragistics.Win;
+using InfoCheques;
+
+namespace Cheques
+{
+    /// <summary>
+    /// Contador de etiquetas de café: el usuario anota por fecha y lote las etiquetas impresas, como frmAnalisisConsumo.
+    /// </summary>
+    public class frmContadorEtiquetasCafe : Formularios.frmMantenimientosNew
+    {
+        /// <summary>
+        /// Se lee al crear la pantalla, como en las demás pantallas de mantenimiento.
+        /// </summary>
+        private int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
+
+        public frmContadorEtiquetasCafe()
+        {
+            InitializeComponent();
+        }
+
+        protected override void InicializarPantalla()
+        {
+            this.BotonImprimirVisible = false;
+            this.BotonBuscarVisible = false;
+            this.BotonAgregarVisible = false;
+            this.BotonModificarVisible = false;
+            this.BotonEliminarVisible = false;
+            this.dgDatos.DisplayLayout.Override.AllowUpdate = DefaultableBoolean.True;
+            this.dgDatos.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.TemplateOnBottom;
+            Nuevo();
+        }
+
+        protected override void Nuevo()
+        {
+            CargarGrid();
+        }
+
+        private void CargarGrid()
+        {
+            this.dgDatos.DataSource = TablaAnalisis();
+            dgDatos.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
+        }
+
+        /// <summary>
+        /// Tabla vacía que el usuario llena en la fila de plantilla, como frmAnalisisConsumo.
+        /// </summary>
+        private DataTable TablaAnalisis()
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add("Fecha");
+            table.Columns.Add("Lote");
+            table.Columns.Add("Etiquetas");
+            return table;
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            this.Name = "frmContadorEtiquetasCafe";
+            this.Text = "Contador Etiquetas Café";
+            this.ResumeLayout(false);
+        }
+    }
+}
