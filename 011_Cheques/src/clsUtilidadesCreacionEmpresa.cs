@@ -2,7 +2,6 @@ using Cheques.srvCrearFESECE;
 using InfoCheques;
 using System.Data;
 using System.Net.Mail;
-using DevExpress.XtraWaitForm;
 
 namespace Cheques
 {

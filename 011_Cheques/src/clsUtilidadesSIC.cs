@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using InfoCheques;
 using BLLCheques;
-using Cheques.srvCompresor;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -11,7 +10,6 @@ using DevExpress.XtraEditors.Mask;
 using Cheques.srvCrearFESECE;
 using System.ServiceModel;
 using DevExpress.Utils;
-using DevExpress.XtraWaitForm;
 using Cheques.srvHaciendaSIC;
 using Newtonsoft.Json;
 
