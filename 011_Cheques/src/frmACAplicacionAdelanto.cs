@@ -7,7 +7,7 @@ using InfoCheques;
 namespace Cheques
 {
     /// <summary>
-    /// Aplicación de los adelantos de acueducto del período a los recibos (BLLCheques.clsACAdelantos.AplicarACAdelantos).
+    /// Aplicación de los adelantos de acueducto a los recibos del período seleccionado (BLLCheques.clsACAdelantos.AplicarACAdelantos). La lista muestra los períodos abiertos.
     /// </summary>
     public class frmACAplicacionAdelanto : Formularios.frmMantenimientosNew
     {
@@ -39,16 +39,23 @@ namespace Cheques
 
         private void CargarGrid()
         {
-            this.dgDatos.DataSource = new BLLCheques.clsACAdelantos().CargarACAdelantos(GIdEmpresa, -1, -1).Tables[0];
+            this.dgDatos.DataSource = new BLLCheques.clsACPeriodos().CargarACPeriodos("", -1, GIdEmpresa, 1).Tables[0];
             dgDatos.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
+        }
+
+        protected override bool VerificaControles()
+        {
+            if (dgDatos.Selected.Rows.Count == 0)
+            {
+                frmMensajes _FrmMensajes = new frmMensajes("Seleccione el período a aplicar.", "Aplicación de Adelantos", frmMensajes.eMensajesTipo.Informacion);
+                return false;
+            }
+            return true;
         }
 
         protected override void Agregar()
         {
-            // El período del adelanto más reciente de la lista es el que se aplica.
-            DataTable Datos = (DataTable)dgDatos.DataSource;
-            if (Datos.Rows.Count == 0) return;
-            int Aplicados = new BLLCheques.clsACAdelantos().AplicarACAdelantos(GIdEmpresa, Convert.ToInt64(Datos.Rows[Datos.Rows.Count - 1]["IdPeriodo"]), DateTime.Today, clsDatosGlobales.GUsuario);
+            int Aplicados = new BLLCheques.clsACAdelantos().AplicarACAdelantos(GIdEmpresa, clsUtilidades.ValorCeldaLong(dgDatos.Selected.Rows[0].Cells["IdPeriodo"].Value.ToString()), DateTime.Today, clsDatosGlobales.GUsuario);
             frmMensajes _FrmMensajes = new frmMensajes("Se aplicaron " + Aplicados + " adelantos.", "Aplicación de Adelantos", frmMensajes.eMensajesTipo.Informacion);
         }
 
