@@ -1,0 +1,195 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Formularios;
+using InfoCheques;
+
+namespace Cheques
+{
+    /// <summary>
+    /// Registro de una labor agrícola de un cliente de caña (BLLCheques.clsFCLaboresAgricolas), desde
+    /// frmGestionTrabajos: labor nueva, labor de un trabajo programado, modificación o eliminación.
+    /// </summary>
+    public class frmLaborAgricola : frmBasicaNew
+    {
+        public enum TiposPantalla { NuevaLabor, LaborProgramada, ModificarLabor, EliminarLabor }
+
+        private int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
+        private TiposPantalla _TipoPantalla;
+        private long _IdProveedor = -1;
+        private long _IdTrabajoLote = -1;
+        private long _IdInstanciaLote = -1;
+        private long _IdLabor = -1;
+        private clsInfoFCLaboresAgricolas _InfoLabor = null;
+
+        private cboCombo cboTipoTrabajo;
+        private txtNumerico txtIdInstanciaLote;
+        private DateTimePicker dtpFechaInicio;
+        private DateTimePicker dtpFechaFin;
+        private txtNumerico txtHoras;
+        private txtNumerico txtMinutos;
+        private txtNumerico txtPorcArea;
+        private txtTextEditor txtComentarios;
+        private UltraButton btnAceptar;
+        private UltraLabel lblTipoTrabajo, lblLote, lblInicio, lblFin, lblDuracion, lblPorcArea, lblComentarios;
+
+        public frmLaborAgricola(TiposPantalla pTipoPantalla, long pIdProveedor, long pIdTrabajoLote, long pIdInstanciaLote)
+        {
+            _TipoPantalla = pTipoPantalla;
+            _IdProveedor = pIdProveedor;
+            _IdTrabajoLote = pIdTrabajoLote;
+            _IdInstanciaLote = pIdInstanciaLote;
+            InitializeComponent();
+        }
+
+        public frmLaborAgricola(TiposPantalla pTipoPantalla, long pIdLabor)
+        {
+            _TipoPantalla = pTipoPantalla;
+            _IdLabor = pIdLabor;
+            InitializeComponent();
+        }
+
+        protected override void InicializarPantalla()
+        {
+            clsCargarCombos.CargarFCTiposTrabajo(cboTipoTrabajo, false);
+            txtIdInstanciaLote.Value = _IdInstanciaLote;
+            if (_TipoPantalla == TiposPantalla.LaborProgramada)
+            {
+                // El tipo de trabajo es el del trabajo programado.
+                cboTipoTrabajo.Value = new BLLCheques.clsFCTrabajosLote().CargarFCTrabajosLote(_IdTrabajoLote, GIdEmpresa).IdTipoTrabajo;
+                cboTipoTrabajo.Enabled = false;
+                txtIdInstanciaLote.Enabled = false;
+            }
+            else if (_TipoPantalla == TiposPantalla.ModificarLabor || _TipoPantalla == TiposPantalla.EliminarLabor)
+            {
+                _InfoLabor = new BLLCheques.clsFCLaboresAgricolas().CargarFCLaborAgricola(GIdEmpresa, _IdLabor);
+                cboTipoTrabajo.Value = new BLLCheques.clsFCTrabajosLote().CargarFCTrabajosLote(_InfoLabor.IdTrabajoLote, GIdEmpresa).IdTipoTrabajo;
+                cboTipoTrabajo.Enabled = false;
+                txtIdInstanciaLote.Value = _InfoLabor.IdInstanciaLote;
+                txtIdInstanciaLote.Enabled = false;
+                dtpFechaInicio.Value = _InfoLabor.FechaInicio;
+                dtpFechaFin.Value = _InfoLabor.FechaFin;
+                txtHoras.Value = _InfoLabor.DuracionHoras;
+                txtMinutos.Value = _InfoLabor.DuracionMinutos;
+                txtPorcArea.Value = _InfoLabor.PorcAreaTrabajada;
+                txtComentarios.Text = _InfoLabor.Comentarios;
+                if (_TipoPantalla == TiposPantalla.EliminarLabor)
+                {
+                    dtpFechaInicio.Enabled = dtpFechaFin.Enabled = txtHoras.Enabled = txtMinutos.Enabled = txtPorcArea.Enabled = txtComentarios.Enabled = false;
+                    btnAceptar.Text = "Eliminar";
+                }
+            }
+        }
+
+        private void btnAceptar_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                BLLCheques.clsFCLaboresAgricolas bllLabores = new BLLCheques.clsFCLaboresAgricolas();
+                if (_TipoPantalla == TiposPantalla.EliminarLabor)
+                {
+                    frmMensajes Pregunta = new frmMensajes("¿Desea volver a programar el trabajo de la labor?", "Eliminar Labor", frmMensajes.eMensajesTipo.Pregunta);
+                    bllLabores.EliminarFCLaboresAgricolas(_IdLabor, GIdEmpresa, _InfoLabor.IdTrabajoLote, Pregunta.Presionado == frmMensajes.eMensajesBoton.Si);
+                    this.Close();
+                    return;
+                }
+                if (cboTipoTrabajo.Value == null)
+                {
+                    frmMensajes Mensaje = new frmMensajes("El Tipo de Trabajo es requerido.", "Labor", frmMensajes.eMensajesTipo.Informacion);
+                    return;
+                }
+                if (_TipoPantalla == TiposPantalla.ModificarLabor)
+                {
+                    _InfoLabor.FechaInicio = dtpFechaInicio.Value;
+                    _InfoLabor.FechaFin = dtpFechaFin.Value;
+                    _InfoLabor.DuracionHoras = Convert.ToInt32(txtHoras.Value);
+                    _InfoLabor.DuracionMinutos = Convert.ToInt32(txtMinutos.Value);
+                    _InfoLabor.PorcAreaTrabajada = Convert.ToDouble(txtPorcArea.Value);
+                    _InfoLabor.Comentarios = txtComentarios.Text;
+                    bllLabores.ModificarFCLaboresAgricolas(_InfoLabor, new List<clsInfoFCLaboresInsumos>(), new List<clsInfoFCLaboresMaquinas>(), null);
+                }
+                else
+                {
+                    clsInfoFCLaboresAgricolas Info = new clsInfoFCLaboresAgricolas(GIdEmpresa, dtpFechaInicio.Value, dtpFechaFin.Value, _IdProveedor, -1,
+                        _IdTrabajoLote, -1, Convert.ToInt32(txtHoras.Value), Convert.ToInt32(txtMinutos.Value), Convert.ToDouble(txtPorcArea.Value),
+                        txtComentarios.Text, false, clsDatosGlobales.GUsuario, Convert.ToInt64(txtIdInstanciaLote.Value), 0, false);
+                    // Un trabajo programado se reporta como ejecutado; una labor nueva crea su trabajo.
+                    bllLabores.InsertarFCLaboresAgricolas(Info, new List<clsInfoFCLaboresInsumos>(), new List<clsInfoFCLaboresMaquinas>(), new clsInfoFCSiembra(),
+                        Convert.ToInt32(cboTipoTrabajo.Value),
+                        _TipoPantalla == TiposPantalla.LaborProgramada ? clsInfoFCTrabajosLote.Tipos.Reportado : clsInfoFCTrabajosLote.Tipos.Programado);
+                }
+                this.Close();
+            }
+            catch (Exception ex)
+            {
+                frmMensajes Mensaje = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error, ex);
+            }
+        }
+
+        private UltraLabel Etiqueta(string pTexto, int pY)
+        {
+            UltraLabel lbl = new UltraLabel();
+            lbl.Location = new Point(15, pY + 2);
+            lbl.Size = new Size(120, 20);
+            lbl.Text = pTexto;
+            this.Controls.Add(lbl);
+            return lbl;
+        }
+
+        private void InitializeComponent()
+        {
+            this.cboTipoTrabajo = new cboCombo();
+            this.txtIdInstanciaLote = new txtNumerico();
+            this.dtpFechaInicio = new DateTimePicker();
+            this.dtpFechaFin = new DateTimePicker();
+            this.txtHoras = new txtNumerico();
+            this.txtMinutos = new txtNumerico();
+            this.txtPorcArea = new txtNumerico();
+            this.txtComentarios = new txtTextEditor();
+            this.btnAceptar = new UltraButton();
+            this.SuspendLayout();
+            this.lblTipoTrabajo = Etiqueta("Tipo Trabajo:", 15);
+            this.cboTipoTrabajo.Location = new Point(140, 15);
+            this.cboTipoTrabajo.Size = new Size(250, 21);
+            this.lblLote = Etiqueta("Lote (instancia):", 43);
+            this.txtIdInstanciaLote.Location = new Point(140, 43);
+            this.txtIdInstanciaLote.Size = new Size(100, 21);
+            this.lblInicio = Etiqueta("Fecha Inicio:", 71);
+            this.dtpFechaInicio.Location = new Point(140, 71);
+            this.dtpFechaInicio.Size = new Size(150, 21);
+            this.lblFin = Etiqueta("Fecha Fin:", 99);
+            this.dtpFechaFin.Location = new Point(140, 99);
+            this.dtpFechaFin.Size = new Size(150, 21);
+            this.lblDuracion = Etiqueta("Duración (h / min):", 127);
+            this.txtHoras.Location = new Point(140, 127);
+            this.txtHoras.Size = new Size(60, 21);
+            this.txtMinutos.Location = new Point(210, 127);
+            this.txtMinutos.Size = new Size(60, 21);
+            this.lblPorcArea = Etiqueta("% Área Trabajada:", 155);
+            this.txtPorcArea.Location = new Point(140, 155);
+            this.txtPorcArea.Size = new Size(60, 21);
+            this.lblComentarios = Etiqueta("Comentarios:", 183);
+            this.txtComentarios.Location = new Point(140, 183);
+            this.txtComentarios.Size = new Size(250, 21);
+            this.btnAceptar.Location = new Point(290, 215);
+            this.btnAceptar.Size = new Size(100, 27);
+            this.btnAceptar.Text = "Guardar";
+            this.btnAceptar.Click += new EventHandler(this.btnAceptar_Click);
+            this.Controls.Add(this.cboTipoTrabajo);
+            this.Controls.Add(this.txtIdInstanciaLote);
+            this.Controls.Add(this.dtpFechaInicio);
+            this.Controls.Add(this.dtpFechaFin);
+            this.Controls.Add(this.txtHoras);
+            this.Controls.Add(this.txtMinutos);
+            this.Controls.Add(this.txtPorcArea);
+            this.Controls.Add(this.txtComentarios);
+            this.Controls.Add(this.btnAceptar);
+            this.ClientSize = new Size(410, 255);
+            this.Name = "frmLaborAgricola";
+            this.Text = "Labor Agrícola";
+            this.ResumeLayout(false);
+        }
+    }
+}
