@@ -14,7 +14,25 @@ namespace Cheques
     /// </summary>
     public class frmLaborAgricola : frmBasicaNew
     {
-        public enum TiposPantalla { NuevaLabor, LaborProgramada, ModificarLabor, EliminarLabor }
+        public enum TiposPantalla
+        {
+            NuevaLabor, LaborProgramada, ModificarLabor, EliminarLabor,
+            NuevoTrabajoCliente, ModificarTrabajoCliente, ModificarAnalisisCliente,
+            EliminarTrabajoCliente, EliminarAnalisisCliente, VerLaborCliente
+        }
+
+        /// <summary>Las pantallas de aprobación la abren para revisar una labor ya guardada.</summary>
+        public bool EsPantallaAgregar = true;
+
+        private bool EsModificar
+        {
+            get { return _TipoPantalla == TiposPantalla.ModificarLabor || _TipoPantalla == TiposPantalla.ModificarTrabajoCliente || _TipoPantalla == TiposPantalla.ModificarAnalisisCliente; }
+        }
+
+        private bool EsEliminar
+        {
+            get { return _TipoPantalla == TiposPantalla.EliminarLabor || _TipoPantalla == TiposPantalla.EliminarTrabajoCliente || _TipoPantalla == TiposPantalla.EliminarAnalisisCliente; }
+        }
 
         private int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
         private TiposPantalla _TipoPantalla;
@@ -62,7 +80,7 @@ namespace Cheques
                 cboTipoTrabajo.Enabled = false;
                 txtIdInstanciaLote.Enabled = false;
             }
-            else if (_TipoPantalla == TiposPantalla.ModificarLabor || _TipoPantalla == TiposPantalla.EliminarLabor)
+            else if (EsModificar || EsEliminar || _TipoPantalla == TiposPantalla.VerLaborCliente)
             {
                 _InfoLabor = new BLLCheques.clsFCLaboresAgricolas().CargarFCLaborAgricola(GIdEmpresa, _IdLabor);
                 cboTipoTrabajo.Value = new BLLCheques.clsFCTrabajosLote().CargarFCTrabajosLote(_InfoLabor.IdTrabajoLote, GIdEmpresa).IdTipoTrabajo;
@@ -75,10 +93,10 @@ namespace Cheques
                 txtMinutos.Value = _InfoLabor.DuracionMinutos;
                 txtPorcArea.Value = _InfoLabor.PorcAreaTrabajada;
                 txtComentarios.Text = _InfoLabor.Comentarios;
-                if (_TipoPantalla == TiposPantalla.EliminarLabor)
+                if (!EsModificar)
                 {
                     dtpFechaInicio.Enabled = dtpFechaFin.Enabled = txtHoras.Enabled = txtMinutos.Enabled = txtPorcArea.Enabled = txtComentarios.Enabled = false;
-                    btnAceptar.Text = "Eliminar";
+                    btnAceptar.Text = EsEliminar ? "Eliminar" : "Cerrar";
                 }
             }
         }
@@ -88,7 +106,12 @@ namespace Cheques
             try
             {
                 BLLCheques.clsFCLaboresAgricolas bllLabores = new BLLCheques.clsFCLaboresAgricolas();
-                if (_TipoPantalla == TiposPantalla.EliminarLabor)
+                if (_TipoPantalla == TiposPantalla.VerLaborCliente)
+                {
+                    this.Close();
+                    return;
+                }
+                if (EsEliminar)
                 {
                     frmMensajes Pregunta = new frmMensajes("¿Desea volver a programar el trabajo de la labor?", "Eliminar Labor", frmMensajes.eMensajesTipo.Pregunta);
                     bllLabores.EliminarFCLaboresAgricolas(_IdLabor, GIdEmpresa, _InfoLabor.IdTrabajoLote, Pregunta.Presionado == frmMensajes.eMensajesBoton.Si);
@@ -100,7 +123,7 @@ namespace Cheques
                     frmMensajes Mensaje = new frmMensajes("El Tipo de Trabajo es requerido.", "Labor", frmMensajes.eMensajesTipo.Informacion);
                     return;
                 }
-                if (_TipoPantalla == TiposPantalla.ModificarLabor)
+                if (EsModificar)
                 {
                     _InfoLabor.FechaInicio = dtpFechaInicio.Value;
                     _InfoLabor.FechaFin = dtpFechaFin.Value;
