@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinStatusBar;
@@ -149,7 +150,7 @@ namespace Cheques
 
         protected override bool Buscar()
         {
-            Formularios.frmBusqueda f = new Formularios.frmBusqueda("Órdenes de Trabajo", _objOrdenTrabajo.BusquedaBIO_OrdenTrabajo(GIdEmpresa));
+            frmBusqueda f = new frmBusqueda("Órdenes de Trabajo", _objOrdenTrabajo.BusquedaBIO_OrdenTrabajo(GIdEmpresa));
             f.ShowDialog();
             // Closing the search without a selection leaves the current order and screen
             // unchanged. The method returns true either way.

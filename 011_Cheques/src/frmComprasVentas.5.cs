@@ -377,5 +377,95 @@ namespace Cheques
             }
         }
         #endregion
+            #region Transferencia
+
+        private void ObtenerDatosCuentaBancos(string pCuenta)
+        {
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+            {
+                System.Data.DataSet dstCuentasBancarias = new BLLCheques.clsCuentasBancarias().CargarCuentasBancarias(GIdEmpresa, pCuenta);
+                if (dstCuentasBancarias.Tables[0].Rows.Count != 0)
+                {
+                    System.Data.DataRow drCuentas = dstCuentasBancarias.Tables[0].Rows[0];
+                    _NombreBanco = drCuentas["NombreBanco"].ToString();
+                    _CuentaBanco = drCuentas["CuentaBancaria"].ToString();
+                    _MonedaCuenta = drCuentas["CodigoMoneda"].ToString();
+                    _IdBanco = int.Parse(drCuentas["IdBanco"].ToString());
+                    _EsCuentaBanco = bool.Parse(drCuentas["Conciliacion"].ToString());
+                }
+                else
+                {
+                    LimpiarDatosTransferencia();
+                }
+            }
+        }
+
+        private void LimpiarDatosTransferencia()
+        {
+            _EsCuentaBanco = false;
+            _NombreBanco = "";
+            _CuentaBanco = "";
+            _MonedaCuenta = "";
+            _IdBanco = -1;
+            _NumDocumento = -1;
+            _FechaTransferencia = DateTime.Today;
+        }
+
+        private void MostrarPantTransferencia()
+        {
+            lblTransferencia.Visible = true;
+            lblTransferencia_Click(lblTransferencia, EventArgs.Empty);
+        }
+
+        #endregion
+            #region Proveedor y Moneda
+
+        private void btnBuscarProveedor_Click(object sender, System.EventArgs e)
+        {
+            try
+            {
+                BLLCheques.clsProveedores BllProveedor = new BLLCheques.clsProveedores();
+                System.Data.DataSet Dts = BllProveedor.BusquedaProveedores(vTipoProveedor, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo);
+                frmBusqueda Busqueda = new frmBusqueda(strTipoProveedor, Dts);
+                Busqueda.ShowDialog();
+                if (Busqueda.FilaSeleccionada != null)
+                {
+                    InfoCheques.clsInfoProveedores InfoProveedor = BllProveedor.CargarProveedorXId((long)Busqueda.FilaSeleccionada["_IdProveedor"], GIdEmpresa);
+                    _IdProveedor = InfoProveedor.IdProveedor;
+                    txtProveedor.Tag = InfoProveedor.IdProveedor;
+                    txtProveedor.Text = InfoProveedor.NombreProveedor;
+                    txtCodCliente.Text = InfoProveedor.Codigo;
+                    _PorcImpuesto = InfoProveedor.Impuesto;
+                    _DiasPlazo = InfoProveedor.DiasPlazo;
+                    cboRegion.Value = (int)InfoProveedor.Region;
+                    txtImpuestos.Value = 0;
+                    txtImpuestos.Enabled = _PorcImpuesto != 0;
+                    CalculaVencimiento();
+                    Nuevo();
+                    dtpFecha.Focus();
+                }
+            }
+            catch (Exception ex)
+            {
+                frmMensajes f2 = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error, ex);
+            }
+        }
+
+        private void btnTipoCambio_Click(object sender, System.EventArgs e)
+        {
+            Cheques.Generales.frmTipoCambio Tipo = new Cheques.Generales.frmTipoCambio(dtpFecha.DateTime, _Tipo);
+            Tipo.Tag = this;
+            Tipo.ShowDialog();
+            dtpFecha.Value = Tipo.Fecha;
+            txtTipoCambio.Value = Tipo.TipoCambio;
+        }
+
+        private void cboMoneda_ValueChanged(object sender, System.EventArgs e)
+        {
+            if (cboMoneda.SelectedRow == null) return;
+            clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, _Tipo);
+        }
+
+        #endregion
     }
 }

@@ -9,6 +9,7 @@ using BLLCheques;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {
@@ -281,9 +282,6 @@ namespace Cheques
                     dr.Cells["Valor"].EditorComponent = txtDouble;
                     break;
                 case clsInfoConfiguracionesParametros.TiposDatos.Entero:
-                    dr.Cells["Valor"].EditorComponent = txtEntero;
-                    break;
-                case clsInfoConfiguracionesParametros.TiposDatos.Double:
                     dr.Cells["Valor"].EditorComponent = txtEntero;
                     break;
                 case clsInfoConfiguracionesParametros.TiposDatos.CuentaContable:

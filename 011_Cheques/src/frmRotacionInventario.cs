@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Cheques.Financiero;
 using Formularios;
 using Cheques.Properties;
 using Cheques.SrvArticulos;
@@ -13,6 +12,7 @@ using InfoCheques;
 using System.Collections;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {

@@ -8,22 +8,19 @@ using InfoCheques;
 using Infragistics.Win.UltraWinGrid;
 using Formularios;
 using Infragistics.Documents.Excel;
-using Infragistics.Win.Printing;
 using CrystalDecisions.CrystalReports.Engine;
-using UtilitariosComponentes;
-using DalnoVo.Utilitarios.Utilidades;
 using System.Linq;
 using Cheques.srvTicket;
 using Cheques.srvContactos;
 using Cheques.srvClientesSoporte;
-using Sistemas;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {
     public partial class frmTicketLista : frmMantenimientosNew
     {
         private clsInfoEmpresa _InfoEmpresas = clsDatosGlobales.GInfoEmpresa;
-        private clsInfoClientes _InfoClientes = null;
+        private srvClientesSoporte.clsInfoClientes _InfoClientes = null;
 
         public frmTicketLista()
         {
