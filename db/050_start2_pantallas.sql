@@ -1,7 +1,7 @@
 -- Tablas y procedimientos que cargan las pantallas del menú principal escritas en la rama start2
 -- (frmUnidadesMedida, frmBioInsumos, frmRecibosDiesel, frmACRecibosEspeciales, frmCierreCompraConsigna,
 -- frmComprobantesGallaza, frmOrdenReempaque, frmPlanillaEmpleadosBNCR, frmTLL_Presupuesto,
--- frmLaboratorioBagazo/Cachaza, frmAsientosDiario, frmBoletaEntrega, frmConciliacion, frmProyecto,
+-- frmLaboratorioBagazo/Cachaza (tipos de análisis), frmAsientosDiario, frmBoletaEntrega, frmConciliacion, frmProyecto,
 -- frmMarcas). Columnas de las clases clsInfo...; parámetros en el orden del DAL.
 USE Cheques;
 
@@ -114,20 +114,6 @@ CREATE TABLE IF NOT EXISTS TLL_Presupuesto (
     MontoPresupuesto DOUBLE         NOT NULL DEFAULT 0,
     CodigoCuenta    VARCHAR(50)     NOT NULL,
     PRIMARY KEY (Mes, `Año`, IdEmpresa, CodigoCuenta)
-);
-
-CREATE TABLE IF NOT EXISTS LaboratorioAnalisis (
-    IdAnalisis      BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
-    IdEmpresa       INT             NOT NULL,
-    FechaHora       DATETIME        NOT NULL,
-    IdTipoAnalisis  INT             NOT NULL,
-    Brix DOUBLE NULL, Temp DOUBLE NULL, Pol DOUBLE NULL, BrixE DOUBLE NULL, Sac DOUBLE NULL, Pza DOUBLE NULL,
-    Usuario         VARCHAR(50)     NULL,
-    Peso DOUBLE NULL, Peso1 DOUBLE NULL, Peso2 DOUBLE NULL, Humedad DOUBLE NULL, Cal DOUBLE NULL, Azufre DOUBLE NULL,
-    AcidoFosforico DOUBLE NULL, FlorculanteJugo DOUBLE NULL, Ph DOUBLE NULL, Tiempo DOUBLE NULL, VacioAlto DOUBLE NULL,
-    VacioBajo DOUBLE NULL, Consecutivo BIGINT NULL, Tachero DOUBLE NULL, Coeficiente DOUBLE NULL, Bultos1 DOUBLE NULL,
-    Bultos2 DOUBLE NULL, IdZafra BIGINT NULL, Temp2 DOUBLE NULL,
-    KEY IX_LaboratorioAnalisis_Empresa (IdEmpresa, FechaHora)
 );
 
 CREATE TABLE IF NOT EXISTS Asientos (
@@ -334,12 +320,14 @@ BEGIN
     SELECT * FROM TLL_Presupuesto ORDER BY `Año` DESC, Mes DESC, CodigoCuenta;
 END //
 
-CREATE OR REPLACE PROCEDURE Proc_LaboratorioAnalisis_Seleccionar(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdTipoAnalisis INT)
+-- Tipos de análisis de una clasificación (tabla LaboratorioTipoAnalisis de 108_ab_laboratorio.sql);
+-- la clasificación -1 (Todas) no filtra.
+CREATE OR REPLACE PROCEDURE Proc_LaboratorioTipoAnalisis_Seleccionar(pIdEmpresa INT, pClasificacion INT)
 BEGIN
-    SELECT * FROM LaboratorioAnalisis
-    WHERE IdEmpresa = pIdEmpresa AND (pIdTipoAnalisis = -1 OR IdTipoAnalisis = pIdTipoAnalisis)
-      AND DATE(FechaHora) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
-    ORDER BY FechaHora;
+    SELECT IdTipoAnalisis, IdEmpresa, Descripcion, RazonCalculo, Clasificacion
+    FROM LaboratorioTipoAnalisis
+    WHERE IdEmpresa = pIdEmpresa AND (pClasificacion = -1 OR Clasificacion = pClasificacion)
+    ORDER BY Descripcion;
 END //
 
 -- pIdAsiento = -1, pModulo = -1 (Todos) y pReferencia3 = '' no filtran.

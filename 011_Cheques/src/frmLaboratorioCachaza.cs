@@ -38,7 +38,7 @@ namespace Cheques
 
         private void CargarGrid()
         {
-            this.dgDatos.DataSource = new BLLCheques.clsLaboratorioAnalisis().CargarLaboratorioAnalisis(GIdEmpresa, DateTime.Today, DateTime.Today, (int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.Cachaza).Tables[0];
+            this.dgDatos.DataSource = AnalisisClasificacion(clsInfoLaboratorioTipoAnalisis.Clasificaciones.Cachaza);
             dgDatos.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
         }
 
@@ -47,6 +47,19 @@ namespace Cheques
             BLLCheques.clsLaboratorioAnalisis _BLL = new BLLCheques.clsLaboratorioAnalisis();
             for (int Fila = 0; Fila < dgDatos.Selected.Rows.Count; Fila++)
                 _BLL.EliminarLaboratorioAnalisis(clsUtilidades.ValorCeldaLong(dgDatos.Selected.Rows[Fila].Cells["IdAnalisis"].Value.ToString()), GIdEmpresa);
+        }
+
+        /// <summary>
+        /// Análisis del día cuyos tipos de análisis son de la clasificación dada.
+        /// </summary>
+        private DataView AnalisisClasificacion(clsInfoLaboratorioTipoAnalisis.Clasificaciones pClasificacion)
+        {
+            string Tipos = "-1";
+            foreach (DataRow Fila in new BLLCheques.clsLaboratorioTipoAnalisis().CargarLaboratorioTipoAnalisis(GIdEmpresa, pClasificacion).Tables[0].Rows)
+                Tipos += "," + Fila["IdTipoAnalisis"].ToString();
+            DataView Vista = new BLLCheques.clsLaboratorioAnalisis().CargarLaboratorioAnalisis(GIdEmpresa, DateTime.Today, DateTime.Today, -1).Tables[0].DefaultView;
+            Vista.RowFilter = "IdTipoAnalisis IN (" + Tipos + ")";
+            return Vista;
         }
 
         private void InitializeComponent()
