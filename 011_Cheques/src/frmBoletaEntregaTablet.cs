@@ -328,7 +328,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsProveedores bllProveedores = new BLLCheques.clsProveedores();
-                frmBusquedTablet _FrmBusqueda = new frmBusquedTablet("Productores", bllProveedores.BusquedaProductores(-1, this.GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo, true));
+                frmBusquedaTablet _FrmBusqueda = new frmBusquedaTablet("Productores", bllProveedores.BusquedaProductores(-1, this.GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo, true));
                 _FrmBusqueda.ShowDialog();
                 if (_FrmBusqueda.FilaSeleccionada != null)
                 {
@@ -355,7 +355,7 @@ namespace Cheques
         private void btnProcedencia_Click(object sender, EventArgs e)
         {
             BLLCheques.clsFincas bllFincas = new BLLCheques.clsFincas();
-                frmBusquedTablet _FrmBusqueda = new frmBusquedTablet("Fincas", bllFincas.BusquedaFincas(this.GIdEmpresa,
+                frmBusquedaTablet _FrmBusqueda = new frmBusquedaTablet("Fincas", bllFincas.BusquedaFincas(this.GIdEmpresa,
                     long.Parse(btnBuscarProveedor.Tag.ToString()), true));
                 _FrmBusqueda.ShowDialog();
 
@@ -405,7 +405,7 @@ namespace Cheques
         private void btnBuscarPlaca_Click(object sender, EventArgs e)
         {
             BLLCheques.clsChofer bllChofer = new BLLCheques.clsChofer();
-            frmBusquedTablet _FrmBusqueda = new frmBusquedTablet("Choferes", bllChofer.BusquedaChofer(this.GIdEmpresa, true));
+            frmBusquedaTablet _FrmBusqueda = new frmBusquedaTablet("Choferes", bllChofer.BusquedaChofer(this.GIdEmpresa, true));
             _FrmBusqueda.ShowDialog();
             if (_FrmBusqueda.FilaSeleccionada != null)
             {
@@ -452,7 +452,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsBoletaEntrega bllBoletaEntrega = new BLLCheques.clsBoletaEntrega();
-                frmBusquedTablet _FrmBusqueda = new frmBusquedTablet("Boletas", bllBoletaEntrega.BusquedaBoletaEntrega(this.GIdEmpresa,
+                frmBusquedaTablet _FrmBusqueda = new frmBusquedaTablet("Boletas", bllBoletaEntrega.BusquedaBoletaEntrega(this.GIdEmpresa,
                     InfoCheques.clsInfoBoletaEntrega.Estados.Registrada, true ));
                 _FrmBusqueda.ShowDialog();
                 if (_FrmBusqueda.FilaSeleccionada != null)

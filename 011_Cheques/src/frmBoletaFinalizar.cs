@@ -47,7 +47,7 @@ namespace Cheques
             {
                 clsBoletaEntrega nBol = new clsBoletaEntrega();               
                 // The list offers only closed slips of this company.
-                frmBusquedTablet Busq = new frmBusquedTablet("Boletas", nBol.BusquedaBoletaEntrega(GIdEmpresa, clsInfoBoletaEntrega.Estados.Finalizada, true));
+                frmBusquedaTablet Busq = new frmBusquedaTablet("Boletas", nBol.BusquedaBoletaEntrega(GIdEmpresa, clsInfoBoletaEntrega.Estados.Finalizada, true));
                 Busq.ShowDialog();
 
                 // FilaSeleccionada is null when the search closes without a pick, so the earlier

@@ -151,7 +151,7 @@ namespace Cheques
             }
             else
             {
-                frmBusquedTablet vFrm = new frmBusquedTablet("PRODUCTOS", vDatos);
+                frmBusquedaTablet vFrm = new frmBusquedaTablet("PRODUCTOS", vDatos);
                 vFrm.ActiveCellIndex = 1;
                 vFrm.PalabraBusqueda = vCodigo;
                 vFrm.ShowDialog();
@@ -203,7 +203,7 @@ namespace Cheques
             }
             else
             {
-                frmBusquedTablet vFrm = new frmBusquedTablet("PRODUCTOS", vDatos);
+                frmBusquedaTablet vFrm = new frmBusquedaTablet("PRODUCTOS", vDatos);
                 vFrm.ActiveCellIndex = 2;
                 vFrm.PalabraBusqueda = vDescripcion;
                 vFrm.ShowDialog();

@@ -100,7 +100,7 @@ namespace Cheques
 
         private void btnInspector_Click(object sender, EventArgs e)
         {
-            frmBusquedTablet frm = new frmBusquedTablet("Empleados", new clsEmpleados().BusquedaEmpleadosTablet(GIdEmpresa, true));
+            frmBusquedaTablet frm = new frmBusquedaTablet("Empleados", new clsEmpleados().BusquedaEmpleadosTablet(GIdEmpresa, true));
             frm.ShowDialog();
             if (frm.FilaSeleccionada != null)
             {
@@ -147,7 +147,7 @@ namespace Cheques
                 clsBoletaEntrega objBoletaEntrega = new clsBoletaEntrega();
                 // Start mode lists only Pendiente slips. Finish mode lists only slips already in
                 // Inspeccion, so each mode offers just the slips it can act on.
-                frmBusquedTablet frm = new frmBusquedTablet("Boletas", objBoletaEntrega.BusquedaBoletaEntrega(GIdEmpresa, _Tipo == Tipo.Inicio ? clsInfoBoletaEntrega.Estados.Registrada : clsInfoBoletaEntrega.Estados.EnInspeccion, true));
+                frmBusquedaTablet frm = new frmBusquedaTablet("Boletas", objBoletaEntrega.BusquedaBoletaEntrega(GIdEmpresa, _Tipo == Tipo.Inicio ? clsInfoBoletaEntrega.Estados.Registrada : clsInfoBoletaEntrega.Estados.EnInspeccion, true));
                 frm.ShowDialog();
                 if (frm.FilaSeleccionada != null)
                 {

@@ -280,7 +280,7 @@ namespace Cheques
             }
             else
             {
-                frmBusquedTablet _busq = new frmBusquedTablet("PRODUCTOS", ds);
+                frmBusquedaTablet _busq = new frmBusquedaTablet("PRODUCTOS", ds);
                 // Index 1 is used when text was typed and 2 when the search is blank.
                 _busq.ActiveCellIndex = Busqueda != "" ? 1: 2;
                 _busq.PalabraBusqueda = Busqueda;

@@ -570,7 +570,7 @@ namespace Cheques
             {
                 if (_TipoBusqueda == TipoBusqueda.OrdenTrabajo)
                 {
-                    frmBusquedTablet _FormBusqueda = new frmBusquedTablet("Orden de Trabajo",
+                    frmBusquedaTablet _FormBusqueda = new frmBusquedaTablet("Orden de Trabajo",
                         new clsOrdenTrabajoProd().BusquedaOrdenTrabajoProdTablet(GIdEmpresa));
                     _FormBusqueda.Tag = this;
                     _FormBusqueda.ShowDialog();
@@ -592,7 +592,7 @@ namespace Cheques
                 }
                 else if (_TipoBusqueda == TipoBusqueda.Maquina)
                 {
-                    frmBusquedTablet _FormBusqueda = new frmBusquedTablet("Maquinas",
+                    frmBusquedaTablet _FormBusqueda = new frmBusquedaTablet("Maquinas",
                         new clsMaquinas().BusquedaMaquinasTablet(GIdEmpresa, clsInfoMaquinas.Estados.Nada));
                     _FormBusqueda.Tag = this;
                     _FormBusqueda.ShowDialog();

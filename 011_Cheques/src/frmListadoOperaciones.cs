@@ -457,7 +457,7 @@ namespace Cheques
                 //Busquedas Tablet
                 if (_TipoBusqueda == TipoBusqueda.OrdenTrabajo)
                 {
-                    frmBusquedTablet lBusquedaTablet = new frmBusquedTablet("Orden de Trabajo", new clsOrdenTrabajoProd().BusquedaOrdenTrabajoProdTablet(GIdEmpresa));
+                    frmBusquedaTablet lBusquedaTablet = new frmBusquedaTablet("Orden de Trabajo", new clsOrdenTrabajoProd().BusquedaOrdenTrabajoProdTablet(GIdEmpresa));
                     // The picker receives this form through its Tag.
                     lBusquedaTablet.Tag = this;
                     lBusquedaTablet.ShowDialog();
@@ -476,7 +476,7 @@ namespace Cheques
                 }
                 else if (_TipoBusqueda == TipoBusqueda.Maquina)
                 {
-                    frmBusquedTablet lBusquedaTablet = new frmBusquedTablet("Maquinas", new clsMaquinas().BusquedaMaquinasTablet(GIdEmpresa, clsInfoMaquinas.Estados.Activo));
+                    frmBusquedaTablet lBusquedaTablet = new frmBusquedaTablet("Maquinas", new clsMaquinas().BusquedaMaquinasTablet(GIdEmpresa, clsInfoMaquinas.Estados.Activo));
                     lBusquedaTablet.Tag = this;
                     lBusquedaTablet.ShowDialog();
 

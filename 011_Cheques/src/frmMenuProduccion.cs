@@ -276,7 +276,7 @@ namespace Cheques
             {
                 clsBoletaEntrega oBoleta = new clsBoletaEntrega();
                 // The search lists only tickets in the Activa state for the current company.
-                frmBusquedTablet oBusqueda = new frmBusquedTablet("Boletas", oBoleta.BusquedaBoletaEntrega(GIdEmpresa, clsInfoBoletaEntrega.Estados.Registrada, true));
+                frmBusquedaTablet oBusqueda = new frmBusquedaTablet("Boletas", oBoleta.BusquedaBoletaEntrega(GIdEmpresa, clsInfoBoletaEntrega.Estados.Registrada, true));
                 oBusqueda.ShowDialog();
                 if (oBusqueda.FilaSeleccionada != null)
                 {

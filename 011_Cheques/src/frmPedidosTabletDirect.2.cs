@@ -520,7 +520,7 @@ namespace Cheques
             }
             else
             {
-                frmBusquedTablet mBusca = new frmBusquedTablet("PRODUCTOS",lDs);
+                frmBusquedaTablet mBusca = new frmBusquedaTablet("PRODUCTOS",lDs);
                 mBusca.ActiveCellIndex = 1;
                 mBusca.PalabraBusqueda = mBusqueda;
                 mBusca.ShowDialog();

@@ -68,7 +68,7 @@ namespace Cheques
             }
             else
             {
-                frmBusquedTablet oBusqueda = new frmBusquedTablet("PRODUCTOS", ds);
+                frmBusquedaTablet oBusqueda = new frmBusquedaTablet("PRODUCTOS", ds);
                     
                 oBusqueda.ActiveCellIndex = 2;
                 oBusqueda.PalabraBusqueda = sTextoBuscar;

@@ -71,7 +71,7 @@ namespace Cheques
         /// <param name="e"></param>
         void btnBusquedTiposRechazos_Click(object sender, EventArgs e)
         {
-            frmBusquedTablet _frm = new frmBusquedTablet("Tipos de Rechazo", new clsTipoRechazo().BusquedaTipoRechazo(GIdEmpresa, true));
+            frmBusquedaTablet _frm = new frmBusquedaTablet("Tipos de Rechazo", new clsTipoRechazo().BusquedaTipoRechazo(GIdEmpresa, true));
             _frm.ShowDialog();
             if(_frm.FilaSeleccionada != null)
             {

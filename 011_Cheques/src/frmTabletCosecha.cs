@@ -91,7 +91,7 @@ namespace Cheques
         // Rutina general que llama a buscar proveedores y hace el llamado correspondiente
         private void BusquedaClientesBoton(Infragistics.Win.Misc.UltraButton pBoton, InfoCheques.clsInfoProveedores.TipoProveedor pTipo)
         {
-            frmBusquedTablet frmBusqueda = new frmBusquedTablet("Clientes",
+            frmBusquedaTablet frmBusqueda = new frmBusquedaTablet("Clientes",
                 new clsProveedores().BusquedaProveedoresCosechaTablet(pTipo, GIdEmpresa, "", ""));
             frmBusqueda.ShowDialog();
 
@@ -107,7 +107,7 @@ namespace Cheques
         // Rutina general que llama a buscar socios y hace el llamado correspondiente
         private void BusquedaSociosBoton(Infragistics.Win.Misc.UltraButton pBoton)
         {
-            frmBusquedTablet frmBusqueda = new frmBusquedTablet("Socios",
+            frmBusquedaTablet frmBusqueda = new frmBusquedaTablet("Socios",
                 new clsTomateSocio().BusquedaTomateSocioTablet(GIdEmpresa));
             frmBusqueda.ShowDialog();
 
@@ -242,7 +242,7 @@ namespace Cheques
 
         private void BusquedaClientesPedidos()
         {
-            frmBusquedTablet frmBusqueda = new frmBusquedTablet("Clientes",
+            frmBusquedaTablet frmBusqueda = new frmBusquedaTablet("Clientes",
                 new clsProveedores().BusquedaProveedoresCosechaTablet(InfoCheques.clsInfoProveedores.TipoProveedor.CLIENTES, GIdEmpresa, "", ""));
             frmBusqueda.ShowDialog();
 
@@ -418,7 +418,7 @@ namespace Cheques
 
         private void BusquedaClientes()
         {
-            frmBusquedTablet frmBusqueda = new frmBusquedTablet("Clientes",
+            frmBusquedaTablet frmBusqueda = new frmBusquedaTablet("Clientes",
                 new clsProveedores().BusquedaProveedoresCosechaTablet(InfoCheques.clsInfoProveedores.TipoProveedor.CLIENTES, GIdEmpresa, "", ""));
             frmBusqueda.ShowDialog();
 
@@ -639,7 +639,7 @@ namespace Cheques
         #region "Eventos Grilla SOCIOS"
         private void BusquedaSocios()
         {
-            frmBusquedTablet frmBusqueda = new frmBusquedTablet("Socios",
+            frmBusquedaTablet frmBusqueda = new frmBusquedaTablet("Socios",
                 new clsTomateSocio().BusquedaTomateSocioTablet(GIdEmpresa));
             frmBusqueda.ShowDialog();
 
