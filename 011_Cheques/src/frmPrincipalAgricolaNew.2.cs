@@ -765,7 +765,7 @@ namespace Cheques
 
                 // Any Alt key not listed above leaves lsKey empty and is ignored.
                 if (lsKey != "")
-                    if (bllUsuario.ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)InfoCheques.clsInfoPermisosUsuario.Seccion.Ventas, lsKey))
+                    if (bllUsuario.ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)InfoCheques.clsInfoUsuarios.Modulos.Ventas, lsKey))
                         this.RevisaItemPresionado(lsKey);
             }
         }

@@ -421,7 +421,7 @@ namespace Cheques
             else
             {
                 if (Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas)
-                    txtLimiteCredito.Enabled = new BLLCheques.clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)InfoCheques.clsInfoPermisosUsuario.Seccion.Ventas, "fncCreditosClientes");
+                    txtLimiteCredito.Enabled = new BLLCheques.clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)InfoCheques.clsInfoUsuarios.Modulos.Ventas, "fncCreditosClientes");
                 else
                     txtLimiteCredito.Enabled = true;
             }

@@ -30,7 +30,7 @@ namespace Cheques
         /// Evaluated once, when the form is constructed, against the menu key
         /// "mnuAprobacionRegistros".
         /// </summary>
-        private bool _EsUsuarioAprobador = (new clsUsuarios()).ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)enumPermisosUsuarios.Solo_Consulta, "mnuAprobacionRegistros");
+        private bool _EsUsuarioAprobador = (new clsUsuarios()).ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)InfoCheques.clsInfoUsuarios.Modulos.Ventas, "mnuAprobacionRegistros");
 
         #endregion
 
