@@ -55,6 +55,8 @@ namespace InfoCheques {
         /// <summary>
         /// Nuevo (0) is the value every constructor with defaults assigns.
         /// </summary>
+        /// <summary>What the id passed to CargarArticulosConTallasYColores is (its pEsTodaLista): 0, the default, an IdArticulo; 1 a code.</summary>
+        public enum BusquedaPor { IdArticulo = 0, Codigo = 1 }
         public enum TiposUsados { Todos = -1, Nuevo = 0, UsadoSobreUtilidad = 1, UsadoSobrePrecioVenta = 2, ELECTRODOMESTICO = 3, NO_PERTENECE = 4, Nada = 5, Ninguno = 6, No = 7, NoAplica = 8, NoAplicable = 9, NoUsado = 10, Normal = 11, NuevoUsado = 12, PIEZAS_REPUESTOS = 13, Reacondicionado = 14, RemanenteUso = 15, SinDefinir = 16, Usado = 17, Usandose = 18 }
         
         

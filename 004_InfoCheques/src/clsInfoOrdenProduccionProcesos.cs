@@ -70,6 +70,15 @@ namespace InfoCheques
         {
         }
 
+        /// <summary>
+        /// Without dates: the row gets the open bounds 1990/01/01 and 2200/01/01 that a process row
+        /// starts with (OrdenProduccion.InsertarOrdenProduccion).
+        /// </summary>
+        public clsInfoOrdenProduccionProcesos(long pIdOrden, int pIdEmpresa, int pIdProceso, string pUsuario, Estados pEstado, string pObservaciones)
+            : this(pIdOrden, pIdEmpresa, pIdProceso, new DateTime(1990, 1, 1), new DateTime(2200, 1, 1), pUsuario, pEstado, pObservaciones)
+        {
+        }
+
         public clsInfoOrdenProduccionProcesos(long pIdOrden, int pIdEmpresa, int pIdProceso, DateTime pFechaIngreso, DateTime pFechaSalida, string pUsuario, Estados pEstado, string pObservaciones)
         {
             _IdOrden = pIdOrden;

@@ -300,7 +300,7 @@ namespace Cheques
                 tipo = frmCambiarCentroCosto.Tipos.DevolucionMayorista;
             // The document's date must lie in an open accounting period. Otherwise the dialog
             // never opens and the method returns silently after the check's own message.
-            if (!InfoCheques.clsUtilidades.ValidaPeriodoConta(DateTime.Parse(dgDatos.Selected.Rows[0].Cells["Fecha"].Value.ToString()), true)) return;
+            if (!clsUtilidades.ValidaPeriodoConta(DateTime.Parse(dgDatos.Selected.Rows[0].Cells["Fecha"].Value.ToString()), true)) return;
             clsInfoComprasVentas.Estados estado = (clsInfoComprasVentas.Estados)(Int32.Parse(dgDatos.Selected.Rows[0].Cells["Estado"].Value.ToString()));
             clsComprasVentas oComprasVentas = new clsComprasVentas();
             // Only active documents and documents paid on credit or by cheque reach the dialog.

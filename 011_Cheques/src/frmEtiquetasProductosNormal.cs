@@ -231,7 +231,7 @@ namespace Cheques
             {
                 BLLCheques.clsArticulos bllArticulo = new BLLCheques.clsArticulos();
 
-                Cheques.InfoCheques.clsInfoArticulos infoArticulos = new InfoCheques.clsInfoArticulos(GIdEmpresa, clsDatosGlobales.GInfoEmpresa.MonedaLocal);
+                InfoCheques.clsInfoArticulos infoArticulos = new InfoCheques.clsInfoArticulos(GIdEmpresa, clsDatosGlobales.GInfoEmpresa.MonedaLocal);
                 // The type and state filters are passed as raw enum values -1 and 0.
                 infoArticulos = bllArticulo.CargarArticuloXCodigo(GIdEmpresa, txtCodigo.Text.Trim(), (InfoCheques.clsInfoArticulos.Tipos)(-1), (InfoCheques.clsInfoArticulos.Estados)0);
 

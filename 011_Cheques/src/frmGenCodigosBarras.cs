@@ -12,7 +12,7 @@ namespace Cheques
             InitializeComponent();
         }
 
-		int GIdEmpresa = InfoCheques.clsDatosGlobales.GIdEmpresa;
+		int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
 		#region Controles generales
 
 		protected override void InicializarPantalla()
@@ -209,7 +209,7 @@ namespace Cheques
 				if (generarNuevo)
 				{
 					BLLCheques.clsArticulos miclsArticulo = new BLLCheques.clsArticulos();
-					e.Cell.Value = miclsArticulo.GenerarCodigoBarras(InfoCheques.clsDatosGlobales.GIdEmpresa, long.Parse(e.Cell.Row.Cells["IdArticulo"].Text), int.Parse(e.Cell.Row.Cells["IdTalla"].Text), int.Parse(e.Cell.Row.Cells["IdColor"].Text));
+					e.Cell.Value = miclsArticulo.GenerarCodigoBarras(clsDatosGlobales.GIdEmpresa, long.Parse(e.Cell.Row.Cells["IdArticulo"].Text), int.Parse(e.Cell.Row.Cells["IdTalla"].Text), int.Parse(e.Cell.Row.Cells["IdColor"].Text));
 				}
 			}
 		}

@@ -189,7 +189,7 @@ namespace Cheques
                         {
                             // Only this exemption document type is looked up online for a product
                             // code list. Other types leave the tab hidden.
-                            if (infoProvExon.TipoDocumento == (int)clsInfoFacturaVenta.TipDocEXO.COMP_ADQ_EXE_CUYA_IMP_VENTA)
+                            if (infoProvExon.TipoDocumento == (int)InfoCheques.clsInfoFacturaVenta.TipDocEXO.COMP_ADQ_EXE_CUYA_IMP_VENTA)
                             {
                                 InfoCheques.infoexoneracion infoExoneracion = clsUtilidadesSIC.ObtenerExoneracion(infoProvExon.NumeroDocumento);
                                 if (infoExoneracion != null)
