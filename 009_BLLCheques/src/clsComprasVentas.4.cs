@@ -43,7 +43,7 @@ namespace BLLCheques
             // including an empty one, leaves without writing an entry.
             if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas ||
                 pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ResumenDV ||
-                pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas)
+                pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FacturasElectronicas)
             {
                 vConfiguracion = new clsConfiguraciones().CargarConfiguracion("GenerarAsientosVentasMayoristas", pInfoComprasVentas.IdEmpresa);
                 if (vConfiguracion.ToUpper() != "S")
@@ -858,7 +858,7 @@ namespace BLLCheques
                 #endregion
             }
             else
-                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta ||
                         pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ResumenDV)
             {
                 #region Devolucion de Ventas
@@ -1254,7 +1254,7 @@ namespace BLLCheques
                 #endregion
             }
             else
-                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP ||
+                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra ||
                         pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ResumenDC)
             {
                 #region Devolucion de Compras
@@ -1412,7 +1412,7 @@ namespace BLLCheques
             }
             else
                         if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NCF ||
-                            pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas)
+                            pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FacturasElectronicas)
             {
                 #region Notas de Credito
                 //NCF VENTA

@@ -83,7 +83,7 @@ namespace BLLCheques
 
                     //Rebajo/Aumento del inventario segun sea el caso
                     if (pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
-                        pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia ||
+                        pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Salidas ||
                         pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas)
                         clInventarioProduccion.RebajarInventarioProduccion(new InfoCheques.clsInfoInventarioProduccion(pInfoComprasVentasDetalle.IdArticulo,
                             pInfoComprasVentasDetalle.IdEmpresa, item.IdColor, item.IdTalla, CantidadPreparadaTemp),
@@ -579,7 +579,7 @@ namespace BLLCheques
                             dtResultado.Rows[dtResultado.Rows.Count - 1]["CantidadVenMayorista"] = double.Parse(dr["Cantidad"].ToString());
                         }
 
-                        if (int.Parse((dr["Tipo"].ToString())) == (int)InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia)
+                        if (int.Parse((dr["Tipo"].ToString())) == (int)InfoCheques.clsInfoComprasVentas.Tipos.Salidas)
                         {
                             dtResultado.Rows[dtResultado.Rows.Count - 1]["CantidadSalida"] = double.Parse(dr["Cantidad"].ToString());
                         }

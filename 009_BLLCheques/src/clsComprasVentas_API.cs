@@ -85,12 +85,12 @@ namespace BLLCheques
                 // Delivery notes, proformas, quotations and pre-invoices take the server date on
                 // arrival. Other types keep the date the agent typed, and the alert above already
                 // captured that typed date.
-                if (pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.NotaEntrega || pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.Proforma || pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.CotizacionProd || pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.Proforma)
+                if (pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.NotaEntrega || pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.Proforma || pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.CotizacionProd || pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.PreFactura)
                     pInfoCompraVenta.Fecha = clsUtilidades.FechaServidor();
 
                 // A pre-invoice from an agent is marked as received from the seller so it can be
                 // told apart from locally made ones.
-                if (pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.Proforma)
+                if (pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.PreFactura)
                     pInfoCompraVenta.Estado = clsInfoComprasVentas.Estados.RecepcionadaPorVendedorPrefactura;
 
                 //Para que los pedidos del agente viajero se vayan con la empresa del usuario actual en el momento de guardar el pedido
