@@ -51,7 +51,8 @@ namespace InfoCheques {
         TRASLADO = 61,
         TransferenciaEntrada = 62,
         TransferenciaSalida = 63,
-        Traspaso_de_Bodega = 64,}
+        Traspaso_de_Bodega = 64,
+        TickedVenta = 65}
         /// <summary>
         /// Nuevo (0) is the value every constructor with defaults assigns.
         /// </summary>

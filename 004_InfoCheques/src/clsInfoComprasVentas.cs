@@ -517,7 +517,30 @@ namespace InfoCheques
             VentasPlasticoConsumidor = 495,
             VentasSimplificadasVE = 496,
             VentasTurismo = 497,
-            hCXCFacturaComprada = 498
+            hCXCFacturaComprada = 498,
+            ComprasFacturacionElectronica = 499,
+            DEVOLUCION_COMPRA = 500,
+            DEV_COMPRA_APROBADO = 501,
+            FACTURA_COMPRA = 502,
+            FACTURA_COMPRA_APROBADO = 503,
+            FACTURA_VENTA = 504,
+            FACTURA_VENTA_2 = 505,
+            FacturaDeCompra = 506,
+            GastoSinInventario = 507,
+            GastosImportaciones = 508,
+            GastosVenta = 509,
+            NOTA_CREDITO_COMPRA = 510,
+            NOTA_CREDITO_USD_COMPRA = 511,
+            NOTA_CREDITO_USD_VENTA = 512,
+            NOTA_CREDITO_VENTA = 513,
+            NOTA_DEBITO_A_CLIENTE_2 = 514,
+            NotaCreditoCliente = 515,
+            NotaCreditoInventario = 516,
+            NotaDebitoServicios = 518,
+            NotasCreditoMayo = 519,
+            VENTA_TABLET = 520,
+            VentaCredito = 521,
+            VentasYResumen = 522
         }
 
         public enum Estados

@@ -72,7 +72,9 @@ namespace InfoCheques
 			Horas,
 			MensualPorDia,
 			QuincenalPorHora,
-			SemanalPorHora
+			SemanalPorHora,
+			MENSUAL_8,
+			MENSUAL_MEDIO
 		}
 
 		public enum TiposReporte
@@ -119,6 +121,10 @@ namespace InfoCheques
 			Pendiente = 19,
 			Permiso = 20,
 			Recontratacion = 21,
+			LicenciaSinSalarioMaternidad = 22,
+			RenunciaConDerecho = 23,
+			RenunciaConPreaviso = 24,
+			RenunciaSinPreaviso = 25
 		}
 
 		public enum TiposHorario

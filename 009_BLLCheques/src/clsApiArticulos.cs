@@ -398,7 +398,7 @@ namespace BLLCheques
 
                 // When invoicing is credit-only, cash and credit sales are both labelled as
                 // credit.
-                if ((vTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
+                if ((vTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaCredito ||
                      vTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaContado) &&
                      pFacturacionSoloCredito)
                     pTipoFactura = "Crédito";
@@ -438,7 +438,7 @@ namespace BLLCheques
 
                 // Electronic credit invoices are always dated with the server time, overriding any
                 // date chosen above.
-                if (pFacturacionElectronica && vTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
+                if (pFacturacionElectronica && vTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaCredito)
                     pFecha = clsUtilidades.FechaServidor();
 
                 clsComprasVentas.TipoGeneracionAsiento pTipoGenAsiento = (_GeneraAsiento ? clsComprasVentas.TipoGeneracionAsiento.ConAsiento : clsComprasVentas.TipoGeneracionAsiento.SinAsiento);

@@ -94,7 +94,7 @@ namespace BLLCheques
                 // Only the Gasto, GastoSinInventario and Prestamo types are recorded here. Any
                 // other Tipo skips the insert but can still reach the balance update below.
                 if (pInfoGasto.Tipo == clsInfoComprasVentas.Tipos.Gastos
-                    || pInfoGasto.Tipo == clsInfoComprasVentas.Tipos.Gastos)
+                    || pInfoGasto.Tipo == clsInfoComprasVentas.Tipos.GastoSinInventario)
                     bllGastos.InsertarGastos(pInfoGasto, pInfoGasto.InfoCompraVenta2, pInfoGasto.ListaDetallesGastos,"");
                 else if (pInfoGasto.Tipo == clsInfoComprasVentas.Tipos.Prestamo)
                     bllGastos.InsertarComprasVentas(pInfoGasto, false

@@ -520,7 +520,7 @@ namespace BLLCheques
                 return lDataTable;
             }
             else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo
+                || pTipo == clsInfoComprasVentas.Tipos.NotasCreditoMayo
                 || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
                 || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXPMayo)
             {

@@ -193,8 +193,8 @@ namespace BLLCheques
             if (((pTipo == clsInfoComprasVentas.Tipos.Compras) && (arrayListDetallesFactura.Count == 0))
                 || ((pTipo == clsInfoComprasVentas.Tipos.Compras) && (strXML != ""))
                 || (pTipo == clsInfoComprasVentas.Tipos.Gastos)
-                || (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
-                || (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP))
+                || (pTipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_COMPRA)
+                || (pTipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_USD_COMPRA))
             {
                 // When a reception XML exists, its unrounded detail table is used instead of the
                 // stored lines. For a purchase credit note that yields no lines, the table of
@@ -204,7 +204,7 @@ namespace BLLCheques
                     arrayListDetallesFactura = clsUtilidadesXML.CargarArregloDetallesXML(dsFactura.Tables["DetallesSinRedondeo"],
                      pIdEmpresa, pIdArticuloGeneralGastos);
 
-                    if (arrayListDetallesFactura.Count == 0 && pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+                    if (arrayListDetallesFactura.Count == 0 && pTipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_COMPRA)
                     {
                         arrayListDetallesFactura = clsUtilidadesXML.CargarArregloDetallesXML(dsFactura.Tables["SinDetallesNC"],
                          pIdEmpresa, pIdArticuloGeneralGastos);
@@ -247,8 +247,8 @@ namespace BLLCheques
                     // For purchase credit notes and inventory purchases without XML, any stored
                     // lines are discarded. The whole document is rebuilt as one line from the
                     // header totals, Gravado plus Exento, with the header tax amount.
-                    if ((pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP) || (pTipo == clsInfoComprasVentas.Tipos.Compras)
-                        || (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP))
+                    if ((pTipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_COMPRA) || (pTipo == clsInfoComprasVentas.Tipos.Compras)
+                        || (pTipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_USD_COMPRA))
                     {
                         // Clearing here also drops any lines built by the expense branch above.
                         // The types handled here never include COMPRA_GASTOS, so in practice only
@@ -272,7 +272,7 @@ namespace BLLCheques
                         pIdEmpresa, pIdArticuloGeneralGastos, 1, 0, (infoComprasVentas.Gravado + infoComprasVentas.Exento), (infoComprasVentas.Gravado + infoComprasVentas.Exento),
                         porImpuesto, 0, infoComprasVentas.Tipo, 0, false, "Gasto General", infoComprasVentas.Gravado + infoComprasVentas.Exento, 0, 1, "UND",
                         "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, 1, 0, "", 0, -1, 0, infoComprasVentas.Impuestos,
-                        (pTipo == clsInfoComprasVentas.Tipos.Compras ? clsInfoComprasVentasImpuestos.TiposProductos.Bien : clsInfoComprasVentasImpuestos.TiposProductos.Bien)); 
+                        (pTipo == clsInfoComprasVentas.Tipos.Compras ? clsInfoComprasVentasImpuestos.TiposProductos.Mercancía : clsInfoComprasVentasImpuestos.TiposProductos.Bien)); 
 
                         arrayListDetallesFactura.Add(infoDetalleFinal);
                     }
@@ -284,8 +284,8 @@ namespace BLLCheques
                 //pero en las anteriores NDC no se esta guardando nada.
                 if (arrayListDetallesFactura.Count == 0)
                 {
-                    if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                        || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                    if (pTipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_USD_VENTA
+                        || pTipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_VENTA)
                     {
                         if (infoComprasVentas.Impuestos > 0)
                         {
@@ -325,8 +325,8 @@ namespace BLLCheques
             {
                 infoDocImp.IdCompraVenta = pIdCompraVenta;
                 //Si es nota de credito el monto impuesto es negativo
-                if ((pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) || (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP ||
-                    pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP ||
+                if ((pTipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_USD_VENTA) || (pTipo == clsInfoComprasVentas.Tipos.DEVOLUCION_COMPRA ||
+                    pTipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_COMPRA ||
                     pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC))
                 {
                     infoDocImp.Monto = -infoDocImp.Monto;
@@ -472,7 +472,7 @@ namespace BLLCheques
             // no prefix.
             if ((pTipo == clsInfoComprasVentas.Tipos.CotizacionProd) || (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                 || (pTipo == clsInfoComprasVentas.Tipos.CotizacionProd) || (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
-                || (pTipo == clsInfoComprasVentas.Tipos.Ventas))
+                || (pTipo == clsInfoComprasVentas.Tipos.VENTA_TABLET))
                 strPrefijo = ConfigurationManager.AppSettings["CodigoTableta"] + "-";
 
             DALCheques.clsComprasVentas bllComprasVentas = new DALCheques.clsComprasVentas();

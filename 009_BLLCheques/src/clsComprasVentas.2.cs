@@ -105,8 +105,8 @@ namespace BLLCheques
             // Credit notes are queued as POS, all other types as Facturacion.
             if (pInfoRegistroPago == null)
             {
-                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas
-                    || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas
+                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA
+                    || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA_2
                     || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 {
                     if (pInfoComprasVentas.TipoFactura == "Contado" && pInfoComprasVentas.Monto > 0)
@@ -122,15 +122,15 @@ namespace BLLCheques
 			// Types not listed below keep the default Venta movement.
 			clsInfoArticulos.TiposMovimientos MovimientoTipo;
 			MovimientoTipo = clsInfoArticulos.TiposMovimientos.Venta;
-			if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas)
+			if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA_2)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.Venta;
-			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compras)
+			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_COMPRA)
 				MovimientoTipo = clsInfoArticulos.TiposMovimientos.Compra;
 			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
 				MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
 			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
-			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compras)
+			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_COMPRA_APROBADO)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.Compra;
             else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Traslado)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.TRASLADO;
@@ -144,7 +144,7 @@ namespace BLLCheques
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.Compra;
             else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.AjusteInventario)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.AjusteInventario;
-			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DEV_COMPRA_APROBADO)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
             else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
@@ -254,7 +254,7 @@ namespace BLLCheques
                         info.Tipo = pInfoComprasVentas.Tipo;
                         odalCompraVentaDetalle.InsertarComprasVentasDetalle(info, pInfoComprasVentas.Usuario);
 
-                        if (info.Tipo == clsInfoComprasVentas.Tipos.Compras)
+                        if (info.Tipo == clsInfoComprasVentas.Tipos.FACTURA_COMPRA)
                         {
                             clsArticuloPrecioEspecial odalArticuloPrecioEspecial = new clsArticuloPrecioEspecial();
                             clsInfoArticuloPrecioEspecial objArticuloPrecioEspecial = new clsInfoArticuloPrecioEspecial();
@@ -444,7 +444,7 @@ namespace BLLCheques
             
             if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
                 || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_DEBITO_A_CLIENTE_2
                 || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
             {
                 // pDrAbono must provide the columns _IdCompraVenta, _NumAbono and Saldo. The
@@ -454,7 +454,7 @@ namespace BLLCheques
                 {
                     string TipoDocumento;
                     if(pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC 
-                        || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
+                        || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_DEBITO_A_CLIENTE_2)
                         TipoDocumento = "ND";
                     else
                         TipoDocumento = "NC";
@@ -469,8 +469,8 @@ namespace BLLCheques
 			// matching configuration value is "S".
 			if(pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasConsignacion && new clsConfiguraciones().CargarConfiguracion("HabilitarReservas", pInfoComprasVentas.IdEmpresa) == "S")
 				new clsArticulos().ActualizarReserva(pInfoComprasVentas.IdEmpresa);
-            else if ((pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
-                    || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            else if ((pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DEV_COMPRA_APROBADO || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
+                    || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                         && new clsConfiguraciones().CargarConfiguracion("HabilitarConsignaciones", pInfoComprasVentas.IdEmpresa) == "S")
                 new clsArticulos().ActualizarConsignacion(pInfoComprasVentas.IdEmpresa);
 
@@ -484,7 +484,7 @@ namespace BLLCheques
             {
                 bool ExisteBitacora = new clsBitacoraGestionPedidosDetalles().ExisteBitacoraGestionPedidosDetalles(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.IdPedido);
 
-                if (ExisteBitacora && (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas))
+                if (ExisteBitacora && (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA_2))
                 {
                     ActualizarEstadoGestionPedidos(-1, pInfoComprasVentas.IdPedido, pInfoComprasVentas.IdEmpresa, clsInfoComprasVentas.Estados.Facturada,
                         clsInfoComprasVentas.Estados.Pedido, pUsuarioFirma);
@@ -498,13 +498,13 @@ namespace BLLCheques
             
             // Dispatches are generated only for sales that have at least one line from a warehouse
             // other than the header's.
-            if (htDespachosGenerados.Count > 0 && (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas))
+            if (htDespachosGenerados.Count > 0 && (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA_2))
             {
                 new clsBDDespachos().GenerarBDDespachos(pInfoComprasVentas, pArrDetalles, htDespachosGenerados);
             }
 
             //Insertar InfoBDTransporte
-            if (pInfoBDTransporte != null && (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas))
+            if (pInfoBDTransporte != null && (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA_2))
             {
                 pInfoBDTransporte.IdCompraVenta = IdCompraVenta;
                 new clsBDTransporte().InsertarBDTransporte(pInfoBDTransporte);
@@ -520,7 +520,7 @@ namespace BLLCheques
                 }
             }
 
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compras)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_COMPRA)
             {
                 // A purchase tied to an agricultural raw-material order sets that order's state to
                 // Anulada. NumOrden must parse as long.

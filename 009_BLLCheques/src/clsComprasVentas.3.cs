@@ -31,9 +31,9 @@ namespace BLLCheques
 
             long lIdCompraVenta = -1;
 
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCliente
                 || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoInventario
                 || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta)
             {
                 // Credit notes and sales returns are stored with negated header amounts, so they
@@ -71,9 +71,9 @@ namespace BLLCheques
             // Restores the signs after the insert, so the caller's object and the posting below
             // use positive amounts again. Removing either negation would leave the stored values
             // or the posting with the wrong sign.
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCliente
                 || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoInventario
                 || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta)
             {
                 pInfoComprasVentas.Monto = pInfoComprasVentas.Monto * -1;
@@ -121,7 +121,7 @@ namespace BLLCheques
             DALCheques.clsComprasVentas lDAL = new DALCheques.clsComprasVentas();
             clsComprasVentasDetalle lBLLComprasVentasDetalle = new clsComprasVentasDetalle();
             clsArticulos lBLLArticulos = new clsArticulos();
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCliente || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoInventario)
             {
                 pInfoComprasVentas.Monto *= -1;
                 pInfoComprasVentas.Impuestos *= -1;
@@ -132,7 +132,7 @@ namespace BLLCheques
 
             // Undoes the negation from the insert so that the caller keeps positive amounts. Sales
             // returns are not negated on this path.
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCliente || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoInventario)
             {
                 pInfoComprasVentas.Monto *= -1;
                 pInfoComprasVentas.Impuestos *= -1;

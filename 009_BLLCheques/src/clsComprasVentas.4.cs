@@ -41,7 +41,7 @@ namespace BLLCheques
             // Wholesale sales, sales summaries and electronic invoices post nothing unless
             // GenerarAsientosVentasMayoristas is "S". The check ignores case, and any other value,
             // including an empty one, leaves without writing an entry.
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas ||
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.VentasYResumen ||
                 pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ResumenDV ||
                 pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FacturasElectronicas)
             {
@@ -67,7 +67,7 @@ namespace BLLCheques
             // other mode picks the debit accounts from the AsientoCostoVentas flag and the credit
             // account from the invoice's payment term.
             if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compras ||
-                 pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compras)
+                 pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasFacturacionElectronica)
             {
                 #region Compras
                 //Compras
@@ -314,7 +314,7 @@ namespace BLLCheques
             }
             else
                 if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas ||
-                    pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas)
+                    pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.VentasYResumen)
             {
                 #region Ventas
                 //Ventas

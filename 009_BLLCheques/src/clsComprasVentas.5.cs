@@ -107,11 +107,11 @@ namespace BLLCheques
 
                 // Only these three types post an entry here; any other Tipo is saved without a
                 // journal entry.
-                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Gastos)
+                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.GastosImportaciones)
                     GeneraAsientoGastos(pInfoComprasVentas, pArrGastoDetalles);
                 else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                     GeneraAsientoCompraActivo(pInfoComprasVentas, pArrGastoDetalles);
-                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Gastos)
+                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.GastosVenta)
                      GeneraAsientoIngresos(pInfoComprasVentas, pArrGastoDetalles, pInfoComprasVentas2);
 
                 clsConexionBD.CommitTransaccion();
@@ -263,11 +263,11 @@ namespace BLLCheques
                 }
 
                 // pAnulaCS only blocks the import-expense entry; the other types still post.
-                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Gastos && !pAnulaCS)
+                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.GastosImportaciones && !pAnulaCS)
                     GeneraAsientoGastos(pInfoComprasVentas, pArrGastoDetalles);
                 else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                     GeneraAsientoCompraActivo(pInfoComprasVentas, pArrGastoDetalles);
-                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Gastos)
+                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.GastosVenta)
                     GeneraAsientoIngresos(pInfoComprasVentas, pArrGastoDetalles, pInfoComprasVentas2);
                 else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compras || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas)
                     GeneraAsientoComprasVentas(pInfoComprasVentas, pInfoComprasVentas2, false, 0, clsComprasVentas.TipoGeneracionAsiento.ConAsiento, pArrDetalles, null, -1, 0);
@@ -415,11 +415,11 @@ namespace BLLCheques
 
                 }
 
-                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Gastos && !pAnulaCS)
+                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.GastosImportaciones && !pAnulaCS)
                     GeneraAsientoGastos(pInfoComprasVentas, pArrGastoDetalles);
                 else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                     GeneraAsientoCompraActivo(pInfoComprasVentas, pArrGastoDetalles);
-                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Gastos)
+                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.GastosVenta)
                     GeneraAsientoIngresos(pInfoComprasVentas, pArrGastoDetalles, pInfoComprasVentas2);
                 else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compras || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas)
                     GeneraAsientoComprasVentas(pInfoComprasVentas, pInfoComprasVentas2, false, 0, clsComprasVentas.TipoGeneracionAsiento.ConAsiento, vArrInfoComprasVentasDetalle, null, -1, 0);
@@ -564,7 +564,7 @@ namespace BLLCheques
                 vInfoArticulo = vBLLArticulos.CargarArticulos(pInfoComprasVentas.IdEmpresa, vInfoDetalleGastoAgricola.IdArticulo, 0, -1);
 
                 vDALDetalleGastoAgricola.InsertarDetalleGastoAgricola(vInfoDetalleGastoAgricola);
-                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Gastos)
+                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.GastosVenta)
                 {
                     vInfoArticuloCosto = vBLLArticulos.CargarArticulos(pInfoComprasVentas.IdEmpresa, vInfoDetalleGastoAgricola.IdArticulo, 0, -1);
                     // For GastosVenta the line price becomes both the article's cost and sale
@@ -574,7 +574,7 @@ namespace BLLCheques
                 }
                 // Cost centre "01" uses the NOIS movement type below; other centres use this one,
                 // and only for the default supplier on an active document.
-                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Gastos && pInfoComprasVentas.IdProveedor == vIdProveedor_Default && pInfoComprasVentas.Estado == clsInfoComprasVentas.Estados.Activa && pInfoComprasVentas.IdCentroCosto != "01")
+                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.GastosImportaciones && pInfoComprasVentas.IdProveedor == vIdProveedor_Default && pInfoComprasVentas.Estado == clsInfoComprasVentas.Estados.Activa && pInfoComprasVentas.IdCentroCosto != "01")
                 {
                     vBLLArticulos.InsertarMovimientoArticulo(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.Fecha,
                         clsInfoArticulos.TiposMovimientos.ConsumoGastosPreOperacion, vInfoDetalleGastoAgricola.IdArticulo,
@@ -583,7 +583,7 @@ namespace BLLCheques
                         pInfoComprasVentas.IdCentroCosto, pInfoComprasVentas.IdCompraVenta, vInfoArticuloCosto.Presentacion,
                         vInfoArticuloCosto.TipoCambioUltimo, vInfoArticuloCosto.CostoDolares, vInfoArticuloCosto.PorcGastoUltimo);
                 }
-                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Gastos && pInfoComprasVentas.IdCentroCosto == "01" && pInfoComprasVentas.Estado == clsInfoComprasVentas.Estados.Activa)
+                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.GastosImportaciones && pInfoComprasVentas.IdCentroCosto == "01" && pInfoComprasVentas.Estado == clsInfoComprasVentas.Estados.Activa)
                 {
                     vBLLArticulos.InsertarMovimientoArticulo(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.Fecha,
                         clsInfoArticulos.TiposMovimientos.ConsumoGastosPreOperacionNOIS, vInfoDetalleGastoAgricola.IdArticulo,

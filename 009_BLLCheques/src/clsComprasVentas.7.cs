@@ -183,7 +183,7 @@ namespace BLLCheques
                     Modulo = clsInfoAsientos.Modulos.NotasCreditoCXC;
                 else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                     Modulo = clsInfoAsientos.Modulos.NotasDebitoCXC;
-                else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
+                else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoServicios)
                     Modulo = clsInfoAsientos.Modulos.NotasDebitoCXC;
                 else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP)
                     Modulo = clsInfoAsientos.Modulos.NDOGA;
@@ -521,7 +521,7 @@ namespace BLLCheques
                 Modulo = clsInfoAsientos.Modulos.NotasCreditoCXC;
             else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 Modulo = clsInfoAsientos.Modulos.NotasDebitoCXC;
-            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoServicios)
             {
                 Modulo = clsInfoAsientos.Modulos.NotasDebitoCXC;
                 electronicos = true;

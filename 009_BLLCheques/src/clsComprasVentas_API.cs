@@ -244,8 +244,8 @@ namespace BLLCheques
         private bool EsTipoDocumentoSalida(clsInfoComprasVentas.Tipos pTipo)
         {
             return pTipo == clsInfoComprasVentas.Tipos.Ventas  ||
-                    pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC   ||
-                    pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC   ||
+                    pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCliente   ||
+                    pTipo == clsInfoComprasVentas.Tipos.NotaCreditoInventario   ||
                     pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC    ||
                     pTipo == clsInfoComprasVentas.Tipos.NotaEntrega  ||
                     pTipo == clsInfoComprasVentas.Tipos.NotaRemision||

@@ -239,7 +239,7 @@ namespace BLLCheques
                 InfoCheques.clsInfoArticulos.TiposMovimientos lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Anulacion_Nota_de_Credito;
                 if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Venta;
-                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras)
+                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaDeCompra)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Compra;
                 else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Remision)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Venta;

@@ -176,8 +176,8 @@ namespace BLLCheques
                         InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.QUINCENAL_MEDIO &&                         
                         InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.Quincenal15Dias &&                                                
                         InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.QUINCENAL_8 &&
-                        InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.Mensual) ||
-                        InfoEmpleado.TipoPago == InfoCheques.clsInfoEmpleados.TiposPago.Mensual)
+                        InfoEmpleado.TipoPago != InfoCheques.clsInfoEmpleados.TiposPago.MENSUAL_8) ||
+                        InfoEmpleado.TipoPago == InfoCheques.clsInfoEmpleados.TiposPago.MENSUAL_MEDIO)
                     {
                         DateTime dtFecha = DateTime.Parse(dr["Fecha"].ToString());
                         

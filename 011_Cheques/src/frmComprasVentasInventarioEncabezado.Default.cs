@@ -426,7 +426,7 @@ namespace Cheques
 
                 if (clsDatosGlobales.GConf.ReservaExistenciasClientes && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Apartado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma)) CargarReservas(_InfoClienteProveedor.IdProveedor, true);
                 if (clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta ||
-                                                            _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || 
+                                                            _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCliente || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || 
                                                             _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.AprobacionCredito || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras && _EsCompraSimplificada)) ||
                     clsDatosGlobales.GConf.RegistroComprasSimplificado && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompra) && _EsCompraSimplificada)
                 {
