@@ -1266,7 +1266,7 @@ namespace Cheques
         {
             try
             {
-                DataTable dtBusqueda = new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, clsInfoProveedores.Estados.Activo);
+                DataSet dtBusqueda = new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, clsInfoProveedores.Estados.Activo);
                 frmBusqueda objfrmBusqueda = new frmBusqueda("Cliente", dtBusqueda);
                 objfrmBusqueda.ActiveCellIndex = 2;
                 objfrmBusqueda.ShowDialog();

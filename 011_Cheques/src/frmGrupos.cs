@@ -126,7 +126,7 @@ namespace Cheques
             try
             {
                 clsArticulosGrupos objGrupo = new clsArticulosGrupos();
-                System.Data.DataTable objTable = objGrupo.BusquedaArticulosGrupos(GIdEmpresa);
+                System.Data.DataSet objTable = objGrupo.BusquedaArticulosGrupos(GIdEmpresa);
 
                 frmBusqueda busqueda = new frmBusqueda("Grupos", objTable);
                 busqueda.ShowDialog();

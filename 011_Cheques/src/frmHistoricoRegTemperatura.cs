@@ -70,7 +70,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsBIO_Persona bllBIO_Persona = new BLLCheques.clsBIO_Persona();
-                DataTable dtbDatos;
+                DataSet dtbDatos;
 
                 dtbDatos = bllBIO_Persona.BusquedaBIO_Persona(GIdEmpresa, InfoCheques.clsInfoBIO_Persona.TiposPersona.RRHH);
                 frmBusqueda frmBusqueda = new frmBusqueda("Persona", dtbDatos);

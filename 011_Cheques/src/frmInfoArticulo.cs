@@ -105,7 +105,7 @@ namespace Cheques
             if (txtDescripcionArticulo.Text.Trim() == string.Empty) return;
 
             clsArticulos articulos = new clsArticulos();
-            DataTable dts = new DataTable();
+            DataSet dts = new DataSet();
             dts = articulos.BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, -1, clsInfoArticulos.Tipos.Inventario, "", txtDescripcionArticulo.Text);
 
             Cheques.frmBusqueda f = new Cheques.frmBusqueda("Artículos", dts);

@@ -148,7 +148,7 @@ namespace Cheques
                 BLLCheques.clsArticulos _BllArticulos = new BLLCheques.clsArticulos();
                 // The search list offers only inventory articles in any state. Typing a code on
                 // leave accepts any article type.
-                DataTable consulta = _BllArticulos.BusquedaArticulos(this.GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Todos, -1, InfoCheques.clsInfoArticulos.Tipos.Articulos_Inventario, "", "");
+                DataSet consulta = _BllArticulos.BusquedaArticulos(this.GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Todos, -1, InfoCheques.clsInfoArticulos.Tipos.Articulos_Inventario, "", "");
                 frmBusqueda frmB = new frmBusqueda("Artículos", consulta);
                 frmB.ShowDialog();
                 if (frmB.FilaSeleccionada != null)
@@ -210,7 +210,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsTallas _BllTallas = new BLLCheques.clsTallas();
-                DataTable consulta = _BllTallas.CargarTallas(this.GIdEmpresa);
+                DataSet consulta = _BllTallas.CargarTallas(this.GIdEmpresa);
                 frmBusqueda frmB = new frmBusqueda("Tallas", consulta);
                 frmB.ShowDialog();
                 if (frmB.FilaSeleccionada != null)
@@ -268,7 +268,7 @@ namespace Cheques
             {
                 BLLCheques.clsColores _BllColores = new BLLCheques.clsColores();
                 // Colors are loaded without the company id, unlike sizes and articles.
-                DataTable consulta = _BllColores.CargarColores();
+                DataSet consulta = _BllColores.CargarColores();
                 frmBusqueda frmB = new frmBusqueda("Colores", consulta);
                 frmB.ShowDialog();
                 if (frmB.FilaSeleccionada != null)

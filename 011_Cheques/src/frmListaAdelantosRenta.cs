@@ -75,7 +75,7 @@ namespace Cheques
             try
             {
                 DataRow Fila;
-                DataTable Consultas = new clsPeriodosConta().BusquedaPeriodosConta(GIdEmpresa);
+                DataSet Consultas = new clsPeriodosConta().BusquedaPeriodosConta(GIdEmpresa);
                 frmBusqueda f = new frmBusqueda("Periodos Contables", Consultas);
                 f.Orden = frmBusqueda.eOrdenBusqueda.DESC ;
                 f.ShowDialog();

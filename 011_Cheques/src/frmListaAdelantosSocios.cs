@@ -144,7 +144,7 @@ namespace Cheques
             try
             {
                 clsProveedores pr = new clsProveedores();
-                DataTable datos = pr.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Socio, GIdEmpresa,
+                DataSet datos = pr.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Socio, GIdEmpresa,
                     clsInfoProveedores.Estados.Activo);
                 frmBusqueda frm = new frmBusqueda("Socios", datos);
                 frm.ActiveCellIndex = 2;

@@ -81,7 +81,7 @@ namespace Cheques
         /// </summary>
         protected override bool Buscar()
         {
-            DataTable dtDatos = new clsPoliza().BusquedaPoliza(GIdEmpresa, clsInfoPoliza.Estados.Todos);
+            DataSet dtDatos = new clsPoliza().BusquedaPoliza(GIdEmpresa, clsInfoPoliza.Estados.Todos);
             frmBusqueda Buscar = new frmBusqueda("Poliza", dtDatos);
             // The search list is shown in descending order.
             Buscar.Orden = frmBusqueda.eOrdenBusqueda.DESC;
@@ -147,7 +147,7 @@ namespace Cheques
         {
             try
             {
-                DataTable dtDatos = new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa, clsInfoProveedores.Estados.Todos);
+                DataSet dtDatos = new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa, clsInfoProveedores.Estados.Todos);
                 frmBusqueda Buscar = new frmBusqueda("Proveedores", dtDatos);
                 Buscar.ActiveCellIndex = 2;
                 Buscar.ShowDialog();
