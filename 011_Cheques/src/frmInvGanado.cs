@@ -92,79 +92,78 @@ namespace Cheques
             // and double.Parse in the current culture, so 1250.5 becomes "1250.5" and then 1250.5
             // again.
             _InfoArticulo = new clsInfoArticulos(GIdEmpresa,                                       //IdEmpresa,
-                                                               txtArete.Text,                     //Codigo
-                                                               txtDescripcion.Text,                     //Descripcion,
-                                                               1,                                   //IdCategoria, DEFAULT 
-                                                               0,                                   //IdBodega, DEFAULT
-                                                               "",                                  //UnidadCompra
-                                                               double.Parse(txtCosto.Value.ToString()),                 //Costo
-                                                               double.Parse(txtPrecioVenta.Value.ToString()),           // PrecioVenta
-                                                               0,                                   //StockActual
-                                                               0,                                   //IVAPorc
-                                                               "",                                  //UnidadInventario
-                                                               "",                                  //UnidadConsumo
-                                                               (clsInfoArticulos.Estados)int.Parse(cboEstado.Value.ToString()),             //Estado
-                                                               null,                                //Imagen
-                                                               -1,                            //IdCtaServicio,
-                                                               0,                                   //PorcentajeIncremento DEFAULT
-                                                               "",                                  //EquivalenciaCompra
-                                                               false,                               // Por Conjunto (Falso)
-                                                               false,                               //PedirDescripcion
-                                                               0,                                   //EquivalenciaConsumo
-                                                               0,                                   //StockMinimo
-                                                               0,                                   //StockMaximo
-                                                               0,                                   //IVAPorcVenta,
-                                                               "",                                  //UnidadVenta
-                                                               "",                                  //NumeroSerie
-                                                               "",                                  //CodigoBarras
-                                                               (clsInfoArticulos.Tipos)1,       //TipoArticulo
-                                                              "",                               //Presentacion 
-                                                              (clsInfoEmpleados.Generos)int.Parse(cboGenero.Value.ToString()),                              //Genero 
-                                                              false,                            //EsCombo
-                                                              0,                                //PrecioAnterior
-                                                              (Int64)_IdProveedor,                            //IdProveedorUltimo
-                                                              DateTime.Parse(dtpFechaUltimaCompra.Value.ToString()),       //FechaCompraUltima
-                                                              -1,                            //IdCentroCosto
-                                                              DateTime.Parse("01/01/1999"),     //FechaVenceProducto
-                                                              0,            //TasaImportacion
-                                                              0,            //PrecioObraLaborIVAPorciento
-                                                              0,            //PrecioObraLaborIVAValor
-                                                              false,        //CobraIVA
-                                                              0,            //ValorReferencialLote
-                                                              0,            //IDMarca
-                                                             -1,     //IDNumeroLote
-                                                              0,
-                                                              "",           //CodigoAlterno
-                                                              "",           //CodigoSubcategoria
-                                                              "",           //IdCentroCostoDirecto
-                                                              1,            //Tarifa
-                                                              0,           //PrecioCompraDolares
-                                                              0,            //PrecioVentaDolar
-                                                              false,        //Matriculable
-                                                              -1,   //IDPeriodoLectivoCarrera
-                                                              0,          //Volumen
-                                                              0,            //Comision
-                                                              clsDatosGlobales.GInfoEmpresa.MonedaLocal, //MonedaCompra
-                                                              DateTime.Parse("1990/01/01"),     //FechaVence
-                                                              0,            //PlacaCarroceriaTara
-                                                              0,            //PesoUtil
-                                                              0,            //Cilindraje
-                                                              "",           //Departamento
-                                                              false,        //AplicaConvencion
-                                                              (InfoCheques.clsInfoArticulos.TiposUsados)0,   //CalificacionTipoUsado
-                                                              -1,            //IDUnidadBase
-                                                              false,        //IncluyeIVA
-                                                              "",               //Categoria02
-                                                              DateTime.Parse("1990/01/01"),     //FechaVenceRegSanitario
-                                                              double.Parse(txtCosto.Value.ToString()),          //CostoLote
-                                                              -1,             //PreVenta12
-                                                              "",               //CategoriaAtr2
-                                                              0,                //PrecioMayorista
-                                                              1 ,                //PrecioVentaDefault -> 1.PrecioVenta/2.PrecioVenta2/3.PrecioVeta3
-                                                              0,                //ValorAdicionalUnitario
-                                                              false,             //EsReservado
-                                                              false            //FallarSiNoHayInventario
-                                                              );
+                                                               txtArete.Text, //Codigo
+                                                               txtDescripcion.Text, //Descripcion
+                                                               1, //IdClasificacion
+                                                               0, //Existencias
+                                                               "", //Presentacion
+                                                               double.Parse(txtCosto.Value.ToString()), //Costo
+                                                               double.Parse(txtPrecioVenta.Value.ToString()), //PrecioVenta
+                                                               0, //CantidadMinima
+                                                               0, //Impuesto
+                                                               "", //Notas
+                                                               "", //Observaciones
+                                                               (clsInfoArticulos.Estados)int.Parse(cboEstado.Value.ToString()), //Estado
+                                                               null, //Foto
+                                                               0, //GuardarFoto
+                                                               0, //Equivalente
+                                                               "", //PresentacionEquivalente
+                                                               false, //PermiteDescuento
+                                                               false, //EnConsignacion
+                                                               0, //PrecioPorMayor
+                                                               0, //PrecioMinimo
+                                                               0, //PrecioMinimoPorMayor
+                                                               0, //Reservado
+                                                               "", //Ubicacion1
+                                                               "", //Ubicacion2
+                                                               (clsInfoArticulos.Tipos)1, //Tipo
+                                                               "", //CodigoBarras
+                                                               (clsInfoEmpleados.Generos)int.Parse(cboGenero.Value.ToString()), //Genero
+                                                               false, //VentasXInternet
+                                                               0, //TipoCambioUltimo
+                                                               (Int64)_IdProveedor, //IdProveedorUltimo
+                                                               DateTime.Parse(dtpFechaUltimaCompra.Value.ToString()), //FechaCompraUltima
+                                                               -1, //IdPolizaUltima
+                                                               DateTime.Parse("1990/01/01"), //FechaVentaUltima
+                                                               0, //PorcGastoUltimo
+                                                               0, //PorBulto
+                                                               0, //CostoDolares
+                                                               false, //SM
+                                                               0, //PorcDescuento
+                                                               0, //PrecioOferta
+                                                               0, //IdGrupo
+                                                               0, //CantUltCompra
+                                                               clsDatosGlobales.GInfoEmpresa.MonedaLocal, //CodigoMoneda
+                                                               "", //CuentaIngreso
+                                                               "", //DescripcionDocumento
+                                                               1, //IdDivision
+                                                               0, //Maximo
+                                                               0, //Consignado
+                                                               false, //DescuentoSobreOferta
+                                                               -1, //IdProveedorCentral
+                                                               0, //PrecioCantidad
+                                                               0, //CantidadDescuento
+                                                               clsDatosGlobales.GInfoEmpresa.MonedaLocal, //MonedaCompra
+                                                               DateTime.Parse("1990/01/01"), //FechaUltActFoto
+                                                               0, //DescuentoCompra
+                                                               0, //CostoConDescuento
+                                                               0, //CostoBodega
+                                                               "", //CodigoArancelario
+                                                               false, //CalculoEspecial
+                                                               (InfoCheques.clsInfoArticulos.TiposUsados)0, //TipoUsado
+                                                               -1, //IdTipoUsado
+                                                               false, //IVADevuelto
+                                                               "", //RegistroSanitario
+                                                               DateTime.Parse("1990/01/01"), //FechaVencimientoRegistro
+                                                               double.Parse(txtCosto.Value.ToString()), //CostoEstandar
+                                                               -1, //IdOrigen
+                                                               "", //CodigoCABYS
+                                                               0, //PrecioFOB
+                                                               1, //MinimoEmpVenta
+                                                               0, //ConsignadoCompra
+                                                               false, //ArticuloConsignado
+                                                               false //AGranel
+                                                               );
             // The article id is passed as -1 because the new article has no id yet.
             _InfoGanado = new clsInfoInvGanado(GIdEmpresa,
                                                -1,
@@ -274,79 +273,78 @@ namespace Cheques
             // id.
             _InfoArticulo = new clsInfoArticulos(InfoArticulo.IdArticulo,          //IdArticulo,
                                                  GIdEmpresa,                                       //IdEmpresa,
-                                                                 txtArete.Text,                     //Codigo,
-                                                                txtDescripcion.Text,                     //Descripcion,
-                                                                1, //IdCategoria
-                                                                 0, //IdBodega
-                                                                 "", //UnidadCompra
-                                                                double.Parse(txtCosto.Value.ToString()),
-                                                                 double.Parse(txtPrecioVenta.Value.ToString()),
-                                                                 0,        //infoArticulo.StockActual,
-                                                                 0,       //InfoArticulo.IVAPorc,
-                                                                 "", //UnidadInventario
-                                                                 "", //UnidadConsumo
-                                                                 (clsInfoArticulos.Estados)int.Parse(cboEstado.Value.ToString()),
-                                                                 null,//InfoArticulo.Imagen,
-                                                                -1,//InfoArticulo.IdCtaServicio,
-                                                                 0,
-                                                                 "",//InfoArticulo.EquivalenciaCompra,
-                                                                 false,//InfoArticulo.PorConjunto,
-                                                                 false,//InfoArticulo.PedirDescripcion,
-                                                                 0,//InfoArticulo.EquivalenciaConsumo,
-                                                                 0, //InfoArticulo.StockMinimo,
-                                                                 0,//InfoArticulo.StockMaximo,
-                                                                 0,//InfoArticulo.IVAPorcVenta,
-                                                                 "", //UnidadVenta
-                                                                 "", //NumeroSerie
-                                                                 "",//InfoArticulo.CodigoBarras,
-                                                                 (clsInfoArticulos.Tipos)1,
-                                                                 "",
-                                                                 (clsInfoEmpleados.Generos)int.Parse(cboGenero.Value.ToString()),
-                                                                false,//InfoArticulo.EsCombo,
-                                                                0,//InfoArticulo.PrecioAnterior,
-                                                                 (Int64)_IdProveedor,//InfoArticulo.IdProveedorUltimo,
-                                                                 DateTime.Parse(dtpFechaUltimaCompra.Value.ToString()),//InfoArticulo.FechaCompraUltima,
-                                                                0,//InfoArticulo.IdCentroCosto,
-                                                                 DateTime.Parse("01/01/1999"),//InfoArticulo.FechaVenceProducto,
-                                                                0,//InfoArticulo.TasaImportacion,
-                                                                0,//InfoArticulo.PrecioObraLaborIVAPorciento,
-                                                                0,//InfoArticulo.PrecioObraLaborIVAValor,
-                                                                false,//InfoArticulo.CobraIVA,
-                                                                0,//InfoArticulo.ValorReferencialLote
-                                                                 0,//InfoArticulo.IDMarca,
-                                                                -1,//InfoArticulo.IDNumeroLote,
-                                                                0,
-                                                                "",//InfoArticulo.CodigoAlterno,
-                                                                "",//InfoArticulo.CodigoSubcategoria,
-                                                                "",//InfoArticulo.IdCentroCostoDirecto,
-                                                                1,//InfoArticulo.Tarifa,
-                                                                0,//InfoArticulo.PrecioCompraDolares,
-                                                                0,//InfoArticulo.PrecioVentaDolar,
-                                                                false,//InfoArticulo.Matriculable,
-                                                                -1,//InfoArticulo.IDPeriodoLectivoCarrera,
-                                                                0,//InfoArticulo.Volumen,
-                                                                0,//InfoArticulo.Comision
-                                                                clsDatosGlobales.GInfoEmpresa.MonedaLocal,//MonedaCompra
-                                                                DateTime.Parse("1990/01/01"),//InfoArticulo.FechaVence,
-                                                                0,//InfoArticulo.PlacaCarroceriaTara,
-                                                                0,//InfoArticulo.PesoUtil,
-                                                                0,//InfoArticulo.Cilindraje,
-                                                                "",//InfoArticulo.Departamento,
-                                                                false,//InfoArticulo.AplicaConvencion,
-                                                                 (InfoCheques.clsInfoArticulos.TiposUsados)0,//InfoArticulo.IdTipoUsado,
-                                                                -1,//InfoArticulo.idUnidadBase,
-                                                                false,//InfoArticulo.IncluyeIVA,
-                                                                "",//InfoArticulo.Categoria02,
-                                                                DateTime.Parse("1990/01/01"),//InfoArticulo.FechaVenceRegSanitario,
-                                                                 0,//InfoArticulo.CostoLote,
-                                                                -1,//InfoArticulo.PreVenta12,
-                                                                "",//InfoArticulo.CategoriaAtr2,
-                                                                0,//InfoArticulo.PrecioMayorista,
-                                                                1,//InfoArticulo.PrecioVentaDefault,
-                                                                0,//InfoArticulo.ValorAdicionalUnitario,
-                                                                 false,//InfoArticulo.EsReservado
-                                                                 false//InfoArticulo.FallarSiNoHayInventario
-                      );
+                                                               txtArete.Text, //Codigo
+                                                               txtDescripcion.Text, //Descripcion
+                                                               1, //IdClasificacion
+                                                               0, //Existencias
+                                                               "", //Presentacion
+                                                               double.Parse(txtCosto.Value.ToString()), //Costo
+                                                               double.Parse(txtPrecioVenta.Value.ToString()), //PrecioVenta
+                                                               0, //CantidadMinima
+                                                               0, //Impuesto
+                                                               "", //Notas
+                                                               "", //Observaciones
+                                                               (clsInfoArticulos.Estados)int.Parse(cboEstado.Value.ToString()), //Estado
+                                                               null, //Foto
+                                                               0, //GuardarFoto
+                                                               0, //Equivalente
+                                                               "", //PresentacionEquivalente
+                                                               false, //PermiteDescuento
+                                                               false, //EnConsignacion
+                                                               0, //PrecioPorMayor
+                                                               0, //PrecioMinimo
+                                                               0, //PrecioMinimoPorMayor
+                                                               0, //Reservado
+                                                               "", //Ubicacion1
+                                                               "", //Ubicacion2
+                                                               (clsInfoArticulos.Tipos)1, //Tipo
+                                                               "", //CodigoBarras
+                                                               (clsInfoEmpleados.Generos)int.Parse(cboGenero.Value.ToString()), //Genero
+                                                               false, //VentasXInternet
+                                                               0, //TipoCambioUltimo
+                                                               (Int64)_IdProveedor, //IdProveedorUltimo
+                                                               DateTime.Parse(dtpFechaUltimaCompra.Value.ToString()), //FechaCompraUltima
+                                                               -1, //IdPolizaUltima
+                                                               DateTime.Parse("1990/01/01"), //FechaVentaUltima
+                                                               0, //PorcGastoUltimo
+                                                               0, //PorBulto
+                                                               0, //CostoDolares
+                                                               false, //SM
+                                                               0, //PorcDescuento
+                                                               0, //PrecioOferta
+                                                               0, //IdGrupo
+                                                               0, //CantUltCompra
+                                                               clsDatosGlobales.GInfoEmpresa.MonedaLocal, //CodigoMoneda
+                                                               "", //CuentaIngreso
+                                                               "", //DescripcionDocumento
+                                                               1, //IdDivision
+                                                               0, //Maximo
+                                                               0, //Consignado
+                                                               false, //DescuentoSobreOferta
+                                                               -1, //IdProveedorCentral
+                                                               0, //PrecioCantidad
+                                                               0, //CantidadDescuento
+                                                               clsDatosGlobales.GInfoEmpresa.MonedaLocal, //MonedaCompra
+                                                               DateTime.Parse("1990/01/01"), //FechaUltActFoto
+                                                               0, //DescuentoCompra
+                                                               0, //CostoConDescuento
+                                                               0, //CostoBodega
+                                                               "", //CodigoArancelario
+                                                               false, //CalculoEspecial
+                                                               (InfoCheques.clsInfoArticulos.TiposUsados)0, //TipoUsado
+                                                               -1, //IdTipoUsado
+                                                               false, //IVADevuelto
+                                                               "", //RegistroSanitario
+                                                               DateTime.Parse("1990/01/01"), //FechaVencimientoRegistro
+                                                               0, //CostoEstandar
+                                                               -1, //IdOrigen
+                                                               "", //CodigoCABYS
+                                                               0, //PrecioFOB
+                                                               1, //MinimoEmpVenta
+                                                               0, //ConsignadoCompra
+                                                               false, //ArticuloConsignado
+                                                               false //AGranel
+                                                               );
 
              // Ties the livestock detail to the same article id as the article record above.
              _InfoGanado = new clsInfoInvGanado(GIdEmpresa,
