@@ -1082,6 +1082,7 @@ namespace Cheques
 
             clsInfoOrdenProduccionProcesos nInfoOrdenProceso = new clsInfoOrdenProduccionProcesos(_InfoOrdenProceso.IdOrden, GIdEmpresa,
                                                                                                   int.Parse(btnEnviarOrden.Tag.ToString()), 
+                                                                                                  _InfoOrdenProceso.FechaSalida, _InfoOrdenProceso.FechaSalida,
                                                                                                   clsDatosGlobales.GUsuario, 
                                                                                                   clsInfoOrdenProduccionProcesos.Estados.Enviado,
                                                                                                   this.txtObservaciones.Text);

@@ -248,13 +248,13 @@ namespace Cheques
             // empty Value would throw here.
             oclsRegistroRubros.InsertarRegistroRubros(new clsInfoRegistroRubros(GIdEmpresa, _InfoEmpleado.IdEmpleado,
                     _InfoPlanilla.FechaInicio, _InfoPlanilla.Fecha, 0, _InfoPlanilla.IdPlanilla, "",
-                    -1, 10, double.Parse(txtHorasNormales.Value.ToString()), (long)_InfoEmpleado.IdCentroCosto, _InfoPlanilla.Fecha,
+                    -1, 10, double.Parse(txtHorasNormales.Value.ToString()), _InfoEmpleado.IdCentroCosto, _InfoPlanilla.Fecha,
                     clsDatosGlobales.GUsuario, -1, -1, 1));
             if (double.Parse(txtHorasExtra.Value.ToString()) > 0)
             {
                 oclsRegistroRubros.InsertarRegistroRubros(new clsInfoRegistroRubros(GIdEmpresa, _InfoEmpleado.IdEmpleado,
                         _InfoPlanilla.FechaInicio, _InfoPlanilla.Fecha, 0, _InfoPlanilla.IdPlanilla, "",
-                        -1, 11, double.Parse(txtHorasExtra.Value.ToString()), (long)_InfoEmpleado.IdCentroCosto, _InfoPlanilla.Fecha,
+                        -1, 11, double.Parse(txtHorasExtra.Value.ToString()), _InfoEmpleado.IdCentroCosto, _InfoPlanilla.Fecha,
                         clsDatosGlobales.GUsuario, -1, -1, 1));
             }
 
@@ -262,7 +262,7 @@ namespace Cheques
             {
                 oclsRegistroRubros.InsertarRegistroRubros(new clsInfoRegistroRubros(GIdEmpresa, _InfoEmpleado.IdEmpleado,
                         _InfoPlanilla.FechaInicio, _InfoPlanilla.Fecha, 0, _InfoPlanilla.IdPlanilla, "",
-                        -1, 12, double.Parse(txtHorasDobles.Value.ToString()), (long)_InfoEmpleado.IdCentroCosto, _InfoPlanilla.Fecha,
+                        -1, 12, double.Parse(txtHorasDobles.Value.ToString()), _InfoEmpleado.IdCentroCosto, _InfoPlanilla.Fecha,
                         clsDatosGlobales.GUsuario, -1, -1, 1));
             }
 
