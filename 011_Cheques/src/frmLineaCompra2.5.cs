@@ -308,7 +308,7 @@ namespace Cheques
             {
                 clsArticulos lrnArticulos = new clsArticulos();
 
-                _InfoArticulo = lrnArticulos.CargarArticuloXCodigos(GIdEmpresa, txtCodigoArticulo.Text);
+                _InfoArticulo = lrnArticulos.CargarArticuloXCodigos(GIdEmpresa, txtCodigoArticulo.Text, clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos);
                 if (_InfoArticulo != null)
                 {
                     CargarArticulo(_InfoArticulo);

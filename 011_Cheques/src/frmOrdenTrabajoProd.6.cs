@@ -259,7 +259,7 @@ namespace Cheques
 
                     BLLCheques.clsArticulos bArt = new clsArticulos();
                     InfoCheques.clsInfoArticulos iArticulo = new clsInfoArticulos(GIdEmpresa, clsDatosGlobales.GInfoEmpresa.MonedaLocal);
-                    iArticulo = bArt.CargarArticuloXCodigo(GIdEmpresa, txtCodigoArticulo.Text);
+                    iArticulo = bArt.CargarArticuloXCodigo(GIdEmpresa, txtCodigoArticulo.Text, InfoCheques.clsInfoArticulos.Tipos.Todos, InfoCheques.clsInfoArticulos.Estados.Todos);
 
                     BLLCheques.clsClasificaciones bClasif = new clsClasificaciones();
                     InfoCheques.clsInfoClasificaciones iClasif = new clsInfoClasificaciones();
