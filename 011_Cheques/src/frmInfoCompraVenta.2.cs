@@ -319,7 +319,7 @@ namespace Cheques
             {
                 BLLCheques.clsComprasVentasElectronica _bllComprasVentasElectronica = new BLLCheques.clsComprasVentasElectronica();
                 DataSet dsReporte = _bllComprasVentasElectronica
-                    .CargarReporteFacturaElectronicaInnovajc(GIdEmpresa, _Tipo, _IdCompraVenta);
+                    .CargarReporteFacturaElectronicaDalnovo(GIdEmpresa, _Tipo, _IdCompraVenta);
                 CrystalDecisions.CrystalReports.Engine.ReportDocument r = new rtpFacturaElectronicaLansato43();
                 CrystalDecisions.CrystalReports.Engine.ReportDocument subreportDocument = r.OpenSubreport("rptOtrosCargos");
                 frmReporteVisor rep = new frmReporteVisor(dsReporte, r, "");

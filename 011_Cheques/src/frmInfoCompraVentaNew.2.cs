@@ -301,7 +301,7 @@ namespace Cheques
                 if (clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion) && lrow["Consecutivo"].ToString() != "")
                 {
                     clsComprasVentasElectronica lrptElectronica = new clsComprasVentasElectronica();
-                    lds = lrptElectronica.CargarReporteFacturaElectronicaInnovajc(this.GIdEmpresa, this._Tipo, this._IdCompraVenta);
+                    lds = lrptElectronica.CargarReporteFacturaElectronicaDalnovo(this.GIdEmpresa, this._Tipo, this._IdCompraVenta);
 
                     ReportDocument rrptFactura = new Cheques.Reportes.Facturas.rtpFacturaElectronicaLansato43();
                     ReportDocument rptOtrosCargos = rrptFactura.OpenSubreport("rptOtrosCargos");
