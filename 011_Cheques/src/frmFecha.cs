@@ -35,6 +35,10 @@ namespace Cheques
         {
         }
 
+        public frmFecha(DateTime pFecha) : this(pFecha, "Fecha:")
+        {
+        }
+
         public frmFecha(DateTime pFecha, string pTitulo)
         {
             InitializeComponent();
