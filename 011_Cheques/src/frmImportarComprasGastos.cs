@@ -192,7 +192,7 @@ namespace Cheques
             cboTipoIdentificacion.SelectedRow = this.cboTipoIdentificacion.Rows[0];
 
             //Centros De Costo
-            clsCargarCombos.CargarCentrosCosto(this.cboCentroCosto);
+            clsCargarCombos.CargarCentrosCosto(this.cboCentroCosto, InfoCheques.clsInfoCentrosCosto.Tipos.Todos);
 
             //Tipos de Factura
             clsComprasVentas cp = new clsComprasVentas();

@@ -126,7 +126,7 @@ namespace Cheques
 
 
 
-            clsCargarCombos.CargarCentrosCosto(cboCentrosCosto, false);
+            clsCargarCombos.CargarCentrosCosto(cboCentrosCosto, false, InfoCheques.clsInfoCentrosCosto.Tipos.Todos);
             //tomando en cuenta que siempre van a ver datos: todos...
             DataSet ds = (DataSet)cboCentrosCosto.DataSource;
 
