@@ -187,7 +187,7 @@ namespace Cheques
         /// </summary>
         private void VerFactura(long pIdCompraVenta)
         {
-            DataSet dsFacturaElectronicaCompra = new BLLCheques.clsComprasVentasExportacion().CargarComprasVentasExportacion(pIdCompraVenta, GIdEmpresa);
+            InfoCheques.clsInfoComprasVentasExportacion dsFacturaElectronicaCompra = new BLLCheques.clsComprasVentasExportacion().CargarComprasVentasExportacion(pIdCompraVenta, GIdEmpresa);
             if (dsFacturaElectronicaCompra != null && clsDatosGlobales.GConf.FormatoFacturas != "EAS")
                 ImprimirExportacion(pIdCompraVenta);
             else
