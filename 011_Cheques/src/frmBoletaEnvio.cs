@@ -1,98 +1,130 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using InfoCheques;
-using BLLCheques;
 
 namespace Cheques
 {
     /// <summary>
-    /// Boleta de envío de una factura: pesos, embalaje, destino y valores del envío. Abierta con
-    /// el id de la factura agrega una boleta nueva; abierta con una boleta existente la modifica.
+    /// Shipping slip of a cash sale (FrmListaFacturas2, "Generar/Ver Boleta de Envío"): weights in grams,
+    /// packaging and destination; the prices are taken from the destination and its weight ranges,
+    /// then the slip is saved and printed.
     /// </summary>
-    public partial class frmBoletaEnvio : Form
+    public class frmBoletaEnvio : Form
     {
-        private static readonly string[] _Campos = { "PesoArticulos", "PesoEmbalaje", "IdEmbalaje", "IdDestino", "ValorMaximoKg",
-                                                     "IdDestinoKgAdicional", "ValorKgAdicional", "ValorPrKgAdicional", "ValorDestino" };
-        private static readonly string[] _Titulos = { "Peso Artículos", "Peso Embalaje", "Embalaje", "Destino", "Valor Máximo Kg",
-                                                      "Destino Kg Adicional", "Valor Kg Adicional", "Valor Pr Kg Adicional", "Valor Destino" };
-        private NumericUpDown[] _Valores = new NumericUpDown[_Campos.Length];
+        private long _IdCompraVenta;
         private clsInfoBoletaEnvio _InfoBoletaEnvio;
-        private bool _EsPantallaAgregar;
+        private bool _EsPantallaAgregar = true;
+        private TextBox txtPesoArticulos = new TextBox();
+        private ComboBox cboEmbalaje = new ComboBox();
+        private ComboBox cboDestino = new ComboBox();
+        private Button btnAceptar = new Button();
+        private Button btnCancelar = new Button();
 
-        public frmBoletaEnvio(long pIdCompraVenta)
-            : this(new clsInfoBoletaEnvio(clsDatosGlobales.GIdEmpresa, pIdCompraVenta, 0, 0, -1, -1, 0, -1, 0, 0, 0))
-        {
-            _EsPantallaAgregar = true;
-        }
-
-        public frmBoletaEnvio(clsInfoBoletaEnvio pInfoBoletaEnvio)
-        {
-            _InfoBoletaEnvio = pInfoBoletaEnvio;
-            _EsPantallaAgregar = false;
-            this.Text = "Boleta de Envío";
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.ClientSize = new System.Drawing.Size(340, 30 + _Campos.Length * 28 + 40);
-
-            for (int i = 0; i < _Campos.Length; i++)
-            {
-                Label lbl = new Label();
-                lbl.Text = _Titulos[i];
-                lbl.SetBounds(12, 15 + i * 28, 140, 20);
-                _Valores[i] = new NumericUpDown();
-                _Valores[i].SetBounds(155, 12 + i * 28, 170, 20);
-                _Valores[i].Minimum = -1;
-                _Valores[i].Maximum = 999999999;
-                _Valores[i].DecimalPlaces = _Campos[i].StartsWith("Id") ? 0 : 2;
-                _Valores[i].Value = Convert.ToDecimal(typeof(clsInfoBoletaEnvio).GetProperty(_Campos[i]).GetValue(_InfoBoletaEnvio, null));
-                this.Controls.Add(lbl);
-                this.Controls.Add(_Valores[i]);
-            }
-
-            Button btnGuardar = new Button();
-            btnGuardar.Text = "Guardar";
-            btnGuardar.SetBounds(150, 20 + _Campos.Length * 28, 85, 28);
-            btnGuardar.Click += new EventHandler(btnGuardar_Click);
-            Button btnCancelar = new Button();
-            btnCancelar.Text = "Cancelar";
-            btnCancelar.SetBounds(240, 20 + _Campos.Length * 28, 85, 28);
-            btnCancelar.Click += delegate { this.Close(); };
-            this.Controls.Add(btnGuardar);
-            this.Controls.Add(btnCancelar);
-            this.CancelButton = btnCancelar;
-        }
-
-        /// <summary>
-        /// Verdadero cuando la boleta es nueva (se inserta al guardar); falso cuando se modifica.
-        /// </summary>
         public bool EsPantallaAgregar
         {
             get { return _EsPantallaAgregar; }
             set { _EsPantallaAgregar = value; }
         }
 
-        private void btnGuardar_Click(object sender, EventArgs e)
+        public frmBoletaEnvio(long pIdCompraVenta)
         {
-            try
+            _IdCompraVenta = pIdCompraVenta;
+            Inicializar();
+        }
+
+        public frmBoletaEnvio(clsInfoBoletaEnvio pInfoBoletaEnvio)
+        {
+            _InfoBoletaEnvio = pInfoBoletaEnvio;
+            _IdCompraVenta = pInfoBoletaEnvio.IdCompraVenta;
+            _EsPantallaAgregar = false;
+            Inicializar();
+            txtPesoArticulos.Text = pInfoBoletaEnvio.PesoArticulos.ToString();
+            cboEmbalaje.SelectedValue = pInfoBoletaEnvio.IdEmbalaje;
+            cboDestino.SelectedValue = pInfoBoletaEnvio.IdDestino;
+        }
+
+        private void Inicializar()
+        {
+            this.Text = "Boleta de Envío";
+            this.ClientSize = new System.Drawing.Size(400, 150);
+            string[] lEtiquetas = { "Peso artículos (grs)", "Embalaje", "Destino" };
+            Control[] lControles = { txtPesoArticulos, cboEmbalaje, cboDestino };
+            for (int i = 0; i < lControles.Length; i++)
             {
-                for (int i = 0; i < _Campos.Length; i++)
+                Label lbl = new Label();
+                lbl.Text = lEtiquetas[i];
+                lbl.SetBounds(10, 13 + i * 32, 120, 20);
+                lControles[i].SetBounds(135, 10 + i * 32, 250, 22);
+                this.Controls.Add(lbl);
+                this.Controls.Add(lControles[i]);
+            }
+            cboEmbalaje.DropDownStyle = cboDestino.DropDownStyle = ComboBoxStyle.DropDownList;
+            cboEmbalaje.DataSource = new BLLCheques.clsEmbalajes().CargarEmbalajes(-1, clsDatosGlobales.GIdEmpresa).Tables[0];
+            cboEmbalaje.ValueMember = "IdEmbalaje";
+            cboEmbalaje.DisplayMember = "Descripcion";
+            cboDestino.DataSource = new BLLCheques.clsDestinos().CargarDestinos(-1, clsDatosGlobales.GIdEmpresa).Tables[0];
+            cboDestino.ValueMember = "IdDestino";
+            cboDestino.DisplayMember = "Descripcion";
+            btnAceptar.Text = "Aceptar";
+            btnAceptar.SetBounds(210, 112, 85, 28);
+            btnCancelar.Text = "Cancelar";
+            btnCancelar.SetBounds(300, 112, 85, 28);
+            btnCancelar.DialogResult = DialogResult.Cancel;
+            btnAceptar.Click += new EventHandler(btnAceptar_Click);
+            this.Controls.Add(btnAceptar);
+            this.Controls.Add(btnCancelar);
+            this.CancelButton = btnCancelar;
+        }
+
+        private void btnAceptar_Click(object sender, EventArgs e)
+        {
+            double lPesoArticulos;
+            if (!double.TryParse(txtPesoArticulos.Text, out lPesoArticulos) || cboEmbalaje.SelectedValue == null || cboDestino.SelectedValue == null)
+            {
+                MessageBox.Show("Debe indicar el peso, el embalaje y el destino", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            int lIdEmbalaje = Convert.ToInt32(cboEmbalaje.SelectedValue);
+            int lIdDestino = Convert.ToInt32(cboDestino.SelectedValue);
+            double lPesoEmbalaje = double.Parse(((DataRowView)cboEmbalaje.SelectedItem)["Peso"].ToString());
+            clsInfoDestinos lDestino = new BLLCheques.clsDestinos().CargarDestino(lIdDestino, clsDatosGlobales.GIdEmpresa);
+
+            // The range that covers the total weight gives the base price and the grams it covers; above
+            // every range, the highest one applies and the rest is charged per extra kilogram.
+            clsInfoValoresXPeso lRango = new BLLCheques.clsValoresXPeso().CargarXRangoPeso(lPesoArticulos + lPesoEmbalaje, clsDatosGlobales.GIdEmpresa, lIdDestino);
+            double lValorMaximoKg = 0, lValorDestino = 0;
+            if (lRango != null)
+            {
+                lValorMaximoKg = lRango.Hasta;
+                lValorDestino = lRango.Valor;
+            }
+            else
+            {
+                foreach (DataRow row in new BLLCheques.clsValoresXPeso().CargarValoresXPeso(-1, clsDatosGlobales.GIdEmpresa, lIdDestino).Tables[0].Rows)
                 {
-                    System.Reflection.PropertyInfo prop = typeof(clsInfoBoletaEnvio).GetProperty(_Campos[i]);
-                    prop.SetValue(_InfoBoletaEnvio, Convert.ChangeType(_Valores[i].Value, prop.PropertyType), null);
+                    if (double.Parse(row["Hasta"].ToString()) >= lValorMaximoKg)
+                    {
+                        lValorMaximoKg = double.Parse(row["Hasta"].ToString());
+                        lValorDestino = double.Parse(row["Valor"].ToString());
+                    }
                 }
-                clsBoletaEnvio bll = new clsBoletaEnvio();
-                if (_EsPantallaAgregar)
-                    bll.InsertarBoletaEnvio(_InfoBoletaEnvio);
-                else
-                    bll.ModificarBoletaEnvio(_InfoBoletaEnvio);
-                this.Close();
             }
-            catch
+
+            clsInfoBoletaEnvio lInfo = new clsInfoBoletaEnvio(clsDatosGlobales.GIdEmpresa, _IdCompraVenta, lPesoArticulos, lPesoEmbalaje, lIdEmbalaje,
+                lIdDestino, lValorMaximoKg, lIdDestino, lDestino.KgAdicional, lDestino.PrimerKg ? lDestino.PrimerKgAdicional : 0, lValorDestino);
+            if (_InfoBoletaEnvio == null)
+                new BLLCheques.clsBoletaEnvio().InsertarBoletaEnvio(lInfo);
+            else
             {
-                frmMensajes Mensaje = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.",
-                                  "Error", frmMensajes.eMensajesTipo.Error);
+                lInfo.IdEnvio = _InfoBoletaEnvio.IdEnvio;
+                new BLLCheques.clsBoletaEnvio().ModificarBoletaEnvio(lInfo);
             }
+            _InfoBoletaEnvio = lInfo;
+
+            new SECEPOSPrinter().ImprimirBoletaEnvio(_IdCompraVenta, clsInfoComprasVentas.Tipos.VentaContado, !_EsPantallaAgregar);
+            this.DialogResult = DialogResult.OK;
+            this.Close();
         }
     }
 }

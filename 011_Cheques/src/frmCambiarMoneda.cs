@@ -1,66 +1,20 @@
 using System;
 using System.Windows.Forms;
-using BLLCheques;
 
 namespace Cheques
 {
     /// <summary>
-    /// Pide la moneda y el tipo de cambio nuevos de un documento. Empieza con la moneda y el tipo
-    /// de cambio actuales; al elegir otra moneda propone el tipo de cambio de esa moneda en la
-    /// fecha del documento. Acepta indica que se aceptó.
+    /// Currency change of a document (FrmListaFacturas2, "Cambiar Moneda"): picks the new currency and
+    /// its exchange rate at the document's date. Acepta tells whether the change was confirmed.
     /// </summary>
-    public partial class frmCambiarMoneda : Form
+    public class frmCambiarMoneda : Form
     {
         private DateTime _Fecha;
         private bool _Acepta = false;
-        private bool _Cargando = true;
         private ComboBox cboMoneda = new ComboBox();
-        private NumericUpDown txtTipoCambio = new NumericUpDown();
-
-        public frmCambiarMoneda(string pCodigoMoneda, double pTipoCambio, DateTime pFecha)
-        {
-            _Fecha = pFecha;
-            this.Text = "Cambiar Moneda";
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.ClientSize = new System.Drawing.Size(330, 120);
-
-            Label lblMoneda = new Label();
-            lblMoneda.Text = "Moneda";
-            lblMoneda.SetBounds(12, 15, 90, 20);
-            cboMoneda.SetBounds(105, 12, 210, 20);
-            cboMoneda.DropDownStyle = ComboBoxStyle.DropDownList;
-            Label lblTipoCambio = new Label();
-            lblTipoCambio.Text = "Tipo de Cambio";
-            lblTipoCambio.SetBounds(12, 43, 90, 20);
-            txtTipoCambio.SetBounds(105, 40, 210, 20);
-            txtTipoCambio.DecimalPlaces = 4;
-            txtTipoCambio.Maximum = 999999999;
-
-            Button btnAceptar = new Button();
-            btnAceptar.Text = "Aceptar";
-            btnAceptar.SetBounds(140, 80, 85, 28);
-            btnAceptar.Click += delegate { _Acepta = true; this.Close(); };
-            Button btnCancelar = new Button();
-            btnCancelar.Text = "Cancelar";
-            btnCancelar.SetBounds(230, 80, 85, 28);
-            btnCancelar.Click += delegate { this.Close(); };
-            this.Controls.AddRange(new Control[] { lblMoneda, cboMoneda, lblTipoCambio, txtTipoCambio, btnAceptar, btnCancelar });
-            this.AcceptButton = btnAceptar;
-            this.CancelButton = btnCancelar;
-
-            cboMoneda.DataSource = new clsMonedas().CargarMonedas().Tables[0];
-            cboMoneda.ValueMember = "CodigoMoneda";
-            cboMoneda.DisplayMember = "NombreMoneda";
-            this.Load += delegate
-            {
-                cboMoneda.SelectedValue = pCodigoMoneda;
-                txtTipoCambio.Value = (decimal)pTipoCambio;
-                _Cargando = false;
-            };
-            cboMoneda.SelectedIndexChanged += new EventHandler(cboMoneda_SelectedIndexChanged);
-        }
+        private TextBox txtTipoCambio = new TextBox();
+        private Button btnAceptar = new Button();
+        private Button btnCancelar = new Button();
 
         public bool Acepta
         {
@@ -74,22 +28,56 @@ namespace Cheques
 
         public double TipoCambio
         {
-            get { return (double)txtTipoCambio.Value; }
+            get { return double.Parse(txtTipoCambio.Text); }
         }
 
-        private void cboMoneda_SelectedIndexChanged(object sender, EventArgs e)
+        public frmCambiarMoneda(string pCodigoMoneda, double pTipoCambio, DateTime pFecha)
         {
-            if (_Cargando || cboMoneda.SelectedValue == null)
+            _Fecha = pFecha;
+            this.Text = "Cambiar Moneda";
+            this.ClientSize = new System.Drawing.Size(330, 115);
+            Label lblMoneda = new Label();
+            lblMoneda.Text = "Moneda";
+            lblMoneda.SetBounds(10, 13, 100, 20);
+            cboMoneda.SetBounds(115, 10, 200, 22);
+            cboMoneda.DropDownStyle = ComboBoxStyle.DropDownList;
+            Label lblTipoCambio = new Label();
+            lblTipoCambio.Text = "Tipo de Cambio";
+            lblTipoCambio.SetBounds(10, 45, 100, 20);
+            txtTipoCambio.SetBounds(115, 42, 200, 22);
+            btnAceptar.Text = "Aceptar";
+            btnAceptar.SetBounds(140, 78, 85, 28);
+            btnCancelar.Text = "Cancelar";
+            btnCancelar.SetBounds(230, 78, 85, 28);
+            btnCancelar.DialogResult = DialogResult.Cancel;
+            this.Controls.AddRange(new Control[] { lblMoneda, cboMoneda, lblTipoCambio, txtTipoCambio, btnAceptar, btnCancelar });
+            this.CancelButton = btnCancelar;
+
+            cboMoneda.DataSource = new BLLCheques.clsMonedas().CargarMonedas().Tables[0];
+            cboMoneda.ValueMember = "CodigoMoneda";
+            cboMoneda.DisplayMember = "NombreMoneda";
+            cboMoneda.SelectedValue = pCodigoMoneda;
+            txtTipoCambio.Text = pTipoCambio.ToString();
+            cboMoneda.SelectionChangeCommitted += new EventHandler(cboMoneda_SelectionChangeCommitted);
+            btnAceptar.Click += new EventHandler(btnAceptar_Click);
+        }
+
+        private void cboMoneda_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            txtTipoCambio.Text = new BLLCheques.clsTipoCambio().CargarTipoCambio(_Fecha, cboMoneda.SelectedValue.ToString(), clsDatosGlobales.GIdEmpresa).ToString();
+        }
+
+        private void btnAceptar_Click(object sender, EventArgs e)
+        {
+            double lTipoCambio;
+            if (cboMoneda.SelectedValue == null || !double.TryParse(txtTipoCambio.Text, out lTipoCambio) || lTipoCambio <= 0)
+            {
+                MessageBox.Show("Debe indicar la moneda y un tipo de cambio válido", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
-            try
-            {
-                txtTipoCambio.Value = (decimal)new clsTipoCambio().CargarTipoCambio(_Fecha, cboMoneda.SelectedValue.ToString(), clsDatosGlobales.GIdEmpresa);
             }
-            catch
-            {
-                frmMensajes Mensaje = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.",
-                                  "Error", frmMensajes.eMensajesTipo.Error);
-            }
+            _Acepta = true;
+            this.DialogResult = DialogResult.OK;
+            this.Close();
         }
     }
 }

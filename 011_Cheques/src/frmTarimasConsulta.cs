@@ -1,50 +1,38 @@
 using System;
 using System.Windows.Forms;
 using InfoCheques;
-using BLLCheques;
 
 namespace Cheques
 {
     /// <summary>
-    /// Consulta de las tarimas armadas con la fruta de una boleta de entrega (solo lectura).
+    /// Pallets of the delivery ticket loaded in frmMenuProduccion ("Consulta Tarima"), shown inside its
+    /// panel. With no ticket loaded every ticket's pallets are listed; "" stands for any pallet.
     /// </summary>
-    public partial class frmTarimasConsulta : Form
+    public class frmTarimasConsulta : Form
     {
         private clsInfoBoletaEntrega _InfoBoletaEntrega;
-        private int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
-        private DataGridView dgDatos = new DataGridView();
+        private DataGridView dgTarimas = new DataGridView();
 
-        public frmTarimasConsulta()
-        {
-            this.Text = "Consulta de Tarimas";
-            this.ClientSize = new System.Drawing.Size(640, 480);
-            dgDatos.Dock = DockStyle.Fill;
-            dgDatos.ReadOnly = true;
-            dgDatos.AllowUserToAddRows = false;
-            this.Controls.Add(dgDatos);
-            this.Load += new EventHandler(frmTarimasConsulta_Load);
-        }
-
-        /// <summary>
-        /// Obtiene o establece la información de la boleta de entrega
-        /// </summary>
         public clsInfoBoletaEntrega InfoBoletaEntrega
         {
             get { return _InfoBoletaEntrega; }
             set { _InfoBoletaEntrega = value; }
         }
 
+        public frmTarimasConsulta()
+        {
+            this.Text = "Consulta de Tarimas";
+            dgTarimas.Dock = DockStyle.Fill;
+            dgTarimas.ReadOnly = true;
+            dgTarimas.AllowUserToAddRows = false;
+            this.Controls.Add(dgTarimas);
+            this.Load += new EventHandler(frmTarimasConsulta_Load);
+        }
+
         private void frmTarimasConsulta_Load(object sender, EventArgs e)
         {
-            try
-            {
-                dgDatos.DataSource = new clsInvTarimas().BusquedaInvTarimas(GIdEmpresa, _InfoBoletaEntrega.IdBoleta, clsInfoInvTarimas.Estados.Todos, true).Tables[0];
-            }
-            catch
-            {
-                frmMensajes Mensaje = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.",
-                                  "Error", frmMensajes.eMensajesTipo.Error);
-            }
+            long lIdBoleta = _InfoBoletaEntrega == null ? -1 : _InfoBoletaEntrega.IdBoleta;
+            dgTarimas.DataSource = new BLLCheques.clsBoletasXTarima().CargarBoletasXTarima("", lIdBoleta, clsDatosGlobales.GIdEmpresa, clsInfoInvTarimas.Estados.Todos).Tables[0];
         }
     }
 }
