@@ -81,4 +81,17 @@ BEGIN
     UPDATE BoletasXTarima SET Cantidad = pCantidad WHERE IdTarima = pIdTarima AND IdBoleta = pIdBoleta AND IdEmpresa = pIdEmpresa;
 END //
 
+-- pIdTarima '' / pIdBoleta -1 / pEstado -1 no filtran (frmTarimasConsulta).
+CREATE OR REPLACE PROCEDURE Proc_BoletasXTarima_Seleccionar(pIdTarima VARCHAR(50), pIdBoleta BIGINT, pIdEmpresa INT, pEstado INT)
+BEGIN
+    SELECT b.IdTarima, b.IdBoleta, b.IdEmpresa, b.Cantidad, t.IdArticulo, t.Estado, t.FechaHora
+    FROM BoletasXTarima b
+    JOIN InvTarimas t ON t.IdTarima = b.IdTarima AND t.IdEmpresa = b.IdEmpresa
+    WHERE b.IdEmpresa = pIdEmpresa
+      AND (pIdTarima = '' OR b.IdTarima = pIdTarima)
+      AND (pIdBoleta = -1 OR b.IdBoleta = pIdBoleta)
+      AND (pEstado = -1 OR t.Estado = pEstado)
+    ORDER BY t.FechaHora DESC;
+END //
+
 DELIMITER ;
