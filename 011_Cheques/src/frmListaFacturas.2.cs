@@ -223,7 +223,7 @@ namespace Cheques
             // The totals tab needs a specific permission. Its name carries the services suffix, so
             // a services-mode form checks a different permission than a normal one.
             tbcInformacion.Tabs["mnuTotales"].Visible = new BLLCheques.clsUsuarios()
-                                                .ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)0, "fncVerTotalesVentas" + _SeguridadServ);
+                                                .ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)clsConsUsuarios.TipoPermiso.OprcPermisosEspecificos, "fncVerTotalesVentas" + _SeguridadServ);
 
             clsCargarCombos.CargarNumCajas(cboNumCaja, true);
             // The parentheses matter. Facturas preselects the current register only when
@@ -291,7 +291,7 @@ namespace Cheques
             // The points-review bar item needs both the permission and a non-blank points service
             // URL; whitespace alone counts as blank after Trim.
             barAcumulaPuntos.Visibility = new BLLCheques.clsUsuarios()
-                                                .ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)0, "fncRevisionAcumulaPuntos")
+                                                .ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)clsConsUsuarios.TipoPermiso.OprcPermisosEspecificos, "fncRevisionAcumulaPuntos")
                                                 && clsDatosGlobales.GConf.UrlWCFPuntosCliente.Trim() != "" ?
                                             DevExpress.XtraBars.BarItemVisibility.Always :
                                             DevExpress.XtraBars.BarItemVisibility.Never;
@@ -320,7 +320,7 @@ namespace Cheques
             // This permission does not use the services suffix.
             barPrioridades.Visibility = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas
                                         && new BLLCheques.clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario
-                                                                    , (byte)0, "fncPrioridades") ?
+                                                                    , (byte)clsConsUsuarios.TipoPermiso.OprcPermisosEspecificos, "fncPrioridades") ?
                                     DevExpress.XtraBars.BarItemVisibility.Always :
                                     DevExpress.XtraBars.BarItemVisibility.Never;
 
