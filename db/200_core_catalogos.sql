@@ -189,7 +189,7 @@ CREATE OR REPLACE PROCEDURE Proc_Sucursales_Seleccionar(pIdSucursal INT, pIdEmpr
     pMostrarIndependientes BOOLEAN, pMostrarNoIndependientes BOOLEAN)
 BEGIN
     SELECT s.IdSucursal, s.IdEmpresa, s.Descripcion, s.DireccionWeb, s.EnUso, s.IdProveedor,
-           IFNULL(p.Nombre, '') AS NombreProveedor, s.Independiente, s.PreciosCedi, s.SQLConexion
+           IFNULL(p.NombreProveedor, '') AS NombreProveedor, s.Independiente, s.PreciosCedi, s.SQLConexion
     FROM Sucursales s
     LEFT JOIN Proveedores p ON p.IdProveedor = s.IdProveedor AND p.IdEmpresa = s.IdEmpresa
     WHERE s.IdEmpresa = pIdEmpresa
