@@ -287,3 +287,105 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- Usuario con el que el cliente/proveedor entra a la web (clsInfoUsuariosProveedores); Clave va cifrada.
+CREATE TABLE IF NOT EXISTS UsuariosProveedores (
+    NombreUsuario       VARCHAR(50)     NOT NULL PRIMARY KEY,
+    Clave               VARCHAR(200)    NOT NULL,
+    Activo              BOOLEAN         NOT NULL DEFAULT 1,
+    IdProveedor         BIGINT          NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    KEY IX_UsuariosProveedores_Proveedor (IdEmpresa, IdProveedor)
+);
+
+-- Exoneración de impuestos del cliente (clsInfoProveedorExonera), una por cliente.
+CREATE TABLE IF NOT EXISTS ProveedorExonera (
+    IdProveedor         BIGINT          NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    PorcExonera         DOUBLE          NOT NULL DEFAULT 0,
+    NombreInstitucion   VARCHAR(200)    NULL,
+    Fecha               DATETIME        NULL,
+    TipoDocumento       INT             NOT NULL DEFAULT 0,
+    NumeroDocumento     VARCHAR(100)    NULL,
+    FechaVencimiento    DATETIME        NULL,
+    PRIMARY KEY (IdEmpresa, IdProveedor)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE Proc_UsuariosProveedores_Insertar(pNombreUsuario VARCHAR(50), pClave VARCHAR(200), pActivo BOOLEAN,
+    pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    INSERT INTO UsuariosProveedores (NombreUsuario, Clave, Activo, IdProveedor, IdEmpresa)
+    VALUES (pNombreUsuario, pClave, pActivo, pIdProveedor, pIdEmpresa);
+END //
+
+-- El usuario del cliente se reemplaza por el que llega (puede cambiar de nombre).
+CREATE OR REPLACE PROCEDURE Proc_UsuariosProveedores_Actualizar(pNombreUsuario VARCHAR(50), pClave VARCHAR(200), pActivo BOOLEAN,
+    pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM UsuariosProveedores WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa;
+    INSERT INTO UsuariosProveedores (NombreUsuario, Clave, Activo, IdProveedor, IdEmpresa)
+    VALUES (pNombreUsuario, pClave, pActivo, pIdProveedor, pIdEmpresa);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_UsuariosProveedores_Eliminar(pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM UsuariosProveedores WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_UsuariosProveedores_Seleccionar(pLogin VARCHAR(50), pClave VARCHAR(200), pIdEmpresa INT)
+BEGIN
+    SELECT NombreUsuario, Clave, Activo, IdProveedor, IdEmpresa FROM UsuariosProveedores
+    WHERE NombreUsuario = pLogin AND Clave = pClave AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_UsuariosProveedores_SeleccionarXIdProveedor(pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT NombreUsuario, Clave, Activo, IdProveedor, IdEmpresa FROM UsuariosProveedores
+    WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_UsuariosProveedores()
+BEGIN
+    SELECT u.NombreUsuario AS Codigo, p.NombreProveedor AS Nombre, u.Activo, u.IdProveedor AS _IdProveedor
+    FROM UsuariosProveedores u
+    LEFT JOIN Proveedores p ON p.IdProveedor = u.IdProveedor AND p.IdEmpresa = u.IdEmpresa
+    ORDER BY u.NombreUsuario;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ProveedorExonera_Insertar(pIdProveedor BIGINT, pIdEmpresa INT, pPorcExonera DOUBLE,
+    pNombreInstitucion VARCHAR(200), pFecha DATETIME, pTipoDocumento INT, pNumeroDocumento VARCHAR(100), pFechaVencimiento DATETIME)
+BEGIN
+    INSERT INTO ProveedorExonera (IdProveedor, IdEmpresa, PorcExonera, NombreInstitucion, Fecha, TipoDocumento, NumeroDocumento, FechaVencimiento)
+    VALUES (pIdProveedor, pIdEmpresa, pPorcExonera, pNombreInstitucion, pFecha, pTipoDocumento, pNumeroDocumento, pFechaVencimiento);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ProveedorExonera_Actualizar(pIdProveedor BIGINT, pIdEmpresa INT, pPorcExonera DOUBLE,
+    pNombreInstitucion VARCHAR(200), pFecha DATETIME, pTipoDocumento INT, pNumeroDocumento VARCHAR(100), pFechaVencimiento DATETIME)
+BEGIN
+    UPDATE ProveedorExonera SET PorcExonera = pPorcExonera, NombreInstitucion = pNombreInstitucion, Fecha = pFecha,
+        TipoDocumento = pTipoDocumento, NumeroDocumento = pNumeroDocumento, FechaVencimiento = pFechaVencimiento
+    WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ProveedorExonera_Eliminar(pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM ProveedorExonera WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ProveedorExonera_Seleccionar(pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT IdProveedor, IdEmpresa, PorcExonera, NombreInstitucion, Fecha, TipoDocumento, NumeroDocumento, FechaVencimiento
+    FROM ProveedorExonera WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_ProveedorExonera()
+BEGIN
+    SELECT e.IdProveedor AS Codigo, p.NombreProveedor AS Nombre, e.PorcExonera AS Porcentaje, e.NumeroDocumento AS Documento
+    FROM ProveedorExonera e
+    LEFT JOIN Proveedores p ON p.IdProveedor = e.IdProveedor AND p.IdEmpresa = e.IdEmpresa
+    ORDER BY p.NombreProveedor;
+END //
+
+DELIMITER ;

@@ -1,0 +1,49 @@
+using System.Data;
+using BLLCheques;
+using InfoCheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Maestros compartidos (db/2NN_core_*.sql) por BLLCheques: un cliente guardado se vuelve a leer
+    /// completo, y el combo de sucursales (CargarSucursales) trae el nombre de su cliente y la sucursal en uso.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class CoreTests
+    {
+        private const int IdEmpresa = 9201;
+
+        [Fact]
+        public void ClienteSeLeeCompletoYSuSucursalLoNombra()
+        {
+            clsProveedores proveedores = new clsProveedores();
+            clsSucursales sucursales = new clsSucursales();
+            clsInfoProveedores cliente = new clsInfoProveedores();
+            cliente.IdEmpresa = IdEmpresa;
+            cliente.NombreProveedor = "Abastecedor Norte";
+            cliente.Tipo = clsInfoProveedores.TipoProveedor.ClienteVentas;
+            cliente.Codigo = "C-1";
+            cliente.EsMayorista = true;
+            proveedores.InsertarProveedor(cliente);
+            clsInfoSucursales sucursal = new clsInfoSucursales(IdEmpresa, "Central", "", true, cliente.IdProveedor, false, false);
+            sucursales.InsertarSucursales(sucursal);
+            try
+            {
+                clsInfoProveedores leido = proveedores.CargarProveedorXId(cliente.IdProveedor, IdEmpresa);
+                Assert.Equal("Abastecedor Norte", leido.NombreProveedor);
+                Assert.True(leido.EsMayorista);
+
+                int enUso = -1;
+                DataTable lista = sucursales.CargarSucursales(ref enUso, IdEmpresa, cliente.IdProveedor).Tables[0];
+                Assert.Equal(sucursal.IdSucursal, enUso);
+                Assert.Equal("Abastecedor Norte", lista.Rows[0]["NombreProveedor"]);
+            }
+            finally
+            {
+                sucursales.EliminarSucursales(sucursal.IdSucursal, IdEmpresa);
+                proveedores.EliminarProveedor(cliente.IdProveedor, IdEmpresa);
+            }
+        }
+    }
+}
