@@ -389,3 +389,14 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- Siguiente código numérico de cliente/proveedor del tipo (pTipo = -1: de todos).
+CREATE OR REPLACE PROCEDURE Proc_Proveedor_Consecutivo(pIdEmpresa INT, pTipo INT)
+BEGIN
+    SELECT IFNULL(MAX(CAST(Codigo AS UNSIGNED)), 0) + 1 AS Consecutivo
+    FROM Proveedores WHERE IdEmpresa = pIdEmpresa AND (pTipo = -1 OR Tipo = pTipo) AND Codigo REGEXP '^[0-9]+$';
+END //
+
+DELIMITER ;

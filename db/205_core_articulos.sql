@@ -411,3 +411,14 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- Siguiente código numérico de artículo.
+CREATE OR REPLACE PROCEDURE Proc_Articulos_Consecutivo(pIdEmpresa INT)
+BEGIN
+    SELECT IFNULL(MAX(CAST(Codigo AS UNSIGNED)), 0) + 1 AS Consecutivo
+    FROM Articulos WHERE IdEmpresa = pIdEmpresa AND Codigo REGEXP '^[0-9]+$';
+END //
+
+DELIMITER ;
