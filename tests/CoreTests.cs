@@ -7,7 +7,7 @@ namespace Tests
 {
     /// <summary>
     /// Maestros compartidos (db/2NN_core_*.sql) por BLLCheques: un cliente guardado se vuelve a leer
-    /// completo, y el combo de sucursales (CargarSucursales) trae el nombre de su cliente y la sucursal en uso.
+    /// completo y la búsqueda en blanco lo encuentra, y el combo de sucursales (CargarSucursales) trae el nombre de su cliente y la sucursal en uso.
     /// </summary>
     [Collection("BaseDatos")]
     public class CoreTests
@@ -33,6 +33,9 @@ namespace Tests
                 clsInfoProveedores leido = proveedores.CargarProveedorXId(cliente.IdProveedor, IdEmpresa);
                 Assert.Equal("Abastecedor Norte", leido.NombreProveedor);
                 Assert.True(leido.EsMayorista);
+                // Búsqueda en blanco de clientes activos con el filtro que arma frmBusquedaBlanco.
+                DataTable busqueda = BLLCheques.clsUtilidades.CargarDatosBusqueda("V_Buscar_ClientesActivos", IdEmpresa, " AND [Nombre] LIKE '%Norte%'").Tables[0];
+                Assert.Equal(cliente.IdProveedor, System.Convert.ToInt64(busqueda.Rows[0]["_IdProveedor"]));
 
                 int enUso = -1;
                 DataTable lista = sucursales.CargarSucursales(ref enUso, IdEmpresa, cliente.IdProveedor).Tables[0];
