@@ -509,10 +509,10 @@ namespace Cheques
                     tipo = clsInfoComprasVentas.Tipos.NotaDebitoCXC;
                     break;
                 case "CS":
-                    tipo = clsInfoComprasVentas.Tipos.Ventas;
+                    tipo = clsInfoComprasVentas.Tipos.VentaContado;
                     break;
                 default:
-                    tipo = clsInfoComprasVentas.Tipos.Ventas;
+                    tipo = clsInfoComprasVentas.Tipos.VentaContado;
                     break;
             }
             return tipo;
@@ -839,7 +839,7 @@ namespace Cheques
                 case clsInfoComprasVentasElectronica.EstadosEnviosHacienda.Aceptado:
                     mostrar = true;
                     break;
-                case clsInfoComprasVentasElectronica.EstadosEnviosHacienda.Aceptado:
+                case clsInfoComprasVentasElectronica.EstadosEnviosHacienda.AceptadoParcialmente:
                     mostrar = true;
                     break;
                 default:

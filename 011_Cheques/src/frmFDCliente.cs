@@ -9,6 +9,7 @@ using BLLCheques;
 using System.Xml.Serialization;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Cheques
 {
@@ -132,7 +133,7 @@ namespace Cheques
                      // region list, which would drop a region chosen earlier.
                      cboRegion.Value = _InfoFDCliente.IdRegion;
                      txtDireccion.Text = _InfoFDCliente.Direccion;
-                     txtPorcDescJALDATEC.Value = _InfoFDCliente.PorcDescuentoJALDATEC;
+                     txtPorcDescJALDATEC.Value = _InfoFDCliente.PorcDescuentoUPL;
                      txtPorcDescDist.Value = _InfoFDCliente.PorcDescuentoDist;                     
                      
                      CargarTiposCultivos();

@@ -47,21 +47,21 @@ namespace Cheques
         {
             switch (pTipo)
             {
-                case clsInfoComprasVentas.Tipos.Compras:
+                case clsInfoComprasVentas.Tipos.ComprasMercaderia:
                     return "fncAnularCompra";
                 case clsInfoComprasVentas.Tipos.ComprasMayoristas:
                     return "fncAnularComprasMayo";
                 case clsInfoComprasVentas.Tipos.Condicional:
                     return "fncAnularConsignacion";
-                case clsInfoComprasVentas.Tipos.NotaCreditoCXP:
+                case clsInfoComprasVentas.Tipos.ConsigProveedorDevolucion:
                     return "fncAnularDevolConsignacion";
                 case clsInfoComprasVentas.Tipos.ConsigProveedorMercaderia:
                     return "fncAnularIngresoMercaderia";
-                case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
+                case clsInfoComprasVentas.Tipos.DevolucionVentasMercaderia:
                     return "fncAnularDevolucionVenta";
-                case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
+                case clsInfoComprasVentas.Tipos.DevolucionVentaMay:
                     return "fncAnularDevolucionVentaMay";
-                case clsInfoComprasVentas.Tipos.NotaCreditoCXP:
+                case clsInfoComprasVentas.Tipos.DevolucionComprasMercaderia:
                     return "fncAnularDevolucionCompras";
                 case clsInfoComprasVentas.Tipos.NotaCreditoCXPMayo:
                     return "fncAnularDevolucionComprasMayo";
@@ -77,15 +77,15 @@ namespace Cheques
                     return "fncAnularSalidaMercaderia";
                 case clsInfoComprasVentas.Tipos.TomaInventario:
                     return "fncAnularTomaInventario";
-                case clsInfoComprasVentas.Tipos.Ventas:
+                case clsInfoComprasVentas.Tipos.VentaContado:
                     return "fncAnularVentas";
                 case clsInfoComprasVentas.Tipos.VentasMayoristas:
                     return "fncAnularVentasMayoristas";
-                case clsInfoComprasVentas.Tipos.Ingresos:
+                case clsInfoComprasVentas.Tipos.Prepedido:
                     return "fncAnularPrePedido";
                 case clsInfoComprasVentas.Tipos.ComprasConsignacion:
                     return "fncAnularCompraConsignacion";
-                case clsInfoComprasVentas.Tipos.ComprasConsignacion:
+                case clsInfoComprasVentas.Tipos.DevolCompraConsignacion:
                     return "fncAnularDevolCompraConsignacion";
                 default:
                     return "fncAnularVentas";
@@ -97,7 +97,7 @@ namespace Cheques
 
             // Only cash sales with electronic invoicing enabled go through the pending-send check.
             // Every other case falls straight to the plain view or reprint at the end.
-            if (clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
+            if (clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == clsInfoComprasVentas.Tipos.VentaContado)
             {
 
                 BLLCheques.clsComprasVentasElectronica NCVEle = new BLLCheques.clsComprasVentasElectronica();
@@ -126,10 +126,7 @@ namespace Cheques
                             // keeps 0 unless an annulment-by-note record is found below.
                             switch (clsUtilFacElectronica.FacturaElectronicaTipos(vRow.Cells["Tipo"].Text))
                             {
-                                case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
-                                    iTipoDocumento = 3;
-                                    break;
-                                case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
+                                case clsInfoComprasVentas.Tipos.DevolucionVentasMercaderia:
                                     iTipoDocumento = 3;
                                     break;
                             }
@@ -480,7 +477,7 @@ namespace Cheques
                     txtProveedor.Text = VentanaConsulta.FilaSeleccionada["Nombre"].ToString();
                     // The consignment balances item is shown only for consignment document types.
                     // Nothing here hides it again when a different party is chosen.
-                    if (_Tipo == clsInfoComprasVentas.Tipos.Condicional || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.Condicional || _Tipo == clsInfoComprasVentas.Tipos.ConsigProveedorDevolucion)
                         barSaldosConsignaciones.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;    
                     CargarGrid();
                 }
@@ -530,7 +527,7 @@ namespace Cheques
                     _IdProveedor = _InfoProveedor.IdProveedor;
                     txtProveedor.Tag = _IdProveedor;
                     txtProveedor.Text = _InfoProveedor.NombreProveedor;
-                    if (_Tipo == clsInfoComprasVentas.Tipos.Condicional || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+                    if (_Tipo == clsInfoComprasVentas.Tipos.Condicional || _Tipo == clsInfoComprasVentas.Tipos.ConsigProveedorDevolucion)
                         barSaldosConsignaciones.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
                     CargarGrid();
                 }
@@ -568,8 +565,8 @@ namespace Cheques
                     // applied. Those settings take effect on the menu already shown.
                     mnuOpcionesFactura.Show(dgDatos, point);
 
-                    mnuCambiarCentroCosto.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) && (!_EsCambioPrecios);
-                    mnuPasarCredito.Visible = (_Tipo != clsInfoComprasVentas.Tipos.Ventas) && (!_EsCambioPrecios);
+                    mnuCambiarCentroCosto.Visible = (_Tipo == clsInfoComprasVentas.Tipos.VentaContado || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.DevolucionVentasMercaderia || _Tipo == clsInfoComprasVentas.Tipos.DevolucionVentaMay) && (!_EsCambioPrecios);
+                    mnuPasarCredito.Visible = (_Tipo != clsInfoComprasVentas.Tipos.VentaContado) && (!_EsCambioPrecios);
 
                     mnuAutorizarPedidoVentas.Visible = (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas) && (iEstados == clsInfoComprasVentas.Estados.Pedido || iEstados == clsInfoComprasVentas.Estados.Autorizadas || iEstados == clsInfoComprasVentas.Estados.Pedido);
                     // Orders still pending, authorized or incomplete cannot be reprinted or
@@ -579,11 +576,11 @@ namespace Cheques
                     mnuModificarDatos.Visible = (!_EsCambioPrecios);
                     mnuImprimirTiquete.Visible  = mnuDividirPedido.Visible = (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas);
 
-                    mnuComprobanteRegalo.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas);
-                    mnuBoletaEnvio.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas);
+                    mnuComprobanteRegalo.Visible = (_Tipo == clsInfoComprasVentas.Tipos.VentaContado);
+                    mnuBoletaEnvio.Visible = (_Tipo == clsInfoComprasVentas.Tipos.VentaContado);
                     mnuComprobanteUbicaciones.Visible = (!_EsCambioPrecios);
 
-                    mnuExcelEtiquetas.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.ComprasConsignacion || _Tipo == clsInfoComprasVentas.Tipos.ComprasMayoristas);
+                    mnuExcelEtiquetas.Visible = (_Tipo == clsInfoComprasVentas.Tipos.ComprasMercaderia || _Tipo == clsInfoComprasVentas.Tipos.ComprasConsignacion || _Tipo == clsInfoComprasVentas.Tipos.ComprasMayoristas);
 
                     // One shipment-slip lookup per right-click decides whether the menu item reads
                     // "view" or "generate". The result is kept in _InfoBoletaEnvio for the item's
@@ -594,7 +591,7 @@ namespace Cheques
                     else
                         mnuBoletaEnvio.Text = "Generar Boleta de Envío";
 
-                    mnuRevisadoCXC.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas) && (!_EsCambioPrecios);
+                    mnuRevisadoCXC.Visible = (_Tipo == clsInfoComprasVentas.Tipos.VentaContado || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas) && (!_EsCambioPrecios);
 
                     if (clsDatosGlobales.GConf.FacturacionElectronica && clsDatosGlobales.GEsFactElectronicaSrv)
                     {
@@ -609,7 +606,7 @@ namespace Cheques
                     // earlier row.
                     if (_Codigo.Length == 20)
                     {
-                        mnuFacturaElectronica.Visible = ((clsDatosGlobales.GConf.FacturacionElectronica || clsDatosGlobales.GEsFactElectronicaSrv) && _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) || _Tipo == clsInfoComprasVentas.Tipos.Ventas;
+                        mnuFacturaElectronica.Visible = ((clsDatosGlobales.GConf.FacturacionElectronica || clsDatosGlobales.GEsFactElectronicaSrv) && _Tipo == clsInfoComprasVentas.Tipos.DevolucionVentasMercaderia) || _Tipo == clsInfoComprasVentas.Tipos.VentaContado;
                         mnuXMLFirmado.Visible = (!string.IsNullOrEmpty(_Codigo) && clsDatosGlobales.GConf.FacturacionElectronica && clsDatosGlobales.GConf.ProveedorEnvio == "INNOVAJC");
                         mnuXMLRespuesta.Visible = (!string.IsNullOrEmpty(_Codigo) && clsDatosGlobales.GConf.FacturacionElectronica && clsDatosGlobales.GConf.ProveedorEnvio == "INNOVAJC");
                         // The PDF item is hidden when the character at index 9 of the consecutive
@@ -622,21 +619,21 @@ namespace Cheques
                         mnuFacturaElectronica.Visible = false;
                     }
 
-                    bool esFactura = _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Ingresos;
+                    bool esFactura = _Tipo == clsInfoComprasVentas.Tipos.VentaContado || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Ingresos;
                     // The photo export is offered only for cash sales, proformas and pre-entries,
                     // and only when an image URL or an image directory is configured.
                     mnuExportarListaConLogo.Visible = esFactura && (!string.IsNullOrEmpty(clsDatosGlobales.GConf.URLImagenes) || !string.IsNullOrEmpty(clsDatosGlobales.GConf.DirImagenesArticulo));
 
                     mnuPasoVentas.Visible = _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas && (!_EsCambioPrecios);
-                    mnuHistoricoMovimientos.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Ingresos) && (!_EsCambioPrecios);
+                    mnuHistoricoMovimientos.Visible = (_Tipo == clsInfoComprasVentas.Tipos.VentaContado || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Ingresos) && (!_EsCambioPrecios);
                     mnuInfoCV.Visible = mnuImprimirSticker.Visible = mnuGnenerPedido.Visible = (!_EsCambioPrecios);
 
                     mnuAplicarInventario.Visible = (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario);
                     // Inventory counts can be applied only while the row is Vigente.
                     mnuAplicarInventario.Enabled = (iEstados == clsInfoComprasVentas.Estados.Activa);
 
-                    mnuListaEmpaque.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas) && (!_EsCambioPrecios);
-                    mnuImprimirEtiqueta.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.ComprasConsignacion || _Tipo == clsInfoComprasVentas.Tipos.ComprasMayoristas);
+                    mnuListaEmpaque.Visible = (_Tipo == clsInfoComprasVentas.Tipos.VentaContado || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas) && (!_EsCambioPrecios);
+                    mnuImprimirEtiqueta.Visible = (_Tipo == clsInfoComprasVentas.Tipos.ComprasMercaderia || _Tipo == clsInfoComprasVentas.Tipos.ComprasConsignacion || _Tipo == clsInfoComprasVentas.Tipos.ComprasMayoristas);
 
                 }
             }
