@@ -279,3 +279,16 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- Números patronales (pólizas) en uso en la empresa, de sus departamentos y empleados (combo CargarNumPolizaEmpleados).
+CREATE OR REPLACE PROCEDURE Proc_Empresa_SeleccionarNumPoliza(pIdEmpresa INT)
+BEGIN
+    SELECT NumPoliza FROM Empleados WHERE IdEmpresa = pIdEmpresa AND IFNULL(NumPoliza, '') <> ''
+    UNION
+    SELECT NumPoliza FROM Departamentos WHERE IdEmpresa = pIdEmpresa AND IFNULL(NumPoliza, '') <> ''
+    ORDER BY NumPoliza;
+END //
+
+DELIMITER ;

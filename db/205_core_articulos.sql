@@ -422,3 +422,15 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- Ubicaciones (bodega) en uso por los artículos del tipo (combo CargarUbicaciones1Articulos; pTipo = -1: todos).
+CREATE OR REPLACE PROCEDURE Proc_Articulos_SeleccionarUbicaciones1(pIdEmpresa INT, pTipo INT)
+BEGIN
+    SELECT DISTINCT Ubicacion1 FROM Articulos
+    WHERE IdEmpresa = pIdEmpresa AND (pTipo = -1 OR Tipo = pTipo) AND IFNULL(Ubicacion1, '') <> ''
+    ORDER BY Ubicacion1;
+END //
+
+DELIMITER ;
