@@ -73,13 +73,14 @@ BEGIN
 END //
 
 -- pCodigoCuenta vacío: todo el catálogo, en orden de código. NombreCuenta va sangrado por nivel para el
--- árbol de frmCuentas; _NombreCuenta es el nombre tal cual. CuentaBancaria queda vacía mientras las
--- cuentas bancarias no tengan tabla en db/.
+-- árbol de frmCuentas; _NombreCuenta es el nombre tal cual. CuentaBancaria es la cuenta corriente ligada
+-- (CuentasBancarias, db/213_core_cuentasbancarias.sql).
 CREATE OR REPLACE PROCEDURE Proc_Cuenta_Seleccionar(pCodigoCuenta VARCHAR(50), pIdEmpresa INT)
 BEGIN
     SELECT c.CodigoCuenta, CONCAT(REPEAT('    ', GREATEST(c.NivelCuenta - 1, 0)), c.NombreCuenta) AS NombreCuenta,
            c.NombreCuenta AS _NombreCuenta, fn_DescTipoCuenta(c.TipoCuenta) AS DescTipoCuenta, c.IdEmpresa, c.TipoCuenta,
-           c.Fecha AS FechaInicio, c.SaldoInicial, c.SaldoActual, CAST(NULL AS CHAR(50)) AS CuentaBancaria, c.CodigoPadre,
+           c.Fecha AS FechaInicio, c.SaldoInicial, c.SaldoActual, (SELECT MIN(cb.CuentaBancaria) FROM CuentasBancarias cb
+            WHERE cb.IdEmpresa = c.IdEmpresa AND cb.CodigoCuenta = c.CodigoCuenta) AS CuentaBancaria, c.CodigoPadre,
            c.IdCentroCosto,
            (SELECT COUNT(*) FROM Cuentas h WHERE h.IdEmpresa = c.IdEmpresa AND h.CodigoPadre = c.CodigoCuenta) AS CantHijos,
            c.Estado, c.NoDeducible, c.NivelCuenta
