@@ -292,3 +292,49 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- Empleados del patrono (pIdPatron = -1: todos), del tipo de planilla de pIdPlanilla (-1: todos) y del centro de
+-- costo de su departamento (vacío: todos).
+CREATE OR REPLACE PROCEDURE Proc_Empleado_SeleccionarXPatron(pIdPatron BIGINT, pIdEmpresa INT, pSoloActivos INT, pIdPlanilla BIGINT,
+    pIdCentroCosto VARCHAR(50))
+BEGIN
+    SELECT e.IdEmpleado, e.IdEmpresa, e.NombreEmpleado, e.Apellido1, e.Apellido2, e.ConocidoComo, e.Cedula, e.TipoIdentificacion, e.IdPuesto, e.SalarioMensual, e.Estado, e.Telefono, e.Fax, e.Email, e.Direccion, e.FechaIngreso, e.FechaSalida, e.JornadaDiaria, e.HoraEntrada, e.HoraSalida, e.MontoPrestaciones, e.FechaPrestaciones, e.MontoLiquidacion, e.FechaLiquidacion, e.MontoVacaciones, e.FechaVacaciones, e.Foto, e.TipoPago, e.AplicaDeduccion, e.Codigo, e.MontoObrero, e.MontoPatronal, e.PorcComision, e.ComisionTotal, e.CodigoDepartamento, e.Activo, e.FormaPago, e.IdTipoPlanilla, e.Genero, e.TipoPoliza, e.NumPoliza, e.EstadoCivil, e.Nacionalidad, e.FechaNacimiento, e.NumAsegurado, e.Banco, e.CtaBancaria, e.NumHijos, e.AplicaIVM, e.AplicaSEM, e.IdPatron, e.SalarioCCSS, e.CodigoMoneda, e.AdminBio, e.TipoHorario, e.RegistroCompleto, e.SalarioFinal, e.CuentaIBAN, e.CreditoFamiliar, e.SalarioPension,
+           CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreCompleto,
+           d.IdCentroCosto, IFNULL(d.HorasVacacionesLunesViernes, 0) AS HorasVacacionesLunesViernes
+    FROM Empleados e
+    LEFT JOIN Departamentos d ON d.IdEmpresa = e.IdEmpresa AND d.CodigoDepartamento = e.CodigoDepartamento
+    WHERE e.IdEmpresa = pIdEmpresa AND (pIdPatron = -1 OR e.IdPatron = pIdPatron) AND (pSoloActivos = 0 OR e.Activo)
+      AND (pIdPlanilla = -1 OR e.IdTipoPlanilla = (SELECT p.IdTipoPlanilla FROM Planillas p
+                                                  WHERE p.IdPlanilla = pIdPlanilla AND p.IdEmpresa = pIdEmpresa))
+      AND (IFNULL(pIdCentroCosto, '') = '' OR d.IdCentroCosto = pIdCentroCosto)
+    ORDER BY e.NombreEmpleado, e.Apellido1, e.Apellido2;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Empleado_SeleccionarXCentroCosto(pIdEmpresa INT, pSoloActivos INT, pIdCentroCosto VARCHAR(50))
+BEGIN
+    SELECT e.IdEmpleado, e.IdEmpresa, e.NombreEmpleado, e.Apellido1, e.Apellido2, e.ConocidoComo, e.Cedula, e.TipoIdentificacion, e.IdPuesto, e.SalarioMensual, e.Estado, e.Telefono, e.Fax, e.Email, e.Direccion, e.FechaIngreso, e.FechaSalida, e.JornadaDiaria, e.HoraEntrada, e.HoraSalida, e.MontoPrestaciones, e.FechaPrestaciones, e.MontoLiquidacion, e.FechaLiquidacion, e.MontoVacaciones, e.FechaVacaciones, e.Foto, e.TipoPago, e.AplicaDeduccion, e.Codigo, e.MontoObrero, e.MontoPatronal, e.PorcComision, e.ComisionTotal, e.CodigoDepartamento, e.Activo, e.FormaPago, e.IdTipoPlanilla, e.Genero, e.TipoPoliza, e.NumPoliza, e.EstadoCivil, e.Nacionalidad, e.FechaNacimiento, e.NumAsegurado, e.Banco, e.CtaBancaria, e.NumHijos, e.AplicaIVM, e.AplicaSEM, e.IdPatron, e.SalarioCCSS, e.CodigoMoneda, e.AdminBio, e.TipoHorario, e.RegistroCompleto, e.SalarioFinal, e.CuentaIBAN, e.CreditoFamiliar, e.SalarioPension,
+           CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreCompleto,
+           d.IdCentroCosto, IFNULL(d.HorasVacacionesLunesViernes, 0) AS HorasVacacionesLunesViernes
+    FROM Empleados e
+    LEFT JOIN Departamentos d ON d.IdEmpresa = e.IdEmpresa AND d.CodigoDepartamento = e.CodigoDepartamento
+    WHERE e.IdEmpresa = pIdEmpresa AND (pSoloActivos = 0 OR e.Activo)
+      AND (IFNULL(pIdCentroCosto, '') = '' OR d.IdCentroCosto = pIdCentroCosto)
+    ORDER BY e.NombreEmpleado, e.Apellido1, e.Apellido2;
+END //
+
+-- Como SeleccionarTodos pero sin la foto.
+CREATE OR REPLACE PROCEDURE Proc_Empleado_SeleccionarSImagen(pIdEmpleado BIGINT, pCodigo VARCHAR(50), pIdEmpresa INT, pSoloActivos BOOLEAN)
+BEGIN
+    SELECT e.IdEmpleado, e.IdEmpresa, e.NombreEmpleado, e.Apellido1, e.Apellido2, e.ConocidoComo, e.Cedula, e.TipoIdentificacion, e.IdPuesto, e.SalarioMensual, e.Estado, e.Telefono, e.Fax, e.Email, e.Direccion, e.FechaIngreso, e.FechaSalida, e.JornadaDiaria, e.HoraEntrada, e.HoraSalida, e.MontoPrestaciones, e.FechaPrestaciones, e.MontoLiquidacion, e.FechaLiquidacion, e.MontoVacaciones, e.FechaVacaciones, NULL AS Foto, e.TipoPago, e.AplicaDeduccion, e.Codigo, e.MontoObrero, e.MontoPatronal, e.PorcComision, e.ComisionTotal, e.CodigoDepartamento, e.Activo, e.FormaPago, e.IdTipoPlanilla, e.Genero, e.TipoPoliza, e.NumPoliza, e.EstadoCivil, e.Nacionalidad, e.FechaNacimiento, e.NumAsegurado, e.Banco, e.CtaBancaria, e.NumHijos, e.AplicaIVM, e.AplicaSEM, e.IdPatron, e.SalarioCCSS, e.CodigoMoneda, e.AdminBio, e.TipoHorario, e.RegistroCompleto, e.SalarioFinal, e.CuentaIBAN, e.CreditoFamiliar, e.SalarioPension,
+           CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreCompleto,
+           d.IdCentroCosto, IFNULL(d.HorasVacacionesLunesViernes, 0) AS HorasVacacionesLunesViernes
+    FROM Empleados e
+    LEFT JOIN Departamentos d ON d.IdEmpresa = e.IdEmpresa AND d.CodigoDepartamento = e.CodigoDepartamento
+    WHERE e.IdEmpresa = pIdEmpresa AND (pIdEmpleado = -1 OR e.IdEmpleado = pIdEmpleado)
+      AND (IFNULL(pCodigo, '') = '' OR e.Codigo = pCodigo) AND (NOT pSoloActivos OR e.Activo)
+    ORDER BY e.NombreEmpleado, e.Apellido1, e.Apellido2;
+END //
+
+DELIMITER ;
