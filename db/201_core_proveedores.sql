@@ -400,3 +400,68 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE Proc_Proveedor_SeleccionarXBarras(pIdEmpresa INT, pTipo INT, pBarras VARCHAR(100))
+BEGIN
+    SELECT IdProveedor, NombreProveedor, Cedula, Telefono, Impuesto, Tipo,
+           IdEmpresa, LimiteCredito, DiasPlazo, EsMayorista, Descuento, TipoProveedor,
+           Contacto, CedulaContacto, CorreoElectronico, Direccion, Notas, IdProveedorPadre,
+           Codigo, Descuento2, IdCategoria, IdEmpleado, IdZona, FormaPago,
+           Banco, CuentaBancaria, Transporte, Estado, SIC, PorcMayorista,
+           CodigoBarras, Foto, Region, CuentaXPagar, CuentaCompras, Tramites,
+           Cobros, IdClaseProveedor, FechaNacimiento, EsDistribuidor, LimiteConsignacion, EnMaster,
+           IdDistrito, CtaDolares, PrecioModificable, IdTipoPrecio, TipoIdentificacion, Moroso,
+           BloqueoCredito, Descuentos, AplicaDescPrecio, TipoExencion, SinBloqueoDescuento, Tiquete,
+           FechaApertura,
+           CreditoActual, ConsignacionActual AS ConsigActual
+    FROM Proveedores WHERE IdEmpresa = pIdEmpresa AND (pTipo = -1 OR Tipo = pTipo) AND CodigoBarras = pBarras;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Proveedor_SeleccionarXClase(pIdEmpresa INT, pIdClaseProveedor INT)
+BEGIN
+    SELECT IdProveedor, NombreProveedor, Cedula, Telefono, Impuesto, Tipo,
+           IdEmpresa, LimiteCredito, DiasPlazo, EsMayorista, Descuento, TipoProveedor,
+           Contacto, CedulaContacto, CorreoElectronico, Direccion, Notas, IdProveedorPadre,
+           Codigo, Descuento2, IdCategoria, IdEmpleado, IdZona, FormaPago,
+           Banco, CuentaBancaria, Transporte, Estado, SIC, PorcMayorista,
+           CodigoBarras, Foto, Region, CuentaXPagar, CuentaCompras, Tramites,
+           Cobros, IdClaseProveedor, FechaNacimiento, EsDistribuidor, LimiteConsignacion, EnMaster,
+           IdDistrito, CtaDolares, PrecioModificable, IdTipoPrecio, TipoIdentificacion, Moroso,
+           BloqueoCredito, Descuentos, AplicaDescPrecio, TipoExencion, SinBloqueoDescuento, Tiquete,
+           FechaApertura,
+           CreditoActual, ConsignacionActual AS ConsigActual
+    FROM Proveedores WHERE IdEmpresa = pIdEmpresa AND IdClaseProveedor = pIdClaseProveedor
+    ORDER BY NombreProveedor;
+END //
+
+-- Clientes/proveedores cuyo padre es pIdProveedor.
+CREATE OR REPLACE PROCEDURE Proc_Proveedor_Hijos(pIdEmpresa INT, pIdProveedor BIGINT)
+BEGIN
+    SELECT IdProveedor, NombreProveedor, Cedula, Telefono, Impuesto, Tipo,
+           IdEmpresa, LimiteCredito, DiasPlazo, EsMayorista, Descuento, TipoProveedor,
+           Contacto, CedulaContacto, CorreoElectronico, Direccion, Notas, IdProveedorPadre,
+           Codigo, Descuento2, IdCategoria, IdEmpleado, IdZona, FormaPago,
+           Banco, CuentaBancaria, Transporte, Estado, SIC, PorcMayorista,
+           CodigoBarras, Foto, Region, CuentaXPagar, CuentaCompras, Tramites,
+           Cobros, IdClaseProveedor, FechaNacimiento, EsDistribuidor, LimiteConsignacion, EnMaster,
+           IdDistrito, CtaDolares, PrecioModificable, IdTipoPrecio, TipoIdentificacion, Moroso,
+           BloqueoCredito, Descuentos, AplicaDescPrecio, TipoExencion, SinBloqueoDescuento, Tiquete,
+           FechaApertura,
+           CreditoActual, ConsignacionActual AS ConsigActual
+    FROM Proveedores WHERE IdEmpresa = pIdEmpresa AND IdProveedorPadre = pIdProveedor
+    ORDER BY NombreProveedor;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Proveedores_ActualizaIdEmpleado(pIdEmpresa INT, pIdEmpleado BIGINT, pIdProveedor BIGINT)
+BEGIN
+    UPDATE Proveedores SET IdEmpleado = pIdEmpleado WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Proveedores_ModificarCuentaCompras(pIdProveedor BIGINT, pIdEmpresa INT, pCuentaCompra VARCHAR(50))
+BEGIN
+    UPDATE Proveedores SET CuentaCompras = pCuentaCompra WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa;
+END //
+
+DELIMITER ;
