@@ -434,3 +434,57 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE Proc_Articulos_MaxID(pIdEmpresa INT)
+BEGIN
+    SELECT IFNULL(MAX(IdArticulo), 0) AS IdArticulo FROM Articulos WHERE IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Articulos_ActualizarPrecioVenta(pIdArticulo BIGINT, pIdEmpresa INT, pPrecioVenta DOUBLE)
+BEGIN
+    UPDATE Articulos SET PrecioVenta = pPrecioVenta WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Articulos_ActualizarExistencias(pIdArticulo BIGINT, pIdEmpresa INT, pExistencias DOUBLE)
+BEGIN
+    UPDATE Articulos SET Existencias = pExistencias WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Suma (pAumenta) o resta la cantidad a las existencias del artículo; pIdBodega no se lleva aquí.
+CREATE OR REPLACE PROCEDURE Proc_Articulos_ModificarExistencia(pIdEmpresa INT, pAumenta BOOLEAN, pIdArticulo BIGINT, pCantidad DOUBLE, pIdBodega INT)
+BEGIN
+    UPDATE Articulos SET Existencias = Existencias + IF(pAumenta, pCantidad, -pCantidad)
+    WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Articulos_ActualizarObservacion(pIdArticulo BIGINT, pIdEmpresa INT, pObservacion VARCHAR(1000))
+BEGIN
+    UPDATE Articulos SET Observaciones = pObservacion WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Articulos_ModificarUbicacion(pIdEmpresa INT, pIdArticulo BIGINT, pUbicacion1 VARCHAR(50), pReferencia VARCHAR(200))
+BEGIN
+    UPDATE Articulos SET Ubicacion1 = pUbicacion1 WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Articulos_ActualizarUbicacion(pIdEmpresa INT, pIdArticulo BIGINT, pUbicacion1 VARCHAR(50), pReferencia VARCHAR(200),
+    pUsuario VARCHAR(50))
+BEGIN
+    UPDATE Articulos SET Ubicacion1 = pUbicacion1 WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
+END //
+
+-- La foto se guarda por id, o por código cuando el id no se conoce (pIdArticulo <= 0).
+CREATE OR REPLACE PROCEDURE Proc_Articulos_ActualizarFoto(pIdArticulo BIGINT, pCodigo VARCHAR(50), pIdEmpresa INT, pImagen LONGBLOB)
+BEGIN
+    UPDATE Articulos SET Foto = pImagen, FechaUltActFoto = NOW()
+    WHERE IdEmpresa = pIdEmpresa AND (IdArticulo = pIdArticulo OR (pIdArticulo <= 0 AND Codigo = pCodigo));
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Articulos_ActualizarCABYS(pIdEmpresa INT, pIdArticulo BIGINT, pCodigoCABYS VARCHAR(50))
+BEGIN
+    UPDATE Articulos SET CodigoCABYS = pCodigoCABYS WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
+END //
+
+DELIMITER ;
