@@ -208,10 +208,12 @@ CREATE TABLE IF NOT EXISTS Marcas (
 
 DELIMITER //
 
--- Unidades de medida: pUnidadMedida = '' trae todas. Abreviatura es la de Hacienda (clsUtilidades.ValidaUnidadMedida).
+-- Unidades de medida: pUnidadMedida = '' trae todas. Abreviatura es la de Hacienda (clsUtilidades.ValidaUnidadMedida);
+-- NombreHacienda, su descripción, es la columna que los combos (clsCargarCombos.CargarUnidadesMedidas) ocultan.
 CREATE OR REPLACE PROCEDURE Proc_UnidadesMedida_Seleccionar(pUnidadMedida VARCHAR(20))
 BEGIN
-    SELECT u.UnidadMedida, u.Nombre, u.Codigo, IFNULL(h.Abreviatura, u.UnidadMedida) AS Abreviatura
+    SELECT u.UnidadMedida, u.Nombre, u.Codigo, IFNULL(h.Abreviatura, u.UnidadMedida) AS Abreviatura,
+           h.Descripcion AS NombreHacienda
     FROM UnidadesMedida u
     LEFT JOIN UnidadesHacienda h ON h.Codigo = u.Codigo
     WHERE pUnidadMedida = '' OR u.UnidadMedida = pUnidadMedida
