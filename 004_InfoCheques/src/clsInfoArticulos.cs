@@ -52,7 +52,14 @@ namespace InfoCheques {
         TransferenciaEntrada = 62,
         TransferenciaSalida = 63,
         Traspaso_de_Bodega = 64,
-        TickedVenta = 65}
+        TickedVenta = 65,
+        ComprobanteConsumoInterno = 66,
+        ComprobanteDevConsumoInterno = 67,
+        DEV_COMPRA_VALIDADO = 68,
+        FacturaVenta = 69,
+        NOTA_CREDITO_PROFORMA_GENERADO = 70,
+        NotaCreditoCompra = 71,
+        NotaDevFacCompra = 72}
         /// <summary>
         /// Nuevo (0) is the value every constructor with defaults assigns.
         /// </summary>

@@ -68,7 +68,8 @@ namespace InfoCheques
             Titulo_OD = 38,
             cuentaCobrarPago = 39,
             Costo_de_Ventas = 40,
-            Gastos_Generales = 41        
+            Gastos_Generales = 41,
+            Costos = 42        
         }
         #endregion
         #region Propiedades

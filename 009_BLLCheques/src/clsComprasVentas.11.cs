@@ -521,19 +521,19 @@ namespace BLLCheques
             }
             else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
                 || pTipo == clsInfoComprasVentas.Tipos.NotasCreditoMayo
-                || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
-                || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXPMayo)
+                || pTipo == clsInfoComprasVentas.Tipos.NotasCreditoP
+                || pTipo == clsInfoComprasVentas.Tipos.NotasCreditoMayoP)
             {
                 lDataTable.Rows.Add(new object[] { "Contado", "Contado" });
                 lDataTable.Rows.Add(new object[] { "Crédito", "Crédito" });
                 return lDataTable;
             }
-            else if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas || pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
+            else if (pTipo == clsInfoComprasVentas.Tipos.Compromisos || pTipo == clsInfoComprasVentas.Tipos.CompromisosMayoreo)
             {
                 lDataTable.Rows.Add(new object[] { "Consignado", "Consignado" });
                 return lDataTable;
             }
-            else if (pTipo == clsInfoComprasVentas.Tipos.PedidosCompras || pTipo == clsInfoComprasVentas.Tipos.PedidosCompras)
+            else if (pTipo == clsInfoComprasVentas.Tipos.CompromisosMayoreoP || pTipo == clsInfoComprasVentas.Tipos.CompromisosMayoreoPc)
             {
                 lDataTable.Rows.Add(new object[] { "Crédito", "Crédito" });
                 return lDataTable;

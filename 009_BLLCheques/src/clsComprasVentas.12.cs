@@ -470,8 +470,8 @@ namespace BLLCheques
             // Only these sale, quote and tablet types get the configured CodigoTableta followed by
             // "-" as a prefix. If the setting is missing, the prefix is just "-". Other types get
             // no prefix.
-            if ((pTipo == clsInfoComprasVentas.Tipos.CotizacionProd) || (pTipo == clsInfoComprasVentas.Tipos.Ventas)
-                || (pTipo == clsInfoComprasVentas.Tipos.CotizacionProd) || (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
+            if ((pTipo == clsInfoComprasVentas.Tipos.COTIZACION_PEDIDO) || (pTipo == clsInfoComprasVentas.Tipos.VENTA_INVENTARIO)
+                || (pTipo == clsInfoComprasVentas.Tipos.COTIZACION_TABLET) || (pTipo == clsInfoComprasVentas.Tipos.PEDIDO_TABLET)
                 || (pTipo == clsInfoComprasVentas.Tipos.VENTA_TABLET))
                 strPrefijo = ConfigurationManager.AppSettings["CodigoTableta"] + "-";
 
@@ -553,7 +553,7 @@ namespace BLLCheques
             DALCheques.clsComprasVentas bllComprasVentas = new DALCheques.clsComprasVentas();
             // Every type except VENTA_INVENTARIO has "A" appended to the number before the lookup,
             // so the server search runs on the suffixed number.
-            pNumeroFactura += (pTipo == clsInfoComprasVentas.Tipos.Ventas ? "" : "A");
+            pNumeroFactura += (pTipo == clsInfoComprasVentas.Tipos.VENTA_INVENTARIO ? "" : "A");
             // A wide fixed date range and the sentinel values make this a search by number and
             // type alone. Any matching row counts as existing.
             return (bllComprasVentas.CargarComprasVentasSERVER(-2, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), pTipo, pIdEmpresa,

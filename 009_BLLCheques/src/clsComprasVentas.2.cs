@@ -29,9 +29,9 @@ namespace BLLCheques
             // Credit notes, POS sales and validated purchase returns are stored with negative
             // totals, so the header amounts are negated before the insert. Discounts are negated
             // only here and are not restored further down.
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.POS)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_2
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA_2
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DEV_COMPRA_VALIDADO || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.POS)
             {
                 pInfoComprasVentas.Monto = -pInfoComprasVentas.Monto;
                 pInfoComprasVentas.Impuestos = -pInfoComprasVentas.Impuestos;
@@ -70,8 +70,8 @@ namespace BLLCheques
             {
                 clsInfoConsecutivosTemp.TiposConsecutivos Tipo;
                 if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                    || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                    || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.POS)
+                    || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_2 || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA
+                    || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA_2 || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.POS)
                     Tipo = clsInfoConsecutivosTemp.TiposConsecutivos.NotaCreditoCompra;
                 else
                     Tipo = clsInfoConsecutivosTemp.TiposConsecutivos.facCXC;
@@ -90,8 +90,8 @@ namespace BLLCheques
             // queue, the accounting entry and the receivable update below work with positive
             // amounts. DEV_COMPRA_VALIDADO is not in this list, so its header amounts stay
             // negative for the rest of the method.
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_2
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA_2
                 || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.POS)
             {
                 pInfoComprasVentas.Monto = -pInfoComprasVentas.Monto;
@@ -107,13 +107,13 @@ namespace BLLCheques
             {
                 if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA
                     || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA_2
-                    || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                    || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_2)
                 {
                     if (pInfoComprasVentas.TipoFactura == "Contado" && pInfoComprasVentas.Monto > 0)
                     {
                         clsRegistroPagoCola odalRegistroPagoCola = new clsRegistroPagoCola();
                         odalRegistroPagoCola.InsertarRegistroPagoCola(new clsInfoRegistroPagoCola(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.NumeroFactura
-                            , pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                            , pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_2
                             ? clsInfoRegistroPagoCola.Tipos.POS : clsInfoRegistroPagoCola.Tipos.Factura, pInfoComprasVentas.IdEmpleado
                             , clsInfoRegistroPagoCola.Estados.Generado, pInfoComprasVentas.IdCompraVenta.ToString(), false, "", ""));
                     }
@@ -128,7 +128,7 @@ namespace BLLCheques
 				MovimientoTipo = clsInfoArticulos.TiposMovimientos.Compra;
 			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
 				MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
-			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_2)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
 			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_COMPRA_APROBADO)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.Compra;
@@ -146,14 +146,14 @@ namespace BLLCheques
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.AjusteInventario;
 			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DEV_COMPRA_APROBADO)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
-            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DEV_COMPRA_VALIDADO)
+                MovimientoTipo = clsInfoArticulos.TiposMovimientos.DEV_COMPRA_VALIDADO;
+            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
-            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA_2)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
-            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
-                MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
-            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
-                MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
+            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA_GENERADO)
+                MovimientoTipo = clsInfoArticulos.TiposMovimientos.NOTA_CREDITO_PROFORMA_GENERADO;
             else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.Compra;
             else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.POS)
@@ -360,8 +360,8 @@ namespace BLLCheques
                         // Gramos accumulates the document's total cost and is passed to the
                         // accounting entry. It is negative for credit notes.
                         if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                            || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                            || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                            || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_2 || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA
+                            || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA_2)
                         {
                             Gramos += (double)(info.Cantidad * -1 * info.Costo);
                             // Equivalent units are costed at Costo / Equivalente and rounded to 2
@@ -442,10 +442,10 @@ namespace BLLCheques
                     break;
             }
             
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_DEBITO_A_CLIENTE_2
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_2
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA_2
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_DEBITO_A_CLIENTE || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_DEBITO_A_CLIENTE_2
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_DEBITO_A_CLIENTE_PROFORMA)
             {
                 // pDrAbono must provide the columns _IdCompraVenta, _NumAbono and Saldo. The
                 // note's amount is applied to that receivable or payable, marked "ND" for debit
@@ -453,7 +453,7 @@ namespace BLLCheques
                 if (pDrAbono != null)
                 {
                     string TipoDocumento;
-                    if(pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC 
+                    if(pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_DEBITO_A_CLIENTE || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_DEBITO_A_CLIENTE_PROFORMA 
                         || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_DEBITO_A_CLIENTE_2)
                         TipoDocumento = "ND";
                     else
@@ -469,12 +469,12 @@ namespace BLLCheques
 			// matching configuration value is "S".
 			if(pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasConsignacion && new clsConfiguraciones().CargarConfiguracion("HabilitarReservas", pInfoComprasVentas.IdEmpresa) == "S")
 				new clsArticulos().ActualizarReserva(pInfoComprasVentas.IdEmpresa);
-            else if ((pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DEV_COMPRA_APROBADO || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
+            else if ((pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DEV_COMPRA_APROBADO || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DEV_COMPRA_VALIDADO
                     || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                         && new clsConfiguraciones().CargarConfiguracion("HabilitarConsignaciones", pInfoComprasVentas.IdEmpresa) == "S")
                 new clsArticulos().ActualizarConsignacion(pInfoComprasVentas.IdEmpresa);
 
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA_GENERADO)
                 ActualizarEstadoGestionPedidos(pInfoComprasVentas.IdCompraVenta, -1, pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.Estado,
                     pInfoComprasVentas.Estado, pInfoComprasVentas.Usuario);
 
@@ -536,7 +536,7 @@ namespace BLLCheques
             }            
 
             //Insertar ComprasVentasDetalleFlujo
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasConsignacion)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA_GENERADO || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasConsignacion)
             {
                 foreach (clsInfoComprasVentasDetalleFlujo info in lstInfoComprasVentasDetalleFlujo)
                     info.IdCompraVenta = IdCompraVenta;
@@ -553,8 +553,8 @@ namespace BLLCheques
 
                     // Tax amounts are stored negative for credit notes, matching the sign stored
                     // in the header.
-                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                        || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_2
+                        || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA_2)
                     {
                         info.Monto = -info.Monto;
                         info.MontoImpuestos = -info.MontoImpuestos;

@@ -538,7 +538,7 @@ namespace BLLCheques
             foreach (clsInfoDetalleGastoAgricola vInfoDetalleGastoAgricola in pArrGastoDetalles)
             {
                 // Returns add negatively, so a return of 2 × 50 gives -100.
-                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia)
+                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevConsumosAgricolas || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevInventarioInicial)
                     vTotalFactura += (vInfoDetalleGastoAgricola.Cantidad * vInfoDetalleGastoAgricola.Precio) * -1;
                 else
                     vTotalFactura += (vInfoDetalleGastoAgricola.Cantidad * vInfoDetalleGastoAgricola.Precio);
@@ -559,7 +559,7 @@ namespace BLLCheques
                 // The caller's line is changed in place to a negative quantity before insertion.
                 // The total above was computed first from the original sign, so moving this
                 // negation earlier would flip the total again.
-                if(pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia)
+                if(pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevConsumosAgricolas || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevInventarioInicial)
                        vInfoDetalleGastoAgricola.Cantidad = -vInfoDetalleGastoAgricola.Cantidad;
                 vInfoArticulo = vBLLArticulos.CargarArticulos(pInfoComprasVentas.IdEmpresa, vInfoDetalleGastoAgricola.IdArticulo, 0, -1);
 
@@ -593,7 +593,7 @@ namespace BLLCheques
                         vInfoArticuloCosto.TipoCambioUltimo, vInfoArticuloCosto.CostoDolares, vInfoArticuloCosto.PorcGastoUltimo);
                 }
                 // Returns are recorded as a return movement in every cost centre.
-                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia)
+                if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevConsumosAgricolas || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevInventarioInicial)
                 {
                     vBLLArticulos.InsertarMovimientoArticulo(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.Fecha,
                         clsInfoArticulos.TiposMovimientos.ConsumoGastosPreOperacionNOIS, vInfoDetalleGastoAgricola.IdArticulo,

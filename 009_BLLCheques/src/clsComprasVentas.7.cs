@@ -39,7 +39,7 @@ namespace BLLCheques
                     ActualizaInventarioAnulacion(pIdEmpresa, pIdComprasVentas, pTipo, System.DateTime.Today, pUsuario, "Elimina" + clsInfoComprasVentas.NombreTipo(pTipo), "", false);
 
                     //Actualiza el saldo por cobrar o pagar
-                    if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || pTipo == clsInfoComprasVentas.Tipos.DevolucionVenta || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoServicios)
+                    if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || pTipo == clsInfoComprasVentas.Tipos.DevolucionVenta || pTipo == clsInfoComprasVentas.Tipos.DevolucionVentaContado || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoOtrosGastosAgricola || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoServicios)
                     {
 
                         // For notes, every payment the note applied to other documents is undone
@@ -53,7 +53,7 @@ namespace BLLCheques
                             // returns, agricultural other-expense debit notes and service credit
                             // notes are sent as ND*; the remaining types in the list are sent as
                             // NC*.
-                            if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoServicios)
+                            if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || pTipo == clsInfoComprasVentas.Tipos.DevolucionVentaContado || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoOtrosGastosAgricola || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoServicios)
                                 tipos = "ND*";
                             else
                                 tipos = "NC*";
@@ -175,7 +175,7 @@ namespace BLLCheques
                     Modulo = clsInfoAsientos.Modulos.Compras;
                 else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionVenta)
                     Modulo = clsInfoAsientos.Modulos.Devoluciones;
-                else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionVentaContado)
                     Modulo = clsInfoAsientos.Modulos.Devoluciones;
                 else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                     Modulo = clsInfoAsientos.Modulos.NotasCreditoCXC;
@@ -185,7 +185,7 @@ namespace BLLCheques
                     Modulo = clsInfoAsientos.Modulos.NotasDebitoCXC;
                 else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoServicios)
                     Modulo = clsInfoAsientos.Modulos.NotasDebitoCXC;
-                else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP)
+                else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoOtrosGastosAgricola)
                     Modulo = clsInfoAsientos.Modulos.NDOGA;
                 else if (pTipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                     Modulo = clsInfoAsientos.Modulos.Compras;
@@ -399,14 +399,14 @@ namespace BLLCheques
             #region Revierte la actualización del saldo CXP o CXC y abonos
             // Unlike the delete path, NotaCreditoServicios is not in this list, and here only
             // debit notes map to ND*.
-            if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || pTipo == clsInfoComprasVentas.Tipos.DevolucionVenta || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || pTipo == clsInfoComprasVentas.Tipos.DevolucionVenta || pTipo == clsInfoComprasVentas.Tipos.DevolucionVentaContado || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoOtrosGastosAgricola || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
                 DataSet ds2 = dComprasVentas.CargarAbonosNota(pIdEmpresa, pIdComprasVentas);
                 foreach (DataRow row in ds2.Tables[0].Rows)
                 {
                     string tipos;
 
-                    if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP)
+                    if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoOtrosGastosAgricola)
                         tipos = "ND*";
                     else
                         tipos = "NC*";
@@ -510,7 +510,7 @@ namespace BLLCheques
                 Modulo = clsInfoAsientos.Modulos.ControlDiesel;
             else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionVenta)
                 Modulo = clsInfoAsientos.Modulos.Devoluciones;
-            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionVentaContado)
             {
                 Modulo = clsInfoAsientos.Modulos.Devoluciones;
                 electronicos = true;
@@ -526,7 +526,7 @@ namespace BLLCheques
                 Modulo = clsInfoAsientos.Modulos.NotasDebitoCXC;
                 electronicos = true;
             }
-            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP)
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoOtrosGastosAgricola)
                 Modulo = clsInfoAsientos.Modulos.NDOGA;
             else if (pTipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                 Modulo = clsInfoAsientos.Modulos.Compras;

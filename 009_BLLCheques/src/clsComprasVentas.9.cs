@@ -440,7 +440,7 @@ namespace BLLCheques
                     GeneraAsientoGastos(pInfoComprasVentas, pArrGastoDetalles);
                 else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                     GeneraAsientoCompraActivo(pInfoComprasVentas, pArrGastoDetalles);
-                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NCompra)
                     GeneraAsientoIngresos(pInfoComprasVentas, pArrGastoDetalles, pInfoComprasVentas2);
                 else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compras || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas)
                 {
@@ -508,7 +508,7 @@ namespace BLLCheques
                     GeneraAsientoGastos(pInfoComprasVentas, pArrGastoDetalles);
                 else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                     GeneraAsientoCompraActivo(pInfoComprasVentas, pArrGastoDetalles);
-                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+                else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NCompra)
                     GeneraAsientoIngresos(pInfoComprasVentas, pArrGastoDetalles, pInfoComprasVentas2);
 
                 DALCheques.clsConexionBD.CommitTransaccion();

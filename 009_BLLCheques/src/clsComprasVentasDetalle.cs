@@ -21,7 +21,7 @@ namespace BLLCheques
                 pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion ||
                 pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
                 pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Resguardo_Cheques ||
-                pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia
+                pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Remisiones_CompraAlternativo
                 || pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion)
             {
                 // Compras, Consignaciones_Inventarios, Notas_Creditos, Resguardo_Cheques,
@@ -66,7 +66,7 @@ namespace BLLCheques
                     if (pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ||
                         pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion ||
                         pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                        pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia
+                        pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Remisiones_CompraAlternativo
                         || pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion)
                     {
                         // This list leaves out Resguardo_Cheques, unlike the detail flip above.
@@ -114,7 +114,7 @@ namespace BLLCheques
             if (pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ||
                 pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion ||
                 pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia)
+                pInfoComprasVentasDetalle.Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Remisiones_CompraAlternativo)
             {
                 pInfoComprasVentasDetalle.Cantidad = -pInfoComprasVentasDetalle.Cantidad;
                 pInfoComprasVentasDetalle.CantidadEquivalente = -pInfoComprasVentasDetalle.CantidadEquivalente;
@@ -293,7 +293,7 @@ namespace BLLCheques
                 // This list matches the types the insert path negates, except
                 // Consignaciones_Inventarios and Resguardo_Cheques. Lines taken from those two
                 // keep their stored sign. For example, a stored Compras line of -5 loads as 5.
-                if (pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.Compras || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion) //esta condicion para ver si se esta cambiando de compra a otro tipo de documento, para reversar las cantidades
+                if (pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.Compras || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.Remisiones_CompraAlternativo || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion) //esta condicion para ver si se esta cambiando de compra a otro tipo de documento, para reversar las cantidades
                 {
                     pCantidad *= -1;
                     pCantidadEquivalente *= -1;
@@ -341,7 +341,7 @@ namespace BLLCheques
 
                 // This reverses the sign the same way as the overload above, for the same four
                 // source types.
-                if (pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.Compras || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion) //esta condicion para ver si se esta cambiando de compra a otro tipo de documento, para reversar las cantidades
+                if (pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.Compras || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.Remisiones_CompraAlternativo || pTipoAnterior == InfoCheques.clsInfoComprasVentas.Tipos.ComprasConsignacion) //esta condicion para ver si se esta cambiando de compra a otro tipo de documento, para reversar las cantidades
                 {
                     pCantidad *= -1;
                     pCantidadEquivalente *= -1;

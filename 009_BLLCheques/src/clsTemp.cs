@@ -241,9 +241,9 @@ namespace BLLCheques
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Venta;
                 else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaDeCompra)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Compra;
-                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Remision)
+                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.RemisionDeVenta)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Venta;
-                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia)
+                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.RemisionDeCompra)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Anulacion_Nota_de_Credito;
                 else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Anulacion_Nota_de_Credito;
@@ -270,7 +270,7 @@ namespace BLLCheques
                 // layaway cancellation movement.
                 if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta && pApartado)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.AnularVentaAPartadoAnulacion;
-                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Remision && pApartado)
+                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.RemisionDeVenta && pApartado)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.AnularVentaAPartadoAnulacion;
 
                 DataSet lDataDetalle = lDALComprasVentasDetalle.CargarComprasVentasDetalle(pIdEmpresa, pIdComprasVentas, false);
