@@ -55,11 +55,9 @@ namespace InfoCheques {
         TickedVenta = 65,
         ComprobanteConsumoInterno = 66,
         ComprobanteDevConsumoInterno = 67,
-        DEV_COMPRA_VALIDADO = 68,
-        FacturaVenta = 69,
-        NOTA_CREDITO_PROFORMA_GENERADO = 70,
-        NotaCreditoCompra = 71,
-        NotaDevFacCompra = 72}
+        FacturaVenta = 68,
+        NotaCreditoCompra = 69,
+        NotaDevFacCompra = 70}
         /// <summary>
         /// Nuevo (0) is the value every constructor with defaults assigns.
         /// </summary>

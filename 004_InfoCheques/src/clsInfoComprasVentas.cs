@@ -571,7 +571,10 @@ namespace InfoCheques
             RemisionDeVenta = 550,
             Remisiones_CompraAlternativo = 551,
             TickedVenta = 552,
-            VENTA_INVENTARIO = 553
+            VENTA_INVENTARIO = 553,
+            DEV_VENTA = 554,
+            NotaCreditoGeneral = 555,
+            NotaDebitoGeneral = 556
         }
 
         public enum Estados

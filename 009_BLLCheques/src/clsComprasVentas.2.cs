@@ -140,20 +140,20 @@ namespace BLLCheques
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.PRODUCCION;
             else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.INGRESO_PRODUCTO_OT;
-            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DEV_VENTA)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.Compra;
             else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.AjusteInventario)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.AjusteInventario;
 			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DEV_COMPRA_APROBADO)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
             else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DEV_COMPRA_VALIDADO)
-                MovimientoTipo = clsInfoArticulos.TiposMovimientos.DEV_COMPRA_VALIDADO;
+                MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
             else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
             else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA_2)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
             else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA_GENERADO)
-                MovimientoTipo = clsInfoArticulos.TiposMovimientos.NOTA_CREDITO_PROFORMA_GENERADO;
+                MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
             else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.Compra;
             else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.POS)
@@ -470,7 +470,7 @@ namespace BLLCheques
 			if(pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasConsignacion && new clsConfiguraciones().CargarConfiguracion("HabilitarReservas", pInfoComprasVentas.IdEmpresa) == "S")
 				new clsArticulos().ActualizarReserva(pInfoComprasVentas.IdEmpresa);
             else if ((pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DEV_COMPRA_APROBADO || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DEV_COMPRA_VALIDADO
-                    || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                    || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DEV_VENTA)
                         && new clsConfiguraciones().CargarConfiguracion("HabilitarConsignaciones", pInfoComprasVentas.IdEmpresa) == "S")
                 new clsArticulos().ActualizarConsignacion(pInfoComprasVentas.IdEmpresa);
 

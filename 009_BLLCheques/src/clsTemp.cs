@@ -261,9 +261,9 @@ namespace BLLCheques
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.NotaContablePorFacturacion;
                 else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.AjusteDebito)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Ajuste_Via_Inventario;
-                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoGeneral)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Anulacion_Nota_de_Credito;
-                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)
+                else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoGeneral)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Anulacion_Nota_de_Credito;
 
                 // Layaway sales, both invoices and remissions, override the mapping with the
