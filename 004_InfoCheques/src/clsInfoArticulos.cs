@@ -52,12 +52,7 @@ namespace InfoCheques {
         TransferenciaEntrada = 62,
         TransferenciaSalida = 63,
         Traspaso_de_Bodega = 64,
-        TickedVenta = 65,
-        ComprobanteConsumoInterno = 66,
-        ComprobanteDevConsumoInterno = 67,
-        FacturaVenta = 68,
-        NotaCreditoCompra = 69,
-        NotaDevFacCompra = 70}
+        TickedVenta = 65}
         /// <summary>
         /// Nuevo (0) is the value every constructor with defaults assigns.
         /// </summary>

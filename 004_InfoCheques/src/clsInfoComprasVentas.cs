@@ -561,20 +561,18 @@ namespace InfoCheques
             NOTA_CREDITO_PROFORMA_GENERADO = 540,
             NOTA_DEBITO_A_CLIENTE = 541,
             NOTA_DEBITO_A_CLIENTE_PROFORMA = 542,
-            NotaCreditoCompra = 543,
-            NotaCreditoVenta = 544,
-            NotaDebitoOtrosGastosAgricola = 545,
-            NotasCreditoMayoP = 546,
-            NotasCreditoP = 547,
-            PEDIDO_TABLET = 548,
-            RemisionDeCompra = 549,
-            RemisionDeVenta = 550,
-            Remisiones_CompraAlternativo = 551,
-            TickedVenta = 552,
-            VENTA_INVENTARIO = 553,
-            DEV_VENTA = 554,
-            NotaCreditoGeneral = 555,
-            NotaDebitoGeneral = 556
+            NotaDebitoOtrosGastosAgricola = 543,
+            NotasCreditoMayoP = 544,
+            NotasCreditoP = 545,
+            PEDIDO_TABLET = 546,
+            RemisionDeCompra = 547,
+            RemisionDeVenta = 548,
+            Remisiones_CompraAlternativo = 549,
+            TickedVenta = 550,
+            VENTA_INVENTARIO = 551,
+            DEV_VENTA = 552,
+            NotaCreditoGeneral = 553,
+            NotaDebitoGeneral = 554
         }
 
         public enum Estados

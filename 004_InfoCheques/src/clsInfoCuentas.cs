@@ -68,8 +68,7 @@ namespace InfoCheques
             Titulo_OD = 38,
             cuentaCobrarPago = 39,
             Costo_de_Ventas = 40,
-            Gastos_Generales = 41,
-            Costos = 42        
+            Gastos_Generales = 41        
         }
         #endregion
         #region Propiedades

@@ -156,7 +156,7 @@ namespace BLLCheques
                     lCosto += Math.Round(lInfoDetalles.CantidadEquivalente * (lInfoDetalles.Costo / lInfoDetalles.Equivalente), 2);
                     // Stock leaves in the smallest unit: fractions plus whole units times
                     // Equivalente, giving 3 + 2 * 6 = 15 in the example above.
-                    lBLLArticulos.InsertarMovimientoArticuloSERVIDOR(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.Fecha, clsInfoArticulos.TiposMovimientos.FacturaVenta, lInfoDetalles.IdArticulo, pInfoComprasVentas.NumeroFactura, 0, lInfoDetalles.CantidadEquivalente + (lInfoDetalles.Cantidad * lInfoDetalles.Equivalente), 0, 0, pUsuarioFirma, pInfoComprasVentas.IdEmpleado, pJustificacionFirma, -1, lInfoDetalles.Presentacion);
+                    lBLLArticulos.InsertarMovimientoArticuloSERVIDOR(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.Fecha, clsInfoArticulos.TiposMovimientos.Venta, lInfoDetalles.IdArticulo, pInfoComprasVentas.NumeroFactura, 0, lInfoDetalles.CantidadEquivalente + (lInfoDetalles.Cantidad * lInfoDetalles.Equivalente), 0, 0, pUsuarioFirma, pInfoComprasVentas.IdEmpleado, pJustificacionFirma, -1, lInfoDetalles.Presentacion);
                 }
 
             }

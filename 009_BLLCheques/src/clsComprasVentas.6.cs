@@ -452,19 +452,19 @@ namespace BLLCheques
                 if (pTipo == clsInfoComprasVentas.Tipos.FacturaVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionVenta;
                 else if (pTipo == clsInfoComprasVentas.Tipos.Compras) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionCompra;
                 else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionVenta;
-                else if (pTipo == clsInfoComprasVentas.Tipos.TickedVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.NotaDevFacCompra;
-                else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) lnTipoMov = clsInfoArticulos.TiposMovimientos.NotaDevFacCompra;
-                else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCompra) lnTipoMov = clsInfoArticulos.TiposMovimientos.NotaCreditoCompra;
+                else if (pTipo == clsInfoComprasVentas.Tipos.TickedVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
+                else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
+                else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
                 else if (pTipo == clsInfoComprasVentas.Tipos.ComprasConsignacion) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulaConsignacionCompra;
                 else if (pTipo == clsInfoComprasVentas.Tipos.EgresoBodega) lnTipoMov = clsInfoArticulos.TiposMovimientos.SalidaBodega;
                 else if (pTipo == clsInfoComprasVentas.Tipos.TransferenciaEgreso) lnTipoMov = clsInfoArticulos.TiposMovimientos.TransferenciaSalida;
                 else if (pTipo == clsInfoComprasVentas.Tipos.IngresoMercaderia) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulaTransferenciaEntrada;
-                else if (pTipo == clsInfoComprasVentas.Tipos.ComprobanteConsumoInterno) lnTipoMov = clsInfoArticulos.TiposMovimientos.ComprobanteConsumoInterno;
-                else if (pTipo == clsInfoComprasVentas.Tipos.ComprobanteDevConsumoInterno) lnTipoMov = clsInfoArticulos.TiposMovimientos.ComprobanteDevConsumoInterno;
-                else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.NotaDevFacCompra;
-                else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.NotaDevFacCompra;
+                else if (pTipo == clsInfoComprasVentas.Tipos.ComprobanteConsumoInterno) lnTipoMov = clsInfoArticulos.TiposMovimientos.SalidaInventario;
+                else if (pTipo == clsInfoComprasVentas.Tipos.ComprobanteDevConsumoInterno) lnTipoMov = clsInfoArticulos.TiposMovimientos.IngresoInventario;
+                else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
+                else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
                 else if (pTipo == clsInfoComprasVentas.Tipos.EntradaLibre) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionCompra;
-                else if (pTipo == clsInfoComprasVentas.Tipos.SalidaMercaderia) lnTipoMov = clsInfoArticulos.TiposMovimientos.NotaDevFacCompra;
+                else if (pTipo == clsInfoComprasVentas.Tipos.SalidaMercaderia) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
 
                 //MOVS APARTADOS ENTRADAS ****************
                 if (pTipo == clsInfoComprasVentas.Tipos.FacturaVenta & pApartado == true) lnTipoMov = clsInfoArticulos.TiposMovimientos.FacturaVentaApartado;
@@ -524,13 +524,13 @@ namespace BLLCheques
             clsAsientos loCnAsiento = new clsAsientos();
             clsArticulos loCnArticulos = new clsArticulos();
             // Types not listed keep the FacturaVenta movement.
-            clsInfoArticulos.TiposMovimientos lnTipoMov = clsInfoArticulos.TiposMovimientos.FacturaVenta;
-            if (pTipo == clsInfoComprasVentas.Tipos.FacturaVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.FacturaVenta;
+            clsInfoArticulos.TiposMovimientos lnTipoMov = clsInfoArticulos.TiposMovimientos.Venta;
+            if (pTipo == clsInfoComprasVentas.Tipos.FacturaVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.Venta;
             else if (pTipo == clsInfoComprasVentas.Tipos.Compras) lnTipoMov = clsInfoArticulos.TiposMovimientos.Compra;
-            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP) lnTipoMov = clsInfoArticulos.TiposMovimientos.FacturaVenta;
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP) lnTipoMov = clsInfoArticulos.TiposMovimientos.Venta;
             else if (pTipo == clsInfoComprasVentas.Tipos.TickedVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.TickedVenta;
             else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) lnTipoMov = clsInfoArticulos.TiposMovimientos.TickedVenta;
-            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCompra) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionDevolucion;
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionDevolucion;
             else if (pTipo == clsInfoComprasVentas.Tipos.ComprasConsignacion) lnTipoMov = clsInfoArticulos.TiposMovimientos.FactConsignacionCompra;
             else if (pTipo == clsInfoComprasVentas.Tipos.EgresoBodega) lnTipoMov = clsInfoArticulos.TiposMovimientos.NotDevSalidaBodega;
             else if (pTipo == clsInfoComprasVentas.Tipos.TransferenciaEgreso) lnTipoMov = clsInfoArticulos.TiposMovimientos.TransferenciaEntrada;

@@ -199,7 +199,7 @@ namespace BLLCheques
                             vTotalIngresos += vSaldo;
                         }
                         if (vTipoCuenta == clsInfoCuentas.TiposCuenta.Gasto ||
-                            vTipoCuenta == clsInfoCuentas.TiposCuenta.Costos)
+                            vTipoCuenta == clsInfoCuentas.TiposCuenta.Compras)
                         {
                             vDetallesGastos.Add(new clsInfoAsientosDetalles(-1, pIdEmpresa, vCuenta, 0, vSaldo, "",
                                                                             "Compras/Gastos"));
@@ -458,7 +458,7 @@ namespace BLLCheques
                                 vTotalIngresos += vSaldo;
                             }
                             if (vTipoCuenta == clsInfoCuentas.TiposCuenta.Gasto ||
-                                vTipoCuenta == clsInfoCuentas.TiposCuenta.Costos)
+                                vTipoCuenta == clsInfoCuentas.TiposCuenta.Compras)
                             {
                                 vDetallesGastos.Add(new clsInfoAsientosDetalles(-1, pIdEmpresa, vCuenta, 0, vSaldo, "",
                                                                                 "Gastos"));
@@ -602,7 +602,7 @@ namespace BLLCheques
                         vTotalGastos += double.Parse(vDr["SumaDebe"].ToString()) -
                                         double.Parse(vDr["SumaHaber"].ToString());
                         break;
-                    case clsInfoCuentas.TiposCuenta.Costos:
+                    case clsInfoCuentas.TiposCuenta.Compras:
                         vTotalCostos += double.Parse(vDr["SumaDebe"].ToString()) -
                                         double.Parse(vDr["SumaHaber"].ToString());
                         break;
@@ -668,7 +668,7 @@ namespace BLLCheques
             {
                 switch ((clsInfoCuentas.TiposCuenta) (int.Parse(vDr["TipoCuenta"].ToString())))
                 {
-                    case clsInfoCuentas.TiposCuenta.Costos:
+                    case clsInfoCuentas.TiposCuenta.Compras:
                         vTotal += double.Parse(vDr["SumaDebe"].ToString()) - double.Parse(vDr["SumaHaber"].ToString());
                         break;
                 }
@@ -721,7 +721,7 @@ namespace BLLCheques
                         vTotalGastos += double.Parse(vDr["SumaDebe"].ToString()) -
                                         double.Parse(vDr["SumaHaber"].ToString());
                         break;
-                    case clsInfoCuentas.TiposCuenta.Costos:
+                    case clsInfoCuentas.TiposCuenta.Compras:
                         vTotalCostos += double.Parse(vDr["SumaDebe"].ToString()) -
                                         double.Parse(vDr["SumaHaber"].ToString());
                         break;
