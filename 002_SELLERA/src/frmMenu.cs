@@ -9,6 +9,7 @@ using Infragistics.Win.Misc;
 using DAL_SUC;
 using BLL_SUC;
 using INFO_SUC;
+using Cheques;
 #endregion
 
 namespace SELLERA

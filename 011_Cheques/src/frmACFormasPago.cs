@@ -64,7 +64,7 @@ namespace Cheques
             // Paying exactly the total gives zero and is accepted; only a shortfall is refused.
             if (Resultado < 0)
             {
-                clsUtilidades.ControlRequerido((Control)txtPagaCon);
+                clsUtilidades.ControlRequerido(txtPagaCon);
 
                 Cheques.frmMensajes help = new Cheques.frmMensajes("El monto de pago debe ser mayor al monto total.", "Monto Pago", frmMensajes.eMensajesTipo.Informacion);
                 

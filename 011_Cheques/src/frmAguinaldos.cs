@@ -75,7 +75,7 @@ namespace Cheques
             }
             else
             {
-                clsCargarCombos.CargarCentrosCosto(cboCentroCosto, false);
+                clsCargarCombos.CargarCentrosCosto(cboCentroCosto, false, InfoCheques.clsInfoCentrosCosto.Tipos.Todos);
                 if(cboCentroCosto.Rows.Count > 0)
                     cboCentroCosto.SelectedRow = cboCentroCosto.Rows[0];
 

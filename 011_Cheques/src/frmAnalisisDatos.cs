@@ -35,6 +35,7 @@ namespace Cheques
         {
             Empresa = 0,
             EmpresasGenerales = 1,
+            SucursalInterna = 2,
         }
 
         /// <summary>

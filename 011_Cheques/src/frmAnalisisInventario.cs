@@ -166,7 +166,7 @@ namespace Cheques
             _DatosBusqueda = new DataSet();
             try
             {
-                var StringConexion = clsUtilidades.ObtenerStringConexion();
+                var StringConexion = BLLCheques.clsUtilidades.ObtenerStringConexion();
                 using (var cnn = new SqlConnection(StringConexion))
                 {
                     cnn.Open();

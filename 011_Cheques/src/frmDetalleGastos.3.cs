@@ -529,7 +529,7 @@ namespace Cheques
             #endregion
 
             #region CENTROS COSTOS
-            clsCargarCombos.CargarCentrosCosto(cboCentroCosto);
+            clsCargarCombos.CargarCentrosCosto(cboCentroCosto, InfoCheques.clsInfoCentrosCosto.Tipos.Todos);
             string _IdCentroCosto = clsUtilidades.TraerIdCentroCostosSeleccionar();
             // "-1" from the selector means no cost centre is preselected, and the combo keeps its
             // loaded default.

@@ -258,7 +258,7 @@ namespace Cheques
             {
                 this.amcRespaldar.Visible = true;
                 this.amcRespaldar.Play();
-                clsUtilidades objUtilidades = new clsUtilidades();
+                BLLCheques.clsUtilidades objUtilidades = new BLLCheques.clsUtilidades();
                 objUtilidades.EjecutarScript(this.txtRuta.Text);
                 this.amcRespaldar.Stop();
                 this.amcRespaldar.Visible = false;

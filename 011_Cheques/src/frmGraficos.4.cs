@@ -73,7 +73,7 @@ namespace Cheques
             {
                 // Offers the months from one year before yesterday up to today, listed newest
                 // first.
-                frmBusqueda fBusquedas = new frmBusqueda("Meses", clsUtilidades.cargarMesesConAniosDESC(System.DateTime.Today.AddDays(-1).AddYears(-1), System.DateTime.Today));
+                frmBusqueda fBusquedas = new frmBusqueda("Meses", BLLCheques.clsUtilidades.cargarMesesConAniosDESC(System.DateTime.Today.AddDays(-1).AddYears(-1), System.DateTime.Today));
                 // DESC puts the newest month at the top of the list.
                 fBusquedas.Orden = frmBusqueda.eOrdenBusqueda.DESC;
                 fBusquedas.ShowDialog();

@@ -281,7 +281,7 @@ namespace Cheques
         {
             try
             {
-                clsUtilidades bllUtilidades = new clsUtilidades();
+                BLLCheques.clsUtilidades bllUtilidades = new BLLCheques.clsUtilidades();
                 bllUtilidades.RestaurarBaseDatos("");
 
             }

@@ -925,7 +925,8 @@ namespace Cheques
             Recauche,
             Compra,
             Seleccionar,
-            CargaInicial = 8
+            CargaInicial = 8,
+            Movimiento
         }
         #endregion
         #endregion
