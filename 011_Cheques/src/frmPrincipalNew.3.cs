@@ -2209,8 +2209,6 @@ namespace Cheques
                         // Otherwise the click does nothing.
                         if (clsUtilidades.ValidarConexion())
                         {
-                            // This form comes from a different namespace from the company-level
-                            // analysis form of the same name.
                             frmAnalisisDatos frmGrf = new frmAnalisisDatos(frmAnalisisDatos.TipoDePantalla.SucursalInterna);
                             frmGrf.MdiParent = this;
                             frmGrf.Show();
