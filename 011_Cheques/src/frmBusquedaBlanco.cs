@@ -74,7 +74,12 @@ namespace Cheques
                                                                 "V_Buscar_ComprasConsignaciones",
                                                                 "V_Buscar_Plantillas",
                                                                 "V_Buscar_DevolucionCompraConsignas",
-                                                                "V_Buscar_ClientesFichaClinica"
+                                                                "V_Buscar_ClientesFichaClinica",
+                                                                "V_Buscar_ArticulosConStockXBodega",
+                                                                "V_Buscar_CXCPagosXCliente",
+                                                                "V_Buscar_CXCPagosApartadosXCliente",
+                                                                "V_Buscar_BCFacturasCompraProveedor",
+                                                                "V_Buscar_BCFacturasVentaCliente"
                                                             };
         public enum TiposBusqueda {
                                     Clasificaciones, 
@@ -135,7 +140,12 @@ namespace Cheques
                                     ComprasConsignaciones,
                                     Plantillas,
                                     DevolucionCompraConsignas,
-                                    ClientesFichaClinica
+                                    ClientesFichaClinica,
+                                    ArticulosConStockXBodega,
+                                    CXCPagosXCliente,
+                                    CXCPagosApartadosXCliente,
+                                    BCFacturasCompraProveedor,
+                                    BCFacturasVentaCliente
         };
    
         private bool _EsPrimera = true;
