@@ -516,9 +516,15 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public BorderStyles BorderStyle { get; set; }
-        bool showCaption = true; string caption = "";
-        public bool ShowCaption { get => showCaption; set { showCaption = value; base.Text = value ? caption : ""; } }
-        public override string Text { get => caption; set { caption = value ?? ""; base.Text = showCaption ? caption : ""; } }
+        bool showCaption = true, painting;
+        public bool ShowCaption { get => showCaption; set { showCaption = value; Invalidate(); } }
+        // GroupBox paints its caption from Text: while it paints, a hidden caption reads as empty.
+        public override string Text { get => painting && !showCaption ? "" : base.Text; set => base.Text = value; }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            painting = true;
+            try { base.OnPaint(e); } finally { painting = false; }
+        }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -548,10 +554,28 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 
+    /// <summary>Stand-in: the items of an ImageListBoxControl, kept in the ListBox's own item list.</summary>
+    public class ImageListBoxItemCollection : IEnumerable
+    {
+        readonly ListBox.ObjectCollection list;
+        internal ImageListBoxItemCollection(ListBox.ObjectCollection list) { this.list = list; }
+        public int Count => list.Count;
+        public ImageListBoxItem this[int index] => list[index] as ImageListBoxItem ?? new ImageListBoxItem(list[index], -1);
+        public int Add(object item) => list.Add(item);
+        public void Insert(int index, object item) => list.Insert(index, item);
+        public void Remove(object item) => list.Remove(item);
+        public void RemoveAt(int index) => list.RemoveAt(index);
+        public void Clear() => list.Clear();
+        public IEnumerator GetEnumerator() => list.GetEnumerator();
+    }
+
     /// <summary>Stand-in: a list of items with images (an owner-drawn ListBox).</summary>
     public class ImageListBoxControl : ListBox, ISupportInitialize
     {
-        public ImageListBoxControl() { DrawMode = DrawMode.OwnerDrawFixed; ItemHeight = 20; }
+        public ImageListBoxControl() { DrawMode = DrawMode.OwnerDrawFixed; ItemHeight = 20; items = new ImageListBoxItemCollection(base.Items); }
+        readonly ImageListBoxItemCollection items;
+        /// <summary>The list's items, read back as ImageListBoxItem (Value, ImageIndex).</summary>
+        public new ImageListBoxItemCollection Items => items;
         public object ImageList { get; set; }
         public new BorderStyles BorderStyle { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();

@@ -129,6 +129,7 @@ namespace DevExpress.XtraBars.Ribbon
         public bool Visible { get => visible; set { visible = value; Page?.Ribbon?.RequestRebuild(); } }
         public object Tag { get; set; }
         public BarItemLinkCollection ItemLinks { get; }
+        public int MergeOrder { get; set; }
         public BarManager Manager => Page?.Ribbon?.Manager;
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public int ImageIndex { get => ImageOptions.ImageIndex; set => ImageOptions.ImageIndex = value; }

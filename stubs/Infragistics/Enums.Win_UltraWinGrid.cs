@@ -10,6 +10,8 @@ namespace Infragistics.Win.UltraWinGrid
     public enum CellClickAction { Default, CellSelect, Edit, EditAndSelectText, RowSelect }
     public enum ColumnAutoSizeMode { VisibleRows }
     public enum ColumnStyle { Default, Button, CheckBox, Date, DateTime, DateTimeWithoutDropDown, DateWithoutDropDown, DropDownCalendar, DropDownList, DropDownValidate, Edit, EditButton, EmbeddableButton, TextBox, Time, TimeWithSpin }
+    public enum FilterComparisionOperator { Equals }
+    public enum FixedHeaderIndicator { Default, Button }
     public enum FilterOperatorDefaultValue { Contains, StartsWith }
     public enum FilterOperatorDropDownItems { Default, None }
     public enum FilterUIType { FilterRow }

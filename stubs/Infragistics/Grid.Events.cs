@@ -137,6 +137,14 @@ namespace Infragistics.Win.UltraWinGrid
     }
     public delegate void BeforeRowFilterDropDownPopulateEventHandler(object sender, BeforeRowFilterDropDownPopulateEventArgs e);
 
+    /// <summary>Stand-in: a filter-list entry: the comparison and the value it compares the cells with.</summary>
+    public class FilterCondition
+    {
+        public FilterCondition(FilterComparisionOperator comparisionOperator, object compareValue) { ComparisionOperator = comparisionOperator; CompareValue = compareValue; }
+        public FilterComparisionOperator ComparisionOperator { get; private set; }
+        public object CompareValue { get; private set; }
+    }
+
     public class AfterHeaderCheckStateChangedEventArgs : EventArgs
     {
         public AfterHeaderCheckStateChangedEventArgs(UltraGridColumn column) { Column = column; }

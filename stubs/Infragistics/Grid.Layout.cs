@@ -40,7 +40,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UIElementBorderStyle BorderStyleRow { get; set; }
         public UIElementBorderStyle BorderStyleCell { get; set; }
         public DefaultableBoolean ActiveAppearancesEnabled { get; set; }
-        public DefaultableBoolean FixedHeaderIndicator { get; set; }
+        public FixedHeaderIndicator FixedHeaderIndicator { get; set; }
         public DefaultableBoolean ShowCalculatingText { get; set; }
         public int DefaultRowHeight { get; set; }
         public int DefaultColWidth { get; set; }
