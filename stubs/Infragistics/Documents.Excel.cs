@@ -180,6 +180,8 @@ namespace Infragistics.Documents.Excel
         {
             using (var fs = File.OpenRead(fileName)) return Load(fs);
         }
+        /// <summary>Reads the file; the flag the callers pass (false) asks for no extra check.</summary>
+        public static Workbook Load(string fileName, bool verify) { return Load(fileName); }
         public static Workbook Load(Stream stream)
         {
             IWorkbook src = WorkbookFactory.Create(stream);

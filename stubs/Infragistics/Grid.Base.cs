@@ -80,7 +80,7 @@ namespace Infragistics.Win.UltraWinGrid
         public GridKeyActionMappings KeyActionMappings { get; } = new GridKeyActionMappings();
         public EventManager EventManager { get { return eventManager ?? (eventManager = new EventManager()); } }
         private EventManager eventManager;
-        public object ActiveRowScrollRegion { get { return new RowScrollRegion(this); } }
+        public RowScrollRegion ActiveRowScrollRegion { get { return new RowScrollRegion(this); } }
         internal virtual bool IsEditing { get { return false; } }
 
         // ---------------- binding ----------------

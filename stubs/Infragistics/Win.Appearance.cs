@@ -138,6 +138,7 @@ namespace Infragistics.Win
     {
         public Appearance() { }
         public Appearance(string key) { Key = key; }
+        public Appearance(int id) { }
         public Appearance Clone() { var a = new Appearance(Key); a.MergeData(this); return a; }
     }
 
