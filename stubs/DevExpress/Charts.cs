@@ -12,7 +12,7 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraCharts
 {
-    public enum ViewType { Bar, StackedBar, FullStackedBar, SideBySideStackedBar, Line, StackedLine, Area, StackedArea, Spline, Point, Pie, Doughnut, Pie3D, Bar3D, Funnel, SplineArea, StepLine }
+    public enum ViewType { Bar, StackedBar, FullStackedBar, SideBySideStackedBar, Line, StackedLine, FullStackedLine, Area, StackedArea, FullStackedArea, Spline, Point, ScatterLine, Pie, Doughnut, Pie3D, Doughnut3D, Bar3D, StackedBar3D, FullStackedBar3D, Line3D, StackedLine3D, FullStackedLine3D, Area3D, StackedArea3D, FullStackedArea3D, Funnel, SplineArea, StepLine }
     public enum ScaleType { Auto, Qualitative, Numerical, DateTime }
     public enum PaletteScaleMode { Repeat, Extrapolate }
     public enum ResolveOverlappingMode { None, Default, HideOverlapped, JustifyAroundPoint, JustifyAllAroundPoint }
@@ -203,15 +203,26 @@ namespace DevExpress.XtraCharts
         public Series(string name, ViewType viewType)
         {
             Name = name;
-            View = viewType == ViewType.StackedBar || viewType == ViewType.FullStackedBar ? new StackedBarSeriesView()
-                : viewType == ViewType.SideBySideStackedBar ? new SideBySideStackedBarSeriesView()
-                : viewType == ViewType.Bar || viewType == ViewType.Bar3D ? new SideBySideBarSeriesView()
-                : viewType == ViewType.StackedLine ? new StackedLineSeriesView()
-                : viewType == ViewType.Area || viewType == ViewType.SplineArea ? new AreaSeriesView()
-                : viewType == ViewType.StackedArea ? new StackedAreaSeriesView()
-                : viewType == ViewType.Pie || viewType == ViewType.Pie3D || viewType == ViewType.Doughnut ? (SeriesViewBase)new PieSeriesView()
-                : new LineSeriesView();
+            View = ViewFor(viewType);
         }
+        /// <summary>The view a type of chart is drawn with (3D and 100% kinds are drawn as their plain kind).</summary>
+        static SeriesViewBase ViewFor(ViewType viewType)
+        {
+            switch (viewType)
+            {
+                case ViewType.StackedBar: case ViewType.FullStackedBar: case ViewType.StackedBar3D: case ViewType.FullStackedBar3D: return new StackedBarSeriesView();
+                case ViewType.SideBySideStackedBar: return new SideBySideStackedBarSeriesView();
+                case ViewType.Bar: case ViewType.Bar3D: return new SideBySideBarSeriesView();
+                case ViewType.StackedLine: case ViewType.FullStackedLine: case ViewType.StackedLine3D: case ViewType.FullStackedLine3D: return new StackedLineSeriesView();
+                case ViewType.Area: case ViewType.SplineArea: case ViewType.Area3D: return new AreaSeriesView();
+                case ViewType.StackedArea: case ViewType.FullStackedArea: case ViewType.StackedArea3D: case ViewType.FullStackedArea3D: return new StackedAreaSeriesView();
+                case ViewType.Pie: case ViewType.Pie3D: case ViewType.Doughnut: case ViewType.Doughnut3D: return new PieSeriesView();
+                default: return new LineSeriesView();
+            }
+        }
+        internal ChartControl Chart;
+        /// <summary>Draws the series (or, on the template, every bound series) as another type of chart.</summary>
+        public void ChangeView(ViewType viewType) { View = ViewFor(viewType); Chart?.Invalidate(); }
         public string Name { get; set; }
         public string LegendText { get; set; }
         public object Tag { get; set; }
@@ -256,8 +267,8 @@ namespace DevExpress.XtraCharts
     {
         readonly ChartControl chart;
         internal SeriesCollection(ChartControl chart) { this.chart = chart; }
-        public new void Add(Series s) { base.Add(s); chart.Invalidate(); }
-        public new void AddRange(IEnumerable<Series> s) { base.AddRange(s); chart.Invalidate(); }
+        public new void Add(Series s) { base.Add(s); s.Chart = chart; chart.Invalidate(); }
+        public new void AddRange(IEnumerable<Series> s) { foreach (var x in s) Add(x); }
         public new void Clear() { base.Clear(); chart.Invalidate(); }
         public Series this[string name] => Find(s => s.Name == name);
     }
@@ -282,7 +293,7 @@ namespace DevExpress.XtraCharts
     public class ChartControl : Control, ISupportInitialize
     {
         static readonly Color[] defaultColors = { Color.SteelBlue, Color.IndianRed, Color.SeaGreen, Color.Goldenrod, Color.MediumPurple, Color.Chocolate, Color.Teal, Color.SlateGray };
-        public ChartControl() { Series = new SeriesCollection(this); SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true); BackColor = Color.White; Size = new Size(300, 200); }
+        public ChartControl() { Series = new SeriesCollection(this); SeriesTemplate.Chart = this; SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true); BackColor = Color.White; Size = new Size(300, 200); }
         public SeriesCollection Series { get; }
         public Series[] SeriesSerializable { get => Series.ToArray(); set { Series.Clear(); Series.AddRange(value); } }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
