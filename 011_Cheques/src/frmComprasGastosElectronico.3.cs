@@ -115,7 +115,7 @@ namespace Cheques
                 // Credit notes and fixed-asset purchases either take accounts from the grid
                 // (multiple accounts) or from the single account fields. In the grid case, each
                 // document total must match the total computed from the lines.
-                if (this._TipoCV == Tipos.NotaCreditoCXC || this._TipoCV == Tipos.ComprasActivos)
+                if (this._TipoCV == Tipos.NotaCreditoCXP || this._TipoCV == Tipos.ComprasActivos)
                 {
                     if (this.ckCuentasMultiples.Checked)
                     {
@@ -178,7 +178,7 @@ namespace Cheques
                 // The accounting period must be open for the document date. Sales-tax lock checks
                 // apply to all purchases, but to credit notes only when TocaImpuestoVentas holds.
                 if (!clsUtilidades.ValidaPeriodoConta(this.dtpFechaDocumento.DateTime, true)) return false;
-                if ((this._TipoCV == Tipos.NotaCreditoCXC) && this.TocaImpuestoVentas() && !clsUtilidades.ValidaBloqueoIV(this.dtpFechaDocumento.DateTime, true))
+                if ((this._TipoCV == Tipos.NotaCreditoCXP) && this.TocaImpuestoVentas() && !clsUtilidades.ValidaBloqueoIV(this.dtpFechaDocumento.DateTime, true))
                     return false;
                 if (this._TipoCV == Tipos.Compras && !clsUtilidades.ValidaBloqueoIV(this.dtpFechaDocumento.DateTime, true))
                     return false;
@@ -195,7 +195,7 @@ namespace Cheques
                 // Cash payments from a bank account must use the account's currency, and transfer
                 // data must be entered first. _NumDocumento == -1 means no transfer was captured.
                 // An empty _MonedaCuenta skips the currency check.
-                if (this.cboTipoFactura.Value.ToString() == "Contado" && this._EsCuentaBanco && (this._TipoCV == Tipos.Compras || this._TipoCV == Tipos.NotaCreditoCXC || this._TipoCV == Tipos.ComprasActivos))
+                if (this.cboTipoFactura.Value.ToString() == "Contado" && this._EsCuentaBanco && (this._TipoCV == Tipos.Compras || this._TipoCV == Tipos.NotaCreditoCXP || this._TipoCV == Tipos.ComprasActivos))
                 {
                     if (this._MonedaCuenta != "" && this._MonedaCuenta != this.cboMoneda.Value.ToString())
                     {

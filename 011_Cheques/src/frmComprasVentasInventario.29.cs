@@ -49,7 +49,7 @@ namespace Cheques
                 {
                     // A state equal to Activo is treated as the code already having been consumed,
                     // and the name of whoever used it is shown.
-                    if (int.Parse(mDTablaPromociones.Rows[0]["Estado"].ToString()) == (int)clsInfoEnteros.eEstadosActivo.Activo)
+                    if (int.Parse(mDTablaPromociones.Rows[0]["Estado"].ToString()) == (int)clsInfoPromocion.Estados.Activo)
                     {
                         new frmMensajes("El Código de Promoción ya ha sido utilizado por la persona " + mDTablaPromociones.Rows[0]["Nombre"].ToString() + ".", "Códigos Promocionales", frmMensajes.eMensajesTipo.Informacion);
                     }
@@ -257,7 +257,7 @@ namespace Cheques
                             case "MontoEnCero":
                                 // Sales documents other than the two budget types are checked on
                                 // price; the rest are checked on cost.
-                                mMensaje += "* El " + ((_EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.PresupuestoEnBodega) ? "Precio" : "Costo") + " está en 0." + Environment.NewLine;
+                                mMensaje += "* El " + ((_EsTipoVentas && _Tipo != clsInfoComprasVentas.Tipos.Presupuesto && _Tipo != clsInfoComprasVentas.Tipos.PresupuestoEnBodega) ? "Precio" : "Costo") + " está en 0." + Environment.NewLine;
                                 break;
 
                             case "MonedaArticulo":

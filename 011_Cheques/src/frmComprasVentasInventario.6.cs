@@ -145,7 +145,7 @@ namespace Cheques
             // every other document type shares the general one.
             if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 cboEstado.DataSource = clComprasVentas.CargarEstadosProforma();
-            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Proforma)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidoTemporal || _Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 cboEstado.DataSource = clComprasVentas.CargarEstadosPedidoVenta();
             else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras)
                 cboEstado.DataSource = clComprasVentas.CargarEstadosPrepedido();
@@ -176,7 +176,7 @@ namespace Cheques
             // takes them by ledger account.
             if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia ||
                     _Tipo == clsInfoComprasVentas.Tipos.Ingresos || _Tipo == clsInfoComprasVentas.Tipos.TrasladoInventario ||
-                    _Tipo == clsInfoComprasVentas.Tipos.AjusteInventario || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                    _Tipo == clsInfoComprasVentas.Tipos.AjusteInventario || _Tipo == clsInfoComprasVentas.Tipos.Devolucion)
                 clsCargarCombos.CargarCentrosCosto(cboCentroCosto, clsInfoCentrosCosto.Tipos.Por_Movimiento);
             else
                 clsCargarCombos.CargarCentrosCosto(cboCentroCosto, clsInfoCentrosCosto.Tipos.Cuenta_Mayor);
