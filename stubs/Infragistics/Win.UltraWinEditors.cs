@@ -257,7 +257,7 @@ namespace Infragistics.Win.UltraWinEditors
         public override string Text { get { return base.Text; } set { Value = value; } }
         public int Int { get { return Convert.ToInt32(number ?? 0m); } }
         public double Double { get { return Convert.ToDouble(number ?? 0m); } }
-        public decimal Decimal { get { return number ?? 0m; } }
+        public decimal Decimal { get { return number ?? 0m; } set { Value = value; } }
     }
 
 
