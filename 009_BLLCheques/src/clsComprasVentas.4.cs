@@ -41,9 +41,9 @@ namespace BLLCheques
             // Wholesale sales, sales summaries and electronic invoices post nothing unless
             // GenerarAsientosVentasMayoristas is "S". The check ignores case, and any other value,
             // including an empty one, leaves without writing an entry.
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas ||
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.VentasYResumen ||
                 pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ResumenDV ||
-                pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas)
+                pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FacturasElectronicas)
             {
                 vConfiguracion = new clsConfiguraciones().CargarConfiguracion("GenerarAsientosVentasMayoristas", pInfoComprasVentas.IdEmpresa);
                 if (vConfiguracion.ToUpper() != "S")
@@ -67,7 +67,7 @@ namespace BLLCheques
             // other mode picks the debit accounts from the AsientoCostoVentas flag and the credit
             // account from the invoice's payment term.
             if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compras ||
-                 pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compras)
+                 pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ComprasFacturacionElectronica)
             {
                 #region Compras
                 //Compras
@@ -314,7 +314,7 @@ namespace BLLCheques
             }
             else
                 if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas ||
-                    pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas)
+                    pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.VentasYResumen)
             {
                 #region Ventas
                 //Ventas
@@ -858,7 +858,7 @@ namespace BLLCheques
                 #endregion
             }
             else
-                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta ||
                         pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ResumenDV)
             {
                 #region Devolucion de Ventas
@@ -1254,7 +1254,7 @@ namespace BLLCheques
                 #endregion
             }
             else
-                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP ||
+                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra ||
                         pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ResumenDC)
             {
                 #region Devolucion de Compras
@@ -1412,7 +1412,7 @@ namespace BLLCheques
             }
             else
                         if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NCF ||
-                            pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Ventas)
+                            pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FacturasElectronicas)
             {
                 #region Notas de Credito
                 //NCF VENTA

@@ -377,7 +377,7 @@ namespace Cheques
                 else if (pKey == "mnuRespaldoAuto")
                     objForma = new frmRespaldosAutomaticos();
                 else if (pKey == "mnuLaboratorioAnalisis")
-                    objForma = new frmLaboratorioAnalisis();
+                    objForma = new frmAnalisisLaboratorio();
                 else if (pKey == "mnuLaboratorioAnalisisPeso")
                     objForma = new frmLaboratorioBagazo();
                 else if (pKey == "mnuTiposAnalisis")
@@ -765,7 +765,7 @@ namespace Cheques
 
                 // Any Alt key not listed above leaves lsKey empty and is ignored.
                 if (lsKey != "")
-                    if (bllUsuario.ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)clsInfoPermisosUsuarios.TipoCons.Consultar, lsKey))
+                    if (bllUsuario.ExistePermisosUsuario(clsDatosGlobales.GUsuario, (byte)InfoCheques.clsInfoUsuarios.Modulos.Ventas, lsKey))
                         this.RevisaItemPresionado(lsKey);
             }
         }
