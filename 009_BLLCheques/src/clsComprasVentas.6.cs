@@ -452,15 +452,15 @@ namespace BLLCheques
                 if (pTipo == clsInfoComprasVentas.Tipos.FacturaVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionVenta;
                 else if (pTipo == clsInfoComprasVentas.Tipos.Compras) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionCompra;
                 else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionVenta;
-                else if (pTipo == clsInfoComprasVentas.Tipos.Ventas) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
+                else if (pTipo == clsInfoComprasVentas.Tipos.TickedVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
                 else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
                 else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
                 else if (pTipo == clsInfoComprasVentas.Tipos.ComprasConsignacion) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulaConsignacionCompra;
                 else if (pTipo == clsInfoComprasVentas.Tipos.EgresoBodega) lnTipoMov = clsInfoArticulos.TiposMovimientos.SalidaBodega;
                 else if (pTipo == clsInfoComprasVentas.Tipos.TransferenciaEgreso) lnTipoMov = clsInfoArticulos.TiposMovimientos.TransferenciaSalida;
                 else if (pTipo == clsInfoComprasVentas.Tipos.IngresoMercaderia) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulaTransferenciaEntrada;
-                else if (pTipo == clsInfoComprasVentas.Tipos.SalidaMercaderia) lnTipoMov = clsInfoArticulos.TiposMovimientos.SalidaInventario;
-                else if (pTipo == clsInfoComprasVentas.Tipos.IngresoMercaderia) lnTipoMov = clsInfoArticulos.TiposMovimientos.IngresoInventario;
+                else if (pTipo == clsInfoComprasVentas.Tipos.ComprobanteConsumoInterno) lnTipoMov = clsInfoArticulos.TiposMovimientos.SalidaInventario;
+                else if (pTipo == clsInfoComprasVentas.Tipos.ComprobanteDevConsumoInterno) lnTipoMov = clsInfoArticulos.TiposMovimientos.IngresoInventario;
                 else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
                 else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
                 else if (pTipo == clsInfoComprasVentas.Tipos.EntradaLibre) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionCompra;
@@ -528,7 +528,7 @@ namespace BLLCheques
             if (pTipo == clsInfoComprasVentas.Tipos.FacturaVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.Venta;
             else if (pTipo == clsInfoComprasVentas.Tipos.Compras) lnTipoMov = clsInfoArticulos.TiposMovimientos.Compra;
             else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP) lnTipoMov = clsInfoArticulos.TiposMovimientos.Venta;
-            else if (pTipo == clsInfoComprasVentas.Tipos.Ventas) lnTipoMov = clsInfoArticulos.TiposMovimientos.TickedVenta;
+            else if (pTipo == clsInfoComprasVentas.Tipos.TickedVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.TickedVenta;
             else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) lnTipoMov = clsInfoArticulos.TiposMovimientos.TickedVenta;
             else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionDevolucion;
             else if (pTipo == clsInfoComprasVentas.Tipos.ComprasConsignacion) lnTipoMov = clsInfoArticulos.TiposMovimientos.FactConsignacionCompra;
