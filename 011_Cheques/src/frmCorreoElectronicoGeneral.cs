@@ -32,6 +32,9 @@ namespace Cheques
 
             private TiposPara _TipoPara = TiposPara.Para;
 
+            /// <summary>El correo se envió con éxito (estado Enviado).</summary>
+            public bool Enviado { get; private set; }
+
             private string _Para;
             private string _Nombre;
             private string _TituloCorreo;
@@ -246,6 +249,7 @@ namespace Cheques
                         // The success panel is shown only if EnviarCorreo returns without
                         // throwing. Any exception skips this line and goes to the NoEnviado state.
                         clsCorreoElectronico.SetEstado(BLLCheques.clsCorreoElectronico.EstadoEnvioCorreo.Enviado, pnlEnviando, pnlEnviar, pnlEnviadoConExito, pnlError);
+                        Enviado = true;
                     }
                     else if (rbtOutlook.Checked)
                     {

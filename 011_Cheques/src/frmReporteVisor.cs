@@ -72,6 +72,9 @@ namespace Cheques
             get { return _TiposDatosCorreo; }
             set { _TiposDatosCorreo = value; }
         }
+
+        /// <summary>El reporte se envió por correo desde el visor.</summary>
+        public bool EnvioCorreo { get; private set; }
         #endregion
 
         #region Constructores
@@ -121,6 +124,7 @@ namespace Cheques
         {
             frmCorreoElectronicoGeneral frm = new frmCorreoElectronicoGeneral(_Reporte, _InfoCorreoElectronico);
             frm.ShowDialog(this);
+            EnvioCorreo = EnvioCorreo || frm.Enviado;
         }
         #endregion
 
