@@ -127,9 +127,9 @@ namespace Cheques
 
             lblCentroCosto.Visible = cboCentroCosto.Visible = clsDatosGlobales.GConf.CentrosCosto;
 
-            // Under _SolnoBex the cost centre is fixed by type and locked: 2 for wholesale sales,
+            // Under _GrupoArena the cost centre is fixed by type and locked: 2 for wholesale sales,
             // supplier credit notes, purchase returns and debit notes, 1 for everything else.
-            if (_SolnoBex)
+            if (_GrupoArena)
             {
                 if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.DevolucionNC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) cboCentroCosto.Value = "2";
                 else cboCentroCosto.Value = "1";
