@@ -38,6 +38,10 @@ namespace Cheques
                 //Cargando los parametros del equipo
                 clsParamsEquipo.CargarParametrosEquipo();
 
+                // The maintenance base form (SELLERA) reaches Cheques' column screen and saved columns through these.
+                Formularios.frmMantenimientosNew.PantallaConfiguracionColumnas = (pFormulario, pDtColumnas, pTab) => new frmConfiguracionColumnas(pFormulario, pDtColumnas, pTab);
+                Formularios.frmMantenimientosNew.ColumnasXUsuario = (pFormulario, pTab) => new BLLCheques.clsColumnasXUsuario().CargarColumnasXUsuario(pFormulario, clsDatosGlobales.GUsuario, pTab).Tables[0];
+
                 if (ConfigurationManager.AppSettings["TipoMaquina"] == "TABLET")
                 {
                     Infragistics.Win.AppStyling.StyleManager.Reset();

@@ -918,6 +918,24 @@ namespace Cheques
                 return null;
         }
 
+        /// <summary>
+        /// Numeric key of a new electronic document, laid out as SECEPOSPrinter and
+        /// CreaUrlStorageAccount read it: "506" + day, month and two-digit year + legal id padded
+        /// to 12 + branch "001" + terminal (cash box) padded to 5 + document type (01 invoice,
+        /// 02 debit note, 03 credit note, 04 ticket) + number padded to 10, the one after the
+        /// last of its type + situation "1" + security code "00000001".
+        /// </summary>
+        public static string CalcularClave(long pIdProveedor, int pIdEmpresa, string pUsuario, int pNumCaja, clsInfoComprasVentas.Tipos pTipo)
+        {
+            string lUltimo = new string(new BLLCheques.clsComprasVentas().ConsecutivoFactura(pIdEmpresa, pTipo, pNumCaja).Where(char.IsDigit).ToArray());
+            long lNumero = (lUltimo == string.Empty ? 0 : long.Parse(lUltimo)) + 1;
+            string lTipoDocumento = (pTipo == clsInfoComprasVentas.Tipos.DevolucionVentas || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) ? "03"
+                : pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC ? "02" : pTipo == clsInfoComprasVentas.Tipos.Tiquete ? "04" : "01";
+            return "506" + DateTime.Today.ToString("ddMMyy") + clsArchivoBanco.ColocaCerosInicio(12, clsDatosGlobales.GConf.CedulaJuridica)
+                + "001" + clsArchivoBanco.ColocaCerosInicio(5, pNumCaja.ToString()) + lTipoDocumento
+                + clsArchivoBanco.ColocaCerosInicio(10, lNumero.ToString()) + "100000001";
+        }
+
         public static bool ValidarEstadoEmpresa()
         {
             if (clsDatosGlobales.GConexionInternet && clsDatosGlobales.GConf.FacturacionElectronica)

@@ -250,6 +250,32 @@ namespace Cheques
         {
             CargarExcel();
         }
+        /// <summary>
+        /// Saves one document per sheet row through the screen's own fields and Agregar. Row 1 is
+        /// the header; columns: 0 date, 1 invoice number, 2 customer code, 3 amount (tax
+        /// included, split by ActualizaMontos). Rows with an empty code or an unknown customer are
+        /// skipped.
+        /// </summary>
+        private void CargarExcel()
+        {
+            if (oFDExcel.ShowDialog() != DialogResult.OK) return;
+            Infragistics.Documents.Excel.Workbook OLibro = Infragistics.Documents.Excel.Workbook.Load(oFDExcel.FileName);
+            int NumFila = 0, Guardadas = 0;
+            foreach (Infragistics.Documents.Excel.WorksheetRow Fila in OLibro.Worksheets[0].Rows)
+            {
+                if (++NumFila == 1 || Fila.Cells[2].Value == null || Fila.Cells[2].Value.ToString().Trim() == string.Empty) continue;
+                txtCodCliente.Text = Fila.Cells[2].Value.ToString().Trim();
+                txtProveedor.Tag = -1;
+                txtCodCliente_Leave(txtCodCliente, EventArgs.Empty);
+                if (txtProveedor.Tag.ToString() == "-1") continue;
+                dtpFecha.Value = Convert.ToDateTime(Fila.Cells[0].Value);
+                txtNumFactura.Text = Fila.Cells[1].Value.ToString().Trim();
+                txtMontoFactura.Value = Convert.ToDouble(Fila.Cells[3].Value);
+                Agregar();
+                Guardadas++;
+            }
+            new frmMensajes(Guardadas + " documentos importados.", this.Text, frmMensajes.eMensajesTipo.Informacion);
+        }
         private void btnBuscarOrden_Click(object sender, System.EventArgs e)
         {
             try

@@ -40,6 +40,7 @@ namespace Formularios
             this.barConfig = new DevExpress.XtraBars.BarButtonItem();
             this.barPlantillasDescargar = new DevExpress.XtraBars.BarButtonItem();
             this.barVideoteca = new DevExpress.XtraBars.BarButtonItem();
+            this.barConfigurarColumnas = new DevExpress.XtraBars.BarButtonItem();
             this.imgCol32 = new DevExpress.Utils.ImageCollection(this.components);
             this.ribbonPage1 = new DevExpress.XtraBars.Ribbon.RibbonPage();
             this.ribBuscar = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
@@ -130,7 +131,8 @@ namespace Formularios
             this.barRechazar,
             this.barConfig,
             this.barPlantillasDescargar,
-            this.barVideoteca});
+            this.barVideoteca,
+            this.barConfigurarColumnas});
             this.ribbon.LargeImages = this.imgCol32;
             this.ribbon.Location = new System.Drawing.Point(0, 0);
             this.ribbon.MaxItemId = 18;
@@ -138,6 +140,7 @@ namespace Formularios
             this.ribbon.PageHeaderItemLinks.Add(this.barConfig);
             this.ribbon.PageHeaderItemLinks.Add(this.barPlantillasDescargar);
             this.ribbon.PageHeaderItemLinks.Add(this.barVideoteca);
+            this.ribbon.PageHeaderItemLinks.Add(this.barConfigurarColumnas);
             this.ribbon.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.ribbonPage1});
             this.ribbon.ShowApplicationButton = DevExpress.Utils.DefaultBoolean.False;
@@ -282,6 +285,15 @@ namespace Formularios
             this.barVideoteca.ImageOptions.LargeImageIndex = 30;
             this.barVideoteca.Name = "barVideoteca";
             this.barVideoteca.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ItemPresionado);
+            // 
+            // barConfigurarColumnas
+            // 
+            this.barConfigurarColumnas.Caption = "Columnas";
+            this.barConfigurarColumnas.Id = 18;
+            this.barConfigurarColumnas.ImageOptions.LargeImageIndex = 36;
+            this.barConfigurarColumnas.Name = "barConfigurarColumnas";
+            this.barConfigurarColumnas.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            this.barConfigurarColumnas.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ItemPresionado);
             // 
             // imgCol32
             // 
@@ -788,6 +800,7 @@ namespace Formularios
         protected DevExpress.XtraBars.BarButtonItem barConfig;
         protected DevExpress.XtraBars.BarButtonItem barPlantillasDescargar;
         protected DevExpress.XtraBars.BarButtonItem barVideoteca;
+        protected DevExpress.XtraBars.BarButtonItem barConfigurarColumnas;
         protected Infragistics.Win.UltraWinTabControl.UltraTabControl tbcInformacion;
         protected Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage1;
         protected Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl1;

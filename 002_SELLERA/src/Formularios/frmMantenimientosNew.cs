@@ -168,6 +168,12 @@ namespace Formularios
             set { barVideoteca.Visibility = value ? BarItemVisibility.Always : BarItemVisibility.Never; ValidarVisibleMenu(); }
         }
 
+        public bool BotonConfigurarColumnasVisible
+        {
+            get { return (barConfigurarColumnas.Visibility == BarItemVisibility.Always); }
+            set { barConfigurarColumnas.Visibility = value ? BarItemVisibility.Always : BarItemVisibility.Never; ValidarVisibleMenu(); }
+        }
+
         /// <summary>
         /// Los ...Activado solo cambian Enabled; las teclas F revisan además que el botón esté
         /// visible.
@@ -520,6 +526,48 @@ namespace Formularios
 
         protected virtual void Videoteca()
         {
+        }
+
+        /// <summary>
+        /// La pantalla de columnas (frmConfiguracionColumnas) y las columnas guardadas por usuario
+        /// están en Cheques, que SELLERA no referencia: Cheques las entrega al arrancar.
+        /// </summary>
+        public static Func<string, DataTable, string, Form> PantallaConfiguracionColumnas;
+        public static Func<string, string, DataTable> ColumnasXUsuario;
+
+        /// <summary>Clave de la pestaña activa: cada pestaña guarda sus propias columnas.</summary>
+        private string TabColumnas
+        {
+            get { return tbcInformacion.SelectedTab == null ? "" : tbcInformacion.SelectedTab.Key; }
+        }
+
+        protected virtual void ConfigurarColumnas()
+        {
+            DataTable dtColumnas = new DataTable();
+            dtColumnas.Columns.Add("Formulario");
+            dtColumnas.Columns.Add("Columna");
+            dtColumnas.Columns.Add("ColumnaNombre");
+            dtColumnas.Columns.Add("Orden", typeof(int));
+            dtColumnas.Columns.Add("Visible", typeof(bool));
+            dtColumnas.Columns.Add("Tab");
+            int Orden = 0;
+            foreach (UltraGridColumn Columna in dgDatos.DisplayLayout.Bands[0].Columns)
+                dtColumnas.Rows.Add(Name, Columna.Key, Columna.Header.Caption, Columna.Hidden ? (object)DBNull.Value : ++Orden, !Columna.Hidden, TabColumnas);
+            PantallaConfiguracionColumnas(Name, dtColumnas, TabColumnas).ShowDialog(this);
+            VisibilidadOrdenColumnas();
+        }
+
+        /// <summary>Aplica a dgDatos las columnas que el usuario guardó para esta pantalla y pestaña.</summary>
+        protected void VisibilidadOrdenColumnas()
+        {
+            if (ColumnasXUsuario == null || dgDatos.DisplayLayout.Bands.Count == 0) return;
+            foreach (DataRow Fila in ColumnasXUsuario(Name, TabColumnas).Rows)
+            {
+                if (!dgDatos.DisplayLayout.Bands[0].Columns.Exists(Fila["Columna"].ToString())) continue;
+                UltraGridColumn Columna = dgDatos.DisplayLayout.Bands[0].Columns[Fila["Columna"].ToString()];
+                Columna.Hidden = !Convert.ToBoolean(Fila["Visible"]);
+                if (Fila["Orden"] != DBNull.Value) Columna.Header.VisiblePosition = Convert.ToInt32(Fila["Orden"]);
+            }
         }
 
         protected virtual void Salir()
@@ -924,6 +972,7 @@ namespace Formularios
                 else if (e.Item.Name == "barSalir") Salir();
                 else if (e.Item.Name == "barPlantillasDescargar") Descargar();
                 else if (e.Item.Name == "barVideoteca") Videoteca();
+                else if (e.Item.Name == "barConfigurarColumnas") ConfigurarColumnas();
 
                 // Nuevo puede volver a cargar la lista; el filtro de letras se aplica otra vez.
                 if (e.Item.Name != "barSalir" && !IsDisposed)
