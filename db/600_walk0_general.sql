@@ -100,6 +100,16 @@ CREATE TABLE IF NOT EXISTS ConfiguracionesPlantillas (
     Usuario         VARCHAR(50)     NULL
 );
 
+-- Archivos guardados por empresa (imágenes de patrocinadores que muestra la pantalla de empresas).
+CREATE TABLE IF NOT EXISTS Archivos (
+    IdArchivo       BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa       INT             NOT NULL,
+    Nombre          VARCHAR(200)    NOT NULL,
+    Extension       VARCHAR(20)     NULL,
+    Archivo         LONGBLOB        NOT NULL,
+    KEY IX_Archivos_Empresa (IdEmpresa)
+);
+
 DELIMITER //
 
 -- Contactos ------------------------------------------------------------------------------------------
@@ -325,6 +335,35 @@ CREATE OR REPLACE PROCEDURE Proc_ConfiguracionesPlantillas_Seleccionar(pIdPlanti
 BEGIN
     SELECT IdPlantilla, Nombre, Usuario FROM ConfiguracionesPlantillas
     WHERE pIdPlantilla = -1 OR IdPlantilla = pIdPlantilla ORDER BY Nombre;
+END //
+
+-- Archivos -------------------------------------------------------------------------------------------------
+-- pIdArchivo trae el id que tenga el objeto; se genera uno nuevo.
+CREATE OR REPLACE PROCEDURE Proc_Archivos_Insertar(pIdArchivo BIGINT, pIdEmpresa INT, pNombre VARCHAR(200), pExtension VARCHAR(20), pArchivo LONGBLOB)
+BEGIN
+    INSERT INTO Archivos (IdEmpresa, Nombre, Extension, Archivo) VALUES (pIdEmpresa, pNombre, pExtension, pArchivo);
+    SELECT LAST_INSERT_ID() AS IdArchivo;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Archivos_Actualizar(pIdArchivo BIGINT, pIdEmpresa INT, pNombre VARCHAR(200), pExtension VARCHAR(20), pArchivo LONGBLOB)
+BEGIN
+    UPDATE Archivos SET Nombre = pNombre, Extension = pExtension, Archivo = pArchivo
+    WHERE IdArchivo = pIdArchivo AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Archivos_Eliminar(pIdArchivo BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM Archivos WHERE IdArchivo = pIdArchivo AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Archivos_Seleccionar(pIdArchivo BIGINT)
+BEGIN
+    SELECT IdArchivo, IdEmpresa, Nombre, Extension, Archivo FROM Archivos WHERE IdArchivo = pIdArchivo;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_PatrocinadoresImagenes_Seleccionar(pIdEmpresa INT)
+BEGIN
+    SELECT IdArchivo, IdEmpresa, Nombre, Extension, Archivo FROM Archivos WHERE IdEmpresa = pIdEmpresa ORDER BY IdArchivo;
 END //
 
 DELIMITER ;

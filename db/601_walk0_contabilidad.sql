@@ -361,4 +361,16 @@ BEGIN
     FROM TiposActivo WHERE IdEmpresa = pIdEmpresa ORDER BY Descripcion;
 END //
 
+-- Asientos (la lista de aprobación muestra el nombre del estado, clsInfoAsientos.Estados) ---------------------
+-- pIdAsiento = -1, pModulo = -1 (Todos) y pReferencia3 = '' no filtran.
+CREATE OR REPLACE PROCEDURE Proc_Asientos_Seleccionar(pIdAsiento BIGINT, pIdEmpresa INT, pModulo INT, pReferencia3 VARCHAR(100), pFechaInicio DATETIME, pFechaFin DATETIME)
+BEGIN
+    SELECT A.*, ELT(A.Estado + 1, 'Activo', 'Modificado', 'Aprobado', 'Erróneo', 'Anulado', 'Asiento Final') AS DEstado
+    FROM Asientos A
+    WHERE A.IdEmpresa = pIdEmpresa AND (pIdAsiento = -1 OR A.IdAsiento = pIdAsiento)
+      AND (pModulo = -1 OR A.Modulo = pModulo) AND (pReferencia3 = '' OR A.Referencia3 = pReferencia3)
+      AND A.Fecha BETWEEN pFechaInicio AND pFechaFin
+    ORDER BY A.Fecha DESC, A.IdAsiento DESC;
+END //
+
 DELIMITER ;

@@ -1,0 +1,335 @@
+-- Producción por procesos (walk0): procesos (clsInfoProcesosProduccion) y sus usuarios, líneas de producción
+-- (clsInfoLineaProduccion) con sus procesos (clsInfoLineaProduccionProcesos), órdenes de producción
+-- (clsInfoOrdenProduccion, clsInfoOrdenProduccionProcesos, clsInfoOrdenProduccionCantidad), movimientos de
+-- insumos (clsInfoMovimientosInsumos) y los colores y tallas de cada artículo (clsInfoArticuloColor, clsInfoArticuloTalla).
+USE Cheques;
+
+CREATE TABLE IF NOT EXISTS ProcesosProduccion (
+    IdProceso       INT             NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa       INT             NOT NULL,
+    Nombre          VARCHAR(200)    NOT NULL,
+    Observaciones   VARCHAR(1000)   NULL,
+    KEY IX_ProcesosProduccion_Empresa (IdEmpresa)
+);
+
+-- Usuarios que trabajan en cada proceso.
+CREATE TABLE IF NOT EXISTS ProcesoProduccionUsuario (
+    IdProceso       INT             NOT NULL,
+    IdEmpresa       INT             NOT NULL,
+    Usuario         VARCHAR(50)     NOT NULL,
+    PRIMARY KEY (IdEmpresa, IdProceso, Usuario)
+);
+
+-- Estado: clsInfoLineaProduccion.Estados.
+CREATE TABLE IF NOT EXISTS LineaProduccion (
+    IdLinea         BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa       INT             NOT NULL,
+    IdArticulo      BIGINT          NOT NULL,
+    Detalle         VARCHAR(1000)   NULL,
+    Estado          INT             NOT NULL DEFAULT 0,
+    CostoFijo       DOUBLE          NOT NULL DEFAULT 0,
+    CostoTotal      DOUBLE          NOT NULL DEFAULT 0,
+    Usuario         VARCHAR(50)     NULL,
+    FechaCreacion   DATETIME        NULL,
+    TipoEmpresa     INT             NOT NULL DEFAULT 0,
+    Genero          INT             NOT NULL DEFAULT 0,
+    Tipo            INT             NOT NULL DEFAULT 0,
+    Acabado         INT             NOT NULL DEFAULT 0,
+    KEY IX_LineaProduccion_Empresa (IdEmpresa, IdArticulo)
+);
+
+-- Procesos de una línea en su orden; TipoProceso: 0 apertura, 1 intermedio, 2 cierre, 3 costura, 4 despachos.
+CREATE TABLE IF NOT EXISTS LineaProduccionProcesos (
+    IdLinea         BIGINT          NOT NULL,
+    IdEmpresa       INT             NOT NULL,
+    IdProceso       INT             NOT NULL,
+    Observaciones   VARCHAR(1000)   NULL,
+    Orden           INT             NOT NULL DEFAULT 0,
+    TipoProceso     INT             NOT NULL DEFAULT 1,
+    PRIMARY KEY (IdEmpresa, IdLinea, IdProceso)
+);
+
+-- Estado: 0 pendiente, 1 inactivo, 2 terminada, 3 anulado. ProcesoActual es el IdProceso donde está la orden.
+CREATE TABLE IF NOT EXISTS OrdenProduccion (
+    IdOrden         BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa       INT             NOT NULL,
+    Codigo          VARCHAR(50)     NOT NULL,
+    IdLinea         BIGINT          NOT NULL,
+    Fecha           DATETIME        NOT NULL,
+    Estado          INT             NOT NULL DEFAULT 0,
+    ProcesoActual   INT             NOT NULL DEFAULT -1,
+    Observaciones   VARCHAR(1000)   NULL,
+    Usuario         VARCHAR(50)     NULL,
+    KEY IX_OrdenProduccion_Empresa (IdEmpresa, Fecha)
+);
+
+-- Paso de una orden por un proceso; Estado: 0 en proceso, 1 enviado, 2 recibido, 3 terminado.
+CREATE TABLE IF NOT EXISTS OrdenProduccionProcesos (
+    IdOrden         BIGINT          NOT NULL,
+    IdEmpresa       INT             NOT NULL,
+    IdProceso       INT             NOT NULL,
+    FechaIngreso    DATETIME        NULL,
+    FechaSalida     DATETIME        NULL,
+    Usuario         VARCHAR(50)     NULL,
+    Estado          INT             NOT NULL DEFAULT 0,
+    Observaciones   VARCHAR(1000)   NULL,
+    PRIMARY KEY (IdEmpresa, IdOrden, IdProceso)
+);
+
+-- Cantidades por color y talla que entran y salen de cada proceso de la orden.
+CREATE TABLE IF NOT EXISTS OrdenProduccionCantidad (
+    IdCantidad      INT             NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa       INT             NOT NULL,
+    IdOrden         BIGINT          NOT NULL,
+    IdProceso       INT             NOT NULL,
+    IdColor         INT             NOT NULL DEFAULT -1,
+    IdTalla         INT             NOT NULL DEFAULT -1,
+    CantidadIngreso DOUBLE          NOT NULL DEFAULT 0,
+    CantidadSalida  DOUBLE          NOT NULL DEFAULT 0,
+    KEY IX_OrdenProduccionCantidad (IdEmpresa, IdOrden, IdProceso)
+);
+
+-- TipoMovimiento: 0 entrada, 1 salida; IdOrden la orden de producción a la que van los insumos (-1 ninguna).
+CREATE TABLE IF NOT EXISTS MovimientosInsumos (
+    IdMovimiento    BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa       INT             NOT NULL,
+    NumDocumento    VARCHAR(50)     NOT NULL,
+    Fecha           DATETIME        NOT NULL,
+    Observaciones   VARCHAR(1000)   NULL,
+    Usuario         VARCHAR(50)     NULL,
+    TipoMovimiento  INT             NOT NULL DEFAULT 0,
+    IdOrden         BIGINT          NOT NULL DEFAULT -1,
+    KEY IX_MovimientosInsumos_Empresa (IdEmpresa, Fecha)
+);
+
+CREATE TABLE IF NOT EXISTS ArticuloColor (
+    IdArticulo      BIGINT          NOT NULL,
+    IdColor         INT             NOT NULL,
+    IdEmpresa       INT             NOT NULL,
+    Activo          BOOLEAN         NOT NULL DEFAULT 1,
+    PRIMARY KEY (IdEmpresa, IdArticulo, IdColor)
+);
+
+CREATE TABLE IF NOT EXISTS ArticuloTalla (
+    IdArticulo      BIGINT          NOT NULL,
+    IdTalla         INT             NOT NULL,
+    IdEmpresa       INT             NOT NULL,
+    Activo          BOOLEAN         NOT NULL DEFAULT 1,
+    PRIMARY KEY (IdEmpresa, IdArticulo, IdTalla)
+);
+
+DELIMITER //
+
+-- Procesos ------------------------------------------------------------------------------------------------
+CREATE OR REPLACE PROCEDURE Proc_ProcesosProduccion_Insertar(pIdEmpresa INT, pNombre VARCHAR(200), pObservaciones VARCHAR(1000))
+BEGIN
+    INSERT INTO ProcesosProduccion (IdEmpresa, Nombre, Observaciones) VALUES (pIdEmpresa, pNombre, pObservaciones);
+    SELECT LAST_INSERT_ID() AS IdProceso;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ProcesosProduccion_Actualizar(pIdProceso INT, pIdEmpresa INT, pNombre VARCHAR(200), pObservaciones VARCHAR(1000))
+BEGIN
+    UPDATE ProcesosProduccion SET Nombre = pNombre, Observaciones = pObservaciones WHERE IdProceso = pIdProceso AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ProcesosProduccion_Eliminar(pIdProceso INT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM ProcesoProduccionUsuario WHERE IdProceso = pIdProceso AND IdEmpresa = pIdEmpresa;
+    DELETE FROM ProcesosProduccion WHERE IdProceso = pIdProceso AND IdEmpresa = pIdEmpresa;
+END //
+
+-- pIdProceso = -1: todos.
+CREATE OR REPLACE PROCEDURE Proc_ProcesosProduccion_Seleccionar(pIdEmpresa INT, pIdProceso INT)
+BEGIN
+    SELECT IdProceso, IdEmpresa, Nombre, Observaciones FROM ProcesosProduccion
+    WHERE IdEmpresa = pIdEmpresa AND (pIdProceso = -1 OR IdProceso = pIdProceso) ORDER BY Nombre;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_ProcesosProduccion(pIdEmpresa INT)
+BEGIN
+    SELECT IdProceso AS _IdProceso, Nombre, Observaciones FROM ProcesosProduccion WHERE IdEmpresa = pIdEmpresa ORDER BY Nombre;
+END //
+
+-- Procesos del usuario con las órdenes pendientes que tienen en ese proceso ("Ver" es el botón de la lista).
+CREATE OR REPLACE PROCEDURE Proc_ProcesosProduccion_CantOrdenes(pIdEmpresa INT, pUsuario VARCHAR(50))
+BEGIN
+    SELECT P.IdProceso, P.Nombre,
+           (SELECT COUNT(*) FROM OrdenProduccion O
+            WHERE O.IdEmpresa = P.IdEmpresa AND O.ProcesoActual = P.IdProceso AND O.Estado = 0) AS CantOrdenes,
+           'Ver' AS Ver
+    FROM ProcesosProduccion P
+    JOIN ProcesoProduccionUsuario U ON U.IdProceso = P.IdProceso AND U.IdEmpresa = P.IdEmpresa AND U.Usuario = pUsuario
+    WHERE P.IdEmpresa = pIdEmpresa
+    ORDER BY P.Nombre;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ProcesoProduccionUsuario_Insertar(pIdProceso INT, pIdEmpresa INT, pUsuario VARCHAR(50))
+BEGIN
+    INSERT IGNORE INTO ProcesoProduccionUsuario (IdProceso, IdEmpresa, Usuario) VALUES (pIdProceso, pIdEmpresa, pUsuario);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ProcesoProduccionUsuario_Eliminar(pIdProceso INT, pIdEmpresa INT, pUsuario VARCHAR(50))
+BEGIN
+    DELETE FROM ProcesoProduccionUsuario WHERE IdProceso = pIdProceso AND IdEmpresa = pIdEmpresa AND Usuario = pUsuario;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ProcesoProduccionUsuario_Seleccionar(pIdEmpresa INT, pIdProceso INT)
+BEGIN
+    SELECT PU.IdProceso, PU.Usuario, U.NombreUsuario
+    FROM ProcesoProduccionUsuario PU
+    LEFT JOIN Usuario U ON U.LoginName = PU.Usuario
+    WHERE PU.IdEmpresa = pIdEmpresa AND PU.IdProceso = pIdProceso
+    ORDER BY PU.Usuario;
+END //
+
+-- Procesos de las líneas -------------------------------------------------------------------------------------
+CREATE OR REPLACE PROCEDURE Proc_LineaProduccionProcesos_Insertar(pIdLinea BIGINT, pIdEmpresa INT, pIdProceso INT, pObservaciones VARCHAR(1000),
+    pOrden INT, pTipoProceso INT)
+BEGIN
+    INSERT INTO LineaProduccionProcesos (IdLinea, IdEmpresa, IdProceso, Observaciones, Orden, TipoProceso)
+    VALUES (pIdLinea, pIdEmpresa, pIdProceso, pObservaciones, pOrden, pTipoProceso);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_LineaProduccionProcesos_Actualizar(pIdLinea BIGINT, pIdEmpresa INT, pIdProceso INT, pObservaciones VARCHAR(1000),
+    pOrden INT, pTipoProceso INT)
+BEGIN
+    UPDATE LineaProduccionProcesos SET Observaciones = pObservaciones, Orden = pOrden, TipoProceso = pTipoProceso
+    WHERE IdLinea = pIdLinea AND IdEmpresa = pIdEmpresa AND IdProceso = pIdProceso;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_LineaProduccionProcesos_Eliminar(pIdLinea BIGINT, pIdEmpresa INT, pIdProceso INT)
+BEGIN
+    DELETE FROM LineaProduccionProcesos WHERE IdLinea = pIdLinea AND IdEmpresa = pIdEmpresa AND (pIdProceso = -1 OR IdProceso = pIdProceso);
+END //
+
+-- pIdProceso = -1: todos los procesos de la línea, en su orden.
+CREATE OR REPLACE PROCEDURE Proc_LineaProduccionProcesos_Seleccionar(pIdEmpresa INT, pIdLinea BIGINT, pIdProceso INT)
+BEGIN
+    SELECT LP.IdLinea, LP.IdEmpresa, LP.IdProceso, P.Nombre, LP.Observaciones, LP.Orden, LP.TipoProceso
+    FROM LineaProduccionProcesos LP
+    JOIN ProcesosProduccion P ON P.IdProceso = LP.IdProceso AND P.IdEmpresa = LP.IdEmpresa
+    WHERE LP.IdEmpresa = pIdEmpresa AND LP.IdLinea = pIdLinea AND (pIdProceso = -1 OR LP.IdProceso = pIdProceso)
+    ORDER BY LP.Orden;
+END //
+
+-- Órdenes de producción ----------------------------------------------------------------------------------------
+-- pIdOrden / pEstado / pIdProceso = -1 y pCodigo '' no filtran; pIdProceso es el proceso actual de la orden.
+CREATE OR REPLACE PROCEDURE Proc_OrdenProduccion_Seleccionar(pIdEmpresa INT, pIdOrden BIGINT, pEstado INT, pIdProceso INT, pCodigo VARCHAR(50))
+BEGIN
+    SELECT O.IdOrden, O.IdEmpresa, O.Codigo, O.IdLinea, A.Codigo AS CodigoArticulo, A.Descripcion AS DArticulo, O.Fecha, O.Estado,
+           ELT(O.Estado + 1, 'Pendiente', 'Inactivo', 'Terminada', 'Anulado') AS DEstado, O.ProcesoActual, O.Observaciones, O.Usuario
+    FROM OrdenProduccion O
+    LEFT JOIN LineaProduccion L ON L.IdLinea = O.IdLinea AND L.IdEmpresa = O.IdEmpresa
+    LEFT JOIN Articulos A ON A.IdArticulo = L.IdArticulo
+    WHERE O.IdEmpresa = pIdEmpresa AND (pIdOrden = -1 OR O.IdOrden = pIdOrden) AND (pEstado = -1 OR O.Estado = pEstado)
+      AND (pIdProceso = -1 OR O.ProcesoActual = pIdProceso) AND (IFNULL(pCodigo, '') = '' OR O.Codigo = pCodigo)
+    ORDER BY O.Fecha DESC, O.IdOrden DESC;
+END //
+
+-- Órdenes del rango de fechas con la cantidad que salió del último proceso y el costo acumulado de la línea.
+CREATE OR REPLACE PROCEDURE Proc_OrdenProduccion_Consulta(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pEstado INT)
+BEGIN
+    SELECT O.IdOrden, O.Codigo, O.IdLinea, A.Codigo AS CodigoArticulo, A.Descripcion, O.Fecha, O.Estado,
+           ELT(O.Estado + 1, 'Pendiente', 'Inactivo', 'Terminada', 'Anulado') AS DEstado, O.ProcesoActual, P.Nombre,
+           (SELECT IFNULL(SUM(C.CantidadIngreso), 0) FROM OrdenProduccionCantidad C
+            WHERE C.IdEmpresa = O.IdEmpresa AND C.IdOrden = O.IdOrden AND C.IdProceso = O.ProcesoActual) AS Cantidad,
+           IFNULL(L.CostoTotal, 0) AS CostoAcumulado, O.Usuario
+    FROM OrdenProduccion O
+    LEFT JOIN LineaProduccion L ON L.IdLinea = O.IdLinea AND L.IdEmpresa = O.IdEmpresa
+    LEFT JOIN Articulos A ON A.IdArticulo = L.IdArticulo
+    LEFT JOIN ProcesosProduccion P ON P.IdProceso = O.ProcesoActual AND P.IdEmpresa = O.IdEmpresa
+    WHERE O.IdEmpresa = pIdEmpresa AND DATE(O.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin) AND (pEstado = -1 OR O.Estado = pEstado)
+    ORDER BY O.Fecha DESC, O.IdOrden DESC;
+END //
+
+-- Órdenes a analizar (pIdOrden / pEstado / pIdLinea = -1 no filtran).
+CREATE OR REPLACE PROCEDURE Proc_OrdenProduccion_Analisis(pIdEmpresa INT, pIdOrden BIGINT, pEstado INT, pIdLinea BIGINT, pFechaInicio DATETIME, pFechaFin DATETIME)
+BEGIN
+    SELECT O.IdOrden, O.Codigo, O.IdLinea, A.Descripcion AS Producto, O.Fecha,
+           ELT(O.Estado + 1, 'Pendiente', 'Inactivo', 'Terminada', 'Anulado') AS Estado
+    FROM OrdenProduccion O
+    LEFT JOIN LineaProduccion L ON L.IdLinea = O.IdLinea AND L.IdEmpresa = O.IdEmpresa
+    LEFT JOIN Articulos A ON A.IdArticulo = L.IdArticulo
+    WHERE O.IdEmpresa = pIdEmpresa AND (pIdOrden = -1 OR O.IdOrden = pIdOrden) AND (pEstado = -1 OR O.Estado = pEstado)
+      AND (pIdLinea = -1 OR O.IdLinea = pIdLinea) AND DATE(O.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+    ORDER BY O.Fecha DESC, O.IdOrden DESC;
+END //
+
+-- Movimientos de insumos ------------------------------------------------------------------------------------------
+CREATE OR REPLACE PROCEDURE Proc_MovimientosInsumos_Insertar(pIdEmpresa INT, pNumDocumento VARCHAR(50), pFecha DATETIME, pObservaciones VARCHAR(1000),
+    pUsuario VARCHAR(50), pTipoMovimiento INT, pIdOrden BIGINT)
+BEGIN
+    INSERT INTO MovimientosInsumos (IdEmpresa, NumDocumento, Fecha, Observaciones, Usuario, TipoMovimiento, IdOrden)
+    VALUES (pIdEmpresa, pNumDocumento, pFecha, pObservaciones, pUsuario, pTipoMovimiento, pIdOrden);
+    SELECT LAST_INSERT_ID() AS IdMovimiento;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_MovimientosInsumos_Actualizar(pIdMovimiento BIGINT, pIdEmpresa INT, pFecha DATETIME, pObservaciones VARCHAR(1000),
+    pUsuario VARCHAR(50), pTipoMovimiento INT)
+BEGIN
+    UPDATE MovimientosInsumos SET Fecha = pFecha, Observaciones = pObservaciones, Usuario = pUsuario, TipoMovimiento = pTipoMovimiento
+    WHERE IdMovimiento = pIdMovimiento AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_MovimientosInsumos_Eliminar(pIdMovimiento BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM MovimientosInsumos WHERE IdMovimiento = pIdMovimiento AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Siguiente número de documento de la empresa.
+CREATE OR REPLACE PROCEDURE Proc_MovimientosInsumos_Consecutivo(pIdEmpresa INT)
+BEGIN
+    SELECT IFNULL(MAX(CAST(NumDocumento AS UNSIGNED)), 0) + 1 AS Consecutivo FROM MovimientosInsumos WHERE IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_MovimientosInsumos_Seleccionar(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME)
+BEGIN
+    SELECT IdMovimiento, IdEmpresa, NumDocumento, Fecha, Observaciones, Usuario, TipoMovimiento,
+           CASE TipoMovimiento WHEN 0 THEN 'Entrada' ELSE 'Salida' END AS DTipoMovimiento, IdOrden
+    FROM MovimientosInsumos
+    WHERE IdEmpresa = pIdEmpresa AND DATE(Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+    ORDER BY Fecha DESC;
+END //
+
+-- Colores y tallas de los artículos (pTodos incluye los inactivos) -------------------------------------------------
+CREATE OR REPLACE PROCEDURE Proc_ArticuloColor_Insertar(pIdArticulo BIGINT, pIdColor INT, pIdEmpresa INT, pActivo BOOLEAN)
+BEGIN
+    INSERT INTO ArticuloColor (IdArticulo, IdColor, IdEmpresa, Activo) VALUES (pIdArticulo, pIdColor, pIdEmpresa, pActivo)
+    ON DUPLICATE KEY UPDATE Activo = pActivo;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticuloColor_Eliminar(pIdArticulo BIGINT, pIdColor INT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM ArticuloColor WHERE IdArticulo = pIdArticulo AND IdColor = pIdColor AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticuloColor_Seleccionar(pIdArticulo BIGINT, pIdEmpresa INT, pTodos BOOLEAN)
+BEGIN
+    SELECT AC.IdColor, C.NombreColor, C.ColorArgb, AC.Activo
+    FROM ArticuloColor AC
+    LEFT JOIN Colores C ON C.IdColor = AC.IdColor
+    WHERE AC.IdArticulo = pIdArticulo AND AC.IdEmpresa = pIdEmpresa AND (pTodos = 1 OR AC.Activo = 1)
+    ORDER BY C.NombreColor;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticuloTalla_Insertar(pIdArticulo BIGINT, pIdTalla INT, pIdEmpresa INT, pActivo BOOLEAN)
+BEGIN
+    INSERT INTO ArticuloTalla (IdArticulo, IdTalla, IdEmpresa, Activo) VALUES (pIdArticulo, pIdTalla, pIdEmpresa, pActivo)
+    ON DUPLICATE KEY UPDATE Activo = pActivo;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticuloTalla_Eliminar(pIdArticulo BIGINT, pIdTalla INT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM ArticuloTalla WHERE IdArticulo = pIdArticulo AND IdTalla = pIdTalla AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticuloTalla_Seleccionar(pIdArticulo BIGINT, pIdEmpresa INT, pTodos BOOLEAN)
+BEGIN
+    SELECT AT.IdTalla, T.NombreTalla, AT.Activo
+    FROM ArticuloTalla AT
+    LEFT JOIN Tallas T ON T.IdTalla = AT.IdTalla AND T.IdEmpresa = AT.IdEmpresa
+    WHERE AT.IdArticulo = pIdArticulo AND AT.IdEmpresa = pIdEmpresa AND (pTodos = 1 OR AT.Activo = 1)
+    ORDER BY T.NombreTalla;
+END //
+
+DELIMITER ;
