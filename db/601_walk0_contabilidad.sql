@@ -361,6 +361,12 @@ BEGIN
     FROM TiposActivo WHERE IdEmpresa = pIdEmpresa ORDER BY Descripcion;
 END //
 
+-- Niveles de cuenta que usa la empresa (filtro del comparativo de periodos).
+CREATE OR REPLACE PROCEDURE Proc_Cuentas_SeleccionarNiveles(pIdEmpresa INT)
+BEGIN
+    SELECT DISTINCT NivelCuenta FROM Cuentas WHERE IdEmpresa = pIdEmpresa ORDER BY NivelCuenta;
+END //
+
 -- Asientos (la lista de aprobación muestra el nombre del estado, clsInfoAsientos.Estados) ---------------------
 -- pIdAsiento = -1, pModulo = -1 (Todos) y pReferencia3 = '' no filtran.
 CREATE OR REPLACE PROCEDURE Proc_Asientos_Seleccionar(pIdAsiento BIGINT, pIdEmpresa INT, pModulo INT, pReferencia3 VARCHAR(100), pFechaInicio DATETIME, pFechaFin DATETIME)

@@ -93,6 +93,18 @@ CREATE TABLE IF NOT EXISTS MaquinaRecorrido (
     KEY IX_MaquinaRecorrido_Empresa (IdEmpresa, Fecha)
 );
 
+-- Próximo mantenimiento de cada tipo por máquina (clsInfoMantenimientoPreventivo); IdOrdenTrabajo es la orden de
+-- trabajo abierta para él (-1 ninguna).
+CREATE TABLE IF NOT EXISTS MantenimientoPreventivo (
+    IdTipoMantenimiento BIGINT          NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    IdMaquina           BIGINT          NOT NULL,
+    ProximaFecha        DATETIME        NULL,
+    ProximoValor        DOUBLE          NOT NULL DEFAULT 0,
+    IdOrdenTrabajo      BIGINT          NOT NULL DEFAULT -1,
+    PRIMARY KEY (IdEmpresa, IdMaquina, IdTipoMantenimiento)
+);
+
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE Proc_TipoMantenimiento_Insertar(pIdEmpresa INT, pDescripcion VARCHAR(200), pUnidadMedida INT, pCantidad DOUBLE,
@@ -225,6 +237,51 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_Maquinas_SeleccionarPropietarios(pIdEmpresa INT)
 BEGIN
     SELECT DISTINCT Propietario FROM Maquinas WHERE IdEmpresa = pIdEmpresa AND IFNULL(Propietario, '') <> '' ORDER BY Propietario;
+END //
+
+-- Mantenimientos preventivos --------------------------------------------------------------------------------
+CREATE OR REPLACE PROCEDURE Proc_MantenimientoPreventivo_Insertar(pIdTipoMantenimiento BIGINT, pIdEmpresa INT, pIdMaquina BIGINT, pProximaFecha DATETIME,
+    pProximoValor DOUBLE, pIdOrdenTrabajo BIGINT)
+BEGIN
+    INSERT INTO MantenimientoPreventivo (IdTipoMantenimiento, IdEmpresa, IdMaquina, ProximaFecha, ProximoValor, IdOrdenTrabajo)
+    VALUES (pIdTipoMantenimiento, pIdEmpresa, pIdMaquina, pProximaFecha, pProximoValor, pIdOrdenTrabajo);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_MantenimientoPreventivo_Actualizar(pIdTipoMantenimiento BIGINT, pIdEmpresa INT, pIdMaquina BIGINT, pProximaFecha DATETIME,
+    pProximoValor DOUBLE, pIdOrdenTrabajo BIGINT)
+BEGIN
+    UPDATE MantenimientoPreventivo SET ProximaFecha = pProximaFecha, ProximoValor = pProximoValor, IdOrdenTrabajo = pIdOrdenTrabajo
+    WHERE IdTipoMantenimiento = pIdTipoMantenimiento AND IdEmpresa = pIdEmpresa AND IdMaquina = pIdMaquina;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_MantenimientoPreventivo_Eliminar(pIdTipoMantenimiento BIGINT, pIdEmpresa INT, pIdMaquina BIGINT)
+BEGIN
+    DELETE FROM MantenimientoPreventivo WHERE IdTipoMantenimiento = pIdTipoMantenimiento AND IdEmpresa = pIdEmpresa AND IdMaquina = pIdMaquina;
+END //
+
+-- pIdTipoMantenimiento / pIdMaquina = -1: todos.
+CREATE OR REPLACE PROCEDURE Proc_MantenimientoPreventivo_Seleccionar(pIdEmpresa INT, pIdTipoMantenimiento BIGINT, pIdMaquina BIGINT)
+BEGIN
+    SELECT IdTipoMantenimiento, IdEmpresa, IdMaquina, ProximaFecha, ProximoValor, IdOrdenTrabajo FROM MantenimientoPreventivo
+    WHERE IdEmpresa = pIdEmpresa AND (pIdTipoMantenimiento = -1 OR IdTipoMantenimiento = pIdTipoMantenimiento)
+      AND (pIdMaquina = -1 OR IdMaquina = pIdMaquina);
+END //
+
+-- Máquinas activas con sus mantenimientos programados (IdTipoMantenimiento -1 si no tienen ninguno). Estado, DEstado,
+-- ProximoMant y ValorActual los calcula clsMaquinas.CargarGestionMantenimientos.
+CREATE OR REPLACE PROCEDURE Proc_Maquinas_GestionMantenimiento(pIdEmpresa INT, pIdCategoria BIGINT, pIdMaquina BIGINT, pIdTipoMantenimiento BIGINT)
+BEGIN
+    SELECT M.IdMaquina, CM.Descripcion AS Categoria, M.Placa, M.Descripcion, M.Kilometraje,
+           IFNULL(MP.IdTipoMantenimiento, -1) AS IdTipoMantenimiento, TM.Descripcion AS Mantenimiento, TM.Cantidad, TM.AlertaMedia, TM.AlertaAlta,
+           MP.ProximaFecha, MP.ProximoValor, CAST('' AS CHAR(30)) AS ProximoMant, CAST('' AS CHAR(30)) AS ValorActual,
+           IFNULL(MP.IdOrdenTrabajo, -1) AS IdOrden, CAST(0 AS SIGNED) AS Estado, CAST('' AS CHAR(10)) AS DEstado
+    FROM Maquinas M
+    LEFT JOIN CategoriasMaquina CM ON CM.IdCategoria = M.IdCategoria AND CM.IdEmpresa = M.IdEmpresa
+    LEFT JOIN MantenimientoPreventivo MP ON MP.IdMaquina = M.IdMaquina AND MP.IdEmpresa = M.IdEmpresa
+    LEFT JOIN TipoMantenimiento TM ON TM.IdTipoMantenimiento = MP.IdTipoMantenimiento AND TM.IdEmpresa = MP.IdEmpresa
+    WHERE M.IdEmpresa = pIdEmpresa AND M.Estado = 0 AND (pIdCategoria = -1 OR M.IdCategoria = pIdCategoria)
+      AND (pIdMaquina = -1 OR M.IdMaquina = pIdMaquina) AND (pIdTipoMantenimiento = -1 OR MP.IdTipoMantenimiento = pIdTipoMantenimiento)
+    ORDER BY M.Placa, TM.Descripcion;
 END //
 
 -- Llantas -------------------------------------------------------------------------------------------------

@@ -118,6 +118,24 @@ CREATE TABLE IF NOT EXISTS ArticuloTalla (
     PRIMARY KEY (IdEmpresa, IdArticulo, IdTalla)
 );
 
+-- Existencias de producción por artículo, color y talla.
+CREATE TABLE IF NOT EXISTS InventarioProduccion (
+    IdArticulo      BIGINT          NOT NULL,
+    IdEmpresa       INT             NOT NULL,
+    IdColor         INT             NOT NULL DEFAULT -1,
+    IdTalla         INT             NOT NULL DEFAULT -1,
+    Cantidad        DOUBLE          NOT NULL DEFAULT 0,
+    PRIMARY KEY (IdEmpresa, IdArticulo, IdColor, IdTalla)
+);
+
+CREATE TABLE IF NOT EXISTS ArticuloImagen (
+    IdImagen        BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdArticulo      BIGINT          NOT NULL,
+    IdEmpresa       INT             NOT NULL,
+    Imagen          LONGBLOB        NOT NULL,
+    KEY IX_ArticuloImagen (IdEmpresa, IdArticulo)
+);
+
 DELIMITER //
 
 -- Procesos ------------------------------------------------------------------------------------------------
@@ -242,17 +260,25 @@ BEGIN
     ORDER BY O.Fecha DESC, O.IdOrden DESC;
 END //
 
--- Órdenes a analizar (pIdOrden / pEstado / pIdLinea = -1 no filtran).
+-- Análisis de procesos: una fila por orden y proceso que la orden recorrió, con lo que entró y salió del proceso
+-- (clsOrdenProduccion.CargarOrdenesProduccion la vuelve columnas por proceso). pIdOrden / pEstado / pIdLinea = -1 no filtran.
 CREATE OR REPLACE PROCEDURE Proc_OrdenProduccion_Analisis(pIdEmpresa INT, pIdOrden BIGINT, pEstado INT, pIdLinea BIGINT, pFechaInicio DATETIME, pFechaFin DATETIME)
 BEGIN
-    SELECT O.IdOrden, O.Codigo, O.IdLinea, A.Descripcion AS Producto, O.Fecha,
-           ELT(O.Estado + 1, 'Pendiente', 'Inactivo', 'Terminada', 'Anulado') AS Estado
+    SELECT O.IdOrden, O.Codigo, O.IdLinea, A.Descripcion, O.Fecha,
+           ELT(O.Estado + 1, 'Pendiente', 'Inactivo', 'Terminada', 'Anulado') AS DEstado,
+           OP.IdProceso, P.Nombre AS DProcesoCantidad, OP.Observaciones,
+           (SELECT IFNULL(SUM(C.CantidadIngreso), 0) FROM OrdenProduccionCantidad C
+            WHERE C.IdEmpresa = OP.IdEmpresa AND C.IdOrden = OP.IdOrden AND C.IdProceso = OP.IdProceso) AS CantidadIngreso,
+           (SELECT IFNULL(SUM(C.CantidadSalida), 0) FROM OrdenProduccionCantidad C
+            WHERE C.IdEmpresa = OP.IdEmpresa AND C.IdOrden = OP.IdOrden AND C.IdProceso = OP.IdProceso) AS CantidadSalida
     FROM OrdenProduccion O
+    JOIN OrdenProduccionProcesos OP ON OP.IdOrden = O.IdOrden AND OP.IdEmpresa = O.IdEmpresa
+    JOIN ProcesosProduccion P ON P.IdProceso = OP.IdProceso AND P.IdEmpresa = OP.IdEmpresa
     LEFT JOIN LineaProduccion L ON L.IdLinea = O.IdLinea AND L.IdEmpresa = O.IdEmpresa
     LEFT JOIN Articulos A ON A.IdArticulo = L.IdArticulo
     WHERE O.IdEmpresa = pIdEmpresa AND (pIdOrden = -1 OR O.IdOrden = pIdOrden) AND (pEstado = -1 OR O.Estado = pEstado)
       AND (pIdLinea = -1 OR O.IdLinea = pIdLinea) AND DATE(O.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
-    ORDER BY O.Fecha DESC, O.IdOrden DESC;
+    ORDER BY O.Fecha DESC, O.IdOrden DESC, OP.FechaIngreso;
 END //
 
 -- Movimientos de insumos ------------------------------------------------------------------------------------------
@@ -284,11 +310,12 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_MovimientosInsumos_Seleccionar(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME)
 BEGIN
-    SELECT IdMovimiento, IdEmpresa, NumDocumento, Fecha, Observaciones, Usuario, TipoMovimiento,
-           CASE TipoMovimiento WHEN 0 THEN 'Entrada' ELSE 'Salida' END AS DTipoMovimiento, IdOrden
-    FROM MovimientosInsumos
-    WHERE IdEmpresa = pIdEmpresa AND DATE(Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
-    ORDER BY Fecha DESC;
+    SELECT M.IdMovimiento, M.IdEmpresa, M.NumDocumento, M.Fecha, M.Observaciones, M.Usuario, M.TipoMovimiento,
+           CASE M.TipoMovimiento WHEN 0 THEN 'Entrada' ELSE 'Salida' END AS DTipoMovimiento, M.IdOrden, O.Codigo AS CodOrden
+    FROM MovimientosInsumos M
+    LEFT JOIN OrdenProduccion O ON O.IdOrden = M.IdOrden AND O.IdEmpresa = M.IdEmpresa
+    WHERE M.IdEmpresa = pIdEmpresa AND DATE(M.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+    ORDER BY M.Fecha DESC;
 END //
 
 -- Colores y tallas de los artículos (pTodos incluye los inactivos) -------------------------------------------------
@@ -330,6 +357,64 @@ BEGIN
     LEFT JOIN Tallas T ON T.IdTalla = AT.IdTalla AND T.IdEmpresa = AT.IdEmpresa
     WHERE AT.IdArticulo = pIdArticulo AND AT.IdEmpresa = pIdEmpresa AND (pTodos = 1 OR AT.Activo = 1)
     ORDER BY T.NombreTalla;
+END //
+
+-- Inventario de producción -----------------------------------------------------------------------------------------
+CREATE OR REPLACE PROCEDURE Proc_InventarioProduccion_Aumentar(pIdArticulo BIGINT, pIdEmpresa INT, pIdColor INT, pIdTalla INT, pCantidad DOUBLE)
+BEGIN
+    INSERT INTO InventarioProduccion (IdArticulo, IdEmpresa, IdColor, IdTalla, Cantidad) VALUES (pIdArticulo, pIdEmpresa, pIdColor, pIdTalla, pCantidad)
+    ON DUPLICATE KEY UPDATE Cantidad = Cantidad + pCantidad;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_InventarioProduccion_Rebajar(pIdArticulo BIGINT, pIdEmpresa INT, pIdColor INT, pIdTalla INT, pCantidad DOUBLE)
+BEGIN
+    INSERT INTO InventarioProduccion (IdArticulo, IdEmpresa, IdColor, IdTalla, Cantidad) VALUES (pIdArticulo, pIdEmpresa, pIdColor, pIdTalla, -pCantidad)
+    ON DUPLICATE KEY UPDATE Cantidad = Cantidad - pCantidad;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_InventarioProduccion_Actualizar(pIdArticulo BIGINT, pIdEmpresa INT, pIdColor INT, pIdTalla INT, pCantidad DOUBLE)
+BEGIN
+    INSERT INTO InventarioProduccion (IdArticulo, IdEmpresa, IdColor, IdTalla, Cantidad) VALUES (pIdArticulo, pIdEmpresa, pIdColor, pIdTalla, pCantidad)
+    ON DUPLICATE KEY UPDATE Cantidad = pCantidad;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_InventarioProduccion_Eliminar(pIdArticulo BIGINT, pIdEmpresa INT, pIdColor INT, pIdTalla INT)
+BEGIN
+    DELETE FROM InventarioProduccion WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa AND IdColor = pIdColor AND IdTalla = pIdTalla;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_InventarioProduccion_Seleccionar(pIdEmpresa INT, pIdArticulo BIGINT, pIdColor INT, pIdTalla INT)
+BEGIN
+    SELECT IdArticulo, IdEmpresa, IdColor, IdTalla, Cantidad FROM InventarioProduccion
+    WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo AND IdColor = pIdColor AND IdTalla = pIdTalla;
+END //
+
+-- Existencias del artículo por color y talla (pIdColor / pIdTalla = -1: todos).
+CREATE OR REPLACE PROCEDURE Proc_InventarioProduccion_SeleccionarTodos(pIdEmpresa INT, pIdArticulo BIGINT, pIdColor INT, pIdTalla INT)
+BEGIN
+    SELECT I.IdArticulo, I.IdColor, C.NombreColor, I.IdTalla, T.NombreTalla, I.Cantidad
+    FROM InventarioProduccion I
+    LEFT JOIN Colores C ON C.IdColor = I.IdColor
+    LEFT JOIN Tallas T ON T.IdTalla = I.IdTalla AND T.IdEmpresa = I.IdEmpresa
+    WHERE I.IdEmpresa = pIdEmpresa AND I.IdArticulo = pIdArticulo AND (pIdColor = -1 OR I.IdColor = pIdColor)
+      AND (pIdTalla = -1 OR I.IdTalla = pIdTalla)
+    ORDER BY C.NombreColor, T.NombreTalla;
+END //
+
+-- Imágenes de los artículos -----------------------------------------------------------------------------------------
+CREATE OR REPLACE PROCEDURE Proc_ArticuloImagen_Insertar(pIdArticulo BIGINT, pIdEmpresa INT, pImagen LONGBLOB)
+BEGIN
+    INSERT INTO ArticuloImagen (IdArticulo, IdEmpresa, Imagen) VALUES (pIdArticulo, pIdEmpresa, pImagen);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticuloImagen_Eliminar(pIdArticulo BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM ArticuloImagen WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticuloImagen_Seleccionar(pIdArticulo BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT IdImagen, Imagen FROM ArticuloImagen WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa ORDER BY IdImagen;
 END //
 
 DELIMITER ;
