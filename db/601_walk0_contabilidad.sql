@@ -367,6 +367,23 @@ BEGIN
     SELECT DISTINCT NivelCuenta FROM Cuentas WHERE IdEmpresa = pIdEmpresa ORDER BY NivelCuenta;
 END //
 
+-- Movimiento de cada cuenta en el periodo (asientos no anulados); CodigoPadre NULL en las cuentas raíz.
+-- clsAsientos.CalculaTotales suma los hijos en cada padre.
+CREATE OR REPLACE PROCEDURE Proc_Cuentas_SeleccionarXPeriodo(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME)
+BEGIN
+    SELECT C.IdEmpresa, C.TipoCuenta,
+           IFNULL((SELECT SUM(D.Debe) FROM AsientosDetalles D JOIN Asientos A ON A.IdAsiento = D.IdAsiento AND A.IdEmpresa = D.IdEmpresa
+                   WHERE D.IdEmpresa = C.IdEmpresa AND D.CodigoCuenta = C.CodigoCuenta AND A.Estado <> 4
+                     AND DATE(A.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)), 0) AS SumaDebe,
+           IFNULL((SELECT SUM(D.Haber) FROM AsientosDetalles D JOIN Asientos A ON A.IdAsiento = D.IdAsiento AND A.IdEmpresa = D.IdEmpresa
+                   WHERE D.IdEmpresa = C.IdEmpresa AND D.CodigoCuenta = C.CodigoCuenta AND A.Estado <> 4
+                     AND DATE(A.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)), 0) AS SumaHaber,
+           C.CodigoCuenta, C.NombreCuenta, NULLIF(C.CodigoPadre, '') AS CodigoPadre, C.NivelCuenta AS Nivel
+    FROM Cuentas C
+    WHERE C.IdEmpresa = pIdEmpresa
+    ORDER BY C.CodigoCuenta;
+END //
+
 -- Asientos (la lista de aprobación muestra el nombre del estado, clsInfoAsientos.Estados) ---------------------
 -- pIdAsiento = -1, pModulo = -1 (Todos) y pReferencia3 = '' no filtran.
 CREATE OR REPLACE PROCEDURE Proc_Asientos_Seleccionar(pIdAsiento BIGINT, pIdEmpresa INT, pModulo INT, pReferencia3 VARCHAR(100), pFechaInicio DATETIME, pFechaFin DATETIME)

@@ -136,6 +136,15 @@ CREATE TABLE IF NOT EXISTS ArticuloImagen (
     KEY IX_ArticuloImagen (IdEmpresa, IdArticulo)
 );
 
+-- Archivos adjuntos de los artículos (IdAdjunto es el IdArchivo de Archivos).
+CREATE TABLE IF NOT EXISTS ArticulosAdjuntos (
+    IdArticulo      BIGINT          NOT NULL,
+    IdAdjunto       BIGINT          NOT NULL,
+    IdEmpresa       INT             NOT NULL,
+    Descripcion     VARCHAR(500)    NULL,
+    PRIMARY KEY (IdEmpresa, IdArticulo, IdAdjunto)
+);
+
 DELIMITER //
 
 -- Procesos ------------------------------------------------------------------------------------------------
@@ -281,6 +290,20 @@ BEGIN
     ORDER BY O.Fecha DESC, O.IdOrden DESC, OP.FechaIngreso;
 END //
 
+-- Entradas y salidas por color y talla de cada proceso de la orden, con las fechas del paso por el proceso.
+CREATE OR REPLACE PROCEDURE Proc_OrdenProduccionCantidad_Diferencias(pIdOrden BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT C.IdOrden, C.IdProceso, P.Nombre AS DProcesoCantidad, C.IdColor, CO.NombreColor, C.IdTalla, T.NombreTalla,
+           C.CantidadIngreso, C.CantidadSalida, OP.FechaIngreso, OP.FechaSalida, OP.Observaciones
+    FROM OrdenProduccionCantidad C
+    JOIN ProcesosProduccion P ON P.IdProceso = C.IdProceso AND P.IdEmpresa = C.IdEmpresa
+    LEFT JOIN OrdenProduccionProcesos OP ON OP.IdOrden = C.IdOrden AND OP.IdProceso = C.IdProceso AND OP.IdEmpresa = C.IdEmpresa
+    LEFT JOIN Colores CO ON CO.IdColor = C.IdColor
+    LEFT JOIN Tallas T ON T.IdTalla = C.IdTalla AND T.IdEmpresa = C.IdEmpresa
+    WHERE C.IdOrden = pIdOrden AND C.IdEmpresa = pIdEmpresa
+    ORDER BY OP.FechaIngreso, C.IdProceso, CO.NombreColor, T.NombreTalla;
+END //
+
 -- Movimientos de insumos ------------------------------------------------------------------------------------------
 CREATE OR REPLACE PROCEDURE Proc_MovimientosInsumos_Insertar(pIdEmpresa INT, pNumDocumento VARCHAR(50), pFecha DATETIME, pObservaciones VARCHAR(1000),
     pUsuario VARCHAR(50), pTipoMovimiento INT, pIdOrden BIGINT)
@@ -415,6 +438,28 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_ArticuloImagen_Seleccionar(pIdArticulo BIGINT, pIdEmpresa INT)
 BEGIN
     SELECT IdImagen, Imagen FROM ArticuloImagen WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa ORDER BY IdImagen;
+END //
+
+-- Adjuntos de los artículos --------------------------------------------------------------------------------------
+CREATE OR REPLACE PROCEDURE Proc_ArticulosAdjuntos_Insertar(pIdArticulo BIGINT, pIdAdjunto BIGINT, pIdEmpresa INT, pDescripcion VARCHAR(500))
+BEGIN
+    INSERT INTO ArticulosAdjuntos (IdArticulo, IdAdjunto, IdEmpresa, Descripcion) VALUES (pIdArticulo, pIdAdjunto, pIdEmpresa, pDescripcion)
+    ON DUPLICATE KEY UPDATE Descripcion = pDescripcion;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticulosAdjuntos_Eliminar(pIdArticulo BIGINT, pIdAdjunto BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM ArticulosAdjuntos WHERE IdArticulo = pIdArticulo AND IdAdjunto = pIdAdjunto AND IdEmpresa = pIdEmpresa;
+END //
+
+-- pIdAdjunto = -1: todos los del artículo, con el archivo guardado. Seleccionar es la columna del botón de la lista.
+CREATE OR REPLACE PROCEDURE Proc_ArticulosAdjuntos_Seleccionar(pIdArticulo BIGINT, pIdAdjunto BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT AA.IdArticulo, AA.IdAdjunto, AA.IdEmpresa, AA.Descripcion, F.Nombre, F.Extension, F.Archivo, CAST('' AS CHAR(10)) AS Seleccionar
+    FROM ArticulosAdjuntos AA
+    LEFT JOIN Archivos F ON F.IdArchivo = AA.IdAdjunto
+    WHERE AA.IdArticulo = pIdArticulo AND AA.IdEmpresa = pIdEmpresa AND (pIdAdjunto = -1 OR AA.IdAdjunto = pIdAdjunto)
+    ORDER BY AA.IdAdjunto;
 END //
 
 DELIMITER ;
