@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using BLLCheques;
+using InfoCheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Bloqueo de meses y depreciación de activos fijos (db/601, db/605) por la capa de negocio.
+    /// </summary>
+    public class Walk0Tests
+    {
+        private const int IdEmpresa = 9100;
+
+        [Fact]
+        public void ElBloqueoDeIVANoBloqueaElMesNiFechasFueraDelRango()
+        {
+            clsCierreMes vCierres = new clsCierreMes();
+            clsInfoCierreMes vInfo = new clsInfoCierreMes(IdEmpresa, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), false,
+                DateTime.Now, "supervisor", true);
+            vCierres.InsertarCierreMes(vInfo);
+            try
+            {
+                Assert.True(vCierres.VerificarBloqueoIV(IdEmpresa, new DateTime(2026, 3, 31, 15, 0, 0)));
+                Assert.False(vCierres.VerificarBloqueoCierreMes(IdEmpresa, new DateTime(2026, 3, 15)));
+                Assert.False(vCierres.VerificarBloqueoIV(IdEmpresa, new DateTime(2026, 4, 1)));
+            }
+            finally
+            {
+                vCierres.EliminarCierreMes(vInfo.IdCierreMes, IdEmpresa);
+            }
+        }
+
+        [Fact]
+        public void UnActivoSaleDeLosAplicablesDelMesYaDepreciado()
+        {
+            clsInfoTiposActivo vTipo = new clsInfoTiposActivo(IdEmpresa, "Equipo de prueba", "1-01", "5-01", "1-02", true);
+            new clsTiposActivo().InsertarTiposActivo(vTipo);
+            clsInfoActivosFijos vActivo = new clsInfoActivosFijos(IdEmpresa, "AF-W0", "Montacargas", "", 1200, new DateTime(2026, 1, 5),
+                clsInfoActivosFijos.Estados.Activo, 100, 0, 12, 0, vTipo.IdTipoActivo, "1-01", "5-01", "1-02", -1, -1, "", "", "", "", 0);
+            new clsActivosFijos().InsertarActivosFijos(vActivo);
+            clsInfoDepreciacion vCorrida = new clsInfoDepreciacion(IdEmpresa, new DateTime(2026, 2, 28), "Febrero", "supervisor");
+            try
+            {
+                DataRow vFila = new clsActivosFijos().CargarActivosFijosDepreciacion(IdEmpresa, new DateTime(2026, 2, 28)).Tables[0].Rows
+                    .Cast<DataRow>().Single(r => (long)r["IdActivo"] == vActivo.IdActivo);
+                Assert.Equal(100, Convert.ToDouble(vFila["Monto"]), 2);
+
+                new DALCheques.clsDepreciacion().InsertarDepreciacion(vCorrida);
+                new DALCheques.clsDepreciacionDetalle().InsertarDepreciacionDetalle(
+                    new clsInfoDepreciacionDetalle(vCorrida.IdDepreciacion, IdEmpresa, vActivo.IdActivo, 100));
+
+                Assert.DoesNotContain(new clsActivosFijos().CargarActivosFijosDepreciacion(IdEmpresa, new DateTime(2026, 2, 28)).Tables[0].Rows
+                    .Cast<DataRow>(), r => (long)r["IdActivo"] == vActivo.IdActivo);
+                Assert.Contains(new clsActivosFijos().CargarActivosFijosDepreciacion(IdEmpresa, new DateTime(2026, 3, 31)).Tables[0].Rows
+                    .Cast<DataRow>(), r => (long)r["IdActivo"] == vActivo.IdActivo);
+            }
+            finally
+            {
+                if (vCorrida.IdDepreciacion > 0) new DALCheques.clsDepreciacion().EliminarDepreciacion(vCorrida.IdDepreciacion, IdEmpresa);
+                new clsActivosFijos().EliminarActivosFijos(vActivo.IdActivo, IdEmpresa);
+                new clsTiposActivo().EliminarTiposActivo(vTipo.IdTipoActivo, IdEmpresa);
+            }
+        }
+    }
+}
