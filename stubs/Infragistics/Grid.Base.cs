@@ -112,7 +112,8 @@ namespace Infragistics.Win.UltraWinGrid
             BuildSchema();
             rows = new RowsCollection(this, layout.Bands.Count > 0 ? layout.Bands[0] : null, list, null);
             if (bindingList != null) bindingList.ListChanged += OnListChanged;
-            if (InitializeLayout != null) InitializeLayout(this, new InitializeLayoutEventArgs(layout));
+            // With no data source there is no layout to initialize.
+            if (InitializeLayout != null && list != null) InitializeLayout(this, new InitializeLayoutEventArgs(layout));
             rows.Ensure();
             OnDataBound();
         }
