@@ -7,27 +7,12 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Ingreso al sistema con el primer usuario de db/010_inicio.sql, por los mismos pasos que da
-    /// BLLCheques.clsUsuarios.ExisteUsuario/UsuarioActivo (leer el usuario y comparar la clave descifrada)
-    /// y los permisos del menú que lee frmPrincipalNew.VerificaControlesAcceso.
+    /// Los permisos del menú que lee frmPrincipalNew.VerificaControlesAcceso para el primer usuario de
+    /// db/010_inicio.sql (su ingreso se prueba por frmInicio en ChequesTests).
     /// </summary>
     [Collection("BaseDatos")]
     public class InicioTests
     {
-        private static bool ClaveCorrecta(string pLogin, string pClave)
-        {
-            clsInfoUsuarios info = new clsUsuarios().CargarUsuario(pLogin, "");
-            return info != null && info.Activo && pClave == new clsEncriptacion().DescifrarCadena(info.Clave);
-        }
-
-        [Fact]
-        public void IngresoAceptaLaClaveCorrectaYRechazaOtra()
-        {
-            Assert.True(ClaveCorrecta("supervisor", "Cheques.2026"));
-            Assert.False(ClaveCorrecta("supervisor", "cheques.2026"));
-            Assert.False(ClaveCorrecta("nadie", "Cheques.2026"));
-        }
-
         [Fact]
         public void PermisosDelRolLleganAlMenu()
         {

@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Cheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Cheques' own screens: the login of frmInicio and a maintenance screen saved from the base form's toolbar.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class ChequesTests
+    {
+        private const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        /// <summary>
+        /// Runs pAccion on an STA thread (as Program.Main does) and closes every message frmMensajes shows
+        /// modally, returning their texts.
+        /// </summary>
+        internal static List<string> ConMensajes(Action pAccion)
+        {
+            List<string> mensajes = new List<string>();
+            Exception error = null;
+            Thread hilo = new Thread(() =>
+            {
+                System.Windows.Forms.Timer cierre = new System.Windows.Forms.Timer { Interval = 100 };
+                cierre.Tick += (s, e) =>
+                {
+                    foreach (frmMensajes f in Application.OpenForms.OfType<frmMensajes>().Where(f => f.Visible).ToList())
+                    {
+                        mensajes.Add(((Control)typeof(frmMensajes).GetField("lblMensaje", Privado).GetValue(f)).Text);
+                        f.Close();
+                    }
+                };
+                cierre.Start();
+                try { pAccion(); } catch (Exception ex) { error = ex; }
+                cierre.Stop();
+            });
+            hilo.SetApartmentState(ApartmentState.STA);
+            hilo.Start();
+            hilo.Join();
+            if (error != null) throw new Exception(error.Message, error);
+            return mensajes;
+        }
+
+        private static bool Ingresa(string pLogin, string pClave)
+        {
+            using (frmInicio inicio = new frmInicio())
+            {
+                ((Control)typeof(frmInicio).GetField("txtLogin", Privado).GetValue(inicio)).Text = pLogin;
+                ((Control)typeof(frmInicio).GetField("txtClave", Privado).GetValue(inicio)).Text = pClave;
+                return (bool)typeof(frmInicio).GetMethod("VerificaDatos", Privado).Invoke(inicio, null);
+            }
+        }
+
+        [Fact]
+        public void LoginAceptaLaClaveCorrectaYRechazaOtra()
+        {
+            bool correcta = false, incorrecta = true;
+            List<string> mensajes = ConMensajes(() =>
+            {
+                correcta = Ingresa("supervisor", "Cheques.2026");
+                incorrecta = Ingresa("supervisor", "cheques.2026");
+            });
+            Assert.True(correcta);
+            Assert.Equal("supervisor", clsDatosGlobales.GUsuario);
+            Assert.False(incorrecta);
+            Assert.Equal(new[] { "Login o Clave Incorrectos." }, mensajes);
+        }
+
+        [Fact]
+        public void ZonaSeGuardaDesdeElBotonAgregarDeLaBase()
+        {
+            clsDatosGlobales.GIdEmpresa = 9002;
+            string nombre = "Zona " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            ConMensajes(() =>
+            {
+                using (frmZonas zonas = new frmZonas())
+                {
+                    zonas.Show();
+                    ((Control)typeof(frmZonas).GetField("txtNombre", Privado).GetValue(zonas)).Text = nombre;
+                    ((Control)typeof(frmZonas).GetField("txtDescripcion", Privado).GetValue(zonas)).Text = "Desde la pantalla";
+                    ((DevExpress.XtraBars.BarItem)typeof(Formularios.frmMantenimientosNew).GetField("barAgregar", Privado).GetValue(zonas)).PerformClick();
+                    zonas.Close();
+                }
+            });
+            System.Data.DataRow[] guardada = new BLLCheques.clsZona().CargarZonas(9002, -1).Tables[0].Select("Nombre = '" + nombre + "'");
+            Assert.Single(guardada);
+            new BLLCheques.clsZona().EliminarZona((int)guardada[0]["Codigo"], 9002);
+        }
+    }
+}
