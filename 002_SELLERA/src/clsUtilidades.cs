@@ -567,9 +567,9 @@ namespace SELLERA
         public static System.Drawing.Image CargarImagen(string pRuta)
         {
             if (pRuta == String.Empty)
-                pRuta = Application.StartupPath + "\\foto.png";
+                pRuta = System.IO.Path.Combine(Application.StartupPath, "foto.png");
             else if (pRuta == "blank")
-                pRuta = Application.StartupPath + "\\empty.png";
+                pRuta = System.IO.Path.Combine(Application.StartupPath, "empty.png");
 
             // Image.FromFile keeps the file locked until the returned image is disposed; a missing
             // file throws FileNotFoundException.
