@@ -1,0 +1,237 @@
+-- Pantallas del menú de Inventario: tipos de costos (frmTiposCostos), usuarios por división (frmDivisiones),
+-- unidades que los combos de artículos esperan (clsCargarCombos.CargarUnidadesMedidas) y tomas de inventario
+-- (frmTomaInventario). Columnas de las clases clsInfo...; parámetros en el orden del DAL.
+USE Cheques;
+
+-- Tipos de costos (clsInfoTiposCostos).
+CREATE TABLE IF NOT EXISTS TiposCostos (
+    IdCosto         INT             NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa       INT             NOT NULL,
+    Descripcion     VARCHAR(100)    NOT NULL,
+    KEY IX_TiposCostos_Empresa (IdEmpresa)
+);
+
+-- Tomas de inventario (clsInfoTomasInventario; Estado 0 activa, 1 finalizada).
+CREATE TABLE IF NOT EXISTS TomasInventario (
+    IdToma          BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa       INT             NOT NULL,
+    FechaHoraInicio DATETIME        NOT NULL,
+    FechaHoraFin    DATETIME        NOT NULL,
+    Usuario         VARCHAR(50)     NOT NULL,
+    Estado          INT             NOT NULL DEFAULT 0,
+    KEY IX_TomasInventario_Empresa (IdEmpresa)
+);
+
+-- Actualizaciones de existencias de artículos (clsInfoActualizacionArticulos): varias líneas por número.
+CREATE TABLE IF NOT EXISTS ActualizacionArticulos (
+    IdActualizacion     BIGINT          NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    IdArticulo          BIGINT          NOT NULL,
+    Fecha               DATETIME        NOT NULL,
+    CantidadAnterior    DOUBLE          NOT NULL DEFAULT 0,
+    Cantidad            DOUBLE          NOT NULL DEFAULT 0,
+    Costo               DOUBLE          NOT NULL DEFAULT 0,
+    PrecioVenta         DOUBLE          NOT NULL DEFAULT 0,
+    Usuario             VARCHAR(50)     NOT NULL,
+    PRIMARY KEY (IdEmpresa, IdActualizacion, IdArticulo)
+);
+
+-- Movimientos (kárdex) de artículos; TipoMovimiento es clsInfoArticulos.TiposMovimientos. Saldo es la existencia
+-- del artículo al registrar el movimiento (los documentos la mueven antes de anotarlo).
+CREATE TABLE IF NOT EXISTS MovimientosArticulos (
+    IdMovimiento        BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa           INT             NOT NULL,
+    FechaMovimiento     DATETIME        NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    FechaDocumento      DATETIME        NOT NULL,
+    TipoMovimiento      INT             NOT NULL,
+    IdArticulo          BIGINT          NOT NULL,
+    Referencia          VARCHAR(100)    NULL,
+    CantidadAnterior    DOUBLE          NOT NULL DEFAULT 0,
+    CantidadMov         DOUBLE          NOT NULL DEFAULT 0,
+    Saldo               DOUBLE          NOT NULL DEFAULT 0,
+    CostoAnterior       DOUBLE          NOT NULL DEFAULT 0,
+    CostoNuevo          DOUBLE          NOT NULL DEFAULT 0,
+    PrecioVentaAnterior DOUBLE          NOT NULL DEFAULT 0,
+    PrecioVentaNuevo    DOUBLE          NOT NULL DEFAULT 0,
+    Usuario             VARCHAR(50)     NULL,
+    IdEmpleado          BIGINT          NOT NULL DEFAULT -1,
+    Observaciones       VARCHAR(1000)   NULL,
+    IdCompraVenta       BIGINT          NOT NULL DEFAULT -1,
+    Presentacion        VARCHAR(50)     NULL,
+    TipoCambio          DOUBLE          NOT NULL DEFAULT 0,
+    CostoProveedor      DOUBLE          NOT NULL DEFAULT 0,
+    PorcGasto           DOUBLE          NOT NULL DEFAULT 0,
+    KEY IX_MovimientosArticulos_Articulo (IdEmpresa, IdArticulo, FechaDocumento)
+);
+
+-- Unidades que el sistema nombra fijas: "Unid" (clsUtilidadesXML, líneas sin unidad) y "Sp" (frmServicios).
+-- Los combos de artículos separan servicios (GCodigosServiciosHacienda) del resto y necesitan una de cada lado.
+INSERT IGNORE INTO UnidadesMedida (UnidadMedida, Nombre, Codigo) VALUES ('Unid', 'Unidad', 0), ('Sp', 'Servicios Profesionales', 0);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE Proc_TiposCostos_Insertar(pIdEmpresa INT, pDescripcion VARCHAR(100))
+BEGIN
+    INSERT INTO TiposCostos (IdEmpresa, Descripcion) VALUES (pIdEmpresa, pDescripcion);
+    SELECT LAST_INSERT_ID() AS IdCosto;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_TiposCostos_Actualizar(pIdCosto INT, pIdEmpresa INT, pDescripcion VARCHAR(100))
+BEGIN
+    UPDATE TiposCostos SET Descripcion = pDescripcion WHERE IdCosto = pIdCosto AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_TiposCostos_Eliminar(pIdCosto INT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM TiposCostos WHERE IdCosto = pIdCosto AND IdEmpresa = pIdEmpresa;
+END //
+
+-- pIdCosto = -1 trae todos los tipos de la empresa.
+CREATE OR REPLACE PROCEDURE Proc_TiposCostos_Seleccionar(pIdEmpresa INT, pIdCosto INT)
+BEGIN
+    SELECT IdCosto, IdEmpresa, Descripcion
+    FROM TiposCostos
+    WHERE IdEmpresa = pIdEmpresa AND (pIdCosto = -1 OR IdCosto = pIdCosto)
+    ORDER BY Descripcion;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_TiposCostos(pIdEmpresa INT)
+BEGIN
+    SELECT IdCosto AS Codigo, Descripcion
+    FROM TiposCostos
+    WHERE IdEmpresa = pIdEmpresa
+    ORDER BY Descripcion;
+END //
+
+-- frmDivisiones muestra el nombre de cada usuario de la división (NombreUsuario).
+CREATE OR REPLACE PROCEDURE Proc_ArticulosDivisionUsuarios_Seleccionar(pIdDivision INT, pIdEmpresa INT, pUsuario VARCHAR(50))
+BEGIN
+    SELECT d.IdDivision, d.IdEmpresa, d.Usuario, u.NombreUsuario
+    FROM ArticulosDivisionUsuarios d
+    LEFT JOIN Usuario u ON u.LoginName = d.Usuario
+    WHERE d.IdEmpresa = pIdEmpresa AND (pIdDivision = -1 OR d.IdDivision = pIdDivision)
+      AND (IFNULL(pUsuario, '') = '' OR d.Usuario = pUsuario);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_TomasInventario_Insertar(pIdEmpresa INT, pFechaHoraInicio DATETIME, pFechaHoraFin DATETIME,
+    pUsuario VARCHAR(50), pEstado INT)
+BEGIN
+    INSERT INTO TomasInventario (IdEmpresa, FechaHoraInicio, FechaHoraFin, Usuario, Estado)
+    VALUES (pIdEmpresa, pFechaHoraInicio, pFechaHoraFin, pUsuario, pEstado);
+    SELECT LAST_INSERT_ID() AS IdToma;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_TomasInventario_Eliminar(pIdToma BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM TomasInventario WHERE IdToma = pIdToma AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Finalizar pone la hora de fin y deja la toma finalizada (Estado 1).
+CREATE OR REPLACE PROCEDURE Proc_TomasInventario_Finalizar(pIdToma BIGINT, pIdEmpresa INT, pFechaHoraFin DATETIME)
+BEGIN
+    UPDATE TomasInventario SET FechaHoraFin = pFechaHoraFin, Estado = 1
+    WHERE IdToma = pIdToma AND IdEmpresa = pIdEmpresa;
+END //
+
+-- pIdToma = -1 trae todas las tomas de la empresa; DEstado es el estado en texto.
+CREATE OR REPLACE PROCEDURE Proc_TomasInventario_Seleccionar(pIdToma BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT IdToma, IdEmpresa, FechaHoraInicio, FechaHoraFin, Usuario, Estado,
+           CASE Estado WHEN 0 THEN 'Activa' ELSE 'Finalizada' END AS DEstado
+    FROM TomasInventario
+    WHERE IdEmpresa = pIdEmpresa AND (pIdToma = -1 OR IdToma = pIdToma)
+    ORDER BY FechaHoraInicio DESC;
+END //
+
+-- El número que se va a usar (el último más uno); la pantalla guarda todas sus líneas con él.
+CREATE OR REPLACE PROCEDURE Proc_ActualizacionArticulos_Ultimo(pIdEmpresa INT)
+BEGIN
+    SELECT IFNULL(MAX(IdActualizacion), 0) + 1 AS IdActualizacion FROM ActualizacionArticulos WHERE IdEmpresa = pIdEmpresa;
+END //
+
+-- La línea deja la existencia del artículo en la cantidad contada.
+CREATE OR REPLACE PROCEDURE Proc_ActualizacionArticulos_Insertar(pIdActualizacion BIGINT, pIdEmpresa INT, pIdArticulo BIGINT,
+    pFecha DATETIME, pCantidadAnterior DOUBLE, pCantidad DOUBLE, pCosto DOUBLE, pPrecioVenta DOUBLE, pUsuario VARCHAR(50))
+BEGIN
+    INSERT INTO ActualizacionArticulos (IdActualizacion, IdEmpresa, IdArticulo, Fecha, CantidadAnterior, Cantidad, Costo, PrecioVenta, Usuario)
+    VALUES (pIdActualizacion, pIdEmpresa, pIdArticulo, pFecha, pCantidadAnterior, pCantidad, pCosto, pPrecioVenta, pUsuario);
+    UPDATE Articulos SET Existencias = pCantidad WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ActualizacionArticulos_Actualizar(pIdActualizacion BIGINT, pIdEmpresa INT, pIdArticulo BIGINT,
+    pFecha DATETIME, pCantidadAnterior DOUBLE, pCantidad DOUBLE, pCosto DOUBLE, pPrecioVenta DOUBLE, pUsuario VARCHAR(50))
+BEGIN
+    UPDATE ActualizacionArticulos SET Fecha = pFecha, CantidadAnterior = pCantidadAnterior, Cantidad = pCantidad,
+           Costo = pCosto, PrecioVenta = pPrecioVenta, Usuario = pUsuario
+    WHERE IdActualizacion = pIdActualizacion AND IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo;
+END //
+
+-- pIdArticulo = -1 borra todas las líneas de la actualización.
+CREATE OR REPLACE PROCEDURE Proc_ActualizacionArticulos_Eliminar(pIdActualizacion BIGINT, pIdEmpresa INT, pIdArticulo BIGINT)
+BEGIN
+    DELETE FROM ActualizacionArticulos
+    WHERE IdActualizacion = pIdActualizacion AND IdEmpresa = pIdEmpresa AND (pIdArticulo = -1 OR IdArticulo = pIdArticulo);
+END //
+
+-- Líneas de una actualización (pIdActualizacion -1, la pantalla nueva: ninguna) con la descripción del artículo.
+CREATE OR REPLACE PROCEDURE Proc_ActualizacionArticulos_Seleccionar(pIdEmpresa INT, pIdActualizacion BIGINT)
+BEGIN
+    SELECT x.IdActualizacion, x.IdArticulo, a.Descripcion, x.Fecha, x.CantidadAnterior, x.Cantidad,
+           x.CantidadAnterior - x.Cantidad AS Diferencia, x.Costo, x.PrecioVenta, x.Usuario
+    FROM ActualizacionArticulos x
+    LEFT JOIN Articulos a ON a.IdEmpresa = x.IdEmpresa AND a.IdArticulo = x.IdArticulo
+    WHERE x.IdEmpresa = pIdEmpresa AND x.IdActualizacion = pIdActualizacion
+    ORDER BY a.Descripcion;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_ActualizacionArticulos(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME)
+BEGIN
+    SELECT IdActualizacion AS Codigo, MIN(Fecha) AS Fecha, MIN(Usuario) AS Usuario, COUNT(*) AS Articulos
+    FROM ActualizacionArticulos
+    WHERE IdEmpresa = pIdEmpresa AND Fecha BETWEEN pFechaInicio AND pFechaFin
+    GROUP BY IdActualizacion
+    ORDER BY IdActualizacion DESC;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_MovimientosArticulos_Insertar(pIdEmpresa INT, pFechaDocumento DATETIME, pTipoMovimiento INT,
+    pIdArticulo BIGINT, pReferencia VARCHAR(100), pCantidadAnterior DOUBLE, pCantidadMov DOUBLE, pCostoAnterior DOUBLE,
+    pPrecioVentaAnterior DOUBLE, pUsuario VARCHAR(50), pIdEmpleado BIGINT, pObservaciones VARCHAR(1000),
+    pIdCompraVenta BIGINT, pPresentacion VARCHAR(50), pTipoCambio DOUBLE, pCostoProveedor DOUBLE, pPorcGasto DOUBLE)
+BEGIN
+    INSERT INTO MovimientosArticulos (IdEmpresa, FechaDocumento, TipoMovimiento, IdArticulo, Referencia, CantidadAnterior,
+           CantidadMov, Saldo, CostoAnterior, CostoNuevo, PrecioVentaAnterior, PrecioVentaNuevo, Usuario, IdEmpleado,
+           Observaciones, IdCompraVenta, Presentacion, TipoCambio, CostoProveedor, PorcGasto)
+    VALUES (pIdEmpresa, pFechaDocumento, pTipoMovimiento, pIdArticulo, pReferencia, pCantidadAnterior, pCantidadMov,
+           IFNULL((SELECT Existencias FROM Articulos WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo), 0),
+           pCostoAnterior, IFNULL((SELECT Costo FROM Articulos WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo), pCostoAnterior),
+           pPrecioVentaAnterior, IFNULL((SELECT PrecioVenta FROM Articulos WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo), pPrecioVentaAnterior),
+           pUsuario, pIdEmpleado, pObservaciones, pIdCompraVenta, pPresentacion, pTipoCambio, pCostoProveedor, pPorcGasto);
+END //
+
+-- Kárdex de un artículo entre fechas; pTiposMovimientos es la lista "2,0,..." de los tipos marcados.
+-- pIncluirHistorico: los movimientos se guardan en una sola tabla, no hay otra de histórico.
+CREATE OR REPLACE PROCEDURE Proc_MovimientosArticulos_Seleccionar(pIdEmpresa INT, pIdArticulo BIGINT, pFechaInicio DATETIME,
+    pFechaFin DATETIME, pTiposMovimientos VARCHAR(1000), pIncluirHistorico BOOLEAN)
+BEGIN
+    SELECT m.IdMovimiento, m.FechaMovimiento, m.FechaDocumento, m.TipoMovimiento,
+           IFNULL(ELT(m.TipoMovimiento + 1, 'Venta', 'Compra', 'Actualización', 'Mantenimiento', 'Devolución',
+               'Salida Mercadería', 'Anulación Venta', 'Anulación Compra', 'Anulación Salida Mercadería', 'Anulación Devolución',
+               'Proforma', 'Anulación Proforma', 'Limpiar Inventario', 'Pedidos Ventas', 'Salida Inventario', 'Ingreso Inventario',
+               'Anulación Pedido Venta', 'Toma Inventario', 'Anulación Ingreso Inventario', 'Pedidos Compra',
+               'Anulación Pedidos Compras', 'Consignación', 'Devolución Consignación', 'Anulación Consignación',
+               'Anulación Devolución Consignación', 'Cancelación Apartado', 'Ingreso Mezcla', 'Salida Mezcla',
+               'Actualización Dinámica', 'Prepedido', 'Nota Débito', 'Cambio Precio'), m.TipoMovimiento) AS NombreTipoMovimiento,
+           m.CantidadAnterior, m.CantidadMov, m.Saldo, m.Presentacion, m.Referencia,
+           CAST(NULL AS CHAR(50)) AS CodigoCliente, CAST(NULL AS CHAR(200)) AS NombreCliente,
+           m.CostoAnterior, m.CostoNuevo, m.PrecioVentaAnterior, m.PrecioVentaNuevo, m.TipoCambio, m.CostoProveedor,
+           m.PorcGasto, m.Usuario, m.IdEmpleado, TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado,
+           m.TipoMovimiento AS Tipo, m.Observaciones, 'Ver' AS VerObservaciones, m.IdCompraVenta
+    FROM MovimientosArticulos m
+    LEFT JOIN Empleados e ON e.IdEmpresa = m.IdEmpresa AND e.IdEmpleado = m.IdEmpleado
+    WHERE m.IdEmpresa = pIdEmpresa AND m.IdArticulo = pIdArticulo
+      AND m.FechaDocumento BETWEEN pFechaInicio AND pFechaFin
+      AND FIND_IN_SET(m.TipoMovimiento, REPLACE(pTiposMovimientos, ' ', '')) > 0
+    ORDER BY m.FechaMovimiento, m.IdMovimiento;
+END //
+
+DELIMITER ;
