@@ -1,0 +1,259 @@
+-- Ventas y compras (frmComprasVentasInventario, frmListaFacturas, frmNotas, ...): encabezado de facturas
+-- (clsInfoComprasVentas), promociones (clsInfoPromocion, clsInfoPromocionesDetalle, clsInfoPromocionesXProveedor)
+-- y periodos contables (clsInfoPeriodosConta, igual que db/633_walk3_presupuesto.sql).
+USE Cheques;
+
+CREATE TABLE IF NOT EXISTS ComprasVentas (
+    IdCompraVenta            BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Fecha                    DATETIME NULL,
+    NumeroFactura            VARCHAR(500) NULL,
+    IdProveedor              BIGINT NULL,
+    PorcImpuestos            DOUBLE NULL,
+    Monto                    DOUBLE NULL,
+    Impuestos                DOUBLE NULL,
+    CodigoMoneda             VARCHAR(500) NULL,
+    Gravado                  DOUBLE NULL,
+    Exento                   DOUBLE NULL,
+    TipoCambio               DOUBLE NULL,
+    Tipo                     INT NULL,
+    Estado                   INT NULL,
+    IdEmpresa                INT NULL,
+    TipoFactura              VARCHAR(500) NULL,
+    FechaCancelacion         DATETIME NULL,
+    FechaIngreso             DATETIME NULL,
+    IdEmpleado               BIGINT NULL,
+    IdPago                   BIGINT NULL,
+    ConConsecutivo           BOOLEAN NULL,
+    Descuentos               DOUBLE NULL,
+    ANombreDe                VARCHAR(500) NULL,
+    Usuario                  VARCHAR(500) NULL,
+    IdCentroCosto            VARCHAR(500) NULL,
+    NumOrden                 VARCHAR(500) NULL,
+    Detalle                  VARCHAR(500) NULL,
+    Referencia               VARCHAR(500) NULL,
+    Descuentos2              DOUBLE NULL,
+    IdPreventa               BIGINT NULL,
+    CodigoCuenta             VARCHAR(500) NULL,
+    IdPedido                 BIGINT NULL,
+    IdTipoPrecio             INT NULL,
+    CajaChica                BOOLEAN NULL,
+    Region                   INT NULL,
+    NuevoCons                BOOLEAN NULL,
+    NumCaja                  INT NULL,
+    EsTemporal               BOOLEAN NULL,
+    FechaInicioCobro         DATETIME NULL,
+    ClaveFE                  VARCHAR(500) NULL,
+    KEY IX_ComprasVentas_Empresa (IdEmpresa, Tipo, Fecha)
+);
+
+-- Envío electrónico de cada factura (consecutivo y clave numérica de Hacienda).
+CREATE TABLE IF NOT EXISTS ComprasVentasElectronica (
+    IdCompraVenta            BIGINT NOT NULL PRIMARY KEY,
+    IdEmpresa                INT NULL,
+    Fecha                    DATETIME NULL,
+    Estado                   INT NULL,
+    NumConsecutivo           VARCHAR(500) NULL,
+    ClaveNumerica            VARCHAR(500) NULL,
+    CodError                 VARCHAR(500) NULL,
+    SituacionEnvio           INT NULL,
+    IdCarga                  BIGINT NULL,
+    DescripcionError         VARCHAR(500) NULL
+);
+
+CREATE TABLE IF NOT EXISTS Promociones (
+    IdPromocion              INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Descripcion              VARCHAR(500) NULL,
+    FechaInicio              DATETIME NULL,
+    FechaFin                 DATETIME NULL,
+    Tipos                    INT NULL,
+    Categorias               INT NULL,
+    HoraInicio               DATETIME NULL,
+    HoraFin                  DATETIME NULL,
+    Dias                     VARCHAR(500) NULL,
+    Estado                   INT NULL,
+    Clase                    INT NULL,
+    IdEmpresa                INT NULL,
+    ApartirDe                DOUBLE NULL,
+    SimbologiaEtiqueta       VARCHAR(500) NULL,
+    UsuarioCreo              VARCHAR(500) NULL,
+    FechaMovimiento          DATETIME NULL,
+    UsuarioUltActualizo      VARCHAR(500) NULL,
+    FechaUltActualizacion    DATETIME NULL,
+    DescuentoGlobal          BOOLEAN NULL
+);
+
+CREATE TABLE IF NOT EXISTS PromocionesDetalle (
+    IdPromocion              INT NULL,
+    IdDetalle                INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Categoria                VARCHAR(500) NULL,
+    Subcategoria             VARCHAR(500) NULL,
+    IdProveedor              BIGINT NULL,
+    CodigoArticulo           VARCHAR(500) NULL,
+    PorcDescuento            DOUBLE NULL,
+    Condicion                VARCHAR(500) NULL,
+    DescGrupo                VARCHAR(500) NULL,
+    DescDivision             VARCHAR(500) NULL,
+    Cantidad                 DOUBLE NULL,
+    IdProveedorCentral       BIGINT NULL,
+    IdClaseProveedor         INT NULL,
+    IdZona                   INT NULL,
+    IdEmpleado               BIGINT NULL,
+    IdEmpresa                INT NULL
+);
+
+CREATE TABLE IF NOT EXISTS PromocionesXProveedor (
+    IdPromocion     INT             NOT NULL,
+    IdProveedor     BIGINT          NOT NULL,
+    IdEmpresa       INT             NOT NULL,
+    PRIMARY KEY (IdEmpresa, IdPromocion, IdProveedor)
+);
+
+CREATE TABLE IF NOT EXISTS PeriodosConta (
+    IdPeriodo               BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa               INT             NOT NULL,
+    Descripcion             VARCHAR(200)    NOT NULL,
+    FechaInicio             DATETIME        NOT NULL,
+    FechaFin                DATETIME        NOT NULL,
+    IdAsientoInicial        BIGINT          NOT NULL DEFAULT -1,
+    IdPeriodoSgte           BIGINT          NOT NULL DEFAULT -1,
+    Estado                  INT             NOT NULL DEFAULT 0,
+    MontoXConyugue          DOUBLE          NOT NULL DEFAULT 0,
+    MontoXHijo              DOUBLE          NOT NULL DEFAULT 0,
+    PorcIVAAnterior         DOUBLE          NOT NULL DEFAULT 0,
+    KEY IX_PeriodosConta_Empresa (IdEmpresa, FechaInicio)
+);
+
+DELIMITER //
+
+-- Nombre del estado de una factura (clsInfoComprasVentas.Estados).
+CREATE OR REPLACE FUNCTION EstadoComprasVentas(pEstado INT) RETURNS VARCHAR(50) DETERMINISTIC
+RETURN IFNULL(ELT(pEstado + 1, 'Activa', 'Nula', 'Proforma', 'Asignada', 'Pedido', 'Enviado', 'Paso', 'Toma Inventario',
+    'Descartado', 'Consignado', 'PreActivo', 'PreAnulado', 'PreCerrado', 'PreAnalisisCXC', 'Alistado', 'Chequeado',
+    'Despachado', 'En Proceso'), '');
+
+
+-- Cajas que tienen facturas de la empresa (combo de número de caja).
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_Cajas(pIdEmpresa INT)
+BEGIN
+    SELECT DISTINCT NumCaja, CAST(NumCaja AS CHAR) AS Descripcion
+    FROM ComprasVentas
+    WHERE IdEmpresa = pIdEmpresa AND NumCaja IS NOT NULL
+    ORDER BY NumCaja;
+END //
+
+-- Periodo contable de la empresa que contiene la fecha.
+CREATE OR REPLACE PROCEDURE Proc_PeriodosConta_SegunFecha(pFecha DATETIME, pIdEmpresa INT)
+BEGIN
+    SELECT IdPeriodo, Descripcion, FechaInicio, FechaFin, Estado
+    FROM PeriodosConta
+    WHERE IdEmpresa = pIdEmpresa AND DATE(pFecha) BETWEEN DATE(FechaInicio) AND DATE(FechaFin)
+    ORDER BY FechaInicio DESC;
+END //
+
+-- Líneas de las promociones activas hoy (fecha, hora y día de la semana) de la categoría:
+-- Tables[0] las de clase Global; Tables[1] las de clase Cliente asignadas al cliente pIdProveedor.
+-- pIdEmpresa = -1 no filtra por empresa.
+CREATE OR REPLACE PROCEDURE Proc_PromocionesDetalle_Activas(pCategoria INT, pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT d.IdPromocion, d.IdDetalle, IFNULL(d.Categoria, '') AS Categoria, IFNULL(d.Subcategoria, '') AS Subcategoria,
+           d.IdProveedor, IFNULL(d.CodigoArticulo, '') AS CodigoArticulo, d.PorcDescuento, IFNULL(d.DescGrupo, '') AS DescGrupo,
+           IFNULL(d.DescDivision, '') AS DescDivision, d.Cantidad, d.IdProveedorCentral, d.IdClaseProveedor, d.IdZona,
+           d.IdEmpleado, p.ApartirDe, p.Clase
+    FROM Promociones p
+    JOIN PromocionesDetalle d ON d.IdPromocion = p.IdPromocion
+    WHERE p.Estado = 0 AND p.Categorias = pCategoria AND p.Clase = 0
+      AND (pIdEmpresa = -1 OR p.IdEmpresa = pIdEmpresa)
+      AND CURDATE() BETWEEN DATE(p.FechaInicio) AND DATE(p.FechaFin)
+      AND (p.HoraInicio IS NULL OR p.HoraFin IS NULL OR TIME(p.HoraInicio) = TIME(p.HoraFin)
+           OR CURTIME() BETWEEN TIME(p.HoraInicio) AND TIME(p.HoraFin))
+      AND (IFNULL(p.Dias, '') = '' OR INSTR(p.Dias, CAST(DAYOFWEEK(CURDATE()) AS CHAR)) > 0);
+
+    SELECT d.IdPromocion, d.IdDetalle, IFNULL(d.Categoria, '') AS Categoria, IFNULL(d.Subcategoria, '') AS Subcategoria,
+           d.IdProveedor, IFNULL(d.CodigoArticulo, '') AS CodigoArticulo, d.PorcDescuento, IFNULL(d.DescGrupo, '') AS DescGrupo,
+           IFNULL(d.DescDivision, '') AS DescDivision, d.Cantidad, d.IdProveedorCentral, d.IdClaseProveedor, d.IdZona,
+           d.IdEmpleado, p.ApartirDe, p.Clase
+    FROM Promociones p
+    JOIN PromocionesDetalle d ON d.IdPromocion = p.IdPromocion
+    JOIN PromocionesXProveedor x ON x.IdPromocion = p.IdPromocion AND x.IdEmpresa = p.IdEmpresa
+    WHERE p.Estado = 0 AND p.Categorias = pCategoria AND p.Clase = 1 AND x.IdProveedor = pIdProveedor
+      AND (pIdEmpresa = -1 OR p.IdEmpresa = pIdEmpresa)
+      AND CURDATE() BETWEEN DATE(p.FechaInicio) AND DATE(p.FechaFin)
+      AND (p.HoraInicio IS NULL OR p.HoraFin IS NULL OR TIME(p.HoraInicio) = TIME(p.HoraFin)
+           OR CURTIME() BETWEEN TIME(p.HoraInicio) AND TIME(p.HoraFin))
+      AND (IFNULL(p.Dias, '') = '' OR INSTR(p.Dias, CAST(DAYOFWEEK(CURDATE()) AS CHAR)) > 0);
+END //
+
+-- Líneas de las promociones activas de artículos variados. pListaCodArticulos es la lista de códigos
+-- entre comillas separados por coma ('A', 'B'); vacía trae todas.
+CREATE OR REPLACE PROCEDURE Proc_PromocionesDetalle_Variadas(pCategoria INT, pListaCodArticulos VARCHAR(8000))
+BEGIN
+    SELECT d.IdPromocion, d.IdDetalle, d.CodigoArticulo, d.PorcDescuento, d.Cantidad, p.ApartirDe, p.Descripcion
+    FROM Promociones p
+    JOIN PromocionesDetalle d ON d.IdPromocion = p.IdPromocion
+    WHERE p.Estado = 0 AND p.Categorias = pCategoria
+      AND CURDATE() BETWEEN DATE(p.FechaInicio) AND DATE(p.FechaFin)
+      AND (IFNULL(pListaCodArticulos, '') = ''
+           OR FIND_IN_SET(d.CodigoArticulo, REPLACE(REPLACE(REPLACE(pListaCodArticulos, '''''', ''''), '''', ''), ', ', ',')) > 0);
+END //
+
+-- Documentos de un tipo entre fechas (listas de notas, gastos, facturas). pIdProveedor < 0 trae todos
+-- los proveedores/clientes; pNumFactura vacío, pIdCompraVenta, pNumCaja y pEstado en -1 no filtran.
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_Seleccionar(pFechaInicio DATETIME, pFechaFin DATETIME, pIdProveedor BIGINT,
+    pTipo INT, pIdEmpresa INT, pNumFactura VARCHAR(100), pUsuario VARCHAR(100), pIdCompraVenta BIGINT, pNumCaja INT, pEstado INT)
+BEGIN
+    SELECT '' AS Imprimir, '' AS Ver, '' AS Anular, '' AS Enviar, '' AS Excel, '' AS Traslado,
+           cv.IdCompraVenta, cv.IdEmpresa, em.NombreEmpresa, cv.Fecha, cv.NumeroFactura, IFNULL(fe.NumConsecutivo, '') AS Consecutivo,
+           IFNULL(cv.Referencia, '') AS ConsecutivoReferencia, cv.IdProveedor, p.Codigo AS CodigoProveedor, p.NombreProveedor,
+           cv.PorcImpuestos, cv.CodigoMoneda, cv.Monto AS MontoMoneda, cv.Monto, cv.Impuestos, cv.Gravado, cv.Exento,
+           cv.Descuentos, cv.TipoCambio, cv.Tipo, cv.Estado, EstadoComprasVentas(cv.Estado) AS DEstado, cv.TipoFactura,
+           cv.FechaCancelacion AS FechaVencimiento, cv.FechaIngreso, cv.IdEmpleado,
+           TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado, cv.IdPago,
+           cv.ANombreDe, cv.Usuario, cv.IdCentroCosto, cv.NumOrden, cv.NumOrden AS CodigoOrden, cv.Detalle, cv.Referencia,
+           cv.Descuentos2, cv.IdPreventa, cv.CodigoCuenta, cv.IdPedido, cv.IdTipoPrecio, cv.CajaChica, cv.Region, cv.NumCaja,
+           cv.FechaInicioCobro, p.Codigo,
+           (SELECT COUNT(*) FROM ComprasVentas d WHERE d.IdEmpresa = cv.IdEmpresa AND d.IdPago = cv.IdCompraVenta) AS CantDetalles
+    FROM ComprasVentas cv
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado
+    LEFT JOIN Empresa em ON em.IdEmpresa = cv.IdEmpresa
+    LEFT JOIN ComprasVentasElectronica fe ON fe.IdCompraVenta = cv.IdCompraVenta
+    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = pTipo
+      AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+      AND (pIdProveedor < 0 OR cv.IdProveedor = pIdProveedor)
+      AND (IFNULL(pNumFactura, '') = '' OR cv.NumeroFactura = pNumFactura)
+      AND (pIdCompraVenta = -1 OR cv.IdCompraVenta = pIdCompraVenta)
+      AND (pNumCaja = -1 OR cv.NumCaja = pNumCaja)
+      AND (pEstado = -1 OR cv.Estado = pEstado)
+    ORDER BY cv.Fecha DESC, cv.IdCompraVenta DESC;
+END //
+
+-- Lista de documentos de un tipo (frmListaFacturas). pIdProveedor < 0 trae todos; pNumCaja, pEstado y
+-- pIdCompraVenta en -1 y pNumeroFactura vacío no filtran. pEsCambioPrecioSuc no cambia la consulta.
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_Lista(pIdProveedor BIGINT, pIdEmpresa INT, pFechaInicio DATETIME,
+    pFechaHasta DATETIME, pTipo INT, pNumCaja INT, pEstado INT, pNumeroFactura VARCHAR(100), pIdCompraVenta BIGINT,
+    pEsCambioPrecioSuc BOOLEAN)
+BEGIN
+    SELECT cv.IdEmpresa, cv.Fecha, cv.FechaIngreso AS FechaMovimiento, cv.IdCompraVenta, cv.NumeroFactura,
+           IFNULL(fe.NumConsecutivo, '') AS Consecutivo, IFNULL(cv.Referencia, '') AS ConsecutivoReferencia,
+           cv.IdProveedor, p.Codigo AS CodigoProveedor, p.NombreProveedor, cv.ANombreDe AS DirigidoA, cv.IdEmpleado,
+           TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado,
+           EstadoComprasVentas(cv.Estado) AS DEstado, cv.Estado, cv.Impuestos, cv.Gravado, cv.Exento, cv.PorcImpuestos,
+           cv.NumOrden, cv.Usuario, cv.CodigoMoneda, cv.Monto, cv.Monto AS MontoMoneda, cv.NumCaja, cv.TipoCambio, cv.Tipo,
+           IFNULL(fe.ClaveNumerica, '') AS ClaveNumerica, cv.TipoFactura, -1 AS EstadoEnvio, '' AS Enviado, cv.IdPedido,
+           cv.Detalle, cv.FechaCancelacion AS FechaVencimiento, DATEDIFF(CURDATE(), cv.FechaCancelacion) AS DiasVencimiento,
+           cv.Monto AS Saldo
+    FROM ComprasVentas cv
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado
+    LEFT JOIN ComprasVentasElectronica fe ON fe.IdCompraVenta = cv.IdCompraVenta
+    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = pTipo
+      AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaHasta)
+      AND (pIdProveedor < 0 OR cv.IdProveedor = pIdProveedor)
+      AND (pNumCaja = -1 OR cv.NumCaja = pNumCaja)
+      AND (pEstado = -1 OR cv.Estado = pEstado)
+      AND (IFNULL(pNumeroFactura, '') = '' OR cv.NumeroFactura = pNumeroFactura)
+      AND (pIdCompraVenta = -1 OR cv.IdCompraVenta = pIdCompraVenta)
+    ORDER BY cv.Fecha DESC, cv.IdCompraVenta DESC;
+END //
+
+DELIMITER ;
