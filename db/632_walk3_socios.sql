@@ -127,7 +127,7 @@ END //
 -- Tarifas desde la fecha dada, la más reciente primero (pTipoSocio -1: todos los tipos).
 CREATE OR REPLACE PROCEDURE Proc_Tarifas_Seleccionar(pIdEmpresa INT, pFecha DATETIME, pTipoSocio INT)
 BEGIN
-    SELECT t.IdTarifa, t.IdEmpresa, t.Fecha, t.IdArticulo, a.Codigo, a.Descripcion, t.Monto, a.Impuesto,
+    SELECT t.IdTarifa, t.IdEmpresa, t.Fecha, DATE_FORMAT(t.Fecha, '%d/%m/%Y') AS Fecha2, t.IdArticulo, a.Codigo, a.Descripcion, t.Monto, a.Impuesto,
         t.Monto * a.Impuesto / 100 AS MontoIVA, t.TipoSocio AS IdTipoSocio, fn_DescTipoSocio(t.TipoSocio) AS TipoSocio
     FROM Tarifas t
     LEFT JOIN Articulos a ON a.IdEmpresa = t.IdEmpresa AND a.IdArticulo = t.IdArticulo

@@ -627,10 +627,10 @@ namespace Cheques
             // folder; FromFile throws if the file is missing and keeps it locked while the image
             // is in use.
             if (pRuta == string.Empty)
-                pRuta = Application.StartupPath + "\\foto.png";
+                pRuta = System.IO.Path.Combine(Application.StartupPath, "foto.png");
 
             if (pRuta == "blank")
-                pRuta = Application.StartupPath + "\\empty.png";
+                pRuta = System.IO.Path.Combine(Application.StartupPath, "empty.png");
 
             System.Drawing.Image Imagen = System.Drawing.Image.FromFile(pRuta);
 
