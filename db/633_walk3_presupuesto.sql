@@ -1,7 +1,8 @@
 -- Presupuesto y cierre contable (issue 13, walk3): tipos de presupuesto (clsInfoTiposPresupuesto), rubros de
 -- presupuesto (clsInfoRubrosPresupuesto), detalle de las modificaciones de presupuesto
 -- (clsInfoPresupuestoModificacionDetalle), las cuentas contables que el presupuesto reparte y los períodos
--- contables (clsInfoPeriodosConta; Estado 0 Activo, 1 Cerrado, 2 PorRecalcular, 3 Protegido).
+-- contables (clsInfoPeriodosConta; Estado 0 Activo, 1 Cerrado, 2 PorRecalcular, 3 Protegido; la tabla PeriodosConta es
+-- la de 620_walk2_ventas.sql).
 USE Cheques;
 
 CREATE TABLE IF NOT EXISTS TiposPresupuesto (
@@ -27,21 +28,6 @@ CREATE TABLE IF NOT EXISTS PresupuestoModificacionDetalle (
     MontoAumenta            DOUBLE          NOT NULL DEFAULT 0,
     MontoDisminuye          DOUBLE          NOT NULL DEFAULT 0,
     KEY IX_PresupuestoModificacionDetalle (IdEmpresa, IdPresupuesto, ConsecutvoModificacion)
-);
-
-CREATE TABLE IF NOT EXISTS PeriodosConta (
-    IdPeriodo               BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
-    IdEmpresa               INT             NOT NULL,
-    Descripcion             VARCHAR(200)    NOT NULL,
-    FechaInicio             DATETIME        NOT NULL,
-    FechaFin                DATETIME        NOT NULL,
-    IdAsientoInicial        BIGINT          NOT NULL DEFAULT -1,
-    IdPeriodoSgte           BIGINT          NOT NULL DEFAULT -1,
-    Estado                  INT             NOT NULL DEFAULT 0,
-    MontoXConyugue          DOUBLE          NOT NULL DEFAULT 0,
-    MontoXHijo              DOUBLE          NOT NULL DEFAULT 0,
-    PorcIVAAnterior         DOUBLE          NOT NULL DEFAULT 0,
-    KEY IX_PeriodosConta_Empresa (IdEmpresa, FechaInicio)
 );
 
 DELIMITER //
