@@ -116,7 +116,7 @@ END //
 -- NumFactCompra / NumFactVenta: la factura ligada (las facturas aún no están en db/, van vacías).
 CREATE OR REPLACE PROCEDURE Proc_ActivosFijos_Seleccionar(pIdEmpresa INT, pIdActivo BIGINT, pEstado INT, pCodigo VARCHAR(50))
 BEGIN
-    SELECT CAST(0 AS UNSIGNED) = 1 AS Ck, A.IdActivo, A.IdEmpresa, A.Codigo, A.NombreActivo, A.NumSerie, A.Costo, A.FechaAdquision, A.Estado,
+    SELECT FALSE AS Ck, A.IdActivo, A.IdEmpresa, A.Codigo, A.NombreActivo, A.NumSerie, A.Costo, A.FechaAdquision, A.Estado,
            ELT(A.Estado + 1, 'Activo', 'De Baja', 'Depreciado', 'Vendido', 'Excluido', 'Adquirido', 'Aprobado', 'Depreciando',
                'Mantenimiento Preventivo') AS DEstado,
            A.DepreciacionMensual, A.DepreciacionAcum, A.MesesVidaUtil, A.MesesDepreciados, A.IdTipoActivo, T.Descripcion AS DTipoActivo,
