@@ -1,5 +1,4 @@
--- Cierres de caja (clsInfoCierreCaja: frmCierreCaja, frmCierreCajaHistorico) y el conteo de monedas y billetes de
--- las entregas parciales y cierres (frmCorteArqueo, frmCierreCaja). Parámetros en el orden del DAL.
+-- Cierres de caja (clsInfoCierreCaja: frmCierreCaja, frmCierreCajaHistorico). Parámetros en el orden del DAL.
 USE Cheques;
 
 -- TipoCierre es clsInfoComprasVentas.Tipos; Turno clsInfoFondoCaja.Turnos; Estado clsInfoCierreCaja.Estados
@@ -35,19 +34,6 @@ CREATE TABLE IF NOT EXISTS CierreCaja (
 );
 
 DELIMITER //
-
--- Los valores activos también son las filas de conteo de frmCorteArqueo y frmCierreCaja: cada pantalla anota
--- la cantidad contada, la del fondo y la del traslado, que empiezan en cero.
-CREATE OR REPLACE PROCEDURE Proc_ValoresMonedas_Seleccionar(pIdEmpresa INT, pIdValorMoneda INT, pEstado INT)
-BEGIN
-    SELECT IdValorMoneda, IdEmpresa, Descripcion, Estado AS IdEstado,
-           CASE Estado WHEN 0 THEN 'Activo' ELSE 'Inactivo' END AS Estado,
-           0 AS Cantidad, 0.0 AS Total, 0 AS CantidadFondo, 0.0 AS TotalFondo, 0 AS CantidadTraspaso, 0.0 AS TotalTraspaso
-    FROM ValoresMonedas
-    WHERE IdEmpresa = pIdEmpresa AND (pIdValorMoneda = -1 OR IdValorMoneda = pIdValorMoneda)
-      AND (pEstado = -1 OR Estado = pEstado)
-    ORDER BY IdValorMoneda DESC;
-END //
 
 CREATE OR REPLACE PROCEDURE Proc_CierreCaja_Insertar(pIdEmpresa INT, pFechaHoraInicio DATETIME, pFechaHoraFin DATETIME,
     pObservaciones VARCHAR(1000), pVentasCredito DOUBLE, pVentasApartado DOUBLE, pGastos DOUBLE, pNumCaja INT, pTipoCierre INT,
