@@ -64,6 +64,17 @@ CREATE TABLE IF NOT EXISTS MovimientosArticulos (
     KEY IX_MovimientosArticulos_Articulo (IdEmpresa, IdArticulo, FechaDocumento)
 );
 
+-- Proveedores de cada artículo con el código que el proveedor le da (frmArticulos, pestaña de proveedores).
+CREATE TABLE IF NOT EXISTS ArticulosProveedores (
+    IdArticuloXProveedor BIGINT         NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdArticulo          BIGINT          NOT NULL,
+    IdProveedor         BIGINT          NOT NULL,
+    Codigo              VARCHAR(50)     NULL,
+    IdEmpresa           INT             NOT NULL,
+    KEY IX_ArticulosProveedores_Articulo (IdEmpresa, IdArticulo),
+    KEY IX_ArticulosProveedores_Proveedor (IdEmpresa, IdProveedor, Codigo)
+);
+
 -- Unidades que el sistema nombra fijas: "Unid" (clsUtilidadesXML, líneas sin unidad) y "Sp" (frmServicios).
 -- Los combos de artículos separan servicios (GCodigosServiciosHacienda) del resto y necesitan una de cada lado.
 INSERT IGNORE INTO UnidadesMedida (UnidadMedida, Nombre, Codigo) VALUES ('Unid', 'Unidad', 0), ('Sp', 'Servicios Profesionales', 0);
@@ -232,6 +243,37 @@ BEGIN
       AND m.FechaDocumento BETWEEN pFechaInicio AND pFechaFin
       AND FIND_IN_SET(m.TipoMovimiento, REPLACE(pTiposMovimientos, ' ', '')) > 0
     ORDER BY m.FechaMovimiento, m.IdMovimiento;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Articulos_InsertarProveedor(pIdArticulo BIGINT, pIdProveedor BIGINT, pCodigo VARCHAR(50), pIdEmpresa INT)
+BEGIN
+    INSERT INTO ArticulosProveedores (IdArticulo, IdProveedor, Codigo, IdEmpresa) VALUES (pIdArticulo, pIdProveedor, pCodigo, pIdEmpresa);
+END //
+
+-- Al guardar el artículo se borran sus proveedores y se insertan los de la pantalla.
+CREATE OR REPLACE PROCEDURE Proc_Articulos_EliminarProveedores(pIdArticulo BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM ArticulosProveedores WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Articulos_SeleccionarProveedores(pIdEmpresa INT, pIdArticulo BIGINT)
+BEGIN
+    SELECT x.IdArticuloXProveedor, x.IdArticulo, a.Descripcion, x.IdProveedor, p.NombreProveedor, x.Codigo
+    FROM ArticulosProveedores x
+    LEFT JOIN Articulos a ON a.IdEmpresa = x.IdEmpresa AND a.IdArticulo = x.IdArticulo
+    LEFT JOIN Proveedores p ON p.IdEmpresa = x.IdEmpresa AND p.IdProveedor = x.IdProveedor
+    WHERE x.IdEmpresa = pIdEmpresa AND x.IdArticulo = pIdArticulo
+    ORDER BY p.NombreProveedor;
+END //
+
+-- Los artículos que un proveedor vende con los códigos de una factura electrónica (pCodigosProveedor: "A|B|C").
+CREATE OR REPLACE PROCEDURE Proc_Articulos_SeleccionarProveedoresCodigo(pIdEmpresa INT, pIdProveedor BIGINT, pCodigosProveedor VARCHAR(8000))
+BEGIN
+    SELECT x.IdArticuloXProveedor, x.IdArticulo, a.Codigo, a.Descripcion, x.IdProveedor, x.Codigo AS CodigoProveedor
+    FROM ArticulosProveedores x
+    JOIN Articulos a ON a.IdEmpresa = x.IdEmpresa AND a.IdArticulo = x.IdArticulo
+    WHERE x.IdEmpresa = pIdEmpresa AND x.IdProveedor = pIdProveedor
+      AND FIND_IN_SET(x.Codigo, REPLACE(pCodigosProveedor, '|', ',')) > 0;
 END //
 
 DELIMITER ;

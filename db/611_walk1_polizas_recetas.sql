@@ -1,4 +1,4 @@
--- Pólizas de importación (clsInfoPoliza, frmListaPolizas), recetas (clsInfoRecetas, clsInfoRecetasDetalles:
+-- Pólizas de importación y sus líneas (clsInfoPoliza, clsInfoPolizaDetalle: frmListaPolizas, frmCargaFacturaInventario), recetas (clsInfoRecetas, clsInfoRecetasDetalles:
 -- frmRecetas, frmRecetasListado) y la búsqueda de códigos CABYS de los artículos (frmCargaFacturaInventario).
 -- Columnas de las clases clsInfo...; parámetros en el orden del DAL.
 USE Cheques;
@@ -15,6 +15,58 @@ CREATE TABLE IF NOT EXISTS Poliza (
     Estado          INT             NOT NULL DEFAULT 0,
     CodigoBL        VARCHAR(50)     NULL,
     KEY IX_Poliza_Empresa (IdEmpresa, Fecha)
+);
+
+-- Líneas de la póliza: lo que dice la factura (Excel), lo calculado y lo que el artículo tenía (Anterior/Sistema).
+CREATE TABLE IF NOT EXISTS PolizaDetalle (
+    IdPoliza                 BIGINT          NOT NULL,
+    IdDetalle                INT             NOT NULL,
+    IdEmpresa                INT             NOT NULL,
+    CodigoExcel              VARCHAR(200)    NULL,
+    DescripcionExcel         VARCHAR(200)    NULL,
+    BultoExcel               DOUBLE          NULL,
+    PresentacionExcel        VARCHAR(200)    NULL,
+    CantidadBultosExcel      DOUBLE          NULL,
+    CantidadExcel            DOUBLE          NULL,
+    PrecioExcel              DOUBLE          NULL,
+    TotalExcel               DOUBLE          NULL,
+    TipoCambio               DOUBLE          NULL,
+    SubTotal                 DOUBLE          NULL,
+    Gasto                    DOUBLE          NULL,
+    SubTotal2                DOUBLE          NULL,
+    Utilidad                 DOUBLE          NULL,
+    PrecioVenta              DOUBLE          NULL,
+    Estado                   INT             NULL,
+    IdArticulo               BIGINT          NULL,
+    DescripcionSistema       VARCHAR(200)    NULL,
+    PresentacionSistema      VARCHAR(200)    NULL,
+    CostoSistema             DOUBLE          NULL,
+    PrecioSistema            DOUBLE          NULL,
+    FechaAnterior            DATETIME        NULL,
+    EnExistencias            DOUBLE          NULL,
+    IdPolizaAnterior         BIGINT          NULL,
+    Ubicacion1Anterior       VARCHAR(200)    NULL,
+    GastoAnterior            DOUBLE          NULL,
+    IdProveedorAnterior      BIGINT          NULL,
+    ImpuestoVenta            DOUBLE          NULL,
+    IdProveedor              BIGINT          NULL,
+    IdClasificacion          INT             NULL,
+    IdClasificacionSistema   INT             NULL,
+    Fecha                    DATETIME        NULL,
+    CodigoBarras             VARCHAR(200)    NULL,
+    NumeroFactura            VARCHAR(200)    NULL,
+    CodigoMonedaInv          VARCHAR(200)    NULL,
+    IdDivision               INT             NULL,
+    IdDivisionAnterior       INT             NULL,
+    IdGrupo                  INT             NULL,
+    IdGrupoAnterior          INT             NULL,
+    Descuento                DOUBLE          NULL,
+    DescuentoAnterior        DOUBLE          NULL,
+    IdOrigen                 BIGINT          NULL,
+    IdOrigenAnterior         BIGINT          NULL,
+    CodigoCABYS              VARCHAR(200)    NULL,
+    CABYSAnterior            VARCHAR(200)    NULL,
+    PRIMARY KEY (IdEmpresa, IdPoliza, IdDetalle)
 );
 
 -- Una receta: el artículo recetado, el doctor y a nombre de quién; sus líneas en RecetasDetalles.
@@ -202,6 +254,112 @@ BEGIN
     SELECT BienServicioCod AS Codigo, BienServicioDesc AS Descripcion, Impuesto
     FROM CodigosCABYS
     ORDER BY BienServicioCod;
+END //
+
+-- La línea toma el número siguiente de la póliza.
+CREATE OR REPLACE PROCEDURE Proc_PolizaDetalle_Insertar(pIdPoliza BIGINT, pIdEmpresa INT, pCodigoExcel VARCHAR(200),
+    pDescripcionExcel VARCHAR(200), pBultoExcel DOUBLE, pPresentacionExcel VARCHAR(200), pCantidadBultosExcel DOUBLE,
+    pCantidadExcel DOUBLE, pPrecioExcel DOUBLE, pTotalExcel DOUBLE, pTipoCambio DOUBLE, pSubTotal DOUBLE,
+    pGasto DOUBLE, pSubTotal2 DOUBLE, pUtilidad DOUBLE, pPrecioVenta DOUBLE, pIdArticulo BIGINT, pEstado INT,
+    pDescripcionSistema VARCHAR(200), pPresentacionSistema VARCHAR(200), pCostoSistema DOUBLE, pPrecioSistema DOUBLE,
+    pFechaAnterior DATETIME, pEnExistencias DOUBLE, pIdPolizaAnterior BIGINT, pUbicacion1Anterior VARCHAR(200),
+    pGastoAnterior DOUBLE, pIdProveedorAnterior BIGINT, pImpuestoVenta DOUBLE, pIdProveedor BIGINT,
+    pIdClasificacion INT, pIdClasificacionSistema INT, pFecha DATETIME, pCodigoBarras VARCHAR(200),
+    pNumeroFactura VARCHAR(200), pCodigoMonedaInv VARCHAR(200), pIdDivision INT, pIdDivisionAnterior INT, pIdGrupo INT,
+    pIdGrupoAnterior INT, pDescuento DOUBLE, pDescuentoAnterior DOUBLE, pIdOrigen BIGINT, pIdOrigenAnterior BIGINT,
+    pCodigoCABYS VARCHAR(200), pCABYSAnterior VARCHAR(200))
+BEGIN
+    DECLARE vIdDetalle INT;
+    SELECT IFNULL(MAX(IdDetalle), 0) + 1 INTO vIdDetalle FROM PolizaDetalle WHERE IdPoliza = pIdPoliza AND IdEmpresa = pIdEmpresa;
+    INSERT INTO PolizaDetalle (IdDetalle, IdPoliza, IdEmpresa, CodigoExcel, DescripcionExcel, BultoExcel,
+    PresentacionExcel, CantidadBultosExcel, CantidadExcel, PrecioExcel, TotalExcel, TipoCambio, SubTotal, Gasto,
+    SubTotal2, Utilidad, PrecioVenta, IdArticulo, Estado, DescripcionSistema, PresentacionSistema, CostoSistema,
+    PrecioSistema, FechaAnterior, EnExistencias, IdPolizaAnterior, Ubicacion1Anterior, GastoAnterior,
+    IdProveedorAnterior, ImpuestoVenta, IdProveedor, IdClasificacion, IdClasificacionSistema, Fecha, CodigoBarras,
+    NumeroFactura, CodigoMonedaInv, IdDivision, IdDivisionAnterior, IdGrupo, IdGrupoAnterior, Descuento,
+    DescuentoAnterior, IdOrigen, IdOrigenAnterior, CodigoCABYS, CABYSAnterior)
+    VALUES (vIdDetalle, pIdPoliza, pIdEmpresa, pCodigoExcel, pDescripcionExcel, pBultoExcel, pPresentacionExcel,
+    pCantidadBultosExcel, pCantidadExcel, pPrecioExcel, pTotalExcel, pTipoCambio, pSubTotal, pGasto, pSubTotal2,
+    pUtilidad, pPrecioVenta, pIdArticulo, pEstado, pDescripcionSistema, pPresentacionSistema, pCostoSistema,
+    pPrecioSistema, pFechaAnterior, pEnExistencias, pIdPolizaAnterior, pUbicacion1Anterior, pGastoAnterior,
+    pIdProveedorAnterior, pImpuestoVenta, pIdProveedor, pIdClasificacion, pIdClasificacionSistema, pFecha,
+    pCodigoBarras, pNumeroFactura, pCodigoMonedaInv, pIdDivision, pIdDivisionAnterior, pIdGrupo, pIdGrupoAnterior,
+    pDescuento, pDescuentoAnterior, pIdOrigen, pIdOrigenAnterior, pCodigoCABYS, pCABYSAnterior);
+    SELECT vIdDetalle AS IdDetalle;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_PolizaDetalle_Actualizar(pIdPoliza BIGINT, pIdDetalle INT, pIdEmpresa INT,
+    pCodigoExcel VARCHAR(200), pDescripcionExcel VARCHAR(200), pBultoExcel DOUBLE, pPresentacionExcel VARCHAR(200),
+    pCantidadBultosExcel DOUBLE, pCantidadExcel DOUBLE, pPrecioExcel DOUBLE, pTotalExcel DOUBLE, pTipoCambio DOUBLE,
+    pSubTotal DOUBLE, pGasto DOUBLE, pSubTotal2 DOUBLE, pUtilidad DOUBLE, pPrecioVenta DOUBLE, pIdArticulo BIGINT,
+    pEstado INT, pDescripcionSistema VARCHAR(200), pPresentacionSistema VARCHAR(200), pCostoSistema DOUBLE,
+    pPrecioSistema DOUBLE, pFechaAnterior DATETIME, pEnExistencias DOUBLE, pIdPolizaAnterior BIGINT,
+    pUbicacion1Anterior VARCHAR(200), pGastoAnterior DOUBLE, pIdProveedorAnterior BIGINT, pImpuestoVenta DOUBLE,
+    pIdProveedor BIGINT, pIdClasificacion INT, pIdClasificacionSistema INT, pFecha DATETIME,
+    pCodigoBarras VARCHAR(200), pNumeroFactura VARCHAR(200), pCodigoMonedaInv VARCHAR(200), pIdDivision INT,
+    pIdDivisionAnterior INT, pIdGrupo INT, pIdGrupoAnterior INT, pDescuento DOUBLE, pDescuentoAnterior DOUBLE,
+    pIdOrigen BIGINT, pIdOrigenAnterior BIGINT, pCodigoCABYS VARCHAR(200), pCABYSAnterior VARCHAR(200))
+BEGIN
+    UPDATE PolizaDetalle SET CodigoExcel = pCodigoExcel, DescripcionExcel = pDescripcionExcel,
+    BultoExcel = pBultoExcel, PresentacionExcel = pPresentacionExcel, CantidadBultosExcel = pCantidadBultosExcel,
+    CantidadExcel = pCantidadExcel, PrecioExcel = pPrecioExcel, TotalExcel = pTotalExcel, TipoCambio = pTipoCambio,
+    SubTotal = pSubTotal, Gasto = pGasto, SubTotal2 = pSubTotal2, Utilidad = pUtilidad, PrecioVenta = pPrecioVenta,
+    IdArticulo = pIdArticulo, Estado = pEstado, DescripcionSistema = pDescripcionSistema,
+    PresentacionSistema = pPresentacionSistema, CostoSistema = pCostoSistema, PrecioSistema = pPrecioSistema,
+    FechaAnterior = pFechaAnterior, EnExistencias = pEnExistencias, IdPolizaAnterior = pIdPolizaAnterior,
+    Ubicacion1Anterior = pUbicacion1Anterior, GastoAnterior = pGastoAnterior,
+    IdProveedorAnterior = pIdProveedorAnterior, ImpuestoVenta = pImpuestoVenta, IdProveedor = pIdProveedor,
+    IdClasificacion = pIdClasificacion, IdClasificacionSistema = pIdClasificacionSistema, Fecha = pFecha,
+    CodigoBarras = pCodigoBarras, NumeroFactura = pNumeroFactura, CodigoMonedaInv = pCodigoMonedaInv,
+    IdDivision = pIdDivision, IdDivisionAnterior = pIdDivisionAnterior, IdGrupo = pIdGrupo,
+    IdGrupoAnterior = pIdGrupoAnterior, Descuento = pDescuento, DescuentoAnterior = pDescuentoAnterior,
+    IdOrigen = pIdOrigen, IdOrigenAnterior = pIdOrigenAnterior, CodigoCABYS = pCodigoCABYS,
+    CABYSAnterior = pCABYSAnterior
+    WHERE IdPoliza = pIdPoliza AND IdDetalle = pIdDetalle AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Líneas de una póliza (-1, la póliza nueva: ninguna; pIdDetalle -1 todas) con los nombres de proveedor,
+-- categoría, división, grupo, origen y CABYS, nuevos y anteriores. UtilidadRecomendada y DescuentoReferencia
+-- empiezan en cero: la pantalla los calcula.
+CREATE OR REPLACE PROCEDURE Proc_PolizaDetalle_Seleccionar(pIdEmpresa INT, pIdPoliza BIGINT, pIdDetalle INT)
+BEGIN
+    SELECT d.IdPoliza, d.IdDetalle, d.IdEmpresa, d.Estado, d.CodigoExcel, d.DescripcionExcel, d.BultoExcel, d.PresentacionExcel,
+           d.CantidadBultosExcel, d.CantidadExcel, d.PrecioExcel, d.TotalExcel, d.CodigoMonedaInv, d.TipoCambio,
+           IFNULL(a.TipoCambioUltimo, 0) AS TipoCambioUltimo, d.SubTotal, d.Gasto, d.SubTotal2, d.Utilidad, d.PrecioVenta,
+           IFNULL(d.PrecioVenta <> d.PrecioSistema, 0) AS CambioPrecio, 0.0 AS UtilidadRecomendada, d.IdArticulo,
+           d.DescripcionSistema, d.CostoSistema, d.PresentacionSistema, d.PrecioSistema, d.FechaAnterior, d.EnExistencias,
+           d.IdPolizaAnterior, d.Ubicacion1Anterior, d.GastoAnterior, d.IdProveedorAnterior, pa.NombreProveedor AS ProveedorAnterior,
+           d.ImpuestoVenta, d.IdProveedor, p.Codigo AS CodigoProveedor, p.NombreProveedor AS Proveedor,
+           d.IdClasificacion, c.Descripcion AS Clasificacion, d.IdClasificacionSistema, ca.Descripcion AS ClasificacionAnterior,
+           IFNULL(a.PorBulto, 0) AS PorBulto, d.Fecha, d.CodigoBarras, d.NumeroFactura,
+           d.IdDivision, dv.Descripcion AS Division, d.IdDivisionAnterior, dva.Descripcion AS DivisionAnterior,
+           d.IdGrupo, g.NombreGrupo AS Grupo, d.IdGrupoAnterior, ga.NombreGrupo AS GrupoAnterior,
+           d.Descuento, d.DescuentoAnterior, 0.0 AS DescuentoReferencia,
+           d.IdOrigen, o.Descripcion AS Origen, d.IdOrigenAnterior, oa.Descripcion AS OrigenAnterior,
+           d.CodigoCABYS, cb.BienServicioDesc AS DescCabys, d.CABYSAnterior,
+           CONCAT(IFNULL(d.CABYSAnterior, ''), '-', IFNULL(cba.BienServicioDesc, '')) AS DescCabysAnterior, cb.Impuesto AS ImpuestoCabys
+    FROM PolizaDetalle d
+    LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    LEFT JOIN Proveedores p ON p.IdEmpresa = d.IdEmpresa AND p.IdProveedor = d.IdProveedor
+    LEFT JOIN Proveedores pa ON pa.IdEmpresa = d.IdEmpresa AND pa.IdProveedor = d.IdProveedorAnterior
+    LEFT JOIN Clasificaciones c ON c.IdClasificacion = d.IdClasificacion
+    LEFT JOIN Clasificaciones ca ON ca.IdClasificacion = d.IdClasificacionSistema
+    LEFT JOIN ArticulosDivision dv ON dv.IdDivision = d.IdDivision
+    LEFT JOIN ArticulosDivision dva ON dva.IdDivision = d.IdDivisionAnterior
+    LEFT JOIN ArticulosGrupos g ON g.IdGrupo = d.IdGrupo
+    LEFT JOIN ArticulosGrupos ga ON ga.IdGrupo = d.IdGrupoAnterior
+    LEFT JOIN ArticulosOrigen o ON o.IdOrigen = d.IdOrigen
+    LEFT JOIN ArticulosOrigen oa ON oa.IdOrigen = d.IdOrigenAnterior
+    LEFT JOIN CodigosCABYS cb ON cb.BienServicioCod = d.CodigoCABYS
+    LEFT JOIN CodigosCABYS cba ON cba.BienServicioCod = d.CABYSAnterior
+    WHERE d.IdEmpresa = pIdEmpresa AND d.IdPoliza = pIdPoliza AND (pIdDetalle = -1 OR d.IdDetalle = pIdDetalle)
+    ORDER BY d.IdDetalle;
+END //
+
+-- pIdDetalle -1 borra todas las líneas de la póliza.
+CREATE OR REPLACE PROCEDURE Proc_PolizaDetalle_Eliminar(pIdPoliza BIGINT, pIdDetalle INT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM PolizaDetalle WHERE IdPoliza = pIdPoliza AND (pIdDetalle = -1 OR IdDetalle = pIdDetalle) AND IdEmpresa = pIdEmpresa;
 END //
 
 DELIMITER ;
