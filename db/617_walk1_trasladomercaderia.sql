@@ -53,7 +53,8 @@ BEGIN
 END //
 
 -- Traslados enviados o recibidos entre fechas (días completos), en un estado (-1 todos), con los dos documentos:
--- número, fecha, tipo y monto del que sale, cliente al que sale y quién envía el que se recibe.
+-- número, fecha, tipo y monto del que sale, cliente al que sale y quién envía el que se recibe. EnvioArchivo,
+-- EnvioInternet y Recibir son las casillas que el usuario marca en la lista (empiezan sin marcar).
 CREATE OR REPLACE PROCEDURE Proc_TrasladoMercaderia_Seleccionar(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME,
     pTipo INT, pEstado INT)
 BEGIN
@@ -65,7 +66,8 @@ BEGIN
            IFNULL(IF(t.Tipo = 1, r.Monto, e.Monto), 0) AS MontoTotal,
            IF(t.Tipo = 1, r.Tipo, e.Tipo) AS TipoDoc,
            CASE IF(t.Tipo = 1, r.Tipo, e.Tipo) WHEN 8 THEN 'Salida Mercadería' WHEN 16 THEN 'Ingreso Mercadería'
-                WHEN 0 THEN 'Compra' WHEN 1 THEN 'Venta' WHEN 9 THEN 'Venta Mayorista' ELSE '' END AS DTipoDoc
+                WHEN 0 THEN 'Compra' WHEN 1 THEN 'Venta' WHEN 9 THEN 'Venta Mayorista' ELSE '' END AS DTipoDoc,
+           0 AS EnvioArchivo, 0 AS EnvioInternet, 0 AS Recibir
     FROM TrasladoMercaderia t
     LEFT JOIN Sucursales s ON s.IdSucursal = t.IdSucursal
     LEFT JOIN ComprasVentas e ON e.IdCompraVenta = t.IdCompraVentaEnvio
