@@ -1,6 +1,8 @@
 -- Pantallas del menú de Inventario: tipos de costos (frmTiposCostos), usuarios por división (frmDivisiones),
--- unidades que los combos de artículos esperan (clsCargarCombos.CargarUnidadesMedidas) y tomas de inventario
--- (frmTomaInventario). Columnas de las clases clsInfo...; parámetros en el orden del DAL.
+-- unidades que los combos de artículos esperan (clsCargarCombos.CargarUnidadesMedidas), tomas de inventario
+-- (frmTomaInventario), actualización y movimientos de artículos (frmActualizacionArticulos,
+-- frmMovimientosArticulos) y proveedores de los artículos (frmArticulos). Columnas de las clases clsInfo...;
+-- parámetros en el orden del DAL.
 USE Cheques;
 
 -- Tipos de costos (clsInfoTiposCostos).
@@ -20,6 +22,17 @@ CREATE TABLE IF NOT EXISTS TomasInventario (
     Usuario         VARCHAR(50)     NOT NULL,
     Estado          INT             NOT NULL DEFAULT 0,
     KEY IX_TomasInventario_Empresa (IdEmpresa)
+);
+
+-- Existencias de cada artículo al iniciar y al finalizar una toma (clsInfoTomasInventarioDta).
+CREATE TABLE IF NOT EXISTS TomasInventarioDta (
+    IdToma              BIGINT          NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    IdArticulo          BIGINT          NOT NULL,
+    ExistenciaInicial   DOUBLE          NOT NULL DEFAULT 0,
+    ExistenciaFinal     DOUBLE          NOT NULL DEFAULT 0,
+    Costo               DOUBLE          NOT NULL DEFAULT 0,
+    PRIMARY KEY (IdEmpresa, IdToma, IdArticulo)
 );
 
 -- Actualizaciones de existencias de artículos (clsInfoActualizacionArticulos): varias líneas por número.
@@ -274,6 +287,36 @@ BEGIN
     JOIN Articulos a ON a.IdEmpresa = x.IdEmpresa AND a.IdArticulo = x.IdArticulo
     WHERE x.IdEmpresa = pIdEmpresa AND x.IdProveedor = pIdProveedor
       AND FIND_IN_SET(x.Codigo, REPLACE(pCodigosProveedor, '|', ',')) > 0;
+END //
+
+-- Al iniciar la toma se guarda la existencia y el costo de cada artículo de la empresa.
+CREATE OR REPLACE PROCEDURE Proc_TomasInventarioDta_Insertar(pIdToma BIGINT, pIdEmpresa INT)
+BEGIN
+    INSERT INTO TomasInventarioDta (IdToma, IdEmpresa, IdArticulo, ExistenciaInicial, Costo)
+    SELECT pIdToma, IdEmpresa, IdArticulo, Existencias, Costo FROM Articulos WHERE IdEmpresa = pIdEmpresa;
+END //
+
+-- pIdArticulo -1 borra todos los artículos de la toma.
+CREATE OR REPLACE PROCEDURE Proc_TomasInventarioDta_Eliminar(pIdToma BIGINT, pIdEmpresa INT, pIdArticulo BIGINT)
+BEGIN
+    DELETE FROM TomasInventarioDta WHERE IdToma = pIdToma AND IdEmpresa = pIdEmpresa AND (pIdArticulo = -1 OR IdArticulo = pIdArticulo);
+END //
+
+-- Al finalizar se guarda la existencia con que cada artículo queda.
+CREATE OR REPLACE PROCEDURE Proc_TomasInventarioDta_Finalizar(pIdToma BIGINT, pIdEmpresa INT)
+BEGIN
+    UPDATE TomasInventarioDta d JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    SET d.ExistenciaFinal = a.Existencias
+    WHERE d.IdToma = pIdToma AND d.IdEmpresa = pIdEmpresa;
+END //
+
+-- Los artículos de las tomas activas.
+CREATE OR REPLACE PROCEDURE Proc_TomasInventarioDta_Seleccionar()
+BEGIN
+    SELECT d.IdToma, d.IdEmpresa, d.IdArticulo, d.ExistenciaInicial, d.ExistenciaFinal, d.Costo
+    FROM TomasInventarioDta d
+    JOIN TomasInventario t ON t.IdEmpresa = d.IdEmpresa AND t.IdToma = d.IdToma
+    WHERE t.Estado = 0;
 END //
 
 DELIMITER ;

@@ -74,7 +74,8 @@ BEGIN
     ORDER BY Fecha DESC;
 END //
 
--- La línea pasa el artículo a su ubicación nueva y guarda la que tenía.
+-- La línea guarda la ubicación que el artículo tenía; al finalizar la tarima (clsEntarimado.FinalizarEntarimado)
+-- el artículo pasa a la nueva.
 CREATE OR REPLACE PROCEDURE Proc_EntarimadoDetalle_Insertar(pIdEntarimado BIGINT, pIdEmpresa INT, pIdArticulo BIGINT, pUbicacion VARCHAR(50))
 BEGIN
     DECLARE vIdDetalle INT;
@@ -83,7 +84,6 @@ BEGIN
     SELECT pIdEntarimado, vIdDetalle, pIdEmpresa, pIdArticulo, pUbicacion,
            (SELECT Ubicacion1 FROM Articulos WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo),
            (SELECT MAX(FechaRegistro) FROM EntarimadoDetalle WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo);
-    UPDATE Articulos SET Ubicacion1 = pUbicacion WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo;
     SELECT vIdDetalle AS IdDetalle;
 END //
 
@@ -92,7 +92,6 @@ CREATE OR REPLACE PROCEDURE Proc_EntarimadoDetalle_Actualizar(pIdEntarimado BIGI
 BEGIN
     UPDATE EntarimadoDetalle SET IdArticulo = pIdArticulo, Ubicacion = pUbicacion
     WHERE IdEntarimado = pIdEntarimado AND IdDetalle = pIdDetalle AND IdEmpresa = pIdEmpresa;
-    UPDATE Articulos SET Ubicacion1 = pUbicacion WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_EntarimadoDetalle_Eliminar(pIdEntarimado BIGINT, pIdDetalle INT, pIdEmpresa INT)
