@@ -108,6 +108,11 @@ CREATE TABLE IF NOT EXISTS PromocionesXProveedor (
     PRIMARY KEY (IdEmpresa, IdPromocion, IdProveedor)
 );
 
+-- Empresas que pasan sus documentos a QuickBooks por el conector externo (una fila por empresa).
+CREATE TABLE IF NOT EXISTS QuickBooksConector (
+    IdEmpresa               INT             NOT NULL PRIMARY KEY
+);
+
 CREATE TABLE IF NOT EXISTS PeriodosConta (
     IdPeriodo               BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
     IdEmpresa               INT             NOT NULL,
@@ -206,7 +211,7 @@ BEGIN
            IFNULL(cv.Referencia, '') AS ConsecutivoReferencia, cv.IdProveedor, p.Codigo AS CodigoProveedor, p.NombreProveedor,
            cv.PorcImpuestos, cv.CodigoMoneda, cv.Monto AS MontoMoneda, cv.Monto, cv.Impuestos, cv.Gravado, cv.Exento,
            cv.Descuentos, cv.TipoCambio, cv.Tipo, cv.Estado, EstadoComprasVentas(cv.Estado) AS DEstado, cv.TipoFactura,
-           cv.FechaCancelacion AS FechaVencimiento, cv.FechaIngreso, cv.IdEmpleado,
+           DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY) AS FechaVencimiento, cv.FechaIngreso, cv.IdEmpleado,
            TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado, cv.IdPago,
            cv.ANombreDe, cv.Usuario, cv.IdCentroCosto, cv.NumOrden, cv.NumOrden AS CodigoOrden, cv.Detalle, cv.Referencia,
            cv.Descuentos2, cv.IdPreventa, cv.CodigoCuenta, cv.IdPedido, cv.IdTipoPrecio, cv.CajaChica, cv.Region, cv.NumCaja,
@@ -240,8 +245,9 @@ BEGIN
            EstadoComprasVentas(cv.Estado) AS DEstado, cv.Estado, cv.Impuestos, cv.Gravado, cv.Exento, cv.PorcImpuestos,
            cv.NumOrden, cv.Usuario, cv.CodigoMoneda, cv.Monto, cv.Monto AS MontoMoneda, cv.NumCaja, cv.TipoCambio, cv.Tipo,
            IFNULL(fe.ClaveNumerica, '') AS ClaveNumerica, cv.TipoFactura, -1 AS EstadoEnvio, '' AS Enviado, cv.IdPedido,
-           cv.Detalle, cv.FechaCancelacion AS FechaVencimiento, DATEDIFF(CURDATE(), cv.FechaCancelacion) AS DiasVencimiento,
-           cv.Monto AS Saldo
+           cv.Detalle, DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY) AS FechaVencimiento,
+           DATEDIFF(CURDATE(), DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY)) AS DiasVencimiento,
+           IF(cv.Estado IN (1, 28), 0, cv.Monto) AS Saldo
     FROM ComprasVentas cv
     LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
     LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado
@@ -254,6 +260,20 @@ BEGIN
       AND (IFNULL(pNumeroFactura, '') = '' OR cv.NumeroFactura = pNumeroFactura)
       AND (pIdCompraVenta = -1 OR cv.IdCompraVenta = pIdCompraVenta)
     ORDER BY cv.Fecha DESC, cv.IdCompraVenta DESC;
+END //
+
+-- Tipos de ingreso o salida de mercadería: los detalles ya usados en documentos de ese tipo.
+CREATE OR REPLACE PROCEDURE Proc_TipoMoviMercaderia_Seleccionar(pIdEmpresa INT, pTipo INT)
+BEGIN
+    SELECT DISTINCT Detalle
+    FROM ComprasVentas
+    WHERE IdEmpresa = pIdEmpresa AND Tipo = pTipo AND IFNULL(Detalle, '') <> ''
+    ORDER BY Detalle;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_QuickBooksConector_Seleccionar(pIdEmpresa INT)
+BEGIN
+    SELECT IdEmpresa FROM QuickBooksConector WHERE IdEmpresa = pIdEmpresa;
 END //
 
 DELIMITER ;
