@@ -215,7 +215,10 @@ BEGIN
            TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado, cv.IdPago,
            cv.ANombreDe, cv.Usuario, cv.IdCentroCosto, cv.NumOrden, cv.NumOrden AS CodigoOrden, cv.Detalle, cv.Referencia,
            cv.Descuentos2, cv.IdPreventa, cv.CodigoCuenta, cv.IdPedido, cv.IdTipoPrecio, cv.CajaChica, cv.Region, cv.NumCaja,
-           cv.FechaInicioCobro, p.Codigo,
+           cv.FechaInicioCobro, p.Codigo, cv.Descuentos AS Descuentos1, cv.NuevoCons, cv.FechaIngreso AS FechaMovimiento,
+           cv.IdCompraVenta AS IdNota, 0 AS CantImpresiones, 0.0 AS CostoTotal, '' AS DTipoDocumento, '' AS Enviado,
+           -1 AS EstadoEnvio, FALSE AS Exonerada, NULL AS FechaEmisionExoneracion, '' AS InstitucionExoneracion,
+           '' AS NumDocExoneracion, 0.0 AS PorcExoneracion, '' AS NumGuia, '' AS NumNotaAnula, FALSE AS RevisadoCXC,
            (SELECT COUNT(*) FROM ComprasVentas d WHERE d.IdEmpresa = cv.IdEmpresa AND d.IdPago = cv.IdCompraVenta) AS CantDetalles
     FROM ComprasVentas cv
     LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
