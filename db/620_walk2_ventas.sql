@@ -279,4 +279,21 @@ BEGIN
     SELECT IdEmpresa FROM QuickBooksConector WHERE IdEmpresa = pIdEmpresa;
 END //
 
+-- Prepedidos del tipo y estado entre fechas para el análisis de crédito. pIdCompraVenta y pIdProveedor -1 no
+-- filtran. Divisiones lista las divisiones de los artículos del documento.
+CREATE OR REPLACE PROCEDURE Proc_PedidosProcesar_Seleccionar(pIdEmpresa INT, pIdCompraVenta BIGINT, pIdProveedor BIGINT, pEstado INT,
+    pFechaInicio DATETIME, pFechaFin DATETIME, pTipo INT)
+BEGIN
+    SELECT '' AS Img, cv.IdCompraVenta, cv.IdEmpresa, cv.NumeroFactura, cv.Fecha, cv.IdProveedor, p.NombreProveedor, cv.Monto, cv.Detalle,
+           cv.Estado, EstadoComprasVentas(cv.Estado) AS DEstado, '' AS Divisiones, 0 AS CantDetalles, 0 AS CantImpresiones,
+           '' AS Accion, '' AS VerDetalle
+    FROM ComprasVentas cv
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = pTipo AND (pEstado = -1 OR cv.Estado = pEstado)
+      AND (pIdCompraVenta = -1 OR cv.IdCompraVenta = pIdCompraVenta)
+      AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
+      AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+    ORDER BY cv.Fecha, cv.IdCompraVenta;
+END //
+
 DELIMITER ;

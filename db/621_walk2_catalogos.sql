@@ -183,4 +183,32 @@ BEGIN
     ORDER BY Tipo;
 END //
 
+-- Plantillas de factura recurrente con su cliente. pIdRecurrente -1 trae todas y -2 ninguna (carga inicial de
+-- la pantalla); pTipo y pNombreCliente vacíos, y pPeriocidad, pMesCobro, pEstado, pIdProveedor y pTipoFactura
+-- en -1, no filtran. Facturar es la casilla que marca el usuario.
+CREATE OR REPLACE PROCEDURE Proc_FacturasRecurrentes_Seleccionar(pIdRecurrente BIGINT, pIdEmpresa INT, pTipo VARCHAR(100),
+    pPeriocidad INT, pMesCobro INT, pEstado INT, pIdProveedor BIGINT, pTipoFactura INT, pNombreCliente VARCHAR(200))
+BEGIN
+    SELECT FALSE AS Facturar, f.IdRecurrente, f.IdEmpresa, f.IdProveedor, p.Codigo AS CodProveedor, p.NombreProveedor,
+           p.NombreProveedor AS Proveedor, p.Telefono, p.CorreoElectronico, p.DiasPlazo, p.TipoExencion,
+           IF(IFNULL(p.TipoExencion, 0) > 0, TRUE, FALSE) AS Exonera, f.Estado,
+           ELT(f.Estado + 1, 'Activo', 'Inactivo', 'Anulada') AS DEstado, f.Moneda, f.Monto, f.Impuestos,
+           f.Impuestos AS MontoIVA, f.Gravado, f.Exento, f.Tipo, f.Periocidad,
+           IF(f.Periocidad = 1, 'Anual', 'Mensual') AS DPeriocidad, f.MesCobro, f.Usuario,
+           IF(f.TipoFactura = 9, 'Ventas Mayoristas', IF(f.TipoFactura = 10, 'Compra Venta', 'Ventas')) AS TipoFactura,
+           f.TipoFactura AS _TipoFactura, f.IdCentroCosto AS IdCentrosCosto
+    FROM FacturasRecurrentes f
+    LEFT JOIN Proveedores p ON p.IdProveedor = f.IdProveedor
+    WHERE f.IdEmpresa = pIdEmpresa AND pIdRecurrente <> -2
+      AND (pIdRecurrente = -1 OR f.IdRecurrente = pIdRecurrente)
+      AND (IFNULL(pTipo, '') = '' OR f.Tipo = pTipo)
+      AND (pPeriocidad = -1 OR f.Periocidad = pPeriocidad)
+      AND (pMesCobro = -1 OR f.MesCobro = pMesCobro)
+      AND (pEstado = -1 OR f.Estado = pEstado)
+      AND (pIdProveedor = -1 OR f.IdProveedor = pIdProveedor)
+      AND (pTipoFactura = -1 OR f.TipoFactura = pTipoFactura)
+      AND (IFNULL(pNombreCliente, '') = '' OR p.NombreProveedor LIKE CONCAT('%', pNombreCliente, '%'))
+    ORDER BY p.NombreProveedor;
+END //
+
 DELIMITER ;

@@ -1,0 +1,144 @@
+-- Indicadores de facturación electrónica (frmIndicadoresFacElectronica, sobre ComprasVentasElectronica), créditos
+-- pendientes para el cierre de ventas (frmCierreCajaEspecial) y guías de despacho de facturas
+-- (clsInfoGuiaEncabezado, clsInfoGuiaDetalle; pantallas frmGuia y frmListaGuia).
+USE Cheques;
+
+-- Estado es clsInfoGuiaDetalle.Estados (0 Pendiente, 1 Despachado, 2 Devuelto, 3 Abierta, 4 Cerrada).
+CREATE TABLE IF NOT EXISTS GuiaEncabezado (
+    IdGuia          BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa       INT             NOT NULL,
+    NumGuia         VARCHAR(50)     NOT NULL,
+    Fecha           DATETIME        NOT NULL,
+    IdEmpleado      BIGINT          NOT NULL DEFAULT -1,
+    Observaciones   VARCHAR(1000)   NULL,
+    Ruta            VARCHAR(200)    NULL,
+    Usuario         VARCHAR(100)    NULL,
+    FechaRegistro   DATETIME        NULL,
+    Estado          INT             NOT NULL DEFAULT 3,
+    KEY IX_GuiaEncabezado_Empresa (IdEmpresa, Fecha)
+);
+
+CREATE TABLE IF NOT EXISTS GuiaDetalle (
+    IdGuia          BIGINT          NOT NULL,
+    IdEmpresa       INT             NOT NULL,
+    IdCompraVenta   BIGINT          NOT NULL,
+    Estado          INT             NOT NULL DEFAULT 0,
+    CantBultos      DOUBLE          NOT NULL DEFAULT 0,
+    CantPaquetes    DOUBLE          NOT NULL DEFAULT 0,
+    Observaciones   VARCHAR(1000)   NULL,
+    Usuario         VARCHAR(100)    NULL,
+    FechaRegistro   DATETIME        NULL,
+    DetalleDev      VARCHAR(1000)   NULL,
+    PRIMARY KEY (IdEmpresa, IdGuia, IdCompraVenta)
+);
+
+DELIMITER //
+
+-- Seis conteos de documentos electrónicos del periodo (1 día, 2 semana, 3 quincena, 4 mes, 5 año de pFecha):
+-- generados, aceptados, pendientes de envío, rechazados por el receptor (Estado 5 Otro), procesando y
+-- rechazados por Hacienda. pIdCentroCosto vacío o -1 no filtra.
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasElectronica_Indicadores(pIdEmpresa INT, pPeriodicidad INT, pFecha DATETIME, pIdCentroCosto VARCHAR(50))
+BEGIN
+    DECLARE vInicio DATE;
+    DECLARE vFin DATE;
+    SET vInicio = CASE pPeriodicidad
+        WHEN 2 THEN DATE_SUB(DATE(pFecha), INTERVAL WEEKDAY(pFecha) DAY)
+        WHEN 3 THEN IF(DAY(pFecha) <= 15, DATE_FORMAT(pFecha, '%Y-%m-01'), DATE_FORMAT(pFecha, '%Y-%m-16'))
+        WHEN 4 THEN DATE_FORMAT(pFecha, '%Y-%m-01')
+        WHEN 5 THEN DATE_FORMAT(pFecha, '%Y-01-01')
+        ELSE DATE(pFecha) END;
+    SET vFin = CASE pPeriodicidad
+        WHEN 2 THEN DATE_ADD(vInicio, INTERVAL 6 DAY)
+        WHEN 3 THEN IF(DAY(pFecha) <= 15, DATE_FORMAT(pFecha, '%Y-%m-15'), LAST_DAY(pFecha))
+        WHEN 4 THEN LAST_DAY(pFecha)
+        WHEN 5 THEN DATE_FORMAT(pFecha, '%Y-12-31')
+        ELSE DATE(pFecha) END;
+
+    DROP TEMPORARY TABLE IF EXISTS tmpIndicadoresFE;
+    CREATE TEMPORARY TABLE tmpIndicadoresFE AS
+        SELECT fe.Estado, fe.SituacionEnvio
+        FROM ComprasVentasElectronica fe
+        JOIN ComprasVentas cv ON cv.IdCompraVenta = fe.IdCompraVenta
+        WHERE fe.IdEmpresa = pIdEmpresa AND DATE(fe.Fecha) BETWEEN vInicio AND vFin
+          AND (IFNULL(pIdCentroCosto, '') IN ('', '-1') OR cv.IdCentroCosto = pIdCentroCosto);
+
+    SELECT COUNT(*) AS FactruasGeneradas FROM tmpIndicadoresFE;
+    SELECT COUNT(*) AS FactruasAprobadas FROM tmpIndicadoresFE WHERE Estado = 1;
+    SELECT COUNT(*) AS FactruasPendientes FROM tmpIndicadoresFE WHERE SituacionEnvio = 5;
+    SELECT COUNT(*) AS FactruasRechazadasProv FROM tmpIndicadoresFE WHERE Estado = 5;
+    SELECT COUNT(*) AS FactruasProcesando FROM tmpIndicadoresFE WHERE Estado = 2;
+    SELECT COUNT(*) AS FactruasRechazadasHac FROM tmpIndicadoresFE WHERE Estado = 3;
+    DROP TEMPORARY TABLE IF EXISTS tmpIndicadoresFE;
+END //
+
+-- Documentos de crédito pendientes (ni nulos ni cancelados) entre fechas, para abonar en el cierre de ventas.
+-- pTipo es la clase de cuenta (CuentasXCobrar: ventas y notas de débito de clientes; CuentasXPagar: compras
+-- y gastos). pIdProveedor y pIdCompraVenta -1, y pTipoFactura vacío, no filtran.
+CREATE OR REPLACE PROCEDURE Proc_CuentasCobrarCierreVentas_Seleccionar(pFechaInicio DATETIME, pFechaFin DATETIME, pIdProveedor BIGINT,
+    pTipo INT, pIdEmpresa INT, pTipoFactura VARCHAR(20), pIdCompraVenta BIGINT)
+BEGIN
+    SELECT cv.IdCompraVenta, cv.NumeroFactura, cv.NumeroFactura AS NumDoc, cv.Fecha,
+           DATE_ADD(cv.Fecha, INTERVAL p.DiasPlazo DAY) AS FechaVencimiento,
+           DATE_ADD(cv.Fecha, INTERVAL p.DiasPlazo DAY) AS VenceDoc, cv.IdProveedor, p.NombreProveedor AS Cliente,
+           cv.CodigoMoneda, cv.TipoCambio, cv.Tipo, IF(cv.Tipo = 4, 'Nota Débito', 'Factura') AS NombreTipo,
+           cv.Monto, cv.Monto AS MontoDoc, cv.Monto AS Saldo, cv.Monto AS SaldoConvertido, cv.Monto AS SaldoTotal,
+           0.0 AS IntMorosidad, 0.0 AS Abono, 0.0 AS AbonoConvertido, 0.0 AS AbonoInteres, 0.0 AS AbonoTotal,
+           cv.Monto AS SaldoFinal, cv.IdCentroCosto
+    FROM ComprasVentas cv
+    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo IN (1, 4) AND cv.Estado NOT IN (1, 28)
+      AND cv.TipoFactura = IF(IFNULL(pTipoFactura, '') = '', 'Crédito', pTipoFactura)
+      AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+      AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
+      AND (pIdCompraVenta = -1 OR cv.IdCompraVenta = pIdCompraVenta)
+    ORDER BY p.NombreProveedor, cv.Fecha;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_CuentasPagarCierreVentas_Seleccionar(pFechaInicio DATETIME, pFechaFin DATETIME, pIdProveedor BIGINT,
+    pTipo INT, pIdEmpresa INT, pTipoFactura VARCHAR(20))
+BEGIN
+    SELECT cv.IdCompraVenta, cv.NumeroFactura, cv.NumeroFactura AS NumDoc, cv.Fecha,
+           DATE_ADD(cv.Fecha, INTERVAL p.DiasPlazo DAY) AS FechaVencimiento,
+           DATE_ADD(cv.Fecha, INTERVAL p.DiasPlazo DAY) AS VenceDoc, cv.IdProveedor, p.NombreProveedor AS Cliente,
+           cv.CodigoMoneda, cv.TipoCambio, cv.Tipo, IF(cv.Tipo = 6, 'Nota Débito', IF(cv.Tipo = 2, 'Gasto', 'Compra')) AS NombreTipo,
+           cv.Monto, cv.Monto AS MontoDoc, cv.Monto AS Saldo, cv.Monto AS SaldoConvertido, cv.Monto AS SaldoTotal,
+           0.0 AS IntMorosidad, 0.0 AS Abono, 0.0 AS AbonoConvertido, 0.0 AS AbonoInteres, 0.0 AS AbonoTotal,
+           cv.Monto AS SaldoFinal, cv.IdCentroCosto
+    FROM ComprasVentas cv
+    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo IN (0, 2, 6) AND cv.Estado NOT IN (1, 28)
+      AND cv.TipoFactura = IF(IFNULL(pTipoFactura, '') = '', 'Crédito', pTipoFactura)
+      AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+      AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
+    ORDER BY p.NombreProveedor, cv.Fecha;
+END //
+
+-- Guías entre fechas con el chofer (empleado); pIdGuia -1 trae todas.
+CREATE OR REPLACE PROCEDURE Proc_GuiaEncabezado_Seleccionar(pIdEmpresa INT, pIdGuia BIGINT, pFechaInicio DATETIME, pFechaFin DATETIME)
+BEGIN
+    SELECT g.IdGuia, g.IdEmpresa, g.NumGuia, g.Fecha, g.IdEmpleado,
+           TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''), ' ', IFNULL(e.Apellido2, ''))) AS NombreCompleto,
+           g.Observaciones, g.Ruta, g.Usuario, g.FechaRegistro, g.Estado,
+           ELT(g.Estado + 1, 'Pendiente', 'Despachado', 'Devuelto', 'Abierta', 'Cerrada') AS EstadoEncabezado
+    FROM GuiaEncabezado g
+    LEFT JOIN Empleados e ON e.IdEmpleado = g.IdEmpleado
+    WHERE g.IdEmpresa = pIdEmpresa AND (pIdGuia = -1 OR g.IdGuia = pIdGuia)
+      AND DATE(g.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+    ORDER BY g.Fecha DESC, g.IdGuia DESC;
+END //
+
+-- Facturas de la guía pIdGuia; pEstado -1 trae todos los estados.
+CREATE OR REPLACE PROCEDURE Proc_GuiaDetalle_Seleccionar(pIdEmpresa INT, pIdGuia BIGINT, pEstado INT)
+BEGIN
+    SELECT d.IdGuia, d.IdEmpresa, d.IdCompraVenta, cv.NumeroFactura, cv.Fecha AS FechaFactura, cv.Tipo, cv.NumOrden,
+           cv.IdProveedor, p.Codigo, p.NombreProveedor, cv.Monto, d.Estado,
+           ELT(d.Estado + 1, 'Pendiente', 'Despachado', 'Devuelto', 'Abierta', 'Cerrada') AS EstadoDetalle,
+           d.CantBultos, d.CantPaquetes, d.Observaciones, d.Usuario, d.FechaRegistro, d.DetalleDev, FALSE AS Chec
+    FROM GuiaDetalle d
+    JOIN ComprasVentas cv ON cv.IdCompraVenta = d.IdCompraVenta
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    WHERE d.IdEmpresa = pIdEmpresa AND d.IdGuia = pIdGuia AND (pEstado = -1 OR d.Estado = pEstado)
+    ORDER BY cv.NumeroFactura;
+END //
+
+DELIMITER ;
