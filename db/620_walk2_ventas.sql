@@ -113,6 +113,16 @@ CREATE TABLE IF NOT EXISTS QuickBooksConector (
     IdEmpresa               INT             NOT NULL PRIMARY KEY
 );
 
+-- Prioridades de atención de pedidos (clsInfoPrioridades); las de Orden 0 son solo para ventas de contado.
+CREATE TABLE IF NOT EXISTS Prioridades (
+    IdPrioridad             INT             NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa               INT             NOT NULL,
+    Descripcion             VARCHAR(100)    NOT NULL,
+    Orden                   INT             NOT NULL DEFAULT 0,
+    Estado                  INT             NOT NULL DEFAULT 0,
+    KEY IX_Prioridades_Empresa (IdEmpresa)
+);
+
 CREATE TABLE IF NOT EXISTS PeriodosConta (
     IdPeriodo               BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
     IdEmpresa               INT             NOT NULL,
@@ -294,6 +304,32 @@ BEGIN
       AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
       AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
     ORDER BY cv.Fecha, cv.IdCompraVenta;
+END //
+
+-- Prioridades ----------------------------------------------------------------------------------
+
+CREATE OR REPLACE PROCEDURE Proc_Prioridades_Insertar(pIdPrioridad INT, pIdEmpresa INT, pDescripcion VARCHAR(100), pOrden INT, pEstado INT)
+BEGIN
+    INSERT INTO Prioridades (IdPrioridad, IdEmpresa, Descripcion, Orden, Estado)
+    VALUES (IF(pIdPrioridad > 0, pIdPrioridad, NULL), pIdEmpresa, pDescripcion, pOrden, pEstado);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Prioridades_Eliminar(pIdPrioridad INT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM Prioridades WHERE IdPrioridad = pIdPrioridad AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Prioridades_Actualizar(pIdPrioridad INT, pIdEmpresa INT, pDescripcion VARCHAR(100), pOrden INT, pEstado INT)
+BEGIN
+    UPDATE Prioridades SET Descripcion = pDescripcion, Orden = pOrden, Estado = pEstado
+    WHERE IdPrioridad = pIdPrioridad AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Prioridades de la empresa de la más urgente (Orden menor) a la menos.
+CREATE OR REPLACE PROCEDURE Proc_Prioridades_Seleccionar(pIdEmpresa INT)
+BEGIN
+    SELECT IdPrioridad, IdEmpresa, Descripcion, Orden, Estado
+    FROM Prioridades WHERE IdEmpresa = pIdEmpresa ORDER BY Orden, Descripcion;
 END //
 
 DELIMITER ;

@@ -1,6 +1,7 @@
 -- Clases de proveedores y clientes (clsInfoClaseProveedor; las categorías están en db/600_walk0_general.sql), tipos de cargo de
 -- estudiantes (clsInfoEstudianteTiposCargo), rifas (clsInfoRifas, clsInfoRifasCriterios) y facturas
--- recurrentes (clsInfoFacturasRecurrentes).
+-- recurrentes (clsInfoFacturasRecurrentes) y descuentos de artículos por cliente (clsInfoArticulosXClienteDesc;
+-- pestaña de artículos de frmProveedores).
 USE Cheques;
 
 -- Tipo es clsInfoProveedores.TipoProveedor.
@@ -70,6 +71,15 @@ CREATE TABLE IF NOT EXISTS FacturasRecurrentes (
     TipoFactura     INT             NOT NULL DEFAULT 0,
     IdCentroCosto   VARCHAR(50)     NULL,
     KEY IX_FacturasRecurrentes_Empresa (IdEmpresa)
+);
+
+CREATE TABLE IF NOT EXISTS ArticulosXClienteDesc (
+    IdArticulo      BIGINT          NOT NULL,
+    IdProveedor     BIGINT          NOT NULL,
+    IdEmpresa       INT             NOT NULL,
+    Descuento       DOUBLE          NOT NULL DEFAULT 0,
+    PrecioFinal     DOUBLE          NOT NULL DEFAULT 0,
+    PRIMARY KEY (IdEmpresa, IdProveedor, IdArticulo)
 );
 
 DELIMITER //
@@ -209,6 +219,45 @@ BEGIN
       AND (pTipoFactura = -1 OR f.TipoFactura = pTipoFactura)
       AND (IFNULL(pNombreCliente, '') = '' OR p.NombreProveedor LIKE CONCAT('%', pNombreCliente, '%'))
     ORDER BY p.NombreProveedor;
+END //
+
+-- Descuentos de artículos por cliente --------------------------------------------------------------
+
+CREATE OR REPLACE PROCEDURE Proc_ArticulosXClienteDesc_Insertar(pIdArticulo BIGINT, pIdProveedor BIGINT, pIdEmpresa INT, pDescuento DOUBLE, pPrecioFinal DOUBLE)
+BEGIN
+    INSERT INTO ArticulosXClienteDesc (IdArticulo, IdProveedor, IdEmpresa, Descuento, PrecioFinal)
+    VALUES (pIdArticulo, pIdProveedor, pIdEmpresa, pDescuento, pPrecioFinal);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticulosXClienteDesc_Eliminar(pIdArticulo BIGINT, pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM ArticulosXClienteDesc WHERE IdArticulo = pIdArticulo AND IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticulosXClienteDesc_Actualizar(pIdArticulo BIGINT, pIdProveedor BIGINT, pIdEmpresa INT, pDescuento DOUBLE, pPrecioFinal DOUBLE)
+BEGIN
+    UPDATE ArticulosXClienteDesc SET Descuento = pDescuento, PrecioFinal = pPrecioFinal
+    WHERE IdArticulo = pIdArticulo AND IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa;
+END //
+
+-- pIdProveedor y pIdArticulo -1 no filtran.
+CREATE OR REPLACE PROCEDURE Proc_ArticulosXClienteDesc_Seleccionar(pIdEmpresa INT, pIdProveedor BIGINT, pIdArticulo BIGINT)
+BEGIN
+    SELECT IdArticulo, IdProveedor, IdEmpresa, Descuento, PrecioFinal
+    FROM ArticulosXClienteDesc
+    WHERE IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR IdProveedor = pIdProveedor) AND (pIdArticulo = -1 OR IdArticulo = pIdArticulo);
+END //
+
+-- Artículos con descuento del cliente pIdProveedor (pIdArticulo -1 todos), con su precio de venta.
+CREATE OR REPLACE PROCEDURE Proc_Articulos_SeleccionarClientes(pIdEmpresa INT, pIdProveedor BIGINT, pIdArticulo BIGINT)
+BEGIN
+    SELECT x.IdArticulo, a.Descripcion, x.IdProveedor, p.NombreProveedor, x.Descuento, a.PrecioVenta AS PrecioOriginal, x.PrecioFinal
+    FROM ArticulosXClienteDesc x
+    JOIN Articulos a ON a.IdArticulo = x.IdArticulo
+    LEFT JOIN Proveedores p ON p.IdProveedor = x.IdProveedor
+    WHERE x.IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR x.IdProveedor = pIdProveedor)
+      AND (pIdArticulo = -1 OR x.IdArticulo = pIdArticulo)
+    ORDER BY a.Descripcion;
 END //
 
 DELIMITER ;

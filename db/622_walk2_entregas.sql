@@ -114,6 +114,35 @@ BEGIN
     ORDER BY Desde;
 END //
 
+-- Rango del destino que contiene el peso pPeso; un peso en el límite de dos rangos (Hasta de uno, Desde del
+-- siguiente) cae en el menor.
+CREATE OR REPLACE PROCEDURE Proc_ValoresXPeso_SeleccionarXValor(pPeso DOUBLE, pIdEmpresa INT, pIdDestino INT)
+BEGIN
+    SELECT IdValor, IdEmpresa, IdDestino, Desde, Hasta, Valor
+    FROM ValoresXPeso
+    WHERE IdEmpresa = pIdEmpresa AND IdDestino = pIdDestino AND pPeso >= Desde AND pPeso <= Hasta
+    ORDER BY Desde
+    LIMIT 1;
+END //
+
+-- Mayor Hasta de los rangos del destino (sin filas si aún no tiene rangos).
+CREATE OR REPLACE PROCEDURE Proc_ValoresXPeso_SeleccionarMaxHasta(pIdDestino INT, pIdEmpresa INT)
+BEGIN
+    SELECT MAX(Hasta) AS Hasta
+    FROM ValoresXPeso
+    WHERE IdEmpresa = pIdEmpresa AND IdDestino = pIdDestino
+    GROUP BY IdDestino;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_ValoresXPeso(pIdEmpresa INT)
+BEGIN
+    SELECT v.IdValor AS _IdValor, d.Descripcion AS Destino, v.Desde, v.Hasta, v.Valor
+    FROM ValoresXPeso v
+    JOIN Destinos d ON d.IdDestino = v.IdDestino
+    WHERE v.IdEmpresa = pIdEmpresa
+    ORDER BY d.Descripcion, v.Desde;
+END //
+
 -- Direcciones de entrega ------------------------------------------------------------------------
 
 CREATE OR REPLACE PROCEDURE Proc_DireccionesEntrega_Insertar(pIdDireccion INT, pIdEmpresa INT, pDireccion1 VARCHAR(300), pDireccion2 VARCHAR(300),
