@@ -65,7 +65,8 @@ BEGIN
     SELECT '' AS Imprimir, '' AS Anular, r.IdPago, r.NumRecibo, r.IdEmpresa, r.Fecha, r.FechaMovimiento, r.IdProveedor,
            p.NombreProveedor, r.CodigoMoneda, m.NombreMoneda, r.Monto, r.TipoCambio, r.SaldoAnterior,
            r.InteresesMora, r.MontoLetras, r.Estado, IF(r.Estado = 1, 'Nulo', 'Activo') AS DEstado, r.Efectivo, r.NumCheque,
-           r.NumTransf, r.Banco, r.IdCentroCosto, r.Tipo, r.Detalle, r.IdEmpleado, r.Usuario
+           r.NumTransf, r.Banco, r.IdCentroCosto, r.Tipo, r.Detalle, r.IdEmpleado, r.Usuario, r.Retencion, r.MontoDescuento,
+           r.CuentaContable, r.Tarjeta, r.IdCaja
     FROM Recibos r
     LEFT JOIN Proveedores p ON p.IdProveedor = r.IdProveedor
     LEFT JOIN Monedas m ON m.CodigoMoneda = r.CodigoMoneda

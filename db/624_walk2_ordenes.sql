@@ -89,6 +89,26 @@ CREATE TABLE IF NOT EXISTS ControlTramites (
     PRIMARY KEY (IdEmpresa, IdTramite, IdCompraVenta)
 );
 
+-- Líneas de las órdenes (clsInfoOrdenAgricolaDetalle); Estado es clsInfoOrdenAgricolaDetalle.Estados.
+CREATE TABLE IF NOT EXISTS OrdenAgricolaDetalle (
+    IdOrden              BIGINT       NOT NULL,
+    IdDetalle            INT          NOT NULL,
+    IdEmpresa            INT          NOT NULL,
+    IdArticulo           BIGINT       NOT NULL,
+    Cantidad             DOUBLE       NOT NULL DEFAULT 0,
+    Descuento            DOUBLE       NOT NULL DEFAULT 0,
+    Presentacion         VARCHAR(100) NULL,
+    Equivalencia         DOUBLE       NOT NULL DEFAULT 1,
+    Estado               INT          NOT NULL DEFAULT 0,
+    Monto                DOUBLE       NOT NULL DEFAULT 0,
+    FechaEstimadaEntrega DATETIME     NULL,
+    FechaEstimadaArribo  DATETIME     NULL,
+    OT                   VARCHAR(50)  NULL,
+    Descripcion          VARCHAR(1000) NULL,
+    Impuesto             DOUBLE       NOT NULL DEFAULT 0,
+    PRIMARY KEY (IdEmpresa, IdOrden, IdDetalle)
+);
+
 DELIMITER //
 
 -- Siguiente número de cada documento de la empresa.
@@ -152,6 +172,26 @@ BEGIN
     WHERE x.IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR x.IdProveedor = pIdProveedor)
       AND DATE(x.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
     ORDER BY x.Fecha DESC, x.IdExportacion DESC;
+END //
+
+-- Líneas de la orden pIdOrdenCompra (pIdArticulo y pEstado -1 no filtran). SubTotal es cantidad por monto menos
+-- el descuento e IV su impuesto; DUE y ETA son las fechas estimadas de entrega y de arribo. Con
+-- pCargarCantporRecibir la cantidad es la que falta por recibir (las líneas recibidas, Estado 1, no la tienen).
+CREATE OR REPLACE PROCEDURE Proc_OrdenAgricolaDetalle_Seleccionar(pIdEmpresa INT, pIdOrdenCompra BIGINT, pIdArticulo BIGINT, pEstado INT,
+    pCargarCantporRecibir BOOLEAN)
+BEGIN
+    SELECT d.IdOrden, d.IdDetalle, d.IdEmpresa, d.IdArticulo, a.Codigo, IFNULL(a.Descripcion, d.Descripcion) AS Descripcion,
+           IF(pCargarCantporRecibir AND d.Estado = 1, 0, d.Cantidad) AS Cantidad, d.Cantidad AS CantidadOriginal, d.Presentacion,
+           d.Equivalencia, d.Monto, d.Descuento, d.Impuesto,
+           d.Cantidad * d.Monto * (1 - d.Descuento / 100) AS SubTotal,
+           d.Cantidad * d.Monto * (1 - d.Descuento / 100) * d.Impuesto / 100 AS IV,
+           d.FechaEstimadaEntrega AS DUE, d.FechaEstimadaArribo AS ETA, d.OT, d.Descripcion AS Observaciones, d.Estado,
+           IFNULL(a.MinimoEmpVenta, 0) AS MinimoVenta, '' AS InfoSuc
+    FROM OrdenAgricolaDetalle d
+    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo
+    WHERE d.IdEmpresa = pIdEmpresa AND d.IdOrden = pIdOrdenCompra AND (pIdArticulo = -1 OR d.IdArticulo = pIdArticulo)
+      AND (pEstado = -1 OR d.Estado = pEstado)
+    ORDER BY d.IdDetalle;
 END //
 
 DELIMITER ;

@@ -32,6 +32,18 @@ CREATE TABLE IF NOT EXISTS GuiaDetalle (
     PRIMARY KEY (IdEmpresa, IdGuia, IdCompraVenta)
 );
 
+-- Gastos pagados de caja en un cierre de ventas (clsInfoCVCierreDiarioGasto), uno por cuenta.
+CREATE TABLE IF NOT EXISTS CVCierreDiarioGasto (
+    IdCierre        BIGINT          NOT NULL,
+    IdEmpresa       INT             NOT NULL,
+    CodigoCuenta    VARCHAR(50)     NOT NULL,
+    Monto           DOUBLE          NOT NULL DEFAULT 0,
+    Descripcion     VARCHAR(500)    NULL,
+    IdDetalle       INT             NOT NULL DEFAULT 0,
+    Impuesto        BOOLEAN         NOT NULL DEFAULT 0,
+    PRIMARY KEY (IdEmpresa, IdCierre, CodigoCuenta)
+);
+
 DELIMITER //
 
 -- Seis conteos de documentos electrónicos del periodo (1 día, 2 semana, 3 quincena, 4 mes, 5 año de pFecha):
@@ -139,6 +151,44 @@ BEGIN
     LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
     WHERE d.IdEmpresa = pIdEmpresa AND d.IdGuia = pIdGuia AND (pEstado = -1 OR d.Estado = pEstado)
     ORDER BY cv.NumeroFactura;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_GuiaEncabezado_Consecutivo(pIdEmpresa INT)
+BEGIN
+    SELECT CAST(IFNULL(MAX(CAST(NumGuia AS UNSIGNED)), 0) + 1 AS CHAR) AS NumGuia
+    FROM GuiaEncabezado WHERE IdEmpresa = pIdEmpresa AND NumGuia REGEXP '^[0-9]+$';
+END //
+
+-- Gastos del cierre ------------------------------------------------------------------------------
+
+CREATE OR REPLACE PROCEDURE Proc_CVCierreDiarioGasto_Insertar(pIdCierre BIGINT, pIdEmpresa INT, pCodigoCuenta VARCHAR(50), pMonto DOUBLE,
+    pDescripcion VARCHAR(500), pIdDetalle INT, pImpuesto BOOLEAN)
+BEGIN
+    INSERT INTO CVCierreDiarioGasto (IdCierre, IdEmpresa, CodigoCuenta, Monto, Descripcion, IdDetalle, Impuesto)
+    VALUES (pIdCierre, pIdEmpresa, pCodigoCuenta, pMonto, pDescripcion, pIdDetalle, pImpuesto);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_CVCierreDiarioGasto_Eliminar(pIdCierre BIGINT, pIdEmpresa INT, pCodigoCuenta VARCHAR(50))
+BEGIN
+    DELETE FROM CVCierreDiarioGasto WHERE IdCierre = pIdCierre AND IdEmpresa = pIdEmpresa AND CodigoCuenta = pCodigoCuenta;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_CVCierreDiarioGasto_Actualizar(pIdCierre BIGINT, pIdEmpresa INT, pCodigoCuenta VARCHAR(50), pMonto DOUBLE, pImpuesto BOOLEAN)
+BEGIN
+    UPDATE CVCierreDiarioGasto SET Monto = pMonto, Impuesto = pImpuesto
+    WHERE IdCierre = pIdCierre AND IdEmpresa = pIdEmpresa AND CodigoCuenta = pCodigoCuenta;
+END //
+
+-- Gastos del cierre pIdCierre (-1 para un cierre nuevo: ninguno), con el nombre de la cuenta. MontoImpuesto lo
+-- calcula la pantalla con el porcentaje de impuestos de la configuración.
+CREATE OR REPLACE PROCEDURE Proc_CVCierreDiarioGasto_Seleccionar(pIdEmpresa INT, pIdCierre BIGINT)
+BEGIN
+    SELECT g.IdCierre, g.IdEmpresa, g.IdDetalle, g.CodigoCuenta, c.NombreCuenta, g.Descripcion, g.Monto, g.Impuesto,
+           0.0 AS MontoImpuesto
+    FROM CVCierreDiarioGasto g
+    LEFT JOIN Cuentas c ON c.CodigoCuenta = g.CodigoCuenta AND c.IdEmpresa = g.IdEmpresa
+    WHERE g.IdEmpresa = pIdEmpresa AND g.IdCierre = pIdCierre
+    ORDER BY g.IdDetalle;
 END //
 
 DELIMITER ;

@@ -1,0 +1,108 @@
+-- Datos adicionales de cada documento (clsInfoComprasVentas2) y líneas por cuenta contable de los gastos,
+-- compras e ingresos (clsInfoDetalleGastos; pantalla frmDetalleGastos).
+USE Cheques;
+
+-- CondicionIVA es clsInfoComprasVentas2.CondicionesIVA.
+CREATE TABLE IF NOT EXISTS ComprasVentas2 (
+    IdCompraVenta       BIGINT          NOT NULL PRIMARY KEY,
+    IdEmpresa           INT             NOT NULL,
+    Exonerada           BOOLEAN         NOT NULL DEFAULT 0,
+    Referencia2         VARCHAR(100)    NULL,
+    LugarEntrega        VARCHAR(500)    NULL,
+    RevisadoCXC         BOOLEAN         NOT NULL DEFAULT 0,
+    IdDireccion         INT             NOT NULL DEFAULT -1,
+    FechaEntrega        DATETIME        NULL,
+    CantidadPaquetes    DOUBLE          NOT NULL DEFAULT 0,
+    CantidadBultos      DOUBLE          NOT NULL DEFAULT 0,
+    Observaciones       VARCHAR(1000)   NULL,
+    Ubicacion           VARCHAR(200)    NULL,
+    Maquina             VARCHAR(100)    NULL,
+    IdBodega            INT             NOT NULL DEFAULT -1,
+    Contado             BOOLEAN         NOT NULL DEFAULT 0,
+    ResponsableCliente  VARCHAR(200)    NULL,
+    TipoContingencia    INT             NOT NULL DEFAULT 0,
+    NumeroContingencia  VARCHAR(50)     NULL,
+    FechaContingencia   DATETIME        NULL,
+    RazonContingencia   VARCHAR(500)    NULL,
+    CompraSimplificada  BOOLEAN         NOT NULL DEFAULT 0,
+    IVADevuelto         DOUBLE          NOT NULL DEFAULT 0,
+    CondicionIVA        INT             NOT NULL DEFAULT 0,
+    CtaActivoNotas      VARCHAR(50)     NULL,
+    Prioridad           INT             NOT NULL DEFAULT 0,
+    IdQuickBooks        BIGINT          NOT NULL DEFAULT -1
+);
+
+CREATE TABLE IF NOT EXISTS DetalleGastos (
+    IdDetalleGastos     BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdCompraVenta       BIGINT          NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    CodigoCuenta        VARCHAR(50)     NULL,
+    Descripcion         VARCHAR(500)    NULL,
+    Monto               DOUBLE          NOT NULL DEFAULT 0,
+    Impuestos           DOUBLE          NOT NULL DEFAULT 0,
+    IdActivo            BIGINT          NOT NULL DEFAULT -1,
+    AplicaImpuestoConta BOOLEAN         NOT NULL DEFAULT 0,
+    PorcImpuesto        DOUBLE          NOT NULL DEFAULT 0,
+    CtaPresupuesto      VARCHAR(50)     NULL,
+    CodigoCabys         VARCHAR(20)     NULL,
+    KEY IX_DetalleGastos_Documento (IdEmpresa, IdCompraVenta)
+);
+
+DELIMITER //
+
+-- Datos adicionales del documento, con las fechas vacías como 1900-01-01 (la capa de negocio las lee con
+-- DateTime.Parse).
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentas2_Seleccionar(pIdCompraVenta BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT IdCompraVenta, IdEmpresa, IF(Exonerada, 'True', 'False') AS Exonerada, IFNULL(Referencia2, '') AS Referencia2,
+           IFNULL(LugarEntrega, '') AS LugarEntrega, IF(RevisadoCXC, 'True', 'False') AS RevisadoCXC, IdDireccion,
+           IFNULL(FechaEntrega, '1900-01-01') AS FechaEntrega, CantidadPaquetes, CantidadBultos, Observaciones, Ubicacion,
+           Maquina, IdBodega, IF(Contado, 'True', 'False') AS Contado, ResponsableCliente, TipoContingencia, NumeroContingencia,
+           IFNULL(FechaContingencia, '1900-01-01') AS FechaContingencia, RazonContingencia,
+           IF(CompraSimplificada, 'True', 'False') AS CompraSimplificada, IVADevuelto, CondicionIVA, CtaActivoNotas, Prioridad,
+           IdQuickBooks
+    FROM ComprasVentas2
+    WHERE IdCompraVenta = pIdCompraVenta AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Líneas de gasto ----------------------------------------------------------------------------------
+
+CREATE OR REPLACE PROCEDURE Proc_DetalleGastos_Insertar(pIdCompraVenta BIGINT, pIdEmpresa INT, pCodigoCuenta VARCHAR(50),
+    pDescripcion VARCHAR(500), pMonto DOUBLE, pImpuestos DOUBLE, pIdActivo BIGINT, pAplicaImpuestoConta BOOLEAN,
+    pPorcImpuesto DOUBLE, pCtaPresupuesto VARCHAR(50))
+BEGIN
+    INSERT INTO DetalleGastos (IdCompraVenta, IdEmpresa, CodigoCuenta, Descripcion, Monto, Impuestos, IdActivo, AplicaImpuestoConta,
+        PorcImpuesto, CtaPresupuesto)
+    VALUES (pIdCompraVenta, pIdEmpresa, pCodigoCuenta, pDescripcion, pMonto, pImpuestos, pIdActivo, pAplicaImpuestoConta,
+        pPorcImpuesto, pCtaPresupuesto);
+    SELECT LAST_INSERT_ID() AS IdDetalleGastos;
+END //
+
+-- pIdDetalleGastos -1 borra todas las líneas del documento.
+CREATE OR REPLACE PROCEDURE Proc_DetalleGastos_Eliminar(pIdDetalleGastos BIGINT, pIdCompraVenta BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM DetalleGastos
+    WHERE IdCompraVenta = pIdCompraVenta AND IdEmpresa = pIdEmpresa AND (pIdDetalleGastos = -1 OR IdDetalleGastos = pIdDetalleGastos);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_DetalleGastos_Actualizar(pIdDetalleGastos BIGINT, pIdCompraVenta BIGINT, pIdEmpresa INT,
+    pCodigoCuenta VARCHAR(50), pDescripcion VARCHAR(500), pMonto DOUBLE, pImpuestos DOUBLE, pIdActivo BIGINT,
+    pAplicaImpuestoConta BOOLEAN, pPorcImpuesto DOUBLE, pCtaPresupuesto VARCHAR(50))
+BEGIN
+    UPDATE DetalleGastos SET CodigoCuenta = pCodigoCuenta, Descripcion = pDescripcion, Monto = pMonto, Impuestos = pImpuestos,
+           IdActivo = pIdActivo, AplicaImpuestoConta = pAplicaImpuestoConta, PorcImpuesto = pPorcImpuesto, CtaPresupuesto = pCtaPresupuesto
+    WHERE IdDetalleGastos = pIdDetalleGastos AND IdCompraVenta = pIdCompraVenta AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Líneas del documento con el nombre de su cuenta.
+CREATE OR REPLACE PROCEDURE Proc_DetalleGastos_Seleccionar(pIdCompraVenta BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT d.IdDetalleGastos, d.IdCompraVenta, d.IdEmpresa, d.CodigoCuenta, c.NombreCuenta, d.Descripcion, d.Monto,
+           d.Impuestos, d.IdActivo, d.AplicaImpuestoConta, d.PorcImpuesto, d.CtaPresupuesto, d.CodigoCabys
+    FROM DetalleGastos d
+    LEFT JOIN Cuentas c ON c.CodigoCuenta = d.CodigoCuenta AND c.IdEmpresa = d.IdEmpresa
+    WHERE d.IdCompraVenta = pIdCompraVenta AND d.IdEmpresa = pIdEmpresa
+    ORDER BY d.IdDetalleGastos;
+END //
+
+DELIMITER ;
