@@ -251,7 +251,8 @@ END //
 -- Artículos con descuento del cliente pIdProveedor (pIdArticulo -1 todos), con su precio de venta.
 CREATE OR REPLACE PROCEDURE Proc_Articulos_SeleccionarClientes(pIdEmpresa INT, pIdProveedor BIGINT, pIdArticulo BIGINT)
 BEGIN
-    SELECT x.IdArticulo, a.Descripcion, x.IdProveedor, p.NombreProveedor, x.Descuento, a.PrecioVenta AS PrecioOriginal, x.PrecioFinal
+    SELECT x.IdArticulo, a.Descripcion, x.IdProveedor, p.NombreProveedor, x.Descuento, a.PrecioVenta AS PrecioOriginal, x.PrecioFinal,
+           a.PrecioVenta, a.Impuesto, a.PorcDescuento AS Descuentos
     FROM ArticulosXClienteDesc x
     JOIN Articulos a ON a.IdArticulo = x.IdArticulo
     LEFT JOIN Proveedores p ON p.IdProveedor = x.IdProveedor

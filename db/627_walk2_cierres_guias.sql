@@ -1,6 +1,6 @@
 -- Indicadores de facturación electrónica (frmIndicadoresFacElectronica, sobre ComprasVentasElectronica), créditos
 -- pendientes para el cierre de ventas (frmCierreCajaEspecial) y guías de despacho de facturas
--- (clsInfoGuiaEncabezado, clsInfoGuiaDetalle; pantallas frmGuia y frmListaGuia).
+-- (clsInfoGuiaEncabezado, clsInfoGuiaDetalle; pantallas frmGuia y frmListaGuia); sobregiro de la caja al facturar.
 USE Cheques;
 
 -- Estado es clsInfoGuiaDetalle.Estados (0 Pendiente, 1 Despachado, 2 Devuelto, 3 Abierta, 4 Cerrada).
@@ -189,6 +189,22 @@ BEGIN
     LEFT JOIN Cuentas c ON c.CodigoCuenta = g.CodigoCuenta AND c.IdEmpresa = g.IdEmpresa
     WHERE g.IdEmpresa = pIdEmpresa AND g.IdCierre = pIdCierre
     ORDER BY g.IdDetalle;
+END //
+
+-- Ventas de contado de la caja desde su último cierre (CierreCaja de db/612_walk1_cajas.sql) frente al monto
+-- permitido de la configuración MontoSobreGiroCaja: Diferencia > 0 es lo que lo sobrepasa. Siempre una fila.
+CREATE OR REPLACE PROCEDURE Proc_SobreGiroCaja_Seleccionar(pIdEmpresa INT, pNumCaja INT)
+BEGIN
+    DECLARE vDesde DATETIME;
+    DECLARE vPermitido DOUBLE;
+    SELECT MAX(FechaHoraFin) INTO vDesde FROM CierreCaja WHERE IdEmpresa = pIdEmpresa AND NumCaja = pNumCaja;
+    SELECT IFNULL(MAX(CAST(Valor AS DOUBLE)), 0) INTO vPermitido FROM Configuraciones
+    WHERE IdEmpresa = pIdEmpresa AND Usuario = '' AND Descripcion = 'MontoSobreGiroCaja';
+    SELECT pNumCaja AS NumCaja, vPermitido AS MontoPermitido, IFNULL(SUM(cv.Monto * cv.TipoCambio), 0) AS MontoCaja,
+           IFNULL(SUM(cv.Monto * cv.TipoCambio), 0) - vPermitido AS Diferencia
+    FROM ComprasVentas cv
+    WHERE cv.IdEmpresa = pIdEmpresa AND cv.NumCaja = pNumCaja AND cv.Tipo IN (1, 9) AND cv.TipoFactura = 'Contado'
+      AND cv.Estado <> 1 AND (vDesde IS NULL OR cv.FechaIngreso > vDesde);
 END //
 
 DELIMITER ;

@@ -94,13 +94,15 @@ BEGIN
     WHERE IdDetalleGastos = pIdDetalleGastos AND IdCompraVenta = pIdCompraVenta AND IdEmpresa = pIdEmpresa;
 END //
 
--- Líneas del documento con el nombre de su cuenta.
+-- Líneas del documento con el nombre de su cuenta y de su cuenta de presupuesto.
 CREATE OR REPLACE PROCEDURE Proc_DetalleGastos_Seleccionar(pIdCompraVenta BIGINT, pIdEmpresa INT)
 BEGIN
     SELECT d.IdDetalleGastos, d.IdCompraVenta, d.IdEmpresa, d.CodigoCuenta, c.NombreCuenta, d.Descripcion, d.Monto,
-           d.Impuestos, d.IdActivo, d.AplicaImpuestoConta, d.PorcImpuesto, d.CtaPresupuesto, d.CodigoCabys
+           d.Impuestos, d.IdActivo, d.AplicaImpuestoConta, d.PorcImpuesto, d.CtaPresupuesto, cp.NombreCuenta AS NombrePresupuesto,
+           d.CodigoCabys
     FROM DetalleGastos d
     LEFT JOIN Cuentas c ON c.CodigoCuenta = d.CodigoCuenta AND c.IdEmpresa = d.IdEmpresa
+    LEFT JOIN Cuentas cp ON cp.CodigoCuenta = d.CtaPresupuesto AND cp.IdEmpresa = d.IdEmpresa
     WHERE d.IdCompraVenta = pIdCompraVenta AND d.IdEmpresa = pIdEmpresa
     ORDER BY d.IdDetalleGastos;
 END //
