@@ -32,6 +32,14 @@ CREATE TABLE IF NOT EXISTS GuiaDetalle (
     PRIMARY KEY (IdEmpresa, IdGuia, IdCompraVenta)
 );
 
+-- Facturas de crédito incluidas en un cierre de ventas (clsInfoCVCierreDiarioCredito).
+CREATE TABLE IF NOT EXISTS CVCierreDiarioCredito (
+    IdCierre        BIGINT          NOT NULL,
+    IdEmpresa       INT             NOT NULL,
+    IdCompraVenta   BIGINT          NOT NULL,
+    PRIMARY KEY (IdEmpresa, IdCierre, IdCompraVenta)
+);
+
 -- Gastos pagados de caja en un cierre de ventas (clsInfoCVCierreDiarioGasto), uno por cuenta.
 CREATE TABLE IF NOT EXISTS CVCierreDiarioGasto (
     IdCierre        BIGINT          NOT NULL,
@@ -205,6 +213,35 @@ BEGIN
     FROM ComprasVentas cv
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.NumCaja = pNumCaja AND cv.Tipo IN (1, 9) AND cv.TipoFactura = 'Contado'
       AND cv.Estado <> 1 AND (vDesde IS NULL OR cv.FechaIngreso > vDesde);
+END //
+
+-- Créditos del cierre ---------------------------------------------------------------------------
+
+CREATE OR REPLACE PROCEDURE Proc_CVCierreDiarioCredito_Insertar(pIdCierre BIGINT, pIdEmpresa INT, pIdCompraVenta BIGINT)
+BEGIN
+    INSERT IGNORE INTO CVCierreDiarioCredito (IdCierre, IdEmpresa, IdCompraVenta) VALUES (pIdCierre, pIdEmpresa, pIdCompraVenta);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_CVCierreDiarioCredito_Eliminar(pIdCierre BIGINT, pIdEmpresa INT, pIdCompraVenta BIGINT)
+BEGIN
+    DELETE FROM CVCierreDiarioCredito WHERE IdCierre = pIdCierre AND IdEmpresa = pIdEmpresa AND IdCompraVenta = pIdCompraVenta;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_CVCierreDiarioCredito_Actualizar(pIdCierre BIGINT, pIdEmpresa INT, pIdCompraVenta BIGINT)
+BEGIN
+    INSERT IGNORE INTO CVCierreDiarioCredito (IdCierre, IdEmpresa, IdCompraVenta) VALUES (pIdCierre, pIdEmpresa, pIdCompraVenta);
+END //
+
+-- Facturas de crédito del cierre pIdCierre (pIdCompraVenta -1 todas), con su cliente.
+CREATE OR REPLACE PROCEDURE Proc_CVCierreDiarioCredito_Seleccionar(pIdEmpresa INT, pIdCompraVenta BIGINT, pIdCierre BIGINT)
+BEGIN
+    SELECT c.IdCierre, c.IdCompraVenta, cv.NumeroFactura, cv.Fecha, cv.IdProveedor, p.NombreProveedor AS Cliente,
+           cv.Monto AS MontoDoc, cv.Tipo, cv.Estado
+    FROM CVCierreDiarioCredito c
+    JOIN ComprasVentas cv ON cv.IdCompraVenta = c.IdCompraVenta
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    WHERE c.IdEmpresa = pIdEmpresa AND c.IdCierre = pIdCierre AND (pIdCompraVenta = -1 OR c.IdCompraVenta = pIdCompraVenta)
+    ORDER BY cv.NumeroFactura;
 END //
 
 DELIMITER ;
