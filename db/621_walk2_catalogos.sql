@@ -1,7 +1,7 @@
 -- Clases de proveedores y clientes (clsInfoClaseProveedor; las categorías están en db/600_walk0_general.sql), tipos de cargo de
 -- estudiantes (clsInfoEstudianteTiposCargo), rifas (clsInfoRifas, clsInfoRifasCriterios) y facturas
 -- recurrentes (clsInfoFacturasRecurrentes) y descuentos de artículos por cliente (clsInfoArticulosXClienteDesc;
--- pestaña de artículos de frmProveedores).
+-- pestaña de artículos de frmProveedores) y por clasificación (pestaña de clasificaciones).
 USE Cheques;
 
 -- Tipo es clsInfoProveedores.TipoProveedor.
@@ -80,6 +80,17 @@ CREATE TABLE IF NOT EXISTS ArticulosXClienteDesc (
     Descuento       DOUBLE          NOT NULL DEFAULT 0,
     PrecioFinal     DOUBLE          NOT NULL DEFAULT 0,
     PRIMARY KEY (IdEmpresa, IdProveedor, IdArticulo)
+);
+
+-- Descuento del cliente en los artículos de una clasificación; Descuentos es la lista de descuentos en cascada
+-- como texto.
+CREATE TABLE IF NOT EXISTS ClasificacionXCliente (
+    IdClasificacion INT             NOT NULL,
+    IdProveedor     BIGINT          NOT NULL,
+    IdEmpresa       INT             NOT NULL,
+    Descuento       DOUBLE          NOT NULL DEFAULT 0,
+    Descuentos      VARCHAR(200)    NULL,
+    PRIMARY KEY (IdEmpresa, IdProveedor, IdClasificacion)
 );
 
 DELIMITER //
@@ -259,6 +270,32 @@ BEGIN
     WHERE x.IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR x.IdProveedor = pIdProveedor)
       AND (pIdArticulo = -1 OR x.IdArticulo = pIdArticulo)
     ORDER BY a.Descripcion;
+END //
+
+-- Descuentos por clasificación ------------------------------------------------------------------
+
+CREATE OR REPLACE PROCEDURE Proc_ClasificacionXCliente_Insertar(pIdClasificacion INT, pIdProveedor BIGINT, pIdEmpresa INT, pDescuento DOUBLE, pDescuentos VARCHAR(200))
+BEGIN
+    INSERT INTO ClasificacionXCliente (IdClasificacion, IdProveedor, IdEmpresa, Descuento, Descuentos)
+    VALUES (pIdClasificacion, pIdProveedor, pIdEmpresa, pDescuento, pDescuentos)
+    ON DUPLICATE KEY UPDATE Descuento = pDescuento, Descuentos = pDescuentos;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ClasificacionXCliente_Eliminar(pIdClasificacion INT, pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM ClasificacionXCliente
+    WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa AND (pIdClasificacion = -1 OR IdClasificacion = pIdClasificacion);
+END //
+
+-- pIdClasificacion y pIdProveedor -1 no filtran.
+CREATE OR REPLACE PROCEDURE Proc_ClasificacionXCliente_Seleccionar(pIdEmpresa INT, pIdClasificacion INT, pIdProveedor BIGINT)
+BEGIN
+    SELECT x.IdClasificacion, c.Descripcion, x.IdProveedor, x.IdEmpresa, x.Descuento, x.Descuentos
+    FROM ClasificacionXCliente x
+    JOIN Clasificaciones c ON c.IdClasificacion = x.IdClasificacion
+    WHERE x.IdEmpresa = pIdEmpresa AND (pIdClasificacion = -1 OR x.IdClasificacion = pIdClasificacion)
+      AND (pIdProveedor = -1 OR x.IdProveedor = pIdProveedor)
+    ORDER BY c.Descripcion;
 END //
 
 DELIMITER ;
