@@ -1,6 +1,7 @@
 -- Indicadores de facturación electrónica (frmIndicadoresFacElectronica, sobre ComprasVentasElectronica), créditos
 -- pendientes para el cierre de ventas (frmCierreCajaEspecial) y guías de despacho de facturas
--- (clsInfoGuiaEncabezado, clsInfoGuiaDetalle; pantallas frmGuia y frmListaGuia); sobregiro de la caja al facturar.
+-- (clsInfoGuiaEncabezado, clsInfoGuiaDetalle; pantallas frmGuia y frmListaGuia); sobregiro de la caja al facturar; sobres
+-- de remesa de efectivo (clsInfoRemesas; pantallas frmRemesas y frmEntregaRemesa).
 USE Cheques;
 
 -- Estado es clsInfoGuiaDetalle.Estados (0 Pendiente, 1 Despachado, 2 Devuelto, 3 Abierta, 4 Cerrada).
@@ -30,6 +31,21 @@ CREATE TABLE IF NOT EXISTS GuiaDetalle (
     FechaRegistro   DATETIME        NULL,
     DetalleDev      VARCHAR(1000)   NULL,
     PRIMARY KEY (IdEmpresa, IdGuia, IdCompraVenta)
+);
+
+-- Estado es clsInfoRemesas.Estados (0 Pendiente, 1 Entregado, 2 Activo, 3 Retenido).
+CREATE TABLE IF NOT EXISTS Remesas (
+    IdSobre           BIGINT        NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa         INT           NOT NULL,
+    MontoTotal        DOUBLE        NOT NULL DEFAULT 0,
+    Estado            INT           NOT NULL DEFAULT 0,
+    CodigoBarras      VARCHAR(100)  NULL,
+    FechaHora         DATETIME      NOT NULL,
+    Usuario           VARCHAR(100)  NULL,
+    FechaHoraEntrega  DATETIME      NULL,
+    IdEntrega         BIGINT        NOT NULL DEFAULT -1,
+    NumBoletaRemesero VARCHAR(50)   NULL,
+    KEY IX_Remesas_Empresa (IdEmpresa, Estado)
 );
 
 -- Facturas de crédito incluidas en un cierre de ventas (clsInfoCVCierreDiarioCredito).
@@ -242,6 +258,52 @@ BEGIN
     LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
     WHERE c.IdEmpresa = pIdEmpresa AND c.IdCierre = pIdCierre AND (pIdCompraVenta = -1 OR c.IdCompraVenta = pIdCompraVenta)
     ORDER BY cv.NumeroFactura;
+END //
+
+-- Remesas ---------------------------------------------------------------------------------------
+
+CREATE OR REPLACE PROCEDURE Proc_Remesas_Insertar(pIdSobre BIGINT, pIdEmpresa INT, pMontoTotal DOUBLE, pEstado INT, pCodigoBarras VARCHAR(100),
+    pFechaHora DATETIME, pUsuario VARCHAR(100), pFechaHoraEntrega DATETIME, pIdEntrega BIGINT, pNumBoletaRemesero VARCHAR(50))
+BEGIN
+    INSERT INTO Remesas (IdEmpresa, MontoTotal, Estado, CodigoBarras, FechaHora, Usuario, FechaHoraEntrega, IdEntrega, NumBoletaRemesero)
+    VALUES (pIdEmpresa, pMontoTotal, pEstado, pCodigoBarras, pFechaHora, pUsuario, pFechaHoraEntrega, pIdEntrega, pNumBoletaRemesero);
+    SELECT LAST_INSERT_ID() AS IdSobre;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Remesas_Eliminar(pIdSobre BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM Remesas WHERE IdSobre = pIdSobre AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Remesas_Actualizar(pIdSobre BIGINT, pIdEmpresa INT, pMontoTotal DOUBLE, pEstado INT, pCodigoBarras VARCHAR(100),
+    pFechaHora DATETIME, pUsuario VARCHAR(100), pFechaHoraEntrega DATETIME, pIdEntrega BIGINT, pNumBoletaRemesero VARCHAR(50))
+BEGIN
+    UPDATE Remesas SET MontoTotal = pMontoTotal, Estado = pEstado, CodigoBarras = pCodigoBarras, FechaHora = pFechaHora, Usuario = pUsuario,
+           FechaHoraEntrega = pFechaHoraEntrega, IdEntrega = pIdEntrega, NumBoletaRemesero = pNumBoletaRemesero
+    WHERE IdSobre = pIdSobre AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Remesas_ActualizarEstado(pIdSobre BIGINT, pIdEmpresa INT, pEstado INT, pFechaHoraEntrega DATETIME,
+    pIdEntrega BIGINT, pNumBoletaRemesero VARCHAR(50))
+BEGIN
+    UPDATE Remesas SET Estado = pEstado, FechaHoraEntrega = pFechaHoraEntrega, IdEntrega = pIdEntrega, NumBoletaRemesero = pNumBoletaRemesero
+    WHERE IdSobre = pIdSobre AND IdEmpresa = pIdEmpresa;
+END //
+
+-- pIdSobre -1 trae todos los sobres de la empresa.
+CREATE OR REPLACE PROCEDURE Proc_Remesas_Seleccionar(pIdSobre BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT IdSobre, IdEmpresa, MontoTotal, Estado, CodigoBarras, FechaHora, Usuario, FechaHoraEntrega, IdEntrega, NumBoletaRemesero
+    FROM Remesas
+    WHERE IdEmpresa = pIdEmpresa AND (pIdSobre = -1 OR IdSobre = pIdSobre)
+    ORDER BY FechaHora DESC, IdSobre DESC;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Remesas_SeleccionarCodigoBarras(pCodigoBarras VARCHAR(100), pIdEmpresa INT)
+BEGIN
+    SELECT IdSobre, IdEmpresa, MontoTotal, Estado, CodigoBarras, FechaHora, Usuario, FechaHoraEntrega, IdEntrega, NumBoletaRemesero
+    FROM Remesas
+    WHERE IdEmpresa = pIdEmpresa AND CodigoBarras = pCodigoBarras;
 END //
 
 DELIMITER ;
