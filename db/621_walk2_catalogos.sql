@@ -1,7 +1,8 @@
 -- Clases de proveedores y clientes (clsInfoClaseProveedor; las categorías están en db/600_walk0_general.sql), tipos de cargo de
 -- estudiantes (clsInfoEstudianteTiposCargo), rifas (clsInfoRifas, clsInfoRifasCriterios) y facturas
 -- recurrentes (clsInfoFacturasRecurrentes) y descuentos de artículos por cliente (clsInfoArticulosXClienteDesc;
--- pestaña de artículos de frmProveedores) y por clasificación (pestaña de clasificaciones).
+-- pestaña de artículos de frmProveedores) por clasificación (pestaña de clasificaciones) y por
+-- proveedor de los artículos (clsInfoProveedoresXCliente; pestaña de proveedores).
 USE Cheques;
 
 -- Tipo es clsInfoProveedores.TipoProveedor.
@@ -80,6 +81,15 @@ CREATE TABLE IF NOT EXISTS ArticulosXClienteDesc (
     Descuento       DOUBLE          NOT NULL DEFAULT 0,
     PrecioFinal     DOUBLE          NOT NULL DEFAULT 0,
     PRIMARY KEY (IdEmpresa, IdProveedor, IdArticulo)
+);
+
+CREATE TABLE IF NOT EXISTS ProveedoresXCliente (
+    IdCliente       BIGINT          NOT NULL,
+    IdProveedor     BIGINT          NOT NULL,
+    IdEmpresa       INT             NOT NULL,
+    Descuento       DOUBLE          NOT NULL DEFAULT 0,
+    Descuentos      VARCHAR(200)    NULL,
+    PRIMARY KEY (IdEmpresa, IdCliente, IdProveedor)
 );
 
 -- Descuento del cliente en los artículos de una clasificación; Descuentos es la lista de descuentos en cascada
@@ -296,6 +306,37 @@ BEGIN
     WHERE x.IdEmpresa = pIdEmpresa AND (pIdClasificacion = -1 OR x.IdClasificacion = pIdClasificacion)
       AND (pIdProveedor = -1 OR x.IdProveedor = pIdProveedor)
     ORDER BY c.Descripcion;
+END //
+
+-- Descuentos por proveedor -----------------------------------------------------------------------
+
+CREATE OR REPLACE PROCEDURE Proc_ProveedoresXCliente_Insertar(pIdCliente BIGINT, pIdProveedor BIGINT, pIdEmpresa INT, pDescuento DOUBLE, pDescuentos VARCHAR(200))
+BEGIN
+    INSERT INTO ProveedoresXCliente (IdCliente, IdProveedor, IdEmpresa, Descuento, Descuentos)
+    VALUES (pIdCliente, pIdProveedor, pIdEmpresa, pDescuento, pDescuentos)
+    ON DUPLICATE KEY UPDATE Descuento = pDescuento, Descuentos = pDescuentos;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ProveedoresXCliente_Eliminar(pIdCliente BIGINT, pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM ProveedoresXCliente
+    WHERE IdCliente = pIdCliente AND IdEmpresa = pIdEmpresa AND (pIdProveedor < 0 OR IdProveedor = pIdProveedor);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ProveedoresXCliente_Actualizar(pIdCliente BIGINT, pIdProveedor BIGINT, pIdEmpresa INT, pDescuento DOUBLE, pDescuentos VARCHAR(200))
+BEGIN
+    UPDATE ProveedoresXCliente SET Descuento = pDescuento, Descuentos = pDescuentos
+    WHERE IdCliente = pIdCliente AND IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Descuentos del cliente pIdCliente por proveedor; pIdProveedor < 0 (-1, -2) trae todos.
+CREATE OR REPLACE PROCEDURE Proc_ProveedoresXCliente_Seleccionar(pIdCliente BIGINT, pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT x.IdCliente, x.IdProveedor, p.NombreProveedor, x.IdEmpresa, x.Descuento, x.Descuentos
+    FROM ProveedoresXCliente x
+    LEFT JOIN Proveedores p ON p.IdProveedor = x.IdProveedor
+    WHERE x.IdEmpresa = pIdEmpresa AND x.IdCliente = pIdCliente AND (pIdProveedor < 0 OR x.IdProveedor = pIdProveedor)
+    ORDER BY p.NombreProveedor;
 END //
 
 DELIMITER ;

@@ -290,12 +290,12 @@ BEGIN
     WHERE IdSobre = pIdSobre AND IdEmpresa = pIdEmpresa;
 END //
 
--- pIdSobre -1 trae todos los sobres de la empresa.
+-- El sobre pIdSobre (-1, una entrega nueva: ninguno; los sobres se agregan al leer su código de barras).
 CREATE OR REPLACE PROCEDURE Proc_Remesas_Seleccionar(pIdSobre BIGINT, pIdEmpresa INT)
 BEGIN
     SELECT IdSobre, IdEmpresa, MontoTotal, Estado, CodigoBarras, FechaHora, Usuario, FechaHoraEntrega, IdEntrega, NumBoletaRemesero
     FROM Remesas
-    WHERE IdEmpresa = pIdEmpresa AND (pIdSobre = -1 OR IdSobre = pIdSobre)
+    WHERE IdEmpresa = pIdEmpresa AND IdSobre = pIdSobre
     ORDER BY FechaHora DESC, IdSobre DESC;
 END //
 
@@ -304,6 +304,15 @@ BEGIN
     SELECT IdSobre, IdEmpresa, MontoTotal, Estado, CodigoBarras, FechaHora, Usuario, FechaHoraEntrega, IdEntrega, NumBoletaRemesero
     FROM Remesas
     WHERE IdEmpresa = pIdEmpresa AND CodigoBarras = pCodigoBarras;
+END //
+
+-- Sobres en el estado pEstado creados entre fechas.
+CREATE OR REPLACE PROCEDURE Proc_Remesas_SeleccionarEstado(pEstado INT, pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME)
+BEGIN
+    SELECT IdSobre, IdEmpresa, MontoTotal, Estado, CodigoBarras, FechaHora, Usuario, FechaHoraEntrega, IdEntrega, NumBoletaRemesero
+    FROM Remesas
+    WHERE IdEmpresa = pIdEmpresa AND Estado = pEstado AND DATE(FechaHora) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+    ORDER BY FechaHora;
 END //
 
 DELIMITER ;
