@@ -2,7 +2,8 @@
 -- estudiantes (clsInfoEstudianteTiposCargo), rifas (clsInfoRifas, clsInfoRifasCriterios) y facturas
 -- recurrentes (clsInfoFacturasRecurrentes) y descuentos de artículos por cliente (clsInfoArticulosXClienteDesc;
 -- pestaña de artículos de frmProveedores) por clasificación (pestaña de clasificaciones) y por
--- proveedor de los artículos (clsInfoProveedoresXCliente; pestaña de proveedores).
+-- proveedor de los artículos (clsInfoProveedoresXCliente; pestaña de proveedores); cuentas bancarias de los
+-- proveedores (clsInfoProveedorCuentaBancaria; pestaña de bancos).
 USE Cheques;
 
 -- Tipo es clsInfoProveedores.TipoProveedor.
@@ -81,6 +82,18 @@ CREATE TABLE IF NOT EXISTS ArticulosXClienteDesc (
     Descuento       DOUBLE          NOT NULL DEFAULT 0,
     PrecioFinal     DOUBLE          NOT NULL DEFAULT 0,
     PRIMARY KEY (IdEmpresa, IdProveedor, IdArticulo)
+);
+
+-- Banco es el nombre del banco; una cuenta por banco.
+CREATE TABLE IF NOT EXISTS ProveedorCuentaBancaria (
+    IdProveedor       BIGINT        NOT NULL,
+    IdEmpresa         INT           NOT NULL,
+    Banco             VARCHAR(100)  NOT NULL,
+    CuentaBancaria    VARCHAR(50)   NULL,
+    CtaDolares        VARCHAR(50)   NULL,
+    CuentaIBANColones VARCHAR(50)   NULL,
+    CuentaIBANDolares VARCHAR(50)   NULL,
+    PRIMARY KEY (IdEmpresa, IdProveedor, Banco)
 );
 
 CREATE TABLE IF NOT EXISTS ProveedoresXCliente (
@@ -337,6 +350,41 @@ BEGIN
     LEFT JOIN Proveedores p ON p.IdProveedor = x.IdProveedor
     WHERE x.IdEmpresa = pIdEmpresa AND x.IdCliente = pIdCliente AND (pIdProveedor < 0 OR x.IdProveedor = pIdProveedor)
     ORDER BY p.NombreProveedor;
+END //
+
+-- Cuentas bancarias del proveedor ----------------------------------------------------------------
+
+CREATE OR REPLACE PROCEDURE Proc_ProveedorCuentaBancaria_Insertar(pIdProveedor BIGINT, pIdEmpresa INT, pBanco VARCHAR(100), pCuentaBancaria VARCHAR(50),
+    pCtaDolares VARCHAR(50), pCuentaIBANColones VARCHAR(50), pCuentaIBANDolares VARCHAR(50))
+BEGIN
+    INSERT INTO ProveedorCuentaBancaria (IdProveedor, IdEmpresa, Banco, CuentaBancaria, CtaDolares, CuentaIBANColones, CuentaIBANDolares)
+    VALUES (pIdProveedor, pIdEmpresa, pBanco, pCuentaBancaria, pCtaDolares, pCuentaIBANColones, pCuentaIBANDolares);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ProveedorCuentaBancaria_Eliminar(pIdProveedor BIGINT, pIdEmpresa INT, pBanco VARCHAR(100))
+BEGIN
+    DELETE FROM ProveedorCuentaBancaria WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa AND Banco = pBanco;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ProveedorCuentaBancaria_EliminarPorIdProveedor(pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM ProveedorCuentaBancaria WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ProveedorCuentaBancaria_Actualizar(pIdProveedor BIGINT, pIdEmpresa INT, pBanco VARCHAR(100), pCuentaBancaria VARCHAR(50),
+    pCtaDolares VARCHAR(50), pCuentaIBANColones VARCHAR(50), pCuentaIBANDolares VARCHAR(50))
+BEGIN
+    UPDATE ProveedorCuentaBancaria SET CuentaBancaria = pCuentaBancaria, CtaDolares = pCtaDolares, CuentaIBANColones = pCuentaIBANColones,
+           CuentaIBANDolares = pCuentaIBANDolares
+    WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa AND Banco = pBanco;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ProveedorCuentaBancaria_Seleccionar(pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT IdProveedor, IdEmpresa, Banco, CuentaBancaria, CtaDolares, CuentaIBANColones, CuentaIBANDolares
+    FROM ProveedorCuentaBancaria
+    WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa
+    ORDER BY Banco;
 END //
 
 DELIMITER ;
