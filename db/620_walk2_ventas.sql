@@ -332,4 +332,32 @@ BEGIN
     FROM Prioridades WHERE IdEmpresa = pIdEmpresa ORDER BY Orden, Descripcion;
 END //
 
+-- Promociones asignadas a clientes -------------------------------------------------------------
+
+CREATE OR REPLACE PROCEDURE Proc_PromocionesXProveedor_Insertar(pIdPromocion INT, pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    INSERT IGNORE INTO PromocionesXProveedor (IdPromocion, IdProveedor, IdEmpresa) VALUES (pIdPromocion, pIdProveedor, pIdEmpresa);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_PromocionesXProveedor_Eliminar(pIdPromocion INT, pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM PromocionesXProveedor
+    WHERE IdEmpresa = pIdEmpresa AND IdProveedor = pIdProveedor AND (pIdPromocion = -1 OR IdPromocion = pIdPromocion);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_PromocionesXProveedor_Actualizar(pIdPromocion INT, pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    INSERT IGNORE INTO PromocionesXProveedor (IdPromocion, IdProveedor, IdEmpresa) VALUES (pIdPromocion, pIdProveedor, pIdEmpresa);
+END //
+
+-- Promociones del cliente pIdProveedor (pIdPromocion -1 todas), con su descripción.
+CREATE OR REPLACE PROCEDURE Proc_PromocionesXProveedor_Seleccionar(pIdPromocion INT, pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT x.IdPromocion, p.Descripcion, x.IdProveedor, x.IdEmpresa
+    FROM PromocionesXProveedor x
+    JOIN Promociones p ON p.IdPromocion = x.IdPromocion
+    WHERE x.IdEmpresa = pIdEmpresa AND x.IdProveedor = pIdProveedor AND (pIdPromocion = -1 OR x.IdPromocion = pIdPromocion)
+    ORDER BY p.Descripcion;
+END //
+
 DELIMITER ;

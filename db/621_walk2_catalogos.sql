@@ -387,4 +387,13 @@ BEGIN
     ORDER BY Banco;
 END //
 
+-- Sucursales del cliente: los clientes cuyo padre es pIdProveedor.
+CREATE OR REPLACE PROCEDURE Proc_Proveedores_ExisteSucursales(pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT IdProveedor, Codigo, NombreProveedor, Cedula
+    FROM Proveedores
+    WHERE IdEmpresa = pIdEmpresa AND IdProveedorPadre = pIdProveedor AND IdProveedor <> pIdProveedor
+    ORDER BY NombreProveedor;
+END //
+
 DELIMITER ;
