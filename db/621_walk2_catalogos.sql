@@ -84,7 +84,7 @@ CREATE TABLE IF NOT EXISTS ArticulosXClienteDesc (
     PRIMARY KEY (IdEmpresa, IdProveedor, IdArticulo)
 );
 
--- Banco es el nombre del banco; una cuenta por banco.
+-- Banco es el banco (de la tabla Banco) elegido en la lista de la pestaña; una cuenta por banco.
 CREATE TABLE IF NOT EXISTS ProveedorCuentaBancaria (
     IdProveedor       BIGINT        NOT NULL,
     IdEmpresa         INT           NOT NULL,
@@ -381,10 +381,12 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_ProveedorCuentaBancaria_Seleccionar(pIdProveedor BIGINT, pIdEmpresa INT)
 BEGIN
-    SELECT IdProveedor, IdEmpresa, Banco, CuentaBancaria, CtaDolares, CuentaIBANColones, CuentaIBANDolares
-    FROM ProveedorCuentaBancaria
-    WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa
-    ORDER BY Banco;
+    SELECT c.IdProveedor, c.IdEmpresa, IFNULL(b.IdBanco, -1) AS _IdBanco, c.Banco, c.CuentaBancaria, c.CtaDolares,
+           c.CuentaIBANColones, c.CuentaIBANDolares
+    FROM ProveedorCuentaBancaria c
+    LEFT JOIN Banco b ON b.IdEmpresa = c.IdEmpresa AND (CAST(b.IdBanco AS CHAR) = c.Banco OR b.NombreBanco = c.Banco)
+    WHERE c.IdProveedor = pIdProveedor AND c.IdEmpresa = pIdEmpresa
+    ORDER BY c.Banco;
 END //
 
 -- Sucursales del cliente: los clientes cuyo padre es pIdProveedor.
