@@ -1,5 +1,6 @@
 -- Datos adicionales de cada documento (clsInfoComprasVentas2) y líneas por cuenta contable de los gastos,
--- compras e ingresos (clsInfoDetalleGastos; pantalla frmDetalleGastos).
+-- compras e ingresos (clsInfoDetalleGastos; pantalla frmDetalleGastos); comprobantes electrónicos recibidos de
+-- proveedores (clsInfoDocumentosRecepcion) que frmImportarComprasGastos pasa a compras o gastos.
 USE Cheques;
 
 -- CondicionIVA es clsInfoComprasVentas2.CondicionesIVA.
@@ -46,6 +47,30 @@ CREATE TABLE IF NOT EXISTS DetalleGastos (
     CtaPresupuesto      VARCHAR(50)     NULL,
     CodigoCabys         VARCHAR(20)     NULL,
     KEY IX_DetalleGastos_Documento (IdEmpresa, IdCompraVenta)
+);
+
+-- Estado 0 pendiente de aplicar como compra o gasto.
+CREATE TABLE IF NOT EXISTS DocumentosRecepcion (
+    ClaveNumerica          VARCHAR(60)   NOT NULL,
+    IdEmpresa              INT           NOT NULL,
+    CedulaEmisor           VARCHAR(30)   NULL,
+    NombreEmisor           VARCHAR(200)  NULL,
+    FechaDocumento         DATETIME      NULL,
+    FechaRecepcion         DATETIME      NULL,
+    ImpuestoDoc            DOUBLE        NOT NULL DEFAULT 0,
+    MontoDoc               DOUBLE        NOT NULL DEFAULT 0,
+    TipoDocumentoRecepcion INT           NOT NULL DEFAULT 0,
+    ConsecutivoRecepcion   VARCHAR(30)   NULL,
+    ClaveNumericaRecepcion VARCHAR(60)   NULL,
+    IdCarga                BIGINT        NOT NULL DEFAULT -1,
+    Estado                 INT           NOT NULL DEFAULT 0,
+    CodError               VARCHAR(50)   NULL,
+    DescripcionError       VARCHAR(1000) NULL,
+    XMLDocumento           LONGTEXT      NULL,
+    CodigoMoneda           VARCHAR(10)   NULL,
+    UsuarioCarga           VARCHAR(100)  NULL,
+    UsuarioAplicacion      VARCHAR(100)  NULL,
+    PRIMARY KEY (IdEmpresa, ClaveNumerica)
 );
 
 DELIMITER //
@@ -105,6 +130,20 @@ BEGIN
     LEFT JOIN Cuentas cp ON cp.CodigoCuenta = d.CtaPresupuesto AND cp.IdEmpresa = d.IdEmpresa
     WHERE d.IdCompraVenta = pIdCompraVenta AND d.IdEmpresa = pIdEmpresa
     ORDER BY d.IdDetalleGastos;
+END //
+
+-- Comprobantes recibidos entre fechas aún sin aplicar, para pasarlos a compras o gastos. El consecutivo son los
+-- dígitos 22 a 41 de la clave numérica; el tipo de identificación del emisor es el del proveedor con esa cédula.
+CREATE OR REPLACE PROCEDURE Proc_DocumentosRecepcion_ExportarConta(pIdEmpresa INT, pFechaInicio DATETIME, pFechaHasta DATETIME)
+BEGIN
+    SELECT d.ClaveNumerica, SUBSTRING(d.ClaveNumerica, 22, 20) AS Consecutivo, d.FechaDocumento, d.CedulaEmisor, d.NombreEmisor,
+           IFNULL((SELECT MAX(p.TipoIdentificacion) FROM Proveedores p WHERE p.IdEmpresa = d.IdEmpresa AND p.Cedula = d.CedulaEmisor), 0) AS TipoIdentificacion,
+           e.Cedula AS CedulaEmpresa, e.NombreEmpresa, d.CodigoMoneda, 1.0 AS TipoCambio, d.ImpuestoDoc AS TotalImpuesto,
+           d.MontoDoc AS TotalComprobante, d.TipoDocumentoRecepcion, d.XMLDocumento
+    FROM DocumentosRecepcion d
+    LEFT JOIN Empresa e ON e.IdEmpresa = d.IdEmpresa
+    WHERE d.IdEmpresa = pIdEmpresa AND d.Estado = 0 AND DATE(d.FechaDocumento) BETWEEN DATE(pFechaInicio) AND DATE(pFechaHasta)
+    ORDER BY d.FechaDocumento;
 END //
 
 DELIMITER ;
