@@ -189,4 +189,14 @@ BEGIN
     INSERT INTO EstudianteMesConfig (Anno, Mes, IdEmpresa, Porcentaje) VALUES (pAnno, pMes, pIdEmpresa, pPorcentaje);
 END //
 
+-- Familiares de un socio con sus códigos, que la pantalla muestra por listas de valores.
+CREATE OR REPLACE PROCEDURE Proc_ProveedoresFamilia_Seleccionar(pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT IdFamiliar, IdProveedor, IdEmpresa, Nombre, Cedula, FechaNacimiento, TIMESTAMPDIFF(YEAR, FechaNacimiento, CURDATE()) AS Edad,
+        Parentesco, Tipo, Estado
+    FROM ProveedoresFamilia
+    WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa
+    ORDER BY Nombre;
+END //
+
 DELIMITER ;

@@ -30,6 +30,17 @@ CREATE TABLE IF NOT EXISTS PresupuestoModificacionDetalle (
     KEY IX_PresupuestoModificacionDetalle (IdEmpresa, IdPresupuesto, ConsecutvoModificacion)
 );
 
+CREATE TABLE IF NOT EXISTS ConfigImpuestoRenta (
+    IdConfiguracion         BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa               INT             NOT NULL,
+    IdPeriodo               BIGINT          NOT NULL,
+    Tipo                    INT             NOT NULL,
+    Desde                   DOUBLE          NOT NULL DEFAULT 0,
+    Hasta                   DOUBLE          NOT NULL DEFAULT 0,
+    PorcImpuesto            DOUBLE          NOT NULL DEFAULT 0,
+    KEY IX_ConfigImpuestoRenta (IdEmpresa, IdPeriodo, Tipo)
+);
+
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE Proc_TiposPresupuesto_Seleccionar(pIdEmpresa INT)
@@ -98,6 +109,26 @@ BEGIN
     FROM PeriodosConta p
     WHERE p.IdEmpresa = pIdEmpresa AND (pIdPeriodo = -1 OR p.IdPeriodo = pIdPeriodo)
     ORDER BY p.FechaInicio DESC;
+END //
+
+-- Tramos del impuesto de renta de un período por tipo (clsInfoPeriodosConta.TiposImpuestoRenta).
+CREATE OR REPLACE PROCEDURE Proc_ConfigImpuestoRenta_Seleccionar(pIdEmpresa INT, pIdPeriodo BIGINT, pTipo INT)
+BEGIN
+    SELECT IdConfiguracion, IdEmpresa, IdPeriodo, Tipo, Desde, Hasta, PorcImpuesto FROM ConfigImpuestoRenta
+    WHERE IdEmpresa = pIdEmpresa AND IdPeriodo = pIdPeriodo AND Tipo = pTipo
+    ORDER BY Desde;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ConfigImpuestoRenta_Insertar(pIdEmpresa INT, pIdPeriodo BIGINT, pTipo INT, pDesde DOUBLE, pHasta DOUBLE,
+    pPorcImpuesto DOUBLE)
+BEGIN
+    INSERT INTO ConfigImpuestoRenta (IdEmpresa, IdPeriodo, Tipo, Desde, Hasta, PorcImpuesto)
+    VALUES (pIdEmpresa, pIdPeriodo, pTipo, pDesde, pHasta, pPorcImpuesto);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ConfigImpuestoRenta_Eliminar(pIdEmpresa INT, pIdPeriodo BIGINT, pTipo INT)
+BEGIN
+    DELETE FROM ConfigImpuestoRenta WHERE IdEmpresa = pIdEmpresa AND IdPeriodo = pIdPeriodo AND Tipo = pTipo;
 END //
 
 DELIMITER ;

@@ -233,4 +233,30 @@ BEGIN
     ORDER BY NombreEmpleado;
 END //
 
+-- Última fecha de control de préstamos de la empresa; 1990-01-01 si aún no hay (frmControlPrestamos la compara así).
+CREATE OR REPLACE PROCEDURE Proc_ControlPrestamos_Ultimo(pIdEmpresa INT)
+BEGIN
+    SELECT COALESCE(MAX(Fecha), CAST('1990-01-01' AS DATETIME)) AS UltimaFecha FROM ControlPrestamos WHERE IdEmpresa = pIdEmpresa;
+END //
+
+-- Ahorros extraordinarios de un ahorro por tipo (CTipoAhorro guarda el tipo con que se cargó la fila).
+CREATE OR REPLACE PROCEDURE Proc_AhorrosExtraordinarios_Seleccionar(pIdEmpresa INT, pIdAhorro BIGINT)
+BEGIN
+    SELECT IdAhorro, IdEmpresa, IdTipoAhorro, IdTipoAhorro AS CTipoAhorro, Monto FROM AhorrosExtraordinarios
+    WHERE IdEmpresa = pIdEmpresa AND IdAhorro = pIdAhorro
+    ORDER BY IdTipoAhorro;
+END //
+
+-- Liquidaciones de ahorro del colaborador (pIdEmpleado -1: de todos).
+CREATE OR REPLACE PROCEDURE Proc_AhorrosLiquidaciones_Seleccionar(pIdEmpleado BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT l.IdEmpleado, l.IdEmpresa, e.Codigo, CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreEmpleado, l.Fecha,
+        l.IdTipoAhorro, t.DescripcionTipoAhorro, l.Monto
+    FROM AhorrosLiquidaciones l
+    LEFT JOIN Empleados e ON e.IdEmpresa = l.IdEmpresa AND e.IdEmpleado = l.IdEmpleado
+    LEFT JOIN TiposAhorro t ON t.IdEmpresa = l.IdEmpresa AND t.IdTipoAhorro = l.IdTipoAhorro
+    WHERE l.IdEmpresa = pIdEmpresa AND (pIdEmpleado = -1 OR l.IdEmpleado = pIdEmpleado)
+    ORDER BY l.Fecha DESC;
+END //
+
 DELIMITER ;

@@ -35,6 +35,17 @@ CREATE TABLE IF NOT EXISTS Liquidaciones (
     KEY IX_Liquidaciones_Empresa (IdEmpresa, Fecha)
 );
 
+CREATE TABLE IF NOT EXISTS IncapacidadFechas (
+    IdIncapacidad           BIGINT          NOT NULL,
+    IdEmpresa               INT             NOT NULL,
+    IdMovimiento            INT             NOT NULL,
+    Tipo                    INT             NOT NULL DEFAULT 0,
+    FechaInicio             DATETIME        NOT NULL,
+    FechaFin                DATETIME        NOT NULL,
+    Referencia              VARCHAR(200)    NULL,
+    PRIMARY KEY (IdEmpresa, IdIncapacidad, IdMovimiento)
+);
+
 DELIMITER //
 
 -- Áreas del cuerpo ya registradas en incapacidades de la empresa.
@@ -95,6 +106,14 @@ BEGIN
     LEFT JOIN Departamentos d ON d.IdEmpresa = e.IdEmpresa AND d.CodigoDepartamento = e.CodigoDepartamento
     WHERE l.IdEmpresa = pIdEmpresa AND l.Estado = 0 AND (IFNULL(pIdBancoPlanilla, '') = '' OR e.Banco = pIdBancoPlanilla)
     ORDER BY NombreColaborador;
+END //
+
+-- Movimientos de fechas de una incapacidad (Tipo es clsInfoIncapacidadFechas.Tipos).
+CREATE OR REPLACE PROCEDURE Proc_IncapacidadFechas_Seleccionar(pIdEmpresa INT, pIdIncapacidad BIGINT)
+BEGIN
+    SELECT IdIncapacidad, IdEmpresa, IdMovimiento, Tipo, FechaInicio, FechaFin, Referencia FROM IncapacidadFechas
+    WHERE IdEmpresa = pIdEmpresa AND IdIncapacidad = pIdIncapacidad
+    ORDER BY IdMovimiento;
 END //
 
 DELIMITER ;
