@@ -199,4 +199,24 @@ BEGIN
     ORDER BY Nombre;
 END //
 
+CREATE OR REPLACE PROCEDURE Proc_ProveedoresSocio_Insertar(pIdProveedor BIGINT, pIdEmpresa INT, pFechaNacimiento DATETIME, pTipoSocio INT,
+    pPagadoHasta DATETIME, pFechaIngreso DATETIME, pCantAcciones INT, pDiaPago INT, pNumAccionActiva INT, pCodigoMoneda VARCHAR(10),
+    pTarifa DOUBLE, pCategoria VARCHAR(100), pOtros VARCHAR(500))
+BEGIN
+    INSERT INTO ProveedoresSocio (IdProveedor, IdEmpresa, FechaNacimiento, TipoSocio, PagadoHasta, FechaIngreso, CantAcciones, DiaPago,
+        NumAccionActiva, CodigoMoneda, Tarifa, Categoria, Otros)
+    VALUES (pIdProveedor, pIdEmpresa, pFechaNacimiento, pTipoSocio, pPagadoHasta, pFechaIngreso, pCantAcciones, pDiaPago,
+        pNumAccionActiva, pCodigoMoneda, pTarifa, pCategoria, pOtros);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ProveedoresSocio_Eliminar(pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM ProveedoresSocio WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Tarifas_Eliminar(pIdTarifa BIGINT, pIdEmpresa INT, pFecha DATETIME, pIdArticulo BIGINT)
+BEGIN
+    DELETE FROM Tarifas WHERE IdTarifa = pIdTarifa AND IdEmpresa = pIdEmpresa AND Fecha = pFecha AND IdArticulo = pIdArticulo;
+END //
+
 DELIMITER ;
