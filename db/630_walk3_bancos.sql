@@ -91,6 +91,28 @@ INSERT IGNORE INTO CuentasBancariasFormatos (IdFormato, NombreFormato) VALUES
     (0, 'General'), (1, 'Comprobante Ingenio'), (2, 'Transferencia en Pantalla'), (3, 'Transferencia BCR'),
     (4, 'Transferencia BNCR'), (5, 'Transferencia Formato');
 
+-- Abonos a facturas de compra y venta (Proc_CuentasCobrarPagar_Actualizar): por cheque, recibo, nota, caja o factura.
+CREATE TABLE IF NOT EXISTS CuentasCobrarPagar (
+    IdCompraVenta       BIGINT          NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    Fecha               DATETIME        NOT NULL,
+    NumAbono            INT             NOT NULL,
+    MontoAbono          DOUBLE          NOT NULL DEFAULT 0,
+    SaldoAnterior       DOUBLE          NOT NULL DEFAULT 0,
+    IdCheque            BIGINT          NOT NULL DEFAULT -1,
+    IdEmpleado          BIGINT          NOT NULL DEFAULT -1,
+    IdPago              BIGINT          NOT NULL DEFAULT -1,
+    NumeroRecibo        VARCHAR(50)     NULL,
+    TipoDocumento       INT             NOT NULL DEFAULT 0,
+    IdNota              BIGINT          NOT NULL DEFAULT -1,
+    IdCaja              BIGINT          NOT NULL DEFAULT -1,
+    IdFactura           BIGINT          NOT NULL DEFAULT -1,
+    AbonoIntereses      DOUBLE          NOT NULL DEFAULT 0,
+    FechaIntereses      DATETIME        NULL,
+    PRIMARY KEY (IdEmpresa, IdCompraVenta, NumAbono),
+    KEY IX_CuentasCobrarPagar_Cheque (IdEmpresa, IdCheque)
+);
+
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE Proc_CuentasBancarias_SeleccionarFormatos()
@@ -161,6 +183,20 @@ BEGIN
     WHERE co.IdEmpresa = pIdEmpresa AND DATE(co.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
       AND (IFNULL(pCuentaBancaria, '') = '' OR co.CodigoCuenta = pCuentaBancaria)
     ORDER BY co.Fecha DESC;
+END //
+
+-- Abonos hechos con el documento dado: cheque, recibo, nota, caja o factura (los demás en -1 o vacío).
+CREATE OR REPLACE PROCEDURE Proc_CuentasCobrarPagarCheque_Seleccionar(pIdEmpresa INT, pIdCheque BIGINT, pNumRecibo VARCHAR(50),
+    pIdNota BIGINT, pIdCaja BIGINT, pIdFactura BIGINT)
+BEGIN
+    SELECT a.IdCompraVenta, a.NumAbono, a.Fecha, a.MontoAbono, a.SaldoAnterior, a.AbonoIntereses, a.FechaIntereses, a.IdCheque,
+        a.IdEmpleado, a.IdPago, a.NumeroRecibo AS NumRecibo, a.TipoDocumento, a.IdNota, a.IdCaja, a.IdFactura
+    FROM CuentasCobrarPagar a
+    WHERE a.IdEmpresa = pIdEmpresa
+      AND ((pIdCheque <> -1 AND a.IdCheque = pIdCheque) OR (IFNULL(pNumRecibo, '') <> '' AND a.NumeroRecibo = pNumRecibo)
+        OR (pIdNota <> -1 AND a.IdNota = pIdNota) OR (pIdCaja <> -1 AND a.IdCaja = pIdCaja)
+        OR (pIdFactura <> -1 AND a.IdFactura = pIdFactura))
+    ORDER BY a.IdCompraVenta, a.NumAbono;
 END //
 
 DELIMITER ;

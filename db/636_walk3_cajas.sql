@@ -1,5 +1,5 @@
--- Detalle de cajas (clsInfoCajaDetalle; Estado es clsInfoCajas.Estados) y consulta de comprobantes de pago
--- (issue 11, walk3).
+-- Detalle de cajas (clsInfoCajaDetalle; Estado es clsInfoCajas.Estados), depósitos sin origen que una caja emite o
+-- aplica (clsInfoDepositosSinOrigen; Estado es su enum Estados) y consulta de comprobantes de pago (issue 11, walk3).
 USE Cheques;
 
 CREATE TABLE IF NOT EXISTS CajasDetalle (
@@ -14,6 +14,23 @@ CREATE TABLE IF NOT EXISTS CajasDetalle (
     Estado              INT             NOT NULL DEFAULT 0,
     IdCentroCosto       VARCHAR(50)     NULL,
     KEY IX_CajasDetalle (IdEmpresa, IdCaja)
+);
+
+CREATE TABLE IF NOT EXISTS DepositosSinOrigen (
+    IdDeposito          INT             NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa           INT             NOT NULL,
+    Descripcion         VARCHAR(500)    NULL,
+    Monto               DOUBLE          NOT NULL DEFAULT 0,
+    CodigoMoneda        VARCHAR(10)     NULL,
+    NumDocumento        VARCHAR(50)     NULL,
+    Estado              INT             NOT NULL DEFAULT 0,
+    IdCajaEmision       BIGINT          NOT NULL DEFAULT -1,
+    IdCajaAplicacion    BIGINT          NOT NULL DEFAULT -1,
+    Fecha               DATETIME        NOT NULL,
+    Usuario             VARCHAR(50)     NULL,
+    IdBanco             INT             NOT NULL DEFAULT 0,
+    CuentaBancaria      VARCHAR(50)     NULL,
+    KEY IX_DepositosSinOrigen (IdEmpresa, Fecha)
 );
 
 DELIMITER //
@@ -46,6 +63,26 @@ BEGIN
     LEFT JOIN Proveedores p ON p.IdEmpresa = cp.IdEmpresa AND p.IdProveedor = cp.IdProveedor
     WHERE cp.IdEmpresa = pIdEmpresa AND (pIdComprobante = -1 OR cp.IdComprobante = pIdComprobante)
     ORDER BY cp.Fecha DESC, cp.IdComprobante DESC;
+END //
+
+-- Depósitos sin origen emitidos por la caja.
+CREATE OR REPLACE PROCEDURE Proc_DepositosSinOrigen_Seleccionar(pIdEmpresa INT, pIdCaja BIGINT)
+BEGIN
+    SELECT IdDeposito, IdEmpresa, Descripcion, Monto, CodigoMoneda, NumDocumento, Estado, IdCajaEmision, IdCajaAplicacion, Fecha, Usuario,
+        IdBanco, CuentaBancaria
+    FROM DepositosSinOrigen
+    WHERE IdEmpresa = pIdEmpresa AND IdCajaEmision = pIdCaja
+    ORDER BY IdDeposito;
+END //
+
+-- Depósitos sin origen del rango de fechas en el estado dado (-1: todos).
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_DepositosSinOrigen(pFechaInicio DATETIME, pFechaFin DATETIME, pIdEmpresa INT, pEstado INT)
+BEGIN
+    SELECT IdDeposito AS _IdDeposito, IdEmpresa AS _IdEmpresa, Fecha, NumDocumento, Descripcion, CodigoMoneda, Monto, Estado AS _Estado,
+        IdCajaEmision AS _IdCajaEmision, IdCajaAplicacion AS _IdCajaAplicacion, Usuario AS _Usuario, CuentaBancaria AS _CuentaBancaria
+    FROM DepositosSinOrigen
+    WHERE IdEmpresa = pIdEmpresa AND (pEstado = -1 OR Estado = pEstado) AND DATE(Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+    ORDER BY Fecha DESC, IdDeposito DESC;
 END //
 
 DELIMITER ;
