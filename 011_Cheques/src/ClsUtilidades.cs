@@ -645,7 +645,7 @@ namespace Cheques
             }
             else
             {
-                string ruta = Application.StartupPath + "\\empty.png";
+                string ruta = System.IO.Path.Combine(Application.StartupPath, "empty.png");
                 return System.Drawing.Image.FromFile(ruta);
             }
         }
