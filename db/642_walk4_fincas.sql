@@ -1960,13 +1960,26 @@ END //
 -- CargarFCGestionTrabajosLote
 CREATE OR REPLACE PROCEDURE Proc_FCTrabajosLote_Gestion(pIdTipoTrabajo INT, pIdEmpresa INT, pIdRegion INT, pIdProveedor BIGINT, pCategoriaTrabajo INT)
 BEGIN
-    SELECT t.*
-    FROM FCTrabajosLote t
-    WHERE (pIdTipoTrabajo = -1 OR t.IdTipoTrabajo = pIdTipoTrabajo)
-      AND t.IdEmpresa = pIdEmpresa
-      AND /* pIdRegion */ 1 = 1
-      AND /* pIdProveedor */ 1 = 1
-      AND /* pCategoriaTrabajo */ 1 = 1;
+    -- Trabajos de los lotes en sección activa; DEstado lo calcula clsFCTrabajosLote con las alertas del tipo.
+    SELECT CAST(NULL AS CHAR) AS ImgATiempo, CAST(NULL AS CHAR(2)) AS DEstado, tl.IdTrabajoLote, tl.IdTipoTrabajo, tt.Nombre AS DTrabajo,
+           tl.Tipo, tl.IdInstanciaLote, ls.IdProveedor, p.NombreProveedor, ls.IdLote, ls.IdSeccion, ls.FechaFinCosecha,
+           tl.FechaInicioProy, tl.FechaReporte, tl.Estado AS EstadoTrabajo, ls.Estado,
+           tt.TiempoInicio, tt.TiempoFin, tt.AlertaMedia, tt.AlertaAlta,
+           DATEDIFF(NOW(), IFNULL(ls.FechaFinCosecha, ls.FechaInicioCosecha)) AS Dias,
+           GREATEST(DATEDIFF(NOW(), tl.FechaInicioProy), 0) AS DiasAtrasados,
+           la.IdLabor, la.FechaFin, la.DuracionHoras + la.DuracionMinutos / 60 AS Duracion, la.CostoTotal,
+           tl.MotivoNoCumplimiento, IFNULL(tl.MotivoNoCumplimiento, '') <> '' AS NoCumplimiento
+    FROM FCTrabajosLote tl
+    JOIN FCTiposTrabajos tt ON tt.IdTipoTrabajo = tl.IdTipoTrabajo AND tt.IdEmpresa = tl.IdEmpresa
+    JOIN FCLoteSeccion ls ON ls.IdInstanciaLote = tl.IdInstanciaLote AND ls.IdEmpresa = tl.IdEmpresa
+    LEFT JOIN Proveedores p ON p.IdProveedor = ls.IdProveedor AND p.IdEmpresa = ls.IdEmpresa
+    LEFT JOIN FCLaboresAgricolas la ON la.IdTrabajoLote = tl.IdTrabajoLote AND la.IdEmpresa = tl.IdEmpresa
+    WHERE (pIdTipoTrabajo = -1 OR tl.IdTipoTrabajo = pIdTipoTrabajo)
+      AND tl.IdEmpresa = pIdEmpresa
+      AND (pIdRegion = -1 OR EXISTS (SELECT 1 FROM Proveedores pr WHERE pr.IdProveedor = ls.IdProveedor AND pr.IdEmpresa = ls.IdEmpresa AND pr.Region = pIdRegion))
+      AND (pIdProveedor = -1 OR ls.IdProveedor = pIdProveedor)
+      AND (pCategoriaTrabajo = -1 OR tt.CategoriaTrabajo = pCategoriaTrabajo)
+    ORDER BY p.NombreProveedor, ls.IdLote, tl.FechaInicioProy;
 END //
 
 -- CargarFCTrabajosLoteClientes
@@ -1988,13 +2001,25 @@ END //
 -- CargarFCTrabajosLoteRealizados
 CREATE OR REPLACE PROCEDURE Proc_FCTrabajosLote_Realizados(pIdTipoTrabajo INT, pIdEmpresa INT, pIdProveedor BIGINT, pCategoria INT, pIdPeriodo INT)
 BEGIN
-    SELECT t.*
-    FROM FCTrabajosLote t
-    WHERE (pIdTipoTrabajo = -1 OR t.IdTipoTrabajo = pIdTipoTrabajo)
-      AND t.IdEmpresa = pIdEmpresa
-      AND /* pIdProveedor */ 1 = 1
-      AND /* pCategoria */ 1 = 1
-      AND /* pIdPeriodo */ 1 = 1;
+    SELECT CAST(NULL AS CHAR) AS ImgATiempo, CAST(NULL AS CHAR(2)) AS DEstado, tl.IdTrabajoLote, tl.IdTipoTrabajo, tt.Nombre AS DTrabajo,
+           tl.Tipo, tl.IdInstanciaLote, la.IdProveedor, p.NombreProveedor, la.IdLote, ls.IdSeccion, ls.FechaFinCosecha,
+           tl.FechaInicioProy, tl.FechaReporte, tl.Estado AS EstadoTrabajo, ls.Estado,
+           tt.TiempoInicio, tt.TiempoFin, tt.AlertaMedia, tt.AlertaAlta,
+           DATEDIFF(la.FechaInicio, IFNULL(ls.FechaFinCosecha, ls.FechaInicioCosecha)) AS Dias,
+           GREATEST(DATEDIFF(la.FechaInicio, tl.FechaInicioProy), 0) AS DiasAtrasados,
+           la.IdLabor, la.FechaFin, la.DuracionHoras + la.DuracionMinutos / 60 AS Duracion, la.CostoTotal,
+           tl.MotivoNoCumplimiento, IFNULL(tl.MotivoNoCumplimiento, '') <> '' AS NoCumplimiento
+    FROM FCLaboresAgricolas la
+    JOIN FCTrabajosLote tl ON tl.IdTrabajoLote = la.IdTrabajoLote AND tl.IdEmpresa = la.IdEmpresa
+    JOIN FCTiposTrabajos tt ON tt.IdTipoTrabajo = tl.IdTipoTrabajo AND tt.IdEmpresa = tl.IdEmpresa
+    LEFT JOIN FCLoteSeccion ls ON ls.IdInstanciaLote = tl.IdInstanciaLote AND ls.IdEmpresa = tl.IdEmpresa
+    LEFT JOIN Proveedores p ON p.IdProveedor = la.IdProveedor AND p.IdEmpresa = la.IdEmpresa
+    WHERE (pIdTipoTrabajo = -1 OR tl.IdTipoTrabajo = pIdTipoTrabajo)
+      AND la.IdEmpresa = pIdEmpresa
+      AND (pIdProveedor = -1 OR la.IdProveedor = pIdProveedor)
+      AND (pCategoria = -1 OR tt.CategoriaTrabajo = pCategoria)
+      AND (pIdPeriodo = -1 OR ls.IdPeriodo = pIdPeriodo)
+    ORDER BY la.FechaInicio DESC;
 END //
 
 -- CargarFCTrabajosMotivosNoCumplimiento
@@ -2008,10 +2033,16 @@ END //
 -- CargarFCTrabajosPorCobrar
 CREATE OR REPLACE PROCEDURE Proc_FCTrabajosLote_PorCobrar(pIdEmpresa INT, pIdProveedor BIGINT)
 BEGIN
-    SELECT t.*
-    FROM FCTrabajosLote t
-    WHERE t.IdEmpresa = pIdEmpresa
-      AND /* pIdProveedor */ 1 = 1;
+    SELECT la.IdLabor, la.FechaInicio, la.IdProveedor, p.NombreProveedor, la.IdLote, tl.IdTipoTrabajo, tt.Nombre AS DTrabajo,
+           la.CostoTotal, tl.Estado
+    FROM FCLaboresAgricolas la
+    JOIN FCTrabajosLote tl ON tl.IdTrabajoLote = la.IdTrabajoLote AND tl.IdEmpresa = la.IdEmpresa
+    JOIN FCTiposTrabajos tt ON tt.IdTipoTrabajo = tl.IdTipoTrabajo AND tt.IdEmpresa = tl.IdEmpresa
+    LEFT JOIN Proveedores p ON p.IdProveedor = la.IdProveedor AND p.IdEmpresa = la.IdEmpresa
+    WHERE la.IdEmpresa = pIdEmpresa
+      AND (pIdProveedor = -1 OR la.IdProveedor = pIdProveedor)
+      AND la.FacturarLabor = 1 AND tt.NoFacturar = 0 AND tl.Estado <> 4
+    ORDER BY la.FechaInicio;
 END //
 
 DELIMITER ;

@@ -182,15 +182,6 @@ BEGIN
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
 
--- BusquedaESMedidasTanques
-CREATE OR REPLACE PROCEDURE Proc_Busqueda_ESMedidasTanques(pIdEmpresa INT, pIdTanque INT)
-BEGIN
-    SELECT t.*
-    FROM ESMedidasTanques t
-    WHERE t.IdEmpresa = pIdEmpresa
-      AND (pIdTanque = -1 OR t.IdTanque = pIdTanque);
-END //
-
 DELIMITER ;
 -- ESOrdenCompra -----------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS ESOrdenCompra (

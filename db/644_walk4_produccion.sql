@@ -1,0 +1,388 @@
+-- Producción de precisión: tipos de insumo, procesos y sus máquinas, rubros por proceso, cotizaciones
+-- de producción y su detalle (clsInfoTiposInsumosPrecision, clsInfoProcesosPrecision,
+-- clsInfoProcesosXMaquina, clsInfoRubroProcesoPrecision, clsInfoCotizacionProd,
+-- clsInfoCotizacionDetalleProd); frmTipoInsumoPrecision, frmProcesosPrecision, frmRubroProcesoPrecision,
+-- frmCotizacionCliente, frmListadoCotizaciones.
+USE Cheques;
+
+-- TiposInsumosPrecision -----------------------------------------------------------------------
+CREATE TABLE IF NOT EXISTS TiposInsumosPrecision (
+    IdTipoInsumo        BIGINT          NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    Descripcion         VARCHAR(500)    NULL,
+    Presentacion        VARCHAR(200)    NULL,
+    Factor              DOUBLE          NOT NULL DEFAULT 0
+);
+
+DELIMITER //
+
+-- InsertarTiposInsumosPrecision
+CREATE OR REPLACE PROCEDURE Proc_TiposInsumosPrecision_Insertar(pIdTipoInsumo BIGINT, pIdEmpresa INT, pDescripcion VARCHAR(500), pPresentacion VARCHAR(200), pFactor DOUBLE)
+BEGIN
+    INSERT INTO TiposInsumosPrecision (IdTipoInsumo, IdEmpresa, Descripcion, Presentacion, Factor)
+    VALUES (pIdTipoInsumo, pIdEmpresa, pDescripcion, pPresentacion, pFactor);
+END //
+
+-- EliminarTiposInsumosPrecision
+CREATE OR REPLACE PROCEDURE Proc_TiposInsumosPrecision_Eliminar(pIdTipoInsumo BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM TiposInsumosPrecision WHERE IdTipoInsumo = pIdTipoInsumo AND IdEmpresa = pIdEmpresa;
+END //
+
+-- ModificarTiposInsumosPrecision
+CREATE OR REPLACE PROCEDURE Proc_TiposInsumosPrecision_Actualizar(pIdTipoInsumo BIGINT, pIdEmpresa INT, pDescripcion VARCHAR(500), pPresentacion VARCHAR(200), pFactor DOUBLE)
+BEGIN
+    UPDATE TiposInsumosPrecision SET Descripcion = pDescripcion, Presentacion = pPresentacion, Factor = pFactor
+    WHERE IdTipoInsumo = pIdTipoInsumo AND IdEmpresa = pIdEmpresa;
+END //
+
+-- CargarTiposInsumosPrecision
+CREATE OR REPLACE PROCEDURE Proc_TiposInsumosPrecision_Seleccionar(pIdEmpresa INT)
+BEGIN
+    SELECT t.*
+    FROM TiposInsumosPrecision t
+    WHERE t.IdEmpresa = pIdEmpresa;
+END //
+
+-- BusquedaTiposInsumosPrecision
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_TiposInsumosPrecision(pIdEmpresa INT)
+BEGIN
+    SELECT t.*
+    FROM TiposInsumosPrecision t
+    WHERE t.IdEmpresa = pIdEmpresa;
+END //
+
+DELIMITER ;
+-- ProcesosPrecision -----------------------------------------------------------------------
+CREATE TABLE IF NOT EXISTS ProcesosPrecision (
+    IdProceso           INT             NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa           INT             NOT NULL,
+    Descripcion         VARCHAR(500)    NULL,
+    Codigo              VARCHAR(200)    NULL,
+    Estado              INT             NOT NULL DEFAULT 0
+);
+
+DELIMITER //
+
+-- InsertarProcesosPrecision
+CREATE OR REPLACE PROCEDURE Proc_ProcesosPrecision_Insertar(pIdEmpresa INT, pDescripcion VARCHAR(500), pCodigo VARCHAR(200), pEstado INT)
+BEGIN
+    INSERT INTO ProcesosPrecision (IdEmpresa, Descripcion, Codigo, Estado)
+    VALUES (pIdEmpresa, pDescripcion, pCodigo, pEstado);
+    SELECT LAST_INSERT_ID() AS IdProceso;
+END //
+
+-- EliminarProcesosPrecision
+CREATE OR REPLACE PROCEDURE Proc_ProcesosPrecision_Eliminar(pIdProceso INT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM ProcesosPrecision WHERE IdProceso = pIdProceso AND IdEmpresa = pIdEmpresa;
+END //
+
+-- ModificarProcesosPrecision
+CREATE OR REPLACE PROCEDURE Proc_ProcesosPrecision_Actualizar(pIdProceso INT, pIdEmpresa INT, pDescripcion VARCHAR(500), pCodigo VARCHAR(200), pEstado INT)
+BEGIN
+    UPDATE ProcesosPrecision SET Descripcion = pDescripcion, Codigo = pCodigo, Estado = pEstado
+    WHERE IdProceso = pIdProceso AND IdEmpresa = pIdEmpresa;
+END //
+
+-- CargarProcesosPrecision
+CREATE OR REPLACE PROCEDURE Proc_ProcesosPrecision_Seleccionar(pIdEmpresa INT, pIdProceso INT, pCodigo VARCHAR(200))
+BEGIN
+    SELECT t.*
+    FROM ProcesosPrecision t
+    WHERE t.IdEmpresa = pIdEmpresa
+      AND (pIdProceso = -1 OR t.IdProceso = pIdProceso)
+      AND (IFNULL(pCodigo, '') = '' OR t.Codigo = pCodigo);
+END //
+
+-- BusquedaProcesosPrecision
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_ProcesosPrecision(pIdEmpresa INT, pEstado INT)
+BEGIN
+    SELECT t.*
+    FROM ProcesosPrecision t
+    WHERE t.IdEmpresa = pIdEmpresa
+      AND (pEstado = -1 OR t.Estado = pEstado);
+END //
+
+DELIMITER ;
+-- ProcesosXMaquina -----------------------------------------------------------------------
+CREATE TABLE IF NOT EXISTS ProcesosXMaquina (
+    IdProceso           INT             NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    IdMaquina           BIGINT          NOT NULL
+);
+
+DELIMITER //
+
+-- InsertarProcesosXMaquina
+CREATE OR REPLACE PROCEDURE Proc_ProcesosXMaquina_Insertar(pIdProceso INT, pIdEmpresa INT, pIdMaquina BIGINT)
+BEGIN
+    INSERT INTO ProcesosXMaquina (IdProceso, IdEmpresa, IdMaquina)
+    VALUES (pIdProceso, pIdEmpresa, pIdMaquina);
+END //
+
+-- EliminarProcesosXMaquina
+CREATE OR REPLACE PROCEDURE Proc_ProcesosXMaquina_Eliminar(pIdProceso INT, pIdEmpresa INT, pIdMaquina BIGINT)
+BEGIN
+    DELETE FROM ProcesosXMaquina WHERE IdProceso = pIdProceso AND IdEmpresa = pIdEmpresa AND IdMaquina = pIdMaquina;
+END //
+
+-- ModificarProcesosXMaquina
+CREATE OR REPLACE PROCEDURE Proc_ProcesosXMaquina_Actualizar(pIdProceso INT, pIdEmpresa INT, pIdMaquina BIGINT)
+BEGIN
+    UPDATE ProcesosXMaquina SET IdMaquina = pIdMaquina
+    WHERE IdProceso = pIdProceso AND IdEmpresa = pIdEmpresa;
+END //
+
+-- CargarProcesosXMaquina
+CREATE OR REPLACE PROCEDURE Proc_ProcesosXMaquina_Seleccionar(pIdEmpresa INT, pIdProceso BIGINT, pIdMaquina BIGINT)
+BEGIN
+    SELECT t.IdProceso, t.IdMaquina, m.Placa, m.Descripcion
+    FROM ProcesosXMaquina t
+    LEFT JOIN Maquinas m ON m.IdMaquina = t.IdMaquina AND m.IdEmpresa = t.IdEmpresa
+    WHERE t.IdEmpresa = pIdEmpresa
+      AND (pIdProceso = -1 OR t.IdProceso = pIdProceso)
+      AND (pIdMaquina = -1 OR t.IdMaquina = pIdMaquina)
+    ORDER BY m.Placa;
+END //
+
+-- BusquedaProcesosXMaquina
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_ProcesosXMaquina()
+BEGIN
+    SELECT t.*
+    FROM ProcesosXMaquina t
+    WHERE 1 = 1;
+END //
+
+DELIMITER ;
+-- CotizacionProd -----------------------------------------------------------------------
+CREATE TABLE IF NOT EXISTS CotizacionProd (
+    IdCotizacion        BIGINT          NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    IdProveedor         BIGINT          NOT NULL,
+    NumCotizacion       VARCHAR(200)    NULL,
+    Fecha               DATETIME        NULL,
+    CodigoMoneda        VARCHAR(200)    NULL,
+    Usuario             VARCHAR(200)    NULL,
+    ConImpuesto         BOOLEAN         NOT NULL DEFAULT 0,
+    Observaciones       VARCHAR(500)    NULL,
+    Contacto            VARCHAR(200)    NULL,
+    Monto               DOUBLE          NOT NULL DEFAULT 0,
+    FechaHora           DATETIME        NULL,
+    Estado              INT             NOT NULL DEFAULT 0,
+    FormasPago          VARCHAR(200)    NULL,
+    ValidoHasta         DATETIME        NULL,
+    DescuentoMonto      DOUBLE          NOT NULL DEFAULT 0,
+    IdEmpleado          BIGINT          NOT NULL
+);
+
+DELIMITER //
+
+-- InsertarCotizacionProd
+CREATE OR REPLACE PROCEDURE Proc_CotizacionProd_Insertar(pIdCotizacion BIGINT, pIdEmpresa INT, pIdProveedor BIGINT, pNumCotizacion VARCHAR(200), pFecha DATETIME, pCodigoMoneda VARCHAR(200), pUsuario VARCHAR(200), pConImpuesto BOOLEAN, pObservaciones VARCHAR(500), pContacto VARCHAR(200), pMonto DOUBLE, pFechaHora DATETIME, pEstado INT, pFormasPago VARCHAR(200), pValidoHasta DATETIME, pDescuentoMonto DOUBLE, pIdEmpleado BIGINT)
+BEGIN
+    INSERT INTO CotizacionProd (IdCotizacion, IdEmpresa, IdProveedor, NumCotizacion, Fecha, CodigoMoneda, Usuario, ConImpuesto, Observaciones, Contacto, Monto, FechaHora, Estado, FormasPago, ValidoHasta, DescuentoMonto, IdEmpleado)
+    VALUES (pIdCotizacion, pIdEmpresa, pIdProveedor, pNumCotizacion, pFecha, pCodigoMoneda, pUsuario, pConImpuesto, pObservaciones, pContacto, pMonto, pFechaHora, pEstado, pFormasPago, pValidoHasta, pDescuentoMonto, pIdEmpleado);
+    SELECT LAST_INSERT_ID() AS IdCotizacion;
+END //
+
+-- EliminarCotizacionProd
+CREATE OR REPLACE PROCEDURE Proc_CotizacionProd_Eliminar(pIdCotizacion BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM CotizacionProd WHERE IdCotizacion = pIdCotizacion AND IdEmpresa = pIdEmpresa;
+END //
+
+-- ModificarCotizacionProd
+CREATE OR REPLACE PROCEDURE Proc_CotizacionProd_Actualizar(pIdCotizacion BIGINT, pIdEmpresa INT, pIdProveedor BIGINT, pNumCotizacion VARCHAR(200), pFecha DATETIME, pCodigoMoneda VARCHAR(200), pUsuario VARCHAR(200), pConImpuesto BOOLEAN, pObservaciones VARCHAR(500), pContacto VARCHAR(200), pMonto DOUBLE, pFechaHora DATETIME, pEstado INT, pFormasPago VARCHAR(200), pValidoHasta DATETIME, pDescuentoMonto DOUBLE, pIdEmpleado BIGINT)
+BEGIN
+    UPDATE CotizacionProd SET IdProveedor = pIdProveedor, NumCotizacion = pNumCotizacion, Fecha = pFecha, CodigoMoneda = pCodigoMoneda, Usuario = pUsuario, ConImpuesto = pConImpuesto, Observaciones = pObservaciones, Contacto = pContacto, Monto = pMonto, FechaHora = pFechaHora, Estado = pEstado, FormasPago = pFormasPago, ValidoHasta = pValidoHasta, DescuentoMonto = pDescuentoMonto, IdEmpleado = pIdEmpleado
+    WHERE IdCotizacion = pIdCotizacion AND IdEmpresa = pIdEmpresa;
+END //
+
+-- CargarCotizacionProd
+CREATE OR REPLACE PROCEDURE Proc_CotizacionProd_Seleccionar(pIdEmpresa INT, pIdCotizacion BIGINT, pNumCotizacion VARCHAR(200))
+BEGIN
+    SELECT t.*
+    FROM CotizacionProd t
+    WHERE t.IdEmpresa = pIdEmpresa
+      AND (pIdCotizacion = -1 OR t.IdCotizacion = pIdCotizacion)
+      AND (IFNULL(pNumCotizacion, '') = '' OR t.NumCotizacion = pNumCotizacion);
+END //
+
+-- CargarCotizacionProdListado
+CREATE OR REPLACE PROCEDURE Proc_CotizacionProd_SeleccionarTodos(pIdEmpresa INT, pIdCotizacion BIGINT, pNumCotizacion VARCHAR(200), pFechaDesde DATETIME, pFechaHasta DATETIME, pIdCliente BIGINT, pEstado INT, pMasterFile VARCHAR(200))
+BEGIN
+    SELECT t.*
+    FROM CotizacionProd t
+    WHERE t.IdEmpresa = pIdEmpresa
+      AND (pIdCotizacion = -1 OR t.IdCotizacion = pIdCotizacion)
+      AND (IFNULL(pNumCotizacion, '') = '' OR t.NumCotizacion = pNumCotizacion)
+      AND (pIdCotizacion <> -1 OR t.Fecha BETWEEN pFechaDesde AND pFechaHasta)
+      AND (pIdCliente = -1 OR t.IdProveedor = pIdCliente)
+      AND (pEstado = -1 OR t.Estado = pEstado)
+      AND (IFNULL(pMasterFile, '') = '' OR EXISTS (SELECT 1 FROM CotizacionDetalleProd d
+           WHERE d.IdCotizacion = t.IdCotizacion AND d.IdEmpresa = t.IdEmpresa AND CAST(d.IdMaster AS CHAR) = pMasterFile));
+END //
+
+-- CargarConsecutivo
+CREATE OR REPLACE PROCEDURE Proc_CotizacionProd_Consecutivo(pIdEmpresa INT)
+BEGIN
+    SELECT IFNULL(MAX(CAST(NumCotizacion AS UNSIGNED)), 0) + 1 AS Consecutivo FROM CotizacionProd WHERE IdEmpresa = pIdEmpresa;
+END //
+
+-- BusquedaCotizacionProd
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_CotizacionProd(pIdEmpresa INT)
+BEGIN
+    SELECT t.*
+    FROM CotizacionProd t
+    WHERE t.IdEmpresa = pIdEmpresa;
+END //
+
+-- BusquedaCotizacionProdDetalle
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_CotizacionProd_Detalle(pIdEmpresa INT, pIdCotizacion BIGINT, pIdDetalle INT)
+BEGIN
+    SELECT t.*
+    FROM CotizacionProd t
+    WHERE t.IdEmpresa = pIdEmpresa
+      AND (pIdCotizacion = -1 OR t.IdCotizacion = pIdCotizacion)
+      AND (pIdDetalle = -1 OR EXISTS (SELECT 1 FROM CotizacionDetalleProd d WHERE d.IdCotizacion = t.IdCotizacion AND d.IdEmpresa = t.IdEmpresa AND d.IdDetalle = pIdDetalle));
+END //
+
+-- ReporteCotizacionProd
+CREATE OR REPLACE PROCEDURE Proc_Reporte_CotizacionProd(pIdEmpresa INT, pIdCotizacion BIGINT, pNumCotizacion VARCHAR(200))
+BEGIN
+    SELECT t.*
+    FROM CotizacionProd t
+    WHERE t.IdEmpresa = pIdEmpresa
+      AND (pIdCotizacion = -1 OR t.IdCotizacion = pIdCotizacion)
+      AND (IFNULL(pNumCotizacion, '') = '' OR t.NumCotizacion = pNumCotizacion);
+END //
+
+-- SubReporteInsumosCotizacionProd
+CREATE OR REPLACE PROCEDURE Proc_Reporte_InsumoCotizacion(pIdEmpresa INT, pIdCotizacion BIGINT)
+BEGIN
+    SELECT t.*
+    FROM CotizacionProd t
+    WHERE t.IdEmpresa = pIdEmpresa
+      AND (pIdCotizacion = -1 OR t.IdCotizacion = pIdCotizacion);
+END //
+
+DELIMITER ;
+-- RubroProcesoPrecision -----------------------------------------------------------------------
+CREATE TABLE IF NOT EXISTS RubroProcesoPrecision (
+    IdRubro             INT             NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    Codigo              VARCHAR(200)    NULL,
+    Nombre              VARCHAR(200)    NULL,
+    Estado              INT             NOT NULL DEFAULT 0,
+    CostoXHora          DOUBLE          NOT NULL DEFAULT 0,
+    CodigoMoneda        VARCHAR(200)    NULL,
+    TipoCosto           INT             NOT NULL DEFAULT 0
+);
+
+DELIMITER //
+
+-- InsertarRubroProcesoPrecision
+CREATE OR REPLACE PROCEDURE Proc_RubroProcesoPrecision_Insertar(pIdRubro INT, pIdEmpresa INT, pCodigo VARCHAR(200), pNombre VARCHAR(200), pEstado INT, pCostoXHora DOUBLE, pCodigoMoneda VARCHAR(200), pTipoCosto INT)
+BEGIN
+    INSERT INTO RubroProcesoPrecision (IdRubro, IdEmpresa, Codigo, Nombre, Estado, CostoXHora, CodigoMoneda, TipoCosto)
+    VALUES (pIdRubro, pIdEmpresa, pCodigo, pNombre, pEstado, pCostoXHora, pCodigoMoneda, pTipoCosto);
+END //
+
+-- EliminarRubroProcesoPrecision
+CREATE OR REPLACE PROCEDURE Proc_RubroProcesoPrecision_Eliminar(pIdRubro INT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM RubroProcesoPrecision WHERE IdRubro = pIdRubro AND IdEmpresa = pIdEmpresa;
+END //
+
+-- ModificarRubroProcesoPrecision
+CREATE OR REPLACE PROCEDURE Proc_RubroProcesoPrecision_Actualizar(pIdRubro INT, pIdEmpresa INT, pCodigo VARCHAR(200), pNombre VARCHAR(200), pEstado INT, pCostoXHora DOUBLE, pCodigoMoneda VARCHAR(200), pTipoCosto INT)
+BEGIN
+    UPDATE RubroProcesoPrecision SET Codigo = pCodigo, Nombre = pNombre, Estado = pEstado, CostoXHora = pCostoXHora, CodigoMoneda = pCodigoMoneda, TipoCosto = pTipoCosto
+    WHERE IdRubro = pIdRubro AND IdEmpresa = pIdEmpresa;
+END //
+
+-- CargarRubroProcesoPrecision
+CREATE OR REPLACE PROCEDURE Proc_RubroProcesoPrecision_Seleccionar(pIdRubro INT, pCodigo VARCHAR(200), pIdEmpresa INT)
+BEGIN
+    SELECT t.*
+    FROM RubroProcesoPrecision t
+    WHERE (pIdRubro = -1 OR t.IdRubro = pIdRubro)
+      AND (IFNULL(pCodigo, '') = '' OR t.Codigo = pCodigo)
+      AND t.IdEmpresa = pIdEmpresa;
+END //
+
+-- BusquedaRubroProcesoPrecision
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_RubroProcesoPrecision(pIdEmpresa INT)
+BEGIN
+    SELECT t.*
+    FROM RubroProcesoPrecision t
+    WHERE t.IdEmpresa = pIdEmpresa;
+END //
+
+DELIMITER ;
+-- CotizacionDetalleProd -----------------------------------------------------------------------
+CREATE TABLE IF NOT EXISTS CotizacionDetalleProd (
+    IdCotizacion        BIGINT          NOT NULL,
+    IdDetalle           INT             NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    IdArticulo          BIGINT          NOT NULL,
+    Codigo              VARCHAR(200)    NULL,
+    Descripcion         VARCHAR(500)    NULL,
+    IdMaster            BIGINT          NOT NULL,
+    Cantidad            DOUBLE          NOT NULL DEFAULT 0,
+    Costo               DOUBLE          NOT NULL DEFAULT 0,
+    Impuesto            DOUBLE          NOT NULL DEFAULT 0,
+    Detalle             VARCHAR(500)    NULL,
+    Presentacion        VARCHAR(200)    NULL,
+    Version             INT             NOT NULL DEFAULT 0,
+    FechaEntregaEst     DATETIME        NULL,
+    DescuentoPorc       DOUBLE          NOT NULL DEFAULT 0
+);
+
+DELIMITER //
+
+-- InsertarCotizacionDetalleProd
+CREATE OR REPLACE PROCEDURE Proc_CotizacionDetalleProd_Insertar(pIdCotizacion BIGINT, pIdDetalle INT, pIdEmpresa INT, pIdArticulo BIGINT, pCodigo VARCHAR(200), pDescripcion VARCHAR(500), pIdMaster BIGINT, pCantidad DOUBLE, pCosto DOUBLE, pImpuesto DOUBLE, pDetalle VARCHAR(500), pPresentacion VARCHAR(200), pVersion INT, pFechaEntregaEst DATETIME, pDescuentoPorc DOUBLE)
+BEGIN
+    INSERT INTO CotizacionDetalleProd (IdCotizacion, IdDetalle, IdEmpresa, IdArticulo, Codigo, Descripcion, IdMaster, Cantidad, Costo, Impuesto, Detalle, Presentacion, Version, FechaEntregaEst, DescuentoPorc)
+    VALUES (pIdCotizacion, pIdDetalle, pIdEmpresa, pIdArticulo, pCodigo, pDescripcion, pIdMaster, pCantidad, pCosto, pImpuesto, pDetalle, pPresentacion, pVersion, pFechaEntregaEst, pDescuentoPorc);
+END //
+
+-- EliminarCotizacionDetalleProd
+CREATE OR REPLACE PROCEDURE Proc_CotizacionDetalleProd_Eliminar(pIdCotizacion BIGINT, pIdDetalle INT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM CotizacionDetalleProd WHERE IdCotizacion = pIdCotizacion AND IdDetalle = pIdDetalle AND IdEmpresa = pIdEmpresa;
+END //
+
+-- ModificarCotizacionDetalleProd
+CREATE OR REPLACE PROCEDURE Proc_CotizacionDetalleProd_Actualizar(pIdCotizacion BIGINT, pIdDetalle INT, pIdEmpresa INT, pIdArticulo BIGINT, pCodigo VARCHAR(200), pDescripcion VARCHAR(500), pIdMaster BIGINT, pCantidad DOUBLE, pCosto DOUBLE, pImpuesto DOUBLE, pDetalle VARCHAR(500), pPresentacion VARCHAR(200), pVersion INT, pFechaEntregaEst DATETIME, pDescuentoPorc DOUBLE)
+BEGIN
+    UPDATE CotizacionDetalleProd SET IdArticulo = pIdArticulo, Codigo = pCodigo, Descripcion = pDescripcion, IdMaster = pIdMaster, Cantidad = pCantidad, Costo = pCosto, Impuesto = pImpuesto, Detalle = pDetalle, Presentacion = pPresentacion, Version = pVersion, FechaEntregaEst = pFechaEntregaEst, DescuentoPorc = pDescuentoPorc
+    WHERE IdCotizacion = pIdCotizacion AND IdDetalle = pIdDetalle AND IdEmpresa = pIdEmpresa;
+END //
+
+-- CargarCotizacionDetalleProd
+CREATE OR REPLACE PROCEDURE Proc_CotizacionDetalleProd_Seleccionar(pIdCotizacion BIGINT, pIdEmpresa INT, pIdDetalle INT)
+BEGIN
+    SELECT t.IdCotizacion, t.IdDetalle, t.IdArticulo, t.Codigo, t.Descripcion, t.IdMaster, t.Version, t.Presentacion,
+           t.Cantidad, t.Cantidad AS CantidadOriginal, t.Costo, t.Costo AS CostoOriginal, t.DescuentoPorc, t.Impuesto,
+           t.Cantidad * t.Costo * (1 - t.DescuentoPorc / 100) AS Total, t.FechaEntregaEst AS FechaEntrega, t.Detalle
+    FROM CotizacionDetalleProd t
+    WHERE (pIdCotizacion = -1 OR t.IdCotizacion = pIdCotizacion)
+      AND t.IdEmpresa = pIdEmpresa
+      AND (pIdDetalle = -1 OR t.IdDetalle = pIdDetalle)
+    ORDER BY t.IdDetalle;
+END //
+
+-- BusquedaCotizacionDetalleProd
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_CotizacionDetalleProd(pIdEmpresa INT, pIdMaster BIGINT)
+BEGIN
+    SELECT t.*
+    FROM CotizacionDetalleProd t
+    WHERE t.IdEmpresa = pIdEmpresa
+      AND (pIdMaster = -1 OR t.IdMaster = pIdMaster);
+END //
+
+
+DELIMITER ;
