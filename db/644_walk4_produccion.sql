@@ -386,3 +386,56 @@ END //
 
 
 DELIMITER ;
+
+-- MasterFile (planos de producción, clsInfoMasterFile) ---------------------------------------------------
+-- Estado: clsInfoMasterFile.Estados (0 proyectado, 1 artículo).
+CREATE TABLE IF NOT EXISTS MasterFile (
+    IdMaster            BIGINT          NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    Version             INT             NOT NULL DEFAULT 1,
+    Fecha               DATETIME        NULL,
+    NumPlano            VARCHAR(200)    NULL,
+    Descripcion         VARCHAR(500)    NULL,
+    Observaciones       VARCHAR(1000)   NULL,
+    CantPiezas          DOUBLE          NOT NULL DEFAULT 0,
+    Estado              INT             NOT NULL DEFAULT 0,
+    IdProveedor         BIGINT          NOT NULL DEFAULT -1,
+    FechaCreacion       DATETIME        NULL,
+    UsuarioCreacion     VARCHAR(100)    NULL,
+    CostoTotal          DOUBLE          NOT NULL DEFAULT 0,
+    Impuesto            DOUBLE          NOT NULL DEFAULT 0,
+    PrecioFinal         DOUBLE          NOT NULL DEFAULT 0,
+    Precio              DOUBLE          NOT NULL DEFAULT 0,
+    IdArticulo          BIGINT          NULL,
+    CodigoMoneda        VARCHAR(10)     NULL,
+    TipoCambio          DOUBLE          NOT NULL DEFAULT 1,
+    NumParte            VARCHAR(100)    NULL,
+    Revision            VARCHAR(50)     NULL,
+    NumHoja             VARCHAR(50)     NULL,
+    PorcUtilidad        DOUBLE          NOT NULL DEFAULT 0,
+    IdEmpleado          BIGINT          NOT NULL DEFAULT -1,
+    Notas               VARCHAR(2000)   NULL,
+    PRIMARY KEY (IdMaster, IdEmpresa, Version)
+);
+
+DELIMITER //
+
+-- Listado de la última versión de cada plano; pIdMaster -1, pNumPlano '-1' y pIdCliente -1: todos.
+CREATE OR REPLACE PROCEDURE Proc_MasterFile_Seleccionar_Listado(pIdMaster BIGINT, pNumPlano VARCHAR(200), pIdEmpresa INT,
+    pFechaDesde DATETIME, pFechaHasta DATETIME, pIdCliente BIGINT)
+BEGIN
+    SELECT m.IdMaster, m.IdEmpresa, m.Version, m.Fecha, m.NumPlano, m.NumParte, m.Revision, m.NumHoja, m.Descripcion, m.Observaciones,
+           m.CantPiezas, m.Estado, CASE m.Estado WHEN 0 THEN 'Proyectado' ELSE 'Articulo' END AS NombreEstado,
+           m.IdProveedor, m.FechaCreacion, m.UsuarioCreacion, m.CostoTotal, m.Impuesto, m.Precio, m.PrecioFinal, m.PorcUtilidad,
+           m.IdArticulo, m.CodigoMoneda, m.TipoCambio
+    FROM MasterFile m
+    WHERE m.IdEmpresa = pIdEmpresa
+      AND m.Version = (SELECT MAX(v.Version) FROM MasterFile v WHERE v.IdMaster = m.IdMaster AND v.IdEmpresa = m.IdEmpresa)
+      AND (pIdMaster = -1 OR m.IdMaster = pIdMaster)
+      AND (IFNULL(pNumPlano, '-1') = '-1' OR m.NumPlano LIKE CONCAT('%', pNumPlano, '%'))
+      AND m.Fecha BETWEEN pFechaDesde AND pFechaHasta
+      AND (pIdCliente = -1 OR m.IdProveedor = pIdCliente)
+    ORDER BY m.Fecha DESC, m.NumPlano;
+END //
+
+DELIMITER ;

@@ -1,0 +1,64 @@
+-- Presentaciones de artículos (clsInfoArticulosPresentaciones; DALCheques.clsArticulos): cada presentación
+-- equivale a Equivalencia unidades del artículo; Tipo 0 multiplica y otro divide el precio base
+-- (clsArticulos). frmAgricolaArticulos y la edición de artículos.
+USE Cheques;
+
+CREATE TABLE IF NOT EXISTS ArticulosPresentacion (
+    IdArticulo          BIGINT          NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    Presentacion        VARCHAR(100)    NOT NULL,
+    Equivalencia        DOUBLE          NOT NULL DEFAULT 1,
+    Precio              DOUBLE          NOT NULL DEFAULT 0,
+    CodigoBarras        VARCHAR(100)    NULL,
+    Tipo                INT             NOT NULL DEFAULT 0,
+    PRIMARY KEY (IdArticulo, IdEmpresa, Presentacion)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticulosPresentacion_Insertar(pIdArticulo BIGINT, pIdEmpresa INT, pPresentacion VARCHAR(100),
+    pEquivalencia DOUBLE, pPrecio DOUBLE, pCodigoBarras VARCHAR(100), pTipo INT)
+BEGIN
+    INSERT INTO ArticulosPresentacion (IdArticulo, IdEmpresa, Presentacion, Equivalencia, Precio, CodigoBarras, Tipo)
+    VALUES (pIdArticulo, pIdEmpresa, pPresentacion, pEquivalencia, pPrecio, pCodigoBarras, pTipo);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticulosPresentacion_Actualizar(pIdArticulo BIGINT, pIdEmpresa INT, pPresentacion VARCHAR(100),
+    pEquivalencia DOUBLE, pPrecio DOUBLE, pCodigoBarras VARCHAR(100), pTipo INT)
+BEGIN
+    UPDATE ArticulosPresentacion SET Equivalencia = pEquivalencia, Precio = pPrecio, CodigoBarras = pCodigoBarras, Tipo = pTipo
+    WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa AND Presentacion = pPresentacion;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticulosPresentacion_Eliminar(pIdEmpresa INT, pIdArticulo BIGINT)
+BEGIN
+    DELETE FROM ArticulosPresentacion WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo;
+END //
+
+-- pPresentacion '': todas las presentaciones del artículo.
+CREATE OR REPLACE PROCEDURE Proc_ArticulosPresentacion_Seleccionar(pIdEmpresa INT, pIdArticulo BIGINT, pPresentacion VARCHAR(100))
+BEGIN
+    SELECT IdArticulo, IdEmpresa, Presentacion, CONCAT(Presentacion, ' (', Equivalencia, ')') AS PresEqui, Equivalencia, Precio,
+           CodigoBarras, Tipo
+    FROM ArticulosPresentacion
+    WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo AND (IFNULL(pPresentacion, '') = '' OR Presentacion = pPresentacion)
+    ORDER BY Equivalencia;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticulosPresentacion_XCodigoBarras(pIdEmpresa INT, pIdArticulo BIGINT, pCodigoBarras VARCHAR(100))
+BEGIN
+    SELECT IdArticulo, IdEmpresa, Presentacion, CONCAT(Presentacion, ' (', Equivalencia, ')') AS PresEqui, Equivalencia, Precio,
+           CodigoBarras, Tipo
+    FROM ArticulosPresentacion
+    WHERE IdEmpresa = pIdEmpresa AND (pIdArticulo = -1 OR IdArticulo = pIdArticulo) AND CodigoBarras = pCodigoBarras;
+END //
+
+-- Otro artículo (distinto de pIdArticulo) que ya usa el código de barras en una presentación.
+CREATE OR REPLACE PROCEDURE Proc_ArticulosPresentacion_CodigoBarrasExiste(pIdEmpresa INT, pIdArticulo BIGINT, pCodigoBarras VARCHAR(100))
+BEGIN
+    SELECT IdArticulo, Presentacion, CodigoBarras
+    FROM ArticulosPresentacion
+    WHERE IdEmpresa = pIdEmpresa AND IdArticulo <> pIdArticulo AND CodigoBarras = pCodigoBarras;
+END //
+
+DELIMITER ;
