@@ -58,7 +58,7 @@ BEGIN
     FROM FCAnalisisFoliar t
     WHERE (pIdAnalisis = -1 OR t.IdAnalisis = pIdAnalisis)
       AND t.IdEmpresa = pIdEmpresa
-      AND (pFecha = -1 OR t.Fecha = pFecha)
+      AND DATE(t.Fecha) = DATE(pFecha)
       AND (pIdProveedor = -1 OR t.IdProveedor = pIdProveedor)
       AND (pdLote = -1 OR t.IdLote = pdLote);
 END //
@@ -116,7 +116,7 @@ BEGIN
     WHERE (pIdProveedor = -1 OR t.IdProveedor = pIdProveedor)
       AND t.IdEmpresa = pIdEmpresa
       AND (pIdLote = -1 OR t.IdLote = pIdLote)
-      AND (pFecha = -1 OR t.Fecha = pFecha);
+      AND DATE(t.Fecha) = DATE(pFecha);
 END //
 
 -- CargarFCAnalisisHidricos
@@ -216,7 +216,7 @@ BEGIN
     FROM FCAnalisisSuelos t
     WHERE (pIdAnalisis = -1 OR t.IdAnalisis = pIdAnalisis)
       AND t.IdEmpresa = pIdEmpresa
-      AND (pFecha = -1 OR t.Fecha = pFecha);
+      AND DATE(t.Fecha) = DATE(pFecha);
 END //
 
 -- BusquedaFCAnalisisSuelos
@@ -324,10 +324,7 @@ END //
 -- AprobarFCCosecha
 CREATE OR REPLACE PROCEDURE Proc_FCCosecha_Aprobar(pIdCosecha BIGINT, pIdEmpresa INT)
 BEGIN
-    SELECT t.*
-    FROM FCCosecha t
-    WHERE (pIdCosecha = -1 OR t.IdCosecha = pIdCosecha)
-      AND t.IdEmpresa = pIdEmpresa;
+    UPDATE FCCosecha SET Aprobado = 1 WHERE IdCosecha = pIdCosecha AND IdEmpresa = pIdEmpresa;
 END //
 
 -- ExisteFCCosecha
@@ -335,7 +332,7 @@ CREATE OR REPLACE PROCEDURE Proc_FCCosecha_Existe(pFecha DATETIME, pIdEmpresa IN
 BEGIN
     SELECT t.*
     FROM FCCosecha t
-    WHERE (pFecha = -1 OR t.Fecha = pFecha)
+    WHERE DATE(t.Fecha) = DATE(pFecha)
       AND t.IdEmpresa = pIdEmpresa
       AND (pIdMaquina = -1 OR t.IdMaquina = pIdMaquina);
 END //
@@ -590,10 +587,7 @@ END //
 -- AprobarFCEnfermedad
 CREATE OR REPLACE PROCEDURE Proc_FCEnfermedades_Aprobar(pIdEnfermedad BIGINT, pIdEmpresa INT)
 BEGIN
-    SELECT t.*
-    FROM FCEnfermedades t
-    WHERE (pIdEnfermedad = -1 OR t.IdEnfermedad = pIdEnfermedad)
-      AND t.IdEmpresa = pIdEmpresa;
+    UPDATE FCEnfermedades SET Aprobado = 1 WHERE IdEnfermedad = pIdEnfermedad AND IdEmpresa = pIdEmpresa;
 END //
 
 -- CargarFCEnfermedades
@@ -603,7 +597,7 @@ BEGIN
     FROM FCEnfermedades t
     WHERE (pIdEnfermedad = -1 OR t.IdEnfermedad = pIdEnfermedad)
       AND t.IdEmpresa = pIdEmpresa
-      AND (pFecha = -1 OR t.Fecha = pFecha)
+      AND DATE(t.Fecha) = DATE(pFecha)
       AND (pTipo = -1 OR t.Tipo = pTipo);
 END //
 
@@ -827,8 +821,8 @@ BEGIN
     SELECT t.*
     FROM FCLaboresAgricolas t
     WHERE t.IdEmpresa = pIdEmpresa
-      AND (pFechaInicio = -1 OR t.FechaInicio = pFechaInicio)
-      AND (pFechaFin = -1 OR t.FechaFin = pFechaFin)
+      AND DATE(t.FechaInicio) = DATE(pFechaInicio)
+      AND DATE(t.FechaFin) = DATE(pFechaFin)
       AND (pIdProveedor = -1 OR t.IdProveedor = pIdProveedor)
       AND /* pNumeroFactura */ 1 = 1;
 END //
@@ -955,10 +949,7 @@ END //
 -- AprobarFCLluvias
 CREATE OR REPLACE PROCEDURE Proc_FCLluvias_Aprobar(pIdLluvia BIGINT, pIdEmpresa INT)
 BEGIN
-    SELECT t.*
-    FROM FCLluvias t
-    WHERE (pIdLluvia = -1 OR t.IdLluvia = pIdLluvia)
-      AND t.IdEmpresa = pIdEmpresa;
+    UPDATE FCLluvias SET Aprobado = 1 WHERE IdLluvia = pIdLluvia AND IdEmpresa = pIdEmpresa;
 END //
 
 -- CargarFCLluvias
@@ -1129,12 +1120,9 @@ END //
 -- CargarFCLoteSeccionConsecutivo
 CREATE OR REPLACE PROCEDURE Proc_FCLoteSeccion_Consecutivo(pIdLote INT, pIdProveedor BIGINT, pIdPeriodo INT, pIdEmpresa INT)
 BEGIN
-    SELECT t.*
-    FROM FCLoteSeccion t
-    WHERE (pIdLote = -1 OR t.IdLote = pIdLote)
-      AND (pIdProveedor = -1 OR t.IdProveedor = pIdProveedor)
-      AND (pIdPeriodo = -1 OR t.IdPeriodo = pIdPeriodo)
-      AND t.IdEmpresa = pIdEmpresa;
+    SELECT IFNULL(MAX(IdSeccion), 0) + 1 AS IdSeccion
+    FROM FCLoteSeccion
+    WHERE IdLote = pIdLote AND IdProveedor = pIdProveedor AND IdPeriodo = pIdPeriodo AND IdEmpresa = pIdEmpresa;
 END //
 
 -- BusquedaFCLoteSeccion
@@ -1212,7 +1200,7 @@ BEGIN
     WHERE (pIdPerdida = -1 OR t.IdPerdida = pIdPerdida)
       AND t.IdEmpresa = pIdEmpresa
       AND (pIdMaquina = -1 OR t.IdMaquina = pIdMaquina)
-      AND (pFecha = -1 OR t.Fecha = pFecha)
+      AND DATE(t.Fecha) = DATE(pFecha)
       AND (pIdProveedor = -1 OR t.IdProveedor = pIdProveedor)
       AND (IFNULL(pNumRecibo, '') = '' OR t.NumRecibo = pNumRecibo);
 END //
@@ -1228,9 +1216,7 @@ END //
 -- CargarConsecutivoNumRecibo
 CREATE OR REPLACE PROCEDURE Proc_FCPerdidasCosecha_Consecutivo(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
-    FROM FCPerdidasCosecha t
-    WHERE t.IdEmpresa = pIdEmpresa;
+    SELECT IFNULL(MAX(CAST(NumRecibo AS UNSIGNED)), 0) + 1 AS Consecutivo FROM FCPerdidasCosecha WHERE IdEmpresa = pIdEmpresa;
 END //
 
 DELIMITER ;
@@ -1339,7 +1325,7 @@ BEGIN
     FROM FCPreCosecha t
     WHERE (pIdPreCosecha = -1 OR t.IdPreCosecha = pIdPreCosecha)
       AND t.IdEmpresa = pIdEmpresa
-      AND (pFecha = -1 OR t.Fecha = pFecha)
+      AND DATE(t.Fecha) = DATE(pFecha)
       AND (pIdProveedor = -1 OR t.IdProveedor = pIdProveedor)
       AND (pIdLote = -1 OR t.IdLote = pIdLote);
 END //
@@ -1392,10 +1378,7 @@ END //
 -- AprobarFCQuemaAccidental
 CREATE OR REPLACE PROCEDURE Proc_FCQuemaAccidental_Aprobar(pIdQuema BIGINT, pIdEmpresa INT)
 BEGIN
-    SELECT t.*
-    FROM FCQuemaAccidental t
-    WHERE (pIdQuema = -1 OR t.IdQuema = pIdQuema)
-      AND t.IdEmpresa = pIdEmpresa;
+    UPDATE FCQuemaAccidental SET Aprobado = 1 WHERE IdQuema = pIdQuema AND IdEmpresa = pIdEmpresa;
 END //
 
 -- CargarFCQuemaAccidental
@@ -1404,7 +1387,7 @@ BEGIN
     SELECT t.*
     FROM FCQuemaAccidental t
     WHERE (pIdQuema = -1 OR t.IdQuema = pIdQuema)
-      AND (pFecha = -1 OR t.Fecha = pFecha)
+      AND DATE(t.Fecha) = DATE(pFecha)
       AND t.IdEmpresa = pIdEmpresa
       AND (IFNULL(pNoDenuncia, '') = '' OR t.NumDenuncia = pNoDenuncia);
 END //
@@ -1557,7 +1540,7 @@ BEGIN
     FROM FCRiegos t
     WHERE (pIdRiesgo = -1 OR t.IdRiego = pIdRiesgo)
       AND t.IdEmpresa = pIdEmpresa
-      AND (pFecha = -1 OR t.Fecha = pFecha)
+      AND DATE(t.Fecha) = DATE(pFecha)
       AND (pIdProveedor = -1 OR t.IdProveedor = pIdProveedor);
 END //
 

@@ -44,11 +44,7 @@ END //
 -- ModificarEstado
 CREATE OR REPLACE PROCEDURE Proc_ESCompra_ActualizarEstado(pIdCompra BIGINT, pIdEmpresa INT, pEstado INT)
 BEGIN
-    SELECT t.*
-    FROM ESCompra t
-    WHERE (pIdCompra = -1 OR t.IdCompra = pIdCompra)
-      AND t.IdEmpresa = pIdEmpresa
-      AND (pEstado = -1 OR t.Estado = pEstado);
+    UPDATE ESCompra SET Estado = pEstado WHERE IdCompra = pIdCompra AND IdEmpresa = pIdEmpresa;
 END //
 
 -- CargarESCompra
@@ -221,11 +217,7 @@ END //
 -- ModificarEstado
 CREATE OR REPLACE PROCEDURE Proc_ESOrdenCompra_ActualizarEstado(pIdOrden BIGINT, pIdEmpresa INT, pEstado INT)
 BEGIN
-    SELECT t.*
-    FROM ESOrdenCompra t
-    WHERE (pIdOrden = -1 OR t.IdOrden = pIdOrden)
-      AND t.IdEmpresa = pIdEmpresa
-      AND (pEstado = -1 OR t.Estado = pEstado);
+    UPDATE ESOrdenCompra SET Estado = pEstado WHERE IdOrden = pIdOrden AND IdEmpresa = pIdEmpresa;
 END //
 
 -- CargarConsecutivoESOrdenCompra
@@ -354,7 +346,7 @@ BEGIN
     FROM ESPreciosProducto t
     WHERE t.IdEmpresa = pIdEmpresa
       AND (pIdProducto = -1 OR t.IdProducto = pIdProducto)
-      AND (pFecha = -1 OR t.Fecha = pFecha);
+      AND DATE(t.Fecha) = DATE(pFecha);
 END //
 
 -- BusquedaESPreciosProducto
@@ -660,11 +652,7 @@ END //
 -- AnularESTransferencias
 CREATE OR REPLACE PROCEDURE Proc_ESTransferencias_Anular(pIdTransferencia BIGINT, pIdEmpresa BIGINT, pIdMovimiento BIGINT)
 BEGIN
-    SELECT t.*
-    FROM ESTransferencias t
-    WHERE (pIdTransferencia = -1 OR t.IdTransferencia = pIdTransferencia)
-      AND t.IdEmpresa = pIdEmpresa
-      AND (pIdMovimiento = -1 OR t.IdMovimiento = pIdMovimiento);
+    UPDATE ESTransferencias SET Estado = 1 WHERE IdTransferencia = pIdTransferencia AND IdEmpresa = pIdEmpresa;
 END //
 
 -- CargarESTransferencias
@@ -796,8 +784,8 @@ BEGIN
     WHERE t.IdEmpresa = pIdEmpresa
       AND (pIdEmpleado = -1 OR t.IdEmpleado = pIdEmpleado)
       AND (pIdCliente = -1 OR t.IdCliente = pIdCliente)
-      AND (pFechaInicio = -1 OR t.FechaInicio = pFechaInicio)
-      AND (pFechaFin = -1 OR t.FechaFin = pFechaFin);
+      AND DATE(t.FechaInicio) = DATE(pFechaInicio)
+      AND DATE(t.FechaFin) = DATE(pFechaFin);
 END //
 
 DELIMITER ;

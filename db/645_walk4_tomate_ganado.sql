@@ -267,21 +267,13 @@ END //
 -- EliminarCosechaXSocio
 CREATE OR REPLACE PROCEDURE Proc_Cosecha_EliminarXSocio(pIdEmpresa INT, pIdSocio BIGINT, pFecha DATETIME)
 BEGIN
-    SELECT t.*
-    FROM Cosecha t
-    WHERE t.IdEmpresa = pIdEmpresa
-      AND (pIdSocio = -1 OR t.IdSocio = pIdSocio)
-      AND (pFecha = -1 OR t.Fecha = pFecha);
+    DELETE FROM Cosecha WHERE IdEmpresa = pIdEmpresa AND IdSocio = pIdSocio AND DATE(Fecha) = DATE(pFecha);
 END //
 
 -- EliminarCosechaXCliente
 CREATE OR REPLACE PROCEDURE Proc_Cosecha_EliminarXCliente(pIdEmpresa INT, pIdCliente BIGINT, pFecha DATETIME)
 BEGIN
-    SELECT t.*
-    FROM Cosecha t
-    WHERE t.IdEmpresa = pIdEmpresa
-      AND (pIdCliente = -1 OR t.IdCliente = pIdCliente)
-      AND (pFecha = -1 OR t.Fecha = pFecha);
+    DELETE FROM Cosecha WHERE IdEmpresa = pIdEmpresa AND IdCliente = pIdCliente AND DATE(Fecha) = DATE(pFecha);
 END //
 
 -- ModificarCosecha
@@ -299,7 +291,7 @@ BEGIN
     WHERE t.IdEmpresa = pIdEmpresa
       AND (pIdCliente = -1 OR t.IdCliente = pIdCliente)
       AND (pIdSocio = -1 OR t.IdSocio = pIdSocio)
-      AND (pFecha = -1 OR t.Fecha = pFecha);
+      AND DATE(t.Fecha) = DATE(pFecha);
 END //
 
 -- CargarCosecha
