@@ -439,3 +439,130 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- Órdenes de trabajo de producción (clsInfoOrdenTrabajoProd) -------------------------------------------
+-- Estado: clsInfoOrdenTrabajoProd.Estados; IdCompraVenta: la factura que la cobró (-1 sin facturar).
+CREATE TABLE IF NOT EXISTS OrdenTrabajoProd (
+    IdOrdenTrabajo      BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa           INT             NOT NULL,
+    IdMaster            BIGINT          NOT NULL DEFAULT -1,
+    IdCotizacion        BIGINT          NOT NULL DEFAULT -1,
+    IdProveedor         BIGINT          NOT NULL DEFAULT -1,
+    NumOrdenTrabajo     VARCHAR(50)     NOT NULL,
+    Estado              INT             NOT NULL DEFAULT 0,
+    CodigoMoneda        VARCHAR(10)     NULL,
+    Usuario             VARCHAR(100)    NULL,
+    Detalle             VARCHAR(1000)   NULL,
+    FechaCreacion       DATETIME        NULL,
+    FechaEntrega        DATETIME        NULL,
+    Cantidad            DOUBLE          NOT NULL DEFAULT 0,
+    Impuesto            DOUBLE          NOT NULL DEFAULT 0,
+    Monto               DOUBLE          NOT NULL DEFAULT 0,
+    Version             INT             NOT NULL DEFAULT 1,
+    Prioridad           INT             NOT NULL DEFAULT 0,
+    NumOrdenCompra      VARCHAR(100)    NULL,
+    IdDetalleCotizacion INT             NOT NULL DEFAULT -1,
+    VersionIngenieria   INT             NOT NULL DEFAULT 0,
+    IdCompraVenta       BIGINT          NOT NULL DEFAULT -1
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProd_Consecutivo(pIdEmpresa INT)
+BEGIN
+    SELECT IFNULL(MAX(CAST(NumOrdenTrabajo AS UNSIGNED)), 0) + 1 AS Consecutivo FROM OrdenTrabajoProd WHERE IdEmpresa = pIdEmpresa;
+END //
+
+-- pIdOrdenTrabajo llega como la orden nueva (sin número aún); el procedimiento da el número.
+CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProd_Insertar(pIdOrdenTrabajo BIGINT, pIdEmpresa INT, pIdMaster BIGINT, pIdCotizacion BIGINT,
+    pIdProveedor BIGINT, pNumOrdenTrabajo VARCHAR(50), pEstado INT, pCodigoMoneda VARCHAR(10), pUsuario VARCHAR(100), pDetalle VARCHAR(1000),
+    pFechaCreacion DATETIME, pFechaEntrega DATETIME, pCantidad DOUBLE, pImpuesto DOUBLE, pMonto DOUBLE, pVersion INT, pPrioridad INT,
+    pNumOrdenCompra VARCHAR(100), pIdDetalleCotizacion INT)
+BEGIN
+    INSERT INTO OrdenTrabajoProd (IdEmpresa, IdMaster, IdCotizacion, IdProveedor, NumOrdenTrabajo, Estado, CodigoMoneda, Usuario, Detalle,
+        FechaCreacion, FechaEntrega, Cantidad, Impuesto, Monto, Version, Prioridad, NumOrdenCompra, IdDetalleCotizacion)
+    VALUES (pIdEmpresa, pIdMaster, pIdCotizacion, pIdProveedor, pNumOrdenTrabajo, pEstado, pCodigoMoneda, pUsuario, pDetalle,
+        pFechaCreacion, pFechaEntrega, pCantidad, pImpuesto, pMonto, pVersion, pPrioridad, pNumOrdenCompra, pIdDetalleCotizacion);
+    SELECT LAST_INSERT_ID() AS IdOrdenTrabajo;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProd_Actualizar(pIdOrdenTrabajo BIGINT, pIdEmpresa INT, pIdMaster BIGINT, pIdCotizacion BIGINT,
+    pIdProveedor BIGINT, pNumOrdenTrabajo VARCHAR(50), pEstado INT, pCodigoMoneda VARCHAR(10), pUsuario VARCHAR(100), pDetalle VARCHAR(1000),
+    pFechaCreacion DATETIME, pFechaEntrega DATETIME, pCantidad DOUBLE, pImpuesto DOUBLE, pMonto DOUBLE, pVersion INT, pPrioridad INT,
+    pNumOrdenCompra VARCHAR(100), pIdDetalleCotizacion INT)
+BEGIN
+    UPDATE OrdenTrabajoProd SET IdMaster = pIdMaster, IdCotizacion = pIdCotizacion, IdProveedor = pIdProveedor, NumOrdenTrabajo = pNumOrdenTrabajo,
+        Estado = pEstado, CodigoMoneda = pCodigoMoneda, Usuario = pUsuario, Detalle = pDetalle, FechaCreacion = pFechaCreacion,
+        FechaEntrega = pFechaEntrega, Cantidad = pCantidad, Impuesto = pImpuesto, Monto = pMonto, Version = pVersion, Prioridad = pPrioridad,
+        NumOrdenCompra = pNumOrdenCompra, IdDetalleCotizacion = pIdDetalleCotizacion
+    WHERE IdOrdenTrabajo = pIdOrdenTrabajo AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProd_Eliminar(pIdOrdenTrabajo BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM OrdenTrabajoProd WHERE IdOrdenTrabajo = pIdOrdenTrabajo AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProd_Actualizar_Estado(pIdOT BIGINT, pIdCompraVenta BIGINT, pIdEmpresa INT, pEstado INT)
+BEGIN
+    UPDATE OrdenTrabajoProd SET Estado = pEstado, IdCompraVenta = IF(pIdCompraVenta = -1, IdCompraVenta, pIdCompraVenta)
+    WHERE IdOrdenTrabajo = pIdOT AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProd_Actualizar_VersionIngenieria(pIdOT BIGINT, pIdEmpresa INT, pVersionIngenieria INT)
+BEGIN
+    UPDATE OrdenTrabajoProd SET VersionIngenieria = pVersionIngenieria WHERE IdOrdenTrabajo = pIdOT AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Una orden por id o número, o las de un plano (-1 / '' no filtran).
+CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProd_Seleccionar(pIdEmpresa INT, pIdOrdenTrabajo BIGINT, pNumOT VARCHAR(50), pIdMaster BIGINT)
+BEGIN
+    SELECT t.*, p.NombreProveedor, m.NumPlano, m.Descripcion AS DescripcionMF, ELT(t.Estado + 1, 'En Preparacion', 'Ingenieria', 'Ingenieria Revision', 'Produccion', 'Solicitud Material', 'Iniciada', 'En Proceso', 'En Inspeccion', 'Finalizada', 'Aprobado', 'Gestion Diseño', 'Activo', 'Aplicada', 'Cancelado', 'Con Insumos', 'Ninguno', 'No Conforme', 'No Definido', 'Pendiente', 'Planificada', 'Registrada', 'Verificado') AS DEstado
+    FROM OrdenTrabajoProd t
+    LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor AND p.IdEmpresa = t.IdEmpresa
+    LEFT JOIN MasterFile m ON m.IdMaster = t.IdMaster AND m.IdEmpresa = t.IdEmpresa AND m.Version = t.Version
+    WHERE t.IdEmpresa = pIdEmpresa
+      AND (pIdOrdenTrabajo = -1 OR t.IdOrdenTrabajo = pIdOrdenTrabajo)
+      AND (IFNULL(pNumOT, '') = '' OR t.NumOrdenTrabajo = pNumOT)
+      AND (pIdMaster = -1 OR t.IdMaster = pIdMaster);
+END //
+
+-- Listados de órdenes: pTipoBusqueda 0 administración (creación en el rango y estado), 1 revisión de
+-- ingeniería, 2 producción, 3 por facturar (frmListadoSolicitudesFacturacion, sin rango de fechas).
+CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProd_Seleccionar_Todos(pIdEmpresa INT, pIdOrdenTrabajo BIGINT, pNumOT VARCHAR(50),
+    pFechaDesde DATETIME, pFechaHasta DATETIME, pIdCliente BIGINT, pEstado INT, pTipoBusqueda INT, pFechaEntregaDesde DATETIME, pFechaEntregaHasta DATETIME)
+BEGIN
+    SELECT CAST(0 AS INT) AS checkOT, t.IdOrdenTrabajo, t.NumOrdenTrabajo, t.IdProveedor, p.NombreProveedor, t.IdMaster, t.Version,
+           t.VersionIngenieria, m.NumPlano, m.Revision, m.Descripcion AS DescripcionMF, m.Descripcion AS DescripcionMasterFile,
+           m.IdArticulo, m.IdArticulo AS IdArticulo1, t.IdDetalleCotizacion, t.FechaCreacion, t.FechaEntrega, t.Cantidad,
+           CASE WHEN t.Cantidad = 0 THEN 0 ELSE t.Monto / t.Cantidad END AS PrecioUnitario, t.Monto, t.Impuesto, t.Monto + t.Impuesto AS Total,
+           m.CostoTotal, t.CodigoMoneda, t.Detalle, t.Usuario, t.Prioridad, t.NumOrdenCompra, t.NumOrdenCompra AS OrdenCompra,
+           t.Estado AS IdEstado, ELT(t.Estado + 1, 'En Preparacion', 'Ingenieria', 'Ingenieria Revision', 'Produccion', 'Solicitud Material', 'Iniciada', 'En Proceso', 'En Inspeccion', 'Finalizada', 'Aprobado', 'Gestion Diseño', 'Activo', 'Aplicada', 'Cancelado', 'Con Insumos', 'Ninguno', 'No Conforme', 'No Definido', 'Pendiente', 'Planificada', 'Registrada', 'Verificado') AS Estado,
+           t.IdCompraVenta > 0 AS Facturada, t.IdCompraVenta <= 0 AND t.Estado = 8 AS PendienteFacturar,
+           t.Estado = 8 AS EnviadoProductoTerminado, CAST(-1 AS SIGNED) AS IdSolicitud, CAST(0 AS INT) AS Tipo
+    FROM OrdenTrabajoProd t
+    LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor AND p.IdEmpresa = t.IdEmpresa
+    LEFT JOIN MasterFile m ON m.IdMaster = t.IdMaster AND m.IdEmpresa = t.IdEmpresa AND m.Version = t.Version
+    WHERE t.IdEmpresa = pIdEmpresa
+      AND (pIdOrdenTrabajo = -1 OR t.IdOrdenTrabajo = pIdOrdenTrabajo)
+      AND (IFNULL(pNumOT, '') = '' OR t.NumOrdenTrabajo = pNumOT)
+      AND (pIdCliente = -1 OR t.IdProveedor = pIdCliente)
+      AND (pEstado = -1 OR t.Estado = pEstado)
+      AND CASE pTipoBusqueda
+            WHEN 0 THEN DATE(t.FechaCreacion) BETWEEN DATE(pFechaDesde) AND DATE(pFechaHasta)
+            WHEN 1 THEN t.Estado IN (1, 2)
+            WHEN 2 THEN t.Estado IN (3, 4, 5, 6, 7)
+            WHEN 3 THEN t.Estado = 8 AND t.IdCompraVenta <= 0
+            ELSE 1 END
+    ORDER BY t.FechaCreacion DESC, t.IdOrdenTrabajo DESC;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_OrdenTrabajoProd(pIdEmpresa INT)
+BEGIN
+    SELECT t.IdOrdenTrabajo, t.NumOrdenTrabajo AS Codigo, p.NombreProveedor AS Descripcion, t.FechaCreacion
+    FROM OrdenTrabajoProd t
+    LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor AND p.IdEmpresa = t.IdEmpresa
+    WHERE t.IdEmpresa = pIdEmpresa ORDER BY t.FechaCreacion DESC;
+END //
+
+DELIMITER ;
