@@ -212,16 +212,23 @@ END //
 -- CargarCotizacionProdListado
 CREATE OR REPLACE PROCEDURE Proc_CotizacionProd_SeleccionarTodos(pIdEmpresa INT, pIdCotizacion BIGINT, pNumCotizacion VARCHAR(200), pFechaDesde DATETIME, pFechaHasta DATETIME, pIdCliente BIGINT, pEstado INT, pMasterFile VARCHAR(200))
 BEGIN
-    SELECT t.*
+    -- Una fila por línea de cotización con los datos de su cotización; Eficiencia: 100 si la línea ya tiene orden de trabajo.
+    SELECT t.IdCotizacion, t.NumCotizacion, t.Fecha, t.FechaHora, t.IdProveedor, p.NombreProveedor, t.Contacto, t.CodigoMoneda,
+           t.ConImpuesto, t.FormasPago AS FormaPago, t.ValidoHasta, t.Observaciones,
+           d.IdDetalle, d.IdArticulo, d.IdMaster, d.Descripcion, d.Cantidad, d.Costo, d.Detalle, d.FechaEntregaEst,
+           CASE WHEN EXISTS (SELECT 1 FROM OrdenTrabajoProd ot WHERE ot.IdCotizacion = t.IdCotizacion AND ot.IdEmpresa = t.IdEmpresa
+                             AND ot.IdDetalleCotizacion = d.IdDetalle) THEN 100 ELSE 0 END AS Eficiencia
     FROM CotizacionProd t
+    JOIN CotizacionDetalleProd d ON d.IdCotizacion = t.IdCotizacion AND d.IdEmpresa = t.IdEmpresa
+    LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor AND p.IdEmpresa = t.IdEmpresa
     WHERE t.IdEmpresa = pIdEmpresa
       AND (pIdCotizacion = -1 OR t.IdCotizacion = pIdCotizacion)
       AND (IFNULL(pNumCotizacion, '') = '' OR t.NumCotizacion = pNumCotizacion)
       AND (pIdCotizacion <> -1 OR t.Fecha BETWEEN pFechaDesde AND pFechaHasta)
       AND (pIdCliente = -1 OR t.IdProveedor = pIdCliente)
       AND (pEstado = -1 OR t.Estado = pEstado)
-      AND (IFNULL(pMasterFile, '') = '' OR EXISTS (SELECT 1 FROM CotizacionDetalleProd d
-           WHERE d.IdCotizacion = t.IdCotizacion AND d.IdEmpresa = t.IdEmpresa AND CAST(d.IdMaster AS CHAR) = pMasterFile));
+      AND (IFNULL(pMasterFile, '') = '' OR CAST(d.IdMaster AS CHAR) = pMasterFile)
+    ORDER BY t.Fecha DESC, t.NumCotizacion, d.IdDetalle;
 END //
 
 -- CargarConsecutivo
@@ -563,6 +570,63 @@ BEGIN
     FROM OrdenTrabajoProd t
     LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor AND p.IdEmpresa = t.IdEmpresa
     WHERE t.IdEmpresa = pIdEmpresa ORDER BY t.FechaCreacion DESC;
+END //
+
+DELIMITER ;
+
+-- Insumos de las órdenes de trabajo (clsInfoOrdenTrabajoProdArticulos) ------------------------------
+CREATE TABLE IF NOT EXISTS OrdenTrabajoProdArticulos (
+    IdOrdenTrabajo      BIGINT          NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    IdDetalleArticulo   INT             NOT NULL,
+    IdArticulo          BIGINT          NOT NULL,
+    IdDetalleProceso    INT             NOT NULL,
+    Cantidad            DOUBLE          NOT NULL DEFAULT 0,
+    CostoBase           DOUBLE          NOT NULL DEFAULT 0,
+    CostoFinal          DOUBLE          NOT NULL DEFAULT 0,
+    Detalle             VARCHAR(500)    NULL,
+    PRIMARY KEY (IdOrdenTrabajo, IdEmpresa, IdDetalleArticulo)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProdArticulos_Insertar(pIdOrdenTrabajo BIGINT, pIdEmpresa INT, pIdDetalleArticulo INT, pIdArticulo BIGINT, pIdDetalleProceso INT, pCantidad DOUBLE, pCostoBase DOUBLE, pCostoFinal DOUBLE, pDetalle VARCHAR(500))
+BEGIN
+    INSERT INTO OrdenTrabajoProdArticulos (IdOrdenTrabajo, IdEmpresa, IdDetalleArticulo, IdArticulo, IdDetalleProceso, Cantidad, CostoBase, CostoFinal, Detalle)
+    VALUES (pIdOrdenTrabajo, pIdEmpresa, pIdDetalleArticulo, pIdArticulo, pIdDetalleProceso, pCantidad, pCostoBase, pCostoFinal, pDetalle);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProdArticulos_Eliminar(pIdOrdenTrabajo BIGINT, pIdEmpresa INT, pIdDetalleArticulo INT, pIdArticulo BIGINT)
+BEGIN
+    DELETE FROM OrdenTrabajoProdArticulos WHERE IdOrdenTrabajo = pIdOrdenTrabajo AND IdEmpresa = pIdEmpresa AND IdDetalleArticulo = pIdDetalleArticulo AND IdArticulo = pIdArticulo;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProdArticulos_Actualizar(pIdOrdenTrabajo BIGINT, pIdEmpresa INT, pIdDetalleArticulo INT, pIdArticulo BIGINT, pIdDetalleProceso INT, pCantidad DOUBLE, pCostoBase DOUBLE, pCostoFinal DOUBLE, pDetalle VARCHAR(500))
+BEGIN
+    UPDATE OrdenTrabajoProdArticulos SET IdArticulo = pIdArticulo, IdDetalleProceso = pIdDetalleProceso, Cantidad = pCantidad, CostoBase = pCostoBase, CostoFinal = pCostoFinal, Detalle = pDetalle
+    WHERE IdOrdenTrabajo = pIdOrdenTrabajo AND IdEmpresa = pIdEmpresa AND IdDetalleArticulo = pIdDetalleArticulo;
+END //
+
+-- Insumos de las órdenes en un estado (frmSolicitudMateriales: aprobadas); -1 / '' no filtran.
+CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProd_Seleccionar_Insumos(pIdEmpresa INT, pIdOrdenTrabajo BIGINT, pNumOT VARCHAR(50), pEstado INT)
+BEGIN
+    SELECT CAST(0 AS INT) AS CheckRecibirMaterial, ot.IdOrdenTrabajo, ot.NumOrdenTrabajo, ot.FechaCreacion, ot.IdProveedor, p.NombreProveedor,
+           ot.IdMaster, ot.Version, ot.VersionIngenieria, m.NumPlano, ot.Estado AS IdEstado,
+           ELT(ot.Estado + 1, 'En Preparacion', 'Ingenieria', 'Ingenieria Revision', 'Produccion', 'Solicitud Material', 'Iniciada',
+               'En Proceso', 'En Inspeccion', 'Finalizada', 'Aprobado', 'Gestion Diseño', 'Activo', 'Aplicada', 'Cancelado', 'Con Insumos',
+               'Ninguno', 'No Conforme', 'No Definido', 'Pendiente', 'Planificada', 'Registrada', 'Verificado') AS Estado,
+           d.IdDetalleArticulo, d.IdArticulo, a.Codigo, a.Descripcion, d.Cantidad AS CantidadInsumo, d.CostoBase, d.CostoFinal,
+           d.Cantidad * d.CostoFinal AS Monto, d.Cantidad * d.CostoFinal * a.Impuesto / 100 AS Impuesto, ot.CodigoMoneda, d.Detalle, ot.Usuario
+    FROM OrdenTrabajoProdArticulos d
+    JOIN OrdenTrabajoProd ot ON ot.IdOrdenTrabajo = d.IdOrdenTrabajo AND ot.IdEmpresa = d.IdEmpresa
+    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
+    LEFT JOIN Proveedores p ON p.IdProveedor = ot.IdProveedor AND p.IdEmpresa = ot.IdEmpresa
+    LEFT JOIN MasterFile m ON m.IdMaster = ot.IdMaster AND m.IdEmpresa = ot.IdEmpresa AND m.Version = ot.Version
+    WHERE d.IdEmpresa = pIdEmpresa
+      AND (pIdOrdenTrabajo = -1 OR d.IdOrdenTrabajo = pIdOrdenTrabajo)
+      AND (IFNULL(pNumOT, '') = '' OR ot.NumOrdenTrabajo = pNumOT)
+      AND (pEstado = -1 OR ot.Estado = pEstado)
+    ORDER BY ot.NumOrdenTrabajo, d.IdDetalleArticulo;
 END //
 
 DELIMITER ;

@@ -1,6 +1,6 @@
 -- Presentaciones de artículos (clsInfoArticulosPresentaciones; DALCheques.clsArticulos): cada presentación
 -- equivale a Equivalencia unidades del artículo; Tipo 0 multiplica y otro divide el precio base
--- (clsArticulos). frmAgricolaArticulos y la edición de artículos.
+-- (clsArticulos); costos logísticos por artículo. frmAgricolaArticulos y la edición de artículos.
 USE Cheques;
 
 CREATE TABLE IF NOT EXISTS ArticulosPresentacion (
@@ -61,4 +61,42 @@ BEGIN
     WHERE IdEmpresa = pIdEmpresa AND IdArticulo <> pIdArticulo AND CodigoBarras = pCodigoBarras;
 END //
 
+DELIMITER ;
+
+-- Costos logísticos por artículo (clsInfoArticuloCostoLogistico): valor de cada tipo de costo (TiposCostos).
+CREATE TABLE IF NOT EXISTS ArticuloCostoLogistico (
+    IdArticulo          BIGINT          NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    IdCosto             INT             NOT NULL,
+    Valor               DOUBLE          NOT NULL DEFAULT 0,
+    PRIMARY KEY (IdArticulo, IdEmpresa, IdCosto)
+);
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticuloCostoLogistico_Insertar(pIdArticulo BIGINT, pIdEmpresa INT, pIdCosto INT, pValor DOUBLE)
+BEGIN
+    INSERT INTO ArticuloCostoLogistico (IdArticulo, IdEmpresa, IdCosto, Valor)
+    VALUES (pIdArticulo, pIdEmpresa, pIdCosto, pValor);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticuloCostoLogistico_Eliminar(pIdArticulo BIGINT, pIdEmpresa INT, pIdCosto INT)
+BEGIN
+    DELETE FROM ArticuloCostoLogistico WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa AND IdCosto = pIdCosto;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticuloCostoLogistico_Actualizar(pIdArticulo BIGINT, pIdEmpresa INT, pIdCosto INT, pValor DOUBLE)
+BEGIN
+    UPDATE ArticuloCostoLogistico SET Valor = pValor
+    WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa AND IdCosto = pIdCosto;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticuloCostoLogistico_Seleccionar(pIdArticulo BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT t.IdArticulo, t.IdEmpresa, t.IdCosto, tc.Descripcion, t.Valor
+    FROM ArticuloCostoLogistico t
+    LEFT JOIN TiposCostos tc ON tc.IdCosto = t.IdCosto AND tc.IdEmpresa = t.IdEmpresa
+    WHERE (pIdArticulo = -1 OR t.IdArticulo = pIdArticulo)
+      AND t.IdEmpresa = pIdEmpresa
+    ORDER BY tc.Descripcion;
+END //
 DELIMITER ;
