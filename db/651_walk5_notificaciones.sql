@@ -93,6 +93,38 @@ BEGIN
     UPDATE NotificacionesUsuario SET Estado = pEstado WHERE IdNotificacion = pIdNotificacion AND Usuario = pUsuario;
 END //
 
+-- Instancias fechadas de un recordatorio para un usuario (clsNotificaciones.GenerarNotificacionesUsuarios):
+-- la de una fecha, la última generada y el alta de una nueva.
+CREATE OR REPLACE PROCEDURE Proc_NotificacionesInstancia_Seleccionar(pIdNotificacion BIGINT, pIdDetalleUsuario INT, pFecha DATETIME)
+BEGIN
+    SELECT IdNotificacion, IdDetalleUsuario, IdDetalleInstancia, Fecha, Estado, Observaciones
+    FROM NotificacionesInstancia
+    WHERE IdNotificacion = pIdNotificacion AND IdDetalleUsuario = pIdDetalleUsuario AND DATE(Fecha) = DATE(pFecha);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_NotificacionesInstancia_UltimoRegistro(pIdNotificacion BIGINT, pIdDetalleUsuario INT)
+BEGIN
+    SELECT MAX(Fecha) AS Fecha
+    FROM NotificacionesInstancia
+    WHERE IdNotificacion = pIdNotificacion AND IdDetalleUsuario = pIdDetalleUsuario;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_NotificacionesInstancia_Insertar(pIdNotificacion BIGINT, pIdDetalleUsuario INT, pFecha DATETIME,
+    pEstado INT, pObservaciones VARCHAR(1000))
+BEGIN
+    INSERT INTO NotificacionesInstancia (IdNotificacion, IdDetalleUsuario, Fecha, Estado, Observaciones)
+    VALUES (pIdNotificacion, pIdDetalleUsuario, pFecha, pEstado, pObservaciones);
+    SELECT LAST_INSERT_ID() AS IdDetalleInstancia;
+END //
+
+-- -1 en usuario o instancia borra las de todos.
+CREATE OR REPLACE PROCEDURE Proc_NotificacionesInstancia_Eliminar(pIdNotificacion BIGINT, pIdDetalleUsuario INT, pIdDetalleInstancia INT)
+BEGIN
+    DELETE FROM NotificacionesInstancia
+    WHERE IdNotificacion = pIdNotificacion AND (pIdDetalleUsuario = -1 OR IdDetalleUsuario = pIdDetalleUsuario)
+      AND (pIdDetalleInstancia = -1 OR IdDetalleInstancia = pIdDetalleInstancia);
+END //
+
 -- Instancias del usuario en el estado dado (-1: todos); pSoloActivas deja las que ya tocan (fecha hasta hoy).
 -- Estado según clsInfoNotificacionesInstancia.Estados; OK es el botón "Listo" de la pantalla.
 CREATE OR REPLACE PROCEDURE Proc_NotificacionesInstancia_Nuevas(pIdEmpresa INT, pUsuario VARCHAR(50), pEstado INT, pSoloActivas BOOLEAN)
