@@ -257,7 +257,7 @@ namespace DevExpress.XtraEditors
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
         internal RepositoryItem properties;
-        protected BaseEdit(RepositoryItem props) { properties = props; props.OwnerEdit = this; Size = new Size(100, 20); }
+        protected BaseEdit(RepositoryItem props) { properties = props; props.OwnerEdit = this; Size = new Size(100, 20); SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
         public RepositoryItem Properties => properties;
         public UserLookAndFeel LookAndFeel => properties.LookAndFeel;
         public object MenuManager { get; set; }
