@@ -120,6 +120,23 @@ CREATE TABLE IF NOT EXISTS BIO_OrdenTrabajo (
     KEY IX_BIO_OrdenTrabajo (IdEmpresa, FechaOrden)
 );
 
+-- Plan de lubricación de una máquina (clsInfoBIO_Maquinas_Lubricacion).
+CREATE TABLE IF NOT EXISTS BIO_Maquinas_Lubricacion (
+    IdLubricacion           BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdMaquina               BIGINT          NOT NULL,
+    IdEmpresa               INT             NOT NULL,
+    Periodo                 INT             NOT NULL DEFAULT 0,
+    FechaProximaLub         DATETIME        NULL,
+    Sector                  VARCHAR(200)    NULL,
+    Parte                   VARCHAR(200)    NULL,
+    TipoLubricante          VARCHAR(200)    NULL,
+    GrmGrasaLCarga          DOUBLE          NOT NULL DEFAULT 0,
+    GrmGrasaLLibre          DOUBLE          NOT NULL DEFAULT 0,
+    NumBombadasLCarga       DOUBLE          NOT NULL DEFAULT 0,
+    NumBombadasLLibre       DOUBLE          NOT NULL DEFAULT 0,
+    KEY IX_BIO_Maquinas_Lubricacion (IdEmpresa, IdMaquina)
+);
+
 DELIMITER //
 
 -- Descripción de los estados de una orden (clsInfoBIO_OrdenTrabajo.Estados).
@@ -325,6 +342,237 @@ BEGIN
       AND (pIdTipoTrabajo = -1 OR o.TipoTrabajo = pIdTipoTrabajo)
       AND (pIdMaquina = -1 OR o.IdMaquina = pIdMaquina)
     ORDER BY o.FechaOrden DESC;
+END //
+
+-- Guardar máquinas con sus repuestos, características y archivos (clsBIO_Maquinas.ModificarBIO_Maquinas
+-- borra las líneas de la máquina con -1 y vuelve a insertar las del grid).
+CREATE OR REPLACE PROCEDURE Proc_BIO_Maquinas_Eliminar(pIdMaquina BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM BIO_MaquinaRepuestos WHERE IdMaquina = pIdMaquina AND IdEmpresa = pIdEmpresa;
+    DELETE FROM BIO_MaquinasCaracteristica WHERE IdMaquina = pIdMaquina AND IdEmpresa = pIdEmpresa;
+    DELETE FROM BIO_MaquinasArchivos WHERE IdMaquina = pIdMaquina AND IdEmpresa = pIdEmpresa;
+    DELETE FROM BIO_Maquinas WHERE IdMaquina = pIdMaquina AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Filas si la máquina tiene plan preventivo.
+CREATE OR REPLACE PROCEDURE Proc_BIO_Maquinas_ExistePreventivo(pIdMaquina BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT IdPreventivo FROM BIO_Preventivo WHERE IdMaquina = pIdMaquina AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_BIO_MaquinaRepuestos_Insertar(pIdMaquina BIGINT, pIdEmpresa INT, pIdInsumo BIGINT, pCantidad DOUBLE)
+BEGIN
+    INSERT INTO BIO_MaquinaRepuestos (IdMaquina, IdEmpresa, IdInsumo, Cantidad) VALUES (pIdMaquina, pIdEmpresa, pIdInsumo, pCantidad);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_BIO_MaquinaRepuestos_Eliminar(pIdMaquina BIGINT, pIdEmpresa INT, pIdInsumo BIGINT)
+BEGIN
+    DELETE FROM BIO_MaquinaRepuestos WHERE IdMaquina = pIdMaquina AND IdEmpresa = pIdEmpresa AND (pIdInsumo = -1 OR IdInsumo = pIdInsumo);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_BIO_MaquinasCaracteristica_Insertar(pIdMaquina BIGINT, pIdEmpresa INT, pIdCaracteristica INT, pValor VARCHAR(500))
+BEGIN
+    INSERT INTO BIO_MaquinasCaracteristica (IdMaquina, IdEmpresa, IdCaracteristica, Valor) VALUES (pIdMaquina, pIdEmpresa, pIdCaracteristica, pValor);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_BIO_MaquinasCaracteristica_Eliminar(pIdMaquina BIGINT, pIdEmpresa INT, pIdCaracteristica INT)
+BEGIN
+    DELETE FROM BIO_MaquinasCaracteristica
+    WHERE IdMaquina = pIdMaquina AND IdEmpresa = pIdEmpresa AND (pIdCaracteristica = -1 OR IdCaracteristica = pIdCaracteristica);
+END //
+
+-- Un archivo nuevo trae IdArchivo -1; uno que ya estaba conserva su número.
+CREATE OR REPLACE PROCEDURE Proc_BIO_MaquinasArchivos_Insertar(pIdMaquina BIGINT, pIdEmpresa INT, pIdArchivo BIGINT, pTipo INT,
+    pNombre VARCHAR(300), pExtension VARCHAR(20), pArchivo LONGBLOB)
+BEGIN
+    INSERT INTO BIO_MaquinasArchivos (IdArchivo, IdMaquina, IdEmpresa, Tipo, Nombre, Extension, Archivo)
+    VALUES (IF(pIdArchivo > 0, pIdArchivo, NULL), pIdMaquina, pIdEmpresa, pTipo, pNombre, pExtension, pArchivo);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_BIO_MaquinasArchivos_Eliminar(pIdMaquina BIGINT, pIdEmpresa INT, pIdArchivo BIGINT)
+BEGIN
+    DELETE FROM BIO_MaquinasArchivos WHERE IdMaquina = pIdMaquina AND IdEmpresa = pIdEmpresa AND (pIdArchivo = -1 OR IdArchivo = pIdArchivo);
+END //
+
+-- Plan preventivo
+CREATE OR REPLACE PROCEDURE Proc_BIO_Preventivo_Insertar(pIdEmpresa INT, pIdMaquina BIGINT, pIdTipoTrabajo INT, pEstado INT, pFrecuenciaMensual INT,
+    pMesAnioInicio DATETIME, pDetalle VARCHAR(1000), pTiempo DOUBLE, pIdParte BIGINT)
+BEGIN
+    INSERT INTO BIO_Preventivo (IdEmpresa, IdMaquina, IdTipoTrabajo, Estado, FrecuenciaMensual, MesAnioInicio, Detalle, Tiempo, IdParte)
+    VALUES (pIdEmpresa, pIdMaquina, pIdTipoTrabajo, pEstado, pFrecuenciaMensual, pMesAnioInicio, pDetalle, pTiempo, pIdParte);
+    SELECT LAST_INSERT_ID() AS IdPreventivo;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_BIO_Preventivo_Actualizar(pIdPreventivo BIGINT, pIdEmpresa INT, pIdMaquina BIGINT, pIdTipoTrabajo INT, pEstado INT,
+    pFrecuenciaMensual INT, pMesAnioInicio DATETIME, pDetalle VARCHAR(1000), pTiempo DOUBLE, pIdParte BIGINT)
+BEGIN
+    UPDATE BIO_Preventivo SET IdMaquina = pIdMaquina, IdTipoTrabajo = pIdTipoTrabajo, Estado = pEstado, FrecuenciaMensual = pFrecuenciaMensual,
+           MesAnioInicio = pMesAnioInicio, Detalle = pDetalle, Tiempo = pTiempo, IdParte = pIdParte
+    WHERE IdPreventivo = pIdPreventivo AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_BIO_Preventivo_Eliminar(pIdPreventivo BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM BIO_Preventivo WHERE IdPreventivo = pIdPreventivo AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_BIO_Preventivo_Seleccionar(pIdEmpresa INT, pIdPreventivo BIGINT)
+BEGIN
+    SELECT IdPreventivo, IdEmpresa, IdMaquina, IdTipoTrabajo, Estado, FrecuenciaMensual, MesAnioInicio, Detalle, Tiempo, IdParte
+    FROM BIO_Preventivo WHERE IdEmpresa = pIdEmpresa AND (pIdPreventivo = -1 OR IdPreventivo = pIdPreventivo);
+END //
+
+-- Solicitudes de trabajo
+CREATE OR REPLACE PROCEDURE Proc_BIO_SolicitudTrabajo_Insertar(pIdEmpresa INT, pNumSolicitud VARCHAR(50), pFecha DATETIME, pUsuarioSolicita VARCHAR(50),
+    pIdMaquina BIGINT, pDetalleSolicitud VARCHAR(2000), pEstado INT, pUsuarioAutoriza VARCHAR(50), pFechaAutoriza DATETIME,
+    pMotivoAutoriza VARCHAR(1000), pIdArea INT, pTipoTrabajo INT, pIdTipoMantenimiento INT)
+BEGIN
+    INSERT INTO BIO_SolicitudTrabajo (IdEmpresa, NumSolicitud, Fecha, UsuarioSolicita, IdMaquina, DetalleSolicitud, Estado, UsuarioAutoriza,
+           FechaAutoriza, MotivoAutoriza, IdArea, TipoTrabajo, IdTipoMantenimiento)
+    VALUES (pIdEmpresa, pNumSolicitud, pFecha, pUsuarioSolicita, pIdMaquina, pDetalleSolicitud, pEstado, pUsuarioAutoriza,
+           pFechaAutoriza, pMotivoAutoriza, pIdArea, pTipoTrabajo, pIdTipoMantenimiento);
+    SELECT LAST_INSERT_ID() AS IdSolicitud;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_BIO_SolicitudTrabajo_Actualizar(pIdSolicitud BIGINT, pIdEmpresa INT, pNumSolicitud VARCHAR(50), pFecha DATETIME,
+    pUsuarioSolicita VARCHAR(50), pIdMaquina BIGINT, pDetalleSolicitud VARCHAR(2000), pEstado INT, pUsuarioAutoriza VARCHAR(50),
+    pFechaAutoriza DATETIME, pMotivoAutoriza VARCHAR(1000), pIdArea INT, pTipoTrabajo INT, pIdTipoMantenimiento INT)
+BEGIN
+    UPDATE BIO_SolicitudTrabajo SET NumSolicitud = pNumSolicitud, Fecha = pFecha, UsuarioSolicita = pUsuarioSolicita, IdMaquina = pIdMaquina,
+           DetalleSolicitud = pDetalleSolicitud, Estado = pEstado, UsuarioAutoriza = pUsuarioAutoriza, FechaAutoriza = pFechaAutoriza,
+           MotivoAutoriza = pMotivoAutoriza, IdArea = pIdArea, TipoTrabajo = pTipoTrabajo, IdTipoMantenimiento = pIdTipoMantenimiento
+    WHERE IdSolicitud = pIdSolicitud AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_BIO_SolicitudTrabajo_ActualizarEstado(pIdSolicitud BIGINT, pIdEmpresa INT, pEstado INT, pUsuarioAutoriza VARCHAR(50),
+    pFechaAutoriza DATETIME, pMotivoAutoriza VARCHAR(1000))
+BEGIN
+    UPDATE BIO_SolicitudTrabajo SET Estado = pEstado, UsuarioAutoriza = pUsuarioAutoriza, FechaAutoriza = pFechaAutoriza, MotivoAutoriza = pMotivoAutoriza
+    WHERE IdSolicitud = pIdSolicitud AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_BIO_SolicitudTrabajo_ActualizarUsuario(pIdSolicitud BIGINT, pIdEmpresa INT, pUsuarioEjecuta VARCHAR(50))
+BEGIN
+    UPDATE BIO_SolicitudTrabajo SET UsuarioEjecuta = pUsuarioEjecuta WHERE IdSolicitud = pIdSolicitud AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_BIO_SolicitudTrabajo_Eliminar(pIdSolicitud BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM BIO_SolicitudTrabajo WHERE IdSolicitud = pIdSolicitud AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_BIO_SolicitudTrabajo_ExisteSolicitud(pIdEmpresa INT, pNumSolicitud VARCHAR(50))
+BEGIN
+    SELECT IdSolicitud FROM BIO_SolicitudTrabajo WHERE IdEmpresa = pIdEmpresa AND NumSolicitud = pNumSolicitud;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_BIO_SolicitudTrabajo_Consecutivo(pIdEmpresa INT)
+BEGIN
+    SELECT IFNULL(MAX(CAST(NumSolicitud AS UNSIGNED)), 0) + 1 AS NumSolicitud FROM BIO_SolicitudTrabajo WHERE IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_BIO_SolicitudTrabajo(pIdEmpresa INT)
+BEGIN
+    SELECT s.IdSolicitud AS _IdSolicitud, s.NumSolicitud, s.Fecha, IFNULL(m.Nombre, '') AS Maquina, s.DetalleSolicitud
+    FROM BIO_SolicitudTrabajo s LEFT JOIN BIO_Maquinas m ON m.IdMaquina = s.IdMaquina AND m.IdEmpresa = s.IdEmpresa
+    WHERE s.IdEmpresa = pIdEmpresa ORDER BY s.Fecha DESC;
+END //
+
+-- Órdenes de trabajo
+CREATE OR REPLACE PROCEDURE Proc_BIO_OrdenTrabajo_Insertar(pIdEmpresa INT, pIdSolicitud BIGINT, pIdMaquina BIGINT, pFechaOrden DATETIME, pEstado INT,
+    pFechaEjecucion DATETIME, pUsuarioCreoOrden VARCHAR(50), pDetalle VARCHAR(2000), pIdTipoMantenimiento INT, pCodigoOrigen VARCHAR(50),
+    pUsuarioSolicitud VARCHAR(50), pTecnico1 VARCHAR(50), pTecnico2 VARCHAR(50), pIdArea INT, pTipoTrabajo INT,
+    pDescripcionTrabajoRealizado VARCHAR(2000), pObservaciones VARCHAR(2000), pFechaHoraInicio DATETIME, pFechaHoraFin DATETIME, pIdTipoFalla INT)
+BEGIN
+    INSERT INTO BIO_OrdenTrabajo (IdEmpresa, IdSolicitud, IdMaquina, FechaOrden, Estado, FechaEjecucion, UsuarioCreoOrden, Detalle,
+           IdTipoMantenimiento, CodigoOrigen, UsuarioSolicitud, Tecnico1, Tecnico2, IdArea, TipoTrabajo, DescripcionTrabajoRealizado,
+           Observaciones, FechaInicio, FechaFin, IdTipoFalla)
+    VALUES (pIdEmpresa, pIdSolicitud, pIdMaquina, pFechaOrden, pEstado, pFechaEjecucion, pUsuarioCreoOrden, pDetalle,
+           pIdTipoMantenimiento, pCodigoOrigen, pUsuarioSolicitud, pTecnico1, pTecnico2, pIdArea, pTipoTrabajo, pDescripcionTrabajoRealizado,
+           pObservaciones, pFechaHoraInicio, pFechaHoraFin, pIdTipoFalla);
+    SELECT LAST_INSERT_ID() AS IdOrden;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_BIO_OrdenTrabajo_Actualizar(pIdOrden BIGINT, pIdEmpresa INT, pIdSolicitud BIGINT, pIdMaquina BIGINT, pFechaOrden DATETIME,
+    pEstado INT, pFechaEjecucion DATETIME, pUsuarioCreoOrden VARCHAR(50), pDetalle VARCHAR(2000), pIdTipoMantenimiento INT,
+    pDescripcionTrabajoRealizado VARCHAR(2000), pObservaciones VARCHAR(2000), pFechaHoraInicio DATETIME, pFechaHoraFin DATETIME,
+    pIdTipoFalla INT, pIdArea INT)
+BEGIN
+    UPDATE BIO_OrdenTrabajo SET IdSolicitud = pIdSolicitud, IdMaquina = pIdMaquina, FechaOrden = pFechaOrden, Estado = pEstado,
+           FechaEjecucion = pFechaEjecucion, UsuarioCreoOrden = pUsuarioCreoOrden, Detalle = pDetalle, IdTipoMantenimiento = pIdTipoMantenimiento,
+           DescripcionTrabajoRealizado = pDescripcionTrabajoRealizado, Observaciones = pObservaciones, FechaInicio = pFechaHoraInicio,
+           FechaFin = pFechaHoraFin, IdTipoFalla = pIdTipoFalla, IdArea = pIdArea
+    WHERE IdOrden = pIdOrden AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_BIO_OrdenTrabajo_ActualizarEstado(pIdOrden BIGINT, pIdEmpresa INT, pEstado INT, pFechaInicio DATETIME, pFechaFin DATETIME)
+BEGIN
+    UPDATE BIO_OrdenTrabajo SET Estado = pEstado, FechaInicio = pFechaInicio, FechaFin = pFechaFin WHERE IdOrden = pIdOrden AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_BIO_OrdenTrabajo_ActuEstadoAprobacion(pIdOrden BIGINT, pIdEmpresa INT, pEstado INT, pUsuarioAutoriza VARCHAR(50),
+    pFechaAprobacion DATETIME, pMotivoRechazo VARCHAR(1000), pEsAprobarSolicitud BOOLEAN)
+BEGIN
+    UPDATE BIO_OrdenTrabajo SET Estado = pEstado, UsuarioAutoriza = pUsuarioAutoriza, FechaAprobacion = pFechaAprobacion, MotivoRechazo = pMotivoRechazo
+    WHERE IdOrden = pIdOrden AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_BIO_OrdenTrabajo_Eliminar(pIdOrden BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM BIO_OrdenTrabajo WHERE IdOrden = pIdOrden AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_BIO_OrdenTrabajo_Consecutivo(pIdEmpresa INT)
+BEGIN
+    SELECT IFNULL(MAX(IdOrden), 0) + 1 AS Codigo FROM BIO_OrdenTrabajo WHERE IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_BIO_OrdenTrabajo(pIdEmpresa INT)
+BEGIN
+    SELECT o.IdOrden AS _IdOrden, o.IdOrden AS Orden, o.FechaOrden, IFNULL(m.Nombre, '') AS Maquina, BIO_DEstadoOrden(o.Estado) AS Estado
+    FROM BIO_OrdenTrabajo o LEFT JOIN BIO_Maquinas m ON m.IdMaquina = o.IdMaquina AND m.IdEmpresa = o.IdEmpresa
+    WHERE o.IdEmpresa = pIdEmpresa ORDER BY o.FechaOrden DESC;
+END //
+
+-- Aprobar una solicitud: queda aprobada y se crea su orden de trabajo pendiente con los técnicos; devuelve la orden.
+CREATE OR REPLACE PROCEDURE Proc_BIO_AprobarSolicitud(pIdEmpresa INT, pIdSolicitud BIGINT, pTecnico1 VARCHAR(50), pTecnico2 VARCHAR(50))
+BEGIN
+    UPDATE BIO_SolicitudTrabajo SET Estado = 1 WHERE IdSolicitud = pIdSolicitud AND IdEmpresa = pIdEmpresa;
+    INSERT INTO BIO_OrdenTrabajo (IdEmpresa, IdSolicitud, IdMaquina, FechaOrden, Estado, UsuarioSolicitud, Tecnico1, Tecnico2, IdArea,
+           TipoTrabajo, IdTipoMantenimiento, Detalle, CodigoOrigen)
+    SELECT IdEmpresa, IdSolicitud, IdMaquina, NOW(), 0, UsuarioSolicita, pTecnico1, pTecnico2, IdArea, TipoTrabajo, IdTipoMantenimiento,
+           DetalleSolicitud, NumSolicitud
+    FROM BIO_SolicitudTrabajo WHERE IdSolicitud = pIdSolicitud AND IdEmpresa = pIdEmpresa;
+    SELECT LAST_INSERT_ID() AS IdOrden;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_BIO_Maquinas_Lubricacion_Insertar(pIdMaquina BIGINT, pIdEmpresa INT, pPeriodo INT, pFechaProximaLub DATETIME,
+    pSector VARCHAR(200), pParte VARCHAR(200), pTipoLubricante VARCHAR(200), pGrmGrasaLCarga DOUBLE, pGrmGrasaLLibre DOUBLE,
+    pNumBombadasLCarga DOUBLE, pNumBombadasLLibre DOUBLE)
+BEGIN
+    INSERT INTO BIO_Maquinas_Lubricacion (IdMaquina, IdEmpresa, Periodo, FechaProximaLub, Sector, Parte, TipoLubricante, GrmGrasaLCarga,
+           GrmGrasaLLibre, NumBombadasLCarga, NumBombadasLLibre)
+    VALUES (pIdMaquina, pIdEmpresa, pPeriodo, pFechaProximaLub, pSector, pParte, pTipoLubricante, pGrmGrasaLCarga,
+           pGrmGrasaLLibre, pNumBombadasLCarga, pNumBombadasLLibre);
+    SELECT LAST_INSERT_ID() AS IdLubricacion;
+END //
+
+-- pIdLubricacion = -1 borra todos los planes de la máquina.
+CREATE OR REPLACE PROCEDURE Proc_BIO_Maquinas_Lubricacion_Eliminar(pIdLubricacion BIGINT, pIdMaquina BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM BIO_Maquinas_Lubricacion
+    WHERE IdMaquina = pIdMaquina AND IdEmpresa = pIdEmpresa AND (pIdLubricacion = -1 OR IdLubricacion = pIdLubricacion);
+END //
+
+-- Planes de la máquina (-1: de todas) cuya próxima lubricación es desde pFecha (1990-01-01: todos).
+CREATE OR REPLACE PROCEDURE Proc_BIO_Maquinas_Lubricacion_Seleccionar(pIdLubricacion BIGINT, pIdMaquina BIGINT, pIdEmpresa INT, pFecha DATETIME)
+BEGIN
+    SELECT IdLubricacion, IdMaquina, IdEmpresa, Periodo, FechaProximaLub, Sector, Parte, TipoLubricante, GrmGrasaLCarga, GrmGrasaLLibre,
+           NumBombadasLCarga, NumBombadasLLibre
+    FROM BIO_Maquinas_Lubricacion
+    WHERE IdEmpresa = pIdEmpresa AND (pIdLubricacion = -1 OR IdLubricacion = pIdLubricacion) AND (pIdMaquina = -1 OR IdMaquina = pIdMaquina)
+      AND (pFecha IS NULL OR FechaProximaLub IS NULL OR FechaProximaLub >= pFecha)
+    ORDER BY FechaProximaLub;
 END //
 
 DELIMITER ;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using BLLCheques;
@@ -67,6 +68,37 @@ namespace Tests
             {
                 notificaciones.EliminarNotificaciones(recordatorio.IdNotificacion);
             }
+        }
+
+        [Fact]
+        public void MaquinaGuardaSusRepuestosYLosMuestraConElInsumo()
+        {
+            const int empresa = 9105;
+            clsBIO_Insumos insumos = new clsBIO_Insumos();
+            clsInfoBIO_Insumos filtro = new clsInfoBIO_Insumos(empresa, "F-01", "Filtro de aceite", 12.5);
+            insumos.InsertarBIO_Insumos(filtro);
+            clsBIO_Maquinas maquinas = new clsBIO_Maquinas();
+            clsInfoBIO_Maquinas molino = new clsInfoBIO_Maquinas(empresa, "M-01", "Molino", "", clsInfoBIO_Maquinas.Estados.Activo, false, "", false, false);
+            try
+            {
+                maquinas.InsertarBIO_Maquinas(molino, "supervisor", null);
+                // Guardar de frmBIO_Maquinas: reescribe las líneas de la máquina con las del grid.
+                maquinas.ModificarBIO_Maquinas(molino, new List<clsInfoBIO_MaquinaRepuestos> { new clsInfoBIO_MaquinaRepuestos(-1, empresa, filtro.IdInsumo, 2) },
+                    new List<clsInfoBIO_MaquinasCaracteristica>(), new List<clsInfoBIO_MaquinasArchivos>(), "supervisor", null);
+                maquinas.ModificarBIO_Maquinas(molino, new List<clsInfoBIO_MaquinaRepuestos> { new clsInfoBIO_MaquinaRepuestos(-1, empresa, filtro.IdInsumo, 3) },
+                    new List<clsInfoBIO_MaquinasCaracteristica>(), new List<clsInfoBIO_MaquinasArchivos>(), "supervisor", null);
+
+                DataRow repuesto = new clsBIO_MaquinaRepuestos().CargarBIO_MaquinaRepuestos(molino.IdMaquina, empresa, -1).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("F-01", repuesto["CodigoInsumo"].ToString());
+                Assert.Equal("Filtro de aceite", repuesto["DInsumo"].ToString());
+                Assert.Equal(3.0, Convert.ToDouble(repuesto["Cantidad"]));
+            }
+            finally
+            {
+                maquinas.EliminarBIO_Maquinas(molino.IdMaquina, empresa, "supervisor");
+                insumos.EliminarBIO_Insumos(filtro.IdInsumo, empresa);
+            }
+            Assert.Empty(new clsBIO_MaquinaRepuestos().CargarBIO_MaquinaRepuestos(molino.IdMaquina, empresa, -1).Tables[0].Rows);
         }
     }
 }
