@@ -504,4 +504,92 @@ BEGIN
     ORDER BY CantRow;
 END //
 
+-- Guardar solicitudes y cotizaciones, consecutivos y búsquedas de las pantallas del taller.
+CREATE OR REPLACE PROCEDURE Proc_TLL_Solicitud_Actualizar(pIdSolicitud BIGINT, pIdEmpresa INT, pNumeroSolicitud VARCHAR(50), pEstado INT,
+    pIdTipoCondicion INT, pIdTipoSolicitud INT, pIdTipoServicio INT, pIdProveedor BIGINT, pDetalleSolicitud VARCHAR(2000),
+    pObservaciones VARCHAR(2000), pFechaHoraCreacion DATETIME, pFechaHoraSolicitud DATETIME, pIdEmpleado BIGINT, pIdContacto INT,
+    pOrdenCompra VARCHAR(100), pFacturaAdelanto BOOLEAN, pPagoAdelanto BOOLEAN, pPagoFinal BOOLEAN, pTipoSolicitud INT)
+BEGIN
+    UPDATE TLL_Solicitud SET NumeroSolicitud = pNumeroSolicitud, Estado = pEstado, IdTipoCondicion = pIdTipoCondicion,
+           IdTipoSolicitud = pIdTipoSolicitud, IdTipoServicio = pIdTipoServicio, IdProveedor = pIdProveedor,
+           DetalleSolicitud = pDetalleSolicitud, Observaciones = pObservaciones, FechaHoraCreacion = pFechaHoraCreacion,
+           FechaHoraSolicitud = pFechaHoraSolicitud, IdEmpleado = pIdEmpleado, IdContacto = pIdContacto, OrdenCompra = pOrdenCompra,
+           FacturaAdelanto = pFacturaAdelanto, PagoAdelanto = pPagoAdelanto, PagoFinal = pPagoFinal, TipoSolicitud = pTipoSolicitud
+    WHERE IdSolicitud = pIdSolicitud AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Siguiente número de solicitud del tipo dado.
+CREATE OR REPLACE PROCEDURE Proc_TLL_SolicitudTrabajo_Consecutivo(pIdEmpresa INT, pTipoSolicitud INT)
+BEGIN
+    SELECT CAST(IFNULL(MAX(CAST(NumeroSolicitud AS UNSIGNED)), 0) + 1 AS CHAR) AS NumeroSolicitud
+    FROM TLL_Solicitud WHERE IdEmpresa = pIdEmpresa AND TipoSolicitud = pTipoSolicitud;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_TLL_Solicitud(pIdEmpresa INT)
+BEGIN
+    SELECT s.IdSolicitud AS _IdSolicitud, s.NumeroSolicitud, s.FechaHoraSolicitud AS Fecha, IFNULL(p.NombreProveedor, '') AS Cliente
+    FROM TLL_Solicitud s LEFT JOIN Proveedores p ON p.IdProveedor = s.IdProveedor AND p.IdEmpresa = s.IdEmpresa
+    WHERE s.IdEmpresa = pIdEmpresa ORDER BY s.FechaHoraSolicitud DESC;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_TLL_Cotizaciones_Insertar(pIdEmpresa INT, pIdSolicitud BIGINT, pNumCotizacion VARCHAR(50), pTipoCotizacion INT,
+    pFecha DATETIME, pDetalle VARCHAR(2000), pCodigoMoneda VARCHAR(10), pMonto DOUBLE, pImpuestos DOUBLE, pTermGeneral VARCHAR(2000),
+    pTermValidez VARCHAR(2000), pTermTiempoEntrega VARCHAR(2000), pTermObservacionImpuesto VARCHAR(2000), pTermFormaPago VARCHAR(2000),
+    pTermExcluye VARCHAR(2000), pTermOtros VARCHAR(2000))
+BEGIN
+    INSERT INTO TLL_Cotizaciones (IdEmpresa, IdSolicitud, NumCotizacion, TipoCotizacion, Fecha, Detalle, CodigoMoneda, Monto, Impuestos,
+           TermGeneral, TermValidez, TermTiempoEntrega, TermObservacionImpuesto, TermFormaPago, TermExcluye, TermOtros)
+    VALUES (pIdEmpresa, pIdSolicitud, pNumCotizacion, pTipoCotizacion, pFecha, pDetalle, pCodigoMoneda, pMonto, pImpuestos,
+           pTermGeneral, pTermValidez, pTermTiempoEntrega, pTermObservacionImpuesto, pTermFormaPago, pTermExcluye, pTermOtros);
+    SELECT LAST_INSERT_ID() AS IdCotizacion;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_TLL_Cotizaciones_Actualizar(pIdCotizacion BIGINT, pIdEmpresa INT, pIdSolicitud BIGINT, pNumCotizacion VARCHAR(50),
+    pTipoCotizacion INT, pFecha DATETIME, pDetalle VARCHAR(2000), pCodigoMoneda VARCHAR(10), pMonto DOUBLE, pImpuestos DOUBLE)
+BEGIN
+    UPDATE TLL_Cotizaciones SET IdSolicitud = pIdSolicitud, NumCotizacion = pNumCotizacion, TipoCotizacion = pTipoCotizacion, Fecha = pFecha,
+           Detalle = pDetalle, CodigoMoneda = pCodigoMoneda, Monto = pMonto, Impuestos = pImpuestos
+    WHERE IdCotizacion = pIdCotizacion AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_TLL_Cotizaciones_Consecutivo(pIdEmpresa INT)
+BEGIN
+    SELECT CAST(IFNULL(MAX(CAST(NumCotizacion AS UNSIGNED)), 0) + 1 AS CHAR) AS NumCotizacion FROM TLL_Cotizaciones WHERE IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_TLL_Cotizaciones(pIdEmpresa INT, pTipoCotizacion INT)
+BEGIN
+    SELECT c.IdCotizacion AS _IdCotizacion, c.NumCotizacion, c.Fecha, s.NumeroSolicitud
+    FROM TLL_Cotizaciones c LEFT JOIN TLL_Solicitud s ON s.IdSolicitud = c.IdSolicitud AND s.IdEmpresa = c.IdEmpresa
+    WHERE c.IdEmpresa = pIdEmpresa AND (pTipoCotizacion = -1 OR c.TipoCotizacion = pTipoCotizacion)
+    ORDER BY c.Fecha DESC;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_TLL_TipoSolicitud()
+BEGIN
+    SELECT IdTipoSolicitud, DescripcionTipoSolicitud AS Descripcion FROM TLL_TipoSolicitud ORDER BY DescripcionTipoSolicitud;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_TLL_TipoCondicion()
+BEGIN
+    SELECT IdTipoCondicion, DescripcionTipoCondicion AS Descripcion FROM TLL_TipoCondicion ORDER BY DescripcionTipoCondicion;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_TLL_EquiposClientesPropietarios_Actualizar(pIdEquipo BIGINT, pIdEmpresa INT, pIdProveedor BIGINT, pFechaDesde DATETIME, pFechaHasta DATETIME)
+BEGIN
+    UPDATE TLL_EquiposClientesPropietarios SET FechaDesde = pFechaDesde, FechaHasta = pFechaHasta
+    WHERE IdEquipo = pIdEquipo AND IdEmpresa = pIdEmpresa AND IdProveedor = pIdProveedor;
+END //
+
+-- DALCheques.clsTLL_RegistroLabores.ModificarTLL_RegistroLabores envía HoraFin dos veces (pHoraFin y pHoraFin2).
+CREATE OR REPLACE PROCEDURE Proc_TLL_RegistroLabores_Actualizar(pIdRegistro BIGINT, pIdEmpresa INT, pIdTurno INT, pIdEmpleado BIGINT, pIdSolitud BIGINT,
+    pNumSolicitud VARCHAR(50), pTipo INT, pTarea VARCHAR(200), pFecha DATETIME, pHoraInicio DATETIME, pHoraFin DATETIME, pHoraFin2 DATETIME,
+    pIdMaquina BIGINT, pObservaciones VARCHAR(1000))
+BEGIN
+    UPDATE TLL_RegistroLabores SET IdTurno = pIdTurno, IdEmpleado = pIdEmpleado, IdSolitud = pIdSolitud, NumSolicitud = pNumSolicitud,
+           Tipo = pTipo, Tarea = pTarea, Fecha = pFecha, HoraInicio = pHoraInicio, HoraFin = pHoraFin, IdMaquina = pIdMaquina,
+           Observaciones = pObservaciones
+    WHERE IdRegistro = pIdRegistro AND IdEmpresa = pIdEmpresa;
+END //
+
 DELIMITER ;

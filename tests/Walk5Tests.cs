@@ -9,8 +9,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Reglas de db/650-656 (walk5) por la BLL, como las usan el ingreso, frmUsuariosMaquina y las
-    /// notificaciones de la ventana principal.
+    /// Reglas de db/650-657 (walk5) por la BLL, como las usan el ingreso, frmUsuariosMaquina, las
+    /// notificaciones de la ventana principal y frmBIO_Maquinas.
     /// </summary>
     [Collection("BaseDatos")]
     public class Walk5Tests
