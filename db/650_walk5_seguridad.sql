@@ -298,4 +298,32 @@ BEGIN
     ORDER BY r.FechaHora DESC;
 END //
 
+CREATE OR REPLACE PROCEDURE Proc_Usuario_Eliminar(pLogin VARCHAR(50))
+BEGIN
+    DELETE FROM PermisosUsuario WHERE LoginName = pLogin;
+    DELETE FROM UsuariosEmpresas WHERE LoginName = pLogin;
+    DELETE FROM Usuario WHERE LoginName = pLogin;
+END //
+
+-- Registro de una máquina (frmRegistroMaquinas) y cuántas hay, que se compara con las licencias.
+CREATE OR REPLACE PROCEDURE Proc_RegistroMaquinas_Insertar(pKey VARCHAR(200), pNombre VARCHAR(200), pFecha DATETIME, pRegistradoPor VARCHAR(50))
+BEGIN
+    INSERT INTO RegistroMaquinas (KeyMaquina, Nombre, Fecha, RegistradoPor) VALUES (pKey, pNombre, pFecha, pRegistradoPor);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_RegistroMaquinas_Actualizar(pKey VARCHAR(200), pNombre VARCHAR(200), pFecha DATETIME, pRegistradoPor VARCHAR(50))
+BEGIN
+    UPDATE RegistroMaquinas SET Nombre = pNombre, Fecha = pFecha, RegistradoPor = pRegistradoPor WHERE KeyMaquina = pKey;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_RegistroMaquinas_NumMaquinas()
+BEGIN
+    SELECT COUNT(*) AS NumMaquinas FROM RegistroMaquinas;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_RegistrosFirmaElect_Eliminar(pIdRegistro BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM RegistrosFirmaElect WHERE IdRegistro = pIdRegistro AND IdEmpresa = pIdEmpresa;
+END //
+
 DELIMITER ;

@@ -246,4 +246,57 @@ BEGIN
     ORDER BY c.FechaCierre DESC;
 END //
 
+-- Guardar productores/agroservicios con sus cultivos y los consumos; el cierre marca pagados los consumos
+-- pendientes del país con la fecha de cierre.
+CREATE OR REPLACE PROCEDURE Proc_FDCliente_Actualizar(pIdPersona BIGINT, pIdEmpresa INT, pTipo INT, pIdPais INT, pIdRegion INT, pIdTipoCultivoBase INT,
+    pCodigo VARCHAR(50), pNombre VARCHAR(200), pTipoTarjeta INT, pDireccion VARCHAR(500), pTelefono1 VARCHAR(50), pTelefono2 VARCHAR(50),
+    pContacto VARCHAR(200), pCorreoElectronico VARCHAR(200), pPorcDescuentoUPL DOUBLE, pPorcDescuentoDist DOUBLE)
+BEGIN
+    UPDATE FDCliente SET Tipo = pTipo, IdPais = pIdPais, IdRegion = pIdRegion, IdTipoCultivoBase = pIdTipoCultivoBase, Codigo = pCodigo,
+           Nombre = pNombre, TipoTarjeta = pTipoTarjeta, Direccion = pDireccion, Telefono1 = pTelefono1, Telefono2 = pTelefono2,
+           Contacto = pContacto, CorreoElectronico = pCorreoElectronico, PorcDescuentoUPL = pPorcDescuentoUPL, PorcDescuentoDist = pPorcDescuentoDist
+    WHERE IdPersona = pIdPersona AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_FDCliente_Eliminar(pIdPersona BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM FDClienteCultivo WHERE IdPersona = pIdPersona AND IdEmpresa = pIdEmpresa;
+    DELETE FROM FDCliente WHERE IdPersona = pIdPersona AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_FDClienteCultivo_Insertar(pIdPersona BIGINT, pIdEmpresa INT, pIdTipoCultivo INT, pMesPrioridad INT, pArea DOUBLE, pTipoArea INT)
+BEGIN
+    INSERT INTO FDClienteCultivo (IdPersona, IdEmpresa, IdTipoCultivo, MesPrioridad, Area, TipoArea)
+    VALUES (pIdPersona, pIdEmpresa, pIdTipoCultivo, pMesPrioridad, pArea, pTipoArea);
+END //
+
+-- pIdTipoCultivo = -1 borra todos los cultivos de la persona.
+CREATE OR REPLACE PROCEDURE Proc_FDClienteCultivo_Eliminar(pIdPersona BIGINT, pIdEmpresa INT, pIdTipoCultivo INT)
+BEGIN
+    DELETE FROM FDClienteCultivo WHERE IdPersona = pIdPersona AND IdEmpresa = pIdEmpresa AND (pIdTipoCultivo = -1 OR IdTipoCultivo = pIdTipoCultivo);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_FDConsumo_Actualizar(pIdConsumo BIGINT, pIdEmpresa INT, pFechaRegistro DATETIME, pIdAgroServicio BIGINT, pIdCliente BIGINT,
+    pNumFactura VARCHAR(50), pFechaFactura DATETIME, pIdProducto BIGINT, pCantidad DOUBLE, pMontoReintegro DOUBLE, pNumBoucher VARCHAR(50),
+    pUsuarioRegistro VARCHAR(50), pPagado BOOLEAN, pFechaCierre DATETIME, pMontoUPL DOUBLE, pMontoDist DOUBLE)
+BEGIN
+    UPDATE FDConsumo SET FechaRegistro = pFechaRegistro, IdAgroServicio = pIdAgroServicio, IdCliente = pIdCliente, NumFactura = pNumFactura,
+           FechaFactura = pFechaFactura, IdProducto = pIdProducto, Cantidad = pCantidad, MontoReintegro = pMontoReintegro,
+           NumBoucher = pNumBoucher, UsuarioRegistro = pUsuarioRegistro, Pagado = pPagado, FechaCierre = pFechaCierre,
+           MontoUPL = pMontoUPL, MontoDist = pMontoDist
+    WHERE IdConsumo = pIdConsumo AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_FDConsumo_Eliminar(pIdConsumo BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM FDConsumo WHERE IdConsumo = pIdConsumo AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_FDConsumo_ActualizarCierre(pIdEmpresa INT, pFechaCierre DATETIME, pIdPais INT)
+BEGIN
+    UPDATE FDConsumo c INNER JOIN FDCliente cl ON cl.IdPersona = c.IdCliente
+    SET c.Pagado = 1, c.FechaCierre = pFechaCierre
+    WHERE c.IdEmpresa = pIdEmpresa AND NOT c.Pagado AND (pIdPais = -1 OR cl.IdPais = pIdPais);
+END //
+
 DELIMITER ;

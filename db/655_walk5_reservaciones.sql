@@ -210,4 +210,78 @@ BEGIN
     VALUES (pIdReservacion, pIdEmpresa, pDia, pIdServicio, pMonto, pCantPasajero, pIdMovil, pNombreServicio, pFechaDia);
 END //
 
+-- Guardar reservaciones y paquetes.
+CREATE OR REPLACE PROCEDURE Proc_REReservacionEnc_Actualizar(pIdReservacion BIGINT, pIdEmpresa INT, pIdProveedor BIGINT, pNumReservacion VARCHAR(50),
+    pFecha DATETIME, pDetalle VARCHAR(2000), pCantPasajeros DOUBLE, pUsuario VARCHAR(50), pFechaRegistro DATETIME, pReferencia VARCHAR(200),
+    pEstados INT, pCodigoMoneda VARCHAR(10), pTipoCambio DOUBLE, pIdPaquete BIGINT)
+BEGIN
+    UPDATE REReservacionEnc SET IdProveedor = pIdProveedor, NumReservacion = pNumReservacion, Fecha = pFecha, Detalle = pDetalle,
+           CantPasajeros = pCantPasajeros, Usuario = pUsuario, FechaRegistro = pFechaRegistro, Referencia = pReferencia, Estados = pEstados,
+           CodigoMoneda = pCodigoMoneda, TipoCambio = pTipoCambio, IdPaquete = pIdPaquete
+    WHERE IdReservacion = pIdReservacion AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_REReservacionEnc_Eliminar(pIdReservacion BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM REReservacionDetalle WHERE IdReservacion = pIdReservacion AND IdEmpresa = pIdEmpresa;
+    DELETE FROM REReservacionEnc WHERE IdReservacion = pIdReservacion AND IdEmpresa = pIdEmpresa;
+END //
+
+-- -1 en día o servicio borra todas las líneas de la reservación.
+CREATE OR REPLACE PROCEDURE Proc_REReservacionDetalle_Eliminar(pIdReservacion BIGINT, pIdEmpresa INT, pDia INT, pIdServicio INT)
+BEGIN
+    DELETE FROM REReservacionDetalle WHERE IdReservacion = pIdReservacion AND IdEmpresa = pIdEmpresa
+      AND (pDia = -1 OR Dia = pDia) AND (pIdServicio = -1 OR IdServicio = pIdServicio);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_REReservacionDetalle_Actualizar(pIdReservacion BIGINT, pIdEmpresa INT, pDia INT, pIdServicio INT, pMonto DOUBLE,
+    pCantPasajero DOUBLE, pIdMovil INT, pNombreServicio VARCHAR(200), pFechaDia DATETIME)
+BEGIN
+    UPDATE REReservacionDetalle SET Monto = pMonto, CantPasajero = pCantPasajero, IdMovil = pIdMovil, NombreServicio = pNombreServicio, FechaDia = pFechaDia
+    WHERE IdReservacion = pIdReservacion AND IdEmpresa = pIdEmpresa AND Dia = pDia AND IdServicio = pIdServicio;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_REReservacionCompraVenta_Insertar(pIdReservacion BIGINT, pIdEmpresa INT, pIdCompraVenta BIGINT)
+BEGIN
+    INSERT IGNORE INTO REReservacionCompraVenta (IdReservacion, IdEmpresa, IdCompraVenta) VALUES (pIdReservacion, pIdEmpresa, pIdCompraVenta);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_REReservacionCompraVenta_Eliminar(pIdReservacion BIGINT, pIdEmpresa INT, pIdCompraVenta BIGINT)
+BEGIN
+    DELETE FROM REReservacionCompraVenta WHERE IdReservacion = pIdReservacion AND IdEmpresa = pIdEmpresa
+      AND (pIdCompraVenta = -1 OR IdCompraVenta = pIdCompraVenta);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_REReservacionCompraVenta_Seleccionar(pIdEmpresa INT, pIdReservacion BIGINT, pIdCompraVenta BIGINT)
+BEGIN
+    SELECT IdReservacion, IdEmpresa, IdCompraVenta FROM REReservacionCompraVenta
+    WHERE IdEmpresa = pIdEmpresa AND (pIdReservacion = -1 OR IdReservacion = pIdReservacion) AND (pIdCompraVenta = -1 OR IdCompraVenta = pIdCompraVenta);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_REPaqueteEnc_Actualizar(pIdPaquete BIGINT, pIdEmpresa INT, pNombre VARCHAR(200), pFechaRegistro DATETIME, pUsuario VARCHAR(50))
+BEGIN
+    UPDATE REPaqueteEnc SET Nombre = pNombre, FechaRegistro = pFechaRegistro, Usuario = pUsuario WHERE IdPaquete = pIdPaquete AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_REPaqueteEnc_Eliminar(pIdPaquete BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM REPaqueteDetalle WHERE IdPaquete = pIdPaquete AND IdEmpresa = pIdEmpresa;
+    DELETE FROM REPaqueteEnc WHERE IdPaquete = pIdPaquete AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_REPaqueteDetalle_Actualizar(pIdPaquete BIGINT, pDia INT, pIdServicio INT, pIdEmpresa INT, pTarifaHiace DOUBLE,
+    pTarifaCoaster DOUBLE, pTarifaSenior DOUBLE, pTarifaBuseta DOUBLE, pTarifaBus DOUBLE, pCantPasajeto DOUBLE)
+BEGIN
+    UPDATE REPaqueteDetalle SET TarifaHiace = pTarifaHiace, TarifaCoaster = pTarifaCoaster, TarifaSenior = pTarifaSenior, TarifaBuseta = pTarifaBuseta,
+           TarifaBus = pTarifaBus, CantPasajeto = pCantPasajeto
+    WHERE IdPaquete = pIdPaquete AND Dia = pDia AND IdServicio = pIdServicio AND IdEmpresa = pIdEmpresa;
+END //
+
+-- -1 en día o servicio borra todas las líneas del paquete.
+CREATE OR REPLACE PROCEDURE Proc_REPaqueteDetalle_Eliminar(pIdPaquete BIGINT, pDia INT, pIdServicio INT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM REPaqueteDetalle WHERE IdPaquete = pIdPaquete AND IdEmpresa = pIdEmpresa
+      AND (pDia = -1 OR Dia = pDia) AND (pIdServicio = -1 OR IdServicio = pIdServicio);
+END //
+
 DELIMITER ;
