@@ -1,4 +1,10 @@
+using System;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Configuration;
+using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
+using System.Threading;
 
 namespace Cheques
 {
@@ -103,5 +109,38 @@ namespace Cheques
         {
             return new srvGTIFE.GTICargaFacturaSoapClient();
         }
+    }
+
+    /// <summary>
+    /// Comportamiento de los endpoints de Cheques.exe.config (behaviorConfiguration "ServiciosWeb"): cada llamada
+    /// se hace sin el contexto de sincronización de la ventana. Las pantallas llaman los servicios desde el hilo de
+    /// la ventana y esperan la respuesta; bajo Mono el cliente HTTP deja parte de su trabajo en ese contexto, y la
+    /// llamada se queda esperando hasta su tiempo límite. El contexto vuelve con la respuesta.
+    /// </summary>
+    public class clsSinContextoWCF : BehaviorExtensionElement, IEndpointBehavior, IClientMessageInspector
+    {
+        public override Type BehaviorType { get { return typeof(clsSinContextoWCF); } }
+
+        protected override object CreateBehavior() { return new clsSinContextoWCF(); }
+
+        public object BeforeSendRequest(ref Message request, IClientChannel channel)
+        {
+            SynchronizationContext vContexto = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            return vContexto;
+        }
+
+        public void AfterReceiveReply(ref Message reply, object correlationState)
+        {
+            SynchronizationContext.SetSynchronizationContext((SynchronizationContext)correlationState);
+        }
+
+        public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime) { clientRuntime.MessageInspectors.Add(this); }
+
+        public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) { }
+
+        public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher) { }
+
+        public void Validate(ServiceEndpoint endpoint) { }
     }
 }
