@@ -13,6 +13,9 @@ namespace ServiciosWeb
     {
         public static int Main(string[] args)
         {
+            // Each endpoint keeps a pool thread waiting for its requests: without room for them all the
+            // first request waits while the pool grows.
+            ThreadPool.SetMinThreads(100, 100);
             string vBase = (args.Length > 0 ? args[0] : ConfigurationManager.AppSettings["DireccionBase"]).TrimEnd('/');
             Almacen.Iniciar(args.Length > 1 ? args[1] : ConfigurationManager.AppSettings["ArchivoDatos"]);
 
