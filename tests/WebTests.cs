@@ -23,6 +23,7 @@ namespace Tests
     {
         public readonly string Base;
         private readonly Process _Proceso;
+        private readonly string _Datos;
         public static readonly string CedulaSIC = clsInfoPersonaSIC.FormatoCedulaSIC("1-0111-0111");
 
         public ServiciosWebFixture()
@@ -34,7 +35,7 @@ namespace Tests
             Base = "http://127.0.0.1:" + vPuerto;
 
             string vHoy = DateTime.Today.ToString("yyyy-MM-ddT00:00:00");
-            string vDatos = Path.Combine(Path.GetTempPath(), "ServiciosWeb-" + vPuerto + ".xml");
+            string vDatos = _Datos = Path.Combine(Path.GetTempPath(), "ServiciosWeb-" + vPuerto + ".xml");
             new XElement("ServiciosWeb",
                 Fila("Articulos", "IdArticulo", 1, "Codigo", "ART-01", "Descripcion", "Azucar 2 kg", "Existencias", 40, "Estado", 0, "Tipo", 0),
                 Fila("TiposCambio", "Indicador", "Compra", "Fecha", vHoy, "Valor", 505.5),
@@ -80,6 +81,7 @@ namespace Tests
         {
             _Proceso.Kill();
             _Proceso.WaitForExit();
+            File.Delete(_Datos);
         }
     }
 
