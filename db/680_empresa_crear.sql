@@ -138,6 +138,12 @@ BEGIN
            pFechaExpiraClave, pIdRol, pBarras, pCorreoElectronico, pCedula, pFirma, pIdEmpleado);
 END //
 
+-- Perfiles para el usuario (el mismo de 650_walk5_seguridad.sql).
+CREATE OR REPLACE PROCEDURE Proc_Roles_Seleccionar()
+BEGIN
+    SELECT IdRol, NombreRol FROM Roles ORDER BY IdRol;
+END //
+
 CREATE OR REPLACE PROCEDURE Proc_UsuariosEmpresas_Insertar(pUsuario VARCHAR(50), pIdEmpresa INT)
 BEGIN
     INSERT IGNORE INTO UsuariosEmpresas (LoginName, IdEmpresa) VALUES (pUsuario, pIdEmpresa);
@@ -174,6 +180,14 @@ BEGIN
 END //
 
 -- Plantillas de configuraciones ----------------------------------------------------------------------
+-- pIdPlantilla = -1: todas (el mismo de 600_walk0_general.sql; frmEmpresas lo usa al abrir).
+CREATE OR REPLACE PROCEDURE Proc_ConfiguracionesPlantillas_Seleccionar(pIdPlantilla BIGINT)
+BEGIN
+    SELECT IdPlantilla, Nombre, Usuario FROM ConfiguracionesPlantillas
+    WHERE pIdPlantilla = -1 OR IdPlantilla = pIdPlantilla
+    ORDER BY Nombre;
+END //
+
 -- pIdPlantilla = -1: todas.
 CREATE OR REPLACE PROCEDURE Proc_ConfiguracionesPlantillas_Seleccionar_SC_FE(pIdPlantilla BIGINT)
 BEGIN

@@ -49,6 +49,9 @@ namespace ServiciosWeb
                     DataRow f = Nueva("EmpresasFE", r);
                     f["IdEmpresa"] = vIdEmpresa;
                     f["Estado"] = 1;
+                    // GuardarImagen 1: a logo file was chosen; otherwise no logo is kept.
+                    if (Entero(f["GuardarImagen"]) != 1)
+                        f["Logo"] = DBNull.Value;
                 }
                 foreach (DataRow r in pInfoSucursal.Rows)
                 {
@@ -116,7 +119,19 @@ namespace ServiciosWeb
             lock (Almacen.Bloqueo)
             {
                 List<int> vEmpresas = Almacen.T("EmpresasFE").Rows.Cast<DataRow>().Where(e => e["Cedula"].ToString() == pCedula).Select(e => Entero(e["IdEmpresa"])).ToList();
-                return Copia("SucursalesFE", f => vEmpresas.Contains(Entero(f["IdEmpresa"])) && (pIdSucursal == -1 || Entero(f["IdSucursal"]) == pIdSucursal));
+                DataSet vDs = Copia("SucursalesFE", f => vEmpresas.Contains(Entero(f["IdEmpresa"])) && (pIdSucursal == -1 || Entero(f["IdSucursal"]) == pIdSucursal));
+                // The screens read the mail as CorreoElectronico, the location codes together and the activity's name.
+                DataTable vTabla = vDs.Tables[0];
+                vTabla.Columns["CorreoElectonico"].ColumnName = "CorreoElectronico";
+                vTabla.Columns.Add("Ubicacion");
+                vTabla.Columns.Add("Actividad");
+                foreach (DataRow f in vTabla.Rows)
+                {
+                    f["Ubicacion"] = f["IdProvincia"] + " / " + f["IdCanton"] + " / " + f["IdDistrito"];
+                    DataRow vActividad = Almacen.T("Actividades").Rows.Cast<DataRow>().FirstOrDefault(a => a["Codigo"].ToString() == f["CodigoActividad"].ToString());
+                    f["Actividad"] = vActividad == null ? "" : vActividad["Actividad"];
+                }
+                return vDs;
             }
         }
 
@@ -363,13 +378,13 @@ namespace ServiciosWeb
         /// <summary>
         /// The names the screens send that the tables keep under another name.
         /// </summary>
-        private static readonly Dictionary<string, string> _Nombres = new Dictionary<string, string> { { "PIN", "PINCertificadoATV" }, { "Correo", "CorreoATV" } };
+        private static readonly Dictionary<string, string> _Nombres = new Dictionary<string, string> { { "PIN", "PINCertificadoATV" }, { "Correo", "CorreoATV" }, { "CorreoElectronico", "CorreoElectonico" } };
 
         private static void Copiar(DataRow pOrigen, DataRow pDestino)
         {
             foreach (DataColumn c in pOrigen.Table.Columns)
             {
-                string vNombre = pDestino.Table.TableName == "CredencialesATV" && _Nombres.ContainsKey(c.ColumnName) ? _Nombres[c.ColumnName] : c.ColumnName;
+                string vNombre = (pDestino.Table.TableName == "CredencialesATV" || pDestino.Table.TableName == "SucursalesFE") && _Nombres.ContainsKey(c.ColumnName) ? _Nombres[c.ColumnName] : c.ColumnName;
                 if (pDestino.Table.Columns.Contains(vNombre))
                     pDestino[vNombre] = pOrigen[c] == DBNull.Value ? DBNull.Value : Convert.ChangeType(pOrigen[c], pDestino.Table.Columns[vNombre].DataType);
             }
