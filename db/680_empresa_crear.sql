@@ -102,6 +102,15 @@ BEGIN
     WHERE IdEmpresa = pIdEmpresa;
 END //
 
+-- frmEmpresas avisa que se pierde la información de la empresa: sus accesos, configuraciones y cuentas se van con ella.
+CREATE OR REPLACE PROCEDURE Proc_Empresa_Eliminar(pIdEmpresa BIGINT)
+BEGIN
+    DELETE FROM UsuariosEmpresas WHERE IdEmpresa = pIdEmpresa;
+    DELETE FROM Configuraciones WHERE IdEmpresa = pIdEmpresa;
+    DELETE FROM Cuentas WHERE IdEmpresa = pIdEmpresa;
+    DELETE FROM Empresa WHERE IdEmpresa = pIdEmpresa;
+END //
+
 -- El código que tendrá la próxima empresa.
 CREATE OR REPLACE PROCEDURE Proc_Empresa_ObtenerId_SC_FE()
 BEGIN
@@ -147,6 +156,17 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_UsuariosEmpresas_Insertar(pUsuario VARCHAR(50), pIdEmpresa INT)
 BEGIN
     INSERT IGNORE INTO UsuariosEmpresas (LoginName, IdEmpresa) VALUES (pUsuario, pIdEmpresa);
+END //
+
+-- Quitar un usuario (clsUsuarios.EliminarUsuario quita antes sus empresas).
+CREATE OR REPLACE PROCEDURE Proc_UsuariosEmpresas_Eliminar(pUsuario VARCHAR(50))
+BEGIN
+    DELETE FROM UsuariosEmpresas WHERE LoginName = pUsuario;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Usuario_Eliminar(pLogin VARCHAR(50))
+BEGIN
+    DELETE FROM Usuario WHERE LoginName = pLogin;
 END //
 
 -- Ubicaciones ----------------------------------------------------------------------------------------
