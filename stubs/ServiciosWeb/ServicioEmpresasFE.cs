@@ -8,7 +8,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Security.Cryptography.X509Certificates;
+using System.ServiceModel;
 using System.Text.RegularExpressions;
+using System.Xml.Linq;
 using Cheques.srvCrearFESECE;
 using Cheques.srvHaciendaSIC;
 using InfoCheques;
@@ -37,13 +39,16 @@ namespace ServiciosWeb
         }
 
         /// <summary>
-        /// Registers the company (active) with its branch and credentials; returns its new id.
+        /// Registers the company (active) with its branch and credentials; answers the documents account
+        /// made for it as frmCrearEmpresaFE reads it (Config: NumCuenta, Contrasenna, Url, NumSucursal):
+        /// the company's id, the password sent, this server's documents service and the branch's id.
         /// </summary>
         public string InsertarDatos(DataTable pInfoEmpresa, DataTable pInfoSucursal, DataTable pInfoCredenciales)
         {
             lock (Almacen.Bloqueo)
             {
-                int vIdEmpresa = (int)Almacen.Siguiente("EmpresasFE", "IdEmpresa");
+                int vIdEmpresa = (int)Almacen.Siguiente("EmpresasFE", "IdEmpresa"), vIdSucursal = 0;
+                string vContrasenna = "";
                 foreach (DataRow r in pInfoEmpresa.Rows)
                 {
                     DataRow f = Nueva("EmpresasFE", r);
@@ -52,17 +57,20 @@ namespace ServiciosWeb
                     // GuardarImagen 1: a logo file was chosen; otherwise no logo is kept.
                     if (Entero(f["GuardarImagen"]) != 1)
                         f["Logo"] = DBNull.Value;
+                    vContrasenna = f["Contraseña"].ToString();
                 }
                 foreach (DataRow r in pInfoSucursal.Rows)
                 {
                     DataRow f = Nueva("SucursalesFE", r);
                     f["IdEmpresa"] = vIdEmpresa;
-                    f["IdSucursal"] = (int)Almacen.Siguiente("SucursalesFE", "IdSucursal");
+                    f["IdSucursal"] = vIdSucursal = (int)Almacen.Siguiente("SucursalesFE", "IdSucursal");
                 }
                 foreach (DataRow r in pInfoCredenciales.Rows)
                     Nueva("CredencialesATV", r)["IdEmpresa"] = vIdEmpresa;
                 Almacen.Guardar();
-                return vIdEmpresa.ToString();
+                Uri vDireccion = OperationContext.Current.Channel.LocalAddress.Uri;
+                return new XElement("Config", new XElement("NumCuenta", vIdEmpresa), new XElement("Contrasenna", vContrasenna),
+                    new XElement("Url", new Uri(vDireccion, "/FacturaElectronica.svc").ToString()), new XElement("NumSucursal", vIdSucursal)).ToString();
             }
         }
 
