@@ -60,11 +60,20 @@ namespace Tests
             foreach (XElement vEnlace in vServicios.Element("bindings").Element("basicHttpBinding").Elements("binding"))
                 vEnlaces.BasicHttpBinding.Bindings.Add(new BasicHttpBindingElement((string)vEnlace.Attribute("name"))
                     { MaxReceivedMessageSize = (long)vEnlace.Attribute("maxReceivedMessageSize"), MaxBufferSize = (int)vEnlace.Attribute("maxBufferSize") });
+            BehaviorsSection vComportamientos = (BehaviorsSection)ConfigurationManager.GetSection("system.serviceModel/behaviors");
+            foreach (XElement vComportamiento in vServicios.Element("behaviors").Element("endpointBehaviors").Elements("behavior"))
+            {
+                EndpointBehaviorElement vElemento = new EndpointBehaviorElement((string)vComportamiento.Attribute("name"));
+                foreach (XElement vExtension in vComportamiento.Elements())
+                    vElemento.Add((BehaviorExtensionElement)Activator.CreateInstance(Type.GetType((string)vServicios.Element("extensions").Element("behaviorExtensions")
+                        .Elements("add").Single(a => (string)a.Attribute("name") == vExtension.Name.LocalName).Attribute("type"), true)));
+                vComportamientos.EndpointBehaviors.Add(vElemento);
+            }
             ClientSection vClientes = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
             foreach (XElement vEndpoint in vServicios.Element("client").Elements("endpoint"))
                 vClientes.Endpoints.Add(new ChannelEndpointElement { Address = new Uri(((string)vEndpoint.Attribute("address")).Replace("http://127.0.0.1:8095", Base)),
                     Contract = (string)vEndpoint.Attribute("contract"), Name = (string)vEndpoint.Attribute("name"), Binding = (string)vEndpoint.Attribute("binding"),
-                    BindingConfiguration = (string)vEndpoint.Attribute("bindingConfiguration") });
+                    BindingConfiguration = (string)vEndpoint.Attribute("bindingConfiguration"), BehaviorConfiguration = (string)vEndpoint.Attribute("behaviorConfiguration") });
 
             clsDatosGlobales.GConf = new clsInfoListaConfiguraciones { UrlWCFPuntosCliente = Base };
         }
@@ -112,6 +121,26 @@ namespace Tests
             Assert.True(vPuntos.CanjearPuntos(new clsInfoPuntos(vIdCliente, 1, "F-101", 100, 0, DateTime.Now)));
             Assert.False(vPuntos.CanjearPuntos(new clsInfoPuntos(vIdCliente, 1, "F-102", 100, 0, DateTime.Now)));
             Assert.Equal(25, vPuntos.CargarMontoPuntosAcumulados(vIdCliente));
+        }
+
+        [Fact]
+        public void LlamadasDesdeUnaVentanaNoSeQuedanEsperando()
+        {
+            // As a screen calls: from the window's thread, while its message loop waits for the call to end.
+            Exception vError = null;
+            System.Windows.Forms.Form vVentana = new System.Windows.Forms.Form();
+            vVentana.Shown += (s, e) =>
+            {
+                try
+                {
+                    for (int i = 0; i < 6; i++)
+                        clsWCFUtils.CrearInstanciaSrvPuntos().CargarPuntosRango();
+                }
+                catch (Exception ex) { vError = ex; }
+                vVentana.Close();
+            };
+            System.Windows.Forms.Application.Run(vVentana);
+            Assert.Null(vError);
         }
 
         [Fact]
