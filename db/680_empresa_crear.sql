@@ -1,7 +1,7 @@
 -- Creación de la primera empresa (frmInicio -> frmCrearEmpresaFE) y pantalla de empresas (frmEmpresas):
 -- empresas (clsEmpresas), ubicaciones para la sucursal (clsProvincia, clsCanton, clsDistrito), plantillas
 -- de cuentas (clsInfoCuentasPlantilla) y de configuraciones (clsInfoConfiguracionesPlantillasDetalle)
--- que se copian a la empresa nueva, el usuario que la crea y sus configuraciones en lote (XML).
+-- que se copian a la empresa nueva y sus configuraciones en lote (XML).
 USE Cheques;
 
 -- Provincias, cantones y distritos (clsInfoProvincia, clsInfoCanton, clsInfoDistrito); los códigos los da
@@ -43,30 +43,12 @@ CREATE TABLE IF NOT EXISTS CuentasPlantillaDetalle (
     PRIMARY KEY (IdPlantilla, CodigoCuenta)
 );
 
--- Plantillas de configuraciones (la tabla es la de 600_walk0_general.sql, igual aquí por si esta carga
--- antes) y sus pares Descripcion/Valor con el tipo de dato del parámetro.
-CREATE TABLE IF NOT EXISTS ConfiguracionesPlantillas (
-    IdPlantilla     BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
-    Nombre          VARCHAR(200)    NOT NULL,
-    Usuario         VARCHAR(50)     NULL
-);
-
+-- Los pares Descripcion/Valor de cada plantilla de configuraciones (ConfiguracionesPlantillas, 600).
 CREATE TABLE IF NOT EXISTS ConfiguracionesPlantillasDetalle (
     IdPlantilla         BIGINT          NOT NULL,
     Descripcion         VARCHAR(100)    NOT NULL,
     Valor               VARCHAR(1000)   NULL,
     PRIMARY KEY (IdPlantilla, Descripcion)
-);
-
--- Parámetros de configuración (la tabla es la de 601_walk0_contabilidad.sql, igual aquí por si esta carga
--- antes): de ellos se toma el tipo de dato de cada valor de una plantilla.
-CREATE TABLE IF NOT EXISTS ConfiguracionesParametros (
-    Descripcion     VARCHAR(100)    NOT NULL PRIMARY KEY,
-    Modulo          SMALLINT        NOT NULL,
-    TipoDato        INT             NOT NULL,
-    Detalle         VARCHAR(500)    NOT NULL,
-    ValorDefault    VARCHAR(1000)   NULL,
-    Formulario      VARCHAR(100)    NOT NULL DEFAULT ''
 );
 
 DELIMITER //
@@ -135,35 +117,7 @@ BEGIN
     WHERE IdEmpresa = pIdEmpresa;
 END //
 
--- Usuario que crea la empresa y su acceso a ella (los mismos de 650_walk5_seguridad.sql).
-CREATE OR REPLACE PROCEDURE Proc_Usuario_Insertar(pLogin VARCHAR(50), pNombreUsuario VARCHAR(100), pClave VARCHAR(200),
-    pActivo BOOLEAN, pConectado BOOLEAN, pFirmaAutomatica BOOLEAN, pCambiarClave BOOLEAN, pClaveNuncaExpira BOOLEAN,
-    pFechaExpiraClave DATETIME, pIdRol INT, pBarras VARCHAR(50), pCorreoElectronico VARCHAR(200), pCedula VARCHAR(50),
-    pFirma LONGBLOB, pIdEmpleado BIGINT)
-BEGIN
-    INSERT INTO Usuario (LoginName, NombreUsuario, Clave, Activo, Conectado, FirmaAutomatica, CambiarClave, ClaveNuncaExpira,
-           FechaExpiraClave, IdRol, Barras, CorreoElectronico, Cedula, Firma, IdEmpleado)
-    VALUES (pLogin, pNombreUsuario, pClave, pActivo, pConectado, pFirmaAutomatica, pCambiarClave, pClaveNuncaExpira,
-           pFechaExpiraClave, pIdRol, pBarras, pCorreoElectronico, pCedula, pFirma, pIdEmpleado);
-END //
-
--- Perfiles para el usuario (el mismo de 650_walk5_seguridad.sql).
-CREATE OR REPLACE PROCEDURE Proc_Roles_Seleccionar()
-BEGIN
-    SELECT IdRol, NombreRol FROM Roles ORDER BY IdRol;
-END //
-
-CREATE OR REPLACE PROCEDURE Proc_UsuariosEmpresas_Insertar(pUsuario VARCHAR(50), pIdEmpresa INT)
-BEGIN
-    INSERT IGNORE INTO UsuariosEmpresas (LoginName, IdEmpresa) VALUES (pUsuario, pIdEmpresa);
-END //
-
--- Quitar un usuario (clsUsuarios.EliminarUsuario quita antes sus empresas).
-CREATE OR REPLACE PROCEDURE Proc_UsuariosEmpresas_Eliminar(pUsuario VARCHAR(50))
-BEGIN
-    DELETE FROM UsuariosEmpresas WHERE LoginName = pUsuario;
-END //
-
+-- Quitar un usuario (clsUsuarios.EliminarUsuario quita antes sus empresas, 650).
 CREATE OR REPLACE PROCEDURE Proc_Usuario_Eliminar(pLogin VARCHAR(50))
 BEGIN
     DELETE FROM Usuario WHERE LoginName = pLogin;
@@ -200,14 +154,6 @@ BEGIN
 END //
 
 -- Plantillas de configuraciones ----------------------------------------------------------------------
--- pIdPlantilla = -1: todas (el mismo de 600_walk0_general.sql; frmEmpresas lo usa al abrir).
-CREATE OR REPLACE PROCEDURE Proc_ConfiguracionesPlantillas_Seleccionar(pIdPlantilla BIGINT)
-BEGIN
-    SELECT IdPlantilla, Nombre, Usuario FROM ConfiguracionesPlantillas
-    WHERE pIdPlantilla = -1 OR IdPlantilla = pIdPlantilla
-    ORDER BY Nombre;
-END //
-
 -- pIdPlantilla = -1: todas.
 CREATE OR REPLACE PROCEDURE Proc_ConfiguracionesPlantillas_Seleccionar_SC_FE(pIdPlantilla BIGINT)
 BEGIN
