@@ -145,6 +145,45 @@ CREATE TABLE IF NOT EXISTS ArticulosAdjuntos (
     PRIMARY KEY (IdEmpresa, IdArticulo, IdAdjunto)
 );
 
+CREATE TABLE IF NOT EXISTS MovimientosInsumosDetalle (
+    IdDetalleMovimiento BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdMovimiento        BIGINT          NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    IdArticulo          BIGINT          NOT NULL,
+    Costo               DOUBLE          NOT NULL DEFAULT 0,
+    IdTalla             INT             NOT NULL DEFAULT -1,
+    IdColor             INT             NOT NULL DEFAULT -1,
+    Cantidad            DOUBLE          NOT NULL DEFAULT 0,
+    KEY IX_MovimientosInsumosDetalle (IdEmpresa, IdMovimiento)
+);
+
+-- Insumos (artículos) que consume cada proceso de una línea de producción.
+CREATE TABLE IF NOT EXISTS LineaProduccionInsumo (
+    IdProduccionInsumo  INT             NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa           INT             NOT NULL,
+    IdLinea             BIGINT          NOT NULL,
+    IdArticulo          BIGINT          NOT NULL,
+    Cantidad            DOUBLE          NOT NULL DEFAULT 0,
+    Costo               DOUBLE          NOT NULL DEFAULT 0,
+    IdProceso           INT             NOT NULL DEFAULT -1,
+    KEY IX_LineaProduccionInsumo (IdEmpresa, IdLinea)
+);
+
+-- Recursos (mano de obra, costos indirectos...) de cada proceso de una línea; Tipo: 0 valor, 1 porcentaje.
+CREATE TABLE IF NOT EXISTS LineaProduccionRecurso (
+    IdProduccionRecurso INT             NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa           INT             NOT NULL,
+    IdLinea             BIGINT          NOT NULL,
+    Tipo                INT             NOT NULL DEFAULT 0,
+    IdRecurso           BIGINT          NOT NULL,
+    Cantidad            DOUBLE          NOT NULL DEFAULT 0,
+    Costo               DOUBLE          NOT NULL DEFAULT 0,
+    IdProceso           INT             NOT NULL DEFAULT -1,
+    CostoProyeccion     DOUBLE          NOT NULL DEFAULT 0,
+    CostoProduccion     DOUBLE          NOT NULL DEFAULT 0,
+    KEY IX_LineaProduccionRecurso (IdEmpresa, IdLinea)
+);
+
 DELIMITER //
 
 -- Procesos ------------------------------------------------------------------------------------------------
@@ -339,6 +378,112 @@ BEGIN
     LEFT JOIN OrdenProduccion O ON O.IdOrden = M.IdOrden AND O.IdEmpresa = M.IdEmpresa
     WHERE M.IdEmpresa = pIdEmpresa AND DATE(M.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
     ORDER BY M.Fecha DESC;
+END //
+
+-- Detalle de los movimientos de insumos -----------------------------------------------------------------------------
+CREATE OR REPLACE PROCEDURE Proc_MovimientosInsumosDetalle_Insertar(pIdMovimiento BIGINT, pIdEmpresa INT, pIdArticulo BIGINT, pCosto DOUBLE, pIdTalla INT,
+    pIdColor INT, pCantidad DOUBLE)
+BEGIN
+    INSERT INTO MovimientosInsumosDetalle (IdMovimiento, IdEmpresa, IdArticulo, Costo, IdTalla, IdColor, Cantidad)
+    VALUES (pIdMovimiento, pIdEmpresa, pIdArticulo, pCosto, pIdTalla, pIdColor, pCantidad);
+    SELECT LAST_INSERT_ID() AS IdDetalleMovimiento;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_MovimientosInsumosDetalle_Eliminar(pIdDetalleMovimiento BIGINT, pIdMovimiento BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM MovimientosInsumosDetalle
+    WHERE IdMovimiento = pIdMovimiento AND IdEmpresa = pIdEmpresa AND (pIdDetalleMovimiento = -1 OR IdDetalleMovimiento = pIdDetalleMovimiento);
+END //
+
+-- Líneas del movimiento; CantidadActual (existencia) y CantidadFinal las llena la pantalla, Total es cantidad por costo.
+CREATE OR REPLACE PROCEDURE Proc_MovimientosInsumosDetalle_Seleccionar(pIdEmpresa INT, pIdMovimiento BIGINT)
+BEGIN
+    SELECT D.IdDetalleMovimiento, D.IdMovimiento, D.IdEmpresa, D.IdArticulo, A.Codigo, A.Descripcion, D.IdColor, C.NombreColor,
+           D.IdTalla, T.NombreTalla, CAST(0 AS DOUBLE) AS CantidadActual, D.Cantidad, CAST(0 AS DOUBLE) AS CantidadFinal, D.Costo,
+           D.Cantidad * D.Costo AS Total
+    FROM MovimientosInsumosDetalle D
+    LEFT JOIN Articulos A ON A.IdArticulo = D.IdArticulo
+    LEFT JOIN Colores C ON C.IdColor = D.IdColor
+    LEFT JOIN Tallas T ON T.IdTalla = D.IdTalla AND T.IdEmpresa = D.IdEmpresa
+    WHERE D.IdEmpresa = pIdEmpresa AND D.IdMovimiento = pIdMovimiento
+    ORDER BY D.IdDetalleMovimiento;
+END //
+
+-- Insumos y recursos de las líneas ------------------------------------------------------------------------------------
+CREATE OR REPLACE PROCEDURE Proc_LineaProduccionInsumo_Insertar(pIdEmpresa INT, pIdLinea BIGINT, pIdArticulo BIGINT, pCantidad DOUBLE, pCosto DOUBLE, pIdProceso INT)
+BEGIN
+    INSERT INTO LineaProduccionInsumo (IdEmpresa, IdLinea, IdArticulo, Cantidad, Costo, IdProceso)
+    VALUES (pIdEmpresa, pIdLinea, pIdArticulo, pCantidad, pCosto, pIdProceso);
+    SELECT LAST_INSERT_ID() AS IdProduccionInsumo;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_LineaProduccionInsumo_Actualizar(pIdProduccionInsumo INT, pIdEmpresa INT, pIdLinea BIGINT, pIdArticulo BIGINT, pCantidad DOUBLE,
+    pCosto DOUBLE, pIdProceso INT)
+BEGIN
+    UPDATE LineaProduccionInsumo SET IdArticulo = pIdArticulo, Cantidad = pCantidad, Costo = pCosto, IdProceso = pIdProceso
+    WHERE IdProduccionInsumo = pIdProduccionInsumo AND IdEmpresa = pIdEmpresa AND IdLinea = pIdLinea;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_LineaProduccionInsumo_Eliminar(pIdProduccionInsumo INT, pIdEmpresa INT, pIdLinea BIGINT)
+BEGIN
+    DELETE FROM LineaProduccionInsumo
+    WHERE IdEmpresa = pIdEmpresa AND IdLinea = pIdLinea AND (pIdProduccionInsumo = -1 OR IdProduccionInsumo = pIdProduccionInsumo);
+END //
+
+-- pIdProceso = -1: los insumos de todos los procesos. CostoLinea es el total de insumos de la línea.
+CREATE OR REPLACE PROCEDURE Proc_LineaProduccionInsumo_Seleccionar(pIdEmpresa INT, pIdLinea BIGINT, pIdProceso INT)
+BEGIN
+    SELECT I.IdProduccionInsumo, I.IdEmpresa, I.IdLinea, I.IdProceso, I.IdArticulo, A.Codigo, A.Descripcion AS Articulo, A.Presentacion,
+           I.Cantidad, I.Costo, I.Cantidad * I.Costo AS Total,
+           (SELECT IFNULL(SUM(X.Cantidad * X.Costo), 0) FROM LineaProduccionInsumo X WHERE X.IdEmpresa = I.IdEmpresa AND X.IdLinea = I.IdLinea) AS CostoLinea
+    FROM LineaProduccionInsumo I
+    LEFT JOIN Articulos A ON A.IdArticulo = I.IdArticulo
+    WHERE I.IdEmpresa = pIdEmpresa AND I.IdLinea = pIdLinea AND (pIdProceso = -1 OR I.IdProceso = pIdProceso)
+    ORDER BY I.IdProduccionInsumo;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_LineaProduccionRecurso_Insertar(pIdEmpresa INT, pIdLinea BIGINT, pTipo INT, pIdRecurso BIGINT, pCantidad DOUBLE, pCosto DOUBLE,
+    pIdProceso INT, pCostoProyeccion DOUBLE, pCostoProduccion DOUBLE)
+BEGIN
+    INSERT INTO LineaProduccionRecurso (IdEmpresa, IdLinea, Tipo, IdRecurso, Cantidad, Costo, IdProceso, CostoProyeccion, CostoProduccion)
+    VALUES (pIdEmpresa, pIdLinea, pTipo, pIdRecurso, pCantidad, pCosto, pIdProceso, pCostoProyeccion, pCostoProduccion);
+    SELECT LAST_INSERT_ID() AS IdProduccionRecurso;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_LineaProduccionRecurso_Actualizar(pIdProduccionRecurso INT, pIdEmpresa INT, pIdLinea BIGINT, pTipo INT, pIdRecurso BIGINT,
+    pCantidad DOUBLE, pCosto DOUBLE, pIdProceso INT, pCostoProyeccion DOUBLE, pCostoProduccion DOUBLE)
+BEGIN
+    UPDATE LineaProduccionRecurso SET Tipo = pTipo, IdRecurso = pIdRecurso, Cantidad = pCantidad, Costo = pCosto, IdProceso = pIdProceso,
+        CostoProyeccion = pCostoProyeccion, CostoProduccion = pCostoProduccion
+    WHERE IdProduccionRecurso = pIdProduccionRecurso AND IdEmpresa = pIdEmpresa AND IdLinea = pIdLinea;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_LineaProduccionRecurso_Eliminar(pIdProduccionRecurso INT, pIdEmpresa INT, pIdLinea BIGINT)
+BEGIN
+    DELETE FROM LineaProduccionRecurso
+    WHERE IdEmpresa = pIdEmpresa AND IdLinea = pIdLinea AND (pIdProduccionRecurso = -1 OR IdProduccionRecurso = pIdProduccionRecurso);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_LineaProduccionRecurso_Seleccionar(pIdEmpresa INT, pIdLinea BIGINT, pIdProceso INT)
+BEGIN
+    SELECT LR.IdProduccionRecurso, LR.IdEmpresa, LR.IdLinea, LR.IdProceso, LR.Tipo, LR.IdRecurso, R.Codigo, R.NombreRecurso, LR.Cantidad,
+           LR.Costo, LR.CostoProyeccion, LR.CostoProduccion
+    FROM LineaProduccionRecurso LR
+    LEFT JOIN Recursos R ON R.IdRecurso = LR.IdRecurso AND R.IdEmpresa = LR.IdEmpresa
+    WHERE LR.IdEmpresa = pIdEmpresa AND LR.IdLinea = pIdLinea AND (pIdProceso = -1 OR LR.IdProceso = pIdProceso)
+    ORDER BY R.Orden;
+END //
+
+-- Todos los recursos de la empresa en su orden, con lo que la línea tiene de cada uno (Acumulado lo calcula la pantalla).
+CREATE OR REPLACE PROCEDURE Proc_LineaProduccionRecurso_SeleccionarCostos(pIdEmpresa INT, pIdLinea BIGINT)
+BEGIN
+    SELECT IFNULL(LR.IdProduccionRecurso, -1) AS IdProduccionRecurso, R.IdEmpresa, pIdLinea AS IdLinea, IFNULL(LR.IdProceso, -1) AS IdProceso,
+           R.IdRecurso, R.Codigo, R.NombreRecurso, R.Tipo, R.Valor, R.Orden, R.AplicaCosto, IFNULL(LR.Costo, R.Valor) AS Costo,
+           IFNULL(LR.CostoProduccion, 0) AS CostoProduccion, CAST(0 AS DOUBLE) AS Acumulado
+    FROM Recursos R
+    LEFT JOIN LineaProduccionRecurso LR ON LR.IdRecurso = R.IdRecurso AND LR.IdEmpresa = R.IdEmpresa AND LR.IdLinea = pIdLinea
+    WHERE R.IdEmpresa = pIdEmpresa
+    ORDER BY R.Orden, R.Codigo;
 END //
 
 -- Colores y tallas de los artículos (pTodos incluye los inactivos) -------------------------------------------------
