@@ -1,6 +1,8 @@
 -- Pantallas del menú de Inventario: tipos de costos (frmTiposCostos), usuarios por división (frmDivisiones),
--- unidades que los combos de artículos esperan (clsCargarCombos.CargarUnidadesMedidas) y tomas de inventario
--- (frmTomaInventario). Columnas de las clases clsInfo...; parámetros en el orden del DAL.
+-- unidades que los combos de artículos esperan (clsCargarCombos.CargarUnidadesMedidas), tomas de inventario
+-- (frmTomaInventario), actualización y movimientos de artículos (frmActualizacionArticulos,
+-- frmMovimientosArticulos) y proveedores de los artículos (frmArticulos). Columnas de las clases clsInfo...;
+-- parámetros en el orden del DAL.
 USE Cheques;
 
 -- Tipos de costos (clsInfoTiposCostos).
@@ -20,6 +22,17 @@ CREATE TABLE IF NOT EXISTS TomasInventario (
     Usuario         VARCHAR(50)     NOT NULL,
     Estado          INT             NOT NULL DEFAULT 0,
     KEY IX_TomasInventario_Empresa (IdEmpresa)
+);
+
+-- Existencias de cada artículo al iniciar y al finalizar una toma (clsInfoTomasInventarioDta).
+CREATE TABLE IF NOT EXISTS TomasInventarioDta (
+    IdToma              BIGINT          NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    IdArticulo          BIGINT          NOT NULL,
+    ExistenciaInicial   DOUBLE          NOT NULL DEFAULT 0,
+    ExistenciaFinal     DOUBLE          NOT NULL DEFAULT 0,
+    Costo               DOUBLE          NOT NULL DEFAULT 0,
+    PRIMARY KEY (IdEmpresa, IdToma, IdArticulo)
 );
 
 -- Actualizaciones de existencias de artículos (clsInfoActualizacionArticulos): varias líneas por número.
@@ -62,6 +75,17 @@ CREATE TABLE IF NOT EXISTS MovimientosArticulos (
     CostoProveedor      DOUBLE          NOT NULL DEFAULT 0,
     PorcGasto           DOUBLE          NOT NULL DEFAULT 0,
     KEY IX_MovimientosArticulos_Articulo (IdEmpresa, IdArticulo, FechaDocumento)
+);
+
+-- Proveedores de cada artículo con el código que el proveedor le da (frmArticulos, pestaña de proveedores).
+CREATE TABLE IF NOT EXISTS ArticulosProveedores (
+    IdArticuloXProveedor BIGINT         NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdArticulo          BIGINT          NOT NULL,
+    IdProveedor         BIGINT          NOT NULL,
+    Codigo              VARCHAR(50)     NULL,
+    IdEmpresa           INT             NOT NULL,
+    KEY IX_ArticulosProveedores_Articulo (IdEmpresa, IdArticulo),
+    KEY IX_ArticulosProveedores_Proveedor (IdEmpresa, IdProveedor, Codigo)
 );
 
 -- Unidades que el sistema nombra fijas: "Unid" (clsUtilidadesXML, líneas sin unidad) y "Sp" (frmServicios).
@@ -232,6 +256,67 @@ BEGIN
       AND m.FechaDocumento BETWEEN pFechaInicio AND pFechaFin
       AND FIND_IN_SET(m.TipoMovimiento, REPLACE(pTiposMovimientos, ' ', '')) > 0
     ORDER BY m.FechaMovimiento, m.IdMovimiento;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Articulos_InsertarProveedor(pIdArticulo BIGINT, pIdProveedor BIGINT, pCodigo VARCHAR(50), pIdEmpresa INT)
+BEGIN
+    INSERT INTO ArticulosProveedores (IdArticulo, IdProveedor, Codigo, IdEmpresa) VALUES (pIdArticulo, pIdProveedor, pCodigo, pIdEmpresa);
+END //
+
+-- Al guardar el artículo se borran sus proveedores y se insertan los de la pantalla.
+CREATE OR REPLACE PROCEDURE Proc_Articulos_EliminarProveedores(pIdArticulo BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM ArticulosProveedores WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Articulos_SeleccionarProveedores(pIdEmpresa INT, pIdArticulo BIGINT)
+BEGIN
+    SELECT x.IdArticuloXProveedor, x.IdArticulo, a.Descripcion, x.IdProveedor, p.NombreProveedor, x.Codigo
+    FROM ArticulosProveedores x
+    LEFT JOIN Articulos a ON a.IdEmpresa = x.IdEmpresa AND a.IdArticulo = x.IdArticulo
+    LEFT JOIN Proveedores p ON p.IdEmpresa = x.IdEmpresa AND p.IdProveedor = x.IdProveedor
+    WHERE x.IdEmpresa = pIdEmpresa AND x.IdArticulo = pIdArticulo
+    ORDER BY p.NombreProveedor;
+END //
+
+-- Los artículos que un proveedor vende con los códigos de una factura electrónica (pCodigosProveedor: "A|B|C").
+CREATE OR REPLACE PROCEDURE Proc_Articulos_SeleccionarProveedoresCodigo(pIdEmpresa INT, pIdProveedor BIGINT, pCodigosProveedor VARCHAR(8000))
+BEGIN
+    SELECT x.IdArticuloXProveedor, x.IdArticulo, a.Codigo, a.Descripcion, x.IdProveedor, x.Codigo AS CodigoProveedor
+    FROM ArticulosProveedores x
+    JOIN Articulos a ON a.IdEmpresa = x.IdEmpresa AND a.IdArticulo = x.IdArticulo
+    WHERE x.IdEmpresa = pIdEmpresa AND x.IdProveedor = pIdProveedor
+      AND FIND_IN_SET(x.Codigo, REPLACE(pCodigosProveedor, '|', ',')) > 0;
+END //
+
+-- Al iniciar la toma se guarda la existencia y el costo de cada artículo de la empresa.
+CREATE OR REPLACE PROCEDURE Proc_TomasInventarioDta_Insertar(pIdToma BIGINT, pIdEmpresa INT)
+BEGIN
+    INSERT INTO TomasInventarioDta (IdToma, IdEmpresa, IdArticulo, ExistenciaInicial, Costo)
+    SELECT pIdToma, IdEmpresa, IdArticulo, Existencias, Costo FROM Articulos WHERE IdEmpresa = pIdEmpresa;
+END //
+
+-- pIdArticulo -1 borra todos los artículos de la toma.
+CREATE OR REPLACE PROCEDURE Proc_TomasInventarioDta_Eliminar(pIdToma BIGINT, pIdEmpresa INT, pIdArticulo BIGINT)
+BEGIN
+    DELETE FROM TomasInventarioDta WHERE IdToma = pIdToma AND IdEmpresa = pIdEmpresa AND (pIdArticulo = -1 OR IdArticulo = pIdArticulo);
+END //
+
+-- Al finalizar se guarda la existencia con que cada artículo queda.
+CREATE OR REPLACE PROCEDURE Proc_TomasInventarioDta_Finalizar(pIdToma BIGINT, pIdEmpresa INT)
+BEGIN
+    UPDATE TomasInventarioDta d JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    SET d.ExistenciaFinal = a.Existencias
+    WHERE d.IdToma = pIdToma AND d.IdEmpresa = pIdEmpresa;
+END //
+
+-- Los artículos de las tomas activas.
+CREATE OR REPLACE PROCEDURE Proc_TomasInventarioDta_Seleccionar()
+BEGIN
+    SELECT d.IdToma, d.IdEmpresa, d.IdArticulo, d.ExistenciaInicial, d.ExistenciaFinal, d.Costo
+    FROM TomasInventarioDta d
+    JOIN TomasInventario t ON t.IdEmpresa = d.IdEmpresa AND t.IdToma = d.IdToma
+    WHERE t.Estado = 0;
 END //
 
 DELIMITER ;

@@ -108,6 +108,21 @@ CREATE TABLE IF NOT EXISTS PromocionesXProveedor (
     PRIMARY KEY (IdEmpresa, IdPromocion, IdProveedor)
 );
 
+-- Empresas que pasan sus documentos a QuickBooks por el conector externo (una fila por empresa).
+CREATE TABLE IF NOT EXISTS QuickBooksConector (
+    IdEmpresa               INT             NOT NULL PRIMARY KEY
+);
+
+-- Prioridades de atención de pedidos (clsInfoPrioridades); las de Orden 0 son solo para ventas de contado.
+CREATE TABLE IF NOT EXISTS Prioridades (
+    IdPrioridad             INT             NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa               INT             NOT NULL,
+    Descripcion             VARCHAR(100)    NOT NULL,
+    Orden                   INT             NOT NULL DEFAULT 0,
+    Estado                  INT             NOT NULL DEFAULT 0,
+    KEY IX_Prioridades_Empresa (IdEmpresa)
+);
+
 CREATE TABLE IF NOT EXISTS PeriodosConta (
     IdPeriodo               BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
     IdEmpresa               INT             NOT NULL,
@@ -206,11 +221,14 @@ BEGIN
            IFNULL(cv.Referencia, '') AS ConsecutivoReferencia, cv.IdProveedor, p.Codigo AS CodigoProveedor, p.NombreProveedor,
            cv.PorcImpuestos, cv.CodigoMoneda, cv.Monto AS MontoMoneda, cv.Monto, cv.Impuestos, cv.Gravado, cv.Exento,
            cv.Descuentos, cv.TipoCambio, cv.Tipo, cv.Estado, EstadoComprasVentas(cv.Estado) AS DEstado, cv.TipoFactura,
-           cv.FechaCancelacion AS FechaVencimiento, cv.FechaIngreso, cv.IdEmpleado,
+           DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY) AS FechaVencimiento, cv.FechaIngreso, cv.IdEmpleado,
            TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado, cv.IdPago,
            cv.ANombreDe, cv.Usuario, cv.IdCentroCosto, cv.NumOrden, cv.NumOrden AS CodigoOrden, cv.Detalle, cv.Referencia,
            cv.Descuentos2, cv.IdPreventa, cv.CodigoCuenta, cv.IdPedido, cv.IdTipoPrecio, cv.CajaChica, cv.Region, cv.NumCaja,
-           cv.FechaInicioCobro, p.Codigo,
+           cv.FechaInicioCobro, p.Codigo, cv.Descuentos AS Descuentos1, cv.NuevoCons, cv.FechaIngreso AS FechaMovimiento,
+           cv.IdCompraVenta AS IdNota, 0 AS CantImpresiones, 0.0 AS CostoTotal, '' AS DTipoDocumento, '' AS Enviado,
+           -1 AS EstadoEnvio, FALSE AS Exonerada, NULL AS FechaEmisionExoneracion, '' AS InstitucionExoneracion,
+           '' AS NumDocExoneracion, 0.0 AS PorcExoneracion, '' AS NumGuia, '' AS NumNotaAnula, FALSE AS RevisadoCXC,
            (SELECT COUNT(*) FROM ComprasVentas d WHERE d.IdEmpresa = cv.IdEmpresa AND d.IdPago = cv.IdCompraVenta) AS CantDetalles
     FROM ComprasVentas cv
     LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
@@ -240,8 +258,9 @@ BEGIN
            EstadoComprasVentas(cv.Estado) AS DEstado, cv.Estado, cv.Impuestos, cv.Gravado, cv.Exento, cv.PorcImpuestos,
            cv.NumOrden, cv.Usuario, cv.CodigoMoneda, cv.Monto, cv.Monto AS MontoMoneda, cv.NumCaja, cv.TipoCambio, cv.Tipo,
            IFNULL(fe.ClaveNumerica, '') AS ClaveNumerica, cv.TipoFactura, -1 AS EstadoEnvio, '' AS Enviado, cv.IdPedido,
-           cv.Detalle, cv.FechaCancelacion AS FechaVencimiento, DATEDIFF(CURDATE(), cv.FechaCancelacion) AS DiasVencimiento,
-           cv.Monto AS Saldo
+           cv.Detalle, DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY) AS FechaVencimiento,
+           DATEDIFF(CURDATE(), DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY)) AS DiasVencimiento,
+           IF(cv.Estado IN (1, 28), 0, cv.Monto) AS Saldo
     FROM ComprasVentas cv
     LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
     LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado
@@ -254,6 +273,91 @@ BEGIN
       AND (IFNULL(pNumeroFactura, '') = '' OR cv.NumeroFactura = pNumeroFactura)
       AND (pIdCompraVenta = -1 OR cv.IdCompraVenta = pIdCompraVenta)
     ORDER BY cv.Fecha DESC, cv.IdCompraVenta DESC;
+END //
+
+-- Tipos de ingreso o salida de mercadería: los detalles ya usados en documentos de ese tipo.
+CREATE OR REPLACE PROCEDURE Proc_TipoMoviMercaderia_Seleccionar(pIdEmpresa INT, pTipo INT)
+BEGIN
+    SELECT DISTINCT Detalle
+    FROM ComprasVentas
+    WHERE IdEmpresa = pIdEmpresa AND Tipo = pTipo AND IFNULL(Detalle, '') <> ''
+    ORDER BY Detalle;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_QuickBooksConector_Seleccionar(pIdEmpresa INT)
+BEGIN
+    SELECT IdEmpresa FROM QuickBooksConector WHERE IdEmpresa = pIdEmpresa;
+END //
+
+-- Prepedidos del tipo y estado entre fechas para el análisis de crédito. pIdCompraVenta y pIdProveedor -1 no
+-- filtran. Divisiones lista las divisiones de los artículos del documento.
+CREATE OR REPLACE PROCEDURE Proc_PedidosProcesar_Seleccionar(pIdEmpresa INT, pIdCompraVenta BIGINT, pIdProveedor BIGINT, pEstado INT,
+    pFechaInicio DATETIME, pFechaFin DATETIME, pTipo INT)
+BEGIN
+    SELECT '' AS Img, cv.IdCompraVenta, cv.IdEmpresa, cv.NumeroFactura, cv.Fecha, cv.IdProveedor, p.NombreProveedor, cv.Monto, cv.Detalle,
+           cv.Estado, EstadoComprasVentas(cv.Estado) AS DEstado, '' AS Divisiones, 0 AS CantDetalles, 0 AS CantImpresiones,
+           '' AS Accion, '' AS VerDetalle
+    FROM ComprasVentas cv
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = pTipo AND (pEstado = -1 OR cv.Estado = pEstado)
+      AND (pIdCompraVenta = -1 OR cv.IdCompraVenta = pIdCompraVenta)
+      AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
+      AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+    ORDER BY cv.Fecha, cv.IdCompraVenta;
+END //
+
+-- Prioridades ----------------------------------------------------------------------------------
+
+CREATE OR REPLACE PROCEDURE Proc_Prioridades_Insertar(pIdPrioridad INT, pIdEmpresa INT, pDescripcion VARCHAR(100), pOrden INT, pEstado INT)
+BEGIN
+    INSERT INTO Prioridades (IdPrioridad, IdEmpresa, Descripcion, Orden, Estado)
+    VALUES (IF(pIdPrioridad > 0, pIdPrioridad, NULL), pIdEmpresa, pDescripcion, pOrden, pEstado);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Prioridades_Eliminar(pIdPrioridad INT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM Prioridades WHERE IdPrioridad = pIdPrioridad AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Prioridades_Actualizar(pIdPrioridad INT, pIdEmpresa INT, pDescripcion VARCHAR(100), pOrden INT, pEstado INT)
+BEGIN
+    UPDATE Prioridades SET Descripcion = pDescripcion, Orden = pOrden, Estado = pEstado
+    WHERE IdPrioridad = pIdPrioridad AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Prioridades de la empresa de la más urgente (Orden menor) a la menos.
+CREATE OR REPLACE PROCEDURE Proc_Prioridades_Seleccionar(pIdEmpresa INT)
+BEGIN
+    SELECT IdPrioridad, IdEmpresa, Descripcion, Orden, Estado
+    FROM Prioridades WHERE IdEmpresa = pIdEmpresa ORDER BY Orden, Descripcion;
+END //
+
+-- Promociones asignadas a clientes -------------------------------------------------------------
+
+CREATE OR REPLACE PROCEDURE Proc_PromocionesXProveedor_Insertar(pIdPromocion INT, pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    INSERT IGNORE INTO PromocionesXProveedor (IdPromocion, IdProveedor, IdEmpresa) VALUES (pIdPromocion, pIdProveedor, pIdEmpresa);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_PromocionesXProveedor_Eliminar(pIdPromocion INT, pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM PromocionesXProveedor
+    WHERE IdEmpresa = pIdEmpresa AND IdProveedor = pIdProveedor AND (pIdPromocion = -1 OR IdPromocion = pIdPromocion);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_PromocionesXProveedor_Actualizar(pIdPromocion INT, pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    INSERT IGNORE INTO PromocionesXProveedor (IdPromocion, IdProveedor, IdEmpresa) VALUES (pIdPromocion, pIdProveedor, pIdEmpresa);
+END //
+
+-- Promociones del cliente pIdProveedor (pIdPromocion -1 todas), con su descripción.
+CREATE OR REPLACE PROCEDURE Proc_PromocionesXProveedor_Seleccionar(pIdPromocion INT, pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT x.IdPromocion, p.Descripcion, x.IdProveedor, x.IdEmpresa
+    FROM PromocionesXProveedor x
+    JOIN Promociones p ON p.IdPromocion = x.IdPromocion
+    WHERE x.IdEmpresa = pIdEmpresa AND x.IdProveedor = pIdProveedor AND (pIdPromocion = -1 OR x.IdPromocion = pIdPromocion)
+    ORDER BY p.Descripcion;
 END //
 
 DELIMITER ;
