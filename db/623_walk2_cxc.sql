@@ -129,26 +129,6 @@ BEGIN
     ORDER BY a.Fecha DESC, a.IdAdelanto DESC;
 END //
 
--- Saldo pendiente por proveedor para pagar (frmCuentasXPagar): compras, gastos y notas de débito (pTipo es la clase
--- Credito) de la condición pTipoFactura, no nulas ni canceladas, entre fechas, en la moneda pCodigoMoneda con
--- pTipoCambio. Abono, TipoPago y NumDoc los digita el usuario.
-CREATE OR REPLACE PROCEDURE Proc_CuentasXPagar_Seleccionar(pFechaInicio DATETIME, pFechaFin DATETIME, pTipo INT, pIdEmpresa INT,
-    pTipoFactura VARCHAR(20), pCodigoMoneda VARCHAR(10), pTipoCambio DOUBLE)
-BEGIN
-    SELECT p.IdProveedor, p.Codigo, p.NombreProveedor,
-           SUM(IF(cv.CodigoMoneda = pCodigoMoneda, cv.Monto, cv.Monto * cv.TipoCambio / IF(pTipoCambio = 0, 1, pTipoCambio))) AS Saldo,
-           0.0 AS Abono,
-           SUM(IF(cv.CodigoMoneda = pCodigoMoneda, cv.Monto, cv.Monto * cv.TipoCambio / IF(pTipoCambio = 0, 1, pTipoCambio))) AS SaldoFinal,
-           0 AS TipoPago, '' AS NumDoc, p.CuentaXPagar AS CodigoCuenta, p.Banco
-    FROM ComprasVentas cv
-    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
-    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo IN (0, 2, 6) AND cv.Estado NOT IN (1, 28)
-      AND (IFNULL(pTipoFactura, '') = '' OR cv.TipoFactura = pTipoFactura)
-      AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
-    GROUP BY p.IdProveedor, p.Codigo, p.NombreProveedor, p.CuentaXPagar, p.Banco
-    ORDER BY p.NombreProveedor;
-END //
-
 DELIMITER ;
 
 DELIMITER //
