@@ -212,4 +212,40 @@ BEGIN
     ORDER BY p.NombreProveedor;
 END //
 
+-- Documentos pendientes (ni nulos ni cancelados) del tipo y condición de un cliente o proveedor para abonar
+-- (frmCuentasXCobrarPagar), una fila por documento. pIdProveedor y pIdCompraVenta en -1 no filtran (pIdSocio no
+-- cambia la consulta);
+-- pCajaChica deja solo los de caja chica; pCodigoCentroCosto y pCodigoMoneda vacíos no filtran. Los abonos
+-- los digita el usuario; el saldo es el monto del documento.
+CREATE OR REPLACE PROCEDURE Proc_CuentasCobrarPagar_Seleccionar(pFechaInicio DATETIME, pFechaFin DATETIME, pIdProveedor BIGINT, pTipo INT,
+    pIdEmpresa INT, pTipoFactura VARCHAR(20), pIdSocio BIGINT, pIdCompraVenta BIGINT, pCajaChica BOOLEAN, pCodigoCentroCosto VARCHAR(50),
+    pCodigoMoneda VARCHAR(10))
+BEGIN
+    SELECT cv.IdCompraVenta, cv.NumeroFactura, cv.NumeroFactura AS NumDoc, IFNULL(fe.NumConsecutivo, '') AS Consecutivo,
+           cv.Fecha, cv.Fecha AS FechaFactura, cv.FechaIngreso AS FechaMovimiento,
+           DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY) AS FechaVencimiento,
+           DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY) AS VenceDoc, cv.IdProveedor, p.Codigo AS CodigoProveedor,
+           p.NombreProveedor, TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado,
+           cv.Tipo, cv.Tipo AS TipoDocumento, IF(cv.Tipo IN (4, 6), 'Nota Débito', 'Factura') AS NombreTipo, cv.TipoFactura,
+           cv.Estado, cv.CodigoMoneda, cv.TipoCambio, cv.Monto, cv.Monto AS MontoDoc, cv.Impuestos, cv.Gravado, cv.Exento,
+           cv.Monto AS Saldo, cv.Monto AS SaldoConvertido, cv.Monto AS SaldoTotal, cv.Monto AS SaldoFinal,
+           0.0 AS IntMorosidad, 0.0 AS Abono, 0.0 AS AbonoConvertido, 0.0 AS AbonoInteres, 0.0 AS AbonoTotal,
+           CURDATE() AS FechaAbono, CURDATE() AS FechaIntereses, '' AS NumAbono, 0.0 AS PorcRetencion, 0.0 AS Retencion,
+           cv.IdCentroCosto, cv.NumCaja, cv.NumOrden, IFNULL(c2.Referencia2, '') AS Referencia2
+    FROM ComprasVentas cv
+    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado
+    LEFT JOIN ComprasVentasElectronica fe ON fe.IdCompraVenta = cv.IdCompraVenta
+    LEFT JOIN ComprasVentas2 c2 ON c2.IdCompraVenta = cv.IdCompraVenta
+    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = pTipo AND cv.Estado NOT IN (1, 28)
+      AND (IFNULL(pTipoFactura, '') = '' OR cv.TipoFactura = pTipoFactura)
+      AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+      AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
+      AND (pIdCompraVenta = -1 OR cv.IdCompraVenta = pIdCompraVenta)
+      AND (NOT pCajaChica OR cv.CajaChica)
+      AND (IFNULL(pCodigoCentroCosto, '') = '' OR cv.IdCentroCosto = pCodigoCentroCosto)
+      AND (IFNULL(pCodigoMoneda, '') = '' OR cv.CodigoMoneda = pCodigoMoneda)
+    ORDER BY cv.Fecha, cv.NumeroFactura;
+END //
+
 DELIMITER ;

@@ -146,4 +146,23 @@ BEGIN
     ORDER BY d.FechaDocumento;
 END //
 
+-- Gastos del proveedor (pIdProveedor -1 todos) entre fechas que tienen líneas en la cuenta pCuentaContable (vacía:
+-- todas). Monto e Impuestos van en moneda local (por el tipo de cambio del documento); MontoMoneda e
+-- ImpuestosMoneda en la moneda del documento.
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_SeleccionarGastosXCtaContable(pIdProveedor BIGINT, pIdEmpresa INT, pFechaInicio DATETIME,
+    pFechaHasta DATETIME, pCuentaContable VARCHAR(50))
+BEGIN
+    SELECT cv.IdCompraVenta, cv.IdEmpresa, cv.Fecha, cv.NumeroFactura, cv.IdProveedor, p.NombreProveedor, cv.CodigoMoneda,
+           cv.Monto * cv.TipoCambio AS Monto, cv.Monto AS MontoMoneda, cv.Impuestos * cv.TipoCambio AS Impuestos,
+           cv.Impuestos AS ImpuestosMoneda
+    FROM ComprasVentas cv
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = 2 AND cv.Estado <> 1
+      AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
+      AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaHasta)
+      AND EXISTS (SELECT 1 FROM DetalleGastos d WHERE d.IdEmpresa = cv.IdEmpresa AND d.IdCompraVenta = cv.IdCompraVenta
+                  AND (IFNULL(pCuentaContable, '') = '' OR d.CodigoCuenta = pCuentaContable))
+    ORDER BY cv.Fecha, cv.NumeroFactura;
+END //
+
 DELIMITER ;
