@@ -113,6 +113,15 @@ BEGIN
     UPDATE Adelantos SET Estado = 1, IdPago = pIdPago WHERE IdAdelanto = pIdAdelanto AND IdEmpresa = pIdEmpresa;
 END //
 
+-- Adelantos activos del cliente con saldo por aplicar, con su moneda y tipo de cambio.
+CREATE OR REPLACE PROCEDURE Proc_AdelantosAplicar_Seleccionar(pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT IdAdelanto, Fecha, CodigoMoneda, TipoCambio, Monto, Monto AS Saldo, Descripcion
+    FROM Adelantos
+    WHERE IdEmpresa = pIdEmpresa AND IdProveedor = pIdProveedor AND Estado = 0 AND IdPago = -1
+    ORDER BY Fecha, IdAdelanto;
+END //
+
 -- pIdAdelanto = -1 trae todos; pIdProveedor < 0 (-1, -2) todos los clientes. Saldo es lo que queda por
 -- aplicar: el monto mientras está activo y no tiene pago.
 CREATE OR REPLACE PROCEDURE Proc_Adelantos_Seleccionar(pIdAdelanto BIGINT, pIdProveedor BIGINT, pIdEmpresa INT,
