@@ -180,6 +180,19 @@ BEGIN
     ORDER BY d.Direccion1;
 END //
 
+-- Búsqueda de direcciones (del cliente pIdProveedor, o todas con -1) al facturar.
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_DireccionesEntrega(pIdDireccion INT, pIdEmpresa INT, pIdProveedor BIGINT)
+BEGIN
+    SELECT d.IdDireccion AS _IdDireccion, d.Direccion1 AS Direccion, d.Direccion2 AS `Dirección 2`, d.Ciudad, d.Estado,
+           p.Nombre AS Pais, d.Contacto
+    FROM DireccionesEntrega d
+    LEFT JOIN Paises p ON p.IdPais = d.Pais
+    WHERE d.IdEmpresa = pIdEmpresa AND (pIdDireccion = -1 OR d.IdDireccion = pIdDireccion)
+      AND (pIdProveedor = -1 OR EXISTS (SELECT 1 FROM DireccionesEntregaxProveedor x
+                                        WHERE x.IdDireccion = d.IdDireccion AND x.IdEmpresa = d.IdEmpresa AND x.IdProveedor = pIdProveedor))
+    ORDER BY d.Direccion1;
+END //
+
 CREATE OR REPLACE PROCEDURE Proc_DireccionesEntregaxProveedor_Insertar(pIdDireccion INT, pIdProveedor BIGINT, pIdEmpresa INT)
 BEGIN
     INSERT IGNORE INTO DireccionesEntregaxProveedor (IdDireccion, IdProveedor, IdEmpresa) VALUES (pIdDireccion, pIdProveedor, pIdEmpresa);

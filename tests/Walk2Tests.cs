@@ -8,8 +8,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Destinos de envío (db/622_walk2_entregas.sql): los rangos de peso que se guardan con el destino desde
-    /// clsDestinos, como los leen frmDestinos y la facturación.
+    /// Destinos y direcciones de entrega (db/622_walk2_entregas.sql): los rangos de peso que se guardan con el
+    /// destino desde clsDestinos, como los leen frmDestinos y la facturación, y las direcciones de cada cliente.
     /// </summary>
     [Collection("BaseDatos")]
     public class Walk2Tests
@@ -46,6 +46,30 @@ namespace Tests
                 destinos.EliminarDestinos(vDestino.IdDestino, IdEmpresa);
             }
             Assert.Equal(0, valores.CargarMaxHastaXDestino(vDestino.IdDestino, IdEmpresa));
+        }
+
+        [Fact]
+        public void DireccionGuardadaParaUnClienteSoloSeListaParaEse()
+        {
+            clsDireccionesEntrega direcciones = new clsDireccionesEntrega();
+            string vMarca = Guid.NewGuid().ToString("N").Substring(0, 8);
+            clsInfoDireccionesEntrega vDelUno = new clsInfoDireccionesEntrega(-1, IdEmpresa, "Uno " + vMarca, "", "San José", "", "10101", -1, "2222-0000", "Ana");
+            clsInfoDireccionesEntrega vDelOtro = new clsInfoDireccionesEntrega(-1, IdEmpresa, "Otro " + vMarca, "", "Heredia", "", "40101", -1, "2222-1111", "Luis");
+            direcciones.InsertarDireccionesEntrega(vDelUno, 920101);
+            direcciones.InsertarDireccionesEntrega(vDelOtro, 920102);
+            try
+            {
+                DataTable vDelCliente = direcciones.CargarDireccionesEntrega(IdEmpresa, -1, 920101).Tables[0];
+                Assert.Single(vDelCliente.Rows);
+                Assert.Equal("Uno " + vMarca, vDelCliente.Rows[0]["Direccion1"]);
+                Assert.Equal(2, direcciones.CargarDireccionesEntrega(IdEmpresa, -1, -1).Tables[0].Select("Direccion1 LIKE '% " + vMarca + "'").Length);
+            }
+            finally
+            {
+                direcciones.EliminarDireccionesEntrega(vDelUno.IdDireccion, IdEmpresa);
+                direcciones.EliminarDireccionesEntrega(vDelOtro.IdDireccion, IdEmpresa);
+            }
+            Assert.Empty(direcciones.CargarDireccionesEntrega(IdEmpresa, -1, 920101).Tables[0].Rows);
         }
     }
 }
