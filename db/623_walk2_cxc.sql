@@ -113,6 +113,15 @@ BEGIN
     UPDATE Adelantos SET Estado = 1, IdPago = pIdPago WHERE IdAdelanto = pIdAdelanto AND IdEmpresa = pIdEmpresa;
 END //
 
+-- Adelantos activos del cliente con saldo por aplicar, con su moneda y tipo de cambio.
+CREATE OR REPLACE PROCEDURE Proc_AdelantosAplicar_Seleccionar(pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT IdAdelanto, Fecha, CodigoMoneda, TipoCambio, Monto, Monto AS Saldo, Descripcion
+    FROM Adelantos
+    WHERE IdEmpresa = pIdEmpresa AND IdProveedor = pIdProveedor AND Estado = 0 AND IdPago = -1
+    ORDER BY Fecha, IdAdelanto;
+END //
+
 -- pIdAdelanto = -1 trae todos; pIdProveedor < 0 (-1, -2) todos los clientes. Saldo es lo que queda por
 -- aplicar: el monto mientras está activo y no tiene pago.
 CREATE OR REPLACE PROCEDURE Proc_Adelantos_Seleccionar(pIdAdelanto BIGINT, pIdProveedor BIGINT, pIdEmpresa INT,
@@ -127,26 +136,6 @@ BEGIN
       AND (pIdProveedor < 0 OR a.IdProveedor = pIdProveedor)
       AND DATE(a.Fecha) BETWEEN DATE(pFechaInicial) AND DATE(pFechaFin)
     ORDER BY a.Fecha DESC, a.IdAdelanto DESC;
-END //
-
--- Saldo pendiente por proveedor para pagar (frmCuentasXPagar): compras, gastos y notas de débito (pTipo es la clase
--- Credito) de la condición pTipoFactura, no nulas ni canceladas, entre fechas, en la moneda pCodigoMoneda con
--- pTipoCambio. Abono, TipoPago y NumDoc los digita el usuario.
-CREATE OR REPLACE PROCEDURE Proc_CuentasXPagar_Seleccionar(pFechaInicio DATETIME, pFechaFin DATETIME, pTipo INT, pIdEmpresa INT,
-    pTipoFactura VARCHAR(20), pCodigoMoneda VARCHAR(10), pTipoCambio DOUBLE)
-BEGIN
-    SELECT p.IdProveedor, p.Codigo, p.NombreProveedor,
-           SUM(IF(cv.CodigoMoneda = pCodigoMoneda, cv.Monto, cv.Monto * cv.TipoCambio / IF(pTipoCambio = 0, 1, pTipoCambio))) AS Saldo,
-           0.0 AS Abono,
-           SUM(IF(cv.CodigoMoneda = pCodigoMoneda, cv.Monto, cv.Monto * cv.TipoCambio / IF(pTipoCambio = 0, 1, pTipoCambio))) AS SaldoFinal,
-           0 AS TipoPago, '' AS NumDoc, p.CuentaXPagar AS CodigoCuenta, p.Banco
-    FROM ComprasVentas cv
-    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
-    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo IN (0, 2, 6) AND cv.Estado NOT IN (1, 28)
-      AND (IFNULL(pTipoFactura, '') = '' OR cv.TipoFactura = pTipoFactura)
-      AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
-    GROUP BY p.IdProveedor, p.Codigo, p.NombreProveedor, p.CuentaXPagar, p.Banco
-    ORDER BY p.NombreProveedor;
 END //
 
 DELIMITER ;
@@ -230,6 +219,42 @@ BEGIN
       AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
     GROUP BY p.IdProveedor, p.Codigo, p.NombreProveedor, p.CuentaXPagar, p.Banco
     ORDER BY p.NombreProveedor;
+END //
+
+-- Documentos pendientes (ni nulos ni cancelados) del tipo y condición de un cliente o proveedor para abonar
+-- (frmCuentasXCobrarPagar), una fila por documento. pIdProveedor y pIdCompraVenta en -1 no filtran (pIdSocio no
+-- cambia la consulta);
+-- pCajaChica deja solo los de caja chica; pCodigoCentroCosto y pCodigoMoneda vacíos no filtran. Los abonos
+-- los digita el usuario; el saldo es el monto del documento.
+CREATE OR REPLACE PROCEDURE Proc_CuentasCobrarPagar_Seleccionar(pFechaInicio DATETIME, pFechaFin DATETIME, pIdProveedor BIGINT, pTipo INT,
+    pIdEmpresa INT, pTipoFactura VARCHAR(20), pIdSocio BIGINT, pIdCompraVenta BIGINT, pCajaChica BOOLEAN, pCodigoCentroCosto VARCHAR(50),
+    pCodigoMoneda VARCHAR(10))
+BEGIN
+    SELECT cv.IdCompraVenta, cv.NumeroFactura, cv.NumeroFactura AS NumDoc, IFNULL(fe.NumConsecutivo, '') AS Consecutivo,
+           cv.Fecha, cv.Fecha AS FechaFactura, cv.FechaIngreso AS FechaMovimiento,
+           DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY) AS FechaVencimiento,
+           DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY) AS VenceDoc, cv.IdProveedor, p.Codigo AS CodigoProveedor,
+           p.NombreProveedor, TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado,
+           cv.Tipo, cv.Tipo AS TipoDocumento, IF(cv.Tipo IN (4, 6), 'Nota Débito', 'Factura') AS NombreTipo, cv.TipoFactura,
+           cv.Estado, cv.CodigoMoneda, cv.TipoCambio, cv.Monto, cv.Monto AS MontoDoc, cv.Impuestos, cv.Gravado, cv.Exento,
+           cv.Monto AS Saldo, cv.Monto AS SaldoConvertido, cv.Monto AS SaldoTotal, cv.Monto AS SaldoFinal,
+           0.0 AS IntMorosidad, 0.0 AS Abono, 0.0 AS AbonoConvertido, 0.0 AS AbonoInteres, 0.0 AS AbonoTotal,
+           CURDATE() AS FechaAbono, CURDATE() AS FechaIntereses, '' AS NumAbono, 0.0 AS PorcRetencion, 0.0 AS Retencion,
+           cv.IdCentroCosto, cv.NumCaja, cv.NumOrden, IFNULL(c2.Referencia2, '') AS Referencia2
+    FROM ComprasVentas cv
+    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado
+    LEFT JOIN ComprasVentasElectronica fe ON fe.IdCompraVenta = cv.IdCompraVenta
+    LEFT JOIN ComprasVentas2 c2 ON c2.IdCompraVenta = cv.IdCompraVenta
+    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = pTipo AND cv.Estado NOT IN (1, 28)
+      AND (IFNULL(pTipoFactura, '') = '' OR cv.TipoFactura = pTipoFactura)
+      AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+      AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
+      AND (pIdCompraVenta = -1 OR cv.IdCompraVenta = pIdCompraVenta)
+      AND (NOT pCajaChica OR cv.CajaChica)
+      AND (IFNULL(pCodigoCentroCosto, '') = '' OR cv.IdCentroCosto = pCodigoCentroCosto)
+      AND (IFNULL(pCodigoMoneda, '') = '' OR cv.CodigoMoneda = pCodigoMoneda)
+    ORDER BY cv.Fecha, cv.NumeroFactura;
 END //
 
 DELIMITER ;
