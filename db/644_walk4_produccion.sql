@@ -137,13 +137,20 @@ END //
 -- CargarProcesosXMaquina
 CREATE OR REPLACE PROCEDURE Proc_ProcesosXMaquina_Seleccionar(pIdEmpresa INT, pIdProceso BIGINT, pIdMaquina BIGINT)
 BEGIN
-    SELECT t.IdProceso, t.IdMaquina, m.Placa, m.Descripcion
-    FROM ProcesosXMaquina t
-    LEFT JOIN Maquinas m ON m.IdMaquina = t.IdMaquina AND m.IdEmpresa = t.IdEmpresa
-    WHERE t.IdEmpresa = pIdEmpresa
-      AND (pIdProceso = -1 OR t.IdProceso = pIdProceso)
-      AND (pIdMaquina = -1 OR t.IdMaquina = pIdMaquina)
-    ORDER BY m.Placa;
+    -- Por proceso (frmProcesosPrecision): sus máquinas; por máquina (frmMaquinasPrecision): sus procesos.
+    IF pIdMaquina = -1 THEN
+        SELECT t.IdProceso, t.IdMaquina, m.Placa, m.Descripcion
+        FROM ProcesosXMaquina t
+        LEFT JOIN Maquinas m ON m.IdMaquina = t.IdMaquina AND m.IdEmpresa = t.IdEmpresa
+        WHERE t.IdEmpresa = pIdEmpresa AND (pIdProceso = -1 OR t.IdProceso = pIdProceso)
+        ORDER BY m.Placa;
+    ELSE
+        SELECT t.IdMaquina, t.IdProceso, p.Codigo, p.Descripcion, p.Estado
+        FROM ProcesosXMaquina t
+        LEFT JOIN ProcesosPrecision p ON p.IdProceso = t.IdProceso AND p.IdEmpresa = t.IdEmpresa
+        WHERE t.IdEmpresa = pIdEmpresa AND t.IdMaquina = pIdMaquina AND (pIdProceso = -1 OR t.IdProceso = pIdProceso)
+        ORDER BY p.Codigo;
+    END IF;
 END //
 
 -- BusquedaProcesosXMaquina
@@ -216,11 +223,15 @@ BEGIN
     SELECT t.IdCotizacion, t.NumCotizacion, t.Fecha, t.FechaHora, t.IdProveedor, p.NombreProveedor, t.Contacto, t.CodigoMoneda,
            t.ConImpuesto, t.FormasPago AS FormaPago, t.ValidoHasta, t.Observaciones,
            d.IdDetalle, d.IdArticulo, d.IdMaster, d.Descripcion, d.Cantidad, d.Costo, d.Detalle, d.FechaEntregaEst,
+           d.Cantidad * d.Costo * (1 - d.DescuentoPorc / 100) AS Monto, t.Usuario, t.IdEmpleado,
+           TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado,
+           ELT(t.Estado + 1, 'Activo', 'Aprobado', 'Rechazado', 'Anulado') AS Estado, CAST(NULL AS CHAR) AS Imagen,
            CASE WHEN EXISTS (SELECT 1 FROM OrdenTrabajoProd ot WHERE ot.IdCotizacion = t.IdCotizacion AND ot.IdEmpresa = t.IdEmpresa
                              AND ot.IdDetalleCotizacion = d.IdDetalle) THEN 100 ELSE 0 END AS Eficiencia
     FROM CotizacionProd t
     JOIN CotizacionDetalleProd d ON d.IdCotizacion = t.IdCotizacion AND d.IdEmpresa = t.IdEmpresa
     LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor AND p.IdEmpresa = t.IdEmpresa
+    LEFT JOIN Empleados e ON e.IdEmpleado = t.IdEmpleado AND e.IdEmpresa = t.IdEmpresa
     WHERE t.IdEmpresa = pIdEmpresa
       AND (pIdCotizacion = -1 OR t.IdCotizacion = pIdCotizacion)
       AND (IFNULL(pNumCotizacion, '') = '' OR t.NumCotizacion = pNumCotizacion)
@@ -615,7 +626,9 @@ BEGIN
            ELT(ot.Estado + 1, 'En Preparacion', 'Ingenieria', 'Ingenieria Revision', 'Produccion', 'Solicitud Material', 'Iniciada',
                'En Proceso', 'En Inspeccion', 'Finalizada', 'Aprobado', 'Gestion Diseño', 'Activo', 'Aplicada', 'Cancelado', 'Con Insumos',
                'Ninguno', 'No Conforme', 'No Definido', 'Pendiente', 'Planificada', 'Registrada', 'Verificado') AS Estado,
-           d.IdDetalleArticulo, d.IdArticulo, a.Codigo, a.Descripcion, d.Cantidad AS CantidadInsumo, d.CostoBase, d.CostoFinal,
+           d.IdDetalleArticulo, d.IdArticulo, a.Codigo, a.Descripcion, a.Presentacion, a.Existencias, d.Cantidad AS CantidadInsumo,
+           d.Cantidad, d.Cantidad AS CantPendiente, d.Cantidad AS CantDespachar, ot.FechaEntrega, d.Detalle AS DetalleIngenieria,
+           d.CostoBase, d.CostoFinal,
            d.Cantidad * d.CostoFinal AS Monto, d.Cantidad * d.CostoFinal * a.Impuesto / 100 AS Impuesto, ot.CodigoMoneda, d.Detalle, ot.Usuario
     FROM OrdenTrabajoProdArticulos d
     JOIN OrdenTrabajoProd ot ON ot.IdOrdenTrabajo = d.IdOrdenTrabajo AND ot.IdEmpresa = d.IdEmpresa
