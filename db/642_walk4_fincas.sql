@@ -348,25 +348,6 @@ BEGIN
       AND (pIdProveedor = -1 OR t.IdProveedor = pIdProveedor);
 END //
 
--- CargarFCAvanceCosecha
-CREATE OR REPLACE PROCEDURE Proc_Reporte_FCAvanceCosecha(pIdEmpresa INT, pIdPeriodo INT)
-BEGIN
-    SELECT t.*
-    FROM FCCosecha t
-    WHERE t.IdEmpresa = pIdEmpresa
-      AND /* pIdPeriodo */ 1 = 1;
-END //
-
--- CargarFCCosechaDiaria
-CREATE OR REPLACE PROCEDURE Proc_FCCosecha_ReporteDiario(pIdEmpresa INT, pIdZafra INT, pIdCosechadora INT)
-BEGIN
-    SELECT t.*
-    FROM FCCosecha t
-    WHERE t.IdEmpresa = pIdEmpresa
-      AND /* pIdZafra */ 1 = 1
-      AND /* pIdCosechadora */ 1 = 1;
-END //
-
 -- CargarAnalisisHorasElevador
 CREATE OR REPLACE PROCEDURE Proc_FCCosecha_AnalisisHorasElevador(pIdEmpresa INT, pFechaInicio INT, pFechaFin INT)
 BEGIN
@@ -813,18 +794,6 @@ BEGIN
       AND (pIdLabor = -1 OR t.IdLabor = pIdLabor)
       AND (pIdProveedor = -1 OR t.IdProveedor = pIdProveedor)
       AND (pIdLote = -1 OR t.IdLote = pIdLote);
-END //
-
--- CargarReporteTrabajosFacturados
-CREATE OR REPLACE PROCEDURE Proc_Reporte_TrabajosFacturados(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdProveedor BIGINT, pNumeroFactura VARCHAR(200))
-BEGIN
-    SELECT t.*
-    FROM FCLaboresAgricolas t
-    WHERE t.IdEmpresa = pIdEmpresa
-      AND DATE(t.FechaInicio) = DATE(pFechaInicio)
-      AND DATE(t.FechaFin) = DATE(pFechaFin)
-      AND (pIdProveedor = -1 OR t.IdProveedor = pIdProveedor)
-      AND /* pNumeroFactura */ 1 = 1;
 END //
 
 DELIMITER ;

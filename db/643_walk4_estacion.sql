@@ -776,18 +776,6 @@ BEGIN
     SELECT IFNULL(MAX(CAST(ConsecutivoFactura AS UNSIGNED)), 0) + 1 AS Consecutivo FROM ESVentas WHERE IdEmpresa = pIdEmpresa;
 END //
 
--- ReporteESVentas
-CREATE OR REPLACE PROCEDURE Proc_Reporte_ESVentas(pIdEmpresa INT, pIdEmpleado BIGINT, pIdCliente BIGINT, pFechaInicio DATETIME, pFechaFin DATETIME)
-BEGIN
-    SELECT t.*
-    FROM ESVentas t
-    WHERE t.IdEmpresa = pIdEmpresa
-      AND (pIdEmpleado = -1 OR t.IdEmpleado = pIdEmpleado)
-      AND (pIdCliente = -1 OR t.IdCliente = pIdCliente)
-      AND DATE(t.FechaInicio) = DATE(pFechaInicio)
-      AND DATE(t.FechaFin) = DATE(pFechaFin);
-END //
-
 DELIMITER ;
 -- ESVentasArchivos -----------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS ESVentasArchivos (

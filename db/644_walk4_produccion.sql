@@ -266,25 +266,6 @@ BEGIN
       AND (pIdDetalle = -1 OR EXISTS (SELECT 1 FROM CotizacionDetalleProd d WHERE d.IdCotizacion = t.IdCotizacion AND d.IdEmpresa = t.IdEmpresa AND d.IdDetalle = pIdDetalle));
 END //
 
--- ReporteCotizacionProd
-CREATE OR REPLACE PROCEDURE Proc_Reporte_CotizacionProd(pIdEmpresa INT, pIdCotizacion BIGINT, pNumCotizacion VARCHAR(200))
-BEGIN
-    SELECT t.*
-    FROM CotizacionProd t
-    WHERE t.IdEmpresa = pIdEmpresa
-      AND (pIdCotizacion = -1 OR t.IdCotizacion = pIdCotizacion)
-      AND (IFNULL(pNumCotizacion, '') = '' OR t.NumCotizacion = pNumCotizacion);
-END //
-
--- SubReporteInsumosCotizacionProd
-CREATE OR REPLACE PROCEDURE Proc_Reporte_InsumoCotizacion(pIdEmpresa INT, pIdCotizacion BIGINT)
-BEGIN
-    SELECT t.*
-    FROM CotizacionProd t
-    WHERE t.IdEmpresa = pIdEmpresa
-      AND (pIdCotizacion = -1 OR t.IdCotizacion = pIdCotizacion);
-END //
-
 DELIMITER ;
 -- RubroProcesoPrecision -----------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS RubroProcesoPrecision (

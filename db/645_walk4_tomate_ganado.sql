@@ -205,7 +205,7 @@ BEGIN
     FROM InvGanado t
     WHERE t.IdEmpresa = pIdEmpresa
       AND (pIdArticulo = -1 OR t.IdArticulo = pIdArticulo)
-      AND /* pEstado */ 1 = 1;
+      AND (pEstado = -1 OR EXISTS (SELECT 1 FROM Articulos a WHERE a.IdArticulo = t.IdArticulo AND a.IdEmpresa = t.IdEmpresa AND a.Estado = pEstado));
 END //
 
 -- BusquedaInvGanado
@@ -214,18 +214,6 @@ BEGIN
     SELECT t.*
     FROM InvGanado t
     WHERE t.IdEmpresa = pIdEmpresa;
-END //
-
--- CargarReporteBalanceGanaderia
-CREATE OR REPLACE PROCEDURE Proc_Reporte_BalanceGanaderia(pNumLote INT, pIdArticulo BIGINT, pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME)
-BEGIN
-    SELECT t.*
-    FROM InvGanado t
-    WHERE (pNumLote = -1 OR t.NumLote = pNumLote)
-      AND (pIdArticulo = -1 OR t.IdArticulo = pIdArticulo)
-      AND t.IdEmpresa = pIdEmpresa
-      AND t.Fecha >= pFechaInicio
-      AND t.Fecha <= pFechaFin;
 END //
 
 DELIMITER ;
@@ -324,19 +312,6 @@ BEGIN
     SELECT t.*
     FROM Cosecha t
     WHERE t.IdEmpresa = pIdEmpresa;
-END //
-
--- CosechaReporte
-CREATE OR REPLACE PROCEDURE Proc_Reporte_CosechasDiarias(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdCliente BIGINT, pIdSocio BIGINT, pEncargado INT)
-BEGIN
-    SELECT t.*
-    FROM Cosecha t
-    WHERE t.IdEmpresa = pIdEmpresa
-      AND t.Fecha >= pFechaInicio
-      AND t.Fecha <= pFechaFin
-      AND (pIdCliente = -1 OR t.IdCliente = pIdCliente)
-      AND (pIdSocio = -1 OR t.IdSocio = pIdSocio)
-      AND /* pEncargado */ 1 = 1;
 END //
 
 DELIMITER ;
