@@ -643,7 +643,7 @@ END //
 DELIMITER ;
 -- FCEvaluacion -----------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS FCEvaluacion (
-    IdEvaluacion        INT             NOT NULL,
+    IdEvaluacion        INT             NOT NULL AUTO_INCREMENT PRIMARY KEY,
     IdEmpresa           INT             NOT NULL,
     Descripcion         VARCHAR(500)    NULL,
     PorcCalificacion    DOUBLE          NOT NULL DEFAULT 0,
@@ -656,8 +656,8 @@ DELIMITER //
 -- InsertarFCEvaluacion
 CREATE OR REPLACE PROCEDURE Proc_FCEvaluacion_Insertar(pIdEvaluacion INT, pIdEmpresa INT, pDescripcion VARCHAR(500), pPorcCalificacion DOUBLE, pPorcPenalizacion DOUBLE, pPorcMinimo DOUBLE)
 BEGIN
-    INSERT INTO FCEvaluacion (IdEvaluacion, IdEmpresa, Descripcion, PorcCalificacion, PorcPenalizacion, PorcMinimo)
-    VALUES (pIdEvaluacion, pIdEmpresa, pDescripcion, pPorcCalificacion, pPorcPenalizacion, pPorcMinimo);
+    INSERT INTO FCEvaluacion (IdEmpresa, Descripcion, PorcCalificacion, PorcPenalizacion, PorcMinimo)
+    VALUES (pIdEmpresa, pDescripcion, pPorcCalificacion, pPorcPenalizacion, pPorcMinimo);
     SELECT LAST_INSERT_ID() AS IdEvaluacion;
 END //
 

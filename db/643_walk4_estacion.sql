@@ -7,7 +7,7 @@ USE Cheques;
 
 -- ESCompra -----------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS ESCompra (
-    IdCompra            BIGINT          NOT NULL,
+    IdCompra            BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
     IdEmpresa           INT             NOT NULL,
     IdProveedor         BIGINT          NOT NULL,
     NumFactura          VARCHAR(200)    NULL,
@@ -23,8 +23,8 @@ DELIMITER //
 -- InsertarESCompra
 CREATE OR REPLACE PROCEDURE Proc_ESCompra_Insertar(pIdCompra BIGINT, pIdEmpresa INT, pIdProveedor BIGINT, pNumFactura VARCHAR(200), pFecha DATETIME, pIdOrden BIGINT, pEstado INT, pUsuario VARCHAR(200), pMonto DOUBLE)
 BEGIN
-    INSERT INTO ESCompra (IdCompra, IdEmpresa, IdProveedor, NumFactura, Fecha, IdOrden, Estado, Usuario, Monto)
-    VALUES (pIdCompra, pIdEmpresa, pIdProveedor, pNumFactura, pFecha, pIdOrden, pEstado, pUsuario, pMonto);
+    INSERT INTO ESCompra (IdEmpresa, IdProveedor, NumFactura, Fecha, IdOrden, Estado, Usuario, Monto)
+    VALUES (pIdEmpresa, pIdProveedor, pNumFactura, pFecha, pIdOrden, pEstado, pUsuario, pMonto);
     SELECT LAST_INSERT_ID() AS IdCompra;
 END //
 
@@ -300,7 +300,7 @@ DELIMITER ;
 -- ESPreciosProducto -----------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS ESPreciosProducto (
     IdProducto          BIGINT          NOT NULL,
-    IdPrecio            INT             NOT NULL,
+    IdPrecio            INT             NOT NULL AUTO_INCREMENT PRIMARY KEY,
     IdEmpresa           INT             NOT NULL,
     Fecha               DATETIME        NULL,
     Precio              DOUBLE          NOT NULL DEFAULT 0,
@@ -312,8 +312,8 @@ DELIMITER //
 -- InsertarESPreciosProducto
 CREATE OR REPLACE PROCEDURE Proc_ESPreciosProducto_Insertar(pIdProducto BIGINT, pIdPrecio INT, pIdEmpresa INT, pFecha DATETIME, pPrecio DOUBLE, pCosto DOUBLE)
 BEGIN
-    INSERT INTO ESPreciosProducto (IdProducto, IdPrecio, IdEmpresa, Fecha, Precio, Costo)
-    VALUES (pIdProducto, pIdPrecio, pIdEmpresa, pFecha, pPrecio, pCosto);
+    INSERT INTO ESPreciosProducto (IdProducto, IdEmpresa, Fecha, Precio, Costo)
+    VALUES (pIdProducto, pIdEmpresa, pFecha, pPrecio, pCosto);
     SELECT LAST_INSERT_ID() AS IdPrecio;
 END //
 

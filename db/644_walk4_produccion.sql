@@ -164,7 +164,7 @@ END //
 DELIMITER ;
 -- CotizacionProd -----------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS CotizacionProd (
-    IdCotizacion        BIGINT          NOT NULL,
+    IdCotizacion        BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
     IdEmpresa           INT             NOT NULL,
     IdProveedor         BIGINT          NOT NULL,
     NumCotizacion       VARCHAR(200)    NULL,
@@ -188,8 +188,8 @@ DELIMITER //
 -- InsertarCotizacionProd
 CREATE OR REPLACE PROCEDURE Proc_CotizacionProd_Insertar(pIdCotizacion BIGINT, pIdEmpresa INT, pIdProveedor BIGINT, pNumCotizacion VARCHAR(200), pFecha DATETIME, pCodigoMoneda VARCHAR(200), pUsuario VARCHAR(200), pConImpuesto BOOLEAN, pObservaciones VARCHAR(500), pContacto VARCHAR(200), pMonto DOUBLE, pFechaHora DATETIME, pEstado INT, pFormasPago VARCHAR(200), pValidoHasta DATETIME, pDescuentoMonto DOUBLE, pIdEmpleado BIGINT)
 BEGIN
-    INSERT INTO CotizacionProd (IdCotizacion, IdEmpresa, IdProveedor, NumCotizacion, Fecha, CodigoMoneda, Usuario, ConImpuesto, Observaciones, Contacto, Monto, FechaHora, Estado, FormasPago, ValidoHasta, DescuentoMonto, IdEmpleado)
-    VALUES (pIdCotizacion, pIdEmpresa, pIdProveedor, pNumCotizacion, pFecha, pCodigoMoneda, pUsuario, pConImpuesto, pObservaciones, pContacto, pMonto, pFechaHora, pEstado, pFormasPago, pValidoHasta, pDescuentoMonto, pIdEmpleado);
+    INSERT INTO CotizacionProd (IdEmpresa, IdProveedor, NumCotizacion, Fecha, CodigoMoneda, Usuario, ConImpuesto, Observaciones, Contacto, Monto, FechaHora, Estado, FormasPago, ValidoHasta, DescuentoMonto, IdEmpleado)
+    VALUES (pIdEmpresa, pIdProveedor, pNumCotizacion, pFecha, pCodigoMoneda, pUsuario, pConImpuesto, pObservaciones, pContacto, pMonto, pFechaHora, pEstado, pFormasPago, pValidoHasta, pDescuentoMonto, pIdEmpleado);
     SELECT LAST_INSERT_ID() AS IdCotizacion;
 END //
 
