@@ -20,7 +20,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_PrePedidoCompra_Seleccionar(pIdEmpresa INT)
 BEGIN
-    SELECT IdPrePedidoCompra, Nombre, IdProveedor
+    SELECT IdPrePedidoCompra, IdEmpresa, Nombre, IdProveedor
     FROM PrePedidoCompra
     WHERE IdEmpresa = pIdEmpresa
     ORDER BY Nombre;

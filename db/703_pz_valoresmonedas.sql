@@ -33,7 +33,7 @@ CREATE OR REPLACE PROCEDURE Proc_ValoresMonedas_Seleccionar(pIdEmpresa INT, pIdV
 BEGIN
     SELECT IdValorMoneda, IdEmpresa, Descripcion, Estado AS IdEstado,
            CASE Estado WHEN 0 THEN 'Activo' ELSE 'Inactivo' END AS Estado,
-           0 AS Cantidad, 0.0 AS Total
+           0 AS Cantidad, 0.0 AS Total, 0 AS CantidadFondo, 0.0 AS TotalFondo, 0 AS CantidadTraspaso, 0.0 AS TotalTraspaso
     FROM ValoresMonedas
     WHERE IdEmpresa = pIdEmpresa AND (pIdValorMoneda = -1 OR IdValorMoneda = pIdValorMoneda)
       AND (pEstado = -1 OR Estado = pEstado)
