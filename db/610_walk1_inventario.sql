@@ -319,4 +319,52 @@ BEGIN
     WHERE t.Estado = 0;
 END //
 
+-- Precio de un artículo en un tipo de precio (tabla ArticulosPrecios de db/205).
+CREATE OR REPLACE PROCEDURE Proc_ArticulosPrecios_Insertar(pIdArticulo BIGINT, pIdTipoPrecio INT, pIdEmpresa INT, pPrecio DOUBLE,
+    pDescuento DOUBLE)
+BEGIN
+    INSERT INTO ArticulosPrecios (IdArticulo, IdTipoPrecio, IdEmpresa, Precio, Descuento)
+    VALUES (pIdArticulo, pIdTipoPrecio, pIdEmpresa, pPrecio, pDescuento)
+    ON DUPLICATE KEY UPDATE Precio = pPrecio, Descuento = pDescuento;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticulosPrecios_Actualizar(pIdArticulo BIGINT, pIdTipoPrecio INT, pIdEmpresa INT, pPrecio DOUBLE,
+    pDescuento DOUBLE, pActualizarDescuento BOOLEAN)
+BEGIN
+    UPDATE ArticulosPrecios SET Precio = pPrecio, Descuento = IF(pActualizarDescuento, pDescuento, Descuento)
+    WHERE IdArticulo = pIdArticulo AND IdTipoPrecio = pIdTipoPrecio AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticulosPrecios_Actualizar_Precio(pIdArticulo BIGINT, pIdTipoPrecio INT, pIdEmpresa INT, pPrecio DOUBLE)
+BEGIN
+    UPDATE ArticulosPrecios SET Precio = pPrecio WHERE IdArticulo = pIdArticulo AND IdTipoPrecio = pIdTipoPrecio AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticulosPrecios_ActualizarDescuento(pIdArticulo BIGINT, pIdTipoPrecio INT, pIdEmpresa INT, pDescuento DOUBLE)
+BEGIN
+    UPDATE ArticulosPrecios SET Descuento = pDescuento WHERE IdArticulo = pIdArticulo AND IdTipoPrecio = pIdTipoPrecio AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticulosPrecios_Eliminar(pIdArticulo BIGINT, pIdTipoPrecio INT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM ArticulosPrecios WHERE IdArticulo = pIdArticulo AND IdTipoPrecio = pIdTipoPrecio AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticulosPrecios_EliminarTodos(pIdEmpresa INT)
+BEGIN
+    DELETE FROM ArticulosPrecios WHERE IdEmpresa = pIdEmpresa;
+END //
+
+-- Un renglón por tipo de precio de la empresa con el precio y descuento del artículo (cero si no tiene; -1, el
+-- artículo nuevo, da los tipos sin precios). pEsConsulta trae solo los tipos en que el artículo tiene precio.
+CREATE OR REPLACE PROCEDURE Proc_ArticulosPrecios_Seleccionar(pIdEmpresa INT, pIdArticulo BIGINT, pEsConsulta BOOLEAN)
+BEGIN
+    SELECT t.IdTipoPrecio, t.Descripcion, t.Porcentaje, IFNULL(p.Precio, 0) AS Precio, IFNULL(p.Descuento, 0) AS Descuento,
+           pIdArticulo AS IdArticulo, t.IdEmpresa
+    FROM TiposPrecios t
+    LEFT JOIN ArticulosPrecios p ON p.IdEmpresa = t.IdEmpresa AND p.IdTipoPrecio = t.IdTipoPrecio AND p.IdArticulo = pIdArticulo
+    WHERE t.IdEmpresa = pIdEmpresa AND (NOT pEsConsulta OR p.IdArticulo IS NOT NULL)
+    ORDER BY t.IdTipoPrecio;
+END //
+
 DELIMITER ;
