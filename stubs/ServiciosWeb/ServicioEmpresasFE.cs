@@ -8,7 +8,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Security.Cryptography.X509Certificates;
+using System.ServiceModel;
 using System.Text.RegularExpressions;
+using System.Xml.Linq;
 using Cheques.srvCrearFESECE;
 using Cheques.srvHaciendaSIC;
 using InfoCheques;
@@ -37,29 +39,38 @@ namespace ServiciosWeb
         }
 
         /// <summary>
-        /// Registers the company (active) with its branch and credentials; returns its new id.
+        /// Registers the company (active) with its branch and credentials; answers the documents account
+        /// made for it as frmCrearEmpresaFE reads it (Config: NumCuenta, Contrasenna, Url, NumSucursal):
+        /// the company's id, the password sent, this server's documents service and the branch's id.
         /// </summary>
         public string InsertarDatos(DataTable pInfoEmpresa, DataTable pInfoSucursal, DataTable pInfoCredenciales)
         {
             lock (Almacen.Bloqueo)
             {
-                int vIdEmpresa = (int)Almacen.Siguiente("EmpresasFE", "IdEmpresa");
+                int vIdEmpresa = (int)Almacen.Siguiente("EmpresasFE", "IdEmpresa"), vIdSucursal = 0;
+                string vContrasenna = "";
                 foreach (DataRow r in pInfoEmpresa.Rows)
                 {
                     DataRow f = Nueva("EmpresasFE", r);
                     f["IdEmpresa"] = vIdEmpresa;
                     f["Estado"] = 1;
+                    // GuardarImagen 1: a logo file was chosen; otherwise no logo is kept.
+                    if (Entero(f["GuardarImagen"]) != 1)
+                        f["Logo"] = DBNull.Value;
+                    vContrasenna = f["Contraseña"].ToString();
                 }
                 foreach (DataRow r in pInfoSucursal.Rows)
                 {
                     DataRow f = Nueva("SucursalesFE", r);
                     f["IdEmpresa"] = vIdEmpresa;
-                    f["IdSucursal"] = (int)Almacen.Siguiente("SucursalesFE", "IdSucursal");
+                    f["IdSucursal"] = vIdSucursal = (int)Almacen.Siguiente("SucursalesFE", "IdSucursal");
                 }
                 foreach (DataRow r in pInfoCredenciales.Rows)
                     Nueva("CredencialesATV", r)["IdEmpresa"] = vIdEmpresa;
                 Almacen.Guardar();
-                return vIdEmpresa.ToString();
+                Uri vDireccion = OperationContext.Current.Channel.LocalAddress.Uri;
+                return new XElement("Config", new XElement("NumCuenta", vIdEmpresa), new XElement("Contrasenna", vContrasenna),
+                    new XElement("Url", new Uri(vDireccion, "/FacturaElectronica.svc").ToString()), new XElement("NumSucursal", vIdSucursal)).ToString();
             }
         }
 
@@ -116,7 +127,19 @@ namespace ServiciosWeb
             lock (Almacen.Bloqueo)
             {
                 List<int> vEmpresas = Almacen.T("EmpresasFE").Rows.Cast<DataRow>().Where(e => e["Cedula"].ToString() == pCedula).Select(e => Entero(e["IdEmpresa"])).ToList();
-                return Copia("SucursalesFE", f => vEmpresas.Contains(Entero(f["IdEmpresa"])) && (pIdSucursal == -1 || Entero(f["IdSucursal"]) == pIdSucursal));
+                DataSet vDs = Copia("SucursalesFE", f => vEmpresas.Contains(Entero(f["IdEmpresa"])) && (pIdSucursal == -1 || Entero(f["IdSucursal"]) == pIdSucursal));
+                // The screens read the mail as CorreoElectronico, the location codes together and the activity's name.
+                DataTable vTabla = vDs.Tables[0];
+                vTabla.Columns["CorreoElectonico"].ColumnName = "CorreoElectronico";
+                vTabla.Columns.Add("Ubicacion");
+                vTabla.Columns.Add("Actividad");
+                foreach (DataRow f in vTabla.Rows)
+                {
+                    f["Ubicacion"] = f["IdProvincia"] + " / " + f["IdCanton"] + " / " + f["IdDistrito"];
+                    DataRow vActividad = Almacen.T("Actividades").Rows.Cast<DataRow>().FirstOrDefault(a => a["Codigo"].ToString() == f["CodigoActividad"].ToString());
+                    f["Actividad"] = vActividad == null ? "" : vActividad["Actividad"];
+                }
+                return vDs;
             }
         }
 
@@ -363,13 +386,13 @@ namespace ServiciosWeb
         /// <summary>
         /// The names the screens send that the tables keep under another name.
         /// </summary>
-        private static readonly Dictionary<string, string> _Nombres = new Dictionary<string, string> { { "PIN", "PINCertificadoATV" }, { "Correo", "CorreoATV" } };
+        private static readonly Dictionary<string, string> _Nombres = new Dictionary<string, string> { { "PIN", "PINCertificadoATV" }, { "Correo", "CorreoATV" }, { "CorreoElectronico", "CorreoElectonico" } };
 
         private static void Copiar(DataRow pOrigen, DataRow pDestino)
         {
             foreach (DataColumn c in pOrigen.Table.Columns)
             {
-                string vNombre = pDestino.Table.TableName == "CredencialesATV" && _Nombres.ContainsKey(c.ColumnName) ? _Nombres[c.ColumnName] : c.ColumnName;
+                string vNombre = (pDestino.Table.TableName == "CredencialesATV" || pDestino.Table.TableName == "SucursalesFE") && _Nombres.ContainsKey(c.ColumnName) ? _Nombres[c.ColumnName] : c.ColumnName;
                 if (pDestino.Table.Columns.Contains(vNombre))
                     pDestino[vNombre] = pOrigen[c] == DBNull.Value ? DBNull.Value : Convert.ChangeType(pOrigen[c], pDestino.Table.Columns[vNombre].DataType);
             }
