@@ -92,6 +92,10 @@ CREATE TABLE IF NOT EXISTS ArticulosProveedores (
 -- Los combos de artículos separan servicios (GCodigosServiciosHacienda) del resto y necesitan una de cada lado.
 INSERT IGNORE INTO UnidadesMedida (UnidadMedida, Nombre, Codigo) VALUES ('Unid', 'Unidad', 0), ('Sp', 'Servicios Profesionales', 0);
 
+-- Monedas que el sistema nombra por su código: "¢" (clsInfoListaConfiguraciones.MonedaDefecto, la moneda que las
+-- facturas toman al abrir) y "$" (las pantallas la comparan para pedir el tipo de cambio).
+INSERT IGNORE INTO Monedas (CodigoMoneda, NombreMoneda) VALUES ('¢', 'Colones'), ('$', 'Dólares');
+
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE Proc_TiposCostos_Insertar(pIdEmpresa INT, pDescripcion VARCHAR(100))
