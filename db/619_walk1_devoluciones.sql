@@ -1,5 +1,6 @@
 -- Devolución de varias compras a la vez (frmDevolucionesMultiples, frmDevolucionesMultiplesDocs): las líneas de las
--- compras activas de un proveedor con un artículo, en una moneda (ComprasVentas y ComprasVentasDetalle).
+-- compras activas de un proveedor con un artículo, en una moneda; y los artículos pedidos a proveedores en los
+-- últimos días (frmComprasVentasInventario, frmRotacionInventario). Sobre ComprasVentas y ComprasVentasDetalle.
 -- Parámetros en el orden del DAL.
 USE Cheques;
 
@@ -23,6 +24,17 @@ BEGIN
       AND c.IdProveedor = pIdProveedor AND (pIdArticulo = -1 OR d.IdArticulo = pIdArticulo)
       AND c.CodigoMoneda = pCodigoMoneda
     ORDER BY c.Tipo, c.IdCompraVenta, d.IdCompraVentaDetalle;
+END //
+
+-- Artículos y proveedor de los pedidos de compra (Tipo 20, PedidosCompras) no anulados de los últimos pCantidadDias
+-- días: las pantallas marcan los artículos ya pedidos.
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_PedidosAnteriores(pIdEmpresa INT, pCantidadDias INT)
+BEGIN
+    SELECT DISTINCT d.IdArticulo, c.IdProveedor
+    FROM ComprasVentas c
+    JOIN ComprasVentasDetalle d ON d.IdEmpresa = c.IdEmpresa AND d.IdCompraVenta = c.IdCompraVenta
+    WHERE c.IdEmpresa = pIdEmpresa AND c.Tipo = 20 AND IFNULL(c.Estado, 0) <> 1
+      AND c.Fecha >= DATE_SUB(CURDATE(), INTERVAL pCantidadDias DAY);
 END //
 
 DELIMITER ;
