@@ -1,7 +1,8 @@
 -- Devolución de varias compras a la vez (frmDevolucionesMultiples, frmDevolucionesMultiplesDocs): las líneas de las
 -- compras activas de un proveedor con un artículo, en una moneda; y los artículos pedidos a proveedores en los
 -- últimos días (frmComprasVentasInventario, frmRotacionInventario); y el paso de las líneas de un pedido por alisto y
--- chequeo (clsInfoComprasVentasDetalleFlujo: frmPedidoChequeoAutomatico). Sobre ComprasVentas y ComprasVentasDetalle.
+-- chequeo (clsInfoComprasVentasDetalleFlujo: frmPedidoChequeoAutomatico) y su reparto en cantidades A-E
+-- (clsInfoComprasVentasDetalleDist: frmPedidosTablet). Sobre ComprasVentas y ComprasVentasDetalle.
 -- Parámetros en el orden del DAL.
 USE Cheques;
 
@@ -27,6 +28,19 @@ CREATE TABLE IF NOT EXISTS ComprasVentasDetalleFlujo (
     FechaHora           DATETIME        NULL,
     Usuario             VARCHAR(50)     NULL,
     PRIMARY KEY (IdEmpresa, IdCompraVenta, IdDetalle)
+);
+
+-- Reparto de una línea del pedido en cinco cantidades (A a E).
+CREATE TABLE IF NOT EXISTS ComprasVentasDetalleDist (
+    IdCompraVentaDetalle BIGINT         NOT NULL,
+    IdCompraVenta       BIGINT          NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    CantidadA           DOUBLE          NOT NULL DEFAULT 0,
+    CantidadB           DOUBLE          NOT NULL DEFAULT 0,
+    CantidadC           DOUBLE          NOT NULL DEFAULT 0,
+    CantidadD           DOUBLE          NOT NULL DEFAULT 0,
+    CantidadE           DOUBLE          NOT NULL DEFAULT 0,
+    PRIMARY KEY (IdEmpresa, IdCompraVenta, IdCompraVentaDetalle)
 );
 
 DELIMITER //
@@ -139,6 +153,38 @@ BEGIN
       AND (pIdDetalle = -1 OR f.IdDetalle = pIdDetalle)
       AND f.CantChequeo > 0
     ORDER BY f.Orden;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasDetalleDist_Insertar(pIdCompraVentaDetalle BIGINT, pIdCompraVenta BIGINT, pIdEmpresa INT,
+    pCantidadA DOUBLE, pCantidadB DOUBLE, pCantidadC DOUBLE, pCantidadD DOUBLE, pCantidadE DOUBLE)
+BEGIN
+    INSERT INTO ComprasVentasDetalleDist (IdCompraVentaDetalle, IdCompraVenta, IdEmpresa, CantidadA, CantidadB, CantidadC, CantidadD, CantidadE)
+    VALUES (pIdCompraVentaDetalle, pIdCompraVenta, pIdEmpresa, pCantidadA, pCantidadB, pCantidadC, pCantidadD, pCantidadE);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasDetalleDist_Actualizar(pIdCompraVentaDetalle BIGINT, pIdCompraVenta BIGINT, pIdEmpresa INT,
+    pCantidadA DOUBLE, pCantidadB DOUBLE, pCantidadC DOUBLE, pCantidadD DOUBLE, pCantidadE DOUBLE)
+BEGIN
+    UPDATE ComprasVentasDetalleDist SET CantidadA = pCantidadA, CantidadB = pCantidadB, CantidadC = pCantidadC, CantidadD = pCantidadD,
+           CantidadE = pCantidadE
+    WHERE IdCompraVentaDetalle = pIdCompraVentaDetalle AND IdCompraVenta = pIdCompraVenta AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Líneas del pedido (pIdCompraVentaDetalle -1 todas; el pedido -1, nuevo: ninguna) con su reparto (cero si no tiene).
+-- Ver es la columna del botón que muestra el detalle.
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasDetalleDist_Seleccionar(pIdEmpresa INT, pIdCompraVentaDetalle BIGINT, pIdCompraVenta BIGINT)
+BEGIN
+    SELECT d.IdCompraVentaDetalle, d.IdCompraVenta, d.IdArticulo, a.Codigo, IFNULL(d.Descripcion, a.Descripcion) AS Descripcion,
+           IFNULL(x.CantidadA, 0) AS CantidadA, IFNULL(x.CantidadB, 0) AS CantidadB, IFNULL(x.CantidadC, 0) AS CantidadC,
+           IFNULL(x.CantidadD, 0) AS CantidadD, IFNULL(x.CantidadE, 0) AS CantidadE, d.Cantidad, d.Detalle, '' AS Ver,
+           d.MontoUnitario, d.Presentacion, a.Ubicacion1
+    FROM ComprasVentasDetalle d
+    LEFT JOIN ComprasVentasDetalleDist x ON x.IdEmpresa = d.IdEmpresa AND x.IdCompraVenta = d.IdCompraVenta
+         AND x.IdCompraVentaDetalle = d.IdCompraVentaDetalle
+    LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    WHERE d.IdEmpresa = pIdEmpresa AND d.IdCompraVenta = pIdCompraVenta
+      AND (pIdCompraVentaDetalle = -1 OR d.IdCompraVentaDetalle = pIdCompraVentaDetalle)
+    ORDER BY d.IdCompraVentaDetalle;
 END //
 
 DELIMITER ;
