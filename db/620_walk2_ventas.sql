@@ -296,9 +296,11 @@ CREATE OR REPLACE PROCEDURE Proc_PedidosProcesar_Seleccionar(pIdEmpresa INT, pId
 BEGIN
     SELECT '' AS Img, cv.IdCompraVenta, cv.IdEmpresa, cv.NumeroFactura, cv.Fecha, cv.IdProveedor, p.NombreProveedor, cv.Monto, cv.Detalle,
            cv.Estado, EstadoComprasVentas(cv.Estado) AS DEstado, '' AS Divisiones, 0 AS CantDetalles, 0 AS CantImpresiones,
-           '' AS Accion, '' AS VerDetalle
+           '' AS Accion, '' AS VerDetalle, cv2.FechaEntrega, z.Nombre AS Zona
     FROM ComprasVentas cv
     LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN ComprasVentas2 cv2 ON cv2.IdCompraVenta = cv.IdCompraVenta AND cv2.IdEmpresa = cv.IdEmpresa
+    LEFT JOIN Zona z ON z.IdZona = p.IdZona
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = pTipo AND (pEstado = -1 OR cv.Estado = pEstado)
       AND (pIdCompraVenta = -1 OR cv.IdCompraVenta = pIdCompraVenta)
       AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)

@@ -224,7 +224,9 @@ BEGIN
     SELECT MAX(FechaHoraFin) INTO vDesde FROM CierreCaja WHERE IdEmpresa = pIdEmpresa AND NumCaja = pNumCaja;
     SELECT IFNULL(MAX(CAST(Valor AS DOUBLE)), 0) INTO vPermitido FROM Configuraciones
     WHERE IdEmpresa = pIdEmpresa AND Usuario = '' AND Descripcion = 'MontoSobreGiroCaja';
-    SELECT pNumCaja AS NumCaja, vPermitido AS MontoPermitido, IFNULL(SUM(cv.Monto * cv.TipoCambio), 0) AS MontoCaja,
+    -- Partial cash handovers are not kept by any table yet, so the final cash is the cash taken in.
+    SELECT pNumCaja AS NumCaja, IFNULL(SUM(cv.Monto * cv.TipoCambio), 0) AS EfectivoActual, 0 AS EntregasParciales,
+           IFNULL(SUM(cv.Monto * cv.TipoCambio), 0) AS EfectivoFinal, vPermitido AS Monto,
            IFNULL(SUM(cv.Monto * cv.TipoCambio), 0) - vPermitido AS Diferencia
     FROM ComprasVentas cv
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.NumCaja = pNumCaja AND cv.Tipo IN (1, 9) AND cv.TipoFactura = 'Contado'
