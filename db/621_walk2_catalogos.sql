@@ -277,9 +277,13 @@ END //
 -- pIdProveedor y pIdArticulo -1 no filtran.
 CREATE OR REPLACE PROCEDURE Proc_ArticulosXClienteDesc_Seleccionar(pIdEmpresa INT, pIdProveedor BIGINT, pIdArticulo BIGINT)
 BEGIN
-    SELECT IdArticulo, IdProveedor, IdEmpresa, Descuento, PrecioFinal
-    FROM ArticulosXClienteDesc
-    WHERE IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR IdProveedor = pIdProveedor) AND (pIdArticulo = -1 OR IdArticulo = pIdArticulo);
+    SELECT x.IdArticulo, a.Codigo, a.Descripcion, x.IdProveedor, p.NombreProveedor, x.IdEmpresa, x.Descuento, a.Impuesto,
+           a.PrecioVenta, a.PrecioVenta * (1 + a.Impuesto / 100) AS PrecioOriginalIV,
+           x.PrecioFinal, x.PrecioFinal * (1 + a.Impuesto / 100) AS PrecioFinalIV
+    FROM ArticulosXClienteDesc x
+    JOIN Articulos a ON a.IdArticulo = x.IdArticulo
+    LEFT JOIN Proveedores p ON p.IdProveedor = x.IdProveedor
+    WHERE x.IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR x.IdProveedor = pIdProveedor) AND (pIdArticulo = -1 OR x.IdArticulo = pIdArticulo);
 END //
 
 -- Artículos con descuento del cliente pIdProveedor (pIdArticulo -1 todos), con su precio de venta.
