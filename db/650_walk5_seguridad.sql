@@ -2,7 +2,8 @@
 -- máquinas registradas, firmas de la empresa, registros de firma electrónica e histórico de
 -- conexiones (frmUsuarios, frmRoles, frmPermisosUsuarios, frmCompartirEmpresa, frmDescMaximoXUsuario,
 -- frmUsuariosMaquina, frmListaMaquinasRegistrada, frmFirmas, frmRegistrosFirmaElect,
--- frmListaRegistrosUsuarios). Las tablas Usuario, Roles, Permisos... están en 010_inicio.sql.
+-- frmListaRegistrosUsuarios). Las tablas Usuario, Roles, Permisos... están en 010_inicio.sql; el alta y baja
+-- de usuarios, la lista de roles y las empresas de un usuario, en 680.
 USE Cheques;
 
 -- Máquinas registradas en el sistema (clsInfoRegistroMaquinas).
@@ -56,17 +57,6 @@ BEGIN
     ORDER BY u.LoginName;
 END //
 
-CREATE OR REPLACE PROCEDURE Proc_Usuario_Insertar(pLogin VARCHAR(50), pNombreUsuario VARCHAR(100), pClave VARCHAR(200),
-    pActivo BOOLEAN, pConectado BOOLEAN, pFirmaAutomatica BOOLEAN, pCambiarClave BOOLEAN, pClaveNuncaExpira BOOLEAN,
-    pFechaExpiraClave DATETIME, pIdRol INT, pBarras VARCHAR(50), pCorreoElectronico VARCHAR(200), pCedula VARCHAR(50),
-    pFirma LONGBLOB, pIdEmpleado BIGINT)
-BEGIN
-    INSERT INTO Usuario (LoginName, NombreUsuario, Clave, Activo, Conectado, FirmaAutomatica, CambiarClave, ClaveNuncaExpira,
-           FechaExpiraClave, IdRol, Barras, CorreoElectronico, Cedula, Firma, IdEmpleado)
-    VALUES (pLogin, pNombreUsuario, pClave, pActivo, pConectado, pFirmaAutomatica, pCambiarClave, pClaveNuncaExpira,
-           pFechaExpiraClave, pIdRol, pBarras, pCorreoElectronico, pCedula, pFirma, pIdEmpleado);
-END //
-
 CREATE OR REPLACE PROCEDURE Proc_Usuario_ModificarDescMaximo(pLoginName VARCHAR(50), pPorcentaje DECIMAL(18,2))
 BEGIN
     UPDATE Usuario SET DescMaximo = pPorcentaje WHERE LoginName = pLoginName;
@@ -81,11 +71,6 @@ BEGIN
 END //
 
 -- Roles
-CREATE OR REPLACE PROCEDURE Proc_Roles_Seleccionar()
-BEGIN
-    SELECT IdRol, NombreRol FROM Roles ORDER BY IdRol;
-END //
-
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Roles()
 BEGIN
     SELECT IdRol, NombreRol FROM Roles ORDER BY NombreRol;
@@ -165,16 +150,6 @@ BEGIN
     FROM UsuariosEmpresas ue INNER JOIN Usuario u ON u.LoginName = ue.LoginName
     WHERE ue.IdEmpresa = pIdEmpresa
     ORDER BY u.NombreUsuario;
-END //
-
-CREATE OR REPLACE PROCEDURE Proc_UsuariosEmpresas_Insertar(pUsuario VARCHAR(50), pIdEmpresa INT)
-BEGIN
-    INSERT IGNORE INTO UsuariosEmpresas (LoginName, IdEmpresa) VALUES (pUsuario, pIdEmpresa);
-END //
-
-CREATE OR REPLACE PROCEDURE Proc_UsuariosEmpresas_Eliminar(pUsuario VARCHAR(50))
-BEGIN
-    DELETE FROM UsuariosEmpresas WHERE LoginName = pUsuario;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_EmpresaUsuario_EliminarPorEmpresaUsuario(pIdEmpresa INT, pUsuario VARCHAR(50))
@@ -296,13 +271,6 @@ BEGIN
     FROM UsuariosRegistros r LEFT JOIN Usuario u ON u.LoginName = r.Usuario
     WHERE (pUsuario = '' OR r.Usuario = pUsuario) AND r.FechaHora BETWEEN pFechaInicio AND pFechaFin
     ORDER BY r.FechaHora DESC;
-END //
-
-CREATE OR REPLACE PROCEDURE Proc_Usuario_Eliminar(pLogin VARCHAR(50))
-BEGIN
-    DELETE FROM PermisosUsuario WHERE LoginName = pLogin;
-    DELETE FROM UsuariosEmpresas WHERE LoginName = pLogin;
-    DELETE FROM Usuario WHERE LoginName = pLogin;
 END //
 
 -- Registro de una máquina (frmRegistroMaquinas) y cuántas hay, que se compara con las licencias.
