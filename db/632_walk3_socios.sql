@@ -84,6 +84,17 @@ CREATE TABLE IF NOT EXISTS EstudianteMesConfig (
     PRIMARY KEY (IdEmpresa, Anno, Mes)
 );
 
+-- Archivos adjuntos de un socio (clsInfoProveedoresSocioArchivos con su InfoArchivo).
+CREATE TABLE IF NOT EXISTS ProveedoresSocioArchivos (
+    IdProveedor         BIGINT          NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    IdArchivo           BIGINT          NOT NULL,
+    Nombre              VARCHAR(200)    NULL,
+    Extension           VARCHAR(20)     NULL,
+    Archivo             LONGBLOB        NULL,
+    PRIMARY KEY (IdEmpresa, IdProveedor, IdArchivo)
+);
+
 DELIMITER //
 
 CREATE OR REPLACE FUNCTION fn_DescTipoSocio(pTipoSocio INT) RETURNS VARCHAR(50) DETERMINISTIC
@@ -217,6 +228,39 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_Tarifas_Eliminar(pIdTarifa BIGINT, pIdEmpresa INT, pFecha DATETIME, pIdArticulo BIGINT)
 BEGIN
     DELETE FROM Tarifas WHERE IdTarifa = pIdTarifa AND IdEmpresa = pIdEmpresa AND Fecha = pFecha AND IdArticulo = pIdArticulo;
+END //
+
+-- Pagos del socio: las líneas de sus facturas de venta no anuladas (ComprasVentas de 620_walk2_ventas.sql y su
+-- detalle de 628_walk2_detalle.sql), la más reciente primero.
+CREATE OR REPLACE PROCEDURE Proc_ProveedoresSocio_SeleccionarPagos(pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT cv.IdCompraVenta, cv.IdEmpresa, cv.IdProveedor, cv.NumeroFactura, cv.Fecha, d.IdArticulo,
+        COALESCE(d.Descripcion, a.Descripcion) AS Descripcion, d.Cantidad * d.MontoUnitario AS Monto, cv.Usuario, cv.IdEmpleado,
+        CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreEmpleado
+    FROM ComprasVentas cv
+    INNER JOIN ComprasVentasDetalle d ON d.IdEmpresa = cv.IdEmpresa AND d.IdCompraVenta = cv.IdCompraVenta
+    LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    LEFT JOIN Empleados e ON e.IdEmpresa = cv.IdEmpresa AND e.IdEmpleado = cv.IdEmpleado
+    WHERE cv.IdEmpresa = pIdEmpresa AND cv.IdProveedor = pIdProveedor AND cv.Tipo = 1 AND cv.Estado <> 1
+    ORDER BY cv.Fecha DESC, cv.IdCompraVenta DESC;
+END //
+
+-- Archivos adjuntos del socio (pIdArchivo -1: todos).
+CREATE OR REPLACE PROCEDURE Proc_ProveedoresSocioArchivos_Seleccionar(pIdProveedor BIGINT, pIdEmpresa INT, pIdArchivo BIGINT)
+BEGIN
+    SELECT IdProveedor, IdEmpresa, IdArchivo, Nombre, Extension, Archivo FROM ProveedoresSocioArchivos
+    WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa AND (pIdArchivo = -1 OR IdArchivo = pIdArchivo)
+    ORDER BY IdArchivo;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ProveedoresSocioArchivos_Eliminar(pIdProveedor BIGINT, pIdEmpresa INT, pIdArchivo BIGINT)
+BEGIN
+    DELETE FROM ProveedoresSocioArchivos WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa AND (pIdArchivo = -1 OR IdArchivo = pIdArchivo);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ProveedoresFamilia_Eliminar(pIdFamiliar BIGINT, pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM ProveedoresFamilia WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa AND (pIdFamiliar = -1 OR IdFamiliar = pIdFamiliar);
 END //
 
 DELIMITER ;

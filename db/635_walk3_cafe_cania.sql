@@ -60,6 +60,16 @@ CREATE TABLE IF NOT EXISTS TarifaCorta (
     PRIMARY KEY (IdEmpresa, IdTarifaCorta)
 );
 
+-- Fincas de un productor (clsInfoFincas).
+CREATE TABLE IF NOT EXISTS Fincas (
+    IdFinca             BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa           INT             NOT NULL,
+    Nombre              VARCHAR(200)    NOT NULL,
+    Area                DOUBLE          NOT NULL DEFAULT 0,
+    IdProveedor         BIGINT          NOT NULL,
+    KEY IX_Fincas_Proveedor (IdEmpresa, IdProveedor)
+);
+
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE Proc_TipoPrecioCafe_Seleccionar(pIdEmpresa INT)
@@ -134,6 +144,14 @@ BEGIN
     FROM Zafra
     WHERE IdEmpresa = pIdEmpresa AND (pEstado = -1 OR Estado = pEstado) AND (pIdZafra = -1 OR IdZafra = pIdZafra)
     ORDER BY FechaInicio DESC;
+END //
+
+-- Fincas del productor (pIdFinca -1: todas).
+CREATE OR REPLACE PROCEDURE Proc_Fincas_Seleccionar(pIdFinca INT, pIdEmpresa INT, pIdProveedor BIGINT)
+BEGIN
+    SELECT IdFinca, IdEmpresa, Nombre, Area, IdProveedor FROM Fincas
+    WHERE IdEmpresa = pIdEmpresa AND IdProveedor = pIdProveedor AND (pIdFinca = -1 OR IdFinca = pIdFinca)
+    ORDER BY Nombre;
 END //
 
 DELIMITER ;
