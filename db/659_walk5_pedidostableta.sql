@@ -2,18 +2,6 @@
 -- frmPedidosTablet, frmPedidosTabletDirect). ComprasVentasDetalle está en 628 y Articulos en 205.
 USE Cheques;
 
-CREATE TABLE IF NOT EXISTS ComprasVentasDetalleDist (
-    IdCompraVentaDetalle    BIGINT          NOT NULL,
-    IdCompraVenta           BIGINT          NOT NULL,
-    IdEmpresa               INT             NOT NULL,
-    CantidadA               DOUBLE          NOT NULL DEFAULT 0,
-    CantidadB               DOUBLE          NOT NULL DEFAULT 0,
-    CantidadC               DOUBLE          NOT NULL DEFAULT 0,
-    CantidadD               DOUBLE          NOT NULL DEFAULT 0,
-    CantidadE               DOUBLE          NOT NULL DEFAULT 0,
-    PRIMARY KEY (IdEmpresa, IdCompraVenta, IdCompraVentaDetalle)
-);
-
 DELIMITER //
 
 -- Líneas del pedido (pIdCompraVentaDetalle = -1: todas) con su artículo y sus cantidades por distribución;
