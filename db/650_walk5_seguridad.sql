@@ -294,4 +294,31 @@ BEGIN
     DELETE FROM RegistrosFirmaElect WHERE IdRegistro = pIdRegistro AND IdEmpresa = pIdEmpresa;
 END //
 
+-- Usuarios nuevos, sus empresas y la lista de roles (frmUsuarios, frmRoles, frmCrearEmpresaFE).
+CREATE OR REPLACE PROCEDURE Proc_Roles_Seleccionar()
+BEGIN
+    SELECT IdRol, NombreRol FROM Roles ORDER BY IdRol;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Usuario_Insertar(pLogin VARCHAR(50), pNombreUsuario VARCHAR(100), pClave VARCHAR(200),
+    pActivo BOOLEAN, pConectado BOOLEAN, pFirmaAutomatica BOOLEAN, pCambiarClave BOOLEAN, pClaveNuncaExpira BOOLEAN,
+    pFechaExpiraClave DATETIME, pIdRol INT, pBarras VARCHAR(50), pCorreoElectronico VARCHAR(200), pCedula VARCHAR(50),
+    pFirma LONGBLOB, pIdEmpleado BIGINT)
+BEGIN
+    INSERT INTO Usuario (LoginName, NombreUsuario, Clave, Activo, Conectado, FirmaAutomatica, CambiarClave, ClaveNuncaExpira,
+           FechaExpiraClave, IdRol, Barras, CorreoElectronico, Cedula, Firma, IdEmpleado)
+    VALUES (pLogin, pNombreUsuario, pClave, pActivo, pConectado, pFirmaAutomatica, pCambiarClave, pClaveNuncaExpira,
+           pFechaExpiraClave, pIdRol, pBarras, pCorreoElectronico, pCedula, pFirma, pIdEmpleado);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_UsuariosEmpresas_Insertar(pUsuario VARCHAR(50), pIdEmpresa INT)
+BEGIN
+    INSERT IGNORE INTO UsuariosEmpresas (LoginName, IdEmpresa) VALUES (pUsuario, pIdEmpresa);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_UsuariosEmpresas_Eliminar(pUsuario VARCHAR(50))
+BEGIN
+    DELETE FROM UsuariosEmpresas WHERE LoginName = pUsuario;
+END //
+
 DELIMITER ;
