@@ -39,7 +39,8 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_ArticulosPresentacion_Seleccionar(pIdEmpresa INT, pIdArticulo BIGINT, pPresentacion VARCHAR(100))
 BEGIN
     SELECT IdArticulo, IdEmpresa, Presentacion, CONCAT(Presentacion, ' (', Equivalencia, ')') AS PresEqui, Equivalencia, Precio,
-           CodigoBarras, Tipo
+           CodigoBarras, Tipo,
+           ELT(Tipo + 1, 'Mayor', 'Menor', 'Cosumidor', 'DIRECTO', 'Divisor', 'MayorAMenor', 'PRODUCTO', 'Presentacion') AS DTipo
     FROM ArticulosPresentacion
     WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo AND (IFNULL(pPresentacion, '') = '' OR Presentacion = pPresentacion)
     ORDER BY Equivalencia;
