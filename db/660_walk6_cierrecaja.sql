@@ -1,0 +1,86 @@
+-- Registro de pagos (clsInfoRegistroPago: frmPago, frmCajaCobros) y resumen del cierre de caja que los suma
+-- (frmCierreCaja.CargarGridPagos). Parámetros en el orden del DAL.
+USE Cheques;
+
+-- FormaPago/FormaPago2 son clsInfoRegistroPago.eFormasPago; Estado eEstado (0 activa, 1 nula, 2 pendiente);
+-- TipoCierre clsInfoComprasVentas.Tipos. Modulo ('Ventas', 'CXC', 'Adelanto', ...) y TipoFactura ('Contado',
+-- 'Crédito', 'Apartado') los da quien abre frmPago.
+CREATE TABLE IF NOT EXISTS RegistroPago (
+    IdPago          BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa       INT             NOT NULL,
+    FormaPago       INT             NOT NULL DEFAULT 1,
+    TotalPagar      DOUBLE          NOT NULL DEFAULT 0,
+    PagaCon         DOUBLE          NOT NULL DEFAULT 0,
+    NumCaja         INT             NOT NULL DEFAULT 0,
+    FormaPago2      INT             NOT NULL DEFAULT 0,
+    PagaCon2        DOUBLE          NOT NULL DEFAULT 0,
+    Modulo          VARCHAR(50)     NULL,
+    TipoFactura     VARCHAR(50)     NULL,
+    Estado          INT             NOT NULL DEFAULT 0,
+    TipoCierre      INT             NOT NULL DEFAULT 1,
+    Referencia1     VARCHAR(100)    NULL,
+    Referencia2     VARCHAR(100)    NULL,
+    Fecha           DATETIME        NOT NULL,
+    KEY IX_RegistroPago_Caja (IdEmpresa, NumCaja, TipoCierre, Fecha)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE Proc_RegistroPago_Insertar(pIdEmpresa INT, pFormaPago INT, pTotalPagar DOUBLE, pPagaCon DOUBLE,
+    pNumCaja INT, pFormaPago2 INT, pPagaCon2 DOUBLE, pModulo VARCHAR(50), pTipoFactura VARCHAR(50), pEstado INT,
+    pTipoCierre INT, pReferencia1 VARCHAR(100), pReferencia2 VARCHAR(100))
+BEGIN
+    INSERT INTO RegistroPago (IdEmpresa, FormaPago, TotalPagar, PagaCon, NumCaja, FormaPago2, PagaCon2, Modulo, TipoFactura,
+           Estado, TipoCierre, Referencia1, Referencia2, Fecha)
+    VALUES (pIdEmpresa, pFormaPago, pTotalPagar, pPagaCon, pNumCaja, pFormaPago2, pPagaCon2, pModulo, pTipoFactura,
+           pEstado, pTipoCierre, pReferencia1, pReferencia2, NOW());
+    SELECT LAST_INSERT_ID() AS Ultimo;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_RegistroPago_Seleccionar(pIdPago BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT IdPago, IdEmpresa, FormaPago, TotalPagar, PagaCon, NumCaja, FormaPago2, PagaCon2, Modulo, TipoFactura, Estado,
+           TipoCierre, Referencia1, Referencia2, Fecha
+    FROM RegistroPago
+    WHERE IdPago = pIdPago AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Pagos activos de la caja y tipo de cierre desde el último cierre, por módulo, tipo de factura y forma de pago.
+-- La primera forma lleva lo que no cubre la segunda (TotalPagar - PagaCon2), la segunda su PagaCon2.
+-- Cada fila trae la fecha de este cierre (ahora), la del último (o del primer pago si no hay cierres) y su
+-- turno; sin pagos sale una sola fila con Modulo vacío y monto 0.
+CREATE OR REPLACE PROCEDURE Proc_CierreCaja_Resumen(pIdEmpresa INT, pNumCaja INT, pTipoCierre INT)
+BEGIN
+    DECLARE vUltimo DATETIME;
+    DECLARE vTurno INT DEFAULT 0;
+
+    SELECT FechaHoraFin, Turno INTO vUltimo, vTurno
+    FROM CierreCaja
+    WHERE IdEmpresa = pIdEmpresa AND NumCaja = pNumCaja AND TipoCierre = pTipoCierre AND Estado <> 2
+    ORDER BY FechaHoraFin DESC LIMIT 1;
+
+    IF vUltimo IS NULL THEN
+        SELECT MIN(Fecha) INTO vUltimo FROM RegistroPago
+        WHERE IdEmpresa = pIdEmpresa AND NumCaja = pNumCaja AND TipoCierre = pTipoCierre;
+    END IF;
+
+    SELECT NOW() AS FechaCierre, COALESCE(vUltimo, CURDATE()) AS Fecha, COALESCE(vTurno, 0) AS TurnoAnterior,
+           COALESCE(s.Modulo, '') AS Modulo, COALESCE(s.Tipo, '') AS Tipo, COALESCE(s.TipoPago, 0) AS TipoPago,
+           COALESCE(s.Monto, 0) AS Monto
+    FROM (SELECT 1 AS Uno) d
+    LEFT JOIN (
+        SELECT p.Modulo, p.Tipo, p.TipoPago, SUM(p.Monto) AS Monto
+        FROM (SELECT Modulo, TipoFactura AS Tipo, FormaPago AS TipoPago, TotalPagar - PagaCon2 AS Monto
+              FROM RegistroPago
+              WHERE IdEmpresa = pIdEmpresa AND NumCaja = pNumCaja AND TipoCierre = pTipoCierre AND Estado = 0
+                AND (vUltimo IS NULL OR Fecha >= vUltimo)
+              UNION ALL
+              SELECT Modulo, TipoFactura, FormaPago2, PagaCon2
+              FROM RegistroPago
+              WHERE IdEmpresa = pIdEmpresa AND NumCaja = pNumCaja AND TipoCierre = pTipoCierre AND Estado = 0
+                AND PagaCon2 <> 0 AND (vUltimo IS NULL OR Fecha >= vUltimo)) p
+        GROUP BY p.Modulo, p.Tipo, p.TipoPago) s ON 1 = 1
+    ORDER BY s.Modulo, s.Tipo, s.TipoPago;
+END //
+
+DELIMITER ;
