@@ -84,3 +84,62 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- Cortes (entregas parciales) de efectivo durante el turno (clsInfoCorteArqueo: frmCorteArqueo, frmCorteArqueoLista);
+-- frmCierreCaja resta su total de los cortes entre el último cierre y este.
+CREATE TABLE IF NOT EXISTS CorteArqueo (
+    IdCorte         BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa       INT             NOT NULL,
+    Descripcion     VARCHAR(500)    NULL,
+    FechaHora       DATETIME        NOT NULL,
+    MontoTotal      DOUBLE          NOT NULL DEFAULT 0,
+    Usuario         VARCHAR(50)     NULL,
+    NumCaja         INT             NOT NULL DEFAULT 0,
+    KEY IX_CorteArqueo_Caja (IdEmpresa, NumCaja, FechaHora)
+);
+
+CREATE TABLE IF NOT EXISTS CorteArqueoDetalle (
+    IdDetalle       BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdCorte         BIGINT          NOT NULL,
+    IdEmpresa       INT             NOT NULL,
+    IdValorMoneda   INT             NOT NULL,
+    Cantidad        DOUBLE          NOT NULL DEFAULT 0,
+    KEY IX_CorteArqueoDetalle_Corte (IdCorte, IdEmpresa)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE Proc_CorteArqueo_Insertar(pIdEmpresa INT, pDescripcion VARCHAR(500), pFechaHora DATETIME,
+    pMontoTotal DOUBLE, pUsuario VARCHAR(50), pNumCaja INT)
+BEGIN
+    INSERT INTO CorteArqueo (IdEmpresa, Descripcion, FechaHora, MontoTotal, Usuario, NumCaja)
+    VALUES (pIdEmpresa, pDescripcion, pFechaHora, pMontoTotal, pUsuario, pNumCaja);
+    SELECT LAST_INSERT_ID() AS IdCorte;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_CorteArqueo_Eliminar(pIdCorte BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM CorteArqueoDetalle WHERE IdCorte = pIdCorte AND IdEmpresa = pIdEmpresa;
+    DELETE FROM CorteArqueo WHERE IdCorte = pIdCorte AND IdEmpresa = pIdEmpresa;
+END //
+
+-- pIdCorte = -1: todos los cortes de la caja con fecha y hora entre las dadas (ambas incluidas).
+CREATE OR REPLACE PROCEDURE Proc_CorteArqueo_Seleccionar(pIdCorte BIGINT, pIdEmpresa INT, pFechaInicio DATETIME,
+    pFechaFin DATETIME, pNumCaja INT)
+BEGIN
+    SELECT IdCorte, IdEmpresa, NumCaja, FechaHora, Descripcion, MontoTotal, Usuario
+    FROM CorteArqueo
+    WHERE IdEmpresa = pIdEmpresa
+      AND (pIdCorte = -1 OR IdCorte = pIdCorte)
+      AND (pIdCorte <> -1 OR (NumCaja = pNumCaja AND FechaHora BETWEEN pFechaInicio AND pFechaFin))
+    ORDER BY FechaHora;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_CorteArqueoDetalle_Insertar(pIdCorte BIGINT, pIdEmpresa INT, pIdValorMoneda INT, pCantidad DOUBLE)
+BEGIN
+    INSERT INTO CorteArqueoDetalle (IdCorte, IdEmpresa, IdValorMoneda, Cantidad)
+    VALUES (pIdCorte, pIdEmpresa, pIdValorMoneda, pCantidad);
+    SELECT LAST_INSERT_ID() AS IdDetalle;
+END //
+
+DELIMITER ;
