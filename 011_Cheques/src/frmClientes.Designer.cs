@@ -24,8 +24,10 @@ namespace Cheques
             Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinTabControl.UltraTab ultraTab2 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             this.lblNombreCliente = new Infragistics.Win.Misc.UltraLabel();
             this.txtNombreCliente = new txtTextEditor();
+            this.ultraTabPageControl2 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
             ((System.ComponentModel.ISupportInitialize)(this.imgCol32)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
@@ -141,6 +143,11 @@ namespace Cheques
             this.tbcInformacion.Location = new System.Drawing.Point(13, 160);
             this.tbcInformacion.Size = new System.Drawing.Size(670, 112);
             this.tbcInformacion.TabPageMargins.ForceSerialization = true;
+            this.tbcInformacion.Controls.Add(this.ultraTabPageControl2);
+            ultraTab2.Key = "Exoneraciones";
+            ultraTab2.TabPage = this.ultraTabPageControl2;
+            this.tbcInformacion.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] {
+            ultraTab2});
             // 
             // ultraTabSharedControlsPage1
             // 
@@ -151,6 +158,12 @@ namespace Cheques
             this.ultraTabPageControl1.Controls.Add(this.txtNombreCliente);
             this.ultraTabPageControl1.Controls.Add(this.lblNombreCliente);
             this.ultraTabPageControl1.Size = new System.Drawing.Size(666, 89);
+            // 
+            // ultraTabPageControl2
+            // 
+            this.ultraTabPageControl2.Location = new System.Drawing.Point(-10000, -10000);
+            this.ultraTabPageControl2.Name = "ultraTabPageControl2";
+            this.ultraTabPageControl2.Size = new System.Drawing.Size(666, 89);
             // 
             // panelControl5
             // 
@@ -411,5 +424,6 @@ namespace Cheques
 
         private Infragistics.Win.Misc.UltraLabel lblNombreCliente;
         private txtTextEditor txtNombreCliente;
+        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl2;
     }
 }
