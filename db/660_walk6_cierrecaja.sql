@@ -37,6 +37,11 @@ BEGIN
     SELECT LAST_INSERT_ID() AS Ultimo;
 END //
 
+CREATE OR REPLACE PROCEDURE Proc_RegistroPago_Eliminar(pIdPago BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM RegistroPago WHERE IdPago = pIdPago AND IdEmpresa = pIdEmpresa;
+END //
+
 CREATE OR REPLACE PROCEDURE Proc_RegistroPago_Seleccionar(pIdPago BIGINT, pIdEmpresa INT)
 BEGIN
     SELECT IdPago, IdEmpresa, FormaPago, TotalPagar, PagaCon, NumCaja, FormaPago2, PagaCon2, Modulo, TipoFactura, Estado,
