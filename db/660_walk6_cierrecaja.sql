@@ -42,6 +42,23 @@ BEGIN
     DELETE FROM RegistroPago WHERE IdPago = pIdPago AND IdEmpresa = pIdEmpresa;
 END //
 
+CREATE OR REPLACE PROCEDURE Proc_RegistroPago_Actualizar(pIdPago BIGINT, pIdEmpresa INT, pFormaPago INT, pTotalPagar DOUBLE,
+    pPagaCon DOUBLE, pNumCaja INT, pFormaPago2 INT, pPagaCon2 DOUBLE, pModulo VARCHAR(50), pTipoFactura VARCHAR(50), pEstado INT,
+    pTipoCierre INT, pReferencia1 VARCHAR(100), pReferencia2 VARCHAR(100))
+BEGIN
+    UPDATE RegistroPago SET FormaPago = pFormaPago, TotalPagar = pTotalPagar, PagaCon = pPagaCon, NumCaja = pNumCaja,
+           FormaPago2 = pFormaPago2, PagaCon2 = pPagaCon2, Modulo = pModulo, TipoFactura = pTipoFactura, Estado = pEstado,
+           TipoCierre = pTipoCierre, Referencia1 = pReferencia1, Referencia2 = pReferencia2
+    WHERE IdPago = pIdPago AND IdEmpresa = pIdEmpresa;
+END //
+
+-- pEsFormaPago1: cambia la primera forma de pago; si no, la segunda.
+CREATE OR REPLACE PROCEDURE Proc_RegistroPago_ModificarFormasPago(pIdPago BIGINT, pIdEmpresa INT, pFormaPago INT, pEsFormaPago1 BOOLEAN)
+BEGIN
+    UPDATE RegistroPago SET FormaPago = IF(pEsFormaPago1, pFormaPago, FormaPago), FormaPago2 = IF(pEsFormaPago1, FormaPago2, pFormaPago)
+    WHERE IdPago = pIdPago AND IdEmpresa = pIdEmpresa;
+END //
+
 CREATE OR REPLACE PROCEDURE Proc_RegistroPago_Seleccionar(pIdPago BIGINT, pIdEmpresa INT)
 BEGIN
     SELECT IdPago, IdEmpresa, FormaPago, TotalPagar, PagaCon, NumCaja, FormaPago2, PagaCon2, Modulo, TipoFactura, Estado,
