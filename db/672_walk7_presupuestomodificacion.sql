@@ -33,11 +33,8 @@ BEGIN
     WHERE ConsecutivoModificacion = pConsecutivoModificacion AND IdEmpresa = pIdEmpresa;
 END //
 
--- Borra la modificación con sus líneas.
 CREATE OR REPLACE PROCEDURE Proc_PresupuestoModificacion_Eliminar(pConsecutivoModificacion BIGINT, pIdPresupuesto BIGINT, pIdEmpresa INT)
 BEGIN
-    DELETE FROM PresupuestoModificacionDetalle
-    WHERE ConsecutvoModificacion = pConsecutivoModificacion AND IdPresupuesto = pIdPresupuesto AND IdEmpresa = pIdEmpresa;
     DELETE FROM PresupuestoModificacion
     WHERE ConsecutivoModificacion = pConsecutivoModificacion AND IdPresupuesto = pIdPresupuesto AND IdEmpresa = pIdEmpresa;
 END //
@@ -68,6 +65,32 @@ BEGIN
     WHERE m.IdEmpresa = pIdEmpresa AND (pConsecutivoModificacion = -1 OR m.ConsecutivoModificacion = pConsecutivoModificacion)
       AND (pIdPresupuesto = -1 OR m.IdPresupuesto = pIdPresupuesto)
     ORDER BY m.Fecha DESC, m.IdModificacion DESC;
+END //
+
+-- Líneas de la modificación: una por cuenta.
+CREATE OR REPLACE PROCEDURE Proc_PresupuestoModificacionDetalle_Insertar(pConsecutvoModificacion BIGINT, pIdPresupuesto BIGINT, pIdEmpresa INT,
+    pCodigoCuenta VARCHAR(50), pSaldoActualCuenta DOUBLE, pMontoAumenta DOUBLE, pMontoDisminuye DOUBLE)
+BEGIN
+    INSERT INTO PresupuestoModificacionDetalle (ConsecutvoModificacion, IdPresupuesto, IdEmpresa, CodigoCuenta, SaldoActualCuenta, MontoAumenta,
+        MontoDisminuye)
+    VALUES (pConsecutvoModificacion, pIdPresupuesto, pIdEmpresa, pCodigoCuenta, pSaldoActualCuenta, pMontoAumenta, pMontoDisminuye);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_PresupuestoModificacionDetalle_Actualizar(pConsecutvoModificacion BIGINT, pIdPresupuesto BIGINT, pIdEmpresa INT,
+    pCodigoCuenta VARCHAR(50), pSaldoActualCuenta DOUBLE, pMontoAumenta DOUBLE, pMontoDisminuye DOUBLE)
+BEGIN
+    UPDATE PresupuestoModificacionDetalle SET SaldoActualCuenta = pSaldoActualCuenta, MontoAumenta = pMontoAumenta, MontoDisminuye = pMontoDisminuye
+    WHERE ConsecutvoModificacion = pConsecutvoModificacion AND IdPresupuesto = pIdPresupuesto AND IdEmpresa = pIdEmpresa
+      AND CodigoCuenta = pCodigoCuenta;
+END //
+
+-- pCodigoCuenta vacío: todas las líneas de la modificación.
+CREATE OR REPLACE PROCEDURE Proc_PresupuestoModificacionDetalle_Eliminar(pConsecutvoModificacion BIGINT, pIdPresupuesto BIGINT, pIdEmpresa INT,
+    pCodigoCuenta VARCHAR(50))
+BEGIN
+    DELETE FROM PresupuestoModificacionDetalle
+    WHERE ConsecutvoModificacion = pConsecutvoModificacion AND IdPresupuesto = pIdPresupuesto AND IdEmpresa = pIdEmpresa
+      AND (IFNULL(pCodigoCuenta, '') = '' OR CodigoCuenta = pCodigoCuenta);
 END //
 
 DELIMITER ;
