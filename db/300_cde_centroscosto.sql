@@ -70,7 +70,8 @@ BEGIN
     FROM CentrosCosto WHERE IdEmpresa = pIdEmpresa;
 END //
 
--- pEstado = -1 y pTipo = -1 no filtran; pIdCentroCosto vacío trae todos.
+-- pEstado = -1 no filtra; pIdCentroCosto vacío trae todos. Un centro sólo es Normal (0), Mayorista (1) o Ambos (2): los
+-- demás valores de clsInfoCentrosCosto.Tipos que piden las pantallas (Todos, General, Ninguno ...) no filtran.
 CREATE OR REPLACE PROCEDURE Proc_CentrosCosto_Seleccionar(pIdEmpresa INT, pEstado INT, pIdCentroCosto VARCHAR(20), pTipo INT)
 BEGIN
     SELECT IdCentroCosto, IdEmpresa, DescripcionCentroCosto, Estado,
@@ -82,7 +83,7 @@ BEGIN
     WHERE IdEmpresa = pIdEmpresa
       AND (pEstado = -1 OR Estado = pEstado)
       AND (IFNULL(pIdCentroCosto, '') = '' OR IdCentroCosto = pIdCentroCosto)
-      AND (pTipo = -1 OR Tipo = pTipo)
+      AND (pTipo NOT IN (0, 1, 2) OR Tipo = pTipo)
     ORDER BY DescripcionCentroCosto;
 END //
 

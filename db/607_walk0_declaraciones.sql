@@ -141,10 +141,4 @@ BEGIN
     ORDER BY Fecha DESC;
 END //
 
--- Diferenciales registrados a partir de la fecha (sólo el último se puede anular).
-CREATE OR REPLACE PROCEDURE Proc_DifCambiario_UltimaFecha(pFecha DATETIME, pIdEmpresa INT)
-BEGIN
-    SELECT IdDiferencial, Fecha FROM DifCambiario WHERE IdEmpresa = pIdEmpresa AND DATE(Fecha) >= DATE(pFecha);
-END //
-
 DELIMITER ;

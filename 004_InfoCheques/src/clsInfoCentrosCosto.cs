@@ -30,9 +30,8 @@ namespace InfoCheques
             General = 8,
             Ingresos = 9,
             Inmueble = 10,
-            // Ninguno/None are what the combo callers pass for no type filter: the same value as Todos.
-            Ninguno = -1,
-            None = -1,
+            Ninguno = 11,
+            None = 12,
             PorCobrar = 13,
             PorPagar = 14,
             Por_Movimiento = 15,
