@@ -190,7 +190,6 @@ namespace Cheques
                 _Ok = true; //Asigna la variable de True
                 ((frmSplash)Tag).CloseChild(true);
                 this.Close();
-                this.Dispose();
             }
         }
         private void frmInicio_Closed(object sender, EventArgs e)
