@@ -135,16 +135,19 @@ BEGIN
       AND (pIdPuesto = -1 OR IdPuesto = pIdPuesto) AND (pIdEmpleado = -1 OR IdEmpleado = pIdEmpleado);
 END //
 
--- Valores vigentes en el rango (la vigencia se cruza con él), del puesto y/o colaborador, tipo de planilla y
--- rubro dados (-1 no filtra), con el nombre del rubro.
+-- Valores vigentes en el rango (la vigencia se cruza con él), del tipo de planilla y rubro dados (-1 no filtra),
+-- con el nombre del rubro. Con pIdPuesto: los del puesto. Con pIdEmpleado: los propios del colaborador
+-- (PuestoEmpleado 'E') y los de su puesto ('P'), que frmEmpleados muestra sin volver a guardarlos.
 CREATE OR REPLACE PROCEDURE Proc_ValoresXRubros_Seleccionar(pIdEmpresa INT, pIdPuesto INT, pIdEmpleado BIGINT, pFechaInicio DATETIME,
     pFechaFin DATETIME, pIdTipoPlanilla INT, pIdRubro BIGINT)
 BEGIN
     SELECT v.IdValorRubro, v.IdEmpresa, v.IdPuesto, v.IdEmpleado, v.IdRubro, v.IdTipoPlanilla, r.Nombre, v.Valor,
-        v.FechaInicio, v.FechaFin
+        v.FechaInicio, v.FechaFin, IF(v.IdEmpleado = -1, 'P', 'E') AS PuestoEmpleado
     FROM ValoresXRubros v
     LEFT JOIN RubrosPlanilla r ON r.IdEmpresa = v.IdEmpresa AND r.IdRubro = v.IdRubro
-    WHERE v.IdEmpresa = pIdEmpresa AND (pIdPuesto = -1 OR v.IdPuesto = pIdPuesto) AND (pIdEmpleado = -1 OR v.IdEmpleado = pIdEmpleado)
+    LEFT JOIN Empleados e ON e.IdEmpresa = v.IdEmpresa AND e.IdEmpleado = pIdEmpleado
+    WHERE v.IdEmpresa = pIdEmpresa AND (pIdPuesto = -1 OR v.IdPuesto = pIdPuesto)
+      AND (pIdEmpleado = -1 OR v.IdEmpleado = pIdEmpleado OR (v.IdEmpleado = -1 AND v.IdPuesto = e.IdPuesto))
       AND v.FechaInicio <= pFechaFin AND v.FechaFin >= pFechaInicio
       AND (pIdTipoPlanilla = -1 OR v.IdTipoPlanilla = pIdTipoPlanilla) AND (pIdRubro = -1 OR v.IdRubro = pIdRubro)
     ORDER BY r.Nombre, v.FechaInicio;
