@@ -259,4 +259,31 @@ BEGIN
     ORDER BY g.Fecha DESC, g.IdPrestamo DESC;
 END //
 
+-- Aguinaldo ----------------------------------------------------------------------------------------------------
+-- Bruto (salario más horas extra) de las planillas no anuladas ni canceladas cuya fecha cae en el rango, por
+-- colaborador (pIdEmpleado -1: todos), año y mes; la segunda tabla lista los colaboradores con su nombre completo.
+CREATE OR REPLACE PROCEDURE Proc_Aguinaldo_Calcular(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdEmpleado BIGINT)
+BEGIN
+    SELECT e.IdEmpleado, CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreEmpleado, e.Cedula, e.Codigo,
+        YEAR(p.Fecha) AS Anio, MONTH(p.Fecha) AS Mes,
+        ELT(MONTH(p.Fecha), 'ENERO', 'FEBRERO', 'MARZO', 'ABRIL', 'MAYO', 'JUNIO', 'JULIO', 'AGOSTO', 'SETIEMBRE', 'OCTUBRE',
+            'NOVIEMBRE', 'DICIEMBRE') AS NombreMes,
+        SUM(d.Salario + d.MontoHorasExtra) AS Bruto
+    FROM PlanillasDetalle d
+    INNER JOIN Planillas p ON p.IdEmpresa = d.IdEmpresa AND p.IdPlanilla = d.IdPlanilla
+    INNER JOIN Empleados e ON e.IdEmpresa = d.IdEmpresa AND e.IdEmpleado = d.IdEmpleado
+    WHERE d.IdEmpresa = pIdEmpresa AND p.Estado NOT IN (2, 4) AND (pIdEmpleado = -1 OR d.IdEmpleado = pIdEmpleado)
+      AND DATE(p.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+    GROUP BY e.IdEmpleado, e.NombreEmpleado, e.Apellido1, e.Apellido2, e.Cedula, e.Codigo, YEAR(p.Fecha), MONTH(p.Fecha)
+    ORDER BY e.IdEmpleado, Anio, Mes;
+
+    SELECT DISTINCT e.IdEmpleado, e.Codigo, CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreCompleto, e.Activo
+    FROM PlanillasDetalle d
+    INNER JOIN Planillas p ON p.IdEmpresa = d.IdEmpresa AND p.IdPlanilla = d.IdPlanilla
+    INNER JOIN Empleados e ON e.IdEmpresa = d.IdEmpresa AND e.IdEmpleado = d.IdEmpleado
+    WHERE d.IdEmpresa = pIdEmpresa AND p.Estado NOT IN (2, 4) AND (pIdEmpleado = -1 OR d.IdEmpleado = pIdEmpleado)
+      AND DATE(p.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+    ORDER BY NombreCompleto;
+END //
+
 DELIMITER ;
