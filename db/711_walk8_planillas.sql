@@ -52,6 +52,27 @@ CREATE TABLE IF NOT EXISTS HorasTrabajo (
     KEY IX_HorasTrabajo (IdEmpresa, IdEmpleado, Fecha)
 );
 
+-- Cambios de estado del colaborador (clsInfoMovimientosEmpleado; Tipo: clsInfoEmpleados.Estados).
+CREATE TABLE IF NOT EXISTS EmpleadosMovimientos (
+    IdMovimiento        INT             NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa           INT             NOT NULL,
+    IdEmpleado          BIGINT          NOT NULL,
+    Fecha               DATETIME        NOT NULL,
+    Tipo                INT             NOT NULL DEFAULT 0,
+    Motivo              VARCHAR(1000)   NULL,
+    KEY IX_EmpleadosMovimientos (IdEmpresa, IdEmpleado)
+);
+
+-- Salud ocupacional: padecimientos del colaborador y su medicamento (clsInfoPadecimientos).
+CREATE TABLE IF NOT EXISTS Padecimientos (
+    IdPadecimiento      BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpleado          BIGINT          NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    Padecimiento        VARCHAR(500)    NULL,
+    Medicamento         VARCHAR(500)    NULL,
+    KEY IX_Padecimientos (IdEmpresa, IdEmpleado)
+);
+
 DELIMITER //
 
 -- Equivalencias de jornadas -------------------------------------------------------------------------------
@@ -284,6 +305,52 @@ BEGIN
     WHERE d.IdEmpresa = pIdEmpresa AND p.Estado NOT IN (2, 4) AND (pIdEmpleado = -1 OR d.IdEmpleado = pIdEmpleado)
       AND DATE(p.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
     ORDER BY NombreCompleto;
+END //
+
+-- Movimientos del colaborador ----------------------------------------------------------------------------------
+CREATE OR REPLACE PROCEDURE Proc_Empleado_InsertarMovimiento(pIdEmpresa INT, pIdEmpleado BIGINT, pFecha DATETIME, pTipo INT,
+    pMotivo VARCHAR(1000))
+BEGIN
+    INSERT INTO EmpleadosMovimientos (IdEmpresa, IdEmpleado, Fecha, Tipo, Motivo) VALUES (pIdEmpresa, pIdEmpleado, pFecha, pTipo, pMotivo);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Empleado_SeleccionarMovimientos(pIdEmpresa INT, pIdEmpleado BIGINT)
+BEGIN
+    SELECT IdMovimiento, IdEmpresa, IdEmpleado, Fecha, Tipo,
+        ELT(Tipo + 1, 'Normal', 'Incapacitado CCSS', 'Incapacitado INS', 'Despedido con Responsabilidad', 'Fin de Contrato',
+            'Pensionado', 'Licencia de Maternidad', 'Licencia sin Salario', 'Despedido sin Responsabilidad', 'Renuncia',
+            'Fallecimiento', 'Salida de Mutuo Acuerdo', 'Licencia de Paternidad', 'Cesantía', 'Contratado',
+            'En Proceso de Contratación', 'En Proceso Incapacitado', 'En Proceso de Recontratación', 'Enfermo', 'Pendiente',
+            'Permiso', 'Recontratación', 'Licencia sin Salario Maternidad', 'Renuncia con Derecho', 'Renuncia con Preaviso',
+            'Renuncia sin Preaviso') AS DTipo, Motivo
+    FROM EmpleadosMovimientos
+    WHERE IdEmpresa = pIdEmpresa AND IdEmpleado = pIdEmpleado
+    ORDER BY Fecha DESC, IdMovimiento DESC;
+END //
+
+-- Padecimientos ----------------------------------------------------------------------------------------------
+CREATE OR REPLACE PROCEDURE Proc_Padecimientos_Insertar(pIdEmpleado BIGINT, pIdEmpresa INT, pPadecimiento VARCHAR(500), pMedicamento VARCHAR(500))
+BEGIN
+    INSERT INTO Padecimientos (IdEmpleado, IdEmpresa, Padecimiento, Medicamento) VALUES (pIdEmpleado, pIdEmpresa, pPadecimiento, pMedicamento);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Padecimientos_Actualizar(pIdPadecimiento BIGINT, pIdEmpleado BIGINT, pIdEmpresa INT,
+    pPadecimiento VARCHAR(500), pMedicamento VARCHAR(500))
+BEGIN
+    UPDATE Padecimientos SET Padecimiento = pPadecimiento, Medicamento = pMedicamento
+    WHERE IdPadecimiento = pIdPadecimiento AND IdEmpleado = pIdEmpleado AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Borra todos los padecimientos del colaborador (la pantalla vuelve a guardar los del grid).
+CREATE OR REPLACE PROCEDURE Proc_Padecimientos_Eliminar(pIdEmpleado BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM Padecimientos WHERE IdEmpleado = pIdEmpleado AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Padecimientos_Seleccionar(pIdEmpleado BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT IdPadecimiento, IdEmpleado, IdEmpresa, Padecimiento, Medicamento
+    FROM Padecimientos WHERE IdEmpleado = pIdEmpleado AND IdEmpresa = pIdEmpresa ORDER BY IdPadecimiento;
 END //
 
 DELIMITER ;
