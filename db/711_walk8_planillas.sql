@@ -353,4 +353,14 @@ BEGIN
     FROM Padecimientos WHERE IdEmpleado = pIdEmpleado AND IdEmpresa = pIdEmpresa ORDER BY IdPadecimiento;
 END //
 
+-- Acciones de personal aprobadas del colaborador (pestaña de frmEmpleados); tabla de 631.
+CREATE OR REPLACE PROCEDURE Proc_Empleado_SelAccionesPersonal(pIdEmpresa INT, pIdEmpleado BIGINT)
+BEGIN
+    SELECT a.IdAccion, a.IdEmpresa, a.IdEmpleado, a.FechaAprobacion, fn_DescTipoAccionPersonal(a.Tipo) AS DTipo,
+        a.Observaciones AS Detalle
+    FROM AccionPersonal a
+    WHERE a.IdEmpresa = pIdEmpresa AND a.IdEmpleado = pIdEmpleado AND a.Estado = 1
+    ORDER BY a.FechaAprobacion DESC, a.IdAccion DESC;
+END //
+
 DELIMITER ;
