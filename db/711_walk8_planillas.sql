@@ -73,6 +73,15 @@ CREATE TABLE IF NOT EXISTS Padecimientos (
     KEY IX_Padecimientos (IdEmpresa, IdEmpleado)
 );
 
+-- Archivos adjuntos del colaborador (clsInfoEmpleadoArchivos): el archivo vive en Archivos (600).
+CREATE TABLE IF NOT EXISTS EmpleadoArchivos (
+    IdArchivo           BIGINT          NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    IdEmpleado          BIGINT          NOT NULL,
+    FechaIngreso        DATETIME        NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    PRIMARY KEY (IdEmpresa, IdEmpleado, IdArchivo)
+);
+
 DELIMITER //
 
 -- Equivalencias de jornadas -------------------------------------------------------------------------------
@@ -361,6 +370,32 @@ BEGIN
     FROM AccionPersonal a
     WHERE a.IdEmpresa = pIdEmpresa AND a.IdEmpleado = pIdEmpleado AND a.Estado = 1
     ORDER BY a.FechaAprobacion DESC, a.IdAccion DESC;
+END //
+
+-- Adjuntos del colaborador ---------------------------------------------------------------------------------------
+CREATE OR REPLACE PROCEDURE Proc_EmpleadoArchivos_Insertar(pIdArchivo BIGINT, pIdEmpresa INT, pIdEmpleado BIGINT)
+BEGIN
+    INSERT IGNORE INTO EmpleadoArchivos (IdArchivo, IdEmpresa, IdEmpleado, FechaIngreso) VALUES (pIdArchivo, pIdEmpresa, pIdEmpleado, NOW());
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_EmpleadoArchivos_Actualizar(pIdArchivo BIGINT, pIdEmpresa INT, pIdEmpleado BIGINT)
+BEGIN
+    UPDATE EmpleadoArchivos SET IdEmpleado = pIdEmpleado WHERE IdArchivo = pIdArchivo AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_EmpleadoArchivos_Eliminar(pIdArchivo BIGINT, pIdEmpresa INT, pIdEmpleado BIGINT)
+BEGIN
+    DELETE FROM EmpleadoArchivos WHERE IdArchivo = pIdArchivo AND IdEmpresa = pIdEmpresa AND IdEmpleado = pIdEmpleado;
+END //
+
+-- pIdArchivo -1: todos los adjuntos del colaborador, con el archivo.
+CREATE OR REPLACE PROCEDURE Proc_EmpleadoArchivos_Seleccionar(pIdArchivo BIGINT, pIdEmpresa INT, pIdEmpleado BIGINT)
+BEGIN
+    SELECT ea.IdArchivo, ea.IdEmpresa, ea.IdEmpleado, a.Nombre, '' AS Ver, a.Extension, ea.FechaIngreso, a.Archivo
+    FROM EmpleadoArchivos ea
+    INNER JOIN Archivos a ON a.IdArchivo = ea.IdArchivo
+    WHERE ea.IdEmpresa = pIdEmpresa AND ea.IdEmpleado = pIdEmpleado AND (pIdArchivo = -1 OR ea.IdArchivo = pIdArchivo)
+    ORDER BY ea.FechaIngreso;
 END //
 
 DELIMITER ;
