@@ -82,6 +82,15 @@ CREATE TABLE IF NOT EXISTS EmpleadoArchivos (
     PRIMARY KEY (IdEmpresa, IdEmpleado, IdArchivo)
 );
 
+-- Plantillas de documentos de texto libre (clsInfoRptsFormatosDinamicos), p. ej. constancias de los colaboradores.
+CREATE TABLE IF NOT EXISTS RptsFormatosDinamicos (
+    IdReporte           BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa           INT             NOT NULL,
+    TituloReporte       VARCHAR(200)    NOT NULL,
+    CuerpoReporte       LONGTEXT        NULL,
+    KEY IX_RptsFormatosDinamicos (IdEmpresa)
+);
+
 DELIMITER //
 
 -- Equivalencias de jornadas -------------------------------------------------------------------------------
@@ -396,6 +405,33 @@ BEGIN
     INNER JOIN Archivos a ON a.IdArchivo = ea.IdArchivo
     WHERE ea.IdEmpresa = pIdEmpresa AND ea.IdEmpleado = pIdEmpleado AND (pIdArchivo = -1 OR ea.IdArchivo = pIdArchivo)
     ORDER BY ea.FechaIngreso;
+END //
+
+-- Plantillas ---------------------------------------------------------------------------------------------------
+CREATE OR REPLACE PROCEDURE Proc_RptsFormatosDinamicos_Insertar(pIdEmpresa INT, pTituloReporte VARCHAR(200), pCuerpoReporte LONGTEXT)
+BEGIN
+    INSERT INTO RptsFormatosDinamicos (IdEmpresa, TituloReporte, CuerpoReporte) VALUES (pIdEmpresa, pTituloReporte, pCuerpoReporte);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_RptsFormatosDinamicos_Actualizar(pIdReporte BIGINT, pIdEmpresa INT, pTituloReporte VARCHAR(200),
+    pCuerpoReporte LONGTEXT)
+BEGIN
+    UPDATE RptsFormatosDinamicos SET TituloReporte = pTituloReporte, CuerpoReporte = pCuerpoReporte
+    WHERE IdReporte = pIdReporte AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_RptsFormatosDinamicos_Eliminar(pIdReporte BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM RptsFormatosDinamicos WHERE IdReporte = pIdReporte AND IdEmpresa = pIdEmpresa;
+END //
+
+-- pIdReporte -1: todas las plantillas de la empresa; Generar es la columna del botón del grid.
+CREATE OR REPLACE PROCEDURE Proc_RptsFormatosDinamicos_Seleccionar(pIdReporte BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT IdReporte, IdEmpresa, TituloReporte, CuerpoReporte, '' AS Generar
+    FROM RptsFormatosDinamicos
+    WHERE IdEmpresa = pIdEmpresa AND (pIdReporte = -1 OR IdReporte = pIdReporte)
+    ORDER BY TituloReporte;
 END //
 
 DELIMITER ;
