@@ -51,4 +51,43 @@ BEGIN
     ORDER BY x.FechaEntrega DESC, x.NumOrdenTrabajo;
 END //
 
+-- Solicitudes de facturación ----------------------------------------------------------------------------------
+CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProdFacturacion_Insertar(pIdSolicitud BIGINT, pIdEmpresa INT, pIdOrdenTrabajo BIGINT,
+    pUsuario VARCHAR(100), pFechaHora DATETIME, pCantidad DOUBLE, pIdCompraVenta BIGINT, pEstado INT, pTipo INT)
+BEGIN
+    INSERT INTO OrdenTrabajoProdFacturacion (IdEmpresa, IdOrdenTrabajo, Usuario, FechaHora, Cantidad, IdCompraVenta, Estado, Tipo)
+    VALUES (pIdEmpresa, pIdOrdenTrabajo, pUsuario, pFechaHora, pCantidad, pIdCompraVenta, pEstado, pTipo);
+    SELECT LAST_INSERT_ID() AS IdSolicitud;
+END //
+
+-- Al facturar: la factura que generó la solicitud, su estado y el documento de producto terminado.
+CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProdFacturacion_Actualizar(pIdSolicitud BIGINT, pIdEmpresa INT, pIdCompraVenta BIGINT,
+    pEstado INT, pIdCompraVentaProdTerminado BIGINT)
+BEGIN
+    UPDATE OrdenTrabajoProdFacturacion SET IdCompraVenta = pIdCompraVenta, Estado = pEstado,
+        IdCompraVentaProdTerminado = pIdCompraVentaProdTerminado
+    WHERE IdSolicitud = pIdSolicitud AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProdFacturacion_Eliminar(pIdSolicitud BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM OrdenTrabajoProdFacturacion WHERE IdSolicitud = pIdSolicitud AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Solicitudes de la orden, de la factura o del documento de producto terminado dados (-1 no filtra), con la
+-- factura que las cobró (CantFactura: lo solicitado, una vez facturado).
+CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProdFacturacion_Seleccionar(pIdOrdenTrabajo BIGINT, pIdEmpresa INT, pIdCompraVenta BIGINT,
+    pIdCompraVentaProdTerminado BIGINT)
+BEGIN
+    SELECT f.IdSolicitud, f.IdEmpresa, f.IdOrdenTrabajo, f.FechaHora, f.Usuario, f.Cantidad AS CantSolicitud, f.IdCompraVenta,
+        cv.NumeroFactura, cv.Fecha, IF(f.IdCompraVenta <> -1, f.Cantidad, 0) AS CantFactura, f.Estado, f.Tipo,
+        f.IdCompraVentaProdTerminado
+    FROM OrdenTrabajoProdFacturacion f
+    LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = f.IdEmpresa AND cv.IdCompraVenta = f.IdCompraVenta
+    WHERE f.IdEmpresa = pIdEmpresa AND (pIdOrdenTrabajo = -1 OR f.IdOrdenTrabajo = pIdOrdenTrabajo)
+      AND (pIdCompraVenta = -1 OR f.IdCompraVenta = pIdCompraVenta)
+      AND (pIdCompraVentaProdTerminado = -1 OR f.IdCompraVentaProdTerminado = pIdCompraVentaProdTerminado)
+    ORDER BY f.FechaHora;
+END //
+
 DELIMITER ;
