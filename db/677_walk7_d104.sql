@@ -118,4 +118,16 @@ BEGIN
     DROP TEMPORARY TABLE tmpD104;
 END //
 
+-- Periodo contable de la empresa que contiene la fecha, con los montos del impuesto sobre la renta
+-- (clsPeriodosConta.VerificaPeriodosConta; sin fila, null).
+CREATE OR REPLACE PROCEDURE Proc_PeriodosConta_VerificaFecha(pIdEmpresa INT, pFecha DATETIME)
+BEGIN
+    SELECT IdPeriodo, IdEmpresa, Descripcion, FechaInicio, FechaFin, IdAsientoInicial, IdPeriodoSgte, Estado,
+        MontoXConyugue, MontoXHijo, PorcIVAAnterior
+    FROM PeriodosConta
+    WHERE IdEmpresa = pIdEmpresa AND DATE(pFecha) BETWEEN DATE(FechaInicio) AND DATE(FechaFin)
+    ORDER BY FechaInicio DESC
+    LIMIT 1;
+END //
+
 DELIMITER ;
