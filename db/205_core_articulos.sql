@@ -466,12 +466,20 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Articulos_ModificarUbicacion(pIdEmpresa INT, pIdArticulo BIGINT, pUbicacion1 VARCHAR(50), pReferencia VARCHAR(200))
 BEGIN
+    -- El cambio queda en el histórico de ubicaciones (db/663) con su referencia y usuario.
+    INSERT INTO ArticulosHistoricoUbicaciones (IdEmpresa, IdArticulo, Fecha, Ubicacion1Antes, Ubicacion1, Referencia, Usuario)
+    SELECT IdEmpresa, IdArticulo, NOW(), Ubicacion1, pUbicacion1, pReferencia, pUsuario
+    FROM Articulos WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa AND IFNULL(Ubicacion1, '') <> IFNULL(pUbicacion1, '');
     UPDATE Articulos SET Ubicacion1 = pUbicacion1 WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_Articulos_ActualizarUbicacion(pIdEmpresa INT, pIdArticulo BIGINT, pUbicacion1 VARCHAR(50), pReferencia VARCHAR(200),
     pUsuario VARCHAR(50))
 BEGIN
+    -- El cambio queda en el histórico de ubicaciones (db/663) con su referencia y usuario.
+    INSERT INTO ArticulosHistoricoUbicaciones (IdEmpresa, IdArticulo, Fecha, Ubicacion1Antes, Ubicacion1, Referencia, Usuario)
+    SELECT IdEmpresa, IdArticulo, NOW(), Ubicacion1, pUbicacion1, pReferencia, pUsuario
+    FROM Articulos WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa AND IFNULL(Ubicacion1, '') <> IFNULL(pUbicacion1, '');
     UPDATE Articulos SET Ubicacion1 = pUbicacion1 WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
 END //
 
