@@ -47,6 +47,9 @@ namespace Tests
             foreach (string imagen in Imagenes)
                 System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, imagen), System.IO.Path.Combine(Application.StartupPath, imagen), true);
 
+            // As at the program's start: no company loaded yet (other tests leave theirs in the globals).
+            clsDatosGlobales.GIdEmpresa = -1;
+            clsDatosGlobales.GEmpresaValidada = false;
             _Hilo = new Thread(() =>
             {
                 System.Windows.Forms.Timer cierre = new System.Windows.Forms.Timer { Interval = 100 };
