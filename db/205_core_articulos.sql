@@ -166,7 +166,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Clasificacion(pIdEmpresa INT)
 BEGIN
-    SELECT IdClasificacion AS Codigo, Descripcion AS Categoria, SubCategoria AS Sub_Categoria, PorcDescuento AS Descuento
+    SELECT IdClasificacion AS Codigo, Descripcion, SubCategoria, PorcDescuento AS Descuento
     FROM Clasificaciones WHERE IdEmpresa = pIdEmpresa ORDER BY Descripcion, SubCategoria;
 END //
 

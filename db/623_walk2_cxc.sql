@@ -144,7 +144,8 @@ DELIMITER //
 
 -- Saldos pendientes de cada cliente o proveedor (frmCXPCXC): documentos del tipo y condición (pTipoFactura
 -- 'Crédito'/'Contado') que no están nulos (1) ni cancelados (28), llevados a la moneda pCodigoMoneda con
--- pTipoCambio. Vencido es lo que pasó la fecha + días de plazo del cliente. pIdProveedor y pIdZona -1 no filtran.
+-- pTipoCambio. El saldo es el monto menos sus abonos (CuentasCobrarPagar); los pagados no salen. Vencido es lo
+-- que pasó la fecha + días de plazo del cliente. pIdProveedor y pIdZona -1 no filtran.
 CREATE OR REPLACE PROCEDURE Proc_CuentasXCobrarPagar_Seleccionar(pTipo INT, pIdEmpresa INT, pTipoFactura VARCHAR(20),
     pCodigoMoneda VARCHAR(10), pIdProveedor BIGINT, pTipoCambio DOUBLE, pIdZona INT)
 BEGIN
@@ -152,12 +153,16 @@ BEGIN
            SUM(IF(DATE_ADD(cv.Fecha, INTERVAL p.DiasPlazo DAY) >= CURDATE(), 1, 0)) AS CantFacturasNoVencidas,
            SUM(IF(DATE_ADD(cv.Fecha, INTERVAL p.DiasPlazo DAY) < CURDATE(), 1, 0)) AS CantFacturasVencidas,
            SUM(IF(DATE_ADD(cv.Fecha, INTERVAL p.DiasPlazo DAY) >= CURDATE(),
-                  IF(cv.CodigoMoneda = pCodigoMoneda, cv.Monto, cv.Monto * cv.TipoCambio / IF(pTipoCambio = 0, 1, pTipoCambio)), 0)) AS SaldoNoVencido,
+                  IF(cv.CodigoMoneda = pCodigoMoneda, cv.Monto - IFNULL(a.Abonado, 0), (cv.Monto - IFNULL(a.Abonado, 0)) * cv.TipoCambio / IF(pTipoCambio = 0, 1, pTipoCambio)), 0)) AS SaldoNoVencido,
            SUM(IF(DATE_ADD(cv.Fecha, INTERVAL p.DiasPlazo DAY) < CURDATE(),
-                  IF(cv.CodigoMoneda = pCodigoMoneda, cv.Monto, cv.Monto * cv.TipoCambio / IF(pTipoCambio = 0, 1, pTipoCambio)), 0)) AS SaldoVencido
+                  IF(cv.CodigoMoneda = pCodigoMoneda, cv.Monto - IFNULL(a.Abonado, 0), (cv.Monto - IFNULL(a.Abonado, 0)) * cv.TipoCambio / IF(pTipoCambio = 0, 1, pTipoCambio)), 0)) AS SaldoVencido
     FROM ComprasVentas cv
     JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN (SELECT IdCompraVenta, SUM(MontoAbono) AS Abonado, SUM(AbonoIntereses) AS Intereses, MAX(NumAbono) AS UltimoAbono,
+               MAX(FechaIntereses) AS FechaIntereses
+               FROM CuentasCobrarPagar WHERE IdEmpresa = pIdEmpresa GROUP BY IdCompraVenta) a ON a.IdCompraVenta = cv.IdCompraVenta
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = pTipo AND cv.Estado NOT IN (1, 28)
+      AND cv.Monto - IFNULL(a.Abonado, 0) > 0.005
       AND (IFNULL(pTipoFactura, '') = '' OR cv.TipoFactura = pTipoFactura)
       AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
       AND (pIdZona = -1 OR p.IdZona = pIdZona)
@@ -165,10 +170,15 @@ BEGIN
     ORDER BY p.NombreProveedor;
 END //
 
--- Documentos pendientes para el análisis de vencimiento (una fila por documento, con su cliente, zona y
--- vendedor). Los filtros en -1 (0 para pVencidas, pEstadoAbono y pDiasVencimiento, vacío para los textos) no
--- filtran; pVencidas = 1 deja solo los vencidos. Saldo es el monto del documento en su moneda; DiasVencidos
--- lo calcula la pantalla.
+-- Documentos para el análisis de vencimiento (una fila por documento, con su cliente, zona y vendedor). pTipo
+-- ComprasVentasE (73) toma los tipos de la clase pIdClase (0 compras, gastos y notas de débito CXP; 1 compras
+-- mayoristas; 2 ventas y notas de débito CXC; 3 ventas mayoristas y sus notas de débito; 4 o -1 todas las de
+-- cobro); otro pTipo es el tipo del documento. Saldo es el monto menos sus abonos (CuentasCobrarPagar);
+-- EstadoAbono dice si ya está pagado: pEstadoAbono 0 deja los pendientes, 1 los pagados, -1 ambos. pIdMensajero
+-- es el empleado que atiende al cliente; pIdCanton y pIdProvincia van por el distrito del cliente; pMorosidad 1/0
+-- deja los clientes morosos / no morosos. Los demás filtros en -1 (0 para pVencidas y pDiasVencimiento, vacío
+-- para los textos) no filtran; pVencidas = 1 deja solo los vencidos. DiasVencidos son los días pasados del
+-- vencimiento. pIdSocio no filtra: los documentos no guardan socio.
 CREATE OR REPLACE PROCEDURE Proc_Reporte_CXCCXP(pIdProveedor BIGINT, pFechaInicio DATETIME, pFechaFin DATETIME, pTipo INT,
     pIdEmpresa INT, pNumeroFactura VARCHAR(100), pTipoFactura VARCHAR(20), pVencidas INT, pIdCentroCosto VARCHAR(50),
     pIdEmpleado BIGINT, pEstadoAbono INT, pIdMensajero BIGINT, pIdSocio BIGINT, pIdZona INT, pIdClase INT,
@@ -176,16 +186,25 @@ CREATE OR REPLACE PROCEDURE Proc_Reporte_CXCCXP(pIdProveedor BIGINT, pFechaInici
     pIdClaseProveedor INT)
 BEGIN
     SELECT cv.IdCompraVenta, cv.NumeroFactura, cv.Fecha, DATE_ADD(cv.Fecha, INTERVAL p.DiasPlazo DAY) AS FechaVencimiento,
-           0 AS DiasVencidos, cv.IdProveedor, p.Codigo AS CodigoProveedor, p.NombreProveedor, p.LimiteCredito, p.DiasPlazo,
+           DATEDIFF(CURDATE(), DATE_ADD(cv.Fecha, INTERVAL p.DiasPlazo DAY)) AS DiasVencidos, cv.IdProveedor,
+           p.Codigo AS CodigoProveedor, p.NombreProveedor, p.LimiteCredito, p.DiasPlazo,
            IFNULL(p.IdZona, -1) AS IdZona, IFNULL(z.Nombre, '') AS NombreZona, IFNULL(z.Nombre, '') AS Nombre,
            p.IdEmpleado, TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado,
-           cv.CodigoMoneda, cv.TipoCambio, cv.Monto, cv.Monto AS Saldo, cv.Impuestos, cv.Gravado, cv.Exento, cv.Descuentos,
-           cv.Tipo, cv.TipoFactura, cv.Estado, FALSE AS EstadoAbono, cv.IdCentroCosto, cv.Detalle, cv.Referencia
+           cv.CodigoMoneda, cv.TipoCambio, cv.Monto, cv.Monto - IFNULL(a.Abonado, 0) AS Saldo, cv.Impuestos, cv.Gravado,
+           cv.Exento, cv.Descuentos, cv.Tipo, cv.TipoFactura, cv.Estado, (cv.Monto - IFNULL(a.Abonado, 0) <= 0.005) AS EstadoAbono,
+           cv.IdCentroCosto, cv.Detalle, cv.Referencia
     FROM ComprasVentas cv
     JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
     LEFT JOIN Zona z ON z.IdZona = p.IdZona
     LEFT JOIN Empleados e ON e.IdEmpleado = p.IdEmpleado
-    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = pTipo AND cv.Estado NOT IN (1, 28)
+    LEFT JOIN Distrito d ON d.IdDistrito = p.IdDistrito
+    LEFT JOIN Canton ca ON ca.IdCanton = d.IdCanton
+    LEFT JOIN (SELECT IdCompraVenta, SUM(MontoAbono) AS Abonado
+               FROM CuentasCobrarPagar WHERE IdEmpresa = pIdEmpresa GROUP BY IdCompraVenta) a ON a.IdCompraVenta = cv.IdCompraVenta
+    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Estado NOT IN (1, 28)
+      AND IF(pTipo <> 73, cv.Tipo = pTipo,
+             CASE pIdClase WHEN 0 THEN cv.Tipo IN (0, 2, 6) WHEN 1 THEN cv.Tipo = 18
+                           WHEN 2 THEN cv.Tipo IN (1, 4) WHEN 3 THEN cv.Tipo IN (9, 14) ELSE cv.Tipo IN (1, 4, 9, 14) END)
       AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
       AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
       AND (IFNULL(pNumeroFactura, '') = '' OR cv.NumeroFactura = pNumeroFactura)
@@ -193,28 +212,38 @@ BEGIN
       AND (pVencidas = 0 OR DATE_ADD(cv.Fecha, INTERVAL p.DiasPlazo DAY) < CURDATE())
       AND (IFNULL(pIdCentroCosto, '') = '' OR cv.IdCentroCosto = pIdCentroCosto)
       AND (pIdEmpleado = -1 OR p.IdEmpleado = pIdEmpleado)
+      AND (pEstadoAbono = -1 OR (cv.Monto - IFNULL(a.Abonado, 0) <= 0.005) = (pEstadoAbono = 1))
+      AND (pIdMensajero = -1 OR p.IdEmpleado = pIdMensajero)
       AND (pIdZona = -1 OR p.IdZona = pIdZona)
       AND (pIdEmpleadoFactura = -1 OR cv.IdEmpleado = pIdEmpleadoFactura)
       AND (pIdDistrito = -1 OR p.IdDistrito = pIdDistrito)
+      AND (pIdCanton = -1 OR d.IdCanton = pIdCanton)
+      AND (pIdProvincia = -1 OR ca.IdProvincia = pIdProvincia)
+      AND (pMorosidad = -1 OR p.Moroso = (pMorosidad = 1))
       AND (pIdClaseProveedor = -1 OR p.IdClaseProveedor = pIdClaseProveedor)
       AND (pDiasVencimiento = 0 OR DATEDIFF(CURDATE(), DATE_ADD(cv.Fecha, INTERVAL p.DiasPlazo DAY)) >= pDiasVencimiento)
     ORDER BY z.Nombre, p.NombreProveedor, cv.Fecha;
 END //
 
--- Saldo pendiente por proveedor para pagar (frmCuentasXPagar): compras, gastos y notas de débito (pTipo es la clase
--- Credito) de la condición pTipoFactura, no nulas ni canceladas, entre fechas, en la moneda pCodigoMoneda con
--- pTipoCambio. Abono, TipoPago y NumDoc los digita el usuario.
+-- Saldo pendiente por proveedor para pagar (frmCuentasXPagar): documentos de la condición pTipoFactura, no nulos
+-- ni cancelados, entre fechas, en la moneda pCodigoMoneda con pTipoCambio. pTipo Credito (84, como lo pasa la
+-- pantalla) toma las cuentas por pagar: compras, gastos y notas de débito CXP; otro pTipo es el tipo del documento.
+-- Saldo es el monto menos sus abonos (CuentasCobrarPagar), Abono lo ya abonado; los pagados no salen. TipoPago y
+-- NumDoc los digita el usuario.
 CREATE OR REPLACE PROCEDURE Proc_CuentasXPagar_Seleccionar(pFechaInicio DATETIME, pFechaFin DATETIME, pTipo INT, pIdEmpresa INT,
     pTipoFactura VARCHAR(20), pCodigoMoneda VARCHAR(10), pTipoCambio DOUBLE)
 BEGIN
     SELECT p.IdProveedor, p.Codigo, p.NombreProveedor,
-           SUM(IF(cv.CodigoMoneda = pCodigoMoneda, cv.Monto, cv.Monto * cv.TipoCambio / IF(pTipoCambio = 0, 1, pTipoCambio))) AS Saldo,
-           0.0 AS Abono,
-           SUM(IF(cv.CodigoMoneda = pCodigoMoneda, cv.Monto, cv.Monto * cv.TipoCambio / IF(pTipoCambio = 0, 1, pTipoCambio))) AS SaldoFinal,
+           SUM(IF(cv.CodigoMoneda = pCodigoMoneda, 1, cv.TipoCambio / IF(pTipoCambio = 0, 1, pTipoCambio)) * (cv.Monto - IFNULL(a.Abonado, 0))) AS Saldo,
+           SUM(IF(cv.CodigoMoneda = pCodigoMoneda, 1, cv.TipoCambio / IF(pTipoCambio = 0, 1, pTipoCambio)) * IFNULL(a.Abonado, 0)) AS Abono,
+           SUM(IF(cv.CodigoMoneda = pCodigoMoneda, 1, cv.TipoCambio / IF(pTipoCambio = 0, 1, pTipoCambio)) * (cv.Monto - IFNULL(a.Abonado, 0))) AS SaldoFinal,
            0 AS TipoPago, '' AS NumDoc, p.CuentaXPagar AS CodigoCuenta, p.Banco
     FROM ComprasVentas cv
     JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
-    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo IN (0, 2, 6) AND cv.Estado NOT IN (1, 28)
+    LEFT JOIN (SELECT IdCompraVenta, SUM(MontoAbono) AS Abonado
+               FROM CuentasCobrarPagar WHERE IdEmpresa = pIdEmpresa GROUP BY IdCompraVenta) a ON a.IdCompraVenta = cv.IdCompraVenta
+    WHERE cv.IdEmpresa = pIdEmpresa AND IF(pTipo = 84, cv.Tipo IN (0, 2, 6), cv.Tipo = pTipo) AND cv.Estado NOT IN (1, 28)
+      AND cv.Monto - IFNULL(a.Abonado, 0) > 0.005
       AND (IFNULL(pTipoFactura, '') = '' OR cv.TipoFactura = pTipoFactura)
       AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
     GROUP BY p.IdProveedor, p.Codigo, p.NombreProveedor, p.CuentaXPagar, p.Banco
@@ -225,7 +254,8 @@ END //
 -- (frmCuentasXCobrarPagar), una fila por documento. pIdProveedor y pIdCompraVenta en -1 no filtran (pIdSocio no
 -- cambia la consulta);
 -- pCajaChica deja solo los de caja chica; pCodigoCentroCosto y pCodigoMoneda vacíos no filtran. Los abonos
--- los digita el usuario; el saldo es el monto del documento.
+-- los digita el usuario. El saldo es el monto menos sus abonos (CuentasCobrarPagar): los pagados no salen;
+-- NumAbono es el número del abono siguiente y FechaIntereses la del último abono (si no, el vencimiento).
 CREATE OR REPLACE PROCEDURE Proc_CuentasCobrarPagar_Seleccionar(pFechaInicio DATETIME, pFechaFin DATETIME, pIdProveedor BIGINT, pTipo INT,
     pIdEmpresa INT, pTipoFactura VARCHAR(20), pIdSocio BIGINT, pIdCompraVenta BIGINT, pCajaChica BOOLEAN, pCodigoCentroCosto VARCHAR(50),
     pCodigoMoneda VARCHAR(10))
@@ -237,16 +267,22 @@ BEGIN
            p.NombreProveedor, TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado,
            cv.Tipo, cv.Tipo AS TipoDocumento, IF(cv.Tipo IN (4, 6), 'Nota Débito', 'Factura') AS NombreTipo, cv.TipoFactura,
            cv.Estado, cv.CodigoMoneda, cv.TipoCambio, cv.Monto, cv.Monto AS MontoDoc, cv.Impuestos, cv.Gravado, cv.Exento,
-           cv.Monto AS Saldo, cv.Monto AS SaldoConvertido, cv.Monto AS SaldoTotal, cv.Monto AS SaldoFinal,
+           cv.Monto - IFNULL(a.Abonado, 0) AS Saldo, cv.Monto - IFNULL(a.Abonado, 0) AS SaldoConvertido,
+           cv.Monto - IFNULL(a.Abonado, 0) AS SaldoTotal, cv.Monto - IFNULL(a.Abonado, 0) AS SaldoFinal,
            0.0 AS IntMorosidad, 0.0 AS Abono, 0.0 AS AbonoConvertido, 0.0 AS AbonoInteres, 0.0 AS AbonoTotal,
-           CURDATE() AS FechaAbono, CURDATE() AS FechaIntereses, '' AS NumAbono, 0.0 AS PorcRetencion, 0.0 AS Retencion,
+           CURDATE() AS FechaAbono,
+           IFNULL(a.FechaIntereses, DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY)) AS FechaIntereses,
+           IFNULL(a.UltimoAbono, 0) + 1 AS NumAbono, 0.0 AS PorcRetencion, 0.0 AS Retencion,
            cv.IdCentroCosto, cv.NumCaja, cv.NumOrden, IFNULL(c2.Referencia2, '') AS Referencia2
     FROM ComprasVentas cv
     JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
     LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado
     LEFT JOIN ComprasVentasElectronica fe ON fe.IdCompraVenta = cv.IdCompraVenta
     LEFT JOIN ComprasVentas2 c2 ON c2.IdCompraVenta = cv.IdCompraVenta
+    LEFT JOIN (SELECT IdCompraVenta, SUM(MontoAbono) AS Abonado, MAX(NumAbono) AS UltimoAbono, MAX(FechaIntereses) AS FechaIntereses
+               FROM CuentasCobrarPagar WHERE IdEmpresa = pIdEmpresa GROUP BY IdCompraVenta) a ON a.IdCompraVenta = cv.IdCompraVenta
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = pTipo AND cv.Estado NOT IN (1, 28)
+      AND cv.Monto - IFNULL(a.Abonado, 0) > 0.005
       AND (IFNULL(pTipoFactura, '') = '' OR cv.TipoFactura = pTipoFactura)
       AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
       AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)

@@ -107,9 +107,11 @@ BEGIN
     DROP TEMPORARY TABLE IF EXISTS tmpIndicadoresFE;
 END //
 
--- Documentos de crédito pendientes (ni nulos ni cancelados) entre fechas, para abonar en el cierre de ventas.
--- pTipo es la clase de cuenta (CuentasXCobrar: ventas y notas de débito de clientes; CuentasXPagar: compras
--- y gastos). pIdProveedor y pIdCompraVenta -1, y pTipoFactura vacío, no filtran.
+-- Documentos de crédito pendientes (ni nulos ni cancelados, con saldo) entre fechas, para abonar en el cierre de
+-- ventas. pTipo es la clase de cuenta (CuentasXCobrar 91: ventas y notas de débito de clientes; CuentasXPagar 92:
+-- compras, gastos y notas de débito CXP); otro pTipo es el tipo del documento. Saldo es el monto menos sus abonos
+-- (CuentasCobrarPagar); NumAbono el número del abono siguiente. pIdProveedor y pIdCompraVenta -1, y pTipoFactura
+-- vacío, no filtran.
 CREATE OR REPLACE PROCEDURE Proc_CuentasCobrarCierreVentas_Seleccionar(pFechaInicio DATETIME, pFechaFin DATETIME, pIdProveedor BIGINT,
     pTipo INT, pIdEmpresa INT, pTipoFactura VARCHAR(20), pIdCompraVenta BIGINT)
 BEGIN
@@ -117,12 +119,16 @@ BEGIN
            DATE_ADD(cv.Fecha, INTERVAL p.DiasPlazo DAY) AS FechaVencimiento,
            DATE_ADD(cv.Fecha, INTERVAL p.DiasPlazo DAY) AS VenceDoc, cv.IdProveedor, p.NombreProveedor AS Cliente,
            cv.CodigoMoneda, cv.TipoCambio, cv.Tipo, IF(cv.Tipo = 4, 'Nota Débito', 'Factura') AS NombreTipo,
-           cv.Monto, cv.Monto AS MontoDoc, cv.Monto AS Saldo, cv.Monto AS SaldoConvertido, cv.Monto AS SaldoTotal,
+           cv.Monto, cv.Monto AS MontoDoc, cv.Monto - IFNULL(a.Abonado, 0) AS Saldo, cv.Monto - IFNULL(a.Abonado, 0) AS SaldoConvertido,
+           cv.Monto - IFNULL(a.Abonado, 0) AS SaldoTotal,
            0.0 AS IntMorosidad, 0.0 AS Abono, 0.0 AS AbonoConvertido, 0.0 AS AbonoInteres, 0.0 AS AbonoTotal,
-           cv.Monto AS SaldoFinal, cv.IdCentroCosto
+           cv.Monto - IFNULL(a.Abonado, 0) AS SaldoFinal, IFNULL(a.UltimoAbono, 0) + 1 AS NumAbono, cv.IdCentroCosto
     FROM ComprasVentas cv
     JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
-    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo IN (1, 4) AND cv.Estado NOT IN (1, 28)
+    LEFT JOIN (SELECT IdCompraVenta, SUM(MontoAbono) AS Abonado, MAX(NumAbono) AS UltimoAbono
+               FROM CuentasCobrarPagar WHERE IdEmpresa = pIdEmpresa GROUP BY IdCompraVenta) a ON a.IdCompraVenta = cv.IdCompraVenta
+    WHERE cv.IdEmpresa = pIdEmpresa AND IF(pTipo = 91, cv.Tipo IN (1, 4), cv.Tipo = pTipo) AND cv.Estado NOT IN (1, 28)
+      AND cv.Monto - IFNULL(a.Abonado, 0) > 0.005
       AND cv.TipoFactura = IF(IFNULL(pTipoFactura, '') = '', 'Crédito', pTipoFactura)
       AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
       AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
@@ -137,12 +143,16 @@ BEGIN
            DATE_ADD(cv.Fecha, INTERVAL p.DiasPlazo DAY) AS FechaVencimiento,
            DATE_ADD(cv.Fecha, INTERVAL p.DiasPlazo DAY) AS VenceDoc, cv.IdProveedor, p.NombreProveedor AS Cliente,
            cv.CodigoMoneda, cv.TipoCambio, cv.Tipo, IF(cv.Tipo = 6, 'Nota Débito', IF(cv.Tipo = 2, 'Gasto', 'Compra')) AS NombreTipo,
-           cv.Monto, cv.Monto AS MontoDoc, cv.Monto AS Saldo, cv.Monto AS SaldoConvertido, cv.Monto AS SaldoTotal,
+           cv.Monto, cv.Monto AS MontoDoc, cv.Monto - IFNULL(a.Abonado, 0) AS Saldo, cv.Monto - IFNULL(a.Abonado, 0) AS SaldoConvertido,
+           cv.Monto - IFNULL(a.Abonado, 0) AS SaldoTotal,
            0.0 AS IntMorosidad, 0.0 AS Abono, 0.0 AS AbonoConvertido, 0.0 AS AbonoInteres, 0.0 AS AbonoTotal,
-           cv.Monto AS SaldoFinal, cv.IdCentroCosto
+           cv.Monto - IFNULL(a.Abonado, 0) AS SaldoFinal, IFNULL(a.UltimoAbono, 0) + 1 AS NumAbono, cv.IdCentroCosto
     FROM ComprasVentas cv
     JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
-    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo IN (0, 2, 6) AND cv.Estado NOT IN (1, 28)
+    LEFT JOIN (SELECT IdCompraVenta, SUM(MontoAbono) AS Abonado, MAX(NumAbono) AS UltimoAbono
+               FROM CuentasCobrarPagar WHERE IdEmpresa = pIdEmpresa GROUP BY IdCompraVenta) a ON a.IdCompraVenta = cv.IdCompraVenta
+    WHERE cv.IdEmpresa = pIdEmpresa AND IF(pTipo = 92, cv.Tipo IN (0, 2, 6), cv.Tipo = pTipo) AND cv.Estado NOT IN (1, 28)
+      AND cv.Monto - IFNULL(a.Abonado, 0) > 0.005
       AND cv.TipoFactura = IF(IFNULL(pTipoFactura, '') = '', 'Crédito', pTipoFactura)
       AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
       AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)

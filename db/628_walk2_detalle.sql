@@ -48,7 +48,8 @@ DELIMITER //
 
 -- Líneas del documento pIdCompraVenta con los datos del artículo y los montos por línea: SubTotal es
 -- cantidad (más fracciones) por precio menos descuentos; Total le suma el impuesto. pEsChequeo (revisión del
--- pedido) trae las mismas líneas.
+-- pedido) trae las mismas líneas. Oferta es el texto que la pantalla de venta pone en la línea: 'Oferta' si el
+-- artículo tiene notas.
 CREATE OR REPLACE PROCEDURE Proc_ComprasVentasDetalle_Seleccionar(pIdEmpresa INT, pIdCompraVenta BIGINT, pEsChequeo BOOLEAN)
 BEGIN
     SELECT d.IdCompraVentaDetalle, d.IdCompraVenta, d.IdEmpresa, d.IdArticulo, IFNULL(a.Codigo, d.CodigoArticulo) AS Codigo,
@@ -63,7 +64,7 @@ BEGIN
            IFNULL(a.SM, 0) AS SM, IFNULL(a.MinimoEmpVenta, 0) AS MinEmpaqueVenta, IFNULL(a.Existencias, 0) AS Existencias, IFNULL(a.Ubicacion1, '') AS Ubicacion1,
            IFNULL(a.CodigoMoneda, '') AS CodigoMoneda, d.Detalle, d.Estado, d.Lote, d.Peso, d.PesoNeto, d.IdBodega,
            IFNULL(b.Codigo, '') AS CodBodega, d.FactorIVA, d.TipoProducto, d.TipoUsado, d.IdPromocion, d.CodigoCabys AS CodigoCABYS,
-           d.Exonerado, 0.0 AS Reserva, FALSE AS Oferta, -1 AS IdDetalleOrden, '' AS VerDetalle
+           d.Exonerado, 0.0 AS Reserva, IF(IFNULL(a.Notas, '') = '', '', 'Oferta') AS Oferta, -1 AS IdDetalleOrden, '' AS VerDetalle
     FROM ComprasVentasDetalle d
     LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo
     LEFT JOIN Cuentas c ON c.CodigoCuenta = d.CodigoCuenta AND c.IdEmpresa = d.IdEmpresa
