@@ -452,11 +452,17 @@ BEGIN
     UPDATE Articulos SET Existencias = pExistencias WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
 END //
 
--- Suma (pAumenta) o resta la cantidad a las existencias del artículo; pIdBodega no se lleva aquí.
+-- Suma (pAumenta) o resta la cantidad a las existencias del artículo y, si pIdBodega no es -1, a su existencia en
+-- esa bodega (InventarioBodega, db/663; la fila se crea si no está).
 CREATE OR REPLACE PROCEDURE Proc_Articulos_ModificarExistencia(pIdEmpresa INT, pAumenta BOOLEAN, pIdArticulo BIGINT, pCantidad DOUBLE, pIdBodega INT)
 BEGIN
     UPDATE Articulos SET Existencias = Existencias + IF(pAumenta, pCantidad, -pCantidad)
     WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
+    IF IFNULL(pIdBodega, -1) <> -1 THEN
+        INSERT INTO InventarioBodega (IdBodega, IdEmpresa, IdArticulo, Cantidad)
+        VALUES (pIdBodega, pIdEmpresa, pIdArticulo, IF(pAumenta, pCantidad, -pCantidad))
+        ON DUPLICATE KEY UPDATE Cantidad = Cantidad + IF(pAumenta, pCantidad, -pCantidad);
+    END IF;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_Articulos_ActualizarObservacion(pIdArticulo BIGINT, pIdEmpresa INT, pObservacion VARCHAR(1000))
@@ -466,9 +472,9 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Articulos_ModificarUbicacion(pIdEmpresa INT, pIdArticulo BIGINT, pUbicacion1 VARCHAR(50), pReferencia VARCHAR(200))
 BEGIN
-    -- El cambio queda en el histórico de ubicaciones (db/663) con su referencia y usuario.
+    -- El cambio queda en el histórico de ubicaciones (db/663) con su referencia; quien llama no pasa usuario.
     INSERT INTO ArticulosHistoricoUbicaciones (IdEmpresa, IdArticulo, Fecha, Ubicacion1Antes, Ubicacion1, Referencia, Usuario)
-    SELECT IdEmpresa, IdArticulo, NOW(), Ubicacion1, pUbicacion1, pReferencia, pUsuario
+    SELECT IdEmpresa, IdArticulo, NOW(), Ubicacion1, pUbicacion1, pReferencia, NULL
     FROM Articulos WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa AND IFNULL(Ubicacion1, '') <> IFNULL(pUbicacion1, '');
     UPDATE Articulos SET Ubicacion1 = pUbicacion1 WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
 END //

@@ -652,7 +652,8 @@ END //
 -- AnularESTransferencias
 CREATE OR REPLACE PROCEDURE Proc_ESTransferencias_Anular(pIdTransferencia BIGINT, pIdEmpresa BIGINT, pIdMovimiento BIGINT)
 BEGIN
-    UPDATE ESTransferencias SET Estado = 1 WHERE IdTransferencia = pIdTransferencia AND IdEmpresa = pIdEmpresa;
+    UPDATE ESTransferencias SET Estado = 1
+    WHERE IdTransferencia = pIdTransferencia AND IdEmpresa = pIdEmpresa AND IdMovimiento = pIdMovimiento;
 END //
 
 -- CargarESTransferencias

@@ -527,7 +527,8 @@ BEGIN
 END //
 
 -- Listados de órdenes: pTipoBusqueda 0 administración (creación en el rango y estado), 1 revisión de
--- ingeniería, 2 producción, 3 por facturar (frmListadoSolicitudesFacturacion, sin rango de fechas).
+-- ingeniería, 2 producción, 3 por facturar (frmListadoSolicitudesFacturacion, sin rango de fechas). El rango de
+-- entrega filtra por FechaEntrega salvo que empiece en 1900-01-01 (la pantalla sin rango).
 CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProd_Seleccionar_Todos(pIdEmpresa INT, pIdOrdenTrabajo BIGINT, pNumOT VARCHAR(50),
     pFechaDesde DATETIME, pFechaHasta DATETIME, pIdCliente BIGINT, pEstado INT, pTipoBusqueda INT, pFechaEntregaDesde DATETIME, pFechaEntregaHasta DATETIME)
 BEGIN
@@ -547,6 +548,8 @@ BEGIN
       AND (IFNULL(pNumOT, '') = '' OR t.NumOrdenTrabajo = pNumOT)
       AND (pIdCliente = -1 OR t.IdProveedor = pIdCliente)
       AND (pEstado = -1 OR t.Estado = pEstado)
+      AND (DATE(IFNULL(pFechaEntregaDesde, '1900-01-01')) <= '1900-01-01'
+           OR DATE(t.FechaEntrega) BETWEEN DATE(pFechaEntregaDesde) AND DATE(pFechaEntregaHasta))
       AND CASE pTipoBusqueda
             WHEN 0 THEN DATE(t.FechaCreacion) BETWEEN DATE(pFechaDesde) AND DATE(pFechaHasta)
             WHEN 1 THEN t.Estado IN (1, 2)
