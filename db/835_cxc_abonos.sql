@@ -10,6 +10,11 @@ ALTER TABLE CuentasCobrarPagar MODIFY COLUMN TipoDocumento VARCHAR(20) NOT NULL 
 
 DELIMITER //
 
+-- Un valor como Boolean para quien lo lee con bool.Parse o lo compara en DataTable.Select (una expresión de
+-- comparación sale como entero; el resultado de una función BOOLEAN sale como TINYINT(1), que se lee Boolean).
+CREATE OR REPLACE FUNCTION Fn_CXC_Booleano(pValor INT) RETURNS BOOLEAN DETERMINISTIC
+    RETURN IFNULL(pValor, 0) <> 0;
+
 -- Anota un abono al documento pIdCompraVenta. pNumAbono es el número que dio la lista de pendientes
 -- (Proc_CuentasCobrarPagar_Seleccionar, NumAbono); si ya está tomado, el abono toma el siguiente libre.
 -- pSaldoAnterior es el saldo antes del abono.
