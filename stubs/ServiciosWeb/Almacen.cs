@@ -54,7 +54,8 @@ namespace ServiciosWeb
             Tabla("Remesas", "IdRemesa", typeof(long), "IdEmpresa", typeof(int), "Fecha", typeof(DateTime), "Estado", typeof(int), "Monto", typeof(double), "MontoTotal", typeof(double));
 
             Tabla("DocumentosElectronicos", "IdCarga", typeof(long), "IdCompraVenta", typeof(long), "NumConsecutivo", typeof(string), "ClaveNumerica", typeof(string),
-                "Fecha", typeof(DateTime), "Estado", typeof(int), "Recepcion", typeof(bool), "Correo", typeof(string), "Documento", typeof(string));
+                "Fecha", typeof(DateTime), "Estado", typeof(int), "Recepcion", typeof(bool), "Correo", typeof(string), "Documento", typeof(string),
+                "NumCuenta", typeof(string), "Sucursal", typeof(string));
 
             Tabla("EmpresasFE", "IdEmpresa", typeof(int), "TipoCedula", typeof(int), "Cedula", typeof(string), "RazonSocial", typeof(string), "Nombre", typeof(string),
                 "Apellido1", typeof(string), "Apellido2", typeof(string), "Logo", typeof(byte[]), "GuardarImagen", typeof(int), "Nota", typeof(string),

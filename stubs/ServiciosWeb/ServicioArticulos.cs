@@ -171,7 +171,7 @@ namespace ServiciosWeb
             {
                 DataTable vTabla = Almacen.T("Traslados").Clone();
                 vTabla.TableName = "EstadoRecibos";
-                foreach (DataRow f in Almacen.T("Traslados").Rows.Cast<DataRow>().Where(t => (DateTime)t["Fecha"] >= pFechaInicio.Date && (DateTime)t["Fecha"] <= pFechaFin
+                foreach (DataRow f in Almacen.T("Traslados").Rows.Cast<DataRow>().Where(t => (int)t["IdEmpresa"] == pIdEmpresa && (DateTime)t["Fecha"] >= pFechaInicio.Date && (DateTime)t["Fecha"] <= pFechaFin
                     && ((int)t["TipoCompraVenta"] == -1 || (int)t["TipoCompraVenta"] == (int)pTipo)))
                     vTabla.ImportRow(f);
                 return vTabla;

@@ -301,13 +301,25 @@ namespace ServiciosWeb
         }
 
         /// <summary>
-        /// The documents sent from pFecha on, as the indicators of the account.
+        /// The documents the account's branch sent in the period of pFecha (periodicity 1 day, 2 week from Monday,
+        /// 3 fortnight, 4 month, 5 year, as the program's own indicators count them), as the indicators of the account.
         /// </summary>
         public string ObtenerIndicadores(int pNumCuenta, int pSucursal, int pPeriodicidad, DateTime pFecha)
         {
+            DateTime vInicio = pFecha.Date, vFin = pFecha.Date;
+            switch (pPeriodicidad)
+            {
+                case 2: vInicio = pFecha.Date.AddDays(-(((int)pFecha.DayOfWeek + 6) % 7)); vFin = vInicio.AddDays(6); break;
+                case 3: vInicio = new DateTime(pFecha.Year, pFecha.Month, pFecha.Day <= 15 ? 1 : 16);
+                    vFin = pFecha.Day <= 15 ? vInicio.AddDays(14) : vInicio.AddMonths(1).AddDays(-vInicio.Day); break;
+                case 4: vInicio = new DateTime(pFecha.Year, pFecha.Month, 1); vFin = vInicio.AddMonths(1).AddDays(-1); break;
+                case 5: vInicio = new DateTime(pFecha.Year, 1, 1); vFin = new DateTime(pFecha.Year, 12, 31); break;
+            }
+            string vCuenta = ServicioFacturaElectronica.Digitos(pNumCuenta.ToString(), 12), vSucursal = ServicioFacturaElectronica.Digitos(pSucursal.ToString(), 3);
             lock (Almacen.Bloqueo)
                 return JsonConvert.SerializeObject(Almacen.T("DocumentosElectronicos").Rows.Cast<DataRow>()
-                    .Where(f => !Equals(f["Recepcion"], true) && (DateTime)f["Fecha"] >= pFecha.Date)
+                    .Where(f => !Equals(f["Recepcion"], true) && f["NumCuenta"].ToString() == vCuenta && f["Sucursal"].ToString() == vSucursal
+                        && ((DateTime)f["Fecha"]).Date >= vInicio && ((DateTime)f["Fecha"]).Date <= vFin)
                     .Select(f => new { NumConsecutivo = f["NumConsecutivo"].ToString(), ClaveNumerica = f["ClaveNumerica"].ToString(),
                         Estado = ((Cheques.srvLansato.clsInfoDocumentosEstadosEnviosHacienda)(int)f["Estado"]).ToString() }).ToList());
         }

@@ -89,9 +89,9 @@ namespace ServiciosWeb
             return "Activa";
         }
 
-        public DataSet DocumentosEmititos(string pXMLConfig, DateTime pFechaInicio, DateTime pFechaFin, bool pExportar) { return Documentos(pFechaInicio, pFechaFin, false); }
+        public DataSet DocumentosEmititos(string pXMLConfig, DateTime pFechaInicio, DateTime pFechaFin, bool pExportar) { return Documentos(pXMLConfig, pFechaInicio, pFechaFin, false); }
 
-        public DataSet DocumentosEmititosRecepcion(string pXMLConfig, DateTime pFechaInicio, DateTime pFechaFin, bool pExportar) { return Documentos(pFechaInicio, pFechaFin, true); }
+        public DataSet DocumentosEmititosRecepcion(string pXMLConfig, DateTime pFechaInicio, DateTime pFechaFin, bool pExportar) { return Documentos(pXMLConfig, pFechaInicio, pFechaFin, true); }
 
         #region Auxiliares
         /// <summary>
@@ -104,8 +104,11 @@ namespace ServiciosWeb
             {
                 XmlDocument vConfig = new XmlDocument();
                 vConfig.LoadXml(pXMLConfig);
+                // A sale sent by its id alone (EnviarDocumentoElectronicoV3 with no document, as the program sends
+                // it for this provider) is built by the provider from the sale: it is numbered like any other.
                 XmlDocument vDocumento = new XmlDocument();
-                vDocumento.LoadXml(pXMLDocumento);
+                if (!(string.IsNullOrEmpty(pXMLDocumento) && pIdCompraVenta > 0))
+                    vDocumento.LoadXml(pXMLDocumento);
                 string vSucursal = Texto(vConfig, "Sucursal", Texto(vDocumento, "Sucursal", "1"));
                 string vTerminal = Texto(vConfig, "Terminal", Texto(vDocumento, "Terminal", "1"));
                 string vTipoDoc = Texto(vDocumento, "TipoDoc", pEsRecepcion ? "5" : "1");
@@ -117,7 +120,7 @@ namespace ServiciosWeb
                     string vConsecutivo = Digitos(vSucursal, 3) + Digitos(vTerminal, 5) + Digitos(vTipoDoc, 2) + vIdCarga.ToString().PadLeft(10, '0');
                     string vClave = "506" + DateTime.Now.ToString("ddMMyy") + Digitos(vCuenta, 12) + vConsecutivo + "1" + vIdCarga.ToString().PadLeft(8, '0');
                     Almacen.T("DocumentosElectronicos").Rows.Add(vIdCarga, pIdCompraVenta, vConsecutivo, vClave, DateTime.Now,
-                        (int)clsInfoDocumentosEstadosEnviosHacienda.Aceptado, pEsRecepcion, "", pXMLDocumento);
+                        (int)clsInfoDocumentosEstadosEnviosHacienda.Aceptado, pEsRecepcion, "", pXMLDocumento ?? "", Digitos(vCuenta, 12), Digitos(vSucursal, 3));
                     Almacen.Guardar();
                     return Respuesta("INNV:00", vClave, vConsecutivo, vIdCarga, "");
                 }
@@ -146,7 +149,7 @@ namespace ServiciosWeb
             return vNodos.Count > 0 && vNodos[0].InnerText.Trim() != "" ? vNodos[0].InnerText.Trim() : pDefecto;
         }
 
-        private static string Digitos(string pTexto, int pLargo)
+        internal static string Digitos(string pTexto, int pLargo)
         {
             string vDigitos = new string(pTexto.Where(char.IsDigit).ToArray());
             vDigitos = vDigitos.PadLeft(pLargo, '0');
@@ -163,12 +166,19 @@ namespace ServiciosWeb
             return (clsInfoDocumentosEstadosEnviosHacienda)(int)f["Estado"];
         }
 
-        private static DataSet Documentos(DateTime pFechaInicio, DateTime pFechaFin, bool pRecepcion)
+        /// <summary>
+        /// The documents of the account the configuration names (NumCuenta), sent or received between the dates.
+        /// </summary>
+        private static DataSet Documentos(string pXMLConfig, DateTime pFechaInicio, DateTime pFechaFin, bool pRecepcion)
         {
+            XmlDocument vConfig = new XmlDocument();
+            vConfig.LoadXml(pXMLConfig);
+            string vCuenta = Digitos(Texto(vConfig, "NumCuenta", "0"), 12);
             lock (Almacen.Bloqueo)
             {
                 DataTable vTabla = Soporte.NuevaTabla("NumConsecutivo", typeof(string), "ClaveNumerica", typeof(string), "Fecha", typeof(DateTime), "Estado", typeof(string));
                 foreach (DataRow f in Almacen.T("DocumentosElectronicos").Rows.Cast<DataRow>().Where(d => Equals(d["Recepcion"], true) == pRecepcion
+                    && d["NumCuenta"].ToString() == vCuenta
                     && (DateTime)d["Fecha"] >= pFechaInicio.Date && (DateTime)d["Fecha"] < pFechaFin.Date.AddDays(1)))
                     vTabla.Rows.Add(f["NumConsecutivo"], f["ClaveNumerica"], f["Fecha"], Estado(f).ToString());
                 return Almacen.Resultado(vTabla);
