@@ -174,7 +174,7 @@ END //
 -- ComprasVentasE (73) toma los tipos de la clase pIdClase (0 compras, gastos y notas de débito CXP; 1 compras
 -- mayoristas; 2 ventas y notas de débito CXC; 3 ventas mayoristas y sus notas de débito; 4 o -1 todas las de
 -- cobro); otro pTipo es el tipo del documento. Saldo es el monto menos sus abonos (CuentasCobrarPagar);
--- EstadoAbono (Boolean, Fn_CXC_Booleano de db/835) dice si ya está pagado: pEstadoAbono 0 deja los pendientes, 1 los pagados, -1 ambos. pIdMensajero
+-- EstadoAbono (Boolean, Fn_Booleano de db/835) dice si ya está pagado: pEstadoAbono 0 deja los pendientes, 1 los pagados, -1 ambos. pIdMensajero
 -- es el empleado que atiende al cliente; pIdCanton y pIdProvincia van por el distrito del cliente; pMorosidad 1/0
 -- deja los clientes morosos / no morosos. Los demás filtros en -1 (0 para pVencidas y pDiasVencimiento, vacío
 -- para los textos) no filtran; pVencidas = 1 deja solo los vencidos. DiasVencidos son los días pasados del
@@ -191,7 +191,7 @@ BEGIN
            IFNULL(p.IdZona, -1) AS IdZona, IFNULL(z.Nombre, '') AS NombreZona, IFNULL(z.Nombre, '') AS Nombre,
            p.IdEmpleado, TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado,
            cv.CodigoMoneda, cv.TipoCambio, cv.Monto, cv.Monto - IFNULL(a.Abonado, 0) AS Saldo, cv.Impuestos, cv.Gravado,
-           cv.Exento, cv.Descuentos, cv.Tipo, cv.TipoFactura, cv.Estado, Fn_CXC_Booleano(cv.Monto - IFNULL(a.Abonado, 0) <= 0.005) AS EstadoAbono,
+           cv.Exento, cv.Descuentos, cv.Tipo, cv.TipoFactura, cv.Estado, Fn_Booleano(cv.Monto - IFNULL(a.Abonado, 0) <= 0.005) AS EstadoAbono,
            cv.IdCentroCosto, cv.Detalle, cv.Referencia
     FROM ComprasVentas cv
     JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor

@@ -12,7 +12,7 @@ DELIMITER //
 
 -- Un valor como Boolean para quien lo lee con bool.Parse o lo compara en DataTable.Select (una expresión de
 -- comparación sale como entero; el resultado de una función BOOLEAN sale como TINYINT(1), que se lee Boolean).
-CREATE OR REPLACE FUNCTION Fn_CXC_Booleano(pValor INT) RETURNS BOOLEAN DETERMINISTIC
+CREATE OR REPLACE FUNCTION Fn_Booleano(pValor INT) RETURNS BOOLEAN DETERMINISTIC
     RETURN IFNULL(pValor, 0) <> 0;
 
 -- Anota un abono al documento pIdCompraVenta. pNumAbono es el número que dio la lista de pendientes

@@ -8,7 +8,7 @@ namespace Cheques
     /// <summary>
     /// Envía texto sin formato (comandos de la impresora incluidos) directo a una impresora por su nombre: las
     /// impresoras de tiquetes y etiquetas (SECEPOSPrinter, SATOPrint). Se entrega al sistema de impresión (lp) en
-    /// modo raw.
+    /// modo raw; en una máquina sin él, a la impresora de tiquetes sustituta.
     /// </summary>
     public static class RawPrinterHelper
     {
@@ -26,6 +26,18 @@ namespace Cheques
                     lProceso.WaitForExit();
                     return lProceso.ExitCode == 0;
                 }
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                // Sin sistema de impresión (no hay lp): el texto va a la impresora de tiquetes sustituta (POS for .NET)
+                // con el nombre de la impresora, ImpresoraPOS/<impresora>.txt junto al programa.
+                Microsoft.PointOfService.PosExplorer lExplorador = new Microsoft.PointOfService.PosExplorer();
+                Microsoft.PointOfService.PosPrinter lImpresora = (Microsoft.PointOfService.PosPrinter)lExplorador.CreateInstance(
+                    lExplorador.GetDevice(Microsoft.PointOfService.DeviceType.PosPrinter, szPrinterName));
+                lImpresora.Open();
+                lImpresora.PrintNormal(Microsoft.PointOfService.PrinterStation.Receipt, szString ?? "");
+                lImpresora.Close();
+                return true;
             }
             catch (Exception)
             {

@@ -426,7 +426,9 @@ namespace Cheques
 
         /// <summary>
         /// The timer runs every _period. Each callback first stops the timer so that a slow DNS
-        /// lookup cannot overlap the next tick, then restarts it after storing the result.
+        /// lookup cannot overlap the next tick, then restarts it after storing the result. The timer
+        /// is started once _timerThread holds it: a first tick due at once could run before the
+        /// assignment and fail on the null field, leaving the check unset for a whole period.
         /// </summary>
         private static void ExisteConexionInternet()
         {
@@ -436,7 +438,8 @@ namespace Cheques
                 _timerThread.Change(-1, -1);
                 clsDatosGlobales.GConexionInternet = VerificarDireccionInternet("www.google.com");
                 _timerThread.Change(_period, _period);
-            }, null, 0, _period);
+            }, null, -1, _period);
+            _timerThread.Change(0, _period);
         }
 
         /// <summary>
