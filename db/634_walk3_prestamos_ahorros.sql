@@ -157,17 +157,17 @@ BEGIN
 END //
 
 -- Préstamos por cobrar con saldo, del proveedor o colaborador (-1: todos; pSoloEmpleados: solo los de
--- colaboradores); las columnas del abono las llena la pantalla.
+-- colaboradores); NumAbono es el número del abono siguiente; las demás columnas del abono las llena la pantalla.
 CREATE OR REPLACE PROCEDURE Proc_PrestamosPorCobrar_Seleccionar(pIdProveedor BIGINT, pIdEmpleado BIGINT, pIdEmpresa INT,
     pFechaInicio DATETIME, pFechaFin DATETIME, pSoloEmpleados BOOLEAN)
 BEGIN
     SELECT g.IdPrestamo, g.IdProveedor, g.IdEmpleado,
         COALESCE(pr.NombreProveedor, CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2)) AS ANombreDe,
         g.Descripcion, g.Fecha, g.CodigoMoneda, g.TipoCambio, g.Monto, s.Saldo, s.Saldo AS SaldoConvertido,
-        0 AS NumAbono, CURDATE() AS FechaAbono, 0.0 AS Abono, 0.0 AS AbonoMonedaOriginal, s.Saldo AS SaldoFinal,
+        s.NumAbono, CURDATE() AS FechaAbono, 0.0 AS Abono, 0.0 AS AbonoMonedaOriginal, s.Saldo AS SaldoFinal,
         s.Saldo AS SaldoFinalMonedaOriginal
     FROM PrestamoGeneral g
-    INNER JOIN (SELECT g2.IdEmpresa, g2.IdPrestamo, g2.Monto - IFNULL(SUM(a.MontoAbono), 0) AS Saldo
+    INNER JOIN (SELECT g2.IdEmpresa, g2.IdPrestamo, g2.Monto - IFNULL(SUM(a.MontoAbono), 0) AS Saldo, IFNULL(MAX(a.NumAbono), 0) + 1 AS NumAbono
                 FROM PrestamoGeneral g2
                 LEFT JOIN PrestamosAbonos a ON a.IdEmpresa = g2.IdEmpresa AND a.IdPrestamo = g2.IdPrestamo
                 WHERE g2.IdEmpresa = pIdEmpresa
