@@ -39,7 +39,7 @@ BEGIN
            IF(cv.Tipo = 3, 'Proforma', 'Pedido') AS DTipo, 0 AS Prioridad, '' AS DPrioridad,
            (SELECT COUNT(*) FROM ComprasVentas x WHERE x.IdEmpresa = cv.IdEmpresa AND x.Tipo = 12 AND x.Estado NOT IN (1, 28)) AS NumPedidos,
            (SELECT COUNT(*) FROM ComprasVentas x WHERE x.IdEmpresa = cv.IdEmpresa AND x.Tipo = 3 AND x.Estado NOT IN (1, 28)) AS NumProformas,
-           0 AS CantItem, IF(cv.FechaIngreso > pFechaHoraUltima, TRUE, FALSE) AS HayNuevo, FALSE AS Imprimio,
+           0 AS CantItem, Fn_Booleano(cv.FechaIngreso > pFechaHoraUltima) AS HayNuevo, Fn_Booleano(FALSE) AS Imprimio,
            '' AS ImgTipo, '' AS ImgImp
     FROM ComprasVentas cv
     LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor

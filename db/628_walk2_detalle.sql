@@ -61,7 +61,7 @@ BEGIN
            IF(d.Cantidad = 0, d.MontoUnitario, d.MontoLineaSinImpuesto / d.Cantidad) AS PrecioUnitarioNeto,
            d.CodigoCuenta, c.NombreCuenta, d.Costo AS CostoArticulo, IFNULL(a.CostoDolares, 0) AS CostoDolares,
            IFNULL(a.TipoCambioUltimo, 0) AS TipoCambioUltimo, IFNULL(a.PorcGastoUltimo, 0) AS PorcGastoUltimo,
-           IFNULL(a.SM, 0) AS SM, IFNULL(a.MinimoEmpVenta, 0) AS MinEmpaqueVenta, IFNULL(a.Existencias, 0) AS Existencias, IFNULL(a.Ubicacion1, '') AS Ubicacion1,
+           Fn_Booleano(IFNULL(a.SM, 0)) AS SM, IFNULL(a.MinimoEmpVenta, 0) AS MinEmpaqueVenta, IFNULL(a.Existencias, 0) AS Existencias, IFNULL(a.Ubicacion1, '') AS Ubicacion1,
            IFNULL(a.CodigoMoneda, '') AS CodigoMoneda, d.Detalle, d.Estado, d.Lote, d.Peso, d.PesoNeto, d.IdBodega,
            IFNULL(b.Codigo, '') AS CodBodega, d.FactorIVA, d.TipoProducto, d.TipoUsado, d.IdPromocion, d.CodigoCabys AS CodigoCABYS,
            d.Exonerado, 0.0 AS Reserva, IF(IFNULL(a.Notas, '') = '', '', 'Oferta') AS Oferta, -1 AS IdDetalleOrden, '' AS VerDetalle

@@ -1076,7 +1076,7 @@ BEGIN
            t.FechaInicioCosecha, t.FechaFinCosecha, t.Estado,
            ELT(t.Estado + 1, 'En Crecimiento', 'En Cosecha', 'Finalizado', 'En Renovacion', 'Activo', 'Completo',
                'Inactividad', 'N/A') AS DEstado,
-           l.Renovacion AS EstadoLote, IFNULL(l.EsParcial, 0) AS EsParcial,
+           l.Renovacion AS EstadoLote, Fn_Booleano(IFNULL(l.EsParcial, 0)) AS EsParcial,
            DATEDIFF(NOW(), IFNULL(t.FechaFinCosecha, t.FechaInicioCosecha)) AS Dias
     FROM FCLoteSeccion t
     LEFT JOIN FCPeriodos p ON p.IdPeriodo = t.IdPeriodo AND p.IdEmpresa = t.IdEmpresa
@@ -1939,7 +1939,7 @@ CREATE OR REPLACE PROCEDURE Proc_FCTrabajosLote_Clientes(pIdTipoTrabajo INT, pId
 BEGIN
     SELECT CAST(NULL AS CHAR(2)) AS DEstado, la.IdLabor, la.FechaInicio, la.IdProveedor, p.NombreProveedor, la.IdLote,
            tl.IdTipoTrabajo, tt.Nombre AS DTrabajo, tl.Estado, tt.NoFacturar, la.CostoTotal,
-           CAST(0 AS INT) AS AnalisisCliente
+           Fn_Booleano(FALSE) AS AnalisisCliente
     FROM FCLaboresAgricolas la
     JOIN FCTrabajosLote tl ON tl.IdTrabajoLote = la.IdTrabajoLote AND tl.IdEmpresa = la.IdEmpresa
     JOIN FCTiposTrabajos tt ON tt.IdTipoTrabajo = tl.IdTipoTrabajo AND tt.IdEmpresa = tl.IdEmpresa
