@@ -343,7 +343,8 @@ BEGIN
 END //
 
 -- Precios: "IdTipoPrecio%Precio" unidos por '/'. Precio es el del tipo de precio pedido (o el de venta).
--- pIdProveedor, pEsTodaLista no filtran aquí; pIdArticuloSinc = -1 no filtra.
+-- pEsTodaLista es el modo de frmAgricolaArticulos: 2 deja solo los artículos temporales (EsTemporal, db/838), los
+-- demás no filtran. pIdProveedor no filtra: las ventas pasan ahí el cliente. pIdArticuloSinc = -1 no filtra.
 CREATE OR REPLACE PROCEDURE Proc_Articulos_Seleccionar(pIdEmpresa INT, pIdArticulo BIGINT, pTipo INT, pUbicacion1 VARCHAR(50),
     pIdTipoPrecio INT, pEstado INT, pIdProveedor BIGINT, pConImagen BOOLEAN, pEsTodaLista INT, pIdArticuloSinc BIGINT)
 BEGIN
@@ -365,6 +366,7 @@ BEGIN
       AND (pTipo = -1 OR a.Tipo = pTipo) AND (pEstado = -1 OR a.Estado = pEstado)
       AND (IFNULL(pUbicacion1, '') = '' OR a.Ubicacion1 = pUbicacion1)
       AND (pIdArticuloSinc = -1 OR a.IdArticuloSinc = pIdArticuloSinc)
+      AND (IFNULL(pEsTodaLista, 0) <> 2 OR a.EsTemporal)
     ORDER BY a.Codigo;
 END //
 
@@ -392,7 +394,8 @@ BEGIN
 END //
 
 -- Búsqueda de artículos: las pantallas toman _Codigo (el id), Codigo, Nombre, _Presentacion, _Costo... de la fila escogida. pCodigo y pDescripcion
--- filtran por parte del texto; pEsTemporal no filtra aquí.
+-- filtran por parte del texto; pEsTemporal 2 (frmAgricolaArticulos en modo temporal) deja solo los artículos
+-- temporales, los demás valores no filtran. pIdProveedor no filtra: las ventas pasan ahí el cliente.
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Articulos(pIdEmpresa INT, pEstado INT, pIdTipoPrecio INT, pTipo INT, pCodigo VARCHAR(50),
     pDescripcion VARCHAR(200), pIdProveedor BIGINT, pUbicacion1 VARCHAR(50), pEsTemporal INT)
 BEGIN
@@ -407,6 +410,7 @@ BEGIN
       AND (IFNULL(pCodigo, '') = '' OR a.Codigo LIKE CONCAT('%', pCodigo, '%'))
       AND (IFNULL(pDescripcion, '') = '' OR a.Descripcion LIKE CONCAT('%', pDescripcion, '%'))
       AND (IFNULL(pUbicacion1, '') = '' OR a.Ubicacion1 = pUbicacion1)
+      AND (IFNULL(pEsTemporal, 0) <> 2 OR a.EsTemporal)
     ORDER BY a.Descripcion;
 END //
 
