@@ -1,26 +1,11 @@
 -- Documento electrónico de una venta (clsComprasVentasElectronica del DAL): clsGestionXML.GuardarXMLRespuesta
 -- guarda la respuesta del proveedor al enviar (clave, consecutivo, estado, situación del envío) y
 -- clsUtilFacElectronica.ObtenerDocumentosIndicadores trae los estados que el proveedor tiene de la cuenta
--- (frmIndicadoresFacElectronica). Tabla ComprasVentasElectronica de db/620.
+-- (frmIndicadoresFacElectronica). Tabla ComprasVentasElectronica de db/620; su lectura e inserción
+-- (Proc_ComprasVentasElectronica_Seleccionar, _Insertar) están en db/824 y db/872.
 USE Cheques;
 
 DELIMITER //
-
-CREATE OR REPLACE PROCEDURE Proc_ComprasVentasElectronica_Seleccionar(pIdEmpresa INT, pIdCompraVenta BIGINT)
-BEGIN
-    SELECT IdCompraVenta, IdEmpresa, Fecha, Estado, NumConsecutivo, ClaveNumerica, CodError, SituacionEnvio, IdCarga, DescripcionError
-    FROM ComprasVentasElectronica WHERE IdEmpresa = pIdEmpresa AND IdCompraVenta = pIdCompraVenta;
-END //
-
-CREATE OR REPLACE PROCEDURE Proc_ComprasVentasElectronica_Insertar(pIdCompraVenta BIGINT, pIdEmpresa INT, pFecha DATETIME, pEstado INT,
-    pNumConsecutivo VARCHAR(500), pClaveNumerica VARCHAR(500), pCodError VARCHAR(500), pSituacionEnvio INT, pIdCarga BIGINT,
-    pDescripcionError VARCHAR(500))
-BEGIN
-    INSERT INTO ComprasVentasElectronica (IdCompraVenta, IdEmpresa, Fecha, Estado, NumConsecutivo, ClaveNumerica, CodError, SituacionEnvio,
-        IdCarga, DescripcionError)
-    VALUES (pIdCompraVenta, pIdEmpresa, pFecha, pEstado, pNumConsecutivo, pClaveNumerica, pCodError, pSituacionEnvio, pIdCarga,
-        LEFT(pDescripcionError, 500));
-END //
 
 CREATE OR REPLACE PROCEDURE Proc_ComprasVentasElectronica_Actualizar(pIdCompraVenta BIGINT, pIdEmpresa INT, pFecha DATETIME, pEstado INT,
     pNumConsecutivo VARCHAR(500), pClaveNumerica VARCHAR(500), pCodError VARCHAR(500), pSituacionEnvio INT, pIdCarga BIGINT,

@@ -1,17 +1,10 @@
 -- Documento de compra o venta con sus líneas para imprimirlo (SECEPOSPrinter.ImprimirFacturaVenta: el tiquete de
--- venta en la impresora de tiquetes; BLL clsComprasVentas.ReporteComprasVentasInventario) y si la venta lleva
--- artículos usados (EsCompraVentaUsada). Tablas de db/620 (ComprasVentas, ComprasVentas2), db/628
+-- venta en la impresora de tiquetes; BLL clsComprasVentas.ReporteComprasVentasInventario; si la venta lleva
+-- artículos usados lo dice Proc_ComprasVentas_EsUsado de db/869). Tablas de db/620 (ComprasVentas, ComprasVentas2), db/628
 -- (ComprasVentasDetalle), db/660 (RegistroPago) y db/836 (documento electrónico); Fn_Booleano de db/835.
 USE Cheques;
 
 DELIMITER //
-
--- VentaUsada (Boolean): alguna línea de la venta es de un artículo usado (TipoUsado distinto de 0).
-CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_EsUsado(pIdEmpresa INT, pIdCompraVenta BIGINT)
-BEGIN
-    SELECT Fn_Booleano(EXISTS (SELECT 1 FROM ComprasVentasDetalle d
-                               WHERE d.IdEmpresa = pIdEmpresa AND d.IdCompraVenta = pIdCompraVenta AND d.TipoUsado <> 0)) AS VentaUsada;
-END //
 
 -- Una fila por línea del documento, con los datos del encabezado repetidos (el tiquete lee el encabezado de la
 -- primera). Filtros en -1 o vacío no filtran; pTipo -1 trae todos los tipos. EsElectronico es -1 si el documento
