@@ -68,7 +68,7 @@ BEGIN
            r.NumTransf, r.Banco, r.IdCentroCosto, r.Tipo, r.Detalle, r.IdEmpleado, r.Usuario, r.Retencion, r.MontoDescuento,
            r.CuentaContable, r.Tarjeta, r.IdCaja
     FROM Recibos r
-    LEFT JOIN Proveedores p ON p.IdProveedor = r.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = r.IdProveedor AND p.IdEmpresa = r.IdEmpresa
     LEFT JOIN Monedas m ON m.CodigoMoneda = r.CodigoMoneda
     WHERE r.IdEmpresa = pIdEmpresa AND (pIdProveedor < 0 OR r.IdProveedor = pIdProveedor)
       AND (IFNULL(pUsuario, '') = '' OR r.Usuario = pUsuario)
@@ -131,7 +131,7 @@ BEGIN
            IF(a.Estado = 0 AND a.IdPago = -1, a.Monto, 0) AS Saldo, a.TipoCambio, a.Usuario, a.Descripcion,
            a.FechaMovimiento, a.IdCaja, a.IdCaja AS NumCaja, a.Efectivo, a.NumCheque, a.NumTransf, a.Tarjeta, a.Banco, a.Estado, a.IdPago
     FROM Adelantos a
-    LEFT JOIN Proveedores p ON p.IdProveedor = a.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = a.IdProveedor AND p.IdEmpresa = a.IdEmpresa
     WHERE a.IdEmpresa = pIdEmpresa AND (pIdAdelanto = -1 OR a.IdAdelanto = pIdAdelanto)
       AND (pIdProveedor < 0 OR a.IdProveedor = pIdProveedor)
       AND DATE(a.Fecha) BETWEEN DATE(pFechaInicial) AND DATE(pFechaFin)
@@ -157,7 +157,7 @@ BEGIN
            SUM(IF(DATE_ADD(cv.Fecha, INTERVAL p.DiasPlazo DAY) < CURDATE(),
                   IF(cv.CodigoMoneda = pCodigoMoneda, cv.Monto - IFNULL(a.Abonado, 0), (cv.Monto - IFNULL(a.Abonado, 0)) * cv.TipoCambio / IF(pTipoCambio = 0, 1, pTipoCambio)), 0)) AS SaldoVencido
     FROM ComprasVentas cv
-    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN (SELECT IdCompraVenta, SUM(MontoAbono) AS Abonado, SUM(AbonoIntereses) AS Intereses, MAX(NumAbono) AS UltimoAbono,
                MAX(FechaIntereses) AS FechaIntereses
                FROM CuentasCobrarPagar WHERE IdEmpresa = pIdEmpresa GROUP BY IdCompraVenta) a ON a.IdCompraVenta = cv.IdCompraVenta
@@ -194,9 +194,9 @@ BEGIN
            cv.Exento, cv.Descuentos, cv.Tipo, cv.TipoFactura, cv.Estado, Fn_Booleano(cv.Monto - IFNULL(a.Abonado, 0) <= 0.005) AS EstadoAbono,
            cv.IdCentroCosto, cv.Detalle, cv.Referencia
     FROM ComprasVentas cv
-    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN Zona z ON z.IdZona = p.IdZona
-    LEFT JOIN Empleados e ON e.IdEmpleado = p.IdEmpleado
+    LEFT JOIN Empleados e ON e.IdEmpleado = p.IdEmpleado AND e.IdEmpresa = p.IdEmpresa
     LEFT JOIN Distrito d ON d.IdDistrito = p.IdDistrito
     LEFT JOIN Canton ca ON ca.IdCanton = d.IdCanton
     LEFT JOIN (SELECT IdCompraVenta, SUM(MontoAbono) AS Abonado
@@ -239,7 +239,7 @@ BEGIN
            SUM(IF(cv.CodigoMoneda = pCodigoMoneda, 1, cv.TipoCambio / IF(pTipoCambio = 0, 1, pTipoCambio)) * (cv.Monto - IFNULL(a.Abonado, 0))) AS SaldoFinal,
            0 AS TipoPago, '' AS NumDoc, p.CuentaXPagar AS CodigoCuenta, p.Banco
     FROM ComprasVentas cv
-    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN (SELECT IdCompraVenta, SUM(MontoAbono) AS Abonado
                FROM CuentasCobrarPagar WHERE IdEmpresa = pIdEmpresa GROUP BY IdCompraVenta) a ON a.IdCompraVenta = cv.IdCompraVenta
     WHERE cv.IdEmpresa = pIdEmpresa AND IF(pTipo = 84, cv.Tipo IN (0, 2, 6), cv.Tipo = pTipo) AND cv.Estado NOT IN (1, 28)
@@ -275,8 +275,8 @@ BEGIN
            IFNULL(a.UltimoAbono, 0) + 1 AS NumAbono, 0.0 AS PorcRetencion, 0.0 AS Retencion,
            cv.IdCentroCosto, cv.NumCaja, cv.NumOrden, IFNULL(c2.Referencia2, '') AS Referencia2
     FROM ComprasVentas cv
-    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
-    LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado
+    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
+    LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado AND e.IdEmpresa = cv.IdEmpresa
     LEFT JOIN ComprasVentasElectronica fe ON fe.IdCompraVenta = cv.IdCompraVenta
     LEFT JOIN ComprasVentas2 c2 ON c2.IdCompraVenta = cv.IdCompraVenta
     LEFT JOIN (SELECT IdCompraVenta, SUM(MontoAbono) AS Abonado, MAX(NumAbono) AS UltimoAbono, MAX(FechaIntereses) AS FechaIntereses

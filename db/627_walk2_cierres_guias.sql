@@ -124,7 +124,7 @@ BEGIN
            0.0 AS IntMorosidad, 0.0 AS Abono, 0.0 AS AbonoConvertido, 0.0 AS AbonoInteres, 0.0 AS AbonoTotal,
            cv.Monto - IFNULL(a.Abonado, 0) AS SaldoFinal, IFNULL(a.UltimoAbono, 0) + 1 AS NumAbono, cv.IdCentroCosto
     FROM ComprasVentas cv
-    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN (SELECT IdCompraVenta, SUM(MontoAbono) AS Abonado, MAX(NumAbono) AS UltimoAbono
                FROM CuentasCobrarPagar WHERE IdEmpresa = pIdEmpresa GROUP BY IdCompraVenta) a ON a.IdCompraVenta = cv.IdCompraVenta
     WHERE cv.IdEmpresa = pIdEmpresa AND IF(pTipo = 91, cv.Tipo IN (1, 4), cv.Tipo = pTipo) AND cv.Estado NOT IN (1, 28)
@@ -148,7 +148,7 @@ BEGIN
            0.0 AS IntMorosidad, 0.0 AS Abono, 0.0 AS AbonoConvertido, 0.0 AS AbonoInteres, 0.0 AS AbonoTotal,
            cv.Monto - IFNULL(a.Abonado, 0) AS SaldoFinal, IFNULL(a.UltimoAbono, 0) + 1 AS NumAbono, cv.IdCentroCosto
     FROM ComprasVentas cv
-    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN (SELECT IdCompraVenta, SUM(MontoAbono) AS Abonado, MAX(NumAbono) AS UltimoAbono
                FROM CuentasCobrarPagar WHERE IdEmpresa = pIdEmpresa GROUP BY IdCompraVenta) a ON a.IdCompraVenta = cv.IdCompraVenta
     WHERE cv.IdEmpresa = pIdEmpresa AND IF(pTipo = 92, cv.Tipo IN (0, 2, 6), cv.Tipo = pTipo) AND cv.Estado NOT IN (1, 28)
@@ -167,7 +167,7 @@ BEGIN
            g.Observaciones, g.Ruta, g.Usuario, g.FechaRegistro, g.Estado,
            ELT(g.Estado + 1, 'Pendiente', 'Despachado', 'Devuelto', 'Abierta', 'Cerrada') AS EstadoEncabezado
     FROM GuiaEncabezado g
-    LEFT JOIN Empleados e ON e.IdEmpleado = g.IdEmpleado
+    LEFT JOIN Empleados e ON e.IdEmpleado = g.IdEmpleado AND e.IdEmpresa = g.IdEmpresa
     WHERE g.IdEmpresa = pIdEmpresa AND (pIdGuia = -1 OR g.IdGuia = pIdGuia)
       AND DATE(g.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
     ORDER BY g.Fecha DESC, g.IdGuia DESC;
@@ -182,7 +182,7 @@ BEGIN
            d.CantBultos, d.CantPaquetes, d.Observaciones, d.Usuario, d.FechaRegistro, d.DetalleDev, FALSE AS Chec
     FROM GuiaDetalle d
     JOIN ComprasVentas cv ON cv.IdCompraVenta = d.IdCompraVenta
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE d.IdEmpresa = pIdEmpresa AND d.IdGuia = pIdGuia AND (pEstado = -1 OR d.Estado = pEstado)
     ORDER BY cv.NumeroFactura;
 END //
@@ -267,7 +267,7 @@ BEGIN
            cv.Monto AS MontoDoc, cv.Tipo, cv.Estado
     FROM CVCierreDiarioCredito c
     JOIN ComprasVentas cv ON cv.IdCompraVenta = c.IdCompraVenta
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE c.IdEmpresa = pIdEmpresa AND c.IdCierre = pIdCierre AND (pIdCompraVenta = -1 OR c.IdCompraVenta = pIdCompraVenta)
     ORDER BY cv.NumeroFactura;
 END //

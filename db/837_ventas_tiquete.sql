@@ -39,11 +39,11 @@ BEGIN
     JOIN ComprasVentasDetalle d ON d.IdEmpresa = cv.IdEmpresa AND d.IdCompraVenta = cv.IdCompraVenta
     LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
     LEFT JOIN Clasificaciones c ON c.IdEmpresa = a.IdEmpresa AND c.IdClasificacion = a.IdClasificacion
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN ComprasVentas2 c2 ON c2.IdCompraVenta = cv.IdCompraVenta
     LEFT JOIN ComprasVentasElectronica fe ON fe.IdCompraVenta = cv.IdCompraVenta
     LEFT JOIN RegistroPago rp ON rp.IdPago = cv.IdPago AND rp.IdEmpresa = cv.IdEmpresa
-    LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado
+    LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado AND e.IdEmpresa = cv.IdEmpresa
     LEFT JOIN Usuario u ON u.LoginName = cv.Usuario
     LEFT JOIN Empresa em ON em.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND (pIdCompraVenta = -1 OR cv.IdCompraVenta = pIdCompraVenta)
