@@ -225,7 +225,7 @@ BEGIN
             (SELECT COUNT(*) FROM LLPosicionamiento LP WHERE LP.IdMaquina = M.IdMaquina AND LP.IdEmpresa = M.IdEmpresa)) AS AsignacionPendiente
     FROM Maquinas M
     LEFT JOIN CentrosCosto CC ON CC.IdCentroCosto = M.IdCentroCosto AND CC.IdEmpresa = M.IdEmpresa
-    LEFT JOIN Proveedores P ON P.IdProveedor = M.IdProveedor
+    LEFT JOIN Proveedores P ON P.IdProveedor = M.IdProveedor AND P.IdEmpresa = M.IdEmpresa
     LEFT JOIN CategoriasMaquina CM ON CM.IdCategoria = M.IdCategoria AND CM.IdEmpresa = M.IdEmpresa
     LEFT JOIN Empleados E ON E.IdEmpleado = M.IdEmpleado AND E.IdEmpresa = M.IdEmpresa
     LEFT JOIN LLConfiguraciones LC ON LC.IdConfiguracion = M.IdConfiguracion AND LC.IdEmpresa = M.IdEmpresa
@@ -399,7 +399,7 @@ BEGIN
     FROM MovimientosDiesel D
     LEFT JOIN Tanques TO1 ON TO1.IdTanque = D.IdTanqueOrigen AND TO1.IdEmpresa = D.IdEmpresa
     LEFT JOIN Tanques TD ON TD.IdTanque = D.IdTanqueDestino AND TD.IdEmpresa = D.IdEmpresa
-    LEFT JOIN Proveedores P ON P.IdProveedor = D.IdProveedor
+    LEFT JOIN Proveedores P ON P.IdProveedor = D.IdProveedor AND P.IdEmpresa = D.IdEmpresa
     LEFT JOIN Maquinas M ON M.IdMaquina = D.IdMaquina AND M.IdEmpresa = D.IdEmpresa
     WHERE D.IdEmpresa = pIdEmpresa
       AND ((pTipo = -1 AND D.Tipo <> 0) OR D.Tipo = pTipo)

@@ -51,7 +51,7 @@ BEGIN
            SUM(CV.Monto * IFNULL(NULLIF(CV.TipoCambio, 0), 1)), IFNULL(CP.MontoTributario, 0), IFNULL(D.MontoDeclaradoCliente, 0),
            IFNULL(D.Notificado, 0), IFNULL(D.Estado, 0), ''
     FROM ComprasVentas CV
-    JOIN Proveedores P ON P.IdProveedor = CV.IdProveedor
+    JOIN Proveedores P ON P.IdProveedor = CV.IdProveedor AND P.IdEmpresa = CV.IdEmpresa
     LEFT JOIN CategoriaProveedor CP ON CP.IdCategoria = P.IdCategoria AND CP.IdEmpresa = CV.IdEmpresa
     LEFT JOIN DeclaracionD151 D ON D.IdProveedor = P.IdProveedor AND D.IdEmpresa = CV.IdEmpresa AND D.IdPeriodo = pIdPeriodo
     WHERE CV.IdEmpresa = pIdEmpresa AND CV.Tipo IN (0, 1, 2, 9, 11, 18) AND CV.Estado <> 1

@@ -231,8 +231,8 @@ BEGIN
            '' AS NumDocExoneracion, 0.0 AS PorcExoneracion, '' AS NumGuia, '' AS NumNotaAnula, FALSE AS RevisadoCXC,
            (SELECT COUNT(*) FROM ComprasVentas d WHERE d.IdEmpresa = cv.IdEmpresa AND d.IdPago = cv.IdCompraVenta) AS CantDetalles
     FROM ComprasVentas cv
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
-    LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
+    LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado AND e.IdEmpresa = cv.IdEmpresa
     LEFT JOIN Empresa em ON em.IdEmpresa = cv.IdEmpresa
     LEFT JOIN ComprasVentasElectronica fe ON fe.IdCompraVenta = cv.IdCompraVenta
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = pTipo
@@ -262,8 +262,8 @@ BEGIN
            DATEDIFF(CURDATE(), DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY)) AS DiasVencimiento,
            IF(cv.Estado IN (1, 28), 0, cv.Monto) AS Saldo
     FROM ComprasVentas cv
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
-    LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
+    LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado AND e.IdEmpresa = cv.IdEmpresa
     LEFT JOIN ComprasVentasElectronica fe ON fe.IdCompraVenta = cv.IdCompraVenta
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = pTipo
       AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaHasta)
@@ -298,7 +298,7 @@ BEGIN
            cv.Estado, EstadoComprasVentas(cv.Estado) AS DEstado, '' AS Divisiones, 0 AS CantDetalles, 0 AS CantImpresiones,
            '' AS Accion, '' AS VerDetalle, cv2.FechaEntrega, z.Nombre AS Zona
     FROM ComprasVentas cv
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN ComprasVentas2 cv2 ON cv2.IdCompraVenta = cv.IdCompraVenta AND cv2.IdEmpresa = cv.IdEmpresa
     LEFT JOIN Zona z ON z.IdZona = p.IdZona
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = pTipo AND (pEstado = -1 OR cv.Estado = pEstado)

@@ -209,7 +209,7 @@ BEGIN
                     '') AS Referencia
     FROM Rifas r
     JOIN RifasCriterios c ON c.IdRifa = r.IdRifa AND c.IdEmpresa = r.IdEmpresa
-    LEFT JOIN Proveedores p ON p.IdProveedor = c.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = c.IdProveedor AND p.IdEmpresa = c.IdEmpresa
     LEFT JOIN Proveedores pc ON pc.IdProveedor = c.IdProveedorCentral
     LEFT JOIN ClaseProveedor cl ON cl.IdClaseProveedor = c.IdClaseProveedor
     LEFT JOIN Zona z ON z.IdZona = c.IdZona
@@ -242,7 +242,7 @@ BEGIN
            IF(f.TipoFactura = 9, 'Ventas Mayoristas', IF(f.TipoFactura = 10, 'Compra Venta', 'Ventas')) AS TipoFactura,
            f.TipoFactura AS _TipoFactura, f.IdCentroCosto AS IdCentrosCosto
     FROM FacturasRecurrentes f
-    LEFT JOIN Proveedores p ON p.IdProveedor = f.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = f.IdProveedor AND p.IdEmpresa = f.IdEmpresa
     WHERE f.IdEmpresa = pIdEmpresa AND pIdRecurrente <> -2
       AND (pIdRecurrente = -1 OR f.IdRecurrente = pIdRecurrente)
       AND (IFNULL(pTipo, '') = '' OR f.Tipo = pTipo)
@@ -282,7 +282,7 @@ BEGIN
            x.PrecioFinal, x.PrecioFinal * (1 + a.Impuesto / 100) AS PrecioFinalIV
     FROM ArticulosXClienteDesc x
     JOIN Articulos a ON a.IdArticulo = x.IdArticulo
-    LEFT JOIN Proveedores p ON p.IdProveedor = x.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = x.IdProveedor AND p.IdEmpresa = x.IdEmpresa
     WHERE x.IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR x.IdProveedor = pIdProveedor) AND (pIdArticulo = -1 OR x.IdArticulo = pIdArticulo);
 END //
 
@@ -293,7 +293,7 @@ BEGIN
            a.PrecioVenta, a.Impuesto, a.PorcDescuento AS Descuentos
     FROM ArticulosXClienteDesc x
     JOIN Articulos a ON a.IdArticulo = x.IdArticulo
-    LEFT JOIN Proveedores p ON p.IdProveedor = x.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = x.IdProveedor AND p.IdEmpresa = x.IdEmpresa
     WHERE x.IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR x.IdProveedor = pIdProveedor)
       AND (pIdArticulo = -1 OR x.IdArticulo = pIdArticulo)
     ORDER BY a.Descripcion;
@@ -351,7 +351,7 @@ CREATE OR REPLACE PROCEDURE Proc_ProveedoresXCliente_Seleccionar(pIdCliente BIGI
 BEGIN
     SELECT x.IdCliente, x.IdProveedor, p.NombreProveedor, x.IdEmpresa, x.Descuento, x.Descuentos
     FROM ProveedoresXCliente x
-    LEFT JOIN Proveedores p ON p.IdProveedor = x.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = x.IdProveedor AND p.IdEmpresa = x.IdEmpresa
     WHERE x.IdEmpresa = pIdEmpresa AND x.IdCliente = pIdCliente AND (pIdProveedor < 0 OR x.IdProveedor = pIdProveedor)
     ORDER BY p.NombreProveedor;
 END //

@@ -150,8 +150,8 @@ BEGIN
            o.Descripcion AS Observaciones, o.IdOrdenPadre, o.IdDireccion, o.CodigoMoneda, o.TerminoEnvio, o.TerminoPago,
            o.IdOrdenTrabajo, o.IdSucursal, o.Usuario
     FROM OrdenAgricola o
-    LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor
-    LEFT JOIN Empleados e ON e.IdEmpleado = o.IdEmpleado
+    LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor AND p.IdEmpresa = o.IdEmpresa
+    LEFT JOIN Empleados e ON e.IdEmpleado = o.IdEmpleado AND e.IdEmpresa = o.IdEmpresa
     LEFT JOIN CentrosCosto c ON c.IdCentroCosto = o.IdProyecto AND c.IdEmpresa = o.IdEmpresa
     WHERE o.IdEmpresa = pIdEmpresa AND o.Tipo = pTipo
       AND (IFNULL(pNumOrden, '') = '' OR o.Codigo = pNumOrden)
@@ -168,7 +168,7 @@ BEGIN
     SELECT x.IdExportacion, x.IdEmpresa, x.NumDocumento, x.IdProveedor, p.Codigo, p.NombreProveedor, x.Fecha, x.Estado, x.Flete,
            x.Bultos, x.Monto, x.Detalle, x.PorcentajeRebajo, x.PesoKilos, x.Terminos, x.CodigoMoneda, x.TipoCambio, x.Usuario
     FROM Exportacion x
-    LEFT JOIN Proveedores p ON p.IdProveedor = x.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = x.IdProveedor AND p.IdEmpresa = x.IdEmpresa
     WHERE x.IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR x.IdProveedor = pIdProveedor)
       AND DATE(x.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
     ORDER BY x.Fecha DESC, x.IdExportacion DESC;

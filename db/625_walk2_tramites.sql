@@ -57,7 +57,7 @@ CREATE OR REPLACE PROCEDURE Proc_Tramites_Seleccionar(pIdEmpresa INT, pIdTramite
 BEGIN
     SELECT t.IdTramite, t.IdEmpresa, t.IdProveedor, p.NombreProveedor, t.Monto, t.Fecha, t.Usuario
     FROM Tramites t
-    LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor AND p.IdEmpresa = t.IdEmpresa
     WHERE t.IdEmpresa = pIdEmpresa AND (pIdTramite = -1 OR t.IdTramite = pIdTramite)
       AND (pIdProveedor = -1 OR t.IdProveedor = pIdProveedor)
       AND DATE(t.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
@@ -74,9 +74,9 @@ BEGIN
            FALSE AS CkTramitada, FALSE AS CkDevuelta
     FROM ControlTramites c
     JOIN ComprasVentas cv ON cv.IdCompraVenta = c.IdCompraVenta
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN Zona z ON z.IdZona = p.IdZona
-    LEFT JOIN Empleados e ON e.IdEmpleado = c.IdEmpleado
+    LEFT JOIN Empleados e ON e.IdEmpleado = c.IdEmpleado AND e.IdEmpresa = c.IdEmpresa
     WHERE c.IdEmpresa = pIdEmpresa AND (pIdTramite = -1 OR c.IdTramite = pIdTramite)
       AND DATE(c.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
       AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)

@@ -42,7 +42,7 @@ BEGIN
            0 AS CantItem, Fn_Booleano(cv.FechaIngreso > pFechaHoraUltima) AS HayNuevo, Fn_Booleano(FALSE) AS Imprimio,
            '' AS ImgTipo, '' AS ImgImp
     FROM ComprasVentas cv
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = pTipo AND cv.Estado NOT IN (1, 28)
     ORDER BY cv.Fecha DESC, cv.IdCompraVenta DESC;
 END //
@@ -71,7 +71,7 @@ BEGIN
            p.NombreProveedor, cv.CodigoMoneda, cv.Monto, cv.Tipo, cv.TipoFactura, 0 AS ChequesFact
     FROM ConsecutivosTemp c
     JOIN ComprasVentas cv ON CAST(cv.IdCompraVenta AS CHAR) = c.Referencia AND cv.IdEmpresa = c.IdEmpresa
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE c.IdEmpresa = pIdEmpresa AND c.TipoConsecutivo = pTipoConsecutivo AND c.Estado = 0
       AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
       AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)

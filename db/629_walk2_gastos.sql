@@ -156,7 +156,7 @@ BEGIN
            cv.Monto * cv.TipoCambio AS Monto, cv.Monto AS MontoMoneda, cv.Impuestos * cv.TipoCambio AS Impuestos,
            cv.Impuestos AS ImpuestosMoneda
     FROM ComprasVentas cv
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = 2 AND cv.Estado <> 1
       AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
       AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaHasta)
