@@ -68,7 +68,7 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_ReciboMercaderiaEnc_Seleccionar(pIdEmpresa INT, pIdRecibo BIGINT)
 BEGIN
     SELECT e.IdRecibo, e.IdEmpresa, e.MontoTotal, e.Estado, e.Fecha, e.Tipo, IFNULL(e.FechaDocumento, e.Fecha) AS FechaDocumento, e.Impuestos,
-           e.Gravado, e.Exento, e.IdProveedor, IFNULL(e.CodigoMoneda, '') AS CodigoMoneda, e.TipoCambio, IFNULL(p.Nombre, '') AS Nombre
+           e.Gravado, e.Exento, e.IdProveedor, IFNULL(e.CodigoMoneda, '') AS CodigoMoneda, e.TipoCambio, IFNULL(p.NombreProveedor, '') AS Nombre
     FROM ReciboMercaderiaEnc e
     LEFT JOIN Proveedores p ON p.IdProveedor = e.IdProveedor
     WHERE e.IdEmpresa = pIdEmpresa AND e.IdRecibo = pIdRecibo;
@@ -145,7 +145,7 @@ CREATE OR REPLACE PROCEDURE Proc_Reporte_ReciboMercaderia(pIdEmpresa INT, pIdRec
 BEGIN
     SELECT r.IdRecibo, r.IdDetalle, r.Codigo, r.Descripcion, r.Presentacion, r.Cantidad, r.CantidadRecibida,
            r.Cantidad - r.CantidadRecibida AS Diferencia, r.CostoEnvio, r.PrecioVentaEnvio, r.PrecioVentaAnterior, r.PrecioVentaNuevo,
-           r.CostoEnvio * r.CantidadRecibida AS Total, e.Fecha, IFNULL(p.Nombre, '') AS Proveedor, IFNULL(em.Nombre, '') AS NombreEmpresa
+           r.CostoEnvio * r.CantidadRecibida AS Total, e.Fecha, IFNULL(p.NombreProveedor, '') AS Proveedor, IFNULL(em.NombreEmpresa, '') AS NombreEmpresa
     FROM ReciboMercaderia r
     LEFT JOIN ReciboMercaderiaEnc e ON e.IdEmpresa = r.IdEmpresa AND e.IdRecibo = r.IdRecibo
     LEFT JOIN Proveedores p ON p.IdProveedor = e.IdProveedor
