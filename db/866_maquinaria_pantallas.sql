@@ -173,6 +173,44 @@ BEGIN
     DELETE FROM PrescripcionesDespachos WHERE IdDespacho = pIdDespacho AND IdPrescripcion = pIdPrescripcion AND IdEmpresa = pIdEmpresa;
 END //
 
+-- Las tres que siguen están en la lista común (00-comunes) pero son las que frmPrescripcion, frmPrescripcionesLista y
+-- frmDespachosLista leen: una prescripción (o las de un cliente, artículo, fechas y estado; -1 no filtra), su cambio de estado y
+-- sus despachos (estado -1 todos; pIdDespacho -1 todos).
+CREATE OR REPLACE PROCEDURE Proc_Prescripciones_Seleccionar(pIdPrescripcion BIGINT, pIdEmpresa INT, pIdCliente BIGINT, pIdArticulo BIGINT,
+    pFechaInicio DATETIME, pFechaFin DATETIME, pEstado INT)
+BEGIN
+    SELECT '' AS Ver, p.IdPrescripcion, p.IdEmpresa, p.IdCliente, IFNULL(c.NombreProveedor, '') AS NombreProveedor, p.Fecha, p.IdEmpleado,
+           p.IdArticulo, IFNULL(a.Descripcion, '') AS Descripcion, p.CantidadPrescrita, IFNULL(p.Dosis, '') AS Dosis, p.IdDoctor, p.Estado,
+           ELT(p.Estado + 1, 'Registrada', 'EnDespacho', 'Anulada', 'Finalizada') AS DEstado, IFNULL(p.Observaciones, '') AS Observaciones,
+           IFNULL(p.Usuario, '') AS Usuario, IFNULL(p.FechaVence, p.Fecha) AS FechaVence
+    FROM Prescripciones p
+    LEFT JOIN Proveedores c ON c.IdProveedor = p.IdCliente
+    LEFT JOIN Articulos a ON a.IdEmpresa = p.IdEmpresa AND a.IdArticulo = p.IdArticulo
+    WHERE p.IdEmpresa = pIdEmpresa AND (pIdPrescripcion = -1 OR p.IdPrescripcion = pIdPrescripcion)
+      AND (pIdCliente = -1 OR p.IdCliente = pIdCliente) AND (pIdArticulo = -1 OR p.IdArticulo = pIdArticulo)
+      AND DATE(p.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin) AND (pEstado = -1 OR p.Estado = pEstado)
+    ORDER BY p.IdPrescripcion DESC;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Prescripciones_ActualizarEstado(pIdPrescripcion BIGINT, pIdEmpresa INT, pEstado INT)
+BEGIN
+    UPDATE Prescripciones SET Estado = pEstado WHERE IdPrescripcion = pIdPrescripcion AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_PrescripcionesDespachos_Seleccionar(pIdDespacho BIGINT, pIdPrescripcion BIGINT, pIdEmpresa INT, pEstado INT)
+BEGIN
+    SELECT '' AS Ver, d.IdDespacho, d.IdPrescripcion, d.IdEmpresa, d.Fecha, d.CantidadDespacho, d.CantidadPendiente,
+           IFNULL(d.Observaciones, '') AS Observaciones, d.IdCompraVenta, IFNULL(cv.NumeroFactura, '') AS NumeroFactura,
+           IFNULL(p.NombreProveedor, '') AS NombreProveedor, IFNULL(cv.Usuario, '') AS Vendedor, d.Estado,
+           ELT(d.Estado + 1, 'Despachado', 'Anulado', 'No Asignado', 'Pendiente') AS DEstado
+    FROM PrescripcionesDespachos d
+    LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = d.IdEmpresa AND cv.IdCompraVenta = d.IdCompraVenta
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    WHERE d.IdEmpresa = pIdEmpresa AND (pIdDespacho = -1 OR d.IdDespacho = pIdDespacho)
+      AND (pIdPrescripcion = -1 OR d.IdPrescripcion = pIdPrescripcion) AND (pEstado = -1 OR d.Estado = pEstado)
+    ORDER BY d.Fecha DESC, d.IdDespacho DESC;
+END //
+
 CREATE OR REPLACE PROCEDURE Proc_MovimientosInvMaquina_Insertar(pIdCompraVenta BIGINT, pIdEmpresa INT, pIdMaquina BIGINT, pIdResponsable BIGINT,
     pKilometraje BIGINT, pKilometrajeInicial BIGINT, pIdClienteCania BIGINT)
 BEGIN

@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using BLLCheques;
+using InfoCheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Inventario (issue 22): promociones y recibos de mercadería por la capa de negocio (db/860, db/861).
+    /// </summary>
+    public class InventarioTests
+    {
+        private const int IdEmpresa = 9460;
+
+        [Fact]
+        public void LaPromocionGuardadaSeLeeComoLaPantallaLaCargaYSuCodigoUnicoQuedaUtilizadoAlFacturar()
+        {
+            clsPromocion vPromociones = new clsPromocion();
+            clsInfoPromocion vInfo = new clsInfoPromocion("Dos por uno", DateTime.Today, DateTime.Today.AddDays(7), clsInfoPromocion.Tipo.CodigoUnico,
+                clsInfoPromocion.Categoria.DescuentoPorcentual, DateTime.Parse("1990/01/01 08:00:00"), DateTime.Parse("1990/01/01 17:30:00"), "L,K,S",
+                clsInfoPromocion.Estados.Activo, clsInfoPromocion.Clases.Global, IdEmpresa, 2, "*", "prueba", DateTime.Now, true);
+            int vIdPromocion = vPromociones.InsertarPromociones(vInfo, new List<clsInfoPromocionesDetalle>());
+            string vCodigo = "P" + vIdPromocion;
+            try
+            {
+                Assert.True(vIdPromocion > 0);
+                DataRow vFila = vPromociones.CargarPromociones(vIdPromocion).Tables[0].Rows[0];
+                // frmPromocion.CargarPromocion desempaca estos tipos tal cual.
+                Assert.Equal((int)clsInfoPromocion.Tipo.CodigoUnico, (int)vFila["_Tipo"]);
+                Assert.Equal((short)0, (short)vFila["Estado"]);
+                Assert.True((bool)vFila["DescuentoGlobal"]);
+                Assert.Equal(2.0, (double)vFila["ApartirDe"]);
+                Assert.Equal("08:00:00", vFila["_HoraInicio"].ToString());
+                Assert.Equal("L,K,S", vFila["_Dias"].ToString());
+                Assert.Equal(-1L, (long)vFila["IdEmpleado"]);
+
+                clsPromocionCodigos vCodigos = new clsPromocionCodigos();
+                vCodigos.InsertarPromocionCodigos(new List<clsInfoPromocionCodigos> { new clsInfoPromocionCodigos(vIdPromocion, vCodigo, clsInfoPromocionCodigos.Estados.Disponible, "", IdEmpresa) });
+                Assert.Equal(clsInfoPromocion.Tipo.CodigoUnico, vPromociones.PromocionesValidarTipo(vCodigo, IdEmpresa).Tipos);
+                vCodigos.ModificarEstadoPromocionCodigos(vCodigo, clsInfoPromocionCodigos.Estados.Utilizado, "Cliente");
+                clsInfoPromocionCodigos vLeido = vCodigos.CargarListaPromocionCodigos(IdEmpresa, vIdPromocion).Single();
+                Assert.Equal(clsInfoPromocionCodigos.Estados.Utilizado, vLeido.Estado);
+                Assert.Equal("Cliente", vLeido.Nombre);
+            }
+            finally
+            {
+                vPromociones.EliminarPromociones(vIdPromocion, IdEmpresa);
+            }
+            Assert.False(vPromociones.ExistePromocion(vIdPromocion));
+            Assert.Null(vPromociones.PromocionesValidarTipo(vCodigo, IdEmpresa));
+        }
+
+        [Fact]
+        public void ElReciboDeMercaderiaMuestraLoPendienteHastaRecibirloYAnularloBorraSusLineas()
+        {
+            clsReciboMercaderiaEnc vRecibos = new clsReciboMercaderiaEnc();
+            clsReciboMercaderia vLineas = new clsReciboMercaderia();
+            clsInfoReciboMercaderiaEnc vEnc = new clsInfoReciboMercaderiaEnc(IdEmpresa, 1500, clsInfoReciboMercaderiaEnc.Estados.Activo, DateTime.Today,
+                clsInfoComprasVentas.Tipos.Compras, DateTime.Today, 0, 1500, 0, -1, "¢", 1);
+            vRecibos.InsertarReciboMercaderiaEnc(vEnc, new List<clsInfoReciboMercaderia> {
+                new clsInfoReciboMercaderia(0, IdEmpresa, 946001, 10, 0, 0, 0, "UND", 13, 120, "A-1", "", 100, "Tornillo", 90, 110, 120, 0, 120),
+                new clsInfoReciboMercaderia(0, IdEmpresa, 946002, 5, 0, 0, 0, "UND", 13, 150, "A-2", "", 100, "Tuerca", 90, 140, 150, 0, 150) },
+                false, "prueba");
+            try
+            {
+                DataTable vTabla = vLineas.CargarReciboMercaderia(IdEmpresa, vEnc.IdRecibo).Tables[0];
+                Assert.Equal(new[] { 10.0, 5.0 }, vTabla.Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["CantidadPendiente"])));
+
+                // Recibir la primera línea completa.
+                DataRow vPrimera = vTabla.Rows[0];
+                vLineas.ModificarReciboMercaderia(new clsInfoReciboMercaderia(vEnc.IdRecibo, IdEmpresa, 946001, 10, 10, 0, 0, "UND", 13, 120, "A-1", "",
+                    100, Convert.ToInt64(vPrimera["IdDetalle"]), "Tornillo", 90, 110, 120, 0, 120));
+                vTabla = vLineas.CargarReciboMercaderia(IdEmpresa, vEnc.IdRecibo).Tables[0];
+                Assert.Equal(new[] { 0.0, 5.0 }, vTabla.Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["CantidadPendiente"])));
+                Assert.Equal(2, vLineas.ReporteReciboMercaderia(IdEmpresa, vEnc.IdRecibo).Tables[0].Rows.Count);
+            }
+            finally
+            {
+                vRecibos.EliminarReciboMercaderiaEnc(vEnc.IdRecibo, IdEmpresa, false, "prueba");
+            }
+            Assert.Equal(0, vLineas.CargarReciboMercaderia(IdEmpresa, vEnc.IdRecibo).Tables[0].Rows.Count);
+        }
+    }
+}
