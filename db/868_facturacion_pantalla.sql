@@ -1,0 +1,477 @@
+-- Pantalla de facturación (frmComprasVentasInventario, frmComprasVentasInventarioNueva): facturas temporales que se guardan y
+-- recuperan mientras se digitan, devoluciones (frmDevoluciones: líneas devolvibles de la factura y lo devuelto), datos de
+-- exportación, pesos del artículo, reservas, crédito del cliente (vencidas, consignación actual), puntos de clientes, pólizas
+-- cargadas y el enlace pedido-orden. Tablas de los clsInfo (ComprasVentasTmp, ComprasVentasDetalleTmp, Devoluciones,
+-- ComprasVentasExportacion, ArticuloPesos, PuntosClientes, Puntos, PolizasCargadas, PedidoOrdenDetalle). Parámetros en el orden del DAL.
+USE Cheques;
+
+CREATE TABLE IF NOT EXISTS ComprasVentasTmp (
+    IdCompraVentaTmp BIGINT     NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa       INT         NOT NULL,
+    NumeroFactura   VARCHAR(100) NULL,
+    IdProveedor     BIGINT      NOT NULL DEFAULT -1,
+    CodigoMoneda    VARCHAR(10) NULL,
+    Tipo            INT         NOT NULL,
+    Fecha           DATETIME    NOT NULL,
+    Usuario         VARCHAR(50) NULL,
+    IdBodega        INT         NOT NULL DEFAULT -1,
+    TipoCambio      DOUBLE      NOT NULL DEFAULT 1,
+    KEY IX_ComprasVentasTmp (IdEmpresa, Tipo)
+);
+
+CREATE TABLE IF NOT EXISTS ComprasVentasDetalleTmp (
+    IdCompraVentaDetTmp BIGINT  NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdCompraVentaTmp BIGINT     NOT NULL,
+    IdEmpresa       INT         NOT NULL,
+    IdArticulo      BIGINT      NOT NULL,
+    Cantidad        DOUBLE      NOT NULL DEFAULT 0,
+    CantidadEquivalente DOUBLE  NOT NULL DEFAULT 0,
+    Presentacion    VARCHAR(100) NULL,
+    MontoUnitario   DOUBLE      NOT NULL DEFAULT 0,
+    Descuentos      DOUBLE      NOT NULL DEFAULT 0,
+    Impuestos       DOUBLE      NOT NULL DEFAULT 0,
+    IdBodega        INT         NOT NULL DEFAULT -1,
+    KEY IX_ComprasVentasDetalleTmp (IdEmpresa, IdCompraVentaTmp)
+);
+
+-- Una línea devuelta: IdCompraVenta/IdCompraVentaDetalle la línea de la factura original, IdDevolucion/IdDevolucionDetalle la de
+-- la nota que la devuelve.
+CREATE TABLE IF NOT EXISTS Devoluciones (
+    IdMovimiento    BIGINT      NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa       INT         NOT NULL,
+    IdCompraVenta   BIGINT      NOT NULL,
+    IdCompraVentaDetalle BIGINT NOT NULL,
+    Cantidad        DOUBLE      NOT NULL DEFAULT 0,
+    CantidadEquivalente DOUBLE  NOT NULL DEFAULT 0,
+    IdDevolucion    BIGINT      NOT NULL DEFAULT -1,
+    IdDevolucionDetalle BIGINT  NOT NULL DEFAULT -1,
+    IdColor         INT         NOT NULL DEFAULT -1,
+    IdTalla         INT         NOT NULL DEFAULT -1,
+    KEY IX_Devoluciones_Factura (IdEmpresa, IdCompraVenta),
+    KEY IX_Devoluciones_Nota (IdEmpresa, IdDevolucion)
+);
+
+CREATE TABLE IF NOT EXISTS ComprasVentasExportacion (
+    IdExportacion   BIGINT      NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdCompraVenta   BIGINT      NOT NULL,
+    IdEmpresa       INT         NOT NULL,
+    PaisOrigen      VARCHAR(100) NULL,
+    PaisDestino     VARCHAR(100) NULL,
+    PuertoEmbarque  VARCHAR(100) NULL,
+    PuertoArribo    VARCHAR(100) NULL,
+    Via             VARCHAR(100) NULL,
+    MedioTransporte VARCHAR(100) NULL,
+    PesoBruto       DOUBLE      NOT NULL DEFAULT 0,
+    PesoNeto        DOUBLE      NOT NULL DEFAULT 0,
+    Naviera         VARCHAR(100) NULL,
+    Vapor           VARCHAR(100) NULL,
+    NoFitosanitario VARCHAR(100) NULL,
+    NoCertificacionOrigen VARCHAR(100) NULL,
+    NoContenedor    VARCHAR(100) NULL,
+    ProdCertificado VARCHAR(100) NULL,
+    Flete           DOUBLE      NOT NULL DEFAULT 0,
+    Seguro          DOUBLE      NOT NULL DEFAULT 0,
+    TipoTermino     VARCHAR(50) NULL,
+    TotalTerminos   DOUBLE      NOT NULL DEFAULT 0,
+    TotalCajas      DOUBLE      NOT NULL DEFAULT 0,
+    NumGuia         VARCHAR(100) NULL,
+    FechaZarpe      DATETIME    NULL,
+    Swift           VARCHAR(100) NULL,
+    Chip            VARCHAR(100) NULL,
+    NumViaje        VARCHAR(100) NULL,
+    KEY IX_ComprasVentasExportacion (IdEmpresa, IdCompraVenta)
+);
+
+CREATE TABLE IF NOT EXISTS ArticuloPesos (
+    IdArticulo      BIGINT      NOT NULL,
+    IdEmpresa       INT         NOT NULL,
+    PesoBruto       DOUBLE      NOT NULL DEFAULT 0,
+    PesoNeto        DOUBLE      NOT NULL DEFAULT 0,
+    PRIMARY KEY (IdEmpresa, IdArticulo)
+);
+
+-- Clientes del programa de puntos (clsInfoPuntosClientes) y sus movimientos (clsInfoPuntos).
+CREATE TABLE IF NOT EXISTS PuntosClientes (
+    IdProveedor     BIGINT      NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Cedula          VARCHAR(50) NOT NULL,
+    Nombre          VARCHAR(200) NULL,
+    Telefono        VARCHAR(50) NULL,
+    Correo          VARCHAR(200) NULL,
+    Direccion       VARCHAR(500) NULL,
+    CodigoBarra     VARCHAR(100) NULL,
+    Puntos          DOUBLE      NOT NULL DEFAULT 0,
+    TipoIdentificacion INT      NOT NULL DEFAULT 0,
+    Codigo          VARCHAR(50) NULL,
+    SIC             TINYINT(1)  NOT NULL DEFAULT 0,
+    SucursalIngreso VARCHAR(100) NULL,
+    UsuarioIngreso  VARCHAR(50) NULL,
+    DescuentoMaximo DOUBLE      NOT NULL DEFAULT 0,
+    Condiciones     VARCHAR(500) NULL,
+    Contacto        VARCHAR(200) NULL,
+    KEY IX_PuntosClientes_Cedula (Cedula)
+);
+
+CREATE TABLE IF NOT EXISTS Puntos (
+    IdMovimiento    BIGINT      NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdProveedor     BIGINT      NOT NULL,
+    IdSucursal      INT         NOT NULL DEFAULT -1,
+    NumFactura      VARCHAR(100) NULL,
+    Monto           DOUBLE      NOT NULL DEFAULT 0,
+    Puntos          DOUBLE      NOT NULL DEFAULT 0,
+    Fecha           DATETIME    NOT NULL,
+    KEY IX_Puntos_Proveedor (IdProveedor)
+);
+
+CREATE TABLE IF NOT EXISTS PolizasCargadas (
+    IdCarga         BIGINT      NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdPoliza        BIGINT      NOT NULL,
+    IdEmpresa       INT         NOT NULL,
+    Fecha           DATETIME    NOT NULL,
+    Usuario         VARCHAR(50) NULL,
+    KEY IX_PolizasCargadas (IdEmpresa, IdPoliza)
+);
+
+ALTER TABLE Articulos ADD COLUMN IF NOT EXISTS EsTemporal TINYINT(1) NOT NULL DEFAULT 0;
+
+CREATE TABLE IF NOT EXISTS PedidoOrdenDetalle (
+    IdCompraVenta   BIGINT      NOT NULL,
+    IdDetalleCompraVenta INT    NOT NULL,
+    IdOrden         BIGINT      NOT NULL,
+    IdDetalleOrden  INT         NOT NULL,
+    IdEmpresa       INT         NOT NULL,
+    PRIMARY KEY (IdEmpresa, IdCompraVenta, IdDetalleCompraVenta, IdOrden, IdDetalleOrden)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasTmp_Insertar(pIdEmpresa INT, pNumeroFactura VARCHAR(100), pIdProveedor BIGINT,
+    pCodigoMoneda VARCHAR(10), pTipo INT, pFecha DATETIME, pUsuario VARCHAR(50), pIdBodega INT, pTipoCambio DOUBLE)
+BEGIN
+    INSERT INTO ComprasVentasTmp (IdEmpresa, NumeroFactura, IdProveedor, CodigoMoneda, Tipo, Fecha, Usuario, IdBodega, TipoCambio)
+    VALUES (pIdEmpresa, pNumeroFactura, pIdProveedor, pCodigoMoneda, pTipo, pFecha, pUsuario, pIdBodega, pTipoCambio);
+    SELECT LAST_INSERT_ID() AS IdCompraVentaTmp;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasTmp_Actualizar(pIdCompraVentaTmp BIGINT, pIdEmpresa INT, pNumeroFactura VARCHAR(100),
+    pIdProveedor BIGINT, pCodigoMoneda VARCHAR(10), pTipo INT, pFecha DATETIME, pUsuario VARCHAR(50), pIdBodega INT, pTipoCambio DOUBLE)
+BEGIN
+    UPDATE ComprasVentasTmp SET NumeroFactura = pNumeroFactura, IdProveedor = pIdProveedor, CodigoMoneda = pCodigoMoneda, Tipo = pTipo,
+           Fecha = pFecha, Usuario = pUsuario, IdBodega = pIdBodega, TipoCambio = pTipoCambio
+    WHERE IdCompraVentaTmp = pIdCompraVentaTmp AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasTmp_Eliminar(pIdCompraVentaTmp BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM ComprasVentasDetalleTmp WHERE IdCompraVentaTmp = pIdCompraVentaTmp AND IdEmpresa = pIdEmpresa;
+    DELETE FROM ComprasVentasTmp WHERE IdCompraVentaTmp = pIdCompraVentaTmp AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Encabezado con el cliente como lo pone CargarTemporal (TipoProveedor es el tipo de factura del cliente: Contado o Crédito).
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasTmp_Seleccionar(pIdEmpresa INT, pIdCompraVentaTmp BIGINT)
+BEGIN
+    SELECT t.IdCompraVentaTmp, t.IdEmpresa, t.NumeroFactura, t.IdProveedor, IFNULL(p.Codigo, '') AS CodigoProveedor,
+           IFNULL(p.NombreProveedor, '') AS NombreProveedor, IF(IFNULL(p.DiasPlazo, 0) > 0, 'Crédito', 'Contado') AS TipoProveedor,
+           t.CodigoMoneda, t.Tipo, t.Fecha, t.Usuario, t.IdBodega, t.TipoCambio
+    FROM ComprasVentasTmp t
+    LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor
+    WHERE t.IdEmpresa = pIdEmpresa AND t.IdCompraVentaTmp = pIdCompraVentaTmp;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_ComprasVentasTmp(pIdEmpresa INT, pTipo INT)
+BEGIN
+    SELECT t.NumeroFactura, t.Fecha, IFNULL(p.NombreProveedor, '') AS Cliente, t.Usuario,
+           (SELECT COUNT(*) FROM ComprasVentasDetalleTmp d WHERE d.IdEmpresa = t.IdEmpresa AND d.IdCompraVentaTmp = t.IdCompraVentaTmp) AS Lineas,
+           t.IdCompraVentaTmp AS _IdCompraVentaTmp
+    FROM ComprasVentasTmp t
+    LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor
+    WHERE t.IdEmpresa = pIdEmpresa AND (pTipo = -1 OR t.Tipo = pTipo)
+    ORDER BY t.Fecha DESC, t.IdCompraVentaTmp DESC;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasTmp_Existe(pIdEmpresa INT, pNumeroFactura VARCHAR(100), pIdProveedor BIGINT, pTipo INT)
+BEGIN
+    SELECT IdCompraVentaTmp FROM ComprasVentasTmp
+    WHERE IdEmpresa = pIdEmpresa AND NumeroFactura = pNumeroFactura AND IdProveedor = pIdProveedor AND Tipo = pTipo;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasDetalleTmp_Insertar(pIdCompraVentaTmp BIGINT, pIdEmpresa INT, pIdArticulo BIGINT, pCantidad DOUBLE,
+    pCantidadEquivalente DOUBLE, pPresentacion VARCHAR(100), pMontoUnitario DOUBLE, pDescuentos DOUBLE, pImpuestos DOUBLE, pIdBodega INT)
+BEGIN
+    INSERT INTO ComprasVentasDetalleTmp (IdCompraVentaTmp, IdEmpresa, IdArticulo, Cantidad, CantidadEquivalente, Presentacion, MontoUnitario,
+           Descuentos, Impuestos, IdBodega)
+    VALUES (pIdCompraVentaTmp, pIdEmpresa, pIdArticulo, pCantidad, pCantidadEquivalente, pPresentacion, pMontoUnitario, pDescuentos,
+           pImpuestos, pIdBodega);
+    SELECT LAST_INSERT_ID() AS IdCompraVentaDetTmp;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasDetalleTmp_Eliminar(pIdCompraVentaTmp BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM ComprasVentasDetalleTmp WHERE IdCompraVentaTmp = pIdCompraVentaTmp AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasDetalleTmp_Seleccionar(pIdEmpresa INT, pIdCompraVentaTmp BIGINT)
+BEGIN
+    SELECT d.IdCompraVentaDetTmp, d.IdCompraVentaTmp, d.IdEmpresa, d.IdArticulo, IFNULL(a.Codigo, '') AS Codigo,
+           IFNULL(a.Descripcion, '') AS Descripcion, d.Presentacion, d.Cantidad, d.CantidadEquivalente, IFNULL(a.Equivalente, 1) AS Equivalente,
+           d.MontoUnitario, d.Descuentos, d.Impuestos, d.IdBodega
+    FROM ComprasVentasDetalleTmp d
+    LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    WHERE d.IdEmpresa = pIdEmpresa AND d.IdCompraVentaTmp = pIdCompraVentaTmp
+    ORDER BY d.IdCompraVentaDetTmp;
+END //
+
+-- Líneas de la factura con lo que aún se puede devolver (CantidadDev y CantidadEquiDev las llena la pantalla).
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_Devolucion(pIdEmpresa INT, pIdCompraVenta BIGINT)
+BEGIN
+    SELECT d.IdCompraVentaDetalle, d.IdCompraVenta, d.IdEmpresa, d.IdArticulo, IFNULL(d.CodigoArticulo, a.Codigo) AS Codigo,
+           IFNULL(d.Lote, '') AS Lote, IFNULL(d.Descripcion, a.Descripcion) AS Descripcion, d.Presentacion,
+           d.Cantidad - IFNULL((SELECT SUM(v.Cantidad) FROM Devoluciones v WHERE v.IdEmpresa = d.IdEmpresa
+                                AND v.IdCompraVentaDetalle = d.IdCompraVentaDetalle), 0) AS Cantidad,
+           d.CantidadEquivalente - IFNULL((SELECT SUM(v.CantidadEquivalente) FROM Devoluciones v WHERE v.IdEmpresa = d.IdEmpresa
+                                AND v.IdCompraVentaDetalle = d.IdCompraVentaDetalle), 0) AS CantidadEquivalente,
+           0.0 AS CantidadDev, 0.0 AS CantidadEquiDev, d.MontoUnitario, IFNULL(d.MontoUnitarioEqui, d.MontoUnitario) AS MontoFraccion,
+           d.Impuestos, d.Descuentos, IFNULL(d.Equivalente, IFNULL(a.Equivalente, 1)) AS Equivalente, IFNULL(d.Costo, IFNULL(a.Costo, 0)) AS Costo,
+           IFNULL(d.FactorIVA, 0) AS FactorIVA, IFNULL(d.MontoImpuesto, 0) AS MontoImpuesto, IFNULL(d.TipoProducto, 0) AS TipoProducto,
+           IFNULL(d.TipoUsado, 0) AS TipoUsado, IFNULL(d.CodigoCabys, IFNULL(a.CodigoCABYS, '')) AS CodigoCABYS,
+           d.Exonerado
+    FROM ComprasVentasDetalle d
+    LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    WHERE d.IdEmpresa = pIdEmpresa AND d.IdCompraVenta = pIdCompraVenta
+    ORDER BY d.IdCompraVentaDetalle;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Devoluciones_Insertar(pIdEmpresa INT, pIdCompraVenta BIGINT, pIdCompraVentaDetalle BIGINT, pCantidad DOUBLE,
+    pCantidadEquivalente DOUBLE, pIdDevolucion BIGINT, pIdDevolucionDetalle BIGINT, pIdColor INT, pIdTalla INT)
+BEGIN
+    INSERT INTO Devoluciones (IdEmpresa, IdCompraVenta, IdCompraVentaDetalle, Cantidad, CantidadEquivalente, IdDevolucion, IdDevolucionDetalle,
+           IdColor, IdTalla)
+    VALUES (pIdEmpresa, pIdCompraVenta, pIdCompraVentaDetalle, pCantidad, pCantidadEquivalente, pIdDevolucion, pIdDevolucionDetalle,
+           pIdColor, pIdTalla);
+    SELECT LAST_INSERT_ID() AS IdMovimiento;
+END //
+
+-- Devoluciones (cada filtro en -1 no filtra); pIdDevolucion es la nota que devuelve. Tipo es el de la factura devuelta.
+CREATE OR REPLACE PROCEDURE Proc_Devoluciones_Seleccionar(pIdMovimiento BIGINT, pIdEmpresa INT, pIdCompraVenta BIGINT, pIdDevolucion BIGINT)
+BEGIN
+    SELECT v.IdMovimiento, v.IdEmpresa, v.IdCompraVenta, v.IdCompraVentaDetalle, v.Cantidad, v.CantidadEquivalente, v.IdDevolucion,
+           v.IdDevolucionDetalle, v.IdColor, v.IdTalla, cv.NumeroFactura, cv.Tipo, cv.Fecha
+    FROM Devoluciones v
+    LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = v.IdEmpresa AND cv.IdCompraVenta = v.IdCompraVenta
+    WHERE v.IdEmpresa = pIdEmpresa AND (pIdMovimiento = -1 OR v.IdMovimiento = pIdMovimiento)
+      AND (pIdCompraVenta = -1 OR v.IdCompraVenta = pIdCompraVenta) AND (pIdDevolucion = -1 OR v.IdDevolucion = pIdDevolucion);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasExportacion_Insertar(pIdCompraVenta BIGINT, pIdEmpresa INT, pPaisOrigen VARCHAR(100),
+    pPaisDestino VARCHAR(100), pPuertoEmbarque VARCHAR(100), pPuertoArribo VARCHAR(100), pVia VARCHAR(100), pMedioTransporte VARCHAR(100),
+    pPesoBruto DOUBLE, pPesoNeto DOUBLE, pNaviera VARCHAR(100), pVapor VARCHAR(100), pNoFitosanitario VARCHAR(100),
+    pNoCertificacionOrigen VARCHAR(100), pNoContenedor VARCHAR(100), pProdCertificado VARCHAR(100), pFlete DOUBLE, pSeguro DOUBLE,
+    pTipoTermino VARCHAR(50), pTotalTerminos DOUBLE, pTotalCajas DOUBLE, pNumGuia VARCHAR(100), pFechaZarpe DATETIME, pSwift VARCHAR(100),
+    pChip VARCHAR(100), pNumViaje VARCHAR(100))
+BEGIN
+    INSERT INTO ComprasVentasExportacion (IdCompraVenta, IdEmpresa, PaisOrigen, PaisDestino, PuertoEmbarque, PuertoArribo, Via, MedioTransporte,
+           PesoBruto, PesoNeto, Naviera, Vapor, NoFitosanitario, NoCertificacionOrigen, NoContenedor, ProdCertificado, Flete, Seguro, TipoTermino,
+           TotalTerminos, TotalCajas, NumGuia, FechaZarpe, Swift, Chip, NumViaje)
+    VALUES (pIdCompraVenta, pIdEmpresa, pPaisOrigen, pPaisDestino, pPuertoEmbarque, pPuertoArribo, pVia, pMedioTransporte, pPesoBruto, pPesoNeto,
+           pNaviera, pVapor, pNoFitosanitario, pNoCertificacionOrigen, pNoContenedor, pProdCertificado, pFlete, pSeguro, pTipoTermino,
+           pTotalTerminos, pTotalCajas, pNumGuia, pFechaZarpe, pSwift, pChip, pNumViaje);
+    SELECT LAST_INSERT_ID() AS IdExportacion;
+END //
+
+-- Valores ya usados para los combos de exportación: puertos de embarque, de arribo, vías, medios de transporte y navieras.
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasExportacion_SeleccionarDatosCombos(pIdEmpresa INT)
+BEGIN
+    SELECT DISTINCT PuertoEmbarque FROM ComprasVentasExportacion WHERE IdEmpresa = pIdEmpresa AND IFNULL(PuertoEmbarque, '') <> '' ORDER BY 1;
+    SELECT DISTINCT PuertoArribo FROM ComprasVentasExportacion WHERE IdEmpresa = pIdEmpresa AND IFNULL(PuertoArribo, '') <> '' ORDER BY 1;
+    SELECT DISTINCT Via FROM ComprasVentasExportacion WHERE IdEmpresa = pIdEmpresa AND IFNULL(Via, '') <> '' ORDER BY 1;
+    SELECT DISTINCT MedioTransporte FROM ComprasVentasExportacion WHERE IdEmpresa = pIdEmpresa AND IFNULL(MedioTransporte, '') <> '' ORDER BY 1;
+    SELECT DISTINCT Naviera FROM ComprasVentasExportacion WHERE IdEmpresa = pIdEmpresa AND IFNULL(Naviera, '') <> '' ORDER BY 1;
+END //
+
+-- Factura de exportación (por id, o por número con pIdCompraVenta -1) con sus líneas.
+CREATE OR REPLACE PROCEDURE Proc_Reporte_ComprasVentasExportacion(pIdEmpresa INT, pIdCompraVenta BIGINT, pNumeroFactura VARCHAR(100))
+BEGIN
+    SELECT x.*, cv.NumeroFactura, cv.Fecha, cv.CodigoMoneda, cv.TipoCambio, cv.Monto, IFNULL(p.NombreProveedor, '') AS NombreProveedor,
+           IFNULL(p.Direccion, '') AS Direccion, WEEK(cv.Fecha, 3) AS SemanaExportacion, x.TipoTermino AS Terminos, '' AS TotalLetras,
+           a.Codigo, IFNULL(d.Descripcion, a.Descripcion) AS Descripcion, d.Presentacion, d.Cantidad, d.MontoUnitario,
+           d.Cantidad * d.MontoUnitario AS Total
+    FROM ComprasVentas cv
+    JOIN ComprasVentasExportacion x ON x.IdEmpresa = cv.IdEmpresa AND x.IdCompraVenta = cv.IdCompraVenta
+    LEFT JOIN ComprasVentasDetalle d ON d.IdEmpresa = cv.IdEmpresa AND d.IdCompraVenta = cv.IdCompraVenta
+    LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    WHERE cv.IdEmpresa = pIdEmpresa AND (pIdCompraVenta <> -1 AND cv.IdCompraVenta = pIdCompraVenta
+                                         OR pIdCompraVenta = -1 AND cv.NumeroFactura = pNumeroFactura)
+    ORDER BY d.IdCompraVentaDetalle;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticuloPesos_Insertar(pIdArticulo BIGINT, pIdEmpresa INT, pPesoBruto DOUBLE, pPesoNeto DOUBLE)
+BEGIN
+    INSERT INTO ArticuloPesos (IdArticulo, IdEmpresa, PesoBruto, PesoNeto) VALUES (pIdArticulo, pIdEmpresa, pPesoBruto, pPesoNeto)
+    ON DUPLICATE KEY UPDATE PesoBruto = pPesoBruto, PesoNeto = pPesoNeto;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticuloPesos_Seleccionar(pIdArticulo BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT IdArticulo, IdEmpresa, PesoBruto, PesoNeto FROM ArticuloPesos WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Un artículo temporal (creado al facturar) pasa a insumo (0) o queda temporal (1); frmAgricolaArticulos lo marca con un bool.
+CREATE OR REPLACE PROCEDURE Proc_Articulos_ActualizarTemporal(pIdArticulo BIGINT, pIdEmpresa INT, pTemporal INT)
+BEGIN
+    UPDATE Articulos SET EsTemporal = pTemporal <> 0 WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Articulos_Actualizar_EsTemporal(pIdArticulo BIGINT, pIdEmpresa INT, pEsTemporal BOOLEAN)
+BEGIN
+    UPDATE Articulos SET EsTemporal = pEsTemporal WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Reserva del artículo: pAumenta suma la cantidad, si no la resta.
+CREATE OR REPLACE PROCEDURE Proc_Articulos_ModificarReserva(pIdEmpresa INT, pAumenta BOOLEAN, pIdArticulo BIGINT, pCantidad DOUBLE)
+BEGIN
+    UPDATE Articulos SET Reservado = IFNULL(Reservado, 0) + IF(pAumenta, pCantidad, -pCantidad)
+    WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo;
+END //
+
+-- Cantidad del artículo en solicitudes de devolución de compra pendientes (pedidos de devolución, Tipo 21, activos).
+CREATE OR REPLACE PROCEDURE Proc_Articulos_CantSolicitudDev(pIdArticulo BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT IFNULL(SUM(d.Cantidad), 0) AS Cantidad
+    FROM ComprasVentasDetalle d
+    JOIN ComprasVentas cv ON cv.IdEmpresa = d.IdEmpresa AND cv.IdCompraVenta = d.IdCompraVenta
+    WHERE d.IdEmpresa = pIdEmpresa AND d.IdArticulo = pIdArticulo AND cv.Tipo = 21 AND cv.Estado = 0;
+END //
+
+-- Facturas de crédito activas del cliente vencidas (plazo del cliente) y vencidas por más de 30 días.
+CREATE OR REPLACE PROCEDURE Proc_Proveedores_FacturasVencidas(pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT IFNULL(SUM(CURDATE() > DATE_ADD(DATE(cv.Fecha), INTERVAL IFNULL(p.DiasPlazo, 0) DAY)), 0) AS CantVencidas,
+           IFNULL(SUM(CURDATE() > DATE_ADD(DATE(cv.Fecha), INTERVAL IFNULL(p.DiasPlazo, 0) + 30 DAY)), 0) AS CantPostVencidas
+    FROM ComprasVentas cv
+    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    WHERE cv.IdEmpresa = pIdEmpresa AND cv.IdProveedor = pIdProveedor AND cv.Tipo IN (1, 9) AND cv.Estado = 0
+      AND cv.TipoFactura LIKE 'Cr%dito';
+END //
+
+-- Monto en consignación del cliente: consignaciones (24) activas menos sus devoluciones (25).
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_ConsignacionActual(pIdEmpresa INT, pIdProveedor BIGINT)
+BEGIN
+    SELECT IFNULL(SUM(IF(Tipo = 24, Monto, -Monto)), 0) AS ConsigActual
+    FROM ComprasVentas
+    WHERE IdEmpresa = pIdEmpresa AND IdProveedor = pIdProveedor AND Tipo IN (24, 25) AND Estado = 0;
+END //
+
+-- Líneas de la factura cuyo artículo quedó con existencia negativa.
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_DtaEnNegativo(pIdEmpresa INT, pIdCompraVenta BIGINT)
+BEGIN
+    SELECT cv.NumeroFactura, cv.Fecha, IFNULL(p.NombreProveedor, '') AS NombreProveedor,
+           TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado, a.Codigo, a.Descripcion, a.Existencias
+    FROM ComprasVentasDetalle d
+    JOIN ComprasVentas cv ON cv.IdEmpresa = d.IdEmpresa AND cv.IdCompraVenta = d.IdCompraVenta
+    JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado
+    WHERE d.IdEmpresa = pIdEmpresa AND d.IdCompraVenta = pIdCompraVenta AND a.Existencias < 0;
+END //
+
+-- Bodegas con existencia del artículo.
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_BodegasXArticulo(pIdEmpresa INT, pIdArticulo BIGINT)
+BEGIN
+    SELECT b.Codigo, b.Descripcion, IFNULL(i.Cantidad, 0) AS Cantidad, 0.0 AS CantidadEquivalente, b.IdBodega AS _IdBodega, b.IdBodega
+    FROM Bodegas b
+    LEFT JOIN InventarioBodega i ON i.IdEmpresa = b.IdEmpresa AND i.IdBodega = b.IdBodega AND i.IdArticulo = pIdArticulo
+    WHERE b.IdEmpresa = pIdEmpresa
+    ORDER BY b.Codigo;
+END //
+
+-- Últimos artículos vendidos al cliente.
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_ArticulosXClienteUltimasVentas(pIdEmpresa INT, pIdProveedor BIGINT)
+BEGIN
+    SELECT a.Codigo, a.Descripcion, MAX(cv.Fecha) AS UltimaVenta, SUM(d.Cantidad) AS Cantidad, a.PrecioVenta, a.IdArticulo AS _IdArticulo
+    FROM ComprasVentasDetalle d
+    JOIN ComprasVentas cv ON cv.IdEmpresa = d.IdEmpresa AND cv.IdCompraVenta = d.IdCompraVenta
+    JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    WHERE d.IdEmpresa = pIdEmpresa AND cv.IdProveedor = pIdProveedor AND cv.Tipo IN (1, 9) AND cv.Estado = 0
+    GROUP BY a.IdArticulo, a.Codigo, a.Descripcion, a.PrecioVenta
+    ORDER BY UltimaVenta DESC
+    LIMIT 100;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_PuntosClientes_Seleccionar(pCedula VARCHAR(50), pIdProveedor BIGINT)
+BEGIN
+    SELECT IdProveedor, Cedula, IFNULL(Nombre, '') AS Nombre, IFNULL(Telefono, '') AS Telefono, IFNULL(Correo, '') AS Correo,
+           IFNULL(Direccion, '') AS Direccion, IFNULL(CodigoBarra, '') AS CodigoBarra, Puntos, TipoIdentificacion, IFNULL(Codigo, '') AS Codigo,
+           SIC, IFNULL(SucursalIngreso, '') AS SucursalIngreso, IFNULL(UsuarioIngreso, '') AS UsuarioIngreso, DescuentoMaximo,
+           IFNULL(Condiciones, '') AS Condiciones, IFNULL(Contacto, '') AS Contacto
+    FROM PuntosClientes
+    WHERE (IFNULL(pCedula, '') = '' OR Cedula = pCedula) AND (pIdProveedor = -1 OR IdProveedor = pIdProveedor);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_PuntosClientes_SeleccionarxFiltro(pFiltro VARCHAR(200))
+BEGIN
+    SELECT IdProveedor, Cedula, IFNULL(Nombre, '') AS Nombre, IFNULL(Telefono, '') AS Telefono, IFNULL(Correo, '') AS Correo,
+           IFNULL(Direccion, '') AS Direccion, IFNULL(CodigoBarra, '') AS CodigoBarra, Puntos, TipoIdentificacion, IFNULL(Codigo, '') AS Codigo,
+           SIC, IFNULL(SucursalIngreso, '') AS SucursalIngreso, IFNULL(UsuarioIngreso, '') AS UsuarioIngreso, DescuentoMaximo,
+           IFNULL(Condiciones, '') AS Condiciones, IFNULL(Contacto, '') AS Contacto
+    FROM PuntosClientes
+    WHERE Cedula LIKE CONCAT('%', pFiltro, '%') OR Nombre LIKE CONCAT('%', pFiltro, '%') OR CodigoBarra = pFiltro
+    ORDER BY Nombre;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_PuntosClientes_Insertar(pIdProveedor BIGINT, pCedula VARCHAR(50), pNombre VARCHAR(200), pTelefono VARCHAR(50),
+    pVacio VARCHAR(50), pCorreo VARCHAR(200), pDireccion VARCHAR(500), pCodigoBarra VARCHAR(100), pPuntos DOUBLE, pTipoIdentificacion INT,
+    pCodigo VARCHAR(50), pSIC BOOLEAN, pSucursalIngreso VARCHAR(100), pUsuarioIngreso VARCHAR(50), pDescuentoMaximo DOUBLE,
+    pCondiciones VARCHAR(500), pContacto VARCHAR(200))
+BEGIN
+    INSERT INTO PuntosClientes (Cedula, Nombre, Telefono, Correo, Direccion, CodigoBarra, Puntos, TipoIdentificacion, Codigo, SIC,
+           SucursalIngreso, UsuarioIngreso, DescuentoMaximo, Condiciones, Contacto)
+    VALUES (pCedula, pNombre, pTelefono, pCorreo, pDireccion, pCodigoBarra, pPuntos, pTipoIdentificacion, pCodigo, pSIC, pSucursalIngreso,
+           pUsuarioIngreso, pDescuentoMaximo, pCondiciones, pContacto);
+    SELECT LAST_INSERT_ID() AS IdProveedor;
+END //
+
+-- Puntos que gana una factura del cliente; devuelve el cliente del programa.
+CREATE OR REPLACE PROCEDURE Proc_Puntos_Insertar(pIdProveedor BIGINT, pIdSucursal INT, pNumFactura VARCHAR(100), pMonto DOUBLE, pPuntos DOUBLE,
+    pFecha DATETIME)
+BEGIN
+    INSERT INTO Puntos (IdProveedor, IdSucursal, NumFactura, Monto, Puntos, Fecha) VALUES (pIdProveedor, pIdSucursal, pNumFactura, pMonto, pPuntos, pFecha);
+    UPDATE PuntosClientes SET Puntos = Puntos + pPuntos WHERE IdProveedor = pIdProveedor;
+    SELECT pIdProveedor AS IdProveedor;
+END //
+
+-- Puntos que el cliente canjea en una factura (se restan).
+CREATE OR REPLACE PROCEDURE Proc_Puntos_Canjear(pIdProveedor BIGINT, pIdSucursal INT, pNumFactura VARCHAR(100), pMonto DOUBLE, pPuntos DOUBLE,
+    pFecha DATETIME)
+BEGIN
+    INSERT INTO Puntos (IdProveedor, IdSucursal, NumFactura, Monto, Puntos, Fecha) VALUES (pIdProveedor, pIdSucursal, pNumFactura, pMonto, -pPuntos, pFecha);
+    UPDATE PuntosClientes SET Puntos = Puntos - pPuntos WHERE IdProveedor = pIdProveedor;
+    SELECT pIdProveedor AS IdProveedor;
+END //
+
+-- Compra guardada en la sucursal, por cédula del cliente, para acumularla después; sin puntos aún.
+CREATE OR REPLACE PROCEDURE Proc_Puntos_Insertar_Local(pCedula VARCHAR(50), pIdSucursal INT, pNumFactura VARCHAR(100), pMonto DOUBLE, pFecha DATETIME)
+BEGIN
+    INSERT INTO Puntos (IdProveedor, IdSucursal, NumFactura, Monto, Puntos, Fecha)
+    SELECT IFNULL((SELECT IdProveedor FROM PuntosClientes WHERE Cedula = pCedula LIMIT 1), -1), pIdSucursal, pNumFactura, pMonto, 0, pFecha;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_PolizasCargadas_Insertar(pIdPoliza BIGINT, pIdEmpresa INT, pFecha DATETIME, pUsuario VARCHAR(50))
+BEGIN
+    INSERT INTO PolizasCargadas (IdPoliza, IdEmpresa, Fecha, Usuario) VALUES (pIdPoliza, pIdEmpresa, pFecha, pUsuario);
+    SELECT LAST_INSERT_ID() AS IdCarga;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_PolizasCargadas_Seleccionar(pIdCarga BIGINT, pIdEmpresa INT, pIdPoliza BIGINT)
+BEGIN
+    SELECT IdCarga, IdPoliza, IdEmpresa, Fecha, Usuario FROM PolizasCargadas
+    WHERE IdEmpresa = pIdEmpresa AND (pIdCarga = -1 OR IdCarga = pIdCarga) AND (pIdPoliza = -1 OR IdPoliza = pIdPoliza);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_PedidoOrdenDetalle_Insertar(pIdCompraVenta BIGINT, pIdDetalleCompraVenta INT, pIdOrden BIGINT, pIdDetalleOrden INT,
+    pIdEmpresa INT)
+BEGIN
+    INSERT IGNORE INTO PedidoOrdenDetalle (IdCompraVenta, IdDetalleCompraVenta, IdOrden, IdDetalleOrden, IdEmpresa)
+    VALUES (pIdCompraVenta, pIdDetalleCompraVenta, pIdOrden, pIdDetalleOrden, pIdEmpresa);
+END //
+
+DELIMITER ;
