@@ -1,0 +1,189 @@
+-- Sincronización de artículos desde el servidor (frmSincronizarXCategoria, y frmSincronizacionArticulos / frmArticulosSincUltimos
+-- en lo que comparten): fecha de la última sincronización por objeto, categorías, grupos, divisiones y artículos cambiados en el
+-- servidor (CONN_STRING2) desde una fecha, y su copia en la empresa local. Tablas Articulos, Clasificaciones, ArticulosGrupos,
+-- ArticulosDivision de db/; Sincronizacion (clsInfoSincronizacion) y Proveedores2 (clsInfoProveedores2). Parámetros en el orden del DAL.
+USE Cheques;
+
+CREATE TABLE IF NOT EXISTS Sincronizacion (
+    Nombre          VARCHAR(100) NOT NULL,
+    IdEmpresa       INT         NOT NULL,
+    UltimaSincronizacion DATETIME NOT NULL,
+    PRIMARY KEY (IdEmpresa, Nombre)
+);
+
+CREATE TABLE IF NOT EXISTS Proveedores2 (
+    IdProveedor2    BIGINT      NOT NULL,
+    IdEmpresa       INT         NOT NULL,
+    NombreProveedor2 VARCHAR(200) NULL,
+    PRIMARY KEY (IdEmpresa, IdProveedor2)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE Proc_Sincronizacion_Seleccionar(pNombre VARCHAR(100), pIdEmpresa INT)
+BEGIN
+    SELECT Nombre, IdEmpresa, UltimaSincronizacion FROM Sincronizacion WHERE Nombre = pNombre AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Sincronizacion_Actualizar(pNombre VARCHAR(100), pIdEmpresa INT, pUltimaSincronizacion DATETIME)
+BEGIN
+    INSERT INTO Sincronizacion (Nombre, IdEmpresa, UltimaSincronizacion) VALUES (pNombre, pIdEmpresa, pUltimaSincronizacion)
+    ON DUPLICATE KEY UPDATE UltimaSincronizacion = pUltimaSincronizacion;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Proveedores2_Insertar(pIdProveedor2 BIGINT, pIdEmpresa INT, pNombreProveedor2 VARCHAR(200))
+BEGIN
+    INSERT INTO Proveedores2 (IdProveedor2, IdEmpresa, NombreProveedor2) VALUES (pIdProveedor2, pIdEmpresa, pNombreProveedor2)
+    ON DUPLICATE KEY UPDATE NombreProveedor2 = pNombreProveedor2;
+END //
+
+-- La categoría local con esa descripción y subcategoría (las de otra empresa se emparejan así, no por id).
+CREATE OR REPLACE PROCEDURE Proc_Clasificaciones_SeleccionarXDescripcion(pIdEmpresa INT, pDescripcion VARCHAR(100), pSubCategoria VARCHAR(100))
+BEGIN
+    SELECT IdClasificacion, IdEmpresa, Descripcion, IFNULL(SubCategoria, '') AS SubCategoria, PorcDescuento, PermiteDescuento,
+           IFNULL(CuentaInventario, '') AS CuentaInventario, IFNULL(CuentaConsumo, '') AS CuentaConsumo, IFNULL(CuentaIngreso, '') AS CuentaIngreso,
+           TipoCosto, DescuentoMaximo
+    FROM Clasificaciones
+    WHERE IdEmpresa = pIdEmpresa AND Descripcion = pDescripcion AND IFNULL(SubCategoria, '') = IFNULL(pSubCategoria, '')
+    LIMIT 1;
+END //
+
+-- Categorías del servidor cambiadas desde la fecha, de la lista de descripciones separadas por comas (vacía todas).
+CREATE OR REPLACE PROCEDURE Proc_Clasificaciones_Sinc_SeleccionarXCat(pFecha DATETIME, pIdEmpresa INT, pListaCategorias VARCHAR(4000))
+BEGIN
+    SELECT IdClasificacion, IdEmpresa, Descripcion, IFNULL(SubCategoria, '') AS SubCategoria, PorcDescuento, PermiteDescuento, TipoCosto,
+           DescuentoMaximo
+    FROM Clasificaciones
+    WHERE IdEmpresa = pIdEmpresa AND FechaModificacion >= pFecha
+      AND (IFNULL(pListaCategorias, '') = '' OR FIND_IN_SET(Descripcion, pListaCategorias) > 0)
+    ORDER BY IdClasificacion;
+END //
+
+-- Copia local de una categoría por descripción y subcategoría (los ids difieren entre empresas).
+CREATE OR REPLACE PROCEDURE Proc_Clasificaciones_Sinc_ActualizarXCat(pIdClasificacion INT, pIdEmpresa INT, pDescripcion VARCHAR(100),
+    pSubCategoria VARCHAR(100))
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM Clasificaciones WHERE IdEmpresa = pIdEmpresa AND Descripcion = pDescripcion
+                   AND IFNULL(SubCategoria, '') = IFNULL(pSubCategoria, '')) THEN
+        INSERT INTO Clasificaciones (IdEmpresa, Descripcion, SubCategoria) VALUES (pIdEmpresa, pDescripcion, pSubCategoria);
+    END IF;
+END //
+
+-- Copia local de una categoría con el id del servidor.
+CREATE OR REPLACE PROCEDURE Proc_Clasificaciones_Sinc_Actualizar(pIdClasificacion INT, pIdEmpresa INT, pDescripcion VARCHAR(100),
+    pSubCategoria VARCHAR(100), pPorcDescuento DOUBLE, pPermiteDescuento BOOLEAN, pTipoCosto INT, pDescuentoMaximo DOUBLE)
+BEGIN
+    IF EXISTS (SELECT 1 FROM Clasificaciones WHERE IdClasificacion = pIdClasificacion AND IdEmpresa = pIdEmpresa) THEN
+        UPDATE Clasificaciones SET Descripcion = pDescripcion, SubCategoria = pSubCategoria, PorcDescuento = pPorcDescuento,
+               PermiteDescuento = pPermiteDescuento, TipoCosto = pTipoCosto, DescuentoMaximo = pDescuentoMaximo
+        WHERE IdClasificacion = pIdClasificacion AND IdEmpresa = pIdEmpresa;
+    ELSEIF NOT EXISTS (SELECT 1 FROM Clasificaciones WHERE IdClasificacion = pIdClasificacion) THEN
+        INSERT INTO Clasificaciones (IdClasificacion, IdEmpresa, Descripcion, SubCategoria, PorcDescuento, PermiteDescuento, TipoCosto, DescuentoMaximo)
+        VALUES (pIdClasificacion, pIdEmpresa, pDescripcion, pSubCategoria, pPorcDescuento, pPermiteDescuento, pTipoCosto, pDescuentoMaximo);
+    END IF;
+END //
+
+-- Grupos, divisiones y categorías del servidor que tocan los grupos dados (nombres separados por comas, vacío todos), cambiados
+-- desde la fecha. Sincroniza va como texto True/False (la BLL lo lee con bool.Parse).
+CREATE OR REPLACE PROCEDURE Proc_Grupos_Sinc_Seleccionar(pFecha DATETIME, pIdEmpresa INT, pGrupos VARCHAR(4000))
+BEGIN
+    SELECT IdGrupo, IdEmpresa, NombreGrupo FROM ArticulosGrupos
+    WHERE IdEmpresa = pIdEmpresa AND (IFNULL(pGrupos, '') = '' OR FIND_IN_SET(NombreGrupo, pGrupos) > 0);
+    SELECT DISTINCT v.IdDivision, v.IdEmpresa, v.Descripcion, IF(v.Sincroniza, 'True', 'False') AS Sincroniza
+    FROM ArticulosDivision v
+    JOIN Articulos a ON a.IdEmpresa = v.IdEmpresa AND a.IdDivision = v.IdDivision
+    JOIN ArticulosGrupos g ON g.IdEmpresa = a.IdEmpresa AND g.IdGrupo = a.IdGrupo
+    WHERE v.IdEmpresa = pIdEmpresa AND (IFNULL(pGrupos, '') = '' OR FIND_IN_SET(g.NombreGrupo, pGrupos) > 0);
+    SELECT DISTINCT c.IdClasificacion, c.IdEmpresa, c.Descripcion, IFNULL(c.SubCategoria, '') AS SubCategoria, c.TipoCosto, c.DescuentoMaximo
+    FROM Clasificaciones c
+    JOIN Articulos a ON a.IdEmpresa = c.IdEmpresa AND a.IdClasificacion = c.IdClasificacion
+    JOIN ArticulosGrupos g ON g.IdEmpresa = a.IdEmpresa AND g.IdGrupo = a.IdGrupo
+    WHERE c.IdEmpresa = pIdEmpresa AND c.FechaModificacion >= pFecha
+      AND (IFNULL(pGrupos, '') = '' OR FIND_IN_SET(g.NombreGrupo, pGrupos) > 0);
+END //
+
+-- Artículos del servidor cambiados entre las fechas (pCategoria: descripciones de categoría; pGrupo: nombres de grupo; NULL no
+-- filtra), con lo que las BLL de sincronización leen además del artículo: su categoría por descripción, si su división sincroniza
+-- estado (texto True/False), lo que había (Habia) y las fechas nunca nulas.
+CREATE OR REPLACE PROCEDURE Proc_Articulos_SincFechasFiltro(pFechaInicio DATETIME, pFechaFin DATETIME, pIdEmpresa INT, pConImagen BOOLEAN,
+    pCategorias VARCHAR(4000), pGrupos VARCHAR(4000))
+BEGIN
+    SELECT a.IdArticulo,a.IdEmpresa,a.Codigo,a.Descripcion,a.IdClasificacion,a.Existencias,a.Presentacion,a.Costo,a.PrecioVenta,a.CantidadMinima,
+           a.Impuesto,a.Notas,a.Observaciones,a.Estado,a.Equivalente,a.PresentacionEquivalente,a.PermiteDescuento,a.EnConsignacion,
+           a.PrecioPorMayor,a.PrecioMinimo,a.PrecioMinimoPorMayor,a.Reservado,a.Ubicacion1,a.Ubicacion2,a.Tipo,a.CodigoBarras,a.Genero,
+           a.VentasXInternet,a.TipoCambioUltimo,a.IdProveedorUltimo,a.IdPolizaUltima,a.PorcGastoUltimo,a.PorBulto,a.CostoDolares,a.SM,
+           a.PorcDescuento,a.PrecioOferta,a.IdGrupo,a.CodigoMoneda,a.CuentaIngreso,a.DescripcionDocumento,a.IdDivision,a.Maximo,a.Consignado,
+           a.DescuentoSobreOferta,a.IdProveedorCentral,a.PrecioCantidad,a.CantidadDescuento,a.MonedaCompra,a.FechaUltActFoto,a.DescuentoCompra,
+           a.CostoConDescuento,a.CostoBodega,a.CodigoArancelario,a.CalculoEspecial,a.TipoUsado,a.IdTipoUsado,a.IVADevuelto,a.RegistroSanitario,
+           a.CostoEstandar,a.IdOrigen,a.CodigoCABYS,a.PrecioFOB,a.MinimoEmpVenta,a.IdArticuloSinc,a.ConsignadoCompra,a.ArticuloConsignado,
+           a.AGranel,a.CantUltCompra,a.EsDescGlobal,a.IdTemporadaVenta,
+           IF(pConImagen, a.Foto, NULL) AS Foto, IFNULL(a.FechaCompraUltima, '1990-01-01') AS FechaCompraUltima,
+           IFNULL(a.FechaVentaUltima, '1990-01-01') AS FechaVentaUltima, IFNULL(a.FechaVencimientoRegistro, '1990-01-01') AS FechaVencimientoRegistro,
+           a.Existencias AS Habia, a.MinimoEmpVenta AS MinimoVenta, a.IdTemporadaVenta AS IdTemporada,
+           IFNULL(c.Descripcion, '') AS DClasificacion, IFNULL(c.SubCategoria, '') AS SubCategoria, IFNULL(c.TipoCosto, 0) AS TipoCosto,
+           IF(IFNULL(v.Sincroniza, 0), 'True', 'False') AS DivisionSinc
+    FROM Articulos a
+    LEFT JOIN Clasificaciones c ON c.IdEmpresa = a.IdEmpresa AND c.IdClasificacion = a.IdClasificacion
+    LEFT JOIN ArticulosDivision v ON v.IdEmpresa = a.IdEmpresa AND v.IdDivision = a.IdDivision
+    LEFT JOIN ArticulosGrupos g ON g.IdEmpresa = a.IdEmpresa AND g.IdGrupo = a.IdGrupo
+    WHERE a.IdEmpresa = pIdEmpresa AND a.FechaModificacion >= pFechaInicio AND a.FechaModificacion < pFechaFin
+      AND (pCategorias IS NULL OR pCategorias = '' OR FIND_IN_SET(c.Descripcion, pCategorias) > 0)
+      AND (pGrupos IS NULL OR pGrupos = '' OR FIND_IN_SET(g.NombreGrupo, pGrupos) > 0)
+    ORDER BY a.IdArticulo;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Articulos_SincFechas_Seleccionar(pFechaInicio DATETIME, pFechaFin DATETIME, pIdEmpresa INT, pConImagen BOOLEAN)
+BEGIN
+    CALL Proc_Articulos_SincFechasFiltro(pFechaInicio, pFechaFin, pIdEmpresa, pConImagen, NULL, NULL);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Articulos_SincFechas_SeleccionarXCat(pFechaInicio DATETIME, pFechaFin DATETIME, pIdEmpresa INT,
+    pListaCategorias VARCHAR(4000))
+BEGIN
+    CALL Proc_Articulos_SincFechasFiltro(pFechaInicio, pFechaFin, pIdEmpresa, TRUE, pListaCategorias, NULL);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Articulos_SincFechas_SeleccionarXGrupo(pFechaInicio DATETIME, pFechaFin DATETIME, pIdEmpresa INT,
+    pGrupos VARCHAR(4000))
+BEGIN
+    CALL Proc_Articulos_SincFechasFiltro(pFechaInicio, pFechaFin, pIdEmpresa, TRUE, NULL, pGrupos);
+END //
+
+-- Copia local de un artículo del servidor por categoría: se busca por código (los ids difieren entre empresas); sin existencias,
+-- que las da el inventario local.
+CREATE OR REPLACE PROCEDURE Proc_Articulos_Sinc_ActualizarXCat(pIdArticulo BIGINT, pIdEmpresa INT, pCodigo VARCHAR(100), pDescripcion VARCHAR(500),
+    pIdClasificacion INT, pPresentacion VARCHAR(100), pPrecioVenta DOUBLE, pImpuesto DOUBLE, pNotas VARCHAR(1000), pObservaciones VARCHAR(1000),
+    pEstado INT, pFoto LONGBLOB, pEquivalente DOUBLE, pPresentacionEquivalente VARCHAR(100), pCodigoBarras VARCHAR(100), pTipo INT,
+    pUbicacion1 VARCHAR(100), pCosto DOUBLE, pCostoDolares DOUBLE, pFechaCompraUltima DATETIME, pFechaVentaUltima DATETIME,
+    pIdProveedorUltimo BIGINT, pHabia DOUBLE, pPorcGastoUltimo DOUBLE, pCantUltCompra DOUBLE, pIdGrupo INT, pPermiteDescuento BOOLEAN,
+    pPorcDescuento DOUBLE, pPorBulto DOUBLE, pDescuentoSobreOferta BOOLEAN, pIdProveedorCentral BIGINT, pCodigoMoneda VARCHAR(10),
+    pCostoEstandar DOUBLE, pIdOrigen INT, pCodigoCABYS VARCHAR(50), pMonedaCompra VARCHAR(10), pTipoCambioUltimo DOUBLE, pIdDivision INT,
+    pRegistroSanitario VARCHAR(100), pFechaVencimientoRegistro DATETIME, pMinimoEmpVenta INT)
+BEGIN
+    IF EXISTS (SELECT 1 FROM Articulos WHERE IdEmpresa = pIdEmpresa AND Codigo = pCodigo) THEN
+        UPDATE Articulos SET Descripcion = pDescripcion, IdClasificacion = pIdClasificacion, Presentacion = pPresentacion,
+               PrecioVenta = pPrecioVenta, Impuesto = pImpuesto, Notas = pNotas, Observaciones = pObservaciones, Estado = pEstado,
+               Foto = IFNULL(pFoto, Foto), Equivalente = pEquivalente, PresentacionEquivalente = pPresentacionEquivalente,
+               CodigoBarras = pCodigoBarras, Tipo = pTipo, Ubicacion1 = pUbicacion1, Costo = pCosto, CostoDolares = pCostoDolares,
+               FechaCompraUltima = pFechaCompraUltima, FechaVentaUltima = pFechaVentaUltima, IdProveedorUltimo = pIdProveedorUltimo,
+               PorcGastoUltimo = pPorcGastoUltimo, CantUltCompra = pCantUltCompra, IdGrupo = pIdGrupo, PermiteDescuento = pPermiteDescuento,
+               PorcDescuento = pPorcDescuento, PorBulto = pPorBulto, DescuentoSobreOferta = pDescuentoSobreOferta,
+               IdProveedorCentral = pIdProveedorCentral, CodigoMoneda = pCodigoMoneda, CostoEstandar = pCostoEstandar, IdOrigen = pIdOrigen,
+               CodigoCABYS = pCodigoCABYS, MonedaCompra = pMonedaCompra, TipoCambioUltimo = pTipoCambioUltimo, IdDivision = pIdDivision,
+               RegistroSanitario = pRegistroSanitario, FechaVencimientoRegistro = pFechaVencimientoRegistro, MinimoEmpVenta = pMinimoEmpVenta
+        WHERE IdEmpresa = pIdEmpresa AND Codigo = pCodigo;
+    ELSE
+        INSERT INTO Articulos (IdEmpresa, Codigo, Descripcion, IdClasificacion, Existencias, Presentacion, PrecioVenta, Impuesto, Notas,
+               Observaciones, Estado, Foto, Equivalente, PresentacionEquivalente, CodigoBarras, Tipo, Ubicacion1, Costo, CostoDolares,
+               FechaCompraUltima, FechaVentaUltima, IdProveedorUltimo, PorcGastoUltimo, CantUltCompra, IdGrupo, PermiteDescuento, PorcDescuento,
+               PorBulto, DescuentoSobreOferta, IdProveedorCentral, CodigoMoneda, CostoEstandar, IdOrigen, CodigoCABYS, MonedaCompra,
+               TipoCambioUltimo, IdDivision, RegistroSanitario, FechaVencimientoRegistro, MinimoEmpVenta, IdArticuloSinc)
+        VALUES (pIdEmpresa, pCodigo, pDescripcion, pIdClasificacion, 0, pPresentacion, pPrecioVenta, pImpuesto, pNotas, pObservaciones,
+               pEstado, pFoto, pEquivalente, pPresentacionEquivalente, pCodigoBarras, pTipo, pUbicacion1, pCosto, pCostoDolares,
+               pFechaCompraUltima, pFechaVentaUltima, pIdProveedorUltimo, pPorcGastoUltimo, pCantUltCompra, pIdGrupo, pPermiteDescuento,
+               pPorcDescuento, pPorBulto, pDescuentoSobreOferta, pIdProveedorCentral, pCodigoMoneda, pCostoEstandar, pIdOrigen, pCodigoCABYS,
+               pMonedaCompra, pTipoCambioUltimo, pIdDivision, pRegistroSanitario, pFechaVencimientoRegistro, pMinimoEmpVenta, pIdArticulo);
+    END IF;
+END //
+
+DELIMITER ;
