@@ -2,7 +2,7 @@
 -- recuperan mientras se digitan, devoluciones (frmDevoluciones: líneas devolvibles de la factura y lo devuelto), datos de
 -- exportación, pesos del artículo, reservas, crédito del cliente (vencidas, consignación actual), puntos de clientes, pólizas
 -- cargadas y el enlace pedido-orden. Tablas de los clsInfo (ComprasVentasTmp, ComprasVentasDetalleTmp, Devoluciones,
--- ComprasVentasExportacion, ArticuloPesos, PuntosClientes, Puntos, PolizasCargadas, PedidoOrdenDetalle). Parámetros en el orden del DAL.
+-- ComprasVentasExportacion, ArticuloPesos, PolizasCargadas, PedidoOrdenDetalle). Parámetros en el orden del DAL.
 USE Cheques;
 
 CREATE TABLE IF NOT EXISTS ComprasVentasTmp (
@@ -90,37 +90,8 @@ CREATE TABLE IF NOT EXISTS ArticuloPesos (
     PRIMARY KEY (IdEmpresa, IdArticulo)
 );
 
--- Clientes del programa de puntos (clsInfoPuntosClientes) y sus movimientos (clsInfoPuntos).
-CREATE TABLE IF NOT EXISTS PuntosClientes (
-    IdProveedor     BIGINT      NOT NULL AUTO_INCREMENT PRIMARY KEY,
-    Cedula          VARCHAR(50) NOT NULL,
-    Nombre          VARCHAR(200) NULL,
-    Telefono        VARCHAR(50) NULL,
-    Correo          VARCHAR(200) NULL,
-    Direccion       VARCHAR(500) NULL,
-    CodigoBarra     VARCHAR(100) NULL,
-    Puntos          DOUBLE      NOT NULL DEFAULT 0,
-    TipoIdentificacion INT      NOT NULL DEFAULT 0,
-    Codigo          VARCHAR(50) NULL,
-    SIC             TINYINT(1)  NOT NULL DEFAULT 0,
-    SucursalIngreso VARCHAR(100) NULL,
-    UsuarioIngreso  VARCHAR(50) NULL,
-    DescuentoMaximo DOUBLE      NOT NULL DEFAULT 0,
-    Condiciones     VARCHAR(500) NULL,
-    Contacto        VARCHAR(200) NULL,
-    KEY IX_PuntosClientes_Cedula (Cedula)
-);
-
-CREATE TABLE IF NOT EXISTS Puntos (
-    IdMovimiento    BIGINT      NOT NULL AUTO_INCREMENT PRIMARY KEY,
-    IdProveedor     BIGINT      NOT NULL,
-    IdSucursal      INT         NOT NULL DEFAULT -1,
-    NumFactura      VARCHAR(100) NULL,
-    Monto           DOUBLE      NOT NULL DEFAULT 0,
-    Puntos          DOUBLE      NOT NULL DEFAULT 0,
-    Fecha           DATETIME    NOT NULL,
-    KEY IX_Puntos_Proveedor (IdProveedor)
-);
+-- Los clientes del programa de puntos y sus movimientos (PuntosClientes, Puntos) los define db/887 (h27, número mayor); los
+-- procedimientos de puntos de aquí los usan al llamarse.
 
 CREATE TABLE IF NOT EXISTS PolizasCargadas (
     IdCarga         BIGINT      NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -419,13 +390,13 @@ BEGIN
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_PuntosClientes_Insertar(pIdProveedor BIGINT, pCedula VARCHAR(50), pNombre VARCHAR(200), pTelefono VARCHAR(50),
-    pVacio VARCHAR(50), pCorreo VARCHAR(200), pDireccion VARCHAR(500), pCodigoBarra VARCHAR(100), pPuntos DOUBLE, pTipoIdentificacion INT,
+    pCelular VARCHAR(100), pCorreo VARCHAR(200), pDireccion VARCHAR(500), pCodigoBarra VARCHAR(100), pPuntos DOUBLE, pTipoIdentificacion INT,
     pCodigo VARCHAR(50), pSIC BOOLEAN, pSucursalIngreso VARCHAR(100), pUsuarioIngreso VARCHAR(50), pDescuentoMaximo DOUBLE,
     pCondiciones VARCHAR(500), pContacto VARCHAR(200))
 BEGIN
-    INSERT INTO PuntosClientes (Cedula, Nombre, Telefono, Correo, Direccion, CodigoBarra, Puntos, TipoIdentificacion, Codigo, SIC,
+    INSERT INTO PuntosClientes (Cedula, Nombre, Telefono, Celular, Correo, Direccion, CodigoBarra, Puntos, TipoIdentificacion, Codigo, SIC,
            SucursalIngreso, UsuarioIngreso, DescuentoMaximo, Condiciones, Contacto)
-    VALUES (pCedula, pNombre, pTelefono, pCorreo, pDireccion, pCodigoBarra, pPuntos, pTipoIdentificacion, pCodigo, pSIC, pSucursalIngreso,
+    VALUES (pCedula, pNombre, pTelefono, IFNULL(pCelular, ''), pCorreo, pDireccion, pCodigoBarra, pPuntos, pTipoIdentificacion, pCodigo, pSIC, pSucursalIngreso,
            pUsuarioIngreso, pDescuentoMaximo, pCondiciones, pContacto);
     SELECT LAST_INSERT_ID() AS IdProveedor;
 END //
@@ -434,7 +405,8 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_Puntos_Insertar(pIdProveedor BIGINT, pIdSucursal INT, pNumFactura VARCHAR(100), pMonto DOUBLE, pPuntos DOUBLE,
     pFecha DATETIME)
 BEGIN
-    INSERT INTO Puntos (IdProveedor, IdSucursal, NumFactura, Monto, Puntos, Fecha) VALUES (pIdProveedor, pIdSucursal, pNumFactura, pMonto, pPuntos, pFecha);
+    INSERT INTO Puntos (IdProveedor, IdSucursal, NumFactura, Monto, Puntos, Fecha) VALUES (pIdProveedor, pIdSucursal, pNumFactura, pMonto, pPuntos, pFecha)
+    ON DUPLICATE KEY UPDATE Monto = pMonto, Puntos = pPuntos, Fecha = pFecha;
     UPDATE PuntosClientes SET Puntos = Puntos + pPuntos WHERE IdProveedor = pIdProveedor;
     SELECT pIdProveedor AS IdProveedor;
 END //
@@ -443,7 +415,8 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_Puntos_Canjear(pIdProveedor BIGINT, pIdSucursal INT, pNumFactura VARCHAR(100), pMonto DOUBLE, pPuntos DOUBLE,
     pFecha DATETIME)
 BEGIN
-    INSERT INTO Puntos (IdProveedor, IdSucursal, NumFactura, Monto, Puntos, Fecha) VALUES (pIdProveedor, pIdSucursal, pNumFactura, pMonto, -pPuntos, pFecha);
+    INSERT INTO Puntos (IdProveedor, IdSucursal, NumFactura, Monto, Puntos, Fecha) VALUES (pIdProveedor, pIdSucursal, CONCAT(pNumFactura, '-C'), pMonto, -pPuntos, pFecha)
+    ON DUPLICATE KEY UPDATE Monto = pMonto, Puntos = -pPuntos, Fecha = pFecha;
     UPDATE PuntosClientes SET Puntos = Puntos - pPuntos WHERE IdProveedor = pIdProveedor;
     SELECT pIdProveedor AS IdProveedor;
 END //
@@ -452,7 +425,8 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_Puntos_Insertar_Local(pCedula VARCHAR(50), pIdSucursal INT, pNumFactura VARCHAR(100), pMonto DOUBLE, pFecha DATETIME)
 BEGIN
     INSERT INTO Puntos (IdProveedor, IdSucursal, NumFactura, Monto, Puntos, Fecha)
-    SELECT IFNULL((SELECT IdProveedor FROM PuntosClientes WHERE Cedula = pCedula LIMIT 1), -1), pIdSucursal, pNumFactura, pMonto, 0, pFecha;
+    SELECT IFNULL((SELECT IdProveedor FROM PuntosClientes WHERE Cedula = pCedula LIMIT 1), -1), pIdSucursal, pNumFactura, pMonto, 0, pFecha
+    ON DUPLICATE KEY UPDATE Monto = pMonto, Fecha = pFecha;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_PolizasCargadas_Insertar(pIdPoliza BIGINT, pIdEmpresa INT, pFecha DATETIME, pUsuario VARCHAR(50))
