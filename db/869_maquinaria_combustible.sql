@@ -1,0 +1,266 @@
+-- Combustible (frmCompraDiesel, frmTanqueMaquina, frmTanqueTanque, frmRecibosDiesel, frmHistoricoCombustible), llantas
+-- (frmGestionMaquinaria, frmPosicionamientoMaquinas, frmHistoricoMaquinaria, frmRecorridoLlantas), costos de maquinaria en gráfico
+-- (frmResumenCostosXTipo), cambio de marcador del preventivo (frmCambioValorMarcador), órdenes de trabajo de taller (frmOrdenTrabajo,
+-- frmHistoricoOrdenes) y lo que SECEPOSPrinter lee al imprimir una venta: si es de artículos usados, las rifas del día y los
+-- despachos. Tablas de db/ (MovimientosDiesel, Tanques, LLantas, LLPosicionamiento, Maquinas, OrdenTrabajo, OrdenTrabajoCosto,
+-- MantenimientoPreventivo, TipoMantenimiento, Rifas, RifasCriterios, BDDespachos); LLMovimientos y ComprasVentasRifas de sus clsInfo.
+-- Parámetros en el orden del DAL.
+USE Cheques;
+
+-- TipoMov es clsInfoLLMovimientos.TipoMovimiento; Estado, clsInfoLLMovimientos.Estados.
+CREATE TABLE IF NOT EXISTS LLMovimientos (
+    IdMovimiento    BIGINT      NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa       INT         NOT NULL,
+    IdLlanta        BIGINT      NOT NULL,
+    IdMaquina       BIGINT      NOT NULL DEFAULT -1,
+    Eje             INT         NOT NULL DEFAULT 0,
+    Posicion        INT         NOT NULL DEFAULT 0,
+    TipoMov         INT         NOT NULL DEFAULT 0,
+    Fecha           DATETIME    NOT NULL,
+    Usuario         VARCHAR(50) NULL,
+    Observacion     VARCHAR(1000) NULL,
+    FechaFin        DATETIME    NULL,
+    Estado          INT         NOT NULL DEFAULT 0,
+    KilometrajeInicio DOUBLE    NOT NULL DEFAULT 0,
+    KilometrajeFinal DOUBLE     NOT NULL DEFAULT 0,
+    PendienteRecalcular TINYINT(1) NOT NULL DEFAULT 0,
+    KEY IX_LLMovimientos (IdEmpresa, IdLlanta, IdMaquina)
+);
+
+CREATE TABLE IF NOT EXISTS ComprasVentasRifas (
+    IdCompraVenta   BIGINT      NOT NULL,
+    IdEmpresa       INT         NOT NULL,
+    IdRifa          INT         NOT NULL,
+    CantTiquetes    DOUBLE      NOT NULL DEFAULT 0,
+    PRIMARY KEY (IdEmpresa, IdCompraVenta, IdRifa)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE Proc_MovimientosDiesel_Insertar(pIdEmpresa INT, pTipo INT, pIdTanqueOrigen INT, pIdMaquina BIGINT, pIdTanqueDestino INT,
+    pIdProveedor BIGINT, pNumDocumento VARCHAR(50), pFecha DATETIME, pCantLitros DOUBLE, pCantReal DOUBLE, pMontoUnitario DOUBLE,
+    pKilometraje DOUBLE, pIdAjuste BIGINT, pIdCompraVenta BIGINT, pKilometrajeInicial DOUBLE)
+BEGIN
+    INSERT INTO MovimientosDiesel (IdEmpresa, Tipo, IdTanqueOrigen, IdMaquina, IdTanqueDestino, IdProveedor, NumDocumento, Fecha, CantLitros,
+           CantReal, MontoUnitario, Kilometraje, IdAjuste, IdCompraVenta, KilometrajeInicial)
+    VALUES (pIdEmpresa, pTipo, pIdTanqueOrigen, pIdMaquina, pIdTanqueDestino, pIdProveedor, pNumDocumento, pFecha, pCantLitros, pCantReal,
+           pMontoUnitario, pKilometraje, pIdAjuste, pIdCompraVenta, pKilometrajeInicial);
+    SELECT LAST_INSERT_ID() AS IdMovimiento;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_MovimientosDiesel_Actualizar(pIdMovimiento BIGINT, pIdEmpresa INT, pTipo INT, pIdTanqueOrigen INT, pIdMaquina BIGINT,
+    pIdTanqueDestino INT, pIdProveedor BIGINT, pNumDocumento VARCHAR(50), pFecha DATETIME, pCantLitros DOUBLE, pCantReal DOUBLE,
+    pMontoUnitario DOUBLE, pKilometraje DOUBLE, pIdAjuste BIGINT, pIdCompraVenta BIGINT, pKilometrajeInicial DOUBLE)
+BEGIN
+    UPDATE MovimientosDiesel SET Tipo = pTipo, IdTanqueOrigen = pIdTanqueOrigen, IdMaquina = pIdMaquina, IdTanqueDestino = pIdTanqueDestino,
+           IdProveedor = pIdProveedor, NumDocumento = pNumDocumento, Fecha = pFecha, CantLitros = pCantLitros, CantReal = pCantReal,
+           MontoUnitario = pMontoUnitario, Kilometraje = pKilometraje, IdAjuste = pIdAjuste, IdCompraVenta = pIdCompraVenta,
+           KilometrajeInicial = pKilometrajeInicial
+    WHERE IdMovimiento = pIdMovimiento AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_MovimientosDiesel_Eliminar(pIdMovimiento BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM MovimientosDiesel WHERE IdMovimiento = pIdMovimiento AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Cargas de combustible de una máquina entre fechas, con el recorrido desde la carga anterior.
+CREATE OR REPLACE PROCEDURE Proc_MovimientosDiesel_XMaquina(pIdEmpresa INT, pIdMaquina BIGINT, pFechaInicio DATETIME, pFechaFin DATETIME)
+BEGIN
+    SELECT d.IdMovimiento, d.Fecha, d.NumDocumento, d.IdTanqueOrigen, IFNULL(t.NombreTanque, '') AS NombreTanque, d.CantLitros, d.MontoUnitario,
+           d.CantLitros * d.MontoUnitario AS Total, d.KilometrajeInicial, d.Kilometraje, d.Kilometraje - d.KilometrajeInicial AS Recorrido
+    FROM MovimientosDiesel d
+    LEFT JOIN Tanques t ON t.IdEmpresa = d.IdEmpresa AND t.IdTanque = d.IdTanqueOrigen
+    WHERE d.IdEmpresa = pIdEmpresa AND d.IdMaquina = pIdMaquina AND DATE(d.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+    ORDER BY d.Fecha;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_LLMovimientos_Insertar(pIdMovimiento BIGINT, pIdEmpresa INT, pIdLlanta BIGINT, pIdMaquina BIGINT, pEje INT,
+    pPosicion INT, pTipoMov INT, pFecha DATETIME, pUsuario VARCHAR(50), pObservacion VARCHAR(1000), pFechaFin DATETIME, pEstado INT,
+    pKilometrajeInicio DOUBLE, pKilometrajeFinal DOUBLE, pPendienteRecalcular BOOLEAN)
+BEGIN
+    INSERT INTO LLMovimientos (IdEmpresa, IdLlanta, IdMaquina, Eje, Posicion, TipoMov, Fecha, Usuario, Observacion, FechaFin, Estado,
+           KilometrajeInicio, KilometrajeFinal, PendienteRecalcular)
+    VALUES (pIdEmpresa, pIdLlanta, pIdMaquina, pEje, pPosicion, pTipoMov, pFecha, pUsuario, pObservacion, pFechaFin, pEstado, pKilometrajeInicio,
+           pKilometrajeFinal, pPendienteRecalcular);
+END //
+
+-- Movimientos de una llanta o de una máquina (-1 todos).
+CREATE OR REPLACE PROCEDURE Proc_LLMovimientos_Seleccionar(pIdEmpresa INT, pIdLlanta BIGINT, pIdMaquina BIGINT)
+BEGIN
+    SELECT m.IdMovimiento, m.IdEmpresa, m.IdLlanta, IFNULL(l.NumSerie, '') AS NumSerie, m.IdMaquina, IFNULL(q.Placa, '') AS Placa,
+           IFNULL(q.Descripcion, '') AS NombreMaquina, m.Eje, m.Posicion, CONCAT('Eje ', m.Eje, ' - Posición ', m.Posicion) AS Posicionamiento,
+           m.TipoMov, m.Fecha, m.Usuario, m.Observacion, m.FechaFin, m.Estado AS IdEstado, IF(m.Estado = 0, 'Activo', 'Finalizado') AS Estado,
+           m.KilometrajeInicio AS KilometrajeInicial, m.KilometrajeFinal, m.PendienteRecalcular
+    FROM LLMovimientos m
+    LEFT JOIN LLantas l ON l.IdEmpresa = m.IdEmpresa AND l.IdLlanta = m.IdLlanta
+    LEFT JOIN Maquinas q ON q.IdEmpresa = m.IdEmpresa AND q.IdMaquina = m.IdMaquina
+    WHERE m.IdEmpresa = pIdEmpresa AND (pIdLlanta = -1 OR m.IdLlanta = pIdLlanta) AND (pIdMaquina = -1 OR m.IdMaquina = pIdMaquina)
+    ORDER BY m.Fecha DESC, m.IdMovimiento DESC;
+END //
+
+-- Llantas sin posición en una máquina, para asignar.
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_LLantas(pIdEmpresa INT)
+BEGIN
+    SELECT l.NumSerie, l.Marca, l.Tamano, l.Ubicacion, l.FechaIngreso, l.IdLlanta AS _IdLlanta
+    FROM LLantas l
+    WHERE l.IdEmpresa = pIdEmpresa
+      AND NOT EXISTS (SELECT 1 FROM LLPosicionamiento p WHERE p.IdEmpresa = l.IdEmpresa AND p.IdLlanta = l.IdLlanta)
+    ORDER BY l.NumSerie;
+END //
+
+-- Configuración de llantas de una máquina (qué llanta en cada eje y posición).
+CREATE OR REPLACE PROCEDURE Proc_Reporte_ConfigLlantas(pIdMaquina BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT q.Placa, q.Descripcion AS DMaquina, IFNULL(c.Descripcion, '') AS Configuracion, p.Eje, p.Posicion, l.NumSerie, l.Marca, l.Tamano, p.Fecha
+    FROM LLPosicionamiento p
+    JOIN Maquinas q ON q.IdEmpresa = p.IdEmpresa AND q.IdMaquina = p.IdMaquina
+    LEFT JOIN LLConfiguraciones c ON c.IdEmpresa = q.IdEmpresa AND c.IdConfiguracion = q.IdConfiguracion
+    LEFT JOIN LLantas l ON l.IdEmpresa = p.IdEmpresa AND l.IdLlanta = p.IdLlanta
+    WHERE p.IdMaquina = pIdMaquina AND p.IdEmpresa = pIdEmpresa
+    ORDER BY p.Eje, p.Posicion;
+END //
+
+-- Costos por máquina (de la categoría, -1 todas) entre fechas para los gráficos: combustible (diesel cargado), mantenimiento (facturas
+-- de sus órdenes de trabajo), aceite (insumos consumidos por la máquina) y el total de los tres.
+CREATE OR REPLACE PROCEDURE Proc_Grafico_MaquinariaCostosCombustible(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdCategoria INT)
+BEGIN
+    SELECT q.Placa AS Maquina, IFNULL(SUM(d.CantLitros * d.MontoUnitario), 0) AS Monto
+    FROM Maquinas q
+    JOIN MovimientosDiesel d ON d.IdEmpresa = q.IdEmpresa AND d.IdMaquina = q.IdMaquina AND DATE(d.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+    WHERE q.IdEmpresa = pIdEmpresa AND (pIdCategoria = -1 OR q.IdCategoria = pIdCategoria)
+    GROUP BY q.IdMaquina, q.Placa ORDER BY q.Placa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Grafico_MaquinariaCostosMantenimiento(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdCategoria INT)
+BEGIN
+    SELECT q.Placa AS Maquina, IFNULL(SUM(c.Monto), 0) AS Monto
+    FROM Maquinas q
+    JOIN OrdenTrabajo o ON o.IdEmpresa = q.IdEmpresa AND o.IdMaquina = q.IdMaquina AND DATE(o.FechaRegistro) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+    JOIN OrdenTrabajoCosto c ON c.IdEmpresa = o.IdEmpresa AND c.IdOrden = o.IdOrden
+    WHERE q.IdEmpresa = pIdEmpresa AND (pIdCategoria = -1 OR q.IdCategoria = pIdCategoria)
+    GROUP BY q.IdMaquina, q.Placa ORDER BY q.Placa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Grafico_MaquinariaCostosAceite(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdCategoria INT)
+BEGIN
+    SELECT q.Placa AS Maquina, IFNULL(SUM(dt.Cantidad * dt.MontoUnitario), 0) AS Monto
+    FROM Maquinas q
+    JOIN MovimientosInvMaquina mv ON mv.IdEmpresa = q.IdEmpresa AND mv.IdMaquina = q.IdMaquina
+    JOIN ComprasVentas cv ON cv.IdEmpresa = mv.IdEmpresa AND cv.IdCompraVenta = mv.IdCompraVenta AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+    JOIN ComprasVentasDetalle dt ON dt.IdEmpresa = cv.IdEmpresa AND dt.IdCompraVenta = cv.IdCompraVenta
+    WHERE q.IdEmpresa = pIdEmpresa AND (pIdCategoria = -1 OR q.IdCategoria = pIdCategoria)
+    GROUP BY q.IdMaquina, q.Placa ORDER BY q.Placa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Grafico_MaquinariaCostosTotales(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdCategoria INT)
+BEGIN
+    SELECT q.Placa AS Maquina,
+           IFNULL((SELECT SUM(d.CantLitros * d.MontoUnitario) FROM MovimientosDiesel d WHERE d.IdEmpresa = q.IdEmpresa AND d.IdMaquina = q.IdMaquina
+                   AND DATE(d.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)), 0)
+         + IFNULL((SELECT SUM(c.Monto) FROM OrdenTrabajo o JOIN OrdenTrabajoCosto c ON c.IdEmpresa = o.IdEmpresa AND c.IdOrden = o.IdOrden
+                   WHERE o.IdEmpresa = q.IdEmpresa AND o.IdMaquina = q.IdMaquina AND DATE(o.FechaRegistro) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)), 0)
+         + IFNULL((SELECT SUM(dt.Cantidad * dt.MontoUnitario) FROM MovimientosInvMaquina mv
+                   JOIN ComprasVentas cv ON cv.IdEmpresa = mv.IdEmpresa AND cv.IdCompraVenta = mv.IdCompraVenta
+                   JOIN ComprasVentasDetalle dt ON dt.IdEmpresa = cv.IdEmpresa AND dt.IdCompraVenta = cv.IdCompraVenta
+                   WHERE mv.IdEmpresa = q.IdEmpresa AND mv.IdMaquina = q.IdMaquina AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)), 0) AS Monto
+    FROM Maquinas q
+    WHERE q.IdEmpresa = pIdEmpresa AND (pIdCategoria = -1 OR q.IdCategoria = pIdCategoria)
+    ORDER BY q.Placa;
+END //
+
+-- Mantenimientos preventivos de la máquina con su próximo valor de marcador (ProximoNuevo lo edita la pantalla).
+CREATE OR REPLACE PROCEDURE Proc_MantenimientoPreventivo_CambioMarcador(pIdEmpresa INT, pIdMaquina BIGINT)
+BEGIN
+    SELECT p.IdTipoMantenimiento, IFNULL(t.Descripcion, '') AS Descripcion, p.ProximoValor AS ProximoAnterior, p.ProximoValor AS ProximoNuevo
+    FROM MantenimientoPreventivo p
+    LEFT JOIN TipoMantenimiento t ON t.IdEmpresa = p.IdEmpresa AND t.IdTipoMantenimiento = p.IdTipoMantenimiento
+    WHERE p.IdEmpresa = pIdEmpresa AND p.IdMaquina = pIdMaquina
+    ORDER BY t.Descripcion;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajo_Eliminar(pIdOrden BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM OrdenTrabajoCosto WHERE IdOrden = pIdOrden AND IdEmpresa = pIdEmpresa;
+    DELETE FROM OrdenTrabajo WHERE IdOrden = pIdOrden AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Facturas de costo de una orden de trabajo.
+CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoCosto_Seleccionar(pIdEmpresa INT, pIdOrden BIGINT)
+BEGIN
+    SELECT c.IdCosto, c.IdOrden, c.IdEmpresa, c.IdCompraVenta, IFNULL(cv.NumeroFactura, '') AS NumeroFactura,
+           IFNULL(p.NombreProveedor, '') AS NombreProveedor, c.Monto, c.Descripcion
+    FROM OrdenTrabajoCosto c
+    LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = c.IdEmpresa AND cv.IdCompraVenta = c.IdCompraVenta
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    WHERE c.IdEmpresa = pIdEmpresa AND c.IdOrden = pIdOrden
+    ORDER BY c.IdCosto;
+END //
+
+-- Una venta es de artículos usados si alguna línea lleva tipo de usado (texto True/False, la BLL lo lee con bool.Parse).
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_EsUsado(pIdEmpresa INT, pIdCompraVenta BIGINT)
+BEGIN
+    SELECT IF(EXISTS (SELECT 1 FROM ComprasVentasDetalle WHERE IdEmpresa = pIdEmpresa AND IdCompraVenta = pIdCompraVenta AND IFNULL(TipoUsado, 0) > 0),
+              'True', 'False') AS VentaUsada;
+END //
+
+-- La venta de usados se imprime con las mismas columnas que la de inventario (Proc_Reporte_ComprasVentasInventario, sin consignados).
+CREATE OR REPLACE PROCEDURE Proc_Reporte_ComprasVentasInventarioUsado(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdProveedor BIGINT,
+    pTipo INT, pIdCompraVenta BIGINT, pIdArticulo BIGINT, pCategoria VARCHAR(100), pSubCategoria VARCHAR(100), pIdEmpleado BIGINT,
+    pNumFactura VARCHAR(100), pIdTemporada INT, pIdGrupo INT, pUltProveedor BIGINT)
+BEGIN
+    CALL Proc_Reporte_ComprasVentasInventario(pIdEmpresa, pFechaInicio, pFechaFin, pIdProveedor, pTipo, pIdCompraVenta, pIdArticulo, pCategoria,
+         pSubCategoria, pIdEmpleado, pNumFactura, pIdTemporada, pIdGrupo, pUltProveedor, FALSE);
+END //
+
+-- Rifas vigentes en la fecha (pIdRifa -1 todas), una fila por rifa y criterio.
+CREATE OR REPLACE PROCEDURE Proc_Rifas_SeleccionarImpresion(pIdEmpresa INT, pIdRifa INT, pFecha DATETIME)
+BEGIN
+    SELECT r.IdRifa, r.IdEmpresa, r.Descripcion, r.FechaInicio, r.FechaFin, r.Monto, r.Tipo, c.IdCriterio, c.Categoria, c.Subcategoria, c.CodigoArticulo
+    FROM Rifas r
+    LEFT JOIN RifasCriterios c ON c.IdEmpresa = r.IdEmpresa AND c.IdRifa = r.IdRifa
+    WHERE r.IdEmpresa = pIdEmpresa AND (pIdRifa = -1 OR r.IdRifa = pIdRifa) AND DATE(pFecha) BETWEEN DATE(r.FechaInicio) AND DATE(r.FechaFin)
+    ORDER BY r.IdRifa;
+END //
+
+-- Monto de las líneas de la factura que cumplen algún criterio de la rifa (artículo, categoría, subcategoría, proveedor, grupo, división).
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasDetalle_MontoCriterioRifas(pIdEmpresa INT, pIdCompraVenta BIGINT, pIdRifa INT)
+BEGIN
+    SELECT IFNULL(SUM(d.Cantidad * d.MontoUnitario * (1 - IFNULL(d.Descuentos, 0) / 100) * (1 + IFNULL(d.Impuestos, 0) / 100)), 0) AS Monto
+    FROM ComprasVentasDetalle d
+    JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    LEFT JOIN Clasificaciones c ON c.IdEmpresa = a.IdEmpresa AND c.IdClasificacion = a.IdClasificacion
+    LEFT JOIN ArticulosGrupos g ON g.IdEmpresa = a.IdEmpresa AND g.IdGrupo = a.IdGrupo
+    LEFT JOIN ArticulosDivision v ON v.IdEmpresa = a.IdEmpresa AND v.IdDivision = a.IdDivision
+    WHERE d.IdEmpresa = pIdEmpresa AND d.IdCompraVenta = pIdCompraVenta
+      AND EXISTS (SELECT 1 FROM RifasCriterios r WHERE r.IdEmpresa = d.IdEmpresa AND r.IdRifa = pIdRifa
+                  AND (IFNULL(r.CodigoArticulo, '') = '' OR r.CodigoArticulo = a.Codigo)
+                  AND (IFNULL(r.Categoria, '') = '' OR r.Categoria = c.Descripcion)
+                  AND (IFNULL(r.Subcategoria, '') = '' OR r.Subcategoria = c.SubCategoria)
+                  AND (IFNULL(r.IdProveedor, -1) = -1 OR r.IdProveedor = a.IdProveedorUltimo)
+                  AND (IFNULL(r.DescGrupo, '') = '' OR r.DescGrupo = g.NombreGrupo)
+                  AND (IFNULL(r.DescDivision, '') = '' OR r.DescDivision = v.Descripcion));
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasRifas_Insertar(pIdCompraVenta BIGINT, pIdEmpresa INT, pIdRifa INT, pCantTiquetes DOUBLE)
+BEGIN
+    INSERT INTO ComprasVentasRifas (IdCompraVenta, IdEmpresa, IdRifa, CantTiquetes) VALUES (pIdCompraVenta, pIdEmpresa, pIdRifa, pCantTiquetes)
+    ON DUPLICATE KEY UPDATE CantTiquetes = pCantTiquetes;
+END //
+
+-- Despachos de bodega de una factura (pIdDespacho -1 todos) con sus líneas, para la boleta de despacho.
+CREATE OR REPLACE PROCEDURE Proc_Reporte_BDDespachosXCompraVenta(pIdEmpresa INT, pIdCompraVenta BIGINT, pIdDespacho BIGINT)
+BEGIN
+    SELECT b.IdDespacho, b.IdBodega, IFNULL(bo.Descripcion, '') AS Bodega, IFNULL(bo.Descripcion, '') AS BodegaOrigen, '' AS BodegaDestino,
+           -1 AS IdTraslado, b.FechaHora, b.Usuario, cv.NumeroFactura, cv.Fecha, cv.ANombreDe, a.Codigo, a.Descripcion,
+           IFNULL(d.Descripcion, a.Descripcion) AS DArticulo, d.Cantidad, d.Cantidad AS CantidadDespachada
+    FROM BDDespachos b
+    JOIN ComprasVentas cv ON cv.IdEmpresa = b.IdEmpresa AND cv.IdCompraVenta = b.IdCompraVenta
+    JOIN ComprasVentasDetalle d ON d.IdEmpresa = cv.IdEmpresa AND d.IdCompraVenta = cv.IdCompraVenta
+    LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    LEFT JOIN Bodegas bo ON bo.IdEmpresa = b.IdEmpresa AND bo.IdBodega = b.IdBodega
+    WHERE b.IdEmpresa = pIdEmpresa AND b.IdCompraVenta = pIdCompraVenta AND (pIdDespacho = -1 OR b.IdDespacho = pIdDespacho)
+    ORDER BY b.IdDespacho, d.IdCompraVentaDetalle;
+END //
+
+DELIMITER ;
