@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using BLLCheques;
@@ -8,8 +9,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Maquinaria y facturación (issue 24): prescripciones con sus despachos, indicadores de utilidad y etapas de artículos
-    /// por la capa de negocio (db/866).
+    /// Maquinaria y facturación (issue 24): prescripciones con sus despachos, indicadores de utilidad, etapas de artículos
+    /// (db/866) y la factura temporal de la pantalla de facturación (db/868), por la capa de negocio.
     /// </summary>
     public class MaquinariaTests
     {
@@ -84,6 +85,36 @@ namespace Tests
                 vEtapas.EliminarACE_EtapasArticulos(Convert.ToInt32(vFila["IdEtapa"]), IdEmpresa, 946102);
             }
             Assert.Equal(0, vEtapas.CargarACE_EtapasArticulos(IdEmpresa, clsInfoACE_EtapasArticulos.Etapas.Todos).Tables[0].Rows.Count);
+        }
+        [Fact]
+        public void LaFacturaTemporalSeGuardaSeModificaConSusLineasYSeRecuperaComoLaPantallaLaCarga()
+        {
+            clsComprasVentasTmp vTemporales = new clsComprasVentasTmp();
+            clsInfoComprasVentasTmp vEnc = new clsInfoComprasVentasTmp(IdEmpresa, "T-1", -1, "¢", clsInfoComprasVentas.Tipos.Ventas, DateTime.Today,
+                "prueba", -1, 1);
+            vTemporales.InsertarComprasVentasTmp(vEnc, new List<clsInfoComprasVentasDetalleTmp> {
+                new clsInfoComprasVentasDetalleTmp(-1, IdEmpresa, 946103, 2, 0, "UND", 500, 0, 13, -1) });
+            try
+            {
+                Assert.True(vTemporales.ExisteFacturaTemp(IdEmpresa, "T-1", -1, clsInfoComprasVentas.Tipos.Ventas));
+                // Guardar otra vez reemplaza las líneas.
+                vTemporales.ModificarComprasVentasTmp(vEnc, new List<clsInfoComprasVentasDetalleTmp> {
+                    new clsInfoComprasVentasDetalleTmp(vEnc.IdCompraVentaTmp, IdEmpresa, 946103, 3, 0, "UND", 500, 0, 13, -1),
+                    new clsInfoComprasVentasDetalleTmp(vEnc.IdCompraVentaTmp, IdEmpresa, 946104, 1, 0, "UND", 250, 10, 13, -1) });
+
+                DataRow vFila = vTemporales.CargarComprasVentasTmp(IdEmpresa, vEnc.IdCompraVentaTmp).Tables[0].Rows[0];
+                Assert.Equal((int)clsInfoComprasVentas.Tipos.Ventas, int.Parse(vFila["Tipo"].ToString()));
+                Assert.Equal("Contado", vFila["TipoProveedor"].ToString());
+                DataTable vLineas = new clsComprasVentasDetalleTmp().CargarComprasVentasDetalleTmp(IdEmpresa, vEnc.IdCompraVentaTmp).Tables[0];
+                Assert.Equal(new[] { 3.0, 1.0 }, vLineas.Rows.Cast<DataRow>().Select(r => (double)r["Cantidad"]));
+                Assert.Single(vTemporales.BusquedaComprasVentasTmp(IdEmpresa, clsInfoComprasVentas.Tipos.Ventas).Tables[0].Rows);
+            }
+            finally
+            {
+                vTemporales.EliminarComprasVentasTmp(vEnc.IdCompraVentaTmp, IdEmpresa);
+            }
+            Assert.False(vTemporales.ExisteFacturaTemp(IdEmpresa, "T-1", -1, clsInfoComprasVentas.Tipos.Ventas));
+            Assert.Equal(0, new clsComprasVentasDetalleTmp().CargarComprasVentasDetalleTmp(IdEmpresa, vEnc.IdCompraVentaTmp).Tables[0].Rows.Count);
         }
     }
 }
