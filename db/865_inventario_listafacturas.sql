@@ -1,7 +1,11 @@
 -- Lista de facturas (frmListaFacturas y afines): etiquetas y exportaciones a Excel de una factura o de las ventas, lista de empaque,
 -- notas que anulan, cambios de tipo, reactivación de una factura anulada (vuelve a mover existencias), exoneración, consignaciones
 -- (frmArticulosConsignaciones) y su informe; el archivo de traslado de una factura a otra sucursal (frmTrasladoMercaderia,
--- frmCargaFacturas) y la revisión de recibos de facturas (frmRevisarReciboMercaderia). Tablas de db/ (ComprasVentas,
+-- frmCargaFacturas) y la revisión de recibos de facturas (frmRevisarReciboMercaderia). Además, de otras pantallas de inventario del
+-- menú: precios por sucursal (frmPreciosXSucursal), toma de inventario (frmTomaInventario), utilidades (frmUtilidadesInv), pólizas
+-- (frmListaPolizas), caja de cobros (frmCajaCobros), traslados de bodega (frmBDTraslados), recetas (frmRecetas), reempaque
+-- (frmListaOrdenesReempaque), cierre de compras en consignación (frmCierreCompraConsigna), actualización de artículos
+-- (frmActualizacionArticulos) y carga de facturas con lotes (frmCargaFacturaInventario). Tablas de db/ (ComprasVentas,
 -- ComprasVentasDetalle, ComprasVentasAnula, ComprasVentasExonera, Consignaciones, TrasladoMercaderia); Fn_ComprasVentasFactorInventario
 -- de db/820. Parámetros en el orden del DAL.
 USE Cheques;
@@ -14,6 +18,18 @@ CREATE TABLE IF NOT EXISTS ComprasVentasCambiosTipo (
     Fecha               DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
     PRIMARY KEY (IdEmpresa, IdCompraVentaOrigen, IdCompraVentaDestino)
 );
+
+-- Precio y presentación de un artículo en una sucursal (clsInfoPreciosXSucursal).
+CREATE TABLE IF NOT EXISTS PreciosXSucursal (
+    IdArticulo      BIGINT      NOT NULL,
+    IdEmpresa       INT         NOT NULL,
+    IdSucursal      INT         NOT NULL,
+    Precio          DOUBLE      NOT NULL DEFAULT 0,
+    Presentacion    VARCHAR(100) NULL,
+    PRIMARY KEY (IdEmpresa, IdArticulo, IdSucursal)
+);
+
+ALTER TABLE Articulos ADD COLUMN IF NOT EXISTS DescuentoReferencia DOUBLE NOT NULL DEFAULT 0;
 
 DELIMITER //
 
@@ -212,6 +228,222 @@ BEGIN
     WHERE cv.IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor) AND cv.Tipo = pTipo
       AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
     ORDER BY cv.Fecha DESC;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_PreciosXSucursal_Insertar(pIdArticulo BIGINT, pIdEmpresa INT, pIdSucursal INT, pPrecio DOUBLE, pPresentacion VARCHAR(100))
+BEGIN
+    INSERT INTO PreciosXSucursal (IdArticulo, IdEmpresa, IdSucursal, Precio, Presentacion) VALUES (pIdArticulo, pIdEmpresa, pIdSucursal, pPrecio, pPresentacion)
+    ON DUPLICATE KEY UPDATE Precio = pPrecio, Presentacion = pPresentacion;
+END //
+
+-- Cada artículo (de la categoría, -1 todas; o uno) por cada sucursal (-1 todas), con su precio en la sucursal y el central.
+CREATE OR REPLACE PROCEDURE Proc_PreciosXSucursal_Seleccionar(pIdArticulo BIGINT, pIdClasificacion INT, pIdEmpresa INT, pIdSucursal INT)
+BEGIN
+    SELECT a.IdArticulo, a.Codigo, a.Descripcion, a.Impuesto, s.IdSucursal, s.Descripcion AS Sucursal,
+           IFNULL(x.Precio, a.PrecioVenta) AS PrecioSuc, IFNULL(x.Presentacion, a.Presentacion) AS PresentacionSuc,
+           a.PrecioVenta AS PrecioCent, a.Presentacion AS PresentacionCent
+    FROM Articulos a
+    JOIN Sucursales s ON s.IdEmpresa = a.IdEmpresa
+    LEFT JOIN PreciosXSucursal x ON x.IdEmpresa = a.IdEmpresa AND x.IdArticulo = a.IdArticulo AND x.IdSucursal = s.IdSucursal
+    WHERE a.IdEmpresa = pIdEmpresa AND (pIdArticulo = -1 OR a.IdArticulo = pIdArticulo)
+      AND (pIdClasificacion = -1 OR a.IdClasificacion = pIdClasificacion) AND (pIdSucursal = -1 OR s.IdSucursal = pIdSucursal)
+    ORDER BY a.Codigo, s.IdSucursal;
+END //
+
+-- Precio de un artículo en cada sucursal que lo tiene.
+CREATE OR REPLACE PROCEDURE Proc_PreciosXSucursal_SeleccionarSuc(pIdArticulo BIGINT, pIdEmpresa INT, pIdSucursal INT)
+BEGIN
+    SELECT x.IdArticulo, x.IdEmpresa, x.IdSucursal, s.Descripcion, x.Precio, x.Presentacion, a.Impuesto
+    FROM PreciosXSucursal x
+    JOIN Articulos a ON a.IdEmpresa = x.IdEmpresa AND a.IdArticulo = x.IdArticulo
+    LEFT JOIN Sucursales s ON s.IdEmpresa = x.IdEmpresa AND s.IdSucursal = x.IdSucursal
+    WHERE x.IdEmpresa = pIdEmpresa AND x.IdArticulo = pIdArticulo AND (pIdSucursal = -1 OR x.IdSucursal = pIdSucursal)
+    ORDER BY x.IdSucursal;
+END //
+
+-- El precio central pasa a todas las sucursales del artículo.
+CREATE OR REPLACE PROCEDURE Proc_Articulos_PreciosXSuc(pIdArticulo BIGINT, pIdEmpresa INT, pPrecio DOUBLE, pPresentacion VARCHAR(100))
+BEGIN
+    UPDATE PreciosXSucursal SET Precio = pPrecio, Presentacion = pPresentacion WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Diferencias de una toma de inventario (rptTomaInventario).
+CREATE OR REPLACE PROCEDURE Proc_Reporte_TomasInventario(pIdToma BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT t.IdToma, t.FechaHoraInicio, t.FechaHoraFin, t.Usuario, t.Estado, a.Codigo, a.Descripcion, a.Presentacion, d.ExistenciaInicial,
+           d.ExistenciaFinal, d.ExistenciaFinal - d.ExistenciaInicial AS Diferencia, d.Costo, (d.ExistenciaFinal - d.ExistenciaInicial) * d.Costo AS MontoDiferencia
+    FROM TomasInventario t
+    JOIN TomasInventarioDta d ON d.IdEmpresa = t.IdEmpresa AND d.IdToma = t.IdToma
+    LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    WHERE t.IdToma = pIdToma AND t.IdEmpresa = pIdEmpresa
+    ORDER BY a.Codigo;
+END //
+
+-- Artículos activos sin conteo en las tomas desde la fecha de inicio.
+CREATE OR REPLACE PROCEDURE Proc_TomasInventario_ArticulosSinTomas(pIdEmpresa INT, pFecha DATETIME)
+BEGIN
+    SELECT a.IdArticulo, a.IdEmpresa, a.Codigo, a.Descripcion, a.Existencias, a.Costo, a.PrecioVenta, IFNULL(a.Ubicacion1, '') AS Ubicacion,
+           (SELECT MAX(t.FechaHoraInicio) FROM TomasInventario t JOIN TomasInventarioDta d ON d.IdEmpresa = t.IdEmpresa AND d.IdToma = t.IdToma
+            WHERE d.IdEmpresa = a.IdEmpresa AND d.IdArticulo = a.IdArticulo) AS UltimoInventario
+    FROM Articulos a
+    WHERE a.IdEmpresa = pIdEmpresa AND a.Estado = 0 AND a.Tipo <> 1
+      AND NOT EXISTS (SELECT 1 FROM TomasInventario t JOIN TomasInventarioDta d ON d.IdEmpresa = t.IdEmpresa AND d.IdToma = t.IdToma
+                      WHERE d.IdEmpresa = a.IdEmpresa AND d.IdArticulo = a.IdArticulo AND t.FechaHoraInicio >= pFecha)
+    ORDER BY a.Codigo;
+END //
+
+-- Si la factura ya tiene pago registrado (IdPago -1 sin pago).
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_ExistePago(pIdCompraVenta BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT IFNULL(IdPago, -1) AS IdPago FROM ComprasVentas WHERE IdCompraVenta = pIdCompraVenta AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Recibos_ExistePago(pNumRecibo VARCHAR(100), pIdEmpresa INT)
+BEGIN
+    SELECT IFNULL(IdPago, -1) AS IdPago FROM Recibos WHERE NumRecibo = pNumRecibo AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_RegistroPagoCola_ActualizaraFuturo(pIdRegistroPagoCola BIGINT, pIdEmpresa INT, pAfuturo BOOLEAN, pUsuarioAfuturo VARCHAR(50),
+    pCategoriaFuturo VARCHAR(100))
+BEGIN
+    UPDATE RegistroPagoCola SET Afuturo = pAfuturo, UsuarioAfuturo = pUsuarioAfuturo, CategoriaFuturo = pCategoriaFuturo
+    WHERE IdCola = pIdRegistroPagoCola AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Categorías ya usadas para dejar cobros a futuro.
+CREATE OR REPLACE PROCEDURE Proc_RegistroPagoCola_SeleccionarCategoriaFuturo(pIdEmpresa INT)
+BEGIN
+    SELECT MIN(IdCola) AS IdCola, CategoriaFuturo AS Descripcion
+    FROM RegistroPagoCola WHERE IdEmpresa = pIdEmpresa AND IFNULL(CategoriaFuturo, '') <> ''
+    GROUP BY CategoriaFuturo ORDER BY CategoriaFuturo;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_ActulizarTipo(pIdEmpresa INT, pIdCompraVenta BIGINT, pTipo INT, pDetalle VARCHAR(500))
+BEGIN
+    UPDATE ComprasVentas SET Tipo = pTipo, Detalle = pDetalle WHERE IdEmpresa = pIdEmpresa AND IdCompraVenta = pIdCompraVenta;
+END //
+
+-- Compras de una caja (-1 todas) con número de factura en el rango, para pasarlas a devolución de cajas.
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_DevolucionCajas(pIdEmpresa INT, pNumeroFacturaInicio BIGINT, pNumeroFacturaFin BIGINT, pNumCaja INT)
+BEGIN
+    SELECT cv.IdCompraVenta, cv.NumeroFactura, cv.Fecha, cv.IdProveedor, IFNULL(p.NombreProveedor, '') AS NombreProveedor, cv.Monto
+    FROM ComprasVentas cv
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    WHERE cv.IdEmpresa = pIdEmpresa AND cv.NumeroFactura REGEXP '^[0-9]+$'
+      AND CAST(cv.NumeroFactura AS UNSIGNED) BETWEEN pNumeroFacturaInicio AND pNumeroFacturaFin AND (pNumCaja = -1 OR cv.NumCaja = pNumCaja)
+    ORDER BY CAST(cv.NumeroFactura AS UNSIGNED);
+END //
+
+-- Facturas distintas de las líneas de la póliza.
+CREATE OR REPLACE PROCEDURE Proc_Poliza_VerificarNumFacturas(pIdEmpresa INT, pIdPoliza BIGINT)
+BEGIN
+    SELECT COUNT(DISTINCT IFNULL(NumeroFactura, '')) AS CantRegistros FROM PolizaDetalle WHERE IdEmpresa = pIdEmpresa AND IdPoliza = pIdPoliza;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_Poliza(pIdPoliza BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT p.IdPoliza, p.NumPoliza, p.NumeroTemporal, p.Fecha, p.CodigoBL, IFNULL(pr.NombreProveedor, '') AS NombreProveedor, d.IdDetalle,
+           d.CodigoExcel, d.DescripcionExcel, d.PresentacionExcel, d.CantidadExcel, d.PrecioExcel, d.TotalExcel, d.TipoCambio, d.SubTotal, d.Gasto,
+           d.SubTotal2, d.Utilidad, d.PrecioVenta, d.CostoSistema, d.PrecioSistema, d.NumeroFactura
+    FROM Poliza p
+    JOIN PolizaDetalle d ON d.IdEmpresa = p.IdEmpresa AND d.IdPoliza = p.IdPoliza
+    LEFT JOIN Proveedores pr ON pr.IdProveedor = p.IdProveedor
+    WHERE p.IdPoliza = pIdPoliza AND p.IdEmpresa = pIdEmpresa
+    ORDER BY d.IdDetalle;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Articulos_ActualizarDescuentoReferencia(pIdArticulo BIGINT, pIdEmpresa INT, pDescuentoRefencia DOUBLE)
+BEGIN
+    UPDATE Articulos SET DescuentoReferencia = pDescuentoRefencia WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Traslado entre bodegas con sus líneas (boleta del traslado).
+CREATE OR REPLACE PROCEDURE Proc_Reporte_BDTraslados(pIdTraslado BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT t.IdTraslado, t.IdEmpresa, t.Fecha, t.Usuario, t.Descripcion AS Detalle, t.IdBodegaOrigen, t.IdBodegaDestino,
+           IFNULL(o.Descripcion, '') AS BodegaOrigen, IFNULL(de.Descripcion, '') AS BodegaDestino, d.IdTrasladoDetalle, d.IdArticulo, a.Codigo,
+           a.Descripcion AS DArticulo, a.Descripcion, d.Cantidad
+    FROM BDTraslados t
+    JOIN BDTrasladosDetalles d ON d.IdEmpresa = t.IdEmpresa AND d.IdTraslado = t.IdTraslado
+    LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    LEFT JOIN Bodegas o ON o.IdEmpresa = t.IdEmpresa AND o.IdBodega = t.IdBodegaOrigen
+    LEFT JOIN Bodegas de ON de.IdEmpresa = t.IdEmpresa AND de.IdBodega = t.IdBodegaDestino
+    WHERE t.IdTraslado = pIdTraslado AND t.IdEmpresa = pIdEmpresa
+    ORDER BY d.IdTrasladoDetalle;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_CierreComprasConsignas_Eliminar(pIdCierre BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM CierreComprasConsignas WHERE IdCierre = pIdCierre AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Recetas (filtros -1 no filtran) con doctor y líneas.
+CREATE OR REPLACE PROCEDURE Proc_Reporte_Recetas(pIdReceta BIGINT, pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdArticulo BIGINT,
+    pIdClasificacion INT, pCodigoDoctor INT, pIdEmpleado BIGINT)
+BEGIN
+    SELECT r.IdReceta, r.Fecha, r.ANombreDe, r.Descripcion AS DReceta, IFNULL(dr.NombreDoctor, '') AS NombreDoctor, a.Codigo,
+           IFNULL(d.Descripcion, a.Descripcion) AS Descripcion, d.Cantidad
+    FROM Recetas r
+    LEFT JOIN RecetasDetalles d ON d.IdEmpresa = r.IdEmpresa AND d.IdReceta = r.IdReceta
+    LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    LEFT JOIN Doctores dr ON dr.CodigoDoctor = r.CodigoDoctor
+    WHERE r.IdEmpresa = pIdEmpresa AND (pIdReceta = -1 OR r.IdReceta = pIdReceta) AND DATE(r.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+      AND (pIdArticulo = -1 OR d.IdArticulo = pIdArticulo OR r.IdArticulo = pIdArticulo)
+      AND (pIdClasificacion = -1 OR a.IdClasificacion = pIdClasificacion) AND (pCodigoDoctor = -1 OR r.CodigoDoctor = pCodigoDoctor)
+      AND (pIdEmpleado = -1 OR r.IdEmpleado = pIdEmpleado)
+    ORDER BY r.Fecha, r.IdReceta;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_ReempaqueOrden(pIdOrdenReempaque BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT o.IdOrdenReempaque, o.NumOrden, o.Fecha, o.Usuario, o.Estado, o.Detalle, a.Codigo, a.Descripcion, a.Presentacion, o.Cantidad, o.Costo,
+           o.Cantidad * o.Costo AS Total, IFNULL(b.Descripcion, '') AS Bodega, o.CodigoMoneda, o.TipoCambio
+    FROM ReempaqueOrden o
+    LEFT JOIN Articulos a ON a.IdEmpresa = o.IdEmpresa AND a.IdArticulo = o.IdArticulo
+    LEFT JOIN Bodegas b ON b.IdEmpresa = o.IdEmpresa AND b.IdBodega = o.IdBodega
+    WHERE o.IdOrdenReempaque = pIdOrdenReempaque AND o.IdEmpresa = pIdEmpresa;
+END //
+
+-- Cambios de cantidad, costo y precio de artículos (una actualización, -1 todas las del rango).
+CREATE OR REPLACE PROCEDURE Proc_Reporte_ActualizacionArticulos(pIdEmpresa INT, pIdActualizacion BIGINT, pFechaInicio DATETIME, pFechaFin DATETIME)
+BEGIN
+    SELECT u.IdActualizacion, u.Fecha, u.Usuario, a.Codigo, a.Descripcion, u.CantidadAnterior, u.Cantidad, u.Cantidad - u.CantidadAnterior AS Diferencia,
+           u.Costo, u.PrecioVenta
+    FROM ActualizacionArticulos u
+    LEFT JOIN Articulos a ON a.IdEmpresa = u.IdEmpresa AND a.IdArticulo = u.IdArticulo
+    WHERE u.IdEmpresa = pIdEmpresa AND (pIdActualizacion = -1 OR u.IdActualizacion = pIdActualizacion)
+      AND (pIdActualizacion <> -1 OR DATE(u.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin))
+    ORDER BY u.Fecha, a.Codigo;
+END //
+
+-- Documentos posteriores a la fecha que movieron el lote del artículo (antes de cambiarle el costo).
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasPosteriorLote(pIdEmpresa INT, pIdArticulo BIGINT, pLote VARCHAR(50), pFecha DATETIME)
+BEGIN
+    SELECT DISTINCT cv.IdCompraVenta, cv.Tipo, cv.NumeroFactura, cv.Fecha
+    FROM ComprasVentasDetalle d
+    JOIN ComprasVentas cv ON cv.IdEmpresa = d.IdEmpresa AND cv.IdCompraVenta = d.IdCompraVenta
+    WHERE d.IdEmpresa = pIdEmpresa AND d.IdArticulo = pIdArticulo AND d.Lote = pLote AND cv.Fecha > pFecha
+    ORDER BY cv.Fecha;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasDetalle_Actualizar(pIdCompraVentaDetalle BIGINT, pIdCompraVenta BIGINT, pIdEmpresa INT, pIdArticulo BIGINT,
+    pCantidad DOUBLE, pCantidadEquivalente DOUBLE, pMontoUnitario DOUBLE, pImpuestos DOUBLE, pDescuentos DOUBLE, pMontoDescuento DOUBLE,
+    pMontoUnitarioEqui DOUBLE, pDescripcion VARCHAR(500), pDescuentos2 DOUBLE, pEquivalente DOUBLE, pPresentacion VARCHAR(100),
+    pDetalle VARCHAR(1000), pEstado INT, pPeso DOUBLE, pLote VARCHAR(50), pPesoNeto DOUBLE, pIdBodega INT, pFactorIVA DOUBLE,
+    pMontoImpuesto DOUBLE, pTipoProducto INT, pTipoUsado INT, pIdPromocion INT)
+BEGIN
+    UPDATE ComprasVentasDetalle SET IdArticulo = pIdArticulo, Cantidad = pCantidad, CantidadEquivalente = pCantidadEquivalente,
+           MontoUnitario = pMontoUnitario, Impuestos = pImpuestos, Descuentos = pDescuentos, MontoDescuento = pMontoDescuento,
+           MontoUnitarioEqui = pMontoUnitarioEqui, Descripcion = pDescripcion, Descuentos2 = pDescuentos2, Equivalente = pEquivalente,
+           Presentacion = pPresentacion, Detalle = pDetalle, Estado = pEstado, Peso = pPeso, Lote = pLote, PesoNeto = pPesoNeto, IdBodega = pIdBodega,
+           FactorIVA = pFactorIVA, MontoImpuesto = pMontoImpuesto, TipoProducto = pTipoProducto, TipoUsado = pTipoUsado, IdPromocion = pIdPromocion
+    WHERE IdCompraVentaDetalle = pIdCompraVentaDetalle AND IdCompraVenta = pIdCompraVenta AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasDetalle_ActualizarPeso(pIdCompraVentaDetalle BIGINT, pIdCompraVenta BIGINT, pIdEmpresa INT, pPeso DOUBLE)
+BEGIN
+    UPDATE ComprasVentasDetalle SET Peso = pPeso
+    WHERE IdCompraVentaDetalle = pIdCompraVentaDetalle AND IdCompraVenta = pIdCompraVenta AND IdEmpresa = pIdEmpresa;
 END //
 
 DELIMITER ;
