@@ -1,7 +1,9 @@
 -- Sincronización de artículos desde el servidor (frmSincronizarXCategoria, y frmSincronizacionArticulos / frmArticulosSincUltimos
 -- en lo que comparten): fecha de la última sincronización por objeto, categorías, grupos, divisiones y artículos cambiados en el
 -- servidor (CONN_STRING2) desde una fecha, y su copia en la empresa local. Tablas Articulos, Clasificaciones, ArticulosGrupos,
--- ArticulosDivision de db/; Sincronizacion (clsInfoSincronizacion) y Proveedores2 (clsInfoProveedores2). Parámetros en el orden del DAL.
+-- ArticulosDivision de db/; Sincronizacion (clsInfoSincronizacion) y Proveedores2 (clsInfoProveedores2). También la lista de artículos
+-- por códigos (frmActualizacionArticulos, frmEtiquetaProducto, la facturación con reservas) y la búsqueda de artículos por bodega
+-- (frmComprasVentasInventario, frmBDTraslados). Parámetros en el orden del DAL.
 USE Cheques;
 
 CREATE TABLE IF NOT EXISTS Sincronizacion (
@@ -184,6 +186,59 @@ BEGIN
                pPorcDescuento, pPorBulto, pDescuentoSobreOferta, pIdProveedorCentral, pCodigoMoneda, pCostoEstandar, pIdOrigen, pCodigoCABYS,
                pMonedaCompra, pTipoCambioUltimo, pIdDivision, pRegistroSanitario, pFechaVencimientoRegistro, pMinimoEmpVenta, pIdArticulo);
     END IF;
+END //
+
+-- Artículos cuyos códigos o códigos de barras están en la lista ('A', 'B', ... como la arma la pantalla), con las columnas que
+-- clsArticulos.CargarArticulosLista lee; CodArtiExcel es el código de la lista que encontró el artículo. El precio es el del tipo
+-- de precio dado (-1 el de venta).
+CREATE OR REPLACE PROCEDURE Proc_Articulos_SeleccionarLista(pIdEmpresa INT, pListaArticulos LONGTEXT, pIdProveedor BIGINT, pIdTipoPrecio INT)
+BEGIN
+    DECLARE vLista LONGTEXT DEFAULT REPLACE(REPLACE(REPLACE(IFNULL(pListaArticulos, ''), '''''', CHAR(1)), '''', ''), ', ', ',');
+    SET vLista = REPLACE(vLista, CHAR(1), '''');
+    SELECT a.IdArticulo, a.IdEmpresa, a.Codigo, a.Descripcion, a.IdClasificacion, a.Existencias, a.Presentacion, a.Costo,
+           IFNULL(ap.Precio, a.PrecioVenta) AS PrecioVenta, a.CantidadMinima, a.Impuesto, a.Notas, a.Observaciones, a.Estado, a.Equivalente,
+           a.PresentacionEquivalente, a.PermiteDescuento, a.EnConsignacion, a.PrecioPorMayor, a.PrecioMinimo, a.PrecioMinimoPorMayor, a.Reservado,
+           a.Ubicacion1, a.Ubicacion2, a.Tipo, a.CodigoBarras, a.Genero, a.VentasXInternet, a.TipoCambioUltimo, a.IdProveedorUltimo,
+           IFNULL(a.FechaCompraUltima, '1990-01-01') AS FechaCompraUltima, a.IdPolizaUltima, IFNULL(a.FechaVentaUltima, '1990-01-01') AS FechaVentaUltima,
+           a.PorcGastoUltimo, a.PorBulto, a.CostoDolares, a.SM, a.PorcDescuento, a.PrecioOferta, a.IdGrupo, a.CantUltCompra, a.CodigoMoneda,
+           a.CuentaIngreso, a.DescripcionDocumento, a.IdDivision, a.Maximo, a.Consignado, a.DescuentoSobreOferta, a.IdProveedorCentral,
+           a.PrecioCantidad, a.CantidadDescuento, a.MonedaCompra, IFNULL(a.FechaUltActFoto, '1990-01-01') AS FechaUltActFoto, 0.0 AS PorcGeneralDesc,
+           a.DescuentoCompra, a.CostoConDescuento, a.CostoBodega, a.CodigoArancelario, a.CalculoEspecial, a.TipoUsado, a.IdTipoUsado, a.IVADevuelto,
+           a.RegistroSanitario, IFNULL(a.FechaVencimientoRegistro, '1990-01-01') AS FechaVencimientoRegistro, a.CostoEstandar, a.IdOrigen,
+           a.CodigoCABYS, a.PrecioFOB, a.TipoCambioUltimo AS TipoCambioHistorico, a.MinimoEmpVenta AS MinimoVenta, a.ConsignadoCompra,
+           a.ArticuloConsignado, a.AGranel, IFNULL(c.Descripcion, '') AS DClasificacion, IFNULL(c.SubCategoria, '') AS SubCategoria,
+           IFNULL(dv.Descripcion, '') AS DDivision, IFNULL(g.NombreGrupo, '') AS DGrupo,
+           IF(FIND_IN_SET(a.Codigo, vLista) > 0, a.Codigo, a.CodigoBarras) AS CodArtiExcel
+    FROM Articulos a
+    LEFT JOIN Clasificaciones c ON c.IdEmpresa = a.IdEmpresa AND c.IdClasificacion = a.IdClasificacion
+    LEFT JOIN ArticulosGrupos g ON g.IdEmpresa = a.IdEmpresa AND g.IdGrupo = a.IdGrupo
+    LEFT JOIN ArticulosDivision dv ON dv.IdEmpresa = a.IdEmpresa AND dv.IdDivision = a.IdDivision
+    LEFT JOIN ArticulosPrecios ap ON ap.IdEmpresa = a.IdEmpresa AND ap.IdArticulo = a.IdArticulo AND ap.IdTipoPrecio = pIdTipoPrecio
+    WHERE a.IdEmpresa = pIdEmpresa AND (FIND_IN_SET(a.Codigo, vLista) > 0 OR (IFNULL(a.CodigoBarras, '') <> '' AND FIND_IN_SET(a.CodigoBarras, vLista) > 0))
+    ORDER BY a.Codigo;
+END //
+
+-- La misma lista para la facturación con reservas.
+CREATE OR REPLACE PROCEDURE Proc_Articulos_SeleccionarListaReserva(pIdEmpresa INT, pListaArticulos LONGTEXT, pIdProveedor BIGINT, pIdTipoPrecio INT)
+BEGIN
+    CALL Proc_Articulos_SeleccionarLista(pIdEmpresa, pListaArticulos, pIdProveedor, pIdTipoPrecio);
+END //
+
+-- Búsqueda de artículos con su existencia en la bodega (pIdBodega -1: todas las bodegas de cada artículo; pBuscarBodegaConf no
+-- cambia la consulta aquí). Codigo y Nombre se muestran; _IdArticulo, _IdBodega, _TipoArticulo los leen las pantallas.
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_ArticulosXBodega(pIdEmpresa INT, pCodigo VARCHAR(100), pDescripcion VARCHAR(500), pEstado INT, pIdBodega INT,
+    pBuscarBodegaConf BOOLEAN)
+BEGIN
+    SELECT a.Codigo, a.Descripcion AS Nombre, IFNULL(b.Codigo, '') AS Bodega, IFNULL(i.Cantidad, 0) AS Existencias, a.Presentacion,
+           a.PrecioVenta, a.Ubicacion1 AS Ubicacion, a.IdArticulo AS _IdArticulo, IFNULL(b.IdBodega, -1) AS _IdBodega, a.Tipo AS _TipoArticulo,
+           i.IdArticulo IS NOT NULL AS _EnBodega, a.Ubicacion1 AS _Ubicacion1
+    FROM Articulos a
+    LEFT JOIN InventarioBodega i ON i.IdEmpresa = a.IdEmpresa AND i.IdArticulo = a.IdArticulo AND (pIdBodega = -1 OR i.IdBodega = pIdBodega)
+    LEFT JOIN Bodegas b ON b.IdEmpresa = i.IdEmpresa AND b.IdBodega = i.IdBodega
+    WHERE a.IdEmpresa = pIdEmpresa AND (pEstado = -1 OR a.Estado = pEstado)
+      AND (IFNULL(pCodigo, '') = '' OR a.Codigo LIKE CONCAT('%', pCodigo, '%'))
+      AND (IFNULL(pDescripcion, '') = '' OR a.Descripcion LIKE CONCAT('%', pDescripcion, '%'))
+    ORDER BY a.Codigo;
 END //
 
 DELIMITER ;
