@@ -1,7 +1,9 @@
 -- Pantalla de facturación (frmComprasVentasInventario, frmComprasVentasInventarioNueva): facturas temporales que se guardan y
 -- recuperan mientras se digitan, devoluciones (frmDevoluciones: líneas devolvibles de la factura y lo devuelto), datos de
 -- exportación, pesos del artículo, reservas, crédito del cliente (vencidas, consignación actual), puntos de clientes, pólizas
--- cargadas y el enlace pedido-orden. Tablas de los clsInfo (ComprasVentasTmp, ComprasVentasDetalleTmp, Devoluciones,
+-- cargadas, el enlace pedido-orden, la requisición de insumos a una orden de producción y su despacho, quitar una línea, la bitácora
+-- de gestión de pedidos, reservados, última venta al cliente (frmVerificacionDevolucion), consecutivo de insumos y la historia de un
+-- lote (frmHistoricoInsumos). Tablas de los clsInfo (ComprasVentasTmp, ComprasVentasDetalleTmp, Devoluciones,
 -- ComprasVentasExportacion, ArticuloPesos, PolizasCargadas, PedidoOrdenDetalle). Parámetros en el orden del DAL.
 USE Cheques;
 
@@ -446,6 +448,155 @@ CREATE OR REPLACE PROCEDURE Proc_PedidoOrdenDetalle_Insertar(pIdCompraVenta BIGI
 BEGIN
     INSERT IGNORE INTO PedidoOrdenDetalle (IdCompraVenta, IdDetalleCompraVenta, IdOrden, IdDetalleOrden, IdEmpresa)
     VALUES (pIdCompraVenta, pIdDetalleCompraVenta, pIdOrden, pIdDetalleOrden, pIdEmpresa);
+END //
+
+DELIMITER ;
+-- Insumos que una venta despacha a una orden de trabajo de producción (requisición) y lo solicitado y despachado de cada insumo
+-- (clsInfoOrdenTrabajoProdRequisicion, clsInfoOrdenTrabajoProdSolicitudInsumo).
+CREATE TABLE IF NOT EXISTS OrdenTrabajoProdRequisicion (
+    IdOrdenTrabajo  BIGINT      NOT NULL,
+    IdEmpresa       INT         NOT NULL,
+    IdCompraVenta   BIGINT      NOT NULL,
+    IdCompraVentaDetalle BIGINT NOT NULL,
+    IdDetalleArticulo BIGINT    NOT NULL,
+    PRIMARY KEY (IdEmpresa, IdOrdenTrabajo, IdCompraVenta, IdCompraVentaDetalle)
+);
+
+CREATE TABLE IF NOT EXISTS OrdenTrabajoProdSolicitudInsumo (
+    IdOrdenTrabajo  BIGINT      NOT NULL,
+    IdEmpresa       INT         NOT NULL,
+    IdDetalleArticulo BIGINT    NOT NULL,
+    IdArticulo      BIGINT      NOT NULL,
+    Cantidad        DOUBLE      NOT NULL DEFAULT 0,
+    CantDespachar   DOUBLE      NOT NULL DEFAULT 0,
+    PRIMARY KEY (IdEmpresa, IdOrdenTrabajo, IdDetalleArticulo)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProdRequisicion_Insertar(pIdOrdenTrabajo BIGINT, pIdEmpresa INT, pIdCompraVenta BIGINT,
+    pIdCompraVentaDetalle BIGINT, pIdDetalleArticulo BIGINT)
+BEGIN
+    INSERT IGNORE INTO OrdenTrabajoProdRequisicion (IdOrdenTrabajo, IdEmpresa, IdCompraVenta, IdCompraVentaDetalle, IdDetalleArticulo)
+    VALUES (pIdOrdenTrabajo, pIdEmpresa, pIdCompraVenta, pIdCompraVentaDetalle, pIdDetalleArticulo);
+END //
+
+-- Lo solicitado del insumo suma lo que se despacha ahora.
+CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProdSolicitudInsumo_Actualizar(pIdOrdenTrabajo BIGINT, pIdEmpresa INT, pIdDetalleArticulo BIGINT,
+    pCantidad DOUBLE, pCantDespachar DOUBLE, pIdArticulo BIGINT)
+BEGIN
+    INSERT INTO OrdenTrabajoProdSolicitudInsumo (IdOrdenTrabajo, IdEmpresa, IdDetalleArticulo, IdArticulo, Cantidad, CantDespachar)
+    VALUES (pIdOrdenTrabajo, pIdEmpresa, pIdDetalleArticulo, pIdArticulo, pCantidad, pCantDespachar)
+    ON DUPLICATE KEY UPDATE Cantidad = Cantidad + pCantidad, CantDespachar = pCantDespachar, IdArticulo = pIdArticulo;
+END //
+
+-- Despacho de insumos a la orden (rptEspecificacionInsumos): insumos de la orden con lo despachado por las ventas de su requisición.
+CREATE OR REPLACE PROCEDURE Proc_Reporte_EspecificacionInsumo(pIdEmpresa INT, pIdOrdenTrabajo BIGINT)
+BEGIN
+    SELECT o.IdOrdenTrabajo, a.Codigo, a.Descripcion, a.Presentacion, oa.Cantidad AS CantidadOrden, IFNULL(s.Cantidad, 0) AS CantidadDespachada,
+           oa.Cantidad - IFNULL(s.Cantidad, 0) AS CantidadPendiente, oa.Detalle
+    FROM OrdenTrabajoProd o
+    JOIN OrdenTrabajoProdArticulos oa ON oa.IdEmpresa = o.IdEmpresa AND oa.IdOrdenTrabajo = o.IdOrdenTrabajo
+    LEFT JOIN OrdenTrabajoProdSolicitudInsumo s ON s.IdEmpresa = oa.IdEmpresa AND s.IdOrdenTrabajo = oa.IdOrdenTrabajo
+                                               AND s.IdDetalleArticulo = oa.IdDetalleArticulo
+    LEFT JOIN Articulos a ON a.IdEmpresa = oa.IdEmpresa AND a.IdArticulo = oa.IdArticulo
+    WHERE o.IdEmpresa = pIdEmpresa AND o.IdOrdenTrabajo = pIdOrdenTrabajo
+    ORDER BY oa.IdDetalleArticulo;
+END //
+
+-- Quitar una línea devuelve a existencias lo que movió (como Proc_ComprasVentasDetalle_Anular de db/820) y la borra.
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasDetalle_Eliminar(pIdCompraVentaDetalle BIGINT, pIdCompraVenta BIGINT, pIdEmpresa INT, pTipo INT)
+BEGIN
+    UPDATE Articulos a JOIN ComprasVentasDetalle d ON d.IdEmpresa = a.IdEmpresa AND d.IdArticulo = a.IdArticulo
+    SET a.Existencias = a.Existencias + (d.Cantidad * IF(IFNULL(d.Equivalente, 0) = 0, 1, d.Equivalente) + d.CantidadEquivalente)
+                                        * Fn_ComprasVentasFactorInventario(pTipo)
+    WHERE d.IdCompraVentaDetalle = pIdCompraVentaDetalle AND d.IdCompraVenta = pIdCompraVenta AND d.IdEmpresa = pIdEmpresa AND d.RebajaInventario;
+    DELETE FROM ComprasVentasDetalle WHERE IdCompraVentaDetalle = pIdCompraVentaDetalle AND IdCompraVenta = pIdCompraVenta AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_BitacoraGestionPedidos_Eliminar(pIdBitacoraGestion BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM BitacoraGestionPedidosDetalles WHERE IdBitacoraGestion = pIdBitacoraGestion AND IdEmpresa = pIdEmpresa;
+    DELETE FROM BitacoraGestionPedidos WHERE IdBitacoraGestion = pIdBitacoraGestion AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_BitacoraGestionPedidosDetalles_Eliminar(pIdBitacoraGestion BIGINT, pIdBitacoraGestionDetalle BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM BitacoraGestionPedidosDetalles
+    WHERE IdBitacoraGestion = pIdBitacoraGestion AND IdBitacoraGestionDetalle = pIdBitacoraGestionDetalle AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Movimientos de la bitácora de un pedido (frmHistoricoMovimientos).
+CREATE OR REPLACE PROCEDURE Proc_BitacoraGestionPedidos_Seleccionar(pIdCompraVenta BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT b.IdBitacoraGestion, b.IdEmpresa, b.IdCompraVentaInicial, d.IdBitacoraGestionDetalle, d.IdCompraVenta, IFNULL(cv.NumeroFactura, '') AS NumeroFactura,
+           cv.Tipo, CASE cv.Tipo WHEN 12 THEN 'Pedido' WHEN 1 THEN 'Venta' WHEN 9 THEN 'Venta Mayorista' WHEN 3 THEN 'Proforma' ELSE '' END AS DTipo,
+           d.EstadoActual, d.EstadoNuevo, d.Usuario, d.FechaHora, d.Detalles
+    FROM BitacoraGestionPedidos b
+    JOIN BitacoraGestionPedidosDetalles d ON d.IdEmpresa = b.IdEmpresa AND d.IdBitacoraGestion = b.IdBitacoraGestion
+    LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = d.IdEmpresa AND cv.IdCompraVenta = d.IdCompraVenta
+    WHERE b.IdEmpresa = pIdEmpresa AND (b.IdCompraVentaInicial = pIdCompraVenta OR d.IdCompraVenta = pIdCompraVenta)
+    ORDER BY d.FechaHora;
+END //
+
+-- Artículos reservados por pedidos activos (artículo y cliente -1 todos).
+CREATE OR REPLACE PROCEDURE Proc_Reporte_ArticulosReservados(pIdEmpresa INT, pIdArticulo BIGINT, pIdProveedor BIGINT)
+BEGIN
+    SELECT cv.IdEmpresa, cv.IdCompraVenta, cv.NumeroFactura, cv.Fecha, cv.IdProveedor, IFNULL(p.NombreProveedor, '') AS NombreProveedor, d.IdArticulo,
+           a.Codigo, a.Descripcion, d.Cantidad
+    FROM ComprasVentas cv
+    JOIN ComprasVentasDetalle d ON d.IdEmpresa = cv.IdEmpresa AND d.IdCompraVenta = cv.IdCompraVenta
+    LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = 12 AND cv.Estado IN (0, 4)
+      AND (pIdArticulo = -1 OR d.IdArticulo = pIdArticulo) AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
+    ORDER BY cv.Fecha, cv.IdCompraVenta;
+END //
+
+-- Última venta del artículo al cliente.
+CREATE OR REPLACE PROCEDURE Proc_Articulos_UltimaVenta(pIdEmpresa INT, pIdArticulo BIGINT, pIdProveedor BIGINT)
+BEGIN
+    SELECT cv.IdCompraVenta, d.IdCompraVentaDetalle, cv.NumeroFactura, cv.Fecha, d.Cantidad, d.MontoUnitario
+    FROM ComprasVentasDetalle d
+    JOIN ComprasVentas cv ON cv.IdEmpresa = d.IdEmpresa AND cv.IdCompraVenta = d.IdCompraVenta
+    WHERE d.IdEmpresa = pIdEmpresa AND d.IdArticulo = pIdArticulo AND cv.IdProveedor = pIdProveedor AND cv.Tipo IN (1, 9) AND cv.Estado = 0
+    ORDER BY cv.Fecha DESC, cv.IdCompraVenta DESC
+    LIMIT 1;
+END //
+
+-- Siguiente código de insumo de una ubicación: el prefijo de la ubicación y el número que sigue al mayor usado.
+CREATE OR REPLACE PROCEDURE Proc_Articulos_ConsecutivoInsumos(pIdEmpresa INT, pUbicacion1 VARCHAR(100))
+BEGIN
+    SELECT CONCAT(IFNULL(pUbicacion1, ''),
+                  IFNULL(MAX(CAST(SUBSTRING(Codigo, CHAR_LENGTH(IFNULL(pUbicacion1, '')) + 1) AS UNSIGNED)), 0) + 1) AS Consecutivo
+    FROM Articulos
+    WHERE IdEmpresa = pIdEmpresa AND IFNULL(Ubicacion1, '') = IFNULL(pUbicacion1, '')
+      AND Codigo LIKE CONCAT(IFNULL(pUbicacion1, ''), '%') AND SUBSTRING(Codigo, CHAR_LENGTH(IFNULL(pUbicacion1, '')) + 1) REGEXP '^[0-9]+$';
+END //
+
+-- Movimientos y costos logísticos de un lote (frmHistoricoInsumos); InventarioLotesMovs de db/822.
+CREATE OR REPLACE PROCEDURE Proc_InventarioLotesMovs_Seleccionar(pLote VARCHAR(50), pIdArticulo BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT m.Lote, m.IdArticulo, m.IdCompraVenta, IFNULL(cv.NumeroFactura, '') AS NumeroFactura, IFNULL(p.NombreProveedor, '') AS NombreProveedor,
+           m.Fecha, m.Cantidad, m.Saldo, m.TipoMovs AS IdTipo, m.Usuario
+    FROM InventarioLotesMovs m
+    LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = m.IdEmpresa AND cv.IdCompraVenta = m.IdCompraVenta
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    WHERE m.IdEmpresa = pIdEmpresa AND m.IdArticulo = pIdArticulo AND (IFNULL(pLote, '') = '' OR m.Lote = pLote)
+    ORDER BY m.Fecha, m.IdMovimiento;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_InventarioLotesCostoLogistico_Seleccionar(pLote VARCHAR(50), pIdArticulo BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT c.Lote, c.IdArticulo, c.IdTipoCosto, IFNULL(t.Descripcion, '') AS Tipo, c.Costo, c.Costo * IFNULL(l.Cantidad, 0) AS Total,
+           IFNULL(l.IdCompraVenta, -1) AS IdCompraVenta, IFNULL(cv.NumeroFactura, '') AS NumeroFactura, IFNULL(p.NombreProveedor, '') AS NombreProveedor,
+           IFNULL(l.Fecha, cv.Fecha) AS Fecha
+    FROM InventarioLotesCostoLogistico c
+    LEFT JOIN InventarioLotes l ON l.IdEmpresa = c.IdEmpresa AND l.IdArticulo = c.IdArticulo AND l.Lote = c.Lote
+    LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = l.IdEmpresa AND cv.IdCompraVenta = l.IdCompraVenta
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN TiposCostos t ON t.IdEmpresa = c.IdEmpresa AND t.IdCosto = c.IdTipoCosto
+    WHERE c.IdEmpresa = pIdEmpresa AND c.IdArticulo = pIdArticulo AND (IFNULL(pLote, '') = '' OR c.Lote = pLote);
 END //
 
 DELIMITER ;
