@@ -1,6 +1,7 @@
 -- Informes de facturas: el general de compras y ventas (Proc_Reporte_ComprasVentas: frmCierreCajaHistorico "consecutivo de
 -- ventas", frmReportes, SECEPOSPrinter) y las facturas de un cierre de caja (frmCierreCajaHistorico, frmReportes).
--- Tablas ComprasVentas, CierreCaja de db/. Parámetros en el orden del DAL (DALCheques.clsComprasVentas).
+-- El cierre de caja (frmCierreCaja: arqueo, formas de pago, resumen del cierre independiente) y sus tiquetes (SECEPOSPrinter: cierre
+-- simple, arqueo, corte de arqueo). Tablas ComprasVentas, CierreCaja, RegistroPago, CorteArqueo de db/. Parámetros en el orden del DAL (DALCheques.clsComprasVentas).
 USE Cheques;
 
 DELIMITER //
@@ -64,6 +65,120 @@ BEGIN
     LEFT JOIN ComprasVentasElectronica fe ON fe.IdCompraVenta = cv.IdCompraVenta
     WHERE c.IdEmpresa = pIdEmpresa AND c.IdCierreCaja = pIdCierre AND cv.Tipo IN (1, 5, 9, 15)
     ORDER BY cv.Tipo, cv.NumeroFactura;
+END //
+
+DELIMITER ;
+-- Conteo de monedas del arqueo de un cierre (clsInfoArqueoCierre) y montos por forma de pago y módulo del cierre
+-- (clsInfoCierreCajaFormasPago): frmCierreCaja los guarda; SECEPOSPrinter los imprime.
+CREATE TABLE IF NOT EXISTS ArqueoCierre (
+    IdCierreCaja    BIGINT      NOT NULL,
+    IdValorMoneda   INT         NOT NULL,
+    IdEmpresa       INT         NOT NULL,
+    Cantidad        DOUBLE      NOT NULL DEFAULT 0,
+    CantidadFondo   DOUBLE      NOT NULL DEFAULT 0,
+    CantidadTraslado DOUBLE     NOT NULL DEFAULT 0,
+    PRIMARY KEY (IdEmpresa, IdCierreCaja, IdValorMoneda)
+);
+
+CREATE TABLE IF NOT EXISTS CierreCajaFormasPago (
+    IdCierreCaja    BIGINT      NOT NULL,
+    IdEmpresa       INT         NOT NULL,
+    IdFormaPago     INT         NOT NULL,
+    Modulo          INT         NOT NULL,
+    Monto           DOUBLE      NOT NULL DEFAULT 0,
+    PRIMARY KEY (IdEmpresa, IdCierreCaja, IdFormaPago, Modulo)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE Proc_ArqueoCierre_Insertar(pIdCierreCaja BIGINT, pIdValorMoneda INT, pIdEmpresa INT, pCantidad DOUBLE, pCantidadFondo DOUBLE,
+    pCantidadTraslado DOUBLE)
+BEGIN
+    INSERT INTO ArqueoCierre (IdCierreCaja, IdValorMoneda, IdEmpresa, Cantidad, CantidadFondo, CantidadTraslado)
+    VALUES (pIdCierreCaja, pIdValorMoneda, pIdEmpresa, pCantidad, pCantidadFondo, pCantidadTraslado)
+    ON DUPLICATE KEY UPDATE Cantidad = pCantidad, CantidadFondo = pCantidadFondo, CantidadTraslado = pCantidadTraslado;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_CierreCajaFormasPago_Insertar(pIdCierreCaja BIGINT, pIdEmpresa INT, pIdFormaPago INT, pModulo INT, pMonto DOUBLE)
+BEGIN
+    INSERT INTO CierreCajaFormasPago (IdCierreCaja, IdEmpresa, IdFormaPago, Modulo, Monto) VALUES (pIdCierreCaja, pIdEmpresa, pIdFormaPago, pModulo, pMonto)
+    ON DUPLICATE KEY UPDATE Monto = Monto + pMonto;
+END //
+
+-- El resumen del cierre independiente de una caja tiene las columnas y el cálculo del resumen por caja (Proc_CierreCaja_Resumen, db/660).
+CREATE OR REPLACE PROCEDURE Proc_CierreCaja_ResumenGen(pIdEmpresa INT, pNumCaja INT, pTipoCierre INT)
+BEGIN
+    CALL Proc_CierreCaja_Resumen(pIdEmpresa, pNumCaja, pTipoCierre);
+END //
+
+-- Arqueo de un cierre: cada valor de moneda con lo contado, el fondo y lo trasladado.
+CREATE OR REPLACE PROCEDURE Proc_Reporte_DetalleCierreCajaArqueo(pIdEmpresa INT, pIdCierre BIGINT)
+BEGIN
+    SELECT a.IdCierreCaja, a.IdValorMoneda, IFNULL(v.Descripcion, '') AS Descripcion, a.Cantidad, a.CantidadFondo, a.CantidadTraslado,
+           c.NumCaja, c.FechaHoraInicio, c.FechaHoraFin, c.Usuario
+    FROM ArqueoCierre a
+    LEFT JOIN ValoresMonedas v ON v.IdEmpresa = a.IdEmpresa AND v.IdValorMoneda = a.IdValorMoneda
+    LEFT JOIN CierreCaja c ON c.IdEmpresa = a.IdEmpresa AND c.IdCierreCaja = a.IdCierreCaja
+    WHERE a.IdEmpresa = pIdEmpresa AND a.IdCierreCaja = pIdCierre
+    ORDER BY a.IdValorMoneda;
+END //
+
+-- Tiquete del cierre: lo vendido de contado y a crédito, abonos, apartados y recibos, cada uno por forma de pago (RegistroPago de la
+-- caja entre el inicio y el fin del cierre; eFormasPago 1 efectivo, 2 tarjeta, 3 cheque, 4 transferencia, 5-8 débitos, 9 dólares, 13 crédito).
+CREATE OR REPLACE PROCEDURE Proc_Reporte_CierreCaja_Simple(pIdCierre BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT c.IdCierreCaja, c.NumCaja, c.FechaHoraInicio, c.FechaHoraFin, c.Devoluciones, c.VentasApartado,
+           IFNULL(SUM(IF(p.Modulo = 'Ventas' AND p.FormaPago = 1, p.TotalPagar, 0)), 0) AS VentasEfectivo,
+           IFNULL(SUM(IF(p.Modulo = 'Ventas' AND p.FormaPago = 2, p.TotalPagar, 0)), 0) AS VentasTarjeta,
+           IFNULL(SUM(IF(p.Modulo = 'Ventas' AND p.FormaPago = 3, p.TotalPagar, 0)), 0) AS VentasCheque,
+           IFNULL(SUM(IF(p.Modulo = 'Ventas' AND p.FormaPago = 4, p.TotalPagar, 0)), 0) AS VentasTranf,
+           IFNULL(SUM(IF(p.Modulo = 'Ventas' AND p.FormaPago = 5, p.TotalPagar, 0)), 0) AS VentasDebito1,
+           IFNULL(SUM(IF(p.Modulo = 'Ventas' AND p.FormaPago = 6, p.TotalPagar, 0)), 0) AS VentasDebito2,
+           IFNULL(SUM(IF(p.Modulo = 'Ventas' AND p.FormaPago = 7, p.TotalPagar, 0)), 0) AS VentasDebito3,
+           IFNULL(SUM(IF(p.Modulo = 'Ventas' AND p.FormaPago = 8, p.TotalPagar, 0)), 0) AS VentasDebito4,
+           IFNULL(SUM(IF(p.Modulo = 'Ventas' AND p.FormaPago = 9, p.TotalPagar, 0)), 0) AS VentasDolares,
+           IFNULL(SUM(IF(p.Modulo = 'Ventas' AND p.FormaPago = 13, p.TotalPagar, 0)), 0) AS VentasCredito,
+           IFNULL(SUM(IF(p.Modulo = 'Apartados' AND p.FormaPago = 1, p.TotalPagar, 0)), 0) AS ApartadosEfectivo,
+           IFNULL(SUM(IF(p.Modulo = 'Apartados' AND p.FormaPago = 2, p.TotalPagar, 0)), 0) AS ApartadosTarjeta,
+           IFNULL(SUM(IF(p.Modulo = 'Apartados' AND p.FormaPago = 3, p.TotalPagar, 0)), 0) AS ApartadosCheque,
+           IFNULL(SUM(IF(p.Modulo = 'Apartados' AND p.FormaPago = 4, p.TotalPagar, 0)), 0) AS ApartadosTrasf,
+           IFNULL(SUM(IF(p.Modulo = 'CXC' AND p.FormaPago = 1, p.TotalPagar, 0)), 0) AS RecibosEfectivo,
+           IFNULL(SUM(IF(p.Modulo = 'CXC' AND p.FormaPago = 2, p.TotalPagar, 0)), 0) AS RecibosTarjeta,
+           IFNULL(SUM(IF(p.Modulo = 'CXC' AND p.FormaPago = 3, p.TotalPagar, 0)), 0) AS RecibosCheque,
+           IFNULL(SUM(IF(p.Modulo = 'CXC' AND p.FormaPago = 4, p.TotalPagar, 0)), 0) AS RecibosTransf,
+           IFNULL(SUM(p.Modulo = 'CXC'), 0) AS CantAbonos, IFNULL(SUM(IF(p.Modulo = 'CXC', p.TotalPagar, 0)), 0) AS MontoAbonos,
+           (SELECT COUNT(*) FROM ComprasVentas v WHERE v.IdEmpresa = c.IdEmpresa AND v.NumCaja = c.NumCaja AND v.Tipo IN (1, 9) AND v.Estado = 0
+             AND v.TipoFactura = 'Contado' AND v.Fecha BETWEEN c.FechaHoraInicio AND c.FechaHoraFin) AS CantVentasContado,
+           (SELECT IFNULL(SUM(v.Monto), 0) FROM ComprasVentas v WHERE v.IdEmpresa = c.IdEmpresa AND v.NumCaja = c.NumCaja AND v.Tipo IN (1, 9)
+             AND v.Estado = 0 AND v.TipoFactura = 'Contado' AND v.Fecha BETWEEN c.FechaHoraInicio AND c.FechaHoraFin) AS MontoVentasContado,
+           (SELECT COUNT(*) FROM ComprasVentas v WHERE v.IdEmpresa = c.IdEmpresa AND v.NumCaja = c.NumCaja AND v.Tipo IN (1, 9) AND v.Estado = 0
+             AND v.TipoFactura LIKE 'Cr%dito' AND v.Fecha BETWEEN c.FechaHoraInicio AND c.FechaHoraFin) AS CantVentasCredito,
+           (SELECT IFNULL(SUM(v.Monto), 0) FROM ComprasVentas v WHERE v.IdEmpresa = c.IdEmpresa AND v.NumCaja = c.NumCaja AND v.Tipo IN (1, 9)
+             AND v.Estado = 0 AND v.TipoFactura LIKE 'Cr%dito' AND v.Fecha BETWEEN c.FechaHoraInicio AND c.FechaHoraFin) AS MontoVentasCredito,
+           (SELECT IFNULL(SUM(v.Gravado), 0) FROM ComprasVentas v WHERE v.IdEmpresa = c.IdEmpresa AND v.NumCaja = c.NumCaja AND v.Tipo IN (1, 9)
+             AND v.Estado = 0 AND v.Fecha BETWEEN c.FechaHoraInicio AND c.FechaHoraFin) AS Gravado,
+           (SELECT IFNULL(SUM(v.Exento), 0) FROM ComprasVentas v WHERE v.IdEmpresa = c.IdEmpresa AND v.NumCaja = c.NumCaja AND v.Tipo IN (1, 9)
+             AND v.Estado = 0 AND v.Fecha BETWEEN c.FechaHoraInicio AND c.FechaHoraFin) AS Exento
+    FROM CierreCaja c
+    LEFT JOIN RegistroPago p ON p.IdEmpresa = c.IdEmpresa AND p.NumCaja = c.NumCaja AND p.Estado = 0 AND p.Fecha BETWEEN c.FechaHoraInicio AND c.FechaHoraFin
+    WHERE c.IdCierreCaja = pIdCierre AND c.IdEmpresa = pIdEmpresa
+    GROUP BY c.IdCierreCaja, c.NumCaja, c.FechaHoraInicio, c.FechaHoraFin, c.Devoluciones, c.VentasApartado;
+END //
+
+-- Corte de arqueo (entrega parcial) con cada valor de moneda contado.
+CREATE OR REPLACE PROCEDURE Proc_Reporte_CorteArqueo(pIdCorte BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT c.IdCorte, c.Descripcion, c.FechaHora, c.MontoTotal, c.Usuario, c.NumCaja, d.IdValorMoneda, IFNULL(v.Descripcion, '') AS DescMoneda, d.Cantidad
+    FROM CorteArqueo c
+    LEFT JOIN CorteArqueoDetalle d ON d.IdEmpresa = c.IdEmpresa AND d.IdCorte = c.IdCorte
+    LEFT JOIN ValoresMonedas v ON v.IdEmpresa = d.IdEmpresa AND v.IdValorMoneda = d.IdValorMoneda
+    WHERE c.IdCorte = pIdCorte AND c.IdEmpresa = pIdEmpresa
+    ORDER BY d.IdValorMoneda;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_CorteArqueoDetalle_Eliminar(pIdCorte BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM CorteArqueoDetalle WHERE IdCorte = pIdCorte AND IdEmpresa = pIdEmpresa;
 END //
 
 DELIMITER ;
