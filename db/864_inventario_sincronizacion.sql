@@ -242,3 +242,221 @@ BEGIN
 END //
 
 DELIMITER ;
+-- Pantallas de artículos que se abren desde frmArticulos, frmEtiquetaProducto y afines: advertencia de la etiqueta, artículos de
+-- una factura para etiquetas, consulta con foto, descuentos que aplican a un artículo, etiquetas normales, revisión de inventario,
+-- CABYS, utilidad por tipo de precio, compuestos (ArticulosCompuestos de db/820), categorías por descripción, cargas de artículos
+-- (CargaArticulos) y el histórico de movimientos.
+ALTER TABLE Articulos ADD COLUMN IF NOT EXISTS Advertencia VARCHAR(1000) NULL;
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE Proc_Articulos_ActualizarAdvertencia(pIdArticulo BIGINT, pIdEmpresa INT, pAdvertencia VARCHAR(1000))
+BEGIN
+    UPDATE Articulos SET Advertencia = pAdvertencia WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Articulos_SeleccionarAdvertencia(pIdArticulo BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT IFNULL(Advertencia, '') AS Advertencia FROM Articulos WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Artículos de las líneas de una factura, para imprimir sus etiquetas.
+CREATE OR REPLACE PROCEDURE Proc_Articulos_ComprasVentasDetalle(pIdEmpresa INT, pIdCompraVenta BIGINT)
+BEGIN
+    SELECT DISTINCT a.IdArticulo, a.Codigo, a.Descripcion, a.Presentacion, a.PrecioVenta, a.CodigoBarras, d.Cantidad
+    FROM ComprasVentasDetalle d
+    JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    WHERE d.IdEmpresa = pIdEmpresa AND d.IdCompraVenta = pIdCompraVenta
+    ORDER BY a.Codigo;
+END //
+
+-- Artículos por nombre, código, categoría, división, grupo o subcategoría (vacío o -1 no filtran) con su foto (_Foto).
+CREATE OR REPLACE PROCEDURE Proc_Articulos_ConsultaFotos(pIdEmpresa INT, pNomArticulo VARCHAR(500), pCodigo VARCHAR(100), pIdClasificacion INT,
+    pIdDivision INT, pIdGrupo INT, pSubCategoria VARCHAR(100))
+BEGIN
+    SELECT a.IdArticulo, a.IdEmpresa, a.Codigo, a.Descripcion, a.Presentacion, a.Existencias, a.PrecioVenta, a.Foto AS _Foto
+    FROM Articulos a
+    LEFT JOIN Clasificaciones c ON c.IdEmpresa = a.IdEmpresa AND c.IdClasificacion = a.IdClasificacion
+    WHERE a.IdEmpresa = pIdEmpresa AND (IFNULL(pNomArticulo, '') = '' OR a.Descripcion LIKE CONCAT('%', pNomArticulo, '%'))
+      AND (IFNULL(pCodigo, '') = '' OR a.Codigo LIKE CONCAT('%', pCodigo, '%')) AND (pIdClasificacion = -1 OR a.IdClasificacion = pIdClasificacion)
+      AND (pIdDivision = -1 OR a.IdDivision = pIdDivision) AND (pIdGrupo = -1 OR a.IdGrupo = pIdGrupo)
+      AND (IFNULL(pSubCategoria, '') = '' OR c.SubCategoria = pSubCategoria)
+    ORDER BY a.Codigo;
+END //
+
+-- Descuentos de un artículo: Tables[0] fila 0 el del artículo y fila 1 el de su categoría; Tables[1] las promociones vigentes en que entra.
+CREATE OR REPLACE PROCEDURE Proc_Articulos_DetalleDescuentos(pIdEmpresa INT, pIdArticulo BIGINT, pFechaServidor DATETIME)
+BEGIN
+    SELECT 'Artículo' AS Tipo, a.PorcDescuento AS Descuento FROM Articulos a WHERE a.IdEmpresa = pIdEmpresa AND a.IdArticulo = pIdArticulo
+    UNION ALL
+    SELECT 'Categoría', IFNULL(c.PorcDescuento, 0) FROM Articulos a
+    LEFT JOIN Clasificaciones c ON c.IdEmpresa = a.IdEmpresa AND c.IdClasificacion = a.IdClasificacion
+    WHERE a.IdEmpresa = pIdEmpresa AND a.IdArticulo = pIdArticulo;
+    SELECT DISTINCT p.Descripcion, IFNULL(d.Categoria, '') AS Categoria, IFNULL(d.PorcDescuento, 0) AS PorcDescuento,
+           CASE WHEN d.CodigoArticulo = a.Codigo THEN 'Artículo' WHEN IFNULL(d.Categoria, '') <> '' THEN 'Categoría' ELSE 'Proveedor' END AS Aplica,
+           IFNULL(pr.NombreProveedor, '') AS NombreProveedor
+    FROM Articulos a
+    JOIN Promociones p ON p.IdEmpresa = a.IdEmpresa
+    JOIN PromocionesDetalle d ON d.IdPromocion = p.IdPromocion
+    LEFT JOIN Clasificaciones c ON c.IdEmpresa = a.IdEmpresa AND c.IdClasificacion = a.IdClasificacion
+    LEFT JOIN Proveedores pr ON pr.IdProveedor = d.IdProveedor
+    WHERE a.IdEmpresa = pIdEmpresa AND a.IdArticulo = pIdArticulo AND IFNULL(p.Estado, 0) = 0
+      AND pFechaServidor BETWEEN p.FechaInicio AND p.FechaFin
+      AND (d.CodigoArticulo = a.Codigo OR (IFNULL(d.Categoria, '') <> '' AND d.Categoria = c.Descripcion)
+           OR (IFNULL(d.IdProveedor, -1) <> -1 AND d.IdProveedor = a.IdProveedorUltimo));
+END //
+
+-- Artículos para etiquetas (filtros vacíos o -1 no filtran); Sel y UnArticulo los marca la pantalla.
+CREATE OR REPLACE PROCEDURE Proc_Articulos_ImprimirEtiquetas(pIdEmpresa INT, pIdArticulo BIGINT, pDescripcion VARCHAR(500), pCategoria VARCHAR(100),
+    pSubcategoria VARCHAR(100), pIdProveedorUltimo BIGINT)
+BEGIN
+    SELECT FALSE AS Sel, a.IdArticulo, a.Codigo, IFNULL(a.CodigoBarras, '') AS CodigoBarras, a.Descripcion, a.Presentacion, a.PrecioVenta,
+           a.PrecioVenta * (1 + a.Impuesto / 100) AS PrecioVentaIVI, 1 AS UnArticulo
+    FROM Articulos a
+    LEFT JOIN Clasificaciones c ON c.IdEmpresa = a.IdEmpresa AND c.IdClasificacion = a.IdClasificacion
+    WHERE a.IdEmpresa = pIdEmpresa AND (pIdArticulo = -1 OR a.IdArticulo = pIdArticulo)
+      AND (IFNULL(pDescripcion, '') = '' OR a.Descripcion LIKE CONCAT('%', pDescripcion, '%'))
+      AND (IFNULL(pCategoria, '') = '' OR c.Descripcion = pCategoria) AND (IFNULL(pSubcategoria, '') = '' OR c.SubCategoria = pSubcategoria)
+      AND (pIdProveedorUltimo = -1 OR a.IdProveedorUltimo = pIdProveedorUltimo)
+    ORDER BY a.Codigo;
+END //
+
+-- Última toma de inventario y último entarimado del artículo.
+CREATE OR REPLACE PROCEDURE Proc_Articulos_RevisionInventario(pIdEmpresa INT, pIdArticulo BIGINT)
+BEGIN
+    SELECT t.IdToma AS NumToma, t.FechaHoraInicio AS UltimoInventario,
+           IFNULL((SELECT MAX(e.Fecha) FROM Entarimado e JOIN EntarimadoDetalle ed ON ed.IdEntarimado = e.IdEntarimado AND ed.IdEmpresa = e.IdEmpresa
+                   WHERE e.IdEmpresa = pIdEmpresa AND ed.IdArticulo = pIdArticulo), '1990-01-01') AS FechaUltEntarimado
+    FROM TomasInventario t
+    JOIN TomasInventarioDta d ON d.IdEmpresa = t.IdEmpresa AND d.IdToma = t.IdToma
+    WHERE t.IdEmpresa = pIdEmpresa AND d.IdArticulo = pIdArticulo
+    ORDER BY t.FechaHoraInicio DESC
+    LIMIT 1;
+END //
+
+-- Artículos para asignar CABYS (filtros vacíos o -1 no filtran; pEstado -1 todos).
+CREATE OR REPLACE PROCEDURE Proc_Articulos_SeleccionarCabys(pIdEmpresa INT, pDescripcion VARCHAR(500), pCategoria VARCHAR(100), pSubcategoria VARCHAR(100),
+    pImpuesto DOUBLE, pIdProveedorUltimo BIGINT, pEstado INT)
+BEGIN
+    SELECT FALSE AS Sel, a.IdArticulo, a.Codigo, a.Descripcion, IFNULL(c.Descripcion, '') AS Categoria, IFNULL(c.SubCategoria, '') AS SubCategoria,
+           a.Impuesto, IFNULL(a.CodigoCABYS, '') AS CodigoCABYS
+    FROM Articulos a
+    LEFT JOIN Clasificaciones c ON c.IdEmpresa = a.IdEmpresa AND c.IdClasificacion = a.IdClasificacion
+    WHERE a.IdEmpresa = pIdEmpresa AND (IFNULL(pDescripcion, '') = '' OR a.Descripcion LIKE CONCAT('%', pDescripcion, '%'))
+      AND (IFNULL(pCategoria, '') = '' OR c.Descripcion = pCategoria) AND (IFNULL(pSubcategoria, '') = '' OR c.SubCategoria = pSubcategoria)
+      AND (pImpuesto = -1 OR a.Impuesto = pImpuesto) AND (pIdProveedorUltimo = -1 OR a.IdProveedorUltimo = pIdProveedorUltimo)
+      AND (pEstado = -1 OR a.Estado = pEstado)
+    ORDER BY a.Codigo;
+END //
+
+-- Artículos con CABYS asignado y total de artículos.
+CREATE OR REPLACE PROCEDURE Proc_Articulos_TotalAsignadosCabys(pIdEmpresa INT)
+BEGIN
+    SELECT SUM(IFNULL(CodigoCABYS, '') <> '') AS Asignados, COUNT(*) AS Total FROM Articulos WHERE IdEmpresa = pIdEmpresa;
+END //
+
+-- Artículos con su costo y el precio del tipo de precio dado, para actualizar la utilidad.
+CREATE OR REPLACE PROCEDURE Proc_Articulos_SeleccionarUtilidad(pIdEmpresa INT, pIdTipoPrecio INT, pDescripcion VARCHAR(500), pCategoria VARCHAR(100),
+    pSubcategoria VARCHAR(100))
+BEGIN
+    SELECT FALSE AS Sel, a.IdArticulo, a.Codigo, a.Descripcion, IFNULL(c.Descripcion, '') AS Categoria, IFNULL(c.SubCategoria, '') AS SubCategoria,
+           a.Costo, a.Impuesto, IFNULL(ap.Precio, a.PrecioVenta) AS Precio,
+           IF(a.Costo = 0, 0, (IFNULL(ap.Precio, a.PrecioVenta) - a.Costo) / a.Costo * 100) AS Utilidad
+    FROM Articulos a
+    LEFT JOIN Clasificaciones c ON c.IdEmpresa = a.IdEmpresa AND c.IdClasificacion = a.IdClasificacion
+    LEFT JOIN ArticulosPrecios ap ON ap.IdEmpresa = a.IdEmpresa AND ap.IdArticulo = a.IdArticulo AND ap.IdTipoPrecio = pIdTipoPrecio
+    WHERE a.IdEmpresa = pIdEmpresa AND (IFNULL(pDescripcion, '') = '' OR a.Descripcion LIKE CONCAT('%', pDescripcion, '%'))
+      AND (IFNULL(pCategoria, '') = '' OR c.Descripcion = pCategoria) AND (IFNULL(pSubcategoria, '') = '' OR c.SubCategoria = pSubcategoria)
+    ORDER BY a.Codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticulosCompuestos_Insertar(pIdArticuloCompuesto BIGINT, pIdEmpresa INT, pIdArticulo BIGINT, pCantidad DOUBLE,
+    pCantidadEqui DOUBLE)
+BEGIN
+    INSERT INTO ArticulosCompuestos (IdArticuloCompuesto, IdEmpresa, IdArticulo, Cantidad, CantidadEqui)
+    VALUES (pIdArticuloCompuesto, pIdEmpresa, pIdArticulo, pCantidad, pCantidadEqui)
+    ON DUPLICATE KEY UPDATE Cantidad = pCantidad, CantidadEqui = pCantidadEqui;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticulosCompuestos_Eliminar(pIdArticuloCompuesto BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM ArticulosCompuestos WHERE IdArticuloCompuesto = pIdArticuloCompuesto AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Copia de un componente del servidor, por los códigos (los ids difieren entre empresas).
+CREATE OR REPLACE PROCEDURE Proc_ArticulosCompuestos_Sincronizar(pIdArticuloCompuesto BIGINT, pIdEmpresa INT, pIdArticulo BIGINT, pCantidad DOUBLE,
+    pCantidadEqui DOUBLE, pCodigoArticulo VARCHAR(100), pCodigoArtCompuesto VARCHAR(100))
+BEGIN
+    INSERT INTO ArticulosCompuestos (IdArticuloCompuesto, IdEmpresa, IdArticulo, Cantidad, CantidadEqui)
+    SELECT k.IdArticulo, pIdEmpresa, a.IdArticulo, pCantidad, pCantidadEqui
+    FROM Articulos k JOIN Articulos a ON a.IdEmpresa = k.IdEmpresa AND a.Codigo = pCodigoArticulo
+    WHERE k.IdEmpresa = pIdEmpresa AND k.Codigo = pCodigoArtCompuesto
+    ON DUPLICATE KEY UPDATE Cantidad = pCantidad, CantidadEqui = pCantidadEqui;
+END //
+
+-- Descuentos de todas las categorías con esa descripción.
+CREATE OR REPLACE PROCEDURE Proc_Clasificaciones_ActualizarXDescripcion(pDescripcion VARCHAR(100), pIdEmpresa INT, pPorcDescuento DOUBLE,
+    pDescuentoMaximo DOUBLE)
+BEGIN
+    UPDATE Clasificaciones SET PorcDescuento = pPorcDescuento, DescuentoMaximo = pDescuentoMaximo WHERE Descripcion = pDescripcion AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Una fila por descripción de categoría (Ck la marca la pantalla).
+CREATE OR REPLACE PROCEDURE Proc_Clasificaciones_SeleccionarDescripcion(pIdEmpresa INT)
+BEGIN
+    SELECT FALSE AS Ck, Descripcion, MAX(PorcDescuento) AS PorDescuento, MAX(DescuentoMaximo) AS DescuentoMaximo
+    FROM Clasificaciones WHERE IdEmpresa = pIdEmpresa GROUP BY Descripcion ORDER BY Descripcion;
+END //
+
+-- Categorías (subcategorías) con esa descripción (vacía todas).
+CREATE OR REPLACE PROCEDURE Proc_Clasificaciones_PorDescripcion(pIdEmpresa INT, pDescripcion VARCHAR(100))
+BEGIN
+    SELECT FALSE AS Ck, IdClasificacion, IdEmpresa, Descripcion, IFNULL(SubCategoria, '') AS SubCategoria, PorcDescuento, PermiteDescuento,
+           IFNULL(CuentaInventario, '') AS CuentaInventario, IFNULL(CuentaConsumo, '') AS CuentaConsumo, IFNULL(CuentaIngreso, '') AS CuentaIngreso,
+           TipoCosto, DescuentoMaximo
+    FROM Clasificaciones WHERE IdEmpresa = pIdEmpresa AND (IFNULL(pDescripcion, '') = '' OR Descripcion = pDescripcion)
+    ORDER BY Descripcion, SubCategoria;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_CargaArticulos_Insertar(pIdEmpresa INT, pIdArticulo BIGINT, pIdCarga BIGINT, pUsuario VARCHAR(50), pFechaHora DATETIME,
+    pCodigo VARCHAR(100), pDescripcion VARCHAR(500), pPresentacion VARCHAR(100), pCosto DOUBLE, pPrecio DOUBLE, pIdProveedor BIGINT)
+BEGIN
+    INSERT INTO CargaArticulos (IdEmpresa, IdArticulo, IdCarga, Usuario, FechaHora, Codigo, Descripcion, Presentacion, Costo, Precio, IdProveedor)
+    VALUES (pIdEmpresa, pIdArticulo, pIdCarga, pUsuario, pFechaHora, pCodigo, pDescripcion, pPresentacion, pCosto, pPrecio, pIdProveedor);
+END //
+
+-- Cargas de artículos (una, o todas las del rango con pIdCarga -1), una fila por carga.
+CREATE OR REPLACE PROCEDURE Proc_CargaArticulos_Seleccionar(pIdCarga BIGINT, pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME)
+BEGIN
+    SELECT c.IdCarga, MIN(c.FechaHora) AS Fecha, MIN(c.Usuario) AS Usuario, IFNULL(MIN(p.NombreProveedor), '') AS NombreProveedor, COUNT(*) AS Articulos
+    FROM CargaArticulos c
+    LEFT JOIN Proveedores p ON p.IdProveedor = c.IdProveedor
+    WHERE c.IdEmpresa = pIdEmpresa AND (pIdCarga <> -1 AND c.IdCarga = pIdCarga OR pIdCarga = -1 AND DATE(c.FechaHora) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin))
+    GROUP BY c.IdCarga
+    ORDER BY Fecha DESC;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_CargaArticulos(pIdCarga BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT c.IdCarga, c.FechaHora, c.Usuario, c.Codigo, c.Descripcion, c.Presentacion, c.Costo, c.Precio, IFNULL(p.NombreProveedor, '') AS NombreProveedor
+    FROM CargaArticulos c
+    LEFT JOIN Proveedores p ON p.IdProveedor = c.IdProveedor
+    WHERE c.IdCarga = pIdCarga AND c.IdEmpresa = pIdEmpresa
+    ORDER BY c.Codigo;
+END //
+
+-- Pasa al histórico los movimientos de artículos de más de pCantMeses meses: deja uno de saldo por artículo con lo que había al corte.
+CREATE OR REPLACE PROCEDURE Proc_MovimientosArticulos_Historico(pIdEmpresa INT, pCantMeses INT)
+BEGIN
+    DECLARE vCorte DATETIME DEFAULT DATE_SUB(CURDATE(), INTERVAL pCantMeses MONTH);
+    CREATE TEMPORARY TABLE IF NOT EXISTS tmpSaldosHistorico (IdArticulo BIGINT PRIMARY KEY, IdMovimiento BIGINT);
+    DELETE FROM tmpSaldosHistorico;
+    INSERT INTO tmpSaldosHistorico (IdArticulo, IdMovimiento)
+    SELECT IdArticulo, MAX(IdMovimiento) FROM MovimientosArticulos WHERE IdEmpresa = pIdEmpresa AND FechaMovimiento < vCorte GROUP BY IdArticulo;
+    DELETE m FROM MovimientosArticulos m
+    JOIN tmpSaldosHistorico t ON t.IdArticulo = m.IdArticulo
+    WHERE m.IdEmpresa = pIdEmpresa AND m.FechaMovimiento < vCorte AND m.IdMovimiento <> t.IdMovimiento;
+    DROP TEMPORARY TABLE tmpSaldosHistorico;
+END //
+
+DELIMITER ;
