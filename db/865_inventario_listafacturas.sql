@@ -447,3 +447,133 @@ BEGIN
 END //
 
 DELIMITER ;
+-- Toma física por documento (frmTomaFisica: clsInfoTomaFisicaArticulos), despachos de bodega por línea (frmBDDespachoDetalles), ventas
+-- por artículo entre horas (frmVentasxArticulo), pagos por máquina de caja (frmComprasVentasXMaquina), lotes de un registro de compra
+-- (frmModificaLote) y la última receta de un artículo (frmRecetaArticulo).
+CREATE TABLE IF NOT EXISTS TomaFisicaArticulos (
+    IdTomaFisica    BIGINT      NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa       INT         NOT NULL,
+    IdArticulo      BIGINT      NOT NULL,
+    Habia           DOUBLE      NOT NULL DEFAULT 0,
+    Equivalente     INT         NOT NULL DEFAULT 1,
+    Cantidad        DOUBLE      NOT NULL DEFAULT 0,
+    CantidadEquivalente DOUBLE  NOT NULL DEFAULT 0,
+    Costo           DOUBLE      NOT NULL DEFAULT 0,
+    Usuario         VARCHAR(50) NULL,
+    FechaHora       DATETIME    NOT NULL,
+    IdCompraVenta   BIGINT      NOT NULL DEFAULT -1,
+    Tipo            INT         NOT NULL DEFAULT 0,
+    IdBodega        INT         NOT NULL DEFAULT -1,
+    KEY IX_TomaFisicaArticulos (IdEmpresa, IdCompraVenta)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE Proc_TomaFisicaArticulos_Insertar(pIdEmpresa INT, pIdArticulo BIGINT, pHabia DOUBLE, pEquivalente INT, pCantidad DOUBLE,
+    pCantidadEquivalente DOUBLE, pCosto DOUBLE, pUsuario VARCHAR(50), pFechaHora DATETIME, pIdCompraVenta BIGINT, pTipo INT, pIdBodega INT)
+BEGIN
+    INSERT INTO TomaFisicaArticulos (IdEmpresa, IdArticulo, Habia, Equivalente, Cantidad, CantidadEquivalente, Costo, Usuario, FechaHora, IdCompraVenta,
+           Tipo, IdBodega)
+    VALUES (pIdEmpresa, pIdArticulo, pHabia, pEquivalente, pCantidad, pCantidadEquivalente, pCosto, pUsuario, pFechaHora, pIdCompraVenta, pTipo, pIdBodega);
+    SELECT LAST_INSERT_ID() AS IdTomaFisica;
+END //
+
+-- Conteos de un documento (pIdCompraVenta -1: los que aún no tienen documento).
+CREATE OR REPLACE PROCEDURE Proc_TomaFisicaArticulos_Seleccionar(pIdEmpresa INT, pIdCompraVenta BIGINT)
+BEGIN
+    SELECT t.IdTomaFisica, t.IdEmpresa, t.IdArticulo, a.Codigo, a.Descripcion, t.Habia, t.Equivalente, t.Cantidad, t.CantidadEquivalente, t.Costo,
+           t.Usuario, t.FechaHora, t.IdCompraVenta, t.Tipo, IF(t.Tipo = 0, 'Entrada', 'Salida') AS DTipo, t.IdBodega, IFNULL(b.Codigo, '') AS CodBodega
+    FROM TomaFisicaArticulos t
+    LEFT JOIN Articulos a ON a.IdEmpresa = t.IdEmpresa AND a.IdArticulo = t.IdArticulo
+    LEFT JOIN Bodegas b ON b.IdEmpresa = t.IdEmpresa AND b.IdBodega = t.IdBodega
+    WHERE t.IdEmpresa = pIdEmpresa AND t.IdCompraVenta = pIdCompraVenta
+    ORDER BY t.IdTomaFisica;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_TomaFisicaArticulos_CompraVenta(pIdEmpresa INT, pIdCompraVenta BIGINT)
+BEGIN
+    CALL Proc_TomaFisicaArticulos_Seleccionar(pIdEmpresa, pIdCompraVenta);
+END //
+
+-- Líneas de los despachos de una factura (o de un despacho; -1 no filtra), con lo pendiente si pSoloPendientes.
+CREATE OR REPLACE PROCEDURE Proc_BDDespachosDetalles_Seleccionar(pIdDespachoDetalle INT, pIdEmpresa INT, pIdCompraVenta BIGINT, pIdDespacho BIGINT,
+    pSoloPendientes BOOLEAN)
+BEGIN
+    SELECT dd.IdDespachoDetalle, dd.IdDespacho, dd.IdEmpresa, cv.IdCompraVenta, dd.IdCompraVentaDetalle, cv.NumeroFactura, cv.ANombreDe,
+           IFNULL(p.Codigo, '') AS CodigoProveedor, cv.FechaIngreso AS FechaMovimiento,
+           TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado, a.Codigo AS CodigoArticulo,
+           IFNULL(d.Descripcion, a.Descripcion) AS DArticuloDetalle, d.Cantidad, dd.CantidadDespachada, d.Cantidad - dd.CantidadDespachada AS Pendiente
+    FROM BDDespachosDetalles dd
+    JOIN BDDespachos b ON b.IdEmpresa = dd.IdEmpresa AND b.IdDespacho = dd.IdDespacho
+    JOIN ComprasVentas cv ON cv.IdEmpresa = b.IdEmpresa AND cv.IdCompraVenta = b.IdCompraVenta
+    LEFT JOIN ComprasVentasDetalle d ON d.IdEmpresa = dd.IdEmpresa AND d.IdCompraVentaDetalle = dd.IdCompraVentaDetalle
+    LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado
+    WHERE dd.IdEmpresa = pIdEmpresa AND (pIdDespachoDetalle = -1 OR dd.IdDespachoDetalle = pIdDespachoDetalle)
+      AND (pIdCompraVenta = -1 OR cv.IdCompraVenta = pIdCompraVenta) AND (pIdDespacho = -1 OR dd.IdDespacho = pIdDespacho)
+      AND (NOT pSoloPendientes OR d.Cantidad - dd.CantidadDespachada > 0)
+    ORDER BY dd.IdDespacho, dd.IdDespachoDetalle;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_BDDespachosDetalles_Actualizar(pIdDespachoDetalle INT, pIdDespacho BIGINT, pIdEmpresa INT, pIdCompraVentaDetalle BIGINT,
+    pCantidadDespachada DOUBLE)
+BEGIN
+    UPDATE BDDespachosDetalles SET IdCompraVentaDetalle = pIdCompraVentaDetalle, CantidadDespachada = pCantidadDespachada
+    WHERE IdDespachoDetalle = pIdDespachoDetalle AND IdDespacho = pIdDespacho AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Cantidad vendida por artículo entre fechas y horas del día.
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentaDetalle_SelectVentasXArticulo(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pHoraInicio TIME,
+    pHoraFin TIME)
+BEGIN
+    SELECT d.IdArticulo, a.Codigo, a.Descripcion, SUM(d.Cantidad) AS CantidadVenta, SUM(d.Cantidad * d.MontoUnitario) AS Monto
+    FROM ComprasVentasDetalle d
+    JOIN ComprasVentas cv ON cv.IdEmpresa = d.IdEmpresa AND cv.IdCompraVenta = d.IdCompraVenta
+    JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    WHERE d.IdEmpresa = pIdEmpresa AND cv.Tipo IN (1, 9) AND cv.Estado = 0 AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+      AND TIME(cv.FechaIngreso) BETWEEN pHoraInicio AND pHoraFin
+    GROUP BY d.IdArticulo, a.Codigo, a.Descripcion
+    ORDER BY CantidadVenta DESC;
+END //
+
+-- Pagos registrados por la caja (pNumCaja -1 todas) entre fechas, con el documento y sus dos formas de pago.
+CREATE OR REPLACE PROCEDURE Proc_Reporte_ComprasVentasXMaquina(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pMaquina VARCHAR(100), pNumCaja INT)
+BEGIN
+    SELECT IFNULL(cv.FechaIngreso, r.Fecha) AS FechaMovimiento, IFNULL(cv.Tipo, -1) AS Tipo, r.Modulo AS DTipo,
+           IFNULL(cv.NumeroFactura, r.Referencia1) AS NumDocumento, IFNULL(cv.IdProveedor, -1) AS IdProveedor, IFNULL(p.Codigo, '') AS CodProveedor,
+           IFNULL(p.NombreProveedor, '') AS NombreProveedor, r.Estado, r.TotalPagar, r.FormaPago, IFNULL(f1.Descripcion, '') AS DescFormaPago1,
+           r.PagaCon AS PagaCon1, r.FormaPago2, IFNULL(f2.Descripcion, '') AS DescFormaPago2, r.PagaCon2
+    FROM RegistroPago r
+    LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = r.IdEmpresa AND cv.IdPago = r.IdPago
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN FormasPagoFactura f1 ON f1.IdEmpresa = r.IdEmpresa AND f1.IdFormaPago = r.FormaPago
+    LEFT JOIN FormasPagoFactura f2 ON f2.IdEmpresa = r.IdEmpresa AND f2.IdFormaPago = r.FormaPago2
+    WHERE r.IdEmpresa = pIdEmpresa AND DATE(r.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin) AND (pNumCaja = -1 OR r.NumCaja = pNumCaja)
+    ORDER BY r.Fecha;
+END //
+
+-- Lotes creados por las compras de un registro (lote vacío o '-1' y artículo -1 no filtran).
+CREATE OR REPLACE PROCEDURE Proc_InventarioLotesxRegistroCompras_Seleccionar(pIdEmpresa INT, pIdRegistro BIGINT, pLote VARCHAR(50), pIdArticulo BIGINT)
+BEGIN
+    SELECT l.Lote, l.IdArticulo, a.Codigo, a.Descripcion, l.Cantidad, l.Costo, l.IdCompraVenta, cv.NumeroFactura, l.Fecha, IFNULL(l.Ubicacion, '') AS Ubicacion,
+           l.Cantidad AS CantImprimir
+    FROM InventarioLotes l
+    JOIN RegistroCompraFactura f ON f.IdEmpresa = l.IdEmpresa AND f.IdCompraVenta = l.IdCompraVenta AND f.IdRegistro = pIdRegistro
+    LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = l.IdEmpresa AND cv.IdCompraVenta = l.IdCompraVenta
+    LEFT JOIN Articulos a ON a.IdEmpresa = l.IdEmpresa AND a.IdArticulo = l.IdArticulo
+    WHERE l.IdEmpresa = pIdEmpresa AND (IFNULL(pLote, '') IN ('', '-1') OR l.Lote = pLote) AND (pIdArticulo = -1 OR l.IdArticulo = pIdArticulo)
+    ORDER BY l.Fecha, l.Lote;
+END //
+
+-- Línea de la última receta del artículo.
+CREATE OR REPLACE PROCEDURE Proc_Seleccionar_Ultima_Receta_Articulo(pIdArticulo BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT d.IdRecetaDetalle, d.IdReceta, d.Descripcion, d.Cantidad
+    FROM RecetasDetalles d JOIN Recetas r ON r.IdEmpresa = d.IdEmpresa AND r.IdReceta = d.IdReceta
+    WHERE d.IdEmpresa = pIdEmpresa AND d.IdArticulo = pIdArticulo
+    ORDER BY r.Fecha DESC, d.IdReceta DESC
+    LIMIT 1;
+END //
+
+DELIMITER ;
