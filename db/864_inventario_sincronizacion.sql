@@ -460,3 +460,92 @@ BEGIN
 END //
 
 DELIMITER ;
+-- Sincronización completa de artículos (frmSincronizacionArticulos, frmArticulosSincUltimos, frmSincronizaTablet): el artículo por su
+-- id o por su código, sus precios, las divisiones cambiadas y las unidades de medida.
+DELIMITER //
+
+-- Copia del artículo del servidor con su mismo id; la foto solo si pActualizarFoto y las existencias solo si pSincronizaExistencias.
+CREATE OR REPLACE PROCEDURE Proc_Articulos_Sinc_Actualizar(pIdArticulo BIGINT, pIdEmpresa INT, pCodigo VARCHAR(100), pDescripcion VARCHAR(500),
+    pIdClasificacion INT, pExistencias DOUBLE, pPresentacion VARCHAR(100), pPrecioVenta DOUBLE, pImpuesto DOUBLE, pNotas VARCHAR(1000),
+    pObservaciones VARCHAR(1000), pEstado INT, pFoto LONGBLOB, pEquivalente DOUBLE, pPresentacionEquivalente VARCHAR(100), pCodigoBarras VARCHAR(100),
+    pTipo INT, pActualizarFoto BOOLEAN, pUbicacion1 VARCHAR(100), pCosto DOUBLE, pCostoDolares DOUBLE, pFechaCompraUltima DATETIME,
+    pFechaVentaUltima DATETIME, pIdProveedorUltimo BIGINT, pHabia DOUBLE, pPorcGastoUltimo DOUBLE, pCantUltCompra DOUBLE, pIdGrupo INT,
+    pPermiteDescuento BOOLEAN, pPorcDescuento DOUBLE, pSincronizaExistencias BOOLEAN, pPorBulto DOUBLE, pDescuentoSobreOferta BOOLEAN,
+    pIdProveedorCentral BIGINT, pConsignado DOUBLE, pDescuentoCompra DOUBLE, pCostoConDescuento DOUBLE, pCostoBodega DOUBLE,
+    pCodigoArancelario VARCHAR(100), pCalculoEspecial BOOLEAN, pTipoUsado INT, pIdTipoUsado INT, pIVADevuelto BOOLEAN, pCostoEstandar DOUBLE,
+    pIdOrigen BIGINT, pCodigoCABYS VARCHAR(50), pReservado DOUBLE, pRegistroSanitario VARCHAR(100), pFechaVencimientoRegistro DATETIME,
+    pMinimoEmpVenta INT)
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM Articulos WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa) THEN
+        INSERT INTO Articulos (IdArticulo, IdEmpresa, Codigo, Descripcion, IdClasificacion, Existencias, Presentacion) VALUES
+            (pIdArticulo, pIdEmpresa, pCodigo, pDescripcion, pIdClasificacion, 0, pPresentacion);
+    END IF;
+    UPDATE Articulos SET Codigo = pCodigo, Descripcion = pDescripcion, IdClasificacion = pIdClasificacion,
+           Existencias = IF(pSincronizaExistencias, pExistencias, Existencias), Presentacion = pPresentacion, PrecioVenta = pPrecioVenta,
+           Impuesto = pImpuesto, Notas = pNotas, Observaciones = pObservaciones, Estado = pEstado, Foto = IF(pActualizarFoto, pFoto, Foto),
+           Equivalente = pEquivalente, PresentacionEquivalente = pPresentacionEquivalente, CodigoBarras = pCodigoBarras, Tipo = pTipo,
+           Ubicacion1 = pUbicacion1, Costo = pCosto, CostoDolares = pCostoDolares, FechaCompraUltima = pFechaCompraUltima,
+           FechaVentaUltima = pFechaVentaUltima, IdProveedorUltimo = pIdProveedorUltimo, PorcGastoUltimo = pPorcGastoUltimo,
+           CantUltCompra = pCantUltCompra, IdGrupo = pIdGrupo, PermiteDescuento = pPermiteDescuento, PorcDescuento = pPorcDescuento,
+           PorBulto = pPorBulto, DescuentoSobreOferta = pDescuentoSobreOferta, IdProveedorCentral = pIdProveedorCentral, Consignado = pConsignado,
+           DescuentoCompra = pDescuentoCompra, CostoConDescuento = pCostoConDescuento, CostoBodega = pCostoBodega, CodigoArancelario = pCodigoArancelario,
+           CalculoEspecial = pCalculoEspecial, TipoUsado = pTipoUsado, IdTipoUsado = pIdTipoUsado, IVADevuelto = pIVADevuelto,
+           CostoEstandar = pCostoEstandar, IdOrigen = pIdOrigen, CodigoCABYS = pCodigoCABYS, Reservado = pReservado,
+           RegistroSanitario = pRegistroSanitario, FechaVencimientoRegistro = pFechaVencimientoRegistro, MinimoEmpVenta = pMinimoEmpVenta
+    WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
+END //
+
+-- La misma copia buscando el artículo local por su código (nuevo si no está).
+CREATE OR REPLACE PROCEDURE Proc_Articulos_Sinc_ActualizarXCodigo(pIdEmpresa INT, pCodigo VARCHAR(100), pDescripcion VARCHAR(500),
+    pIdClasificacion INT, pExistencias DOUBLE, pPresentacion VARCHAR(100), pPrecioVenta DOUBLE, pImpuesto DOUBLE, pNotas VARCHAR(1000),
+    pObservaciones VARCHAR(1000), pEstado INT, pFoto LONGBLOB, pEquivalente DOUBLE, pPresentacionEquivalente VARCHAR(100), pCodigoBarras VARCHAR(100),
+    pTipo INT, pActualizarFoto BOOLEAN, pUbicacion1 VARCHAR(100), pCosto DOUBLE, pCostoDolares DOUBLE, pFechaCompraUltima DATETIME,
+    pFechaVentaUltima DATETIME, pIdProveedorUltimo BIGINT, pHabia DOUBLE, pPorcGastoUltimo DOUBLE, pCantUltCompra DOUBLE, pIdGrupo INT,
+    pPermiteDescuento BOOLEAN, pPorcDescuento DOUBLE, pSincronizaExistencias BOOLEAN, pPorBulto DOUBLE, pDescuentoSobreOferta BOOLEAN,
+    pIdProveedorCentral BIGINT, pConsignado DOUBLE, pDescuentoCompra DOUBLE, pCostoConDescuento DOUBLE, pCostoBodega DOUBLE,
+    pCodigoArancelario VARCHAR(100), pCalculoEspecial BOOLEAN, pTipoUsado INT, pIdTipoUsado INT, pIVADevuelto BOOLEAN, pCostoEstandar DOUBLE,
+    pIdOrigen BIGINT, pCodigoCABYS VARCHAR(50), pIdDivision INT, pCodigoMoneda VARCHAR(10), pMonedaCompra VARCHAR(10), pReservado DOUBLE,
+    pRegistroSanitario VARCHAR(100), pFechaVencimientoRegistro DATETIME, pMinimoEmpVenta INT)
+BEGIN
+    DECLARE vIdArticulo BIGINT DEFAULT NULL;
+    SELECT IdArticulo INTO vIdArticulo FROM Articulos WHERE IdEmpresa = pIdEmpresa AND Codigo = pCodigo LIMIT 1;
+    IF vIdArticulo IS NULL THEN
+        INSERT INTO Articulos (IdEmpresa, Codigo, Descripcion, IdClasificacion, Existencias, Presentacion) VALUES
+            (pIdEmpresa, pCodigo, pDescripcion, pIdClasificacion, 0, pPresentacion);
+        SET vIdArticulo = LAST_INSERT_ID();
+    END IF;
+    CALL Proc_Articulos_Sinc_Actualizar(vIdArticulo, pIdEmpresa, pCodigo, pDescripcion, pIdClasificacion, pExistencias, pPresentacion, pPrecioVenta,
+         pImpuesto, pNotas, pObservaciones, pEstado, pFoto, pEquivalente, pPresentacionEquivalente, pCodigoBarras, pTipo, pActualizarFoto, pUbicacion1,
+         pCosto, pCostoDolares, pFechaCompraUltima, pFechaVentaUltima, pIdProveedorUltimo, pHabia, pPorcGastoUltimo, pCantUltCompra, pIdGrupo,
+         pPermiteDescuento, pPorcDescuento, pSincronizaExistencias, pPorBulto, pDescuentoSobreOferta, pIdProveedorCentral, pConsignado,
+         pDescuentoCompra, pCostoConDescuento, pCostoBodega, pCodigoArancelario, pCalculoEspecial, pTipoUsado, pIdTipoUsado, pIVADevuelto,
+         pCostoEstandar, pIdOrigen, pCodigoCABYS, pReservado, pRegistroSanitario, pFechaVencimientoRegistro, pMinimoEmpVenta);
+    UPDATE Articulos SET IdDivision = pIdDivision, CodigoMoneda = pCodigoMoneda, MonedaCompra = pMonedaCompra
+    WHERE IdArticulo = vIdArticulo AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ArticulosPrecios_Sincronizar(pIdArticulo BIGINT, pIdTipoPrecio INT, pIdEmpresa INT, pPrecio DOUBLE)
+BEGIN
+    IF EXISTS (SELECT 1 FROM ArticulosPrecios WHERE IdArticulo = pIdArticulo AND IdTipoPrecio = pIdTipoPrecio AND IdEmpresa = pIdEmpresa) THEN
+        UPDATE ArticulosPrecios SET Precio = pPrecio WHERE IdArticulo = pIdArticulo AND IdTipoPrecio = pIdTipoPrecio AND IdEmpresa = pIdEmpresa;
+    ELSE
+        INSERT INTO ArticulosPrecios (IdArticulo, IdTipoPrecio, IdEmpresa, Precio) VALUES (pIdArticulo, pIdTipoPrecio, pIdEmpresa, pPrecio);
+    END IF;
+END //
+
+-- Divisiones del servidor (ArticulosDivision no guarda fecha de cambio: van todas). Sincroniza como texto True/False (bool.Parse).
+CREATE OR REPLACE PROCEDURE Proc_ArticulosDivision_Sinc_Seleccionar(pIdEmpresa INT, pFecha DATETIME)
+BEGIN
+    SELECT IdDivision, IdEmpresa, Descripcion, IF(Sincroniza, 'True', 'False') AS Sincroniza FROM ArticulosDivision WHERE IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_UnidadesMedida_Sincronizar(pUnidadMedida VARCHAR(20), pNombre VARCHAR(100), pCodigo INT)
+BEGIN
+    IF EXISTS (SELECT 1 FROM UnidadesMedida WHERE UnidadMedida = pUnidadMedida) THEN
+        UPDATE UnidadesMedida SET Nombre = pNombre, Codigo = pCodigo WHERE UnidadMedida = pUnidadMedida;
+    ELSE
+        INSERT INTO UnidadesMedida (UnidadMedida, Nombre, Codigo) VALUES (pUnidadMedida, pNombre, pCodigo);
+    END IF;
+END //
+
+DELIMITER ;
