@@ -175,16 +175,17 @@ BEGIN
                RegistroSanitario = pRegistroSanitario, FechaVencimientoRegistro = pFechaVencimientoRegistro, MinimoEmpVenta = pMinimoEmpVenta
         WHERE IdEmpresa = pIdEmpresa AND Codigo = pCodigo;
     ELSE
-        INSERT INTO Articulos (IdEmpresa, Codigo, Descripcion, IdClasificacion, Existencias, Presentacion, PrecioVenta, Impuesto, Notas,
+        INSERT INTO Articulos (IdArticulo, IdEmpresa, Codigo, Descripcion, IdClasificacion, Existencias, Presentacion, PrecioVenta, Impuesto, Notas,
                Observaciones, Estado, Foto, Equivalente, PresentacionEquivalente, CodigoBarras, Tipo, Ubicacion1, Costo, CostoDolares,
                FechaCompraUltima, FechaVentaUltima, IdProveedorUltimo, PorcGastoUltimo, CantUltCompra, IdGrupo, PermiteDescuento, PorcDescuento,
                PorBulto, DescuentoSobreOferta, IdProveedorCentral, CodigoMoneda, CostoEstandar, IdOrigen, CodigoCABYS, MonedaCompra,
                TipoCambioUltimo, IdDivision, RegistroSanitario, FechaVencimientoRegistro, MinimoEmpVenta, IdArticuloSinc)
-        VALUES (pIdEmpresa, pCodigo, pDescripcion, pIdClasificacion, 0, pPresentacion, pPrecioVenta, pImpuesto, pNotas, pObservaciones,
+        SELECT IFNULL(MAX(IdArticulo), 0) + 1, pIdEmpresa, pCodigo, pDescripcion, pIdClasificacion, 0, pPresentacion, pPrecioVenta, pImpuesto, pNotas, pObservaciones,
                pEstado, pFoto, pEquivalente, pPresentacionEquivalente, pCodigoBarras, pTipo, pUbicacion1, pCosto, pCostoDolares,
                pFechaCompraUltima, pFechaVentaUltima, pIdProveedorUltimo, pPorcGastoUltimo, pCantUltCompra, pIdGrupo, pPermiteDescuento,
                pPorcDescuento, pPorBulto, pDescuentoSobreOferta, pIdProveedorCentral, pCodigoMoneda, pCostoEstandar, pIdOrigen, pCodigoCABYS,
-               pMonedaCompra, pTipoCambioUltimo, pIdDivision, pRegistroSanitario, pFechaVencimientoRegistro, pMinimoEmpVenta, pIdArticulo);
+               pMonedaCompra, pTipoCambioUltimo, pIdDivision, pRegistroSanitario, pFechaVencimientoRegistro, pMinimoEmpVenta, pIdArticulo
+        FROM Articulos WHERE IdEmpresa = pIdEmpresa;
     END IF;
 END //
 
@@ -510,9 +511,9 @@ BEGIN
     DECLARE vIdArticulo BIGINT DEFAULT NULL;
     SELECT IdArticulo INTO vIdArticulo FROM Articulos WHERE IdEmpresa = pIdEmpresa AND Codigo = pCodigo LIMIT 1;
     IF vIdArticulo IS NULL THEN
-        INSERT INTO Articulos (IdEmpresa, Codigo, Descripcion, IdClasificacion, Existencias, Presentacion) VALUES
-            (pIdEmpresa, pCodigo, pDescripcion, pIdClasificacion, 0, pPresentacion);
-        SET vIdArticulo = LAST_INSERT_ID();
+        SELECT IFNULL(MAX(IdArticulo), 0) + 1 INTO vIdArticulo FROM Articulos WHERE IdEmpresa = pIdEmpresa;
+        INSERT INTO Articulos (IdArticulo, IdEmpresa, Codigo, Descripcion, IdClasificacion, Existencias, Presentacion) VALUES
+            (vIdArticulo, pIdEmpresa, pCodigo, pDescripcion, pIdClasificacion, 0, pPresentacion);
     END IF;
     CALL Proc_Articulos_Sinc_Actualizar(vIdArticulo, pIdEmpresa, pCodigo, pDescripcion, pIdClasificacion, pExistencias, pPresentacion, pPrecioVenta,
          pImpuesto, pNotas, pObservaciones, pEstado, pFoto, pEquivalente, pPresentacionEquivalente, pCodigoBarras, pTipo, pActualizarFoto, pUbicacion1,
