@@ -264,3 +264,130 @@ BEGIN
 END //
 
 DELIMITER ;
+-- Impresiones de SECEPOSPrinter de otras partes que la facturación usa: orden de compra y orden agrícola (rptOrdenCompraTicketGeneral),
+-- ingreso de pesas, recibos del acueducto; y lo que frmDevoluciones, frmReservasLista, frmEnviarFacturasCambioPrecio y frmReportes
+-- piden de facturas: líneas de talla y color devolvibles, solicitudes de devolución de un artículo, detalle de una factura, pedidos
+-- acumulados por artículo.
+DELIMITER //
+
+-- Orden con sus líneas (cada filtro -1, vacío o Todas no filtra), con los datos que imprime el tiquete.
+CREATE OR REPLACE PROCEDURE Proc_Reporte_OrdenCompra(pIdEmpresa INT, pIdOrden BIGINT, pIdCentroCosto VARCHAR(100), pFechaInicio DATETIME,
+    pFechaFin DATETIME, pEstado INT, pTipo INT)
+BEGIN
+    SELECT o.IdOrden, o.Codigo, o.Fecha, o.Tipo, o.Estado, o.Usuario, IFNULL(o.Descripcion, '') AS Observaciones, o.CodigoMoneda,
+           IFNULL(p.NombreProveedor, '') AS NombreProveedor, IFNULL(p.Telefono, '') AS Telefono, '' AS Fax,
+           TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado, IFNULL(c.DescripcionCentroCosto, '') AS DescripcionCentroCosto,
+           '' AS NombreImpresoraPedido, IFNULL(a.Codigo, '') AS CodigoArticulo, IFNULL(d.Descripcion, a.Descripcion) AS DArticulo, d.Presentacion,
+           d.Cantidad, d.Monto, d.Impuesto
+    FROM OrdenAgricola o
+    LEFT JOIN OrdenAgricolaDetalle d ON d.IdEmpresa = o.IdEmpresa AND d.IdOrden = o.IdOrden
+    LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor
+    LEFT JOIN Empleados e ON e.IdEmpleado = o.IdEmpleado
+    LEFT JOIN CentrosCosto c ON c.IdEmpresa = o.IdEmpresa AND c.IdCentroCosto = o.IdProyecto
+    WHERE o.IdEmpresa = pIdEmpresa AND (pIdOrden = -1 OR o.IdOrden = pIdOrden)
+      AND (IFNULL(pIdCentroCosto, '') IN ('', '-1') OR o.IdProyecto = pIdCentroCosto)
+      AND (pIdOrden <> -1 OR DATE(o.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin))
+      AND (pEstado = -1 OR o.Estado = pEstado) AND (pTipo = -1 OR o.Tipo = pTipo)
+    ORDER BY o.IdOrden, d.IdDetalle;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_OrdenAgricola(pIdEmpresa INT, pIdReceta BIGINT, pIdOrden BIGINT, pIdProyecto VARCHAR(100), pFechaInicio DATETIME,
+    pFechaFin DATETIME, pEstado INT, pTipo INT)
+BEGIN
+    SELECT o.IdOrden, o.Codigo, o.Fecha, o.Tipo, o.Estado, o.Usuario, o.IdReceta, IFNULL(o.Descripcion, '') AS Observaciones, o.CodigoMoneda,
+           IFNULL(p.NombreProveedor, '') AS NombreProveedor, IFNULL(p.Telefono, '') AS Telefono, '' AS Fax,
+           TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado, IFNULL(c.DescripcionCentroCosto, '') AS DescripcionCentroCosto,
+           '' AS NombreImpresoraPedido, IFNULL(a.Codigo, '') AS Codigo, IFNULL(d.Descripcion, a.Descripcion) AS DArticulo, d.Presentacion,
+           d.Cantidad, d.Monto, d.Impuesto
+    FROM OrdenAgricola o
+    LEFT JOIN OrdenAgricolaDetalle d ON d.IdEmpresa = o.IdEmpresa AND d.IdOrden = o.IdOrden
+    LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor
+    LEFT JOIN Empleados e ON e.IdEmpleado = o.IdEmpleado
+    LEFT JOIN CentrosCosto c ON c.IdEmpresa = o.IdEmpresa AND c.IdCentroCosto = o.IdProyecto
+    WHERE o.IdEmpresa = pIdEmpresa AND (pIdReceta = -1 OR o.IdReceta = pIdReceta) AND (pIdOrden = -1 OR o.IdOrden = pIdOrden)
+      AND (IFNULL(pIdProyecto, '') IN ('', '-1') OR o.IdProyecto = pIdProyecto)
+      AND (pIdOrden <> -1 OR DATE(o.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin))
+      AND (pEstado = -1 OR o.Estado = pEstado) AND (pTipo = -1 OR o.Tipo = pTipo)
+    ORDER BY o.IdOrden, d.IdDetalle;
+END //
+
+-- Ingreso de pesas (una, o las del rango con pIdPesa -1), con los datos de la empresa para el tiquete.
+CREATE OR REPLACE PROCEDURE Proc_Reporte_IngresoPesas(pIdEmpresa INT, pIdPesa BIGINT, pFechaInicio DATETIME, pFechaFin DATETIME)
+BEGIN
+    SELECT i.IdPesa, i.NumRecibo, i.Fecha, i.TipoPesa, i.NombreCliente, i.PesoTara, i.PesoBruto, i.Valor, i.Total, i.Placa,
+           IFNULL(em.Telefono, '') AS Telefono, IFNULL(em.Fax, '') AS Fax, IFNULL(em.Direccion, '') AS Direccion
+    FROM IngresoPesas i
+    LEFT JOIN Empresa em ON em.IdEmpresa = i.IdEmpresa
+    WHERE i.IdEmpresa = pIdEmpresa AND (pIdPesa <> -1 AND i.IdPesa = pIdPesa OR pIdPesa = -1 AND DATE(i.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin))
+    ORDER BY i.Fecha;
+END //
+
+-- Recibo del acueducto (por número; pIdCliente -1 cualquiera).
+CREATE OR REPLACE PROCEDURE Proc_Reporte_ACRecibos(pIdEmpresa INT, pNumRecibo VARCHAR(100), pIdCliente BIGINT)
+BEGIN
+    SELECT r.NumRecibo, r.IdCliente, r.Fecha, r.Tipo, r.Saldo, r.Monto, r.Multa, r.Monto + r.Multa AS Total, r.Estado, r.Usuario,
+           IFNULL(em.NombreEmpresa, '') AS NombreEmpresa, IFNULL(em.Telefono, '') AS Telefono
+    FROM ACRecibos r
+    LEFT JOIN Empresa em ON em.IdEmpresa = r.IdEmpresa
+    WHERE r.IdEmpresa = pIdEmpresa AND r.NumRecibo = pNumRecibo AND (pIdCliente = -1 OR r.IdCliente = pIdCliente);
+END //
+
+-- Líneas con talla y color de la factura, con lo que aún se puede devolver (frmDevoluciones en modo talla y color).
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasTallaColor_Devolucion(pIdEmpresa INT, pIdCompraVenta BIGINT)
+BEGIN
+    SELECT d.IdCompraVentaDetalle, d.IdCompraVenta, d.IdEmpresa, d.IdArticulo, a.Codigo, IFNULL(d.Lote, '') AS Lote, IFNULL(d.Descripcion, a.Descripcion) AS Descripcion,
+           d.Presentacion, tc.IdTalla, IFNULL(t.NombreTalla, '') AS Talla, tc.IdColor, IFNULL(c.NombreColor, '') AS Color,
+           tc.Cantidad - IFNULL((SELECT SUM(v.Cantidad) FROM Devoluciones v WHERE v.IdEmpresa = tc.IdEmpresa AND v.IdCompraVentaDetalle = tc.IdCompraVentaDetalle
+                                 AND v.IdTalla = tc.IdTalla AND v.IdColor = tc.IdColor), 0) AS Cantidad,
+           0.0 AS CantidadEquivalente, 0.0 AS CantidadDev, 0.0 AS CantidadEquiDev, d.MontoUnitario, IFNULL(d.MontoUnitarioEqui, d.MontoUnitario) AS MontoFraccion,
+           d.Impuestos, d.Descuentos, IFNULL(d.Equivalente, IFNULL(a.Equivalente, 1)) AS Equivalente, IFNULL(d.Costo, IFNULL(a.Costo, 0)) AS Costo,
+           IFNULL(d.FactorIVA, 0) AS FactorIVA, IFNULL(d.MontoImpuesto, 0) AS MontoImpuesto, IFNULL(d.TipoProducto, 0) AS TipoProducto,
+           IFNULL(d.TipoUsado, 0) AS TipoUsado, IFNULL(d.CodigoCabys, IFNULL(a.CodigoCABYS, '')) AS CodigoCABYS, d.Exonerado
+    FROM CompraVentaTallaColor tc
+    JOIN ComprasVentasDetalle d ON d.IdEmpresa = tc.IdEmpresa AND d.IdCompraVentaDetalle = tc.IdCompraVentaDetalle
+    LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    LEFT JOIN Tallas t ON t.IdEmpresa = tc.IdEmpresa AND t.IdTalla = tc.IdTalla
+    LEFT JOIN Colores c ON c.IdColor = tc.IdColor
+    WHERE tc.IdEmpresa = pIdEmpresa AND tc.IdCompraVenta = pIdCompraVenta
+    ORDER BY d.IdCompraVentaDetalle, tc.IdTalla, tc.IdColor;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_ActualizarDetalle(pIdCompraVenta BIGINT, pIdEmpresa INT, pDetalle VARCHAR(1000))
+BEGIN
+    UPDATE ComprasVentas SET Detalle = pDetalle WHERE IdCompraVenta = pIdCompraVenta AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Solicitudes de devolución de compra (pedidos de devolución activos, Tipo 21) que tienen el artículo.
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_SolicitudDevDetalle(pIdArticulo BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT cv.IdCompraVenta AS IdReserva, cv.IdCompraVenta, cv.IdEmpresa, cv.NumeroFactura, cv.Fecha, cv.IdProveedor, IFNULL(p.Codigo, '') AS CodProveedor,
+           IFNULL(p.NombreProveedor, '') AS NombreProveedor, IFNULL(p.Telefono, '') AS Telefono, d.IdArticulo, a.Codigo, a.Descripcion, d.Cantidad,
+           d.CantidadEquivalente
+    FROM ComprasVentasDetalle d
+    JOIN ComprasVentas cv ON cv.IdEmpresa = d.IdEmpresa AND cv.IdCompraVenta = d.IdCompraVenta
+    LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    WHERE d.IdEmpresa = pIdEmpresa AND d.IdArticulo = pIdArticulo AND cv.Tipo = 21 AND cv.Estado = 0
+    ORDER BY cv.Fecha;
+END //
+
+-- Cantidad pedida por artículo (de una temporada, categoría o subcategoría; -1 o vacío no filtran) en pedidos del tipo dado entre fechas.
+CREATE OR REPLACE PROCEDURE Proc_Reporte_AcumladoPedidosXArticulo(pIdEmpresa INT, pIdArticulo BIGINT, pIdTemporada BIGINT, pFechaInicio DATETIME,
+    pFechaFin DATETIME, pTipo INT, pCategoria VARCHAR(100), pSubCategoria VARCHAR(100))
+BEGIN
+    SELECT a.IdArticulo, a.Codigo, a.Descripcion, a.Presentacion, IFNULL(c.Descripcion, '') AS Categoria, IFNULL(c.SubCategoria, '') AS SubCategoria,
+           SUM(d.Cantidad) AS Cantidad, SUM(d.CantidadEquivalente) AS CantidadEquivalente, SUM(d.Cantidad * d.MontoUnitario) AS Monto, a.Existencias
+    FROM ComprasVentasDetalle d
+    JOIN ComprasVentas cv ON cv.IdEmpresa = d.IdEmpresa AND cv.IdCompraVenta = d.IdCompraVenta
+    JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    LEFT JOIN Clasificaciones c ON c.IdEmpresa = a.IdEmpresa AND c.IdClasificacion = a.IdClasificacion
+    WHERE d.IdEmpresa = pIdEmpresa AND cv.Tipo = pTipo AND cv.Estado <> 1 AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+      AND (pIdArticulo = -1 OR d.IdArticulo = pIdArticulo) AND (pIdTemporada = -1 OR a.IdTemporadaVenta = pIdTemporada)
+      AND (IFNULL(pCategoria, '') = '' OR c.Descripcion = pCategoria) AND (IFNULL(pSubCategoria, '') = '' OR c.SubCategoria = pSubCategoria)
+    GROUP BY a.IdArticulo, a.Codigo, a.Descripcion, a.Presentacion, c.Descripcion, c.SubCategoria, a.Existencias
+    ORDER BY a.Codigo;
+END //
+
+DELIMITER ;
