@@ -600,3 +600,77 @@ BEGIN
 END //
 
 DELIMITER ;
+-- Transporte de una factura (frmBDTransporte, frmBDTransporteLista; BDTransporte de db/820), adelantos para pagar una factura (frmPago)
+-- y las búsquedas de las tabletas de pedidos (frmPedidosTabletDirect, frmBusquedaTablet, frmListaClientes).
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE Proc_BDTransporte_Actualizar(pIdTransporteTiquete BIGINT, pIdEmpresa INT, pIdCompraVenta BIGINT, pIdEmpleado BIGINT,
+    pTransporte VARCHAR(200), pMonto DOUBLE, pTelefono VARCHAR(50), pDireccion VARCHAR(500), pEstado INT, pUsuario VARCHAR(50), pIdTransportista BIGINT)
+BEGIN
+    UPDATE BDTransporte SET IdCompraVenta = pIdCompraVenta, IdEmpleado = pIdEmpleado, Transporte = pTransporte, Monto = pMonto, Telefono = pTelefono,
+           Direccion = pDireccion, Estado = pEstado, Usuario = pUsuario, IdTransportista = pIdTransportista
+    WHERE IdTransporteTiquete = pIdTransporteTiquete AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Transportes (uno, o todos con -1) de un estado (-1 todos), con la factura y el chofer.
+CREATE OR REPLACE PROCEDURE Proc_BDTransporte_Seleccionar(pIdTransporteTiquete BIGINT, pIdEmpresa INT, pEstado INT)
+BEGIN
+    SELECT t.IdTransporteTiquete, t.IdEmpresa, t.IdCompraVenta, cv.NumeroFactura, cv.Fecha, cv.ANombreDe, t.IdEmpleado, IFNULL(e.Codigo, '') AS CodEmpleado,
+           TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado, t.Transporte, t.Monto, t.Telefono, t.Direccion,
+           t.Estado, t.Usuario, t.IdTransportista
+    FROM BDTransporte t
+    LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = t.IdEmpresa AND cv.IdCompraVenta = t.IdCompraVenta
+    LEFT JOIN Empleados e ON e.IdEmpleado = t.IdEmpleado
+    WHERE t.IdEmpresa = pIdEmpresa AND (pIdTransporteTiquete = -1 OR t.IdTransporteTiquete = pIdTransporteTiquete) AND (pEstado = -1 OR t.Estado = pEstado)
+    ORDER BY cv.Fecha DESC;
+END //
+
+-- Transportistas de la empresa para el combo.
+CREATE OR REPLACE PROCEDURE Proc_BDTransporte_SeleccionarTransportes(pIdEmpresa INT)
+BEGIN
+    SELECT IdTransportista, Nombre AS Transportista FROM BDTransportistas WHERE IdEmpresa = pIdEmpresa ORDER BY Nombre;
+END //
+
+-- Adelantos activos sin aplicar del cliente en la moneda de la factura.
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_AdelantosPagos(pIdProveedor BIGINT, pIdEmpresa INT, pCodigoMoneda VARCHAR(10))
+BEGIN
+    SELECT a.Fecha, a.Descripcion, a.CodigoMoneda, a.Monto AS Saldo, a.IdAdelanto AS _IdAdelanto
+    FROM Adelantos a
+    WHERE a.IdEmpresa = pIdEmpresa AND a.IdProveedor = pIdProveedor AND a.Estado = 0 AND a.IdPago = -1
+      AND (IFNULL(pCodigoMoneda, '') = '' OR a.CodigoMoneda = pCodigoMoneda)
+    ORDER BY a.Fecha, a.IdAdelanto;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_ArticulosTablet(pIdEmpresa INT, pEstado INT, pCodigo VARCHAR(100), pDescripcion VARCHAR(500))
+BEGIN
+    SELECT a.Codigo, a.Descripcion, a.Presentacion, a.Existencias, a.PrecioVenta, a.IdArticulo AS _Codigo
+    FROM Articulos a
+    WHERE a.IdEmpresa = pIdEmpresa AND (pEstado = -1 OR a.Estado = pEstado)
+      AND (IFNULL(pCodigo, '') = '' OR a.Codigo LIKE CONCAT('%', pCodigo, '%') OR a.CodigoBarras = pCodigo)
+      AND (IFNULL(pDescripcion, '') = '' OR a.Descripcion LIKE CONCAT('%', pDescripcion, '%'))
+    ORDER BY a.Descripcion;
+END //
+
+-- Pedidos (del tipo) del día con su cliente.
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_PedidosTablet(pIdEmpresa INT, pFecha DATETIME, pTipo INT)
+BEGIN
+    SELECT cv.NumeroFactura AS Numero, IFNULL(p.NombreProveedor, '') AS Cliente, cv.Fecha, cv.Monto, -1 AS IdCompraVentaDetalle,
+           cv.IdCompraVenta AS _Codigo, cv.IdProveedor AS _IdProveedor, IFNULL(p.Codigo, '') AS _CodigoProveedor
+    FROM ComprasVentas cv
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = pTipo AND DATE(cv.Fecha) = DATE(pFecha) AND cv.Estado <> 1
+    ORDER BY cv.Fecha DESC;
+END //
+
+-- Clientes o proveedores (clsInfoProveedores.TipoProveedor; -1 todos) por código o nombre.
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_ProveedoresTablet(pTipo INT, pIdEmpresa INT, pCodigo VARCHAR(100), pNombre VARCHAR(500))
+BEGIN
+    SELECT p.Codigo, p.NombreProveedor AS Nombre, p.Telefono, p.IdProveedor AS _Codigo, p.IdProveedor
+    FROM Proveedores p
+    WHERE p.IdEmpresa = pIdEmpresa AND (pTipo = -1 OR p.TipoProveedor = pTipo)
+      AND (IFNULL(pCodigo, '') = '' OR p.Codigo LIKE CONCAT('%', pCodigo, '%'))
+      AND (IFNULL(pNombre, '') = '' OR p.NombreProveedor LIKE CONCAT('%', pNombre, '%'))
+    ORDER BY p.NombreProveedor;
+END //
+
+DELIMITER ;
