@@ -577,3 +577,56 @@ BEGIN
 END //
 
 DELIMITER ;
+-- Carga de artículos desde Excel (frmCrearArticulos: lo que ya existe de sus CABYS, proveedores, grupos, divisiones y códigos de barras),
+-- actualización dinámica de una columna de artículos (frmActualizacionDinamica) y el pedido a DBF (clsFoxPro).
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE Proc_Articulos_InfoCrearArticulos(pIdEmpresa INT, pListaCabys LONGTEXT, pListaProvee LONGTEXT, pListaGrupos LONGTEXT,
+    pListaDivisiones LONGTEXT, pListaCodBarras LONGTEXT)
+BEGIN
+    SELECT BienServicioCod, BienServicioDesc, Impuesto FROM CodigosCABYS WHERE FIND_IN_SET(BienServicioCod, IFNULL(pListaCabys, '')) > 0;
+    SELECT IdProveedor, Codigo, NombreProveedor FROM Proveedores WHERE IdEmpresa = pIdEmpresa AND FIND_IN_SET(Codigo, IFNULL(pListaProvee, '')) > 0;
+    SELECT IdGrupo, NombreGrupo FROM ArticulosGrupos WHERE IdEmpresa = pIdEmpresa AND FIND_IN_SET(IdGrupo, IFNULL(pListaGrupos, '')) > 0;
+    SELECT IdDivision, Descripcion FROM ArticulosDivision WHERE IdEmpresa = pIdEmpresa AND FIND_IN_SET(IdDivision, IFNULL(pListaDivisiones, '')) > 0;
+    SELECT IdArticulo, Codigo, CodigoBarras FROM Articulos
+    WHERE IdEmpresa = pIdEmpresa AND IFNULL(CodigoBarras, '') <> '' AND FIND_IN_SET(CodigoBarras, IFNULL(pListaCodBarras, '')) > 0;
+END //
+
+-- Columnas editables de la tabla (todas menos la llave y la empresa); la primera columna del resultado es el nombre.
+CREATE OR REPLACE PROCEDURE Proc_ActualizacionDinamica_Seleccionar(pTabla VARCHAR(64))
+BEGIN
+    SELECT COLUMN_NAME AS Columna, DATA_TYPE AS Tipo
+    FROM information_schema.COLUMNS
+    WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = pTabla AND COLUMN_KEY <> 'PRI' AND COLUMN_NAME <> 'IdEmpresa'
+      AND DATA_TYPE NOT IN ('blob', 'longblob', 'mediumblob')
+    ORDER BY ORDINAL_POSITION;
+END //
+
+-- Cambia una columna de una fila (por su columna llave) de la empresa; tabla y columnas deben existir en el esquema.
+CREATE OR REPLACE PROCEDURE Proc_ActualizacionDinamica_Actualiza(pTabla VARCHAR(64), pIdEmpresa INT, pColumna VARCHAR(64), pValor VARCHAR(4000),
+    pColumnaID VARCHAR(64), pID VARCHAR(100))
+BEGIN
+    IF (SELECT COUNT(*) FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = pTabla
+        AND COLUMN_NAME IN (pColumna, pColumnaID, 'IdEmpresa')) = 3 THEN
+        SET @vSql = CONCAT('UPDATE `', pTabla, '` SET `', pColumna, '` = ', IF(pValor IS NULL OR pValor = '', 'NULL', QUOTE(pValor)),
+                           ' WHERE IdEmpresa = ', pIdEmpresa, ' AND `', pColumnaID, '` = ', QUOTE(pID));
+        PREPARE vSentencia FROM @vSql;
+        EXECUTE vSentencia;
+        DEALLOCATE PREPARE vSentencia;
+    END IF;
+END //
+
+-- Líneas del pedido para el archivo DBF de la terminal.
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_ExportatDBF(pIdEmpresa INT, pIdPedido BIGINT)
+BEGIN
+    SELECT cv.NumeroFactura AS PEDIDO, cv.Fecha AS FECHA, IFNULL(p.Codigo, '') AS CLIENTE, a.Codigo AS CODIGO, d.Cantidad AS CANTIDAD,
+           d.MontoUnitario AS PRECIO, d.Descuentos AS DESCUENTO
+    FROM ComprasVentas cv
+    JOIN ComprasVentasDetalle d ON d.IdEmpresa = cv.IdEmpresa AND d.IdCompraVenta = cv.IdCompraVenta
+    LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    WHERE cv.IdEmpresa = pIdEmpresa AND cv.IdCompraVenta = pIdPedido
+    ORDER BY d.IdCompraVentaDetalle;
+END //
+
+DELIMITER ;
