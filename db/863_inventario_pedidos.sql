@@ -104,3 +104,87 @@ BEGIN
 END //
 
 DELIMITER ;
+-- Seguimiento de un pedido por división: quién lo inicia y lo termina en bodega, chequeo o alisto (frmPedidosAsignarBodeguero,
+-- frmPedidosAsignados, frmPedidosBodegueros; clsInfoComprasVentasSeguimientoXDiv). Tipo: 0 bodeguero, 1 chequeador, 2 alistar,
+-- 3 bodega; Estado: 0 activo, 1 descartado, 2 cargado.
+CREATE TABLE IF NOT EXISTS ComprasVentasSeguimientoXDiv (
+    IdSeguimiento   BIGINT      NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdCompraVenta   BIGINT      NOT NULL,
+    IdEmpresa       INT         NOT NULL,
+    Division        VARCHAR(100) NOT NULL DEFAULT '',
+    FechaHoraInicio DATETIME    NULL,
+    IdBodegueroInicio BIGINT    NOT NULL DEFAULT -1,
+    FechaHoraFin    DATETIME    NULL,
+    IdBodegueroFin  BIGINT      NOT NULL DEFAULT -1,
+    Tipo            INT         NOT NULL DEFAULT 0,
+    Estado          INT         NOT NULL DEFAULT 0,
+    KEY IX_ComprasVentasSeguimientoXDiv (IdEmpresa, IdCompraVenta, Division, Tipo)
+);
+
+DELIMITER //
+
+-- Guarda el seguimiento (la pantalla lo manda con IdSeguimiento -1 la primera vez: se crea el de ese pedido, división y tipo).
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasSeguimientoXDiv_Actualizar(pIdSeguimiento BIGINT, pIdCompraVenta BIGINT, pIdEmpresa INT,
+    pDivision VARCHAR(100), pFechaHoraInicio DATETIME, pIdBodegueroInicio BIGINT, pFechaHoraFin DATETIME, pIdBodegueroFin BIGINT, pTipo INT)
+BEGIN
+    DECLARE vId BIGINT DEFAULT pIdSeguimiento;
+    IF vId = -1 THEN
+        SELECT IdSeguimiento INTO vId FROM ComprasVentasSeguimientoXDiv
+        WHERE IdEmpresa = pIdEmpresa AND IdCompraVenta = pIdCompraVenta AND Division = IFNULL(pDivision, '') AND Tipo = pTipo AND Estado = 0 LIMIT 1;
+    END IF;
+    IF vId IS NULL OR vId = -1 THEN
+        INSERT INTO ComprasVentasSeguimientoXDiv (IdCompraVenta, IdEmpresa, Division, FechaHoraInicio, IdBodegueroInicio, FechaHoraFin, IdBodegueroFin, Tipo)
+        VALUES (pIdCompraVenta, pIdEmpresa, IFNULL(pDivision, ''), pFechaHoraInicio, pIdBodegueroInicio, pFechaHoraFin, pIdBodegueroFin, pTipo);
+    ELSE
+        UPDATE ComprasVentasSeguimientoXDiv SET FechaHoraInicio = pFechaHoraInicio, IdBodegueroInicio = pIdBodegueroInicio, FechaHoraFin = pFechaHoraFin,
+               IdBodegueroFin = pIdBodegueroFin
+        WHERE IdSeguimiento = vId AND IdEmpresa = pIdEmpresa;
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasSeguimientoXDiv_ActulizarEstado(pIdSeguimiento BIGINT, pIdCompraVenta BIGINT, pIdEmpresa INT,
+    pDivision VARCHAR(100), pEstado INT)
+BEGIN
+    UPDATE ComprasVentasSeguimientoXDiv SET Estado = pEstado
+    WHERE IdEmpresa = pIdEmpresa AND (pIdSeguimiento <> -1 AND IdSeguimiento = pIdSeguimiento
+                                      OR pIdSeguimiento = -1 AND IdCompraVenta = pIdCompraVenta AND Division = IFNULL(pDivision, ''));
+END //
+
+-- Seguimientos (pedido -1 y división vacía no filtran; solo iniciados o solo finalizados; tipo y estado -1 todos) con nombres.
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasSeguimientoXDiv_Seleccionar(pIdCompraVenta BIGINT, pIdEmpresa INT, pDivision VARCHAR(100),
+    pSoloIniciados BOOLEAN, pSoloFinalizados BOOLEAN, pTipo INT, pEstado INT)
+BEGIN
+    SELECT s.IdSeguimiento, s.IdCompraVenta, s.IdEmpresa, cv.NumeroFactura, IFNULL(p.NombreProveedor, '') AS NombreProveedor, s.Division,
+           s.FechaHoraInicio, s.IdBodegueroInicio, TRIM(CONCAT(IFNULL(ei.NombreEmpleado, ''), ' ', IFNULL(ei.Apellido1, ''))) AS BodegueroInicio,
+           s.FechaHoraFin, s.FechaHoraFin AS FechaFin, s.IdBodegueroFin, TRIM(CONCAT(IFNULL(ef.NombreEmpleado, ''), ' ', IFNULL(ef.Apellido1, ''))) AS BodegueroFin,
+           s.Tipo, ELT(s.Tipo + 1, 'Bodeguero', 'Chequeador', 'Alistar', 'Bodega') AS DTipo, s.Estado
+    FROM ComprasVentasSeguimientoXDiv s
+    LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = s.IdEmpresa AND cv.IdCompraVenta = s.IdCompraVenta
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Empleados ei ON ei.IdEmpleado = s.IdBodegueroInicio
+    LEFT JOIN Empleados ef ON ef.IdEmpleado = s.IdBodegueroFin
+    WHERE s.IdEmpresa = pIdEmpresa AND (pIdCompraVenta = -1 OR s.IdCompraVenta = pIdCompraVenta)
+      AND (IFNULL(pDivision, '') = '' OR s.Division = pDivision)
+      AND (NOT pSoloIniciados OR (s.IdBodegueroInicio <> -1 AND s.IdBodegueroFin = -1))
+      AND (NOT pSoloFinalizados OR s.IdBodegueroFin <> -1)
+      AND (pTipo = -1 OR s.Tipo = pTipo) AND (pEstado = -1 OR s.Estado = pEstado)
+    ORDER BY s.FechaHoraInicio DESC;
+END //
+
+-- Un pedido (por id, o por número con id -1) por cada división de sus líneas, con su seguimiento del tipo si lo tiene (DivisionS).
+CREATE OR REPLACE PROCEDURE Proc_Pedidos_SeleccionarXDivision(pIdEmpresa INT, pIdCompraVenta BIGINT, pNumeroFactura VARCHAR(100), pDivision VARCHAR(100),
+    pTipo INT, pEstado INT, pEstadoS INT)
+BEGIN
+    SELECT DISTINCT cv.IdCompraVenta, cv.NumeroFactura, IFNULL(f.Division, '') AS Division, IFNULL(s.Division, '') AS DivisionS,
+           IFNULL(s.IdSeguimiento, -1) AS IdSeguimiento, IFNULL(s.IdBodegueroInicio, -1) AS IdBodegueroInicio, IFNULL(s.IdBodegueroFin, -1) AS IdBodegueroFin,
+           s.FechaHoraInicio, s.FechaHoraFin
+    FROM ComprasVentas cv
+    JOIN ComprasVentasDetalleFlujo f ON f.IdEmpresa = cv.IdEmpresa AND f.IdCompraVenta = cv.IdCompraVenta
+    LEFT JOIN ComprasVentasSeguimientoXDiv s ON s.IdEmpresa = cv.IdEmpresa AND s.IdCompraVenta = cv.IdCompraVenta AND s.Division = IFNULL(f.Division, '')
+                                            AND s.Tipo = pTipo AND (pEstadoS = -1 OR s.Estado = pEstadoS)
+    WHERE cv.IdEmpresa = pIdEmpresa AND (pIdCompraVenta <> -1 AND cv.IdCompraVenta = pIdCompraVenta OR pIdCompraVenta = -1 AND cv.NumeroFactura = pNumeroFactura)
+      AND (IFNULL(pDivision, '') = '' OR f.Division = pDivision) AND (pEstado = -1 OR cv.Estado = pEstado)
+    ORDER BY Division;
+END //
+
+DELIMITER ;
