@@ -391,3 +391,20 @@ BEGIN
 END //
 
 DELIMITER ;
+-- Tiquete de un adelanto a socio (SECEPOSPrinter, frmListaAdelantosSocios): por número o por id (-1 no filtra), con el socio y la empresa.
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_AdelantosSocios(pNumAdelanto VARCHAR(50), pIdEmpresa INT, pIdAdelanto BIGINT)
+BEGIN
+    SELECT a.IdAdelanto, a.NumAdelanto, a.Fecha, a.TipoSocio, a.Tarifa, a.CantMeses, a.Monto, a.Descuento, a.Monto - a.Descuento AS Saldo, a.Detalle,
+           a.Usuario, IFNULL(p.Codigo, '') AS Codigo, IFNULL(p.NombreProveedor, '') AS NombreProveedor, IFNULL(p.Telefono, '') AS TelefonoProveedor,
+           IFNULL(em.Telefono, '') AS Telefono, IFNULL(em.Fax, '') AS Fax, IFNULL(em.Direccion, '') AS Direccion
+    FROM AdelantosSocios a
+    LEFT JOIN Proveedores p ON p.IdProveedor = a.IdProveedor
+    LEFT JOIN Empresa em ON em.IdEmpresa = a.IdEmpresa
+    WHERE a.IdEmpresa = pIdEmpresa AND (IFNULL(pNumAdelanto, '') IN ('', '-1') OR a.NumAdelanto = pNumAdelanto)
+      AND (pIdAdelanto = -1 OR a.IdAdelanto = pIdAdelanto)
+    ORDER BY a.Fecha;
+END //
+
+DELIMITER ;
