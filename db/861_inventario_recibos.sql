@@ -70,7 +70,7 @@ BEGIN
     SELECT e.IdRecibo, e.IdEmpresa, e.MontoTotal, e.Estado, e.Fecha, e.Tipo, IFNULL(e.FechaDocumento, e.Fecha) AS FechaDocumento, e.Impuestos,
            e.Gravado, e.Exento, e.IdProveedor, IFNULL(e.CodigoMoneda, '') AS CodigoMoneda, e.TipoCambio, IFNULL(p.NombreProveedor, '') AS Nombre
     FROM ReciboMercaderiaEnc e
-    LEFT JOIN Proveedores p ON p.IdProveedor = e.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = e.IdProveedor AND p.IdEmpresa = e.IdEmpresa
     WHERE e.IdEmpresa = pIdEmpresa AND e.IdRecibo = pIdRecibo;
 END //
 
@@ -148,7 +148,7 @@ BEGIN
            r.CostoEnvio * r.CantidadRecibida AS Total, e.Fecha, IFNULL(p.NombreProveedor, '') AS Proveedor, IFNULL(em.NombreEmpresa, '') AS NombreEmpresa
     FROM ReciboMercaderia r
     LEFT JOIN ReciboMercaderiaEnc e ON e.IdEmpresa = r.IdEmpresa AND e.IdRecibo = r.IdRecibo
-    LEFT JOIN Proveedores p ON p.IdProveedor = e.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = e.IdProveedor AND p.IdEmpresa = e.IdEmpresa
     LEFT JOIN Empresa em ON em.IdEmpresa = r.IdEmpresa
     WHERE r.IdEmpresa = pIdEmpresa AND r.IdRecibo = pIdRecibo
     ORDER BY r.IdDetalle;

@@ -49,7 +49,7 @@ BEGIN
            c.Monto, c.Impuestos, f.Tipo AS IdTipo, CASE f.Tipo WHEN 1 THEN 'Costo Logístico' ELSE 'Compra' END AS Tipo, c.Usuario
     FROM RegistroCompraFactura f
     JOIN ComprasVentas c ON c.IdEmpresa = f.IdEmpresa AND c.IdCompraVenta = f.IdCompraVenta
-    LEFT JOIN Proveedores p ON p.IdProveedor = c.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = c.IdProveedor AND p.IdEmpresa = c.IdEmpresa
     WHERE f.IdEmpresa = pIdEmpresa AND f.IdRegistro = pIdRegistro
     ORDER BY f.Tipo, c.Fecha;
 END //
@@ -68,7 +68,7 @@ BEGIN
     JOIN ComprasVentas c ON c.IdEmpresa = f.IdEmpresa AND c.IdCompraVenta = f.IdCompraVenta
     JOIN ComprasVentasDetalle d ON d.IdEmpresa = c.IdEmpresa AND d.IdCompraVenta = c.IdCompraVenta
     LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
-    LEFT JOIN Proveedores p ON p.IdProveedor = c.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = c.IdProveedor AND p.IdEmpresa = c.IdEmpresa
     WHERE r.IdRegistro = pIdRegistro AND r.IdEmpresa = pIdEmpresa
     ORDER BY c.IdCompraVenta, d.IdCompraVentaDetalle;
 END //

@@ -76,7 +76,7 @@ BEGIN
     JOIN ComprasVentas cv ON cv.IdEmpresa = f.IdEmpresa AND cv.IdCompraVenta = f.IdCompraVenta
     JOIN ComprasVentasDetalle d ON d.IdEmpresa = f.IdEmpresa AND d.IdCompraVentaDetalle = f.IdDetalle
     LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE f.IdEmpresa = pIdEmpresa AND f.IdCompraVenta = pIdCompraVenta AND (pTipo = -1 OR cv.Tipo = pTipo)
       AND (IFNULL(pDivisiones, '') = '' OR FIND_IN_SET(IFNULL(f.Division, ''), pDivisiones) > 0)
     ORDER BY f.Division, f.Orden;
@@ -160,9 +160,9 @@ BEGIN
            s.Tipo, ELT(s.Tipo + 1, 'Bodeguero', 'Chequeador', 'Alistar', 'Bodega') AS DTipo, s.Estado
     FROM ComprasVentasSeguimientoXDiv s
     LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = s.IdEmpresa AND cv.IdCompraVenta = s.IdCompraVenta
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
-    LEFT JOIN Empleados ei ON ei.IdEmpleado = s.IdBodegueroInicio
-    LEFT JOIN Empleados ef ON ef.IdEmpleado = s.IdBodegueroFin
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
+    LEFT JOIN Empleados ei ON ei.IdEmpleado = s.IdBodegueroInicio AND ei.IdEmpresa = s.IdEmpresa
+    LEFT JOIN Empleados ef ON ef.IdEmpleado = s.IdBodegueroFin AND ef.IdEmpresa = s.IdEmpresa
     WHERE s.IdEmpresa = pIdEmpresa AND (pIdCompraVenta = -1 OR s.IdCompraVenta = pIdCompraVenta)
       AND (IFNULL(pDivision, '') = '' OR s.Division = pDivision)
       AND (NOT pSoloIniciados OR (s.IdBodegueroInicio <> -1 AND s.IdBodegueroFin = -1))

@@ -300,7 +300,7 @@ BEGIN
     JOIN Promociones p ON p.IdEmpresa = a.IdEmpresa
     JOIN PromocionesDetalle d ON d.IdPromocion = p.IdPromocion
     LEFT JOIN Clasificaciones c ON c.IdEmpresa = a.IdEmpresa AND c.IdClasificacion = a.IdClasificacion
-    LEFT JOIN Proveedores pr ON pr.IdProveedor = d.IdProveedor
+    LEFT JOIN Proveedores pr ON pr.IdProveedor = d.IdProveedor AND pr.IdEmpresa = a.IdEmpresa
     WHERE a.IdEmpresa = pIdEmpresa AND a.IdArticulo = pIdArticulo AND IFNULL(p.Estado, 0) = 0
       AND pFechaServidor BETWEEN p.FechaInicio AND p.FechaFin
       AND (d.CodigoArticulo = a.Codigo OR (IFNULL(d.Categoria, '') <> '' AND d.Categoria = c.Descripcion)
@@ -431,7 +431,7 @@ CREATE OR REPLACE PROCEDURE Proc_CargaArticulos_Seleccionar(pIdCarga BIGINT, pId
 BEGIN
     SELECT c.IdCarga, MIN(c.FechaHora) AS Fecha, MIN(c.Usuario) AS Usuario, IFNULL(MIN(p.NombreProveedor), '') AS NombreProveedor, COUNT(*) AS Articulos
     FROM CargaArticulos c
-    LEFT JOIN Proveedores p ON p.IdProveedor = c.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = c.IdProveedor AND p.IdEmpresa = c.IdEmpresa
     WHERE c.IdEmpresa = pIdEmpresa AND (pIdCarga <> -1 AND c.IdCarga = pIdCarga OR pIdCarga = -1 AND DATE(c.FechaHora) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin))
     GROUP BY c.IdCarga
     ORDER BY Fecha DESC;
@@ -441,7 +441,7 @@ CREATE OR REPLACE PROCEDURE Proc_Reporte_CargaArticulos(pIdCarga BIGINT, pIdEmpr
 BEGIN
     SELECT c.IdCarga, c.FechaHora, c.Usuario, c.Codigo, c.Descripcion, c.Presentacion, c.Costo, c.Precio, IFNULL(p.NombreProveedor, '') AS NombreProveedor
     FROM CargaArticulos c
-    LEFT JOIN Proveedores p ON p.IdProveedor = c.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = c.IdProveedor AND p.IdEmpresa = c.IdEmpresa
     WHERE c.IdCarga = pIdCarga AND c.IdEmpresa = pIdEmpresa
     ORDER BY c.Codigo;
 END //

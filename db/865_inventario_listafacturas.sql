@@ -91,7 +91,7 @@ BEGIN
     FROM ComprasVentas cv
     JOIN ComprasVentasDetalle d ON d.IdEmpresa = cv.IdEmpresa AND d.IdCompraVenta = cv.IdCompraVenta
     LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.IdCompraVenta = pIdCompraVenta
     ORDER BY d.IdCompraVentaDetalle;
 END //
@@ -105,7 +105,7 @@ BEGIN
     FROM ComprasVentas cv
     JOIN ComprasVentasDetalle d ON d.IdEmpresa = cv.IdEmpresa AND d.IdCompraVenta = cv.IdCompraVenta
     LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo IN (1, 9) AND cv.Estado = 0 AND (pIdProveedor < 0 OR cv.IdProveedor = pIdProveedor)
       AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaHasta)
     ORDER BY cv.Fecha, cv.NumeroFactura, d.IdCompraVentaDetalle;
@@ -121,7 +121,7 @@ BEGIN
     JOIN ComprasVentasDetalle d ON d.IdEmpresa = cv.IdEmpresa AND d.IdCompraVenta = cv.IdCompraVenta
     LEFT JOIN ComprasVentasDetalleFlujo f ON f.IdEmpresa = d.IdEmpresa AND f.IdDetalle = d.IdCompraVentaDetalle
     LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.IdCompraVenta = pIdCompraVenta
     ORDER BY NumBulto, d.IdCompraVentaDetalle;
 END //
@@ -149,7 +149,7 @@ BEGIN
     FROM ComprasVentas cv
     JOIN ComprasVentasDetalle d ON d.IdEmpresa = cv.IdEmpresa AND d.IdCompraVenta = cv.IdCompraVenta
     LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = 24 AND cv.Estado = 0
       AND (pIdArticulo = -1 OR d.IdArticulo = pIdArticulo) AND (pIdCliente = -1 OR cv.IdProveedor = pIdCliente)
     HAVING Cantidad > 0 OR CantidadEquivalente > 0
@@ -180,7 +180,7 @@ BEGIN
     FROM ComprasVentas cv
     JOIN ComprasVentasDetalle d ON d.IdEmpresa = cv.IdEmpresa AND d.IdCompraVenta = cv.IdCompraVenta
     LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = 24 AND cv.Estado = 0
       AND (pIdArticulo = -1 OR d.IdArticulo = pIdArticulo) AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
     GROUP BY p.NombreProveedor, a.Codigo, a.Descripcion, d.Presentacion
@@ -328,7 +328,7 @@ CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_DevolucionCajas(pIdEmpresa INT, p
 BEGIN
     SELECT cv.IdCompraVenta, cv.NumeroFactura, cv.Fecha, cv.IdProveedor, IFNULL(p.NombreProveedor, '') AS NombreProveedor, cv.Monto
     FROM ComprasVentas cv
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.NumeroFactura REGEXP '^[0-9]+$'
       AND CAST(cv.NumeroFactura AS UNSIGNED) BETWEEN pNumeroFacturaInicio AND pNumeroFacturaFin AND (pNumCaja = -1 OR cv.NumCaja = pNumCaja)
     ORDER BY CAST(cv.NumeroFactura AS UNSIGNED);
@@ -347,7 +347,7 @@ BEGIN
            d.SubTotal2, d.Utilidad, d.PrecioVenta, d.CostoSistema, d.PrecioSistema, d.NumeroFactura
     FROM Poliza p
     JOIN PolizaDetalle d ON d.IdEmpresa = p.IdEmpresa AND d.IdPoliza = p.IdPoliza
-    LEFT JOIN Proveedores pr ON pr.IdProveedor = p.IdProveedor
+    LEFT JOIN Proveedores pr ON pr.IdProveedor = p.IdProveedor AND pr.IdEmpresa = p.IdEmpresa
     WHERE p.IdPoliza = pIdPoliza AND p.IdEmpresa = pIdEmpresa
     ORDER BY d.IdDetalle;
 END //
@@ -508,8 +508,8 @@ BEGIN
     JOIN ComprasVentas cv ON cv.IdEmpresa = b.IdEmpresa AND cv.IdCompraVenta = b.IdCompraVenta
     LEFT JOIN ComprasVentasDetalle d ON d.IdEmpresa = dd.IdEmpresa AND d.IdCompraVentaDetalle = dd.IdCompraVentaDetalle
     LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
-    LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
+    LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado AND e.IdEmpresa = cv.IdEmpresa
     WHERE dd.IdEmpresa = pIdEmpresa AND (pIdDespachoDetalle = -1 OR dd.IdDespachoDetalle = pIdDespachoDetalle)
       AND (pIdCompraVenta = -1 OR cv.IdCompraVenta = pIdCompraVenta) AND (pIdDespacho = -1 OR dd.IdDespacho = pIdDespacho)
       AND (NOT pSoloPendientes OR d.Cantidad - dd.CantidadDespachada > 0)
@@ -546,7 +546,7 @@ BEGIN
            r.PagaCon AS PagaCon1, r.FormaPago2, IFNULL(f2.Descripcion, '') AS DescFormaPago2, r.PagaCon2
     FROM RegistroPago r
     LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = r.IdEmpresa AND cv.IdPago = r.IdPago
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN FormasPagoFactura f1 ON f1.IdEmpresa = r.IdEmpresa AND f1.IdFormaPago = r.FormaPago
     LEFT JOIN FormasPagoFactura f2 ON f2.IdEmpresa = r.IdEmpresa AND f2.IdFormaPago = r.FormaPago2
     WHERE r.IdEmpresa = pIdEmpresa AND DATE(r.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin) AND (pNumCaja = -1 OR r.NumCaja = pNumCaja)
@@ -624,7 +624,7 @@ BEGIN
     FROM ComprasVentas cv
     JOIN ComprasVentasDetalle d ON d.IdEmpresa = cv.IdEmpresa AND d.IdCompraVenta = cv.IdCompraVenta
     LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.IdCompraVenta = pIdPedido
     ORDER BY d.IdCompraVentaDetalle;
 END //

@@ -145,7 +145,7 @@ BEGIN
     SELECT p.IdPrescripcion AS NumPrescripcion, p.Fecha, IFNULL(c.NombreProveedor, '') AS Cliente, a.Descripcion AS Articulo,
            p.CantidadPrescrita, p.Dosis
     FROM Prescripciones p
-    LEFT JOIN Proveedores c ON c.IdProveedor = p.IdCliente
+    LEFT JOIN Proveedores c ON c.IdProveedor = p.IdCliente AND c.IdEmpresa = p.IdEmpresa
     LEFT JOIN Articulos a ON a.IdEmpresa = p.IdEmpresa AND a.IdArticulo = p.IdArticulo
     WHERE p.IdEmpresa = pIdEmpresa AND (pEstado = -1 OR p.Estado = pEstado)
     ORDER BY p.IdPrescripcion DESC;
@@ -184,7 +184,7 @@ BEGIN
            ELT(p.Estado + 1, 'Registrada', 'EnDespacho', 'Anulada', 'Finalizada') AS DEstado, IFNULL(p.Observaciones, '') AS Observaciones,
            IFNULL(p.Usuario, '') AS Usuario, IFNULL(p.FechaVence, p.Fecha) AS FechaVence
     FROM Prescripciones p
-    LEFT JOIN Proveedores c ON c.IdProveedor = p.IdCliente
+    LEFT JOIN Proveedores c ON c.IdProveedor = p.IdCliente AND c.IdEmpresa = p.IdEmpresa
     LEFT JOIN Articulos a ON a.IdEmpresa = p.IdEmpresa AND a.IdArticulo = p.IdArticulo
     WHERE p.IdEmpresa = pIdEmpresa AND (pIdPrescripcion = -1 OR p.IdPrescripcion = pIdPrescripcion)
       AND (pIdCliente = -1 OR p.IdCliente = pIdCliente) AND (pIdArticulo = -1 OR p.IdArticulo = pIdArticulo)
@@ -205,7 +205,7 @@ BEGIN
            ELT(d.Estado + 1, 'Despachado', 'Anulado', 'No Asignado', 'Pendiente') AS DEstado
     FROM PrescripcionesDespachos d
     LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = d.IdEmpresa AND cv.IdCompraVenta = d.IdCompraVenta
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE d.IdEmpresa = pIdEmpresa AND (pIdDespacho = -1 OR d.IdDespacho = pIdDespacho)
       AND (pIdPrescripcion = -1 OR d.IdPrescripcion = pIdPrescripcion) AND (pEstado = -1 OR d.Estado = pEstado)
     ORDER BY d.Fecha DESC, d.IdDespacho DESC;
@@ -242,7 +242,7 @@ BEGIN
     JOIN ComprasVentas c ON c.IdEmpresa = mv.IdEmpresa AND c.IdCompraVenta = mv.IdCompraVenta
     LEFT JOIN Maquinas m ON m.IdEmpresa = mv.IdEmpresa AND m.IdMaquina = mv.IdMaquina
     LEFT JOIN Empleados e ON e.IdEmpresa = mv.IdEmpresa AND e.IdEmpleado = mv.IdResponsable
-    LEFT JOIN Proveedores p ON p.IdProveedor = mv.IdClienteCania
+    LEFT JOIN Proveedores p ON p.IdProveedor = mv.IdClienteCania AND p.IdEmpresa = mv.IdEmpresa
     WHERE mv.IdEmpresa = pIdEmpresa
     ORDER BY c.Fecha DESC, mv.IdCompraVenta DESC;
 END //

@@ -27,8 +27,8 @@ BEGIN
            cv.IdEmpleado, TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado, cv.IdCentroCosto,
            cv.Detalle, cv.Referencia, IFNULL(em.NombreEmpresa, '') AS NombreEmpresa
     FROM ComprasVentas cv
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
-    LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
+    LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado AND e.IdEmpresa = cv.IdEmpresa
     LEFT JOIN Empresa em ON em.IdEmpresa = cv.IdEmpresa
     LEFT JOIN ComprasVentasElectronica fe ON fe.IdCompraVenta = cv.IdCompraVenta
     WHERE cv.IdEmpresa = pIdEmpresa
@@ -61,7 +61,7 @@ BEGIN
            cv.Impuestos, cv.Monto, cv.Usuario
     FROM CierreCaja c
     JOIN ComprasVentas cv ON cv.IdEmpresa = c.IdEmpresa AND cv.NumCaja = c.NumCaja AND cv.Fecha BETWEEN c.FechaHoraInicio AND c.FechaHoraFin
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN ComprasVentasElectronica fe ON fe.IdCompraVenta = cv.IdCompraVenta
     WHERE c.IdEmpresa = pIdEmpresa AND c.IdCierreCaja = pIdCierre AND cv.Tipo IN (1, 5, 9, 15)
     ORDER BY cv.Tipo, cv.NumeroFactura;

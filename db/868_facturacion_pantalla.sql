@@ -104,7 +104,6 @@ CREATE TABLE IF NOT EXISTS PolizasCargadas (
     KEY IX_PolizasCargadas (IdEmpresa, IdPoliza)
 );
 
-ALTER TABLE Articulos ADD COLUMN IF NOT EXISTS EsTemporal TINYINT(1) NOT NULL DEFAULT 0;
 
 CREATE TABLE IF NOT EXISTS PedidoOrdenDetalle (
     IdCompraVenta   BIGINT      NOT NULL,
@@ -146,7 +145,7 @@ BEGIN
            IFNULL(p.NombreProveedor, '') AS NombreProveedor, IF(IFNULL(p.DiasPlazo, 0) > 0, 'Crédito', 'Contado') AS TipoProveedor,
            t.CodigoMoneda, t.Tipo, t.Fecha, t.Usuario, t.IdBodega, t.TipoCambio
     FROM ComprasVentasTmp t
-    LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor AND p.IdEmpresa = t.IdEmpresa
     WHERE t.IdEmpresa = pIdEmpresa AND t.IdCompraVentaTmp = pIdCompraVentaTmp;
 END //
 
@@ -156,7 +155,7 @@ BEGIN
            (SELECT COUNT(*) FROM ComprasVentasDetalleTmp d WHERE d.IdEmpresa = t.IdEmpresa AND d.IdCompraVentaTmp = t.IdCompraVentaTmp) AS Lineas,
            t.IdCompraVentaTmp AS _IdCompraVentaTmp
     FROM ComprasVentasTmp t
-    LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor AND p.IdEmpresa = t.IdEmpresa
     WHERE t.IdEmpresa = pIdEmpresa AND (pTipo = -1 OR t.Tipo = pTipo)
     ORDER BY t.Fecha DESC, t.IdCompraVentaTmp DESC;
 END //
@@ -271,7 +270,7 @@ BEGIN
     JOIN ComprasVentasExportacion x ON x.IdEmpresa = cv.IdEmpresa AND x.IdCompraVenta = cv.IdCompraVenta
     LEFT JOIN ComprasVentasDetalle d ON d.IdEmpresa = cv.IdEmpresa AND d.IdCompraVenta = cv.IdCompraVenta
     LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND (pIdCompraVenta <> -1 AND cv.IdCompraVenta = pIdCompraVenta
                                          OR pIdCompraVenta = -1 AND cv.NumeroFactura = pNumeroFactura)
     ORDER BY d.IdCompraVentaDetalle;
@@ -321,7 +320,7 @@ BEGIN
     SELECT IFNULL(SUM(CURDATE() > DATE_ADD(DATE(cv.Fecha), INTERVAL IFNULL(p.DiasPlazo, 0) DAY)), 0) AS CantVencidas,
            IFNULL(SUM(CURDATE() > DATE_ADD(DATE(cv.Fecha), INTERVAL IFNULL(p.DiasPlazo, 0) + 30 DAY)), 0) AS CantPostVencidas
     FROM ComprasVentas cv
-    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.IdProveedor = pIdProveedor AND cv.Tipo IN (1, 9) AND cv.Estado = 0
       AND cv.TipoFactura LIKE 'Cr%dito';
 END //
@@ -342,8 +341,8 @@ BEGIN
     FROM ComprasVentasDetalle d
     JOIN ComprasVentas cv ON cv.IdEmpresa = d.IdEmpresa AND cv.IdCompraVenta = d.IdCompraVenta
     JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
-    LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
+    LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado AND e.IdEmpresa = cv.IdEmpresa
     WHERE d.IdEmpresa = pIdEmpresa AND d.IdCompraVenta = pIdCompraVenta AND a.Existencias < 0;
 END //
 
@@ -547,7 +546,7 @@ BEGIN
     FROM ComprasVentas cv
     JOIN ComprasVentasDetalle d ON d.IdEmpresa = cv.IdEmpresa AND d.IdCompraVenta = cv.IdCompraVenta
     LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = 12 AND cv.Estado IN (0, 4)
       AND (pIdArticulo = -1 OR d.IdArticulo = pIdArticulo) AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
     ORDER BY cv.Fecha, cv.IdCompraVenta;
@@ -581,7 +580,7 @@ BEGIN
            m.Fecha, m.Cantidad, m.Saldo, m.TipoMovs AS IdTipo, m.Usuario
     FROM InventarioLotesMovs m
     LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = m.IdEmpresa AND cv.IdCompraVenta = m.IdCompraVenta
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE m.IdEmpresa = pIdEmpresa AND m.IdArticulo = pIdArticulo AND (IFNULL(pLote, '') = '' OR m.Lote = pLote)
     ORDER BY m.Fecha, m.IdMovimiento;
 END //
@@ -594,7 +593,7 @@ BEGIN
     FROM InventarioLotesCostoLogistico c
     LEFT JOIN InventarioLotes l ON l.IdEmpresa = c.IdEmpresa AND l.IdArticulo = c.IdArticulo AND l.Lote = c.Lote
     LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = l.IdEmpresa AND cv.IdCompraVenta = l.IdCompraVenta
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN TiposCostos t ON t.IdEmpresa = c.IdEmpresa AND t.IdCosto = c.IdTipoCosto
     WHERE c.IdEmpresa = pIdEmpresa AND c.IdArticulo = pIdArticulo AND (IFNULL(pLote, '') = '' OR c.Lote = pLote);
 END //
@@ -620,7 +619,7 @@ BEGIN
            t.Estado, t.Usuario, t.IdTransportista
     FROM BDTransporte t
     LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = t.IdEmpresa AND cv.IdCompraVenta = t.IdCompraVenta
-    LEFT JOIN Empleados e ON e.IdEmpleado = t.IdEmpleado
+    LEFT JOIN Empleados e ON e.IdEmpleado = t.IdEmpleado AND e.IdEmpresa = t.IdEmpresa
     WHERE t.IdEmpresa = pIdEmpresa AND (pIdTransporteTiquete = -1 OR t.IdTransporteTiquete = pIdTransporteTiquete) AND (pEstado = -1 OR t.Estado = pEstado)
     ORDER BY cv.Fecha DESC;
 END //
@@ -657,7 +656,7 @@ BEGIN
     SELECT cv.NumeroFactura AS Numero, IFNULL(p.NombreProveedor, '') AS Cliente, cv.Fecha, cv.Monto, -1 AS IdCompraVentaDetalle,
            cv.IdCompraVenta AS _Codigo, cv.IdProveedor AS _IdProveedor, IFNULL(p.Codigo, '') AS _CodigoProveedor
     FROM ComprasVentas cv
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = pTipo AND DATE(cv.Fecha) = DATE(pFecha) AND cv.Estado <> 1
     ORDER BY cv.Fecha DESC;
 END //

@@ -192,7 +192,7 @@ BEGIN
            IFNULL(p.NombreProveedor, '') AS NombreProveedor, c.Monto, c.Descripcion
     FROM OrdenTrabajoCosto c
     LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = c.IdEmpresa AND cv.IdCompraVenta = c.IdCompraVenta
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE c.IdEmpresa = pIdEmpresa AND c.IdOrden = pIdOrden
     ORDER BY c.IdCosto;
 END //
@@ -282,8 +282,8 @@ BEGIN
     FROM OrdenAgricola o
     LEFT JOIN OrdenAgricolaDetalle d ON d.IdEmpresa = o.IdEmpresa AND d.IdOrden = o.IdOrden
     LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
-    LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor
-    LEFT JOIN Empleados e ON e.IdEmpleado = o.IdEmpleado
+    LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor AND p.IdEmpresa = o.IdEmpresa
+    LEFT JOIN Empleados e ON e.IdEmpleado = o.IdEmpleado AND e.IdEmpresa = o.IdEmpresa
     LEFT JOIN CentrosCosto c ON c.IdEmpresa = o.IdEmpresa AND c.IdCentroCosto = o.IdProyecto
     WHERE o.IdEmpresa = pIdEmpresa AND (pIdOrden = -1 OR o.IdOrden = pIdOrden)
       AND (IFNULL(pIdCentroCosto, '') IN ('', '-1') OR o.IdProyecto = pIdCentroCosto)
@@ -303,8 +303,8 @@ BEGIN
     FROM OrdenAgricola o
     LEFT JOIN OrdenAgricolaDetalle d ON d.IdEmpresa = o.IdEmpresa AND d.IdOrden = o.IdOrden
     LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
-    LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor
-    LEFT JOIN Empleados e ON e.IdEmpleado = o.IdEmpleado
+    LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor AND p.IdEmpresa = o.IdEmpresa
+    LEFT JOIN Empleados e ON e.IdEmpleado = o.IdEmpleado AND e.IdEmpresa = o.IdEmpresa
     LEFT JOIN CentrosCosto c ON c.IdEmpresa = o.IdEmpresa AND c.IdCentroCosto = o.IdProyecto
     WHERE o.IdEmpresa = pIdEmpresa AND (pIdReceta = -1 OR o.IdReceta = pIdReceta) AND (pIdOrden = -1 OR o.IdOrden = pIdOrden)
       AND (IFNULL(pIdProyecto, '') IN ('', '-1') OR o.IdProyecto = pIdProyecto)
@@ -368,7 +368,7 @@ BEGIN
     FROM ComprasVentasDetalle d
     JOIN ComprasVentas cv ON cv.IdEmpresa = d.IdEmpresa AND cv.IdCompraVenta = d.IdCompraVenta
     LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE d.IdEmpresa = pIdEmpresa AND d.IdArticulo = pIdArticulo AND cv.Tipo = 21 AND cv.Estado = 0
     ORDER BY cv.Fecha;
 END //
@@ -400,7 +400,7 @@ BEGIN
            a.Usuario, IFNULL(p.Codigo, '') AS Codigo, IFNULL(p.NombreProveedor, '') AS NombreProveedor, IFNULL(p.Telefono, '') AS TelefonoProveedor,
            IFNULL(em.Telefono, '') AS Telefono, IFNULL(em.Fax, '') AS Fax, IFNULL(em.Direccion, '') AS Direccion
     FROM AdelantosSocios a
-    LEFT JOIN Proveedores p ON p.IdProveedor = a.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = a.IdProveedor AND p.IdEmpresa = a.IdEmpresa
     LEFT JOIN Empresa em ON em.IdEmpresa = a.IdEmpresa
     WHERE a.IdEmpresa = pIdEmpresa AND (IFNULL(pNumAdelanto, '') IN ('', '-1') OR a.NumAdelanto = pNumAdelanto)
       AND (pIdAdelanto = -1 OR a.IdAdelanto = pIdAdelanto)
