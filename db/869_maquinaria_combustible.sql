@@ -408,3 +408,63 @@ BEGIN
 END //
 
 DELIMITER ;
+-- Caña (SECEPOSPrinter): servicios a facturar de un pago de caña, el comprobante de una entrega de caña con sus cortadores y el
+-- resumen (liquidación) de comprobantes de una zafra. Tablas ChequesCania, ComprobanteCania, ComprobanteCaniaCorta,
+-- ComprobanteResumenCania de db/.
+DELIMITER //
+
+-- Servicios (corta, carga, acarreos, trasbordo) cobrados en el pago de caña de la factura, con el productor y la empresa.
+CREATE OR REPLACE PROCEDURE Proc_ChequesCania_ReporteFactura(pIdEmpresa INT, pIdCompraVenta BIGINT)
+BEGIN
+    SELECT c.Fecha, c.Fecha AS FechaMovimiento, IFNULL(ch.NumCheque, '') AS NumCheque, IFNULL(cv.NumeroFactura, '') AS NumeroFactura,
+           IFNULL(p.NombreProveedor, '') AS NombreProveedor, IFNULL(p.Cedula, '') AS Cedula, c.Corta, c.Carga, c.AcarreoTractor, c.AcarreoTecle,
+           c.TransbordoTecle, c.Corta + c.Carga + c.AcarreoTractor + c.AcarreoTecle + c.TransbordoTecle AS Monto, IFNULL(cv.Impuestos, 0) AS Impuestos,
+           IFNULL(em.Direccion, '') AS DireccionEmpresa, IFNULL(em.Telefono, '') AS TelefonoEmpresa, IFNULL(em.Fax, '') AS FaxEmpresa
+    FROM ChequesCania c
+    LEFT JOIN Cheques ch ON ch.IdEmpresa = c.IdEmpresa AND ch.IdCheque = c.IdCheque
+    LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = c.IdEmpresa AND cv.IdCompraVenta = c.IdCompraVenta
+    LEFT JOIN Proveedores p ON p.IdEmpresa = c.IdEmpresa AND p.IdProveedor = c.IdProveedor
+    LEFT JOIN Empresa em ON em.IdEmpresa = c.IdEmpresa
+    WHERE c.IdEmpresa = pIdEmpresa AND c.IdCompraVenta = pIdCompraVenta;
+END //
+
+-- Comprobantes de entrega de caña (cada filtro -1 o vacío no filtra), una fila por cortador.
+CREATE OR REPLACE PROCEDURE Proc_Reporte_ComprobanteCania(pIdEmpresa INT, pIdComprobante BIGINT, pIdProveedor BIGINT, pNumRecibo VARCHAR(50),
+    pFechaInicio DATETIME, pFechaFin DATETIME, pIdTecle BIGINT, pIdMaquina BIGINT, pIdZafra INT)
+BEGIN
+    SELECT c.IdComprobante, c.NumRecibo, c.Fecha, IFNULL(p.Codigo, '') AS CodigoProveedor, IFNULL(p.NombreProveedor, '') AS NombreProveedor, c.PesoBruto,
+           c.PesoTara, c.IdLote, IFNULL(m.Placa, '') AS Placa, IFNULL(t.Placa, '') AS DTecle, IFNULL(tc.Descripcion, '') AS DTipoCorta,
+           IFNULL(k.IdEmpleado, -1) AS IdEmpleado, TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado,
+           IFNULL(k.Peso, 0) AS PesoNetoEmpleado, IFNULL(k.ReciboCortador, '') AS Colillas, IFNULL(c.Observaciones, '') AS Observaciones,
+           IFNULL(em.Telefono, '') AS Telefono, IFNULL(em.Fax, '') AS Fax
+    FROM ComprobanteCania c
+    LEFT JOIN ComprobanteCaniaCorta k ON k.IdEmpresa = c.IdEmpresa AND k.IdComprobante = c.IdComprobante
+    LEFT JOIN TarifaCorta tc ON tc.IdEmpresa = k.IdEmpresa AND tc.IdTarifaCorta = k.IdTarifaCorta
+    LEFT JOIN Empleados e ON e.IdEmpresa = k.IdEmpresa AND e.IdEmpleado = k.IdEmpleado
+    LEFT JOIN Proveedores p ON p.IdEmpresa = c.IdEmpresa AND p.IdProveedor = c.IdProveedor
+    LEFT JOIN Maquinas m ON m.IdEmpresa = c.IdEmpresa AND m.IdMaquina = c.IdMaquina
+    LEFT JOIN Maquinas t ON t.IdEmpresa = c.IdEmpresa AND t.IdMaquina = c.IdTecle
+    LEFT JOIN Empresa em ON em.IdEmpresa = c.IdEmpresa
+    WHERE c.IdEmpresa = pIdEmpresa AND (pIdComprobante = -1 OR c.IdComprobante = pIdComprobante)
+      AND (pIdProveedor = -1 OR c.IdProveedor = pIdProveedor) AND (IFNULL(pNumRecibo, '') = '' OR c.NumRecibo = pNumRecibo)
+      AND (pIdComprobante <> -1 OR DATE(c.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin))
+      AND (pIdTecle = -1 OR c.IdTecle = pIdTecle) AND (pIdMaquina = -1 OR c.IdMaquina = pIdMaquina) AND (pIdZafra = -1 OR c.IdZafra = pIdZafra)
+    ORDER BY c.Fecha, c.IdComprobante;
+END //
+
+-- Resumen de comprobantes (uno, o los de la zafra entre fechas) con el productor y la empresa.
+CREATE OR REPLACE PROCEDURE Proc_ComprobanteResumenCania_Imprimir(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdZafra INT,
+    pIdComprobanteResumen BIGINT)
+BEGIN
+    SELECT r.IDComprobanteResumen, r.FechaDocumento, r.IdLote, IFNULL(p.Codigo, '') AS Codigo, IFNULL(p.NombreProveedor, '') AS Nombre, r.PesoBruto, r.PesoTara,
+           r.KilosAzucarCuota, r.PrecioAzucarCuota, r.KilosMiel, r.PrecioMiel, r.FactorAzucar, r.FactorMiel, r.RCA, r.RCM, r.Brix, r.Pol, r.Torta, r.Fibra,
+           r.Pureza, r.PolCania, IFNULL(em.Cedula, '') AS CedulaEmpresa, IFNULL(em.Direccion, '') AS Direccion, IFNULL(em.Telefono, '') AS Telefono
+    FROM ComprobanteResumenCania r
+    LEFT JOIN Proveedores p ON p.IdEmpresa = r.IdEmpresa AND p.IdProveedor = r.IdProveedor
+    LEFT JOIN Empresa em ON em.IdEmpresa = r.IdEmpresa
+    WHERE r.IdEmpresa = pIdEmpresa AND (pIdComprobanteResumen <> -1 AND r.IDComprobanteResumen = pIdComprobanteResumen
+           OR pIdComprobanteResumen = -1 AND DATE(r.FechaDocumento) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin) AND (pIdZafra = -1 OR r.IdZafra = pIdZafra))
+    ORDER BY r.FechaDocumento;
+END //
+
+DELIMITER ;
