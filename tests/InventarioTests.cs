@@ -9,7 +9,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Inventario (issue 22): promociones y recibos de mercadería por la capa de negocio (db/860, db/861).
+    /// Inventario (issue 22): promociones, recibos de mercadería y sincronización de artículos por categoría por la capa de negocio
+    /// (db/860, db/861, db/864).
     /// </summary>
     public class InventarioTests
     {
@@ -82,6 +83,65 @@ namespace Tests
                 vRecibos.EliminarReciboMercaderiaEnc(vEnc.IdRecibo, IdEmpresa, false, "prueba");
             }
             Assert.Equal(0, vLineas.CargarReciboMercaderia(IdEmpresa, vEnc.IdRecibo).Tables[0].Rows.Count);
+        }
+        [Fact]
+        public void LaSincronizacionPorCategoriaCopiaLaCategoriaPorDescripcionYElArticuloConLaCategoriaLocal()
+        {
+            // Como frmSincronizarXCategoria: la empresa del servidor (9462) y la local (9463), en la misma base (CONN_STRING2 = local).
+            const int IdServidor = 9462, IdLocal = 9463;
+            DateTime vDesde = DateTime.Now.AddHours(-1);
+            clsEmpresas vEmpresas = new clsEmpresas();
+            vEmpresas.InsertarEmpresa(new clsInfoEmpresa(IdLocal, "SUCURSAL", "2222-3333", "", "San José", new byte[] { 1 }, 2, clsInfoEmpresa.Estados.Activa,
+                "suc@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-946300", "", "", "", null, 0,
+                clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "");
+            clsClasificaciones vClasificaciones = new clsClasificaciones();
+            clsArticulos vArticulos = new clsArticulos();
+            try
+            {
+                vClasificaciones.InsertarClasificaciones(new clsInfoClasificaciones(IdServidor, "Ferreteria", "Tornillos", 0, true, "", "", "",
+                    clsInfoClasificaciones.TiposCosto.Individual, 0), "prueba");
+                vClasificaciones.InsertarClasificaciones(new clsInfoClasificaciones(IdServidor, "Pintura", "", 0, true, "", "", "",
+                    clsInfoClasificaciones.TiposCosto.Individual, 0), "prueba");
+                int vIdCategoriaServidor = vClasificaciones.CargarClasificacionesXDescripcion(IdServidor, "Ferreteria", "Tornillos").IdClasificacion;
+                clsInfoArticulos vArticulo = new clsInfoArticulos(IdServidor, "¢") { Codigo = "T-946", Descripcion = "Tornillo", IdClasificacion = vIdCategoriaServidor,
+                    Presentacion = "UND", PrecioVenta = 120, Costo = 80 };
+                vArticulos.InsertarArticulos(vArticulo, "prueba", "");
+
+                foreach (clsInfoClasificaciones vCategoria in vClasificaciones.CargarClasificacionesXCatSincronizacionSERVIDOR(IdServidor, vDesde, "Ferreteria"))
+                {
+                    vCategoria.IdEmpresa = IdLocal;
+                    vClasificaciones.SincronizarClasificacionesXCat(vCategoria);
+                }
+                clsInfoClasificaciones vLocal = vClasificaciones.CargarClasificacionesXDescripcion(IdLocal, "Ferreteria", "Tornillos");
+                Assert.NotNull(vLocal);
+                Assert.Null(vClasificaciones.CargarClasificacionesXDescripcion(IdLocal, "Pintura", ""));
+
+                List<clsInfoArticulos> vCambiados = vArticulos.CargarArticulosXCatSincronizacionFechasSERVIDOR(IdServidor, vDesde, DateTime.Now.AddHours(1), "Ferreteria", IdLocal);
+                clsInfoArticulos vCopia = vCambiados.Single();
+                Assert.Equal(vLocal.IdClasificacion, vCopia.IdClasificacion);
+                vCopia.IdEmpresa = IdLocal;
+                vArticulos.SincronizarArticulosXCat(vCopia);
+                vArticulos.SincronizarArticulosXCat(vCopia);
+
+                List<string> vRepetidos = new List<string>();
+                clsInfoArticulos vLeido = (clsInfoArticulos)vArticulos.CargarArticulosLista(IdLocal, "'T-946'", -1, -1, ref vRepetidos)["T-946"];
+                Assert.Equal(vLocal.IdClasificacion, vLeido.IdClasificacion);
+                Assert.Equal(120.0, vLeido.PrecioVenta);
+                Assert.Empty(vRepetidos);
+            }
+            finally
+            {
+                foreach (int vEmpresa in new[] { IdServidor, IdLocal })
+                {
+                    List<string> vRepetidos = new List<string>();
+                    foreach (clsInfoArticulos vLeido in vArticulos.CargarArticulosLista(vEmpresa, "'T-946'", -1, -1, ref vRepetidos).Values)
+                        vArticulos.EliminarArticulos(vLeido.IdArticulo, vEmpresa);
+                    foreach (string vDescripcion in new[] { "Ferreteria", "Pintura" })
+                        foreach (DataRow r in vClasificaciones.CargarClasificacionesPorDescripcion(vEmpresa, vDescripcion).Tables[0].Rows)
+                            vClasificaciones.EliminarClasificaciones(Convert.ToInt32(r["IdClasificacion"]), vEmpresa, "prueba", "");
+                }
+                vEmpresas.EliminarEmpresa(IdLocal);
+            }
         }
     }
 }
