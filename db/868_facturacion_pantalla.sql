@@ -185,9 +185,10 @@ CREATE OR REPLACE PROCEDURE Proc_ComprasVentasDetalleTmp_Seleccionar(pIdEmpresa 
 BEGIN
     SELECT d.IdCompraVentaDetTmp, d.IdCompraVentaTmp, d.IdEmpresa, d.IdArticulo, IFNULL(a.Codigo, '') AS Codigo,
            IFNULL(a.Descripcion, '') AS Descripcion, d.Presentacion, d.Cantidad, d.CantidadEquivalente, IFNULL(a.Equivalente, 1) AS Equivalente,
-           d.MontoUnitario, d.Descuentos, d.Impuestos, d.IdBodega
+           d.MontoUnitario, d.Descuentos, d.Impuestos, d.IdBodega, IFNULL(b.Codigo, '') AS CodBodega, IF(IFNULL(a.Tipo, 0) = 2, 1, 0) AS TipoProducto
     FROM ComprasVentasDetalleTmp d
     LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    LEFT JOIN Bodegas b ON b.IdEmpresa = d.IdEmpresa AND b.IdBodega = d.IdBodega
     WHERE d.IdEmpresa = pIdEmpresa AND d.IdCompraVentaTmp = pIdCompraVentaTmp
     ORDER BY d.IdCompraVentaDetTmp;
 END //

@@ -107,6 +107,9 @@ namespace Tests
                 Assert.Equal("Contado", vFila["TipoProveedor"].ToString());
                 DataTable vLineas = new clsComprasVentasDetalleTmp().CargarComprasVentasDetalleTmp(IdEmpresa, vEnc.IdCompraVentaTmp).Tables[0];
                 Assert.Equal(new[] { 3.0, 1.0 }, vLineas.Rows.Cast<DataRow>().Select(r => (double)r["Cantidad"]));
+                // CargarTemporal pone en cada línea su bodega y el tipo de producto (0 bien: el artículo no está en el catálogo como servicio).
+                Assert.Equal("", vLineas.Rows[0]["CodBodega"].ToString());
+                Assert.Equal(0, Convert.ToInt32(vLineas.Rows[0]["TipoProducto"]));
                 Assert.Single(vTemporales.BusquedaComprasVentasTmp(IdEmpresa, clsInfoComprasVentas.Tipos.Ventas).Tables[0].Rows);
             }
             finally
