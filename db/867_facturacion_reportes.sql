@@ -25,7 +25,8 @@ BEGIN
            cv.Estado, EstadoComprasVentas(cv.Estado) AS DEstado, cv.CodigoMoneda, cv.TipoCambio, cv.Gravado, cv.Exento, cv.Descuentos,
            cv.Impuestos, cv.Monto, cv.Monto * IF(cv.CodigoMoneda = '$', cv.TipoCambio, 1) AS MontoColones, cv.NumCaja, cv.Usuario,
            cv.IdEmpleado, TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado, cv.IdCentroCosto,
-           cv.Detalle, cv.Referencia, IFNULL(em.NombreEmpresa, '') AS NombreEmpresa
+           cv.Detalle, cv.Referencia, IFNULL(em.NombreEmpresa, '') AS NombreEmpresa, IFNULL(em.Direccion, '') AS DireccionEmpresa,
+           IFNULL(em.Telefono, '') AS TelefonoEmpresa, IFNULL(em.Fax, '') AS FaxEmpresa, cv.FechaIngreso AS FechaMovimiento
     FROM ComprasVentas cv
     LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado AND e.IdEmpresa = cv.IdEmpresa
