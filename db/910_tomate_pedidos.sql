@@ -1,0 +1,85 @@
+-- Pedidos de cosecha de tomate por cliente y día (clsInfoCosechaPedidos, DALCheques.clsCosechaPedidos) y la búsqueda
+-- de clientes de la tableta: pantalla frmTabletCosecha, inicio de la máquina TOMATE (pestaña Pedidos).
+USE Cheques;
+
+CREATE TABLE IF NOT EXISTS CosechaPedidos (
+    IdPedido            BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa           INT             NOT NULL,
+    IdCliente           BIGINT          NOT NULL,
+    Fecha               DATETIME        NOT NULL,
+    CantPrimera         DOUBLE          NOT NULL DEFAULT 0,
+    CantSegunda         DOUBLE          NOT NULL DEFAULT 0,
+    CantTercera         DOUBLE          NOT NULL DEFAULT 0,
+    CantBolilla         DOUBLE          NOT NULL DEFAULT 0,
+    KEY IX_CosechaPedidos (IdEmpresa, Fecha, IdCliente)
+);
+
+DELIMITER //
+
+-- La pantalla guarda la línea del cliente en el día cada vez que cambia una cantidad: una línea por empresa,
+-- cliente y fecha, que se crea la primera vez y luego se actualiza. Devuelve su IdPedido.
+CREATE OR REPLACE PROCEDURE Proc_CosechaPedidos_Insertar(pIdEmpresa INT, pIdCliente BIGINT, pFecha DATETIME,
+    pCantPrimera DOUBLE, pCantSegunda DOUBLE, pCantTercera DOUBLE, pCantBolilla DOUBLE)
+BEGIN
+    DECLARE vIdPedido BIGINT;
+    SELECT MIN(IdPedido) INTO vIdPedido FROM CosechaPedidos
+    WHERE IdEmpresa = pIdEmpresa AND IdCliente = pIdCliente AND DATE(Fecha) = DATE(pFecha);
+    IF vIdPedido IS NULL THEN
+        INSERT INTO CosechaPedidos (IdEmpresa, IdCliente, Fecha, CantPrimera, CantSegunda, CantTercera, CantBolilla)
+        VALUES (pIdEmpresa, pIdCliente, DATE(pFecha), pCantPrimera, pCantSegunda, pCantTercera, pCantBolilla);
+        SET vIdPedido = LAST_INSERT_ID();
+    ELSE
+        UPDATE CosechaPedidos SET CantPrimera = pCantPrimera, CantSegunda = pCantSegunda, CantTercera = pCantTercera,
+            CantBolilla = pCantBolilla
+        WHERE IdPedido = vIdPedido;
+    END IF;
+    SELECT vIdPedido AS IdPedido;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_CosechaPedidos_Actualizar(pIdPedido BIGINT, pIdEmpresa INT, pIdCliente BIGINT,
+    pCantPrimera DOUBLE, pCantSegunda DOUBLE, pCantTercera DOUBLE, pCantBolilla DOUBLE)
+BEGIN
+    UPDATE CosechaPedidos SET IdCliente = pIdCliente, CantPrimera = pCantPrimera, CantSegunda = pCantSegunda,
+        CantTercera = pCantTercera, CantBolilla = pCantBolilla
+    WHERE IdPedido = pIdPedido AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_CosechaPedidos_Eliminar(pIdEmpresa INT, pIdCliente BIGINT, pFecha DATETIME)
+BEGIN
+    DELETE FROM CosechaPedidos WHERE IdEmpresa = pIdEmpresa AND IdCliente = pIdCliente AND DATE(Fecha) = DATE(pFecha);
+END //
+
+-- Los pedidos del día con el nombre del cliente; Seleccionar es la columna del botón que borra la línea y Total la
+-- llena la pantalla.
+CREATE OR REPLACE PROCEDURE Proc_CosechaPedidos_Seleccionar(pFecha DATETIME, pIdEmpresa INT)
+BEGIN
+    SELECT '' AS Seleccionar, t.IdPedido, t.IdEmpresa, t.Fecha, t.IdCliente, p.NombreProveedor,
+           t.CantPrimera, t.CantSegunda, t.CantTercera, t.CantBolilla,
+           t.CantPrimera + t.CantSegunda + t.CantTercera + t.CantBolilla AS Total
+    FROM CosechaPedidos t
+    LEFT JOIN Proveedores p ON p.IdProveedor = t.IdCliente AND p.IdEmpresa = t.IdEmpresa
+    WHERE t.IdEmpresa = pIdEmpresa AND DATE(t.Fecha) = DATE(pFecha)
+    ORDER BY p.NombreProveedor;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_CosechaPedidos(pIdEmpresa INT)
+BEGIN
+    SELECT t.IdPedido, t.Fecha, t.IdCliente, p.NombreProveedor, t.CantPrimera, t.CantSegunda, t.CantTercera, t.CantBolilla
+    FROM CosechaPedidos t
+    LEFT JOIN Proveedores p ON p.IdProveedor = t.IdCliente AND p.IdEmpresa = t.IdEmpresa
+    WHERE t.IdEmpresa = pIdEmpresa
+    ORDER BY t.Fecha DESC, p.NombreProveedor;
+END //
+
+-- Clientes de la tableta por tipo, código y nombre (vacíos: todos); la pantalla toma _IdProveedor y _Nombre.
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_ProveedoresCosechaTablet(pTipo INT, pIdEmpresa INT, pCodigo VARCHAR(50), pNombre VARCHAR(200))
+BEGIN
+    SELECT IdProveedor AS _IdProveedor, Codigo, NombreProveedor AS Nombre, NombreProveedor AS _Nombre
+    FROM Proveedores
+    WHERE IdEmpresa = pIdEmpresa AND (pTipo = -1 OR Tipo = pTipo)
+      AND (IFNULL(pCodigo, '') = '' OR Codigo LIKE CONCAT('%', pCodigo, '%'))
+      AND (IFNULL(pNombre, '') = '' OR NombreProveedor LIKE CONCAT('%', pNombre, '%'))
+    ORDER BY NombreProveedor;
+END //
+
+DELIMITER ;
