@@ -60,7 +60,8 @@ namespace Tests
 
         /// <summary>
         /// Runs Program.Main with the setting; once the start window is shown, pTrabajo runs on the program's thread, then
-        /// the program ends. A login on the way is entered as the company's user.
+        /// the program ends. A login on the way is entered as the company's user; the messages the job raises are recorded
+        /// and closed too.
         /// </summary>
         private void Iniciar(string pTipoMaquina, string pVentana, Action<Form> pTrabajo)
         {
@@ -99,9 +100,12 @@ namespace Tests
                     Form vVentana = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == pVentana && f.Visible && f.IsHandleCreated);
                     if (vAbiertas.Count > 0 || vVentana == null || vHecho) return;
                     vHecho = true;
-                    vRevision.Stop();
-                    try { pTrabajo(vVentana); } catch (Exception ex) { vError = ex; }
-                    Application.ExitThread();
+                    // Outside the timer's tick, so that the tick closes what the job shows.
+                    vVentana.BeginInvoke((Action)(() =>
+                    {
+                        try { pTrabajo(vVentana); } catch (Exception ex) { vError = ex; }
+                        Application.ExitThread();
+                    }));
                 };
                 vRevision.Start();
                 try
@@ -134,6 +138,76 @@ namespace Tests
         {
             Iniciar(pTipoMaquina, pVentana, f => { });
             Assert.Empty(_Mensajes);
+        }
+
+        private static T Campo<T>(Form pForma, string pNombre)
+        {
+            return (T)pForma.GetType().GetField(pNombre, ProgramaAbierto.Privado).GetValue(pForma);
+        }
+
+        [Fact]
+        public void LaMaquinaDeMarcasRegistraLaMarcaDelEmpleadoEnSuEmpresa()
+        {
+            clsInfoEmpleados vEmpleado = new clsInfoEmpleados(IdEmpresa, "Ana", "Mora", "Solís", "Ana", "1-0999-0777", -1, clsInfoEmpleados.Estados.Normal,
+                "", "", "", "", "E1", true, true, 0, "", "CRC");
+            new clsEmpleados().InsertarEmpleado(vEmpleado);
+            try
+            {
+                int vMarcasEnPantalla = -1;
+                Iniciar("MARCAS", "frmMarcas", f =>
+                {
+                    Campo<txtNumerico>(f, "txtIdEmpleado").Value = vEmpleado.IdEmpleado;
+                    ((DevExpress.XtraBars.BarItem)typeof(Formularios.frmMantenimientosNew).GetField("barAgregar", ProgramaAbierto.Privado).GetValue(f)).PerformClick();
+                    vMarcasEnPantalla = ((System.Data.DataTable)Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos").DataSource).Rows.Count;
+                });
+                Assert.True(_Mensajes.Count == 0, string.Join(" | ", _Mensajes));
+                Assert.Equal(1, new clsMarcas().CargarMarcas(IdEmpresa, DateTime.Today, DateTime.Today.AddDays(1), clsInfoMarcas.Estados.Todas).Tables[0]
+                    .Select("IdEmpleado = " + vEmpleado.IdEmpleado).Length);
+                Assert.Equal(1, vMarcasEnPantalla);
+            }
+            finally
+            {
+                foreach (System.Data.DataRow vMarca in new clsMarcas().CargarMarcas(IdEmpresa, DateTime.Today, DateTime.Today.AddDays(1), clsInfoMarcas.Estados.Todas).Tables[0].Rows)
+                    new clsMarcas().EliminarMarcas(Convert.ToInt64(vMarca["IdMarca"]), IdEmpresa);
+                new clsEmpleados().EliminarEmpleado(vEmpleado.IdEmpleado, IdEmpresa);
+            }
+        }
+
+        [Fact]
+        public void ElCatalogoMuestraSusBotonesYAbreLaListaDeProformas()
+        {
+            List<string> vAlcanzados = new List<string>();
+            Iniciar("CATALOGO", "frmProformasTablet", f =>
+            {
+                foreach (string vBoton in new[] { "btnNuevaProforma", "btnListaProformas", "btnCerrar" })
+                {
+                    Control vControl = Campo<Control>(f, vBoton);
+                    Control vEnPunto = f.GetChildAtPoint(f.PointToClient(vControl.PointToScreen(new System.Drawing.Point(5, 5))));
+                    while (vEnPunto != null && vEnPunto != vControl) vEnPunto = vEnPunto.GetChildAtPoint(vEnPunto.PointToClient(vControl.PointToScreen(new System.Drawing.Point(5, 5))));
+                    if (vEnPunto == vControl && vControl.Visible) vAlcanzados.Add(vBoton);
+                }
+                typeof(frmProformasTablet).GetMethod("btnListaProformas_Click", ProgramaAbierto.Privado).Invoke(f, new object[] { f, EventArgs.Empty });
+            });
+            Assert.Equal(new[] { "btnNuevaProforma", "btnListaProformas", "btnCerrar" }, vAlcanzados);
+            Assert.Equal(new[] { "Cheques.frmListaProformasTablet: Lista Proformas" }, _Mensajes);
+        }
+
+        [Fact]
+        public void LaTabletaDeCosechaMuestraYGuardaElPedidoDelClienteDelDia()
+        {
+            new clsCosechaPedidos().InsertarCosechaPedidos(new clsInfoCosechaPedidos(IdEmpresa, 77, DateTime.Today, 3, 2, 1, 0));
+            double vTotal = 0;
+            Iniciar("TOMATE", "frmTabletCosecha", f =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid vPedidos = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgPedidos");
+                vTotal = Convert.ToDouble(vPedidos.Rows[0].Cells["Total"].Value);
+                vPedidos.Rows[0].Cells["CantBolilla"].Value = 4;
+            });
+            System.Data.DataRow[] vPedido = new clsCosechaPedidos().CargarCosechaPedidos(DateTime.Today, IdEmpresa).Tables[0].Select();
+            new clsCosechaPedidos().EliminarCosechaPedidos(IdEmpresa, 77, DateTime.Today);
+            Assert.Empty(_Mensajes);
+            Assert.Equal(6, vTotal, 2);
+            Assert.Equal(4, Convert.ToDouble(Assert.Single(vPedido)["CantBolilla"]), 2);
         }
     }
 }

@@ -50,11 +50,13 @@ namespace Cheques
                 }                    
                 else if (ConfigurationManager.AppSettings["TipoMaquina"] == "MARCAS")
                 {
+                    clsDatosGlobales.CargarInfoEmpresaGlobal(Int32.Parse(ConfigurationManager.AppSettings["IdEmpresaServidor"]));
                     frmMarcas frm = new frmMarcas();
                     Application.Run(frm);
                 }
                 else if (ConfigurationManager.AppSettings["TipoMaquina"] == "TABLETPROD")
                 {
+                    clsDatosGlobales.CargarInfoEmpresaGlobal(Int32.Parse(ConfigurationManager.AppSettings["IdEmpresaServidor"]));
                     frmMenuRegistroOT frm = new frmMenuRegistroOT();
                     Application.Run(frm);
                 }

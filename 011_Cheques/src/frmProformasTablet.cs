@@ -7,7 +7,7 @@ using Formularios;
 namespace Cheques
 {
     /// <summary>
-    /// Pantalla de inicio de la tableta de proformas (TipoMaquina TABLET): carga la empresa de la
+    /// Pantalla de inicio de la tableta de proformas (TipoMaquina CATALOGO): carga la empresa de la
     /// tableta y abre el carro de compras (proforma nueva) o la lista de proformas.
     /// </summary>
     public class frmProformasTablet : frmBasicaNew
@@ -60,9 +60,9 @@ namespace Cheques
             this.btnCerrar.Text = "Cerrar";
             this.btnCerrar.Click += new EventHandler(this.btnCerrar_Click);
             this.ClientSize = new Size(340, 330);
-            this.Controls.Add(this.btnNuevaProforma);
-            this.Controls.Add(this.btnListaProformas);
-            this.Controls.Add(this.btnCerrar);
+            this.pnlFondo.Controls.Add(this.btnNuevaProforma);
+            this.pnlFondo.Controls.Add(this.btnListaProformas);
+            this.pnlFondo.Controls.Add(this.btnCerrar);
             this.Name = "frmProformasTablet";
             this.Text = "Proformas";
             this.ResumeLayout(false);
