@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using BLLCheques;
+using InfoCheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Utilities of the other start windows' part through the business layer: expense types with their account, the
+    /// file's node types, closing exchange rates per currency (db/911, db/913).
+    /// </summary>
+    public class UtilidadesTests
+    {
+        private const int IdEmpresa = 9491;
+
+        [Fact]
+        public void ElTipoDeGastoSeGuardaConSuCuentaYSeModifica()
+        {
+            clsInfoCuentas vCuenta = new clsInfoCuentas("5-01-949", "Gastos de viaje", IdEmpresa, clsInfoCuentas.TiposCuenta.Naturaleza, DateTime.Today, 0, "", "", 0, 1,
+                clsInfoCuentas.Estados.Activa, false);
+            new clsCuentas().InsertarCuenta(vCuenta, new List<clsInfoCuentasCodCAByS>());
+            clsTipoGastoFactura vTipos = new clsTipoGastoFactura();
+            clsInfoTipoGastoFactura vTipo = new clsInfoTipoGastoFactura(IdEmpresa, "Viáticos", "5-01-949");
+            vTipos.InsertarTipoGastoFactura(vTipo);
+            try
+            {
+                vTipos.ModificarTipoGastoFactura(new clsInfoTipoGastoFactura(vTipo.IdTipoGasto, IdEmpresa, "Viáticos y hospedaje", "5-01-949"));
+                DataRow vFila = vTipos.CargarTipoGastoFactura(IdEmpresa).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("Viáticos y hospedaje", vFila["Nombre"]);
+                Assert.Equal("Gastos de viaje", vFila["NombreCuenta"]);
+                Assert.Equal(vTipo.IdTipoGasto.ToString(), vTipos.BusquedaTipoGastoFactura(IdEmpresa).Tables[0].Rows[0]["_IdTipoGasto"].ToString());
+            }
+            finally
+            {
+                vTipos.EliminarTipoGastoFactura(vTipo.IdTipoGasto, IdEmpresa);
+                new clsCuentas().EliminarCuenta("5-01-949", IdEmpresa);
+            }
+            Assert.Empty(vTipos.CargarTipoGastoFactura(IdEmpresa).Tables[0].Rows);
+        }
+
+        [Fact]
+        public void ElTipoDeNodoDelExpedienteSeGuardaYSeBorraPorSuCodigo()
+        {
+            clsExpedienteTipoNodo vNodos = new clsExpedienteTipoNodo();
+            clsInfoExpedienteTipoNodo vNodo = new clsInfoExpedienteTipoNodo(IdEmpresa, "Contratos");
+            vNodos.InsertarExpedienteTipoNodo(vNodo);
+            DataRow vFila = vNodos.CargarExpedienteTipoNodo(IdEmpresa).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(vNodo.IdTipoNodo, (long)vFila["IdTipoNodo"]);
+            vNodos.EliminarExpedienteTipoNodo((long)vFila["IdTipoNodo"], IdEmpresa);
+            Assert.Empty(vNodos.CargarExpedienteTipoNodo(IdEmpresa).Tables[0].Rows);
+        }
+
+        [Fact]
+        public void UnTipoDeCambioDeCierreQuedaFijoCuandoLaMonedaTieneUnoPosterior()
+        {
+            clsDiferencialCambiario vDiferenciales = new clsDiferencialCambiario();
+            clsInfoDiferencialCambiario vEnero = new clsInfoDiferencialCambiario(IdEmpresa, new DateTime(2026, 1, 31), "USD", 505.5, "prueba", DateTime.Today);
+            clsInfoDiferencialCambiario vFebrero = new clsInfoDiferencialCambiario(IdEmpresa, new DateTime(2026, 2, 28), "USD", 507.25, "prueba", DateTime.Today);
+            vDiferenciales.InsertarDiferencialCambiario(vEnero);
+            vDiferenciales.InsertarDiferencialCambiario(vFebrero);
+            try
+            {
+                Assert.Equal(new[] { vFebrero.IdDiferencial, vEnero.IdDiferencial },
+                    vDiferenciales.CargarDiferencialCambiario(-1, IdEmpresa).Tables[0].Rows.Cast<DataRow>().Select(f => Convert.ToInt64(f["IdDiferencial"])));
+                Assert.Single(vDiferenciales.VerificarDiferencialEliminar(vEnero.Fecha, "USD", IdEmpresa).Tables[0].Rows);
+                Assert.Empty(vDiferenciales.VerificarDiferencialEliminar(vFebrero.Fecha, "USD", IdEmpresa).Tables[0].Rows);
+                Assert.Empty(vDiferenciales.VerificarDiferencialEliminar(vEnero.Fecha, "EUR", IdEmpresa).Tables[0].Rows);
+            }
+            finally
+            {
+                vDiferenciales.EliminarDiferencialCambiario(vFebrero.IdDiferencial, IdEmpresa);
+                vDiferenciales.EliminarDiferencialCambiario(vEnero.IdDiferencial, IdEmpresa);
+            }
+        }
+    }
+}
