@@ -10,7 +10,7 @@ namespace Tests
 {
     /// <summary>
     /// Utilities of the other start windows' part through the business layer: expense types with their account, the
-    /// file's node types, closing exchange rates per currency (db/911, db/913).
+    /// file's node types, closing exchange rates per currency, the sales dashboard (db/911, db/913, db/914).
     /// </summary>
     public class UtilidadesTests
     {
@@ -73,6 +73,38 @@ namespace Tests
             {
                 vDiferenciales.EliminarDiferencialCambiario(vFebrero.IdDiferencial, IdEmpresa);
                 vDiferenciales.EliminarDiferencialCambiario(vEnero.IdDiferencial, IdEmpresa);
+            }
+        }
+        private static long Venta(DateTime pFecha, clsInfoComprasVentas.Tipos pTipo, clsInfoComprasVentas.Estados pEstado, double pMonto)
+        {
+            return new DALCheques.clsComprasVentas().InsertarComprasVentas(new clsInfoComprasVentas(pFecha, "D" + pMonto, -1, 0, pMonto, 0, "CRC", 0,
+                pMonto, 1, pTipo, pEstado, IdEmpresa, "Contado", pFecha, pFecha, -1, -1, false, 0, "Cliente", "supervisor", "", "", "", "", 0, -1, "", -1,
+                -1, false, clsInfoProveedores.Regiones.Nacional, false, 1));
+        }
+
+        [Fact]
+        public void ElTableroSumaLasVentasYLasDeMayoristasPorMesSinLasAnuladas()
+        {
+            DateTime vMes = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            List<long> vDocumentos = new List<long> {
+                Venta(vMes, clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, 1000),
+                Venta(vMes, clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, 500),
+                Venta(vMes, clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Nula, 700),
+                Venta(vMes, clsInfoComprasVentas.Tipos.VentasMayoristas, clsInfoComprasVentas.Estados.Activa, 300),
+                Venta(vMes.AddYears(-2), clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, 900) };
+            try
+            {
+                clsDashBoard vTablero = new clsDashBoard();
+                DataTable vInicial = vTablero.CargarVentas12Meses(IdEmpresa, true, DateTime.Parse("2000-01-01"), DateTime.Parse("2200-01-01")).Tables[0];
+                Assert.Equal(1500, Convert.ToDouble(vInicial.Select("Tipo = 'Ventas'").Single()["Cantidad"]), 2);
+                Assert.Equal(300, Convert.ToDouble(vInicial.Select("Tipo = 'Mayoristas'").Single()["Cantidad"]), 2);
+                Assert.Equal(2, vTablero.CargarVentas12Meses(IdEmpresa, false, vMes.AddYears(-3), vMes.AddDays(27)).Tables[0].Select("Tipo = 'Ventas'").Length);
+                Assert.Equal(new[] { 900.0, 1800.0 }, vTablero.CargarVentasComparativas(IdEmpresa, false, vMes, vMes.AddDays(27)).Tables[0].Rows.Cast<DataRow>()
+                    .Select(f => Convert.ToDouble(f["Cantidad"])));
+            }
+            finally
+            {
+                foreach (long vDocumento in vDocumentos) new DALCheques.clsComprasVentas().EliminarComprasVentas(vDocumento, IdEmpresa);
             }
         }
     }
