@@ -10,7 +10,7 @@ namespace Tests
 {
     /// <summary>
     /// Utilities of the other start windows' part through the business layer: expense types with their account, the
-    /// file's node types, closing exchange rates per currency, the sales dashboard (db/911, db/913, db/914).
+    /// file's node types, closing exchange rates per currency, the sales dashboard, the stages of a farm cost order (db/911, db/913-915).
     /// </summary>
     public class UtilidadesTests
     {
@@ -105,6 +105,33 @@ namespace Tests
             finally
             {
                 foreach (long vDocumento in vDocumentos) new DALCheques.clsComprasVentas().EliminarComprasVentas(vDocumento, IdEmpresa);
+            }
+        }
+        [Fact]
+        public void LaEtapaDeLaOrdenLlevaLosTotalesDeSusMermasEIndirectos()
+        {
+            const long IdOrden = 949101;
+            clsACE_OrdenEtapas vEtapas = new clsACE_OrdenEtapas();
+            vEtapas.InsertarACE_OrdenEtapas(new clsInfoACE_OrdenEtapas(IdOrden, IdEmpresa, vEtapas.CargarConsucutivoACE_OrdenEtapas(IdOrden, IdEmpresa), -1,
+                clsInfoACE_OrdenEtapas.Estados.Iniciado, 100, 1000, 0, 0, 0, 0, 0, -1, clsInfoACE_OrdenEtapas.TiposEtapa.Intermedia, -1));
+            try
+            {
+                Assert.Equal(2, vEtapas.CargarConsucutivoACE_OrdenEtapas(IdOrden, IdEmpresa));
+                new clsACE_OrdenMermas().InsertarACE_OrdenMermas(new clsInfoACE_OrdenMermas(IdOrden, IdEmpresa, 1, 1, clsInfoACE_TiposMerma.Tipos.Cantidad, 3, 0, 3, 30), "prueba");
+                new clsACE_OrdenMermas().InsertarACE_OrdenMermas(new clsInfoACE_OrdenMermas(IdOrden, IdEmpresa, 1, 2, clsInfoACE_TiposMerma.Tipos.Porcentual, 0, 2, 2, 20), "prueba");
+                new clsACE_OrdenIndirectos().InsertarACE_OrdenIndirectos(new clsInfoACE_OrdenIndirectos(IdOrden, IdEmpresa, 1, 1, 1, 150, 150, "Electricidad", -1, ""), "prueba");
+                clsInfoACE_OrdenEtapas vEtapa = vEtapas.CargarACE_OrdenEtapas(IdEmpresa, IdOrden, 1);
+                Assert.Equal(5, vEtapa.CantMerma, 2);
+                Assert.Equal(50, vEtapa.CostoMerma, 2);
+                Assert.Equal(150, vEtapa.CostoIndirecto, 2);
+                // With its last scrap row gone the stage's scrap goes back to zero.
+                new clsACE_OrdenMermas().EliminarACE_OrdenMermas(IdOrden, IdEmpresa, 1, 1, "prueba");
+                new clsACE_OrdenMermas().EliminarACE_OrdenMermas(IdOrden, IdEmpresa, 1, 2, "prueba");
+                Assert.Equal(0, vEtapas.CargarACE_OrdenEtapas(IdEmpresa, IdOrden, 1).CostoMerma, 2);
+            }
+            finally
+            {
+                new DALCheques.clsACE_OrdenEtapas().EliminarACE_OrdenEtapas(IdOrden, IdEmpresa, 1);
             }
         }
     }
