@@ -10,7 +10,7 @@ namespace Tests
 {
     /// <summary>
     /// Utilities of the other start windows' part through the business layer: expense types with their account, the
-    /// file's node types, closing exchange rates per currency, the sales dashboard, the stages of a farm cost order (db/911, db/913-915).
+    /// file's node types, closing exchange rates per currency, the sales dashboard, the stages of a farm cost order, branch price changes (db/911, db/913-917).
     /// </summary>
     public class UtilidadesTests
     {
@@ -133,6 +133,36 @@ namespace Tests
             {
                 new DALCheques.clsACE_OrdenEtapas().EliminarACE_OrdenEtapas(IdOrden, IdEmpresa, 1);
             }
+        }
+        [Fact]
+        public void ElCambioDePreciosParaSucursalesGuardaSusArticulosYAlModificarseLosReemplaza()
+        {
+            clsArticulos vArticulos = new clsArticulos();
+            clsInfoArticulos vCafe = new clsInfoArticulos(IdEmpresa, "CRC") { Codigo = "P9491", Descripcion = "Café molido", PrecioVenta = 2500 };
+            clsInfoArticulos vAzucar = new clsInfoArticulos(IdEmpresa, "CRC") { Codigo = "Q9491", Descripcion = "Azúcar", PrecioVenta = 900 };
+            vArticulos.InsertarArticulos(vCafe, "supervisor", "");
+            vArticulos.InsertarArticulos(vAzucar, "supervisor", "");
+            clsCambioPrecios vCambios = new clsCambioPrecios();
+            clsInfoCambioPrecios vCambio = new clsInfoCambioPrecios(-1, IdEmpresa, DateTime.Now, "supervisor", clsInfoCambioPrecios.Estados.Normal);
+            try
+            {
+                vCambios.InsertarCambioPrecios(vCambio, new System.Collections.ArrayList {
+                    new clsInfoCambioPreciosDetalle(IdEmpresa, vCafe.IdArticulo, 2300, ""), new clsInfoCambioPreciosDetalle(IdEmpresa, vAzucar.IdArticulo, 850, "") });
+                vCambios.ModificarCambioPrecios(vCambio, new System.Collections.ArrayList { new clsInfoCambioPreciosDetalle(IdEmpresa, vCafe.IdArticulo, 2200, "") });
+                DataRow vLinea = new clsCambioPreciosDetalle().CargarCambioPreciosDetalle(vCambio.IdCambio, IdEmpresa).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("P9491", vLinea["Codigo"]);
+                Assert.Equal(2500, Convert.ToDouble(vLinea["PrecioVenta"]), 2);
+                Assert.Equal(2200, Convert.ToDouble(vLinea["PrecioOferta"]), 2);
+                Assert.Equal(vCambio.IdCambio, Convert.ToInt64(vCambios.BusquedaCambioPrecios(IdEmpresa, clsInfoCambioPrecios.Estados.Normal).Tables[0].Rows[0]["_IdCambio"]));
+                Assert.Empty(vCambios.BusquedaCambioPrecios(IdEmpresa, clsInfoCambioPrecios.Estados.Aplicado).Tables[0].Rows);
+            }
+            finally
+            {
+                vCambios.EliminarCambioPrecios(vCambio.IdCambio, IdEmpresa);
+                vArticulos.EliminarArticulos(vCafe.IdArticulo, IdEmpresa);
+                vArticulos.EliminarArticulos(vAzucar.IdArticulo, IdEmpresa);
+            }
+            Assert.Empty(new clsCambioPreciosDetalle().CargarCambioPreciosDetalle(vCambio.IdCambio, IdEmpresa).Tables[0].Rows);
         }
     }
 }
