@@ -54,7 +54,7 @@ BEGIN
     FROM ComprasVentasDetalle d
     LEFT JOIN ComprasVentasDetalleDivision v ON v.IdCompraVentaDetalle = d.IdCompraVentaDetalle AND v.IdCompraVenta = d.IdCompraVenta
         AND v.IdEmpresa = d.IdEmpresa
-    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo
+    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
     LEFT JOIN Cuentas c ON c.CodigoCuenta = d.CodigoCuenta AND c.IdEmpresa = d.IdEmpresa
     WHERE d.IdEmpresa = pIdEmpresa AND d.IdCompraVenta = pIdCompraVenta
     ORDER BY d.IdCompraVentaDetalle;
@@ -75,7 +75,7 @@ BEGIN
         AND d.IdEmpresa = v.IdEmpresa
     JOIN ComprasVentas cv ON cv.IdCompraVenta = v.IdCompraVenta AND cv.IdEmpresa = v.IdEmpresa
     LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
-    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo
+    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
     WHERE v.IdEmpresa = pIdEmpresa AND v.IdCompraVenta = pIdCompraVenta AND cv.Tipo = pTipo
       AND FIND_IN_SET(CONCAT('''', REPLACE(v.Division, '''', ''''''), ''''), pListaDivisiones) > 0
     ORDER BY v.Division, d.IdCompraVentaDetalle;

@@ -49,7 +49,7 @@ BEGIN
            CONCAT(Dash_NombreMes(MONTH(cv.Fecha)), ' ', YEAR(cv.Fecha)) AS NombreMes, SUM(d.MontoLineaSinImpuesto * cv.TipoCambio) AS Cantidad
     FROM ComprasVentas cv
     JOIN ComprasVentasDetalle d ON d.IdCompraVenta = cv.IdCompraVenta AND d.IdEmpresa = cv.IdEmpresa
-    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo
+    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
     LEFT JOIN Clasificaciones c ON c.IdClasificacion = a.IdClasificacion AND c.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo IN (1, 9) AND cv.Estado <> 1
       AND DATE(cv.Fecha) BETWEEN Dash_Desde(pEsInicial, pFechaDesde, 'MESES') AND Dash_Hasta(pEsInicial, pFechaHasta)
@@ -75,7 +75,7 @@ BEGIN
            SUM(d.MontoLineaSinImpuesto * cv.TipoCambio) AS Monto
     FROM ComprasVentas cv
     JOIN ComprasVentasDetalle d ON d.IdCompraVenta = cv.IdCompraVenta AND d.IdEmpresa = cv.IdEmpresa
-    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo
+    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo IN (1, 9) AND cv.Estado <> 1
       AND DATE(cv.Fecha) BETWEEN Dash_Desde(pEsInicial, pFechaDesde, 'MES') AND Dash_Hasta(pEsInicial, pFechaHasta)
     GROUP BY d.IdArticulo, IFNULL(a.Codigo, d.CodigoArticulo)

@@ -96,7 +96,7 @@ BEGIN
            e.CantIngreso, e.CostoIngreso, e.CantMerma, e.CostoMerma, e.CostoIndirecto, e.CantSalida, e.CostoSalida, e.IdAsiento
     FROM ACE_OrdenEtapas e
     LEFT JOIN ACE_Procesos p ON p.IdProceso = e.IdProceso AND p.IdEmpresa = e.IdEmpresa
-    LEFT JOIN Articulos a ON a.IdArticulo = e.IdArticulo
+    LEFT JOIN Articulos a ON a.IdArticulo = e.IdArticulo AND a.IdEmpresa = e.IdEmpresa
     WHERE e.IdOrden = pIdOrden AND e.IdEmpresa = pIdEmpresa AND (pEtapa = -1 OR e.Etapa = pEtapa)
     ORDER BY e.Etapa;
 END //

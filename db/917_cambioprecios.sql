@@ -81,7 +81,7 @@ BEGIN
            d.PrecioOferta, d.PreciosXTipo
     FROM CambioPreciosDetalle d
     JOIN CambioPrecios c ON c.IdCambio = d.IdCambio AND c.IdEmpresa = d.IdEmpresa
-    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo
+    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
     WHERE d.IdCambio = pIdCambio AND d.IdEmpresa = pIdEmpresa
     ORDER BY d.IdDetalle;
 END //

@@ -10,7 +10,7 @@ namespace Tests
 {
     /// <summary>
     /// Utilities of the other start windows' part through the business layer: expense types with their account, the
-    /// file's node types, closing exchange rates per currency, the sales dashboard, the stages of a farm cost order, branch price changes (db/911, db/913-917).
+    /// file's node types, closing exchange rates per currency, the sales dashboard, the stages of a farm cost order, branch price changes, farm recipes (db/911, db/913-918).
     /// </summary>
     public class UtilidadesTests
     {
@@ -163,6 +163,38 @@ namespace Tests
                 vArticulos.EliminarArticulos(vAzucar.IdArticulo, IdEmpresa);
             }
             Assert.Empty(new clsCambioPreciosDetalle().CargarCambioPreciosDetalle(vCambio.IdCambio, IdEmpresa).Tables[0].Rows);
+        }
+        [Fact]
+        public void LaRecetaDelProyectoSeHallaPorSuDiaYAlBorrarseSeLlevaSusLineasYDevoluciones()
+        {
+            clsArticulos vArticulos = new clsArticulos();
+            clsInfoArticulos vAbono = new clsInfoArticulos(IdEmpresa, "CRC") { Codigo = "R9491", Descripcion = "Abono foliar", PrecioVenta = 4000 };
+            vArticulos.InsertarArticulos(vAbono, "supervisor", "");
+            clsRecetaAgricola vRecetas = new clsRecetaAgricola();
+            clsInfoRecetaAgricola vReceta = new clsInfoRecetaAgricola(IdEmpresa, "LOTE-7", new DateTime(2026, 3, 2), "supervisor", "", 20);
+            try
+            {
+                vRecetas.InsertarRecetaAgricola(vReceta, new System.Collections.ArrayList {
+                    new clsInfoRecetaAgricolaDetalle(-1, IdEmpresa, vAbono.IdArticulo, 1.5, clsInfoRecetaAgricolaDetalle.Tipos.Atomizado, "Litro", 1),
+                    new clsInfoRecetaAgricolaDetalle(-1, IdEmpresa, vAbono.IdArticulo, 2, clsInfoRecetaAgricolaDetalle.Tipos.Inyectado, "Litro", 1) }, -1, "supervisor");
+                new clsDevolucionesPendientes().InsertarDevolucionesPendientes(new clsInfoDevolucionesPendientes(IdEmpresa, "LOTE-7", vAbono.IdArticulo, 3,
+                    vReceta.IdReceta, clsInfoDevolucionesPendientes.Estados.Pendiente));
+
+                Assert.Equal(vReceta.IdReceta, vRecetas.CargarIdRecetaAgricola(IdEmpresa, new DateTime(2026, 3, 2), "LOTE-7"));
+                Assert.Equal(-1, vRecetas.CargarIdRecetaAgricola(IdEmpresa, new DateTime(2026, 3, 3), "LOTE-7"));
+                DataRow vAtomizado = new clsRecetaAgricolaDetalle().CargarRecetaAgricolaDetalle(IdEmpresa, vReceta.IdReceta, clsInfoRecetaAgricolaDetalle.Tipos.Atomizado)
+                    .Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("Abono foliar", vAtomizado["Descripcion"]);
+                Assert.Equal(3, Convert.ToDouble(new clsDevolucionesPendientes().CargarDevolucionesPendientes(IdEmpresa, "LOTE-7",
+                    clsInfoDevolucionesPendientes.Estados.Pendiente).Tables[0].Rows[0]["CantidadDevolver"]), 2);
+            }
+            finally
+            {
+                vRecetas.EliminarRecetaAgricola(vReceta.IdReceta, IdEmpresa, true, "supervisor");
+                vArticulos.EliminarArticulos(vAbono.IdArticulo, IdEmpresa);
+            }
+            Assert.Empty(new clsRecetaAgricolaDetalle().CargarRecetaAgricolaDetalle(IdEmpresa, vReceta.IdReceta, clsInfoRecetaAgricolaDetalle.Tipos.Todos).Tables[0].Rows);
+            Assert.Empty(new clsDevolucionesPendientes().CargarDevolucionesPendientes(IdEmpresa, "", clsInfoDevolucionesPendientes.Estados.Pendiente).Tables[0].Rows);
         }
     }
 }
