@@ -10,7 +10,7 @@ namespace Tests
 {
     /// <summary>
     /// Utilities of the other start windows' part through the business layer: expense types with their account, the
-    /// file's node types, closing exchange rates per currency, the sales dashboard, the stages of a farm cost order, branch price changes, farm recipes (db/911, db/913-918).
+    /// file's node types, closing exchange rates per currency, the sales dashboard, the stages of a farm cost order, branch price changes, farm recipes, each user's columns (db/911, db/913-919).
     /// </summary>
     public class UtilidadesTests
     {
@@ -195,6 +195,27 @@ namespace Tests
             }
             Assert.Empty(new clsRecetaAgricolaDetalle().CargarRecetaAgricolaDetalle(IdEmpresa, vReceta.IdReceta, clsInfoRecetaAgricolaDetalle.Tipos.Todos).Tables[0].Rows);
             Assert.Empty(new clsDevolucionesPendientes().CargarDevolucionesPendientes(IdEmpresa, "", clsInfoDevolucionesPendientes.Estados.Pendiente).Tables[0].Rows);
+        }
+        [Fact]
+        public void LasColumnasDelUsuarioSeGuardanPorPantallaYPestanaYSeReemplazanAlGuardarOtraVez()
+        {
+            clsColumnasXUsuario vColumnas = new clsColumnasXUsuario();
+            const string Pantalla = "frmPrueba9491";
+            vColumnas.InsertarColumnasXUsuario(new clsInfoColumnasXUsuario(Pantalla, "Codigo", "supervisor", "Código", 2, true, "Lista"));
+            vColumnas.InsertarColumnasXUsuario(new clsInfoColumnasXUsuario(Pantalla, "Nombre", "supervisor", "Nombre", 1, true, "Lista"));
+            vColumnas.InsertarColumnasXUsuario(new clsInfoColumnasXUsuario(Pantalla, "Notas", "supervisor", "Notas", 0, false, "Lista"));
+            try
+            {
+                vColumnas.InsertarColumnasXUsuario(new clsInfoColumnasXUsuario(Pantalla, "Codigo", "supervisor", "Código", 3, true, "Lista"));
+                DataTable vGuardadas = vColumnas.CargarColumnasXUsuario(Pantalla, "supervisor", "Lista").Tables[0];
+                Assert.Equal(new[] { "Nombre", "Codigo", "Notas" }, vGuardadas.Rows.Cast<DataRow>().Select(f => (string)f["Columna"]));
+                Assert.Equal(2, vGuardadas.Select("Visible = " + true).Length);
+                Assert.Empty(vColumnas.CargarColumnasXUsuario(Pantalla, "supervisor", "Detalle").Tables[0].Rows);
+            }
+            finally
+            {
+                foreach (string vColumna in new[] { "Codigo", "Nombre", "Notas" }) vColumnas.EliminarColumnasXUsuario(Pantalla, vColumna, "supervisor");
+            }
         }
     }
 }
