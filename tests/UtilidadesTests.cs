@@ -10,7 +10,7 @@ namespace Tests
 {
     /// <summary>
     /// Utilities of the other start windows' part through the business layer: expense types with their account, the
-    /// file's node types, closing exchange rates per currency, the sales dashboard, the stages of a farm cost order, branch price changes, farm recipes, each user's columns (db/911, db/913-919).
+    /// file's node types, closing exchange rates per currency, the sales dashboard, the stages of a farm cost order, branch price changes, farm recipes, each user's columns, cash fund transfers (db/911, db/913-920).
     /// </summary>
     public class UtilidadesTests
     {
@@ -216,6 +216,33 @@ namespace Tests
             {
                 foreach (string vColumna in new[] { "Codigo", "Nombre", "Notas" }) vColumnas.EliminarColumnasXUsuario(Pantalla, vColumna, "supervisor");
             }
+        }
+        [Fact]
+        public void ElTrasladoDeFondoGuardaLoTrasladadoDeCadaMonedaYSuTiquete()
+        {
+            clsValoresMonedas vValores = new clsValoresMonedas();
+            vValores.InsertarValoresMonedas(new clsInfoValoresMonedas(1, IdEmpresa, "Billete 1000", clsInfoValoresMonedas.Estados.Activo));
+            vValores.InsertarValoresMonedas(new clsInfoValoresMonedas(2, IdEmpresa, "Moneda 500", clsInfoValoresMonedas.Estados.Activo));
+            clsTrasladoFondo vTraslados = new clsTrasladoFondo();
+            clsInfoTrasladoFondo vTraslado = new clsInfoTrasladoFondo(IdEmpresa, DateTime.Now, 1, clsInfoFondoCaja.Turnos.PrimerTurno, 2, clsInfoFondoCaja.Turnos.PrimerTurno, 5000, "supervisor");
+            try
+            {
+                Assert.Equal(2, new clsTrasladoFondoDetalle().CargarTrasladoFondoDetalle(-1, IdEmpresa).Tables[0].Rows.Count);
+                vTraslados.InsertarTrasladoFondo(vTraslado, new List<clsInfoTrasladoFondoDetalle> {
+                    new clsInfoTrasladoFondoDetalle(-1, -1, IdEmpresa, 1, 4, 4), new clsInfoTrasladoFondoDetalle(-1, -1, IdEmpresa, 2, 0, 0) });
+                Assert.Equal(vTraslado.IdTraslado, Convert.ToInt64(vTraslados.CargarTrasladoFondo(-1, IdEmpresa, 2, DateTime.Today, DateTime.Today).Tables[0].Rows[0]["IdTraslado"]));
+                Assert.Empty(vTraslados.CargarTrasladoFondo(-1, IdEmpresa, 3, DateTime.Today, DateTime.Today).Tables[0].Rows);
+                DataRow vBillete = vTraslados.ReporteTrasladoFondo(vTraslado.IdTraslado, IdEmpresa).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("Billete 1000", vBillete["Descripcion"]);
+                Assert.Equal(4, Convert.ToDouble(vBillete["CantidadOrigen"]), 2);
+            }
+            finally
+            {
+                vTraslados.EliminarTrasladoFondo(vTraslado.IdTraslado, IdEmpresa);
+                vValores.EliminarValoresMonedas(1, IdEmpresa);
+                vValores.EliminarValoresMonedas(2, IdEmpresa);
+            }
+            Assert.Empty(vTraslados.CargarTrasladoFondo(-1, IdEmpresa, -1, DateTime.Today, DateTime.Today).Tables[0].Rows);
         }
     }
 }
