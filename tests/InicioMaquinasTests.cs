@@ -209,5 +209,31 @@ namespace Tests
             Assert.Equal(6, vTotal, 2);
             Assert.Equal(4, Convert.ToDouble(Assert.Single(vPedido)["CantBolilla"]), 2);
         }
+        [Fact]
+        public void LaConsultaDeProductosMuestraElArticuloDelCodigoDigitado()
+        {
+            clsArticulos vArticulos = new clsArticulos();
+            clsInfoArticulos vArticulo = new clsInfoArticulos(IdEmpresa, "CRC") { Codigo = "A9490", Descripcion = "Arroz 1kg", PrecioVenta = 1000, Impuesto = 13, Equivalente = 1,
+                Tipo = clsInfoArticulos.Tipos.ProductoTerminado };
+            vArticulos.InsertarArticulos(vArticulo, "supervisor", "");
+            try
+            {
+                string vNombre = null, vPrecio = null;
+                Iniciar("PRODUCTOS", "frmConsultasArticulosTablet", f =>
+                {
+                    Campo<Control>(f, "txtCodArticulo").Text = "A9490";
+                    typeof(frmConsultasArticulosTablet).GetMethod("btnOK_Click", ProgramaAbierto.Privado).Invoke(f, new object[] { f, EventArgs.Empty });
+                    vNombre = Campo<Control>(f, "lblNombre").Text;
+                    vPrecio = Campo<Control>(f, "lblPrecio1Paq").Text;
+                });
+                Assert.True(_Mensajes.Count == 0, string.Join(" | ", _Mensajes));
+                Assert.Equal("Arroz 1kg", vNombre);
+                Assert.Equal("1,130.00", vPrecio);
+            }
+            finally
+            {
+                vArticulos.EliminarArticulos(vArticulo.IdArticulo, IdEmpresa);
+            }
+        }
     }
 }
