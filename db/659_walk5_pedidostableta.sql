@@ -11,7 +11,7 @@ BEGIN
     SELECT d.IdCompraVentaDetalle, d.IdCompraVenta, d.IdArticulo, IFNULL(a.Codigo, d.CodigoArticulo) AS Codigo,
            IFNULL(d.Descripcion, a.Descripcion) AS Descripcion, d.Presentacion, IFNULL(x.CantidadA, 0) AS CantidadA,
            IFNULL(x.CantidadB, 0) AS CantidadB, IFNULL(x.CantidadC, 0) AS CantidadC, IFNULL(x.CantidadD, 0) AS CantidadD,
-           IFNULL(x.CantidadE, 0) AS CantidadE, d.Cantidad, d.MontoUnitario, d.Detalle, a.Ubicacion1, 'Ver' AS Ver
+           IFNULL(x.CantidadE, 0) AS CantidadE, d.Cantidad, d.MontoUnitario, d.Detalle, a.Ubicacion1, d.IdBodega, 'Ver' AS Ver
     FROM ComprasVentasDetalle d
     LEFT JOIN ComprasVentasDetalleDist x ON x.IdEmpresa = d.IdEmpresa AND x.IdCompraVenta = d.IdCompraVenta AND x.IdCompraVentaDetalle = d.IdCompraVentaDetalle
     LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa

@@ -235,5 +235,30 @@ namespace Tests
                 vArticulos.EliminarArticulos(vArticulo.IdArticulo, IdEmpresa);
             }
         }
+        /// <summary>The menu start windows: each of their buttons opens its screen with no error.</summary>
+        [Theory]
+        [InlineData("TABLET", "frmMenuTableta")]
+        [InlineData("TABLETPROD", "frmMenuRegistroOT")]
+        [InlineData("PRODPINA", "frmMenuProduccion")]
+        [InlineData("TABLETDIRECT", "frmMenuTabletDirect")]
+        public void CadaBotonDelMenuDeLaMaquinaAbreSuPantalla(string pTipoMaquina, string pVentana)
+        {
+            List<string> vBotones = new List<string>();
+            Iniciar(pTipoMaquina, pVentana, f =>
+            {
+                foreach (FieldInfo vCampo in f.GetType().GetFields(ProgramaAbierto.Privado))
+                {
+                    Control vBoton = vCampo.GetValue(f) as Control;
+                    if (!(vBoton is ButtonBase || vBoton is Infragistics.Win.Misc.UltraButton) || !vBoton.Visible || !vBoton.Enabled
+                        || new[] { "Salir", "Cerrar", "Minimizar" }.Any(n => vCampo.Name.Contains(n))) continue;
+                    vBotones.Add(vCampo.Name);
+                    MethodInfo vClic = vBoton.GetType().GetMethod("OnClick", ProgramaAbierto.Privado);
+                    vClic.Invoke(vBoton, new object[] { EventArgs.Empty });
+                    foreach (Form vAbierta in Application.OpenForms.Cast<Form>().Where(a => a != f && a.Visible).ToList()) vAbierta.Close();
+                }
+            });
+            Assert.NotEmpty(vBotones);
+            Assert.False(_Mensajes.Any(m => m.Contains("Exception")), string.Join(" | ", _Mensajes));
+        }
     }
 }
