@@ -22,6 +22,9 @@ namespace Tests
         public readonly List<string> Mensajes = new List<string>();
         public frmPrincipalNew Principal;
         public bool Colgado;
+        /// <summary>The catalogues already entered for this company (MenuTests' first rows).</summary>
+        public readonly HashSet<string> Catalogos = new HashSet<string>();
+        public int IdEmpresa { get { return _IdEmpresa; } }
         /// <summary>A control of the program's thread that calls reach it through, whatever happens to the main window.</summary>
         public Control Puente;
         private static readonly string[] Imagenes = { "empty.png", "foto.png" };
@@ -144,6 +147,60 @@ namespace Tests
             Assert.False(_Programa.Principal.IsDisposed || !_Programa.Principal.IsHandleCreated, pKey + " cerró la ventana principal");
             Assert.False(_Programa.Mensajes.Any(m => m.Contains("Exception")), string.Join(" | ", _Programa.Mensajes));
             Assert.True(abiertas.Contains(pPantalla), "[" + string.Join(",", abiertas) + "] " + string.Join(" | ", _Programa.Mensajes));
+        }
+        /// <summary>
+        /// Screens that need a first row of a catalogue (the lines of MenuPantallas.txt commented out for that): the row is
+        /// entered through the business layer as its own screen saves it, then the screen opens from the menu.
+        /// </summary>
+        [Theory]
+        [InlineData("mnuInventarioGeneral", "frmInventarioGeneral", "centros")]
+        [InlineData("mnuContvsAux", "frmRevisionCXCCXP", "centros")]
+        [InlineData("mnuGastosXCuentaContable", "frmGastosXCuenta", "centros")]
+        [InlineData("mnuCuentasXCobrar", "frmCuentasXCobrarPagar", "centros")]
+        [InlineData("mnuApartados", "frmCuentasXCobrarPagar", "centros")]
+        [InlineData("mnuCuentasXPagar", "frmCuentasXPagar", "bancos")]
+        [InlineData("mnuCuentasXPagarArchivoBanco", "frmCuentasXPagar", "bancos")]
+        [InlineData("mnuESTransferencias", "frmESTransferencias", "bancos")]
+        [InlineData("mnuPrefijosClasificaciones", "frmPrefijosClasificaciones", "clasificaciones")]
+        [InlineData("mnuAccionPersonal", "frmAccionPersonal", "departamentos")]
+        [InlineData("mnuArticulos", "frmArticulos", "impuestos y divisiones")]
+        [InlineData("mnuPuestos", "frmPuestos", "categorías de puesto")]
+        [InlineData("mnuModificacionPresupuestos", "frmPresupuestoModificacion", "tipos de presupuesto")]
+        public void PantallaAbreConLaPrimeraFilaDeSuCatalogo(string pKey, string pPantalla, string pCatalogo)
+        {
+            int vEmpresa = _Programa.IdEmpresa;
+            // A code of its own each run: a company id freed by an earlier run comes back with that run's rows.
+            string vCodigo = (DateTime.Now.Ticks % 1000000).ToString();
+            if (_Programa.Catalogos.Add(pCatalogo))
+                switch (pCatalogo)
+                {
+                    case "centros":
+                        new clsCentrosCosto().InsertarCentrosCosto(new clsInfoCentrosCosto("C" + vCodigo, vEmpresa, "Centro principal", clsInfoCentrosCosto.Estados.Activo, null, 0, false,
+                            clsInfoCentrosCosto.Tipos.Normal, "", "", ""));
+                        break;
+                    case "bancos":
+                        new clsBancos().InsertarBanco(new clsInfoBancos("Banco Nacional", vEmpresa));
+                        break;
+                    case "clasificaciones":
+                        new clsClasificaciones().InsertarClasificaciones(new clsInfoClasificaciones(vEmpresa, "General", "", 0, false, "", "", "",
+                            clsInfoClasificaciones.TiposCosto.Individual, 0), "supervisor");
+                        break;
+                    case "departamentos":
+                        new clsDepartamentos().InsertarDepartamentos(new clsInfoDepartamentos(vEmpresa, "D" + vCodigo, "Administración", "", 8, 4));
+                        break;
+                    case "impuestos y divisiones":
+                        if (new clsTiposImpuestos().CargarTiposImpuestos(vEmpresa).Tables[0].Rows.Count == 0)
+                            new clsTiposImpuestos().InsertarTiposImpuestos(new clsInfoTiposImpuestos(13, "08", "IVA 13%"));
+                        new clsArticulosDivision().InsertarArticulosDivision(new clsInfoArticulosDivision(-1, vEmpresa, "General", false), new List<clsInfoArticulosDivisionUsuarios>());
+                        break;
+                    case "categorías de puesto":
+                        new clsCategoriaPuestos().InsertarCategoriaPuestos(new clsInfoCategoriaPuestos(vEmpresa, "Operativo", 350000));
+                        break;
+                    case "tipos de presupuesto":
+                        new clsTiposPresupuesto().InsertarTipoPresupuesto(new clsInfoTiposPresupuesto("Operativo", vEmpresa));
+                        break;
+                }
+            PantallaAbreDesdeElMenu(pKey, pPantalla);
         }
     }
 }
