@@ -1,0 +1,248 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using BLLCheques;
+using InfoCheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Utilities of the other start windows' part through the business layer: expense types with their account, the
+    /// file's node types, closing exchange rates per currency, the sales dashboard, the stages of a farm cost order, branch price changes, farm recipes, each user's columns, cash fund transfers (db/911, db/913-920).
+    /// </summary>
+    public class UtilidadesTests
+    {
+        private const int IdEmpresa = 9491;
+
+        [Fact]
+        public void ElTipoDeGastoSeGuardaConSuCuentaYSeModifica()
+        {
+            clsInfoCuentas vCuenta = new clsInfoCuentas("5-01-949", "Gastos de viaje", IdEmpresa, clsInfoCuentas.TiposCuenta.Naturaleza, DateTime.Today, 0, "", "", 0, 1,
+                clsInfoCuentas.Estados.Activa, false);
+            new clsCuentas().InsertarCuenta(vCuenta, new List<clsInfoCuentasCodCAByS>());
+            clsTipoGastoFactura vTipos = new clsTipoGastoFactura();
+            clsInfoTipoGastoFactura vTipo = new clsInfoTipoGastoFactura(IdEmpresa, "Viáticos", "5-01-949");
+            vTipos.InsertarTipoGastoFactura(vTipo);
+            try
+            {
+                vTipos.ModificarTipoGastoFactura(new clsInfoTipoGastoFactura(vTipo.IdTipoGasto, IdEmpresa, "Viáticos y hospedaje", "5-01-949"));
+                DataRow vFila = vTipos.CargarTipoGastoFactura(IdEmpresa).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("Viáticos y hospedaje", vFila["Nombre"]);
+                Assert.Equal("Gastos de viaje", vFila["NombreCuenta"]);
+                Assert.Equal(vTipo.IdTipoGasto.ToString(), vTipos.BusquedaTipoGastoFactura(IdEmpresa).Tables[0].Rows[0]["_IdTipoGasto"].ToString());
+            }
+            finally
+            {
+                vTipos.EliminarTipoGastoFactura(vTipo.IdTipoGasto, IdEmpresa);
+                new clsCuentas().EliminarCuenta("5-01-949", IdEmpresa);
+            }
+            Assert.Empty(vTipos.CargarTipoGastoFactura(IdEmpresa).Tables[0].Rows);
+        }
+
+        [Fact]
+        public void ElTipoDeNodoDelExpedienteSeGuardaYSeBorraPorSuCodigo()
+        {
+            clsExpedienteTipoNodo vNodos = new clsExpedienteTipoNodo();
+            clsInfoExpedienteTipoNodo vNodo = new clsInfoExpedienteTipoNodo(IdEmpresa, "Contratos");
+            vNodos.InsertarExpedienteTipoNodo(vNodo);
+            DataRow vFila = vNodos.CargarExpedienteTipoNodo(IdEmpresa).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(vNodo.IdTipoNodo, (long)vFila["IdTipoNodo"]);
+            vNodos.EliminarExpedienteTipoNodo((long)vFila["IdTipoNodo"], IdEmpresa);
+            Assert.Empty(vNodos.CargarExpedienteTipoNodo(IdEmpresa).Tables[0].Rows);
+        }
+
+        [Fact]
+        public void UnTipoDeCambioDeCierreQuedaFijoCuandoLaMonedaTieneUnoPosterior()
+        {
+            clsDiferencialCambiario vDiferenciales = new clsDiferencialCambiario();
+            clsInfoDiferencialCambiario vEnero = new clsInfoDiferencialCambiario(IdEmpresa, new DateTime(2026, 1, 31), "USD", 505.5, "prueba", DateTime.Today);
+            clsInfoDiferencialCambiario vFebrero = new clsInfoDiferencialCambiario(IdEmpresa, new DateTime(2026, 2, 28), "USD", 507.25, "prueba", DateTime.Today);
+            vDiferenciales.InsertarDiferencialCambiario(vEnero);
+            vDiferenciales.InsertarDiferencialCambiario(vFebrero);
+            try
+            {
+                Assert.Equal(new[] { vFebrero.IdDiferencial, vEnero.IdDiferencial },
+                    vDiferenciales.CargarDiferencialCambiario(-1, IdEmpresa).Tables[0].Rows.Cast<DataRow>().Select(f => Convert.ToInt64(f["IdDiferencial"])));
+                Assert.Single(vDiferenciales.VerificarDiferencialEliminar(vEnero.Fecha, "USD", IdEmpresa).Tables[0].Rows);
+                Assert.Empty(vDiferenciales.VerificarDiferencialEliminar(vFebrero.Fecha, "USD", IdEmpresa).Tables[0].Rows);
+                Assert.Empty(vDiferenciales.VerificarDiferencialEliminar(vEnero.Fecha, "EUR", IdEmpresa).Tables[0].Rows);
+            }
+            finally
+            {
+                vDiferenciales.EliminarDiferencialCambiario(vFebrero.IdDiferencial, IdEmpresa);
+                vDiferenciales.EliminarDiferencialCambiario(vEnero.IdDiferencial, IdEmpresa);
+            }
+        }
+        private static long Venta(DateTime pFecha, clsInfoComprasVentas.Tipos pTipo, clsInfoComprasVentas.Estados pEstado, double pMonto)
+        {
+            return new DALCheques.clsComprasVentas().InsertarComprasVentas(new clsInfoComprasVentas(pFecha, "D" + pMonto, -1, 0, pMonto, 0, "CRC", 0,
+                pMonto, 1, pTipo, pEstado, IdEmpresa, "Contado", pFecha, pFecha, -1, -1, false, 0, "Cliente", "supervisor", "", "", "", "", 0, -1, "", -1,
+                -1, false, clsInfoProveedores.Regiones.Nacional, false, 1));
+        }
+
+        [Fact]
+        public void ElTableroSumaLasVentasYLasDeMayoristasPorMesSinLasAnuladas()
+        {
+            DateTime vMes = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            List<long> vDocumentos = new List<long> {
+                Venta(vMes, clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, 1000),
+                Venta(vMes, clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, 500),
+                Venta(vMes, clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Nula, 700),
+                Venta(vMes, clsInfoComprasVentas.Tipos.VentasMayoristas, clsInfoComprasVentas.Estados.Activa, 300),
+                Venta(vMes.AddYears(-2), clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, 900) };
+            try
+            {
+                clsDashBoard vTablero = new clsDashBoard();
+                DataTable vInicial = vTablero.CargarVentas12Meses(IdEmpresa, true, DateTime.Parse("2000-01-01"), DateTime.Parse("2200-01-01")).Tables[0];
+                Assert.Equal(1500, Convert.ToDouble(vInicial.Select("Tipo = 'Ventas'").Single()["Cantidad"]), 2);
+                Assert.Equal(300, Convert.ToDouble(vInicial.Select("Tipo = 'Mayoristas'").Single()["Cantidad"]), 2);
+                Assert.Equal(2, vTablero.CargarVentas12Meses(IdEmpresa, false, vMes.AddYears(-3), vMes.AddDays(27)).Tables[0].Select("Tipo = 'Ventas'").Length);
+                Assert.Equal(new[] { 900.0, 1800.0 }, vTablero.CargarVentasComparativas(IdEmpresa, false, vMes, vMes.AddDays(27)).Tables[0].Rows.Cast<DataRow>()
+                    .Select(f => Convert.ToDouble(f["Cantidad"])));
+            }
+            finally
+            {
+                foreach (long vDocumento in vDocumentos) new DALCheques.clsComprasVentas().EliminarComprasVentas(vDocumento, IdEmpresa);
+            }
+        }
+        [Fact]
+        public void LaEtapaDeLaOrdenLlevaLosTotalesDeSusMermasEIndirectos()
+        {
+            const long IdOrden = 949101;
+            clsACE_OrdenEtapas vEtapas = new clsACE_OrdenEtapas();
+            vEtapas.InsertarACE_OrdenEtapas(new clsInfoACE_OrdenEtapas(IdOrden, IdEmpresa, vEtapas.CargarConsucutivoACE_OrdenEtapas(IdOrden, IdEmpresa), -1,
+                clsInfoACE_OrdenEtapas.Estados.Iniciado, 100, 1000, 0, 0, 0, 0, 0, -1, clsInfoACE_OrdenEtapas.TiposEtapa.Intermedia, -1));
+            try
+            {
+                Assert.Equal(2, vEtapas.CargarConsucutivoACE_OrdenEtapas(IdOrden, IdEmpresa));
+                new clsACE_OrdenMermas().InsertarACE_OrdenMermas(new clsInfoACE_OrdenMermas(IdOrden, IdEmpresa, 1, 1, clsInfoACE_TiposMerma.Tipos.Cantidad, 3, 0, 3, 30), "prueba");
+                new clsACE_OrdenMermas().InsertarACE_OrdenMermas(new clsInfoACE_OrdenMermas(IdOrden, IdEmpresa, 1, 2, clsInfoACE_TiposMerma.Tipos.Porcentual, 0, 2, 2, 20), "prueba");
+                new clsACE_OrdenIndirectos().InsertarACE_OrdenIndirectos(new clsInfoACE_OrdenIndirectos(IdOrden, IdEmpresa, 1, 1, 1, 150, 150, "Electricidad", -1, ""), "prueba");
+                clsInfoACE_OrdenEtapas vEtapa = vEtapas.CargarACE_OrdenEtapas(IdEmpresa, IdOrden, 1);
+                Assert.Equal(5, vEtapa.CantMerma, 2);
+                Assert.Equal(50, vEtapa.CostoMerma, 2);
+                Assert.Equal(150, vEtapa.CostoIndirecto, 2);
+                // With its last scrap row gone the stage's scrap goes back to zero.
+                new clsACE_OrdenMermas().EliminarACE_OrdenMermas(IdOrden, IdEmpresa, 1, 1, "prueba");
+                new clsACE_OrdenMermas().EliminarACE_OrdenMermas(IdOrden, IdEmpresa, 1, 2, "prueba");
+                Assert.Equal(0, vEtapas.CargarACE_OrdenEtapas(IdEmpresa, IdOrden, 1).CostoMerma, 2);
+            }
+            finally
+            {
+                new DALCheques.clsACE_OrdenEtapas().EliminarACE_OrdenEtapas(IdOrden, IdEmpresa, 1);
+            }
+        }
+        [Fact]
+        public void ElCambioDePreciosParaSucursalesGuardaSusArticulosYAlModificarseLosReemplaza()
+        {
+            clsArticulos vArticulos = new clsArticulos();
+            clsInfoArticulos vCafe = new clsInfoArticulos(IdEmpresa, "CRC") { Codigo = "P9491", Descripcion = "Café molido", PrecioVenta = 2500 };
+            clsInfoArticulos vAzucar = new clsInfoArticulos(IdEmpresa, "CRC") { Codigo = "Q9491", Descripcion = "Azúcar", PrecioVenta = 900 };
+            vArticulos.InsertarArticulos(vCafe, "supervisor", "");
+            vArticulos.InsertarArticulos(vAzucar, "supervisor", "");
+            clsCambioPrecios vCambios = new clsCambioPrecios();
+            clsInfoCambioPrecios vCambio = new clsInfoCambioPrecios(-1, IdEmpresa, DateTime.Now, "supervisor", clsInfoCambioPrecios.Estados.Normal);
+            try
+            {
+                vCambios.InsertarCambioPrecios(vCambio, new System.Collections.ArrayList {
+                    new clsInfoCambioPreciosDetalle(IdEmpresa, vCafe.IdArticulo, 2300, ""), new clsInfoCambioPreciosDetalle(IdEmpresa, vAzucar.IdArticulo, 850, "") });
+                vCambios.ModificarCambioPrecios(vCambio, new System.Collections.ArrayList { new clsInfoCambioPreciosDetalle(IdEmpresa, vCafe.IdArticulo, 2200, "") });
+                DataRow vLinea = new clsCambioPreciosDetalle().CargarCambioPreciosDetalle(vCambio.IdCambio, IdEmpresa).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("P9491", vLinea["Codigo"]);
+                Assert.Equal(2500, Convert.ToDouble(vLinea["PrecioVenta"]), 2);
+                Assert.Equal(2200, Convert.ToDouble(vLinea["PrecioOferta"]), 2);
+                Assert.Equal(vCambio.IdCambio, Convert.ToInt64(vCambios.BusquedaCambioPrecios(IdEmpresa, clsInfoCambioPrecios.Estados.Normal).Tables[0].Rows[0]["_IdCambio"]));
+                Assert.Empty(vCambios.BusquedaCambioPrecios(IdEmpresa, clsInfoCambioPrecios.Estados.Aplicado).Tables[0].Rows);
+            }
+            finally
+            {
+                vCambios.EliminarCambioPrecios(vCambio.IdCambio, IdEmpresa);
+                vArticulos.EliminarArticulos(vCafe.IdArticulo, IdEmpresa);
+                vArticulos.EliminarArticulos(vAzucar.IdArticulo, IdEmpresa);
+            }
+            Assert.Empty(new clsCambioPreciosDetalle().CargarCambioPreciosDetalle(vCambio.IdCambio, IdEmpresa).Tables[0].Rows);
+        }
+        [Fact]
+        public void LaRecetaDelProyectoSeHallaPorSuDiaYAlBorrarseSeLlevaSusLineasYDevoluciones()
+        {
+            clsArticulos vArticulos = new clsArticulos();
+            clsInfoArticulos vAbono = new clsInfoArticulos(IdEmpresa, "CRC") { Codigo = "R9491", Descripcion = "Abono foliar", PrecioVenta = 4000 };
+            vArticulos.InsertarArticulos(vAbono, "supervisor", "");
+            clsRecetaAgricola vRecetas = new clsRecetaAgricola();
+            clsInfoRecetaAgricola vReceta = new clsInfoRecetaAgricola(IdEmpresa, "LOTE-7", new DateTime(2026, 3, 2), "supervisor", "", 20);
+            try
+            {
+                vRecetas.InsertarRecetaAgricola(vReceta, new System.Collections.ArrayList {
+                    new clsInfoRecetaAgricolaDetalle(-1, IdEmpresa, vAbono.IdArticulo, 1.5, clsInfoRecetaAgricolaDetalle.Tipos.Atomizado, "Litro", 1),
+                    new clsInfoRecetaAgricolaDetalle(-1, IdEmpresa, vAbono.IdArticulo, 2, clsInfoRecetaAgricolaDetalle.Tipos.Inyectado, "Litro", 1) }, -1, "supervisor");
+                new clsDevolucionesPendientes().InsertarDevolucionesPendientes(new clsInfoDevolucionesPendientes(IdEmpresa, "LOTE-7", vAbono.IdArticulo, 3,
+                    vReceta.IdReceta, clsInfoDevolucionesPendientes.Estados.Pendiente));
+
+                Assert.Equal(vReceta.IdReceta, vRecetas.CargarIdRecetaAgricola(IdEmpresa, new DateTime(2026, 3, 2), "LOTE-7"));
+                Assert.Equal(-1, vRecetas.CargarIdRecetaAgricola(IdEmpresa, new DateTime(2026, 3, 3), "LOTE-7"));
+                DataRow vAtomizado = new clsRecetaAgricolaDetalle().CargarRecetaAgricolaDetalle(IdEmpresa, vReceta.IdReceta, clsInfoRecetaAgricolaDetalle.Tipos.Atomizado)
+                    .Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("Abono foliar", vAtomizado["Descripcion"]);
+                Assert.Equal(3, Convert.ToDouble(new clsDevolucionesPendientes().CargarDevolucionesPendientes(IdEmpresa, "LOTE-7",
+                    clsInfoDevolucionesPendientes.Estados.Pendiente).Tables[0].Rows[0]["CantidadDevolver"]), 2);
+            }
+            finally
+            {
+                vRecetas.EliminarRecetaAgricola(vReceta.IdReceta, IdEmpresa, true, "supervisor");
+                vArticulos.EliminarArticulos(vAbono.IdArticulo, IdEmpresa);
+            }
+            Assert.Empty(new clsRecetaAgricolaDetalle().CargarRecetaAgricolaDetalle(IdEmpresa, vReceta.IdReceta, clsInfoRecetaAgricolaDetalle.Tipos.Todos).Tables[0].Rows);
+            Assert.Empty(new clsDevolucionesPendientes().CargarDevolucionesPendientes(IdEmpresa, "", clsInfoDevolucionesPendientes.Estados.Pendiente).Tables[0].Rows);
+        }
+        [Fact]
+        public void LasColumnasDelUsuarioSeGuardanPorPantallaYPestanaYSeReemplazanAlGuardarOtraVez()
+        {
+            clsColumnasXUsuario vColumnas = new clsColumnasXUsuario();
+            const string Pantalla = "frmPrueba9491";
+            vColumnas.InsertarColumnasXUsuario(new clsInfoColumnasXUsuario(Pantalla, "Codigo", "supervisor", "Código", 2, true, "Lista"));
+            vColumnas.InsertarColumnasXUsuario(new clsInfoColumnasXUsuario(Pantalla, "Nombre", "supervisor", "Nombre", 1, true, "Lista"));
+            vColumnas.InsertarColumnasXUsuario(new clsInfoColumnasXUsuario(Pantalla, "Notas", "supervisor", "Notas", 0, false, "Lista"));
+            try
+            {
+                vColumnas.InsertarColumnasXUsuario(new clsInfoColumnasXUsuario(Pantalla, "Codigo", "supervisor", "Código", 3, true, "Lista"));
+                DataTable vGuardadas = vColumnas.CargarColumnasXUsuario(Pantalla, "supervisor", "Lista").Tables[0];
+                Assert.Equal(new[] { "Nombre", "Codigo", "Notas" }, vGuardadas.Rows.Cast<DataRow>().Select(f => (string)f["Columna"]));
+                Assert.Equal(2, vGuardadas.Select("Visible = " + true).Length);
+                Assert.Empty(vColumnas.CargarColumnasXUsuario(Pantalla, "supervisor", "Detalle").Tables[0].Rows);
+            }
+            finally
+            {
+                foreach (string vColumna in new[] { "Codigo", "Nombre", "Notas" }) vColumnas.EliminarColumnasXUsuario(Pantalla, vColumna, "supervisor");
+            }
+        }
+        [Fact]
+        public void ElTrasladoDeFondoGuardaLoTrasladadoDeCadaMonedaYSuTiquete()
+        {
+            clsValoresMonedas vValores = new clsValoresMonedas();
+            vValores.InsertarValoresMonedas(new clsInfoValoresMonedas(1, IdEmpresa, "Billete 1000", clsInfoValoresMonedas.Estados.Activo));
+            vValores.InsertarValoresMonedas(new clsInfoValoresMonedas(2, IdEmpresa, "Moneda 500", clsInfoValoresMonedas.Estados.Activo));
+            clsTrasladoFondo vTraslados = new clsTrasladoFondo();
+            clsInfoTrasladoFondo vTraslado = new clsInfoTrasladoFondo(IdEmpresa, DateTime.Now, 1, clsInfoFondoCaja.Turnos.PrimerTurno, 2, clsInfoFondoCaja.Turnos.PrimerTurno, 5000, "supervisor");
+            try
+            {
+                Assert.Equal(2, new clsTrasladoFondoDetalle().CargarTrasladoFondoDetalle(-1, IdEmpresa).Tables[0].Rows.Count);
+                vTraslados.InsertarTrasladoFondo(vTraslado, new List<clsInfoTrasladoFondoDetalle> {
+                    new clsInfoTrasladoFondoDetalle(-1, -1, IdEmpresa, 1, 4, 4), new clsInfoTrasladoFondoDetalle(-1, -1, IdEmpresa, 2, 0, 0) });
+                Assert.Equal(vTraslado.IdTraslado, Convert.ToInt64(vTraslados.CargarTrasladoFondo(-1, IdEmpresa, 2, DateTime.Today, DateTime.Today).Tables[0].Rows[0]["IdTraslado"]));
+                Assert.Empty(vTraslados.CargarTrasladoFondo(-1, IdEmpresa, 3, DateTime.Today, DateTime.Today).Tables[0].Rows);
+                DataRow vBillete = vTraslados.ReporteTrasladoFondo(vTraslado.IdTraslado, IdEmpresa).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("Billete 1000", vBillete["Descripcion"]);
+                Assert.Equal(4, Convert.ToDouble(vBillete["CantidadOrigen"]), 2);
+            }
+            finally
+            {
+                vTraslados.EliminarTrasladoFondo(vTraslado.IdTraslado, IdEmpresa);
+                vValores.EliminarValoresMonedas(1, IdEmpresa);
+                vValores.EliminarValoresMonedas(2, IdEmpresa);
+            }
+            Assert.Empty(vTraslados.CargarTrasladoFondo(-1, IdEmpresa, -1, DateTime.Today, DateTime.Today).Tables[0].Rows);
+        }
+    }
+}
