@@ -286,7 +286,7 @@ BEGIN
            ELT(O.Estado + 1, 'Pendiente', 'Inactivo', 'Terminada', 'Anulado') AS DEstado, O.ProcesoActual, O.Observaciones, O.Usuario
     FROM OrdenProduccion O
     LEFT JOIN LineaProduccion L ON L.IdLinea = O.IdLinea AND L.IdEmpresa = O.IdEmpresa
-    LEFT JOIN Articulos A ON A.IdArticulo = L.IdArticulo
+    LEFT JOIN Articulos A ON A.IdArticulo = L.IdArticulo AND A.IdEmpresa = L.IdEmpresa
     WHERE O.IdEmpresa = pIdEmpresa AND (pIdOrden = -1 OR O.IdOrden = pIdOrden) AND (pEstado = -1 OR O.Estado = pEstado)
       AND (pIdProceso = -1 OR O.ProcesoActual = pIdProceso) AND (IFNULL(pCodigo, '') = '' OR O.Codigo = pCodigo)
     ORDER BY O.Fecha DESC, O.IdOrden DESC;
@@ -302,7 +302,7 @@ BEGIN
            IFNULL(L.CostoTotal, 0) AS CostoAcumulado, O.Usuario
     FROM OrdenProduccion O
     LEFT JOIN LineaProduccion L ON L.IdLinea = O.IdLinea AND L.IdEmpresa = O.IdEmpresa
-    LEFT JOIN Articulos A ON A.IdArticulo = L.IdArticulo
+    LEFT JOIN Articulos A ON A.IdArticulo = L.IdArticulo AND A.IdEmpresa = L.IdEmpresa
     LEFT JOIN ProcesosProduccion P ON P.IdProceso = O.ProcesoActual AND P.IdEmpresa = O.IdEmpresa
     WHERE O.IdEmpresa = pIdEmpresa AND DATE(O.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin) AND (pEstado = -1 OR O.Estado = pEstado)
     ORDER BY O.Fecha DESC, O.IdOrden DESC;
@@ -323,7 +323,7 @@ BEGIN
     JOIN OrdenProduccionProcesos OP ON OP.IdOrden = O.IdOrden AND OP.IdEmpresa = O.IdEmpresa
     JOIN ProcesosProduccion P ON P.IdProceso = OP.IdProceso AND P.IdEmpresa = OP.IdEmpresa
     LEFT JOIN LineaProduccion L ON L.IdLinea = O.IdLinea AND L.IdEmpresa = O.IdEmpresa
-    LEFT JOIN Articulos A ON A.IdArticulo = L.IdArticulo
+    LEFT JOIN Articulos A ON A.IdArticulo = L.IdArticulo AND A.IdEmpresa = L.IdEmpresa
     WHERE O.IdEmpresa = pIdEmpresa AND (pIdOrden = -1 OR O.IdOrden = pIdOrden) AND (pEstado = -1 OR O.Estado = pEstado)
       AND (pIdLinea = -1 OR O.IdLinea = pIdLinea) AND DATE(O.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
     ORDER BY O.Fecha DESC, O.IdOrden DESC, OP.FechaIngreso;
@@ -402,7 +402,7 @@ BEGIN
            D.IdTalla, T.NombreTalla, CAST(0 AS DOUBLE) AS CantidadActual, D.Cantidad, CAST(0 AS DOUBLE) AS CantidadFinal, D.Costo,
            D.Cantidad * D.Costo AS Total
     FROM MovimientosInsumosDetalle D
-    LEFT JOIN Articulos A ON A.IdArticulo = D.IdArticulo
+    LEFT JOIN Articulos A ON A.IdArticulo = D.IdArticulo AND A.IdEmpresa = D.IdEmpresa
     LEFT JOIN Colores C ON C.IdColor = D.IdColor
     LEFT JOIN Tallas T ON T.IdTalla = D.IdTalla AND T.IdEmpresa = D.IdEmpresa
     WHERE D.IdEmpresa = pIdEmpresa AND D.IdMovimiento = pIdMovimiento
@@ -437,7 +437,7 @@ BEGIN
            I.Cantidad, I.Costo, I.Cantidad * I.Costo AS Total,
            (SELECT IFNULL(SUM(X.Cantidad * X.Costo), 0) FROM LineaProduccionInsumo X WHERE X.IdEmpresa = I.IdEmpresa AND X.IdLinea = I.IdLinea) AS CostoLinea
     FROM LineaProduccionInsumo I
-    LEFT JOIN Articulos A ON A.IdArticulo = I.IdArticulo
+    LEFT JOIN Articulos A ON A.IdArticulo = I.IdArticulo AND A.IdEmpresa = I.IdEmpresa
     WHERE I.IdEmpresa = pIdEmpresa AND I.IdLinea = pIdLinea AND (pIdProceso = -1 OR I.IdProceso = pIdProceso)
     ORDER BY I.IdProduccionInsumo;
 END //

@@ -94,7 +94,7 @@ BEGIN
     SELECT O.IdOrden, O.IdEmpresa, O.Fecha, O.Detalle, O.Usuario, O.IdArticulo, A.Descripcion AS DArticulo, O.CantidadFinal, O.CostoFinal,
            O.Estado, ELT(O.Estado + 1, 'En Proceso', 'Anulada', 'Finalizada', 'Pendiente') AS DEstado
     FROM ACE_OrdenTrabajo O
-    LEFT JOIN Articulos A ON A.IdArticulo = O.IdArticulo
+    LEFT JOIN Articulos A ON A.IdArticulo = O.IdArticulo AND A.IdEmpresa = O.IdEmpresa
     WHERE O.IdEmpresa = pIdEmpresa AND (pIdOrden = -1 OR O.IdOrden = pIdOrden) AND (pEstado = -1 OR O.Estado = pEstado)
       AND DATE(O.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
     ORDER BY O.Fecha DESC, O.IdOrden DESC;
@@ -193,7 +193,7 @@ BEGIN
     SELECT D.IdMezclaDetalle, D.IdMezcla, D.IdEmpresa, D.IdArticulo, A.Codigo, A.Descripcion AS NombreArticulo, A.Presentacion,
            D.PorcMezcla, D.CantMezcla, D.KgHumedad
     FROM ACE_MezclaDetalle D
-    LEFT JOIN Articulos A ON A.IdArticulo = D.IdArticulo
+    LEFT JOIN Articulos A ON A.IdArticulo = D.IdArticulo AND A.IdEmpresa = D.IdEmpresa
     WHERE D.IdEmpresa = pIdEmpresa AND D.IdMezcla = pIdMezcla
     ORDER BY D.IdMezclaDetalle;
 END //

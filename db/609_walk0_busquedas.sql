@@ -40,7 +40,7 @@ CREATE OR REPLACE PROCEDURE Proc_Busqueda_LineaProduccion(pIdEmpresa INT, pEstad
 BEGIN
     SELECT L.IdLinea AS _IdLinea, A.Codigo, A.Descripcion AS Producto, L.Detalle, L.FechaCreacion AS Fecha
     FROM LineaProduccion L
-    LEFT JOIN Articulos A ON A.IdArticulo = L.IdArticulo
+    LEFT JOIN Articulos A ON A.IdArticulo = L.IdArticulo AND A.IdEmpresa = L.IdEmpresa
     WHERE L.IdEmpresa = pIdEmpresa AND (pEstado = -1 OR L.Estado = pEstado)
     ORDER BY A.Descripcion;
 END //
@@ -50,7 +50,7 @@ BEGIN
     SELECT M.IdMezcla AS _IdMezcla, M.NumDoc AS Documento, M.Fecha, M.CantInicial AS _CantInicial, M.PorcHumedad AS _PorcHumedad,
            M.CantFinal AS _CantFinal, M.IdArticuloPT AS _IdArticuloPT, M.IdArticuloPT AS IdArticulo, A.Descripcion AS Producto
     FROM ACE_Mezclas M
-    LEFT JOIN Articulos A ON A.IdArticulo = M.IdArticuloPT
+    LEFT JOIN Articulos A ON A.IdArticulo = M.IdArticuloPT AND A.IdEmpresa = M.IdEmpresa
     WHERE M.IdEmpresa = pIdEmpresa ORDER BY M.Fecha DESC;
 END //
 

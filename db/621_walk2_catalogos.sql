@@ -210,7 +210,7 @@ BEGIN
     FROM Rifas r
     JOIN RifasCriterios c ON c.IdRifa = r.IdRifa AND c.IdEmpresa = r.IdEmpresa
     LEFT JOIN Proveedores p ON p.IdProveedor = c.IdProveedor AND p.IdEmpresa = c.IdEmpresa
-    LEFT JOIN Proveedores pc ON pc.IdProveedor = c.IdProveedorCentral
+    LEFT JOIN Proveedores pc ON pc.IdProveedor = c.IdProveedorCentral AND pc.IdEmpresa = c.IdEmpresa
     LEFT JOIN ClaseProveedor cl ON cl.IdClaseProveedor = c.IdClaseProveedor
     LEFT JOIN Zona z ON z.IdZona = c.IdZona
     WHERE r.IdEmpresa = pIdEmpresa
@@ -281,7 +281,7 @@ BEGIN
            a.PrecioVenta, a.PrecioVenta * (1 + a.Impuesto / 100) AS PrecioOriginalIV,
            x.PrecioFinal, x.PrecioFinal * (1 + a.Impuesto / 100) AS PrecioFinalIV
     FROM ArticulosXClienteDesc x
-    JOIN Articulos a ON a.IdArticulo = x.IdArticulo
+    JOIN Articulos a ON a.IdArticulo = x.IdArticulo AND a.IdEmpresa = x.IdEmpresa
     LEFT JOIN Proveedores p ON p.IdProveedor = x.IdProveedor AND p.IdEmpresa = x.IdEmpresa
     WHERE x.IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR x.IdProveedor = pIdProveedor) AND (pIdArticulo = -1 OR x.IdArticulo = pIdArticulo);
 END //
@@ -292,7 +292,7 @@ BEGIN
     SELECT x.IdArticulo, a.Descripcion, x.IdProveedor, p.NombreProveedor, x.Descuento, a.PrecioVenta AS PrecioOriginal, x.PrecioFinal,
            a.PrecioVenta, a.Impuesto, a.PorcDescuento AS Descuentos
     FROM ArticulosXClienteDesc x
-    JOIN Articulos a ON a.IdArticulo = x.IdArticulo
+    JOIN Articulos a ON a.IdArticulo = x.IdArticulo AND a.IdEmpresa = x.IdEmpresa
     LEFT JOIN Proveedores p ON p.IdProveedor = x.IdProveedor AND p.IdEmpresa = x.IdEmpresa
     WHERE x.IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR x.IdProveedor = pIdProveedor)
       AND (pIdArticulo = -1 OR x.IdArticulo = pIdArticulo)

@@ -188,7 +188,7 @@ BEGIN
            d.FechaEstimadaEntrega AS DUE, d.FechaEstimadaArribo AS ETA, d.OT, d.Descripcion AS Observaciones, d.Estado,
            IFNULL(a.MinimoEmpVenta, 0) AS MinimoVenta, '' AS InfoSuc
     FROM OrdenAgricolaDetalle d
-    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo
+    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
     WHERE d.IdEmpresa = pIdEmpresa AND d.IdOrden = pIdOrdenCompra AND (pIdArticulo = -1 OR d.IdArticulo = pIdArticulo)
       AND (pEstado = -1 OR d.Estado = pEstado)
     ORDER BY d.IdDetalle;

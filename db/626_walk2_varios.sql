@@ -55,7 +55,7 @@ BEGIN
            IF(r.Estado = 2, 'Nulo', 'Activo') AS DEstado, r.IdArticulo, a.Codigo, a.Descripcion, r.Cantidad, r.Costo,
            r.IdBodega, r.Detalle
     FROM ReempaqueOrden r
-    LEFT JOIN Articulos a ON a.IdArticulo = r.IdArticulo
+    LEFT JOIN Articulos a ON a.IdArticulo = r.IdArticulo AND a.IdEmpresa = r.IdEmpresa
     WHERE r.IdEmpresa = pIdEmpresa AND (pIdOrdenReempaque = -1 OR r.IdOrdenReempaque = pIdOrdenReempaque)
       AND DATE(r.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
       AND (pEstado = -1 OR r.Estado = pEstado)
@@ -107,7 +107,7 @@ CREATE OR REPLACE PROCEDURE Proc_ACE_GastosProduccion_Seleccionar(pIdCompraVenta
 BEGIN
     SELECT g.IdGastoProduccion, g.IdEmpresa, g.IdCompraVenta, g.Etapa, g.CIF, g.IdArticulo, a.Codigo, a.Descripcion, g.Monto
     FROM ACE_GastosProduccion g
-    LEFT JOIN Articulos a ON a.IdArticulo = g.IdArticulo
+    LEFT JOIN Articulos a ON a.IdArticulo = g.IdArticulo AND a.IdEmpresa = g.IdEmpresa
     WHERE g.IdEmpresa = pIdEmpresa AND g.IdCompraVenta = pIdCompraVenta
     ORDER BY g.IdGastoProduccion;
 END //
