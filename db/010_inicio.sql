@@ -173,16 +173,6 @@ CREATE TABLE IF NOT EXISTS NotificacionesInstancia (
 
 DELIMITER //
 
--- pLogin vacío trae todos los usuarios; pClave no filtra (la BLL compara la clave descifrada).
-CREATE OR REPLACE PROCEDURE Proc_Usuario_Seleccionar(pLogin VARCHAR(50), pClave VARCHAR(200))
-BEGIN
-    SELECT LoginName, NombreUsuario, Clave, Activo, Conectado, FirmaAutomatica, CambiarClave, ClaveNuncaExpira,
-           FechaExpiraClave, IdRol, Barras, CorreoElectronico, Cedula, Firma, IdEmpleado, DescMaximo
-    FROM Usuario
-    WHERE pLogin = '' OR LoginName = pLogin
-    ORDER BY LoginName;
-END //
-
 CREATE OR REPLACE PROCEDURE Proc_Usuario_Actualizar(pLogin VARCHAR(50), pNombreUsuario VARCHAR(100), pClave VARCHAR(200),
     pActivo BOOLEAN, pConectado BOOLEAN, pFirmaAutomatica BOOLEAN, pCambiarClave BOOLEAN, pClaveNuncaExpira BOOLEAN,
     pFechaExpiraClave DATETIME, pIdRol INT, pBarras VARCHAR(50), pCorreoElectronico VARCHAR(200), pCedula VARCHAR(50),
@@ -220,13 +210,6 @@ BEGIN
            OR EXISTS (SELECT 1 FROM PermisosRol pr INNER JOIN Usuario u ON u.IdRol = pr.IdRol
                       WHERE pr.KeyControl = p.KeyControl AND u.LoginName = pUsuario))
     ORDER BY p.KeyControl;
-END //
-
-CREATE OR REPLACE PROCEDURE Proc_UsuariosMaquina_Seleccionar(pNombreUsuario VARCHAR(50), pMaquina VARCHAR(100))
-BEGIN
-    SELECT NombreUsuario, Maquina
-    FROM UsuariosMaquina
-    WHERE NombreUsuario = pNombreUsuario AND Maquina = pMaquina;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_UsuariosRegistros_Insertar(pUsuario VARCHAR(50), pFechaHora DATETIME, pTipo INT,
@@ -337,18 +320,6 @@ BEGIN
     INNER JOIN NotificacionesUsuario nu ON nu.IdNotificacion = n.IdNotificacion
     WHERE nu.Usuario = pUsuario AND n.Estado = 0 AND nu.Estado = 0
       AND (pIdNotificacion = -1 OR n.IdNotificacion = pIdNotificacion);
-END //
-
--- Instancias del usuario en el estado dado (-1: todos); pSoloActivas deja las que ya tocan (fecha hasta hoy).
-CREATE OR REPLACE PROCEDURE Proc_NotificacionesInstancia_Nuevas(pIdEmpresa INT, pUsuario VARCHAR(50), pEstado INT, pSoloActivas BOOLEAN)
-BEGIN
-    SELECT i.IdNotificacion, i.IdDetalleUsuario, i.IdDetalleInstancia, i.Fecha, i.Estado, i.Observaciones, n.Descripcion
-    FROM NotificacionesInstancia i
-    INNER JOIN NotificacionesUsuario nu ON nu.IdDetalleUsuario = i.IdDetalleUsuario
-    INNER JOIN Notificaciones n ON n.IdNotificacion = i.IdNotificacion
-    WHERE nu.Usuario = pUsuario
-      AND (pEstado = -1 OR i.Estado = pEstado) AND (NOT pSoloActivas OR i.Fecha <= NOW())
-    ORDER BY i.Fecha;
 END //
 
 -- En SQL Server libera la caché de planes; MariaDB no guarda planes de los procedimientos que liberar.

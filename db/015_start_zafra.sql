@@ -13,12 +13,4 @@ CREATE TABLE IF NOT EXISTS Zafra (
 );
 
 DELIMITER //
--- pEstado -1 y pIdZafra -1: todas.
-CREATE OR REPLACE PROCEDURE Proc_Zafra_Seleccionar(pIdEmpresa INT, pEstado INT, pIdZafra INT)
-BEGIN
-    SELECT IdZafra, IdEmpresa, FechaInicio, FechaFin, Estado, Descripcion, PrecioAzucar, PrecioMiel
-    FROM Zafra
-    WHERE IdEmpresa = pIdEmpresa AND (pEstado = -1 OR Estado = pEstado) AND (pIdZafra = -1 OR IdZafra = pIdZafra)
-    ORDER BY FechaInicio DESC;
-END //
 DELIMITER ;

@@ -274,17 +274,6 @@ BEGIN
     SELECT IdInsumo, Codigo, Nombre, Costo FROM BIO_Insumos WHERE IdEmpresa = pIdEmpresa ORDER BY Nombre;
 END //
 
--- Movimientos de diesel del día; tipo -1 (TodosSinCompras) trae todos menos las compras (0).
-CREATE OR REPLACE PROCEDURE Proc_MovimientosDiesel_Seleccionar(pIdEmpresa INT, pTipo INT, pFecha DATETIME, pNumDocumento VARCHAR(50))
-BEGIN
-    SELECT * FROM MovimientosDiesel
-    WHERE IdEmpresa = pIdEmpresa
-      AND ((pTipo = -1 AND Tipo <> 0) OR Tipo = pTipo)
-      AND DATE(Fecha) = DATE(pFecha)
-      AND (pNumDocumento = '' OR NumDocumento = pNumDocumento)
-    ORDER BY Fecha;
-END //
-
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_ACRecibos(pIdEmpresa INT, pIdCliente BIGINT)
 BEGIN
     SELECT NumRecibo, IdCliente, Fecha, Tipo, Monto, Multa, Saldo, Estado, Usuario FROM ACRecibos
@@ -330,16 +319,6 @@ BEGIN
     FROM LaboratorioTipoAnalisis
     WHERE IdEmpresa = pIdEmpresa AND (pClasificacion = -1 OR Clasificacion = pClasificacion)
     ORDER BY Descripcion;
-END //
-
--- pIdAsiento = -1, pModulo = -1 (Todos) y pReferencia3 = '' no filtran.
-CREATE OR REPLACE PROCEDURE Proc_Asientos_Seleccionar(pIdAsiento BIGINT, pIdEmpresa INT, pModulo INT, pReferencia3 VARCHAR(100), pFechaInicio DATETIME, pFechaFin DATETIME)
-BEGIN
-    SELECT * FROM Asientos
-    WHERE IdEmpresa = pIdEmpresa AND (pIdAsiento = -1 OR IdAsiento = pIdAsiento)
-      AND (pModulo = -1 OR Modulo = pModulo) AND (pReferencia3 = '' OR Referencia3 = pReferencia3)
-      AND Fecha BETWEEN pFechaInicio AND pFechaFin
-    ORDER BY Fecha DESC, IdAsiento DESC;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_AsientosDetalles_Seleccionar(pIdAsiento BIGINT, pIdEmpresa INT)

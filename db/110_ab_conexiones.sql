@@ -84,17 +84,6 @@ BEGIN
     ORDER BY Ubicacion;
 END //
 
-CREATE OR REPLACE PROCEDURE Proc_ACConexiones_Seleccionar_Sin_Ubicacion(pIdEmpresa INT, pIdZona INT, pEstado INT)
-BEGIN
-    SELECT c.IdConexion AS _IdConexion, a.Codigo, TRIM(CONCAT(IFNULL(a.Apellido1, ''), ' ', IFNULL(a.Apellido2, ''), ' ', a.Nombre)) AS Abonado,
-           c.NumConexion, c.NumMedidor
-    FROM ACConexiones c
-    LEFT JOIN ACAbonados a ON a.IdCliente = c.IdCliente AND a.IdEmpresa = c.IdEmpresa
-    WHERE c.IdEmpresa = pIdEmpresa AND (pIdZona = -1 OR c.IdZona = pIdZona) AND (pEstado = -1 OR c.Estado = pEstado)
-      AND c.Ubicacion <= 0
-    ORDER BY c.NumConexion;
-END //
-
 -- Siguiente número de conexión del abonado.
 CREATE OR REPLACE PROCEDURE Proc_ACConexiones_Consecutivo(pIdEmpresa INT, pIdCliente BIGINT)
 BEGIN

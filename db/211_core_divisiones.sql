@@ -74,12 +74,4 @@ BEGIN
     DELETE FROM ArticulosDivisionUsuarios WHERE IdDivision = pIdDivision AND IdEmpresa = pIdEmpresa AND Usuario = pUsuario;
 END //
 
--- pIdDivision = -1 / pUsuario vacío no filtran.
-CREATE OR REPLACE PROCEDURE Proc_ArticulosDivisionUsuarios_Seleccionar(pIdDivision INT, pIdEmpresa INT, pUsuario VARCHAR(50))
-BEGIN
-    SELECT IdDivision, IdEmpresa, Usuario FROM ArticulosDivisionUsuarios
-    WHERE IdEmpresa = pIdEmpresa AND (pIdDivision = -1 OR IdDivision = pIdDivision)
-      AND (IFNULL(pUsuario, '') = '' OR Usuario = pUsuario);
-END //
-
 DELIMITER ;

@@ -23,17 +23,6 @@ CREATE TABLE IF NOT EXISTS InspeccionMuestras (
 
 DELIMITER //
 
--- pIdTipoInspeccion -1 y pTipo -1 no filtran.
-CREATE OR REPLACE PROCEDURE Proc_TipoInspeccion_Seleccionar(pIdEmpresa INT, pIdTipoInspeccion BIGINT, pTipo INT)
-BEGIN
-    SELECT IdTipoInspeccion, IdEmpresa, Descripcion, Tipo
-    FROM TipoInspeccion
-    WHERE IdEmpresa = pIdEmpresa
-      AND (pIdTipoInspeccion = -1 OR IdTipoInspeccion = pIdTipoInspeccion)
-      AND (pTipo = -1 OR Tipo = pTipo)
-    ORDER BY IdTipoInspeccion;
-END //
-
 CREATE OR REPLACE PROCEDURE Proc_InspeccionMuestras_Insertar(pIdTipoInspeccion BIGINT, pIdInspeccion BIGINT, pIdEmpresa INT, pNumMuestra INT, pValor DOUBLE)
 BEGIN
     INSERT INTO InspeccionMuestras (IdTipoInspeccion, IdInspeccion, IdEmpresa, NumMuestra, Valor)

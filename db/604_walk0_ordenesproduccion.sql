@@ -580,11 +580,6 @@ BEGIN
     DELETE FROM ArticuloImagen WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
 END //
 
-CREATE OR REPLACE PROCEDURE Proc_ArticuloImagen_Seleccionar(pIdArticulo BIGINT, pIdEmpresa INT)
-BEGIN
-    SELECT IdImagen, Imagen FROM ArticuloImagen WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa ORDER BY IdImagen;
-END //
-
 -- Adjuntos de los artículos --------------------------------------------------------------------------------------
 CREATE OR REPLACE PROCEDURE Proc_ArticulosAdjuntos_Insertar(pIdArticulo BIGINT, pIdAdjunto BIGINT, pIdEmpresa INT, pDescripcion VARCHAR(500))
 BEGIN

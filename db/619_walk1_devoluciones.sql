@@ -155,36 +155,4 @@ BEGIN
     ORDER BY f.Orden;
 END //
 
-CREATE OR REPLACE PROCEDURE Proc_ComprasVentasDetalleDist_Insertar(pIdCompraVentaDetalle BIGINT, pIdCompraVenta BIGINT, pIdEmpresa INT,
-    pCantidadA DOUBLE, pCantidadB DOUBLE, pCantidadC DOUBLE, pCantidadD DOUBLE, pCantidadE DOUBLE)
-BEGIN
-    INSERT INTO ComprasVentasDetalleDist (IdCompraVentaDetalle, IdCompraVenta, IdEmpresa, CantidadA, CantidadB, CantidadC, CantidadD, CantidadE)
-    VALUES (pIdCompraVentaDetalle, pIdCompraVenta, pIdEmpresa, pCantidadA, pCantidadB, pCantidadC, pCantidadD, pCantidadE);
-END //
-
-CREATE OR REPLACE PROCEDURE Proc_ComprasVentasDetalleDist_Actualizar(pIdCompraVentaDetalle BIGINT, pIdCompraVenta BIGINT, pIdEmpresa INT,
-    pCantidadA DOUBLE, pCantidadB DOUBLE, pCantidadC DOUBLE, pCantidadD DOUBLE, pCantidadE DOUBLE)
-BEGIN
-    UPDATE ComprasVentasDetalleDist SET CantidadA = pCantidadA, CantidadB = pCantidadB, CantidadC = pCantidadC, CantidadD = pCantidadD,
-           CantidadE = pCantidadE
-    WHERE IdCompraVentaDetalle = pIdCompraVentaDetalle AND IdCompraVenta = pIdCompraVenta AND IdEmpresa = pIdEmpresa;
-END //
-
--- Líneas del pedido (pIdCompraVentaDetalle -1 todas; el pedido -1, nuevo: ninguna) con su reparto (cero si no tiene).
--- Ver es la columna del botón que muestra el detalle.
-CREATE OR REPLACE PROCEDURE Proc_ComprasVentasDetalleDist_Seleccionar(pIdEmpresa INT, pIdCompraVentaDetalle BIGINT, pIdCompraVenta BIGINT)
-BEGIN
-    SELECT d.IdCompraVentaDetalle, d.IdCompraVenta, d.IdArticulo, a.Codigo, IFNULL(d.Descripcion, a.Descripcion) AS Descripcion,
-           IFNULL(x.CantidadA, 0) AS CantidadA, IFNULL(x.CantidadB, 0) AS CantidadB, IFNULL(x.CantidadC, 0) AS CantidadC,
-           IFNULL(x.CantidadD, 0) AS CantidadD, IFNULL(x.CantidadE, 0) AS CantidadE, d.Cantidad, d.Detalle, '' AS Ver,
-           d.MontoUnitario, d.Presentacion, a.Ubicacion1
-    FROM ComprasVentasDetalle d
-    LEFT JOIN ComprasVentasDetalleDist x ON x.IdEmpresa = d.IdEmpresa AND x.IdCompraVenta = d.IdCompraVenta
-         AND x.IdCompraVentaDetalle = d.IdCompraVentaDetalle
-    LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
-    WHERE d.IdEmpresa = pIdEmpresa AND d.IdCompraVenta = pIdCompraVenta
-      AND (pIdCompraVentaDetalle = -1 OR d.IdCompraVentaDetalle = pIdCompraVentaDetalle)
-    ORDER BY d.IdCompraVentaDetalle;
-END //
-
 DELIMITER ;

@@ -2,11 +2,6 @@
 -- y tipo de cambio (V venta, C compra) que usa cada pantalla (frmTipoCambioAsigPantalla).
 USE Cheques;
 
-CREATE TABLE IF NOT EXISTS Monedas (
-    CodigoMoneda    VARCHAR(10)     NOT NULL PRIMARY KEY,
-    NombreMoneda    VARCHAR(100)    NOT NULL
-);
-
 CREATE TABLE IF NOT EXISTS TipoCambio (
     Fecha           DATE            NOT NULL,
     CodigoMoneda    VARCHAR(10)     NOT NULL,
