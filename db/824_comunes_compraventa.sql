@@ -1,0 +1,148 @@
+-- Encabezado de compras y ventas ya guardado (DALCheques.clsComprasVentas): modificar, cambiar estado, anular,
+-- eliminar con todo lo suyo, ver si el número existe, pesos, abonos recibidos; datos de artículo que el guardado
+-- actualiza (última compra, tipo de cambio histórico, reservas y consignaciones); impuestos y estado electrónico
+-- de un documento. Parámetros en el orden del DAL.
+USE Cheques;
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_Actualizar(pIdCompraVenta BIGINT, pFecha DATETIME, pNumeroFactura VARCHAR(500),
+    pIdProveedor BIGINT, pPorcImpuestos DOUBLE, pMonto DOUBLE, pImpuestos DOUBLE, pCodigoMoneda VARCHAR(500), pGravado DOUBLE,
+    pExento DOUBLE, pTipoCambio DOUBLE, pTipo INT, pEstado INT, pIdEmpresa INT, pTipoFactura VARCHAR(500), pFechaCancelacion DATETIME,
+    pFechaIngreso DATETIME, pIdEmpleado BIGINT, pDescuentos DOUBLE, pANombreDe VARCHAR(500), pUsuario VARCHAR(500),
+    pIdCentroCosto VARCHAR(500), pNumOrden VARCHAR(500), pDetalle VARCHAR(500), pReferencia VARCHAR(500), pDescuentos2 DOUBLE,
+    pIdPreventa BIGINT, pCodigoCuenta VARCHAR(500), pIdPedido BIGINT, pIdTipoPrecio INT, pCajaChica BOOLEAN, pRegion INT,
+    pNuevoCons BOOLEAN, pFechaInicioCobro DATETIME, pNumCaja INT)
+BEGIN
+    UPDATE ComprasVentas SET Fecha = pFecha, NumeroFactura = pNumeroFactura, IdProveedor = pIdProveedor, PorcImpuestos = pPorcImpuestos,
+           Monto = pMonto, Impuestos = pImpuestos, CodigoMoneda = pCodigoMoneda, Gravado = pGravado, Exento = pExento,
+           TipoCambio = pTipoCambio, Tipo = pTipo, Estado = pEstado, TipoFactura = pTipoFactura, FechaCancelacion = pFechaCancelacion,
+           FechaIngreso = pFechaIngreso, IdEmpleado = pIdEmpleado, Descuentos = pDescuentos, ANombreDe = pANombreDe, Usuario = pUsuario,
+           IdCentroCosto = pIdCentroCosto, NumOrden = pNumOrden, Detalle = pDetalle, Referencia = pReferencia,
+           Descuentos2 = pDescuentos2, IdPreventa = pIdPreventa, CodigoCuenta = pCodigoCuenta, IdPedido = pIdPedido,
+           IdTipoPrecio = pIdTipoPrecio, CajaChica = pCajaChica, Region = pRegion, NuevoCons = pNuevoCons,
+           FechaInicioCobro = pFechaInicioCobro, NumCaja = pNumCaja
+    WHERE IdCompraVenta = pIdCompraVenta AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_ActualizarEstado(pIdPedido BIGINT, pIdEmpresa INT, pEstado INT)
+BEGIN
+    UPDATE ComprasVentas SET Estado = pEstado WHERE IdCompraVenta = pIdPedido AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Estado Nula (1); las existencias las devuelve el BLL línea por línea (Proc_ComprasVentasDetalle_Anular).
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_Anular(pIdComprasVentas BIGINT, pIdEmpresa INT)
+BEGIN
+    UPDATE ComprasVentas SET Estado = 1 WHERE IdCompraVenta = pIdComprasVentas AND IdEmpresa = pIdEmpresa;
+END //
+
+-- El documento con sus líneas y lo que cuelga de él.
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_Eliminar(pIdComprasVentas BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM CompraVentaTallaColor WHERE IdCompraVenta = pIdComprasVentas AND IdEmpresa = pIdEmpresa;
+    DELETE FROM ComprasVentasDetalleCompuestos WHERE IdCompraVenta = pIdComprasVentas AND IdEmpresa = pIdEmpresa;
+    DELETE FROM ComprasVentasOtrosCargos WHERE IdCompraVenta = pIdComprasVentas AND IdEmpresa = pIdEmpresa;
+    DELETE FROM ComprasVentasAdicionales WHERE IdCompraVenta = pIdComprasVentas AND IdEmpresa = pIdEmpresa;
+    DELETE FROM ComprasVentasExonera WHERE IdCompraVenta = pIdComprasVentas AND IdEmpresa = pIdEmpresa;
+    DELETE FROM ComprasVentasImpuestos WHERE IdCompraVenta = pIdComprasVentas AND IdEmpresa = pIdEmpresa;
+    DELETE FROM Consignaciones WHERE IdCompraVenta = pIdComprasVentas AND IdEmpresa = pIdEmpresa;
+    DELETE FROM BDTransporte WHERE IdCompraVenta = pIdComprasVentas AND IdEmpresa = pIdEmpresa;
+    DELETE FROM ComprasVentas2 WHERE IdCompraVenta = pIdComprasVentas AND IdEmpresa = pIdEmpresa;
+    DELETE FROM ComprasVentasDetalle WHERE IdCompraVenta = pIdComprasVentas AND IdEmpresa = pIdEmpresa;
+    DELETE FROM ComprasVentas WHERE IdCompraVenta = pIdComprasVentas AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Documentos del tipo con ese número (y del proveedor, si se da; de la caja, si se da). Quien llama mira si hay filas.
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_Existe(pTipo INT, pIdEmpresa INT, pNumFactura VARCHAR(500), pIdProveedor BIGINT,
+    pNuevoCons BOOLEAN, pNumCaja INT, pMonto DOUBLE)
+BEGIN
+    SELECT IdCompraVenta, NumeroFactura, IdProveedor, Fecha, Monto, Estado, Tipo
+    FROM ComprasVentas
+    WHERE IdEmpresa = pIdEmpresa AND Tipo = pTipo AND NumeroFactura = pNumFactura
+      AND (pIdProveedor = -1 OR IdProveedor = pIdProveedor) AND (pNumCaja = -1 OR NumCaja = pNumCaja)
+      AND (pMonto = 0 OR Monto = pMonto);
+END //
+
+-- El peso neto de cada línea que trae peso unitario y aún no lo tiene.
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_Pesos(pIdEmpresa INT, pIdCompraVenta BIGINT)
+BEGIN
+    UPDATE ComprasVentasDetalle SET PesoNeto = Peso * ABS(Cantidad)
+    WHERE IdEmpresa = pIdEmpresa AND IdCompraVenta = pIdCompraVenta AND Peso <> 0 AND PesoNeto = 0;
+END //
+
+-- PuedeModificar 1 si el documento no tiene abonos en cuentas por cobrar o pagar, 0 si ya tiene.
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_VerificaCXCCXP(pIdEmpresa INT, pIdCompraVenta BIGINT)
+BEGIN
+    SELECT IF(EXISTS (SELECT 1 FROM CuentasCobrarPagar WHERE IdEmpresa = pIdEmpresa AND IdCompraVenta = pIdCompraVenta), 0, 1)
+           AS PuedeModificar;
+END //
+
+-- Abonos de un documento (pNumAbono -1: todos) con el saldo que deja cada uno.
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasAbonos_Seleccionar(pIdEmpresa INT, pIdCompraVenta BIGINT, pNumAbono INT)
+BEGIN
+    SELECT c.IdCompraVenta, c.IdEmpresa, c.Fecha, c.NumAbono, c.MontoAbono, c.SaldoAnterior,
+           c.SaldoAnterior - c.MontoAbono AS Saldo, c.IdCheque, c.IdEmpleado, c.IdPago, IFNULL(c.NumeroRecibo, '') AS NumRecibo,
+           c.TipoDocumento, c.IdNota, c.IdCaja, c.IdFactura, c.AbonoIntereses, c.FechaIntereses, cv.Monto, cv.TipoCambio,
+           cv.NumeroFactura, cv.CodigoMoneda
+    FROM CuentasCobrarPagar c
+    JOIN ComprasVentas cv ON cv.IdCompraVenta = c.IdCompraVenta AND cv.IdEmpresa = c.IdEmpresa
+    WHERE c.IdEmpresa = pIdEmpresa AND c.IdCompraVenta = pIdCompraVenta AND (pNumAbono = -1 OR c.NumAbono = pNumAbono)
+    ORDER BY c.NumAbono;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Articulos_Actualizar_UltCompra(pIdArticulo BIGINT, pIdEmpresa INT, pCantUltCompra DOUBLE)
+BEGIN
+    UPDATE Articulos SET CantUltCompra = pCantUltCompra, FechaCompraUltima = NOW()
+    WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
+END //
+
+-- pListaIdArticulos: ids separados por coma.
+CREATE OR REPLACE PROCEDURE Proc_Articulos_ActualizarTCHistorico(pIdEmpresa INT, pTipoCambioHistorico DOUBLE, pListaIdArticulos VARCHAR(8000))
+BEGIN
+    UPDATE Articulos SET TipoCambioUltimo = pTipoCambioHistorico
+    WHERE IdEmpresa = pIdEmpresa AND FIND_IN_SET(IdArticulo, REPLACE(pListaIdArticulos, ' ', '')) > 0;
+END //
+
+-- Reservado de cada artículo: lo pedido en compras en consignación (27) activas menos lo devuelto (28).
+CREATE OR REPLACE PROCEDURE Proc_Articulos_ActualizarReserva(pIdEmpresa INT)
+BEGIN
+    UPDATE Articulos a SET a.Reservado = IFNULL((SELECT SUM((ABS(d.Cantidad) * d.Equivalente + ABS(d.CantidadEquivalente)) * IF(cv.Tipo = 28, -1, 1))
+            FROM ComprasVentasDetalle d JOIN ComprasVentas cv ON cv.IdCompraVenta = d.IdCompraVenta AND cv.IdEmpresa = d.IdEmpresa
+            WHERE d.IdEmpresa = a.IdEmpresa AND d.IdArticulo = a.IdArticulo AND cv.Tipo IN (27, 28) AND cv.Estado <> 1), 0)
+    WHERE a.IdEmpresa = pIdEmpresa;
+END //
+
+-- Consignado de cada artículo: lo entregado en consignación (24) activo menos lo devuelto (25).
+CREATE OR REPLACE PROCEDURE Proc_Articulos_ActualizarConsignacion(pIdEmpresa INT)
+BEGIN
+    UPDATE Articulos a SET a.Consignado = IFNULL((SELECT SUM((ABS(d.Cantidad) * d.Equivalente + ABS(d.CantidadEquivalente)) * IF(cv.Tipo = 25, -1, 1))
+            FROM ComprasVentasDetalle d JOIN ComprasVentas cv ON cv.IdCompraVenta = d.IdCompraVenta AND cv.IdEmpresa = d.IdEmpresa
+            WHERE d.IdEmpresa = a.IdEmpresa AND d.IdArticulo = a.IdArticulo AND cv.Tipo IN (24, 25) AND cv.Estado <> 1), 0)
+    WHERE a.IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasImpuestos_Seleccionar_XIdCV(pIdCompraVenta BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT * FROM ComprasVentasImpuestos WHERE IdCompraVenta = pIdCompraVenta AND IdEmpresa = pIdEmpresa ORDER BY Impuesto;
+END //
+
+-- Por documento, o (pIdCompraVenta -1) por fechas, proveedor (-1 todos) y número ("" todos).
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasImpuestos_Seleccionar(pIdCompraVenta BIGINT, pIdEmpresa INT, pFechaInicio DATETIME,
+    pFechaFin DATETIME, pIdProveedor BIGINT, pNumFactura VARCHAR(500))
+BEGIN
+    SELECT i.*, cv.NumeroFactura AS Factura, cv.Fecha, cv.IdProveedor, cv.Gravado, cv.Exento, cv.Impuestos
+    FROM ComprasVentasImpuestos i
+    JOIN ComprasVentas cv ON cv.IdCompraVenta = i.IdCompraVenta AND cv.IdEmpresa = i.IdEmpresa
+    WHERE i.IdEmpresa = pIdEmpresa
+      AND (pIdCompraVenta <> -1 AND i.IdCompraVenta = pIdCompraVenta
+           OR pIdCompraVenta = -1 AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+              AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor) AND (IFNULL(pNumFactura, '') = '' OR cv.NumeroFactura = pNumFactura))
+    ORDER BY cv.Fecha, i.IdCompraVenta, i.Impuesto;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasElectronica_Seleccionar(pIdEmpresa INT, pIdCompraVenta BIGINT)
+BEGIN
+    SELECT * FROM ComprasVentasElectronica WHERE IdEmpresa = pIdEmpresa AND IdCompraVenta = pIdCompraVenta;
+END //
+
+DELIMITER ;
