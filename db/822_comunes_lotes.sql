@@ -69,6 +69,12 @@ BEGIN
     SELECT pLote AS Lote;
 END //
 
+CREATE OR REPLACE PROCEDURE Proc_InventarioLotes_Eliminar(pLote VARCHAR(50), pIdArticulo BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM InventarioLotesMovs WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo AND Lote = pLote;
+    DELETE FROM InventarioLotes WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo AND Lote = pLote;
+END //
+
 -- Un documento de entrada suma al lote; un lote que aún no existe entra con esa cantidad.
 CREATE OR REPLACE PROCEDURE Proc_InventarioLotes_SumaExistencia(pLote VARCHAR(50), pIdArticulo BIGINT, pIdEmpresa INT,
     pCantidad DOUBLE, pTipo INT)
@@ -115,14 +121,13 @@ BEGIN
     ORDER BY l.Fecha, l.Lote;
 END //
 
--- La fecha llega como texto largo (ToLongDateString); si no se lee, el movimiento lleva la fecha de hoy, que es la
--- que el guardado pasa.
+-- La fecha llega como texto largo en el idioma del equipo (ToLongDateString), que no se puede leer de forma segura;
+-- todos los que llaman pasan la fecha de hoy, y esa es la que se guarda.
 CREATE OR REPLACE PROCEDURE Proc_InventarioLotesMovs_Insertar(pLote VARCHAR(50), pIdArticulo BIGINT, pIdEmpresa INT,
     pIdCompraVenta BIGINT, pCantidad DOUBLE, pSaldo DOUBLE, pFecha VARCHAR(100), pUsuario VARCHAR(50), pTipoMovs INT)
 BEGIN
     INSERT INTO InventarioLotesMovs (Lote, IdArticulo, IdEmpresa, IdCompraVenta, Cantidad, Saldo, Fecha, Usuario, TipoMovs)
-    VALUES (pLote, pIdArticulo, pIdEmpresa, pIdCompraVenta, pCantidad, pSaldo,
-            IFNULL(STR_TO_DATE(pFecha, '%W, %M %e, %Y'), CURDATE()), pUsuario, pTipoMovs);
+    VALUES (pLote, pIdArticulo, pIdEmpresa, pIdCompraVenta, pCantidad, pSaldo, CURDATE(), pUsuario, pTipoMovs);
 END //
 
 -- El saldo es la existencia de producción de esa talla y color al momento del registro.

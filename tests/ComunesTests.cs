@@ -1,0 +1,68 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using BLLCheques;
+using InfoCheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Lo que comparten los documentos de cuatro partes o más (db/820-824): la cadena de guardado de una venta como la
+    /// llama frmComprasVentasInventario, los asientos contables y el título de empresa de los reportes.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class ComunesTests
+    {
+        private const int IdEmpresa = 9410;
+
+        private static void CrearEmpresa(int pIdEmpresa)
+        {
+            clsEmpresas vEmpresas = new clsEmpresas();
+            vEmpresas.EliminarEmpresa(pIdEmpresa);
+            vEmpresas.InsertarEmpresa(new clsInfoEmpresa(pIdEmpresa, "COMERCIAL COMUNES", "2222-9410", "", "Heredia", null, 2,
+                clsInfoEmpresa.Estados.Activa, "comunes@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now,
+                "3-101-941000", "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "CRC"), "");
+        }
+
+        [Fact]
+        public void UnaVentaConLoteSeGuardaConSuLineaYRebajaExistenciasYLote()
+        {
+            CrearEmpresa(IdEmpresa);
+            clsArticulos vArticulos = new clsArticulos();
+            clsInfoArticulos vArticulo = new clsInfoArticulos(IdEmpresa, "CRC") { Codigo = "C9410", Descripcion = "Saco de abono", Existencias = 10, Costo = 600, PrecioVenta = 1000 };
+            vArticulos.InsertarArticulos(vArticulo, "supervisor", "");
+            new clsInventarioLotes().InsertarInventarioLotes(new clsInfoInventarioLotes("L-1", vArticulo.IdArticulo, IdEmpresa, 8, 600, -1, "", 600, DateTime.Today));
+            clsComprasVentas vVentas = new clsComprasVentas();
+            long vIdVenta = -1;
+            try
+            {
+                clsInfoComprasVentas vVenta = new clsInfoComprasVentas(DateTime.Today, "F-9410", -1, 0, 3000, 0, "CRC", 0, 3000, 1,
+                    clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, IdEmpresa, "Credito", DateTime.Today, DateTime.Today,
+                    -1, -1, false, 0, "Cliente de contado", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
+                ArrayList vLineas = new ArrayList { new clsInfoComprasVentasDetalle(-1, -1, IdEmpresa, vArticulo.IdArticulo, 3, 0, 1000, 0, 0, 0,
+                    clsInfoComprasVentas.Tipos.Ventas, 0, false, "Saco de abono", 0, 0, 1, "Unid", "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente,
+                    true, 600, 0, "L-1", 0, -1, 0, 0, clsInfoComprasVentasImpuestos.TiposProductos.Bien, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false) };
+                vIdVenta = vVentas.InsertarComprasVentasTrans(vVenta, false, vLineas, "supervisor", "", false, clsComprasVentas.TipoGeneracionAsiento.ActualizaMovimientos,
+                    null, false, new ArrayList(), new ArrayList(), null, null, false, -1, null, new List<clsInfoComprasVentasAdicionales>(), -1,
+                    new List<clsInfoComprasVentasDetalleFlujo>(), new List<clsInfoComprasVentasImpuestos>(), new List<clsInfoComprasVentasOtrosCargos>(),
+                    new List<clsInfoConsignaciones>());
+
+                Assert.Equal("F-9410", vVentas.CargarCompraVenta(vIdVenta, clsInfoComprasVentas.Tipos.Ventas, IdEmpresa).NumeroFactura);
+                DataRow vLinea = new clsComprasVentasDetalle().CargarComprasVentasDetalle(IdEmpresa, vIdVenta).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(3, Convert.ToDouble(vLinea["Cantidad"]), 2);
+                Assert.Equal(7, vArticulos.CargarArticulo(IdEmpresa, vArticulo.IdArticulo, -1).Existencias, 2);
+                DataRow vLote = new clsInventarioLotes().CargarInventarioLotes(vArticulo.IdArticulo, IdEmpresa, "-1", "L-1", -1, false, false).Tables[0].Rows[0];
+                Assert.Equal(5, Convert.ToDouble(vLote["Cantidad"]), 2);
+            }
+            finally
+            {
+                if (vIdVenta > 0) new DALCheques.clsComprasVentas().EliminarComprasVentas(vIdVenta, IdEmpresa);
+                new clsInventarioLotes().EliminarInventarioLotes("L-1", vArticulo.IdArticulo, IdEmpresa);
+                vArticulos.EliminarArticulos(vArticulo.IdArticulo, IdEmpresa);
+            }
+        }
+    }
+}
