@@ -62,6 +62,55 @@ namespace Tests
                 if (vIdVenta > 0) new DALCheques.clsComprasVentas().EliminarComprasVentas(vIdVenta, IdEmpresa);
                 new clsInventarioLotes().EliminarInventarioLotes("L-1", vArticulo.IdArticulo, IdEmpresa);
                 vArticulos.EliminarArticulos(vArticulo.IdArticulo, IdEmpresa);
+                new clsEmpresas().EliminarEmpresa(IdEmpresa);
+            }
+        }
+
+        [Fact]
+        public void UnAsientoCuadradoSeGuardaSeRehaceSinDuplicarLineasYSuAnulacionLoInvierte()
+        {
+            clsAsientos vAsientos = new clsAsientos();
+            vAsientos.EliminarAsientos("T9410", clsInfoAsientos.Modulos.AsientosDiario, IdEmpresa);
+            vAsientos.EliminarAsientos("T9410A", clsInfoAsientos.Modulos.AsientosDiario, IdEmpresa);
+            try
+            {
+                for (int i = 0; i < 2; i++)
+                    vAsientos.GeneraAsiento(new clsInfoAsientos(IdEmpresa, DateTime.Today, "Compra de suministros", clsInfoAsientos.Modulos.AsientosDiario,
+                        "T9410", "", "T9410", clsInfoAsientos.Estados.Activo, "supervisor"), new ArrayList {
+                            new clsInfoAsientosDetalles(0, IdEmpresa, "5-01", 1500, 0, "", ""),
+                            new clsInfoAsientosDetalles(0, IdEmpresa, "1-01", 0, 1500, "", "") });
+
+                long vIdAsiento = vAsientos.ExisteAsiento(IdEmpresa, clsInfoAsientos.Modulos.AsientosDiario, "T9410");
+                DataRow vAsiento = vAsientos.CargarAsientos(IdEmpresa, clsInfoAsientos.Modulos.AsientosDiario, "T9410").Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal((int)clsInfoAsientos.Estados.Activo, Convert.ToInt32(vAsiento["Estado"]));
+                Assert.Equal(1500, Convert.ToDouble(vAsiento["Monto"]), 2);
+                Assert.Equal(2, new clsAsientosDetalles().CargarAsientosDetalles(vIdAsiento, IdEmpresa).Tables[0].Rows.Count);
+
+                vAsientos.AnularAsientos(IdEmpresa, DateTime.Today, clsInfoAsientos.Estados.Activo, "supervisor", clsInfoAsientos.Modulos.AsientosDiario, "T9410", "", "T9410");
+                long vIdReverso = vAsientos.ExisteAsiento(IdEmpresa, clsInfoAsientos.Modulos.AsientosDiario, "T9410A");
+                DataRow vCompra = new clsAsientosDetalles().CargarAsientosDetalles(vIdReverso, IdEmpresa).Tables[0].Select("CodigoCuenta = '5-01'").Single();
+                Assert.Equal(1500, Convert.ToDouble(vCompra["Haber"]), 2);
+            }
+            finally
+            {
+                vAsientos.EliminarAsientos("T9410", clsInfoAsientos.Modulos.AsientosDiario, IdEmpresa);
+                vAsientos.EliminarAsientos("T9410A", clsInfoAsientos.Modulos.AsientosDiario, IdEmpresa);
+            }
+        }
+
+        [Fact]
+        public void ElTituloDeLosReportesEsLaEmpresaConSusDatos()
+        {
+            CrearEmpresa(IdEmpresa + 1);
+            try
+            {
+                DataRow vTitulo = new clsEmpresas().ReporteTituloEmpresa(IdEmpresa + 1).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("COMERCIAL COMUNES", vTitulo["NombreEmpresa"]);
+                Assert.Equal("3-101-941000", vTitulo["Cedula"]);
+            }
+            finally
+            {
+                new clsEmpresas().EliminarEmpresa(IdEmpresa + 1);
             }
         }
     }
