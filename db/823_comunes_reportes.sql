@@ -1,5 +1,6 @@
 -- Título de empresa de los reportes (clsEmpresas.ReporteTituloEmpresa): cada visor de reportes lo lee primero y lo
--- pone en los subreportes rptTitulo/rptTituloHorizontal/rptTituloLibroDigital/rptTituloPresupuesto/rptLogo.
+-- pone en los subreportes rptTitulo/rptTituloHorizontal/rptTituloLibroDigital/rptTituloPresupuesto/rptLogo; y los logos
+-- de patrocinadores que lee después (clsUtilidades.CargarInformacionReporte).
 USE Cheques;
 
 DELIMITER //
@@ -16,6 +17,13 @@ BEGIN
     FROM Empresa e
     LEFT JOIN CentrosCosto c ON c.IdEmpresa = e.IdEmpresa AND c.IdCentroCosto = pIdCentroCosto AND IFNULL(pIdCentroCosto, '') <> ''
     WHERE e.IdEmpresa = pIdEmpresa;
+END //
+
+-- Logos de patrocinadores del pie de los reportes (rptPatrocinadores): las imágenes que la empresa subió
+-- (Proc_PatrocinadoresImagenes_Seleccionar, db/600), una por fila; quien llama cuenta las celdas con imagen.
+CREATE OR REPLACE PROCEDURE Proc_Reporte_LogoPatrocinadores(pIdEmpresa INT)
+BEGIN
+    SELECT Archivo AS Logo FROM Archivos WHERE IdEmpresa = pIdEmpresa ORDER BY IdArchivo;
 END //
 
 DELIMITER ;
