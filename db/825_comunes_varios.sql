@@ -1,5 +1,6 @@
 -- Lo que varias partes alcanzan fuera de la cadena de documentos: línea de producción de un artículo y su carga
--- de artículos (los lee y borra la eliminación de un artículo, BLLCheques.clsArticulos.EliminarArticulos).
+-- de artículos (los lee y borra la eliminación de un artículo, BLLCheques.clsArticulos.EliminarArticulos); los
+-- adelantos aplicados a un documento y su reverso al anularlo (AdelantosAbonos, de db/870).
 -- Parámetros en el orden del DAL.
 USE Cheques;
 
@@ -32,6 +33,27 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_CargaArticulos_Eliminar(pIdEmpresa INT, pIdArticulo BIGINT)
 BEGIN
     DELETE FROM CargaArticulos WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo;
+END //
+
+-- Aplicaciones de adelantos a un documento.
+CREATE OR REPLACE PROCEDURE Proc_AdelantosAbonosCompraVenta_Seleccionar(pIdEmpresa INT, pIdCompraVenta BIGINT)
+BEGIN
+    SELECT b.IdAdelanto, b.IdEmpresa, b.NumAbono, b.Fecha, b.MontoAbono, b.SaldoAnterior, b.NumRecibo, b.IdCompraVenta, b.TipoDocumento,
+           a.CodigoMoneda, a.IdProveedor, a.Monto
+    FROM AdelantosAbonos b JOIN Adelantos a ON a.IdAdelanto = b.IdAdelanto AND a.IdEmpresa = b.IdEmpresa
+    WHERE b.IdEmpresa = pIdEmpresa AND b.IdCompraVenta = pIdCompraVenta
+    ORDER BY b.IdAdelanto, b.NumAbono;
+END //
+
+-- Al anular el recibo o documento que usó el adelanto, sus abonos con ese recibo (y documento, si se da) se quitan y
+-- el adelanto que había quedado aplicado (Estado 2) vuelve a estar disponible (0).
+CREATE OR REPLACE PROCEDURE Proc_AdelantosAbonos_ReversarSaldo(pIdEmpresa INT, pIdAdelanto BIGINT, pNumRecibo VARCHAR(50), pMonto DOUBLE,
+    pFecha DATETIME, pIdCompraVenta BIGINT)
+BEGIN
+    DELETE FROM AdelantosAbonos
+    WHERE IdEmpresa = pIdEmpresa AND IdAdelanto = pIdAdelanto AND IFNULL(NumRecibo, '') = IFNULL(pNumRecibo, '')
+      AND (pIdCompraVenta = -1 OR IdCompraVenta = pIdCompraVenta);
+    UPDATE Adelantos SET Estado = 0 WHERE IdAdelanto = pIdAdelanto AND IdEmpresa = pIdEmpresa AND Estado = 2;
 END //
 
 DELIMITER ;
