@@ -42,7 +42,9 @@ namespace Tests
                 clsInfoComprasVentas vVenta = new clsInfoComprasVentas(DateTime.Today, "F-9410", -1, 0, 3000, 0, "CRC", 0, 3000, 1,
                     clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, IdEmpresa, "Credito", DateTime.Today, DateTime.Today,
                     -1, -1, false, 0, "Cliente de contado", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
-                ArrayList vLineas = new ArrayList { new clsInfoComprasVentasDetalle(-1, -1, IdEmpresa, vArticulo.IdArticulo, 3, 0, 1000, 0, 0, 0,
+                // The line takes the article by the code typed in it, as the invoice grid does.
+                clsInfoArticulos vEnLinea = vArticulos.CargarArticuloXCodigos(IdEmpresa, "C9410", clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Activo);
+                ArrayList vLineas = new ArrayList { new clsInfoComprasVentasDetalle(-1, -1, IdEmpresa, vEnLinea.IdArticulo, 3, 0, 1000, 0, 0, 0,
                     clsInfoComprasVentas.Tipos.Ventas, 0, false, "Saco de abono", 0, 0, 1, "Unid", "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente,
                     true, 600, 0, "L-1", 0, -1, 0, 0, clsInfoComprasVentasImpuestos.TiposProductos.Bien, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false) };
                 vIdVenta = vVentas.InsertarComprasVentasTrans(vVenta, false, vLineas, "supervisor", "", false, clsComprasVentas.TipoGeneracionAsiento.ActualizaMovimientos,
