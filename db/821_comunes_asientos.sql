@@ -80,4 +80,37 @@ BEGIN
     WHERE IdAsiento = pIdAsiento AND IdEmpresa = pIdEmpresa AND (pIdDetalle = -1 OR IdDetalle = pIdDetalle);
 END //
 
+-- Saldos por cuenta para los estados financieros (BLLCheques.clsAsientos: balance general, balance de comprobación,
+-- estado de resultados y el mensual), que el BLL suma hacia las cuentas padre (CodigoPadre NULL en las raíces) y
+-- corta por nivel: SumaDebe/SumaHaber del período y SumaDebeAnterior/SumaHaberAnterior de antes de su inicio.
+-- pEstadoFinanciero: 0 resultados (ingresos, gastos, compras), 1 balance general (activo, pasivo, patrimonio),
+-- 2 comprobación (todas), 3 resultados mensual. pEstado -1: todos los asientos menos los anulados. Centros de costo
+-- "" = todos; pNoDeducible 1 solo las cuentas no deducibles; sin pIncluirAsientosCierre se dejan fuera los asientos
+-- del cierre contable (módulo 18).
+CREATE OR REPLACE PROCEDURE Proc_Reporte_EstadosFinancieros(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pEstado INT,
+    pIdCentroCosto VARCHAR(50), pEstadoFinanciero INT, pIdCentroCostoDetalle VARCHAR(50), pNoDeducible INT, pIncluirAsientosCierre BOOLEAN)
+BEGIN
+    SELECT c.IdEmpresa, c.CodigoCuenta, c.NombreCuenta, NULLIF(c.CodigoPadre, '') AS CodigoPadre, c.TipoCuenta,
+           CAST(IFNULL(c.NivelCuenta, 0) AS SIGNED) AS Nivel, CAST(0 AS SIGNED) AS TieneHijos,
+           CAST(IFNULL(SUM(IF(DATE(a.Fecha) >= DATE(pFechaInicio), d.Debe, 0)), 0) AS DOUBLE) AS SumaDebe,
+           CAST(IFNULL(SUM(IF(DATE(a.Fecha) >= DATE(pFechaInicio), d.Haber, 0)), 0) AS DOUBLE) AS SumaHaber,
+           CAST(IFNULL(SUM(IF(DATE(a.Fecha) < DATE(pFechaInicio), d.Debe, 0)), 0) AS DOUBLE) AS SumaDebeAnterior,
+           CAST(IFNULL(SUM(IF(DATE(a.Fecha) < DATE(pFechaInicio), d.Haber, 0)), 0) AS DOUBLE) AS SumaHaberAnterior
+    FROM Cuentas c
+    LEFT JOIN (AsientosDetalles d JOIN Asientos a ON a.IdAsiento = d.IdAsiento AND a.IdEmpresa = d.IdEmpresa
+                 AND ((pEstado = -1 AND a.Estado <> 4) OR a.Estado = pEstado)
+                 AND (pIncluirAsientosCierre OR a.Modulo <> 18)
+                 AND DATE(a.Fecha) <= DATE(pFechaFin)
+                 AND (pEstadoFinanciero <> 1 AND pEstadoFinanciero <> 0 OR DATE(a.Fecha) >= DATE(pFechaInicio)))
+           ON d.IdEmpresa = c.IdEmpresa AND d.CodigoCuenta = c.CodigoCuenta
+              AND (IFNULL(pIdCentroCosto, '') = '' OR d.IdCentroCosto = pIdCentroCosto)
+              AND (IFNULL(pIdCentroCostoDetalle, '') = '' OR d.IdCentroCosto = pIdCentroCostoDetalle)
+    WHERE c.IdEmpresa = pIdEmpresa
+      AND (pEstadoFinanciero = 2 OR (pEstadoFinanciero = 1 AND c.TipoCuenta IN (0, 1, 2))
+           OR (pEstadoFinanciero IN (0, 3) AND c.TipoCuenta IN (3, 4, 6)))
+      AND (IFNULL(pNoDeducible, 0) = 0 OR c.NoDeducible = 1)
+    GROUP BY c.IdEmpresa, c.CodigoCuenta, c.NombreCuenta, c.CodigoPadre, c.TipoCuenta, c.NivelCuenta
+    ORDER BY c.CodigoCuenta;
+END //
+
 DELIMITER ;

@@ -69,11 +69,18 @@ namespace Tests
         }
 
         [Fact]
-        public void UnAsientoCuadradoSeGuardaSeRehaceSinDuplicarLineasYSuAnulacionLoInvierte()
+        public void UnAsientoCuadradoSeGuardaSeRehaceSinDuplicarLineasEntraAlBalanceYSuAnulacionLoInvierte()
         {
             clsAsientos vAsientos = new clsAsientos();
+            clsCuentas vCuentas = new clsCuentas();
             vAsientos.EliminarAsientos("T9410", clsInfoAsientos.Modulos.AsientosDiario, IdEmpresa);
             vAsientos.EliminarAsientos("T9410A", clsInfoAsientos.Modulos.AsientosDiario, IdEmpresa);
+            vCuentas.EliminarCuenta("5-01", IdEmpresa);
+            vCuentas.EliminarCuenta("1-01", IdEmpresa);
+            vCuentas.InsertarCuenta(new clsInfoCuentas("5-01", "Suministros", IdEmpresa, clsInfoCuentas.TiposCuenta.Gasto, DateTime.Today, 0, "", "", 0, 1,
+                clsInfoCuentas.Estados.Activa, false), new List<clsInfoCuentasCodCAByS>());
+            vCuentas.InsertarCuenta(new clsInfoCuentas("1-01", "Caja", IdEmpresa, clsInfoCuentas.TiposCuenta.Activo, DateTime.Today, 0, "", "", 0, 1,
+                clsInfoCuentas.Estados.Activa, false), new List<clsInfoCuentasCodCAByS>());
             try
             {
                 for (int i = 0; i < 2; i++)
@@ -88,6 +95,11 @@ namespace Tests
                 Assert.Equal(1500, Convert.ToDouble(vAsiento["Monto"]), 2);
                 Assert.Equal(2, new clsAsientosDetalles().CargarAsientosDetalles(vIdAsiento, IdEmpresa).Tables[0].Rows.Count);
 
+                // The trial balance of the day carries the entry once on each account.
+                DataRow vSuministros = vAsientos.ReporteBalanceComprobacion(IdEmpresa, DateTime.Today, DateTime.Today, clsInfoAsientos.Estados.Todos, 0, false,
+                    false, false, false, "", false).Tables[0].Select("CodigoCuenta = '5-01'").Single();
+                Assert.Equal(1500, Convert.ToDouble(vSuministros["SumaDebe"]), 2);
+
                 vAsientos.AnularAsientos(IdEmpresa, DateTime.Today, clsInfoAsientos.Estados.Activo, "supervisor", clsInfoAsientos.Modulos.AsientosDiario, "T9410", "", "T9410");
                 long vIdReverso = vAsientos.ExisteAsiento(IdEmpresa, clsInfoAsientos.Modulos.AsientosDiario, "T9410A");
                 DataRow vCompra = new clsAsientosDetalles().CargarAsientosDetalles(vIdReverso, IdEmpresa).Tables[0].Select("CodigoCuenta = '5-01'").Single();
@@ -97,6 +109,8 @@ namespace Tests
             {
                 vAsientos.EliminarAsientos("T9410", clsInfoAsientos.Modulos.AsientosDiario, IdEmpresa);
                 vAsientos.EliminarAsientos("T9410A", clsInfoAsientos.Modulos.AsientosDiario, IdEmpresa);
+                vCuentas.EliminarCuenta("5-01", IdEmpresa);
+                vCuentas.EliminarCuenta("1-01", IdEmpresa);
             }
         }
 
