@@ -45,13 +45,13 @@ BEGIN
     ORDER BY b.IdAdelanto, b.NumAbono;
 END //
 
--- Al anular el recibo o documento que usó el adelanto, sus abonos con ese recibo (y documento, si se da) se quitan y
--- el adelanto que había quedado aplicado (Estado 2) vuelve a estar disponible (0).
+-- Al anular el recibo o documento que usó el adelanto, sus abonos con ese recibo ("" cualquiera) y documento (-1
+-- cualquiera) se quitan y el adelanto que había quedado aplicado (Estado 2) vuelve a estar disponible (0).
 CREATE OR REPLACE PROCEDURE Proc_AdelantosAbonos_ReversarSaldo(pIdEmpresa INT, pIdAdelanto BIGINT, pNumRecibo VARCHAR(50), pMonto DOUBLE,
     pFecha DATETIME, pIdCompraVenta BIGINT)
 BEGIN
     DELETE FROM AdelantosAbonos
-    WHERE IdEmpresa = pIdEmpresa AND IdAdelanto = pIdAdelanto AND IFNULL(NumRecibo, '') = IFNULL(pNumRecibo, '')
+    WHERE IdEmpresa = pIdEmpresa AND IdAdelanto = pIdAdelanto AND (IFNULL(pNumRecibo, '') = '' OR NumRecibo = pNumRecibo)
       AND (pIdCompraVenta = -1 OR IdCompraVenta = pIdCompraVenta);
     UPDATE Adelantos SET Estado = 0 WHERE IdAdelanto = pIdAdelanto AND IdEmpresa = pIdEmpresa AND Estado = 2;
 END //

@@ -58,6 +58,13 @@ namespace Tests
                 Assert.Equal(7, vArticulos.CargarArticulo(IdEmpresa, vArticulo.IdArticulo, -1).Existencias, 2);
                 DataRow vLote = new clsInventarioLotes().CargarInventarioLotes(vArticulo.IdArticulo, IdEmpresa, "-1", "L-1", -1, false, false).Tables[0].Rows[0];
                 Assert.Equal(5, Convert.ToDouble(vLote["Cantidad"]), 2);
+
+                // Annulling the sale gives the stock and the lot back.
+                vVentas.AnularComprasVentas(vIdVenta, IdEmpresa, clsInfoComprasVentas.Tipos.Ventas, DateTime.Today, "F-9410", "supervisor", "");
+                Assert.Equal(clsInfoComprasVentas.Estados.Nula, vVentas.CargarCompraVenta(vIdVenta, clsInfoComprasVentas.Tipos.Ventas, IdEmpresa).Estado);
+                Assert.Equal(10, vArticulos.CargarArticulo(IdEmpresa, vArticulo.IdArticulo, -1).Existencias, 2);
+                Assert.Equal(8, Convert.ToDouble(new clsInventarioLotes().CargarInventarioLotes(vArticulo.IdArticulo, IdEmpresa, "-1", "L-1", -1, false, false)
+                    .Tables[0].Rows[0]["Cantidad"]), 2);
             }
             finally
             {
