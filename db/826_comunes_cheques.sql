@@ -9,9 +9,17 @@ USE Cheques;
 DELIMITER //
 
 -- Cheques y cheques de presupuesto leen su id nuevo del mismo Proc_ChequeEncabezado_Ultimo: las dos altas toman el
--- siguiente id sobre ambas tablas, y Ultimo devuelve el mayor de ambas.
-CREATE OR REPLACE FUNCTION Fn_Cheques_SiguienteId() RETURNS BIGINT NOT DETERMINISTIC READS SQL DATA
-    RETURN GREATEST(IFNULL((SELECT MAX(IdCheque) FROM Cheques), 0), IFNULL((SELECT MAX(IdCheque) FROM PresuChequeEncabezado), 0)) + 1;
+-- siguiente id sobre ambas tablas, y Ultimo devuelve el mayor de ambas (pIdEmpresa -1: de todas las empresas). Mientras
+-- la tabla de cheques de presupuesto (db/885) no exista, cuenta como vacía.
+CREATE OR REPLACE FUNCTION Fn_Cheques_UltimoId(pIdEmpresa INT) RETURNS BIGINT NOT DETERMINISTIC READS SQL DATA
+BEGIN
+    DECLARE vCheques BIGINT DEFAULT 0;
+    DECLARE vPresupuesto BIGINT DEFAULT 0;
+    DECLARE CONTINUE HANDLER FOR 1146 SET vPresupuesto = 0;
+    SELECT IFNULL(MAX(IdCheque), 0) INTO vCheques FROM Cheques WHERE pIdEmpresa = -1 OR IdEmpresa = pIdEmpresa;
+    SELECT IFNULL(MAX(IdCheque), 0) INTO vPresupuesto FROM PresuChequeEncabezado WHERE pIdEmpresa = -1 OR IdEmpresa = pIdEmpresa;
+    RETURN GREATEST(vCheques, vPresupuesto);
+END //
 
 CREATE OR REPLACE PROCEDURE Proc_ChequeEncabezado_Insertar(pNumCheque BIGINT, pIdProveedor BIGINT, pIdBanco INT, pFecha DATETIME,
     pMontoNumeros DOUBLE, pMontoLetras VARCHAR(500), pCuentaBancaria VARCHAR(50), pTipo INT, pConcepto VARCHAR(2000),
@@ -22,7 +30,7 @@ BEGIN
     INSERT INTO Cheques (IdCheque, NumCheque, IdProveedor, IdBanco, Fecha, MontoNumeros, MontoLetras, CuentaBancaria, Tipo, Concepto,
            CodigoMoneda, Estado, IdEmpresa, IdEmpleado, IdPlanilla, IdLiquidacion, TipoCambio, Referencia, ActaPresupuesto,
            FechaAprobacionPresupuesto, EnviarCheque)
-    VALUES (Fn_Cheques_SiguienteId(), pNumCheque, pIdProveedor, pIdBanco, pFecha, pMontoNumeros, pMontoLetras, pCuentaBancaria, pTipo,
+    VALUES (Fn_Cheques_UltimoId(-1) + 1, pNumCheque, pIdProveedor, pIdBanco, pFecha, pMontoNumeros, pMontoLetras, pCuentaBancaria, pTipo,
            pConcepto, pCodigoMoneda, pEstado, pIdEmpresa, pIdEmpleado, pIdPlanilla, pIdLiquidacion, pTipoCambio, pReferencia,
            pActaPresupuesto, pFechaAprobacionPresupuesto, pEnviarCheque);
 END //
@@ -30,8 +38,7 @@ END //
 -- Maximo: el id del último cheque (o cheque de presupuesto) de la empresa; el DAL lo lee como Int64.
 CREATE OR REPLACE PROCEDURE Proc_ChequeEncabezado_Ultimo(pIdEmpresa INT)
 BEGIN
-    SELECT CAST(GREATEST(IFNULL((SELECT MAX(IdCheque) FROM Cheques WHERE IdEmpresa = pIdEmpresa), 0),
-                         IFNULL((SELECT MAX(IdCheque) FROM PresuChequeEncabezado WHERE IdEmpresa = pIdEmpresa), 0)) AS SIGNED) AS Maximo;
+    SELECT CAST(Fn_Cheques_UltimoId(pIdEmpresa) AS SIGNED) AS Maximo;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_PresuChequeEncabezado_Insertar(pNumCheque BIGINT, pIdProveedor BIGINT, pIdBanco INT, pFecha DATETIME,
@@ -40,7 +47,7 @@ CREATE OR REPLACE PROCEDURE Proc_PresuChequeEncabezado_Insertar(pNumCheque BIGIN
 BEGIN
     INSERT INTO PresuChequeEncabezado (IdCheque, NumCheque, IdProveedor, IdBanco, Fecha, MontoNumeros, MontoLetras, CuentaBancaria, Tipo,
            Concepto, CodigoMoneda, Estado, IdEmpresa, TipoPresupuesto)
-    VALUES (Fn_Cheques_SiguienteId(), pNumCheque, pIdProveedor, pIdBanco, pFecha, pMontoNumeros, IFNULL(pMontoLetras, ''),
+    VALUES (Fn_Cheques_UltimoId(-1) + 1, pNumCheque, pIdProveedor, pIdBanco, pFecha, pMontoNumeros, IFNULL(pMontoLetras, ''),
            IFNULL(pCuentaBancaria, ''), pTipo, IFNULL(pConcepto, ''), IFNULL(pCodigoMoneda, ''), pEstado, pIdEmpresa, pTipoPresupuesto);
 END //
 
