@@ -1,6 +1,7 @@
 -- Lo que varias partes alcanzan fuera de la cadena de documentos: línea de producción de un artículo y su carga
 -- de artículos (los lee y borra la eliminación de un artículo, BLLCheques.clsArticulos.EliminarArticulos); los
--- adelantos aplicados a un documento y su reverso al anularlo (AdelantosAbonos, de db/870).
+-- adelantos aplicados a un documento y su reverso al anularlo (AdelantosAbonos, de db/870: estos procedimientos se
+-- cargan antes que esa tabla).
 -- Parámetros en el orden del DAL.
 USE Cheques;
 
@@ -35,9 +36,16 @@ BEGIN
     DELETE FROM CargaArticulos WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo;
 END //
 
--- Aplicaciones de adelantos a un documento.
+-- Aplicaciones de adelantos a un documento (la anulación de cualquier documento las lee). Mientras la tabla de db/870
+-- no exista, la lista sale vacía.
 CREATE OR REPLACE PROCEDURE Proc_AdelantosAbonosCompraVenta_Seleccionar(pIdEmpresa INT, pIdCompraVenta BIGINT)
 BEGIN
+    DECLARE EXIT HANDLER FOR 1146
+        SELECT CAST(NULL AS SIGNED) AS IdAdelanto, CAST(NULL AS SIGNED) AS IdEmpresa, CAST(NULL AS SIGNED) AS NumAbono,
+               CAST(NULL AS DATETIME) AS Fecha, CAST(NULL AS DOUBLE) AS MontoAbono, CAST(NULL AS DOUBLE) AS SaldoAnterior,
+               CAST(NULL AS CHAR) AS NumRecibo, CAST(NULL AS SIGNED) AS IdCompraVenta, CAST(NULL AS CHAR) AS TipoDocumento,
+               CAST(NULL AS CHAR) AS CodigoMoneda, CAST(NULL AS SIGNED) AS IdProveedor, CAST(NULL AS DOUBLE) AS Monto
+        FROM DUAL WHERE FALSE;
     SELECT b.IdAdelanto, b.IdEmpresa, b.NumAbono, b.Fecha, b.MontoAbono, b.SaldoAnterior, b.NumRecibo, b.IdCompraVenta, b.TipoDocumento,
            a.CodigoMoneda, a.IdProveedor, a.Monto
     FROM AdelantosAbonos b JOIN Adelantos a ON a.IdAdelanto = b.IdAdelanto AND a.IdEmpresa = b.IdEmpresa

@@ -49,9 +49,11 @@ BEGIN
     VALUES (pIdEmpresa, pFechaHora, pCorreoDe, pNombrePara, pCorreoPara, pTitulo, pObservaciones, pUsuario);
 END //
 
--- Las devoluciones (líneas devueltas) que hizo un documento.
+-- Las devoluciones (líneas devueltas) que hizo un documento; la anulación de cualquier documento lo llama, y mientras
+-- la tabla (db/868) no exista no hay nada que quitar.
 CREATE OR REPLACE PROCEDURE Proc_Devoluciones_Eliminar(pIdDevolucion BIGINT, pIdEmpresa INT)
 BEGIN
+    DECLARE EXIT HANDLER FOR 1146 BEGIN END;
     DELETE FROM Devoluciones WHERE IdDevolucion = pIdDevolucion AND IdEmpresa = pIdEmpresa;
 END //
 
@@ -166,9 +168,15 @@ BEGIN
 END //
 
 -- Despachos de prescripciones hechos por un documento (pEstado -1: todos); columnas de
--- Proc_PrescripcionesDespachos_Seleccionar.
+-- Proc_PrescripcionesDespachos_Seleccionar. La anulación de cualquier documento lo lee: mientras la tabla (db/866) no
+-- exista, la lista sale vacía.
 CREATE OR REPLACE PROCEDURE Proc_PrescripcionesDespachos_SeleccionarXCV(pIdCompraVenta BIGINT, pIdEmpresa INT, pEstado INT)
 BEGIN
+    DECLARE EXIT HANDLER FOR 1146
+        SELECT CAST(NULL AS SIGNED) AS IdDespacho, CAST(NULL AS SIGNED) AS IdPrescripcion, CAST(NULL AS SIGNED) AS IdEmpresa,
+               CAST(NULL AS DATETIME) AS Fecha, CAST(NULL AS DOUBLE) AS CantidadDespacho, CAST(NULL AS DOUBLE) AS CantidadPendiente,
+               CAST(NULL AS CHAR) AS Observaciones, CAST(NULL AS SIGNED) AS IdCompraVenta, CAST(NULL AS SIGNED) AS Estado
+        FROM DUAL WHERE FALSE;
     SELECT d.IdDespacho, d.IdPrescripcion, d.IdEmpresa, d.Fecha, d.CantidadDespacho, d.CantidadPendiente,
            IFNULL(d.Observaciones, '') AS Observaciones, d.IdCompraVenta, d.Estado
     FROM PrescripcionesDespachos d
