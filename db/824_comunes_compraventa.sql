@@ -175,3 +175,17 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- Lo primero que lee la impresión de cualquier documento de facturación (clsUtilidades.ImprimirDocumentoFacturacion):
+-- si es electrónico (tiene su registro en ComprasVentasElectronica; texto, el BLL lo lee con bool.Parse) y su tipo
+-- de factura (Contado, Crédito...), con el que la impresión escoge el formato de crédito.
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasElectronica_FacturasInformacion(pIdEmpresa INT, pIdCompraVenta BIGINT)
+BEGIN
+    SELECT IF(EXISTS (SELECT 1 FROM ComprasVentasElectronica e WHERE e.IdEmpresa = cv.IdEmpresa AND e.IdCompraVenta = cv.IdCompraVenta),
+              'True', 'False') AS EsElectronico, cv.TipoFactura
+    FROM ComprasVentas cv WHERE cv.IdEmpresa = pIdEmpresa AND cv.IdCompraVenta = pIdCompraVenta;
+END //
+
+DELIMITER ;
