@@ -65,7 +65,7 @@ BEGIN
            IFNULL(b.Codigo, '') AS CodBodega, d.FactorIVA, d.TipoProducto, d.TipoUsado, d.IdPromocion, d.CodigoCabys AS CodigoCABYS,
            d.Exonerado, 0.0 AS Reserva, FALSE AS Oferta, -1 AS IdDetalleOrden, '' AS VerDetalle
     FROM ComprasVentasDetalle d
-    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo
+    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
     LEFT JOIN Cuentas c ON c.CodigoCuenta = d.CodigoCuenta AND c.IdEmpresa = d.IdEmpresa
     LEFT JOIN Bodegas b ON b.IdBodega = d.IdBodega
     WHERE d.IdEmpresa = pIdEmpresa AND d.IdCompraVenta = pIdCompraVenta

@@ -122,18 +122,48 @@ namespace Tests
         }
 
         [Fact]
-        public void ElTituloDeLosReportesEsLaEmpresaConSusDatos()
+        public void ElListadoDeBancosEnVistaPreviaLlevaElTituloDeLaEmpresa()
         {
-            CrearEmpresa(IdEmpresa + 1);
+            const int vIdEmpresa = IdEmpresa + 1;
+            CrearEmpresa(vIdEmpresa);
+            clsBancos vBancos = new clsBancos();
+            vBancos.InsertarBanco(new clsInfoBancos("BANCO NACIONAL", vIdEmpresa));
+            int vEmpresaAnterior = Cheques.clsDatosGlobales.GIdEmpresa;
             try
             {
-                DataRow vTitulo = new clsEmpresas().ReporteTituloEmpresa(IdEmpresa + 1).Tables[0].Rows.Cast<DataRow>().Single();
-                Assert.Equal("COMERCIAL COMUNES", vTitulo["NombreEmpresa"]);
-                Assert.Equal("3-101-941000", vTitulo["Cedula"]);
+                Cheques.clsDatosGlobales.GIdEmpresa = vIdEmpresa;
+                DataTable vTitulo = null;
+                // As frmReportes' Vista Previa of "Listado de Bancos" opens it.
+                ChequesTests.ConMensajes(() =>
+                {
+                    using (Cheques.frmReporteVisor vVisor = new Cheques.frmReporteVisor(vBancos.CargarBancos(vIdEmpresa),
+                        new Cheques.Reportes.Bancos.rptBancos(), "", ""))
+                    {
+                        vVisor.Show();
+                        vTitulo = Controles(vVisor).OfType<System.Windows.Forms.TabPage>().Where(t => t.Text.StartsWith("rptTitulo.rpt"))
+                            .SelectMany(t => t.Controls.OfType<System.Windows.Forms.DataGridView>()).Select(g => (DataTable)g.DataSource).Single();
+                        vVisor.Close();
+                    }
+                });
+                Assert.Equal("COMERCIAL COMUNES", vTitulo.Rows.Cast<DataRow>().Single()["NombreEmpresa"]);
+                Assert.Equal("3-101-941000", vTitulo.Rows[0]["Cedula"]);
             }
             finally
             {
-                new clsEmpresas().EliminarEmpresa(IdEmpresa + 1);
+                Cheques.clsDatosGlobales.GIdEmpresa = vEmpresaAnterior;
+                foreach (DataRow vBanco in vBancos.CargarBancos(vIdEmpresa).Tables[0].Rows)
+                    vBancos.EliminarBanco(Convert.ToInt32(vBanco["IdBanco"]), vIdEmpresa);
+                new clsEmpresas().EliminarEmpresa(vIdEmpresa);
+            }
+        }
+
+        private static IEnumerable<System.Windows.Forms.Control> Controles(System.Windows.Forms.Control pControl)
+        {
+            foreach (System.Windows.Forms.Control vHijo in pControl.Controls)
+            {
+                yield return vHijo;
+                foreach (System.Windows.Forms.Control vNieto in Controles(vHijo))
+                    yield return vNieto;
             }
         }
     }
