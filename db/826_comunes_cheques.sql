@@ -108,7 +108,7 @@ BEGIN
     FROM Cheques ch
     LEFT JOIN ChequesDetalle d ON d.IdCheque = ch.IdCheque AND d.IdEmpresa = ch.IdEmpresa
     LEFT JOIN Cuentas c ON c.CodigoCuenta = d.CodigoCuenta AND c.IdEmpresa = d.IdEmpresa
-    LEFT JOIN Proveedores p ON p.IdProveedor = ch.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = ch.IdProveedor AND p.IdEmpresa = ch.IdEmpresa
     LEFT JOIN Empleados e ON e.IdEmpleado = ch.IdEmpleado AND e.IdEmpresa = ch.IdEmpresa
     LEFT JOIN Banco b ON b.IdBanco = ch.IdBanco
     WHERE ch.IdEmpresa = pIdEmpresa AND (pIdCheque = -1 OR ch.IdCheque = pIdCheque)
@@ -133,7 +133,7 @@ BEGIN
     FROM PresuChequeEncabezado ch
     LEFT JOIN PresuChequeDetalle d ON d.IdCheque = ch.IdCheque AND d.IdEmpresa = ch.IdEmpresa
     LEFT JOIN Cuentas c ON c.CodigoCuenta = d.CodigoCuenta AND c.IdEmpresa = d.IdEmpresa
-    LEFT JOIN Proveedores p ON p.IdProveedor = ch.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = ch.IdProveedor AND p.IdEmpresa = ch.IdEmpresa
     LEFT JOIN Banco b ON b.IdBanco = ch.IdBanco
     WHERE ch.IdEmpresa = pIdEmpresa AND (pIdCheque = -1 OR ch.IdCheque = pIdCheque)
       AND (pIdProveedor = -1 OR ch.IdProveedor = pIdProveedor) AND (pNumeroCheque = -1 OR ch.NumCheque = pNumeroCheque)

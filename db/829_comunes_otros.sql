@@ -103,7 +103,7 @@ BEGIN
            d.CantidadRecibida, d.Presentacion, d.Monto, d.Estado AS EstadoDetalle
     FROM OrdenAgricola o
     JOIN OrdenAgricolaDetalle d ON d.IdOrden = o.IdOrden AND d.IdEmpresa = o.IdEmpresa
-    LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor AND p.IdEmpresa = o.IdEmpresa
     WHERE o.IdEmpresa = pIdEmpresa AND d.IdArticulo = pIdArticulo AND (pTipo = -1 OR o.Tipo = pTipo)
     ORDER BY o.Fecha DESC, o.IdOrden DESC;
 END //
@@ -139,7 +139,7 @@ BEGIN
     SELECT o.*, IFNULL(p.NombreProveedor, '') AS NombreProveedor,
            IFNULL((SELECT SUM(c.Monto) FROM OrdenTrabajoCosto c WHERE c.IdOrden = o.IdOrden AND c.IdEmpresa = o.IdEmpresa), 0) AS Costo
     FROM OrdenTrabajo o
-    LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor AND p.IdEmpresa = o.IdEmpresa
     WHERE o.IdEmpresa = pIdEmpresa AND (pIdOrden = -1 OR o.IdOrden = pIdOrden) AND (pEstado = -1 OR o.Estado = pEstado)
       AND (pIdTipoMantenimiento = -1 OR o.IdTipoMantenimiento = pIdTipoMantenimiento) AND (pIdMaquina = -1 OR o.IdMaquina = pIdMaquina)
       AND (pIdOrden <> -1 OR DATE(o.FechaRegistro) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin))
