@@ -88,11 +88,12 @@ BEGIN
     ORDER BY FechaInicio DESC;
 END //
 
--- Declaraciones que cubren la fecha.
+-- Si hay una declaración que cubre la fecha: una fila, Existe en texto (el BLL la lee con bool.Parse); la revisan
+-- el guardado de compras y gastos.
 CREATE OR REPLACE PROCEDURE Proc_D104Declaracion_Existe(pFecha DATETIME, pIdEmpresa INT)
 BEGIN
-    SELECT IdDeclaracion, FechaInicio, FechaFin FROM D104Declaracion
-    WHERE IdEmpresa = pIdEmpresa AND DATE(pFecha) BETWEEN DATE(FechaInicio) AND DATE(FechaFin);
+    SELECT IF(EXISTS (SELECT 1 FROM D104Declaracion
+                      WHERE IdEmpresa = pIdEmpresa AND DATE(pFecha) BETWEEN DATE(FechaInicio) AND DATE(FechaFin)), 'True', 'False') AS Existe;
 END //
 
 -- Declaraciones posteriores a la fecha (sólo la última se puede modificar).
