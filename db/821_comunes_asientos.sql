@@ -37,7 +37,8 @@ BEGIN
 END //
 
 -- La anulación asienta el reverso del original (debe y haber cambiados) a la fecha de anulación, con el estado dado;
--- su referencia 3 lleva "A" como la del asiento manual que BLL hace cuando no hay original. El original queda anulado.
+-- su referencia 3 lleva "A" como la del asiento manual que BLL hace cuando no hay original. El original queda como
+-- estaba: los dos se compensan en los saldos.
 CREATE OR REPLACE PROCEDURE Proc_Asientos_Anular(pIdAsientoAnular BIGINT, pIdEmpresa INT, pFechaAnulacion DATETIME, pEstado INT,
     pUsuario VARCHAR(50))
 BEGIN
@@ -50,7 +51,6 @@ BEGIN
     INSERT INTO AsientosDetalles (IdAsiento, IdEmpresa, CodigoCuenta, Debe, Haber, IdCentroCosto, CuentaEspera)
     SELECT vIdNuevo, IdEmpresa, CodigoCuenta, Haber, Debe, IdCentroCosto, CuentaEspera
     FROM AsientosDetalles WHERE IdAsiento = pIdAsientoAnular AND IdEmpresa = pIdEmpresa ORDER BY IdDetalle;
-    UPDATE Asientos SET Estado = 4 WHERE IdAsiento = pIdAsientoAnular AND IdEmpresa = pIdEmpresa;
 END //
 
 -- Revisión en la base de datos tras insertar las líneas: un asiento que no cuadra (debe <> haber, a dos decimales)
