@@ -156,13 +156,14 @@ CREATE TABLE IF NOT EXISTS BitacoraGestionPedidosDetalles (
 
 DELIMITER //
 
--- Cómo mueve las existencias una línea según el tipo de documento: 1 rebaja la cantidad guardada (las compras,
--- consignaciones y notas de crédito de cliente la guardan negativa -- BLL clsComprasVentasDetalle -- y así suman),
--- -1 la suma (entradas que la guardan positiva), 0 no mueve (proformas, pedidos, cotizaciones, gastos...).
+-- Cómo mueve las existencias una línea según el tipo de documento: 1 rebaja la cantidad guardada (las compras y notas
+-- de crédito de cliente la guardan negativa -- BLL clsComprasVentasDetalle -- y así suman), -1 la suma (entradas y
+-- devoluciones que la guardan positiva), 0 no mueve (proformas, pedidos, cotizaciones, gastos; y las consignaciones,
+-- que se llevan aparte en Consignado y ConsignadoCompra: clsInfoArticulos.Disponible los resta y suma a Existencias).
 CREATE OR REPLACE FUNCTION Fn_ComprasVentasFactorInventario(pTipo INT) RETURNS INT DETERMINISTIC
     RETURN CASE
-        WHEN pTipo IN (0, 1, 5, 7, 8, 9, 15, 18, 19, 24, 25, 27, 28, 44, 162, 164, 276, 278, 504, 505, 516) THEN 1
-        WHEN pTipo IN (16, 502, 515, 537, 552) THEN -1
+        WHEN pTipo IN (0, 1, 5, 7, 8, 9, 19, 44, 162, 164, 276, 278, 504, 505, 516) THEN 1
+        WHEN pTipo IN (15, 16, 18, 502, 515, 537, 552) THEN -1
         ELSE 0 END;
 
 -- Guarda la línea; si rebaja inventario, mueve las existencias del artículo (y de su bodega, si la trae) en

@@ -103,21 +103,26 @@ BEGIN
     WHERE IdEmpresa = pIdEmpresa AND FIND_IN_SET(IdArticulo, REPLACE(pListaIdArticulos, ' ', '')) > 0;
 END //
 
--- Reservado de cada artículo: lo pedido en compras en consignación (27) activas menos lo devuelto (28).
+-- Reservado de cada artículo: lo que los clientes tienen reservado y aún no retiran ni se les factura (ReservasClientes
+-- pendientes, activas, aprobadas o en espera), en unidades menores.
 CREATE OR REPLACE PROCEDURE Proc_Articulos_ActualizarReserva(pIdEmpresa INT)
 BEGIN
-    UPDATE Articulos a SET a.Reservado = IFNULL((SELECT SUM((ABS(d.Cantidad) * d.Equivalente + ABS(d.CantidadEquivalente)) * IF(cv.Tipo = 28, -1, 1))
-            FROM ComprasVentasDetalle d JOIN ComprasVentas cv ON cv.IdCompraVenta = d.IdCompraVenta AND cv.IdEmpresa = d.IdEmpresa
-            WHERE d.IdEmpresa = a.IdEmpresa AND d.IdArticulo = a.IdArticulo AND cv.Tipo IN (27, 28) AND cv.Estado <> 1), 0)
+    UPDATE Articulos a SET a.Reservado = IFNULL((SELECT SUM(r.Cantidad * IF(IFNULL(a.Equivalente, 0) = 0, 1, a.Equivalente) + r.CantidadEquivalente)
+            FROM ReservasClientes r WHERE r.IdEmpresa = a.IdEmpresa AND r.IdArticulo = a.IdArticulo AND r.Estado IN (0, 2, 3, 4)), 0)
     WHERE a.IdEmpresa = pIdEmpresa;
 END //
 
--- Consignado de cada artículo: lo entregado en consignación (24) activo menos lo devuelto (25).
+-- Consignado de cada artículo: lo entregado en consignación a clientes (24) menos lo devuelto (25); ConsignadoCompra:
+-- lo recibido en consignación de proveedores (27) menos lo devuelto (28); documentos no nulos, en unidades menores.
 CREATE OR REPLACE PROCEDURE Proc_Articulos_ActualizarConsignacion(pIdEmpresa INT)
 BEGIN
-    UPDATE Articulos a SET a.Consignado = IFNULL((SELECT SUM((ABS(d.Cantidad) * d.Equivalente + ABS(d.CantidadEquivalente)) * IF(cv.Tipo = 25, -1, 1))
+    UPDATE Articulos a SET
+        a.Consignado = IFNULL((SELECT SUM((ABS(d.Cantidad) * d.Equivalente + ABS(d.CantidadEquivalente)) * IF(cv.Tipo = 25, -1, 1))
             FROM ComprasVentasDetalle d JOIN ComprasVentas cv ON cv.IdCompraVenta = d.IdCompraVenta AND cv.IdEmpresa = d.IdEmpresa
-            WHERE d.IdEmpresa = a.IdEmpresa AND d.IdArticulo = a.IdArticulo AND cv.Tipo IN (24, 25) AND cv.Estado <> 1), 0)
+            WHERE d.IdEmpresa = a.IdEmpresa AND d.IdArticulo = a.IdArticulo AND cv.Tipo IN (24, 25) AND cv.Estado <> 1), 0),
+        a.ConsignadoCompra = IFNULL((SELECT SUM((ABS(d.Cantidad) * d.Equivalente + ABS(d.CantidadEquivalente)) * IF(cv.Tipo = 28, -1, 1))
+            FROM ComprasVentasDetalle d JOIN ComprasVentas cv ON cv.IdCompraVenta = d.IdCompraVenta AND cv.IdEmpresa = d.IdEmpresa
+            WHERE d.IdEmpresa = a.IdEmpresa AND d.IdArticulo = a.IdArticulo AND cv.Tipo IN (27, 28) AND cv.Estado <> 1), 0)
     WHERE a.IdEmpresa = pIdEmpresa;
 END //
 
