@@ -50,7 +50,7 @@ DELIMITER //
 
 -- Documentos que sacan mercadería (BLL EsTipoDocumentoSalida): su anulación devuelve la cantidad al lote.
 CREATE OR REPLACE FUNCTION Fn_EsTipoDocumentoSalida(pTipo INT) RETURNS BOOLEAN DETERMINISTIC
-    RETURN pTipo IN (1, 4, 162, 164, 278, 504, 505, 515, 516);
+    RETURN pTipo IN (1, 4, 162, 164, 278, 515, 516);
 
 -- El lote entra con la cantidad y el costo del documento (ExecuteScalar: devuelve el lote).
 CREATE OR REPLACE PROCEDURE Proc_InventarioLotes_Insertar(pLote VARCHAR(50), pIdArticulo BIGINT, pIdEmpresa INT,
