@@ -146,10 +146,13 @@ BEGIN
     ORDER BY o.FechaRegistro DESC, o.IdOrden DESC;
 END //
 
+-- El costo toma el número siguiente de la orden.
 CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoCosto_Insertar(pIdOrden BIGINT, pIdEmpresa INT, pIdCompraVenta BIGINT, pMonto DOUBLE,
-    pDescripcion VARCHAR(1000))
+    pDescripcion VARCHAR(500))
 BEGIN
-    INSERT INTO OrdenTrabajoCosto (IdOrden, IdEmpresa, IdCompraVenta, Monto, Descripcion) VALUES (pIdOrden, pIdEmpresa, pIdCompraVenta, pMonto, pDescripcion);
+    INSERT INTO OrdenTrabajoCosto (IdCosto, IdOrden, IdEmpresa, IdCompraVenta, Monto, Descripcion)
+    SELECT IFNULL(MAX(IdCosto), 0) + 1, pIdOrden, pIdEmpresa, pIdCompraVenta, pMonto, pDescripcion
+    FROM OrdenTrabajoCosto WHERE IdOrden = pIdOrden AND IdEmpresa = pIdEmpresa;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_PrescripcionesDespachos_Actualizar(pIdDespacho BIGINT, pIdPrescripcion BIGINT, pIdEmpresa INT,
