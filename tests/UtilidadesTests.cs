@@ -10,7 +10,7 @@ namespace Tests
 {
     /// <summary>
     /// Utilities of the other start windows' part through the business layer: expense types with their account, the
-    /// file's node types, closing exchange rates per currency, the sales dashboard, the stages of a farm cost order, branch price changes, farm recipes, each user's columns, cash fund transfers (db/911, db/913-920).
+    /// file's node types, closing exchange rates per currency, the sales dashboard, the stages of a farm cost order, branch price changes, farm recipes, each user's columns, cash fund transfers, documents in a closed register (db/911, db/913-923).
     /// </summary>
     public class UtilidadesTests
     {
@@ -243,6 +243,22 @@ namespace Tests
                 vValores.EliminarValoresMonedas(2, IdEmpresa);
             }
             Assert.Empty(vTraslados.CargarTrasladoFondo(-1, IdEmpresa, -1, DateTime.Today, DateTime.Today).Tables[0].Rows);
+        }
+        [Fact]
+        public void UnDocumentoDeUnaCajaYaCerradaNoSeTocaYElCierreSinRemesaSeAvisaUnaVez()
+        {
+            DALCheques.clsCierreCaja vCierres = new DALCheques.clsCierreCaja();
+            clsInfoCierreCaja vCierre = new clsInfoCierreCaja(IdEmpresa, new DateTime(2026, 5, 4, 7, 0, 0), new DateTime(2026, 5, 4, 18, 0, 0), "", 0, 0, 0, 3,
+                clsInfoComprasVentas.Tipos.Ventas, 0, 0, 0, 0, "supervisor", 1, 0, clsInfoFondoCaja.Turnos.PrimerTurno, 0, 0, clsInfoCierreCaja.Estados.Activo, -1, -1, -1, false, 0);
+            // Cash closes are never deleted (no screen does): this one stays, notified.
+            vCierres.InsertarCierreCaja(vCierre);
+            clsCierreCaja vLogica = new clsCierreCaja();
+            Assert.True(vLogica.VerificarFechaFactura(new DateTime(2026, 5, 4, 12, 0, 0), IdEmpresa, 3));
+            Assert.False(vLogica.VerificarFechaFactura(new DateTime(2026, 5, 4, 12, 0, 0), IdEmpresa, 2));
+            Assert.False(vLogica.VerificarFechaFactura(new DateTime(2026, 5, 5, 12, 0, 0), IdEmpresa, 3));
+            Assert.Single(vCierres.ValidarCierresSinRemesa(IdEmpresa).Tables[0].Rows);
+            vCierres.CierreCajaActualizaNotifiRemesa(IdEmpresa, vCierre.IdCierreCaja + ", ");
+            Assert.Empty(vCierres.ValidarCierresSinRemesa(IdEmpresa).Tables[0].Rows);
         }
     }
 }
