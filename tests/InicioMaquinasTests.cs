@@ -118,6 +118,8 @@ namespace Tests
             vHilo.SetApartmentState(ApartmentState.STA);
             vHilo.Start();
             Assert.True(vHilo.Join(120000), pTipoMaquina + " no terminó: " + string.Join(" | ", _Mensajes));
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             Assert.True(vError == null, pTipoMaquina + ": " + vError + " | " + string.Join(" | ", _Mensajes));
             Assert.True(vHecho, pVentana + " no abrió: " + string.Join(" | ", _Mensajes));
         }

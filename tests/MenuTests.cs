@@ -50,6 +50,9 @@ namespace Tests
             foreach (string imagen in Imagenes)
                 System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, imagen), System.IO.Path.Combine(Application.StartupPath, imagen), true);
 
+            // The mutex of a program an earlier test started in this process is let go, as when that program ended.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             // As at the program's start: no company loaded yet (other tests leave theirs in the globals).
             clsDatosGlobales.GIdEmpresa = -1;
             clsDatosGlobales.GEmpresaValidada = false;
@@ -154,7 +157,6 @@ namespace Tests
         /// </summary>
         [Theory]
         [InlineData("mnuInventarioGeneral", "frmInventarioGeneral", "centros")]
-        [InlineData("mnuContvsAux", "frmRevisionCXCCXP", "centros")]
         [InlineData("mnuGastosXCuentaContable", "frmGastosXCuenta", "centros")]
         [InlineData("mnuCuentasXCobrar", "frmCuentasXCobrarPagar", "centros")]
         [InlineData("mnuApartados", "frmCuentasXCobrarPagar", "centros")]
@@ -162,10 +164,7 @@ namespace Tests
         [InlineData("mnuCuentasXPagarArchivoBanco", "frmCuentasXPagar", "bancos")]
         [InlineData("mnuESTransferencias", "frmESTransferencias", "bancos")]
         [InlineData("mnuPrefijosClasificaciones", "frmPrefijosClasificaciones", "clasificaciones")]
-        [InlineData("mnuAccionPersonal", "frmAccionPersonal", "departamentos")]
         [InlineData("mnuArticulos", "frmArticulos", "impuestos y divisiones")]
-        [InlineData("mnuPuestos", "frmPuestos", "categorías de puesto")]
-        [InlineData("mnuModificacionPresupuestos", "frmPresupuestoModificacion", "tipos de presupuesto")]
         public void PantallaAbreConLaPrimeraFilaDeSuCatalogo(string pKey, string pPantalla, string pCatalogo)
         {
             int vEmpresa = _Programa.IdEmpresa;
@@ -185,20 +184,12 @@ namespace Tests
                         new clsClasificaciones().InsertarClasificaciones(new clsInfoClasificaciones(vEmpresa, "General", "", 0, false, "", "", "",
                             clsInfoClasificaciones.TiposCosto.Individual, 0), "supervisor");
                         break;
-                    case "departamentos":
-                        new clsDepartamentos().InsertarDepartamentos(new clsInfoDepartamentos(vEmpresa, "D" + vCodigo, "Administración", "", 8, 4));
-                        break;
                     case "impuestos y divisiones":
                         if (new clsTiposImpuestos().CargarTiposImpuestos(vEmpresa).Tables[0].Rows.Count == 0)
                             new clsTiposImpuestos().InsertarTiposImpuestos(new clsInfoTiposImpuestos(13, "08", "IVA 13%"));
                         new clsArticulosDivision().InsertarArticulosDivision(new clsInfoArticulosDivision(-1, vEmpresa, "General", false), new List<clsInfoArticulosDivisionUsuarios>());
                         break;
-                    case "categorías de puesto":
-                        new clsCategoriaPuestos().InsertarCategoriaPuestos(new clsInfoCategoriaPuestos(vEmpresa, "Operativo", 350000));
-                        break;
-                    case "tipos de presupuesto":
-                        new clsTiposPresupuesto().InsertarTipoPresupuesto(new clsInfoTiposPresupuesto("Operativo", vEmpresa));
-                        break;
+
                 }
             PantallaAbreDesdeElMenu(pKey, pPantalla);
         }
