@@ -238,7 +238,7 @@ BEGIN
 END //
 
 -- Líneas del presupuesto (-1 / '' no filtran; la clasificación y las fechas filtran por el encabezado).
-CREATE OR REPLACE PROCEDURE Proc_PresupuestoDetalle_Seleccionar(pIdPresupuesto BIGINT, pIdEmpresa INT, pClasificacion TINYINT,
+CREATE OR REPLACE PROCEDURE Proc_PresupuestoDetalle_Seleccionar(pIdPresupuesto BIGINT, pIdEmpresa INT, pClasificacion INT,
     pIdTipoPresupuesto INT, pFechaInicio DATETIME, pFechaFin DATETIME, pCodigoCuenta VARCHAR(50))
 BEGIN
     SELECT d.IdDetalle, d.IdPresupuesto, d.IdEmpresa, d.CodigoCuenta, c.NombreCuenta, d.Descripcion, d.Monto, d.IdTipoPresupuesto
@@ -246,7 +246,7 @@ BEGIN
     JOIN Presupuestos p ON p.IdPresupuesto = d.IdPresupuesto AND p.IdEmpresa = d.IdEmpresa
     LEFT JOIN Cuentas c ON c.IdEmpresa = d.IdEmpresa AND c.CodigoCuenta = d.CodigoCuenta
     WHERE d.IdEmpresa = pIdEmpresa AND (pIdPresupuesto = -1 OR d.IdPresupuesto = pIdPresupuesto)
-      AND (pClasificacion = 255 OR pClasificacion = -1 OR p.Clasificacion = pClasificacion)
+      AND (pClasificacion = -1 OR p.Clasificacion = pClasificacion)
       AND (pIdTipoPresupuesto = -1 OR d.IdTipoPresupuesto = pIdTipoPresupuesto)
       AND (IFNULL(pCodigoCuenta, '') = '' OR d.CodigoCuenta = pCodigoCuenta)
       AND DATE(p.FechaInicio) <= DATE(pFechaFin) AND DATE(p.FechaFin) >= DATE(pFechaInicio)

@@ -44,14 +44,14 @@ namespace DALCheques
         }
 
         /// <summary>
-        /// The classification enum is converted to a byte before it is passed. The procedure
-        /// parameter is expected in that width, and the enum value itself is not sent.
+        /// The classification is passed as its number; the screens pass -1 (all), which
+        /// Convert.ToByte rejected with an OverflowException.
         /// </summary>
         public DataSet CargarPresupuestoDetalle(long pIdPresupuesto, int pIdEmpresa, clsInfoPresupuestos.Clasificaciones pClasificacion, int pIdTipoPresupuesto, DateTime pFechaInicio, DateTime pFechaFin,
                                                 string pCodigoCuenta)
         {
             DataSet DtsDatos;
-            DtsDatos = clsConexionBD.ExecuteDataset("Proc_PresupuestoDetalle_Seleccionar",pIdPresupuesto, pIdEmpresa, Convert.ToByte(pClasificacion), pIdTipoPresupuesto, pFechaInicio, pFechaFin, pCodigoCuenta);
+            DtsDatos = clsConexionBD.ExecuteDataset("Proc_PresupuestoDetalle_Seleccionar",pIdPresupuesto, pIdEmpresa, (int)pClasificacion, pIdTipoPresupuesto, pFechaInicio, pFechaFin, pCodigoCuenta);
             return DtsDatos;
         }
 

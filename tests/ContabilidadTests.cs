@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using BLLCheques;
+using InfoCheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Períodos contables con su cierre de presupuesto y presupuestos (db/880, db/881) por la capa de negocio, como los unen
+    /// frmCierrePeriodo, frmPeriodosConta y frmPresupuestos.
+    /// </summary>
+    public class ContabilidadTests
+    {
+        private const int IdEmpresa = 9480;
+
+        [Fact]
+        public void CerrarElPeriodoLoEnlazaAlSiguienteYGuardaElSuperavitQueElSiguienteLee()
+        {
+            clsPeriodosConta vPeriodos = new clsPeriodosConta();
+            clsInfoPeriodosConta vPeriodo = new clsInfoPeriodosConta(IdEmpresa, "Período 2030", new DateTime(2030, 1, 1), new DateTime(2030, 12, 31),
+                -1, -1, clsInfoPeriodosConta.Estados.Activo, 0, 0, 13);
+            clsInfoPeriodosConta vSiguiente = new clsInfoPeriodosConta(IdEmpresa, "Período 2031", new DateTime(2031, 1, 1), new DateTime(2031, 12, 31),
+                -1, -1, clsInfoPeriodosConta.Estados.PorRecalcular, 0, 0, 13);
+            vPeriodos.InsertarPeriodosConta(vPeriodo);
+            vPeriodos.InsertarPeriodosConta(vSiguiente);
+            try
+            {
+                new clsPresupuestos().CierrarPeriodo(IdEmpresa, vPeriodo.IdPeriodo, vSiguiente.IdPeriodo, new List<clsInfoPreCierre> {
+                    new clsInfoPreCierre(vPeriodo.IdPeriodo, IdEmpresa, 1, 7, 1500), new clsInfoPreCierre(vPeriodo.IdPeriodo, IdEmpresa, 2, 7, 250) });
+
+                clsInfoPeriodosConta vCerrado = vPeriodos.CargarPeriodoConta(IdEmpresa, vPeriodo.IdPeriodo);
+                Assert.Equal(clsInfoPeriodosConta.Estados.Cerrado, vCerrado.Estado);
+                Assert.Equal(vSiguiente.IdPeriodo, vCerrado.IdPeriodoSgte);
+                Assert.Equal(clsInfoPeriodosConta.Estados.Activo, vPeriodos.CargarPeriodoConta(IdEmpresa, vSiguiente.IdPeriodo).Estado);
+                Dictionary<int, double> vSuperavit = new clsPreCierre().CargarPreCierre(IdEmpresa, new DateTime(2031, 3, 1), 7).Tables[0].Rows
+                    .Cast<DataRow>().ToDictionary(r => Convert.ToInt32(r["IdTipoPresupuesto"]), r => Convert.ToDouble(r["Monto"]));
+                Assert.Equal(new Dictionary<int, double> { { 1, 1500 }, { 2, 250 } }, vSuperavit);
+
+                vPeriodos.ReactivarPeriodo(vPeriodo.IdPeriodo, IdEmpresa, clsInfoPeriodosConta.Estados.Activo);
+                clsInfoPeriodosConta vReactivado = vPeriodos.CargarPeriodoConta(IdEmpresa, vPeriodo.IdPeriodo);
+                Assert.Equal(clsInfoPeriodosConta.Estados.Activo, vReactivado.Estado);
+                Assert.Equal(-1, vReactivado.IdPeriodoSgte);
+            }
+            finally
+            {
+                new clsPreCierre().EliminarPreCierre(vPeriodo.IdPeriodo, IdEmpresa);
+                vPeriodos.EliminarPeriodosConta(vPeriodo.IdPeriodo, IdEmpresa);
+                vPeriodos.EliminarPeriodosConta(vSiguiente.IdPeriodo, IdEmpresa);
+            }
+        }
+
+        [Fact]
+        public void UnPresupuestoSeGuardaConSusLineasSeLeeSeBuscaYSeElimina()
+        {
+            clsPresupuestos vPresupuestos = new clsPresupuestos();
+            long vIdPresupuesto = vPresupuestos.InsertarPresupuestos(new clsInfoPresupuestos(IdEmpresa, "Presupuesto 2030",
+                clsInfoPresupuestos.Clasificaciones.Ordinario, 7, clsInfoPresupuestos.Estados.Activo, new DateTime(2030, 1, 1),
+                new DateTime(2030, 12, 31), "Acta 12", new DateTime(2029, 12, 15)));
+            try
+            {
+                clsPresupuestoDetalle vDetalle = new clsPresupuestoDetalle();
+                vDetalle.InsertarPresupuestoDetalle(new clsInfoPresupuestoDetalle(vIdPresupuesto, IdEmpresa, "4-01", "Ventas", 2500, 1));
+                vDetalle.InsertarPresupuestoDetalle(new clsInfoPresupuestoDetalle(vIdPresupuesto, IdEmpresa, "4-01", "Ventas", 900, 2));
+
+                clsInfoPresupuestos vLeido = vPresupuestos.CargarPresupuesto(vIdPresupuesto, IdEmpresa);
+                Assert.Equal("Presupuesto 2030", vLeido.DesripcionPresupuesto);
+                Assert.Equal(clsInfoPresupuestos.Clasificaciones.Ordinario, vLeido.Clasificacion);
+                Assert.Equal(7, vLeido.IdFuente);
+                Assert.Equal("Acta 12", vLeido.Acta);
+
+                // frmPresupuestos lee cada celda de la cuenta y el tipo con la clasificación -1 (todas).
+                DataRow vLinea = vDetalle.CargarPresupuestoDetalle(vIdPresupuesto, IdEmpresa, (clsInfoPresupuestos.Clasificaciones)(-1), 2,
+                    new DateTime(1900, 1, 1), new DateTime(2200, 1, 1), "4-01").Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(900, Convert.ToDouble(vLinea["Monto"]), 2);
+                Assert.Contains(vPresupuestos.BusquedaPresupuestos(IdEmpresa).Tables[0].Rows.Cast<DataRow>(),
+                    r => Convert.ToInt64(r["_IdPresupuesto"]) == vIdPresupuesto && r["_Acta"].ToString() == "Acta 12");
+            }
+            finally
+            {
+                vPresupuestos.EliminarPresupuestos(vIdPresupuesto, IdEmpresa);
+            }
+            Assert.Null(vPresupuestos.CargarPresupuesto(vIdPresupuesto, IdEmpresa));
+        }
+    }
+}
