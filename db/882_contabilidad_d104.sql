@@ -352,3 +352,32 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- Facturas pendientes que una transferencia paga (frmComprasVentas, frmDetalleGastos, frmComprasGastosElectronico): cada una
+-- con el número de su próximo abono, el abono (lo pendiente) y el saldo antes del abono, como los lee clsCheques.InsertarCheque.
+-- -1 / '' no filtran; el tipo de factura se compara por sus dos primeras letras ("Crédito" y "CRE").
+CREATE OR REPLACE PROCEDURE Proc_CuentasCobrarPagar_SeleccionarTransferencia(pFechaInicio DATETIME, pFechaFin DATETIME, pIdProveedor BIGINT,
+    pTipo INT, pIdEmpresa INT, pTipoFactura VARCHAR(20), pIdSocio BIGINT, pIdCompraVenta BIGINT, pCajaChica BOOLEAN, pCodigoCentroCosto VARCHAR(50),
+    pCodigoMoneda VARCHAR(10))
+BEGIN
+    SELECT x.IdCompraVenta, x.NumeroFactura, x.Fecha, x.IdProveedor, x.CodigoMoneda, x.TipoCambio, x.Monto, x.Impuestos, x.CodigoCuenta,
+        x.PorcImpuestos AS PorcImpuesto, x.NumAbono, x.Monto - x.Abonado AS Saldo, x.Monto - x.Abonado AS Abono
+    FROM (SELECT cv.IdCompraVenta, cv.NumeroFactura, cv.Fecha, cv.IdProveedor, cv.CodigoMoneda, cv.TipoCambio, cv.Monto, cv.Impuestos,
+              cv.CodigoCuenta, cv.PorcImpuestos,
+              (SELECT COALESCE(MAX(a.NumAbono), 0) + 1 FROM CuentasCobrarPagar a WHERE a.IdCompraVenta = cv.IdCompraVenta AND a.IdEmpresa = cv.IdEmpresa) AS NumAbono,
+              (SELECT COALESCE(SUM(a.MontoAbono), 0) FROM CuentasCobrarPagar a WHERE a.IdCompraVenta = cv.IdCompraVenta AND a.IdEmpresa = cv.IdEmpresa) AS Abonado
+          FROM ComprasVentas cv
+          WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = pTipo AND cv.Estado = 0
+            AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor) AND (pIdCompraVenta = -1 OR cv.IdCompraVenta = pIdCompraVenta)
+            AND (IFNULL(pTipoFactura, '') = '' OR LEFT(cv.TipoFactura, 2) = LEFT(pTipoFactura, 2))
+            AND (IFNULL(pCodigoMoneda, '') = '' OR cv.CodigoMoneda = pCodigoMoneda)
+            AND (IFNULL(pCodigoCentroCosto, '') IN ('', '-1') OR cv.IdCentroCosto = pCodigoCentroCosto)
+            AND (pCajaChica = 0 OR cv.CajaChica = 1)
+            AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)) x
+    WHERE ROUND(x.Monto - x.Abonado, 2) > 0
+    ORDER BY x.Fecha, x.IdCompraVenta;
+END //
+
+DELIMITER ;

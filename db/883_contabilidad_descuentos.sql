@@ -7,6 +7,9 @@ USE Cheques;
 -- Los descuentos del artículo para el cliente, en texto, como los escribe la pantalla ("5+3").
 ALTER TABLE ArticulosXClienteDesc ADD COLUMN IF NOT EXISTS Descuentos VARCHAR(200) NULL;
 
+-- Cédula del cliente que la sincronización de sucursales guarda en la base destino (DAL_SUC clsClientes).
+ALTER TABLE Clientes ADD COLUMN IF NOT EXISTS Cedula VARCHAR(50) NULL;
+
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE Proc_Articulos_InsertarCliente(pIdArticulo BIGINT, pIdProveedor BIGINT, pDescuento DOUBLE, pIdEmpresa INT,
@@ -150,6 +153,30 @@ CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoCosto_SeleccionarXFactura(pIdEmpres
 BEGIN
     SELECT c.IdCosto, c.IdOrden, c.IdEmpresa, c.IdCompraVenta, c.Monto, c.Descripcion
     FROM OrdenTrabajoCosto c WHERE c.IdEmpresa = pIdEmpresa AND c.IdCompraVenta = pIdCompraVenta;
+END //
+
+-- Clientes de la base destino de la sincronización de sucursales (BLL_SUC clsGeneral): el alta devuelve su id.
+CREATE OR REPLACE PROCEDURE Proc_Clientes_Insertar(pCedula VARCHAR(50), pNombre VARCHAR(500))
+BEGIN
+    INSERT INTO Clientes (IdEmpresa, NombreCliente, Cedula) VALUES (-1, pNombre, pCedula);
+    SELECT CAST(LAST_INSERT_ID() AS SIGNED) AS IdCliente;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Clientes_Eliminar(pIdCliente BIGINT)
+BEGIN
+    DELETE FROM Clientes WHERE IdCliente = pIdCliente;
+END //
+
+-- Exportar a Excel (frmExportarDatos) y actualización dinámica: lee la vista que nombra la pantalla (vExportar<consulta>,
+-- vActualizacion<tabla>) de la empresa, con las columnas y los filtros que arma la pantalla ("*" y "" desde frmExportarDatos).
+CREATE OR REPLACE PROCEDURE Proc_Exportacion_Ejecutar(pVistaExportar VARCHAR(100), pIdEmpresa INT, pCampos VARCHAR(4000), pFiltros VARCHAR(4000))
+BEGIN
+    SET @vSql = CONCAT('SELECT ', IF(IFNULL(pCampos, '') = '', '*', REPLACE(REPLACE(pCampos, '[', '`'), ']', '`')), ' FROM `',
+                       REPLACE(pVistaExportar, '`', ''), '` WHERE IdEmpresa = ?', REPLACE(REPLACE(IFNULL(pFiltros, ''), '[', '`'), ']', '`'));
+    SET @vIdEmpresa = pIdEmpresa;
+    PREPARE vConsulta FROM @vSql;
+    EXECUTE vConsulta USING @vIdEmpresa;
+    DEALLOCATE PREPARE vConsulta;
 END //
 
 DELIMITER ;
