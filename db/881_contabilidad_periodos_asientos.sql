@@ -96,12 +96,16 @@ BEGIN
       AND DATE(Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin);
 END //
 
--- Movimientos de una cuenta (y centro de costo; '' todos) en el rango.
+-- Movimientos de una cuenta (y centro de costo; '' todos) en el rango, con las columnas de frmMovimientosCuentas.
 CREATE OR REPLACE PROCEDURE Proc_CuentasMovimientos_Seleccionar(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pCodigoCuenta VARCHAR(50),
     pIdCentroCosto VARCHAR(50))
 BEGIN
-    SELECT d.IdDetalle, d.IdAsiento, a.Fecha, a.Descripcion, d.CodigoCuenta, d.Debe, d.Haber, d.IdCentroCosto
+    SELECT a.IdAsiento, a.IdEmpresa, p.IdPeriodo, a.Fecha, a.Fecha AS FechaMovimiento, a.Descripcion, a.Modulo, CAST(a.Modulo AS CHAR) AS DModulo,
+        a.Referencia, a.Referencia2, a.Referencia3, a.Estado, a.Usuario, a.Monto, d.IdDetalle, d.CodigoCuenta, d.IdCentroCosto,
+        cc.DescripcionCentroCosto AS CentroCosto, d.Debe, d.Haber
     FROM AsientosDetalles d JOIN Asientos a ON a.IdAsiento = d.IdAsiento AND a.IdEmpresa = d.IdEmpresa
+    LEFT JOIN PeriodosConta p ON p.IdEmpresa = a.IdEmpresa AND DATE(a.Fecha) BETWEEN DATE(p.FechaInicio) AND DATE(p.FechaFin)
+    LEFT JOIN CentrosCosto cc ON cc.IdCentroCosto = d.IdCentroCosto AND cc.IdEmpresa = d.IdEmpresa
     WHERE d.IdEmpresa = pIdEmpresa AND d.CodigoCuenta = pCodigoCuenta AND a.Estado <> 4
       AND (IFNULL(pIdCentroCosto, '') = '' OR pIdCentroCosto = '-1' OR d.IdCentroCosto = pIdCentroCosto)
       AND DATE(a.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)

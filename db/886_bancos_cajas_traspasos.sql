@@ -339,12 +339,16 @@ BEGIN
     WHERE IdEmpresa = pIdEmpresa AND CuentaBancaria = pCuentaBancaria AND DATE(Fecha) <= DATE(pFecha) AND Estado <> 1;
 END //
 
--- Consulta de movimientos por beneficiario, banco, cuenta y documento (-1 / '' no filtran).
+-- Consulta de movimientos por beneficiario, banco, cuenta y documento (-1 / '' no filtran), con las columnas de
+-- frmConsultaMovBancarios (NoDocumentoNuevo es la casilla donde la pantalla escribe el número nuevo).
 CREATE OR REPLACE PROCEDURE Proc_MovBancarios_Consulta(pIdEmpresa INT, pIdProveedor BIGINT, pIdEmpleado BIGINT, pIdBanco INT,
     pCuentaBancaria VARCHAR(50), pNumDocumento VARCHAR(50), pFechaInicio DATETIME, pFechaFin DATETIME)
 BEGIN
-    SELECT m.IdMovimiento, m.Fecha, m.CuentaBancaria, b.NombreBanco, m.NoDocumento, m.Tipo, m.MontoDebe, m.MontoHaber, m.Observaciones,
-        m.Estado, COALESCE(p.NombreProveedor, e.NombreEmpleado, '') AS Beneficiario
+    SELECT m.IdMovimiento, m.Fecha, m.CuentaBancaria, b.NombreBanco, cb.CodigoMoneda, m.NoDocumento,
+        CAST(IF(m.NoDocumento REGEXP '^[0-9]+$', m.NoDocumento, 0) AS SIGNED) AS NoDocumentoNuevo, m.Tipo, m.MontoDebe, m.MontoHaber,
+        m.MontoDebe AS Debe, m.MontoHaber AS Haber, m.Observaciones, m.Estado,
+        ELT(m.Estado + 1, 'Activo', 'Anulado', 'Conciliado', 'No Cambiado', 'Conciliado Manual', 'Pendiente Conciliar', 'Prenegociado Banco') AS DEstado,
+        COALESCE(p.NombreProveedor, e.NombreEmpleado, '') AS Beneficiario
     FROM MovBancarios m
     LEFT JOIN CuentasBancarias cb ON cb.IdEmpresa = m.IdEmpresa AND cb.CuentaBancaria = m.CuentaBancaria
     LEFT JOIN Banco b ON b.IdBanco = cb.IdBanco
