@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using BLLCheques;
+using Cheques;
 using InfoCheques;
 using Xunit;
 
@@ -83,6 +85,70 @@ namespace Tests
                 vPresupuestos.EliminarPresupuestos(vIdPresupuesto, IdEmpresa);
             }
             Assert.Null(vPresupuestos.CargarPresupuesto(vIdPresupuesto, IdEmpresa));
+        }
+    }
+
+    /// <summary>
+    /// Pantallas de contabilidad y presupuesto que MenuPantallas.txt deja fuera por falta de un primer catálogo: abren desde
+    /// el menú, sin error, una vez entrado ese catálogo por la capa de negocio en la empresa del programa abierto.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class ContabilidadPantallasTests : IClassFixture<ProgramaAbierto>
+    {
+        private readonly ProgramaAbierto _Programa;
+
+        public ContabilidadPantallasTests(ProgramaAbierto pPrograma)
+        {
+            _Programa = pPrograma;
+        }
+
+        [Fact]
+        public void LasPantallasAbrenConSuPrimerCatalogo()
+        {
+            int vIdEmpresa = (int)typeof(ProgramaAbierto).GetField("_IdEmpresa", ProgramaAbierto.Privado).GetValue(_Programa);
+            new clsTiposImpuestos().InsertarTiposImpuestos(new clsInfoTiposImpuestos(9.481, "94", "IVA de prueba 9481"));
+            clsTiposPresupuesto vTipos = new clsTiposPresupuesto();
+            clsInfoTiposPresupuesto vTipo = new clsInfoTiposPresupuesto("Operación", vIdEmpresa);
+            vTipos.InsertarTipoPresupuesto(vTipo);
+            clsInfoCategoriasMaquina vCategoria = new clsInfoCategoriasMaquina("Tractores", vIdEmpresa, false);
+            new clsCategoriasMaquina().InsertarCategoriasMaquina(vCategoria);
+            new clsCentrosCosto().InsertarCentrosCosto(new clsInfoCentrosCosto("01", vIdEmpresa, "Central", clsInfoCentrosCosto.Estados.Activo, false,
+                clsInfoCentrosCosto.Tipos.Normal, "", "", "001"));
+            new clsCuentas().InsertarCuenta(new clsInfoCuentas("1", "ACTIVO", vIdEmpresa, clsInfoCuentas.TiposCuenta.Activo, DateTime.Today, 0, "", "", 1,
+                clsInfoCuentas.Estados.Activa, false), new List<clsInfoCuentasCodCAByS>());
+            try
+            {
+                Abrir("mnuDeclaracionImpuestoVenta", "frmImpuestoVentas");
+                Abrir("mnuModificacionPresupuestos", "frmPresupuestoModificacion");
+                Abrir("mnuGenerarPresupuesto", "frmGenerarPresupuesto");
+                Abrir("mnuComparativoPeriodos", "frmComparativoPeriodos");
+                Abrir("mnuContvsAux", "frmRevisionCXCCXP");
+            }
+            finally
+            {
+                new clsCuentas().EliminarCuenta("1", vIdEmpresa);
+                new clsCentrosCosto().EliminarCentrosCosto("01", vIdEmpresa);
+                new clsCategoriasMaquina().EliminarCategoriasMaquina(vCategoria.IdCategoria, vIdEmpresa);
+                foreach (DataRow vFila in vTipos.CargarTipoPresupuesto(vIdEmpresa).Tables[0].Rows)
+                    vTipos.EliminarTipoPresupuesto(Convert.ToInt32(vFila["IdTipoPresupuesto"]), vIdEmpresa);
+                new clsTiposImpuestos().EliminarTiposImpuestos(9.481);
+            }
+        }
+
+        private void Abrir(string pKey, string pPantalla)
+        {
+            string[] vAbiertas = null;
+            IAsyncResult vLlamada = _Programa.Puente.BeginInvoke((Action)(() =>
+            {
+                _Programa.Mensajes.Clear();
+                typeof(frmPrincipalNew).GetMethod("RevisaItemPresionado", ProgramaAbierto.Privado).Invoke(_Programa.Principal, new object[] { pKey });
+                vAbiertas = _Programa.Principal.MdiChildren.Select(f => f.GetType().Name).ToArray();
+                foreach (Form f in _Programa.Principal.MdiChildren) f.Close();
+            }));
+            Assert.True(vLlamada.AsyncWaitHandle.WaitOne(90000), pKey + " no terminó de abrir");
+            _Programa.Puente.EndInvoke(vLlamada);
+            Assert.False(_Programa.Mensajes.Any(m => m.Contains("Exception")), pKey + ": " + string.Join(" | ", _Programa.Mensajes));
+            Assert.Contains(pPantalla, vAbiertas);
         }
     }
 }
