@@ -45,7 +45,7 @@ CREATE TABLE IF NOT EXISTS ConciliacionDetalle (
     KEY IX_ConciliacionDetalle (IdConciliacion)
 );
 
--- Movimiento de una cuenta bancaria (clsInfoMovBancarios); Estado según clsInfoMovBancarios.Estados.
+-- Movimiento de una cuenta bancaria (clsInfoMovBancarios); Estado según clsInfoMovBancarios.Estados; IdDoc el documento que lo hizo.
 CREATE TABLE IF NOT EXISTS MovBancarios (
     IdMovimiento BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
     IdEmpresa INT NOT NULL,
@@ -60,6 +60,7 @@ CREATE TABLE IF NOT EXISTS MovBancarios (
     Modulo INT NOT NULL DEFAULT -1,
     IdProveedor BIGINT NOT NULL DEFAULT -1,
     IdEmpleado BIGINT NOT NULL DEFAULT -1,
+    IdDoc BIGINT NOT NULL DEFAULT -1,
     KEY IX_MovBancarios_Cuenta (IdEmpresa, CuentaBancaria, Fecha)
 );
 
@@ -348,7 +349,7 @@ BEGIN
         CAST(IF(m.NoDocumento REGEXP '^[0-9]+$', m.NoDocumento, 0) AS SIGNED) AS NoDocumentoNuevo, m.Tipo, m.MontoDebe, m.MontoHaber,
         m.MontoDebe AS Debe, m.MontoHaber AS Haber, m.Observaciones, m.Estado,
         ELT(m.Estado + 1, 'Activo', 'Anulado', 'Conciliado', 'No Cambiado', 'Conciliado Manual', 'Pendiente Conciliar', 'Prenegociado Banco') AS DEstado,
-        COALESCE(p.NombreProveedor, e.NombreEmpleado, '') AS Beneficiario
+        COALESCE(p.NombreProveedor, e.NombreEmpleado, '') AS Beneficiario, m.IdDoc
     FROM MovBancarios m
     LEFT JOIN CuentasBancarias cb ON cb.IdEmpresa = m.IdEmpresa AND cb.CuentaBancaria = m.CuentaBancaria
     LEFT JOIN Banco b ON b.IdBanco = cb.IdBanco
