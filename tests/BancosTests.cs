@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -15,6 +16,61 @@ namespace Tests
     public class BancosTests
     {
         private const int IdEmpresa = 9481;
+
+        [Fact]
+        public void UnChequeSeEscribeSeGuardaSeBuscaYSeAnula()
+        {
+            // El banco y la cuenta bancaria del cheque, como los entran frmBancos y frmCuentasBancaria.
+            clsInfoBancos vBanco = new clsInfoBancos("Banco 9481", IdEmpresa);
+            new clsBancos().InsertarBanco(vBanco);
+            new clsCuentasBancarias().InsertarCuentasBancarias(new clsInfoCuentasBancarias("100-9481", IdEmpresa, vBanco.IdBanco,
+                clsInfoCuentasBancarias.Estados.Activo, "1-01", "CRC", -1, "", "", false, -1, 0), "prueba");
+            clsCheques vCheques = new clsCheques();
+            long vIdCheque = -1;
+            try
+            {
+                // Como frmCheques: el número sale del consecutivo de la cuenta y el cheque se guarda con sus líneas.
+                long vNumero = vCheques.CargarConsecutivo(IdEmpresa, clsInfoCheque.Tipos.Cheque, "100-9481");
+                clsInfoCheque vCheque = new clsInfoCheque(vNumero, -1, vBanco.IdBanco, new DateTime(2030, 6, 3), 15000, "QUINCE MIL COLONES",
+                    "100-9481", clsInfoCheque.Tipos.Cheque, "Pago de alquiler", "CRC", clsInfoCheque.Estados.Activo, IdEmpresa, -1, -1, -1,
+                    "prueba", 1, "", "", new DateTime(2030, 6, 3), false);
+                vIdCheque = vCheques.InsertarCheque(vCheque, new ArrayList {
+                    new clsInfoChequeDetalle(-1, "5-01", "Alquiler", 15000, 0, IdEmpresa, ""),
+                    new clsInfoChequeDetalle(-1, "1-01", "Banco", 0, 15000, IdEmpresa, "") },
+                    null, null, null, null, null, null, null, null, false, false, null, null);
+
+                Assert.Equal(vNumero + 1, vCheques.CargarConsecutivo(IdEmpresa, clsInfoCheque.Tipos.Cheque, "100-9481"));
+                Assert.Contains(vCheques.BusquedaCheques(IdEmpresa, clsInfoCheque.Tipos.Cheque, "prueba").Tables[0].Rows.Cast<DataRow>(),
+                    r => Convert.ToInt64(r["_Codigo"]) == vIdCheque);
+                clsInfoCheque vLeido = vCheques.CargarChequeInfo(vIdCheque, IdEmpresa);
+                Assert.Equal(vNumero, vLeido.NumCheque);
+                Assert.Equal(15000, vLeido.MontoNumeros, 2);
+                Assert.Equal(clsInfoCheque.Estados.Activo, vLeido.Estado);
+                Assert.Equal(0, vCheques.VerificarChequeAsociados(IdEmpresa, vIdCheque));
+
+                // Anular sin reponerlo, como frmCheques cuando el usuario no pide uno nuevo: el cheque queda nulo y sus líneas en cero.
+                vLeido.Estado = clsInfoCheque.Estados.Nulo;
+                vLeido.Usuario = "prueba";
+                Assert.Equal(vIdCheque, vCheques.AnularCheque(vLeido, new DateTime(2030, 6, 4), false, -1, "prueba", 0, 0, new DateTime(2030, 6, 3),
+                    false, -1, "", -1, 0, 0, 0));
+                Assert.Equal(clsInfoCheque.Estados.Nulo, vCheques.CargarChequeInfo(vIdCheque, IdEmpresa).Estado);
+                Assert.All(new clsChequesDetalle().CargarChequesDetalle(vIdCheque, IdEmpresa).Tables[0].Rows.Cast<DataRow>(),
+                    r => Assert.Equal(0, Convert.ToDouble(r["MontoDebe"]) + Convert.ToDouble(r["MontoHaber"]), 2));
+            }
+            finally
+            {
+                if (vIdCheque > 0)
+                {
+                    vCheques.EliminarCheque(vIdCheque, IdEmpresa, new DateTime(2030, 6, 3), clsInfoCheque.Tipos.Cheque);
+                    // Un cheque nulo se borra sin sus líneas (clsCheques.EliminarCheque); se quitan con las de sus asientos.
+                    new DALCheques.clsChequesDetalle().EliminarChequeDetalle(-1, vIdCheque, IdEmpresa);
+                    new clsAsientos().EliminarAsientos(vIdCheque.ToString(), clsInfoAsientos.Modulos.Cheques, IdEmpresa);
+                }
+                new clsCuentasBancarias().EliminarCuentasBancarias("100-9481", IdEmpresa, "prueba");
+                new clsBancos().EliminarBanco(vBanco.IdBanco, IdEmpresa);
+            }
+            Assert.Null(vCheques.CargarChequeInfo(vIdCheque, IdEmpresa));
+        }
 
         [Fact]
         public void UnaConciliacionSeGuardaConSusLineasSeCargaPorFechaYSeElimina()
