@@ -3,7 +3,8 @@
 -- frmListaRecepcionDocumentos, frmReportes): líneas de la declaración, sus subreportes y los documentos que la forman.
 -- Parámetros en el orden del DAL (DALCheques.clsD104Declaracion, clsD104Compras, clsD104ComprasAcreditables, clsD104Creditos,
 -- clsD104Ventas, clsD104VentasSujetas, clsImpuestoVentas, clsImpuestoVentasDetalle, clsComprasVentas, clsComprasVentasImpuestos,
--- clsDetalleGastosDetalle, clsDepreciacion, clsDeclaracionD151). El encabezado D104Declaracion es de db/677.
+-- clsDetalleGastosDetalle, clsDepreciacion, clsDeclaracionD151). El encabezado D104Declaracion es de db/677 y la tabla
+-- DetalleGastosDetalle de db/876.
 USE Cheques;
 
 -- Líneas de la declaración, una tabla por sección (clases clsInfoD104...).
@@ -107,15 +108,6 @@ CREATE TABLE IF NOT EXISTS ImpuestoVentasDetalle (
     Costo DOUBLE NOT NULL DEFAULT 0,
     Credito DOUBLE NOT NULL DEFAULT 0,
     KEY IX_ImpuestoVentasDetalle (IdEmpresa, IdImpuesto)
-);
-
--- Línea de gasto ligada a la línea de la factura electrónica recibida que la originó (clsInfoDetalleGastosDetalle).
-CREATE TABLE IF NOT EXISTS DetalleGastosDetalle (
-    IdDetalleGasto BIGINT NOT NULL,
-    IdCompraVenta BIGINT NOT NULL,
-    IdCompraVentaDetalle BIGINT NOT NULL,
-    IdEmpresa INT NOT NULL,
-    KEY IX_DetalleGastosDetalle (IdEmpresa, IdCompraVenta)
 );
 
 DELIMITER //
