@@ -81,7 +81,8 @@ BEGIN
     ORDER BY ch.Fecha DESC, ch.IdCheque DESC;
 END //
 
--- Un cheque por id, o por número y cuenta (y tipo), o por movimiento bancario (el id del cheque); -1 / '' no filtran.
+-- Un cheque por id, o por número y cuenta (y tipo), o por el movimiento bancario que hizo (MovBancarios.IdDoc, db/886);
+-- -1 / '' no filtran.
 CREATE OR REPLACE PROCEDURE Proc_Cheques_Seleccionar(pIdCheque BIGINT, pIdEmpresa INT, pNumCheque VARCHAR(50), pCuentaBancaria VARCHAR(50),
     pTipo INT, pIdMovimiento BIGINT)
 BEGIN
@@ -97,7 +98,7 @@ BEGIN
     LEFT JOIN Banco b ON b.IdBanco = ch.IdBanco
     WHERE ch.IdEmpresa = pIdEmpresa
       AND (pIdCheque = -1 OR ch.IdCheque = pIdCheque)
-      AND (pIdMovimiento = -1 OR ch.IdCheque = pIdMovimiento)
+      AND (pIdMovimiento = -1 OR ch.IdCheque = (SELECT m.IdDoc FROM MovBancarios m WHERE m.IdMovimiento = pIdMovimiento AND m.IdEmpresa = pIdEmpresa))
       AND (IFNULL(pNumCheque, '') = '' OR CAST(ch.NumCheque AS CHAR) = pNumCheque)
       AND (IFNULL(pCuentaBancaria, '') = '' OR ch.CuentaBancaria = pCuentaBancaria)
       AND (pTipo = -1 OR ch.Tipo = pTipo)
