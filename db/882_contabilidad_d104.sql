@@ -174,19 +174,51 @@ BEGIN
     ORDER BY FechaInicio;
 END //
 
--- Revisión: documentos del rango con su impuesto por tarifa y si aplican crédito.
+-- Revisión (frmD104Revision): ventas, compras y gastos del rango, cada documento con sus montos y su desglose de impuestos
+-- por tarifa (ComprasVentasImpuestos, db/677); DifVenta y DifIVA los calcula la pantalla en cada fila.
 CREATE OR REPLACE PROCEDURE Proc_D104Declaracion_Revision(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME)
 BEGIN
-    SELECT cv.IdCompraVenta, cv.Fecha, cv.NumeroFactura, cv.Tipo, cv.IdProveedor, p.NombreProveedor, p.Cedula, cv.CodigoMoneda,
-        cv.TipoCambio, cv.Monto, cv.Gravado, cv.Exento, cv.Impuestos, i.Impuesto AS PorcImpuesto, i.Monto AS MontoTarifa,
-        i.MontoImpuestos, i.IVACredito, i.IVACosto, i.AplicaCredito, IFNULL(c2.CondicionIVA, 0) AS CondicionIVA
-    FROM ComprasVentas cv
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
-    LEFT JOIN ComprasVentasImpuestos i ON i.IdCompraVenta = cv.IdCompraVenta AND i.IdEmpresa = cv.IdEmpresa
-    LEFT JOIN ComprasVentas2 c2 ON c2.IdCompraVenta = cv.IdCompraVenta AND c2.IdEmpresa = cv.IdEmpresa
-    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Estado <> 1 AND cv.Tipo IN (0, 1, 2, 5, 7, 9, 10, 11, 15, 18, 19)
-      AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
-    ORDER BY cv.Tipo, cv.Fecha, cv.IdCompraVenta;
+    DROP TEMPORARY TABLE IF EXISTS tmpD104Revision;
+    CREATE TEMPORARY TABLE tmpD104Revision AS
+        SELECT CASE WHEN cv.Tipo IN (1, 9) THEN 0 WHEN cv.Tipo IN (0, 11, 18) THEN 1 ELSE 2 END AS Grupo,
+            cv.IdCompraVenta, cv.Tipo AS CTipo, cv.NumeroFactura,
+            IF(CHAR_LENGTH(IFNULL(cv.ClaveFE, '')) >= 41, SUBSTRING(cv.ClaveFE, 22, 20), cv.NumeroFactura) AS NumConsecutivo,
+            IFNULL(cc.CodigoActividad, '') AS CodigoActividad, IFNULL(p.Cedula, '') AS Cedula, IFNULL(cv.ANombreDe, p.NombreProveedor) AS ANombreDe,
+            cv.Fecha, cv.Gravado * IFNULL(cv.TipoCambio, 1) AS Gravado, cv.Exento * IFNULL(cv.TipoCambio, 1) AS Exento,
+            (cv.Gravado + cv.Exento) * IFNULL(cv.TipoCambio, 1) AS VentaNeta,
+            IFNULL((SELECT SUM(i.Monto) FROM ComprasVentasImpuestos i WHERE i.IdCompraVenta = cv.IdCompraVenta AND i.IdEmpresa = cv.IdEmpresa), 0)
+                * IFNULL(cv.TipoCambio, 1) AS VentaNetaImpuestos,
+            IFNULL((SELECT SUM(i.Monto) FROM ComprasVentasImpuestos i WHERE i.IdCompraVenta = cv.IdCompraVenta AND i.IdEmpresa = cv.IdEmpresa
+                AND ROUND(i.Impuesto, 2) = 0), 0) * IFNULL(cv.TipoCambio, 1) AS Impuesto0,
+            IFNULL((SELECT SUM(i.Monto) FROM ComprasVentasImpuestos i WHERE i.IdCompraVenta = cv.IdCompraVenta AND i.IdEmpresa = cv.IdEmpresa
+                AND ROUND(i.Impuesto, 2) = 1), 0) * IFNULL(cv.TipoCambio, 1) AS Impuesto1,
+            IFNULL((SELECT SUM(i.Monto) FROM ComprasVentasImpuestos i WHERE i.IdCompraVenta = cv.IdCompraVenta AND i.IdEmpresa = cv.IdEmpresa
+                AND ROUND(i.Impuesto, 2) = 2), 0) * IFNULL(cv.TipoCambio, 1) AS Impuesto2,
+            IFNULL((SELECT SUM(i.Monto) FROM ComprasVentasImpuestos i WHERE i.IdCompraVenta = cv.IdCompraVenta AND i.IdEmpresa = cv.IdEmpresa
+                AND ROUND(i.Impuesto, 2) = 4), 0) * IFNULL(cv.TipoCambio, 1) AS Impuesto4,
+            IFNULL((SELECT SUM(i.Monto) FROM ComprasVentasImpuestos i WHERE i.IdCompraVenta = cv.IdCompraVenta AND i.IdEmpresa = cv.IdEmpresa
+                AND ROUND(i.Impuesto, 2) = 8), 0) * IFNULL(cv.TipoCambio, 1) AS Impuesto8,
+            IFNULL((SELECT SUM(i.Monto) FROM ComprasVentasImpuestos i WHERE i.IdCompraVenta = cv.IdCompraVenta AND i.IdEmpresa = cv.IdEmpresa
+                AND ROUND(i.Impuesto, 2) = 13), 0) * IFNULL(cv.TipoCambio, 1) AS Impuesto13,
+            cv.Impuestos * IFNULL(cv.TipoCambio, 1) AS IVA,
+            IFNULL((SELECT SUM(i.MontoImpuestos) FROM ComprasVentasImpuestos i WHERE i.IdCompraVenta = cv.IdCompraVenta AND i.IdEmpresa = cv.IdEmpresa), 0)
+                * IFNULL(cv.TipoCambio, 1) AS IVAImpuestos,
+            CAST(0 AS DOUBLE) AS DifVenta, CAST(0 AS DOUBLE) AS DifIVA
+        FROM ComprasVentas cv
+        LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+        LEFT JOIN CentrosCosto cc ON cc.IdCentroCosto = cv.IdCentroCosto AND cc.IdEmpresa = cv.IdEmpresa
+        WHERE cv.IdEmpresa = pIdEmpresa AND cv.Estado <> 1 AND cv.Tipo IN (0, 1, 2, 9, 11, 18) AND IFNULL(cv.EsTemporal, 0) = 0
+          AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin);
+    SELECT IdCompraVenta, CTipo, NumeroFactura, NumConsecutivo, CodigoActividad, Cedula, ANombreDe, Fecha, Gravado, Exento, VentaNeta,
+        VentaNetaImpuestos, Impuesto0, Impuesto1, Impuesto2, Impuesto4, Impuesto8, Impuesto13, IVA, IVAImpuestos, DifVenta, DifIVA
+    FROM tmpD104Revision WHERE Grupo = 0 ORDER BY Fecha, IdCompraVenta;
+    SELECT IdCompraVenta, CTipo, NumeroFactura, NumConsecutivo, CodigoActividad, Cedula, ANombreDe, Fecha, Gravado, Exento, VentaNeta,
+        VentaNetaImpuestos, Impuesto0, Impuesto1, Impuesto2, Impuesto4, Impuesto8, Impuesto13, IVA, IVAImpuestos, DifVenta, DifIVA
+    FROM tmpD104Revision WHERE Grupo = 1 ORDER BY Fecha, IdCompraVenta;
+    SELECT IdCompraVenta, CTipo, NumeroFactura, NumConsecutivo, CodigoActividad, Cedula, ANombreDe, Fecha, Gravado, Exento, VentaNeta,
+        VentaNetaImpuestos, Impuesto0, Impuesto1, Impuesto2, Impuesto4, Impuesto8, Impuesto13, IVA, IVAImpuestos, DifVenta, DifIVA
+    FROM tmpD104Revision WHERE Grupo = 2 ORDER BY Fecha, IdCompraVenta;
+    DROP TEMPORARY TABLE tmpD104Revision;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_Reporte_D104Declaracion(pIdDeclaracion BIGINT, pIdEmpresa INT)
