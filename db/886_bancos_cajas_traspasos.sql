@@ -66,9 +66,10 @@ CREATE TABLE IF NOT EXISTS MovBancarios (
 
 DELIMITER //
 
+-- La pantalla carga la caja escogida por Numero_Caja.
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Cajas(pIdEmpresa INT)
 BEGIN
-    SELECT c.IdCaja AS _Codigo, c.IdCaja AS Numero, c.Fecha, c.CodigoMoneda AS Moneda, c.Observaciones,
+    SELECT c.IdCaja AS Numero_Caja, c.Fecha, c.CodigoMoneda AS Moneda, c.Observaciones,
         (SELECT SUM(d.MontoDebe) FROM CajasDetalle d WHERE d.IdEmpresa = c.IdEmpresa AND d.IdCaja = c.IdCaja) AS Monto,
         CASE c.Estado WHEN 1 THEN 'Nulo' ELSE 'Activo' END AS Estado
     FROM Cajas c WHERE c.IdEmpresa = pIdEmpresa ORDER BY c.Fecha DESC, c.IdCaja DESC;
@@ -122,7 +123,7 @@ END //
 -- Cajas de presupuesto (tablas de db/870).
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_PresuCajas(pIdEmpresa INT)
 BEGIN
-    SELECT c.IdCaja AS _Codigo, c.IdCaja AS Numero, c.Fecha, c.CodigoMoneda AS Moneda, t.NombreTipoPresupuesto AS TipoPresupuesto,
+    SELECT c.IdCaja AS Numero_Caja, c.Fecha, c.CodigoMoneda AS Moneda, t.NombreTipoPresupuesto AS TipoPresupuesto,
         c.Observaciones, (SELECT SUM(d.Monto) FROM PreCajaDetalle d WHERE d.IdEmpresa = c.IdEmpresa AND d.IdCaja = c.IdCaja) AS Monto
     FROM PresuCajas c
     LEFT JOIN TiposPresupuesto t ON t.IdTipoPresupuesto = c.IdTipoPresupuesto
@@ -210,7 +211,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_TraspasosBancos(pIdEmpresa INT)
 BEGIN
-    SELECT t.IdTraspaso AS _Codigo, t.IdTraspaso AS Numero, t.Fecha, t.Detalle, t.CuentaOrigen, t.NumDocOrigen, t.MontoOrigen,
+    SELECT t.IdTraspaso AS _IdTraspaso, t.IdTraspaso AS Numero, t.Fecha, t.Detalle, t.CuentaOrigen, t.NumDocOrigen, t.MontoOrigen,
         t.CuentaDestino, t.NumDocDestino, t.MontoDestino
     FROM TraspasosBancos t WHERE t.IdEmpresa = pIdEmpresa ORDER BY t.Fecha DESC, t.IdTraspaso DESC;
 END //
