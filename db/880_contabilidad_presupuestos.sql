@@ -341,9 +341,10 @@ BEGIN
     DELETE FROM PreDiccionario WHERE IdDiccionario = pIdDiccionario AND IdEmpresa = pIdEmpresa;
 END //
 
+-- Búsquedas: las pantallas leen _IdDiccionario, CodigoCuenta y _NombreCuenta; Codigo y Descripcion del tipo.
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_PreDiccionario(pIdEmpresa INT)
 BEGIN
-    SELECT d.IdDiccionario, d.Descripcion, d.CodigoCuenta, c.NombreCuenta
+    SELECT d.IdDiccionario AS _IdDiccionario, d.Descripcion, d.CodigoCuenta, c.NombreCuenta AS _NombreCuenta
     FROM PreDiccionario d
     LEFT JOIN Cuentas c ON c.IdEmpresa = d.IdEmpresa AND c.CodigoCuenta = d.CodigoCuenta
     WHERE d.IdEmpresa = pIdEmpresa ORDER BY d.Descripcion;
@@ -351,7 +352,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_TiposPresupuesto(pIdEmpresa INT)
 BEGIN
-    SELECT IdTipoPresupuesto, NombreTipoPresupuesto AS DescripcionTipoPresupuesto
+    SELECT IdTipoPresupuesto AS Codigo, NombreTipoPresupuesto AS Descripcion
     FROM TiposPresupuesto WHERE IdEmpresa = pIdEmpresa ORDER BY IdTipoPresupuesto;
 END //
 

@@ -383,9 +383,10 @@ BEGIN
     INSERT IGNORE INTO Actividades (Codigo, Actividad) VALUES (pCodigo, IFNULL(pActividad, ''));
 END //
 
+-- Bancos de planilla: la configuración guarda _IdBancoPlanilla (FrmEmpresas) o el nombre (frmConfiguraciones).
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_PlanillaBancos()
 BEGIN
-    SELECT IdBancoPlanilla AS _Codigo, IdBancoPlanilla AS Codigo, Descripcion, MascaraCuenta FROM BancosPlanilla ORDER BY Descripcion;
+    SELECT IdBancoPlanilla AS _IdBancoPlanilla, Descripcion AS Banco, MascaraCuenta AS _MascaraCuenta FROM BancosPlanilla ORDER BY Descripcion;
 END //
 
 -- Si el consecutivo temporal ya existe con el prefijo dado.
