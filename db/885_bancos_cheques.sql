@@ -194,12 +194,21 @@ BEGIN
     ORDER BY ch.Fecha, ch.NumCheque;
 END //
 
+-- Beneficiarios del cheque (pIdProveedor -1: todos), cada uno con las facturas suyas que el cheque abonó (frmDetallePagoMultiple,
+-- frmChequesPagosMultiples: EnvioCorreo numérico, como lo filtra "EnvioCorreo = 0"; ImgEnvio es la celda de la imagen).
 CREATE OR REPLACE PROCEDURE Proc_ChequesPagosMultiples_Seleccionar(pIdCheque BIGINT, pIdEmpresa INT, pIdProveedor BIGINT)
 BEGIN
-    SELECT m.IdCheque, m.IdEmpresa, m.IdProveedor, p.NombreProveedor, p.CorreoElectronico, m.Monto, m.EnvioCorreo, m.CtaBancaria
+    SELECT m.IdCheque, m.IdEmpresa, ch.NumCheque, m.IdProveedor, p.NombreProveedor, p.CorreoElectronico, m.CtaBancaria, ch.CodigoMoneda,
+        m.Monto, CAST(m.EnvioCorreo AS SIGNED) AS EnvioCorreo, '' AS ImgEnvio, cv.NumeroFactura, cv.Tipo, a.MontoAbono,
+        a.SaldoAnterior - a.MontoAbono AS Saldo
     FROM ChequesPagosMultiples m
+    LEFT JOIN Cheques ch ON ch.IdCheque = m.IdCheque AND ch.IdEmpresa = m.IdEmpresa
     LEFT JOIN Proveedores p ON p.IdProveedor = m.IdProveedor
-    WHERE m.IdCheque = pIdCheque AND m.IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR m.IdProveedor = pIdProveedor);
+    LEFT JOIN CuentasCobrarPagar a ON a.IdCheque = m.IdCheque AND a.IdEmpresa = m.IdEmpresa
+        AND a.IdCompraVenta IN (SELECT c2.IdCompraVenta FROM ComprasVentas c2 WHERE c2.IdProveedor = m.IdProveedor AND c2.IdEmpresa = m.IdEmpresa)
+    LEFT JOIN ComprasVentas cv ON cv.IdCompraVenta = a.IdCompraVenta
+    WHERE m.IdCheque = pIdCheque AND m.IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR m.IdProveedor = pIdProveedor)
+    ORDER BY p.NombreProveedor, cv.NumeroFactura;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_ChequesPagosMultiples_Eliminar(pIdCheque BIGINT, pIdEmpresa INT)
