@@ -232,9 +232,10 @@ BEGIN
     WHERE ch.IdEmpresa = pIdEmpresa ORDER BY ch.Fecha DESC, ch.IdCheque DESC;
 END //
 
+-- frmChequesPresupuesto lee el tipo de presupuesto como IdTipoPresupuesto.
 CREATE OR REPLACE PROCEDURE Proc_PresuCheques_Seleccionar(pIdCheque BIGINT, pIdEmpresa INT)
 BEGIN
-    SELECT ch.*, p.NombreProveedor
+    SELECT ch.*, ch.TipoPresupuesto AS IdTipoPresupuesto, p.NombreProveedor
     FROM PresuChequeEncabezado ch
     LEFT JOIN Proveedores p ON p.IdProveedor = ch.IdProveedor
     WHERE ch.IdCheque = pIdCheque AND ch.IdEmpresa = pIdEmpresa;
