@@ -82,20 +82,25 @@ BEGIN
 END //
 
 -- Un cheque por id, o por número y cuenta (y tipo), o por el movimiento bancario que hizo (MovBancarios.IdDoc, db/886);
--- -1 / '' no filtran.
+-- -1 / '' no filtran. frmCheques toma el beneficiario como proveedor si IdProveedor no es nulo y si no como empleado
+-- (NombreEmpleado); lee además el formato de la cuenta bancaria y el movimiento bancario del cheque.
 CREATE OR REPLACE PROCEDURE Proc_Cheques_Seleccionar(pIdCheque BIGINT, pIdEmpresa INT, pNumCheque VARCHAR(50), pCuentaBancaria VARCHAR(50),
     pTipo INT, pIdMovimiento BIGINT)
 BEGIN
-    SELECT ch.IdCheque, ch.NumCheque, ch.IdProveedor, ch.IdBanco, ch.Fecha, ch.MontoNumeros, ch.MontoLetras, ch.CuentaBancaria,
-        ch.Tipo, ch.Concepto, ch.CodigoMoneda, ch.Estado, ch.IdEmpresa,
+    SELECT ch.IdCheque, ch.NumCheque, NULLIF(ch.IdProveedor, -1) AS IdProveedor, ch.IdBanco, ch.Fecha, ch.MontoNumeros, ch.MontoLetras,
+        ch.CuentaBancaria, ch.Tipo, ch.Concepto, ch.CodigoMoneda, ch.Estado, ch.IdEmpresa,
         COALESCE(p.NombreProveedor, TRIM(CONCAT(e.NombreEmpleado, ' ', IFNULL(e.Apellido1, ''), ' ', IFNULL(e.Apellido2, ''))), '') AS NombreProveedor,
+        TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''), ' ', IFNULL(e.Apellido2, ''))) AS NombreEmpleado,
         ch.IdEmpleado, ch.IdPlanilla, ch.IdLiquidacion, ch.Usuario, ch.TipoCambio, IFNULL(ch.Referencia, '') AS Referencia,
         IFNULL(ch.ActaPresupuesto, '') AS Acta, COALESCE(ch.FechaAprobacionPresupuesto, CAST('1990-01-01' AS DATETIME)) AS FechaAprobacion,
-        ch.EnviarCheque, b.NombreBanco
+        ch.EnviarCheque, b.NombreBanco, IFNULL(cb.IdFormato, -1) AS IdFormato,
+        (SELECT MAX(m.IdMovimiento) FROM MovBancarios m WHERE m.IdEmpresa = ch.IdEmpresa AND m.IdDoc = ch.IdCheque
+            AND m.CuentaBancaria = ch.CuentaBancaria) AS IdMovimiento
     FROM Cheques ch
     LEFT JOIN Proveedores p ON p.IdProveedor = ch.IdProveedor
     LEFT JOIN Empleados e ON e.IdEmpleado = ch.IdEmpleado AND e.IdEmpresa = ch.IdEmpresa
     LEFT JOIN Banco b ON b.IdBanco = ch.IdBanco
+    LEFT JOIN CuentasBancarias cb ON cb.IdEmpresa = ch.IdEmpresa AND cb.CuentaBancaria = ch.CuentaBancaria
     WHERE ch.IdEmpresa = pIdEmpresa
       AND (pIdCheque = -1 OR ch.IdCheque = pIdCheque)
       AND (pIdMovimiento = -1 OR ch.IdCheque = (SELECT m.IdDoc FROM MovBancarios m WHERE m.IdMovimiento = pIdMovimiento AND m.IdEmpresa = pIdEmpresa))
