@@ -7,7 +7,8 @@
 -- DetalleGastosDetalle de db/876.
 USE Cheques;
 
--- Líneas de la declaración, una tabla por sección (clases clsInfoD104...).
+-- Líneas de la declaración, una tabla por sección (clases clsInfoD104...); se van con su declaración al borrarla
+-- (clsD104Declaracion.EliminarD104Declaracion borra solo el encabezado).
 CREATE TABLE IF NOT EXISTS D104Compras (
     IdDetalleCompras INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
     IdDeclaracion BIGINT NOT NULL,
@@ -16,7 +17,8 @@ CREATE TABLE IF NOT EXISTS D104Compras (
     MontoImportado DOUBLE NOT NULL DEFAULT 0,
     MontoLIVA DOUBLE NOT NULL DEFAULT 0,
     CodigoActividad VARCHAR(20) NOT NULL DEFAULT '',
-    KEY IX_D104Compras (IdEmpresa, IdDeclaracion)
+    KEY IX_D104Compras (IdEmpresa, IdDeclaracion),
+    CONSTRAINT FK_D104Compras_Declaracion FOREIGN KEY (IdDeclaracion) REFERENCES D104Declaracion (IdDeclaracion) ON DELETE CASCADE
 );
 
 CREATE TABLE IF NOT EXISTS D104ComprasAcreditables (
@@ -31,7 +33,8 @@ CREATE TABLE IF NOT EXISTS D104ComprasAcreditables (
     CodigoActividad VARCHAR(20) NOT NULL DEFAULT '',
     BienCapitalLocal DOUBLE NOT NULL DEFAULT 0,
     BienCapitalImportado DOUBLE NOT NULL DEFAULT 0,
-    KEY IX_D104ComprasAcreditables (IdEmpresa, IdDeclaracion)
+    KEY IX_D104ComprasAcreditables (IdEmpresa, IdDeclaracion),
+    CONSTRAINT FK_D104ComprasAcreditables_Declaracion FOREIGN KEY (IdDeclaracion) REFERENCES D104Declaracion (IdDeclaracion) ON DELETE CASCADE
 );
 
 CREATE TABLE IF NOT EXISTS D104Creditos (
@@ -49,7 +52,8 @@ CREATE TABLE IF NOT EXISTS D104Creditos (
     CostoIVA DOUBLE NOT NULL DEFAULT 0,
     IVACapitalLocal DOUBLE NOT NULL DEFAULT 0,
     IVACapitalImportado DOUBLE NOT NULL DEFAULT 0,
-    KEY IX_D104Creditos (IdEmpresa, IdDeclaracion)
+    KEY IX_D104Creditos (IdEmpresa, IdDeclaracion),
+    CONSTRAINT FK_D104Creditos_Declaracion FOREIGN KEY (IdDeclaracion) REFERENCES D104Declaracion (IdDeclaracion) ON DELETE CASCADE
 );
 
 CREATE TABLE IF NOT EXISTS D104Ventas (
@@ -66,7 +70,8 @@ CREATE TABLE IF NOT EXISTS D104Ventas (
     MontoCCSS DOUBLE NOT NULL DEFAULT 0,
     MontoMunicipalidad DOUBLE NOT NULL DEFAULT 0,
     CodigoActividad VARCHAR(20) NOT NULL DEFAULT '',
-    KEY IX_D104Ventas (IdEmpresa, IdDeclaracion)
+    KEY IX_D104Ventas (IdEmpresa, IdDeclaracion),
+    CONSTRAINT FK_D104Ventas_Declaracion FOREIGN KEY (IdDeclaracion) REFERENCES D104Declaracion (IdDeclaracion) ON DELETE CASCADE
 );
 
 CREATE TABLE IF NOT EXISTS D104VentasSujetas (
@@ -79,7 +84,8 @@ CREATE TABLE IF NOT EXISTS D104VentasSujetas (
     IVA DOUBLE NOT NULL DEFAULT 0,
     IVADevuelto DOUBLE NOT NULL DEFAULT 0,
     CodigoActividad VARCHAR(20) NOT NULL DEFAULT '',
-    KEY IX_D104VentasSujetas (IdEmpresa, IdDeclaracion)
+    KEY IX_D104VentasSujetas (IdEmpresa, IdDeclaracion),
+    CONSTRAINT FK_D104VentasSujetas_Declaracion FOREIGN KEY (IdDeclaracion) REFERENCES D104Declaracion (IdDeclaracion) ON DELETE CASCADE
 );
 
 -- Declaración de impuesto de ventas y sus líneas por tarifa (clsInfoImpuestoVentas, clsInfoImpuestoVentasDetalle).

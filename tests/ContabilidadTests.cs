@@ -55,6 +55,39 @@ namespace Tests
         }
 
         [Fact]
+        public void LaDeclaracionD104SeGuardaConSusSeccionesSeListaSinPagarYSeElimina()
+        {
+            clsD104Declaracion vDeclaraciones = new clsD104Declaracion();
+            clsInfoD104Declaracion vDeclaracion = new clsInfoD104Declaracion(IdEmpresa, new DateTime(2030, 3, 1), new DateTime(2030, 3, 31), 1300, 500,
+                0, 500, 800, 0, "prueba", DateTime.Now, clsInfoD104Declaracion.Tipos.Unica, 13, 100, 0, 0, clsInfoD104Declaracion.Estados.Activo, -1, 0);
+            // Como frmImpuestoVentas al guardar: el encabezado y cada sección.
+            vDeclaraciones.InsertarD104Declaracion(vDeclaracion,
+                new List<clsInfoD104VentasSujetas> { new clsInfoD104VentasSujetas(-1, -1, IdEmpresa, 13, 10000, 0, 1300, 0, "620100") },
+                new List<clsInfoD104Ventas> { new clsInfoD104Ventas(-1, -1, IdEmpresa, 10000, 0, 0, 0, 0, 0, 0, 0, 0, "620100") },
+                new List<clsInfoD104ComprasAcreditables>(), new List<clsInfoD104Compras>(),
+                new List<clsInfoD104Creditos> { new clsInfoD104Creditos(-1, -1, IdEmpresa, clsInfoD104Creditos.Tipos.Total, 13, 500, 500, 0, 0, 0, 500, 0, 0, 0) },
+                "prueba");
+            try
+            {
+                Assert.True(vDeclaracion.IdDeclaracion > 0);
+                DataRow vSujeta = vDeclaraciones.SubReporteD104(vDeclaracion.IdDeclaracion, IdEmpresa, "VentasSujetas").Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(1300, Convert.ToDouble(vSujeta["IVA"]), 2);
+                Assert.Equal(500, Convert.ToDouble(vDeclaraciones.SubReporteD104CreditosIVA(IdEmpresa, vDeclaracion.IdDeclaracion).Tables[0].Rows[0]["CreditoIVA"]), 2);
+                // frmCheques ofrece para pagar las declaraciones que no están pagadas.
+                Assert.Contains(vDeclaraciones.BusquedaD104Declaracion(IdEmpresa, false).Tables[0].Rows.Cast<DataRow>(),
+                    r => Convert.ToInt64(r["_Codigo"]) == vDeclaracion.IdDeclaracion);
+                vDeclaraciones.ModificarD104DeclaracionEstado(vDeclaracion.IdDeclaracion, IdEmpresa, 77, clsInfoD104Declaracion.Estados.Pagado);
+                Assert.DoesNotContain(vDeclaraciones.BusquedaD104Declaracion(IdEmpresa, false).Tables[0].Rows.Cast<DataRow>(),
+                    r => Convert.ToInt64(r["_Codigo"]) == vDeclaracion.IdDeclaracion);
+            }
+            finally
+            {
+                vDeclaraciones.EliminarD104Declaracion(vDeclaracion.IdDeclaracion, IdEmpresa);
+            }
+            Assert.Empty(vDeclaraciones.CargarDeclaracionXFecha(new DateTime(2030, 3, 1), new DateTime(2030, 3, 31), IdEmpresa).Tables[0].Rows.Cast<DataRow>());
+        }
+
+        [Fact]
         public void UnPresupuestoSeGuardaConSusLineasSeLeeSeBuscaYSeElimina()
         {
             clsPresupuestos vPresupuestos = new clsPresupuestos();
