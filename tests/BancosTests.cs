@@ -109,9 +109,9 @@ namespace Tests
             const string Usuario = "prueba9481";
             // Como frmPermisosUsuarios: primero el catálogo de permisos, luego los del usuario, ambos en un XML.
             new clsPermisos().InsertarPermisos("<Permisos>"
-                + "<Permiso KeyControl=\"mnuPrueba9481A\" Tipo=\"0\" Descripcion=\"Cheques\" Acceso=\"True\"/>"
-                + "<Permiso KeyControl=\"mnuPrueba9481B\" Tipo=\"0\" Descripcion=\"Cajas\" Acceso=\"False\"/>"
-                + "<Permiso KeyControl=\"rptPrueba9481C\" Tipo=\"1\" Descripcion=\"Reporte\" Acceso=\"True\"/></Permisos>");
+                + "<Permiso KeyControl=\"mnuPrueba9481A\" Tipo=\"0\" Descripcion=\"Cheques\" Acceso=\"1\"/>"
+                + "<Permiso KeyControl=\"mnuPrueba9481B\" Tipo=\"0\" Descripcion=\"Cajas\" Acceso=\"0\"/>"
+                + "<Permiso KeyControl=\"rptPrueba9481C\" Tipo=\"1\" Descripcion=\"Reporte\" Acceso=\"1\"/></Permisos>");
             clsUsuarios vUsuarios = new clsUsuarios();
             vUsuarios.InsertarPermiso("<Permisos><Permiso KeyControl=\"mnuPrueba9481A\" LoginName=\"" + Usuario + "\"/>"
                 + "<Permiso KeyControl=\"mnuPrueba9481B\" LoginName=\"" + Usuario + "\"/>"
