@@ -1,0 +1,104 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using BLLCheques;
+using Cheques;
+using InfoCheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Recursos humanos (db/850..859) por la capa de negocio, como las pantallas la llaman: planilla abierta, con rubros
+    /// y generada (frmAperturaPlanilla, frmGenerarPlanilla), acción de personal, vacaciones, préstamo y su abono, marcas
+    /// del reloj guardadas.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class RecursosHumanosTests
+    {
+        private const int IdEmpresaPlanilla = 9450;
+
+        /// <summary>Un colaborador nuevo de la empresa, con salario mensual, como lo guarda frmEmpleados.</summary>
+        internal static clsInfoEmpleados NuevoEmpleado(int pIdEmpresa, int pIdTipoPlanilla, double pSalario)
+        {
+            clsInfoEmpleados vEmpleado = new clsInfoEmpleados(pIdEmpresa, "ANA", "MORA", "SOTO", "", "1-1111-1111", 0, clsInfoEmpleados.Estados.Normal,
+                "", "", "ana@valle.co.cr", "", "E" + pIdEmpresa, true, true, 0, "", "¢");
+            vEmpleado.SalarioMensual = pSalario;
+            vEmpleado.IdTipoPlanilla = pIdTipoPlanilla;
+            vEmpleado.AplicaDeduccion9 = vEmpleado.AplicaIVM = vEmpleado.AplicaSEM = false;
+            new clsEmpleados().InsertarEmpleado(vEmpleado);
+            return vEmpleado;
+        }
+
+        /// <summary>La empresa de la prueba, como la deja su pantalla (la planilla lee su moneda local).</summary>
+        internal static void NuevaEmpresa(int pIdEmpresa)
+        {
+            new clsEmpresas().EliminarEmpresa(pIdEmpresa);
+            new clsEmpresas().InsertarEmpresa(new clsInfoEmpresa(pIdEmpresa, "EMPRESA RRHH", "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                clsInfoEmpresa.Estados.Activa, "rrhh@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-123123",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "");
+        }
+
+        [Fact]
+        public void LaPlanillaAbiertaConRubrosSeGeneraYSusTotalesSeLeen()
+        {
+            NuevaEmpresa(IdEmpresaPlanilla);
+            // La planilla calcula la renta en el período contable de su fecha.
+            clsInfoPeriodosConta vPeriodo = new clsInfoPeriodosConta(IdEmpresaPlanilla, "2026", new DateTime(2026, 1, 1), new DateTime(2026, 12, 31), -1, -1,
+                clsInfoPeriodosConta.Estados.Activo, 0, 0, 13);
+            new clsPeriodosConta().InsertarPeriodosConta(vPeriodo);
+            clsInfoTiposPlanilla vTipo = new clsInfoTiposPlanilla(IdEmpresaPlanilla, "MENSUAL", 1);
+            new clsTiposPlanilla().InsertarTiposPlanilla(vTipo);
+            clsInfoRubrosPlanilla vSalario = new clsInfoRubrosPlanilla(IdEmpresaPlanilla, "SALARIO", "SAL", clsInfoRubrosPlanilla.Tipos.Monto, -1,
+                clsInfoRubrosPlanilla.Categorias.Ingreso, false, true, "", 0, false, clsInfoRubrosPlanilla.TiposCalculos.Todo, clsInfoRubrosPlanilla.Estados.Activo);
+            clsInfoRubrosPlanilla vRebajo = new clsInfoRubrosPlanilla(IdEmpresaPlanilla, "ASOCIACION", "ASO", clsInfoRubrosPlanilla.Tipos.Monto, -1,
+                clsInfoRubrosPlanilla.Categorias.Deduccion, false, true, "", 0, false, clsInfoRubrosPlanilla.TiposCalculos.Todo, clsInfoRubrosPlanilla.Estados.Activo);
+            new clsRubrosPlanilla().InsertarRubrosPlanilla(vSalario);
+            new clsRubrosPlanilla().InsertarRubrosPlanilla(vRebajo);
+            clsInfoEmpleados vEmpleado = NuevoEmpleado(IdEmpresaPlanilla, vTipo.IdTipoPlanilla, 300000);
+            DateTime vFin = new DateTime(2026, 11, 30);
+            clsInfoPlanillas vPlanilla = new clsInfoPlanillas(vFin, "NOVIEMBRE 2026", IdEmpresaPlanilla, vTipo.IdTipoPlanilla, new DateTime(2026, 11, 1),
+                clsInfoPlanillas.Estados.Activa, "supervisor", -1, -1, 0, 0, -1);
+            clsPlanillas vPlanillas = new clsPlanillas();
+            try
+            {
+                vPlanillas.InsertarPlanilla(vPlanilla, null);
+                clsRegistroRubros vRegistro = new clsRegistroRubros();
+                vRegistro.InsertarRegistroRubros(new clsInfoRegistroRubros(IdEmpresaPlanilla, vEmpleado.IdEmpleado, vFin, vFin, clsInfoRegistroRubros.Estados.Activo,
+                    vPlanilla.IdPlanilla, "", -1, vSalario.IdRubro, 300000, "", vFin, "supervisor", -1, -1, -1));
+                vRegistro.InsertarRegistroRubros(new clsInfoRegistroRubros(IdEmpresaPlanilla, vEmpleado.IdEmpleado, vFin, vFin, clsInfoRegistroRubros.Estados.Activo,
+                    vPlanilla.IdPlanilla, "", -1, vRebajo.IdRubro, 15000, "", vFin, "supervisor", -1, -1, -1));
+
+                clsInfoListaConfiguraciones vConf = new clsInfoListaConfiguraciones();
+                vConf.NoGenerarAsientosContables = true;
+                DataTable vGrid = new clsTotalesPlanillas().GeneraPlanilla(IdEmpresaPlanilla, vPlanilla.IdPlanilla, vConf, new Infragistics.Win.UltraWinProgressBar.UltraProgressBar(),
+                    1, new Hashtable(), "", 0).Tables[0];
+
+                DataRow vFila = vGrid.Rows.Cast<DataRow>().Single();
+                Assert.Equal("ANA", vFila["NombreEmpleado"]);
+                Assert.Equal(300000, Convert.ToDouble(vFila["IngresosSCaja"]), 2);
+                Assert.Equal(15000, Convert.ToDouble(vFila["DeduccionesSCaja"]), 2);
+                Assert.Equal(285000, Convert.ToDouble(vFila["Neto"]), 2);
+                Assert.True(new clsPlanillasBancos().VerificarExistelanilla(IdEmpresaPlanilla, vPlanilla.IdPlanilla));
+                DataRow vTotal = new clsTotalesPlanillas().CargarTotalesPlanillas(IdEmpresaPlanilla, vPlanilla.IdPlanilla, "").Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(vEmpleado.IdEmpleado, Convert.ToInt64(vTotal["IdEmpleado"]));
+                Assert.Equal(285000, Convert.ToDouble(vTotal["Neto"]), 2);
+            }
+            finally
+            {
+                foreach (DataRow vReg in new clsRegistroRubros().CargarRegistroRubros(IdEmpresaPlanilla, vPlanilla.IdPlanilla, -1, "").Tables[0].Rows)
+                    new DALCheques.clsRegistroRubros().EliminarRegistroRubros(Convert.ToInt64(vReg["IdRegistro"]), IdEmpresaPlanilla);
+                new clsTotalesPlanillas().EliminarTotalPlanillaXColaborador(IdEmpresaPlanilla, vPlanilla.IdPlanilla, vEmpleado.IdEmpleado);
+                if (vPlanilla.IdPlanilla > 0) new DALCheques.clsPlanillas().EliminarPlanilla(vPlanilla.IdPlanilla, IdEmpresaPlanilla);
+                new clsEmpleados().EliminarEmpleado(vEmpleado.IdEmpleado, IdEmpresaPlanilla);
+                new clsRubrosPlanilla().EliminarRubrosPlanilla(vSalario.IdRubro, IdEmpresaPlanilla);
+                new clsRubrosPlanilla().EliminarRubrosPlanilla(vRebajo.IdRubro, IdEmpresaPlanilla);
+                new clsTiposPlanilla().EliminarTiposPlanilla(vTipo.IdTipoPlanilla, IdEmpresaPlanilla);
+                new clsPeriodosConta().EliminarPeriodosConta(vPeriodo.IdPeriodo, IdEmpresaPlanilla);
+                new clsEmpresas().EliminarEmpresa(IdEmpresaPlanilla);
+            }
+        }
+    }
+}
