@@ -220,11 +220,12 @@ BEGIN
     SELECT COALESCE(MAX(CAST(NumSolicitud AS SIGNED)), 0) + 1 AS Consecutivo FROM AccionPersonal WHERE IdEmpresa = pIdEmpresa;
 END //
 
--- Acciones de personal con sus descripciones; pIdAccion, pEstado y pTipo -1: todas.
+-- Acciones de personal con sus descripciones; pIdAccion, pEstado y pTipo -1: todas. Estado va como número (el BLL y
+-- frmAccionPersonalAprobacion lo leen con int.Parse); su descripción en DEstado.
 CREATE OR REPLACE PROCEDURE Proc_AccionPersonal_Seleccionar(pIdEmpresa INT, pIdAccion BIGINT, pEstado INT, pTipo INT)
 BEGIN
     SELECT a.IdAccion, a.IdEmpresa, a.NumSolicitud, a.FechaSolicitud, a.FechaAprobacion, a.Estado AS IdEstado,
-        fn_DescEstadoAccionPersonal(a.Estado) AS Estado, a.IdEmpleado,
+        a.Estado, fn_DescEstadoAccionPersonal(a.Estado) AS DEstado, a.IdEmpleado,
         CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreEmpleado, a.Tipo AS IdTipo,
         fn_DescTipoAccionPersonal(a.Tipo) AS Tipo, a.Observaciones, a.UsuarioCreacion, a.UsuarioAprobacion, a.MontoAumento,
         a.MontoAnterior, a.IdPuestoNuevo, a.IdPuestoAnterior, a.CodigoDepartNuevo, a.CodigoDepartAnterior, d.NombreDepartamento,

@@ -75,7 +75,8 @@ namespace Cheques
             // A new business object is created on each load, and the approve and deny methods
             // replace it the same way before use.
             objAccionPersonal = new BLLCheques.clsAccionPersonal();
-            dgDatos.DataSource = objAccionPersonal.CargarAccionPersonal(GIdEmpresa, -1, clsInfoAccionPersonal.Estados.Pendiente, clsInfoAccionPersonal.Tipos.Todos).Tables[0];
+            // Pending is the state frmAccionPersonal saves a new request in, Anulado.
+            dgDatos.DataSource = objAccionPersonal.CargarAccionPersonal(GIdEmpresa, -1, clsInfoAccionPersonal.Estados.Anulado, clsInfoAccionPersonal.Tipos.Todos).Tables[0];
 
             dgDatos.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
 
