@@ -33,6 +33,8 @@ CREATE OR REPLACE PROCEDURE Proc_RubrosPlanilla_Insertar(pIdRubro BIGINT, pIdEmp
 BEGIN
     DECLARE vIdRubro BIGINT;
     SELECT IFNULL(MAX(IdRubro), 0) + 1 INTO vIdRubro FROM RubrosPlanilla WHERE IdEmpresa = pIdEmpresa;
+    -- Un rubro fijo (frmRubrosPlanilla, Rubros Fijos) llega con su código, que la generación de la planilla busca.
+    IF pIdRubro > 0 THEN SET vIdRubro = pIdRubro; END IF;
     INSERT INTO RubrosPlanilla (IdRubro, IdEmpresa, Nombre, Alias, Tipo, Padre, Categoria, AplicaCaja, PermiteBorrar, CodigoCuenta,
         Valor, AcumulaExtrasSemanal, TipoCalculo, Estado)
     VALUES (vIdRubro, pIdEmpresa, pNombre, pAlias, pTipo, pPadre, pCategoria, pAplicaCaja, pPermiteBorrar, pCodigoCuenta,

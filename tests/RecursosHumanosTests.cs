@@ -55,6 +55,10 @@ namespace Tests
                 clsInfoRubrosPlanilla.Categorias.Ingreso, false, true, "", 0, false, clsInfoRubrosPlanilla.TiposCalculos.Todo, clsInfoRubrosPlanilla.Estados.Activo);
             clsInfoRubrosPlanilla vRebajo = new clsInfoRubrosPlanilla(IdEmpresaPlanilla, "ASOCIACION", "ASO", clsInfoRubrosPlanilla.Tipos.Monto, -1,
                 clsInfoRubrosPlanilla.Categorias.Deduccion, false, true, "", 0, false, clsInfoRubrosPlanilla.TiposCalculos.Todo, clsInfoRubrosPlanilla.Estados.Activo);
+            // El rubro fijo de días de vacaciones, con su código (frmRubrosPlanilla, Rubros Fijos).
+            clsInfoRubrosPlanilla vDiasVacaciones = new clsInfoRubrosPlanilla(40, IdEmpresaPlanilla, "Días Vacaciones", "VAC-D", clsInfoRubrosPlanilla.Tipos.CantidadDias, -1,
+                clsInfoRubrosPlanilla.Categorias.Ingreso, true, true, "", 0, false, clsInfoRubrosPlanilla.TiposCalculos.Todo, clsInfoRubrosPlanilla.Estados.Activo);
+            new clsRubrosPlanilla().InsertarRubrosPlanilla(vDiasVacaciones);
             new clsRubrosPlanilla().InsertarRubrosPlanilla(vSalario);
             new clsRubrosPlanilla().InsertarRubrosPlanilla(vRebajo);
             clsInfoEmpleados vEmpleado = NuevoEmpleado(IdEmpresaPlanilla, vTipo.IdTipoPlanilla, 300000);
@@ -70,11 +74,16 @@ namespace Tests
                     vPlanilla.IdPlanilla, "", -1, vSalario.IdRubro, 300000, "", vFin, "supervisor", -1, -1, -1));
                 vRegistro.InsertarRegistroRubros(new clsInfoRegistroRubros(IdEmpresaPlanilla, vEmpleado.IdEmpleado, vFin, vFin, clsInfoRegistroRubros.Estados.Activo,
                     vPlanilla.IdPlanilla, "", -1, vRebajo.IdRubro, 15000, "", vFin, "supervisor", -1, -1, -1));
+                // Un día de vacaciones en las fechas de la planilla, que el usuario aplica al generarla (frmDefinirIncapacidadVacaciones).
+                new clsVacaciones().InsertarVacaciones(new clsInfoVacaciones(vEmpleado.IdEmpleado, IdEmpresaPlanilla, new DateTime(2026, 11, 10), "VACACIONES", 0, true, -1));
+                DataRow vAplicar = new clsIncapacidad().ObtenerIncapacidadesVacacionesPorFechas(IdEmpresaPlanilla, vPlanilla.FechaInicio, vPlanilla.Fecha, "").Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(1, Convert.ToInt32(vAplicar["CantVacaciones"]));
+                Hashtable vHtAplicar = new Hashtable { { vEmpleado.IdEmpleado, vEmpleado.IdEmpleado } };
 
                 clsInfoListaConfiguraciones vConf = new clsInfoListaConfiguraciones();
                 vConf.NoGenerarAsientosContables = true;
                 DataTable vGrid = new clsTotalesPlanillas().GeneraPlanilla(IdEmpresaPlanilla, vPlanilla.IdPlanilla, vConf, new Infragistics.Win.UltraWinProgressBar.UltraProgressBar(),
-                    1, new Hashtable(), "", 0).Tables[0];
+                    1, vHtAplicar, "", 0).Tables[0];
 
                 DataRow vFila = vGrid.Rows.Cast<DataRow>().Single();
                 Assert.Equal("ANA", vFila["NombreEmpleado"]);
@@ -85,6 +94,10 @@ namespace Tests
                 DataRow vTotal = new clsTotalesPlanillas().CargarTotalesPlanillas(IdEmpresaPlanilla, vPlanilla.IdPlanilla, "").Tables[0].Rows.Cast<DataRow>().Single();
                 Assert.Equal(vEmpleado.IdEmpleado, Convert.ToInt64(vTotal["IdEmpleado"]));
                 Assert.Equal(285000, Convert.ToDouble(vTotal["Neto"]), 2);
+                // El día de vacaciones quedó en la planilla, como rubro de días de vacaciones.
+                Assert.Equal(vPlanilla.IdPlanilla, Convert.ToInt64(new clsVacaciones().CargarVacaciones(IdEmpresaPlanilla, vEmpleado.IdEmpleado).Tables[0].Rows[0]["IdPlanilla"]));
+                Assert.Contains(new clsRegistroRubros().CargarRegistroRubros(IdEmpresaPlanilla, vPlanilla.IdPlanilla, vEmpleado.IdEmpleado, "").Tables[0].Rows.Cast<DataRow>(),
+                    r => Convert.ToInt64(r["IdRubro"]) == 40);
             }
             finally
             {
@@ -93,6 +106,9 @@ namespace Tests
                 new clsTotalesPlanillas().EliminarTotalPlanillaXColaborador(IdEmpresaPlanilla, vPlanilla.IdPlanilla, vEmpleado.IdEmpleado);
                 if (vPlanilla.IdPlanilla > 0) new DALCheques.clsPlanillas().EliminarPlanilla(vPlanilla.IdPlanilla, IdEmpresaPlanilla);
                 new clsEmpleados().EliminarEmpleado(vEmpleado.IdEmpleado, IdEmpresaPlanilla);
+                foreach (DataRow vVac in new clsVacaciones().CargarVacaciones(IdEmpresaPlanilla, vEmpleado.IdEmpleado).Tables[0].Rows)
+                    new clsVacaciones().EliminarVacaciones(Convert.ToInt32(vVac["IdVacaciones"]), vEmpleado.IdEmpleado, IdEmpresaPlanilla);
+                new clsRubrosPlanilla().EliminarRubrosPlanilla(40, IdEmpresaPlanilla);
                 new clsRubrosPlanilla().EliminarRubrosPlanilla(vSalario.IdRubro, IdEmpresaPlanilla);
                 new clsRubrosPlanilla().EliminarRubrosPlanilla(vRebajo.IdRubro, IdEmpresaPlanilla);
                 new clsTiposPlanilla().EliminarTiposPlanilla(vTipo.IdTipoPlanilla, IdEmpresaPlanilla);
