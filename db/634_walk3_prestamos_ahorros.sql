@@ -144,16 +144,33 @@ BEGIN
     ORDER BY NombreEmpleado;
 END //
 
--- Control de los préstamos a la fecha.
+-- Control de los préstamos a la fecha: el guardado de esa fecha, o, si no lo hay, el que se calcula para los préstamos
+-- activos (Estado 1) desde su saldo actual: interés del mes (tasa anual / 12), deducciones registradas después del
+-- último control hasta la fecha; la amortización es lo deducido que pasa del interés.
 CREATE OR REPLACE PROCEDURE Proc_ControlPrestamos_Seleccionar(pIdEmpresa INT, pFecha DATETIME)
 BEGIN
-    SELECT c.IdControlPrestamo, c.IdEmpresa, c.IdPrestamo, e.Codigo, CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreEmpleado,
-        c.Fecha, c.SaldoAnterior, c.Intereses, c.InteresesAcumulados, c.Amortizaciones, c.Deducciones, c.SaldoFinal, c.PorCobrar
-    FROM ControlPrestamos c
-    INNER JOIN Prestamos p ON p.IdEmpresa = c.IdEmpresa AND p.IdPrestamo = c.IdPrestamo
-    LEFT JOIN Empleados e ON e.IdEmpresa = p.IdEmpresa AND e.IdEmpleado = p.IdEmpleado
-    WHERE c.IdEmpresa = pIdEmpresa AND DATE(c.Fecha) = DATE(pFecha)
-    ORDER BY NombreEmpleado;
+    IF EXISTS (SELECT 1 FROM ControlPrestamos WHERE IdEmpresa = pIdEmpresa AND DATE(Fecha) = DATE(pFecha)) THEN
+        SELECT c.IdControlPrestamo, c.IdEmpresa, c.IdPrestamo, e.Codigo, CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreEmpleado,
+            c.Fecha, c.SaldoAnterior, c.Intereses, c.InteresesAcumulados, c.Amortizaciones, c.Deducciones, c.SaldoFinal, c.PorCobrar
+        FROM ControlPrestamos c
+        INNER JOIN Prestamos p ON p.IdEmpresa = c.IdEmpresa AND p.IdPrestamo = c.IdPrestamo
+        LEFT JOIN Empleados e ON e.IdEmpresa = p.IdEmpresa AND e.IdEmpleado = p.IdEmpleado
+        WHERE c.IdEmpresa = pIdEmpresa AND DATE(c.Fecha) = DATE(pFecha)
+        ORDER BY NombreEmpleado;
+    ELSE
+        SELECT -1 AS IdControlPrestamo, x.IdEmpresa, x.IdPrestamo, x.Codigo, x.NombreEmpleado, pFecha AS Fecha, x.SaldoAnterior,
+            x.Intereses, x.InteresesAcumulados + x.Intereses AS InteresesAcumulados, GREATEST(x.Deducciones - x.Intereses, 0) AS Amortizaciones,
+            x.Deducciones, ROUND(x.SaldoAnterior + x.Intereses - x.Deducciones, 2) AS SaldoFinal, 0.0 AS PorCobrar
+        FROM (SELECT p.IdEmpresa, p.IdPrestamo, e.Codigo, CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreEmpleado,
+                  p.SaldoActual AS SaldoAnterior, ROUND(p.SaldoActual * p.TasaInteres / 1200, 2) AS Intereses, p.InteresesAcumulados,
+                  IFNULL((SELECT SUM(d.Monto) FROM PrestamosDeducciones d WHERE d.IdEmpresa = p.IdEmpresa AND d.IdPrestamo = p.IdPrestamo
+                          AND DATE(d.Fecha) <= DATE(pFecha)
+                          AND DATE(d.Fecha) > IFNULL((SELECT MAX(DATE(c.Fecha)) FROM ControlPrestamos c WHERE c.IdEmpresa = p.IdEmpresa AND c.IdPrestamo = p.IdPrestamo), '1900-01-01')), 0) AS Deducciones
+              FROM Prestamos p
+              LEFT JOIN Empleados e ON e.IdEmpresa = p.IdEmpresa AND e.IdEmpleado = p.IdEmpleado
+              WHERE p.IdEmpresa = pIdEmpresa AND p.Estado = 1 AND DATE(p.Fecha) <= DATE(pFecha)) x
+        ORDER BY x.NombreEmpleado;
+    END IF;
 END //
 
 -- Préstamos por cobrar con saldo, del proveedor o colaborador (-1: todos; pSoloEmpleados: solo los de

@@ -19,6 +19,8 @@ namespace Tests
     public class RecursosHumanosTests
     {
         private const int IdEmpresaPlanilla = 9450;
+        private const int IdEmpresaAcciones = 9451;
+        private const int IdEmpresaPrestamos = 9452;
 
         /// <summary>Un colaborador nuevo de la empresa, con salario mensual, como lo guarda frmEmpleados.</summary>
         internal static clsInfoEmpleados NuevoEmpleado(int pIdEmpresa, int pIdTipoPlanilla, double pSalario)
@@ -114,6 +116,82 @@ namespace Tests
                 new clsTiposPlanilla().EliminarTiposPlanilla(vTipo.IdTipoPlanilla, IdEmpresaPlanilla);
                 new clsPeriodosConta().EliminarPeriodosConta(vPeriodo.IdPeriodo, IdEmpresaPlanilla);
                 new clsEmpresas().EliminarEmpresa(IdEmpresaPlanilla);
+            }
+        }
+
+        [Fact]
+        public void LaSolicitudDeVacacionesSeGuardaSeCargaYNoSePuedePedirDosVecesEnLasMismasFechas()
+        {
+            clsInfoEmpleados vEmpleado = NuevoEmpleado(IdEmpresaAcciones, 1, 300000);
+            clsAccionPersonal vAcciones = new clsAccionPersonal();
+            string vNumero = vAcciones.CargarAccionPersonalConsecutivo(IdEmpresaAcciones);
+            // Como la guarda frmAccionPersonal: una solicitud nueva queda en Anulado hasta su aprobación.
+            clsInfoAccionPersonal vAccion = new clsInfoAccionPersonal(IdEmpresaAcciones, vNumero, new DateTime(2026, 11, 2), new DateTime(1990, 1, 1),
+                clsInfoAccionPersonal.Estados.Anulado, vEmpleado.IdEmpleado, clsInfoAccionPersonal.Tipos.Vacaciones, "VACACIONES", "supervisor", "",
+                0, vEmpleado.SalarioMensual, -1, 0, "", "", new DateTime(2026, 11, 16), new DateTime(2026, 11, 20), "");
+            try
+            {
+                vAcciones.InsertarAccionPersonal(vAccion);
+
+                Assert.Equal("1", vNumero);
+                Assert.True(vAcciones.ExisteNumeroSolicitud(IdEmpresaAcciones, vNumero));
+                Assert.Equal((long.Parse(vNumero) + 1).ToString(), vAcciones.CargarAccionPersonalConsecutivo(IdEmpresaAcciones));
+                clsInfoAccionPersonal vCargada = vAcciones.CargarAccionPersonal(IdEmpresaAcciones, vAccion.IdAccion, -1, clsInfoAccionPersonal.Tipos.Vacaciones);
+                Assert.Equal(clsInfoAccionPersonal.Estados.Anulado, vCargada.Estado);
+                Assert.Equal(new DateTime(2026, 11, 20), vCargada.FechaHasta);
+                // La lista por aprobar (frmAccionPersonalAprobacion) la trae.
+                Assert.Single(vAcciones.CargarAccionPersonal(IdEmpresaAcciones, -1, clsInfoAccionPersonal.Estados.Anulado, clsInfoAccionPersonal.Tipos.Todos).Tables[0].Rows);
+                // Otra solicitud que se cruza con sus fechas la encuentra; una en otras fechas no.
+                Assert.Equal(vNumero, vAcciones.AccionPersonalPorEmpleadoSolicitadas(IdEmpresaAcciones, vEmpleado.IdEmpleado, clsInfoAccionPersonal.Tipos.Vacaciones,
+                    new DateTime(2026, 11, 19), new DateTime(2026, 11, 25)).Tables[0].Rows[0]["NumSolicitud"]);
+                Assert.Empty(vAcciones.AccionPersonalPorEmpleadoSolicitadas(IdEmpresaAcciones, vEmpleado.IdEmpleado, clsInfoAccionPersonal.Tipos.Vacaciones,
+                    new DateTime(2026, 11, 23), new DateTime(2026, 11, 25)).Tables[0].Rows);
+                DataRow vReporte = vAcciones.AccionPersonalReporte(IdEmpresaAcciones, vAccion.IdAccion, vAccion.Estado, vAccion.Tipo, "").Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("ANA MORA SOTO", vReporte["NombreEmpleado"]);
+            }
+            finally
+            {
+                if (vAccion.IdAccion > 0) vAcciones.EliminarAccionPersonal(vAccion.IdAccion, IdEmpresaAcciones);
+                new clsEmpleados().EliminarEmpleado(vEmpleado.IdEmpleado, IdEmpresaAcciones);
+            }
+        }
+
+        [Fact]
+        public void ElControlDelMesCobraElInteresYLaDeduccionDelPrestamoYDejaSuSaldo()
+        {
+            clsInfoEmpleados vEmpleado = NuevoEmpleado(IdEmpresaPrestamos, 1, 300000);
+            clsPrestamos vPrestamos = new clsPrestamos();
+            clsControlPrestamos vControl = new clsControlPrestamos();
+            // Como lo guarda frmPrestamos: el saldo inicial es el monto.
+            vPrestamos.InsertarPrestamos(new clsInfoPrestamos(IdEmpresaPrestamos, vEmpleado.IdEmpleado, new DateTime(2026, 11, 1), 1, 100000, 12, 30, 10000,
+                clsInfoPrestamos.Plazos.Mensual, clsInfoPrestamos.Estados.Activo, 100000, 0));
+            long vIdPrestamo = Convert.ToInt64(vPrestamos.CargarPrestamos(vEmpleado.IdEmpleado, IdEmpresaPrestamos).Tables[0].Rows[0]["IdPrestamo"]);
+            try
+            {
+                Assert.Equal(10000, Convert.ToDouble(vPrestamos.BusquedaPrestamos(vEmpleado.IdEmpleado, IdEmpresaPrestamos).Tables[0].Rows[0]["_Cuota"]), 2);
+                new clsPrestamosDeducciones().InsertarPrestamosDeducciones(new clsInfoPrestamosDeducciones(IdEmpresaPrestamos, new DateTime(2026, 11, 15), vIdPrestamo, 10000));
+
+                DateTime vCierre = new DateTime(2026, 11, 30);
+                DataRow vFila = vControl.CargarControlPrestamos(IdEmpresaPrestamos, vCierre).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(1000, Convert.ToDouble(vFila["Intereses"]), 2);
+                Assert.Equal(10000, Convert.ToDouble(vFila["Deducciones"]), 2);
+                Assert.Equal(91000, Convert.ToDouble(vFila["SaldoFinal"]), 2);
+                // Como lo guarda frmControlPrestamos, fila por fila.
+                vControl.InsertarControlPrestamos(new clsInfoControlPrestamos(IdEmpresaPrestamos, vIdPrestamo, vCierre, Convert.ToDouble(vFila["SaldoAnterior"]),
+                    Convert.ToDouble(vFila["Intereses"]), Convert.ToDouble(vFila["InteresesAcumulados"]), Convert.ToDouble(vFila["Amortizaciones"]),
+                    Convert.ToDouble(vFila["Deducciones"]), Convert.ToDouble(vFila["SaldoFinal"]), Convert.ToDouble(vFila["PorCobrar"])));
+
+                Assert.Equal(vCierre, vControl.CargarControlPrestamosUltimaFecha(IdEmpresaPrestamos));
+                Assert.Equal(91000, Convert.ToDouble(vPrestamos.CargarPrestamos(vEmpleado.IdEmpleado, IdEmpresaPrestamos).Tables[0].Rows[0]["SaldoActual"]), 2);
+                // El mes siguiente parte del saldo guardado y ya no cuenta la deducción de noviembre.
+                DataRow vSiguiente = vControl.CargarControlPrestamos(IdEmpresaPrestamos, new DateTime(2026, 12, 31)).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(91000, Convert.ToDouble(vSiguiente["SaldoAnterior"]), 2);
+                Assert.Equal(0, Convert.ToDouble(vSiguiente["Deducciones"]), 2);
+            }
+            finally
+            {
+                vPrestamos.EliminarPrestamos(vIdPrestamo, IdEmpresaPrestamos);
+                new clsEmpleados().EliminarEmpleado(vEmpleado.IdEmpleado, IdEmpresaPrestamos);
             }
         }
     }
