@@ -21,6 +21,7 @@ namespace Tests
         private const int IdEmpresaPlanilla = 9450;
         private const int IdEmpresaAcciones = 9451;
         private const int IdEmpresaPrestamos = 9452;
+        private const int IdEmpresaMarcas = 9453;
 
         /// <summary>Un colaborador nuevo de la empresa, con salario mensual, como lo guarda frmEmpleados.</summary>
         internal static clsInfoEmpleados NuevoEmpleado(int pIdEmpresa, int pIdTipoPlanilla, double pSalario)
@@ -192,6 +193,43 @@ namespace Tests
             {
                 vPrestamos.EliminarPrestamos(vIdPrestamo, IdEmpresaPrestamos);
                 new clsEmpleados().EliminarEmpleado(vEmpleado.IdEmpleado, IdEmpresaPrestamos);
+            }
+        }
+
+        [Fact]
+        public void LasMarcasLeidasDelRelojSeGuardanYSeEmparejanEnEntradaYSalida()
+        {
+            clsInfoEmpleados vEmpleado = NuevoEmpleado(IdEmpresaMarcas, 1, 300000);
+            // Lo que EldeNo.frmCargarRegistros deja en DtMarcas al leer el reloj: una entrada y una salida del colaborador.
+            DataTable vLeidas = new DataTable("LogTable");
+            vLeidas.Columns.Add("IdUser", typeof(int));
+            vLeidas.Columns.Add("MachineNumber", typeof(int));
+            vLeidas.Columns.Add("InOutMode", typeof(int));
+            vLeidas.Columns.Add("Date", typeof(DateTime));
+            vLeidas.Rows.Add((int)vEmpleado.IdEmpleado, 1, (int)clsInfoMarcasBio.TipoMarca.Entrada, new DateTime(2026, 11, 10, 7, 0, 0));
+            vLeidas.Rows.Add((int)vEmpleado.IdEmpleado, 1, (int)clsInfoMarcasBio.TipoMarca.Salida, new DateTime(2026, 11, 10, 16, 0, 0));
+            clsMarcasBio vMarcasBio = new clsMarcasBio();
+            clsMarcas vMarcas = new clsMarcas();
+            try
+            {
+                vMarcasBio.InsertarMarcas(IdEmpresaMarcas, 1, vLeidas, "supervisor", new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), new clsInfoListaConfiguraciones());
+
+                DataRow vMarca = vMarcas.CargarMarcas(IdEmpresaMarcas, vEmpleado.IdEmpleado, clsInfoMarcas.Estados.Todas, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30, 23, 59, 59))
+                    .Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(new DateTime(2026, 11, 10, 7, 0, 0), vMarca["FechaHoraEntrada"]);
+                Assert.Equal(new DateTime(2026, 11, 10, 16, 0, 0), vMarca["FechaHoraSalida"]);
+                Assert.Equal((int)clsInfoMarcas.Estados.Pendiente, Convert.ToInt32(vMarca["Estado"]));
+                // Las dos lecturas quedan cargadas: leer el reloj otra vez no las vuelve a traer.
+                Assert.Empty(vMarcasBio.CargarMarcasBios(IdEmpresaMarcas, new DateTime(2026, 11, 1), new DateTime(2026, 12, 1), -1, -1, clsInfoMarcasBio.TipoConsulta.ByFechaPendiente).Tables[0].Rows);
+                Assert.Equal(new DateTime(2026, 11, 10, 16, 0, 0), vMarcasBio.CargarMarcasBioUltimaSincronizacion(IdEmpresaMarcas, 1));
+            }
+            finally
+            {
+                foreach (DataRow vFila in vMarcas.CargarMarcas(IdEmpresaMarcas, -1, clsInfoMarcas.Estados.Todas, new DateTime(2026, 1, 1), new DateTime(2027, 1, 1)).Tables[0].Rows)
+                    vMarcas.EliminarMarcas(Convert.ToInt64(vFila["IdMarca"]), IdEmpresaMarcas);
+                foreach (DataRow vFila in vMarcasBio.CargarMarcasBios(IdEmpresaMarcas, new DateTime(2026, 1, 1), new DateTime(2027, 1, 1), -1, -1, clsInfoMarcasBio.TipoConsulta.AgrupadoxEmpleado).Tables[0].Rows)
+                    vMarcasBio.EliminarMarcasBio(Convert.ToInt64(vFila["IdMarca"]), IdEmpresaMarcas);
+                new clsEmpleados().EliminarEmpleado(vEmpleado.IdEmpleado, IdEmpresaMarcas);
             }
         }
     }
