@@ -200,19 +200,27 @@ namespace Tests
         public void LasMarcasLeidasDelRelojSeGuardanYSeEmparejanEnEntradaYSalida()
         {
             clsInfoEmpleados vEmpleado = NuevoEmpleado(IdEmpresaMarcas, 1, 300000);
-            // Lo que EldeNo.frmCargarRegistros deja en DtMarcas al leer el reloj: una entrada y una salida del colaborador.
-            DataTable vLeidas = new DataTable("LogTable");
-            vLeidas.Columns.Add("IdUser", typeof(int));
-            vLeidas.Columns.Add("MachineNumber", typeof(int));
-            vLeidas.Columns.Add("InOutMode", typeof(int));
-            vLeidas.Columns.Add("Date", typeof(DateTime));
-            vLeidas.Rows.Add((int)vEmpleado.IdEmpleado, 1, (int)clsInfoMarcasBio.TipoMarca.Entrada, new DateTime(2026, 11, 10, 7, 0, 0));
-            vLeidas.Rows.Add((int)vEmpleado.IdEmpleado, 1, (int)clsInfoMarcasBio.TipoMarca.Salida, new DateTime(2026, 11, 10, 16, 0, 0));
+            // El reloj de prueba (carpeta Relojes/<IP> junto al programa) con una entrada y una salida del colaborador, leído
+            // como lo lee frmUtilidadesPlanilla con EldeNo.frmCargarRegistros.
+            string vCarpeta = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Relojes", "reloj-rrhh");
+            System.IO.Directory.CreateDirectory(vCarpeta);
+            System.IO.File.WriteAllLines(System.IO.Path.Combine(vCarpeta, "marcas.txt"), new[] {
+                vEmpleado.IdEmpleado + "\t1\t0\t2026-11-10 07:00:00\t0", vEmpleado.IdEmpleado + "\t1\t1\t2026-11-10 16:00:00\t0" });
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new System.Windows.Forms.WindowsFormsSynchronizationContext());
+            EldeNo.frmCargarRegistros vReloj = new EldeNo.frmCargarRegistros("Reloj", "0", "reloj-rrhh", 4370, 0, 4, null, null, EldeNo.frmCargarRegistros.TipoPantalla.UnDispositivo);
+            vReloj.Show();
+            ((System.Windows.Forms.Button)vReloj.Controls.Find("btnDescargarMarcas", true)[0]).PerformClick();
+            System.Windows.Forms.DataGridView vLeidas = (System.Windows.Forms.DataGridView)vReloj.Controls.Find("dgDatos", true)[0];
+            for (DateTime vLimite = DateTime.Now.AddSeconds(30); vLeidas.DataSource == null && DateTime.Now < vLimite; )
+                System.Windows.Forms.Application.DoEvents();
+            Assert.True(vReloj.Acepto);
+            DataTable vMarcasLeidas = vReloj.DtMarcas;
+            vReloj.Dispose();
             clsMarcasBio vMarcasBio = new clsMarcasBio();
             clsMarcas vMarcas = new clsMarcas();
             try
             {
-                vMarcasBio.InsertarMarcas(IdEmpresaMarcas, 1, vLeidas, "supervisor", new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), new clsInfoListaConfiguraciones());
+                vMarcasBio.InsertarMarcas(IdEmpresaMarcas, 1, vMarcasLeidas, "supervisor", new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), new clsInfoListaConfiguraciones());
 
                 DataRow vMarca = vMarcas.CargarMarcas(IdEmpresaMarcas, vEmpleado.IdEmpleado, clsInfoMarcas.Estados.Todas, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30, 23, 59, 59))
                     .Tables[0].Rows.Cast<DataRow>().Single();
