@@ -241,4 +241,65 @@ namespace Tests
             }
         }
     }
+
+    /// <summary>
+    /// Las pantallas de recursos humanos que MenuPantallas.txt deja fuera porque piden un primer catálogo abren desde el
+    /// menú una vez que la empresa lo tiene: dos tipos de planilla, un departamento, una categoría de puesto, un rubro de
+    /// planilla y un turno, entrados por la capa de negocio.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class RecursosHumanosMenuTests : IClassFixture<ProgramaAbierto>
+    {
+        private readonly ProgramaAbierto _Programa;
+
+        public RecursosHumanosMenuTests(ProgramaAbierto pPrograma)
+        {
+            _Programa = pPrograma;
+        }
+
+        [Fact]
+        public void LasPantallasQuePidenUnPrimerCatalogoAbrenCuandoLaEmpresaLoTiene()
+        {
+            int vIdEmpresa = (int)typeof(ProgramaAbierto).GetField("_IdEmpresa", ProgramaAbierto.Privado).GetValue(_Programa);
+            clsInfoTiposPlanilla vSemanal = new clsInfoTiposPlanilla(vIdEmpresa, "SEMANAL", 1), vMensual = new clsInfoTiposPlanilla(vIdEmpresa, "MENSUAL", 1);
+            clsInfoCategoriaPuestos vCategoria = new clsInfoCategoriaPuestos(vIdEmpresa, "GENERAL", 1000);
+            clsInfoRubrosPlanilla vRubro = new clsInfoRubrosPlanilla(vIdEmpresa, "SALARIO", "SAL", clsInfoRubrosPlanilla.Tipos.Monto, -1,
+                clsInfoRubrosPlanilla.Categorias.Ingreso, false, true, "", 0, false, clsInfoRubrosPlanilla.TiposCalculos.Todo, clsInfoRubrosPlanilla.Estados.Activo);
+            new clsTiposPlanilla().InsertarTiposPlanilla(vSemanal);
+            new clsTiposPlanilla().InsertarTiposPlanilla(vMensual);
+            new clsDepartamentos().InsertarDepartamentos(new clsInfoDepartamentos(vIdEmpresa, "01", "ADMINISTRACION", "", 8, 4));
+            new clsCategoriaPuestos().InsertarCategoriaPuestos(vCategoria);
+            new clsRubrosPlanilla().InsertarRubrosPlanilla(vRubro);
+            new clsTurnos().InsertarTurnos(new clsInfoTurnos(vIdEmpresa, "DIURNO"));
+            try
+            {
+                foreach (string[] vPantalla in new[] {
+                    new[] { "mnuAperturaPlanilla", "frmAperturaPlanilla" }, new[] { "mnuPrestamoGeneral", "frmPrestamoGeneral" },
+                    new[] { "mnuAccionPersonal", "frmAccionPersonal" }, new[] { "mnuPuestos", "frmPuestos" },
+                    new[] { "mnuEquivalenciasJornadas", "frmEquivalenciasJornadas" }, new[] { "mnuEquivalenciasRubros", "frmEquivalenciasRubros" } })
+                {
+                    string[] vAbiertas = null;
+                    _Programa.Puente.Invoke((Action)(() =>
+                    {
+                        _Programa.Mensajes.Clear();
+                        typeof(frmPrincipalNew).GetMethod("RevisaItemPresionado", ProgramaAbierto.Privado).Invoke(_Programa.Principal, new object[] { vPantalla[0] });
+                        vAbiertas = _Programa.Principal.MdiChildren.Select(f => f.GetType().Name).ToArray();
+                        foreach (System.Windows.Forms.Form f in _Programa.Principal.MdiChildren) f.Close();
+                    }));
+                    Assert.False(_Programa.Mensajes.Any(m => m.Contains("Exception")), vPantalla[0] + ": " + string.Join(" | ", _Programa.Mensajes));
+                    Assert.True(vAbiertas.Contains(vPantalla[1]), vPantalla[0] + " [" + string.Join(",", vAbiertas) + "] " + string.Join(" | ", _Programa.Mensajes));
+                }
+            }
+            finally
+            {
+                foreach (DataRow vTurno in new clsTurnos().CargarTurnos(-1, vIdEmpresa).Tables[0].Rows)
+                    new clsTurnos().EliminarTurnos(Convert.ToInt32(vTurno["IdTurno"]), vIdEmpresa);
+                new clsRubrosPlanilla().EliminarRubrosPlanilla(vRubro.IdRubro, vIdEmpresa);
+                new clsCategoriaPuestos().EliminarCategoriaPuestos(vCategoria.IdCategoriaPuesto, vIdEmpresa);
+                new clsDepartamentos().EliminarDepartamentos("01", vIdEmpresa);
+                new clsTiposPlanilla().EliminarTiposPlanilla(vSemanal.IdTipoPlanilla, vIdEmpresa);
+                new clsTiposPlanilla().EliminarTiposPlanilla(vMensual.IdTipoPlanilla, vIdEmpresa);
+            }
+        }
+    }
 }
