@@ -209,9 +209,19 @@ namespace Infragistics.Win.UltraWinGrid
             OnRowsChanged();
         }
 
+        // A value the InitializeRow handler writes into its own row raises no second InitializeRow for it, as in the
+        // real grid (frmGestionPlanillas marks each row's state in its InitializeRow).
+        private UltraGridRow initializingRow;
         internal void RaiseInitializeRow(UltraGridRow row, bool reInitialize)
         {
-            if (InitializeRow != null && EventManager.IsEnabled(GridEventIds.InitializeRow)) InitializeRow(this, new InitializeRowEventArgs(row, reInitialize));
+            if (row == initializingRow) return;
+            UltraGridRow previous = initializingRow;
+            initializingRow = row;
+            try
+            {
+                if (InitializeRow != null && EventManager.IsEnabled(GridEventIds.InitializeRow)) InitializeRow(this, new InitializeRowEventArgs(row, reInitialize));
+            }
+            finally { initializingRow = previous; }
             OnRowInitialized(row);
         }
         protected virtual void OnRowInitialized(UltraGridRow row) { }
