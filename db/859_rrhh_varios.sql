@@ -1,7 +1,9 @@
 -- Recursos humanos (issue 21), lo demás de la parte: ahorros del colaborador (frmAhorros, frmLiquidaciones; tablas de
 -- 634), el registro de un rubro a varios colaboradores (frmEmpleadoRubros), el dispositivo biométrico (frmDispBioMetrico,
 -- tabla de 638), el registro de temperatura de personas (frmRegistroTemperatura, frmHistoricoRegTemperatura; personas de
--- BIO_Persona) y lo que la planilla transfiere por banco (PlanillasBancos de 631).
+-- BIO_Persona), lo que la planilla transfiere por banco (PlanillasBancos de 631) y el transporte de estudiantes
+-- (frmEstudiante, frmRutasEstudiante, frmEstudianteMesConfig, frmPagos, frmSeleccionMeses: el estudiante es un
+-- proveedor con su carné, ruta, padre y madre; tablas EstudianteRutas, EstudianteMesConfig y EstudiantePagos de 6xx).
 USE Cheques;
 
 -- Temperatura tomada a una persona al ingresar (clsInfoRegistroTemperatura).
@@ -12,6 +14,44 @@ CREATE TABLE IF NOT EXISTS RegistroTemperatura (
     IdPersona           INT             NOT NULL,
     Temperatura         DOUBLE          NOT NULL DEFAULT 0,
     KEY IX_RegistroTemperatura (IdEmpresa, IdPersona, FechaHora)
+);
+
+-- Padre o madre del estudiante (clsInfoEstudiantePadreMadre).
+CREATE TABLE IF NOT EXISTS EstudiantePadreMadre (
+    IdPadreMadre        BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa           INT             NOT NULL,
+    Nombre              VARCHAR(100)    NULL,
+    Apellido1           VARCHAR(100)    NULL,
+    Apellido2           VARCHAR(100)    NULL,
+    Direccion           VARCHAR(500)    NULL,
+    TelefonoCasa        VARCHAR(50)     NULL,
+    TelefonoCelular     VARCHAR(50)     NULL,
+    TelefonoOficina     VARCHAR(50)     NULL,
+    Cedula              VARCHAR(50)     NULL,
+    CorreoElectronico   VARCHAR(200)    NULL
+);
+
+-- El estudiante (clsInfoEstudiante): IdProveedor es el proveedor (cliente) que se le factura; TipoPrecio es
+-- clsInfoEstudiante.TipoPrecios.
+CREATE TABLE IF NOT EXISTS Estudiante (
+    IdProveedor         BIGINT          NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    NumCarnet           VARCHAR(50)     NULL,
+    Nombre              VARCHAR(100)    NULL,
+    Apellido1           VARCHAR(100)    NULL,
+    Apellido2           VARCHAR(100)    NULL,
+    Direccion           VARCHAR(500)    NULL,
+    NivelActual         VARCHAR(50)     NULL,
+    IdRuta              INT             NOT NULL DEFAULT -1,
+    TelefonoCelular     VARCHAR(50)     NULL,
+    TelefonoCasa        VARCHAR(50)     NULL,
+    CorreoElectronico   VARCHAR(200)    NULL,
+    IdPadre             BIGINT          NULL,
+    IdMadre             BIGINT          NULL,
+    FechaIngreso        DATETIME        NULL,
+    Estado              BOOLEAN         NOT NULL DEFAULT 1,
+    TipoPrecio          INT             NOT NULL DEFAULT 0,
+    PRIMARY KEY (IdEmpresa, IdProveedor)
 );
 
 DELIMITER //
@@ -139,6 +179,156 @@ BEGIN
     SELECT pIdPlanilla, IF(IFNULL(e.Banco, '') REGEXP '^[0-9]+$', CAST(e.Banco AS SIGNED), -1), pIdEmpresa, -1, pMonto
     FROM Empleados e WHERE e.IdEmpresa = pIdEmpresa AND e.IdEmpleado = pIdEmpleado
     ON DUPLICATE KEY UPDATE Monto = Monto + VALUES(Monto);
+END //
+
+-- El siguiente número para una identificación sin cédula nacional (extranjero, etc.): el mayor numérico de ese tipo
+-- entre los proveedores de la empresa más uno, en Consecutivo.
+CREATE OR REPLACE PROCEDURE Proc_Proveedor_Cosecutivo_CedulaExtrajero(pIdEmpresa INT, pTiposIdentificacion INT)
+BEGIN
+    SELECT CAST(IFNULL(MAX(CAST(Cedula AS UNSIGNED)), 0) + 1 AS CHAR) AS Consecutivo
+    FROM Proveedores WHERE IdEmpresa = pIdEmpresa AND TipoIdentificacion = pTiposIdentificacion AND Cedula REGEXP '^[0-9]+$';
+END //
+
+-- El nuevo id vuelve en IdPadreMadre.
+CREATE OR REPLACE PROCEDURE Proc_EstudiantePadreMadre_Insertar(pIdEmpresa INT, pNombre VARCHAR(100), pApellido1 VARCHAR(100), pApellido2 VARCHAR(100),
+    pDireccion VARCHAR(500), pTelefonoCasa VARCHAR(50), pTelefonoCelular VARCHAR(50), pTelefonoOficina VARCHAR(50), pCedula VARCHAR(50),
+    pCorreoElectronico VARCHAR(200))
+BEGIN
+    INSERT INTO EstudiantePadreMadre (IdEmpresa, Nombre, Apellido1, Apellido2, Direccion, TelefonoCasa, TelefonoCelular, TelefonoOficina, Cedula, CorreoElectronico)
+    VALUES (pIdEmpresa, pNombre, pApellido1, pApellido2, pDireccion, pTelefonoCasa, pTelefonoCelular, pTelefonoOficina, pCedula, pCorreoElectronico);
+    SELECT LAST_INSERT_ID() AS IdPadreMadre;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_EstudiantePadreMadre_Actualizar(pIdPadreMadre BIGINT, pIdEmpresa INT, pNombre VARCHAR(100), pApellido1 VARCHAR(100),
+    pApellido2 VARCHAR(100), pDireccion VARCHAR(500), pTelefonoCasa VARCHAR(50), pTelefonoCelular VARCHAR(50), pTelefonoOficina VARCHAR(50),
+    pCedula VARCHAR(50), pCorreoElectronico VARCHAR(200))
+BEGIN
+    UPDATE EstudiantePadreMadre SET Nombre = pNombre, Apellido1 = pApellido1, Apellido2 = pApellido2, Direccion = pDireccion,
+        TelefonoCasa = pTelefonoCasa, TelefonoCelular = pTelefonoCelular, TelefonoOficina = pTelefonoOficina, Cedula = pCedula,
+        CorreoElectronico = pCorreoElectronico
+    WHERE IdPadreMadre = pIdPadreMadre AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_EstudiantePadreMadre_Eliminar(pIdPadreMadre BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM EstudiantePadreMadre WHERE IdPadreMadre = pIdPadreMadre AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_EstudiantePadreMadre_Seleccionar(pIdPadreMadre BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT IdPadreMadre, IdEmpresa, Nombre, Apellido1, Apellido2, Direccion, TelefonoCasa, TelefonoCelular, TelefonoOficina, Cedula, CorreoElectronico
+    FROM EstudiantePadreMadre WHERE IdEmpresa = pIdEmpresa AND (pIdPadreMadre = -1 OR IdPadreMadre = pIdPadreMadre);
+END //
+
+-- Padre y madre pueden llegar NULL (el estudiante no los tiene).
+CREATE OR REPLACE PROCEDURE Proc_Estudiante_Insertar(pIdProveedor BIGINT, pIdEmpresa INT, pNumCarnet VARCHAR(50), pNombre VARCHAR(100),
+    pApellido1 VARCHAR(100), pApellido2 VARCHAR(100), pDireccion VARCHAR(500), pNivelActual VARCHAR(50), pIdRuta INT,
+    pTelefonoCelular VARCHAR(50), pTelefonoCasa VARCHAR(50), pCorreoElectronico VARCHAR(200), pIdPadre BIGINT, pIdMadre BIGINT,
+    pFechaIngreso DATETIME, pEstado BOOLEAN, pTipoPrecio INT)
+BEGIN
+    INSERT INTO Estudiante (IdProveedor, IdEmpresa, NumCarnet, Nombre, Apellido1, Apellido2, Direccion, NivelActual, IdRuta, TelefonoCelular,
+        TelefonoCasa, CorreoElectronico, IdPadre, IdMadre, FechaIngreso, Estado, TipoPrecio)
+    VALUES (pIdProveedor, pIdEmpresa, pNumCarnet, pNombre, pApellido1, pApellido2, pDireccion, pNivelActual, pIdRuta, pTelefonoCelular,
+        pTelefonoCasa, pCorreoElectronico, pIdPadre, pIdMadre, pFechaIngreso, pEstado, pTipoPrecio);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Estudiante_Actualizar(pIdProveedor BIGINT, pIdEmpresa INT, pNumCarnet VARCHAR(50), pNombre VARCHAR(100),
+    pApellido1 VARCHAR(100), pApellido2 VARCHAR(100), pDireccion VARCHAR(500), pNivelActual VARCHAR(50), pIdRuta INT,
+    pTelefonoCelular VARCHAR(50), pTelefonoCasa VARCHAR(50), pCorreoElectronico VARCHAR(200), pIdPadre BIGINT, pIdMadre BIGINT,
+    pFechaIngreso DATETIME, pEstado BOOLEAN, pTipoPrecio INT)
+BEGIN
+    UPDATE Estudiante SET NumCarnet = pNumCarnet, Nombre = pNombre, Apellido1 = pApellido1, Apellido2 = pApellido2, Direccion = pDireccion,
+        NivelActual = pNivelActual, IdRuta = pIdRuta, TelefonoCelular = pTelefonoCelular, TelefonoCasa = pTelefonoCasa,
+        CorreoElectronico = pCorreoElectronico, IdPadre = pIdPadre, IdMadre = pIdMadre, FechaIngreso = pFechaIngreso, Estado = pEstado,
+        TipoPrecio = pTipoPrecio
+    WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Estudiante_Eliminar(pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM Estudiante WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Estudiantes (pIdProveedor -1: todos; pIdRuta -1: de todas las rutas), con su ruta; sin padre o madre: -1.
+CREATE OR REPLACE PROCEDURE Proc_Estudiante_Seleccionar(pIdProveedor BIGINT, pIdEmpresa INT, pIdRuta INT)
+BEGIN
+    SELECT s.IdProveedor, s.IdEmpresa, s.NumCarnet, s.Nombre, s.Apellido1, s.Apellido2, s.Direccion, s.NivelActual, s.IdRuta,
+        r.Descripcion AS Ruta, s.TelefonoCelular, s.TelefonoCasa, s.CorreoElectronico, IFNULL(s.IdPadre, -1) AS IdPadre,
+        IFNULL(s.IdMadre, -1) AS IdMadre, s.FechaIngreso, s.Estado, s.TipoPrecio,
+        CONCAT_WS(' ', s.Nombre, s.Apellido1, s.Apellido2) AS NombreCompleto
+    FROM Estudiante s
+    LEFT JOIN EstudianteRutas r ON r.IdEmpresa = s.IdEmpresa AND r.IdRuta = s.IdRuta
+    WHERE s.IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR s.IdProveedor = pIdProveedor) AND (pIdRuta = -1 OR s.IdRuta = pIdRuta)
+    ORDER BY NombreCompleto;
+END //
+
+-- Búsqueda de estudiantes: _IdProveedor el estudiante.
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_Estudiante(pIdEmpresa INT)
+BEGIN
+    SELECT s.IdProveedor AS _IdProveedor, s.NumCarnet AS Carne, CONCAT_WS(' ', s.Nombre, s.Apellido1, s.Apellido2) AS Nombre,
+        s.NivelActual AS Nivel, r.Descripcion AS Ruta
+    FROM Estudiante s
+    LEFT JOIN EstudianteRutas r ON r.IdEmpresa = s.IdEmpresa AND r.IdRuta = s.IdRuta
+    WHERE s.IdEmpresa = pIdEmpresa
+    ORDER BY Nombre;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_EstudianteMesConfig_Actualizar(pAnno INT, pMes INT, pIdEmpresa INT, pPorcentaje DOUBLE)
+BEGIN
+    UPDATE EstudianteMesConfig SET Porcentaje = pPorcentaje WHERE Anno = pAnno AND Mes = pMes AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_EstudianteMesConfig_Eliminar(pAnno INT, pMes INT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM EstudianteMesConfig WHERE Anno = pAnno AND Mes = pMes AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_EstudiantePagos_Insertar(pAnno INT, pMes INT, pIdProveedor BIGINT, pIdEmpresa INT, pIdCompraVenta BIGINT,
+    pEstado INT, pMonto DOUBLE)
+BEGIN
+    INSERT INTO EstudiantePagos (Anno, Mes, IdProveedor, IdEmpresa, IdCompraVenta, Estado, Monto)
+    VALUES (pAnno, pMes, pIdProveedor, pIdEmpresa, pIdCompraVenta, pEstado, pMonto);
+END //
+
+-- Pagos del estudiante en el año y mes (-1: todos).
+CREATE OR REPLACE PROCEDURE Proc_EstudiantePagos_Seleccionar(pIdEmpresa INT, pAnnio INT, pMes INT, pIdProveedor BIGINT)
+BEGIN
+    SELECT Anno, Mes, IdProveedor, IdEmpresa, IdCompraVenta, Estado, Monto
+    FROM EstudiantePagos
+    WHERE IdEmpresa = pIdEmpresa AND (pAnnio = -1 OR Anno = pAnnio) AND (pMes = -1 OR Mes = pMes) AND (pIdProveedor = -1 OR IdProveedor = pIdProveedor)
+    ORDER BY Anno, Mes;
+END //
+
+-- El nuevo id vuelve en IdRuta.
+CREATE OR REPLACE PROCEDURE Proc_EstudianteRutas_Insertar(pIdEmpresa INT, pIdEmpleado BIGINT, pDescripcion VARCHAR(200), pObservaciones VARCHAR(1000),
+    pPrecio1 DOUBLE, pIdArticulo BIGINT, pPrecio2 DOUBLE, pTiqueteEspecial DOUBLE)
+BEGIN
+    INSERT INTO EstudianteRutas (IdEmpresa, IdEmpleado, Descripcion, Observaciones, Precio1, IdArticulo, Precio2, TiqueteEspecial)
+    VALUES (pIdEmpresa, pIdEmpleado, pDescripcion, pObservaciones, pPrecio1, pIdArticulo, pPrecio2, pTiqueteEspecial);
+    SELECT LAST_INSERT_ID() AS IdRuta;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_EstudianteRutas_Actualizar(pIdRuta INT, pIdEmpresa INT, pIdEmpleado BIGINT, pDescripcion VARCHAR(200),
+    pObservaciones VARCHAR(1000), pPrecio1 DOUBLE, pIdArticulo BIGINT, pPrecio2 DOUBLE, pTiqueteEspecial DOUBLE)
+BEGIN
+    UPDATE EstudianteRutas SET IdEmpleado = pIdEmpleado, Descripcion = pDescripcion, Observaciones = pObservaciones, Precio1 = pPrecio1,
+        IdArticulo = pIdArticulo, Precio2 = pPrecio2, TiqueteEspecial = pTiqueteEspecial
+    WHERE IdRuta = pIdRuta AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_EstudianteRutas_Eliminar(pIdRuta INT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM EstudianteRutas WHERE IdRuta = pIdRuta AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Búsqueda de rutas: _IdRuta la ruta, Descripcion, con el chofer.
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_EstudianteRutas(pIdEmpresa INT)
+BEGIN
+    SELECT r.IdRuta AS _IdRuta, r.Descripcion, CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS Chofer, r.Precio1, r.Precio2
+    FROM EstudianteRutas r
+    LEFT JOIN Empleados e ON e.IdEmpresa = r.IdEmpresa AND e.IdEmpleado = r.IdEmpleado
+    WHERE r.IdEmpresa = pIdEmpresa
+    ORDER BY r.Descripcion;
 END //
 
 DELIMITER ;
