@@ -3,7 +3,9 @@
 -- tabla de 638), el registro de temperatura de personas (frmRegistroTemperatura, frmHistoricoRegTemperatura; personas de
 -- BIO_Persona), lo que la planilla transfiere por banco (PlanillasBancos de 631) y el transporte de estudiantes
 -- (frmEstudiante, frmRutasEstudiante, frmEstudianteMesConfig, frmPagos, frmSeleccionMeses: el estudiante es un
--- proveedor con su carné, ruta, padre y madre; tablas EstudianteRutas, EstudianteMesConfig y EstudiantePagos de 6xx).
+-- proveedor con su carné, ruta, padre y madre; tablas EstudianteRutas, EstudianteMesConfig y EstudiantePagos de 6xx)
+-- y los socios (frmProveedoresSocio, frmAdelantosSocio, frmTarifas, frmListaMayoresEdad; tablas de 632; los abonos de
+-- los adelantos en AdelantosSociosAbonos, tabla de 870).
 USE Cheques;
 
 -- Temperatura tomada a una persona al ingresar (clsInfoRegistroTemperatura).
@@ -329,6 +331,119 @@ BEGIN
     LEFT JOIN Empleados e ON e.IdEmpresa = r.IdEmpresa AND e.IdEmpleado = r.IdEmpleado
     WHERE r.IdEmpresa = pIdEmpresa
     ORDER BY r.Descripcion;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ProveedoresSocio_Actualizar(pIdProveedor BIGINT, pIdEmpresa INT, pFechaNacimiento DATETIME, pTipoSocio INT,
+    pPagadoHasta DATETIME, pFechaIngreso DATETIME, pCantAcciones INT, pDiaPago INT, pNumAccionActiva INT, pCodigoMoneda VARCHAR(10),
+    pTarifa DOUBLE, pCategoria VARCHAR(100), pOtros VARCHAR(500))
+BEGIN
+    UPDATE ProveedoresSocio SET FechaNacimiento = pFechaNacimiento, TipoSocio = pTipoSocio, PagadoHasta = pPagadoHasta,
+        FechaIngreso = pFechaIngreso, CantAcciones = pCantAcciones, DiaPago = pDiaPago, NumAccionActiva = pNumAccionActiva,
+        CodigoMoneda = pCodigoMoneda, Tarifa = pTarifa, Categoria = pCategoria, Otros = pOtros
+    WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa;
+END //
+
+-- El siguiente código numérico de los socios del tipo, en Consecutivo.
+CREATE OR REPLACE PROCEDURE Proc_ProveedorSocio_Consecutivo(pIdEmpresa INT, pTipoSocio INT)
+BEGIN
+    SELECT IFNULL(MAX(CAST(p.Codigo AS UNSIGNED)), 0) + 1 AS Consecutivo
+    FROM ProveedoresSocio s JOIN Proveedores p ON p.IdEmpresa = s.IdEmpresa AND p.IdProveedor = s.IdProveedor
+    WHERE s.IdEmpresa = pIdEmpresa AND (pTipoSocio = -1 OR s.TipoSocio = pTipoSocio) AND p.Codigo REGEXP '^[0-9]+$';
+END //
+
+-- Búsqueda de socios: _IdProveedor el socio, NombreProveedor.
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_ProveedoresSocio(pIdEmpresa INT)
+BEGIN
+    SELECT s.IdProveedor AS _IdProveedor, p.Codigo, p.NombreProveedor, p.Cedula, fn_DescTipoSocio(s.TipoSocio) AS TipoSocio, s.PagadoHasta
+    FROM ProveedoresSocio s JOIN Proveedores p ON p.IdEmpresa = s.IdEmpresa AND p.IdProveedor = s.IdProveedor
+    WHERE s.IdEmpresa = pIdEmpresa
+    ORDER BY p.NombreProveedor;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ProveedoresSocioArchivos_Insertar(pIdProveedor BIGINT, pIdEmpresa INT, pIdArchivo BIGINT, pNombre VARCHAR(200),
+    pExtension VARCHAR(20), pArchivo LONGBLOB)
+BEGIN
+    REPLACE INTO ProveedoresSocioArchivos (IdProveedor, IdEmpresa, IdArchivo, Nombre, Extension, Archivo)
+    VALUES (pIdProveedor, pIdEmpresa, pIdArchivo, pNombre, pExtension, pArchivo);
+END //
+
+-- El nuevo id vuelve en IdFamiliar.
+CREATE OR REPLACE PROCEDURE Proc_ProveedoresFamilia_Insertar(pIdProveedor BIGINT, pIdEmpresa INT, pParentesco INT, pFechaNacimiento DATETIME,
+    pCedula VARCHAR(50), pNombre VARCHAR(200), pTipo INT, pEstado INT)
+BEGIN
+    INSERT INTO ProveedoresFamilia (IdProveedor, IdEmpresa, Parentesco, FechaNacimiento, Cedula, Nombre, Tipo, Estado)
+    VALUES (pIdProveedor, pIdEmpresa, pParentesco, pFechaNacimiento, pCedula, pNombre, pTipo, pEstado);
+    SELECT LAST_INSERT_ID() AS IdFamiliar;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ProveedoresFamilia_ActulizarEstado(pIdProveedor BIGINT, pIdFamiliar BIGINT, pIdEmpresa INT, pEstado INT)
+BEGIN
+    UPDATE ProveedoresFamilia SET Estado = pEstado WHERE IdProveedor = pIdProveedor AND IdFamiliar = pIdFamiliar AND IdEmpresa = pIdEmpresa;
+END //
+
+-- El nuevo id vuelve en IdAdelanto.
+CREATE OR REPLACE PROCEDURE Proc_AdelantosSocios_Insertar(pIdEmpresa INT, pNumAdelanto VARCHAR(50), pIdProveedor BIGINT, pFecha DATETIME,
+    pTipoSocio INT, pTarifa DOUBLE, pCantMeses INT, pMonto DOUBLE, pDescuento DOUBLE, pDetalle VARCHAR(1000), pIdPago BIGINT,
+    pUsuario VARCHAR(50))
+BEGIN
+    INSERT INTO AdelantosSocios (IdEmpresa, NumAdelanto, IdProveedor, Fecha, TipoSocio, Tarifa, CantMeses, Monto, Descuento, Detalle, IdPago, Usuario)
+    VALUES (pIdEmpresa, pNumAdelanto, pIdProveedor, pFecha, pTipoSocio, pTarifa, pCantMeses, pMonto, pDescuento, pDetalle, pIdPago, pUsuario);
+    SELECT LAST_INSERT_ID() AS IdAdelanto;
+END //
+
+-- Borra el adelanto con sus abonos.
+CREATE OR REPLACE PROCEDURE Proc_AdelantosSocios_Eliminar(pIdAdelanto BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM AdelantosSociosAbonos WHERE IdAdelanto = pIdAdelanto AND IdEmpresa = pIdEmpresa;
+    DELETE FROM AdelantosSocios WHERE IdAdelanto = pIdAdelanto AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Cuántos abonos del adelanto ya se aplicaron (Estado): con alguno (PuedeModificar > 0) no se modifica ni borra.
+CREATE OR REPLACE PROCEDURE Proc_AdelantosSocios_VerificaAbonos(pIdEmpresa INT, pIdAdelanto BIGINT)
+BEGIN
+    SELECT COUNT(*) AS PuedeModificar FROM AdelantosSociosAbonos WHERE IdEmpresa = pIdEmpresa AND IdAdelanto = pIdAdelanto AND Estado;
+END //
+
+-- Búsqueda de adelantos: lo que frmAdelantosSocio carga al escoger (los _ ocultos).
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_AdelantosSocios(pIdEmpresa INT)
+BEGIN
+    SELECT a.IdAdelanto AS _IdAdelanto, a.NumAdelanto, a.Fecha, p.Codigo, p.NombreProveedor AS Socio, a.Monto, a.IdProveedor AS _IdProveedor,
+        a.CantMeses AS _CantMeses, a.Tarifa AS _Tarifa, a.Descuento AS _Descuento, a.Detalle AS _Detalle, a.IdPago AS _IdPago
+    FROM AdelantosSocios a
+    LEFT JOIN Proveedores p ON p.IdEmpresa = a.IdEmpresa AND p.IdProveedor = a.IdProveedor
+    WHERE a.IdEmpresa = pIdEmpresa
+    ORDER BY a.Fecha DESC, a.IdAdelanto DESC;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_AdelantosSociosAbonos_Insertar(pNumAbono INT, pIdEmpresa INT, pIdAdelanto BIGINT, pFecha DATETIME,
+    pMontoAbono DOUBLE, pSaldo DOUBLE, pNumRecibo VARCHAR(50), pIdPago BIGINT, pEstado BOOLEAN)
+BEGIN
+    INSERT INTO AdelantosSociosAbonos (NumAbono, IdEmpresa, IdAdelanto, Fecha, MontoAbono, Saldo, NumRecibo, IdPago, Estado)
+    VALUES (pNumAbono, pIdEmpresa, pIdAdelanto, pFecha, pMontoAbono, pSaldo, pNumRecibo, pIdPago, pEstado);
+END //
+
+-- pNumAbono -1: todos los abonos del adelanto.
+CREATE OR REPLACE PROCEDURE Proc_AdelantosSociosAbonos_Eliminar(pNumAbono INT, pIdEmpresa INT, pIdAdelanto BIGINT)
+BEGIN
+    DELETE FROM AdelantosSociosAbonos WHERE IdEmpresa = pIdEmpresa AND IdAdelanto = pIdAdelanto AND (pNumAbono = -1 OR NumAbono = pNumAbono);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Tarifas_Actualizar(pIdTarifa BIGINT, pIdEmpresa INT, pFecha DATETIME, pIdArticulo BIGINT, pMonto DOUBLE, pTipoSocio INT)
+BEGIN
+    UPDATE Tarifas SET Fecha = pFecha, IdArticulo = pIdArticulo, Monto = pMonto, TipoSocio = pTipoSocio
+    WHERE IdTarifa = pIdTarifa AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Las tarifas del tipo de socio (-1: todos) desde la vigente en pFecha en adelante, con su artículo e impuesto.
+CREATE OR REPLACE PROCEDURE Proc_Tarifas_SeleccionarXFecha(pIdEmpresa INT, pFecha DATETIME, pTipoSocio INT)
+BEGIN
+    SELECT t.IdTarifa, t.IdEmpresa, t.Fecha, t.IdArticulo, a.Codigo, a.Descripcion, t.Monto, IFNULL(a.Impuesto, 0) AS Impuesto,
+        t.TipoSocio AS IdTipoSocio, fn_DescTipoSocio(t.TipoSocio) AS TipoSocio
+    FROM Tarifas t
+    LEFT JOIN Articulos a ON a.IdEmpresa = t.IdEmpresa AND a.IdArticulo = t.IdArticulo
+    WHERE t.IdEmpresa = pIdEmpresa AND (pTipoSocio = -1 OR t.TipoSocio = pTipoSocio)
+      AND t.Fecha >= IFNULL((SELECT MAX(x.Fecha) FROM Tarifas x WHERE x.IdEmpresa = t.IdEmpresa AND x.TipoSocio = t.TipoSocio AND x.Fecha <= pFecha), pFecha)
+    ORDER BY t.TipoSocio, t.Fecha;
 END //
 
 DELIMITER ;
