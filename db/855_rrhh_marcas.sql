@@ -18,6 +18,14 @@ CREATE TABLE IF NOT EXISTS MarcasBio (
     KEY IX_MarcasBio (IdEmpresa, IdEmpleado, FechaHora)
 );
 
+-- Colaboradores cuyas marcas de la planilla ya se revisaron (frmRevisionMarcas, clsInfoMarcasBioRevision).
+CREATE TABLE IF NOT EXISTS MarcasBioRevision (
+    IdPlanilla          BIGINT          NOT NULL,
+    IdEmpleado          BIGINT          NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    PRIMARY KEY (IdEmpresa, IdPlanilla, IdEmpleado)
+);
+
 -- Horario del colaborador en un día (clsInfoHorarios, frmHorarios): la hora de entrada y salida esperadas, con que se
 -- clasifican sus marcas.
 CREATE TABLE IF NOT EXISTS Horarios (
@@ -174,6 +182,11 @@ BEGIN
       AND (pIdEmpleado <> -1 OR e.Activo)
       AND (IFNULL(pCodigoDepartamento, '') IN ('', '-1') OR e.CodigoDepartamento = pCodigoDepartamento)
     ORDER BY NombreEmpleado;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_MarcasBioRevision_Insertar(pIdPlanilla BIGINT, pIdEmpleado BIGINT, pIdEmpresa INT)
+BEGIN
+    INSERT IGNORE INTO MarcasBioRevision (IdPlanilla, IdEmpleado, IdEmpresa) VALUES (pIdPlanilla, pIdEmpleado, pIdEmpresa);
 END //
 
 DELIMITER ;

@@ -1,7 +1,8 @@
 -- Recursos humanos (issue 21): lo que las pantallas de la planilla leen alrededor de su generación
 -- (frmAperturaPlanilla, frmGenerarPlanilla, frmGestionPlanillas, frmPlanillas, frmReportes): colaboradores de la
 -- planilla con su estado de cálculo, totales por colaborador, correos por departamento, configuración contable del
--- centro de costo, los reportes de la planilla (resumen, desglose por día y rubro, comprobante, columnar) y la búsqueda.
+-- centro de costo, los reportes de la planilla (resumen, desglose por día y rubro, comprobante, columnar), la búsqueda y
+-- las labores del taller que se cargan a la planilla (frmTLL_RegistroLaboresResumenDia; TLL_RegistroLabores).
 -- Tablas de 206, 631 y 850.
 USE Cheques;
 
@@ -228,6 +229,38 @@ BEGIN
     WHERE t.IdEmpresa = pIdEmpresa AND t.IdPlanilla = pIdPlanilla
       AND (IFNULL(pIdCentroCosto, '') = '' OR t.IdCentroCosto = pIdCentroCosto)
     ORDER BY NombreEmpleado;
+END //
+
+-- Horas de labor por colaborador y día del rango (colaborador -1 y tipo -1: todos): [0] una fila por colaborador y día
+-- (NombreCompleto, Fecha, Horas) que la pantalla vuelve columnas; [1] lo mismo, aún sin cargar a una planilla, con la
+-- primera hora de inicio, la última de fin, el turno y el centro de costo del departamento, que se cargan como rubros.
+CREATE OR REPLACE PROCEDURE Proc_TLL_RegistroLabores_ResumenDia(pIdEmpresa INT, pIdEmpleado BIGINT, pFechaInicio DATETIME, pFechaFin DATETIME, pTipo INT)
+BEGIN
+    SELECT l.IdEmpleado, CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreCompleto, DATE(l.Fecha) AS Fecha,
+        ROUND(SUM(TIMESTAMPDIFF(MINUTE, l.HoraInicio, l.HoraFin)) / 60, 2) AS Horas
+    FROM TLL_RegistroLabores l
+    JOIN Empleados e ON e.IdEmpresa = l.IdEmpresa AND e.IdEmpleado = l.IdEmpleado
+    WHERE l.IdEmpresa = pIdEmpresa AND (pIdEmpleado = -1 OR l.IdEmpleado = pIdEmpleado) AND (pTipo = -1 OR l.Tipo = pTipo)
+      AND DATE(l.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+    GROUP BY l.IdEmpleado, e.NombreEmpleado, e.Apellido1, e.Apellido2, DATE(l.Fecha)
+    ORDER BY NombreCompleto, Fecha;
+    SELECT l.IdEmpleado, DATE(l.Fecha) AS Fecha, MIN(l.HoraInicio) AS HoraInicio, MAX(l.HoraFin) AS HoraFin,
+        ROUND(SUM(TIMESTAMPDIFF(MINUTE, l.HoraInicio, l.HoraFin)) / 60, 2) AS Horas, MIN(l.IdTurno) AS IdTurno,
+        IFNULL(d.IdCentroCosto, '') AS IdCentroCosto
+    FROM TLL_RegistroLabores l
+    JOIN Empleados e ON e.IdEmpresa = l.IdEmpresa AND e.IdEmpleado = l.IdEmpleado
+    LEFT JOIN Departamentos d ON d.IdEmpresa = e.IdEmpresa AND d.CodigoDepartamento = e.CodigoDepartamento
+    WHERE l.IdEmpresa = pIdEmpresa AND (pIdEmpleado = -1 OR l.IdEmpleado = pIdEmpleado) AND (pTipo = -1 OR l.Tipo = pTipo)
+      AND DATE(l.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin) AND IFNULL(l.IdRegistroRubro, -1) = -1
+    GROUP BY l.IdEmpleado, DATE(l.Fecha), d.IdCentroCosto
+    ORDER BY l.IdEmpleado, Fecha;
+END //
+
+-- Las labores del colaborador en el día quedan cargadas en el registro de rubros de la planilla.
+CREATE OR REPLACE PROCEDURE Proc_TLL_RegistroLabores_ActualizarRegistroRubro(pIdEmpleado BIGINT, pFecha DATETIME, pIdEmpresa INT, pIdRegistroRubro BIGINT)
+BEGIN
+    UPDATE TLL_RegistroLabores SET IdRegistroRubro = pIdRegistroRubro
+    WHERE IdEmpresa = pIdEmpresa AND IdEmpleado = pIdEmpleado AND DATE(Fecha) = DATE(pFecha) AND IFNULL(IdRegistroRubro, -1) = -1;
 END //
 
 DELIMITER ;

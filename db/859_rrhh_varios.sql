@@ -5,7 +5,7 @@
 -- (frmEstudiante, frmRutasEstudiante, frmEstudianteMesConfig, frmPagos, frmSeleccionMeses: el estudiante es un
 -- proveedor con su carné, ruta, padre y madre; tablas EstudianteRutas, EstudianteMesConfig y EstudiantePagos de 6xx)
 -- y los socios (frmProveedoresSocio, frmAdelantosSocio, frmTarifas, frmListaMayoresEdad; tablas de 632; los abonos de
--- los adelantos en AdelantosSociosAbonos, tabla de 870).
+-- los adelantos en AdelantosSociosAbonos, tabla de 870) y las plantillas guardadas (Plantillas, tabla de 890).
 USE Cheques;
 
 -- Temperatura tomada a una persona al ingresar (clsInfoRegistroTemperatura).
@@ -444,6 +444,16 @@ BEGIN
     WHERE t.IdEmpresa = pIdEmpresa AND (pTipoSocio = -1 OR t.TipoSocio = pTipoSocio)
       AND t.Fecha >= IFNULL((SELECT MAX(x.Fecha) FROM Tarifas x WHERE x.IdEmpresa = t.IdEmpresa AND x.TipoSocio = t.TipoSocio AND x.Fecha <= pFecha), pFecha)
     ORDER BY t.TipoSocio, t.Fecha;
+END //
+
+-- Plantillas guardadas (pIdPlantilla -1, pPlantillaKey y pUsuario vacíos: todas).
+CREATE OR REPLACE PROCEDURE Proc_Plantillas_Seleccionar(pIdPlantilla BIGINT, pPlantillaKey VARCHAR(200), pUsuario VARCHAR(50))
+BEGIN
+    SELECT IdPlantilla, PlantillaKey, Nombre, Fecha, Usuario
+    FROM Plantillas
+    WHERE (pIdPlantilla = -1 OR IdPlantilla = pIdPlantilla) AND (IFNULL(pPlantillaKey, '') = '' OR PlantillaKey = pPlantillaKey)
+      AND (IFNULL(pUsuario, '') = '' OR Usuario = pUsuario)
+    ORDER BY Nombre;
 END //
 
 DELIMITER ;
