@@ -5,7 +5,9 @@
 -- (frmEstudiante, frmRutasEstudiante, frmEstudianteMesConfig, frmPagos, frmSeleccionMeses: el estudiante es un
 -- proveedor con su carné, ruta, padre y madre; tablas EstudianteRutas, EstudianteMesConfig y EstudiantePagos de 6xx)
 -- y los socios (frmProveedoresSocio, frmAdelantosSocio, frmTarifas, frmListaMayoresEdad; tablas de 632; los abonos de
--- los adelantos en AdelantosSociosAbonos, tabla de 870) y las plantillas guardadas (Plantillas, tabla de 890).
+-- los adelantos en AdelantosSociosAbonos, tabla de 870), las plantillas guardadas (Plantillas, tabla de 890) y el gasto
+-- que una planilla agrícola aprobada deja como compra (DetalleGastoAgricola, tabla de 875); las ventas del vendedor sobre
+-- las que cobra comisión (clsComprasVentas.ComisionVendedor, frmPlanillas, frmReportes).
 USE Cheques;
 
 -- Temperatura tomada a una persona al ingresar (clsInfoRegistroTemperatura).
@@ -454,6 +456,31 @@ BEGIN
     WHERE (pIdPlantilla = -1 OR IdPlantilla = pIdPlantilla) AND (IFNULL(pPlantillaKey, '') = '' OR PlantillaKey = pPlantillaKey)
       AND (IFNULL(pUsuario, '') = '' OR Usuario = pUsuario)
     ORDER BY Nombre;
+END //
+
+-- La línea siguiente del gasto; el número vuelve en IdDetalle.
+CREATE OR REPLACE PROCEDURE Proc_DetalleGastoAgricola_Insertar(pIdCompraVenta BIGINT, pIdEmpresa INT, pIdArticulo BIGINT, pCantidad DOUBLE,
+    pPrecio DOUBLE, pPresentacion VARCHAR(100), pEquivalencia DOUBLE)
+BEGIN
+    DECLARE vId INT;
+    SELECT IFNULL(MAX(IdDetalle), 0) + 1 INTO vId FROM DetalleGastoAgricola WHERE IdEmpresa = pIdEmpresa AND IdCompraVenta = pIdCompraVenta;
+    INSERT INTO DetalleGastoAgricola (IdCompraVenta, IdEmpresa, IdDetalle, IdArticulo, Cantidad, Precio, Presentacion, Equivalencia)
+    VALUES (pIdCompraVenta, pIdEmpresa, vId, pIdArticulo, pCantidad, pPrecio, pPresentacion, pEquivalencia);
+    SELECT vId AS IdDetalle;
+END //
+
+-- Ventas no anuladas del vendedor (colaborador; -1: todos) en el rango, con su monto y descuentos.
+CREATE OR REPLACE PROCEDURE Proc_Reporte_ComisionesVendedor(pIdEmpleado BIGINT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdEmpresa INT)
+BEGIN
+    SELECT c.IdCompraVenta, c.NumeroFactura, c.Fecha, c.IdEmpleado, CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreEmpleado,
+        e.PorcComision, c.IdProveedor, IFNULL(p.NombreProveedor, c.ANombreDe) AS Cliente, c.CodigoMoneda, c.Monto, IFNULL(c.Descuentos, 0) AS Descuentos,
+        c.Impuestos
+    FROM ComprasVentas c
+    LEFT JOIN Empleados e ON e.IdEmpresa = c.IdEmpresa AND e.IdEmpleado = c.IdEmpleado
+    LEFT JOIN Proveedores p ON p.IdEmpresa = c.IdEmpresa AND p.IdProveedor = c.IdProveedor
+    WHERE c.IdEmpresa = pIdEmpresa AND c.Tipo = 1 AND c.Estado <> 1 AND (pIdEmpleado = -1 OR c.IdEmpleado = pIdEmpleado)
+      AND DATE(c.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+    ORDER BY NombreEmpleado, c.Fecha;
 END //
 
 DELIMITER ;
