@@ -2,9 +2,54 @@
 -- (frmAperturaPlanilla, frmGenerarPlanilla, frmGestionPlanillas, frmPlanillas, frmReportes): colaboradores de la
 -- planilla con su estado de cálculo, totales por colaborador, correos por departamento, configuración contable del
 -- centro de costo, los reportes de la planilla (resumen, desglose por día y rubro, comprobante, columnar), la búsqueda y
--- las labores del taller que se cargan a la planilla (frmTLL_RegistroLaboresResumenDia; TLL_RegistroLabores).
+-- las labores del taller que se cargan a la planilla (frmTLL_RegistroLaboresResumenDia; TLL_RegistroLabores) y el
+-- control diario de cajas de la planilla de empaque (frmControlPlanilla: clsInfoControlPlanilla y su detalle por
+-- colaborador clsInfoControlPlanillaDta).
 -- Tablas de 206, 631 y 850.
 USE Cheques;
+
+-- Control del día de la planilla: colaboradores (CantEmpleados1..7) y cajas (TotalCajas1..7) por tipo de caja, y cajones.
+CREATE TABLE IF NOT EXISTS ControlPlanilla (
+    IdControl           BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdEmpresa           INT             NOT NULL,
+    IdPlanilla          BIGINT          NOT NULL,
+    Fecha               DATETIME        NOT NULL,
+    CantEmpleados1      DOUBLE          NOT NULL DEFAULT 0,
+    CantEmpleados2      DOUBLE          NOT NULL DEFAULT 0,
+    CantEmpleados3      DOUBLE          NOT NULL DEFAULT 0,
+    CantEmpleados4      DOUBLE          NOT NULL DEFAULT 0,
+    CantEmpleados5      DOUBLE          NOT NULL DEFAULT 0,
+    CantEmpleados6      DOUBLE          NOT NULL DEFAULT 0,
+    CantEmpleados7      DOUBLE          NOT NULL DEFAULT 0,
+    TotalCajas1         DOUBLE          NOT NULL DEFAULT 0,
+    TotalCajas2         DOUBLE          NOT NULL DEFAULT 0,
+    TotalCajas3         DOUBLE          NOT NULL DEFAULT 0,
+    TotalCajas4         DOUBLE          NOT NULL DEFAULT 0,
+    TotalCajas5         DOUBLE          NOT NULL DEFAULT 0,
+    TotalCajas6         DOUBLE          NOT NULL DEFAULT 0,
+    TotalCajas7         DOUBLE          NOT NULL DEFAULT 0,
+    TotalCajones        DOUBLE          NOT NULL DEFAULT 0,
+    KEY IX_ControlPlanilla (IdEmpresa, IdPlanilla, Fecha)
+);
+
+CREATE TABLE IF NOT EXISTS ControlPlanillaDta (
+    IdControl           BIGINT          NOT NULL,
+    IdDetalle           BIGINT          NOT NULL,
+    IdEmpresa           INT             NOT NULL,
+    IdEmpleado          BIGINT          NOT NULL,
+    Cajas1              DOUBLE          NOT NULL DEFAULT 0,
+    Cajas2              DOUBLE          NOT NULL DEFAULT 0,
+    Cajas3              DOUBLE          NOT NULL DEFAULT 0,
+    Cajas4              DOUBLE          NOT NULL DEFAULT 0,
+    Cajas5              DOUBLE          NOT NULL DEFAULT 0,
+    Cajas6              DOUBLE          NOT NULL DEFAULT 0,
+    Cajas7              DOUBLE          NOT NULL DEFAULT 0,
+    Cajones             DOUBLE          NOT NULL DEFAULT 0,
+    HorasOrdinarias     DOUBLE          NOT NULL DEFAULT 0,
+    HorasEmpaque        DOUBLE          NOT NULL DEFAULT 0,
+    TiempoMuerto        DOUBLE          NOT NULL DEFAULT 0,
+    PRIMARY KEY (IdEmpresa, IdControl, IdDetalle)
+);
 
 DELIMITER //
 
@@ -261,6 +306,116 @@ CREATE OR REPLACE PROCEDURE Proc_TLL_RegistroLabores_ActualizarRegistroRubro(pId
 BEGIN
     UPDATE TLL_RegistroLabores SET IdRegistroRubro = pIdRegistroRubro
     WHERE IdEmpresa = pIdEmpresa AND IdEmpleado = pIdEmpleado AND DATE(Fecha) = DATE(pFecha) AND IFNULL(IdRegistroRubro, -1) = -1;
+END //
+
+-- El nuevo id vuelve en IdControl.
+CREATE OR REPLACE PROCEDURE Proc_ControlPlanilla_Insertar(pIdEmpresa INT, pIdPlanilla BIGINT, pFecha DATETIME, pCantEmpleados1 DOUBLE, pCantEmpleados2 DOUBLE, pCantEmpleados3 DOUBLE, pCantEmpleados4 DOUBLE, pCantEmpleados5 DOUBLE, pCantEmpleados6 DOUBLE, pCantEmpleados7 DOUBLE,
+    pTotalCajas1 DOUBLE, pTotalCajas2 DOUBLE, pTotalCajas3 DOUBLE, pTotalCajas4 DOUBLE, pTotalCajas5 DOUBLE, pTotalCajas6 DOUBLE, pTotalCajas7 DOUBLE, pTotalCajones DOUBLE)
+BEGIN
+    INSERT INTO ControlPlanilla (IdEmpresa, IdPlanilla, Fecha, CantEmpleados1, CantEmpleados2, CantEmpleados3, CantEmpleados4, CantEmpleados5, CantEmpleados6, CantEmpleados7, TotalCajas1, TotalCajas2, TotalCajas3, TotalCajas4, TotalCajas5, TotalCajas6, TotalCajas7, TotalCajones)
+    VALUES (pIdEmpresa, pIdPlanilla, pFecha, pCantEmpleados1, pCantEmpleados2, pCantEmpleados3, pCantEmpleados4, pCantEmpleados5, pCantEmpleados6, pCantEmpleados7, pTotalCajas1, pTotalCajas2, pTotalCajas3, pTotalCajas4, pTotalCajas5, pTotalCajas6, pTotalCajas7, pTotalCajones);
+    SELECT LAST_INSERT_ID() AS IdControl;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ControlPlanilla_Actualizar(pIdControl BIGINT, pIdEmpresa INT, pIdPlanilla BIGINT, pFecha DATETIME,
+    pCantEmpleados1 DOUBLE, pCantEmpleados2 DOUBLE, pCantEmpleados3 DOUBLE, pCantEmpleados4 DOUBLE, pCantEmpleados5 DOUBLE, pCantEmpleados6 DOUBLE, pCantEmpleados7 DOUBLE,
+    pTotalCajas1 DOUBLE, pTotalCajas2 DOUBLE, pTotalCajas3 DOUBLE, pTotalCajas4 DOUBLE, pTotalCajas5 DOUBLE, pTotalCajas6 DOUBLE, pTotalCajas7 DOUBLE, pTotalCajones DOUBLE)
+BEGIN
+    UPDATE ControlPlanilla SET IdPlanilla = pIdPlanilla, Fecha = pFecha, CantEmpleados1 = pCantEmpleados1, CantEmpleados2 = pCantEmpleados2, CantEmpleados3 = pCantEmpleados3, CantEmpleados4 = pCantEmpleados4, CantEmpleados5 = pCantEmpleados5, CantEmpleados6 = pCantEmpleados6, CantEmpleados7 = pCantEmpleados7,
+        TotalCajas1 = pTotalCajas1, TotalCajas2 = pTotalCajas2, TotalCajas3 = pTotalCajas3, TotalCajas4 = pTotalCajas4, TotalCajas5 = pTotalCajas5, TotalCajas6 = pTotalCajas6, TotalCajas7 = pTotalCajas7, TotalCajones = pTotalCajones
+    WHERE IdControl = pIdControl AND IdEmpresa = pIdEmpresa;
+END //
+
+-- El control pIdControl, o (-1) el del día de la planilla.
+CREATE OR REPLACE PROCEDURE Proc_ControlPlanilla_Seleccionar(pIdControl BIGINT, pIdEmpresa INT, pIdPlanilla BIGINT, pFecha DATETIME)
+BEGIN
+    SELECT IdControl, IdEmpresa, IdPlanilla, Fecha, CantEmpleados1, CantEmpleados2, CantEmpleados3, CantEmpleados4, CantEmpleados5, CantEmpleados6, CantEmpleados7, TotalCajas1, TotalCajas2, TotalCajas3, TotalCajas4, TotalCajas5, TotalCajas6, TotalCajas7, TotalCajones
+    FROM ControlPlanilla
+    WHERE IdEmpresa = pIdEmpresa AND ((pIdControl <> -1 AND IdControl = pIdControl)
+        OR (pIdControl = -1 AND IdPlanilla = pIdPlanilla AND DATE(Fecha) = DATE(pFecha)));
+END //
+
+-- Cajas de cada colaborador en toda la planilla (el resumen de frmControlPlanilla).
+CREATE OR REPLACE PROCEDURE Proc_ControlPlanilla_Totales(pIdPlanilla BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT d.IdEmpleado, CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreEmpleado,
+        SUM(d.Cajas1 + d.Cajas2 + d.Cajas3 + d.Cajas4 + d.Cajas5 + d.Cajas6 + d.Cajas7) AS TotalCajas
+    FROM ControlPlanillaDta d
+    JOIN ControlPlanilla c ON c.IdEmpresa = d.IdEmpresa AND c.IdControl = d.IdControl
+    JOIN Empleados e ON e.IdEmpresa = d.IdEmpresa AND e.IdEmpleado = d.IdEmpleado
+    WHERE c.IdEmpresa = pIdEmpresa AND c.IdPlanilla = pIdPlanilla
+    GROUP BY d.IdEmpleado, e.NombreEmpleado, e.Apellido1, e.Apellido2
+    ORDER BY NombreEmpleado;
+END //
+
+-- Hoja del control del día (rptControlPlanillaHojaGuarda): las cajas de cada colaborador con los totales del control.
+CREATE OR REPLACE PROCEDURE Proc_Reporte_ControlPlanilla(pIdEmpresa INT, pFecha DATETIME)
+BEGIN
+    SELECT c.IdControl, c.Fecha, p.Descripcion AS Planilla, d.IdEmpleado, e.Codigo, CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreEmpleado,
+        e.CodigoDepartamento, d.Cajas1, d.Cajas2, d.Cajas3, d.Cajas4, d.Cajas5, d.Cajas6, d.Cajas7, d.Cajones, d.HorasOrdinarias, d.HorasEmpaque, d.TiempoMuerto,
+        d.Cajas1 + d.Cajas2 + d.Cajas3 + d.Cajas4 + d.Cajas5 + d.Cajas6 + d.Cajas7 AS TotalCajas, c.TotalCajas1, c.TotalCajas2, c.TotalCajas3, c.TotalCajas4, c.TotalCajas5, c.TotalCajas6, c.TotalCajas7, c.TotalCajones
+    FROM ControlPlanilla c
+    JOIN ControlPlanillaDta d ON d.IdEmpresa = c.IdEmpresa AND d.IdControl = c.IdControl
+    JOIN Empleados e ON e.IdEmpresa = d.IdEmpresa AND e.IdEmpleado = d.IdEmpleado
+    LEFT JOIN Planillas p ON p.IdEmpresa = c.IdEmpresa AND p.IdPlanilla = c.IdPlanilla
+    WHERE c.IdEmpresa = pIdEmpresa AND DATE(c.Fecha) = DATE(pFecha)
+    ORDER BY NombreEmpleado;
+END //
+
+-- pIdDetalle llega -1: el detalle siguiente del control.
+CREATE OR REPLACE PROCEDURE Proc_ControlPlanillaDta_Insertar(pIdControl BIGINT, pIdDetalle BIGINT, pIdEmpresa INT, pIdEmpleado BIGINT,
+    pCajas1 DOUBLE, pCajas2 DOUBLE, pCajas3 DOUBLE, pCajas4 DOUBLE, pCajas5 DOUBLE, pCajas6 DOUBLE, pCajas7 DOUBLE, pCajones DOUBLE, pHorasOrdinarias DOUBLE, pHorasEmpaque DOUBLE, pTiempoMuerto DOUBLE)
+BEGIN
+    DECLARE vId BIGINT;
+    SELECT IFNULL(MAX(IdDetalle), 0) + 1 INTO vId FROM ControlPlanillaDta WHERE IdEmpresa = pIdEmpresa AND IdControl = pIdControl;
+    INSERT INTO ControlPlanillaDta (IdControl, IdDetalle, IdEmpresa, IdEmpleado, Cajas1, Cajas2, Cajas3, Cajas4, Cajas5, Cajas6, Cajas7, Cajones, HorasOrdinarias, HorasEmpaque, TiempoMuerto)
+    VALUES (pIdControl, vId, pIdEmpresa, pIdEmpleado, pCajas1, pCajas2, pCajas3, pCajas4, pCajas5, pCajas6, pCajas7, pCajones, pHorasOrdinarias, pHorasEmpaque, pTiempoMuerto);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ControlPlanillaDta_Actualizar(pIdDetalle BIGINT, pIdControl BIGINT, pIdEmpresa INT, pIdEmpleado BIGINT,
+    pCajas1 DOUBLE, pCajas2 DOUBLE, pCajas3 DOUBLE, pCajas4 DOUBLE, pCajas5 DOUBLE, pCajas6 DOUBLE, pCajas7 DOUBLE, pCajones DOUBLE, pHorasOrdinarias DOUBLE, pHorasEmpaque DOUBLE, pTiempoMuerto DOUBLE)
+BEGIN
+    UPDATE ControlPlanillaDta SET IdEmpleado = pIdEmpleado, Cajas1 = pCajas1, Cajas2 = pCajas2, Cajas3 = pCajas3, Cajas4 = pCajas4, Cajas5 = pCajas5, Cajas6 = pCajas6, Cajas7 = pCajas7, Cajones = pCajones,
+        HorasOrdinarias = pHorasOrdinarias, HorasEmpaque = pHorasEmpaque, TiempoMuerto = pTiempoMuerto
+    WHERE IdDetalle = pIdDetalle AND IdControl = pIdControl AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ControlPlanillaDta_Eliminar(pIdDetalle BIGINT, pIdControl BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM ControlPlanillaDta WHERE IdDetalle = pIdDetalle AND IdControl = pIdControl AND IdEmpresa = pIdEmpresa;
+END //
+
+-- La grilla del control del día, en el orden que frmControlPlanilla lee: TOTALES (IdEmpleado -1, los totales del
+-- control), la fila -4 (colaboradores por tipo de caja), los colaboradores activos del departamento ('-1' o vacío:
+-- todos; pIdEmpleado -1: todos) con su detalle del control (IdDetalle -1 sin él), la fila Total (-2) y Diferencia (-3).
+CREATE OR REPLACE PROCEDURE Proc_ControlPlanillaDta_Seleccionar(pFecha DATETIME, pIdControl BIGINT, pIdEmpresa INT, pIdEmpleado BIGINT,
+    pCodigoDepartamento VARCHAR(20))
+BEGIN
+    SELECT x.IdDetalle, x.IdEmpleado, x.NombreEmpleado, x.CodigoDepartamento, x.Cajas1, x.Cajas2, x.Cajas3, x.Cajas4, x.Cajas5, x.Cajas6, x.Cajas7, x.Cajones, x.HorasOrdinarias,
+        x.HorasEmpaque, x.TiempoMuerto, x.TotalCajas
+    FROM (
+        SELECT 0 AS Orden, -1 AS IdDetalle, -1 AS IdEmpleado, 'TOTALES' AS NombreEmpleado, '' AS CodigoDepartamento,
+            IFNULL(c.TotalCajas1, 0) AS Cajas1, IFNULL(c.TotalCajas2, 0) AS Cajas2, IFNULL(c.TotalCajas3, 0) AS Cajas3, IFNULL(c.TotalCajas4, 0) AS Cajas4, IFNULL(c.TotalCajas5, 0) AS Cajas5, IFNULL(c.TotalCajas6, 0) AS Cajas6, IFNULL(c.TotalCajas7, 0) AS Cajas7, IFNULL(c.TotalCajones, 0) AS Cajones,
+            0.0 AS HorasOrdinarias, 0.0 AS HorasEmpaque, 0.0 AS TiempoMuerto,
+            IFNULL(c.TotalCajas1 + c.TotalCajas2 + c.TotalCajas3 + c.TotalCajas4 + c.TotalCajas5 + c.TotalCajas6 + c.TotalCajas7, 0) AS TotalCajas
+        FROM (SELECT 1 AS Uno) u LEFT JOIN ControlPlanilla c ON c.IdEmpresa = pIdEmpresa AND c.IdControl = pIdControl
+        UNION ALL
+        SELECT 1, -1, -4, 'CANT. COLABORADORES', '',
+            IFNULL(c.CantEmpleados1, 0), IFNULL(c.CantEmpleados2, 0), IFNULL(c.CantEmpleados3, 0), IFNULL(c.CantEmpleados4, 0), IFNULL(c.CantEmpleados5, 0), IFNULL(c.CantEmpleados6, 0), IFNULL(c.CantEmpleados7, 0), 0, 0, 0, 0, 0
+        FROM (SELECT 1 AS Uno) u LEFT JOIN ControlPlanilla c ON c.IdEmpresa = pIdEmpresa AND c.IdControl = pIdControl
+        UNION ALL
+        SELECT 2, IFNULL(d.IdDetalle, -1), e.IdEmpleado, CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2), e.CodigoDepartamento,
+            IFNULL(d.Cajas1, 0), IFNULL(d.Cajas2, 0), IFNULL(d.Cajas3, 0), IFNULL(d.Cajas4, 0), IFNULL(d.Cajas5, 0), IFNULL(d.Cajas6, 0), IFNULL(d.Cajas7, 0), IFNULL(d.Cajones, 0), IFNULL(d.HorasOrdinarias, 0),
+            IFNULL(d.HorasEmpaque, 0), IFNULL(d.TiempoMuerto, 0), IFNULL(d.Cajas1 + d.Cajas2 + d.Cajas3 + d.Cajas4 + d.Cajas5 + d.Cajas6 + d.Cajas7, 0)
+        FROM Empleados e
+        LEFT JOIN ControlPlanillaDta d ON d.IdEmpresa = e.IdEmpresa AND d.IdEmpleado = e.IdEmpleado AND d.IdControl = pIdControl
+        WHERE e.IdEmpresa = pIdEmpresa AND e.Activo AND (pIdEmpleado = -1 OR e.IdEmpleado = pIdEmpleado)
+          AND (IFNULL(pCodigoDepartamento, '') IN ('', '-1') OR e.CodigoDepartamento = pCodigoDepartamento)
+        UNION ALL
+        SELECT 3, -1, -2, 'Total', '', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0
+        UNION ALL
+        SELECT 4, -1, -3, 'Diferencia', '', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0) x
+    ORDER BY x.Orden, x.NombreEmpleado;
 END //
 
 DELIMITER ;
