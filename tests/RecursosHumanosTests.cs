@@ -1,0 +1,305 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using BLLCheques;
+using Cheques;
+using InfoCheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Recursos humanos (db/850..859) por la capa de negocio, como las pantallas la llaman: planilla abierta, con rubros
+    /// y generada (frmAperturaPlanilla, frmGenerarPlanilla), acción de personal, vacaciones, préstamo y su abono, marcas
+    /// del reloj guardadas.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class RecursosHumanosTests
+    {
+        private const int IdEmpresaPlanilla = 9450;
+        private const int IdEmpresaAcciones = 9451;
+        private const int IdEmpresaPrestamos = 9452;
+        private const int IdEmpresaMarcas = 9453;
+
+        /// <summary>Un colaborador nuevo de la empresa, con salario mensual, como lo guarda frmEmpleados.</summary>
+        internal static clsInfoEmpleados NuevoEmpleado(int pIdEmpresa, int pIdTipoPlanilla, double pSalario)
+        {
+            clsInfoEmpleados vEmpleado = new clsInfoEmpleados(pIdEmpresa, "ANA", "MORA", "SOTO", "", "1-1111-1111", 0, clsInfoEmpleados.Estados.Normal,
+                "", "", "ana@valle.co.cr", "", "E" + pIdEmpresa, true, true, 0, "", "¢");
+            vEmpleado.SalarioMensual = pSalario;
+            vEmpleado.IdTipoPlanilla = pIdTipoPlanilla;
+            vEmpleado.AplicaDeduccion9 = vEmpleado.AplicaIVM = vEmpleado.AplicaSEM = false;
+            new clsEmpleados().InsertarEmpleado(vEmpleado);
+            return vEmpleado;
+        }
+
+        /// <summary>La empresa de la prueba, como la deja su pantalla (la planilla lee su moneda local).</summary>
+        internal static void NuevaEmpresa(int pIdEmpresa)
+        {
+            new clsEmpresas().EliminarEmpresa(pIdEmpresa);
+            new clsEmpresas().InsertarEmpresa(new clsInfoEmpresa(pIdEmpresa, "EMPRESA RRHH", "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                clsInfoEmpresa.Estados.Activa, "rrhh@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-123123",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "");
+        }
+
+        [Fact]
+        public void LaPlanillaAbiertaConRubrosSeGeneraYSusTotalesSeLeen()
+        {
+            NuevaEmpresa(IdEmpresaPlanilla);
+            // La planilla calcula la renta en el período contable de su fecha.
+            clsInfoPeriodosConta vPeriodo = new clsInfoPeriodosConta(IdEmpresaPlanilla, "2026", new DateTime(2026, 1, 1), new DateTime(2026, 12, 31), -1, -1,
+                clsInfoPeriodosConta.Estados.Activo, 0, 0, 13);
+            new clsPeriodosConta().InsertarPeriodosConta(vPeriodo);
+            clsInfoTiposPlanilla vTipo = new clsInfoTiposPlanilla(IdEmpresaPlanilla, "MENSUAL", 1);
+            new clsTiposPlanilla().InsertarTiposPlanilla(vTipo);
+            clsInfoRubrosPlanilla vSalario = new clsInfoRubrosPlanilla(IdEmpresaPlanilla, "SALARIO", "SAL", clsInfoRubrosPlanilla.Tipos.Monto, -1,
+                clsInfoRubrosPlanilla.Categorias.Ingreso, false, true, "", 0, false, clsInfoRubrosPlanilla.TiposCalculos.Todo, clsInfoRubrosPlanilla.Estados.Activo);
+            clsInfoRubrosPlanilla vRebajo = new clsInfoRubrosPlanilla(IdEmpresaPlanilla, "ASOCIACION", "ASO", clsInfoRubrosPlanilla.Tipos.Monto, -1,
+                clsInfoRubrosPlanilla.Categorias.Deduccion, false, true, "", 0, false, clsInfoRubrosPlanilla.TiposCalculos.Todo, clsInfoRubrosPlanilla.Estados.Activo);
+            // El rubro fijo de días de vacaciones, con su código (frmRubrosPlanilla, Rubros Fijos).
+            clsInfoRubrosPlanilla vDiasVacaciones = new clsInfoRubrosPlanilla(40, IdEmpresaPlanilla, "Días Vacaciones", "VAC-D", clsInfoRubrosPlanilla.Tipos.CantidadDias, -1,
+                clsInfoRubrosPlanilla.Categorias.Ingreso, true, true, "", 0, false, clsInfoRubrosPlanilla.TiposCalculos.Todo, clsInfoRubrosPlanilla.Estados.Activo);
+            new clsRubrosPlanilla().InsertarRubrosPlanilla(vDiasVacaciones);
+            new clsRubrosPlanilla().InsertarRubrosPlanilla(vSalario);
+            new clsRubrosPlanilla().InsertarRubrosPlanilla(vRebajo);
+            clsInfoEmpleados vEmpleado = NuevoEmpleado(IdEmpresaPlanilla, vTipo.IdTipoPlanilla, 300000);
+            DateTime vFin = new DateTime(2026, 11, 30);
+            clsInfoPlanillas vPlanilla = new clsInfoPlanillas(vFin, "NOVIEMBRE 2026", IdEmpresaPlanilla, vTipo.IdTipoPlanilla, new DateTime(2026, 11, 1),
+                clsInfoPlanillas.Estados.Activa, "supervisor", -1, -1, 0, 0, -1);
+            clsPlanillas vPlanillas = new clsPlanillas();
+            try
+            {
+                vPlanillas.InsertarPlanilla(vPlanilla, null);
+                clsRegistroRubros vRegistro = new clsRegistroRubros();
+                vRegistro.InsertarRegistroRubros(new clsInfoRegistroRubros(IdEmpresaPlanilla, vEmpleado.IdEmpleado, vFin, vFin, clsInfoRegistroRubros.Estados.Activo,
+                    vPlanilla.IdPlanilla, "", -1, vSalario.IdRubro, 300000, "", vFin, "supervisor", -1, -1, -1));
+                vRegistro.InsertarRegistroRubros(new clsInfoRegistroRubros(IdEmpresaPlanilla, vEmpleado.IdEmpleado, vFin, vFin, clsInfoRegistroRubros.Estados.Activo,
+                    vPlanilla.IdPlanilla, "", -1, vRebajo.IdRubro, 15000, "", vFin, "supervisor", -1, -1, -1));
+                // Un día de vacaciones en las fechas de la planilla, que el usuario aplica al generarla (frmDefinirIncapacidadVacaciones).
+                new clsVacaciones().InsertarVacaciones(new clsInfoVacaciones(vEmpleado.IdEmpleado, IdEmpresaPlanilla, new DateTime(2026, 11, 10), "VACACIONES", 0, true, -1));
+                DataRow vAplicar = new clsIncapacidad().ObtenerIncapacidadesVacacionesPorFechas(IdEmpresaPlanilla, vPlanilla.FechaInicio, vPlanilla.Fecha, "").Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(1, Convert.ToInt32(vAplicar["CantVacaciones"]));
+                Hashtable vHtAplicar = new Hashtable { { vEmpleado.IdEmpleado, vEmpleado.IdEmpleado } };
+
+                clsInfoListaConfiguraciones vConf = new clsInfoListaConfiguraciones();
+                vConf.NoGenerarAsientosContables = true;
+                DataTable vGrid = new clsTotalesPlanillas().GeneraPlanilla(IdEmpresaPlanilla, vPlanilla.IdPlanilla, vConf, new Infragistics.Win.UltraWinProgressBar.UltraProgressBar(),
+                    1, vHtAplicar, "", 0).Tables[0];
+
+                DataRow vFila = vGrid.Rows.Cast<DataRow>().Single();
+                Assert.Equal("ANA", vFila["NombreEmpleado"]);
+                Assert.Equal(300000, Convert.ToDouble(vFila["IngresosSCaja"]), 2);
+                Assert.Equal(15000, Convert.ToDouble(vFila["DeduccionesSCaja"]), 2);
+                Assert.Equal(285000, Convert.ToDouble(vFila["Neto"]), 2);
+                Assert.True(new clsPlanillasBancos().VerificarExistelanilla(IdEmpresaPlanilla, vPlanilla.IdPlanilla));
+                DataRow vTotal = new clsTotalesPlanillas().CargarTotalesPlanillas(IdEmpresaPlanilla, vPlanilla.IdPlanilla, "").Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(vEmpleado.IdEmpleado, Convert.ToInt64(vTotal["IdEmpleado"]));
+                Assert.Equal(285000, Convert.ToDouble(vTotal["Neto"]), 2);
+                // El día de vacaciones quedó en la planilla, como rubro de días de vacaciones.
+                Assert.Equal(vPlanilla.IdPlanilla, Convert.ToInt64(new clsVacaciones().CargarVacaciones(IdEmpresaPlanilla, vEmpleado.IdEmpleado).Tables[0].Rows[0]["IdPlanilla"]));
+                Assert.Contains(new clsRegistroRubros().CargarRegistroRubros(IdEmpresaPlanilla, vPlanilla.IdPlanilla, vEmpleado.IdEmpleado, "").Tables[0].Rows.Cast<DataRow>(),
+                    r => Convert.ToInt64(r["IdRubro"]) == 40);
+            }
+            finally
+            {
+                foreach (DataRow vReg in new clsRegistroRubros().CargarRegistroRubros(IdEmpresaPlanilla, vPlanilla.IdPlanilla, -1, "").Tables[0].Rows)
+                    new DALCheques.clsRegistroRubros().EliminarRegistroRubros(Convert.ToInt64(vReg["IdRegistro"]), IdEmpresaPlanilla);
+                new clsTotalesPlanillas().EliminarTotalPlanillaXColaborador(IdEmpresaPlanilla, vPlanilla.IdPlanilla, vEmpleado.IdEmpleado);
+                if (vPlanilla.IdPlanilla > 0) new DALCheques.clsPlanillas().EliminarPlanilla(vPlanilla.IdPlanilla, IdEmpresaPlanilla);
+                new clsEmpleados().EliminarEmpleado(vEmpleado.IdEmpleado, IdEmpresaPlanilla);
+                foreach (DataRow vVac in new clsVacaciones().CargarVacaciones(IdEmpresaPlanilla, vEmpleado.IdEmpleado).Tables[0].Rows)
+                    new clsVacaciones().EliminarVacaciones(Convert.ToInt32(vVac["IdVacaciones"]), vEmpleado.IdEmpleado, IdEmpresaPlanilla);
+                new clsRubrosPlanilla().EliminarRubrosPlanilla(40, IdEmpresaPlanilla);
+                new clsRubrosPlanilla().EliminarRubrosPlanilla(vSalario.IdRubro, IdEmpresaPlanilla);
+                new clsRubrosPlanilla().EliminarRubrosPlanilla(vRebajo.IdRubro, IdEmpresaPlanilla);
+                new clsTiposPlanilla().EliminarTiposPlanilla(vTipo.IdTipoPlanilla, IdEmpresaPlanilla);
+                new clsPeriodosConta().EliminarPeriodosConta(vPeriodo.IdPeriodo, IdEmpresaPlanilla);
+                new clsEmpresas().EliminarEmpresa(IdEmpresaPlanilla);
+            }
+        }
+
+        [Fact]
+        public void LaSolicitudDeVacacionesSeGuardaSeCargaYNoSePuedePedirDosVecesEnLasMismasFechas()
+        {
+            clsInfoEmpleados vEmpleado = NuevoEmpleado(IdEmpresaAcciones, 1, 300000);
+            clsAccionPersonal vAcciones = new clsAccionPersonal();
+            string vNumero = vAcciones.CargarAccionPersonalConsecutivo(IdEmpresaAcciones);
+            // Como la guarda frmAccionPersonal: una solicitud nueva queda en Anulado hasta su aprobación.
+            clsInfoAccionPersonal vAccion = new clsInfoAccionPersonal(IdEmpresaAcciones, vNumero, new DateTime(2026, 11, 2), new DateTime(1990, 1, 1),
+                clsInfoAccionPersonal.Estados.Anulado, vEmpleado.IdEmpleado, clsInfoAccionPersonal.Tipos.Vacaciones, "VACACIONES", "supervisor", "",
+                0, vEmpleado.SalarioMensual, -1, 0, "", "", new DateTime(2026, 11, 16), new DateTime(2026, 11, 20), "");
+            try
+            {
+                vAcciones.InsertarAccionPersonal(vAccion);
+
+                Assert.Equal("1", vNumero);
+                Assert.True(vAcciones.ExisteNumeroSolicitud(IdEmpresaAcciones, vNumero));
+                Assert.Equal((long.Parse(vNumero) + 1).ToString(), vAcciones.CargarAccionPersonalConsecutivo(IdEmpresaAcciones));
+                clsInfoAccionPersonal vCargada = vAcciones.CargarAccionPersonal(IdEmpresaAcciones, vAccion.IdAccion, -1, clsInfoAccionPersonal.Tipos.Vacaciones);
+                Assert.Equal(clsInfoAccionPersonal.Estados.Anulado, vCargada.Estado);
+                Assert.Equal(new DateTime(2026, 11, 20), vCargada.FechaHasta);
+                // La lista por aprobar (frmAccionPersonalAprobacion) la trae.
+                Assert.Single(vAcciones.CargarAccionPersonal(IdEmpresaAcciones, -1, clsInfoAccionPersonal.Estados.Anulado, clsInfoAccionPersonal.Tipos.Todos).Tables[0].Rows);
+                // Otra solicitud que se cruza con sus fechas la encuentra; una en otras fechas no.
+                Assert.Equal(vNumero, vAcciones.AccionPersonalPorEmpleadoSolicitadas(IdEmpresaAcciones, vEmpleado.IdEmpleado, clsInfoAccionPersonal.Tipos.Vacaciones,
+                    new DateTime(2026, 11, 19), new DateTime(2026, 11, 25)).Tables[0].Rows[0]["NumSolicitud"]);
+                Assert.Empty(vAcciones.AccionPersonalPorEmpleadoSolicitadas(IdEmpresaAcciones, vEmpleado.IdEmpleado, clsInfoAccionPersonal.Tipos.Vacaciones,
+                    new DateTime(2026, 11, 23), new DateTime(2026, 11, 25)).Tables[0].Rows);
+                DataRow vReporte = vAcciones.AccionPersonalReporte(IdEmpresaAcciones, vAccion.IdAccion, vAccion.Estado, vAccion.Tipo, "").Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("ANA MORA SOTO", vReporte["NombreEmpleado"]);
+            }
+            finally
+            {
+                if (vAccion.IdAccion > 0) vAcciones.EliminarAccionPersonal(vAccion.IdAccion, IdEmpresaAcciones);
+                new clsEmpleados().EliminarEmpleado(vEmpleado.IdEmpleado, IdEmpresaAcciones);
+            }
+        }
+
+        [Fact]
+        public void ElControlDelMesCobraElInteresYLaDeduccionDelPrestamoYDejaSuSaldo()
+        {
+            clsInfoEmpleados vEmpleado = NuevoEmpleado(IdEmpresaPrestamos, 1, 300000);
+            clsPrestamos vPrestamos = new clsPrestamos();
+            clsControlPrestamos vControl = new clsControlPrestamos();
+            // Como lo guarda frmPrestamos: el saldo inicial es el monto.
+            vPrestamos.InsertarPrestamos(new clsInfoPrestamos(IdEmpresaPrestamos, vEmpleado.IdEmpleado, new DateTime(2026, 11, 1), 1, 100000, 12, 30, 10000,
+                clsInfoPrestamos.Plazos.Mensual, clsInfoPrestamos.Estados.Activo, 100000, 0));
+            long vIdPrestamo = Convert.ToInt64(vPrestamos.CargarPrestamos(vEmpleado.IdEmpleado, IdEmpresaPrestamos).Tables[0].Rows[0]["IdPrestamo"]);
+            try
+            {
+                Assert.Equal(10000, Convert.ToDouble(vPrestamos.BusquedaPrestamos(vEmpleado.IdEmpleado, IdEmpresaPrestamos).Tables[0].Rows[0]["_Cuota"]), 2);
+                new clsPrestamosDeducciones().InsertarPrestamosDeducciones(new clsInfoPrestamosDeducciones(IdEmpresaPrestamos, new DateTime(2026, 11, 15), vIdPrestamo, 10000));
+
+                DateTime vCierre = new DateTime(2026, 11, 30);
+                DataRow vFila = vControl.CargarControlPrestamos(IdEmpresaPrestamos, vCierre).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(1000, Convert.ToDouble(vFila["Intereses"]), 2);
+                Assert.Equal(10000, Convert.ToDouble(vFila["Deducciones"]), 2);
+                Assert.Equal(91000, Convert.ToDouble(vFila["SaldoFinal"]), 2);
+                // Como lo guarda frmControlPrestamos, fila por fila.
+                vControl.InsertarControlPrestamos(new clsInfoControlPrestamos(IdEmpresaPrestamos, vIdPrestamo, vCierre, Convert.ToDouble(vFila["SaldoAnterior"]),
+                    Convert.ToDouble(vFila["Intereses"]), Convert.ToDouble(vFila["InteresesAcumulados"]), Convert.ToDouble(vFila["Amortizaciones"]),
+                    Convert.ToDouble(vFila["Deducciones"]), Convert.ToDouble(vFila["SaldoFinal"]), Convert.ToDouble(vFila["PorCobrar"])));
+
+                Assert.Equal(vCierre, vControl.CargarControlPrestamosUltimaFecha(IdEmpresaPrestamos));
+                Assert.Equal(91000, Convert.ToDouble(vPrestamos.CargarPrestamos(vEmpleado.IdEmpleado, IdEmpresaPrestamos).Tables[0].Rows[0]["SaldoActual"]), 2);
+                // El mes siguiente parte del saldo guardado y ya no cuenta la deducción de noviembre.
+                DataRow vSiguiente = vControl.CargarControlPrestamos(IdEmpresaPrestamos, new DateTime(2026, 12, 31)).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(91000, Convert.ToDouble(vSiguiente["SaldoAnterior"]), 2);
+                Assert.Equal(0, Convert.ToDouble(vSiguiente["Deducciones"]), 2);
+            }
+            finally
+            {
+                vPrestamos.EliminarPrestamos(vIdPrestamo, IdEmpresaPrestamos);
+                new clsEmpleados().EliminarEmpleado(vEmpleado.IdEmpleado, IdEmpresaPrestamos);
+            }
+        }
+
+        [Fact]
+        public void LasMarcasLeidasDelRelojSeGuardanYSeEmparejanEnEntradaYSalida()
+        {
+            clsInfoEmpleados vEmpleado = NuevoEmpleado(IdEmpresaMarcas, 1, 300000);
+            // El reloj de prueba (carpeta Relojes/<IP> junto al programa) con una entrada y una salida del colaborador, leído
+            // como lo lee frmUtilidadesPlanilla con EldeNo.frmCargarRegistros.
+            string vCarpeta = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Relojes", "reloj-rrhh");
+            System.IO.Directory.CreateDirectory(vCarpeta);
+            System.IO.File.WriteAllLines(System.IO.Path.Combine(vCarpeta, "marcas.txt"), new[] {
+                vEmpleado.IdEmpleado + "\t1\t0\t2026-11-10 07:00:00\t0", vEmpleado.IdEmpleado + "\t1\t1\t2026-11-10 16:00:00\t0" });
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new System.Windows.Forms.WindowsFormsSynchronizationContext());
+            EldeNo.frmCargarRegistros vReloj = new EldeNo.frmCargarRegistros("Reloj", "0", "reloj-rrhh", 4370, 0, 4, null, null, EldeNo.frmCargarRegistros.TipoPantalla.UnDispositivo);
+            vReloj.Show();
+            ((System.Windows.Forms.Button)vReloj.Controls.Find("btnDescargarMarcas", true)[0]).PerformClick();
+            System.Windows.Forms.DataGridView vLeidas = (System.Windows.Forms.DataGridView)vReloj.Controls.Find("dgDatos", true)[0];
+            for (DateTime vLimite = DateTime.Now.AddSeconds(30); vLeidas.DataSource == null && DateTime.Now < vLimite; )
+                System.Windows.Forms.Application.DoEvents();
+            Assert.True(vReloj.Acepto);
+            DataTable vMarcasLeidas = vReloj.DtMarcas;
+            vReloj.Dispose();
+            clsMarcasBio vMarcasBio = new clsMarcasBio();
+            clsMarcas vMarcas = new clsMarcas();
+            try
+            {
+                vMarcasBio.InsertarMarcas(IdEmpresaMarcas, 1, vMarcasLeidas, "supervisor", new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), new clsInfoListaConfiguraciones());
+
+                DataRow vMarca = vMarcas.CargarMarcas(IdEmpresaMarcas, vEmpleado.IdEmpleado, clsInfoMarcas.Estados.Todas, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30, 23, 59, 59))
+                    .Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(new DateTime(2026, 11, 10, 7, 0, 0), vMarca["FechaHoraEntrada"]);
+                Assert.Equal(new DateTime(2026, 11, 10, 16, 0, 0), vMarca["FechaHoraSalida"]);
+                Assert.Equal((int)clsInfoMarcas.Estados.Pendiente, Convert.ToInt32(vMarca["Estado"]));
+                // Las dos lecturas quedan cargadas: leer el reloj otra vez no las vuelve a traer.
+                Assert.Empty(vMarcasBio.CargarMarcasBios(IdEmpresaMarcas, new DateTime(2026, 11, 1), new DateTime(2026, 12, 1), -1, -1, clsInfoMarcasBio.TipoConsulta.ByFechaPendiente).Tables[0].Rows);
+                Assert.Equal(new DateTime(2026, 11, 10, 16, 0, 0), vMarcasBio.CargarMarcasBioUltimaSincronizacion(IdEmpresaMarcas, 1));
+            }
+            finally
+            {
+                foreach (DataRow vFila in vMarcas.CargarMarcas(IdEmpresaMarcas, -1, clsInfoMarcas.Estados.Todas, new DateTime(2026, 1, 1), new DateTime(2027, 1, 1)).Tables[0].Rows)
+                    vMarcas.EliminarMarcas(Convert.ToInt64(vFila["IdMarca"]), IdEmpresaMarcas);
+                foreach (DataRow vFila in vMarcasBio.CargarMarcasBios(IdEmpresaMarcas, new DateTime(2026, 1, 1), new DateTime(2027, 1, 1), -1, -1, clsInfoMarcasBio.TipoConsulta.AgrupadoxEmpleado).Tables[0].Rows)
+                    vMarcasBio.EliminarMarcasBio(Convert.ToInt64(vFila["IdMarca"]), IdEmpresaMarcas);
+                new clsEmpleados().EliminarEmpleado(vEmpleado.IdEmpleado, IdEmpresaMarcas);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Las pantallas de recursos humanos que MenuPantallas.txt deja fuera porque piden un primer catálogo abren desde el
+    /// menú una vez que la empresa lo tiene: dos tipos de planilla, un departamento, una categoría de puesto, un rubro de
+    /// planilla y un turno, entrados por la capa de negocio.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class RecursosHumanosMenuTests : IClassFixture<ProgramaAbierto>
+    {
+        private readonly ProgramaAbierto _Programa;
+
+        public RecursosHumanosMenuTests(ProgramaAbierto pPrograma)
+        {
+            _Programa = pPrograma;
+        }
+
+        [Fact]
+        public void LasPantallasQuePidenUnPrimerCatalogoAbrenCuandoLaEmpresaLoTiene()
+        {
+            int vIdEmpresa = (int)typeof(ProgramaAbierto).GetField("_IdEmpresa", ProgramaAbierto.Privado).GetValue(_Programa);
+            clsInfoTiposPlanilla vSemanal = new clsInfoTiposPlanilla(vIdEmpresa, "SEMANAL", 1), vMensual = new clsInfoTiposPlanilla(vIdEmpresa, "MENSUAL", 1);
+            clsInfoCategoriaPuestos vCategoria = new clsInfoCategoriaPuestos(vIdEmpresa, "GENERAL", 1000);
+            clsInfoRubrosPlanilla vRubro = new clsInfoRubrosPlanilla(vIdEmpresa, "SALARIO", "SAL", clsInfoRubrosPlanilla.Tipos.Monto, -1,
+                clsInfoRubrosPlanilla.Categorias.Ingreso, false, true, "", 0, false, clsInfoRubrosPlanilla.TiposCalculos.Todo, clsInfoRubrosPlanilla.Estados.Activo);
+            new clsTiposPlanilla().InsertarTiposPlanilla(vSemanal);
+            new clsTiposPlanilla().InsertarTiposPlanilla(vMensual);
+            new clsDepartamentos().InsertarDepartamentos(new clsInfoDepartamentos(vIdEmpresa, "01", "ADMINISTRACION", "", 8, 4));
+            new clsCategoriaPuestos().InsertarCategoriaPuestos(vCategoria);
+            new clsRubrosPlanilla().InsertarRubrosPlanilla(vRubro);
+            new clsTurnos().InsertarTurnos(new clsInfoTurnos(vIdEmpresa, "DIURNO"));
+            try
+            {
+                foreach (string[] vPantalla in new[] {
+                    new[] { "mnuAperturaPlanilla", "frmAperturaPlanilla" }, new[] { "mnuPrestamoGeneral", "frmPrestamoGeneral" },
+                    new[] { "mnuAccionPersonal", "frmAccionPersonal" }, new[] { "mnuPuestos", "frmPuestos" },
+                    new[] { "mnuEquivalenciasJornadas", "frmEquivalenciasJornadas" }, new[] { "mnuEquivalenciasRubros", "frmEquivalenciasRubros" } })
+                {
+                    string[] vAbiertas = null;
+                    _Programa.Puente.Invoke((Action)(() =>
+                    {
+                        _Programa.Mensajes.Clear();
+                        typeof(frmPrincipalNew).GetMethod("RevisaItemPresionado", ProgramaAbierto.Privado).Invoke(_Programa.Principal, new object[] { vPantalla[0] });
+                        vAbiertas = _Programa.Principal.MdiChildren.Select(f => f.GetType().Name).ToArray();
+                        foreach (System.Windows.Forms.Form f in _Programa.Principal.MdiChildren) f.Close();
+                    }));
+                    Assert.False(_Programa.Mensajes.Any(m => m.Contains("Exception")), vPantalla[0] + ": " + string.Join(" | ", _Programa.Mensajes));
+                    Assert.True(vAbiertas.Contains(vPantalla[1]), vPantalla[0] + " [" + string.Join(",", vAbiertas) + "] " + string.Join(" | ", _Programa.Mensajes));
+                }
+            }
+            finally
+            {
+                foreach (DataRow vTurno in new clsTurnos().CargarTurnos(-1, vIdEmpresa).Tables[0].Rows)
+                    new clsTurnos().EliminarTurnos(Convert.ToInt32(vTurno["IdTurno"]), vIdEmpresa);
+                new clsRubrosPlanilla().EliminarRubrosPlanilla(vRubro.IdRubro, vIdEmpresa);
+                new clsCategoriaPuestos().EliminarCategoriaPuestos(vCategoria.IdCategoriaPuesto, vIdEmpresa);
+                new clsDepartamentos().EliminarDepartamentos("01", vIdEmpresa);
+                new clsTiposPlanilla().EliminarTiposPlanilla(vSemanal.IdTipoPlanilla, vIdEmpresa);
+                new clsTiposPlanilla().EliminarTiposPlanilla(vMensual.IdTipoPlanilla, vIdEmpresa);
+            }
+        }
+    }
+}
