@@ -110,7 +110,7 @@ BEGIN
            a.PrecioVenta, a.FechaVentaUltima, a.FechaCompraUltima, IFNULL(p.NombreProveedor, '') AS NombreProveedor
     FROM Articulos a
     LEFT JOIN Clasificaciones c ON c.IdClasificacion = a.IdClasificacion AND c.IdEmpresa = a.IdEmpresa
-    LEFT JOIN Proveedores p ON p.IdProveedor = a.IdProveedorUltimo
+    LEFT JOIN Proveedores p ON p.IdProveedor = a.IdProveedorUltimo AND p.IdEmpresa = a.IdEmpresa
     WHERE a.IdEmpresa = pIdEmpresa
       AND (pIdProveedor = -1 OR a.IdProveedorUltimo = pIdProveedor)
       AND (IFNULL(pCategoria, '') = '' OR c.Descripcion = pCategoria)

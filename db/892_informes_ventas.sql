@@ -25,11 +25,11 @@ END $$
 CREATE OR REPLACE PROCEDURE Proc_Reporte_ClientesTop(pIdEmpresa INT, pIdZona INT, pFechaInicio DATETIME, pFechaFin DATETIME)
 BEGIN
     SELECT p.IdProveedor, IFNULL(p.Codigo, '') AS Codigo, p.NombreProveedor, IFNULL(p.Telefono, '') AS Telefono,
-           IFNULL(z.Nombre, '') AS NombreZona, COUNT(*) AS CantidadFacturas,
+           IFNULL(z.Nombre, '') AS NombreZona, SUM(cv.Tipo IN (1, 9)) AS CantidadFacturas,
            SUM(Fn_Informes_Signo(cv.Tipo) * cv.Monto * IF(cv.CodigoMoneda = '$', cv.TipoCambio, 1)) AS Monto,
            MAX(cv.Fecha) AS UltimaCompra
     FROM ComprasVentas cv
-    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN Zona z ON z.IdZona = p.IdZona AND z.IdEmpresa = p.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Estado <> 1 AND cv.Tipo IN (1, 5, 9, 15)
       AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
@@ -67,7 +67,7 @@ BEGIN
            IFNULL(p.NombreProveedor, '') AS NombreProveedor, cv.TipoFactura, cv.CodigoMoneda, cv.TipoCambio, cv.Gravado,
            cv.Exento, cv.Descuentos, cv.Impuestos, cv.Monto, cv.Monto * IF(cv.CodigoMoneda = '$', cv.TipoCambio, 1) AS MontoColones
     FROM ComprasVentas cv
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo IN (1, 9) AND cv.Estado <> 1
       AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
       AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
@@ -104,7 +104,7 @@ BEGIN
            SUM((d.Cantidad * d.MontoUnitario - d.MontoDescuento) * (1 + d.Impuestos / 100)) AS Total
     FROM ComprasVentas cv
     JOIN ComprasVentasDetalle d ON d.IdCompraVenta = cv.IdCompraVenta
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo IN (1, 9)
       AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
       AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
@@ -141,7 +141,7 @@ BEGIN
     FROM ComprasVentas cv
     JOIN ComprasVentasDetalle d ON d.IdCompraVenta = cv.IdCompraVenta
     JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = cv.IdEmpresa
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo IN (1, 9) AND cv.Estado <> 1
       AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
       AND d.Descuentos > 0 AND d.Descuentos BETWEEN pDescuentoDesde AND IF(IFNULL(pDescuentoHasta, 0) = 0, 100, pDescuentoHasta)
@@ -158,7 +158,7 @@ BEGIN
                cv.Monto - IFNULL((SELECT SUM(a.MontoAbono) FROM CuentasCobrarPagar a WHERE a.IdCompraVenta = cv.IdCompraVenta
                                     AND a.IdEmpresa = cv.IdEmpresa), 0) AS Saldo
         FROM ComprasVentas cv
-        JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+        JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
         WHERE cv.IdEmpresa = pIdEmpresa AND cv.Estado <> 1 AND cv.TipoFactura = 'Crédito' AND Fn_Informes_EnTipo(cv.Tipo, pTipo)
           AND cv.Tipo NOT IN (5, 7, 15, 19)
           AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)) t
@@ -181,7 +181,7 @@ BEGIN
                cv.Monto - IFNULL((SELECT SUM(a.MontoAbono) FROM CuentasCobrarPagar a WHERE a.IdCompraVenta = cv.IdCompraVenta
                                     AND a.IdEmpresa = cv.IdEmpresa), 0) AS Saldo
         FROM ComprasVentas cv
-        JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+        JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
         WHERE cv.IdEmpresa = pIdEmpresa AND cv.Estado <> 1 AND cv.TipoFactura = 'Crédito' AND Fn_Informes_EnTipo(cv.Tipo, pTipo)
           AND cv.Tipo NOT IN (5, 7, 15, 19)
           AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)) t
@@ -202,7 +202,7 @@ BEGIN
                    WHERE a.IdCompraVenta = cv.IdCompraVenta AND a.IdEmpresa = cv.IdEmpresa AND DATE(a.Fecha) <= DATE(pFechaFin)), 0)) AS Saldo,
                cv.IdCentroCosto
         FROM ComprasVentas cv
-        JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+        JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
         LEFT JOIN Zona z ON z.IdZona = p.IdZona AND z.IdEmpresa = p.IdEmpresa
         WHERE cv.IdEmpresa = pIdEmpresa AND cv.Estado <> 1 AND cv.TipoFactura = 'Crédito' AND Fn_Informes_EnTipo(cv.Tipo, pTipo)
           AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
@@ -224,7 +224,7 @@ BEGIN
            a.SaldoAnterior - a.MontoAbono AS Saldo
     FROM CuentasCobrarPagar a
     JOIN ComprasVentas cv ON cv.IdCompraVenta = a.IdCompraVenta AND cv.IdEmpresa = a.IdEmpresa
-    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN Empleados e ON e.IdEmpleado = p.IdEmpleado AND e.IdEmpresa = p.IdEmpresa
     WHERE a.IdEmpresa = pIdEmpresa AND cv.Tipo IN (1, 4, 9, 14)
       AND DATE(a.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
@@ -240,7 +240,7 @@ BEGIN
     SELECT cv.IdCompraVenta, cv.NumeroFactura, cv.Fecha, cv.IdProveedor, p.NombreProveedor, p.DiasPlazo, cv.CodigoMoneda, cv.Monto,
            u.FechaPago, DATEDIFF(u.FechaPago, cv.Fecha) AS DiasPago, DATEDIFF(u.FechaPago, cv.Fecha) - p.DiasPlazo AS DiasAtraso
     FROM ComprasVentas cv
-    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     JOIN (SELECT IdCompraVenta, MAX(Fecha) AS FechaPago, SUM(MontoAbono) AS Abonado FROM CuentasCobrarPagar
           WHERE IdEmpresa = pIdEmpresa GROUP BY IdCompraVenta) u ON u.IdCompraVenta = cv.IdCompraVenta
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Estado <> 1 AND Fn_Informes_EnTipo(cv.Tipo, pTipo)
@@ -261,7 +261,7 @@ BEGIN
                SUM(IFNULL((SELECT SUM(a.MontoAbono) FROM CuentasCobrarPagar a WHERE a.IdCompraVenta = cv.IdCompraVenta
                              AND a.IdEmpresa = cv.IdEmpresa), 0)) AS Cobrado
         FROM ComprasVentas cv
-        JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+        JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
         LEFT JOIN Zona z ON z.IdZona = p.IdZona AND z.IdEmpresa = p.IdEmpresa
         WHERE cv.IdEmpresa = pIdEmpresa AND cv.Estado <> 1 AND cv.TipoFactura = 'Crédito' AND cv.Tipo IN (1, 9)
           AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
