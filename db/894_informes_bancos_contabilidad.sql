@@ -1,0 +1,113 @@
+-- Reportes de bancos y contabilidad de frmReportes (DALCheques.clsCuentasBancarias y clsAsientos, parámetros en su
+-- orden): movimientos de las cuentas bancarias (MovBancarios, con el saldo anterior al periodo y el saldo tras cada
+-- movimiento; Estado 1 anulado), detalle de asientos, asientos de un cierre de caja y resumen por cuenta contable
+-- (Asientos/AsientosDetalles; Estado clsInfoAsientos.Estados, 4 anulado; Modulo clsInfoAsientos.Modulos, -1 todos).
+USE Cheques;
+
+DELIMITER $$
+
+-- pIdBanco: el frmReportes pasa -1 (todos); pCuentaBancaria '' todas.
+CREATE OR REPLACE PROCEDURE Proc_Reporte_MovimientosBancos(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdBanco INT,
+    pCuentaBancaria VARCHAR(50))
+BEGIN
+    SELECT m.IdMovimiento, m.CuentaBancaria, cb.IdBanco, IFNULL(b.NombreBanco, '') AS NombreBanco, cb.CodigoMoneda, m.Fecha,
+           m.NoDocumento, m.Tipo, m.Observaciones, m.MontoDebe, m.MontoHaber, m.MontoDebe AS Debe, m.MontoHaber AS Haber, m.Estado,
+           ELT(m.Estado + 1, 'Activo', 'Anulado', 'Conciliado', 'No Cambiado', 'Conciliado Manual', 'Pendiente Conciliar', 'Prenegociado Banco') AS DEstado,
+           COALESCE(p.NombreProveedor, TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))), '') AS Beneficiario,
+           (SELECT COALESCE(SUM(m2.MontoDebe - m2.MontoHaber), 0) FROM MovBancarios m2
+             WHERE m2.IdEmpresa = m.IdEmpresa AND m2.CuentaBancaria = m.CuentaBancaria AND m2.Estado <> 1
+               AND DATE(m2.Fecha) < DATE(pFechaInicio)) AS SaldoAnterior,
+           (SELECT COALESCE(SUM(m2.MontoDebe - m2.MontoHaber), 0) FROM MovBancarios m2
+             WHERE m2.IdEmpresa = m.IdEmpresa AND m2.CuentaBancaria = m.CuentaBancaria AND m2.Estado <> 1
+               AND (m2.Fecha < m.Fecha OR m2.Fecha = m.Fecha AND m2.IdMovimiento <= m.IdMovimiento)) AS Saldo
+    FROM MovBancarios m
+    LEFT JOIN CuentasBancarias cb ON cb.IdEmpresa = m.IdEmpresa AND cb.CuentaBancaria = m.CuentaBancaria
+    LEFT JOIN Banco b ON b.IdBanco = cb.IdBanco AND b.IdEmpresa = cb.IdEmpresa
+    LEFT JOIN Proveedores p ON p.IdProveedor = m.IdProveedor AND p.IdEmpresa = m.IdEmpresa
+    LEFT JOIN Empleados e ON e.IdEmpleado = m.IdEmpleado AND e.IdEmpresa = m.IdEmpresa
+    WHERE m.IdEmpresa = pIdEmpresa AND DATE(m.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+      AND (pIdBanco = -1 OR cb.IdBanco = pIdBanco)
+      AND (IFNULL(pCuentaBancaria, '') = '' OR m.CuentaBancaria = pCuentaBancaria)
+    ORDER BY m.CuentaBancaria, m.Fecha, m.IdMovimiento;
+END $$
+
+-- La misma lista, sin los anulados, para el formato JR.
+CREATE OR REPLACE PROCEDURE Proc_Reporte_MovimientosBancosJR(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdBanco INT,
+    pCuentaBancaria VARCHAR(50))
+BEGIN
+    SELECT m.IdMovimiento, m.CuentaBancaria, cb.IdBanco, IFNULL(b.NombreBanco, '') AS NombreBanco, cb.CodigoMoneda, m.Fecha,
+           m.NoDocumento, m.Tipo, m.Observaciones, m.MontoDebe AS Debe, m.MontoHaber AS Haber,
+           COALESCE(p.NombreProveedor, TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))), '') AS Beneficiario,
+           (SELECT COALESCE(SUM(m2.MontoDebe - m2.MontoHaber), 0) FROM MovBancarios m2
+             WHERE m2.IdEmpresa = m.IdEmpresa AND m2.CuentaBancaria = m.CuentaBancaria AND m2.Estado <> 1
+               AND DATE(m2.Fecha) < DATE(pFechaInicio)) AS SaldoAnterior,
+           (SELECT COALESCE(SUM(m2.MontoDebe - m2.MontoHaber), 0) FROM MovBancarios m2
+             WHERE m2.IdEmpresa = m.IdEmpresa AND m2.CuentaBancaria = m.CuentaBancaria AND m2.Estado <> 1
+               AND (m2.Fecha < m.Fecha OR m2.Fecha = m.Fecha AND m2.IdMovimiento <= m.IdMovimiento)) AS Saldo
+    FROM MovBancarios m
+    LEFT JOIN CuentasBancarias cb ON cb.IdEmpresa = m.IdEmpresa AND cb.CuentaBancaria = m.CuentaBancaria
+    LEFT JOIN Banco b ON b.IdBanco = cb.IdBanco AND b.IdEmpresa = cb.IdEmpresa
+    LEFT JOIN Proveedores p ON p.IdProveedor = m.IdProveedor AND p.IdEmpresa = m.IdEmpresa
+    LEFT JOIN Empleados e ON e.IdEmpleado = m.IdEmpleado AND e.IdEmpresa = m.IdEmpresa
+    WHERE m.IdEmpresa = pIdEmpresa AND m.Estado <> 1 AND DATE(m.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+      AND (pIdBanco = -1 OR cb.IdBanco = pIdBanco)
+      AND (IFNULL(pCuentaBancaria, '') = '' OR m.CuentaBancaria = pCuentaBancaria)
+    ORDER BY m.CuentaBancaria, m.Fecha, m.IdMovimiento;
+END $$
+
+-- Líneas de los asientos del periodo (o del asiento dado).
+CREATE OR REPLACE PROCEDURE Proc_Reporte_Asientos(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pEstado INT, pModulo INT,
+    pCodigoCuenta VARCHAR(50), pIdAsiento BIGINT, pUsuario VARCHAR(50))
+BEGIN
+    SELECT a.IdAsiento, a.Fecha, a.Descripcion, a.Modulo, a.Referencia, a.Referencia2, a.Referencia3, a.Estado, a.Usuario, a.Monto,
+           d.IdDetalle, d.CodigoCuenta, IFNULL(c.NombreCuenta, '') AS NombreCuenta, d.Debe, d.Haber, IFNULL(d.IdCentroCosto, '') AS IdCentroCosto,
+           IFNULL(d.CuentaEspera, '') AS Auxiliar
+    FROM Asientos a
+    JOIN AsientosDetalles d ON d.IdAsiento = a.IdAsiento AND d.IdEmpresa = a.IdEmpresa
+    LEFT JOIN Cuentas c ON c.IdEmpresa = d.IdEmpresa AND c.CodigoCuenta = d.CodigoCuenta
+    WHERE a.IdEmpresa = pIdEmpresa
+      AND (pIdAsiento <> -1 AND a.IdAsiento = pIdAsiento
+           OR pIdAsiento = -1 AND DATE(a.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin))
+      AND (pEstado = -1 OR a.Estado = pEstado)
+      AND (pModulo = -1 OR a.Modulo = pModulo)
+      AND (IFNULL(pCodigoCuenta, '') = '' OR d.CodigoCuenta = pCodigoCuenta)
+      AND (IFNULL(pUsuario, '') = '' OR a.Usuario = pUsuario)
+    ORDER BY a.Fecha, a.IdAsiento, d.IdDetalle;
+END $$
+
+-- Asientos del módulo hechos por los documentos de un cierre de caja (su caja entre la hora de inicio y fin); el asiento
+-- lleva el documento en su referencia (id o número).
+CREATE OR REPLACE PROCEDURE Proc_Reporte_AsientosCierre(pIdEmpresa INT, pIdCierre BIGINT, pModulo INT)
+BEGIN
+    SELECT a.IdAsiento, a.Fecha, a.Descripcion, a.Modulo, a.Referencia, a.Referencia2, a.Referencia3, a.Estado, a.Usuario, a.Monto,
+           d.IdDetalle, d.CodigoCuenta, IFNULL(c.NombreCuenta, '') AS NombreCuenta, d.Debe, d.Haber, IFNULL(d.IdCentroCosto, '') AS IdCentroCosto,
+           IFNULL(d.CuentaEspera, '') AS Auxiliar
+    FROM Asientos a
+    JOIN AsientosDetalles d ON d.IdAsiento = a.IdAsiento AND d.IdEmpresa = a.IdEmpresa
+    LEFT JOIN Cuentas c ON c.IdEmpresa = d.IdEmpresa AND c.CodigoCuenta = d.CodigoCuenta
+    WHERE a.IdEmpresa = pIdEmpresa AND a.Estado <> 4 AND (pModulo = -1 OR a.Modulo = pModulo)
+      AND EXISTS (SELECT 1 FROM CierreCaja cc JOIN ComprasVentas cv ON cv.IdEmpresa = cc.IdEmpresa AND cv.NumCaja = cc.NumCaja
+                      AND cv.Fecha BETWEEN cc.FechaHoraInicio AND cc.FechaHoraFin
+                  WHERE cc.IdCierreCaja = pIdCierre AND cc.IdEmpresa = pIdEmpresa
+                    AND (a.Referencia = CAST(cv.IdCompraVenta AS CHAR) OR a.Referencia = cv.NumeroFactura))
+    ORDER BY a.Fecha, a.IdAsiento, d.IdDetalle;
+END $$
+
+-- Débitos, créditos y saldo de cada cuenta en el periodo.
+CREATE OR REPLACE PROCEDURE Proc_Reporte_ResumenCuentas(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdCentroCosto VARCHAR(50),
+    pModulo INT, pEstado INT)
+BEGIN
+    SELECT d.CodigoCuenta, IFNULL(c.NombreCuenta, '') AS NombreCuenta, c.TipoCuenta, SUM(d.Debe) AS Debe, SUM(d.Haber) AS Haber,
+           SUM(d.Debe - d.Haber) AS Saldo
+    FROM AsientosDetalles d
+    JOIN Asientos a ON a.IdAsiento = d.IdAsiento AND a.IdEmpresa = d.IdEmpresa
+    LEFT JOIN Cuentas c ON c.IdEmpresa = d.IdEmpresa AND c.CodigoCuenta = d.CodigoCuenta
+    WHERE d.IdEmpresa = pIdEmpresa AND DATE(a.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+      AND (pEstado = -1 AND a.Estado <> 4 OR a.Estado = pEstado)
+      AND (pModulo = -1 OR a.Modulo = pModulo)
+      AND (IFNULL(pIdCentroCosto, '') = '' OR pIdCentroCosto = '-1' OR d.IdCentroCosto = pIdCentroCosto)
+    GROUP BY d.CodigoCuenta, c.NombreCuenta, c.TipoCuenta
+    ORDER BY d.CodigoCuenta;
+END $$
+
+DELIMITER ;
