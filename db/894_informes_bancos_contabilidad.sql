@@ -111,3 +111,33 @@ BEGIN
 END $$
 
 DELIMITER ;
+
+-- Búsquedas de los filtros de frmReportes: cierres de caja (_IdCierreCaja, Caja; TiposBusquedaCierre -1 todos,
+-- 0 con tarjetas sin pasar a una caja, 1 con efectivo sin pasar a una caja) y plantillas de cartas (_IdPlantilla,
+-- que la pantalla lee como int).
+DELIMITER $$
+
+CREATE OR REPLACE FUNCTION Fn_Informes_Entero(pValor BIGINT) RETURNS INT DETERMINISTIC
+BEGIN
+    RETURN pValor;
+END $$
+
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_CierreCaja(pIdEmpresa INT, pTipoBusquedaCierre INT)
+BEGIN
+    SELECT IdCierreCaja AS _IdCierreCaja, NumCaja AS Caja, FechaHoraInicio AS `Fecha Inicio`, FechaHoraFin AS `Fecha Fin`,
+           Usuario, EfectivoArqueo AS Efectivo, FaltanteSobrante AS `Faltante/Sobrante`, IFNULL(Observaciones, '') AS Observaciones
+    FROM CierreCaja
+    WHERE IdEmpresa = pIdEmpresa
+      AND (pTipoBusquedaCierre = -1 OR pTipoBusquedaCierre = 0 AND IdCajaTarjeta = -1 OR pTipoBusquedaCierre = 1 AND IdCajaEfectivo = -1)
+    ORDER BY IdCierreCaja DESC;
+END $$
+
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_RptsFormatosDinamicos(pIdEmpresa INT)
+BEGIN
+    SELECT Fn_Informes_Entero(IdReporte) AS _IdPlantilla, TituloReporte AS `Título del Reporte`
+    FROM RptsFormatosDinamicos
+    WHERE IdEmpresa = pIdEmpresa
+    ORDER BY TituloReporte;
+END $$
+
+DELIMITER ;
