@@ -141,3 +141,45 @@ BEGIN
 END $$
 
 DELIMITER ;
+
+-- Estados financieros anualizados (clsAsientos.Reporte...Anual): una fila por cuenta con su saldo por mes del año de
+-- pFechaFin (Enero..Diciembre); el estado de resultados (0) toma el movimiento del mes dentro del periodo, los balances
+-- (1, 2) el saldo acumulado al fin de cada mes. Pasivo, patrimonio e ingresos en saldo acreedor. clsAsientos suma las
+-- hijas en las madres (CodigoPadre nulo en las raíces) y escribe Nivel y TieneHijos.
+DELIMITER $$
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_EstadosFinancierosAnual(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pEstado INT,
+    pIdCentroCosto VARCHAR(50), pEstadoFinanciero INT, pIncluirAsientosCierre BOOLEAN)
+BEGIN
+    DECLARE vAnio INT DEFAULT YEAR(pFechaFin);
+    SELECT c.IdEmpresa, c.CodigoCuenta, c.NombreCuenta, NULLIF(c.CodigoPadre, '') AS CodigoPadre, c.TipoCuenta,
+           CAST(IFNULL(c.NivelCuenta, 0) AS INT) AS Nivel, CAST(0 AS INT) AS TieneHijos,
+           CAST(IFNULL(SUM(IF(m.Mes = 1 OR pEstadoFinanciero IN (1, 2) AND m.Mes < 1, m.Monto * IF(c.TipoCuenta IN (1, 2, 3), -1, 1), 0)), 0) AS DOUBLE) AS Enero,
+           CAST(IFNULL(SUM(IF(m.Mes = 2 OR pEstadoFinanciero IN (1, 2) AND m.Mes < 2, m.Monto * IF(c.TipoCuenta IN (1, 2, 3), -1, 1), 0)), 0) AS DOUBLE) AS Febrero,
+           CAST(IFNULL(SUM(IF(m.Mes = 3 OR pEstadoFinanciero IN (1, 2) AND m.Mes < 3, m.Monto * IF(c.TipoCuenta IN (1, 2, 3), -1, 1), 0)), 0) AS DOUBLE) AS Marzo,
+           CAST(IFNULL(SUM(IF(m.Mes = 4 OR pEstadoFinanciero IN (1, 2) AND m.Mes < 4, m.Monto * IF(c.TipoCuenta IN (1, 2, 3), -1, 1), 0)), 0) AS DOUBLE) AS Abril,
+           CAST(IFNULL(SUM(IF(m.Mes = 5 OR pEstadoFinanciero IN (1, 2) AND m.Mes < 5, m.Monto * IF(c.TipoCuenta IN (1, 2, 3), -1, 1), 0)), 0) AS DOUBLE) AS Mayo,
+           CAST(IFNULL(SUM(IF(m.Mes = 6 OR pEstadoFinanciero IN (1, 2) AND m.Mes < 6, m.Monto * IF(c.TipoCuenta IN (1, 2, 3), -1, 1), 0)), 0) AS DOUBLE) AS Junio,
+           CAST(IFNULL(SUM(IF(m.Mes = 7 OR pEstadoFinanciero IN (1, 2) AND m.Mes < 7, m.Monto * IF(c.TipoCuenta IN (1, 2, 3), -1, 1), 0)), 0) AS DOUBLE) AS Julio,
+           CAST(IFNULL(SUM(IF(m.Mes = 8 OR pEstadoFinanciero IN (1, 2) AND m.Mes < 8, m.Monto * IF(c.TipoCuenta IN (1, 2, 3), -1, 1), 0)), 0) AS DOUBLE) AS Agosto,
+           CAST(IFNULL(SUM(IF(m.Mes = 9 OR pEstadoFinanciero IN (1, 2) AND m.Mes < 9, m.Monto * IF(c.TipoCuenta IN (1, 2, 3), -1, 1), 0)), 0) AS DOUBLE) AS Septiembre,
+           CAST(IFNULL(SUM(IF(m.Mes = 10 OR pEstadoFinanciero IN (1, 2) AND m.Mes < 10, m.Monto * IF(c.TipoCuenta IN (1, 2, 3), -1, 1), 0)), 0) AS DOUBLE) AS Octubre,
+           CAST(IFNULL(SUM(IF(m.Mes = 11 OR pEstadoFinanciero IN (1, 2) AND m.Mes < 11, m.Monto * IF(c.TipoCuenta IN (1, 2, 3), -1, 1), 0)), 0) AS DOUBLE) AS Noviembre,
+           CAST(IFNULL(SUM(IF(m.Mes = 12 OR pEstadoFinanciero IN (1, 2) AND m.Mes < 12, m.Monto * IF(c.TipoCuenta IN (1, 2, 3), -1, 1), 0)), 0) AS DOUBLE) AS Diciembre
+    FROM Cuentas c
+    LEFT JOIN (SELECT d.CodigoCuenta, IF(YEAR(a.Fecha) < vAnio, 0, MONTH(a.Fecha)) AS Mes, SUM(d.Debe - d.Haber) AS Monto
+               FROM AsientosDetalles d
+               JOIN Asientos a ON a.IdAsiento = d.IdAsiento AND a.IdEmpresa = d.IdEmpresa
+               WHERE d.IdEmpresa = pIdEmpresa AND ((pEstado = -1 AND a.Estado <> 4) OR a.Estado = pEstado)
+                 AND (pIncluirAsientosCierre OR a.Modulo <> 18) AND YEAR(a.Fecha) <= vAnio
+                 AND (pEstadoFinanciero IN (1, 2) OR DATE(a.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin) AND YEAR(a.Fecha) = vAnio)
+                 AND (IFNULL(pIdCentroCosto, '') = '' OR d.IdCentroCosto = pIdCentroCosto)
+               GROUP BY d.CodigoCuenta, IF(YEAR(a.Fecha) < vAnio, 0, MONTH(a.Fecha))) m ON m.CodigoCuenta = c.CodigoCuenta
+    WHERE c.IdEmpresa = pIdEmpresa
+      AND (pEstadoFinanciero = 2 OR (pEstadoFinanciero = 1 AND c.TipoCuenta IN (0, 1, 2))
+           OR (pEstadoFinanciero IN (0, 3) AND c.TipoCuenta IN (3, 4, 6)))
+    GROUP BY c.IdEmpresa, c.CodigoCuenta, c.NombreCuenta, c.CodigoPadre, c.TipoCuenta, c.NivelCuenta
+    ORDER BY c.CodigoCuenta;
+END $$
+
+DELIMITER ;
