@@ -191,3 +191,48 @@ BEGIN
 END $$
 
 DELIMITER ;
+
+-- Planilla por proyecto (centro de costo): lo de cada colaborador en cada centro (TotalesPlanillasCC) y sus horas
+-- registradas en ese centro (RegistroRubros); pTipo la forma de pago (clsInfoCheque.Tipos, -1 todas), pIdPatron el
+-- patrono del colaborador.
+DELIMITER $$
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_PlanillasXProyecto(pIdPlanilla BIGINT, pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME,
+    pFecha DATETIME, pIdEmpleado BIGINT, pTipo INT, pIdPatron BIGINT)
+BEGIN
+    SELECT tc.IdPlanilla, p.Fecha, p.Descripcion, tc.IdCentroCosto, IFNULL(cc.DescripcionCentroCosto, '') AS DescripcionCentroCosto,
+           tc.IdEmpleado, IFNULL(e.Codigo, '') AS Codigo,
+           TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''), ' ', IFNULL(e.Apellido2, ''))) AS NombreEmpleado,
+           IFNULL((SELECT SUM(r.Valor) FROM RegistroRubros r WHERE r.IdEmpresa = tc.IdEmpresa AND r.IdPlanilla = tc.IdPlanilla
+                     AND r.IdEmpleado = tc.IdEmpleado AND r.IdCentroCosto = tc.IdCentroCosto), 0) AS Horas,
+           tc.Bruto, tc.IngresosCCaja, tc.IngresosSCaja, tc.CCSS, tc.DeduccionesCCaja, tc.DeduccionesSCaja, tc.Neto
+    FROM TotalesPlanillasCC tc
+    JOIN Planillas p ON p.IdPlanilla = tc.IdPlanilla AND p.IdEmpresa = tc.IdEmpresa
+    LEFT JOIN TotalesPlanillas t ON t.IdPlanilla = tc.IdPlanilla AND t.IdEmpresa = tc.IdEmpresa AND t.IdEmpleado = tc.IdEmpleado
+    LEFT JOIN Empleados e ON e.IdEmpleado = tc.IdEmpleado AND e.IdEmpresa = tc.IdEmpresa
+    LEFT JOIN CentrosCosto cc ON cc.IdCentroCosto = tc.IdCentroCosto AND cc.IdEmpresa = tc.IdEmpresa
+    WHERE tc.IdEmpresa = pIdEmpresa
+      AND (pIdPlanilla <> -1 AND tc.IdPlanilla = pIdPlanilla OR pIdPlanilla = -1 AND DATE(p.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin))
+      AND (pIdEmpleado = -1 OR tc.IdEmpleado = pIdEmpleado)
+      AND (pTipo = -1 OR t.FormaPago = pTipo)
+      AND (pIdPatron = -1 OR e.IdPatron = pIdPatron)
+    ORDER BY tc.IdCentroCosto, NombreEmpleado;
+END $$
+
+-- Lo registrado en las planillas por tipo de trabajo (RegistroRubros.IdTipoTrabajo, FCTiposTrabajos) y rubro.
+CREATE OR REPLACE PROCEDURE Proc_Reporte_PlanillaXTipoTrabajo(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdPlanilla BIGINT)
+BEGIN
+    SELECT r.IdTipoTrabajo, IFNULL(tt.Nombre, '') AS TipoTrabajo, r.IdRubro, IFNULL(ru.Nombre, '') AS Rubro, r.IdEmpleado,
+           TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''), ' ', IFNULL(e.Apellido2, ''))) AS NombreEmpleado,
+           COUNT(*) AS Registros, SUM(r.Valor) AS Valor
+    FROM RegistroRubros r
+    LEFT JOIN FCTiposTrabajos tt ON tt.IdTipoTrabajo = r.IdTipoTrabajo AND tt.IdEmpresa = r.IdEmpresa
+    LEFT JOIN RubrosPlanilla ru ON ru.IdRubro = r.IdRubro AND ru.IdEmpresa = r.IdEmpresa
+    LEFT JOIN Empleados e ON e.IdEmpleado = r.IdEmpleado AND e.IdEmpresa = r.IdEmpresa
+    WHERE r.IdEmpresa = pIdEmpresa
+      AND (pIdPlanilla <> -1 AND r.IdPlanilla = pIdPlanilla OR pIdPlanilla = -1 AND DATE(r.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin))
+    GROUP BY r.IdTipoTrabajo, tt.Nombre, r.IdRubro, ru.Nombre, r.IdEmpleado, e.NombreEmpleado, e.Apellido1, e.Apellido2
+    ORDER BY TipoTrabajo, Rubro, NombreEmpleado;
+END $$
+
+DELIMITER ;
