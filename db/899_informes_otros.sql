@@ -1,0 +1,107 @@
+-- Reportes de frmReportes de otros módulos sobre datos que sus pantallas guardan (parámetros en el orden de su DAL):
+-- solicitudes de compra (DALCheques.clsSolicitudOrden), transporte de las ventas (clsBDTransporte), acueducto: consumo
+-- por conexión, consumos altos y bajos, estado de cuenta (clsACLecturaConexiones, clsACFacturaAbonos; factura Estado 0
+-- pendiente), y reservaciones (clsREReservacionEnc). '' y -1 no filtran.
+USE Cheques;
+
+DELIMITER $$
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_ListadoSolicitudOrden(pIdEmpresa INT, pIdProveedor BIGINT, pFechaDesde DATETIME, pFechaHasta DATETIME)
+BEGIN
+    SELECT s.IdSolicitud, s.NumSolicitud, s.Fecha, s.IdProveedor, IFNULL(p.NombreProveedor, '') AS NombreProveedor, s.UsuarioSolicita,
+           s.IdMoneda AS CodigoMoneda, s.Estado, d.IdDetalle, d.IdArticulo, IFNULL(a.Codigo, '') AS Codigo,
+           IFNULL(NULLIF(d.Descripcion, ''), a.Descripcion) AS Descripcion, d.Presentacion, d.Cantidad, d.Monto, d.Cantidad * d.Monto AS Total,
+           d.IdOrden, IFNULL(d.OT, '') AS OT
+    FROM SolicitudOrden s
+    JOIN SolicitudDetalle d ON d.IdSolicitud = s.IdSolicitud AND d.IdEmpresa = s.IdEmpresa
+    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
+    LEFT JOIN Proveedores p ON p.IdProveedor = s.IdProveedor AND p.IdEmpresa = s.IdEmpresa
+    WHERE s.IdEmpresa = pIdEmpresa AND DATE(s.Fecha) BETWEEN DATE(pFechaDesde) AND DATE(pFechaHasta)
+      AND (pIdProveedor = -1 OR s.IdProveedor = pIdProveedor)
+    ORDER BY s.Fecha, s.IdSolicitud, d.IdDetalle;
+END $$
+
+-- Tiquetes de transporte de las ventas del periodo (por transportista y cliente).
+CREATE OR REPLACE PROCEDURE Proc_Reporte_BDTransporte(pIdTransporteTiquete BIGINT, pIdEmpresa INT, pIdTransportista BIGINT, pIdProveedor BIGINT,
+    pFechaInicio DATETIME, pFechaFin DATETIME)
+BEGIN
+    SELECT t.IdTransporteTiquete, t.IdCompraVenta, cv.NumeroFactura, cv.Fecha, cv.IdProveedor, IFNULL(p.NombreProveedor, '') AS NombreProveedor,
+           t.IdTransportista, IFNULL(tr.Nombre, t.Transporte) AS Transportista, t.Transporte, t.Monto, t.Telefono, t.Direccion, t.Estado,
+           t.Usuario, cv.Monto AS MontoFactura
+    FROM BDTransporte t
+    JOIN ComprasVentas cv ON cv.IdCompraVenta = t.IdCompraVenta AND cv.IdEmpresa = t.IdEmpresa
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
+    LEFT JOIN BDTransportistas tr ON tr.IdTransportista = t.IdTransportista AND tr.IdEmpresa = t.IdEmpresa
+    WHERE t.IdEmpresa = pIdEmpresa
+      AND (pIdTransporteTiquete <> -1 AND t.IdTransporteTiquete = pIdTransporteTiquete
+           OR pIdTransporteTiquete = -1 AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin))
+      AND (pIdTransportista = -1 OR t.IdTransportista = pIdTransportista)
+      AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
+    ORDER BY Transportista, cv.Fecha;
+END $$
+
+-- Lecturas del periodo (o de todos) por conexión con el consumo en metros.
+CREATE OR REPLACE PROCEDURE Proc_ACReporte_Consumo(pIdEmpresa INT, pIdConexion INT, pIdPeriodo BIGINT, pIdCliente BIGINT, pIdZona INT)
+BEGIN
+    SELECT l.IdLectura, l.IdPeriodo, IFNULL(pe.Nombre, '') AS Periodo, l.Fecha, l.IdConexion, c.NumConexion, c.NumMedidor, l.IdCliente,
+           TRIM(CONCAT(IFNULL(ab.Nombre, ''), ' ', IFNULL(ab.Apellido1, ''), ' ', IFNULL(ab.Apellido2, ''))) AS NombreCliente,
+           c.IdZona, IFNULL(z.Nombre, '') AS NombreZona, l.LecturaAnterior, l.LecturaActual, l.LecturaActual - l.LecturaAnterior AS Consumo
+    FROM ACLecturaConexiones l
+    JOIN ACConexiones c ON c.IdConexion = l.IdConexion AND c.IdEmpresa = l.IdEmpresa
+    LEFT JOIN ACAbonados ab ON ab.IdCliente = l.IdCliente AND ab.IdEmpresa = l.IdEmpresa
+    LEFT JOIN ACPeriodos pe ON pe.IdPeriodo = l.IdPeriodo AND pe.IdEmpresa = l.IdEmpresa
+    LEFT JOIN Zona z ON z.IdZona = c.IdZona AND z.IdEmpresa = c.IdEmpresa
+    WHERE l.IdEmpresa = pIdEmpresa AND (pIdConexion = -1 OR l.IdConexion = pIdConexion) AND (pIdPeriodo = -1 OR l.IdPeriodo = pIdPeriodo)
+      AND (pIdCliente = -1 OR l.IdCliente = pIdCliente) AND (pIdZona = -1 OR c.IdZona = pIdZona)
+    ORDER BY c.NumConexion, l.Fecha;
+END $$
+
+-- Consumos del periodo frente al promedio de la conexión en los periodos anteriores (Variacion en %).
+CREATE OR REPLACE PROCEDURE Proc_ACReporte_ConsumoAltoyBajo(pIdPeriodo BIGINT, pIdZona INT, pIdEmpresa INT)
+BEGIN
+    SELECT t.*, IF(t.Promedio = 0, 0, (t.Consumo - t.Promedio) * 100 / t.Promedio) AS Variacion
+    FROM (
+        SELECT l.IdConexion, c.NumConexion, c.NumMedidor, l.IdCliente,
+               TRIM(CONCAT(IFNULL(ab.Nombre, ''), ' ', IFNULL(ab.Apellido1, ''), ' ', IFNULL(ab.Apellido2, ''))) AS NombreCliente,
+               IFNULL(z.Nombre, '') AS NombreZona, l.LecturaAnterior, l.LecturaActual, l.LecturaActual - l.LecturaAnterior AS Consumo,
+               IFNULL((SELECT AVG(l2.LecturaActual - l2.LecturaAnterior) FROM ACLecturaConexiones l2
+                        WHERE l2.IdEmpresa = l.IdEmpresa AND l2.IdConexion = l.IdConexion AND l2.Fecha < l.Fecha), 0) AS Promedio
+        FROM ACLecturaConexiones l
+        JOIN ACConexiones c ON c.IdConexion = l.IdConexion AND c.IdEmpresa = l.IdEmpresa
+        LEFT JOIN ACAbonados ab ON ab.IdCliente = l.IdCliente AND ab.IdEmpresa = l.IdEmpresa
+        LEFT JOIN Zona z ON z.IdZona = c.IdZona AND z.IdEmpresa = c.IdEmpresa
+        WHERE l.IdEmpresa = pIdEmpresa AND l.IdPeriodo = pIdPeriodo AND (pIdZona = -1 OR c.IdZona = pIdZona)) t
+    ORDER BY Variacion DESC;
+END $$
+
+-- Facturas pendientes de los abonados con su monto.
+CREATE OR REPLACE PROCEDURE Proc_ACReporte_EstadoCuentasporCobrar(pIdCliente BIGINT, pIdZona INT, pIdEmpresa INT)
+BEGIN
+    SELECT f.IdCliente, IFNULL(ab.Codigo, '') AS Codigo,
+           TRIM(CONCAT(IFNULL(ab.Nombre, ''), ' ', IFNULL(ab.Apellido1, ''), ' ', IFNULL(ab.Apellido2, ''))) AS NombreCliente,
+           IFNULL(z.Nombre, '') AS NombreZona, f.IdFactura, f.Fecha, f.FechaVencimiento, IFNULL(pe.Nombre, '') AS Periodo, c.NumConexion,
+           f.MantHidrante, f.CanonNaciente, f.CuotaBase, f.Excendente, f.MantHidrante + f.CanonNaciente + f.CuotaBase + f.Excendente AS Saldo,
+           DATEDIFF(CURDATE(), f.FechaVencimiento) AS DiasVencidos
+    FROM ACFacturas f
+    LEFT JOIN ACAbonados ab ON ab.IdCliente = f.IdCliente AND ab.IdEmpresa = f.IdEmpresa
+    LEFT JOIN ACConexiones c ON c.IdConexion = f.IdConexion AND c.IdEmpresa = f.IdEmpresa
+    LEFT JOIN ACPeriodos pe ON pe.IdPeriodo = f.IdPeriodo AND pe.IdEmpresa = f.IdEmpresa
+    LEFT JOIN Zona z ON z.IdZona = IFNULL(c.IdZona, ab.IdZona) AND z.IdEmpresa = f.IdEmpresa
+    WHERE f.IdEmpresa = pIdEmpresa AND f.Estado = 0 AND (pIdCliente = -1 OR f.IdCliente = pIdCliente)
+      AND (pIdZona = -1 OR IFNULL(c.IdZona, ab.IdZona) = pIdZona)
+    ORDER BY NombreZona, NombreCliente, f.Fecha;
+END $$
+
+CREATE OR REPLACE PROCEDURE proc_Reporte_REReservacionEnc(pIdEmpresa INT, pNoDoc BIGINT, pFechaInicio DATETIME, pFechaFin DATETIME)
+BEGIN
+    SELECT r.IdReservacion, r.NumReservacion, r.Fecha, r.FechaRegistro, r.IdProveedor, IFNULL(p.NombreProveedor, '') AS NombreProveedor,
+           r.CantPasajeros, IFNULL(r.Detalle, '') AS Detalle, IFNULL(r.Referencia, '') AS Referencia, r.Estados, r.CodigoMoneda, r.TipoCambio,
+           r.IdPaquete, r.Usuario
+    FROM REReservacionEnc r
+    LEFT JOIN Proveedores p ON p.IdProveedor = r.IdProveedor AND p.IdEmpresa = r.IdEmpresa
+    WHERE r.IdEmpresa = pIdEmpresa
+      AND (pNoDoc <> -1 AND r.IdReservacion = pNoDoc OR pNoDoc = -1 AND DATE(r.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin))
+    ORDER BY r.Fecha, r.IdReservacion;
+END $$
+
+DELIMITER ;
