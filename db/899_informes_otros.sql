@@ -1,5 +1,6 @@
 -- Reportes de frmReportes de otros módulos sobre datos que sus pantallas guardan (parámetros en el orden de su DAL):
--- solicitudes de compra (DALCheques.clsSolicitudOrden), transporte de las ventas (clsBDTransporte), acueducto: consumo
+-- solicitudes de compra (DALCheques.clsSolicitudOrden), transporte de las ventas (clsBDTransporte; también el tiquete que
+-- imprime SECEPOSPrinter: ANombreDe, Telefono, Direccion, Transporte, Monto, Usuario), acueducto: consumo
 -- por conexión, consumos altos y bajos, estado de cuenta (clsACLecturaConexiones, clsACFacturaAbonos; factura Estado 0
 -- pendiente), y reservaciones (clsREReservacionEnc). '' y -1 no filtran.
 USE Cheques;
@@ -26,6 +27,7 @@ CREATE OR REPLACE PROCEDURE Proc_Reporte_BDTransporte(pIdTransporteTiquete BIGIN
     pFechaInicio DATETIME, pFechaFin DATETIME)
 BEGIN
     SELECT t.IdTransporteTiquete, t.IdCompraVenta, cv.NumeroFactura, cv.Fecha, cv.IdProveedor, IFNULL(p.NombreProveedor, '') AS NombreProveedor,
+           IFNULL(NULLIF(cv.ANombreDe, ''), p.NombreProveedor) AS ANombreDe,
            t.IdTransportista, IFNULL(tr.Nombre, t.Transporte) AS Transportista, t.Transporte, t.Monto, t.Telefono, t.Direccion, t.Estado,
            t.Usuario, cv.Monto AS MontoFactura
     FROM BDTransporte t
