@@ -1,7 +1,7 @@
 -- Reportes de ventas, compras y cuentas por cobrar/pagar de frmReportes (DALCheques.clsComprasVentas y clsProveedores,
 -- parámetros en su orden): clientes top y sin movimiento, ventas menores a un monto, compras y ventas del día por
 -- artículo, ventas según la tarifa de IVA y su resumen por tarifa, descuentos especiales, proyección de vencimientos,
--- saldos históricos, cobros por vendedor, días de pago y porcentaje de cobro. Tipo: clsInfoComprasVentas.Tipos (73
+-- historial de la cuenta, cobros por vendedor, días de pago y porcentaje de cobro. Tipo: clsInfoComprasVentas.Tipos (73
 -- ComprasVentasE = ventas y sus notas, 75 ComprasVentasV = compras, gastos y sus notas, -1 todos, otro un tipo);
 -- Estado 1 es la factura nula; los abonos son las filas de CuentasCobrarPagar. '' y -1 no filtran.
 USE Cheques;
@@ -148,15 +148,21 @@ BEGIN
     ORDER BY cv.Fecha, cv.NumeroFactura;
 END $$
 
--- Documentos a crédito con saldo, con los días al vencimiento contados desde pFecha y el tramo en que caen.
+-- Documentos a crédito con saldo y los días que les faltan para vencer desde pFecha (negativos: vencidos); la capa de
+-- negocio (clsComprasVentas.ReporteProyecccionVencimientoCXCXP) copia estas trece columnas en su orden y reparte el
+-- saldo por tramos.
 CREATE OR REPLACE PROCEDURE Proc_Reporte_CXCCXPProyeccionVencimiento(pIdEmpresa INT, pIdProveedor BIGINT, pFecha DATETIME, pTipo INT)
 BEGIN
     SELECT * FROM (
-        SELECT cv.IdCompraVenta, cv.NumeroFactura, cv.Fecha, DATE_ADD(cv.Fecha, INTERVAL p.DiasPlazo DAY) AS FechaVencimiento,
-               DATEDIFF(DATE_ADD(cv.Fecha, INTERVAL p.DiasPlazo DAY), DATE(pFecha)) AS DiasVencimiento, cv.IdProveedor,
-               IFNULL(p.Codigo, '') AS CodigoProveedor, p.NombreProveedor, p.DiasPlazo, cv.CodigoMoneda, cv.TipoCambio, cv.Monto,
+        SELECT cv.IdCompraVenta, cv.NumeroFactura AS NoDocumento, cv.Tipo,
+               CASE cv.Tipo WHEN 0 THEN 'Compra' WHEN 1 THEN 'Venta' WHEN 2 THEN 'Gasto' WHEN 4 THEN 'Nota Débito'
+                            WHEN 6 THEN 'Nota Débito' WHEN 9 THEN 'Venta Mayorista' WHEN 14 THEN 'Nota Débito'
+                            WHEN 18 THEN 'Compra Mayorista' ELSE '' END AS NombreTipo,
+               cv.IdProveedor, p.NombreProveedor, IFNULL(p.Codigo, '') AS CodProveedor, cv.Fecha,
+               DATE_ADD(cv.Fecha, INTERVAL p.DiasPlazo DAY) AS FechaVencimiento, cv.CodigoMoneda, cv.Monto,
                cv.Monto - IFNULL((SELECT SUM(a.MontoAbono) FROM CuentasCobrarPagar a WHERE a.IdCompraVenta = cv.IdCompraVenta
-                                    AND a.IdEmpresa = cv.IdEmpresa), 0) AS Saldo
+                                    AND a.IdEmpresa = cv.IdEmpresa), 0) AS Saldo,
+               CAST(DATEDIFF(DATE_ADD(cv.Fecha, INTERVAL p.DiasPlazo DAY), DATE(pFecha)) AS INT) AS DiasXVencer
         FROM ComprasVentas cv
         JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
         WHERE cv.IdEmpresa = pIdEmpresa AND cv.Estado <> 1 AND cv.TipoFactura = 'Crédito' AND Fn_Informes_EnTipo(cv.Tipo, pTipo)
@@ -189,18 +195,36 @@ BEGIN
     ORDER BY t.NombreProveedor, t.FechaVencimiento;
 END $$
 
--- Saldo de cada documento a crédito del periodo al final del periodo (abonos hasta pFechaFin).
+-- Historial de la cuenta (clsComprasVentas.CargarReporteCXCCXPHistorico): los documentos a crédito y los abonos del
+-- periodo en orden de fecha (Monto los cargos, Abono los abonos y las notas de crédito; en colones MontoColones y
+-- AbonoColones) y, en cada fila, SaldoAnterior: lo que se debía antes del periodo. La capa de negocio antepone esa fila
+-- de saldo anterior y escribe en Saldo el saldo corrido.
 CREATE OR REPLACE PROCEDURE Proc_Reporte_CXCCXPHistorico(pIdProveedor BIGINT, pFechaInicio DATETIME, pFechaFin DATETIME, pTipo INT,
     pIdEmpresa INT, pIdCentroCosto VARCHAR(50), pIdMensajero BIGINT, pIdZona INT)
 BEGIN
+    DECLARE vSaldoAnterior DOUBLE;
+    SELECT IFNULL(SUM(Fn_Informes_Signo(cv.Tipo) * cv.Monto * IF(cv.CodigoMoneda = '$', cv.TipoCambio, 1)), 0)
+           - IFNULL(SUM((SELECT SUM(a.MontoAbono) FROM CuentasCobrarPagar a WHERE a.IdCompraVenta = cv.IdCompraVenta
+                          AND a.IdEmpresa = cv.IdEmpresa AND DATE(a.Fecha) < DATE(pFechaInicio)) * IF(cv.CodigoMoneda = '$', cv.TipoCambio, 1)), 0)
+      INTO vSaldoAnterior
+    FROM ComprasVentas cv
+    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
+    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Estado <> 1 AND cv.TipoFactura = 'Crédito' AND Fn_Informes_EnTipo(cv.Tipo, pTipo)
+      AND DATE(cv.Fecha) < DATE(pFechaInicio)
+      AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
+      AND (IFNULL(pIdCentroCosto, '') = '' OR cv.IdCentroCosto = pIdCentroCosto)
+      AND (pIdMensajero = -1 OR p.IdEmpleado = pIdMensajero)
+      AND (pIdZona = -1 OR p.IdZona = pIdZona);
+
     SELECT * FROM (
-        SELECT cv.IdCompraVenta, cv.NumeroFactura, cv.Fecha, DATE_ADD(cv.Fecha, INTERVAL p.DiasPlazo DAY) AS FechaVencimiento,
-               DATEDIFF(DATE(pFechaFin), DATE_ADD(cv.Fecha, INTERVAL p.DiasPlazo DAY)) AS DiasVencidos, cv.IdProveedor,
-               IFNULL(p.Codigo, '') AS CodigoProveedor, p.NombreProveedor, IFNULL(z.Nombre, '') AS NombreZona, cv.Tipo,
-               cv.CodigoMoneda, cv.TipoCambio, Fn_Informes_Signo(cv.Tipo) * cv.Monto AS Monto,
-               Fn_Informes_Signo(cv.Tipo) * (cv.Monto - IFNULL((SELECT SUM(a.MontoAbono) FROM CuentasCobrarPagar a
-                   WHERE a.IdCompraVenta = cv.IdCompraVenta AND a.IdEmpresa = cv.IdEmpresa AND DATE(a.Fecha) <= DATE(pFechaFin)), 0)) AS Saldo,
-               cv.IdCentroCosto
+        SELECT cv.IdEmpresa, cv.Fecha, cv.IdProveedor, p.NombreProveedor, IFNULL(z.Nombre, '') AS NombreZona, cv.IdCompraVenta,
+               cv.NumeroFactura AS NumDocumento, IF(cv.Tipo IN (5, 7, 15, 19), 'NC', IF(cv.Tipo IN (4, 6, 14), 'ND', 'FAC')) AS TipoDocumento,
+               cv.CodigoMoneda, cv.TipoCambio,
+               CAST(IF(cv.Tipo IN (5, 7, 15, 19), 0, cv.Monto) AS DOUBLE) AS Monto,
+               CAST(IF(cv.Tipo IN (5, 7, 15, 19), cv.Monto, 0) AS DOUBLE) AS Abono,
+               CAST(IF(cv.Tipo IN (5, 7, 15, 19), 0, cv.Monto) * IF(cv.CodigoMoneda = '$', cv.TipoCambio, 1) AS DOUBLE) AS MontoColones,
+               CAST(IF(cv.Tipo IN (5, 7, 15, 19), cv.Monto, 0) * IF(cv.CodigoMoneda = '$', cv.TipoCambio, 1) AS DOUBLE) AS AbonoColones,
+               vSaldoAnterior AS SaldoAnterior, CAST(0 AS DOUBLE) AS Saldo, 0 AS Orden
         FROM ComprasVentas cv
         JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
         LEFT JOIN Zona z ON z.IdZona = p.IdZona AND z.IdEmpresa = p.IdEmpresa
@@ -209,9 +233,23 @@ BEGIN
           AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
           AND (IFNULL(pIdCentroCosto, '') = '' OR cv.IdCentroCosto = pIdCentroCosto)
           AND (pIdMensajero = -1 OR p.IdEmpleado = pIdMensajero)
+          AND (pIdZona = -1 OR p.IdZona = pIdZona)
+        UNION ALL
+        SELECT cv.IdEmpresa, a.Fecha, cv.IdProveedor, p.NombreProveedor, IFNULL(z.Nombre, ''), cv.IdCompraVenta,
+               IFNULL(NULLIF(a.NumeroRecibo, ''), cv.NumeroFactura), IFNULL(NULLIF(a.TipoDocumento, ''), 'ABO'), cv.CodigoMoneda, cv.TipoCambio,
+               CAST(0 AS DOUBLE), CAST(a.MontoAbono AS DOUBLE), CAST(0 AS DOUBLE),
+               CAST(a.MontoAbono * IF(cv.CodigoMoneda = '$', cv.TipoCambio, 1) AS DOUBLE), vSaldoAnterior, CAST(0 AS DOUBLE), 1
+        FROM CuentasCobrarPagar a
+        JOIN ComprasVentas cv ON cv.IdCompraVenta = a.IdCompraVenta AND cv.IdEmpresa = a.IdEmpresa
+        JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
+        LEFT JOIN Zona z ON z.IdZona = p.IdZona AND z.IdEmpresa = p.IdEmpresa
+        WHERE a.IdEmpresa = pIdEmpresa AND cv.Estado <> 1 AND cv.TipoFactura = 'Crédito' AND Fn_Informes_EnTipo(cv.Tipo, pTipo)
+          AND DATE(a.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+          AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
+          AND (IFNULL(pIdCentroCosto, '') = '' OR cv.IdCentroCosto = pIdCentroCosto)
+          AND (pIdMensajero = -1 OR p.IdEmpleado = pIdMensajero)
           AND (pIdZona = -1 OR p.IdZona = pIdZona)) t
-    WHERE ABS(t.Saldo) > 0.005
-    ORDER BY t.NombreZona, t.NombreProveedor, t.Fecha;
+    ORDER BY t.Fecha, t.Orden, t.NumDocumento;
 END $$
 
 -- Abonos del periodo por vendedor del cliente.

@@ -63,7 +63,9 @@ BEGIN
 END $$
 
 -- Planilla del INS: lo pagado a cada colaborador de la póliza (su tipo de póliza) en el periodo, con las columnas del
--- archivo del INS (clsArchivoBanco).
+-- archivo del INS (clsArchivoBanco). clsPlanillas.CargarReportePlanillasINS escribe OBSERVACIONES, DIAS y HORAS y quita
+-- las auxiliares: DIAS2 (días desde el ingreso si entró en el periodo), DIAS3 y HORAS2 (sin valor: no se sustituyen),
+-- DIAS4 (días hasta la salida si salió en el periodo).
 CREATE OR REPLACE PROCEDURE Proc_Reporte_PlanillasINS(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdEmpleado BIGINT,
     pIdPoliza INT)
 BEGIN
@@ -71,9 +73,14 @@ BEGIN
            IFNULL(e.NumAsegurado, '') AS ASEGURADO, IFNULL(e.NombreEmpleado, '') AS NOMBRE, IFNULL(e.Apellido1, '') AS APELLIDO1,
            IFNULL(e.Apellido2, '') AS APELLIDO2, e.FechaNacimiento AS FECHANACIMIENTO, IFNULL(e.Telefono, '') AS TELEFONO,
            IFNULL(e.Email, '') AS CORREO, IF(e.Genero = 1, 'F', 'M') AS GENERO, CAST(e.EstadoCivil AS CHAR) AS ESTADOCIVIL,
-           SUM(t.Bruto) AS SALARIO, CAST(DATEDIFF(DATE(pFechaFin), DATE(pFechaInicio)) + 1 AS SIGNED) AS DIAS,
-           CAST(ROUND((DATEDIFF(DATE(pFechaFin), DATE(pFechaInicio)) + 1) * IFNULL(e.JornadaDiaria, 8)) AS SIGNED) AS HORAS,
+           SUM(t.Bruto) AS SALARIO, CAST(DATEDIFF(DATE(pFechaFin), DATE(pFechaInicio)) + 1 AS DOUBLE) AS DIAS,
+           CAST(ROUND((DATEDIFF(DATE(pFechaFin), DATE(pFechaInicio)) + 1) * IFNULL(e.JornadaDiaria, 8)) AS DOUBLE) AS HORAS,
            IFNULL(pi.Codigo, '') AS OCUP, CAST(e.Nacionalidad AS CHAR) AS NA, IFNULL(e.NumPoliza, '') AS NumPoliza,
+           CAST('' AS CHAR(200)) AS OBSERVACIONES,
+           CAST(DATEDIFF(DATE(pFechaFin), GREATEST(DATE(IFNULL(e.FechaIngreso, pFechaInicio)), DATE(pFechaInicio))) + 1 AS DOUBLE) AS DIAS2,
+           CAST(NULL AS DOUBLE) AS DIAS3,
+           CAST(DATEDIFF(LEAST(DATE(IFNULL(e.FechaSalida, pFechaFin)), DATE(pFechaFin)), DATE(pFechaInicio)) + 1 AS DOUBLE) AS DIAS4,
+           CAST(NULL AS DOUBLE) AS HORAS2,
            TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''), ' ', IFNULL(e.Apellido2, ''))) AS NombreEmpleado
     FROM TotalesPlanillas t
     JOIN Planillas p ON p.IdPlanilla = t.IdPlanilla AND p.IdEmpresa = t.IdEmpresa
@@ -84,7 +91,8 @@ BEGIN
       AND (pIdEmpleado = -1 OR t.IdEmpleado = pIdEmpleado)
       AND (pIdPoliza = -1 OR e.TipoPoliza = pIdPoliza)
     GROUP BY e.IdEmpleado, e.Cedula, e.TipoIdentificacion, e.NumAsegurado, e.NombreEmpleado, e.Apellido1, e.Apellido2,
-             e.FechaNacimiento, e.Telefono, e.Email, e.Genero, e.EstadoCivil, e.JornadaDiaria, pi.Codigo, e.Nacionalidad, e.NumPoliza
+             e.FechaNacimiento, e.Telefono, e.Email, e.Genero, e.EstadoCivil, e.JornadaDiaria, pi.Codigo, e.Nacionalidad, e.NumPoliza,
+             e.FechaIngreso, e.FechaSalida
     ORDER BY NOMBRE, APELLIDO1;
 END $$
 

@@ -55,13 +55,18 @@ BEGIN
     ORDER BY m.CuentaBancaria, m.Fecha, m.IdMovimiento;
 END $$
 
--- Líneas de los asientos del periodo (o del asiento dado).
+-- Líneas de los asientos del periodo (o del asiento dado) por cuenta, con el saldo de la cuenta antes del periodo
+-- (SaldoAnterior); clsAsientos.ReporteAsientos escribe en Saldo el saldo corrido de cada cuenta.
 CREATE OR REPLACE PROCEDURE Proc_Reporte_Asientos(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pEstado INT, pModulo INT,
     pCodigoCuenta VARCHAR(50), pIdAsiento BIGINT, pUsuario VARCHAR(50))
 BEGIN
     SELECT a.IdAsiento, a.Fecha, a.Descripcion, a.Modulo, a.Referencia, a.Referencia2, a.Referencia3, a.Estado, a.Usuario, a.Monto,
            d.IdDetalle, d.CodigoCuenta, IFNULL(c.NombreCuenta, '') AS NombreCuenta, d.Debe, d.Haber, IFNULL(d.IdCentroCosto, '') AS IdCentroCosto,
-           IFNULL(d.CuentaEspera, '') AS Auxiliar
+           IFNULL(d.CuentaEspera, '') AS Auxiliar,
+           CAST((SELECT COALESCE(SUM(d2.Debe - d2.Haber), 0) FROM AsientosDetalles d2
+                  JOIN Asientos a2 ON a2.IdAsiento = d2.IdAsiento AND a2.IdEmpresa = d2.IdEmpresa
+                 WHERE d2.IdEmpresa = d.IdEmpresa AND d2.CodigoCuenta = d.CodigoCuenta AND a2.Estado <> 4
+                   AND DATE(a2.Fecha) < DATE(pFechaInicio)) AS DOUBLE) AS SaldoAnterior, CAST(0 AS DOUBLE) AS Saldo
     FROM Asientos a
     JOIN AsientosDetalles d ON d.IdAsiento = a.IdAsiento AND d.IdEmpresa = a.IdEmpresa
     LEFT JOIN Cuentas c ON c.IdEmpresa = d.IdEmpresa AND c.CodigoCuenta = d.CodigoCuenta
@@ -72,7 +77,7 @@ BEGIN
       AND (pModulo = -1 OR a.Modulo = pModulo)
       AND (IFNULL(pCodigoCuenta, '') = '' OR d.CodigoCuenta = pCodigoCuenta)
       AND (IFNULL(pUsuario, '') = '' OR a.Usuario = pUsuario)
-    ORDER BY a.Fecha, a.IdAsiento, d.IdDetalle;
+    ORDER BY d.CodigoCuenta, a.Fecha, a.IdAsiento, d.IdDetalle;
 END $$
 
 -- Asientos del módulo hechos por los documentos de un cierre de caja (su caja entre la hora de inicio y fin); el asiento

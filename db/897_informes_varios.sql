@@ -94,12 +94,13 @@ BEGIN
     ORDER BY TipoActivo, a.Codigo;
 END $$
 
--- Depreciaciones del periodo por activo.
+-- Depreciaciones del periodo por activo; clsDepreciacion escribe en Saldo el valor que queda tras cada una (costo menos la
+-- depreciación inicial y las anteriores).
 CREATE OR REPLACE PROCEDURE Proc_Reporte_DepreciacionDetalle(pIdEmpresa INT, pIdActivo BIGINT, pEstado INT, pEstado2 INT,
     pFechaInicio DATETIME, pFechaFin DATETIME)
 BEGIN
-    SELECT a.IdActivo, a.Codigo, a.NombreActivo, IFNULL(t.Descripcion, '') AS TipoActivo, a.Costo, dp.IdDepreciacion, dp.Fecha,
-           IFNULL(dp.Descripcion, '') AS Descripcion, dd.Monto
+    SELECT a.IdActivo, a.Codigo, a.NombreActivo, IFNULL(t.Descripcion, '') AS TipoActivo, a.Costo, a.DepreciacionInicial, dp.IdDepreciacion,
+           dp.Fecha, IFNULL(dp.Descripcion, '') AS Descripcion, dd.Monto, CAST(0 AS DOUBLE) AS Saldo
     FROM DepreciacionDetalle dd
     JOIN Depreciacion dp ON dp.IdDepreciacion = dd.IdDepreciacion AND dp.IdEmpresa = dd.IdEmpresa
     JOIN ActivosFijos a ON a.IdActivo = dd.IdActivo AND a.IdEmpresa = dd.IdEmpresa
@@ -107,7 +108,7 @@ BEGIN
     WHERE dd.IdEmpresa = pIdEmpresa AND DATE(dp.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
       AND (pIdActivo = -1 OR a.IdActivo = pIdActivo)
       AND (pEstado = -1 OR pEstado = -2 AND a.Estado IN (0, 2) OR pEstado >= 0 AND a.Estado IN (pEstado, pEstado2))
-    ORDER BY a.Codigo, dp.Fecha;
+    ORDER BY a.IdActivo, dp.Fecha, dp.IdDepreciacion;
 END $$
 
 -- Adelantos de clientes del periodo con sus aplicaciones.

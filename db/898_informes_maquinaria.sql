@@ -1,7 +1,7 @@
 -- Reportes y gráficos de maquinaria (frmReportes, frmGraficos, frmResumenCostosXTipo; DALCheques.clsMovimientosDiesel,
 -- clsMaquinaRecorrido y clsMovimientosInvMaquina, parámetros en su orden): control de diésel (Tipo
--- clsInfoMovimientosDiesel.Tipos: -1 todos menos las compras), recorridos de las máquinas, rendimiento (kilómetros y
--- horas frente a los litros) y consumo de inventario por máquina. El propietario '' o 'Todos' no filtra.
+-- clsInfoMovimientosDiesel.Tipos: -1 todos menos las compras), recorridos de las máquinas, rendimiento de máquinas y
+-- operadores y consumo de inventario por máquina. El propietario '' o 'Todos' no filtra.
 USE Cheques;
 
 DELIMITER $$
@@ -44,27 +44,25 @@ BEGIN
     ORDER BY NombreMaquina, r.Fecha;
 END $$
 
--- Por semana, máquina y operador: kilómetros y horas recorridas, litros cargados y rendimiento.
+-- Recorridos con las horas de la planilla del operador ese día (HorasTrabajo, db/711); clsMaquinaRecorrido calcula y
+-- escribe RendMaquina (recorrido sobre motor encendido) y RendEmpleado (recorrido sobre horas de planilla).
 CREATE OR REPLACE PROCEDURE Proc_Reporte_MaquinariaRendimiento(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdMaquina BIGINT,
     pIdEmpleado BIGINT)
 BEGIN
-    SELECT t.*, IF(t.Litros = 0, 0, t.Kilometros / t.Litros) AS KilometrosXLitro, IF(t.Litros = 0, 0, t.Horas / t.Litros) AS HorasXLitro
-    FROM (
-        SELECT YEARWEEK(r.Fecha, 1) AS Semana, MIN(DATE(r.Fecha)) AS FechaInicio, MAX(DATE(r.Fecha)) AS FechaFin, r.IdMaquina,
-               IFNULL(q.Placa, '') AS Placa, IFNULL(q.Descripcion, '') AS NombreMaquina, r.IdEmpleado,
-               TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado,
-               SUM(r.KilometrosRecorridos) AS Kilometros, CAST(SUM(r.HorasRecorridas + r.MinutosRecorridos / 60) AS DOUBLE) AS Horas,
-               IFNULL((SELECT SUM(d.CantLitros) FROM MovimientosDiesel d WHERE d.IdEmpresa = r.IdEmpresa AND d.IdMaquina = r.IdMaquina
-                         AND d.Tipo = 2 AND YEARWEEK(d.Fecha, 1) = YEARWEEK(r.Fecha, 1)
-                         AND DATE(d.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)), 0) AS Litros
-        FROM MaquinaRecorrido r
-        LEFT JOIN Maquinas q ON q.IdMaquina = r.IdMaquina AND q.IdEmpresa = r.IdEmpresa
-        LEFT JOIN Empleados e ON e.IdEmpleado = r.IdEmpleado AND e.IdEmpresa = r.IdEmpresa
-        WHERE r.IdEmpresa = pIdEmpresa AND DATE(r.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
-          AND (pIdMaquina = -1 OR r.IdMaquina = pIdMaquina)
-          AND (pIdEmpleado = -1 OR r.IdEmpleado = pIdEmpleado)
-        GROUP BY YEARWEEK(r.Fecha, 1), r.IdMaquina, q.Placa, q.Descripcion, r.IdEmpleado, e.NombreEmpleado, e.Apellido1, r.IdEmpresa) t
-    ORDER BY t.Semana, t.NombreMaquina, t.NombreEmpleado;
+    SELECT r.IdRecorrido, r.Fecha, YEARWEEK(r.Fecha, 1) AS Semana, r.IdMaquina, IFNULL(q.Placa, '') AS Placa,
+           IFNULL(q.Descripcion, '') AS NombreMaquina, r.IdEmpleado,
+           TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado, r.HorasRecorridas,
+           r.MinutosRecorridos, r.HorasMotorEncendido, r.MinutosMotorEncendido, r.KilometrosRecorridos,
+           CAST(IFNULL((SELECT SUM(TIMESTAMPDIFF(MINUTE, h.HoraEntrada, h.HoraSalida)) / 60 FROM HorasTrabajo h
+                         WHERE h.IdEmpresa = r.IdEmpresa AND h.IdEmpleado = r.IdEmpleado AND DATE(h.Fecha) = DATE(r.Fecha)), 0) AS DOUBLE) AS HorasPlanilla,
+           CAST(0 AS DOUBLE) AS RendMaquina, CAST(0 AS DOUBLE) AS RendEmpleado
+    FROM MaquinaRecorrido r
+    LEFT JOIN Maquinas q ON q.IdMaquina = r.IdMaquina AND q.IdEmpresa = r.IdEmpresa
+    LEFT JOIN Empleados e ON e.IdEmpleado = r.IdEmpleado AND e.IdEmpresa = r.IdEmpresa
+    WHERE r.IdEmpresa = pIdEmpresa AND DATE(r.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+      AND (pIdMaquina = -1 OR r.IdMaquina = pIdMaquina)
+      AND (pIdEmpleado = -1 OR r.IdEmpleado = pIdEmpleado)
+    ORDER BY r.Fecha, NombreMaquina, NombreEmpleado;
 END $$
 
 -- Artículos consumidos por las máquinas: líneas de los documentos ligados a una máquina (MovimientosInvMaquina).
