@@ -235,3 +235,27 @@ BEGIN
 END $$
 
 DELIMITER ;
+
+-- El inventario general de los periodos entre las fechas para el estado de resultados (frmReportes): inventario inicial
+-- del primer periodo, compras e importaciones sumadas, inventario final del último y costo de ventas sumado; centro de
+-- costo '' todos. Sin periodos no hay fila.
+DELIMITER $$
+
+CREATE OR REPLACE PROCEDURE Proc_InventarioGeneral_EstadoResultados(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME,
+    pIdCentroCosto VARCHAR(20))
+BEGIN
+    SELECT CAST(SUM(IF(g.FechaInicio = t.Primera, g.InventarioInicial, 0)) AS DOUBLE) AS InventarioInicial,
+           CAST(SUM(g.ComprasExentas + g.ComprasGravadas) AS DOUBLE) AS Compras,
+           CAST(SUM(g.ImporExentas + g.ImportGravadas) AS DOUBLE) AS Importaciones,
+           CAST(SUM(IF(g.FechaFin = t.Ultima, g.InventarioFinal, 0)) AS DOUBLE) AS InventarioFinal,
+           CAST(SUM(g.CostoVentas) AS DOUBLE) AS CostoVentas
+    FROM InventarioGeneral g
+    JOIN (SELECT IdCentroCosto, MIN(FechaInicio) AS Primera, MAX(FechaFin) AS Ultima FROM InventarioGeneral
+          WHERE IdEmpresa = pIdEmpresa AND DATE(FechaInicio) >= DATE(pFechaInicio) AND DATE(FechaFin) <= DATE(pFechaFin)
+          GROUP BY IdCentroCosto) t ON t.IdCentroCosto = g.IdCentroCosto
+    WHERE g.IdEmpresa = pIdEmpresa AND DATE(g.FechaInicio) >= DATE(pFechaInicio) AND DATE(g.FechaFin) <= DATE(pFechaFin)
+      AND (IFNULL(pIdCentroCosto, '') = '' OR g.IdCentroCosto = pIdCentroCosto)
+    HAVING COUNT(*) > 0;
+END $$
+
+DELIMITER ;
