@@ -34,12 +34,14 @@ namespace Tests
             return vCliente.IdProveedor;
         }
 
-        private static void Documento(int pIdEmpresa, long pIdCliente, string pNumero, DateTime pFecha, clsInfoComprasVentas.Tipos pTipo,
-            clsInfoComprasVentas.Estados pEstado, double pMonto)
+        private static long Documento(int pIdEmpresa, long pIdCliente, string pNumero, DateTime pFecha, clsInfoComprasVentas.Tipos pTipo,
+            clsInfoComprasVentas.Estados pEstado, double pMonto, string pTipoFactura = "Contado")
         {
-            new DALCheques.clsComprasVentas().InsertarComprasVentas(new clsInfoComprasVentas(pFecha, pNumero, pIdCliente, 0, pMonto, 0,
-                "CRC", 0, pMonto, 1, pTipo, pEstado, pIdEmpresa, "Contado", pFecha, pFecha, -1, -1, false, 0, "", "supervisor", "", "", "",
-                "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1));
+            clsInfoComprasVentas vDocumento = new clsInfoComprasVentas(pFecha, pNumero, pIdCliente, 0, pMonto, 0,
+                "CRC", 0, pMonto, 1, pTipo, pEstado, pIdEmpresa, pTipoFactura, pFecha, pFecha, -1, -1, false, 0, "", "supervisor", "", "", "",
+                "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
+            new DALCheques.clsComprasVentas().InsertarComprasVentas(vDocumento);
+            return vDocumento.IdCompraVenta;
         }
 
         /// <summary>La empresa de prueba como la crea el alta de empresas (MenuTests.ProgramaAbierto), si aún no está.</summary>
@@ -153,6 +155,33 @@ namespace Tests
             {
                 File.Delete(vArchivo);
             }
+        }
+
+        [Fact]
+        public void ElHistorialDeLaCuentaParteDelSaldoAnteriorYCorreConLosCargosYAbonosDelPeriodo()
+        {
+            const int IdEmpresa = 9498;
+            Empresa(IdEmpresa);
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                "DELETE FROM CuentasCobrarPagar WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM ComprasVentas WHERE IdEmpresa = " + IdEmpresa
+                + "; DELETE FROM Proveedores WHERE IdEmpresa = " + IdEmpresa);
+            DateTime vHoy = DateTime.Today;
+            long vCliente = NuevoCliente(IdEmpresa, "Cliente Credito");
+            long vFactura = Documento(IdEmpresa, vCliente, "F-10", vHoy.AddDays(-40), clsInfoComprasVentas.Tipos.Ventas,
+                clsInfoComprasVentas.Estados.Activa, 1000, "Crédito");
+            Documento(IdEmpresa, vCliente, "F-11", vHoy.AddDays(-5), clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, 500, "Crédito");
+            Documento(IdEmpresa, vCliente, "F-12", vHoy.AddDays(-3), clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, 800, "Contado");
+            // Abono de 300 a la primera factura como lo guarda un recibo (frmCuentasXCobrarPagar).
+            clsComprasVentas vVentas = new clsComprasVentas();
+            vVentas.ModificarCuentaCobrarPagar(vFactura, IdEmpresa, vHoy.AddDays(-20), 1, 300, 1000, -1, -1, -1, "RC-10", "RC", -1, -1, -1, 0, vHoy);
+
+            // Como lo pide frmReportes (nHistoricoAcumuladoCXC): todos los clientes, ventas y sus notas.
+            DataRow[] vFilas = vVentas.CargarReporteCXCCXPHistorico(-1, vHoy.AddDays(-25), vHoy, clsInfoComprasVentas.Tipos.ComprasVentasE,
+                IdEmpresa, "", -1, -1).Tables[0].Rows.Cast<DataRow>().ToArray();
+
+            Assert.Equal(new[] { "Saldo Anterior", "Cliente Credito", "Cliente Credito" }, vFilas.Select(f => f["NombreProveedor"].ToString()));
+            Assert.Equal(new[] { "SAL", "RC", "FAC" }, vFilas.Select(f => f["TipoDocumento"].ToString()));
+            Assert.Equal(new[] { 1000d, 700d, 1200d }, vFilas.Select(f => Math.Round(Convert.ToDouble(f["Saldo"]), 2)));
         }
 
         [Fact]
