@@ -107,3 +107,42 @@ BEGIN
 END $$
 
 DELIMITER ;
+
+-- Transporte de estudiantes (DALCheques.clsEstudianteRutas): los pagos de un estudiante por mes en el periodo con los
+-- datos que clsEstudianteRutas copia (Mes, Anno, NumCarnet, Nombre, teléfonos, NivelActual, EstadoPago, ruta; Estado
+-- clsInfoEstudiantePagos.Estados), y los montos pagados por ruta.
+DELIMITER $$
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_EstudiantexRutas(pIdEmpresa INT, pFechaDesde DATETIME, pFechaHasta DATETIME, pIdProveedor BIGINT,
+    pEstadoPago INT)
+BEGIN
+    SELECT ep.Mes, ep.Anno, s.NumCarnet, CONCAT_WS(' ', s.Nombre, s.Apellido1, s.Apellido2) AS Nombre, IFNULL(s.TelefonoCelular, '') AS TelefonoCelular,
+           IFNULL(s.TelefonoCasa, '') AS TelefonoCasa, IFNULL(s.NivelActual, '') AS NivelActual,
+           ELT(ep.Estado + 1, 'Pendiente', 'Cancelado', 'Ausente', 'Activo') AS EstadoPago, IFNULL(r.Descripcion, '') AS NombreRuta,
+           s.IdRuta, ep.Monto
+    FROM EstudiantePagos ep
+    JOIN Estudiante s ON s.IdProveedor = ep.IdProveedor AND s.IdEmpresa = ep.IdEmpresa
+    LEFT JOIN EstudianteRutas r ON r.IdRuta = s.IdRuta AND r.IdEmpresa = s.IdEmpresa
+    WHERE ep.IdEmpresa = pIdEmpresa AND ep.IdProveedor = pIdProveedor
+      AND ep.Anno * 100 + ep.Mes BETWEEN YEAR(pFechaDesde) * 100 + MONTH(pFechaDesde) AND YEAR(pFechaHasta) * 100 + MONTH(pFechaHasta)
+      AND (pEstadoPago = -1 OR ep.Estado = pEstadoPago)
+    ORDER BY ep.Anno, ep.Mes;
+END $$
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_EstudianteMontosxRutas(pIdEmpresa INT, pFechaDesde DATETIME, pFechaHasta DATETIME, pIdProveedor BIGINT,
+    pIdRuta INT)
+BEGIN
+    SELECT s.IdRuta, IFNULL(r.Descripcion, '') AS NombreRuta, ep.Anno, ep.Mes, COUNT(DISTINCT ep.IdProveedor) AS Estudiantes,
+           SUM(IF(ep.Estado = 1, ep.Monto, 0)) AS MontoPagado, SUM(IF(ep.Estado = 0, ep.Monto, 0)) AS MontoPendiente, SUM(ep.Monto) AS Monto
+    FROM EstudiantePagos ep
+    JOIN Estudiante s ON s.IdProveedor = ep.IdProveedor AND s.IdEmpresa = ep.IdEmpresa
+    LEFT JOIN EstudianteRutas r ON r.IdRuta = s.IdRuta AND r.IdEmpresa = s.IdEmpresa
+    WHERE ep.IdEmpresa = pIdEmpresa
+      AND ep.Anno * 100 + ep.Mes BETWEEN YEAR(pFechaDesde) * 100 + MONTH(pFechaDesde) AND YEAR(pFechaHasta) * 100 + MONTH(pFechaHasta)
+      AND (pIdProveedor = -1 OR ep.IdProveedor = pIdProveedor)
+      AND (pIdRuta = -1 OR s.IdRuta = pIdRuta)
+    GROUP BY s.IdRuta, r.Descripcion, ep.Anno, ep.Mes
+    ORDER BY NombreRuta, ep.Anno, ep.Mes;
+END $$
+
+DELIMITER ;
