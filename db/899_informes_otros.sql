@@ -146,3 +146,81 @@ BEGIN
 END $$
 
 DELIMITER ;
+
+-- Caña (DALCheques.clsComprobanteCania, clsComprobanteCaniaCorta, clsMuestra, clsClienteCania): boletas por vehículo,
+-- corta por cortador, muestras de laboratorio por cliente y la proyección de entregas de cada cliente de caña
+-- (clsComprobanteCania.ActualizaProduccionClientes lee IdProveedor, Produccion y PesoNeto en kilos y sube la
+-- producción del cliente, en toneladas, con Proc_ClienteCania_ActualizarProd). La zafra -1 no filtra.
+DELIMITER $$
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_ComprobantesXVehiculo(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdMaquina BIGINT,
+    pIdZafra INT)
+BEGIN
+    SELECT c.IdMaquina, IFNULL(m.Placa, '') AS Placa, IFNULL(m.Descripcion, '') AS NombreMaquina, c.IdComprobante, c.NumRecibo, c.Fecha,
+           c.IdProveedor, IFNULL(p.NombreProveedor, '') AS NombreProveedor, c.PesoBruto, c.PesoTara, c.PesoBruto - c.PesoTara AS PesoNeto,
+           c.MontoAcarreoTractor, c.MontoAcarreoTecle, c.MontoTrasbordoTecle, c.TarifaFlete
+    FROM ComprobanteCania c
+    LEFT JOIN Maquinas m ON m.IdMaquina = c.IdMaquina AND m.IdEmpresa = c.IdEmpresa
+    LEFT JOIN Proveedores p ON p.IdProveedor = c.IdProveedor AND p.IdEmpresa = c.IdEmpresa
+    WHERE c.IdEmpresa = pIdEmpresa AND DATE(c.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+      AND (pIdMaquina = -1 OR c.IdMaquina = pIdMaquina) AND (pIdZafra = -1 OR c.IdZafra = pIdZafra)
+    ORDER BY Placa, c.Fecha, c.IdComprobante;
+END $$
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_ComprobanteCorta(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdEmpleado BIGINT,
+    pIdZafra INT)
+BEGIN
+    SELECT k.IdEmpleado, IFNULL(e.Codigo, '') AS Codigo,
+           TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''), ' ', IFNULL(e.Apellido2, ''))) AS NombreEmpleado,
+           c.IdComprobante, c.NumRecibo, c.Fecha, k.ReciboCortador, IFNULL(t.Descripcion, '') AS TipoCorta, k.Peso, k.PesoTara,
+           k.Peso - k.PesoTara AS PesoNeto, k.PorcCorta, k.MontoCorta, k.EsCosechadora
+    FROM ComprobanteCaniaCorta k
+    JOIN ComprobanteCania c ON c.IdComprobante = k.IdComprobante AND c.IdEmpresa = k.IdEmpresa
+    LEFT JOIN TarifaCorta t ON t.IdTarifaCorta = k.IdTarifaCorta AND t.IdEmpresa = k.IdEmpresa
+    LEFT JOIN Empleados e ON e.IdEmpleado = k.IdEmpleado AND e.IdEmpresa = k.IdEmpresa
+    WHERE k.IdEmpresa = pIdEmpresa AND DATE(c.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+      AND (pIdEmpleado = -1 OR k.IdEmpleado = pIdEmpleado) AND (pIdZafra = -1 OR c.IdZafra = pIdZafra)
+    ORDER BY NombreEmpleado, c.Fecha, c.IdComprobante;
+END $$
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_MuestrasCania(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdProveedor BIGINT,
+    pIdZafra INT)
+BEGIN
+    SELECT c.IdProveedor, IFNULL(p.NombreProveedor, '') AS NombreProveedor, c.IdComprobante, c.NumRecibo, c.Fecha, m.IdColilla, m.Brix, m.Pol,
+           m.TortaRes, m.Lodo, m.PesoMuestra, m.PesoMateriaExtrania,
+           IF(m.PesoMuestra = 0, 0, m.PesoMateriaExtrania * 100 / m.PesoMuestra) AS PorcMateriaExtrania, m.Estado,
+           c.PesoBruto - c.PesoTara AS PesoNeto
+    FROM Muestra m
+    JOIN ComprobanteCania c ON c.IdComprobante = m.IdComprobante AND c.IdEmpresa = m.IdEmpresa
+    LEFT JOIN Proveedores p ON p.IdProveedor = c.IdProveedor AND p.IdEmpresa = c.IdEmpresa
+    WHERE m.IdEmpresa = pIdEmpresa AND DATE(c.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+      AND (pIdProveedor = -1 OR c.IdProveedor = pIdProveedor) AND (pIdZafra = -1 OR c.IdZafra = pIdZafra)
+    ORDER BY NombreProveedor, c.Fecha, m.IdColilla;
+END $$
+
+-- Producción proyectada de cada cliente de caña frente a lo entregado en la zafra (PesoNeto en kilos, Avance en %);
+-- pIdProveedorPago no tiene dónde filtrar en ClienteCania y no filtra.
+CREATE OR REPLACE PROCEDURE Proc_Reporte_ProyeccionCania(pIdEmpresa INT, pIdProveedor BIGINT, pIdProveedorPago BIGINT, pIdZafra INT,
+    pSoloProduccionMayorCero BOOLEAN)
+BEGIN
+    SELECT t.*, IF(t.Produccion = 0, 0, t.PesoNeto / 1000 * 100 / t.Produccion) AS Avance,
+           t.Produccion - t.PesoNeto / 1000 AS Pendiente
+    FROM (
+        SELECT cc.IdProveedor, cc.Codigo, cc.Nombre, IFNULL(z.Nombre, '') AS NombreZona, cc.AreaFinca, cc.Produccion,
+               CAST(IFNULL((SELECT SUM(c.PesoBruto - c.PesoTara) FROM ComprobanteCania c WHERE c.IdEmpresa = cc.IdEmpresa
+                              AND c.IdProveedor = cc.IdProveedor AND (pIdZafra = -1 OR c.IdZafra = pIdZafra)), 0) AS DOUBLE) AS PesoNeto,
+               (SELECT COUNT(*) FROM ComprobanteCania c WHERE c.IdEmpresa = cc.IdEmpresa AND c.IdProveedor = cc.IdProveedor
+                  AND (pIdZafra = -1 OR c.IdZafra = pIdZafra)) AS Boletas
+        FROM ClienteCania cc
+        LEFT JOIN Zona z ON z.IdZona = cc.IdZona AND z.IdEmpresa = cc.IdEmpresa
+        WHERE cc.IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR cc.IdProveedor = pIdProveedor)
+          AND (NOT pSoloProduccionMayorCero OR cc.Produccion > 0)) t
+    ORDER BY t.Nombre;
+END $$
+
+CREATE OR REPLACE PROCEDURE Proc_ClienteCania_ActualizarProd(pIdProveedor BIGINT, pIdEmpresa INT, pProduccion DOUBLE)
+BEGIN
+    UPDATE ClienteCania SET Produccion = pProduccion WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa;
+END $$
+
+DELIMITER ;
