@@ -224,3 +224,73 @@ BEGIN
 END $$
 
 DELIMITER ;
+
+-- Más de caña y cosecha: compras de caña pagadas (ChequesCania), resumen de boletas por cliente con sus análisis
+-- (ComprobanteResumenCania; pIdProveedorPago y pReajustes no tienen columna donde filtrar y no filtran), boletas por
+-- gallaza/tecle con lo de transbordo y acarreo, y cosechas diarias (Cosecha; pEncargado no filtra).
+DELIMITER $$
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_CompraCania(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdProveedor BIGINT)
+BEGIN
+    SELECT ch.IdChequeCania, ch.Fecha, ch.IdProveedor, IFNULL(p.NombreProveedor, '') AS NombreProveedor, ch.PesoBruto, ch.PesoTara,
+           ch.PesoBruto - ch.PesoTara AS PesoNeto, ch.KilosAzucarCuota, ch.PrecioAzucarCuota, ch.KilosAzucarExtraCuota,
+           ch.PrecioAzucarExtraCuota, ch.KilosMiel, ch.PrecioMiel, ch.Azucar, ch.Miel, ch.AcarreoTractor, ch.Corta, ch.Carga, ch.Servicio,
+           ch.TransbordoTecle, ch.AcarreoTecle, ch.Reajuste, ch.RebajoPrestamo,
+           ch.Azucar + ch.Miel + ch.Reajuste - ch.AcarreoTractor - ch.Corta - ch.Carga - ch.Servicio - ch.TransbordoTecle - ch.AcarreoTecle
+               - ch.RebajoPrestamo AS Neto,
+           ch.IdCheque, IFNULL(c.NumCheque, 0) AS NumCheque, ch.TipoPago, ch.Tipo
+    FROM ChequesCania ch
+    LEFT JOIN Proveedores p ON p.IdProveedor = ch.IdProveedor AND p.IdEmpresa = ch.IdEmpresa
+    LEFT JOIN Cheques c ON c.IdCheque = ch.IdCheque AND c.IdEmpresa = ch.IdEmpresa
+    WHERE ch.IdEmpresa = pIdEmpresa AND DATE(ch.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+      AND (pIdProveedor = -1 OR ch.IdProveedor = pIdProveedor)
+    ORDER BY NombreProveedor, ch.Fecha;
+END $$
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_ComprobantesResumen(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdProveedor BIGINT,
+    pIdProveedorPago BIGINT, pIdZafra INT, pReajustes INT)
+BEGIN
+    SELECT r.IDComprobanteResumen, r.FechaDocumento, r.IdProveedor, IFNULL(p.NombreProveedor, '') AS NombreProveedor, r.IdLote, r.PesoBruto,
+           r.PesoTara, r.PesoBruto - r.PesoTara AS PesoNeto, r.KilosAzucarCuota, r.PrecioAzucarCuota, r.KilosMiel, r.PrecioMiel,
+           r.KilosAzucarCuota * r.PrecioAzucarCuota AS MontoAzucar, r.KilosMiel * r.PrecioMiel AS MontoMiel, r.AplicaCuota, r.FactorAzucar,
+           r.FactorMiel, r.RCA, r.RCM, r.Brix, r.Pol, r.Torta, r.Fibra, r.Pureza, r.PolCania, r.PesoMuestra, r.PesoMateriaExtrania,
+           IF(r.PesoMuestra = 0, 0, r.PesoMateriaExtrania * 100 / r.PesoMuestra) AS PorcMateriaExtrania, r.IdZafra
+    FROM ComprobanteResumenCania r
+    LEFT JOIN Proveedores p ON p.IdProveedor = r.IdProveedor AND p.IdEmpresa = r.IdEmpresa
+    WHERE r.IdEmpresa = pIdEmpresa AND DATE(r.FechaDocumento) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+      AND (pIdProveedor = -1 OR r.IdProveedor = pIdProveedor) AND (pIdZafra = -1 OR r.IdZafra = pIdZafra)
+    ORDER BY NombreProveedor, r.FechaDocumento;
+END $$
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_ComprobanteGallaza(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdTecle INT,
+    pIdZafra INT)
+BEGIN
+    SELECT c.IdTecle, IFNULL(g.Descripcion, '') AS NombreGallaza, c.IdComprobante, c.NumRecibo, c.Fecha, c.IdProveedor,
+           IFNULL(p.NombreProveedor, '') AS NombreProveedor, c.PesoBruto, c.PesoTara, c.PesoBruto - c.PesoTara AS PesoNeto,
+           c.MontoTrasbordoTecle, c.MontoAcarreoTecle, c.MontoTrasbordoTecle + c.MontoAcarreoTecle AS Monto
+    FROM ComprobanteCania c
+    LEFT JOIN Gallaza g ON g.IdTecle = c.IdTecle AND g.IdEmpresa = c.IdEmpresa
+    LEFT JOIN Proveedores p ON p.IdProveedor = c.IdProveedor AND p.IdEmpresa = c.IdEmpresa
+    WHERE c.IdEmpresa = pIdEmpresa AND c.IdTecle > 0 AND DATE(c.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+      AND (pIdTecle = -1 OR c.IdTecle = pIdTecle) AND (pIdZafra = -1 OR c.IdZafra = pIdZafra)
+    ORDER BY NombreGallaza, c.Fecha, c.IdComprobante;
+END $$
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_CosechasDiarias(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdCliente BIGINT,
+    pIdSocio BIGINT, pEncargado INT)
+BEGIN
+    SELECT co.IdCosecha, co.Fecha, co.IdCliente, IFNULL(pc.NombreProveedor, '') AS NombreCliente, co.IdSocio,
+           IFNULL(ps.NombreProveedor, '') AS NombreSocio, co.CantPrimera, co.CantSegunda, co.CantTercera, co.CantBolilla, co.CantDescartada,
+           co.CantPrimera + co.CantSegunda + co.CantTercera + co.CantBolilla AS CantTotal, co.PrecioPrimera, co.PrecioSegunda,
+           co.PrecioTercera, co.PrecioBolilla,
+           co.CantPrimera * co.PrecioPrimera + co.CantSegunda * co.PrecioSegunda + co.CantTercera * co.PrecioTercera
+               + co.CantBolilla * co.PrecioBolilla AS Monto, co.Flete
+    FROM Cosecha co
+    LEFT JOIN Proveedores pc ON pc.IdProveedor = co.IdCliente AND pc.IdEmpresa = co.IdEmpresa
+    LEFT JOIN Proveedores ps ON ps.IdProveedor = co.IdSocio AND ps.IdEmpresa = co.IdEmpresa
+    WHERE co.IdEmpresa = pIdEmpresa AND DATE(co.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+      AND (pIdCliente = -1 OR co.IdCliente = pIdCliente) AND (pIdSocio = -1 OR co.IdSocio = pIdSocio)
+    ORDER BY co.Fecha, NombreSocio;
+END $$
+
+DELIMITER ;
