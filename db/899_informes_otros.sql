@@ -294,3 +294,86 @@ BEGIN
 END $$
 
 DELIMITER ;
+
+-- Agrícola y mantenimiento: proyecto agrícola (su centro de costo) y sus ingresos o gastos (documentos del centro de
+-- costo, Tipo clsInfoComprasVentas.Tipos), recetas agrícolas de un día por proyecto y su detalle por tipo de aplicación
+-- (clsInfoRecetaAgricolaDetalle.Tipos), labores agrícolas facturadas (FCLaboresAgricolas con FacturarLabor) y detalle de
+-- órdenes de trabajo de mantenimiento (BIO_OrdenTrabajo; técnico '' todos).
+DELIMITER $$
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_ProyectoAgricola(pIdEmpresa INT, pIdProyecto VARCHAR(50))
+BEGIN
+    SELECT pa.IdProyecto, IFNULL(cc.DescripcionCentroCosto, '') AS DescripcionProyecto, pa.FechaInicio, pa.FechaFin, pa.IdEncargado,
+           TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEncargado, pa.CantProduccion, pa.ProdEsperada,
+           IFNULL(pa.IdProyectoPadre, '') AS IdProyectoPadre, IFNULL(pa.CuentaBancaria, '') AS CuentaBancaria
+    FROM ProyectoAgricola pa
+    LEFT JOIN CentrosCosto cc ON cc.IdCentroCosto = pa.IdProyecto AND cc.IdEmpresa = pa.IdEmpresa
+    LEFT JOIN Empleados e ON e.IdEmpleado = pa.IdEncargado AND e.IdEmpresa = pa.IdEmpresa
+    WHERE pa.IdEmpresa = pIdEmpresa AND (IFNULL(pIdProyecto, '') = '' OR pa.IdProyecto = pIdProyecto);
+END $$
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_AgricolaIngresosGastos(pFechaInicio DATETIME, pFechaFin DATETIME, pIdEmpresa INT, pIdProyecto VARCHAR(50),
+    pTipo INT)
+BEGIN
+    SELECT cv.IdCompraVenta, cv.NumeroFactura, cv.Fecha, cv.IdCentroCosto AS IdProyecto, cv.IdProveedor, IFNULL(p.NombreProveedor, '') AS NombreProveedor,
+           IFNULL(cv.Detalle, '') AS Detalle, IFNULL(cv.CodigoCuenta, '') AS CodigoCuenta, IFNULL(c.NombreCuenta, '') AS NombreCuenta,
+           cv.CodigoMoneda, cv.TipoCambio, cv.Monto, cv.Monto * IF(cv.CodigoMoneda = '$', cv.TipoCambio, 1) AS MontoColones
+    FROM ComprasVentas cv
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
+    LEFT JOIN Cuentas c ON c.CodigoCuenta = cv.CodigoCuenta AND c.IdEmpresa = cv.IdEmpresa
+    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Estado <> 1 AND Fn_Informes_EnTipo(cv.Tipo, pTipo)
+      AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+      AND (IFNULL(pIdProyecto, '') = '' OR cv.IdCentroCosto = pIdProyecto)
+    ORDER BY cv.Fecha, cv.NumeroFactura;
+END $$
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_RecetasAgricolasXProyecto(pFecha DATETIME, pIdEmpresa INT)
+BEGIN
+    SELECT r.IdReceta, r.Fecha, r.IdProyecto, IFNULL(cc.DescripcionCentroCosto, '') AS DescripcionProyecto, r.CantAtomizo, r.Usuario,
+           IFNULL(r.Observaciones, '') AS Observaciones
+    FROM RecetaAgricola r
+    LEFT JOIN CentrosCosto cc ON cc.IdCentroCosto = r.IdProyecto AND cc.IdEmpresa = r.IdEmpresa
+    WHERE r.IdEmpresa = pIdEmpresa AND DATE(r.Fecha) = DATE(pFecha)
+    ORDER BY r.IdProyecto, r.IdReceta;
+END $$
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_RecetasAgricolasDetalle(pFecha DATETIME, pIdEmpresa INT, pTipo INT)
+BEGIN
+    SELECT r.IdReceta, r.IdProyecto, d.IdDetalle, d.Tipo, d.IdArticulo, IFNULL(a.Codigo, '') AS Codigo, IFNULL(a.Descripcion, '') AS Descripcion,
+           d.Cantidad, IFNULL(d.Presentacion, '') AS Presentacion, d.Equivalencia
+    FROM RecetaAgricolaDetalle d
+    JOIN RecetaAgricola r ON r.IdReceta = d.IdReceta AND r.IdEmpresa = d.IdEmpresa
+    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
+    WHERE d.IdEmpresa = pIdEmpresa AND DATE(r.Fecha) = DATE(pFecha) AND (pTipo = -1 OR d.Tipo = pTipo)
+    ORDER BY r.IdProyecto, r.IdReceta, d.IdDetalle;
+END $$
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_TrabajosFacturados(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdProveedor BIGINT,
+    pNumeroFactura VARCHAR(100))
+BEGIN
+    SELECT l.IdLabor, l.FechaInicio, l.FechaFin, l.IdProveedor, IFNULL(p.NombreProveedor, '') AS NombreProveedor, l.IdLote,
+           l.DuracionHoras, l.DuracionMinutos, l.PorcAreaTrabajada, l.CostoTotal, IFNULL(l.Comentarios, '') AS Comentarios, l.Aprobado
+    FROM FCLaboresAgricolas l
+    LEFT JOIN Proveedores p ON p.IdProveedor = l.IdProveedor AND p.IdEmpresa = l.IdEmpresa
+    WHERE l.IdEmpresa = pIdEmpresa AND l.FacturarLabor = 1 AND DATE(l.FechaInicio) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+      AND (pIdProveedor = -1 OR l.IdProveedor = pIdProveedor)
+    ORDER BY NombreProveedor, l.FechaInicio;
+END $$
+
+CREATE OR REPLACE PROCEDURE Proc_ReporteOrdenesTrabajoDetalle(pIdEmpresa INT, pIdMaquina BIGINT, pFechaDesde DATETIME, pFechaHasta DATETIME,
+    pTecnico1 VARCHAR(50))
+BEGIN
+    SELECT o.IdOrden, o.FechaOrden, o.FechaEjecucion, o.FechaInicio, o.FechaFin, o.Estado, o.IdMaquina, IFNULL(m.Codigo, '') AS CodigoMaquina,
+           IFNULL(m.Nombre, '') AS NombreMaquina, o.IdTipoMantenimiento, o.TipoTrabajo, IFNULL(o.Tecnico1, '') AS Tecnico1,
+           IFNULL(o.Tecnico2, '') AS Tecnico2, IFNULL(o.Detalle, '') AS Detalle, IFNULL(o.DescripcionTrabajoRealizado, '') AS DescripcionTrabajoRealizado,
+           IFNULL(o.Observaciones, '') AS Observaciones, o.UsuarioCreoOrden, o.UsuarioSolicitud,
+           TIMESTAMPDIFF(MINUTE, o.FechaInicio, o.FechaFin) / 60 AS Horas
+    FROM BIO_OrdenTrabajo o
+    LEFT JOIN BIO_Maquinas m ON m.IdMaquina = o.IdMaquina AND m.IdEmpresa = o.IdEmpresa
+    WHERE o.IdEmpresa = pIdEmpresa AND DATE(o.FechaOrden) BETWEEN DATE(pFechaDesde) AND DATE(pFechaHasta)
+      AND (pIdMaquina = -1 OR o.IdMaquina = pIdMaquina)
+      AND (IFNULL(pTecnico1, '') = '' OR o.Tecnico1 = pTecnico1 OR o.Tecnico2 = pTecnico1)
+    ORDER BY o.FechaOrden, o.IdOrden;
+END $$
+
+DELIMITER ;
