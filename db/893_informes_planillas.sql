@@ -244,3 +244,29 @@ BEGIN
 END $$
 
 DELIMITER ;
+
+-- Préstamos por cobrar a proveedores o colaboradores (PrestamoGeneral, db/634) del periodo con cada abono
+-- (PrestamosAbonos) y el saldo tras él; los resúmenes de frmReportes agrupan por préstamo. pVencidas (la clase que
+-- pasa el combo) no tiene columna donde filtrar y no filtra; pEstado -1 todos.
+DELIMITER $$
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_Prestamos(pIdProveedor BIGINT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdEmpresa INT,
+    pVencidas INT, pIdEmpleado BIGINT, pEstado INT)
+BEGIN
+    SELECT g.IdPrestamo, g.Fecha, g.IdProveedor, g.IdEmpleado,
+           COALESCE(pr.NombreProveedor, CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2), '') AS ANombreDe,
+           IFNULL(g.Descripcion, '') AS Descripcion, g.CodigoMoneda, g.TipoCambio, g.Monto, g.Estado,
+           a.NumAbono, a.Fecha AS FechaAbono, IFNULL(a.MontoAbono, 0) AS MontoAbono, IFNULL(a.SaldoAnterior, g.Monto) AS SaldoAnterior,
+           IFNULL(a.SaldoAnterior - a.MontoAbono, g.Monto) AS SaldoAbono,
+           g.Monto - IFNULL((SELECT SUM(x.MontoAbono) FROM PrestamosAbonos x WHERE x.IdEmpresa = g.IdEmpresa AND x.IdPrestamo = g.IdPrestamo), 0) AS Saldo
+    FROM PrestamoGeneral g
+    LEFT JOIN PrestamosAbonos a ON a.IdEmpresa = g.IdEmpresa AND a.IdPrestamo = g.IdPrestamo
+    LEFT JOIN Proveedores pr ON pr.IdEmpresa = g.IdEmpresa AND pr.IdProveedor = g.IdProveedor
+    LEFT JOIN Empleados e ON e.IdEmpresa = g.IdEmpresa AND e.IdEmpleado = g.IdEmpleado
+    WHERE g.IdEmpresa = pIdEmpresa AND DATE(g.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+      AND (pIdProveedor = -1 OR g.IdProveedor = pIdProveedor) AND (pIdEmpleado = -1 OR g.IdEmpleado = pIdEmpleado)
+      AND (pEstado = -1 OR g.Estado = pEstado)
+    ORDER BY ANombreDe, g.Fecha, g.IdPrestamo, a.NumAbono;
+END $$
+
+DELIMITER ;
