@@ -377,3 +377,43 @@ BEGIN
 END $$
 
 DELIMITER ;
+
+-- Boletas de caña con su corta (como Proc_Reporte_ComprobanteCania, con lote y tipo de corta como filtros y los montos de
+-- la boleta), y el listado de órdenes de compra (OrdenAgricola con sus líneas; DALCheques.clsOrdenAgricola).
+DELIMITER $$
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_ComprobanteCania2(pIdEmpresa INT, pIdComprobante BIGINT, pIdProveedor BIGINT, pNumRecibo VARCHAR(50),
+    pFechaInicio DATETIME, pFechaFin DATETIME, pIdTecle BIGINT, pIdMaquina BIGINT, pIdLote INT, pIdZafra INT, pTipoCorta INT)
+BEGIN
+    SELECT c.IdComprobante, c.NumRecibo, c.Fecha, c.IdProveedor, IFNULL(p.Codigo, '') AS CodigoProveedor, IFNULL(p.NombreProveedor, '') AS NombreProveedor,
+           c.PesoBruto, c.PesoTara, c.PesoBruto - c.PesoTara AS PesoNeto, c.IdLote, c.TipoCorta, IFNULL(m.Placa, '') AS Placa,
+           IFNULL(g.Descripcion, '') AS DTecle, c.MontoCorta, c.MontoCarga, c.MontoAcarreoTractor, c.MontoTrasbordoTecle, c.MontoAcarreoTecle,
+           c.MontoAcarreoTractorNoCobrado, c.TarifaFlete, IFNULL(c.Observaciones, '') AS Observaciones, c.IdZafra
+    FROM ComprobanteCania c
+    LEFT JOIN Proveedores p ON p.IdEmpresa = c.IdEmpresa AND p.IdProveedor = c.IdProveedor
+    LEFT JOIN Maquinas m ON m.IdEmpresa = c.IdEmpresa AND m.IdMaquina = c.IdMaquina
+    LEFT JOIN Gallaza g ON g.IdEmpresa = c.IdEmpresa AND g.IdTecle = c.IdTecle
+    WHERE c.IdEmpresa = pIdEmpresa AND (pIdComprobante = -1 OR c.IdComprobante = pIdComprobante)
+      AND (pIdComprobante <> -1 OR DATE(c.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin))
+      AND (pIdProveedor = -1 OR c.IdProveedor = pIdProveedor) AND (IFNULL(pNumRecibo, '') = '' OR c.NumRecibo = pNumRecibo)
+      AND (pIdTecle = -1 OR c.IdTecle = pIdTecle) AND (pIdMaquina = -1 OR c.IdMaquina = pIdMaquina)
+      AND (pIdLote = -1 OR c.IdLote = pIdLote) AND (pIdZafra = -1 OR c.IdZafra = pIdZafra) AND (pTipoCorta = -1 OR c.TipoCorta = pTipoCorta)
+    ORDER BY NombreProveedor, c.Fecha, c.IdComprobante;
+END $$
+
+CREATE OR REPLACE PROCEDURE Proc_Reporte_ListadoOrdenCompra(pIdEmpresa INT, pIdProveedor BIGINT, pFechaDesde DATETIME, pFechaHasta DATETIME)
+BEGIN
+    SELECT o.IdOrden, IFNULL(o.Codigo, '') AS Codigo, o.Fecha, o.IdProveedor, IFNULL(p.NombreProveedor, '') AS NombreProveedor, o.Estado,
+           IFNULL(o.CodigoMoneda, '') AS CodigoMoneda, IFNULL(o.Descripcion, '') AS DescripcionOrden, o.Usuario, d.IdDetalle, d.IdArticulo,
+           IFNULL(a.Codigo, '') AS CodigoArticulo, IFNULL(NULLIF(d.Descripcion, ''), a.Descripcion) AS Descripcion, d.Presentacion, d.Cantidad,
+           d.CantidadRecibida, d.Monto, d.Descuento, d.Impuesto, d.Cantidad * d.Monto - d.Descuento AS Total, d.FechaEstimadaEntrega
+    FROM OrdenAgricola o
+    JOIN OrdenAgricolaDetalle d ON d.IdOrden = o.IdOrden AND d.IdEmpresa = o.IdEmpresa
+    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
+    LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor AND p.IdEmpresa = o.IdEmpresa
+    WHERE o.IdEmpresa = pIdEmpresa AND DATE(o.Fecha) BETWEEN DATE(pFechaDesde) AND DATE(pFechaHasta)
+      AND (pIdProveedor = -1 OR o.IdProveedor = pIdProveedor)
+    ORDER BY o.Fecha, o.IdOrden, d.IdDetalle;
+END $$
+
+DELIMITER ;
