@@ -211,7 +211,7 @@ BEGIN
                 * IFNULL(cv.TipoCambio, 1) AS IVAImpuestos,
             CAST(0 AS DOUBLE) AS DifVenta, CAST(0 AS DOUBLE) AS DifIVA
         FROM ComprasVentas cv
-        LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+        LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
         LEFT JOIN CentrosCosto cc ON cc.IdCentroCosto = cv.IdCentroCosto AND cc.IdEmpresa = cv.IdEmpresa
         WHERE cv.IdEmpresa = pIdEmpresa AND cv.Estado <> 1 AND cv.Tipo IN (0, 1, 2, 9, 11, 18) AND IFNULL(cv.EsTemporal, 0) = 0
           AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin);
@@ -373,7 +373,7 @@ BEGIN
     SELECT cv.IdProveedor, p.NombreProveedor, p.Cedula, p.CorreoElectronico, p.Direccion,
         SUM(cv.Monto * IFNULL(cv.TipoCambio, 1)) AS Monto, COUNT(*) AS Documentos
     FROM ComprasVentas cv
-    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Estado <> 1 AND cv.Tipo IN (0, 2, 18) AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
       AND (IFNULL(pIdCentroCosto, '') IN ('', '-1') OR cv.IdCentroCosto = pIdCentroCosto)
       AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)

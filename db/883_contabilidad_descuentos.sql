@@ -32,11 +32,11 @@ CREATE OR REPLACE PROCEDURE Proc_Proveedores_Descuentos(pIdEmpresa INT, pIdProve
 BEGIN
     SELECT 'A' AS Tipo, a.IdArticulo AS Id, a.Codigo, a.Descripcion, IFNULL(x.Descuentos, CAST(x.Descuento AS CHAR)) AS Descuentos,
         x.Descuento AS Porcentaje
-    FROM ArticulosXClienteDesc x JOIN Articulos a ON a.IdArticulo = x.IdArticulo
+    FROM ArticulosXClienteDesc x JOIN Articulos a ON a.IdArticulo = x.IdArticulo AND a.IdEmpresa = x.IdEmpresa
     WHERE x.IdEmpresa = pIdEmpresa AND x.IdProveedor = pIdProveedor AND (pIdArticulo < 0 OR x.IdArticulo = pIdArticulo)
     UNION ALL
     SELECT 'P', p.IdProveedor, p.Codigo, p.NombreProveedor, IFNULL(x.Descuentos, CAST(x.Descuento AS CHAR)), x.Descuento
-    FROM ProveedoresXCliente x JOIN Proveedores p ON p.IdProveedor = x.IdProveedor
+    FROM ProveedoresXCliente x JOIN Proveedores p ON p.IdProveedor = x.IdProveedor AND p.IdEmpresa = x.IdEmpresa
     WHERE x.IdEmpresa = pIdEmpresa AND x.IdCliente = pIdProveedor AND (pIdProveedorDesc < 0 OR x.IdProveedor = pIdProveedorDesc)
     UNION ALL
     SELECT 'C', c.IdClasificacion, CAST(c.IdClasificacion AS CHAR), CONCAT(c.Descripcion, ' - ', IFNULL(c.SubCategoria, '')),

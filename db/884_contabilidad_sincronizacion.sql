@@ -203,7 +203,7 @@ BEGIN
         COALESCE(MAX(a.Fecha), cv.Fecha) AS FechaAbono, COALESCE(SUM(a.MontoAbono), 0) AS MontoAbono,
         cv.Monto - COALESCE(SUM(a.MontoAbono), 0) AS Saldo, COALESCE(MAX(a.Fecha), cv.Fecha) AS FechaMovAbono
     FROM ComprasVentas cv
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN CuentasCobrarPagar a ON a.IdCompraVenta = cv.IdCompraVenta AND a.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo IN (1, 9) AND cv.Estado = 0 AND cv.TipoFactura = 'CRE'
     GROUP BY cv.IdCompraVenta, cv.Fecha, cv.NumeroFactura, cv.IdProveedor, cv.Monto, cv.Impuestos, cv.CodigoMoneda, cv.Gravado, cv.Exento,

@@ -74,7 +74,7 @@ BEGIN
         b.NombreBanco AS Banco, ch.CuentaBancaria AS Cuenta, ch.CodigoMoneda AS Moneda, ch.MontoNumeros AS Monto, ch.Concepto,
         CASE ch.Estado WHEN 0 THEN 'Activo' WHEN 1 THEN 'Nulo' WHEN 2 THEN 'Vencido' ELSE 'Incompleto' END AS Estado
     FROM Cheques ch
-    LEFT JOIN Proveedores p ON p.IdProveedor = ch.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = ch.IdProveedor AND p.IdEmpresa = ch.IdEmpresa
     LEFT JOIN Empleados e ON e.IdEmpleado = ch.IdEmpleado AND e.IdEmpresa = ch.IdEmpresa
     LEFT JOIN Banco b ON b.IdBanco = ch.IdBanco
     WHERE ch.IdEmpresa = pIdEmpresa AND (pTipo = -1 OR ch.Tipo = pTipo)
@@ -97,7 +97,7 @@ BEGIN
         (SELECT MAX(m.IdMovimiento) FROM MovBancarios m WHERE m.IdEmpresa = ch.IdEmpresa AND m.IdDoc = ch.IdCheque
             AND m.CuentaBancaria = ch.CuentaBancaria) AS IdMovimiento
     FROM Cheques ch
-    LEFT JOIN Proveedores p ON p.IdProveedor = ch.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = ch.IdProveedor AND p.IdEmpresa = ch.IdEmpresa
     LEFT JOIN Empleados e ON e.IdEmpleado = ch.IdEmpleado AND e.IdEmpresa = ch.IdEmpresa
     LEFT JOIN Banco b ON b.IdBanco = ch.IdBanco
     LEFT JOIN CuentasBancarias cb ON cb.IdEmpresa = ch.IdEmpresa AND cb.CuentaBancaria = ch.CuentaBancaria
@@ -185,7 +185,7 @@ BEGIN
         ch.IdBanco, b.NombreBanco, ch.Fecha, ch.MontoNumeros, ch.MontoLetras, ch.CuentaBancaria, ch.Tipo, ch.Concepto, ch.CodigoMoneda,
         ch.Estado, ch.IdEmpresa, ch.IdEmpleado, ch.TipoCambio, ch.Referencia, ch.Usuario
     FROM Cheques ch
-    LEFT JOIN Proveedores p ON p.IdProveedor = ch.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = ch.IdProveedor AND p.IdEmpresa = ch.IdEmpresa
     LEFT JOIN Empleados e ON e.IdEmpleado = ch.IdEmpleado AND e.IdEmpresa = ch.IdEmpresa
     LEFT JOIN Banco b ON b.IdBanco = ch.IdBanco
     WHERE ch.IdEmpresa = pIdEmpresa AND (pIdCheque = -1 OR ch.IdCheque = pIdCheque)
@@ -208,7 +208,7 @@ BEGIN
         a.SaldoAnterior - a.MontoAbono AS Saldo
     FROM ChequesPagosMultiples m
     LEFT JOIN Cheques ch ON ch.IdCheque = m.IdCheque AND ch.IdEmpresa = m.IdEmpresa
-    LEFT JOIN Proveedores p ON p.IdProveedor = m.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = m.IdProveedor AND p.IdEmpresa = m.IdEmpresa
     LEFT JOIN CuentasCobrarPagar a ON a.IdCheque = m.IdCheque AND a.IdEmpresa = m.IdEmpresa
         AND a.IdCompraVenta IN (SELECT c2.IdCompraVenta FROM ComprasVentas c2 WHERE c2.IdProveedor = m.IdProveedor AND c2.IdEmpresa = m.IdEmpresa)
     LEFT JOIN ComprasVentas cv ON cv.IdCompraVenta = a.IdCompraVenta
@@ -233,7 +233,7 @@ BEGIN
     SELECT ch.IdCheque AS _Codigo, ch.NumCheque AS Numero, ch.Fecha, p.NombreProveedor AS Beneficiario, ch.CuentaBancaria AS Cuenta,
         ch.CodigoMoneda AS Moneda, ch.MontoNumeros AS Monto, ch.Concepto
     FROM PresuChequeEncabezado ch
-    LEFT JOIN Proveedores p ON p.IdProveedor = ch.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = ch.IdProveedor AND p.IdEmpresa = ch.IdEmpresa
     WHERE ch.IdEmpresa = pIdEmpresa ORDER BY ch.Fecha DESC, ch.IdCheque DESC;
 END //
 
@@ -242,7 +242,7 @@ CREATE OR REPLACE PROCEDURE Proc_PresuCheques_Seleccionar(pIdCheque BIGINT, pIdE
 BEGIN
     SELECT ch.*, ch.TipoPresupuesto AS IdTipoPresupuesto, p.NombreProveedor
     FROM PresuChequeEncabezado ch
-    LEFT JOIN Proveedores p ON p.IdProveedor = ch.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = ch.IdProveedor AND p.IdEmpresa = ch.IdEmpresa
     WHERE ch.IdCheque = pIdCheque AND ch.IdEmpresa = pIdEmpresa;
 END //
 
@@ -318,7 +318,7 @@ BEGIN
     FROM PreChequeRetencion r
     JOIN Cheques ch ON ch.IdCheque = r.IdCheque AND ch.IdEmpresa = r.IdEmpresa
     LEFT JOIN ChequesDetalle d ON d.IdDetalle = r.IdDetalle
-    LEFT JOIN Proveedores p ON p.IdProveedor = ch.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = ch.IdProveedor AND p.IdEmpresa = ch.IdEmpresa
     LEFT JOIN Cheques ca ON ca.IdCheque = r.IdChequeAplicado AND ca.IdEmpresa = r.IdEmpresa
     WHERE r.IdEmpresa = pIdEmpresa AND r.IdCheque = pIdCheque;
 END //

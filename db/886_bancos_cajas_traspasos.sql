@@ -354,7 +354,7 @@ BEGIN
     FROM MovBancarios m
     LEFT JOIN CuentasBancarias cb ON cb.IdEmpresa = m.IdEmpresa AND cb.CuentaBancaria = m.CuentaBancaria
     LEFT JOIN Banco b ON b.IdBanco = cb.IdBanco
-    LEFT JOIN Proveedores p ON p.IdProveedor = m.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = m.IdProveedor AND p.IdEmpresa = m.IdEmpresa
     LEFT JOIN Empleados e ON e.IdEmpleado = m.IdEmpleado AND e.IdEmpresa = m.IdEmpresa
     WHERE m.IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR m.IdProveedor = pIdProveedor) AND (pIdEmpleado = -1 OR m.IdEmpleado = pIdEmpleado)
       AND (pIdBanco = -1 OR cb.IdBanco = pIdBanco) AND (IFNULL(pCuentaBancaria, '') = '' OR m.CuentaBancaria = pCuentaBancaria)

@@ -249,7 +249,7 @@ BEGIN
     SELECT d.IdOrden, d.IdEmpresa, d.IdDetalle, d.IdArticulo, CONCAT(IFNULL(a.Codigo, ''), ' - ', IFNULL(a.Descripcion, '')) AS DArticulo,
         d.Cantidad, d.Presentacion, d.IdOrdenCompra
     FROM OrdenTrabajoDetalle d
-    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo
+    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
     WHERE d.IdEmpresa = pIdEmpresa AND d.IdOrden = pIdOrden ORDER BY d.IdDetalle;
 END //
 
@@ -289,7 +289,7 @@ BEGIN
     SELECT cp.IdComprobante, cp.IdEmpresa, e.NombreEmpresa, cp.Numero, cp.IdProveedor, p.NombreProveedor, p.Cedula, cp.Fecha, cp.Monto,
         cp.MontoLetras, cp.Concepto, cp.Usuario, cp.IdPago
     FROM ComprobantePago cp
-    LEFT JOIN Proveedores p ON p.IdProveedor = cp.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cp.IdProveedor AND p.IdEmpresa = cp.IdEmpresa
     LEFT JOIN Empresa e ON e.IdEmpresa = cp.IdEmpresa
     WHERE cp.IdEmpresa = pIdEmpresa AND cp.IdComprobante = pIdComprobante;
 END //
@@ -346,7 +346,7 @@ BEGIN
             AS Saldo,
         a.TipoCambio, a.IdProveedor AS _IdProveedor
     FROM Adelantos a
-    LEFT JOIN Proveedores p ON p.IdProveedor = a.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = a.IdProveedor AND p.IdEmpresa = a.IdEmpresa
     WHERE a.IdEmpresa = pIdEmpresa AND (IFNULL(pCodigoMoneda, '') = '' OR a.CodigoMoneda = pCodigoMoneda) AND a.Estado <> 1
     ORDER BY a.Fecha DESC;
 END //
@@ -391,7 +391,7 @@ BEGIN
             AND c2.Tipo IN (1, 9) AND c2.Estado = 0 AND c2.TipoFactura = 'CRE'), 0), 0) AS _CreditoActual,
         cv.IdEmpleado AS _IdEmpleado, e.Codigo AS _CodigoEmpleado, e.NombreEmpleado AS _NombreEmpleado, cv.IdCentroCosto AS _IdCentroCosto
     FROM ComprasVentas cv
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado AND e.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND (pTipo = -1 OR cv.Tipo = pTipo) AND (pEstado = -1 OR cv.Estado = pEstado)
       AND IFNULL(cv.EsTemporal, 0) = 0
@@ -461,7 +461,7 @@ CREATE OR REPLACE PROCEDURE Proc_CuentasXCobrarPagar_ConCXP(pTipo INT, pIdEmpres
 BEGIN
     SELECT p.IdProveedor AS _IdProveedor, p.Codigo, p.NombreProveedor, SUM(cv.Monto) AS Monto
     FROM ComprasVentas cv
-    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = pTipo AND cv.Estado = 0
       AND (IFNULL(pTipoFactura, '') = '' OR cv.TipoFactura = pTipoFactura) AND (IFNULL(pCodigoMoneda, '') = '' OR cv.CodigoMoneda = pCodigoMoneda)
       AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor) AND (pIdZona = -1 OR p.IdZona = pIdZona)

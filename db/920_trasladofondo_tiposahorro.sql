@@ -113,11 +113,6 @@ BEGIN
     DELETE FROM TiposAhorro WHERE IdTipoAhorro = pIdTipoAhorro AND IdEmpresa = pIdEmpresa;
 END //
 
-CREATE OR REPLACE PROCEDURE Proc_Busqueda_TiposAhorro(pIdEmpresa INT)
-BEGIN
-    SELECT IdTipoAhorro AS _Codigo, DescripcionTipoAhorro AS `Descripción` FROM TiposAhorro WHERE IdEmpresa = pIdEmpresa ORDER BY DescripcionTipoAhorro;
-END //
-
 CREATE OR REPLACE PROCEDURE Proc_TiposInsumosXArticulo_Insertar(pIdTipoInsumo BIGINT, pIdEmpresa INT, pIdArticulo BIGINT)
 BEGIN
     INSERT IGNORE INTO TiposInsumosXArticulo (IdTipoInsumo, IdEmpresa, IdArticulo) VALUES (pIdTipoInsumo, pIdEmpresa, pIdArticulo);
