@@ -103,7 +103,6 @@ namespace Tests
         {
             if (Puente != null && !Colgado) Puente.Invoke((Action)Application.ExitThread);
             _Hilo.Join(30000);
-            foreach (string imagen in Imagenes) System.IO.File.Delete(System.IO.Path.Combine(Application.StartupPath, imagen));
             new clsUsuariosEmpresas().EliminarUsuariosEmpresas("supervisor");
             new clsUsuarios().EliminarUsuario(_Usuario);
             new clsEmpresas().EliminarEmpresa(_IdEmpresa);
