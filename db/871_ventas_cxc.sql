@@ -72,21 +72,21 @@ BEGIN
     DELETE FROM CuentasCobrarPagar WHERE IdEmpresa = pIdEmpresa AND IdCompraVenta = pIdCompraVenta AND NumAbono = pNumAbono;
 END //
 
--- Una nota de crédito (o su anulación, pAnula) sobre el documento: el abono va con el número siguiente; anular quita
--- los abonos de esa nota.
+-- Una nota de crédito o débito aplicada al documento: su abono va con el número siguiente. pAnula llega cuando la nota
+-- cubre todo el documento (frmImportarDocumentos): el documento queda nulo y anulado por esa nota.
 CREATE OR REPLACE PROCEDURE Proc_CuentasCobrarPagar_AplicarNotaCredito(pIdCompraVenta BIGINT, pIdEmpresa INT, pFecha DATETIME,
     pMontoAbono DOUBLE, pSaldoAnterior DOUBLE, pIdCheque BIGINT, pIdEmpleado BIGINT, pIdPago BIGINT, pNumeroRecibo VARCHAR(50),
     pTipoDocumento VARCHAR(10), pIdNota BIGINT, pIdCaja BIGINT, pIdFactura BIGINT, pAbonoIntereses DOUBLE, pFechaIntereses DATETIME,
     pAnula BOOLEAN)
 BEGIN
+    INSERT INTO CuentasCobrarPagar (IdCompraVenta, IdEmpresa, Fecha, NumAbono, MontoAbono, SaldoAnterior, IdCheque, IdEmpleado,
+           IdPago, NumeroRecibo, TipoDocumento, IdNota, IdCaja, IdFactura, AbonoIntereses, FechaIntereses)
+    SELECT pIdCompraVenta, pIdEmpresa, pFecha, IFNULL(MAX(NumAbono), 0) + 1, pMontoAbono, pSaldoAnterior, pIdCheque, pIdEmpleado,
+           pIdPago, pNumeroRecibo, pTipoDocumento, pIdNota, pIdCaja, pIdFactura, pAbonoIntereses, pFechaIntereses
+    FROM CuentasCobrarPagar WHERE IdCompraVenta = pIdCompraVenta AND IdEmpresa = pIdEmpresa;
     IF pAnula THEN
-        DELETE FROM CuentasCobrarPagar WHERE IdCompraVenta = pIdCompraVenta AND IdEmpresa = pIdEmpresa AND IdNota = pIdNota;
-    ELSE
-        INSERT INTO CuentasCobrarPagar (IdCompraVenta, IdEmpresa, Fecha, NumAbono, MontoAbono, SaldoAnterior, IdCheque, IdEmpleado,
-               IdPago, NumeroRecibo, TipoDocumento, IdNota, IdCaja, IdFactura, AbonoIntereses, FechaIntereses)
-        SELECT pIdCompraVenta, pIdEmpresa, pFecha, IFNULL(MAX(NumAbono), 0) + 1, pMontoAbono, pSaldoAnterior, pIdCheque, pIdEmpleado,
-               pIdPago, pNumeroRecibo, pTipoDocumento, pIdNota, pIdCaja, pIdFactura, pAbonoIntereses, pFechaIntereses
-        FROM CuentasCobrarPagar WHERE IdCompraVenta = pIdCompraVenta AND IdEmpresa = pIdEmpresa;
+        UPDATE ComprasVentas SET Estado = 1 WHERE IdCompraVenta = pIdCompraVenta AND IdEmpresa = pIdEmpresa;
+        INSERT IGNORE INTO ComprasVentasAnula (IdCompraVenta, IdNotaAnula, IdEmpresa) VALUES (pIdCompraVenta, pIdNota, pIdEmpresa);
     END IF;
 END //
 
@@ -155,7 +155,7 @@ BEGIN
     FROM (SELECT cv.IdProveedor, cv.Monto - IFNULL((SELECT SUM(c.MontoAbono) FROM CuentasCobrarPagar c
                   WHERE c.IdCompraVenta = cv.IdCompraVenta AND c.IdEmpresa = cv.IdEmpresa), 0) AS Saldo
           FROM ComprasVentas cv
-          WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo IN (1, 4, 9) AND cv.Estado <> 1 AND cv.TipoFactura = 'CR') t
+          WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo IN (1, 4, 9) AND cv.Estado <> 1 AND cv.TipoFactura IN ('Crédito', 'Credito')) t
     LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor
     GROUP BY t.IdProveedor, p.NombreProveedor
     HAVING SUM(t.Saldo) > 0.005;

@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using BLLCheques;
+using InfoCheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Solicitudes de compra con sus líneas y su flujo de estados (db/875) por la capa de negocio.
+    /// </summary>
+    public class ComprasTests
+    {
+        private const int IdEmpresa = 9475;
+
+        [Fact]
+        public void UnaSolicitudGuardadaSeLeeConSusLineasYModificarlaReemplazaLasLineas()
+        {
+            clsSolicitudOrden vSolicitudes = new clsSolicitudOrden();
+            string vNumero = vSolicitudes.CargarConsecutivo(IdEmpresa);
+            clsInfoSolicitudOrden vSolicitud = new clsInfoSolicitudOrden(-1, IdEmpresa, DateTime.Today, -1, "supervisor", -1, "CRC", vNumero);
+            vSolicitudes.InsertarSolicitudOrden(vSolicitud, new List<clsInfoSolicitudDetalle> {
+                Linea(1, "Guantes", 10, 1500), Linea(2, "Botas", 2, 18000) });
+            try
+            {
+                Assert.True(vSolicitud.IdSolicitud > 0);
+                Assert.True(vSolicitudes.ExisteSolicitud(IdEmpresa, vNumero));
+                Assert.Equal("CRC", vSolicitudes.CargarSolicitudOrdenInfo(IdEmpresa, vSolicitud.IdSolicitud).IdMoneda);
+                DataTable vLineas = new clsSolicitudDetalle().CargarSolicitudDetalle(IdEmpresa, vSolicitud.IdSolicitud).Tables[0];
+                Assert.Equal(new[] { "Guantes", "Botas" }, vLineas.Rows.Cast<DataRow>().Select(r => r["Descripcion"].ToString()));
+                Assert.Equal(51000, vLineas.Rows.Cast<DataRow>().Sum(r => Convert.ToDouble(r["Total"])), 2);
+
+                vSolicitudes.ModificarSolicitudOrden(vSolicitud, new List<clsInfoSolicitudDetalle> { Linea(1, "Botas", 3, 18000) });
+
+                DataRow vLinea = new clsSolicitudDetalle().CargarSolicitudDetalle(IdEmpresa, vSolicitud.IdSolicitud).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(3, Convert.ToDouble(vLinea["Cantidad"]), 2);
+                Assert.Equal((int)clsInfoSolicitudDetalle.Estados.Solicitado, Convert.ToInt32(vLinea["IdEstado"]));
+            }
+            finally
+            {
+                vSolicitudes.EliminarSolicitudOrden(vSolicitud);
+            }
+            Assert.False(vSolicitudes.ExisteSolicitud(IdEmpresa, vNumero));
+        }
+
+        [Fact]
+        public void AprobarUnaSolicitudLaCambiaDeEstadoYQuedaEnSuHistorico()
+        {
+            clsSolicitudOrden vSolicitudes = new clsSolicitudOrden();
+            clsInfoSolicitudOrden vSolicitud = new clsInfoSolicitudOrden(-1, IdEmpresa, DateTime.Today, -1, "supervisor", -1, "CRC",
+                vSolicitudes.CargarConsecutivo(IdEmpresa));
+            vSolicitudes.InsertarSolicitudOrden(vSolicitud, new List<clsInfoSolicitudDetalle> { Linea(1, "Abono 10-30-10", 5, 21000) });
+            try
+            {
+                // Como frmSolicitudOrden al aprobar: el flujo anota el cambio y pone el estado en la solicitud.
+                new clsFlujoHistorico().ModificarFlujoHistorico(new clsInfoFlujoHistorico(clsInfoFlujoEstados.Flujos.SolicitudCompra, IdEmpresa,
+                    "supervisor", DateTime.Now, (int)clsInfoSolicitudDetalle.Estados.Aprobado, vSolicitud.IdSolicitud, "Cambio de Revisión a Aprobado"), "");
+
+                DataRow vHistorico = new clsFlujoHistorico().CargarFlujoHistorico(IdEmpresa, clsInfoFlujoEstados.Flujos.SolicitudCompra,
+                    vSolicitud.IdSolicitud).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal((int)clsInfoSolicitudDetalle.Estados.Aprobado, Convert.ToInt32(vHistorico["Estado"]));
+                Assert.Equal((int)clsInfoSolicitudDetalle.Estados.Aprobado,
+                    Convert.ToInt32(vSolicitudes.CargarSolicitudOrden(IdEmpresa, vSolicitud.IdSolicitud).Tables[0].Rows[0]["Estado"]));
+            }
+            finally
+            {
+                vSolicitudes.EliminarSolicitudOrden(vSolicitud);
+            }
+        }
+
+        private static clsInfoSolicitudDetalle Linea(int pIdDetalle, string pDescripcion, double pCantidad, double pMonto)
+        {
+            return new clsInfoSolicitudDetalle(-1, IdEmpresa, pIdDetalle, 0, pDescripcion, pCantidad, pMonto,
+                clsInfoSolicitudDetalle.Estados.Solicitado, "Unidad", -1, -1, -1, "");
+        }
+    }
+}

@@ -1,0 +1,105 @@
+using System;
+using System.Data;
+using System.Linq;
+using BLLCheques;
+using InfoCheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Recibos, cierre de cuentas por cobrar y notas aplicadas (db/870, db/871) por la capa de negocio.
+    /// </summary>
+    public class VentasTests
+    {
+        private const int IdEmpresa = 9470;
+
+        [Fact]
+        public void UnReciboGuardadoSeLeeYAlPasarALaCajaQuedaAplicadoEnElla()
+        {
+            const string NumRecibo = "947001";
+            const long IdCaja = 947001;
+            clsRecibos vRecibos = new clsRecibos();
+            new DALCheques.clsRecibos().EliminarRecibos(NumRecibo, IdEmpresa, -1);
+            clsInfoRecibos vRecibo = new clsInfoRecibos(NumRecibo, IdEmpresa, 947, 15000, "CRC", 1, clsInfoRecibos.Estados.Activo,
+                DateTime.Today, "supervisor", true, "", "", 40000, "QUINCE MIL", "", "", clsInfoComprasVentas.Tipos.AbonoVentas,
+                "Abono factura", -1, 0, -1, 0, 0, "", false);
+            try
+            {
+                // Con caja no se crea tarea de recaudación; sin asiento, como el recibo rápido.
+                vRecibos.InsertarRecibos(vRecibo, null, -1, new clsInfoCajas(), clsRecibos.TipoGeneracionAsiento.SinAsiento);
+
+                Assert.Equal(NumRecibo, vRecibo.NumRecibo);
+                Assert.True(vRecibos.ExisteRecibo(IdEmpresa, NumRecibo, clsInfoComprasVentas.Tipos.AbonoVentas));
+                clsInfoRecibos vLeido = vRecibos.CargarRecibo(IdEmpresa, NumRecibo);
+                Assert.Equal(15000, vLeido.Monto);
+                Assert.Equal(40000, vLeido.SaldoAnterior);
+                Assert.True(vLeido.Efectivo);
+                Assert.Equal(clsInfoRecibos.Estados.Activo, vLeido.Estado);
+
+                // clsCajas.InsertarCaja pasa los recibos a la caja como lista entre comillas.
+                vRecibos.ModificarReciboEstado("'" + NumRecibo + "'", IdEmpresa, clsInfoRecibos.Estados.Aplicado, IdCaja);
+
+                DataRow vEnCaja = vRecibos.CargarRecibosXCaja(IdCaja, IdEmpresa).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(NumRecibo, vEnCaja["NumRecibo"]);
+                Assert.Equal(clsInfoRecibos.Estados.Aplicado, vRecibos.CargarRecibo(IdEmpresa, NumRecibo).Estado);
+            }
+            finally
+            {
+                new DALCheques.clsRecibos().EliminarRecibos(NumRecibo, IdEmpresa, -1);
+            }
+        }
+
+        [Fact]
+        public void ElCierreDeCXCGuardaElSaldoDeCadaClienteRebajadasLasNotasYLaNotaPorElTotalAnulaLaFactura()
+        {
+            // Sin baja de documentos en db/, cada corrida usa un cliente propio.
+            long vIdCliente = 947000000 + DateTime.Now.Ticks % 1000000;
+            clsCierreCXC vCierre = new clsCierreCXC();
+            vCierre.EliminarCierreCXC(IdEmpresa, DateTime.Today);
+            DALCheques.clsComprasVentas vDocumentos = new DALCheques.clsComprasVentas();
+            long vIdFactura = vDocumentos.InsertarComprasVentas(Documento(vIdCliente, "F-947002", clsInfoComprasVentas.Tipos.Ventas, "Crédito", 50000));
+            vDocumentos.InsertarComprasVentas(Documento(vIdCliente, "F-947003", clsInfoComprasVentas.Tipos.Ventas, "Contado", 9000));
+            long vIdNota = vDocumentos.InsertarComprasVentas(Documento(vIdCliente, "NC-947002", clsInfoComprasVentas.Tipos.NotaCreditoCXC, "Crédito", 12000));
+            try
+            {
+                // La nota de crédito se aplica a la factura (frmCuentasXCobrarPagar, frmImportarDocumentos).
+                new clsComprasVentas2().AplicarNotaCreditoCuentaCobrarPagar(vIdFactura, IdEmpresa, DateTime.Today, 12000, 50000, -1, -1, -1,
+                    "", "NC", vIdNota, -1, -1, 0, DateTime.Today, false);
+
+                Assert.False(vCierre.CierreCXCExiste(DateTime.Today, IdEmpresa));
+                // Como el cierre de frmCuentasXCobrarPagar: una fila por cliente con su saldo.
+                DataRow vSaldo = SaldoCliente(vCierre, vIdCliente);
+                Assert.Equal(38000, Convert.ToDouble(vSaldo["TotalFacturas"]), 2);
+                vCierre.InsertarCierreCXC(new clsInfoCierreCXC(IdEmpresa, DateTime.Today, vIdCliente, double.Parse(vSaldo["TotalFacturas"].ToString())));
+                Assert.True(vCierre.CierreCXCExiste(DateTime.Today, IdEmpresa));
+
+                // Una nota por todo lo que queda anula la factura: el cliente ya no debe nada.
+                long vIdNotaTotal = vDocumentos.InsertarComprasVentas(Documento(vIdCliente, "NC-947003", clsInfoComprasVentas.Tipos.NotaCreditoCXC, "Crédito", 38000));
+                new clsComprasVentas2().AplicarNotaCreditoCuentaCobrarPagar(vIdFactura, IdEmpresa, DateTime.Today, 38000, 38000, -1, -1, -1,
+                    "", "NC", vIdNotaTotal, -1, -1, 0, DateTime.Today, true);
+                Assert.DoesNotContain(vCierre.BusquedaCuentasXCobrarCierre(IdEmpresa).Tables[0].Rows.Cast<DataRow>(),
+                    r => Convert.ToInt64(r["IdProveedor"]) == vIdCliente);
+                Assert.Equal(vIdNotaTotal, Convert.ToInt64(new clsComprasVentasAnula().CargarComprasVentasAnula(vIdFactura, IdEmpresa)
+                    .Tables[0].Rows.Cast<DataRow>().Single()["IdNotaAnula"]));
+            }
+            finally
+            {
+                vCierre.EliminarCierreCXC(IdEmpresa, DateTime.Today);
+            }
+        }
+
+        private static DataRow SaldoCliente(clsCierreCXC pCierre, long pIdCliente)
+        {
+            return pCierre.BusquedaCuentasXCobrarCierre(IdEmpresa).Tables[0].Rows.Cast<DataRow>()
+                .Single(r => Convert.ToInt64(r["IdProveedor"]) == pIdCliente);
+        }
+
+        private static clsInfoComprasVentas Documento(long pIdCliente, string pNumero, clsInfoComprasVentas.Tipos pTipo, string pTipoFactura, double pMonto)
+        {
+            return new clsInfoComprasVentas(DateTime.Today, pNumero, pIdCliente, 0, pMonto, 0, "CRC", 0, pMonto, 1, pTipo,
+                clsInfoComprasVentas.Estados.Activa, IdEmpresa, pTipoFactura, DateTime.Today, DateTime.Today, -1, -1, false, 0, "",
+                "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
+        }
+    }
+}
