@@ -4,8 +4,23 @@
 -- clsPreCajaDetalle, clsCierreCajaDeposito, clsDepositosSinOrigen, clsAdelantos, clsAdelantosAbonos,
 -- clsAdelantosSociosAbonos, clsProveedoresSocio). Las listas que llegan armadas por la BLL vienen entre comillas
 -- simples y separadas por coma ('A1','A2').
--- Los abonos de adelantos (AdelantosAbonos) y la cola de pagos (RegistroPagoCola) son de la cadena común (82x).
+-- La cola de pagos (RegistroPagoCola) es de la cadena común (820).
 USE Cheques;
+
+-- Cada aplicación de un adelanto (a un recibo 'RC', a un documento, o su devolución 'DV'), con el saldo que tenía antes.
+CREATE TABLE IF NOT EXISTS AdelantosAbonos (
+    IdAdelanto BIGINT NOT NULL,
+    IdEmpresa INT NOT NULL,
+    NumAbono INT NOT NULL,
+    Fecha DATETIME NOT NULL,
+    MontoAbono DOUBLE NOT NULL DEFAULT 0,
+    SaldoAnterior DOUBLE NOT NULL DEFAULT 0,
+    NumRecibo VARCHAR(50) NULL,
+    IdCompraVenta BIGINT NOT NULL DEFAULT -1,
+    TipoDocumento VARCHAR(10) NULL,
+    PRIMARY KEY (IdEmpresa, IdAdelanto, NumAbono),
+    KEY IX_AdelantosAbonos_Recibo (IdEmpresa, NumRecibo)
+);
 
 CREATE TABLE IF NOT EXISTS RecibosComision (
     IdComision BIGINT NOT NULL AUTO_INCREMENT,
