@@ -12,6 +12,16 @@ CREATE TABLE IF NOT EXISTS ComprasVentasAnula (
     PRIMARY KEY (IdCompraVenta, IdNotaAnula, IdEmpresa)
 );
 
+-- Marca de cancelado de cada pago (frmFacturasCanceladas).
+CREATE TABLE IF NOT EXISTS ComprasVentasCancela (
+    IdCompraVenta BIGINT NOT NULL,
+    IdEmpresa INT NOT NULL,
+    NumAbono INT NOT NULL,
+    Cancelada BOOLEAN NOT NULL DEFAULT 0,
+    FechaHora DATETIME NULL,
+    PRIMARY KEY (IdEmpresa, IdCompraVenta, NumAbono)
+);
+
 CREATE TABLE IF NOT EXISTS CierreCXC (
     IdEmpresa INT NOT NULL,
     Fecha DATE NOT NULL,
@@ -117,18 +127,24 @@ BEGIN
     WHERE a.IdCompraVenta = pIdCompraVenta AND a.IdEmpresa = pIdEmpresa;
 END //
 
--- Documentos cancelados (saldo cero) de un cliente o proveedor.
+-- Pagos de los documentos del proveedor con la marca de cancelado que la pantalla edita (frmFacturasCanceladas).
 CREATE OR REPLACE PROCEDURE Proc_ComprasVentasCancela_Seleccionar(pIdProveedor BIGINT, pTipo INT, pIdEmpresa INT)
 BEGIN
-    SELECT cv.IdCompraVenta, cv.NumeroFactura, cv.Fecha, cv.FechaCancelacion, cv.CodigoMoneda, cv.Monto, cv.TipoFactura,
-           cv.IdProveedor, cv.Detalle, 0 AS Saldo
-    FROM ComprasVentas cv
-    WHERE cv.IdEmpresa = pIdEmpresa AND (pIdProveedor < 0 OR cv.IdProveedor = pIdProveedor) AND (pTipo = -1 OR cv.Tipo = pTipo)
+    SELECT c.IdCompraVenta, cv.NumeroFactura, cv.Fecha, c.NumAbono, c.Fecha AS FechaHora, c.MontoAbono AS Monto,
+           c.SaldoAnterior - c.MontoAbono AS Saldo, IFNULL(k.Cancelada, FALSE) AS Cancelada
+    FROM CuentasCobrarPagar c
+    JOIN ComprasVentas cv ON cv.IdCompraVenta = c.IdCompraVenta AND cv.IdEmpresa = c.IdEmpresa
+    LEFT JOIN ComprasVentasCancela k ON k.IdCompraVenta = c.IdCompraVenta AND k.IdEmpresa = c.IdEmpresa AND k.NumAbono = c.NumAbono
+    WHERE c.IdEmpresa = pIdEmpresa AND (pIdProveedor < 0 OR cv.IdProveedor = pIdProveedor) AND (pTipo = -1 OR cv.Tipo = pTipo)
       AND cv.Estado <> 1
-      AND cv.Monto - IFNULL((SELECT SUM(c.MontoAbono) FROM CuentasCobrarPagar c WHERE c.IdCompraVenta = cv.IdCompraVenta
-                             AND c.IdEmpresa = cv.IdEmpresa), 0) <= 0.005
-      AND EXISTS (SELECT 1 FROM CuentasCobrarPagar c WHERE c.IdCompraVenta = cv.IdCompraVenta AND c.IdEmpresa = cv.IdEmpresa)
-    ORDER BY cv.Fecha DESC;
+    ORDER BY cv.Fecha, c.IdCompraVenta, c.NumAbono;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasCancela_Actualizar(pIdCompraVenta BIGINT, pIdEmpresa INT, pNumAbono INT, pCancelada BOOLEAN)
+BEGIN
+    INSERT INTO ComprasVentasCancela (IdCompraVenta, IdEmpresa, NumAbono, Cancelada, FechaHora)
+    VALUES (pIdCompraVenta, pIdEmpresa, pNumAbono, pCancelada, NOW())
+    ON DUPLICATE KEY UPDATE Cancelada = pCancelada, FechaHora = NOW();
 END //
 
 -- Historial de un documento con sus abonos (frmInfoCompraVentaNew).
