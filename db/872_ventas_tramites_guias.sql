@@ -763,6 +763,28 @@ BEGIN
     ORDER BY e.Fecha;
 END //
 
+-- Datos de exportación de un documento (ComprasVentasExportacion, de 868); los ids en -1 no filtran.
+CREATE OR REPLACE PROCEDURE Proc_ComprasVentasExportacion_Seleccionar(pIdCompraVenta BIGINT, pIdExportacion BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT * FROM ComprasVentasExportacion
+    WHERE IdEmpresa = pIdEmpresa AND (pIdCompraVenta = -1 OR IdCompraVenta = pIdCompraVenta)
+      AND (pIdExportacion = -1 OR IdExportacion = pIdExportacion);
+END //
+
+-- Consumos de productores en agroservicios del país que entraron en el cierre de esa fecha (frmFDListaCierres).
+CREATE OR REPLACE PROCEDURE Proc_Reporte_FDConsumo(pIdEmpresa INT, pIdPais INT, pFechaCierre DATETIME)
+BEGIN
+    SELECT c.IdConsumo, c.FechaRegistro, c.FechaCierre, a.Codigo AS CodigoAgroServicio, a.Nombre AS AgroServicio,
+           cl.Codigo AS CodigoCliente, cl.Nombre AS Cliente, c.NumFactura, c.FechaFactura, p.CodigoProducto, p.NombreProducto,
+           c.Cantidad, c.MontoReintegro, c.MontoUPL, c.MontoDist, c.NumBoucher, c.Pagado, c.UsuarioRegistro
+    FROM FDConsumo c
+    JOIN FDCliente a ON a.IdPersona = c.IdAgroServicio
+    LEFT JOIN FDCliente cl ON cl.IdPersona = c.IdCliente
+    LEFT JOIN FDProducto p ON p.IdProducto = c.IdProducto
+    WHERE c.IdEmpresa = pIdEmpresa AND (pIdPais = -1 OR a.IdPais = pIdPais) AND DATE(c.FechaCierre) = DATE(pFechaCierre)
+    ORDER BY a.Nombre, c.FechaRegistro;
+END //
+
 -- Ventas de cada cliente por mes del año, en la moneda pedida (pZona y pIdProveedor -1 todos).
 CREATE OR REPLACE PROCEDURE Proc_CargarAnalisisMensual(pAnio INT, pIdEmpresa INT, pZona INT, pIdProveedor BIGINT, pTipoCambio DOUBLE,
     pMoneda VARCHAR(10))

@@ -336,6 +336,38 @@ BEGIN
     FROM FacturasRecurrentesDetalle WHERE IdArticulo = pIdArticulo AND IdEmpresa = pIdEmpresa;
 END //
 
+-- Rotación de los artículos en el período: lo vendido por día y cuántos días alcanzan las existencias. Los filtros de
+-- texto vacíos y los ids -1 no filtran; pContiene/pContieneCodigo buscan el texto dentro del nombre o código; pSaldo
+-- deja los que tienen al menos esas existencias (0 todos).
+CREATE OR REPLACE PROCEDURE Proc_MovimientosArticulos_RotacionInventario(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME,
+    pNombreArticulo VARCHAR(200), pCodigo VARCHAR(50), pClasificacion VARCHAR(100), pIdProveedor BIGINT, pContiene BOOLEAN,
+    pContieneCodigo BOOLEAN, pIdDivision INT, pIdGrupo INT, pSubCategoria VARCHAR(100), pProveedorCentral INT, pSaldo DOUBLE)
+BEGIN
+    SELECT t.IdArticulo, t.Codigo, t.Descripcion, t.Existencias, t.FechaUltVenta, t.FechaUltCompra, t.CantUltCompra, t.CantVendida,
+           t.Dias, t.CantVendida / t.Dias AS RotacionXDia,
+           IF(t.CantVendida = 0, 0, t.Existencias / (t.CantVendida / t.Dias)) AS RotacionUnidad, '' AS InfoSuc
+    FROM (SELECT a.IdArticulo, a.Codigo, a.Descripcion, a.Existencias, a.FechaVentaUltima AS FechaUltVenta,
+                 a.FechaCompraUltima AS FechaUltCompra,
+                 IFNULL((SELECT d.Cantidad FROM ComprasVentasDetalle d JOIN ComprasVentas cv ON cv.IdCompraVenta = d.IdCompraVenta
+                         WHERE d.IdArticulo = a.IdArticulo AND cv.Tipo = 0 AND cv.Estado <> 1 ORDER BY cv.Fecha DESC LIMIT 1), 0) AS CantUltCompra,
+                 IFNULL((SELECT SUM(d.Cantidad) FROM ComprasVentasDetalle d JOIN ComprasVentas cv ON cv.IdCompraVenta = d.IdCompraVenta
+                         WHERE d.IdArticulo = a.IdArticulo AND cv.Tipo IN (1, 9) AND cv.Estado <> 1
+                           AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)), 0) AS CantVendida,
+                 GREATEST(DATEDIFF(pFechaFin, pFechaInicio) + 1, 1) AS Dias
+          FROM Articulos a
+          LEFT JOIN Clasificaciones c ON c.IdClasificacion = a.IdClasificacion AND c.IdEmpresa = a.IdEmpresa
+          WHERE a.IdEmpresa = pIdEmpresa
+            AND (IFNULL(pNombreArticulo, '') = '' OR IF(pContiene, a.Descripcion LIKE CONCAT('%', pNombreArticulo, '%'),
+                                                            a.Descripcion LIKE CONCAT(pNombreArticulo, '%')))
+            AND (IFNULL(pCodigo, '') = '' OR IF(pContieneCodigo, a.Codigo LIKE CONCAT('%', pCodigo, '%'), a.Codigo = pCodigo))
+            AND (IFNULL(pClasificacion, '') = '' OR c.Descripcion = pClasificacion)
+            AND (IFNULL(pSubCategoria, '') = '' OR c.SubCategoria = pSubCategoria)
+            AND (pIdProveedor < 0 OR a.IdProveedorUltimo = pIdProveedor) AND (pIdDivision = -1 OR a.IdDivision = pIdDivision)
+            AND (pIdGrupo = -1 OR a.IdGrupo = pIdGrupo) AND (pProveedorCentral = -1 OR a.IdProveedorCentral = pProveedorCentral)
+            AND (IFNULL(pSaldo, 0) = 0 OR a.Existencias >= pSaldo)) t
+    ORDER BY t.Descripcion;
+END //
+
 -- Ubicación de un comprobante: el distrito por sus códigos.
 CREATE OR REPLACE PROCEDURE Proc_Distrito_Seleccionar_XML(pIdDistrito INT, pIdCanton INT, pIdProvincia INT)
 BEGIN
