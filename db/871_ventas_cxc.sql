@@ -195,7 +195,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_CierreCXC(pFechaInicio DATETIME, pFechaFin DATETIME, pIdEmpresa INT)
 BEGIN
-    SELECT Fecha, COUNT(*) AS Clientes, SUM(Monto) AS Monto
+    SELECT Fecha, COUNT(*) AS Clientes, SUM(Monto) AS TotalCierre
     FROM CierreCXC WHERE IdEmpresa = pIdEmpresa AND Fecha BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
     GROUP BY Fecha ORDER BY Fecha DESC;
 END //
