@@ -131,8 +131,8 @@ BEGIN
     SELECT s.IdSolicitud, s.NumSolicitud, s.Fecha, s.UsuarioSolicita, s.IdProveedor, p.NombreProveedor, s.IdClaseProveedor,
            d.IdDetalle, d.IdArticulo, a.Codigo AS CodArticulo, IFNULL(a.Descripcion, d.Descripcion) AS NombreArticulo,
            d.Descripcion, d.Cantidad, d.Monto, d.Presentacion, d.Estado AS IdEstado,
-           ELT(d.Estado + 1, 'Solicitado', 'En Revisión', 'Aprobado', 'Rechazado', 'Cotizando', 'En Tránsito', 'Recibido',
-               'Anulado') AS Estado,
+           IFNULL(ELT(d.Estado + 1, 'Solicitado', 'En Revisión', 'Aprobado', 'Rechazado', 'Cotizando', 'En Tránsito', 'Recibido',
+               'Anulado', 'Recibido Parcial', 'Activa', 'En Trámite', 'Facturado'), '') AS Estado,
            IFNULL(d.IdOrden, -1) AS IdOrden, o.Codigo AS NumOrdenCompra, o.Fecha AS FechaOrden, o.TerminoPago, '' AS NombreTermino,
            d.IdCotizacion, d.OT, od.FechaEstimadaArribo AS ETA, od.FechaEstimadaEntrega AS DUE, s.NumSolicitud AS Codigo
     FROM SolicitudOrden s
@@ -267,7 +267,10 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_FlujoHistorico_Seleccionar(pIdEmpresa INT, pIdFlujo INT, pIdTipo BIGINT)
 BEGIN
-    SELECT h.IdHistorico, h.IdFlujo, h.IdEmpresa, h.Usuario, h.FechaHora, h.Estado, h.IdTipo, h.Observaciones
+    SELECT h.IdHistorico, h.IdFlujo, h.IdEmpresa, h.Usuario, h.FechaHora, h.Estado,
+           IFNULL(ELT(h.Estado + 1, 'Solicitado', 'En Revisión', 'Aprobado', 'Rechazado', 'Cotizando', 'En Tránsito', 'Recibido',
+               'Anulado', 'Recibido Parcial', 'Activa', 'En Trámite', 'Facturado'), '') AS Nombre, h.IdTipo, h.Observaciones,
+           '...' AS Ver
     FROM FlujoHistorico h
     WHERE h.IdEmpresa = pIdEmpresa AND (pIdFlujo = -1 OR h.IdFlujo = pIdFlujo) AND h.IdTipo = pIdTipo
     ORDER BY h.FechaHora, h.IdHistorico;
