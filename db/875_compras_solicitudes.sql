@@ -194,7 +194,8 @@ BEGIN
     WHERE IdSolicitud = pIdSolicitud AND IdEmpresa = pIdEmpresa AND (pIdDetalle = -1 OR IdDetalle = pIdDetalle);
 END //
 
--- Líneas de una solicitud (pIdOrden -1: todas; si no, las de esa orden). Chek lo marca la pantalla.
+-- Líneas de una solicitud (pIdOrden -1: todas; si no, las de esa orden; sin solicitud, -1, las de la orden en todas las
+-- solicitudes: una solicitud nueva no tiene líneas). Chek lo marca la pantalla.
 CREATE OR REPLACE PROCEDURE Proc_SolicitudDetalle_Seleccionar(pIdEmpresa INT, pIdSolicitud BIGINT, pIdOrden BIGINT)
 BEGIN
     SELECT FALSE AS Chek, d.IdSolicitud, d.IdEmpresa, d.IdDetalle, IFNULL(d.IdArticulo, -1) AS IdArticulo, a.Codigo AS CodArticulo,
@@ -204,7 +205,7 @@ BEGIN
     JOIN SolicitudOrden s ON s.IdSolicitud = d.IdSolicitud AND s.IdEmpresa = d.IdEmpresa
     LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo
     LEFT JOIN Monedas m ON m.CodigoMoneda = s.IdMoneda
-    WHERE d.IdEmpresa = pIdEmpresa AND (pIdSolicitud = -1 OR d.IdSolicitud = pIdSolicitud)
+    WHERE d.IdEmpresa = pIdEmpresa AND (d.IdSolicitud = pIdSolicitud OR (pIdSolicitud = -1 AND pIdOrden <> -1))
       AND (pIdOrden = -1 OR d.IdOrden = pIdOrden)
     ORDER BY d.IdSolicitud, d.IdDetalle;
 END //
