@@ -103,3 +103,48 @@ namespace Tests
         }
     }
 }
+
+namespace Tests
+{
+    /// <summary>
+    /// Cuentas por cobrar y apartados (frmCuentasXCobrarPagar) abren desde el menú una vez que la empresa tiene su primer
+    /// centro de costo, entrado por la capa de negocio como lo hace su pantalla.
+    /// </summary>
+    [Xunit.Collection("BaseDatos")]
+    public class VentasPantallasTests : Xunit.IClassFixture<ProgramaAbierto>
+    {
+        private readonly ProgramaAbierto _Programa;
+
+        public VentasPantallasTests(ProgramaAbierto pPrograma)
+        {
+            _Programa = pPrograma;
+        }
+
+        [Xunit.Theory]
+        [Xunit.InlineData("mnuCuentasXCobrar")]
+        [Xunit.InlineData("mnuApartados")]
+        public void CuentasXCobrarAbreConElPrimerCentroDeCosto(string pKey)
+        {
+            int vIdEmpresa = (int)typeof(ProgramaAbierto).GetField("_IdEmpresa", ProgramaAbierto.Privado).GetValue(_Programa);
+            BLLCheques.clsCentrosCosto vCentros = new BLLCheques.clsCentrosCosto();
+            if (vCentros.CargarCentrosCosto(vIdEmpresa, InfoCheques.clsInfoCentrosCosto.Estados.Todos, InfoCheques.clsInfoCentrosCosto.Tipos.Todos).Tables[0].Rows.Count == 0)
+                vCentros.InsertarCentrosCosto(new InfoCheques.clsInfoCentrosCosto("01", vIdEmpresa, "CENTRAL", InfoCheques.clsInfoCentrosCosto.Estados.Activo, null, 0,
+                    false, InfoCheques.clsInfoCentrosCosto.Tipos.Normal, "", "", "001"));
+            // Otro ProgramaAbierto pudo tomar al supervisor entre tanto: vuelve a la empresa de este.
+            new BLLCheques.clsUsuariosEmpresas().EliminarUsuariosEmpresas("supervisor");
+            new BLLCheques.clsUsuariosEmpresas().InsertarUsuariosEmpresas(new InfoCheques.clsInfoUsuariosEmpresas("supervisor", vIdEmpresa));
+
+            string[] vAbiertas = null;
+            _Programa.Puente.Invoke((System.Action)(() =>
+            {
+                _Programa.Mensajes.Clear();
+                typeof(Cheques.frmPrincipalNew).GetMethod("RevisaItemPresionado", ProgramaAbierto.Privado).Invoke(_Programa.Principal, new object[] { pKey });
+                vAbiertas = _Programa.Principal.MdiChildren.Select(f => f.GetType().Name).ToArray();
+                foreach (System.Windows.Forms.Form f in _Programa.Principal.MdiChildren) f.Close();
+            }));
+
+            Assert.DoesNotContain(_Programa.Mensajes, m => m.Contains("Exception"));
+            Assert.Contains("frmCuentasXCobrarPagar", vAbiertas);
+        }
+    }
+}
