@@ -148,7 +148,7 @@ CREATE OR REPLACE PROCEDURE Proc_Busqueda_Recibos(pIdEmpresa INT, pEstado INT, p
 BEGIN
     SELECT r.NumRecibo AS Recibo, r.NumRecibo, r.Fecha, r.IdProveedor, p.Codigo, p.NombreProveedor AS Cliente, r.CodigoMoneda,
            r.Monto, r.TipoCambio, r.Estado, r.Usuario, r.Detalle, r.IdPago
-    FROM Recibos r LEFT JOIN Proveedores p ON p.IdProveedor = r.IdProveedor
+    FROM Recibos r LEFT JOIN Proveedores p ON p.IdProveedor = r.IdProveedor AND p.IdEmpresa = r.IdEmpresa
     WHERE r.IdEmpresa = pIdEmpresa AND (pEstado = -1 OR r.Estado = pEstado)
       AND (IFNULL(pCodigoMoneda, '') = '' OR r.CodigoMoneda = pCodigoMoneda)
     ORDER BY r.Fecha DESC, r.NumRecibo DESC;
@@ -290,7 +290,7 @@ BEGIN
            a.CodigoMoneda, a.Monto, a.TipoCambio, a.Descripcion, a.Usuario, a.Efectivo, a.NumCheque, a.NumTransf, a.Tarjeta,
            a.Banco, a.Estado, e.NombreEmpresa
     FROM Adelantos a
-    LEFT JOIN Proveedores p ON p.IdProveedor = a.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = a.IdProveedor AND p.IdEmpresa = a.IdEmpresa
     LEFT JOIN Empresa e ON e.IdEmpresa = a.IdEmpresa
     WHERE a.IdEmpresa = pIdEmpresa AND (pIdProveedor < 0 OR a.IdProveedor = pIdProveedor)
       AND (pIdAdelanto = -1 OR a.IdAdelanto = pIdAdelanto);
@@ -373,7 +373,7 @@ BEGIN
            s.Saldo, s.NumRecibo, s.IdPago, s.Estado, a.Detalle
     FROM AdelantosSociosAbonos s
     JOIN AdelantosSocios a ON a.IdAdelanto = s.IdAdelanto AND a.IdEmpresa = s.IdEmpresa
-    LEFT JOIN Proveedores p ON p.IdProveedor = a.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = a.IdProveedor AND p.IdEmpresa = a.IdEmpresa
     WHERE s.IdEmpresa = pIdEmpresa AND (pIdAdelanto = -1 OR s.IdAdelanto = pIdAdelanto)
       AND (pIdProveedor < 0 OR a.IdProveedor = pIdProveedor) AND (pEstado = -1 OR s.Estado = pEstado)
     ORDER BY s.IdAdelanto, s.NumAbono;

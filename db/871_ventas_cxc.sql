@@ -172,7 +172,7 @@ BEGIN
                   WHERE c.IdCompraVenta = cv.IdCompraVenta AND c.IdEmpresa = cv.IdEmpresa), 0) AS Saldo
           FROM ComprasVentas cv
           WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo IN (1, 4, 9) AND cv.Estado <> 1 AND cv.TipoFactura IN ('Crédito', 'Credito')) t
-    LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor AND p.IdEmpresa = pIdEmpresa
     GROUP BY t.IdProveedor, p.NombreProveedor
     HAVING SUM(t.Saldo) > 0.005;
 END //
@@ -283,7 +283,7 @@ BEGIN
                                   AND c.IdEmpresa = cv.IdEmpresa AND DATE(c.Fecha) <= DATE(pFechaFin)), 0) AS Saldo,
                cv.TipoFactura, cv.IdCentroCosto, p.IdZona
         FROM ComprasVentas cv
-        JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+        JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
         WHERE cv.IdEmpresa = pIdEmpresa AND cv.Estado <> 1 AND DATE(cv.Fecha) <= DATE(pFechaFin)
           AND (pTipo = -1 OR cv.Tipo = pTipo) AND (pIdProveedor < 0 OR cv.IdProveedor = pIdProveedor)
           AND (IFNULL(pTipoFactura, '') = '' OR cv.TipoFactura = pTipoFactura)
@@ -311,7 +311,7 @@ BEGIN
             AND (pTipo = -1 OR cv.Tipo = pTipo) AND (pIdProveedor < 0 OR cv.IdProveedor = pIdProveedor)
             AND (IFNULL(pTipoFactura, '') = '' OR cv.TipoFactura = pTipoFactura)
             AND (IFNULL(pIdCentroCosto, '') IN ('', '-1') OR cv.IdCentroCosto = pIdCentroCosto)) t
-    JOIN Proveedores p ON p.IdProveedor = t.IdProveedor
+    JOIN Proveedores p ON p.IdProveedor = t.IdProveedor AND p.IdEmpresa = pIdEmpresa
     WHERE (pIdZona = -1 OR p.IdZona = pIdZona) AND (pIdClase = -1 OR p.IdClaseProveedor = pIdClase)
     GROUP BY t.IdProveedor, p.Codigo, p.NombreProveedor, p.Cedula
     ORDER BY p.NombreProveedor;
@@ -325,7 +325,7 @@ BEGIN
            c.MontoAbono, c.NumeroRecibo AS NumRecibo, c.TipoDocumento, cv.CodigoMoneda
     FROM CuentasCobrarPagar c
     JOIN ComprasVentas cv ON cv.IdCompraVenta = c.IdCompraVenta AND cv.IdEmpresa = c.IdEmpresa
-    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE c.IdEmpresa = pIdEmpresa AND DATE(c.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
       AND (pTipo = -1 OR cv.Tipo = pTipo) AND (pIdProveedor < 0 OR cv.IdProveedor = pIdProveedor)
       AND (IFNULL(pTipoFactura, '') = '' OR cv.TipoFactura = pTipoFactura)
@@ -345,12 +345,12 @@ BEGIN
     FROM (SELECT cv.IdProveedor, cv.Monto - IFNULL((SELECT SUM(c.MontoAbono) FROM CuentasCobrarPagar c
                   WHERE c.IdCompraVenta = cv.IdCompraVenta AND c.IdEmpresa = cv.IdEmpresa), 0) AS Saldo,
                  DATE_ADD(cv.Fecha, INTERVAL IFNULL(pr.DiasPlazo, 0) DAY) < CURDATE() AS Vencida
-          FROM ComprasVentas cv JOIN Proveedores pr ON pr.IdProveedor = cv.IdProveedor
+          FROM ComprasVentas cv JOIN Proveedores pr ON pr.IdProveedor = cv.IdProveedor AND pr.IdEmpresa = cv.IdEmpresa
           WHERE cv.IdEmpresa = pIdEmpresa AND cv.Estado <> 1 AND (pTipo = -1 OR cv.Tipo = pTipo)
             AND (IFNULL(pTipoFactura, '') = '' OR cv.TipoFactura = pTipoFactura)
             AND (IFNULL(pIdCentroCosto, '') IN ('', '-1') OR cv.IdCentroCosto = pIdCentroCosto)
             AND (pIdEmpleado = -1 OR cv.IdEmpleado = pIdEmpleado)) t
-    JOIN Proveedores p ON p.IdProveedor = t.IdProveedor
+    JOIN Proveedores p ON p.IdProveedor = t.IdProveedor AND p.IdEmpresa = pIdEmpresa
     GROUP BY t.IdProveedor, p.Codigo, p.NombreProveedor, p.Cedula, p.CorreoElectronico
     HAVING SUM(t.Saldo) > 0.005
     ORDER BY p.NombreProveedor;
@@ -365,7 +365,7 @@ BEGIN
            r.Tarjeta, r.Detalle, r.Usuario, r.Estado, r.InteresesMora, r.Retencion, r.MontoDescuento, r.IdEmpleado,
            e.NombreEmpresa, e.Telefono AS TelefonoEmpresa, e.Cedula AS CedulaEmpresa
     FROM Recibos r
-    LEFT JOIN Proveedores p ON p.IdProveedor = r.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = r.IdProveedor AND p.IdEmpresa = r.IdEmpresa
     LEFT JOIN Empresa e ON e.IdEmpresa = r.IdEmpresa
     WHERE r.IdEmpresa = pIdEmpresa AND (IFNULL(pNumRecibo, '') <> '' OR DATE(r.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin))
       AND (pIdProveedor < 0 OR r.IdProveedor = pIdProveedor) AND (IFNULL(pNumRecibo, '') = '' OR r.NumRecibo = pNumRecibo)
@@ -391,7 +391,7 @@ BEGIN
            n.TipoCambio, n.Detalle, n.Referencia, n.IdProveedor, p.Codigo, p.NombreProveedor, p.Cedula, n.Usuario,
            f.NumeroFactura AS FacturaAfectada, c.MontoAbono AS MontoAplicado, e.NombreEmpresa
     FROM ComprasVentas n
-    LEFT JOIN Proveedores p ON p.IdProveedor = n.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = n.IdProveedor AND p.IdEmpresa = n.IdEmpresa
     LEFT JOIN CuentasCobrarPagar c ON c.IdNota = n.IdCompraVenta AND c.IdEmpresa = n.IdEmpresa
     LEFT JOIN ComprasVentas f ON f.IdCompraVenta = c.IdCompraVenta
     LEFT JOIN Empresa e ON e.IdEmpresa = n.IdEmpresa
@@ -419,7 +419,7 @@ BEGIN
            cv.Monto - IFNULL((SELECT SUM(c.MontoAbono) FROM CuentasCobrarPagar c WHERE c.IdCompraVenta = cv.IdCompraVenta
                               AND c.IdEmpresa = cv.IdEmpresa), 0) AS Saldo, cv.TipoFactura
     FROM ComprasVentas cv
-    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN Empresa e ON e.IdEmpresa = cv.IdEmpresa
     WHERE p.Cedula = pCedulaProveedor AND cv.Estado <> 1 AND (pTipo = -1 OR cv.Tipo = pTipo)
       AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)

@@ -120,7 +120,7 @@ CREATE OR REPLACE PROCEDURE Proc_TramitesAduanales_Seleccionar(pNumDUA VARCHAR(5
 BEGIN
     SELECT t.NumDUA, t.IdEmpresa, t.IdConcesionario, p.NombreProveedor AS NombreConcesionario, t.Fecha, t.MontoDeposito, t.Saldo,
            t.Estado
-    FROM TramitesAduanales t LEFT JOIN Proveedores p ON p.IdProveedor = t.IdConcesionario
+    FROM TramitesAduanales t LEFT JOIN Proveedores p ON p.IdProveedor = t.IdConcesionario AND p.IdEmpresa = pIdEmpresa
     WHERE t.IdEmpresa = pIdEmpresa AND (IFNULL(pNumDUA, '') = '' OR t.NumDUA = pNumDUA)
     ORDER BY t.Fecha DESC;
 END //
@@ -130,7 +130,7 @@ CREATE OR REPLACE PROCEDURE Proc_Busqueda_TramitesAduanales(pIdEmpresa INT)
 BEGIN
     SELECT t.NumDUA, t.Fecha, p.NombreProveedor AS NombreConcesionario, t.IdConcesionario AS _IdConcesionario,
            t.MontoDeposito AS _MontoDeposito, t.Saldo AS _Saldo, t.Estado AS _Estado
-    FROM TramitesAduanales t LEFT JOIN Proveedores p ON p.IdProveedor = t.IdConcesionario
+    FROM TramitesAduanales t LEFT JOIN Proveedores p ON p.IdProveedor = t.IdConcesionario AND p.IdEmpresa = pIdEmpresa
     WHERE t.IdEmpresa = pIdEmpresa
     ORDER BY t.Fecha DESC, t.NumDUA;
 END //
@@ -180,7 +180,7 @@ BEGIN
     FROM TramitesDetalles d
     JOIN ComprasVentas cv ON cv.IdCompraVenta = d.IdCompraVenta
     LEFT JOIN Tramites t ON t.IdTramite = d.IdTramite AND t.IdEmpresa = d.IdEmpresa
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN Empleados e ON e.IdEmpleado = d.IdEmpleado AND e.IdEmpresa = d.IdEmpresa
     WHERE d.IdEmpresa = pIdEmpresa AND (pIdTramite = -1 OR d.IdTramite = pIdTramite)
       AND (pIdProveedor < 0 OR cv.IdProveedor = pIdProveedor) AND (pIdEmpleado = -1 OR d.IdEmpleado = pIdEmpleado)
@@ -203,7 +203,7 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_CuentasXCobrarPagar_CargarTramites(pIdEmpresa INT)
 BEGIN
     SELECT t.IdTramite AS _IdTramite, t.IdTramite, t.Fecha, t.IdProveedor AS _IdProveedor, p.NombreProveedor, t.Monto, t.Usuario
-    FROM Tramites t LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor
+    FROM Tramites t LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor AND p.IdEmpresa = pIdEmpresa
     WHERE t.IdEmpresa = pIdEmpresa
       AND EXISTS (SELECT 1 FROM TramitesDetalles d WHERE d.IdTramite = t.IdTramite AND d.IdEmpresa = t.IdEmpresa AND d.Estado IN (0, 1))
     ORDER BY t.Fecha DESC;
@@ -216,7 +216,7 @@ BEGIN
     FROM Tramites t
     LEFT JOIN TramitesDetalles d ON d.IdTramite = t.IdTramite AND d.IdEmpresa = t.IdEmpresa
     LEFT JOIN ComprasVentas cv ON cv.IdCompraVenta = d.IdCompraVenta
-    LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor AND p.IdEmpresa = pIdEmpresa
     LEFT JOIN Empresa e ON e.IdEmpresa = t.IdEmpresa
     WHERE t.IdEmpresa = pIdEmpresa AND (pIdTramite = -1 OR t.IdTramite = pIdTramite)
     ORDER BY t.IdTramite, cv.NumeroFactura;
@@ -251,7 +251,7 @@ BEGIN
            em.NombreEmpresa
     FROM ControlTramites c
     JOIN ComprasVentas cv ON cv.IdCompraVenta = c.IdCompraVenta
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN Empleados e ON e.IdEmpleado = c.IdEmpleado AND e.IdEmpresa = c.IdEmpresa
     LEFT JOIN Empresa em ON em.IdEmpresa = c.IdEmpresa
     WHERE c.IdEmpresa = pIdEmpresa AND c.IdTramite = pIdTramite
@@ -293,8 +293,8 @@ BEGIN
            d.IdDetalle, a.Codigo AS CodArticulo, d.Descripcion, d.Cantidad, d.Precio, d.Cantidad * d.Precio AS Total, e.NombreEmpresa
     FROM Exportacion x
     LEFT JOIN ExportacionDetalle d ON d.IdExportacion = x.IdExportacion AND d.IdEmpresa = x.IdEmpresa
-    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo
-    LEFT JOIN Proveedores p ON p.IdProveedor = x.IdProveedor
+    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
+    LEFT JOIN Proveedores p ON p.IdProveedor = x.IdProveedor AND p.IdEmpresa = x.IdEmpresa
     LEFT JOIN Empresa e ON e.IdEmpresa = x.IdEmpresa
     WHERE x.IdEmpresa = pIdEmpresa
       AND (IF(pIdConciliacion = -1, DATE(x.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin), x.IdExportacion = pIdConciliacion))
@@ -345,7 +345,7 @@ CREATE OR REPLACE PROCEDURE Proc_Busqueda_GuiaComprasVentas(pIdEmpresa INT, pEst
 BEGIN
     SELECT FALSE AS Chec, cv.IdCompraVenta, cv.NumeroFactura, cv.Fecha AS FechaFactura, cv.IdProveedor, p.Codigo,
            p.NombreProveedor, cv.Monto, cv.NumOrden, cv.Tipo, cv.ANombreDe AS _ANombreDe
-    FROM ComprasVentas cv LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    FROM ComprasVentas cv LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo IN (1, 9) AND (pEstado = -1 OR cv.Estado = pEstado)
       AND (pIdProveedor < 0 OR cv.IdProveedor = pIdProveedor)
       AND (IFNULL(pNumeroFactura, '') = '' OR cv.NumeroFactura = pNumeroFactura)
@@ -362,7 +362,7 @@ BEGIN
     FROM GuiaEncabezado g
     LEFT JOIN GuiaDetalle d ON d.IdGuia = g.IdGuia AND d.IdEmpresa = g.IdEmpresa
     LEFT JOIN ComprasVentas cv ON cv.IdCompraVenta = d.IdCompraVenta
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN Empleados e ON e.IdEmpleado = g.IdEmpleado AND e.IdEmpresa = g.IdEmpresa
     LEFT JOIN Empresa em ON em.IdEmpresa = g.IdEmpresa
     WHERE g.IdEmpresa = pIdEmpresa AND g.IdGuia = pIdGuia
@@ -430,7 +430,7 @@ CREATE OR REPLACE PROCEDURE Proc_Busqueda_FacturasRecurrentes()
 BEGIN
     SELECT f.IdRecurrente AS _IdRecurrente, f.IdEmpresa AS _IdEmpresa, f.IdProveedor AS _IdProveedor, p.Codigo AS _Codigo,
            p.NombreProveedor AS Cliente, f.Tipo, f.Moneda, f.Monto, f.Estado AS _Estado
-    FROM FacturasRecurrentes f LEFT JOIN Proveedores p ON p.IdProveedor = f.IdProveedor
+    FROM FacturasRecurrentes f LEFT JOIN Proveedores p ON p.IdProveedor = f.IdProveedor AND p.IdEmpresa = f.IdEmpresa
     ORDER BY p.NombreProveedor;
 END //
 
@@ -449,7 +449,7 @@ BEGIN
     JOIN (SELECT r.IdRecurrente, IF(r.Moneda = e.MonedaLocal OR IFNULL(r.Moneda, '') = '', r.Monto, r.Monto * IF(pTipoCambio = 0, 1, pTipoCambio)) AS M
           FROM FacturasRecurrentes r LEFT JOIN Empresa e ON e.IdEmpresa = r.IdEmpresa WHERE r.IdEmpresa = pIdEmpresa) t
          ON t.IdRecurrente = f.IdRecurrente
-    LEFT JOIN Proveedores p ON p.IdProveedor = f.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = f.IdProveedor AND p.IdEmpresa = f.IdEmpresa
     WHERE f.IdEmpresa = pIdEmpresa AND f.Estado = 0 AND (IFNULL(pTipo, '') IN ('', 'Todos') OR f.Tipo = pTipo)
       AND (pTipoFactura = -1 OR f.TipoFactura = pTipoFactura)
     ORDER BY p.NombreProveedor;
@@ -474,7 +474,7 @@ BEGIN
     SELECT d.IdRecurrenteDetalle, d.IdRecurrente, d.IdEmpresa, d.IdArticulo, a.Codigo, d.Descripcion, a.Presentacion, d.Cantidad,
            d.Cantidad AS CantidadEquivalente, d.Monto, d.Impuestos, d.Monto * (1 + d.Impuestos / 100) AS MontoIVI,
            d.Cantidad * d.Monto * (1 + d.Impuestos / 100) AS Total, '' AS SM
-    FROM FacturasRecurrentesDetalle d LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo
+    FROM FacturasRecurrentesDetalle d LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
     WHERE d.IdEmpresa = pIdEmpresa AND d.IdRecurrente = pIdRecurrente
       AND (pIdRecurrenteDetalle = -1 OR d.IdRecurrenteDetalle = pIdRecurrenteDetalle)
     ORDER BY d.IdRecurrenteDetalle;
@@ -714,7 +714,7 @@ BEGIN
     SELECT d.IdCompraVenta, cv.NumeroFactura, d.IdArticulo, a.Codigo, a.Descripcion
     FROM ComprasVentasDetalle d
     JOIN ComprasVentas cv ON cv.IdCompraVenta = d.IdCompraVenta
-    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo
+    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
     WHERE d.IdEmpresa = pIdEmpresa AND FIND_IN_SET(d.IdCompraVenta, REPLACE(REPLACE(pListaIdCompraVenta, '''', ''), ' ', '')) > 0
       AND IFNULL(a.CodigoCABYS, '') = '';
 END //
@@ -755,7 +755,7 @@ BEGIN
            cv.IdProveedor, p.NombreProveedor, e.Estado, e.SituacionEnvio, e.CodError, e.DescripcionError, e.CondicionEnvio
     FROM ComprasVentasElectronica e
     JOIN ComprasVentas cv ON cv.IdCompraVenta = e.IdCompraVenta
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE e.IdEmpresa = pIdEmpresa AND IF(pTipoConsulta = 1, IFNULL(e.CodError, '') NOT IN ('', 'Aceptado'), e.SituacionEnvio <> 1)
       AND (CASE pPeriodicidad WHEN 0 THEN DATE(e.Fecha) = DATE(pFecha)
                               WHEN 1 THEN YEAR(e.Fecha) = YEAR(pFecha) AND MONTH(e.Fecha) = MONTH(pFecha)
@@ -800,7 +800,7 @@ BEGIN
           FROM ComprasVentas cv
           WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo IN (1, 9) AND cv.Estado <> 1 AND YEAR(cv.Fecha) = pAnio
             AND (pIdProveedor < 0 OR cv.IdProveedor = pIdProveedor)) t
-    JOIN Proveedores p ON p.IdProveedor = t.IdProveedor
+    JOIN Proveedores p ON p.IdProveedor = t.IdProveedor AND p.IdEmpresa = pIdEmpresa
     WHERE pZona = -1 OR p.IdZona = pZona
     GROUP BY t.IdProveedor, p.Codigo, p.NombreProveedor
     ORDER BY p.NombreProveedor;

@@ -106,7 +106,7 @@ BEGIN
     SELECT s.IdSolicitud, s.IdEmpresa, s.Fecha, s.IdProveedor, p.Codigo AS CodigoProveedor, p.NombreProveedor, s.UsuarioSolicita,
            s.IdClaseProveedor, s.IdMoneda, s.IdMoneda AS codigomoneda, m.NombreMoneda, s.NumSolicitud, s.Estado
     FROM SolicitudOrden s
-    LEFT JOIN Proveedores p ON p.IdProveedor = s.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = s.IdProveedor AND p.IdEmpresa = s.IdEmpresa
     LEFT JOIN Monedas m ON m.CodigoMoneda = s.IdMoneda
     WHERE s.IdEmpresa = pIdEmpresa AND (pIdSolicitud = -1 OR s.IdSolicitud = pIdSolicitud)
       AND (IFNULL(pNumSolicitud, '') = '' OR s.NumSolicitud = pNumSolicitud)
@@ -119,7 +119,7 @@ BEGIN
     SELECT s.IdSolicitud AS _IdSolicitud, s.NumSolicitud, s.Fecha, s.IdProveedor AS _IdProveedor, p.Codigo AS _CodigoProveedor,
            p.NombreProveedor AS Proveedor, s.IdClaseProveedor AS _IdClaseProveedor, s.IdMoneda AS _IdMoneda,
            s.UsuarioSolicita AS Solicitante
-    FROM SolicitudOrden s LEFT JOIN Proveedores p ON p.IdProveedor = s.IdProveedor
+    FROM SolicitudOrden s LEFT JOIN Proveedores p ON p.IdProveedor = s.IdProveedor AND p.IdEmpresa = s.IdEmpresa
     WHERE s.IdEmpresa = pIdEmpresa AND (IFNULL(pUsuarioSolicitante, '') IN ('', '-1') OR s.UsuarioSolicita = pUsuarioSolicitante)
     ORDER BY s.Fecha DESC, s.IdSolicitud DESC;
 END //
@@ -137,8 +137,8 @@ BEGIN
            d.IdCotizacion, d.OT, od.FechaEstimadaArribo AS ETA, od.FechaEstimadaEntrega AS DUE, s.NumSolicitud AS Codigo
     FROM SolicitudOrden s
     JOIN SolicitudDetalle d ON d.IdSolicitud = s.IdSolicitud AND d.IdEmpresa = s.IdEmpresa
-    LEFT JOIN Proveedores p ON p.IdProveedor = s.IdProveedor
-    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo
+    LEFT JOIN Proveedores p ON p.IdProveedor = s.IdProveedor AND p.IdEmpresa = s.IdEmpresa
+    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
     LEFT JOIN OrdenAgricola o ON o.IdOrden = d.IdOrden AND o.IdEmpresa = d.IdEmpresa
     LEFT JOIN OrdenAgricolaDetalle od ON od.IdOrden = d.IdOrden AND od.IdDetalle = d.IdOrdenDetalle AND od.IdEmpresa = d.IdEmpresa
     WHERE s.IdEmpresa = pIdEmpresa AND DATE(s.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
@@ -203,7 +203,7 @@ BEGIN
            IFNULL(d.IdOrden, -1) AS IdOrden, d.IdCotizacion, d.IdOrdenDetalle, d.OT, s.IdMoneda AS CodigoMoneda, m.NombreMoneda
     FROM SolicitudDetalle d
     JOIN SolicitudOrden s ON s.IdSolicitud = d.IdSolicitud AND s.IdEmpresa = d.IdEmpresa
-    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo
+    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
     LEFT JOIN Monedas m ON m.CodigoMoneda = s.IdMoneda
     WHERE d.IdEmpresa = pIdEmpresa AND (d.IdSolicitud = pIdSolicitud OR (pIdSolicitud = -1 AND pIdOrden <> -1))
       AND (pIdOrden = -1 OR d.IdOrden = pIdOrden)
@@ -218,8 +218,8 @@ BEGIN
            d.OT, d.IdCotizacion, e.NombreEmpresa
     FROM SolicitudDetalle d
     JOIN SolicitudOrden s ON s.IdSolicitud = d.IdSolicitud AND s.IdEmpresa = d.IdEmpresa
-    LEFT JOIN Proveedores p ON p.IdProveedor = s.IdProveedor
-    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo
+    LEFT JOIN Proveedores p ON p.IdProveedor = s.IdProveedor AND p.IdEmpresa = s.IdEmpresa
+    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
     LEFT JOIN Empresa e ON e.IdEmpresa = d.IdEmpresa
     WHERE d.IdEmpresa = pIdEmpresa AND (pIdSolicitud = -1 OR d.IdSolicitud = pIdSolicitud)
       AND (pIdCotizacion = -1 OR d.IdCotizacion = pIdCotizacion)
@@ -304,7 +304,7 @@ BEGIN
            c.DescripcionCentroCosto AS Proyecto, o.IdProveedor AS _IdProveedor, p.NombreProveedor AS Proveedor, o.Estado AS _Estado,
            o.Usuario, o.CodigoMoneda AS _CodigoMoneda
     FROM OrdenAgricola o
-    LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor AND p.IdEmpresa = o.IdEmpresa
     LEFT JOIN CentrosCosto c ON c.IdCentroCosto = o.IdProyecto AND c.IdEmpresa = o.IdEmpresa
     WHERE o.IdEmpresa = pIdEmpresa AND (pTipo = -1 OR o.Tipo = pTipo) AND (pEstado = -1 OR o.Estado = pEstado)
       AND (pIdProveedor < 0 OR o.IdProveedor = pIdProveedor)
@@ -317,7 +317,7 @@ BEGIN
            a.Descripcion AS Articulo, d.Cantidad, d.Presentacion, d.Monto
     FROM OrdenAgricolaDetalle d
     JOIN OrdenAgricola o ON o.IdOrden = d.IdOrden AND o.IdEmpresa = d.IdEmpresa
-    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo
+    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
     WHERE d.IdEmpresa = pIdEmpresa
     ORDER BY o.Fecha DESC, d.IdOrden, d.IdDetalle;
 END //
@@ -339,7 +339,7 @@ BEGIN
            d.Impuesto, o.CodigoMoneda, d.Estado
     FROM OrdenAgricolaDetalle d
     JOIN OrdenAgricola o ON o.IdOrden = d.IdOrden AND o.IdEmpresa = d.IdEmpresa
-    LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor AND p.IdEmpresa = o.IdEmpresa
     WHERE d.IdEmpresa = pIdEmpresa AND d.IdArticulo = pIdArticulo
     ORDER BY o.Fecha DESC;
 END //
@@ -351,7 +351,7 @@ BEGIN
            d.Presentacion, d.Equivalencia, d.Monto, d.Descuento, d.Impuesto, d.Estado, o.IdProveedor
     FROM OrdenAgricolaDetalle d
     JOIN OrdenAgricola o ON o.IdOrden = d.IdOrden AND o.IdEmpresa = d.IdEmpresa
-    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo
+    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
     WHERE d.IdEmpresa = pIdEmpresa AND o.Tipo = pTipo AND DATE(o.Fecha) = DATE(pFecha)
       AND (pIdProveedor < 0 OR o.IdProveedor = pIdProveedor)
     ORDER BY d.IdOrden, d.IdDetalle;
@@ -366,8 +366,8 @@ BEGIN
            d.Cantidad * d.Monto - d.Descuento AS SubTotal, d.OT, d.FechaEstimadaEntrega, d.FechaEstimadaArribo, e.NombreEmpresa
     FROM OrdenAgricola o
     JOIN OrdenAgricolaDetalle d ON d.IdOrden = o.IdOrden AND d.IdEmpresa = o.IdEmpresa
-    LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor
-    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo
+    LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor AND p.IdEmpresa = o.IdEmpresa
+    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
     LEFT JOIN Empresa e ON e.IdEmpresa = o.IdEmpresa
     WHERE o.IdEmpresa = pIdEmpresa AND o.IdOrden = pIdOrden
     ORDER BY d.IdDetalle;
@@ -380,8 +380,8 @@ BEGIN
            d.Cantidad, d.Presentacion, d.Monto AS Precio, d.Descuento, d.Impuesto, d.Cantidad * d.Monto - d.Descuento AS Total, d.OT
     FROM OrdenAgricola o
     JOIN OrdenAgricolaDetalle d ON d.IdOrden = o.IdOrden AND d.IdEmpresa = o.IdEmpresa
-    LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor
-    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo
+    LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor AND p.IdEmpresa = o.IdEmpresa
+    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
     WHERE o.IdEmpresa = pIdEmpresa AND o.IdOrden = pIdOrdenCompra
     ORDER BY d.IdDetalle;
 END //
@@ -406,7 +406,7 @@ CREATE OR REPLACE PROCEDURE Proc_DetalleGastoAgricola_Seleccionar(pIdEmpresa INT
 BEGIN
     SELECT d.IdCompraVenta, d.IdEmpresa, d.IdDetalle, d.IdArticulo, a.Codigo, a.Descripcion, d.Cantidad, d.Precio,
            d.Cantidad * d.Precio AS Total, d.Presentacion, d.Equivalencia
-    FROM DetalleGastoAgricola d LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo
+    FROM DetalleGastoAgricola d LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
     WHERE d.IdEmpresa = pIdEmpresa AND d.IdCompraVenta = pIdCompraVenta
     ORDER BY d.IdDetalle;
 END //

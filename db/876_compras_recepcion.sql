@@ -137,7 +137,7 @@ CREATE OR REPLACE PROCEDURE Proc_DefectoCargaAutomatica_Seleccionar(pIdProveedor
 BEGIN
     SELECT d.IdProveedor, d.IdEmpresa, d.Tipo, d.IdCentroCosto, d.TipoFactura, d.CuentaXCobrarTransitoria, d.PagadoPorColaborador,
            d.RegistroAutomatico, p.NombreProveedor, p.Cedula
-    FROM DefectoCargaAutomatica d LEFT JOIN Proveedores p ON p.IdProveedor = d.IdProveedor
+    FROM DefectoCargaAutomatica d LEFT JOIN Proveedores p ON p.IdProveedor = d.IdProveedor AND p.IdEmpresa = d.IdEmpresa
     WHERE d.IdEmpresa = pIdEmpresa AND (pIdProveedor < 0 OR d.IdProveedor = pIdProveedor);
 END //
 
@@ -155,7 +155,7 @@ BEGIN
            z.Nombre AS Zona, cv.CodigoMoneda, cv.TipoCambio, cv.Gravado, cv.Exento, cv.Impuestos, cv.Monto, cv.TipoFactura, cv.NumCaja,
            cv.NumOrden, cv.Usuario, cv.Estado, IF(cv.Estado = 1, 'Nula', 'Activa') AS DEstado, cv.IdEmpresa
     FROM ComprasVentas cv
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN Zona z ON z.IdZona = p.IdZona
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = 329
       AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaHasta) AND (pIdProveedor < 0 OR cv.IdProveedor = pIdProveedor)
@@ -194,7 +194,7 @@ BEGIN
            cv.TipoFactura, cv.IdProveedor, p.NombreProveedor, cv.CodigoMoneda, cv.Monto
     FROM ConsecutivosTemp t
     JOIN ComprasVentas cv ON cv.IdEmpresa = t.IdEmpresa AND cv.NumeroFactura = CONCAT(IFNULL(t.Prefijo, ''), t.NumConsecutivo)
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE t.IdEmpresa = pIdEmpresa AND (pTipoConsecutivo = -1 OR t.TipoConsecutivo = pTipoConsecutivo) AND t.Estado = 0
       AND (pIdProveedor < 0 OR cv.IdProveedor = pIdProveedor) AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
     ORDER BY cv.Fecha;
@@ -209,7 +209,7 @@ BEGIN
            cv.CodigoMoneda
     FROM ComprasVentasDetalle d
     JOIN ComprasVentas cv ON cv.IdCompraVenta = d.IdCompraVenta
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE d.IdEmpresa = pIdEmpresa AND d.IdArticulo = pIdArticulo AND (pTipo = -1 OR cv.Tipo = pTipo) AND cv.Estado <> 1
     ORDER BY cv.Fecha DESC;
 END //
@@ -278,9 +278,9 @@ BEGIN
            LOG10(NULLIF(l.Costo, 0)) AS CostoLog, l.Ubicacion, l.Fecha, l.IdCompraVenta, cv.NumeroFactura, p.NombreProveedor,
            cv.CodigoMoneda
     FROM InventarioLotes l
-    LEFT JOIN Articulos a ON a.IdArticulo = l.IdArticulo
+    LEFT JOIN Articulos a ON a.IdArticulo = l.IdArticulo AND a.IdEmpresa = l.IdEmpresa
     LEFT JOIN ComprasVentas cv ON cv.IdCompraVenta = l.IdCompraVenta
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE l.IdEmpresa = pIdEmpresa AND (pIdArticulo = -1 OR l.IdArticulo = pIdArticulo)
       AND (IFNULL(pNumFactura, '') = '' OR cv.NumeroFactura = pNumFactura) AND (IFNULL(pLote, '') = '' OR l.Lote = pLote)
       AND (pIdProveedor < 0 OR cv.IdProveedor = pIdProveedor) AND (NOT pSolocnExistencia OR l.Cantidad > 0)
