@@ -746,20 +746,39 @@ BEGIN
     UPDATE ComprasVentasElectronica SET CondicionEnvio = pCondicionEnvio WHERE IdCompraVenta = pIdCompraVenta AND IdEmpresa = pIdEmpresa;
 END //
 
--- Comprobantes sin aceptar: pTipoConsulta 0 los pendientes de envío, 1 los rechazados; pPeriodicidad 0 del día, 1 del
--- mes, otro todos hasta la fecha.
+-- Comprobantes electrónicos de cada indicador de frmIndicadoresFacElectronica, en su mismo período (pPeriodicidad 2
+-- semana, 3 quincena, 4 mes, 5 año, otro el día): pTipoConsulta 1 generados, 2 aceptados, 3 pendientes de envío,
+-- 4 rechazados por el receptor, 5 rechazados por Hacienda, 6 procesando. pIdEmpresa -1: todas las empresas.
 CREATE OR REPLACE PROCEDURE Proc_ComprasVentasElectronica_PendientesEnvio(pIdEmpresa INT, pPeriodicidad INT, pTipoConsulta INT,
     pFecha DATETIME)
 BEGIN
-    SELECT FALSE AS Ck, e.IdCompraVenta, cv.NumeroFactura, e.NumConsecutivo, e.ClaveNumerica, e.Fecha, cv.Tipo, cv.Monto,
-           cv.IdProveedor, p.NombreProveedor, e.Estado, e.SituacionEnvio, e.CodError, e.DescripcionError, e.CondicionEnvio
+    DECLARE vInicio DATE;
+    DECLARE vFin DATE;
+    SET vInicio = CASE pPeriodicidad
+        WHEN 2 THEN DATE_SUB(DATE(pFecha), INTERVAL WEEKDAY(pFecha) DAY)
+        WHEN 3 THEN IF(DAY(pFecha) <= 15, DATE_FORMAT(pFecha, '%Y-%m-01'), DATE_FORMAT(pFecha, '%Y-%m-16'))
+        WHEN 4 THEN DATE_FORMAT(pFecha, '%Y-%m-01')
+        WHEN 5 THEN DATE_FORMAT(pFecha, '%Y-01-01')
+        ELSE DATE(pFecha) END;
+    SET vFin = CASE pPeriodicidad
+        WHEN 2 THEN DATE_ADD(vInicio, INTERVAL 6 DAY)
+        WHEN 3 THEN IF(DAY(pFecha) <= 15, DATE_FORMAT(pFecha, '%Y-%m-15'), LAST_DAY(pFecha))
+        WHEN 4 THEN LAST_DAY(pFecha)
+        WHEN 5 THEN DATE_FORMAT(pFecha, '%Y-12-31')
+        ELSE DATE(pFecha) END;
+    SELECT FALSE AS Ck, e.IdCompraVenta, e.IdEmpresa, em.NombreEmpresa, cv.Referencia,
+           IFNULL(NULLIF(e.NumConsecutivo, ''), cv.NumeroFactura) AS NumeroDocumento, e.ClaveNumerica, e.Fecha, cv.Tipo,
+           p.Codigo, p.NombreProveedor, cv.CodigoMoneda, cv.Monto, e.Estado,
+           IFNULL(ELT(e.Estado + 1, 'Error', 'Aceptado', 'Procesando', 'Rechazado', 'Recibido', 'Otro', 'Enviado'), '') AS DEstado,
+           e.DescripcionError, DATEDIFF(NOW(), e.Fecha) AS DiasAtraso,
+           CONCAT(TIMESTAMPDIFF(HOUR, e.Fecha, NOW()), ' h') AS TiempoEjecucion, cv.NumCaja, e.SituacionEnvio, e.CondicionEnvio
     FROM ComprasVentasElectronica e
     JOIN ComprasVentas cv ON cv.IdCompraVenta = e.IdCompraVenta
     LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
-    WHERE e.IdEmpresa = pIdEmpresa AND IF(pTipoConsulta = 1, IFNULL(e.CodError, '') NOT IN ('', 'Aceptado'), e.SituacionEnvio <> 1)
-      AND (CASE pPeriodicidad WHEN 0 THEN DATE(e.Fecha) = DATE(pFecha)
-                              WHEN 1 THEN YEAR(e.Fecha) = YEAR(pFecha) AND MONTH(e.Fecha) = MONTH(pFecha)
-                              ELSE DATE(e.Fecha) <= DATE(pFecha) END)
+    LEFT JOIN Empresa em ON em.IdEmpresa = e.IdEmpresa
+    WHERE (pIdEmpresa = -1 OR e.IdEmpresa = pIdEmpresa) AND DATE(e.Fecha) BETWEEN vInicio AND vFin
+      AND (CASE pTipoConsulta WHEN 2 THEN e.Estado = 1 WHEN 3 THEN e.SituacionEnvio = 5 WHEN 4 THEN e.Estado = 5
+                              WHEN 5 THEN e.Estado = 3 WHEN 6 THEN e.Estado = 2 ELSE TRUE END)
     ORDER BY e.Fecha;
 END //
 
