@@ -379,12 +379,12 @@ BEGIN
     ORDER BY s.IdAdelanto, s.NumAbono;
 END //
 
--- Las cuotas pendientes del socio, como las lee la grilla de cobro de frmCuentasXCobrarPagar.
+-- Los adelantos del socio con saldo abierto, para asociar uno a una factura (búsqueda de frmCuentasXCobrarPagar; _ ids).
 CREATE OR REPLACE PROCEDURE Proc_AdelantosSociosAbonos_SeleccionarCXC(pIdEmpresa INT, pIdAdelanto BIGINT, pIdProveedor BIGINT,
     pEstado INT)
 BEGIN
-    SELECT s.IdAdelanto, a.NumAdelanto, s.NumAbono, s.Fecha, a.Detalle, s.MontoAbono AS Monto, s.Saldo, 0 AS Abono, s.Estado,
-           a.IdProveedor
+    SELECT s.IdAdelanto AS _IdAdelanto, a.NumAdelanto, s.NumAbono AS _NumAbono, s.Fecha, a.Detalle, a.Monto, s.Saldo,
+           a.IdProveedor AS _IdProveedor
     FROM AdelantosSociosAbonos s
     JOIN AdelantosSocios a ON a.IdAdelanto = s.IdAdelanto AND a.IdEmpresa = s.IdEmpresa
     WHERE s.IdEmpresa = pIdEmpresa AND (pIdAdelanto = -1 OR s.IdAdelanto = pIdAdelanto)

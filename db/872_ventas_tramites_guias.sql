@@ -202,7 +202,8 @@ END //
 -- Trámites con facturas por cobrar (búsqueda de frmCuentasXCobrarPagar).
 CREATE OR REPLACE PROCEDURE Proc_CuentasXCobrarPagar_CargarTramites(pIdEmpresa INT)
 BEGIN
-    SELECT t.IdTramite AS _IdTramite, t.IdTramite, t.Fecha, t.IdProveedor AS _IdProveedor, p.NombreProveedor, t.Monto, t.Usuario
+    SELECT t.IdTramite AS _IdTramite, t.IdTramite, t.Fecha, t.IdProveedor AS _IdProveedor, p.Codigo AS _CodProveedor, p.NombreProveedor,
+           t.Monto, t.Usuario
     FROM Tramites t LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor AND p.IdEmpresa = pIdEmpresa
     WHERE t.IdEmpresa = pIdEmpresa
       AND EXISTS (SELECT 1 FROM TramitesDetalles d WHERE d.IdTramite = t.IdTramite AND d.IdEmpresa = t.IdEmpresa AND d.Estado IN (0, 1))
