@@ -237,7 +237,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_CVCierreDiario(pIdEmpresa INT, pIdCierre BIGINT)
 BEGIN
-    SELECT IdCierre, NumCierre, Fecha, MontoFormaPagoVenta, MontoCredito, MontoAbono, MontoGasto
+    SELECT IdCierre AS _IdCierre, NumCierre, Fecha, MontoFormaPagoVenta, MontoCredito, MontoAbono, MontoGasto
     FROM CVCierreDiario
     WHERE IdEmpresa = pIdEmpresa AND (pIdCierre = -1 OR IdCierre = pIdCierre)
     ORDER BY Fecha DESC;

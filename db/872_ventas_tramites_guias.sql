@@ -334,18 +334,20 @@ END //
 -- Búsqueda de guías por estado (-1 todas).
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_GuiaEncabezado(pIdEmpresa INT, pEstado INT)
 BEGIN
-    SELECT g.IdGuia AS _IdGuia, g.NumGuia, g.Fecha, g.Ruta, TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, '')))
-           AS NombreCompleto, g.Observaciones, g.Estado AS EstadoEncabezado, g.Usuario
+    SELECT g.IdGuia AS _IdGuia, g.NumGuia, g.Fecha, g.Ruta, e.Codigo, TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ',
+           IFNULL(e.Apellido1, ''))) AS NombreCompleto, g.Observaciones, g.Estado AS EstadoEncabezado, g.Usuario
     FROM GuiaEncabezado g LEFT JOIN Empleados e ON e.IdEmpleado = g.IdEmpleado AND e.IdEmpresa = g.IdEmpresa
     WHERE g.IdEmpresa = pIdEmpresa AND (pEstado = -1 OR g.Estado = pEstado)
     ORDER BY g.Fecha DESC, g.IdGuia DESC;
 END //
 
--- Facturas que pueden ir en una guía: del estado pedido (-1 todos) y aún en ninguna guía activa.
+-- Facturas que pueden ir en una guía (búsqueda de frmGuia: _Codigo y _Orden son su id): del estado pedido (-1 todos) y
+-- aún en ninguna guía activa.
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_GuiaComprasVentas(pIdEmpresa INT, pEstado INT, pIdProveedor BIGINT, pNumeroFactura VARCHAR(100))
 BEGIN
-    SELECT FALSE AS Chec, cv.IdCompraVenta, cv.NumeroFactura, cv.Fecha AS FechaFactura, cv.IdProveedor, p.Codigo,
-           p.NombreProveedor, cv.Monto, cv.NumOrden, cv.Tipo, cv.ANombreDe AS _ANombreDe
+    SELECT cv.IdCompraVenta AS _Codigo, cv.IdCompraVenta AS _Orden, cv.NumeroFactura AS `No Documento`, cv.Fecha,
+           p.Codigo AS _CodigoProveedor, p.NombreProveedor AS Cliente, cv.Monto, cv.NumOrden AS _NumOrden, cv.Tipo,
+           cv.ANombreDe AS _ANombreDe
     FROM ComprasVentas cv LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo IN (1, 9) AND (pEstado = -1 OR cv.Estado = pEstado)
       AND (pIdProveedor < 0 OR cv.IdProveedor = pIdProveedor)

@@ -242,11 +242,12 @@ BEGIN
     LIMIT 2000;
 END //
 
--- Artículos activos (pEstado -1 todos) para las notas, órdenes, gastos y recetas agrícolas; _ ids.
+-- Artículos activos (pEstado -1 todos) para las notas, órdenes, gastos y recetas agrícolas: _Codigo es el id, _Precio el
+-- costo de una unidad y _Equivalencia las unidades de su presentación.
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_ArticulosAgricola(pIdEmpresa INT, pEstado INT)
 BEGIN
-    SELECT a.IdArticulo AS _IdArticulo, a.Codigo, a.Descripcion, a.Presentacion, a.Existencias, a.Costo AS _Costo,
-           a.Impuesto AS _Impuesto, a.Equivalente AS _Equivalente
+    SELECT a.IdArticulo AS _Codigo, a.Codigo, a.Descripcion AS Nombre, a.Presentacion, a.Existencias, a.Costo AS _Precio,
+           a.Impuesto AS _Impuesto, IFNULL(NULLIF(a.Equivalente, 0), 1) AS _Equivalencia
     FROM Articulos a
     WHERE a.IdEmpresa = pIdEmpresa AND (pEstado = -1 OR a.Estado = pEstado)
     ORDER BY a.Descripcion;
