@@ -147,15 +147,30 @@ BEGIN
     ON DUPLICATE KEY UPDATE Cancelada = pCancelada, FechaHora = NOW();
 END //
 
--- Historial de un documento con sus abonos (frmInfoCompraVentaNew).
+-- Historial de un documento con sus abonos, una fila por abono (frmInfoCompraVenta, frmInfoCompraVentaNew).
 CREATE OR REPLACE PROCEDURE Proc_ComprasVentasHistorico_CXCCXP(pIdProveedor BIGINT, pTipo INT, pIdEmpresa INT,
     pTipoFactura VARCHAR(10), pIdSocio BIGINT, pIdCompraVenta BIGINT)
 BEGIN
-    SELECT cv.IdCompraVenta, cv.NumeroFactura, cv.Fecha, cv.Monto, cv.CodigoMoneda, cv.TipoFactura, c.NumAbono, c.Fecha AS FechaAbono,
-           c.MontoAbono, c.SaldoAnterior, c.SaldoAnterior - c.MontoAbono AS Saldo, c.NumeroRecibo AS NumRecibo, c.TipoDocumento,
-           c.AbonoIntereses
+    SELECT cv.IdCompraVenta, cv.IdEmpresa, cv.NumeroFactura, cv.Fecha, cv.Tipo,
+           CASE cv.Tipo WHEN 0 THEN 'Compra' WHEN 1 THEN 'Factura' WHEN 2 THEN 'Gasto' WHEN 4 THEN 'Nota Débito'
+                        WHEN 5 THEN 'Nota Crédito' WHEN 6 THEN 'Nota Débito' WHEN 7 THEN 'Nota Crédito' WHEN 9 THEN 'Factura Mayorista'
+                        ELSE '' END AS NombreTipo,
+           cv.TipoFactura, cv.Estado, cv.IdProveedor, p.Codigo AS CodigoProveedor, p.Codigo, p.NombreProveedor,
+           p.Telefono AS TelefonoProveedor, p.Direccion AS DireccionProveedor, p.IdZona, z.Nombre AS NombreZona,
+           cv.CodigoMoneda, m.NombreMoneda, cv.TipoCambio, cv.PorcImpuestos, cv.Gravado, cv.Exento, cv.Impuestos, cv.Monto,
+           DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY) AS FechaVencimiento,
+           GREATEST(DATEDIFF(CURDATE(), DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY)), 0) AS DiasVencidos,
+           c.NumAbono, c.Fecha AS FechaAbono, c.MontoAbono, c.SaldoAnterior - c.MontoAbono AS Saldo, c.NumeroRecibo AS NumRecibo,
+           c.TipoDocumento, c.IdCheque, '' AS NumCheque, c.IdPago, c.IdCaja, c.IdEmpleado,
+           TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado, FALSE AS EstadoAbono,
+           (c.NumAbono = (SELECT MAX(x.NumAbono) FROM CuentasCobrarPagar x WHERE x.IdCompraVenta = c.IdCompraVenta
+                          AND x.IdEmpresa = c.IdEmpresa)) AS UltimoAbono
     FROM ComprasVentas cv
     LEFT JOIN CuentasCobrarPagar c ON c.IdCompraVenta = cv.IdCompraVenta AND c.IdEmpresa = cv.IdEmpresa
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
+    LEFT JOIN Zona z ON z.IdZona = p.IdZona
+    LEFT JOIN Monedas m ON m.CodigoMoneda = cv.CodigoMoneda
+    LEFT JOIN Empleados e ON e.IdEmpleado = c.IdEmpleado AND e.IdEmpresa = c.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND (pIdCompraVenta = -1 OR cv.IdCompraVenta = pIdCompraVenta)
       AND (pIdProveedor < 0 OR cv.IdProveedor = pIdProveedor) AND (pTipo = -1 OR cv.Tipo = pTipo)
       AND (IFNULL(pTipoFactura, '') = '' OR cv.TipoFactura = pTipoFactura)

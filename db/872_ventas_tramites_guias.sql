@@ -697,8 +697,10 @@ END //
 -- La cadena proforma -> pedido -> venta de un documento (la que se conozca; los otros -1).
 CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_Seguimiento(pIdEmpresa INT, pIdProforma BIGINT, pIdPedido BIGINT, pIdVenta BIGINT)
 BEGIN
-    SELECT cv.IdCompraVenta, cv.NumeroFactura, cv.Fecha, cv.Tipo, cv.Estado, cv.Monto, cv.CodigoMoneda, cv.Usuario, cv.IdPedido,
-           cv.IdPreventa
+    SELECT cv.IdCompraVenta, cv.NumeroFactura, cv.Fecha, cv.Tipo,
+           CASE cv.Tipo WHEN 1 THEN 'Factura' WHEN 3 THEN 'Proforma' WHEN 9 THEN 'Factura Mayorista' WHEN 12 THEN 'Pedido'
+                        ELSE '' END AS DTipo,
+           cv.Estado, cv.Monto, cv.CodigoMoneda, cv.Usuario, cv.IdPedido, cv.IdPreventa
     FROM ComprasVentas cv
     WHERE cv.IdEmpresa = pIdEmpresa
       AND (cv.IdCompraVenta IN (pIdProforma, pIdPedido, pIdVenta)

@@ -335,8 +335,8 @@ END //
 -- Compras de un artículo en órdenes (frmHistoricoCompras).
 CREATE OR REPLACE PROCEDURE Proc_OrdenAgricolaDetalle_HistoricoXArticulo(pIdEmpresa INT, pIdArticulo BIGINT)
 BEGIN
-    SELECT o.IdOrden, o.Codigo, o.Fecha, o.IdProveedor, p.NombreProveedor, d.Cantidad, d.Presentacion, d.Monto, d.Descuento,
-           d.Impuesto, o.CodigoMoneda, d.Estado
+    SELECT d.IdArticulo, o.IdOrden, o.Codigo, o.Fecha, o.IdProveedor, p.NombreProveedor AS Nombre, d.Cantidad, d.Presentacion,
+           d.Monto AS MontoUnitario, d.Descuento, d.Impuesto, o.CodigoMoneda, d.Estado
     FROM OrdenAgricolaDetalle d
     JOIN OrdenAgricola o ON o.IdOrden = d.IdOrden AND o.IdEmpresa = d.IdEmpresa
     LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor AND p.IdEmpresa = o.IdEmpresa
@@ -344,11 +344,16 @@ BEGIN
     ORDER BY o.Fecha DESC;
 END //
 
--- Líneas de las órdenes del tipo de un día.
+-- Líneas de las órdenes del tipo de un día, con las columnas de Proc_OrdenAgricolaDetalle_Seleccionar (624): la misma
+-- grilla de frmAgricolaOrdenes muestra una u otra.
 CREATE OR REPLACE PROCEDURE Proc_OrdenAgricolaDetalle_SeleccionarXDia(pIdEmpresa INT, pTipo INT, pFecha DATETIME, pIdProveedor BIGINT)
 BEGIN
-    SELECT d.IdOrden, o.Codigo, o.Fecha, d.IdDetalle, d.IdArticulo, a.Codigo AS CodArticulo, a.Descripcion, d.Cantidad,
-           d.Presentacion, d.Equivalencia, d.Monto, d.Descuento, d.Impuesto, d.Estado, o.IdProveedor
+    SELECT d.IdOrden, d.IdDetalle, d.IdEmpresa, d.IdArticulo, a.Codigo, IFNULL(a.Descripcion, d.Descripcion) AS Descripcion,
+           d.Cantidad, d.Cantidad AS CantidadOriginal, d.Presentacion, d.Equivalencia, d.Monto, d.Descuento, d.Impuesto,
+           d.Cantidad * d.Monto * (1 - d.Descuento / 100) AS SubTotal,
+           d.Cantidad * d.Monto * (1 - d.Descuento / 100) * d.Impuesto / 100 AS IV,
+           d.FechaEstimadaEntrega AS DUE, d.FechaEstimadaArribo AS ETA, d.OT, d.Descripcion AS Observaciones, d.Estado,
+           IFNULL(a.MinimoEmpVenta, 0) AS MinimoVenta, '' AS InfoSuc, o.IdProveedor
     FROM OrdenAgricolaDetalle d
     JOIN OrdenAgricola o ON o.IdOrden = d.IdOrden AND o.IdEmpresa = d.IdEmpresa
     LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
