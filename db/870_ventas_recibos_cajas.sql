@@ -266,15 +266,15 @@ BEGIN
     WHERE IdEmpresa = pIdEmpresa AND FIND_IN_SET(CONCAT('''', IdAdelanto, ''''), REPLACE(pListaAdelantos, ' ', '')) > 0;
 END //
 
--- Movimientos de un adelanto: su alta y cada abono aplicado.
+-- Cada aplicación de un adelanto, con las columnas de Proc_CuentasCobrarPagar_Pagos (frmDetallePagos muestra una u otra).
 CREATE OR REPLACE PROCEDURE Proc_Adelantos_Historico(pIdAdelanto BIGINT, pIdEmpresa INT)
 BEGIN
-    SELECT a.IdAdelanto, a.Fecha, 'Adelanto' AS Tipo, '' AS Documento, a.Monto AS Monto, a.Monto AS Saldo, a.Descripcion AS Detalle
-    FROM Adelantos a WHERE a.IdAdelanto = pIdAdelanto AND a.IdEmpresa = pIdEmpresa
-    UNION ALL
-    SELECT b.IdAdelanto, b.Fecha, b.TipoDocumento, b.NumRecibo, b.MontoAbono, b.SaldoAnterior - b.MontoAbono, ''
-    FROM AdelantosAbonos b WHERE b.IdAdelanto = pIdAdelanto AND b.IdEmpresa = pIdEmpresa
-    ORDER BY Fecha;
+    SELECT b.NumAbono, b.NumAbono AS Consecutivo, b.Fecha AS FechaAbono, b.Fecha AS FechaMovimiento, b.MontoAbono,
+           b.SaldoAnterior - b.MontoAbono AS Saldo, b.NumRecibo, b.TipoDocumento, -1 AS IdEmpleado, a.Usuario AS NombreEmpleado,
+           b.IdCompraVenta
+    FROM AdelantosAbonos b JOIN Adelantos a ON a.IdAdelanto = b.IdAdelanto AND a.IdEmpresa = b.IdEmpresa
+    WHERE b.IdAdelanto = pIdAdelanto AND b.IdEmpresa = pIdEmpresa
+    ORDER BY b.NumAbono;
 END //
 
 -- Un adelanto se puede modificar mientras no tenga abonos aplicados ni pago.
