@@ -70,6 +70,45 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void UnComprobanteRecibidoQuedaPendienteYAlAceptarloPasaAAceptadosConSuCompra()
+        {
+            const string Clave = "50615122600310112345600100001010000009475199999999";
+            clsDocumentosRecepcion vRecepcion = new clsDocumentosRecepcion();
+            vRecepcion.EliminarDocumentosRecepcion(IdEmpresa, Clave);
+            clsInfoDocumentosRecepcion vDocumento = new clsInfoDocumentosRecepcion(IdEmpresa, Clave, "3101123456", "PROVEEDOR DE ABONOS",
+                DateTime.Today, DateTime.Today, 130, 1130, clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.Pendientes, "", "", -1,
+                clsInfoDocumentosRecepcion.Estados.Error, "", "", "<FacturaElectronica/>", "CRC", "supervisor", "");
+            vRecepcion.InsertarDocumentosRecepcion(vDocumento);
+            try
+            {
+                Assert.True(vRecepcion.DocumentosRecepcionExiste(vDocumento));
+                Assert.Contains(Clave, Claves(vRecepcion, clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.Pendientes));
+
+                // Como frmListaRecepcionDocumentos al aceptar: la respuesta, y luego la compra en que se registró.
+                vDocumento.TipoDocumentoRecepcion = clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.Aceptado;
+                vDocumento.Estado = clsInfoDocumentosRecepcion.Estados.Aprobada;
+                vDocumento.ConsecutivoRecepcion = "00100001050000000001";
+                vRecepcion.ModificarDocumentosRecepcion(vDocumento);
+                vRecepcion.ActualizarDocumentosRecepcionComprasGastos(IdEmpresa, Clave, 947501);
+
+                Assert.DoesNotContain(Clave, Claves(vRecepcion, clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.Pendientes));
+                Assert.Contains(Clave, Claves(vRecepcion, clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.Aceptado));
+                Assert.Equal(947501, vRecepcion.CargarIdCompraVentaDocumentoRecepcion(Clave, IdEmpresa));
+                Assert.Equal("<FacturaElectronica/>", vRecepcion.CargarXMLRecepcionXClave(Clave, IdEmpresa));
+            }
+            finally
+            {
+                vRecepcion.EliminarDocumentosRecepcion(IdEmpresa, Clave);
+            }
+        }
+
+        private static IEnumerable<string> Claves(clsDocumentosRecepcion pRecepcion, clsInfoDocumentosRecepcion.TiposDocumentosRecepcion pTipo)
+        {
+            return pRecepcion.CargarDocumentosRecepcion(IdEmpresa, DateTime.Today.AddDays(-1), DateTime.Today, (int)pTipo, -1, "").Tables[0]
+                .Rows.Cast<DataRow>().Select(r => r["ClaveNumerica"].ToString());
+        }
+
         private static clsInfoSolicitudDetalle Linea(int pIdDetalle, string pDescripcion, double pCantidad, double pMonto)
         {
             return new clsInfoSolicitudDetalle(-1, IdEmpresa, pIdDetalle, 0, pDescripcion, pCantidad, pMonto,
