@@ -369,6 +369,27 @@ BEGIN
     ORDER BY t.Descripcion;
 END //
 
+-- Comprobante electrónico impreso (formato Dalnovo): el documento con sus líneas y su clave; MontoLetras lo llena la BLL.
+CREATE OR REPLACE PROCEDURE Proc_Reporte_FacturaElectronica_Dalnovo(pIdEmpresa INT, pTipo INT, pIdCompraVenta BIGINT)
+BEGIN
+    SELECT cv.IdCompraVenta, cv.NumeroFactura, cv.Fecha, cv.Tipo, cv.TipoFactura, cv.CodigoMoneda, cv.TipoCambio, cv.Gravado,
+           cv.Exento, cv.Impuestos AS TotalImpuestos, cv.Descuentos AS TotalDescuentos, cv.Monto, CAST('' AS CHAR(500)) AS MontoLetras,
+           cv.Detalle, cv.Referencia, fe.NumConsecutivo, fe.ClaveNumerica, p.Codigo AS CodigoCliente, p.NombreProveedor, p.Cedula,
+           p.Telefono, p.CorreoElectronico, p.Direccion, d.IdCompraVentaDetalle, a.Codigo AS CodArticulo,
+           IFNULL(NULLIF(d.Descripcion, ''), a.Descripcion) AS Descripcion, d.Presentacion, d.Cantidad, d.MontoUnitario,
+           d.Descuentos, d.MontoDescuento, d.Impuestos, d.Cantidad * d.MontoUnitario - d.MontoDescuento AS SubTotal,
+           e.NombreEmpresa, e.Cedula AS CedulaEmpresa, e.Telefono AS TelefonoEmpresa, e.Direccion AS DireccionEmpresa,
+           e.Correo AS CorreoEmpresa, e.Logo
+    FROM ComprasVentas cv
+    LEFT JOIN ComprasVentasDetalle d ON d.IdCompraVenta = cv.IdCompraVenta
+    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = cv.IdEmpresa
+    LEFT JOIN ComprasVentasElectronica fe ON fe.IdCompraVenta = cv.IdCompraVenta AND fe.IdEmpresa = cv.IdEmpresa
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
+    LEFT JOIN Empresa e ON e.IdEmpresa = cv.IdEmpresa
+    WHERE cv.IdEmpresa = pIdEmpresa AND cv.IdCompraVenta = pIdCompraVenta AND (pTipo = -1 OR cv.Tipo = pTipo)
+    ORDER BY d.IdCompraVentaDetalle;
+END //
+
 -- Ubicación de un comprobante: el distrito por sus códigos.
 CREATE OR REPLACE PROCEDURE Proc_Distrito_Seleccionar_XML(pIdDistrito INT, pIdCanton INT, pIdProvincia INT)
 BEGIN
