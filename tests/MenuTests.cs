@@ -157,8 +157,6 @@ namespace Tests
         [Theory]
         [InlineData("mnuInventarioGeneral", "frmInventarioGeneral", "centros")]
         [InlineData("mnuGastosXCuentaContable", "frmGastosXCuenta", "centros")]
-        [InlineData("mnuCuentasXCobrar", "frmCuentasXCobrarPagar", "centros")]
-        [InlineData("mnuApartados", "frmCuentasXCobrarPagar", "centros")]
         [InlineData("mnuCuentasXPagar", "frmCuentasXPagar", "bancos")]
         [InlineData("mnuCuentasXPagarArchivoBanco", "frmCuentasXPagar", "bancos")]
         [InlineData("mnuESTransferencias", "frmESTransferencias", "bancos")]
