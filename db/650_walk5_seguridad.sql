@@ -122,7 +122,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_PermisosRol_Eliminar(pKeyControl VARCHAR(100), pIdRol INT)
 BEGIN
-    DELETE FROM PermisosRol WHERE KeyControl = pKeyControl AND IdRol = pIdRol;
+    DELETE FROM PermisosRol WHERE (pKeyControl = '' OR KeyControl = pKeyControl) AND IdRol = pIdRol;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_PermisosUsuario_Insertar(pKeyControl VARCHAR(100), pUsuario VARCHAR(50))
@@ -132,7 +132,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_PermisosUsuario_Eliminar(pKeyControl VARCHAR(100), pUsuario VARCHAR(50))
 BEGIN
-    DELETE FROM PermisosUsuario WHERE KeyControl = pKeyControl AND LoginName = pUsuario;
+    DELETE FROM PermisosUsuario WHERE (pKeyControl = '' OR KeyControl = pKeyControl) AND LoginName = pUsuario;
 END //
 
 -- Empresas de un usuario (pestaña Empresas de frmUsuarios) y usuarios de una empresa (frmCompartirEmpresa).
