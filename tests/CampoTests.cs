@@ -1,0 +1,191 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using BLLCheques;
+using InfoCheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Caña, mantenimiento de planta y acueducto (db/930 a db/936) por la capa de negocio, como las pantallas los
+    /// unen: clientes de caña con sus lotes abiertos en la zafra, el recibo de la romana hasta el tablero de caña,
+    /// la factura del acueducto pagada con un recibo y el recorrido de temperaturas del técnico.
+    /// </summary>
+    public class CampoTests
+    {
+        [Fact]
+        public void ElClienteDeCaniaConAnalisisAbreYCierraSuLoteEnLaZafra()
+        {
+            const int IdEmpresa = 9500;
+            clsClienteCania vClientes = new clsClienteCania();
+            clsInfoClienteCania vFinca = new clsInfoClienteCania(IdEmpresa, "FINCA LA CAÑA", 95001, -1, -1, -1, -1, 12.5, 0, 0, 0, 0, -1, 0, 0,
+                clsInfoCheque.Tipos.Cheque, "", "", true, false, 0, 0, 0);
+            clsInfoClienteCania vIngenio = new clsInfoClienteCania(IdEmpresa, "ENTREGA AL INGENIO", 95002, -1, -1, -1, -1, 3, 0, 0, 0, 0, -1, 0, 0,
+                clsInfoCheque.Tipos.Cheque, "", "", false, false, 0, 0, 0);
+            vClientes.InsertarClienteCania(vFinca, "1-1111-1111", "2222-1111", -1);
+            vClientes.InsertarClienteCania(vIngenio, "1-1111-2222", "2222-2222", -1);
+            clsZafra vZafras = new clsZafra();
+            clsInfoZafra vZafra = new clsInfoZafra(IdEmpresa, DateTime.Today.AddDays(-30), DateTime.Today.AddDays(90), clsInfoZafra.Estados.Activo, "Zafra 9500", 0, 0);
+            vZafras.InsertarZafra(vZafra);
+            try
+            {
+                new clsLotesClienteCania().InsertarModificarLotesClienteCania(new clsInfoLotesClienteCania(7, vFinca.IdProveedor, IdEmpresa, 4.5,
+                    clsInfoLotesClienteCania.Estados.Pendiente, -1, -1, "Bajo"));
+
+                // frmAbrirCerrarLote: las pantallas de fincas solo buscan clientes con análisis; la romana, todos.
+                Assert.Equal(new[] { 95001 }, vClientes.BusquedaClienteCania(IdEmpresa, true).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["Codigo"])));
+                Assert.Equal(2, vClientes.BusquedaClienteCania(IdEmpresa, false).Tables[0].Rows.Count);
+                clsInfoClienteCania vLeido = vClientes.CargarClienteCania(IdEmpresa, -1, 95001);
+                Assert.Equal(vFinca.IdProveedor, vLeido.IdProveedor);
+                Assert.True(vLeido.AnalisisCliente);
+
+                // Abrir el lote en la zafra: su estado y sus fechas (frmAbrirCerrarLote.Modificar).
+                new clsLotesClienteCania().ModificarLotesClienteCaniaEstado(7, IdEmpresa, vFinca.IdProveedor, clsInfoLotesClienteCania.Estados.Iniciado);
+                new clsLoteFechas().ModificarLoteFechas(new clsInfoLoteFechas(7, IdEmpresa, vZafra.IdZafra, vFinca.IdProveedor, DateTime.Today, DateTime.Parse("1990/01/01")));
+                DataRow vFechas = new clsLoteFechas().CargarLoteFechas(IdEmpresa, vFinca.IdProveedor, vZafra.IdZafra).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("1", vFechas["Estado"].ToString());
+                Assert.Equal(DateTime.Today, (DateTime)vFechas["FechaApertura"]);
+                Assert.Equal("Bajo", new clsLotesClienteCania().BusquedaLotesClienteCania(IdEmpresa, vFinca.IdProveedor, clsInfoLotesClienteCania.Estados.Activos)
+                    .Tables[0].Rows[0]["Descripcion"]);
+                Assert.Empty(new clsLotesClienteCania().BusquedaLotesClienteCania(IdEmpresa, vFinca.IdProveedor, clsInfoLotesClienteCania.Estados.Finalizado).Tables[0].Rows.Cast<DataRow>());
+            }
+            finally
+            {
+                vZafras.EliminarZafra(vZafra.IdZafra, IdEmpresa);
+                vClientes.EliminarClienteCania(vFinca.IdProveedor, IdEmpresa);
+                vClientes.EliminarClienteCania(vIngenio.IdProveedor, IdEmpresa);
+            }
+        }
+
+        [Fact]
+        public void ElReciboDeLaRomanaLlegaAlTableroDeCania()
+        {
+            const int IdEmpresa = 9501;
+            clsZafra vZafras = new clsZafra();
+            clsInfoZafra vZafra = new clsInfoZafra(IdEmpresa, DateTime.Today.AddDays(-2), DateTime.Today.AddDays(90), clsInfoZafra.Estados.Activo, "Zafra 9501", 0, 0);
+            vZafras.InsertarZafra(vZafra);
+            clsInfoGallaza vTecle = new clsInfoGallaza(-1, IdEmpresa, "Tecle Norte", 12, 100, 200);
+            new clsGallaza().InsertarGallaza(vTecle);
+            int vIdTecle = Convert.ToInt32(new clsGallaza().BusquedaGallaza(IdEmpresa).Tables[0].Rows[0]["Codigo"]);
+            new clsTarifaAcarreo().InsertarTarifaAcarreo(new clsInfoTarifaAcarreo(-1, IdEmpresa, "Tablón", 500, 400, 300, 5));
+            int vIdTarifa = Convert.ToInt32(new clsTarifaAcarreo().BusquedaTarifaAcarreo(IdEmpresa).Tables[0].Rows[0]["Codigo"]);
+            clsInfoMaquinas vCosechadora = new clsInfoMaquinas(-1, IdEmpresa, "CS-9501", "Cosechadora 1", "", 0, clsInfoMaquinas.Estados.Activo,
+                clsInfoMaquinas.Marcadores.Horimetro, "", clsInfoMaquinas.Tipos.Propio, -1, "", -1, "", null, -1, "CRC", 0, 0, -1, 0);
+            new clsMaquinas().InsertarMaquinas(vCosechadora, new List<clsInfoProcesosXMaquina>());
+            clsInfoClienteCania vCliente = new clsInfoClienteCania(IdEmpresa, "CAÑERO", 95011, -1, vIdTecle, -1, vIdTarifa, 10, 0, 0, 0, 0, -1, 300, 0,
+                clsInfoCheque.Tipos.Cheque, "", "", false, false, 0, 0, 0);
+            new clsClienteCania().InsertarClienteCania(vCliente, "1-2222-3333", "", -1);
+            clsComprobanteCania vRomana = new clsComprobanteCania();
+            clsInfoComprobanteCania vRecibo = new clsInfoComprobanteCania(IdEmpresa, "1", vCliente.IdProveedor, 32000, 12000, DateTime.Today.AddHours(9),
+                vIdTecle, vCosechadora.IdMaquina, clsInfoComprobanteCania.TiposCorta.Cosechadora, 1, "romana", 0, 0, 0, 0, 0, 0, 0, vZafra.IdZafra,
+                vCosechadora.IdMaquina, -1, "");
+            clsInfoLaboratoriosPerdidas vSaldo = new clsInfoLaboratoriosPerdidas(IdEmpresa, DateTime.Today, 0, 0, 0, 0, 0, "laboratorio", 0, 24, 0, 24, 100, 5000);
+            try
+            {
+                vRomana.InsertarComprobanteCania(vRecibo, new ArrayList(), new ArrayList(), 0);
+
+                Assert.True(vRecibo.IdComprobante > 0);
+                Assert.Equal(vRecibo.IdComprobante, Convert.ToInt64(vRomana.BusquedaComprobanteCania(IdEmpresa, "romana", vZafra.IdZafra).Tables[0].Rows[0]["_IdComprobante"]));
+                // Cosechadora: sin transbordo en el tecle; el acarreo en camión del cliente, 20 t netas a 300.
+                Assert.Equal(0, vRecibo.MontoTrasbordoTecle, 2);
+                Assert.Equal(6000, vRecibo.MontoAcarreoTecle, 2);
+
+                clsDashBoard vTablero = new clsDashBoard();
+                DataRow vDia = vTablero.CargarRecibosCaniaXTipoCorta(IdEmpresa, vZafra.IdZafra).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(20, Convert.ToDouble(vDia["Cosechadora"]), 3);
+                Assert.Equal(0, Convert.ToDouble(vDia["Corta"]), 3);
+                Assert.Equal(vCosechadora.IdMaquina, Convert.ToInt64(vTablero.CargarCosechadorasZafra(IdEmpresa, vZafra.IdZafra).Tables[0].Rows[0]["IdCargadora"]));
+                Assert.Equal(20, Convert.ToDouble(vTablero.CargarCortaCosechadorasAcum(IdEmpresa, vZafra.IdZafra, vCosechadora.IdMaquina).Tables[0].Rows[0]["PesoNeto"]), 3);
+                // Toneladas molidas del día: lo recibido menos el saldo en patio que el laboratorio anotó al cierre.
+                new clsLaboratoriosPerdidas().InsertarLaboratoriosPerdidas(vSaldo);
+                DataRow vMolido = vTablero.CargarToneladasMolidasDiarias(IdEmpresa, vZafra).Tables[0].Rows.Cast<DataRow>()
+                    .Single(r => (DateTime)r["Fecha"] == DateTime.Today);
+                Assert.Equal(20, Convert.ToDouble(vMolido["RecibosDia"]), 3);
+                Assert.Equal(15, Convert.ToDouble(vMolido["TonMolidas"]), 3);
+                Assert.Equal(15, Convert.ToDouble(vTablero.CargarToneladasMolidasAcum(IdEmpresa, vZafra.IdZafra).Tables[0].Rows[0]["TonMolidas"]), 3);
+            }
+            finally
+            {
+                if (vSaldo.IdPerdida > 0) new clsLaboratoriosPerdidas().EliminarLaboratoriosPerdidas(vSaldo.IdPerdida, IdEmpresa);
+                if (vRecibo.IdComprobante > 0) vRomana.EliminarComprobanteCania(vRecibo.IdComprobante, IdEmpresa);
+                new clsClienteCania().EliminarClienteCania(vCliente.IdProveedor, IdEmpresa);
+                new clsMaquinas().EliminarMaquinas(vCosechadora.IdMaquina, IdEmpresa);
+                new clsTarifaAcarreo().EliminarTarifaAcarreo(vIdTarifa, IdEmpresa);
+                new clsGallaza().EliminarGallaza(vIdTecle, IdEmpresa);
+                vZafras.EliminarZafra(vZafra.IdZafra, IdEmpresa);
+            }
+        }
+
+        [Fact]
+        public void LaFacturaDelAcueductoPagadaConUnReciboQuedaConSuSaldoYNoSeRefactura()
+        {
+            const int IdEmpresa = 9502;
+            clsACFacturas vFacturas = new clsACFacturas();
+            clsInfoACFacturas vFactura = new clsInfoACFacturas(-1, IdEmpresa, 95021, 1, DateTime.Today, DateTime.Today.AddDays(15), -1, 950201,
+                120, 500, 2000, 0, "cajero", 0, 1, false);
+            vFacturas.InsertarACFactura(vFactura);
+            clsInfoACRecibos vRecibo = new clsInfoACRecibos("-1", IdEmpresa, 95021, DateTime.Today, "F", 620, 2000, 0, false, "cajero");
+            try
+            {
+                DataRow vAntes = vFacturas.CargarACFacturas(95021, IdEmpresa, 950201, DateTime.Today, DateTime.Today, -1, -1, vFactura.IdFactura, -1).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.False((bool)vAntes["Estado"]);
+                Assert.Equal(2620, Convert.ToDouble(vAntes["Monto"]), 2);
+
+                new clsACRecibos().InsertarACRecibos(vRecibo, new clsInfoACFacturaAbonos(vFactura.IdFactura, -1, IdEmpresa, "", DateTime.Today, 0, 2000, 620, false));
+
+                Assert.False(string.IsNullOrEmpty(vRecibo.NumRecibo) || vRecibo.NumRecibo == "-1");
+                // frmACListadoFacturas no deja refacturar ni anular una factura con recibos (Estado).
+                Assert.True((bool)vFacturas.CargarACFacturas(95021, IdEmpresa, 950201, DateTime.Today, DateTime.Today, -1, -1, vFactura.IdFactura, -1).Tables[0].Rows[0]["Estado"]);
+                DataRow vListado = new clsACRecibos().CargarACRecibos(vRecibo.NumRecibo, -1, IdEmpresa, -1, DateTime.Today, DateTime.Today, -1, -1).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(vFactura.IdFactura, Convert.ToInt64(vListado["IdFactura"]));
+                Assert.Equal(620, Convert.ToDouble(vListado["SaldoFactura"]), 2);
+                Assert.False((bool)vListado["Estado"]);
+                Assert.Equal(620, Convert.ToDouble(vFacturas.CargarReporteACFactura(IdEmpresa, 95021, vFactura.IdFactura).Tables[0].Rows[0]["Saldo"]), 2);
+            }
+            finally
+            {
+                // The invoice stays (no screen deletes one; the receipt's void does not either).
+                if (!string.IsNullOrEmpty(vRecibo.NumRecibo) && vRecibo.NumRecibo != "-1") new clsACRecibos().EliminarACRecibos(vRecibo.NumRecibo, IdEmpresa);
+            }
+        }
+
+        [Fact]
+        public void ElRecorridoDeTemperaturasDelTecnicoQuedaEnElHistoricoDeLaMaquina()
+        {
+            const int IdEmpresa = 9503;
+            clsBIO_AsignacionRecorridos vAsignaciones = new clsBIO_AsignacionRecorridos();
+            clsInfoBIO_AsignacionRecorridos vAsignacion = new clsInfoBIO_AsignacionRecorridos(IdEmpresa, DateTime.Today, clsInfoBIO_AsignacionRecorridos.TiposInspeccion.Temperaturas,
+                clsInfoBIO_AsignacionRecorridos.Turnos.Dia, "tecnico9503", "", clsInfoBIO_AsignacionRecorridos.Estados.Pendiente, -1);
+            vAsignaciones.InsertarBIO_AsignacionRecorridos(vAsignacion);
+            clsInfoBIO_InspeccionTemperaturasEnc vEnc = new clsInfoBIO_InspeccionTemperaturasEnc(-1, IdEmpresa, DateTime.Today.AddHours(8), 41.5, 1, 2, 3, 4, 0);
+            try
+            {
+                Assert.True(vAsignaciones.VerificarExisteBIO_AsignacionRecorridos(IdEmpresa, DateTime.Today, clsInfoBIO_AsignacionRecorridos.TiposInspeccion.Temperaturas,
+                    clsInfoBIO_AsignacionRecorridos.Turnos.Dia));
+                Assert.Single(vAsignaciones.CargarBIO_AsignacionRecorridos(IdEmpresa, -1, DateTime.Today, DateTime.Today, clsInfoBIO_AsignacionRecorridos.Estados.Pendiente, "tecnico9503").Tables[0].Rows.Cast<DataRow>());
+
+                // frmBIO_InspeccionTemperaturas de un recorrido nuevo (-1) y frmBIO_MisAsignaciones lo cierra con el recorrido.
+                new clsBIO_InspeccionTemperaturasEnc().ModificarBIO_InspeccionTemperaturasEnc(vEnc,
+                    new List<clsInfoBIO_InspeccionTemperaturasDet> { new clsInfoBIO_InspeccionTemperaturasDet(-1, IdEmpresa, 950301, 61, 62, 63, 64, 65, 66, 67) },
+                    new List<clsInfoBIO_InspeccionTemperaturas_FlujoAire>(), new List<clsInfoBIO_InspeccionTemperaturas_PT100Molino>());
+                Assert.True(vEnc.IdRecorrido > 0);
+                vAsignaciones.ModificarEstadoBIO_AsignacionRecorridos(IdEmpresa, vAsignacion.IdAsignacion, vEnc.IdRecorrido, clsInfoBIO_AsignacionRecorridos.Estados.Finalizado);
+
+                Assert.Empty(vAsignaciones.CargarBIO_AsignacionRecorridos(IdEmpresa, -1, DateTime.Today, DateTime.Today, clsInfoBIO_AsignacionRecorridos.Estados.Pendiente, "tecnico9503").Tables[0].Rows.Cast<DataRow>());
+                DataRow vHistorico = vAsignaciones.CargarBIO_AsignacionRecorridosHistorico(-1, IdEmpresa, clsInfoBIO_AsignacionRecorridos.TiposInspeccion.Temperaturas,
+                    DateTime.Today, DateTime.Today, clsInfoBIO_AsignacionRecorridos.Estados.Todos, 950301).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(61, Convert.ToDouble(vHistorico["Motor_LL"]), 2);
+                Assert.Equal(41.5, Convert.ToDouble(vHistorico["MonitoreoJuntaTeorica_TempC"]), 2);
+                Assert.Equal("Finalizado", vHistorico["DEstado"]);
+            }
+            finally
+            {
+                if (vEnc.IdRecorrido > 0) new clsBIO_InspeccionTemperaturasDet().EliminarBIO_InspeccionTemperaturasDet(vEnc.IdRecorrido, IdEmpresa, -1);
+                vAsignaciones.EliminarBIO_AsignacionRecorridos(vAsignacion.IdAsignacion, IdEmpresa);
+            }
+        }
+    }
+}
