@@ -70,8 +70,9 @@ namespace Tests
             clsInfoGallaza vTecle = new clsInfoGallaza(-1, IdEmpresa, "Tecle Norte", 12, 100, 200);
             new clsGallaza().InsertarGallaza(vTecle);
             int vIdTecle = Convert.ToInt32(new clsGallaza().BusquedaGallaza(IdEmpresa).Tables[0].Rows[0]["Codigo"]);
-            new clsTarifaAcarreo().InsertarTarifaAcarreo(new clsInfoTarifaAcarreo(-1, IdEmpresa, "Tablón", 500, 400, 300, 5));
-            int vIdTarifa = Convert.ToInt32(new clsTarifaAcarreo().BusquedaTarifaAcarreo(IdEmpresa).Tables[0].Rows[0]["Codigo"]);
+            // La tarifa 1 es la del tablón, que el cálculo del acarreo en tractor siempre lee.
+            const int vIdTarifa = 1;
+            new clsTarifaAcarreo().InsertarTarifaAcarreo(new clsInfoTarifaAcarreo(vIdTarifa, IdEmpresa, "Tablón", 500, 400, 300, 5));
             clsInfoMaquinas vCosechadora = new clsInfoMaquinas(-1, IdEmpresa, "CS-9501", "Cosechadora 1", "", 0, clsInfoMaquinas.Estados.Activo,
                 clsInfoMaquinas.Marcadores.Horimetro, "", clsInfoMaquinas.Tipos.Propio, -1, "", -1, "", null, -1, "CRC", 0, 0, -1, 0);
             new clsMaquinas().InsertarMaquinas(vCosechadora, new List<clsInfoProcesosXMaquina>());
