@@ -3,7 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using BLLCheques;
+using Cheques;
 using InfoCheques;
 using Xunit;
 
@@ -186,6 +188,64 @@ namespace Tests
             {
                 if (vEnc.IdRecorrido > 0) new clsBIO_InspeccionTemperaturasDet().EliminarBIO_InspeccionTemperaturasDet(vEnc.IdRecorrido, IdEmpresa, -1);
                 vAsignaciones.EliminarBIO_AsignacionRecorridos(vAsignacion.IdAsignacion, IdEmpresa);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The screens that need a first catalogue row (MenuPantallas.txt leaves them out of MenuTests): with an active
+    /// harvest (read at login, as frmPrincipalNew does) and an open aqueduct period entered through the business layer,
+    /// they open from the menu with no error.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class CampoPantallasTests : IClassFixture<ProgramaAbierto>
+    {
+        private readonly ProgramaAbierto _Programa;
+
+        public CampoPantallasTests(ProgramaAbierto pPrograma)
+        {
+            _Programa = pPrograma;
+        }
+
+        private string[] Abrir(string pKey)
+        {
+            string[] abiertas = null;
+            _Programa.Puente.Invoke((Action)(() =>
+            {
+                _Programa.Mensajes.Clear();
+                typeof(frmPrincipalNew).GetMethod("RevisaItemPresionado", ProgramaAbierto.Privado).Invoke(_Programa.Principal, new object[] { pKey });
+                abiertas = _Programa.Principal.MdiChildren.Select(f => f.GetType().Name).ToArray();
+                foreach (Form f in _Programa.Principal.MdiChildren) f.Close();
+            }));
+            return abiertas;
+        }
+
+        [Fact]
+        public void LasPantallasDeZafraYDePeriodoDelAcueductoAbrenConSuPrimerRegistro()
+        {
+            Abrir("mnuZafraCania");
+            int vIdEmpresa = clsDatosGlobales.GIdEmpresa;
+            clsInfoZafra vZafra = new clsInfoZafra(vIdEmpresa, DateTime.Today.AddDays(-10), DateTime.Today.AddDays(120), clsInfoZafra.Estados.Activo, "Zafra del menú", 0, 0);
+            new clsZafra().InsertarZafra(vZafra);
+            clsInfoACPeriodos vPeriodo = new clsInfoACPeriodos(-1, vIdEmpresa, "Periodo del menú", DateTime.Today.AddDays(-10), DateTime.Today.AddDays(20), 1);
+            new clsACPeriodos().InsertarACPeriodos(vPeriodo);
+            try
+            {
+                clsDatosGlobales.GInfoZafraActiva = new clsZafra().CargarZafraActiva(vIdEmpresa, clsInfoZafra.Estados.Activo);
+                foreach (string[] vPantalla in new[] { new[] { "mnuRomana", "frmRomana" }, new[] { "mnuComprobantesCheques", "frmComprobantesCheques" },
+                    new[] { "mnuPagoFletes", "frmPagoFleteros" }, new[] { "mnuLecturasAcueducto", "frmACLecturas" },
+                    new[] { "mnuListadoRecibosAcu", "frmACListadoRecibos" }, new[] { "mnuListadoFacturasAcu", "frmACListadoFacturas" } })
+                {
+                    string[] vAbiertas = Abrir(vPantalla[0]);
+                    Assert.False(_Programa.Mensajes.Any(m => m.Contains("Exception") || m.Contains("error inesperado")), vPantalla[0] + ": " + string.Join(" | ", _Programa.Mensajes));
+                    Assert.True(vAbiertas.Contains(vPantalla[1]), vPantalla[0] + " [" + string.Join(",", vAbiertas) + "] " + string.Join(" | ", _Programa.Mensajes));
+                }
+            }
+            finally
+            {
+                clsDatosGlobales.GInfoZafraActiva = null;
+                new clsZafra().EliminarZafra(vZafra.IdZafra, vIdEmpresa);
+                new clsACPeriodos().EliminarACPeriodos(vPeriodo.IdPeriodo, vIdEmpresa);
             }
         }
     }
