@@ -3,7 +3,7 @@
 -- clsInfoLotesClienteCania, clsInfoLoteFechas, clsInfoGallaza, clsInfoTarifaAcarreo, clsInfoTarifaCorta,
 -- clsInfoTipoPropiedad; DALCheques.clsClienteCania, clsLotesClienteCania, clsLoteFechas, clsGallaza,
 -- clsTarifaAcarreo, clsTarifaCorta, clsTipoPropiedad, clsZafra, clsCania; frmClientesCania, frmInfoLote,
--- frmAbrirCerrarLote, frmGestionLotes, frmGallaza, frmTarifasAcarreo, frmTarifasCorta, frmZafra, frmRomana).
+-- frmAbrirCerrarLote, frmGestionLotes, frmExportarDatos, frmGallaza, frmTarifasAcarreo, frmTarifasCorta, frmZafra, frmRomana).
 -- El cliente de caña es un proveedor (Proveedores, alta por clsProveedores) más esta ficha, por empresa.
 USE Cheques;
 
@@ -71,6 +71,16 @@ CREATE OR REPLACE VIEW V_Buscar_ClientesCania AS
            c.IDTecle AS _IdTecle, c.AnalisisCliente AS _AnalisisCliente, c.IdEmpresa AS _IdEmpresa
     FROM ClienteCania c
     JOIN Proveedores p ON p.IdProveedor = c.IdProveedor AND p.IdEmpresa = c.IdEmpresa;
+
+-- Exportar los clientes de caña a Excel (frmExportarDatos.ConsultasExportar.ClientesCaña, Proc_Exportacion_Ejecutar).
+CREATE OR REPLACE VIEW `vExportarClientesCaña` AS
+    SELECT c.IdEmpresa, c.Codigo, p.NombreProveedor AS Nombre, p.Cedula, p.Telefono, c.AreaFinca, c.Produccion,
+           IFNULL(g.Descripcion, '') AS Tecle, IFNULL(ta.Descripcion, '') AS TarifaAcarreo, c.MontoAcarreoCamion,
+           c.AnalisisCliente, c.FacturarLabor
+    FROM ClienteCania c
+    JOIN Proveedores p ON p.IdProveedor = c.IdProveedor AND p.IdEmpresa = c.IdEmpresa
+    LEFT JOIN Gallaza g ON g.IdTecle = c.IDTecle AND g.IdEmpresa = c.IdEmpresa
+    LEFT JOIN TarifaAcarreo ta ON ta.IdTarifaAcarreo = c.IDTarifaAcarreo AND ta.IdEmpresa = c.IdEmpresa;
 
 DELIMITER $$
 

@@ -536,26 +536,33 @@ CREATE OR REPLACE PROCEDURE Proc_BIO_AsignacionRecorridos_Historico(pIdRecorrido
     pFechaDesde DATETIME, pFechaHasta DATETIME, pEstado INT, pIdMaquina BIGINT)
 BEGIN
     IF pTipoInspeccion IN (0, 3) THEN
-        SELECT a.IdRecorrido, a.IdEmpresa, a.Fecha, a.Turno, BIO_DTurno(a.Turno) AS DTurno, a.Estado,
+        SELECT a.IdRecorrido, a.IdEmpresa, a.Fecha, a.Turno, BIO_DTurno(a.Turno) AS DTurno, a.Tecnico1,
+               IFNULL(u1.NombreUsuario, a.Tecnico1) AS DTecnico1, a.Tecnico2, IFNULL(u2.NombreUsuario, a.Tecnico2) AS DTecnico2, a.Estado,
                IF(a.Estado = 1, 'Finalizado', 'Pendiente') AS DEstado, f.IdMaquina, m.Codigo, m.Nombre, m.DetalleInspeccionFugas,
                f.PresentaFuga, IF(f.PresentaFuga, 'Sí', 'No') AS DPresentaFuga, f.Correccion, IF(f.Correccion, 'Sí', 'No') AS DCorreccion,
                f.Observaciones, 'Ver' AS VerDetalle, 'Ver' AS VerObservaciones
         FROM BIO_AsignacionRecorridos a
         JOIN BIO_InspeccionFugas f ON f.IdRecorrido = a.IdRecorrido AND f.IdEmpresa = a.IdEmpresa
         LEFT JOIN BIO_Maquinas m ON m.IdMaquina = f.IdMaquina AND m.IdEmpresa = f.IdEmpresa
+        LEFT JOIN Usuario u1 ON u1.LoginName = a.Tecnico1
+        LEFT JOIN Usuario u2 ON u2.LoginName = a.Tecnico2
         WHERE a.IdEmpresa = pIdEmpresa AND a.TipoInspeccion = pTipoInspeccion AND (pIdRecorrido = -1 OR a.IdRecorrido = pIdRecorrido)
           AND DATE(a.Fecha) BETWEEN DATE(pFechaDesde) AND DATE(pFechaHasta) AND (pEstado = -1 OR a.Estado = pEstado)
           AND (pIdMaquina = -1 OR f.IdMaquina = pIdMaquina)
         ORDER BY a.Fecha, m.Codigo;
     ELSEIF pTipoInspeccion = 1 THEN
         SELECT a.IdRecorrido, a.IdEmpresa, a.Fecha, DATE_FORMAT(a.Fecha, '%d/%m/%Y') AS LFecha, a.Turno, BIO_DTurno(a.Turno) AS DTurno,
+               a.Tecnico1, IFNULL(u1.NombreUsuario, a.Tecnico1) AS DTecnico1, a.Tecnico2, IFNULL(u2.NombreUsuario, a.Tecnico2) AS DTecnico2,
                a.Estado, IF(a.Estado = 1, 'Finalizado', 'Pendiente') AS DEstado, d.IdMaquina, m.Codigo, m.Nombre,
-               e.MonitoreoJuntaTeorica_Hora, e.MonitoreoJuntaTeorica_TempC, e.RevisionMallasMolino_EnUso, e.RevisionMallasMolino_Reparada,
+               e.MonitoreoJuntaTeorica_Hora, e.MonitoreoJuntaTeorica_TempC, e.RevisionMallasMolino_Cant125, e.RevisionMallasMolino_Cant080,
+               e.RevisionMallasMolino_Cant1, e.RevisionMallasMolino_EnUso, e.RevisionMallasMolino_Reparada,
                d.Motor_LL, d.Motor_Carcaza, d.Motor_LC, d.Munoneras_LC_LD, d.Munoneras_LL_LI, d.Transmision_Fajas, d.Transmision_Reductor
         FROM BIO_AsignacionRecorridos a
         JOIN BIO_InspeccionTemperaturasDet d ON d.IdRecorrido = a.IdRecorrido AND d.IdEmpresa = a.IdEmpresa
         LEFT JOIN BIO_InspeccionTemperaturasEnc e ON e.IdRecorrido = a.IdRecorrido AND e.IdEmpresa = a.IdEmpresa
         LEFT JOIN BIO_Maquinas m ON m.IdMaquina = d.IdMaquina AND m.IdEmpresa = d.IdEmpresa
+        LEFT JOIN Usuario u1 ON u1.LoginName = a.Tecnico1
+        LEFT JOIN Usuario u2 ON u2.LoginName = a.Tecnico2
         WHERE a.IdEmpresa = pIdEmpresa AND a.TipoInspeccion = 1 AND (pIdRecorrido = -1 OR a.IdRecorrido = pIdRecorrido)
           AND DATE(a.Fecha) BETWEEN DATE(pFechaDesde) AND DATE(pFechaHasta) AND (pEstado = -1 OR a.Estado = pEstado)
           AND (pIdMaquina = -1 OR d.IdMaquina = pIdMaquina)
