@@ -190,16 +190,16 @@ BEGIN
     ORDER BY l.IdLote;
 END $$
 
--- pEstado (clsInfoLotesClienteCania.Estados): -1 Todos, -2 Activos (no finalizados ni inactivos),
--- 5 Estado (cualquiera, con la columna Estado), otro valor: ese estado.
+-- pEstado (clsInfoLotesClienteCania.Estados): -1 Todos, -2 Activos (no finalizados ni inactivos; frmClientesCania
+-- guarda el lote 1 del cliente nuevo con Estado Activos), 5 Estado (cualquiera, con la columna Estado), otro valor: ese estado.
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_LotesClienteCania(pIdEmpresa INT, pIdProveedor BIGINT, pEstado INT)
 BEGIN
     SELECT l.IdLote AS Codigo, l.Descripcion, l.Area,
-           CASE l.Estado WHEN 0 THEN 'Pendiente' WHEN 1 THEN 'Iniciado' WHEN 2 THEN 'Finalizado' WHEN 3 THEN 'Inactivo'
-                         ELSE 'Disponible' END AS Estado
+           CASE l.Estado WHEN -2 THEN 'Activo' WHEN 0 THEN 'Pendiente' WHEN 1 THEN 'Iniciado' WHEN 2 THEN 'Finalizado'
+                         WHEN 3 THEN 'Inactivo' ELSE 'Disponible' END AS Estado
     FROM LotesClienteCania l
     WHERE l.IdEmpresa = pIdEmpresa AND l.IdProveedor = pIdProveedor
-      AND (pEstado IN (-1, 5) OR (pEstado = -2 AND l.Estado IN (0, 1)) OR l.Estado = pEstado)
+      AND (pEstado IN (-1, 5) OR (pEstado = -2 AND l.Estado IN (-2, 0, 1)) OR l.Estado = pEstado)
     ORDER BY l.IdLote;
 END $$
 
