@@ -441,11 +441,11 @@ BEGIN
     END IF;
 END $$
 
--- Aprobaciones de la orden (usuario vacío: todas).
+-- Aprobaciones de la orden (usuario vacío: todas); ImgEstado es la celda del ícono de frmBIO_VerAprobadores.
 CREATE OR REPLACE PROCEDURE Proc_BIO_OrdenesAprobacion_Seleccionar(pIdOrden BIGINT, pIdEmpresa INT, pUsuarioAprobo VARCHAR(50))
 BEGIN
     SELECT a.IdOrden, a.IdEmpresa, a.UsuarioAprobacion, IFNULL(u.NombreUsuario, a.UsuarioAprobacion) AS NombreUsuario,
-           a.FechaAprobacion, IFNULL(a.Motivo, '') AS Motivo, a.Estado
+           a.FechaAprobacion, IFNULL(a.Motivo, '') AS Motivo, a.Estado, '' AS ImgEstado
     FROM BIO_OrdenesAprobacion a
     LEFT JOIN Usuario u ON u.LoginName = a.UsuarioAprobacion
     WHERE a.IdOrden = pIdOrden AND a.IdEmpresa = pIdEmpresa
