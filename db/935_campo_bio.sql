@@ -5,7 +5,8 @@
 -- frmBIO_FinalizarOrenTrabajo, frmBIO_OrdenTrabajo, frmBIO_SolicitudTrabajo, frmBIO_VerAprobadores,
 -- frmBIO_Parte, frmBIO_Preventivo, frmBIO_CopiarPreventivo, frmBIO_ListaPreventivos, frmBIO_VistaPrevia,
 -- frmBIO_AsignacionRecorrido, frmBIO_MisAsignaciones, frmBIO_InspeccionTemperaturas, frmBIO_InspeccionFugas,
--- frmBIO_InspeccionLubricacionFinalizar, frmBIO_ConsultaMaquina). Tablas de la primera parte en db/653.
+-- frmBIO_InspeccionLubricacionFinalizar, frmBIO_ConsultaMaquina) y el plan anual de preventivos impreso. Tablas de la
+-- primera parte en db/653.
 USE Cheques;
 
 CREATE TABLE IF NOT EXISTS BIO_Partes (
@@ -785,6 +786,31 @@ BEGIN
     WHERE l.IdEmpresa = pIdEmpresa AND (pIdAsignacion = -1 OR a.IdAsignacion = pIdAsignacion)
       AND DATE(IFNULL(a.Fecha, l.FechaEjecucion)) BETWEEN DATE(pFechaDesde) AND DATE(pFechaHasta)
     ORDER BY IFNULL(a.Fecha, l.FechaEjecucion), m.Codigo;
+END $$
+
+-- Plan anual de preventivos impreso (frmBIO_VistaPrevia.VistaPrevia, rptPlanAnualPreventivos): cada trabajo del plan
+-- con el tiempo en los meses del año de pMesAnioInicio en que le toca.
+CREATE OR REPLACE PROCEDURE Rpt_BIO_Preventivos_Anual(pIdEmpresa INT, pMesAnioInicio DATETIME)
+BEGIN
+    SELECT p.IdPreventivo, p.IdMaquina, m.Codigo, m.Nombre, IFNULL(pa.Descripcion, 'General') AS Parte, p.IdTipoTrabajo,
+           IFNULL(t.Codigo, '') AS CodTipoTrabajo, IFNULL(t.Descripcion, '') AS TipoTrabajo, p.FrecuenciaMensual, p.Tiempo,
+           YEAR(pMesAnioInicio) AS Anio,
+           MAX(IF(x.Mes = 1, p.Tiempo, NULL)) AS Mes1, MAX(IF(x.Mes = 2, p.Tiempo, NULL)) AS Mes2, MAX(IF(x.Mes = 3, p.Tiempo, NULL)) AS Mes3,
+           MAX(IF(x.Mes = 4, p.Tiempo, NULL)) AS Mes4, MAX(IF(x.Mes = 5, p.Tiempo, NULL)) AS Mes5, MAX(IF(x.Mes = 6, p.Tiempo, NULL)) AS Mes6,
+           MAX(IF(x.Mes = 7, p.Tiempo, NULL)) AS Mes7, MAX(IF(x.Mes = 8, p.Tiempo, NULL)) AS Mes8, MAX(IF(x.Mes = 9, p.Tiempo, NULL)) AS Mes9,
+           MAX(IF(x.Mes = 10, p.Tiempo, NULL)) AS Mes10, MAX(IF(x.Mes = 11, p.Tiempo, NULL)) AS Mes11, MAX(IF(x.Mes = 12, p.Tiempo, NULL)) AS Mes12
+    FROM BIO_Preventivo p
+    JOIN BIO_Maquinas m ON m.IdMaquina = p.IdMaquina AND m.IdEmpresa = p.IdEmpresa
+    LEFT JOIN BIO_Partes pa ON pa.IdParte = p.IdParte AND pa.IdEmpresa = p.IdEmpresa
+    LEFT JOIN BIO_TipoTrabajo t ON t.IdTipoTrabajo = p.IdTipoTrabajo AND t.IdEmpresa = p.IdEmpresa
+    LEFT JOIN (SELECT 1 AS Mes UNION SELECT 2 UNION SELECT 3 UNION SELECT 4 UNION SELECT 5 UNION SELECT 6
+               UNION SELECT 7 UNION SELECT 8 UNION SELECT 9 UNION SELECT 10 UNION SELECT 11 UNION SELECT 12) x
+           ON TIMESTAMPDIFF(MONTH, DATE_FORMAT(p.MesAnioInicio, '%Y-%m-01'), MAKEDATE(YEAR(pMesAnioInicio), 1) + INTERVAL (x.Mes - 1) MONTH) >= 0
+          AND MOD(TIMESTAMPDIFF(MONTH, DATE_FORMAT(p.MesAnioInicio, '%Y-%m-01'), MAKEDATE(YEAR(pMesAnioInicio), 1) + INTERVAL (x.Mes - 1) MONTH),
+                  GREATEST(p.FrecuenciaMensual, 1)) = 0
+    WHERE p.IdEmpresa = pIdEmpresa AND p.Estado = 0
+    GROUP BY p.IdPreventivo, p.IdMaquina, m.Codigo, m.Nombre, pa.Descripcion, p.IdTipoTrabajo, t.Codigo, t.Descripcion, p.FrecuenciaMensual, p.Tiempo
+    ORDER BY m.Codigo, Parte, CodTipoTrabajo;
 END $$
 
 DELIMITER ;
