@@ -90,10 +90,11 @@ BEGIN
            pEsCosechadora, pPorcCorta);
 END $$
 
+-- pReciboCortador -1: todos los cortadores del recibo (al borrarlo o al volver a guardar su lista).
 CREATE OR REPLACE PROCEDURE Proc_ComprobanteCaniaCorta_Eliminar(pIdComprobante BIGINT, pReciboCortador BIGINT, pIdEmpresa INT)
 BEGIN
     DELETE FROM ComprobanteCaniaCorta
-    WHERE IdComprobante = pIdComprobante AND ReciboCortador = pReciboCortador AND IdEmpresa = pIdEmpresa;
+    WHERE IdComprobante = pIdComprobante AND (pReciboCortador = -1 OR ReciboCortador = pReciboCortador) AND IdEmpresa = pIdEmpresa;
 END $$
 
 -- Rebajos manuales: por cliente, el peso neto y la suma de los montos de sus comprobantes del rango.

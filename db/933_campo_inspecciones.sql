@@ -296,11 +296,12 @@ BEGIN
     WHERE IdComprobante = pIdComprobante AND IdColilla = pIdColilla AND IdEmpresa = pIdEmpresa;
 END $$
 
--- pEstado -1: la colilla en cualquier estado.
+-- pIdColilla -1: todas las colillas del recibo (clsComprobanteCania.EliminarComprobanteCania); pEstado -1: en cualquier estado.
 CREATE OR REPLACE PROCEDURE Proc_Muestra_Eliminar(pIdComprobante BIGINT, pIdColilla INT, pIdEmpresa INT, pEstado INT)
 BEGIN
     DELETE FROM Muestra
-    WHERE IdComprobante = pIdComprobante AND IdColilla = pIdColilla AND IdEmpresa = pIdEmpresa AND (pEstado = -1 OR Estado = pEstado);
+    WHERE IdComprobante = pIdComprobante AND (pIdColilla = -1 OR IdColilla = pIdColilla) AND IdEmpresa = pIdEmpresa
+      AND (pEstado = -1 OR Estado = pEstado);
 END $$
 
 -- Antes de generar el resumen del día: quita las muestras del día que quedaron sin análisis (Estado 0).

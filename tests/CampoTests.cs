@@ -123,6 +123,57 @@ namespace Tests
         }
 
         [Fact]
+        public void LaMuestraAnalizadaDelReciboDelDiaDaLaLiquidacionDelLoteDelCliente()
+        {
+            const int IdEmpresa = 9504;
+            clsZafra vZafras = new clsZafra();
+            clsInfoZafra vZafra = new clsInfoZafra(IdEmpresa, DateTime.Today.AddDays(-2), DateTime.Today.AddDays(90), clsInfoZafra.Estados.Activo, "Zafra 9504", 0, 0);
+            vZafras.InsertarZafra(vZafra);
+            clsInfoClienteCania vCliente = new clsInfoClienteCania(IdEmpresa, "CAÑERO 9504", 95041, -1, -1, -1, -1, 10, 0, 0, 0, 0, -1, 0, 0,
+                clsInfoCheque.Tipos.Cheque, "", "", false, false, 0, 0, 0);
+            new clsClienteCania().InsertarClienteCania(vCliente, "1-9504-0001", "", -1);
+            // frmClientesCania guarda con el cliente su lote 1; la romana pesa el recibo a la fecha del día (dtpFecha.Date).
+            new clsLotesClienteCania().InsertarModificarLotesClienteCania(new clsInfoLotesClienteCania(1, vCliente.IdProveedor, IdEmpresa, 1,
+                clsInfoLotesClienteCania.Estados.Activos, -1, -1, ""));
+            clsInfoComprobanteCania vRecibo = new clsInfoComprobanteCania(IdEmpresa, "1-", vCliente.IdProveedor, 30000, 10000, DateTime.Today,
+                -1, -1, clsInfoComprobanteCania.TiposCorta.Corta, 1, "romana", 0, 0, 0, 0, 0, 0, 0, vZafra.IdZafra, -1, -1, "");
+            new DALCheques.clsComprobanteCania().InsertarComprobanteCania(vRecibo);
+            clsMuestra vMuestras = new clsMuestra();
+            clsComprobanteResumenCania vLiquidacion = new clsComprobanteResumenCania();
+            try
+            {
+                // Colilla tomada en la romana y otra que el laboratorio nunca analizó (se descarta al liquidar).
+                vMuestras.InsertarMuestra(new clsInfoMuestra(vRecibo.IdComprobante, 1, IdEmpresa, 0, 0, 0, 0, clsInfoMuestra.Estados.SinAnalisisLaboratorio, 0, 0));
+                vMuestras.InsertarMuestra(new clsInfoMuestra(vRecibo.IdComprobante, 2, IdEmpresa, 0, 0, 0, 0, clsInfoMuestra.Estados.SinAnalisisLaboratorio, 0, 0));
+                vMuestras.ModificarMuestra(new clsInfoMuestra(vRecibo.IdComprobante, 1, IdEmpresa, 20, 70, 12, 3, clsInfoMuestra.Estados.ConAnalisisLaboratorio, 500, 10));
+
+                clsInfoListaConfiguraciones vParametros = new clsInfoListaConfiguraciones();
+                vParametros.FactorEfecienciaCania = 1;
+                vParametros.FactorPolarizacionCania = 1;
+                vParametros.FactorBrixCania = 1;
+                vParametros.FactorAzucarCania = 1;
+                vParametros.FactorMielCania = 1;
+                vLiquidacion.GenerarComprobanteResumenCania(IdEmpresa, DateTime.Today, vParametros, vZafra.IdZafra);
+
+                Assert.Single(vMuestras.CargarMuestra(IdEmpresa, vRecibo.IdComprobante).Tables[0].Rows.Cast<DataRow>());
+                DataRow vFila = vLiquidacion.CargarComprobanteResumenCania(IdEmpresa, DateTime.Today, vZafra.IdZafra).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(vCliente.IdProveedor, Convert.ToInt64(vFila["IdProveedor"]));
+                Assert.Equal(1, Convert.ToInt32(vFila["IdLote"]));
+                Assert.Equal(20000, Convert.ToDouble(vFila["PesoNeto"]), 2);
+                Assert.Equal(95041, Convert.ToInt32(vFila["Codigo"]));
+                Assert.True((bool)vFila["CK"]);
+            }
+            finally
+            {
+                foreach (DataRow vResumen in vLiquidacion.CargarComprobanteResumenCania(IdEmpresa, DateTime.Today, vZafra.IdZafra).Tables[0].Rows)
+                    vLiquidacion.EliminarComprobanteResumenCania(Convert.ToInt32(vResumen["IDComprobanteResumen"]), IdEmpresa);
+                new clsComprobanteCania().EliminarComprobanteCania(vRecibo.IdComprobante, IdEmpresa);
+                new clsClienteCania().EliminarClienteCania(vCliente.IdProveedor, IdEmpresa);
+                vZafras.EliminarZafra(vZafra.IdZafra, IdEmpresa);
+            }
+        }
+
+        [Fact]
         public void LaFacturaDelAcueductoPagadaConUnReciboQuedaConSuSaldoYNoSeRefactura()
         {
             const int IdEmpresa = 9502;
