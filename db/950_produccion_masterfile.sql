@@ -132,7 +132,7 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_MasterFile_Seleccionar(pIdMaster BIGINT, pNumPlano VARCHAR(200), pIdEmpresa INT, pVersion INT)
 BEGIN
     SELECT m.IdMaster, m.IdEmpresa, m.Version, m.Fecha, m.NumPlano, m.Descripcion, m.Observaciones, m.CantPiezas, m.Estado,
-           m.IdProveedor, p.Nombre AS NombreCliente, m.FechaCreacion,
+           m.IdProveedor, p.NombreProveedor AS NombreCliente, m.FechaCreacion,
            CAST(CASE WHEN m.UsuarioCreacion REGEXP '^[0-9]{4}-' THEN m.UsuarioCreacion END AS DATETIME) AS UsuarioCreacion,
            m.CostoTotal, m.Impuesto, m.PrecioFinal, m.Precio, m.IdArticulo, m.CodigoMoneda, m.TipoCambio, m.NumParte,
            m.Revision, m.NumHoja, m.PorcUtilidad, m.IdEmpleado, m.Notas
@@ -149,7 +149,7 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_MasterFile(pIdEmpresa INT)
 BEGIN
     SELECT m.IdMaster AS _IdMaster, m.Version AS _Version, m.PrecioFinal AS _PrecioFinal, m.NumPlano, m.NumParte,
-           m.Version, m.Descripcion, p.Nombre AS Cliente, m.Fecha, m.PrecioFinal
+           m.Version, m.Descripcion, p.NombreProveedor AS Cliente, m.Fecha, m.PrecioFinal
     FROM MasterFile m
     LEFT JOIN Proveedores p ON p.IdProveedor = m.IdProveedor AND p.IdEmpresa = m.IdEmpresa
     WHERE m.IdEmpresa = pIdEmpresa
