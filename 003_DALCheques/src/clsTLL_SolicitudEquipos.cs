@@ -15,12 +15,12 @@ namespace DALCheques
         public clsTLL_SolicitudEquipos() { }
 
         /// <summary>
-        /// The insert sends equipment, company and notes only. The update and delete below also
-        /// pass a request id.
+        /// The insert sends the request id too, as the update and delete below do (it was left out,
+        /// and the equipment then belonged to no request).
         /// </summary>
         public void InsertarTLL_SolicitudEquipos(clsInfoTLL_SolicitudEquipos pInfoSolicitudEquipos)
         {
-            clsConexionBD.ExecuteNonQuery("Proc_TLL_SolicitudEquipos_Insertar", pInfoSolicitudEquipos.IdEquipo, pInfoSolicitudEquipos.IdEmpresa, pInfoSolicitudEquipos.Observaciones);
+            clsConexionBD.ExecuteNonQuery("Proc_TLL_SolicitudEquipos_Insertar", pInfoSolicitudEquipos.IdEquipo, pInfoSolicitudEquipos.IdEmpresa, pInfoSolicitudEquipos.IdSolicitud, pInfoSolicitudEquipos.Observaciones);
         }
 
         /// <summary>
