@@ -69,14 +69,16 @@ BEGIN
     WHERE IdEmpresa = pIdEmpresa AND IdSolicitud = pIdSolicitud AND (pIdEquipo = -1 OR IdEquipo = pIdEquipo);
 END //
 
--- The request's equipment with its current owner.
+-- The request's equipment with its latest owner.
 CREATE OR REPLACE PROCEDURE Proc_TLL_SolicitudEquipos_Seleccionar(pIdEmpresa INT, pIdSolicitud BIGINT)
 BEGIN
     SELECT s.IdSolicitud, s.IdEquipo, s.IdEmpresa, e.Codigo, e.Descripcion, s.Observaciones,
            IF(IFNULL(s.Observaciones, '') = '', '', 'Ver') AS VerObservaciones, o.IdProveedor, p.NombreProveedor, o.FechaDesde, o.FechaHasta
     FROM TLL_SolicitudEquipos s
     JOIN TLL_EquiposCliente e ON e.IdEquipo = s.IdEquipo AND e.IdEmpresa = s.IdEmpresa
-    LEFT JOIN TLL_EquiposClientesPropietarios o ON o.IdEquipo = s.IdEquipo AND o.IdEmpresa = s.IdEmpresa AND o.FechaHasta IS NULL
+    LEFT JOIN TLL_EquiposClientesPropietarios o ON o.IdEquipo = s.IdEquipo AND o.IdEmpresa = s.IdEmpresa
+         AND o.FechaDesde = (SELECT MAX(o2.FechaDesde) FROM TLL_EquiposClientesPropietarios o2 WHERE o2.IdEquipo = s.IdEquipo
+                             AND o2.IdEmpresa = s.IdEmpresa)
     LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor AND p.IdEmpresa = o.IdEmpresa
     WHERE s.IdEmpresa = pIdEmpresa AND s.IdSolicitud = pIdSolicitud
     ORDER BY e.Codigo;

@@ -1,0 +1,94 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using BLLCheques;
+using InfoCheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Producción, ingeniería de precisión y taller (db/950-954) por la capa de negocio, como los une el programa.
+    /// </summary>
+    public class ProduccionTests
+    {
+        private const int IdEmpresa = 9510;
+
+        [Fact]
+        public void AprobarLaOrdenDeTrabajoLeCopiaLaVersionDelMasterFile()
+        {
+            clsInfoArticulos vArticulo = new clsInfoArticulos(IdEmpresa, "¢") { Codigo = "INS-9510", Descripcion = "Lamina de acero", Costo = 12.5 };
+            new clsArticulos().InsertarArticulos(vArticulo, "supervisor", "");
+            long vIdArticulo = vArticulo.IdArticulo;
+            clsMasterFile vMasterFile = new clsMasterFile();
+            clsInfoMasterFile vPlano = new clsInfoMasterFile(IdEmpresa, DateTime.Today, "PL-9510", "Soporte", "Observación", 10,
+                clsInfoMasterFile.Estados.Proyectado, 1, DateTime.Today, DateTime.Today, 0, 0, 0, 0, -1, 1, "¢", 1, "P-1", "A", "1", 0, -1, "");
+            vMasterFile.InsertarMasterFile(vPlano, "supervisor");
+            clsOrdenTrabajoProd vOrdenes = new clsOrdenTrabajoProd();
+            clsInfoOrdenTrabajoProd vOrden = new clsInfoOrdenTrabajoProd(-1, IdEmpresa, vPlano.IdMaster, -1, 1, "OT-9510", 0, "¢", "supervisor", "",
+                DateTime.Today, DateTime.Today, 10, 0, 0, 1, 0, "", -1, -1);
+            try
+            {
+                Assert.True(vMasterFile.ExistePlanoMasterFile("PL-9510", IdEmpresa, -1));
+                Assert.Equal(2, vMasterFile.CargarMasterFileConsecutivoVersion(vPlano.IdMaster, IdEmpresa, 1));
+
+                clsInfoMasterFileProcesos vProceso = new clsInfoMasterFileProcesos(vPlano.IdMaster, IdEmpresa, 7, 1, "Cortar", 1, -1);
+                new clsMasterFileProcesos().InsertarMasterFileProcesos(vProceso);
+                Assert.Equal(1, vProceso.IdProcesoDetalle);
+                new clsMasterFileProcesoXRubro().InsertarMasterFileProcesoXRubro(new clsInfoMasterFileProcesoXRubro(vPlano.IdMaster, IdEmpresa, 1,
+                    -1, vProceso.IdProcesoDetalle, 3, "01:30:00", -1, "", ""));
+                clsInfoMasterFileArticulos vInsumo = new clsInfoMasterFileArticulos(vPlano.IdMaster, IdEmpresa, vIdArticulo, 2, 12.5, "", 25,
+                    vProceso.IdProcesoDetalle, 1, -1);
+                new clsMasterFileArticulos().InsertarMasterFileArticulos(vInsumo);
+                Assert.Equal(1, vInsumo.IdDetalleArticulo);
+
+                vOrdenes.InsertarOrdenTrabajoProd(vOrden);
+                vOrdenes.InsertaObjetosOTdeMF(vOrden.IdOrdenTrabajo, IdEmpresa, vPlano.IdMaster, 1);
+
+                DataRow vLinea = new clsOrdenTrabajoProdArticulos().CargarOrdenTrabajoProdArticulos(vOrden.IdOrdenTrabajo, IdEmpresa, -1, -1)
+                    .Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("INS-9510", vLinea["Codigo"]);
+                Assert.Equal(25, Convert.ToDouble(vLinea["CostoFinal"]), 2);
+                Assert.Equal("Cortar", new clsOrdenTrabajoProdProcesos().CargarOrdenTrabajoProdProcesos(-1, vOrden.IdOrdenTrabajo, IdEmpresa, -1)
+                    .Tables[0].Rows[0]["Detalle"]);
+                Assert.Equal("01:30:00", new clsOrdenTrabajoProdProcesoXRubro().CargarOrdenTrabajoProdProcesoXRubro(IdEmpresa, vOrden.IdOrdenTrabajo,
+                    vProceso.IdProcesoDetalle, -1).Tables[0].Rows[0]["CantMinutos"]);
+            }
+            finally
+            {
+                if (vOrden.IdOrdenTrabajo > 0) vOrdenes.EliminarOrdenTrabajoProd(vOrden.IdOrdenTrabajo, IdEmpresa);
+                vMasterFile.EliminarMasterFile(vPlano.IdMaster, IdEmpresa, 1);
+                new clsArticulos().EliminarArticulos(vIdArticulo, IdEmpresa);
+            }
+            Assert.Null(vMasterFile.CargarMasterFile(vPlano.IdMaster, "", IdEmpresa, 1));
+        }
+
+        [Fact]
+        public void LaSolicitudDelTallerGuardaSusEquipos()
+        {
+            clsTLL_EquiposCliente vEquipos = new clsTLL_EquiposCliente();
+            clsInfoTLL_EquiposCliente vEquipo = new clsInfoTLL_EquiposCliente(-1, IdEmpresa, "EQ-9510", "Compresor", "");
+            vEquipos.InsertarTLL_EquiposCliente(vEquipo, new List<clsInfoTLL_EquiposClientesPropietarios>());
+            clsTLL_Solicitud vSolicitudes = new clsTLL_Solicitud();
+            clsInfoTLL_Solicitud vSolicitud = new clsInfoTLL_Solicitud(IdEmpresa, "S-9510", clsInfoTLL_Solicitud.Estados.Solicitada, 0, 0, 0, 1,
+                "Revisión", "", DateTime.Now, DateTime.Now, -1, -1, "", false, false, false, clsInfoTLL_Solicitud.TiposSolitud.Trabajo);
+            vSolicitudes.InsertarTLL_Solicitud(vSolicitud, new List<clsInfoTLL_SolicitudEquipos> {
+                new clsInfoTLL_SolicitudEquipos(vEquipo.IdEquipo, IdEmpresa, -1, "No arranca") }, "supervisor");
+            try
+            {
+                DataRow vFila = new clsTLL_SolicitudEquipos().CargarTLL_SolicitudEquipos(IdEmpresa, vSolicitud.IdSolicitud)
+                    .Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("EQ-9510", vFila["Codigo"]);
+                Assert.Equal("No arranca", vFila["Observaciones"]);
+            }
+            finally
+            {
+                vSolicitudes.EliminarTLL_Solicitud((int)vSolicitud.IdSolicitud, IdEmpresa);
+                vEquipos.EliminarTLL_EquiposCliente(vEquipo.IdEquipo, IdEmpresa);
+            }
+            Assert.Equal(0, new clsTLL_SolicitudEquipos().CargarTLL_SolicitudEquipos(IdEmpresa, vSolicitud.IdSolicitud).Tables[0].Rows.Count);
+        }
+    }
+}
