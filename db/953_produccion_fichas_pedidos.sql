@@ -49,11 +49,12 @@ BEGIN
     FROM Articulos WHERE IdEmpresa = pIdEmpresa;
 END //
 
--- Next code of a finished product made from a master file (same numbering).
+-- Next number of a finished product made from a master file (frmListadoOrdenTrabajoProd pads it after its prefix):
+-- the highest trailing number of the company's manufactured articles (clsInfoArticulos.Tipos.Manufactura) plus one.
 CREATE OR REPLACE PROCEDURE Proc_Articulos_Consecutivo_ProductoTerminado(pIdEmpresa INT)
 BEGIN
-    SELECT CAST(IFNULL(MAX(CASE WHEN Codigo REGEXP '^[0-9]+$' THEN CAST(Codigo AS UNSIGNED) END), 0) + 1 AS CHAR) AS Consecutivo
-    FROM Articulos WHERE IdEmpresa = pIdEmpresa;
+    SELECT CAST(IFNULL(MAX(CAST(REGEXP_SUBSTR(Codigo, '[0-9]+$') AS UNSIGNED)), 0) + 1 AS CHAR) AS Consecutivo
+    FROM Articulos WHERE IdEmpresa = pIdEmpresa AND Tipo = 18;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_TemporadaArticulo_Seleccionar(pIdEmpresa INT, pIdArticulo BIGINT)
