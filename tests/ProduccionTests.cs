@@ -90,5 +90,45 @@ namespace Tests
             }
             Assert.Equal(0, new clsTLL_SolicitudEquipos().CargarTLL_SolicitudEquipos(IdEmpresa, vSolicitud.IdSolicitud).Tables[0].Rows.Count);
         }
+
+        [Fact]
+        public void ElProcesoDeUnaOrdenDeProduccionTomaSusCantidadesPorColorYTalla()
+        {
+            const int IdProceso = 1;
+            clsInfoArticulos vArticulo = new clsInfoArticulos(IdEmpresa, "¢") { Codigo = "CAM-9510", Descripcion = "Camisa" };
+            clsArticulos vArticulos = new clsArticulos();
+            vArticulos.InsertarArticulos(vArticulo, "supervisor", "");
+            vArticulos.InsertarColor(new clsInfoArticuloColor(vArticulo.IdArticulo, IdEmpresa, 1, true));
+            vArticulos.InsertarColor(new clsInfoArticuloColor(vArticulo.IdArticulo, IdEmpresa, 2, true));
+            vArticulos.InsertarTalla(new clsInfoArticuloTalla(vArticulo.IdArticulo, IdEmpresa, 5, true));
+            clsInfoLineaProduccion vLinea = new clsInfoLineaProduccion(IdEmpresa, vArticulo.IdArticulo, "Camisas", clsInfoLineaProduccion.Estados.Activo,
+                0, 0, "supervisor", DateTime.Today, 0, 0, 0, -1, -1, -1, -1, 0);
+            new clsLineaProduccion().InsertarLineaProduccion(vLinea);
+            clsOrdenProduccion vOrdenes = new clsOrdenProduccion();
+            clsInfoOrdenProduccion vOrden = new clsInfoOrdenProduccion(IdEmpresa, vOrdenes.ConsecutivoOrdenProduccion(IdEmpresa).ToString(), vLinea.IdLinea,
+                DateTime.Today, clsInfoOrdenProduccion.Estados.Pendiente, IdProceso, "", "supervisor");
+            vOrdenes.InsertarOrdenProduccion(vOrden);
+            clsOrdenProduccionCantidad vCantidades = new clsOrdenProduccionCantidad();
+            try
+            {
+                // Nothing entered yet: the process lists each colour and size of the line's article with zero.
+                DataTable vVacias = vCantidades.CargarOrdenProduccionCantidad(IdEmpresa, vOrden.IdOrden, IdProceso).Tables[0];
+                Assert.Equal(new[] { "1/5", "2/5" }, vVacias.Rows.Cast<DataRow>().Select(r => r["IdColor"] + "/" + r["IdTalla"]));
+                Assert.All(vVacias.Rows.Cast<DataRow>(), r => Assert.Equal(0, Convert.ToDouble(r["CantidadIngreso"])));
+
+                vCantidades.InsertarOrdenProduccionCantidad(new clsInfoOrdenProduccionCantidad(IdEmpresa, vOrden.IdOrden, IdProceso, 2, 5, 12, 10));
+                DataRow vGuardada = vCantidades.CargarOrdenProduccionCantidad(IdEmpresa, vOrden.IdOrden, IdProceso).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(12, Convert.ToDouble(vGuardada["CantidadIngreso"]), 2);
+                Assert.Equal(10, Convert.ToDouble(vGuardada["CantidadSalida"]), 2);
+                Assert.Equal(vOrden.Codigo, vOrdenes.BusquedaOrdenProduccion(IdEmpresa, clsInfoOrdenProduccion.Estados.Todas, -1).Tables[0]
+                    .Rows.Cast<DataRow>().Single(r => Convert.ToInt64(r["_IdOrden"]) == vOrden.IdOrden)["Codigo"]);
+            }
+            finally
+            {
+                vOrdenes.EliminarOrdenProduccion(vOrden.IdOrden, IdEmpresa);
+                new clsLineaProduccion().EliminarLineaProduccion(vLinea.IdLinea, IdEmpresa);
+                vArticulos.EliminarArticulos(vArticulo.IdArticulo, IdEmpresa);
+            }
+        }
     }
 }
