@@ -498,36 +498,37 @@ BEGIN
 END //
 
 -- Indicators (frmIndicadores) ------------------------------------------------------------------------------
--- Scrap by order and operator in the order and operation date ranges.
+-- Scrap of each order (pIdEmpleado -1: every operator) in the order and operation date ranges: the order's quantity,
+-- what was scrapped, its share and its cost at the plan's unit cost.
 CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProd_Seleccionar_Scrap(pIdEmpresa INT, pNumOT VARCHAR(50), pIdEmpleado BIGINT,
     pFechaDesde DATETIME, pFechaHasta DATETIME, pFechaRegistroOperacionDesde DATETIME, pFechaRegistroOperacionHasta DATETIME)
 BEGIN
-    SELECT ot.NumOrdenTrabajo, e.NombreEmpleado, pp.Descripcion AS Proceso, SUM(d.CantiInicial) AS CantiInicial,
-           SUM(d.CantScrap) AS CantScrap, SUM(d.CantFinal) AS CantFinal,
-           CAST(CASE WHEN SUM(d.CantiInicial) = 0 THEN 0 ELSE SUM(d.CantScrap) * 100 / SUM(d.CantiInicial) END AS DOUBLE) AS PorcScrap
+    SELECT ot.IdOrdenTrabajo, ot.NumOrdenTrabajo, ot.FechaCreacion, MAX(d.FechaFin) AS FechaFinal, ot.Cantidad AS CantOT,
+           CAST(SUM(d.CantScrap) AS DOUBLE) AS CantidadScrap,
+           CAST(IF(ot.Cantidad = 0, 0, SUM(d.CantScrap) * 100 / ot.Cantidad) AS DOUBLE) AS PorcentajeScrap,
+           CAST(SUM(d.CantScrap) * IFNULL(MAX(m.CostoTotal), 0) AS DOUBLE) AS Costo
     FROM OrdenTrabajoProdProcesosDuracion d
     JOIN OrdenTrabajoProd ot ON ot.IdOrdenTrabajo = d.IdOrdenTrabajo AND ot.IdEmpresa = d.IdEmpresa
-    LEFT JOIN Empleados e ON e.IdEmpleado = d.IdEmpleado AND e.IdEmpresa = d.IdEmpresa
-    LEFT JOIN OrdenTrabajoProdProcesos op ON op.IdOrdenTrabajo = d.IdOrdenTrabajo AND op.IdEmpresa = d.IdEmpresa
-         AND op.IdDetalleProceso = d.IdDetalleProceso
-    LEFT JOIN ProcesosPrecision pp ON pp.IdProceso = op.IdProceso AND pp.IdEmpresa = op.IdEmpresa
+    LEFT JOIN MasterFile m ON m.IdMaster = ot.IdMaster AND m.IdEmpresa = ot.IdEmpresa AND m.Version = ot.Version
     WHERE d.IdEmpresa = pIdEmpresa AND (IFNULL(pNumOT, '') = '' OR ot.NumOrdenTrabajo = pNumOT)
       AND (pIdEmpleado = -1 OR d.IdEmpleado = pIdEmpleado)
       AND DATE(ot.FechaCreacion) BETWEEN DATE(pFechaDesde) AND DATE(pFechaHasta)
       AND DATE(d.FechaInicio) BETWEEN DATE(pFechaRegistroOperacionDesde) AND DATE(pFechaRegistroOperacionHasta)
-    GROUP BY ot.NumOrdenTrabajo, e.NombreEmpleado, pp.Descripcion
+    GROUP BY ot.IdOrdenTrabajo, ot.NumOrdenTrabajo, ot.FechaCreacion, ot.Cantidad
+    HAVING SUM(d.CantScrap) > 0
     ORDER BY ot.NumOrdenTrabajo;
 END //
 
--- Hours worked against the plan's minutes per cost item.
+-- Hours worked on each cost item (TiempoRegistrado) against the plan's time for it (TiempoMasterFile); the screen
+-- works out Porcentaje.
 CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProd_Seleccionar_Eficiencia(pIdEmpresa INT, pNumOT VARCHAR(50), pIdEmpleado BIGINT,
     pFechaDesde DATETIME, pFechaHasta DATETIME, pFechaRegistroDesde DATETIME, pFechaRegistroHasta DATETIME)
 BEGIN
-    SELECT ot.NumOrdenTrabajo, e.NombreEmpleado, pp.Descripcion AS Proceso, r.Nombre AS Rubro, x.CantMinutos AS TiempoEstimado,
-           CAST(SUM(TIMESTAMPDIFF(SECOND, d.FechaInicio, IFNULL(d.FechaFin, NOW()))) / 3600 AS DOUBLE) AS HorasReales,
-           CAST(IFNULL(TIME_TO_SEC(x.CantMinutos), 0) / 3600 AS DOUBLE) AS HorasEstimadas,
-           CAST(CASE WHEN SUM(TIMESTAMPDIFF(SECOND, d.FechaInicio, IFNULL(d.FechaFin, NOW()))) = 0 THEN 0
-                ELSE IFNULL(TIME_TO_SEC(x.CantMinutos), 0) * 100 / SUM(TIMESTAMPDIFF(SECOND, d.FechaInicio, IFNULL(d.FechaFin, NOW()))) END AS DOUBLE) AS Eficiencia
+    SELECT ot.IdOrdenTrabajo, ot.NumOrdenTrabajo, e.NombreEmpleado, ot.FechaCreacion, MAX(d.FechaFin) AS FechaFinal,
+           pp.Descripcion AS NombreProceso, r.Nombre AS NombreRubro,
+           CAST(SUM(TIMESTAMPDIFF(SECOND, d.FechaInicio, IFNULL(d.FechaFin, NOW()))) / 3600 AS DOUBLE) AS TiempoRegistrado,
+           CAST(IFNULL(TIME_TO_SEC(x.CantMinutos), 0) / 3600 AS DOUBLE) AS TiempoMasterFile,
+           CAST(0 AS DOUBLE) AS Porcentaje
     FROM OrdenTrabajoProdProcesosDuracion d
     JOIN OrdenTrabajoProd ot ON ot.IdOrdenTrabajo = d.IdOrdenTrabajo AND ot.IdEmpresa = d.IdEmpresa
     LEFT JOIN Empleados e ON e.IdEmpleado = d.IdEmpleado AND e.IdEmpresa = d.IdEmpresa
@@ -541,26 +542,31 @@ BEGIN
       AND (pIdEmpleado = -1 OR d.IdEmpleado = pIdEmpleado)
       AND DATE(ot.FechaCreacion) BETWEEN DATE(pFechaDesde) AND DATE(pFechaHasta)
       AND DATE(d.FechaInicio) BETWEEN DATE(pFechaRegistroDesde) AND DATE(pFechaRegistroHasta)
-    GROUP BY ot.NumOrdenTrabajo, e.NombreEmpleado, pp.Descripcion, r.Nombre, x.CantMinutos
+    GROUP BY ot.IdOrdenTrabajo, ot.NumOrdenTrabajo, e.NombreEmpleado, ot.FechaCreacion, pp.Descripcion, r.Nombre, x.CantMinutos
     ORDER BY ot.NumOrdenTrabajo;
 END //
 
--- Pauses by reason (MotivoInterupcion); pIdMotivo -1: every reason.
+-- Each pause (Estado 3) with the reason and when work came back (the stretch that follows it, else now); the screen
+-- writes TiempoRegistrado. pIdMotivo -1: every reason.
 CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProd_Seleccionar_MotivoInterupcion(pIdEmpresa INT, pNumOT VARCHAR(50), pIdEmpleado BIGINT,
     pFechaDesde DATETIME, pFechaHasta DATETIME, pFechaRegistroDesde DATETIME, pFechaRegistroHasta DATETIME, pIdMotivo INT)
 BEGIN
-    SELECT ot.NumOrdenTrabajo, e.NombreEmpleado, mi.Descripcion AS Motivo, COUNT(*) AS Cantidad,
-           CAST(SUM(TIMESTAMPDIFF(SECOND, d.FechaInicio, IFNULL(d.FechaFin, NOW()))) / 3600 AS DOUBLE) AS Horas
+    SELECT d.IdOrdenTrabajo, d.IdDetalle, d.IdDetalleSigte, ot.NumOrdenTrabajo, e.NombreEmpleado, pp.Descripcion AS NombreProceso,
+           mi.Descripcion AS Motivo, IFNULL(d.FechaFin, d.FechaInicio) AS FechaPausa,
+           IFNULL((SELECT s.FechaInicio FROM OrdenTrabajoProdProcesosDuracion s WHERE s.IdDetalle = d.IdDetalleSigte), NOW()) AS FechaRetorna,
+           CAST('' AS CHAR(50)) AS TiempoRegistrado
     FROM OrdenTrabajoProdProcesosDuracion d
     JOIN OrdenTrabajoProd ot ON ot.IdOrdenTrabajo = d.IdOrdenTrabajo AND ot.IdEmpresa = d.IdEmpresa
     LEFT JOIN Empleados e ON e.IdEmpleado = d.IdEmpleado AND e.IdEmpresa = d.IdEmpresa
+    LEFT JOIN OrdenTrabajoProdProcesos op ON op.IdOrdenTrabajo = d.IdOrdenTrabajo AND op.IdEmpresa = d.IdEmpresa
+         AND op.IdDetalleProceso = d.IdDetalleProceso
+    LEFT JOIN ProcesosPrecision pp ON pp.IdProceso = op.IdProceso AND pp.IdEmpresa = op.IdEmpresa
     LEFT JOIN MotivoInterupcion mi ON mi.IdMotivo = d.IdMotivo AND mi.IdEmpresa = d.IdEmpresa
     WHERE d.IdEmpresa = pIdEmpresa AND d.Estado = 3 AND (IFNULL(pNumOT, '') = '' OR ot.NumOrdenTrabajo = pNumOT)
       AND (pIdEmpleado = -1 OR d.IdEmpleado = pIdEmpleado) AND (pIdMotivo = -1 OR d.IdMotivo = pIdMotivo)
       AND DATE(ot.FechaCreacion) BETWEEN DATE(pFechaDesde) AND DATE(pFechaHasta)
       AND DATE(d.FechaInicio) BETWEEN DATE(pFechaRegistroDesde) AND DATE(pFechaRegistroHasta)
-    GROUP BY ot.NumOrdenTrabajo, e.NombreEmpleado, mi.Descripcion
-    ORDER BY ot.NumOrdenTrabajo;
+    ORDER BY ot.NumOrdenTrabajo, d.FechaInicio;
 END //
 
 -- Non-conformity reviews -----------------------------------------------------------------------------------
