@@ -285,19 +285,19 @@ BEGIN
     ORDER BY s.IdDetalleArticulo;
 END //
 
--- Supplies dispatched to an order: its requisitions' lines (frmListaInsumos).
+-- An order's supplies to dispatch (frmListaInsumos): its request of supplies, what was asked and what is still to
+-- dispatch, with the article and the order's data the screen keeps hidden.
 CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProd_Seleccionar_InsumosDespachados(pIdEmpresa INT, pIdOrdenTrabajo BIGINT, pNumOT VARCHAR(50))
 BEGIN
-    SELECT ot.IdOrdenTrabajo, ot.NumOrdenTrabajo, r.IdCompraVenta, cv.NumeroFactura, cv.Fecha, d.IdArticulo, a.Codigo, a.Descripcion,
-           a.Presentacion, d.Cantidad, d.MontoUnitario AS Costo, CAST(d.Cantidad * d.MontoUnitario AS DOUBLE) AS Total
-    FROM OrdenTrabajoProdRequisicion r
-    JOIN OrdenTrabajoProd ot ON ot.IdOrdenTrabajo = r.IdOrdenTrabajo AND ot.IdEmpresa = r.IdEmpresa
-    LEFT JOIN ComprasVentas cv ON cv.IdCompraVenta = r.IdCompraVenta AND cv.IdEmpresa = r.IdEmpresa
-    LEFT JOIN ComprasVentasDetalle d ON d.IdCompraVentaDetalle = r.IdCompraVentaDetalle
-    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = r.IdEmpresa
-    WHERE r.IdEmpresa = pIdEmpresa AND (pIdOrdenTrabajo = -1 OR r.IdOrdenTrabajo = pIdOrdenTrabajo)
+    SELECT ot.IdOrdenTrabajo, ot.NumOrdenTrabajo, ot.IdMaster, ot.IdProveedor, ot.CodigoMoneda, ot.Usuario, ot.Estado AS IdEstado,
+           CAST(s.CantDespachar * a.Costo AS DOUBLE) AS Monto, s.IdDetalleArticulo, s.IdArticulo, a.Codigo, a.Descripcion, a.Presentacion,
+           '' AS Lote, s.Cantidad, s.CantDespachar
+    FROM OrdenTrabajoProdSolicitudInsumo s
+    JOIN OrdenTrabajoProd ot ON ot.IdOrdenTrabajo = s.IdOrdenTrabajo AND ot.IdEmpresa = s.IdEmpresa
+    LEFT JOIN Articulos a ON a.IdArticulo = s.IdArticulo AND a.IdEmpresa = s.IdEmpresa
+    WHERE s.IdEmpresa = pIdEmpresa AND (pIdOrdenTrabajo = -1 OR s.IdOrdenTrabajo = pIdOrdenTrabajo)
       AND (IFNULL(pNumOT, '') = '' OR ot.NumOrdenTrabajo = pNumOT)
-    ORDER BY cv.Fecha;
+    ORDER BY s.IdDetalleArticulo;
 END //
 
 -- Reports --------------------------------------------------------------------------------------------------
