@@ -84,15 +84,16 @@ BEGIN
     ORDER BY e.Codigo;
 END //
 
--- Owners of a piece of equipment (pIdEquipo -1: every piece); the request screen reads the hidden ids.
-CREATE OR REPLACE PROCEDURE Proc_Busqueda_TLL_EquiposClientesPropietarios(pIdEquipo BIGINT, pIdEmpresa INT)
+-- The machines a customer owns (frmTLL_SolicitudTrabajo passes the request's customer first; the data layer names it
+-- pIdEquipo); the screen reads the hidden ids and "Nombre Proveedor", "Fecha Desde", "Fecha Hasta".
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_TLL_EquiposClientesPropietarios(pIdProveedor BIGINT, pIdEmpresa INT)
 BEGIN
     SELECT o.IdEquipo AS _IdEquipo, o.IdEmpresa AS _IdEmpresa, o.IdProveedor AS _IdProveedor, e.Codigo, e.Descripcion,
-           p.NombreProveedor, o.FechaDesde, o.FechaHasta
+           p.NombreProveedor AS `Nombre Proveedor`, o.FechaDesde AS `Fecha Desde`, o.FechaHasta AS `Fecha Hasta`
     FROM TLL_EquiposClientesPropietarios o
     JOIN TLL_EquiposCliente e ON e.IdEquipo = o.IdEquipo AND e.IdEmpresa = o.IdEmpresa
     LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor AND p.IdEmpresa = o.IdEmpresa
-    WHERE o.IdEmpresa = pIdEmpresa AND (pIdEquipo = -1 OR o.IdEquipo = pIdEquipo)
+    WHERE o.IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR o.IdProveedor = pIdProveedor)
     ORDER BY e.Codigo, o.FechaDesde;
 END //
 
