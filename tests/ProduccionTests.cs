@@ -130,5 +130,20 @@ namespace Tests
                 vArticulos.EliminarArticulos(vArticulo.IdArticulo, IdEmpresa);
             }
         }
+
+        [Fact]
+        public void ElCierreDeCostosGuardaSusLineasYSeDeshace()
+        {
+            DateTime vInicio = new DateTime(2026, 1, 1), vFin = new DateTime(2026, 1, 31);
+            clsACE_Registro vCierres = new clsACE_Registro();
+            clsInfoACE_Registro vCierre = new clsInfoACE_Registro(IdEmpresa, vInicio, vFin, "supervisor");
+            vCierres.InsertarACE_Registro(vCierre, new ArrayList {
+                new clsInfoACE_RegistroDetalle(-1, IdEmpresa, 0, 1, 0, 0, 10, 500, 0, 0, 0, 0, 500, 10, 500) });
+            DataRow vFila = vCierres.CargarACE_Registro(IdEmpresa, vCierre.IdRegistro, vInicio, vFin).Tables[0].Rows.Cast<DataRow>().Single();
+
+            vCierres.EliminarACE_Registro(vCierre.IdRegistro, IdEmpresa, Convert.ToDateTime(vFila["FechaHistorico"]));
+
+            Assert.Equal(0, vCierres.CargarACE_Registro(IdEmpresa, vCierre.IdRegistro, vInicio, vFin).Tables[0].Rows.Count);
+        }
     }
 }
