@@ -224,11 +224,12 @@ BEGIN
       AND IdColor = pIdColor AND IdTalla = pIdTalla;
 END //
 
--- A line marked prepared (Estado: clsInfoComprasVentasDetalle.Estados) with the quantity prepared.
+-- A line marked prepared (Estado: clsInfoComprasVentasDetalle.Estados). The line has no column for the quantity
+-- prepared: it is kept by size and colour in CompraVentaTallaColor.CantidadPreparada, which the caller writes next.
 CREATE OR REPLACE PROCEDURE Proc_ComprasVentasDetalle_ActualizarPrep(pIdCompraVentaDetalle BIGINT, pIdCompraVenta BIGINT, pIdEmpresa INT,
     pEstado INT, pCantidadPreparada DOUBLE)
 BEGIN
-    UPDATE ComprasVentasDetalle SET Estado = pEstado, CantidadEquivalente = pCantidadPreparada
+    UPDATE ComprasVentasDetalle SET Estado = pEstado
     WHERE IdCompraVentaDetalle = pIdCompraVentaDetalle AND IdCompraVenta = pIdCompraVenta AND IdEmpresa = pIdEmpresa;
 END //
 
