@@ -1,0 +1,149 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using BLLCheques;
+using InfoCheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Producción, ingeniería de precisión y taller (db/950-954) por la capa de negocio, como los une el programa.
+    /// </summary>
+    public class ProduccionTests
+    {
+        private const int IdEmpresa = 9510;
+
+        [Fact]
+        public void AprobarLaOrdenDeTrabajoLeCopiaLaVersionDelMasterFile()
+        {
+            clsInfoArticulos vArticulo = new clsInfoArticulos(IdEmpresa, "¢") { Codigo = "INS-9510", Descripcion = "Lamina de acero", Costo = 12.5 };
+            new clsArticulos().InsertarArticulos(vArticulo, "supervisor", "");
+            long vIdArticulo = vArticulo.IdArticulo;
+            clsMasterFile vMasterFile = new clsMasterFile();
+            clsInfoMasterFile vPlano = new clsInfoMasterFile(IdEmpresa, DateTime.Today, "PL-9510", "Soporte", "Observación", 10,
+                clsInfoMasterFile.Estados.Proyectado, 1, DateTime.Today, DateTime.Today, 0, 0, 0, 0, -1, 1, "¢", 1, "P-1", "A", "1", 0, -1, "");
+            vMasterFile.InsertarMasterFile(vPlano, "supervisor");
+            clsOrdenTrabajoProd vOrdenes = new clsOrdenTrabajoProd();
+            clsInfoOrdenTrabajoProd vOrden = new clsInfoOrdenTrabajoProd(-1, IdEmpresa, vPlano.IdMaster, -1, 1, "OT-9510", 0, "¢", "supervisor", "",
+                DateTime.Today, DateTime.Today, 10, 0, 0, 1, 0, "", -1, -1);
+            try
+            {
+                Assert.True(vMasterFile.ExistePlanoMasterFile("PL-9510", IdEmpresa, -1));
+                Assert.Equal(2, vMasterFile.CargarMasterFileConsecutivoVersion(vPlano.IdMaster, IdEmpresa, 1));
+
+                clsInfoMasterFileProcesos vProceso = new clsInfoMasterFileProcesos(vPlano.IdMaster, IdEmpresa, 7, 1, "Cortar", 1, -1);
+                new clsMasterFileProcesos().InsertarMasterFileProcesos(vProceso);
+                Assert.Equal(1, vProceso.IdProcesoDetalle);
+                new clsMasterFileProcesoXRubro().InsertarMasterFileProcesoXRubro(new clsInfoMasterFileProcesoXRubro(vPlano.IdMaster, IdEmpresa, 1,
+                    -1, vProceso.IdProcesoDetalle, 3, "01:30:00", -1, "", ""));
+                clsInfoMasterFileArticulos vInsumo = new clsInfoMasterFileArticulos(vPlano.IdMaster, IdEmpresa, vIdArticulo, 2, 12.5, "", 25,
+                    vProceso.IdProcesoDetalle, 1, -1);
+                new clsMasterFileArticulos().InsertarMasterFileArticulos(vInsumo);
+                Assert.Equal(1, vInsumo.IdDetalleArticulo);
+
+                vOrdenes.InsertarOrdenTrabajoProd(vOrden);
+                vOrdenes.InsertaObjetosOTdeMF(vOrden.IdOrdenTrabajo, IdEmpresa, vPlano.IdMaster, 1);
+
+                DataRow vLinea = new clsOrdenTrabajoProdArticulos().CargarOrdenTrabajoProdArticulos(vOrden.IdOrdenTrabajo, IdEmpresa, -1, -1)
+                    .Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("INS-9510", vLinea["Codigo"]);
+                Assert.Equal(25, Convert.ToDouble(vLinea["CostoFinal"]), 2);
+                Assert.Equal("Cortar", new clsOrdenTrabajoProdProcesos().CargarOrdenTrabajoProdProcesos(-1, vOrden.IdOrdenTrabajo, IdEmpresa, -1)
+                    .Tables[0].Rows[0]["Detalle"]);
+                Assert.Equal("01:30:00", new clsOrdenTrabajoProdProcesoXRubro().CargarOrdenTrabajoProdProcesoXRubro(IdEmpresa, vOrden.IdOrdenTrabajo,
+                    vProceso.IdProcesoDetalle, -1).Tables[0].Rows[0]["CantMinutos"]);
+            }
+            finally
+            {
+                if (vOrden.IdOrdenTrabajo > 0) vOrdenes.EliminarOrdenTrabajoProd(vOrden.IdOrdenTrabajo, IdEmpresa);
+                vMasterFile.EliminarMasterFile(vPlano.IdMaster, IdEmpresa, 1);
+                new clsArticulos().EliminarArticulos(vIdArticulo, IdEmpresa);
+            }
+            Assert.Null(vMasterFile.CargarMasterFile(vPlano.IdMaster, "", IdEmpresa, 1));
+        }
+
+        [Fact]
+        public void LaSolicitudDelTallerGuardaSusEquipos()
+        {
+            clsTLL_EquiposCliente vEquipos = new clsTLL_EquiposCliente();
+            clsInfoTLL_EquiposCliente vEquipo = new clsInfoTLL_EquiposCliente(-1, IdEmpresa, "EQ-9510", "Compresor", "");
+            vEquipos.InsertarTLL_EquiposCliente(vEquipo, new List<clsInfoTLL_EquiposClientesPropietarios>());
+            clsTLL_Solicitud vSolicitudes = new clsTLL_Solicitud();
+            clsInfoTLL_Solicitud vSolicitud = new clsInfoTLL_Solicitud(IdEmpresa, "S-9510", clsInfoTLL_Solicitud.Estados.Solicitada, 0, 0, 0, 1,
+                "Revisión", "", DateTime.Now, DateTime.Now, -1, -1, "", false, false, false, clsInfoTLL_Solicitud.TiposSolitud.Trabajo);
+            vSolicitudes.InsertarTLL_Solicitud(vSolicitud, new List<clsInfoTLL_SolicitudEquipos> {
+                new clsInfoTLL_SolicitudEquipos(vEquipo.IdEquipo, IdEmpresa, -1, "No arranca") }, "supervisor");
+            try
+            {
+                DataRow vFila = new clsTLL_SolicitudEquipos().CargarTLL_SolicitudEquipos(IdEmpresa, vSolicitud.IdSolicitud)
+                    .Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("EQ-9510", vFila["Codigo"]);
+                Assert.Equal("No arranca", vFila["Observaciones"]);
+            }
+            finally
+            {
+                vSolicitudes.EliminarTLL_Solicitud((int)vSolicitud.IdSolicitud, IdEmpresa);
+                vEquipos.EliminarTLL_EquiposCliente(vEquipo.IdEquipo, IdEmpresa);
+            }
+            Assert.Equal(0, new clsTLL_SolicitudEquipos().CargarTLL_SolicitudEquipos(IdEmpresa, vSolicitud.IdSolicitud).Tables[0].Rows.Count);
+        }
+
+        [Fact]
+        public void ElProcesoDeUnaOrdenDeProduccionTomaSusCantidadesPorColorYTalla()
+        {
+            const int IdProceso = 1;
+            clsInfoArticulos vArticulo = new clsInfoArticulos(IdEmpresa, "¢") { Codigo = "CAM-9510", Descripcion = "Camisa" };
+            clsArticulos vArticulos = new clsArticulos();
+            vArticulos.InsertarArticulos(vArticulo, "supervisor", "");
+            vArticulos.InsertarColor(new clsInfoArticuloColor(vArticulo.IdArticulo, IdEmpresa, 1, true));
+            vArticulos.InsertarColor(new clsInfoArticuloColor(vArticulo.IdArticulo, IdEmpresa, 2, true));
+            vArticulos.InsertarTalla(new clsInfoArticuloTalla(vArticulo.IdArticulo, IdEmpresa, 5, true));
+            clsInfoLineaProduccion vLinea = new clsInfoLineaProduccion(IdEmpresa, vArticulo.IdArticulo, "Camisas", clsInfoLineaProduccion.Estados.Activo,
+                0, 0, "supervisor", DateTime.Today, 0, 0, 0, -1, -1, -1, -1, 0);
+            new clsLineaProduccion().InsertarLineaProduccion(vLinea);
+            clsOrdenProduccion vOrdenes = new clsOrdenProduccion();
+            clsInfoOrdenProduccion vOrden = new clsInfoOrdenProduccion(IdEmpresa, vOrdenes.ConsecutivoOrdenProduccion(IdEmpresa).ToString(), vLinea.IdLinea,
+                DateTime.Today, clsInfoOrdenProduccion.Estados.Pendiente, IdProceso, "", "supervisor");
+            vOrdenes.InsertarOrdenProduccion(vOrden);
+            clsOrdenProduccionCantidad vCantidades = new clsOrdenProduccionCantidad();
+            try
+            {
+                // Nothing entered yet: the process lists each colour and size of the line's article with zero.
+                DataTable vVacias = vCantidades.CargarOrdenProduccionCantidad(IdEmpresa, vOrden.IdOrden, IdProceso).Tables[0];
+                Assert.Equal(new[] { "1/5", "2/5" }, vVacias.Rows.Cast<DataRow>().Select(r => r["IdColor"] + "/" + r["IdTalla"]));
+                Assert.All(vVacias.Rows.Cast<DataRow>(), r => Assert.Equal(0, Convert.ToDouble(r["CantidadIngreso"])));
+
+                vCantidades.InsertarOrdenProduccionCantidad(new clsInfoOrdenProduccionCantidad(IdEmpresa, vOrden.IdOrden, IdProceso, 2, 5, 12, 10));
+                DataRow vGuardada = vCantidades.CargarOrdenProduccionCantidad(IdEmpresa, vOrden.IdOrden, IdProceso).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(12, Convert.ToDouble(vGuardada["CantidadIngreso"]), 2);
+                Assert.Equal(10, Convert.ToDouble(vGuardada["CantidadSalida"]), 2);
+                Assert.Equal(vOrden.Codigo, vOrdenes.BusquedaOrdenProduccion(IdEmpresa, clsInfoOrdenProduccion.Estados.Todas, -1).Tables[0]
+                    .Rows.Cast<DataRow>().Single(r => Convert.ToInt64(r["_IdOrden"]) == vOrden.IdOrden)["Codigo"]);
+            }
+            finally
+            {
+                vOrdenes.EliminarOrdenProduccion(vOrden.IdOrden, IdEmpresa);
+                new clsLineaProduccion().EliminarLineaProduccion(vLinea.IdLinea, IdEmpresa);
+                vArticulos.EliminarArticulos(vArticulo.IdArticulo, IdEmpresa);
+            }
+        }
+
+        [Fact]
+        public void ElCierreDeCostosGuardaSusLineasYSeDeshace()
+        {
+            DateTime vInicio = new DateTime(2026, 1, 1), vFin = new DateTime(2026, 1, 31);
+            clsACE_Registro vCierres = new clsACE_Registro();
+            clsInfoACE_Registro vCierre = new clsInfoACE_Registro(IdEmpresa, vInicio, vFin, "supervisor");
+            vCierres.InsertarACE_Registro(vCierre, new ArrayList {
+                new clsInfoACE_RegistroDetalle(-1, IdEmpresa, 0, 1, 0, 0, 10, 500, 0, 0, 0, 0, 500, 10, 500) });
+            DataRow vFila = vCierres.CargarACE_Registro(IdEmpresa, vCierre.IdRegistro, vInicio, vFin).Tables[0].Rows.Cast<DataRow>().Single();
+
+            vCierres.EliminarACE_Registro(vCierre.IdRegistro, IdEmpresa, Convert.ToDateTime(vFila["FechaHistorico"]));
+
+            Assert.Equal(0, vCierres.CargarACE_Registro(IdEmpresa, vCierre.IdRegistro, vInicio, vFin).Tables[0].Rows.Count);
+        }
+    }
+}
