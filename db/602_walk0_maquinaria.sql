@@ -190,7 +190,7 @@ BEGIN
         IdCategoria, CodigoGPS, Foto, IdEmpleado, CodigoMoneda, CostoXHora, CapacidadHoras, IdConfiguracion, PesoTara)
     VALUES (pIdEmpresa, pPlaca, pDescripcion, pEncargado, pKilometraje, pEstado, pMarcador, pIdCentroCosto, pTipo, pIdProveedor, pPropietario,
         pIdCategoria, pCodigoGPS, pFoto, pIdEmpleado, pCodigoMoneda, pCostoXHora, pCapacidadHoras, IFNULL(pIdConfiguracion, 0), pPesoTara);
-    SELECT LAST_INSERT_ID() AS IdMaquina;
+    SELECT LAST_INSERT_ID() AS Codigo;
 END //
 
 -- pIdConfiguracion NULL deja la configuración de llantas que tenga.

@@ -30,7 +30,7 @@ namespace DALCheques
 		#region Metodos
 
         /// <summary>
-        /// The generated id comes back in the column IdMaquina (db/602).
+        /// The generated id comes back in a column named Codigo, not IdMaquina.
         /// </summary>
         public void InsertarMaquinas(clsInfoMaquinas pInfoMaquinas)
 	    {
@@ -39,7 +39,7 @@ namespace DALCheques
             lObjDataSet = clsConexionBD.ExecuteDataset("Proc_Maquinas_Insertar", pInfoMaquinas.IdEmpresa, pInfoMaquinas.Placa, pInfoMaquinas.Descripcion, pInfoMaquinas.Encargado, pInfoMaquinas.Kilometraje, pInfoMaquinas.Estado, pInfoMaquinas.Marcador, pInfoMaquinas.IdCentroCosto, pInfoMaquinas.Tipo, pInfoMaquinas.IdProveedor, pInfoMaquinas.Propietario, pInfoMaquinas.IdCategoria, pInfoMaquinas.CodigoGPS, pInfoMaquinas.Foto, pInfoMaquinas.IdEmpleado, pInfoMaquinas.CodigoMoneda, pInfoMaquinas.CostoXHora, pInfoMaquinas.CapacidadHoras, pInfoMaquinas.IdConfiguracion, pInfoMaquinas.PesoTara);
             // int.Parse stores the id in IdMaquina, which is declared long in other methods; an id
             // above Int32.MaxValue (2,147,483,647) throws OverflowException here.
-            pInfoMaquinas.IdMaquina = (int)int.Parse(lObjDataSet.Tables[0].Rows[0]["IdMaquina"].ToString());   
+            pInfoMaquinas.IdMaquina = (int)int.Parse(lObjDataSet.Tables[0].Rows[0]["Codigo"].ToString());   
 	    }
 
         public void EliminarMaquinas(long pIdMaquina, int pIdEmpresa)
