@@ -4,6 +4,8 @@
 -- their cost items (rubros), resources, additional costs and files. Articles and resources are joined on the
 -- row's company too.
 
+USE Cheques;
+
 CREATE TABLE IF NOT EXISTS MasterFileArticulos (
     IdMaster            BIGINT          NOT NULL,
     IdEmpresa           INT             NOT NULL,

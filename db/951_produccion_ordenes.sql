@@ -3,6 +3,8 @@
 -- process, the quantities by colour and size, and the supplies and resources each process used
 -- (clsInfoOrdenProduccionInsumo, clsInfoOrdenProduccionRecurso). Articles join on the row's company too.
 
+USE Cheques;
+
 CREATE TABLE IF NOT EXISTS OrdenProduccionInsumo (
     IdOrdenInsumo   INT             NOT NULL AUTO_INCREMENT PRIMARY KEY,
     IdEmpresa       INT             NOT NULL,

@@ -6,6 +6,8 @@
 -- in 644_walk4_produccion.sql; approving it copies its master file's version (950_produccion_masterfile.sql) onto it.
 -- Articles, customers, employees and machines join on the row's company too.
 
+USE Cheques;
+
 CREATE TABLE IF NOT EXISTS OrdenTrabajoProdProcesos (
     IdOrdenTrabajo      BIGINT          NOT NULL,
     IdEmpresa           INT             NOT NULL,

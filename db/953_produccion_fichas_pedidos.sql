@@ -4,6 +4,8 @@
 -- frmConsultaInvTallaColor, frmConsultaInventario) and the supplies movements report (frmMovimentosInsumos).
 -- Articles and customers join on the row's company too; colours (Colores) are shared by every company.
 
+USE Cheques;
+
 ALTER TABLE LineaProduccion ADD COLUMN IF NOT EXISTS Categoria1 INT NOT NULL DEFAULT -1;
 ALTER TABLE LineaProduccion ADD COLUMN IF NOT EXISTS Categoria2 INT NOT NULL DEFAULT -1;
 ALTER TABLE LineaProduccion ADD COLUMN IF NOT EXISTS Categoria3 INT NOT NULL DEFAULT -1;

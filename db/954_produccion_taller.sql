@@ -3,6 +3,8 @@
 -- states, and a quote's lines (tasks) with their costs. TLL_Solicitud, TLL_Cotizaciones, TLL_Tareas and the
 -- customers' equipment are in 652_walk5_taller.sql. Customers, employees and articles join on the row's company too.
 
+USE Cheques;
+
 CREATE TABLE IF NOT EXISTS TLL_SolicitudEquipos (
     IdSolicitud         BIGINT          NOT NULL,
     IdEquipo            BIGINT          NOT NULL,

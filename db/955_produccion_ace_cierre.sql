@@ -5,6 +5,8 @@
 -- clsInfoACE_GastosProduccion.Etapas (0 Compra, 1 Proceso, 2 Venta, 3 Final, 4 Mermas). Articles, customers and
 -- employees join on the row's company too.
 
+USE Cheques;
+
 CREATE TABLE IF NOT EXISTS ACE_RegistroDetalle (
     IdRegistroDetalle   BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
     IdRegistro          BIGINT          NOT NULL,
