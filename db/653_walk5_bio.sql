@@ -567,12 +567,13 @@ END //
 -- Planes de la máquina (-1: de todas) cuya próxima lubricación es desde pFecha (1990-01-01: todos).
 CREATE OR REPLACE PROCEDURE Proc_BIO_Maquinas_Lubricacion_Seleccionar(pIdLubricacion BIGINT, pIdMaquina BIGINT, pIdEmpresa INT, pFecha DATETIME)
 BEGIN
-    SELECT IdLubricacion, IdMaquina, IdEmpresa, Periodo, FechaProximaLub, Sector, Parte, TipoLubricante, GrmGrasaLCarga, GrmGrasaLLibre,
-           NumBombadasLCarga, NumBombadasLLibre
-    FROM BIO_Maquinas_Lubricacion
-    WHERE IdEmpresa = pIdEmpresa AND (pIdLubricacion = -1 OR IdLubricacion = pIdLubricacion) AND (pIdMaquina = -1 OR IdMaquina = pIdMaquina)
-      AND (pFecha IS NULL OR FechaProximaLub IS NULL OR FechaProximaLub >= pFecha)
-    ORDER BY FechaProximaLub;
+    SELECT l.IdLubricacion, l.IdMaquina, m.Codigo, m.Nombre AS DMaquina, l.IdEmpresa, l.Periodo, l.FechaProximaLub, l.Sector, l.Parte,
+           l.TipoLubricante, l.GrmGrasaLCarga, l.GrmGrasaLLibre, l.NumBombadasLCarga, l.NumBombadasLLibre
+    FROM BIO_Maquinas_Lubricacion l
+    LEFT JOIN BIO_Maquinas m ON m.IdMaquina = l.IdMaquina AND m.IdEmpresa = l.IdEmpresa
+    WHERE l.IdEmpresa = pIdEmpresa AND (pIdLubricacion = -1 OR l.IdLubricacion = pIdLubricacion) AND (pIdMaquina = -1 OR l.IdMaquina = pIdMaquina)
+      AND (pFecha IS NULL OR l.FechaProximaLub IS NULL OR l.FechaProximaLub >= pFecha)
+    ORDER BY l.FechaProximaLub;
 END //
 
 DELIMITER ;

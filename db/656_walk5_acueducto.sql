@@ -38,18 +38,22 @@ BEGIN
 END //
 
 -- Facturas pendientes del abonado (pIdPeriodo = -1: de todos los periodos), de la más vieja a la más
--- nueva (Orden), con su monto; Checked es la casilla "Pagar" de la pantalla.
+-- nueva (Orden), con su monto y lo que queda tras sus abonos (el saldo del último, db/934); las pagadas no salen.
+-- Checked es la casilla "Pagar" de la pantalla.
 CREATE OR REPLACE PROCEDURE Proc_ACFacturasPendientes(pIdEmpresa INT, pIdCliente BIGINT, pIdPeriodo BIGINT)
 BEGIN
     SELECT CAST(0 AS UNSIGNED) AS Checked, f.IdFactura, f.IdEmpresa, f.IdCliente, f.IdConexion, c.NumConexion, f.IdPeriodo,
            IFNULL(p.Nombre, '') AS Periodo, f.Fecha, f.FechaVencimiento, f.IdLectura, f.MantHidrante, f.CanonNaciente, f.CuotaBase,
            f.Excendente AS Excedente, f.MantHidrante + f.CanonNaciente + f.CuotaBase + f.Excendente AS Monto, CAST(0 AS DOUBLE) AS Multa,
-           f.MantHidrante + f.CanonNaciente + f.CuotaBase + f.Excendente AS Saldo, f.Usuario, f.Estado,
-           ROW_NUMBER() OVER (ORDER BY f.Fecha, f.IdFactura) AS Orden
+           IFNULL((SELECT a.Saldo FROM ACFacturaAbonos a WHERE a.IdFactura = f.IdFactura AND a.IdEmpresa = f.IdEmpresa
+                   ORDER BY a.IdAbono DESC LIMIT 1), f.MantHidrante + f.CanonNaciente + f.CuotaBase + f.Excendente) AS Saldo,
+           f.Usuario, f.Estado, ROW_NUMBER() OVER (ORDER BY f.Fecha, f.IdFactura) AS Orden
     FROM ACFacturas f
     LEFT JOIN ACConexiones c ON c.IdConexion = f.IdConexion AND c.IdEmpresa = f.IdEmpresa
     LEFT JOIN ACPeriodos p ON p.IdPeriodo = f.IdPeriodo AND p.IdEmpresa = f.IdEmpresa
     WHERE f.IdEmpresa = pIdEmpresa AND f.IdCliente = pIdCliente AND f.Estado = 0 AND (pIdPeriodo = -1 OR f.IdPeriodo = pIdPeriodo)
+      AND IFNULL((SELECT a.Saldo FROM ACFacturaAbonos a WHERE a.IdFactura = f.IdFactura AND a.IdEmpresa = f.IdEmpresa
+                  ORDER BY a.IdAbono DESC LIMIT 1), 1) > 0
     ORDER BY Orden;
 END //
 
