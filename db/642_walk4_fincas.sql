@@ -349,13 +349,15 @@ BEGIN
 END //
 
 -- CargarAnalisisHorasElevador
-CREATE OR REPLACE PROCEDURE Proc_FCCosecha_AnalisisHorasElevador(pIdEmpresa INT, pFechaInicio INT, pFechaFin INT)
+-- Las horas del elevador de cada cosecha del período (lectura final menos inicial del horímetro), que el análisis de la zafra
+-- suma por máquina y semana.
+CREATE OR REPLACE PROCEDURE Proc_FCCosecha_AnalisisHorasElevador(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.HoraFinElevador - t.HoraInicioElevador AS HorasElevador
     FROM FCCosecha t
     WHERE t.IdEmpresa = pIdEmpresa
-      AND t.Fecha >= pFechaInicio
-      AND t.Fecha <= pFechaFin;
+      AND DATE(t.Fecha) >= DATE(pFechaInicio)
+      AND DATE(t.Fecha) <= DATE(pFechaFin);
 END //
 
 -- BusquedaFCCosecha
