@@ -572,7 +572,9 @@ namespace InfoCheques
             VENTA_INVENTARIO = 551,
             DEV_VENTA = 552,
             NotaCreditoGeneral = 553,
-            NotaDebitoGeneral = 554
+            NotaDebitoGeneral = 554,
+            FacturaPorCP = 555,
+            MaestroCostosVenta = 556
         }
 
         public enum Estados

@@ -37,12 +37,8 @@ namespace InfoCheques
             Empresa = 6,
             EntidadGubernamental = 7,
             EsApersona = 8,
-            Extranjero = 9,
-            Fisico = 10,
             JuntaEducacion = 11,
             Pasaporte = 12,
-            Persona = 13,
-            Personal = 14,
         }
         public enum EstadosCiviles
         {

@@ -1639,7 +1639,7 @@ namespace Cheques
                     if (infoProveedor.FormaPago == clsInfoCheque.Tipos.Transferencia)
                     {
                         iContador += 1;
-                        alLineasArchivo.Add(GeneraLineaProveedoresBac(infoProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Cedula ? infoProveedor.Cedula : "", infoProveedor.NombreProveedor,
+                        alLineasArchivo.Add(GeneraLineaProveedoresBac(infoProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.CedulaFisica ? infoProveedor.Cedula : "", infoProveedor.NombreProveedor,
                                                                       pFecha.Year.ToString(), pFecha.Month.ToString(), pFecha.Day.ToString(),
                                                                       double.Parse(drProveedor["Abono"].ToString()), iContador, drProveedor["NumDoc"].ToString(),
                                                                       sCodigoSB[0], pCuentaClienteInternet, lNumConsecutivo));

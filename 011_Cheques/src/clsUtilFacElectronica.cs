@@ -265,7 +265,7 @@ namespace Cheques
 
             switch (pInfoProveedores.TipoIdentificacion)
             {
-                case clsInfoProveedores.TiposIdentificacion.Fisico:
+                case clsInfoProveedores.TiposIdentificacion.CedulaFisica:
                     {
                         if (pInfoProveedores.Cedula.Length != 9)
                         {
@@ -274,7 +274,7 @@ namespace Cheques
                         }
                         break;
                     }
-                case clsInfoProveedores.TiposIdentificacion.Juridico:
+                case clsInfoProveedores.TiposIdentificacion.CedulaJuridica:
                     {
                         if (pInfoProveedores.Cedula.Length != 10)
                         {

@@ -254,7 +254,7 @@ namespace Cheques
         protected void CargarActividad()
         {
             // Obtiene las actividades de la Persona Empresa
-            _Actividades = clsUtilidadesSIC.ObtenerPersona((clsDatosGlobales.GInfoEmpresa.Tipo == clsInfoEmpresa.TiposEmpresa.Fisico ? (clsDatosGlobales.GInfoEmpresa.Cedula.ToString().StartsWith("0") ? clsDatosGlobales.GInfoEmpresa.Cedula.ToString().Substring(1).Trim() : clsDatosGlobales.GInfoEmpresa.Cedula.ToString()) : clsDatosGlobales.GInfoEmpresa.Cedula.ToString().Trim()).Replace("-", "")).Actividades;
+            _Actividades = clsUtilidadesSIC.ObtenerPersona((clsDatosGlobales.GInfoEmpresa.Tipo == clsInfoEmpresa.TiposEmpresa.PersonaFisica ? (clsDatosGlobales.GInfoEmpresa.Cedula.ToString().StartsWith("0") ? clsDatosGlobales.GInfoEmpresa.Cedula.ToString().Substring(1).Trim() : clsDatosGlobales.GInfoEmpresa.Cedula.ToString()) : clsDatosGlobales.GInfoEmpresa.Cedula.ToString().Trim()).Replace("-", "")).Actividades;
         }
      
         #endregion

@@ -392,7 +392,7 @@ namespace Cheques
                 // Purchase types ask for the cost first. Cancelling clears the entry. The entered
                 // cost is used as both the local cost and the dollar cost, and a new line is
                 // always added.
-                if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.FacturaConsumoPlastico || _Tipo == clsInfoComprasVentas.Tipos.FacturaConsumo)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.FacturaConsumoPlastico || _Tipo == clsInfoComprasVentas.Tipos.FacturaConsumo)
                 {
                     pantalla = new frmMensajes("Costo", "Costo", frmMensajes.eMensajesTipo.EdicionNumerico, true, infoArticulo.Costo);
                     if (pantalla.Presionado == frmMensajes.eMensajesBoton.Ok)
@@ -421,7 +421,7 @@ namespace Cheques
             }
             else
             {
-                if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.FacturaConsumoPlastico || _Tipo == clsInfoComprasVentas.Tipos.FacturaConsumo)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.FacturaConsumoPlastico || _Tipo == clsInfoComprasVentas.Tipos.FacturaConsumo)
                 {
                     // On purchases an unknown code can be created as a new item, with the typed
                     // code filled in.

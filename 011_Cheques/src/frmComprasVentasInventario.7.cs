@@ -45,7 +45,7 @@ namespace Cheques
                 if (_TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
                     IdCompraVentaBusqueda = _IdPedidoNotaCredito;
 
-                if (_TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
+                if (_TipoEnBusqueda == InfoCheques.clsInfoComprasVentas.Tipos.Prepedido)
                     IdCompraVentaBusqueda = _IdPrePedido;
 
                 // The checking id is tested after the external id, so it wins when both are set.
@@ -134,7 +134,7 @@ namespace Cheques
 
             // This runs after the assignment above and can only turn adding off, never back on.
             if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nada || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma
-            || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.FacturacionElectronica))
+            || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaPorCP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.FacturacionElectronica))
                 dgDatos.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.No;
 
             dgDatos.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.Default;
@@ -193,7 +193,7 @@ namespace Cheques
             // The edit button on the code cell opens article lookup. Later blocks turn it back to
             // Default where codes must not be changed, so those blocks have to stay after this
             // one.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nada || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nada || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaPorCP)
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Style = ColumnStyle.EditButton;
             else if (clsDatosGlobales.GConf.ModificaDescArticulo)
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Style = ColumnStyle.EditButton;
@@ -314,7 +314,7 @@ namespace Cheques
             // editor mask settings. The permission is checked per user against the database each
             // time the grid loads.
             if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && !new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncDisminuirPrecioVenta")) ||
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas && !new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncDisminuirPrecioVentaPrepedido")))
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Prepedido && !new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncDisminuirPrecioVentaPrepedido")))
                 dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].UseEditorMaskSettings = true;
 
             dgDatos.DisplayLayout.Bands[0].Columns["MontoUnitario"].Width = 50;
@@ -367,9 +367,9 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["Impuestos"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
             // Only local expense and cost master documents get the tax value list, and only those
             // two may edit the tax rate.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gastos || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gastos || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.MaestroCostosVenta)
                 dgDatos.DisplayLayout.Bands[0].Columns["Impuestos"].ValueList = dgDatos.DisplayLayout.ValueLists["Impuesto"];
-            dgDatos.DisplayLayout.Bands[0].Columns["Impuestos"].CellActivation = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gastos || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas) ? Infragistics.Win.UltraWinGrid.Activation.AllowEdit : Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            dgDatos.DisplayLayout.Bands[0].Columns["Impuestos"].CellActivation = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gastos || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.MaestroCostosVenta) ? Infragistics.Win.UltraWinGrid.Activation.AllowEdit : Infragistics.Win.UltraWinGrid.Activation.NoEdit;
             dgDatos.DisplayLayout.Bands[0].Columns["Impuestos"].Hidden = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.OrdenDespacho || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ProduccionConsumo || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Inventario)|| (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras);
 
             dgDatos.DisplayLayout.Bands[0].Columns["Descuentos"].Header.Caption = "%Desc.";
@@ -381,7 +381,7 @@ namespace Cheques
             // The percentage discount column is visible for Nada, quotations, FacturaPorCP, or
             // when percentage sales discounts are on. It stays hidden for dispatch, production,
             // purchase orders and inventory, and for purchase orders whenever costs are hidden.
-            dgDatos.DisplayLayout.Bands[0].Columns["Descuentos"].Hidden = (!((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nada || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || clsDatosGlobales.GConf.DescuentoPorcentajeVentas) && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.OrdenDespacho && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ProduccionConsumo &&
+            dgDatos.DisplayLayout.Bands[0].Columns["Descuentos"].Hidden = (!((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nada || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaPorCP || clsDatosGlobales.GConf.DescuentoPorcentajeVentas) && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.OrdenDespacho && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ProduccionConsumo &&
                      _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Inventario)) || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras);
 
             dgDatos.DisplayLayout.Bands[0].Columns["Descuentos2"].Hidden = true;
@@ -555,8 +555,8 @@ namespace Cheques
 
             // The warehouse code is editable, with a lookup button, only for the listed types. The
             // Activation and Style conditions must stay identical.
-            dgDatos.DisplayLayout.Bands[0].Columns["CodBodega"].CellActivation = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nada || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ProduccionConsumo || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras) ? Infragistics.Win.UltraWinGrid.Activation.AllowEdit : Infragistics.Win.UltraWinGrid.Activation.NoEdit;
-            dgDatos.DisplayLayout.Bands[0].Columns["CodBodega"].Style = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nada || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ProduccionConsumo || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras) ? ColumnStyle.EditButton : ColumnStyle.Default;
+            dgDatos.DisplayLayout.Bands[0].Columns["CodBodega"].CellActivation = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nada || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaPorCP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ProduccionConsumo || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras) ? Infragistics.Win.UltraWinGrid.Activation.AllowEdit : Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            dgDatos.DisplayLayout.Bands[0].Columns["CodBodega"].Style = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Nada || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaPorCP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ProduccionConsumo || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosCompras) ? ColumnStyle.EditButton : ColumnStyle.Default;
             dgDatos.DisplayLayout.Bands[0].Columns["CodBodega"].Width = 45;
 
             dgDatos.DisplayLayout.Bands[0].Columns["FactorIVA"].Hidden = true;

@@ -53,7 +53,7 @@ namespace Cheques
 
                         switch (int.Parse(cboTipoCedula.Value.ToString()))
                         {
-                            case (int)clsInfoProveedores.TiposIdentificacion.Fisico:
+                            case (int)clsInfoProveedores.TiposIdentificacion.CedulaFisica:
                                 // A physical cédula needs groups of at least 2, 4 and 4
                                 // characters, and the first group must start with "0". For
                                 // example, "01-2345-6789" passes, while "12-2345-6789" and
@@ -74,7 +74,7 @@ namespace Cheques
                                     return true;
                                 }
                                 break;
-                            case (int)clsInfoProveedores.TiposIdentificacion.Juridico:
+                            case (int)clsInfoProveedores.TiposIdentificacion.CedulaJuridica:
                                 // A juridical cédula needs groups of at least 1, 3 and 6
                                 // characters. For example, "3-101-123456" passes, while
                                 // "3-101-12345" fails.
@@ -89,7 +89,7 @@ namespace Cheques
 
                         // Physical, foreign and internal IDs identify a person, so they need a
                         // name and both surnames. Any other type needs only the business name.
-                        if (int.Parse(cboTipoCedula.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.Fisico || int.Parse(cboTipoCedula.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.Extranjera || int.Parse(cboTipoCedula.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.Interno)
+                        if (int.Parse(cboTipoCedula.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.CedulaFisica || int.Parse(cboTipoCedula.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.Dimex || int.Parse(cboTipoCedula.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.Interno)
                         {
                             if (clsUtilidades.ControlVacio(txtNombre))
                             {
@@ -370,7 +370,7 @@ namespace Cheques
 
                 // Juridical IDs show the business name and hide the personal fields. Marital
                 // status and number of children appear only for physical IDs.
-                if (int.Parse(cboTipoCedula.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.Juridico)
+                if (int.Parse(cboTipoCedula.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.CedulaJuridica)
                 {
                     lblRazonSocial.Visible = txtRazonSocial.Visible = lblLeyenda.Visible = rtbLeyenda.Visible = true;
 
@@ -384,7 +384,7 @@ namespace Cheques
 
                     lblNombre.Visible = txtNombre.Visible = lblApellido1.Visible = txtApellido1.Visible = lblApellido2.Visible = txtApellido2.Visible = lblLeyenda.Visible = rtbLeyenda.Visible = true;
 
-                    if (int.Parse(cboTipoCedula.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.Fisico)
+                    if (int.Parse(cboTipoCedula.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.CedulaFisica)
                         lblEstadoCivil.Visible = cboEstadoCivil.Visible = lblCantHijos.Visible = txtCantHijos.Visible = true;
                     else
                         lblEstadoCivil.Visible = cboEstadoCivil.Visible = lblCantHijos.Visible = txtCantHijos.Visible = false;

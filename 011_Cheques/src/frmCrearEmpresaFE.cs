@@ -215,12 +215,12 @@ namespace Cheques
             // LimpiarDatos; any type not listed clears nothing.
             switch (pTipo)
             {
-                case clsInfoProveedores.TiposIdentificacion.EntidadJuridica:
+                case clsInfoProveedores.TiposIdentificacion.CedulaJuridica:
                     txtRazonSocial.Text = "";
                     txtCedula.Text = string.Empty;
                     LimpiarDatos();
                     break;
-                case clsInfoProveedores.TiposIdentificacion.Extranjera:
+                case clsInfoProveedores.TiposIdentificacion.Dimex:
                     txtNombre.Text = "";
                     txtApellido1.Text = "";
                     txtApellido2.Text = "";
@@ -457,8 +457,8 @@ namespace Cheques
                 clsInfoEmpresa.Estados.Activa,
                 txtCorreo.Text.Trim(),
                 int.Parse(cboTipoCedula.Value.ToString()) == 1 ? clsInfoEmpresa.TiposEmpresa.PersonaJuridica :
-                int.Parse(cboTipoCedula.Value.ToString()) == 2 ? clsInfoEmpresa.TiposEmpresa.Personal :
-                int.Parse(cboTipoCedula.Value.ToString()) == 3 ? clsInfoEmpresa.TiposEmpresa.EntidadGubernamental : clsInfoEmpresa.TiposEmpresa.Extranjero,
+                int.Parse(cboTipoCedula.Value.ToString()) == 2 ? clsInfoEmpresa.TiposEmpresa.PersonaFisica :
+                int.Parse(cboTipoCedula.Value.ToString()) == 3 ? clsInfoEmpresa.TiposEmpresa.EntidadGubernamental : clsInfoEmpresa.TiposEmpresa.Dimex,
                 rtbLeyenda.Text,
                 "",
                 DateTime.Now,

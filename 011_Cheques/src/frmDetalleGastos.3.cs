@@ -33,7 +33,7 @@ namespace Cheques
         private string GUsuario = clsDatosGlobales.GUsuario;
         private bool _EsFactSimp = false;
         private string _CedulaReceptor = string.Empty;
-        private InfoCheques.clsInfoProveedores.TiposIdentificacion _TiposIdentificacion = InfoCheques.clsInfoProveedores.TiposIdentificacion.Fisico;
+        private InfoCheques.clsInfoProveedores.TiposIdentificacion _TiposIdentificacion = InfoCheques.clsInfoProveedores.TiposIdentificacion.CedulaFisica;
         private bool _EsCuentaBanco = false;
         private string _NombreBanco = "";
         private string _CuentaBanco = "";

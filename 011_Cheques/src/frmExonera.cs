@@ -285,7 +285,7 @@ namespace Cheques
                 if (_InfoProveedores != null)
                 {
                     _NumAutorizacion = string.Empty;
-                    var identificacionProveedor = (_InfoProveedores.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Cedula ? _InfoProveedores.Cedula.ToString().StartsWith("0") ? _InfoProveedores.Cedula.ToString().Substring(1) : _InfoProveedores.Cedula.ToString() : _InfoProveedores.Cedula.ToString()).Trim();
+                    var identificacionProveedor = (_InfoProveedores.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.CedulaFisica ? _InfoProveedores.Cedula.ToString().StartsWith("0") ? _InfoProveedores.Cedula.ToString().Substring(1) : _InfoProveedores.Cedula.ToString() : _InfoProveedores.Cedula.ToString()).Trim();
 
                     infoexoneracion exoneracion = clsUtilidadesSIC.ObtenerExoneracion(this.txtNumeroDoc.Text);
                     if (exoneracion != null)

@@ -49,7 +49,7 @@ namespace Cheques
             _InfoEmpresa = OLNegEmpresa.CargarEmpresa( GIdEmpresa );
 
             //Cambia los textos en para mostrar nombres del apartado de Contribuyente
-            if( _InfoEmpresa.Tipo == InfoCheques.clsInfoEmpresa.TiposEmpresa.Persona )
+            if( _InfoEmpresa.Tipo == InfoCheques.clsInfoEmpresa.TiposEmpresa.PersonaFisica )
             {
                 this.tbcInformacion.Tabs[0].Text = "Contribuyente";
                 this.btnRepresentanteLegal.Text = "Contribuyente";
@@ -233,7 +233,7 @@ namespace Cheques
             if( strNombreBoton == "btnRepresentanteLegal" )
             {
                 //Cambia los textos en para mostrar nombres del apartado de Contribuyente
-                if( _InfoEmpresa.Tipo == InfoCheques.clsInfoEmpresa.TiposEmpresa.Persona )
+                if( _InfoEmpresa.Tipo == InfoCheques.clsInfoEmpresa.TiposEmpresa.PersonaFisica )
                 {
                     this.tbcInformacion.Tabs[0].Text = "Contribuyente";
                 }

@@ -438,18 +438,18 @@ namespace Cheques
                 bool _EsValidoTipoIdentificacion = false;
                 switch (clsDatosGlobales.GInfoEmpresa.Tipo)
                 {
-                    case clsInfoEmpresa.TiposEmpresa.Fisico:
+                    case clsInfoEmpresa.TiposEmpresa.PersonaFisica:
 
-                        _EsValidoTipoIdentificacion = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.Fisico;
+                        _EsValidoTipoIdentificacion = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.CedulaFisica;
                         break;
                     case clsInfoEmpresa.TiposEmpresa.PersonaJuridica:
                         _EsValidoTipoIdentificacion = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.CedulaJuridica;
                         break;
                     case clsInfoEmpresa.TiposEmpresa.Cedula:
-                        _EsValidoTipoIdentificacion = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.Cedula;
+                        _EsValidoTipoIdentificacion = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.CedulaFisica;
                         break;
                     case clsInfoEmpresa.TiposEmpresa.Pasaporte:
-                        _EsValidoTipoIdentificacion = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.PASAPORTE;
+                        _EsValidoTipoIdentificacion = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.Pasaporte;
                         break;
                 }
                 if (_EsValidoTipoIdentificacion)

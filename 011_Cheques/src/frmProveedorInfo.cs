@@ -612,7 +612,7 @@ namespace Cheques
         {
             // For national identifications one leading zero is dropped before the lookup; for
             // example, "012345678" becomes "12345678". Dashes are removed in the next call.
-            string cedPersona = _InfoProveedor.TipoIdentificacion == InfoCheques.clsInfoProveedores.TiposIdentificacion.Nacional ? _InfoProveedor.Cedula.ToString().StartsWith("0") ? _InfoProveedor.Cedula.ToString().Substring(1).Trim() : _InfoProveedor.Cedula.ToString() : _InfoProveedor.Cedula.ToString().Trim();
+            string cedPersona = _InfoProveedor.TipoIdentificacion == InfoCheques.clsInfoProveedores.TiposIdentificacion.CedulaFisica ? _InfoProveedor.Cedula.ToString().StartsWith("0") ? _InfoProveedor.Cedula.ToString().Substring(1).Trim() : _InfoProveedor.Cedula.ToString() : _InfoProveedor.Cedula.ToString().Trim();
             try
             {
                 InfoCheques.infoagropecuario Info = clsUtilidadesSIC.ObtenerPersonaAgropecuario(cedPersona.Replace("-", ""));

@@ -469,7 +469,7 @@ namespace Cheques
         {
             string wParam;
 
-            if (_InfoProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Nacional)
+            if (_InfoProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.CedulaFisica)
             {
                 // For national ids, a single leading zero is dropped. For example, "0112345678"
                 // becomes "112345678". Dashes are removed before the query.

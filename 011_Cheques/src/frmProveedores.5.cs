@@ -285,7 +285,7 @@ namespace Cheques
 
             switch (int.Parse(cboTipoIdentificacion.Value.ToString()))
             {
-                case (int)InfoCheques.clsInfoEmpresa.TiposEmpresa.PersonaFisica:
+                case (int)InfoCheques.clsInfoProveedores.TiposIdentificacion.CedulaFisica:
 
                     // A physical ID needs at least 2, 4 and 4 characters per group, for example
                     // "01-2345-6789", and the first group must start with "0".
@@ -309,7 +309,7 @@ namespace Cheques
 
                     break;
 
-                case (int)InfoCheques.clsInfoEmpresa.TiposEmpresa.PersonaJuridica:
+                case (int)InfoCheques.clsInfoProveedores.TiposIdentificacion.CedulaJuridica:
 
                     // A legal-entity ID needs at least 1, 3 and 6 characters per group, for
                     // example "3-101-123456".
@@ -326,7 +326,7 @@ namespace Cheques
                     break;
             }
 
-            if (int.Parse(cboTipoIdentificacion.Value.ToString()) == (int)InfoCheques.clsInfoEmpresa.TiposEmpresa.Dimex)
+            if (int.Parse(cboTipoIdentificacion.Value.ToString()) == (int)InfoCheques.clsInfoProveedores.TiposIdentificacion.Dimex)
             {
                 // DIMEX is checked only by total length, with at least 12 characters and no group
                 // structure.

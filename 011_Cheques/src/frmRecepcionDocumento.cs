@@ -32,7 +32,7 @@ namespace Cheques
         public bool _EsExterno = false;
         public bool _EsImportar = false;
 
-        clsInfoProveedores.TiposIdentificacion _TiposIdentificacion = clsInfoProveedores.TiposIdentificacion.Fisico;
+        clsInfoProveedores.TiposIdentificacion _TiposIdentificacion = clsInfoProveedores.TiposIdentificacion.CedulaFisica;
 
         bool _EsRecepcionElectrinica = clsDatosGlobales.GConf.FacturacionElectronica;
 
@@ -535,8 +535,8 @@ namespace Cheques
                 bool noesValido = false;
                 switch (clsDatosGlobales.GInfoEmpresa.Tipo)
                 {
-                    case clsInfoEmpresa.TiposEmpresa.PersonaFisica: noesValido = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.Fisico; break ;
-                    case clsInfoEmpresa.TiposEmpresa.PersonaJuridica: noesValido = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.Juridico; break;
+                    case clsInfoEmpresa.TiposEmpresa.PersonaFisica: noesValido = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.CedulaFisica; break ;
+                    case clsInfoEmpresa.TiposEmpresa.PersonaJuridica: noesValido = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.CedulaJuridica; break;
                     case clsInfoEmpresa.TiposEmpresa.Dimex: noesValido = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.Dimex; break;
                     case clsInfoEmpresa.TiposEmpresa.Nite: noesValido = _TiposIdentificacion == clsInfoProveedores.TiposIdentificacion.Nite; break;
                 }
