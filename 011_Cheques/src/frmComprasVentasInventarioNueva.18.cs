@@ -571,7 +571,7 @@ namespace Cheques
                 BLLCheques.clsTrasladoMercaderia BTraslados = new BLLCheques.clsTrasladoMercaderia();
 
                 frmEnviarInternet Destino = new frmEnviarInternet(frmEnviarInternet.TiposEnvios.VerificacionExistencias);
-                clsInfoProveedores InfoCliente = new BLLCheques.clsProveedores().CargarProveedorXCodigo(txtCodCliente.Text, clsInfoProveedores.TipoProveedor.CLIENTE, GIdEmpresa);
+                clsInfoProveedores InfoCliente = new BLLCheques.clsProveedores().CargarProveedorXCodigo(txtCodCliente.Text, clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
                 if (InfoCliente == null)
                 {
                     frmMensajes frmMen = new frmMensajes("Este Proveedor no esta asociado a ninguna sucursal.", "Verificación", frmMensajes.eMensajesTipo.Informacion);

@@ -125,7 +125,7 @@ namespace Cheques
             if (_InfoPrescripcion != null)
             {
                 txtNumPrescripcion.Text = _InfoPrescripcion.IdPrescripcion.ToString();
-                txtProveedor.Text =  new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.CLIENTE, GIdEmpresa, _InfoPrescripcion.IdCliente).NombreProveedor;
+                txtProveedor.Text =  new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, _InfoPrescripcion.IdCliente).NombreProveedor;
                 clsInfoArticulos lInfoArticulo= new clsArticulos().CargarArticulos(GIdEmpresa,_InfoPrescripcion.IdArticulo, 0, -1L);
                 txtArticulo.Text = lInfoArticulo.Descripcion;
                 txtCodArticulo.Text = lInfoArticulo.Codigo;

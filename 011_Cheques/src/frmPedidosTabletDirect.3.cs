@@ -341,7 +341,7 @@ namespace Cheques
                 return;
 
             BLLCheques.clsProveedores oProv = new BLLCheques.clsProveedores();
-            InfoCheques.clsInfoProveedores nInfo = oProv.CargarProveedorXCodigo(txtCodCliente.Text, clsInfoProveedores.TipoProveedor.CLIENTE, clsDatosGlobales.GIdEmpresa);
+            InfoCheques.clsInfoProveedores nInfo = oProv.CargarProveedorXCodigo(txtCodCliente.Text, clsInfoProveedores.TipoProveedor.ClienteVentas, clsDatosGlobales.GIdEmpresa);
 
             if (nInfo != null)
             {
@@ -353,9 +353,9 @@ namespace Cheques
             else
             {
                 //buscar por el código sin encontrar resultado exacto
-                DataSet dsProveedores = oProv.BusquedaProveedoresTablet(clsInfoProveedores.TipoProveedor.CLIENTE, clsDatosGlobales.GIdEmpresa, txtCodCliente.Text, "");
+                DataSet dsProveedores = oProv.BusquedaProveedoresTablet(clsInfoProveedores.TipoProveedor.ClienteVentas, clsDatosGlobales.GIdEmpresa, txtCodCliente.Text, "");
 
-                frmListaClientes oLista = new frmListaClientes(clsInfoProveedores.TipoProveedor.CLIENTE, txtCodCliente.Text, "");
+                frmListaClientes oLista = new frmListaClientes(clsInfoProveedores.TipoProveedor.ClienteVentas, txtCodCliente.Text, "");
                 oLista.ShowDialog();
                 if (oLista.InfoProveedor != null)
                 {
@@ -383,7 +383,7 @@ namespace Cheques
             if (txtNombreCliente.Text.Trim() == "")
                 return;
 
-            frmListaClientes oLista = new frmListaClientes(clsInfoProveedores.TipoProveedor.CLIENTE, "", txtNombreCliente.Text);
+            frmListaClientes oLista = new frmListaClientes(clsInfoProveedores.TipoProveedor.ClienteVentas, "", txtNombreCliente.Text);
             oLista.ShowDialog();
 
             if (oLista.InfoProveedor != null)

@@ -133,7 +133,7 @@ namespace Cheques
             Tipo = pTipo;
             if (Tipo == clsInfoProveedores.TipoProveedor.Proveedor)
                 _Titulo = "Proveedores";
-            else if (Tipo == clsInfoProveedores.TipoProveedor.CLIENTE)
+            else if (Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas)
                 _Titulo = "Clientes de Ventas";
             else if (Tipo == clsInfoProveedores.TipoProveedor.ClienteCania)
                 _Titulo = "Cliente de Caña";
@@ -156,7 +156,7 @@ namespace Cheques
             Tipo = pTipo;
             if (pTipo == clsInfoProveedores.TipoProveedor.Proveedor)
                 _Titulo = "Proveedores";
-            else if (pTipo == clsInfoProveedores.TipoProveedor.CLIENTE)
+            else if (pTipo == clsInfoProveedores.TipoProveedor.ClienteVentas)
                 _Titulo = "Clientes de Ventas";
             else if (pTipo == clsInfoProveedores.TipoProveedor.ClienteCania)
                 _Titulo = "Cliente de Caña";
@@ -179,9 +179,9 @@ namespace Cheques
             BotonExportarVisible = true;
             // For clients, Add is hidden whenever a points service URL is configured. Other types
             // always keep it, unless an existing record is opened below.
-            BotonAgregarVisible = (clsDatosGlobales.GConf.UrlWCFPuntosCliente == "" || Tipo != clsInfoProveedores.TipoProveedor.CLIENTE);
+            BotonAgregarVisible = (clsDatosGlobales.GConf.UrlWCFPuntosCliente == "" || Tipo != clsInfoProveedores.TipoProveedor.ClienteVentas);
 
-            ckMayorista.Visible = Tipo == clsInfoProveedores.TipoProveedor.CLIENTE;
+            ckMayorista.Visible = Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas;
             barSincronizar.Visibility = clsDatosGlobales.GConf.SincronizaClienteProv ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
             lblCargando.Visible = false;
 
@@ -199,14 +199,14 @@ namespace Cheques
             {
                 // In credit-only invoicing a new client defaults to type 1. Only users with
                 // fncCreditosClientes may change it.
-                if (Tipo == clsInfoProveedores.TipoProveedor.CLIENTE && clsDatosGlobales.GConf.FacturacionSoloCredito)
+                if (Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas && clsDatosGlobales.GConf.FacturacionSoloCredito)
                 {
                     cboTipo.Enabled = new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncCreditosClientes");
                     cboTipo.Value = 1;
                 }
             }
 
-            if (Tipo == clsInfoProveedores.TipoProveedor.CLIENTE)
+            if (Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas)
             {
                 bool ModificarCreditos = new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncCreditosClientes");
                 txtLimiteCredito.Enabled = ModificarCreditos;
@@ -234,23 +234,23 @@ namespace Cheques
 
 
 
-            ckSinBloqueoDescuento.Visible = Tipo == clsInfoProveedores.TipoProveedor.CLIENTE;
+            ckSinBloqueoDescuento.Visible = Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas;
 
             var ExistePermiso = new clsUsuarios();
-            if (Tipo == clsInfoProveedores.TipoProveedor.CLIENTE)
+            if (Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas)
                 tbcInformacion.Tabs["Descuentos"].Visible = ExistePermiso.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncDescuentos");
             else
                 tbcInformacion.Tabs["Descuentos"].Visible = false;
 
             tbcInformacion.Tabs["Conta"].Visible = tbcInformacion.Tabs["FormaPago"].Visible = Tipo == clsInfoProveedores.TipoProveedor.Proveedor;
-            tbcInformacion.Tabs["Tramites"].Visible = Tipo == clsInfoProveedores.TipoProveedor.CLIENTE;
-            tbcInformacion.Tabs["Login"].Visible = Tipo == clsInfoProveedores.TipoProveedor.CLIENTE;
-            tbcInformacion.Tabs["Carnet"].Visible = Tipo == clsInfoProveedores.TipoProveedor.CLIENTE;
-            tbcInformacion.Tabs["Exoneracion"].Visible = (Tipo == clsInfoProveedores.TipoProveedor.CLIENTE || Tipo == clsInfoProveedores.TipoProveedor.ClienteCania);
-            tbcInformacion.Tabs["Promociones"].Visible = Tipo == clsInfoProveedores.TipoProveedor.CLIENTE &&
+            tbcInformacion.Tabs["Tramites"].Visible = Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas;
+            tbcInformacion.Tabs["Login"].Visible = Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas;
+            tbcInformacion.Tabs["Carnet"].Visible = Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas;
+            tbcInformacion.Tabs["Exoneracion"].Visible = (Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas || Tipo == clsInfoProveedores.TipoProveedor.ClienteCania);
+            tbcInformacion.Tabs["Promociones"].Visible = Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas &&
                                                          ExistePermiso.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncPromociones");
 
-            lblSucursales.Visible = txtSucursales.Visible = Tipo == clsInfoProveedores.TipoProveedor.CLIENTE;
+            lblSucursales.Visible = txtSucursales.Visible = Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas;
 
             txtCuentaCompras.InputMask = clsDatosGlobales.GConf.MascaraCuentas;
             txtCuentaXPagar.InputMask = clsDatosGlobales.GConf.MascaraCuentas;
@@ -274,11 +274,11 @@ namespace Cheques
 
             // Placed after the record loads. The price type is shown only to clients, and only
             // when more than one price type row exists.
-            lblTipoPrecio.Visible = cboTipoPrecio.Visible = cboTipoPrecio.Rows.Count > 1 && Tipo == clsInfoProveedores.TipoProveedor.CLIENTE;
-            ckPrecioModificable.Visible = Tipo == clsInfoProveedores.TipoProveedor.CLIENTE;
+            lblTipoPrecio.Visible = cboTipoPrecio.Visible = cboTipoPrecio.Rows.Count > 1 && Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas;
+            ckPrecioModificable.Visible = Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas;
 
             bool ExistePermisoAnalisis = new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncAnalisisClientes");
-            barAnalisisClientes.Visibility = ExistePermisoAnalisis && Tipo == clsInfoProveedores.TipoProveedor.CLIENTE ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
+            barAnalisisClientes.Visibility = ExistePermisoAnalisis && Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
             // When the invoicing service mode (GEsFactElectronicaSrv) is on, these tabs are hidden
             // regardless of the permission checks above. CambioControles then overrides the client
@@ -293,12 +293,12 @@ namespace Cheques
                 CambioControles();
             }
 
-            lblSucursal.Visible = txtSucursal.Visible = btnBuscarSucursal.Visible = btnLimpiarSucursal.Visible = lblEmailRequerido.Visible = Tipo == clsInfoProveedores.TipoProveedor.CLIENTE;
+            lblSucursal.Visible = txtSucursal.Visible = btnBuscarSucursal.Visible = btnLimpiarSucursal.Visible = lblEmailRequerido.Visible = Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas;
 
             
-            barAsignarVendedores.Visibility = Tipo == clsInfoProveedores.TipoProveedor.CLIENTE ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
+            barAsignarVendedores.Visibility = Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
-            _Modulo = Tipo == clsInfoProveedores.TipoProveedor.CLIENTE ? clsInfoBitacoraMovimientos.Modulos.Clientes : clsInfoBitacoraMovimientos.Modulos.Proveedores;
+            _Modulo = Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas ? clsInfoBitacoraMovimientos.Modulos.Clientes : clsInfoBitacoraMovimientos.Modulos.Proveedores;
 
             // Expects cboTipoDocumento to hold a numeric value. CargarCombos selects its first
             // row, so an empty list or null value throws here. Only document type 4 shows the
@@ -308,7 +308,7 @@ namespace Cheques
             mskPorcExoneracion.Visible = !_AplicaCambioExo;
             cboPorcExoneracion.Visible = _AplicaCambioExo;
 
-            ckTiquete.Visible = Tipo == clsInfoProveedores.TipoProveedor.CLIENTE;
+            ckTiquete.Visible = Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas;
             
             // Moves ckTiquete into the slot of the first hidden control, checked in this order. If
             // all four are visible it keeps its designer position.
@@ -346,7 +346,7 @@ namespace Cheques
             lblLimiteConsig.Visible = lblFechaNac.Visible =
             ckEsDistribuir.Visible = txtLimiteConsig.Visible = cboTipoPrecio.Visible =
             lblTipoPrecio.Visible = btnLimpiarClaseProveedor.Visible = btnBuscarClaseProveedor.Visible =
-            txtClaseProveedor.Visible = lblClaseProveedor.Visible = dtpFechaNac.Visible = !clsDatosGlobales.GEsFactElectronicaSrv && Tipo == clsInfoProveedores.TipoProveedor.CLIENTE;
+            txtClaseProveedor.Visible = lblClaseProveedor.Visible = dtpFechaNac.Visible = !clsDatosGlobales.GEsFactElectronicaSrv && Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas;
         }
 
         /// <summary>

@@ -82,7 +82,7 @@ namespace Cheques
                 Formu.ShowDialog();
             }
             else
-                if (Tipo == clsInfoProveedores.TipoProveedor.CLIENTE)
+                if (Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas)
                 {
                     // Se cargar el formulario de exportación
                     var Formu = new frmExportarDatos(frmExportarDatos.ConsultasExportar.Clientes);

@@ -256,7 +256,7 @@ namespace Cheques
             {
                 this.dtpFecha.Value = _InfoCosecha.Fecha;
 
-                InfoCheques.clsInfoProveedores InfoPro = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.CLIENTECACAO, GIdEmpresa, _InfoCosecha.IdProveedor);
+                InfoCheques.clsInfoProveedores InfoPro = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, _InfoCosecha.IdProveedor);
                 if (InfoPro != null)
                 {
                     // Tag holds the internal IdProveedor, while the text box shows the farm's

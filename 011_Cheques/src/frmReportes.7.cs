@@ -22,7 +22,7 @@ public partial class frmReportes : Form
 
             // The last argument lets this dialog return several rows. That is why the result is
             // read from FilasSeleccionadas as a list rather than from a single selected row.
-            frmSelecciones FrmSelecciones = new frmSelecciones("Clientes", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.CLIENTE, GIdEmpresa, clsInfoProveedores.Estados.Todos), true);
+            frmSelecciones FrmSelecciones = new frmSelecciones("Clientes", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, clsInfoProveedores.Estados.Todos), true);
             FrmSelecciones.ShowDialog();
 
             if (FrmSelecciones.Selecciono)

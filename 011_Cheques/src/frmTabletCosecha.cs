@@ -205,7 +205,7 @@ namespace Cheques
         private void btnBuscarCliente_Click(object sender, EventArgs e)
         {
             Infragistics.Win.Misc.UltraButton boton = (Infragistics.Win.Misc.UltraButton)sender;
-            BusquedaClientesBoton(boton, InfoCheques.clsInfoProveedores.TipoProveedor.CLIENTES);
+            BusquedaClientesBoton(boton, InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas);
         }
 
         private void btnBuscarSocio_Click(object sender, EventArgs e)
@@ -243,7 +243,7 @@ namespace Cheques
         private void BusquedaClientesPedidos()
         {
             frmBusquedaTablet frmBusqueda = new frmBusquedaTablet("Clientes",
-                new clsProveedores().BusquedaProveedoresCosechaTablet(InfoCheques.clsInfoProveedores.TipoProveedor.CLIENTES, GIdEmpresa, "", ""));
+                new clsProveedores().BusquedaProveedoresCosechaTablet(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, "", ""));
             frmBusqueda.ShowDialog();
 
             if (frmBusqueda.FilaSeleccionada != null)
@@ -419,7 +419,7 @@ namespace Cheques
         private void BusquedaClientes()
         {
             frmBusquedaTablet frmBusqueda = new frmBusquedaTablet("Clientes",
-                new clsProveedores().BusquedaProveedoresCosechaTablet(InfoCheques.clsInfoProveedores.TipoProveedor.CLIENTES, GIdEmpresa, "", ""));
+                new clsProveedores().BusquedaProveedoresCosechaTablet(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, "", ""));
             frmBusqueda.ShowDialog();
 
             if (frmBusqueda.FilaSeleccionada != null)
