@@ -48,12 +48,12 @@ namespace Cheques
             InitializeComponent();
 
             _Tipo = pTipo;
-            this.Text = "Registro de " + ((_Tipo == clsInfoComprasVentas.Tipos.DebitoClientes || _Tipo == clsInfoComprasVentas.Tipos.DebitoProveedor) ? "Notas de Débito" : "Notas de Crédito");
+            this.Text = "Registro de " + ((_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP) ? "Notas de Débito" : "Notas de Crédito");
 
             // Client notes (credit or debit) search and create clients, and all other types use
             // suppliers. The same test decides the party label and the messages.
-            vTipoProveedor = (_Tipo == clsInfoComprasVentas.Tipos.CreditoClientes || _Tipo == clsInfoComprasVentas.Tipos.DebitoClientes) ? clsInfoProveedores.TipoProveedor.ClienteVentas : clsInfoProveedores.TipoProveedor.Proveedor;
-            strTipoProveedor = (_Tipo == clsInfoComprasVentas.Tipos.CreditoClientes || _Tipo == clsInfoComprasVentas.Tipos.DebitoClientes) ? "Cliente" : "Proveedor";
+            vTipoProveedor = (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) ? clsInfoProveedores.TipoProveedor.ClienteVentas : clsInfoProveedores.TipoProveedor.Proveedor;
+            strTipoProveedor = (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) ? "Cliente" : "Proveedor";
             lblProveedor.Text = strTipoProveedor + ":";
         }
 
@@ -248,7 +248,7 @@ namespace Cheques
                 // Each collected number was prefixed with a comma. Substring(1) drops the first
                 // one, so ",12,15" is shown as "12,15".
                 frmMensajes frm = new frmMensajes("La Notas: (" + Notas.Substring(1, Notas.Length - 1) + ") están siendo utilizada en " + 
-                                        ((_Tipo == clsInfoComprasVentas.Tipos.CreditoClientes || _Tipo == clsInfoComprasVentas.Tipos.DebitoClientes) ? "Cuentas por Cobrar" : "Cuentas por Pagar") + 
+                                        ((_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) ? "Cuentas por Cobrar" : "Cuentas por Pagar") + 
                                         ". No podrá ser modificada.", "Notas", frmMensajes.eMensajesTipo.Informacion);
             }
         }
@@ -264,7 +264,7 @@ namespace Cheques
                 if (CComprasVentas.VerificaAplicadaCXCCXP(GIdEmpresa, (long)dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value, _Tipo))
                 {
                     frmMensajes frm = new frmMensajes("La Factura: (" + dgDatos.Selected.Rows[0].Cells["NumeroFactura"].Value.ToString() + ") están siendo utilizada en " + 
-                                                        ((_Tipo == clsInfoComprasVentas.Tipos.CreditoClientes || _Tipo == clsInfoComprasVentas.Tipos.DebitoClientes) ? "Cuentas por Cobrar" : "Cuentas por Pagar") + 
+                                                        ((_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) ? "Cuentas por Cobrar" : "Cuentas por Pagar") + 
                                                         ". No podrá ser modificada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
                 }
                 else
@@ -325,7 +325,7 @@ namespace Cheques
             {
                 if (CComprasVentas.VerificaAplicadaCXCCXP(GIdEmpresa, (long)dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value, _Tipo))
                 {
-                    frmMensajes frm = new frmMensajes("La Nota está siendo utilizada en " + ((_Tipo == clsInfoComprasVentas.Tipos.CreditoClientes || _Tipo == clsInfoComprasVentas.Tipos.DebitoClientes) ? "Cuentas por Cobrar" : "Cuentas por Pagar") +
+                    frmMensajes frm = new frmMensajes("La Nota está siendo utilizada en " + ((_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) ? "Cuentas por Cobrar" : "Cuentas por Pagar") +
                                                         ". No podrá ser modificada.", "Nota", frmMensajes.eMensajesTipo.Informacion);
                     return false;
                 }

@@ -345,7 +345,7 @@ namespace Cheques
                         _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC &&
                         _Tipo != clsInfoComprasVentas.Tipos.DevolucionCompra &&
                         _Tipo != clsInfoComprasVentas.Tipos.Proforma &&
-                        _Tipo != clsInfoComprasVentas.Tipos.CreditoCliente && _Tipo != clsInfoComprasVentas.Tipos.Compras &&
+                        _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.Compras &&
                         _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas && _Tipo != clsInfoComprasVentas.Tipos.DocEntregaVenta && _Tipo != clsInfoComprasVentas.Tipos.Apartado
                         )
                         {

@@ -169,9 +169,9 @@ namespace Cheques
                 else if (pKey == "mnuDevolucionesAG")
                     objForma = new frmAgricolaDevoluciones();
                 else if (pKey == "mnuNotasCreditoCXPAG")
-                    objForma = new frmAgricolaNotas(clsInfoComprasVentas.Tipos.CreditoProveedor);
+                    objForma = new frmAgricolaNotas(clsInfoComprasVentas.Tipos.NotaCreditoCXP);
                 else if (pKey == "mnuNotasDebitoCXPAG")
-                    objForma = new frmAgricolaNotas(clsInfoComprasVentas.Tipos.DebitoProveedor);
+                    objForma = new frmAgricolaNotas(clsInfoComprasVentas.Tipos.NotaDebitoCXP);
                 else if (pKey == "mnuGastosDistribuidosAG")
                     objForma = new frmAgricolaGastosDistribuidos();
                 else if (pKey == "mnuCosechaAG")
@@ -245,13 +245,13 @@ namespace Cheques
                 else if (pKey == "mnuFacturacionMayorista")
                     objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.VentasMayoristas);
                 else if (pKey == "mnuDevolucionVentas")
-                    objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.CreditoCliente);
+                    objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.NotaCreditoCXC);
                 else if (pKey == "mnuFacturacionCompras")
                     objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.Compras);
                 else if (pKey == "mnuDevolucionCompras")
-                    objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.CreditoProveedor);
+                    objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.NotaCreditoCXP);
                 else if (pKey == "mnuFacturacionPreVenta")
-                    objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.Ventas);
+                    objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.Prepedido);
                 else if (pKey == "mnuSalidaMercaderia")
                     objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.SalidaMercaderia);
                 else if (pKey == "mnuActualizacionArticulos")
@@ -261,7 +261,7 @@ namespace Cheques
                 else if (pKey == "mnuRecetas")
                     objForma = new frmRecetas();
                 else if (pKey == "mnuListaPreVentas")
-                    objForma = new frmListaFacturas(clsInfoComprasVentas.Tipos.Ventas);
+                    objForma = new frmListaFacturas(clsInfoComprasVentas.Tipos.Prepedido);
                 else if (pKey == "mnuListaVentas")
                     objForma = new frmListaFacturas(clsInfoComprasVentas.Tipos.Ventas);
                 else if (pKey == "mnuListaCompras")
@@ -311,13 +311,13 @@ namespace Cheques
                 else if (pKey == "mnuMarcas")
                     objForma = new frmMarcas();
                 else if (pKey == "mnuNotasDebitoCXP")
-                    objForma = new frmNotas(clsInfoComprasVentas.Tipos.DebitoProveedor, false);
+                    objForma = new frmNotas(clsInfoComprasVentas.Tipos.NotaDebitoCXP, false);
                 else if (pKey == "mnuNotasCreditoCXP")
-                    objForma = new frmNotas(clsInfoComprasVentas.Tipos.CreditoProveedor, false);
+                    objForma = new frmNotas(clsInfoComprasVentas.Tipos.NotaCreditoCXP, false);
                 else if (pKey == "mnuNotasDebitoCXC")
-                    objForma = new frmNotas(clsInfoComprasVentas.Tipos.DebitoCliente, false);
+                    objForma = new frmNotas(clsInfoComprasVentas.Tipos.NotaDebitoCXC, false);
                 else if (pKey == "mnuNotasCreditoCXC")
-                    objForma = new frmNotas(clsInfoComprasVentas.Tipos.CreditoCliente, false);
+                    objForma = new frmNotas(clsInfoComprasVentas.Tipos.NotaCreditoCXC, false);
                 else if (pKey == "mnuListaRecibos")
                     objForma = new frmRecibos(clsInfoComprasVentas.Tipos.Ventas);
                 else if (pKey == "mnuAcumulados")

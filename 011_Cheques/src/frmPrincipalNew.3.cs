@@ -651,10 +651,10 @@ namespace Cheques
                         // Frm stays null and no screen opens. Every case guarded this way follows
                         // the same rule.
                         if (clsUtilFacElectronica.ValidarEstadoEmpresa())
-                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.Ventas, InfoCheques.clsInfoArticulos.Tipos.Todos, false);
+                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.Prepedido, InfoCheques.clsInfoArticulos.Tipos.Todos, false);
                         break;
                     case "mnuListaPreVentas":
-                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.Ventas);
+                        Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.Prepedido);
                         break;
                     case "mnuFacturacionPedidos":
                         Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas, InfoCheques.clsInfoArticulos.Tipos.Todos, false);
@@ -1007,12 +1007,12 @@ namespace Cheques
                             break;
 
                         case "mnuFacturacionPedidosS":
-                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.Ventas, InfoCheques.clsInfoArticulos.Tipos.Servicio, false);
+                            Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.Prepedido, InfoCheques.clsInfoArticulos.Tipos.Servicio, false);
                             break;
                         case "mnuListaPedidosS":
                             // The trailing true marks the list as the services variant of the same
                             // invoice type.
-                            Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.Ventas, true);
+                            Frm = new frmListaFacturas(InfoCheques.clsInfoComprasVentas.Tipos.Prepedido, true);
                             break;
                         case "mnuFacturacionVentasS":
                             if (clsUtilFacElectronica.ValidarEstadoEmpresa())
