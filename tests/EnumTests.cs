@@ -1,0 +1,202 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BLLCheques;
+using Cheques;
+using InfoCheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Jobs that broke where the code names an enum member under another name than the one the combo, the menu
+    /// or the stored data use: the company wizard (frmCrearEmpresaFE) with a legal and a physical id, and its
+    /// user's login; a customer (frmProveedores) with a physical and a legal id; the sale screen's lines.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class EnumTests : IClassFixture<ServiciosWebFixture>
+    {
+        private const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        private const int IdEmpresa = 9440;
+
+        private static T Campo<T>(object pForma, string pNombre)
+        {
+            for (Type t = pForma.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(pNombre, Privado | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(pForma);
+            }
+            throw new MissingFieldException(pForma.GetType().Name, pNombre);
+        }
+
+        private static void Asignar(object pForma, string pNombre, object pValor)
+        {
+            pForma.GetType().GetField(pNombre, Privado).SetValue(pForma, pValor);
+        }
+
+        private static void Texto(object pForma, string pNombre, string pTexto)
+        {
+            Campo<Control>(pForma, pNombre).Text = pTexto;
+        }
+
+        private static void Pulsar(object pForma, string pBoton)
+        {
+            pForma.GetType().GetMethod(pBoton + "_Click", Privado).Invoke(pForma, new object[] { pForma, EventArgs.Empty });
+        }
+
+        /// <summary>A certificate with its key in a .p12 file opened by the PIN "1234", made as the tax office issues one.</summary>
+        private static string Certificado()
+        {
+            string vCarpeta = Path.Combine(Path.GetTempPath(), "h34-cert-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(vCarpeta);
+            foreach (string vOrden in new[] {
+                "req -x509 -newkey rsa:2048 -keyout llave.pem -out cert.pem -days 2 -nodes -subj /CN=EMPRESA",
+                "pkcs12 -export -out cert.p12 -inkey llave.pem -in cert.pem -passout pass:1234 -certpbe PBE-SHA1-3DES -keypbe PBE-SHA1-3DES -macalg sha1" })
+                using (Process p = Process.Start(new ProcessStartInfo("openssl", vOrden) { WorkingDirectory = vCarpeta, UseShellExecute = false, RedirectStandardError = true }))
+                {
+                    p.StandardError.ReadToEnd();
+                    p.WaitForExit();
+                }
+            return Path.Combine(vCarpeta, "cert.p12");
+        }
+
+        /// <summary>Whether the wizard went on to its step pTab (a step that stops leaves the rest undone).</summary>
+        private static bool Paso(frmCrearEmpresaFE pForma, int pTab)
+        {
+            return Campo<Infragistics.Win.UltraWinTabControl.UltraTabControl>(pForma, "tbcInformacion").Tabs[pTab].Visible;
+        }
+
+        /// <summary>
+        /// Walks the wizard's steps as a user fills them, from the ID type to Crear Empresa, on the program's thread,
+        /// and returns the id the company was created under (-1 if a step stopped it).
+        /// </summary>
+        private static int CrearConAsistente(int pTipoCedula, string pCedula, string pCertificado, Action<frmCrearEmpresaFE> pIdentidad)
+        {
+            using (frmCrearEmpresaFE f = new frmCrearEmpresaFE())
+            {
+                f.Show();
+                Campo<cboCombo>(f, "cboTipoCedula").Value = pTipoCedula;
+                Texto(f, "txtCedula", pCedula);
+                pIdentidad(f);
+                Pulsar(f, "btnSgteInical");
+                if (!Paso(f, 1)) return -1;
+                Assert.Equal(pCedula.Replace("-", ""), Campo<Control>(f, "txtUsuario").Text);
+                Pulsar(f, "btnSgteDatosEmpresa");
+                if (!Paso(f, 2)) return -1;
+
+                Texto(f, "txtCodigoActividad", "011301");
+                Texto(f, "txtNombreSucursal", "Principal");
+                Texto(f, "txtUbicacion", "San José, Carmen");
+                Campo<Control>(f, "txtUbicacion").Tag = "1";
+                Texto(f, "txtDireccion", "Avenida 2");
+                Texto(f, "txtCorreo", "empresa@valle.co.cr");
+                Texto(f, "txtTelefono", "22223333");
+                Pulsar(f, "btnSgteLogo");
+                if (!Paso(f, 3)) return -1;
+
+                Texto(f, "txtIdentificador", "cpj-3-101-944000@stag.comprobanteselectronicos.go.cr");
+                Texto(f, "txtClaveAtv", "clave-atv");
+                Texto(f, "txtPIN", "1234");
+                Asignar(f, "_ValorCertificado", pCertificado);
+                Pulsar(f, "btnSgteSucursal");
+                if (!Paso(f, 4)) return -1;
+
+                Texto(f, "txtPlaConfig", "Predeterminada");
+                Campo<Control>(f, "txtPlaConfig").Tag = 1;
+                Texto(f, "txtPlantilla", "Catálogo vacío");
+                Campo<Control>(f, "txtPlantilla").Tag = 1;
+                Pulsar(f, "btnSgteHacienda");
+                if (!Paso(f, 5)) return -1;
+
+                Texto(f, "txtClave", "Empresa.2026");
+                Texto(f, "txtConfirmarClave", "Empresa.2026");
+                Campo<cboCombo>(f, "cboPerfil").Value = 1;
+                Pulsar(f, "btnSgtePlantilla");
+                if (!Paso(f, 6)) return -1;
+
+                int vIdEmpresa = Campo<int>(f, "_IdEmpresaSECE");
+                Pulsar(f, "btnCrearEmpresa");
+                return vIdEmpresa;
+            }
+        }
+
+        /// <summary>The user logs in through the login screen (its user is the id without dashes).</summary>
+        private static bool Ingresa(string pUsuario)
+        {
+            using (frmInicio inicio = new frmInicio())
+            {
+                Texto(inicio, "txtLogin", pUsuario);
+                Texto(inicio, "txtClave", "Empresa.2026");
+                return (bool)typeof(frmInicio).GetMethod("VerificaDatos", Privado).Invoke(inicio, null);
+            }
+        }
+
+        /// <summary>The company is the one the menu offers its user, under the id typed in the wizard.</summary>
+        private static void EsLaEmpresaDeSuUsuario(string pUsuario, int pIdEmpresa, string pCedula)
+        {
+            DataRow vEmpresa = Assert.Single(new clsEmpresas().BusquedaEmpresasSeguridad(clsInfoEmpresa.Estados.Activa, pUsuario).Tables[0].Rows.Cast<DataRow>());
+            Assert.Equal(pIdEmpresa, Convert.ToInt32(vEmpresa["Codigo"]));
+            Assert.Equal(pCedula, new clsEmpresas().CargarEmpresa(pIdEmpresa).Cedula);
+        }
+
+        [Fact]
+        public void AsistenteCreaEmpresasConCedulaJuridicaYFisicaYSusUsuariosIngresan()
+        {
+            string vSufijo = DateTime.Now.ToString("mmss");
+            string vJuridica = "3-101-94" + vSufijo, vFisica = "01-0944-" + vSufijo;
+            int vIdJuridica = -1, vIdFisica = -1;
+            bool vIngresaJuridica = false, vIngresaFisica = false;
+            string vCertificado = Certificado();
+            try
+            {
+                List<string> vMensajes = ChequesTests.ConMensajes(() =>
+                {
+                    vIdJuridica = CrearConAsistente(2, vJuridica, vCertificado, f =>
+                    {
+                        // Choosing the legal id type again clears the id typed for it.
+                        Campo<cboCombo>(f, "cboTipoCedula").Value = 1;
+                        Campo<cboCombo>(f, "cboTipoCedula").Value = 2;
+                        Assert.Equal("", Campo<Control>(f, "txtCedula").Text);
+                        Texto(f, "txtCedula", vJuridica);
+                        // The business name is asked for a legal id, and an empty one stops the first step.
+                        Assert.True(Campo<Control>(f, "txtRazonSocial").Visible);
+                        Assert.False(Campo<Control>(f, "txtNombre").Visible);
+                        Pulsar(f, "btnSgteInical");
+                        Assert.False(Paso(f, 1));
+                        Texto(f, "txtRazonSocial", "SERVICIOS DEL VALLE S.A.");
+                    });
+                    vIdFisica = CrearConAsistente(1, vFisica, vCertificado, f =>
+                    {
+                        // A physical id asks for the person's name, surnames and marital status, not a business name.
+                        Assert.False(Campo<Control>(f, "txtRazonSocial").Visible);
+                        Assert.True(Campo<Control>(f, "txtNombre").Visible);
+                        Assert.True(Campo<Control>(f, "cboEstadoCivil").Visible);
+                        Texto(f, "txtNombre", "ANA");
+                        Texto(f, "txtApellido1", "MORA");
+                        Texto(f, "txtApellido2", "SOTO");
+                    });
+                    vIngresaJuridica = Ingresa(vJuridica.Replace("-", ""));
+                    vIngresaFisica = Ingresa(vFisica.Replace("-", ""));
+                });
+                Assert.Equal(new[] { "La Razón Social es requerido.", "Se ha creado correctamente la empresa", "Se ha creado correctamente la empresa" }, vMensajes);
+                Assert.True(vIngresaJuridica);
+                Assert.True(vIngresaFisica);
+                EsLaEmpresaDeSuUsuario(vJuridica.Replace("-", ""), vIdJuridica, vJuridica);
+                EsLaEmpresaDeSuUsuario(vFisica.Replace("-", ""), vIdFisica, vFisica);
+            }
+            finally
+            {
+                Directory.Delete(Path.GetDirectoryName(vCertificado), true);
+                new clsUsuarios().EliminarUsuario(vJuridica.Replace("-", ""));
+                new clsUsuarios().EliminarUsuario(vFisica.Replace("-", ""));
+                if (vIdJuridica > 0) new clsEmpresas().EliminarEmpresa(vIdJuridica);
+                if (vIdFisica > 0) new clsEmpresas().EliminarEmpresa(vIdFisica);
+            }
+        }
+    }
+}
