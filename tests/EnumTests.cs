@@ -44,6 +44,47 @@ namespace Tests
             Campo<Control>(pForma, pNombre).Text = pTexto;
         }
 
+        /// <summary>As ChequesTests.ConMensajes, with the error an unexpected-error message carries.</summary>
+        private static List<string> ConMensajes(Action pAccion)
+        {
+            List<string> vMensajes = new List<string>();
+            Exception vError = null;
+            System.Threading.Thread vHilo = new System.Threading.Thread(() =>
+            {
+                System.Windows.Forms.Timer vCierre = new System.Windows.Forms.Timer { Interval = 100 };
+                vCierre.Tick += (s, e) =>
+                {
+                    foreach (frmMensajes f in Application.OpenForms.OfType<frmMensajes>().Where(f => f.Visible).ToList())
+                    {
+                        vMensajes.Add(Campo<Control>(f, "lblMensaje").Text + (Campo<Exception>(f, "_Excepcion") == null ? "" : " " + Campo<Exception>(f, "_Excepcion")));
+                        f.Close();
+                    }
+                };
+                vCierre.Start();
+                try { pAccion(); } catch (Exception ex) { vError = ex; }
+                vCierre.Stop();
+            });
+            vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
+            vHilo.Start();
+            vHilo.Join();
+            if (vError != null) throw new Exception(vError.Message, vError);
+            return vMensajes;
+        }
+
+        /// <summary>The images the screens read from beside the program, put beside the test host (those put here).</summary>
+        private static List<string> Imagenes()
+        {
+            List<string> vPuestas = new List<string>();
+            foreach (string vImagen in new[] { "empty.png", "foto.png" })
+            {
+                string vDestino = Path.Combine(Application.StartupPath, vImagen);
+                if (File.Exists(vDestino)) continue;
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, vImagen), vDestino);
+                vPuestas.Add(vDestino);
+            }
+            return vPuestas;
+        }
+
         private static void Pulsar(object pForma, string pBoton)
         {
             pForma.GetType().GetMethod(pBoton + "_Click", Privado).Invoke(pForma, new object[] { pForma, EventArgs.Empty });
@@ -154,7 +195,7 @@ namespace Tests
             string vCertificado = Certificado();
             try
             {
-                List<string> vMensajes = ChequesTests.ConMensajes(() =>
+                List<string> vMensajes = ConMensajes(() =>
                 {
                     vIdJuridica = CrearConAsistente(2, vJuridica, vCertificado, f =>
                     {
@@ -196,6 +237,58 @@ namespace Tests
                 new clsUsuarios().EliminarUsuario(vFisica.Replace("-", ""));
                 if (vIdJuridica > 0) new clsEmpresas().EliminarEmpresa(vIdJuridica);
                 if (vIdFisica > 0) new clsEmpresas().EliminarEmpresa(vIdFisica);
+            }
+        }
+
+        /// <summary>
+        /// The customers' screen (as the menu opens it, for sales customers) saves a customer with a physical and
+        /// one with a legal id, each typed in its type's format, and keeps each id's type.
+        /// </summary>
+        [Fact]
+        public void ClienteSeGuardaConCedulaFisicaYConJuridica()
+        {
+            clsDatosGlobales.GIdEmpresa = IdEmpresa;
+            clsParamsEquipo.CargarParametrosEquipo();
+            List<string> vImagenes = Imagenes();
+            clsInfoCategoriaProveedor vCategoria = new clsInfoCategoriaProveedor(IdEmpresa, "C1", "Clientes de contado", 0);
+            new clsCategoriaProveedor().InsertarCategoriaProveedor(vCategoria);
+            int vIdCategoria = Convert.ToInt32(new clsCategoriaProveedor().CargarCategoriaProveedor(IdEmpresa, clsInfoProveedores.TipoProveedor.ClienteVentas)
+                .Tables[0].Rows.Cast<DataRow>().Single(r => r["Codigo"].ToString() == "C1")["IdCategoria"]);
+            clsProveedores vProveedores = new clsProveedores();
+            try
+            {
+                List<string> vMensajes = ConMensajes(() =>
+                {
+                    foreach (object[] vCliente in new[] { new object[] { 1, "01-0999-0777", "Ana Mora Soto" }, new object[] { 2, "3-101-944777", "Servicios Del Valle" } })
+                        using (frmProveedores f = new frmProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, false, false))
+                        {
+                            f.Show();
+                            Campo<cboCombo>(f, "cboTipoIdentificacion").Value = vCliente[0];
+                            Assert.Equal(clsInfoProveedores.MascaraCedula((clsInfoProveedores.TiposIdentificacion)(int)vCliente[0]), Campo<mskEditor>(f, "txtCedula").InputMask);
+                            Texto(f, "txtCedula", (string)vCliente[1]);
+                            Texto(f, "txtNombreProveedor", (string)vCliente[2]);
+                            Texto(f, "txtCodigo", "E" + vCliente[0]);
+                            Campo<cboCombo>(f, "cboCategoria").Value = vIdCategoria;
+                            Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick();
+                        }
+                });
+                Assert.False(vMensajes.Any(m => m.Contains("incorrecto") || m.Contains("inesperado")), string.Join(" | ", vMensajes));
+                DataRow[] vGuardados = vProveedores.BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, IdEmpresa, clsInfoProveedores.Estados.Todos)
+                    .Tables[0].Rows.Cast<DataRow>().ToArray();
+                Assert.Equal(2, vGuardados.Length);
+                clsInfoProveedores vFisica = vProveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, IdEmpresa, vGuardados.Select(r => Convert.ToInt64(r[0])).Min());
+                clsInfoProveedores vJuridica = vProveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, IdEmpresa, vGuardados.Select(r => Convert.ToInt64(r[0])).Max());
+                Assert.Equal(clsInfoProveedores.TiposIdentificacion.CedulaFisica, vFisica.TipoIdentificacion);
+                Assert.Equal("01-0999-0777", vFisica.Cedula);
+                Assert.Equal(clsInfoProveedores.TiposIdentificacion.CedulaJuridica, vJuridica.TipoIdentificacion);
+                Assert.Equal("3-101-944777", vJuridica.Cedula);
+            }
+            finally
+            {
+                foreach (DataRow r in vProveedores.BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, IdEmpresa, clsInfoProveedores.Estados.Todos).Tables[0].Rows)
+                    vProveedores.EliminarProveedor(Convert.ToInt64(r[0]), IdEmpresa);
+                new clsCategoriaProveedor().EliminarCategoriaProveedor(vIdCategoria, IdEmpresa);
+                vImagenes.ForEach(File.Delete);
             }
         }
     }
