@@ -291,5 +291,38 @@ namespace Tests
                 vImagenes.ForEach(File.Delete);
             }
         }
+
+        /// <summary>
+        /// The sale screen as the menu opens it (Ventas) lets lines be added in its grid, as a sale does, and not
+        /// only through the quotation-type header entry.
+        /// </summary>
+        [Fact]
+        public void VentaPermiteAgregarLineas()
+        {
+            clsDatosGlobales.GIdEmpresa = IdEmpresa + 1;
+            clsDatosGlobales.GInfoEmpresa = new clsInfoEmpresa(IdEmpresa + 1, "ALMACEN DEL VALLE", "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                clsInfoEmpresa.Estados.Activa, "ventas@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-944111",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢");
+            clsParamsEquipo.CargarParametrosEquipo();
+            List<string> vImagenes = Imagenes();
+            Infragistics.Win.UltraWinGrid.AllowAddNew vAgregar = Infragistics.Win.UltraWinGrid.AllowAddNew.No;
+            try
+            {
+                List<string> vMensajes = ConMensajes(() =>
+                {
+                    using (frmComprasVentasInventario f = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.Ventas, clsInfoArticulos.Tipos.Todos, false))
+                    {
+                        f.Show();
+                        vAgregar = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos").DisplayLayout.Override.AllowAddNew;
+                    }
+                });
+                Assert.False(vMensajes.Any(m => m.Contains("inesperado")), string.Join(" | ", vMensajes));
+                Assert.Equal(Infragistics.Win.UltraWinGrid.AllowAddNew.FixedAddRowOnTop, vAgregar);
+            }
+            finally
+            {
+                vImagenes.ForEach(File.Delete);
+            }
+        }
     }
 }
