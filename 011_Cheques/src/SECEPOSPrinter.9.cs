@@ -28,7 +28,7 @@ namespace Cheques
                 clsInfoEmpresa lEmpresa = aEmpresa.CargarEmpresa(pIdEmpresa, false);
 
                 clsProveedores aProveedor = new clsProveedores();
-                clsInfoProveedores lProveedor = aProveedor.CargarProveedor(clsInfoProveedores.TipoProveedor.Ninguno, pIdEmpresa, pIdProveedor);
+                clsInfoProveedores lProveedor = aProveedor.CargarProveedor(clsInfoProveedores.TipoProveedor.Todos, pIdEmpresa, pIdProveedor);
 
                 clsComprasVentas aFacturas = new clsComprasVentas();
                 // The 1990 to 2200 date range works as "no date limit", so every open credit

@@ -1462,7 +1462,7 @@ namespace Cheques
             foreach (DataRow drProveedor in pDrs)
             {
                 clsProveedorCuentaBancaria oProvCuenta = new clsProveedorCuentaBancaria();
-                clsInfoProveedores infoProveedor = oProveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.Normal, clsDatosGlobales.GIdEmpresa, long.Parse(drProveedor["IdProveedor"].ToString()));
+                clsInfoProveedores infoProveedor = oProveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.Proveedor, clsDatosGlobales.GIdEmpresa, long.Parse(drProveedor["IdProveedor"].ToString()));
                 // Takes the supplier's first BN account row. A supplier without one throws here.
                 DataRow drPCtas = oProvCuenta.CargarProveedorCuentaBancaria(infoProveedor.IdProveedor, infoProveedor.IdEmpresa, "1").Tables[0].Rows[0];
 
@@ -1515,7 +1515,7 @@ namespace Cheques
             foreach (DataRow drProveedor in pDrs)
             {
                 clsProveedorCuentaBancaria oProvCuenta = new clsProveedorCuentaBancaria();
-                clsInfoProveedores infoProveedor = oProveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.Normal, clsDatosGlobales.GIdEmpresa, long.Parse(drProveedor["IdProveedor"].ToString()));
+                clsInfoProveedores infoProveedor = oProveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.Proveedor, clsDatosGlobales.GIdEmpresa, long.Parse(drProveedor["IdProveedor"].ToString()));
                 DataRow drPCtas = oProvCuenta.CargarProveedorCuentaBancaria(infoProveedor.IdProveedor, infoProveedor.IdEmpresa, "2").Tables[0].Rows[0];
 
                 string sCodigoCuentaBancaria = infoCuenta.CodigoMoneda == clsDatosGlobales.GInfoEmpresa.MonedaLocal ? drPCtas["CuentaBancaria"].ToString() : drPCtas["CtaDolares"].ToString();
@@ -1626,7 +1626,7 @@ namespace Cheques
             foreach (DataRow drProveedor in pDrs)
             {
                 clsProveedorCuentaBancaria oProvCuenta = new clsProveedorCuentaBancaria();
-                clsInfoProveedores infoProveedor = oProveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.Normal, clsDatosGlobales.GIdEmpresa, long.Parse(drProveedor["IdProveedor"].ToString()));
+                clsInfoProveedores infoProveedor = oProveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.Proveedor, clsDatosGlobales.GIdEmpresa, long.Parse(drProveedor["IdProveedor"].ToString()));
                 DataRow drPCtas = oProvCuenta.CargarProveedorCuentaBancaria(infoProveedor.IdProveedor, infoProveedor.IdEmpresa, "5").Tables[0].Rows[0];
 
                 // The account is taken from the supplier record, not from drPCtas. Only its first

@@ -215,7 +215,7 @@ namespace Cheques
 				if ((InfoOrdenAgr != null)) {
 					// E-mail details are attached only when the order loads; otherwise the viewer
 					// opens without them.
-					ObtenerInfoCorreoElectronico(InfoCorreoElec, InfoOrdenAgr.IdProveedor, InfoCheques.clsInfoProveedores.TipoProveedor.Local);
+					ObtenerInfoCorreoElectronico(InfoCorreoElec, InfoOrdenAgr.IdProveedor, InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor);
 					InfoCorreoElec.Asunto = "Orden de Compra";
 					InfoCorreoElec.CuerpoCorreo = "Se adjunta Documento. \n \n Muchas Gracias.";
 					InfoCorreoElec.NombreArchivo = "Orden Compra";

@@ -304,7 +304,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda lBusqueda = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Ambos, this.GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
+                frmBusqueda lBusqueda = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Todos, this.GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
 
                 lBusqueda.ActiveCellIndex = 2;
                 lBusqueda.Tag = this;

@@ -174,7 +174,7 @@ namespace Cheques
                     // -1 marks "no supplier", so the name lookup is skipped and the text keeps
                     // whatever Nuevo left in it.
                     if (Orden.IdProveedor != -1)
-                        this.txtProveedor.Text = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Normal, GIdEmpresa, Orden.IdProveedor).NombreProveedor;
+                        this.txtProveedor.Text = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, Orden.IdProveedor).NombreProveedor;
                     this.rtbObservaciones.Text = Orden.Descripcion;
                     this.txtEmpleado.Tag = Orden.IdEmpleado;
                     // Same -1 convention as the supplier: no employee means no name lookup.

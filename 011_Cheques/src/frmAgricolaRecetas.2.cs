@@ -23,7 +23,7 @@ namespace Cheques
             // One default supplier is loaded once and written to every generated row, including
             // the inventory rows where its column is hidden. On purchase rows the user can change
             // it through the cell button.
-            clsInfoProveedores InfoProveedor = new BLLCheques.clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Normal, GIdEmpresa, 2);
+            clsInfoProveedores InfoProveedor = new BLLCheques.clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, 2);
 
             //Cargar detalles de receta
             DataSet dsReceta = oReceta.CargarRecetaAgricolaDetalle(GIdEmpresa, _IdReceta, clsInfoRecetaAgricolaDetalle.Tipos.Todos);
@@ -420,7 +420,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda f = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Normal, GIdEmpresa, clsInfoProveedores.Estados.Activo));
+                frmBusqueda f = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.Activo));
                 f.ShowDialog();
 
                 if (f.FilaSeleccionada != null)

@@ -619,7 +619,7 @@ namespace Cheques
         private void btnButton1_Click(object sender, EventArgs e)
         {
             var FrmBusqueda = new frmBusqueda("Proveedores",
-                new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Ambos, GIdEmpresa, clsInfoProveedores.Estados.Todos));
+                new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa, clsInfoProveedores.Estados.Todos));
             FrmBusqueda.ActiveCellIndex = 2;
             FrmBusqueda.ShowDialog();
             if (FrmBusqueda.FilaSeleccionada != null)

@@ -151,7 +151,7 @@ namespace Cheques
             //
             if (_InfoArticulo.IdProveedorUltimo != -1)
             {
-                InfoCheques.clsInfoProveedores vInfoProveedor = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.AmbosProv, GIdEmpresa, _InfoArticulo.IdProveedorUltimo);
+                InfoCheques.clsInfoProveedores vInfoProveedor = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa, _InfoArticulo.IdProveedorUltimo);
                 if (vInfoProveedor != null)
                     txtUltProveedor.Text = vInfoProveedor.NombreProveedor;
             }

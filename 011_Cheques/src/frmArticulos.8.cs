@@ -80,7 +80,7 @@ namespace Cheques
         private void dgDatosProveedores_ClickCellButton(object sender, CellEventArgs e)
         {
             try {
-                frmBusqueda FBusqueda = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Ambos, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
+                frmBusqueda FBusqueda = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
                 FBusqueda.Tag = this;
                 FBusqueda.ShowDialog();
                 if (FBusqueda.FilaSeleccionada != null)
@@ -274,7 +274,7 @@ namespace Cheques
         private void btnBuscarProveedor_Click(object sender, EventArgs e)
         {
             try { 
-            frmBusqueda F = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Ambos,GIdEmpresa,InfoCheques.clsInfoProveedores.Estados.Activo));
+            frmBusqueda F = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Todos,GIdEmpresa,InfoCheques.clsInfoProveedores.Estados.Activo));
             F.ActiveCellIndex = 2;
             F.Tag = this;
             F.ShowDialog();

@@ -373,7 +373,7 @@ namespace Cheques
             this.txtUbicacion.Text = InfoArticulo.Ubicacion1;
             this.dtpFechaUltima.Value = _InfoArticulo.FechaCompraUltima;
             _IdProveedor = _InfoArticulo.IdProveedorUltimo;
-            InfoCheques.clsInfoProveedores infoProveedor = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Ninguno, GIdEmpresa, _IdProveedor);
+            InfoCheques.clsInfoProveedores infoProveedor = new BLLCheques.clsProveedores().CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa, _IdProveedor);
             this.txtProveedor.Text = infoProveedor.NombreProveedor;
 
             // Expects at least one type row for the article and uses only the first.
@@ -394,7 +394,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda busqueda = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Ninguno, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Ninguno));
+                frmBusqueda busqueda = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Ninguno));
                 busqueda.ShowDialog();
                 if (busqueda.FilaSeleccionada != null)
                 {

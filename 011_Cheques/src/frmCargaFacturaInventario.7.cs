@@ -322,7 +322,7 @@ namespace Cheques
                 {
                     clsProveedores oProveedores = new BLLCheques.clsProveedores();
                     InfoCheques.clsInfoProveedores oInfoProveedor = oProveedores.CargarProveedor
-                        (InfoCheques.clsInfoProveedores.TipoProveedor.Normal, GIdEmpresa, oInfoArticulos.IdProveedorUltimo);
+                        (InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, oInfoArticulos.IdProveedorUltimo);
                     if (oInfoProveedor == null)
                         pFila.Cells["ProveedorAnterior"].Value = "";
                     else
@@ -497,7 +497,7 @@ namespace Cheques
 
         private void lblNuevoProveedor_Click(object sender, EventArgs e)
         {
-            frmProveedores oFormulario = new frmProveedores(clsInfoProveedores.TipoProveedor.Normal, false, false);
+            frmProveedores oFormulario = new frmProveedores(clsInfoProveedores.TipoProveedor.Proveedor, false, false);
             oFormulario.EsPantallaAgregar = true;
             oFormulario.ShowDialog();
             
@@ -566,7 +566,7 @@ namespace Cheques
             {
                 frmBusqueda BProveedor = new
                 frmBusqueda("Proveedores", new BLLCheques.clsProveedores().
-                BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Normal,
+                BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor,
                 GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
                 BProveedor.ShowDialog();
                 if (BProveedor.FilaSeleccionada != null)
@@ -579,7 +579,7 @@ namespace Cheques
             {
                 frmBusqueda BProveedor = new
                 frmBusqueda("Proveedores", new BLLCheques.clsProveedores().
-                BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Normal,
+                BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor,
                 GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
                 BProveedor.ShowDialog();
                 if (BProveedor.FilaSeleccionada != null)

@@ -57,7 +57,7 @@ namespace Cheques
         {
             BLLCheques.clsCategoriaProveedor _Datos = new BLLCheques.clsCategoriaProveedor();
 
-            dgDatos.DataSource = _Datos.CargarCategoriaProveedor(GIdEmpresa, InfoCheques.clsInfoProveedores.TipoProveedor.None).Tables[0];
+            dgDatos.DataSource = _Datos.CargarCategoriaProveedor(GIdEmpresa, InfoCheques.clsInfoProveedores.TipoProveedor.Todos).Tables[0];
 
             // Rows are removed only through Eliminar, never by deleting them in the grid.
             dgDatos.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;

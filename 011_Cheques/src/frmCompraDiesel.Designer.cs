@@ -1064,7 +1064,7 @@ namespace Cheques
 
                 frmBusqueda frmB = new frmBusqueda("Proveedores",
                     ObjProv.BusquedaProveedores(
-                    InfoCheques.clsInfoProveedores.TipoProveedor.Ninguno, this.GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Todos));
+                    InfoCheques.clsInfoProveedores.TipoProveedor.Todos, this.GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Todos));
                 frmB.ShowDialog();
 
                 if (frmB.FilaSeleccionada != null)
@@ -1083,7 +1083,7 @@ namespace Cheques
 
         private void lblNuevoProveedor_Click(object sender, System.EventArgs e)
         {
-            frmProveedores frmProv = new frmProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Ninguno, false, false);
+            frmProveedores frmProv = new frmProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Todos, false, false);
             frmProv.EsPantallaAgregar = true;
             frmProv.ShowDialog();
 

@@ -138,7 +138,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda f = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Normal, this.GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Ninguno));
+                frmBusqueda f = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor, this.GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Ninguno));
                 f.ShowDialog();
 
                 if (f.FilaSeleccionada != null)

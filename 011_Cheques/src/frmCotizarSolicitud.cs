@@ -259,7 +259,7 @@ namespace Cheques
             {
                 clsProveedores _Proveedores = new clsProveedores();
                 clsInfoProveedores clsInfo = new clsInfoProveedores();
-                clsInfo = _Proveedores.CargarProveedorXCodigo(txtCodProveedor.Text, clsInfoProveedores.TipoProveedor.Normal, GIdEmpresa);
+                clsInfo = _Proveedores.CargarProveedorXCodigo(txtCodProveedor.Text, clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa);
                 if (clsInfo != null)
                 {
                     txtCodProveedor.Text = clsInfo.Codigo;
@@ -289,7 +289,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsProveedores _Proveedores = new BLLCheques.clsProveedores();
-                var _Datos = _Proveedores.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Normal,
+                var _Datos = _Proveedores.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor,
                     GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo);
 
                 frmBusqueda frm = new frmBusqueda("Proveedores", _Datos);

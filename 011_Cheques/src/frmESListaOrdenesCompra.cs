@@ -100,7 +100,7 @@ using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
             try
             {
                 BLLCheques.clsProveedores BLLCli = new BLLCheques.clsProveedores();
-                frmBusqueda BusProveedores = new frmBusqueda("Proveedores", BLLCli.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Ninguno, GIdEmpresa, clsInfoProveedores.Estados.Ninguno));
+                frmBusqueda BusProveedores = new frmBusqueda("Proveedores", BLLCli.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa, clsInfoProveedores.Estados.Ninguno));
                 BusProveedores.ShowDialog();
                 if (BusProveedores.FilaSeleccionada != null)
                 {
@@ -135,7 +135,7 @@ using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
                 BLLCheques.clsProveedores BLLCli = new BLLCheques.clsProveedores();
                 clsInfoProveedores Filtro = new clsInfoProveedores();
 
-                Filtro = BLLCli.CargarProveedorXCodigo(ValorABuscar, clsInfoProveedores.TipoProveedor.Ninguno, GIdEmpresa);
+                Filtro = BLLCli.CargarProveedorXCodigo(ValorABuscar, clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa);
 
                 if (Filtro != null)
                 {

@@ -74,7 +74,7 @@ namespace Cheques
 
             try
             {
-                frmBusqueda FormaBusqueda = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Ambos, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
+                frmBusqueda FormaBusqueda = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
                 FormaBusqueda.ShowDialog();
                 if (FormaBusqueda.FilaSeleccionada != null)
                 {

@@ -437,7 +437,7 @@ namespace Cheques {
             txtTipoCambio.Value = _InfoGasto.TipoCambio;
 
             BLLCheques.clsProveedores bllProveedor = new BLLCheques.clsProveedores();
-            InfoCheques.clsInfoProveedores infoP = bllProveedor.CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Local, GIdEmpresa, _InfoGasto.IdProveedor);
+            InfoCheques.clsInfoProveedores infoP = bllProveedor.CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, _InfoGasto.IdProveedor);
             txtProveedor.Text = infoP.NombreProveedor;
             // _IdProveedor is set from the loaded record, because the save paths read the field,
             // not the Tag.
@@ -671,7 +671,7 @@ namespace Cheques {
                 return;
             try {
                 BLLCheques.clsProveedores bllProveedor = new BLLCheques.clsProveedores();
-                InfoCheques.clsInfoProveedores infoP = bllProveedor.CargarProveedorXCodigo(codigo, clsInfoProveedores.TipoProveedor.Local, GIdEmpresa);
+                InfoCheques.clsInfoProveedores infoP = bllProveedor.CargarProveedorXCodigo(codigo, clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa);
                 if (infoP != null) {
                     _IdProveedor = infoP.IdProveedor;
                     txtProveedor.Tag = infoP.IdProveedor;
@@ -697,7 +697,7 @@ namespace Cheques {
 
         private void btnBuscarProveedor_Click(object sender, EventArgs e) {
             try {
-                frmBusqueda insBusqueda = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Local, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
+                frmBusqueda insBusqueda = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
                 insBusqueda.ShowDialog();
                 if (insBusqueda.FilaSeleccionada != null) {                    
                     BLLCheques.clsProveedores bllProv = new BLLCheques.clsProveedores();                    
@@ -719,7 +719,7 @@ namespace Cheques {
         }
 
         private void lblNuevoProveedor_Click(object sender, EventArgs e) {
-            Cheques.frmProveedores formProveedores = new Cheques.frmProveedores(clsInfoProveedores.TipoProveedor.Local, false, false);
+            Cheques.frmProveedores formProveedores = new Cheques.frmProveedores(clsInfoProveedores.TipoProveedor.Proveedor, false, false);
             formProveedores.EsPantallaAgregar = true;
             formProveedores.Tag = this;
             formProveedores.ShowDialog();

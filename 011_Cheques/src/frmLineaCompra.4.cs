@@ -324,7 +324,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda fr = new frmBusqueda("Proveedores", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Ambos, GIdEmpresa, clsInfoProveedores.Estados.Todos));
+                frmBusqueda fr = new frmBusqueda("Proveedores", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa, clsInfoProveedores.Estados.Todos));
                 fr.ShowDialog();
 
                 if (fr.FilaSeleccionada != null)

@@ -459,7 +459,7 @@ namespace Cheques
             {
                 // The Inactivo state is passed to the supplier search as given.
                 frmBusqueda frmBus = new frmBusqueda("Proveedores",
-                    new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Normal, GIdEmpresa, clsInfoProveedores.Estados.Inactivo));
+                    new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.Inactivo));
                 frmBus.ShowDialog();
 
                 if (frmBus.FilaSeleccionada != null)

@@ -626,7 +626,7 @@ namespace Cheques
 			try
 			{
 				clsProveedores clsProveedores = new clsProveedores();
-				DataSet proveedores = clsProveedores.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Local, this.GIdEmpresa, clsInfoProveedores.Estados.Activo);
+				DataSet proveedores = clsProveedores.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedor, this.GIdEmpresa, clsInfoProveedores.Estados.Activo);
 				frmBusqueda frmBusqueda = new frmBusqueda("Proveedores", proveedores);
 				frmBusqueda.ActiveCellIndex = 2;
 				frmBusqueda.ShowDialog();

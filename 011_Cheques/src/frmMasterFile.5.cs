@@ -415,7 +415,7 @@ namespace Cheques
         {
             // Opens local suppliers without a modal dialog so the user can go back and forth with
             // the master record.
-            frmProveedores frm = new frmProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Local, false, false);
+            frmProveedores frm = new frmProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor, false, false);
             frm.MaximizeBox = true;
             frm.Show();
         }

@@ -23,7 +23,7 @@ namespace Cheques
         private string _XML = "";
         private string _ClaveNumerica = "";
         private int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
-        private clsInfoProveedores.TipoProveedor _Tipo = clsInfoProveedores.TipoProveedor.Normal;
+        private clsInfoProveedores.TipoProveedor _Tipo = clsInfoProveedores.TipoProveedor.Proveedor;
         private long _IdProveedor = -1;
         private clsInfoProveedores _InfoProveedor = null;
         private clsInfoDefectoCargaAutomatica _InfoDefectoCargaAuto = null;

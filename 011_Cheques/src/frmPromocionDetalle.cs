@@ -444,7 +444,7 @@ namespace Cheques
 
         private void btnBuscarProveedor_Click(object sender, EventArgs e)
         {
-            frmBusqueda Seleccionar = new frmBusqueda("Proveedores", new clsProveedores().BusquedaProveedoresGeneral(InfoCheques.clsInfoProveedores.TipoProveedor.Normal, InfoCheques.clsInfoProveedores.Estados.Activo,_IdEmpresaBusqueda));
+            frmBusqueda Seleccionar = new frmBusqueda("Proveedores", new clsProveedores().BusquedaProveedoresGeneral(InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor, InfoCheques.clsInfoProveedores.Estados.Activo,_IdEmpresaBusqueda));
             Seleccionar.ActiveCellIndex = 2;
             Seleccionar.ShowDialog();
 
@@ -545,7 +545,7 @@ namespace Cheques
                 }
                 else
                 {
-                    frmBusqueda Seleccionar = new frmBusqueda("Proveedores", new clsProveedores().BusquedaProveedoresGeneral(InfoCheques.clsInfoProveedores.TipoProveedor.Normal, InfoCheques.clsInfoProveedores.Estados.Activo,_IdEmpresaBusqueda));
+                    frmBusqueda Seleccionar = new frmBusqueda("Proveedores", new clsProveedores().BusquedaProveedoresGeneral(InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor, InfoCheques.clsInfoProveedores.Estados.Activo,_IdEmpresaBusqueda));
                     Seleccionar.ActiveCellIndex = 2;
                     Seleccionar.ShowDialog();
                     drProveedor = Seleccionar.FilaSeleccionada;

@@ -201,7 +201,7 @@ namespace Cheques
             // An exemption is stored only for customers or records of both kinds, and only when
             // its percentage is above zero and a document number is present. The percentage is
             // taken from the combo or the masked box, depending on _AplicaCambioExo.
-            if (Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas || Tipo == clsInfoProveedores.TipoProveedor.Ambos)
+            if (Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas || Tipo == clsInfoProveedores.TipoProveedor.Todos)
                 if (double.Parse(_AplicaCambioExo ? cboPorcExoneracion.Value.ToString() : mskPorcExoneracion.Value.ToString()) > 0 && txtDocumentoExo.Text != "")
                     infoExonera = new clsInfoProveedorExonera(-1, GIdEmpresa, double.Parse(_AplicaCambioExo ? cboPorcExoneracion.Value.ToString() : mskPorcExoneracion.Value.ToString()), txtNombreInstitucion.Text, dtpFechaExonera.DateTime, int.Parse(cboTipoDocumento.Value.ToString()), txtDocumentoExo.Text, dtpFechaVencimientoExo.DateTime);
 
@@ -320,7 +320,7 @@ namespace Cheques
             }
 
               clsInfoProveedorExonera infoExonera = null;
-            if (Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas || Tipo == clsInfoProveedores.TipoProveedor.Ambos)
+            if (Tipo == clsInfoProveedores.TipoProveedor.ClienteVentas || Tipo == clsInfoProveedores.TipoProveedor.Todos)
                 if (double.Parse(_AplicaCambioExo ? cboPorcExoneracion.Value.ToString() : mskPorcExoneracion.Value.ToString()) > 0 && txtDocumentoExo.Text != "")
                     infoExonera = new clsInfoProveedorExonera(_InfoProveedor.IdProveedor, GIdEmpresa, double.Parse(_AplicaCambioExo ? cboPorcExoneracion.Value.ToString() : mskPorcExoneracion.Value.ToString()), txtNombreInstitucion.Text, dtpFechaExonera.DateTime, int.Parse(cboTipoDocumento.Value.ToString()), txtDocumentoExo.Text, dtpFechaVencimientoExo.DateTime);
 

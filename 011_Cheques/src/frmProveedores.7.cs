@@ -412,7 +412,7 @@ namespace Cheques
             // Layaway records take a fixed credit limit from the global configuration and cannot
             // be edited. Otherwise, customers need the "fncCreditosClientes" sales permission to
             // edit it, and suppliers can always edit it.
-            if (int.Parse(cboTipo.Value.ToString()) == (int)clsInfoProveedores.TipoProveedor.Apartados)
+            if (int.Parse(cboTipo.Value.ToString()) == (int)clsInfoProveedores.Tipos.Apartado)
             {
                 txtLimiteCredito.Enabled = false;
                 // The limit comes from the global configuration, not from the record.

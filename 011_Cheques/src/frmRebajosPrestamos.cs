@@ -328,7 +328,7 @@ namespace Cheques {
 
         private void btnBuscarProveedor_Click(object sender, EventArgs e) {
             try {
-                frmBusqueda frmb = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Ninguno, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Todos));
+                frmBusqueda frmb = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Todos));
 
                 frmb.ShowDialog();
 
