@@ -568,7 +568,8 @@ namespace InfoCheques
             NotaCreditoGeneral = 553,
             NotaDebitoGeneral = 554,
             FacturaPorCP = 555,
-            MaestroCostosVenta = 556
+            MaestroCostosVenta = 556,
+            NotaCreditoPedidoVenta = 557
         }
 
         public enum Estados

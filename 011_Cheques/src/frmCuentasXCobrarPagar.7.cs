@@ -444,7 +444,7 @@ namespace Cheques
                     return "fncAnularDevolucionCompras";
                 case clsInfoComprasVentas.Tipos.NotaCreditoCXPMayo:
                     return "fncAnularDevolucionComprasMayo";
-                case clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP:
+                case clsInfoComprasVentas.Tipos.NotaCreditoPedidoVenta:
                     return "fncAnularPedidosDevolucion";
                 case clsInfoComprasVentas.Tipos.PedidosCompras:
                     return "fncAnularPedidoCompras";

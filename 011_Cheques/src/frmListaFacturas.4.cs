@@ -376,8 +376,8 @@ namespace Cheques
             // credit note.
             if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra)
                 InfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.NotaDebitoCXC;
-            if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
-                InfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP;
+            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoPedidoVenta)
+                InfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.NotaCreditoPedidoVenta;
             
             string _Retorno = oServicio.AnularFacturaDeMercaderia(InfoCompraVenta);
             
@@ -400,8 +400,8 @@ namespace Cheques
             // transfer list, so the list is queried with the original type.
             if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra)
                 pInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.NotaDebitoCXC;
-            if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
-                pInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP;
+            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoPedidoVenta)
+                pInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.NotaCreditoPedidoVenta;
             return oServicio.RecibirFacturaDeMercaderia(pInfoCompraVenta, ReciboMercaderia);
         }
 
@@ -503,7 +503,7 @@ namespace Cheques
                                     // NotaDebitoPedidoVenta. Those are deleted through the notes
                                     // routine, and every other type goes through
                                     // EliminarComprasVentas.
-                                    if (!(_Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXP && _Tipo != clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoVentas && _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP && _Tipo != clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP) || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
+                                    if (!(_Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXP && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoPedidoVenta && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoVentas && _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoPedidoVenta) || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                                     {
                                         _Ventas.EliminarNotasDebitoCredito(long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value.ToString()), GIdEmpresa, _Tipo, _UsuarioFirma);
                                     }

@@ -60,7 +60,7 @@ namespace Cheques
                     _NuevoCons = (bool)drBuscar["_NuevoCons"];
                 }
                 if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Proforma ||
-                    _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.Prepedido)
+                    _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoPedidoVenta || _Tipo == clsInfoComprasVentas.Tipos.Prepedido)
                     txtNumFactura.Text = drBuscar["No Documento"].ToString();
                 else
                     txtNumOrden.Text = drBuscar["No Documento"].ToString();
@@ -114,7 +114,7 @@ namespace Cheques
                     cboTipoFactura.Value = "Pedido Venta";
                 else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras)
                     cboTipoFactura.Value = "Pedido Compra";
-                else if (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
+                else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoPedidoVenta)
                     cboTipoFactura.Value = "Pedido NotaCredito";
                 else if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                     cboTipoFactura.Value = "Proforma";
@@ -183,7 +183,7 @@ namespace Cheques
                 // Only plain sale and purchase screens pick the document type from the customer;
                 // all the listed order, note, inventory and consignment types keep their own.
                 if (_Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.MovInv && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas
-                    && _Tipo != clsInfoComprasVentas.Tipos.IngresoMercaderia && _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras && _Tipo != clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP
+                    && _Tipo != clsInfoComprasVentas.Tipos.IngresoMercaderia && _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoPedidoVenta
                     && _Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.Devolucion
                     && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP && _Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.Consignacion &&
                     _Tipo != clsInfoComprasVentas.Tipos.NotaConsigna && _Tipo != clsInfoComprasVentas.Tipos.Prepedido)
@@ -229,7 +229,7 @@ namespace Cheques
             if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 this.cboEstado.DataSource = BLComprasVentas.CargarEstadosProforma();
             else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras 
-                || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
+                || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoPedidoVenta)
                 this.cboEstado.DataSource = BLComprasVentas.CargarEstadosPedidoVenta();
             else
                 this.cboEstado.DataSource = BLComprasVentas.CargarEstadosComprasVentas();
@@ -303,7 +303,7 @@ namespace Cheques
             if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 cboEstado.Value = 2;
             else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || 
-                _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
+                _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoPedidoVenta)
                 cboEstado.Value = 4;
             else
                 cboEstado.Value = 0;
@@ -323,7 +323,7 @@ namespace Cheques
                  _Tipo == clsInfoComprasVentas.Tipos.Proforma || (_Tipo == clsInfoComprasVentas.Tipos.MovInv && clsDatosGlobales.GConf.ConsecutivoSalidaMercad) ||
                  (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad) ||
                  (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
-                 (_Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
+                 (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoPedidoVenta && clsDatosGlobales.GConf.ConsecutivoPedidoVentas) ||
                  _Tipo == clsInfoComprasVentas.Tipos.Proforma ||
                  (_Tipo == clsInfoComprasVentas.Tipos.Consignacion && clsDatosGlobales.GConf.ConsecutivoConsignaciones) ||
                  (_Tipo == clsInfoComprasVentas.Tipos.NotaConsigna && clsDatosGlobales.GConf.ConsecutivoConsignaciones))
