@@ -257,7 +257,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda frmBuscar = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.APLICACION_ANTICIPO, clsInfoCuentas.Estados.VIGENTE));
+                frmBusqueda frmBuscar = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.APLICACION_ANTICIPO, clsInfoCuentas.Estados.Activa));
                 frmBuscar.ShowDialog();
 
                 if (frmBuscar.FilaSeleccionada != null)

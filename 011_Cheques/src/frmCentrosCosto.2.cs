@@ -95,7 +95,7 @@ namespace Cheques
             // Only accounts of the movement type that are active and belong to the current company
             // are offered. This means the picker cannot put a summary or inactive account into any
             // role.
-            frmBusqueda frmBuscar = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Movimiento, InfoCheques.clsInfoCuentas.Estados.Activa));
+            frmBusqueda frmBuscar = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Activa));
             // Protection is turned off explicitly for this search, so the account list is not
             // restricted by that flag here.
             frmBuscar.ProtegerCuentasContables = false;

@@ -113,9 +113,9 @@ namespace Cheques
                             // account. Without projects, it is limited to the selected cost
                             // center, so cboCentroCosto must have a value or ToString fails.
                             if (clsDatosGlobales.GConf.HabilitarProyectos)
-                                BCuentas = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, InfoCheques.clsInfoCuentas.Estados.Activa));
+                                BCuentas = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Activa));
                             else
-                                BCuentas = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
+                                BCuentas = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
 
                             BCuentas.ActiveCellIndex = 1;
                             BCuentas.PalabraBusqueda = strCodigo;
@@ -202,9 +202,9 @@ namespace Cheques
             {
                 frmBusqueda BCuentas = null;
                 if (clsDatosGlobales.GConf.HabilitarProyectos)
-                    BCuentas = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, InfoCheques.clsInfoCuentas.Estados.Activa));
+                    BCuentas = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Activa));
                 else
-                    BCuentas = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
+                    BCuentas = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
 
                 BCuentas.ActiveCellIndex = 1;
                 BCuentas.PalabraBusqueda = strCodigo;
@@ -509,9 +509,9 @@ namespace Cheques
             {
                 frmBusqueda BCuentas = null;
                 if (clsDatosGlobales.GConf.HabilitarProyectos)
-                    BCuentas = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, InfoCheques.clsInfoCuentas.Estados.Activa));
+                    BCuentas = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Activa));
                 else
-                    BCuentas = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
+                    BCuentas = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
 
                 BCuentas.ActiveCellIndex = 1;
                 BCuentas.PalabraBusqueda = strCodigo;
@@ -549,11 +549,11 @@ namespace Cheques
 
             if (clsDatosGlobales.GConf.HabilitarProyectos)
             {
-                BCuentas = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, InfoCheques.clsInfoCuentas.Estados.Activa));
+                BCuentas = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Activa));
             }
             else
             {
-                BCuentas = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CodigoAsignable, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
+                BCuentas = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
                 // For Presupuesto, the dialog is restricted to budget accounts, but only when
                 // projects are disabled.
                 if (_TipoCV == InfoCheques.clsInfoComprasVentas.Tipos.Presupuesto)

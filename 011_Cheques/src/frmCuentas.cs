@@ -144,7 +144,7 @@ namespace Cheques
             try
             {
                 clsCuentas bllCuentas = new clsCuentas();
-                frmBusqueda frmBuscar = new frmBusqueda("Cuentas Contables", bllCuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CuentasMayor, InfoCheques.clsInfoCuentas.Estados.Todas));
+                frmBusqueda frmBuscar = new frmBusqueda("Cuentas Contables", bllCuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Todas));
                 frmBuscar.ShowDialog();
                 if (frmBuscar.FilaSeleccionada != null)
                 {
@@ -418,7 +418,7 @@ namespace Cheques
             try
             {
                 clsCuentas bllCuentas = new clsCuentas();
-                frmBusqueda frmBuscar = new frmBusqueda("Cuentas", bllCuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CuentasMayor, InfoCheques.clsInfoCuentas.Estados.Todas));
+                frmBusqueda frmBuscar = new frmBusqueda("Cuentas", bllCuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Todas));
                 frmBuscar.TodasSeleccionables = true;
                 frmBuscar.ShowDialog();
                 if (frmBuscar.FilaSeleccionada != null)
@@ -734,8 +734,8 @@ namespace Cheques
             {
                 UltraGridRow fila = dgDatos.ActiveRow;
                 clsCuentas bllCuentas = new clsCuentas();
-                frmBusqueda frmBuscar = new frmBusqueda("Cuentas Contables", bllCuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.CuentasMayor, InfoCheques.clsInfoCuentas.Estados.Activa));
-                frmBuscar.TipoCuenta = clsInfoCuentas.TiposCuenta.CuentasMayor;
+                frmBusqueda frmBuscar = new frmBusqueda("Cuentas Contables", bllCuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Activa));
+                frmBuscar.TipoCuenta = clsInfoCuentas.TiposCuenta.Todas;
                 frmBuscar.ShowDialog();
 
                 if (frmBuscar.FilaSeleccionada != null)

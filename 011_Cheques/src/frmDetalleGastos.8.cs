@@ -143,7 +143,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsCuentas Cuentas = new BLLCheques.clsCuentas();
-                DataSet Dts = Cuentas.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayor, clsInfoCuentas.Estados.Activa);
+                DataSet Dts = Cuentas.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, clsInfoCuentas.Estados.Activa);
                 Cheques.frmBusqueda Busqueda = new Cheques.frmBusqueda("Cuentas", Dts);
                 Busqueda.ShowDialog();
                 if (Busqueda.FilaSeleccionada != null)
@@ -344,10 +344,10 @@ namespace Cheques
                             // projects are disabled.
                             if (clsDatosGlobales.GConf.HabilitarProyectos)
                                 Busqueda = new frmBusqueda("Cuentas Contables",
-                                    new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayor, clsInfoCuentas.Estados.Activa));
+                                    new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, clsInfoCuentas.Estados.Activa));
                             else
                                 Busqueda = new frmBusqueda("Cuentas Contables",
-                                    new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Mayor, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Activa));
+                                    new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Activa));
 
                             Busqueda.ActiveCellIndex = 1;
                             Busqueda.PalabraBusqueda = sCodigoCuenta;

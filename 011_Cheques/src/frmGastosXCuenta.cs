@@ -544,10 +544,10 @@ namespace Cheques {
             try {
                 frmBusqueda insBusqueda = null;
                 if (clsDatosGlobales.GConf.HabilitarProyectos)
-                    insBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.DetallePago,
+                    insBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas,
                                                                                                                                             InfoCheques.clsInfoCuentas.Estados.Activa));
                 else
-                    insBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.DetallePago,
+                    insBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas,
                                                                                                 cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
                 insBusqueda.ShowDialog();
                 if (insBusqueda.FilaSeleccionada != null) {
@@ -572,10 +572,10 @@ namespace Cheques {
                     if (infoCuenta == null) {
                         frmBusqueda insBusqueda = null;
                         if(clsDatosGlobales.GConf.HabilitarProyectos)
-                            insBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.DetallePago, 
+                            insBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, 
                             InfoCheques.clsInfoCuentas.Estados.Activa));
                         else
-                            insBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.DetallePago,
+                            insBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas,
                             cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
 
                         insBusqueda.ActiveCellIndex = 1;
@@ -736,7 +736,7 @@ namespace Cheques {
         }
         private void btnBuscarCuentaContable_Click(object sender, EventArgs e) {
             try {
-                frmBusqueda insBusqueda = new frmBusqueda("Cuentas", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.DetallePago, InfoCheques.clsInfoCuentas.Estados.Activa));
+                frmBusqueda insBusqueda = new frmBusqueda("Cuentas", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Activa));
                 insBusqueda.ShowDialog();
                 if (insBusqueda.FilaSeleccionada != null) {
                     txtCuentaContable.Text = insBusqueda.FilaSeleccionada["CodigoCuenta"].ToString();
@@ -768,10 +768,10 @@ namespace Cheques {
                     else {
                         frmBusqueda insBusqueda =null;
                         if (clsDatosGlobales.GConf.HabilitarProyectos)
-                            insBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.DetallePago,
+                            insBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas,
                             InfoCheques.clsInfoCuentas.Estados.Activa));
                         else
-                            insBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.DetallePago,
+                            insBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas,
                             cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
 
                         insBusqueda.ActiveCellIndex = 1;

@@ -427,14 +427,14 @@ namespace Cheques
             {
                 // With projects enabled every expense account is listed, regardless of cost
                 // centre.
-                vfrmBusquedaCuentas = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Gasto, clsInfoCuentas.Estados.Ninguno));
+                vfrmBusquedaCuentas = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Gasto, clsInfoCuentas.Estados.Todas));
             }
             else
             {
                 // Otherwise the list is filtered by the selected cost centre and limited to detail
                 // accounts.
-                vfrmBusquedaCuentas = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Gasto,cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Ninguno));
-                vfrmBusquedaCuentas.TipoCuenta = clsInfoCuentas.TiposCuenta.Detalle;
+                vfrmBusquedaCuentas = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Gasto,cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Todas));
+                vfrmBusquedaCuentas.TipoCuenta = clsInfoCuentas.TiposCuenta.Todas;
             }
 
             

@@ -205,7 +205,7 @@ namespace Cheques
         {   
             try
             {
-                frmBusqueda f = new frmBusqueda("Cuentas", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Mayor, InfoCheques.clsInfoCuentas.Estados.Activa));
+                frmBusqueda f = new frmBusqueda("Cuentas", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Activa));
                 f.ShowDialog();
                 if (f.FilaSeleccionada != null)
                 {

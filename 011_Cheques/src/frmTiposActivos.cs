@@ -216,7 +216,7 @@ namespace Cheques
             clsCuentas Cuentas = new clsCuentas();
             // All three fields search the same account set: this company's accounts of type
             // MovimientoActivoFijo.
-            frmBusqueda opcBuscar = new frmBusqueda("Cuentas Contables", Cuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Activo, InfoCheques.clsInfoCuentas.Estados.Ninguno));
+            frmBusqueda opcBuscar = new frmBusqueda("Cuentas Contables", Cuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Activo, InfoCheques.clsInfoCuentas.Estados.Todas));
             opcBuscar.ShowDialog();
             if (opcBuscar.FilaSeleccionada != null)
                 pCrtTexto.Text = opcBuscar.FilaSeleccionada["CodigoCuenta"].ToString();
