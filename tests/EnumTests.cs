@@ -44,7 +44,7 @@ namespace Tests
             Campo<Control>(pForma, pNombre).Text = pTexto;
         }
 
-        /// <summary>As ChequesTests.ConMensajes, with the error an unexpected-error message carries.</summary>
+        /// <summary>As ChequesTests.ConMensajes, with the error an unexpected-error message carries (and the rows a search offers).</summary>
         private static List<string> ConMensajes(Action pAccion)
         {
             List<string> vMensajes = new List<string>();
@@ -57,6 +57,11 @@ namespace Tests
                     foreach (frmMensajes f in Application.OpenForms.OfType<frmMensajes>().Where(f => f.Visible).ToList())
                     {
                         vMensajes.Add(Campo<Control>(f, "lblMensaje").Text + (Campo<Exception>(f, "_Excepcion") == null ? "" : " " + Campo<Exception>(f, "_Excepcion")));
+                        f.Close();
+                    }
+                    foreach (frmBusqueda f in Application.OpenForms.OfType<frmBusqueda>().Where(f => f.Visible).ToList())
+                    {
+                        vMensajes.Add("Búsqueda: " + Campo<DataSet>(f, "_dsDatos").Tables[0].Rows.Count + " filas");
                         f.Close();
                     }
                 };
@@ -322,6 +327,32 @@ namespace Tests
             finally
             {
                 vImagenes.ForEach(File.Delete);
+            }
+        }
+
+        /// <summary>
+        /// The account search of a screen (the cost centres' accounts) offers the company's accounts: the member it
+        /// names for them is the one db/ reads as every account type.
+        /// </summary>
+        [Fact]
+        public void BusquedaDeCuentasOfreceLasCuentasDeLaEmpresa()
+        {
+            clsDatosGlobales.GIdEmpresa = IdEmpresa + 2;
+            clsCuentas vCuentas = new clsCuentas();
+            vCuentas.InsertarCuenta(new clsInfoCuentas("1-01", "Caja general", IdEmpresa + 2, clsInfoCuentas.TiposCuenta.Activo, DateTime.Today, 0, "", "", 0, 1,
+                clsInfoCuentas.Estados.Activa, false), new List<clsInfoCuentasCodCAByS>());
+            try
+            {
+                List<string> vMensajes = ConMensajes(() =>
+                {
+                    using (frmCentrosCosto f = new frmCentrosCosto())
+                        f.GetType().GetMethod("BusquedaCuentaContable", Privado).Invoke(f, new object[] { new txtTextEditor() });
+                });
+                Assert.Equal(new[] { "Búsqueda: 1 filas" }, vMensajes);
+            }
+            finally
+            {
+                vCuentas.EliminarCuenta("1-01", IdEmpresa + 2);
             }
         }
     }
