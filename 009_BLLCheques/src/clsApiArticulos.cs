@@ -399,7 +399,7 @@ namespace BLLCheques
                 // When invoicing is credit-only, cash and credit sales are both labelled as
                 // credit.
                 if ((vTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaCredito ||
-                     vTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaContado) &&
+                     vTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas) &&
                      pFacturacionSoloCredito)
                     pTipoFactura = "Crédito";
 

@@ -34,7 +34,7 @@ namespace BLLCheques
             if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCliente
                 || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
                 || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoInventario
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta)
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
                 // Credit notes and sales returns are stored with negated header amounts, so they
                 // subtract from sales and purchases in totals.
@@ -74,7 +74,7 @@ namespace BLLCheques
             if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCliente
                 || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
                 || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoInventario
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta)
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
                 pInfoComprasVentas.Monto = pInfoComprasVentas.Monto * -1;
                 pInfoComprasVentas.Impuestos = pInfoComprasVentas.Impuestos * -1;

@@ -858,7 +858,7 @@ namespace BLLCheques
                 #endregion
             }
             else
-                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta ||
+                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
                         pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ResumenDV)
             {
                 #region Devolucion de Ventas
@@ -1254,7 +1254,7 @@ namespace BLLCheques
                 #endregion
             }
             else
-                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra ||
+                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP ||
                         pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.ResumenDC)
             {
                 #region Devolucion de Compras

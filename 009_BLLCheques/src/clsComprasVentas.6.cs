@@ -449,7 +449,7 @@ namespace BLLCheques
                 clsCompraVentaTallaColor loCnCompraVentaTallaColor = new clsCompraVentaTallaColor();
                 clsArticulos loCnArticulos = new clsArticulos();
                 clsInfoArticulos.TiposMovimientos lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionVenta;
-                if (pTipo == clsInfoComprasVentas.Tipos.FacturaVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionVenta;
+                if (pTipo == clsInfoComprasVentas.Tipos.Ventas) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionVenta;
                 else if (pTipo == clsInfoComprasVentas.Tipos.Compras) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionCompra;
                 else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionVenta;
                 else if (pTipo == clsInfoComprasVentas.Tipos.TickedVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
@@ -461,13 +461,13 @@ namespace BLLCheques
                 else if (pTipo == clsInfoComprasVentas.Tipos.IngresoMercaderia) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulaTransferenciaEntrada;
                 else if (pTipo == clsInfoComprasVentas.Tipos.ComprobanteConsumoInterno) lnTipoMov = clsInfoArticulos.TiposMovimientos.SalidaInventario;
                 else if (pTipo == clsInfoComprasVentas.Tipos.ComprobanteDevConsumoInterno) lnTipoMov = clsInfoArticulos.TiposMovimientos.IngresoInventario;
-                else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
+                else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
                 else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
                 else if (pTipo == clsInfoComprasVentas.Tipos.EntradaLibre) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionCompra;
                 else if (pTipo == clsInfoComprasVentas.Tipos.SalidaMercaderia) lnTipoMov = clsInfoArticulos.TiposMovimientos.Devolucion;
 
                 //MOVS APARTADOS ENTRADAS ****************
-                if (pTipo == clsInfoComprasVentas.Tipos.FacturaVenta & pApartado == true) lnTipoMov = clsInfoArticulos.TiposMovimientos.FacturaVentaApartado;
+                if (pTipo == clsInfoComprasVentas.Tipos.Ventas & pApartado == true) lnTipoMov = clsInfoArticulos.TiposMovimientos.FacturaVentaApartado;
                 else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP & pApartado == true) lnTipoMov = clsInfoArticulos.TiposMovimientos.FacturaVentaApartado;
                 //*****************
 
@@ -498,7 +498,7 @@ namespace BLLCheques
                     // Supplier returns have no offsetting article movement. Their type is not in
                     // the mapping above, so they would otherwise get the default AnulaFacturaVenta
                     // movement.
-                    if (pTipo != clsInfoComprasVentas.Tipos.DevolucionCompra)
+                    if (pTipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                     {
                         // Movement quantity in base units is CantidadEquivalente + Cantidad ×
                         // EquivalenteArticulo. For example, 2 boxes of 12 plus 3 loose units gives
@@ -525,7 +525,7 @@ namespace BLLCheques
             clsArticulos loCnArticulos = new clsArticulos();
             // Types not listed keep the FacturaVenta movement.
             clsInfoArticulos.TiposMovimientos lnTipoMov = clsInfoArticulos.TiposMovimientos.Venta;
-            if (pTipo == clsInfoComprasVentas.Tipos.FacturaVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.Venta;
+            if (pTipo == clsInfoComprasVentas.Tipos.Ventas) lnTipoMov = clsInfoArticulos.TiposMovimientos.Venta;
             else if (pTipo == clsInfoComprasVentas.Tipos.Compras) lnTipoMov = clsInfoArticulos.TiposMovimientos.Compra;
             else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP) lnTipoMov = clsInfoArticulos.TiposMovimientos.Venta;
             else if (pTipo == clsInfoComprasVentas.Tipos.TickedVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.TickedVenta;

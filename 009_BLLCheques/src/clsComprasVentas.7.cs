@@ -39,7 +39,7 @@ namespace BLLCheques
                     ActualizaInventarioAnulacion(pIdEmpresa, pIdComprasVentas, pTipo, System.DateTime.Today, pUsuario, "Elimina" + clsInfoComprasVentas.NombreTipo(pTipo), "", false);
 
                     //Actualiza el saldo por cobrar o pagar
-                    if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || pTipo == clsInfoComprasVentas.Tipos.DevolucionVenta || pTipo == clsInfoComprasVentas.Tipos.DevolucionVentaContado || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoOtrosGastosAgricola || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoServicios)
+                    if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.DevolucionVentaContado || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoOtrosGastosAgricola || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoServicios)
                     {
 
                         // For notes, every payment the note applied to other documents is undone
@@ -144,7 +144,7 @@ namespace BLLCheques
 
                     new clsActivosFijos().EliminarActivosFijosXCompra(pIdComprasVentas, pIdEmpresa);
 
-                    if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.VentaContado)
+                    if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Ventas)
                         new clsEstudiantePagos().EliminarEstudiantePagos(pIdComprasVentas, pIdEmpresa);
 
                     //Elimina los gastos de producción asociados
@@ -165,7 +165,7 @@ namespace BLLCheques
                     Modulo = clsInfoAsientos.Modulos.Compras;
                 else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                     Modulo = clsInfoAsientos.Modulos.Ventas;
-                else if (pTipo == clsInfoComprasVentas.Tipos.VentaContado)
+                else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                     Modulo = clsInfoAsientos.Modulos.Ventas;
                 else if (pTipo == clsInfoComprasVentas.Tipos.Gastos)
                     Modulo = clsInfoAsientos.Modulos.Gastos;
@@ -173,7 +173,7 @@ namespace BLLCheques
                     Modulo = clsInfoAsientos.Modulos.ControlDiesel;
                 else if (pTipo == clsInfoComprasVentas.Tipos.Apartado)
                     Modulo = clsInfoAsientos.Modulos.Compras;
-                else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionVenta)
+                else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                     Modulo = clsInfoAsientos.Modulos.Devoluciones;
                 else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionVentaContado)
                     Modulo = clsInfoAsientos.Modulos.Devoluciones;
@@ -231,8 +231,8 @@ namespace BLLCheques
                 // The return note takes the next DevolucionVenta number. When ConsecutivoXCaja is
                 // on, numbering is kept per cash register; otherwise 0 selects the shared
                 // sequence.
-                infoComprasVentas.NumeroFactura = ConsecutivoFactura(pIdEmpresa, clsInfoComprasVentas.Tipos.DevolucionVenta, (pDatosGlobales.ConsecutivoXCaja ? pNumCaja : 0));
-                infoComprasVentas.Tipo = clsInfoComprasVentas.Tipos.DevolucionVenta;
+                infoComprasVentas.NumeroFactura = ConsecutivoFactura(pIdEmpresa, clsInfoComprasVentas.Tipos.NotaCreditoCXC, (pDatosGlobales.ConsecutivoXCaja ? pNumCaja : 0));
+                infoComprasVentas.Tipo = clsInfoComprasVentas.Tipos.NotaCreditoCXC;
                 infoComprasVentas.Estado = clsInfoComprasVentas.Estados.Digitada;
                 infoComprasVentas.Fecha = DateTime.Today;
                 // The original number must be kept in numOriginal before it is overwritten just
@@ -251,7 +251,7 @@ namespace BLLCheques
 
                 //Obtener articulos de la factura original
                 clsComprasVentasDetalle nComprasVentasDetalle = new clsComprasVentasDetalle();
-                ArrayList arrInfoArticulos = nComprasVentasDetalle.CargarArregloComprasVentasDetalle(pIdEmpresa, pIdComprasVentas, pTipo, clsInfoComprasVentas.Tipos.DevolucionVenta);
+                ArrayList arrInfoArticulos = nComprasVentasDetalle.CargarArregloComprasVentasDetalle(pIdEmpresa, pIdComprasVentas, pTipo, clsInfoComprasVentas.Tipos.NotaCreditoCXC);
                 // Every copied line is reset to Digitada so the note is saved as a new document,
                 // not with the original lines' states.
                 foreach (clsInfoComprasVentasDetalle infoArticulo in arrInfoArticulos)
@@ -320,10 +320,10 @@ namespace BLLCheques
                     new clsPrescripcionesDespachos().AnularPrescripcionesDespachos(infoPrescripcionesDespachos);
                 }
 
-                if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.VentaContado)
+                if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Ventas)
                     new clsEstudiantePagos().EliminarEstudiantePagos(pIdComprasVentas, pIdEmpresa);
 
-                if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.VentaContado)
+                if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Ventas)
                 {
                     new clsBDDespachos().ActualizarBDDespachosEstado(-1, pIdEmpresa, clsInfoBDDespachos.Estados.Nuevo, pIdComprasVentas);
                     new clsBDTransporte().EliminarBDTransporte(-1, pIdEmpresa, pIdComprasVentas);
@@ -399,7 +399,7 @@ namespace BLLCheques
             #region Revierte la actualización del saldo CXP o CXC y abonos
             // Unlike the delete path, NotaCreditoServicios is not in this list, and here only
             // debit notes map to ND*.
-            if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || pTipo == clsInfoComprasVentas.Tipos.DevolucionVenta || pTipo == clsInfoComprasVentas.Tipos.DevolucionVentaContado || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoOtrosGastosAgricola || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.DevolucionVentaContado || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoOtrosGastosAgricola || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
                 DataSet ds2 = dComprasVentas.CargarAbonosNota(pIdEmpresa, pIdComprasVentas);
                 foreach (DataRow row in ds2.Tables[0].Rows)
@@ -499,7 +499,7 @@ namespace BLLCheques
                 Modulo = clsInfoAsientos.Modulos.Compras;
             else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                 Modulo = clsInfoAsientos.Modulos.Ventas;
-            else if (pTipo == clsInfoComprasVentas.Tipos.VentaContado)
+            else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 Modulo = clsInfoAsientos.Modulos.Ventas;
                 electronicos = true;
@@ -508,7 +508,7 @@ namespace BLLCheques
                 Modulo = clsInfoAsientos.Modulos.Gastos;
             else if (pTipo == clsInfoComprasVentas.Tipos.RecepcionCombustible)
                 Modulo = clsInfoAsientos.Modulos.ControlDiesel;
-            else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionVenta)
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 Modulo = clsInfoAsientos.Modulos.Devoluciones;
             else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionVentaContado)
             {
@@ -556,7 +556,7 @@ namespace BLLCheques
             else if ((pTipo == clsInfoComprasVentas.Tipos.CotizacionProd || pTipo == clsInfoComprasVentas.Tipos.PedidosVentas || pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Apartado) && new clsConfiguraciones().CargarConfiguracion("HabilitarConsignaciones", pIdEmpresa) == "S")
                 new clsArticulos().ActualizarConsignacion(pIdEmpresa);
 
-            if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.VentaContado)
+            if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Ventas)
                 new clsEstudiantePagos().EliminarEstudiantePagos(pIdComprasVentas, pIdEmpresa);
 
             #region eliminar comprasVentasDetalle intermedio entre pedido y nota de recepción
@@ -571,7 +571,7 @@ namespace BLLCheques
             }
             #endregion
 
-            if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.VentaContado)
+            if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 new clsBDDespachos().ActualizarBDDespachosEstado(-1, pIdEmpresa, clsInfoBDDespachos.Estados.Nuevo, pIdComprasVentas);
                 new clsBDTransporte().EliminarBDTransporte(-1, pIdEmpresa, pIdComprasVentas);

@@ -67,13 +67,13 @@ namespace BLLCheques
                 modulo = clsInfoAsientos.Modulos.Egresos;
             else if (pTipo == clsInfoComprasVentas.Tipos.Traslado)
                 modulo = clsInfoAsientos.Modulos.TrasladoMercaderia;
-            else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionVenta)
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 modulo = clsInfoAsientos.Modulos.Devoluciones;
             else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 modulo = clsInfoAsientos.Modulos.Devoluciones;
             else if (pTipo == clsInfoComprasVentas.Tipos.Ingresos)
                 modulo = clsInfoAsientos.Modulos.Ingresos;
-            else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionCompra)
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                 modulo = clsInfoAsientos.Modulos.NotasCreditoCXP;
             else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionCompraRetail)
                 modulo = clsInfoAsientos.Modulos.NotasCreditoCXP;
@@ -113,7 +113,7 @@ namespace BLLCheques
 
             // Return and credit-note types are saved with negative totals. For example, a Monto of
             // 100 is written as -100.
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompraRetail)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompraRetail)
             {
                 pInfoComprasVentas.Monto = -pInfoComprasVentas.Monto;
                 pInfoComprasVentas.Impuestos = -pInfoComprasVentas.Impuestos;
@@ -145,7 +145,7 @@ namespace BLLCheques
             clsCompVent.ModificarComprasVentas(pInfoComprasVentas);
 
             //Realizando una repetitiva para no afectar otras funcionalidades
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompraRetail)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompraRetail)
             {
                 // The sign is flipped back because the caller's object is changed in place.
                 // GeneraAsientoComprasVentas below receives the positive amounts.
@@ -186,7 +186,7 @@ namespace BLLCheques
                     // Each tax row is bound to this document. For return types its amounts are
                     // negated on the caller's objects, and they are not flipped back.
                     info.IdCompraVenta = pInfoComprasVentas.IdCompraVenta;
-                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompraRetail)
+                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompraRetail)
                     {
                         info.Monto = -info.Monto;
                         info.MontoImpuestos = -info.MontoImpuestos;
@@ -213,7 +213,7 @@ namespace BLLCheques
 
             // Return and credit-note types are saved with negative totals. The sign is flipped
             // back after saving, so the caller's object ends up positive.
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompraRetail)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompraRetail)
             {
                 pInfoComprasVentas.Monto = -pInfoComprasVentas.Monto;
                 pInfoComprasVentas.Impuestos = -pInfoComprasVentas.Impuestos;
@@ -240,7 +240,7 @@ namespace BLLCheques
             clsCompVent.ModificarComprasVentasSinCXC(pInfoComprasVentas);
 
             //Realizando una repetitiva para no afectar otras funcionalidades
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompraRetail)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompraRetail)
             {
                 // The caller's amounts are restored to positive before the ledger entries are
                 // generated.
@@ -259,7 +259,7 @@ namespace BLLCheques
                 foreach (clsInfoComprasVentasImpuestos info in pLstComprasVentasImpuestos)
                 {
                     info.IdCompraVenta = pInfoComprasVentas.IdCompraVenta;
-                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompraRetail)
+                    if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.DevolucionCompraRetail)
                     {
                         info.Monto = -info.Monto;
                         info.MontoImpuestos = -info.MontoImpuestos;
@@ -457,7 +457,7 @@ namespace BLLCheques
                 clsArticulos cArticulos = new clsArticulos();
                 clsArticulosPrecios cArticuloPrecios = new clsArticulosPrecios();
                 // The type is DevolucionCompraRetail for wholesale and DevolucionCompra otherwise.
-                clsInfoComprasVentas.Tipos tipo = (pEsMayorista) ? clsInfoComprasVentas.Tipos.DevolucionCompraRetail : clsInfoComprasVentas.Tipos.DevolucionCompra;
+                clsInfoComprasVentas.Tipos tipo = (pEsMayorista) ? clsInfoComprasVentas.Tipos.DevolucionCompraRetail : clsInfoComprasVentas.Tipos.NotaCreditoCXP;
 
                 //Insertar COMPRAS/VENTAS_DETALLE
                 foreach (DataRow drDatosRecibo in pDatosRecibo.Rows)

@@ -127,7 +127,7 @@ namespace BLLCheques
             // null, and the next line throws.
             if (pTipo == clsInfoComprasVentas.Tipos.Ventas | pEsDevolucion)
                 pdsFactura = _clsFacturaElectronica.CargarFacturaElectronica(pIdCompraVenta, IdEmpresa);
-            else if ((pTipo == clsInfoComprasVentas.Tipos.DevolucionCompra
+            else if ((pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
                 || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 && !pEsDevolucion)
                 pdsFactura = _clsFacturaElectronica.CargarFacturaElectronicaNota(pIdCompraVenta, IdEmpresa, (int)pTipo, pCodReferencia);
@@ -928,7 +928,7 @@ namespace BLLCheques
 
             if (pTipo == clsInfoComprasVentas.Tipos.Ventas | pEsDevolucion)
                 pdsFactura = _clsFacturaElectronica.CargarFacturaElectronicaHacienda(pIdCompraVenta, IdEmpresa);
-            else if ((pTipo == clsInfoComprasVentas.Tipos.DevolucionCompra
+            else if ((pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
                 || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 && !pEsDevolucion)
                 pdsFactura = _clsFacturaElectronica.CargarFacturaElectronicaHaciendaNota(pIdCompraVenta, IdEmpresa);
@@ -2060,7 +2060,7 @@ namespace BLLCheques
                     {
                         if (pEsDevolucion)
                             pdsFactura = _clsFacturaElectronica.CargarFacturaElectronicaHaciendaV43(pIdCompraVenta, IdEmpresa);
-                        else if (pTipo == clsInfoComprasVentas.Tipos.DevolucionCompra
+                        else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
                         || pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                             pdsFactura = _clsFacturaElectronica.CargarFacturaElectronicaHaciendaNota43(pIdCompraVenta, IdEmpresa);
                         break;
@@ -2117,7 +2117,7 @@ namespace BLLCheques
             // The detail lines are built first even for a purchase return so that the totals are
             // accumulated, and only then is the DetalleServicio node dropped from the document.
             // Moving this removal before DetalleV43 would leave every total at zero.
-            if (pTipo == clsInfoComprasVentas.Tipos.DevolucionCompra && !pEsDevolucion)
+            if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP && !pEsDevolucion)
             {
                 pFacturaElectronicaNode.RemoveChild(pDetalleServicioNode);
             }

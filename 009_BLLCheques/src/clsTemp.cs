@@ -36,10 +36,10 @@ namespace BLLCheques
                 BLLCheques.clsArticulos lBLLArticulos = new clsArticulos();
                 BLLCheques.clsRegistroPagoCola lBLLRegistroPagoCola = new BLLCheques.clsRegistroPagoCola();
                 clsComprasVentasAnula lBLLComprasVentasAnula = new clsComprasVentasAnula();
-                InfoCheques.clsInfoComprasVentas lInfoFactura = lBLLComprasVentas.CargarCompraVenta(pIdComprasVentas, InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta, pIdEmpresa);
+                InfoCheques.clsInfoComprasVentas lInfoFactura = lBLLComprasVentas.CargarCompraVenta(pIdComprasVentas, InfoCheques.clsInfoComprasVentas.Tipos.Ventas, pIdEmpresa);
                 InfoCheques.clsInfoComprasVentas lInfo = lBLLComprasVentas.CargarCompraVenta(pIdNotaCXC, pTipo, pIdEmpresa);
                 DataSet lDSAbono = lBLLComprasVentas.CargarComprasVentasAbonos(pIdEmpresa, lInfoFactura.IdCompraVenta, -1);
-                DataSet lDSAcre = lBLLComprasVentas.BusquedaCXCoCXP(pIdEmpresa, lInfoFactura.IdProveedor, InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta, lInfo.CodigoMoneda, "");
+                DataSet lDSAcre = lBLLComprasVentas.BusquedaCXCoCXP(pIdEmpresa, lInfoFactura.IdProveedor, InfoCheques.clsInfoComprasVentas.Tipos.Ventas, lInfo.CodigoMoneda, "");
                 DataRow[] lDrSel = lDSAcre.Tables[0].Select("_IdCompraVenta = " + lInfoFactura.IdCompraVenta.ToString());
                 DataRow lDr = null;
                 if (lDrSel.Length != 0)
@@ -237,7 +237,7 @@ namespace BLLCheques
                 // Each document type maps to an inventory movement type. Types not listed keep the
                 // credit note cancellation movement set as the default on this line.
                 InfoCheques.clsInfoArticulos.TiposMovimientos lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Anulacion_Nota_de_Credito;
-                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta)
+                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Venta;
                 else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaDeCompra)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.Compra;
@@ -268,7 +268,7 @@ namespace BLLCheques
 
                 // Layaway sales, both invoices and remissions, override the mapping with the
                 // layaway cancellation movement.
-                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta && pApartado)
+                if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas && pApartado)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.AnularVentaAPartadoAnulacion;
                 else if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.RemisionDeVenta && pApartado)
                     lTipoMovimiento = InfoCheques.clsInfoArticulos.TiposMovimientos.AnularVentaAPartadoAnulacion;

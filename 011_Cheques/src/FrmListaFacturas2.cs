@@ -222,7 +222,7 @@ namespace Cheques
 
         private void barDevolucionesCompras_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            _Tipo = clsInfoComprasVentas.Tipos.DevolucionCompra;
+            _Tipo = clsInfoComprasVentas.Tipos.NotaCreditoCXP;
             CambioDeTipoFactura();
         }
 

@@ -59,7 +59,7 @@ namespace Cheques
                     //Imprimir encabezado
                     ImprimirNombreEmpresa();
 
-                    if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta ||
+                    if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
                         pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma ||
                         pTipo == InfoCheques.clsInfoComprasVentas.Tipos.TiqueteVenta ||
                         pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas)
@@ -92,7 +92,7 @@ namespace Cheques
                     // The electronic headings apply only to electronic invoices and debit or
                     // credit notes; every other case falls back to "FACTURA" and may be
                     // overwritten further down.
-                    if (lEsElectronico && (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta ||
+                    if (lEsElectronico && (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
                         pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
                         pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC))
                     {
@@ -100,7 +100,7 @@ namespace Cheques
                         // yet, so the document is printed as contingency.
                         if (eItemCompraVenta["NumConsecutivo"].ToString() != "0")
                         {
-                            if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta)
+                            if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                             {
                                 //Si es cliente especial con electronica se deja el texto FACTURA ELECTRONICA
                                 if (eItemCompraVenta["TiqueteElectronico"].ToString() == "S")
@@ -185,7 +185,7 @@ namespace Cheques
                     // then the number on its own right-aligned line (12 + 20), or the heading with
                     // the number inline.
                     string lNumeroFac;
-                    if (lEsElectronico && (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta ||
+                    if (lEsElectronico && (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
                         pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
                         pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC))
                     {
@@ -301,7 +301,7 @@ namespace Cheques
 
                     // Only the first word of the employee name is printed, to keep it on one line.
                     if (eItemCompraVenta["NombreEmpleado"] != DBNull.Value)
-                        if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta ||
+                        if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ||
                          pTipo == InfoCheques.clsInfoComprasVentas.Tipos.TiqueteVenta)
                             if (eItemCompraVenta["NombreEmpleado"].ToString().Trim() != string.Empty)
                                 ImprimirLineaTexto("Atendido Por: " + eItemCompraVenta["NombreEmpleado"].ToString().Split(' ')[0]);
@@ -582,9 +582,9 @@ namespace Cheques
                     }
 
                     //Imprime el mensaje del pie de factura	
-                    if (clsDatosGlobales.GConf.MensajeImpresion != string.Empty && pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta)
+                    if (clsDatosGlobales.GConf.MensajeImpresion != string.Empty && pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                         ImprimirTextoCentradoCompleto(clsDatosGlobales.GConf.MensajeImpresion, Formato_Colores.Negro, Formato_Negrita.SinNegrita);
-                    if (clsDatosGlobales.GConf.LeyendaApartado != string.Empty && pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta
+                    if (clsDatosGlobales.GConf.LeyendaApartado != string.Empty && pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                         && eItemCompraVenta["TipoFactura"].ToString() == "Apartado")
                         ImprimirTextoCentradoCompleto(clsDatosGlobales.GConf.LeyendaApartado, Formato_Colores.Negro, Formato_Negrita.SinNegrita);
 
@@ -592,7 +592,7 @@ namespace Cheques
                         ImprimirLineaTexto("*** REIMPRESION DE DOCUMENTO ***");
 
                     //Imprime la leyenda de la resolucion
-                    if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
+                    if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
                         pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                     {
                         NuevaLinea();

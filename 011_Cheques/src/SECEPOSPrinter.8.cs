@@ -66,7 +66,7 @@ namespace Cheques
                     }
                     string nombre = "";
                     string titulo = "FACTURA";
-                    if (pTipo == clsInfoComprasVentas.Tipos.FacturaCompra)
+                    if (pTipo == clsInfoComprasVentas.Tipos.Compras)
                         nombre = "COMPROBANTE DE REGISTRO DE COMPRA";
                     else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
@@ -109,7 +109,7 @@ namespace Cheques
                     // non-null for the cast to work.
                     if (row["TipoFactura"].ToString() != "Contado")
                         ImprimirLineaTexto("Vence: " + ((DateTime)row["FechaVencimiento"]).ToString("dd/MM/yyyy"));
-                    if (pTipo == clsInfoComprasVentas.Tipos.FacturaCompra)
+                    if (pTipo == clsInfoComprasVentas.Tipos.Compras)
                         ImprimirLineaTexto("Proveedor: " + row["ANombreDe"].ToString());
                     else
                     {

@@ -509,10 +509,10 @@ namespace Cheques
                     tipo = clsInfoComprasVentas.Tipos.NotaDebitoCXC;
                     break;
                 case "CS":
-                    tipo = clsInfoComprasVentas.Tipos.VentaContado;
+                    tipo = clsInfoComprasVentas.Tipos.Ventas;
                     break;
                 default:
-                    tipo = clsInfoComprasVentas.Tipos.VentaContado;
+                    tipo = clsInfoComprasVentas.Tipos.Ventas;
                     break;
             }
             return tipo;
@@ -929,7 +929,7 @@ namespace Cheques
         {
             string lUltimo = new string(new BLLCheques.clsComprasVentas().ConsecutivoFactura(pIdEmpresa, pTipo, pNumCaja).Where(char.IsDigit).ToArray());
             long lNumero = (lUltimo == string.Empty ? 0 : long.Parse(lUltimo)) + 1;
-            string lTipoDocumento = (pTipo == clsInfoComprasVentas.Tipos.DevolucionVentas || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) ? "03"
+            string lTipoDocumento = (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) ? "03"
                 : pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC ? "02" : pTipo == clsInfoComprasVentas.Tipos.Tiquete ? "04" : "01";
             return "506" + DateTime.Today.ToString("ddMMyy") + clsArchivoBanco.ColocaCerosInicio(12, clsDatosGlobales.GConf.CedulaJuridica)
                 + "001" + clsArchivoBanco.ColocaCerosInicio(5, pNumCaja.ToString()) + lTipoDocumento

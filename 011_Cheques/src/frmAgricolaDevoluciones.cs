@@ -174,7 +174,7 @@ namespace Cheques
                 // documents are not created in grid order. The key is the IdProyecto cell text and
                 // goes into the document as is.
                 fComprasVentas.InsertarGastosAgricolas(new clsInfoComprasVentas(dtpFecha.DateTime, "DEVOL", clsDatosGlobales.GConf.CodProveedorDefecto, 0, 0, 0,
-                                                  clsDatosGlobales.GInfoEmpresa.MonedaLocal, 0, 0, 1, InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompra,
+                                                  clsDatosGlobales.GInfoEmpresa.MonedaLocal, 0, 0, 1, InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP,
                                                   InfoCheques.clsInfoComprasVentas.Estados.Autorizadas, GIdEmpresa, "Contado", dtpFecha.DateTime, DateTime.Today,
                                                   -1, -1, false, 0, "", clsDatosGlobales.GUsuario, key, "", "", "", 0, -1, "", -1, -1, false,
                                                   InfoCheques.clsInfoProveedores.Regiones.Ninguna, false, 0), listaDetalle);

@@ -122,7 +122,7 @@ namespace Cheques
             }
             _InfoBoletaEnvio = lInfo;
 
-            new SECEPOSPrinter().ImprimirBoletaEnvio(_IdCompraVenta, clsInfoComprasVentas.Tipos.VentaContado, !_EsPantallaAgregar);
+            new SECEPOSPrinter().ImprimirBoletaEnvio(_IdCompraVenta, clsInfoComprasVentas.Tipos.Ventas, !_EsPantallaAgregar);
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

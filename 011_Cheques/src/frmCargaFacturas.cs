@@ -59,11 +59,11 @@ namespace Cheques
 
                     ArticulosClient srvArticulos = clsWCFUtils.CrearInstanciaSrvArticulos(_InfoSucursal.DireccionWeb);
                     
-                    clsInfoComprasVentas.Tipos pTipoSucursal = clsInfoComprasVentas.Tipos.FacturaVenta;
+                    clsInfoComprasVentas.Tipos pTipoSucursal = clsInfoComprasVentas.Tipos.Ventas;
                     // The remote branch stores this document under the mirror type, so the local
                     // type chosen in the combo is translated before querying it; a type not listed
                     // falls back to FacturaVenta.
-                    if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta) pTipoSucursal = clsInfoComprasVentas.Tipos.DevolucionVenta;
+                    if (_Tipo == clsInfoComprasVentas.Tipos.Ventas) pTipoSucursal = clsInfoComprasVentas.Tipos.NotaCreditoCXC;
                     else if(_Tipo == clsInfoComprasVentas.Tipos.FacturaProvMercaderia) pTipoSucursal = clsInfoComprasVentas.Tipos.ExportacionMercaderia;
                     else if(_Tipo == clsInfoComprasVentas.Tipos.FacturaProvServicios) pTipoSucursal = clsInfoComprasVentas.Tipos.ExportacionServicios;
                     else if (_Tipo == clsInfoComprasVentas.Tipos.Exportacion) pTipoSucursal = clsInfoComprasVentas.Tipos.Gastos;

@@ -121,21 +121,21 @@ namespace Cheques
                 lblCuenta.Visible = btnBuscarCuenta.Visible = txtCuenta.Visible = clsDatosGlobales.GConf.CuentaContaFacturas;
 
             //CuentasContables de COmpras
-            if (_Tipo == clsInfoComprasVentas.Tipos.FacturaCompra || _Tipo == clsInfoComprasVentas.Tipos.Gastos)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Gastos)
                 lblCuenta.Visible = btnBuscarCuenta.Visible = txtCuenta.Visible = clsDatosGlobales.GConf.CuentaContaGastos;
 
             txtCuenta.InputMask = clsDatosGlobales.GConf.MascaraCuentas;
             // Excel import is offered only for sales invoices, sales returns and credit notes.
             this.barImportarExcel.Visibility = (_Tipo != clsInfoComprasVentas.Tipos.Ventas
-                                                && _Tipo != clsInfoComprasVentas.Tipos.DevolucionVenta
+                                                && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
                                                 && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                                                ? DevExpress.XtraBars.BarItemVisibility.Never
                                                : DevExpress.XtraBars.BarItemVisibility.Always;
 
-            btnTemporal.Visible = (_Tipo == clsInfoComprasVentas.Tipos.FacturaCompra);
-            ckCajaChica.Visible = (_Tipo == clsInfoComprasVentas.Tipos.FacturaCompra);
+            btnTemporal.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Compras);
+            ckCajaChica.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Compras);
             ckCajaChica.Checked = false;
-            btnVerDetalles.Visible = ((_Tipo == clsInfoComprasVentas.Tipos.FacturaCompra) && EsPantallaAgregar == false);
+            btnVerDetalles.Visible = ((_Tipo == clsInfoComprasVentas.Tipos.Compras) && EsPantallaAgregar == false);
 
             CargarCombos();
 
@@ -145,8 +145,8 @@ namespace Cheques
             // Nuevo must run after the combos are loaded, because the credit check below reads the
             // invoice type combo's value.
             Nuevo();
-            if (cboTipoFactura.Value.ToString() == "Crédito" && (_Tipo == clsInfoComprasVentas.Tipos.FacturaCompra ||
-                _Tipo == clsInfoComprasVentas.Tipos.FacturaVenta))
+            if (cboTipoFactura.Value.ToString() == "Crédito" && (_Tipo == clsInfoComprasVentas.Tipos.Compras ||
+                _Tipo == clsInfoComprasVentas.Tipos.Ventas))
                 ckTransitorio.Visible = true;
 
             // In add mode the party is fixed by IdProveedor and the currency by CodigoMoneda, so
@@ -161,7 +161,7 @@ namespace Cheques
                 BotonImprimirVisible = false;
 
                 lblNuevoProveedor.Visible = btnBuscarProveedor.Visible = false;
-                if (_Tipo == clsInfoComprasVentas.Tipos.FacturaCompra)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Compras)
                 {
                     vTipoProveedor = clsInfoProveedores.TipoProveedor.Proveedor;   
                 }
@@ -182,7 +182,7 @@ namespace Cheques
                 cboMoneda.Enabled = cboTipoFactura.Enabled = false;
             }
             lblReferncia.Visible = txtReferencia.Visible = (clsDatosGlobales.GConf.HabilitarReferenciaComprasVentas && _Tipo == clsInfoComprasVentas.Tipos.Ventas);
-            lblNumOrden.Visible = btnBuscarOrden.Visible = txtNumOrden.Visible = (_Tipo == clsInfoComprasVentas.Tipos.FacturaCompra);
+            lblNumOrden.Visible = btnBuscarOrden.Visible = txtNumOrden.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Compras);
 
             lblIVADevuelto.Visible = txtIVADevuelto.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas);
         }
@@ -295,13 +295,13 @@ namespace Cheques
             if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.FacturasVentasMayoristas;
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta)
+            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.DevolucionesVentas;
             if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.DevolucionesVentasMayoristas;
-            if (_Tipo == clsInfoComprasVentas.Tipos.FacturaCompra)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Compras)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.FacturasCompras;
-            if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra)
+            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.DevolucionesCompras;
             if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCliente)
                 vConsultaExportar = frmExportarDatos.ConsultasExportar.Pedidos;

@@ -61,7 +61,7 @@ namespace Cheques
             {
                 // Purchase invoices and warehouse documents always lock prices, whatever the
                 // permissions.
-                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCompra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Bodega)
+                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Bodega)
                 {
                     pDr.Cells["MontoUnitario"].Activation = pDr.Cells["MontoFraccion"].Activation = pDr.Cells["MontoUnitarioIVI"].Activation = Activation.NoEdit;
                     pDr.Cells["MontoFraccionIVI"].Activation = Activation.NoEdit;
@@ -128,7 +128,7 @@ namespace Cheques
                 // When no client or supplier is selected, -1 is sent as the supplier id.
                 lFrmBusqueda = new frmBusqueda("Artículos", new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, _EstadoArticulos,
                     int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos, pCodigo, "", _InfoClienteProveedor != null ?
-                    _InfoClienteProveedor.IdProveedor : -1, (GInventarioLotes && (_CargaSolicitudFacturacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCompra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Bodega)),
+                    _InfoClienteProveedor.IdProveedor : -1, (GInventarioLotes && (_CargaSolicitudFacturacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Bodega)),
                     (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Bodega || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Notificaciones) ? 1 : 0, pCelda.Text), true);
                 lFrmBusqueda.PalabraBusqueda = string.Empty;
             }
@@ -149,7 +149,7 @@ namespace Cheques
                 }
                 lFrmBusqueda = new frmBusqueda("Artículos", new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, _EstadoArticulos,
                      int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos, lStrCodigo, lStrDescripcion, _InfoClienteProveedor != null ?
-                     _InfoClienteProveedor.IdProveedor : -1, ((GInventarioLotes && (_CargaSolicitudFacturacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCompra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Bodega))),
+                     _InfoClienteProveedor.IdProveedor : -1, ((GInventarioLotes && (_CargaSolicitudFacturacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Bodega))),
                      (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Bodega || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Notificaciones) ? 1 : 0, ""), true);
                 lFrmBusqueda.PalabraBusqueda = string.Empty;
 
@@ -162,7 +162,7 @@ namespace Cheques
                 {
                     lFrmBusqueda = new frmBusqueda("Artículos", new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, _EstadoArticulos,
                         int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos, "", "", _InfoClienteProveedor != null ? _InfoClienteProveedor.IdProveedor : -1,
-                        GInventarioLotes && (_CargaSolicitudFacturacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCompra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Bodega),
+                        GInventarioLotes && (_CargaSolicitudFacturacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Bodega),
                         (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Bodega || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Notificaciones) ? 1 : 0, ""), true);
                     // The standard search gets the current code as its starting search word
                     // instead of a filter.
@@ -271,7 +271,7 @@ namespace Cheques
                     System.Double lDblImpuesto = ObtenerImpuesto(lInfoArticulo);
                     // With lot inventory the cost comes from the selected lot; otherwise purchase
                     // invoices use the warehouse cost and all other documents the item cost.
-                    System.Double lDblCostoArticulo = (GInventarioLotes ? double.Parse(lDrArticulo["_Costo"].ToString()) : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCompra ? lInfoArticulo.CostoBodega : lInfoArticulo.Costo));
+                    System.Double lDblCostoArticulo = (GInventarioLotes ? double.Parse(lDrArticulo["_Costo"].ToString()) : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ? lInfoArticulo.CostoBodega : lInfoArticulo.Costo));
                     lDrFila.Cells["Cantidad"].Value = lDblCantidad;
                     AsignarDescuento(lInfoArticulo, lDrFila);
                     #region Montos
@@ -319,7 +319,7 @@ namespace Cheques
 
                     // The lot is copied from the search row only under the same condition that
                     // made the search include lots; otherwise it is empty.
-                    lDrFila.Cells["Lote"].Value = (GInventarioLotes && (_CargaSolicitudFacturacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCompra ||
+                    lDrFila.Cells["Lote"].Value = (GInventarioLotes && (_CargaSolicitudFacturacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ||
                         _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Bodega) ? lFrmBusqueda.FilaSeleccionada["Lote"].ToString() : "");
                     #endregion
 
@@ -419,7 +419,7 @@ namespace Cheques
         {
             if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SolicitudesServiciosPyG ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCompra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Bodega || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Devoluciones ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ofertas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasContables)
                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ImportacionesDetalle)
@@ -452,7 +452,7 @@ namespace Cheques
             #region Prioridad a Precio especial si es mayorista
             // Wholesale clients on sales, wholesale, pre-order and order documents use a nonzero
             // special price instead of the sale price.
-            if (_EsClienteMayorista && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas
+            if (_EsClienteMayorista && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas
                         || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Prepedido || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas))
             {
                 BLLCheques.clsArticuloPrecioEspecial lBllArticuloPrecioEspecial = new BLLCheques.clsArticuloPrecioEspecial();
@@ -499,7 +499,7 @@ namespace Cheques
 
             #region Segun el Documento
             // Non-sales documents and expenses price lines at cost instead of a sale price.
-            if (!(_EsTipoVentas && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.FacturaCompra) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gastos)
+            if (!(_EsTipoVentas && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compras) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Gastos)
                 lDblPrecio = pCosto;
             else
             {
@@ -561,7 +561,7 @@ namespace Cheques
             if (pDr != null)
             {
                 // A zero price on wholesale or invoice sales marks the row without blocking it.
-                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta)
+                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                     if (lDblPrecio == 0)
                     {
                         pDr.Appearance.BackColor = Color.Bisque;

@@ -42,7 +42,7 @@ namespace Cheques
             // Wholesale customers on sales, debit notes and wholesale orders use the item's
             // special price when one exists and is non-zero; a zero special price keeps the list
             // price.
-            if (_EsClienteMayorista && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
+            if (_EsClienteMayorista && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
                 _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas ||
                 _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas))
             {
@@ -162,7 +162,7 @@ namespace Cheques
             // flag so the user can see it.
             if (pDr != null)
             {
-                if (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.FacturaVenta)
+                if (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.Ventas)
                     if (vMontoCosto == 0)
                     {
                         pDr.Appearance.BackColor = Color.Bisque;
@@ -260,11 +260,11 @@ namespace Cheques
             else if (txtCodigoArticulo.Visible)
                 txtCodigoArticulo.Focus();
             else if (clsDatosGlobales.GConf.HabilitaVendedoresVentas && clsDatosGlobales.GConf.CodClienteDefecto != -1 &&
-                    (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC))
+                    (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC))
                 txtCodigoEmpleado.Focus();
             else if (txtNumFactura.Enabled)
                 txtNumFactura.Focus();
-            else if (clsDatosGlobales.GConf.CodClienteDefecto != -1 && !_VentasEncabezado && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ||
+            else if (clsDatosGlobales.GConf.CodClienteDefecto != -1 && !_VentasEncabezado && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ||
                                                                        _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
             {
                 // With a default customer already set, entry starts straight in the code cell of
@@ -339,7 +339,7 @@ namespace Cheques
 
             if (!vValidarFacturasVencidas)
             {
-                if (!clsDatosGlobales.GConf.FacturaContraPedido && clsDatosGlobales.GConf.BloqueoXVencimiento && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC))
+                if (!clsDatosGlobales.GConf.FacturaContraPedido && clsDatosGlobales.GConf.BloqueoXVencimiento && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC))
                     vValidarFacturasVencidas = true;
             }
 
@@ -360,7 +360,7 @@ namespace Cheques
                                 // Invoices and debit notes need the overdue-invoice permission for
                                 // this service; other types use the order credit-overdraft
                                 // permission.
-                                frmFirma vFrmFirma = new frmFirma((_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) ? "fncFacturarClienteVencimiento" + _SeguridadServ : "fncSobregiroCreditoPedido",
+                                frmFirma vFrmFirma = new frmFirma((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) ? "fncFacturarClienteVencimiento" + _SeguridadServ : "fncSobregiroCreditoPedido",
                                                                 "Se autorizó la facturación al Cliente: " + vCodCliente + " - " + vNombreCliente + ", el cual estaba bloqueado por vencimiento de facturas.");
 
                                 vFrmFirma.ShowDialog();
@@ -397,7 +397,7 @@ namespace Cheques
                         frmMensajes f1 = new frmMensajes("El Cliente se encuentra bloqueado por vencimiento de facturas. ¿Desea siempre facturar?", "Cliente Bloqueado", frmMensajes.eMensajesTipo.Pregunta);
                         if (f1.Presionado == frmMensajes.eMensajesBoton.Si)
                         {
-                            frmFirma vFrmFirma = new frmFirma((_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) ? "fncFacturarClienteVencimiento" + _SeguridadServ : "fncSobregiroCreditoPedido",
+                            frmFirma vFrmFirma = new frmFirma((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) ? "fncFacturarClienteVencimiento" + _SeguridadServ : "fncSobregiroCreditoPedido",
                                                             "Se autorizó la facturación al Cliente: " + vCodCliente + " - " + vNombreCliente + ", el cual estaba bloqueado por vencimiento de facturas.");
 
                             vFrmFirma.ShowDialog();
@@ -455,7 +455,7 @@ namespace Cheques
                         dgDatos.Focus();
 
 
-                    if (clsDatosGlobales.GConf.ReservaExistenciasClientes && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas))
+                    if (clsDatosGlobales.GConf.ReservaExistenciasClientes && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas))
                         CargarReservas((long)f.FilaSeleccionada["_IdProveedor"], true);
 
                     // The tax rate is taken from the search row instead of the loaded customer.
@@ -476,7 +476,7 @@ namespace Cheques
                 // Electronic invoicing and simplified purchases need full customer data, so
                 // missing fields are filled in before going on.
                 if (clsDatosGlobales.GConf.FacturacionElectronica &&
-                    (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.FacturaExportacion ||
+                    (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.FacturaExportacion ||
                      _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.VentasSimplificadasVE) ||
                     _Tipo == clsInfoComprasVentas.Tipos.NA && _EsCompraSimplificada ||
                     (clsDatosGlobales.GConf.RegistroComprasSimplificado && (_Tipo == clsInfoComprasVentas.Tipos.NA || _Tipo == clsInfoComprasVentas.Tipos.Compras) && _EsCompraSimplificada))
@@ -504,21 +504,21 @@ namespace Cheques
             // The due date and available credit show only for credit or layaway sales, not for
             // returns, notes, consignments or loans.
             lblFechaVencimiento.Visible = dtpFechaVencimiento.Visible = lblCreditoDisponible.Visible = txtCreditoDisponible.Visible =
-                (vForma == "Crédito" || vForma == "Apartado") && (_Tipo != clsInfoComprasVentas.Tipos.Compras && _Tipo != clsInfoComprasVentas.Tipos.Devoluciones && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.DevolucionCompra && _Tipo != clsInfoComprasVentas.Tipos.Consignacion && _Tipo != clsInfoComprasVentas.Tipos.Prestamo);
+                (vForma == "Crédito" || vForma == "Apartado") && (_Tipo != clsInfoComprasVentas.Tipos.Compras && _Tipo != clsInfoComprasVentas.Tipos.Devoluciones && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP && _Tipo != clsInfoComprasVentas.Tipos.Consignacion && _Tipo != clsInfoComprasVentas.Tipos.Prestamo);
 
-            if ((vForma == "Pedido Venta" || vForma == "Prepedido") && (clsDatosGlobales.GConf.FacturaContraPedido || clsDatosGlobales.GConf.ValidarCreditoDisponible) && _Tipo != clsInfoComprasVentas.Tipos.Devoluciones && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.DevolucionCompra && _Tipo != clsInfoComprasVentas.Tipos.Consignacion)
+            if ((vForma == "Pedido Venta" || vForma == "Prepedido") && (clsDatosGlobales.GConf.FacturaContraPedido || clsDatosGlobales.GConf.ValidarCreditoDisponible) && _Tipo != clsInfoComprasVentas.Tipos.Devoluciones && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP && _Tipo != clsInfoComprasVentas.Tipos.Consignacion)
                 lblCreditoDisponible.Visible = txtCreditoDisponible.Visible = true;
 
             CalculaVencimiento();
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
                 lblCuenta.Visible = btnBuscarCuenta.Visible = txtCuenta.Visible =
                     cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Contado" && clsDatosGlobales.GConf.CuentaContaFacturas;
             }
 
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.NA || _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.Prestamo)
+            if (_Tipo == clsInfoComprasVentas.Tipos.NA || _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.Prestamo)
             {
                 lblCuenta.Visible = btnBuscarCuenta.Visible = txtCuenta.Visible =
                     cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Contado" && clsDatosGlobales.GConf.CuentaContaGastos;
@@ -528,7 +528,7 @@ namespace Cheques
             if (cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Contado")
                 txtCuenta.Text = string.Empty;
 
-            if (_Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
             {
                 if (cboTipoFactura.Text == "Contado")
                 {
@@ -601,8 +601,8 @@ namespace Cheques
                 else
                 {
                     string c = dgDatos.ActiveCell.Column.Key;
-                    if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.OrdenesTrabajo ||
-                                        _Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.Consignacion ||
+                    if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.OrdenesTrabajo ||
+                                        _Tipo == clsInfoComprasVentas.Tipos.Devoluciones || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.Consignacion ||
                                         _Tipo == clsInfoComprasVentas.Tipos.FacturacionEnEspera || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
                                         _Tipo == clsInfoComprasVentas.Tipos.PedidosConsignacion || _Tipo == clsInfoComprasVentas.Tipos.VentasSimplificadasVE ||
                                         _Tipo == clsInfoComprasVentas.Tipos.Prestamo)

@@ -458,7 +458,7 @@ namespace Cheques
                     && _Tipo != clsInfoComprasVentas.Tipos.CartaExiportacion && _Tipo != clsInfoComprasVentas.Tipos.SalidaMercaderia
                     && _Tipo != clsInfoComprasVentas.Tipos.Consignacion && _Tipo != clsInfoComprasVentas.Tipos.EntregaBodega
                     && _Tipo != clsInfoComprasVentas.Tipos.Financiamiento && _Tipo != clsInfoComprasVentas.Tipos.Ventas
-                    && _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras && _Tipo != clsInfoComprasVentas.Tipos.DevolucionCompra)
+                    && _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                     return false;
 
             // A positive day count selects the overdue check that allows a grace period after due

@@ -271,7 +271,7 @@ namespace Cheques
             // These kinds treat the counterpart as a client, and every other kind treats it as a
             // supplier. Note that FacturasCompras and CotizacionesCompras are in this list.
             _EsTipoVentas = _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Compras ||
-                            _Tipo == clsInfoComprasVentas.Tipos.DevolucionesVentas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
+                            _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
                             _Tipo == clsInfoComprasVentas.Tipos.CotizacionesCompras || _Tipo == clsInfoComprasVentas.Tipos.Remision ||
                             _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.FacturasVentasComisiones ||
                             _Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.AbonoFactura ||
@@ -473,12 +473,12 @@ namespace Cheques
                     if (_Tipo != clsInfoComprasVentas.Tipos.FacturasProduccionTerceros
                         && _Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXC
                         && _Tipo != clsInfoComprasVentas.Tipos.CierresFacturacion
-                        && _Tipo != clsInfoComprasVentas.Tipos.DevolucionesVentas
+                        && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
                         && _Tipo != clsInfoComprasVentas.Tipos.CotizacionesCompras
                         && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas
                         && _Tipo != clsInfoComprasVentas.Tipos.CotizacionesCompras
                         && _Tipo != clsInfoComprasVentas.Tipos.Remision
-                        && _Tipo != clsInfoComprasVentas.Tipos.DevolucionesVentas
+                        && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
                         && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoEnvioDevolucion
                         && _Tipo != clsInfoComprasVentas.Tipos.CotizacionesEstimadas
                         && _Tipo != clsInfoComprasVentas.Tipos.FacturasVentasComisiones
@@ -609,12 +609,12 @@ namespace Cheques
                 // customer.
                 if (_Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXC
                     && _Tipo != clsInfoComprasVentas.Tipos.CierresFacturacion
-                    && _Tipo != clsInfoComprasVentas.Tipos.DevolucionesVentas
+                    && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
                     && _Tipo != clsInfoComprasVentas.Tipos.CotizacionesCompras
                     && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas
                     && _Tipo != clsInfoComprasVentas.Tipos.CotizacionesCompras
                     && _Tipo != clsInfoComprasVentas.Tipos.Remision
-                    && _Tipo != clsInfoComprasVentas.Tipos.DevolucionesVentas
+                    && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC
                     && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoEnvioDevolucion
                     && _Tipo != clsInfoComprasVentas.Tipos.CotizacionesEstimadas
                     && _Tipo != clsInfoComprasVentas.Tipos.FacturasVentasComisiones

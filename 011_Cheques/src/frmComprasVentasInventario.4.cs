@@ -46,7 +46,7 @@ namespace Cheques
                 tbcInformacion.Appearance.BackColor2 = System.Drawing.Color.WhiteSmoke;
             else if (_Tipo == clsInfoComprasVentas.Tipos.RESSalidaMercaderia)
                 tbcInformacion.Appearance.BackColor2 = System.Drawing.Color.Beige;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                 tbcInformacion.Appearance.BackColor2 = System.Drawing.Color.WhiteSmoke;
             else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras)
                 tbcInformacion.Appearance.BackColor2 = System.Drawing.Color.DarkSalmon;
@@ -137,7 +137,7 @@ namespace Cheques
                 dtpFechaVencimiento.Enabled = clsDatosGlobales.GConf.VencimientoVentas;
                 txtNumFactura.Enabled = (!(clsDatosGlobales.GConf.ConsecutivoVentasMayor)) ? true : false;
             }
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.CarnetRecepcion)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.CarnetRecepcion)
             {
                 dtpFechaVencimiento.Enabled = clsDatosGlobales.GConf.VencimientoCompras;
                 txtNumFactura.Enabled = (!(clsDatosGlobales.GConf.ConsecutivoCompras)) ? true : false;
@@ -182,7 +182,7 @@ namespace Cheques
                 btnBuscarCuenta.Visible = txtCuenta.Visible = lblCuenta.Visible =
                     (cboTipoFactura.Value.ToString() == "Contado" && clsDatosGlobales.GConf.CuentaContaFacturas);
             }
-            if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.CarnetRecepcion ||
+            if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.CarnetRecepcion ||
                 _Tipo == clsInfoComprasVentas.Tipos.CuentasPorPagar || _Tipo == clsInfoComprasVentas.Tipos.CuentasPorCobrar || _Tipo == clsInfoComprasVentas.Tipos.FacturaCXP)
             {
                 btnBuscarCuenta.Visible = txtCuenta.Visible = lblCuenta.Visible =
@@ -205,7 +205,7 @@ namespace Cheques
             if (_GrupoArena)
             {
                 if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.CuentasPorCobrar ||
-                    _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) cboCentroCosto.Value = "2";
+                    _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) cboCentroCosto.Value = "2";
                 else cboCentroCosto.Value = "1";
                 cboCentroCosto.Enabled = false;
             }
@@ -232,7 +232,7 @@ namespace Cheques
             // picks the series; otherwise 0 is passed.
             txtNumFactura.Text = "";
             if (_Tipo == clsInfoComprasVentas.Tipos.Compras && clsDatosGlobales.GConf.ConsecutivoCompras ||
-                _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra && clsDatosGlobales.GConf.ConsecutivoCompras ||
+                _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoCompras ||
                 _Tipo == clsInfoComprasVentas.Tipos.CarnetRecepcion && clsDatosGlobales.GConf.ConsecutivoCompras ||
                 _Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.ConsecutivoVentas ||
                 _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas && clsDatosGlobales.GConf.ConsecutivoVentasMayor ||
@@ -297,7 +297,7 @@ namespace Cheques
             ckContado.Visible = (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas);
             lblResponsable.Visible = txtResponsableCliente.Visible = _EsTipoVentas;
             lblFactura.Visible = btnBuscarFactura.Visible = txtFactura.Visible = (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC);
-            ckPagoColaborador.Visible = _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras;
+            ckPagoColaborador.Visible = _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras;
             barSincronizar.Visibility =((clsDatosGlobales.GConf.BloqueoIngresoArticulos && clsDatosGlobales.GConf.SincronizarCategorias == "")) ?DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
             // The header warehouse selector shows only when a header warehouse is required. Its

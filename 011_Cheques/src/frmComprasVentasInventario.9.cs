@@ -82,7 +82,7 @@ namespace Cheques
             // stays -1 unless the source type matches the current _Tipo.
             long IdPedido = -1;
 
-            if (_IdPedidoNotaCredito > 0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionesVentas)
+            if (_IdPedidoNotaCredito > 0 && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
                 IdPedido = _IdPedidoNotaCredito;
             }
@@ -219,7 +219,7 @@ namespace Cheques
                         listaDetalles.Add(InfoComprasVentasDetalle);
                         // Credit note lines that point to an original invoice line are queued as
                         // returns. Their IdDevolucion is filled in after the insert.
-                        if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS) && rowItem.Cells["IdCompraVentaDev"].Text != "")
+                        if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS) && rowItem.Cells["IdCompraVentaDev"].Text != "")
                             _LstDevoluciones.Add(new InfoCheques.clsInfoDevoluciones(GIdEmpresa,
                             clsUtilidades.ValorCeldaLong(rowItem.Cells["IdCompraVentaDev"].Text), 
                             clsUtilidades.ValorCeldaLong(rowItem.Cells["IdCompraVentaDetalleDev"].Text), 
@@ -304,12 +304,12 @@ namespace Cheques
             }
 
             // Only returns, credit notes and credit confirmations ask the insert to check stock.
-            bool pVerificaExistencias = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionesCompras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito);
+            bool pVerificaExistencias = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionesCompras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito);
 
 
             //Cuando la nota de credito es Electronica se guarda la exoneracion de la factura original.
 
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoVentas && clsDatosGlobales.GConf.FacturacionElectronica)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.FacturacionElectronica)
             {
 
                 long IdFacturaDevuelve = _LstDevoluciones.Count > 0 ? _LstDevoluciones[0].IdCompraVenta : -1;
@@ -386,19 +386,19 @@ namespace Cheques
             clsDatosGlobales.GConf.ConsecutivoCompras : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia ? 
             clsDatosGlobales.GConf.ConsecutivoCompras : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia2 ? 
             clsDatosGlobales.GConf.ConsecutivoCompras : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ? 
-            clsDatosGlobales.GConf.ConsecutivoVentasMayor : ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoVentas)
+            clsDatosGlobales.GConf.ConsecutivoVentasMayor : ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)
             || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS)
             ) ? clsDatosGlobales.GConf.ConsecutivoNotas : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionesCompras) ? clsDatosGlobales.GConf.ConsecutivoNotasCXP : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia ? clsDatosGlobales.GConf.ConsecutivoSalidaMercad :  _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoPDA ? (_TipoEnBusqueda != _Tipo) && true : ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden)) ? (_TipoEnBusqueda != _Tipo) && clsDatosGlobales.GConf.ConsecutivoPedidoVentas : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia ? clsDatosGlobales.GConf.ConsecutivoSalidaMercad : false;
    
             string TipoFactura = cboTipoFactura.Value.ToString();
             // The cash/credit rules apply only to the invoice-like types that are not listed here.
-            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoVentas && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra
+            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra
                     && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP
                     && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia
                     && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteInventario
                     && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden
-                    && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionesVentas && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion
+                    && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Consignacion
                     && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia2
                     && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito)
             {
@@ -438,7 +438,7 @@ namespace Cheques
                 detalle = txtDetalle.Text;
             else if (clsDatosGlobales.GConf.DetallesFacturasVentas && tbcInformacion.Tabs["Detalles"].Visible)
                 detalle = txtDetallesFact.Text;
-            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoVentas
+            else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
                     || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS
                     || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra
                     || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionesCompras
@@ -987,7 +987,7 @@ namespace Cheques
                     this.Close();
 
             if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoVentas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
             {
                 if (_EsCambioPreciosSucursal)
@@ -1057,7 +1057,7 @@ namespace Cheques
                 _IdReservacion = -1;
             }
             // Credit and debit notes are sent electronically after all local steps, with mode 3.
-            if (clsDatosGlobales.GConf.FacturacionElectronica && ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoVentas) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)))
+            if (clsDatosGlobales.GConf.FacturacionElectronica && ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)))
             {
                 pnlEnviandoHacienda.Visible = true;
                 Application.DoEvents();

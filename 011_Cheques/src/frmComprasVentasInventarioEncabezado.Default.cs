@@ -135,7 +135,7 @@ namespace Cheques
 						txtCantidad.Value = txtCantidadV.Value = frm.DatoNumerico;
 						lblCantidad.Text= lblCantidadV.Text = frm.DatoNumerico.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
 					}
-					else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.AjusteInv)	
+					else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.AjusteInv)	
                     {btnAgregarLinea_Click(null, null);}
                     else
                     {txtDescuentos.Focus();}
@@ -173,14 +173,14 @@ namespace Cheques
             txtProveedor.Tag =(_EsTipoVentas)? clsDatosGlobales.GConf.CodClienteDefecto.ToString():clsDatosGlobales.GConf.CodProveedorDefecto.ToString();
             if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AprobacionCredito && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Despacho && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteIRecepcion && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AnularAprobacion
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteInvNeg
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteIBodega
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Traslado
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteIGarantia
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteIOtroIng              
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompra
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
                 && !(_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas))
             {
                 // For the document types not excluded here, a free-typed (default) customer is
@@ -367,7 +367,7 @@ namespace Cheques
                 InfoCheques.clsInfoComprasVentas.Tipos _TipoBusqueda;
                 // Customer returns and debit notes point to pending sales invoices; all other
                 // types point to pending purchases.
-                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)
+                if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                     _TipoBusqueda = InfoCheques.clsInfoComprasVentas.Tipos.Ventas;
                 else
                     _TipoBusqueda = InfoCheques.clsInfoComprasVentas.Tipos.Compras;
@@ -425,10 +425,10 @@ namespace Cheques
                 }
 
                 if (clsDatosGlobales.GConf.ReservaExistenciasClientes && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Apartado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma)) CargarReservas(_InfoClienteProveedor.IdProveedor, true);
-                if (clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta ||
+                if (clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
                                                             _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCliente || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma || 
                                                             _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.AprobacionCredito || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras && _EsCompraSimplificada)) ||
-                    clsDatosGlobales.GConf.RegistroComprasSimplificado && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompra) && _EsCompraSimplificada)
+                    clsDatosGlobales.GConf.RegistroComprasSimplificado && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP) && _EsCompraSimplificada)
                 {
                     // For electronic invoicing and simplified purchases the customer record is
                     // opened for completion; if that is cancelled the remaining steps stop.
@@ -481,14 +481,14 @@ namespace Cheques
 
                 if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AprobacionCredito && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Despacho && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteIRecepcion && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AnularAprobacion
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteInvNeg
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteIBodega
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Traslado
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteIGarantia
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteIOtroIng
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompra
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
                 && !(_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas))
                 {
                     cboTipoFactura.Value = FBusqueda.FilaSeleccionada["_TipoProveedor"].ToString();

@@ -209,7 +209,7 @@ namespace Cheques
                     // For credit notes and sales returns, a row that points to an original
                     // document is queued for the return table. Its IdDevolucion is set once the
                     // new id exists, near the end.
-                    if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta) && vrow.Cells["IdCompraVentaDev"].Text != "")
+                    if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC) && vrow.Cells["IdCompraVentaDev"].Text != "")
                         _LstDevoluciones.Add(new InfoCheques.clsInfoDevoluciones(GIdEmpresa,
                             clsUtilidades.ValorCeldaLong(vrow.Cells["IdCompraVentaDev"].Text),
                             clsUtilidades.ValorCeldaLong(vrow.Cells["IdCompraVentaDetalleDev"].Text),
@@ -257,7 +257,7 @@ namespace Cheques
             // Only credit notes, sales returns, returns and FacturaBSE pass true as the second
             // insert argument.
             bool vGeneraAsientoCompras = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                                         _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta ||
+                                         _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
                                          _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Devolucion ||
                                          _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaBSE ? true : false;
             // cboEstado.Value must be the integer value of an Estados member.
@@ -272,7 +272,7 @@ namespace Cheques
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaEx_Compra ? clsDatosGlobales.GConf.ConsecutivoCompras :
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaEx_Compra ? clsDatosGlobales.GConf.ConsecutivoCompras :
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ? clsDatosGlobales.GConf.ConsecutivoVentasMayor :
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Devolucion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaEx_NotaCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaBSE ? clsDatosGlobales.GConf.ConsecutivoNotas :
                 (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia) ? clsDatosGlobales.GConf.ConsecutivoSalidaMercad :
@@ -745,7 +745,7 @@ namespace Cheques
             }
 
             if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasDia || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta ||
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
                 _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia))
             {
                 // The invoice is offered for forwarding only when the selected customer is a

@@ -159,7 +159,7 @@ namespace Cheques
         {
             // Only sale-side document types are rounded; all others, and any setup with
             // RedondeoVentas of zero or less, return the amount unchanged.
-            if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentas || _Tipo == clsInfoComprasVentas.Tipos.CotizacionVentas || _Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.RemisionVentas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Exportacion || _Tipo == clsInfoComprasVentas.Tipos.RemisionVentasMayoristas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.CotizacionVentas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.RemisionVentas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Exportacion || _Tipo == clsInfoComprasVentas.Tipos.RemisionVentasMayoristas)
             {
                 if (clsDatosGlobales.GConf.RedondeoVentas > 0)
                 {
@@ -181,9 +181,9 @@ namespace Cheques
 
             if (!vBloqueado)
             {
-                if (!clsDatosGlobales.GConf.FacturaContraPedido && clsDatosGlobales.GConf.BloqueoXVencimiento && _Tipo == clsInfoComprasVentas.Tipos.FacturaVentas)
+                if (!clsDatosGlobales.GConf.FacturaContraPedido && clsDatosGlobales.GConf.BloqueoXVencimiento && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
                     vBloqueado = true;
-                else if (!clsDatosGlobales.GConf.FacturaContraPedido && clsDatosGlobales.GConf.BloqueoXVencimiento && _Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas)
+                else if (!clsDatosGlobales.GConf.FacturaContraPedido && clsDatosGlobales.GConf.BloqueoXVencimiento && _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                     vBloqueado = true;
             }
 
@@ -197,7 +197,7 @@ namespace Cheques
 
                     if (vAut.Presionado == frmMensajes.eMensajesBoton.Si)
                     {
-                        var vFirma = new frmFirma((_Tipo == clsInfoComprasVentas.Tipos.FacturaVentas || _Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas) ? "fncFacturarClienteVencimiento" : "fncSobregiroCreditoPedido", "Se autorizó la facturación al Cliente: " + txtCodCliente.Text + " - " + txtProveedor.Text + ", el cual estaba bloqueado bloqueado por vencimiento de facturas");
+                        var vFirma = new frmFirma((_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas) ? "fncFacturarClienteVencimiento" : "fncSobregiroCreditoPedido", "Se autorizó la facturación al Cliente: " + txtCodCliente.Text + " - " + txtProveedor.Text + ", el cual estaba bloqueado bloqueado por vencimiento de facturas");
                         vFirma.ShowDialog();
                         if (vFirma.OK)
                             return true;
@@ -220,7 +220,7 @@ namespace Cheques
 
             switch (_Tipo)
             {
-                case clsInfoComprasVentas.Tipos.FacturaVentasMayoristas:
+                case clsInfoComprasVentas.Tipos.VentasMayoristas:
                 case clsInfoComprasVentas.Tipos.RemisionVentasMayoristas:
                     if (clsDatosGlobales.GConf.MayoristasSinImpuestos) return 0;
                     break;
@@ -243,7 +243,7 @@ namespace Cheques
             double vPrecioConImpuesto = 0.0d;
 
             double vDescuentoIni = 0.0d;
-            if (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.FacturaVentas)
+            if (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 var vCmdPrecioEsepcial = new BLLCheques.clsArticuloPrecioEspecial();
                 var vInfoPrecioEspecial = new InfoCheques.clsInfoArticuloPrecioEspecial();
@@ -262,7 +262,7 @@ namespace Cheques
             }
 
             //Quita el impuesto segun el tipo de documento
-            if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas && clsDatosGlobales.GConf.MayoristasSinImpuestos) pImpuesto = 0;
+            if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas && clsDatosGlobales.GConf.MayoristasSinImpuestos) pImpuesto = 0;
             if (_Tipo == clsInfoComprasVentas.Tipos.RemisionVentas && clsDatosGlobales.GConf.PedidosSinImpuestos) pImpuesto = 0;
             if (_Tipo == clsInfoComprasVentas.Tipos.PedidoClientes && clsDatosGlobales.GConf.PedidosSinImpuestos) pImpuesto = 0;
             if (_Tipo == clsInfoComprasVentas.Tipos.PedidoClientesR && clsDatosGlobales.GConf.PedidosSinImpuestos) pImpuesto = 0;
@@ -275,7 +275,7 @@ namespace Cheques
                 vRetorno = pPrecioOferta / (1 + (pImpuesto / 100));
             else if (_Tipo == clsInfoComprasVentas.Tipos.CotizacionVentas)
                 vRetorno = pPrecioVenta;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                 vRetorno = pPrecioPorMayor;
             else vRetorno = (pPrecioVenta);
 
@@ -311,7 +311,7 @@ namespace Cheques
             double vPrecioConImpuesto = 0.0d;
             var vDescuentoIni = 0.0d;
 
-            if (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.FacturaVentas)
+            if (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 var vCmfPreEsp = new BLLCheques.clsArticuloPrecioEspecial();
                 var vIfPreEsp = new InfoCheques.clsInfoArticuloPrecioEspecial();
@@ -322,7 +322,7 @@ namespace Cheques
             }
 
             //Quita el impuesto segun el tipo de documento
-            if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas && clsDatosGlobales.GConf.MayoristasSinImpuestos) pImpuesto = 0;
+            if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas && clsDatosGlobales.GConf.MayoristasSinImpuestos) pImpuesto = 0;
             if (_Tipo == clsInfoComprasVentas.Tipos.RemisionVentas && clsDatosGlobales.GConf.PedidosSinImpuestos) pImpuesto = 0;
             if (_Tipo == clsInfoComprasVentas.Tipos.PedidoClientes && clsDatosGlobales.GConf.PedidosSinImpuestos) pImpuesto = 0;
             if (_Tipo == clsInfoComprasVentas.Tipos.PedidoClientesR && clsDatosGlobales.GConf.PedidosSinImpuestos) pImpuesto = 0;
@@ -334,7 +334,7 @@ namespace Cheques
                 vRetorno = pPrecioOferta / (1 + (pImpuesto / 100)) / pCantidadEquivalente;
             else if (_Tipo == clsInfoComprasVentas.Tipos.CotizacionVentas)
                 vRetorno = pPrecioVenta / pCantidadEquivalente;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                 vRetorno = pPrecioPorMayor / pCantidadEquivalente;
             else vRetorno = (pPrecioVenta / pCantidadEquivalente);
 
@@ -360,12 +360,12 @@ namespace Cheques
         {
             // These document types have no minimum price; zero means no floor.
             if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.CotizacionProveedor || _Tipo == clsInfoComprasVentas.Tipos.CompraInventario ||
-                _Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.CompraGRL || _Tipo == clsInfoComprasVentas.Tipos.DevolucionVentas ||
+                _Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.CompraGRL || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
                 _Tipo == clsInfoComprasVentas.Tipos.PedidoClientesR || _Tipo == clsInfoComprasVentas.Tipos.PedidoClientes)
                 return 0;
 
             if (_Tipo == clsInfoComprasVentas.Tipos.CotizacionVentas) return pPrecioMinimo;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas) return pPrecioMinimoPorMayor;
+            else if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas) return pPrecioMinimoPorMayor;
             return pPrecioMinimo;
         }
 
@@ -385,7 +385,7 @@ namespace Cheques
                     (vInfoArticulo).PrecioPorMayor, (vInfoArticulo).Impuesto,
                     (vInfoArticulo).PrecioOferta, (vInfoArticulo).CodigoMoneda,
                     clsUtilidades.ValorCelda(dr.Cells["Descuentos"].Text),
-                    (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.FacturaVentas)
+                    (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
                         ? vInfoArticulo.IdArticulo
                         : -1);
                 dr.Cells["MontoFraccion"].Value = ObtenerMontoUnitarioFraccion((vInfoArticulo).Costo,
@@ -393,14 +393,14 @@ namespace Cheques
                     (vInfoArticulo).PrecioPorMayor, (vInfoArticulo).Impuesto,
                     (vInfoArticulo).PrecioOferta, (vInfoArticulo).CodigoMoneda,
                     clsUtilidades.ValorCelda(dr.Cells["Descuentos"].Text),
-                    (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.FacturaVentas)
+                    (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
                         ? vInfoArticulo.IdArticulo
                         : -1);
                 dr.Cells["MontoUnitarioIVI"].Value = ObtenerMontoUnitario((vInfoArticulo).Costo, (vInfoArticulo).PrecioVenta,
                     (vInfoArticulo).PrecioPorMayor, (vInfoArticulo).Impuesto,
                     (vInfoArticulo).PrecioOferta, (vInfoArticulo).CodigoMoneda,
                     clsUtilidades.ValorCelda(dr.Cells["Descuentos"].Text),
-                    (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.FacturaVentas)
+                    (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
                         ? vInfoArticulo.IdArticulo
                         : -1) * (1 + ((vInfoArticulo).Impuesto / 100));
                 dr.Cells["MontoFraccionIVI"].Value = ObtenerMontoUnitarioFraccion((vInfoArticulo).Costo,
@@ -408,7 +408,7 @@ namespace Cheques
                     (vInfoArticulo).PrecioPorMayor, (vInfoArticulo).Impuesto,
                     (vInfoArticulo).PrecioOferta, (vInfoArticulo).CodigoMoneda,
                     clsUtilidades.ValorCelda(dr.Cells["Descuentos"].Text),
-                    (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.FacturaVentas)
+                    (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
                         ? vInfoArticulo.IdArticulo
                         : -1) * (1 + ((vInfoArticulo).Impuesto / 100));
 
@@ -430,7 +430,7 @@ namespace Cheques
 
         private void AsignarDescuento(InfoCheques.clsInfoArticulos pInfoArticulo, UltraGridRow dr)
         {
-            if (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.FacturaVentas)
+            if (_EsClienteMayorista && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
             {
                 var vCmfPreEsp = new BLLCheques.clsArticuloPrecioEspecial();
                 var vIfPreEsp = new InfoCheques.clsInfoArticuloPrecioEspecial();
@@ -446,7 +446,7 @@ namespace Cheques
                     }
                 }
             }
-            if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentas || _Tipo == clsInfoComprasVentas.Tipos.CotizacionVentas || _Tipo == clsInfoComprasVentas.Tipos.RemisionVentas || _Tipo == clsInfoComprasVentas.Tipos.FacturaVentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.RemisionVentasMayoristas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.CotizacionVentas || _Tipo == clsInfoComprasVentas.Tipos.RemisionVentas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.RemisionVentasMayoristas)
             {
                 var vCmdArt = new clsArticulos();
                 var vCmdClasificacion = new clsClasificaciones();
@@ -540,7 +540,7 @@ namespace Cheques
                 _DiasPlazo = vBus.InfoProveedor.DiasPlazo;
                 CalculaVencimiento();
 
-                if ((_Tipo != clsInfoComprasVentas.Tipos.CotizacionVentas) && (_Tipo != clsInfoComprasVentas.Tipos.CompraInventario) && (_Tipo != clsInfoComprasVentas.Tipos.RemisionVentas) && (_Tipo != clsInfoComprasVentas.Tipos.CompraGRL) && (_Tipo != clsInfoComprasVentas.Tipos.PedidoClientes) && (_Tipo != clsInfoComprasVentas.Tipos.PedidoClientesR) && (_Tipo != clsInfoComprasVentas.Tipos.Proforma) && (_Tipo != clsInfoComprasVentas.Tipos.RemisionVentasMayoristas) && (_Tipo != clsInfoComprasVentas.Tipos.Consignacion) && (_Tipo != clsInfoComprasVentas.Tipos.DevolucionVentas) && (_Tipo != clsInfoComprasVentas.Tipos.Exportacion))
+                if ((_Tipo != clsInfoComprasVentas.Tipos.CotizacionVentas) && (_Tipo != clsInfoComprasVentas.Tipos.CompraInventario) && (_Tipo != clsInfoComprasVentas.Tipos.RemisionVentas) && (_Tipo != clsInfoComprasVentas.Tipos.CompraGRL) && (_Tipo != clsInfoComprasVentas.Tipos.PedidoClientes) && (_Tipo != clsInfoComprasVentas.Tipos.PedidoClientesR) && (_Tipo != clsInfoComprasVentas.Tipos.Proforma) && (_Tipo != clsInfoComprasVentas.Tipos.RemisionVentasMayoristas) && (_Tipo != clsInfoComprasVentas.Tipos.Consignacion) && (_Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC) && (_Tipo != clsInfoComprasVentas.Tipos.Exportacion))
                 {
                     // A 100% discount forces a cash invoice; otherwise the credit-only setting or
                     // the customer's own terms apply.

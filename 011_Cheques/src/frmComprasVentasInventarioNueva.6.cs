@@ -511,7 +511,7 @@ namespace Cheques
                     _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionConsignacion ||
                     _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionApartado ||
                     _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturacionCreditoImpresa ||
-                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCompra ||
+                    _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ||
                     _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoInterna ||
                     _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
                     _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SolicitudCliente ||

@@ -432,8 +432,8 @@ namespace Cheques
                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionDespacho &&
                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ConsignacionFacturacion &&
                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas &&
-                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVentas &&
-                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.FacturaVentas &&
+                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC &&
+                        _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Ventas &&
                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteDOA_NotaEntrada &&
                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaVentas &&
                         _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Despacho)

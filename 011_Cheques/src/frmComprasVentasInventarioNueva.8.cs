@@ -36,7 +36,7 @@ namespace Cheques
             else if (_Tipo == clsInfoComprasVentas.Tipos.Ventas) tbcInformacion.Appearance.BackColor2 = Color.SteelBlue;
             else if (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario) tbcInformacion.Appearance.BackColor2 = Color.WhiteSmoke;
             else if (_Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia) tbcInformacion.Appearance.BackColor2 = Color.Beige;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra) tbcInformacion.Appearance.BackColor2 = Color.WhiteSmoke;
+            else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP) tbcInformacion.Appearance.BackColor2 = Color.WhiteSmoke;
             else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras) tbcInformacion.Appearance.BackColor2 = Color.DarkSalmon;
             else if (_Tipo == clsInfoComprasVentas.Tipos.OCNotaCredito) tbcInformacion.Appearance.BackColor2 = Color.Gray;
             else if (_Tipo == clsInfoComprasVentas.Tipos.Consignacion) tbcInformacion.Appearance.BackColor2 = Color.Thistle;
@@ -77,7 +77,7 @@ namespace Cheques
 
             lblNuevoProveedor.Visible = true;
             if (!_EsTipoVentas || !clsDatosGlobales.GConf.AgregarClienteVentas) lblNuevoProveedor.Visible = false;
-            lblFechaIngreso.Visible = dtpFechaIngreso.Visible = _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra;
+            lblFechaIngreso.Visible = dtpFechaIngreso.Visible = _Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP;
 
             txtPorDescuentoTotal.Visible = !_EsTipoVentas ? clsDatosGlobales.GConf.DescuentoTotalCompras : clsDatosGlobales.GConf.DescuentoTotalVentas;
             if (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia || _Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia) txtPorDescuentoTotal.Visible = false;
@@ -95,7 +95,7 @@ namespace Cheques
                 dtpFechaVencimiento.Enabled = clsDatosGlobales.GConf.VencimientoVentas;
                 txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoVentasMayor;
             }
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
             {
                 dtpFechaVencimiento.Enabled = clsDatosGlobales.GConf.VencimientoCompras;
                 txtNumFactura.Enabled = !clsDatosGlobales.GConf.ConsecutivoCompras;
@@ -131,7 +131,7 @@ namespace Cheques
             // supplier credit notes, purchase returns and debit notes, 1 for everything else.
             if (_GrupoArena)
             {
-                if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.DevolucionNC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) cboCentroCosto.Value = "2";
+                if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.DevolucionNC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) cboCentroCosto.Value = "2";
                 else cboCentroCosto.Value = "1";
                 cboCentroCosto.Enabled = false;
             }
@@ -167,7 +167,7 @@ namespace Cheques
             // orders share the sales-order flag. With numbering per cash register the register
             // number is passed, otherwise 0.
             if ((_Tipo == clsInfoComprasVentas.Tipos.Compras && clsDatosGlobales.GConf.ConsecutivoCompras) ||
-                (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra && clsDatosGlobales.GConf.ConsecutivoCompras) ||
+                (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoCompras) ||
                 (_Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.ConsecutivoVentas) ||
                 (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas && clsDatosGlobales.GConf.ConsecutivoVentasMayor) ||
                 (_Tipo == clsInfoComprasVentas.Tipos.DevolucionNC && clsDatosGlobales.GConf.ConsecutivoNotas) ||
@@ -234,7 +234,7 @@ namespace Cheques
             // Purchase returns, supplier credit notes, debit notes and wholesale sales list only
             // the Inmueble cost centres, which matches the cost centre 2 group used in
             // CambioDeTipoFactura.
-            if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra || _Tipo == clsInfoComprasVentas.Tipos.DevolucionNC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.DevolucionNC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                 clsCargarCombos.CargarCentrosCosto(cboCentroCosto, clsInfoCentrosCosto.Tipos.Inmueble);
             else clsCargarCombos.CargarCentrosCosto(cboCentroCosto, clsInfoCentrosCosto.Tipos.None);
 

@@ -94,7 +94,7 @@ namespace Cheques
                 return;
             }
 
-            if (Tipo == clsInfoComprasVentas.Tipos.Ventas || Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || Tipo == clsInfoComprasVentas.Tipos.DevolucionVentas ||
+            if (Tipo == clsInfoComprasVentas.Tipos.Ventas || Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
                 Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
             {
                 clsUtilidades.ImprimirDocumentoFacturacion(this, long.Parse(oRow.Cells["IdCompraVenta"].Value.ToString()), Tipo, true, true, clsDatosGlobales.GConf, false);
@@ -165,7 +165,7 @@ namespace Cheques
                         {
                             // The last argument is true only when an export record exists for the
                             // credit note, so the printout matches the export layout.
-                            clsUtilidades.ImprimirDocumentoFacturacion(this, noCredito, clsInfoComprasVentas.Tipos.DevolucionVentas, true, true, clsDatosGlobales.GConf, new clsComprasVentasExportacion().CargarComprasVentasExportacion(noCredito, GIdEmpresa) != null ? true : false);
+                            clsUtilidades.ImprimirDocumentoFacturacion(this, noCredito, clsInfoComprasVentas.Tipos.NotaCreditoCXC, true, true, clsDatosGlobales.GConf, new clsComprasVentasExportacion().CargarComprasVentasExportacion(noCredito, GIdEmpresa) != null ? true : false);
                         }
                         return;
                     }
@@ -332,7 +332,7 @@ namespace Cheques
 
                         // Returns, advances and special returns are voided as debit or credit
                         // notes; every other type goes through AnularComprasVentas.
-                        if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionVentas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo ||
+                        if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo ||
                             _Tipo==clsInfoComprasVentas.Tipos.AnticipoCXC||_Tipo==clsInfoComprasVentas.Tipos.AnticipoCXP||
                             _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXPMayo ||
                             _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) 
@@ -355,13 +355,13 @@ namespace Cheques
                                 // exists when the annulment creates the linked credit note of type
                                 // DevolucionVentas.
                                 string ClaveNotaCredito = clsUtilFacElectronica.CalcularClave(long.Parse(dgDatos.Selected.Rows[0].Cells["IdProveedor"].Value.ToString()),
-                                    clsDatosGlobales.GIdEmpresa, clsDatosGlobales.GUsuario, 0, clsInfoComprasVentas.Tipos.DevolucionVentas);
+                                    clsDatosGlobales.GIdEmpresa, clsDatosGlobales.GUsuario, 0, clsInfoComprasVentas.Tipos.NotaCreditoCXC);
 
                                 BLLCompVen.AnularComprasVentas(long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value.ToString()), GIdEmpresa,
                                     _Tipo, DateTime.Parse(dgDatos.Selected.Rows[0].Cells["Fecha"].Value.ToString()), dgDatos.Selected.Rows[0].Cells["NumeroFactura"].Value.ToString(),
                                     _UsuarioFirma, _JustificacionFirma, true, new clsInfoComprasVentas()
                                     {
-                                        Tipo = clsInfoComprasVentas.Tipos.DevolucionVentas,
+                                        Tipo = clsInfoComprasVentas.Tipos.NotaCreditoCXC,
                                         IdProveedor = long.Parse(dgDatos.Selected.Rows[0].Cells["IdProveedor"].Value.ToString()),
                                         Usuario = clsDatosGlobales.GUsuario,
                                         ClaveFE = ClaveNotaCredito
@@ -436,7 +436,7 @@ namespace Cheques
                     return "fncAnularDevolConsignacion";
                 case clsInfoComprasVentas.Tipos.IngresoMercaderia:
                     return "fncAnularIngresoMercaderia";
-                case clsInfoComprasVentas.Tipos.DevolucionVentas:
+                case clsInfoComprasVentas.Tipos.NotaCreditoCXC:
                     return "fncAnularDevolucionVenta";
                 case clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo:
                     return "fncAnularDevolucionVentaMay";
@@ -515,7 +515,7 @@ namespace Cheques
                 return null;
             else
             {
-                frmPago _frmPago = new frmPago(Monto, "Ventas", Condicion, clsInfoComprasVentas.Tipos.DevolucionVentas, TipoCambio, long.Parse(dgDatos.Selected.Rows[0].Cells["IdProveedor"].Text), dgDatos.Selected.Rows[0].Cells["CodigoMoneda"].Text,"-1");
+                frmPago _frmPago = new frmPago(Monto, "Ventas", Condicion, clsInfoComprasVentas.Tipos.NotaCreditoCXC, TipoCambio, long.Parse(dgDatos.Selected.Rows[0].Cells["IdProveedor"].Text), dgDatos.Selected.Rows[0].Cells["CodigoMoneda"].Text,"-1");
                 _frmPago.Tag = this;
                 _frmPago.ShowDialog();
                 // This is null if the payment dialog closed without recording a payment.

@@ -341,9 +341,9 @@ namespace Cheques
                         // signature, and sends a SobregiroCredito alert. Return and credit-note
                         // types are exempt.
                         if (double.Parse(this.lblVTotal.Text) > double.Parse(txtCreditoDisponible.Value.ToString()) &&
-                        _Tipo != clsInfoComprasVentas.Tipos.DevolucionVenta &&
                         _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC &&
-                        _Tipo != clsInfoComprasVentas.Tipos.DevolucionCompra &&
+                        _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC &&
+                        _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP &&
                         _Tipo != clsInfoComprasVentas.Tipos.Proforma &&
                         _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.Compras &&
                         _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas && _Tipo != clsInfoComprasVentas.Tipos.DocEntregaVenta && _Tipo != clsInfoComprasVentas.Tipos.Apartado
@@ -761,12 +761,12 @@ namespace Cheques
                             && (clsDatosGlobales.GConf.FacturaContraPedido);
 
             if (!dt.Columns.Contains("IdCompraVentaDev") &&
-                    (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta
+                    (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC))
                 dt.Columns.Add("IdCompraVentaDev", typeof(long));
 
             if (!dt.Columns.Contains("IdCompraVentaDetalleDev") &&
-                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta
+                (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC))
                 dt.Columns.Add("IdCompraVentaDetalleDev", typeof(short));
 
@@ -835,9 +835,9 @@ namespace Cheques
 
             // A leading minus in the quantity mask is allowed only for sales types and only when
             // DigitarCantNegativoFacturar is set.
-            string simboloNegativo = (_Tipo == clsInfoComprasVentas.Tipos.DevolucionVenta
+            string simboloNegativo = (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
                 || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
-                || _Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra
+                || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
                 || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP
                 ) ? "" : (clsDatosGlobales.GConf.DigitarCantNegativoFacturar ? "-" : "");
 

@@ -145,7 +145,7 @@ namespace Cheques
 
                     // The type code maps as FE to sale invoice and NC to credit note. Any other
                     // code, not only ND, is treated as a debit note.
-                    InfoCheques.clsInfoComprasVentas.Tipos _tipoFacturadoc = row["Tipo"].ToString() == "FE" ? InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta : row["Tipo"].ToString() == "NC" ? InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC : InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC;
+                    InfoCheques.clsInfoComprasVentas.Tipos _tipoFacturadoc = row["Tipo"].ToString() == "FE" ? InfoCheques.clsInfoComprasVentas.Tipos.Ventas : row["Tipo"].ToString() == "NC" ? InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC : InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC;
 
                     #region Clientes
              
@@ -271,7 +271,7 @@ namespace Cheques
                                                                                                                                    , clsUtilidades.ValorCelda(rowDetalle["MontoUnitario"].ToString()) 
                                                                                                                                    , clsUtilidades.ValorCelda(rowDetalle["MontoUnitario"].ToString())
                                                                                                                                    , clsUtilidades.ValorCelda(rowDetalle["PorcIVA"].ToString())
-                                                                                                                                   , 0, InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta
+                                                                                                                                   , 0, InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                                                                                                                                    , 0, false, rowDetalle["Descripcion"].ToString(), clsUtilidades.ValorCelda(rowDetalle["MontoUnitario"].ToString()) 
                                                                                                                                    , 0, 1, rowDetalle["UnidadMedida"].ToString(), "", null
                                                                                                                                    , null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Normal, true, 1, 0
@@ -296,12 +296,12 @@ namespace Cheques
                             InfoCheques.clsInfoComprasVentas _infoFactura = null;
 
                             //Macheo de pago cuando la factura es nota credito de ventas
-                            if (_tipoFacturadoc != InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta)
+                            if (_tipoFacturadoc != InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
                             {
                                 // Notes look up the invoice named in FacturaReferencia. When it is
                                 // not found, _rowFactVentas stays null and the note is created
                                 // without being applied.
-                                _infoFactura = _clsComprasVentas.CargarCompraVenta(row["FacturaReferencia"].ToString(), InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta, GIdEmpresa);
+                                _infoFactura = _clsComprasVentas.CargarCompraVenta(row["FacturaReferencia"].ToString(), InfoCheques.clsInfoComprasVentas.Tipos.Ventas, GIdEmpresa);
 
                                 if (_infoFactura != null)
                                 {
@@ -341,7 +341,7 @@ namespace Cheques
                                                                          double.Parse(row["Exento"].ToString()), double.Parse(row["TipoCambio"].ToString()), _tipoFacturadoc,
                                                                          InfoCheques.clsInfoComprasVentas.Estados.Activa, clsDatosGlobales.GIdEmpresa, "Crédito", DateTime.Parse(row["Fecha"].ToString()).AddDays(_info.DiasPlazo),
                                                                         DateTime.Now, -1, -1, false, 0, row["NombreCliente"].ToString(), clsDatosGlobales.GUsuario, "01", "", row["Detalle"].ToString(),
-                                                                        _tipoFacturadoc == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta ? "" : row["FacturaReferencia"].ToString(), 0,
+                                                                        _tipoFacturadoc == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? "" : row["FacturaReferencia"].ToString(), 0,
                                                                         -1, "", -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.None, false, 0);
                          
                             InfoCheques.clsInfoComprasVentas2 _infoCompVentAdic = new InfoCheques.clsInfoComprasVentas2(-1, clsDatosGlobales.GIdEmpresa, false, "", "", false, -1, DateTime.Parse("1990/01/01"), 0, 0, "", "", -1, false, "", 0, "",
@@ -968,7 +968,7 @@ namespace Cheques
                             }
 
 
-                            InfoCheques.clsInfoComprasVentas.Tipos _tipoFactura = row["Tipo"].ToString() == "FE" ? InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta :
+                            InfoCheques.clsInfoComprasVentas.Tipos _tipoFactura = row["Tipo"].ToString() == "FE" ? InfoCheques.clsInfoComprasVentas.Tipos.Ventas :
                                                                                   row["Tipo"].ToString() == "NC" ? InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC : InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC;
                             // A document exists only when both the number and the type match.
                             DataRow[] _rowExiste = _dsFacturasExiste.Tables[0].Select("NumeroFactura = '" + row["Factura"].ToString() + "' AND  Tipo = " + ((int)(_tipoFactura)));
@@ -1043,7 +1043,7 @@ namespace Cheques
             foreach (DataRow rowPagos in _dsFacturas.Tables["Pagos"].Rows)
             {
                 // Payments are matched only against sale invoices, never against notes.
-                DataRow[] row = dsFacturas.Tables[0].Select("NumeroFactura = '" + rowPagos["Factura"].ToString() + "' AND  Tipo = " + (int)(InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta));
+                DataRow[] row = dsFacturas.Tables[0].Select("NumeroFactura = '" + rowPagos["Factura"].ToString() + "' AND  Tipo = " + (int)(InfoCheques.clsInfoComprasVentas.Tipos.Ventas));
 
                 if (row.Count() > 0)
                 {
@@ -1056,15 +1056,15 @@ namespace Cheques
                         // The date range from 1990 to 2200 covers every open balance of the
                         // client.
                         DataTable dtCuentasCobrarPagar = _clsFacturas.CargarCuentasCobrarPagar(long.Parse(row[0]["IdProveedor"].ToString()), DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"),
-                                                                                               InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta, GIdEmpresa, "Crédito", -1, -1,  //-1 -- tipo factura(contado, credito)
+                                                                                               InfoCheques.clsInfoComprasVentas.Tipos.Ventas, GIdEmpresa, "Crédito", -1, -1,  //-1 -- tipo factura(contado, credito)
                                                                                                false, "01", clsDatosGlobales.GInfoEmpresa.MonedaLocal).Tables[0];
 
-                        rows = dtCuentasCobrarPagar.Select("IdProveedor = " + long.Parse(row[0]["IdProveedor"].ToString()) + "AND NumeroFactura = '" + rowPagos["Factura"].ToString() + "' AND  Tipo = " + (int)(InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta));
+                        rows = dtCuentasCobrarPagar.Select("IdProveedor = " + long.Parse(row[0]["IdProveedor"].ToString()) + "AND NumeroFactura = '" + rowPagos["Factura"].ToString() + "' AND  Tipo = " + (int)(InfoCheques.clsInfoComprasVentas.Tipos.Ventas));
                     }
                     else
                     {
                         //Si la factura todavia no tiene ningun pago aplicado
-                        rows = dsFacturas.Tables[1].Select("IdProveedor = " + long.Parse(row[0]["IdProveedor"].ToString()) + " AND  Tipo = " + (int)(InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta));
+                        rows = dsFacturas.Tables[1].Select("IdProveedor = " + long.Parse(row[0]["IdProveedor"].ToString()) + " AND  Tipo = " + (int)(InfoCheques.clsInfoComprasVentas.Tipos.Ventas));
                     }
 
                     if (rows.Count() > 0)
@@ -1152,11 +1152,11 @@ namespace Cheques
                             cuentas.Add(dtRows.Rows[0]);
 
 
-                            string _consecutivoRC = new BLLCheques.clsRecibos().ConsecutivoRecibos(GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta);
+                            string _consecutivoRC = new BLLCheques.clsRecibos().ConsecutivoRecibos(GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.Ventas);
 
 
                             InfoCheques.clsInfoRecibos _info = new InfoCheques.clsInfoRecibos(_consecutivoRC, GIdEmpresa, long.Parse(row[0]["IdProveedor"].ToString()), _Abono, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 1, InfoCheques.clsInfoRecibos.Estados.Activo, DateTime.Parse(rowPagos["Fecha"].ToString()),
-                                                                                  clsDatosGlobales.GUsuario, false, "", rowPagos["NumeroTransferencia"].ToString(), _Total, clsUtilidades.EnLetras(_Abono, clsDatosGlobales.GInfoEmpresa.MonedaLocal), "BNCR", "01", InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta, "Abono aplicado Factura: " + rowPagos["Factura"].ToString(),
+                                                                                  clsDatosGlobales.GUsuario, false, "", rowPagos["NumeroTransferencia"].ToString(), _Total, clsUtilidades.EnLetras(_Abono, clsDatosGlobales.GInfoEmpresa.MonedaLocal), "BNCR", "01", InfoCheques.clsInfoComprasVentas.Tipos.Ventas, "Abono aplicado Factura: " + rowPagos["Factura"].ToString(),
                                                                                   -1, 0, -1, 0, 0, "", false);
 
                             // Deposit entry for the receipt. Its exchange rate comes from the

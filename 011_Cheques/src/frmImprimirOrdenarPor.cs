@@ -35,7 +35,7 @@ namespace Cheques
 			// Invoices and sales returns default to description order; clearing the line-number
 			// option first keeps the designer default from winning.
 			if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas 
-				|| pTipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionVenta)
+				|| pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
 			{
 				rbtNumeroLinea.Checked = false;
 				rbtDescripcionArticulo.Checked = true;

@@ -171,10 +171,10 @@ namespace Cheques
                     // Receivable-side types get " de Cobros" (collections) and a purchase invoice
                     // gets " de Pagos" (payments); any other type leaves the label text as
                     // designed.
-                    if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.hCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta
+                    if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.hCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                         || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.hCXCFacturaComprada)
                         _strTextoTab = " de Cobros";
-                    else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCompra)
+                    else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras)
                         _strTextoTab = " de Pagos";
                     else
                         _strTextoTab = "";
@@ -201,7 +201,7 @@ namespace Cheques
             // The trail query takes three id slots, and only the one that matches _Tipo gets the
             // document id; the others get -1. Factura and hCXP share the first slot. For any type
             // outside these four, all three slots are -1.
-            dgDatos.DataSource = oControlador.SeguimientoComprasVentas(GIdEmpresa, _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.hCXP ? _IdCompraVenta : -1, _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas ? _IdCompraVenta : -1, _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta ? _IdCompraVenta : -1).Tables[0];
+            dgDatos.DataSource = oControlador.SeguimientoComprasVentas(GIdEmpresa, _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.hCXP ? _IdCompraVenta : -1, _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas ? _IdCompraVenta : -1, _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? _IdCompraVenta : -1).Tables[0];
 
             gvDatos.OptionsBehavior.AllowDeleteRows = DevExpress.Utils.DefaultBoolean.False;
             gvDatos.OptionsView.ShowGroupPanel = false;

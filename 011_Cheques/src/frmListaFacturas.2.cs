@@ -63,7 +63,7 @@ namespace Cheques
             InitializeComponent();
             _Tipo = pTipo;
             if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaContado
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                     || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas
                     || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
                     || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas
@@ -92,7 +92,7 @@ namespace Cheques
             InitializeComponent();
             _Tipo = pTipo;
             if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaContado
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                     || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas
                     || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
                     || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas
@@ -122,7 +122,7 @@ namespace Cheques
             InitializeComponent();
             _Tipo = pTipo;
             if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaContado
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                     || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas
                     || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
                     || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas
@@ -154,7 +154,7 @@ namespace Cheques
             InitializeComponent();
             _Tipo = pTipo;
             if (pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
-                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaContado
+                    || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                     || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas
                     || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
                     || pTipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas
@@ -467,7 +467,7 @@ namespace Cheques
                 mnuReimprimir.Enabled = clsUtilidades.ValidaPermisoFuncionSeguridad("fncReImpresionMayorista" + _SeguridadServ);
                 mnuHistoricoMovimientos.Visible = true;
             }
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaContado)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
             {
                 mnuHistoricoMovimientos.Visible = true;
             }
@@ -519,7 +519,7 @@ namespace Cheques
                     barRevisarReciboFact.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
             }
 
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaContado)
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas)
             {
                 mnuHistoricoMovimientos.Visible = true;
             }

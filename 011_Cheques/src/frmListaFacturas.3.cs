@@ -75,7 +75,7 @@ namespace Cheques
                 || (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras) || (_Tipo == clsInfoComprasVentas.Tipos.ComprasTurismo)
                 || (_Tipo == clsInfoComprasVentas.Tipos.Proforma);
 
-            bool EsVenta = (_Tipo == clsInfoComprasVentas.Tipos.Ventas) || (_Tipo == clsInfoComprasVentas.Tipos.VentasTurismo) || (_Tipo == clsInfoComprasVentas.Tipos.DevolucionesVentas)
+            bool EsVenta = (_Tipo == clsInfoComprasVentas.Tipos.Ventas) || (_Tipo == clsInfoComprasVentas.Tipos.VentasTurismo) || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo) || (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia) || (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario)
                  || (_Tipo == clsInfoComprasVentas.Tipos.PreVentas) || (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas) || (_Tipo == clsInfoComprasVentas.Tipos.TomaInventarioConsignacion)
                  || (_Tipo == clsInfoComprasVentas.Tipos.DevolucionConsignacion);
@@ -96,14 +96,14 @@ namespace Cheques
             barPedidos.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaPedidos")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas) ? BarItemVisibility.Always : BarItemVisibility.Never;
             barTomaInventario.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaTomaInventario")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.TomaInventario) ? BarItemVisibility.Always : BarItemVisibility.Never;
             barSalidaMercaderia.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaSalidaMercaderia")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.SalidaMercaderia) ? BarItemVisibility.Always : BarItemVisibility.Never;
-            barDevolucionesVentas.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaDevolucionVentas")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.DevolucionesVentas) ? BarItemVisibility.Always : BarItemVisibility.Never;
+            barDevolucionesVentas.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaDevolucionVentas")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC) ? BarItemVisibility.Always : BarItemVisibility.Never;
             barDevolucionesVentasMayoristas.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaDevolucionMayorista")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo) ? BarItemVisibility.Always : BarItemVisibility.Never;
 
             // Security functions are applied after the bar visibility is set.
             VerificaFuncionesSeguridad();
 
             // The void menu is hidden only for sales returns.
-            mnuAnulacion.Visible = _Tipo != clsInfoComprasVentas.Tipos.DevolucionesVentas;
+            mnuAnulacion.Visible = _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC;
 
             // The grid is reloaded last, so it uses the kind and filters that were just set.
             CargarGrid();
@@ -169,10 +169,10 @@ namespace Cheques
             // column as a reference number and show the Consecutivo column. Every other case keeps
             // the generic label and hides Consecutivo. The same kind list appears in both lines
             // and they have to match.
-            dgDatos.DisplayLayout.Bands[0].Columns["NumeroFactura"].Header.Caption = (clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.DevolucionesVentas)) ? "N° Referencia" : "N° Documento";
+            dgDatos.DisplayLayout.Bands[0].Columns["NumeroFactura"].Header.Caption = (clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)) ? "N° Referencia" : "N° Documento";
             dgDatos.DisplayLayout.Bands[0].Columns["Consecutivo"].Header.Caption = "Consecutivo";
             dgDatos.DisplayLayout.Bands[0].Columns["Consecutivo"].Width = 75;
-            dgDatos.DisplayLayout.Bands[0].Columns["Consecutivo"].Hidden = (!clsDatosGlobales.GConf.FacturacionElectronica || (_Tipo != clsInfoComprasVentas.Tipos.Ventas && _Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.DevolucionesVentas));
+            dgDatos.DisplayLayout.Bands[0].Columns["Consecutivo"].Hidden = (!clsDatosGlobales.GConf.FacturacionElectronica || (_Tipo != clsInfoComprasVentas.Tipos.Ventas && _Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC));
             dgDatos.DisplayLayout.Bands[0].Columns["ConsecutivoReferencia"].Hidden = true;
             dgDatos.DisplayLayout.Bands[0].Columns["IdProveedor"].Hidden = true;
             dgDatos.DisplayLayout.Bands[0].Columns["CodigoProveedor"].Header.Caption = "Código";
@@ -222,7 +222,7 @@ namespace Cheques
             // and only when _TieneSucursales is true.
             dgDatos.DisplayLayout.Bands[0].Columns["Enviado"].Hidden = true;
             if (((_Tipo == clsInfoComprasVentas.Tipos.Ventas) || (_Tipo == clsInfoComprasVentas.Tipos.VentasTurismo) || (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
-                || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo) || (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia) || (_Tipo == clsInfoComprasVentas.Tipos.TomaInventarioConsignacion) || (_Tipo == clsInfoComprasVentas.Tipos.DevolucionConsignacion)) || _Tipo == clsInfoComprasVentas.Tipos.DevolucionesVentas)
+                || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo) || (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia) || (_Tipo == clsInfoComprasVentas.Tipos.TomaInventarioConsignacion) || (_Tipo == clsInfoComprasVentas.Tipos.DevolucionConsignacion)) || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 dgDatos.DisplayLayout.Bands[0].Columns["Enviado"].Hidden = !_TieneSucursales;
             dgDatos.DisplayLayout.Bands[0].Columns["Detalle"].Hidden = true;
             // In price-change mode, Detalle is shown with the caption "Enviado A". In every other

@@ -23,7 +23,7 @@ namespace Cheques
                     {
                         if (new clsComprasVentas().VerificaAplicadaCXCCXP(GIdEmpresa, long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value.ToString()), _Tipo))
                         {
-                            frmMensajes Mensaje = new frmMensajes("La Factura está siendo utilizada en " + (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentas ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser eliminada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
+                            frmMensajes Mensaje = new frmMensajes("La Factura está siendo utilizada en " + (_Tipo == clsInfoComprasVentas.Tipos.Ventas ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser eliminada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
                             return;
                         }
                     }
@@ -68,7 +68,7 @@ namespace Cheques
                 clsInfoComprasVentas InfoCompraVenta = _CompraVenta.CargarCompraVenta(long.Parse(pFila.Cells["IdCompraVenta"].Text), _Tipo, GIdEmpresa);
                 // The credit limit only applies to sales invoices and sales debit notes, and only
                 // when the document is on credit. Cash documents change owner without this check.
-                if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 {
                     if (InfoCompraVenta.TipoFactura == "Crédito" && InfoCompraVenta.Monto > LimCre)
                     {
@@ -96,13 +96,13 @@ namespace Cheques
             if (frmPorcentaje.OK)
             {
                 var _CompraVenta = new clsComprasVentas();
-                clsInfoComprasVentas DatosCopia = _CompraVenta.ConvertirFactura(GIdEmpresa, long.Parse(pFila.Cells["IdCompraVenta"].Text), frmPorcentaje.PorcDesc, _Tipo, clsInfoComprasVentas.Tipos.FacturaVentas, clsDatosGlobales.GUsuario, -1);
+                clsInfoComprasVentas DatosCopia = _CompraVenta.ConvertirFactura(GIdEmpresa, long.Parse(pFila.Cells["IdCompraVenta"].Text), frmPorcentaje.PorcDesc, _Tipo, clsInfoComprasVentas.Tipos.Ventas, clsDatosGlobales.GUsuario, -1);
                 if (DatosCopia != null)
                 {
                     // The message and grid reload only happen when electronic invoicing is on and
                     // the copy is a sales invoice. Otherwise the conversion finishes with no
                     // feedback and no refresh.
-                    if (clsDatosGlobales.GConf.FacturacionElectronica && DatosCopia.Tipo == clsInfoComprasVentas.Tipos.FacturaVentas)
+                    if (clsDatosGlobales.GConf.FacturacionElectronica && DatosCopia.Tipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                         pnlEnviandoHacienda.Visible = true;
                         // Lets the panel paint before the electronic send blocks the UI thread.
@@ -141,7 +141,7 @@ namespace Cheques
                 // The customer credit limit is only enforced for sales invoices and sales debit
                 // notes. For example, an amount of 120 against a limit of 300 with 200 used is
                 // refused.
-                if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentas ||_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
+                if (_Tipo == clsInfoComprasVentas.Tipos.Ventas ||_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 {
                     var _Proveedores = new clsProveedores();
                     clsInfoProveedores InfoProveedor = _Proveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, pIdProveedor);
@@ -374,7 +374,7 @@ namespace Cheques
             InfoCompraVenta.IdProveedor = InfoProveedor.IdProveedor;
             // Return types are remapped so the destination records them as the matching debit or
             // credit note.
-            if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra)
+            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                 InfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.NotaDebitoCXC;
             if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoPedidoVenta)
                 InfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.NotaCreditoPedidoVenta;
@@ -398,7 +398,7 @@ namespace Cheques
             List<clsInfoReciboMercaderia> ReciboMercaderia = _TransMercaderia.CargarTrasladoMercaderiaList(GIdEmpresa, pInfoCompraVenta.IdCompraVenta, pInfoCompraVenta.NumeroFactura, pInfoCompraVenta.Tipo, -1);
             // Same type remapping as in AnularReciboMercaderia. It is done after loading the
             // transfer list, so the list is queried with the original type.
-            if (_Tipo == clsInfoComprasVentas.Tipos.DevolucionCompra)
+            if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
                 pInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.NotaDebitoCXC;
             if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoPedidoVenta)
                 pInfoCompraVenta.Tipo = clsInfoComprasVentas.Tipos.NotaCreditoPedidoVenta;
@@ -463,7 +463,7 @@ namespace Cheques
 
             // The cash register closure check applies only to sales invoices and sales debit
             // notes, using the movement date and register number.
-            if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 if (!clsUtilidades.ValidarCierreCaja(DateTime.Parse(dgDatos.Selected.Rows[0].Cells["FechaMovimiento"].Value.ToString()), int.Parse(dgDatos.Selected.Rows[0].Cells["NumCaja"].Text), clsInfoRegistroPagoCola.Tipos.Ventas, dgDatos.Selected.Rows[0].Cells["NumCaja"].Text))
                     return;
 
@@ -482,7 +482,7 @@ namespace Cheques
                         {
                             if(_Ventas.VerificaAplicadaCXCCXP(GIdEmpresa, long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value.ToString()), _Tipo))
                             {
-                                frmMensajes Mensaje = new frmMensajes("La Factura está siendo utilizada en " + (_Tipo == clsInfoComprasVentas.Tipos.FacturaVentas ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser eliminada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
+                                frmMensajes Mensaje = new frmMensajes("La Factura está siendo utilizada en " + (_Tipo == clsInfoComprasVentas.Tipos.Ventas ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser eliminada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
                                 BlnValida = false;
                             }
                         }

@@ -85,7 +85,7 @@ namespace Cheques
                             bool mostrarComprobanteProveedor = new clsComprasVentasExportacion().CargarComprasVentasExportacion(
                                 idCompraVentaAnulacion, GIdEmpresa) != null;
                             clsUtilidades.ImprimirDocumentoFacturacion(this, idCompraVentaAnulacion,
-                                clsInfoComprasVentas.Tipos.NotasCreditoVentas, true, true, clsDatosGlobales.GConf, mostrarComprobanteProveedor);
+                                clsInfoComprasVentas.Tipos.NotaCreditoCXC, true, true, clsDatosGlobales.GConf, mostrarComprobanteProveedor);
                         }
                         return;
                     }
@@ -252,7 +252,7 @@ namespace Cheques
                                 int.Parse(dgDatos.Selected.Rows[0].Cells["EstadoEnvio"].Value.ToString());
                         // These types are voided as notes through a separate call; all other types
                         // go to the general void below.
-                        if ((_Tipo == clsInfoComprasVentas.Tipos.NotasCreditoVentas || _Tipo == clsInfoComprasVentas.Tipos.SalidasAlmacen ||
+                        if ((_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.SalidasAlmacen ||
                                 _Tipo == clsInfoComprasVentas.Tipos.Salidas || _Tipo == clsInfoComprasVentas.Tipos.ProduccionOrdenTrabajo ||
                                 _Tipo == clsInfoComprasVentas.Tipos.CajaChica || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas) || _Tipo == clsInfoComprasVentas.Tipos.ProduccionProdTerminado)
                         {
@@ -307,7 +307,7 @@ namespace Cheques
                                 // service after the void is stored, or the tax record keeps the
                                 // sale active.
                                 clsUtilFacElectronica.EnviarFacturacionElectronica(GIdEmpresa, (long)value2,
-                                    clsInfoComprasVentas.Tipos.NotasCreditoVentas, true, 1);
+                                    clsInfoComprasVentas.Tipos.NotaCreditoCXC, true, 1);
                             }
                             else
                             {
@@ -488,7 +488,7 @@ namespace Cheques
                     {
                         // Only sales credit notes are voided here; other types pass the signature
                         // and do nothing more.
-                        if (_Tipo == clsInfoComprasVentas.Tipos.NotasCreditoVentas)
+                        if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                         {
                             // Without electronic invoicing nothing is reversed here, yet the
                             // success message is still shown.
@@ -500,14 +500,14 @@ namespace Cheques
                                 DateTime d = DateTime.Now;
                                 vclsTemp.AnularNotaAplicada(GIdEmpresa,
                                     long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value.ToString()),
-                                    clsInfoComprasVentas.Tipos.NotasCreditoVentas, _UsuarioFirma, d);
+                                    clsInfoComprasVentas.Tipos.NotaCreditoCXC, _UsuarioFirma, d);
 
                                 // The note is released from what it was applied to before the
                                 // electronic reversal runs; the reversal then takes both the
                                 // related sale id and the note id.
                                 var value2 = vclsTemp.AnularNCFacturaElectronica(idCompraVentaNC,
                                     long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value.ToString()), GIdEmpresa,
-                                    clsInfoComprasVentas.Tipos.NotasCreditoVentas, _UsuarioFirma, clsDatosGlobales.GConf,
+                                    clsInfoComprasVentas.Tipos.NotaCreditoCXC, _UsuarioFirma, clsDatosGlobales.GConf,
                                     clsDatosGlobales.GNumCaja,
                                     clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0,
                                     VerificarRegistroPago(), _ConfiguracionMaquinaOPOS, vInfoComprasVentasExonera);
@@ -549,7 +549,7 @@ namespace Cheques
             }
             else
             {
-                var vPago = new frmPago(vMonto, "Ventas", vTipoPago, clsInfoComprasVentas.Tipos.NotasCreditoVentas, vTipoCambio,
+                var vPago = new frmPago(vMonto, "Ventas", vTipoPago, clsInfoComprasVentas.Tipos.NotaCreditoCXC, vTipoCambio,
                     long.Parse(dgDatos.Selected.Rows[0].Cells["IdProveedor"].Text),
                     dgDatos.Selected.Rows[0].Cells["CodigoMoneda"].Text, "-1")
                 {

@@ -77,7 +77,7 @@ namespace Cheques
                     return "fncAnularSalidaMercaderia";
                 case clsInfoComprasVentas.Tipos.TomaInventario:
                     return "fncAnularTomaInventario";
-                case clsInfoComprasVentas.Tipos.VentaContado:
+                case clsInfoComprasVentas.Tipos.Ventas:
                     return "fncAnularVentas";
                 case clsInfoComprasVentas.Tipos.VentasMayoristas:
                     return "fncAnularVentasMayoristas";
@@ -97,7 +97,7 @@ namespace Cheques
 
             // Only cash sales with electronic invoicing enabled go through the pending-send check.
             // Every other case falls straight to the plain view or reprint at the end.
-            if (clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == clsInfoComprasVentas.Tipos.VentaContado)
+            if (clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
             {
 
                 BLLCheques.clsComprasVentasElectronica NCVEle = new BLLCheques.clsComprasVentasElectronica();
@@ -565,8 +565,8 @@ namespace Cheques
                     // applied. Those settings take effect on the menu already shown.
                     mnuOpcionesFactura.Show(dgDatos, point);
 
-                    mnuCambiarCentroCosto.Visible = (_Tipo == clsInfoComprasVentas.Tipos.VentaContado || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.DevolucionVentasMercaderia || _Tipo == clsInfoComprasVentas.Tipos.DevolucionVentaMay) && (!_EsCambioPrecios);
-                    mnuPasarCredito.Visible = (_Tipo != clsInfoComprasVentas.Tipos.VentaContado) && (!_EsCambioPrecios);
+                    mnuCambiarCentroCosto.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.DevolucionVentasMercaderia || _Tipo == clsInfoComprasVentas.Tipos.DevolucionVentaMay) && (!_EsCambioPrecios);
+                    mnuPasarCredito.Visible = (_Tipo != clsInfoComprasVentas.Tipos.Ventas) && (!_EsCambioPrecios);
 
                     mnuAutorizarPedidoVentas.Visible = (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas) && (iEstados == clsInfoComprasVentas.Estados.Pedido || iEstados == clsInfoComprasVentas.Estados.Autorizadas || iEstados == clsInfoComprasVentas.Estados.Pedido);
                     // Orders still pending, authorized or incomplete cannot be reprinted or
@@ -576,8 +576,8 @@ namespace Cheques
                     mnuModificarDatos.Visible = (!_EsCambioPrecios);
                     mnuImprimirTiquete.Visible  = mnuDividirPedido.Visible = (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas);
 
-                    mnuComprobanteRegalo.Visible = (_Tipo == clsInfoComprasVentas.Tipos.VentaContado);
-                    mnuBoletaEnvio.Visible = (_Tipo == clsInfoComprasVentas.Tipos.VentaContado);
+                    mnuComprobanteRegalo.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas);
+                    mnuBoletaEnvio.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas);
                     mnuComprobanteUbicaciones.Visible = (!_EsCambioPrecios);
 
                     mnuExcelEtiquetas.Visible = (_Tipo == clsInfoComprasVentas.Tipos.ComprasMercaderia || _Tipo == clsInfoComprasVentas.Tipos.ComprasConsignacion || _Tipo == clsInfoComprasVentas.Tipos.ComprasMayoristas);
@@ -591,7 +591,7 @@ namespace Cheques
                     else
                         mnuBoletaEnvio.Text = "Generar Boleta de Envío";
 
-                    mnuRevisadoCXC.Visible = (_Tipo == clsInfoComprasVentas.Tipos.VentaContado || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas) && (!_EsCambioPrecios);
+                    mnuRevisadoCXC.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas) && (!_EsCambioPrecios);
 
                     if (clsDatosGlobales.GConf.FacturacionElectronica && clsDatosGlobales.GEsFactElectronicaSrv)
                     {
@@ -606,7 +606,7 @@ namespace Cheques
                     // earlier row.
                     if (_Codigo.Length == 20)
                     {
-                        mnuFacturaElectronica.Visible = ((clsDatosGlobales.GConf.FacturacionElectronica || clsDatosGlobales.GEsFactElectronicaSrv) && _Tipo == clsInfoComprasVentas.Tipos.DevolucionVentasMercaderia) || _Tipo == clsInfoComprasVentas.Tipos.VentaContado;
+                        mnuFacturaElectronica.Visible = ((clsDatosGlobales.GConf.FacturacionElectronica || clsDatosGlobales.GEsFactElectronicaSrv) && _Tipo == clsInfoComprasVentas.Tipos.DevolucionVentasMercaderia) || _Tipo == clsInfoComprasVentas.Tipos.Ventas;
                         mnuXMLFirmado.Visible = (!string.IsNullOrEmpty(_Codigo) && clsDatosGlobales.GConf.FacturacionElectronica && clsDatosGlobales.GConf.ProveedorEnvio == "INNOVAJC");
                         mnuXMLRespuesta.Visible = (!string.IsNullOrEmpty(_Codigo) && clsDatosGlobales.GConf.FacturacionElectronica && clsDatosGlobales.GConf.ProveedorEnvio == "INNOVAJC");
                         // The PDF item is hidden when the character at index 9 of the consecutive
@@ -619,20 +619,20 @@ namespace Cheques
                         mnuFacturaElectronica.Visible = false;
                     }
 
-                    bool esFactura = _Tipo == clsInfoComprasVentas.Tipos.VentaContado || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Ingresos;
+                    bool esFactura = _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Ingresos;
                     // The photo export is offered only for cash sales, proformas and pre-entries,
                     // and only when an image URL or an image directory is configured.
                     mnuExportarListaConLogo.Visible = esFactura && (!string.IsNullOrEmpty(clsDatosGlobales.GConf.URLImagenes) || !string.IsNullOrEmpty(clsDatosGlobales.GConf.DirImagenesArticulo));
 
                     mnuPasoVentas.Visible = _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas && (!_EsCambioPrecios);
-                    mnuHistoricoMovimientos.Visible = (_Tipo == clsInfoComprasVentas.Tipos.VentaContado || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Ingresos) && (!_EsCambioPrecios);
+                    mnuHistoricoMovimientos.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Ingresos) && (!_EsCambioPrecios);
                     mnuInfoCV.Visible = mnuImprimirSticker.Visible = mnuGnenerPedido.Visible = (!_EsCambioPrecios);
 
                     mnuAplicarInventario.Visible = (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario);
                     // Inventory counts can be applied only while the row is Vigente.
                     mnuAplicarInventario.Enabled = (iEstados == clsInfoComprasVentas.Estados.Activa);
 
-                    mnuListaEmpaque.Visible = (_Tipo == clsInfoComprasVentas.Tipos.VentaContado || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas) && (!_EsCambioPrecios);
+                    mnuListaEmpaque.Visible = (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas) && (!_EsCambioPrecios);
                     mnuImprimirEtiqueta.Visible = (_Tipo == clsInfoComprasVentas.Tipos.ComprasMercaderia || _Tipo == clsInfoComprasVentas.Tipos.ComprasConsignacion || _Tipo == clsInfoComprasVentas.Tipos.ComprasMayoristas);
 
                 }

@@ -505,7 +505,7 @@ namespace Cheques
                     || _Tipo == clsInfoComprasVentas.Tipos.NotasDebitoVenta 
                     || _Tipo == clsInfoComprasVentas.Tipos.NotasCreditoInventario 
                     || _Tipo == clsInfoComprasVentas.Tipos.NotasDebitoInventario)
-                    ? clsInfoComprasVentas.Tipos.FacturaVenta : clsInfoComprasVentas.Tipos.FacturaCompra;
+                    ? clsInfoComprasVentas.Tipos.Ventas : clsInfoComprasVentas.Tipos.Compras;
 
                 BLLCheques.clsComprasVentas _BLLCoVe = new BLLCheques.clsComprasVentas();
                 frmBusqueda _FrmBusq = new frmBusqueda("Facturas Pendientes",

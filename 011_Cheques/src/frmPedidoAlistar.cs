@@ -853,7 +853,7 @@ namespace Cheques
             long pIdPedido = long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Text);
 
             frmComprasVentasInventario frmDatos = new frmComprasVentasInventario(pIdPedido
-                                                                               , clsInfoComprasVentas.Tipos.FacturaVenta
+                                                                               , clsInfoComprasVentas.Tipos.Ventas
                                                                                , true);
 
             frmDatos.Tag = this;

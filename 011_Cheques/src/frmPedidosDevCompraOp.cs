@@ -68,7 +68,7 @@ namespace Cheques
                 _Ok = true;
                 // Sets Detalle on the info object received in the constructor before it is saved.
                 _InfoCompraVenta.Detalle = TipoSalida.TipoSalida;
-                return new BLLCheques.clsComprasVentas().ActualizarReservaInventarioPedido(_InfoCompraVenta, _DetallesFactura, _IdPedido, true, _NumPedido, clsDatosGlobales.GUsuario, _ArrMantenerReserva, InfoCheques.clsInfoComprasVentas.Tipos.DevolucionCompra);
+                return new BLLCheques.clsComprasVentas().ActualizarReservaInventarioPedido(_InfoCompraVenta, _DetallesFactura, _IdPedido, true, _NumPedido, clsDatosGlobales.GUsuario, _ArrMantenerReserva, InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP);
             }
             else
             {

@@ -62,7 +62,7 @@ namespace Cheques
             if (cboMoneda.Rows.Count > 0) cboMoneda.Value = clsDatosGlobales.GConf.MonedaDefecto;
 
             BLLCheques.clsComprasVentas vBLLCompraVenta = new BLLCheques.clsComprasVentas();
-            cboTipoFactura.DataSource = vBLLCompraVenta.CargarTiposFacturaComprasVentas(clsInfoComprasVentas.Tipos.FacturaVenta, clsDatosGlobales.GConf.HabilitarApartados);
+            cboTipoFactura.DataSource = vBLLCompraVenta.CargarTiposFacturaComprasVentas(clsInfoComprasVentas.Tipos.Ventas, clsDatosGlobales.GConf.HabilitarApartados);
             cboTipoFactura.ValueMember = "Codigo";
             cboTipoFactura.DisplayMember = "Descripcion";
             cboTipoFactura.DisplayLayout.Bands[0].Columns["Codigo"].Hidden = true;
@@ -303,7 +303,7 @@ namespace Cheques
 
             // The invoice number comes from the box's own sequence only when ConsecutivoXCaja is
             // set. Otherwise it comes from sequence 0.
-            String vNumFactura = new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.FacturaVenta,
+            String vNumFactura = new BLLCheques.clsComprasVentas().ConsecutivoFactura(GIdEmpresa, clsInfoComprasVentas.Tipos.Ventas,
                                 clsDatosGlobales.GConf.ConsecutivoXCaja ? clsDatosGlobales.GNumCaja : 0);
 
             clsInfoComprasVentas vInfoComprasVentas = new InfoCheques.clsInfoComprasVentas(
@@ -317,7 +317,7 @@ cboMoneda.Value.ToString(), //Moneda
 vTaxExento,
 vTax,
 _TipoCambio,
-clsInfoComprasVentas.Tipos.FacturaVenta,
+clsInfoComprasVentas.Tipos.Ventas,
 clsInfoComprasVentas.Estados.Activa,
 GIdEmpresa,
 cboTipoFactura.Value.ToString() == "Contado" ? "Crédito" : cboTipoFactura.Value.ToString(), //TipoPago
@@ -356,7 +356,7 @@ clsDatosGlobales.GNumCaja);
                         vPriceBase,//MontoTotalTotal
                         _InfoArticuloNuevo.Impuesto,
                         0,//Descuento
-                        InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta,
+                        InfoCheques.clsInfoComprasVentas.Tipos.Ventas,
                         0,//Arancel
                         false,//AplicoImpuestoPropio
                         txtArticuloNuevo.Text,
@@ -464,7 +464,7 @@ clsDatosGlobales.GNumCaja);
             if (cboTipoFactura.Value.ToString() == "Contado")
             {
                 string vNumRecibo;
-                vNumRecibo = vBLLRecibos.ConsecutivoRecibos(GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.FacturaVenta);
+                vNumRecibo = vBLLRecibos.ConsecutivoRecibos(GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.Ventas);
 
                 vInfoRecibos = new InfoCheques.clsInfoRecibos(
                                                             vNumRecibo,
@@ -483,7 +483,7 @@ clsDatosGlobales.GNumCaja);
                                                             clsUtilidades.EnLetras(vInfoComprasVentas.Monto - vInfoNotaCredito.Monto, this.cboMoneda.Text),
                                                             "",
                                                             "01",
-                                                            clsInfoComprasVentas.Tipos.FacturaVenta,
+                                                            clsInfoComprasVentas.Tipos.Ventas,
                                                             "Recibo de Artículo Usado"
                                                             , -1,
                                                                0,
@@ -496,7 +496,7 @@ clsDatosGlobales.GNumCaja);
                 // invoice id. The code expects at least one row and writes the payment into the
                 // first row.
                 DataTable vdtCxC = vBLLCompraVenta.CargarCuentasCobrarPagar(Convert.ToInt64(txtProveedor.Tag.ToString()),
-                    DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), clsInfoComprasVentas.Tipos.FacturaVenta,
+                    DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), clsInfoComprasVentas.Tipos.Ventas,
                     GIdEmpresa, "Crédito", -1L, vIdFactura, false, "", "").Tables[0];
                 ArrayList _RecibosCXCSeleccionadosArray = new ArrayList();
                 vdtCxC.Rows[0]["Abono"] = vInfoComprasVentas.Monto - vInfoNotaCredito.Monto;
@@ -515,7 +515,7 @@ clsDatosGlobales.GNumCaja);
             if (pImprimir)
             {
                 clsUtilidades.ImprimirDocumentoFacturacion(this, vInfoComprasVentas.IdCompraVenta,
-                                         clsInfoComprasVentas.Tipos.FacturaVenta,
+                                         clsInfoComprasVentas.Tipos.Ventas,
                                          false, false, clsDatosGlobales.GConf,false);
 
                 // The receipt is printed only for a cash sale, because that is the only case where
@@ -537,7 +537,7 @@ clsDatosGlobales.GNumCaja);
             DataSet vDataSet;
 
             string vFormato = "";
-            ReportDocument vReportDocument = clsUtilidades.ObtenerRptReciboCXC(ref vFormato, clsInfoComprasVentas.Tipos.FacturaVenta,false);
+            ReportDocument vReportDocument = clsUtilidades.ObtenerRptReciboCXC(ref vFormato, clsInfoComprasVentas.Tipos.Ventas,false);
 
             // These format names match the ones checked in _ConfiguracionMaquinaOPOS.
             if ((vFormato == "OPOS") || (vFormato == "OPOS 2LINEAS") || (vFormato == "OPOS SIMPLIF") || (vFormato == "OPOS SIMPLIF 32"))
@@ -760,7 +760,7 @@ clsDatosGlobales.GNumCaja);
                     {
                         if (cboTipoFactura.Value.ToString() == "Contado")
                         {
-                            frmPago frmPago1 = new frmPago(double.Parse(lblVTotalGlobal.Tag.ToString()), "CXC", cboTipoFactura.Value.ToString() == "Contado" ? "Crédito" : cboTipoFactura.Value.ToString(), clsInfoComprasVentas.Tipos.FacturaVenta,
+                            frmPago frmPago1 = new frmPago(double.Parse(lblVTotalGlobal.Tag.ToString()), "CXC", cboTipoFactura.Value.ToString() == "Contado" ? "Crédito" : cboTipoFactura.Value.ToString(), clsInfoComprasVentas.Tipos.Ventas,
                                                             double.Parse(txtTipoCambio.Value.ToString()), long.Parse(txtProveedor.Tag.ToString()), cboMoneda.Value.ToString(), "-1");
                             frmPago1.Tag = this;
                             frmPago1.ShowDialog();
@@ -1013,7 +1013,7 @@ clsDatosGlobales.GNumCaja);
             if (this.esInicio) return;
             if (this.cboMoneda.SelectedRow.Cells["CodigoMoneda"].Value == null) return;
             clsUtilidades.ValidaTipoCambio(this.cboMoneda, this.dtpFecha, this.txtTipoCambio,
-                this.lblTipoCambio, this.btnTipoCambio, clsInfoComprasVentas.Tipos.FacturaVenta);
+                this.lblTipoCambio, this.btnTipoCambio, clsInfoComprasVentas.Tipos.Ventas);
             // Changing the currency clears both items and their prices, so no amount stays in the
             // old currency.
             txtCodigoArticulo.Tag = -1;

@@ -68,7 +68,7 @@ namespace Cheques
             // and invoicing against orders is enabled. In that case the lines come from the source
             // document and must not be added or removed.
             bool EsFacturaContraPedido = (_IdPedido != -1 || _IdProforma != -1)
-                && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.Proforma)
+                && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 && clsDatosGlobales.GConf.FacturaContraPedido;
 
             // Returns need two columns that link each line to the document and line being
@@ -83,10 +83,10 @@ namespace Cheques
 
             // Sale invoices, proformas and orders carry a link to a consolidated source document
             // and line. The columns are created here and hidden at the end of the method.
-            if (!dtDatos.Columns.Contains("IdCompraVentaCon") && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas))
+            if (!dtDatos.Columns.Contains("IdCompraVentaCon") && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas))
                 dtDatos.Columns.Add("IdCompraVentaCon", typeof(long));
 
-            if (!dtDatos.Columns.Contains("IdCompraVentaDetalleCon") && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas))
+            if (!dtDatos.Columns.Contains("IdCompraVentaDetalleCon") && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas))
                 dtDatos.Columns.Add("IdCompraVentaDetalleCon", typeof(short));
 
             // The table must be bound before any column is configured, because Bands[0].Columns
@@ -114,7 +114,7 @@ namespace Cheques
 
             // The same lock applies to every sale invoice or proforma whenever invoicing against
             // orders is on, even one not opened from an order.
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
             {
                 dgDatos.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
                 dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
@@ -156,7 +156,7 @@ namespace Cheques
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].CellActivation = Activation.NoEdit;
             }
 
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Style = ColumnStyle.Default;
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].CellActivation = Activation.NoEdit;
@@ -177,7 +177,7 @@ namespace Cheques
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellActivation = clsDatosGlobales.GConf.ModificaDescArticulo ? Activation.AllowEdit : Activation.NoEdit;
             }
 
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].Style = ColumnStyle.Default;
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellActivation = clsDatosGlobales.GConf.ModificaDescArticulo ? Activation.AllowEdit : Activation.NoEdit;
@@ -207,10 +207,10 @@ namespace Cheques
 
             // Quantities cannot be edited on sale invoices or proformas either when invoicing
             // against orders or when the quantity lock setting is on.
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
                 dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].CellActivation = Activation.NoEdit;
 
-            if (clsDatosGlobales.GConf.BloqueoCantidadFact && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
+            if (clsDatosGlobales.GConf.BloqueoCantidadFact && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
                 dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].CellActivation = Activation.NoEdit;
 
             // The equivalent-quantity column is shown only when fractions are enabled, and then it
@@ -222,7 +222,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].DefaultCellValue = double.Parse(clsDatosGlobales.GConf.UnidadesDefecto ? "0" : "1");
             dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].Hidden = !clsDatosGlobales.GConf.HabilitaFracciones;
 
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma))
                 dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].CellActivation = Activation.NoEdit;
 
             dgDatos.DisplayLayout.Bands[0].Columns["EquivalenteArticulo"].Hidden = true;
@@ -385,7 +385,7 @@ namespace Cheques
 
             // Hidden last because these columns exist only for these types; for other types
             // Columns lookup would throw.
-            if (_Tipo == clsInfoComprasVentas.Tipos.FacturaVenta || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVentaCon"].Hidden = true;
                 dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVentaDetalleCon"].Hidden = true;
