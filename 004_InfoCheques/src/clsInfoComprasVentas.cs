@@ -385,8 +385,6 @@ namespace InfoCheques
             FacturaCompleta = 370,
             FacturaConsumo = 372,
             FacturaConsumoPlastico = 373,
-            FacturaContado = 374,
-            FacturaCredito = 375,
             FacturaEx_Compra = 376,
             FacturaEx_NotaCompra = 377,
             FacturaEx_NotaCredito = 378,

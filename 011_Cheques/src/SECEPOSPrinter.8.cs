@@ -51,7 +51,7 @@ namespace Cheques
                     this.ImprimirLogo(row["IdCentroCosto"].ToString());
                     ImprimirNombreEmpresa();
                     // The owner, ID, phone and address appear only on cash invoices and quotes.
-                    if (pTipo == clsInfoComprasVentas.Tipos.FacturaContado || pTipo == clsInfoComprasVentas.Tipos.Proforma || pTipo == clsInfoComprasVentas.Tipos.ProformaDevolucion)
+                    if (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Proforma || pTipo == clsInfoComprasVentas.Tipos.ProformaDevolucion)
                     {
                         if (clsDatosGlobales.GConf.DuenioEmpresa != string.Empty)
                             ImprimirTextoCentradoTruncado(clsDatosGlobales.GConf.DuenioEmpresa, Formato_Colores.Negro, Formato_Negrita.SinNegrita);
@@ -132,7 +132,7 @@ namespace Cheques
 
 
                     }
-                    if (row["NombreEmpleado"] != DBNull.Value && (pTipo == clsInfoComprasVentas.Tipos.FacturaContado || pTipo == clsInfoComprasVentas.Tipos.Ventas))
+                    if (row["NombreEmpleado"] != DBNull.Value && (pTipo == clsInfoComprasVentas.Tipos.Ventas || pTipo == clsInfoComprasVentas.Tipos.Ventas))
                     {
                         if (row["NombreEmpleado"].ToString().Trim() != string.Empty)
                             ImprimirLineaTexto("Atendido Por: " + row["NombreEmpleado"].ToString().Split(' ')[0]);
@@ -285,13 +285,13 @@ namespace Cheques
                     ImprimirLineaCompleta();
 
                     // The custom closing message appears only on cash invoices.
-                    if (clsDatosGlobales.GConf.MensajeImpresion != string.Empty && pTipo == clsInfoComprasVentas.Tipos.FacturaContado)
+                    if (clsDatosGlobales.GConf.MensajeImpresion != string.Empty && pTipo == clsInfoComprasVentas.Tipos.Ventas)
                         ImprimirTextoCentradoCompleto(clsDatosGlobales.GConf.MensajeImpresion, Formato_Colores.Negro, Formato_Negrita.SinNegrita);
 
                     if (pReimpresion)
                         ImprimirLineaTexto("******* REIMPRESION DE DOCUMENTO *******");
 
-                    if (clsDatosGlobales.GConf.MensajeDGDTD && pTipo == clsInfoComprasVentas.Tipos.FacturaContado)
+                    if (clsDatosGlobales.GConf.MensajeDGDTD && pTipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                         NuevaLinea();
                         ImprimirLineaTextoCompleta("Autorizado por D.G.D.T.D. bajo regimen simplificado.");

@@ -89,7 +89,7 @@ namespace Cheques
 
             
 
-            bool PedidoContraFact = ((_IdPedido != -1 || _IdProforma != -1) && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito) && clsDatosGlobales.GConf.FacturaContraPedido);
+            bool PedidoContraFact = ((_IdPedido != -1 || _IdProforma != -1) && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas) && clsDatosGlobales.GConf.FacturaContraPedido);
 
             // The return reference columns are added only for credit notes. The same two type
             // checks at the end of the method hide them, so the column list and those checks must
@@ -101,9 +101,9 @@ namespace Cheques
 
             // The consignment reference columns are added only for cash invoices, credit invoices
             // and consignments. They are hidden further down under the same three types.
-            if (!dtCompraVentaDetalle.Columns.Contains("IdCompraVentaCon") && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion))
+            if (!dtCompraVentaDetalle.Columns.Contains("IdCompraVentaCon") && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion))
                 dtCompraVentaDetalle.Columns.Add("IdCompraVentaCon", typeof(long));
-            if (!dtCompraVentaDetalle.Columns.Contains("IdCompraVentaDetalleCon") && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion))
+            if (!dtCompraVentaDetalle.Columns.Contains("IdCompraVentaDetalleCon") && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion))
                 dtCompraVentaDetalle.Columns.Add("IdCompraVentaDetalleCon", typeof(short));
 
             // The column goes to the end of the column order so the columns loaded from the detail
@@ -148,7 +148,7 @@ namespace Cheques
                 dgDatos.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.No;
             }
 
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas))
             {
                 dgDatos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
                 dgDatos.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.No;
@@ -203,7 +203,7 @@ namespace Cheques
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Style = ColumnStyle.Default;
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
             }
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas))
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Style = ColumnStyle.Default;
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
@@ -244,7 +244,7 @@ namespace Cheques
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellActivation = ((clsDatosGlobales.GConf.ModificaDescArticulo) ? Infragistics.Win.UltraWinGrid.Activation.AllowEdit : Infragistics.Win.UltraWinGrid.Activation.NoEdit);
             }
            
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas))
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].Style = ColumnStyle.Default;
                 dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellActivation = ((clsDatosGlobales.GConf.ModificaDescArticulo) ? Infragistics.Win.UltraWinGrid.Activation.AllowEdit : Infragistics.Win.UltraWinGrid.Activation.NoEdit);
@@ -256,8 +256,8 @@ namespace Cheques
 
             // A leading "-" in the mask lets the user type a negative quantity. It applies to
             // credit invoices, and to cash invoices only without electronic invoicing.
-            string MaskCantidad = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito ? "-" : "";
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaContado && !clsDatosGlobales.GConf.FacturacionElectronica)
+            string MaskCantidad = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? "-" : "";
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas && !clsDatosGlobales.GConf.FacturacionElectronica)
                 MaskCantidad = "-";
 
              dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].Width = 45;
@@ -270,17 +270,17 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
             // The default quantity is 0 for inventory and for branch price-change credit invoices.
             // Otherwise it is 1 when UnidadesDefecto is on and 0 when it is off.
-            dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].DefaultCellValue = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito && _EsCambioPreciosSucursal) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Inventario) ? double.Parse("0") : double.Parse(clsDatosGlobales.GConf.UnidadesDefecto ? "1" : "0");
+            dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].DefaultCellValue = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas && _EsCambioPreciosSucursal) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Inventario) ? double.Parse("0") : double.Parse(clsDatosGlobales.GConf.UnidadesDefecto ? "1" : "0");
 
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas))
                 dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
 
-            if (clsDatosGlobales.GConf.BloqueoCantidadFact && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito))
+            if (clsDatosGlobales.GConf.BloqueoCantidadFact && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas))
                 dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
 
 
 
-            dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].Hidden = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito && _EsCambioPreciosSucursal;
+            dgDatos.DisplayLayout.Bands[0].Columns["Cantidad"].Hidden = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas && _EsCambioPreciosSucursal;
 
 
             dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].Width = 45;
@@ -292,13 +292,13 @@ namespace Cheques
             // This default is the reverse of the Cantidad default. With UnidadesDefecto on, a new
             // row starts as 1 unit and 0 fractions. With it off, it starts as 0 units and 1
             // fraction. Both are 0 for inventory and branch price-change credit invoices.
-            dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].DefaultCellValue = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito && _EsCambioPreciosSucursal) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Inventario) ? double.Parse("0") : double.Parse(clsDatosGlobales.GConf.UnidadesDefecto ? "0" : "1");
+            dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].DefaultCellValue = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas && _EsCambioPreciosSucursal) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Inventario) ? double.Parse("0") : double.Parse(clsDatosGlobales.GConf.UnidadesDefecto ? "0" : "1");
 
             // The fraction column is shown only when fractions are enabled. Like Cantidad, it is
             // also hidden for branch price-change credit invoices.
-            dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].Hidden = (!clsDatosGlobales.GConf.HabilitaFracciones) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito && _EsCambioPreciosSucursal);
+            dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].Hidden = (!clsDatosGlobales.GConf.HabilitaFracciones) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas && _EsCambioPreciosSucursal);
 
-            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito))
+            if (clsDatosGlobales.GConf.FacturaContraPedido && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas))
                 dgDatos.DisplayLayout.Bands[0].Columns["CantidadEquivalente"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
 
             dgDatos.DisplayLayout.Bands[0].Columns["EquivalenteArticulo"].Hidden = true;
@@ -521,7 +521,7 @@ namespace Cheques
 
             // These columns exist only for these three types, because they are added at the top
             // under the same condition.
-            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito
+            if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Consignacion)
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["IdCompraVentaCon"].Hidden = true;
@@ -530,7 +530,7 @@ namespace Cheques
 
              // This block runs after the earlier invoice-against-order blocks and sets the final
              // grid and cell permissions for these invoices. The last assignment wins.
-             if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaContado || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.FacturaCredito) && clsDatosGlobales.GConf.FacturaContraPedido)
+             if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas) && clsDatosGlobales.GConf.FacturaContraPedido)
             {
                 dgDatos.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.No;
                 dgDatos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;

@@ -265,7 +265,7 @@ namespace Cheques
 
                         // Stock reservations are loaded only when customer reservations are turned
                         // on, and only for cash or credit invoices and multiple quotes.
-                        if (clsDatosGlobales.GConf.ReservaExistenciasClientes && (this._Tipo == clsInfoComprasVentas.Tipos.FacturaCredito | this._Tipo == clsInfoComprasVentas.Tipos.FacturaContado | this._Tipo == clsInfoComprasVentas.Tipos.COTIZACION_MULTIPLE))
+                        if (clsDatosGlobales.GConf.ReservaExistenciasClientes && (this._Tipo == clsInfoComprasVentas.Tipos.Ventas | this._Tipo == clsInfoComprasVentas.Tipos.Ventas | this._Tipo == clsInfoComprasVentas.Tipos.COTIZACION_MULTIPLE))
                             CargarReservas((long)frmBusqueda.FilaSeleccionada["_IdProveedor"]);
 
                         // The tax rate comes straight from the search row and is cast to double,
@@ -288,7 +288,7 @@ namespace Cheques
         {
             // && binds tighter than |, so the service URL test applies only to FacturaCredito; the
             // other three types open the loyalty screen even when no URL is set.
-            if (clsDatosGlobales.GConf.UrlWCFPuntosCliente != "" && this._Tipo == clsInfoComprasVentas.Tipos.FacturaCredito | this._Tipo == clsInfoComprasVentas.Tipos.FacturaContado | this._Tipo == clsInfoComprasVentas.Tipos.CotizacionCredito | this._Tipo == clsInfoComprasVentas.Tipos.COTIZACION_MULTIPLE)
+            if (clsDatosGlobales.GConf.UrlWCFPuntosCliente != "" && this._Tipo == clsInfoComprasVentas.Tipos.Ventas | this._Tipo == clsInfoComprasVentas.Tipos.Ventas | this._Tipo == clsInfoComprasVentas.Tipos.CotizacionCredito | this._Tipo == clsInfoComprasVentas.Tipos.COTIZACION_MULTIPLE)
             {
                 frmPuntosCliente frmPuntosCliente = new frmPuntosCliente(-1) { EsPantallaAgregar = true, Tag = this };
                 frmPuntosCliente.ShowDialog();
