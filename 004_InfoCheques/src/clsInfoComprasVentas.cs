@@ -98,7 +98,6 @@ namespace InfoCheques
             CompraVenta = 72,
             ComprasVentasE = 73,
             ComprasVentasS = 74,
-            ComprasVentasV = 75,
             Condicional = 76,
             ConfirmacionCredito = 77,
             ConsigProveedorMercaderia = 78,

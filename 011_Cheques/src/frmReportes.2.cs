@@ -685,31 +685,31 @@ namespace Cheques
                     break;
                 case "nResumenComprasxCliente":
                     {
-                        ds = objVentas.CargarReporteComprasVentas(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, GIdEmpresa, _IdCentroCosto, (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, -1, -1, -1, -1, -1, -1, cboTipoFactura.Value.ToString(), -1, -1, -1);
+                        ds = objVentas.CargarReporteComprasVentas(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS, GIdEmpresa, _IdCentroCosto, (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, -1, -1, -1, -1, -1, -1, cboTipoFactura.Value.ToString(), -1, -1, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptResumenComprasVentasxCliente();
                     }
                     break;
                 case "nDetalleComprasxCliente":
                     {
-                        ds = objVentas.CargarReporteComprasVentas(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, GIdEmpresa, _IdCentroCosto, (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, -1, -1, -1, -1, -1, -1, cboTipoFactura.Value.ToString(), -1, -1, -1);
+                        ds = objVentas.CargarReporteComprasVentas(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS, GIdEmpresa, _IdCentroCosto, (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, -1, -1, -1, -1, -1, -1, cboTipoFactura.Value.ToString(), -1, -1, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptDetalleComprasVentasxCliente();
                     }
                     break;
                 case "nResumenComprasXArticulo":
                     {
-                        ds = objVentas.ReporteComprasVentasInventario(GIdEmpresa, FechaInicio(), FechaFin(), -1, InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, -1, _IdArticulo, _CategoriaArticulo, _SubCategoriaArticulo, -1, string.Empty, _IdTemporada, _IdGrupoArticulo, -1, false);
+                        ds = objVentas.ReporteComprasVentasInventario(GIdEmpresa, FechaInicio(), FechaFin(), -1, InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS, -1, _IdArticulo, _CategoriaArticulo, _SubCategoriaArticulo, -1, string.Empty, _IdTemporada, _IdGrupoArticulo, -1, false);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptResumenComprasVentasxArticulo();
                     }
                     break;
                 case "nDetalleComprasXArticulo":
                     {
-                        ds = objVentas.ReporteComprasVentasInventario(GIdEmpresa, FechaInicio(), FechaFin(), _IdProveedor, InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, -1, _IdArticulo, _CategoriaArticulo, _SubCategoriaArticulo, -1, string.Empty, _IdTemporada, _IdGrupoArticulo, -1, false);
+                        ds = objVentas.ReporteComprasVentasInventario(GIdEmpresa, FechaInicio(), FechaFin(), _IdProveedor, InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS, -1, _IdArticulo, _CategoriaArticulo, _SubCategoriaArticulo, -1, string.Empty, _IdTemporada, _IdGrupoArticulo, -1, false);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptDetalleComprasVentasxArticulo();
                     }
                     break;
                 case "nFacturaCompra":
                     {
-                        ds = objVentas.ReporteComprasVentasInventario(GIdEmpresa, FechaInicio(), FechaFin(), _IdProveedor, InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, -1, -1, "", "", -1, txtNumCheque.Text, -1, -1, -1, false);
+                        ds = objVentas.ReporteComprasVentasInventario(GIdEmpresa, FechaInicio(), FechaFin(), _IdProveedor, InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS, -1, -1, "", "", -1, txtNumCheque.Text, -1, -1, -1, false);
                         rptCrystal = new Cheques.Reportes.Facturas.rptFactura();
 
                         // Unlike the sales invoice, here the parameters are set directly on the
@@ -721,7 +721,7 @@ namespace Cheques
                     break;
                 case "nCuadroCompras":
                     {
-                        ds = objVentas.CargarReporteComprasVentas(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, -1, -1, -1, -1, -1, -1, cboTipoFactura.Value.ToString(), -1, -1, -1);
+                        ds = objVentas.CargarReporteComprasVentas(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS, GIdEmpresa, "", (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(cboEstadoFactura.Value.ToString()), _IdEmpleado, -1, -1, -1, -1, -1, -1, cboTipoFactura.Value.ToString(), -1, -1, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptResumenComprasVentasCuadro();
                     }
                     break;
@@ -729,13 +729,13 @@ namespace Cheques
                     {
                         // Always uses all statuses and no employee filter for the purchase
                         // sequence report.
-                        ds = objVentas.CargarReporteComprasVentas(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Todos, -1, -1, -1, -1, -1, -1, -1, cboTipoFactura.Value.ToString(), -1, -1, -1);
+                        ds = objVentas.CargarReporteComprasVentas(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Todos, -1, -1, -1, -1, -1, -1, -1, cboTipoFactura.Value.ToString(), -1, -1, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptDetalleComprasVentasConsecutivo();
                     }
                     break;
                 case "nAcumuladoComprasArticulos":
                     {
-                        ds = objVentas.ReporteAcumladoPedidosXArticulo(GIdEmpresa, -1, _IdTemporada, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, _CategoriaArticulo, _SubCategoriaArticulo);
+                        ds = objVentas.ReporteAcumladoPedidosXArticulo(GIdEmpresa, -1, _IdTemporada, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS, _CategoriaArticulo, _SubCategoriaArticulo);
                         tvReportes.SelectedNodes[0].Text = "Acumulado de Pedidos por Artículo";
                         rptCrystal = new Cheques.Reportes.Produccion.rptAcumladoPedidosXArticulo();
                     }
@@ -786,7 +786,7 @@ namespace Cheques
                     break;
                 case "nDetalleComprasXZonaXClientes":
                     {
-                        ds = objVentas.CargarReporteComprasVentas(_IdCliente, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Activa, -1, -1, -1, _IdZona, _IdDistrito, _IdCanton, _IdProvincia, cboTipoFactura.Value.ToString(), -1, -1, -1);
+                        ds = objVentas.CargarReporteComprasVentas(_IdCliente, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Activa, -1, -1, -1, _IdZona, _IdDistrito, _IdCanton, _IdProvincia, cboTipoFactura.Value.ToString(), -1, -1, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptDetalleComprasXZonaXClientes();
 
                         hash.Add("ConTipoCambio", false);
@@ -795,13 +795,13 @@ namespace Cheques
                     break;
                 case "nResumenComprasXZona":
                     {
-                        ds = objVentas.CargarReporteComprasVentas(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Activa, -1, -1, -1, _IdZona, _IdDistrito, _IdCanton, _IdProvincia, cboTipoFactura.Value.ToString(), -1, -1, -1);
+                        ds = objVentas.CargarReporteComprasVentas(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Activa, -1, -1, -1, _IdZona, _IdDistrito, _IdCanton, _IdProvincia, cboTipoFactura.Value.ToString(), -1, -1, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptResumenComprasXZona();
                     }
                     break;
                 case "nDetalleComprasXZonaXFacturas":
                     {
-                        ds = objVentas.CargarReporteComprasVentas(_IdCliente, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Activa, -1, -1, -1, _IdZona, _IdDistrito, _IdCanton, _IdProvincia, cboTipoFactura.Value.ToString(), -1, -1, -1);
+                        ds = objVentas.CargarReporteComprasVentas(_IdCliente, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS, GIdEmpresa, "", InfoCheques.clsInfoComprasVentas.Estados.Activa, -1, -1, -1, _IdZona, _IdDistrito, _IdCanton, _IdProvincia, cboTipoFactura.Value.ToString(), -1, -1, -1);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptDetalleVentasXZonaXFacturas();
                     }
                     break;
@@ -1807,14 +1807,14 @@ namespace Cheques
                         if (!VerificaClaseFactura()) return;
                         // Payables filter by supplier and partner, and use the CXP class combo
                         // instead of the CXC one.
-                        ds = objVentas.CargarReporteCXCXCP(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, GIdEmpresa, "", "Crédito", int.Parse(cboClaseFactura.Value.ToString()), _IdCentroCosto, -1, 0, -1, _IdSocio, -1, (InfoCheques.clsInfoComprasVentas.ClasesCuenta)int.Parse(cboClasesCXP.Value.ToString()), -1, -1, -1, -1, -1, 0, -1);
+                        ds = objVentas.CargarReporteCXCXCP(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS, GIdEmpresa, "", "Crédito", int.Parse(cboClaseFactura.Value.ToString()), _IdCentroCosto, -1, 0, -1, _IdSocio, -1, (InfoCheques.clsInfoComprasVentas.ClasesCuenta)int.Parse(cboClasesCXP.Value.ToString()), -1, -1, -1, -1, -1, 0, -1);
                         rptCrystal = new Cheques.Reportes.CXCCXP.rptResumenCXCCXPxCliente();
                     }
                     break;
                 case "nDetalleCuentasXPagar":
                     {
                         if (!VerificaClaseFactura()) return;
-                        ds = objVentas.CargarReporteCXCXCP(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, GIdEmpresa, "", "Crédito", int.Parse(cboClaseFactura.Value.ToString()), _IdCentroCosto, -1, 0, -1, _IdSocio, -1, (InfoCheques.clsInfoComprasVentas.ClasesCuenta)int.Parse(cboClasesCXP.Value.ToString()), -1, -1, -1, -1, -1, int.Parse(txtDiasVence.Value.ToString()), -1);
+                        ds = objVentas.CargarReporteCXCXCP(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS, GIdEmpresa, "", "Crédito", int.Parse(cboClaseFactura.Value.ToString()), _IdCentroCosto, -1, 0, -1, _IdSocio, -1, (InfoCheques.clsInfoComprasVentas.ClasesCuenta)int.Parse(cboClasesCXP.Value.ToString()), -1, -1, -1, -1, -1, int.Parse(txtDiasVence.Value.ToString()), -1);
                         rptCrystal = new Cheques.Reportes.CXCCXP.rptDetalleCXCCXPxCliente();
                         hash.Add("ConTipoCambio", false);
                         hash.Add("TipoVencimiento", cboTipoVencimiento.Value);
@@ -1823,14 +1823,14 @@ namespace Cheques
                     break;
                 case "nPagosCuentasXPagar":
                     {
-                        ds = objVentas.CargarReporteCXCXCP(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, GIdEmpresa, txtNumCheque.Text.Trim(), "Crédito", 0, _IdCentroCosto, -1, -1, -1, _IdSocio, -1, (InfoCheques.clsInfoComprasVentas.ClasesCuenta)int.Parse(cboClasesCXP.Value.ToString()), -1, -1, -1, -1, -1, 0, -1);
+                        ds = objVentas.CargarReporteCXCXCP(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS, GIdEmpresa, txtNumCheque.Text.Trim(), "Crédito", 0, _IdCentroCosto, -1, -1, -1, _IdSocio, -1, (InfoCheques.clsInfoComprasVentas.ClasesCuenta)int.Parse(cboClasesCXP.Value.ToString()), -1, -1, -1, -1, -1, 0, -1);
                         rptCrystal = new Cheques.Reportes.CXCCXP.rptDetallePagosCXCCXPxCliente();
                     }
                     break;
                 case "nDetalleCuentasXPagarOriginal":
                     {
                         if (!VerificaClaseFactura()) return;
-                        ds = objVentas.CargarReporteCXCXCP(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, GIdEmpresa, "", "Crédito", int.Parse(cboClaseFactura.Value.ToString()), _IdCentroCosto, -1, 0, -1, _IdSocio, -1, (InfoCheques.clsInfoComprasVentas.ClasesCuenta)int.Parse(cboClasesCXP.Value.ToString()), -1, -1, -1, -1, -1, int.Parse(txtDiasVence.Value.ToString()), -1);
+                        ds = objVentas.CargarReporteCXCXCP(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS, GIdEmpresa, "", "Crédito", int.Parse(cboClaseFactura.Value.ToString()), _IdCentroCosto, -1, 0, -1, _IdSocio, -1, (InfoCheques.clsInfoComprasVentas.ClasesCuenta)int.Parse(cboClasesCXP.Value.ToString()), -1, -1, -1, -1, -1, int.Parse(txtDiasVence.Value.ToString()), -1);
                         rptCrystal = new Cheques.Reportes.CXCCXP.rptDetalleCXCCXPxCliente();
                         hash.Add("ConTipoCambio", false);
                         hash.Add("TipoVencimiento", cboTipoVencimiento.Value);
@@ -1839,7 +1839,7 @@ namespace Cheques
                     break;
                 case "nResumenCuentasXPagarHistorico":
                     {
-                        ds = objVentas.CargarReporteCXCCXPHistoricoAFecha(_IdProveedor, dtpFecha.DateTime, "Crédito", InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, GIdEmpresa, _IdCentroCosto, -1, (InfoCheques.clsInfoComprasVentas.ClasesCuenta)int.Parse(cboClasesCXP.Value.ToString()), 0);
+                        ds = objVentas.CargarReporteCXCCXPHistoricoAFecha(_IdProveedor, dtpFecha.DateTime, "Crédito", InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS, GIdEmpresa, _IdCentroCosto, -1, (InfoCheques.clsInfoComprasVentas.ClasesCuenta)int.Parse(cboClasesCXP.Value.ToString()), 0);
                         rptCrystal = new Cheques.Reportes.CXCCXP.rptResumenCXCCXPxCliente();
                     }
                     break;
@@ -1847,7 +1847,7 @@ namespace Cheques
                     {
                         // Unlike the receivables history, this one passes the days-to-due field
                         // instead of 0.
-                        ds = objVentas.CargarReporteCXCCXPHistoricoAFecha(_IdProveedor, dtpFecha.DateTime, "Crédito", InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, GIdEmpresa, _IdCentroCosto, -1, (InfoCheques.clsInfoComprasVentas.ClasesCuenta)int.Parse(cboClasesCXP.Value.ToString()), int.Parse(txtDiasVence.Value.ToString()));
+                        ds = objVentas.CargarReporteCXCCXPHistoricoAFecha(_IdProveedor, dtpFecha.DateTime, "Crédito", InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS, GIdEmpresa, _IdCentroCosto, -1, (InfoCheques.clsInfoComprasVentas.ClasesCuenta)int.Parse(cboClasesCXP.Value.ToString()), int.Parse(txtDiasVence.Value.ToString()));
                         rptCrystal = new Cheques.Reportes.CXCCXP.rptDetalleCXCCXPxCliente();
                         hash.Add("ConTipoCambio", false);
                         hash.Add("TipoVencimiento", cboTipoVencimiento.Value);
@@ -1856,7 +1856,7 @@ namespace Cheques
                     break;
                 case "nHistoricoAcumuladoCXP":
                     {
-                        ds = objVentas.CargarReporteCXCCXPHistorico(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, GIdEmpresa, _IdCentroCosto, -1, -1);
+                        ds = objVentas.CargarReporteCXCCXPHistorico(-1, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS, GIdEmpresa, _IdCentroCosto, -1, -1);
                         rptCrystal = new Cheques.Reportes.CXCCXP.rptDetalleCXCCXPxClienteHistorico();
                         hash.Add("ConTipoCambio", false);
                         hash.Add("FechaHistorico", dtpFecha.DateTime);
@@ -1864,14 +1864,14 @@ namespace Cheques
                     break;
                 case "nResumenProyeccionVencimientoCXP":
                     {
-                        ds = objVentas.ReporteProyecccionVencimientoCXCXP(GIdEmpresa, _IdProveedor, Fecha(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV);
+                        ds = objVentas.ReporteProyecccionVencimientoCXCXP(GIdEmpresa, _IdProveedor, Fecha(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS);
                         rptCrystal = new Cheques.Reportes.CXCCXP.rptProyeccionVencimientoResumnCXCCXP();
                         hash.Add("ConTipoCambio", false);
                     }
                     break;
                 case "nDetalleProyeccionVencimientoCXP":
                     {
-                        ds = objVentas.ReporteProyecccionVencimientoCXCXP(GIdEmpresa, _IdProveedor, Fecha(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV);
+                        ds = objVentas.ReporteProyecccionVencimientoCXCXP(GIdEmpresa, _IdProveedor, Fecha(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS);
                         rptCrystal = new Cheques.Reportes.CXCCXP.rptProyeccionVencimientoDetalleCXCCXP();
                         hash.Add("ConTipoCambio", false);
                     }
@@ -1879,14 +1879,14 @@ namespace Cheques
                 case "nResumenAntiguedadSaldosCXP":
                     {
                         if (!VerificaClaseFactura()) return;
-                        ds = objVentas.CargarReporteAntiguedadSaldos(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, GIdEmpresa, "", "Crédito", _IdCentroCosto, -1, -1, (InfoCheques.clsInfoComprasVentas.TiposVencimientos)int.Parse(cboTipoVencimiento.Value.ToString()), int.Parse(txtDiasVence.Value.ToString()), _IdDistrito, _IdCanton, _IdProvincia, int.Parse(txtDiasVence.Value.ToString()));
+                        ds = objVentas.CargarReporteAntiguedadSaldos(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS, GIdEmpresa, "", "Crédito", _IdCentroCosto, -1, -1, (InfoCheques.clsInfoComprasVentas.TiposVencimientos)int.Parse(cboTipoVencimiento.Value.ToString()), int.Parse(txtDiasVence.Value.ToString()), _IdDistrito, _IdCanton, _IdProvincia, int.Parse(txtDiasVence.Value.ToString()));
                         rptCrystal = new Cheques.Reportes.CXCCXP.rptResumenAntiguedadSaldos();
                     }
                     break;
                 case "nDetalleAntiguedadSaldosCXP":
                     {
                         if (!VerificaClaseFactura()) return;
-                        ds = objVentas.CargarReporteAntiguedadSaldos(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, GIdEmpresa, "", "Crédito", _IdCentroCosto, -1, -1, (InfoCheques.clsInfoComprasVentas.TiposVencimientos)int.Parse(cboTipoVencimiento.Value.ToString()), int.Parse(txtDiasVence.Value.ToString()), _IdDistrito, _IdCanton, _IdProvincia, int.Parse(txtDiasVence.Value.ToString()));
+                        ds = objVentas.CargarReporteAntiguedadSaldos(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS, GIdEmpresa, "", "Crédito", _IdCentroCosto, -1, -1, (InfoCheques.clsInfoComprasVentas.TiposVencimientos)int.Parse(cboTipoVencimiento.Value.ToString()), int.Parse(txtDiasVence.Value.ToString()), _IdDistrito, _IdCanton, _IdProvincia, int.Parse(txtDiasVence.Value.ToString()));
                         rptCrystal = new Cheques.Reportes.CXCCXP.rptDetalleAntiguedadSaldos();
                     }
                     break;
@@ -1894,14 +1894,14 @@ namespace Cheques
                 case "nResumenCuentasXPagarTransitorio":
                     {
                         if (!VerificaClaseFactura()) return;
-                        ds = objVentas.CargarReporteCXCXCP(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, GIdEmpresa, "", "Crédito", int.Parse(cboClaseFactura.Value.ToString()), _IdCentroCosto, -1, 0, -1, _IdSocio, -1, (InfoCheques.clsInfoComprasVentas.ClasesCuenta)int.Parse(cboClasesCXP.Value.ToString()), -1, -1, -1, -1, -1, 0, -1);
+                        ds = objVentas.CargarReporteCXCXCP(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS, GIdEmpresa, "", "Crédito", int.Parse(cboClaseFactura.Value.ToString()), _IdCentroCosto, -1, 0, -1, _IdSocio, -1, (InfoCheques.clsInfoComprasVentas.ClasesCuenta)int.Parse(cboClasesCXP.Value.ToString()), -1, -1, -1, -1, -1, 0, -1);
                         rptCrystal = new Cheques.Reportes.CXCCXP.rptResumenCXCCXPxClienteTransitorio();
                     }
                     break;
                 case "nDetalleCuentasXPagarTransitorio":
                     {
                         if (!VerificaClaseFactura()) return;
-                        ds = objVentas.CargarReporteCXCXCP(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV, GIdEmpresa, "", "Crédito", int.Parse(cboClaseFactura.Value.ToString()), _IdCentroCosto, -1, 0, -1, _IdSocio, -1, (InfoCheques.clsInfoComprasVentas.ClasesCuenta)int.Parse(cboClasesCXP.Value.ToString()), -1, -1, -1, -1, -1, int.Parse(txtDiasVence.Value.ToString()), -1);
+                        ds = objVentas.CargarReporteCXCXCP(_IdProveedor, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS, GIdEmpresa, "", "Crédito", int.Parse(cboClaseFactura.Value.ToString()), _IdCentroCosto, -1, 0, -1, _IdSocio, -1, (InfoCheques.clsInfoComprasVentas.ClasesCuenta)int.Parse(cboClasesCXP.Value.ToString()), -1, -1, -1, -1, -1, int.Parse(txtDiasVence.Value.ToString()), -1);
                         rptCrystal = new Cheques.Reportes.CXCCXP.rptDetalleCXCCXPxClienteTransitorios();
                         hash.Add("ConTipoCambio", false);
                         hash.Add("TipoVencimiento", cboTipoVencimiento.Value);
@@ -3071,7 +3071,7 @@ namespace Cheques
                         ds.Tables.Add(dtPorcentajes);
 
                         DataSet dsVentasIVA = objVentas.ReportePorcentajesIVA(GIdEmpresa, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasE);
-                        DataSet dsComprasIVA = objVentas.ReportePorcentajesIVA(GIdEmpresa, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasV);
+                        DataSet dsComprasIVA = objVentas.ReportePorcentajesIVA(GIdEmpresa, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasS);
                         DataSet dsGastosIVA = objVentas.ReportePorcentajesIVA(GIdEmpresa, FechaInicio(), FechaFin(), InfoCheques.clsInfoComprasVentas.Tipos.Gastos);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptPorcentajesIVA();
                         rptCrystal.OpenSubreport("SubRepVentas").SetDataSource(dsVentasIVA.Tables[0]);
