@@ -237,7 +237,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda fBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.De_Movimiento, InfoCheques.clsInfoCuentas.Estados.Todas));
+                frmBusqueda fBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Todas));
                 // The account type is set before the dialog is shown so the search can use it.
                 fBusqueda.TipoCuenta = InfoCheques.clsInfoCuentas.TiposCuenta.Asientos;
                 fBusqueda.ShowDialog();
@@ -257,7 +257,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda fBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.De_Movimiento, InfoCheques.clsInfoCuentas.Estados.Todas));
+                frmBusqueda fBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Todas));
                 // Same as for the payable account, with a different account type, before the
                 // dialog is shown.
                 fBusqueda.TipoCuenta = InfoCheques.clsInfoCuentas.TiposCuenta.cuentaCobrarPago;
@@ -412,7 +412,7 @@ namespace Cheques
             // Layaway records take a fixed credit limit from the global configuration and cannot
             // be edited. Otherwise, customers need the "fncCreditosClientes" sales permission to
             // edit it, and suppliers can always edit it.
-            if (int.Parse(cboTipo.Value.ToString()) == (int)clsInfoProveedores.TipoProveedor.Apartados)
+            if (int.Parse(cboTipo.Value.ToString()) == (int)clsInfoProveedores.Tipos.Apartado)
             {
                 txtLimiteCredito.Enabled = false;
                 // The limit comes from the global configuration, not from the record.
