@@ -83,3 +83,26 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- Los recibos de cosecha de los socios (frmTomateRecibo, rptTomateReciboSocio): lo cosechado por el socio cada día del
+-- rango (pIdSocio -1: todos) a los precios del recibo de ese día (TomateRecibo), con el monto de cada calidad.
+CREATE OR REPLACE PROCEDURE Proc_Reporte_TomateRecibo(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdSocio INT)
+BEGIN
+    SELECT c.IdSocio, s.Nombre, DATE(c.Fecha) AS Fecha, SUM(c.CantPrimera) AS CantPrimera, IFNULL(r.PrecioPrimera, 0) AS PrecioPrimera,
+           SUM(c.CantPrimera) * IFNULL(r.PrecioPrimera, 0) AS MontoPrimera, SUM(c.CantSegunda) AS CantSegunda,
+           IFNULL(r.PrecioSegunda, 0) AS PrecioSegunda, SUM(c.CantSegunda) * IFNULL(r.PrecioSegunda, 0) AS MontoSegunda,
+           SUM(c.CantTercera) AS CantTercera, IFNULL(r.PrecioTercera, 0) AS PrecioTercera, SUM(c.CantTercera) * IFNULL(r.PrecioTercera, 0) AS MontoTercera,
+           SUM(c.CantBolilla) AS CantBolilla, IFNULL(r.PrecioBolilla, 0) AS PrecioBolilla, SUM(c.CantBolilla) * IFNULL(r.PrecioBolilla, 0) AS MontoBolilla,
+           SUM(c.CantPrimera) * IFNULL(r.PrecioPrimera, 0) + SUM(c.CantSegunda) * IFNULL(r.PrecioSegunda, 0)
+               + SUM(c.CantTercera) * IFNULL(r.PrecioTercera, 0) + SUM(c.CantBolilla) * IFNULL(r.PrecioBolilla, 0) AS Total
+    FROM Cosecha c
+    LEFT JOIN TomateSocio s ON s.IdSocio = c.IdSocio AND s.IdEmpresa = c.IdEmpresa
+    LEFT JOIN TomateRecibo r ON r.IdEmpresa = c.IdEmpresa AND DATE(r.Fecha) = DATE(c.Fecha)
+    WHERE c.IdEmpresa = pIdEmpresa AND DATE(c.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin) AND (pIdSocio = -1 OR c.IdSocio = pIdSocio)
+    GROUP BY c.IdSocio, s.Nombre, DATE(c.Fecha), r.IdRecibo, r.PrecioPrimera, r.PrecioSegunda, r.PrecioTercera, r.PrecioBolilla
+    ORDER BY s.Nombre, Fecha;
+END //
+
+DELIMITER ;
