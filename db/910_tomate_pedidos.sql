@@ -1,5 +1,6 @@
 -- Pedidos de cosecha de tomate por cliente y día (clsInfoCosechaPedidos, DALCheques.clsCosechaPedidos) y la búsqueda
--- de clientes de la tableta: pantalla frmTabletCosecha, inicio de la máquina TOMATE (pestaña Pedidos).
+-- de clientes de la tableta: pantalla frmTabletCosecha, inicio de la máquina TOMATE (pestaña Pedidos); los recibos de los
+-- socios (frmTomateRecibo).
 USE Cheques;
 
 CREATE TABLE IF NOT EXISTS CosechaPedidos (
