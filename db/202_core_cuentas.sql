@@ -89,13 +89,20 @@ BEGIN
     ORDER BY c.CodigoCuenta;
 END //
 
--- pTipoCuenta = 5 (Todas), pIdCentroCosto vacío y pEstado = -1 (Todas) no filtran.
+-- pTipoCuenta: una naturaleza (0-4 Activo..Gasto, 6 Compras) filtra por ella; Auxiliar (9), DeDetalle (19),
+-- De_Movimiento (20), Detalle (21) y Movimiento (27) dan las cuentas de movimiento (sin cuentas hijas), como las que
+-- frmCuentasBancarias pide; cualquier otra clase (5 Todas, CuentasMayor, Asientos...) no filtra. pIdCentroCosto vacío
+-- y pEstado = -1 (Todas) no filtran.
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Cuentas(pIdEmpresa INT, pTipoCuenta TINYINT UNSIGNED, pIdCentroCosto VARCHAR(50), pEstado INT)
 BEGIN
     SELECT c.CodigoCuenta, CONCAT(REPEAT('    ', GREATEST(c.NivelCuenta - 1, 0)), c.NombreCuenta) AS NombreCuenta,
            fn_DescTipoCuenta(c.TipoCuenta) AS Tipo, c.NombreCuenta AS _NombreCuenta, c.TipoCuenta AS _TipoCuenta
     FROM Cuentas c
-    WHERE c.IdEmpresa = pIdEmpresa AND (pTipoCuenta = 5 OR c.TipoCuenta = pTipoCuenta)
+    WHERE c.IdEmpresa = pIdEmpresa
+      AND CASE WHEN pTipoCuenta IN (0, 1, 2, 3, 4, 6) THEN c.TipoCuenta = pTipoCuenta
+               WHEN pTipoCuenta IN (9, 19, 20, 21, 27) THEN NOT EXISTS (SELECT 1 FROM Cuentas h
+                    WHERE h.IdEmpresa = c.IdEmpresa AND h.CodigoPadre = c.CodigoCuenta)
+               ELSE TRUE END
       AND (IFNULL(pIdCentroCosto, '') = '' OR c.IdCentroCosto = pIdCentroCosto)
       AND (pEstado = -1 OR c.Estado = pEstado)
     ORDER BY c.CodigoCuenta;

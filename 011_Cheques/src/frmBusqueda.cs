@@ -805,6 +805,8 @@ namespace Cheques
                 cboTipoCuenta.Visible = true;
 
                 cboTipoCuenta.Value = (_TipoCuenta == InfoCheques.clsInfoCuentas.TiposCuenta.NA) ? -1 : (int)_TipoCuenta;
+                // A search class that isn't one of the combo's types (Detalle, Asientos, CuentasMayor...) shows them all.
+                if (cboTipoCuenta.SelectedRow == null) cboTipoCuenta.Value = -1;
             }
 
 

@@ -455,6 +455,15 @@ namespace Infragistics.Win.UltraWinGrid
         private void Dgv_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             var cell = CellAt(e.RowIndex, e.ColumnIndex);
+            // CellClickAction.RowSelect: a click on a cell picks its row, also when it is the active one (the view
+            // leaves the current row unselected then); the selection raises AfterSelectChange.
+            if (cell != null && dgv.SelectionMode == DataGridViewSelectionMode.FullRowSelect && !dgv.Rows[e.RowIndex].Selected
+                && (ModifierKeys & (Keys.Control | Keys.Shift)) == 0)
+            {
+                suppressSelect = true;
+                try { dgv.ClearSelection(); } finally { suppressSelect = false; }
+                dgv.Rows[e.RowIndex].Selected = true;
+            }
             if (cell != null) RaiseClickCell(cell);
         }
         private void Dgv_CellContentClick(object sender, DataGridViewCellEventArgs e)
