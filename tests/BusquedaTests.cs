@@ -258,5 +258,37 @@ namespace Tests
                 Limpiar(vPantalla);
             }
         }
+    
+        [Fact]
+        public void UnaBusquedaSinFilasSeCierraConEscape()
+        {
+            _Programa.Mensajes.Clear();
+            bool vCerrada = false, vAbierta = false;
+            DataRow vFila = null;
+            _Programa.Dialogo = pDialogo =>
+            {
+                if (!(pDialogo is frmBusquedaBlanco)) return false;
+                vAbierta = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(pDialogo, "dgBusqueda").Rows.Count == 0;
+                // Activated as the window manager gives it (not under Xvfb): the cursor goes to the first filter cell.
+                typeof(frmBusquedaBlanco).GetMethod("frmBusqueda_Activated", Privado).Invoke(pDialogo, new object[] { pDialogo, EventArgs.Empty });
+                Control vFoco = pDialogo;
+                while (vFoco is ContainerControl && ((ContainerControl)vFoco).ActiveControl != null) vFoco = ((ContainerControl)vFoco).ActiveControl;
+                Message vTecla = Message.Create(vFoco.Handle, 0x100, (IntPtr)Keys.Escape, IntPtr.Zero);
+                vFoco.PreProcessMessage(ref vTecla);
+                return true;
+            };
+            _Programa.Ejecutar(() =>
+            {
+                // The company has no customers: the search finds no row.
+                frmBusquedaBlanco vBusqueda = new frmBusquedaBlanco(frmBusquedaBlanco.TiposBusqueda.Clientes);
+                vBusqueda.ShowDialog();
+                vCerrada = true;
+                vFila = vBusqueda.FilaSeleccionada;
+            });
+            Assert.True(vAbierta);
+            Assert.True(vCerrada);
+            Assert.Null(vFila);
+            Assert.Empty(_Programa.Mensajes);
+        }
     }
 }

@@ -23,6 +23,10 @@ namespace Cheques
             Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator = ".";
             Thread.CurrentThread.CurrentCulture.NumberFormat.NumberGroupSeparator = ",";
 
+            // An error a screen's code leaves uncaught (a Load, a pick) is told and the program goes on, as the framework's
+            // own error window lets it on Windows; Mono's default ends the application (Application.Exit).
+            Application.ThreadException += (s, e) => new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error, e.Exception);
+
             bool isExe = false;
             Mutex mtx = new Mutex(true, "Cheques.exe", out isExe);
 

@@ -83,6 +83,13 @@ namespace Infragistics.Win.UltraWinGrid
             public GridView(UltraGrid owner) { this.owner = owner; DoubleBuffered = true; }
             protected override bool ProcessDialogKey(Keys keyData)
             {
+                // The real grid raises KeyDown for Escape in its editor before cancelling the edit (a search closes on it).
+                if (IsCurrentCellInEditMode && (keyData & Keys.KeyCode) == Keys.Escape)
+                {
+                    var k = new KeyEventArgs(keyData);
+                    owner.OnKeyDown(k);
+                    if (k.Handled || owner.IsDisposed) return true;
+                }
                 var m = owner.KeyActionMappings.Find(keyData & Keys.KeyCode, keyData & Keys.Modifiers);
                 if (m != null && owner.PerformAction(m.ActionCode)) return true;
                 return base.ProcessDialogKey(keyData);
@@ -699,7 +706,10 @@ namespace Infragistics.Win.UltraWinGrid
                     if (!RaiseBeforeExitEditMode(false)) return false;
                     return dgv.EndEdit();
                 case UltraGridAction.EnterEditMode:
-                    return cur != null && !cur.ReadOnly && dgv.BeginEdit(true);
+                    if (cur == null || cur.ReadOnly) return false;
+                    // the editor takes the focus, as the real grid's does (a search window's filter cell on opening)
+                    if (!dgv.ContainsFocus) dgv.Focus();
+                    return dgv.BeginEdit(true);
                 case UltraGridAction.CommitRow:
                 case UltraGridAction.Commit:
                     if (dgv.IsCurrentCellInEditMode) dgv.EndEdit();

@@ -96,7 +96,8 @@ namespace Infragistics.Win.UltraWinStatusBar
         protected override void OnMouseClick(MouseEventArgs e)
         {
             base.OnMouseClick(e);
-            foreach (var kv in rects)
+            // A copy: the handler may close the screen or repaint the bar, which refills rects.
+            foreach (var kv in rects.ToArray())
             {
                 if (!kv.Key.Contains(e.Location) || !kv.Value.Enabled || !Enabled) continue;
                 if ((kv.Value.Style == PanelStyle.Button || kv.Value.Style == PanelStyle.StatusBarButton) && ButtonClick != null) ButtonClick(this, new PanelEventArgs(kv.Value));
