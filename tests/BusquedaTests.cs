@@ -290,5 +290,52 @@ namespace Tests
             Assert.Null(vFila);
             Assert.Empty(_Programa.Mensajes);
         }
+    
+        /// <summary>
+        /// The article search of a sale (V_Buscar_ArticulosProdTerminadoActivos, db/990): a word typed in the filter
+        /// row and Enter list the company's active article the test saved through the business layer; Enter on it
+        /// picks it.
+        /// </summary>
+        [Fact]
+        public void LaBusquedaDeArticulosDeUnaVentaDaElArticuloGuardado()
+        {
+            clsInfoArticulos vArticulo = new clsInfoArticulos(IdEmpresa, "¢");
+            vArticulo.Codigo = "TOR-9420";
+            vArticulo.Descripcion = "TORNILLO DE BUSQUEDA";
+            new clsArticulos().InsertarArticulos(vArticulo, "busq9420", "");
+            try
+            {
+                _Programa.Mensajes.Clear();
+                int vFilas = -1;
+                DataRow vFila = null;
+                _Programa.Dialogo = pDialogo =>
+                {
+                    if (!(pDialogo is frmBusquedaBlanco)) return false;
+                    Infragistics.Win.UltraWinGrid.UltraGrid vFiltros = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(pDialogo, "dgFiltros");
+                    vFiltros.Rows[0].Cells["Descripcion"].Value = "tornillo busqueda";
+                    typeof(frmBusquedaBlanco).GetMethod("dgFiltros_KeyUp", Privado).Invoke(pDialogo, new object[] { vFiltros, new KeyEventArgs(Keys.Enter) });
+                    Infragistics.Win.UltraWinGrid.UltraGrid vLista = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(pDialogo, "dgBusqueda");
+                    vFilas = vLista.Rows.Count;
+                    if (vFilas == 0) { pDialogo.Close(); return true; }
+                    vLista.ActiveRow = vLista.Rows[0];
+                    typeof(frmBusquedaBlanco).GetMethod("dgBusqueda_KeyUp", Privado).Invoke(pDialogo, new object[] { vLista, new KeyEventArgs(Keys.Enter) });
+                    return true;
+                };
+                _Programa.Ejecutar(() =>
+                {
+                    frmBusquedaBlanco vBusqueda = new frmBusquedaBlanco(frmBusquedaBlanco.TiposBusqueda.ArticulosProdTerminadoActivos, null, "", "", false);
+                    vBusqueda.ShowDialog();
+                    vFila = vBusqueda.FilaSeleccionada;
+                });
+                Assert.True(_Programa.Mensajes.Count == 0, string.Join(" | ", _Programa.Mensajes));
+                Assert.Equal(1, vFilas);
+                Assert.Equal(vArticulo.IdArticulo, Convert.ToInt64(vFila["_Codigo"]));
+                Assert.Equal("TOR-9420", vFila["Codigo"]);
+            }
+            finally
+            {
+                new clsArticulos().EliminarArticulos(vArticulo.IdArticulo, IdEmpresa);
+            }
+        }
     }
 }
