@@ -39,17 +39,19 @@ CREATE OR REPLACE VIEW V_Buscar_Clientes AS
 CREATE OR REPLACE VIEW V_Buscar_ClientesActivos AS
     SELECT * FROM V_Buscar_Clientes WHERE _Estado = 0;
 
+-- _Estado: el combo de estado de la búsqueda filtra " AND [_Estado] = 1" (activo) o 0 (inactivo).
 CREATE OR REPLACE VIEW V_Buscar_Empleados AS
     SELECT e.IdEmpleado AS _Codigo, e.Codigo, CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS Nombre,
-           e.Cedula, e.Activo AS _Activo, e.IdEmpresa AS _IdEmpresa
+           e.Cedula, e.Activo AS _Activo, e.Activo AS _Estado, e.IdEmpresa AS _IdEmpresa
     FROM Empleados e;
 
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Ejecutar(pTabla VARCHAR(100), pIdEmpresa INT, pFiltros VARCHAR(4000))
 BEGIN
+    -- A date typed in a date column's filter comes as SQL Server's CONVERT(DATE,[Col]): MariaDB's DATE(`Col`).
     SET @vSql = CONCAT('SELECT * FROM `', REPLACE(pTabla, '`', ''), '` WHERE _IdEmpresa = ?',
-                       REPLACE(REPLACE(IFNULL(pFiltros, ''), '[', '`'), ']', '`'));
+                       REPLACE(REPLACE(REPLACE(IFNULL(pFiltros, ''), 'CONVERT(DATE,[', 'DATE(['), '[', '`'), ']', '`'));
     SET @vIdEmpresa = pIdEmpresa;
     PREPARE vConsulta FROM @vSql;
     EXECUTE vConsulta USING @vIdEmpresa;
