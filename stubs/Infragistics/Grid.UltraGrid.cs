@@ -83,6 +83,13 @@ namespace Infragistics.Win.UltraWinGrid
             public GridView(UltraGrid owner) { this.owner = owner; DoubleBuffered = true; }
             protected override bool ProcessDialogKey(Keys keyData)
             {
+                // The real grid raises KeyDown for Escape in its editor before cancelling the edit (a search closes on it).
+                if (IsCurrentCellInEditMode && (keyData & Keys.KeyCode) == Keys.Escape)
+                {
+                    var k = new KeyEventArgs(keyData);
+                    owner.OnKeyDown(k);
+                    if (k.Handled || owner.IsDisposed) return true;
+                }
                 var m = owner.KeyActionMappings.Find(keyData & Keys.KeyCode, keyData & Keys.Modifiers);
                 if (m != null && owner.PerformAction(m.ActionCode)) return true;
                 return base.ProcessDialogKey(keyData);
@@ -455,6 +462,15 @@ namespace Infragistics.Win.UltraWinGrid
         private void Dgv_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             var cell = CellAt(e.RowIndex, e.ColumnIndex);
+            // CellClickAction.RowSelect: a click on a cell picks its row, also when it is the active one (the view
+            // leaves the current row unselected then); the selection raises AfterSelectChange.
+            if (cell != null && dgv.SelectionMode == DataGridViewSelectionMode.FullRowSelect && !dgv.Rows[e.RowIndex].Selected
+                && (ModifierKeys & (Keys.Control | Keys.Shift)) == 0)
+            {
+                suppressSelect = true;
+                try { dgv.ClearSelection(); } finally { suppressSelect = false; }
+                dgv.Rows[e.RowIndex].Selected = true;
+            }
             if (cell != null) RaiseClickCell(cell);
         }
         private void Dgv_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -690,7 +706,10 @@ namespace Infragistics.Win.UltraWinGrid
                     if (!RaiseBeforeExitEditMode(false)) return false;
                     return dgv.EndEdit();
                 case UltraGridAction.EnterEditMode:
-                    return cur != null && !cur.ReadOnly && dgv.BeginEdit(true);
+                    if (cur == null || cur.ReadOnly) return false;
+                    // the editor takes the focus, as the real grid's does (a search window's filter cell on opening)
+                    if (!dgv.ContainsFocus) dgv.Focus();
+                    return dgv.BeginEdit(true);
                 case UltraGridAction.CommitRow:
                 case UltraGridAction.Commit:
                     if (dgv.IsCurrentCellInEditMode) dgv.EndEdit();
