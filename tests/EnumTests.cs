@@ -264,7 +264,7 @@ namespace Tests
             {
                 List<string> vMensajes = ConMensajes(() =>
                 {
-                    foreach (object[] vCliente in new[] { new object[] { 1, "01-0999-0777", "Ana Mora Soto" }, new object[] { 2, "3-101-944777", "Servicios Del Valle" } })
+                    foreach (object[] vCliente in new[] { new object[] { 1, "01-0999-0777", "Ana Mora Soto" }, new object[] { 2, "3101944777", "Servicios Del Valle" } })
                         using (frmProveedores f = new frmProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, false, false))
                         {
                             f.Show();
