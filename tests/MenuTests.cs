@@ -37,7 +37,8 @@ namespace Tests
         public ProgramaAbierto()
         {
             clsEmpresas empresas = new clsEmpresas();
-            _IdEmpresa = empresas.ObtenerSiguienteIdEmpresa();
+            // Above the fixed companies the other tests use (9001-9800), so the screens' catalogue rows never meet theirs.
+            _IdEmpresa = Math.Max(empresas.ObtenerSiguienteIdEmpresa(), 9900);
             _Usuario = "menu" + _IdEmpresa;
             clsInfoEmpresa info = new clsInfoEmpresa(_IdEmpresa, "EMPRESA DEL MENU", "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
                 clsInfoEmpresa.Estados.Activa, "menu@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-123123",
