@@ -878,7 +878,7 @@ namespace Cheques
                     {
                         case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.CuentaContable:
                             frmBusqueda objBusq = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa,
-                                                  InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Todas));
+                                                  InfoCheques.clsInfoCuentas.TiposCuenta.Movimiento, InfoCheques.clsInfoCuentas.Estados.Todas));
                             objBusq.ProtegerCuentasContables = false;
                             objBusq.ShowDialog();
                             if (objBusq.FilaSeleccionada != null)

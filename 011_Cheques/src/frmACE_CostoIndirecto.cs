@@ -163,7 +163,7 @@ namespace Cheques
             try
             {
                 // The lookup only offers active movement accounts of the current company.
-                frmBusqueda findTemporal = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Activa));
+                frmBusqueda findTemporal = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Movimiento, InfoCheques.clsInfoCuentas.Estados.Activa));
                 findTemporal.TipoCuenta = InfoCheques.clsInfoCuentas.TiposCuenta.Cambio_Status;
                 findTemporal.ShowDialog();
                 //************Si se seleccionó fila de la grilla de busqueda asigna datos a variables públicas

@@ -160,7 +160,7 @@ namespace Cheques
             try
             {
                 // The search lists only active movement accounts of the current company.
-                frmBusqueda Busqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Activa));
+                frmBusqueda Busqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Movimiento, InfoCheques.clsInfoCuentas.Estados.Activa));
                 Busqueda.ShowDialog();
 
                 if (Busqueda.FilaSeleccionada !=null)
@@ -203,7 +203,7 @@ namespace Cheques
                     }
                     else
                     {
-                        frmBusqueda Busqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Activa));
+                        frmBusqueda Busqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Movimiento, InfoCheques.clsInfoCuentas.Estados.Activa));
                         Busqueda.ShowDialog();
 
                         if (Busqueda.FilaSeleccionada != null)

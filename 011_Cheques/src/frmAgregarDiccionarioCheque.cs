@@ -296,7 +296,7 @@ namespace Cheques
                 if (pCelda.Column.Key == "CodigoCuenta")
                 {
                     frmBusqueda frm = new frmBusqueda("Cuentas Contables",
-                       new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, clsInfoCuentas.Estados.Activa));
+                       new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Movimiento, clsInfoCuentas.Estados.Activa));
                     frm.ShowDialog();
                     if (frm.FilaSeleccionada != null)
                     {
@@ -421,7 +421,7 @@ namespace Cheques
                     else 
                     {
                         frmBusqueda frm = new frmBusqueda("Cuentas Contables",
-                       new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, clsInfoCuentas.Estados.Activa));
+                       new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Movimiento, clsInfoCuentas.Estados.Activa));
                         // Search starts on the second column, using the typed code as the search
                         // word.
                         frm.ActiveCellIndex =1;

@@ -850,7 +850,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda pBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas,
+                frmBusqueda pBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle,
                     clsInfoCuentas.Estados.Activa));
                 pBusqueda.ShowDialog();
                 if (pBusqueda.FilaSeleccionada != null)
@@ -1181,7 +1181,7 @@ namespace Cheques
                         drNewDet["NumeroDocumento"] = row.Cells[2].Value != null ? row.Cells[2].Value.ToString().Trim() : "";
                         // An account that is not found gets type -1, and ValidarCuentasExisten
                         // reports it after the load.
-                        drNewDet["TipoCuenta"] = row.Cells[0].Value != null ? CargarTipoCuenta(row.Cells[0].Value.ToString().Trim()) : (int)clsInfoCuentas.TiposCuenta.Todas;
+                        drNewDet["TipoCuenta"] = row.Cells[0].Value != null ? CargarTipoCuenta(row.Cells[0].Value.ToString().Trim()) : (int)clsInfoCuentas.TiposCuenta.Detalle;
                         
                         // A non-numeric amount stops the whole import before the grid is touched,
                         // so the rows already on screen stay.
@@ -1269,7 +1269,7 @@ namespace Cheques
 
         private int CargarTipoCuenta(string pCodigoCuenta)
         {
-             InfoCheques.clsInfoCuentas.TiposCuenta tipoCuenta = InfoCheques.clsInfoCuentas.TiposCuenta.Todas;
+             InfoCheques.clsInfoCuentas.TiposCuenta tipoCuenta = InfoCheques.clsInfoCuentas.TiposCuenta.Detalle;
              BLLCheques.clsCuentas pCuenta = new BLLCheques.clsCuentas();
              InfoCheques.clsInfoCuentas iCuenta = pCuenta.CargarCuenta(pCodigoCuenta,GIdEmpresa);
              if (iCuenta != null) // si la cuenta no existe se devuelve -1 y será advertida por ValidarCuentasExisten.
@@ -1859,7 +1859,7 @@ namespace Cheques
                             // An unknown account opens the search filtered by what was typed.
                             // Cancelling clears the whole row.
                             frmBusqueda pFormBusqueda = new frmBusqueda("Cuentas Contables",
-                                new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Activa));
+                                new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, InfoCheques.clsInfoCuentas.Estados.Activa));
                             pFormBusqueda.ActiveCellIndex = 1;
                             pFormBusqueda.PalabraBusqueda = CuentaMascara;
                             pFormBusqueda.ShowDialog();

@@ -92,9 +92,10 @@ namespace Cheques
         /// </summary>
         private void BusquedaCuentaContable(txtTextEditor pCrtTexto)
         {
-            // The active accounts of the current company are offered (db/ filters only by the five
-            // account types, or none), so the picker cannot put an inactive account into any role.
-            frmBusqueda frmBuscar = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Activa));
+            // Only accounts of the movement type that are active and belong to the current company
+            // are offered. This means the picker cannot put a summary or inactive account into any
+            // role.
+            frmBusqueda frmBuscar = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Movimiento, InfoCheques.clsInfoCuentas.Estados.Activa));
             // Protection is turned off explicitly for this search, so the account list is not
             // restricted by that flag here.
             frmBuscar.ProtegerCuentasContables = false;

@@ -382,7 +382,7 @@ namespace Cheques
 		{
 			try
 			{
-				frmBusqueda Frm = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, clsInfoCuentas.Estados.Activa));
+				frmBusqueda Frm = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, clsInfoCuentas.Estados.Activa));
 				Frm.ShowDialog();
 
 				if (Frm.FilaSeleccionada != null)

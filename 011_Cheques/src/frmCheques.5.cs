@@ -424,7 +424,7 @@ namespace Cheques
                             // receive an account that accepts entries.
                             frmBusqueda BuscarForm = new frmBusqueda("Cuentas Contables",
                                                                      new clsCuentas().BusquedaCuentas(this.GIdEmpresa,
-                                                                     InfoCheques.clsInfoCuentas.TiposCuenta.Todas,
+                                                                     InfoCheques.clsInfoCuentas.TiposCuenta.Movimiento,
                                                                      InfoCheques.clsInfoCuentas.Estados.Activa));
                             BuscarForm.ActiveCellIndex = 1;
                             BuscarForm.PalabraBusqueda = codigo;

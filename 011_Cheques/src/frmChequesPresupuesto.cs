@@ -1445,7 +1445,7 @@ namespace Cheques
             {
                 BLLCheques.clsCuentas Cuentas = new BLLCheques.clsCuentas();
                 //Muestra la venta de busqueda
-                frmBusqueda Busqueda = new frmBusqueda("Cuentas Contables", Cuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Activa));
+                frmBusqueda Busqueda = new frmBusqueda("Cuentas Contables", Cuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, InfoCheques.clsInfoCuentas.Estados.Activa));
                 Busqueda.ShowDialog();
                 if (Busqueda.FilaSeleccionada != null)
                 {

@@ -231,7 +231,7 @@ namespace Cheques
                 if (pCelda.Column.Key == "CodigoCuenta")
                 {
                     // The search offers only active detail accounts of the current company.
-                    frmBusqueda myfrmBus = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Activa));
+                    frmBusqueda myfrmBus = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, InfoCheques.clsInfoCuentas.Estados.Activa));
                     myfrmBus.ShowDialog();
                     // If the dialog closes without a selection, FilaSeleccionada is null and the
                     // row is left as it was.

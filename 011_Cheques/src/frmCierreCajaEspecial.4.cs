@@ -442,7 +442,7 @@ namespace Cheques
                         else
                         {
                             frmBusqueda myFrmBusqueda = null;
-                            myFrmBusqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, clsInfoCuentas.Estados.Activa));
+                            myFrmBusqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, clsInfoCuentas.Estados.Activa));
                             myFrmBusqueda.ActiveCellIndex = 1;
                             myFrmBusqueda.PalabraBusqueda = lcodigo;
                             myFrmBusqueda.ShowDialog();

@@ -40,7 +40,7 @@ namespace Cheques
 
             if (pCelda.Column.Key == "CodigoCuenta")
             {
-                frmBusqueda Buscar = clsDatosGlobales.GConf.HabilitarProyectos ? new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Activa)) : new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
+                frmBusqueda Buscar = clsDatosGlobales.GConf.HabilitarProyectos ? new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, InfoCheques.clsInfoCuentas.Estados.Activa)) : new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
 
                 Buscar.ShowDialog();
                 if (Buscar.FilaSeleccionada != null)
@@ -52,10 +52,10 @@ namespace Cheques
             }
             else if (pCelda.Column.Key == "CtaPresupuesto")
             {
-                frmBusqueda Buscar = clsDatosGlobales.GConf.HabilitarProyectos ? new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Activa)) : new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
+                frmBusqueda Buscar = clsDatosGlobales.GConf.HabilitarProyectos ? new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, InfoCheques.clsInfoCuentas.Estados.Activa)) : new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
                 // Liquidations restrict the budget account search to result accounts; other types
                 // use detail accounts.
-                clsInfoCuentas.TiposCuenta Tipo = _TipoCV == clsInfoComprasVentas.Tipos.Liquidacion ? clsInfoCuentas.TiposCuenta.Resultado : clsInfoCuentas.TiposCuenta.Todas;
+                clsInfoCuentas.TiposCuenta Tipo = _TipoCV == clsInfoComprasVentas.Tipos.Liquidacion ? clsInfoCuentas.TiposCuenta.Resultado : clsInfoCuentas.TiposCuenta.Detalle;
                 Buscar.TipoCuenta = Tipo;
                 Buscar.ShowDialog();
                 if (Buscar.FilaSeleccionada != null)
@@ -459,7 +459,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda Buscar = new frmBusqueda("Cuentas", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Activa));
+                frmBusqueda Buscar = new frmBusqueda("Cuentas", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, InfoCheques.clsInfoCuentas.Estados.Activa));
                 Buscar.ShowDialog();
                 if (Buscar.FilaSeleccionada != null)
                 {
@@ -516,10 +516,10 @@ namespace Cheques
 
             frmBusqueda Buscar;
             if (clsDatosGlobales.GConf.HabilitarProyectos)
-                Buscar = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Activa));
+                Buscar = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, InfoCheques.clsInfoCuentas.Estados.Activa));
             else
             {
-                Buscar = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
+                Buscar = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, cboCentroCosto.Value.ToString(), InfoCheques.clsInfoCuentas.Estados.Activa));
                 // The liquidation restriction to result accounts applies only on the cost-centre
                 // search path.
                 if (_TipoCV == clsInfoComprasVentas.Tipos.Liquidacion)

@@ -92,7 +92,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda Consulta = new frmBusqueda("Cuentas", (new BLLCheques.clsCuentas()).BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Todas));
+                frmBusqueda Consulta = new frmBusqueda("Cuentas", (new BLLCheques.clsCuentas()).BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, InfoCheques.clsInfoCuentas.Estados.Todas));
                 Consulta.ShowDialog();
                 if (Consulta.FilaSeleccionada != null)
                 {

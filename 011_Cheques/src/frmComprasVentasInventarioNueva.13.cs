@@ -383,7 +383,7 @@ namespace Cheques
 		{
 			try
 			{
-				frmBusqueda frm = new frmBusqueda("Cuentas", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Activa));
+				frmBusqueda frm = new frmBusqueda("Cuentas", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Auxiliar, InfoCheques.clsInfoCuentas.Estados.Activa));
 				frm.ShowDialog();
 
 				if (frm.FilaSeleccionada != null)

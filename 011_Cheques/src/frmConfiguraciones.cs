@@ -433,7 +433,7 @@ namespace Cheques
                     //'Si es cuenta contable
                     if (int.Parse(e.Cell.Row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.CuentaContable)
                     {
-                        busqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, clsInfoCuentas.Estados.Activa));
+                        busqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Movimiento, clsInfoCuentas.Estados.Activa));
 
                         busqueda.ShowDialog();
                         if (busqueda.FilaSeleccionada != null)

@@ -386,7 +386,7 @@ namespace Cheques
                 //Busca las cuentas con de tipo Auxiliar
                 clsCuentas cCuentas = new clsCuentas();
                 // Only auxiliary-type ledger accounts, in any state, are offered.
-                frmBusqueda Consulta = new frmBusqueda("Cuentas Contables", cCuentas.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, clsInfoCuentas.Estados.Todas));
+                frmBusqueda Consulta = new frmBusqueda("Cuentas Contables", cCuentas.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Auxiliar, clsInfoCuentas.Estados.Todas));
                 Consulta.ShowDialog();
 
                 if (Consulta.FilaSeleccionada != null)

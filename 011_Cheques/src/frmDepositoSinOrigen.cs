@@ -224,7 +224,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsCuentas _LogicaCuentas = new BLLCheques.clsCuentas();
-                DataSet Tabla = _LogicaCuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, _InfoPantallaDeposito.IdCentroCosto, InfoCheques.clsInfoCuentas.Estados.Activa);
+                DataSet Tabla = _LogicaCuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Movimiento, _InfoPantallaDeposito.IdCentroCosto, InfoCheques.clsInfoCuentas.Estados.Activa);
                 frmBusqueda Frm = new frmBusqueda("Cuentas", Tabla);
                 Frm.ShowDialog();
 

@@ -340,13 +340,13 @@ namespace Cheques
                         // centre and then narrows to expense or income accounts.
                         if (clsDatosGlobales.GConf.HabilitarProyectos)
                         {
-                            oBusqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, clsInfoCuentas.Estados.Activa));
+                            oBusqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, clsInfoCuentas.Estados.Activa));
                         }
                         else
                         {
                             oBusqueda = new frmBusqueda("Cuentas Contables",
-                                                new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Activa));
-                            clsInfoCuentas.TiposCuenta nTipoCuenta = _Tipo == clsInfoComprasVentas.Tipos.Gastos ? clsInfoCuentas.TiposCuenta.DETALLE_GASTOS : _ManejoIngresosClientes ? clsInfoCuentas.TiposCuenta.Ingreso : clsInfoCuentas.TiposCuenta.Todas;
+                                                new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Activa));
+                            clsInfoCuentas.TiposCuenta nTipoCuenta = _Tipo == clsInfoComprasVentas.Tipos.Gastos ? clsInfoCuentas.TiposCuenta.DETALLE_GASTOS : _ManejoIngresosClientes ? clsInfoCuentas.TiposCuenta.Ingreso : clsInfoCuentas.TiposCuenta.Detalle;
                             oBusqueda.TipoCuenta = nTipoCuenta;
                         }
                     }
@@ -390,13 +390,13 @@ namespace Cheques
                     frmBusqueda oBusqueda;
                     if (clsDatosGlobales.GConf.HabilitarProyectos)
                     {
-                        oBusqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, clsInfoCuentas.Estados.Activa));
+                        oBusqueda = new frmBusqueda("Cuentas Contables", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, clsInfoCuentas.Estados.Activa));
                     }
                     else
                     {
                         oBusqueda = new frmBusqueda("Cuentas Contables",
-                                            new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Activa));
-                        clsInfoCuentas.TiposCuenta nTipoCuenta = _Tipo == clsInfoComprasVentas.Tipos.Gastos ? clsInfoCuentas.TiposCuenta.DETALLE_GASTOS : _ManejoIngresosClientes ? clsInfoCuentas.TiposCuenta.Ingreso : clsInfoCuentas.TiposCuenta.Todas;
+                                            new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Activa));
+                        clsInfoCuentas.TiposCuenta nTipoCuenta = _Tipo == clsInfoComprasVentas.Tipos.Gastos ? clsInfoCuentas.TiposCuenta.DETALLE_GASTOS : _ManejoIngresosClientes ? clsInfoCuentas.TiposCuenta.Ingreso : clsInfoCuentas.TiposCuenta.Detalle;
                         oBusqueda.TipoCuenta = nTipoCuenta;
                     }
                     oBusqueda.ShowDialog();

@@ -401,7 +401,7 @@ namespace Cheques
         {
             try
             {
-                DataSet dt = new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Activa);
+                DataSet dt = new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Movimiento, InfoCheques.clsInfoCuentas.Estados.Activa);
                 frmBusqueda fBuscar = new frmBusqueda("Cuentas Contables", dt);
                 fBuscar.ShowDialog();
                 if (fBuscar.FilaSeleccionada != null)

@@ -390,7 +390,7 @@ namespace Cheques
             {
                 // Lists only active detail accounts, so a summary account can never be picked as a
                 // filter.
-                frmBusqueda fBusquedas = new frmBusqueda("Cuentas", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, clsInfoCuentas.Estados.Activa));
+                frmBusqueda fBusquedas = new frmBusqueda("Cuentas", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, clsInfoCuentas.Estados.Activa));
                 fBusquedas.ShowDialog();
 
                 if (fBusquedas.FilaSeleccionada != null)

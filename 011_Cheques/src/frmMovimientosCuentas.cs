@@ -148,7 +148,7 @@ namespace Cheques
             try
             {
                 // Only active accounts of the movement type are offered for selection.
-                frmBusqueda Busqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, clsInfoCuentas.Estados.Activa));
+                frmBusqueda Busqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Movimiento, clsInfoCuentas.Estados.Activa));
                 Busqueda.ShowDialog();
                 if (Busqueda.FilaSeleccionada != null)
                 {

@@ -143,7 +143,7 @@ namespace Cheques
                 clsCuentas CtaBLL = new clsCuentas();
                 Cheques.frmBusqueda Frm;
                 if(!pEfectivo)
-                    Frm = new frmBusqueda("Cuentas", CtaBLL.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Todas, clsInfoCuentas.Estados.Activa));
+                    Frm = new frmBusqueda("Cuentas", CtaBLL.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Detalle, clsInfoCuentas.Estados.Activa));
                 else
                     Frm = new frmBusqueda("Cuentas", CtaBLL.BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Convencional, clsInfoCuentas.Estados.Activa));
                 Frm.ShowDialog();

@@ -213,7 +213,7 @@ namespace Cheques
                 BLLCheques.clsCuentas _BLLCuentas = new BLLCheques.clsCuentas();
                 // For the cash field the search lists detail-type accounts; otherwise it lists
                 // asset-type accounts, both limited to active accounts.
-                frmBusqueda _FrmBusq = new frmBusqueda("Cuentas", _BLLCuentas.BusquedaCuentas(GIdEmpresa, pContado ? clsInfoCuentas.TiposCuenta.Todas : clsInfoCuentas.TiposCuenta.Activo, clsInfoCuentas.Estados.Activa));
+                frmBusqueda _FrmBusq = new frmBusqueda("Cuentas", _BLLCuentas.BusquedaCuentas(GIdEmpresa, pContado ? clsInfoCuentas.TiposCuenta.Detalle : clsInfoCuentas.TiposCuenta.Activo, clsInfoCuentas.Estados.Activa));
                 _FrmBusq.ShowDialog();
                 if (_FrmBusq.FilaSeleccionada != null)
                 {

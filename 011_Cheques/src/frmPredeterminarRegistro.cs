@@ -434,7 +434,7 @@ namespace Cheques
                 // Otherwise the list is filtered by the selected cost centre and limited to detail
                 // accounts.
                 vfrmBusquedaCuentas = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Gasto,cboCentroCosto.Value.ToString(), clsInfoCuentas.Estados.Todas));
-                vfrmBusquedaCuentas.TipoCuenta = clsInfoCuentas.TiposCuenta.Todas;
+                vfrmBusquedaCuentas.TipoCuenta = clsInfoCuentas.TiposCuenta.Detalle;
             }
 
             

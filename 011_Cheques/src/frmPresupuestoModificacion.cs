@@ -703,7 +703,7 @@ namespace Cheques
                 Cheques.frmBusqueda vReceptor = new
                     Cheques.frmBusqueda("Cuentas Contables",
                     vCuentaBLL.BusquedaCuentas(GIdEmpresa,
-                    clsInfoCuentas.TiposCuenta.Todas, clsInfoCuentas.Estados.Todas));
+                    clsInfoCuentas.TiposCuenta.DeDetalle, clsInfoCuentas.Estados.Todas));
 
                 vReceptor.ShowDialog();
                 if (vReceptor.FilaSeleccionada != null)
@@ -1404,7 +1404,7 @@ namespace Cheques
                             Cheques.frmBusqueda vReceptor = new
                                  Cheques.frmBusqueda("Cuentas Contables",
                                  new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa,
-                                 clsInfoCuentas.TiposCuenta.Todas, clsInfoCuentas.Estados.Todas));
+                                 clsInfoCuentas.TiposCuenta.DeDetalle, clsInfoCuentas.Estados.Todas));
 
                             // The search dialog opens prefilled with the typed text, starting on
                             // the column at index 1. If the user cancels, the row's values are

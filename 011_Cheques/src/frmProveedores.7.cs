@@ -237,7 +237,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda fBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Todas));
+                frmBusqueda fBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.De_Movimiento, InfoCheques.clsInfoCuentas.Estados.Todas));
                 // The account type is set before the dialog is shown so the search can use it.
                 fBusqueda.TipoCuenta = InfoCheques.clsInfoCuentas.TiposCuenta.Asientos;
                 fBusqueda.ShowDialog();
@@ -257,7 +257,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda fBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Todas));
+                frmBusqueda fBusqueda = new frmBusqueda("Cuentas Contables", new BLLCheques.clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.De_Movimiento, InfoCheques.clsInfoCuentas.Estados.Todas));
                 // Same as for the payable account, with a different account type, before the
                 // dialog is shown.
                 fBusqueda.TipoCuenta = InfoCheques.clsInfoCuentas.TiposCuenta.cuentaCobrarPago;

@@ -668,7 +668,7 @@ namespace Cheques
             {
                 // Only active accounts of the movement type for the current company can be chosen.
                 // The code is stored alone, while the box shows "code / name".
-                frmBusqueda form = new frmBusqueda("Cuentas", new BLLCheques.clsCuentas().BusquedaCuentas(this.GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Activa));
+                frmBusqueda form = new frmBusqueda("Cuentas", new BLLCheques.clsCuentas().BusquedaCuentas(this.GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Movimiento, InfoCheques.clsInfoCuentas.Estados.Activa));
                 form.ShowDialog();
 
                 if (form.FilaSeleccionada != null)

@@ -237,7 +237,7 @@ namespace Cheques
             // Only active detail accounts are offered, so the saved code always comes from that
             // filtered list.
             var busqueda = new frmBusqueda("Cuentas Contables",
-                new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Todas, InfoCheques.clsInfoCuentas.Estados.Activa));
+                new clsCuentas().BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Detalle, InfoCheques.clsInfoCuentas.Estados.Activa));
             busqueda.ShowDialog();
             if (busqueda.FilaSeleccionada != null)
             {
