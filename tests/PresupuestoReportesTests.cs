@@ -206,5 +206,56 @@ namespace Tests
             Assert.Equal(7000, Convert.ToDouble(vModificacion["SaldoFinal"]), 2);
             Assert.Empty(vModificaciones.ReporteControlPresupuestoModificacion(IdEmpresa, InicioMes.AddYears(-1), InicioMes.AddDays(-1)).Tables[0].Rows);
         }
+
+        [Fact]
+        public void LosReportesDePresupuestoDeFrmReportesSalenEnElVisor()
+        {
+            const int IdEmpresa = 9524;
+            clsInfoEmpresa vEmpresa = Empresa(IdEmpresa);
+            Datos vDatos = Entrar(IdEmpresa);
+            // frmReportes muestra solo los reportes habilitados y dados al rol 1 de supervisor.
+            string[] vReportes = { "nInformePresupuestoIngresos", "nMovimientosCuentasIngresos", "nMovimientosCuentasEgresos",
+                "nGraficoPresupuestoIngresos", "nPrePlanillaPago", "nInformeFinanciero", "nModificacionPresupuestaria", "nPresupuestoMensual",
+                "nResumenGastosPresupuesto" };
+            foreach (string vNodo in vReportes.Concat(new[] { "nPresupuestos", "nGastos" }))
+            {
+                new clsPermisos().InsertarPermisos(new clsInfoPermisos { KeyControl = vNodo, Tipo = 1, Descripcion = vNodo, Acceso = true });
+                new clsRoles().InsertarPermiso(vNodo, 1);
+            }
+            clsParamsEquipo.CargarParametrosEquipo();
+            clsDatosGlobales.GUsuario = "supervisor";
+            clsDatosGlobales.GIdEmpresa = IdEmpresa;
+            clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(IdEmpresa);
+            clsDatosGlobales.GInfoEmpresa = vEmpresa;
+            Dictionary<string, DataTable> vDatosVisor = new Dictionary<string, DataTable>();
+            var vMensajes = ChequesTests.ConMensajes(() =>
+            {
+                using (frmReportes vPantalla = new frmReportes())
+                {
+                    vPantalla.Show();
+                    var vArbol = (Infragistics.Win.UltraWinTree.UltraTree)typeof(frmReportes).GetField("tvReportes", Privado).GetValue(vPantalla);
+                    var vBarra = (Infragistics.Win.UltraWinStatusBar.UltraStatusBar)typeof(frmReportes).GetField("stbAcciones", Privado).GetValue(vPantalla);
+                    foreach (string vNodo in vReportes)
+                    {
+                        vArbol.GetNodeByKey(vNodo).Selected = true;
+                        // Los filtros como los elige el usuario: el tipo de presupuesto y la cuenta bancaria de la planilla.
+                        ((Infragistics.Win.UltraWinGrid.UltraCombo)typeof(frmReportes).GetField("cboTipoPresupuesto", Privado).GetValue(vPantalla)).Value = vDatos.IdTipo;
+                        ((Control)typeof(frmReportes).GetField("txtCuentaBancaria", Privado).GetValue(vPantalla)).Text = "100-" + IdEmpresa;
+                        typeof(frmReportes).GetField("_CuentaBancaria", Privado).SetValue(vPantalla, "100-" + IdEmpresa);
+                        typeof(frmReportes).GetMethod("stbAcciones_ButtonClick", Privado).Invoke(vPantalla,
+                            new object[] { vBarra, new Infragistics.Win.UltraWinStatusBar.PanelEventArgs(vBarra.Panels["Imprimir"]) });
+                        frmReporteVisor vVisor = Application.OpenForms.OfType<frmReporteVisor>().SingleOrDefault();
+                        if (vVisor == null) continue;
+                        vDatosVisor[vNodo] = ((DataSet)typeof(frmReporteVisor).GetField("_Datos", Privado).GetValue(vVisor)).Tables[0];
+                        vVisor.Close();
+                    }
+                    vPantalla.Close();
+                }
+            });
+            Assert.Empty(vMensajes);
+            Assert.Equal(vReportes, vDatosVisor.Keys);
+            Assert.Equal(new[] { 6000d, 7000d, 4500d }, vDatosVisor["nMovimientosCuentasEgresos"].Rows.Cast<DataRow>().Select(f => Convert.ToDouble(f["Saldo"])));
+            Assert.Equal(4000, Convert.ToDouble(vDatosVisor["nInformePresupuestoIngresos"].Rows[0]["MontoGastado"]), 2);
+        }
     }
 }
