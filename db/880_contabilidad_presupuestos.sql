@@ -157,7 +157,7 @@ BEGIN
     ORDER BY d.CodigoCuenta, d.IdTipoPresupuesto;
 END //
 
--- Egresos por cuenta: presupuesto ordinario y extraordinario, modificaciones y lo gastado (cheques y cajas de presupuesto).
+-- Egresos por cuenta: presupuesto ordinario y extraordinario, modificaciones y lo gastado (líneas de presupuesto de cheques y cajas).
 CREATE OR REPLACE PROCEDURE Proc_Reporte_PresupuestoEgresos(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdTipoPresupuesto INT,
     pIdFuente INT, pConMovimientos BOOLEAN, pCodigoCuenta VARCHAR(50))
 BEGIN
@@ -184,7 +184,7 @@ BEGIN
           AND DATE(ch.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
         UNION ALL
         SELECT pc.CodigoCuenta, pc.IdTipoPresupuesto, 0, 0, 0, 0, 0, pc.Monto
-        FROM PreCajaDetalle pc JOIN PresuCajas ca ON ca.IdCaja = pc.IdCaja AND ca.IdEmpresa = pc.IdEmpresa
+        FROM PreCajaDetalle pc JOIN Cajas ca ON ca.IdCaja = pc.IdCaja AND ca.IdEmpresa = pc.IdEmpresa
         WHERE pc.IdEmpresa = pIdEmpresa AND ca.Estado <> 1 AND (pIdFuente = -1 OR pc.IdFuente = pIdFuente)
           AND DATE(ca.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
     ) x
@@ -212,7 +212,7 @@ BEGIN
         WHERE pd.IdEmpresa = pIdEmpresa AND ch.Estado <> 1 AND DATE(ch.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
         UNION ALL
         SELECT pc.IdFuente, pc.IdTipoPresupuesto, -pc.Monto
-        FROM PreCajaDetalle pc JOIN PresuCajas ca ON ca.IdCaja = pc.IdCaja AND ca.IdEmpresa = pc.IdEmpresa
+        FROM PreCajaDetalle pc JOIN Cajas ca ON ca.IdCaja = pc.IdCaja AND ca.IdEmpresa = pc.IdEmpresa
         WHERE pc.IdEmpresa = pIdEmpresa AND ca.Estado <> 1 AND DATE(ca.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin);
     SELECT s.IdFuente, f.Nombre AS NombreFuente, SUM(s.Monto) AS Saldo
     FROM tmpPreSaldos s LEFT JOIN PreFuenteRecurso f ON f.IdFuente = s.IdFuente AND f.IdEmpresa = pIdEmpresa
