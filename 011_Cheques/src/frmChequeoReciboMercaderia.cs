@@ -449,9 +449,9 @@ namespace Cheques
         #region Eventos
         private void btnBuscarDocRecibos_Click(object sender, EventArgs e)
         {
-            // The search lists only transfers in state L, the state the typed-number path also
+            // The search lists only transfers in state Chequeo ("L", ready to check), the state the typed-number path also
             // requires.
-            frmBusqueda frm = new frmBusqueda("Recibos Mercadería", _ObjTraslado.BusquedaTrasladosMercaderia(GIdEmpresa, clsInfoTrasladoMercaderia.Estados.L));
+            frmBusqueda frm = new frmBusqueda("Recibos Mercadería", _ObjTraslado.BusquedaTrasladosMercaderia(GIdEmpresa, clsInfoTrasladoMercaderia.Estados.Chequeo));
             frm.ShowDialog();
 
             if (frm.FilaSeleccionada != null)
@@ -513,15 +513,15 @@ namespace Cheques
 
                 if (_InfoTraslado != null)
                 {
-                    // State E means the document was already received. Any other state except L is
+                    // State Recibido means the document was already received. Any other state except Chequeo is
                     // rejected, and the box is cleared in both cases.
-                    if (_InfoTraslado.Estado == clsInfoTrasladoMercaderia.Estados.E)
+                    if (_InfoTraslado.Estado == clsInfoTrasladoMercaderia.Estados.Recibido)
                     {
                         new frmMensajes("La factura ya se encuentra recibida.", "Recibida", frmMensajes.eMensajesTipo.Informacion);
                         txtDocumRecibo.Text = "";
                         return;
                     }
-                    if (_InfoTraslado.Estado != clsInfoTrasladoMercaderia.Estados.L)
+                    if (_InfoTraslado.Estado != clsInfoTrasladoMercaderia.Estados.Chequeo)
                     {
                         new frmMensajes("El Recibo digitado no está listo para Chequear. Favor revisar.", this.Text, frmMensajes.eMensajesTipo.Informacion);
                         txtDocumRecibo.Text = "";
