@@ -24,6 +24,11 @@ CREATE TABLE IF NOT EXISTS ReciboMercaderiaChequeo (
     PRIMARY KEY (IdEmpresa, IdRecibo, IdDetalle)
 );
 
+-- El artículo que la tableta copia del servidor (Proc_Articulos_Sinc_Actualizar, db/864) se crea sin fecha de la foto, y
+-- la lectura del artículo (clsArticulos.CargarArticuloXCodigo) la toma con DateTime.Parse: sin fecha es 1990-01-01, como
+-- las otras fechas del artículo.
+ALTER TABLE Articulos ALTER COLUMN FechaUltActFoto SET DEFAULT '1990-01-01';
+
 DELIMITER $$
 
 -- Dos tablas, como las lee la pantalla: 0, las líneas del recibo con lo que falta chequear (Cantidad) y la foto del
