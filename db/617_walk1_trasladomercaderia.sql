@@ -49,7 +49,8 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_TrasladoMercaderia_SeleccionarEstado(pIdTraslado BIGINT, pIdEmpresa INT)
 BEGIN
-    SELECT Estado FROM TrasladoMercaderia WHERE IdTraslado = pIdTraslado AND IdEmpresa = pIdEmpresa;
+    SELECT IdTraslado, IdEmpresa, Fecha, IdSucursal, Tipo, IdCompraVentaEnvio, Estado, Usuario, IdCompraVentaRecibo, Referencia
+    FROM TrasladoMercaderia WHERE IdTraslado = pIdTraslado AND IdEmpresa = pIdEmpresa;
 END //
 
 -- Traslados enviados o recibidos entre fechas (días completos), en un estado (-1 todos), con los dos documentos:

@@ -160,6 +160,8 @@ namespace Tests
             clsInfoTrasladoMercaderia vTraslado = new clsInfoTrasladoMercaderia(IdEmpresa, DateTime.Today, -1, clsInfoTrasladoMercaderia.Tipos.Recibidos,
                 -1, clsInfoTrasladoMercaderia.Estados.Chequeo, "", vRecibo.IdRecibo, "TR-9540");
             new clsTrasladoMercaderia().InsertarTrasladoMercaderia(vTraslado);
+            // The transfer read again, as receiving or cancelling it does before going on.
+            Assert.Equal(clsInfoTrasladoMercaderia.Estados.Chequeo, new clsTrasladoMercaderia().CargarInfoTrasladoMercaderia(vTraslado.IdTraslado, IdEmpresa).Estado);
             int vPendientes = -1, vChequeadas = -1;
             _Dialogos["frmChequeoReciboMercaderia"] = c => { };
             _Dialogos["frmBusqueda"] = b =>
