@@ -423,12 +423,13 @@ BEGIN
     SELECT pIdProveedor AS IdProveedor;
 END //
 
--- Compra guardada en la sucursal, por cédula del cliente, para acumularla después; sin puntos aún.
+-- Compra guardada en la sucursal, por cédula del cliente, para acumularla después; sin puntos aún. La cédula (columna
+-- de db/938) la lee frmRegistrarPuntosNoAcumulados para enviarla al servicio de puntos.
 CREATE OR REPLACE PROCEDURE Proc_Puntos_Insertar_Local(pCedula VARCHAR(50), pIdSucursal INT, pNumFactura VARCHAR(100), pMonto DOUBLE, pFecha DATETIME)
 BEGIN
-    INSERT INTO Puntos (IdProveedor, IdSucursal, NumFactura, Monto, Puntos, Fecha)
-    SELECT IFNULL((SELECT IdProveedor FROM PuntosClientes WHERE Cedula = pCedula LIMIT 1), -1), pIdSucursal, pNumFactura, pMonto, 0, pFecha
-    ON DUPLICATE KEY UPDATE Monto = pMonto, Fecha = pFecha;
+    INSERT INTO Puntos (IdProveedor, IdSucursal, NumFactura, Monto, Puntos, Fecha, Cedula)
+    SELECT IFNULL((SELECT IdProveedor FROM PuntosClientes WHERE Cedula = pCedula LIMIT 1), -1), pIdSucursal, pNumFactura, pMonto, 0, pFecha, pCedula
+    ON DUPLICATE KEY UPDATE Monto = pMonto, Fecha = pFecha, Cedula = pCedula;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_PolizasCargadas_Insertar(pIdPoliza BIGINT, pIdEmpresa INT, pFecha DATETIME, pUsuario VARCHAR(50))
