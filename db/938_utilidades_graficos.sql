@@ -106,7 +106,8 @@ BEGIN
            vIdPlanilla AS IdPlanillaUltima;
 END //
 
--- Gráfico de gastos del proyecto (pastel): una porción por proveedor y una por la planilla (Descripcion, Monto).
+-- Gráfico de gastos del proyecto (pastel): una porción por proveedor y una por la planilla (Descripcion, Monto); un
+-- proveedor cuyas devoluciones igualan o pasan sus compras no tiene porción.
 CREATE OR REPLACE PROCEDURE Proc_Grafico_GastosAgricolas(pIdEmpresa INT, pIdProyecto VARCHAR(50))
 BEGIN
     DECLARE vMonedaLocal VARCHAR(50);
@@ -125,7 +126,7 @@ BEGIN
         LEFT JOIN Empleados e ON e.IdEmpleado = r.IdEmpleado AND e.IdEmpresa = r.IdEmpresa
         WHERE r.IdEmpresa = pIdEmpresa AND r.IdCentroCosto = pIdProyecto AND r.Estado <> 2
         HAVING COUNT(*) > 0) g
-    WHERE g.Monto <> 0
+    WHERE g.Monto > 0
     ORDER BY g.Monto DESC;
 END //
 
@@ -141,7 +142,7 @@ BEGIN
         LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
         WHERE cv.IdEmpresa = pIdEmpresa AND cv.IdCentroCosto = pIdProyecto AND cv.Estado <> 1 AND cv.Tipo IN (1, 4, 5)
         GROUP BY 1) g
-    WHERE g.Monto <> 0
+    WHERE g.Monto > 0
     ORDER BY g.Monto DESC;
 END //
 
