@@ -171,9 +171,9 @@ BEGIN
 END //
 
 -- Documentos para el análisis de vencimiento (una fila por documento, con su cliente, zona y vendedor). pTipo
--- ComprasVentasE (73) toma los tipos de la clase pIdClase (0 compras, gastos y notas de débito CXP; 1 compras
+-- ComprasVentasE (73) y ComprasVentasS (74) toman los tipos de la clase pIdClase (0 compras, gastos y notas de débito CXP; 1 compras
 -- mayoristas; 2 ventas y notas de débito CXC; 3 ventas mayoristas y sus notas de débito; 4 o -1 todas las de
--- cobro); otro pTipo es el tipo del documento. Saldo es el monto menos sus abonos (CuentasCobrarPagar);
+-- cobro, o de pago con 74); otro pTipo es el tipo del documento. Saldo es el monto menos sus abonos (CuentasCobrarPagar);
 -- EstadoAbono (Boolean, Fn_Booleano de db/835) dice si ya está pagado: pEstadoAbono 0 deja los pendientes, 1 los pagados, -1 ambos. pIdMensajero
 -- es el empleado que atiende al cliente; pIdCanton y pIdProvincia van por el distrito del cliente; pMorosidad 1/0
 -- deja los clientes morosos / no morosos. Los demás filtros en -1 (0 para pVencidas y pDiasVencimiento, vacío
@@ -191,7 +191,7 @@ BEGIN
            IFNULL(p.IdZona, -1) AS IdZona, IFNULL(z.Nombre, '') AS NombreZona, IFNULL(z.Nombre, '') AS Nombre,
            p.IdEmpleado, TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado,
            cv.CodigoMoneda, cv.TipoCambio, cv.Monto, cv.Monto - IFNULL(a.Abonado, 0) AS Saldo, cv.Impuestos, cv.Gravado,
-           cv.Exento, cv.Descuentos, cv.Tipo, cv.TipoFactura, cv.Estado, Fn_Booleano(cv.Monto - IFNULL(a.Abonado, 0) <= 0.005) AS EstadoAbono,
+           cv.Exento, cv.Descuentos, cv.Tipo, IF(cv.Tipo IN (4, 6), 'Nota Débito', 'Factura') AS NombreTipo, cv.TipoFactura, cv.Estado, Fn_Booleano(cv.Monto - IFNULL(a.Abonado, 0) <= 0.005) AS EstadoAbono,
            cv.IdCentroCosto, cv.Detalle, cv.Referencia
     FROM ComprasVentas cv
     JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
@@ -202,9 +202,10 @@ BEGIN
     LEFT JOIN (SELECT IdCompraVenta, SUM(MontoAbono) AS Abonado
                FROM CuentasCobrarPagar WHERE IdEmpresa = pIdEmpresa GROUP BY IdCompraVenta) a ON a.IdCompraVenta = cv.IdCompraVenta
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Estado NOT IN (1, 28)
-      AND IF(pTipo <> 73, cv.Tipo = pTipo,
+      AND IF(pTipo NOT IN (73, 74), cv.Tipo = pTipo,
              CASE pIdClase WHEN 0 THEN cv.Tipo IN (0, 2, 6) WHEN 1 THEN cv.Tipo = 18
-                           WHEN 2 THEN cv.Tipo IN (1, 4) WHEN 3 THEN cv.Tipo IN (9, 14) ELSE cv.Tipo IN (1, 4, 9, 14) END)
+                           WHEN 2 THEN cv.Tipo IN (1, 4) WHEN 3 THEN cv.Tipo IN (9, 14)
+                           ELSE IF(pTipo = 74, cv.Tipo IN (0, 2, 6, 18), cv.Tipo IN (1, 4, 9, 14)) END)
       AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
       AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
       AND (IFNULL(pNumeroFactura, '') = '' OR cv.NumeroFactura = pNumeroFactura)
