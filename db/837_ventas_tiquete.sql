@@ -7,7 +7,7 @@ USE Cheques;
 DELIMITER //
 
 -- Una fila por línea del documento, con los datos del encabezado repetidos (el tiquete lee el encabezado de la
--- primera). Filtros en -1 o vacío no filtran; pTipo -1 trae todos los tipos. EsElectronico es -1 si el documento
+-- primera). Filtros en -1 o vacío no filtran; pTipo -1 trae todos los tipos, 73 (ComprasVentasE) las ventas y sus notas, 74 (ComprasVentasS) las compras y sus notas. EsElectronico es -1 si el documento
 -- no tiene documento electrónico, NumConsecutivo '0' si no tiene consecutivo; TiqueteElectronico 'S' si el
 -- cliente recibe tiquete; FormaPago, PagaCon... del pago registrado (nulos si no lo hay); Telefono, Fax y
 -- Direccion de la empresa. pIdTemporada no filtra: los artículos no guardan temporada.
@@ -48,7 +48,8 @@ BEGIN
     LEFT JOIN Empresa em ON em.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND (pIdCompraVenta = -1 OR cv.IdCompraVenta = pIdCompraVenta)
       AND (pIdCompraVenta <> -1 OR DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin))
-      AND (pTipo = -1 OR cv.Tipo = pTipo)
+      AND (pTipo = -1 OR pTipo = 73 AND cv.Tipo IN (1, 4, 5, 9, 14, 15) OR pTipo = 74 AND cv.Tipo IN (0, 6, 7, 18, 19)
+           OR pTipo NOT IN (73, 74) AND cv.Tipo = pTipo)
       AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
       AND (pIdArticulo = -1 OR d.IdArticulo = pIdArticulo)
       AND (IFNULL(pCategoria, '') = '' OR c.Descripcion = pCategoria)
