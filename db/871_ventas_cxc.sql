@@ -284,7 +284,8 @@ END //
 
 -- Estados de cuenta -----------------------------------------------------------------------------------
 
--- Saldos a una fecha: cada documento con lo abonado hasta esa fecha (pIdClase: clase de proveedor, -1 todas;
+-- Saldos a una fecha: cada documento con lo abonado hasta esa fecha (pTipo 73 / 74, ComprasVentasE / S, los
+-- documentos de cobro / pago de la clase de cuenta pIdClase, clsInfoComprasVentas.ClasesCuenta, -1 todas;
 -- pDiasVencimiento: solo los vencidos hace más de esos días, 0 todos).
 CREATE OR REPLACE PROCEDURE Proc_Reporte_CXCCXP_AFecha(pIdProveedor BIGINT, pFechaFin DATETIME, pTipoFactura VARCHAR(10),
     pTipo INT, pIdEmpresa INT, pIdCentroCosto VARCHAR(50), pIdZona INT, pIdClase INT, pDiasVencimiento INT)
@@ -300,10 +301,13 @@ BEGIN
         FROM ComprasVentas cv
         JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
         WHERE cv.IdEmpresa = pIdEmpresa AND cv.Estado <> 1 AND DATE(cv.Fecha) <= DATE(pFechaFin)
-          AND (pTipo = -1 OR cv.Tipo = pTipo) AND (pIdProveedor < 0 OR cv.IdProveedor = pIdProveedor)
+          AND IF(pTipo NOT IN (73, 74), pTipo = -1 OR cv.Tipo = pTipo,
+                 CASE pIdClase WHEN 0 THEN cv.Tipo IN (0, 2, 6) WHEN 1 THEN cv.Tipo = 18 WHEN 2 THEN cv.Tipo IN (1, 4)
+                               WHEN 3 THEN cv.Tipo IN (9, 14) ELSE IF(pTipo = 74, cv.Tipo IN (0, 2, 6, 18), cv.Tipo IN (1, 4, 9, 14)) END)
+          AND (pIdProveedor < 0 OR cv.IdProveedor = pIdProveedor)
           AND (IFNULL(pTipoFactura, '') = '' OR cv.TipoFactura = pTipoFactura)
           AND (IFNULL(pIdCentroCosto, '') IN ('', '-1') OR cv.IdCentroCosto = pIdCentroCosto)
-          AND (pIdZona = -1 OR p.IdZona = pIdZona) AND (pIdClase = -1 OR p.IdClaseProveedor = pIdClase)) t
+          AND (pIdZona = -1 OR p.IdZona = pIdZona)) t
     WHERE t.Saldo > 0.005 AND (IFNULL(pDiasVencimiento, 0) <= 0 OR t.DiasVencidos > pDiasVencimiento)
     ORDER BY t.NombreProveedor, t.Fecha;
 END //
