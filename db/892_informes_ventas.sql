@@ -150,7 +150,7 @@ END $$
 
 -- Documentos a crédito con saldo y los días que les faltan para vencer desde pFecha (negativos: vencidos); la capa de
 -- negocio (clsComprasVentas.ReporteProyecccionVencimientoCXCXP) copia estas trece columnas en su orden y reparte el
--- saldo por tramos.
+-- saldo por tramos. Las cuentas por pagar (frmReportes) piden ComprasVentasS (74): las compras, gastos y sus notas.
 CREATE OR REPLACE PROCEDURE Proc_Reporte_CXCCXPProyeccionVencimiento(pIdEmpresa INT, pIdProveedor BIGINT, pFecha DATETIME, pTipo INT)
 BEGIN
     SELECT * FROM (
@@ -165,7 +165,7 @@ BEGIN
                CAST(DATEDIFF(DATE_ADD(cv.Fecha, INTERVAL p.DiasPlazo DAY), DATE(pFecha)) AS INT) AS DiasXVencer
         FROM ComprasVentas cv
         JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
-        WHERE cv.IdEmpresa = pIdEmpresa AND cv.Estado <> 1 AND cv.TipoFactura = 'Crédito' AND Fn_Informes_EnTipo(cv.Tipo, pTipo)
+        WHERE cv.IdEmpresa = pIdEmpresa AND cv.Estado <> 1 AND cv.TipoFactura = 'Crédito' AND Fn_Informes_EnTipo(cv.Tipo, IF(pTipo = 74, 75, pTipo))
           AND cv.Tipo NOT IN (5, 7, 15, 19)
           AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)) t
     WHERE t.Saldo > 0.005
