@@ -9,20 +9,20 @@ USE Cheques;
 DELIMITER //
 
 -- Existencias de cada artículo movido en el período (MovimientosArticulos, db/610): la inicial, lo que entró, lo que
--- salió y la final. Cada movimiento guarda la existencia anterior y la que dejó (Saldo); las existencias a una fecha
--- son las de hoy menos lo que movieron los movimientos posteriores.
+-- salió y la final, por la fecha del documento (como el kárdex). Cada movimiento guarda la existencia anterior y la
+-- que dejó (Saldo); las existencias a una fecha son las de hoy menos lo que movieron los movimientos posteriores.
 CREATE OR REPLACE PROCEDURE Rpt_MovimientosInventario(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME,
     pCategoria VARCHAR(100), pSubCategoria VARCHAR(100), pIdArticulo BIGINT, pIdGrupo INT, pIdDivision INT)
 BEGIN
     SELECT a.IdArticulo, a.Codigo, a.Descripcion, a.Presentacion, IFNULL(c.Descripcion, '') AS Categoria,
            IFNULL(c.SubCategoria, '') AS SubCategoria, IFNULL(g.NombreGrupo, '') AS NombreGrupo, a.Costo,
            a.Existencias - SUM(m.Saldo - m.CantidadAnterior) AS ExistenciaInicial,
-           SUM(IF(DATE(m.FechaMovimiento) <= DATE(pFechaFin), GREATEST(m.Saldo - m.CantidadAnterior, 0), 0)) AS Entradas,
-           SUM(IF(DATE(m.FechaMovimiento) <= DATE(pFechaFin), GREATEST(m.CantidadAnterior - m.Saldo, 0), 0)) AS Salidas,
-           a.Existencias - SUM(IF(DATE(m.FechaMovimiento) > DATE(pFechaFin), m.Saldo - m.CantidadAnterior, 0)) AS ExistenciaFinal,
-           SUM(DATE(m.FechaMovimiento) <= DATE(pFechaFin)) AS CantidadMovimientos, pFechaInicio AS FechaInicio, pFechaFin AS FechaFin
+           SUM(IF(DATE(m.FechaDocumento) <= DATE(pFechaFin), GREATEST(m.Saldo - m.CantidadAnterior, 0), 0)) AS Entradas,
+           SUM(IF(DATE(m.FechaDocumento) <= DATE(pFechaFin), GREATEST(m.CantidadAnterior - m.Saldo, 0), 0)) AS Salidas,
+           a.Existencias - SUM(IF(DATE(m.FechaDocumento) > DATE(pFechaFin), m.Saldo - m.CantidadAnterior, 0)) AS ExistenciaFinal,
+           SUM(DATE(m.FechaDocumento) <= DATE(pFechaFin)) AS CantidadMovimientos, pFechaInicio AS FechaInicio, pFechaFin AS FechaFin
     FROM Articulos a
-    JOIN MovimientosArticulos m ON m.IdEmpresa = a.IdEmpresa AND m.IdArticulo = a.IdArticulo AND DATE(m.FechaMovimiento) >= DATE(pFechaInicio)
+    JOIN MovimientosArticulos m ON m.IdEmpresa = a.IdEmpresa AND m.IdArticulo = a.IdArticulo AND DATE(m.FechaDocumento) >= DATE(pFechaInicio)
     LEFT JOIN Clasificaciones c ON c.IdClasificacion = a.IdClasificacion AND c.IdEmpresa = a.IdEmpresa
     LEFT JOIN ArticulosGrupos g ON g.IdGrupo = a.IdGrupo AND g.IdEmpresa = a.IdEmpresa
     WHERE a.IdEmpresa = pIdEmpresa
