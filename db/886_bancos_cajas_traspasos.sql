@@ -105,16 +105,19 @@ BEGIN
     END IF;
 END //
 
--- Líneas de las cajas del rango (o de una caja, o de una cuenta); el DAL pasa un -1 al final.
+-- Líneas de las cajas del rango (o de una caja, o de una cuenta). El último valor es el tipo de presupuesto: -1 (clsCajas)
+-- lee las cajas, otro (clsCajasPresupuesto, frmReportes) las cajas de presupuesto de ese tipo (PresuCajas, frmCajasPresupuesto).
 CREATE OR REPLACE PROCEDURE Proc_Reporte_Cajas(pIdCaja BIGINT, pCodigoCuenta VARCHAR(50), pFechaInicio DATETIME, pFechaFin DATETIME,
-    pIdEmpresa INT, pIdDetalle BIGINT)
+    pIdEmpresa INT, pIdTipoPresupuesto INT)
 BEGIN
     SELECT c.IdCaja, c.Fecha, c.CodigoMoneda, c.Estado, c.Observaciones, c.TipoCambio, c.Usuario, d.IdDetalle, d.CodigoCuenta,
         cu.NombreCuenta, d.FechaDocumento, d.NumeroDocumento, d.MontoDebe, d.MontoHaber, d.IdCentroCosto
-    FROM Cajas c
+    FROM (SELECT IdCaja, IdEmpresa, Fecha, CodigoMoneda, Estado, Observaciones, TipoCambio, Usuario FROM Cajas WHERE pIdTipoPresupuesto = -1
+          UNION ALL SELECT IdCaja, IdEmpresa, Fecha, CodigoMoneda, Estado, Observaciones, 1, '' FROM PresuCajas
+          WHERE pIdTipoPresupuesto <> -1 AND IdTipoPresupuesto = pIdTipoPresupuesto) c
     JOIN CajasDetalle d ON d.IdCaja = c.IdCaja AND d.IdEmpresa = c.IdEmpresa
     LEFT JOIN Cuentas cu ON cu.IdEmpresa = d.IdEmpresa AND cu.CodigoCuenta = d.CodigoCuenta
-    WHERE c.IdEmpresa = pIdEmpresa AND (pIdCaja = -1 OR c.IdCaja = pIdCaja) AND (pIdDetalle = -1 OR d.IdDetalle = pIdDetalle)
+    WHERE c.IdEmpresa = pIdEmpresa AND (pIdCaja = -1 OR c.IdCaja = pIdCaja)
       AND (IFNULL(pCodigoCuenta, '') = '' OR d.CodigoCuenta = pCodigoCuenta)
       AND (pIdCaja <> -1 OR DATE(c.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin))
     ORDER BY c.Fecha, c.IdCaja, d.IdDetalle;
