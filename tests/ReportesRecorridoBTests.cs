@@ -10,7 +10,7 @@ namespace Tests
     /// <summary>
     /// Reportes de frmReportes recorridos (issue 23, segunda mitad del árbol): saldos por antigüedad, a una fecha y su
     /// proyección, de cobro y de pago; ventas y compras por artículo; lo pedido contra lo facturado; movimientos de
-    /// inventario; ventas de usados y por tipo de precio (db/623, 837, 871, 892, 961), sobre documentos de la prueba.
+    /// inventario; ventas de usados y por tipo de precio; cajas y cajas de presupuesto (db/623, 837, 871, 886, 892, 961), sobre documentos de la prueba.
     /// </summary>
     [Collection("BaseDatos")]
     public class ReportesRecorridoBTests
@@ -23,7 +23,8 @@ namespace Tests
                 "DELETE FROM CuentasCobrarPagar WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM ComprasVentasDetalle WHERE IdEmpresa = " + pIdEmpresa
                 + "; DELETE FROM ComprasVentas WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM MovimientosArticulos WHERE IdEmpresa = " + pIdEmpresa
                 + "; DELETE FROM Articulos WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM Proveedores WHERE IdEmpresa = " + pIdEmpresa
-                + "; DELETE FROM TiposPrecios WHERE IdEmpresa = " + pIdEmpresa);
+                + "; DELETE FROM TiposPrecios WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM CajasDetalle WHERE IdEmpresa = " + pIdEmpresa
+                + "; DELETE FROM Cajas WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM PresuCajas WHERE IdEmpresa = " + pIdEmpresa);
         }
 
         private static long Tercero(int pIdEmpresa, string pNombre, clsInfoProveedores.TipoProveedor pTipo)
@@ -190,6 +191,29 @@ namespace Tests
             // nResumenVentasTiposPrecios: cada venta con el tipo de precio con que se hizo.
             Assert.Equal(new[] { "F-1 MAYOREO", "F-2 Sin tipo de precio" }, vVentas.ReporteVentasTiposPrecios(IdEmpresa, vHoy, vHoy, -1).Tables[0].Rows
                 .Cast<DataRow>().Select(f => f["NumeroFactura"] + " " + f["NombreTipoPrecio"]).OrderBy(t => t));
+        }
+
+        [Fact]
+        public void ElResumenDeCajasDePresupuestoTraeLasDelTipoYElDeCajasSoloLasCajas()
+        {
+            const int IdEmpresa = 9596;
+            Limpiar(IdEmpresa);
+            DateTime vHoy = DateTime.Today;
+            // Una caja (frmCajas) y una caja de presupuesto del tipo 7 (frmCajasPresupuesto: encabezado y sus líneas).
+            new clsCajas().InsertarCaja(new clsInfoCajas(-1, vHoy, "CRC", IdEmpresa, "Caja", clsInfoCajas.Estados.Activo, 1, "supervisor"),
+                new System.Collections.Generic.List<clsInfoCajaDetalle> { new clsInfoCajaDetalle(-1, "5-01", vHoy, "R-1", 100, 0, IdEmpresa, clsInfoCajas.Estados.Activo, "", null) },
+                new System.Collections.ArrayList(), null, null, null, null);
+            clsCajasPresupuesto vCajasPresupuesto = new clsCajasPresupuesto();
+            long vNumero = vCajasPresupuesto.CargarConsecutivoCajaPresupuesto(IdEmpresa);
+            vCajasPresupuesto.InsertarCajaPresupuesto(new clsInfoCajasPresupuesto(vNumero, vHoy, "CRC", IdEmpresa, "Presupuesto", clsInfoCajasPresupuesto.Estados.Activo, 7));
+            new clsCajaDetalle().InsertarCajaDetalle(new clsInfoCajaDetalle(vNumero, "5-01", vHoy, "P-1", 250, 0, IdEmpresa, clsInfoCajas.Estados.Activo, ""));
+
+            // nResumenCajasPresupuestos pide el tipo de presupuesto elegido; nResumenCajas, las cajas.
+            Assert.Equal(new[] { 250d }, vCajasPresupuesto.CargarReporteCajasPresupuesto(-1, "", vHoy, vHoy, IdEmpresa, 7).Tables[0].Rows.Cast<DataRow>()
+                .Select(f => Convert.ToDouble(f["MontoDebe"])));
+            Assert.Empty(vCajasPresupuesto.CargarReporteCajasPresupuesto(-1, "", vHoy, vHoy, IdEmpresa, 8).Tables[0].Rows);
+            Assert.Equal(new[] { 100d }, new clsCajas().CargarReporteCajas(-1, "", vHoy, vHoy, IdEmpresa).Tables[0].Rows.Cast<DataRow>()
+                .Select(f => Convert.ToDouble(f["MontoDebe"])));
         }
     }
 }
