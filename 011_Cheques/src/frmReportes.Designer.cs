@@ -26,6 +26,7 @@ namespace Cheques
             Infragistics.Win.UltraWinTree.UltraTreeNode nResumenChequesxProveedorPresupuestos = new Infragistics.Win.UltraWinTree.UltraTreeNode();
             Infragistics.Win.UltraWinTree.UltraTreeNode nResumenChequesxCuentaPresupuestos = new Infragistics.Win.UltraWinTree.UltraTreeNode();
             Infragistics.Win.UltraWinTree.UltraTreeNode nResumenChequesPresupuestos = new Infragistics.Win.UltraWinTree.UltraTreeNode();
+            Infragistics.Win.UltraWinTree.UltraTreeNode nResumenChequesxEmpresaPresupuesto = new Infragistics.Win.UltraWinTree.UltraTreeNode();
             Infragistics.Win.UltraWinTree.UltraTreeNode nVentas = new Infragistics.Win.UltraWinTree.UltraTreeNode();
             Infragistics.Win.UltraWinTree.UltraTreeNode nResumenVentasxCliente = new Infragistics.Win.UltraWinTree.UltraTreeNode();
             Infragistics.Win.UltraWinTree.UltraTreeNode nDetalleVentasxCliente = new Infragistics.Win.UltraWinTree.UltraTreeNode();
@@ -486,6 +487,9 @@ namespace Cheques
             nResumenChequesPresupuestos.Key = "nResumenChequesPresupuestos";
             nResumenChequesPresupuestos.Tag = "Hijo";
             nResumenChequesPresupuestos.Text = "Resumen de Pagos";
+            nResumenChequesxEmpresaPresupuesto.Key = "nResumenChequesxEmpresaPresupuesto";
+            nResumenChequesxEmpresaPresupuesto.Tag = "Hijo";
+            nResumenChequesxEmpresaPresupuesto.Text = "Resumen de Cheques de Empresas";
             nCheques.Nodes.AddRange(new Infragistics.Win.UltraWinTree.UltraTreeNode[] {
             nImpresionCheque,
             nResumenChequesxProveedor,
@@ -494,7 +498,8 @@ namespace Cheques
             nImpresionChequePresupuestos,
             nResumenChequesxProveedorPresupuestos,
             nResumenChequesxCuentaPresupuestos,
-            nResumenChequesPresupuestos});
+            nResumenChequesPresupuestos,
+            nResumenChequesxEmpresaPresupuesto});
             nCheques.Tag = "Padre";
             nCheques.Text = "Cheques y Transferencias";
             nVentas.Key = "nVentas";
