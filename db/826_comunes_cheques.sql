@@ -121,7 +121,8 @@ BEGIN
     ORDER BY ch.Fecha, ch.NumCheque, d.IdDetalle;
 END //
 
--- Cheques de presupuesto con sus líneas; pIdTipoPresupuesto -1: todos.
+-- Cheques de presupuesto con sus líneas; pIdTipoPresupuesto -1: todos; pIdEmpresa -1 (el resumen de cheques de
+-- empresas de frmReportes): los de todas las empresas.
 CREATE OR REPLACE PROCEDURE Proc_Reporte_PresuCheques(pIdCheque BIGINT, pIdProveedor BIGINT, pNumeroCheque BIGINT, pCodigoCuenta VARCHAR(50),
     pFechaInicio DATETIME, pFechaFin DATETIME, pIdEmpresa INT, pIdTipoPresupuesto INT)
 BEGIN
@@ -135,7 +136,7 @@ BEGIN
     LEFT JOIN Cuentas c ON c.CodigoCuenta = d.CodigoCuenta AND c.IdEmpresa = d.IdEmpresa
     LEFT JOIN Proveedores p ON p.IdProveedor = ch.IdProveedor AND p.IdEmpresa = ch.IdEmpresa
     LEFT JOIN Banco b ON b.IdBanco = ch.IdBanco
-    WHERE ch.IdEmpresa = pIdEmpresa AND (pIdCheque = -1 OR ch.IdCheque = pIdCheque)
+    WHERE (pIdEmpresa = -1 OR ch.IdEmpresa = pIdEmpresa) AND (pIdCheque = -1 OR ch.IdCheque = pIdCheque)
       AND (pIdProveedor = -1 OR ch.IdProveedor = pIdProveedor) AND (pNumeroCheque = -1 OR ch.NumCheque = pNumeroCheque)
       AND (pIdTipoPresupuesto = -1 OR ch.TipoPresupuesto = pIdTipoPresupuesto)
       AND (pIdCheque <> -1 OR DATE(ch.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin))
