@@ -1,7 +1,10 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using BLLCheques;
+using Cheques;
 using InfoCheques;
 using Xunit;
 
@@ -10,11 +13,13 @@ namespace Tests
     /// <summary>
     /// Reportes de frmReportes recorridos (issue 23, segunda mitad del árbol): saldos por antigüedad, a una fecha y su
     /// proyección, de cobro y de pago; ventas y compras por artículo; lo pedido contra lo facturado; movimientos de
-    /// inventario; ventas de usados y por tipo de precio; cajas y cajas de presupuesto (db/623, 837, 871, 886, 892, 961), sobre documentos de la prueba.
+    /// inventario; ventas de usados y por tipo de precio; cajas y cajas de presupuesto; el resumen de cheques de presupuesto de las empresas, que
+    /// frmReportes no tenía en su árbol (db/623, 826, 837, 871, 886, 892, 961), sobre documentos de la prueba.
     /// </summary>
     [Collection("BaseDatos")]
     public class ReportesRecorridoBTests
     {
+        private const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         private static readonly DateTime Inicio = DateTime.Parse("1990/01/01"), Fin = DateTime.Parse("2200/01/01");
 
         private static void Limpiar(int pIdEmpresa)
@@ -24,7 +29,8 @@ namespace Tests
                 + "; DELETE FROM ComprasVentas WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM MovimientosArticulos WHERE IdEmpresa = " + pIdEmpresa
                 + "; DELETE FROM Articulos WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM Proveedores WHERE IdEmpresa = " + pIdEmpresa
                 + "; DELETE FROM TiposPrecios WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM CajasDetalle WHERE IdEmpresa = " + pIdEmpresa
-                + "; DELETE FROM Cajas WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM PresuCajas WHERE IdEmpresa = " + pIdEmpresa);
+                + "; DELETE FROM Cajas WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM PresuCajas WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM PresuChequeDetalle WHERE IdEmpresa = " + pIdEmpresa
+                + "; DELETE FROM PresuChequeEncabezado WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM TiposPresupuesto WHERE IdEmpresa = " + pIdEmpresa);
         }
 
         private static long Tercero(int pIdEmpresa, string pNombre, clsInfoProveedores.TipoProveedor pTipo)
@@ -214,6 +220,59 @@ namespace Tests
             Assert.Empty(vCajasPresupuesto.CargarReporteCajasPresupuesto(-1, "", vHoy, vHoy, IdEmpresa, 8).Tables[0].Rows);
             Assert.Equal(new[] { 100d }, new clsCajas().CargarReporteCajas(-1, "", vHoy, vHoy, IdEmpresa).Tables[0].Rows.Cast<DataRow>()
                 .Select(f => Convert.ToDouble(f["MontoDebe"])));
+        }
+
+        [Fact]
+        public void ElResumenDeChequesDePresupuestoDeEmpresasSaleDeFrmReportesConLosDeCadaEmpresa()
+        {
+            const int IdEmpresa = 9598, IdOtraEmpresa = 9599;
+            Limpiar(IdEmpresa);
+            Limpiar(IdOtraEmpresa);
+            clsEmpresas vEmpresas = new clsEmpresas();
+            if (vEmpresas.CargarEmpresa(IdEmpresa) == null)
+                vEmpresas.CrearEmpresaSECE(new clsInfoEmpresa(IdEmpresa, "EMPRESA RECORRIDO", "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                    clsInfoEmpresa.Estados.Activa, "recorrido@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-959800",
+                    "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "", new clsInfoUsuarios("recorrido9598", "EMPRESA RECORRIDO",
+                    "Empresa.2026", true, false, false, false, true, DateTime.Parse("2200-01-01"), 1, "", "", "3-101-959800", null, -1),
+                    new System.Collections.Generic.List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas("recorrido9598", IdEmpresa) }, 1, IdEmpresa);
+            DateTime vHoy = DateTime.Today;
+            clsInfoTiposPresupuesto vTipo = new clsInfoTiposPresupuesto("Operación", IdEmpresa);
+            new clsTiposPresupuesto().InsertarTipoPresupuesto(vTipo);
+            // Un cheque de presupuesto de ese tipo en cada empresa (frmChequesPresupuesto).
+            foreach (int vEmpresa in new[] { IdEmpresa, IdOtraEmpresa })
+                new clsPresupuestoCheques().InsertarChequePresupuesto(new clsInfoPresupuestoCheques(1, -1, -1, vHoy, vEmpresa, "", "100-" + vEmpresa,
+                    clsInfoPresupuestoCheques.Tipos.Cheque, "Pago", "CRC", clsInfoPresupuestoCheques.Estados.Activo, vEmpresa, vTipo.IdTipoPresupuesto));
+            foreach (string vNodo in new[] { "nCheques", "nResumenChequesxEmpresaPresupuesto" })
+            {
+                new clsPermisos().InsertarPermisos(new clsInfoPermisos { KeyControl = vNodo, Tipo = 1, Descripcion = vNodo, Acceso = true });
+                new clsRoles().InsertarPermiso(vNodo, 1);
+            }
+            clsParamsEquipo.CargarParametrosEquipo();
+            clsDatosGlobales.GUsuario = "supervisor";
+            clsDatosGlobales.GIdEmpresa = IdEmpresa;
+            clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(IdEmpresa);
+            clsDatosGlobales.GInfoEmpresa = vEmpresas.CargarEmpresa(IdEmpresa);
+            DataTable vDatos = null;
+            var vMensajes = ChequesTests.ConMensajes(() =>
+            {
+                using (frmReportes vReportes = new frmReportes())
+                {
+                    vReportes.Show();
+                    var vArbol = (Infragistics.Win.UltraWinTree.UltraTree)typeof(frmReportes).GetField("tvReportes", Privado).GetValue(vReportes);
+                    vArbol.GetNodeByKey("nResumenChequesxEmpresaPresupuesto").Selected = true;
+                    ((Infragistics.Win.UltraWinGrid.UltraCombo)typeof(frmReportes).GetField("cboTipoPresupuesto", Privado).GetValue(vReportes)).Value = vTipo.IdTipoPresupuesto;
+                    var vBarra = (Infragistics.Win.UltraWinStatusBar.UltraStatusBar)typeof(frmReportes).GetField("stbAcciones", Privado).GetValue(vReportes);
+                    typeof(frmReportes).GetMethod("stbAcciones_ButtonClick", Privado).Invoke(vReportes,
+                        new object[] { vBarra, new Infragistics.Win.UltraWinStatusBar.PanelEventArgs(vBarra.Panels["Imprimir"]) });
+                    frmReporteVisor vVisor = Application.OpenForms.OfType<frmReporteVisor>().Single();
+                    vDatos = ((DataSet)typeof(frmReporteVisor).GetField("_Datos", Privado).GetValue(vVisor)).Tables[0];
+                    vVisor.Close();
+                    vReportes.Close();
+                }
+            });
+            Assert.Empty(vMensajes);
+            Assert.Equal(new[] { IdEmpresa + " " + IdEmpresa, IdOtraEmpresa + " " + IdOtraEmpresa }, vDatos.Rows.Cast<DataRow>()
+                .Select(f => f["IdEmpresa"] + " " + Convert.ToDouble(f["MontoNumeros"])).OrderBy(t => t));
         }
     }
 }
