@@ -121,16 +121,17 @@ BEGIN
     ORDER BY c.Descripcion, a.Descripcion;
 END $$
 
--- Precio de cada artículo en cada tipo de precio (o el dado).
+-- Precio de cada artículo en cada tipo de precio (o el dado); el tipo 0, "Precio 1" del combo de frmReportes, es el precio
+-- de venta del artículo.
 CREATE OR REPLACE PROCEDURE Proc_Reporte_ArticulosXTipoPrecio(pIdEmpresa INT, pCategoria VARCHAR(100), pSubCategoria VARCHAR(100),
     pIdArticulo BIGINT, pConExistencias TINYINT, pIdGrupo INT, pIdDivision INT, pTipoPrecio INT)
 BEGIN
     SELECT a.IdArticulo, a.Codigo, a.Descripcion, a.Presentacion, IFNULL(c.Descripcion, '') AS Categoria,
-           IFNULL(c.SubCategoria, '') AS SubCategoria, a.Existencias, a.Costo, a.PrecioVenta, t.IdTipoPrecio,
-           t.Descripcion AS TipoPrecio, ap.Precio, ap.Descuento
+           IFNULL(c.SubCategoria, '') AS SubCategoria, a.Existencias, a.Costo, a.PrecioVenta, IFNULL(t.IdTipoPrecio, 0) AS IdTipoPrecio,
+           IFNULL(t.Descripcion, 'Precio 1') AS TipoPrecio, IFNULL(ap.Precio, a.PrecioVenta) AS Precio, IFNULL(ap.Descuento, 0) AS Descuento
     FROM Articulos a
-    JOIN ArticulosPrecios ap ON ap.IdArticulo = a.IdArticulo AND ap.IdEmpresa = a.IdEmpresa
-    JOIN TiposPrecios t ON t.IdTipoPrecio = ap.IdTipoPrecio AND t.IdEmpresa = ap.IdEmpresa
+    LEFT JOIN ArticulosPrecios ap ON ap.IdArticulo = a.IdArticulo AND ap.IdEmpresa = a.IdEmpresa AND pTipoPrecio <> 0
+    LEFT JOIN TiposPrecios t ON t.IdTipoPrecio = ap.IdTipoPrecio AND t.IdEmpresa = ap.IdEmpresa
     LEFT JOIN Clasificaciones c ON c.IdClasificacion = a.IdClasificacion AND c.IdEmpresa = a.IdEmpresa
     WHERE a.IdEmpresa = pIdEmpresa
       AND (IFNULL(pCategoria, '') = '' OR c.Descripcion = pCategoria)
@@ -139,7 +140,7 @@ BEGIN
       AND (pConExistencias = 0 OR a.Existencias > 0)
       AND (pIdGrupo = -1 OR a.IdGrupo = pIdGrupo)
       AND (pIdDivision = -1 OR a.IdDivision = pIdDivision)
-      AND (pTipoPrecio = -1 OR ap.IdTipoPrecio = pTipoPrecio)
+      AND (pTipoPrecio = 0 OR t.IdTipoPrecio IS NOT NULL AND (pTipoPrecio = -1 OR ap.IdTipoPrecio = pTipoPrecio))
     ORDER BY a.Descripcion, t.IdTipoPrecio;
 END $$
 
