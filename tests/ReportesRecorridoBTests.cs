@@ -14,7 +14,8 @@ namespace Tests
     /// Reportes de frmReportes recorridos (issue 23, segunda mitad del árbol): saldos por antigüedad, a una fecha y su
     /// proyección, de cobro y de pago; ventas y compras por artículo; lo pedido contra lo facturado; movimientos de
     /// inventario; ventas de usados y por tipo de precio; cajas y cajas de presupuesto; el resumen de cheques de presupuesto de las empresas, que
-    /// frmReportes no tenía en su árbol (db/623, 826, 837, 871, 886, 892, 961), sobre documentos de la prueba.
+    /// frmReportes no tenía en su árbol la lista de precios por tipo de precio
+    /// (db/623, 826, 837, 871, 886, 891, 892, 961), sobre documentos de la prueba.
     /// </summary>
     [Collection("BaseDatos")]
     public class ReportesRecorridoBTests
@@ -28,7 +29,7 @@ namespace Tests
                 "DELETE FROM CuentasCobrarPagar WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM ComprasVentasDetalle WHERE IdEmpresa = " + pIdEmpresa
                 + "; DELETE FROM ComprasVentas WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM MovimientosArticulos WHERE IdEmpresa = " + pIdEmpresa
                 + "; DELETE FROM Articulos WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM Proveedores WHERE IdEmpresa = " + pIdEmpresa
-                + "; DELETE FROM TiposPrecios WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM CajasDetalle WHERE IdEmpresa = " + pIdEmpresa
+                + "; DELETE FROM TiposPrecios WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM ArticulosPrecios WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM CajasDetalle WHERE IdEmpresa = " + pIdEmpresa
                 + "; DELETE FROM Cajas WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM PresuCajas WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM PresuChequeDetalle WHERE IdEmpresa = " + pIdEmpresa
                 + "; DELETE FROM PresuChequeEncabezado WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM TiposPresupuesto WHERE IdEmpresa = " + pIdEmpresa);
         }
@@ -273,6 +274,24 @@ namespace Tests
             Assert.Empty(vMensajes);
             Assert.Equal(new[] { IdEmpresa + " " + IdEmpresa, IdOtraEmpresa + " " + IdOtraEmpresa }, vDatos.Rows.Cast<DataRow>()
                 .Select(f => f["IdEmpresa"] + " " + Convert.ToDouble(f["MontoNumeros"])).OrderBy(t => t));
+        }
+
+        [Fact]
+        public void LaListaDePreciosPorTipoDaElPrecioDeVentaEnElPrecio1YElDelTipoElegido()
+        {
+            const int IdEmpresa = 9597;
+            Limpiar(IdEmpresa);
+            long vArroz = Articulo(IdEmpresa, "ARROZ"), vFrijol = Articulo(IdEmpresa, "FRIJOL");
+            clsInfoTiposPrecios vMayoreo = new clsInfoTiposPrecios(IdEmpresa, "MAYOREO", 10);
+            new clsTiposPrecios().InsertarTiposPrecios(vMayoreo);
+            new clsArticulosPrecios().InsertarArticulosPrecios(new clsInfoArticulosPrecios(vArroz, vMayoreo.IdTipoPrecio, IdEmpresa, 90, 0));
+            clsArticulos vArticulos = new clsArticulos();
+
+            // nListaPreciosArticulosSegunTipoPrecio: el combo parte de "Precio 1" (0), el precio de venta de cada artículo.
+            Assert.Equal(new[] { "ARROZ 100", "FRIJOL 100" }, vArticulos.ReporteArticulosXTipoPrecio(IdEmpresa, "", "", -1, false, -1, -1, 0).Tables[0].Rows
+                .Cast<DataRow>().Select(f => f["Descripcion"] + " " + Convert.ToDouble(f["Precio"])));
+            Assert.Equal(new[] { "ARROZ 90 MAYOREO" }, vArticulos.ReporteArticulosXTipoPrecio(IdEmpresa, "", "", -1, false, -1, -1, vMayoreo.IdTipoPrecio)
+                .Tables[0].Rows.Cast<DataRow>().Select(f => f["Descripcion"] + " " + Convert.ToDouble(f["Precio"]) + " " + f["TipoPrecio"]));
         }
     }
 }
