@@ -109,7 +109,7 @@ BEGIN
     WHERE IdEmpleado = pIdEmpleado AND IdEmpresa = pIdEmpresa AND DATE(Fecha) = DATE(pFecha) AND IdTipoAhorro = pIdTipoAhorro;
 END //
 
--- Liquidaciones de ahorro del rango (colaborador y tipo -1: todos).
+-- Liquidaciones de ahorro del rango (colaborador -1: todos; tipo -1, o -2 que frmReportes deja sin tipo elegido: todos).
 CREATE OR REPLACE PROCEDURE Proc_Reporte_Liquidaciones(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdEmpleado BIGINT, pIdTipoAhorro INT)
 BEGIN
     SELECT l.IdEmpleado, e.Codigo, CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreEmpleado, l.Fecha, l.IdTipoAhorro,
@@ -118,7 +118,7 @@ BEGIN
     LEFT JOIN Empleados e ON e.IdEmpresa = l.IdEmpresa AND e.IdEmpleado = l.IdEmpleado
     LEFT JOIN TiposAhorro t ON t.IdEmpresa = l.IdEmpresa AND t.IdTipoAhorro = l.IdTipoAhorro
     WHERE l.IdEmpresa = pIdEmpresa AND DATE(l.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
-      AND (pIdEmpleado = -1 OR l.IdEmpleado = pIdEmpleado) AND (pIdTipoAhorro = -1 OR l.IdTipoAhorro = pIdTipoAhorro)
+      AND (pIdEmpleado = -1 OR l.IdEmpleado = pIdEmpleado) AND (pIdTipoAhorro IN (-1, -2) OR l.IdTipoAhorro = pIdTipoAhorro)
     ORDER BY NombreEmpleado, l.Fecha;
 END //
 
