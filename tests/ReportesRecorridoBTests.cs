@@ -14,8 +14,8 @@ namespace Tests
     /// Reportes de frmReportes recorridos (issue 23, segunda mitad del árbol): saldos por antigüedad, a una fecha y su
     /// proyección, de cobro y de pago; ventas y compras por artículo; lo pedido contra lo facturado; movimientos de
     /// inventario; ventas de usados y por tipo de precio; cajas y cajas de presupuesto; el resumen de cheques de presupuesto de las empresas, que
-    /// frmReportes no tenía en su árbol la lista de precios por tipo de precio
-    /// (db/623, 826, 837, 871, 886, 891, 892, 961), sobre documentos de la prueba.
+    /// frmReportes no tenía en su árbol la lista de precios por tipo de precio;
+    /// las liquidaciones de ahorro (db/623, 826, 837, 859, 871, 886, 891, 892, 961), sobre documentos de la prueba.
     /// </summary>
     [Collection("BaseDatos")]
     public class ReportesRecorridoBTests
@@ -31,7 +31,9 @@ namespace Tests
                 + "; DELETE FROM Articulos WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM Proveedores WHERE IdEmpresa = " + pIdEmpresa
                 + "; DELETE FROM TiposPrecios WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM ArticulosPrecios WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM CajasDetalle WHERE IdEmpresa = " + pIdEmpresa
                 + "; DELETE FROM Cajas WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM PresuCajas WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM PresuChequeDetalle WHERE IdEmpresa = " + pIdEmpresa
-                + "; DELETE FROM PresuChequeEncabezado WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM TiposPresupuesto WHERE IdEmpresa = " + pIdEmpresa);
+                + "; DELETE FROM PresuChequeEncabezado WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM TiposPresupuesto WHERE IdEmpresa = " + pIdEmpresa
+                + "; DELETE FROM AhorrosLiquidaciones WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM TiposAhorro WHERE IdEmpresa = " + pIdEmpresa
+                + "; DELETE FROM Empleados WHERE IdEmpresa = " + pIdEmpresa);
         }
 
         private static long Tercero(int pIdEmpresa, string pNombre, clsInfoProveedores.TipoProveedor pTipo)
@@ -292,6 +294,28 @@ namespace Tests
                 .Cast<DataRow>().Select(f => f["Descripcion"] + " " + Convert.ToDouble(f["Precio"])));
             Assert.Equal(new[] { "ARROZ 90 MAYOREO" }, vArticulos.ReporteArticulosXTipoPrecio(IdEmpresa, "", "", -1, false, -1, -1, vMayoreo.IdTipoPrecio)
                 .Tables[0].Rows.Cast<DataRow>().Select(f => f["Descripcion"] + " " + Convert.ToDouble(f["Precio"]) + " " + f["TipoPrecio"]));
+        }
+
+        [Fact]
+        public void LasLiquidacionesDeAhorroSinTipoElegidoTraenLasDeTodosLosTipos()
+        {
+            const int IdEmpresa = 9599;
+            Limpiar(IdEmpresa);
+            DateTime vHoy = DateTime.Today;
+            long vEmpleado = RecursosHumanosTests.NuevoEmpleado(IdEmpresa, 1, 300000).IdEmpleado;
+            clsTiposAhorro vTipos = new clsTiposAhorro();
+            clsInfoTiposAhorro vNavideno = new clsInfoTiposAhorro(IdEmpresa, "NAVIDEÑO"), vEscolar = new clsInfoTiposAhorro(IdEmpresa, "ESCOLAR");
+            vTipos.InsertarTiposAhorro(vNavideno);
+            vTipos.InsertarTiposAhorro(vEscolar);
+            clsAhorrosLiquidaciones vLiquidaciones = new clsAhorrosLiquidaciones();
+            vLiquidaciones.InsertarAhorrosLiquidaciones(new clsInfoAhorrosLiquidaciones(vEmpleado, IdEmpresa, vHoy, vNavideno.IdTipoAhorro, 50000));
+            vLiquidaciones.InsertarAhorrosLiquidaciones(new clsInfoAhorrosLiquidaciones(vEmpleado, IdEmpresa, vHoy, vEscolar.IdTipoAhorro, 20000));
+
+            // nLiquidacionAhorros: sin tipo elegido frmReportes pasa -2 (btnLimpiarTipoAhorro); con uno, su id.
+            Assert.Equal(new[] { 20000d, 50000 }, vLiquidaciones.ReporteLiquidaciones(IdEmpresa, -2, -1, vHoy, vHoy).Tables[0].Rows.Cast<DataRow>()
+                .Select(f => Convert.ToDouble(f["Monto"])).OrderBy(m => m));
+            Assert.Equal(new[] { "ESCOLAR" }, vLiquidaciones.ReporteLiquidaciones(IdEmpresa, vEscolar.IdTipoAhorro, -1, vHoy, vHoy).Tables[0].Rows
+                .Cast<DataRow>().Select(f => f["DescripcionTipoAhorro"].ToString()));
         }
     }
 }
