@@ -121,13 +121,14 @@ BEGIN
     ORDER BY p.Eje, p.Posicion;
 END //
 
--- Costos por máquina (de la categoría, -1 todas) entre fechas para los gráficos: combustible (diesel cargado), mantenimiento (facturas
--- de sus órdenes de trabajo), aceite (insumos consumidos por la máquina) y el total de los tres.
+-- Costos por máquina (de la categoría, -1 todas) entre fechas para los gráficos, como los cuenta la grilla de máquinas de la misma
+-- pantalla (Proc_Maquinas_CalcularCostos, db/713): combustible (diesel de tanque a máquina), mantenimiento (facturas de sus órdenes de
+-- trabajo no anuladas, por fecha de ingreso), aceite (insumos de documentos no nulos consumidos por la máquina) y el total de los tres.
 CREATE OR REPLACE PROCEDURE Proc_Grafico_MaquinariaCostosCombustible(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdCategoria INT)
 BEGIN
     SELECT q.Placa AS Maquina, IFNULL(SUM(d.CantLitros * d.MontoUnitario), 0) AS Monto
     FROM Maquinas q
-    JOIN MovimientosDiesel d ON d.IdEmpresa = q.IdEmpresa AND d.IdMaquina = q.IdMaquina AND DATE(d.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+    JOIN MovimientosDiesel d ON d.IdEmpresa = q.IdEmpresa AND d.IdMaquina = q.IdMaquina AND d.Tipo = 2 AND DATE(d.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
     WHERE q.IdEmpresa = pIdEmpresa AND (pIdCategoria = -1 OR q.IdCategoria = pIdCategoria)
     GROUP BY q.IdMaquina, q.Placa ORDER BY q.Placa;
 END //
@@ -136,7 +137,7 @@ CREATE OR REPLACE PROCEDURE Proc_Grafico_MaquinariaCostosMantenimiento(pIdEmpres
 BEGIN
     SELECT q.Placa AS Maquina, IFNULL(SUM(c.Monto), 0) AS Monto
     FROM Maquinas q
-    JOIN OrdenTrabajo o ON o.IdEmpresa = q.IdEmpresa AND o.IdMaquina = q.IdMaquina AND DATE(o.FechaRegistro) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+    JOIN OrdenTrabajo o ON o.IdEmpresa = q.IdEmpresa AND o.IdMaquina = q.IdMaquina AND o.Estado <> 2 AND DATE(o.FechaIngreso) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
     JOIN OrdenTrabajoCosto c ON c.IdEmpresa = o.IdEmpresa AND c.IdOrden = o.IdOrden
     WHERE q.IdEmpresa = pIdEmpresa AND (pIdCategoria = -1 OR q.IdCategoria = pIdCategoria)
     GROUP BY q.IdMaquina, q.Placa ORDER BY q.Placa;
@@ -147,7 +148,7 @@ BEGIN
     SELECT q.Placa AS Maquina, IFNULL(SUM(dt.Cantidad * dt.MontoUnitario), 0) AS Monto
     FROM Maquinas q
     JOIN MovimientosInvMaquina mv ON mv.IdEmpresa = q.IdEmpresa AND mv.IdMaquina = q.IdMaquina
-    JOIN ComprasVentas cv ON cv.IdEmpresa = mv.IdEmpresa AND cv.IdCompraVenta = mv.IdCompraVenta AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+    JOIN ComprasVentas cv ON cv.IdEmpresa = mv.IdEmpresa AND cv.IdCompraVenta = mv.IdCompraVenta AND IFNULL(cv.Estado, 0) <> 1 AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
     JOIN ComprasVentasDetalle dt ON dt.IdEmpresa = cv.IdEmpresa AND dt.IdCompraVenta = cv.IdCompraVenta
     WHERE q.IdEmpresa = pIdEmpresa AND (pIdCategoria = -1 OR q.IdCategoria = pIdCategoria)
     GROUP BY q.IdMaquina, q.Placa ORDER BY q.Placa;
@@ -156,14 +157,14 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_Grafico_MaquinariaCostosTotales(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdCategoria INT)
 BEGIN
     SELECT q.Placa AS Maquina,
-           IFNULL((SELECT SUM(d.CantLitros * d.MontoUnitario) FROM MovimientosDiesel d WHERE d.IdEmpresa = q.IdEmpresa AND d.IdMaquina = q.IdMaquina
+           IFNULL((SELECT SUM(d.CantLitros * d.MontoUnitario) FROM MovimientosDiesel d WHERE d.IdEmpresa = q.IdEmpresa AND d.IdMaquina = q.IdMaquina AND d.Tipo = 2
                    AND DATE(d.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)), 0)
          + IFNULL((SELECT SUM(c.Monto) FROM OrdenTrabajo o JOIN OrdenTrabajoCosto c ON c.IdEmpresa = o.IdEmpresa AND c.IdOrden = o.IdOrden
-                   WHERE o.IdEmpresa = q.IdEmpresa AND o.IdMaquina = q.IdMaquina AND DATE(o.FechaRegistro) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)), 0)
+                   WHERE o.IdEmpresa = q.IdEmpresa AND o.IdMaquina = q.IdMaquina AND o.Estado <> 2 AND DATE(o.FechaIngreso) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)), 0)
          + IFNULL((SELECT SUM(dt.Cantidad * dt.MontoUnitario) FROM MovimientosInvMaquina mv
                    JOIN ComprasVentas cv ON cv.IdEmpresa = mv.IdEmpresa AND cv.IdCompraVenta = mv.IdCompraVenta
                    JOIN ComprasVentasDetalle dt ON dt.IdEmpresa = cv.IdEmpresa AND dt.IdCompraVenta = cv.IdCompraVenta
-                   WHERE mv.IdEmpresa = q.IdEmpresa AND mv.IdMaquina = q.IdMaquina AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)), 0) AS Monto
+                   WHERE mv.IdEmpresa = q.IdEmpresa AND mv.IdMaquina = q.IdMaquina AND IFNULL(cv.Estado, 0) <> 1 AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)), 0) AS Monto
     FROM Maquinas q
     WHERE q.IdEmpresa = pIdEmpresa AND (pIdCategoria = -1 OR q.IdCategoria = pIdCategoria)
     ORDER BY q.Placa;

@@ -128,12 +128,14 @@ BEGIN
     DELETE FROM PlantillasDetalle WHERE IdPlantilla = pIdPlantilla AND (pIdDetalle = -1 OR IdDetalle = pIdDetalle);
 END $$
 
+-- Cada línea lleva los datos de su plantilla, que frmFiltrosAnalisisDatos.CargarPlantilla lee de la primera.
 CREATE OR REPLACE PROCEDURE Proc_PlantillasDetalle_Seleccionar(pIdPlantilla BIGINT)
 BEGIN
-    SELECT IdPlantilla, IdDetalle, Campo, Orden, Condicion, Valor1, Valor2
-    FROM PlantillasDetalle
-    WHERE IdPlantilla = pIdPlantilla
-    ORDER BY Orden, IdDetalle;
+    SELECT d.IdPlantilla, p.PlantillaKey, p.Nombre, p.Fecha, p.Usuario, d.IdDetalle, d.Campo, d.Orden, d.Condicion, d.Valor1, d.Valor2
+    FROM PlantillasDetalle d
+    JOIN Plantillas p ON p.IdPlantilla = d.IdPlantilla
+    WHERE d.IdPlantilla = pIdPlantilla
+    ORDER BY d.Orden, d.IdDetalle;
 END $$
 
 DELIMITER ;

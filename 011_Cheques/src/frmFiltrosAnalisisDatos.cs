@@ -93,6 +93,9 @@ namespace Cheques
             dt.Columns.Add("Condicion", System.Type.GetType("System.String"));
             dt.Columns.Add("Valor1", System.Type.GetType("System.String"));
             dt.Columns.Add("Valor2", System.Type.GetType("System.String"));
+            // Los campos que guarda una plantilla (GuardarPlantilla, CargarPlantilla) y su orden.
+            dt.Columns.Add("Mostrar", System.Type.GetType("System.Boolean"));
+            dt.Columns.Add("Orden", System.Type.GetType("System.Int32"));
 
             return ds;
         }
@@ -595,6 +598,8 @@ namespace Cheques
                     e.Cell.Row.Cells["Valor2"].Value = System.DBNull.Value;
                 }
             }
+            else if (e.Cell.Column.Key == "Mostrar")
+                DeterminarOrden(e.Cell);
         }
 
         #endregion

@@ -409,8 +409,9 @@ namespace Cheques
                frmMensajes.eMensajesTipo.Informacion);           
             } else {
 
-                // The viewer is opened without a data set being handed to it here.
+                // The viewer draws the rows found, under the name of the graph chosen in the tree.
                 frmVisorGraficos frmVisor = new frmVisorGraficos();
+                frmVisor.ListaGraficos.Add(new clsInfoGrafico(tvReportes.SelectedNodes[0].Text, ds.Tables[0]));
                 frmVisor.Show();
             }
         }
