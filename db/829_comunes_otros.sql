@@ -153,6 +153,8 @@ BEGIN
     INSERT INTO OrdenTrabajoCosto (IdCosto, IdOrden, IdEmpresa, IdCompraVenta, Monto, Descripcion)
     SELECT IFNULL(MAX(IdCosto), 0) + 1, pIdOrden, pIdEmpresa, pIdCompraVenta, pMonto, pDescripcion
     FROM OrdenTrabajoCosto WHERE IdOrden = pIdOrden AND IdEmpresa = pIdEmpresa;
+    -- El número de la línea nueva, como lo lee DALCheques.clsOrdenTrabajoCosto.InsertarOrdenTrabajoCosto.
+    SELECT MAX(IdCosto) AS IdCosto FROM OrdenTrabajoCosto WHERE IdOrden = pIdOrden AND IdEmpresa = pIdEmpresa;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_PrescripcionesDespachos_Actualizar(pIdDespacho BIGINT, pIdPrescripcion BIGINT, pIdEmpresa INT,
