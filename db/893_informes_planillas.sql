@@ -23,17 +23,20 @@ BEGIN
     ORDER BY NombreEmpleado, p.Fecha;
 END $$
 
--- Totales de los colaboradores de una planilla con su cuenta bancaria; FormaPago clsInfoCheque.Tipos (-1 todas).
+-- Totales de los colaboradores de una planilla con su cuenta bancaria; FormaPago clsInfoCheque.Tipos (-1 todas). CuentaBancaria
+-- es la cuenta de la empresa del pago que los pagó (TotalesPlanillas.IdCheque), por la que clsArchivoBanco.GeneraArchivosBNCR
+-- arma un archivo del banco por cuenta.
 CREATE OR REPLACE PROCEDURE Proc_Reporte_TotalesPlanillaCuenta(pIdPlanilla BIGINT, pIdEmpresa INT, pFormaPago INT)
 BEGIN
     SELECT t.IdPlanilla, p.Fecha, p.Descripcion, t.IdEmpleado, IFNULL(e.Codigo, '') AS Codigo, IFNULL(e.Cedula, '') AS Cedula,
            TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''), ' ', IFNULL(e.Apellido2, ''))) AS NombreEmpleado,
            IFNULL(e.Banco, '') AS Banco, IFNULL(e.CtaBancaria, '') AS CtaBancaria, IFNULL(e.CuentaIBAN, '') AS CuentaIBAN,
            t.FormaPago, t.Bruto, t.CCSS, t.DeduccionesCCaja + t.DeduccionesSCaja AS Deducciones, t.Neto, t.CodigoMoneda,
-           t.CodigoDepartamento
+           t.CodigoDepartamento, IFNULL(c.CuentaBancaria, '') AS CuentaBancaria
     FROM TotalesPlanillas t
     JOIN Planillas p ON p.IdPlanilla = t.IdPlanilla AND p.IdEmpresa = t.IdEmpresa
     LEFT JOIN Empleados e ON e.IdEmpleado = t.IdEmpleado AND e.IdEmpresa = t.IdEmpresa
+    LEFT JOIN Cheques c ON c.IdCheque = t.IdCheque AND c.IdEmpresa = t.IdEmpresa
     WHERE t.IdPlanilla = pIdPlanilla AND t.IdEmpresa = pIdEmpresa AND (pFormaPago = -1 OR t.FormaPago = pFormaPago)
     ORDER BY NombreEmpleado;
 END $$

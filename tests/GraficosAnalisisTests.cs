@@ -241,5 +241,61 @@ namespace Tests
             Assert.Equal(new[] { "Cliente::::", "Monto::::", "Fecha::::" }, vNueva);
             Assert.Equal(vGuardada, vCargada);
         }
+
+        [Fact]
+        public void ElArchivoBNCRDeLaPlanillaSaleUnoPorCuentaConLosColaboradoresQueEsaCuentaPago()
+        {
+            const int IdEmpresa = 9603;
+            Empresa(IdEmpresa);
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                "DELETE FROM TotalesPlanillas WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM Planillas WHERE IdEmpresa = " + IdEmpresa
+                + "; DELETE FROM Cheques WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM CuentasBancarias WHERE IdEmpresa = " + IdEmpresa
+                + "; DELETE FROM Empleados WHERE IdEmpresa = " + IdEmpresa);
+            // Dos cuentas de la empresa en el BN (frmCuentasBancarias) con su cuenta de BN Banking.
+            string[] vCuentas = { "CTA-A-" + IdEmpresa, "CTA-B-" + IdEmpresa };
+            for (int i = 0; i < 2; i++)
+                new clsCuentasBancarias().InsertarCuentasBancarias(new clsInfoCuentasBancarias(vCuentas[i], IdEmpresa, 1, clsInfoCuentasBancarias.Estados.Activo,
+                    "", "CRC", -1, "100-01-000-90000" + i + "-1", "CLIENTE" + i, false, 1, 0), "supervisor");
+            clsInfoPlanillas vPlanilla = new clsInfoPlanillas(DateTime.Today, "QUINCENA", IdEmpresa, 1, DateTime.Today.AddDays(-14),
+                clsInfoPlanillas.Estados.Activa, "supervisor", -1, -1, 0, 0, -1);
+            new clsPlanillas().InsertarPlanilla(vPlanilla, null);
+            // Dos colaboradores pagados por transferencia, cada uno desde una cuenta (el pago de salarios de frmCheques).
+            string[] vCtasEmpleados = { "100-01-080-111111-1", "100-01-080-222222-2" };
+            for (int i = 0; i < 2; i++)
+            {
+                clsInfoEmpleados vEmpleado = new clsInfoEmpleados(IdEmpresa, "COLABORADOR" + i, "MORA", "SOTO", "", "1-1111-111" + i, 0, clsInfoEmpleados.Estados.Normal,
+                    "", "", "ana@valle.co.cr", "", "E" + i, true, true, 0, "", "¢");
+                vEmpleado.FormaPago = clsInfoCheque.Tipos.Transferencia;
+                vEmpleado.CtaBancaria = vCtasEmpleados[i];
+                new clsEmpleados().InsertarEmpleado(vEmpleado);
+                new DALCheques.clsTotalesPlanillas().InsertarTotalesPlanillas(new clsInfoTotalesPlanillas(vPlanilla.IdPlanilla, IdEmpresa, vEmpleado.IdEmpleado,
+                    100000 * (i + 1), 0, 0, 0, 0, 100000 * (i + 1), -1, 0, 0, "", 100000 * (i + 1), "¢", 1, "", clsInfoCheque.Tipos.Transferencia, 0, 0, 0));
+                long vIdPago = new DALCheques.clsCheques().InsertarCheque(new clsInfoCheque(i + 1, -1, 1, DateTime.Today, 100000 * (i + 1), "", vCuentas[i],
+                    clsInfoCheque.Tipos.Transferencia, "Salario", "CRC", clsInfoCheque.Estados.Activo, IdEmpresa, vEmpleado.IdEmpleado, vPlanilla.IdPlanilla, -1,
+                    "supervisor", 1, "", "", DateTime.Today, false));
+                new clsTotalesPlanillas().ModificarPagoTotalesPlanillas(vPlanilla.IdPlanilla, IdEmpresa, vEmpleado.IdEmpleado, vIdPago);
+            }
+            string vCarpeta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "GraficosAnalisisTests-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(vCarpeta);
+            try
+            {
+                // El botón Generar Archivos de frmAgricolaUtilidadesPlanilla con la carpeta elegida.
+                clsArchivoBanco.GeneraArchivosBNCR(vCarpeta, vPlanilla.IdPlanilla, DateTime.Today);
+
+                string[] vArchivoA = System.IO.File.ReadAllLines(System.IO.Path.Combine(vCarpeta, vCuentas[0] + ".env"));
+                string[] vArchivoB = System.IO.File.ReadAllLines(System.IO.Path.Combine(vCarpeta, vCuentas[1] + ".env"));
+                // Encabezado, el débito de la cuenta, un crédito por colaborador y el cierre.
+                Assert.Equal(4, vArchivoA.Length);
+                Assert.Equal(4, vArchivoB.Length);
+                Assert.StartsWith("3080100011111111", vArchivoA[2]);
+                Assert.Contains("0000100000", vArchivoA[2]);
+                Assert.StartsWith("3080100012222222", vArchivoB[2]);
+                Assert.Contains("0000200000", vArchivoB[2]);
+            }
+            finally
+            {
+                System.IO.Directory.Delete(vCarpeta, true);
+            }
+        }
     }
 }
