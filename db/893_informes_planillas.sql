@@ -68,11 +68,13 @@ END $$
 -- Planilla del INS: lo pagado a cada colaborador de la póliza (su tipo de póliza) en el periodo, con las columnas del
 -- archivo del INS (clsArchivoBanco). clsPlanillas.CargarReportePlanillasINS escribe OBSERVACIONES, DIAS y HORAS y quita
 -- las auxiliares: DIAS2 (días desde el ingreso si entró en el periodo), DIAS3 y HORAS2 (sin valor: no se sustituyen),
--- DIAS4 (días hasta la salida si salió en el periodo).
+-- DIAS4 (días hasta la salida si salió en el periodo). TI es el código del tipo de identificación que el archivo lee (CN, CR, NP,
+-- PT, SD en el orden de clsInfoEmpleados.TiposIdentificacion).
 CREATE OR REPLACE PROCEDURE Proc_Reporte_PlanillasINS(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdEmpleado BIGINT,
     pIdPoliza INT)
 BEGIN
-    SELECT e.IdEmpleado AS IDEMPLEADO, IFNULL(e.Cedula, '') AS CEDULA, CAST(e.TipoIdentificacion AS CHAR) AS TI,
+    SELECT e.IdEmpleado AS IDEMPLEADO, IFNULL(e.Cedula, '') AS CEDULA,
+           IFNULL(ELT(e.TipoIdentificacion + 1, 'CN', 'CR', 'NP', 'PT', 'SD'), '') AS TI,
            IFNULL(e.NumAsegurado, '') AS ASEGURADO, IFNULL(e.NombreEmpleado, '') AS NOMBRE, IFNULL(e.Apellido1, '') AS APELLIDO1,
            IFNULL(e.Apellido2, '') AS APELLIDO2, e.FechaNacimiento AS FECHANACIMIENTO, IFNULL(e.Telefono, '') AS TELEFONO,
            IFNULL(e.Email, '') AS CORREO, IF(e.Genero = 1, 'F', 'M') AS GENERO, CAST(e.EstadoCivil AS CHAR) AS ESTADOCIVIL,

@@ -297,5 +297,38 @@ namespace Tests
                 System.IO.Directory.Delete(vCarpeta, true);
             }
         }
+
+        [Fact]
+        public void LaLineaDelArchivoINSDeUnColaboradorConCedulaNacionalLlevaSuCedula()
+        {
+            const int IdEmpresa = 9604;
+            Empresa(IdEmpresa);
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                "DELETE FROM TotalesPlanillas WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM Planillas WHERE IdEmpresa = " + IdEmpresa
+                + "; DELETE FROM Empleados WHERE IdEmpresa = " + IdEmpresa);
+            clsInfoEmpleados vEmpleado = new clsInfoEmpleados(IdEmpresa, "ANA", "MORA", "SOTO", "", "1-234-567", 0, clsInfoEmpleados.Estados.Normal,
+                "2222-3333", "", "ana@valle.co.cr", "", "E1", true, true, 0, "", "¢");
+            vEmpleado.TipoIdentificacion = clsInfoEmpleados.TiposIdentificacion.CedulaNacional;
+            vEmpleado.FechaNacimiento = new DateTime(1990, 5, 17);
+            new clsEmpleados().InsertarEmpleado(vEmpleado);
+            clsInfoPlanillas vPlanilla = new clsInfoPlanillas(DateTime.Today, "MES", IdEmpresa, 1, DateTime.Today.AddDays(-14),
+                clsInfoPlanillas.Estados.Activa, "supervisor", -1, -1, 0, 0, -1);
+            new clsPlanillas().InsertarPlanilla(vPlanilla, null);
+            new DALCheques.clsTotalesPlanillas().InsertarTotalesPlanillas(new clsInfoTotalesPlanillas(vPlanilla.IdPlanilla, IdEmpresa, vEmpleado.IdEmpleado,
+                250000, 0, 0, 0, 0, 250000, -1, 0, 0, "", 250000, "¢", 1, "", clsInfoCheque.Tipos.Efectivo, 0, 0, 0));
+
+            // Las filas y la línea de cada colaborador como las arma clsArchivoBanco.GenerarArchivoINS (Archivo INS de frmReportes).
+            DataRow vFila = new clsPlanillas().CargarReportePlanillasINS(IdEmpresa, DateTime.Today.AddDays(-30), DateTime.Today, -1).Tables[0].Rows
+                .Cast<DataRow>().Single();
+            string vLinea = (string)typeof(clsArchivoBanco).GetMethod("GenerarLineaXEmpleadoINS", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null,
+                new object[] { long.Parse(vFila["IDEMPLEADO"].ToString()), vFila["CEDULA"].ToString(), vFila["TI"].ToString(), vFila["ASEGURADO"].ToString(),
+                    vFila["NOMBRE"].ToString(), vFila["APELLIDO1"].ToString(), vFila["APELLIDO2"].ToString(), DateTime.Parse(vFila["FECHANACIMIENTO"].ToString()),
+                    vFila["TELEFONO"].ToString(), vFila["CORREO"].ToString(), vFila["GENERO"].ToString(), vFila["ESTADOCIVIL"].ToString(),
+                    Cheques.clsUtilidades.ValorCelda(vFila["SALARIO"].ToString()), Cheques.clsUtilidades.ValorCeldaInt(vFila["DIAS"].ToString()),
+                    Cheques.clsUtilidades.ValorCeldaInt(vFila["HORAS"].ToString()), 1, 1, vFila["OCUP"].ToString(), vFila["NA"].ToString() });
+
+            // Tipo 0 (cédula nacional): la cédula con sus guiones en cero, sin su primer dígito y entera como número de asegurado.
+            Assert.StartsWith("0" + "02340567".PadRight(19) + "102340567".PadRight(20) + "ANA", vLinea);
+        }
     }
 }
