@@ -398,6 +398,8 @@ CREATE OR REPLACE PROCEDURE Proc_BDTransporte_Insertar(pIdEmpresa INT, pIdCompra
 BEGIN
     INSERT INTO BDTransporte (IdEmpresa, IdCompraVenta, IdEmpleado, Transporte, Monto, Telefono, Direccion, Estado, Usuario, IdTransportista)
     VALUES (pIdEmpresa, pIdCompraVenta, pIdEmpleado, pTransporte, pMonto, pTelefono, pDireccion, pEstado, pUsuario, pIdTransportista);
+    -- El tiquete nuevo, como lo lee DALCheques.clsBDTransporte.InsertarBDTransporte.
+    SELECT LAST_INSERT_ID() AS IdTransporteTiquete;
 END //
 
 -- Por tiquete, o (pIdTrasporteTiquete = -1) los de la factura.

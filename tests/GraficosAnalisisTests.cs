@@ -330,5 +330,34 @@ namespace Tests
             // Tipo 0 (cédula nacional): la cédula con sus guiones en cero, sin su primer dígito y entera como número de asegurado.
             Assert.StartsWith("0" + "02340567".PadRight(19) + "102340567".PadRight(20) + "ANA", vLinea);
         }
+
+        [Fact]
+        public void ElTiqueteDeTransporteDeUnaVentaSeGuardaYSeReimprime()
+        {
+            const int IdEmpresa = 9604;
+            Empresa(IdEmpresa);
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                "DELETE FROM BDTransporte WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM ComprasVentas WHERE IdEmpresa = " + IdEmpresa);
+            clsInfoComprasVentas vVenta = new clsInfoComprasVentas(DateTime.Today, "T-77", -1, 13, 2260, 260, "CRC", 2000, 0, 1,
+                clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, IdEmpresa, "Contado", DateTime.Today, DateTime.Today,
+                -1, -1, false, 0, "Cliente Contado", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 3);
+            new DALCheques.clsComprasVentas().InsertarComprasVentas(vVenta);
+            // La boleta de transporte que la venta guarda con ella (frmBDTransporte desde frmComprasVentasInventario).
+            clsInfoBDTransporte vTiquete = new clsInfoBDTransporte(IdEmpresa, vVenta.IdCompraVenta, -1, "Juan Transporte", 3500, "8888-9999",
+                "Del parque 200 m norte", clsInfoBDTransporte.Estados.Activo, "supervisor", -1);
+            new clsBDTransporte().InsertarBDTransporte(vTiquete);
+            string vArchivo = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ImpresoraPOS", ".txt");
+            System.IO.File.Delete(vArchivo);
+
+            // Reimprimir de frmBDTransporteLista: a la impresora de tiquetes.
+            var vMensajes = ChequesTests.ConMensajes(() => new SECEPOSPrinter().ImprimirBDTransporte(vTiquete.IdTransporteTiquete));
+
+            Assert.Empty(vMensajes);
+            string vImpreso = System.IO.File.ReadAllText(vArchivo);
+            Assert.Contains("Tiquete No. " + vTiquete.IdTransporteTiquete + " ", vImpreso);
+            Assert.Contains("Factura: T-77", vImpreso);
+            Assert.Contains("Transporte: Juan Transporte", vImpreso);
+            Assert.Contains("3,500.00", vImpreso);
+        }
     }
 }
