@@ -132,14 +132,21 @@ BEGIN
 END //
 
 -- Órdenes de trabajo de maquinaria: -1 en orden, estado, tipo de mantenimiento o máquina = todas; por fechas de
--- registro cuando no se pide una orden.
+-- registro cuando no se pide una orden. Las descripciones, el responsable y los días inactivo son las columnas que
+-- muestra el histórico de la máquina (frmHistoricoOrdenes); los textos, los de clsOrdenTrabajo.CargarTiposOrdenes/CargarEstados.
 CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajo_Seleccionar(pIdEmpresa INT, pIdOrden BIGINT, pEstado INT, pIdTipoMantenimiento BIGINT,
     pIdMaquina BIGINT, pFechaInicio DATETIME, pFechaFin DATETIME)
 BEGIN
     SELECT o.*, IFNULL(p.NombreProveedor, '') AS NombreProveedor,
-           IFNULL((SELECT SUM(c.Monto) FROM OrdenTrabajoCosto c WHERE c.IdOrden = o.IdOrden AND c.IdEmpresa = o.IdEmpresa), 0) AS Costo
+           IFNULL((SELECT SUM(c.Monto) FROM OrdenTrabajoCosto c WHERE c.IdOrden = o.IdOrden AND c.IdEmpresa = o.IdEmpresa), 0) AS Costo,
+           IFNULL(t.Descripcion, '') AS DTipoMantenimiento, IFNULL(ELT(o.TipoOrden + 1, 'Preventivo', 'Correctivo'), '') AS DTipoOrden,
+           IFNULL(ELT(o.Estado + 1, 'Activo', 'Finalizado', 'Anulado', 'Programado'), '') AS DEstado,
+           GREATEST(DATEDIFF(o.FechaSalida, o.FechaIngreso), 0) AS DiasInactivo,
+           TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''), ' ', IFNULL(e.Apellido2, ''))) AS NombreResponsable
     FROM OrdenTrabajo o
     LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor AND p.IdEmpresa = o.IdEmpresa
+    LEFT JOIN TipoMantenimiento t ON t.IdTipoMantenimiento = o.IdTipoMantenimiento AND t.IdEmpresa = o.IdEmpresa
+    LEFT JOIN Empleados e ON e.IdEmpleado = o.IdResponsable AND e.IdEmpresa = o.IdEmpresa
     WHERE o.IdEmpresa = pIdEmpresa AND (pIdOrden = -1 OR o.IdOrden = pIdOrden) AND (pEstado = -1 OR o.Estado = pEstado)
       AND (pIdTipoMantenimiento = -1 OR o.IdTipoMantenimiento = pIdTipoMantenimiento) AND (pIdMaquina = -1 OR o.IdMaquina = pIdMaquina)
       AND (pIdOrden <> -1 OR DATE(o.FechaRegistro) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin))

@@ -14,7 +14,8 @@ namespace Tests
 {
     /// <summary>
     /// Reportes (issue 23), las otras pantallas: los gráficos de frmGraficos y de frmResumenCostosXTipo en su visor
-    /// (frmVisorGraficos) con lo ingresado, y las plantillas de filtros del análisis de datos (frmFiltrosAnalisisDatos).
+    /// (frmVisorGraficos) con lo ingresado, las plantillas de filtros del análisis de datos (frmFiltrosAnalisisDatos), los
+    /// archivos de planilla de clsArchivoBanco (BNCR por cuenta, INS) y el tiquete de transporte que reimprime SECEPOSPrinter.
     /// </summary>
     [Collection("BaseDatos")]
     public class GraficosAnalisisTests
@@ -114,7 +115,7 @@ namespace Tests
         }
 
         [Fact]
-        public void LosGraficosDeCostosDeMaquinariaSumanLoQueMuestraSuGrillaSinOrdenesAnuladas()
+        public void LosGraficosDeCostosDeMaquinariaSumanLoQueMuestraSuGrillaYElHistoricoListaSusOrdenes()
         {
             const int IdEmpresa = 9601;
             Empresa(IdEmpresa);
@@ -137,6 +138,7 @@ namespace Tests
             }
             object vTotalGrilla = null;
             List<Tuple<clsInfoGrafico, string[]>> vGraficos = null;
+            string[] vHistorial = null;
 
             var vMensajes = ChequesTests.ConMensajes(() =>
             {
@@ -153,6 +155,15 @@ namespace Tests
                     vGraficos = Visores();
                     vPantalla.Close();
                 }
+                // "Histórico Mantenimientos" del menú de la máquina.
+                using (frmHistoricoOrdenes vHistorico = new frmHistoricoOrdenes(vMaquina.IdMaquina))
+                {
+                    vHistorico.Show();
+                    var vOrdenes = (Infragistics.Win.UltraWinGrid.UltraGrid)typeof(frmHistoricoOrdenes).GetField("dgDatos", Privado).GetValue(vHistorico);
+                    vHistorial = vOrdenes.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(f => f.Cells["DTipoOrden"].Text + ":"
+                        + f.Cells["DEstado"].Text + ":" + Convert.ToDouble(f.Cells["Costo"].Value)).OrderBy(t => t).ToArray();
+                    vHistorico.Close();
+                }
             });
 
             Assert.Empty(vMensajes);
@@ -161,6 +172,7 @@ namespace Tests
             Assert.Equal(new[] { "CO-1:23000", "CO-1:3000", "CO-1:20000", "" }, vGraficos.Select(g => string.Join(",",
                 g.Item1.DataSource.Rows.Cast<DataRow>().Select(f => f["Maquina"] + ":" + Convert.ToDouble(f["Monto"])))));
             Assert.All(vGraficos, g => Assert.Equal(new[] { "Monto" }, g.Item2));
+            Assert.Equal(new[] { "Correctivo:Anulado:7000", "Correctivo:Finalizado:3000" }, vHistorial);
         }
 
         [Fact]
