@@ -20,7 +20,6 @@ namespace InfoCheques
             BienesCapital = 3,
             GastoCorrienteNoGeneraCredito = 4,
             Proporcionalidad = 5,
-            AceptadoParcial = 6,
             ActividadDiaria = 7,
             AplicaNinguno = 8,
             Bienes = 9,

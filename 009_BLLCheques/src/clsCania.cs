@@ -477,7 +477,7 @@ namespace BLLCheques
                     0,
                     "",
                     null,
-                    clsInfoProveedores.Regiones.Todos,
+                    clsInfoProveedores.Regiones.Nacional,
                     "",
                     "",
                     "",
@@ -497,7 +497,7 @@ namespace BLLCheques
                     false,
                     "",
                     false,
-                    clsInfoProveedores.TiposExenciones.Ninguna);
+                    clsInfoProveedores.TiposExenciones.Sujeto);
             objProveedor.InsertarProveedor(infoProveedor);
 
             // Returns the id set on the info object by InsertarProveedor.
@@ -553,7 +553,7 @@ namespace BLLCheques
                     0,
                     "",
                     null,
-                    clsInfoProveedores.Regiones.Todos,
+                    clsInfoProveedores.Regiones.Nacional,
                     "",
                     "",
                     "",
@@ -573,7 +573,7 @@ namespace BLLCheques
                     false,
                     "",
                     false,
-                    clsInfoProveedores.TiposExenciones.Ninguna);
+                    clsInfoProveedores.TiposExenciones.Sujeto);
                 objProveedor.InsertarProveedor(infoClienteNuevo);
                 infoProveedor = infoClienteNuevo;
             }
@@ -615,7 +615,7 @@ namespace BLLCheques
                     0,
                     "",
                     null,
-                    clsInfoProveedores.Regiones.Todos,
+                    clsInfoProveedores.Regiones.Nacional,
                     "",
                     "",
                     "",
@@ -635,7 +635,7 @@ namespace BLLCheques
                     false,
                     "",
                     false,
-                    clsInfoProveedores.TiposExenciones.Ninguna);
+                    clsInfoProveedores.TiposExenciones.Sujeto);
                 objProveedor.ModificarProveedor(infoClienteNuevo);
             }
 

@@ -156,7 +156,7 @@ namespace BLLCheques
                     monto120AMasRango = monto120ARango = monto90ARango = monto60ARango = monto30ARango = monto1ARango = 0;
                     fecha = DateTime.Parse(dr["FechaVencimiento"].ToString());
 
-                    if (pTipoVencimiento == clsInfoComprasVentas.TiposVencimientos.FechaEmision)
+                    if (pTipoVencimiento == clsInfoComprasVentas.TiposVencimientos.AntiguedadSaldos)
                         fecha = DateTime.Parse(dr["Fecha"].ToString());
 
                     dias = clsUtilidades.RestaDias(DateTime.Today, fecha);
@@ -214,7 +214,7 @@ namespace BLLCheques
                     monto25AMasRango = monto25ARango = monto16ARango = monto8ARango = monto1ARango = 0;
                     fecha = DateTime.Parse(dr["FechaVencimiento"].ToString());
 
-                    if (pTipoVencimiento == clsInfoComprasVentas.TiposVencimientos.FechaEmision)
+                    if (pTipoVencimiento == clsInfoComprasVentas.TiposVencimientos.AntiguedadSaldos)
                         fecha = DateTime.Parse(dr["Fecha"].ToString());
 
                     dias = clsUtilidades.RestaDias(DateTime.Today, fecha);

@@ -279,10 +279,10 @@ namespace BLLCheques
                 // balances are copied unchanged. A Saldo that does not parse as a number throws
                 // FormatException.
                 Row["SaldoColones"] = Row["CodigoMoneda"].ToString() != ObjEmpresa.MonedaLocal ? double.Parse(Row["Saldo"].ToString()) * pTipoCambio : double.Parse(Row["Saldo"].ToString());
-                // In days-elapsed mode, DiasVencidos is overwritten with the days from the invoice
+                // By document age (Antiguedad Saldos), DiasVencidos is overwritten with the days from the invoice
                 // date to today, replacing the value the data layer returned. Every range filter
                 // below reads this column, so it must be set before them.
-                if (pTipoVencimiento == clsInfoComprasVentas.TiposVencimientos.DiasTranscurridos) 
+                if (pTipoVencimiento == clsInfoComprasVentas.TiposVencimientos.AntiguedadSaldos) 
                     Row["DiasVencidos"] = clsUtilidades.RestaDias(DateTime.Today, DateTime.Parse(Row["Fecha"].ToString())); 
             }
 
@@ -382,9 +382,9 @@ namespace BLLCheques
                 // Converts to local currency the same way as the zone summary: a non-local Saldo
                 // times pTipoCambio, a local one as is.
                 Row["SaldoColones"] = Row["CodigoMoneda"].ToString() != ObjEmpresa.MonedaLocal ? double.Parse(Row["Saldo"].ToString()) * pTipoCambio : double.Parse(Row["Saldo"].ToString());
-                // In days-elapsed mode, the age is counted from the invoice date to today, and the
+                // By document age (Antiguedad Saldos), the age is counted from the invoice date to today, and the
                 // value from the data layer is discarded.
-                if (pTipoVencimiento == clsInfoComprasVentas.TiposVencimientos.DiasTranscurridos) 
+                if (pTipoVencimiento == clsInfoComprasVentas.TiposVencimientos.AntiguedadSaldos) 
                     Row["DiasVencidos"] = clsUtilidades.RestaDias(DateTime.Today, DateTime.Parse(Row["Fecha"].ToString())); 
             }
 

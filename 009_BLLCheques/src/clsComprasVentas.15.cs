@@ -430,10 +430,10 @@ namespace BLLCheques
                         DateTime.Parse("1990/01/01"), "", false, 0, default(clsInfoComprasVentas2.CondicionesIVA), "", -1, -1);
 
                 int pPlazo = 0;
-                clsInfoProveedores.Regiones pRegion = clsInfoProveedores.Regiones.Sin_Informacion;
+                clsInfoProveedores.Regiones pRegion = clsInfoProveedores.Regiones.Nacional;
                 clsInfoProveedores infoProveedor = new clsProveedores().CargarProveedorXId(pInfoPedido.IdProveedor, pIdEmpresa);
                 // When the customer is not found, the credit term stays at 0 days and the region
-                // stays Sin_Informacion. With a zero term, the due date equals today.
+                // stays Nacional. With a zero term, the due date equals today.
                 if (infoProveedor != null)
                 {
                     pPlazo = infoProveedor.DiasPlazo;
@@ -453,7 +453,7 @@ namespace BLLCheques
                     // 0 and are filled in by CalcularMontos.
                     clsInfoComprasVentas infoCVFactura = new clsInfoComprasVentas(clsUtilidades.FechaServidor(),
                         cd.ConsecutivoFactura(pIdEmpresa, clsInfoComprasVentas.Tipos.Ventas, (pConf.ConsecutivoXCaja) ? pNumCaja : 0), pInfoPedido.IdProveedor, 0, 0, 0, pInfoPedido.CodigoMoneda, 0, 0, pInfoPedido.TipoCambio,
-                        clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Aplicada, pIdEmpresa, "Crédito", fechaVence, DateTime.Today, pInfoPedido.IdEmpleado, -1, true
+                        clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, pIdEmpresa, "Crédito", fechaVence, DateTime.Today, pInfoPedido.IdEmpleado, -1, true
                 , 0, pInfoPedido.ANombreDe, pUsuario, "01", pInfoPedido.NumeroFactura, "", "", 0, -1, "", pInfoPedido.IdCompraVenta, pInfoPedido.IdTipoPrecio, pInfoPedido.CajaChica,
                     pRegion, true, pNumCaja);
                     // Totals must be calculated before the tax breakdown and the insert, since
@@ -481,7 +481,7 @@ namespace BLLCheques
                     // wholesale line exists.
                     clsInfoComprasVentas infoCVFactura = new clsInfoComprasVentas(clsUtilidades.FechaServidor(),
                         cd.ConsecutivoFactura(pIdEmpresa, clsInfoComprasVentas.Tipos.VentasMayoristas, (pConf.ConsecutivoXCaja) ? pNumCaja : 0), pInfoPedido.IdProveedor, 0, 0, 0, pInfoPedido.CodigoMoneda, 0, 0, pInfoPedido.TipoCambio,
-                        clsInfoComprasVentas.Tipos.VentasMayoristas, clsInfoComprasVentas.Estados.Aplicada, pIdEmpresa, "Crédito", fechaVence, DateTime.Today, pInfoPedido.IdEmpleado, -1, true
+                        clsInfoComprasVentas.Tipos.VentasMayoristas, clsInfoComprasVentas.Estados.Activa, pIdEmpresa, "Crédito", fechaVence, DateTime.Today, pInfoPedido.IdEmpleado, -1, true
                 , 0, pInfoPedido.ANombreDe, pUsuario, "01", pInfoPedido.NumeroFactura, "", "", 0, -1, "", pInfoPedido.IdCompraVenta, pInfoPedido.IdTipoPrecio, pInfoPedido.CajaChica,
                     pRegion, true, pNumCaja);
                     CalcularMontos(alDetalleMayor, infoCVFactura);

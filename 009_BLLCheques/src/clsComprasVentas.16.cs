@@ -282,9 +282,9 @@ namespace BLLCheques
                 //Se coloca el total en moneda local
                 rDatos["SaldoColones"] = (rDatos["CodigoMoneda"].ToString() != EmpresaSeleccionada.MonedaLocal) ? 
                     double.Parse(rDatos["Saldo"].ToString()) * pTipoCambio : double.Parse(rDatos["Saldo"].ToString());
-                // For the non-documentary type, overdue days are recalculated from the document
+                // By document age (Antiguedad Saldos), overdue days are recalculated from the document
                 // date to today, replacing the value from the data layer.
-                if (pTipoVencimiento == clsInfoComprasVentas.TiposVencimientos.NODOCUMENTAL)
+                if (pTipoVencimiento == clsInfoComprasVentas.TiposVencimientos.AntiguedadSaldos)
                     rDatos["DiasVencidos"] = clsUtilidades.RestaDias(DateTime.Today, DateTime.Parse(rDatos["Fecha"].ToString()));
             }         
 

@@ -241,9 +241,9 @@ namespace BLLCheques
             // of 100.
             double lTotalGravado = lGravado - lImpuestos - lExento;
 
-            // The source goes back to Pendiente before its type and amounts are overwritten. The
+            // The source goes back to Activa before its type and amounts are overwritten. The
             // same object is then reused as the new document.
-            lInfoOrigen.Estado = clsInfoComprasVentas.Estados.Pendiente;
+            lInfoOrigen.Estado = clsInfoComprasVentas.Estados.Activa;
             ModificarComprasVentas(lInfoOrigen, false,new clsInfoComprasVentas2(lInfoOrigen.IdCompraVenta,lInfoOrigen.IdEmpresa,false,"","",false,-1,DateTime.Parse("1990/01/01"),0,0,"","",-1,false,"",0,"",DateTime.Parse("1990/01/01"),"",false,0,clsInfoComprasVentas2.CondicionesIVA.General , "",-1,-1), null);
             lInfoOrigen.Tipo = pTipoDestino;
             lInfoOrigen.Monto = lGravado;
@@ -261,13 +261,13 @@ namespace BLLCheques
                     lInfoOrigen.NumeroFactura = lInfo.NumeroFactura;
                     lInfoOrigen.Fecha = lInfo.Fecha;
                     lInfoOrigen.ConConsecutivo = false;
-                    lInfoOrigen.Estado = clsInfoComprasVentas.Estados.Aplicada;
+                    lInfoOrigen.Estado = clsInfoComprasVentas.Estados.Activa;
                     InsertarComprasVentas(lInfoOrigen,false, lArrDetalles, pUsuario, "Reemplazo de Factura", false, TipoGeneracionAsiento.ConAsiento, null, false, null, null, null, new clsInfoComprasVentas2(lInfoOrigen.IdCompraVenta, lInfoOrigen.IdEmpresa, false, "", "", false, -1, DateTime.Parse("1990/01/01"), 0, 0, "", "", -1, false, "", 0, "", DateTime.Parse("1990/01/01"), "", false, 0, clsInfoComprasVentas2.CondicionesIVA.General, "", -1,-1), false, null, new List<clsInfoComprasVentasAdicionales>(), -1, new List<clsInfoComprasVentasDetalleFlujo>(), new List<clsInfoComprasVentasImpuestos>(), null, new List<clsInfoConsignaciones>(), false, false, 0);
                 }
                 else
                 {
                     lInfoOrigen.Fecha = clsUtilidades.FechaServidor().Date;
-                    lInfoOrigen.Estado = clsInfoComprasVentas.Estados.Aplicada;
+                    lInfoOrigen.Estado = clsInfoComprasVentas.Estados.Activa;
                     lInfoOrigen.ConConsecutivo = true;
                     InsertarComprasVentas(lInfoOrigen, false, lArrDetalles, pUsuario, "Copia de Factura", false, TipoGeneracionAsiento.ConAsiento, null, false, null, null, null, new clsInfoComprasVentas2(lInfoOrigen.IdCompraVenta, lInfoOrigen.IdEmpresa, false, "", "", false, -1, DateTime.Parse("1990/01/01"), 0, 0, "", "", -1, false, "", 0, "", DateTime.Parse("1990/01/01"), "", false, 0, clsInfoComprasVentas2.CondicionesIVA.General, "", -1,-1), false, null, new List<clsInfoComprasVentasAdicionales>(), -1, new List<clsInfoComprasVentasDetalleFlujo>(), new List<clsInfoComprasVentasImpuestos>(), null, new List<clsInfoConsignaciones>(), false, false, 0);
 

@@ -413,7 +413,7 @@ namespace BLLCheques
                     infoReciboMercaEnc.CodigoMoneda, dGravado, dExento, infoReciboMercaEnc.TipoCambio, pEsMayorista ?
                     clsInfoComprasVentas.Tipos.Compras : clsInfoComprasVentas.Tipos.Compras,
                     clsInfoComprasVentas.Estados.Activa, pIdEmpresa, "Crédito", infoReciboMercaEnc.FechaDocumento, DateTime.Today,
-                    -1, -1, false, 0, "", pUsuario, "", "", "", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.NoResidente, true, 0);
+                    -1, -1, false, 0, "", pUsuario, "", "", "", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Internacional, true, 0);
                 cCompVent.InsertarComprasVentas(infoComprasVentas, false, arregloComprasVentasDetalle, pUsuario,
                     "Recibo Mercadería", false, null, false, null, null, null, new clsInfoComprasVentas2(infoComprasVentas.IdCompraVenta, 
                     infoComprasVentas.IdEmpresa, false, "", "", false, -1, DateTime.Parse("1990/01/01"), 0, 0, "", "", -1, false, 
@@ -525,7 +525,7 @@ namespace BLLCheques
                     drDatosReciboAux["Referencia"].ToString(), infoReciboMercaEnc.IdProveedor, 0, infoReciboMercaEnc.MontoTotal, dImpuestos,
                     infoReciboMercaEnc.CodigoMoneda, dGravado, dExento, infoReciboMercaEnc.TipoCambio, tipo, clsInfoComprasVentas.Estados.Activa,
                     pIdEmpresa, "Crédito", DateTime.Parse(drDatosReciboAux["Fecha"].ToString()), DateTime.Today,
-                    -1, -1, false, 0, "", pUsuario, "", "", "", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.NoResidente, true, 0);
+                    -1, -1, false, 0, "", pUsuario, "", "", "", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Internacional, true, 0);
 
                 // The amounts are computed from the detail lines before insertion.
                 // RecibirMercaderia does not do this and keeps the header totals from the receipt.

@@ -126,7 +126,7 @@ namespace BLLCheques
                 DataRow pDRow = pDatosRecibo.Rows[0];
                 clsInfoComprasVentas pInfoComprasVentas = new clsInfoComprasVentas(DateTime.Parse(pDRow["Fecha"].ToString()),
                    pDRow["Referencia"].ToString(), pReciboMercaderiaEncInfo.IdProveedor, 0, VSubtotalCompraVenta, 0, pReciboMercaderiaEncInfo.CodigoMoneda, 0, 0, pReciboMercaderiaEncInfo.TipoCambio, clsInfoComprasVentas.Tipos.Recibo,
-                   clsInfoComprasVentas.Estados.Activa, pIdEmpresa, "Contado", DateTime.Parse(pDRow["Fecha"].ToString()), DateTime.Today, -1, -1, false, 0, "Contado", pUsuario, "", "", "", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Ninguna, true, 0);
+                   clsInfoComprasVentas.Estados.Activa, pIdEmpresa, "Contado", DateTime.Parse(pDRow["Fecha"].ToString()), DateTime.Today, -1, -1, false, 0, "Contado", pUsuario, "", "", "", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Nacional, true, 0);
 
                 // The document is inserted only after the loop, because its subtotal is the sum of
                 // all line subtotals built there. The supplementary record uses fixed placeholder
@@ -208,7 +208,7 @@ namespace BLLCheques
                 DataRow pDRow = pDatosRecibo.Rows[0];
                 clsInfoComprasVentas pInfoComprasVentas = new clsInfoComprasVentas(DateTime.Parse(pDRow["Fecha"].ToString()),
                    pDRow["Referencia"].ToString(), pReciboMercaderiaEncInfo.IdProveedor, 0, VSubtotalCompraVenta, 0, pReciboMercaderiaEncInfo.CodigoMoneda, 0, 0, pReciboMercaderiaEncInfo.TipoCambio, clsInfoComprasVentas.Tipos.Recibo,
-                   clsInfoComprasVentas.Estados.Activa, pIdEmpresa, "Contado", DateTime.Parse(pDRow["Fecha"].ToString()), DateTime.Today, -1, -1, false, 0, "Contado", pUsuario, "", "", "", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Ninguna, true, 0);
+                   clsInfoComprasVentas.Estados.Activa, pIdEmpresa, "Contado", DateTime.Parse(pDRow["Fecha"].ToString()), DateTime.Today, -1, -1, false, 0, "Contado", pUsuario, "", "", "", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Nacional, true, 0);
 
                 pComprasVentas.InsertarComprasVentas(pInfoComprasVentas, false, pDetalles, pUsuario, "Ingreso Mercadería", false, null, false, null, null, null, new clsInfoComprasVentas2(pInfoComprasVentas.IdCompraVenta, pInfoComprasVentas.IdEmpresa, false, "", "", false, -1, DateTime.Parse("1990/01/01"), 0, 0, "", "", -1, false, "", 0, "", DateTime.Parse("1990/01/01"), "", false, 0, clsInfoComprasVentas2.CondicionesIVA.Consumidor_Final, "", -1, -1), new List<clsInfoComprasVentasImpuestos>());
 

@@ -225,7 +225,7 @@ namespace BLLCheques
                         (long)lngIdProveedor, 0, totalFactura, 0, pCodigoMoneda, 0, totalFactura, pTipoCambio,
                         InfoCheques.clsInfoComprasVentas.Tipos.Ventas, InfoCheques.clsInfoComprasVentas.Estados.Activa,
                         pIdEmpresa, "Crédito", pFechavencimiento, pFechaIngreso, -1, -1, false, 0, infoProveedor.NombreProveedor,
-                        pUsuario, "01", "", "", "", 0, -1, "", -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.cscSJO, false, 0);
+                        pUsuario, "01", "", "", "", 0, -1, "", -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.Nacional, false, 0);
                     // Amounts are recalculated from the detail lines into the header before it is
                     // inserted.
                     cVentas.CalcularMontos(arrArticulos, infoVenta);

@@ -74,7 +74,7 @@ namespace BLLCheques
                 // taken before the type below changes.
                 lInfo.NumeroFactura = lBLLComprasVentas.ConsecutivoFactura(pIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC, (pDatosGlobales.ConsecutivoXCaja ? pNumCaja : 0));
                 lInfo.Tipo = InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC;
-                lInfo.Estado = InfoCheques.clsInfoComprasVentas.Estados.Nueva;
+                lInfo.Estado = InfoCheques.clsInfoComprasVentas.Estados.Activa;
                 lInfo.Fecha = System.DateTime.Today;
                 // The new document points to the invoice number. The note's own reference was
                 // already copied into the built balance row above, so this overwrite must stay

@@ -177,7 +177,7 @@ namespace Cheques
                                                   clsDatosGlobales.GInfoEmpresa.MonedaLocal, 0, 0, 1, InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP,
                                                   InfoCheques.clsInfoComprasVentas.Estados.Autorizadas, GIdEmpresa, "Contado", dtpFecha.DateTime, DateTime.Today,
                                                   -1, -1, false, 0, "", clsDatosGlobales.GUsuario, key, "", "", "", 0, -1, "", -1, -1, false,
-                                                  InfoCheques.clsInfoProveedores.Regiones.Ninguna, false, 0), listaDetalle);
+                                                  InfoCheques.clsInfoProveedores.Regiones.Nacional, false, 0), listaDetalle);
             }
 
             // Lines are marked only after every document has been inserted. If an insert throws,

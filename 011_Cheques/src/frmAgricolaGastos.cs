@@ -358,7 +358,7 @@ namespace Cheques
                     0,
                     1, _Tipo, (clsInfoComprasVentas.Estados)int.Parse(cboEstado.Value.ToString()), GIdEmpresa, cboTipoFactura.Value.ToString(),
                     dtpFechaVencimiento.DateTime,DateTime.Now, -1, -1, false, 0, txtProveedor.Text, clsDatosGlobales.GUsuario, cboCentroCosto.Value.ToString(), "", "", "", 0, -1, "", -1,
-                    0, false, clsInfoProveedores.Regiones.Todos, true, 0);
+                    0, false, clsInfoProveedores.Regiones.Nacional, true, 0);
                 //Grabamos los datos
                 BLLFactura.InsertarGastosAgricolas(ICompraVentaCalculo, DetalleGasto);
             } catch {
@@ -396,7 +396,7 @@ namespace Cheques
                     0,
                     1, _Tipo, (clsInfoComprasVentas.Estados)int.Parse(cboEstado.Value.ToString()),
                     GIdEmpresa, cboTipoFactura.Value.ToString(), dtpFechaVencimiento.DateTime, DateTime.Now, -1, -1, false, 0, txtProveedor.Text, clsDatosGlobales.GUsuario,
-                    cboCentroCosto.Value.ToString(), "", "", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Todos,true, clsDatosGlobales.GNumCaja);
+                    cboCentroCosto.Value.ToString(), "", "", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Nacional,true, clsDatosGlobales.GNumCaja);
 
                 BLLFactura.ModificarGastosAgricola(ICompraVentaCalculo, DetalleGasto);
             } catch {

@@ -198,7 +198,7 @@ namespace Cheques
                                                                         "Crédito", dtpFechaVencimiento.DateTime, DateTime.Today, -1, -1, clsDatosGlobales.GConf.ConsecutivoNotas, 0.00, 
                                                                         txtProveedor.Text.ToString(), clsDatosGlobales.GUsuario, cboCentroCosto.Value.ToString(), "",
                                                                         rtbDetalle.Text.ToString(), txtReferencia.Text, 0.00, -1, "", -1, 0, false,
-                                                                        clsInfoProveedores.Regiones.Capital, false, clsDatosGlobales.GNumCaja), false, new ArrayList(),
+                                                                        clsInfoProveedores.Regiones.Nacional, false, clsDatosGlobales.GNumCaja), false, new ArrayList(),
                                                                         clsDatosGlobales.GUsuario, "", false, (DataRow)null, false, (ArrayList)null, (ArrayList)null,
                                                                         (clsInfoRegistroPago)null,
                                                                         new clsInfoComprasVentas2(-1, GIdEmpresa, false, "", "", false, -1, DateTime.Parse("1990/01/01"), 0.00, 0.00,
@@ -222,7 +222,7 @@ namespace Cheques
                                                     double.Parse(txtMontoFactura.Value.ToString()), 1.00, _Tipo, Estado, GIdEmpresa, "Crédito", dtpFechaVencimiento.DateTime,
                                                     DateTime.Today, -1, -1, clsDatosGlobales.GConf.ConsecutivoNotas, 0.00, txtProveedor.Text, clsDatosGlobales.GUsuario,
                                                     cboCentroCosto.Value.ToString(), "", rtbDetalle.Text, txtReferencia.Text, 0.00, -1, "", -1, 0, false,
-                                                    clsInfoProveedores.Regiones.Capital, false, 0), false, info,
+                                                    clsInfoProveedores.Regiones.Nacional, false, 0), false, info,
                                                     (System.Collections.Generic.List<clsInfoComprasVentasImpuestos>)null);
         }
         #endregion

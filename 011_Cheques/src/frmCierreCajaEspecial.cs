@@ -376,10 +376,10 @@ namespace Cheques
                     DateTime pFecha = DateTime.Parse(Linea.Cells["Fecha"].Value.ToString());
                     long pIdProveedor = long.Parse(Linea.Cells["IdProveedor"].Value.ToString());
                     // Only rows with a positive amount become documents. MontoDoc is passed as
-                    // both the document amount and its opening balance, with state Pendiente.
+                    // both the document amount and its opening balance, with state Activa.
                     if (clsUtilidades.ValorCelda(Linea.Cells["MontoDoc"].Value.ToString()) > 0)
                     {
-                        clsInfoComprasVentas infoComprasVentas = new clsInfoComprasVentas(pFecha, Linea.Cells["NumeroFactura"].Value.ToString(), pIdProveedor, 0, clsUtilidades.ValorCelda(Linea.Cells["MontoDoc"].Value.ToString()), 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 0, clsUtilidades.ValorCelda(Linea.Cells["MontoDoc"].Value.ToString()), 1, InfoCheques.clsInfoComprasVentas.Tipos.CuentasXCobrar, InfoCheques.clsInfoComprasVentas.Estados.Pendiente,
+                        clsInfoComprasVentas infoComprasVentas = new clsInfoComprasVentas(pFecha, Linea.Cells["NumeroFactura"].Value.ToString(), pIdProveedor, 0, clsUtilidades.ValorCelda(Linea.Cells["MontoDoc"].Value.ToString()), 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 0, clsUtilidades.ValorCelda(Linea.Cells["MontoDoc"].Value.ToString()), 1, InfoCheques.clsInfoComprasVentas.Tipos.CuentasXCobrar, InfoCheques.clsInfoComprasVentas.Estados.Activa,
                                                     GIdEmpresa, "Crédito", pFecha, DateTime.Today,
                                                     -1, -1, false, 0,
                                                     Linea.Cells["Cliente"].Value.ToString(), clsDatosGlobales.GUsuario, "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, clsDatosGlobales.GNumCaja);
@@ -493,7 +493,7 @@ namespace Cheques
                 if (dsCompraVenta.Tables[0] == null || dsCompraVenta.Tables[0].Rows.Count == 0) return true;
                 InfoCheques.clsInfoComprasVentas.Estados pEstado = (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(dsCompraVenta.Tables[0].Rows[0]["Estado"].ToString());
 
-                if (pEstado == InfoCheques.clsInfoComprasVentas.Estados.Pendiente || pEstado == InfoCheques.clsInfoComprasVentas.Estados.Parcial || pEstado == InfoCheques.clsInfoComprasVentas.Estados.Cancelada)
+                if (pEstado == InfoCheques.clsInfoComprasVentas.Estados.Activa || pEstado == InfoCheques.clsInfoComprasVentas.Estados.Parcial || pEstado == InfoCheques.clsInfoComprasVentas.Estados.Nula)
                 {
                     if (bllCV.VerificaAplicadaCXCCXP(GIdEmpresa, long.Parse(drCredito["IdCompraVenta"].ToString()), (InfoCheques.clsInfoComprasVentas.Tipos)int.Parse(dsCompraVenta.Tables[0].Rows[0]["Tipo"].ToString())))
                     {

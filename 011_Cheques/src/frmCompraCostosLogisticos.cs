@@ -401,7 +401,7 @@ namespace Cheques
                 0, vTotal, vImpuestos, cboMoneda.Value.ToString(), vSubTotal, vTotalNeto, double.Parse(txtTipoCambio.Value.ToString()),
                 clsInfoComprasVentas.Tipos.CostosLogisticos, clsInfoComprasVentas.Estados.Activa, GIdEmpresa, "Contado", dtpFecha.DateTime,
                 DateTime.Today, -1, -1, false, 0, this.txtProveedor.Text, clsDatosGlobales.GUsuario, "", "", "", "",
-                0, -1, CuentaCostosLog, -1, 0, false, clsInfoProveedores.Regiones.General,true, clsDatosGlobales.GNumCaja);
+                0, -1, CuentaCostosLog, -1, 0, false, clsInfoProveedores.Regiones.Nacional,true, clsDatosGlobales.GNumCaja);
 
             // This second record carries only placeholder values and fixed 1990 dates, with the
             // IVA condition set to CF.

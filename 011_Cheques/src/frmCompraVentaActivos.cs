@@ -485,7 +485,7 @@ namespace Cheques
 					cboMoneda.Value.ToString(), Math.Round((double)txtGravadas.Value, 2), Math.Round((double)txtExentas.Value, 2), (double)txtTipoCambio.Value, _Tipo, pEstado, GIdEmpresa, cboTipoFactura.Text,
 					dtpFechaVencimiento.DateTime, DateTime.Today, -1, -1, clsDatosGlobales.GConf.ConsecutivoCompras, 0.0, txtProveedor.Text, clsDatosGlobales.GUsuario, cboCentroCosto.Value.ToString(), string.Empty, string.Empty, string.Empty, 0.0, -1, 
                     txtCuenta.Text, -1, 0, false,
-                    clsInfoProveedores.Regiones.NoDefinida, false, 0);
+                    clsInfoProveedores.Regiones.Nacional, false, 0);
 
 				// Campos extras de info comprasventas
 				clsInfoComprasVentas2 InfoComprasVentas2 = new clsInfoComprasVentas2(-1, GIdEmpresa, false, "", "", false, -1, DateTime.Today, 0, 0, "", "", -1, false, "", 0, "", DateTime.Today, "", false, 0,
@@ -525,7 +525,7 @@ namespace Cheques
 					Math.Round((double)txtGravadas.Value, 2), Math.Round((double)txtExentas.Value, 2), (double)txtTipoCambio.Value, _Tipo, pEstado, GIdEmpresa, cboTipoFactura.Text,
 					dtpFechaVencimiento.DateTime, DateTime.Today, -1, -1, clsDatosGlobales.GConf.ConsecutivoCompras, 0.0, txtProveedor.Text, clsDatosGlobales.GUsuario, cboCentroCosto.Value.ToString(), string.Empty, 
                     string.Empty, string.Empty, 0.0, -1, txtCuenta.Text, -1, 0, false,
-                    clsInfoProveedores.Regiones.NoDefinida,false,clsDatosGlobales.GNumCaja);
+                    clsInfoProveedores.Regiones.Nacional,false,clsDatosGlobales.GNumCaja);
 
 				// Campos extras de info comprasventas
 				clsInfoComprasVentas2 InfoComprasVentas2 = new clsInfoComprasVentas2(-1, GIdEmpresa, false, "", "", false, -1, DateTime.Today, 0, 0, "", "", -1, false, "", 0, "", DateTime.Today, "", false, 0,
@@ -576,7 +576,7 @@ namespace Cheques
 				clsInfoComprasVentas pGastoInfo = new clsInfoComprasVentas(_IdGasto, dtpFecha.DateTime, txtNumFactura.Text, _IdProveedor, 0.0, (double)txtMontoFactura.Value, Math.Round((double)txtImpuestos.Value, 2), cboMoneda.Value.ToString(),
 					Math.Round((double)txtGravadas.Value, 2), Math.Round((double)txtExentas.Value, 2), (double)txtTipoCambio.Value, _Tipo, pEstado, GIdEmpresa, cboTipoFactura.Text, dtpFechaVencimiento.DateTime, 
                     DateTime.Today, -1, -1, clsDatosGlobales.GConf.ConsecutivoCompras, 0.0, txtProveedor.Text, clsDatosGlobales.GUsuario, cboCentroCosto.Value.ToString(), string.Empty, 
-                    string.Empty, string.Empty, 0.0, -1, txtCuenta.Text, -1, 0, false,clsInfoProveedores.Regiones.NoDefinida,
+                    string.Empty, string.Empty, 0.0, -1, txtCuenta.Text, -1, 0, false,clsInfoProveedores.Regiones.Nacional,
                     false,clsDatosGlobales.GNumCaja);
 				
 				//Modificar sin tocar dias de credito

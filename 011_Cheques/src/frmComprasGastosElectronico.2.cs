@@ -148,8 +148,8 @@ namespace Cheques
 
                     double.Parse(txtCreditoActual.Value.ToString()), false, 0, (clsInfoProveedores.Tipos) int.Parse(cboTipo.Value.ToString()), _Contacto, "", txtCorreoEmisor.Text, txtDireccionEmisor.Text, "",
                     -1, _Codigo, 0, int.Parse(cboCategoria.Value.ToString()), -1, 0, clsInfoCheque.Tipos.Nacional, "1", "", "", clsInfoProveedores.Estados.Activo, false, 0, "", null,
-                    clsInfoProveedores.Regiones.Ninguna, "" , cuentaActCont , "", "", -1, DateTime.Today,false,0 ,0, false, int.Parse(txtUbicacionEmisor.Tag.ToString()), "",false, -1,
-                        (clsInfoProveedores.TiposIdentificacion)int.Parse(cboTipoIdentificacion.Value.ToString()), false, false, "", false, clsInfoProveedores.TiposExenciones.Ninguna,false, false,DateTime.Now);
+                    clsInfoProveedores.Regiones.Nacional, "" , cuentaActCont , "", "", -1, DateTime.Today,false,0 ,0, false, int.Parse(txtUbicacionEmisor.Tag.ToString()), "",false, -1,
+                        (clsInfoProveedores.TiposIdentificacion)int.Parse(cboTipoIdentificacion.Value.ToString()), false, false, "", false, clsInfoProveedores.TiposExenciones.Sujeto,false, false,DateTime.Now);
 
 
                     objProveedor.InsertarProveedor(_InfoProveedor);
@@ -186,7 +186,7 @@ namespace Cheques
 					_TipoCV, estado, GIdEmpresa, _NumDocumento  != -1 ? "Crédito" : cboTipoFactura.Text, dtpFechaVencimiento.DateTime, DateTime.Today, -1, -1, false,
 					0, txtNombreEmisor.Text, clsDatosGlobales.GUsuario, cboCentroCosto.Value.ToString(), txtNumOrden.Tag.ToString(),
 					"", "", 0, -1, clsUtilidades.ValorCeldaMascara(txtCuenta.Text), -1, 0,
-					ckCajaChica.Checked, clsInfoProveedores.Regiones.Ninguna, false, clsDatosGlobales.GNumCaja);
+					ckCajaChica.Checked, clsInfoProveedores.Regiones.Nacional, false, clsDatosGlobales.GNumCaja);
 
                     // The unrounded XML lines are loaded so line totals keep their full precision.
                     arlAux = clsUtilidadesXML.CargarArregloDetallesXML(_ds.Tables["DetallesSinRedondeo"], GIdEmpresa,clsDatosGlobales.GConf.ArticuloPlanilla);

@@ -127,8 +127,8 @@ namespace Cheques
             ArrayList DetallesCompraVenta = new ArrayList();            
             string codCC = cboCentroCosto.Value.ToString();
 
-            // A combo value of "0" means Pendiente, and any other value means Cancelada.
-            InfoCheques.clsInfoComprasVentas.Estados Estado = cboEstado.Value.ToString() == "0" ? InfoCheques.clsInfoComprasVentas.Estados.Pendiente : InfoCheques.clsInfoComprasVentas.Estados.Cancelada;
+            // A combo value of "0" means Activa, and any other value means Nula (the codes of the states combo).
+            InfoCheques.clsInfoComprasVentas.Estados Estado = cboEstado.Value.ToString() == "0" ? InfoCheques.clsInfoComprasVentas.Estados.Activa : InfoCheques.clsInfoComprasVentas.Estados.Nula;
             BLLCheques.clsComprasVentas BdComprasVentas = new BLLCheques.clsComprasVentas();
 
             // The secondary record starts with -1 ids and 1990-01-01 dates as placeholder values.
@@ -232,7 +232,7 @@ namespace Cheques
         {
             string codCC = cboCentroCosto.Value.ToString();
 
-            InfoCheques.clsInfoComprasVentas.Estados Estado = cboEstado.Value.ToString() == "0" ? InfoCheques.clsInfoComprasVentas.Estados.Pendiente : InfoCheques.clsInfoComprasVentas.Estados.Cancelada;
+            InfoCheques.clsInfoComprasVentas.Estados Estado = cboEstado.Value.ToString() == "0" ? InfoCheques.clsInfoComprasVentas.Estados.Activa : InfoCheques.clsInfoComprasVentas.Estados.Nula;
             BLLCheques.clsComprasVentas BdComprasVentas = new BLLCheques.clsComprasVentas();
 
             BLLCheques.clsComprasVentas2 BdComprasVentas2 = new BLLCheques.clsComprasVentas2();

@@ -373,9 +373,9 @@ namespace Cheques
 
             // These three checks run in order, and the last match wins. Overdraft together with
             // overdue receivables therefore ends in the combined status.
-            if (!_AutorizoPedido && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _ConSobregiro) EstadoFactura = InfoCheques.clsInfoComprasVentas.Estados.SobreGiroCustomerServices;
-            if (!_AutorizoPedido && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _ConFacturasVencidas) EstadoFactura = InfoCheques.clsInfoComprasVentas.Estados.CxCVencidasCustomerServices;
-            if (!_AutorizoPedido && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _ConSobregiro && _ConFacturasVencidas) EstadoFactura = InfoCheques.clsInfoComprasVentas.Estados.SobreGiroCxCCustomerServices;
+            if (!_AutorizoPedido && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _ConSobregiro) EstadoFactura = InfoCheques.clsInfoComprasVentas.Estados.PorAutorizarSobregiro;
+            if (!_AutorizoPedido && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _ConFacturasVencidas) EstadoFactura = InfoCheques.clsInfoComprasVentas.Estados.PorAutorizarVencimiento;
+            if (!_AutorizoPedido && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _ConSobregiro && _ConFacturasVencidas) EstadoFactura = InfoCheques.clsInfoComprasVentas.Estados.PorAutorizarVencimientoSobregiro;
 
             // Chooses the configuration flag that decides whether the insert assigns a consecutive
             // number for this type. Orders get one only when they are not reopening a document of

@@ -153,7 +153,7 @@ namespace Cheques
                                                     pInfoVenta.NumeroFactura, 0,
                                                     -1, LCuentaBanco, -1, 0,
                                                     false,
-                                                    clsInfoProveedores.Regiones.Ninguna, true, clsDatosGlobales.GNumCaja), false, new ArrayList(),
+                                                    clsInfoProveedores.Regiones.Nacional, true, clsDatosGlobales.GNumCaja), false, new ArrayList(),
                                                     clsDatosGlobales.GUsuario, "", false, LDrAbono, false, null, null,
                                                     null,
                                                     new clsInfoComprasVentas2(-1,

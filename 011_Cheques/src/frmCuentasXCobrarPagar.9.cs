@@ -270,7 +270,7 @@ namespace Cheques
                                                 new clsInfoComprasVentas(DateTime.Now, vNumeroFacturaNC
                                                     , vCompraVenta.IdProveedor, vInfoArticulo.Impuesto, dMontoNC, dImpuesto
                                                     , vCompraVenta.CodigoMoneda, dImporte, dTotal, vCompraVenta.TipoCambio
-                                                    , clsInfoComprasVentas.Tipos.NotaDebitoCXC, clsInfoComprasVentas.Estados.Ninguno, GIdEmpresa, "Contado", DateTime.Now, DateTime.Now
+                                                    , clsInfoComprasVentas.Tipos.NotaDebitoCXC, clsInfoComprasVentas.Estados.Activa, GIdEmpresa, "Contado", DateTime.Now, DateTime.Now
                                                     , -1, -1, clsDatosGlobales.GConf.ConsecutivoNotas, 0, vCompraVenta.ANombreDe
                                                     , clsDatosGlobales.GUsuario, vCompraVenta.IdCentroCosto, "", "Servicio Cancelación Apartado"
                                                     , vCompraVenta.NumeroFactura, 0, -1, "", -1, 0, false, vCompraVenta.Region
@@ -367,10 +367,10 @@ namespace Cheques
 
                     long vIdNota = new BLLCheques.clsComprasVentas().InsertarComprasVentasTrans(new clsInfoComprasVentas(dtpFecha.DateTime, vNumeroFactura,
                                                 Int64.Parse(txtProveedor.Tag.ToString()), 0, vFrmDesc.MontoNota, vFrmDesc.Impuestos, cboMoneda.Value.ToString(), vFrmDesc.Gravado, vFrmDesc.Exento, double.Parse(txtTipoCambio.Value.ToString()),
-                                                _Tipo == clsInfoComprasVentas.Tipos.Compras ? clsInfoComprasVentas.Tipos.NotaDebitoCXP : clsInfoComprasVentas.Tipos.NotaCreditoCXC, clsInfoComprasVentas.Estados.Ninguno, GIdEmpresa, "Crédito",
+                                                _Tipo == clsInfoComprasVentas.Tipos.Compras ? clsInfoComprasVentas.Tipos.NotaDebitoCXP : clsInfoComprasVentas.Tipos.NotaCreditoCXC, clsInfoComprasVentas.Estados.Activa, GIdEmpresa, "Crédito",
                                                 dtpFecha.DateTime.AddDays(_InfoProveedor.DiasPlazo), DateTime.Today,
                                                  -1, -1, false, 0, txtProveedor.Text, clsDatosGlobales.GUsuario, cboCentroCosto.Value.ToString(), "",
-                                                "Descuento por Pronto Pago", "", 0, -1, vCuenta, -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.Ninguna,true, clsDatosGlobales.GNumCaja), false, 
+                                                "Descuento por Pronto Pago", "", 0, -1, vCuenta, -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.Nacional,true, clsDatosGlobales.GNumCaja), false, 
                                                 new ArrayList(), clsDatosGlobales.GUsuario, "", true, null, false, null, null, null, null, false, -1);
 
                     DataRow vNewRow = ((DataTable)dgDatos.DataSource).NewRow();

@@ -790,11 +790,11 @@ namespace Cheques
             }
 
             string condicionIVA = "";
-            clsInfoComprasVentas2.CondicionesIVA tmpCondicion = clsInfoComprasVentas2.CondicionesIVA.AceptadoParcial;
+            clsInfoComprasVentas2.CondicionesIVA tmpCondicion = clsInfoComprasVentas2.CondicionesIVA.GeneraCreditoIVA;
 
-            // AceptadoParcial switches to GastoCorrienteNoGeneraCredito. Any other condition,
-            // including GastoCorrienteNoGeneraCredito, switches back to AceptadoParcial.
-            if (iecv.CondicionIVA == clsInfoComprasVentas2.CondicionesIVA.AceptadoParcial)
+            // GeneraCreditoIVA switches to GastoCorrienteNoGeneraCredito. Any other condition,
+            // including GastoCorrienteNoGeneraCredito, switches back to GeneraCreditoIVA.
+            if (iecv.CondicionIVA == clsInfoComprasVentas2.CondicionesIVA.GeneraCreditoIVA)
             {
                 condicionIVA = "Gastos Corriente No Genera Crédito";
                 tmpCondicion = clsInfoComprasVentas2.CondicionesIVA.GastoCorrienteNoGeneraCredito;
@@ -802,7 +802,7 @@ namespace Cheques
             else
             {
                 condicionIVA = "Genera Crédito IVA";
-                tmpCondicion = clsInfoComprasVentas2.CondicionesIVA.AceptadoParcial;
+                tmpCondicion = clsInfoComprasVentas2.CondicionesIVA.GeneraCreditoIVA;
             }
 
             frmMensajes oform = new frmMensajes("¿Desea cambiar la condición de este documento a (" + condicionIVA + ")?", "Cambiar Condición IVA", frmMensajes.eMensajesTipo.Pregunta);

@@ -174,7 +174,7 @@ namespace Cheques {
                 clsComprasVentas cpvCompraVenta = new clsComprasVentas();
                 clsComprasVentasDetalle cpvCompraVentaDetalle = new clsComprasVentasDetalle();
                 bool _ConsecutivoNota = clsDatosGlobales.GConf.ConsecutivoNotas;
-                clsInfoComprasVentas.Estados _EstadoComprasVentas = clsInfoComprasVentas.Estados.Creado;
+                clsInfoComprasVentas.Estados _EstadoComprasVentas = clsInfoComprasVentas.Estados.Activa;
                 DataTable dtSaldos = new DataTable();
                 dtSaldos.Columns.Add("_IdCompraVenta");
                 dtSaldos.Columns.Add("_NumAbono");

@@ -301,19 +301,19 @@ namespace Cheques
 
             // States are checked one after another against the same value, so at most one block
             // changes the icons. With any other state, both checks stay shown as correct.
-            if (_InfoComprasVentas.Estado == InfoCheques.clsInfoComprasVentas.Estados.SobregiroCreditoFacturasVencidas)
+            if (_InfoComprasVentas.Estado == InfoCheques.clsInfoComprasVentas.Estados.PorAutorizarVencimientoSobregiro)
             {
                 lblCreditoX.Visible = lblVencimientosX.Visible = true;
                 lblCreditoCorrecto.Visible = lblVencimientosCorrect.Visible = false;
             }
 
-            if (_InfoComprasVentas.Estado == InfoCheques.clsInfoComprasVentas.Estados.SobregiroCredito)
+            if (_InfoComprasVentas.Estado == InfoCheques.clsInfoComprasVentas.Estados.PorAutorizarSobregiro)
             {
                 lblCreditoX.Visible = true;
                 lblCreditoCorrecto.Visible = false;
             }
 
-            if (_InfoComprasVentas.Estado == InfoCheques.clsInfoComprasVentas.Estados.FacturasVencidas)
+            if (_InfoComprasVentas.Estado == InfoCheques.clsInfoComprasVentas.Estados.PorAutorizarVencimiento)
             {
                 lblVencimientosX.Visible = true;
                 lblVencimientosCorrect.Visible = false;
@@ -325,9 +325,9 @@ namespace Cheques
         private void btnAutorizar_Click(object sender, EventArgs e)
         {
             // Se valida que tipo de documento no tiene credito, plazo vencido, o credito y plazo vencido, y se pide realizar la firma primero, luego se procede a autorizar el pedido
-            if ((_InfoComprasVentas.Estado == InfoCheques.clsInfoComprasVentas.Estados.FacturasVencidas && clsUtilidades.ValidaFirmaElectronica(ref _UsuarioFirma, ref _JustificacionFirma, "fncSobregiroCreditoPedido", "Se autoriza Pedido con Facturas Vencidas al Cliente: " + _InfoComprasVentas.ANombreDe + " en el Pedido No. " + _InfoComprasVentas.NumeroFactura + Environment.NewLine + "Fecha Doc: " + DateTime.Today.ToShortDateString(), _InfoComprasVentas.NumeroFactura, "", _InfoComprasVentas.Fecha))
-                || (_InfoComprasVentas.Estado == InfoCheques.clsInfoComprasVentas.Estados.SobregiroCredito && clsUtilidades.ValidaFirmaElectronica(ref _UsuarioFirma, ref _JustificacionFirma, "fncSobregiroCreditoPedido", "Se autoriza Pedido con sobregiro de Crédito al Cliente: " + _InfoComprasVentas.ANombreDe + " en el Pedido No. " + _InfoComprasVentas.NumeroFactura + Environment.NewLine + "Fecha Doc: " + DateTime.Today.ToShortDateString(), _InfoComprasVentas.NumeroFactura, "", _InfoComprasVentas.Fecha))
-                || (_InfoComprasVentas.Estado == InfoCheques.clsInfoComprasVentas.Estados.SobregiroCreditoFacturasVencidas && clsUtilidades.ValidaFirmaElectronica(ref _UsuarioFirma, ref _JustificacionFirma, "fncSobregiroCreditoPedido", "Se autoriza Pedido con Facturas Vencidas y Sobregiro de Crédito al Cliente: " + _InfoComprasVentas.ANombreDe + " en el Pedido No. " + _InfoComprasVentas.NumeroFactura + Environment.NewLine + "Fecha Doc: " + DateTime.Today.ToShortDateString(), _InfoComprasVentas.NumeroFactura, "", _InfoComprasVentas.Fecha)))
+            if ((_InfoComprasVentas.Estado == InfoCheques.clsInfoComprasVentas.Estados.PorAutorizarVencimiento && clsUtilidades.ValidaFirmaElectronica(ref _UsuarioFirma, ref _JustificacionFirma, "fncSobregiroCreditoPedido", "Se autoriza Pedido con Facturas Vencidas al Cliente: " + _InfoComprasVentas.ANombreDe + " en el Pedido No. " + _InfoComprasVentas.NumeroFactura + Environment.NewLine + "Fecha Doc: " + DateTime.Today.ToShortDateString(), _InfoComprasVentas.NumeroFactura, "", _InfoComprasVentas.Fecha))
+                || (_InfoComprasVentas.Estado == InfoCheques.clsInfoComprasVentas.Estados.PorAutorizarSobregiro && clsUtilidades.ValidaFirmaElectronica(ref _UsuarioFirma, ref _JustificacionFirma, "fncSobregiroCreditoPedido", "Se autoriza Pedido con sobregiro de Crédito al Cliente: " + _InfoComprasVentas.ANombreDe + " en el Pedido No. " + _InfoComprasVentas.NumeroFactura + Environment.NewLine + "Fecha Doc: " + DateTime.Today.ToShortDateString(), _InfoComprasVentas.NumeroFactura, "", _InfoComprasVentas.Fecha))
+                || (_InfoComprasVentas.Estado == InfoCheques.clsInfoComprasVentas.Estados.PorAutorizarVencimientoSobregiro && clsUtilidades.ValidaFirmaElectronica(ref _UsuarioFirma, ref _JustificacionFirma, "fncSobregiroCreditoPedido", "Se autoriza Pedido con Facturas Vencidas y Sobregiro de Crédito al Cliente: " + _InfoComprasVentas.ANombreDe + " en el Pedido No. " + _InfoComprasVentas.NumeroFactura + Environment.NewLine + "Fecha Doc: " + DateTime.Today.ToShortDateString(), _InfoComprasVentas.NumeroFactura, "", _InfoComprasVentas.Fecha)))
             {
                 // The state becomes Emitida before the print prompt, so the order stays authorized
                 // even if printing is declined or fails.

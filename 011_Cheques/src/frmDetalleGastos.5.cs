@@ -615,10 +615,10 @@ namespace Cheques
                 ItemDet++;
             }
 
-            // An estado value of "0" saves the invoice as pending approval; any other value saves
-            // it as approved.
+            // An estado value of "0" (Activa in the states combo) saves the invoice as Activa; any
+            // other value saves it as approved.
             Estado = ((cboEstado.Value.ToString() == "0") ? 
-                clsInfoComprasVentas.Estados.Pendiente_Aprobar : clsInfoComprasVentas.Estados.Aprobada);
+                clsInfoComprasVentas.Estados.Activa : clsInfoComprasVentas.Estados.Aprobada);
 
             // When a transfer was captured (_NumDocumento not -1), the invoice type is forced to
             // "Crédito" whatever the combo shows.

@@ -114,7 +114,7 @@ namespace Cheques
                                                                                 lstArticulos);
             }
             //Se hacen los cambios
-            InfoCheques.clsInfoComprasVentas.Estados nEstado = cboEstado.Value.ToString() == "0" ? clsInfoComprasVentas.Estados.Pendiente : clsInfoComprasVentas.Estados.Terminado;
+            InfoCheques.clsInfoComprasVentas.Estados nEstado = cboEstado.Value.ToString() == "0" ? clsInfoComprasVentas.Estados.Activa : clsInfoComprasVentas.Estados.Nula;
             InfoCheques.clsInfoComprasVentas oInfoCompraVenta = new clsInfoComprasVentas(_IdGasto, dtpFecha.DateTime, txtNumFactura.Text, _IdProveedor, 0, (double)txtMontoFactura.Value,
                                                                                          Math.Round((double)txtImpuestos.Value, 2), cboMoneda.Value.ToString(), Math.Round((double)txtGravadas.Value, 2),
                                                                                          Math.Round((double)txtExentas.Value, 2), (double)txtTipoCambio.Value, _Tipo, nEstado, GIdEmpresa,
@@ -202,13 +202,13 @@ namespace Cheques
                     lstDetalleGastos.Add(oInfoDetalleGastos);
                 }
 
-                InfoCheques.clsInfoComprasVentas.Estados nEstado = cboEstado.Value.ToString() == "0" ? clsInfoComprasVentas.Estados.Pendiente : clsInfoComprasVentas.Estados.Terminado;
+                InfoCheques.clsInfoComprasVentas.Estados nEstado = cboEstado.Value.ToString() == "0" ? clsInfoComprasVentas.Estados.Activa : clsInfoComprasVentas.Estados.Nula;
                 InfoCheques.clsInfoComprasVentas oInfoCompraVenta = new clsInfoComprasVentas(_IdGasto, dtpFecha.DateTime, txtNumFactura.Text, _IdProveedor, 0, (double)txtMontoFactura.Value,
                                                                                              Math.Round((double)txtImpuestos.Value, 2), cboMoneda.Value.ToString(), Math.Round((double)txtGravadas.Value, 2),
                                                                                              Math.Round((double)txtExentas.Value, 2), (double)txtTipoCambio.Value, _Tipo, nEstado, GIdEmpresa,
                                                                                              cboTipoFactura.Text, dtpFechaVencimiento.DateTime, DateTime.Today, -1, -1, clsDatosGlobales.GConf.ConsecutivoCompras, 0, txtProveedor.Text,
                                                                                              clsDatosGlobales.GUsuario, cboCentroCosto.Value.ToString(), "", "", "", 0, -1, clsUtilidades.ValorCeldaMascara(txtCuenta.Text),
-                                                                                             -1, 0, ckCajaChica.Checked, clsInfoProveedores.Regiones.NA, true, clsDatosGlobales.GNumCaja);
+                                                                                             -1, 0, ckCajaChica.Checked, clsInfoProveedores.Regiones.Nacional, true, clsDatosGlobales.GNumCaja);
 
 
                 oComprasVentas.ModificarGastosBasica(oInfoCompraVenta, lstDetalleGastos);

@@ -456,9 +456,9 @@ namespace Cheques
 
                                 pProveedor = new clsInfoProveedores(-1, clsUtilidades.FormatoNombre(dr.Cells[3].Value.ToString().Trim()), pCedula, dr.Cells[4].Value.ToString().Trim(), 0, clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, 0, 0, 0,
                                             false, 0, clsInfoProveedores.Tipos.Ninguno, "", "", "", dr.Cells[5].Value.ToString().Trim(), "", -1, cons, 0, 2, -1, -1,
-                                            clsInfoCheque.Tipos.Cheque, "1", "", "", clsInfoProveedores.Estados.Activo, false, 0, "", null, clsInfoProveedores.Regiones.Central,
+                                            clsInfoCheque.Tipos.Cheque, "1", "", "", clsInfoProveedores.Estados.Activo, false, 0, "", null, clsInfoProveedores.Regiones.Nacional,
                                             "", "", "", "", -1, DateTime.Parse("1990/01/01"), false, 0, 0, false, -1, "", false, -1, (clsInfoProveedores.TiposIdentificacion)int.Parse(dr.Cells[16].Value.ToString().Trim()), false, false, "", false,
-                                            clsInfoProveedores.TiposExenciones.Ninguna, false, false, DateTime.Now);
+                                            clsInfoProveedores.TiposExenciones.Sujeto, false, false, DateTime.Now);
                                 _bllProv.InsertarProveedor(pProveedor);
                             }
 
@@ -483,7 +483,7 @@ namespace Cheques
                         clsInfoComprasVentas pCompra = new clsInfoComprasVentas(DateTime.Parse(myDateValue), dr.Cells[6].Value.ToString().Trim(), pProveedor.IdProveedor, 0, montoImpuestos, por,
                             dr.Cells[9].Value.ToString().Trim(), montoExentas, montoGravadas, double.Parse(dr.Cells[10].Value.ToString().Trim()), pTipo,
                             clsInfoComprasVentas.Estados.Activa, GIdEmpresa, dr.Cells[14].Value.ToString().Trim(), DateTime.Today, DateTime.Today, -1, -1, false, 0, pProveedor.NombreProveedor,
-                            clsDatosGlobales.GUsuario, "01", "", "", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Central, false, clsDatosGlobales.GNumCaja);
+                            clsDatosGlobales.GUsuario, "01", "", "", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Nacional, false, clsDatosGlobales.GNumCaja);
 
                         listaComprasVentas.Add(pCompra);
                     }

@@ -537,7 +537,7 @@ namespace Cheques
                         0, Monto, Impuestos, cboMoneda.Value.ToString(), Gravadas, Exentas, (double)txtTipoCambio.Value,
                         clsInfoComprasVentas.Tipos.NotaCreditoCXC, clsInfoComprasVentas.Estados.Activa, GIdEmpresa, "Crédito", dtpFecha.DateTime, DateTime.Today.Date, long.Parse(txtCodigoEmpleado.Tag.ToString()), -1, true,
                         (double)txtDescuentos.Value, txtProveedor.Text, clsDatosGlobales.GUsuario, "01", "", txtDetallesFact.Text, "",
-                        (double)txtDescuentos2.Value, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Central, true, clsDatosGlobales.GNumCaja);
+                        (double)txtDescuentos2.Value, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, true, clsDatosGlobales.GNumCaja);
 
                     List<clsInfoComprasVentasImpuestos> lstInfoComprasVentasImpuestos1 = comprasVentas.CargarComprasVentasImpuestos(items2, false);
 

@@ -643,7 +643,7 @@ namespace Cheques
                     DateTime.Now, _InfoCompraVenta.IdEmpleado, -1, _InfoCompraVenta.ConConsecutivo,
                     lMontoDescuento, txtProveedor.Text, clsDatosGlobales.GUsuario, _InfoCompraVenta.IdCentroCosto,
                     _InfoCompraVenta.NumOrden, _InfoCompraVenta.Detalle, _InfoCompraVenta.Referencia, lMontoDescuento2,
-                    _InfoCompraVenta.IdPreventa, _InfoCompraVenta.CodigoCuenta, _InfoCompraVenta.IdPedido, _InfoCompraVenta.IdTipoPrecio, false, clsInfoProveedores.Regiones.Ninguna,
+                    _InfoCompraVenta.IdPreventa, _InfoCompraVenta.CodigoCuenta, _InfoCompraVenta.IdPedido, _InfoCompraVenta.IdTipoPrecio, false, clsInfoProveedores.Regiones.Nacional,
                     false, clsDatosGlobales.GNumCaja);
                 new clsComprasVentas().InsertarComprasVentas(lInfoComprasVentas, false, pDetallesPedido, clsDatosGlobales.GUsuario, "", false,
                     clsComprasVentas.TipoGeneracionAsiento.Normal, null, false, new ArrayList(),

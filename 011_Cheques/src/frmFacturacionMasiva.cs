@@ -660,7 +660,7 @@ namespace Cheques
                         -1,//Idmrmediotransporte
                         -1,//IdempresaAduana
                         false,//EnviarAduana
-                    InfoCheques.clsInfoProveedores.Regiones.GAM,//TipoProveedor
+                    InfoCheques.clsInfoProveedores.Regiones.Nacional,//TipoProveedor
                         true,//Activar Opciones facturacion
                         pNumCaja//Num caja  
                     );

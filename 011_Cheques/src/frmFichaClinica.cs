@@ -366,7 +366,7 @@ namespace Cheques
                                                                                 0,
                                                                                 "",
                                                                                 null,
-                                                                                InfoCheques.clsInfoProveedores.Regiones.Centro,
+                                                                                InfoCheques.clsInfoProveedores.Regiones.Nacional,
                                                                                 "",
                                                                                 "",
                                                                                 "",
@@ -386,7 +386,7 @@ namespace Cheques
                                                                                 false,
                                                                                 "",
                                                                                 false,
-                                                                                InfoCheques.clsInfoProveedores.TiposExenciones.SinDatos,
+                                                                                InfoCheques.clsInfoProveedores.TiposExenciones.Sujeto,
                                                                                 false, false,DateTime.Now);
                     
                 }

@@ -99,7 +99,7 @@ namespace Cheques {
                 _InfoGasto = new InfoCheques.clsInfoComprasVentas(dtpFecha.DateTime, txtNumFactura.Text, _IdProveedor, 0,
                                                 (double)txtMontoFactura.Value, Math.Round((double)txtImpuestos.Value, 2), cboMoneda.Value.ToString(), Math.Round((double)txtGravadas.Value, 2),
                                                 Math.Round((double)txtExentas.Value, 2), (double)txtTipoCambio.Value, InfoCheques.clsInfoComprasVentas.Tipos.Gastos, 
-                                                InfoCheques.clsInfoComprasVentas.Estados.Pendiente, GIdEmpresa, cboTipoFactura.Text,
+                                                InfoCheques.clsInfoComprasVentas.Estados.Activa, GIdEmpresa, cboTipoFactura.Text,
                                                 dtpFechaVencimiento.DateTime, DateTime.Today, -1, -1, false, 0,
                                                 txtProveedor.Text, clsDatosGlobales.GUsuario, cboCentroCosto.Value.ToString(),
                                                 "", "", "", 0, -1, clsUtilidades.ValorCeldaMascara(txtCuenta.Text), -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.Nacional, false,clsDatosGlobales.GNumCaja);
@@ -492,7 +492,7 @@ namespace Cheques {
                 _InfoGasto = new InfoCheques.clsInfoComprasVentas(_InfoGasto.IdCompraVenta, dtpFecha.DateTime, txtNumFactura.Text, _IdProveedor, 0,
                                                 (double)txtMontoFactura.Value, Math.Round((double)txtImpuestos.Value, 2), cboMoneda.Value.ToString(), Math.Round((double)txtGravadas.Value, 2),
                                                 Math.Round((double)txtExentas.Value, 2), (double)txtTipoCambio.Value, InfoCheques.clsInfoComprasVentas.Tipos.Gastos,
-                                                InfoCheques.clsInfoComprasVentas.Estados.Pendiente, GIdEmpresa, cboTipoFactura.Text,
+                                                InfoCheques.clsInfoComprasVentas.Estados.Activa, GIdEmpresa, cboTipoFactura.Text,
                                                 dtpFechaVencimiento.DateTime, DateTime.Today, -1, -1, clsDatosGlobales.GConf.ConsecutivoCompras, 0,
                                                 txtProveedor.Text, clsDatosGlobales.GUsuario, cboCentroCosto.Value.ToString(),
                                                 "", "", "", 0, -1, clsUtilidades.ValorCeldaMascara(txtCuenta.Text), -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.Nacional, false,clsDatosGlobales.GNumCaja);

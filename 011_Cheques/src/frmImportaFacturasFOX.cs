@@ -187,9 +187,9 @@ namespace Cheques
                                 clsDatosGlobales.GIdEmpresa,
                                 100000000, 30, 0, false, 0, clsInfoProveedores.Tipos.Proveedor, "", "", "", "", "", -1, Consecutivo,
                                 0, 2, -1, 0, clsInfoCheque.Tipos.Crédito, "1", "", "", clsInfoProveedores.Estados.Activo,
-                                false, 0, "", null, clsInfoProveedores.Regiones.SIN_DEFINIR, "", "", "", "",
+                                false, 0, "", null, clsInfoProveedores.Regiones.Nacional, "", "", "", "",
                                 -1, DateTime.Parse("1990/01/01"), false, 0, 0, false, -1, "", false, -1, clsInfoProveedores.TiposIdentificacion.Indefinido,
-                                false, false, "", false, clsInfoProveedores.TiposExenciones.NoDefinido, false, false, DateTime.Now);
+                                false, false, "", false, clsInfoProveedores.TiposExenciones.Sujeto, false, false, DateTime.Now);
 
                             bllProv.InsertarProveedor(InfoCliente);
                         }
@@ -226,7 +226,7 @@ namespace Cheques
                                                                                                                             double.Parse(row.Cells["Monto"].Text),
                                                                                                                             1,
                                                                                                                             clsInfoComprasVentas.Tipos.Ventas,
-                                                                                                                            clsInfoComprasVentas.Estados.Pendiente,
+                                                                                                                            clsInfoComprasVentas.Estados.Activa,
                                                                                                                             clsDatosGlobales.GIdEmpresa,
                                                                                                                             "Crédito",
                                                                                                                             DateTime.Parse(row.Cells["Fecha"].Text).AddDays(InfoCliente.DiasPlazo),
@@ -246,7 +246,7 @@ namespace Cheques
                                                                                                                             -1,
                                                                                                                             0, //Valor No Afecto
                                                                                                                             false,
-                                                                                                                            clsInfoProveedores.Regiones.SIN_DEFINIR, false, 0), false, null, clsDatosGlobales.GUsuario, "",
+                                                                                                                            clsInfoProveedores.Regiones.Nacional, false, 0), false, null, clsDatosGlobales.GUsuario, "",
                                                                                                                             false, null, false, null, null, null,
                                                                                                                             new InfoCheques.clsInfoComprasVentas2(-1, clsDatosGlobales.GIdEmpresa, false, "", "", false,
                                                                                                                                 -1, DateTime.Parse("1990/01/01"), double.Parse(row.Cells["Litros"].Text), 0, "", "", -1, false, 

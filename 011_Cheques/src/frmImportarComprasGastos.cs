@@ -599,7 +599,7 @@ namespace Cheques
 
                         _InfoGasto = new InfoCheques.clsInfoComprasVentas(this.dtpFecha.DateTime, this.txtConsecutivo.Text, _InfoProveedor.IdProveedor, _InfoProveedor.Impuesto, clsUtilidades.ValorCelda(this.txtMonto.Value.ToString()), vImpuesto,
                             this.txtMoneda.Value.ToString(), pGravado, pExento, (double)txtTipoCambio.Value, clsInfoComprasVentas.Tipos.Gastos,
-                            clsInfoComprasVentas.Estados.Aplicada, this.GIdEmpresa, this.cboTipoFactura.Value.ToString(), this.dtpFechaVencimiento.DateTime, DateTime.Today,
+                            clsInfoComprasVentas.Estados.Activa, this.GIdEmpresa, this.cboTipoFactura.Value.ToString(), this.dtpFechaVencimiento.DateTime, DateTime.Today,
                             -1, -1, false, 0, _InfoProveedor.NombreProveedor, clsDatosGlobales.GUsuario, vCentroCosto, "", "", "", 0,
                             -1, this.txtCuenta.Text, -1, 0, false, _InfoProveedor.Region, false, clsDatosGlobales.GNumCaja);
 
@@ -635,7 +635,7 @@ namespace Cheques
 
                     _InfoComprasVentas = new InfoCheques.clsInfoComprasVentas(this.dtpFecha.DateTime, this.txtConsecutivo.Text ?? "", _InfoProveedor.IdProveedor,
                         _InfoProveedor.Impuesto, (double)txtMonto.Value, vImpuesto, this.txtMoneda.Text, pGravado, pExento,
-                        (double)txtTipoCambio.Value, clsInfoComprasVentas.Tipos.Compras, clsInfoComprasVentas.Estados.Aplicada, this.GIdEmpresa,
+                        (double)txtTipoCambio.Value, clsInfoComprasVentas.Tipos.Compras, clsInfoComprasVentas.Estados.Activa, this.GIdEmpresa,
                         this.cboTipoFactura.Value.ToString(), this.dtpFechaVencimiento.DateTime, DateTime.Today, -1,
                         -1, false, 0, _InfoProveedor.NombreProveedor, clsDatosGlobales.GUsuario, vCentroCosto, "", "", "", 0,
                         -1, this.txtCuenta.Text, -1, 0, false, _InfoProveedor.Region, false, clsDatosGlobales.GNumCaja);
@@ -1011,7 +1011,7 @@ namespace Cheques
                                  double.Parse(this.txtPorcentaje.Value.ToString()), clsInfoProveedores.TipoProveedor.Acreedores, GIdEmpresa, 0, 0, 0, false, 0,
                                 clsInfoProveedores.Tipos.Acreedores, "", "", "", "", "", -1, formato, 0, int.Parse(this.cboCategoria.Value.ToString()),
                                 -1, -1, InfoCheques.clsInfoCheque.Tipos.Nominativo, "1", "", "", clsInfoProveedores.Estados.Activo, false, 0, "",
-                                null, clsInfoProveedores.Regiones.NoAplica, "", "", "", "", -1, Convert.ToDateTime("1990/01/01"), false, 0, 0, false,
+                                null, clsInfoProveedores.Regiones.Nacional, "", "", "", "", -1, Convert.ToDateTime("1990/01/01"), false, 0, 0, false,
                                 -1, "", false, -1, (clsInfoProveedores.TiposIdentificacion)int.Parse(this.cboTipoIdentificacion.Value.ToString()), false,
                                 false, "", false, clsInfoProveedores.TiposExenciones.Sujeto, false, false, DateTime.Now);
 

@@ -168,7 +168,7 @@ namespace Cheques
                                                                 0, InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, clsDatosGlobales.GIdEmpresa,
                                                100000000, 30,
                                                0, false, 0, InfoCheques.clsInfoProveedores.Tipos.Crédito, "", "", row["Correo"].ToString(), "", "", -1, row["CodigoCliente"].ToString(), 0, 2, -1, 0 , InfoCheques.clsInfoCheque.Tipos.Efectivo, "1", "", "", InfoCheques.clsInfoProveedores.Estados.Activo, false, 0,
-                                               "", null, InfoCheques.clsInfoProveedores.Regiones.None, "", "", "", "",
+                                               "", null, InfoCheques.clsInfoProveedores.Regiones.Nacional, "", "", "", "",
                                                -1, DateTime.Parse("1990/01/01"), false, 0, 0, false, -1, "",
                                                 false, -1, _tipoIden, false, false, "", false,
                                                InfoCheques.clsInfoProveedores.TiposExenciones.Sujeto, false, false, DateTime.Now);
@@ -342,7 +342,7 @@ namespace Cheques
                                                                          InfoCheques.clsInfoComprasVentas.Estados.Activa, clsDatosGlobales.GIdEmpresa, "Crédito", DateTime.Parse(row["Fecha"].ToString()).AddDays(_info.DiasPlazo),
                                                                         DateTime.Now, -1, -1, false, 0, row["NombreCliente"].ToString(), clsDatosGlobales.GUsuario, "01", "", row["Detalle"].ToString(),
                                                                         _tipoFacturadoc == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? "" : row["FacturaReferencia"].ToString(), 0,
-                                                                        -1, "", -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.None, false, 0);
+                                                                        -1, "", -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.Nacional, false, 0);
                          
                             InfoCheques.clsInfoComprasVentas2 _infoCompVentAdic = new InfoCheques.clsInfoComprasVentas2(-1, clsDatosGlobales.GIdEmpresa, false, "", "", false, -1, DateTime.Parse("1990/01/01"), 0, 0, "", "", -1, false, "", 0, "",
                                                                                                                         DateTime.Parse("1990/01/01"), "", false, 0, InfoCheques.clsInfoComprasVentas2.CondicionesIVA.None, "", -1, -1);

@@ -216,7 +216,7 @@ namespace Cheques
                 if (clsDatosGlobales.GConf.ValidarCreditoPedidos)
                 {
                     // Validar Credito
-                    if (int.Parse(pDr["Estado"].ToString()) == (int)clsInfoComprasVentas.Estados.Crédito)
+                    if (int.Parse(pDr["Estado"].ToString()) == (int)clsInfoComprasVentas.Estados.Activa)
                         if (double.Parse(pDr["Monto"].ToString()) > new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, long.Parse(pDr["IdProveedor"].ToString())).LimiteCredito)
                         {
                             frmMensajes lfrmMensaje = new frmMensajes("El Monto de la Pedido sobrepasa el crédito disponible. ¿Desea emitirlo de todas formas?.", "Crédito Disponible", frmMensajes.eMensajesTipo.Pregunta);

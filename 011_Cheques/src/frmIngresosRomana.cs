@@ -118,7 +118,7 @@ namespace Cheques
         clsInfoIngresoPesas infoPesa = new clsInfoIngresoPesas(GIdEmpresa, txtNumFactura.Text, dtpFecha.DateTime, tipo, 
           txtProveedor.Text, double.Parse(txtTara.Value.ToString()), double.Parse(txtBruto.Value.ToString()), 
           double.Parse(txtPrecio.Value.ToString()), _Total, txtPlaca.Text, int.Parse(cboTipoSubsidio.Value.ToString()), _IdCompraVenta);
-        clsInfoComprasVentas infoPago = new clsInfoComprasVentas(dtpFecha.DateTime, txtNumFactura.Text, clsDatosGlobales.GConf.CodClienteDefecto, 0, _Total, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 0, _Total, 1, clsInfoComprasVentas.Tipos.Ingresos, clsInfoComprasVentas.Estados.EnCobro, GIdEmpresa, "Crédito", dtpFecha.DateTime.AddDays(60), System.DateTime.Today, -1, -1, true, 0, txtProveedor.Text, clsDatosGlobales.GUsuario, "", "", "Ingreso de Romana", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Internacional, true, 0);
+        clsInfoComprasVentas infoPago = new clsInfoComprasVentas(dtpFecha.DateTime, txtNumFactura.Text, clsDatosGlobales.GConf.CodClienteDefecto, 0, _Total, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 0, _Total, 1, clsInfoComprasVentas.Tipos.Ingresos, clsInfoComprasVentas.Estados.Activa, GIdEmpresa, "Crédito", dtpFecha.DateTime.AddDays(60), System.DateTime.Today, -1, -1, true, 0, txtProveedor.Text, clsDatosGlobales.GUsuario, "", "", "Ingreso de Romana", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Internacional, true, 0);
 
         info.InsertarIngresoPesas(infoPesa, infoPago, cboTipoSubsidio.SelectedRow.Cells["CodigoCuenta"].Text);
         // The insert fills in the new ids on the info objects; keeping them here lets a following
@@ -156,7 +156,7 @@ namespace Cheques
           double.Parse(txtBruto.Value.ToString()), double.Parse(txtPrecio.Value.ToString()), _Total, txtPlaca.Text, int.Parse(cboTipoSubsidio.Value.ToString()), _IdCompraVenta);
         clsInfoComprasVentas infoPago = new clsInfoComprasVentas(_IdCompraVenta, dtpFecha.DateTime, txtNumFactura.Text, 
           clsDatosGlobales.GConf.CodClienteDefecto, 0, _Total, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, 0, _Total, 1, 
-          clsInfoComprasVentas.Tipos.Ingresos, clsInfoComprasVentas.Estados.EnCobro, GIdEmpresa, "Crédito", dtpFecha.DateTime.AddDays(60), 
+          clsInfoComprasVentas.Tipos.Ingresos, clsInfoComprasVentas.Estados.Activa, GIdEmpresa, "Crédito", dtpFecha.DateTime.AddDays(60), 
           System.DateTime.Today, -1, -1, true, 0, txtProveedor.Text, clsDatosGlobales.GUsuario, "", "", "Ingreso de Romana", 
           "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Internacional, true, 0);
 

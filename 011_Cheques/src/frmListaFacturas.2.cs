@@ -37,7 +37,7 @@ namespace Cheques
                                          || clsParamsEquipo.ObtenerValorUsuario("FormatoImpresion", "") == "OPOS SIMPLIF"
                                          || clsParamsEquipo.ObtenerValorUsuario("FormatoImpresion", "") == "OPOS SIMPLIF 32";
 
-        InfoCheques.clsInfoComprasVentas.Estados _Estado = InfoCheques.clsInfoComprasVentas.Estados.Ninguno;
+        InfoCheques.clsInfoComprasVentas.Estados _Estado = InfoCheques.clsInfoComprasVentas.Estados.Todos;
         bool _EsCambioPrecios = false;
 
         protected override void Dispose(bool disposing)

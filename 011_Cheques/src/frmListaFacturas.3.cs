@@ -276,7 +276,7 @@ namespace Cheques
                 // customer's credit limit. After that a signature authorization is also required.
                 // If either step is declined, printing is blocked. Orders in any other state, and
                 // every other document kind, always pass.
-                if (int.Parse(pDr.Cells["Estado"].Text) == (int)clsInfoComprasVentas.Estados.Pendiente
+                if (int.Parse(pDr.Cells["Estado"].Text) == (int)clsInfoComprasVentas.Estados.Activa
                     && double.Parse(pDr.Cells["Monto"].Text) > new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, long.Parse(pDr.Cells["IdProveedor"].Text)).LimiteCredito)
                 {
                     var Mensaje = new frmMensajes("El Monto de la Pedido sobrepasa el crédito disponible. ¿Desea emitirlo de todas formas?.", "Crédito Disponible", frmMensajes.eMensajesTipo.Pregunta);

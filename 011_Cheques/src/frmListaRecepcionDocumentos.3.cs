@@ -661,7 +661,7 @@ namespace Cheques
                 
 
                 clsComprasVentas pCompra = new clsComprasVentas();
-                if (_Estado == clsInfoComprasVentas.Estados.Aplicada)
+                if (_Estado == clsInfoComprasVentas.Estados.Activa)
                 {
                     if (clsDatosGlobales.GConf.FacturacionElectronica || clsDatosGlobales.GConf.RegistroComprasSimplificado)
                     {

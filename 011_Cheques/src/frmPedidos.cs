@@ -2047,7 +2047,7 @@ namespace Cheques
                 -1, //IdCuenta
                 0,
                 false,
-                clsInfoProveedores.Regiones.Centro,
+                clsInfoProveedores.Regiones.Nacional,
                 true,
                 clsDatosGlobales.GNumCaja
             );

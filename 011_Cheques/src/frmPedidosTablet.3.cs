@@ -131,7 +131,7 @@ namespace Cheques
             infComprasVentas = new InfoCheques.clsInfoComprasVentas(DateTime.Today, lblNumPedido.Text, infProveedor.IdProveedor, 0, _MontoTotalA, 0,
                         clsDatosGlobales.GInfoEmpresa.MonedaLocal, 0, 0, 1, _Tipo, _Estatus, clsDatosGlobales.GIdEmpresa, "Contado", DateTime.Today, DateTime.Today,
                         _IdVendedor, -1, false, 0, txtNombreCliente.Text, clsDatosGlobales.GUsuario, strMensaje, "", "", "", 0, -1, "", _IdPedido, 0,
-                        false, clsInfoProveedores.Regiones.Desconocido, true, 0);
+                        false, clsInfoProveedores.Regiones.Nacional, true, 0);
             
             //En caso de que ya venga de un edit
             if (_IdPedido > 0)

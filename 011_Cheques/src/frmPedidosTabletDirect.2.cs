@@ -394,7 +394,7 @@ namespace Cheques
                 clsInfoComprasVentas.Estados.Activa,
                 clsDatosGlobales.GIdEmpresa,
                 _Tipo == clsInfoComprasVentas.Tipos.Prepedido ? "Prepedido" : "Toma Inventario", DateTime.Today, DateTime.Today, mIdEmpleado, -1,
-                false, 0, txtNombreCliente.Text, clsDatosGlobales.GUsuario, "01", "", mPrefijoCaja, "", 0, _IdPedido,"",-1,0,false,clsInfoProveedores.Regiones.Ninguna,true,clsDatosGlobales.GNumCaja);
+                false, 0, txtNombreCliente.Text, clsDatosGlobales.GUsuario, "01", "", mPrefijoCaja, "", 0, _IdPedido,"",-1,0,false,clsInfoProveedores.Regiones.Nacional,true,clsDatosGlobales.GNumCaja);
                 // The header's warehouse is the device's configured "Bodega" (default -1), used
                 // only when stock is tracked per warehouse.
                 ClsCompraVenta.InsertarComprasVentas(InfoCompraVenta, false, null, "", "", false, null, false, null, null, null,new clsInfoComprasVentas2(-1,GIdEmpresa,false,"","",false,-1,DateTime.Parse("1990/01/01"),0,0,"",""

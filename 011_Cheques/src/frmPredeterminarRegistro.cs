@@ -305,7 +305,7 @@ namespace Cheques
                 0,
                 "",
                 null,
-                clsInfoProveedores.Regiones.Ninguna,
+                clsInfoProveedores.Regiones.Nacional,
                 "",
                 txtCuentaGasto.Text,
                 "",

@@ -339,7 +339,7 @@ clsDatosGlobales.GUsuario,
 -1,
 0,
 false,
-clsInfoProveedores.Regiones.Ninguna,
+clsInfoProveedores.Regiones.Nacional,
 true,
 clsDatosGlobales.GNumCaja);
 
@@ -433,7 +433,7 @@ vInfoComprasVentas.NumeroFactura,
 -1,
 0,
 false,
-clsInfoProveedores.Regiones.Ninguna,
+clsInfoProveedores.Regiones.Nacional,
 true,
 clsDatosGlobales.GNumCaja);
 

@@ -396,8 +396,8 @@ namespace Cheques
                         objClienteTableta = new InfoCheques.clsInfoProveedores(long.Parse(dr["IdProveedor"].ToString()), dr["NombreProveedor"].ToString(),
                         "", "", 0, InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, IdEmpresaTableta, 100000000, 30, 0, false, 0, InfoCheques.clsInfoProveedores.Tipos.Nacional,
                         "", "", "", "", "", -1, dr["Codigo"].ToString(), 0, 1, -1, 0, InfoCheques.clsInfoCheque.Tipos.Interno, "", "", "", InfoCheques.clsInfoProveedores.Estados.Activo, false,
-                        0, dr["CodigoBarras"].ToString(), null, InfoCheques.clsInfoProveedores.Regiones.Metropolitana, "", "", "", "", -1, DateTime.Parse("1990/01/01"), false, 0, 0, false, -1, "", false,
-                        -1, InfoCheques.clsInfoProveedores.TiposIdentificacion.CedulaFisica, false, false, "", false, InfoCheques.clsInfoProveedores.TiposExenciones.Cedula, false, false, DateTime.Now);
+                        0, dr["CodigoBarras"].ToString(), null, InfoCheques.clsInfoProveedores.Regiones.Nacional, "", "", "", "", -1, DateTime.Parse("1990/01/01"), false, 0, 0, false, -1, "", false,
+                        -1, InfoCheques.clsInfoProveedores.TiposIdentificacion.CedulaFisica, false, false, "", false, InfoCheques.clsInfoProveedores.TiposExenciones.Sujeto, false, false, DateTime.Now);
 
                         objBLLClientesTableta.InsertarProveedor(objClienteTableta);
                     }
