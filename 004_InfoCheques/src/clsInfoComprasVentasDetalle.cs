@@ -612,21 +612,11 @@ namespace InfoCheques
             Despachado = 3,
             Anulado = 4,
             Descartado = 5,
-            AGREGADA = 6,
-            Activa = 7,
             Aplicada = 8,
             Aprobado = 9,
             Confirmado = 10,
-            Digitada = 11,
-            Ninguno = 12,
-            Normal = 13,
-            Nueva = 14,
             Ordenado = 15,
-            Original = 16,
             Producto = 17,
-            Vigente = 18,
-            cscActivaNoFacturada = 19,
-            mslEstatus_Vigente = 20,
         }
 
         #endregion

@@ -252,10 +252,10 @@ namespace BLLCheques
                 //Obtener articulos de la factura original
                 clsComprasVentasDetalle nComprasVentasDetalle = new clsComprasVentasDetalle();
                 ArrayList arrInfoArticulos = nComprasVentasDetalle.CargarArregloComprasVentasDetalle(pIdEmpresa, pIdComprasVentas, pTipo, clsInfoComprasVentas.Tipos.NotaCreditoCXC);
-                // Every copied line is reset to Digitada so the note is saved as a new document,
+                // Every copied line is reset to Pendiente (a new line's state) so the note is saved as a new document,
                 // not with the original lines' states.
                 foreach (clsInfoComprasVentasDetalle infoArticulo in arrInfoArticulos)
-                    infoArticulo.Estado = clsInfoComprasVentasDetalle.Estados.Digitada;
+                    infoArticulo.Estado = clsInfoComprasVentasDetalle.Estados.Pendiente;
 
                 //Anular en la cola de electrónicos la venta original
                 clsRegistroPagoCola nRegistroPagoCola = new clsRegistroPagoCola();

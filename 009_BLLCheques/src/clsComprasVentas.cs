@@ -138,7 +138,7 @@ namespace BLLCheques
                                 Drow["Detalle"].ToString(), //Detalle
                                 null, //clsInfoComprasVentasDetalleDist pInfoDetDist
                                 null, //ArrayList pCantidadesPedidas
-                                clsInfoComprasVentasDetalle.Estados.Ninguno, // Estado
+                                clsInfoComprasVentasDetalle.Estados.Pendiente, // Estado
                                 true,  //Estadodevuelve
                                 0,    //PorcenDesc
                                 double.Parse(Drow["Peso"].ToString()),  //Peso
@@ -601,7 +601,7 @@ namespace BLLCheques
                                                     InfoDetalle.Detalle, //Detalle - COMENTARIOS POR LINEA //
                                                     null, //clsInfoComprasVentasDetalleDist
                                                     pListaTallaColorX, // clsInfoCompraVentaTallaColor
-                                                    InfoCheques.clsInfoComprasVentasDetalle.Estados.Ninguno,
+                                                    InfoCheques.clsInfoComprasVentasDetalle.Estados.Pendiente,
                                                     true,
                                                     0,
                                                     0, // Peso

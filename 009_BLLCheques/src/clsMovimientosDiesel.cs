@@ -55,7 +55,7 @@ namespace BLLCheques
                             pInfoMovimientosDiesel.CantLitros, 0, pInfoMovimientosDiesel.MontoUnitario,
                             pInfoMovimientosDiesel.MontoUnitario, 0, 0, clsInfoComprasVentas.Tipos.Credito, 0, false, "",
                             pInfoMovimientosDiesel.MontoUnitario, 0, 1, "UND", "", null, null, 
-                            clsInfoComprasVentasDetalle.Estados.Normal, true, 1, 0, "", 0, -1, 0, 0,
+                            clsInfoComprasVentasDetalle.Estados.Pendiente, true, 1, 0, "", 0, -1, 0, 0,
                             clsInfoComprasVentasImpuestos.TiposProductos.Ninguno, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
                         lstDetalles.Add(vInfoDetalle);
 

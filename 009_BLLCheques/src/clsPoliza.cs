@@ -186,7 +186,7 @@ namespace BLLCheques
                         double.Parse(dr["CantidadExcel"].ToString()), 0, double.Parse(dr["PrecioExcel"].ToString()), 0, double.Parse(dr["ImpuestoVenta"].ToString()), 0, clsInfoComprasVentas.Tipos.Ventas,
                         0, false, dr["DescripcionSistema"].ToString(), 0,
                         0, 1, dr["PresentacionExcel"].ToString(), "",
-                        null, null, clsInfoComprasVentasDetalle.Estados.cscActivaNoFacturada, true, -1, 0, 0, "", 0, -1, 0,
+                        null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, -1, 0, 0, "", 0, -1, 0,
                         double.Parse(dr["CantidadExcel"].ToString()) * double.Parse(dr["PrecioExcel"].ToString()) * double.Parse(dr["ImpuestoVenta"].ToString()) / 100,
                         clsInfoComprasVentasImpuestos.TiposProductos.Bien, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
 

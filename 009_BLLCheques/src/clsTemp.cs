@@ -111,7 +111,7 @@ namespace BLLCheques
 
                 foreach (InfoCheques.clsInfoComprasVentasDetalle vInfoDetalle in lInfoDetalle)
                 {
-                    vInfoDetalle.Estado = InfoCheques.clsInfoComprasVentasDetalle.Estados.Nueva;
+                    vInfoDetalle.Estado = InfoCheques.clsInfoComprasVentasDetalle.Estados.Pendiente;
                     // Find returns null for a line whose article is not in the service list, so
                     // InfoArticulo may be null on those lines.
                     vInfoDetalle.InfoArticulo = lInfoListServ.Find(a => a.IdArticulo == vInfoDetalle.IdArticulo);

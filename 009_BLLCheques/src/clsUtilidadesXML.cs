@@ -1116,7 +1116,7 @@ namespace BLLCheques
                                                                                                     "Recepción Gastos",//NotaEntrega
                                                                                                     null,//DetalleDist
                                                                                                     null,//DetallesConsumo
-                                                                                                    clsInfoComprasVentasDetalle.Estados.mslEstatus_Vigente,//Estado
+                                                                                                    clsInfoComprasVentasDetalle.Estados.Pendiente,//Estado
                                                                                                     true,//AcumularConsumoCosteo
                                                                                                     0, //PorcAIC
                                                                                                     0, //PorcAdValorem

@@ -370,7 +370,7 @@ namespace Cheques
                     Fila.Cells["Total"].Value = 0;
                     Fila.Cells["CostoArticulo"].Value = InfoArticulos.Costo;
                     Fila.Cells["Detalle"].Value = "";
-                    Fila.Cells["Estado"].Value = clsInfoComprasVentasDetalle.Estados.Vigente;
+                    Fila.Cells["Estado"].Value = clsInfoComprasVentasDetalle.Estados.Pendiente;
                     Fila.Cells["Ubicacion1"].Value = InfoArticulos.Ubicacion1;
                     Fila.Cells["SM"].Value = InfoArticulos.SM;
                     Fila.Cells["Existencias"].Value = InfoArticulos.Disponible(clsDatosGlobales.GConf.HabilitarReservas,clsDatosGlobales.GConf.HabilitarConsignaciones,_SoloExistencias);

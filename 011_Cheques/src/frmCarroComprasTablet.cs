@@ -384,7 +384,7 @@ namespace Cheques
                                                              0, false, rowDetalle["Descripcion"].ToString(),
                                                              double.Parse(rowDetalle["MontoUnitario"].ToString()),
                                                              clsUtilidades.ValorCelda(rowDetalle["Descuentos2"].ToString()), 1,
-                                                             rowDetalle["Presentacion"].ToString(), "", null, null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Activa, false, 0, 0, "", 0, -1,
+                                                             rowDetalle["Presentacion"].ToString(), "", null, null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Pendiente, false, 0, 0, "", 0, -1,
                                                              clsUtilidades.ValorCelda(rowDetalle["FactorIVA"].ToString()),
                                                              clsUtilidades.ValorCelda(rowDetalle["MontoImpuesto"].ToString()),
                                                              (InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos)int.Parse(rowDetalle["TipoProducto"].ToString()),

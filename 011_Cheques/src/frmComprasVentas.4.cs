@@ -156,7 +156,7 @@ namespace Cheques
             // _PorcImpuesto. Purchases are classed as Producto and sales as Articulo for the tax
             // lines.
             clsInfoComprasVentasDetalle InfoComprasVentasDetalle = new clsInfoComprasVentasDetalle(1, -1, GIdEmpresa, -1, 1, 0, double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()), double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()), _PorcImpuesto, 0, _Tipo, 0, false, "Gasto General", double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()), 0, 1, "UND", "",
-                                                                                                    null, null, clsInfoComprasVentasDetalle.Estados.Activa, true, 1, 0, "", 0, -1, 0, double.Parse(txtImpuestos.Value.ToString()), _Tipo == clsInfoComprasVentas.Tipos.Compras ? clsInfoComprasVentasImpuestos.TiposProductos.Bien : clsInfoComprasVentasImpuestos.TiposProductos.Bien);
+                                                                                                    null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, 1, 0, "", 0, -1, 0, double.Parse(txtImpuestos.Value.ToString()), _Tipo == clsInfoComprasVentas.Tipos.Compras ? clsInfoComprasVentasImpuestos.TiposProductos.Bien : clsInfoComprasVentasImpuestos.TiposProductos.Bien);
             DetallesCompraVenta.Add(InfoComprasVentasDetalle);
 
             // Derives the tax lines from the detail list. This must come after the detail is
@@ -257,7 +257,7 @@ namespace Cheques
             // Rebuilds the same single "Gasto General" line as Agregar, so an edit replaces the
             // tax lines with ones derived from the current form totals.
             clsInfoComprasVentasDetalle InfoComprasVentasDetalle = new clsInfoComprasVentasDetalle(1, -1, GIdEmpresa, -1, 1, 0, double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()), double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()), _PorcImpuesto, 0, _Tipo, 0, false, "Gasto General", double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()), 0, 1, "UND", "",
-                                                                                                    null, null, clsInfoComprasVentasDetalle.Estados.Activa, true, 1, 0, "", 0, -1, 0, double.Parse(txtImpuestos.Value.ToString()), _Tipo == clsInfoComprasVentas.Tipos.Compras ? clsInfoComprasVentasImpuestos.TiposProductos.Bien : clsInfoComprasVentasImpuestos.TiposProductos.Bien);
+                                                                                                    null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, 1, 0, "", 0, -1, 0, double.Parse(txtImpuestos.Value.ToString()), _Tipo == clsInfoComprasVentas.Tipos.Compras ? clsInfoComprasVentasImpuestos.TiposProductos.Bien : clsInfoComprasVentasImpuestos.TiposProductos.Bien);
             DetallesCompraVenta.Add(InfoComprasVentasDetalle);
 
             List<clsInfoComprasVentasImpuestos> imptosTodos = BdComprasVentas.CargarComprasVentasImpuestos(DetallesCompraVenta, false);

@@ -283,7 +283,7 @@ namespace Cheques
                         drArticulo["Total"] = 0;
                         drArticulo["CostoArticulo"] = objArticulo.Costo;
                         drArticulo["Detalle"] = "";
-                        drArticulo["Estado"] = clsInfoComprasVentasDetalle.Estados.Activa;
+                        drArticulo["Estado"] = clsInfoComprasVentasDetalle.Estados.Pendiente;
                         drArticulo["Ubicacion1"] = objArticulo.Ubicacion1;
                         drArticulo["SM"] = objArticulo.SM;
                         drArticulo["Existencias"] = objArticulo.Disponible(clsDatosGlobales.GConf.HabilitarReservas, clsDatosGlobales.GConf.HabilitarConsignaciones, _SoloExistencias);

@@ -482,7 +482,7 @@ namespace Cheques
                         dtDr["Total"] = 0;
                         dtDr["CostoArticulo"] = infoArt.Costo;
                         dtDr["Detalle"] = "";
-                        dtDr["Estado"] = InfoCheques.clsInfoComprasVentasDetalle.Estados.Activa;
+                        dtDr["Estado"] = InfoCheques.clsInfoComprasVentasDetalle.Estados.Pendiente;
                         dtDr["Ubicacion1"] = infoArt.Ubicacion1;
                         dtDr["SM"] = infoArt.SM;
                         dtDr["Existencias"] = infoArt.Disponible(clsDatosGlobales.GConf.HabilitarReservas, clsDatosGlobales.GConf.HabilitarConsignaciones, _SoloExistencias);

@@ -364,7 +364,7 @@ namespace Cheques
             lUGRow.Cells["Total"].Value = 0;
             lUGRow.Cells["CostoArticulo"].Value = pInfoArticulo.Costo;
             lUGRow.Cells["Detalle"].Value = "";
-                lUGRow.Cells["Estado"].Value = clsInfoComprasVentasDetalle.Estados.Activa;
+                lUGRow.Cells["Estado"].Value = clsInfoComprasVentasDetalle.Estados.Pendiente;
             lUGRow.Cells["Ubicacion1"].Value = pInfoArticulo.Ubicacion1;
             lUGRow.Cells["SM"].Value = pInfoArticulo.SM;
             lUGRow.Cells["Existencias"].Value = pInfoArticulo.Disponible(clsDatosGlobales.GConf.HabilitarReservas, clsDatosGlobales.GConf.HabilitarConsignaciones, _SoloExistencias);

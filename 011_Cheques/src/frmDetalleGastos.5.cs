@@ -602,7 +602,7 @@ namespace Cheques
                     clsUtilidades.ValorCelda(row.Cells["Monto"].Text) - clsUtilidades.ValorCelda(row.Cells["Impuestos"].Text), clsUtilidades.ValorCelda(row.Cells["Monto"].Text) - clsUtilidades.ValorCelda(row.Cells["Impuestos"].Text), 
                     clsUtilidades.ValorCelda(row.Cells["PorcImpuesto"].Text), 0, _Tipo, 0, false, row.Cells["NombreCuenta"].Text, 
                     clsUtilidades.ValorCelda(row.Cells["Monto"].Text) - clsUtilidades.ValorCelda(row.Cells["Impuestos"].Text), 0, 1, "UND", "", 
-                    null, null, clsInfoComprasVentasDetalle.Estados.Vigente, true, 1, 0, "", 0, -1, 0, clsUtilidades.ValorCelda(row.Cells["Impuestos"].Text), 
+                    null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, 1, 0, "", 0, -1, 0, clsUtilidades.ValorCelda(row.Cells["Impuestos"].Text), 
                        (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.ComprasActivos) ? clsInfoComprasVentasImpuestos.TiposProductos.Exento : clsInfoComprasVentasImpuestos.TiposProductos.Ninguno
                         , clsInfoArticulos.TiposUsados.Nuevo, -1, row.Cells["CodigoCabys"].Value.ToString(),false);
 

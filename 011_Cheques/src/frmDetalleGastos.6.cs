@@ -93,7 +93,7 @@ namespace Cheques
                                                                                           0, _Tipo, 0, false, oFila.Cells["NombreCuenta"].Text,
                                                                                           clsUtilidades.ValorCelda(oFila.Cells["Monto"].Text) - clsUtilidades.ValorCelda(oFila.Cells["Impuestos"].Text),
                                                                                           0, 1, "UND", "", null, null,
-                                                                                          clsInfoComprasVentasDetalle.Estados.AGREGADA, true, 1, 0, "", 0, -1, 0,
+                                                                                          clsInfoComprasVentasDetalle.Estados.Pendiente, true, 1, 0, "", 0, -1, 0,
                                                                                           clsUtilidades.ValorCelda(oFila.Cells["Impuestos"].Text),
                                                                                           (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Compras) ?
                                                                                               InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.IMPORTACION : InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.NACIONAL,

@@ -519,7 +519,7 @@ namespace Cheques
 
                             clsInfoComprasVentasDetalle contenidoDetalleCV = new clsInfoComprasVentasDetalle(conta, -1, GIdEmpresa, clsDatosGlobales.GConf.ArticuloPlanilla, 1, 0,
                                 totalCon - impuestos2.MontoImpuestos, totalCon - impuestos2.MontoImpuestos, impuestos2.Impuesto, 0, pCompra.Tipo, 0, false, new BLLCheques.clsCuentas().CargarCuenta(cuenta, GIdEmpresa).NombreCuenta,
-                                totalCon - impuestos2.MontoImpuestos, 0, 1, "UND", "", null, null, clsInfoComprasVentasDetalle.Estados.Activa, true, 1, 0, "", 0, -1, 0, impuestos2.MontoImpuestos, clsInfoComprasVentasImpuestos.TiposProductos.Servicio,
+                                totalCon - impuestos2.MontoImpuestos, 0, 1, "UND", "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, 1, 0, "", 0, -1, 0, impuestos2.MontoImpuestos, clsInfoComprasVentasImpuestos.TiposProductos.Servicio,
                                 clsInfoArticulos.TiposUsados.Ninguno, -1, "", false);
 
                             pDetalle.InfoComprasVentasDetalle = contenidoDetalleCV;

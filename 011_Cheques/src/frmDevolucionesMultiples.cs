@@ -415,7 +415,7 @@ namespace Cheques
                         clsUtilidades.ValorCelda(Fila["Descuentos"].ToString()),
                         clsInfoComprasVentas.Tipos.Devolucion, 0.0, false, Fila["Descripcion"].ToString(), clsUtilidades.ValorCelda(Fila["MontoFraccion"].ToString()), 0.0, 
                         clsUtilidades.ValorCelda(Fila["Equivalente"].ToString()), Fila["Presentacion"].ToString(), "",
-                        null, null, clsInfoComprasVentasDetalle.Estados.Activa, true, 
+                        null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, 
                         clsUtilidades.ValorCelda(Fila["Costo"].ToString()), 0, "", 0, null, -1, 0.0, Presioniva, 
                         clsInfoComprasVentasImpuestos.TiposProductos.Bien, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
 
@@ -518,7 +518,7 @@ namespace Cheques
                         clsUtilidades.ValorCelda(Fila["Descuentos"].ToString()),
                         clsInfoComprasVentas.Tipos.Devolucion, 0.0, false, Fila["Descripcion"].ToString(), clsUtilidades.ValorCelda(Fila["MontoFraccion"].ToString()), 0.0,
                         clsUtilidades.ValorCelda(Fila["Equivalente"].ToString()), Fila["Presentacion"].ToString(), "",
-                        null, null, clsInfoComprasVentasDetalle.Estados.Activa, true,
+                        null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true,
                         clsUtilidades.ValorCelda(Fila["Costo"].ToString()), 0, "", 0, null, -1, 0.0, Presioniva,
                         clsInfoComprasVentasImpuestos.TiposProductos.Bien, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
 

@@ -460,7 +460,7 @@ namespace Cheques
                     clsUtilidades.ValorCelda(lRow.Cells["EquivalenteArticulo"].Value.ToString()),
                     lRow.Cells["Presentacion"].Value.ToString(),
                     lRow.Cells["Detalle"].Value.ToString(), null, (lTallasRowColor),
-                    clsInfoComprasVentasDetalle.Estados.Ninguno, false, clsUtilidades.ValorCelda(lRow.Cells["CostoArticulo"].Value.ToString())
+                    clsInfoComprasVentasDetalle.Estados.Pendiente, false, clsUtilidades.ValorCelda(lRow.Cells["CostoArticulo"].Value.ToString())
                     , clsUtilidades.ValorCelda(lRow.Cells["Peso"].Value.ToString()), "",
                     clsUtilidades.ValorCelda(lRow.Cells["PesoNeto"].Value.ToString()), clsUtilidades.ValorCeldaInt(lRow.Cells["IdBodega"].Value.ToString()),
                     clsUtilidades.ValorCelda(lRow.Cells["FactorIVA"].Value.ToString()),

@@ -599,7 +599,7 @@ namespace Cheques
                       "",//F_NoImportacion
                       null, //F_InfoLote IN "InfoCheques".clsinfocomprasventasdetalledist, 
                       null, //F_InfoDetSeries IN System.Collections.arraylist, 
-                    InfoCheques.clsInfoComprasVentasDetalle.Estados.Activa, 
+                    InfoCheques.clsInfoComprasVentasDetalle.Estados.Pendiente, 
                       true, // F_PendRebaje IN boolean,
                       0, //F_CostoAnterior IN double precision, 
                       0, //F_Peso IN double precision, 

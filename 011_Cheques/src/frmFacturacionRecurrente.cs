@@ -360,7 +360,7 @@ namespace Cheques
                             // price × rate / 100 × quantity and is not rounded here.
                             clsInfoComprasVentasDetalle tmpInfoinfoDetalleCV = new clsInfoComprasVentasDetalle(-1, infoDetalleActual.IdEmpresa, infoDetalleActual.IdArticulo,
                                     infoDetalleActual.Cantidad, 0, infoDetalleActual.Monto, 0, infoDetalleActual.Impuestos, 0, clsInfoComprasVentas.Tipos.Ventas, 0, false, infoDetalleActual.Descripcion + " - " + txtDescripcion.Text,
-                                    0, 0, 1, "", "", null, null, clsInfoComprasVentasDetalle.Estados.Normal, true, -1, 0, 0, "", 0, -1, 0,
+                                    0, 0, 1, "", "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, -1, 0, 0, "", 0, -1, 0,
                                     (infoDetalleActual.Monto * infoDetalleActual.Impuestos / 100) * infoDetalleActual.Cantidad, clsInfoComprasVentasImpuestos.TiposProductos.Estandar, clsInfoArticulos.TiposUsados.Nuevo, -1, "", exoneraItem);
                             lstDatosComprasVentasDetalle.Add(tmpInfoinfoDetalleCV);
 

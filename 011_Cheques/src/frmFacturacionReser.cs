@@ -463,7 +463,7 @@ namespace Cheques
                     clsUtilidades.ValorCelda(row.Cells["MontoFraccion"].Text), clsUtilidades.ValorCelda(row.Cells["Impuestos"].Text),
                     clsUtilidades.ValorCelda(row.Cells["Descuentos"].Text), _Tipo, clsUtilidades.ValorCelda(row.Cells["MontoDescuento"].Text), false, row.Cells["Codigo"].Text + " - " + row.Cells["Descripcion"].Text + " - " + row.Cells["Presentacion"].Text,
                     clsUtilidades.ValorCelda(row.Cells["MontoDigitado"].Text), clsUtilidades.ValorCelda(row.Cells["Descuentos2"].Text),
-                    clsUtilidades.ValorCelda(row.Cells["EquivalenteArticulo"].Text), row.Cells["Presentacion"].Text, row.Cells["Detalle"].Text, null, null, clsInfoComprasVentasDetalle.Estados.Activa, true,
+                    clsUtilidades.ValorCelda(row.Cells["EquivalenteArticulo"].Text), row.Cells["Presentacion"].Text, row.Cells["Detalle"].Text, null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true,
                     clsUtilidades.ValorCelda(row.Cells["CostoArticulo"].Text), clsUtilidades.ValorCelda(row.Cells["Peso"].Text), "", clsUtilidades.ValorCelda(row.Cells["PesoNeto"].Text), row.Tag != null ? (clsInfoArticulos)row.Tag : null,
                             -1, 0, _ImpuestosSinRedondear,clsInfoComprasVentasImpuestos.TiposProductos.PRODUCTOS_NACIONALES, clsInfoArticulos.TiposUsados.Nuevo, -1, 
                             row.Cells["CodigoCABYS"].Text, bool.Parse(row.Cells["Exonerado"].Value.ToString()));

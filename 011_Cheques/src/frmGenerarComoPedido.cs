@@ -126,7 +126,7 @@ namespace Cheques
             // Copied lines may carry the source's state; every line of the new order starts
             // active.
             foreach (clsInfoComprasVentasDetalle vDetalle in vComprasVentasDetalle)
-                vDetalle.Estado = clsInfoComprasVentasDetalle.Estados.Activa;
+                vDetalle.Estado = clsInfoComprasVentasDetalle.Estados.Pendiente;
 
             // Read before inserting, keyed on the source id; each row is then pointed at the new
             // document's id.

@@ -274,7 +274,7 @@ namespace Cheques
                                                                                                                                    , 0, InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                                                                                                                                    , 0, false, rowDetalle["Descripcion"].ToString(), clsUtilidades.ValorCelda(rowDetalle["MontoUnitario"].ToString()) 
                                                                                                                                    , 0, 1, rowDetalle["UnidadMedida"].ToString(), "", null
-                                                                                                                                   , null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Normal, true, 1, 0
+                                                                                                                                   , null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Pendiente, true, 1, 0
                                                                                                                                    , "", 0, -1
                                                                                                                                    , 0, clsUtilidades.ValorCelda(rowDetalle["IVA"].ToString())
                                                                                                                                    , InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Normal,

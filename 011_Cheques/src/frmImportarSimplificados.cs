@@ -741,7 +741,7 @@ namespace Cheques
                             Equivalente = 1,
                             Presentacion = InfoArticulo.Presentacion,
                             Detalle = "",
-                            Estado = clsInfoComprasVentasDetalle.Estados.Activa,
+                            Estado = clsInfoComprasVentasDetalle.Estados.Pendiente,
                             IdCompraVentaDespacho = -1,
                             PesoNeto = 0,
                             Peso = 0,

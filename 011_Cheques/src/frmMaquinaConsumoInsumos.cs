@@ -316,7 +316,7 @@ namespace Cheques
                         0,
                         clsUtilidades.ValorCelda(row.Cells["MontoUnitario"].Text),
                         1, 0, 0, clsInfoComprasVentas.Tipos.Insumos_Maquinaria, 0.0, false, row.Cells["Descripcion"].Text, 0, 0, 1, row.Cells["Presentacion"].Text
-                        , "", null, null, clsInfoComprasVentasDetalle.Estados.Vigente, true,
+                        , "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true,
                         -1,
                         clsUtilidades.ValorCelda(row.Cells["MontoUnitario"].Text),
                         0,
@@ -379,7 +379,7 @@ namespace Cheques
                         long.Parse(row.Cells["IdArticulo"].Value.ToString()),
                         clsUtilidades.ValorCelda(row.Cells["Cantidad"].Text),
                         0, clsUtilidades.ValorCelda(row.Cells["MontoUnitario"].Text), 1, 0, 0, clsInfoComprasVentas.Tipos.Insumos_Maquinaria, 0.0, false, row.Cells["Descripcion"].Text, 0, 0, 1, row.Cells["Presentacion"].Text
-                        , "", null, null, clsInfoComprasVentasDetalle.Estados.Vigente, true, -1,
+                        , "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, -1,
                         clsUtilidades.ValorCelda(row.Cells["MontoUnitario"].Text),
                         0,
                         "",

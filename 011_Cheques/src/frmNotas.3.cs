@@ -54,7 +54,7 @@ namespace Cheques {
             // cboCabys is shown. Every other case passes -1 and an empty code.
             clsInfoComprasVentasDetalle infoDetalle = new clsInfoComprasVentasDetalle(1, -1, this.GIdEmpresa, (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC && cboCabys.Visible == true) ? clsDatosGlobales.GConf.ArticuloPlanilla : -1, 1, 0, double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()),
                 double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()), _PorcImpuesto, 0, _Tipo, 0, false, "Gasto General", double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()),
-                0, 1, "UND", "", null, null, clsInfoComprasVentasDetalle.Estados.Normal, true, 1, 0, "", 0, -1, 0, double.Parse(txtImpuestos.Value.ToString()),
+                0, 1, "UND", "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, 1, 0, "", 0, -1, 0, double.Parse(txtImpuestos.Value.ToString()),
                 (int)_Tipo == 0 ? clsInfoComprasVentasImpuestos.TiposProductos.Productos : clsInfoComprasVentasImpuestos.TiposProductos.Servicio, clsInfoArticulos.TiposUsados.Ninguno, -1,
                 (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC && cboCabys.Visible == true) ? cboCabys.Value.ToString() : "", false);
             ArlDetalle.Add(infoDetalle);
@@ -114,7 +114,7 @@ namespace Cheques {
             // article or the Cabys code.
             clsInfoComprasVentasDetalle infoDetalle = new clsInfoComprasVentasDetalle(1, -1, this.GIdEmpresa, -1, 1, 0, double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()),
                 double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()), _PorcImpuesto, 0, _Tipo, 0, false, "Gasto General", double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()),
-                0, 1, "UND", "", null, null, clsInfoComprasVentasDetalle.Estados.Normal, true, 1, 0, "", 0, -1, 0, double.Parse(txtImpuestos.Value.ToString()),
+                0, 1, "UND", "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, 1, 0, "", 0, -1, 0, double.Parse(txtImpuestos.Value.ToString()),
                 (int)_Tipo == 0 ? clsInfoComprasVentasImpuestos.TiposProductos.Productos : clsInfoComprasVentasImpuestos.TiposProductos.Servicio, clsInfoArticulos.TiposUsados.Ninguno, -1, "", false);
             ArlDetalle.Add(infoDetalle);
             List<clsInfoComprasVentasImpuestos> ListImpuestos = oCompraVenta.CargarComprasVentasImpuestos(ArlDetalle,false);

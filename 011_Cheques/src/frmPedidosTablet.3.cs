@@ -76,7 +76,7 @@ namespace Cheques
                             _IdPedido, clsDatosGlobales.GIdEmpresa, long.Parse(Row.Cells["IdArticulo"].Text), clsUtilidades.ValorCelda(Row.Cells["Cantidad"].Text),
                             0, clsUtilidades.ValorCelda(Row.Cells["MontoUnitario"].Text), 0, clsUtilidades.ValorCelda(Row.Cells["Impuestos"].Text), 0, _Tipo,
                             0, false, Row.Cells["Descripcion"].Text, _RetencionIVA, 0, 1, Row.Cells["Presentacion"].Text, Row.Cells["Detalle"].Text,
-                            infComprasVentasDetalleDist, null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Activa, true, 0, 0, "", 0, -1, 0,
+                            infComprasVentasDetalleDist, null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Pendiente, true, 0, 0, "", 0, -1, 0,
                             clsUtilidades.ValorCelda(Row.Cells["Cantidad"].Text) * clsUtilidades.ValorCelda(Row.Cells["MontoUnitario"].Text) * clsUtilidades.ValorCelda(Row.Cells["Impuestos"].Text) / 100,
                             InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.SinDefinir, InfoCheques.clsInfoArticulos.TiposUsados.SinDefinir, -1, "", false);
 

@@ -156,7 +156,7 @@ namespace Cheques
                                                                                     double.Parse(lDr["MontoUnitario"].ToString()), 0,
                                                                                     clsUtilidades.ValorCelda(lDr["Impuestos"].ToString()),
                                                                                     0, _Tipo, 0, false, lDr["Descripcion"].ToString(), double.Parse(lDr["MontoUnitario"].ToString()), 0, 1, lDr["Presentacion"].ToString()
-                , lDr["Detalle"].ToString(), mDta, null, clsInfoComprasVentasDetalle.Estados.Vigente, true, 0, 0, "",  0, int.Parse(lDr["IdBodega"].ToString()), 0,
+                , lDr["Detalle"].ToString(), mDta, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, 0, 0, "",  0, int.Parse(lDr["IdBodega"].ToString()), 0,
                 double.Parse(lDr["Cantidad"].ToString()) * double.Parse(lDr["MontoUnitario"].ToString()) * clsUtilidades.ValorCelda(lDr["Impuestos"].ToString()) / 100
                 , clsInfoComprasVentasImpuestos.TiposProductos.Ninguno, clsInfoArticulos.TiposUsados.Ninguno,-1,"",false);
 
@@ -412,7 +412,7 @@ namespace Cheques
                         InfoCompraVenta.IdCompraVenta, clsDatosGlobales.GIdEmpresa, long.Parse(pDr["IdArticulo"].ToString()), double.Parse(pDr["Cantidad"].ToString()), 0, double.Parse(pDr["MontoUnitario"].ToString()), 0,
                                                                                         clsUtilidades.ValorCelda(pDr["Impuestos"].ToString()), 0, _Tipo, 0,
                                                                                         false, pDr["Descripcion"].ToString(), double.Parse(pDr["MontoUnitario"].ToString()), 0, 1, pDr["Presentacion"].ToString()
-                    , pDr["Detalle"].ToString(), mDta, null, clsInfoComprasVentasDetalle.Estados.Vigente, true, 0, 0, "", 0, int.Parse(pDr["IdBodega"].ToString()), 0,
+                    , pDr["Detalle"].ToString(), mDta, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, 0, 0, "", 0, int.Parse(pDr["IdBodega"].ToString()), 0,
                     double.Parse(pDr["Cantidad"].ToString()) * double.Parse(pDr["MontoUnitario"].ToString()) * clsUtilidades.ValorCelda(pDr["Impuestos"].ToString()) / 100
                     , clsInfoComprasVentasImpuestos.TiposProductos.Ninguno, clsInfoArticulos.TiposUsados.Ninguno, -1, "", false);
                 ClsDetVta.InsertarComprasVentasDetalle(InfoDetVta, clsDatosGlobales.GUsuario);
@@ -434,7 +434,7 @@ namespace Cheques
                         _IdPedido, clsDatosGlobales.GIdEmpresa, long.Parse(pDr["IdArticulo"].ToString()), double.Parse(pDr["Cantidad"].ToString()), 0, double.Parse(pDr["MontoUnitario"].ToString()), 0,
                                                                                         clsUtilidades.ValorCelda(pDr["Impuestos"].ToString()), 0, _Tipo, 0,
                                                                                         false, pDr["Descripcion"].ToString(), double.Parse(pDr["MontoUnitario"].ToString()), 0, 1, pDr["Presentacion"].ToString()
-                    , pDr["Detalle"].ToString(), mDta, null, clsInfoComprasVentasDetalle.Estados.Vigente, true, 0, 0, "", 0, int.Parse(pDr["IdBodega"].ToString()), 0,
+                    , pDr["Detalle"].ToString(), mDta, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, 0, 0, "", 0, int.Parse(pDr["IdBodega"].ToString()), 0,
                     double.Parse(pDr["Cantidad"].ToString()) * double.Parse(pDr["MontoUnitario"].ToString()) * clsUtilidades.ValorCelda(pDr["Impuestos"].ToString()) / 100
                     , clsInfoComprasVentasImpuestos.TiposProductos.Ninguno, clsInfoArticulos.TiposUsados.Ninguno, -1, "", false), clsDatosGlobales.GUsuario);
             }

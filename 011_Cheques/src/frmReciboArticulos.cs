@@ -367,7 +367,7 @@ clsDatosGlobales.GNumCaja);
                         "",//Observaciones
                         null,//Distribuciones
                         null,//Seriales
-                        InfoCheques.clsInfoComprasVentasDetalle.Estados.Activa,
+                        InfoCheques.clsInfoComprasVentasDetalle.Estados.Pendiente,
                         true,//pVisible
                         _InfoArticuloNuevo.Costo, 0, "", 0, null
             ,-1,

@@ -147,7 +147,7 @@ namespace Cheques
 							clsInfoComprasVentas.Tipos.Contado, 0,
 							false,
 							row.Cells["Descripcion"].Text, clsUtilidades.ValorCelda(row.Cells["PrecioUnitarioFactura"].Text), 0, 1, row.Cells["PresentacionArticulo"].Text,
-							"", null, null, clsInfoComprasVentasDetalle.Estados.Activa, 
+							"", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, 
 							true,
 							clsUtilidades.ValorCelda(row.Cells["PrecioUnitarioFactura"].Text), 0, "",
 							0,

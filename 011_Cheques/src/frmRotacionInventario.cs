@@ -243,7 +243,7 @@ namespace Cheques
                             // positive, otherwise Costo. For example, Costo 120 with Equivalente
                             // 12 gives 10.
                             clsInfoComprasVentasDetalle pInfoDetalle = new clsInfoComprasVentasDetalle(mVar, -1, GIdEmpresa, long.Parse(gDatos.Cells["IdArticulo"].Text), clsUtilidades.ValorCelda(gDatos.Cells["CantPedir"].Text), 0, pInfoArticulo.Costo, pInfoArticulo.Equivalente > 0 ? pInfoArticulo.Costo / pInfoArticulo.Equivalente : pInfoArticulo.Costo, 0, 0, clsInfoComprasVentas.Tipos.PedidosVentas, 0, false, gDatos.Cells["Descripcion"].Text, 0,
-                    0, pInfoArticulo.Equivalente, pInfoArticulo.Presentacion, "", null, null, clsInfoComprasVentasDetalle.Estados.Original, true, pInfoArticulo.Costo, 0, "", 0, -1, 0, 0, clsInfoComprasVentasImpuestos.TiposProductos.Ninguno, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
+                    0, pInfoArticulo.Equivalente, pInfoArticulo.Presentacion, "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, pInfoArticulo.Costo, 0, "", 0, -1, 0, 0, clsInfoComprasVentasImpuestos.TiposProductos.Ninguno, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
                             pCompraDetal.Add(pInfoDetalle);
                             // The header total uses the full Costo, not the unit cost. For
                             // example, 5 to order at a Costo of 120 adds 600.

@@ -156,7 +156,7 @@ namespace Cheques
 
             ArrayList MArrayDetalle = new ArrayList();
             MArrayDetalle.Add(new clsInfoComprasVentasDetalle(-1, GIdEmpresa, InfoArticuloDestino.IdArticulo, 1, 0, double.Parse(this.cboMoneda.Value.ToString() == "$" ? txtValorVentaDolares.Value.ToString() : txtValorVenta.Value.ToString()), 0, 0, 0, clsInfoComprasVentas.Tipos.Ventas, 0, false, InfoArticuloDestino.Descripcion, 0, 0, 1, InfoArticuloDestino.Presentacion, "Venta de Activo Fijo", null, null,
-               clsInfoComprasVentasDetalle.Estados.Activa, false, -1, 0, 0, "", 0, -1, 0, 0, clsInfoComprasVentasImpuestos.TiposProductos.Normal, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false));
+               clsInfoComprasVentasDetalle.Estados.Pendiente, false, -1, 0, 0, "", 0, -1, 0, 0, clsInfoComprasVentasImpuestos.TiposProductos.Normal, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false));
 
             clsInfoProveedores InfoClienteVend = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, long.Parse(txtProveedor.Tag.ToString()));
             // The invoice number comes from the per-register sequence only when ConsecutivoXCaja

@@ -230,7 +230,7 @@ namespace Cheques
                         clsUtilidades.ValorCelda(row.Cells["Descuentos2"].Text),
                         clsUtilidades.ValorCelda(row.Cells["EquivalenteArticulo"].Text),
                         row.Cells["Presentacion"].Text, row.Cells["Detalle"].Text, null, null,
-                        clsInfoComprasVentasDetalle.Estados.Normal,
+                        clsInfoComprasVentasDetalle.Estados.Pendiente,
                         true, clsUtilidades.ValorCelda(row.Cells["CostoArticulo"].Text),
                         clsUtilidades.ValorCelda(row.Cells["Peso"].Text), "", clsUtilidades.ValorCelda(row.Cells["PesoNeto"].Text),
                         row.Tag != null ? (clsInfoArticulos)row.Tag : null,
