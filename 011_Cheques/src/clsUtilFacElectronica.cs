@@ -75,7 +75,7 @@ namespace Cheques
 
                                 // A stored state of Pendiente after the send counts as accepted
                                 // for sending. Any other state is reported as a provider error.
-                                if (objXml.GuardarXMLRespuesta(pIdCompraVenta, pIdEmpresa, respuestaEnvio, situacion) == clsInfoComprasVentasElectronica.Estados.Pendiente.ToString())
+                                if (objXml.GuardarXMLRespuesta(pIdCompraVenta, pIdEmpresa, respuestaEnvio, situacion) == clsInfoComprasVentasElectronica.Estados.EnvioCorrecto.ToString())
                                 {
                                     vCondicionEnvio = "EX"; 
                                 }
