@@ -369,7 +369,6 @@ namespace InfoCheques
             DevolucionVentasAlContado = 354,
             DevolucionVentasAlCredito = 355,
             Devoluciones = 356,
-            DevolucionesCompras = 357,
             DocEntregaVenta = 359,
             EntradaxDevolucion = 360,
             EspecificacionesFacturacion = 361,

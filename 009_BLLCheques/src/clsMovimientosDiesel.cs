@@ -53,7 +53,7 @@ namespace BLLCheques
                         clsInfoComprasVentasDetalle vInfoDetalle = new clsInfoComprasVentasDetalle(1, -1,
                             pInfoMovimientosDiesel.IdEmpresa, pConfigGlobal.ArticuloPlanilla,
                             pInfoMovimientosDiesel.CantLitros, 0, pInfoMovimientosDiesel.MontoUnitario,
-                            pInfoMovimientosDiesel.MontoUnitario, 0, 0, clsInfoComprasVentas.Tipos.Credito, 0, false, "",
+                            pInfoMovimientosDiesel.MontoUnitario, 0, 0, clsInfoComprasVentas.Tipos.Compras, 0, false, "",
                             pInfoMovimientosDiesel.MontoUnitario, 0, 1, "UND", "", null, null, 
                             clsInfoComprasVentasDetalle.Estados.Pendiente, true, 1, 0, "", 0, -1, 0, 0,
                             clsInfoComprasVentasImpuestos.TiposProductos.Ninguno, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
@@ -68,7 +68,7 @@ namespace BLLCheques
                             pInfoMovimientosDiesel.Fecha, pInfoMovimientosDiesel.NumDocumento, pInfoMovimientosDiesel.IdProveedor,
                             0, pInfoMovimientosDiesel.CantLitros * pInfoMovimientosDiesel.MontoUnitario, 0,
                             vInfoEmpresa.MonedaLocal, 0, pInfoMovimientosDiesel.CantLitros * pInfoMovimientosDiesel.MontoUnitario, 1,
-                            clsInfoComprasVentas.Tipos.Credito, clsInfoComprasVentas.Estados.Activa, pInfoMovimientosDiesel.IdEmpresa, 
+                            clsInfoComprasVentas.Tipos.Compras, clsInfoComprasVentas.Estados.Activa, pInfoMovimientosDiesel.IdEmpresa, 
                             "Crédito", pInfoMovimientosDiesel.Fecha, pInfoMovimientosDiesel.Fecha, -1, -1, false, 0,
                             "", pUsuario, pInfoMovimientosDiesel.IdCentroCosto, "", "", "", 0, -1,
                             "", -1, 0, false, clsInfoProveedores.Regiones.Nacional, false, 1), false, null,

@@ -175,7 +175,7 @@ namespace Cheques
                         _InfoComprasVentas.Tipo = clsInfoComprasVentas.Tipos.Compras;
 
                     if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
-                        _InfoComprasVentas.Tipo = clsInfoComprasVentas.Tipos.DevolucionesCompras;
+                        _InfoComprasVentas.Tipo = clsInfoComprasVentas.Tipos.NotaCreditoCXP;
 
 
                     //Envía los datos de la factura

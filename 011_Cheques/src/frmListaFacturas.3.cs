@@ -71,7 +71,7 @@ namespace Cheques
             // These groupings decide which side's switch buttons show. Purchase-side kinds only
             // offer other purchase lists, and sales-side kinds only offer other sales lists.
             bool EsCompra = (_Tipo == clsInfoComprasVentas.Tipos.Compras) || _Tipo == clsInfoComprasVentas.Tipos.OrdenesCompra || _Tipo == clsInfoComprasVentas.Tipos.ComprasMayoristas
-                || (_Tipo == clsInfoComprasVentas.Tipos.DevolucionesCompras) || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXPMayo)
+                || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP) || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXPMayo)
                 || (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras) || (_Tipo == clsInfoComprasVentas.Tipos.ComprasTurismo)
                 || (_Tipo == clsInfoComprasVentas.Tipos.Proforma);
 
@@ -86,7 +86,7 @@ namespace Cheques
             // the matching side. The button for the kind already shown is hidden.
             barCompras.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaCompras")) && (EsCompra) && (_Tipo != clsInfoComprasVentas.Tipos.Compras)) ? BarItemVisibility.Always : BarItemVisibility.Never;
             barComprasMayoristas.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaComprasMayo")) && (EsCompra) && _Tipo != clsInfoComprasVentas.Tipos.ComprasMayoristas) ? BarItemVisibility.Always : BarItemVisibility.Never;
-            barDevolucionesCompras.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaDevolucionCompras")) && (EsCompra) && _Tipo != clsInfoComprasVentas.Tipos.DevolucionesCompras) ? BarItemVisibility.Always : BarItemVisibility.Never;
+            barDevolucionesCompras.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaDevolucionCompras")) && (EsCompra) && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXP) ? BarItemVisibility.Always : BarItemVisibility.Never;
             barDevolucionesComprasMayoristas.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaDevolucionComprasMayo")) && (EsCompra) && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXPMayo) ? BarItemVisibility.Always : BarItemVisibility.Never;
             barPedidosCompras.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaPedidosCompras")) && (EsCompra) && _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras) ? BarItemVisibility.Always : BarItemVisibility.Never;
 
