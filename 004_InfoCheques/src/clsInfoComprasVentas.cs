@@ -597,7 +597,6 @@ namespace InfoCheques
             Convertido = 32,
             Crédito_Aplicado = 35,
             Digitada = 37,
-            Eliminada = 38,
             EnPreparacion = 40,
             EnviarACredito = 41,
             FacturaExistosa = 42,

@@ -307,11 +307,11 @@ namespace BLLCheques
                 {
                     // Non-overdue means not deleted, no payment state and zero or negative overdue
                     // days.
-                    DataRow[] drNoVencidos = dsDatos.Tables[0].Select("IdProveedor = " + long.Parse(rClientes["IdProveedor"].ToString()) + " AND  Estado <> " + (int)clsInfoComprasVentas.Estados.Eliminada + " AND EstadoAbono = 0 AND DiasVencidos <= 0 ");
+                    DataRow[] drNoVencidos = dsDatos.Tables[0].Select("IdProveedor = " + long.Parse(rClientes["IdProveedor"].ToString()) + " AND  Estado <> " + (int)clsInfoComprasVentas.Estados.Nula + " AND EstadoAbono = 0 AND DiasVencidos <= 0 ");
                     //Rango antes de la fecha                    
                     if (Inicio == 0)
                         dtDatos.Rows[dtDatos.Rows.Count - 1]["RangoNoVencido"] = (drNoVencidos.Length > 0) ?
-                        (double)dsDatos.Tables[0].Compute("Sum(SaldoColones)", "IdProveedor = " + long.Parse(rClientes["IdProveedor"].ToString()) + " AND  Estado <> " + (int)clsInfoComprasVentas.Estados.Eliminada + " AND EstadoAbono = 0 AND DiasVencidos <= 0 ") : 0;
+                        (double)dsDatos.Tables[0].Compute("Sum(SaldoColones)", "IdProveedor = " + long.Parse(rClientes["IdProveedor"].ToString()) + " AND  Estado <> " + (int)clsInfoComprasVentas.Estados.Nula + " AND EstadoAbono = 0 AND DiasVencidos <= 0 ") : 0;
 
                     // Every range after the first starts one day past its stored value so adjacent
                     // ranges don't share a boundary day; e.g. values 0, 30, 60 give columns 0$30,
@@ -331,10 +331,10 @@ namespace BLLCheques
                     if(!dtDatos.Columns.Contains(Limite1.ToString() + "$" + Tope.ToString()))
                         dtDatos.Columns.Add(Limite1.ToString() + "$" + Tope.ToString(), System.Type.GetType("System.Double"));
 
-                    drNoVencidos = dsDatos.Tables[0].Select("IdProveedor = " + long.Parse(rClientes["IdProveedor"].ToString()) + " AND  Estado <> " + (int)clsInfoComprasVentas.Estados.Eliminada + " AND EstadoAbono = 0 AND DiasVencidos >=" + Limite1 + " AND DiasVencidos <= " + Tope + "");
+                    drNoVencidos = dsDatos.Tables[0].Select("IdProveedor = " + long.Parse(rClientes["IdProveedor"].ToString()) + " AND  Estado <> " + (int)clsInfoComprasVentas.Estados.Nula + " AND EstadoAbono = 0 AND DiasVencidos >=" + Limite1 + " AND DiasVencidos <= " + Tope + "");
                     // Compute is only called when rows match, because Sum over no rows yields
                     // DBNull and the double cast would throw; empty ranges get 0.
-                    dtDatos.Rows[dtDatos.Rows.Count - 1][Limite1 + "$" + Tope] = (drNoVencidos.Length > 0) ? (double)dsDatos.Tables[0].Compute("Sum(SaldoColones)", "IdProveedor = " + long.Parse(rClientes["IdProveedor"].ToString()) + " AND  Estado <> " + (int)clsInfoComprasVentas.Estados.Eliminada + " AND EstadoAbono = 0 AND DiasVencidos >=" + Limite1 + " AND DiasVencidos <=" + Tope) : 0;
+                    dtDatos.Rows[dtDatos.Rows.Count - 1][Limite1 + "$" + Tope] = (drNoVencidos.Length > 0) ? (double)dsDatos.Tables[0].Compute("Sum(SaldoColones)", "IdProveedor = " + long.Parse(rClientes["IdProveedor"].ToString()) + " AND  Estado <> " + (int)clsInfoComprasVentas.Estados.Nula + " AND EstadoAbono = 0 AND DiasVencidos >=" + Limite1 + " AND DiasVencidos <=" + Tope) : 0;
 
                     // Client details come from the first document of that client; the id came from
                     // this same table, so at least one row exists.

@@ -33,7 +33,7 @@ namespace BLLCheques
                 clsInfoComprasVentas infoCompraVenta = CargarCompraVenta(pIdComprasVentas, pTipo, pIdEmpresa);
 
                 //Si ya está eliminada no se hacen actualizaciones de inventario u otros documentos
-                if (infoCompraVenta.Estado != clsInfoComprasVentas.Estados.Eliminada)
+                if (infoCompraVenta.Estado != clsInfoComprasVentas.Estados.Nula)
                 {
                     // Actualiza Inventario
                     ActualizaInventarioAnulacion(pIdEmpresa, pIdComprasVentas, pTipo, System.DateTime.Today, pUsuario, "Elimina" + clsInfoComprasVentas.NombreTipo(pTipo), "", false);
@@ -560,13 +560,13 @@ namespace BLLCheques
                 new clsEstudiantePagos().EliminarEstudiantePagos(pIdComprasVentas, pIdEmpresa);
 
             #region eliminar comprasVentasDetalle intermedio entre pedido y nota de recepción
-            // When the document took part in order management, it is marked Eliminada and its
+            // When the document took part in order management, it is marked Nula and its
             // order goes back from NotaRecepcionGenerada to PedidoGenerado.
             if (new clsBitacoraGestionPedidosDetalles().ExisteBitacoraGestionPedidosDetalles(pIdEmpresa, pIdComprasVentas))
             {
                 clsInfoComprasVentas infoComprasVentas = CargarCompraVenta(pIdComprasVentas, pTipo, pIdEmpresa);
                 //Cambiar estado comprasventasdetalle intermedio
-                ActualizarEstadoGestionPedidos(-1, pIdComprasVentas, pIdEmpresa, infoComprasVentas.Estado, clsInfoComprasVentas.Estados.Eliminada, pUsuarioFirma);
+                ActualizarEstadoGestionPedidos(-1, pIdComprasVentas, pIdEmpresa, infoComprasVentas.Estado, clsInfoComprasVentas.Estados.Nula, pUsuarioFirma);
                 ActualizarEstadoGestionPedidos(-1, infoComprasVentas.IdPedido, pIdEmpresa, clsInfoComprasVentas.Estados.NotaRecepcionGenerada, clsInfoComprasVentas.Estados.Pedido, pUsuarioFirma);
             }
             #endregion

@@ -31,7 +31,7 @@ namespace Cheques
             // disabled for cancelled, deleted and rejected documents.
             clsInfoComprasVentas.Estados curEstado = (clsInfoComprasVentas.Estados)int.Parse(_drInfo["Estado"].ToString());
             _Tipo = (clsInfoComprasVentas.Tipos)int.Parse(_drInfo["Tipo"].ToString());
-            btnImprimir.Enabled = !(curEstado == clsInfoComprasVentas.Estados.Nula || curEstado == clsInfoComprasVentas.Estados.Eliminada || curEstado == clsInfoComprasVentas.Estados.Rechazada);
+            btnImprimir.Enabled = !(curEstado == clsInfoComprasVentas.Estados.Nula || curEstado == clsInfoComprasVentas.Estados.Nula || curEstado == clsInfoComprasVentas.Estados.Rechazada);
 
             // The type name is prepended to the designer caption, so calling this method twice
             // would repeat the prefix.

@@ -380,7 +380,7 @@ namespace Cheques
                     // numeric.
                     InfoCheques.clsInfoComprasVentas.Estados Estado = (InfoCheques.clsInfoComprasVentas.Estados)int.Parse(Fila.Cells["Estado"].Text);
 
-                    if (Estado != clsInfoComprasVentas.Estados.Nula && Estado != clsInfoComprasVentas.Estados.Eliminada)
+                    if (Estado != clsInfoComprasVentas.Estados.Nula && Estado != clsInfoComprasVentas.Estados.Nula)
                     {
                        
                         // Each amount is converted with its row's exchange rate before it is
