@@ -45,6 +45,13 @@ namespace Tests
                     // The program's messages and those of its base screens (SELLERA) alike.
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "frmMensajes").ToList())
                     {
+                        // A question is answered Sí, as the user who asked for the change does.
+                        if (Campo<Control>(f, "btnSi").Visible)
+                        {
+                            vMensajes.Add(Campo<Control>(f, "lblMensaje").Text);
+                            f.GetType().GetMethod("btnSi_Click", Privado).Invoke(f, new object[] { f, EventArgs.Empty });
+                            continue;
+                        }
                         vMensajes.Add(Campo<Control>(f, "lblMensaje").Text + (Campo<Exception>(f, "_Excepcion") == null ? "" : " " + Campo<Exception>(f, "_Excepcion")));
                         f.Close();
                     }
@@ -208,6 +215,49 @@ namespace Tests
             }
             finally
             {
+                Limpiar(vIdEmpresa);
+            }
+        }
+
+        /// <summary>
+        /// The D-104 revision (frmD104Revision) changes a purchase's VAT condition from "Gasto Corriente No Genera
+        /// Crédito" to "Genera Crédito IVA", the condition its question names and the condition combos list as 1.
+        /// </summary>
+        [Fact]
+        public void RevisionD104CambiaLaCondicionDeUnaCompraAGeneraCreditoIVA()
+        {
+            const int vIdEmpresa = IdEmpresa + 3;
+            Limpiar(vIdEmpresa);
+            long vIdCompra = -1;
+            try
+            {
+                List<string> vMensajes = ConMensajes(() =>
+                {
+                    clsDatosGlobales.GIdEmpresa = vIdEmpresa;
+                    clsDatosGlobales.GInfoEmpresa = new clsInfoEmpresa { IdEmpresa = vIdEmpresa, NombreEmpresa = "DISTRIBUIDORA DEL VALLE", MonedaLocal = "CRC" };
+                    clsDatosGlobales.GUsuario = "supervisor";
+                    clsParamsEquipo.CargarParametrosEquipo();
+                    clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(vIdEmpresa);
+                    long vIdProveedor = NuevoCliente(vIdEmpresa, "Proveedor De Repuestos", 30);
+                    vIdCompra = Documento(vIdEmpresa, vIdProveedor, "C-956301", DateTime.Today, clsInfoComprasVentas.Tipos.Compras, clsInfoComprasVentas.Estados.Activa, 2260);
+                    new clsComprasVentas2().ActualizarComprasVentas2(new clsInfoComprasVentas2(vIdCompra, vIdEmpresa, false, "", "", false, -1, DateTime.Parse("1990/01/01"), 0, 0, "", "", -1,
+                        false, "", 0, "", DateTime.Parse("1990/01/01"), "", false, 0, clsInfoComprasVentas2.CondicionesIVA.GastoCorrienteNoGeneraCredito, "", -1, -1));
+                    using (frmD104Revision f = new frmD104Revision(DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1)))
+                    {
+                        f.Show();
+                        Infragistics.Win.UltraWinTabControl.UltraTabControl vTabs = Campo<Infragistics.Win.UltraWinTabControl.UltraTabControl>(f, "tbcInformacion");
+                        vTabs.SelectedTab = vTabs.Tabs[1];
+                        Infragistics.Win.UltraWinGrid.UltraGrid vCompras = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatosCompras");
+                        vCompras.ActiveRow = vCompras.Rows[0];
+                        typeof(frmD104Revision).GetMethod("mnuCambiarCondicionIVA_Click", Privado).Invoke(f, new object[] { f, EventArgs.Empty });
+                    }
+                });
+                Assert.Equal(new[] { "¿Desea cambiar la condición de este documento a (Genera Crédito IVA)?", "La condición IVA fue cambiada con éxito" }, vMensajes);
+                Assert.Equal(clsInfoComprasVentas2.CondicionesIVA.GeneraCreditoIVA, new clsComprasVentas2().CargarComprasVentas2(vIdEmpresa, vIdCompra).CondicionIVA);
+            }
+            finally
+            {
+                if (vIdCompra > 0) new DALCheques.clsComprasVentas2().EliminarComprasVentas2(vIdCompra, vIdEmpresa);
                 Limpiar(vIdEmpresa);
             }
         }
