@@ -445,7 +445,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda frm = new frmBusqueda("Proveedores con CXP", new BLLCheques.clsProveedores().BuscarProveedoresConCXP(InfoCheques.clsInfoComprasVentas.Tipos.CXP, GIdEmpresa, "Crédito", cboMoneda.Value.ToString(), -1, double.Parse(txtTipoCambio.Value.ToString()), -1));
+                frmBusqueda frm = new frmBusqueda("Proveedores con CXP", new BLLCheques.clsProveedores().BuscarProveedoresConCXP(InfoCheques.clsInfoComprasVentas.Tipos.Compras, GIdEmpresa, "Crédito", cboMoneda.Value.ToString(), -1, double.Parse(txtTipoCambio.Value.ToString()), -1));
                 frm.ActiveCellIndex = 2;
                 frm.ShowDialog();
 

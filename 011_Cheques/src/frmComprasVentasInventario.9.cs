@@ -304,7 +304,7 @@ namespace Cheques
             }
 
             // Only returns, credit notes and credit confirmations ask the insert to check stock.
-            bool pVerificaExistencias = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito);
+            bool pVerificaExistencias = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito);
 
 
             //Cuando la nota de credito es Electronica se guarda la exoneracion de la factura original.
@@ -389,11 +389,11 @@ namespace Cheques
             clsDatosGlobales.GConf.ConsecutivoVentasMayor : ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)
             || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS)
-            ) ? clsDatosGlobales.GConf.ConsecutivoNotas : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP) ? clsDatosGlobales.GConf.ConsecutivoNotasCXP : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia ? clsDatosGlobales.GConf.ConsecutivoSalidaMercad :  _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoPDA ? (_TipoEnBusqueda != _Tipo) && true : ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden)) ? (_TipoEnBusqueda != _Tipo) && clsDatosGlobales.GConf.ConsecutivoPedidoVentas : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia ? clsDatosGlobales.GConf.ConsecutivoSalidaMercad : false;
+            ) ? clsDatosGlobales.GConf.ConsecutivoNotas : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP) ? clsDatosGlobales.GConf.ConsecutivoNotasCXP : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia ? clsDatosGlobales.GConf.ConsecutivoSalidaMercad :  _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoPDA ? (_TipoEnBusqueda != _Tipo) && true : ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden)) ? (_TipoEnBusqueda != _Tipo) && clsDatosGlobales.GConf.ConsecutivoPedidoVentas : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia ? clsDatosGlobales.GConf.ConsecutivoSalidaMercad : false;
    
             string TipoFactura = cboTipoFactura.Value.ToString();
             // The cash/credit rules apply only to the invoice-like types that are not listed here.
-            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra
+            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
                     && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP
                     && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia
                     && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteInventario
@@ -440,7 +440,7 @@ namespace Cheques
                 detalle = txtDetallesFact.Text;
             else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
                     || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
                     || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
                     || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito)
                 detalle = txtObservaciones.Text;
@@ -467,7 +467,7 @@ namespace Cheques
             DateTime pFecha = clsDatosGlobales.GConf.ModificaFechaVentas ? new DateTime(dtpFecha.DateTime.Year, dtpFecha.DateTime.Month, dtpFecha.DateTime.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second, DateTime.Now.Millisecond) : clsUtilidades.FechaServidor();
 
             if ((int)_Tipo != 0 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia2
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito)
                 if (clsDatosGlobales.GConf.ModificaFechaVentas)
                     pFecha = new DateTime(dtpFecha.DateTime.Year, dtpFecha.DateTime.Month, dtpFecha.DateTime.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second, DateTime.Now.Millisecond);
@@ -901,7 +901,7 @@ namespace Cheques
                 }
             }
 
-            if (_IdPedidoNotaCredito > 0 && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito) && clsDatosGlobales.GConf.FacturarReserva)
+            if (_IdPedidoNotaCredito > 0 && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito) && clsDatosGlobales.GConf.FacturarReserva)
             {
                 if (_Diferencias)
                 {

@@ -39,12 +39,12 @@ namespace Cheques
             InitializeComponent();
 
             _Tipo = pTipo;
-            // Only CXC, FAC and FinanDebito are titled as debit notes; all other types are titled
+            // Only NotaDebitoCXC, NotaDebitoCXP and FinanDebito are titled as debit notes; all other types are titled
             // as credit notes.
-            this.Text = "Registro de " + ((_Tipo == clsInfoComprasVentas.Tipos.CXC || _Tipo == clsInfoComprasVentas.Tipos.FAC || _Tipo == clsInfoComprasVentas.Tipos.FinanDebito) ? "Notas de Débito" : "Notas de Crédito");
-            // CXC, NC, NotaCXCRapida and FinanDebito work against customers; every other type
+            this.Text = "Registro de " + ((_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP || _Tipo == clsInfoComprasVentas.Tipos.FinanDebito) ? "Notas de Débito" : "Notas de Crédito");
+            // NotaDebitoCXC, NotaCreditoCXC, NotaCXCRapida and FinanDebito work against customers; every other type
             // works against suppliers.
-            _TipoProveedor = (_Tipo == clsInfoComprasVentas.Tipos.CXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCXCRapida || _Tipo == clsInfoComprasVentas.Tipos.FinanDebito) ? clsInfoProveedores.TipoProveedor.ClienteVentas : clsInfoProveedores.TipoProveedor.Proveedor;
+            _TipoProveedor = (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCXCRapida || _Tipo == clsInfoComprasVentas.Tipos.FinanDebito) ? clsInfoProveedores.TipoProveedor.ClienteVentas : clsInfoProveedores.TipoProveedor.Proveedor;
             _StrTipoProveedor = (_TipoProveedor == clsInfoProveedores.TipoProveedor.ClienteVentas ? "Cliente" : "Proveedor");
             lblProveedor.Text = _StrTipoProveedor + ":";
             // When pEsFinanciera is true this is always false, so financial notes never follow the
@@ -58,9 +58,9 @@ namespace Cheques
 
             BotonBuscarVisible = false;
 
-            // Under electronic invoicing, NC, CXC and NCTarjCred notes cannot be deleted, modified
+            // Under electronic invoicing, customer credit and debit notes cannot be deleted, modified
             // or voided; all other combinations show those buttons.
-            BotonEliminarVisible = BotonModificarVisible = BotonAnularVisible = esFE && (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.CXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) ? false : true;
+            BotonEliminarVisible = BotonModificarVisible = BotonAnularVisible = esFE && (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) ? false : true;
             BotonAprobarVisible = true;
             barAprobar.Caption = "Incluir Histórico";
 
@@ -71,9 +71,9 @@ namespace Cheques
             // When a configured consecutive applies, the note number is generated in Nuevo and the
             // field is locked so the user cannot overwrite it; the type lists here must match
             // those in Nuevo.
-            if ((clsDatosGlobales.GConf.ConsecutivoNotasCXP == true) && (((_Tipo == clsInfoComprasVentas.Tipos.FAC) || (_Tipo == clsInfoComprasVentas.Tipos.NF)) || (_Tipo == clsInfoComprasVentas.Tipos.Ventas)))
+            if ((clsDatosGlobales.GConf.ConsecutivoNotasCXP == true) && (((_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP) || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)) || (_Tipo == clsInfoComprasVentas.Tipos.Ventas)))
                 txtNumNota.Enabled = false;
-            else if ((clsDatosGlobales.GConf.ConsecutivoNotas == true) && (((_Tipo == clsInfoComprasVentas.Tipos.CXC) || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)) || (_Tipo == clsInfoComprasVentas.Tipos.NotaCXCRapida)))
+            else if ((clsDatosGlobales.GConf.ConsecutivoNotas == true) && (((_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)) || (_Tipo == clsInfoComprasVentas.Tipos.NotaCXCRapida)))
                 txtNumNota.Enabled = false;
             else
                 txtNumNota.Enabled = true;
@@ -82,7 +82,7 @@ namespace Cheques
 
             txtProveedor.Tag = "-1";
 
-            lblCondicionIVA.Visible = cboCondicionIVA.Visible = _Tipo == clsInfoComprasVentas.Tipos.FAC || _Tipo == clsInfoComprasVentas.Tipos.NF ? true : false;
+            lblCondicionIVA.Visible = cboCondicionIVA.Visible = _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP ? true : false;
             lblCabys.Visible = cboCabys.Visible = false;
 
             // Nuevo reads cboTipoFactura.Text and the combos, so it has to run after CargarCombos.
@@ -162,9 +162,9 @@ namespace Cheques
 
             // Same type groups as the enabling check in InicializarPantalla; if they drift apart,
             // a field could be locked with no number filled in, or numbered but still editable.
-            if (clsDatosGlobales.GConf.ConsecutivoNotasCXP == true && ((_Tipo == clsInfoComprasVentas.Tipos.FAC) || (_Tipo == clsInfoComprasVentas.Tipos.NF) || (_Tipo == clsInfoComprasVentas.Tipos.Ventas)))
+            if (clsDatosGlobales.GConf.ConsecutivoNotasCXP == true && ((_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP) || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP) || (_Tipo == clsInfoComprasVentas.Tipos.Ventas)))
                 txtNumNota.Text = new clsComprasVentas().ConsecutivoFactura(GIdEmpresa, _Tipo, clsDatosGlobales.GNumCaja);
-            else if (clsDatosGlobales.GConf.ConsecutivoNotas == true && ((_Tipo == clsInfoComprasVentas.Tipos.CXC) || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) || (_Tipo == clsInfoComprasVentas.Tipos.NotaCXCRapida)))
+            else if (clsDatosGlobales.GConf.ConsecutivoNotas == true && ((_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC) || (_Tipo == clsInfoComprasVentas.Tipos.NotaCXCRapida)))
                 txtNumNota.Text = new clsComprasVentas().ConsecutivoFactura(GIdEmpresa, _Tipo, clsDatosGlobales.GNumCaja);
 
 
@@ -172,7 +172,7 @@ namespace Cheques
             // electronic notes are sent; every other type, or no electronic invoicing, leaves them
             // editable.
             txtGravadas.Enabled = txtImpuestos.Enabled = !clsDatosGlobales.GConf.FacturacionElectronica ||
-                (_Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.CXC) ? true : !_EnviarNotasElectronicas;
+                (_Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != clsInfoComprasVentas.Tipos.NotaDebitoCXC) ? true : !_EnviarNotasElectronicas;
 
             _AplicarHistorico = false;
             _PeriodosSeleccionados = null;
@@ -188,8 +188,8 @@ namespace Cheques
             // electronic invoicing, or for the financing, quick and sale-reference types.
             lblCTEfectivo.Visible = txtCuentaEfectivo.Visible = btnBuscarCuentaEfectivo.Visible = btnLimpiarCTEfectivo.Visible =
                 cboTipoFactura.Text == "Contado" &&
-                ((clsDatosGlobales.GConf.FacturacionElectronica && !_EnviarNotasElectronicas) && (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.CXC)
-                || ( clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == clsInfoComprasVentas.Tipos.FAC || _Tipo == clsInfoComprasVentas.Tipos.NF))
+                ((clsDatosGlobales.GConf.FacturacionElectronica && !_EnviarNotasElectronicas) && (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
+                || ( clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP))
                 || (_Tipo == clsInfoComprasVentas.Tipos.FinanDebito || _Tipo == clsInfoComprasVentas.Tipos.NotaCXCRapida || _Tipo == clsInfoComprasVentas.Tipos.Ventas)
                 ) ? true : false;
 
@@ -228,11 +228,11 @@ namespace Cheques
             // show their own number in the Consecutivo column, so the caption and visibility
             // change together.
             dgDatos.DisplayLayout.Bands[0].Columns["NumeroFactura"].Header.Caption = clsDatosGlobales.GConf.FacturacionElectronica &&
-                (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.CXC) ? "No. Referencia" : "No. Nota";
+                (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) ? "No. Referencia" : "No. Nota";
             dgDatos.DisplayLayout.Bands[0].Columns["Consecutivo"].Header.Caption = "Consecutivo";
             dgDatos.DisplayLayout.Bands[0].Columns["Consecutivo"].Width = 75;
             dgDatos.DisplayLayout.Bands[0].Columns["Consecutivo"].Hidden = clsDatosGlobales.GConf.FacturacionElectronica &&
-                (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.CXC) ? false : true;
+                (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) ? false : true;
 
             dgDatos.DisplayLayout.Bands[0].Columns["ConsecutivoReferencia"].Hidden =
             dgDatos.DisplayLayout.Bands[0].Columns["IdProveedor"].Hidden =

@@ -93,8 +93,8 @@ namespace Cheques
             // sales notes when electronic invoicing is on but notes are not sent electronically,
             // to purchase notes when electronic invoicing is on, and always to inventory notes.
             if (cboTipoFactura.Text == "Contado" && ((clsDatosGlobales.GConf.FacturacionElectronica 
-                && (_EnviarNotasElectronicas == false && (_Tipo == clsInfoComprasVentas.Tipos.NotasCreditoVenta || _Tipo == clsInfoComprasVentas.Tipos.NotasDebitoVenta)))
-                || (clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == clsInfoComprasVentas.Tipos.NotasCreditoCompra || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP)  
+                && (_EnviarNotasElectronicas == false && (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)))
+                || (clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP)  
                 || _Tipo == clsInfoComprasVentas.Tipos.NotasCreditoInventario || _Tipo == clsInfoComprasVentas.Tipos.NotasDebitoInventario
                 || _Tipo == clsInfoComprasVentas.Tipos.NotasCreditoCompraInventario)))
             {
@@ -186,7 +186,7 @@ namespace Cheques
             frmReporteVisor _FrmVistaPrevia;
             // The electronic-invoice report is used only for electronic sales notes that already
             // have a consecutive; every other case falls back to the short stamped note report.
-            if (clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == clsInfoComprasVentas.Tipos.NotasCreditoVenta || _Tipo == clsInfoComprasVentas.Tipos.NotasDebitoVenta)
+            if (clsDatosGlobales.GConf.FacturacionElectronica && (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 && dgDatos.Selected.Rows[0].Cells["Consecutivo"].Text != "") { 
                 BLLCheques.clsComprasVentasElectronica _BLLFacturaElectronica = new BLLCheques.clsComprasVentasElectronica();
                 _Ds = _BLLFacturaElectronica.CargarReporteFacturaElectronicaDalnovo(GIdEmpresa, _Tipo, _IdCompraVenta);
@@ -501,8 +501,8 @@ namespace Cheques
             {
                 // Sales and inventory notes look up pending sales invoices; all other notes look
                 // up purchase invoices.
-                InfoCheques.clsInfoComprasVentas.Tipos TipoBusqueda = (_Tipo == clsInfoComprasVentas.Tipos.NotasCreditoVenta
-                    || _Tipo == clsInfoComprasVentas.Tipos.NotasDebitoVenta 
+                InfoCheques.clsInfoComprasVentas.Tipos TipoBusqueda = (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
+                    || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC 
                     || _Tipo == clsInfoComprasVentas.Tipos.NotasCreditoInventario 
                     || _Tipo == clsInfoComprasVentas.Tipos.NotasDebitoInventario)
                     ? clsInfoComprasVentas.Tipos.Ventas : clsInfoComprasVentas.Tipos.Compras;
@@ -527,7 +527,7 @@ namespace Cheques
                     cboMoneda.Enabled = false;
                     // For debit sales notes the tax can be edited only when notes are not sent
                     // electronically.
-                    txtImpuestos.Enabled = !(clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == clsInfoComprasVentas.Tipos.NotasDebitoVenta) || !_EnviarNotasElectronicas;
+                    txtImpuestos.Enabled = !(clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) || !_EnviarNotasElectronicas;
                     txtGravadas.Value = 0;
                     txtImpuestos.Value = 0;
                     txtExentas.Value = 0;
@@ -539,7 +539,7 @@ namespace Cheques
 
                     lblCabys.Visible = cboCabys.Visible = false;
 
-                    if (clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == clsInfoComprasVentas.Tipos.NotasCreditoVenta && _EnviarNotasElectronicas)
+                    if (clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && _EnviarNotasElectronicas)
                     {                        
                         lblCabys.Visible = cboCabys.Visible = true;
                         BLLCheques.clsComprasVentasDetalle _BLLCompraVentaDetalle = new clsComprasVentasDetalle();
@@ -632,7 +632,7 @@ namespace Cheques
                     if (_consecutivo.Length == 20)
                     {
                         mnuNotasElectronicas.Visible = (clsDatosGlobales.GConf.FacturacionElectronica || clsDatosGlobales.GEsFactElectronicaSrv)
-                            && (_Tipo == clsInfoComprasVentas.Tipos.NotasCreditoVenta || _Tipo == clsInfoComprasVentas.Tipos.NotasDebitoVenta);
+                            && (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC);
                         mnuXMLFirmado.Visible = clsDatosGlobales.GConf.ProveedorEnvio == "DALNOVO";
                         mnuXMLRespuesta.Visible = clsDatosGlobales.GConf.ProveedorEnvio == "DALNOVO";
                         // The tenth character of the consecutive must be a digit, or int.Parse
