@@ -261,5 +261,28 @@ namespace Tests
                 Limpiar(vIdEmpresa);
             }
         }
+
+        /// <summary>
+        /// The customers' debit notes screen as the menu opens it (frmNotas with NotaDebitoCXC) is a debit notes screen
+        /// that works against customers (its search and label), and the suppliers' credit notes screen against suppliers.
+        /// </summary>
+        [Fact]
+        public void NotasDeClientesYProveedoresTrabajanConSuTipoDeTercero()
+        {
+            string[] vDebitoCliente = null, vCreditoProveedor = null;
+            ConMensajes(() =>
+            {
+                clsDatosGlobales.GIdEmpresa = IdEmpresa;
+                clsDatosGlobales.GInfoEmpresa = new clsInfoEmpresa { IdEmpresa = IdEmpresa, NombreEmpresa = "DISTRIBUIDORA DEL VALLE", MonedaLocal = "CRC" };
+                clsParamsEquipo.CargarParametrosEquipo();
+                clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(IdEmpresa);
+                using (frmNotas f = new frmNotas(clsInfoComprasVentas.Tipos.NotaDebitoCXC, false))
+                    vDebitoCliente = new[] { f.Text, Campo<Control>(f, "lblProveedor").Text, Campo<clsInfoProveedores.TipoProveedor>(f, "_TipoProveedor").ToString() };
+                using (frmNotas f = new frmNotas(clsInfoComprasVentas.Tipos.NotaCreditoCXP, false))
+                    vCreditoProveedor = new[] { f.Text, Campo<Control>(f, "lblProveedor").Text, Campo<clsInfoProveedores.TipoProveedor>(f, "_TipoProveedor").ToString() };
+            });
+            Assert.Equal(new[] { "Registro de Notas de Débito", "Cliente:", "ClienteVentas" }, vDebitoCliente);
+            Assert.Equal(new[] { "Registro de Notas de Crédito", "Proveedor:", "Proveedor" }, vCreditoProveedor);
+        }
     }
 }
