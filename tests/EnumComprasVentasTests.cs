@@ -284,5 +284,35 @@ namespace Tests
             Assert.Equal(new[] { "Registro de Notas de Débito", "Cliente:", "ClienteVentas" }, vDebitoCliente);
             Assert.Equal(new[] { "Registro de Notas de Crédito", "Proveedor:", "Proveedor" }, vCreditoProveedor);
         }
+
+        /// <summary>
+        /// The exemption screen of a sale (frmExonera) treats a customer the customers' screen saved as Internacional
+        /// (the region combo's 1) as an export, fully exempt with no exemption document to enter.
+        /// </summary>
+        [Fact]
+        public void ExoneracionDeUnClienteInternacionalEsExportacion()
+        {
+            string vMensaje = null;
+            bool vPideDocumento = true, vSinExoneracion = false;
+            ConMensajes(() =>
+            {
+                clsDatosGlobales.GIdEmpresa = IdEmpresa;
+                clsDatosGlobales.GInfoEmpresa = new clsInfoEmpresa { IdEmpresa = IdEmpresa, NombreEmpresa = "DISTRIBUIDORA DEL VALLE", MonedaLocal = "CRC" };
+                clsParamsEquipo.CargarParametrosEquipo();
+                clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(IdEmpresa);
+                clsInfoProveedores vCliente = new clsInfoProveedores { IdEmpresa = IdEmpresa, IdProveedor = -956, NombreProveedor = "Importadora De Panamá",
+                    Region = (clsInfoProveedores.Regiones)Convert.ToInt32(new clsProveedores().CargarRegionesProveedores().Rows.Cast<DataRow>().Single(r => r["Descripcion"].ToString() == "Internacional")["Codigo"]) };
+                using (frmExonera f = new frmExonera("", clsInfoComprasVentasExonera.TipoDoc.Otros, 0, DateTime.Today, vCliente))
+                {
+                    f.Show();
+                    vMensaje = Campo<Control>(f, "lblMensaje").Text;
+                    vPideDocumento = Campo<Control>(f, "gboExoneracion").Visible;
+                    vSinExoneracion = Campo<Control>(f, "gboNoExoneracion").Visible;
+                }
+            });
+            Assert.False(vPideDocumento);
+            Assert.True(vSinExoneracion);
+            Assert.Equal("EXPORTACION", vMensaje);
+        }
     }
 }
