@@ -186,7 +186,7 @@ namespace BLLCheques
                         double.Parse(dr["CantidadExcel"].ToString()), 0, double.Parse(dr["PrecioExcel"].ToString()), 0, double.Parse(dr["ImpuestoVenta"].ToString()), 0, clsInfoComprasVentas.Tipos.Ventas,
                         0, false, dr["DescripcionSistema"].ToString(), 0,
                         0, 1, dr["PresentacionExcel"].ToString(), "",
-                        null, null, clsInfoComprasVentasDetalle.Estados.cscActivaNoFacturada, true, -1, 0, 0, "", 0, -1, 0,
+                        null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, -1, 0, 0, "", 0, -1, 0,
                         double.Parse(dr["CantidadExcel"].ToString()) * double.Parse(dr["PrecioExcel"].ToString()) * double.Parse(dr["ImpuestoVenta"].ToString()) / 100,
                         clsInfoComprasVentasImpuestos.TiposProductos.Bien, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
 
@@ -225,7 +225,7 @@ namespace BLLCheques
                         (long)lngIdProveedor, 0, totalFactura, 0, pCodigoMoneda, 0, totalFactura, pTipoCambio,
                         InfoCheques.clsInfoComprasVentas.Tipos.Ventas, InfoCheques.clsInfoComprasVentas.Estados.Activa,
                         pIdEmpresa, "Crédito", pFechavencimiento, pFechaIngreso, -1, -1, false, 0, infoProveedor.NombreProveedor,
-                        pUsuario, "01", "", "", "", 0, -1, "", -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.cscSJO, false, 0);
+                        pUsuario, "01", "", "", "", 0, -1, "", -1, 0, false, InfoCheques.clsInfoProveedores.Regiones.Nacional, false, 0);
                     // Amounts are recalculated from the detail lines into the header before it is
                     // inserted.
                     cVentas.CalcularMontos(arrArticulos, infoVenta);

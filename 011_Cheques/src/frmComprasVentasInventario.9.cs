@@ -205,7 +205,7 @@ namespace Cheques
                         clsUtilidades.ValorCelda(rowItem.Cells["EquivalenteArticulo"].Text),
                         rowItem.Cells["Presentacion"].Text, 
                         rowItem.Cells["Detalle"].Text, 
-                        null, null,InfoCheques.clsInfoComprasVentasDetalle.Estados.Activa, true,
+                        null, null,InfoCheques.clsInfoComprasVentasDetalle.Estados.Pendiente, true,
                         clsUtilidades.ValorCelda(rowItem.Cells["CostoArticulo"].Text),clsUtilidades.ValorCelda(rowItem.Cells["Peso"].Text),
                         GInventarioLotes ? (_CargaSolicitudFacturacion && !_CargaFacturacionCotizacionProd) ? InfoOT.NumOrdenTrabajo : rowItem.Cells["Lote"].Text : "",
                         clsUtilidades.ValorCelda(rowItem.Cells["PesoNeto"].Text),
@@ -304,7 +304,7 @@ namespace Cheques
             }
 
             // Only returns, credit notes and credit confirmations ask the insert to check stock.
-            bool pVerificaExistencias = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionesCompras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito);
+            bool pVerificaExistencias = (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito);
 
 
             //Cuando la nota de credito es Electronica se guarda la exoneracion de la factura original.
@@ -373,9 +373,9 @@ namespace Cheques
 
             // These three checks run in order, and the last match wins. Overdraft together with
             // overdue receivables therefore ends in the combined status.
-            if (!_AutorizoPedido && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _ConSobregiro) EstadoFactura = InfoCheques.clsInfoComprasVentas.Estados.SobreGiroCustomerServices;
-            if (!_AutorizoPedido && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _ConFacturasVencidas) EstadoFactura = InfoCheques.clsInfoComprasVentas.Estados.CxCVencidasCustomerServices;
-            if (!_AutorizoPedido && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _ConSobregiro && _ConFacturasVencidas) EstadoFactura = InfoCheques.clsInfoComprasVentas.Estados.SobreGiroCxCCustomerServices;
+            if (!_AutorizoPedido && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _ConSobregiro) EstadoFactura = InfoCheques.clsInfoComprasVentas.Estados.PorAutorizarSobregiro;
+            if (!_AutorizoPedido && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _ConFacturasVencidas) EstadoFactura = InfoCheques.clsInfoComprasVentas.Estados.PorAutorizarVencimiento;
+            if (!_AutorizoPedido && _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _ConSobregiro && _ConFacturasVencidas) EstadoFactura = InfoCheques.clsInfoComprasVentas.Estados.PorAutorizarVencimientoSobregiro;
 
             // Chooses the configuration flag that decides whether the insert assigns a consecutive
             // number for this type. Orders get one only when they are not reopening a document of
@@ -389,11 +389,11 @@ namespace Cheques
             clsDatosGlobales.GConf.ConsecutivoVentasMayor : ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC)
             || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS)
-            ) ? clsDatosGlobales.GConf.ConsecutivoNotas : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionesCompras) ? clsDatosGlobales.GConf.ConsecutivoNotasCXP : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia ? clsDatosGlobales.GConf.ConsecutivoSalidaMercad :  _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoPDA ? (_TipoEnBusqueda != _Tipo) && true : ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden)) ? (_TipoEnBusqueda != _Tipo) && clsDatosGlobales.GConf.ConsecutivoPedidoVentas : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia ? clsDatosGlobales.GConf.ConsecutivoSalidaMercad : false;
+            ) ? clsDatosGlobales.GConf.ConsecutivoNotas : (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP) ? clsDatosGlobales.GConf.ConsecutivoNotasCXP : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia ? clsDatosGlobales.GConf.ConsecutivoSalidaMercad :  _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoPDA ? (_TipoEnBusqueda != _Tipo) && true : ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas) || (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden)) ? (_TipoEnBusqueda != _Tipo) && clsDatosGlobales.GConf.ConsecutivoPedidoVentas : _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia ? clsDatosGlobales.GConf.ConsecutivoSalidaMercad : false;
    
             string TipoFactura = cboTipoFactura.Value.ToString();
             // The cash/credit rules apply only to the invoice-like types that are not listed here.
-            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra
+            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
                     && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP
                     && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia
                     && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.AjusteInventario
@@ -440,8 +440,8 @@ namespace Cheques
                 detalle = txtDetallesFact.Text;
             else if (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC
                     || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoPOS
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra
-                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.DevolucionesCompras
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
+                    || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
                     || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito)
                 detalle = txtObservaciones.Text;
 
@@ -467,7 +467,7 @@ namespace Cheques
             DateTime pFecha = clsDatosGlobales.GConf.ModificaFechaVentas ? new DateTime(dtpFecha.DateTime.Year, dtpFecha.DateTime.Month, dtpFecha.DateTime.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second, DateTime.Now.Millisecond) : clsUtilidades.FechaServidor();
 
             if ((int)_Tipo != 0 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia2
-                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.DevolucionesCompras
+                && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito)
                 if (clsDatosGlobales.GConf.ModificaFechaVentas)
                     pFecha = new DateTime(dtpFecha.DateTime.Year, dtpFecha.DateTime.Month, dtpFecha.DateTime.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second, DateTime.Now.Millisecond);
@@ -553,7 +553,7 @@ namespace Cheques
                             InfoMF.CostoTotal, 1, 0, 0, InfoCheques.clsInfoComprasVentas.Tipos.IngresoMercaderia,
                             0, false, rowItem.Cells["Descripcion"].Text, 0, 0, clsUtilidades.ValorCelda(rowItem.Cells["EquivalenteArticulo"].Text),
                             rowItem.Cells["Presentacion"].Text, rowItem.Cells["Detalle"].Text,
-                            null, null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Activa, false,
+                            null, null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Pendiente, false,
                             InfoMF.CostoTotal, 
                             clsUtilidades.ValorCelda(rowItem.Cells["Peso"].Text),
                             GInventarioLotes ? InfoOT.NumOrdenTrabajo : "",
@@ -901,7 +901,7 @@ namespace Cheques
                 }
             }
 
-            if (_IdPedidoNotaCredito > 0 && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotasCreditoCompra || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito) && clsDatosGlobales.GConf.FacturarReserva)
+            if (_IdPedidoNotaCredito > 0 && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito) && clsDatosGlobales.GConf.FacturarReserva)
             {
                 if (_Diferencias)
                 {

@@ -602,7 +602,7 @@ namespace Cheques
                     clsUtilidades.ValorCelda(row.Cells["Monto"].Text) - clsUtilidades.ValorCelda(row.Cells["Impuestos"].Text), clsUtilidades.ValorCelda(row.Cells["Monto"].Text) - clsUtilidades.ValorCelda(row.Cells["Impuestos"].Text), 
                     clsUtilidades.ValorCelda(row.Cells["PorcImpuesto"].Text), 0, _Tipo, 0, false, row.Cells["NombreCuenta"].Text, 
                     clsUtilidades.ValorCelda(row.Cells["Monto"].Text) - clsUtilidades.ValorCelda(row.Cells["Impuestos"].Text), 0, 1, "UND", "", 
-                    null, null, clsInfoComprasVentasDetalle.Estados.Vigente, true, 1, 0, "", 0, -1, 0, clsUtilidades.ValorCelda(row.Cells["Impuestos"].Text), 
+                    null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, 1, 0, "", 0, -1, 0, clsUtilidades.ValorCelda(row.Cells["Impuestos"].Text), 
                        (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.ComprasActivos) ? clsInfoComprasVentasImpuestos.TiposProductos.Exento : clsInfoComprasVentasImpuestos.TiposProductos.Ninguno
                         , clsInfoArticulos.TiposUsados.Nuevo, -1, row.Cells["CodigoCabys"].Value.ToString(),false);
 
@@ -615,10 +615,10 @@ namespace Cheques
                 ItemDet++;
             }
 
-            // An estado value of "0" saves the invoice as pending approval; any other value saves
-            // it as approved.
+            // An estado value of "0" (Activa in the states combo) saves the invoice as Activa; any
+            // other value saves it as approved.
             Estado = ((cboEstado.Value.ToString() == "0") ? 
-                clsInfoComprasVentas.Estados.Pendiente_Aprobar : clsInfoComprasVentas.Estados.Aprobada);
+                clsInfoComprasVentas.Estados.Activa : clsInfoComprasVentas.Estados.Aprobada);
 
             // When a transfer was captured (_NumDocumento not -1), the invoice type is forced to
             // "Crédito" whatever the combo shows.

@@ -460,7 +460,7 @@ namespace Cheques
                     clsUtilidades.ValorCelda(lRow.Cells["EquivalenteArticulo"].Value.ToString()),
                     lRow.Cells["Presentacion"].Value.ToString(),
                     lRow.Cells["Detalle"].Value.ToString(), null, (lTallasRowColor),
-                    clsInfoComprasVentasDetalle.Estados.Ninguno, false, clsUtilidades.ValorCelda(lRow.Cells["CostoArticulo"].Value.ToString())
+                    clsInfoComprasVentasDetalle.Estados.Pendiente, false, clsUtilidades.ValorCelda(lRow.Cells["CostoArticulo"].Value.ToString())
                     , clsUtilidades.ValorCelda(lRow.Cells["Peso"].Value.ToString()), "",
                     clsUtilidades.ValorCelda(lRow.Cells["PesoNeto"].Value.ToString()), clsUtilidades.ValorCeldaInt(lRow.Cells["IdBodega"].Value.ToString()),
                     clsUtilidades.ValorCelda(lRow.Cells["FactorIVA"].Value.ToString()),
@@ -643,7 +643,7 @@ namespace Cheques
                     DateTime.Now, _InfoCompraVenta.IdEmpleado, -1, _InfoCompraVenta.ConConsecutivo,
                     lMontoDescuento, txtProveedor.Text, clsDatosGlobales.GUsuario, _InfoCompraVenta.IdCentroCosto,
                     _InfoCompraVenta.NumOrden, _InfoCompraVenta.Detalle, _InfoCompraVenta.Referencia, lMontoDescuento2,
-                    _InfoCompraVenta.IdPreventa, _InfoCompraVenta.CodigoCuenta, _InfoCompraVenta.IdPedido, _InfoCompraVenta.IdTipoPrecio, false, clsInfoProveedores.Regiones.Ninguna,
+                    _InfoCompraVenta.IdPreventa, _InfoCompraVenta.CodigoCuenta, _InfoCompraVenta.IdPedido, _InfoCompraVenta.IdTipoPrecio, false, clsInfoProveedores.Regiones.Nacional,
                     false, clsDatosGlobales.GNumCaja);
                 new clsComprasVentas().InsertarComprasVentas(lInfoComprasVentas, false, pDetallesPedido, clsDatosGlobales.GUsuario, "", false,
                     clsComprasVentas.TipoGeneracionAsiento.Normal, null, false, new ArrayList(),

@@ -76,7 +76,7 @@ namespace Cheques
                             _IdPedido, clsDatosGlobales.GIdEmpresa, long.Parse(Row.Cells["IdArticulo"].Text), clsUtilidades.ValorCelda(Row.Cells["Cantidad"].Text),
                             0, clsUtilidades.ValorCelda(Row.Cells["MontoUnitario"].Text), 0, clsUtilidades.ValorCelda(Row.Cells["Impuestos"].Text), 0, _Tipo,
                             0, false, Row.Cells["Descripcion"].Text, _RetencionIVA, 0, 1, Row.Cells["Presentacion"].Text, Row.Cells["Detalle"].Text,
-                            infComprasVentasDetalleDist, null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Activa, true, 0, 0, "", 0, -1, 0,
+                            infComprasVentasDetalleDist, null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Pendiente, true, 0, 0, "", 0, -1, 0,
                             clsUtilidades.ValorCelda(Row.Cells["Cantidad"].Text) * clsUtilidades.ValorCelda(Row.Cells["MontoUnitario"].Text) * clsUtilidades.ValorCelda(Row.Cells["Impuestos"].Text) / 100,
                             InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.SinDefinir, InfoCheques.clsInfoArticulos.TiposUsados.SinDefinir, -1, "", false);
 
@@ -131,7 +131,7 @@ namespace Cheques
             infComprasVentas = new InfoCheques.clsInfoComprasVentas(DateTime.Today, lblNumPedido.Text, infProveedor.IdProveedor, 0, _MontoTotalA, 0,
                         clsDatosGlobales.GInfoEmpresa.MonedaLocal, 0, 0, 1, _Tipo, _Estatus, clsDatosGlobales.GIdEmpresa, "Contado", DateTime.Today, DateTime.Today,
                         _IdVendedor, -1, false, 0, txtNombreCliente.Text, clsDatosGlobales.GUsuario, strMensaje, "", "", "", 0, -1, "", _IdPedido, 0,
-                        false, clsInfoProveedores.Regiones.Desconocido, true, 0);
+                        false, clsInfoProveedores.Regiones.Nacional, true, 0);
             
             //En caso de que ya venga de un edit
             if (_IdPedido > 0)

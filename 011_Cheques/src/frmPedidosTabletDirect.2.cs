@@ -156,7 +156,7 @@ namespace Cheques
                                                                                     double.Parse(lDr["MontoUnitario"].ToString()), 0,
                                                                                     clsUtilidades.ValorCelda(lDr["Impuestos"].ToString()),
                                                                                     0, _Tipo, 0, false, lDr["Descripcion"].ToString(), double.Parse(lDr["MontoUnitario"].ToString()), 0, 1, lDr["Presentacion"].ToString()
-                , lDr["Detalle"].ToString(), mDta, null, clsInfoComprasVentasDetalle.Estados.Vigente, true, 0, 0, "",  0, int.Parse(lDr["IdBodega"].ToString()), 0,
+                , lDr["Detalle"].ToString(), mDta, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, 0, 0, "",  0, int.Parse(lDr["IdBodega"].ToString()), 0,
                 double.Parse(lDr["Cantidad"].ToString()) * double.Parse(lDr["MontoUnitario"].ToString()) * clsUtilidades.ValorCelda(lDr["Impuestos"].ToString()) / 100
                 , clsInfoComprasVentasImpuestos.TiposProductos.Ninguno, clsInfoArticulos.TiposUsados.Ninguno,-1,"",false);
 
@@ -394,7 +394,7 @@ namespace Cheques
                 clsInfoComprasVentas.Estados.Activa,
                 clsDatosGlobales.GIdEmpresa,
                 _Tipo == clsInfoComprasVentas.Tipos.Prepedido ? "Prepedido" : "Toma Inventario", DateTime.Today, DateTime.Today, mIdEmpleado, -1,
-                false, 0, txtNombreCliente.Text, clsDatosGlobales.GUsuario, "01", "", mPrefijoCaja, "", 0, _IdPedido,"",-1,0,false,clsInfoProveedores.Regiones.Ninguna,true,clsDatosGlobales.GNumCaja);
+                false, 0, txtNombreCliente.Text, clsDatosGlobales.GUsuario, "01", "", mPrefijoCaja, "", 0, _IdPedido,"",-1,0,false,clsInfoProveedores.Regiones.Nacional,true,clsDatosGlobales.GNumCaja);
                 // The header's warehouse is the device's configured "Bodega" (default -1), used
                 // only when stock is tracked per warehouse.
                 ClsCompraVenta.InsertarComprasVentas(InfoCompraVenta, false, null, "", "", false, null, false, null, null, null,new clsInfoComprasVentas2(-1,GIdEmpresa,false,"","",false,-1,DateTime.Parse("1990/01/01"),0,0,"",""
@@ -412,7 +412,7 @@ namespace Cheques
                         InfoCompraVenta.IdCompraVenta, clsDatosGlobales.GIdEmpresa, long.Parse(pDr["IdArticulo"].ToString()), double.Parse(pDr["Cantidad"].ToString()), 0, double.Parse(pDr["MontoUnitario"].ToString()), 0,
                                                                                         clsUtilidades.ValorCelda(pDr["Impuestos"].ToString()), 0, _Tipo, 0,
                                                                                         false, pDr["Descripcion"].ToString(), double.Parse(pDr["MontoUnitario"].ToString()), 0, 1, pDr["Presentacion"].ToString()
-                    , pDr["Detalle"].ToString(), mDta, null, clsInfoComprasVentasDetalle.Estados.Vigente, true, 0, 0, "", 0, int.Parse(pDr["IdBodega"].ToString()), 0,
+                    , pDr["Detalle"].ToString(), mDta, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, 0, 0, "", 0, int.Parse(pDr["IdBodega"].ToString()), 0,
                     double.Parse(pDr["Cantidad"].ToString()) * double.Parse(pDr["MontoUnitario"].ToString()) * clsUtilidades.ValorCelda(pDr["Impuestos"].ToString()) / 100
                     , clsInfoComprasVentasImpuestos.TiposProductos.Ninguno, clsInfoArticulos.TiposUsados.Ninguno, -1, "", false);
                 ClsDetVta.InsertarComprasVentasDetalle(InfoDetVta, clsDatosGlobales.GUsuario);
@@ -434,7 +434,7 @@ namespace Cheques
                         _IdPedido, clsDatosGlobales.GIdEmpresa, long.Parse(pDr["IdArticulo"].ToString()), double.Parse(pDr["Cantidad"].ToString()), 0, double.Parse(pDr["MontoUnitario"].ToString()), 0,
                                                                                         clsUtilidades.ValorCelda(pDr["Impuestos"].ToString()), 0, _Tipo, 0,
                                                                                         false, pDr["Descripcion"].ToString(), double.Parse(pDr["MontoUnitario"].ToString()), 0, 1, pDr["Presentacion"].ToString()
-                    , pDr["Detalle"].ToString(), mDta, null, clsInfoComprasVentasDetalle.Estados.Vigente, true, 0, 0, "", 0, int.Parse(pDr["IdBodega"].ToString()), 0,
+                    , pDr["Detalle"].ToString(), mDta, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, 0, 0, "", 0, int.Parse(pDr["IdBodega"].ToString()), 0,
                     double.Parse(pDr["Cantidad"].ToString()) * double.Parse(pDr["MontoUnitario"].ToString()) * clsUtilidades.ValorCelda(pDr["Impuestos"].ToString()) / 100
                     , clsInfoComprasVentasImpuestos.TiposProductos.Ninguno, clsInfoArticulos.TiposUsados.Ninguno, -1, "", false), clsDatosGlobales.GUsuario);
             }

@@ -339,7 +339,7 @@ clsDatosGlobales.GUsuario,
 -1,
 0,
 false,
-clsInfoProveedores.Regiones.Ninguna,
+clsInfoProveedores.Regiones.Nacional,
 true,
 clsDatosGlobales.GNumCaja);
 
@@ -367,7 +367,7 @@ clsDatosGlobales.GNumCaja);
                         "",//Observaciones
                         null,//Distribuciones
                         null,//Seriales
-                        InfoCheques.clsInfoComprasVentasDetalle.Estados.Activa,
+                        InfoCheques.clsInfoComprasVentasDetalle.Estados.Pendiente,
                         true,//pVisible
                         _InfoArticuloNuevo.Costo, 0, "", 0, null
             ,-1,
@@ -433,7 +433,7 @@ vInfoComprasVentas.NumeroFactura,
 -1,
 0,
 false,
-clsInfoProveedores.Regiones.Ninguna,
+clsInfoProveedores.Regiones.Nacional,
 true,
 clsDatosGlobales.GNumCaja);
 
