@@ -211,7 +211,7 @@ BEGIN
            OR FIND_IN_SET(d.CodigoArticulo, REPLACE(REPLACE(REPLACE(pListaCodArticulos, '''''', ''''), '''', ''), ', ', ',')) > 0);
 END //
 
--- Documentos de un tipo entre fechas (listas de notas, gastos, facturas). pIdProveedor < 0 trae todos
+-- Documentos de un tipo (-1 todos) entre fechas (listas de notas, gastos, facturas). pIdProveedor < 0 trae todos
 -- los proveedores/clientes; pNumFactura vacío, pIdCompraVenta, pNumCaja y pEstado en -1 no filtran.
 CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_Seleccionar(pFechaInicio DATETIME, pFechaFin DATETIME, pIdProveedor BIGINT,
     pTipo INT, pIdEmpresa INT, pNumFactura VARCHAR(100), pUsuario VARCHAR(100), pIdCompraVenta BIGINT, pNumCaja INT, pEstado INT)
@@ -235,7 +235,7 @@ BEGIN
     LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado AND e.IdEmpresa = cv.IdEmpresa
     LEFT JOIN Empresa em ON em.IdEmpresa = cv.IdEmpresa
     LEFT JOIN ComprasVentasElectronica fe ON fe.IdCompraVenta = cv.IdCompraVenta
-    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = pTipo
+    WHERE cv.IdEmpresa = pIdEmpresa AND (pTipo = -1 OR cv.Tipo = pTipo)
       AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
       AND (pIdProveedor < 0 OR cv.IdProveedor = pIdProveedor)
       AND (IFNULL(pNumFactura, '') = '' OR cv.NumeroFactura = pNumFactura)

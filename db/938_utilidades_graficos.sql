@@ -214,6 +214,13 @@ BEGIN
         pCategoria, pSubCategoria, pIdEmpleado, pNumFactura, pIdTemporada, pIdGrupo, -1, 0);
 END //
 
+-- Venta mayorista impresa en el formato CYRALIX (clsUtilidades.ObtenerDataSetFacturaImpresion): el documento con sus líneas,
+-- como el comprobante impreso; MontoLetras lo llena la BLL.
+CREATE OR REPLACE PROCEDURE Proc_Reporte_VentasMayorista_SEA(pIdEmpresa INT, pTipo INT, pIdCompraVenta BIGINT)
+BEGIN
+    CALL Proc_Reporte_FacturaElectronica_Dalnovo(pIdEmpresa, pTipo, pIdCompraVenta);
+END //
+
 -- Orden de compra en formato completo (clsUtilidades.ObtenerDataSetOrdenCompraImpresion): la orden con sus líneas,
 -- los datos del proveedor y los montos de cada línea.
 CREATE OR REPLACE PROCEDURE Proc_Reporte_OrdenCompraDetalle(pIdEmpresa INT, pIdOrden BIGINT)

@@ -181,8 +181,46 @@ namespace Tests
         }
 
         /// <summary>
+        /// In the CYRALIX print format a wholesale sale (the code's sales note) prints from the wholesale print, with its amount
+        /// in words, apart from the retail invoice's electronic print.
+        /// </summary>
+        [Fact]
+        public void VentaMayoristaSeImprimeConLaImpresionMayoristaDeSuFormato()
+        {
+            const int vIdEmpresa = IdEmpresa + 4;
+            Limpiar(vIdEmpresa);
+            clsEmpresas vEmpresas = new clsEmpresas();
+            if (vEmpresas.CargarEmpresa(vIdEmpresa) == null)
+                vEmpresas.CrearEmpresaSECE(new clsInfoEmpresa(vIdEmpresa, "DISTRIBUIDORA MAYORISTA", "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                    clsInfoEmpresa.Estados.Activa, "mayorista@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now,
+                    "3-101-956400", "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "",
+                    new clsInfoUsuarios("mayorista" + vIdEmpresa, "DISTRIBUIDORA MAYORISTA", "Empresa.2026", true, false, false, false, true,
+                    DateTime.Parse("2200-01-01"), 1, "", "", "3-101-956400", null, -1),
+                    new List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas("mayorista" + vIdEmpresa, vIdEmpresa) }, 1, vIdEmpresa);
+            try
+            {
+                clsDatosGlobales.GIdEmpresa = vIdEmpresa;
+                clsDatosGlobales.GInfoEmpresa = vEmpresas.CargarEmpresa(vIdEmpresa);
+                clsParamsEquipo.CargarParametrosEquipo();
+                clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(vIdEmpresa);
+                clsDatosGlobales.GConf.FormatoFacturas = "CYRALIX";
+                long vIdVenta = Documento(vIdEmpresa, NuevoCliente(vIdEmpresa, "Cliente Mayorista", 30), "VM-956401", DateTime.Today,
+                    clsInfoComprasVentas.Tipos.VentasMayoristas, clsInfoComprasVentas.Estados.Activa, 1500);
+                DataRow vImpresion = Cheques.clsUtilidades.ObtenerDataSetFacturaImpresion(clsInfoComprasVentas.Tipos.VentasMayoristas, vIdVenta, false, true,
+                    "Crédito").Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("VM-956401", vImpresion["NumeroFactura"].ToString());
+                Assert.NotEqual("", vImpresion["MontoLetras"].ToString());
+            }
+            finally
+            {
+                Limpiar(vIdEmpresa);
+            }
+        }
+
+        /// <summary>
         /// An order the sale screen held for its customer's overdraft (PorAutorizarSobregiro) shows, on the screen that
-        /// authorizes it from the orders list, the credit check failed and the due-dates check passed.
+        /// authorizes it from the orders list (which reads the order by its id alone), the credit check failed and the due-dates
+        /// check passed.
         /// </summary>
         [Fact]
         public void PedidoRetenidoPorSobregiroSeMuestraAsiAlAutorizarlo()
@@ -202,7 +240,7 @@ namespace Tests
                     long vIdCliente = NuevoCliente(vIdEmpresa, "Cliente Sobregirado", 30);
                     long vIdPedido = Documento(vIdEmpresa, vIdCliente, "P-956201", DateTime.Today, clsInfoComprasVentas.Tipos.PedidosVentas,
                         clsInfoComprasVentas.Estados.PorAutorizarSobregiro, 5000);
-                    using (frmDetalleDocumentosXAutorizar f = new frmDetalleDocumentosXAutorizar(new clsComprasVentas().CargarCompraVenta(vIdPedido, clsInfoComprasVentas.Tipos.PedidosVentas, vIdEmpresa)))
+                    using (frmDetalleDocumentosXAutorizar f = new frmDetalleDocumentosXAutorizar(new clsComprasVentas().CargarCompraVenta(vIdEmpresa, vIdPedido)))
                     {
                         f.Show();
                         vCredito = Campo<Control>(f, "lblCreditoX").Visible;

@@ -83,7 +83,7 @@ namespace Tests
             // Un abono de 100 a la compra como lo guarda un pago (frmCuentasXCobrarPagar).
             vVentas.ModificarCuentaCobrarPagar(vCompra, IdEmpresa, vHoy.AddDays(-20), 1, 100, 800, -1, -1, -1, "AB-1", "AB", -1, -1, -1, 0, vHoy);
 
-            // Como lo piden nResumenAntiguedadSaldos y nResumenAntiguedadSaldosCXP.
+            // Como lo piden nResumenAntiguedadSaldos y nResumenAntiguedadSaldosCXP, por antigüedad del documento (40 días).
             DataRow[] vCobro = vVentas.CargarReporteAntiguedadSaldos(-1, Inicio, Fin, clsInfoComprasVentas.Tipos.ComprasVentasE, IdEmpresa, "", "Crédito", "", -1, -1,
                 clsInfoComprasVentas.TiposVencimientos.AntiguedadSaldos, 0, -1, -1, -1, 0).Tables[0].Rows.Cast<DataRow>().ToArray();
             Assert.Equal(new[] { "F-1 Factura", "ND-1 Nota Débito" }, vCobro.Select(f => f["NoDocumento"] + " " + f["NombreTipo"]).OrderBy(t => t));
@@ -92,7 +92,7 @@ namespace Tests
             Assert.Equal(new[] { "C-1", "CM-1", "NDP-1" }, vPago.Select(f => f["NoDocumento"].ToString()).OrderBy(t => t));
             DataRow vCompraFila = vPago.Single(f => f["NoDocumento"].ToString() == "C-1");
             Assert.Equal(700, Convert.ToDouble(vCompraFila["Saldo"]), 2);
-            Assert.Equal(700, Convert.ToDouble(vCompraFila["Rango1A30"]), 2);
+            Assert.Equal(700, Convert.ToDouble(vCompraFila["Rango31A60"]), 2);
 
             // nResumenCuentasXPagarHistorico: a la fecha, todas las clases de cuenta o solo las compras mayoristas (CXPMay).
             Assert.Equal(new[] { "C-1 700", "CM-1 500", "NDP-1 60" }, vVentas.CargarReporteCXCCXPHistoricoAFecha(-1, vHoy, "Crédito",

@@ -30,7 +30,7 @@ namespace Tests
         {
             clsInfoComprasVentas vDocumento = new clsInfoComprasVentas(new DateTime(2026, 11, 20), pNumero, -1, 0, 0, 0, "¢", 0, 0, 1, pTipo, pEstado,
                 pIdEmpresa, "Contado", new DateTime(2026, 11, 20), DateTime.Now, -1, -1, false, 0, pNombre, "supervisor", pProyecto, "", "", "", 0, -1, "", -1,
-                0, false, clsInfoProveedores.Regiones.Todos, true, 0);
+                0, false, clsInfoProveedores.Regiones.Nacional, true, 0);
             return new clsComprasVentas().InsertarGastosAgricolas(vDocumento,
                 new ArrayList { new clsInfoDetalleGastoAgricola(-1, pIdEmpresa, pIdArticulo, pCantidad, pPrecio, "Unid", 1) });
         }

@@ -138,7 +138,7 @@ namespace Cheques
                         vDataSet = vFactura.ReportePedidoLargo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pIdCompraVenta, pTipo);
                     break;
                 case "ARENA":
-                    if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
+                    if (pTipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                     {
                         // Sales notes are grouped 10 lines per print division.
                         vDataSet = vFactura.ReporteComprasVentasInventario(clsDatosGlobales.GIdEmpresa, pIdCompraVenta, pTipo, false);
@@ -402,7 +402,7 @@ namespace Cheques
                         vDataSet = vReportFacEle.CargarReporteFacturaElectronicaDalnovo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pTipo, pIdCompraVenta);
                     else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                         vDataSet = vReportFacEle.CargarReporteFacturaElectronicaDalnovo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pTipo, pIdCompraVenta);
-                    else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
                         vDataSet = vReportFacEle.CargarReporteFacturaElectronicaDalnovo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pTipo, pIdCompraVenta);
                     break;
                 case "CYRALIX":
@@ -415,11 +415,11 @@ namespace Cheques
                         vDataSet = vFactura.ReportePedidoLargo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pIdCompraVenta, pTipo);
                     else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
                         vDataSet = vReporXMl.CargarReporteFacturaElectronicaDalnovo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pTipo, pIdCompraVenta);
-                    else if (pTipo == clsInfoComprasVentas.Tipos.Ventas)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                         vDataSet = vComprasVentas.CargarReporteVentaMayoristaSEA(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pTipo, pIdCompraVenta);
                     else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                         vDataSet = vReporXMl.CargarReporteFacturaElectronicaDalnovo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pTipo, pIdCompraVenta);
-                    else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+                    else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
                         vDataSet = vReporXMl.CargarReporteFacturaElectronicaDalnovo(clsDatosGlobales.GInfoEmpresa.IdEmpresa, pTipo, pIdCompraVenta);
                     break;
                 case "VALRINEX":
