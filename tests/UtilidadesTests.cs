@@ -113,7 +113,7 @@ namespace Tests
             const long IdOrden = 949101;
             clsACE_OrdenEtapas vEtapas = new clsACE_OrdenEtapas();
             vEtapas.InsertarACE_OrdenEtapas(new clsInfoACE_OrdenEtapas(IdOrden, IdEmpresa, vEtapas.CargarConsucutivoACE_OrdenEtapas(IdOrden, IdEmpresa), -1,
-                clsInfoACE_OrdenEtapas.Estados.Iniciado, 100, 1000, 0, 0, 0, 0, 0, -1, clsInfoACE_OrdenEtapas.TiposEtapa.Intermedia, -1));
+                clsInfoACE_OrdenEtapas.Estados.Pendiente, 100, 1000, 0, 0, 0, 0, 0, -1, clsInfoACE_OrdenEtapas.TiposEtapa.Intermedia, -1));
             try
             {
                 Assert.Equal(2, vEtapas.CargarConsucutivoACE_OrdenEtapas(IdOrden, IdEmpresa));

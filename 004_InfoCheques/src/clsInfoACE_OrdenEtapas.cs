@@ -45,8 +45,6 @@ namespace InfoCheques
             Todos = -1, 
             Pendiente = 0, 
             Finalizado = 1,
-            Activo = 2,
-            Iniciado = 3,
         }
 
         private Estados _Estado;

@@ -14,7 +14,6 @@ namespace InfoCheques
             EnProceso = 0,
             Anulada = 1,
             Finalizada = 2,
-            Pendiente = 3,
         }
 
         private long _IdOrden;

@@ -22,7 +22,6 @@ namespace InfoCheques
             /// stored, so append new states at the end and never renumber the existing ones.
             /// </summary>
             FinalizadoPendiente = 5,
-            NINGUNO = 6,
             SolicitudModificada = 7,
             FinalizadoSinAprobacion = 8
         }

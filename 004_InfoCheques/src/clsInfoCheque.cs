@@ -300,6 +300,6 @@ namespace InfoCheques
         /// </summary>
         public enum Estados { Activo, Nulo, Vencido, InCompleto };
 
-        public enum Tipos { Todos=-1 , Cheque, Efectivo, Transferencia, Alquiler, Ambos, AsignarNumero, Banco, CANIA, Crédito, EMITIDO, Egreso, Fisico, Interno, Manual, NORMAL, Nacional, Ninguno, Nominativo, PlanillaColaboradores, RebajoCXC, SaldoInicial, TransEfectME, TransEfectMN, ChequesColones = 23, ChequesDolares = 24 }
+        public enum Tipos { Todos=-1 , Cheque, Efectivo, Transferencia, Alquiler, Ambos, AsignarNumero, Crédito, Egreso, Fisico, Interno, Manual, Nacional, Ninguno, Nominativo, PlanillaColaboradores, RebajoCXC, SaldoInicial, TransEfectME, TransEfectMN, ChequesColones = 23, ChequesDolares = 24 }
     }
 }

@@ -21,7 +21,6 @@ namespace InfoCheques
             Asignado = 2,
             Completada = 3,
             Ingresada = 4,
-            Ninguno = 5,
             Registrada = 6, 
         }
 

@@ -204,7 +204,6 @@ namespace InfoCheques
             Activo = 4,
             Completo = 5,
             Inacatividad = 6,
-            NA = 7,
             PendienteProgramacion = 8,
             Preparado = 9,
         }

@@ -15,7 +15,6 @@ namespace InfoCheques
             Inactivo = 3,
             Disponible = 4,
             Estado = 5,
-            Ninguno = 6,
         }
 
         private int _IdLote;

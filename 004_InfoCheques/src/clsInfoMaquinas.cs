@@ -21,8 +21,6 @@ namespace InfoCheques
             Activo = 0,
             Inactivo = 1,
             Bueno = 2,
-            Nada = 3,
-            Ninguno = 4,
             Operativo = 5,
         };
 

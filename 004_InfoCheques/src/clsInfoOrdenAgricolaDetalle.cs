@@ -20,7 +20,6 @@ namespace InfoCheques
             Activo = 0,
             Recibido = 1,
             Anulado = 2,
-            Ninguno = 3,
             NoPendiente = 4,
             Pedido = 5,
             Pendiente = 6,

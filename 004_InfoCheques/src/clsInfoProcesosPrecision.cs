@@ -73,7 +73,6 @@ namespace InfoCheques
             Activo = 0,
             Inactivo = 1,
             Abierto = 2,
-            Ninguno = 3,
         }
     }
 }

@@ -219,7 +219,7 @@ namespace BLLCheques
         {
             DALCheques.clsBIO_OrdenTrabajo clsDAL = new DALCheques.clsBIO_OrdenTrabajo();
 
-            DataSet ds = clsDAL.CargarBIO_OrdenTrabajo(pIdEmpresa, DateTime.Parse("1990/01/01"), DateTime.Parse("2100/01/01"), clsInfoBIO_OrdenTrabajo.Estados.NINGUNO, "", pIdOrden
+            DataSet ds = clsDAL.CargarBIO_OrdenTrabajo(pIdEmpresa, DateTime.Parse("1990/01/01"), DateTime.Parse("2100/01/01"), clsInfoBIO_OrdenTrabajo.Estados.Todos, "", pIdOrden
                 , -1, true);
 
             // Only the first row is read; a query returning more rows ignores the rest.

@@ -110,7 +110,7 @@ namespace BLLCheques
                                                          1, pInfoGasto.Monto, pInfoGasto.Monto,
                                                          pInfoCheque.IdCheque, -1,
                                                          -1, "",
-                                                         pInfoCheque.Tipo == clsInfoCheque.Tipos.Banco ? "CK": pInfoCheque.Tipo == clsInfoCheque.Tipos.Efectivo ? "EF":"TR",
+                                                         pInfoCheque.Tipo == clsInfoCheque.Tipos.Cheque ? "CK": pInfoCheque.Tipo == clsInfoCheque.Tipos.Efectivo ? "EF":"TR",
                                                          -1, -1, -1, 0, DateTime.Today);
             }
             var bllLiquidaciones = new clsLiquidaciones();
@@ -230,7 +230,7 @@ namespace BLLCheques
                                                          pInfoCheque.IdCheque, -1,
                                                          -1,
                                                          (pInfoCheque.NumCheque.ToString()),
-                                                         pInfoCheque.Tipo == clsInfoCheque.Tipos.Banco ? "CK" : pInfoCheque.Tipo == clsInfoCheque.Tipos.Efectivo ? "EF" : "TR",
+                                                         pInfoCheque.Tipo == clsInfoCheque.Tipos.Cheque ? "CK" : pInfoCheque.Tipo == clsInfoCheque.Tipos.Efectivo ? "EF" : "TR",
                                                          -1, -1, -1, 0,  DateTime.Today);
                 }
             }

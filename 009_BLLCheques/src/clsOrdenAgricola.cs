@@ -146,7 +146,7 @@ namespace BLLCheques
             //Se eliminan los detalles existentes
             clsOrdenAgricolaDetalle logDetalle = new clsOrdenAgricolaDetalle();
             // Loads details in every state so that none is left behind when the header is deleted.
-            dsGastosAgricholas = logDetalle.CargarOrdenAgricolaDetalle(pIdEmpresa, pIdOrden, clsInfoOrdenAgricolaDetalle.Estados.Ninguno, false);
+            dsGastosAgricholas = logDetalle.CargarOrdenAgricolaDetalle(pIdEmpresa, pIdOrden, clsInfoOrdenAgricolaDetalle.Estados.Todos, false);
             foreach (DataRow dr in dsGastosAgricholas.Tables[0].Rows)
             {
                 logDetalle.EliminarOrdenAgricolaDetalle(pIdOrden, int.Parse(dr["IdDetalle"].ToString()), pIdEmpresa);
@@ -186,7 +186,7 @@ namespace BLLCheques
 
                 // Every detail in any state is deleted; the new list fully replaces the old one
                 // rather than being merged.
-                DataSet ds = LogicaDetalle.CargarOrdenAgricolaDetalle(pInfoOrdenAgricola.IdEmpresa, pInfoOrdenAgricola.IdOrden, clsInfoOrdenAgricolaDetalle.Estados.Ninguno);
+                DataSet ds = LogicaDetalle.CargarOrdenAgricolaDetalle(pInfoOrdenAgricola.IdEmpresa, pInfoOrdenAgricola.IdOrden, clsInfoOrdenAgricolaDetalle.Estados.Todos);
                 foreach (DataRow dr in ds.Tables[0].Rows)
                 {
                     LogicaDetalle.EliminarOrdenAgricolaDetalle(pInfoOrdenAgricola.IdOrden, int.Parse(dr["IdDetalle"].ToString()), pInfoOrdenAgricola.IdEmpresa);
@@ -253,7 +253,7 @@ namespace BLLCheques
             // holding the quantity each child takes of that article.
             DataSet dsDistribucion = CrearDataSetDistribucionOrden(pIdEmpresa, pIdOrden);
             clsOrdenAgricolaDetalle logDetalleOrden = new clsOrdenAgricolaDetalle();
-            DataSet dsDetalle = logDetalleOrden.CargarOrdenAgricolaDetalle(pIdEmpresa, pIdOrden, clsInfoOrdenAgricolaDetalle.Estados.Ninguno);
+            DataSet dsDetalle = logDetalleOrden.CargarOrdenAgricolaDetalle(pIdEmpresa, pIdOrden, clsInfoOrdenAgricolaDetalle.Estados.Todos);
             DataColumn col;
             string[] columnName;
             long idOrden;
@@ -289,7 +289,7 @@ namespace BLLCheques
                 columnName = col.ColumnName.Split('$');
                 idOrden = long.Parse(columnName[0]);
                 idCentrocosto = columnName[1];
-                DataSet dsDetalleOrdenAgr = logDetalleOrden.CargarOrdenAgricolaDetalle(pIdEmpresa, idOrden, clsInfoOrdenAgricolaDetalle.Estados.Ninguno);
+                DataSet dsDetalleOrdenAgr = logDetalleOrden.CargarOrdenAgricolaDetalle(pIdEmpresa, idOrden, clsInfoOrdenAgricolaDetalle.Estados.Todos);
                 foreach (DataRow dr in dsDetalleOrdenAgr.Tables[0].Rows)
                 {
                     // Articles are matched by their text form; if a child order has the same
@@ -535,7 +535,7 @@ namespace BLLCheques
         {
             // Wide date range and Ninguno state leave only the order and type as filters.
             return ReporteOrdenAgricola(pIdEmpresa, -1, pIdOrden, "", DateTime.Parse("1990/01/01")
-                    , DateTime.Parse("2200/01/01"), clsInfoOrdenAgricola.Estados.Ninguno, pTipo);
+                    , DateTime.Parse("2200/01/01"), clsInfoOrdenAgricola.Estados.Todas, pTipo);
         }
 
         /// <summary>
@@ -562,7 +562,7 @@ namespace BLLCheques
         {
             // Filters by order and type only, with no cost center and the full date range.
             return ReporteOrdenCompra(pIdEmpresa, pIdOrden, "", DateTime.Parse("1990/01/01")
-                    , DateTime.Parse("2200/01/01"), clsInfoOrdenAgricola.Estados.Ninguno, pTipo);
+                    , DateTime.Parse("2200/01/01"), clsInfoOrdenAgricola.Estados.Todas, pTipo);
         }
         /// <summary>
         /// Se carga el reporte de la orden agrícola
@@ -574,7 +574,7 @@ namespace BLLCheques
         {
             // Filters by recipe instead of order, with IdOrden -1.
             return ReporteOrdenAgricola(pIdEmpresa, pIdReceta, -1, "", DateTime.Parse("1990/01/01")
-                    , DateTime.Parse("2200/01/01"), clsInfoOrdenAgricola.Estados.Ninguno, pTipo);
+                    , DateTime.Parse("2200/01/01"), clsInfoOrdenAgricola.Estados.Todas, pTipo);
         }
         /// <summary>
         /// Búsqueda de ordenes agrícolas con el Id del proyecto, rango de fechas, Id de la empresa, estado y tipo

@@ -642,7 +642,7 @@ namespace Cheques
                 clsOrdenAgricola clsOrdenAgricola = new clsOrdenAgricola();
                 DataSet lData = clsOrdenAgricola.ReporteOrdenCompra(clsDatosGlobales.GIdEmpresa, pIdOrden, "",
                                                                     DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"),
-                                                                    clsInfoOrdenAgricola.Estados.NO_DEFINIDO, pTipo);
+                                                                    clsInfoOrdenAgricola.Estados.Todas, pTipo);
 
                 if (lData.Tables[0].Rows.Count > 0)
                 {

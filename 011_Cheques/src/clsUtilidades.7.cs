@@ -652,7 +652,7 @@ namespace Cheques
         public static InfoCheques.clsInfoFCLoteSeccion BusquedaLoteSeccionXCodigo(long pIdProveedor, int pIdLote)
         {
             BLLCheques.clsFCLoteSeccion C = new BLLCheques.clsFCLoteSeccion();
-            DataSet ds = C.BusquedaFCLoteSeccion(clsDatosGlobales.GIdEmpresa, pIdProveedor, InfoCheques.clsInfoFCLoteSeccion.Estados.NA, pIdLote);
+            DataSet ds = C.BusquedaFCLoteSeccion(clsDatosGlobales.GIdEmpresa, pIdProveedor, InfoCheques.clsInfoFCLoteSeccion.Estados.Todos, pIdLote);
 
             if (ds.Tables[0].Rows.Count == 0)
                 return null;

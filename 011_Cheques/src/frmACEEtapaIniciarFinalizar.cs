@@ -155,7 +155,7 @@ namespace Cheques
                 // guards the int.Parse. Total cost is rounded to 2 decimals; quantity is stored as
                 // entered.
                 _InfoACEEtapa = new clsInfoACE_OrdenEtapas(_InfoACEOrdenTrabajo.IdOrden, GIdEmpresa, int.Parse(txtNumEtapa.Text), int.Parse(txtProceso.Tag.ToString()),
-                                                          clsInfoACE_OrdenEtapas.Estados.Iniciado, clsUtilidades.ValorCelda(txtCantidad.Value.ToString()),
+                                                          clsInfoACE_OrdenEtapas.Estados.Pendiente, clsUtilidades.ValorCelda(txtCantidad.Value.ToString()),
                                                           Math.Round(clsUtilidades.ValorCelda(txtCostoTotal.Value.ToString()),2),
                                                           0, 0, 0, 0, 0, -1, _TipoEtapa, long.Parse(txtCodArticulo.Tag.ToString()));
                 new clsACE_OrdenEtapas().InsertarACE_OrdenEtapas(_InfoACEEtapa);

@@ -100,7 +100,7 @@ namespace Cheques
             // Adding is allowed only while the stage is active. Deleting from the grids follows
             // the same rule in CargarGridCostos and CargarGridMermas.
             btnAgregarCostoInd.Visible = btnAgregarMerma.Visible =
-                (_InfoACEEtapa.Estado == InfoCheques.clsInfoACE_OrdenEtapas.Estados.Activo);
+                (_InfoACEEtapa.Estado == InfoCheques.clsInfoACE_OrdenEtapas.Estados.Pendiente);
 
             // The indirect-cost cap starts at zero until an expense invoice is chosen in
             // btnBuscarGasto_Click.
@@ -123,7 +123,7 @@ namespace Cheques
                                                         -1).Tables[0];
 
             //Formato Columnas    
-            dgDatosMermas.DisplayLayout.Override.AllowDelete = _InfoACEEtapa.Estado == InfoCheques.clsInfoACE_OrdenEtapas.Estados.Activo ? Infragistics.Win.DefaultableBoolean.True : Infragistics.Win.DefaultableBoolean.False;
+            dgDatosMermas.DisplayLayout.Override.AllowDelete = _InfoACEEtapa.Estado == InfoCheques.clsInfoACE_OrdenEtapas.Estados.Pendiente ? Infragistics.Win.DefaultableBoolean.True : Infragistics.Win.DefaultableBoolean.False;
             dgDatosMermas.DisplayLayout.Override.AllowUpdate = DefaultableBoolean.False;
             dgDatosMermas.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
             dgDatosMermas.DisplayLayout.Override.CellClickAction = CellClickAction.RowSelect;
@@ -178,7 +178,7 @@ namespace Cheques
                 logicaCostoIndirecto.CargarACE_OrdenIndirectos(_InfoACEEtapa.IdOrden, GIdEmpresa, -1, _InfoACEEtapa.Etapa).Tables[0];
 
             //Formato Columnas    
-            dgDatosCostos.DisplayLayout.Override.AllowDelete = _InfoACEEtapa.Estado == InfoCheques.clsInfoACE_OrdenEtapas.Estados.Activo? Infragistics.Win.DefaultableBoolean.True: Infragistics.Win.DefaultableBoolean.False;
+            dgDatosCostos.DisplayLayout.Override.AllowDelete = _InfoACEEtapa.Estado == InfoCheques.clsInfoACE_OrdenEtapas.Estados.Pendiente? Infragistics.Win.DefaultableBoolean.True: Infragistics.Win.DefaultableBoolean.False;
             dgDatosCostos.DisplayLayout.Override.AllowUpdate = DefaultableBoolean.False;
             dgDatosCostos.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
             dgDatosCostos.DisplayLayout.Override.CellClickAction = CellClickAction.RowSelect;

@@ -188,12 +188,12 @@ namespace Cheques
             // current date and detail, and the state is reset to Pendiente.
             if (_InfoACEOrdenTrabajo == null)
             {
-                _InfoACEOrdenTrabajo = new clsInfoACE_OrdenTrabajo(this.GIdEmpresa, dtpFecha.DateTime, txtObservaciones.Text, clsDatosGlobales.GUsuario, -1, 0, 0, clsInfoACE_OrdenTrabajo.Estados.Pendiente);
+                _InfoACEOrdenTrabajo = new clsInfoACE_OrdenTrabajo(this.GIdEmpresa, dtpFecha.DateTime, txtObservaciones.Text, clsDatosGlobales.GUsuario, -1, 0, 0, clsInfoACE_OrdenTrabajo.Estados.EnProceso);
                 new clsACE_OrdenTrabajo().InsertarACE_OrdenTrabajo(_InfoACEOrdenTrabajo);
             }
             else
             {
-                _InfoACEOrdenTrabajo = new clsInfoACE_OrdenTrabajo(_InfoACEOrdenTrabajo.IdOrden, this.GIdEmpresa, dtpFecha.DateTime, txtObservaciones.Text, clsDatosGlobales.GUsuario, -1, 0, 0, clsInfoACE_OrdenTrabajo.Estados.Pendiente);
+                _InfoACEOrdenTrabajo = new clsInfoACE_OrdenTrabajo(_InfoACEOrdenTrabajo.IdOrden, this.GIdEmpresa, dtpFecha.DateTime, txtObservaciones.Text, clsDatosGlobales.GUsuario, -1, 0, 0, clsInfoACE_OrdenTrabajo.Estados.EnProceso);
                 new clsACE_OrdenTrabajo().ModificarACE_OrdenTrabajo(_InfoACEOrdenTrabajo, 0);
             }
 

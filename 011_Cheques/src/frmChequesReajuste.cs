@@ -109,7 +109,7 @@ namespace Cheques
         private void ConsecutivoCheques()
         {
             BLLCheques.clsCheques LogicaChequesDesBloq = new BLLCheques.clsCheques();
-            txtNumCheque.Value = LogicaChequesDesBloq.CargarConsecutivo(GIdEmpresa, InfoCheques.clsInfoCheque.Tipos.CANIA, txtCuentaBancaria.Text);
+            txtNumCheque.Value = LogicaChequesDesBloq.CargarConsecutivo(GIdEmpresa, InfoCheques.clsInfoCheque.Tipos.Cheque, txtCuentaBancaria.Text);
         }
 
         /// <summary>

@@ -87,7 +87,7 @@ namespace Cheques
                             // The new local record starts with zero credit limit, discount and
                             // term, so the fields filled below reflect those defaults.
                             objInfoProveedores = new clsInfoProveedores(frmBusqueda.FilaSeleccionada["Nombre"].ToString(), frmBusqueda.FilaSeleccionada["Cedula"].ToString(), frmBusqueda.FilaSeleccionada["_Telefono"].ToString(), 0, clsInfoProveedores.TipoProveedor.ClienteVentas,
-                                                                                            clsDatosGlobales.GIdEmpresa, 0, 0, 0, false, 0, 0, "", "", frmBusqueda.FilaSeleccionada["_Correo"].ToString(), frmBusqueda.FilaSeleccionada["_Direccion"].ToString(), "", -1, "", 0, -1, -1, -1, clsInfoCheque.Tipos.NORMAL,
+                                                                                            clsDatosGlobales.GIdEmpresa, 0, 0, 0, false, 0, 0, "", "", frmBusqueda.FilaSeleccionada["_Correo"].ToString(), frmBusqueda.FilaSeleccionada["_Direccion"].ToString(), "", -1, "", 0, -1, -1, -1, clsInfoCheque.Tipos.Cheque,
                                                                                             "", "", "", clsInfoProveedores.Estados.Activo, false, 0, frmBusqueda.FilaSeleccionada["_CodigoBarra"].ToString(), null, clsInfoProveedores.Regiones.Normal, "",
                                                                                             "", "", "", -1, DateTime.Parse("1990/01/01"), false, 0, 0, false, -1, "", false, -1, clsInfoProveedores.TiposIdentificacion.Indefinido,
                                                                                             false,false,"",false,clsInfoProveedores.TiposExenciones.N_D,false,false, DateTime.Now);

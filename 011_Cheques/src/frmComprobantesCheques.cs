@@ -79,7 +79,7 @@ namespace Cheques
         /// </summary>
         private void ConsecutivoCheques()
         {
-            txtNumCheque.Value = new BLLCheques.clsCheques().CargarConsecutivo(GIdEmpresa, clsInfoCheque.Tipos.EMITIDO, txtCuentaBancaria.Text);
+            txtNumCheque.Value = new BLLCheques.clsCheques().CargarConsecutivo(GIdEmpresa, clsInfoCheque.Tipos.Cheque, txtCuentaBancaria.Text);
         }
         /// <summary>
         /// The list is added under a fixed key. Calling this more than once would try to add

@@ -376,7 +376,7 @@ namespace Cheques
 
                 esAgregar = true;
                 var bll = new clsESOrdenCompra();
-                var b = new frmBusqueda("Registo de Ordenes de Compra", bll.BusquedaESOrdenCompra(-1, GIdEmpresa, clsInfoESOrdenCompra.Estados.Ninguno));
+                var b = new frmBusqueda("Registo de Ordenes de Compra", bll.BusquedaESOrdenCompra(-1, GIdEmpresa, clsInfoESOrdenCompra.Estados.Todos));
                 b.ShowDialog();
 
                 if (b.FilaSeleccionada != null)

@@ -65,7 +65,7 @@ using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
             // The supplier tag may hold either the text "-1" or a long from a lookup. ToString
             // followed by long.Parse handles both, but any other content throws. The column setup
             // below expects exactly these column names to be returned.
-            this.dgDatos.DataSource = new BLLCheques.clsESOrdenCompra().CargarESOrdenCompra(-1, this.GIdEmpresa, clsInfoESOrdenCompra.Estados.Ninguno, this.dtpFechaDesde.DateTime, this.dtpFechaHasta.DateTime, long.Parse(txtProveedor.Tag.ToString()));
+            this.dgDatos.DataSource = new BLLCheques.clsESOrdenCompra().CargarESOrdenCompra(-1, this.GIdEmpresa, clsInfoESOrdenCompra.Estados.Todos, this.dtpFechaDesde.DateTime, this.dtpFechaHasta.DateTime, long.Parse(txtProveedor.Tag.ToString()));
 
             this.dgDatos.DisplayLayout.Bands[0].Columns["IdOrden"].Hidden = true;
             this.dgDatos.DisplayLayout.Bands[0].Columns["IdEmpresa"].Hidden = true;

@@ -593,7 +593,7 @@ namespace Cheques
                 else if (_TipoBusqueda == TipoBusqueda.Maquina)
                 {
                     frmBusquedaTablet _FormBusqueda = new frmBusquedaTablet("Maquinas",
-                        new clsMaquinas().BusquedaMaquinasTablet(GIdEmpresa, clsInfoMaquinas.Estados.Nada));
+                        new clsMaquinas().BusquedaMaquinasTablet(GIdEmpresa, clsInfoMaquinas.Estados.Todos));
                     _FormBusqueda.Tag = this;
                     _FormBusqueda.ShowDialog();
 

@@ -1312,7 +1312,7 @@ namespace Cheques
                         Frm = new frmCuentasBancaria();
                         break;
                     case "mnuCheques":
-                        Frm = new frmCheques(InfoCheques.clsInfoCheque.Tipos.NORMAL);
+                        Frm = new frmCheques(InfoCheques.clsInfoCheque.Tipos.Cheque);
                         break;                    
                     case "mnuTransferencias":
                         Frm = new frmCheques(InfoCheques.clsInfoCheque.Tipos.Transferencia);
@@ -1541,7 +1541,7 @@ namespace Cheques
                     case "mnuPresupuestoCheques":
                         // The trailing true opens the check form in budget mode. The banking
                         // entries use the same types without it.
-                        Frm = new frmCheques(InfoCheques.clsInfoCheque.Tipos.NORMAL,true);
+                        Frm = new frmCheques(InfoCheques.clsInfoCheque.Tipos.Cheque,true);
                         break;
                     case "mnuPresupuestoTransferencia":
                         Frm = new frmCheques(InfoCheques.clsInfoCheque.Tipos.Transferencia, true);

@@ -158,7 +158,7 @@ namespace Cheques
         }
         protected override bool Buscar()
         {
-            frmBusqueda forma = new frmBusqueda("Procesos", new clsProcesosPrecision().BusquedaProcesosPrecision(GIdEmpresa, clsInfoProcesosPrecision.Estados.Ninguno));
+            frmBusqueda forma = new frmBusqueda("Procesos", new clsProcesosPrecision().BusquedaProcesosPrecision(GIdEmpresa, clsInfoProcesosPrecision.Estados.Todos));
             forma.ShowDialog();
             // FilaSeleccionada is null when the dialog closes without a choice, and the form is
             // left unchanged.
@@ -216,7 +216,7 @@ namespace Cheques
         /// </summary>
         private void btnAgregarMaquina_Click(object sender, EventArgs e)
         {
-            frmBusqueda forma = new frmBusqueda("Máquinas", new clsMaquinas().BusquedaMaquinas(GIdEmpresa, clsInfoMaquinas.Estados.Ninguno));
+            frmBusqueda forma = new frmBusqueda("Máquinas", new clsMaquinas().BusquedaMaquinas(GIdEmpresa, clsInfoMaquinas.Estados.Todos));
             forma.ShowDialog();
             if (forma.FilaSeleccionada != null)
             {

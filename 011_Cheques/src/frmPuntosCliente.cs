@@ -132,7 +132,7 @@ namespace Cheques
                 infoProveedor = new InfoCheques.clsInfoProveedores(txtNombre.Text, vCedula, txtTelefono.Text, 0.0,
                             InfoCheques.clsInfoProveedores.TipoProveedor.Usuarios, clsDatosGlobales.GIdEmpresa, 0.0, 0, 0.0, false,
                             double.Parse(txtDescuento.Value.ToString()), InfoCheques.clsInfoProveedores.Tipos.PersonasFisica, txtContacto.Text, "",
-                            txtEmail.Text, txtDireccion.Text, txtCondiciones.Text, -1, pCodigoProveedor, 0.0, 2, -1, -1, InfoCheques.clsInfoCheque.Tipos.Banco,
+                            txtEmail.Text, txtDireccion.Text, txtCondiciones.Text, -1, pCodigoProveedor, 0.0, 2, -1, -1, InfoCheques.clsInfoCheque.Tipos.Cheque,
                             "-1", "", "", InfoCheques.clsInfoProveedores.Estados.Activo, picSIC.Visible, 0, txtCodigo.Text, null, InfoCheques.clsInfoProveedores.Regiones.Nacional, "", "", "", "", -1,
                             DateTime.Parse("1990/01/01"), false, 0.0, 0.0, picMaster.Visible, -1, "", false, -1,
                             InfoCheques.clsInfoProveedores.TiposIdentificacion.Indefinido, false, false, "", false, InfoCheques.clsInfoProveedores.TiposExenciones.Ninguna, false, false, DateTime.Now);

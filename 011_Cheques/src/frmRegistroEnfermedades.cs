@@ -361,7 +361,7 @@ namespace Cheques
                     return;
                 }
 
-                frmBusqueda Consulta = new frmBusqueda("Lotes", new clsLotesClienteCania().BusquedaLotesClienteCania(GIdEmpresa, long.Parse(txtCodCliente.Tag.ToString()), clsInfoLotesClienteCania.Estados.Ninguno));
+                frmBusqueda Consulta = new frmBusqueda("Lotes", new clsLotesClienteCania().BusquedaLotesClienteCania(GIdEmpresa, long.Parse(txtCodCliente.Tag.ToString()), clsInfoLotesClienteCania.Estados.Todos));
                 Consulta.ShowDialog();
                 if (Consulta.FilaSeleccionada != null)
                 {
@@ -390,7 +390,7 @@ namespace Cheques
                     return;
                 }
 
-                frmBusqueda Consulta = new frmBusqueda("Tipos Trabajos", new clsFCTiposTrabajos().BusquedaFCTiposTrabajos(GIdEmpresa, clsInfoFCTiposTrabajos.Categorias.Ninguno));
+                frmBusqueda Consulta = new frmBusqueda("Tipos Trabajos", new clsFCTiposTrabajos().BusquedaFCTiposTrabajos(GIdEmpresa, clsInfoFCTiposTrabajos.Categorias.Todos));
                 Consulta.ShowDialog();
 
                 if (Consulta.FilaSeleccionada != null)

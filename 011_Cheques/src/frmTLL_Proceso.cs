@@ -85,7 +85,7 @@ namespace Cheques {
             // other field is fixed at 1, empty text, null or a Ninguno value.
             this._InfoMaquinas = new clsInfoMaquinas(GIdEmpresa, txtMaquina.Text.Trim(), txtEmpleado.Text.Trim(), txtProceso.Text.Trim(),
                                                         1,
-                                                        clsInfoMaquinas.Estados.Ninguno,
+                                                        clsInfoMaquinas.Estados.Todos,
                                                         clsInfoMaquinas.Marcadores.Ninguno,
                                                         "", 
                                                         clsInfoMaquinas.Tipos.Ninguno,

@@ -199,7 +199,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda frm = new frmBusqueda("Tipos Trabajos", new clsFCTiposTrabajos().BusquedaFCTiposTrabajos(GIdEmpresa, clsInfoFCTiposTrabajos.Categorias.Ninguno));
+                frmBusqueda frm = new frmBusqueda("Tipos Trabajos", new clsFCTiposTrabajos().BusquedaFCTiposTrabajos(GIdEmpresa, clsInfoFCTiposTrabajos.Categorias.Todos));
                 frm.ShowDialog();
                 if (frm.FilaSeleccionada != null)
                 {

@@ -103,7 +103,7 @@ namespace Cheques.Funciones.Bancos
                     // The account text box is disabled, so an account is only set through this
                     // search; the next cheque number for that account (type Normal) is suggested
                     // here and can still be edited, within 0 to 999999999.
-                    txtNumCheque.Value = new BLLCheques.clsCheques().CargarConsecutivo(GIdEmpresa, InfoCheques.clsInfoCheque.Tipos.NORMAL, txtCuentaBancaria.Text);
+                    txtNumCheque.Value = new BLLCheques.clsCheques().CargarConsecutivo(GIdEmpresa, InfoCheques.clsInfoCheque.Tipos.Cheque, txtCuentaBancaria.Text);
                     clsUtilidades.NextControlCtrl(btnBuscarCuentaBancaria);
                 }
 
