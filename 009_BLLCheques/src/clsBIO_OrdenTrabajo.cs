@@ -213,7 +213,7 @@ namespace BLLCheques
 
         /// <summary>
         /// Loads one order by id through the list query, using wide date bounds (1990-2100),
-        /// Estados.NINGUNO, an empty user and -1 for machine. It returns null when no row matches.
+        /// Estados.Todos, an empty user and -1 for machine. It returns null when no row matches.
         /// </summary>
         public clsInfoBIO_OrdenTrabajo CargarBIO_OrdenTrabajo(int pIdEmpresa, long pIdOrden)
         {

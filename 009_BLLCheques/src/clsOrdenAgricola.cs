@@ -533,7 +533,7 @@ namespace BLLCheques
         /// <returns></returns>
         public DataSet ReporteOrdenAgricola(int pIdEmpresa, long pIdOrden, clsInfoOrdenAgricola.Tipos pTipo)
         {
-            // Wide date range and Ninguno state leave only the order and type as filters.
+            // Wide date range and Todas state leave only the order and type as filters.
             return ReporteOrdenAgricola(pIdEmpresa, -1, pIdOrden, "", DateTime.Parse("1990/01/01")
                     , DateTime.Parse("2200/01/01"), clsInfoOrdenAgricola.Estados.Todas, pTipo);
         }
