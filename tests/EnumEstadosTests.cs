@@ -52,5 +52,25 @@ namespace Tests
                 vOrdenes.EliminarOrdenAgricola(vOrden.IdOrden, IdEmpresa, "supervisor");
             }
         }
+
+        [Fact]
+        public void LaPantallaDeOrdenesDeCompraDelMenuEsDeCompra()
+        {
+            string vTitulo = null, vEtiqueta = null;
+            System.Threading.Thread vHilo = new System.Threading.Thread(() =>
+            {
+                using (Cheques.frmAgricolaOrdenes f = new Cheques.frmAgricolaOrdenes(clsInfoOrdenAgricola.Tipos.OrdenCompra))
+                {
+                    vTitulo = f.Text;
+                    vEtiqueta = ((System.Windows.Forms.Control)typeof(Cheques.frmAgricolaOrdenes).GetField("lblProyecto",
+                        System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f)).Text;
+                }
+            });
+            vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
+            vHilo.Start();
+            vHilo.Join();
+            Assert.Equal("Generación de Ordenes de Compra", vTitulo);
+            Assert.Equal("Centro Costo", vEtiqueta);
+        }
     }
 }

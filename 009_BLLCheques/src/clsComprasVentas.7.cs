@@ -77,7 +77,7 @@ namespace BLLCheques
                     }
 
                     // Purchases and expenses tied to a labor order put the order back to
-                    // Pendiente, so it can be invoiced again. NumOrden must parse as a number when
+                    // Activo, so it can be invoiced again. NumOrden must parse as a number when
                     // it is not empty.
                     if (pTipo == clsInfoComprasVentas.Tipos.Gastos || pTipo == clsInfoComprasVentas.Tipos.Compras)
                         if (infoCompraVenta != null)
@@ -87,7 +87,7 @@ namespace BLLCheques
                                 clsInfoOrdenAgricola infoOrdenAgricola = nOrdenAgricola.CargarInfoOrdenAgricola(pIdEmpresa, "", clsInfoOrdenAgricola.Tipos.OrdenLabor, long.Parse(infoCompraVenta.NumOrden));
                                 if (infoOrdenAgricola != null)
                                 {
-                                    infoOrdenAgricola.Estado = clsInfoOrdenAgricola.Estados.Pendiente;
+                                    infoOrdenAgricola.Estado = clsInfoOrdenAgricola.Estados.Activo;
                                     nOrdenAgricola.ModificarOrdenAgricola(infoOrdenAgricola);
                                 }
                             }
@@ -589,7 +589,7 @@ namespace BLLCheques
                         clsInfoOrdenAgricola infoOrdenAgricola = nOrdenAgricola.CargarInfoOrdenAgricola(pIdEmpresa, "", clsInfoOrdenAgricola.Tipos.OrdenLabor, long.Parse(infoComprasVentas.NumOrden));
                         if (infoOrdenAgricola != null)
                         {
-                            infoOrdenAgricola.Estado = clsInfoOrdenAgricola.Estados.Pendiente;
+                            infoOrdenAgricola.Estado = clsInfoOrdenAgricola.Estados.Activo;
                             nOrdenAgricola.ModificarOrdenAgricola(infoOrdenAgricola);
                         }
                     }

@@ -507,7 +507,7 @@ namespace Cheques
             {
                 // The order search is filtered by the current supplier Tag. Right after Nuevo that
                 // Tag is -1, and it is passed on as is.
-                frmBusqueda frm = new frmBusqueda("Ordenes de Compra", new BLLCheques.clsOrdenAgricola().BusquedaOrdenAgricola(GIdEmpresa, InfoCheques.clsInfoOrdenAgricola.Tipos.OrdenSA, InfoCheques.clsInfoOrdenAgricola.Estados.Aprobada, long.Parse(txtProveedor.Tag.ToString())));
+                frmBusqueda frm = new frmBusqueda("Ordenes de Compra", new BLLCheques.clsOrdenAgricola().BusquedaOrdenAgricola(GIdEmpresa, InfoCheques.clsInfoOrdenAgricola.Tipos.OrdenSA, InfoCheques.clsInfoOrdenAgricola.Estados.Activo, long.Parse(txtProveedor.Tag.ToString())));
                 frm.Orden = frmBusqueda.eOrdenBusqueda.DESC;
                 frm.ShowDialog();
 

@@ -104,12 +104,12 @@ namespace Cheques
             // Orders of type Pedido share the "Compra" caption with purchase orders; every other
             // type, including OrdenTrabajo, gets "Inventario" here, and OrdenTrabajo is renamed
             // again in InicializaOrdenPadre.
-            this.Text = "Generación de Ordenes de " + ((pTipo == clsInfoOrdenAgricola.Tipos.Compra || pTipo == clsInfoOrdenAgricola.Tipos.Pedido) ? "Compra" : "Inventario");
+            this.Text = "Generación de Ordenes de " + ((pTipo == clsInfoOrdenAgricola.Tipos.OrdenCompra || pTipo == clsInfoOrdenAgricola.Tipos.Pedido) ? "Compra" : "Inventario");
 
             _Tipo = pTipo;
-            // Only Compra relabels the project combo as a cost center; the bound value is still
+            // Only OrdenCompra relabels the project combo as a cost center; the bound value is still
             // IdProyecto.
-            if (pTipo == clsInfoOrdenAgricola.Tipos.Compra)
+            if (pTipo == clsInfoOrdenAgricola.Tipos.OrdenCompra)
                 lblProyecto.Text = "Centro Costo";
         }
 
@@ -159,9 +159,9 @@ namespace Cheques
             if (_IdOrden != -1)
             {
 
-                // The lookup always passes Tipos.Compra whatever _Tipo is, with an empty code, so
+                // The lookup always passes Tipos.OrdenCompra whatever _Tipo is, with an empty code, so
                 // the order is found by _IdOrden alone.
-                InfoCheques.clsInfoOrdenAgricola Orden = new BLLCheques.clsOrdenAgricola().CargarInfoOrdenAgricola(GIdEmpresa, "", InfoCheques.clsInfoOrdenAgricola.Tipos.Compra, _IdOrden);
+                InfoCheques.clsInfoOrdenAgricola Orden = new BLLCheques.clsOrdenAgricola().CargarInfoOrdenAgricola(GIdEmpresa, "", InfoCheques.clsInfoOrdenAgricola.Tipos.OrdenCompra, _IdOrden);
 
                 if (Orden != null)
                 {

@@ -412,7 +412,7 @@ namespace Cheques
             }
             else if (e.Tab.Key == "ImpresionOrdenes")
             {
-                CargarGridOrdenesDia(clsInfoOrdenAgricola.Tipos.Compra, dgOrdenesCompra);
+                CargarGridOrdenesDia(clsInfoOrdenAgricola.Tipos.OrdenCompra, dgOrdenesCompra);
             }
         }
 

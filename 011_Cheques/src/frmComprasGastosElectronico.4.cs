@@ -425,7 +425,7 @@ namespace Cheques
             try
             {
                 frmBusqueda Buscar = new frmBusqueda("Ordenes de Compra",
-                    new clsOrdenAgricola().BusquedaOrdenAgricola(GIdEmpresa, InfoCheques.clsInfoOrdenAgricola.Tipos.Compra, InfoCheques.clsInfoOrdenAgricola.Estados.Pendiente, _IdProveedor));
+                    new clsOrdenAgricola().BusquedaOrdenAgricola(GIdEmpresa, InfoCheques.clsInfoOrdenAgricola.Tipos.OrdenCompra, InfoCheques.clsInfoOrdenAgricola.Estados.Activo, _IdProveedor));
                 Buscar.Orden = frmBusqueda.eOrdenBusqueda.DESC;
                 Buscar.ShowDialog();
                 if (Buscar.FilaSeleccionada != null)

@@ -282,7 +282,7 @@ namespace Cheques
             {
                 // Only approved purchase orders of the current supplier are listed, newest first.
                 // With no supplier resolved, the previous _IdProveedor filters the list.
-                frmBusqueda Consulta = new frmBusqueda("Ordenes de Compra", (new BLLCheques.clsOrdenAgricola()).BusquedaOrdenAgricola(GIdEmpresa, InfoCheques.clsInfoOrdenAgricola.Tipos.OrdenCompra, InfoCheques.clsInfoOrdenAgricola.Estados.Aprobada, _IdProveedor));
+                frmBusqueda Consulta = new frmBusqueda("Ordenes de Compra", (new BLLCheques.clsOrdenAgricola()).BusquedaOrdenAgricola(GIdEmpresa, InfoCheques.clsInfoOrdenAgricola.Tipos.OrdenCompra, InfoCheques.clsInfoOrdenAgricola.Estados.Activo, _IdProveedor));
                 Consulta.Orden = frmBusqueda.eOrdenBusqueda.DESC;
                 Consulta.ShowDialog();
 

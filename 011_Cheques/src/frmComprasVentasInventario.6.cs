@@ -29,7 +29,7 @@ namespace Cheques
         /// </summary>
         private void CargarOrdenCompra()
         {
-            frmBusqueda f = new frmBusqueda("Ordenes de Compra", new clsOrdenAgricola().BusquedaOrdenAgricola(GIdEmpresa, clsInfoOrdenAgricola.Tipos.Larga, clsInfoOrdenAgricola.Estados.Pendiente, -1));
+            frmBusqueda f = new frmBusqueda("Ordenes de Compra", new clsOrdenAgricola().BusquedaOrdenAgricola(GIdEmpresa, clsInfoOrdenAgricola.Tipos.Larga, clsInfoOrdenAgricola.Estados.Activo, -1));
             f.Orden = frmBusqueda.eOrdenBusqueda.DESC;
             f.ShowDialog();
             if (f.FilaSeleccionada != null)

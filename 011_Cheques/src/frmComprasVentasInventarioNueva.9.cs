@@ -27,7 +27,7 @@ namespace Cheques
     {
         private void CargarOrdenCompra()
         {
-            frmBusqueda BFormulario = new frmBusqueda("Ordenes de Compra", new BLLCheques.clsOrdenAgricola().BusquedaOrdenAgricola(GIdEmpresa, clsInfoOrdenAgricola.Tipos.Compra, clsInfoOrdenAgricola.Estados.Pendiente, -1));
+            frmBusqueda BFormulario = new frmBusqueda("Ordenes de Compra", new BLLCheques.clsOrdenAgricola().BusquedaOrdenAgricola(GIdEmpresa, clsInfoOrdenAgricola.Tipos.OrdenCompra, clsInfoOrdenAgricola.Estados.Activo, -1));
             BFormulario.Orden = frmBusqueda.eOrdenBusqueda.DESC;
             BFormulario.ShowDialog();
             if (BFormulario.FilaSeleccionada != null)
@@ -35,7 +35,7 @@ namespace Cheques
                 System.Data.DataSet DsOC = new System.Data.DataSet();
                 BLLCheques.clsOrdenAgricola BOrdenC = new BLLCheques.clsOrdenAgricola();
 
-                DsOC = BOrdenC.CargarOrdenAgricola(GIdEmpresa, BFormulario.FilaSeleccionada["Codigo"].ToString(), clsInfoOrdenAgricola.Tipos.Compra, -1);
+                DsOC = BOrdenC.CargarOrdenAgricola(GIdEmpresa, BFormulario.FilaSeleccionada["Codigo"].ToString(), clsInfoOrdenAgricola.Tipos.OrdenCompra, -1);
 
                 if (DsOC.Tables[0].Rows.Count == 0)
                 {

@@ -268,7 +268,7 @@ namespace Cheques
             try
             {
                 clsOrdenAgricola OrdenAgricola = new clsOrdenAgricola();
-                DataSet Dts = OrdenAgricola.BusquedaOrdenAgricola(GIdEmpresa, clsInfoOrdenAgricola.Tipos.OrdenCompra, clsInfoOrdenAgricola.Estados.Aprobada, _IdProveedor);
+                DataSet Dts = OrdenAgricola.BusquedaOrdenAgricola(GIdEmpresa, clsInfoOrdenAgricola.Tipos.OrdenCompra, clsInfoOrdenAgricola.Estados.Activo, _IdProveedor);
                 frmBusqueda Busqueda = new Cheques.frmBusqueda("Ordenes de Compra", Dts);
                 Busqueda.Orden = frmBusqueda.eOrdenBusqueda.DESC;
                 Busqueda.ShowDialog();

@@ -522,7 +522,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda frmBusqueda = new frmBusqueda(pTitulo: "Ordenes de Compra", pdsDatos: new BLLCheques.clsOrdenAgricola().BusquedaOrdenAgricola(GIdEmpresa, clsInfoOrdenAgricola.Tipos.Compra, clsInfoOrdenAgricola.Estados.Todas, -1));
+                frmBusqueda frmBusqueda = new frmBusqueda(pTitulo: "Ordenes de Compra", pdsDatos: new BLLCheques.clsOrdenAgricola().BusquedaOrdenAgricola(GIdEmpresa, clsInfoOrdenAgricola.Tipos.OrdenCompra, clsInfoOrdenAgricola.Estados.Todas, -1));
                 frmBusqueda.Orden = frmBusqueda.eOrdenBusqueda.DESC;
                 frmBusqueda.ShowDialog();
                 if (frmBusqueda.FilaSeleccionada != null)
