@@ -72,5 +72,40 @@ namespace Tests
             Assert.Equal("Generación de Ordenes de Compra", vTitulo);
             Assert.Equal("Centro Costo", vEtiqueta);
         }
+
+        [Fact]
+        public void UnaSolicitudDeCompraAvisaAQuienTieneMarcadaSuAlerta()
+        {
+            const string Usuario = "alerta9581";
+            clsAlertasAutomaticas vAlertas = new clsAlertasAutomaticas();
+            // The alert as the alerts screen offers it: by its row of the type combo.
+            clsInfoAlertasAutomaticas.TipoAlertas vTipo = (clsInfoAlertasAutomaticas.TipoAlertas)int.Parse(vAlertas.CargarTiposAlerta().Rows
+                .Cast<DataRow>().Single(r => r["Descripcion"].ToString().StartsWith("Gestión Solicitud de Compra"))["Codigo"].ToString());
+            vAlertas.InsertarAlertasAutomaticas(new clsInfoAlertasAutomaticas(Usuario, vTipo, true, false));
+            try
+            {
+                new clsSolicitudOrden().EnviarAlertaAutomaticaSolicitudCompra("Solicitud de compra N° ",
+                    new clsInfoSolicitudOrden(-1, IdEmpresa + 1, DateTime.Today, -1, "supervisor", -1, "CRC", "SC-9581"), null, 1);
+                // As the main screen does for the user who logs in.
+                new clsNotificaciones().GenerarNotificacionesUsuarios(IdEmpresa + 1, Usuario, -1);
+
+                Assert.Contains(new clsNotificacionesInstancia().CargarNotificacionesInstanciaUsuario(IdEmpresa + 1, Usuario,
+                    clsInfoNotificacionesInstancia.Estados.Todos, false).Tables[0].Rows.Cast<DataRow>(), r => r["Descripcion"].ToString().Contains("SC-9581"));
+            }
+            finally
+            {
+                foreach (DataRow r in vAlertas.CargarUsuariosAlerta(vTipo, Usuario).Tables[0].Rows)
+                    vAlertas.EliminarAlertasAutomaticas(Convert.ToInt32(r["IdAlerta"]), Usuario);
+                clsNotificaciones vNotificaciones = new clsNotificaciones();
+                foreach (DataRow r in vNotificaciones.CargarNotificacionesDeUsuario(IdEmpresa + 1, "supervisor", clsInfoNotificaciones.Tipos.Todos).Tables[0].Rows)
+                    if (r["Descripcion"].ToString().Contains("SC-9581"))
+                    {
+                        long vId = Convert.ToInt64(r["IdNotificacion"]);
+                        new clsNotificacionesInstancia().EliminarNotificacionesInstancia(vId, -1, -1);
+                        vNotificaciones.EliminarNotificacionesUsuario(vId);
+                        vNotificaciones.EliminarNotificaciones(vId);
+                    }
+            }
+        }
     }
 }

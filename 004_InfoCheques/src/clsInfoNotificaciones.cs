@@ -32,8 +32,6 @@ namespace InfoCheques
             Anual = 5,
             Quincenal = 6,
             Bimestral = 7,
-            DIARIO = 8,
-            Unica = 9,
         }
         public enum MediosEnvio
         {

@@ -11,7 +11,6 @@ namespace InfoCheques
         {
             Activo = 0,
             NoEnviar = 1,
-            Pendiente = 2,
         }
 
         #region Propiedades

@@ -264,12 +264,10 @@ namespace InfoCheques
             Aplicada = 12,
             Cancelado = 13,
             ConInsumos = 14,
-            Ninguno = 15,
             NoConforme = 16,
             NoDefinido = 17,
             Pendiente = 18,
             Planificada = 19,
-            Registrada = 20,
             Verificado = 21,
         }
 

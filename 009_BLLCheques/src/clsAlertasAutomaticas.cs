@@ -76,7 +76,7 @@ namespace BLLCheques
 			{
 				// When no user has system delivery, objInfoNotificacion stays a blank instance,
 				// and its IdNotificacion is the one used in the user links below.
-				objInfoNotificacion = new clsInfoNotificaciones(pDetalle, DateTime.Today, pUsuario, DateTime.Today.Day, clsInfoNotificaciones.Periocidades.DIARIO, DateTime.Today, DateTime.Today, 0, clsInfoNotificaciones.MediosEnvio.Sistema, clsInfoNotificaciones.Estados.Activa, -1, -1, clsInfoNotificaciones.Tipos.AVISO);
+				objInfoNotificacion = new clsInfoNotificaciones(pDetalle, DateTime.Today, pUsuario, DateTime.Today.Day, clsInfoNotificaciones.Periocidades.UnaVez, DateTime.Today, DateTime.Today, 0, clsInfoNotificaciones.MediosEnvio.Sistema, clsInfoNotificaciones.Estados.Activa, -1, -1, clsInfoNotificaciones.Tipos.AVISO);
 				objDALNotificaciones.InsertarNotificaciones(objInfoNotificacion);
 			}
 			
@@ -91,7 +91,7 @@ namespace BLLCheques
 				if (bool.Parse(row["Sistema"].ToString()))
 				{
 					// A fixed 1990/01/01 date is passed as the initial date of the new user link.
-					objInfoNotificacionUsuario = new clsInfoNotificacionesUsuario(objInfoNotificacion.IdNotificacion, row["Usuario"].ToString(), clsInfoNotificacionesUsuario.Estados.Pendiente, DateTime.Parse("1990/01/01"));
+					objInfoNotificacionUsuario = new clsInfoNotificacionesUsuario(objInfoNotificacion.IdNotificacion, row["Usuario"].ToString(), clsInfoNotificacionesUsuario.Estados.Activo, DateTime.Parse("1990/01/01"));
 					objDALNotificaciones.InsertarNotificacionesUsuario(objInfoNotificacionUsuario);
 				}
 

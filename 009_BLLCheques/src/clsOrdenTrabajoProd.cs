@@ -64,7 +64,7 @@ namespace BLLCheques
             DTPrioridad.Columns.Add("Descripcion");
 
             DTPrioridad.Rows.Add((int)clsInfoOrdenTrabajoProd.Estados.Todos, "Todos");
-            DTPrioridad.Rows.Add((int)clsInfoOrdenTrabajoProd.Estados.Registrada, "Registrada");
+            DTPrioridad.Rows.Add((int)clsInfoOrdenTrabajoProd.Estados.EnPreparacion, "Registrada");
             DTPrioridad.Rows.Add((int)clsInfoOrdenTrabajoProd.Estados.GestionDiseño, "Gestión Diseño");
             DTPrioridad.Rows.Add((int)clsInfoOrdenTrabajoProd.Estados.Ingenieria, "Ingenieria");
             DTPrioridad.Rows.Add((int)clsInfoOrdenTrabajoProd.Estados.IngenieriaRevision, "Ingenieria Revisión");

@@ -72,7 +72,7 @@ namespace BLLCheques
                                           System.Globalization.CultureInfo.InvariantCulture) + System.Environment.NewLine +
                                           "Fecha Sobregiro:  " + System.DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss tt") + System.Environment.NewLine;
 
-                    mBLLNotificaciones.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.AlertaEnLaRemesa,
+                    mBLLNotificaciones.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.SobreGiroRemesa,
                                                                     pInfoRemesas.Usuario, mInformacion, pInfoRemesas.IdEmpresa, false);
                 }
 

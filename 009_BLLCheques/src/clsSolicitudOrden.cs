@@ -175,9 +175,9 @@ namespace BLLCheques
                     pMensaje = pMensaje + "Observaciones:    " + pObservaciones.Trim() + System.Environment.NewLine;
             }
 
-            // Every type is sent as a Pedido alert on behalf of the requesting user;
+            // Every type is sent as a GestionSolicitudCompra alert on behalf of the requesting user;
             // pConCorreoUsuario controls whether the user is also mailed.
-            bllAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.Pedido, pInfoSolicitudOrden.UsuarioSolicita, pMensaje, pInfoSolicitudOrden.IdEmpresa, pConCorreoUsuario);
+            bllAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.GestionSolicitudCompra, pInfoSolicitudOrden.UsuarioSolicita, pMensaje, pInfoSolicitudOrden.IdEmpresa, pConCorreoUsuario);
         
         
         }

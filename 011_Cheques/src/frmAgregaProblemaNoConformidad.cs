@@ -113,7 +113,7 @@ namespace Cheques
                 bllOrdenTrabajo.ModificarEstadoOrdenTrabajoProdNoConformidad(_IdOrdenTrabajo, GIdEmpresa, _IdNoConformidad, InfoCheques.clsInfoOrdenTrabajoProdNoConformidad.Estados.Finalizado);
 
                 //Generar Notificaciones por usuarios
-                new BLLCheques.clsAlertasAutomaticas().GenerarNotificacionesXAlerta(InfoCheques.clsInfoAlertasAutomaticas.TipoAlertas.NCFinalizada, clsDatosGlobales.GUsuario, "Finaliza la no conformidad boleta N°: " + txtNumBoleta.Text, GIdEmpresa, false);
+                new BLLCheques.clsAlertasAutomaticas().GenerarNotificacionesXAlerta(InfoCheques.clsInfoAlertasAutomaticas.TipoAlertas.FinalizarNoConformidad, clsDatosGlobales.GUsuario, "Finaliza la no conformidad boleta N°: " + txtNumBoleta.Text, GIdEmpresa, false);
 
                 this.Close();
             }

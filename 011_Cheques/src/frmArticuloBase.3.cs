@@ -436,7 +436,7 @@ namespace Cheques
                                 "Usuario    : " + clsDatosGlobales.GUsuario + Environment.NewLine +
                                 "Fecha Hora : " + DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss tt");
 
-                alertas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.Artículos, clsDatosGlobales.GUsuario, Texto, GIdEmpresa,false);
+                alertas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.CambioPrecio, clsDatosGlobales.GUsuario, Texto, GIdEmpresa,false);
 
             }
 

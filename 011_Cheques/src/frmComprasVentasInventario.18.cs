@@ -376,7 +376,7 @@ namespace Cheques
                                     // authorizing user and the justification. Note that the
                                     // message reports the limit variable Descuento, not the
                                     // discount that was entered.
-                                    _TLAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.AutorizaPorcDescMayorUMD, clsDatosGlobales.GUsuario, "Se aprobó descuento especial de "+Descuento.ToString()+"% a la Factura No."+txtNumFactura.Text+" a nombre de "+txtProveedor.Text+". "+Environment.NewLine + "Usuario Autorización: " + frmFirmaDescuento.Usuario+Environment.NewLine+"Fecha: "+DateTime.Today.ToShortDateString()+Environment.NewLine+"Justificación: "+frmFirmaDescuento.Justificacion, GIdEmpresa,false);
+                                    _TLAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.DescuentosEspeciales, clsDatosGlobales.GUsuario, "Se aprobó descuento especial de "+Descuento.ToString()+"% a la Factura No."+txtNumFactura.Text+" a nombre de "+txtProveedor.Text+". "+Environment.NewLine + "Usuario Autorización: " + frmFirmaDescuento.Usuario+Environment.NewLine+"Fecha: "+DateTime.Today.ToShortDateString()+Environment.NewLine+"Justificación: "+frmFirmaDescuento.Justificacion, GIdEmpresa,false);
                                 }
                             }
                             else

@@ -426,7 +426,7 @@ namespace Cheques
             BLLCheques.clsAlertasAutomaticas rAlerta = new BLLCheques.clsAlertasAutomaticas();
             // The alert is sent after the save with the quote number in its text. Modificar sends
             // the same alert type with a different text.
-            rAlerta.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.CotizacionGenerada, clsDatosGlobales.GUsuario, "NUEVA COTIZACIÓN #" + txtNumCotizacion.Text, GIdEmpresa, true);
+            rAlerta.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.CotizacionProduccion, clsDatosGlobales.GUsuario, "NUEVA COTIZACIÓN #" + txtNumCotizacion.Text, GIdEmpresa, true);
         }
 
         /// <summary>
@@ -456,7 +456,7 @@ namespace Cheques
 
             //Alerta
             BLLCheques.clsAlertasAutomaticas rAlerta = new BLLCheques.clsAlertasAutomaticas();
-            rAlerta.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.CotizacionGenerada, clsDatosGlobales.GUsuario, "MODIFICA COTIZACIÓN #" + txtNumCotizacion.Text, GIdEmpresa, true);
+            rAlerta.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.CotizacionProduccion, clsDatosGlobales.GUsuario, "MODIFICA COTIZACIÓN #" + txtNumCotizacion.Text, GIdEmpresa, true);
         }
 
         /// <summary>

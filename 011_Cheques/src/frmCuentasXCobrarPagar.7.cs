@@ -397,7 +397,7 @@ namespace Cheques
                         if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo==clsInfoComprasVentas.Tipos.PedidosVentas)
                         {
                             clsAlertasAutomaticas BLLAlerta = new clsAlertasAutomaticas();
-                            BLLAlerta.GenerarNotificacionesXAlerta(_Tipo==clsInfoComprasVentas.Tipos.PedidosVentas ? clsInfoAlertasAutomaticas.TipoAlertas.AnulacionPedidos : clsInfoAlertasAutomaticas.TipoAlertas.AnulaDocumento,
+                            BLLAlerta.GenerarNotificacionesXAlerta(_Tipo==clsInfoComprasVentas.Tipos.PedidosVentas ? clsInfoAlertasAutomaticas.TipoAlertas.AnulacionPedidos : clsInfoAlertasAutomaticas.TipoAlertas.AnulacionVentas,
                                 clsDatosGlobales.GUsuario, "Se anuló el " + (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ? "Pedido " : "Documento ") + " No." + dgDatos.Selected.Rows[0].Cells["NumeroFactura"].Text + " de " + dgDatos.Selected.Rows[0].Cells["CodigoProveedor"].Text +
                                 " - " + dgDatos.Selected.Rows[0].Cells["NombreProveedor"].Text +
                                 " por un monto de " + dgDatos.Selected.Rows[0].Cells["CodigoMoneda"].Text + dgDatos.Selected.Rows[0].Cells["Monto"].Text + "." + System.Environment.NewLine +

@@ -544,7 +544,7 @@ namespace Cheques
 					ModificarEstado(clsInfoOrdenTrabajoProd.Estados.IngenieriaRevision);
 					BLLCheques.clsOrdenTrabajoProd oOrdenTrabajoProd = new BLLCheques.clsOrdenTrabajoProd();
 					BLLCheques.clsAlertasAutomaticas oAlertasAutomaticas = new BLLCheques.clsAlertasAutomaticas();
-					oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.OrdenTrabajoEstado
+					oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.GestionIngenieria
 						, clsDatosGlobales.GUsuario, "Se envió a ingeniería la OT #" + row.Cells["NumOrdenTrabajo"].Value.ToString(), GIdEmpresa, false);
 					frmMensajes oframmensaje2 = new frmMensajes("Se completó con éxito.", "Orden de Trabajo", Cheques.frmMensajes.eMensajesTipo.Informacion);
 				}
@@ -584,7 +584,7 @@ namespace Cheques
 					// early return leaves the order unchanged.
 					ModificarEstado(clsInfoOrdenTrabajoProd.Estados.Produccion);
 					BLLCheques.clsAlertasAutomaticas oAlertasAutomaticas = new BLLCheques.clsAlertasAutomaticas();
-					oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.OrdenTrabajoProceso
+					oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.ControlProduccion
 						, clsDatosGlobales.GUsuario, "Se envió a producción la OT #" + row.Cells["NumOrdenTrabajo"].Value.ToString(), GIdEmpresa, false);
 					frmMensajes oframmensaje2 = new frmMensajes("Se completó con éxito.", "Orden de Trabajo", Cheques.frmMensajes.eMensajesTipo.Informacion);
 				}
@@ -616,7 +616,7 @@ namespace Cheques
 				frmvista.ShowDialog();
 
 				BLLCheques.clsAlertasAutomaticas oAlertasAutomaticas = new BLLCheques.clsAlertasAutomaticas();
-				oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.OrdenTrabajoEstado
+				oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.GestionIngenieria
 						, clsDatosGlobales.GUsuario, "Revisión de Masterfile de la OT #" + row.Cells["NumOrdenTrabajo"].Value.ToString(), GIdEmpresa, false);
 
 				BLLCheques.clsOrdenTrabajoProd oOrdenTrabajoProd = new BLLCheques.clsOrdenTrabajoProd();
@@ -674,7 +674,7 @@ namespace Cheques
 				ModificarEstado(clsInfoOrdenTrabajoProd.Estados.Iniciada);
 				UltraGridRow row = dgDatos.ActiveRow;
 				BLLCheques.clsAlertasAutomaticas oAlertasAutomaticas = new BLLCheques.clsAlertasAutomaticas();
-				oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.OrdenTrabajoProceso
+				oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.ControlProduccion
 						, clsDatosGlobales.GUsuario, "Inicia la OT #" + row.Cells["NumOrdenTrabajo"].Value.ToString(), GIdEmpresa, false);
 				CargarGrid((clsInfoOrdenTrabajoProd.Estados)clsUtilidades.ValorCeldaInt(cboEstados.Value.ToString()), _TipoBusqueda);
 			} catch(Exception) {
@@ -762,9 +762,9 @@ namespace Cheques
 					}
 					ModificarEstado(clsInfoOrdenTrabajoProd.Estados.Finalizada);
 					BLLCheques.clsAlertasAutomaticas oAlertasAutomaticas = new BLLCheques.clsAlertasAutomaticas();
-					oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.OrdenTrabajoProceso
+					oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.ControlProduccion
 						, clsDatosGlobales.GUsuario, "LA OT #" + row.Cells["NumOrdenTrabajo"].Value.ToString() + " fue finalizada.", GIdEmpresa, false);
-					oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.OrdenTrabajoEstado
+					oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.GestionIngenieria
 						, clsDatosGlobales.GUsuario, "LA OT #" + row.Cells["NumOrdenTrabajo"].Value.ToString() + " fue finalizada.", GIdEmpresa, false);
 
 					CargarGrid((clsInfoOrdenTrabajoProd.Estados)clsUtilidades.ValorCeldaInt(cboEstados.Value.ToString()), _TipoBusqueda);
@@ -909,7 +909,7 @@ namespace Cheques
 						oOrdenTrabajoProd.ModificarOrdenTrabajoProdVersionIngenieria(long.Parse(row.Cells["IdOrdenTrabajo"].Value.ToString()), GIdEmpresa, int.Parse(row.Cells["Version"].Value.ToString()));
 					}
 					BLLCheques.clsAlertasAutomaticas oAlertasAutomaticas = new BLLCheques.clsAlertasAutomaticas();
-					oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.OrdenTrabajoEstado
+					oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.GestionIngenieria
 						, clsDatosGlobales.GUsuario, "LA OT #" + row.Cells["NumOrdenTrabajo"].Value.ToString() + " fue aprobada.", GIdEmpresa, false);
 					// The state moves to Aprobada only after every insert above has succeeded. A
 					// failure earlier leaves the state as it was.
@@ -932,7 +932,7 @@ namespace Cheques
 					, "Orden de Trabajo", Cheques.frmMensajes.eMensajesTipo.Pregunta);
 				if(oframmensaje.Presionado == Cheques.frmMensajes.eMensajesBoton.Si) {
 					BLLCheques.clsAlertasAutomaticas oAlertasAutomaticas = new BLLCheques.clsAlertasAutomaticas();
-					oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.OrdenTrabajoEstado
+					oAlertasAutomaticas.GenerarNotificacionesXAlerta(clsInfoAlertasAutomaticas.TipoAlertas.GestionIngenieria
 						, clsDatosGlobales.GUsuario, "LA OT #" + row.Cells["NumOrdenTrabajo"].Value.ToString() + " fue retomada. Esto significa que ya la OT estaba finalizada y se volvió a retomar.", GIdEmpresa, false);
 					// A retaken order goes back to EnPorduccion, not to the stage it finished in.
 					ModificarEstado(clsInfoOrdenTrabajoProd.Estados.Produccion);

@@ -201,7 +201,7 @@ namespace Cheques
                 // Every recipient row is stored as Pendiente with the fixed date 1990/01/01 in
                 // FechaNuncaRecordar, whatever state the grid showed for that user; the state
                 // chosen in the Estado column is not written back.
-                objNotificaciones.InsertarNotificacionesUsuario(new clsInfoNotificacionesUsuario(_IdNotificacion, rInd.Cells["Usuario"].Text, clsInfoNotificacionesUsuario.Estados.Pendiente, DateTime.Parse("1990/01/01")));
+                objNotificaciones.InsertarNotificacionesUsuario(new clsInfoNotificacionesUsuario(_IdNotificacion, rInd.Cells["Usuario"].Text, clsInfoNotificacionesUsuario.Estados.Activo, DateTime.Parse("1990/01/01")));
             }
         }
 
@@ -364,18 +364,18 @@ namespace Cheques
 
         private void cboPeriocidad_ValueChanged(object sender, EventArgs e)
         {
-            // Unica and Anual use a single date, so the end date and the day-of-month fields are
+            // UnaVez and Anual use a single date, so the end date and the day-of-month fields are
             // hidden, and the start label changes from "Desde" to "Fecha". All other recurrences
             // show the full range.
             lblReqHasta.Visible = lblReqRecordar.Visible = lblHasta.Visible = dtpHasta.Visible = lblRecordarLos.Visible
-                 = txtDiaMes.Visible = lblDelMes.Visible = lblReqDesde.Visible = (int.Parse(cboPeriocidad.Value.ToString()) != (int)clsInfoNotificaciones.Periocidades.Unica 
+                 = txtDiaMes.Visible = lblDelMes.Visible = lblReqDesde.Visible = (int.Parse(cboPeriocidad.Value.ToString()) != (int)clsInfoNotificaciones.Periocidades.UnaVez 
                  && int.Parse(cboPeriocidad.Value.ToString()) != (int)clsInfoNotificaciones.Periocidades.Anual );
-            lblDesde.Text = (int.Parse(cboPeriocidad.Value.ToString()) == (int)clsInfoNotificaciones.Periocidades.Unica
+            lblDesde.Text = (int.Parse(cboPeriocidad.Value.ToString()) == (int)clsInfoNotificaciones.Periocidades.UnaVez
                  || int.Parse(cboPeriocidad.Value.ToString()) == (int)clsInfoNotificaciones.Periocidades.Anual ) ? "Fecha: " : "Desde: ";
             // For a single-date recurrence the end date and day always follow the start date. For
             // example, a start of 15 March gives Hasta 15 March and a day of 15. The same rule
             // repeats in dtpFechaInicio_ValueChanged, so either control can change first.
-            if (int.Parse(cboPeriocidad.Value.ToString()) == (int)clsInfoNotificaciones.Periocidades.Unica 
+            if (int.Parse(cboPeriocidad.Value.ToString()) == (int)clsInfoNotificaciones.Periocidades.UnaVez 
                 || int.Parse(cboPeriocidad.Value.ToString()) == (int)clsInfoNotificaciones.Periocidades.Anual)
             {
                 dtpHasta.Value = dtpFechaInicio.Value;
@@ -385,7 +385,7 @@ namespace Cheques
 
         private void dtpFechaInicio_ValueChanged(object sender, EventArgs e)
         {
-            if (int.Parse(cboPeriocidad.Value.ToString()) == (int)clsInfoNotificaciones.Periocidades.Unica 
+            if (int.Parse(cboPeriocidad.Value.ToString()) == (int)clsInfoNotificaciones.Periocidades.UnaVez 
                 || int.Parse(cboPeriocidad.Value.ToString()) == (int)clsInfoNotificaciones.Periocidades.Anual)
             {
                 dtpHasta.Value = dtpFechaInicio.Value;

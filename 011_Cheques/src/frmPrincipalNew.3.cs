@@ -2010,7 +2010,7 @@ namespace Cheques
                     case "mnuListadoOrdenTrabajoProd":
                         // The administrator list type is paired with no state filter. The other
                         // work order lists pair a restricted list type with one fixed state.
-                        Frm = new frmListadoOrdenTrabajoProd(frmListadoOrdenTrabajoProd.tipoLista.Administrador, InfoCheques.clsInfoOrdenTrabajoProd.Estados.Ninguno);
+                        Frm = new frmListadoOrdenTrabajoProd(frmListadoOrdenTrabajoProd.tipoLista.Administrador, InfoCheques.clsInfoOrdenTrabajoProd.Estados.Todos);
                         break;
                     case "mnu_ControlVentasOT":
                         Frm = new frmListadoOrdenTrabajoProd(frmListadoOrdenTrabajoProd.tipoLista.Listado, InfoCheques.clsInfoOrdenTrabajoProd.Estados.Aprobado);
