@@ -107,5 +107,54 @@ namespace Tests
                     }
             }
         }
+
+        [Fact]
+        public void UnComprobanteCargadoDeSuArchivoQuedaEnLosPendientesDeResponder()
+        {
+            const int Empresa = IdEmpresa + 2;
+            const string Clave = "50615122600310195820000100001010000000958211958200";
+            string vXml = "<FacturaElectronica><Clave>" + Clave + "</Clave><FechaEmision>" + DateTime.Today.ToString("yyyy-MM-dd") + "T10:00:00</FechaEmision>" +
+                "<Emisor><Nombre>PROVEEDOR 9582</Nombre><Identificacion><Tipo>02</Tipo><Numero>3101958200</Numero></Identificacion></Emisor>" +
+                "<Receptor><Identificacion><Tipo>02</Tipo><Numero>3101958201</Numero></Identificacion></Receptor>" +
+                "<ResumenFactura><CodigoMoneda>CRC</CodigoMoneda><TotalImpuesto>13</TotalImpuesto><TotalComprobante>113</TotalComprobante></ResumenFactura></FacturaElectronica>";
+            clsInfoDocumentosRecepcion vLeido = null;
+            Exception vError = null;
+            System.Threading.Thread vHilo = new System.Threading.Thread(() =>
+            {
+                clsInfoListaConfiguraciones vConf = Cheques.clsDatosGlobales.GConf;
+                try
+                {
+                Cheques.clsDatosGlobales.GConf = vConf ?? new clsInfoListaConfiguraciones();
+                // As the screen's "load XML" reads the file, before it inserts the document and lists the pending ones.
+                using (Cheques.frmListaRecepcionDocumentos f = new Cheques.frmListaRecepcionDocumentos())
+                {
+                    typeof(Cheques.frmListaRecepcionDocumentos).GetField("GIdEmpresa", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(f, Empresa);
+                    vLeido = (clsInfoDocumentosRecepcion)typeof(Cheques.frmListaRecepcionDocumentos).GetMethod("LeerArchivoXML",
+                        System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(f, new object[] { vXml });
+                }
+                }
+                catch (Exception ex) { vError = ex; }
+                finally { Cheques.clsDatosGlobales.GConf = vConf; }
+            });
+            vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
+            vHilo.Start();
+            vHilo.Join();
+            Assert.Null(vError);
+            clsDocumentosRecepcion vRecepcion = new clsDocumentosRecepcion();
+            vRecepcion.EliminarDocumentosRecepcion(Empresa, Clave);
+            vRecepcion.InsertarDocumentosRecepcion(vLeido);
+            try
+            {
+                DataRow vPendiente = vRecepcion.CargarDocumentosRecepcion(Empresa, DateTime.Today.AddDays(-1), DateTime.Today,
+                    (int)clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.Pendientes, -1, "").Tables[0].Rows.Cast<DataRow>()
+                    .Single(r => r["ClaveNumerica"].ToString() == Clave);
+                // The pending tab offers deleting and the XML detail for documents in this state.
+                Assert.Equal((int)clsInfoDocumentosRecepcion.Estados.Pendiente, Convert.ToInt32(vPendiente["Estado"]));
+            }
+            finally
+            {
+                vRecepcion.EliminarDocumentosRecepcion(Empresa, Clave);
+            }
+        }
     }
 }

@@ -24,7 +24,6 @@ namespace InfoCheques
             EnvioCorrecto = 7,
             NoEnviado = 8,
             Procesado = 9,
-            Recibido = 10,
             SinAprobar = 11,
             NoAprobado = 12
         }
@@ -40,9 +39,7 @@ namespace InfoCheques
             AceptacionParcial = 2,
             Rechazo = 3,
             FacturaElectronica = 4,
-            Manual = 5,
             Recibido = 6,
-            SINTIPO = 7,
             Sistemas = 8,
         }
 

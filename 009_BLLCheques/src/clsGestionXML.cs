@@ -3852,8 +3852,8 @@ namespace BLLCheques
                 else
                 {
                     pInfoDocumentoRecepcion.Estado = clsInfoDocumentosRecepcion.Estados.Error;
-                    // A rejected receipt has its message type reset to SINTIPO.
-                    pInfoDocumentoRecepcion.TipoDocumentoRecepcion = clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.SINTIPO;
+                    // A rejected receipt has its message type reset to Pendientes.
+                    pInfoDocumentoRecepcion.TipoDocumentoRecepcion = clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.Pendientes;
                     xNumConsecutivo = "0";
                 }
 

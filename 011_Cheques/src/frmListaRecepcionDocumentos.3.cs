@@ -226,9 +226,9 @@ namespace Cheques
                         nDatos.ImpuestoDoc = double.Parse(zItemXML["ResumenFactura"]["TotalImpuesto"].InnerText);
                     nDatos.MontoDoc = double.Parse(zItemXML["ResumenFactura"]["TotalComprobante"].InnerText);
                 }
-                nDatos.Estado = clsInfoDocumentosRecepcion.Estados.Recibido;
+                nDatos.Estado = clsInfoDocumentosRecepcion.Estados.Pendiente;
 
-                nDatos.TipoDocumentoRecepcion = clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.Manual;
+                nDatos.TipoDocumentoRecepcion = clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.Pendientes;
                 nDatos.FechaRecepcion = DateTime.Now;
             }
 
@@ -357,9 +357,9 @@ namespace Cheques
                                 }
                                 if (_Insertar)
                                 {
-                                    // Failed documents are always stored as Manual, whatever
+                                    // Failed documents are always stored as Pendientes, whatever
                                     // reception type the caller passed in.
-                                    nDatos.TipoDocumentoRecepcion = clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.Manual;
+                                    nDatos.TipoDocumentoRecepcion = clsInfoDocumentosRecepcion.TiposDocumentosRecepcion.Pendientes;
                                     nDocRe.ModificarDocumentosRecepcion(nDatos);
                                 }
                                 nContador += 1;
