@@ -55,10 +55,10 @@ namespace Tests
             try
             {
                 // Como frmSolicitudOrden al aprobar: el flujo anota el cambio y pone el estado en la solicitud.
-                new clsFlujoHistorico().ModificarFlujoHistorico(new clsInfoFlujoHistorico(clsInfoFlujoEstados.Flujos.SolicitudCompra, IdEmpresa,
+                new clsFlujoHistorico().ModificarFlujoHistorico(new clsInfoFlujoHistorico(clsInfoFlujoEstados.Flujos.SolicitudOrden, IdEmpresa,
                     "supervisor", DateTime.Now, (int)clsInfoSolicitudDetalle.Estados.Aprobado, vSolicitud.IdSolicitud, "Cambio de Revisión a Aprobado"), "");
 
-                DataRow vHistorico = new clsFlujoHistorico().CargarFlujoHistorico(IdEmpresa, clsInfoFlujoEstados.Flujos.SolicitudCompra,
+                DataRow vHistorico = new clsFlujoHistorico().CargarFlujoHistorico(IdEmpresa, clsInfoFlujoEstados.Flujos.SolicitudOrden,
                     vSolicitud.IdSolicitud).Tables[0].Rows.Cast<DataRow>().Single();
                 Assert.Equal((int)clsInfoSolicitudDetalle.Estados.Aprobado, Convert.ToInt32(vHistorico["Estado"]));
                 Assert.Equal((int)clsInfoSolicitudDetalle.Estados.Aprobado,

@@ -10,9 +10,6 @@ namespace InfoCheques
             Todos = -1,
             SolicitudOrden = 0,
             ComprasVentas = 1,
-            Aprobado = 2,
-            SolicitudCompra = 3,
-            Solicitudes = 4,
         }
 
         public Flujos IdFlujo { get; set; }

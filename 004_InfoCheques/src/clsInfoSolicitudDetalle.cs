@@ -76,10 +76,7 @@ namespace InfoCheques
             /// </summary>
             RecibidoParcial=8,
             Activa = 9,
-            En_tramite = 10,
             Facturado = 11,
-            Ingreso = 12,
-            OrdenEnviada = 13,
         }
 
         private Estados _Estado;

@@ -502,7 +502,7 @@ namespace Cheques
                 BllSolicitud.InsertarSolicitudOrden(pInfoSolicitud, lstInfoDetallesSolicitud);
 
                 //i.Almacenar Flujo Historico
-                clsInfoFlujoHistorico pInfoFlujoHistorico = new clsInfoFlujoHistorico(clsInfoFlujoEstados.Flujos.Todos, GIdEmpresa, clsDatosGlobales.GUsuario, DateTime.Now, (int)clsInfoSolicitudDetalle.Estados.Ingreso, pInfoSolicitud.IdSolicitud, "Ingreso de Solicitud");
+                clsInfoFlujoHistorico pInfoFlujoHistorico = new clsInfoFlujoHistorico(clsInfoFlujoEstados.Flujos.Todos, GIdEmpresa, clsDatosGlobales.GUsuario, DateTime.Now, (int)clsInfoSolicitudDetalle.Estados.Solicitado, pInfoSolicitud.IdSolicitud, "Ingreso de Solicitud");
                 BLLCheques.clsFlujoHistorico BllFlujoHistorico = new BLLCheques.clsFlujoHistorico();
 
                 // The history text always reports the Activa state, although the lines were stored

@@ -394,7 +394,7 @@ namespace Cheques
                                                 dgDatos.Selected.Rows[0].Cells["NombreArticulo"].Value.ToString(),
                                                 double.Parse(dgDatos.Selected.Rows[0].Cells["Cantidad"].Value.ToString()), 
                                                 double.Parse(dgDatos.Selected.Rows[0].Cells["Monto"].Value.ToString()),
-                                                InfoCheques.clsInfoSolicitudDetalle.Estados.OrdenEnviada, 
+                                                InfoCheques.clsInfoSolicitudDetalle.Estados.EnTransito, 
                                                 dgDatos.Selected.Rows[0].Cells["Presentacion"].Value.ToString(), 
                                                 0,
                                                 0, 0, "");
@@ -698,7 +698,7 @@ namespace Cheques
                         // The status change and the detail rewrite are two separate calls per row.
                         // If the second fails, the first has already been applied.
                         clsDetalle.ModificarEstadoSolicitud((long)int.Parse(filaGrid.Cells["IdSolicitud"].Value.ToString()), int.Parse(filaGrid.Cells["IdDetalle"].Value.ToString()),
-                                                            GIdEmpresa, InfoCheques.clsInfoSolicitudDetalle.Estados.OrdenEnviada, _InfoOrden.IdOrden, filaGrid.Cells["NombreArticulo"].Text);
+                                                            GIdEmpresa, InfoCheques.clsInfoSolicitudDetalle.Estados.EnTransito, _InfoOrden.IdOrden, filaGrid.Cells["NombreArticulo"].Text);
 
                         InfoCheques.clsInfoSolicitudDetalle infoDetSol = new InfoCheques.clsInfoSolicitudDetalle(
                                                     long.Parse(filaGrid.Cells["IdSolicitud"].Value.ToString()),
@@ -708,7 +708,7 @@ namespace Cheques
                                                     filaGrid.Cells["NombreArticulo"].Value.ToString(),
                                                     double.Parse(filaGrid.Cells["Cantidad"].Value.ToString()),
                                                     double.Parse(filaGrid.Cells["Monto"].Value.ToString()),
-                                                    InfoCheques.clsInfoSolicitudDetalle.Estados.OrdenEnviada,
+                                                    InfoCheques.clsInfoSolicitudDetalle.Estados.EnTransito,
                                                     filaGrid.Cells["Presentacion"].Value.ToString(),
                                                     0, 0, consecutivoDet, filaGrid.Cells["OT"].Value.ToString());
                         clsDetalle.ModificarSolicitudDetalle(infoDetSol);

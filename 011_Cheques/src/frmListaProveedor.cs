@@ -144,15 +144,15 @@ namespace Cheques
                     if (lTotalChek == lTotalCorreos)
                     {
                         //Inserta en el flujo el estado de En trámite ya que se envia la solicitud de cotización
-                        InfoCheques.clsInfoFlujoHistorico lInfoFlujoHistorico = new InfoCheques.clsInfoFlujoHistorico(InfoCheques.clsInfoFlujoEstados.Flujos.Aprobado, 
-                            GIdEmpresa, clsDatosGlobales.GUsuario, DateTime.Now, (int)InfoCheques.clsInfoSolicitudDetalle.Estados.En_tramite, 
+                        InfoCheques.clsInfoFlujoHistorico lInfoFlujoHistorico = new InfoCheques.clsInfoFlujoHistorico(InfoCheques.clsInfoFlujoEstados.Flujos.SolicitudOrden, 
+                            GIdEmpresa, clsDatosGlobales.GUsuario, DateTime.Now, (int)InfoCheques.clsInfoSolicitudDetalle.Estados.Cotizando, 
                             _IdSolicitud, "Cambio de Aprobado a En tramite");
 
                         BLLCheques.clsFlujoHistorico lFlujoHistorico = new BLLCheques.clsFlujoHistorico();
 
                         // Text stored with the history entry, e.g. "Solicitud N°: 25", "Estado :
-                        // En_tramite", the user and a 12-hour time with AM/PM, one per line.
-                        string lDetalle = "Solicitud N°: " + _IdSolicitud +  Environment.NewLine + "Estado : " + InfoCheques.clsInfoSolicitudDetalle.Estados.En_tramite +
+                        // Cotizando", the user and a 12-hour time with AM/PM, one per line.
+                        string lDetalle = "Solicitud N°: " + _IdSolicitud +  Environment.NewLine + "Estado : " + InfoCheques.clsInfoSolicitudDetalle.Estados.Cotizando +
                             Environment.NewLine + "Usuario : " + clsDatosGlobales.GUsuario + Environment.NewLine + "Fecha : " +
                             DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss tt") + Environment.NewLine;
 

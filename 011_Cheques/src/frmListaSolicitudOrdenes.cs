@@ -520,7 +520,7 @@ namespace Cheques
 					// The history entry uses the request id cached on right click, while the state
 					// change uses the IdSolicitud and IdDetalle of the active row. Both come from
 					// the same row, because the right click activated it.
-					clsInfoFlujoHistorico clsInfoFlujoHistorico = new clsInfoFlujoHistorico(clsInfoFlujoEstados.Flujos.Solicitudes, this.GIdEmpresa, clsDatosGlobales.GUsuario, DateTime.Now, 1, this._IdSolicitud, "Cambio de Solicitado a Revisión");
+					clsInfoFlujoHistorico clsInfoFlujoHistorico = new clsInfoFlujoHistorico(clsInfoFlujoEstados.Flujos.SolicitudOrden, this.GIdEmpresa, clsDatosGlobales.GUsuario, DateTime.Now, 1, this._IdSolicitud, "Cambio de Solicitado a Revisión");
 					clsFlujoHistorico clsFlujoHistorico = new clsFlujoHistorico();
 					string pDetalle = string.Concat(new object[]
 					{
@@ -557,7 +557,7 @@ namespace Cheques
 		private void mnu_VerHistorial_Click(object sender, EventArgs e)
 		{
 			// Shows the state history of the request cached on the last right click.
-			frmFlujoHistoricoEstados frmFlujoHistoricoEstados = new frmFlujoHistoricoEstados(this._IdSolicitud, clsInfoFlujoEstados.Flujos.Solicitudes, "Solicitud N°: " + this._IdSolicitud.ToString(), "FH");
+			frmFlujoHistoricoEstados frmFlujoHistoricoEstados = new frmFlujoHistoricoEstados(this._IdSolicitud, clsInfoFlujoEstados.Flujos.SolicitudOrden, "Solicitud N°: " + this._IdSolicitud.ToString(), "FH");
 			frmFlujoHistoricoEstados.ShowDialog();
 		}
 
@@ -568,7 +568,7 @@ namespace Cheques
 			// intermediate review step.
 			if (this._EstadoSolicitud == clsInfoSolicitudDetalle.Estados.Solicitado)
 			{
-				clsInfoFlujoHistorico clsInfoFlujoHistorico = new clsInfoFlujoHistorico(clsInfoFlujoEstados.Flujos.Solicitudes, this.GIdEmpresa, clsDatosGlobales.GUsuario, DateTime.Now, 1, this._IdSolicitud, "Cambio de Solicitado a Revisión");
+				clsInfoFlujoHistorico clsInfoFlujoHistorico = new clsInfoFlujoHistorico(clsInfoFlujoEstados.Flujos.SolicitudOrden, this.GIdEmpresa, clsDatosGlobales.GUsuario, DateTime.Now, 1, this._IdSolicitud, "Cambio de Solicitado a Revisión");
 				clsFlujoHistorico clsFlujoHistorico = new clsFlujoHistorico();
 				string pDetalle = string.Concat(new object[]
 				{
@@ -828,7 +828,7 @@ namespace Cheques
 		{
 			if (this.dgDatos.ActiveRow.Cells["IdOrden"].Value.ToString() != "")
 			{
-				frmFlujoHistoricoEstados frmFlujoHistoricoEstados = new frmFlujoHistoricoEstados(long.Parse(this.dgDatos.ActiveRow.Cells["IdArticulo"].Value.ToString()), clsInfoFlujoEstados.Flujos.Solicitudes, "Articulo: " + this.dgDatos.ActiveRow.Cells["CodArticulo"].Value.ToString() + " " + this.dgDatos.ActiveRow.Cells["NombreArticulo"].Value.ToString(), "HO");
+				frmFlujoHistoricoEstados frmFlujoHistoricoEstados = new frmFlujoHistoricoEstados(long.Parse(this.dgDatos.ActiveRow.Cells["IdArticulo"].Value.ToString()), clsInfoFlujoEstados.Flujos.SolicitudOrden, "Articulo: " + this.dgDatos.ActiveRow.Cells["CodArticulo"].Value.ToString() + " " + this.dgDatos.ActiveRow.Cells["NombreArticulo"].Value.ToString(), "HO");
 				frmFlujoHistoricoEstados.ShowDialog();
 			}
 		}

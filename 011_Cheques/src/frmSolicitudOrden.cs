@@ -430,7 +430,7 @@ namespace Cheques
                                                         r.Cells["Descripcion"].Text,
                                                         clsUtilidades.ValorCelda(r.Cells["Cantidad"].Text),
                                                         clsUtilidades.ValorCelda(r.Cells["Monto"].Text),
-                                                        InfoCheques.clsInfoSolicitudDetalle.Estados.Ingreso,
+                                                        InfoCheques.clsInfoSolicitudDetalle.Estados.Solicitado,
                                                         r.Cells["Presentacion"].Text,
                                                         0,//IdOrden=0
                                                         0,// IdCotizacion = 0
@@ -465,10 +465,10 @@ namespace Cheques
                     _IdSolicitud = _InfoSolicitudOrden.IdSolicitud;
                     // A history entry is written only when a request is first inserted. Later
                     // changes through ModificarSolicitudOrden add none.
-                    InfoCheques.clsInfoFlujoHistorico _infoFlujoHistorico = new InfoCheques.clsInfoFlujoHistorico(InfoCheques.clsInfoFlujoEstados.Flujos.SolicitudCompra, GIdEmpresa, clsDatosGlobales.GUsuario, System.DateTime.Now, (int)InfoCheques.clsInfoSolicitudDetalle.Estados.Ingreso, _InfoSolicitudOrden.IdSolicitud, "Ingreso de Solicitud");
+                    InfoCheques.clsInfoFlujoHistorico _infoFlujoHistorico = new InfoCheques.clsInfoFlujoHistorico(InfoCheques.clsInfoFlujoEstados.Flujos.SolicitudOrden, GIdEmpresa, clsDatosGlobales.GUsuario, System.DateTime.Now, (int)InfoCheques.clsInfoSolicitudDetalle.Estados.Solicitado, _InfoSolicitudOrden.IdSolicitud, "Ingreso de Solicitud");
                     BLLCheques.clsFlujoHistorico _flujoHistorico = new BLLCheques.clsFlujoHistorico();
                     string _Mensaje = "Solicitud N°: " + _InfoSolicitudOrden.IdSolicitud + Environment.NewLine +
-                            "Estado : " + InfoCheques.clsInfoSolicitudDetalle.Estados.Ingreso + Environment.NewLine +
+                            "Estado : " + InfoCheques.clsInfoSolicitudDetalle.Estados.Solicitado + Environment.NewLine +
                             "Usuario : " + clsDatosGlobales.GUsuario + Environment.NewLine +
                             "Fecha : " + DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss tt") + Environment.NewLine;
 
@@ -546,7 +546,7 @@ namespace Cheques
                                                             r.Cells["Descripcion"].Text,
                                                             clsUtilidades.ValorCelda(r.Cells["Cantidad"].Text),
                                                             clsUtilidades.ValorCelda(r.Cells["Monto"].Text),
-                                                            InfoCheques.clsInfoSolicitudDetalle.Estados.Ingreso,
+                                                            InfoCheques.clsInfoSolicitudDetalle.Estados.Solicitado,
                                                             r.Cells["Presentacion"].Text,
                                                             0,//IdOrden=0
                                                             0,// IdCotizacion = 0
@@ -770,7 +770,7 @@ namespace Cheques
                                                         txtNumeroSolicitud.Text.Trim());
             // Approval is recorded only as a flow history entry with the approved state. The form
             // then closes, so the caller sees the change when it reloads.
-            InfoCheques.clsInfoFlujoHistorico _infoFlujoHistorico = new InfoCheques.clsInfoFlujoHistorico(InfoCheques.clsInfoFlujoEstados.Flujos.SolicitudCompra, GIdEmpresa, clsDatosGlobales.GUsuario, System.DateTime.Now, (int)InfoCheques.clsInfoSolicitudDetalle.Estados.Aprobado, _IdSolicitud, "Cambio de Revisión a Aprobado");
+            InfoCheques.clsInfoFlujoHistorico _infoFlujoHistorico = new InfoCheques.clsInfoFlujoHistorico(InfoCheques.clsInfoFlujoEstados.Flujos.SolicitudOrden, GIdEmpresa, clsDatosGlobales.GUsuario, System.DateTime.Now, (int)InfoCheques.clsInfoSolicitudDetalle.Estados.Aprobado, _IdSolicitud, "Cambio de Revisión a Aprobado");
             BLLCheques.clsFlujoHistorico _flujoHistorico = new BLLCheques.clsFlujoHistorico();
             string _Mensaje = "Solicitud N°: " + _IdSolicitud + Environment.NewLine +
                     "Estado : " + InfoCheques.clsInfoSolicitudDetalle.Estados.Aprobado + Environment.NewLine +
@@ -786,7 +786,7 @@ namespace Cheques
         {
             // Like approval, rejection only adds a history entry with the rejected state and then
             // closes the form.
-            InfoCheques.clsInfoFlujoHistorico _infoFlujoHistorico = new InfoCheques.clsInfoFlujoHistorico(InfoCheques.clsInfoFlujoEstados.Flujos.SolicitudCompra, GIdEmpresa, clsDatosGlobales.GUsuario, System.DateTime.Now, (int)InfoCheques.clsInfoSolicitudDetalle.Estados.Rechazado, _IdSolicitud, "Cambio de Revisión a Rechazado");
+            InfoCheques.clsInfoFlujoHistorico _infoFlujoHistorico = new InfoCheques.clsInfoFlujoHistorico(InfoCheques.clsInfoFlujoEstados.Flujos.SolicitudOrden, GIdEmpresa, clsDatosGlobales.GUsuario, System.DateTime.Now, (int)InfoCheques.clsInfoSolicitudDetalle.Estados.Rechazado, _IdSolicitud, "Cambio de Revisión a Rechazado");
             BLLCheques.clsFlujoHistorico _flujoHistorico = new BLLCheques.clsFlujoHistorico();
             string _Mensaje = "Solicitud N°: " + _IdSolicitud + Environment.NewLine +
                     "Estado : " + InfoCheques.clsInfoSolicitudDetalle.Estados.Rechazado + Environment.NewLine +
