@@ -144,9 +144,6 @@ namespace InfoCheques
             Recibo = 1,
             NotaCreditoCXC = 2,
             Ninguno = 3,
-            POS = 4,
-            TransaccionCredito = 5,
-            Ventas = 6,
         }
 
         /// <summary>
@@ -159,9 +156,7 @@ namespace InfoCheques
             Pendiente = 0,
             Pagado = 1,
             Anulado = 2,
-            Activo = 3,
             Cerrado = 4,
-            Generado = 5,
         }
     }
 }

@@ -114,8 +114,8 @@ namespace BLLCheques
                         clsRegistroPagoCola odalRegistroPagoCola = new clsRegistroPagoCola();
                         odalRegistroPagoCola.InsertarRegistroPagoCola(new clsInfoRegistroPagoCola(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.NumeroFactura
                             , pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_2
-                            ? clsInfoRegistroPagoCola.Tipos.POS : clsInfoRegistroPagoCola.Tipos.Factura, pInfoComprasVentas.IdEmpleado
-                            , clsInfoRegistroPagoCola.Estados.Generado, pInfoComprasVentas.IdCompraVenta.ToString(), false, "", ""));
+                            ? clsInfoRegistroPagoCola.Tipos.NotaCreditoCXC : clsInfoRegistroPagoCola.Tipos.Factura, pInfoComprasVentas.IdEmpleado
+                            , clsInfoRegistroPagoCola.Estados.Pendiente, pInfoComprasVentas.IdCompraVenta.ToString(), false, "", ""));
                     }
                 }
             }

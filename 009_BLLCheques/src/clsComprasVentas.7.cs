@@ -115,7 +115,7 @@ namespace BLLCheques
                     clsRegistroPagoCola nRegistroPagoCola = new clsRegistroPagoCola();
                     // Only a queue entry of type TransaccionVenta is marked Anulado. When none
                     // exists, this step is skipped.
-                    clsInfoRegistroPagoCola infoRegistroPagoCola = nRegistroPagoCola.CargaRegistroPagoCola(pIdEmpresa, clsInfoRegistroPagoCola.Tipos.Ventas, pIdComprasVentas.ToString(), true, true);
+                    clsInfoRegistroPagoCola infoRegistroPagoCola = nRegistroPagoCola.CargaRegistroPagoCola(pIdEmpresa, clsInfoRegistroPagoCola.Tipos.Factura, pIdComprasVentas.ToString(), true, true);
                     if (infoRegistroPagoCola != null)
                     {
                         infoRegistroPagoCola.Estado = clsInfoRegistroPagoCola.Estados.Anulado;
@@ -259,7 +259,7 @@ namespace BLLCheques
 
                 //Anular en la cola de electrónicos la venta original
                 clsRegistroPagoCola nRegistroPagoCola = new clsRegistroPagoCola();
-                clsInfoRegistroPagoCola infoRegistroPagoCola = nRegistroPagoCola.CargaRegistroPagoCola(pIdEmpresa, clsInfoRegistroPagoCola.Tipos.Ventas, pIdComprasVentas.ToString(), true, true);
+                clsInfoRegistroPagoCola infoRegistroPagoCola = nRegistroPagoCola.CargaRegistroPagoCola(pIdEmpresa, clsInfoRegistroPagoCola.Tipos.Factura, pIdComprasVentas.ToString(), true, true);
                 if (infoRegistroPagoCola != null)
                 {
                     infoRegistroPagoCola.Estado = clsInfoRegistroPagoCola.Estados.Anulado;
@@ -301,7 +301,7 @@ namespace BLLCheques
                     // When no original payment exists but a collection was recorded, the queue
                     // entry that the insert created for the note is removed. The note then does
                     // not go out as a credit transaction of its own.
-                    clsInfoRegistroPagoCola nfoRegistroPagoCola2 = nRegistroPagoCola.CargaRegistroPagoCola(pIdEmpresa, clsInfoRegistroPagoCola.Tipos.TransaccionCredito, notaGenerada.ToString(), true, true);
+                    clsInfoRegistroPagoCola nfoRegistroPagoCola2 = nRegistroPagoCola.CargaRegistroPagoCola(pIdEmpresa, clsInfoRegistroPagoCola.Tipos.NotaCreditoCXC, notaGenerada.ToString(), true, true);
                     if (nfoRegistroPagoCola2 != null)
                         nRegistroPagoCola.EliminarRegistroPagoCola(nfoRegistroPagoCola2.IdCola, nfoRegistroPagoCola2.IdEmpresa);
                 }
@@ -471,7 +471,7 @@ namespace BLLCheques
 
             // Anular el registro de la cola de electrónicos
             clsRegistroPagoCola nRegistroPagoCola = new clsRegistroPagoCola();
-            clsInfoRegistroPagoCola infoRegistroPagoCola = nRegistroPagoCola.CargaRegistroPagoCola(pIdEmpresa, clsInfoRegistroPagoCola.Tipos.Ventas, pIdComprasVentas.ToString(), true, true);
+            clsInfoRegistroPagoCola infoRegistroPagoCola = nRegistroPagoCola.CargaRegistroPagoCola(pIdEmpresa, clsInfoRegistroPagoCola.Tipos.Factura, pIdComprasVentas.ToString(), true, true);
             if (infoRegistroPagoCola != null)
             {
                 infoRegistroPagoCola.Estado = clsInfoRegistroPagoCola.Estados.Anulado;

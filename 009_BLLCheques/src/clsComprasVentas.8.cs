@@ -48,7 +48,7 @@ namespace BLLCheques
             //si tiene un registro pago, se lo cambia de estado
             if (info != null)
             {
-                info.Estado = clsInfoRegistroPagoCola.Estados.Activo;
+                info.Estado = clsInfoRegistroPagoCola.Estados.Pendiente;
                 // The -1 is passed unchanged to ModificarRegistroPagoCola.
                 cRegistroPagoCola.ModificarRegistroPagoCola(info, -1);
 

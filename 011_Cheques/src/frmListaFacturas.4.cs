@@ -464,7 +464,7 @@ namespace Cheques
             // The cash register closure check applies only to sales invoices and sales debit
             // notes, using the movement date and register number.
             if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
-                if (!clsUtilidades.ValidarCierreCaja(DateTime.Parse(dgDatos.Selected.Rows[0].Cells["FechaMovimiento"].Value.ToString()), int.Parse(dgDatos.Selected.Rows[0].Cells["NumCaja"].Text), clsInfoRegistroPagoCola.Tipos.Ventas, dgDatos.Selected.Rows[0].Cells["NumCaja"].Text))
+                if (!clsUtilidades.ValidarCierreCaja(DateTime.Parse(dgDatos.Selected.Rows[0].Cells["FechaMovimiento"].Value.ToString()), int.Parse(dgDatos.Selected.Rows[0].Cells["NumCaja"].Text), clsInfoRegistroPagoCola.Tipos.Factura, dgDatos.Selected.Rows[0].Cells["NumCaja"].Text))
                     return;
 
             clsInfoComprasVentas.Estados _Estado = (clsInfoComprasVentas.Estados)int.Parse(dgDatos.Selected.Rows[0].Cells["Estado"].Value.ToString());

@@ -40,7 +40,7 @@ namespace Cheques
                     !clsUtilidades.ValidarCierreCaja(
                         DateTime.Parse(dgDatos.Selected.Rows[0].Cells["FechaMovimiento"].Value.ToString()),
                         int.Parse(dgDatos.Selected.Rows[0].Cells["NumCaja"].Text),
-                        clsInfoRegistroPagoCola.Tipos.Ventas,
+                        clsInfoRegistroPagoCola.Tipos.Factura,
                         dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Text))
                     return;
                 clsDevoluciones vclsDevoluciones = new clsDevoluciones();
