@@ -30,7 +30,6 @@ namespace InfoCheques
             Vendido = 3,
             Excluido = 4,
             Adquirido = 5,
-            Aprobado = 6,
             DEPRECIANDO = 7,
             MantenimientoPreventivo = 8,
         }

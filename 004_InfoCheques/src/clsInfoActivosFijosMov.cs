@@ -17,9 +17,7 @@ namespace InfoCheques
             Venta = 0,
             Baja = 1,
             Excluido = 2,
-            Alta = 3,
             Compra = 4,
-            DeProveedor = 5,
             Depreciacion = 6,
         }
 

@@ -14,12 +14,7 @@ namespace InfoCheques
             Todos = -1,
             Pendiente = 0,
             Retirado = 1,
-            Activo = 2,
-            Aprobado = 3,
-            EnEspera = 4,
-            Facturado = 5,
             Ninguno = 6,
-            Nuevo = 7,
         }
         #endregion
 

@@ -60,11 +60,11 @@ namespace BLLCheques
                     DALActivosFijosMov.InsertarActivosFijosMov(oclsInfoActivosFijosMov);
 
                     // Each movement type maps to a fixed asset state: Depreciacion sets De_Baja,
-                    // Alta sets Excluido, Compra sets Vendido. Any other type leaves the state as
+                    // Excluido sets Excluido, Compra sets Vendido. Any other type leaves the state as
                     // loaded and still posts an entry.
                     if (oclsInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Depreciacion)
                         oclsInfoActivosFijos.Estado = clsInfoActivosFijos.Estados.DeBaja;
-                    else if (oclsInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Alta)
+                    else if (oclsInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Excluido)
                         oclsInfoActivosFijos.Estado = clsInfoActivosFijos.Estados.Excluido;
                     else if (oclsInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Compra)
                         oclsInfoActivosFijos.Estado = clsInfoActivosFijos.Estados.Vendido;
@@ -150,7 +150,7 @@ namespace BLLCheques
                 // exclusion returns it to Depreciado.
                 if (oclsInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Compra || oclsInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Depreciacion)
                     oclsInfoActivosFijos.Estado = clsInfoActivosFijos.Estados.Activo;
-                else if (oclsInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Alta)
+                else if (oclsInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Excluido)
                     oclsInfoActivosFijos.Estado = clsInfoActivosFijos.Estados.Depreciado;
 
                 if (oclsInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Compra)
@@ -272,7 +272,7 @@ namespace BLLCheques
 
                 descripcion = "Baja de Activo Fijo " + oInfoActivosFijos.Codigo + "-" + oInfoActivosFijos.NombreActivo;
             }
-            else if (pInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Alta)
+            else if (pInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Excluido)
             {
                 // The exclusion debits depreciation for the full cost and credits the asset for
                 // only the accumulated depreciation, so the two sides match only when the asset is

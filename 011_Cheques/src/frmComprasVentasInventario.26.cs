@@ -231,7 +231,7 @@ namespace Cheques
         private void CargarReservas(long pIdProveedor, bool pPregunta)
         {
             BLLCheques.clsReservasClientes blReserva = new BLLCheques.clsReservasClientes();
-            System.Data.DataTable dtDatos = blReserva.CargarReservasClientes(GIdEmpresa, pIdProveedor, InfoCheques.clsInfoReservasClientes.Estados.Activo).Tables[0];
+            System.Data.DataTable dtDatos = blReserva.CargarReservasClientes(GIdEmpresa, pIdProveedor, InfoCheques.clsInfoReservasClientes.Estados.Pendiente).Tables[0];
 
             barReservas.Visibility = dtDatos.Rows.Count > 0 ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
@@ -281,7 +281,7 @@ namespace Cheques
                     //solidtud devolucion
                     double canReqDevolucion = new BLLCheques.clsArticulos().CantidadXArticuloSolicitudDev(pInfoArticulo.IdArticulo, GIdEmpresa);
                     //reservas clientes
-                    double cantReservasClientes = new BLLCheques.clsReservasClientes().CargarReservasClientesCantidad(pInfoArticulo.IdArticulo, GIdEmpresa, InfoCheques.clsInfoReservasClientes.Estados.Activo);
+                    double cantReservasClientes = new BLLCheques.clsReservasClientes().CargarReservasClientesCantidad(pInfoArticulo.IdArticulo, GIdEmpresa, InfoCheques.clsInfoReservasClientes.Estados.Pendiente);
                     // Free stock is the stock on hand less active customer reservations and
                     // pending return requests.
                     double cantExistFisica = pInfoArticulo.Existencias - cantReservasClientes - canReqDevolucion;

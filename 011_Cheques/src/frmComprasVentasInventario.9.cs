@@ -1013,7 +1013,7 @@ namespace Cheques
             }
 
             foreach (InfoCheques.clsInfoReservasClientes InfoReserva in _lstReservas)
-                new BLLCheques.clsReservasClientes().ModificarEstadoReservasClientes(InfoReserva.IdReserva, GIdEmpresa, InfoCheques.clsInfoReservasClientes.Estados.Facturado, InfoReserva.Cantidad, InfoReserva.CantidadEquivalente);
+                new BLLCheques.clsReservasClientes().ModificarEstadoReservasClientes(InfoReserva.IdReserva, GIdEmpresa, InfoCheques.clsInfoReservasClientes.Estados.Retirado, InfoReserva.Cantidad, InfoReserva.CantidadEquivalente);
 
             if (_DrNotaCreditoPago != null && _RegistroPago!=null)
                 AplicarNotaCredito();

@@ -132,7 +132,7 @@ namespace Cheques
         /// </summary>
         private void CargarReservas(long pIdProveedor)
         {
-            DataTable dt = new BLLCheques.clsReservasClientes().CargarReservasClientes(GIdEmpresa, pIdProveedor, InfoCheques.clsInfoReservasClientes.Estados.Aprobado).Tables[0];
+            DataTable dt = new BLLCheques.clsReservasClientes().CargarReservasClientes(GIdEmpresa, pIdProveedor, InfoCheques.clsInfoReservasClientes.Estados.Pendiente).Tables[0];
             
             if(dt.Rows.Count > 0)
                 if (new frmMensajes("El cliente seleccionado tiene Artículos reservados. ¿Desea agregarlos a la lista?", "Reservas", frmMensajes.eMensajesTipo.Pregunta).Presionado == frmMensajes.eMensajesBoton.Si)
@@ -165,7 +165,7 @@ namespace Cheques
                 _Tipo == clsInfoComprasVentas.Tipos.RequisiciondeProduccion)
             {
                 double cantidadXSolicitudes = new BLLCheques.clsArticulos().CantidadXArticuloSolicitudDev(pInfoArticulo.IdArticulo, GIdEmpresa);
-                double cantidadXReservas = new BLLCheques.clsReservasClientes().CargarReservasClientesCantidad(pInfoArticulo.IdArticulo, GIdEmpresa, InfoCheques.clsInfoReservasClientes.Estados.Aprobado);
+                double cantidadXReservas = new BLLCheques.clsReservasClientes().CargarReservasClientesCantidad(pInfoArticulo.IdArticulo, GIdEmpresa, InfoCheques.clsInfoReservasClientes.Estados.Pendiente);
                 // Available stock is computed here but never used for the colour.
                 double cantidad = pInfoArticulo.Existencias - cantidadXReservas - cantidadXSolicitudes;
                 // Total units equal full units times the equivalence plus loose units. Example: 2

@@ -47,9 +47,9 @@ namespace Cheques
         {
             
             BLLCheques.clsActivosFijos activosFijos = new BLLCheques.clsActivosFijos();
-            // Only assets of this company in the Aprobado state are listed. Every column named
+            // Only assets of this company in the Depreciado state are listed. Every column named
             // below must exist in this table, or the layout code fails.
-            dgDatos.DataSource = activosFijos.CargarActivosFijos(GIdEmpresa, -1, InfoCheques.clsInfoActivosFijos.Estados.Aprobado, "").Tables[0];
+            dgDatos.DataSource = activosFijos.CargarActivosFijos(GIdEmpresa, -1, InfoCheques.clsInfoActivosFijos.Estados.Depreciado, "").Tables[0];
             dgDatos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
             // Replaces the EditAndSelectText click action set in the designer.
             dgDatos.DisplayLayout.Override.CellClickAction = CellClickAction.Default;

@@ -156,7 +156,7 @@ namespace Cheques
                 mClasePrecios.InsertarReservasClientes(new InfoCheques.clsInfoReservasClientes(GIdEmpresa, System.DateTime.Today,
                     long.Parse(txtProveedor.Tag.ToString()),
                     clsUtilidades.ValorCeldaLong(row.Cells["IdArticulo"].Text),
-                            clsUtilidades.ValorCelda(row.Cells["Cantidad"].Text),  clsUtilidades.ValorCelda(row.Cells["CantidadEquivalente"].Text),InfoCheques.clsInfoReservasClientes.Estados.Nuevo, ckEsCambio.Checked));
+                            clsUtilidades.ValorCelda(row.Cells["Cantidad"].Text),  clsUtilidades.ValorCelda(row.Cells["CantidadEquivalente"].Text),InfoCheques.clsInfoReservasClientes.Estados.Pendiente, ckEsCambio.Checked));
             }
         }
         protected override void Modificar()
@@ -179,7 +179,7 @@ namespace Cheques
                 new BLLCheques.clsReservasClientes().InsertarReservasClientes(new InfoCheques.clsInfoReservasClientes(GIdEmpresa, System.DateTime.Today,
                      long.Parse(txtProveedor.Tag.ToString()),
                  clsUtilidades.ValorCeldaLong(row.Cells["IdArticulo"].Text),
-                         clsUtilidades.ValorCelda(row.Cells["Cantidad"].Text),  clsUtilidades.ValorCelda(row.Cells["CantidadEquivalente"].Text),InfoCheques.clsInfoReservasClientes.Estados.Nuevo, ckEsCambio.Checked));
+                         clsUtilidades.ValorCelda(row.Cells["Cantidad"].Text),  clsUtilidades.ValorCelda(row.Cells["CantidadEquivalente"].Text),InfoCheques.clsInfoReservasClientes.Estados.Pendiente, ckEsCambio.Checked));
             }
         }
         protected override void Eliminar()
@@ -373,7 +373,7 @@ namespace Cheques
         private void barListaReserva_ItemClick(object sender, ItemClickEventArgs e)
         {
             // Tag = this lets the list form reach back to this screen.
-            frmReservasLista frmDetallado = new frmReservasLista(-1, InfoCheques.clsInfoReservasClientes.Estados.Nuevo, frmReservasLista.TiposAccion.Consulta, frmReservasLista.TiposPantalla.Reservas);
+            frmReservasLista frmDetallado = new frmReservasLista(-1, InfoCheques.clsInfoReservasClientes.Estados.Pendiente, frmReservasLista.TiposAccion.Consulta, frmReservasLista.TiposPantalla.Reservas);
             frmDetallado.StartPosition = FormStartPosition.CenterScreen;
             frmDetallado.Tag = this;
             frmDetallado.ShowDialog();

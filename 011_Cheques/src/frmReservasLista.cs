@@ -196,7 +196,7 @@ namespace Cheques
             // Must run after the assignment above. In ConsultaXArticulo mode it replaces the list
             // that was loaded by customer and state with the waiting reservations of one item.
             if (_TipoAccion == TiposAccion.ConsultaXArticulo)
-                dgDatos.DataSource = _clsReservasClientes.CargarReservasClientes(_IdArticulo, GIdEmpresa, clsInfoReservasClientes.Estados.EnEspera).Tables[0];
+                dgDatos.DataSource = _clsReservasClientes.CargarReservasClientes(_IdArticulo, GIdEmpresa, clsInfoReservasClientes.Estados.Pendiente).Tables[0];
             dgDatos.DisplayLayout.Override.CellClickAction = CellClickAction.Default;
 
             dgDatos.DisplayLayout.Bands[0].Columns["IdReserva"].Hidden = true;
