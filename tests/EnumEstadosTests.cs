@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using BLLCheques;
@@ -154,6 +155,27 @@ namespace Tests
             finally
             {
                 vRecepcion.EliminarDocumentosRecepcion(Empresa, Clave);
+            }
+        }
+
+        [Fact]
+        public void LaGestionDeMantenimientosMuestraLaMaquinaSinMantenimientoEntreLasIndefinidas()
+        {
+            const int Empresa = IdEmpresa + 3;
+            clsMaquinas vMaquinas = new clsMaquinas();
+            clsInfoMaquinas vMaquina = new clsInfoMaquinas(-1, Empresa, "MQ-9583", "Tractor sin plan", "", 0, clsInfoMaquinas.Estados.Activo,
+                clsInfoMaquinas.Marcadores.Horimetro, "", clsInfoMaquinas.Tipos.Propio, -1, "", -1, "", null, -1, "CRC", 0, 0, -1, 0);
+            vMaquinas.InsertarMaquinas(vMaquina, new List<clsInfoProcesosXMaquina>());
+            try
+            {
+                // The filter as frmGestionMantenimientos builds it with only "Indefinido" ticked.
+                DataTable vFilas = vMaquinas.CargarGestionMantenimientos(Empresa, -1, -1, -1,
+                    ((int)clsInfoMaquinas.EstadosProximoMantenimiento.Indefinido).ToString() + ",").Tables[0];
+                Assert.Contains(vFilas.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted), r => r["Placa"].ToString() == "MQ-9583");
+            }
+            finally
+            {
+                vMaquinas.EliminarMaquinas(vMaquina.IdMaquina, Empresa);
             }
         }
     }

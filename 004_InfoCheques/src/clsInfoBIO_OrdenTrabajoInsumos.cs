@@ -18,12 +18,6 @@ namespace InfoCheques
             Herramientas = 2,
             PorSolicitar = 3,
             Devuelto = 4,
-            Maquina = 5,
-            MaterialRepuesto = 6,
-            MaterialesUtilizar = 7,
-            Procedimiento = 8,
-            Sugerido = 9,
-            Utilizar = 10,
         }
         #endregion
 

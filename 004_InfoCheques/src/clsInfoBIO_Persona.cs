@@ -24,9 +24,7 @@ namespace InfoCheques
             Todos = -1,
             Renberex = 0,
             RRHH = 1,
-            PERSONAL_PRIVAVEL = 2,
             Persona = 3,
-            Personal = 4,
             SinTipo = 5,
         }
 

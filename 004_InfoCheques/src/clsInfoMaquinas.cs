@@ -20,8 +20,6 @@ namespace InfoCheques
             Todos = -1,
             Activo = 0,
             Inactivo = 1,
-            Bueno = 2,
-            Operativo = 5,
         };
 
         public enum Tipos
@@ -30,7 +28,6 @@ namespace InfoCheques
             Propio = 0,
             Cliente = 1,
             Fletero = 2,
-            GUnidad = 3,
             Ninguno = 4,
             Normal = 5,
             Tractor = 6,
@@ -49,10 +46,6 @@ namespace InfoCheques
             Proximo=3,
             Pasado = 4,
             EnMantenimiento=5,
-            Activo = 6,
-            Atrasado = 7,
-            Inactivo = 8,
-            PorVencer = 9,
     
         }
 

@@ -250,7 +250,7 @@ namespace BLLCheques
                 // alert logic is skipped.
                 if (vIdTipoMantenimiento == -1)
                 {
-                    vRow["Estado"] = clsInfoMaquinas.EstadosProximoMantenimiento.Inactivo;
+                    vRow["Estado"] = clsInfoMaquinas.EstadosProximoMantenimiento.Indefinido;
                     vRow["DEstado"] = "IN";
                 }
                 else
@@ -296,12 +296,12 @@ namespace BLLCheques
                         // 4000 gives PorVencer from 9500 and Cercano from 9000.
                         if (vKm >= vProximoValor)
                         {
-                            vRow["Estado"] = clsInfoMaquinas.EstadosProximoMantenimiento.Atrasado;
+                            vRow["Estado"] = clsInfoMaquinas.EstadosProximoMantenimiento.Pasado;
                             vRow["DEstado"] = "PA";
                         }
                         else if (vKm >= vProximoValor - vCantidad + vAlertaAlta)
                         {
-                            vRow["Estado"] = clsInfoMaquinas.EstadosProximoMantenimiento.PorVencer;
+                            vRow["Estado"] = clsInfoMaquinas.EstadosProximoMantenimiento.Proximo;
                             vRow["DEstado"] = "PR";
                         }
                         else if (vKm >= vProximoValor - vCantidad + vAlertaMedia)
@@ -311,7 +311,7 @@ namespace BLLCheques
                         }
                         else
                         {
-                            vRow["Estado"] = clsInfoMaquinas.EstadosProximoMantenimiento.Activo;
+                            vRow["Estado"] = clsInfoMaquinas.EstadosProximoMantenimiento.OK;
                             vRow["DEstado"] = "OK";
                         }
                     }
@@ -337,12 +337,12 @@ namespace BLLCheques
                         // days or fewer left and Cercano at 10 or fewer.
                         if (vHoy < 0)
                         {
-                            vRow["Estado"] = clsInfoMaquinas.EstadosProximoMantenimiento.Atrasado;
+                            vRow["Estado"] = clsInfoMaquinas.EstadosProximoMantenimiento.Pasado;
                             vRow["DEstado"] = "PA";
                         }
                         else if (vHoy <= vCantidad - vAlertaAlta)
                         {
-                            vRow["Estado"] = clsInfoMaquinas.EstadosProximoMantenimiento.PorVencer;
+                            vRow["Estado"] = clsInfoMaquinas.EstadosProximoMantenimiento.Proximo;
                             vRow["DEstado"] = "PR";
                         }
                         else if (vHoy <= vCantidad - vAlertaMedia)
@@ -352,7 +352,7 @@ namespace BLLCheques
                         }
                         else
                         {
-                            vRow["Estado"] = clsInfoMaquinas.EstadosProximoMantenimiento.Activo;
+                            vRow["Estado"] = clsInfoMaquinas.EstadosProximoMantenimiento.OK;
                             vRow["DEstado"] = "OK";
                         }
                     }

@@ -82,7 +82,7 @@ namespace Cheques
         private void CargarGridddgDatosMaterialesRepuestosUtilizar()
         {
             clsBIO_OrdenTrabajoInsumos objInsumos = new clsBIO_OrdenTrabajoInsumos();
-            DataSet dtsT = objInsumos.BIO_OrdenTrabajoInsumos(GIdEmpresa, _InfoOrdenTrabajo.IdOrden, clsInfoBIO_OrdenTrabajoInsumos.TiposInsumo.MaterialesUtilizar);
+            DataSet dtsT = objInsumos.BIO_OrdenTrabajoInsumos(GIdEmpresa, _InfoOrdenTrabajo.IdOrden, clsInfoBIO_OrdenTrabajoInsumos.TiposInsumo.PorSolicitar);
             if (dtsT != null && dtsT.Tables.Count > 0)
             {
                 dgDatosMaterialesRepuestosUtilizar.DataSource = dtsT.Tables[0];

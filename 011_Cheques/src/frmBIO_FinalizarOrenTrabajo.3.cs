@@ -42,9 +42,9 @@ namespace Cheques
             // show them as placeholders; text that still does not parse as a number throws.
             foreach (UltraGridRow row in dgDatosMaterialesRepuestosUtilizados.Rows)
             {
-                // Parts used on the machine are tagged Maquina, and their extracted quantity is
+                // Parts used on the machine are tagged Utilizados, and their extracted quantity is
                 // always sent as 0.
-                _Info = new clsInfoBIO_OrdenTrabajoInsumos(_InfoOrdenTrabajo.IdOrden, GIdEmpresa, long.Parse(row.Cells["IdInsumo"].Text.ToString()), clsInfoBIO_OrdenTrabajoInsumos.TiposInsumo.Maquina,
+                _Info = new clsInfoBIO_OrdenTrabajoInsumos(_InfoOrdenTrabajo.IdOrden, GIdEmpresa, long.Parse(row.Cells["IdInsumo"].Text.ToString()), clsInfoBIO_OrdenTrabajoInsumos.TiposInsumo.Utilizados,
                                                 double.Parse(row.Cells["Cantidad"].Text.ToString().Replace("_", "")), 0);
                 pLstMaquinaRepuestos.Add(_Info);
             }
@@ -52,7 +52,7 @@ namespace Cheques
             foreach (UltraGridRow row in dgDatosMaterialesRepuestosUtilizar.Rows)
             {
 
-                _Info = new clsInfoBIO_OrdenTrabajoInsumos(_InfoOrdenTrabajo.IdOrden, GIdEmpresa, long.Parse(row.Cells["IdInsumo"].Text.ToString()), clsInfoBIO_OrdenTrabajoInsumos.TiposInsumo.Procedimiento,
+                _Info = new clsInfoBIO_OrdenTrabajoInsumos(_InfoOrdenTrabajo.IdOrden, GIdEmpresa, long.Parse(row.Cells["IdInsumo"].Text.ToString()), clsInfoBIO_OrdenTrabajoInsumos.TiposInsumo.PorSolicitar,
                                                 double.Parse(row.Cells["Cantidad"].Text.ToString().Replace("_", "")), 0);
                 pLstProcedimientoRepuestos.Add(_Info);
             }

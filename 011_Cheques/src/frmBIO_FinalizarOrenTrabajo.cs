@@ -309,7 +309,7 @@ namespace Cheques
             _InfoBIOOrdenDetalle = new  InfoCheques.clsInfoBIO_OrdenTrabajoDetalle();
             BLLCheques.clsBIO_OrdenTrabajoInsumos _objOrdenTrabajoInsumos = new  BLLCheques.clsBIO_OrdenTrabajoInsumos();
             
-            DataSet pDS =  _objOrdenTrabajoInsumos.BIO_OrdenTrabajoInsumos(GIdEmpresa, _InfoOrdenTrabajo.IdOrden, InfoCheques.clsInfoBIO_OrdenTrabajoInsumos.TiposInsumo.MaterialRepuesto);
+            DataSet pDS =  _objOrdenTrabajoInsumos.BIO_OrdenTrabajoInsumos(GIdEmpresa, _InfoOrdenTrabajo.IdOrden, InfoCheques.clsInfoBIO_OrdenTrabajoInsumos.TiposInsumo.Utilizados);
 
 
             // An empty first table still binds, so the fixed add row at the top lets materials be

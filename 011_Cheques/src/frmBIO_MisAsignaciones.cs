@@ -403,7 +403,7 @@ namespace Cheques
             rpt.OpenSubreport("rptInsumosUtilizados").SetDataSource(dbTabla);
 
             //Detalle Insumos utilizar
-            dbTabla = this._ObjOrdenTrabajo.SubReporteOrdenTrabajoInsumos(GIdEmpresa, long.Parse(ugr.Cells["IdOrden"].Value.ToString()), clsInfoBIO_OrdenTrabajoInsumos.TiposInsumo.Sugerido).Tables[0];
+            dbTabla = this._ObjOrdenTrabajo.SubReporteOrdenTrabajoInsumos(GIdEmpresa, long.Parse(ugr.Cells["IdOrden"].Value.ToString()), clsInfoBIO_OrdenTrabajoInsumos.TiposInsumo.PorSolicitar).Tables[0];
 
             rpt.OpenSubreport("rptInsumosUtilizar").SetDataSource(dbTabla);
             rpt.OpenSubreport("rptInsumosConciliacion").SetDataSource(dbTabla);

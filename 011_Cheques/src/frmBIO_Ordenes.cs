@@ -667,7 +667,7 @@ namespace Cheques
             DataTable dtDatos = this._objBIOOrden.SubReporteOrdenTrabajoInsumos(GIdEmpresa, long.Parse(row.Cells["IdOrden"].Value.ToString()), clsInfoBIO_OrdenTrabajoInsumos.TiposInsumo.Utilizados).Tables[0];
             rptGenerico.OpenSubreport("rptInsumosUtilizados").SetDataSource(dtDatos);
             //Subreporte Insumos Consumibles
-            dtDatos = this._objBIOOrden.SubReporteOrdenTrabajoInsumos(GIdEmpresa, long.Parse(row.Cells["IdOrden"].Value.ToString()), clsInfoBIO_OrdenTrabajoInsumos.TiposInsumo.Utilizar).Tables[0];
+            dtDatos = this._objBIOOrden.SubReporteOrdenTrabajoInsumos(GIdEmpresa, long.Parse(row.Cells["IdOrden"].Value.ToString()), clsInfoBIO_OrdenTrabajoInsumos.TiposInsumo.PorSolicitar).Tables[0];
             rptGenerico.OpenSubreport("rptInsumosUtilizar").SetDataSource(dtDatos);
             // The conciliation subreport is bound to the same data as rptInsumosUtilizar.
             rptGenerico.OpenSubreport("rptInsumosConciliacion").SetDataSource(dtDatos);

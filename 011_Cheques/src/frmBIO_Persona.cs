@@ -151,8 +151,8 @@ namespace Cheques
 
 
             // The person type follows from the screen: the Personas screen stores Persona, and any
-            // other screen stores Personal. Searches and saves both filter on this value.
-            _TipoPersona = (_Pantalla == InfoCheques.clsInfoBIO_Persona.Pantalla.Personas ? InfoCheques.clsInfoBIO_Persona.TiposPersona.Persona : InfoCheques.clsInfoBIO_Persona.TiposPersona.Personal);
+            // other screen (RRHH) stores RRHH. Searches and saves both filter on this value.
+            _TipoPersona = (_Pantalla == InfoCheques.clsInfoBIO_Persona.Pantalla.Personas ? InfoCheques.clsInfoBIO_Persona.TiposPersona.Persona : InfoCheques.clsInfoBIO_Persona.TiposPersona.RRHH);
 
             
             // Order matters. The combos must be filled before Nuevo, because Nuevo selects

@@ -102,7 +102,7 @@ namespace Cheques
             }
 
             // GUnidad machines have no supplier. Any other type shows the supplier field.
-            bool MostrarProveedor = int.Parse(cboTipo.Value.ToString()) != (int)clsInfoMaquinas.Tipos.GUnidad;
+            bool MostrarProveedor = int.Parse(cboTipo.Value.ToString()) != (int)clsInfoMaquinas.Tipos.Propio;
 
             lblProveedor.Visible = txtProveedor.Visible = btnBuscarProveedor.Visible = lblNuevoProveedor.Visible = MostrarProveedor;
 
@@ -305,8 +305,8 @@ namespace Cheques
             txtEncargado.Text = string.Empty;
             cboEstado.Value = (int)clsInfoMaquinas.Estados.Activo;            
             cboMarcador.Value = (int)clsInfoMaquinas.Marcadores.Kilometraje;
-            // The screen starts as GUnidad. cboTipo_ValueChanged then hides the supplier fields.
-            cboTipo.Value = (int)clsInfoMaquinas.Tipos.GUnidad;
+            // The screen starts as Propio. cboTipo_ValueChanged then hides the supplier fields.
+            cboTipo.Value = (int)clsInfoMaquinas.Tipos.Propio;
             txtProveedor.Tag = -1;
             txtProveedor.Text = string.Empty;
             cboPropietario.Text = string.Empty;

@@ -1105,7 +1105,7 @@ namespace Cheques
 			{
 				try
 				{
-					frmBusqueda Forma = new frmBusqueda("Máquinas", new clsMaquinas().BusquedaMaquinas(GIdEmpresa, clsInfoMaquinas.Estados.Bueno));
+					frmBusqueda Forma = new frmBusqueda("Máquinas", new clsMaquinas().BusquedaMaquinas(GIdEmpresa, clsInfoMaquinas.Estados.Activo));
 					Forma.ShowDialog();
 					if (Forma.FilaSeleccionada != null)
 					{

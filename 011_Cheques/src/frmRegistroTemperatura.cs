@@ -132,7 +132,7 @@ namespace Cheques
 
                 var frm = new frmBusqueda("Persona",
                                           objPer.BusquedaBIO_Persona(GIdEmpresa,
-                                              InfoCheques.clsInfoBIO_Persona.TiposPersona.PERSONAL_PRIVAVEL));
+                                              InfoCheques.clsInfoBIO_Persona.TiposPersona.RRHH));
 
                 // FilaSeleccionada stays null when the dialog closes without a choice, and the
                 // current selection is kept.

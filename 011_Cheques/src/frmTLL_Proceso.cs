@@ -117,7 +117,7 @@ namespace Cheques {
         private void btnBuscarMaquina_Click(object sender, EventArgs e) {
             try {
                 // Only machines in the Operativo state are offered.
-                frmBusqueda form = new frmBusqueda("Máquinas", new clsMaquinas().BusquedaMaquinas(GIdEmpresa, clsInfoMaquinas.Estados.Operativo));
+                frmBusqueda form = new frmBusqueda("Máquinas", new clsMaquinas().BusquedaMaquinas(GIdEmpresa, clsInfoMaquinas.Estados.Activo));
                 form.ShowDialog();
                 if (form.FilaSeleccionada != null) {
                     this.txtMaquina.Text = form.FilaSeleccionada["Placa"].ToString();
