@@ -41,8 +41,6 @@ namespace InfoCheques
             Venta = 2, 
             Final = 3,
             Mermas = 4,
-            MERCADERIA = 5,
-            PRODUCCION = 6,
         }
 
         private Etapas _Etapa;
@@ -57,7 +55,6 @@ namespace InfoCheques
             Todos = -1,
             Producto = 0,
             Distribuido = 1,
-            MP = 2,
             Social = 3,
         }
 

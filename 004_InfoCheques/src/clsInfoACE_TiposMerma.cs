@@ -13,9 +13,6 @@ namespace InfoCheques
         {
             Porcentual = 0,
             Cantidad = 1,
-            ARTICULO = 2,
-            CUENTA = 3,
-            Eliminacion = 4,
         }
 
         private int _IdTipoMerma;

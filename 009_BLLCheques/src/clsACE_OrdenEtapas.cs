@@ -141,7 +141,7 @@ namespace BLLCheques
             foreach (DataRow drMerma in dstMermas.Tables[0].Rows)
             {
                 // Scrap of any other type never touched inventory, so there is nothing to undo.
-                if (int.Parse(drMerma["Tipo"].ToString()) == (Int32)(clsInfoACE_TiposMerma.Tipos.Eliminacion))
+                if (int.Parse(drMerma["Tipo"].ToString()) == (Int32)(clsInfoACE_TiposMerma.Tipos.Cantidad))
                 {
                     //Salida Inventario Articulo
                     Boolean esReproceso = Boolean.Parse(drMerma["AplicaReproceso"].ToString()) && (Int64.Parse(drMerma["IdArticulo"].ToString()) == -1) ? true : false;
@@ -322,7 +322,7 @@ namespace BLLCheques
 
             foreach (DataRow drMerma in dstMermas.Tables[0].Rows)
             {
-                if (int.Parse(drMerma["Tipo"].ToString()) == (Int32)(clsInfoACE_TiposMerma.Tipos.Eliminacion))
+                if (int.Parse(drMerma["Tipo"].ToString()) == (Int32)(clsInfoACE_TiposMerma.Tipos.Cantidad))
                 {
                     //Entrada Inventario Articulo
                     Boolean esReproceso = Boolean.Parse(drMerma["AplicaReproceso"].ToString()) && (Int64.Parse(drMerma["IdArticulo"].ToString()) == -1) ? true : false;

@@ -90,12 +90,12 @@ namespace Cheques
         protected override void Agregar()
         {
             BLLCheques.clsACE_TiposMerma objData = new BLLCheques.clsACE_TiposMerma();
-            // The id is sent as -1 for a new row. The combo code "0" maps to CUENTA and any other
-            // code to ARTICULO. The article id is parsed from txtCodigoArticulo.Tag, which
+            // The id is sent as -1 for a new row. The combo code "0" maps to Porcentual and any other
+            // code to Cantidad. The article id is parsed from txtCodigoArticulo.Tag, which
             // LimpiarCamposArticulo resets to -1, so -1 means "no article".
             _InfoACE_TiposMerma = new clsInfoACE_TiposMerma(-1, GIdEmpresa,
                                                                     txtDescripcion.Text,
-                                                                    cboTiposMerma.Value.ToString().Equals("0") ? clsInfoACE_TiposMerma.Tipos.CUENTA : clsInfoACE_TiposMerma.Tipos.ARTICULO,
+                                                                    cboTiposMerma.Value.ToString().Equals("0") ? clsInfoACE_TiposMerma.Tipos.Porcentual : clsInfoACE_TiposMerma.Tipos.Cantidad,
                                                                     txtCuenta.Tag.ToString(),
                                                                     ckReproceso.Checked,
                                                                     long.Parse(txtCodigoArticulo.Tag.ToString()));
@@ -110,7 +110,7 @@ namespace Cheques
             BLLCheques.clsACE_TiposMerma objData = new BLLCheques.clsACE_TiposMerma();
             _InfoACE_TiposMerma = new clsInfoACE_TiposMerma(int.Parse(txtDescripcion.Tag.ToString()), GIdEmpresa,
                                                                     txtDescripcion.Text,
-                                                                    cboTiposMerma.Value.ToString().Equals("0") ? clsInfoACE_TiposMerma.Tipos.CUENTA : clsInfoACE_TiposMerma.Tipos.ARTICULO,
+                                                                    cboTiposMerma.Value.ToString().Equals("0") ? clsInfoACE_TiposMerma.Tipos.Porcentual : clsInfoACE_TiposMerma.Tipos.Cantidad,
                                                                     txtCuenta.Tag.ToString(),
                                                                     ckReproceso.Checked,
                                                                     long.Parse(txtCodigoArticulo.Tag.ToString()));

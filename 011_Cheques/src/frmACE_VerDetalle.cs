@@ -302,13 +302,13 @@ namespace Cheques
                 case clsInfoACE_GastosProduccion.Etapas.Compra:
                     CargarGridCompras(dsInformacion);
                     break;
-                case clsInfoACE_GastosProduccion.Etapas.PRODUCCION:
+                case clsInfoACE_GastosProduccion.Etapas.Proceso:
                     CargarGridProduccion(dsInformacion);
                     break;
                 case clsInfoACE_GastosProduccion.Etapas.Venta:
                     CargarGridVentas(dsInformacion);
                     break;
-                case clsInfoACE_GastosProduccion.Etapas.MERCADERIA:
+                case clsInfoACE_GastosProduccion.Etapas.Final:
                     CargarGridFinal(dsInformacion);
                     break;
                 case clsInfoACE_GastosProduccion.Etapas.Mermas:

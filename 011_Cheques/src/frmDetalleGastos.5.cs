@@ -383,7 +383,7 @@ namespace Cheques
                     cboTipoCIF.Focus();
                     return false;
                 }
-                else if (int.Parse(cboTipoCIF.Value.ToString()) == (int)clsInfoACE_GastosProduccion.CIFs.MP)
+                else if (int.Parse(cboTipoCIF.Value.ToString()) == (int)clsInfoACE_GastosProduccion.CIFs.Producto)
                 {
                     if (dgDatosArticulosCif.Rows.Count == 0)
                     {
