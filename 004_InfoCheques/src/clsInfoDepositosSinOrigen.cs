@@ -139,10 +139,6 @@ namespace InfoCheques
             Todos = -1,
             Activo = 0,
             Aplicado = 1,
-            Abierto = 2,
-            Asignado = 3,
-            Disponible = 4,
-            Liquidado = 5,
         }
     }
 }

@@ -130,7 +130,6 @@ namespace InfoCheques {
             Activo = 0,
             Inactivo = 1,
             Aprobado = 2,
-            Ninguno = 3,
             Valorado = 4,
         }
 		#endregion Propiedades

@@ -104,9 +104,6 @@ namespace InfoCheques
            Registrado = 0,
            Pagado = 1,
            Aplicada = 2,
-           Ingresada = 3,
-           Pendiente = 4,
-           SinAplicar = 5,
        }
        #endregion
     }

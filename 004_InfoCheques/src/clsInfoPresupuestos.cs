@@ -93,7 +93,6 @@ namespace InfoCheques {
             Activo = 1,
             Suspendido = 2,
             Finalizado = 3,
-            Aprobado = 4,
         }
         public enum Clasificaciones
         {

@@ -384,7 +384,7 @@ namespace BLLCheques
                     if (mInfoDepositoSinOrigen.IdCajaEmision == pIdCaja)
                         mObjDepositosSinOrigen.EliminarDepositosSinOrigen(mInfoDepositoSinOrigen.IdDeposito, pIdEmpresa);
                     if (mInfoDepositoSinOrigen.IdCajaAplicacion == pIdCaja)
-                        mObjDepositosSinOrigen.RevertirIdCajaAplicacion(pIdEmpresa, clsInfoDepositosSinOrigen.Estados.Abierto, -1, mInfoDepositoSinOrigen.IdDeposito);
+                        mObjDepositosSinOrigen.RevertirIdCajaAplicacion(pIdEmpresa, clsInfoDepositosSinOrigen.Estados.Activo, -1, mInfoDepositoSinOrigen.IdDeposito);
                 }
 
                 DALCheques.clsPrestamoGeneral objPreAbonos = new DALCheques.clsPrestamoGeneral();

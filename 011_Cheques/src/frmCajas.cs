@@ -2101,7 +2101,7 @@ namespace Cheques
 
             if (pInfo != null)
             {
-                if (pInfo.Estado == clsInfoDepositosSinOrigen.Estados.Asignado && pInfo.IdCajaAplicacion != _IdCaja)
+                if (pInfo.Estado == clsInfoDepositosSinOrigen.Estados.Aplicado && pInfo.IdCajaAplicacion != _IdCaja)
                 {
                     frmMensajes pMensajes = new frmMensajes("El proceso no se puede realizar debido a que la Caja # " + pInfo.IdCajaAplicacion + " se encuentra asignada al Depósito Sin Origen.",
                     "Depósitos Sin Origen", frmMensajes.eMensajesTipo.Informacion);

@@ -83,7 +83,7 @@ namespace Cheques
                 }
             }
 
-            frmSelecciones frm = new frmSelecciones("Prestaciones Por Pagar", (new BLLCheques.clsLiquidaciones()).BusquedaLiquidaciones(GIdEmpresa, InfoCheques.clsInfoLiquidaciones.Estados.SinAplicar), true, double.Parse(txtTipoCambio.Value.ToString()));
+            frmSelecciones frm = new frmSelecciones("Prestaciones Por Pagar", (new BLLCheques.clsLiquidaciones()).BusquedaLiquidaciones(GIdEmpresa, InfoCheques.clsInfoLiquidaciones.Estados.Registrado), true, double.Parse(txtTipoCambio.Value.ToString()));
             frm.ShowDialog();
             if (!frm.Selecciono) return;
             _PrestacionesXPagar = frm.FilasSeleccionadas;

@@ -939,7 +939,7 @@ namespace Cheques
             /* Se deben agregar los datos del titulo de la busqueda, el metodo que
              * trae la estructura de datos y los campos por los cuales se quiere buscar */
             frmBusqueda buscar = new frmBusqueda("Lineas Producción", new BLLCheques.clsLineaProduccion().BusquedaLineaProduccion(GIdEmpresa,
-                InfoCheques.clsInfoLineaProduccion.Estados.Ninguno));
+                InfoCheques.clsInfoLineaProduccion.Estados.Todos));
             buscar.ShowDialog();
 
             if (buscar.FilaSeleccionada != null)

@@ -94,7 +94,7 @@ namespace Cheques
                 BLLCheques.clsDepositosSinOrigen _LogicaDepositos = new BLLCheques.clsDepositosSinOrigen();
                 // The wide date range makes the search effectively unbounded by date; only
                 // deposits in the Disponible state are offered.
-                DataSet Tabla =  _LogicaDepositos.BusquedaDepositosSinOrigen(Convert.ToDateTime("1990/01/01"), Convert.ToDateTime("2050/01/01"), GIdEmpresa,  InfoCheques.clsInfoDepositosSinOrigen.Estados.Disponible);
+                DataSet Tabla =  _LogicaDepositos.BusquedaDepositosSinOrigen(Convert.ToDateTime("1990/01/01"), Convert.ToDateTime("2050/01/01"), GIdEmpresa,  InfoCheques.clsInfoDepositosSinOrigen.Estados.Activo);
                 frmBusqueda Frm = new frmBusqueda("Depósitos Sin Origen", Tabla);
                 Frm.ShowDialog();
 
@@ -247,11 +247,11 @@ namespace Cheques
             if (!VerificaControles())
                 return;
 
-            // The deposit is marked Liquidado with today's date, not the screen date passed in by
+            // The deposit is marked Aplicado with today's date, not the screen date passed in by
             // the caller.
             _InfoDepositoSinOrigen.IdEmpresa = GIdEmpresa;
             _InfoDepositoSinOrigen.Fecha = DateTime.Today;
-            _InfoDepositoSinOrigen.Estado = InfoCheques.clsInfoDepositosSinOrigen.Estados.Liquidado;
+            _InfoDepositoSinOrigen.Estado = InfoCheques.clsInfoDepositosSinOrigen.Estados.Aplicado;
             _InfoPantallaDeposito.DepositoSinOrigen = this._InfoDepositoSinOrigen;
             // The bank side of the entry always uses the configured unidentified-deposit account,
             // and NumeroDeposito is cleared because the money did not come from a new deposit.

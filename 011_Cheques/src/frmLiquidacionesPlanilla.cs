@@ -723,7 +723,7 @@ namespace Cheques
         {
             clsLiquidaciones IDLiquidacion = new clsLiquidaciones();
 
-            frmBusqueda frmBusquedaLiquidacion = new frmBusqueda("Liquidaciones", IDLiquidacion.BusquedaLiquidaciones(GIdEmpresa, clsInfoLiquidaciones.Estados.Pendiente));
+            frmBusqueda frmBusquedaLiquidacion = new frmBusqueda("Liquidaciones", IDLiquidacion.BusquedaLiquidaciones(GIdEmpresa, clsInfoLiquidaciones.Estados.Registrado));
             frmBusquedaLiquidacion.ShowDialog();
 
             if (frmBusquedaLiquidacion.FilaSeleccionada != null)
@@ -1017,9 +1017,9 @@ namespace Cheques
             clsLiquidaciones Liquidaciones = new clsLiquidaciones();
             clsLiquidacionesDetalle LiquidacionesDetalle = new clsLiquidacionesDetalle();
 
-            clsInfoLiquidaciones.Estados Estado = clsInfoLiquidaciones.Estados.Pendiente;
+            clsInfoLiquidaciones.Estados Estado = clsInfoLiquidaciones.Estados.Registrado;
 
-            // A total of exactly 0 saves the settlement as Pagada instead of Pendiente, so it no
+            // A total of exactly 0 saves the settlement as Pagada instead of Registrado, so it no
             // longer appears in Buscar, which lists only pending settlements.
             if (double.Parse(txtMonto.Value.ToString()) == 0) Estado = clsInfoLiquidaciones.Estados.Pagado;
 

@@ -138,7 +138,7 @@ namespace Cheques
             try
             {
                 frmBusqueda buscar = new frmBusqueda("Presupuestos",
-                                                     (new clsPresupuestos()).CargarPresupuestos(GIdEmpresa, clsInfoPresupuestos.Estados.Aprobado,
+                                                     (new clsPresupuestos()).CargarPresupuestos(GIdEmpresa, clsInfoPresupuestos.Estados.Activo,
                                                                                                 DateTime.Parse("1900/01/01"), DateTime.Parse("2200/01/01"), -1));
                 buscar.ShowDialog();
 

@@ -521,7 +521,7 @@ namespace Cheques
                     // the sum of the visible amount cells including Otros.
                     oLiquidaciones.InsertarLiquidaciones(new InfoCheques.clsInfoLiquidaciones(-1, GIdEmpresa,
                         long.Parse(OGrid.Cells["IdEmpleado"].Value.ToString()), dtpFecha.DateTime,
-                        double.Parse(OGrid.Cells["Total"].Value.ToString()), InfoCheques.clsInfoLiquidaciones.Estados.Pendiente, -1)
+                        double.Parse(OGrid.Cells["Total"].Value.ToString()), InfoCheques.clsInfoLiquidaciones.Estados.Registrado, -1)
                         , ArrayDetalles, clsDatosGlobales.GUsuario, null);
 
                     // The row is removed from the grid only after the insert returns. If the

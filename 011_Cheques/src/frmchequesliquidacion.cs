@@ -63,7 +63,7 @@ namespace Cheques
         private void CargarGrid()
         {
             clsLiquidaciones liquidaciones = new clsLiquidaciones();
-            this.dgDatos.DataSource = liquidaciones.CargarLiquidaciones(this.GIdEmpresa, clsInfoLiquidaciones.Estados.Ingresada).Tables[0];
+            this.dgDatos.DataSource = liquidaciones.CargarLiquidaciones(this.GIdEmpresa, clsInfoLiquidaciones.Estados.Registrado).Tables[0];
             // Overrides the designer's RowSelect so a click can toggle the Imprimir checkbox
             // instead of only selecting the row.
             this.dgDatos.DisplayLayout.Override.CellClickAction = CellClickAction.Default;
