@@ -180,7 +180,6 @@ namespace InfoCheques
         {
             Activa= 0,
             Nula = 1,
-            Pendiente = 2,
         }
 	    #endregion
     }

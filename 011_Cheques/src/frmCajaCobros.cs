@@ -385,7 +385,7 @@ namespace Cheques {
                                                      clsDatosGlobales.GNumCaja,
                                                      FormaPago2, 
                                                      FormaPago2 == clsInfoRegistroPago.eFormasPago.Dolares ? PagaCon2 * _TipoCambioDia : PagaCon2,
-                                                     Modulo, sTipoFactura, InfoCheques.clsInfoRegistroPago.eEstado.Pendiente, 
+                                                     Modulo, sTipoFactura, InfoCheques.clsInfoRegistroPago.eEstado.Activa, 
                                                      InfoCheques.clsInfoComprasVentas.Tipos.Ventas, 
                                                      txtReferencia1.Text, txtReferencia2.Text);
                     objRegPago.InsertarRegistroPago(IPago);
