@@ -14,9 +14,6 @@ namespace InfoCheques
             EnviadaTramite = 1,
             Tramitada = 2,
             Cancelada = 3,
-            EnProceso = 4,
-            Pendiente = 5,
-            PorVerificar = 6,
         }
 
         //---------------------------------------------------------

@@ -106,8 +106,6 @@ namespace InfoCheques
         {
             Anual = 0,
             DiaEspecifico = 1,
-            Mensual = 2,
-            UnAño = 3,
         }
         #endregion
     }

@@ -14,7 +14,6 @@ namespace InfoCheques
             Activo = 1,
             Revisado = 2,
             NoVisto = 3,
-            Pendiente = 4,
             Visto = 5,
         }
 

@@ -121,7 +121,6 @@ namespace InfoCheques
         {
             Pendiente = 0,
             Entregado = 1,
-            Activo = 2,
             Retenido = 3,
         }
         #endregion

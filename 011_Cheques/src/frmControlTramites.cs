@@ -98,9 +98,9 @@ namespace Cheques
             // numeric value.
             long IdTramite = long.Parse(txtNumControl.Value.ToString()) == 0 ? -1 : long.Parse(txtNumControl.Value.ToString());
             // In Tramitar the control number is ignored and -1 is passed. The state filter
-            // switches between Pendiente and PorVerificar by mode. The fixed 1990 to 2200 range
+            // switches between SinTramitar and EnviadaTramite by mode. The fixed 1990 to 2200 range
             // leaves the date out of the filter.
-            dgDatos.DataSource = new clsControlTramites().CargarControlTramites((_TipoPantalla == TiposPantalla.Tramitar) ? -1 : IdTramite, GIdEmpresa, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), -1, long.Parse(txtEmpleado.Tag.ToString()), clsInfoComprasVentas.Tipos.CobrosFactura, "", ((_TipoPantalla == TiposPantalla.Tramitar) ? clsInfoControlTramites.Estados.Pendiente : clsInfoControlTramites.Estados.PorVerificar), int.Parse(txtZona.Tag.ToString())).Tables[0];
+            dgDatos.DataSource = new clsControlTramites().CargarControlTramites((_TipoPantalla == TiposPantalla.Tramitar) ? -1 : IdTramite, GIdEmpresa, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), -1, long.Parse(txtEmpleado.Tag.ToString()), clsInfoComprasVentas.Tipos.CobrosFactura, "", ((_TipoPantalla == TiposPantalla.Tramitar) ? clsInfoControlTramites.Estados.SinTramitar : clsInfoControlTramites.Estados.EnviadaTramite), int.Parse(txtZona.Tag.ToString())).Tables[0];
 
             // Configuración de las columnas
             dgDatos.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
@@ -170,7 +170,7 @@ namespace Cheques
         }
 
         /// <summary>
-        /// Inserts one EnProceso record per ticked row. Each record carries the number shown in
+        /// Inserts one EnviadaTramite record per ticked row. Each record carries the number shown in
         /// txtNumControl and the selected collaborator. The list is then printed and the screen
         /// reset.
         /// </summary>
@@ -189,7 +189,7 @@ namespace Cheques
                                                      clsUtilidades.ValorCeldaLong(txtNumControl.Value.ToString()),
                                                      long.Parse(fila.Cells["IdCompraVenta"].Text), GIdEmpresa,
                                                      DateTime.Today, long.Parse(txtEmpleado.Tag.ToString()),
-                                                     clsInfoControlTramites.Estados.EnProceso));
+                                                     clsInfoControlTramites.Estados.EnviadaTramite));
             }
             //------------------------
             ImprimirListaFacturas(IdTramite);

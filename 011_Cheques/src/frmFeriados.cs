@@ -173,7 +173,7 @@ namespace Cheques
             {
                 // The year is demanded only for the single-year period; other periods may be saved
                 // with year 0.
-                if (int.Parse(cboPeriocidad.Value.ToString())== (int)clsInfoFeriados.TiposPeriocidad.UnAño)
+                if (int.Parse(cboPeriocidad.Value.ToString())== (int)clsInfoFeriados.TiposPeriocidad.DiaEspecifico)
                 {
                     if (clsUtilidades.ControlVacio(txtAnio))
                     {
@@ -286,9 +286,9 @@ namespace Cheques
 
         private void cboPeriocidad_ValueChanged(object sender, EventArgs e)
         {
-            // Choosing the monthly period hides the year and forces it to 0, so a monthly holiday
+            // Choosing the yearly period hides the year and forces it to 0, so a yearly holiday
             // is always saved without a year.
-            if(int.Parse(cboPeriocidad.Value.ToString())== (int)clsInfoFeriados.TiposPeriocidad.Mensual)
+            if(int.Parse(cboPeriocidad.Value.ToString())== (int)clsInfoFeriados.TiposPeriocidad.Anual)
             {
                 lblAnio.Visible = txtAnio.Visible = false;
                 txtAnio.Value = 0;

@@ -520,7 +520,7 @@ namespace Cheques
             // On the timer, only pending notifications open the window. At start-up any state
             // counts.
             if (bllNotificacionInstancia.ExistenNotificacionesInstanciaUsuario(clsDatosGlobales.GIdEmpresa, clsDatosGlobales.GUsuario,
-                clsInfoNotificacionesInstancia.Estados.Pendiente, false))
+                clsInfoNotificacionesInstancia.Estados.Activo, false))
             {
                 frmNotificacionInstancia frmAdm = new frmNotificacionInstancia(true);
                 frmAdm.Show();

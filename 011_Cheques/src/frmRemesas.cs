@@ -363,7 +363,7 @@ namespace Cheques
                 string _codigo_barra = GenerarCodigoBarras();
 
                 clsInfoRemesas _InfoRemesa = new clsInfoRemesas(-1, this.GIdEmpresa, double.Parse(this.lblValorTotal.Text),
-                                                                    clsInfoRemesas.Estados.Activo, _codigo_barra,
+                                                                    clsInfoRemesas.Estados.Pendiente, _codigo_barra,
                                                                     DateTime.Now, this.GUsuario, DateTime.Now, -1, "");
 
                 #region DETALLE REMESAS
@@ -412,7 +412,7 @@ namespace Cheques
         protected override void Agregar()
         {
             clsInfoRemesas _InfoRemesa = new clsInfoRemesas(-1, GIdEmpresa, double.Parse(this.lblValorTotal.Text),
-                                                                    clsInfoRemesas.Estados.Activo, this.txtCodigo.Text.Trim(),
+                                                                    clsInfoRemesas.Estados.Pendiente, this.txtCodigo.Text.Trim(),
                                                                     DateTime.Now, this.GUsuario, DateTime.Now, -1, "");
 
             List<clsInfoRemesaArqueo> _LRemesas = new List<clsInfoRemesaArqueo>();
