@@ -32,7 +32,6 @@ namespace InfoCheques
             DescuentoCantidadVariada = 3,
             Articulo = 4,
             Cliente = 5,
-            Variada = 6,
         }
 
         public enum Clases

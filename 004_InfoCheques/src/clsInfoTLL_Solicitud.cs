@@ -24,8 +24,6 @@ namespace InfoCheques
             Todos = -1,
             Trabajo = 0,
             Mantenimiento = 1,
-            Normal = 2,
-            PreSolicitud = 3,
         }
         #endregion Enum
         #region GetterSetter

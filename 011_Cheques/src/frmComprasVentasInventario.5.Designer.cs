@@ -59,7 +59,7 @@ namespace Cheques
             _dtPromocionesActivas = new BLLCheques.clsPromocionesDetalle().
                 CargarPromocionesActivasDetalle(InfoCheques.clsInfoPromocion.Categoria.Articulo, -1, this.GIdEmpresa);
 
-            _dtPromocionesVariadas = new BLLCheques.clsPromocionesDetalle().CargarPromocionesVariada(InfoCheques.clsInfoPromocion.Categoria.Variada, "");
+            _dtPromocionesVariadas = new BLLCheques.clsPromocionesDetalle().CargarPromocionesVariada(InfoCheques.clsInfoPromocion.Categoria.DescuentoCantidadVariada, "");
 
             _AplicaPromociones = (_dtPromocionesActivas.Tables[0].Rows.Count > 0 ||
                       _dtPromocionesActivas.Tables[1].Rows.Count > 0 ||

@@ -37,7 +37,7 @@ namespace Cheques
             // Drops the trailing ", " so the list reads e.g. 'A', 'B' for the query.
             CodigoArticulo = CodigoArticulo.Substring(0, CodigoArticulo.Length-2);
 
-            DataSet ds = new clsPromocionesDetalle().CargarPromocionesVariada(clsInfoPromocion.Categoria.Variada,CodigoArticulo);
+            DataSet ds = new clsPromocionesDetalle().CargarPromocionesVariada(clsInfoPromocion.Categoria.DescuentoCantidadVariada,CodigoArticulo);
 
             foreach (UltraGridRow rw in _DataGrid.Rows)
             { 

@@ -71,12 +71,12 @@ namespace Cheques
             _NivelMaxActualServicios = _objTLL_TipoServicio.CargarTLL_TiposServiciosNivelMax(GIdEmpresa) - 1;
 
             //Validacion de Solicitudes
-            txtClienteID.Visible = txtClienteNombre.Visible = lblCliente.Visible = _InfoTLL_Solicitud.TipoSolicitud == clsInfoTLL_Solicitud.TiposSolitud.Normal;
+            txtClienteID.Visible = txtClienteNombre.Visible = lblCliente.Visible = _InfoTLL_Solicitud.TipoSolicitud == clsInfoTLL_Solicitud.TiposSolitud.Trabajo;
             // The second tab is only shown for normal requests.
-            tbcInformacion.Tabs[1].Visible = _InfoTLL_Solicitud.TipoSolicitud == clsInfoTLL_Solicitud.TiposSolitud.Normal;
+            tbcInformacion.Tabs[1].Visible = _InfoTLL_Solicitud.TipoSolicitud == clsInfoTLL_Solicitud.TiposSolitud.Trabajo;
             // Pre-requests label the number as an OM. Their number is the request's own number,
             // not a new consecutive.
-            lblNumCotizacion.Text =_InfoTLL_Solicitud.TipoSolicitud == clsInfoTLL_Solicitud.TiposSolitud.PreSolicitud ? "N° OM:" : lblNumCotizacion.Text;
+            lblNumCotizacion.Text =_InfoTLL_Solicitud.TipoSolicitud == clsInfoTLL_Solicitud.TiposSolitud.Mantenimiento ? "N° OM:" : lblNumCotizacion.Text;
 
             Nuevo();
         }
@@ -88,7 +88,7 @@ namespace Cheques
 
         private void CargarInformacion()
         {
-            if (_InfoTLL_Solicitud.TipoSolicitud == clsInfoTLL_Solicitud.TiposSolitud.Normal)
+            if (_InfoTLL_Solicitud.TipoSolicitud == clsInfoTLL_Solicitud.TiposSolitud.Trabajo)
             {
                 // Normal requests get a new number from "TR", the current year and the company's
                 // next consecutive, padded with zeros.

@@ -125,7 +125,7 @@ namespace Cheques
             }
             // The payment group is shown only for Normal requests. This is evaluated after every
             // mode branch, so it applies to add, edit and view alike.
-            gboPagos.Visible = (_TipoSolicitud == InfoCheques.clsInfoTLL_Solicitud.TiposSolitud.Normal);
+            gboPagos.Visible = (_TipoSolicitud == InfoCheques.clsInfoTLL_Solicitud.TiposSolitud.Trabajo);
              
         }
 
@@ -142,7 +142,7 @@ namespace Cheques
             string consecutivo = clsArchivoBanco.ColocaCerosInicio(3, (new BLLCheques.clsTLL_Solicitud()).Consecutivo_SolicitudTrabajo(GIdEmpresa,_TipoSolicitud).ToString());
             // The number is built when the form opens, not when it is saved, so it follows the
             // consecutive value read at that moment.
-            txtNumSolicitud.Text = (_TipoSolicitud == InfoCheques.clsInfoTLL_Solicitud.TiposSolitud.Normal ? "ST":"SM" )+ DateTime.Now.Year.ToString() + "-" + consecutivo;
+            txtNumSolicitud.Text = (_TipoSolicitud == InfoCheques.clsInfoTLL_Solicitud.TiposSolitud.Trabajo ? "ST":"SM" )+ DateTime.Now.Year.ToString() + "-" + consecutivo;
             txtNombreCliente.Tag = "-1";
             dtpFechaSolicitud.DateTime = DateTime.Now;
             txtNombreCliente.Text = "";
