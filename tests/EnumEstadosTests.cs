@@ -178,5 +178,26 @@ namespace Tests
                 vMaquinas.EliminarMaquinas(vMaquina.IdMaquina, Empresa);
             }
         }
+
+        [Fact]
+        public void UnaOrdenDeTrabajoBIOSeCargaPorSuNumero()
+        {
+            const int Empresa = IdEmpresa + 4;
+            clsInfoBIO_OrdenTrabajo vOrden = new clsInfoBIO_OrdenTrabajo(Empresa, -1, -1, DateTime.Today, clsInfoBIO_OrdenTrabajo.Estados.Pendiente,
+                DateTime.Today, "supervisor", "Cambio de bomba", -1);
+            vOrden.FechaHoraInicio = vOrden.FechaHoraFin = DateTime.Today;
+            vOrden.IdTipoFalla = -1;
+            new DALCheques.clsBIO_OrdenTrabajo().InsertarBIO_OrdenTrabajo(vOrden);
+            try
+            {
+                clsInfoBIO_OrdenTrabajo vCargada = new clsBIO_OrdenTrabajo().CargarBIO_OrdenTrabajo(Empresa, vOrden.IdOrden);
+                Assert.NotNull(vCargada);
+                Assert.Equal("Cambio de bomba", vCargada.Detalle);
+            }
+            finally
+            {
+                new DALCheques.clsBIO_OrdenTrabajo().EliminarBIO_OrdenTrabajo(vOrden.IdOrden, Empresa);
+            }
+        }
     }
 }
