@@ -199,5 +199,29 @@ namespace Tests
                 new DALCheques.clsBIO_OrdenTrabajo().EliminarBIO_OrdenTrabajo(vOrden.IdOrden, Empresa);
             }
         }
+
+        [Fact]
+        public void ExcluirUnActivoDepreciadoLoDejaExcluido()
+        {
+            const int Empresa = IdEmpresa + 5;
+            clsInfoTiposActivo vTipo = new clsInfoTiposActivo(Empresa, "Equipo 9585", "1-01", "5-01", "1-02", true);
+            new clsTiposActivo().InsertarTiposActivo(vTipo);
+            clsInfoActivosFijos vActivo = new clsInfoActivosFijos(Empresa, "AF-9585", "Rastra", "", 1200, new DateTime(2020, 1, 5),
+                clsInfoActivosFijos.Estados.Depreciado, 100, 1200, 12, 0, vTipo.IdTipoActivo, "1-01", "5-01", "1-02", -1, -1, "", "", "", "", 0);
+            new clsActivosFijos().InsertarActivosFijos(vActivo);
+            try
+            {
+                // As frmExclusionActivos sends each ticked asset.
+                new clsActivosFijosMov().InsertarActivosFijosMovList(new List<clsInfoActivosFijosMov> {
+                    new clsInfoActivosFijosMov(Empresa, vActivo.IdActivo, clsInfoActivosFijosMov.Tipos.Excluido, DateTime.Now, clsInfoActivosFijosMov.Estados.Pendiente) }, "supervisor");
+
+                Assert.Equal(clsInfoActivosFijos.Estados.Excluido, new clsActivosFijos().CargarActivoFijo(Empresa, vActivo.IdActivo).Estado);
+            }
+            finally
+            {
+                new clsActivosFijos().EliminarActivosFijos(vActivo.IdActivo, Empresa);
+                new clsTiposActivo().EliminarTiposActivo(vTipo.IdTipoActivo, Empresa);
+            }
+        }
     }
 }
