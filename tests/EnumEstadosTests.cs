@@ -11,7 +11,9 @@ namespace Tests
 {
     /// <summary>
     /// Jobs that broke where the code named a state or type its enum lacked and the added member took a number of its
-    /// own: the order lines an order's change replaces and the printed order (read "all states" as Ninguno).
+    /// own that the other side never wrote or read: an order's lines and print, the purchase-order screen, an alert
+    /// reaching who marked it, a received document among the pending ones, the maintenance management's filter, a
+    /// BIO work order loaded by number and a fixed asset's exclusion.
     /// </summary>
     [Collection("BaseDatos")]
     public class EnumEstadosTests

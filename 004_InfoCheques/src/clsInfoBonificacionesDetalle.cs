@@ -15,7 +15,6 @@ namespace InfoCheques
             ProductoBonificacion,
             ProductoBonificado,
             Bonifica,
-            PorCada,
         }
 
         private int _IdDetalleBonificacion;

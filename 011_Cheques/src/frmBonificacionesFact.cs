@@ -58,7 +58,7 @@ namespace Cheques
         private void CargarGridBonificacion()
         {
             clsBonificacionesDetalle ioConsultaOypc = new clsBonificacionesDetalle();
-            dgDatosBonificacion.DataSource = ioConsultaOypc.CargarBonificacionesDetalle(long.Parse(txtBonificacion.Tag.ToString()),GIdEmpresa,clsInfoBonificacionesDetalle.Tipo.PorCada).Tables[0];
+            dgDatosBonificacion.DataSource = ioConsultaOypc.CargarBonificacionesDetalle(long.Parse(txtBonificacion.Tag.ToString()),GIdEmpresa,clsInfoBonificacionesDetalle.Tipo.Bonifica).Tables[0];
 
             dgDatosBonificacion.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
             dgDatosBonificacion.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.True;
@@ -307,7 +307,7 @@ namespace Cheques
 
                     switch ((clsInfoBonificacionesDetalle.Tipo)int.Parse(drAux["Tipo"].ToString()))
                     {
-                        case clsInfoBonificacionesDetalle.Tipo.PorCada:
+                        case clsInfoBonificacionesDetalle.Tipo.Bonifica:
                             if (!ValidarExistencia(dgDatosBonificacion, pObjInfoArticulo, "PorCada", int.Parse(txtBonificacion.Tag.ToString())))
                             {
                                 AgregarLineaGrid(dgDatosBonificacion, pObjInfoArticulo, "PorCada", int.Parse(txtBonificacion.Tag.ToString()));
