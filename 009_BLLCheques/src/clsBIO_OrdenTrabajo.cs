@@ -213,13 +213,13 @@ namespace BLLCheques
 
         /// <summary>
         /// Loads one order by id through the list query, using wide date bounds (1990-2100),
-        /// Estados.NINGUNO, an empty user and -1 for machine. It returns null when no row matches.
+        /// Estados.Todos, an empty user and -1 for machine. It returns null when no row matches.
         /// </summary>
         public clsInfoBIO_OrdenTrabajo CargarBIO_OrdenTrabajo(int pIdEmpresa, long pIdOrden)
         {
             DALCheques.clsBIO_OrdenTrabajo clsDAL = new DALCheques.clsBIO_OrdenTrabajo();
 
-            DataSet ds = clsDAL.CargarBIO_OrdenTrabajo(pIdEmpresa, DateTime.Parse("1990/01/01"), DateTime.Parse("2100/01/01"), clsInfoBIO_OrdenTrabajo.Estados.NINGUNO, "", pIdOrden
+            DataSet ds = clsDAL.CargarBIO_OrdenTrabajo(pIdEmpresa, DateTime.Parse("1990/01/01"), DateTime.Parse("2100/01/01"), clsInfoBIO_OrdenTrabajo.Estados.Todos, "", pIdOrden
                 , -1, true);
 
             // Only the first row is read; a query returning more rows ignores the rest.

@@ -85,7 +85,7 @@ namespace Cheques {
             // other field is fixed at 1, empty text, null or a Ninguno value.
             this._InfoMaquinas = new clsInfoMaquinas(GIdEmpresa, txtMaquina.Text.Trim(), txtEmpleado.Text.Trim(), txtProceso.Text.Trim(),
                                                         1,
-                                                        clsInfoMaquinas.Estados.Ninguno,
+                                                        clsInfoMaquinas.Estados.Todos,
                                                         clsInfoMaquinas.Marcadores.Ninguno,
                                                         "", 
                                                         clsInfoMaquinas.Tipos.Ninguno,
@@ -117,7 +117,7 @@ namespace Cheques {
         private void btnBuscarMaquina_Click(object sender, EventArgs e) {
             try {
                 // Only machines in the Operativo state are offered.
-                frmBusqueda form = new frmBusqueda("Máquinas", new clsMaquinas().BusquedaMaquinas(GIdEmpresa, clsInfoMaquinas.Estados.Operativo));
+                frmBusqueda form = new frmBusqueda("Máquinas", new clsMaquinas().BusquedaMaquinas(GIdEmpresa, clsInfoMaquinas.Estados.Activo));
                 form.ShowDialog();
                 if (form.FilaSeleccionada != null) {
                     this.txtMaquina.Text = form.FilaSeleccionada["Placa"].ToString();
