@@ -311,14 +311,14 @@ BEGIN
     ON DUPLICATE KEY UPDATE Valor = pValor;
 END //
 
--- Recordatorios activos asignados al usuario (pIdNotificacion = -1: todos); no se guardan por empresa.
+-- Recordatorios activos asignados al usuario (vacío: a todos sus usuarios; pIdNotificacion = -1: todos); no se guardan por empresa.
 CREATE OR REPLACE PROCEDURE Proc_Notificaciones_SeleccionarActivas(pIdEmpresa INT, pUsuario VARCHAR(50), pIdNotificacion BIGINT)
 BEGIN
     SELECT n.IdNotificacion, nu.IdDetalleUsuario, n.Descripcion, n.DiaRecordar, n.Periocidad, n.Desde, n.Hasta,
            n.RecordarXDiasAntes, n.MedioEnvio, n.Estado, n.Tipo, nu.Usuario
     FROM Notificaciones n
     INNER JOIN NotificacionesUsuario nu ON nu.IdNotificacion = n.IdNotificacion
-    WHERE nu.Usuario = pUsuario AND n.Estado = 0 AND nu.Estado = 0
+    WHERE (IFNULL(pUsuario, '') = '' OR nu.Usuario = pUsuario) AND n.Estado = 0 AND nu.Estado = 0
       AND (pIdNotificacion = -1 OR n.IdNotificacion = pIdNotificacion);
 END //
 

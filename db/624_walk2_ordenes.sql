@@ -140,7 +140,7 @@ BEGIN
     SELECT IFNULL(MAX(IdTramite), 0) + 1 AS IdTramite FROM ControlTramites WHERE IdEmpresa = pIdEmpresa;
 END //
 
--- Órdenes del tipo entre fechas. pNumOrden vacío y pIdReceta, pIdOrden, pIdProveedor en -1 no filtran.
+-- Órdenes del tipo (-1 todos) entre fechas. pNumOrden vacío y pIdReceta, pIdOrden, pIdProveedor en -1 no filtran.
 CREATE OR REPLACE PROCEDURE Proc_OrdenAgricola_Seleccionar(pIdEmpresa INT, pNumOrden VARCHAR(50), pTipo INT, pIdReceta BIGINT,
     pIdOrden BIGINT, pIdProveedor BIGINT, pFechaInicio DATETIME, pFechaFin DATETIME)
 BEGIN
@@ -153,7 +153,7 @@ BEGIN
     LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor AND p.IdEmpresa = o.IdEmpresa
     LEFT JOIN Empleados e ON e.IdEmpleado = o.IdEmpleado AND e.IdEmpresa = o.IdEmpresa
     LEFT JOIN CentrosCosto c ON c.IdCentroCosto = o.IdProyecto AND c.IdEmpresa = o.IdEmpresa
-    WHERE o.IdEmpresa = pIdEmpresa AND o.Tipo = pTipo
+    WHERE o.IdEmpresa = pIdEmpresa AND (pTipo = -1 OR o.Tipo = pTipo)
       AND (IFNULL(pNumOrden, '') = '' OR o.Codigo = pNumOrden)
       AND (pIdReceta = -1 OR o.IdReceta = pIdReceta)
       AND (pIdOrden = -1 OR o.IdOrden = pIdOrden)

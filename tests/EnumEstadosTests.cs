@@ -49,6 +49,8 @@ namespace Tests
                 DataTable vImpresa = vOrdenes.ReporteOrdenCompra(IdEmpresa, vOrden.IdOrden, clsInfoOrdenAgricola.Tipos.OrdenCompra).Tables[0];
                 Assert.Equal(new[] { 5d }, vImpresa.Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["Cantidad"])).ToArray());
                 Assert.Single(vOrdenes.ReporteOrdenAgricola(IdEmpresa, vOrden.IdOrden, clsInfoOrdenAgricola.Tipos.OrdenCompra).Tables[0].Rows);
+                // Read by its id alone, as the order's mail and the shortages screen do.
+                Assert.Equal(vOrden.Codigo, vOrdenes.CargarInfoOrdenAgricola(IdEmpresa, vOrden.IdOrden).Codigo);
             }
             finally
             {
@@ -89,9 +91,7 @@ namespace Tests
             {
                 new clsSolicitudOrden().EnviarAlertaAutomaticaSolicitudCompra("Solicitud de compra N° ",
                     new clsInfoSolicitudOrden(-1, IdEmpresa + 1, DateTime.Today, -1, "supervisor", -1, "CRC", "SC-9581"), null, 1);
-                // As the main screen does for the user who logs in.
-                new clsNotificaciones().GenerarNotificacionesUsuarios(IdEmpresa + 1, Usuario, -1);
-
+                // The alert creates its instances for each of its users at once, not at their next login.
                 Assert.Contains(new clsNotificacionesInstancia().CargarNotificacionesInstanciaUsuario(IdEmpresa + 1, Usuario,
                     clsInfoNotificacionesInstancia.Estados.Todos, false).Tables[0].Rows.Cast<DataRow>(), r => r["Descripcion"].ToString().Contains("SC-9581"));
             }

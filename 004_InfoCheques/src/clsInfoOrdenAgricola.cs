@@ -53,7 +53,6 @@ namespace InfoCheques
             Larga = 12,
             MateriaPrima = 13,
             MateriasPrimas = 14,
-            Ninguno = 15,
             Orden = 16,
             OrdenLabor = 17,
             OrdenSA = 18,

@@ -315,9 +315,9 @@ namespace BLLCheques
         /// <returns></returns>
         public DataSet CargarOrdenAgricola(int pIdEmpresa)
         {
-            // Passing "", Ninguno, -1 and a 1990–2200 date range disables every filter, so all
+            // Passing "", Todas, -1 and a 1990–2200 date range disables every filter, so all
             // orders of the company are returned.
-            return CargarOrdenAgricola(pIdEmpresa, "", clsInfoOrdenAgricola.Tipos.Ninguno,
+            return CargarOrdenAgricola(pIdEmpresa, "", clsInfoOrdenAgricola.Tipos.Todas,
                                        -1, -1, -1, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"));
         }
         /// <summary>
@@ -410,7 +410,7 @@ namespace BLLCheques
         public clsInfoOrdenAgricola CargarInfoOrdenAgricola(int pIdEmpresa, long pIdOrden)
         {
             DALCheques.clsOrdenAgricola LogicaOrden = new DALCheques.clsOrdenAgricola();
-            DataSet ds = LogicaOrden.CargarOrdenAgricola(pIdEmpresa, "", clsInfoOrdenAgricola.Tipos.Ninguno,
+            DataSet ds = LogicaOrden.CargarOrdenAgricola(pIdEmpresa, "", clsInfoOrdenAgricola.Tipos.Todas,
                                         -1, pIdOrden, -1, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"));
             // Looks up by IdOrden alone; null when the order does not exist.
             if (ds.Tables[0].Rows.Count == 0) return null;
