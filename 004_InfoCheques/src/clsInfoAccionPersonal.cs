@@ -198,7 +198,6 @@ namespace InfoCheques
             Aviso = 18,
             Bono = 19,
             Castigo = 20,
-            Departamento = 21,
             Hora_Extra = 22,
             Jornada_Nocturna = 23,
             ModificarGasolina = 24,

@@ -11,8 +11,8 @@ namespace InfoCheques {
     /// </summary>
     [DataContractAttribute()]
     public class clsInfoArticulos {
-        public enum Estados { Todos = -1, Activo = 0, Inactivo = 1, NoFacturar = 2, EnEstudio = 3, AA = 4, Bloqueado = 5, Cancelado = 6, Eliminado = 7, MUERTO = 8, NADA = 9, Ninguno = 10, NoCompraVentaInventario = 11, Producto = 12, Revision = 13, SinConexion = 14, SinNegativos = 15, SoloContabilidad = 16, SoloPolizas = 17, VENDIDO = 18, VIGENTE = 19}
-        public enum Tipos { Todos = -1, Insumo = 0, ProductoTerminado = 1, Servicio = 2, Agricola = 3, Articulo = 4, ArticuloAgricola = 5, Articulos_Inventario = 6, CONSIGNACION_WELVONIX = 7, Combustible = 8, Comercializacion = 9, Comprados = 10, Compuesto = 11, Consumo = 12, GENERICO = 13, Ganado = 14, General = 15, Inventariable = 16, Inventario = 17, Manufactura = 18, Mercaderia = 19, MercaderiaReventa = 20, NADA = 21, Ninguno = 22, Normal = 23, Nulo = 24, OtrosCargos = 25, PRODUCTO = 26, Planta = 27, Presentacion = 28, Principal = 29, Propio = 30, Responsabilidad = 31, S = 32, SOLO_ARTICULO = 33, Simple = 34, TerminadoComprado = 35}
+        public enum Estados { Todos = -1, Activo = 0, Inactivo = 1, NoFacturar = 2, EnEstudio = 3, AA = 4, Bloqueado = 5, Cancelado = 6, Eliminado = 7, MUERTO = 8, NoCompraVentaInventario = 11, Producto = 12, Revision = 13, SinConexion = 14, SinNegativos = 15, SoloContabilidad = 16, SoloPolizas = 17, VENDIDO = 18, VIGENTE = 19}
+        public enum Tipos { Todos = -1, Insumo = 0, ProductoTerminado = 1, Servicio = 2, Agricola = 3, Articulo = 4, ArticuloAgricola = 5, Articulos_Inventario = 6, CONSIGNACION_WELVONIX = 7, Combustible = 8, Comercializacion = 9, Comprados = 10, Compuesto = 11, Consumo = 12, GENERICO = 13, Ganado = 14, General = 15, Inventariable = 16, Inventario = 17, Manufactura = 18, Mercaderia = 19, MercaderiaReventa = 20, Normal = 23, OtrosCargos = 25, PRODUCTO = 26, Planta = 27, Presentacion = 28, Principal = 29, Propio = 30, Responsabilidad = 31, S = 32, SOLO_ARTICULO = 33, Simple = 34, TerminadoComprado = 35}
         public enum TiposMovimientos {Todos = -1, Venta = 0, Compra = 1, Actualizacion = 2, Mantenimiento = 3, Devolucion = 4,
         SalidaMercaderia = 5, AnulacionVenta = 6, AnulacionCompra = 7, AnulacionSalidaMercaderia = 8, AnulacionDevolucion = 9,
         Proforma = 10, AnulacionProforma = 11, LimpiarInventario = 12, PedidosVentas = 13, SalidaInventario = 14, IngresoInventario = 15, 
@@ -33,10 +33,8 @@ namespace InfoCheques {
         CierreOP = 43,
         ConsumoGastosPreOperacion = 44,
         ConsumoGastosPreOperacionNOIS = 45,
-        EntradaPrecioArticulo = 46,
         FactConsignacionCompra = 47,
         FacturaVentaApartado = 48,
-        I = 49,
         INGRESO_PRODUCTO_OT = 50,
         NotDevSalidaBodega = 51,
         NotaContablePorFacturacion = 52,
@@ -51,14 +49,13 @@ namespace InfoCheques {
         TRASLADO = 61,
         TransferenciaEntrada = 62,
         TransferenciaSalida = 63,
-        Traspaso_de_Bodega = 64,
-        TickedVenta = 65}
+        Traspaso_de_Bodega = 64}
         /// <summary>
         /// Nuevo (0) is the value every constructor with defaults assigns.
         /// </summary>
         /// <summary>What the id passed to CargarArticulosConTallasYColores is (its pEsTodaLista): 0, the default, an IdArticulo; 1 a code.</summary>
         public enum BusquedaPor { IdArticulo = 0, Codigo = 1 }
-        public enum TiposUsados { Todos = -1, Nuevo = 0, UsadoSobreUtilidad = 1, UsadoSobrePrecioVenta = 2, ELECTRODOMESTICO = 3, NO_PERTENECE = 4, Nada = 5, Ninguno = 6, No = 7, NoAplica = 8, NoAplicable = 9, NoUsado = 10, Normal = 11, NuevoUsado = 12, PIEZAS_REPUESTOS = 13, Reacondicionado = 14, RemanenteUso = 15, SinDefinir = 16, Usado = 17, Usandose = 18 }
+        public enum TiposUsados { Todos = -1, Nuevo = 0, UsadoSobreUtilidad = 1, UsadoSobrePrecioVenta = 2, ELECTRODOMESTICO = 3, Normal = 11, PIEZAS_REPUESTOS = 13, Reacondicionado = 14, RemanenteUso = 15, Usado = 17, Usandose = 18 }
         
         
         long _IdArticulo;

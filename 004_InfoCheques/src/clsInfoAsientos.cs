@@ -155,7 +155,6 @@ namespace InfoCheques
             NDOGA = 43,
             NotaCreditoLocalxMayor = 44,
             NotasFactura = 45,
-            Todos = 46,
             TrasladoMercaderia = 47,
         }
 

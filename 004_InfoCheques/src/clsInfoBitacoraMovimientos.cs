@@ -151,9 +151,6 @@ namespace InfoCheques
             Modificar = 1,
             Agregar = 2,
             AJA = 3,
-            ELIMINADO = 4,
-            Eliminación = 5,
-            Inserta = 6,
         }
 
         /// <summary>
@@ -199,13 +196,10 @@ namespace InfoCheques
             Cuentas_a_Pagar = 33,
             Facturacion = 34,
             FacturacionElectronica = 35,
-            Inventarios = 36,
             Mezclas = 37,
             Ninguno = 38,
             PagoAdelReembolsoGastos = 39,
-            Renta = 40,
             SBII_Maquinas = 41,
-            Transacciones = 42,
         }
     }
 }

@@ -14,7 +14,6 @@ namespace InfoCheques
             Todos = -1,
             Activo=0,
             Inactivo = 1,
-            Ninguno = 2,
         }
         public enum Tipos
         {

@@ -70,14 +70,11 @@ namespace InfoCheques
             TiposPrecio = 0x13,
             Sucursales = 20,
             CondicionIVADefecto = 0x15,
-            Basico = 22,
             Bodegas = 23,
-            ComboBox = 24,
             CuentaBancaria = 25,
             DHora = 26,
             DType = 27,
             Emisor = 28,
-            Entero_LargoConDecimales = 29,
             File = 30,
             ImpresorasCheques = 31,
             ImpresorasEpson = 32,
@@ -88,10 +85,7 @@ namespace InfoCheques
             UsuariosResponsablesPreautorizacion = 37,
             infoEmpresaCompleta = 38,
             DMoneda = 39,
-            Decimal = 40,
-            GCodigoMoneda = 41,
-            Int1 = 42,
-            Porcentaje = 43
+            GCodigoMoneda = 41
         }
 
         /// <summary>

@@ -49,13 +49,11 @@ namespace InfoCheques
 			MensualPorHora,
 			OrdenTrabajo,
 			POR_QUINCENA_DOCENTE,
-			PorSemana,
 			QControl,
 			QUINCENAL_8,
 			QUINCENAL_DOCENTE,
 			QUINCENAL_HORA,
 			QUINCENAL_MEDIO,
-			QuincenalPorDia,
 			QuincenalPorSemana,
 			SEMANAL_DOCENTE,
 			SEMANAL_HORA,
@@ -65,11 +63,9 @@ namespace InfoCheques
 			SEMANAL_LAB_S_EXT_M_A_L,
 			SEMANAL_LAB_S_EXT_M_A_S_MEDIO,
 			SEMANAL_LAB_S_EXT_M_A_V,
-			SemanalPorDia,
 			TELETRABAJO,
 			TIEMPO_COMPLETO,
 			HoraPorHora,
-			Horas,
 			MensualPorDia,
 			QuincenalPorHora,
 			SemanalPorHora,
@@ -120,11 +116,7 @@ namespace InfoCheques
 			Enfermo = 18,
 			Pendiente = 19,
 			Permiso = 20,
-			Recontratacion = 21,
-			LicenciaSinSalarioMaternidad = 22,
-			RenunciaConDerecho = 23,
-			RenunciaConPreaviso = 24,
-			RenunciaSinPreaviso = 25
+			Recontratacion = 21
 		}
 
 		public enum TiposHorario

@@ -27,8 +27,6 @@ namespace InfoCheques
             Salario = 2,
             Esapersonas = 3,
             Estandar = 4,
-            Fuente = 5,
-            MENSUAL = 6,
         }
         #endregion
 

@@ -87,10 +87,6 @@ namespace InfoCheques
             Aprobada = 1,
             Anulada = 2,
             Recalcular = 3,
-            Cancelado = 4,
-            Cerrada = 5,
-            Ninguno = 6,
-            PENDIENTE = 7,
             Pagada = 8,
             Pendiente = 9
         }

@@ -1187,8 +1187,6 @@ namespace InfoCheques {
             Todos = -1,
             Activo = 0,
             Inactivo = 1,
-            NADA = 2,
-            Ninguno = 3,
         }
 
         public enum Regiones {
@@ -1201,7 +1199,6 @@ namespace InfoCheques {
             Centro = 6,
             Desconocido = 7,
             Exento = 8,
-            Exportacion = 9,
             GAM = 10,
             General = 11,
             Honduras = 12,
@@ -1220,7 +1217,6 @@ namespace InfoCheques {
             SIN_DEFINIR = 25,
             Sin_Informacion = 26,
             Todos = 27,
-            costaRica = 28,
             cscSJO = 29,
         }
 
@@ -1259,12 +1255,8 @@ namespace InfoCheques {
             Diplomatico = 4,
             MinisterioDeHacienda = 5,
             MinisterioPresidencia = 6,
-            N_D = 7,
-            Ninguna = 8,
             NoAfecto = 9,
             NoAplica = 10,
-            NoDefinido = 11,
-            SinDatos = 12,
         }
 		#endregion
 	}

@@ -20,7 +20,6 @@ namespace InfoCheques
             CANTIDAD = 7,
             Calculado = 8,
             FORMULA = 9,
-            Horas_Extra = 10,
             Ingresos = 11,
             NO_DEFINIDO = 12,
             Otro = 13,

@@ -30,7 +30,7 @@ namespace BLLCheques
             BLLArticulo.InsertarMovimientoArticulo(
                     pInfoActualizacionArticulos.IdEmpresa, //IdEmpresa
                     pInfoActualizacionArticulos.Fecha, //Fecha
-                    clsInfoArticulos.TiposMovimientos.I, //Tipo
+                    clsInfoArticulos.TiposMovimientos.Actualizacion, //Tipo
                     pInfoActualizacionArticulos.IdArticulo, //IdArticulo
                     pInfoActualizacionArticulos.IdActualizacion.ToString(), //Comp_Num
                     InfoArticulo.Existencias, //Existencia Anterior

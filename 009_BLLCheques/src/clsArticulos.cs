@@ -497,7 +497,7 @@ namespace BLLCheques
             oDALArticulos.ModificarArticulos(pInfoArticulos, true);
             oDALArticulos.InsertarMovimientoArticulo(pInfoArticulos.IdEmpresa,
                                                    DateTime.Today,
-                                                   pEsCambioPrecio ? clsInfoArticulos.TiposMovimientos.EntradaPrecioArticulo : clsInfoArticulos.TiposMovimientos.Actualizacion,
+                                                   pEsCambioPrecio ? clsInfoArticulos.TiposMovimientos.CambioPrecio : clsInfoArticulos.TiposMovimientos.Actualizacion,
                                                    pInfoArticulos.IdArticulo,
                                                    "",
                                                    oArticuloActual.Existencias,

@@ -137,7 +137,7 @@ namespace BLLCheques
         public void EliminarAsientos(long pIdAsiento, int pIdEmpresa)
         {
             DALCheques.clsAsientos oAsientos = new DALCheques.clsAsientos();
-            oAsientos.EliminarAsientos(pIdAsiento, pIdEmpresa, clsInfoAsientos.Modulos.Todos, String.Empty);
+            oAsientos.EliminarAsientos(pIdAsiento, pIdEmpresa, clsInfoAsientos.Modulos.Ninguno, String.Empty);
         }
         /// <summary>
         /// Para anular los asientos los asientos
@@ -1059,7 +1059,7 @@ namespace BLLCheques
             DALCheques.clsAsientos oAsientos = new DALCheques.clsAsientos();
             // The fixed start and end dates are meant to cover every date. The same range appears
             // in the other lookups in this class.
-            return oAsientos.CargarAsientos(-1, pIdEmpresa, clsInfoAsientos.Modulos.Todos, string.Empty, DateTime.Parse("1900/01/01"), DateTime.Parse("2200/01/01"));
+            return oAsientos.CargarAsientos(-1, pIdEmpresa, clsInfoAsientos.Modulos.Ninguno, string.Empty, DateTime.Parse("1900/01/01"), DateTime.Parse("2200/01/01"));
         }
         /// <summary>
         /// Cargar todos los asientos y sus detalles y que no esten cerrados (pCierreBorrado == true).
@@ -1077,7 +1077,7 @@ namespace BLLCheques
         public clsInfoAsientos CargarAsiento(long pIdAsiento, int pIdEmpresa)
         {
             DALCheques.clsAsientos oAsientos = new DALCheques.clsAsientos();
-            DataSet vDatos = oAsientos.CargarAsientos(pIdAsiento, pIdEmpresa, clsInfoAsientos.Modulos.Todos, String.Empty, DateTime.Parse("1900/01/01"), DateTime.Parse("2200/01/01"));
+            DataSet vDatos = oAsientos.CargarAsientos(pIdAsiento, pIdEmpresa, clsInfoAsientos.Modulos.Ninguno, String.Empty, DateTime.Parse("1900/01/01"), DateTime.Parse("2200/01/01"));
             // When no entry matches, the result is null, so callers must check for it.
             if (vDatos.Tables[0].Rows.Count > 0)
             {
@@ -1715,7 +1715,7 @@ namespace BLLCheques
         /// <returns></returns>
         public DataSet ReporteAsientos(int pIdEmpresa, long pIdAsiento)
         {
-            return ReporteAsientos(pIdEmpresa,DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), clsInfoAsientos.Estados.Todos, clsInfoAsientos.Modulos.Todos, String.Empty, pIdAsiento, String.Empty);
+            return ReporteAsientos(pIdEmpresa,DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), clsInfoAsientos.Estados.Todos, clsInfoAsientos.Modulos.Ninguno, String.Empty, pIdAsiento, String.Empty);
         }
         /// <summary>
         /// Reportes Visor Cierre Contable

@@ -497,7 +497,7 @@ namespace BLLCheques
                     false,
                     "",
                     false,
-                    clsInfoProveedores.TiposExenciones.Ninguna);
+                    clsInfoProveedores.TiposExenciones.Sujeto);
             objProveedor.InsertarProveedor(infoProveedor);
 
             // Returns the id set on the info object by InsertarProveedor.
@@ -573,7 +573,7 @@ namespace BLLCheques
                     false,
                     "",
                     false,
-                    clsInfoProveedores.TiposExenciones.Ninguna);
+                    clsInfoProveedores.TiposExenciones.Sujeto);
                 objProveedor.InsertarProveedor(infoClienteNuevo);
                 infoProveedor = infoClienteNuevo;
             }
@@ -635,7 +635,7 @@ namespace BLLCheques
                     false,
                     "",
                     false,
-                    clsInfoProveedores.TiposExenciones.Ninguna);
+                    clsInfoProveedores.TiposExenciones.Sujeto);
                 objProveedor.ModificarProveedor(infoClienteNuevo);
             }
 

@@ -22,7 +22,7 @@ namespace BLLCheques
             clsInfoProveedores infoProveedor = new clsInfoProveedores(pInfoClienteCania.Nombre, pCedula, pTelefono, 0, InfoCheques.clsInfoProveedores.TipoProveedor.Distribuidor, pInfoClienteCania.IdEmpresa, 0, 0, 0, false, 0, clsInfoProveedores.Tipos.Nacional, "",
                 "", "", "", "", pSePagaA, pInfoClienteCania.Codigo.ToString(), 0, 1, -1, pInfoClienteCania.IdZona, pInfoClienteCania.FormaPago, pInfoClienteCania.Banco, pInfoClienteCania.CuentaBancaria, "",
                 clsInfoProveedores.Estados.Activo, false, 0, "", null, clsInfoProveedores.Regiones.Nacional, "", "", "", "", -1, Convert.ToDateTime("1990/01/01"), false, 0, 0, false, -1, "", false, -1, clsInfoProveedores.TiposIdentificacion.Indefinido,
-                false, false, "", false, clsInfoProveedores.TiposExenciones.Ninguna, false, false, DateTime.Now);
+                false, false, "", false, clsInfoProveedores.TiposExenciones.Sujeto, false, false, DateTime.Now);
 
             clsProveedores bllProveedor = new clsProveedores();
             bllProveedor.InsertarProveedor(infoProveedor);
@@ -65,7 +65,7 @@ namespace BLLCheques
                 "", "", "", "", pSePagaA, pInfoClienteCania.Codigo.ToString(), 0, 1, -1, pInfoClienteCania.IdZona, 
                 pInfoClienteCania.FormaPago, pInfoClienteCania.Banco, pInfoClienteCania.CuentaBancaria, "",
                 clsInfoProveedores.Estados.Activo, false, 0, "", null, clsInfoProveedores.Regiones.Nacional, "", "", "", "", -1, Convert.ToDateTime("1990/01/01"), false, 0, 0, false, -1, "", false, -1, clsInfoProveedores.TiposIdentificacion.Indefinido,
-                false, false, "", false, clsInfoProveedores.TiposExenciones.Ninguna, false, false, DateTime.Now);
+                false, false, "", false, clsInfoProveedores.TiposExenciones.Sujeto, false, false, DateTime.Now);
             clsProveedores bllProveedor = new clsProveedores();
             bllProveedor.ModificarProveedor(infoProveedor);
 

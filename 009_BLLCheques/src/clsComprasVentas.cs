@@ -560,7 +560,7 @@ namespace BLLCheques
                     }
 
                     // Obtiene los datos del producto//
-                    infoArticulo = objArticulo.CargarArticuloXCodigos(pIdEmpresa, InfoDetalle.CodigoArticulo, InfoCheques.clsInfoArticulos.Tipos.Ninguno, pInfoCompraVenta.IdProveedor,
+                    infoArticulo = objArticulo.CargarArticuloXCodigos(pIdEmpresa, InfoDetalle.CodigoArticulo, InfoCheques.clsInfoArticulos.Tipos.Todos, pInfoCompraVenta.IdProveedor,
                                                                       InfoCheques.clsInfoArticulos.Estados.Inactivo, pInfoCompraVenta.IdTipoPrecio);
                     if (infoArticulo != null)
                     {

@@ -54,7 +54,7 @@ namespace BLLCheques
 
                         // One detail line per invoice: quantity 1 at the row's Monto, tagged with
                         // the period name as its description.
-                        clsInfoComprasVentasDetalle infoDetalle = new clsInfoComprasVentasDetalle(1, -1, pIdEmpresa, long.Parse(drRow["IdArticulo"].ToString()), 1, 0, dMontoMensual, dMontoMensual, 0, 0, clase, 0, false, "PERIODO " + pNombrePeriodo, 0, 0, 1, "", "", null, null, clsInfoComprasVentasDetalle.Estados.Confirmado, true, 0, 0, "", 0, -1, 0, 0, clsInfoComprasVentasImpuestos.TiposProductos.Bien, clsInfoArticulos.TiposUsados.Ninguno, -1, "", false);
+                        clsInfoComprasVentasDetalle infoDetalle = new clsInfoComprasVentasDetalle(1, -1, pIdEmpresa, long.Parse(drRow["IdArticulo"].ToString()), 1, 0, dMontoMensual, dMontoMensual, 0, 0, clase, 0, false, "PERIODO " + pNombrePeriodo, 0, 0, 1, "", "", null, null, clsInfoComprasVentasDetalle.Estados.Confirmado, true, 0, 0, "", 0, -1, 0, 0, clsInfoComprasVentasImpuestos.TiposProductos.Bien, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
                         arlDetalle.Add(infoDetalle);
 
                         // Exchange rate is 1 when the row's currency matches the company's local

@@ -102,7 +102,7 @@ namespace BLLCheques
                 // The log entry records the declaration id and the period start date as text. It
                 // is written last, so it exists only when everything before it succeeded.
                 objBitacoraMovimientos.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(pInfoD104Declaracion.IdEmpresa, pUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Agregar,
-                    clsInfoBitacoraMovimientos.Modulos.Renta, pInfoD104Declaracion.IdDeclaracion.ToString(), pInfoD104Declaracion.FechaInicio.ToString()));
+                    clsInfoBitacoraMovimientos.Modulos.D104, pInfoD104Declaracion.IdDeclaracion.ToString(), pInfoD104Declaracion.FechaInicio.ToString()));
 
                 // Commit happens only after every step has passed. Any exception above goes to the
                 // catch block instead.

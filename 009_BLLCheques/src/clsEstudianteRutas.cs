@@ -29,7 +29,7 @@ namespace BLLCheques
              pInfoEstudianteRutas.Precio1,
              clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.S, 1.0,
              "Spe", false, 0, myClsInfoEmpresa.MonedaLocal,
-             clsInfoArticulos.TiposUsados.Ninguno, -1, "");
+             clsInfoArticulos.TiposUsados.Nuevo, -1, "");
 
             new clsArticulos().InsertarArticulos(mInfoArticulo, "", "");
 

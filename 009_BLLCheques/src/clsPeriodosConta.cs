@@ -942,7 +942,7 @@ namespace BLLCheques
             DALCheques.clsPeriodosConta vPeriodosConta = new DALCheques.clsPeriodosConta();
             DataSet vDsRangosImpuesto = vPeriodosConta.CargarConfigImpuestoRenta(pIdEmpresa, vDrPeriodo.IdPeriodo,
                                                                                  clsInfoPeriodosConta.
-                                                                                     TiposImpuestoRenta.Fuente);
+                                                                                     TiposImpuestoRenta.Salario);
             double vCreditosFamiliares = (pCreditoFamiliar ? vDrPeriodo.MontoXConyugue : 0) + pCantHijos*
                                                                                               vDrPeriodo.MontoXHijo;
             ArrayList vArrLimitesAcumulados = new ArrayList();

@@ -576,8 +576,8 @@ namespace BLLCheques
 
 
                 if (linfoEmpl.FechaIngreso >= pFechaInicio && linfoEmpl.FechaIngreso <= pFechaFin &&
-                               ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.RenunciaSinPreaviso || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.RenunciaConPreaviso
-                               || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.RenunciaConDerecho || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.DespedidoConResponsabilidad
+                               ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.Renuncia || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.Renuncia
+                               || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.Renuncia || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.DespedidoConResponsabilidad
                                || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.DespedidoSinResponsabilidad) || !linfoEmpl.Activo))
                     lObservacion = "Entró y salió en el mes";
                 else if (linfoEmpl.FechaIngreso >= pFechaInicio && linfoEmpl.FechaIngreso <= pFechaFin && linfoEmpl.Activo)
@@ -588,12 +588,12 @@ namespace BLLCheques
                     lObservacion = "Incapacitado por INS";
                 else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.LicenciaMaternidad))
                     lObservacion = "Licencia por maternidad";
-                else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.LicenciaSinSalarioMaternidad))
+                else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.LicenciaSinSalario))
                     lObservacion = "Licencia sin salario";
                 else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.LicenciaPaternidad))
                     lObservacion = "Licencia por paternidad";
-                else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.RenunciaSinPreaviso || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.RenunciaConPreaviso
-                               || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.RenunciaConDerecho || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.DespedidoConResponsabilidad
+                else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.Renuncia || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.Renuncia
+                               || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.Renuncia || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.DespedidoConResponsabilidad
                                || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.DespedidoSinResponsabilidad) || !linfoEmpl.Activo)
                     lObservacion = "Salió en el mes";
 
@@ -649,8 +649,8 @@ namespace BLLCheques
                 lObservacion = "";
 
                 if (linfoEmpl.FechaIngreso >= pFechaInicio && linfoEmpl.FechaIngreso <= pFechaFin &&
-                               ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.RenunciaSinPreaviso || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.RenunciaConPreaviso
-                               || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.RenunciaConDerecho || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.DespedidoConResponsabilidad
+                               ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.Renuncia || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.Renuncia
+                               || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.Renuncia || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.DespedidoConResponsabilidad
                                || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.DespedidoSinResponsabilidad) || !linfoEmpl.Activo))
                     lObservacion = "Entró y salió en el mes";
                 else if (linfoEmpl.FechaIngreso >= pFechaInicio && linfoEmpl.FechaIngreso <= pFechaFin && linfoEmpl.Activo)
@@ -661,12 +661,12 @@ namespace BLLCheques
                     lObservacion = "Incapacitado por INS";
                 else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.LicenciaMaternidad))
                     lObservacion = "Licencia por maternidad";
-                else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.LicenciaSinSalarioMaternidad))
+                else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.LicenciaSinSalario))
                     lObservacion = "Licencia sin salario";
                 else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.LicenciaPaternidad))
                     lObservacion = "Licencia por paternidad";
-                else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.RenunciaSinPreaviso || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.RenunciaConPreaviso
-                               || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.RenunciaConDerecho || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.DespedidoConResponsabilidad
+                else if ((linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.Renuncia || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.Renuncia
+                               || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.Renuncia || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.DespedidoConResponsabilidad
                                || linfoEmpl.Estado == InfoCheques.clsInfoEmpleados.Estados.DespedidoSinResponsabilidad) || !linfoEmpl.Activo)
                     lObservacion = "Salió en el mes";
 

@@ -115,7 +115,7 @@ namespace BLLCheques
                     else
                     {
                         infoArticulo = cArticulos.CargarArticuloXCodigo(pIdEmpresa, dr["CodigoExcel"].ToString(),
-                            InfoCheques.clsInfoArticulos.Tipos.ProductoTerminado, clsInfoArticulos.Estados.Ninguno);
+                            InfoCheques.clsInfoArticulos.Tipos.ProductoTerminado, clsInfoArticulos.Estados.Todos);
                         if (infoArticulo != null)
                         {
                             // Writing the found id back into the row matters: the price and

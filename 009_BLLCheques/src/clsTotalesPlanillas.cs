@@ -575,7 +575,7 @@ namespace BLLCheques
             // ones, and PENDIENTE otherwise. For example, 3 chosen out of 5 pending gives
             // INACTIVA. The nested assignment sets Estado before the outer assignment sets it
             // again to the same value.
-            _InfoPlanilla.Estado = Convert.ToInt64(_ListaIdEmpleados.Count) != pCantidadPendientes ? clsInfoPlanillas.Estados.PENDIENTE : _InfoPlanilla.Estado = clsInfoPlanillas.Estados.PENDIENTE;
+            _InfoPlanilla.Estado = Convert.ToInt64(_ListaIdEmpleados.Count) != pCantidadPendientes ? clsInfoPlanillas.Estados.Pendiente : _InfoPlanilla.Estado = clsInfoPlanillas.Estados.Pendiente;
 
             clsIncapacidad _BLIncapacidad = new clsIncapacidad();
             _BLIncapacidad.RegistrarIncapacidades(pIdEmpresa, _InfoPlanilla, _InfoTipoPlanilla, pHtIdEmpleadosAplicar, pListaIdEmpleados);
@@ -1210,7 +1210,7 @@ namespace BLLCheques
                 // like the other totals.
                 if (pInfoEmpleado.CodigoMoneda != _InfoEmpresa.MonedaLocal)
                     _BaseMensual = _BaseMensual * pTipoCambio;
-                _RetencionFraccionada = (double)_BLPeriodoConta.ValorImpuestoSalario(pIdEmpresa, pInfoPlanilla.Fecha, clsInfoPeriodosConta.TiposImpuestoRenta.MENSUAL, _BaseMensual, pInfoEmpleado.NumHijos, pInfoEmpleado.EstadoCivil);
+                _RetencionFraccionada = (double)_BLPeriodoConta.ValorImpuestoSalario(pIdEmpresa, pInfoPlanilla.Fecha, clsInfoPeriodosConta.TiposImpuestoRenta.Salario, _BaseMensual, pInfoEmpleado.NumHijos, pInfoEmpleado.EstadoCivil);
 
                 if (pInfoEmpleado.CodigoMoneda != _InfoEmpresa.MonedaLocal)
                 {
@@ -1244,7 +1244,7 @@ namespace BLLCheques
                 if (pInfoEmpleado.CodigoMoneda != _InfoEmpresa.MonedaLocal)
                     _Bruto = _Bruto * pTipoCambio;
                 _BaseMensualAcum = _BaseMensualAcum + _Bruto;
-                _Retencion = (double)_BLPeriodoConta.ValorImpuestoSalario(pIdEmpresa, pInfoPlanilla.Fecha, clsInfoPeriodosConta.TiposImpuestoRenta.MENSUAL, (double)_BaseMensualAcum, pInfoEmpleado.NumHijos, pInfoEmpleado.EstadoCivil);
+                _Retencion = (double)_BLPeriodoConta.ValorImpuestoSalario(pIdEmpresa, pInfoPlanilla.Fecha, clsInfoPeriodosConta.TiposImpuestoRenta.Salario, (double)_BaseMensualAcum, pInfoEmpleado.NumHijos, pInfoEmpleado.EstadoCivil);
 
                 if (pInfoEmpleado.CodigoMoneda != _InfoEmpresa.MonedaLocal)
                 {

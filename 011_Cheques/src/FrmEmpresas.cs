@@ -629,14 +629,14 @@ namespace Cheques
 					    //Campo Fecha
 					    dr.Cells["Valor"].EditorComponent = this.dtpFecha;
                         break;
-                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Porcentaje: // Porcentajes
+                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Double: // Porcentajes
 					    //Campo Doble
 					    dr.Cells["Valor"].EditorComponent = txtDouble;
                         break;
-                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Basico: //Numericos
+                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Entero: //Numericos
 					    dr.Cells["Valor"].EditorComponent = txtEntero;
                         break;
-                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Entero_LargoConDecimales: //Enteros
+                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.EnteroLargo: //Enteros
                         dr.Cells["Valor"].EditorComponent = txtEntero;
                         break;
                     case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.CuentaContable:
@@ -655,7 +655,7 @@ namespace Cheques
 					    dr.Cells["Valor"].Style = ColumnStyle.EditButton;
 					    dr.Cells["Valor"].Activation = Activation.NoEdit;
                         break;
-                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.ComboBox: //Listado de Valores
+                    case InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.ValoresRedondeo: //Listado de Valores
                         dr.Cells["Valor"].Style = ColumnStyle.DropDownList;
                         // Every ComboBox-type setting uses the rounding value list.
                         dr.Cells["Valor"].ValueList = dgDatos.DisplayLayout.ValueLists["ValoresRedondeo"];
@@ -712,10 +712,10 @@ namespace Cheques
 					else if (dr["Valor"].ToString() == "False")
 						dr["Valor"] = "N";
 
-					if (int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Basico ||
-						int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Entero_LargoConDecimales)
+					if (int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Entero ||
+						int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.EnteroLargo)
 						dr["Valor"] = clsUtilidades.ValorCeldaInt(dr["Valor"].ToString());
-					if (int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Porcentaje)
+					if (int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Double)
 						dr["Valor"] = clsUtilidades.ValorCelda(dr["Valor"].ToString());
                     // The grid shows the condition's description, so it is mapped back to its code
                     // before saving. An unmatched value falls back to "1".
@@ -1149,12 +1149,12 @@ namespace Cheques
                 else if (dr["Valor"].ToString() == "False")
                     dr["Valor"] = "N";
 
-                if (int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Basico ||
-                    int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Entero_LargoConDecimales)
+                if (int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Entero ||
+                    int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.EnteroLargo)
                 {
                     dr["Valor"] = clsUtilidades.ValorCeldaInt(dr["Valor"].ToString());
                 }
-                if (int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Porcentaje)
+                if (int.Parse(dr["TipoDato"].ToString()) == (int)InfoCheques.clsInfoConfiguracionesParametros.TiposDatos.Double)
                 {
                     dr["Valor"] = clsUtilidades.ValorCelda(dr["Valor"].ToString());
                 }

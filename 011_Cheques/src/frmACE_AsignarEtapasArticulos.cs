@@ -351,7 +351,7 @@ namespace Cheques
                 Cheques.frmBusqueda f = new Cheques.frmBusqueda(
                                                         "Artículos",
                                                         new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activo, -1,
-                                                            InfoCheques.clsInfoArticulos.Tipos.Ninguno,
+                                                            InfoCheques.clsInfoArticulos.Tipos.Todos,
                                                             pCelda.Row.Cells["Codigo"].Text,
                                                             pCelda.Row.Cells["Descripcion"].Text,
                                                             -1));
@@ -413,14 +413,14 @@ namespace Cheques
                                             new BLLCheques.clsArticulos().BusquedaArticulos(
                                             GIdEmpresa,
                                             InfoCheques.clsInfoArticulos.Estados.Activo, -1,
-                                            InfoCheques.clsInfoArticulos.Tipos.Ninguno,
+                                            InfoCheques.clsInfoArticulos.Tipos.Todos,
                                             sCodigo, sDescripcion, -1));
                 f.PalabraBusqueda = string.Empty;
             }
             else
             {
                 f = new Cheques.frmBusqueda("Artículos",
-                                            new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activo, -1, InfoCheques.clsInfoArticulos.Tipos.Ninguno, "", "", -1));
+                                            new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activo, -1, InfoCheques.clsInfoArticulos.Tipos.Todos, "", "", -1));
                 f.PalabraBusqueda = pCelda.Row.Cells["Codigo"].Text;
             }
             f.ActiveCellIndex = lIndexColumna;
@@ -481,7 +481,7 @@ namespace Cheques
                 if (e.Cell.Value.ToString().IndexOf("@") == 0)
                     vInfoArt = ObjArticulos.CargarArticuloSinFoto(clsDatosGlobales.GInfoEmpresa.IdEmpresa, long.Parse(e.Cell.Value.ToString().Substring(1)));
                 else
-                    vInfoArt = ObjArticulos.CargarArticuloXCodigos(GIdEmpresa, e.Cell.Value.ToString(), clsDatosGlobales.GConf, -1, InfoCheques.clsInfoArticulos.Estados.Activo, -1, InfoCheques.clsInfoArticulos.Tipos.Ninguno);
+                    vInfoArt = ObjArticulos.CargarArticuloXCodigos(GIdEmpresa, e.Cell.Value.ToString(), clsDatosGlobales.GConf, -1, InfoCheques.clsInfoArticulos.Estados.Activo, -1, InfoCheques.clsInfoArticulos.Tipos.Todos);
                 if (vInfoArt != null)
                 {
                     // Set before the duplicate check and the cell writes, and cleared on every

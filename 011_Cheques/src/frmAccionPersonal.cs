@@ -248,7 +248,7 @@ namespace Cheques
                 {
                     txtMonto.Value = _InfoAccionPersonal.MontoAumento;
                 }
-                else if (_InfoAccionPersonal.Tipo == clsInfoAccionPersonal.Tipos.Departamento)
+                else if (_InfoAccionPersonal.Tipo == clsInfoAccionPersonal.Tipos.Traslado)
                 {
                     cboDepartamentos.Value = _InfoAccionPersonal.CodigoDepartNuevo;
                 }

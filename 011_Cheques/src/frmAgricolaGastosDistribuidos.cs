@@ -366,7 +366,7 @@ namespace Cheques
                 -1,
                 0,
                 false,
-                InfoCheques.clsInfoProveedores.Regiones.costaRica,
+                InfoCheques.clsInfoProveedores.Regiones.Nacional,
                 false,
                 0);
 
@@ -456,7 +456,7 @@ namespace Cheques
                                 -1,
                                 0,
                                 false,
-                                InfoCheques.clsInfoProveedores.Regiones.costaRica,//por defecto Costa Rica
+                                InfoCheques.clsInfoProveedores.Regiones.Nacional,//por defecto Costa Rica
                                 false,//por defecto se asume que NO traslada costos generales
                                 clsDatosGlobales.GNumCaja);
 

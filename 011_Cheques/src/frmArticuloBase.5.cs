@@ -210,7 +210,7 @@ namespace Cheques {
             }
             try {
                 BLLCheques.clsArticulos ClsArticulos = new BLLCheques.clsArticulos();
-                InfoCheques.clsInfoArticulos xInfoArticulos = ClsArticulos.CargarArticuloXCodigos(GIdEmpresa, txtCodigo.Text, InfoCheques.clsInfoArticulos.Tipos.Responsabilidad, InfoCheques.clsInfoArticulos.Estados.Ninguno);
+                InfoCheques.clsInfoArticulos xInfoArticulos = ClsArticulos.CargarArticuloXCodigos(GIdEmpresa, txtCodigo.Text, InfoCheques.clsInfoArticulos.Tipos.Responsabilidad, InfoCheques.clsInfoArticulos.Estados.Todos);
                 if (xInfoArticulos != null)
                 {
                     CargarArticulo(xInfoArticulos.IdArticulo);
@@ -421,7 +421,7 @@ namespace Cheques {
 
         private void dgDatosProveedores_ClickCellButton(object sender, CellEventArgs e) {
             try {
-                frmBusqueda MiForm = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(0, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Ninguno));
+                frmBusqueda MiForm = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(0, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Todos));
                 MiForm.Tag = this;
                 MiForm.ShowDialog();
                 if (MiForm.FilaSeleccionada != null) {

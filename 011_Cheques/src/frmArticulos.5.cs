@@ -137,7 +137,7 @@ namespace Cheques
 
             BLLCheques.clsBitacoraMovimientos bBitacora = new clsBitacoraMovimientos();
             // The creation is logged even when no branch dialog was shown.
-            bBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Agregar, clsInfoBitacoraMovimientos.Modulos.Inventarios, _InfoArticulo.IdArticulo.ToString(), _InfoArticulo.Descripcion));
+            bBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Agregar, clsInfoBitacoraMovimientos.Modulos.Articulos, _InfoArticulo.IdArticulo.ToString(), _InfoArticulo.Descripcion));
 
             // Branch stock synchronization needs both the configuration flag and the company
             // having branches.
@@ -157,7 +157,7 @@ namespace Cheques
             bArticulo.EliminarArticulosTrans(_InfoArticulo.IdArticulo, GIdEmpresa);
 
             BLLCheques.clsBitacoraMovimientos bBitacora = new clsBitacoraMovimientos();
-            bBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Eliminar, clsInfoBitacoraMovimientos.Modulos.Inventarios, _InfoArticulo.IdArticulo.ToString(), _InfoArticulo.Descripcion));
+            bBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Eliminar, clsInfoBitacoraMovimientos.Modulos.Articulos, _InfoArticulo.IdArticulo.ToString(), _InfoArticulo.Descripcion));
 
         }
 
@@ -315,7 +315,7 @@ namespace Cheques
             ModificarArticulo();
 
             BLLCheques.clsBitacoraMovimientos bBitacora = new clsBitacoraMovimientos();
-            bBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Modificar, clsInfoBitacoraMovimientos.Modulos.Inventarios, _InfoArticulo.IdArticulo.ToString(), _InfoArticulo.Descripcion));
+            bBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Modificar, clsInfoBitacoraMovimientos.Modulos.Articulos, _InfoArticulo.IdArticulo.ToString(), _InfoArticulo.Descripcion));
 
         }
     }

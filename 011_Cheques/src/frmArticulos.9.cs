@@ -129,7 +129,7 @@ namespace Cheques
             {
                 // For this condition the VAT factor is hidden and set back to its first row, so no
                 // factor from an earlier choice stays with the item.
-                case clsInfoArticulos.TiposUsados.NuevoUsado:
+                case clsInfoArticulos.TiposUsados.Nuevo:
                     lblFactorIVA.Visible = cboFactorIVA.Visible = false;
                     cboFactorIVA.SelectedRow = cboFactorIVA.Rows[0];
                     cboImpuesto.Enabled = true;

@@ -174,7 +174,7 @@ namespace Cheques
                  false, false, 0, 0, 0, 0, this.txtUbicacion.Text, String.Empty, InfoCheques.clsInfoArticulos.Tipos.General, string.Empty, InfoCheques.clsInfoEmpleados.Generos.Masculino,
                  false, 0, _IdProveedor, DateTime.Parse(dtpFechaUltima.Value.ToString()), -1, DateTime.Parse("1990/01/01"), 0, 0, 0, false, 0, 0, 1,
                  0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, string.Empty, string.Empty, 1, 0, 0, false, -1, 0, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, DateTime.Parse("1990/01/01"), 0, double.Parse(txtCosto.Value.ToString()),
-                 double.Parse(txtCosto.Value.ToString()), string.Empty, false, InfoCheques.clsInfoArticulos.TiposUsados.No, -1, false, string.Empty, DateTime.Parse("1990/01/01"), double.Parse(txtCosto.Value.ToString()), -1, string.Empty, 0, 1, 0, false, false );
+                 double.Parse(txtCosto.Value.ToString()), string.Empty, false, InfoCheques.clsInfoArticulos.TiposUsados.Nuevo, -1, false, string.Empty, DateTime.Parse("1990/01/01"), double.Parse(txtCosto.Value.ToString()), -1, string.Empty, 0, 1, 0, false, false );
 
             objArticulo.InsertarArticulos(_InfoArticulo, _UsuarioFirma, _JustificacionFirma);
 
@@ -201,7 +201,7 @@ namespace Cheques
                  false, false, 0, 0, 0, 0, this.txtUbicacion.Text, String.Empty, InfoCheques.clsInfoArticulos.Tipos.General, string.Empty, InfoCheques.clsInfoEmpleados.Generos.Masculino,
                  false, 0, _IdProveedor, DateTime.Parse(dtpFechaUltima.Value.ToString()), -1, DateTime.Parse("1990/01/01"), 0, 0, 0, false, 0, 0, 0, 1,
                  0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, string.Empty, string.Empty, 1, 0, 0, false, -1, 0, 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, DateTime.Parse("1990/01/01"), 0, double.Parse(txtCosto.Value.ToString()),
-                 double.Parse(txtCosto.Value.ToString()), string.Empty, false, InfoCheques.clsInfoArticulos.TiposUsados.No, -1, false, double.Parse(txtCosto.Value.ToString()), -1, string.Empty, 0, string.Empty, DateTime.Parse("1990/01/01"), 1, 0, false, false);
+                 double.Parse(txtCosto.Value.ToString()), string.Empty, false, InfoCheques.clsInfoArticulos.TiposUsados.Nuevo, -1, false, double.Parse(txtCosto.Value.ToString()), -1, string.Empty, 0, string.Empty, DateTime.Parse("1990/01/01"), 1, 0, false, false);
 
             objArticulo.ModificarArticulos(_InfoArticulo, _UsuarioFirma, _JustificacionFirma, false);
 
@@ -315,7 +315,7 @@ namespace Cheques
         {
             clsUtilidades.ControlNormal(txtCodigo);
             BLLCheques.clsArticulos objArticulo = new BLLCheques.clsArticulos();
-            InfoCheques.clsInfoArticulos infoArticulo = objArticulo.CargarArticuloXCodigo(GIdEmpresa, txtCodigo.Text, InfoCheques.clsInfoArticulos.Tipos.General, InfoCheques.clsInfoArticulos.Estados.Ninguno);
+            InfoCheques.clsInfoArticulos infoArticulo = objArticulo.CargarArticuloXCodigo(GIdEmpresa, txtCodigo.Text, InfoCheques.clsInfoArticulos.Tipos.General, InfoCheques.clsInfoArticulos.Estados.Todos);
             if (infoArticulo != null)
             {
                 frmMensajes mensaje = new frmMensajes("El Código ya Existe.", "Código", frmMensajes.eMensajesTipo.Informacion);
@@ -394,7 +394,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda busqueda = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Ninguno));
+                frmBusqueda busqueda = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Todos));
                 busqueda.ShowDialog();
                 if (busqueda.FilaSeleccionada != null)
                 {

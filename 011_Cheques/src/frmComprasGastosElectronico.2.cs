@@ -149,7 +149,7 @@ namespace Cheques
                     double.Parse(txtCreditoActual.Value.ToString()), false, 0, (clsInfoProveedores.Tipos) int.Parse(cboTipo.Value.ToString()), _Contacto, "", txtCorreoEmisor.Text, txtDireccionEmisor.Text, "",
                     -1, _Codigo, 0, int.Parse(cboCategoria.Value.ToString()), -1, 0, clsInfoCheque.Tipos.Nacional, "1", "", "", clsInfoProveedores.Estados.Activo, false, 0, "", null,
                     clsInfoProveedores.Regiones.Ninguna, "" , cuentaActCont , "", "", -1, DateTime.Today,false,0 ,0, false, int.Parse(txtUbicacionEmisor.Tag.ToString()), "",false, -1,
-                        (clsInfoProveedores.TiposIdentificacion)int.Parse(cboTipoIdentificacion.Value.ToString()), false, false, "", false, clsInfoProveedores.TiposExenciones.Ninguna,false, false,DateTime.Now);
+                        (clsInfoProveedores.TiposIdentificacion)int.Parse(cboTipoIdentificacion.Value.ToString()), false, false, "", false, clsInfoProveedores.TiposExenciones.Sujeto,false, false,DateTime.Now);
 
 
                     objProveedor.InsertarProveedor(_InfoProveedor);

@@ -75,7 +75,7 @@ namespace Cheques
                         // The lookup passes -2 as the supplier. The code path below passes the
                         // current supplier or -2.
                         InfoArticulo = articulo.CargarArticuloXCodigos(GIdEmpresa, dtsInventario.Tables[0].Rows[0]["Codigo"].ToString(),
-                        clsDatosGlobales.GConf, -2, InfoCheques.clsInfoArticulos.Estados.Ninguno, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos);
+                        clsDatosGlobales.GConf, -2, InfoCheques.clsInfoArticulos.Estados.Todos, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos);
 
                         if (InfoArticulo != null)
                         {
@@ -456,7 +456,7 @@ namespace Cheques
                                 }
                                 else if (Msj.Presionado == frmMensajes.eMensajesBoton.No)
                                 {
-                                    frmBusqueda Frm = new frmBusqueda("Artículos", new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Ninguno, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos, e.Cell.Row.Cells["Codigo"].Text, string.Empty, (_InfoClienteProveedor != null) ? _InfoClienteProveedor.IdProveedor : -1, (GInventarioLotes && ((_CargaSolicitudFacturacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TRANSFERENCIAAOTROSCENTROS) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)), _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ? 1 : 0, ""));
+                                    frmBusqueda Frm = new frmBusqueda("Artículos", new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Todos, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos, e.Cell.Row.Cells["Codigo"].Text, string.Empty, (_InfoClienteProveedor != null) ? _InfoClienteProveedor.IdProveedor : -1, (GInventarioLotes && ((_CargaSolicitudFacturacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TRANSFERENCIAAOTROSCENTROS) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)), _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ? 1 : 0, ""));
                                     Frm.ActiveCellIndex = 2;
                                     Frm.ShowDialog();
                                     if (Frm.FilaSeleccionada != null)
@@ -465,7 +465,7 @@ namespace Cheques
                                         // chosen article, then reloads by that code.
                                         // txtProveedor.Tag must hold the supplier id.
                                         articulo.InsertarProveedores(long.Parse(Frm.FilaSeleccionada["_Codigo"].ToString()), long.Parse(txtProveedor.Tag.ToString()), e.Cell.Text, GIdEmpresa);
-                                        InfoArticulo = articulo.CargarArticuloXCodigos(GIdEmpresa, e.Cell.Text, (_InfoClienteProveedor != null) ? _InfoClienteProveedor.IdProveedor : -2, InfoCheques.clsInfoArticulos.Estados.Ninguno, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos);
+                                        InfoArticulo = articulo.CargarArticuloXCodigos(GIdEmpresa, e.Cell.Text, (_InfoClienteProveedor != null) ? _InfoClienteProveedor.IdProveedor : -2, InfoCheques.clsInfoArticulos.Estados.Todos, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos);
 
                                         // If the reload returns null, the row keeps its earlier
                                         // values and is not cleared.

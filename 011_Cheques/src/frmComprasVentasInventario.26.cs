@@ -200,7 +200,7 @@ namespace Cheques
             dbrtDatos["TipoUsado"] = pInfoArticulo.TipoUsado;
             dbrtDatos["FactorIVA"] = 0;
 
-            if (pInfoArticulo.TipoUsado != InfoCheques.clsInfoArticulos.TiposUsados.SinDefinir)
+            if (pInfoArticulo.TipoUsado != InfoCheques.clsInfoArticulos.TiposUsados.Nuevo)
             {
                 dbrtDatos["FactorIVA"] = new BLLCheques.clsArticulos().CargarFactorIVAXTipoUsado(pInfoArticulo.IdTipoUsado);
             }
@@ -495,7 +495,7 @@ namespace Cheques
                         dtDr["FactorIVA"] = 0;
 
 
-                        if (infoArt.TipoUsado != InfoCheques.clsInfoArticulos.TiposUsados.SinDefinir)
+                        if (infoArt.TipoUsado != InfoCheques.clsInfoArticulos.TiposUsados.Nuevo)
                         {
                             dtDr["FactorIVA"] = new BLLCheques.clsArticulos().CargarFactorIVAXTipoUsado(infoArt.IdTipoUsado);
                         }

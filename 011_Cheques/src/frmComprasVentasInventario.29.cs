@@ -373,7 +373,7 @@ namespace Cheques
             lUGRow.Cells["FactorIVA"].Value = 0;
             // FactorIVA stays 0 unless the article has a used-goods type, in which case the factor
             // is loaded for that type.
-            if (pInfoArticulo.TipoUsado != clsInfoArticulos.TiposUsados.Ninguno)
+            if (pInfoArticulo.TipoUsado != clsInfoArticulos.TiposUsados.Nuevo)
                 lUGRow.Cells["FactorIVA"].Value = new clsArticulos().CargarFactorIVAXTipoUsado(pInfoArticulo.IdTipoUsado);
             lUGRow.Cells["CodigoCABYS"].Value = pInfoArticulo.CodigoCABYS;
             lUGRow.Cells["Exonerado"].Value = false;

@@ -90,7 +90,7 @@ namespace Cheques
                                                                                             clsDatosGlobales.GIdEmpresa, 0, 0, 0, false, 0, 0, "", "", frmBusqueda.FilaSeleccionada["_Correo"].ToString(), frmBusqueda.FilaSeleccionada["_Direccion"].ToString(), "", -1, "", 0, -1, -1, -1, clsInfoCheque.Tipos.NORMAL,
                                                                                             "", "", "", clsInfoProveedores.Estados.Activo, false, 0, frmBusqueda.FilaSeleccionada["_CodigoBarra"].ToString(), null, clsInfoProveedores.Regiones.Normal, "",
                                                                                             "", "", "", -1, DateTime.Parse("1990/01/01"), false, 0, 0, false, -1, "", false, -1, clsInfoProveedores.TiposIdentificacion.Indefinido,
-                                                                                            false,false,"",false,clsInfoProveedores.TiposExenciones.N_D,false,false, DateTime.Now);
+                                                                                            false,false,"",false,clsInfoProveedores.TiposExenciones.Sujeto,false,false, DateTime.Now);
 
                             objProveedores.InsertarProveedor(objInfoProveedores);
                         }

@@ -118,7 +118,7 @@ namespace Cheques
                     dr.Cells["Valor"].EditorComponent = dtpFecha;
                 break;
 
-                case clsInfoConfiguracionesParametros.TiposDatos.Decimal:
+                case clsInfoConfiguracionesParametros.TiposDatos.Double:
                     // Shared double editor, limited to -999,999,999.99 through 999,999,999.99.
                     dr.Cells["Valor"].EditorComponent = txtDouble;
                 break;
@@ -127,8 +127,8 @@ namespace Cheques
                     dr.Cells["Valor"].EditorComponent = txtEntero;
                 break;
 
-                // Int1 shares the integer editor, limited to ±999,999,999.
-                case clsInfoConfiguracionesParametros.TiposDatos.Int1:
+                // EnteroLargo shares the integer editor, limited to ±999,999,999.
+                case clsInfoConfiguracionesParametros.TiposDatos.EnteroLargo:
                     dr.Cells["Valor"].EditorComponent = txtEntero;
                 break;
 

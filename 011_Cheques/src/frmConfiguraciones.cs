@@ -150,12 +150,12 @@ namespace Cheques
                 //'Y al guardar eso se convierte a texto y se pierde la conversion del grid. 
                 //'Así me aseguro que obtenga el valor que esta allí en el grid
 
-                else if (int.Parse(row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Entero || int.Parse(row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Porcentaje)
+                else if (int.Parse(row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Entero || int.Parse(row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.EnteroLargo)
                 {
                     row.Cells["Valor"].Value = clsUtilidades.ValorCeldaInt(row.Cells["Valor"].Text);
                 }
 
-                if (int.Parse(row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Decimal)
+                if (int.Parse(row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Double)
                 {
                     row.Cells["Valor"].Value = clsUtilidades.ValorCelda(row.Cells["Valor"].Text);
                 }
@@ -278,13 +278,13 @@ namespace Cheques
                 case clsInfoConfiguracionesParametros.TiposDatos.Date:
                     dr.Cells["Valor"].EditorComponent = dtpFecha;
                     break;
-                case clsInfoConfiguracionesParametros.TiposDatos.Decimal:
+                case clsInfoConfiguracionesParametros.TiposDatos.Double:
                     dr.Cells["Valor"].EditorComponent = txtDouble;
                     break;
                 case clsInfoConfiguracionesParametros.TiposDatos.Entero:
                     dr.Cells["Valor"].EditorComponent = txtEntero;
                     break;
-                case clsInfoConfiguracionesParametros.TiposDatos.Porcentaje:
+                case clsInfoConfiguracionesParametros.TiposDatos.EnteroLargo:
                     dr.Cells["Valor"].EditorComponent = txtEntero;
                     break;
                 case clsInfoConfiguracionesParametros.TiposDatos.CuentaContable:
@@ -328,11 +328,11 @@ namespace Cheques
                 else if (item["Valor"].ToString() == "False")
                     item["Valor"] = "N";
 
-                if (int.Parse(item["TipoDato"].ToString()) == (int)clsInfoConfiguracionesParametros.TiposDatos.Entero || int.Parse(item["TipoDato"].ToString()) == (int)clsInfoConfiguracionesParametros.TiposDatos.Porcentaje)
+                if (int.Parse(item["TipoDato"].ToString()) == (int)clsInfoConfiguracionesParametros.TiposDatos.Entero || int.Parse(item["TipoDato"].ToString()) == (int)clsInfoConfiguracionesParametros.TiposDatos.EnteroLargo)
                 {
                     item["Valor"] = clsUtilidades.ValorCeldaInt(item["Valor"].ToString());
                 }
-                if (int.Parse(item["TipoDato"].ToString()) == (int)clsInfoConfiguracionesParametros.TiposDatos.Decimal)
+                if (int.Parse(item["TipoDato"].ToString()) == (int)clsInfoConfiguracionesParametros.TiposDatos.Double)
                 {
                     item["Valor"] = clsUtilidades.ValorCelda(item["Valor"].ToString());
                 }

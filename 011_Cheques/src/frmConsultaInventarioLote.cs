@@ -466,7 +466,7 @@ namespace Cheques
                     dtDetalle.Rows.Add(new object[] { fila.Cells["IdArticulo"].Value, "1", info.PrecioVenta, fila.Cells["CodigoMoneda"].Value, info.Impuesto.ToString(),
                                                           "-1", "-1", "-1", info.Costo.ToString(), fila.Cells["Lote"].Value, fila.Cells["Cantidad"].Value });
                     
-                    frmComprasVentasInventario Frm = new frmComprasVentasInventario( InfoCheques.clsInfoComprasVentas.Tipos.Ventas, InfoCheques.clsInfoArticulos.Tipos.Nulo, dtDetalle);
+                    frmComprasVentasInventario Frm = new frmComprasVentasInventario( InfoCheques.clsInfoComprasVentas.Tipos.Ventas, InfoCheques.clsInfoArticulos.Tipos.Todos, dtDetalle);
                     if (Frm.MaximizeBox) Frm.WindowState = FormWindowState.Maximized;
                     Frm.ShowDialog();
                     CargarGrid();

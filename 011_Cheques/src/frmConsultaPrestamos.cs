@@ -138,7 +138,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda f = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor, this.GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Ninguno));
+                frmBusqueda f = new frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor, this.GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Todos));
                 f.ShowDialog();
 
                 if (f.FilaSeleccionada != null)
@@ -184,7 +184,7 @@ namespace Cheques
             {
                 // This is the same supplier search as btnBuscarProveedor_Click but filtered to
                 // TipoProveedor.Cania. It fills the same _IdProveedor field.
-                frmBusqueda f = new frmBusqueda("Clientes de Caña", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteCania, this.GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Ninguno));
+                frmBusqueda f = new frmBusqueda("Clientes de Caña", new BLLCheques.clsProveedores().BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteCania, this.GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Todos));
                 f.ShowDialog();
 
                 if (f.FilaSeleccionada != null)

@@ -1711,8 +1711,8 @@ namespace Cheques
             try
             {
                 frmBusqueda lBusqueda = new frmBusqueda("Insumos",
-                    new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Ninguno,
-                    InfoCheques.clsInfoArticulos.Tipos.Ninguno, "", ""));
+                    new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Todos,
+                    InfoCheques.clsInfoArticulos.Tipos.Todos, "", ""));
                 lBusqueda.ActiveCellIndex = 2;
                 lBusqueda.ShowDialog();
 
@@ -1994,7 +1994,7 @@ namespace Cheques
                 /* No envia el Click.*/
                 if (e.Cell.Text != "")
                 {
-                    InfoCheques.clsInfoArticulos lArticulo = new BLLCheques.clsArticulos().CargarArticuloXCodigo(GIdEmpresa, e.Cell.Text, InfoCheques.clsInfoArticulos.Tipos.Ninguno, InfoCheques.clsInfoArticulos.Estados.Ninguno);
+                    InfoCheques.clsInfoArticulos lArticulo = new BLLCheques.clsArticulos().CargarArticuloXCodigo(GIdEmpresa, e.Cell.Text, InfoCheques.clsInfoArticulos.Tipos.Todos, InfoCheques.clsInfoArticulos.Estados.Todos);
 
                     if (lArticulo == null)
                     {

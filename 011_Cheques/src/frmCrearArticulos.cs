@@ -650,7 +650,7 @@ namespace Cheques
                                                                                                 "", fila.Cells["Nombre2"].Text, int.Parse(fila.Cells["Division"].Text), 0, 0, false, -1, 0, 
                                                                                                 0, clsDatosGlobales.GInfoEmpresa.MonedaLocal, DateTime.Parse("1990/01/01"), 0, 
                                                                                                 clsUtilidades.ValorCelda(fila.Cells["CostoBodega"].Text), clsUtilidades.ValorCelda(fila.Cells["CostoBodega"].Text), 
-                                                                                                "", false, InfoCheques.clsInfoArticulos.TiposUsados.NO_PERTENECE, -1, false, "", 
+                                                                                                "", false, InfoCheques.clsInfoArticulos.TiposUsados.Nuevo, -1, false, "", 
                                                                                                 DateTime.Parse("1990/01/01"), clsUtilidades.ValorCelda(fila.Cells["CostoBodega"].Text), 
                                                                                                 -1, fila.Cells["Cabys"].Text, 0, 1, 0, false, false);
 

@@ -223,7 +223,7 @@ namespace Cheques
                 bllCuentas.EliminarCuenta(dgDatos.Selected.Rows[i].Cells["CodigoCuenta"].Value.ToString(),GIdEmpresa);
                 clsBitacoraMovimientos bllBitacora = new clsBitacoraMovimientos();
                 bllBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now,
-                clsInfoBitacoraMovimientos.Tipos.Eliminación, clsInfoBitacoraMovimientos.Modulos.CuentasContables, dgDatos.Selected.Rows[i].Cells["CodigoCuenta"].Value.ToString(), dgDatos.Selected.Rows[i].Cells["_NombreCuenta"].Value.ToString()));
+                clsInfoBitacoraMovimientos.Tipos.Eliminar, clsInfoBitacoraMovimientos.Modulos.CuentasContables, dgDatos.Selected.Rows[i].Cells["CodigoCuenta"].Value.ToString(), dgDatos.Selected.Rows[i].Cells["_NombreCuenta"].Value.ToString()));
               
             }
         }

@@ -250,7 +250,7 @@ namespace Cheques
 
                             ArrayList varCompraVentaDetalle = new ArrayList();
 
-                            InfoCheques.clsInfoComprasVentasDetalle vInfoVentasDetalle = new InfoCheques.clsInfoComprasVentasDetalle(1, -1, GIdEmpresa, vInfoArticulo.IdArticulo, 1, 0, dMontoNC, dMontoNC, vInfoArticulo.Impuesto, 0, clsInfoComprasVentas.Tipos.NotaDebitoCXC, 0, false, vInfoArticulo.Descripcion, dMontoNC, 0, 1, vInfoArticulo.Presentacion, "", null, null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Ninguno, false, 1, 0, "", 0, -1, 0, dImpuesto, InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Exento, InfoCheques.clsInfoArticulos.TiposUsados.NoUsado, -1, vInfoArticulo.CodigoCABYS,false);
+                            InfoCheques.clsInfoComprasVentasDetalle vInfoVentasDetalle = new InfoCheques.clsInfoComprasVentasDetalle(1, -1, GIdEmpresa, vInfoArticulo.IdArticulo, 1, 0, dMontoNC, dMontoNC, vInfoArticulo.Impuesto, 0, clsInfoComprasVentas.Tipos.NotaDebitoCXC, 0, false, vInfoArticulo.Descripcion, dMontoNC, 0, 1, vInfoArticulo.Presentacion, "", null, null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Ninguno, false, 1, 0, "", 0, -1, 0, dImpuesto, InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Exento, InfoCheques.clsInfoArticulos.TiposUsados.Nuevo, -1, vInfoArticulo.CodigoCABYS,false);
                             varCompraVentaDetalle.Add(vInfoVentasDetalle);
 
                             List<InfoCheques.clsInfoComprasVentasImpuestos> _ListaImpuestosCompVentDet = vBLNotasCreDeb.CargarComprasVentasImpuestos(

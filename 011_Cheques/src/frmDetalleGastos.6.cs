@@ -280,7 +280,7 @@ namespace Cheques
                 oComprasVentas.EliminarComprasVentas(_IdGasto, GIdEmpresa, _Tipo, clsDatosGlobales.GUsuario);
                 //Se coloca en Bitacora
                 clsBitacoraMovimientos oBitacora = new clsBitacoraMovimientos();
-                oBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.ELIMINADO,
+                oBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now, clsInfoBitacoraMovimientos.Tipos.Eliminar,
                                                                                      clsInfoBitacoraMovimientos.Modulos.Gastos, _IdGasto.ToString(), txtNumFactura.Text));
             }
         }

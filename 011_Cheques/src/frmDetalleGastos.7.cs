@@ -458,7 +458,7 @@ namespace Cheques
                                             false, 0, clsInfoProveedores.Tipos.Ninguno, "", "", "", dr.Cells[5].Value.ToString().Trim(), "", -1, cons, 0, 2, -1, -1,
                                             clsInfoCheque.Tipos.Cheque, "1", "", "", clsInfoProveedores.Estados.Activo, false, 0, "", null, clsInfoProveedores.Regiones.Central,
                                             "", "", "", "", -1, DateTime.Parse("1990/01/01"), false, 0, 0, false, -1, "", false, -1, (clsInfoProveedores.TiposIdentificacion)int.Parse(dr.Cells[16].Value.ToString().Trim()), false, false, "", false,
-                                            clsInfoProveedores.TiposExenciones.Ninguna, false, false, DateTime.Now);
+                                            clsInfoProveedores.TiposExenciones.Sujeto, false, false, DateTime.Now);
                                 _bllProv.InsertarProveedor(pProveedor);
                             }
 
@@ -520,7 +520,7 @@ namespace Cheques
                             clsInfoComprasVentasDetalle contenidoDetalleCV = new clsInfoComprasVentasDetalle(conta, -1, GIdEmpresa, clsDatosGlobales.GConf.ArticuloPlanilla, 1, 0,
                                 totalCon - impuestos2.MontoImpuestos, totalCon - impuestos2.MontoImpuestos, impuestos2.Impuesto, 0, pCompra.Tipo, 0, false, new BLLCheques.clsCuentas().CargarCuenta(cuenta, GIdEmpresa).NombreCuenta,
                                 totalCon - impuestos2.MontoImpuestos, 0, 1, "UND", "", null, null, clsInfoComprasVentasDetalle.Estados.Activa, true, 1, 0, "", 0, -1, 0, impuestos2.MontoImpuestos, clsInfoComprasVentasImpuestos.TiposProductos.Servicio,
-                                clsInfoArticulos.TiposUsados.Ninguno, -1, "", false);
+                                clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
 
                             pDetalle.InfoComprasVentasDetalle = contenidoDetalleCV;
 

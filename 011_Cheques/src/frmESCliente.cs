@@ -99,7 +99,7 @@ namespace Cheques
                                                     0, clsInfoProveedores.Tipos.Nacional, "", "", "", txtDireccion.Text, "", -1, txtCodigo.Text, 0, 2, -1, -1, clsInfoCheque.Tipos.Ninguno,
                                                     "", "", "", clsInfoProveedores.Estados.Activo, false, 0, "", null, clsInfoProveedores.Regiones.MinimaSaldo, "", "", "", "", -1,
                                                     DateTime.Parse("1990/01/01"), false, 0, 0, false, -1, "", false, -1, clsInfoProveedores.TiposIdentificacion.Indefinido, false, false, "", false,
-                                                    clsInfoProveedores.TiposExenciones.Ninguna,false,false, DateTime.Now);
+                                                    clsInfoProveedores.TiposExenciones.Sujeto,false,false, DateTime.Now);
 
             // The form closes only after the insert returns; if InsertarProveedor throws, the
             // window stays open with the entered data.

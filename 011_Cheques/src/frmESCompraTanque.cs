@@ -346,7 +346,7 @@ namespace Cheques
             try
             {
                 clsProveedores bll = new clsProveedores();
-                DataSet d = bll.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.Ninguno);
+                DataSet d = bll.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.Todos);
                 frmBusqueda b = new frmBusqueda("Proveedores", d);
                 // The search dialog opens with the cursor on its third column.
                 b.ActiveCellIndex = 2;

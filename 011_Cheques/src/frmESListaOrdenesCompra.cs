@@ -100,7 +100,7 @@ using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
             try
             {
                 BLLCheques.clsProveedores BLLCli = new BLLCheques.clsProveedores();
-                frmBusqueda BusProveedores = new frmBusqueda("Proveedores", BLLCli.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa, clsInfoProveedores.Estados.Ninguno));
+                frmBusqueda BusProveedores = new frmBusqueda("Proveedores", BLLCli.BusquedaProveedores(clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa, clsInfoProveedores.Estados.Todos));
                 BusProveedores.ShowDialog();
                 if (BusProveedores.FilaSeleccionada != null)
                 {

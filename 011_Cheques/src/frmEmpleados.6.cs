@@ -283,7 +283,7 @@ namespace Cheques
                     txtMontoXHora.Value = Math.Round(double.Parse(txtSalarioMensual.Value.ToString()) / 8, 2);
                     lblTipoSalarioFinal.Visible = lblDSalarioFinal.Visible = txtSalarioFinal.Visible = clsDatosGlobales.GConf.HabilitarSalarioFinal;
                     break;
-                case clsInfoEmpleados.TiposPago.Horas:
+                case clsInfoEmpleados.TiposPago.PorHora:
                 case clsInfoEmpleados.TiposPago.HoraPorHora:
                     lblTipoSalario.Text = "Por Hora.";
                     // Hourly pay types already hold an hourly amount, so it is copied unchanged.
@@ -301,7 +301,7 @@ namespace Cheques
                     // The weekly amount is divided by 48 hours, e.g. 96000 / 48 = 2000 per hour.
                     txtMontoXHora.Value = Math.Round(double.Parse(txtSalarioMensual.Value.ToString()) / 48, 2);
                     break;
-                case clsInfoEmpleados.TiposPago.SemanalPorDia:
+                case clsInfoEmpleados.TiposPago.Semanal7dias:
                     lblTipoSalario.Text = "Semanal.";
                     // The weekly amount is spread over 7 days of 8 hours, e.g. 112000 / 7 / 8 =
                     // 2000.
@@ -314,7 +314,7 @@ namespace Cheques
                     // 8 = 2000.
                     txtMontoXHora.Value = Math.Round((double.Parse(txtSalarioMensual.Value.ToString()) / 15) / 8, 2);
                     break;
-                case clsInfoEmpleados.TiposPago.QuincenalPorDia:
+                case clsInfoEmpleados.TiposPago.Quincenal96Horas:
                     lblTipoSalario.Text = "Quincenal.";
                     // Here the fortnightly amount is divided by 96 hours (12 days of 8 hours),
                     // e.g. 192000 / 96 = 2000. This is a different divisor from the Quincenal case
@@ -329,7 +329,7 @@ namespace Cheques
                     // = 2000.
                     txtMontoXHora.Value = Math.Round((double.Parse(txtSalarioMensual.Value.ToString()) / 30) / 8, 2);
                     break;
-                case clsInfoEmpleados.TiposPago.PorSemana:
+                case clsInfoEmpleados.TiposPago.PorCorta:
                     lblTipoSalario.Text = "Por Corta";
                     // PorSemana shows the entered amount unchanged as the hourly amount.
                     txtMontoXHora.Value = txtSalarioMensual.Value;

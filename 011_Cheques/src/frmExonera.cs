@@ -116,7 +116,7 @@ namespace Cheques
                     cboTipoDocumento.Value = _InfoProveedorExonera.TipoDocumento;
                     ValidaFechaVencimiento(_InfoProveedorExonera);
                 }
-                if (_InfoProveedores.Region == clsInfoProveedores.Regiones.Exportacion ||
+                if (_InfoProveedores.Region == clsInfoProveedores.Regiones.Internacional ||
                     (_InfoProveedores.TipoExencion == clsInfoProveedores.TiposExenciones.NoSujetoCCSS ||
                      _InfoProveedores.TipoExencion == clsInfoProveedores.TiposExenciones.NoSujetoMunicipalidades))
                 {
@@ -130,7 +130,7 @@ namespace Cheques
                     {
                         txtPorcentaje.Value = 100;
                     }
-                    lblMensaje.Text = _InfoProveedores.Region == clsInfoProveedores.Regiones.Exportacion ? "EXPORTACION" : _InfoProveedores.TipoExencion == clsInfoProveedores.TiposExenciones.NoSujetoCCSS ? "C.C.S.S" : _InfoProveedores.TipoExencion == clsInfoProveedores.TiposExenciones.NoSujetoMunicipalidades ? "MUNICIPALIDAD" : "";
+                    lblMensaje.Text = _InfoProveedores.Region == clsInfoProveedores.Regiones.Internacional ? "EXPORTACION" : _InfoProveedores.TipoExencion == clsInfoProveedores.TiposExenciones.NoSujetoCCSS ? "C.C.S.S" : _InfoProveedores.TipoExencion == clsInfoProveedores.TiposExenciones.NoSujetoMunicipalidades ? "MUNICIPALIDAD" : "";
                 }
             }
             _InfoComprasVentasExonera = new InfoCheques.clsInfoComprasVentasExonera();
@@ -243,7 +243,7 @@ namespace Cheques
             _PorcExonerado = _AplicaCambiosNuevos ? double.Parse(cboPorcExoneracion.Value.ToString()) : double.Parse(txtPorcentaje.Value.ToString());
 
             if (_InfoProveedores != null &&
-                (_InfoProveedores.Region == clsInfoProveedores.Regiones.Exportacion ||
+                (_InfoProveedores.Region == clsInfoProveedores.Regiones.Internacional ||
                         (_InfoProveedores.TipoExencion == clsInfoProveedores.TiposExenciones.NoSujetoCCSS ||
                         _InfoProveedores.TipoExencion == clsInfoProveedores.TiposExenciones.NoSujetoMunicipalidades)))
             {

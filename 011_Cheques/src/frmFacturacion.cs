@@ -243,7 +243,7 @@ namespace Cheques
                     0, clsUtilidades.ValorCelda(_Fila.Cells["MontoUnitario"].Text), 0, 0, clsUtilidades.ValorCelda(_Fila.Cells["Descuento"].Text), 
                     _Tipo, 0, false, _Fila.Cells["Descripcion"].Text, 0, 0, 1, "", 
                     "", null, null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Activa, true, 0, 0,
-                    "", 0, -1, 0, 0, InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Inventariable, InfoCheques.clsInfoArticulos.TiposUsados.Nada, -1, "", false);
+                    "", 0, -1, 0, 0, InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Inventariable, InfoCheques.clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
                                                            
 
                 lstDetalle.Add(_InfoDetalle);

@@ -386,7 +386,7 @@ namespace Cheques
                                                                                 false,
                                                                                 "",
                                                                                 false,
-                                                                                InfoCheques.clsInfoProveedores.TiposExenciones.SinDatos,
+                                                                                InfoCheques.clsInfoProveedores.TiposExenciones.Sujeto,
                                                                                 false, false,DateTime.Now);
                     
                 }

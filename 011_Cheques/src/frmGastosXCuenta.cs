@@ -90,7 +90,7 @@ namespace Cheques {
                                                                                             clsUtilidades.ValorCelda(filaDetalle.Cells["PorcImpuesto"].Text), 0, InfoCheques.clsInfoComprasVentas.Tipos.Gastos, 0, false, txtCtaContaDesc.Text,
                                                                                             clsUtilidades.ValorCelda(filaDetalle.Cells["Monto"].Text) - clsUtilidades.ValorCelda(filaDetalle.Cells["Impuestos"].Text), 0, 1, "UND", "", null, null,
                                                                                             InfoCheques.clsInfoComprasVentasDetalle.Estados.Producto, true, 1, 0, "", 0,-1,0,
-                                                                                            clsUtilidades.ValorCelda(filaDetalle.Cells["Impuestos"].Text), InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Gravados, InfoCheques.clsInfoArticulos.TiposUsados.Ninguno, -1, "",false);
+                                                                                            clsUtilidades.ValorCelda(filaDetalle.Cells["Impuestos"].Text), InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Gravados, InfoCheques.clsInfoArticulos.TiposUsados.Nuevo, -1, "",false);
                     lstDetalleCompra.Add(infoComprasVentasDetalle);
                     i++;
                 }
@@ -482,7 +482,7 @@ namespace Cheques {
                                                                                             clsUtilidades.ValorCelda(filaDetalle.Cells["PorcImpuesto"].Text), 0, InfoCheques.clsInfoComprasVentas.Tipos.Gastos, 0, false, txtCtaContaDesc.Text,
                                                                                             clsUtilidades.ValorCelda(filaDetalle.Cells["Monto"].Text) - clsUtilidades.ValorCelda(filaDetalle.Cells["Impuestos"].Text), 0, 1, "UND", "", null, null,
                                                                                             InfoCheques.clsInfoComprasVentasDetalle.Estados.Producto, true, 1, 0, "", 0,-1,0,
-                                                                                            clsUtilidades.ValorCelda(filaDetalle.Cells["Impuestos"].Text), InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Gravados, InfoCheques.clsInfoArticulos.TiposUsados.Ninguno, -1, "",false);
+                                                                                            clsUtilidades.ValorCelda(filaDetalle.Cells["Impuestos"].Text), InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Gravados, InfoCheques.clsInfoArticulos.TiposUsados.Nuevo, -1, "",false);
                     lstDetalleCompra.Add(infoComprasVentasDetalle);
                     i++;
                 }

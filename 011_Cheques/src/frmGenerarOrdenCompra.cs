@@ -359,7 +359,7 @@ namespace Cheques
                                                                         double.Parse(dgDatos.Selected.Rows[0].Cells["Costo"].Text.Trim()), 
                                                                         "", 
                                                                         false, 
-                                                                        InfoCheques.clsInfoArticulos.TiposUsados.NoAplica,
+                                                                        InfoCheques.clsInfoArticulos.TiposUsados.Nuevo,
                                                                         -1, 
                                                                         false, 
                                                                         "", 

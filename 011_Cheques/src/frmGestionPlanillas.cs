@@ -75,8 +75,8 @@ namespace Cheques
         }
 
         /// <summary>
-        /// Rebuilds the ribbon for the current state. Closed and cancelled periods show "Activar"
-        /// and lock every editing action. Cancelled periods also lock reports and emails. Any other
+        /// Rebuilds the ribbon for the current state. Approved and voided periods show "Activar"
+        /// and lock every editing action. Voided periods also lock reports and emails. Any other
         /// state shows "Aprobar" and applies the counter rules below.
         /// </summary>
         private void ActivarBotones()
@@ -85,13 +85,13 @@ namespace Cheques
             // hidden whatever the state.
             BotonNuevoVisible = BotonImportarVisible = BotonExportarVisible = BotonImprimirVisible = BotonRechazarVisible = BotonRegenerarVisible = BotonAnularVisible = BotonAprobarVisible = BotonEliminarVisible = BotonModificarVisible = BotonBuscarVisible = BotonAgregarVisible = false;
 
-            if (_InfoPlanilla.Estado == clsInfoPlanillas.Estados.Cerrada)
+            if (_InfoPlanilla.Estado == clsInfoPlanillas.Estados.Aprobada)
             {
                 barAprobarPlanilla.Caption = "Activar";
                 barCalcularTodos.Enabled = barCalcularPendiente.Enabled = barRegistroRubros.Enabled = barColaboradorXRubro.Enabled = barAccionesPersonal.Enabled = barAprobacionAccionPersonal.Enabled = barIncapacidades.Enabled = barGenerarArchivoBanco.Enabled = barRebajoPrestamos.Enabled = false;
                 barListaAccionesPersonal.Enabled = false;
             }
-            else if (_InfoPlanilla.Estado == clsInfoPlanillas.Estados.Cancelado)
+            else if (_InfoPlanilla.Estado == clsInfoPlanillas.Estados.Anulada)
             {
                 barAprobarPlanilla.Caption = "Activar";
                 barCalcularTodos.Enabled = barCalcularPendiente.Enabled = barRegistroRubros.Enabled = barColaboradorXRubro.Enabled = barAccionesPersonal.Enabled = barAprobacionAccionPersonal.Enabled = barIncapacidades.Enabled = barGenerarArchivoBanco.Enabled = barRebajoPrestamos.Enabled = false;
@@ -462,7 +462,7 @@ namespace Cheques
         #endregion Desglose planilla
 
         /// <summary>
-        /// Toggles the period. Active or pending becomes closed ("Aprobada"), and any other state
+        /// Toggles the period. Active or pending becomes approved ("Aprobada"), and any other state
         /// becomes active ("Activada"). The new state is stored on _InfoPlanilla before saving, and
         /// Nuevo then reloads the whole screen.
         /// </summary>
@@ -472,7 +472,7 @@ namespace Cheques
             {
                 BLLCheques.clsPlanillas _blPlanilla = new clsPlanillas();
                 string msjRespuesta = (pEstado == clsInfoPlanillas.Estados.Activa || pEstado == clsInfoPlanillas.Estados.Pendiente) ? "Aprobada " : "Activada ";
-                _InfoPlanilla.Estado = (pEstado == clsInfoPlanillas.Estados.Activa || pEstado == clsInfoPlanillas.Estados.Pendiente) ? clsInfoPlanillas.Estados.Cerrada : clsInfoPlanillas.Estados.Activa;
+                _InfoPlanilla.Estado = (pEstado == clsInfoPlanillas.Estados.Activa || pEstado == clsInfoPlanillas.Estados.Pendiente) ? clsInfoPlanillas.Estados.Aprobada : clsInfoPlanillas.Estados.Activa;
                 // The last argument is true only when the TipoMaquina app setting is exactly
                 // "AGRICOLA".
                 _blPlanilla.ModificarPlanilla(_InfoPlanilla, null, clsDatosGlobales.GConf, ConfigurationManager.AppSettings["TipoMaquina"] == "AGRICOLA");
@@ -955,7 +955,7 @@ namespace Cheques
         }
 
         /// <summary>
-        /// Reopening a closed or cancelled period first asks for a signature through frmFirma.
+        /// Reopening an approved or voided period first asks for a signature through frmFirma.
         /// Approving an open period asks for none.
         /// </summary>
         private void barAprobarPlanilla_ItemClick(object sender, ItemClickEventArgs e)
@@ -964,8 +964,8 @@ namespace Cheques
 
             switch(_InfoPlanilla.Estado)
             {
-                case clsInfoPlanillas.Estados.Cerrada:
-                case clsInfoPlanillas.Estados.Cancelado:
+                case clsInfoPlanillas.Estados.Aprobada:
+                case clsInfoPlanillas.Estados.Anulada:
                     frmFirma _frm = new frmFirma("fncActivarPlanilla", " Se Activó la Planilla " + _InfoPlanilla.Descripcion);
                     _frm.Tag = this;
                     _frm.ShowDialog();
@@ -1003,28 +1003,28 @@ namespace Cheques
             dsDatosHoras = _blPlanillas.CargarReportePlanillasHoras(iIdPlanilla, GIdEmpresa, InfoCheques.clsInfoCheque.Tipos.Todos, -1, "", "");
 
             /* Estraigo Rubros con Horas extras */
-            dsRubrosD1 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas_Extra, iDia, "", "");
+            dsRubrosD1 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, iDia, "", "");
 
             // Steps to the next day number within 1-7, as the shown ones suggest. From day 7 the
             // next is expected to be 1. This way the seven datasets cover seven consecutive
             // weekdays starting at the period start.
             iDia = clsUtilidades.SumarEnRango(iDia, 7);
-            dsRubrosD2 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas_Extra, iDia, "", "");
+            dsRubrosD2 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, iDia, "", "");
 
             iDia = clsUtilidades.SumarEnRango(iDia, 7);
-            dsRubrosD3 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas_Extra, iDia, "", "");
+            dsRubrosD3 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, iDia, "", "");
 
             iDia = clsUtilidades.SumarEnRango(iDia, 7);
-            dsRubrosD4 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas_Extra, iDia, "", "");
+            dsRubrosD4 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, iDia, "", "");
 
             iDia = clsUtilidades.SumarEnRango(iDia, 7);
-            dsRubrosD5 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas_Extra, iDia, "", "");
+            dsRubrosD5 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, iDia, "", "");
 
             iDia = clsUtilidades.SumarEnRango(iDia, 7);
-            dsRubrosD6 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas_Extra, iDia, "", "");
+            dsRubrosD6 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, iDia, "", "");
 
             iDia = clsUtilidades.SumarEnRango(iDia, 7);
-            dsRubrosD7 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas_Extra, iDia, "", "");
+            dsRubrosD7 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, iDia, "", "");
 
             #region Alimento Informes/Reportes
 
@@ -1091,25 +1091,25 @@ namespace Cheques
             dsDatosHoras = _blPlanillas.CargarReportePlanillasHorasCC(iIdPlanilla, GIdEmpresa, InfoCheques.clsInfoCheque.Tipos.Todos, -1, "", "");
 
             /* Estraigo Rubros con Horas extras */
-            dsRubrosD1 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas_Extra, iDia, "", "");
+            dsRubrosD1 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, iDia, "", "");
 
             iDia = clsUtilidades.SumarEnRango(iDia, 7);
-            dsRubrosD2 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas_Extra, iDia, "", "");
+            dsRubrosD2 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, iDia, "", "");
 
             iDia = clsUtilidades.SumarEnRango(iDia, 7);
-            dsRubrosD3 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas_Extra, iDia, "", "");
+            dsRubrosD3 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, iDia, "", "");
 
             iDia = clsUtilidades.SumarEnRango(iDia, 7);
-            dsRubrosD4 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas_Extra, iDia, "", "");
+            dsRubrosD4 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, iDia, "", "");
 
             iDia = clsUtilidades.SumarEnRango(iDia, 7);
-            dsRubrosD5 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas_Extra, iDia, "", "");
+            dsRubrosD5 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, iDia, "", "");
 
             iDia = clsUtilidades.SumarEnRango(iDia, 7);
-            dsRubrosD6 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas_Extra, iDia, "", "");
+            dsRubrosD6 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, iDia, "", "");
 
             iDia = clsUtilidades.SumarEnRango(iDia, 7);
-            dsRubrosD7 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas_Extra, iDia, "", "");
+            dsRubrosD7 = _blConsultasReportes.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, iDia, "", "");
 
             #region Alimento Informes/Reportes
 
@@ -1452,25 +1452,25 @@ namespace Cheques
                             DataSet dsDatosExtra;
 
                             /* Estraigo Rubros con Horas extras */
-                            dsDatosExtra = _blRegistroRubros.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas_Extra, iDia, "", dr["CodigoDepartamento"].ToString());
+                            dsDatosExtra = _blRegistroRubros.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, iDia, "", dr["CodigoDepartamento"].ToString());
 
                             iDia = clsUtilidades.SumarEnRango(iDia, 7);
-                            DataSet dsRubrosD2 = _blRegistroRubros.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas_Extra, iDia, "", dr["CodigoDepartamento"].ToString());
+                            DataSet dsRubrosD2 = _blRegistroRubros.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, iDia, "", dr["CodigoDepartamento"].ToString());
 
                             iDia = clsUtilidades.SumarEnRango(iDia, 7);
-                            DataSet dsRubrosD3 = _blRegistroRubros.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas_Extra, iDia, "", dr["CodigoDepartamento"].ToString());
+                            DataSet dsRubrosD3 = _blRegistroRubros.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, iDia, "", dr["CodigoDepartamento"].ToString());
 
                             iDia = clsUtilidades.SumarEnRango(iDia, 7);
-                            DataSet dsRubrosD4 = _blRegistroRubros.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas_Extra, iDia, "", dr["CodigoDepartamento"].ToString());
+                            DataSet dsRubrosD4 = _blRegistroRubros.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, iDia, "", dr["CodigoDepartamento"].ToString());
 
                             iDia = clsUtilidades.SumarEnRango(iDia, 7);
-                            DataSet dsRubrosD5 = _blRegistroRubros.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas_Extra, iDia, "", dr["CodigoDepartamento"].ToString());
+                            DataSet dsRubrosD5 = _blRegistroRubros.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, iDia, "", dr["CodigoDepartamento"].ToString());
 
                             iDia = clsUtilidades.SumarEnRango(iDia, 7);
-                            DataSet dsRubrosD6 = _blRegistroRubros.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas_Extra, iDia, "", dr["CodigoDepartamento"].ToString());
+                            DataSet dsRubrosD6 = _blRegistroRubros.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, iDia, "", dr["CodigoDepartamento"].ToString());
 
                             iDia = clsUtilidades.SumarEnRango(iDia, 7);
-                            DataSet dsRubrosD7 = _blRegistroRubros.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.Horas_Extra, iDia, "", dr["CodigoDepartamento"].ToString());
+                            DataSet dsRubrosD7 = _blRegistroRubros.ReporteRegistroRubros(GIdEmpresa, iIdPlanilla, -1, InfoCheques.clsInfoRubrosPlanilla.Tipos.CantidadHoras, iDia, "", dr["CodigoDepartamento"].ToString());
 
                             Informe = new Reportes.Planillas.rptDetallePlanillaHoras();
 

@@ -189,7 +189,7 @@ namespace Cheques
                                 0, 2, -1, 0, clsInfoCheque.Tipos.Crédito, "1", "", "", clsInfoProveedores.Estados.Activo,
                                 false, 0, "", null, clsInfoProveedores.Regiones.SIN_DEFINIR, "", "", "", "",
                                 -1, DateTime.Parse("1990/01/01"), false, 0, 0, false, -1, "", false, -1, clsInfoProveedores.TiposIdentificacion.Indefinido,
-                                false, false, "", false, clsInfoProveedores.TiposExenciones.NoDefinido, false, false, DateTime.Now);
+                                false, false, "", false, clsInfoProveedores.TiposExenciones.Sujeto, false, false, DateTime.Now);
 
                             bllProv.InsertarProveedor(InfoCliente);
                         }

@@ -209,10 +209,10 @@ namespace Cheques
 
             // The lookup tables are reloaded on every call, so validation sees the current
             // employees, items and cost centres.
-            _InfoPlanillas = objPlanillas.CargarPlanillaInfo(this._CodigoPlanilla, GIdEmpresa, clsInfoPlanillas.Estados.Ninguno);
+            _InfoPlanillas = objPlanillas.CargarPlanillaInfo(this._CodigoPlanilla, GIdEmpresa, clsInfoPlanillas.Estados.Todos);
             _dtEmpleados = objEmpleado.CargarEmpleados(this.GIdEmpresa).Tables[0];
             _dtRubros = objRubroPantalla.CargarRubrosPlanilla(-1, this.GIdEmpresa).Tables[0];
-            _dtCentroCosto = objCentroCosto.CargarCentrosCosto(GIdEmpresa, clsInfoCentrosCosto.Estados.Ninguno, clsInfoCentrosCosto.Tipos.Ninguno).Tables[0];
+            _dtCentroCosto = objCentroCosto.CargarCentrosCosto(GIdEmpresa, clsInfoCentrosCosto.Estados.Todos, clsInfoCentrosCosto.Tipos.Ninguno).Tables[0];
 
             CrearTablaExcel();
 
@@ -327,10 +327,10 @@ namespace Cheques
             clsCentrosCosto objCentroCosto = new clsCentrosCosto();
             clsPlanillas objPlanillas = new clsPlanillas();
 
-            _InfoPlanillas = objPlanillas.CargarPlanillaInfo(this._CodigoPlanilla, GIdEmpresa, clsInfoPlanillas.Estados.Ninguno);
+            _InfoPlanillas = objPlanillas.CargarPlanillaInfo(this._CodigoPlanilla, GIdEmpresa, clsInfoPlanillas.Estados.Todos);
             _dtEmpleados = objEmpleado.CargarEmpleados(this.GIdEmpresa).Tables[0];
             _dtRubros = objRubroPantalla.CargarRubrosPlanilla(-1, this.GIdEmpresa).Tables[0];
-            _dtCentroCosto = objCentroCosto.CargarCentrosCosto(GIdEmpresa, clsInfoCentrosCosto.Estados.Ninguno, clsInfoCentrosCosto.Tipos.Ninguno).Tables[0];
+            _dtCentroCosto = objCentroCosto.CargarCentrosCosto(GIdEmpresa, clsInfoCentrosCosto.Estados.Todos, clsInfoCentrosCosto.Tipos.Ninguno).Tables[0];
             
             CrearTablaExcel();
 
@@ -455,10 +455,10 @@ namespace Cheques
             clsCentrosCosto objCentroCosto = new clsCentrosCosto();
             clsPlanillas objPlanillas = new clsPlanillas();
 
-            _InfoPlanillas = objPlanillas.CargarPlanillaInfo(this._CodigoPlanilla, GIdEmpresa, clsInfoPlanillas.Estados.Ninguno);
+            _InfoPlanillas = objPlanillas.CargarPlanillaInfo(this._CodigoPlanilla, GIdEmpresa, clsInfoPlanillas.Estados.Todos);
             _dtEmpleados = objEmpleado.CargarEmpleados(this.GIdEmpresa).Tables[0];
             _dtRubros = objRubroPantalla.CargarRubrosPlanilla(-1, this.GIdEmpresa).Tables[0];
-            _dtCentroCosto = objCentroCosto.CargarCentrosCosto(GIdEmpresa, clsInfoCentrosCosto.Estados.Ninguno, clsInfoCentrosCosto.Tipos.Ninguno).Tables[0];
+            _dtCentroCosto = objCentroCosto.CargarCentrosCosto(GIdEmpresa, clsInfoCentrosCosto.Estados.Todos, clsInfoCentrosCosto.Tipos.Ninguno).Tables[0];
             
             CrearTablaExcel();
 

@@ -671,7 +671,7 @@ namespace Cheques
                             false,
                             "",
                             false,
-                            clsInfoProveedores.TiposExenciones.Ninguna,
+                            clsInfoProveedores.TiposExenciones.Sujeto,
                             false,
                             false,
                             DateTime.Now
@@ -750,7 +750,7 @@ namespace Cheques
                             FactorIVA = 0,
                             MontoImpuesto = 0,
                             TipoProducto = clsInfoComprasVentasImpuestos.TiposProductos.Bien,
-                            TipoUsado = clsInfoArticulos.TiposUsados.Ninguno
+                            TipoUsado = clsInfoArticulos.TiposUsados.Nuevo
                         };
 
                         lstInfoComprasVentasDetalle.Add(infoComprasVentasDetalle);

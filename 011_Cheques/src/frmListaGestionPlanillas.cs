@@ -262,9 +262,9 @@ namespace Cheques
                     oCell.Row.Selected = true;
                     oCell.Row.Activate();
                     // Void is offered for active or approved sheets, and Activate for voided or
-                    // closed ones. Sheets in any other state get neither option in the menu.
+                    // approved ones. Sheets in any other state get neither option in the menu.
                     mnuAnular.Visible = int.Parse(dgDatos.Selected.Rows[0].Cells["Estado"].Value.ToString()) == (int)clsInfoPlanillas.Estados.Activa || int.Parse(dgDatos.Selected.Rows[0].Cells["Estado"].Value.ToString()) == (int)clsInfoPlanillas.Estados.Aprobada;
-                    mnuActivar.Visible = int.Parse(dgDatos.Selected.Rows[0].Cells["Estado"].Value.ToString()) == (int)clsInfoPlanillas.Estados.Anulada || int.Parse(dgDatos.Selected.Rows[0].Cells["Estado"].Value.ToString()) == (int)clsInfoPlanillas.Estados.Cerrada;
+                    mnuActivar.Visible = int.Parse(dgDatos.Selected.Rows[0].Cells["Estado"].Value.ToString()) == (int)clsInfoPlanillas.Estados.Anulada || int.Parse(dgDatos.Selected.Rows[0].Cells["Estado"].Value.ToString()) == (int)clsInfoPlanillas.Estados.Aprobada;
                     mnuOpciones.Show(dgDatos, point);
                 }
             }

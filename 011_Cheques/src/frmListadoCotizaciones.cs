@@ -318,7 +318,7 @@ namespace Cheques
                 // The sales form gets the prepared one-line detail. The list is not reloaded after
                 // it closes.
                 Cheques.frmComprasVentasInventario Formulario = new frmComprasVentasInventario(clsInfoComprasVentas.Tipos.Ventas,
-                                                                                    clsInfoArticulos.Tipos.Ninguno, dtDetalleFactura);
+                                                                                    clsInfoArticulos.Tipos.Todos, dtDetalleFactura);
                 if (Formulario.MaximizeBox) Formulario.WindowState = FormWindowState.Maximized;
                 Formulario.ShowDialog();
             }

@@ -884,7 +884,7 @@ namespace Cheques
 							oInfoMasterFile.CodigoMoneda == "$" ? oInfoMasterFile.CostoTotal : oInfoMasterFile.CostoTotal * oInfoMasterFile.TipoCambio,
 							"",
 							false,
-							clsInfoArticulos.TiposUsados.NoUsado,
+							clsInfoArticulos.TiposUsados.Nuevo,
 							-1,
 							false,
 							"",

@@ -326,7 +326,7 @@ namespace Cheques
                         0,
                         0,
                         clsInfoComprasVentasImpuestos.TiposProductos.Vgrav
-                        , clsInfoArticulos.TiposUsados.Ninguno, -1, "", false));
+                        , clsInfoArticulos.TiposUsados.Nuevo, -1, "", false));
             }
 
             //Encabezado
@@ -388,7 +388,7 @@ namespace Cheques
                         0,
                         0,
                         clsInfoComprasVentasImpuestos.TiposProductos.Vgrav
-                        , clsInfoArticulos.TiposUsados.Ninguno
+                        , clsInfoArticulos.TiposUsados.Nuevo
                         , -1, "", false));
             }
 

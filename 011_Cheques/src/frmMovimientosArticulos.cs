@@ -1205,7 +1205,7 @@ namespace Cheques
 				{
 			    BLLCheques.clsArticulos oArticulos = new BLLCheques.clsArticulos();
 			    InfoCheques.clsInfoArticulos pArticulo = new InfoCheques.clsInfoArticulos(GIdEmpresa, clsDatosGlobales.GInfoEmpresa.MonedaLocal);
-			    pArticulo = oArticulos.CargarArticuloXCodigos(GIdEmpresa, txtCodigo.Text, InfoCheques.clsInfoArticulos.Estados.Activo, InfoCheques.clsInfoArticulos.Tipos.Ninguno);
+			    pArticulo = oArticulos.CargarArticuloXCodigos(GIdEmpresa, txtCodigo.Text, InfoCheques.clsInfoArticulos.Estados.Activo, InfoCheques.clsInfoArticulos.Tipos.Todos);
 
 				if (pArticulo != null) 
 				{

@@ -105,7 +105,7 @@ namespace Cheques
             clsBitacoraMovimientos bitacora = new clsBitacoraMovimientos();
             // The log entry is written before that check, so a failed insert is logged with id -1.
             bitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, System.DateTime.Now,
-                                                clsInfoBitacoraMovimientos.Tipos.Inserta, clsInfoBitacoraMovimientos.Modulos.Transacciones, _IdPlanilla.ToString(), rtbObservaciones.Text));
+                                                clsInfoBitacoraMovimientos.Tipos.Agregar, clsInfoBitacoraMovimientos.Modulos.Planillas, _IdPlanilla.ToString(), rtbObservaciones.Text));
 
             if (_IdPlanilla != -1)
             {
@@ -137,7 +137,7 @@ namespace Cheques
 
             clsBitacoraMovimientos bitacora = new clsBitacoraMovimientos();
             bitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, System.DateTime.Now,
-                                                clsInfoBitacoraMovimientos.Tipos.Modificar, clsInfoBitacoraMovimientos.Modulos.Transacciones, rtbObservaciones.Tag.ToString(), rtbObservaciones.Text));
+                                                clsInfoBitacoraMovimientos.Tipos.Modificar, clsInfoBitacoraMovimientos.Modulos.Planillas, rtbObservaciones.Tag.ToString(), rtbObservaciones.Text));
 
             frmMensajes frmMensaje = new frmMensajes("Se modificó la planilla satisfactoriamente.", "Modificar Planilla", frmMensajes.eMensajesTipo.Informacion);
             frmMensaje.Activate();

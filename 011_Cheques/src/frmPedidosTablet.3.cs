@@ -78,7 +78,7 @@ namespace Cheques
                             0, false, Row.Cells["Descripcion"].Text, _RetencionIVA, 0, 1, Row.Cells["Presentacion"].Text, Row.Cells["Detalle"].Text,
                             infComprasVentasDetalleDist, null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Activa, true, 0, 0, "", 0, -1, 0,
                             clsUtilidades.ValorCelda(Row.Cells["Cantidad"].Text) * clsUtilidades.ValorCelda(Row.Cells["MontoUnitario"].Text) * clsUtilidades.ValorCelda(Row.Cells["Impuestos"].Text) / 100,
-                            InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.SinDefinir, InfoCheques.clsInfoArticulos.TiposUsados.SinDefinir, -1, "", false);
+                            InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.SinDefinir, InfoCheques.clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
 
                 alComprasVentasDetalle.Add(infComprasVentasDetalle);
             }

@@ -158,7 +158,7 @@ namespace Cheques
                                                                                     0, _Tipo, 0, false, lDr["Descripcion"].ToString(), double.Parse(lDr["MontoUnitario"].ToString()), 0, 1, lDr["Presentacion"].ToString()
                 , lDr["Detalle"].ToString(), mDta, null, clsInfoComprasVentasDetalle.Estados.Vigente, true, 0, 0, "",  0, int.Parse(lDr["IdBodega"].ToString()), 0,
                 double.Parse(lDr["Cantidad"].ToString()) * double.Parse(lDr["MontoUnitario"].ToString()) * clsUtilidades.ValorCelda(lDr["Impuestos"].ToString()) / 100
-                , clsInfoComprasVentasImpuestos.TiposProductos.Ninguno, clsInfoArticulos.TiposUsados.Ninguno,-1,"",false);
+                , clsInfoComprasVentasImpuestos.TiposProductos.Ninguno, clsInfoArticulos.TiposUsados.Nuevo,-1,"",false);
 
             ClsDetalle.ModificarComprasVentasDetalle(DetTemp);
         }
@@ -414,7 +414,7 @@ namespace Cheques
                                                                                         false, pDr["Descripcion"].ToString(), double.Parse(pDr["MontoUnitario"].ToString()), 0, 1, pDr["Presentacion"].ToString()
                     , pDr["Detalle"].ToString(), mDta, null, clsInfoComprasVentasDetalle.Estados.Vigente, true, 0, 0, "", 0, int.Parse(pDr["IdBodega"].ToString()), 0,
                     double.Parse(pDr["Cantidad"].ToString()) * double.Parse(pDr["MontoUnitario"].ToString()) * clsUtilidades.ValorCelda(pDr["Impuestos"].ToString()) / 100
-                    , clsInfoComprasVentasImpuestos.TiposProductos.Ninguno, clsInfoArticulos.TiposUsados.Ninguno, -1, "", false);
+                    , clsInfoComprasVentasImpuestos.TiposProductos.Ninguno, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
                 ClsDetVta.InsertarComprasVentasDetalle(InfoDetVta, clsDatosGlobales.GUsuario);
 
                 // The header id is read back from the info object after the insert and kept in
@@ -436,7 +436,7 @@ namespace Cheques
                                                                                         false, pDr["Descripcion"].ToString(), double.Parse(pDr["MontoUnitario"].ToString()), 0, 1, pDr["Presentacion"].ToString()
                     , pDr["Detalle"].ToString(), mDta, null, clsInfoComprasVentasDetalle.Estados.Vigente, true, 0, 0, "", 0, int.Parse(pDr["IdBodega"].ToString()), 0,
                     double.Parse(pDr["Cantidad"].ToString()) * double.Parse(pDr["MontoUnitario"].ToString()) * clsUtilidades.ValorCelda(pDr["Impuestos"].ToString()) / 100
-                    , clsInfoComprasVentasImpuestos.TiposProductos.Ninguno, clsInfoArticulos.TiposUsados.Ninguno, -1, "", false), clsDatosGlobales.GUsuario);
+                    , clsInfoComprasVentasImpuestos.TiposProductos.Ninguno, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false), clsDatosGlobales.GUsuario);
             }
         }
 

@@ -54,7 +54,7 @@ namespace Cheques
         protected override Boolean Buscar()
         {
             BLLCheques.clsPlanillas lMetodos = new BLLCheques.clsPlanillas();
-            frmBusqueda lfrmBusqueda = new frmBusqueda("Planillas", lMetodos.BusquedaPlanillas(GIdEmpresa, InfoCheques.clsInfoPlanillas.Estados.Ninguno));
+            frmBusqueda lfrmBusqueda = new frmBusqueda("Planillas", lMetodos.BusquedaPlanillas(GIdEmpresa, InfoCheques.clsInfoPlanillas.Estados.Todos));
             lfrmBusqueda.Orden = frmBusqueda.eOrdenBusqueda.DESC;
             lfrmBusqueda.ShowDialog();
             if (lfrmBusqueda.FilaSeleccionada != null)
@@ -64,7 +64,7 @@ namespace Cheques
                 _IdPlanilla = Int64.Parse(lfrmBusqueda.FilaSeleccionada["_Codigo"].ToString());
                 BLLCheques.clsPlanillas lDatosPlanilla = new BLLCheques.clsPlanillas();
                 DataSet dsPlanilla = lDatosPlanilla.CargarPlanilla(_IdPlanilla, GIdEmpresa,
-                                                                   InfoCheques.clsInfoPlanillas.Estados.Ninguno);
+                                                                   InfoCheques.clsInfoPlanillas.Estados.Todos);
                 dtpFechaFin.DateTime = DateTime.Parse(dsPlanilla.Tables[0].Rows[0]["Fecha"].ToString());
                 cboTipPlanilla.Value = dsPlanilla.Tables[0].Rows[0]["IdTipoPlanilla"];
                 rtbObservaciones.Text = dsPlanilla.Tables[0].Rows[0]["Descripcion"].ToString();

@@ -242,7 +242,7 @@ namespace Cheques
                 clsInfoArticulos infoArticulo = new clsInfoArticulos(GIdEmpresa, clsDatosGlobales.GInfoEmpresa.MonedaLocal);
 
 
-                infoArticulo = articulo.CargarArticuloXCodigos(GIdEmpresa, txtCodigo.Text, clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.Ninguno);
+                infoArticulo = articulo.CargarArticuloXCodigos(GIdEmpresa, txtCodigo.Text, clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.Todos);
                 if (infoArticulo != null)
                 {
                     txtCodigo.Tag = infoArticulo.IdArticulo;

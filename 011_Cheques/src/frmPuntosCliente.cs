@@ -135,7 +135,7 @@ namespace Cheques
                             txtEmail.Text, txtDireccion.Text, txtCondiciones.Text, -1, pCodigoProveedor, 0.0, 2, -1, -1, InfoCheques.clsInfoCheque.Tipos.Banco,
                             "-1", "", "", InfoCheques.clsInfoProveedores.Estados.Activo, picSIC.Visible, 0, txtCodigo.Text, null, InfoCheques.clsInfoProveedores.Regiones.Nacional, "", "", "", "", -1,
                             DateTime.Parse("1990/01/01"), false, 0.0, 0.0, picMaster.Visible, -1, "", false, -1,
-                            InfoCheques.clsInfoProveedores.TiposIdentificacion.Indefinido, false, false, "", false, InfoCheques.clsInfoProveedores.TiposExenciones.Ninguna, false, false, DateTime.Now);
+                            InfoCheques.clsInfoProveedores.TiposIdentificacion.Indefinido, false, false, "", false, InfoCheques.clsInfoProveedores.TiposExenciones.Sujeto, false, false, DateTime.Now);
                 vProveedores.InsertarProveedor(infoProveedor);
             }
             else

@@ -245,7 +245,7 @@ namespace Cheques
             clsInfoArticulos.TiposUsados vTipoUsado = (clsInfoArticulos.TiposUsados)int.Parse(cboCondicion.Value.ToString());
             switch (vTipoUsado)
             {
-                case clsInfoArticulos.TiposUsados.Ninguno:
+                case clsInfoArticulos.TiposUsados.Nuevo:
                     {
                         vTarifaImpuesto = (double)clsUtilidades.ValorCelda(cboCabys.Value.ToString());
                         // The final price is taken as tax-included at the rate read from the CABYS
@@ -374,7 +374,7 @@ clsDatosGlobales.GNumCaja);
             0
             , vPriceBase * _InfoArticuloNuevo.Impuesto / 100
             ,clsInfoComprasVentasImpuestos.TiposProductos.Bien
-            ,clsInfoArticulos.TiposUsados.Ninguno
+            ,clsInfoArticulos.TiposUsados.Nuevo
             , -1
             ,""
             ,
@@ -1101,7 +1101,7 @@ clsDatosGlobales.GNumCaja);
             clsInfoArticulos.TiposUsados vTipoUsado = (clsInfoArticulos.TiposUsados)int.Parse(cboCondicion.Value.ToString());
             switch (vTipoUsado)
             {
-                case clsInfoArticulos.TiposUsados.Ninguno:
+                case clsInfoArticulos.TiposUsados.Nuevo:
                     {
                         lblFactorIVA.Visible = cboFactorIVA.Visible = false;
                         // With no used-goods condition, the IVA factor goes back to the first row

@@ -177,7 +177,7 @@ namespace Cheques
         {
             try
             {
-                frmAgricolaArticulos frmAgricolaArticulos = new frmAgricolaArticulos(clsInfoArticulos.Tipos.NADA, 0, false);
+                frmAgricolaArticulos frmAgricolaArticulos = new frmAgricolaArticulos(clsInfoArticulos.Tipos.Todos, 0, false);
                 frmAgricolaArticulos.EsPantallaAgregar = true;
                 frmAgricolaArticulos.ShowDialog();
 
@@ -315,7 +315,7 @@ namespace Cheques
         /// </summary>
         public void BusquedaArticulo(UltraGridCell pCelda, int pIndexColumna)
         {
-            frmBusqueda busq = new frmBusqueda(pTitulo: "Artículos", pdsDatos: new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.NADA, clsInfoArticulos.Tipos.Todos, "", ""));
+            frmBusqueda busq = new frmBusqueda(pTitulo: "Artículos", pdsDatos: new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Todos, clsInfoArticulos.Tipos.Todos, "", ""));
             busq.PalabraBusqueda = pCelda.Text;
             busq.ActiveCellIndex = pIndexColumna;
             busq.ShowDialog();
@@ -357,7 +357,7 @@ namespace Cheques
                 // An empty code is looked up as "-1", so an empty cell falls through to the search
                 // dialog.
                 if (pCelda.Text == "") codigo = "-1";
-                clsInfoArticulos infoArticulo = new BLLCheques.clsArticulos().CargarArticuloXCodigo(GIdEmpresa, codigo, clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.NADA);
+                clsInfoArticulos infoArticulo = new BLLCheques.clsArticulos().CargarArticuloXCodigo(GIdEmpresa, codigo, clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos);
                 if (infoArticulo != null)
                 {
                     _ActualizandoArticulo = true;
@@ -374,7 +374,7 @@ namespace Cheques
                 }
             }
 
-            busq = new frmBusqueda(pTitulo: "Artículos", pdsDatos: new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.NADA, clsInfoArticulos.Tipos.Todos, "", ""));
+            busq = new frmBusqueda(pTitulo: "Artículos", pdsDatos: new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Todos, clsInfoArticulos.Tipos.Todos, "", ""));
             busq.PalabraBusqueda = pCelda.Text;
             busq.ActiveCellIndex = pIndexColumna;
             busq.ShowDialog();
@@ -595,7 +595,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda frmBusqueda = new frmBusqueda(pTitulo: "Proveedores", pdsDatos: new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.NADA));
+                frmBusqueda frmBusqueda = new frmBusqueda(pTitulo: "Proveedores", pdsDatos: new BLLCheques.clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.Todos));
                 frmBusqueda.ActiveCellIndex = 2;
                 frmBusqueda.ShowDialog();
 

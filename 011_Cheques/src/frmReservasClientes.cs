@@ -253,7 +253,7 @@ namespace Cheques
                 // The search is narrowed by whatever code and description text the row already
                 // holds.
                 DataSet DsBuscarCodigo = new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa,
-                        InfoCheques.clsInfoArticulos.Estados.Ninguno,
+                        InfoCheques.clsInfoArticulos.Estados.Todos,
                         InfoCheques.clsInfoArticulos.Tipos.Mercaderia,
                         pCelda.Row.Cells["Codigo"].Text,
                         pCelda.Row.Cells["Descripcion"].Text);
