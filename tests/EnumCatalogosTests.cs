@@ -1,0 +1,193 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BLLCheques;
+using Cheques;
+using InfoCheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Jobs that broke where the code names an enum member its enum lacked and the added member took a code no
+    /// combo, switch or procedure reads: searches whose "none" filter is all, the journal entries of a company,
+    /// an article's kardex after a stock update, a payroll approved from its management screen, an employee's
+    /// hourly amount for a pay type of the combo.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class EnumCatalogosTests
+    {
+        private const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        private const int IdEmpresa = 9570;
+
+        private static T Campo<T>(object pForma, string pNombre)
+        {
+            for (Type t = pForma.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(pNombre, Privado | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(pForma);
+            }
+            throw new MissingFieldException(pForma.GetType().Name, pNombre);
+        }
+
+        private static void Invocar(object pForma, string pMetodo, params object[] pArgumentos)
+        {
+            for (Type t = pForma.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(pMetodo, Privado | BindingFlags.DeclaredOnly);
+                if (m != null) { m.Invoke(pForma, pArgumentos); return; }
+            }
+            throw new MissingMethodException(pForma.GetType().Name, pMetodo);
+        }
+
+        /// <summary>Runs pAccion on an STA thread, closing and recording each message box and search it opens.</summary>
+        private static List<string> ConMensajes(Action pAccion)
+        {
+            List<string> vMensajes = new List<string>();
+            Exception vError = null;
+            System.Threading.Thread vHilo = new System.Threading.Thread(() =>
+            {
+                System.Windows.Forms.Timer vCierre = new System.Windows.Forms.Timer { Interval = 100 };
+                vCierre.Tick += (s, e) =>
+                {
+                    // Both message screens (the program's and the base forms' of SELLERA) are named frmMensajes.
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "frmMensajes").ToList())
+                    {
+                        Exception vExcepcion = Campo<Exception>(f, "_Excepcion");
+                        vMensajes.Add(Campo<Control>(f, "lblMensaje").Text + (vExcepcion == null ? "" : " " + vExcepcion));
+                        f.Close();
+                    }
+                    foreach (frmBusqueda f in Application.OpenForms.OfType<frmBusqueda>().Where(f => f.Visible).ToList())
+                    {
+                        vMensajes.Add("Búsqueda: " + Campo<DataSet>(f, "_dsDatos").Tables[0].Rows.Count + " filas");
+                        f.Close();
+                    }
+                };
+                vCierre.Start();
+                try { pAccion(); } catch (Exception ex) { vError = ex; }
+                vCierre.Stop();
+            });
+            vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
+            vHilo.Start();
+            vHilo.Join();
+            if (vError != null) throw new Exception(vError.Message, vError);
+            return vMensajes;
+        }
+
+        private static void Empresa(int pIdEmpresa)
+        {
+            clsDatosGlobales.GIdEmpresa = pIdEmpresa;
+            clsDatosGlobales.GInfoEmpresa = new clsInfoEmpresa(pIdEmpresa, "CATALOGOS DEL VALLE", "2222-9570", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                clsInfoEmpresa.Estados.Activa, "catalogos@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-957000",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "CRC");
+            clsParamsEquipo.CargarParametrosEquipo();
+            clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(pIdEmpresa);
+        }
+
+        /// <summary>
+        /// The journal entries screen lists the company's entries and an entry loads by its id: the "all modules"
+        /// filter they pass is the code db/ reads as every module (Modulos.Ninguno, -1).
+        /// </summary>
+        [Fact]
+        public void LosAsientosDeLaEmpresaSeListanYSeCarganPorSuNumero()
+        {
+            clsAsientos vAsientos = new clsAsientos();
+            vAsientos.EliminarAsientos("T9570", clsInfoAsientos.Modulos.AsientosDiario, IdEmpresa);
+            try
+            {
+                vAsientos.GeneraAsiento(new clsInfoAsientos(IdEmpresa, DateTime.Today, "Pago de luz", clsInfoAsientos.Modulos.AsientosDiario,
+                    "T9570", "", "T9570", clsInfoAsientos.Estados.Activo, "supervisor"), new ArrayList {
+                        new clsInfoAsientosDetalles(0, IdEmpresa, "5-01", 800, 0, "", ""),
+                        new clsInfoAsientosDetalles(0, IdEmpresa, "1-01", 0, 800, "", "") });
+                long vIdAsiento = vAsientos.ExisteAsiento(IdEmpresa, clsInfoAsientos.Modulos.AsientosDiario, "T9570");
+
+                Assert.Contains(vAsientos.CargarAsientos(IdEmpresa).Tables[0].Rows.Cast<DataRow>(), r => Convert.ToInt64(r["IdAsiento"]) == vIdAsiento);
+                Assert.Equal("Pago de luz", vAsientos.CargarAsiento(vIdAsiento, IdEmpresa).Descripcion);
+            }
+            finally
+            {
+                vAsientos.EliminarAsientos("T9570", clsInfoAsientos.Modulos.AsientosDiario, IdEmpresa);
+            }
+        }
+
+        /// <summary>
+        /// The loans query's supplier search (frmConsultaPrestamos) offers the company's suppliers: the state it
+        /// passes is the one Proc_Busqueda_Proveedores reads as all (Estados.Todos), not a code of its own.
+        /// </summary>
+        [Fact]
+        public void LaBusquedaDeProveedoresDeUnaPantallaOfreceLosProveedores()
+        {
+            Empresa(IdEmpresa + 1);
+            clsInfoProveedores vProveedor = new clsInfoProveedores();
+            vProveedor.IdEmpresa = IdEmpresa + 1;
+            vProveedor.NombreProveedor = "Ferretería del Valle";
+            vProveedor.Tipo = clsInfoProveedores.TipoProveedor.Proveedor;
+            vProveedor.Codigo = "P-9571";
+            new clsProveedores().InsertarProveedor(vProveedor);
+            try
+            {
+                List<string> vMensajes = ConMensajes(() =>
+                {
+                    using (frmConsultaPrestamos f = new frmConsultaPrestamos())
+                        Invocar(f, "btnBuscarProveedor_Click", f, EventArgs.Empty);
+                });
+                Assert.Equal(new[] { "Búsqueda: 1 filas" }, vMensajes);
+            }
+            finally
+            {
+                new clsProveedores().EliminarProveedor(vProveedor.IdProveedor, IdEmpresa + 1);
+            }
+        }
+
+        /// <summary>
+        /// The kardex (frmMovimientosArticulos) finds the article by the code typed and, with its "Actualizaciones"
+        /// box, lists the stock update made on it (frmActualizacionArticulos' job): the article type it looks up is
+        /// all, and the update writes the movement type the box reads (Actualizacion, 2).
+        /// </summary>
+        [Fact]
+        public void ElKardexDeUnArticuloMuestraSuActualizacionDeExistencias()
+        {
+            Empresa(IdEmpresa + 2);
+            clsArticulos vArticulos = new clsArticulos();
+            clsInfoArticulos vArticulo = new clsInfoArticulos(IdEmpresa + 2, "CRC") { Codigo = "K9572", Descripcion = "Saco de cemento", Existencias = 10, Costo = 5000, PrecioVenta = 7000 };
+            vArticulos.InsertarArticulos(vArticulo, "supervisor", "");
+            clsActualizacionArticulos vActualizacion = new clsActualizacionArticulos();
+            long vIdActualizacion = vActualizacion.CargarConsecutivo(IdEmpresa + 2);
+            try
+            {
+                vActualizacion.InsertarActualizacionArticulos(new clsInfoActualizacionArticulos(vIdActualizacion, IdEmpresa + 2, vArticulo.IdArticulo,
+                    DateTime.Today, 10, 4, 5000, 7000, "supervisor"), "supervisor", "");
+                DataTable vKardex = null;
+                List<string> vMensajes = ConMensajes(() =>
+                {
+                    using (frmMovimientosArticulos f = new frmMovimientosArticulos())
+                    {
+                        f.Show();
+                        Campo<Control>(f, "txtCodigo").Text = "K9572";
+                        Invocar(f, "txtCodigo_Leave", f, EventArgs.Empty);
+                        Assert.Equal("Saco de cemento", Campo<Control>(f, "txtDescripcion").Text);
+                        foreach (string vCasilla in new[] { "ckCompras", "ckDevoluciones", "ckLimpiarInventario", "ckMantenimientos", "ckPedidos", "ckProformas",
+                            "ckSalidaMercaderia", "ckVentas", "ckTomaInventario", "ckEntradaMercaderia", "ckPedidosCompras", "ckConsignaciones", "ckEntradaMezcla",
+                            "ckSalidaMezcla", "ckActualizacionDinamica", "ckPrepedidos", "ckCambioPrecio" })
+                            Campo<ckCheck>(f, vCasilla).Checked = false;
+                        Campo<ckCheck>(f, "ckActualizaciones").Checked = true;
+                        Invocar(f, "CargarGrid");
+                        vKardex = (DataTable)Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos").DataSource;
+                    }
+                });
+                Assert.True(vMensajes.Count == 0, string.Join(" | ", vMensajes));
+                Assert.Contains(vKardex.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["TipoMovimiento"]) == (int)clsInfoArticulos.TiposMovimientos.Actualizacion && Convert.ToDouble(r["CantidadMov"]) == 4);
+            }
+            finally
+            {
+                foreach (string vTabla in new[] { "ActualizacionArticulos", "MovimientosArticulos", "Articulos" })
+                    Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                        "DELETE FROM " + vTabla + " WHERE IdEmpresa = " + (IdEmpresa + 2) + " AND IdArticulo = " + vArticulo.IdArticulo);
+            }
+        }
+    }
+}
