@@ -189,5 +189,63 @@ namespace Tests
                         "DELETE FROM " + vTabla + " WHERE IdEmpresa = " + (IdEmpresa + 2) + " AND IdArticulo = " + vArticulo.IdArticulo);
             }
         }
+
+        /// <summary>
+        /// A payroll approved from its management screen (frmGestionPlanillas) is stored approved (Aprobada, the
+        /// code db/ and the other payroll screens read) and the payroll screen's search (frmPlanillas) offers it.
+        /// </summary>
+        [Fact]
+        public void UnaPlanillaAprobadaEnSuGestionQuedaAprobadaYLaBusquedaLaOfrece()
+        {
+            Empresa(IdEmpresa + 3);
+            clsPlanillas vPlanillas = new clsPlanillas();
+            clsInfoPlanillas vPlanilla = new clsInfoPlanillas(new DateTime(2026, 11, 30), "NOVIEMBRE 9573", IdEmpresa + 3, 1, new DateTime(2026, 11, 1),
+                clsInfoPlanillas.Estados.Activa, "supervisor", -1, -1, 0, 0, -1);
+            vPlanillas.InsertarPlanilla(vPlanilla, null);
+            try
+            {
+                List<string> vMensajes = ConMensajes(() =>
+                {
+                    using (frmGestionPlanillas f = new frmGestionPlanillas(vPlanilla))
+                        f.Activar_Aprobar(vPlanilla.IdPlanilla, IdEmpresa + 3, clsInfoPlanillas.Estados.Activa);
+                    using (frmPlanillas f = new frmPlanillas())
+                        Invocar(f, "Buscar");
+                });
+                Assert.Contains("La Planilla fue Aprobada con éxito.", vMensajes);
+                Assert.Contains("Búsqueda: 1 filas", vMensajes);
+                Assert.Equal("Aprobada", vPlanillas.BusquedaPlanillas(IdEmpresa + 3, clsInfoPlanillas.Estados.Todos).Tables[0].Rows[0]["Estado"]);
+            }
+            finally
+            {
+                new DALCheques.clsPlanillas().EliminarPlanilla(vPlanilla.IdPlanilla, IdEmpresa + 3);
+            }
+        }
+
+        /// <summary>
+        /// The employees' screen gives the hourly amount of the pay types of its combo that the code names under
+        /// other names: "Quincenal (96 horas)" (Quincenal96Horas, 11) divides the fortnight by 96 hours and
+        /// "Semanal (7 días)" (Semanal7dias, 12) the week by 7 days of 8 hours.
+        /// </summary>
+        [Fact]
+        public void ElEmpleadoMuestraElMontoPorHoraDeSuTipoDePago()
+        {
+            Empresa(IdEmpresa + 4);
+            List<double> vMontos = new List<double>();
+            ConMensajes(() =>
+            {
+                using (frmEmpleados f = new frmEmpleados(clsInfoEmpleados.TiposPantalla.EsAgregar, -1))
+                {
+                    f.Show();
+                    foreach (int vTipoPago in new[] { 11, 12 })
+                    {
+                        Campo<cboCombo>(f, "cboTipoPago").Value = vTipoPago;
+                        Campo<txtNumerico>(f, "txtSalarioMensual").Value = 112000;
+                        vMontos.Add(Convert.ToDouble(Campo<txtNumerico>(f, "txtMontoXHora").Value));
+                    }
+                }
+            });
+            Assert.Equal(new[] { 1166.67, 2000 }, vMontos);
+        }
     }
 }
+
