@@ -246,6 +246,38 @@ namespace Tests
             });
             Assert.Equal(new[] { 1166.67, 2000 }, vMontos);
         }
+
+        /// <summary>
+        /// The article screen of the menu (frmArticuloBase) refuses a new article whose code another article of the
+        /// company already has: its check looks for the code among all article types (Tipos.Todos).
+        /// </summary>
+        [Fact]
+        public void LaPantallaDeArticulosRechazaUnCodigoQueYaExiste()
+        {
+            Empresa(IdEmpresa + 5);
+            clsArticulos vArticulos = new clsArticulos();
+            clsInfoArticulos vArticulo = new clsInfoArticulos(IdEmpresa + 5, "CRC") { Codigo = "A9575", Descripcion = "Varilla de hierro", Existencias = 5, Costo = 900, PrecioVenta = 1500 };
+            vArticulos.InsertarArticulos(vArticulo, "supervisor", "");
+            try
+            {
+                bool vDuplicado = false;
+                List<string> vMensajes = ConMensajes(() =>
+                {
+                    using (frmArticuloBase f = new frmArticuloBase(frmArticuloBase.OrigenesPantalla.Principal))
+                    {
+                        Campo<Control>(f, "txtCodigo").Text = "A9575";
+                        vDuplicado = (bool)f.GetType().GetMethod("VerificaDocumentoDuplicado", Privado).Invoke(f, null);
+                    }
+                });
+                Assert.True(vDuplicado);
+                Assert.Equal(new[] { "El Código ya Existe." }, vMensajes);
+            }
+            finally
+            {
+                foreach (string vTabla in new[] { "MovimientosArticulos", "Articulos" })
+                    Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                        "DELETE FROM " + vTabla + " WHERE IdEmpresa = " + (IdEmpresa + 5) + " AND IdArticulo = " + vArticulo.IdArticulo);
+            }
+        }
     }
 }
-

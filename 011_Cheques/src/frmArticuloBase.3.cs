@@ -267,8 +267,8 @@ namespace Cheques
         }
 
         /// <summary>
-        /// Returns true, after showing the message, when another inventory article in the company
-        /// already uses this code, whatever its state.
+        /// Returns true, after showing the message, when another article in the company, of any
+        /// type, already uses this code, whatever its state.
         /// </summary>
         private bool VerificaDocumentoDuplicado()
         {
@@ -276,7 +276,7 @@ namespace Cheques
 
             clsArticulos cls = new clsArticulos();
 
-            if (cls.CargarArticuloXCodigo(GIdEmpresa, txtCodigo.Text, clsInfoArticulos.Tipos.Inventario, clsInfoArticulos.Estados.Todos) != null)
+            if (cls.CargarArticuloXCodigo(GIdEmpresa, txtCodigo.Text, clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos) != null)
             {
                 frmMensajes frmMensajes = new frmMensajes("El Código ya Existe.", "Código", frmMensajes.eMensajesTipo.Informacion);
                 this.tbcInformacion.SelectedTab = this.tbcInformacion.Tabs["Informacion"];
@@ -288,8 +288,8 @@ namespace Cheques
         }
 
         /// <summary>
-        /// Returns true, after showing the message, when another inventory article in the company
-        /// already uses this barcode, whatever its state.
+        /// Returns true, after showing the message, when another article in the company, of any
+        /// type, already uses this barcode, whatever its state.
         /// </summary>
         private bool VerificaDocumentoDuplicadoBarras()
         {
@@ -302,7 +302,7 @@ namespace Cheques
 
             clsArticulos cls = new clsArticulos();
 
-            if (cls.CargarArticuloXCodigoBarra(GIdEmpresa, txtCodigoBarras.Text, clsInfoArticulos.Tipos.Inventario, clsInfoArticulos.Estados.Todos) != null)
+            if (cls.CargarArticuloXCodigoBarra(GIdEmpresa, txtCodigoBarras.Text, clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos) != null)
             {
                 frmMensajes frmMensajes = new frmMensajes("El Código de Barras ya Existe.", "Código Barras", frmMensajes.eMensajesTipo.Informacion);
                 this.tbcInformacion.SelectedTab = this.tbcInformacion.Tabs["Informacion"];

@@ -173,7 +173,7 @@ namespace Cheques
             clsUtilidades.ControlNormal(txtCodigo);
             BLLCheques.clsArticulos BLLArticulos = new BLLCheques.clsArticulos();
 
-            if (BLLArticulos.CargarArticuloXCodigo(GIdEmpresa, txtCodigo.Text, InfoCheques.clsInfoArticulos.Tipos.Articulo, InfoCheques.clsInfoArticulos.Estados.Todos) != null)
+            if (BLLArticulos.CargarArticuloXCodigo(GIdEmpresa, txtCodigo.Text, InfoCheques.clsInfoArticulos.Tipos.Todos, InfoCheques.clsInfoArticulos.Estados.Todos) != null)
             {
                 frmMensajes mensajes = new frmMensajes("El Código ya Existe.", "Código", frmMensajes.eMensajesTipo.Informacion);
                 txtCodigo.Focus();

@@ -206,7 +206,7 @@ namespace Cheques
             {
                 clsUtilidades.ControlNormal(txtCodigoArticulo);
                 BLLCheques.clsArticulos Articulo = new BLLCheques.clsArticulos();
-                if (Articulo.CargarArticuloXCodigo(GIdEmpresa, txtCodigoArticulo.Text, clsInfoArticulos.Tipos.Normal, clsInfoArticulos.Estados.Todos) != null)
+                if (Articulo.CargarArticuloXCodigo(GIdEmpresa, txtCodigoArticulo.Text, clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos) != null)
                 {
                     frmMensajes mensaje = new frmMensajes("El Código ya Existe.", "Código", frmMensajes.eMensajesTipo.Informacion);
                     txtCodigoArticulo.Focus();
