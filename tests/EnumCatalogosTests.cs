@@ -279,5 +279,32 @@ namespace Tests
                         "DELETE FROM " + vTabla + " WHERE IdEmpresa = " + (IdEmpresa + 5) + " AND IdArticulo = " + vArticulo.IdArticulo);
             }
         }
+
+        /// <summary>
+        /// The stock update screen's article search (frmActualizacionArticulos) offers the company's articles: the
+        /// type it named (Inventariable) is no type an article is stored with, so it looks among all types.
+        /// </summary>
+        [Fact]
+        public void LaActualizacionDeExistenciasOfreceLosArticulosDeLaEmpresa()
+        {
+            Empresa(IdEmpresa + 6);
+            clsInfoArticulos vArticulo = new clsInfoArticulos(IdEmpresa + 6, "CRC") { Codigo = "B9576", Descripcion = "Tubo de cobre", Existencias = 3, Costo = 2500, PrecioVenta = 4000 };
+            new clsArticulos().InsertarArticulos(vArticulo, "supervisor", "");
+            try
+            {
+                List<string> vMensajes = ConMensajes(() =>
+                {
+                    using (frmActualizacionArticulos f = new frmActualizacionArticulos())
+                        Invocar(f, "btnBuscarArticulo_Click", f, EventArgs.Empty);
+                });
+                Assert.Equal(new[] { "Búsqueda: 1 filas" }, vMensajes);
+            }
+            finally
+            {
+                foreach (string vTabla in new[] { "MovimientosArticulos", "Articulos" })
+                    Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                        "DELETE FROM " + vTabla + " WHERE IdEmpresa = " + (IdEmpresa + 6) + " AND IdArticulo = " + vArticulo.IdArticulo);
+            }
+        }
     }
 }

@@ -222,7 +222,7 @@ namespace Cheques
                 clsArticulos NArticulo = new clsArticulos();
                 clsInfoArticulos Articulo = new clsInfoArticulos(GIdEmpresa, clsDatosGlobales.GInfoEmpresa.MonedaLocal);
                 // The lookup matches only active, inventoried items. A miss resets the Tag to -1.
-                Articulo = NArticulo.CargarArticuloXCodigo(GIdEmpresa, txtCodArticulo.Text, clsInfoArticulos.Tipos.Inventariable, clsInfoArticulos.Estados.Activo);
+                Articulo = NArticulo.CargarArticuloXCodigo(GIdEmpresa, txtCodArticulo.Text, clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Activo);
                 if (Articulo != null)
                 {
                     txtCodArticulo.Tag = Articulo.IdArticulo;

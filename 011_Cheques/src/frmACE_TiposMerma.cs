@@ -406,7 +406,7 @@ namespace Cheques
 
                 // Only current generic articles match here, while the search button lists active
                 // finished-goods articles.
-                objCargados = objData.CargarArticuloXCodigo(GIdEmpresa, txtCodigoArticulo.Text, clsInfoArticulos.Tipos.GENERICO, clsInfoArticulos.Estados.VIGENTE);
+                objCargados = objData.CargarArticuloXCodigo(GIdEmpresa, txtCodigoArticulo.Text, clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Activo);
 
                 if (objCargados != null)
                 {

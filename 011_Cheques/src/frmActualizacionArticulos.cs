@@ -535,7 +535,7 @@ namespace Cheques
             try
             {
                 frmBusqueda frmBusquedaRegistro = new frmBusqueda("Artículos", new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa,
-                    InfoCheques.clsInfoArticulos.Estados.Activo, InfoCheques.clsInfoArticulos.Tipos.Inventariable, "", ""));
+                    InfoCheques.clsInfoArticulos.Estados.Activo, InfoCheques.clsInfoArticulos.Tipos.Todos, "", ""));
                 frmBusquedaRegistro.ShowDialog();
                 if (frmBusquedaRegistro.FilaSeleccionada != null)
                 {
@@ -567,7 +567,7 @@ namespace Cheques
                 BLLCheques.clsArticulos articulo = new BLLCheques.clsArticulos();
                 InfoCheques.clsInfoArticulos infoArticulo = new InfoCheques.clsInfoArticulos(GIdEmpresa, clsDatosGlobales.GInfoEmpresa.MonedaLocal);
                 infoArticulo = articulo.CargarArticuloXCodigo(GIdEmpresa, txtCodigo.Text,
-                    InfoCheques.clsInfoArticulos.Tipos.Inventariable, InfoCheques.clsInfoArticulos.Estados.Activo);
+                    InfoCheques.clsInfoArticulos.Tipos.Todos, InfoCheques.clsInfoArticulos.Estados.Activo);
                 if (infoArticulo != null)
                 {
                     txtCodigo.Tag = infoArticulo.IdArticulo;

@@ -210,7 +210,7 @@ namespace Cheques {
             }
             try {
                 BLLCheques.clsArticulos ClsArticulos = new BLLCheques.clsArticulos();
-                InfoCheques.clsInfoArticulos xInfoArticulos = ClsArticulos.CargarArticuloXCodigos(GIdEmpresa, txtCodigo.Text, InfoCheques.clsInfoArticulos.Tipos.Responsabilidad, InfoCheques.clsInfoArticulos.Estados.Todos);
+                InfoCheques.clsInfoArticulos xInfoArticulos = ClsArticulos.CargarArticuloXCodigos(GIdEmpresa, txtCodigo.Text, InfoCheques.clsInfoArticulos.Tipos.Todos, InfoCheques.clsInfoArticulos.Estados.Todos);
                 if (xInfoArticulos != null)
                 {
                     CargarArticulo(xInfoArticulos.IdArticulo);

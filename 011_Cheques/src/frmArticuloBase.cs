@@ -461,7 +461,7 @@ namespace Cheques
             // With SincronizaXCodigo on, the article is looked up by the code passed in, across
             // all states. Otherwise it is looked up by the id set on the form.
             if (clsDatosGlobales.GConf.SincronizaXCodigo)
-                _InfoArticulo = lArticulos.CargarArticuloXCodigo(GIdEmpresa, _Codigo, clsInfoArticulos.Tipos.Articulo, clsInfoArticulos.Estados.Todos);
+                _InfoArticulo = lArticulos.CargarArticuloXCodigo(GIdEmpresa, _Codigo, clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos);
             else
                 _InfoArticulo = lArticulos.CargarArticulos(GIdEmpresa, _IdArticulo, 0, -1);
 

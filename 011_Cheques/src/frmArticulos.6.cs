@@ -399,7 +399,7 @@ namespace Cheques
             clsUtilidades.ControlDuplicado(txtCodigoBarras);
             clsArticulos ART = new clsArticulos();
 
-            if (ART.CargarArticuloXCodigoBarra(GIdEmpresa, txtCodigoBarras.Text, clsInfoArticulos.Tipos.Simple, clsInfoArticulos.Estados.Todos) != null)
+            if (ART.CargarArticuloXCodigoBarra(GIdEmpresa, txtCodigoBarras.Text, clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos) != null)
             {
                 frmMensajes Msj = new frmMensajes("El Código de Barras ya Existe.", "Código Barras", frmMensajes.eMensajesTipo.Informacion);
                 tbcInformacion.SelectedTab = tbcInformacion.Tabs["Informacion"];
@@ -457,7 +457,7 @@ namespace Cheques
 
                 if (esAgregar)
                 {
-                    if (row.Cells["CodigoBarras"].Text != "" && ART.CargarArticuloXCodigoBarra(GIdEmpresa, row.Cells["CodigoBarras"].Text, clsInfoArticulos.Tipos.Simple, clsInfoArticulos.Estados.Todos) != null)
+                    if (row.Cells["CodigoBarras"].Text != "" && ART.CargarArticuloXCodigoBarra(GIdEmpresa, row.Cells["CodigoBarras"].Text, clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos) != null)
                     {
                         frmMensajes Msj = new frmMensajes("El Código de Barras ya Existe.", "Código Barras", frmMensajes.eMensajesTipo.Informacion);
                         tbcInformacion.SelectedTab = tbcInformacion.Tabs["Presentaciones"];
@@ -494,7 +494,7 @@ namespace Cheques
                         clsArticulos ARTE = new clsArticulos();
                         // Unlike the other lookups in this branch, this one runs even when the
                         // barcode is empty.
-                        if (ARTE.CargarArticuloXCodigoBarra(GIdEmpresa, row.Cells["CodigoBarras"].Text, clsInfoArticulos.Tipos.Simple, clsInfoArticulos.Estados.Todos) != null)
+                        if (ARTE.CargarArticuloXCodigoBarra(GIdEmpresa, row.Cells["CodigoBarras"].Text, clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos) != null)
                         {
                             frmMensajes Msj = new frmMensajes("El Código de Barras ya Existe.", "Código Barras", frmMensajes.eMensajesTipo.Informacion);
                             tbcInformacion.SelectedTab = tbcInformacion.Tabs["Presentaciones"];

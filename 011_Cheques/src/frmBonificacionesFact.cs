@@ -481,7 +481,7 @@ namespace Cheques
 
                 // A code can match several articles. One match is used directly; several open a
                 // search list.
-                List<InfoCheques.clsInfoArticulos> lArticulosSeleccionados = articulo.CargarArticuloXCodigosArr(GIdEmpresa, txtCodigoArticulo.Text, clsDatosGlobales.GConf, -2, InfoCheques.clsInfoArticulos.Estados.Activo, -1, InfoCheques.clsInfoArticulos.Tipos.TerminadoComprado);
+                List<InfoCheques.clsInfoArticulos> lArticulosSeleccionados = articulo.CargarArticuloXCodigosArr(GIdEmpresa, txtCodigoArticulo.Text, clsDatosGlobales.GConf, -2, InfoCheques.clsInfoArticulos.Estados.Activo, -1, InfoCheques.clsInfoArticulos.Tipos.Todos);
 
                 if (lArticulosSeleccionados.Count > 0)
                 {
@@ -493,7 +493,7 @@ namespace Cheques
                     {
                         // When the search returns fewer than 2 rows, the first match in the list
                         // is kept.
-                        DataSet ds = new clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activo, -1, InfoCheques.clsInfoArticulos.Tipos.TerminadoComprado, articuloSelecionado.Codigo, articuloSelecionado.Descripcion, -1, clsDatosGlobales.GConf.InventarioPorLotes, 0, "");
+                        DataSet ds = new clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activo, -1, InfoCheques.clsInfoArticulos.Tipos.Todos, articuloSelecionado.Codigo, articuloSelecionado.Descripcion, -1, clsDatosGlobales.GConf.InventarioPorLotes, 0, "");
                         if (ds.Tables[0].Rows.Count >= 2)
                         {
                             frmBusqueda fbusqueda = new frmBusqueda("Artículos", ds);
@@ -543,7 +543,7 @@ namespace Cheques
                     return;
                 }
 
-                DataSet ds = new clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activo, 0, InfoCheques.clsInfoArticulos.Tipos.TerminadoComprado, "", txtNombreArticulo.Text, -1, clsDatosGlobales.GConf.InventarioPorLotes, 0, "");
+                DataSet ds = new clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activo, 0, InfoCheques.clsInfoArticulos.Tipos.Todos, "", txtNombreArticulo.Text, -1, clsDatosGlobales.GConf.InventarioPorLotes, 0, "");
 
                 // The list is shown even when the name search returns one row or none.
                 frmBusqueda fbusqueda = new frmBusqueda("Artículos", ds);

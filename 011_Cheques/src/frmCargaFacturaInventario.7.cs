@@ -258,7 +258,7 @@ namespace Cheques
         {
             clsArticulos oArticulos = new BLLCheques.clsArticulos();
             clsInfoArticulos oInfoArticulos = new InfoCheques.clsInfoArticulos(GIdEmpresa);
-            oInfoArticulos = oArticulos.CargarArticuloXCodigo(GIdEmpresa, pFila.Cells["CodigoExcel"].Text, clsInfoArticulos.Tipos.Combustible, clsInfoArticulos.Estados.Todos);
+            oInfoArticulos = oArticulos.CargarArticuloXCodigo(GIdEmpresa, pFila.Cells["CodigoExcel"].Text, clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos);
             _Actualizando = true;
             if (oInfoArticulos == null)
             {

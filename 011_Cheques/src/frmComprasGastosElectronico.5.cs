@@ -404,7 +404,7 @@ namespace Cheques
             try
             {
                 frmBusqueda BCategoria = new frmBusqueda("Artículos", new BLLCheques.clsArticulos().BusquedaArticulos(
-                    GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activo, InfoCheques.clsInfoArticulos.Tipos.Inventariable, "", ""));
+                    GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activo, InfoCheques.clsInfoArticulos.Tipos.Todos, "", ""));
                 BCategoria.ShowDialog();
                 if (BCategoria.FilaSeleccionada != null)
                 {
@@ -456,7 +456,7 @@ namespace Cheques
                         clsArticulos oArticulos = new clsArticulos();
                         // Only active inventory items match. Other items fall through to the
                         // search dialog.
-                        InfoCheques.clsInfoArticulos info = oArticulos.CargarArticuloXCodigo(GIdEmpresa, strCodigo, InfoCheques.clsInfoArticulos.Tipos.Inventariable, InfoCheques.clsInfoArticulos.Estados.Activo);
+                        InfoCheques.clsInfoArticulos info = oArticulos.CargarArticuloXCodigo(GIdEmpresa, strCodigo, InfoCheques.clsInfoArticulos.Tipos.Todos, InfoCheques.clsInfoArticulos.Estados.Activo);
 
                         if (info != null)
                         {
@@ -466,7 +466,7 @@ namespace Cheques
                         else
                         {
                             frmBusqueda BArticulos = new frmBusqueda("Artículos", new BLLCheques.clsArticulos().BusquedaArticulos(
-                            GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activo, InfoCheques.clsInfoArticulos.Tipos.Inventariable, "", ""));
+                            GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activo, InfoCheques.clsInfoArticulos.Tipos.Todos, "", ""));
                             BArticulos.ActiveCellIndex = 1;
                             BArticulos.PalabraBusqueda = strCodigo;
                             BArticulos.ShowDialog();

@@ -161,7 +161,7 @@ namespace Cheques
                 {
                     BLLCheques.clsArticulos BLAticulos = new BLLCheques.clsArticulos();
                     InfoCheques.clsInfoArticulos Item = new InfoCheques.clsInfoArticulos(GIdEmpresa, clsDatosGlobales.GInfoEmpresa.MonedaLocal);
-                    Item = BLAticulos.CargarArticuloXCodigo(GIdEmpresa, this.txtCodArticulo.Text, _EsProductoTerminado ? InfoCheques.clsInfoArticulos.Tipos.ProductoTerminado : InfoCheques.clsInfoArticulos.Tipos.Inventariable, InfoCheques.clsInfoArticulos.Estados.Activo);
+                    Item = BLAticulos.CargarArticuloXCodigo(GIdEmpresa, this.txtCodArticulo.Text, _EsProductoTerminado ? InfoCheques.clsInfoArticulos.Tipos.ProductoTerminado : InfoCheques.clsInfoArticulos.Tipos.Insumo, InfoCheques.clsInfoArticulos.Estados.Activo);
 
                     if (Item != null)
                     {
@@ -236,7 +236,7 @@ namespace Cheques
                 BLLCheques.clsArticulos objBLArticulos = new BLLCheques.clsArticulos();
                 frmBusqueda busqueda = new frmBusqueda("Busqueda de Artículos", objBLArticulos.BusquedaArticulos(GIdEmpresa,
                     InfoCheques.clsInfoArticulos.Estados.Activo,
-                    _EsProductoTerminado ? InfoCheques.clsInfoArticulos.Tipos.ProductoTerminado : InfoCheques.clsInfoArticulos.Tipos.Inventariable, "", ""));
+                    _EsProductoTerminado ? InfoCheques.clsInfoArticulos.Tipos.ProductoTerminado : InfoCheques.clsInfoArticulos.Tipos.Insumo, "", ""));
                 busqueda.ShowDialog();
                 if (busqueda.FilaSeleccionada != null)
                 {

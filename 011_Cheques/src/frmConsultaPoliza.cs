@@ -378,8 +378,8 @@ namespace Cheques
                     // number.
                     InfoCheques.clsInfoPolizaDetalle oInfoPolizaDetalle = oPoliza.CargarPolizaDetalleInfo(GIdEmpresa, _IdPoliza, int.Parse(oFilaActiva.Cells["IdDetalle"].Value.ToString()));
                    
-                    InfoCheques.clsInfoArticulos oInfoArticuloAnterior = oArticulo.CargarArticuloXCodigo(GIdEmpresa,oFilaActiva.Cells["CodigoExcel"].Text, InfoCheques.clsInfoArticulos.Tipos.Normal, InfoCheques.clsInfoArticulos.Estados.Todos); 
-                    InfoCheques.clsInfoArticulos oInfoArticuloNuevo = oArticulo.CargarArticuloXCodigo(GIdEmpresa, oSeleccionaArticulos.FilaSeleccionada["Codigo"].ToString(), InfoCheques.clsInfoArticulos.Tipos.Normal, InfoCheques.clsInfoArticulos.Estados.Todos); 
+                    InfoCheques.clsInfoArticulos oInfoArticuloAnterior = oArticulo.CargarArticuloXCodigo(GIdEmpresa,oFilaActiva.Cells["CodigoExcel"].Text, InfoCheques.clsInfoArticulos.Tipos.Todos, InfoCheques.clsInfoArticulos.Estados.Todos); 
+                    InfoCheques.clsInfoArticulos oInfoArticuloNuevo = oArticulo.CargarArticuloXCodigo(GIdEmpresa, oSeleccionaArticulos.FilaSeleccionada["Codigo"].ToString(), InfoCheques.clsInfoArticulos.Tipos.Todos, InfoCheques.clsInfoArticulos.Estados.Todos); 
                     // These assignments point the detail at the new article and carry over its
                     // current cost, price, description, classification and presentation as the
                     // line's "Sistema" reference values.

@@ -767,7 +767,7 @@ namespace Cheques
             {
                 clsArticulos b = new clsArticulos();
                 clsInfoArticulos InfoArticulo = new clsInfoArticulos(GIdEmpresa, clsDatosGlobales.GInfoEmpresa.MonedaLocal);
-                InfoArticulo = b.CargarArticuloXCodigo(GIdEmpresa, txtCodigoArticulo.Text, clsInfoArticulos.Tipos.Propio, clsInfoArticulos.Estados.Activo);
+                InfoArticulo = b.CargarArticuloXCodigo(GIdEmpresa, txtCodigoArticulo.Text, clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Activo);
 
                 if (InfoArticulo != null)
                 {

@@ -190,7 +190,7 @@ namespace Cheques
                     {
                         BLLCheques.clsArticulos nBLLArticulo = new BLLCheques.clsArticulos();
                         List<InfoCheques.clsInfoArticulos> nListaArticulos = nBLLArticulo.CargarArticuloXCodigosArr(GIdEmpresa, txtCodigoArticulo.Text, clsDatosGlobales.GConf,
-                            InfoCheques.clsInfoArticulos.Estados.Todos, -1, InfoCheques.clsInfoArticulos.Tipos.Articulo);
+                            InfoCheques.clsInfoArticulos.Estados.Todos, -1, InfoCheques.clsInfoArticulos.Tipos.Todos);
                         InfoCheques.clsInfoArticulos nInfoArticulo = null;
                         if (nListaArticulos.Count > 0)
                         {
@@ -214,7 +214,7 @@ namespace Cheques
                                 }
 
                                 DataSet nDataBusqueda = new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Todos, -1,
-                                InfoCheques.clsInfoArticulos.Tipos.Articulo, this.txtCodigoArticulo.Text, "");
+                                InfoCheques.clsInfoArticulos.Tipos.Todos, this.txtCodigoArticulo.Text, "");
 
                                 // Fewer than two search rows keeps the article chosen in
                                 // frmSelArticulo. Two or more lets the search dialog override it.
@@ -529,7 +529,7 @@ new frmBusqueda("Artículos", nDataBusqueda);
                 {
                     BLLCheques.clsArticulos nBLLArticulo = new BLLCheques.clsArticulos();
                     DataSet nDataBusqueda = nBLLArticulo.BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Todos, -1,
-                        InfoCheques.clsInfoArticulos.Tipos.Articulo, "", this.txtNombreArticulo.Text);
+                        InfoCheques.clsInfoArticulos.Tipos.Todos, "", this.txtNombreArticulo.Text);
 
                     frmBusqueda nFrmBusqueda = new frmBusqueda("Artículos", nDataBusqueda);
                     nFrmBusqueda.PalabraBusqueda = string.Empty;

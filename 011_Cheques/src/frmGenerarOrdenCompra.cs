@@ -965,7 +965,7 @@ namespace Cheques
             BLL.clsArticulos cls = new BLLCheques.clsArticulos();
             frmBusqueda busq = new frmBusqueda("Busqueda de Insumos",
                                                cls.BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activo, 
-                                                                    InfoCheques.clsInfoArticulos.Tipos.Planta, "", ""));
+                                                                    InfoCheques.clsInfoArticulos.Tipos.Todos, "", ""));
             
             busq.ShowDialog();
 

@@ -67,7 +67,7 @@ namespace Cheques
             if (txtCodArticulo.Text.Trim() == string.Empty) return;
 
             clsArticulos articulos = new clsArticulos();
-            _InfoArticulo = articulos.CargarArticuloXCodigos(GIdEmpresa, txtCodArticulo.Text,_IdProveedor,clsInfoArticulos.Estados.Activo,_IdTipoPrecio,clsInfoArticulos.Tipos.Inventario);
+            _InfoArticulo = articulos.CargarArticuloXCodigos(GIdEmpresa, txtCodArticulo.Text,_IdProveedor,clsInfoArticulos.Estados.Activo,_IdTipoPrecio,clsInfoArticulos.Tipos.Todos);
 
             if (_InfoArticulo != null)
             {
@@ -106,7 +106,7 @@ namespace Cheques
 
             clsArticulos articulos = new clsArticulos();
             DataSet dts = new DataSet();
-            dts = articulos.BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, -1, clsInfoArticulos.Tipos.Inventario, "", txtDescripcionArticulo.Text);
+            dts = articulos.BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, -1, clsInfoArticulos.Tipos.Todos, "", txtDescripcionArticulo.Text);
 
             Cheques.frmBusqueda f = new Cheques.frmBusqueda("Artículos", dts);
             f.PalabraBusqueda = string.Empty;

@@ -148,7 +148,7 @@ namespace Cheques
                 BLLCheques.clsArticulos _BllArticulos = new BLLCheques.clsArticulos();
                 // The search list offers only inventory articles in any state. Typing a code on
                 // leave accepts any article type.
-                DataSet consulta = _BllArticulos.BusquedaArticulos(this.GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Todos, -1, InfoCheques.clsInfoArticulos.Tipos.Articulos_Inventario, "", "");
+                DataSet consulta = _BllArticulos.BusquedaArticulos(this.GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Todos, -1, InfoCheques.clsInfoArticulos.Tipos.Todos, "", "");
                 frmBusqueda frmB = new frmBusqueda("Artículos", consulta);
                 frmB.ShowDialog();
                 if (frmB.FilaSeleccionada != null)

@@ -162,7 +162,7 @@ namespace Cheques
 
                 // The lookup searches all states, so inactive codes are found and go through the
                 // reactivation prompt instead of being treated as unregistered.
-                _InfoArticulo = artBLL.CargarArticuloXCodigos(GIdEmpresa, txtCodigoArticulo.Text, clsInfoArticulos.Tipos.Principal, clsInfoArticulos.Estados.Todos);
+                _InfoArticulo = artBLL.CargarArticuloXCodigos(GIdEmpresa, txtCodigoArticulo.Text, clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos);
 
                 if (_InfoArticulo != null)
                 {

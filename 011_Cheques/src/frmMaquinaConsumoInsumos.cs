@@ -646,7 +646,7 @@ namespace Cheques
                 {
                     //Articulos
                     BLLCheques.clsArticulos BLLArticulos = new BLLCheques.clsArticulos();
-                    frmBusqueda pBusqueda = new frmBusqueda("Articulos", BLLArticulos.BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.Inventario, "", ""));
+                    frmBusqueda pBusqueda = new frmBusqueda("Articulos", BLLArticulos.BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.Todos, "", ""));
                     pBusqueda.ActiveCellIndex = 1;
                     pBusqueda.ShowDialog();
                     if (pBusqueda.FilaSeleccionada != null)
@@ -681,7 +681,7 @@ namespace Cheques
             {
                 //Articulos
                 BLLCheques.clsArticulos BLLArticulos = new BLLCheques.clsArticulos();
-                frmBusqueda pBusqueda = new frmBusqueda("Articulos", BLLArticulos.BusquedaArticulos(this.GIdEmpresa, clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.Inventario, "", ""));
+                frmBusqueda pBusqueda = new frmBusqueda("Articulos", BLLArticulos.BusquedaArticulos(this.GIdEmpresa, clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.Todos, "", ""));
                 pBusqueda.ActiveCellIndex = 1;
                 // The typed text is used as the starting search word, so the user types part of a
                 // name and then picks from the results.

@@ -119,7 +119,7 @@ namespace Cheques
             {
                 if (dr["Codigo"].ToString() == string.Empty)
                 {
-                    clsInfoArticulos InfoArticulos = Articulo.CargarArticuloXCodigo(GIdEmpresa, dr["CodigoProveedor"].ToString(), clsInfoArticulos.Tipos.Comprados, clsInfoArticulos.Estados.Activo);
+                    clsInfoArticulos InfoArticulos = Articulo.CargarArticuloXCodigo(GIdEmpresa, dr["CodigoProveedor"].ToString(), clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Activo);
                     if (InfoArticulos != null)
                         IncluirDatosArticulo(dr, InfoArticulos);
                 }

@@ -343,7 +343,7 @@ namespace Cheques
             {
                 clsArticulos objBusqueda = new clsArticulos();
                 frmBusqueda objBusquedaArticulo = new frmBusqueda("Artículos", objBusqueda.BusquedaArticulos(GIdEmpresa,
-                                        clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.Articulo, "", ""));
+                                        clsInfoArticulos.Estados.Activo, clsInfoArticulos.Tipos.Todos, "", ""));
                 objBusquedaArticulo.ShowDialog();
                 if (objBusquedaArticulo.FilaSeleccionada != null)
                 {

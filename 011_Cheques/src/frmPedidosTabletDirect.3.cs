@@ -115,7 +115,7 @@ namespace Cheques
                 LimpiarArticulo();
             else
             {
-                nInfoArticulo = clsUtilidades.BusquedaArticulosXCodigos(txtCodArticulo.Text, clsInfoArticulos.Estados.Activo, -1, ckArticulosXID.Checked, ckArticulosXCodigo.Checked, ckArticulosXBarras.Checked, this, clsInfoArticulos.Tipos.PRODUCTO);
+                nInfoArticulo = clsUtilidades.BusquedaArticulosXCodigos(txtCodArticulo.Text, clsInfoArticulos.Estados.Activo, -1, ckArticulosXID.Checked, ckArticulosXCodigo.Checked, ckArticulosXBarras.Checked, this, clsInfoArticulos.Tipos.Todos);
 
                 if (nInfoArticulo != null)
                 {

@@ -89,7 +89,7 @@ namespace Cheques
             clsInfoArticulos InfoArticulo = objArticulo.CargarArticuloXCodigo(
                 GIdEmpresa,
                 txtCodigoArticulo.Text,
-                clsInfoArticulos.Tipos.Mercaderia,
+                clsInfoArticulos.Tipos.Todos,
                 clsInfoArticulos.Estados.Activo);
                 // When no active merchandise article matches, the previous article id stays in the
                 // Tag.

@@ -39,7 +39,7 @@ namespace Cheques
 
         void CargarGrid()
         {
-            DataTable dtArticulos = new clsArticulos().CargarArticulosXCodigo(GIdEmpresa, txtCodigo.Text + "/", InfoCheques.clsInfoArticulos.Tipos.Simple).Tables[0];
+            DataTable dtArticulos = new clsArticulos().CargarArticulosXCodigo(GIdEmpresa, txtCodigo.Text + "/", InfoCheques.clsInfoArticulos.Tipos.Todos).Tables[0];
             if (esInicio == false)
                 if (dtArticulos.Rows.Count == 0)
                     new frmMensajes("El Artículo no ha sido encontrado. Verifique el código digitado.", "Articulos", frmMensajes.eMensajesTipo.Informacion);

@@ -198,7 +198,7 @@ namespace Cheques
                 
                 frmBusqueda objBusqueda = new frmBusqueda("Artículo", new clsArticulos().BusquedaArticulos(GIdEmpresa, 
                                                                                                         clsInfoArticulos.Estados.Activo, 
-                                                                                                        clsInfoArticulos.Tipos.Mercaderia, "", ""));
+                                                                                                        clsInfoArticulos.Tipos.Todos, "", ""));
 
                 objBusqueda.ActiveCellIndex = 2;
                 objBusqueda.ShowDialog();
@@ -242,7 +242,7 @@ namespace Cheques
                 // Uses the same Active and Mercaderia limits as the search dialog, so a typed code
                 // matches only items that dialog could list.
                 objInfoArticulos = objArticulos.CargarArticuloXCodigo(
-                    GIdEmpresa, this.txtCodigoArticulo.Text, clsInfoArticulos.Tipos.Mercaderia, clsInfoArticulos.Estados.Activo);
+                    GIdEmpresa, this.txtCodigoArticulo.Text, clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Activo);
 
                 if (objInfoArticulos != null)
                 {

@@ -254,7 +254,7 @@ namespace Cheques
                 // holds.
                 DataSet DsBuscarCodigo = new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa,
                         InfoCheques.clsInfoArticulos.Estados.Todos,
-                        InfoCheques.clsInfoArticulos.Tipos.Mercaderia,
+                        InfoCheques.clsInfoArticulos.Tipos.Todos,
                         pCelda.Row.Cells["Codigo"].Text,
                         pCelda.Row.Cells["Descripcion"].Text);
 

@@ -281,7 +281,7 @@ namespace Cheques
         private void BusquedaArticulos(string pCodigo)
         {
             // The search offers only active items of the consumption type that match pCodigo.
-            DataSet ds = new clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, 0, clsInfoArticulos.Tipos.Consumo, pCodigo, "");
+            DataSet ds = new clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, 0, clsInfoArticulos.Tipos.Todos, pCodigo, "");
 
             frmBusqueda frm = new frmBusqueda("Artículos", ds);
             frm.PalabraBusqueda = pCodigo;

@@ -326,7 +326,7 @@ namespace Cheques
                     InfoCheques.clsInfoArticulos _InfoArticulos = new clsInfoArticulos(GIdEmpresa, clsDatosGlobales.GInfoEmpresa.MonedaLocal);
                     // Only active resale items are looked up; if none matches, the filter is reset
                     // to no item.
-                    _InfoArticulos = cArticulo.CargarArticuloXCodigo(GIdEmpresa, txtCodigo.Text, clsInfoArticulos.Tipos.MercaderiaReventa, clsInfoArticulos.Estados.Activo);
+                    _InfoArticulos = cArticulo.CargarArticuloXCodigo(GIdEmpresa, txtCodigo.Text, clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Activo);
                     if (_InfoArticulos != null)
                     {
                         txtArticulo.Tag = _InfoArticulos.IdArticulo;
