@@ -11,7 +11,7 @@ namespace InfoCheques {
     /// </summary>
     [DataContractAttribute()]
     public class clsInfoArticulos {
-        public enum Estados { Todos = -1, Activo = 0, Inactivo = 1, NoFacturar = 2, EnEstudio = 3, AA = 4, Bloqueado = 5, Cancelado = 6, Eliminado = 7, MUERTO = 8, NoCompraVentaInventario = 11, Producto = 12, Revision = 13, SinConexion = 14, SinNegativos = 15, SoloContabilidad = 16, SoloPolizas = 17, VENDIDO = 18}
+        public enum Estados { Todos = -1, Activo = 0, Inactivo = 1, NoFacturar = 2, EnEstudio = 3, Bloqueado = 5, Cancelado = 6, Eliminado = 7, MUERTO = 8, NoCompraVentaInventario = 11, Producto = 12, Revision = 13, SinConexion = 14, SinNegativos = 15, SoloContabilidad = 16, SoloPolizas = 17, VENDIDO = 18}
         public enum Tipos { Todos = -1, Insumo = 0, ProductoTerminado = 1, Servicio = 2, Agricola = 3, Articulo = 4, ArticuloAgricola = 5, Articulos_Inventario = 6, CONSIGNACION_WELVONIX = 7, Combustible = 8, Comercializacion = 9, Comprados = 10, Compuesto = 11, Consumo = 12, GENERICO = 13, Ganado = 14, General = 15, Inventariable = 16, Inventario = 17, Manufactura = 18, Mercaderia = 19, MercaderiaReventa = 20, Normal = 23, OtrosCargos = 25, PRODUCTO = 26, Planta = 27, Presentacion = 28, Principal = 29, Propio = 30, Responsabilidad = 31, S = 32, SOLO_ARTICULO = 33, Simple = 34, TerminadoComprado = 35}
         public enum TiposMovimientos {Todos = -1, Venta = 0, Compra = 1, Actualizacion = 2, Mantenimiento = 3, Devolucion = 4,
         SalidaMercaderia = 5, AnulacionVenta = 6, AnulacionCompra = 7, AnulacionSalidaMercaderia = 8, AnulacionDevolucion = 9,

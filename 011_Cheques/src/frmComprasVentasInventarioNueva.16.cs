@@ -80,7 +80,7 @@ namespace Cheques
                     {
                         // -2 is passed unchanged to the article lookup, exactly as in the code
                         // branch.
-                        info = autonums.CargarArticuloXCodigos(GIdEmpresa, ds.Tables[0].Rows[0]["Codigo"].ToString(), clsDatosGlobales.GConf, -2, clsInfoArticulos.Estados.AA, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos);
+                        info = autonums.CargarArticuloXCodigos(GIdEmpresa, ds.Tables[0].Rows[0]["Codigo"].ToString(), clsDatosGlobales.GConf, -2, clsInfoArticulos.Estados.Todos, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos);
 
                         if (info != null)
                         {
@@ -182,7 +182,7 @@ namespace Cheques
                         // instead of a direct lookup, since the lot must be chosen.
                         if (GInventarioLotes == false)
                         {
-                            info = autonums.CargarArticuloXCodigos(GIdEmpresa, e.Cell.Value.ToString(), clsDatosGlobales.GConf, -2, clsInfoArticulos.Estados.AA, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos);
+                            info = autonums.CargarArticuloXCodigos(GIdEmpresa, e.Cell.Value.ToString(), clsDatosGlobales.GConf, -2, clsInfoArticulos.Estados.Todos, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos);
                         }
                         else
                         {
@@ -344,7 +344,7 @@ namespace Cheques
                                     // Shows the article search, filtered by the typed code, with
                                     // lot and hotel flags so the user can pick which article this
                                     // code belongs to.
-                                    frmBusqueda f = new frmBusqueda("Artículos", new clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.AA, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos, e.Cell.Row.Cells["Codigo"].Text, string.Empty, -1, GInventarioLotes
+                                    frmBusqueda f = new frmBusqueda("Artículos", new clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Todos, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos, e.Cell.Row.Cells["Codigo"].Text, string.Empty, -1, GInventarioLotes
                                        , _Tipo == clsInfoComprasVentas.Tipos.Hotel ? 1 : 0, ""));
                                     f.ActiveCellIndex = 2;
                                     f.ShowDialog();
@@ -360,7 +360,7 @@ namespace Cheques
 
                                         // con este articulo encontrado manda a cargar los datos
 
-                                        info = autonums.CargarArticuloXCodigos(GIdEmpresa, e.Cell.Text, -2, clsInfoArticulos.Estados.AA, int.Parse(cboTipoPrecio.Value.ToString()),_TipoBusquedaArticulos);
+                                        info = autonums.CargarArticuloXCodigos(GIdEmpresa, e.Cell.Text, -2, clsInfoArticulos.Estados.Todos, int.Parse(cboTipoPrecio.Value.ToString()),_TipoBusquedaArticulos);
                                         // If the reload still finds nothing, the row is left
                                         // untouched.
                                         if (info != null)
