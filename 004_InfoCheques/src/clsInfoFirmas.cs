@@ -11,7 +11,7 @@ namespace InfoCheques
         /// <summary>
         /// NoDefinido asks for the signatures of every type.
         /// </summary>
-        public enum Tipos { NoDefinido = -1, RepresentanteLegal = 0, Contador = 1, EncargadoRH = 2, EncargadoCalidad = 3, EncargadoCompras = 4, EncargadoVentas = 5, EncargadoIngenieria = 6, CertificacionIngresos = 7, Facturas = 8, OtrasFacturas = 9, RRHH = 10, Reportes = 11 }
+        public enum Tipos { NoDefinido = -1, RepresentanteLegal = 0, Contador = 1, EncargadoRH = 2, EncargadoCalidad = 3, EncargadoCompras = 4, EncargadoVentas = 5, EncargadoIngenieria = 6, Facturas = 8, OtrasFacturas = 9, RRHH = 10, Reportes = 11 }
 
         private int _IdEmpresa;
         private Tipos _Tipo;

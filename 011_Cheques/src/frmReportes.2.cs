@@ -1208,9 +1208,8 @@ namespace Cheques
                         ds = objTotalPlanilla.ReporteConstanciaSalario(GIdEmpresa, _IdEmpleado, FechaInicio(), FechaFin(), clsDatosGlobales.GConf.EncargadoRH, clsDatosGlobales.GConf.CCSSIVM, clsDatosGlobales.GConf.CCSSSEM, clsDatosGlobales.GConf.CCSSBP);
                         rptCrystal = new Cheques.Reportes.Planillas.rptConstanciaIngresos();
 
-                        DataSet dsFirmas = new clsFirmas().CargarReporteFirma(GIdEmpresa, InfoCheques.clsInfoFirmas.Tipos.CertificacionIngresos);
-                        // The signature subreport takes the signature set up for income
-                        // certifications.
+                        DataSet dsFirmas = new clsFirmas().CargarReporteFirma(GIdEmpresa, InfoCheques.clsInfoFirmas.Tipos.EncargadoRH);
+                        // The signature subreport takes the HR manager's signature (frmFirmas).
                         rptCrystal.OpenSubreport("rptFirmaRH.rpt").SetDataSource(dsFirmas.Tables[0]);
                     }
                     break;
@@ -1278,7 +1277,7 @@ namespace Cheques
                         // report parameter.
                         hash.Add("Encargado", txtEncargado.Text.Trim());
 
-                        DataSet dsFirmas = new clsFirmas().CargarReporteFirma(GIdEmpresa, InfoCheques.clsInfoFirmas.Tipos.CertificacionIngresos);
+                        DataSet dsFirmas = new clsFirmas().CargarReporteFirma(GIdEmpresa, InfoCheques.clsInfoFirmas.Tipos.EncargadoRH);
                         rptCrystal.OpenSubreport("rptFirmaRH.rpt").SetDataSource(dsFirmas.Tables[0]);
                     }
                     break;
@@ -1290,7 +1289,7 @@ namespace Cheques
                         // five-year variants below pass "FCL".
                         hash.Add("Tipo", "");
 
-                        DataSet dsFirmas = new clsFirmas().CargarReporteFirma(GIdEmpresa, InfoCheques.clsInfoFirmas.Tipos.CertificacionIngresos);
+                        DataSet dsFirmas = new clsFirmas().CargarReporteFirma(GIdEmpresa, InfoCheques.clsInfoFirmas.Tipos.EncargadoRH);
                         rptCrystal.OpenSubreport("rptFirmaRH.rpt").SetDataSource(dsFirmas.Tables[0]);
                     }
                     break;
@@ -1300,7 +1299,7 @@ namespace Cheques
                         rptCrystal = new Cheques.Reportes.Planillas.rptCartaTiempoLaboradoXDepartamento();
                         hash.Add("Encargado", txtEncargado.Text.Trim());
 
-                        DataSet dsFirmas = new clsFirmas().CargarReporteFirma(GIdEmpresa, InfoCheques.clsInfoFirmas.Tipos.CertificacionIngresos);
+                        DataSet dsFirmas = new clsFirmas().CargarReporteFirma(GIdEmpresa, InfoCheques.clsInfoFirmas.Tipos.EncargadoRH);
                         rptCrystal.OpenSubreport("rptFirmaRH.rpt").SetDataSource(dsFirmas.Tables[0]);
                     }
                     break;
@@ -1309,7 +1308,7 @@ namespace Cheques
                         ds = objEmpleados.CargarEmpleadosTiempoLaborado(GIdEmpresa, _IdEmpleado, "FCL");
                         rptCrystal = new Cheques.Reportes.Planillas.rptFCL();
 
-                        DataSet dsFirmas = new clsFirmas().CargarReporteFirma(GIdEmpresa, InfoCheques.clsInfoFirmas.Tipos.CertificacionIngresos);
+                        DataSet dsFirmas = new clsFirmas().CargarReporteFirma(GIdEmpresa, InfoCheques.clsInfoFirmas.Tipos.EncargadoRH);
                         rptCrystal.OpenSubreport("rptFirmaRH.rpt").SetDataSource(dsFirmas.Tables[0]);
                     }
                     break;
@@ -1319,7 +1318,7 @@ namespace Cheques
                         rptCrystal = new Cheques.Reportes.Planillas.rptFCLXDepartamento();
                         hash.Add("Encargado", txtEncargado.Text.Trim());
 
-                        DataSet dsFirmas = new clsFirmas().CargarReporteFirma(GIdEmpresa, InfoCheques.clsInfoFirmas.Tipos.CertificacionIngresos);
+                        DataSet dsFirmas = new clsFirmas().CargarReporteFirma(GIdEmpresa, InfoCheques.clsInfoFirmas.Tipos.EncargadoRH);
                         rptCrystal.OpenSubreport("rptFirmaRH.rpt").SetDataSource(dsFirmas.Tables[0]);
                     }
                     break;
