@@ -306,5 +306,28 @@ namespace Tests
                         "DELETE FROM " + vTabla + " WHERE IdEmpresa = " + (IdEmpresa + 6) + " AND IdArticulo = " + vArticulo.IdArticulo);
             }
         }
+
+        /// <summary>
+        /// A sale to a foreign customer (the region combo's Internacional) opens the exemption screen (frmExonera) as
+        /// an export, with no exemption to fill in, as the sale screen then treats it.
+        /// </summary>
+        [Fact]
+        public void LaExoneracionDeUnClienteDelExteriorEsDeExportacion()
+        {
+            Empresa(IdEmpresa + 7);
+            clsInfoProveedores vCliente = new clsInfoProveedores();
+            vCliente.IdEmpresa = IdEmpresa + 7;
+            vCliente.IdProveedor = 957701;
+            vCliente.NombreProveedor = "Importadora de Panamá";
+            vCliente.Tipo = clsInfoProveedores.TipoProveedor.ClienteVentas;
+            vCliente.Region = clsInfoProveedores.Regiones.Internacional;
+            string vMensaje = null;
+            ConMensajes(() =>
+            {
+                using (frmExonera f = new frmExonera("", clsInfoComprasVentasExonera.TipoDoc.Nota, 0, DateTime.Today, vCliente))
+                    vMensaje = Campo<Control>(f, "lblMensaje").Text;
+            });
+            Assert.Equal("EXPORTACION", vMensaje);
+        }
     }
 }
