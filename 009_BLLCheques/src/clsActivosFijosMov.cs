@@ -169,7 +169,7 @@ namespace BLLCheques
 
                 // Entries are matched by module and by the movement id given as both reference
                 // strings, the same values GenerarAsientoActivoFijo writes.
-                new clsAsientos().AnularAsientos(pIdEmpresa, oclsInfoActivosFijosMov.Fecha, clsInfoAsientos.Estados.Activo, pUsuario, clsInfoAsientos.Modulos.ActivosFijos, oclsInfoActivosFijosMov.IdMovimiento.ToString(), "", oclsInfoActivosFijosMov.IdMovimiento.ToString());
+                new clsAsientos().AnularAsientos(pIdEmpresa, oclsInfoActivosFijosMov.Fecha, clsInfoAsientos.Estados.Activo, pUsuario, clsInfoAsientos.Modulos.MovimientoActivo, oclsInfoActivosFijosMov.IdMovimiento.ToString(), "", oclsInfoActivosFijosMov.IdMovimiento.ToString());
 
                 clsConexionBD.CommitTransaccion();
             }
@@ -291,7 +291,7 @@ namespace BLLCheques
             clsInfoAsientos infoAsientos = new clsInfoAsientos(
                 pInfoActivosFijosMov.IdEmpresa, pInfoActivosFijosMov.Fecha,
                 descripcion,
-                clsInfoAsientos.Modulos.ActivosFijos, pInfoActivosFijosMov.IdMovimiento.ToString(), pInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Compra ? pInfoCompraVenta.ANombreDe : "",
+                clsInfoAsientos.Modulos.MovimientoActivo, pInfoActivosFijosMov.IdMovimiento.ToString(), pInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Compra ? pInfoCompraVenta.ANombreDe : "",
                 pInfoActivosFijosMov.IdMovimiento.ToString(),
                 clsInfoAsientos.Estados.Activo, pUsuario);
             oclsAsientos.GeneraAsiento(infoAsientos, arrDetalles);

@@ -324,7 +324,7 @@ namespace BLLCheques
             }
             // The box id is used as the document reference of the journal entry; EliminarCaja
             // deletes entries by this same key in the CJ module.
-            clsInfoAsientos mInfoAss = new clsInfoAsientos(pInfoCaja.IdEmpresa, pInfoCaja.Fecha, pInfoCaja.Observaciones, clsInfoAsientos.Modulos.CJ, pInfoCaja.IdCaja.ToString(), string.Empty, pInfoCaja.IdCaja.ToString() , clsInfoAsientos.Estados.Activo, pInfoCaja.Usuario);
+            clsInfoAsientos mInfoAss = new clsInfoAsientos(pInfoCaja.IdEmpresa, pInfoCaja.Fecha, pInfoCaja.Observaciones, clsInfoAsientos.Modulos.EntradaCajas, pInfoCaja.IdCaja.ToString(), string.Empty, pInfoCaja.IdCaja.ToString() , clsInfoAsientos.Estados.Activo, pInfoCaja.Usuario);
             mObjContabilidad.GeneraAsiento(mInfoAss, mArrAsientosDetalles);
         }
         #endregion
@@ -401,7 +401,7 @@ namespace BLLCheques
                 // The journal entry and the header are deleted before advance payments are
                 // reversed; all steps share one transaction, so a failure at any point undoes them
                 // all.
-                mObjContabilidad.EliminarAsientos(pIdCaja.ToString(), clsInfoAsientos.Modulos.CJ, pIdEmpresa);
+                mObjContabilidad.EliminarAsientos(pIdCaja.ToString(), clsInfoAsientos.Modulos.EntradaCajas, pIdEmpresa);
                 mObjetoDAL.EliminarCaja(pIdCaja, pIdEmpresa);
 
                 BLLCheques.clsAdelantosAbonos objAbonosAdelantos = new clsAdelantosAbonos();

@@ -343,7 +343,7 @@ namespace BLLCheques
             clsInfoProveedores loProveedor = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Proveedor, pInfoGasto.IdEmpresa, pInfoGasto.IdProveedor);
             if (loProveedor != null) Nombre = loProveedor.NombreProveedor;
 
-            clsInfoAsientos loAsiento = new clsInfoAsientos(pInfoGasto.IdEmpresa, pInfoGasto.Fecha, String.Empty, clsInfoAsientos.Modulos.Activos, pInfoGasto.NumeroFactura.ToString(), Nombre, pInfoGasto.IdCompraVenta.ToString(), clsInfoAsientos.Estados.Activo, pInfoGasto.Usuario);
+            clsInfoAsientos loAsiento = new clsInfoAsientos(pInfoGasto.IdEmpresa, pInfoGasto.Fecha, String.Empty, clsInfoAsientos.Modulos.CompraActivo, pInfoGasto.NumeroFactura.ToString(), Nombre, pInfoGasto.IdCompraVenta.ToString(), clsInfoAsientos.Estados.Activo, pInfoGasto.Usuario);
             loCnAsiento.GeneraAsiento(loAsiento, alAsientosDetalles);
         }
 

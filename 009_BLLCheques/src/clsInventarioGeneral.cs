@@ -98,7 +98,7 @@ namespace BLLCheques
             // The entry is dated at FechaFin and linked to the stock record through IdInventario
             // in module Inv; EliminarInventarioGeneral finds the entries to delete by that same id
             // and module, so both values must stay as they are here.
-            InfoCheques.clsInfoAsientos objInfoAsientos = new InfoCheques.clsInfoAsientos(pInfoInventarioGeneral.IdEmpresa, pInfoInventarioGeneral.FechaFin, string.Empty, InfoCheques.clsInfoAsientos.Modulos.Inv, pInfoInventarioGeneral.IdInventario.ToString(), string.Empty,pInfoInventarioGeneral.IdInventario.ToString(), InfoCheques.clsInfoAsientos.Estados.Revision, pUsuario);
+            InfoCheques.clsInfoAsientos objInfoAsientos = new InfoCheques.clsInfoAsientos(pInfoInventarioGeneral.IdEmpresa, pInfoInventarioGeneral.FechaFin, string.Empty, InfoCheques.clsInfoAsientos.Modulos.CostoVenta, pInfoInventarioGeneral.IdInventario.ToString(), string.Empty,pInfoInventarioGeneral.IdInventario.ToString(), InfoCheques.clsInfoAsientos.Estados.Revision, pUsuario);
             objAsientos.GeneraAsiento(objInfoAsientos, arlDetalles);
         }
         
@@ -116,7 +116,7 @@ namespace BLLCheques
                 objInventario.EliminarInventarioGeneral(pIdInventario,pIdEmpresa);
                 // The record is deleted before its entries, and both steps share one transaction,
                 // so either both remain or both are gone.
-                objAsientos.EliminarAsientos(pIdInventario.ToString(),InfoCheques.clsInfoAsientos.Modulos.Inv,pIdEmpresa);
+                objAsientos.EliminarAsientos(pIdInventario.ToString(),InfoCheques.clsInfoAsientos.Modulos.CostoVenta,pIdEmpresa);
                 clsConexionBD.CommitTransaccion();
             }
             catch (Exception ex)
