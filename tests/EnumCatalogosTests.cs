@@ -329,5 +329,62 @@ namespace Tests
             });
             Assert.Equal("EXPORTACION", vMensaje);
         }
+
+        /// <summary>
+        /// A payroll generated at the month's end pays a rubro of the "number of salaries" type (CantidadSalarios, the
+        /// type the rubro screen saves) at the employee's monthly salary and withholds the salary tax of the brackets
+        /// kept on the accounting period's salary tab (frmPeriodosConta, TiposImpuestoRenta.Salario).
+        /// </summary>
+        [Fact]
+        public void LaPlanillaRetieneElImpuestoDeLosTramosDeSalarioDelPeriodo()
+        {
+            const int vIdEmpresa = IdEmpresa + 8;
+            RecursosHumanosTests.NuevaEmpresa(vIdEmpresa);
+            clsPeriodosConta vPeriodos = new clsPeriodosConta();
+            clsInfoPeriodosConta vPeriodo = new clsInfoPeriodosConta(vIdEmpresa, "2026", new DateTime(2026, 1, 1), new DateTime(2026, 12, 31), -1, -1,
+                clsInfoPeriodosConta.Estados.Activo, 0, 0, 13);
+            vPeriodos.InsertarPeriodosConta(vPeriodo);
+            vPeriodos.InsertarImpuestosRenta(vIdEmpresa, vPeriodo.IdPeriodo, clsInfoPeriodosConta.TiposImpuestoRenta.Salario, 0, 0, 10);
+            clsInfoTiposPlanilla vTipo = new clsInfoTiposPlanilla(vIdEmpresa, "MENSUAL", 1);
+            new clsTiposPlanilla().InsertarTiposPlanilla(vTipo);
+            clsInfoRubrosPlanilla vSalario = new clsInfoRubrosPlanilla(vIdEmpresa, "SALARIO", "SAL", clsInfoRubrosPlanilla.Tipos.CantidadSalarios, -1,
+                clsInfoRubrosPlanilla.Categorias.Ingreso, true, true, "", 0, false, clsInfoRubrosPlanilla.TiposCalculos.Todo, clsInfoRubrosPlanilla.Estados.Activo);
+            new clsRubrosPlanilla().InsertarRubrosPlanilla(vSalario);
+            clsInfoEmpleados vEmpleado = new clsInfoEmpleados(vIdEmpresa, "ANA", "MORA", "SOTO", "", "1-1111-1111", 0, clsInfoEmpleados.Estados.Normal,
+                "", "", "ana@valle.co.cr", "", "E" + vIdEmpresa, true, true, 0, "", "¢");
+            vEmpleado.SalarioMensual = 300000;
+            vEmpleado.IdTipoPlanilla = vTipo.IdTipoPlanilla;
+            vEmpleado.AplicaIVM = true;
+            new clsEmpleados().InsertarEmpleado(vEmpleado);
+            DateTime vFin = new DateTime(2026, 11, 30);
+            clsInfoPlanillas vPlanilla = new clsInfoPlanillas(vFin, "NOVIEMBRE 2026", vIdEmpresa, vTipo.IdTipoPlanilla, new DateTime(2026, 11, 1),
+                clsInfoPlanillas.Estados.Activa, "supervisor", -1, -1, 0, 0, -1);
+            try
+            {
+                new clsPlanillas().InsertarPlanilla(vPlanilla, null);
+                new clsRegistroRubros().InsertarRegistroRubros(new clsInfoRegistroRubros(vIdEmpresa, vEmpleado.IdEmpleado, vFin, vFin, clsInfoRegistroRubros.Estados.Activo,
+                    vPlanilla.IdPlanilla, "", -1, vSalario.IdRubro, 1, "", vFin, "supervisor", -1, -1, -1));
+                clsInfoListaConfiguraciones vConf = new clsInfoListaConfiguraciones();
+                vConf.NoGenerarAsientosContables = true;
+                DataRow vFila = new clsTotalesPlanillas().GeneraPlanilla(vIdEmpresa, vPlanilla.IdPlanilla, vConf, new Infragistics.Win.UltraWinProgressBar.UltraProgressBar(),
+                    1, new Hashtable { { vEmpleado.IdEmpleado, vEmpleado.IdEmpleado } }, "", 0).Tables[0].Rows.Cast<DataRow>().Single();
+
+                Assert.Equal(300000, Convert.ToDouble(vFila["IngresosCCaja"]), 2);
+                Assert.Equal(30000, Convert.ToDouble(vFila["RetencionSalarial"]), 2);
+            }
+            finally
+            {
+                foreach (DataRow vReg in new clsRegistroRubros().CargarRegistroRubros(vIdEmpresa, vPlanilla.IdPlanilla, -1, "").Tables[0].Rows)
+                    new DALCheques.clsRegistroRubros().EliminarRegistroRubros(Convert.ToInt64(vReg["IdRegistro"]), vIdEmpresa);
+                new clsTotalesPlanillas().EliminarTotalPlanillaXColaborador(vIdEmpresa, vPlanilla.IdPlanilla, vEmpleado.IdEmpleado);
+                if (vPlanilla.IdPlanilla > 0) new DALCheques.clsPlanillas().EliminarPlanilla(vPlanilla.IdPlanilla, vIdEmpresa);
+                new clsEmpleados().EliminarEmpleado(vEmpleado.IdEmpleado, vIdEmpresa);
+                new clsRubrosPlanilla().EliminarRubrosPlanilla(vSalario.IdRubro, vIdEmpresa);
+                new clsTiposPlanilla().EliminarTiposPlanilla(vTipo.IdTipoPlanilla, vIdEmpresa);
+                vPeriodos.EliminarImpuestosRenta(vIdEmpresa, vPeriodo.IdPeriodo, clsInfoPeriodosConta.TiposImpuestoRenta.Salario);
+                vPeriodos.EliminarPeriodosConta(vPeriodo.IdPeriodo, vIdEmpresa);
+                new clsEmpresas().EliminarEmpresa(vIdEmpresa);
+            }
+        }
     }
 }

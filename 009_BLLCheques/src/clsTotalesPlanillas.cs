@@ -897,7 +897,7 @@ namespace BLLCheques
                     }
                     _Monto = _Salario * 2;
                 }
-                else if (_Tipo == clsInfoRubrosPlanilla.Tipos.SALARIO_MENSUAL)
+                else if (_Tipo == clsInfoRubrosPlanilla.Tipos.CantidadSalarios)
                 {
                     _Monto = pInfoEmpleado.SalarioMensual;
                     if (_TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.Doble)
@@ -936,7 +936,7 @@ namespace BLLCheques
                         _DeduccionesSCaja += _Cantidad * _Monto;
                     }
                 }
-                else if (_Tipo == clsInfoRubrosPlanilla.Tipos.SALARIO_HORA)
+                else if (_Tipo == clsInfoRubrosPlanilla.Tipos.CantidadHoras)
                 {
                     _Monto = pInfoEmpleado.SalarioXHora;
                     if (_TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.Doble)
@@ -971,7 +971,7 @@ namespace BLLCheques
                         _DeduccionesSCaja += _Cantidad * _Monto;
                     }
                 }
-                else if (_Tipo == clsInfoRubrosPlanilla.Tipos.SALARIO_DIARIO)
+                else if (_Tipo == clsInfoRubrosPlanilla.Tipos.CantidadDias)
                 {
                     _Monto = pInfoEmpleado.SalarioDiario;
                     if (_TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.Doble)
@@ -1010,7 +1010,7 @@ namespace BLLCheques
                         _DeduccionesSCaja += _Cantidad * _Monto;
                     }
                 }
-                else if (_Tipo == clsInfoRubrosPlanilla.Tipos.CANTIDAD)
+                else if (_Tipo == clsInfoRubrosPlanilla.Tipos.ValorRubro)
                 {
                     _Monto = _ValorRubro;
                     if (_TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.Doble)
