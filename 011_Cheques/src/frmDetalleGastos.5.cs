@@ -169,7 +169,7 @@ namespace Cheques
                     return false;
                 }
 
-                clsInfoProveedores infoProveedor = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Global, GIdEmpresa, _IdProveedor);
+                clsInfoProveedores infoProveedor = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa, _IdProveedor);
 
 
                 // Rejects suppliers whose identification type is Extranjero, Ninguno or

@@ -574,7 +574,7 @@ namespace Cheques
                     DateTime date = (clsDatosGlobales.GConf.ModificaFechaVentas == true) ? DateTime.Today : clsUtilidades.FechaServidor().Date;
                     clsInfoProveedores prov = new clsInfoProveedores();
                     clsProveedores proveedores = new clsProveedores();
-                    prov = proveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.All, this.GIdEmpresa, clsDatosGlobales.GConf.CodProveedorDefecto);
+                    prov = proveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.Todos, this.GIdEmpresa, clsDatosGlobales.GConf.CodProveedorDefecto);
                     // The document number is taken from the consecutive for production stock
                     // entries; the supplier name falls back to empty when the default supplier
                     // isn't found.
