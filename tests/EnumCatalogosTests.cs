@@ -386,5 +386,50 @@ namespace Tests
                 new clsEmpresas().EliminarEmpresa(vIdEmpresa);
             }
         }
+
+        /// <summary>
+        /// A transfer (Traslado) opened in the personnel action screen (frmAccionPersonal) shows the department the
+        /// employee moves to, as the approval screen reads it for that type.
+        /// </summary>
+        [Fact]
+        public void UnTrasladoAbiertoEnLaAccionDePersonalMuestraSuDepartamentoNuevo()
+        {
+            const int vIdEmpresa = IdEmpresa + 9;
+            Empresa(vIdEmpresa);
+            new clsDepartamentos().InsertarDepartamentos(new clsInfoDepartamentos(vIdEmpresa, "D8", "BODEGA", "", 8, 4));
+            new clsDepartamentos().InsertarDepartamentos(new clsInfoDepartamentos(vIdEmpresa, "D9", "EMPAQUE", "", 8, 4));
+            clsInfoEmpleados vEmpleado = new clsInfoEmpleados(vIdEmpresa, "ANA", "MORA", "SOTO", "", "1-1111-1111", 0, clsInfoEmpleados.Estados.Normal,
+                "", "", "ana@valle.co.cr", "", "E" + vIdEmpresa, true, true, 0, "", "¢");
+            vEmpleado.SalarioMensual = 300000;
+            vEmpleado.CodigoDepartamento = "D8";
+            new clsEmpleados().InsertarEmpleado(vEmpleado);
+            clsAccionPersonal vAcciones = new clsAccionPersonal();
+            clsInfoAccionPersonal vAccion = new clsInfoAccionPersonal(vIdEmpresa, "1", new DateTime(2026, 11, 2), new DateTime(1990, 1, 1),
+                clsInfoAccionPersonal.Estados.Anulado, vEmpleado.IdEmpleado, clsInfoAccionPersonal.Tipos.Traslado, "TRASLADO", "supervisor", "",
+                0, vEmpleado.SalarioMensual, -1, -1, "D9", "", new DateTime(2026, 11, 2), new DateTime(2026, 11, 2), "");
+            try
+            {
+                vAcciones.InsertarAccionPersonal(vAccion);
+                object vDepartamento = null;
+                ConMensajes(() =>
+                {
+                    using (frmAccionPersonal f = new frmAccionPersonal())
+                    {
+                        f.Show();
+                        f.GetType().GetField("_Tipo", Privado).SetValue(f, clsInfoAccionPersonal.Tipos.Traslado);
+                        Invocar(f, "CargarAccionPersonal", vAccion.IdAccion);
+                        vDepartamento = Campo<cboCombo>(f, "cboDepartamentos").Value;
+                    }
+                });
+                Assert.Equal("D9", vDepartamento);
+            }
+            finally
+            {
+                if (vAccion.IdAccion > 0) vAcciones.EliminarAccionPersonal(vAccion.IdAccion, vIdEmpresa);
+                new clsEmpleados().EliminarEmpleado(vEmpleado.IdEmpleado, vIdEmpresa);
+                new clsDepartamentos().EliminarDepartamentos("D8", vIdEmpresa);
+                new clsDepartamentos().EliminarDepartamentos("D9", vIdEmpresa);
+            }
+        }
     }
 }
