@@ -1140,7 +1140,6 @@ namespace InfoCheques {
 			Socio = 3,
 			Acreedores = 4,
 			Activo = 5,
-			All = 6,
 			C = 10,
 			Comercial = 14,
 			Compra = 15,
@@ -1150,7 +1149,6 @@ namespace InfoCheques {
 			E = 19,
 			Estudiante = 20,
 			Extranjero = 21,
-			Global = 22,
 			Internacional = 23,
 			N = 25,
 			Nacional = 26,
@@ -1187,8 +1185,6 @@ namespace InfoCheques {
             Todos = -1,
             Activo = 0,
             Inactivo = 1,
-            NADA = 2,
-            Ninguno = 3,
         }
 
         public enum Regiones {

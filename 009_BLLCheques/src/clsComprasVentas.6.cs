@@ -343,7 +343,7 @@ namespace BLLCheques
             clsInfoProveedores loProveedor = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Proveedor, pInfoGasto.IdEmpresa, pInfoGasto.IdProveedor);
             if (loProveedor != null) Nombre = loProveedor.NombreProveedor;
 
-            clsInfoAsientos loAsiento = new clsInfoAsientos(pInfoGasto.IdEmpresa, pInfoGasto.Fecha, String.Empty, clsInfoAsientos.Modulos.Activos, pInfoGasto.NumeroFactura.ToString(), Nombre, pInfoGasto.IdCompraVenta.ToString(), clsInfoAsientos.Estados.Activo, pInfoGasto.Usuario);
+            clsInfoAsientos loAsiento = new clsInfoAsientos(pInfoGasto.IdEmpresa, pInfoGasto.Fecha, String.Empty, clsInfoAsientos.Modulos.CompraActivo, pInfoGasto.NumeroFactura.ToString(), Nombre, pInfoGasto.IdCompraVenta.ToString(), clsInfoAsientos.Estados.Activo, pInfoGasto.Usuario);
             loCnAsiento.GeneraAsiento(loAsiento, alAsientosDetalles);
         }
 
@@ -528,8 +528,8 @@ namespace BLLCheques
             if (pTipo == clsInfoComprasVentas.Tipos.Ventas) lnTipoMov = clsInfoArticulos.TiposMovimientos.Venta;
             else if (pTipo == clsInfoComprasVentas.Tipos.Compras) lnTipoMov = clsInfoArticulos.TiposMovimientos.Compra;
             else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXP) lnTipoMov = clsInfoArticulos.TiposMovimientos.Venta;
-            else if (pTipo == clsInfoComprasVentas.Tipos.TickedVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.TickedVenta;
-            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) lnTipoMov = clsInfoArticulos.TiposMovimientos.TickedVenta;
+            else if (pTipo == clsInfoComprasVentas.Tipos.TickedVenta) lnTipoMov = clsInfoArticulos.TiposMovimientos.Venta;
+            else if (pTipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC) lnTipoMov = clsInfoArticulos.TiposMovimientos.Venta;
             else if (pTipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP) lnTipoMov = clsInfoArticulos.TiposMovimientos.AnulacionDevolucion;
             else if (pTipo == clsInfoComprasVentas.Tipos.ComprasConsignacion) lnTipoMov = clsInfoArticulos.TiposMovimientos.FactConsignacionCompra;
             else if (pTipo == clsInfoComprasVentas.Tipos.EgresoBodega) lnTipoMov = clsInfoArticulos.TiposMovimientos.NotDevSalidaBodega;

@@ -575,7 +575,7 @@ namespace BLLCheques
             // ones, and PENDIENTE otherwise. For example, 3 chosen out of 5 pending gives
             // INACTIVA. The nested assignment sets Estado before the outer assignment sets it
             // again to the same value.
-            _InfoPlanilla.Estado = Convert.ToInt64(_ListaIdEmpleados.Count) != pCantidadPendientes ? clsInfoPlanillas.Estados.PENDIENTE : _InfoPlanilla.Estado = clsInfoPlanillas.Estados.PENDIENTE;
+            _InfoPlanilla.Estado = Convert.ToInt64(_ListaIdEmpleados.Count) != pCantidadPendientes ? clsInfoPlanillas.Estados.Pendiente : _InfoPlanilla.Estado = clsInfoPlanillas.Estados.Pendiente;
 
             clsIncapacidad _BLIncapacidad = new clsIncapacidad();
             _BLIncapacidad.RegistrarIncapacidades(pIdEmpresa, _InfoPlanilla, _InfoTipoPlanilla, pHtIdEmpleadosAplicar, pListaIdEmpleados);
@@ -897,7 +897,7 @@ namespace BLLCheques
                     }
                     _Monto = _Salario * 2;
                 }
-                else if (_Tipo == clsInfoRubrosPlanilla.Tipos.SALARIO_MENSUAL)
+                else if (_Tipo == clsInfoRubrosPlanilla.Tipos.CantidadSalarios)
                 {
                     _Monto = pInfoEmpleado.SalarioMensual;
                     if (_TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.Doble)
@@ -936,7 +936,7 @@ namespace BLLCheques
                         _DeduccionesSCaja += _Cantidad * _Monto;
                     }
                 }
-                else if (_Tipo == clsInfoRubrosPlanilla.Tipos.SALARIO_HORA)
+                else if (_Tipo == clsInfoRubrosPlanilla.Tipos.CantidadHoras)
                 {
                     _Monto = pInfoEmpleado.SalarioXHora;
                     if (_TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.Doble)
@@ -971,7 +971,7 @@ namespace BLLCheques
                         _DeduccionesSCaja += _Cantidad * _Monto;
                     }
                 }
-                else if (_Tipo == clsInfoRubrosPlanilla.Tipos.SALARIO_DIARIO)
+                else if (_Tipo == clsInfoRubrosPlanilla.Tipos.CantidadDias)
                 {
                     _Monto = pInfoEmpleado.SalarioDiario;
                     if (_TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.Doble)
@@ -1010,7 +1010,7 @@ namespace BLLCheques
                         _DeduccionesSCaja += _Cantidad * _Monto;
                     }
                 }
-                else if (_Tipo == clsInfoRubrosPlanilla.Tipos.CANTIDAD)
+                else if (_Tipo == clsInfoRubrosPlanilla.Tipos.ValorRubro)
                 {
                     _Monto = _ValorRubro;
                     if (_TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.Doble)
@@ -1210,7 +1210,7 @@ namespace BLLCheques
                 // like the other totals.
                 if (pInfoEmpleado.CodigoMoneda != _InfoEmpresa.MonedaLocal)
                     _BaseMensual = _BaseMensual * pTipoCambio;
-                _RetencionFraccionada = (double)_BLPeriodoConta.ValorImpuestoSalario(pIdEmpresa, pInfoPlanilla.Fecha, clsInfoPeriodosConta.TiposImpuestoRenta.MENSUAL, _BaseMensual, pInfoEmpleado.NumHijos, pInfoEmpleado.EstadoCivil);
+                _RetencionFraccionada = (double)_BLPeriodoConta.ValorImpuestoSalario(pIdEmpresa, pInfoPlanilla.Fecha, clsInfoPeriodosConta.TiposImpuestoRenta.Salario, _BaseMensual, pInfoEmpleado.NumHijos, pInfoEmpleado.EstadoCivil);
 
                 if (pInfoEmpleado.CodigoMoneda != _InfoEmpresa.MonedaLocal)
                 {
@@ -1244,7 +1244,7 @@ namespace BLLCheques
                 if (pInfoEmpleado.CodigoMoneda != _InfoEmpresa.MonedaLocal)
                     _Bruto = _Bruto * pTipoCambio;
                 _BaseMensualAcum = _BaseMensualAcum + _Bruto;
-                _Retencion = (double)_BLPeriodoConta.ValorImpuestoSalario(pIdEmpresa, pInfoPlanilla.Fecha, clsInfoPeriodosConta.TiposImpuestoRenta.MENSUAL, (double)_BaseMensualAcum, pInfoEmpleado.NumHijos, pInfoEmpleado.EstadoCivil);
+                _Retencion = (double)_BLPeriodoConta.ValorImpuestoSalario(pIdEmpresa, pInfoPlanilla.Fecha, clsInfoPeriodosConta.TiposImpuestoRenta.Salario, (double)_BaseMensualAcum, pInfoEmpleado.NumHijos, pInfoEmpleado.EstadoCivil);
 
                 if (pInfoEmpleado.CodigoMoneda != _InfoEmpresa.MonedaLocal)
                 {

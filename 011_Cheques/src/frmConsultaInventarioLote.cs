@@ -161,7 +161,7 @@ namespace Cheques
                 {
                     BLLCheques.clsArticulos BLAticulos = new BLLCheques.clsArticulos();
                     InfoCheques.clsInfoArticulos Item = new InfoCheques.clsInfoArticulos(GIdEmpresa, clsDatosGlobales.GInfoEmpresa.MonedaLocal);
-                    Item = BLAticulos.CargarArticuloXCodigo(GIdEmpresa, this.txtCodArticulo.Text, _EsProductoTerminado ? InfoCheques.clsInfoArticulos.Tipos.ProductoTerminado : InfoCheques.clsInfoArticulos.Tipos.Inventariable, InfoCheques.clsInfoArticulos.Estados.Activo);
+                    Item = BLAticulos.CargarArticuloXCodigo(GIdEmpresa, this.txtCodArticulo.Text, _EsProductoTerminado ? InfoCheques.clsInfoArticulos.Tipos.ProductoTerminado : InfoCheques.clsInfoArticulos.Tipos.Insumo, InfoCheques.clsInfoArticulos.Estados.Activo);
 
                     if (Item != null)
                     {
@@ -236,7 +236,7 @@ namespace Cheques
                 BLLCheques.clsArticulos objBLArticulos = new BLLCheques.clsArticulos();
                 frmBusqueda busqueda = new frmBusqueda("Busqueda de Artículos", objBLArticulos.BusquedaArticulos(GIdEmpresa,
                     InfoCheques.clsInfoArticulos.Estados.Activo,
-                    _EsProductoTerminado ? InfoCheques.clsInfoArticulos.Tipos.ProductoTerminado : InfoCheques.clsInfoArticulos.Tipos.Inventariable, "", ""));
+                    _EsProductoTerminado ? InfoCheques.clsInfoArticulos.Tipos.ProductoTerminado : InfoCheques.clsInfoArticulos.Tipos.Insumo, "", ""));
                 busqueda.ShowDialog();
                 if (busqueda.FilaSeleccionada != null)
                 {
@@ -466,7 +466,7 @@ namespace Cheques
                     dtDetalle.Rows.Add(new object[] { fila.Cells["IdArticulo"].Value, "1", info.PrecioVenta, fila.Cells["CodigoMoneda"].Value, info.Impuesto.ToString(),
                                                           "-1", "-1", "-1", info.Costo.ToString(), fila.Cells["Lote"].Value, fila.Cells["Cantidad"].Value });
                     
-                    frmComprasVentasInventario Frm = new frmComprasVentasInventario( InfoCheques.clsInfoComprasVentas.Tipos.Ventas, InfoCheques.clsInfoArticulos.Tipos.Nulo, dtDetalle);
+                    frmComprasVentasInventario Frm = new frmComprasVentasInventario( InfoCheques.clsInfoComprasVentas.Tipos.Ventas, InfoCheques.clsInfoArticulos.Tipos.Todos, dtDetalle);
                     if (Frm.MaximizeBox) Frm.WindowState = FormWindowState.Maximized;
                     Frm.ShowDialog();
                     CargarGrid();

@@ -750,7 +750,7 @@ namespace Cheques
                             FactorIVA = 0,
                             MontoImpuesto = 0,
                             TipoProducto = clsInfoComprasVentasImpuestos.TiposProductos.Bien,
-                            TipoUsado = clsInfoArticulos.TiposUsados.Ninguno
+                            TipoUsado = clsInfoArticulos.TiposUsados.Nuevo
                         };
 
                         lstInfoComprasVentasDetalle.Add(infoComprasVentasDetalle);

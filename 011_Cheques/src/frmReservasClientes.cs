@@ -253,8 +253,8 @@ namespace Cheques
                 // The search is narrowed by whatever code and description text the row already
                 // holds.
                 DataSet DsBuscarCodigo = new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa,
-                        InfoCheques.clsInfoArticulos.Estados.Ninguno,
-                        InfoCheques.clsInfoArticulos.Tipos.Mercaderia,
+                        InfoCheques.clsInfoArticulos.Estados.Todos,
+                        InfoCheques.clsInfoArticulos.Tipos.Todos,
                         pCelda.Row.Cells["Codigo"].Text,
                         pCelda.Row.Cells["Descripcion"].Text);
 

@@ -564,7 +564,7 @@ namespace Cheques
                 {
                     lotes = new clsInfoInventarioLotes(prod2.NumOrdenTrabajo, articulos.IdArticulo, this.GIdEmpresa, clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), file2.CostoTotal, -1L, "", 0.0, DateTime.Today);
                     movs = new clsInfoInventarioLotesMovs(prod2.NumOrdenTrabajo, articulos.IdArticulo, this.GIdEmpresa, -1L, clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), DateTime.Today, clsDatosGlobales.GUsuario, (int) clsInfoComprasVentas.Tipos.Ingresos);
-                    clsInfoComprasVentasDetalle info4 = new clsInfoComprasVentasDetalle(1L, -1L, this.GIdEmpresa, articulos.IdArticulo, clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), 0.0, file2.CostoTotal, 0.0, 0.0, 0.0, clsInfoComprasVentas.Tipos.Ingresos, 0.0, false, articulos.Descripcion, 0.0, 0.0, articulos.Equivalente, articulos.Presentacion, "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, file2.CostoTotal, 0.0, prod2.NumOrdenTrabajo, 0.0, -1, 0.0, 0.0, clsInfoComprasVentasImpuestos.TiposProductos.Bien, clsInfoArticulos.TiposUsados.Ninguno, -1, "", false);
+                    clsInfoComprasVentasDetalle info4 = new clsInfoComprasVentasDetalle(1L, -1L, this.GIdEmpresa, articulos.IdArticulo, clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), 0.0, file2.CostoTotal, 0.0, 0.0, 0.0, clsInfoComprasVentas.Tipos.Ingresos, 0.0, false, articulos.Descripcion, 0.0, 0.0, articulos.Equivalente, articulos.Presentacion, "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, file2.CostoTotal, 0.0, prod2.NumOrdenTrabajo, 0.0, -1, 0.0, 0.0, clsInfoComprasVentasImpuestos.TiposProductos.Bien, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
                     data.Add(info4);
                     // The document total is quantity times the master file's total cost. Example:
                     // 12 pieces at a cost of 3.5 give 42.
@@ -574,7 +574,7 @@ namespace Cheques
                     DateTime date = (clsDatosGlobales.GConf.ModificaFechaVentas == true) ? DateTime.Today : clsUtilidades.FechaServidor().Date;
                     clsInfoProveedores prov = new clsInfoProveedores();
                     clsProveedores proveedores = new clsProveedores();
-                    prov = proveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.All, this.GIdEmpresa, clsDatosGlobales.GConf.CodProveedorDefecto);
+                    prov = proveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.Todos, this.GIdEmpresa, clsDatosGlobales.GConf.CodProveedorDefecto);
                     // The document number is taken from the consecutive for production stock
                     // entries; the supplier name falls back to empty when the default supplier
                     // isn't found.
