@@ -373,7 +373,8 @@ BEGIN
     ORDER BY cv.Fecha;
 END //
 
--- Cantidad pedida por artículo (de una temporada, categoría o subcategoría; -1 o vacío no filtran) en pedidos del tipo dado entre fechas.
+-- Cantidad pedida por artículo (de una temporada, categoría o subcategoría; -1 o vacío no filtran) en pedidos del tipo dado
+-- (73 ComprasVentasE las facturas de venta, 74 ComprasVentasS las de compra) entre fechas.
 CREATE OR REPLACE PROCEDURE Proc_Reporte_AcumladoPedidosXArticulo(pIdEmpresa INT, pIdArticulo BIGINT, pIdTemporada BIGINT, pFechaInicio DATETIME,
     pFechaFin DATETIME, pTipo INT, pCategoria VARCHAR(100), pSubCategoria VARCHAR(100))
 BEGIN
@@ -383,7 +384,8 @@ BEGIN
     JOIN ComprasVentas cv ON cv.IdEmpresa = d.IdEmpresa AND cv.IdCompraVenta = d.IdCompraVenta
     JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
     LEFT JOIN Clasificaciones c ON c.IdEmpresa = a.IdEmpresa AND c.IdClasificacion = a.IdClasificacion
-    WHERE d.IdEmpresa = pIdEmpresa AND cv.Tipo = pTipo AND cv.Estado <> 1 AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+    WHERE d.IdEmpresa = pIdEmpresa AND (cv.Tipo = pTipo OR pTipo = 73 AND cv.Tipo IN (1, 9) OR pTipo = 74 AND cv.Tipo IN (0, 18))
+      AND cv.Estado <> 1 AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
       AND (pIdArticulo = -1 OR d.IdArticulo = pIdArticulo) AND (pIdTemporada = -1 OR a.IdTemporadaVenta = pIdTemporada)
       AND (IFNULL(pCategoria, '') = '' OR c.Descripcion = pCategoria) AND (IFNULL(pSubCategoria, '') = '' OR c.SubCategoria = pSubCategoria)
     GROUP BY a.IdArticulo, a.Codigo, a.Descripcion, a.Presentacion, c.Descripcion, c.SubCategoria, a.Existencias
