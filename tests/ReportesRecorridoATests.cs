@@ -1,0 +1,139 @@
+using System;
+using System.Data;
+using System.Linq;
+using BLLCheques;
+using InfoCheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Reportes de frmReportes que se arreglaron al recorrerlos (issue 23): los gráficos de ventas (db/960), los acumulados de
+    /// ventas y compras por artículo (db/869) y el histórico de saldos de los cierres de CXC (db/960), sobre datos guardados
+    /// por la capa de negocio como lo hacen sus pantallas.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class ReportesRecorridoATests
+    {
+        private static void Sql(string pSql)
+        {
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, pSql);
+        }
+
+        private static void Limpiar(int pIdEmpresa)
+        {
+            Sql("DELETE FROM ComprasVentas WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM ComprasVentasDetalle WHERE IdEmpresa = " + pIdEmpresa
+                + "; DELETE FROM Articulos WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM Clasificaciones WHERE IdEmpresa = " + pIdEmpresa
+                + "; DELETE FROM Proveedores WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM CierreCXC WHERE IdEmpresa = " + pIdEmpresa);
+        }
+
+        private static long Cliente(int pIdEmpresa, string pNombre, string pCodigo)
+        {
+            clsInfoProveedores vCliente = new clsInfoProveedores();
+            vCliente.IdEmpresa = pIdEmpresa;
+            vCliente.NombreProveedor = pNombre;
+            vCliente.Tipo = clsInfoProveedores.TipoProveedor.ClienteVentas;
+            vCliente.Codigo = pCodigo;
+            new clsProveedores().InsertarProveedor(vCliente);
+            return vCliente.IdProveedor;
+        }
+
+        private static clsInfoArticulos Articulo(int pIdEmpresa, string pCodigo, int pIdClasificacion)
+        {
+            clsInfoArticulos vArticulo = new clsInfoArticulos(pIdEmpresa, "¢") { Codigo = pCodigo, Descripcion = "Artículo " + pCodigo, Costo = 300,
+                PrecioVenta = 500, IdClasificacion = pIdClasificacion };
+            new clsArticulos().InsertarArticulos(vArticulo, "supervisor", "");
+            return vArticulo;
+        }
+
+        /// <summary>Un documento con una línea del artículo (cantidad por precio), como lo guardan sus pantallas.</summary>
+        private static void Documento(int pIdEmpresa, DateTime pFecha, clsInfoComprasVentas.Tipos pTipo, clsInfoComprasVentas.Estados pEstado,
+            long pIdArticulo, double pCantidad, double pPrecio)
+        {
+            double vMonto = pCantidad * pPrecio;
+            clsInfoComprasVentas vDocumento = new clsInfoComprasVentas(pFecha, "D-" + DateTime.Now.Ticks % 1000000, -1, 0, vMonto, 0, "CRC", 0, vMonto, 1,
+                pTipo, pEstado, pIdEmpresa, "Contado", pFecha, pFecha, -1, -1, false, 0, "", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false,
+                clsInfoProveedores.Regiones.Nacional, false, 1);
+            new DALCheques.clsComprasVentas().InsertarComprasVentas(vDocumento);
+            new DALCheques.clsComprasVentasDetalle().InsertarComprasVentasDetalle(new clsInfoComprasVentasDetalle(vDocumento.IdCompraVenta, pIdEmpresa,
+                pIdArticulo, pCantidad, pCantidad, pPrecio, pPrecio, 0, 0, pTipo, 0, false, "", 0, 0, 1, "Unid", ""));
+        }
+
+        [Fact]
+        public void LosGraficosDeVentasSumanLasVentasActivasMenosSusNotasDeCreditoPorClasificacionDiaYMes()
+        {
+            const int IdEmpresa = 9590;
+            Limpiar(IdEmpresa);
+            clsInfoClasificaciones vAbonos = new clsInfoClasificaciones(IdEmpresa, "ABONOS", "", 0, true, "", "", "", clsInfoClasificaciones.TiposCosto.Individual, 0);
+            new clsClasificaciones().InsertarClasificaciones(vAbonos, "supervisor");
+            long vSaco = Articulo(IdEmpresa, "S-1", vAbonos.IdClasificacion).IdArticulo;
+            DateTime vHoy = DateTime.Today, vMesPasado = vHoy.AddMonths(-1);
+            Documento(IdEmpresa, vHoy, clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, vSaco, 3, 1000);
+            Documento(IdEmpresa, vHoy, clsInfoComprasVentas.Tipos.VentasMayoristas, clsInfoComprasVentas.Estados.Activa, vSaco, 2, 500);
+            Documento(IdEmpresa, vHoy, clsInfoComprasVentas.Tipos.NotaCreditoCXC, clsInfoComprasVentas.Estados.Activa, vSaco, 1, 1000);
+            Documento(IdEmpresa, vHoy, clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Nula, vSaco, 9, 1000);
+            Documento(IdEmpresa, vHoy, clsInfoComprasVentas.Tipos.Compras, clsInfoComprasVentas.Estados.Activa, vSaco, 9, 300);
+            Documento(IdEmpresa, vMesPasado, clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, vSaco, 1, 700);
+            clsArticulos vArticulos = new clsArticulos();
+            DateTime vInicio = vMesPasado.AddDays(1 - vMesPasado.Day);
+
+            DataRow vClasificacion = vArticulos.ReporteGraficoVentasXClasificacion(IdEmpresa, vHoy, vHoy).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("ABONOS", vClasificacion["Clasificacion"]);
+            Assert.Equal(3000, Convert.ToDouble(vClasificacion["Monto"]), 2);
+            Assert.Equal(new[] { 700d, 3000d }, vArticulos.ReporteGraficoVentasDiario(IdEmpresa, vInicio, vHoy).Tables[0].Rows.Cast<DataRow>()
+                .Select(f => Convert.ToDouble(f["Monto"])));
+            Assert.Equal(new[] { vMesPasado.Month, vHoy.Month }, vArticulos.ReporteGraficoVentasMensual(IdEmpresa, vInicio, vHoy).Tables[0].Rows
+                .Cast<DataRow>().Select(f => Convert.ToInt32(f["Mes"])));
+        }
+
+        [Fact]
+        public void ElAcumuladoPorArticuloDeVentasYComprasSumaSusFacturasSinNotasNiAnuladas()
+        {
+            const int IdEmpresa = 9591;
+            Limpiar(IdEmpresa);
+            long vSaco = Articulo(IdEmpresa, "S-1", 1).IdArticulo;
+            DateTime vHoy = DateTime.Today;
+            Documento(IdEmpresa, vHoy, clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, vSaco, 3, 1000);
+            Documento(IdEmpresa, vHoy, clsInfoComprasVentas.Tipos.VentasMayoristas, clsInfoComprasVentas.Estados.Activa, vSaco, 2, 800);
+            Documento(IdEmpresa, vHoy, clsInfoComprasVentas.Tipos.NotaCreditoCXC, clsInfoComprasVentas.Estados.Activa, vSaco, 1, 1000);
+            Documento(IdEmpresa, vHoy, clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Nula, vSaco, 9, 1000);
+            Documento(IdEmpresa, vHoy, clsInfoComprasVentas.Tipos.Compras, clsInfoComprasVentas.Estados.Activa, vSaco, 7, 300);
+            clsComprasVentas vVentas = new clsComprasVentas();
+
+            // Como lo piden nAcumuladoVentasArticulos y nAcumuladoComprasArticulos.
+            DataRow vVendido = vVentas.ReporteAcumladoPedidosXArticulo(IdEmpresa, -1, -1, vHoy, vHoy, clsInfoComprasVentas.Tipos.ComprasVentasE, "", "")
+                .Tables[0].Rows.Cast<DataRow>().Single();
+            DataRow vComprado = vVentas.ReporteAcumladoPedidosXArticulo(IdEmpresa, -1, -1, vHoy, vHoy, clsInfoComprasVentas.Tipos.ComprasVentasS, "", "")
+                .Tables[0].Rows.Cast<DataRow>().Single();
+
+            Assert.Equal(5, Convert.ToDouble(vVendido["Cantidad"]), 2);
+            Assert.Equal(4600, Convert.ToDouble(vVendido["Monto"]), 2);
+            Assert.Equal(7, Convert.ToDouble(vComprado["Cantidad"]), 2);
+        }
+
+        [Fact]
+        public void ElHistoricoDeSaldosDeLosCierresDeCXCDaUnTotalPorCierreOCadaClienteEnCadaCierre()
+        {
+            const int IdEmpresa = 9592;
+            Limpiar(IdEmpresa);
+            long vAna = Cliente(IdEmpresa, "Ana", "C-1"), vLuis = Cliente(IdEmpresa, "Luis", "C-2");
+            DateTime vHoy = DateTime.Today, vAyer = vHoy.AddDays(-1);
+            // Los saldos como los guarda el cierre de CXC (frmCuentasXCobrarPagar).
+            clsCierreCXC vCierres = new clsCierreCXC();
+            vCierres.InsertarCierreCXC(new clsInfoCierreCXC(IdEmpresa, vAyer, vAna, 1000));
+            vCierres.InsertarCierreCXC(new clsInfoCierreCXC(IdEmpresa, vAyer, vLuis, 500));
+            vCierres.InsertarCierreCXC(new clsInfoCierreCXC(IdEmpresa, vHoy, vAna, 800));
+            vCierres.InsertarCierreCXC(new clsInfoCierreCXC(IdEmpresa, vHoy.AddDays(-40), vAna, 9000));
+            clsComprasVentas vVentas = new clsComprasVentas();
+
+            DataRow[] vResumen = vVentas.ReporteCierreCXC(-1, IdEmpresa, vAyer, vHoy, clsInfoCierreCXC.FiltroReporte.Resumen).Tables[0].Rows
+                .Cast<DataRow>().ToArray();
+            DataRow[] vDetalle = vVentas.ReporteCierreCXC(vAna, IdEmpresa, vAyer, vHoy, clsInfoCierreCXC.FiltroReporte.Detalle).Tables[0].Rows
+                .Cast<DataRow>().ToArray();
+
+            Assert.Equal(new[] { 1500d, 800d }, vResumen.Select(f => Convert.ToDouble(f["Monto"])));
+            Assert.Equal(new[] { "Ana", "Ana" }, vDetalle.Select(f => f["NombreProveedor"].ToString()));
+            Assert.Equal(new[] { 1000d, 800d }, vDetalle.Select(f => Convert.ToDouble(f["Monto"])));
+        }
+    }
+}
