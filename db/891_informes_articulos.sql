@@ -66,7 +66,8 @@ BEGIN
     ORDER BY b.Descripcion, a.Descripcion;
 END $$
 
--- Artículos sin foto guardada (con pConImagen, los que la tienen); la ruta de imágenes va como columna para el reporte.
+-- Artículos sin foto guardada; pConImagen es la casilla "Solo con Existencias" de frmReportes (solo los que tienen
+-- existencias). La ruta de imágenes va como columna para el reporte.
 CREATE OR REPLACE PROCEDURE Proc_Reporte_ArticulosSinImagen(pIdEmpresa INT, pRuta VARCHAR(500), pIdArticulo BIGINT,
     pCategoria VARCHAR(100), pSubCategoria VARCHAR(100), pIdGrupo INT, pIdDivision INT, pConImagen TINYINT)
 BEGIN
@@ -77,7 +78,7 @@ BEGIN
     LEFT JOIN Clasificaciones c ON c.IdClasificacion = a.IdClasificacion AND c.IdEmpresa = a.IdEmpresa
     LEFT JOIN (SELECT DISTINCT IdArticulo, IdEmpresa FROM ArticuloImagen) ai ON ai.IdArticulo = a.IdArticulo AND ai.IdEmpresa = a.IdEmpresa
     WHERE a.IdEmpresa = pIdEmpresa
-      AND (a.Foto IS NOT NULL OR ai.IdArticulo IS NOT NULL) = (pConImagen <> 0)
+      AND a.Foto IS NULL AND ai.IdArticulo IS NULL AND (pConImagen = 0 OR a.Existencias > 0)
       AND (pIdArticulo = -1 OR a.IdArticulo = pIdArticulo)
       AND (IFNULL(pCategoria, '') = '' OR c.Descripcion = pCategoria)
       AND (IFNULL(pSubCategoria, '') = '' OR c.SubCategoria = pSubCategoria)

@@ -9,7 +9,7 @@ namespace Tests
 {
     /// <summary>
     /// Reportes de frmReportes que se arreglaron al recorrerlos (issue 23): los gráficos de ventas (db/960), los acumulados de
-    /// ventas y compras por artículo (db/869) y el histórico de saldos de los cierres de CXC (db/960), sobre datos guardados
+    /// ventas y compras por artículo (db/869) el histórico de saldos de los cierres de CXC (db/960) y los artículos sin imagen (db/891), sobre datos guardados
     /// por la capa de negocio como lo hacen sus pantallas.
     /// </summary>
     [Collection("BaseDatos")]
@@ -24,6 +24,7 @@ namespace Tests
         {
             Sql("DELETE FROM ComprasVentas WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM ComprasVentasDetalle WHERE IdEmpresa = " + pIdEmpresa
                 + "; DELETE FROM Articulos WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM Clasificaciones WHERE IdEmpresa = " + pIdEmpresa
+                + "; DELETE FROM ArticuloImagen WHERE IdEmpresa = " + pIdEmpresa
                 + "; DELETE FROM Proveedores WHERE IdEmpresa = " + pIdEmpresa + "; DELETE FROM CierreCXC WHERE IdEmpresa = " + pIdEmpresa);
         }
 
@@ -134,6 +135,29 @@ namespace Tests
             Assert.Equal(new[] { 1500d, 800d }, vResumen.Select(f => Convert.ToDouble(f["Monto"])));
             Assert.Equal(new[] { "Ana", "Ana" }, vDetalle.Select(f => f["NombreProveedor"].ToString()));
             Assert.Equal(new[] { 1000d, 800d }, vDetalle.Select(f => Convert.ToDouble(f["Monto"])));
+        }
+
+        [Fact]
+        public void LosArticulosSinImagenSonLosQueNoTienenFotoYSuCasillaDejaSoloLosQueTienenExistencias()
+        {
+            const int IdEmpresa = 9593;
+            Limpiar(IdEmpresa);
+            clsArticulos vArticulos = new clsArticulos();
+            foreach (var vDatos in new[] { Tuple.Create("S-1", 5d, false), Tuple.Create("S-2", 0d, false), Tuple.Create("S-3", 5d, true) })
+            {
+                clsInfoArticulos vArticulo = new clsInfoArticulos(IdEmpresa, "¢") { Codigo = vDatos.Item1, Descripcion = "Artículo " + vDatos.Item1,
+                    Existencias = vDatos.Item2 };
+                vArticulos.InsertarArticulos(vArticulo, "supervisor", "");
+                // La imagen como la agrega frmArticulos.
+                if (vDatos.Item3) vArticulos.InsertarImagen(vArticulo.IdArticulo, IdEmpresa, new byte[] { 1, 2, 3 });
+            }
+
+            // Como lo pide nArticulosSinImagen: la última es la casilla "Solo con Existencias".
+            Func<bool, string[]> vSinImagen = pSoloConExistencias => vArticulos.ReporteArticulosSinImagen(IdEmpresa, "", -1, "", "", -1, -1,
+                pSoloConExistencias).Tables[0].Rows.Cast<DataRow>().Select(f => f["Codigo"].ToString()).OrderBy(c => c).ToArray();
+
+            Assert.Equal(new[] { "S-1", "S-2" }, vSinImagen(false));
+            Assert.Equal(new[] { "S-1" }, vSinImagen(true));
         }
     }
 }
