@@ -203,6 +203,8 @@ CREATE OR REPLACE PROCEDURE Proc_Reporte_CXCCXPHistorico(pIdProveedor BIGINT, pF
     pIdEmpresa INT, pIdCentroCosto VARCHAR(50), pIdMensajero BIGINT, pIdZona INT)
 BEGIN
     DECLARE vSaldoAnterior DOUBLE;
+    -- ComprasVentasS (74), como lo pide el historial de CXP, son las compras y sus notas.
+    SET pTipo = IF(pTipo = 74, 75, pTipo);
     SELECT IFNULL(SUM(Fn_Informes_Signo(cv.Tipo) * cv.Monto * IF(cv.CodigoMoneda = '$', cv.TipoCambio, 1)), 0)
            - IFNULL(SUM((SELECT SUM(a.MontoAbono) FROM CuentasCobrarPagar a WHERE a.IdCompraVenta = cv.IdCompraVenta
                           AND a.IdEmpresa = cv.IdEmpresa AND DATE(a.Fecha) < DATE(pFechaInicio)) * IF(cv.CodigoMoneda = '$', cv.TipoCambio, 1)), 0)

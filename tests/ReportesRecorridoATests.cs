@@ -9,7 +9,7 @@ namespace Tests
 {
     /// <summary>
     /// Reportes de frmReportes que se arreglaron al recorrerlos (issue 23): los gráficos de ventas (db/960), los acumulados de
-    /// ventas y compras por artículo (db/869) el histórico de saldos de los cierres de CXC (db/960) y los artículos sin imagen (db/891), sobre datos guardados
+    /// ventas y compras por artículo (db/869) el histórico de saldos de los cierres de CXC (db/960) los artículos sin imagen (db/891) y el historial de CXP (db/892), sobre datos guardados
     /// por la capa de negocio como lo hacen sus pantallas.
     /// </summary>
     [Collection("BaseDatos")]
@@ -158,6 +158,31 @@ namespace Tests
 
             Assert.Equal(new[] { "S-1", "S-2" }, vSinImagen(false));
             Assert.Equal(new[] { "S-1" }, vSinImagen(true));
+        }
+
+        [Fact]
+        public void ElHistorialDeCXPTraeLasComprasACreditoYSusNotasSinLasVentas()
+        {
+            const int IdEmpresa = 9591;
+            Limpiar(IdEmpresa);
+            // El historial lee la moneda local de la empresa.
+            RecursosHumanosTests.NuevaEmpresa(IdEmpresa);
+            clsInfoProveedores vProveedor = new clsInfoProveedores { IdEmpresa = IdEmpresa, NombreProveedor = "Agroinsumos", Codigo = "P-1",
+                Tipo = clsInfoProveedores.TipoProveedor.Proveedor };
+            new clsProveedores().InsertarProveedor(vProveedor);
+            DateTime vHoy = DateTime.Today;
+            foreach (var vDatos in new[] { Tuple.Create(clsInfoComprasVentas.Tipos.Compras, "C-1", 1000d), Tuple.Create(clsInfoComprasVentas.Tipos.NotaCreditoCXP, "NC-1", 200d),
+                Tuple.Create(clsInfoComprasVentas.Tipos.Ventas, "F-1", 700d) })
+                new DALCheques.clsComprasVentas().InsertarComprasVentas(new clsInfoComprasVentas(vHoy, vDatos.Item2, vProveedor.IdProveedor, 0, vDatos.Item3, 0,
+                    "CRC", 0, vDatos.Item3, 1, vDatos.Item1, clsInfoComprasVentas.Estados.Activa, IdEmpresa, "Crédito", vHoy, vHoy, -1, -1, false, 0, "",
+                    "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1));
+
+            // Como lo pide nHistoricoAcumuladoCXP.
+            DataRow[] vFilas = new clsComprasVentas().CargarReporteCXCCXPHistorico(-1, vHoy, vHoy, clsInfoComprasVentas.Tipos.ComprasVentasS, IdEmpresa, "",
+                -1, -1).Tables[0].Rows.Cast<DataRow>().Where(f => f["TipoDocumento"].ToString() != "SAL").ToArray();
+
+            Assert.Equal(new[] { "C-1", "NC-1" }, vFilas.Select(f => f["NumDocumento"].ToString()).OrderBy(n => n));
+            Assert.Equal(800, Convert.ToDouble(vFilas.Last()["Saldo"]), 2);
         }
     }
 }
