@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using BLLCheques;
@@ -9,7 +10,7 @@ namespace Tests
 {
     /// <summary>
     /// Reportes de frmReportes que se arreglaron al recorrerlos (issue 23): los gráficos de ventas (db/960), los acumulados de
-    /// ventas y compras por artículo (db/869) el histórico de saldos de los cierres de CXC (db/960) los artículos sin imagen (db/891) y el historial de CXP (db/892), sobre datos guardados
+    /// ventas y compras por artículo (db/869) el histórico de saldos de los cierres de CXC (db/960) los artículos sin imagen (db/891) y el historial de CXP (db/892), las formas de pago de los cierres de caja y las incapacidades (db/960), sobre datos guardados
     /// por la capa de negocio como lo hacen sus pantallas.
     /// </summary>
     [Collection("BaseDatos")]
@@ -183,6 +184,64 @@ namespace Tests
 
             Assert.Equal(new[] { "C-1", "NC-1" }, vFilas.Select(f => f["NumDocumento"].ToString()).OrderBy(n => n));
             Assert.Equal(800, Convert.ToDouble(vFilas.Last()["Saldo"]), 2);
+        }
+
+        [Fact]
+        public void ElInformeDeCierresDeCajaDaLasFormasDePagoDeCadaCierrePorModuloYSusTotales()
+        {
+            const int IdEmpresa = 9592;
+            Sql("DELETE FROM CierreCaja WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM CierreCajaFormasPago WHERE IdEmpresa = " + IdEmpresa);
+            DateTime vHoy = DateTime.Today;
+            clsCierreCaja vCierres = new clsCierreCaja();
+            Func<DateTime, double[], long> vCerrar = (pFecha, pMontos) =>
+            {
+                clsInfoCierreCaja vCierre = new clsInfoCierreCaja(IdEmpresa, pFecha.AddHours(7), pFecha.AddHours(18), "", 0, 0, 0, 1, clsInfoComprasVentas.Tipos.Ventas,
+                    0, 0, 0, 0, "supervisor", 1, 0, clsInfoFondoCaja.Turnos.PrimerTurno, 0, 0, clsInfoCierreCaja.Estados.Activo, -1, -1, -1, false, 0);
+                // Efectivo y tarjeta de las ventas, efectivo de los recibos de CXC, como los guarda frmCierreCaja.
+                vCierres.InsertarCierreCaja(vCierre, "supervisor", null, new List<clsInfoCierreCajaFormasPago> {
+                    new clsInfoCierreCajaFormasPago(0, IdEmpresa, 1, clsInfoCierreCajaFormasPago.Modulos.Ventas, pMontos[0]),
+                    new clsInfoCierreCajaFormasPago(0, IdEmpresa, 2, clsInfoCierreCajaFormasPago.Modulos.Ventas, pMontos[1]),
+                    new clsInfoCierreCajaFormasPago(0, IdEmpresa, 1, clsInfoCierreCajaFormasPago.Modulos.CXC, pMontos[2]) });
+                return vCierre.IdCierreCaja;
+            };
+            long vPrimero = vCerrar(vHoy, new[] { 1000d, 500d, 200d });
+            long vSegundo = vCerrar(vHoy, new[] { 300d, 0d, 0d });
+            vCerrar(vHoy.AddDays(-40), new[] { 9000d, 9000d, 9000d });
+
+            // Como lo pide nInformeCierresCaja: el detalle de los cierres del rango y sus totales.
+            DataSet vDetalle = vCierres.ReporteCierreCajaFormasPago(IdEmpresa, vHoy, vHoy);
+            DataSet vTotales = vCierres.ReporteCierreCajaFormasPagoTotales(IdEmpresa, vHoy, vHoy, -1);
+
+            Assert.Equal(5, vDetalle.Tables.Count);
+            Assert.Equal(new[] { vPrimero, vPrimero, vSegundo, vSegundo }, vDetalle.Tables[0].Rows.Cast<DataRow>().Select(f => Convert.ToInt64(f["IdCierreCaja"])));
+            Assert.Equal(new[] { 200d, 0d }, vDetalle.Tables[1].Rows.Cast<DataRow>().Select(f => Convert.ToDouble(f["Monto"])));
+            Assert.Empty(vDetalle.Tables[2].Rows);
+            Assert.Equal(new[] { 1300d, 500d }, vTotales.Tables[0].Rows.Cast<DataRow>().Select(f => Convert.ToDouble(f["Monto"])));
+            Assert.Equal(new[] { 300d, 0d }, vCierres.ReporteCierreCajaFormasPagoTotales(IdEmpresa, vHoy, vHoy, vSegundo).Tables[0].Rows.Cast<DataRow>()
+                .Select(f => Convert.ToDouble(f["Monto"])));
+        }
+
+        [Fact]
+        public void ElReporteDeIncapacidadesTraeLasQueTocanElRangoConSusDias()
+        {
+            const int IdEmpresa = 9593;
+            Sql("DELETE FROM Incapacidad WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM IncapacidadFechas WHERE IdEmpresa = " + IdEmpresa
+                + "; DELETE FROM Empleados WHERE IdEmpresa = " + IdEmpresa);
+            clsInfoEmpleados vEmpleado = RecursosHumanosTests.NuevoEmpleado(IdEmpresa, 1, 300000);
+            DateTime vHoy = DateTime.Today;
+            clsIncapacidad vIncapacidades = new clsIncapacidad();
+            // Como las guarda frmIncapacidades: una que empezó hace dos días por cinco días y otra de hace dos meses.
+            foreach (var vDatos in new[] { Tuple.Create("CASO-1", vHoy.AddDays(-2)), Tuple.Create("CASO-2", vHoy.AddMonths(-2)) })
+                vIncapacidades.InsertarIncapacidad(new clsInfoIncapacidad(IdEmpresa, vDatos.Item1, vEmpleado.IdEmpleado, "Finca", vDatos.Item2, vDatos.Item2, "Corte",
+                    "Clínica", "Mano", clsInfoIncapacidad.EmpresasIncapacidad.INS, vDatos.Item2.AddDays(4), clsInfoIncapacidad.Estados.Activo),
+                    new List<clsInfoIncapacidadFechas> { new clsInfoIncapacidadFechas(0, IdEmpresa, clsInfoIncapacidadFechas.Tipos.Apertura, vDatos.Item2,
+                        vDatos.Item2.AddDays(4), "") });
+
+            DataRow vFila = vIncapacidades.ReporteIncapacidades(IdEmpresa, vHoy, vHoy, -1).Tables[0].Rows.Cast<DataRow>().Single();
+
+            Assert.Equal("CASO-1", vFila["NumCaso"]);
+            Assert.Equal("ANA MORA SOTO", vFila["NombreEmpleado"]);
+            Assert.Equal(5, Convert.ToInt32(vFila["Dias"]));
         }
     }
 }
