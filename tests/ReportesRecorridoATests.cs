@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -10,7 +11,8 @@ namespace Tests
 {
     /// <summary>
     /// Reportes de frmReportes que se arreglaron al recorrerlos (issue 23): los gráficos de ventas (db/960), los acumulados de
-    /// ventas y compras por artículo (db/869) el histórico de saldos de los cierres de CXC (db/960) los artículos sin imagen (db/891) y el historial de CXP (db/892), las formas de pago de los cierres de caja y las incapacidades (db/960), sobre datos guardados
+    /// ventas y compras por artículo (db/869) el histórico de saldos de los cierres de CXC (db/960) los artículos sin imagen (db/891) y el historial de CXP (db/892), las formas de pago de los cierres de caja, las incapacidades y los costos de inventario de las órdenes de trabajo (db/960),
+    /// sobre datos guardados
     /// por la capa de negocio como lo hacen sus pantallas.
     /// </summary>
     [Collection("BaseDatos")]
@@ -242,6 +244,42 @@ namespace Tests
             Assert.Equal("CASO-1", vFila["NumCaso"]);
             Assert.Equal("ANA MORA SOTO", vFila["NombreEmpleado"]);
             Assert.Equal(5, Convert.ToInt32(vFila["Dias"]));
+        }
+
+        [Fact]
+        public void LosCostosDeInventarioDeUnaOrdenDeTrabajoSonLasLineasDespachadasASuRequisicion()
+        {
+            const int IdEmpresa = 9590;
+            Limpiar(IdEmpresa);
+            Sql("DELETE FROM OrdenTrabajoProd WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM OrdenTrabajoProdRequisicion WHERE IdEmpresa = " + IdEmpresa);
+            long vTinta = Articulo(IdEmpresa, "T-1", 1).IdArticulo, vPapel = Articulo(IdEmpresa, "P-1", 1).IdArticulo;
+            clsInfoOrdenTrabajoProd vOrden = new clsInfoOrdenTrabajoProd(-1, IdEmpresa, -1, -1, -1, "OT-1", 0, "¢", "supervisor", "", DateTime.Today, DateTime.Today,
+                10, 0, 0, 1, 0, "", -1, -1);
+            new clsOrdenTrabajoProd().InsertarOrdenTrabajoProd(vOrden);
+            // La salida de mercadería con dos líneas; solo la tinta se despacha a la requisición de la orden (frmComprasVentasInventario).
+            clsInfoComprasVentas vSalida = new clsInfoComprasVentas(DateTime.Today, "S-1", -1, 0, 0, 0, "CRC", 0, 0, 1, clsInfoComprasVentas.Tipos.SalidaMercaderia,
+                clsInfoComprasVentas.Estados.Activa, IdEmpresa, "Contado", DateTime.Today, DateTime.Today, -1, -1, false, 0, "", "supervisor", "", "", "", "", 0, -1, "",
+                -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
+            new DALCheques.clsComprasVentas().InsertarComprasVentas(vSalida);
+            clsInfoComprasVentasDetalle vLinea = null;
+            foreach (long vArticulo in new[] { vTinta, vPapel })
+            {
+                vLinea = new clsInfoComprasVentasDetalle(vSalida.IdCompraVenta, IdEmpresa, vArticulo, 4, 4, 250, 250, 0, 0,
+                    clsInfoComprasVentas.Tipos.SalidaMercaderia, 0, false, "", 0, 0, 1, "Unid", "");
+                new DALCheques.clsComprasVentasDetalle().InsertarComprasVentasDetalle(vLinea);
+                if (vArticulo == vTinta)
+                    new clsOrdenTrabajoProdRequisicion().InsertarOrdenTrabajoProdRequisicion(new ArrayList { new clsInfoOrdenTrabajoProdRequisicion(vOrden.IdOrdenTrabajo,
+                        IdEmpresa, -1, (int)vLinea.IdCompraVentaDetalle, -1) }, vSalida.IdCompraVenta);
+            }
+
+            // Como lo pide el informe de costos de la orden (frmListadoOrdenTrabajoProd) y nCostosInvOT.
+            DataRow vFila = new clsOrdenTrabajoProdRequisicion().ReporteCostosProdRequisicion(IdEmpresa, DateTime.Parse("1900/01/01"), DateTime.Parse("2200/01/01"),
+                -1, "", vOrden.IdOrdenTrabajo).Tables[0].Rows.Cast<DataRow>().Single();
+
+            Assert.Equal("OT-1", vFila["NumOrdenTrabajo"]);
+            Assert.Equal("T-1", vFila["CodigoArticulo"]);
+            // Cuatro al costo del artículo (300).
+            Assert.Equal(1200, Convert.ToDouble(vFila["CostoTotal"]), 2);
         }
     }
 }
