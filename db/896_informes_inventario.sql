@@ -114,7 +114,8 @@ BEGIN
     ORDER BY c.Descripcion, a.Descripcion;
 END $$
 
--- Ficha técnica: los datos del artículo (o de los del tipo y estado), su precio del tipo dado y su foto si se pide.
+-- Ficha técnica: los datos del artículo (o de los del estado), su precio del tipo dado y su foto si se pide. pTipo es el tipo
+-- que no entra: frmReportes pide la ficha de un producto terminado pasando Servicio.
 CREATE OR REPLACE PROCEDURE Proc_Reporte_FichaTecnica(pIdEmpresa INT, pIdArticulo BIGINT, pTipo INT, pIdTipoPrecio INT, pEstado INT,
     pConImagen TINYINT)
 BEGIN
@@ -126,7 +127,7 @@ BEGIN
     LEFT JOIN Clasificaciones c ON c.IdClasificacion = a.IdClasificacion AND c.IdEmpresa = a.IdEmpresa
     LEFT JOIN ArticulosPrecios tp ON tp.IdArticulo = a.IdArticulo AND tp.IdEmpresa = a.IdEmpresa AND tp.IdTipoPrecio = pIdTipoPrecio
     WHERE a.IdEmpresa = pIdEmpresa AND (pIdArticulo = -1 OR a.IdArticulo = pIdArticulo)
-      AND (pTipo = -1 OR a.Tipo = pTipo) AND (pEstado = -1 OR a.Estado = pEstado)
+      AND (pTipo = -1 OR a.Tipo <> pTipo) AND (pEstado = -1 OR a.Estado = pEstado)
     ORDER BY a.Descripcion;
 END $$
 

@@ -3,7 +3,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using BLLCheques;
+using Cheques;
 using InfoCheques;
 using Xunit;
 
@@ -11,13 +14,16 @@ namespace Tests
 {
     /// <summary>
     /// Reportes de frmReportes que se arreglaron al recorrerlos (issue 23): los gráficos de ventas (db/960), los acumulados de
-    /// ventas y compras por artículo (db/869) el histórico de saldos de los cierres de CXC (db/960) los artículos sin imagen (db/891) y el historial de CXP (db/892), las formas de pago de los cierres de caja, las incapacidades y los costos de inventario de las órdenes de trabajo (db/960),
+    /// ventas y compras por artículo (db/869) el histórico de saldos de los cierres de CXC (db/960) los artículos sin imagen (db/891) y el historial de CXP (db/892), las formas de pago de los cierres de caja, las incapacidades y los costos de inventario de las órdenes de trabajo (db/960) y la
+    /// ficha técnica de un producto terminado desde frmReportes (db/896),
     /// sobre datos guardados
     /// por la capa de negocio como lo hacen sus pantallas.
     /// </summary>
     [Collection("BaseDatos")]
     public class ReportesRecorridoATests
     {
+        private const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
         private static void Sql(string pSql)
         {
             Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, pSql);
@@ -280,6 +286,68 @@ namespace Tests
             Assert.Equal("T-1", vFila["CodigoArticulo"]);
             // Cuatro al costo del artículo (300).
             Assert.Equal(1200, Convert.ToDouble(vFila["CostoTotal"]), 2);
+        }
+
+        [Fact]
+        public void LaFichaTecnicaDelProductoTerminadoElegidoSaleEnElVisorConLosProcesosDeSuLinea()
+        {
+            const int IdEmpresa = 9594;
+            Limpiar(IdEmpresa);
+            Sql("DELETE FROM LineaProduccion WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM LineaProduccionProcesos WHERE IdEmpresa = " + IdEmpresa
+                + "; DELETE FROM ProcesosProduccion WHERE IdEmpresa = " + IdEmpresa);
+            clsInfoEmpresa vEmpresa = new clsEmpresas().CargarEmpresa(IdEmpresa);
+            if (vEmpresa == null)
+            {
+                RecursosHumanosTests.NuevaEmpresa(IdEmpresa);
+                vEmpresa = new clsEmpresas().CargarEmpresa(IdEmpresa);
+            }
+            foreach (string vNodo in new[] { "nProduccion", "nFichaTecnica" })
+            {
+                new clsPermisos().InsertarPermisos(new clsInfoPermisos { KeyControl = vNodo, Tipo = 1, Descripcion = vNodo, Acceso = true });
+                new clsRoles().InsertarPermiso(vNodo, 1);
+            }
+            // Un producto terminado con su línea de producción y el proceso de corte (frmArticulos, frmLineaProduccion).
+            long vCamisa = Articulo(IdEmpresa, "CAM-1", 1).IdArticulo;
+            clsInfoProcesosProduccion vCorte = new clsInfoProcesosProduccion(IdEmpresa, "Corte", "");
+            new clsProcesosProduccion().InsertarProcesosProduccion(vCorte);
+            clsInfoLineaProduccion vLinea = new clsInfoLineaProduccion(IdEmpresa, vCamisa, "Camisas", clsInfoLineaProduccion.Estados.Activo, 0, 0, "supervisor",
+                DateTime.Today, 0, 0, 0, -1, -1, -1, -1, 0);
+            new clsLineaProduccion().InsertarLineaProduccion(vLinea);
+            new clsLineaProduccionProcesos().InsertarLineaProduccionProcesos(new clsInfoLineaProduccionProcesos(vLinea.IdLinea, IdEmpresa, vCorte.IdProceso, "", 1,
+                clsInfoLineaProduccionProcesos.TiposProcesos.Apertura));
+            clsParamsEquipo.CargarParametrosEquipo();
+            clsDatosGlobales.GUsuario = "supervisor";
+            clsDatosGlobales.GIdEmpresa = IdEmpresa;
+            clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(IdEmpresa);
+            clsDatosGlobales.GInfoEmpresa = vEmpresa;
+            DataTable vDatos = null, vProcesos = null;
+            var vMensajes = ChequesTests.ConMensajes(() =>
+            {
+                using (frmReportes vReportes = new frmReportes())
+                {
+                    vReportes.Show();
+                    var vArbol = (Infragistics.Win.UltraWinTree.UltraTree)typeof(frmReportes).GetField("tvReportes", Privado).GetValue(vReportes);
+                    vArbol.GetNodeByKey("nFichaTecnica").Selected = true;
+                    // Lo que deja la búsqueda de productos terminados (btnBuscarLineaProduccion).
+                    typeof(frmReportes).GetField("_IdLineaProduccion", Privado).SetValue(vReportes, vCamisa);
+                    var vBarra = (Infragistics.Win.UltraWinStatusBar.UltraStatusBar)typeof(frmReportes).GetField("stbAcciones", Privado).GetValue(vReportes);
+                    typeof(frmReportes).GetMethod("stbAcciones_ButtonClick", Privado).Invoke(vReportes,
+                        new object[] { vBarra, new Infragistics.Win.UltraWinStatusBar.PanelEventArgs(vBarra.Panels["Imprimir"]) });
+
+                    frmReporteVisor vVisor = Application.OpenForms.OfType<frmReporteVisor>().Single();
+                    CrystalDecisions.CrystalReports.Engine.ReportDocument vReporte = (CrystalDecisions.CrystalReports.Engine.ReportDocument)typeof(frmReporteVisor)
+                        .GetField("_Reporte", Privado).GetValue(vVisor);
+                    vDatos = ((DataSet)typeof(frmReporteVisor).GetField("_Datos", Privado).GetValue(vVisor)).Tables[0];
+                    object vSubreporte = vReporte.OpenSubreport("rptFichaTecnicaProcesos.rpt");
+                    vProcesos = ((System.Collections.Generic.IList<DataTable>)vSubreporte.GetType().GetProperty("Tablas", Privado).GetValue(vSubreporte))[0];
+                    vVisor.Close();
+                    vReportes.Close();
+                }
+            });
+
+            Assert.Empty(vMensajes);
+            Assert.Equal("CAM-1", vDatos.Rows.Cast<DataRow>().Single()["Codigo"]);
+            Assert.Contains(vProcesos.Rows.Cast<DataRow>(), f => Convert.ToInt32(f["IdProceso"]) == vCorte.IdProceso);
         }
     }
 }

@@ -3331,11 +3331,12 @@ namespace Cheques
                         ds = objArticulos.ReporteFichaTecnica(GIdEmpresa, _IdLineaProduccion, InfoCheques.clsInfoArticulos.Tipos.Servicio, -1, InfoCheques.clsInfoArticulos.Estados.Todos, true);
                         rptCrystal = new Cheques.Reportes.Produccion.rptFichaTecnicaInfo();
                         // The process subreport looks up the production line of the selected
-                        // article first, then loads that line's processes.
-                        rptCrystal.OpenSubreport("rptFichaTecnicaProcesos.rpt").SetDataSource(new BLLCheques.clsLineaProduccionProcesos().CargarLineaProduccionProcesos(GIdEmpresa, new BLLCheques.clsLineaProduccion().CargarLineaProduccionXArticulo(GIdEmpresa, _IdArticulo).IdLinea).Tables[0]);
-                        rptCrystal.OpenSubreport("rptFichaTecnicaColores.rpt").SetDataSource(objArticulos.CargarColoresArticulos(GIdEmpresa, _IdArticulo, true).Tables[0]);
-                        rptCrystal.OpenSubreport("rptFichaTecnicaTallas.rpt").SetDataSource(objArticulos.CargarTallasArticulos(GIdEmpresa, _IdArticulo, true).Tables[0]);
-                        rptCrystal.OpenSubreport("rptFichaTecnicaImagenes.rpt").SetDataSource(objArticulos.CargarImagenesArticulos(GIdEmpresa, _IdArticulo).Tables[0]);
+                        // finished product (its article id, kept in _IdLineaProduccion) first,
+                        // then loads that line's processes.
+                        rptCrystal.OpenSubreport("rptFichaTecnicaProcesos.rpt").SetDataSource(new BLLCheques.clsLineaProduccionProcesos().CargarLineaProduccionProcesos(GIdEmpresa, new BLLCheques.clsLineaProduccion().CargarLineaProduccionXArticulo(GIdEmpresa, _IdLineaProduccion).IdLinea).Tables[0]);
+                        rptCrystal.OpenSubreport("rptFichaTecnicaColores.rpt").SetDataSource(objArticulos.CargarColoresArticulos(GIdEmpresa, _IdLineaProduccion, true).Tables[0]);
+                        rptCrystal.OpenSubreport("rptFichaTecnicaTallas.rpt").SetDataSource(objArticulos.CargarTallasArticulos(GIdEmpresa, _IdLineaProduccion, true).Tables[0]);
+                        rptCrystal.OpenSubreport("rptFichaTecnicaImagenes.rpt").SetDataSource(objArticulos.CargarImagenesArticulos(GIdEmpresa, _IdLineaProduccion).Tables[0]);
                     }
                     break;
                 case "nDiferenciasEntradaSalidaProcesos":
