@@ -170,9 +170,11 @@ BEGIN
            CAST(IFNULL(SUM(IF(m.Mes = 9 OR pEstadoFinanciero IN (1, 2) AND m.Mes < 9, m.Monto * IF(c.TipoCuenta IN (1, 2, 3), -1, 1), 0)), 0) AS DOUBLE) AS Septiembre,
            CAST(IFNULL(SUM(IF(m.Mes = 10 OR pEstadoFinanciero IN (1, 2) AND m.Mes < 10, m.Monto * IF(c.TipoCuenta IN (1, 2, 3), -1, 1), 0)), 0) AS DOUBLE) AS Octubre,
            CAST(IFNULL(SUM(IF(m.Mes = 11 OR pEstadoFinanciero IN (1, 2) AND m.Mes < 11, m.Monto * IF(c.TipoCuenta IN (1, 2, 3), -1, 1), 0)), 0) AS DOUBLE) AS Noviembre,
-           CAST(IFNULL(SUM(IF(m.Mes = 12 OR pEstadoFinanciero IN (1, 2) AND m.Mes < 12, m.Monto * IF(c.TipoCuenta IN (1, 2, 3), -1, 1), 0)), 0) AS DOUBLE) AS Diciembre
+           CAST(IFNULL(SUM(IF(m.Mes = 12 OR pEstadoFinanciero IN (1, 2) AND m.Mes < 12, m.Monto * IF(c.TipoCuenta IN (1, 2, 3), -1, 1), 0)), 0) AS DOUBLE) AS Diciembre,
+           -- Lo de años anteriores (la exportación a Excel de los estados anuales quita estas columnas).
+           CAST(IFNULL(SUM(IF(m.Mes = 0, m.Debe, 0)), 0) AS DOUBLE) AS SumaDebeAnterior, CAST(IFNULL(SUM(IF(m.Mes = 0, m.Haber, 0)), 0) AS DOUBLE) AS SumaHaberAnterior
     FROM Cuentas c
-    LEFT JOIN (SELECT d.CodigoCuenta, IF(YEAR(a.Fecha) < vAnio, 0, MONTH(a.Fecha)) AS Mes, SUM(d.Debe - d.Haber) AS Monto
+    LEFT JOIN (SELECT d.CodigoCuenta, IF(YEAR(a.Fecha) < vAnio, 0, MONTH(a.Fecha)) AS Mes, SUM(d.Debe - d.Haber) AS Monto, SUM(d.Debe) AS Debe, SUM(d.Haber) AS Haber
                FROM AsientosDetalles d
                JOIN Asientos a ON a.IdAsiento = d.IdAsiento AND a.IdEmpresa = d.IdEmpresa
                WHERE d.IdEmpresa = pIdEmpresa AND ((pEstado = -1 AND a.Estado <> 4) OR a.Estado = pEstado)

@@ -15,7 +15,7 @@ namespace Tests
     /// <summary>
     /// Reportes de frmReportes que se arreglaron al recorrerlos (issue 23): los gráficos de ventas (db/960), los acumulados de
     /// ventas y compras por artículo (db/869) el histórico de saldos de los cierres de CXC (db/960) los artículos sin imagen (db/891) y el historial de CXP (db/892), las formas de pago de los cierres de caja, las incapacidades y los costos de inventario de las órdenes de trabajo (db/960) y la
-    /// ficha técnica de un producto terminado desde frmReportes (db/896),
+    /// ficha técnica de un producto terminado desde frmReportes (db/896) y el balance de comprobación anual a Excel (db/894),
     /// sobre datos guardados
     /// por la capa de negocio como lo hacen sus pantallas.
     /// </summary>
@@ -348,6 +348,36 @@ namespace Tests
             Assert.Empty(vMensajes);
             Assert.Equal("CAM-1", vDatos.Rows.Cast<DataRow>().Single()["Codigo"]);
             Assert.Contains(vProcesos.Rows.Cast<DataRow>(), f => Convert.ToInt32(f["IdProceso"]) == vCorte.IdProceso);
+        }
+
+        [Fact]
+        public void ElBalanceDeComprobacionAnualSeExportaAExcelConLosMesesYLoDeAniosAnteriores()
+        {
+            const int IdEmpresa = 9593;
+            Sql("DELETE FROM Cuentas WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM Asientos WHERE IdEmpresa = " + IdEmpresa
+                + "; DELETE FROM AsientosDetalles WHERE IdEmpresa = " + IdEmpresa);
+            clsCuentas vCuentas = new clsCuentas();
+            foreach (var vCuenta in new[] { Tuple.Create("1", "ACTIVO", "", 1), Tuple.Create("1-01", "Caja", "1", 2), Tuple.Create("1-02", "Bancos", "1", 2) })
+                vCuentas.InsertarCuenta(new clsInfoCuentas(vCuenta.Item1, vCuenta.Item2, IdEmpresa, clsInfoCuentas.TiposCuenta.Activo, DateTime.Today, 0, vCuenta.Item3, "",
+                    vCuenta.Item4, 1, clsInfoCuentas.Estados.Activa, false), new List<clsInfoCuentasCodCAByS>());
+            DateTime vHoy = DateTime.Today;
+            clsAsientos vAsientos = new clsAsientos();
+            // Un traslado del año pasado y otro de este mes, como los guarda frmAsientos.
+            foreach (var vDatos in new[] { Tuple.Create("T-0", vHoy.AddYears(-1), 700d), Tuple.Create("T-1", vHoy, 1500d) })
+                vAsientos.GeneraAsiento(new clsInfoAsientos(IdEmpresa, vDatos.Item2, "Traslado", clsInfoAsientos.Modulos.AsientosDiario, vDatos.Item1, "", vDatos.Item1,
+                    clsInfoAsientos.Estados.Activo, "supervisor"), new ArrayList { new clsInfoAsientosDetalles(0, IdEmpresa, "1-01", vDatos.Item3, 0, "", ""),
+                    new clsInfoAsientosDetalles(0, IdEmpresa, "1-02", 0, vDatos.Item3, "", "") });
+            DateTime vInicio = new DateTime(vHoy.Year, 1, 1);
+            string vMes = new[] { "Enero", "Febrero", "Marzo", "Abril", "Mayo", "Junio", "Julio", "Agosto", "Septiembre", "Octubre", "Noviembre", "Diciembre" }[vHoy.Month - 1];
+
+            // Como lo piden nBalanceComprobacionAnual (Imprimir) y su botón Excel.
+            DataRow vImpreso = vAsientos.ReporteBalanceComprobacionAnual(IdEmpresa, vInicio, vHoy, clsInfoAsientos.Estados.Todos, 0, false, false, false, false, "", false)
+                .Tables[0].Select("CodigoCuenta = '1-01'").Single();
+            DataTable vExcel = vAsientos.ReporteBalanceComprobacionAnual(IdEmpresa, vInicio, vHoy, clsInfoAsientos.Estados.Todos, 0, false, false, false, true, "", false).Tables[0];
+
+            Assert.Equal(700, Convert.ToDouble(vImpreso["SumaDebeAnterior"]), 2);
+            Assert.False(vExcel.Columns.Contains("SumaDebeAnterior"));
+            Assert.Equal(2200, Convert.ToDouble(vExcel.Select("CodigoCuenta = '1-01'").Single()[vMes]), 2);
         }
     }
 }
