@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using BLLCheques;
 using Cheques;
+using CrystalDecisions.CrystalReports.Engine;
 using InfoCheques;
 using Xunit;
 
@@ -27,6 +28,47 @@ namespace Tests
         private static void Sql(string pSql)
         {
             Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, pSql);
+        }
+
+        /// <summary>
+        /// Abre frmReportes en la empresa como la deja el ingreso, con el reporte pNodo habilitado para el rol de supervisor (Permisos Uso
+        /// Sistema y Permisos Roles, con los grupos del árbol), lo elige, pone sus filtros, presiona Imprimir y devuelve los datos del visor;
+        /// pVisor lee además el reporte que el visor muestra. Falla si la pantalla muestra un mensaje.
+        /// </summary>
+        private static DataTable Imprimir(int pIdEmpresa, string pNodo, Action<frmReportes> pFiltros, Action<ReportDocument> pVisor = null)
+        {
+            if (new clsEmpresas().CargarEmpresa(pIdEmpresa) == null) RecursosHumanosTests.NuevaEmpresa(pIdEmpresa);
+            foreach (string vNodo in new[] { "nProduccion", "nInventarios", pNodo })
+            {
+                new clsPermisos().InsertarPermisos(new clsInfoPermisos { KeyControl = vNodo, Tipo = 1, Descripcion = vNodo, Acceso = true });
+                new clsRoles().InsertarPermiso(vNodo, 1);
+            }
+            clsParamsEquipo.CargarParametrosEquipo();
+            clsDatosGlobales.GUsuario = "supervisor";
+            clsDatosGlobales.GIdEmpresa = pIdEmpresa;
+            clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(pIdEmpresa);
+            clsDatosGlobales.GInfoEmpresa = new clsEmpresas().CargarEmpresa(pIdEmpresa);
+            DataTable vDatos = null;
+            Assert.Empty(ChequesTests.ConMensajes(() =>
+            {
+                using (frmReportes vReportes = new frmReportes())
+                {
+                    vReportes.Show();
+                    var vArbol = (Infragistics.Win.UltraWinTree.UltraTree)typeof(frmReportes).GetField("tvReportes", Privado).GetValue(vReportes);
+                    vArbol.GetNodeByKey(pNodo).Selected = true;
+                    pFiltros(vReportes);
+                    var vBarra = (Infragistics.Win.UltraWinStatusBar.UltraStatusBar)typeof(frmReportes).GetField("stbAcciones", Privado).GetValue(vReportes);
+                    typeof(frmReportes).GetMethod("stbAcciones_ButtonClick", Privado).Invoke(vReportes,
+                        new object[] { vBarra, new Infragistics.Win.UltraWinStatusBar.PanelEventArgs(vBarra.Panels["Imprimir"]) });
+
+                    frmReporteVisor vVisor = Application.OpenForms.OfType<frmReporteVisor>().Single();
+                    vDatos = ((DataSet)typeof(frmReporteVisor).GetField("_Datos", Privado).GetValue(vVisor)).Tables[0];
+                    if (pVisor != null) pVisor((ReportDocument)typeof(frmReporteVisor).GetField("_Reporte", Privado).GetValue(vVisor));
+                    vVisor.Close();
+                    vReportes.Close();
+                }
+            }));
+            return vDatos;
         }
 
         private static void Limpiar(int pIdEmpresa)
@@ -295,17 +337,6 @@ namespace Tests
             Limpiar(IdEmpresa);
             Sql("DELETE FROM LineaProduccion WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM LineaProduccionProcesos WHERE IdEmpresa = " + IdEmpresa
                 + "; DELETE FROM ProcesosProduccion WHERE IdEmpresa = " + IdEmpresa);
-            clsInfoEmpresa vEmpresa = new clsEmpresas().CargarEmpresa(IdEmpresa);
-            if (vEmpresa == null)
-            {
-                RecursosHumanosTests.NuevaEmpresa(IdEmpresa);
-                vEmpresa = new clsEmpresas().CargarEmpresa(IdEmpresa);
-            }
-            foreach (string vNodo in new[] { "nProduccion", "nFichaTecnica" })
-            {
-                new clsPermisos().InsertarPermisos(new clsInfoPermisos { KeyControl = vNodo, Tipo = 1, Descripcion = vNodo, Acceso = true });
-                new clsRoles().InsertarPermiso(vNodo, 1);
-            }
             // Un producto terminado con su línea de producción y el proceso de corte (frmArticulos, frmLineaProduccion).
             long vCamisa = Articulo(IdEmpresa, "CAM-1", 1).IdArticulo;
             clsInfoProcesosProduccion vCorte = new clsInfoProcesosProduccion(IdEmpresa, "Corte", "");
@@ -315,37 +346,16 @@ namespace Tests
             new clsLineaProduccion().InsertarLineaProduccion(vLinea);
             new clsLineaProduccionProcesos().InsertarLineaProduccionProcesos(new clsInfoLineaProduccionProcesos(vLinea.IdLinea, IdEmpresa, vCorte.IdProceso, "", 1,
                 clsInfoLineaProduccionProcesos.TiposProcesos.Apertura));
-            clsParamsEquipo.CargarParametrosEquipo();
-            clsDatosGlobales.GUsuario = "supervisor";
-            clsDatosGlobales.GIdEmpresa = IdEmpresa;
-            clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(IdEmpresa);
-            clsDatosGlobales.GInfoEmpresa = vEmpresa;
-            DataTable vDatos = null, vProcesos = null;
-            var vMensajes = ChequesTests.ConMensajes(() =>
-            {
-                using (frmReportes vReportes = new frmReportes())
+            DataTable vProcesos = null;
+            DataTable vDatos = Imprimir(IdEmpresa, "nFichaTecnica", pReportes =>
+                // Lo que deja la búsqueda de productos terminados (btnBuscarLineaProduccion).
+                typeof(frmReportes).GetField("_IdLineaProduccion", Privado).SetValue(pReportes, vCamisa),
+                pReporte =>
                 {
-                    vReportes.Show();
-                    var vArbol = (Infragistics.Win.UltraWinTree.UltraTree)typeof(frmReportes).GetField("tvReportes", Privado).GetValue(vReportes);
-                    vArbol.GetNodeByKey("nFichaTecnica").Selected = true;
-                    // Lo que deja la búsqueda de productos terminados (btnBuscarLineaProduccion).
-                    typeof(frmReportes).GetField("_IdLineaProduccion", Privado).SetValue(vReportes, vCamisa);
-                    var vBarra = (Infragistics.Win.UltraWinStatusBar.UltraStatusBar)typeof(frmReportes).GetField("stbAcciones", Privado).GetValue(vReportes);
-                    typeof(frmReportes).GetMethod("stbAcciones_ButtonClick", Privado).Invoke(vReportes,
-                        new object[] { vBarra, new Infragistics.Win.UltraWinStatusBar.PanelEventArgs(vBarra.Panels["Imprimir"]) });
+                    object vSubreporte = pReporte.OpenSubreport("rptFichaTecnicaProcesos.rpt");
+                    vProcesos = ((IList<DataTable>)vSubreporte.GetType().GetProperty("Tablas", Privado).GetValue(vSubreporte))[0];
+                });
 
-                    frmReporteVisor vVisor = Application.OpenForms.OfType<frmReporteVisor>().Single();
-                    CrystalDecisions.CrystalReports.Engine.ReportDocument vReporte = (CrystalDecisions.CrystalReports.Engine.ReportDocument)typeof(frmReporteVisor)
-                        .GetField("_Reporte", Privado).GetValue(vVisor);
-                    vDatos = ((DataSet)typeof(frmReporteVisor).GetField("_Datos", Privado).GetValue(vVisor)).Tables[0];
-                    object vSubreporte = vReporte.OpenSubreport("rptFichaTecnicaProcesos.rpt");
-                    vProcesos = ((System.Collections.Generic.IList<DataTable>)vSubreporte.GetType().GetProperty("Tablas", Privado).GetValue(vSubreporte))[0];
-                    vVisor.Close();
-                    vReportes.Close();
-                }
-            });
-
-            Assert.Empty(vMensajes);
             Assert.Equal("CAM-1", vDatos.Rows.Cast<DataRow>().Single()["Codigo"]);
             Assert.Contains(vProcesos.Rows.Cast<DataRow>(), f => Convert.ToInt32(f["IdProceso"]) == vCorte.IdProceso);
         }
@@ -378,6 +388,35 @@ namespace Tests
             Assert.Equal(700, Convert.ToDouble(vImpreso["SumaDebeAnterior"]), 2);
             Assert.False(vExcel.Columns.Contains("SumaDebeAnterior"));
             Assert.Equal(2200, Convert.ToDouble(vExcel.Select("CodigoCuenta = '1-01'").Single()[vMes]), 2);
+        }
+
+        [Fact]
+        public void LasConsignacionesDeFrmReportesSonLasComprasEnConsignacionDelProveedorElegido()
+        {
+            const int IdEmpresa = 9592;
+            Limpiar(IdEmpresa);
+            long vArticulo = Articulo(IdEmpresa, "S-1", 1).IdArticulo;
+            long[] vProveedores = new long[2];
+            for (int i = 0; i < 2; i++)
+            {
+                clsInfoProveedores vProveedor = new clsInfoProveedores { IdEmpresa = IdEmpresa, NombreProveedor = "Consignador " + i, Codigo = "P-" + i,
+                    Tipo = clsInfoProveedores.TipoProveedor.Proveedor };
+                new clsProveedores().InsertarProveedor(vProveedor);
+                vProveedores[i] = vProveedor.IdProveedor;
+                // Una compra en consignación de cada uno.
+                clsInfoComprasVentas vCompra = new clsInfoComprasVentas(DateTime.Today, "CC-" + i, vProveedor.IdProveedor, 0, 1000, 0, "CRC", 0, 1000, 1,
+                    clsInfoComprasVentas.Tipos.ComprasConsignacion, clsInfoComprasVentas.Estados.Activa, IdEmpresa, "Crédito", DateTime.Today, DateTime.Today, -1, -1,
+                    false, 0, "", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
+                new DALCheques.clsComprasVentas().InsertarComprasVentas(vCompra);
+                new DALCheques.clsComprasVentasDetalle().InsertarComprasVentasDetalle(new clsInfoComprasVentasDetalle(vCompra.IdCompraVenta, IdEmpresa, vArticulo,
+                    2, 2, 500, 500, 0, 0, clsInfoComprasVentas.Tipos.ComprasConsignacion, 0, false, "", 0, 0, 1, "Unid", ""));
+            }
+
+            // El proveedor como lo deja su búsqueda (btnBuscarProveedor) en el filtro que nConsignacionArticulo muestra.
+            DataTable vDatos = Imprimir(IdEmpresa, "nConsignacionArticulo",
+                pReportes => typeof(frmReportes).GetField("_IdProveedor", Privado).SetValue(pReportes, vProveedores[1]));
+
+            Assert.Equal(new[] { "CC-1" }, vDatos.Rows.Cast<DataRow>().Select(f => f["NumeroFactura"].ToString()));
         }
     }
 }

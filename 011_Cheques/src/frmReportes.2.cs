@@ -807,7 +807,7 @@ namespace Cheques
                     break;
                 case "nConsignacionArticulo":
                     {
-                        ds = objVentas.CargarReporteConsignacionProveedor(_IdCliente, FechaInicio(), FechaFin(), GIdEmpresa);
+                        ds = objVentas.CargarReporteConsignacionProveedor(_IdProveedor, FechaInicio(), FechaFin(), GIdEmpresa);
                         rptCrystal = new Cheques.Reportes.Inventario.rptConsignacionProveedor();
                     }
                     break;
