@@ -14,11 +14,11 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Reportes de frmReportes que se arreglaron al recorrerlos (issue 23): los gráficos de ventas (db/960), los acumulados de
-    /// ventas y compras por artículo (db/869) el histórico de saldos de los cierres de CXC (db/960) los artículos sin imagen (db/891) y el historial de CXP (db/892), las formas de pago de los cierres de caja, las incapacidades y los costos de inventario de las órdenes de trabajo (db/960) y la
-    /// ficha técnica de un producto terminado desde frmReportes (db/896) y el balance de comprobación anual a Excel (db/894),
-    /// sobre datos guardados
-    /// por la capa de negocio como lo hacen sus pantallas.
+    /// Reportes de frmReportes que se arreglaron al recorrerlos (issue 23), sobre datos guardados por la capa de negocio como lo hacen
+    /// sus pantallas: los gráficos de ventas, el histórico de saldos de los cierres de CXC, las formas de pago de los cierres de caja,
+    /// las incapacidades y los costos de inventario de las órdenes de trabajo (db/960); los acumulados de ventas y compras por artículo
+    /// (db/869); los artículos sin imagen (db/891); el historial de CXP (db/892); el balance de comprobación anual a Excel (db/894); y
+    /// desde la pantalla, la ficha técnica de un producto terminado (db/896) y las consignaciones por proveedor.
     /// </summary>
     [Collection("BaseDatos")]
     public class ReportesRecorridoATests
