@@ -345,15 +345,19 @@ BEGIN
     FROM Conciliacion WHERE IdEmpresa = pIdEmpresa ORDER BY Fecha DESC;
 END //
 
--- '' no filtra; pSoloPadres trae solo los proyectos sin padre.
+-- '' no filtra; pSoloPadres trae solo los proyectos sin padre. Nombre y estado (DProyecto, Estado) son los de su centro de costo, NombreEncargado el del empleado: la pantalla de proyectos los muestra.
 CREATE OR REPLACE PROCEDURE Proc_ProyectoAgricola_Seleccionar(pIdEmpresa INT, pIdProyecto VARCHAR(50), pIdProyectoPadre VARCHAR(50), pSoloPadres TINYINT, pCuentaBancaria VARCHAR(50))
 BEGIN
-    SELECT * FROM ProyectoAgricola
-    WHERE IdEmpresa = pIdEmpresa AND (pIdProyecto = '' OR IdProyecto = pIdProyecto)
-      AND (pIdProyectoPadre = '' OR IdProyectoPadre = pIdProyectoPadre)
-      AND (pSoloPadres = 0 OR IFNULL(IdProyectoPadre, '') = '')
-      AND (pCuentaBancaria = '' OR CuentaBancaria = pCuentaBancaria)
-    ORDER BY IdProyecto;
+    SELECT p.*, IFNULL(c.DescripcionCentroCosto, p.IdProyecto) AS DProyecto, IFNULL(c.Estado, 0) AS Estado,
+           IFNULL(CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2), '') AS NombreEncargado
+    FROM ProyectoAgricola p
+    LEFT JOIN CentrosCosto c ON c.IdCentroCosto = p.IdProyecto AND c.IdEmpresa = p.IdEmpresa
+    LEFT JOIN Empleados e ON e.IdEmpleado = p.IdEncargado AND e.IdEmpresa = p.IdEmpresa
+    WHERE p.IdEmpresa = pIdEmpresa AND (pIdProyecto = '' OR p.IdProyecto = pIdProyecto)
+      AND (pIdProyectoPadre = '' OR p.IdProyectoPadre = pIdProyectoPadre)
+      AND (pSoloPadres = 0 OR IFNULL(p.IdProyectoPadre, '') = '')
+      AND (pCuentaBancaria = '' OR p.CuentaBancaria = pCuentaBancaria)
+    ORDER BY p.IdProyecto;
 END //
 
 -- pIdEmpleado = -1 y pEstado = -1 (Todas) no filtran.

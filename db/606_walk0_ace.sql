@@ -83,9 +83,10 @@ BEGIN
     DELETE FROM ACE_OrdenTrabajo WHERE IdOrden = pIdOrden AND IdEmpresa = pIdEmpresa;
 END //
 
+-- El siguiente número de orden, en IdOrden como lo lee frmACEOrdenTrabajo (clsACE_OrdenTrabajo.Consecutivo_OrdenTrabajo).
 CREATE OR REPLACE PROCEDURE Proc_ACE_OrdenTrabajo_Consecutivo(pIdEmpresa INT)
 BEGIN
-    SELECT IFNULL(MAX(IdOrden), 0) + 1 AS Consecutivo FROM ACE_OrdenTrabajo WHERE IdEmpresa = pIdEmpresa;
+    SELECT IFNULL(MAX(IdOrden), 0) + 1 AS IdOrden FROM ACE_OrdenTrabajo WHERE IdEmpresa = pIdEmpresa;
 END //
 
 -- pIdOrden / pEstado = -1 no filtran.

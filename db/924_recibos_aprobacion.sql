@@ -36,12 +36,12 @@ BEGIN
     FROM ReciboMercaderiaEnc;
 END //
 
--- pIdProveedor -1 no filtra.
+-- pIdProveedor -1 no filtra. Estado y Tipo van como números: la lista los lee con int.Parse al generar la compra.
 CREATE OR REPLACE PROCEDURE Proc_ReciboMercaderiaEnc_SeleccionarTodos(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdProveedor BIGINT,
     pEstado INT)
 BEGIN
-    SELECT e.IdRecibo, e.Fecha, e.FechaDocumento, e.IdProveedor, IFNULL(p.NombreProveedor, '') AS NombreProveedor, e.CodigoMoneda,
-           e.Gravado, e.Exento, e.Impuestos, e.MontoTotal, ELT(e.Estado + 1, 'Pendiente', 'Aplicado', 'Activo') AS Estado
+    SELECT e.IdEmpresa, e.IdRecibo, e.Fecha, e.FechaDocumento, e.IdProveedor, IFNULL(p.NombreProveedor, '') AS NombreProveedor, e.CodigoMoneda,
+           e.Gravado, e.Exento, e.Impuestos, e.MontoTotal, e.Estado, e.Tipo
     FROM ReciboMercaderiaEnc e
     LEFT JOIN Proveedores p ON p.IdProveedor = e.IdProveedor AND p.IdEmpresa = e.IdEmpresa
     WHERE e.IdEmpresa = pIdEmpresa AND DATE(e.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)

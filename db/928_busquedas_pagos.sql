@@ -20,15 +20,19 @@ BEGIN
     ORDER BY cv.Fecha, cv.IdCompraVenta;
 END //
 
--- Los pagos activos de la caja que aún no se cierran, con el documento que pagaron.
+-- Los pagos activos de la caja que aún no se cierran, con el documento que pagaron y sus dos formas de pago con el vuelto
+-- (FrmListaPagos las muestra y cambia).
 CREATE OR REPLACE PROCEDURE Proc_CierreCaja_SeleccionarPagos(pIdEmpresa INT, pNumCaja INT)
 BEGIN
     SELECT rp.IdPago, rp.IdEmpresa, rp.NumCaja, rp.Fecha AS FechaMovimiento, rp.Modulo AS Tipo, IFNULL(cv.NumeroFactura, rp.Referencia1) AS NumDocumento,
            IFNULL(cv.IdProveedor, -1) AS IdProveedor, IFNULL(p.NombreProveedor, IFNULL(cv.ANombreDe, '')) AS NombreProveedor, rp.FormaPago,
-           rp.TotalPagar
+           rp.TotalPagar, IFNULL(f1.Descripcion, '') AS DescFormaPago1, rp.PagaCon, rp.Referencia1, rp.FormaPago2,
+           IFNULL(f2.Descripcion, '') AS DescFormaPago2, rp.PagaCon2, rp.Referencia2, rp.PagaCon + rp.PagaCon2 - rp.TotalPagar AS Vuelto
     FROM RegistroPago rp
     LEFT JOIN ComprasVentas cv ON cv.IdPago = rp.IdPago AND cv.IdEmpresa = rp.IdEmpresa
     LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
+    LEFT JOIN FormasPagoFactura f1 ON f1.IdEmpresa = rp.IdEmpresa AND f1.IdFormaPago = rp.FormaPago
+    LEFT JOIN FormasPagoFactura f2 ON f2.IdEmpresa = rp.IdEmpresa AND f2.IdFormaPago = rp.FormaPago2
     WHERE rp.IdEmpresa = pIdEmpresa AND rp.NumCaja = pNumCaja AND rp.Estado = 0
       AND NOT EXISTS (SELECT 1 FROM CierreCaja c WHERE c.IdEmpresa = rp.IdEmpresa AND c.NumCaja = rp.NumCaja AND c.Estado <> 2
                       AND rp.Fecha BETWEEN c.FechaHoraInicio AND c.FechaHoraFin)
