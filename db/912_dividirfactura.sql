@@ -38,17 +38,17 @@ BEGIN
     ORDER BY Division;
 END //
 
--- Las líneas del pedido con la división guardada de cada una en Ck (modo Imprimir Ubicación).
+-- Las líneas del pedido con la división guardada de cada una en Ck y la ubicación del artículo (modo Imprimir Ubicación).
 CREATE OR REPLACE PROCEDURE Proc_ComprasVentasInventarioDivision_Seleccionar(pIdEmpresa INT, pIdCompraVenta BIGINT)
 BEGIN
     SELECT IFNULL(v.Division, '') AS Ck, d.IdCompraVentaDetalle, d.IdCompraVenta, d.IdEmpresa, d.IdArticulo,
            IFNULL(a.Codigo, d.CodigoArticulo) AS Codigo, d.Descripcion, d.Presentacion, d.Cantidad, d.Cantidad AS CantidadOriginal,
            d.CantidadEquivalente, d.Equivalente AS EquivalenteArticulo, d.MontoUnitario, d.MontoUnitarioEqui AS MontoFraccion,
-           d.MontoEquiDigitado AS MontoDigitado, d.Impuestos, d.Descuentos, d.MontoDescuento, d.MontoImpuesto,
+           d.MontoEquiDigitado AS MontoDigitado, d.Impuestos, d.Descuentos, d.Descuentos2, d.MontoDescuento, d.MontoImpuesto,
            d.MontoLineaSinImpuesto AS SubTotal, d.MontoLineaSinImpuesto + d.MontoImpuesto AS Total, d.CodigoCuenta,
            IFNULL(c.NombreCuenta, '') AS NombreCuenta, d.Costo AS CostoArticulo, IFNULL(a.CostoDolares, 0) AS CostoDolares,
            IFNULL(a.TipoCambioUltimo, 0) AS TipoCambioUltimo, IFNULL(a.PorcGastoUltimo, 0) AS PorcGastoUltimo, IFNULL(a.SM, 0) AS SM,
-           IFNULL(a.MinimoEmpVenta, 0) AS MinEmpaqueVenta, IFNULL(a.Existencias, 0) AS Existencias, d.Detalle, d.Estado, d.Lote,
+           IFNULL(a.MinimoEmpVenta, 0) AS MinEmpaqueVenta, IFNULL(a.Existencias, 0) AS Existencias, IFNULL(a.Ubicacion1, '') AS Ubicacion1, d.Detalle, d.Estado, d.Lote,
            d.Peso, d.PesoNeto, d.IdBodega, d.FactorIVA, d.TipoProducto, d.TipoUsado, d.IdPromocion, d.CodigoCabys AS CodigoCABYS,
            0.0 AS Reserva, '' AS Oferta, -1 AS IdDetalleOrden, '' AS VerDetalle
     FROM ComprasVentasDetalle d

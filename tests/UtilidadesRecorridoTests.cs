@@ -11,8 +11,9 @@ namespace Tests
     /// <summary>
     /// Jobs of the start windows' and utilities' screens that stopped when walked from the program (issue 31, part 11):
     /// the farm projects list (frmAgricolaProyecto), the goods receipts list and the purchase it generates
-    /// (frmListaRecibosCompras), the work order's next number (frmACEOrdenTrabajo) and the register's open payments
-    /// (FrmListaPagos), each through the business layer the screen calls, read as the screen reads it.
+    /// (frmListaRecibosCompras), the work order's next number (frmACEOrdenTrabajo), the register's open payments (FrmListaPagos)
+    /// and an order's lines printed by location (frmDividirFactura), each through the business layer the screen calls, read
+    /// as the screen reads it.
     /// </summary>
     [Collection("BaseDatos")]
     public class UtilidadesRecorridoTests
@@ -118,6 +119,45 @@ namespace Tests
             finally
             {
                 Sql("DELETE FROM RegistroPago WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM FormasPagoFactura WHERE IdEmpresa = " + IdEmpresa);
+            }
+        }
+
+        [Fact]
+        public void LasLineasDelPedidoParaImprimirPorUbicacionLlevanSuDivisionYLaUbicacionDelArticulo()
+        {
+            const int IdEmpresa = 9609;
+            string vLimpiar = "DELETE FROM ComprasVentas WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM ComprasVentasDetalle WHERE IdEmpresa = " + IdEmpresa +
+                "; DELETE FROM ComprasVentasDetalleDivision WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM Articulos WHERE IdEmpresa = " + IdEmpresa;
+            Sql(vLimpiar);
+            RecursosHumanosTests.NuevaEmpresa(IdEmpresa);
+            try
+            {
+                clsInfoArticulos vArticulo = new clsInfoArticulos(IdEmpresa, "¢") { Codigo = "AB-1", Descripcion = "Abono", Costo = 300, PrecioVenta = 500, Ubicacion1 = "B-3" };
+                new clsArticulos().InsertarArticulos(vArticulo, "supervisor", "");
+                clsInfoComprasVentas vPedido = new clsInfoComprasVentas(DateTime.Today, "PV-9609", -1, 0, 1500, 0, "¢", 0, 1500, 1,
+                    clsInfoComprasVentas.Tipos.PedidosVentas, clsInfoComprasVentas.Estados.Activa, IdEmpresa, "Pedido Venta", DateTime.Today, DateTime.Today,
+                    -1, -1, false, 0, "Cliente de contado", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
+                System.Collections.ArrayList vLineas = new System.Collections.ArrayList { new clsInfoComprasVentasDetalle(-1, -1, IdEmpresa, vArticulo.IdArticulo, 3, 0, 500,
+                    0, 0, 0, clsInfoComprasVentas.Tipos.PedidosVentas, 0, false, vArticulo.Descripcion, 0, 0, 1, "Unid", "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente,
+                    true, 300, 0, "", 0, -1, 0, 0, clsInfoComprasVentasImpuestos.TiposProductos.Bien, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false) };
+                long vIdPedido = new clsComprasVentas().InsertarComprasVentasTrans(vPedido, false, vLineas, "supervisor", "", false,
+                    clsComprasVentas.TipoGeneracionAsiento.ActualizaMovimientos, null, false, new System.Collections.ArrayList(), new System.Collections.ArrayList(), null, null,
+                    false, -1, null, new List<clsInfoComprasVentasAdicionales>(), -1, new List<clsInfoComprasVentasDetalleFlujo>(), new List<clsInfoComprasVentasImpuestos>(),
+                    new List<clsInfoComprasVentasOtrosCargos>(), new List<clsInfoConsignaciones>());
+                clsComprasVentasDetalleDivision vDivisiones = new clsComprasVentasDetalleDivision();
+                long vIdLinea = Convert.ToInt64(vDivisiones.CargarComprasVentasDetallePedidoDivision(IdEmpresa, vIdPedido).Tables[0].Rows[0]["IdCompraVentaDetalle"]);
+                vDivisiones.InsertarComprasVentasDetalleDivision(new clsInfoComprasVentasDetalleDivision(vIdLinea, vIdPedido, IdEmpresa, "A"));
+
+                // frmDividirFactura (Imprimir Ubicación) shows the line's division, the article's location and the second discount.
+                DataRow vFila = vDivisiones.CargarComprasVentasDetallePedidoDivision(IdEmpresa, vIdPedido).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("A", vFila["Ck"]);
+                Assert.Equal("B-3", vFila["Ubicacion1"]);
+                Assert.Equal(0, Convert.ToDouble(vFila["Descuentos2"]));
+            }
+            finally
+            {
+                Sql(vLimpiar);
+                new clsEmpresas().EliminarEmpresa(IdEmpresa);
             }
         }
     }
