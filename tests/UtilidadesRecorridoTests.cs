@@ -11,9 +11,9 @@ namespace Tests
     /// <summary>
     /// Jobs of the start windows' and utilities' screens that stopped when walked from the program (issue 31, part 11):
     /// the farm projects list (frmAgricolaProyecto), the goods receipts list and the purchase it generates
-    /// (frmListaRecibosCompras), the work order's next number (frmACEOrdenTrabajo), the register's open payments (FrmListaPagos)
-    /// and an order's lines printed by location (frmDividirFactura), each through the business layer the screen calls, read
-    /// as the screen reads it.
+    /// (frmListaRecibosCompras), the work order's next number (frmACEOrdenTrabajo), the register's open payments (FrmListaPagos),
+    /// an order's lines printed by location (frmDividirFactura) and a farm order's expenses to spread (frmAgricolaGastosDistribuidos),
+    /// each through the business layer the screen calls, read as the screen reads it.
     /// </summary>
     [Collection("BaseDatos")]
     public class UtilidadesRecorridoTests
@@ -153,6 +153,33 @@ namespace Tests
                 Assert.Equal("A", vFila["Ck"]);
                 Assert.Equal("B-3", vFila["Ubicacion1"]);
                 Assert.Equal(0, Convert.ToDouble(vFila["Descuentos2"]));
+            }
+            finally
+            {
+                Sql(vLimpiar);
+                new clsEmpresas().EliminarEmpresa(IdEmpresa);
+            }
+        }
+
+        [Fact]
+        public void LaDistribucionDeGastosTraeLasLineasDeLaOrdenEnCualquierEstado()
+        {
+            const int IdEmpresa = 9607;
+            string vLimpiar = "DELETE FROM OrdenAgricola WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM OrdenAgricolaDetalle WHERE IdEmpresa = " + IdEmpresa;
+            Sql(vLimpiar);
+            RecursosHumanosTests.NuevaEmpresa(IdEmpresa);
+            try
+            {
+                clsInfoOrdenAgricola vOrden = new clsInfoOrdenAgricola(IdEmpresa, "P1", DateTime.Today, clsInfoOrdenAgricola.Tipos.OrdenCompra, "supervisor", -1,
+                    clsInfoOrdenAgricola.Estados.Activo, 2, "OC-1", "", -1, -1, -1, "¢", 0, 0, -1, -1);
+                // A line still to approve, as the recipe's order generation leaves it.
+                new clsOrdenAgricola().InsertarOrdenAgricola(vOrden, new System.Collections.ArrayList { new clsInfoOrdenAgricolaDetalle(-1, IdEmpresa, 7, 20, "Saco", 2,
+                    clsInfoOrdenAgricolaDetalle.Estados.PorAprobar, 0, DateTime.Today, DateTime.Today, "", "Abono", 0, 0) }, -1, "supervisor");
+
+                // frmAgricolaGastosDistribuidos shows the order's articles to spread over its projects (lines asked for with Ninguno).
+                DataRow vFila = new clsOrdenAgricola().CargarDistribucionGastosSegunOrden(IdEmpresa, vOrden.IdOrden).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(7L, Convert.ToInt64(vFila["IdArticulo"]));
+                Assert.Equal(40, Convert.ToDouble(vFila["Cantidad"]), 2);
             }
             finally
             {
