@@ -86,7 +86,7 @@ namespace Tests
             {
                 Assert.Equal(1, new clsACE_OrdenTrabajo().Consecutivo_OrdenTrabajo(IdEmpresa));
                 clsInfoACE_OrdenTrabajo vOrden = new clsInfoACE_OrdenTrabajo(IdEmpresa, DateTime.Today, "Lote 1", "supervisor", -1, 0, 0,
-                    clsInfoACE_OrdenTrabajo.Estados.Pendiente);
+                    clsInfoACE_OrdenTrabajo.Estados.EnProceso);
                 new clsACE_OrdenTrabajo().InsertarACE_OrdenTrabajo(vOrden);
                 Assert.Equal(vOrden.IdOrden + 1, new clsACE_OrdenTrabajo().Consecutivo_OrdenTrabajo(IdEmpresa));
             }
