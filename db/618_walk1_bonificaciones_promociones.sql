@@ -14,7 +14,7 @@ CREATE TABLE IF NOT EXISTS Bonificaciones (
     KEY IX_Bonificaciones_Empresa (IdEmpresa)
 );
 
--- Tipo es clsInfoBonificacionesDetalle.Tipo (1 producto bonificado, 2 bonifica).
+-- Tipo es clsInfoBonificacionesDetalle.Tipo (0 producto que bonifica, 1 producto bonificado).
 CREATE TABLE IF NOT EXISTS BonificacionesDetalle (
     IdDetalleBonificacion INT       NOT NULL AUTO_INCREMENT PRIMARY KEY,
     IdBonificacion  BIGINT          NOT NULL,

@@ -13,8 +13,7 @@ namespace InfoCheques
             /// </summary>
             Todos = -1,
             ProductoBonificacion,
-            ProductoBonificado,
-            Bonifica,
+            ProductoBonificado
         }
 
         private int _IdDetalleBonificacion;

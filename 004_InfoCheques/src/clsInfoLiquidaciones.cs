@@ -102,8 +102,7 @@ namespace InfoCheques
        {
            Todos = -1,
            Registrado = 0,
-           Pagado = 1,
-           Aplicada = 2,
+           Pagado = 1
        }
        #endregion
     }

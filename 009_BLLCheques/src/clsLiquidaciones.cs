@@ -545,9 +545,9 @@ namespace BLLCheques
                     vDLLiquidacionesDetalle.InsertarLiquidacionesDetalle(row);
                 }
 
-                // An accounting entry is made only for applied settlements. Drafts keep their
-                // detail lines and no entry.
-                if (pInfoLiquidaciones.Estado == clsInfoLiquidaciones.Estados.Aplicada)
+                // An accounting entry is made for every registered settlement. One saved with a total
+                // of 0 is saved as Pagado and keeps its detail lines and no entry.
+                if (pInfoLiquidaciones.Estado == clsInfoLiquidaciones.Estados.Registrado)
                 {                    
                     GeneraAsientoLiquidacion(pInfoLiquidaciones, pArrDetalles, pUsuario);
                 }

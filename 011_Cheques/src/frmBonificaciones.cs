@@ -146,13 +146,13 @@ namespace Cheques
         }
 
         /// <summary>
-        /// Loads the articles the promotion applies to (Tipo.Bonifica). Only Codigo and Descripcion
+        /// Loads the articles the promotion applies to (Tipo.ProductoBonificacion). Only Codigo and Descripcion
         /// stay visible. The hidden columns hold the ids that the save methods read back.
         /// </summary>
         private void CargarGridBonificacion()
         {
             BLLCheques.clsBonificacionesDetalle objBonificacionDetalle = new BLLCheques.clsBonificacionesDetalle();
-            dgDatosBonificacion.DataSource = objBonificacionDetalle.CargarBonificacionesDetalle(_IdBonificacion, GIdEmpresa, InfoCheques.clsInfoBonificacionesDetalle.Tipo.Bonifica).Tables[0];
+            dgDatosBonificacion.DataSource = objBonificacionDetalle.CargarBonificacionesDetalle(_IdBonificacion, GIdEmpresa, InfoCheques.clsInfoBonificacionesDetalle.Tipo.ProductoBonificacion).Tables[0];
             dgDatosBonificacion.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
             dgDatosBonificacion.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.True;
             dgDatosBonificacion.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.TemplateOnTopWithTabRepeat;
@@ -172,7 +172,7 @@ namespace Cheques
         }
 
         /// <summary>
-        /// Same layout as CargarGridBonificacion, but for the free articles (Tipo.Bonificado).
+        /// Same layout as CargarGridBonificacion, but for the free articles (Tipo.ProductoBonificado).
         /// </summary>
         private void CargarGridBonificado()
         {
@@ -222,7 +222,7 @@ namespace Cheques
             foreach (UltraGridRow objeto in dgDatosBonificacion.Rows)
             {
                 InfoCheques.clsInfoBonificacionesDetalle objBonificacion2 = new InfoCheques.clsInfoBonificacionesDetalle(-1,  _IdBonificacion, GIdEmpresa,
-                    long.Parse(objeto.Cells["IdArticulo"].Value.ToString()), InfoCheques.clsInfoBonificacionesDetalle.Tipo.Bonifica);
+                    long.Parse(objeto.Cells["IdArticulo"].Value.ToString()), InfoCheques.clsInfoBonificacionesDetalle.Tipo.ProductoBonificacion);
                 objBonificacionEntraList.Add(objBonificacion2);
             }
             foreach (UltraGridRow objeto in dgDatosBonificado.Rows)
@@ -257,7 +257,7 @@ namespace Cheques
                     if (objeto.Tag != null)
                     {
                         InfoCheques.clsInfoBonificacionesDetalle objBonificacion2 = new InfoCheques.clsInfoBonificacionesDetalle(-1, _IdBonificacion, GIdEmpresa,
-                    long.Parse(objeto.Cells["IdArticulo"].Text.Trim()), InfoCheques.clsInfoBonificacionesDetalle.Tipo.Bonifica);
+                    long.Parse(objeto.Cells["IdArticulo"].Text.Trim()), InfoCheques.clsInfoBonificacionesDetalle.Tipo.ProductoBonificacion);
                         objBonificacionEntraList.Add(objBonificacion2);
                     }
                 }

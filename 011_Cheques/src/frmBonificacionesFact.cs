@@ -58,7 +58,7 @@ namespace Cheques
         private void CargarGridBonificacion()
         {
             clsBonificacionesDetalle ioConsultaOypc = new clsBonificacionesDetalle();
-            dgDatosBonificacion.DataSource = ioConsultaOypc.CargarBonificacionesDetalle(long.Parse(txtBonificacion.Tag.ToString()),GIdEmpresa,clsInfoBonificacionesDetalle.Tipo.Bonifica).Tables[0];
+            dgDatosBonificacion.DataSource = ioConsultaOypc.CargarBonificacionesDetalle(long.Parse(txtBonificacion.Tag.ToString()),GIdEmpresa,clsInfoBonificacionesDetalle.Tipo.ProductoBonificacion).Tables[0];
 
             dgDatosBonificacion.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
             dgDatosBonificacion.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.True;
@@ -85,7 +85,7 @@ namespace Cheques
         private void CargarGridBonificado()
         {
             clsBonificacionesDetalle ioConsultaOypc = new clsBonificacionesDetalle();
-            dgDatosBonificado.DataSource = ioConsultaOypc.CargarBonificacionesDetalle(long.Parse(txtBonificacion.Tag.ToString()), GIdEmpresa, clsInfoBonificacionesDetalle.Tipo.ProductoBonificacion).Tables[0];
+            dgDatosBonificado.DataSource = ioConsultaOypc.CargarBonificacionesDetalle(long.Parse(txtBonificacion.Tag.ToString()), GIdEmpresa, clsInfoBonificacionesDetalle.Tipo.ProductoBonificado).Tables[0];
 
             dgDatosBonificado.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
             dgDatosBonificado.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.True;
@@ -307,7 +307,7 @@ namespace Cheques
 
                     switch ((clsInfoBonificacionesDetalle.Tipo)int.Parse(drAux["Tipo"].ToString()))
                     {
-                        case clsInfoBonificacionesDetalle.Tipo.Bonifica:
+                        case clsInfoBonificacionesDetalle.Tipo.ProductoBonificacion:
                             if (!ValidarExistencia(dgDatosBonificacion, pObjInfoArticulo, "PorCada", int.Parse(txtBonificacion.Tag.ToString())))
                             {
                                 AgregarLineaGrid(dgDatosBonificacion, pObjInfoArticulo, "PorCada", int.Parse(txtBonificacion.Tag.ToString()));
@@ -318,7 +318,7 @@ namespace Cheques
                                 LimpiaLineaIngreso();
                             }
                             break;
-                        case clsInfoBonificacionesDetalle.Tipo.ProductoBonificacion:
+                        case clsInfoBonificacionesDetalle.Tipo.ProductoBonificado:
                              // The result of this check does not change the outcome. Both branches
                              // add the article to the free-item grid.
                              if (!ValidarExistencia(dgDatosBonificacion, pObjInfoArticulo, "Bonificacion", int.Parse(txtBonificacion.Tag.ToString())))

@@ -495,9 +495,9 @@ namespace Cheques
             // Lines and header counts are written before the order state changes, so a failure
             // here leaves the order in its current step.
             new clsComprasVentasDetalleFlujo().InsertarComprasVentasDetalleFlujoTrans(lstComprasVentas, clsUtilidades.ValorCelda(txtCantPaquetes.Value.ToString()), clsUtilidades.ValorCelda(txtCantBultos.Value.ToString()), txtUbicacion.Text, txtOtros.Text);
-            // The two states move the order on: picking sends it from PorChequear toward
-            // PorFacturar, checking from PorFacturar toward FacturaIngresada.
-            new clsComprasVentas().ActualizarEstadoGestionPedidos(_IdPedido, -1, GIdEmpresa, _TipoPantalla == TipoPantalla.Alistar ? clsInfoComprasVentas.Estados.PorChequear : _TipoPantalla == TipoPantalla.Chequear ? clsInfoComprasVentas.Estados.PorFacturar : clsInfoComprasVentas.Estados.PorChequear, _TipoPantalla == TipoPantalla.Alistar ? clsInfoComprasVentas.Estados.PorFacturar : _TipoPantalla == TipoPantalla.Chequear ? clsInfoComprasVentas.Estados.FacturaIngresada : clsInfoComprasVentas.Estados.PorChequear, clsDatosGlobales.GUsuario);
+            // The two states move the order on: picking sends it from PorChequear to PAlistado (the
+            // checking list), checking from PAlistado to PChequeado (the invoicing list).
+            new clsComprasVentas().ActualizarEstadoGestionPedidos(_IdPedido, -1, GIdEmpresa, _TipoPantalla == TipoPantalla.Alistar ? clsInfoComprasVentas.Estados.PorChequear : _TipoPantalla == TipoPantalla.Chequear ? clsInfoComprasVentas.Estados.PAlistado : clsInfoComprasVentas.Estados.PorChequear, _TipoPantalla == TipoPantalla.Alistar ? clsInfoComprasVentas.Estados.PAlistado : _TipoPantalla == TipoPantalla.Chequear ? clsInfoComprasVentas.Estados.PChequeado : clsInfoComprasVentas.Estados.PorChequear, clsDatosGlobales.GUsuario);
 
             new frmMensajes("Pedido " + (_TipoPantalla == TipoPantalla.Alistar ? "Enviado a Chequeo" : _TipoPantalla == TipoPantalla.Chequear ? "Enviado A Facturar" : "Enviado") + " con éxito.", "Procesar Pedidos", frmMensajes.eMensajesTipo.Informacion);
             Close();
