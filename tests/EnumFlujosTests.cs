@@ -33,14 +33,46 @@ namespace Tests
             throw new MissingFieldException(pForma.GetType().Name, pNombre);
         }
 
-        private static void Invocar(object pForma, string pMetodo)
+        private static void Invocar(object pForma, string pMetodo, params object[] pArgumentos)
         {
             for (Type t = pForma.GetType(); t != null; t = t.BaseType)
             {
                 MethodInfo m = t.GetMethod(pMetodo, Privado | BindingFlags.DeclaredOnly);
-                if (m != null) { m.Invoke(pForma, null); return; }
+                if (m != null) { m.Invoke(pForma, pArgumentos.Length == 0 ? null : pArgumentos); return; }
             }
             throw new MissingMethodException(pForma.GetType().Name, pMetodo);
+        }
+
+        /// <summary>Runs pAccion on an STA thread, closing and recording each message box and search it opens.</summary>
+        private static List<string> ConBusquedas(Action pAccion)
+        {
+            List<string> vMensajes = new List<string>();
+            Exception vError = null;
+            System.Threading.Thread vHilo = new System.Threading.Thread(() =>
+            {
+                System.Windows.Forms.Timer vCierre = new System.Windows.Forms.Timer { Interval = 100 };
+                vCierre.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "frmMensajes").ToList())
+                    {
+                        vMensajes.Add(Campo<Control>(f, "lblMensaje").Text);
+                        f.Close();
+                    }
+                    foreach (frmBusqueda f in Application.OpenForms.OfType<frmBusqueda>().Where(f => f.Visible).ToList())
+                    {
+                        vMensajes.Add("Búsqueda: " + string.Join(", ", Campo<DataSet>(f, "_dsDatos").Tables[0].Rows.Cast<DataRow>().Select(r => r["Nombre"])));
+                        f.Close();
+                    }
+                };
+                vCierre.Start();
+                try { pAccion(); } catch (Exception ex) { vError = ex; }
+                vCierre.Stop();
+            });
+            vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
+            vHilo.Start();
+            vHilo.Join();
+            if (vError != null) throw new Exception(vError.Message, vError);
+            return vMensajes;
         }
 
         private static void Empresa(int pIdEmpresa)
@@ -174,6 +206,60 @@ namespace Tests
                 new clsEmpleados().EliminarEmpleado(vEmpleado.IdEmpleado, vIdEmpresa);
             }
             Assert.True(new clsAsientos().ExisteAsiento(vIdEmpresa, clsInfoAsientos.Modulos.Liquidaciones, vLiquidacion.IdLiquidacion.ToString()) <= 0);
+        }
+        /// <summary>
+        /// The supplier searches find the company's suppliers and the cane-customer searches its cane customers, the
+        /// types the supplier screen stores them under.
+        /// </summary>
+        [Fact]
+        public void LasBusquedasDeProveedoresYClientesDeCaniaEncuentranLosSuyos()
+        {
+            const int vIdEmpresa = IdEmpresa + 3;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM Proveedores WHERE IdEmpresa = " + vIdEmpresa);
+            try
+            {
+                foreach (var vTipo in new[] { clsInfoProveedores.TipoProveedor.Proveedor, clsInfoProveedores.TipoProveedor.ClienteCania })
+                {
+                    clsInfoProveedores vProveedor = new clsInfoProveedores();
+                    vProveedor.IdEmpresa = vIdEmpresa;
+                    vProveedor.NombreProveedor = vTipo == clsInfoProveedores.TipoProveedor.Proveedor ? "Agroinsumos del Valle" : "Finca La Caña";
+                    vProveedor.Tipo = vTipo;
+                    vProveedor.Codigo = "P-" + (int)vTipo;
+                    new clsProveedores().InsertarProveedor(vProveedor);
+                }
+                // The loan screen also loads the payroll types, a catalogue this company lacks: only the searches count here.
+                List<string> vMensajes = ConBusquedas(() =>
+                {
+                    Empresa(vIdEmpresa);
+                    using (frmPrestamoGeneral f = new frmPrestamoGeneral())
+                    {
+                        f.Show();
+                        Invocar(f, "btnBuscarProveedor_Click", f, EventArgs.Empty);
+                        Invocar(f, "btnBuscarClienteCania_Click", f, EventArgs.Empty);
+                    }
+                    using (frmMaquinaConsumoInsumos f = new frmMaquinaConsumoInsumos())
+                    {
+                        f.Show();
+                        Invocar(f, "btnClienteCania_Click", f, EventArgs.Empty);
+                    }
+                    using (frmESListaCompras f = new frmESListaCompras())
+                    {
+                        f.Show();
+                        Invocar(f, "btnBuscarProveedor_Click", f, EventArgs.Empty);
+                    }
+                    using (frmCambioFacturasTemp f = new frmCambioFacturasTemp())
+                    {
+                        f.Show();
+                        Invocar(f, "btnBuscarProveedor_Click", f, EventArgs.Empty);
+                    }
+                });
+                Assert.Equal(new[] { "Búsqueda: Agroinsumos del Valle", "Búsqueda: Finca La Caña", "Búsqueda: Finca La Caña",
+                    "Búsqueda: Agroinsumos del Valle", "Búsqueda: Agroinsumos del Valle" }, vMensajes.Where(m => m.StartsWith("Búsqueda")));
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM Proveedores WHERE IdEmpresa = " + vIdEmpresa);
+            }
         }
     }
 }

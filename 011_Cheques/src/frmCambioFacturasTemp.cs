@@ -201,7 +201,7 @@ namespace Cheques
         {
             try
             {
-                DataSet dt = new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Activo, this.GIdEmpresa, clsInfoProveedores.Estados.Activo);
+                DataSet dt = new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedor, this.GIdEmpresa, clsInfoProveedores.Estados.Activo);
                 frmBusqueda BuscarProveedor = new frmBusqueda("Proveedores",dt);
                 BuscarProveedor.ShowDialog();
                 if (BuscarProveedor.FilaSeleccionada != null)

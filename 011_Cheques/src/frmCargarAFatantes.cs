@@ -61,7 +61,7 @@ namespace Cheques
                 // stays blank.
                 if (infoArt.IdProveedorUltimo > 0)
                 {
-                    txtUltProveedor.Text = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Comercial, GIdEmpresa, infoArt.IdProveedorUltimo).NombreProveedor;
+                    txtUltProveedor.Text = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, infoArt.IdProveedorUltimo).NombreProveedor;
                 }
             }
 

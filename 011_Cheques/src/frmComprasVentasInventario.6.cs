@@ -59,7 +59,7 @@ namespace Cheques
                     }
 
 
-                    clsInfoProveedores Proveedor = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Timbrado, GIdEmpresa,
+                    clsInfoProveedores Proveedor = new clsProveedores().CargarProveedor(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa,
                                                                                         long.Parse(ds.Tables[0].Rows[0]["IdProveedor"].ToString()));
 
                     txtProveedor.Text = Proveedor.NombreProveedor;

@@ -106,7 +106,7 @@ namespace Cheques
             try
             {
                 frmBusqueda fBus = new frmBusqueda("Proveedores",
-                    new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Natural, GIdEmpresa, clsInfoProveedores.Estados.Activo));
+                    new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.Activo));
 
                 fBus.ShowDialog();
 
@@ -149,7 +149,7 @@ namespace Cheques
                 clsProveedores BPro = new clsProveedores();
                 clsInfoProveedores Pro = new clsInfoProveedores();
 
-                Pro = BPro.CargarProveedorXCodigo(codigo, clsInfoProveedores.TipoProveedor.Natural, GIdEmpresa);
+                Pro = BPro.CargarProveedorXCodigo(codigo, clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa);
 
                 if (Pro != null)
                 {

@@ -767,7 +767,7 @@ namespace Cheques
                 BLLCheques.clsProveedores BLLProveedores
                         = new BLLCheques.clsProveedores();
 
-                frmBusqueda pBusqueda = new frmBusqueda("Clientes de Caña", BLLProveedores.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.TransportistaCanoso,
+                frmBusqueda pBusqueda = new frmBusqueda("Clientes de Caña", BLLProveedores.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteCania,
                        GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo));
                 pBusqueda.ShowDialog();
                 if (pBusqueda.FilaSeleccionada != null)

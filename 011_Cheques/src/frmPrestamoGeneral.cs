@@ -380,7 +380,7 @@ namespace Cheques
         {
             try
             {
-                frmBusqueda objBusqueda = new frmBusqueda("Proveedores", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.E, GIdEmpresa, clsInfoProveedores.Estados.Todos));
+                frmBusqueda objBusqueda = new frmBusqueda("Proveedores", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedor, GIdEmpresa, clsInfoProveedores.Estados.Todos));
                 objBusqueda.ShowDialog();
                 if (objBusqueda.FilaSeleccionada != null)
                 {
@@ -426,9 +426,9 @@ namespace Cheques
         {
             try
             {
-                // Sugarcane growers are supplier records of type C, while the plain supplier
-                // search uses type E. Both fill _IdProveedor.
-                frmBusqueda objBusqueda = new frmBusqueda("Clientes de Caña", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.C, GIdEmpresa, clsInfoProveedores.Estados.Todos));
+                // Sugarcane growers are ClienteCania records, while the plain supplier search uses
+                // Proveedor. Both fill _IdProveedor.
+                frmBusqueda objBusqueda = new frmBusqueda("Clientes de Caña", new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteCania, GIdEmpresa, clsInfoProveedores.Estados.Todos));
                 objBusqueda.ShowDialog();
                 if (objBusqueda.FilaSeleccionada != null)
                 {
