@@ -179,6 +179,47 @@ namespace Tests
         }
 
         /// <summary>
+        /// Starting the check of a picked order (the checking list's assignment of a checker) finds the order by its
+        /// number: it looks for orders in the state the checking list reads.
+        /// </summary>
+        [Fact]
+        public void ElChequeoDeUnPedidoAlistadoSeAsignaPorSuNumero()
+        {
+            const int vIdEmpresa = IdEmpresa + 4;
+            string vLimpiar = "DELETE FROM ComprasVentasDetalleFlujo WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM ComprasVentas WHERE IdEmpresa = " + vIdEmpresa;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            try
+            {
+                clsInfoComprasVentas vPedido = new clsInfoComprasVentas(DateTime.Today, "P-9624", -1, 0, 500, 0, "CRC", 0, 500, 1,
+                    clsInfoComprasVentas.Tipos.PedidosVentas, clsInfoComprasVentas.Estados.PAlistado, vIdEmpresa, "Crédito", DateTime.Today, DateTime.Today, -1, -1,
+                    false, 0, "", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
+                new DALCheques.clsComprasVentas().InsertarComprasVentas(vPedido);
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                    "INSERT INTO ComprasVentasDetalleFlujo (IdDetalle, IdCompraVenta, IdEmpresa, Division) VALUES (1, " + vPedido.IdCompraVenta + ", " + vIdEmpresa + ", 'A')");
+
+                string vPedidoElegido = null;
+                List<string> vMensajes = ChequesTests.ConMensajes(() =>
+                {
+                    Empresa(vIdEmpresa);
+                    using (frmPedidosAsignarBodeguero f = new frmPedidosAsignarBodeguero(frmPedidosAsignarBodeguero.TiposRegistros.Inicio,
+                        clsInfoComprasVentasSeguimientoXDiv.Tipos.Chequeo))
+                    {
+                        f.Show();
+                        Campo<Control>(f, "txtCodPedido").Text = "P-9624";
+                        Invocar(f, "txtCodPedido_Leave", f, EventArgs.Empty);
+                        vPedidoElegido = Campo<Control>(f, "txtPedido").Text;
+                    }
+                });
+                Assert.Empty(vMensajes);
+                Assert.Equal("P-9624 - A", vPedidoElegido);
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            }
+        }
+
+        /// <summary>
         /// A settlement saved as the settlement screens save it (Registrado) gets its journal entry, and deleting the
         /// settlement removes it.
         /// </summary>

@@ -616,7 +616,6 @@ namespace InfoCheques
             Rechazada_Sri = 70,
             Terminado = 75,
             Transladado = 76,
-            Verificación = 77,
             VerificadoParcial = 78,
             VerificadoTotal = 79,
             WA_Inicial = 80,

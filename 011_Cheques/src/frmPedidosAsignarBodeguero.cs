@@ -117,8 +117,8 @@ namespace Cheques
             }
 
             // The order state searched for depends on the kind: Bodega looks for orders in
-            // Terminado, Chequeo for orders in Verificación, any other kind for all states.
-            DataSet ds = _objSeguimiento.CargarPedidosXNumeroDivision(GIdEmpresa, -1, numero, _Division, _Tipo, _Tipo == clsInfoComprasVentasSeguimientoXDiv.Tipos.Bodega? clsInfoComprasVentas.Estados.Terminado: _Tipo == clsInfoComprasVentasSeguimientoXDiv.Tipos.Chequeo? clsInfoComprasVentas.Estados.Verificación: clsInfoComprasVentas.Estados.Todos, clsInfoComprasVentasSeguimientoXDiv.Estados.Todos);
+            // Terminado, Chequeo for orders in PAlistado (the checking list), any other kind for all states.
+            DataSet ds = _objSeguimiento.CargarPedidosXNumeroDivision(GIdEmpresa, -1, numero, _Division, _Tipo, _Tipo == clsInfoComprasVentasSeguimientoXDiv.Tipos.Bodega? clsInfoComprasVentas.Estados.Terminado: _Tipo == clsInfoComprasVentasSeguimientoXDiv.Tipos.Chequeo? clsInfoComprasVentas.Estados.PAlistado: clsInfoComprasVentas.Estados.Todos, clsInfoComprasVentasSeguimientoXDiv.Estados.Todos);
             
             InfoCheques.clsInfoEmpleados InfoEmpleados= new BLLCheques.clsEmpleados().CargarEmpleadoXCodigo(this.txtCodBodeguero.Text, GIdEmpresa, true,false);
              
