@@ -125,8 +125,9 @@ namespace Tests
             }
         }
         /// <summary>
-        /// An order sent on from the picking screen lands in the checking list, and sent on from the checking screen
-        /// in the invoicing list: the states frmPedidoProcesar writes are the ones frmPedidoAlistar lists by.
+        /// A new order shows in the picking list; sent on from the picking screen it lands in the checking list, and sent
+        /// on from the checking screen in the invoicing list: the states frmPedidoProcesar writes are the ones
+        /// frmPedidoAlistar lists by.
         /// </summary>
         [Fact]
         public void UnPedidoAlistadoPasaAChequeoYUnoChequeadoAFacturar()
@@ -150,10 +151,16 @@ namespace Tests
                 Func<clsInfoComprasVentas.Estados, bool> vEnLista = e => new clsComprasVentas().CargarPedidosProcesar(vIdEmpresa, -1, -1, e,
                     DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), clsInfoComprasVentas.Tipos.PedidosVentas).Tables[0].Rows.Cast<DataRow>()
                     .Any(r => Convert.ToInt64(r["IdCompraVenta"]) == vPedido.IdCompraVenta);
-                bool vEnChequeo = false, vEnFacturar = false;
+                bool vEnAlistar = false, vEnChequeo = false, vEnFacturar = false;
                 List<string> vMensajes = ChequesTests.ConMensajes(() =>
                 {
                     Empresa(vIdEmpresa);
+                    using (frmPedidoAlistar f = new frmPedidoAlistar())
+                    {
+                        f.Show();
+                        vEnAlistar = ((DataTable)Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos").DataSource).Rows.Cast<DataRow>()
+                            .Any(r => Convert.ToInt64(r["IdCompraVenta"]) == vPedido.IdCompraVenta);
+                    }
                     using (frmPedidoProcesar f = new frmPedidoProcesar(frmPedidoProcesar.TipoPantalla.Alistar, vPedido.IdCompraVenta))
                     {
                         f.Show();
@@ -168,6 +175,7 @@ namespace Tests
                     vEnFacturar = vEnLista(clsInfoComprasVentas.Estados.PChequeado);
                 });
                 Assert.Equal(new[] { "Pedido Enviado a Chequeo con éxito.", "Pedido Enviado A Facturar con éxito." }, vMensajes);
+                Assert.True(vEnAlistar);
                 Assert.True(vEnChequeo);
                 Assert.True(vEnFacturar);
             }

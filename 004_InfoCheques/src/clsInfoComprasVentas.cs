@@ -598,7 +598,6 @@ namespace InfoCheques
             Inventario_Sin_Tomar = 47,
             LFActualizado = 48,
             ListoParaFacturar = 49,
-            NULL = 50,
             Negado = 51,
             NotaRecepcionGenerada = 53,
             POS = 55,

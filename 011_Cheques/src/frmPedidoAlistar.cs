@@ -48,7 +48,7 @@ namespace Cheques
             barFacturar.Visibility = BarItemVisibility.Never;
 
             _Alistar = true;
-            CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.NULL);
+            CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.Todos);
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace Cheques
         }
 
         /// <summary>
-        /// Reloads every customer order for the company in pEstado, with NULL meaning every state,
+        /// Reloads every customer order for the company in pEstado, with Todos meaning every state,
         /// across a wide fixed date range. It then rebuilds the column layout, refreshes the stage
         /// counts, and applies the check-box filter. The mode flags must be set before the call,
         /// because the Img column, the Accion caption and the ribbon buttons depend on them.
@@ -328,7 +328,7 @@ namespace Cheques
 
             // Reloads with the state that matches the current mode. Descartados leads to
             // Descartado, and Pedido is used when no flag is set.
-            CargarGrid(_Alistar ? InfoCheques.clsInfoComprasVentas.Estados.NULL : _Chequeo ? InfoCheques.clsInfoComprasVentas.Estados.PAlistado :
+            CargarGrid(_Alistar ? InfoCheques.clsInfoComprasVentas.Estados.Todos : _Chequeo ? InfoCheques.clsInfoComprasVentas.Estados.PAlistado :
                 _Facturar ? InfoCheques.clsInfoComprasVentas.Estados.PChequeado : _Descartados ? InfoCheques.clsInfoComprasVentas.Estados.Descartado :
                 InfoCheques.clsInfoComprasVentas.Estados.Pedido);
 
@@ -365,7 +365,7 @@ namespace Cheques
         private void barAlistar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             _Alistar = true;_Chequeo = _Facturar = false;
-            CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.NULL);
+            CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.Todos);
         }
 
         private void barChequear_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -406,7 +406,7 @@ namespace Cheques
                     new frmMensajes("Pedido descartado con éxito.",
                     "Gestión de Pedidos", frmMensajes.eMensajesTipo.Informacion);
 
-                    CargarGrid(_Alistar ? clsInfoComprasVentas.Estados.NULL : _Chequeo ? clsInfoComprasVentas.Estados.PAlistado :
+                    CargarGrid(_Alistar ? clsInfoComprasVentas.Estados.Todos : _Chequeo ? clsInfoComprasVentas.Estados.PAlistado :
                                 _Facturar ? clsInfoComprasVentas.Estados.PChequeado : _Descartados ? clsInfoComprasVentas.Estados.Descartado :
                                 clsInfoComprasVentas.Estados.Pedido);
                 }
@@ -430,7 +430,7 @@ namespace Cheques
                     frmDatos.StartPosition = FormStartPosition.CenterScreen;
                     frmDatos.ShowDialog();
 
-                    CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.NULL);
+                    CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.Todos);
                 }
                 else if (_Chequeo)
                 {
@@ -569,7 +569,7 @@ namespace Cheques
                     new frmMensajes("Se regreso con éxito el Pedido a Alistar. con éxito.",
                     "Gestión de Pedidos", frmMensajes.eMensajesTipo.Informacion);
 
-                    CargarGrid(_Alistar ? clsInfoComprasVentas.Estados.NULL : _Chequeo ? clsInfoComprasVentas.Estados.PAlistado :
+                    CargarGrid(_Alistar ? clsInfoComprasVentas.Estados.Todos : _Chequeo ? clsInfoComprasVentas.Estados.PAlistado :
                         _Facturar ? clsInfoComprasVentas.Estados.PChequeado : _Descartados ? clsInfoComprasVentas.Estados.Descartado :
                         clsInfoComprasVentas.Estados.Pedido);
                 }
@@ -617,7 +617,7 @@ namespace Cheques
         /// <summary>
         /// Moves the order from its current state to Alistado with no confirmation. The id and -1
         /// are passed in the opposite order to the Trans variant used for discard. It always
-        /// reloads with NULL, whatever mode is active.
+        /// reloads with Todos, whatever mode is active.
         /// </summary>
         private void mnuEnviarChequeo_Click(object sender, EventArgs e)
         {
@@ -628,7 +628,7 @@ namespace Cheques
                                                             clsInfoComprasVentas.Estados.PAlistado,
                                                             clsDatosGlobales.GUsuario);
 
-            CargarGrid(clsInfoComprasVentas.Estados.NULL);
+            CargarGrid(clsInfoComprasVentas.Estados.Todos);
         }
 
         /// <summary>
@@ -636,7 +636,7 @@ namespace Cheques
         /// </summary>
         private void barRefresh_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (_Alistar) CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.NULL);
+            if (_Alistar) CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.Todos);
             else if (_Chequeo) CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.PAlistado);
             else if (_Facturar) CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.PChequeado);
         }
@@ -650,7 +650,7 @@ namespace Cheques
         private void tmrRevision_Tick(object sender, EventArgs e)
         {
             // This mapping differs from the reload mapping used elsewhere. In Alistar mode the
-            // grid is loaded with NULL, but here it asks only for Pedido, so the poll never adds
+            // grid is loaded with Todos, but here it asks only for Pedido, so the poll never adds
             // rows in other states.
             clsInfoComprasVentas.Estados pEstado = _Alistar ? clsInfoComprasVentas.Estados.Pedido :
             _Chequeo ? clsInfoComprasVentas.Estados.PAlistado : _Facturar ? clsInfoComprasVentas.Estados.PChequeado :
@@ -845,7 +845,7 @@ namespace Cheques
         }
 
         /// <summary>
-        /// Opens invoicing for the pedido as a sales invoice, then reloads with NULL whatever the
+        /// Opens invoicing for the pedido as a sales invoice, then reloads with Todos whatever the
         /// mode.
         /// </summary>
         private void mnuFactVentas_Click(object sender, EventArgs e)
@@ -860,7 +860,7 @@ namespace Cheques
             frmDatos.StartPosition = FormStartPosition.CenterScreen;
             frmDatos.ShowDialog();
 
-            CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.NULL);
+            CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.Todos);
         }
 
         private void mnuFactMayorista_Click(object sender, EventArgs e)
@@ -875,7 +875,7 @@ namespace Cheques
             frmDatos.StartPosition = FormStartPosition.CenterScreen;
             frmDatos.ShowDialog();
 
-            CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.NULL);
+            CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.Todos);
         }
 
         private void mnuFactConsigna_Click(object sender, EventArgs e)
@@ -890,7 +890,7 @@ namespace Cheques
             frmDatos.StartPosition = FormStartPosition.CenterScreen;
             frmDatos.ShowDialog();
 
-            CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.NULL);
+            CargarGrid(InfoCheques.clsInfoComprasVentas.Estados.Todos);
         }
     }
 }
