@@ -14,8 +14,8 @@ namespace Tests
 {
     /// <summary>
     /// Jobs that broke where one screen wrote a state or type under one enum name and the next step read it under
-    /// another: the free products of a bonus at invoicing, an order moving through picking and checking, the journal
-    /// entry of an employee's settlement.
+    /// another: the free products of a bonus at invoicing, an order moving through picking and checking and its checker
+    /// assignment, the journal entry of an employee's settlement, the supplier and cane-customer searches.
     /// </summary>
     [Collection("BaseDatos")]
     public class EnumFlujosTests
