@@ -1,0 +1,314 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BLLCheques;
+using Cheques;
+using InfoCheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Jobs that broke where one screen wrote a state or type under one enum name and the next step read it under
+    /// another: the free products of a bonus at invoicing, an order moving through picking and checking and its checker
+    /// assignment, the journal entry of an employee's settlement, the supplier and cane-customer searches.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class EnumFlujosTests
+    {
+        private const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        private const int IdEmpresa = 9620;
+
+        private static T Campo<T>(object pForma, string pNombre)
+        {
+            for (Type t = pForma.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(pNombre, Privado | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(pForma);
+            }
+            throw new MissingFieldException(pForma.GetType().Name, pNombre);
+        }
+
+        private static void Invocar(object pForma, string pMetodo, params object[] pArgumentos)
+        {
+            for (Type t = pForma.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(pMetodo, Privado | BindingFlags.DeclaredOnly);
+                if (m != null) { m.Invoke(pForma, pArgumentos.Length == 0 ? null : pArgumentos); return; }
+            }
+            throw new MissingMethodException(pForma.GetType().Name, pMetodo);
+        }
+
+        /// <summary>Runs pAccion on an STA thread, closing and recording each message box and search it opens.</summary>
+        private static List<string> ConBusquedas(Action pAccion)
+        {
+            List<string> vMensajes = new List<string>();
+            Exception vError = null;
+            System.Threading.Thread vHilo = new System.Threading.Thread(() =>
+            {
+                System.Windows.Forms.Timer vCierre = new System.Windows.Forms.Timer { Interval = 100 };
+                vCierre.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "frmMensajes").ToList())
+                    {
+                        vMensajes.Add(Campo<Control>(f, "lblMensaje").Text);
+                        f.Close();
+                    }
+                    foreach (frmBusqueda f in Application.OpenForms.OfType<frmBusqueda>().Where(f => f.Visible).ToList())
+                    {
+                        vMensajes.Add("Búsqueda: " + string.Join(", ", Campo<DataSet>(f, "_dsDatos").Tables[0].Rows.Cast<DataRow>().Select(r => r["Nombre"])));
+                        f.Close();
+                    }
+                };
+                vCierre.Start();
+                try { pAccion(); } catch (Exception ex) { vError = ex; }
+                vCierre.Stop();
+            });
+            vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
+            vHilo.Start();
+            vHilo.Join();
+            if (vError != null) throw new Exception(vError.Message, vError);
+            return vMensajes;
+        }
+
+        private static void Empresa(int pIdEmpresa)
+        {
+            clsDatosGlobales.GIdEmpresa = pIdEmpresa;
+            clsDatosGlobales.GInfoEmpresa = new clsInfoEmpresa { IdEmpresa = pIdEmpresa, NombreEmpresa = "FLUJOS DEL VALLE", MonedaLocal = "CRC" };
+            clsDatosGlobales.GUsuario = "supervisor";
+            clsParamsEquipo.CargarParametrosEquipo();
+            clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(pIdEmpresa);
+        }
+
+        /// <summary>
+        /// A bonus saved as the bonus screen saves it (the bought articles as ProductoBonificacion, the free ones as
+        /// ProductoBonificado) shows each side in its own grid of the invoicing bonus screen.
+        /// </summary>
+        [Fact]
+        public void LaFacturacionDeBonificacionesMuestraLosArticulosQueBonificanYLosBonificados()
+        {
+            const int vIdEmpresa = IdEmpresa;
+            clsBonificaciones vBonificaciones = new clsBonificaciones();
+            long vIdBonificacion = vBonificaciones.InsertarBonificaciones(
+                new clsInfoBonificaciones(-1, vIdEmpresa, "Lleve 3 y le regalamos 1", 3, 1, DateTime.Today, DateTime.Today.AddDays(7)),
+                new List<clsInfoBonificacionesDetalle> { new clsInfoBonificacionesDetalle(-1, -1, vIdEmpresa, 962001, clsInfoBonificacionesDetalle.Tipo.ProductoBonificacion) },
+                new List<clsInfoBonificacionesDetalle> { new clsInfoBonificacionesDetalle(-1, -1, vIdEmpresa, 962002, clsInfoBonificacionesDetalle.Tipo.ProductoBonificado) });
+            try
+            {
+                long[] vBonifican = null, vBonificados = null;
+                List<string> vMensajes = ChequesTests.ConMensajes(() =>
+                {
+                    Empresa(vIdEmpresa);
+                    using (frmBonificacionesFact f = new frmBonificacionesFact())
+                    {
+                        f.Show();
+                        Campo<Control>(f, "txtBonificacion").Tag = vIdBonificacion;
+                        Invocar(f, "CargarGridBonificacion");
+                        Invocar(f, "CargarGridBonificado");
+                        vBonifican = ((DataTable)Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatosBonificacion").DataSource).Rows.Cast<DataRow>()
+                            .Select(r => Convert.ToInt64(r["IdArticulo"])).ToArray();
+                        vBonificados = ((DataTable)Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatosBonificado").DataSource).Rows.Cast<DataRow>()
+                            .Select(r => Convert.ToInt64(r["IdArticulo"])).ToArray();
+                    }
+                });
+                Assert.Empty(vMensajes);
+                Assert.Equal(new long[] { 962001 }, vBonifican);
+                Assert.Equal(new long[] { 962002 }, vBonificados);
+            }
+            finally
+            {
+                vBonificaciones.EliminarBonificaciones(vIdBonificacion, vIdEmpresa);
+            }
+        }
+        /// <summary>
+        /// A new order shows in the picking list; sent on from the picking screen it lands in the checking list, and sent
+        /// on from the checking screen in the invoicing list: the states frmPedidoProcesar writes are the ones
+        /// frmPedidoAlistar lists by.
+        /// </summary>
+        [Fact]
+        public void UnPedidoAlistadoPasaAChequeoYUnoChequeadoAFacturar()
+        {
+            const int vIdEmpresa = IdEmpresa + 1;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                "DELETE FROM ComprasVentas WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM Proveedores WHERE IdEmpresa = " + vIdEmpresa);
+            try
+            {
+                clsInfoProveedores vCliente = new clsInfoProveedores();
+                vCliente.IdEmpresa = vIdEmpresa;
+                vCliente.NombreProveedor = "Pulpería La Esquina";
+                vCliente.Tipo = clsInfoProveedores.TipoProveedor.ClienteVentas;
+                vCliente.Codigo = "C-9621";
+                new clsProveedores().InsertarProveedor(vCliente);
+                clsInfoComprasVentas vPedido = new clsInfoComprasVentas(DateTime.Today, "P-9621", vCliente.IdProveedor, 0, 500, 0, "CRC", 0, 500, 1,
+                    clsInfoComprasVentas.Tipos.PedidosVentas, clsInfoComprasVentas.Estados.Pedido, vIdEmpresa, "Crédito", DateTime.Today, DateTime.Today, -1, -1,
+                    false, 0, "", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
+                new DALCheques.clsComprasVentas().InsertarComprasVentas(vPedido);
+
+                Func<clsInfoComprasVentas.Estados, bool> vEnLista = e => new clsComprasVentas().CargarPedidosProcesar(vIdEmpresa, -1, -1, e,
+                    DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), clsInfoComprasVentas.Tipos.PedidosVentas).Tables[0].Rows.Cast<DataRow>()
+                    .Any(r => Convert.ToInt64(r["IdCompraVenta"]) == vPedido.IdCompraVenta);
+                bool vEnAlistar = false, vEnChequeo = false, vEnFacturar = false;
+                List<string> vMensajes = ChequesTests.ConMensajes(() =>
+                {
+                    Empresa(vIdEmpresa);
+                    using (frmPedidoAlistar f = new frmPedidoAlistar())
+                    {
+                        f.Show();
+                        vEnAlistar = ((DataTable)Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos").DataSource).Rows.Cast<DataRow>()
+                            .Any(r => Convert.ToInt64(r["IdCompraVenta"]) == vPedido.IdCompraVenta);
+                    }
+                    using (frmPedidoProcesar f = new frmPedidoProcesar(frmPedidoProcesar.TipoPantalla.Alistar, vPedido.IdCompraVenta))
+                    {
+                        f.Show();
+                        Invocar(f, "Enviar");
+                    }
+                    vEnChequeo = vEnLista(clsInfoComprasVentas.Estados.PAlistado);
+                    using (frmPedidoProcesar f = new frmPedidoProcesar(frmPedidoProcesar.TipoPantalla.Chequear, vPedido.IdCompraVenta))
+                    {
+                        f.Show();
+                        Invocar(f, "Enviar");
+                    }
+                    vEnFacturar = vEnLista(clsInfoComprasVentas.Estados.PChequeado);
+                });
+                Assert.Equal(new[] { "Pedido Enviado a Chequeo con éxito.", "Pedido Enviado A Facturar con éxito." }, vMensajes);
+                Assert.True(vEnAlistar);
+                Assert.True(vEnChequeo);
+                Assert.True(vEnFacturar);
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                    "DELETE FROM ComprasVentas WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM Proveedores WHERE IdEmpresa = " + vIdEmpresa);
+            }
+        }
+
+        /// <summary>
+        /// Starting the check of a picked order (the checking list's assignment of a checker) finds the order by its
+        /// number: it looks for orders in the state the checking list reads.
+        /// </summary>
+        [Fact]
+        public void ElChequeoDeUnPedidoAlistadoSeAsignaPorSuNumero()
+        {
+            const int vIdEmpresa = IdEmpresa + 4;
+            string vLimpiar = "DELETE FROM ComprasVentasDetalleFlujo WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM ComprasVentas WHERE IdEmpresa = " + vIdEmpresa;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            try
+            {
+                clsInfoComprasVentas vPedido = new clsInfoComprasVentas(DateTime.Today, "P-9624", -1, 0, 500, 0, "CRC", 0, 500, 1,
+                    clsInfoComprasVentas.Tipos.PedidosVentas, clsInfoComprasVentas.Estados.PAlistado, vIdEmpresa, "Crédito", DateTime.Today, DateTime.Today, -1, -1,
+                    false, 0, "", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
+                new DALCheques.clsComprasVentas().InsertarComprasVentas(vPedido);
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                    "INSERT INTO ComprasVentasDetalleFlujo (IdDetalle, IdCompraVenta, IdEmpresa, Division) VALUES (1, " + vPedido.IdCompraVenta + ", " + vIdEmpresa + ", 'A')");
+
+                string vPedidoElegido = null;
+                List<string> vMensajes = ChequesTests.ConMensajes(() =>
+                {
+                    Empresa(vIdEmpresa);
+                    using (frmPedidosAsignarBodeguero f = new frmPedidosAsignarBodeguero(frmPedidosAsignarBodeguero.TiposRegistros.Inicio,
+                        clsInfoComprasVentasSeguimientoXDiv.Tipos.Chequeo))
+                    {
+                        f.Show();
+                        Campo<Control>(f, "txtCodPedido").Text = "P-9624";
+                        Invocar(f, "txtCodPedido_Leave", f, EventArgs.Empty);
+                        vPedidoElegido = Campo<Control>(f, "txtPedido").Text;
+                    }
+                });
+                Assert.Empty(vMensajes);
+                Assert.Equal("P-9624 - A", vPedidoElegido);
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            }
+        }
+
+        /// <summary>
+        /// A settlement saved as the settlement screens save it (Registrado) gets its journal entry, and deleting the
+        /// settlement removes it.
+        /// </summary>
+        [Fact]
+        public void UnaLiquidacionRegistradaGeneraSuAsiento()
+        {
+            const int vIdEmpresa = IdEmpresa + 2;
+            clsInfoEmpleados vEmpleado = new clsInfoEmpleados(vIdEmpresa, "ANA", "MORA", "SOTO", "", "1-9622-0001", 0, clsInfoEmpleados.Estados.Normal,
+                "", "", "ana@valle.co.cr", "", "E9622", true, true, 0, "", "¢");
+            new clsEmpleados().InsertarEmpleado(vEmpleado);
+            clsLiquidaciones vLiquidaciones = new clsLiquidaciones();
+            clsInfoLiquidaciones vLiquidacion = new clsInfoLiquidaciones(-1, vIdEmpresa, vEmpleado.IdEmpleado, DateTime.Today, 150000,
+                clsInfoLiquidaciones.Estados.Registrado, -1);
+            try
+            {
+                vLiquidaciones.InsertarLiquidaciones(vLiquidacion, new ArrayList {
+                    new clsInfoLiquidacionesDetalle(-1, vIdEmpresa, clsInfoLiquidacionesDetalle.RubrosLiquidacion.Vacaciones, 150000, "", DateTime.Today, 0, 0) },
+                    "supervisor", null);
+
+                Assert.True(new clsAsientos().ExisteAsiento(vIdEmpresa, clsInfoAsientos.Modulos.Liquidaciones, vLiquidacion.IdLiquidacion.ToString()) > 0);
+            }
+            finally
+            {
+                if (vLiquidacion.IdLiquidacion > 0) vLiquidaciones.EliminarLiquidaciones(vLiquidacion.IdLiquidacion, vIdEmpresa, vEmpleado.IdEmpleado);
+                new clsEmpleados().EliminarEmpleado(vEmpleado.IdEmpleado, vIdEmpresa);
+            }
+            Assert.True(new clsAsientos().ExisteAsiento(vIdEmpresa, clsInfoAsientos.Modulos.Liquidaciones, vLiquidacion.IdLiquidacion.ToString()) <= 0);
+        }
+        /// <summary>
+        /// The supplier searches find the company's suppliers and the cane-customer searches its cane customers, the
+        /// types the supplier screen stores them under.
+        /// </summary>
+        [Fact]
+        public void LasBusquedasDeProveedoresYClientesDeCaniaEncuentranLosSuyos()
+        {
+            const int vIdEmpresa = IdEmpresa + 3;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM Proveedores WHERE IdEmpresa = " + vIdEmpresa);
+            try
+            {
+                foreach (var vTipo in new[] { clsInfoProveedores.TipoProveedor.Proveedor, clsInfoProveedores.TipoProveedor.ClienteCania })
+                {
+                    clsInfoProveedores vProveedor = new clsInfoProveedores();
+                    vProveedor.IdEmpresa = vIdEmpresa;
+                    vProveedor.NombreProveedor = vTipo == clsInfoProveedores.TipoProveedor.Proveedor ? "Agroinsumos del Valle" : "Finca La Caña";
+                    vProveedor.Tipo = vTipo;
+                    vProveedor.Codigo = "P-" + (int)vTipo;
+                    new clsProveedores().InsertarProveedor(vProveedor);
+                }
+                // The loan screen also loads the payroll types, a catalogue this company lacks: only the searches count here.
+                List<string> vMensajes = ConBusquedas(() =>
+                {
+                    Empresa(vIdEmpresa);
+                    using (frmPrestamoGeneral f = new frmPrestamoGeneral())
+                    {
+                        f.Show();
+                        Invocar(f, "btnBuscarProveedor_Click", f, EventArgs.Empty);
+                        Invocar(f, "btnBuscarClienteCania_Click", f, EventArgs.Empty);
+                    }
+                    using (frmMaquinaConsumoInsumos f = new frmMaquinaConsumoInsumos())
+                    {
+                        f.Show();
+                        Invocar(f, "btnClienteCania_Click", f, EventArgs.Empty);
+                    }
+                    using (frmESListaCompras f = new frmESListaCompras())
+                    {
+                        f.Show();
+                        Invocar(f, "btnBuscarProveedor_Click", f, EventArgs.Empty);
+                    }
+                    using (frmCambioFacturasTemp f = new frmCambioFacturasTemp())
+                    {
+                        f.Show();
+                        Invocar(f, "btnBuscarProveedor_Click", f, EventArgs.Empty);
+                    }
+                });
+                Assert.Equal(new[] { "Búsqueda: Agroinsumos del Valle", "Búsqueda: Finca La Caña", "Búsqueda: Finca La Caña",
+                    "Búsqueda: Agroinsumos del Valle", "Búsqueda: Agroinsumos del Valle" }, vMensajes.Where(m => m.StartsWith("Búsqueda")));
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM Proveedores WHERE IdEmpresa = " + vIdEmpresa);
+            }
+        }
+    }
+}
