@@ -38,7 +38,7 @@ namespace Tests
         private static DataTable Imprimir(int pIdEmpresa, string pNodo, Action<frmReportes> pFiltros, Action<ReportDocument> pVisor = null)
         {
             if (new clsEmpresas().CargarEmpresa(pIdEmpresa) == null) RecursosHumanosTests.NuevaEmpresa(pIdEmpresa);
-            foreach (string vNodo in new[] { "nProduccion", "nInventarios", pNodo })
+            foreach (string vNodo in new[] { "nProduccion", "nInventarios", "nCompras", pNodo })
             {
                 new clsPermisos().InsertarPermisos(new clsInfoPermisos { KeyControl = vNodo, Tipo = 1, Descripcion = vNodo, Acceso = true });
                 new clsRoles().InsertarPermiso(vNodo, 1);
