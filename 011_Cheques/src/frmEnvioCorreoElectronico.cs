@@ -94,19 +94,19 @@ namespace Cheques
         }
 
         /// <summary>
-        /// Builds the mail subject. The electronic titles apply only to cash invoices and credit or
+        /// Builds the mail subject. The electronic titles apply only to sales invoices and credit or
         /// debit notes with electronic invoicing on; all other cases fall through to the "Digital"
         /// titles, and unknown types get "Documento Digital".
         /// </summary>
         public string SetTituloCorreoFactura(string pNumDocumento)
         {
-            if (clsDatosGlobales.GConf.FacturacionElectronica && _TipoFactura == clsInfoComprasVentas.Tipos.Contado)
+            if (clsDatosGlobales.GConf.FacturacionElectronica && _TipoFactura == clsInfoComprasVentas.Tipos.Ventas)
                 return "Factura Electrónica N° " + pNumDocumento;
             else if (clsDatosGlobales.GConf.FacturacionElectronica && _TipoFactura == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 return "Nota Crédito Electrónica N° " + pNumDocumento;
             else if (clsDatosGlobales.GConf.FacturacionElectronica && _TipoFactura == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 return "Nota Débito Electrónica N° " + pNumDocumento;
-            else if (_TipoFactura == clsInfoComprasVentas.Tipos.Contado)
+            else if (_TipoFactura == clsInfoComprasVentas.Tipos.Ventas)
                 return "Factura Digital " + pNumDocumento;
             else if (_TipoFactura == clsInfoComprasVentas.Tipos.Proforma)
                 return "Proforma Digital " + pNumDocumento;
@@ -118,7 +118,7 @@ namespace Cheques
                 return "Nota Débito Digital " + pNumDocumento;
             else if (_TipoFactura == clsInfoComprasVentas.Tipos.NotaPedido)
                 return "Nota Pedido Digital " + pNumDocumento;
-            else if (_TipoFactura == clsInfoComprasVentas.Tipos.OrdenPedido)
+            else if (_TipoFactura == clsInfoComprasVentas.Tipos.PedidosVentas)
                 return "Pedido Digital " + pNumDocumento;
             else
                 return "Documento Digital " + pNumDocumento;
@@ -130,13 +130,13 @@ namespace Cheques
         /// </summary>
         public string SetNombrePDFFactura(string pNumDocumento)
         {
-            if (clsDatosGlobales.GConf.FacturacionElectronica && _TipoFactura == clsInfoComprasVentas.Tipos.Contado)
+            if (clsDatosGlobales.GConf.FacturacionElectronica && _TipoFactura == clsInfoComprasVentas.Tipos.Ventas)
                 return "Factura Electrónica N° " + pNumDocumento + ".pdf";
             else if (clsDatosGlobales.GConf.FacturacionElectronica && _TipoFactura == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 return "Nota Crédito Electrónica N° " + pNumDocumento + ".pdf";
             else if (clsDatosGlobales.GConf.FacturacionElectronica && _TipoFactura == clsInfoComprasVentas.Tipos.NotaDebitoCXC)
                 return "Nota Débito Electrónica N° " + pNumDocumento + ".pdf";
-            else if (_TipoFactura == clsInfoComprasVentas.Tipos.Contado)
+            else if (_TipoFactura == clsInfoComprasVentas.Tipos.Ventas)
                 return "Factura " + pNumDocumento + ".pdf";
             else if (_TipoFactura == clsInfoComprasVentas.Tipos.Proforma)
                 return "Proforma " + pNumDocumento + ".pdf";
@@ -148,7 +148,7 @@ namespace Cheques
                 return "NotaDebito " + pNumDocumento + ".pdf";
             else if (_TipoFactura == clsInfoComprasVentas.Tipos.NotaPedido)
                 return "NotaPedido " + pNumDocumento + ".pdf";
-            else if (_TipoFactura == clsInfoComprasVentas.Tipos.NotaPedido)
+            else if (_TipoFactura == clsInfoComprasVentas.Tipos.PedidosVentas)
                 return "Pedido " + pNumDocumento + ".pdf";
             else
                 return "Documento " + pNumDocumento + ".pdf";
@@ -354,7 +354,7 @@ namespace Cheques
         /// </summary>
         private void CargarInfoCorreo()
         {
-            if (clsDatosGlobales.GConf.FacturacionElectronica && clsDatosGlobales.GConf.ProveedorEnvio == "INNOVAJC" && (_TipoFactura == clsInfoComprasVentas.Tipos.Contado ||
+            if (clsDatosGlobales.GConf.FacturacionElectronica && clsDatosGlobales.GConf.ProveedorEnvio == "INNOVAJC" && (_TipoFactura == clsInfoComprasVentas.Tipos.Ventas ||
                     _TipoFactura == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _TipoFactura == clsInfoComprasVentas.Tipos.NotaDebitoCXC))
             {
                 rbtEmpresarial.Text = "F.Electrónica";
@@ -425,7 +425,7 @@ namespace Cheques
                 new frmMensajes("El Formato del correo Electrónico no es válido.", "Correo Electrónico", frmMensajes.eMensajesTipo.Informacion);
                 txtCorreoPara.Focus();
             }
-            else if(clsDatosGlobales.GConf.FacturacionElectronica && clsDatosGlobales.GConf.ProveedorEnvio == "INNOVAJC" && (_TipoFactura == clsInfoComprasVentas.Tipos.Contado ||
+            else if(clsDatosGlobales.GConf.FacturacionElectronica && clsDatosGlobales.GConf.ProveedorEnvio == "INNOVAJC" && (_TipoFactura == clsInfoComprasVentas.Tipos.Ventas ||
                     _TipoFactura == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _TipoFactura == clsInfoComprasVentas.Tipos.NotaDebitoCXC))
             {
                 if (clsUtilidades.VerificarConexionInternet())

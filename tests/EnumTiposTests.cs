@@ -1,0 +1,56 @@
+using System;
+using BLLCheques;
+using Cheques;
+using InfoCheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Jobs that broke where a document type name of the first commit had been pointed at another member than the
+    /// one the screens that write the document use: the mail of an invoice or of a sales order sent from its screen.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class EnumTiposTests
+    {
+        private const int IdEmpresa = 9610;
+
+        private static void Empresa(int pIdEmpresa)
+        {
+            clsDatosGlobales.GIdEmpresa = pIdEmpresa;
+            clsDatosGlobales.GInfoEmpresa = new clsInfoEmpresa(pIdEmpresa, "TIPOS DEL VALLE", "2222-9610", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                clsInfoEmpresa.Estados.Activa, "tipos@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-961000",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "CRC");
+            clsParamsEquipo.CargarParametrosEquipo();
+            clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(pIdEmpresa);
+        }
+
+        /// <summary>
+        /// The mail screen as the invoice screen (Ventas) and the orders screen (PedidosVentas) open it titles the mail
+        /// and names its PDF after the document: an invoice, electronic when the company invoices electronically, and an
+        /// order; not "Documento".
+        /// </summary>
+        [Fact]
+        public void CorreoDeFacturaYPedidoSeTitulaPorSuDocumento()
+        {
+            Empresa(IdEmpresa);
+            bool vElectronica = clsDatosGlobales.GConf.FacturacionElectronica;
+            try
+            {
+                clsDatosGlobales.GConf.FacturacionElectronica = false;
+                frmEnvioCorreoElectronico vFactura = new frmEnvioCorreoElectronico(-1, clsInfoComprasVentas.Tipos.Ventas, "Cliente", "cliente@valle.co.cr");
+                Assert.Equal("Factura Digital F-961001", vFactura.SetTituloCorreoFactura("F-961001"));
+                Assert.Equal("Factura F-961001.pdf", vFactura.SetNombrePDFFactura("F-961001"));
+                frmEnvioCorreoElectronico vPedido = new frmEnvioCorreoElectronico(-1, clsInfoComprasVentas.Tipos.PedidosVentas, "Cliente", "cliente@valle.co.cr");
+                Assert.Equal("Pedido Digital P-961002", vPedido.SetTituloCorreoFactura("P-961002"));
+                Assert.Equal("Pedido P-961002.pdf", vPedido.SetNombrePDFFactura("P-961002"));
+                clsDatosGlobales.GConf.FacturacionElectronica = true;
+                Assert.Equal("Factura Electrónica N° F-961001", vFactura.SetTituloCorreoFactura("F-961001"));
+            }
+            finally
+            {
+                clsDatosGlobales.GConf.FacturacionElectronica = vElectronica;
+            }
+        }
+    }
+}
