@@ -144,7 +144,7 @@ namespace Cheques
 							clsUtilidades.ValorCelda(row.Cells["PrecioUnitarioFactura"].Text),clsUtilidades.ValorCelda(row.Cells["PrecioUnitarioFactura"].Text),
 							clsUtilidades.ValorCelda(row.Cells["PorcIVCompra"].Text), 
                             Math.Round(clsUtilidades.ValorCelda(row.Cells["PorcDescuento"].Text),5),
-							clsInfoComprasVentas.Tipos.Contado, 0,
+							clsInfoComprasVentas.Tipos.Compras, 0,
 							false,
 							row.Cells["Descripcion"].Text, clsUtilidades.ValorCelda(row.Cells["PrecioUnitarioFactura"].Text), 0, 1, row.Cells["PresentacionArticulo"].Text,
 							"", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, 
@@ -172,7 +172,7 @@ namespace Cheques
 				// local currency.
 				var info4 = new clsInfoComprasVentas(fecha, lblVNumero.Text,
 					_InfoProveedor.IdProveedor, 0, double.Parse(lblVMontoFactura.Text),
-					double.Parse(lblVImpuestos.Text), cboMoneda.Value.ToString(), double.Parse(lblVGravado.Text), double.Parse(lblVExento.Text), cboMoneda.Value.ToString() == clsDatosGlobales.GInfoEmpresa.MonedaLocal ? 1 : (double)txtTipoCambio.Value, clsInfoComprasVentas.Tipos.Contado, estado, GIdEmpresa, codigoTipoFactura, dtpFechaVencimiento.DateTime, dtpIngreso.DateTime, -1, -1, false, _Descuentos, _InfoProveedor.NombreProveedor, clsDatosGlobales.GUsuario, CodigoCentroCosto, txtNumOrden.Tag.ToString(), "", "", 0, -1, txtCuenta.Text, -1, 0, ckCajaChica.Checked, _InfoProveedor.Region, true, clsDatosGlobales.GNumCaja);
+					double.Parse(lblVImpuestos.Text), cboMoneda.Value.ToString(), double.Parse(lblVGravado.Text), double.Parse(lblVExento.Text), cboMoneda.Value.ToString() == clsDatosGlobales.GInfoEmpresa.MonedaLocal ? 1 : (double)txtTipoCambio.Value, clsInfoComprasVentas.Tipos.Compras, estado, GIdEmpresa, codigoTipoFactura, dtpFechaVencimiento.DateTime, dtpIngreso.DateTime, -1, -1, false, _Descuentos, _InfoProveedor.NombreProveedor, clsDatosGlobales.GUsuario, CodigoCentroCosto, txtNumOrden.Tag.ToString(), "", "", 0, -1, txtCuenta.Text, -1, 0, ckCajaChica.Checked, _InfoProveedor.Region, true, clsDatosGlobales.GNumCaja);
 
 				var tipoGeneracionCompraVenta = clsComprasVentas.TipoGeneracionAsiento.NO_GENERAR;
 				_infoCV2 = new clsInfoComprasVentas2(-1, GIdEmpresa, false
