@@ -550,7 +550,8 @@ namespace InfoCheques
             MaestroCostosVenta = 556,
             NotaCreditoPedidoVenta = 557,
             DevolucionCompra = 298,
-            DevolucionVenta = 301
+            DevolucionVenta = 301,
+            PEDIDO_MAYORISTA = 558
         }
 
         public enum Estados

@@ -519,7 +519,7 @@ namespace Cheques
                     // "NombreImpresoraMayorista", order and Mayoreo use "NombreImpresoraPedido",
                     // and all other types use "NombreImpresora".
                     string LNombreImpresora = System.Configuration.ConfigurationManager.AppSettings["NombreImpresora"];
-                    if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas || pTipo == clsInfoComprasVentas.Tipos.VentasMayoristas || pTipo == clsInfoComprasVentas.Tipos.Proforma)
+                    if (pTipo == clsInfoComprasVentas.Tipos.PEDIDO_MAYORISTA || pTipo == clsInfoComprasVentas.Tipos.VentasMayoristas || pTipo == clsInfoComprasVentas.Tipos.COTIZACION_MAYORISTA)
                         LNombreImpresora = System.Configuration.ConfigurationManager.AppSettings["NombreImpresoraMayorista"];
                     else if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas || pTipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                         LNombreImpresora = System.Configuration.ConfigurationManager.AppSettings["NombreImpresoraPedido"];

@@ -156,7 +156,7 @@ namespace Cheques
                         // The default printer is replaced by the wholesale printer for wholesale
                         // types, or by the order printer for retail orders and quotes.
                         string vNombreImpresora = ConfigurationManager.AppSettings["NombreImpresora"];
-                        if (pTipo == clsInfoComprasVentas.Tipos.VentasMayoristas || pTipo == clsInfoComprasVentas.Tipos.COTIZACION_MAYORISTA || pTipo == clsInfoComprasVentas.Tipos.PedidosVentas)
+                        if (pTipo == clsInfoComprasVentas.Tipos.VentasMayoristas || pTipo == clsInfoComprasVentas.Tipos.COTIZACION_MAYORISTA || pTipo == clsInfoComprasVentas.Tipos.PEDIDO_MAYORISTA)
                             vNombreImpresora = ConfigurationManager.AppSettings["NombreImpresoraMayorista"];
                         else if (pTipo == clsInfoComprasVentas.Tipos.PedidosVentas || pTipo == clsInfoComprasVentas.Tipos.Proforma)
                             vNombreImpresora = ConfigurationManager.AppSettings["NombreImpresoraPedido"];
