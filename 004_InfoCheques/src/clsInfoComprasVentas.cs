@@ -239,7 +239,6 @@ namespace InfoCheques
             ReciboPago = 224,
             Reestructurados = 225,
             Reevaluacion = 226,
-            Registro = 227,
             RegistroOrdenPago = 228,
             Remision = 229,
             RemisionClienteMuestra = 230,

@@ -280,7 +280,7 @@ namespace Cheques
         {
             if (dgDatos.ActiveRow != null)
             {
-                frmComprasVentasInventario oCompraXRegistro = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.Registro);
+                frmComprasVentasInventario oCompraXRegistro = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.Compras);
                 oCompraXRegistro.TipoBusquedaArticulos = clsInfoArticulos.Tipos.Todos;
                 oCompraXRegistro.StartPosition = FormStartPosition.CenterScreen;
                 oCompraXRegistro.WindowState = FormWindowState.Maximized;
