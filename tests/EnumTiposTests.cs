@@ -1,4 +1,7 @@
 using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using BLLCheques;
 using Cheques;
 using InfoCheques;
@@ -8,7 +11,8 @@ namespace Tests
 {
     /// <summary>
     /// Jobs that broke where a document type name of the first commit had been pointed at another member than the
-    /// one the screens that write the document use: the mail of an invoice or of a sales order sent from its screen.
+    /// one the screens that write the document use: the mail of an invoice or of a sales order sent from its screen, the
+    /// purchase added to a purchase registration.
     /// </summary>
     [Collection("BaseDatos")]
     public class EnumTiposTests
@@ -50,6 +54,62 @@ namespace Tests
             finally
             {
                 clsDatosGlobales.GConf.FacturacionElectronica = vElectronica;
+            }
+        }
+
+        /// <summary>
+        /// "Agregar compra" on a purchase registration (frmListaRegistroCompra) opens the purchase screen for a purchase,
+        /// the type the purchase lists, the inventory and the registration's report read.
+        /// </summary>
+        [Fact]
+        public void CompraAgregadaAUnRegistroDeCompraEsUnaCompra()
+        {
+            const int vIdEmpresa = IdEmpresa + 1;
+            const BindingFlags vPrivado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+            Empresa(vIdEmpresa);
+            clsDatosGlobales.GUsuario = "supervisor";
+            clsRegistroCompra vRegistros = new clsRegistroCompra();
+            clsInfoRegistroCompra vRegistro = new clsInfoRegistroCompra(-1, vIdEmpresa, DateTime.Today, "DUA-961101", clsInfoRegistroCompra.Estados.Activo,
+                clsInfoRegistroCompra.Tipos.Nacional, "supervisor", "", DateTime.Today);
+            vRegistros.InsertarRegistroCompra(vRegistro);
+            object vTipo = null;
+            Exception vError = null;
+            try
+            {
+                System.Threading.Thread vHilo = new System.Threading.Thread(() =>
+                {
+                    Timer vCierre = new Timer { Interval = 200 };
+                    vCierre.Tick += (s, e) =>
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && (f is frmComprasVentasInventario || f.GetType().Name == "frmMensajes")).ToList())
+                        {
+                            if (f is frmComprasVentasInventario)
+                                vTipo = typeof(frmComprasVentasInventario).GetField("_Tipo", vPrivado).GetValue(f);
+                            f.Close();
+                        }
+                    };
+                    vCierre.Start();
+                    try
+                    {
+                        frmListaRegistroCompra vLista = new frmListaRegistroCompra(frmListaRegistroCompra.TipoPantalla.Registro);
+                        vLista.Show();
+                        Infragistics.Win.UltraWinGrid.UltraGrid vGrid = (Infragistics.Win.UltraWinGrid.UltraGrid)typeof(frmListaRegistroCompra).GetField("dgDatos", vPrivado).GetValue(vLista);
+                        vGrid.ActiveRow = vGrid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => r.Cells["NumDUA"].Text == "DUA-961101");
+                        typeof(frmListaRegistroCompra).GetMethod("mnuAgregarCompra_Click", vPrivado).Invoke(vLista, new object[] { vLista, EventArgs.Empty });
+                        vLista.Close();
+                    }
+                    catch (Exception ex) { vError = ex; }
+                    vCierre.Stop();
+                });
+                vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
+                vHilo.Start();
+                vHilo.Join();
+                if (vError != null) throw new Exception(vError.Message, vError);
+                Assert.Equal(clsInfoComprasVentas.Tipos.Compras, vTipo);
+            }
+            finally
+            {
+                vRegistros.EliminarRegistroCompra(vRegistro.IdRegistro, vIdEmpresa);
             }
         }
     }
