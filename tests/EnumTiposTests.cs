@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -12,7 +14,7 @@ namespace Tests
     /// <summary>
     /// Jobs that broke where a document type name of the first commit had been pointed at another member than the
     /// one the screens that write the document use: the mail of an invoice or of a sales order sent from its screen, the
-    /// purchase added to a purchase registration.
+    /// purchase added to a purchase registration, the closing of a stock count while a count document is active.
     /// </summary>
     [Collection("BaseDatos")]
     public class EnumTiposTests
@@ -110,6 +112,57 @@ namespace Tests
             finally
             {
                 vRegistros.EliminarRegistroCompra(vRegistro.IdRegistro, vIdEmpresa);
+            }
+        }
+
+        /// <summary>
+        /// A stock count session (frmTomaInventario) is not closed while a count document the inventory screen saved
+        /// (TomaInventario) is still active: the screen says so before it asks.
+        /// </summary>
+        [Fact]
+        public void TomaDeInventarioNoSeFinalizaConUnaTomaActiva()
+        {
+            const int vIdEmpresa = IdEmpresa + 2;
+            const BindingFlags vPrivado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+            Empresa(vIdEmpresa);
+            clsDatosGlobales.GUsuario = "supervisor";
+            clsInfoComprasVentas vToma = new clsInfoComprasVentas(DateTime.Today, "TI-961201", -1, 0, 0, 0, "CRC", 0, 0, 1,
+                clsInfoComprasVentas.Tipos.TomaInventario, clsInfoComprasVentas.Estados.Activa, vIdEmpresa, "Contado", DateTime.Today, DateTime.Today,
+                -1, -1, false, 0, "", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
+            new DALCheques.clsComprasVentas().InsertarComprasVentas(vToma);
+            List<string> vMensajes = new List<string>();
+            Exception vError = null;
+            try
+            {
+                System.Threading.Thread vHilo = new System.Threading.Thread(() =>
+                {
+                    Timer vCierre = new Timer { Interval = 100 };
+                    vCierre.Tick += (s, e) =>
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "frmMensajes").ToList())
+                        {
+                            vMensajes.Add(((Control)f.GetType().GetField("lblMensaje", vPrivado).GetValue(f)).Text);
+                            f.Close();
+                        }
+                    };
+                    vCierre.Start();
+                    try
+                    {
+                        frmTomaInventario vPantalla = new frmTomaInventario();
+                        typeof(frmTomaInventario).GetMethod("mnuFinalizar_Click", vPrivado).Invoke(vPantalla, new object[] { vPantalla, EventArgs.Empty });
+                    }
+                    catch (Exception ex) { vError = ex; }
+                    vCierre.Stop();
+                });
+                vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
+                vHilo.Start();
+                vHilo.Join();
+                if (vError != null) throw new Exception(vError.Message, vError);
+                Assert.Equal(new[] { "No pueden haber Tomas de Inventario Activas." }, vMensajes);
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM ComprasVentas WHERE IdEmpresa = " + vIdEmpresa);
             }
         }
     }

@@ -148,7 +148,6 @@ namespace InfoCheques
             Intereses = 132,
             InvCuatro = 133,
             Inventario = 134,
-            InventarioInicial = 135,
             Liquidacion = 136,
             LlenadoDist = 137,
             MODIFICADA = 138,

@@ -142,7 +142,7 @@ namespace Cheques
             BLLCheques.clsComprasVentas oBLLComprasVentas = new BLLCheques.clsComprasVentas();
             // Any current initial-stock document for the company blocks closing before the user is
             // even asked.
-            DataSet DsComprasVentas = oBLLComprasVentas.CargarComprasVentas(-1, InfoCheques.clsInfoComprasVentas.Tipos.InventarioInicial, GIdEmpresa, InfoCheques.clsInfoComprasVentas.Estados.Activa);
+            DataSet DsComprasVentas = oBLLComprasVentas.CargarComprasVentas(-1, InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario, GIdEmpresa, InfoCheques.clsInfoComprasVentas.Estados.Activa);
 
             if (DsComprasVentas.Tables[0].Rows.Count > 0)
             {
