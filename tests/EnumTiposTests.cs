@@ -14,7 +14,8 @@ namespace Tests
     /// <summary>
     /// Jobs that broke where a document type name of the first commit had been pointed at another member than the
     /// one the screens that write the document use: the mail of an invoice or of a sales order sent from its screen, the
-    /// purchase added to a purchase registration, the closing of a stock count while a count document is active.
+    /// purchase added to a purchase registration and the registration's closing, the closing of a stock count while a
+    /// count document is active.
     /// </summary>
     [Collection("BaseDatos")]
     public class EnumTiposTests
@@ -163,6 +164,49 @@ namespace Tests
             finally
             {
                 Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM ComprasVentas WHERE IdEmpresa = " + vIdEmpresa);
+            }
+        }
+
+        /// <summary>
+        /// Finalizing a purchase registration (clsRegistroCompra, as its approval screen saves it) posts its linked
+        /// purchase again as an active credit purchase: the purchase is loaded by its id whatever its type.
+        /// </summary>
+        [Fact]
+        public void RegistroDeCompraFinalizadoAplicaSuCompraACredito()
+        {
+            const int vIdEmpresa = IdEmpresa + 3;
+            clsEmpresas vEmpresas = new clsEmpresas();
+            if (vEmpresas.CargarEmpresa(vIdEmpresa) == null)
+                vEmpresas.CrearEmpresaSECE(new clsInfoEmpresa(vIdEmpresa, "IMPORTADORA DEL VALLE", "2222-9613", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                    clsInfoEmpresa.Estados.Activa, "importadora@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now,
+                    "3-101-961300", "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "",
+                    new clsInfoUsuarios("importadora" + vIdEmpresa, "IMPORTADORA DEL VALLE", "Empresa.2026", true, false, false, false, true,
+                    DateTime.Parse("2200-01-01"), 1, "", "", "3-101-961300", null, -1),
+                    new List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas("importadora" + vIdEmpresa, vIdEmpresa) }, 1, vIdEmpresa);
+            Empresa(vIdEmpresa);
+            clsDatosGlobales.GUsuario = "supervisor";
+            clsRegistroCompra vRegistros = new clsRegistroCompra();
+            clsInfoRegistroCompra vRegistro = new clsInfoRegistroCompra(-1, vIdEmpresa, DateTime.Today, "DUA-961301", clsInfoRegistroCompra.Estados.Activo,
+                clsInfoRegistroCompra.Tipos.Nacional, "supervisor", "", DateTime.Today);
+            vRegistros.InsertarRegistroCompra(vRegistro);
+            clsInfoComprasVentas vCompra = new clsInfoComprasVentas(DateTime.Today, "C-961301", -1, 0, 500, 0, "CRC", 0, 500, 1,
+                clsInfoComprasVentas.Tipos.Compras, clsInfoComprasVentas.Estados.Activa, vIdEmpresa, "Contado", DateTime.Today, DateTime.Today,
+                -1, -1, false, 0, "", "supervisor", "01", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
+            new DALCheques.clsComprasVentas().InsertarComprasVentas(vCompra);
+            try
+            {
+                new clsRegistroCompraFactura().InsertarRegistroCompraFactura(new clsInfoRegistroCompraFactura(vRegistro.IdRegistro, vCompra.IdCompraVenta,
+                    vIdEmpresa, clsInfoRegistroCompraFactura.Tipos.Compra));
+                vRegistro.Estado = clsInfoRegistroCompra.Estados.Finalizado;
+                vRegistros.ModificarRegistroCompra(vRegistro, "supervisor");
+                Assert.Contains("Crédito", new clsComprasVentas().CargarComprasVentas(-1, clsInfoComprasVentas.Tipos.Compras, vIdEmpresa,
+                    clsInfoComprasVentas.Estados.Activa).Tables[0].Rows.Cast<DataRow>().Select(r => r["TipoFactura"].ToString()));
+            }
+            finally
+            {
+                vRegistros.EliminarRegistroCompra(vRegistro.IdRegistro, vIdEmpresa);
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM RegistroCompraFactura WHERE IdEmpresa = "
+                    + vIdEmpresa + "; DELETE FROM ComprasVentasDetalle WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM ComprasVentas WHERE IdEmpresa = " + vIdEmpresa);
             }
         }
     }

@@ -164,7 +164,6 @@ namespace InfoCheques
             NCF = 149,
             NOTASDEBITOXCOBROSADICIONALES = 151,
             Nada = 152,
-            Neutro = 153,
             Ninguno = 154,
             Nota = 155,
             NotaAbonoDebito = 156,

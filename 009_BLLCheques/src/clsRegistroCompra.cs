@@ -56,9 +56,9 @@ namespace BLLCheques
                DataSet dtsFac=objRegistroCompraFac.CargarRegistroCompraFactura(pInfoRegistroCompra.IdEmpresa, pInfoRegistroCompra.IdRegistro);
                 foreach (DataRow dr in dtsFac.Tables[0].Rows)
                 {
-                    // The invoice is loaded with the Neutro type, then forced to Compras before it
+                    // The invoice is loaded whatever its type (Todos), then forced to Compras before it
                     // is posted.
-                    clsInfoComprasVentas objInfoCompra = objComprasVentas.CargarCompraVenta(long.Parse(dr["IdCompraVenta"].ToString()), clsInfoComprasVentas.Tipos.Neutro, pInfoRegistroCompra.IdEmpresa);
+                    clsInfoComprasVentas objInfoCompra = objComprasVentas.CargarCompraVenta(long.Parse(dr["IdCompraVenta"].ToString()), clsInfoComprasVentas.Tipos.Todos, pInfoRegistroCompra.IdEmpresa);
                     objInfoCompra.Tipo = clsInfoComprasVentas.Tipos.Compras;
                     objInfoCompra.TipoFactura = "Crédito";
                     objInfoCompra.Estado = clsInfoComprasVentas.Estados.Activa;
@@ -93,7 +93,7 @@ namespace BLLCheques
             String Lote = "";
             foreach (DataRow dr in dtsArticulos.Tables[0].Rows)
             {
-                objInfoCompra = objComprasVentas.CargarCompraVenta(long.Parse(dr["IdCompraVenta"].ToString()), clsInfoComprasVentas.Tipos.Neutro, pInfoRegistroCompra.IdEmpresa);
+                objInfoCompra = objComprasVentas.CargarCompraVenta(long.Parse(dr["IdCompraVenta"].ToString()), clsInfoComprasVentas.Tipos.Todos, pInfoRegistroCompra.IdEmpresa);
                 objInfoArticulo = objArticulos.CargarArticulos(pInfoRegistroCompra.IdEmpresa, long.Parse(dr["IdArticulo"].ToString()), 0, -1);
                 // A DataRow indexer returns DBNull rather than null, so this check does not map a
                 // DBNull lot to an empty string.
@@ -157,7 +157,7 @@ namespace BLLCheques
                             int.Parse(dtCostos["TipoCosto"].ToString()),
                             double.Parse(dtCostos["Monto"].ToString()));
                         objAC.ModificarArticuloCostoLogistico(objInfoAC);
-                        clsInfoComprasVentas objICV=objComprasVentas.CargarCompraVenta(long.Parse(dtCostos["IdFacturaCosto"].ToString()), clsInfoComprasVentas.Tipos.Neutro, pInfoRegistroCompra.IdEmpresa);
+                        clsInfoComprasVentas objICV=objComprasVentas.CargarCompraVenta(long.Parse(dtCostos["IdFacturaCosto"].ToString()), clsInfoComprasVentas.Tipos.Todos, pInfoRegistroCompra.IdEmpresa);
                         // Per-unit costs are converted to local currency only when the cost
                         // invoice's currency code is "$"; any other currency is added as is.
                         MontoLocalCostos +=  double.Parse(dtCostos["Monto"].ToString()) / double.Parse(dtCostos["Cantidad"].ToString()) * (objICV.CodigoMoneda=="$"?objICV.TipoCambio:1);
