@@ -15,7 +15,7 @@ namespace Tests
     /// Jobs that broke where a document type name of the first commit had been pointed at another member than the
     /// one the screens that write the document use: the mail of an invoice or of a sales order sent from its screen, the
     /// purchase added to a purchase registration and the registration's closing, the closing of a stock count while a
-    /// count document is active.
+    /// count document is active, the number a new purchase credit note takes.
     /// </summary>
     [Collection("BaseDatos")]
     public class EnumTiposTests
@@ -30,6 +30,21 @@ namespace Tests
                 "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "CRC");
             clsParamsEquipo.CargarParametrosEquipo();
             clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(pIdEmpresa);
+        }
+
+        /// <summary>The company as the company wizard creates it (as EnumComprasVentasTests does), if it isn't there yet.</summary>
+        private static void EmpresaCreada(int pIdEmpresa)
+        {
+            clsEmpresas vEmpresas = new clsEmpresas();
+            if (vEmpresas.CargarEmpresa(pIdEmpresa) == null)
+                vEmpresas.CrearEmpresaSECE(new clsInfoEmpresa(pIdEmpresa, "IMPORTADORA DEL VALLE", "2222-9613", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                    clsInfoEmpresa.Estados.Activa, "importadora@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now,
+                    "3-101-" + pIdEmpresa + "00", "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "",
+                    new clsInfoUsuarios("importadora" + pIdEmpresa, "IMPORTADORA DEL VALLE", "Empresa.2026", true, false, false, false, true,
+                    DateTime.Parse("2200-01-01"), 1, "", "", "3-101-" + pIdEmpresa + "00", null, -1),
+                    new List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas("importadora" + pIdEmpresa, pIdEmpresa) }, 1, pIdEmpresa);
+            Empresa(pIdEmpresa);
+            clsDatosGlobales.GInfoEmpresa = vEmpresas.CargarEmpresa(pIdEmpresa);
         }
 
         /// <summary>
@@ -175,15 +190,7 @@ namespace Tests
         public void RegistroDeCompraFinalizadoAplicaSuCompraACredito()
         {
             const int vIdEmpresa = IdEmpresa + 3;
-            clsEmpresas vEmpresas = new clsEmpresas();
-            if (vEmpresas.CargarEmpresa(vIdEmpresa) == null)
-                vEmpresas.CrearEmpresaSECE(new clsInfoEmpresa(vIdEmpresa, "IMPORTADORA DEL VALLE", "2222-9613", "", "San José", new byte[] { 1, 1, 1 }, 2,
-                    clsInfoEmpresa.Estados.Activa, "importadora@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now,
-                    "3-101-961300", "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "",
-                    new clsInfoUsuarios("importadora" + vIdEmpresa, "IMPORTADORA DEL VALLE", "Empresa.2026", true, false, false, false, true,
-                    DateTime.Parse("2200-01-01"), 1, "", "", "3-101-961300", null, -1),
-                    new List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas("importadora" + vIdEmpresa, vIdEmpresa) }, 1, vIdEmpresa);
-            Empresa(vIdEmpresa);
+            EmpresaCreada(vIdEmpresa);
             clsDatosGlobales.GUsuario = "supervisor";
             clsRegistroCompra vRegistros = new clsRegistroCompra();
             clsInfoRegistroCompra vRegistro = new clsInfoRegistroCompra(-1, vIdEmpresa, DateTime.Today, "DUA-961301", clsInfoRegistroCompra.Estados.Activo,
@@ -208,6 +215,48 @@ namespace Tests
                 Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM RegistroCompraFactura WHERE IdEmpresa = "
                     + vIdEmpresa + "; DELETE FROM ComprasVentasDetalle WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM ComprasVentas WHERE IdEmpresa = " + vIdEmpresa);
             }
+        }
+
+        /// <summary>
+        /// A new purchase credit note (frmComprasVentasInventarioNueva with NotaCreditoCXP) takes its number from the
+        /// sequence when the company numbers its purchases, as a new purchase does.
+        /// </summary>
+        [Fact]
+        public void NotaCreditoDeCompraNuevaTomaConsecutivo()
+        {
+            const int vIdEmpresa = IdEmpresa + 4;
+            const BindingFlags vPrivado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+            EmpresaCreada(vIdEmpresa);
+            clsDatosGlobales.GUsuario = "supervisor";
+            clsDatosGlobales.GConf.ConsecutivoCompras = true;
+            string vNumero = null;
+            Exception vError = null;
+            System.Threading.Thread vHilo = new System.Threading.Thread(() =>
+            {
+                Timer vCierre = new Timer { Interval = 100 };
+                vCierre.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "frmMensajes").ToList())
+                        f.Close();
+                };
+                vCierre.Start();
+                try
+                {
+                    frmComprasVentasInventarioNueva vPantalla = new frmComprasVentasInventarioNueva(null, clsInfoComprasVentas.Tipos.NotaCreditoCXP);
+                    vPantalla.Show();
+                    typeof(frmComprasVentasInventarioNueva).GetMethod("Nuevo", vPrivado).Invoke(vPantalla, null);
+                    vNumero = ((Control)typeof(frmComprasVentasInventarioNueva).GetField("txtNumFactura", vPrivado).GetValue(vPantalla)).Text;
+                    vPantalla.Close();
+                }
+                catch (Exception ex) { vError = ex; }
+                vCierre.Stop();
+            });
+            vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
+            vHilo.Start();
+            vHilo.Join();
+            if (vError != null) throw new Exception(vError.Message, vError);
+            Assert.Equal(new clsComprasVentas().ConsecutivoFactura(vIdEmpresa, clsInfoComprasVentas.Tipos.NotaCreditoCXP), vNumero);
+            Assert.NotEqual("", vNumero);
         }
     }
 }

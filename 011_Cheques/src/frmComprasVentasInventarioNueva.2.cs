@@ -90,7 +90,7 @@ namespace Cheques
             // one only when its own configuration flag is on. Several credit-note types share
             // ConsecutivoNotas, and purchase and credit-note orders reuse ConsecutivoPedidoVentas.
             // Otherwise the number field stays empty, as cleared at the top of this method.
-            if (_Tipo == clsInfoComprasVentas.Tipos.Compras && clsDatosGlobales.GConf.ConsecutivoCompras || _Tipo == clsInfoComprasVentas.Tipos.Compras && clsDatosGlobales.GConf.ConsecutivoCompras ||
+            if (_Tipo == clsInfoComprasVentas.Tipos.Compras && clsDatosGlobales.GConf.ConsecutivoCompras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoCompras ||
                 _Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.ConsecutivoVentas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas && clsDatosGlobales.GConf.ConsecutivoVentasMayor ||
                 _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo && clsDatosGlobales.GConf.ConsecutivoNotas ||
                 _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoEspecial && clsDatosGlobales.GConf.ConsecutivoNotas || _Tipo == clsInfoComprasVentas.Tipos.DevoluCliente && clsDatosGlobales.GConf.ConsecutivoNotas ||
