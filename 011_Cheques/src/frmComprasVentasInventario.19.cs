@@ -241,7 +241,7 @@ namespace Cheques
                             // The default quantity is 0 for price-change quotations and purchase
                             // quotations. Otherwise it is 1 when default units are on and 0 when
                             // they are off.
-                            double cantidadDple = ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _EsCambioPreciosSucursal) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma) ? double.Parse("0") : double.Parse(clsDatosGlobales.GConf.UnidadesDefecto ? "1" : "0");
+                            double cantidadDple = ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Proforma && _EsCambioPreciosSucursal) || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.CotizacionesCompras) ? double.Parse("0") : double.Parse(clsDatosGlobales.GConf.UnidadesDefecto ? "1" : "0");
                             double cantidad = cantidadDple;
 
                             if (InfoArticulo.EnConsignacion || InfoArticulo.AGranel)
