@@ -15,7 +15,7 @@ namespace Tests
     /// Jobs that broke where a document type name of the first commit had been pointed at another member than the
     /// one the screens that write the document use: the mail of an invoice or of a sales order sent from its screen, the
     /// purchase added to a purchase registration and the registration's closing, the closing of a stock count while a
-    /// count document is active, the number a new purchase credit note takes.
+    /// count document is active, the number a new purchase credit note takes, the sales returns of the documents list.
     /// </summary>
     [Collection("BaseDatos")]
     public class EnumTiposTests
@@ -257,6 +257,61 @@ namespace Tests
             if (vError != null) throw new Exception(vError.Message, vError);
             Assert.Equal(new clsComprasVentas().ConsecutivoFactura(vIdEmpresa, clsInfoComprasVentas.Tipos.NotaCreditoCXP), vNumero);
             Assert.NotEqual("", vNumero);
+        }
+
+        /// <summary>
+        /// "Devoluciones Ventas" on the documents list (frmListaFacturas) lists the day's sales credit notes (NotaCreditoCXC,
+        /// the type its button hides itself for).
+        /// </summary>
+        [Fact]
+        public void ListaDeDevolucionesVentasMuestraLasNotasDeCredito()
+        {
+            const int vIdEmpresa = IdEmpresa + 5;
+            const BindingFlags vPrivado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+            string vLimpiar = "DELETE FROM ComprasVentas WHERE IdEmpresa = " + vIdEmpresa;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            Empresa(vIdEmpresa);
+            clsDatosGlobales.GUsuario = "supervisor";
+            new DALCheques.clsComprasVentas().InsertarComprasVentas(new clsInfoComprasVentas(DateTime.Today, "NC-961501", -1, 0, 300, 0, "CRC", 0, 300, 1,
+                clsInfoComprasVentas.Tipos.NotaCreditoCXC, clsInfoComprasVentas.Estados.Activa, vIdEmpresa, "Contado", DateTime.Today, DateTime.Today,
+                -1, -1, false, 0, "", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1));
+            List<string> vNotas = new List<string>();
+            Exception vError = null;
+            try
+            {
+                System.Threading.Thread vHilo = new System.Threading.Thread(() =>
+                {
+                    Timer vCierre = new Timer { Interval = 100 };
+                    vCierre.Tick += (s, e) =>
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "frmMensajes").ToList())
+                            f.Close();
+                    };
+                    vCierre.Start();
+                    try
+                    {
+                        using (frmListaFacturas vLista = new frmListaFacturas(clsInfoComprasVentas.Tipos.Ventas))
+                        {
+                            vLista.Show();
+                            typeof(frmListaFacturas).GetMethod("barDevolucionesVentas_ItemClick", vPrivado).Invoke(vLista, new object[] { vLista, null });
+                            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow r in ((Infragistics.Win.UltraWinGrid.UltraGrid)typeof(frmListaFacturas)
+                                .GetField("dgDatos", vPrivado).GetValue(vLista)).Rows)
+                                vNotas.Add(r.Cells["NumeroFactura"].Value.ToString());
+                        }
+                    }
+                    catch (Exception ex) { vError = ex; }
+                    vCierre.Stop();
+                });
+                vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
+                vHilo.Start();
+                vHilo.Join();
+                if (vError != null) throw new Exception(vError.Message, vError);
+                Assert.Equal(new[] { "NC-961501" }, vNotas);
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            }
         }
     }
 }

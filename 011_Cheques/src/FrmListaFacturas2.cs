@@ -200,7 +200,7 @@ namespace Cheques
 
         private void barTomaInventario_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            _Tipo = clsInfoComprasVentas.Tipos.Inventario;
+            _Tipo = clsInfoComprasVentas.Tipos.TomaInventario;
             CambioDeTipoFactura();
         }
         private void barComprasMayoristas_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -210,7 +210,7 @@ namespace Cheques
         }
         private void barDevolucionesVentas_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            _Tipo = clsInfoComprasVentas.Tipos.Devolucion;
+            _Tipo = clsInfoComprasVentas.Tipos.NotaCreditoCXC;
             CambioDeTipoFactura();
         }
 
@@ -294,7 +294,7 @@ namespace Cheques
                 tipo = frmCambiarCentroCosto.Tipos.Venta;
             else if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
                 tipo = frmCambiarCentroCosto.Tipos.VentaMayorista;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Devolucion)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 tipo = frmCambiarCentroCosto.Tipos.Devolucion;
             else if (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
                 tipo = frmCambiarCentroCosto.Tipos.DevolucionMayorista;
@@ -575,7 +575,7 @@ namespace Cheques
             // false.
             if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas
                 || _Tipo == clsInfoComprasVentas.Tipos.Compras
-                || _Tipo == clsInfoComprasVentas.Tipos.Devolucion
+                || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC
                 || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo)
                 tipo = 1;
             else
