@@ -15,7 +15,8 @@ namespace Tests
     /// Jobs that broke where a document type name of the first commit had been pointed at another member than the
     /// one the screens that write the document use: the mail of an invoice or of a sales order sent from its screen, the
     /// purchase added to a purchase registration and the registration's closing, the closing of a stock count while a
-    /// count document is active, the number a new purchase credit note takes, the sales returns of the documents list.
+    /// count document is active, the number a new purchase credit note takes, the sales returns of the documents list and
+    /// the lists its buttons switch to from the proformas and wholesale sales lists.
     /// </summary>
     [Collection("BaseDatos")]
     public class EnumTiposTests
@@ -312,6 +313,49 @@ namespace Tests
             {
                 Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
             }
+        }
+
+        /// <summary>
+        /// The documents list opened on proformas or on wholesale sales (frmListaFacturas, as the menu opens them) is a
+        /// sales list: it offers the other sales lists (invoices) and not the purchase lists.
+        /// </summary>
+        [Fact]
+        public void ListasDeProformasYVentasMayoristasSonDeVentas()
+        {
+            const BindingFlags vPrivado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+            Empresa(IdEmpresa + 6);
+            clsDatosGlobales.GUsuario = "supervisor";
+            List<string> vBotones = new List<string>();
+            Exception vError = null;
+            System.Threading.Thread vHilo = new System.Threading.Thread(() =>
+            {
+                Timer vCierre = new Timer { Interval = 100 };
+                vCierre.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "frmMensajes").ToList())
+                        f.Close();
+                };
+                vCierre.Start();
+                try
+                {
+                    foreach (clsInfoComprasVentas.Tipos vTipo in new[] { clsInfoComprasVentas.Tipos.Proforma, clsInfoComprasVentas.Tipos.VentasMayoristas })
+                        using (frmListaFacturas vLista = new frmListaFacturas(vTipo))
+                        {
+                            vLista.Show();
+                            foreach (string vBoton in new[] { "barVentas", "barCompras" })
+                                if (((DevExpress.XtraBars.BarItem)typeof(frmListaFacturas).GetField(vBoton, vPrivado).GetValue(vLista)).Visibility
+                                    == DevExpress.XtraBars.BarItemVisibility.Always)
+                                    vBotones.Add(vTipo + " " + vBoton);
+                        }
+                }
+                catch (Exception ex) { vError = ex; }
+                vCierre.Stop();
+            });
+            vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
+            vHilo.Start();
+            vHilo.Join();
+            if (vError != null) throw new Exception(vError.Message, vError);
+            Assert.Equal(new[] { "Proforma barVentas", "VentasMayoristas barVentas" }, vBotones);
         }
     }
 }

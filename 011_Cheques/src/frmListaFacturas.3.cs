@@ -29,10 +29,10 @@ namespace Cheques
 
         private void CambioDeTipoFactura()
         {
-            // The tab background color shows which document kind is listed. Tourism sales use a
+            // The tab background color shows which document kind is listed. Wholesale sales use a
             // different color when price-change mode is on. Kinds not listed keep the color they
             // had before.
-            if (_Tipo == clsInfoComprasVentas.Tipos.VentasTurismo)
+            if (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas)
             {
                 if (_EsCambioPrecios)
                     tbcInformacion.Appearance.BackColor2 = Color.LightGoldenrodYellow;
@@ -43,9 +43,9 @@ namespace Cheques
                 tbcInformacion.Appearance.BackColor2 = Color.ForestGreen;
             else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas)
                 tbcInformacion.Appearance.BackColor2 = Color.Tan;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.PreVentas)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 tbcInformacion.Appearance.BackColor2 = Color.Olive;
-            else if (_Tipo == clsInfoComprasVentas.Tipos.PreVentas)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.Ventas)
                 tbcInformacion.Appearance.BackColor2 = Color.SteelBlue;
             else if (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario)
                 tbcInformacion.Appearance.BackColor2 = Color.WhiteSmoke;
@@ -65,7 +65,7 @@ namespace Cheques
                 tbcInformacion.Appearance.BackColor2 = Color.MediumTurquoise;
             else if (_Tipo == clsInfoComprasVentas.Tipos.OrdenesCompra)
                 tbcInformacion.Appearance.BackColor2 = Color.FromArgb(208, 253, 215);
-            else if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.CotizacionesCompras)
                 tbcInformacion.Appearance.BackColor2 = Color.FromArgb(204, 215, 163);
 
             // These groupings decide which side's switch buttons show. Purchase-side kinds only
@@ -73,11 +73,11 @@ namespace Cheques
             bool EsCompra = (_Tipo == clsInfoComprasVentas.Tipos.Compras) || _Tipo == clsInfoComprasVentas.Tipos.OrdenesCompra || _Tipo == clsInfoComprasVentas.Tipos.ComprasMayoristas
                 || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP) || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXPMayo)
                 || (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras) || (_Tipo == clsInfoComprasVentas.Tipos.ComprasTurismo)
-                || (_Tipo == clsInfoComprasVentas.Tipos.Proforma);
+                || (_Tipo == clsInfoComprasVentas.Tipos.CotizacionesCompras);
 
-            bool EsVenta = (_Tipo == clsInfoComprasVentas.Tipos.Ventas) || (_Tipo == clsInfoComprasVentas.Tipos.VentasTurismo) || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
+            bool EsVenta = (_Tipo == clsInfoComprasVentas.Tipos.Ventas) || (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas) || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo) || (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia) || (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario)
-                 || (_Tipo == clsInfoComprasVentas.Tipos.PreVentas) || (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas) || (_Tipo == clsInfoComprasVentas.Tipos.TomaInventarioConsignacion)
+                 || (_Tipo == clsInfoComprasVentas.Tipos.Proforma) || (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas) || (_Tipo == clsInfoComprasVentas.Tipos.TomaInventarioConsignacion)
                  || (_Tipo == clsInfoComprasVentas.Tipos.DevolucionConsignacion);
 
             BLLCheques.clsUsuarios Hijo = new BLLCheques.clsUsuarios();
@@ -90,9 +90,9 @@ namespace Cheques
             barDevolucionesComprasMayoristas.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaDevolucionComprasMayo")) && (EsCompra) && _Tipo != clsInfoComprasVentas.Tipos.NotaCreditoCXPMayo) ? BarItemVisibility.Always : BarItemVisibility.Never;
             barPedidosCompras.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaPedidosCompras")) && (EsCompra) && _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras) ? BarItemVisibility.Always : BarItemVisibility.Never;
 
-            barProformas.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaPreVentas")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.PreVentas) ? BarItemVisibility.Always : BarItemVisibility.Never;
+            barProformas.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaPreVentas")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.Proforma) ? BarItemVisibility.Always : BarItemVisibility.Never;
             barVentas.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaVentas")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.Ventas) ? BarItemVisibility.Always : BarItemVisibility.Never;
-            barVentasMayoristas.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaVentasMayoristas")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.VentasTurismo) ? BarItemVisibility.Always : BarItemVisibility.Never;
+            barVentasMayoristas.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaVentasMayoristas")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.VentasMayoristas) ? BarItemVisibility.Always : BarItemVisibility.Never;
             barPedidos.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaPedidos")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas) ? BarItemVisibility.Always : BarItemVisibility.Never;
             barTomaInventario.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaTomaInventario")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.TomaInventario) ? BarItemVisibility.Always : BarItemVisibility.Never;
             barSalidaMercaderia.Visibility = ((Hijo.ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "mnuListaSalidaMercaderia")) && (EsVenta) && _Tipo != clsInfoComprasVentas.Tipos.SalidaMercaderia) ? BarItemVisibility.Always : BarItemVisibility.Never;
@@ -193,9 +193,9 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["Impuestos"].Hidden = true;
             dgDatos.DisplayLayout.Bands[0].Columns["Gravado"].Hidden = true;
             dgDatos.DisplayLayout.Bands[0].Columns["Exento"].Hidden = true;
-            // The caption of the order column depends on the kind. Pre-sales show the assigned
+            // The caption of the order column depends on the kind. Proformas show the assigned
             // order and orders show the assigned invoice.
-            dgDatos.DisplayLayout.Bands[0].Columns["NumOrden"].Header.Caption = _Tipo == clsInfoComprasVentas.Tipos.PreVentas ? "Pedido Asig." : _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ? "Factura. Asig" : "N° Orden";
+            dgDatos.DisplayLayout.Bands[0].Columns["NumOrden"].Header.Caption = _Tipo == clsInfoComprasVentas.Tipos.Proforma ? "Pedido Asig." : _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas ? "Factura. Asig" : "N° Orden";
             dgDatos.DisplayLayout.Bands[0].Columns["Usuario"].Header.Caption = "Usuario";
             dgDatos.DisplayLayout.Bands[0].Columns["CodigoMoneda"].Header.Caption = "Moneda";
             dgDatos.DisplayLayout.Bands[0].Columns["CodigoMoneda"].CellAppearance.TextHAlign = HAlign.Center;
@@ -221,7 +221,7 @@ namespace Cheques
             // Enviado starts hidden for every kind. It only shows for the listed sales-side kinds,
             // and only when _TieneSucursales is true.
             dgDatos.DisplayLayout.Bands[0].Columns["Enviado"].Hidden = true;
-            if (((_Tipo == clsInfoComprasVentas.Tipos.Ventas) || (_Tipo == clsInfoComprasVentas.Tipos.VentasTurismo) || (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
+            if (((_Tipo == clsInfoComprasVentas.Tipos.Ventas) || (_Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas) || (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 || (_Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo) || (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia) || (_Tipo == clsInfoComprasVentas.Tipos.TomaInventarioConsignacion) || (_Tipo == clsInfoComprasVentas.Tipos.DevolucionConsignacion)) || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
                 dgDatos.DisplayLayout.Bands[0].Columns["Enviado"].Hidden = !_TieneSucursales;
             dgDatos.DisplayLayout.Bands[0].Columns["Detalle"].Hidden = true;
