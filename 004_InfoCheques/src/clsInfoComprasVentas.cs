@@ -148,7 +148,6 @@ namespace InfoCheques
             Intereses = 132,
             InvCuatro = 133,
             Inventario = 134,
-            InventarioInicial = 135,
             Liquidacion = 136,
             LlenadoDist = 137,
             MODIFICADA = 138,
@@ -165,7 +164,6 @@ namespace InfoCheques
             NCF = 149,
             NOTASDEBITOXCOBROSADICIONALES = 151,
             Nada = 152,
-            Neutro = 153,
             Ninguno = 154,
             Nota = 155,
             NotaAbonoDebito = 156,
@@ -239,7 +237,6 @@ namespace InfoCheques
             ReciboPago = 224,
             Reestructurados = 225,
             Reevaluacion = 226,
-            Registro = 227,
             RegistroOrdenPago = 228,
             Remision = 229,
             RemisionClienteMuestra = 230,
@@ -450,7 +447,6 @@ namespace InfoCheques
             PlasticoVentasElectro = 453,
             PlasticoVentasFE = 454,
             PreFactura = 455,
-            PreVentas = 456,
             Pre_Venta = 457,
             PrefacturaVentaConsignacion = 458,
             Presupuesto = 459,
@@ -489,7 +485,6 @@ namespace InfoCheques
             VentasPOS = 494,
             VentasPlasticoConsumidor = 495,
             VentasSimplificadasVE = 496,
-            VentasTurismo = 497,
             hCXCFacturaComprada = 498,
             ComprasFacturacionElectronica = 499,
             DEVOLUCION_COMPRA = 500,
@@ -550,7 +545,8 @@ namespace InfoCheques
             MaestroCostosVenta = 556,
             NotaCreditoPedidoVenta = 557,
             DevolucionCompra = 298,
-            DevolucionVenta = 301
+            DevolucionVenta = 301,
+            PEDIDO_MAYORISTA = 558
         }
 
         public enum Estados
