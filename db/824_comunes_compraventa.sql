@@ -131,18 +131,33 @@ BEGIN
     SELECT * FROM ComprasVentasImpuestos WHERE IdCompraVenta = pIdCompraVenta AND IdEmpresa = pIdEmpresa ORDER BY Impuesto;
 END //
 
--- Por documento, o (pIdCompraVenta -1) por fechas, proveedor (-1 todos) y número ("" todos).
+-- Impuestos de ventas (frmImpuestosDetalle): por documento, o (pIdCompraVenta -1) por fechas, cliente (-1 todos) y
+-- número ("" todos). Tres tablas: por documento, por cliente y general; al final una columna por tipo de impuesto
+-- (nombrada por su porcentaje) con el impuesto de sus líneas.
 CREATE OR REPLACE PROCEDURE Proc_ComprasVentasImpuestos_Seleccionar(pIdCompraVenta BIGINT, pIdEmpresa INT, pFechaInicio DATETIME,
     pFechaFin DATETIME, pIdProveedor BIGINT, pNumFactura VARCHAR(500))
 BEGIN
-    SELECT i.*, cv.NumeroFactura AS Factura, cv.Fecha, cv.IdProveedor, cv.Gravado, cv.Exento, cv.Impuestos
-    FROM ComprasVentasImpuestos i
-    JOIN ComprasVentas cv ON cv.IdCompraVenta = i.IdCompraVenta AND cv.IdEmpresa = i.IdEmpresa
-    WHERE i.IdEmpresa = pIdEmpresa
-      AND (pIdCompraVenta <> -1 AND i.IdCompraVenta = pIdCompraVenta
-           OR pIdCompraVenta = -1 AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
-              AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor) AND (IFNULL(pNumFactura, '') = '' OR cv.NumeroFactura = pNumFactura))
-    ORDER BY cv.Fecha, i.IdCompraVenta, i.Impuesto;
+    SET @vColumnas = IFNULL((SELECT CONCAT(', ', GROUP_CONCAT(CONCAT('SUM(IF(i.Impuesto = ', Impuesto, ', i.MontoImpuestos, 0)) AS `', Impuesto, '`')
+        ORDER BY Impuesto SEPARATOR ', ')) FROM TiposImpuestos), '');
+    SET @vDesde = ' FROM ComprasVentasImpuestos i JOIN ComprasVentas cv ON cv.IdCompraVenta = i.IdCompraVenta AND cv.IdEmpresa = i.IdEmpresa
+        LEFT JOIN ComprasVentasElectronica e ON e.IdCompraVenta = cv.IdCompraVenta AND e.IdEmpresa = cv.IdEmpresa
+        LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
+        WHERE i.IdEmpresa = ? AND cv.Tipo IN (1, 9) AND cv.Estado <> 1
+          AND (? <> -1 AND i.IdCompraVenta = ? OR ? = -1 AND DATE(cv.Fecha) BETWEEN DATE(?) AND DATE(?)
+               AND (? = -1 OR cv.IdProveedor = ?) AND (IFNULL(?, \'\') = \'\' OR cv.NumeroFactura = ?))';
+    SET @pIdEmpresa = pIdEmpresa, @pIdCompraVenta = pIdCompraVenta, @pFechaInicio = pFechaInicio, @pFechaFin = pFechaFin,
+        @pIdProveedor = pIdProveedor, @pNumFactura = pNumFactura;
+    SET @vSql = CONCAT('SELECT cv.IdCompraVenta, cv.NumeroFactura, IFNULL(MAX(e.NumConsecutivo), \'\') AS Consecutivo, cv.Fecha,
+        MAX(p.NombreProveedor) AS Cliente', @vColumnas, @vDesde, ' GROUP BY cv.IdCompraVenta, cv.NumeroFactura, cv.Fecha ORDER BY cv.Fecha, cv.IdCompraVenta');
+    PREPARE vConsulta FROM @vSql;
+    EXECUTE vConsulta USING @pIdEmpresa, @pIdCompraVenta, @pIdCompraVenta, @pIdCompraVenta, @pFechaInicio, @pFechaFin, @pIdProveedor, @pIdProveedor, @pNumFactura, @pNumFactura;
+    SET @vSql = CONCAT('SELECT IFNULL(MAX(p.NombreProveedor), \'\') AS Cliente', @vColumnas, @vDesde, ' GROUP BY cv.IdProveedor ORDER BY 1');
+    PREPARE vConsulta FROM @vSql;
+    EXECUTE vConsulta USING @pIdEmpresa, @pIdCompraVenta, @pIdCompraVenta, @pIdCompraVenta, @pFechaInicio, @pFechaFin, @pIdProveedor, @pIdProveedor, @pNumFactura, @pNumFactura;
+    SET @vSql = CONCAT('SELECT COUNT(DISTINCT cv.IdCompraVenta) AS Documentos', @vColumnas, @vDesde);
+    PREPARE vConsulta FROM @vSql;
+    EXECUTE vConsulta USING @pIdEmpresa, @pIdCompraVenta, @pIdCompraVenta, @pIdCompraVenta, @pFechaInicio, @pFechaFin, @pIdProveedor, @pIdProveedor, @pNumFactura, @pNumFactura;
+    DEALLOCATE PREPARE vConsulta;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_ComprasVentasElectronica_Seleccionar(pIdEmpresa INT, pIdCompraVenta BIGINT)
