@@ -203,8 +203,6 @@ namespace InfoCheques
             EnRenovacion = 3,
             Activo = 4,
             Completo = 5,
-            Inacatividad = 6,
-            PendienteProgramacion = 8,
             Preparado = 9,
         }
 

@@ -9,7 +9,7 @@ namespace InfoCheques
     public class clsInfoFCTrabajosLote
     {
         public enum Tipos {Programado,  NoProgramado, Normal, Reportado};
-        public enum Estados { Todos = -1, Pendiente, Finalizado, Descartado, PostSiembra, Facturado, Crecimiento, Ejecutado, EnSistema, PostRiego, Preparado, Proceso, Registrado, Renovacion };
+        public enum Estados { Todos = -1, Pendiente, Finalizado, Descartado, PostSiembra, Facturado, Crecimiento, EnSistema = 7, Preparado = 9, Proceso, Renovacion = 12 };
         private Int64 _IdTrabajoLote;
         private Int32 _IdEmpresa;
         private Int32 _IdTipoTrabajo;

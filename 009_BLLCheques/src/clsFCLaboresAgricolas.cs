@@ -52,16 +52,16 @@ namespace BLLCheques
                     // The projected date is the harvest end date plus the work type's TiempoFin
                     // days; for example, a harvest ending on the 10th with TiempoFin 15 projects
                     // the 25th.
-                    mInfoFCTrabajoLote = new clsInfoFCTrabajosLote(pInfoFCLaboresAgricolas.IdEmpresa, pIdTipoTrabajo, clsInfoFCTrabajosLote.Tipos.Programado, pInfoFCLaboresAgricolas.IdInstanciaLote, "", mInfoLoteSeccion.FechaFinCosecha.AddDays(mInfoFCTipoTrabajo.TiempoFin), -1, clsInfoFCTrabajosLote.Estados.Ejecutado, mInfoLoteSeccion.FechaFinCosecha);
+                    mInfoFCTrabajoLote = new clsInfoFCTrabajosLote(pInfoFCLaboresAgricolas.IdEmpresa, pIdTipoTrabajo, clsInfoFCTrabajosLote.Tipos.Programado, pInfoFCLaboresAgricolas.IdInstanciaLote, "", mInfoLoteSeccion.FechaFinCosecha.AddDays(mInfoFCTipoTrabajo.TiempoFin), -1, clsInfoFCTrabajosLote.Estados.Finalizado, mInfoLoteSeccion.FechaFinCosecha);
                     mBLLFCTrabajosLote.InsertarFCTrabajosLote(mInfoFCTrabajoLote);
                     pInfoFCLaboresAgricolas.IdTrabajoLote = mInfoFCTrabajoLote.IdTrabajoLote;
                 }
                 else if (pTipo == clsInfoFCTrabajosLote.Tipos.Reportado)
                 {
                     // For reported work the existing job must already be referenced by
-                    // IdTrabajoLote; it is marked Ejecutado.
+                    // IdTrabajoLote; it is marked Finalizado.
                     mInfoFCTrabajoLote = mBLLFCTrabajosLote.CargarFCTrabajosLote(pInfoFCLaboresAgricolas.IdTrabajoLote, pInfoFCLaboresAgricolas.IdEmpresa);
-                    mInfoFCTrabajoLote.Estado = clsInfoFCTrabajosLote.Estados.Ejecutado;
+                    mInfoFCTrabajoLote.Estado = clsInfoFCTrabajosLote.Estados.Finalizado;
                     mBLLFCTrabajosLote.ModificarFCTrabajosLote(mInfoFCTrabajoLote);
                 }
                 // Analysis clients bill the work only when the client bills work and the work type

@@ -138,7 +138,7 @@ namespace BLLCheques
         }
 
         /// <summary>
-        /// Same as the pending lookup, but for the first job in PostRiego state.
+        /// Same as the pending lookup, but for the first job in PostSiembra state.
         /// </summary>
         public clsInfoFCTrabajosLote CargarFCTrabajosLotePostRiego(long pIdInstanciaLote, int pIdTipoTrabajo, int pIdEmpresa)
         {
@@ -146,7 +146,7 @@ namespace BLLCheques
             DataSet dstTableInfo = objFCTrabajosLote.CargarFCTrabajosLote(-1, pIdEmpresa, pIdTipoTrabajo, pIdInstanciaLote);
             foreach (DataRow dtrInfo in dstTableInfo.Tables[0].Rows)
             {
-                if (int.Parse(dtrInfo["Estado"].ToString()) == (int)clsInfoFCTrabajosLote.Estados.PostRiego)
+                if (int.Parse(dtrInfo["Estado"].ToString()) == (int)clsInfoFCTrabajosLote.Estados.PostSiembra)
                 {
                     long lIdInstanciaLote = -1;
                     if (dtrInfo["IdInstanciaLote"] != System.DBNull.Value)
@@ -170,9 +170,9 @@ namespace BLLCheques
             
             foreach (DataRow dtrLote in dstFCTrabajosLote.Tables[0].Rows)
             {
-                // PostRiego jobs are tagged "PS" and skip the date checks.
-                if (int.Parse(dtrLote["EstadoTrabajo"].ToString()) == (int)clsInfoFCTrabajosLote.Estados.PostRiego)
-                    dtrLote["DEstado"] = "PS"; //PostRiego
+                // PostSiembra jobs are tagged "PS" and skip the date checks.
+                if (int.Parse(dtrLote["EstadoTrabajo"].ToString()) == (int)clsInfoFCTrabajosLote.Estados.PostSiembra)
+                    dtrLote["DEstado"] = "PS"; //PostSiembra
                 else
                 {
                     // Days since the report date are compared with thresholds in ascending order.

@@ -141,11 +141,11 @@ namespace Cheques
             }
             else
             {
-                // A section whose Estado is -1, or which is in Inacatividad, can be closed fully
+                // A section whose Estado is -1, or which is in EnCosecha, can be closed fully
                 // or partly. Only a Completo section can start a new harvest, so the start and
                 // close options never show together for one row.
-                mnuFinalizarCosecha.Visible = (int)Estado == -1 || Estado == clsInfoFCLoteSeccion.Estados.Inacatividad;
-                mnuFinalizarCosechaParcial.Visible = (int)Estado == -1 || Estado == clsInfoFCLoteSeccion.Estados.Inacatividad;
+                mnuFinalizarCosecha.Visible = (int)Estado == -1 || Estado == clsInfoFCLoteSeccion.Estados.EnCosecha;
+                mnuFinalizarCosechaParcial.Visible = (int)Estado == -1 || Estado == clsInfoFCLoteSeccion.Estados.EnCosecha;
                 mnuIniciarCosecha.Visible = Estado == clsInfoFCLoteSeccion.Estados.Completo;
             }
         }
@@ -343,12 +343,12 @@ namespace Cheques
                     {
                         // Every row of the grid with the same IdLote is updated, not just the
                         // clicked one, so starting a harvest moves all sections of that plot to
-                        // Inacatividad with the same start date. The comparison is on cell text,
+                        // EnCosecha with the same start date. The comparison is on cell text,
                         // so it relies on IdLote being formatted identically in every row.
                         if (ugrFila.Cells["IdLote"].Text == ugrFilaActual.Cells["IdLote"].Text)
                         {
                             objInfoFCLoteSeccion = bllFCLoteSeccion.CargarFCLoteSeccion(long.Parse(ugrFilaActual.Cells["IdInstanciaLote"].Text), GIdEmpresa);
-                            objInfoFCLoteSeccion.Estado = clsInfoFCLoteSeccion.Estados.Inacatividad;
+                            objInfoFCLoteSeccion.Estado = clsInfoFCLoteSeccion.Estados.EnCosecha;
                             objInfoFCLoteSeccion.FechaInicioCosecha = frm.Fecha;
                             bllFCLoteSeccion.ModificarFCLoteSeccion(objInfoFCLoteSeccion);
                         }

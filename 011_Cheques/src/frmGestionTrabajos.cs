@@ -223,7 +223,7 @@ namespace Cheques
         }
 
         /// <summary>
-        /// Shows "Registrar" only for jobs whose state is not Registrado. It reads the one row
+        /// Shows "Registrar" only for jobs whose state is not Finalizado. It reads the one row
         /// selected by dgDatos_MouseDown.
         /// </summary>
         private void RevisarAccionesMenu()
@@ -232,7 +232,7 @@ namespace Cheques
             InfoCheques.clsInfoFCTrabajosLote.Estados _Estado = (InfoCheques.clsInfoFCTrabajosLote.Estados)(int.Parse(_Fila.Cells["EstadoTrabajo"].Value.ToString()));
 
             mnuRegistroTrabajo.Visible = true;
-            if (_Estado == InfoCheques.clsInfoFCTrabajosLote.Estados.Registrado)
+            if (_Estado == InfoCheques.clsInfoFCTrabajosLote.Estados.Finalizado)
             {
                 mnuRegistroTrabajo.Visible = false;
             }

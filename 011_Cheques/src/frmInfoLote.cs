@@ -488,7 +488,7 @@ namespace Cheques
 
 
             // Se guarda la sección del periodo.... 
-            InfoCheques.clsInfoFCLoteSeccion.Estados _ClsFcLoteSeccionEstados = InfoCheques.clsInfoFCLoteSeccion.Estados.PendienteProgramacion;
+            InfoCheques.clsInfoFCLoteSeccion.Estados _ClsFcLoteSeccionEstados = InfoCheques.clsInfoFCLoteSeccion.Estados.EnCrecimiento;
             // A plot marked for renovation opens its section in renovation state instead of
             // pending programming.
             if (_InfoLote.Renovacion) _ClsFcLoteSeccionEstados = InfoCheques.clsInfoFCLoteSeccion.Estados.EnRenovacion;
