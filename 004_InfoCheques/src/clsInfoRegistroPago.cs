@@ -168,7 +168,7 @@ namespace InfoCheques
             NotaCredito = 11,
             Adelantos =12,
             Crédito = 13,
-            Puntos = 14,
+            Puntos = 8,
             TarjetaCreditoDolar = 15,
             TarjetaDebitoDolar = 16,
             ValesTicketsCanjes = 17,
