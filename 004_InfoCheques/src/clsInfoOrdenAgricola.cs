@@ -58,7 +58,6 @@ namespace InfoCheques
             OrdenSA = 18,
             OrdenTrabajo = 19,
             POS = 20,
-            Pedido = 21,
             Proveedor = 22,
             Remision = 23,
             SpecialOrder = 24,

@@ -370,7 +370,7 @@ namespace BLLCheques
                     {
                         // NumOrden must be numeric when not empty, or long.Parse throws and the
                         // whole edit rolls back.
-                        clsInfoOrdenAgricola pOrdenEliminar = pOrdenAgricola.CargarInfoOrdenAgricola(pInfoComprasVentas.IdEmpresa, "", clsInfoOrdenAgricola.Tipos.Pedido, long.Parse(pInfoComprasVentasGasto.NumOrden));
+                        clsInfoOrdenAgricola pOrdenEliminar = pOrdenAgricola.CargarInfoOrdenAgricola(pInfoComprasVentas.IdEmpresa, "", clsInfoOrdenAgricola.Tipos.OrdenCompra, long.Parse(pInfoComprasVentasGasto.NumOrden));
                         if (pOrdenEliminar != null)
                         {
                             pOrdenEliminar.Estado = clsInfoOrdenAgricola.Estados.Cerrada;
@@ -381,7 +381,7 @@ namespace BLLCheques
 
                 if (pInfoComprasVentas.NumOrden != string.Empty)
                 {
-                    clsInfoOrdenAgricola pOrden = pOrdenAgricola.CargarInfoOrdenAgricola(pInfoComprasVentas.IdEmpresa, "", clsInfoOrdenAgricola.Tipos.Pedido, long.Parse(pInfoComprasVentas.NumOrden));
+                    clsInfoOrdenAgricola pOrden = pOrdenAgricola.CargarInfoOrdenAgricola(pInfoComprasVentas.IdEmpresa, "", clsInfoOrdenAgricola.Tipos.OrdenCompra, long.Parse(pInfoComprasVentas.NumOrden));
                     if (pOrden != null)
                     {
                         pOrden.Estado = clsInfoOrdenAgricola.Estados.Procesada;

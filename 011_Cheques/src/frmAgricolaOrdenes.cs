@@ -101,10 +101,10 @@ namespace Cheques
         {
             InitializeComponent();
 
-            // Orders of type Pedido share the "Compra" caption with purchase orders; every other
+            // Purchase orders (also those the recipes screen generates) get the "Compra" caption; every other
             // type, including OrdenTrabajo, gets "Inventario" here, and OrdenTrabajo is renamed
             // again in InicializaOrdenPadre.
-            this.Text = "Generación de Ordenes de " + ((pTipo == clsInfoOrdenAgricola.Tipos.OrdenCompra || pTipo == clsInfoOrdenAgricola.Tipos.Pedido) ? "Compra" : "Inventario");
+            this.Text = "Generación de Ordenes de " + (pTipo == clsInfoOrdenAgricola.Tipos.OrdenCompra ? "Compra" : "Inventario");
 
             _Tipo = pTipo;
             // Only OrdenCompra relabels the project combo as a cost center; the bound value is still

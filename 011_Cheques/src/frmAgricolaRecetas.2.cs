@@ -485,7 +485,7 @@ namespace Cheques
         {
             if (e.Cell.Column.Key == "Generar")
             {
-                frmAgricolaOrdenes f = new frmAgricolaOrdenes(clsInfoOrdenAgricola.Tipos.Pedido);
+                frmAgricolaOrdenes f = new frmAgricolaOrdenes(clsInfoOrdenAgricola.Tipos.OrdenCompra);
                 // The supplier id is parsed from the cell text, so a null value throws here.
                 f.IdProveedor = long.Parse(e.Cell.Row.Cells["IdProveedor"].Value.ToString());
                 f.NombreProveedor = e.Cell.Row.Cells["NombreProveedor"].Value.ToString();

@@ -99,7 +99,7 @@ namespace Cheques
             // The supplier filter is read from txtProveedor.Tag, not from its text; a Tag of -1 is
             // what every caller sets when no supplier is chosen. A Tag that does not parse as a
             // long makes this throw.
-            dgDatos.DataSource = OrdenAgricola.CargarOrdenAgricolaListado(GIdEmpresa, InfoCheques.clsInfoOrdenAgricola.Tipos.Pedido,
+            dgDatos.DataSource = OrdenAgricola.CargarOrdenAgricolaListado(GIdEmpresa, InfoCheques.clsInfoOrdenAgricola.Tipos.OrdenCompra,
                                                                 long.Parse(this.txtProveedor.Tag.ToString()), this.dtpFechaInicio.DateTime, this.dtpFechaFin.DateTime).Tables[0];
             dgDatos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
             dgDatos.DisplayLayout.Bands[0].Columns["IdEmpresa"].Hidden = true;
@@ -206,7 +206,7 @@ namespace Cheques
 
             // The last argument picks printing (false) or on-screen preview (true); everything
             // else matches mnuVerEnPantalla_Click.
-            clsUtilidades.ImprimirDocumentoOrdenCompra(long.Parse(row_pagado.Cells["IdOrden"].Value.ToString()), GIdEmpresa,InfoCheques.clsInfoOrdenAgricola.Tipos.Pedido,false);
+            clsUtilidades.ImprimirDocumentoOrdenCompra(long.Parse(row_pagado.Cells["IdOrden"].Value.ToString()), GIdEmpresa,InfoCheques.clsInfoOrdenAgricola.Tipos.OrdenCompra,false);
 
         }
 
@@ -232,7 +232,7 @@ namespace Cheques
         private void mnuVerEnPantalla_Click(object sender, EventArgs e)
         {
             UltraGridRow row_pagado = this.dgDatos.ActiveRow;
-            clsUtilidades.ImprimirDocumentoOrdenCompra(long.Parse(row_pagado.Cells["IdOrden"].Value.ToString()), GIdEmpresa,InfoCheques.clsInfoOrdenAgricola.Tipos.Pedido, true);
+            clsUtilidades.ImprimirDocumentoOrdenCompra(long.Parse(row_pagado.Cells["IdOrden"].Value.ToString()), GIdEmpresa,InfoCheques.clsInfoOrdenAgricola.Tipos.OrdenCompra, true);
         }
 
         private void mnuExportarExcel_Click(object sender, EventArgs e)
