@@ -49,7 +49,6 @@ namespace InfoCheques
             Bodega = 7,
             ConsumoArticulos = 9,
             ConsumosAgricolas = 10,
-            Inventario = 11,
             Larga = 12,
             MateriaPrima = 13,
             MateriasPrimas = 14,

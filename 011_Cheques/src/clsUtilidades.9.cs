@@ -225,7 +225,7 @@ namespace Cheques
 				}
 				FrmReporteVisor.Show();
 			} else {
-				if (pTipo == InfoCheques.clsInfoOrdenAgricola.Tipos.Inventario) {
+				if (pTipo == InfoCheques.clsInfoOrdenAgricola.Tipos.OrdenInventario) {
                     string StrFormatoImpresionInventario = "";
 					// The per-user FormatoImpresion setting takes priority; the company's invoice
 					// format is used only when the user setting is empty.
@@ -386,7 +386,7 @@ namespace Cheques
 			switch (pFormato) {
 				case frmFormatoOrdenCompra.Formatos.PresentacionCantidad:
 				case frmFormatoOrdenCompra.Formatos.Analisis:
-                    Datos = Metodo.ReporteOrdenCompra(pIdEmpresa, pIdOrden, InfoCheques.clsInfoOrdenAgricola.Tipos.Inventario);
+                    Datos = Metodo.ReporteOrdenCompra(pIdEmpresa, pIdOrden, InfoCheques.clsInfoOrdenAgricola.Tipos.OrdenInventario);
 					break;
                 case frmFormatoOrdenCompra.Formatos.Completo:
 				case frmFormatoOrdenCompra.Formatos.CompletoBase:
@@ -402,7 +402,7 @@ namespace Cheques
 			if ((Datos == null)) {
 				// Por defecto
 				if (clsDatosGlobales.GConf.OrdenCompraSimple)
-                    Datos = Metodo.ReporteOrdenCompra(pIdEmpresa, pIdOrden, InfoCheques.clsInfoOrdenAgricola.Tipos.Inventario);
+                    Datos = Metodo.ReporteOrdenCompra(pIdEmpresa, pIdOrden, InfoCheques.clsInfoOrdenAgricola.Tipos.OrdenInventario);
 				else
 					Datos = Metodo.ReporteOrdenCompraDetalle(pIdEmpresa, pIdOrden);
 			}

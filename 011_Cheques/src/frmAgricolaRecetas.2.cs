@@ -499,7 +499,7 @@ namespace Cheques
             BLLCheques.clsOrdenAgricola oReporte = new BLLCheques.clsOrdenAgricola();
             // The same date is passed as both start and end, so only the selected day's active
             // orders are printed.
-            DataSet ds = oReporte.ReporteOrdenCompra(GIdEmpresa, -1, "", dtpFecha.Value, dtpFecha.Value, clsInfoOrdenAgricola.Estados.Activo, clsInfoOrdenAgricola.Tipos.Inventario);
+            DataSet ds = oReporte.ReporteOrdenCompra(GIdEmpresa, -1, "", dtpFecha.Value, dtpFecha.Value, clsInfoOrdenAgricola.Estados.Activo, clsInfoOrdenAgricola.Tipos.OrdenInventario);
 
              Reportes.Agricola.rptOrdenCompraTicketGeneral rpt = new Cheques.Reportes.Agricola.rptOrdenCompraTicketGeneral();
             rpt.SetDataSource(ds.Tables[0]);
