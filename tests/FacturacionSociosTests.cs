@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+using BLLCheques;
+using Cheques;
+using InfoCheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Facturación masiva de socios (frmFacturacionMasiva, db/939_facturacion_socios.sql): la pantalla factura a los
+    /// socios del tipo en el período, y la lista del período los muestra facturados y luego enviados.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class FacturacionSociosTests
+    {
+        private const int IdEmpresa = 9640;
+
+        [Fact]
+        public void FacturasDeLosSociosSeGeneranYListanEnElPeriodo()
+        {
+            Limpiar();
+            clsInfoProveedores vProveedor = new clsInfoProveedores();
+            vProveedor.IdEmpresa = IdEmpresa;
+            vProveedor.NombreProveedor = "Socio Accionista";
+            vProveedor.Tipo = clsInfoProveedores.TipoProveedor.Socio;
+            vProveedor.Codigo = "S-9640";
+            new clsProveedoresSocio().InsertarProveedoresSocio(new clsInfoProveedoresSocio(0, IdEmpresa, new DateTime(1980, 3, 1),
+                clsInfoProveedoresSocio.TiposSocio.SocioAccionista, new DateTime(2026, 1, 31), new DateTime(2024, 1, 1), 1, 5, 1, "CRC", 15000, "", ""),
+                vProveedor, new List<clsInfoProveedoresFamilia>(), new List<clsInfoProveedoresSocioArchivos>());
+            new clsACPeriodos().InsertarACPeriodos(new clsInfoACPeriodos(-1, IdEmpresa, "DICIEMBRE 2026", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), 1));
+            int vIdPeriodo = Convert.ToInt32(new clsACPeriodos().CargarACPeriodos("", -1, IdEmpresa, 1).Tables[0].Rows[0]["IdPeriodo"]);
+            clsComprasVentasSocios vSocios = new clsComprasVentasSocios();
+            DataSet vDatos = vSocios.CargarComprasVentasSocios(IdEmpresa, vIdPeriodo, clsInfoProveedoresSocio.TiposSocio.SocioAccionista, -1);
+            Assert.False((bool)vDatos.Tables[0].Rows[0]["Facturado"]);
+
+            clsDatosGlobales.GIdEmpresa = IdEmpresa;
+            clsDatosGlobales.GInfoEmpresa = new clsInfoEmpresa(IdEmpresa, "SOCIOS DEL VALLE", "2222-9640", "", "San José", null, 2,
+                clsInfoEmpresa.Estados.Activa, "socios@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-964000",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "CRC");
+            new clsEmpresas().EliminarEmpresa(IdEmpresa);
+            new clsEmpresas().InsertarEmpresa(clsDatosGlobales.GInfoEmpresa, "");
+            clsParamsEquipo.CargarParametrosEquipo();
+            clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(IdEmpresa);
+            frmFacturacionMasiva vPantalla = new frmFacturacionMasiva();
+            typeof(frmFacturacionMasiva).GetMethod("InsertarComprasVentasSociosTrans", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(vPantalla, new object[] { vDatos, vIdPeriodo, "DICIEMBRE 2026", "supervisor", "", IdEmpresa, new DateTime(2026, 12, 15), false, 1, 1.0, "supervisor" });
+
+            DataRow vFila = vSocios.CargarComprasVentasSocios(IdEmpresa, vIdPeriodo, clsInfoProveedoresSocio.TiposSocio.SocioAccionista, -1).Tables[0].Rows[0];
+            Assert.True((bool)vFila["Facturado"]);
+            Assert.Equal(15000, Convert.ToDouble(vFila["Monto"]));
+            vSocios.ModificarComprasVentasSocios(new clsInfoComprasVentasSocios(Convert.ToInt64(vFila["IdCompraVenta"]), vIdPeriodo, IdEmpresa, true));
+            Assert.Single(vSocios.CargarComprasVentasSocios(IdEmpresa, vIdPeriodo, clsInfoProveedoresSocio.TiposSocio.SocioAccionista, 1).Tables[0].Rows);
+            Limpiar();
+        }
+
+        private static void Limpiar()
+        {
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                "DELETE FROM ComprasVentasSocios WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM CuentasCobrarPagar WHERE IdEmpresa = " + IdEmpresa
+                + "; DELETE FROM ComprasVentasDetalle WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM ComprasVentas WHERE IdEmpresa = " + IdEmpresa
+                + "; DELETE FROM ProveedoresSocio WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM Proveedores WHERE IdEmpresa = " + IdEmpresa
+                + "; DELETE FROM ACPeriodos WHERE IdEmpresa = " + IdEmpresa);
+        }
+    }
+}
