@@ -1,6 +1,8 @@
 -- Facturación masiva de socios (frmFacturacionMasiva, menú mnuFacturacionMasiva): la factura de cada socio por
 -- período (clsInfoComprasVentasSocios: IdCompraVenta, IdPeriodo de ACPeriodos, IdEmpresa, EnvioCorreo), la lista
--- de socios de un tipo con su factura del período y el marcado de enviado por correo.
+-- de socios de un tipo con su factura del período y el marcado de enviado por correo. También el detalle de corta
+-- por empleado de frmUtilidadesPlanilla ("Vista previa" de caña, clsCania.ReporteComprobantesCorta, por la conexión
+-- principal y con empresa) sobre los comprobantes de caña de db/640.
 USE Cheques;
 
 CREATE TABLE IF NOT EXISTS ComprasVentasSocios (
@@ -98,6 +100,23 @@ BEGIN
     LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN ACPeriodos pe ON pe.IdPeriodo = s.IdPeriodo AND pe.IdEmpresa = s.IdEmpresa
     ORDER BY s.IdEmpresa, s.IdPeriodo, p.NombreProveedor;
+END //
+
+-- Corta de caña por cortador entre las fechas de la planilla (días enteros; pIdEmpleado -1: todos): cada boleta del
+-- cortador con su peso neto, la tarifa por tonelada (MontoCorta) y lo que gana (PesoNeto / 1000 * tarifa, redondeado
+-- como GenerarCortaCania lo pasa a la planilla).
+CREATE OR REPLACE PROCEDURE Proc_ComprobanteCorta_Seleccionar(pFechaInicio DATETIME, pFechaFin DATETIME, pIdEmpleado BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT cc.IdComprobante, c.NumRecibo, c.Fecha, cc.ReciboCortador, cc.IdEmpleado, e.Codigo AS CodigoEmpleado,
+           CASE WHEN cc.EsCosechadora THEN 'Cosechadora' ELSE TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''), ' ', IFNULL(e.Apellido2, ''))) END AS NombreEmpleado,
+           cc.Peso, cc.PesoTara, cc.Peso - cc.PesoTara AS PesoNeto, cc.MontoCorta,
+           ROUND((cc.Peso - cc.PesoTara) / 1000 * cc.MontoCorta, 2) AS Monto
+    FROM ComprobanteCaniaCorta cc
+    JOIN ComprobanteCania c ON c.IdComprobante = cc.IdComprobante AND c.IdEmpresa = cc.IdEmpresa
+    LEFT JOIN Empleados e ON e.IdEmpleado = cc.IdEmpleado AND e.IdEmpresa = cc.IdEmpresa
+    WHERE cc.IdEmpresa = pIdEmpresa AND DATE(c.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+      AND (pIdEmpleado = -1 OR cc.IdEmpleado = pIdEmpleado)
+    ORDER BY NombreEmpleado, c.Fecha, cc.ReciboCortador;
 END //
 
 DELIMITER ;
