@@ -11,7 +11,8 @@ namespace Tests
 {
     /// <summary>
     /// Facturación masiva de socios (frmFacturacionMasiva, db/939_facturacion_socios.sql): la pantalla factura a los
-    /// socios del tipo en el período, y la lista del período los muestra facturados y luego enviados.
+    /// socios del tipo en el período, y la lista del período los muestra facturados y luego enviados; y la corta de caña
+    /// por cortador que frmUtilidadesPlanilla muestra para una planilla.
     /// </summary>
     [Collection("BaseDatos")]
     public class FacturacionSociosTests
@@ -54,6 +55,27 @@ namespace Tests
             vSocios.ModificarComprasVentasSocios(new clsInfoComprasVentasSocios(Convert.ToInt64(vFila["IdCompraVenta"]), vIdPeriodo, IdEmpresa, true));
             Assert.Single(vSocios.CargarComprasVentasSocios(IdEmpresa, vIdPeriodo, clsInfoProveedoresSocio.TiposSocio.SocioAccionista, 1).Tables[0].Rows);
             Limpiar();
+        }
+
+        /// <summary>
+        /// "Vista previa" of the cane cutting in frmUtilidadesPlanilla: a cutter's slip of the payroll's last day (in the
+        /// afternoon) is listed with its net weight and what it earns at the rate per thousand.
+        /// </summary>
+        [Fact]
+        public void CortaDeCaniaDeLaPlanillaSeListaPorCortador()
+        {
+            const int vIdEmpresa = 9641;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                "DELETE FROM ComprobanteCaniaCorta WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM ComprobanteCania WHERE IdEmpresa = " + vIdEmpresa
+                + "; INSERT INTO ComprobanteCania (IdEmpresa, NumRecibo, IdProveedor, Fecha) VALUES (" + vIdEmpresa + ", '77', 1, '2026-12-15 15:00:00')");
+            long vIdComprobante = Convert.ToInt64(Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                "SELECT IdComprobante FROM ComprobanteCania WHERE IdEmpresa = " + vIdEmpresa).Tables[0].Rows[0][0]);
+            new clsComprobanteCaniaCorta().InsertarComprobanteCaniaCorta(new clsInfoComprobanteCaniaCorta(vIdComprobante, 1, vIdEmpresa, 5, -1, 3.2, 3000, 500, false, 1));
+
+            DataTable vCorta = new clsCania().ReporteComprobantesCorta(new DateTime(2026, 12, 1), new DateTime(2026, 12, 15), vIdEmpresa).Tables[0];
+            Assert.Single(vCorta.Rows);
+            Assert.Equal(2500, Convert.ToDouble(vCorta.Rows[0]["PesoNeto"]));
+            Assert.Equal(8.0, Convert.ToDouble(vCorta.Rows[0]["Monto"]));
         }
 
         private static void Limpiar()
