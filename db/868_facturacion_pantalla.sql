@@ -668,7 +668,7 @@ CREATE OR REPLACE PROCEDURE Proc_Busqueda_ProveedoresTablet(pTipo INT, pIdEmpres
 BEGIN
     SELECT p.Codigo, p.NombreProveedor AS Nombre, p.Telefono, p.IdProveedor AS _Codigo, p.IdProveedor
     FROM Proveedores p
-    WHERE p.IdEmpresa = pIdEmpresa AND (pTipo = -1 OR p.TipoProveedor = pTipo)
+    WHERE p.IdEmpresa = pIdEmpresa AND (pTipo = -1 OR p.Tipo = pTipo)
       AND (IFNULL(pCodigo, '') = '' OR p.Codigo LIKE CONCAT('%', pCodigo, '%'))
       AND (IFNULL(pNombre, '') = '' OR p.NombreProveedor LIKE CONCAT('%', pNombre, '%'))
     ORDER BY p.NombreProveedor;
