@@ -73,6 +73,8 @@ namespace Cheques
         #region Eventos
         private void frmSplash_Shown(object sender, EventArgs e)
         {
+            //Al cerrar sesión no queda empresa cargada: la primera pantalla carga (o pide) la del usuario que ingresa
+            if (_EsCerrarSesion) clsDatosGlobales.GIdEmpresa = -1;
             //Muestra el ingreso; si el usuario eligió crear una empresa se muestra esa pantalla y luego el ingreso otra vez
             while (!_Ok)
             {
