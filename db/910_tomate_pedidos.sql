@@ -51,16 +51,26 @@ BEGIN
 END //
 
 -- Los pedidos del día con el nombre del cliente; Seleccionar es la columna del botón que borra la línea y Total la
--- llena la pantalla.
+-- llena la pantalla. La primera fila es la de los totales del día (cliente -1, "TOTAL:"), aun sin pedidos: la pantalla
+-- la lee en la fila 0 y no la edita, como en las otras grillas de la tableta.
 CREATE OR REPLACE PROCEDURE Proc_CosechaPedidos_Seleccionar(pFecha DATETIME, pIdEmpresa INT)
 BEGIN
-    SELECT '' AS Seleccionar, t.IdPedido, t.IdEmpresa, t.Fecha, t.IdCliente, p.NombreProveedor,
-           t.CantPrimera, t.CantSegunda, t.CantTercera, t.CantBolilla,
-           t.CantPrimera + t.CantSegunda + t.CantTercera + t.CantBolilla AS Total
-    FROM CosechaPedidos t
-    LEFT JOIN Proveedores p ON p.IdProveedor = t.IdCliente AND p.IdEmpresa = t.IdEmpresa
-    WHERE t.IdEmpresa = pIdEmpresa AND DATE(t.Fecha) = DATE(pFecha)
-    ORDER BY p.NombreProveedor;
+    SELECT x.* FROM (
+        SELECT '' AS Seleccionar, CAST(-1 AS SIGNED) AS IdPedido, pIdEmpresa AS IdEmpresa, CAST(DATE(pFecha) AS DATETIME) AS Fecha,
+               CAST(-1 AS SIGNED) AS IdCliente, 'TOTAL:' AS NombreProveedor, IFNULL(SUM(t.CantPrimera), 0) AS CantPrimera,
+               IFNULL(SUM(t.CantSegunda), 0) AS CantSegunda, IFNULL(SUM(t.CantTercera), 0) AS CantTercera,
+               IFNULL(SUM(t.CantBolilla), 0) AS CantBolilla,
+               IFNULL(SUM(t.CantPrimera + t.CantSegunda + t.CantTercera + t.CantBolilla), 0) AS Total
+        FROM CosechaPedidos t
+        WHERE t.IdEmpresa = pIdEmpresa AND DATE(t.Fecha) = DATE(pFecha)
+        UNION ALL
+        SELECT '', t.IdPedido, t.IdEmpresa, t.Fecha, t.IdCliente, p.NombreProveedor,
+               t.CantPrimera, t.CantSegunda, t.CantTercera, t.CantBolilla,
+               t.CantPrimera + t.CantSegunda + t.CantTercera + t.CantBolilla
+        FROM CosechaPedidos t
+        LEFT JOIN Proveedores p ON p.IdProveedor = t.IdCliente AND p.IdEmpresa = t.IdEmpresa
+        WHERE t.IdEmpresa = pIdEmpresa AND DATE(t.Fecha) = DATE(pFecha)) x
+    ORDER BY x.IdCliente <> -1, x.NombreProveedor;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_CosechaPedidos(pIdEmpresa INT)

@@ -286,8 +286,8 @@ namespace Cheques
             clsCosechaPedidos clCosechaPedidos = new clsCosechaPedidos();
             // Cosecha del día seleccionado
             DataSet ds = clCosechaPedidos.CargarCosechaPedidos(DateTime.Parse(btnFechaPedido.Text), GIdEmpresa);
-            // The orders grid has no totals row. Every row, including index 0, is a real order
-            // line.
+            // Row 0 is the day's totals row ("TOTAL:") that the data returns first, as the other
+            // grids have theirs; every other row is an order line.
             dgPedidos.DataSource = ds.Tables[0];
 
             #region "Diseño"
