@@ -202,10 +202,11 @@ namespace Tests
             Iniciar("TOMATE", "frmTabletCosecha", f =>
             {
                 Infragistics.Win.UltraWinGrid.UltraGrid vPedidos = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgPedidos");
-                vTotal = Convert.ToDouble(vPedidos.Rows[0].Cells["Total"].Value);
-                vPedidos.Rows[0].Cells["CantBolilla"].Value = 4;
+                // Row 0 is the day's totals row; the customer's order follows it.
+                vTotal = Convert.ToDouble(vPedidos.Rows[1].Cells["Total"].Value);
+                vPedidos.Rows[1].Cells["CantBolilla"].Value = 4;
             });
-            System.Data.DataRow[] vPedido = new clsCosechaPedidos().CargarCosechaPedidos(DateTime.Today, IdEmpresa).Tables[0].Select();
+            System.Data.DataRow[] vPedido = new clsCosechaPedidos().CargarCosechaPedidos(DateTime.Today, IdEmpresa).Tables[0].Select("IdCliente = 77");
             new clsCosechaPedidos().EliminarCosechaPedidos(IdEmpresa, 77, DateTime.Today);
             Assert.Empty(_Mensajes);
             Assert.Equal(6, vTotal, 2);

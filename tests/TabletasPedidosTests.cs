@@ -256,6 +256,42 @@ namespace Tests
             Assert.Equal(new[] { IdEmpresa, -1, vOtraEmpresa }, vEmpresas);
         }
 
+        /// <summary>
+        /// TOMATE's orders tab on a day with no orders yet: the customer added from the search gets its quantity from the
+        /// keypad a touch on its cell opens, the line is saved, and the grid loaded again shows the day's total first.
+        /// </summary>
+        [Fact]
+        public void ElPrimerClienteDelDiaEnLaTabletaDeCosechaRecibeSusCantidades()
+        {
+            clsInfoProveedores vCliente = Cliente("T9712", "Verdulería La Cosecha");
+            new clsCosechaPedidos().EliminarCosechaPedidos(IdEmpresa, vCliente.IdProveedor, DateTime.Today);
+            object[] vFilas = null;
+            _Dialogos["frmBusquedaTablet"] = Escoger("Verdulería La Cosecha");
+            _Dialogos["frmTecladoNumerico"] = t => { Campo<TextBox>(t, "txtNumero").Text = "5"; Clic(t, "btnAceptar"); };
+            try
+            {
+                Iniciar("TOMATE", "frmTabletCosecha", f =>
+                {
+                    Infragistics.Win.UltraWinGrid.UltraGrid vPedidos = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgPedidos");
+                    Clic(f, "btAgregarClientePedido");
+                    Infragistics.Win.UltraWinGrid.UltraGridRow vFila = vPedidos.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>()
+                        .First(r => r.Cells["NombreProveedor"].Value.ToString() == "Verdulería La Cosecha");
+                    Llamar(f, "dg_ClickCell", vPedidos, new Infragistics.Win.UltraWinGrid.ClickCellEventArgs(vFila.Cells["CantPrimera"]));
+                    Llamar(f, "CargarGridPedidos");
+                    vFilas = new object[] { vPedidos.Rows[0].Cells["NombreProveedor"].Value, Convert.ToDouble(vPedidos.Rows[0].Cells["Total"].Value), vPedidos.Rows.Count };
+                });
+                DataRow vPedido = new clsCosechaPedidos().CargarCosechaPedidos(DateTime.Today, IdEmpresa).Tables[0].Select("IdCliente = " + vCliente.IdProveedor).SingleOrDefault();
+                Assert.True(_Mensajes.Count == 0, string.Join(" | ", _Mensajes));
+                Assert.Equal(5, Convert.ToDouble(vPedido?["CantPrimera"]), 2);
+                Assert.Equal(new object[] { "TOTAL:", 5.0, 2 }, vFilas);
+            }
+            finally
+            {
+                new clsCosechaPedidos().EliminarCosechaPedidos(IdEmpresa, vCliente.IdProveedor, DateTime.Today);
+                new clsProveedores().EliminarProveedor(vCliente.IdProveedor, IdEmpresa);
+            }
+        }
+
         /// <summary>A tablet search: the user touches the row whose text is given and Aceptar.</summary>
         private static Action<Form> Escoger(string pTexto)
         {
