@@ -16,10 +16,11 @@ namespace Tests
     /// <summary>
     /// The tablets' orders walked from their start windows through Program.Main, as InicioMaquinasTests starts them: the
     /// direct tablet's pre-order (TABLETDIRECT); the dialogs a job opens get what a user types or picks there, a question
-    /// is answered Sí, and any other window is recorded and closed.
+    /// is answered Sí, and any other window is recorded and closed. Also the logout of the main window and the Hacienda lookup
+    /// of the customer screen against the web-services stand-in (ServiciosWebFixture).
     /// </summary>
     [Collection("BaseDatos")]
-    public class TabletasPedidosTests : IDisposable
+    public class TabletasPedidosTests : IDisposable, IClassFixture<ServiciosWebFixture>
     {
         private const int IdEmpresa = 9710;
         private const string Usuario = "tabletas9710";
@@ -290,6 +291,31 @@ namespace Tests
                 new clsCosechaPedidos().EliminarCosechaPedidos(IdEmpresa, vCliente.IdProveedor, DateTime.Today);
                 new clsProveedores().EliminarProveedor(vCliente.IdProveedor, IdEmpresa);
             }
+        }
+
+        /// <summary>
+        /// The customer screen (mnuClientesVenta): the Hacienda lookup beside a physical cédula held in the people registry
+        /// fills the name; one not held there is told as not found.
+        /// </summary>
+        [Fact]
+        public void LaConsultaAHaciendaDelClienteTraeElNombreDelRegistro()
+        {
+            List<string> vNombres = new List<string>();
+            Iniciar("", "frmPrincipalNew", f =>
+            {
+                Llamar(f, "RevisaItemPresionado", "mnuClientesVenta");
+                Form vClientes = ((Form)f).MdiChildren.Single(p => p is frmProveedores);
+                Campo<Infragistics.Win.UltraWinGrid.UltraCombo>(vClientes, "cboTipoIdentificacion").Value = (int)clsInfoProveedores.TiposIdentificacion.CedulaFisica;
+                foreach (string vCedula in new[] { "01-0111-0111", "01-0999-0999" })
+                {
+                    Campo<Control>(vClientes, "txtCedula").Text = vCedula;
+                    Clic(vClientes, "btnConsultaHacienda");
+                    vNombres.Add(Campo<Control>(vClientes, "txtNombreProveedor").Text);
+                }
+                vClientes.Close();
+            });
+            Assert.Equal(new[] { "MORA SOTO ANA LUCIA", "" }, vNombres);
+            Assert.Equal(new[] { "frmMensajes: No se encontraron datos para la cédula digitada." }, _Mensajes);
         }
 
         /// <summary>A tablet search: the user touches the row whose text is given and Aceptar.</summary>

@@ -18,6 +18,8 @@ using Newtonsoft.Json;
 
 namespace ServiciosWeb
 {
+    // A lookup's failure reaches the client with its own text, as Hacienda's (404) does through the real server.
+    [ServiceBehavior(IncludeExceptionDetailInFaults = true)]
     public class ServicioEmpresasFE : IFE_VALNEVIO
     {
         #region Empresas, sucursales y credenciales
@@ -220,7 +222,25 @@ namespace ServiciosWeb
         #endregion
 
         #region Consultas de Hacienda y catálogos
-        public string ObtenerPersona(string pCedula) { return Consulta("ObtenerPersona", pCedula); }
+        /// <summary>
+        /// The taxpayer of the cédula (digits, as Hacienda takes it) from the people registry (RegistroPersonas, whose
+        /// CEDULA is in the registry's format): its name as the registry builds it, its ID type by origin, inscribed in
+        /// the general regime. One not held there is answered as Hacienda does, 404 Not Found.
+        /// </summary>
+        public string ObtenerPersona(string pCedula)
+        {
+            lock (Almacen.Bloqueo)
+            {
+                DataRow f = Almacen.T("RegistroPersonas").Rows.Cast<DataRow>().FirstOrDefault(r => r["CEDULA"].ToString() == pCedula
+                    || r["CEDULA"].ToString() == clsInfoPersonaSIC.FormatoCedulaSIC(pCedula));
+                if (f == null)
+                    throw new FaultException("The remote server returned an error: (404) Not Found.");
+                clsInfoPersonaSIC vPersona = new clsInfoPersonaSIC((clsInfoPersonaSIC.TiposIdentificacion)Entero(f["Origen"]), f["CEDULA"].ToString(),
+                    f["NOMBRE1"].ToString(), f["NOMBRE2"].ToString(), f["APELLIDO1"].ToString(), f["APELLIDO2"].ToString(), f["NOMBRE"].ToString());
+                return JsonConvert.SerializeObject(new clsInfoPersonasHacienda { Nombre = vPersona.NombreCompleto, TipoIdentificacion = "0" + (Entero(f["Origen"]) + 1),
+                    regimen = new regimen { Codigo = "1", Descripcion = "Régimen General" }, situacion = new situacion { moroso = "NO", omiso = "NO", estado = "Inscrito" } });
+            }
+        }
 
         public string ObtenerExoneracion(string pAutorizacion) { return Consulta("ObtenerExoneracion", pAutorizacion); }
 
