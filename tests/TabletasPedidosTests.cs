@@ -31,6 +31,9 @@ namespace Tests
 
         public TabletasPedidosTests()
         {
+            // The documents an earlier run left (a company's documents outlive it).
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                "DELETE FROM ComprasVentasDetalle WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM ComprasVentas WHERE IdEmpresa = " + IdEmpresa);
             new clsUsuarios().EliminarUsuario(Usuario);
             new clsEmpresas().EliminarEmpresa(IdEmpresa);
             new clsEmpresas().CrearEmpresaSECE(new clsInfoEmpresa(IdEmpresa, "EMPRESA DE LOS PEDIDOS", "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
@@ -344,9 +347,15 @@ namespace Tests
             Queue<double> vCantidades = new Queue<double>(new[] { 3.0, 2.0 });
             List<string> vEnCarro = new List<string>();
             DataTable vLista = null;
+            bool vListaALaVista = false;
             _Dialogos["frmListaClientes"] = c =>
             {
                 Infragistics.Win.UltraWinGrid.UltraGrid vGrid = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(c, "dgDatos");
+                // The list a touch reaches: the control under the grid's point is the grid.
+                Control vEnPunto = c;
+                for (Control vHijo = c; vHijo != null; vHijo = vEnPunto.GetChildAtPoint(vEnPunto.PointToClient(vGrid.PointToScreen(new System.Drawing.Point(5, 5)))))
+                    vEnPunto = vHijo;
+                vListaALaVista = vEnPunto == vGrid || vGrid.Contains(vEnPunto);
                 vGrid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().First(r => Convert.ToInt64(r.Cells["IdProveedor"].Value) == vCliente.IdProveedor).Selected = true;
                 Clic(c, "btnSeleccionar");
             };
@@ -372,6 +381,7 @@ namespace Tests
             {
                 Iniciar("CATALOGO", "frmProformasTablet", f => { Clic(f, "btnNuevaProforma"); Clic(f, "btnListaProformas"); });
                 Assert.True(_Mensajes.Count == 0, string.Join(" | ", _Mensajes));
+                Assert.True(vListaALaVista);
                 // 3 x 1000 + 2 x 1500 with 13 % tax.
                 Assert.Equal(new[] { "Pulpería El Catálogo 2 6,780.00", "Pulpería El Catálogo 2 6,780.00" }, vEnCarro);
                 DataRow vProforma = Assert.Single(vLista.Select("IdProveedor = " + vCliente.IdProveedor));

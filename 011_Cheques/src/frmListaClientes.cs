@@ -82,10 +82,10 @@ namespace Cheques
             this.btnSeleccionar.Size = new Size(160, 40);
             this.btnSeleccionar.Text = "Seleccionar";
             this.btnSeleccionar.Click += new EventHandler(this.btnSeleccionar_Click);
-            this.Controls.Add(this.txtBuscar);
-            this.Controls.Add(this.btnBuscar);
-            this.Controls.Add(this.dgDatos);
-            this.Controls.Add(this.btnSeleccionar);
+            this.pnlFondo.Controls.Add(this.txtBuscar);
+            this.pnlFondo.Controls.Add(this.btnBuscar);
+            this.pnlFondo.Controls.Add(this.dgDatos);
+            this.pnlFondo.Controls.Add(this.btnSeleccionar);
             this.ClientSize = new Size(574, 442);
             this.Name = "frmListaClientes";
             this.Text = "Clientes";
