@@ -736,7 +736,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
     public class RowCellClickEventArgs : MouseEventArgs
     {
-        public RowCellClickEventArgs(int rowHandle, GridColumn column) : base(MouseButtons.Left, 1, 0, 0, 0) { RowHandle = rowHandle; Column = column; }
+        public RowCellClickEventArgs(int rowHandle, GridColumn column, Point p = default(Point)) : base(MouseButtons.Left, 1, p.X, p.Y, 0) { RowHandle = rowHandle; Column = column; }
         public int RowHandle { get; }
         public GridColumn Column { get; }
         public object CellValue { get; internal set; }
@@ -745,7 +745,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
     public class RowClickEventArgs : MouseEventArgs
     {
-        public RowClickEventArgs(int rowHandle) : base(MouseButtons.Left, 1, 0, 0, 0) { RowHandle = rowHandle; }
+        public RowClickEventArgs(int rowHandle, Point p = default(Point)) : base(MouseButtons.Left, 1, p.X, p.Y, 0) { RowHandle = rowHandle; }
         public int RowHandle { get; }
         public bool Handled { get; set; }
     }
@@ -825,8 +825,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal override bool ColumnAutoWidth => OptionsView.ColumnAutoWidth;
         internal override void OnCellClick(int row, GridColumn col)
         {
-            RowClick?.Invoke(this, new RowClickEventArgs(row));
-            RowCellClick?.Invoke(this, new RowCellClickEventArgs(row, col) { CellValue = GetRowCellValue(row, col) });
+            // The point of the touch in the grid, where the callers open their menus.
+            Point p = Dgv?.PointToClient(Control.MousePosition) ?? Point.Empty;
+            RowClick?.Invoke(this, new RowClickEventArgs(row, p));
+            RowCellClick?.Invoke(this, new RowCellClickEventArgs(row, col, p) { CellValue = GetRowCellValue(row, col) });
         }
         internal override void OnRowCellStyle(DataGridViewCellFormattingEventArgs e)
         {
