@@ -163,10 +163,13 @@ BEGIN
     ORDER BY Nombre;
 END //
 
--- Los valores de la plantilla con el tipo de dato de su parámetro (0 si no es uno de ConfiguracionesParametros).
+-- Los valores de la plantilla con su parámetro (tipo de dato 0 si no es uno de ConfiguracionesParametros), en el orden de
+-- columnas de Proc_ConfiguracionesParametros_Seleccionar con IdPlantilla delante: frmConfiguraciones y FrmEmpresas las
+-- copian por posición.
 CREATE OR REPLACE PROCEDURE Proc_ConfiguracionesPlantillasDetalle_Seleccionar(pIdPlantilla BIGINT)
 BEGIN
-    SELECT d.IdPlantilla, d.Descripcion, d.Valor, IFNULL(p.TipoDato, 0) AS TipoDato
+    SELECT d.IdPlantilla, d.Descripcion, IFNULL(p.Modulo, 0) AS Modulo, IFNULL(p.TipoDato, 0) AS TipoDato,
+           IFNULL(p.Detalle, d.Descripcion) AS Detalle, p.ValorDefault, d.Valor, d.Valor AS ValorOriginal
     FROM ConfiguracionesPlantillasDetalle d
     LEFT JOIN ConfiguracionesParametros p ON p.Descripcion = d.Descripcion
     WHERE d.IdPlantilla = pIdPlantilla

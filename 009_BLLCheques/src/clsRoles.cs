@@ -41,6 +41,12 @@ namespace BLLCheques
             objDALRoles.EliminarPermisos("",pIdRol);
         }
 
+        public void EliminarPermisos(string pKeyControl, int pIdRol)
+        {
+            DALCheques.clsRoles objDALRoles = new DALCheques.clsRoles();
+            objDALRoles.EliminarPermisos(pKeyControl, pIdRol);
+        }
+
 
         public void ModificarRoles(clsInfoRoles pInfoRoles)
         {

@@ -464,7 +464,7 @@ namespace Cheques
                         busqueda.ShowDialog();
                         if (busqueda.FilaSeleccionada != null)
                         {
-                            e.Cell.Row.Cells["Valor"].Value = busqueda.FilaSeleccionada["Banco"].ToString();
+                            e.Cell.Row.Cells["Valor"].Value = busqueda.FilaSeleccionada["_IdBancoPlanilla"].ToString();
                             // Choosing a bank applies that bank's account mask to the
                             // "NumCuentaNetBanker" row, so the account number is typed in that
                             // bank's format.

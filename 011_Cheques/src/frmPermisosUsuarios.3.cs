@@ -340,9 +340,10 @@ namespace Cheques {
             pnlProgreso.Refresh();
 
             clsRoles objRoles = new clsRoles();
-            // The role id is kept as text in the Tag, and int.Parse throws unless it is a whole
-            // number.
-            objRoles.EliminarPermisos(int.Parse(txtUsuario.Tag.ToString()));
+            // Only the keys the trees show are taken from the role; its other grants stay. The
+            // role id is kept as text in the Tag, and int.Parse throws unless it is a whole number.
+            foreach (Infragistics.Win.UltraWinTree.UltraTree tv in new[] { tvFunciones, tvReportes, tvGraficos, tvReportesDinamicos, tvDashBoard, tvFuncionesWEB, tvGraficosEmpresas })
+                EliminarPermisosRolMostrados(tv.Nodes, objRoles);
 
             XmlDocument objDoc = CrearDocumentoXML();
 
@@ -366,6 +367,15 @@ namespace Cheques {
 
             frmMensajes m = new frmMensajes("Los permisos fueron asignados con éxito.", "Permisos", frmMensajes.eMensajesTipo.Informacion);
             pnlProgreso.Visible = false;
+        }
+
+        void EliminarPermisosRolMostrados(Infragistics.Win.UltraWinTree.TreeNodesCollection pNodos, clsRoles pRoles) {
+            foreach (Infragistics.Win.UltraWinTree.UltraTreeNode objNode in pNodos) {
+                if (objNode.Visible) {
+                    pRoles.EliminarPermisos(objNode.Key, int.Parse(txtUsuario.Tag.ToString()));
+                    EliminarPermisosRolMostrados(objNode.Nodes, pRoles);
+                }
+            }
         }
 
         void GuardaArbolRol(Infragistics.Win.UltraWinTree.UltraTree ptv) {

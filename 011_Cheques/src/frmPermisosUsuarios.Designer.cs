@@ -231,6 +231,11 @@ namespace Cheques
             u_NodoevaludaRoles.Nodes.Add("fncAnularVentas", "Anulación de Factura");
             u_NodoevaludaRoles.Nodes.Add("fncExportarExcelVentas", "Exportar a Excel");
             u_NodoevaludaRoles.Nodes.Add("fncReimprimirDocumentosNulos", "Reimprimir Documentos Nulos");
+            u_NodoevaludaRoles.Nodes.Add("fncReactivarVentas", "Reactivar Factura");
+            u_NodoevaludaRoles.Nodes.Add("fncEliminarVentas", "Eliminar Venta");
+            u_NodoevaludaRoles.Nodes.Add("fncCambiarFechaCV", "Cambiar Fecha");
+            u_NodoevaludaRoles.Nodes.Add("fncCambiarMonedaCV", "Cambiar Moneda");
+            u_NodoevaludaRoles.Nodes.Add("fncRevisionAcumulaPuntos", "Revisión Acumula Puntos");
             u_NodoevaludaRoles = u_Nodo.Nodes.Add("mnuDevolucionVentas", "Devolución Ventas");
             u_NodoevaludaRoles.Nodes.Add("fncEmitirDevolucion", "Emitir Devolución");
             u_NodoevaludaRoles = u_Nodo.Nodes.Add("mnuListaDevolucionVentas", "Lista Devolución Ventas");
@@ -375,6 +380,7 @@ namespace Cheques
             u_Nodo.Nodes.Add("mnuFacturacionPedidosS", "Proformas");
             u_NodoevaludaRoles = u_Nodo.Nodes.Add("mnuListaPedidosS", "Lista Proformas");
             u_NodoevaludaRoles.Nodes.Add("fncAnularProformaS", "Anular Proforma");
+            u_NodoevaludaRoles.Nodes.Add("fncDescartarPedidoS", "Descartar Pedido");
             u_NodoevaludaRoles = u_Nodo.Nodes.Add("mnuFacturacionVentasS", "Ventas");
             u_NodoevaludaRoles.Nodes.Add("fncDescuentosVentasS", "Descuentos Especiales");
             u_NodoevaludaRoles.Nodes.Add("fncVentasSoloImprimirS", "Guardar Sin Imprimir");
@@ -394,10 +400,14 @@ namespace Cheques
             u_NodoevaludaRoles.Nodes.Add("fncCambiarClienteVentasS", "Cambiar Nombre");
             u_NodoevaludaRoles.Nodes.Add("fncEliminarVentasS", "Eliminar Venta");
             u_NodoevaludaRoles.Nodes.Add("fncReimprimirDocumentosNulosS", "Reimprimir Documentos Nulos");
+            u_NodoevaludaRoles.Nodes.Add("fncCambiarFechaCVS", "Cambiar Fecha");
+            u_NodoevaludaRoles.Nodes.Add("fncCambiarMonedaCVS", "Cambiar Moneda");
             u_Nodo.Nodes.Add("mnuFacturacionMayoristaS", "Ventas Mayoristas");
 
             u_NodoevaludaRoles = u_Nodo.Nodes.Add("mnuListaVentasMayoristasS", "Lista Ventas Mayoristas");
             u_NodoevaludaRoles.Nodes.Add("fncAnularVentasMayoristasS", "Anulación Ventas Mayoristas");
+            u_NodoevaludaRoles.Nodes.Add("fncReImpresionMayoristaS", "Re Imprimir Venta Mayorista");
+            u_NodoevaludaRoles.Nodes.Add("fncPasarAVentasS", "Pasar a Ventas");
   
 
             u_Nodo.Nodes.Add("mnuCierreCajaS", "Cierre Caja");
@@ -965,7 +975,8 @@ namespace Cheques
             u_Nodo.Nodes.Add("mnuTLL_KiloWatts", "Registro Kilowatts");
             u_Nodo.Nodes.Add("mnuTLL_Maquinaria", "Máquinas");
             u_Nodo.Nodes.Add("mnuTLL_Solicitud", "Solicitudes");
-            u_Nodo.Nodes.Add("mnuTLL_BoletaEntrega", "Boletas de Entrega");
+            u_NodoevaludaRoles = u_Nodo.Nodes.Add("mnuTLL_BoletaEntrega", "Boletas de Entrega");
+            u_NodoevaludaRoles.Nodes.Add("fncTLL_EliminarBoleta", "Eliminar Boleta");
             u_Nodo.Nodes.Add("mnuTLL_EquiposClientes", "Equipos Clientes");
             u_Nodo.Nodes.Add("mnuTLL_CotizacionesLista", "Listado de Cotizaciones");
             u_Nodo.Nodes.Add("mnuTLL_RegistroLabores", "Registro Labores");
