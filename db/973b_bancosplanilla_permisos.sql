@@ -192,3 +192,7 @@ INSERT IGNORE INTO Permisos (KeyControl, Tipo, Descripcion, Acceso) VALUES
 ('fncBIORechazarSolicitud', 0, 'Rechazar', 1),
 ('mnuTLL_BoletaEntrega', 0, 'Boletas de Entrega', 1),
 ('fncTLL_EliminarBoleta', 0, 'Eliminar Boleta', 1);
+-- Las llaves de menú de ese árbol (la pestaña de configuración de Empresas, el activo fijo inicial...) las tiene el rol 1,
+-- como las del menú en db/010.
+INSERT IGNORE INTO PermisosRol (KeyControl, IdRol)
+SELECT KeyControl, 1 FROM Permisos WHERE KeyControl IN ('mnuConfiguracionesEmpresa', 'mnuActivoFijoInicial', 'mnuListaPedidosDevolucion', 'mnuTLL_BoletaEntrega');
