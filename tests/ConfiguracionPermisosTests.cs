@@ -43,6 +43,9 @@ namespace Tests
                 "3-101-973000", null, -1), new List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas(Usuario, IdEmpresa) }, 1, IdEmpresa);
             foreach (string imagen in Imagenes)
                 System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, imagen), System.IO.Path.Combine(Application.StartupPath, imagen), true);
+            // The mutex of a program an earlier test started in this process is let go, as when that program ended.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             clsDatosGlobales.GIdEmpresa = -1;
             clsDatosGlobales.GEmpresaValidada = false;
             _Hilo = new Thread(() =>
