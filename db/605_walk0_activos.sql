@@ -138,11 +138,14 @@ BEGIN
 END //
 
 -- Activos que se deprecian al mes de pFecha: de tipo depreciable, adquiridos a esa fecha, con vida útil pendiente
--- y sin depreciación registrada en ese mes. Monto es la depreciación mensual (lo que falte en el último mes).
+-- y sin depreciación registrada en ese mes. Monto es la depreciación mensual (lo que falte en el último mes). Las
+-- cuentas son las del activo o, sin ellas (frmActivosFijos las guarda vacías), las de su tipo (TiposActivo).
 CREATE OR REPLACE PROCEDURE Proc_ActivosFijos_Depreciacion(pIdEmpresa INT, pFecha DATETIME)
 BEGIN
     SELECT CAST(-1 AS SIGNED) AS IdDetalle, CAST(-1 AS SIGNED) AS IdDepreciacion, A.IdEmpresa, A.IdActivo, A.Codigo, A.NombreActivo,
-           LEAST(A.DepreciacionMensual, A.Costo - A.DepreciacionAcum) AS Monto, A.CodigoCuentaGastos, A.CodigoCuentaDepreciacion, A.Estado,
+           LEAST(A.DepreciacionMensual, A.Costo - A.DepreciacionAcum) AS Monto,
+           IFNULL(NULLIF(A.CodigoCuentaGastos, ''), T.CodigoCuentaGastos) AS CodigoCuentaGastos,
+           IFNULL(NULLIF(A.CodigoCuentaDepreciacion, ''), T.CodigoCuentaDepreciacion) AS CodigoCuentaDepreciacion, A.Estado,
            ELT(A.Estado + 1, 'Activo', 'De Baja', 'Depreciado', 'Vendido', 'Excluido', 'Adquirido', 'Aprobado', 'Depreciando',
                'Mantenimiento Preventivo') AS DEstado
     FROM ActivosFijos A
@@ -231,10 +234,13 @@ BEGIN
     WHERE IdEmpresa = pIdEmpresa ORDER BY Fecha DESC;
 END //
 
+-- Cada línea suma su monto a la depreciación acumulada del activo y un mes a sus meses depreciados; borrarla los resta.
 CREATE OR REPLACE PROCEDURE Proc_DepreciacionDetalle_Insertar(pIdDepreciacion BIGINT, pIdEmpresa INT, pIdActivo BIGINT, pMonto DOUBLE)
 BEGIN
     INSERT INTO DepreciacionDetalle (IdDepreciacion, IdEmpresa, IdActivo, Monto) VALUES (pIdDepreciacion, pIdEmpresa, pIdActivo, pMonto);
     SELECT LAST_INSERT_ID() AS IdDetalle;
+    UPDATE ActivosFijos SET DepreciacionAcum = DepreciacionAcum + pMonto, MesesDepreciados = MesesDepreciados + 1
+    WHERE IdActivo = pIdActivo AND IdEmpresa = pIdEmpresa;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_DepreciacionDetalle_Actualizar(pIdDetalle BIGINT, pIdDepreciacion BIGINT, pIdEmpresa INT, pIdActivo BIGINT, pMonto DOUBLE)
@@ -245,17 +251,22 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_DepreciacionDetalle_Eliminar(pIdDetalle BIGINT, pIdDepreciacion BIGINT, pIdEmpresa INT)
 BEGIN
+    UPDATE ActivosFijos A JOIN DepreciacionDetalle DD ON DD.IdActivo = A.IdActivo AND DD.IdEmpresa = A.IdEmpresa
+    SET A.DepreciacionAcum = A.DepreciacionAcum - DD.Monto, A.MesesDepreciados = A.MesesDepreciados - 1
+    WHERE DD.IdDetalle = pIdDetalle AND DD.IdDepreciacion = pIdDepreciacion AND DD.IdEmpresa = pIdEmpresa;
     DELETE FROM DepreciacionDetalle WHERE IdDetalle = pIdDetalle AND IdDepreciacion = pIdDepreciacion AND IdEmpresa = pIdEmpresa;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_DepreciacionDetalle_Seleccionar(pIdEmpresa INT, pIdDepreciacion BIGINT)
 BEGIN
-    SELECT DD.IdDetalle, DD.IdDepreciacion, DD.IdEmpresa, DD.IdActivo, A.Codigo, A.NombreActivo, DD.Monto, A.CodigoCuentaGastos,
-           A.CodigoCuentaDepreciacion, A.Estado,
+    SELECT DD.IdDetalle, DD.IdDepreciacion, DD.IdEmpresa, DD.IdActivo, A.Codigo, A.NombreActivo, DD.Monto,
+           IFNULL(NULLIF(A.CodigoCuentaGastos, ''), T.CodigoCuentaGastos) AS CodigoCuentaGastos,
+           IFNULL(NULLIF(A.CodigoCuentaDepreciacion, ''), T.CodigoCuentaDepreciacion) AS CodigoCuentaDepreciacion, A.Estado,
            ELT(A.Estado + 1, 'Activo', 'De Baja', 'Depreciado', 'Vendido', 'Excluido', 'Adquirido', 'Aprobado', 'Depreciando',
                'Mantenimiento Preventivo') AS DEstado
     FROM DepreciacionDetalle DD
     LEFT JOIN ActivosFijos A ON A.IdActivo = DD.IdActivo AND A.IdEmpresa = DD.IdEmpresa
+    LEFT JOIN TiposActivo T ON T.IdTipoActivo = A.IdTipoActivo AND T.IdEmpresa = A.IdEmpresa
     WHERE DD.IdEmpresa = pIdEmpresa AND DD.IdDepreciacion = pIdDepreciacion
     ORDER BY A.Codigo;
 END //

@@ -74,12 +74,12 @@ BEGIN
     SELECT IdRubro, NombreRubro, Tipo, Metrica FROM RubrosPresupuesto ORDER BY IdRubro;
 END //
 
--- Cuentas contables del tipo pedido que el presupuesto reparte (Egreso: gastos y compras); Seleccionable
--- marca las cuentas de movimiento (sin cuentas hijas).
+-- Cuentas contables del tipo pedido que el presupuesto reparte (Egreso: gastos y compras); Seleccionable 0
+-- marca las cuentas de movimiento (sin cuentas hijas), que la pantalla deja editar y guarda.
 CREATE OR REPLACE PROCEDURE Proc_PresuCargarCuentasContable(pIdEmpresa INT, pTipoCuenta TINYINT UNSIGNED, pEstado INT)
 BEGIN
     SELECT c.CodigoCuenta, c.NombreCuenta, c.TipoCuenta, fn_DescTipoCuenta(c.TipoCuenta) AS TipoCuenta2,
-        NOT EXISTS (SELECT 1 FROM Cuentas h WHERE h.IdEmpresa = c.IdEmpresa AND h.CodigoPadre = c.CodigoCuenta) AS Seleccionable,
+        EXISTS (SELECT 1 FROM Cuentas h WHERE h.IdEmpresa = c.IdEmpresa AND h.CodigoPadre = c.CodigoCuenta) AS Seleccionable,
         c.NoDeducible, c.NombreCuenta AS Descripcion
     FROM Cuentas c
     WHERE c.IdEmpresa = pIdEmpresa

@@ -82,23 +82,24 @@ END //
 
 -- Saldos por cuenta para los estados financieros (BLLCheques.clsAsientos: balance general, balance de comprobación,
 -- estado de resultados y el mensual), que el BLL suma hacia las cuentas padre (CodigoPadre NULL en las raíces) y
--- corta por nivel: SumaDebe/SumaHaber del período y SumaDebeAnterior/SumaHaberAnterior de antes de su inicio.
+-- corta por nivel (Nivel cuenta desde 0 en las raíces: el nivel N del reporte muestra N niveles): SumaDebe/SumaHaber
+-- del período y SumaDebeAnterior/SumaHaberAnterior de antes de su inicio.
 -- pEstadoFinanciero: 0 resultados (ingresos, gastos, compras), 1 balance general (activo, pasivo, patrimonio),
--- 2 comprobación (todas), 3 resultados mensual. pEstado -1: todos los asientos menos los anulados. Centros de costo
+-- 2 comprobación (todas), 3 resultados mensual. pEstado -1: todos los asientos menos los erróneos y los anulados. Centros de costo
 -- "" = todos; pNoDeducible 1 solo las cuentas no deducibles; sin pIncluirAsientosCierre se dejan fuera los asientos
 -- del cierre contable (módulo 18).
 CREATE OR REPLACE PROCEDURE Proc_Reporte_EstadosFinancieros(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pEstado INT,
     pIdCentroCosto VARCHAR(50), pEstadoFinanciero INT, pIdCentroCostoDetalle VARCHAR(50), pNoDeducible INT, pIncluirAsientosCierre BOOLEAN)
 BEGIN
     SELECT c.IdEmpresa, c.CodigoCuenta, c.NombreCuenta, NULLIF(c.CodigoPadre, '') AS CodigoPadre, c.TipoCuenta,
-           CAST(IFNULL(c.NivelCuenta, 0) AS SIGNED) AS Nivel, CAST(0 AS SIGNED) AS TieneHijos,
+           CAST(IFNULL(c.NivelCuenta, 1) - 1 AS SIGNED) AS Nivel, CAST(0 AS SIGNED) AS TieneHijos,
            CAST(IFNULL(SUM(IF(DATE(a.Fecha) >= DATE(pFechaInicio), d.Debe, 0)), 0) AS DOUBLE) AS SumaDebe,
            CAST(IFNULL(SUM(IF(DATE(a.Fecha) >= DATE(pFechaInicio), d.Haber, 0)), 0) AS DOUBLE) AS SumaHaber,
            CAST(IFNULL(SUM(IF(DATE(a.Fecha) < DATE(pFechaInicio), d.Debe, 0)), 0) AS DOUBLE) AS SumaDebeAnterior,
            CAST(IFNULL(SUM(IF(DATE(a.Fecha) < DATE(pFechaInicio), d.Haber, 0)), 0) AS DOUBLE) AS SumaHaberAnterior
     FROM Cuentas c
     LEFT JOIN (AsientosDetalles d JOIN Asientos a ON a.IdAsiento = d.IdAsiento AND a.IdEmpresa = d.IdEmpresa
-                 AND ((pEstado = -1 AND a.Estado <> 4) OR a.Estado = pEstado)
+                 AND ((pEstado = -1 AND a.Estado NOT IN (3, 4)) OR a.Estado = pEstado)
                  AND (pIncluirAsientosCierre OR a.Modulo <> 18)
                  AND DATE(a.Fecha) <= DATE(pFechaFin)
                  AND (pEstadoFinanciero <> 1 AND pEstadoFinanciero <> 0 OR DATE(a.Fecha) >= DATE(pFechaInicio)))

@@ -214,7 +214,7 @@ BEGIN
         SELECT pc.IdFuente, pc.IdTipoPresupuesto, -pc.Monto
         FROM PreCajaDetalle pc JOIN Cajas ca ON ca.IdCaja = pc.IdCaja AND ca.IdEmpresa = pc.IdEmpresa
         WHERE pc.IdEmpresa = pIdEmpresa AND ca.Estado <> 1 AND DATE(ca.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin);
-    SELECT s.IdFuente, f.Nombre AS NombreFuente, SUM(s.Monto) AS Saldo
+    SELECT s.IdFuente, f.Nombre AS Nombre, SUM(s.Monto) AS Saldo
     FROM tmpPreSaldos s LEFT JOIN PreFuenteRecurso f ON f.IdFuente = s.IdFuente AND f.IdEmpresa = pIdEmpresa
     WHERE (pIdFuente = -1 OR s.IdFuente = pIdFuente) AND (pIdTipoPresupuesto = -1 OR s.IdTipoPresupuesto = pIdTipoPresupuesto)
     GROUP BY s.IdFuente, f.Nombre ORDER BY s.IdFuente;

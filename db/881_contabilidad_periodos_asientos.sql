@@ -77,13 +77,13 @@ END //
 -- Asientos del período que impiden el cierre: descuadrados o sin aprobar (Activo, Modificado, Erroneo, Pendiente).
 CREATE OR REPLACE PROCEDURE Proc_Asientos_VerDiferencias(pIdEmpresa INT, pIdPeriodo BIGINT)
 BEGIN
-    SELECT a.IdAsiento, a.Fecha, a.Descripcion, a.Referencia, SUM(IFNULL(d.Debe, 0)) AS Debe, SUM(IFNULL(d.Haber, 0)) AS Haber,
-        'Ver' AS VerAsiento
+    SELECT a.IdAsiento, a.Fecha, a.Descripcion, a.Referencia, a.Referencia2, a.Referencia3, SUM(IFNULL(d.Debe, 0)) AS Debe,
+        SUM(IFNULL(d.Haber, 0)) AS Haber, 'Ver' AS VerAsiento
     FROM Asientos a
     JOIN PeriodosConta p ON p.IdPeriodo = pIdPeriodo AND p.IdEmpresa = a.IdEmpresa
     LEFT JOIN AsientosDetalles d ON d.IdAsiento = a.IdAsiento AND d.IdEmpresa = a.IdEmpresa
     WHERE a.IdEmpresa = pIdEmpresa AND DATE(a.Fecha) BETWEEN DATE(p.FechaInicio) AND DATE(p.FechaFin) AND a.Estado <> 4
-    GROUP BY a.IdAsiento, a.Fecha, a.Descripcion, a.Referencia, a.Estado
+    GROUP BY a.IdAsiento, a.Fecha, a.Descripcion, a.Referencia, a.Referencia2, a.Referencia3, a.Estado
     HAVING ROUND(SUM(IFNULL(d.Debe, 0)) - SUM(IFNULL(d.Haber, 0)), 2) <> 0 OR a.Estado IN (0, 1, 3, 9)
     ORDER BY a.Fecha, a.IdAsiento;
 END //

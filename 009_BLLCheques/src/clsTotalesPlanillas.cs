@@ -821,8 +821,8 @@ namespace BLLCheques
 
                 // Rubros that this method generates itself (rounding, interest, social security,
                 // withholding and its refund) are deleted from the registro before they are
-                // recreated further down. Their quantity is set to 0 so the old value adds nothing
-                // this time, and running the same payroll again does not count them twice.
+                // recreated further down. The old row is skipped so its value adds nothing this
+                // time, and running the same payroll again does not count them twice.
                 if (_IdRubroOriginal == (int)clsInfoRubrosPlanilla.RubrosSistema.RUBRO_REDONDEO
                     || _IdRubroOriginal == (int)clsInfoRubrosPlanilla.RubrosSistema.RUBRO_INTERESES
                     || _IdRubroOriginal == (int)clsInfoRubrosPlanilla.RubrosSistema.RUBRO_CCSS
@@ -830,7 +830,7 @@ namespace BLLCheques
                     || _IdRubroOriginal == (int)clsInfoRubrosPlanilla.RubrosSistema.RETENCION_SALARIAL_REBAJO)
                 {
                     _BLRegRubros.EliminarRegistroRubros(long.Parse(_Fila["IdRegistro"].ToString()), pIdEmpresa, pIdEmpleado, pIdPlanilla);
-                    _Cantidad = 0;
+                    continue;
                 }
 
 
