@@ -353,5 +353,148 @@ namespace Tests
             Assert.Equal(new[] { "5-01 0 300", "5-02 300 0" }, vModificacion.Rows.Cast<DataRow>().Select(r => r["CodigoCuenta"] + " "
                 + Convert.ToDouble(r["MontoAumenta"]) + " " + Convert.ToDouble(r["MontoDisminuye"])));
         }
+            /// <summary>
+        /// Atiende los diálogos del cierre como el usuario: en la búsqueda de períodos escoge pSiguiente (Enter en su
+        /// fila), en la firma entra supervisor con su justificación, y en pCierre (una vez) busca el siguiente período y
+        /// presiona Finalizar. Lo hace fuera del Tick, como un clic, para que los diálogos que abren corran en su ciclo.
+        /// </summary>
+        private static Func<Form, bool> Cierre(string pCierre, string pSiguiente, List<string> pVistos)
+        {
+            HashSet<Form> vAtendidos = new HashSet<Form>();
+            return f =>
+            {
+                if (!vAtendidos.Add(f)) return true;
+                if (f is frmBusqueda)
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        Infragistics.Win.UltraWinGrid.UltraGrid vGrid = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgBusqueda");
+                        Invocar(f, "AsignaFilaSeleccionada", vGrid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => r.Cells["Descripción"].Text == pSiguiente));
+                        f.Close();
+                    }));
+                else if (f is frmFirma)
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        Campo<Control>(f, "txtLogin").Text = "supervisor";
+                        Campo<Control>(f, "txtClave").Text = "Cheques.2026";
+                        Campo<Control>(f, "txtJustificacion").Text = "Cierre de diciembre";
+                        Invocar(f, "btnIngresar_Click", f, EventArgs.Empty);
+                    }));
+                else if (f.GetType().Name == pCierre)
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        if (pCierre != "frmPeriodoCierre")
+                            pVistos.AddRange(((Infragistics.Win.UltraWinGrid.UltraGrid)Campo<Control>(f, "dgDatos")).Rows
+                                .Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => r.Cells[pCierre == "frmCierrePeriodo" ? "Nombre" : "Referencia2"].Text));
+                        if (pCierre == "frmAlertasCierrePeriodo") { f.Close(); return; }
+                        Invocar(f, "btnPeriodos_Click", f, EventArgs.Empty);
+                        Invocar(f, "btnAceptar_Click", f, EventArgs.Empty);
+                    }));
+                else vAtendidos.Remove(f);
+                return true;
+            };
+        }
+
+        /// <summary>
+        /// CONTABILIDAD > Períodos, "Cerrar Período" de diciembre: primero avisa el asiento sin aprobar (con sus
+        /// referencias) y no cierra; aprobado, diciembre se cierra con enero como su siguiente período.
+        /// </summary>
+        [Fact]
+        public void DiciembreConSusAsientosAprobadosSeCierraConEneroDeSiguiente()
+        {
+            const int vIdEmpresa = 9754;
+            Empresa(vIdEmpresa, "AsientosDetalles", "Asientos", "Cuentas", "PeriodosConta", "Configuraciones", "RegistrosFirmaElect");
+            Cuenta(vIdEmpresa, "1-01", "CAJA", clsInfoCuentas.TiposCuenta.Activo, "", 1);
+            Cuenta(vIdEmpresa, "3-01", "UTILIDAD DEL PERIODO", clsInfoCuentas.TiposCuenta.Patrimonio, "", 1);
+            Cuenta(vIdEmpresa, "3-02", "UTILIDADES ANTERIORES", clsInfoCuentas.TiposCuenta.Patrimonio, "", 1);
+            Cuenta(vIdEmpresa, "4-01", "VENTAS", clsInfoCuentas.TiposCuenta.Ingreso, "", 1);
+            new clsConfiguraciones().ModificarConfiguracion("CtaUtilidadPeriodo", "3-01", vIdEmpresa);
+            new clsConfiguraciones().ModificarConfiguracion("CtaUtilidadPeriodosAnt", "3-02", vIdEmpresa);
+            clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(vIdEmpresa);
+            Periodo(vIdEmpresa, "DICIEMBRE 2026", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31));
+            Periodo(vIdEmpresa, "ENERO 2027", new DateTime(2027, 1, 1), new DateTime(2027, 1, 31));
+            long vDiciembre = Convert.ToInt64(Consulta("SELECT IdPeriodo FROM PeriodosConta WHERE IdEmpresa = " + vIdEmpresa + " ORDER BY FechaInicio").Rows[0][0]);
+            long vEnero = Convert.ToInt64(Consulta("SELECT IdPeriodo FROM PeriodosConta WHERE IdEmpresa = " + vIdEmpresa + " ORDER BY FechaInicio").Rows[1][0]);
+            // La firma del cierre pide la función fncCerrarPeriodo en el rol de supervisor (Permisos Roles).
+            new clsPermisos().InsertarPermisos(new clsInfoPermisos { KeyControl = "fncCerrarPeriodo", Tipo = 0, Descripcion = "Cerrar Período", Acceso = true });
+            new clsRoles().InsertarPermiso("fncCerrarPeriodo", 1);
+            Asiento(vIdEmpresa, "CP-1", new DateTime(2026, 12, 10), true, "1-01", 5000, 0, "4-01", 0, 5000);
+            Asiento(vIdEmpresa, "CP-2", new DateTime(2026, 12, 12), false, "1-01", 700, 0, "4-01", 0, 700);
+
+            List<string> vAvisados = new List<string>(), vCierre = new List<string>();
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                using (frmPeriodosConta f = new frmPeriodosConta(false))
+                {
+                    f.Show();
+                    // El clic derecho sobre la fila de diciembre deja su período para el menú.
+                    typeof(frmPeriodosConta).GetField("_IdPeriodo", Privado).SetValue(f, vDiciembre);
+                    Invocar(f, "mnuCerrarPeriodo_Click", f, EventArgs.Empty);
+                }
+            }, Cierre("frmAlertasCierrePeriodo", "", vAvisados));
+            Assert.Empty(vMensajes);
+            Assert.Equal(new[] { "R2-CP-2" }, vAvisados);
+            Assert.Equal(clsInfoPeriodosConta.Estados.Activo, new clsPeriodosConta().CargarPeriodoConta(vIdEmpresa, vDiciembre).Estado);
+
+            // Como frmAprobacionAsientos, que aprueba los asientos del rango.
+            new clsAsientos().AprobacionAsientos(vIdEmpresa, clsInfoAsientos.Modulos.Ninguno, new DateTime(2026, 12, 1), new DateTime(2026, 12, 31));
+            vMensajes = EnPantalla(() =>
+            {
+                using (frmPeriodosConta f = new frmPeriodosConta(false))
+                {
+                    f.Show();
+                    typeof(frmPeriodosConta).GetField("_IdPeriodo", Privado).SetValue(f, vDiciembre);
+                    Invocar(f, "mnuCerrarPeriodo_Click", f, EventArgs.Empty);
+                }
+            }, Cierre("frmPeriodoCierre", "ENERO 2027", vCierre));
+
+            Assert.Contains("Período Cerrado con éxito", vMensajes);
+            clsInfoPeriodosConta vCerrado = new clsPeriodosConta().CargarPeriodoConta(vIdEmpresa, vDiciembre);
+            Assert.Equal(clsInfoPeriodosConta.Estados.Cerrado, vCerrado.Estado);
+            Assert.Equal(vEnero, vCerrado.IdPeriodoSgte);
+        }
+
+        /// <summary>
+        /// PRESUPUESTOS > Período, cerrar diciembre: el diálogo muestra el saldo por fuente con su nombre, cierra con enero
+        /// de siguiente y se deja (se cierra al terminar).
+        /// </summary>
+        [Fact]
+        public void ElCierreDelPeriodoDePresupuestoMuestraLasFuentesYDejaEneroDeSiguiente()
+        {
+            const int vIdEmpresa = 9755;
+            Empresa(vIdEmpresa, "PreCierre", "PresupuestoDetalle", "Presupuestos", "PreFuenteRecurso", "TiposPresupuesto", "Cuentas", "PeriodosConta");
+            Cuenta(vIdEmpresa, "4-01", "VENTAS", clsInfoCuentas.TiposCuenta.Ingreso, "", 1);
+            new clsTiposPresupuesto().InsertarTipoPresupuesto(new clsInfoTiposPresupuesto("OPERATIVO", vIdEmpresa));
+            new clsPreFuenteRecurso().InsertarPreFuenteRecurso(new clsInfoPreFuenteRecurso(-1, vIdEmpresa, "Fondos propios", "PROPIOS"));
+            int vIdTipo = Convert.ToInt32(new clsTiposPresupuesto().CargarTipoPresupuesto(vIdEmpresa).Tables[0].Rows[0]["IdTipoPresupuesto"]);
+            int vIdFuente = Convert.ToInt32(Consulta("SELECT IdFuente FROM PreFuenteRecurso WHERE IdEmpresa = " + vIdEmpresa).Rows[0][0]);
+            long vIdPresupuesto = new clsPresupuestos().InsertarPresupuestos(new clsInfoPresupuestos(vIdEmpresa, "PRESUPUESTO 2026",
+                clsInfoPresupuestos.Clasificaciones.Ordinario, vIdFuente, clsInfoPresupuestos.Estados.Activo, new DateTime(2026, 1, 1),
+                new DateTime(2026, 12, 31), "Acta 1", new DateTime(2025, 12, 15)));
+            new clsPresupuestoDetalle().InsertarPresupuestoDetalle(new clsInfoPresupuestoDetalle(vIdPresupuesto, vIdEmpresa, "4-01", "Ventas", 2500, vIdTipo));
+            Periodo(vIdEmpresa, "DICIEMBRE 2026", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31));
+            Periodo(vIdEmpresa, "ENERO 2027", new DateTime(2027, 1, 1), new DateTime(2027, 1, 31));
+            DataTable vPeriodos = Consulta("SELECT IdPeriodo FROM PeriodosConta WHERE IdEmpresa = " + vIdEmpresa + " ORDER BY FechaInicio");
+
+            List<string> vFuentes = new List<string>();
+            bool vAbierto = true;
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                using (frmPeriodosConta f = new frmPeriodosConta(true))
+                {
+                    f.Show();
+                    typeof(frmPeriodosConta).GetField("_IdPeriodo", Privado).SetValue(f, Convert.ToInt64(vPeriodos.Rows[0][0]));
+                    Invocar(f, "mnuCerrarPeriodo_Click", f, EventArgs.Empty);
+                    vAbierto = Application.OpenForms.OfType<frmCierrePeriodo>().Any();
+                }
+            }, Cierre("frmCierrePeriodo", "ENERO 2027", vFuentes));
+
+            Assert.Equal(new[] { "¿Está seguro que desea cerrar el Período?", "Período Cerrado con éxito" }, vMensajes);
+            Assert.Equal(new[] { "PROPIOS" }, vFuentes);
+            Assert.False(vAbierto);
+            clsInfoPeriodosConta vCerrado = new clsPeriodosConta().CargarPeriodoConta(vIdEmpresa, Convert.ToInt64(vPeriodos.Rows[0][0]));
+            Assert.Equal(clsInfoPeriodosConta.Estados.Cerrado, vCerrado.Estado);
+            Assert.Equal(Convert.ToInt64(vPeriodos.Rows[1][0]), vCerrado.IdPeriodoSgte);
+            Assert.Equal(2500, Convert.ToDouble(new clsPreCierre().CargarPreCierre(vIdEmpresa, new DateTime(2027, 1, 15), vIdFuente).Tables[0].Rows[0]["Monto"]), 2);
+        }
     }
 }
