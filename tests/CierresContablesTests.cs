@@ -48,7 +48,8 @@ namespace Tests
         }
 
         /// <summary>
-        /// Corre pAccion en un hilo STA, como Program.Main; responde Sí a cada pregunta de frmMensajes y cierra los demás
+        /// Corre pAccion en un hilo STA, como Program.Main; responde Sí a cada pregunta de frmMensajes (el de Cheques y el de
+        /// SELLERA) y cierra los demás
         /// mensajes, devolviendo sus textos. pDialogo atiende otra ventana que se abra (devuelve true si la atendió).
         /// </summary>
         private static List<string> EnPantalla(Action pAccion, Func<Form, bool> pDialogo = null)
@@ -62,7 +63,7 @@ namespace Tests
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
                     {
-                        if (f is frmMensajes)
+                        if (f.GetType().Name == "frmMensajes")
                         {
                             vMensajes.Add(Campo<Control>(f, "lblMensaje").Text);
                             if (Campo<Control>(f, "btnSi").Visible) Invocar(f, "btnSi_Click", f, EventArgs.Empty);
@@ -382,9 +383,13 @@ namespace Tests
                 else if (f.GetType().Name == pCierre)
                     f.BeginInvoke((Action)(() =>
                     {
-                        if (pCierre != "frmPeriodoCierre")
-                            pVistos.AddRange(((Infragistics.Win.UltraWinGrid.UltraGrid)Campo<Control>(f, "dgDatos")).Rows
-                                .Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => r.Cells[pCierre == "frmCierrePeriodo" ? "Nombre" : "Referencia2"].Text));
+                        try
+                        {
+                            if (pCierre != "frmPeriodoCierre")
+                                pVistos.AddRange(((Infragistics.Win.UltraWinGrid.UltraGrid)Campo<Control>(f, "dgDatos")).Rows
+                                    .Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => r.Cells[pCierre == "frmCierrePeriodo" ? "Nombre" : "Referencia2"].Text));
+                        }
+                        catch (Exception ex) { pVistos.Add(ex.Message); }
                         if (pCierre == "frmAlertasCierrePeriodo") { f.Close(); return; }
                         Invocar(f, "btnPeriodos_Click", f, EventArgs.Empty);
                         Invocar(f, "btnAceptar_Click", f, EventArgs.Empty);
