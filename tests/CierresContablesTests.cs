@@ -166,7 +166,8 @@ namespace Tests
             }
             Assert.Equal(223325, Convert.ToDouble(new clsTotalesPlanillas().CargarTotalesPlanillas(vIdEmpresa, vPlanilla.IdPlanilla, "").Tables[0].Rows[0]["Neto"]), 2);
         }
-            private static void Cuenta(int pIdEmpresa, string pCodigo, string pNombre, clsInfoCuentas.TiposCuenta pTipo, string pPadre, int pNivel)
+
+        private static void Cuenta(int pIdEmpresa, string pCodigo, string pNombre, clsInfoCuentas.TiposCuenta pTipo, string pPadre, int pNivel)
         {
             new clsCuentas().InsertarCuenta(new clsInfoCuentas(pCodigo, pNombre, pIdEmpresa, pTipo, new DateTime(2026, 1, 1), 0, pPadre, "", 0, pNivel,
                 clsInfoCuentas.Estados.Activa, false), new List<clsInfoCuentasCodCAByS>());
@@ -354,7 +355,8 @@ namespace Tests
             Assert.Equal(new[] { "5-01 0 300", "5-02 300 0" }, vModificacion.Rows.Cast<DataRow>().Select(r => r["CodigoCuenta"] + " "
                 + Convert.ToDouble(r["MontoAumenta"]) + " " + Convert.ToDouble(r["MontoDisminuye"])));
         }
-            /// <summary>
+
+        /// <summary>
         /// Atiende los diálogos del cierre como el usuario: en la búsqueda de períodos escoge pSiguiente (Enter en su
         /// fila), en la firma entra supervisor con su justificación, y en pCierre (una vez) busca el siguiente período y
         /// presiona Finalizar. Lo hace fuera del Tick, como un clic, para que los diálogos que abren corran en su ciclo.
