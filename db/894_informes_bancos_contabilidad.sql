@@ -177,7 +177,7 @@ BEGIN
     LEFT JOIN (SELECT d.CodigoCuenta, IF(YEAR(a.Fecha) < vAnio, 0, MONTH(a.Fecha)) AS Mes, SUM(d.Debe - d.Haber) AS Monto, SUM(d.Debe) AS Debe, SUM(d.Haber) AS Haber
                FROM AsientosDetalles d
                JOIN Asientos a ON a.IdAsiento = d.IdAsiento AND a.IdEmpresa = d.IdEmpresa
-               WHERE d.IdEmpresa = pIdEmpresa AND ((pEstado = -1 AND a.Estado <> 4) OR a.Estado = pEstado)
+               WHERE d.IdEmpresa = pIdEmpresa AND ((pEstado = -1 AND a.Estado NOT IN (3, 4)) OR a.Estado = pEstado)
                  AND (pIncluirAsientosCierre OR a.Modulo <> 18) AND YEAR(a.Fecha) <= vAnio
                  AND (pEstadoFinanciero IN (1, 2) OR DATE(a.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin) AND YEAR(a.Fecha) = vAnio)
                  AND (IFNULL(pIdCentroCosto, '') = '' OR d.IdCentroCosto = pIdCentroCosto)
