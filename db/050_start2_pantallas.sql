@@ -321,9 +321,12 @@ BEGIN
     ORDER BY Descripcion;
 END //
 
+-- Las líneas del asiento con el nombre de su cuenta (frmAsientosDiario las muestra).
 CREATE OR REPLACE PROCEDURE Proc_AsientosDetalles_Seleccionar(pIdAsiento BIGINT, pIdEmpresa INT)
 BEGIN
-    SELECT * FROM AsientosDetalles WHERE IdAsiento = pIdAsiento AND IdEmpresa = pIdEmpresa ORDER BY IdDetalle;
+    SELECT d.*, c.NombreCuenta FROM AsientosDetalles d
+    LEFT JOIN Cuentas c ON c.IdEmpresa = d.IdEmpresa AND c.CodigoCuenta = d.CodigoCuenta
+    WHERE d.IdAsiento = pIdAsiento AND d.IdEmpresa = pIdEmpresa ORDER BY d.IdDetalle;
 END //
 
 -- pEstado = -1 (Todos) no filtra.

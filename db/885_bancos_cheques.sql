@@ -95,7 +95,7 @@ BEGIN
         IFNULL(ch.ActaPresupuesto, '') AS Acta, COALESCE(ch.FechaAprobacionPresupuesto, CAST('1990-01-01' AS DATETIME)) AS FechaAprobacion,
         ch.EnviarCheque, b.NombreBanco, IFNULL(cb.IdFormato, -1) AS IdFormato,
         (SELECT MAX(m.IdMovimiento) FROM MovBancarios m WHERE m.IdEmpresa = ch.IdEmpresa AND m.IdDoc = ch.IdCheque
-            AND m.CuentaBancaria = ch.CuentaBancaria) AS IdMovimiento
+            AND m.CuentaBancaria = ch.CuentaBancaria AND m.Modulo IN (1, 9)) AS IdMovimiento
     FROM Cheques ch
     LEFT JOIN Proveedores p ON p.IdProveedor = ch.IdProveedor AND p.IdEmpresa = ch.IdEmpresa
     LEFT JOIN Empleados e ON e.IdEmpleado = ch.IdEmpleado AND e.IdEmpresa = ch.IdEmpresa
@@ -103,7 +103,8 @@ BEGIN
     LEFT JOIN CuentasBancarias cb ON cb.IdEmpresa = ch.IdEmpresa AND cb.CuentaBancaria = ch.CuentaBancaria
     WHERE ch.IdEmpresa = pIdEmpresa
       AND (pIdCheque = -1 OR ch.IdCheque = pIdCheque)
-      AND (pIdMovimiento = -1 OR ch.IdCheque = (SELECT m.IdDoc FROM MovBancarios m WHERE m.IdMovimiento = pIdMovimiento AND m.IdEmpresa = pIdEmpresa))
+      AND (pIdMovimiento = -1 OR ch.IdCheque = (SELECT m.IdDoc FROM MovBancarios m WHERE m.IdMovimiento = pIdMovimiento AND m.IdEmpresa = pIdEmpresa
+          AND m.Modulo IN (1, 9)))
       AND (IFNULL(pNumCheque, '') = '' OR CAST(ch.NumCheque AS CHAR) = pNumCheque)
       AND (IFNULL(pCuentaBancaria, '') = '' OR ch.CuentaBancaria = pCuentaBancaria)
       AND (pTipo = -1 OR ch.Tipo = pTipo)

@@ -1,0 +1,90 @@
+-- Asientos de diario hechos a mano (frmAsientosDiario: consecutivo y búsqueda de los asientos del módulo
+-- AsientosDiario, 0) y los movimientos bancarios que concilia frmConciliacion: cada cheque o transferencia, cada línea de
+-- caja sobre la cuenta contable de una cuenta bancaria (depósito) y cada traspaso entre bancos deja su movimiento en
+-- MovBancarios (db/886), que sigue al documento al modificarlo, anularlo o borrarlo y guarda su estado de conciliación.
+USE Cheques;
+
+DELIMITER //
+
+-- El número del siguiente asiento de diario de la empresa; el asiento lo guarda en Referencia y Referencia3.
+CREATE OR REPLACE PROCEDURE Proc_Asientos_Consecutivo(pIdEmpresa INT)
+BEGIN
+    SELECT IFNULL(MAX(CAST(Referencia3 AS UNSIGNED)), 0) + 1 AS Consecutivo FROM Asientos
+    WHERE IdEmpresa = pIdEmpresa AND Modulo = 0 AND Referencia3 REGEXP '^[0-9]+$';
+END //
+
+-- Los asientos de diario de la empresa ('' todos los usuarios); la pantalla carga el escogido por _IdAsiento.
+CREATE OR REPLACE PROCEDURE Proc_Busqueda_Asientos(pIdEmpresa INT, pUsuario VARCHAR(50))
+BEGIN
+    SELECT a.IdAsiento AS _IdAsiento, a.Referencia3 AS Numero, a.Fecha, a.Descripcion, a.Monto,
+        ELT(a.Estado + 1, 'Activo', 'Modificado', 'Aprobado', 'Erróneo', 'Anulado', 'Asiento Final') AS Estado, a.Usuario
+    FROM Asientos a
+    WHERE a.IdEmpresa = pIdEmpresa AND a.Modulo = 0 AND (IFNULL(pUsuario, '') = '' OR a.Usuario = pUsuario)
+    ORDER BY a.Fecha DESC, a.IdAsiento DESC;
+END //
+
+-- Cheques y transferencias (no los pagos en efectivo, Tipo 1): un crédito en la cuenta; IdDoc es el cheque. Un cheque nulo
+-- deja su movimiento Anulado (1); si no, el movimiento conserva su estado de conciliación.
+CREATE OR REPLACE TRIGGER trg_Cheques_MovBancarios AFTER INSERT ON Cheques FOR EACH ROW
+    IF IFNULL(NEW.CuentaBancaria, '') <> '' AND NEW.Tipo <> 1 THEN
+        INSERT INTO MovBancarios (IdEmpresa, CuentaBancaria, Fecha, NoDocumento, MontoHaber, Observaciones, Estado, Tipo, Modulo,
+            IdProveedor, IdEmpleado, IdDoc)
+        VALUES (NEW.IdEmpresa, NEW.CuentaBancaria, NEW.Fecha, CAST(NEW.NumCheque AS CHAR), NEW.MontoNumeros, LEFT(IFNULL(NEW.Concepto, ''), 1000),
+            IF(NEW.Estado = 1, 1, 0), IF(NEW.Tipo = 2, 'Transferencia', 'Cheque'), IF(NEW.Tipo = 2, 9, 1), NEW.IdProveedor, NEW.IdEmpleado,
+            NEW.IdCheque);
+    END IF //
+
+CREATE OR REPLACE TRIGGER trg_Cheques_MovBancarios_Modificar AFTER UPDATE ON Cheques FOR EACH ROW
+    UPDATE MovBancarios SET CuentaBancaria = IFNULL(NEW.CuentaBancaria, ''), Fecha = NEW.Fecha, NoDocumento = CAST(NEW.NumCheque AS CHAR),
+        MontoHaber = NEW.MontoNumeros, Observaciones = LEFT(IFNULL(NEW.Concepto, ''), 1000), Estado = IF(NEW.Estado = 1, 1, IF(Estado = 1, 0, Estado)),
+        IdProveedor = NEW.IdProveedor, IdEmpleado = NEW.IdEmpleado
+    WHERE IdEmpresa = NEW.IdEmpresa AND IdDoc = NEW.IdCheque AND Modulo IN (1, 9) //
+
+CREATE OR REPLACE TRIGGER trg_Cheques_MovBancarios_Eliminar AFTER DELETE ON Cheques FOR EACH ROW
+    DELETE FROM MovBancarios WHERE IdEmpresa = OLD.IdEmpresa AND IdDoc = OLD.IdCheque AND Modulo IN (1, 9) //
+
+-- Una línea de caja sobre la cuenta contable de una cuenta bancaria: depósito (debe) o retiro (haber); IdDoc es la caja.
+CREATE OR REPLACE TRIGGER trg_CajasDetalle_MovBancarios AFTER INSERT ON CajasDetalle FOR EACH ROW
+    INSERT INTO MovBancarios (IdEmpresa, CuentaBancaria, Fecha, NoDocumento, MontoDebe, MontoHaber, Observaciones, Estado, Tipo, Modulo, IdDoc)
+    SELECT NEW.IdEmpresa, cb.CuentaBancaria, IFNULL(NEW.FechaDocumento, NOW()), IFNULL(NEW.NumeroDocumento, ''), NEW.MontoDebe, NEW.MontoHaber,
+        LEFT(IFNULL(c.Observaciones, ''), 1000), IF(NEW.Estado = 1, 1, 0), IF(NEW.MontoDebe > 0, 'Depósito', 'Retiro'), 8, NEW.IdCaja
+    FROM CuentasBancarias cb
+    LEFT JOIN Cajas c ON c.IdCaja = NEW.IdCaja AND c.IdEmpresa = NEW.IdEmpresa
+    WHERE cb.IdEmpresa = NEW.IdEmpresa AND cb.CodigoCuenta = NEW.CodigoCuenta
+    LIMIT 1 //
+
+CREATE OR REPLACE TRIGGER trg_CajasDetalle_MovBancarios_Modificar AFTER UPDATE ON CajasDetalle FOR EACH ROW
+    UPDATE MovBancarios SET Estado = IF(NEW.Estado = 1, 1, IF(Estado = 1, 0, Estado))
+    WHERE IdEmpresa = NEW.IdEmpresa AND Modulo = 8 AND IdDoc = NEW.IdCaja //
+
+CREATE OR REPLACE TRIGGER trg_CajasDetalle_MovBancarios_Eliminar AFTER DELETE ON CajasDetalle FOR EACH ROW
+    DELETE FROM MovBancarios
+    WHERE IdEmpresa = OLD.IdEmpresa AND Modulo = 8 AND IdDoc = OLD.IdCaja AND NoDocumento = IFNULL(OLD.NumeroDocumento, '')
+      AND MontoDebe = OLD.MontoDebe AND MontoHaber = OLD.MontoHaber
+    LIMIT 1 //
+
+-- Un traspaso: crédito en la cuenta de origen y débito en la de destino, cuyos ids guarda el traspaso.
+CREATE OR REPLACE TRIGGER trg_TraspasosBancos_MovBancarios BEFORE INSERT ON TraspasosBancos FOR EACH ROW
+BEGIN
+    INSERT INTO MovBancarios (IdEmpresa, CuentaBancaria, Fecha, NoDocumento, MontoHaber, Observaciones, Tipo, Modulo)
+    VALUES (NEW.IdEmpresa, NEW.CuentaOrigen, NEW.Fecha, IFNULL(NEW.NumDocOrigen, ''), NEW.MontoOrigen, LEFT(NEW.Detalle, 1000), 'Traspaso', 24);
+    SET NEW.IdMovimientoOrigen = LAST_INSERT_ID();
+    INSERT INTO MovBancarios (IdEmpresa, CuentaBancaria, Fecha, NoDocumento, MontoDebe, Observaciones, Tipo, Modulo)
+    VALUES (NEW.IdEmpresa, NEW.CuentaDestino, NEW.Fecha, IFNULL(NEW.NumDocDestino, ''), NEW.MontoDestino, LEFT(NEW.Detalle, 1000), 'Traspaso', 24);
+    SET NEW.IdMovimientoDestino = LAST_INSERT_ID();
+END //
+
+CREATE OR REPLACE TRIGGER trg_TraspasosBancos_MovBancarios_Modificar AFTER UPDATE ON TraspasosBancos FOR EACH ROW
+BEGIN
+    UPDATE MovBancarios SET CuentaBancaria = NEW.CuentaOrigen, Fecha = NEW.Fecha, NoDocumento = IFNULL(NEW.NumDocOrigen, ''),
+        MontoHaber = NEW.MontoOrigen, Observaciones = LEFT(NEW.Detalle, 1000)
+    WHERE IdMovimiento = NEW.IdMovimientoOrigen AND IdEmpresa = NEW.IdEmpresa;
+    UPDATE MovBancarios SET CuentaBancaria = NEW.CuentaDestino, Fecha = NEW.Fecha, NoDocumento = IFNULL(NEW.NumDocDestino, ''),
+        MontoDebe = NEW.MontoDestino, Observaciones = LEFT(NEW.Detalle, 1000)
+    WHERE IdMovimiento = NEW.IdMovimientoDestino AND IdEmpresa = NEW.IdEmpresa;
+END //
+
+CREATE OR REPLACE TRIGGER trg_TraspasosBancos_MovBancarios_Eliminar AFTER DELETE ON TraspasosBancos FOR EACH ROW
+    DELETE FROM MovBancarios WHERE IdEmpresa = OLD.IdEmpresa AND IdMovimiento IN (OLD.IdMovimientoOrigen, OLD.IdMovimientoDestino) //
+
+DELIMITER ;
