@@ -1,0 +1,307 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using BLLCheques;
+using Cheques;
+using InfoCheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Cheques started by its own Program.Main on company 9740 (its accounts, period, bank account and documents entered through
+    /// the business layer), logged in as that company's user; a timer of the program's thread hands each dialog that opens to
+    /// the test's Dialogo, and records and closes any other window that isn't the main one or its screens.
+    /// </summary>
+    public sealed class ProgramaAsientos : IDisposable
+    {
+        internal const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        public const int IdEmpresa = 9740;
+        private const string Usuario = "asie9740";
+        public readonly List<string> Mensajes = new List<string>();
+        public frmPrincipalNew Principal;
+        public Control Puente;
+        public Func<Form, bool> Dialogo;
+        private readonly Thread _Hilo;
+        private readonly ManualResetEvent _Listo = new ManualResetEvent(false);
+        private bool _Ingreso;
+
+        public ProgramaAsientos()
+        {
+            Limpiar();
+            clsInfoEmpresa info = new clsInfoEmpresa(IdEmpresa, "EMPRESA DE ASIENTOS", "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                clsInfoEmpresa.Estados.Activa, "asie@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-974097",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢");
+            new clsEmpresas().CrearEmpresaSECE(info, "", new clsInfoUsuarios(Usuario, "EMPRESA DE ASIENTOS", "Empresa.2026", true, false, false, false, true,
+                DateTime.Parse("2200-01-01"), 1, "", "", "3-101-974097", null, -1), new List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas(Usuario, IdEmpresa) }, 1, IdEmpresa);
+            new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(IdEmpresa, "Período", new DateTime(2000, 1, 1), new DateTime(2100, 12, 31), -1, -1,
+                clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
+            foreach (string[] vCuenta in new[] { new[] { "1-01", "BANCO NACIONAL" }, new[] { "4-01", "INGRESOS" }, new[] { "5-01", "GASTOS" } })
+                new clsCuentas().InsertarCuenta(new clsInfoCuentas(vCuenta[0], vCuenta[1], IdEmpresa, clsInfoCuentas.TiposCuenta.Activo, DateTime.Today, 0, "", "", 1,
+                    clsInfoCuentas.Estados.Activa, false), new List<clsInfoCuentasCodCAByS>());
+            clsDatosGlobales.GIdEmpresa = -1;
+            clsDatosGlobales.GEmpresaValidada = false;
+            _Hilo = new Thread(() =>
+            {
+                System.Windows.Forms.Timer vRevision = new System.Windows.Forms.Timer { Interval = 100 };
+                vRevision.Tick += Revisar;
+                vRevision.Start();
+                typeof(frmPrincipalNew).Assembly.GetType("Cheques.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            });
+            _Hilo.IsBackground = true;
+            _Hilo.SetApartmentState(ApartmentState.STA);
+            _Hilo.Start();
+            if (!_Listo.WaitOne(120000)) throw new TimeoutException("El menú no abrió: " + string.Join(" | ", Mensajes));
+        }
+
+        private void Revisar(object sender, EventArgs e)
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (f is frmPrincipalNew || f.MdiParent is frmPrincipalNew || !f.Visible) continue;
+                if (f is frmInicio && !_Ingreso)
+                {
+                    _Ingreso = true;
+                    ((Control)typeof(frmInicio).GetField("txtLogin", Privado).GetValue(f)).Text = Usuario;
+                    ((Control)typeof(frmInicio).GetField("txtClave", Privado).GetValue(f)).Text = "Empresa.2026";
+                    typeof(frmInicio).GetMethod("btnIngresar_Click", Privado).Invoke(f, new object[] { f, EventArgs.Empty });
+                    continue;
+                }
+                if (Dialogo != null) { if (Dialogo(f)) Dialogo = null; continue; }
+                FieldInfo vMensaje = f.GetType().GetField("lblMensaje", Privado);
+                Mensajes.Add(f.GetType().Name + ": " + (vMensaje == null ? f.Text : ((Control)vMensaje.GetValue(f)).Text));
+                f.DialogResult = DialogResult.Cancel;
+                f.Close();
+            }
+            if (Principal == null && _Ingreso && !Application.OpenForms.OfType<frmSplash>().Any())
+            {
+                Principal = Application.OpenForms.OfType<frmPrincipalNew>().FirstOrDefault(p => p.Visible);
+                if (Principal == null) return;
+                Puente = new Control();
+                Puente.CreateControl();
+                _Listo.Set();
+            }
+        }
+
+        /// <summary>Runs pAccion on the program's thread and waits for it.</summary>
+        public void Ejecutar(Action pAccion)
+        {
+            IAsyncResult vLlamada = Puente.BeginInvoke(pAccion);
+            Assert.True(vLlamada.AsyncWaitHandle.WaitOne(90000), "la acción no terminó: " + string.Join(" | ", Mensajes));
+            Puente.EndInvoke(vLlamada);
+        }
+
+        /// <summary>Opens a menu screen as a click on the menu does.</summary>
+        public Form AbrirPantalla(string pKey)
+        {
+            Form vPantalla = null;
+            Ejecutar(() =>
+            {
+                typeof(frmPrincipalNew).GetMethod("RevisaItemPresionado", Privado).Invoke(Principal, new object[] { pKey });
+                vPantalla = Principal.ActiveMdiChild;
+            });
+            return vPantalla;
+        }
+
+        private static void Limpiar()
+        {
+            new clsUsuarios().EliminarUsuario(Usuario);
+            new clsEmpresas().EliminarEmpresa(IdEmpresa);
+            string vSql = "DELETE d FROM ConciliacionDetalle d JOIN Conciliacion c ON c.IdConciliacion = d.IdConciliacion WHERE c.IdEmpresa = {0};";
+            foreach (string vTabla in new[] { "Conciliacion", "MovBancarios", "CajasDetalle", "Cajas", "ChequesDetalle", "Cheques", "CuentasBancarias", "Banco",
+                "AsientosDetalles", "Asientos", "Cuentas", "PeriodosConta" })
+                vSql += " DELETE FROM " + vTabla + " WHERE IdEmpresa = {0};";
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, string.Format(vSql, IdEmpresa));
+        }
+
+        public void Dispose()
+        {
+            if (Puente != null) Puente.Invoke((Action)Application.ExitThread);
+            _Hilo.Join(30000);
+            Limpiar();
+        }
+    }
+
+    /// <summary>
+    /// Issue 44: the manual journal entry (mnuAsientosDiario, frmAsientosDiario) and the bank reconciliation (mnuConciliacion,
+    /// frmConciliacion) done from their menu entries, and the entry opened for approval as frmAprobacionAsientos opens it.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class AsientosConciliacionTests : IClassFixture<ProgramaAsientos>
+    {
+        private const BindingFlags Privado = ProgramaAsientos.Privado;
+        private const int IdEmpresa = ProgramaAsientos.IdEmpresa;
+        private readonly ProgramaAsientos _Programa;
+
+        public AsientosConciliacionTests(ProgramaAsientos pPrograma)
+        {
+            _Programa = pPrograma;
+        }
+
+        private static T Campo<T>(object pObjeto, string pNombre)
+        {
+            for (Type t = pObjeto.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(pNombre, Privado | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(pObjeto);
+            }
+            throw new MissingFieldException(pNombre);
+        }
+
+        private static void Presionar(Form pPantalla, string pBoton)
+        {
+            DevExpress.XtraBars.BarItem vBoton = Campo<DevExpress.XtraBars.BarItem>(pPantalla, pBoton);
+            typeof(Formularios.frmMantenimientosNew).GetMethod("ItemPresionado", Privado).Invoke(pPantalla, new object[] { vBoton, new DevExpress.XtraBars.ItemClickEventArgs(vBoton, null) });
+        }
+
+        /// <summary>The lines as the account search and the amount cells leave them in the grid's table.</summary>
+        private static void Lineas(Form pPantalla, params object[] pLineas)
+        {
+            DataTable vLineas = (DataTable)Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(pPantalla, "dgDatos").DataSource;
+            for (int i = 0; i < pLineas.Length; i += 3)
+            {
+                DataRow vFila = vLineas.NewRow();
+                vFila["CodigoCuenta"] = pLineas[i];
+                vFila["Debe"] = pLineas[i + 1];
+                vFila["Haber"] = pLineas[i + 2];
+                vFila["IdCentroCosto"] = "";
+                vLineas.Rows.Add(vFila);
+            }
+        }
+
+        [Fact]
+        public void UnAsientoDeDiarioSeEscribeYGuardaConElEstadoQueLeDaGeneraAsiento()
+        {
+            Form vPantalla = _Programa.AbrirPantalla("mnuAsientosDiario");
+            _Programa.Mensajes.Clear();
+            string vPrimero = null;
+            _Programa.Ejecutar(() =>
+            {
+                vPrimero = Campo<Control>(vPantalla, "txtNumero").Text;
+                Campo<Control>(vPantalla, "txtDescripcion").Text = "Traslado de ingresos al banco";
+                Lineas(vPantalla, "1-01", 5000, 0, "4-01", 0, 5000);
+                Presionar(vPantalla, "barAgregar");
+                Campo<Control>(vPantalla, "txtDescripcion").Text = "Gasto sin cuadrar";
+                Lineas(vPantalla, "5-01", 700, 0, "1-01", 0, 650);
+                Presionar(vPantalla, "barAgregar");
+                vPantalla.Close();
+            });
+            Assert.True(_Programa.Mensajes.Count == 0, string.Join(" | ", _Programa.Mensajes));
+            clsAsientos vAsientos = new clsAsientos();
+            clsInfoAsientos vCuadrado = vAsientos.CargarAsiento(IdEmpresa, clsInfoAsientos.Modulos.AsientosDiario, vPrimero);
+            Assert.Equal("Traslado de ingresos al banco", vCuadrado.Descripcion);
+            Assert.Equal(clsInfoAsientos.Estados.Activo, vCuadrado.Estado);
+            Assert.Equal(5000, vCuadrado.Monto, 2);
+            Assert.Equal(new[] { "1-01", "4-01" }, new clsAsientosDetalles().CargarAsientosDetalles(vCuadrado.IdAsiento, IdEmpresa).Tables[0].Rows
+                .Cast<DataRow>().Select(r => r["CodigoCuenta"].ToString()));
+            clsInfoAsientos vDescuadrado = vAsientos.CargarAsiento(IdEmpresa, clsInfoAsientos.Modulos.AsientosDiario, (long.Parse(vPrimero) + 1).ToString());
+            Assert.Equal("Gasto sin cuadrar", vDescuadrado.Descripcion);
+            Assert.Equal(clsInfoAsientos.Estados.Erroneo, vDescuadrado.Estado);
+        }
+
+        /// <summary>
+        /// frmAprobacionAsientos (mnuAprobacionAsientos) opens each listed entry in frmAsientosDiario with PantallaAprobacion:
+        /// the erroneous entry is corrected there and approved.
+        /// </summary>
+        [Fact]
+        public void UnAsientoErroneoSeCorrigeYApruebaDesdeLaAprobacion()
+        {
+            DateTime vAyer = DateTime.Today.AddDays(-1);
+            clsInfoAsientos vAsiento = new clsInfoAsientos(0, IdEmpresa, vAyer, "Por corregir", clsInfoAsientos.Modulos.AsientosDiario, "A-1", "", "A-1",
+                clsInfoAsientos.Estados.Activo, "asie9740");
+            new clsAsientos().GeneraAsiento(vAsiento, new ArrayList { new clsInfoAsientosDetalles(0, IdEmpresa, "5-01", 300, 0, ""),
+                new clsInfoAsientosDetalles(0, IdEmpresa, "1-01", 0, 30, "") });
+            Form vAprobacion = _Programa.AbrirPantalla("mnuAprobacionAsientos");
+            _Programa.Mensajes.Clear();
+            int vAbiertas = 0;
+            _Programa.Dialogo = pDialogo =>
+            {
+                if (!(pDialogo is frmAsientosDiario)) return false;
+                if (++vAbiertas > 1) { pDialogo.Close(); return true; }
+                DataTable vLineas = (DataTable)Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(pDialogo, "dgDatos").DataSource;
+                vLineas.Rows[1]["Haber"] = 300;
+                Presionar(pDialogo, "barAprobar");
+                return false;
+            };
+            _Programa.Ejecutar(() =>
+            {
+                Campo<dtpDateTimeEditor>(vAprobacion, "dtpFechaInicio").DateTime = vAyer;
+                Campo<dtpDateTimeEditor>(vAprobacion, "dtpFechaFin").DateTime = vAyer;
+                typeof(frmAprobacionAsientos).GetMethod("btnCargarCania_Click", Privado).Invoke(vAprobacion, new object[] { vAprobacion, EventArgs.Empty });
+                vAprobacion.Close();
+            });
+            Assert.True(_Programa.Mensajes.Count == 0, string.Join(" | ", _Programa.Mensajes));
+            clsInfoAsientos vAprobado = new clsAsientos().CargarAsiento(vAsiento.IdAsiento, IdEmpresa);
+            Assert.Equal(clsInfoAsientos.Estados.Aprobado, vAprobado.Estado);
+            Assert.Equal(300, vAprobado.Monto, 2);
+        }
+
+        /// <summary>
+        /// The bank account's opening balance (100000), a cheque (15000) and a deposit of a cash box (20000) leave their movements;
+        /// the reconciliation marks the balance and the cheque as the statement shows them, the deposit stays pending, and the
+        /// statement's balance (85000) reconciles; the list of reconciliations shows it.
+        /// </summary>
+        [Fact]
+        public void LaConciliacionMarcaLoQueTraeElBancoYLaListaLaMuestra()
+        {
+            clsInfoBancos vBanco = new clsInfoBancos("BANCO DE ASIENTOS", IdEmpresa);
+            new clsBancos().InsertarBanco(vBanco);
+            new clsCuentasBancarias().InsertarCuentasBancarias(new clsInfoCuentasBancarias("100-9740", IdEmpresa, vBanco.IdBanco,
+                clsInfoCuentasBancarias.Estados.Activo, "1-01", "CRC", -1, "", "", false, -1, 0), "asie9740");
+            new clsCuentasBancarias().EstablecerSaldoInicial(IdEmpresa, DateTime.Today, "100-9740", 100000, -1);
+            new clsCheques().InsertarCheque(new clsInfoCheque(77, -1, vBanco.IdBanco, DateTime.Today, 15000, "QUINCE MIL COLONES", "100-9740",
+                clsInfoCheque.Tipos.Cheque, "Pago de alquiler", "CRC", clsInfoCheque.Estados.Activo, IdEmpresa, -1, -1, -1, "asie9740", 1, "", "", DateTime.Today, false),
+                new ArrayList { new clsInfoChequeDetalle(-1, "5-01", "Alquiler", 15000, 0, IdEmpresa, ""), new clsInfoChequeDetalle(-1, "1-01", "Banco", 0, 15000, IdEmpresa, "") },
+                null, null, null, null, null, null, null, null, false, false, null, null);
+            new clsCajas().InsertarCajaTrans(new clsInfoCajas(-1, DateTime.Today, "CRC", IdEmpresa, "Depósito de ventas", clsInfoCajas.Estados.Activo, 1, "asie9740"),
+                new List<clsInfoCajaDetalle> { new clsInfoCajaDetalle(-1, "1-01", DateTime.Today, "DP-5", 20000, 0, IdEmpresa, clsInfoCajas.Estados.Activo, ""),
+                    new clsInfoCajaDetalle(-1, "4-01", DateTime.Today, "DP-5", 0, 20000, IdEmpresa, clsInfoCajas.Estados.Activo, "") },
+                new ArrayList(), null, null, null, null);
+
+            Form vPantalla = _Programa.AbrirPantalla("mnuConciliacion");
+            _Programa.Mensajes.Clear();
+            _Programa.Dialogo = pDialogo =>
+            {
+                if (!(pDialogo is frmBusqueda)) return false;
+                Infragistics.Win.UltraWinGrid.UltraGrid vLista = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(pDialogo, "dgBusqueda");
+                vLista.ActiveRow = vLista.Rows[0];
+                typeof(frmBusqueda).GetMethod("dgBusqueda_KeyUp", Privado).Invoke(pDialogo, new object[] { vLista, new KeyEventArgs(Keys.Enter) });
+                return true;
+            };
+            string[] vTipos = null;
+            _Programa.Ejecutar(() =>
+            {
+                typeof(frmConciliacion).GetMethod("btnBuscarCuentaBancaria_Click", Privado).Invoke(vPantalla, new object[] { vPantalla, EventArgs.Empty });
+                DataTable vMovimientos = (DataTable)Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(vPantalla, "dgDatos").DataSource;
+                vTipos = vMovimientos.Rows.Cast<DataRow>().Select(r => r["Tipo"].ToString()).OrderBy(t => t).ToArray();
+                foreach (DataRow vFila in vMovimientos.Rows) vFila["Conciliar"] = vFila["Tipo"].ToString() != "Depósito";
+                Campo<txtNumerico>(vPantalla, "txtSaldoBanco").Value = 85000;
+                Presionar(vPantalla, "barAgregar");
+                vPantalla.Close();
+            });
+            Assert.True(_Programa.Mensajes.Count == 0, string.Join(" | ", _Programa.Mensajes));
+            Assert.Equal(new[] { "Cheque", "Depósito", "SI" }, vTipos);
+            Dictionary<string, int> vEstados = new clsCuentasBancarias().CargarCuentasBancariasMovs(IdEmpresa, clsInfoMovBancarios.Estados.Todos, "100-9740", DateTime.Today)
+                .Tables[0].Rows.Cast<DataRow>().ToDictionary(r => r["Tipo"].ToString(), r => Convert.ToInt32(r["Estado"]));
+            Assert.Equal((int)clsInfoMovBancarios.Estados.Conciliado, vEstados["Cheque"]);
+            Assert.Equal((int)clsInfoMovBancarios.Estados.PRENEGOCIADOBANCO, vEstados["Depósito"]);
+
+            Form vLista = _Programa.AbrirPantalla("mnuListaConciliaciones");
+            DataRow vConciliacion = null;
+            _Programa.Ejecutar(() =>
+            {
+                vConciliacion = ((DataTable)Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(vLista, "dgDatos").DataSource).Rows.Cast<DataRow>()
+                    .Single(r => r["CodigoCuenta"].ToString() == "100-9740");
+                vLista.Close();
+            });
+            Assert.Equal(85000, Convert.ToDouble(vConciliacion["SaldoBanco"]), 2);
+            Assert.Equal(105000, Convert.ToDouble(vConciliacion["SaldoSistema"]), 2);
+            Assert.Equal(20000, Convert.ToDouble(vConciliacion["DebePendiente"]), 2);
+        }
+    }
+}
