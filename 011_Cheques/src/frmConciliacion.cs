@@ -184,8 +184,8 @@ namespace Cheques
             UltraLabel vEtiqueta = new UltraLabel();
             vEtiqueta.Text = pEtiqueta;
             vEtiqueta.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            vEtiqueta.SetBounds(pX, pY + 3, 105, 20);
-            pControl.SetBounds(pX + 105, pY, pAncho, 22);
+            vEtiqueta.SetBounds(pX, pY + 3, 112, 20);
+            pControl.SetBounds(pX + 112, pY, pAncho, 22);
             ultraTabPageControl1.Controls.Add(vEtiqueta);
             ultraTabPageControl1.Controls.Add(pControl);
         }
@@ -196,7 +196,7 @@ namespace Cheques
             txtCuentaBancaria.Enabled = false;
             Colocar("Cuenta Bancaria:", txtCuentaBancaria, 20, 15, 160);
             btnBuscarCuentaBancaria.Text = "...";
-            btnBuscarCuentaBancaria.SetBounds(288, 14, 26, 24);
+            btnBuscarCuentaBancaria.SetBounds(295, 14, 26, 24);
             btnBuscarCuentaBancaria.Click += new EventHandler(this.btnBuscarCuentaBancaria_Click);
             ultraTabPageControl1.Controls.Add(btnBuscarCuentaBancaria);
             Colocar("Fecha de corte:", dtpFecha, 340, 15, 110);
