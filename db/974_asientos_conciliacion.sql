@@ -2,7 +2,18 @@
 -- AsientosDiario, 0) y los movimientos bancarios que concilia frmConciliacion: cada cheque o transferencia, cada línea de
 -- caja sobre la cuenta contable de una cuenta bancaria (depósito) y cada traspaso entre bancos deja su movimiento en
 -- MovBancarios (db/886), que sigue al documento al modificarlo, anularlo o borrarlo y guarda su estado de conciliación.
+-- También el historial de claves de los usuarios (frmCambiarClave, BLLCheques.clsUsuarioCambioClaves) y el presupuesto
+-- mensual por cuenta del taller (frmTLL_Presupuesto; Eliminar es de db/880).
 USE Cheques;
+
+-- Cada clave que un usuario se pone (cifrada como la guarda clsUsuarioCambioClaves); una clave del historial no se repite.
+CREATE TABLE IF NOT EXISTS UsuarioCambioClaves (
+    IdCambio BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Usuario VARCHAR(50) NOT NULL,
+    Clave VARCHAR(200) NOT NULL,
+    FechaModificacion DATETIME NOT NULL,
+    KEY IX_UsuarioCambioClaves (Usuario)
+);
 
 DELIMITER //
 
@@ -21,6 +32,31 @@ BEGIN
     FROM Asientos a
     WHERE a.IdEmpresa = pIdEmpresa AND a.Modulo = 0 AND (IFNULL(pUsuario, '') = '' OR a.Usuario = pUsuario)
     ORDER BY a.Fecha DESC, a.IdAsiento DESC;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_UsuarioCambioClaves_Insertar(pUsuario VARCHAR(50), pClave VARCHAR(200), pFechaModificacion DATETIME)
+BEGIN
+    INSERT INTO UsuarioCambioClaves (Usuario, Clave, FechaModificacion) VALUES (pUsuario, pClave, pFechaModificacion);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_Cargar_UsuarioCambioClaves(pUsuario VARCHAR(50))
+BEGIN
+    SELECT IdCambio, Usuario, Clave, FechaModificacion FROM UsuarioCambioClaves WHERE Usuario = pUsuario ORDER BY FechaModificacion DESC;
+END //
+
+-- Mes es el primer día del mes y Año el primer día de su año (frmTLL_Presupuesto); Actualizar cambia el monto.
+CREATE OR REPLACE PROCEDURE Proc_TLL_Presupuesto_Insertar(pMes DATETIME, `pAño` DATETIME, pIdEmpresa INT, pCodigoCuenta VARCHAR(50),
+    pMontoPresupuesto DOUBLE)
+BEGIN
+    INSERT INTO TLL_Presupuesto (Mes, `Año`, IdEmpresa, CodigoCuenta, MontoPresupuesto)
+    VALUES (pMes, `pAño`, pIdEmpresa, pCodigoCuenta, pMontoPresupuesto);
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_TLL_Presupuesto_Actualizar(pMes DATETIME, `pAño` DATETIME, pIdEmpresa INT, pCodigoCuenta VARCHAR(50),
+    pMontoPresupuesto DOUBLE)
+BEGIN
+    UPDATE TLL_Presupuesto SET MontoPresupuesto = pMontoPresupuesto
+    WHERE MONTH(Mes) = MONTH(pMes) AND YEAR(`Año`) = YEAR(`pAño`) AND IdEmpresa = pIdEmpresa AND CodigoCuenta = pCodigoCuenta;
 END //
 
 -- Cheques y transferencias (no los pagos en efectivo, Tipo 1): un crédito en la cuenta; IdDoc es el cheque. Un cheque nulo

@@ -116,6 +116,7 @@ namespace Tests
             foreach (string vTabla in new[] { "Conciliacion", "MovBancarios", "CajasDetalle", "Cajas", "ChequesDetalle", "Cheques", "CuentasBancarias", "Banco",
                 "AsientosDetalles", "Asientos", "Cuentas", "PeriodosConta" })
                 vSql += " DELETE FROM " + vTabla + " WHERE IdEmpresa = {0};";
+            vSql += " DELETE FROM TLL_Presupuesto WHERE IdEmpresa = {0}; DELETE FROM UsuarioCambioClaves WHERE Usuario = '" + Usuario + "';";
             Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, string.Format(vSql, IdEmpresa));
         }
 
@@ -129,7 +130,8 @@ namespace Tests
 
     /// <summary>
     /// Issue 44: the manual journal entry (mnuAsientosDiario, frmAsientosDiario) and the bank reconciliation (mnuConciliacion,
-    /// frmConciliacion) done from their menu entries, and the entry opened for approval as frmAprobacionAsientos opens it.
+    /// frmConciliacion) done from their menu entries, and the entry opened for approval as frmAprobacionAsientos opens it; the
+    /// password change with its history (mnuCambiarClave) and the workshop budget (mnuTLL_Presupuesto).
     /// </summary>
     [Collection("BaseDatos")]
     public class AsientosConciliacionTests : IClassFixture<ProgramaAsientos>
@@ -172,6 +174,55 @@ namespace Tests
                 vFila["IdCentroCosto"] = "";
                 vLineas.Rows.Add(vFila);
             }
+        }
+
+        /// <summary>The password change as the menu opens it: current password, new one twice, Aceptar.</summary>
+        private void CambiarClave(string pActual, string pNueva)
+        {
+            Form vPantalla = _Programa.AbrirPantalla("mnuCambiarClave");
+            _Programa.Ejecutar(() =>
+            {
+                Campo<Control>(vPantalla, "txtClaveActual").Text = pActual;
+                Campo<Control>(vPantalla, "txtClaveNueva").Text = Campo<Control>(vPantalla, "txtConfirmar").Text = pNueva;
+                typeof(frmCambiarClave).GetMethod("btnAceptar_Click", Privado).Invoke(vPantalla, new object[] { vPantalla, EventArgs.Empty });
+                if (!vPantalla.IsDisposed) vPantalla.Close();
+            });
+        }
+
+        [Fact]
+        public void LaClaveSeCambiaYUnaDelHistorialNoSeRepite()
+        {
+            _Programa.Mensajes.Clear();
+            CambiarClave("Empresa.2026", "Clave.9740A");
+            CambiarClave("Clave.9740A", "Clave.9740B");
+            CambiarClave("Clave.9740B", "Clave.9740A");
+            Assert.Equal(new[] { "frmMensajes: La Clave fue cambiada.", "frmMensajes: La Clave fue cambiada.", "frmMensajes: La Clave Nueva ya fue usada anteriormente." },
+                _Programa.Mensajes);
+            Assert.True(new clsUsuarios().ExisteUsuario("asie9740", "Clave.9740B"));
+        }
+
+        [Fact]
+        public void ElPresupuestoDelTallerSeAgregaYSuMontoSeModifica()
+        {
+            Form vPantalla = _Programa.AbrirPantalla("mnuTLL_Presupuesto");
+            _Programa.Mensajes.Clear();
+            _Programa.Ejecutar(() =>
+            {
+                Campo<dtpDateTimeEditor>(vPantalla, "dtpMes").DateTime = new DateTime(2031, 3, 15);
+                Campo<Control>(vPantalla, "txtCuenta").Text = "5-01";
+                Campo<txtNumerico>(vPantalla, "txtMonto").Value = 25000;
+                Presionar(vPantalla, "barAgregar");
+                Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(vPantalla, "dgDatos").Rows[0].Selected = true;
+                Campo<txtNumerico>(vPantalla, "txtMonto").Value = 30000;
+                Presionar(vPantalla, "barModificar");
+                vPantalla.Close();
+            });
+            Assert.True(_Programa.Mensajes.Count == 0, string.Join(" | ", _Programa.Mensajes));
+            DataRow vPresupuesto = new clsTLL_Presupuesto().CargarTLL_Presupuesto().Tables[0].Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["IdEmpresa"]) == IdEmpresa);
+            Assert.Equal(new DateTime(2031, 3, 1), Convert.ToDateTime(vPresupuesto["Mes"]));
+            Assert.Equal(new DateTime(2031, 1, 1), Convert.ToDateTime(vPresupuesto["Año"]));
+            Assert.Equal("5-01", vPresupuesto["CodigoCuenta"]);
+            Assert.Equal(30000, Convert.ToDouble(vPresupuesto["MontoPresupuesto"]), 2);
         }
 
         [Fact]

@@ -74,6 +74,13 @@ namespace Cheques
                 txtClaveNueva.Focus();
                 return false;
             }
+            // Las claves que el usuario ya usó quedan en su historial de cambios (clsUsuarioCambioClaves).
+            if (!new BLLCheques.clsUsuarioCambioClaves().CargarUsuarioCambioClaves(clsDatosGlobales.GUsuario, txtClaveNueva.Text))
+            {
+                frmMensajes frm = new frmMensajes("La Clave Nueva ya fue usada anteriormente.", "Cambio Clave", frmMensajes.eMensajesTipo.Informacion);
+                txtClaveNueva.Focus();
+                return false;
+            }
             return true;
         }
 
@@ -87,7 +94,8 @@ namespace Cheques
             infoUsuario.CambiarClave = false;
             if (_Expira)
                 infoUsuario.FechaExpiraClave = DateTime.Today.AddDays(30);
-            bllUsu.ModificarUsuario(infoUsuario);
+            // El usuario y su historial de claves se guardan juntos.
+            new BLLCheques.clsUsuarioCambioClaves().InsertarUsuarioTrans(new clsInfoUsuarioCambioClaves(clsDatosGlobales.GUsuario, txtClaveNueva.Text, DateTime.Now), infoUsuario);
         }
         #endregion
 
