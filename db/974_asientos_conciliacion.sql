@@ -3,7 +3,8 @@
 -- caja sobre la cuenta contable de una cuenta bancaria (depósito) y cada traspaso entre bancos deja su movimiento en
 -- MovBancarios (db/886), que sigue al documento al modificarlo, anularlo o borrarlo y guarda su estado de conciliación.
 -- También el historial de claves de los usuarios (frmCambiarClave, BLLCheques.clsUsuarioCambioClaves) y el presupuesto
--- mensual por cuenta del taller (frmTLL_Presupuesto; Eliminar es de db/880).
+-- mensual por cuenta del taller (frmTLL_Presupuesto; Eliminar es de db/880) y la orden de reempaque con sus líneas
+-- (frmOrdenReempaque; la tabla de la orden es de db/050).
 USE Cheques;
 
 -- Cada clave que un usuario se pone (cifrada como la guarda clsUsuarioCambioClaves); una clave del historial no se repite.
@@ -13,6 +14,18 @@ CREATE TABLE IF NOT EXISTS UsuarioCambioClaves (
     Clave VARCHAR(200) NOT NULL,
     FechaModificacion DATETIME NOT NULL,
     KEY IX_UsuarioCambioClaves (Usuario)
+);
+
+-- Líneas de una orden de reempaque (clsInfoReempaqueOrdenInsumos): Tipo 0 productos que se consumen, 2 desechos.
+CREATE TABLE IF NOT EXISTS ReempaqueOrdenInsumos (
+    IdOrdenReempaque BIGINT NOT NULL,
+    IdEmpresa INT NOT NULL,
+    IdArticulo BIGINT NOT NULL,
+    Tipo INT NOT NULL DEFAULT 0,
+    IdBodega INT NOT NULL DEFAULT -1,
+    Cantidad DOUBLE NOT NULL DEFAULT 0,
+    Costo DOUBLE NOT NULL DEFAULT 0,
+    KEY IX_ReempaqueOrdenInsumos (IdEmpresa, IdOrdenReempaque)
 );
 
 DELIMITER //
@@ -57,6 +70,29 @@ CREATE OR REPLACE PROCEDURE Proc_TLL_Presupuesto_Actualizar(pMes DATETIME, `pAñ
 BEGIN
     UPDATE TLL_Presupuesto SET MontoPresupuesto = pMontoPresupuesto
     WHERE MONTH(Mes) = MONTH(pMes) AND YEAR(`Año`) = YEAR(`pAño`) AND IdEmpresa = pIdEmpresa AND CodigoCuenta = pCodigoCuenta;
+END //
+
+-- El número siguiente de las órdenes de reempaque de la empresa.
+CREATE OR REPLACE PROCEDURE Proc_ReempaqueOrden_Consecutivo(pIdEmpresa INT)
+BEGIN
+    SELECT CAST(IFNULL(MAX(CAST(NumOrden AS UNSIGNED)), 0) + 1 AS CHAR) AS NumOrden FROM ReempaqueOrden
+    WHERE IdEmpresa = pIdEmpresa AND NumOrden REGEXP '^[0-9]+$';
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ReempaqueOrden_Insertar(pIdEmpresa INT, pNumOrden VARCHAR(50), pFecha DATETIME, pUsuario VARCHAR(50),
+    pEstado INT, pIdArticulo BIGINT, pCantidad DOUBLE, pCosto DOUBLE, pIdBodega INT, pDetalle VARCHAR(500), pCodigoMoneda VARCHAR(10),
+    pTipoCambio DOUBLE)
+BEGIN
+    INSERT INTO ReempaqueOrden (IdEmpresa, NumOrden, Fecha, Usuario, Estado, IdArticulo, Cantidad, Costo, IdBodega, Detalle, CodigoMoneda, TipoCambio)
+    VALUES (pIdEmpresa, pNumOrden, pFecha, pUsuario, pEstado, pIdArticulo, pCantidad, pCosto, pIdBodega, pDetalle, pCodigoMoneda, pTipoCambio);
+    SELECT CAST(LAST_INSERT_ID() AS SIGNED) AS IdOrdenReempaque;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ReempaqueOrdenInsumos_Insertar(pIdOrdenReempaque BIGINT, pIdEmpresa INT, pIdArticulo BIGINT, pTipo INT,
+    pIdBodega INT, pCantidad DOUBLE, pCosto DOUBLE)
+BEGIN
+    INSERT INTO ReempaqueOrdenInsumos (IdOrdenReempaque, IdEmpresa, IdArticulo, Tipo, IdBodega, Cantidad, Costo)
+    VALUES (pIdOrdenReempaque, pIdEmpresa, pIdArticulo, pTipo, pIdBodega, pCantidad, pCosto);
 END //
 
 -- Cheques y transferencias (no los pagos en efectivo, Tipo 1): un crédito en la cuenta; IdDoc es el cheque. Un cheque nulo

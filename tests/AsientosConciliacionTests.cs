@@ -116,7 +116,8 @@ namespace Tests
             foreach (string vTabla in new[] { "Conciliacion", "MovBancarios", "CajasDetalle", "Cajas", "ChequesDetalle", "Cheques", "CuentasBancarias", "Banco",
                 "AsientosDetalles", "Asientos", "Cuentas", "PeriodosConta" })
                 vSql += " DELETE FROM " + vTabla + " WHERE IdEmpresa = {0};";
-            vSql += " DELETE FROM TLL_Presupuesto WHERE IdEmpresa = {0}; DELETE FROM UsuarioCambioClaves WHERE Usuario = '" + Usuario + "';";
+            vSql += " DELETE FROM TLL_Presupuesto WHERE IdEmpresa = {0}; DELETE FROM ReempaqueOrdenInsumos WHERE IdEmpresa = {0};"
+                + " DELETE FROM ReempaqueOrden WHERE IdEmpresa = {0}; DELETE FROM Articulos WHERE IdEmpresa = {0}; DELETE FROM UsuarioCambioClaves WHERE Usuario = '" + Usuario + "';";
             Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, string.Format(vSql, IdEmpresa));
         }
 
@@ -131,7 +132,8 @@ namespace Tests
     /// <summary>
     /// Issue 44: the manual journal entry (mnuAsientosDiario, frmAsientosDiario) and the bank reconciliation (mnuConciliacion,
     /// frmConciliacion) done from their menu entries, and the entry opened for approval as frmAprobacionAsientos opens it; the
-    /// password change with its history (mnuCambiarClave) and the workshop budget (mnuTLL_Presupuesto).
+    /// password change with its history (mnuCambiarClave), the workshop budget (mnuTLL_Presupuesto) and the repack order
+    /// (mnuOrdenReempaque).
     /// </summary>
     [Collection("BaseDatos")]
     public class AsientosConciliacionTests : IClassFixture<ProgramaAsientos>
@@ -223,6 +225,40 @@ namespace Tests
             Assert.Equal(new DateTime(2031, 1, 1), Convert.ToDateTime(vPresupuesto["Año"]));
             Assert.Equal("5-01", vPresupuesto["CodigoCuenta"]);
             Assert.Equal(30000, Convert.ToDouble(vPresupuesto["MontoPresupuesto"]), 2);
+        }
+
+        /// <summary>
+        /// A repack order: 40 units of the bulk article (cost 500) are repacked into 8 packs; the packs' stock goes up by 8 and
+        /// the bulk article's down by 40, and the order keeps its line.
+        /// </summary>
+        [Fact]
+        public void LaOrdenDeReempaqueProduceUnArticuloConElQueConsume()
+        {
+            clsArticulos vArticulos = new clsArticulos();
+            clsInfoArticulos vGranel = new clsInfoArticulos(IdEmpresa, "¢") { Codigo = "GR-9740", Descripcion = "ARROZ A GRANEL", Existencias = 100, Costo = 500 };
+            clsInfoArticulos vPaquete = new clsInfoArticulos(IdEmpresa, "¢") { Codigo = "PQ-9740", Descripcion = "ARROZ EN PAQUETE" };
+            vArticulos.InsertarArticulos(vGranel, "asie9740", "");
+            vArticulos.InsertarArticulos(vPaquete, "asie9740", "");
+            Form vPantalla = _Programa.AbrirPantalla("mnuOrdenReempaque");
+            _Programa.Mensajes.Clear();
+            string vNumero = null;
+            _Programa.Ejecutar(() =>
+            {
+                vNumero = Campo<Control>(vPantalla, "txtNumOrden").Text;
+                Campo<Control>(vPantalla, "txtArticulo").Tag = vPaquete.IdArticulo;
+                Campo<txtNumerico>(vPantalla, "txtCantidad").Value = 8;
+                Campo<txtNumerico>(vPantalla, "txtCosto").Value = 2500;
+                DataTable vLineas = (DataTable)Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(vPantalla, "dgDatos").DataSource;
+                vLineas.Rows.Add(vGranel.IdArticulo, "GR-9740", "ARROZ A GRANEL", (int)clsInfoReempaqueOrdenInsumos.Tipos.Productos, 40, 500);
+                Presionar(vPantalla, "barAgregar");
+                vPantalla.Close();
+            });
+            Assert.True(_Programa.Mensajes.Count == 0, string.Join(" | ", _Programa.Mensajes));
+            Assert.Equal(8, vArticulos.CargarArticulo(IdEmpresa, vPaquete.IdArticulo, -1).Existencias, 2);
+            Assert.Equal(60, vArticulos.CargarArticulo(IdEmpresa, vGranel.IdArticulo, -1).Existencias, 2);
+            DataRow vOrden = new clsReempaqueOrden().CargarReempaqueOrden(-1, IdEmpresa, DateTime.Today, DateTime.Today, clsInfoReempaqueOrden.Estados.Todos).Tables[0].Rows[0];
+            Assert.Equal(vNumero, vOrden["NumOrden"].ToString());
+            Assert.Equal("PQ-9740", vOrden["Codigo"]);
         }
 
         [Fact]
