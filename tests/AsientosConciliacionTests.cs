@@ -117,7 +117,8 @@ namespace Tests
                 "AsientosDetalles", "Asientos", "Cuentas", "PeriodosConta" })
                 vSql += " DELETE FROM " + vTabla + " WHERE IdEmpresa = {0};";
             vSql += " DELETE FROM TLL_Presupuesto WHERE IdEmpresa = {0}; DELETE FROM ReempaqueOrdenInsumos WHERE IdEmpresa = {0};"
-                + " DELETE FROM ReempaqueOrden WHERE IdEmpresa = {0}; DELETE FROM Articulos WHERE IdEmpresa = {0}; DELETE FROM UsuarioCambioClaves WHERE Usuario = '" + Usuario + "';";
+                + " DELETE FROM ReempaqueOrden WHERE IdEmpresa = {0}; DELETE FROM Articulos WHERE IdEmpresa = {0}; DELETE FROM ACRecibos WHERE IdEmpresa = {0};"
+                + " DELETE FROM ACAbonados WHERE IdEmpresa = {0}; DELETE FROM UsuarioCambioClaves WHERE Usuario = '" + Usuario + "';";
             Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, string.Format(vSql, IdEmpresa));
         }
 
@@ -132,8 +133,8 @@ namespace Tests
     /// <summary>
     /// Issue 44: the manual journal entry (mnuAsientosDiario, frmAsientosDiario) and the bank reconciliation (mnuConciliacion,
     /// frmConciliacion) done from their menu entries, and the entry opened for approval as frmAprobacionAsientos opens it; the
-    /// password change with its history (mnuCambiarClave), the workshop budget (mnuTLL_Presupuesto) and the repack order
-    /// (mnuOrdenReempaque).
+    /// password change with its history (mnuCambiarClave), the workshop budget (mnuTLL_Presupuesto), the repack order
+    /// (mnuOrdenReempaque) and the aqueduct's special receipt (mnuReciboEspecial).
     /// </summary>
     [Collection("BaseDatos")]
     public class AsientosConciliacionTests : IClassFixture<ProgramaAsientos>
@@ -259,6 +260,31 @@ namespace Tests
             DataRow vOrden = new clsReempaqueOrden().CargarReempaqueOrden(-1, IdEmpresa, DateTime.Today, DateTime.Today, clsInfoReempaqueOrden.Estados.Todos).Tables[0].Rows[0];
             Assert.Equal(vNumero, vOrden["NumOrden"].ToString());
             Assert.Equal("PQ-9740", vOrden["Codigo"]);
+        }
+
+        [Fact]
+        public void UnReciboEspecialDelAbonadoSeGuardaSinFacturaConSuTipo()
+        {
+            clsInfoACAbonados vAbonado = new clsInfoACAbonados(-1, IdEmpresa, "MARIA", "1-1111-1111", "SOTO", "", "AB-9740", "", "", "", -1, "");
+            new clsACAbonados().InsertarACAbonados(vAbonado, new List<clsInfoACConexiones>());
+            long vIdCliente = Convert.ToInt64(new clsACAbonados().BusquedaACAbonados(IdEmpresa, "AB-9740", -1).Tables[0].Rows[0]["_IdCliente"]);
+            Form vPantalla = _Programa.AbrirPantalla("mnuReciboEspecial");
+            _Programa.Mensajes.Clear();
+            int vListados = -1;
+            _Programa.Ejecutar(() =>
+            {
+                Campo<Control>(vPantalla, "txtCodigo").Tag = vIdCliente;
+                Campo<cboCombo>(vPantalla, "cboTipo").Value = "3";
+                Campo<txtNumerico>(vPantalla, "txtMonto").Value = 5000;
+                Presionar(vPantalla, "barAgregar");
+                vListados = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(vPantalla, "dgDatos").Rows.Count;
+                vPantalla.Close();
+            });
+            Assert.True(_Programa.Mensajes.Count == 0, string.Join(" | ", _Programa.Mensajes));
+            DataRow vRecibo = new clsACRecibos().BusquedaACRecibos(IdEmpresa, vIdCliente).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("3", vRecibo["Tipo"]);
+            Assert.Equal(5000, Convert.ToDouble(vRecibo["Monto"]), 2);
+            Assert.Equal(1, vListados);
         }
 
         [Fact]
