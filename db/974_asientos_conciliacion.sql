@@ -4,7 +4,8 @@
 -- MovBancarios (db/886), que sigue al documento al modificarlo, anularlo o borrarlo y guarda su estado de conciliación.
 -- También el historial de claves de los usuarios (frmCambiarClave, BLLCheques.clsUsuarioCambioClaves) y el presupuesto
 -- mensual por cuenta del taller (frmTLL_Presupuesto; Eliminar es de db/880) y la orden de reempaque con sus líneas
--- (frmOrdenReempaque; la tabla de la orden es de db/050).
+-- (frmOrdenReempaque; la tabla de la orden es de db/050) y los comprobantes de pesaje de los tecles (frmComprobantesGallaza;
+-- tabla ComprobanteTecle de db/900).
 USE Cheques;
 
 -- Cada clave que un usuario se pone (cifrada como la guarda clsUsuarioCambioClaves); una clave del historial no se repite.
@@ -93,6 +94,38 @@ CREATE OR REPLACE PROCEDURE Proc_ReempaqueOrdenInsumos_Insertar(pIdOrdenReempaqu
 BEGIN
     INSERT INTO ReempaqueOrdenInsumos (IdOrdenReempaque, IdEmpresa, IdArticulo, Tipo, IdBodega, Cantidad, Costo)
     VALUES (pIdOrdenReempaque, pIdEmpresa, pIdArticulo, pTipo, pIdBodega, pCantidad, pCosto);
+END //
+
+-- Comprobantes de pesaje de los tecles de la fecha (pIdZafra -1: de todas las zafras), con el nombre del tecle.
+CREATE OR REPLACE PROCEDURE Proc_ComprobanteTecle_Seleccionar(pIdEmpresa INT, pFecha DATETIME, pIdZafra INT)
+BEGIN
+    SELECT ct.IdComprobanteTecle, ct.IdEmpresa, ct.Fecha, ct.IdTecle, IFNULL(g.Descripcion, '') AS NombreGallaza, ct.PesoBruto, ct.PesoTara,
+           ct.PesoBruto - ct.PesoTara AS PesoNeto, ct.IdMaquina, ct.IdZafra
+    FROM ComprobanteTecle ct
+    LEFT JOIN Gallaza g ON g.IdTecle = ct.IdTecle AND g.IdEmpresa = ct.IdEmpresa
+    WHERE ct.IdEmpresa = pIdEmpresa AND DATE(ct.Fecha) = DATE(pFecha) AND (pIdZafra = -1 OR ct.IdZafra = pIdZafra)
+    ORDER BY ct.IdComprobanteTecle;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ComprobanteTecle_Insertar(pIdEmpresa INT, pFecha DATETIME, pIdTecle INT, pPesoBruto DOUBLE, pPesoTara DOUBLE,
+    pIdMaquina BIGINT, pIdZafra INT)
+BEGIN
+    INSERT INTO ComprobanteTecle (IdEmpresa, Fecha, IdTecle, PesoBruto, PesoTara, IdMaquina, IdZafra)
+    VALUES (pIdEmpresa, pFecha, pIdTecle, pPesoBruto, pPesoTara, pIdMaquina, pIdZafra);
+    SELECT CAST(LAST_INSERT_ID() AS SIGNED) AS IdComprobanteTecle;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ComprobanteTecle_Actualizar(pIdComprobanteTecle BIGINT, pIdEmpresa INT, pFecha DATETIME, pIdTecle INT,
+    pPesoBruto DOUBLE, pPesoTara DOUBLE, pIdMaquina BIGINT, pIdZafra INT)
+BEGIN
+    UPDATE ComprobanteTecle SET Fecha = pFecha, IdTecle = pIdTecle, PesoBruto = pPesoBruto, PesoTara = pPesoTara, IdMaquina = pIdMaquina,
+        IdZafra = pIdZafra
+    WHERE IdComprobanteTecle = pIdComprobanteTecle AND IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ComprobanteTecle_Eliminar(pIdComprobanteTecle BIGINT, pIdEmpresa INT)
+BEGIN
+    DELETE FROM ComprobanteTecle WHERE IdComprobanteTecle = pIdComprobanteTecle AND IdEmpresa = pIdEmpresa;
 END //
 
 -- Cheques y transferencias (no los pagos en efectivo, Tipo 1): un crédito en la cuenta; IdDoc es el cheque. Un cheque nulo

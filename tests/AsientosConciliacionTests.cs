@@ -118,7 +118,7 @@ namespace Tests
                 vSql += " DELETE FROM " + vTabla + " WHERE IdEmpresa = {0};";
             vSql += " DELETE FROM TLL_Presupuesto WHERE IdEmpresa = {0}; DELETE FROM ReempaqueOrdenInsumos WHERE IdEmpresa = {0};"
                 + " DELETE FROM ReempaqueOrden WHERE IdEmpresa = {0}; DELETE FROM Articulos WHERE IdEmpresa = {0}; DELETE FROM ACRecibos WHERE IdEmpresa = {0};"
-                + " DELETE FROM ACAbonados WHERE IdEmpresa = {0}; DELETE FROM UsuarioCambioClaves WHERE Usuario = '" + Usuario + "';";
+                + " DELETE FROM ACAbonados WHERE IdEmpresa = {0}; DELETE FROM ComprobanteTecle WHERE IdEmpresa = {0}; DELETE FROM Gallaza WHERE IdEmpresa = {0}; DELETE FROM UsuarioCambioClaves WHERE Usuario = '" + Usuario + "';";
             Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, string.Format(vSql, IdEmpresa));
         }
 
@@ -134,7 +134,8 @@ namespace Tests
     /// Issue 44: the manual journal entry (mnuAsientosDiario, frmAsientosDiario) and the bank reconciliation (mnuConciliacion,
     /// frmConciliacion) done from their menu entries, and the entry opened for approval as frmAprobacionAsientos opens it; the
     /// password change with its history (mnuCambiarClave), the workshop budget (mnuTLL_Presupuesto), the repack order
-    /// (mnuOrdenReempaque) and the aqueduct's special receipt (mnuReciboEspecial).
+    /// (mnuOrdenReempaque), the aqueduct's special receipt (mnuReciboEspecial) and the tecle's weighing ticket
+    /// (mnuComprobantesGallaza).
     /// </summary>
     [Collection("BaseDatos")]
     public class AsientosConciliacionTests : IClassFixture<ProgramaAsientos>
@@ -285,6 +286,26 @@ namespace Tests
             Assert.Equal("3", vRecibo["Tipo"]);
             Assert.Equal(5000, Convert.ToDouble(vRecibo["Monto"]), 2);
             Assert.Equal(1, vListados);
+        }
+
+        [Fact]
+        public void ElComprobanteDelTecleSeGuardaConSusPesosYLoLeeElReporteDeTransporte()
+        {
+            new clsGallaza().InsertarGallaza(new clsInfoGallaza(-1, IdEmpresa, "Tecle Sur", 8, 100, 200));
+            int vIdTecle = Convert.ToInt32(new clsGallaza().CargarGallaza(IdEmpresa).Tables[0].Rows[0]["IdTecle"]);
+            Form vPantalla = _Programa.AbrirPantalla("mnuComprobantesGallaza");
+            _Programa.Mensajes.Clear();
+            _Programa.Ejecutar(() =>
+            {
+                Campo<cboCombo>(vPantalla, "cboTecle").Value = vIdTecle;
+                Campo<txtNumerico>(vPantalla, "txtPesoBruto").Value = 18000;
+                Campo<txtNumerico>(vPantalla, "txtPesoTara").Value = 6000;
+                Presionar(vPantalla, "barAgregar");
+                vPantalla.Close();
+            });
+            Assert.True(_Programa.Mensajes.Count == 0, string.Join(" | ", _Programa.Mensajes));
+            DataRow vTransporte = new clsComprobanteTecle().ReporteTransporteGallaza(DateTime.Today, DateTime.Today, vIdTecle, IdEmpresa, -1).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(12000, Convert.ToDouble(vTransporte["PesoGallaza"]), 2);
         }
 
         [Fact]
