@@ -126,6 +126,9 @@ namespace Tests
         {
             if (Puente != null) Puente.Invoke((Action)Application.ExitThread);
             _Hilo.Join(30000);
+            // The program's single-instance mutex is let go, as when the program ended, for the next test that starts it.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             Limpiar();
         }
     }
