@@ -115,7 +115,6 @@ namespace Cheques
             string vMensaje = null;
             if (clsUtilidades.ControlVacio(txtCuentaBancaria)) vMensaje = "La cuenta bancaria es requerida.";
             else if (_Ultima != null && dtpFecha.DateTime.Date <= _Ultima.Fecha.Date) vMensaje = "La fecha se encuentra dentro de un período conciliado.";
-            else if (_Diferencia != 0) vMensaje = "La conciliación tiene una diferencia de " + _Diferencia.ToString("N2") + " con el saldo del banco.";
             if (vMensaje != null) new frmMensajes(vMensaje, "Conciliación", frmMensajes.eMensajesTipo.Informacion);
             return vMensaje == null;
         }
