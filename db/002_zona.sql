@@ -28,12 +28,13 @@ BEGIN
     DELETE FROM Zona WHERE IdZona = pIdZona AND IdEmpresa = pIdEmpresa;
 END //
 
--- pIdZona = -1 trae todas las zonas de la empresa.
+-- pIdZona = -1 trae todas las zonas de la empresa; la zona 0 es la "NO APLICA" que frmProveedores guarda sin zona.
 CREATE OR REPLACE PROCEDURE Proc_Zona_Seleccionar(pIdEmpresa INT, pIdZona INT)
 BEGIN
     SELECT IdZona AS Codigo, Nombre, Descripcion
     FROM Zona
     WHERE IdEmpresa = pIdEmpresa AND (pIdZona = -1 OR IdZona = pIdZona)
+    UNION ALL SELECT 0, 'NO APLICA', '' FROM DUAL WHERE pIdZona = 0
     ORDER BY Nombre;
 END //
 

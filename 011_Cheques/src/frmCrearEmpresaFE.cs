@@ -456,8 +456,8 @@ namespace Cheques
                 lGuardarImagenLogo,
                 clsInfoEmpresa.Estados.Activa,
                 txtCorreo.Text.Trim(),
-                int.Parse(cboTipoCedula.Value.ToString()) == 1 ? clsInfoEmpresa.TiposEmpresa.PersonaJuridica :
-                int.Parse(cboTipoCedula.Value.ToString()) == 2 ? clsInfoEmpresa.TiposEmpresa.PersonaFisica :
+                int.Parse(cboTipoCedula.Value.ToString()) == 1 ? clsInfoEmpresa.TiposEmpresa.PersonaFisica :
+                int.Parse(cboTipoCedula.Value.ToString()) == 2 ? clsInfoEmpresa.TiposEmpresa.PersonaJuridica :
                 int.Parse(cboTipoCedula.Value.ToString()) == 3 ? clsInfoEmpresa.TiposEmpresa.EntidadGubernamental : clsInfoEmpresa.TiposEmpresa.Dimex,
                 rtbLeyenda.Text,
                 "",

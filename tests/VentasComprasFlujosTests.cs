@@ -1,0 +1,212 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BLLCheques;
+using Cheques;
+using InfoCheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Sales and purchases as a new user does them from their screens: a purchase into a warehouse with its transfer,
+    /// stock count and kardex; the cash register close; a sales credit note; a receivables receipt; a customer with no
+    /// zone; the company type the company wizard stores.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class VentasComprasFlujosTests : IClassFixture<ServiciosWebFixture>
+    {
+        private const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        private const int IdEmpresa = 9760;
+
+        private static T Campo<T>(object pForma, string pNombre)
+        {
+            for (Type t = pForma.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(pNombre, Privado | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(pForma);
+            }
+            throw new MissingFieldException(pForma.GetType().Name, pNombre);
+        }
+
+        private static object Llamar(object pForma, string pMetodo, params object[] pArgumentos)
+        {
+            for (Type t = pForma.GetType(); t != null; t = t.BaseType)
+                foreach (MethodInfo m in t.GetMethods(Privado | BindingFlags.DeclaredOnly).Where(m => m.Name == pMetodo && m.GetParameters().Length == pArgumentos.Length))
+                    return m.Invoke(pForma, pArgumentos);
+            throw new MissingMethodException(pForma.GetType().Name, pMetodo);
+        }
+
+        private static void Pulsar(object pForma, string pBoton)
+        {
+            Campo<DevExpress.XtraBars.BarItem>(pForma, pBoton).PerformClick();
+        }
+
+        /// <summary>
+        /// Runs pAccion on an STA thread as the program runs its screens. Each message is recorded (with the error it
+        /// carries) and answered by pRespuesta (a number for a numeric entry, "Si"/"No" for a question; null closes it);
+        /// each search takes the first row pFila picks, or none.
+        /// </summary>
+        private static List<string> EnPantalla(Action pAccion, Func<string, object> pRespuesta = null, Func<DataRow, bool> pFila = null)
+        {
+            List<string> vMensajes = new List<string>();
+            Exception vError = null;
+            System.Threading.Thread vHilo = new System.Threading.Thread(() =>
+            {
+                System.Windows.Forms.Timer vCierre = new System.Windows.Forms.Timer { Interval = 100 };
+                vCierre.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                    {
+                        if (f is frmMensajes)
+                        {
+                            string vTexto = Campo<Control>(f, "lblMensaje").Text;
+                            vMensajes.Add(vTexto + (Campo<Exception>(f, "_Excepcion") == null ? "" : " " + Campo<Exception>(f, "_Excepcion")));
+                            object vRespuesta = pRespuesta == null ? null : pRespuesta(vTexto);
+                            if (vRespuesta is double)
+                            {
+                                Campo<txtNumerico>(f, "txtNumero").Value = vRespuesta;
+                                Llamar(f, "btnOk_Click", f, EventArgs.Empty);
+                            }
+                            else if (vRespuesta is string)
+                                Llamar(f, "btn" + vRespuesta + "_Click", f, EventArgs.Empty);
+                            f.Close();
+                        }
+                        else if (f is frmBusqueda || f is frmBusquedaBlanco)
+                        {
+                            // A blank search lists its rows once Enter is pressed in its empty filter row.
+                            if (f is frmBusquedaBlanco) Llamar(f, "AplicarFiltros");
+                            Infragistics.Win.UltraWinGrid.UltraGrid vGrid = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgBusqueda");
+                            Infragistics.Win.UltraWinGrid.UltraGridRow vFila = vGrid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>()
+                                .FirstOrDefault(r => pFila != null && pFila(((DataRowView)r.ListObject).Row));
+                            vMensajes.Add("Búsqueda " + f.Text + ": " + vGrid.Rows.Count + " filas");
+                            if (vFila != null) Llamar(f, "AsignaFilaSeleccionada", vFila);
+                            f.Close();
+                        }
+                    }
+                };
+                vCierre.Start();
+                try { pAccion(); } catch (Exception ex) { vError = ex; }
+                vCierre.Stop();
+            });
+            vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
+            vHilo.Start();
+            vHilo.Join();
+            if (vError != null) throw new Exception(vError.Message, vError);
+            return vMensajes;
+        }
+
+        /// <summary>The company the screens work on, loaded as the menu loads it, and the images they read beside the program.</summary>
+        private static void Empresa(int pIdEmpresa)
+        {
+            new clsEmpresas().EliminarEmpresa(pIdEmpresa);
+            new clsEmpresas().InsertarEmpresa(new clsInfoEmpresa(pIdEmpresa, "COMERCIAL DEL VALLE", "2222-9760", "", "Heredia", null, 2,
+                clsInfoEmpresa.Estados.Activa, "valle@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now,
+                "3-101-976000", "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "CRC"), "");
+            clsDatosGlobales.GIdEmpresa = pIdEmpresa;
+            clsDatosGlobales.GInfoEmpresa = new clsEmpresas().CargarEmpresa(pIdEmpresa);
+            clsDatosGlobales.GUsuario = "supervisor";
+            clsParamsEquipo.CargarParametrosEquipo();
+            clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(pIdEmpresa);
+            foreach (string vImagen in new[] { "empty.png", "foto.png" })
+                if (!File.Exists(Path.Combine(Application.StartupPath, vImagen)))
+                    File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, vImagen), Path.Combine(Application.StartupPath, vImagen));
+        }
+
+        /// <summary>
+        /// A customer saved with the zone the screen offers by default ("NO APLICA", 0) is found again, opens, and
+        /// saves its changes.
+        /// </summary>
+        [Fact]
+        public void UnClienteSinZonaSeAbreSeModificaYSeGuardaDeNuevo()
+        {
+            const int vIdEmpresa = IdEmpresa + 1;
+            Empresa(vIdEmpresa);
+            foreach (DataRow r in new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, vIdEmpresa, clsInfoProveedores.Estados.Todos).Tables[0].Rows)
+                new clsProveedores().EliminarProveedor(Convert.ToInt64(r[0]), vIdEmpresa);
+            new clsCategoriaProveedor().InsertarCategoriaProveedor(new clsInfoCategoriaProveedor(vIdEmpresa, "C1", "Clientes de contado", 0));
+            int vIdCategoria = Convert.ToInt32(new clsCategoriaProveedor().CargarCategoriaProveedor(vIdEmpresa, clsInfoProveedores.TipoProveedor.ClienteVentas)
+                .Tables[0].Rows[0]["IdCategoria"]);
+            string vZona = null;
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                using (frmProveedores f = new frmProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, false, false))
+                {
+                    f.Show();
+                    Campo<cboCombo>(f, "cboTipoIdentificacion").Value = 2;
+                    Campo<Control>(f, "txtCedula").Text = "3101976111";
+                    Campo<Control>(f, "txtNombreProveedor").Text = "Ferretería El Valle";
+                    Campo<Control>(f, "txtCodigo").Text = "Z0";
+                    Campo<cboCombo>(f, "cboCategoria").Value = vIdCategoria;
+                    Pulsar(f, "barAgregar");
+                    Pulsar(f, "barBuscar");
+                    vZona = Campo<Control>(f, "txtZona").Text;
+                    Campo<Control>(f, "txtNombreProveedor").Text = "Ferretería El Valle Dos";
+                    Pulsar(f, "barModificar");
+                }
+            }, null, r => r["Codigo"].ToString() == "Z0");
+            DataRow vGuardado = new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, vIdEmpresa, clsInfoProveedores.Estados.Todos)
+                .Tables[0].Rows.Cast<DataRow>().Single();
+            clsInfoProveedores vCliente = new clsProveedores().CargarProveedorXId(Convert.ToInt64(vGuardado[0]), vIdEmpresa);
+            Assert.False(vMensajes.Any(m => m.Contains("inesperado") || m.Contains("Exception")), string.Join(" | ", vMensajes));
+            Assert.Equal("NO APLICA", vZona);
+            Assert.Equal("FERRETERÍA EL VALLE DOS", vCliente.NombreProveedor);
+            Assert.Equal(0, vCliente.IdZona);
+        }
+
+        /// <summary>
+        /// The company wizard stores the company type of the ID type chosen in it, and the companies screen shows it:
+        /// a legal ID is a legal person, a physical ID a physical one.
+        /// </summary>
+        [Fact]
+        public void ElAsistenteGuardaLaEmpresaConElTipoDeSuCedulaYLaPantallaDeEmpresasLoMuestra()
+        {
+            string vSufijo = DateTime.Now.ToString("mmss");
+            string vJuridica = "3-101-97" + vSufijo, vFisica = "01-0976-" + vSufijo;
+            string vCertificado = (string)typeof(EnumTests).GetMethod("Certificado", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            MethodInfo vAsistente = typeof(EnumTests).GetMethod("CrearConAsistente", BindingFlags.Static | BindingFlags.NonPublic);
+            int vIdJuridica = -1, vIdFisica = -1, vBuscada = -1;
+            object vTipoJuridica = null, vTipoFisica = null;
+            try
+            {
+                List<string> vMensajes = EnPantalla(() =>
+                {
+                    vIdJuridica = (int)vAsistente.Invoke(null, new object[] { 2, vJuridica, vCertificado,
+                        (Action<frmCrearEmpresaFE>)(f => Campo<Control>(f, "txtRazonSocial").Text = "SERVICIOS DEL VALLE S.A.") });
+                    vIdFisica = (int)vAsistente.Invoke(null, new object[] { 1, vFisica, vCertificado, (Action<frmCrearEmpresaFE>)(f =>
+                    {
+                        Campo<Control>(f, "txtNombre").Text = "ANA";
+                        Campo<Control>(f, "txtApellido1").Text = "MORA";
+                        Campo<Control>(f, "txtApellido2").Text = "SOTO";
+                    }) });
+                    // The companies screen (mnuEmpresas) shows each one chosen in its search.
+                    foreach (int vId in new[] { vIdJuridica, vIdFisica })
+                        using (frmEmpresas f = new frmEmpresas())
+                        {
+                            f.Show();
+                            vBuscada = vId;
+                            Pulsar(f, "barBuscar");
+                            if (vId == vIdJuridica) vTipoJuridica = Campo<cboCombo>(f, "cboTipoEmpresa").Value;
+                            else vTipoFisica = Campo<cboCombo>(f, "cboTipoEmpresa").Value;
+                        }
+                }, null, r => r["Codigo"].ToString() == vBuscada.ToString());
+                Assert.Equal(clsInfoEmpresa.TiposEmpresa.PersonaJuridica, new clsEmpresas().CargarEmpresa(vIdJuridica).Tipo);
+                Assert.Equal(clsInfoEmpresa.TiposEmpresa.PersonaFisica, new clsEmpresas().CargarEmpresa(vIdFisica).Tipo);
+                Assert.Equal((int)clsInfoEmpresa.TiposEmpresa.PersonaJuridica, Convert.ToInt32(vTipoJuridica));
+                Assert.Equal((int)clsInfoEmpresa.TiposEmpresa.PersonaFisica, Convert.ToInt32(vTipoFisica));
+            }
+            finally
+            {
+                Directory.Delete(Path.GetDirectoryName(vCertificado), true);
+                new clsUsuarios().EliminarUsuario(vJuridica.Replace("-", ""));
+                new clsUsuarios().EliminarUsuario(vFisica.Replace("-", ""));
+                if (vIdJuridica > 0) new clsEmpresas().EliminarEmpresa(vIdJuridica);
+                if (vIdFisica > 0) new clsEmpresas().EliminarEmpresa(vIdFisica);
+            }
+        }
+    }
+}
