@@ -256,7 +256,8 @@ END //
 -- cambia la consulta);
 -- pCajaChica deja solo los de caja chica; pCodigoCentroCosto y pCodigoMoneda vacíos no filtran. Los abonos
 -- los digita el usuario. El saldo es el monto menos sus abonos (CuentasCobrarPagar): los pagados no salen;
--- NumAbono es el número del abono siguiente y FechaIntereses la del último abono (si no, el vencimiento).
+-- NumAbono es el número del abono siguiente y FechaIntereses la del último abono (si no, el vencimiento). VenceDoc y MontoDoc
+-- son texto: la pantalla escribe en ellos el vencimiento con sus días y el monto con su moneda.
 CREATE OR REPLACE PROCEDURE Proc_CuentasCobrarPagar_Seleccionar(pFechaInicio DATETIME, pFechaFin DATETIME, pIdProveedor BIGINT, pTipo INT,
     pIdEmpresa INT, pTipoFactura VARCHAR(20), pIdSocio BIGINT, pIdCompraVenta BIGINT, pCajaChica BOOLEAN, pCodigoCentroCosto VARCHAR(50),
     pCodigoMoneda VARCHAR(10))
@@ -264,10 +265,10 @@ BEGIN
     SELECT cv.IdCompraVenta, cv.NumeroFactura, cv.NumeroFactura AS NumDoc, IFNULL(fe.NumConsecutivo, '') AS Consecutivo,
            cv.Fecha, cv.Fecha AS FechaFactura, cv.FechaIngreso AS FechaMovimiento,
            DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY) AS FechaVencimiento,
-           DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY) AS VenceDoc, cv.IdProveedor, p.Codigo AS CodigoProveedor,
+           CAST(DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY) AS CHAR) AS VenceDoc, cv.IdProveedor, p.Codigo AS CodigoProveedor,
            p.NombreProveedor, TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado,
            cv.Tipo, cv.Tipo AS TipoDocumento, IF(cv.Tipo IN (4, 6), 'Nota Débito', 'Factura') AS NombreTipo, cv.TipoFactura,
-           cv.Estado, cv.CodigoMoneda, cv.TipoCambio, cv.Monto, cv.Monto AS MontoDoc, cv.Impuestos, cv.Gravado, cv.Exento,
+           cv.Estado, cv.CodigoMoneda, cv.TipoCambio, cv.Monto, CAST(cv.Monto AS CHAR) AS MontoDoc, cv.Impuestos, cv.Gravado, cv.Exento,
            cv.Monto - IFNULL(a.Abonado, 0) AS Saldo, cv.Monto - IFNULL(a.Abonado, 0) AS SaldoConvertido,
            cv.Monto - IFNULL(a.Abonado, 0) AS SaldoTotal, cv.Monto - IFNULL(a.Abonado, 0) AS SaldoFinal,
            0.0 AS IntMorosidad, 0.0 AS Abono, 0.0 AS AbonoConvertido, 0.0 AS AbonoInteres, 0.0 AS AbonoTotal,

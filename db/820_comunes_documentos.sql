@@ -358,6 +358,7 @@ CREATE OR REPLACE PROCEDURE Proc_RegistroPagoCola_Insertar(pIdEmpresa INT, pRefe
 BEGIN
     INSERT INTO RegistroPagoCola (IdEmpresa, Referencia, Tipo, IdEmpleado, Estado, IdReferencia, Afuturo, UsuarioAfuturo, FechaHora)
     VALUES (pIdEmpresa, pReferencia, pTipo, pIdEmpleado, pEstado, pIdReferencia, pAfuturo, pUsuarioAfuturo, NOW());
+    SELECT LAST_INSERT_ID() AS IdCola;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_RegistroPagoCola_Actualizar(pIdCola BIGINT, pIdEmpresa INT, pReferencia VARCHAR(100), pTipo INT,

@@ -62,21 +62,30 @@ namespace Tests
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
                     {
-                        if (f is frmMensajes)
+                        if (f.GetType().Name == "frmMensajes")
                         {
                             string vTexto = Campo<Control>(f, "lblMensaje").Text;
                             vMensajes.Add(vTexto + (Campo<Exception>(f, "_Excepcion") == null ? "" : " " + Campo<Exception>(f, "_Excepcion")));
                             object vRespuesta = pRespuesta == null ? null : pRespuesta(vTexto);
                             if (vRespuesta is double)
                             {
-                                Campo<txtNumerico>(f, "txtNumero").Value = vRespuesta;
+                                Control vNumero = Campo<Control>(f, "txtNumero");
+                                vNumero.GetType().GetProperty("Value").SetValue(vNumero, vRespuesta);
                                 Llamar(f, "btnOk_Click", f, EventArgs.Empty);
                             }
                             else if (vRespuesta is string)
                                 Llamar(f, "btn" + vRespuesta + "_Click", f, EventArgs.Empty);
                             f.Close();
                         }
-                        else if (f is frmBusqueda || f is frmBusquedaBlanco)
+                        else if (!(f is frmBusqueda || f is frmBusquedaBlanco))
+                        {
+                            // Another dialog: the button pRespuesta names for its title is pressed.
+                            vMensajes.Add(f.Text);
+                            object vBoton = pRespuesta == null ? null : pRespuesta(f.Text);
+                            Button vPulsado = Controles(f).OfType<Button>().FirstOrDefault(b => vBoton != null && b.Text == vBoton.ToString());
+                            if (vPulsado != null) vPulsado.PerformClick(); else f.Close();
+                        }
+                        else
                         {
                             // A blank search lists its rows once Enter is pressed in its empty filter row.
                             if (f is frmBusquedaBlanco) Llamar(f, "AplicarFiltros");
@@ -96,17 +105,83 @@ namespace Tests
             vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
             vHilo.Start();
             vHilo.Join();
-            if (vError != null) throw new Exception(vError.Message, vError);
+            if (vError != null) throw new Exception(vError.Message + " | " + string.Join(" | ", vMensajes), vError);
             return vMensajes;
         }
 
-        /// <summary>The company the screens work on, loaded as the menu loads it, and the images they read beside the program.</summary>
+        private static IEnumerable<Control> Controles(Control pControl)
+        {
+            foreach (Control vHijo in pControl.Controls)
+            {
+                yield return vHijo;
+                foreach (Control vNieto in Controles(vHijo))
+                    yield return vNieto;
+            }
+        }
+
+        /// <summary>
+        /// A new company as a new user starts it: its rows of an earlier run gone, a cost centre, an accounting period over
+        /// this year, and the receipt sequence.
+        /// </summary>
+        private static void EmpresaNueva(int pIdEmpresa)
+        {
+            foreach (DataRow vTabla in Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                "SELECT TABLE_NAME FROM information_schema.COLUMNS c JOIN information_schema.TABLES t USING (TABLE_SCHEMA, TABLE_NAME) " +
+                "WHERE c.TABLE_SCHEMA = DATABASE() AND c.COLUMN_NAME = 'IdEmpresa' AND t.TABLE_TYPE = 'BASE TABLE'").Tables[0].Rows)
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                    "DELETE FROM `" + vTabla[0] + "` WHERE IdEmpresa = " + pIdEmpresa);
+            Empresa(pIdEmpresa);
+            new clsCentrosCosto().InsertarCentrosCosto(new clsInfoCentrosCosto("01", pIdEmpresa, "CENTRAL", clsInfoCentrosCosto.Estados.Activo, null, 0,
+                false, clsInfoCentrosCosto.Tipos.Normal, "", "", "001"));
+            new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(pIdEmpresa, "Período " + DateTime.Today.Year,
+                new DateTime(DateTime.Today.Year, 1, 1), new DateTime(DateTime.Today.Year, 12, 31), -1, -1, clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
+            new clsConsecutivos().ActualizarConsecutivos(new clsInfoConsecutivos(clsInfoConsecutivos.TiposConsecutivos.RecibosVentas, pIdEmpresa, 1, true));
+        }
+
+        /// <summary>
+        /// The report pNodo of frmReportes (enabled for the supervisor's role, as Permisos Uso Sistema and Permisos Roles do)
+        /// chosen, its filters set by pFiltros, printed: the data its viewer shows.
+        /// </summary>
+        private static DataTable Reporte(int pIdEmpresa, string pNodo, Action<frmReportes> pFiltros)
+        {
+            foreach (string vNodo in new[] { "nCuentasXCobrar", pNodo })
+            {
+                new clsPermisos().InsertarPermisos(new clsInfoPermisos { KeyControl = vNodo, Tipo = 1, Descripcion = vNodo, Acceso = true });
+                new clsRoles().InsertarPermiso(vNodo, 1);
+            }
+            DataTable vDatos = null;
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                using (frmReportes f = new frmReportes())
+                {
+                    f.Show();
+                    Campo<Infragistics.Win.UltraWinTree.UltraTree>(f, "tvReportes").GetNodeByKey(pNodo).Selected = true;
+                    pFiltros(f);
+                    Infragistics.Win.UltraWinStatusBar.UltraStatusBar vBarra = Campo<Infragistics.Win.UltraWinStatusBar.UltraStatusBar>(f, "stbAcciones");
+                    Llamar(f, "stbAcciones_ButtonClick", vBarra, new Infragistics.Win.UltraWinStatusBar.PanelEventArgs(vBarra.Panels["Imprimir"]));
+                    frmReporteVisor vVisor = Application.OpenForms.OfType<frmReporteVisor>().Single();
+                    vDatos = Campo<DataSet>(vVisor, "_Datos").Tables[0];
+                    vVisor.Close();
+                }
+            });
+            Assert.Empty(vMensajes);
+            return vDatos;
+        }
+
+        private static long Parte(int pIdEmpresa, clsInfoProveedores.TipoProveedor pTipo, string pCodigo, string pNombre)
+        {
+            clsInfoProveedores vParte = new clsInfoProveedores { IdEmpresa = pIdEmpresa, NombreProveedor = pNombre, Tipo = pTipo, Codigo = pCodigo };
+            new clsProveedores().InsertarProveedor(vParte);
+            return vParte.IdProveedor;
+        }
+
+        /// <summary>The company the screens work on (in colones, as the company wizard creates it), loaded as the menu loads it, and the images they read beside the program.</summary>
         private static void Empresa(int pIdEmpresa)
         {
             new clsEmpresas().EliminarEmpresa(pIdEmpresa);
             new clsEmpresas().InsertarEmpresa(new clsInfoEmpresa(pIdEmpresa, "COMERCIAL DEL VALLE", "2222-9760", "", "Heredia", null, 2,
                 clsInfoEmpresa.Estados.Activa, "valle@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now,
-                "3-101-976000", "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "CRC"), "");
+                "3-101-976000", "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "");
             clsDatosGlobales.GIdEmpresa = pIdEmpresa;
             clsDatosGlobales.GInfoEmpresa = new clsEmpresas().CargarEmpresa(pIdEmpresa);
             clsDatosGlobales.GUsuario = "supervisor";
@@ -115,6 +190,44 @@ namespace Tests
             foreach (string vImagen in new[] { "empty.png", "foto.png" })
                 if (!File.Exists(Path.Combine(Application.StartupPath, vImagen)))
                     File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, vImagen), Path.Combine(Application.StartupPath, vImagen));
+        }
+
+        /// <summary>
+        /// A receipt of 500 on a credit sale of 1,130 (Cuentas por Cobrar, "Sin Depósito") saves; the sale's balance is
+        /// 630 on the screen and in the receivables summary report filtered to the customer.
+        /// </summary>
+        [Fact]
+        public void UnReciboDeCuentasPorCobrarSeGuardaYElSaldoQuedaEnElReporte()
+        {
+            const int vIdEmpresa = IdEmpresa + 2;
+            EmpresaNueva(vIdEmpresa);
+            long vIdCliente = Parte(vIdEmpresa, clsInfoProveedores.TipoProveedor.ClienteVentas, "C001", "ANA MORA");
+            new DALCheques.clsComprasVentas().InsertarComprasVentas(new clsInfoComprasVentas(DateTime.Today, "F-1", vIdCliente, 0, 1130, 130, "¢", 0, 1000, 1,
+                clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, vIdEmpresa, "Crédito", DateTime.Today, DateTime.Today, -1, -1, false, 0, "",
+                "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1) { IdCentroCosto = "01" });
+            double vSaldo = -1;
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                foreach (bool vAbonar in new[] { true, false })
+                    using (frmCuentasXCobrarPagar f = new frmCuentasXCobrarPagar(null, clsInfoComprasVentas.Tipos.Ventas, "Crédito"))
+                    {
+                        f.Show();
+                        Campo<Control>(f, "txtCodCliente").Text = "C001";
+                        Llamar(f, "txtCodCliente_Leave", f, EventArgs.Empty);
+                        if (vAbonar)
+                        {
+                            Campo<txtNumerico>(f, "txtMontoAbono").Value = 500.0;
+                            Pulsar(f, "barAgregar");
+                        }
+                        else
+                            vSaldo = Convert.ToDouble(((DataTable)Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos").DataSource).Rows.Cast<DataRow>().Single()["Saldo"]);
+                    }
+            }, t => t == "Opciones de Depósito" ? "Sin Depósito" : null);
+            Assert.False(vMensajes.Any(m => m.Contains("inesperado") || m.Contains("Exception")), string.Join(" | ", vMensajes));
+            Assert.Equal(630, vSaldo, 2);
+            DataRow vEnReporte = Reporte(vIdEmpresa, "nResumenCuentasXCobrar", f => typeof(frmReportes).GetField("_IdCliente", Privado).SetValue(f, vIdCliente))
+                .Rows.Cast<DataRow>().Single();
+            Assert.Equal(630, Convert.ToDouble(vEnReporte["Saldo"]), 2);
         }
 
         /// <summary>
