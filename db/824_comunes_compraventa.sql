@@ -171,7 +171,8 @@ DELIMITER //
 
 -- Documentos pendientes de un cliente o proveedor (búsqueda "Facturas Pendientes" de notas, devoluciones y cuentas
 -- por cobrar/pagar): del tipo dado, no nulos, con saldo (monto menos abonos de CuentasCobrarPagar). _NumAbono es el
--- número que tomará el próximo abono; Consecutivo el de la factura electrónica, si la tiene. pCodigoMoneda y
+-- número que tomará el próximo abono; Consecutivo el de la factura electrónica, si la tiene; _TipoCambio el que el asiento
+-- de la nota lee de la factura elegida. pCodigoMoneda y
 -- pIdCentroCosto "" = todos; el cuarto parámetro llega siempre vacío.
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_CuentasCobrarPagar(pIdProveedor BIGINT, pTipo INT, pIdEmpresa INT, pNumFactura VARCHAR(500),
     pCodigoMoneda VARCHAR(10), pIdCentroCosto VARCHAR(50))
@@ -182,7 +183,7 @@ BEGIN
                                      WHERE c.IdEmpresa = cv.IdEmpresa AND c.IdCompraVenta = cv.IdCompraVenta), 0), 2) AS Saldo,
            IFNULL((SELECT MAX(c.NumAbono) FROM CuentasCobrarPagar c WHERE c.IdEmpresa = cv.IdEmpresa AND c.IdCompraVenta = cv.IdCompraVenta), 0) + 1
                AS _NumAbono,
-           cv.TipoCambio, cv.IdCentroCosto, cv.Detalle
+           cv.TipoCambio, cv.TipoCambio AS _TipoCambio, cv.IdCentroCosto, cv.Detalle
     FROM ComprasVentas cv
     LEFT JOIN ComprasVentasElectronica e ON e.IdCompraVenta = cv.IdCompraVenta AND e.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.IdProveedor = pIdProveedor AND cv.Tipo = pTipo AND cv.Estado <> 1

@@ -168,6 +168,34 @@ namespace Tests
             return vDatos;
         }
 
+        /// <summary>An article with 13% tax in units, with its stock, as the articles screen saves it.</summary>
+        private static clsInfoArticulos Articulo(int pIdEmpresa, string pCodigo, double pExistencias)
+        {
+            clsInfoArticulos vArticulo = new clsInfoArticulos(pIdEmpresa, "¢") { Codigo = pCodigo, Descripcion = "Saco de abono " + pCodigo,
+                Existencias = pExistencias, Costo = 600, PrecioVenta = 1000, Impuesto = 13, Presentacion = "Unid" };
+            new clsArticulos().InsertarArticulos(vArticulo, "supervisor", "");
+            return vArticulo;
+        }
+
+        /// <summary>A credit sale of pCantidad units at 1,000 plus tax, saved as the sale screen saves it (its stock goes down).</summary>
+        private static long Venta(int pIdEmpresa, string pNumero, string pCliente, clsInfoArticulos pArticulo, double pCantidad)
+        {
+            long vIdCliente = new clsProveedores().CargarProveedorXCodigo(pCliente, clsInfoProveedores.TipoProveedor.ClienteVentas, pIdEmpresa).IdProveedor;
+            double vMonto = pCantidad * 1130;
+            clsInfoComprasVentas vVenta = new clsInfoComprasVentas(DateTime.Today, pNumero, vIdCliente, 0, vMonto, vMonto - pCantidad * 1000, "¢", 0,
+                pCantidad * 1000, 1, clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, pIdEmpresa, "Crédito", DateTime.Today,
+                DateTime.Today, -1, -1, false, 0, "", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1)
+                { IdCentroCosto = "01" };
+            System.Collections.ArrayList vLineas = new System.Collections.ArrayList { new clsInfoComprasVentasDetalle(-1, -1, pIdEmpresa, pArticulo.IdArticulo,
+                pCantidad, 0, 1000, 13, 0, 0, clsInfoComprasVentas.Tipos.Ventas, 0, false, pArticulo.Descripcion, 0, 0, 1, "Unid", "", null, null,
+                clsInfoComprasVentasDetalle.Estados.Pendiente, true, 600, 0, "", 0, -1, 0, 130 * pCantidad, clsInfoComprasVentasImpuestos.TiposProductos.Bien,
+                clsInfoArticulos.TiposUsados.Nuevo, -1, "", false) };
+            return new clsComprasVentas().InsertarComprasVentasTrans(vVenta, false, vLineas, "supervisor", "", false,
+                clsComprasVentas.TipoGeneracionAsiento.ActualizaMovimientos, null, false, new System.Collections.ArrayList(), new System.Collections.ArrayList(),
+                null, null, false, -1, null, new List<clsInfoComprasVentasAdicionales>(), -1, new List<clsInfoComprasVentasDetalleFlujo>(),
+                new List<clsInfoComprasVentasImpuestos>(), new List<clsInfoComprasVentasOtrosCargos>(), new List<clsInfoConsignaciones>());
+        }
+
         private static long Parte(int pIdEmpresa, clsInfoProveedores.TipoProveedor pTipo, string pCodigo, string pNombre)
         {
             clsInfoProveedores vParte = new clsInfoProveedores { IdEmpresa = pIdEmpresa, NombreProveedor = pNombre, Tipo = pTipo, Codigo = pCodigo };
@@ -228,6 +256,48 @@ namespace Tests
             DataRow vEnReporte = Reporte(vIdEmpresa, "nResumenCuentasXCobrar", f => typeof(frmReportes).GetField("_IdCliente", Privado).SetValue(f, vIdCliente))
                 .Rows.Cast<DataRow>().Single();
             Assert.Equal(630, Convert.ToDouble(vEnReporte["Saldo"]), 2);
+        }
+
+        /// <summary>
+        /// A credit note (Devolución Ventas) on a credit sale: the customer typed in its code box, the sale picked in
+        /// "Facturas Pendientes", one line by the article's code. It saves, the article's stock comes back, the sale's
+        /// balance goes down by the note and the sales-returns list shows it.
+        /// </summary>
+        [Fact]
+        public void UnaNotaDeCreditoSobreUnaVentaACreditoDevuelveLaExistenciaYRebajaElSaldo()
+        {
+            const int vIdEmpresa = IdEmpresa + 3;
+            EmpresaNueva(vIdEmpresa);
+            Parte(vIdEmpresa, clsInfoProveedores.TipoProveedor.ClienteVentas, "C001", "ANA MORA");
+            clsInfoArticulos vArticulo = Articulo(vIdEmpresa, "A1", 10);
+            long vIdVenta = Venta(vIdEmpresa, "F-1", "C001", vArticulo, 2);
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                using (frmComprasVentasInventario f = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.NotaCreditoCXC, clsInfoArticulos.Tipos.Todos, false))
+                {
+                    f.Show();
+                    Llamar(f, "btnBuscarProveedor_Click", f, EventArgs.Empty);
+                    Llamar(f, "btnBuscarCXCyCXCP_Click", f, EventArgs.Empty);
+                    Campo<Control>(f, "txtCodigoArticulo").Text = "A1";
+                    Llamar(f, "txtCodigoArticulo_Leave", f, EventArgs.Empty);
+                    Campo<Control>(f, "txtNumFactura").Text = "NC-1";
+                    Pulsar(f, "barAgregar");
+                }
+            }, null, r => !r.Table.Columns.Contains("NumeroFactura") || r["NumeroFactura"].ToString() == "F-1");
+            Assert.False(vMensajes.Any(m => m.Contains("inesperado") || m.Contains("Exception")), string.Join(" | ", vMensajes));
+            Assert.Equal(9, new clsArticulos().CargarArticulo(vIdEmpresa, vArticulo.IdArticulo, -1).Existencias, 2);
+            Assert.Equal(1130, Convert.ToDouble(new clsComprasVentas().CargarCuentasCobrarPagar(-1, new DateTime(1990, 1, 1), new DateTime(2200, 1, 1),
+                clsInfoComprasVentas.Tipos.Ventas, vIdEmpresa, "Crédito", -1, vIdVenta, false, "", "").Tables[0].Rows.Cast<DataRow>().Single()["Saldo"]), 2);
+            DataTable vLista = null;
+            EnPantalla(() =>
+            {
+                using (frmListaFacturas f = new frmListaFacturas(clsInfoComprasVentas.Tipos.NotaCreditoCXC))
+                {
+                    f.Show();
+                    vLista = (DataTable)Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos").DataSource;
+                }
+            });
+            Assert.Equal("NC-1", vLista.Rows.Cast<DataRow>().Single()["NumeroFactura"]);
         }
 
         /// <summary>
