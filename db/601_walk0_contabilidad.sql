@@ -205,14 +205,18 @@ BEGIN
         pCuentaRetencion, pPorcRetencionRenta, pCuentaRetencionRenta);
 END //
 
+-- frmFormasPagoFactura guarda con Aplicar Cambios la forma elegida, la tenga la empresa o no: la agrega si falta.
 CREATE OR REPLACE PROCEDURE Proc_FormasPagoFactura_Actualizar(pIdFormaPago INT, pIdEmpresa INT, pActivo BOOLEAN, pDescripcion VARCHAR(100),
     pPorcComision DOUBLE, pPorcRetencion DOUBLE, pCuentaActivo VARCHAR(50), pCuentaComision VARCHAR(50), pCuentaRetencion VARCHAR(50),
     pPorcRetencionRenta DOUBLE, pCuentaRetencionRenta VARCHAR(50))
 BEGIN
-    UPDATE FormasPagoFactura SET Activo = pActivo, Descripcion = pDescripcion, PorcComision = pPorcComision, PorcRetencion = pPorcRetencion,
+    INSERT INTO FormasPagoFactura (IdFormaPago, IdEmpresa, Activo, Descripcion, PorcComision, PorcRetencion, CuentaActivo, CuentaComision,
+        CuentaRetencion, PorcRetencionRenta, CuentaRetencionRenta)
+    VALUES (pIdFormaPago, pIdEmpresa, pActivo, pDescripcion, pPorcComision, pPorcRetencion, pCuentaActivo, pCuentaComision,
+        pCuentaRetencion, pPorcRetencionRenta, pCuentaRetencionRenta)
+    ON DUPLICATE KEY UPDATE Activo = pActivo, Descripcion = pDescripcion, PorcComision = pPorcComision, PorcRetencion = pPorcRetencion,
         CuentaActivo = pCuentaActivo, CuentaComision = pCuentaComision, CuentaRetencion = pCuentaRetencion,
-        PorcRetencionRenta = pPorcRetencionRenta, CuentaRetencionRenta = pCuentaRetencionRenta
-    WHERE IdFormaPago = pIdFormaPago AND IdEmpresa = pIdEmpresa;
+        PorcRetencionRenta = pPorcRetencionRenta, CuentaRetencionRenta = pCuentaRetencionRenta;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_FormasPagoFactura_Eliminar(pIdFormaPago INT, pIdEmpresa INT)

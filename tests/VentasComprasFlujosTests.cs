@@ -82,6 +82,7 @@ namespace Tests
                             // Another dialog: the button pRespuesta names for its title is pressed.
                             vMensajes.Add(f.Text);
                             object vBoton = pRespuesta == null ? null : pRespuesta(f.Text);
+                            if (vBoton is Action<Form>) { ((Action<Form>)vBoton)(f); continue; }
                             Button vPulsado = Controles(f).OfType<Button>().FirstOrDefault(b => vBoton != null && b.Text == vBoton.ToString());
                             if (vPulsado != null) vPulsado.PerformClick(); else f.Close();
                         }
@@ -298,6 +299,75 @@ namespace Tests
                 }
             });
             Assert.Equal("NC-1", vLista.Rows.Cast<DataRow>().Single()["NumeroFactura"]);
+        }
+
+        /// <summary>
+        /// The cash register close of a new company: its payment forms saved from "Formas Pago Factura" (Aplicar
+        /// Cambios), the register's fund from "Fondos Cajas", a sale paid by card through the payment screen. The close
+        /// shows the sale under its payment form, and its count (the fund in notes, the card vouchers) against the fund
+        /// is exact.
+        /// </summary>
+        [Fact]
+        public void ElCierreDeCajaMuestraLaVentaPorFormaDePagoYSuArqueoContraElFondo()
+        {
+            const int vIdEmpresa = IdEmpresa + 4;
+            EmpresaNueva(vIdEmpresa);
+            Parte(vIdEmpresa, clsInfoProveedores.TipoProveedor.ClienteVentas, "C001", "ANA MORA");
+            Articulo(vIdEmpresa, "A1", 10);
+            new clsValoresMonedas().InsertarValoresMonedas(new clsInfoValoresMonedas(1000, vIdEmpresa, "Billete de 1000", clsInfoValoresMonedas.Estados.Activo));
+            clsDatosGlobales.GConf.PantallaPagoVentas = true;
+            DataRow vTarjeta = null;
+            string vFondo = null, vArqueo = null;
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                using (frmFormasPagoFactura f = new frmFormasPagoFactura())
+                {
+                    f.Show();
+                    foreach (string vBoton in new[] { "btnEfectivo", "btnTarjeta" })
+                    {
+                        Llamar(f, "btnEfectivo_Click", Campo<Control>(f, vBoton), EventArgs.Empty);
+                        Llamar(f, "btnAplicarCambios_Click", f, EventArgs.Empty);
+                    }
+                }
+                using (frmFondoCaja f = new frmFondoCaja())
+                {
+                    f.Show();
+                    Campo<txtNumerico>(f, "txtNumCaja").Value = clsDatosGlobales.GNumCaja;
+                    Campo<cboCombo>(f, "cboTurno").Value = 0;
+                    Campo<txtNumerico>(f, "txtMontoFondo").Value = 5000.0;
+                    Pulsar(f, "barAgregar");
+                }
+                using (frmComprasVentasInventario f = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.Ventas, clsInfoArticulos.Tipos.Todos, false))
+                {
+                    f.Show();
+                    Llamar(f, "btnBuscarProveedor_Click", f, EventArgs.Empty);
+                    Campo<cboCombo>(f, "cboTipoFactura").Value = "Contado";
+                    Campo<Control>(f, "txtCodigoArticulo").Text = "A1";
+                    Llamar(f, "txtCodigoArticulo_Leave", f, EventArgs.Empty);
+                    Campo<Control>(f, "txtNumFactura").Text = "F-1";
+                    Pulsar(f, "barAgregar");
+                }
+                using (frmCierreCaja f = new frmCierreCaja())
+                {
+                    f.Show();
+                    vTarjeta = ((DataTable)Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatosPagos").DataSource).Rows.Find(2);
+                    vFondo = Campo<Control>(f, "lblFondoCaja").Text;
+                    Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgValoresMonedas").Rows[0].Cells["CantidadFondo"].Value = 5;
+                    Campo<txtNumerico>(f, "txtMontoTarjetas").Value = 1130.0;
+                    f.CalcularTotalArqueo();
+                    vArqueo = Campo<Control>(f, "lblFaltanteSobrante").Text;
+                }
+            }, t => t == "Emisión de Pago" ? (Action<Form>)(p =>
+            {
+                Campo<cboCombo>(p, "cboFormaPago").Value = (int)clsInfoRegistroPago.eFormasPago.Tarjeta;
+                Campo<txtNumerico>(p, "txtPagaCon").Value = 1130.0;
+                Llamar(p, "btnAceptar_Click", p, EventArgs.Empty);
+            }) : null, r => true);
+            Assert.False(vMensajes.Any(m => m.Contains("inesperado") || m.Contains("Exception")), string.Join(" | ", vMensajes));
+            Assert.Equal("Tarjeta", vTarjeta["_FormaPago"]);
+            Assert.Equal(1130, Convert.ToDouble(vTarjeta["Ventas"]), 2);
+            Assert.Equal("5,000.00", vFondo);
+            Assert.Equal("0.00", vArqueo);
         }
 
         /// <summary>
