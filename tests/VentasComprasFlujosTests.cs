@@ -199,7 +199,8 @@ namespace Tests
 
         private static long Parte(int pIdEmpresa, clsInfoProveedores.TipoProveedor pTipo, string pCodigo, string pNombre)
         {
-            clsInfoProveedores vParte = new clsInfoProveedores { IdEmpresa = pIdEmpresa, NombreProveedor = pNombre, Tipo = pTipo, Codigo = pCodigo };
+            clsInfoProveedores vParte = new clsInfoProveedores { IdEmpresa = pIdEmpresa, NombreProveedor = pNombre, Tipo = pTipo, Codigo = pCodigo,
+                LimiteCredito = 1000000, DiasPlazo = 30 };
             new clsProveedores().InsertarProveedor(vParte);
             return vParte.IdProveedor;
         }
@@ -219,6 +220,60 @@ namespace Tests
             foreach (string vImagen in new[] { "empty.png", "foto.png" })
                 if (!File.Exists(Path.Combine(Application.StartupPath, vImagen)))
                     File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, vImagen), Path.Combine(Application.StartupPath, vImagen));
+        }
+
+        /// <summary>
+        /// A credit purchase of two lines into warehouse 1 (INVENTARIO > Compras: the supplier and each article picked
+        /// in their searches) saves, raises each article's stock in warehouse 1 and shows in the purchases list.
+        /// </summary>
+        [Fact]
+        public void UnaCompraADosLineasEntraALaBodegaYSaleEnLaListaDeCompras()
+        {
+            const int vIdEmpresa = IdEmpresa;
+            EmpresaNueva(vIdEmpresa);
+            clsDatosGlobales.GConf.InventarioXBodegas = true;
+            Parte(vIdEmpresa, clsInfoProveedores.TipoProveedor.Proveedor, "P001", "ABONOS DEL VALLE");
+            foreach (string vBodega in new[] { "B1", "B2" })
+                new clsBodegas().InsertarBodegas(new clsInfoBodegas(vIdEmpresa, vBodega, "Bodega " + vBodega, -1, "01"));
+            int[] vBodegas = new clsBodegas().CargarBodegas(vIdEmpresa, false).Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["IdBodega"])).OrderBy(b => b).ToArray();
+            clsInfoArticulos[] vArticulos = { Articulo(vIdEmpresa, "A1", 0), Articulo(vIdEmpresa, "A2", 0) };
+            // As the articles screen saves the warehouses an article is kept in.
+            foreach (clsInfoArticulos vArticulo in vArticulos)
+                foreach (int vBodega in vBodegas)
+                    new clsInventarioBodega().InsertarInventarioBodega(new clsInfoInventarioBodega(vBodega, vIdEmpresa, vArticulo.IdArticulo, 0));
+            string vBuscado = "P001";
+            DataTable vLista = null;
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                using (frmComprasVentasInventario f = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.Compras))
+                {
+                    f.Show();
+                    Llamar(f, "btnBuscarProveedor_Click", f, EventArgs.Empty);
+                    Campo<cboCombo>(f, "cboTipoFactura").Value = "Crédito";
+                    foreach (object[] vLinea in new[] { new object[] { "A1", 10.0 }, new object[] { "A2", 4.0 } })
+                    {
+                        vBuscado = (string)vLinea[0];
+                        Campo<txtNumerico>(f, "txtCantidad").Value = vLinea[1];
+                        Llamar(f, "btnBusquedaArticulos_Click", f, EventArgs.Empty);
+                    }
+                    Campo<Control>(f, "txtNumFactura").Text = "C-1";
+                    Pulsar(f, "barAgregar");
+                }
+                using (frmListaFacturas f = new frmListaFacturas(clsInfoComprasVentas.Tipos.Compras))
+                {
+                    f.Show();
+                    vLista = (DataTable)Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos").DataSource;
+                }
+            }, null, r => r["Codigo"].ToString() == vBuscado && (!r.Table.Columns.Contains("Bodega") || r["Bodega"].ToString() == "B1"));
+            Assert.False(vMensajes.Any(m => m.Contains("inesperado") || m.Contains("Exception")), string.Join(" | ", vMensajes));
+            Assert.Equal(new[] { 10.0, 4.0 }, vArticulos.Select(a => Existencia(vIdEmpresa, a.IdArticulo, vBodegas[0])));
+            Assert.Equal("C-1", vLista.Rows.Cast<DataRow>().Single()["NumeroFactura"]);
+        }
+
+        private static double Existencia(int pIdEmpresa, long pIdArticulo, int pIdBodega)
+        {
+            return Convert.ToDouble(Helpers.OleDbHelper.ExecuteScalar(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                "SELECT Cantidad FROM InventarioBodega WHERE IdEmpresa = " + pIdEmpresa + " AND IdArticulo = " + pIdArticulo + " AND IdBodega = " + pIdBodega));
         }
 
         /// <summary>

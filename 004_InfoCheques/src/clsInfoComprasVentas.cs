@@ -544,7 +544,8 @@ namespace InfoCheques
             NotaCreditoPedidoVenta = 557,
             DevolucionCompra = 298,
             DevolucionVenta = 301,
-            PEDIDO_MAYORISTA = 558
+            PEDIDO_MAYORISTA = 558,
+            FacturasCompras = 559
         }
 
         public enum Estados

@@ -270,7 +270,7 @@ namespace Cheques
 
             // These kinds treat the counterpart as a client, and every other kind treats it as a
             // supplier. Note that FacturasCompras and CotizacionesCompras are in this list.
-            _EsTipoVentas = _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.Compras ||
+            _EsTipoVentas = _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.FacturasCompras ||
                             _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
                             _Tipo == clsInfoComprasVentas.Tipos.CotizacionesCompras || _Tipo == clsInfoComprasVentas.Tipos.Remision ||
                             _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.FacturasVentasComisiones ||
