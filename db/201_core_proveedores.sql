@@ -202,7 +202,8 @@ BEGIN
     DELETE FROM Proveedores WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa;
 END //
 
--- pTipo = -1: todos los tipos. pListaClientes: ids separados por coma; vacía trae todos.
+-- pTipo = -1: todos los tipos. pListaClientes: ids separados por coma; vacía trae todos los del tipo, y con ids trae esos,
+-- sean del tipo que sean (la toma de inventario guarda a nombre del cliente de contado con el tipo de un proveedor).
 CREATE OR REPLACE PROCEDURE Proc_Proveedor_SeleccionarTodos(pTipo INT, pIdEmpresa INT, pListaClientes VARCHAR(4000))
 BEGIN
     SELECT IdProveedor, NombreProveedor, Cedula, Telefono, Impuesto, Tipo,
@@ -217,7 +218,7 @@ BEGIN
            FechaApertura,
            CreditoActual, ConsignacionActual AS ConsigActual
     FROM Proveedores
-    WHERE IdEmpresa = pIdEmpresa AND (pTipo = -1 OR Tipo = pTipo)
+    WHERE IdEmpresa = pIdEmpresa AND (pTipo = -1 OR Tipo = pTipo OR IFNULL(pListaClientes, '') <> '')
       AND (IFNULL(pListaClientes, '') = '' OR FIND_IN_SET(IdProveedor, REPLACE(pListaClientes, ' ', '')) > 0)
     ORDER BY NombreProveedor;
 END //

@@ -57,6 +57,10 @@ namespace Tests
             Exception vError = null;
             System.Threading.Thread vHilo = new System.Threading.Thread(() =>
             {
+                // The culture Program.Main sets.
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-CR");
+                System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator = ".";
+                System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberGroupSeparator = ",";
                 System.Windows.Forms.Timer vCierre = new System.Windows.Forms.Timer { Interval = 100 };
                 vCierre.Tick += (s, e) =>
                 {
@@ -224,10 +228,11 @@ namespace Tests
 
         /// <summary>
         /// A credit purchase of two lines into warehouse 1 (INVENTARIO > Compras: the supplier and each article picked
-        /// in their searches) saves, raises each article's stock in warehouse 1 and shows in the purchases list.
+        /// in their searches) saves, raises each article's stock in warehouse 1 and shows in the purchases list; then a
+        /// stock count of one of them saves under the company's cash customer.
         /// </summary>
         [Fact]
-        public void UnaCompraADosLineasEntraALaBodegaYSaleEnLaListaDeCompras()
+        public void UnaCompraADosLineasEntraALaBodegaSaleEnLaListaDeComprasYSuTomaDeInventarioSeGuarda()
         {
             const int vIdEmpresa = IdEmpresa;
             EmpresaNueva(vIdEmpresa);
@@ -268,6 +273,29 @@ namespace Tests
             Assert.False(vMensajes.Any(m => m.Contains("inesperado") || m.Contains("Exception")), string.Join(" | ", vMensajes));
             Assert.Equal(new[] { 10.0, 4.0 }, vArticulos.Select(a => Existencia(vIdEmpresa, a.IdArticulo, vBodegas[0])));
             Assert.Equal("C-1", vLista.Rows.Cast<DataRow>().Single()["NumeroFactura"]);
+            // A stock count of 9 of the first article in warehouse 1, saved from its screen (INVENTARIO > Toma Inventario)
+            // under the company's cash customer, during a count started in Cierre Inventario.
+            clsDatosGlobales.GConf.CodClienteDefecto = Parte(vIdEmpresa, clsInfoProveedores.TipoProveedor.ClienteVentas, "C000", "CLIENTE DE CONTADO");
+            vBuscado = "A1";
+            vMensajes = EnPantalla(() =>
+            {
+                using (frmTomaInventario f = new frmTomaInventario())
+                {
+                    f.Show();
+                    Pulsar(f, "barAgregar");
+                }
+                using (frmComprasVentasInventario f = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.TomaInventario))
+                {
+                    f.Show();
+                    Campo<txtNumerico>(f, "txtCantidad").Value = 9.0;
+                    Llamar(f, "btnBusquedaArticulos_Click", f, EventArgs.Empty);
+                    Campo<Control>(f, "txtNumFactura").Text = "T-1";
+                    Pulsar(f, "barAgregar");
+                }
+            }, null, r => r["Codigo"].ToString() == vBuscado && r["Bodega"].ToString() == "B1");
+            Assert.False(vMensajes.Any(m => m.Contains("inesperado") || m.Contains("Exception")), string.Join(" | ", vMensajes));
+            Assert.Equal("T-1", new clsComprasVentas().CargarComprasVentas(-1, clsInfoComprasVentas.Tipos.TomaInventario, vIdEmpresa,
+                clsInfoComprasVentas.Estados.Activa).Tables[0].Rows.Cast<DataRow>().Single()["NumeroFactura"]);
         }
 
         private static double Existencia(int pIdEmpresa, long pIdArticulo, int pIdBodega)
