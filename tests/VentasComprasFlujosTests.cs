@@ -18,10 +18,16 @@ namespace Tests
     /// zone; the company type the company wizard stores.
     /// </summary>
     [Collection("BaseDatos")]
-    public class VentasComprasFlujosTests : IClassFixture<ServiciosWebFixture>
+    public class VentasComprasFlujosTests : IClassFixture<ServiciosWebFixture>, IDisposable
     {
         private const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         private const int IdEmpresa = 9760;
+
+        /// <summary>The settings a test set (payment screen, warehouses, cash customer) don't reach the tests after it.</summary>
+        public void Dispose()
+        {
+            clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(clsDatosGlobales.GIdEmpresa);
+        }
 
         private static T Campo<T>(object pForma, string pNombre)
         {
