@@ -155,7 +155,6 @@ namespace InfoCheques
             MaquilaReferencia = 140,
             MaterialEmpaque = 141,
             MofificacionMaterial = 142,
-            Mostrador = 143,
             MovInv = 144,
             MovimientoMaquina = 145,
             MovimientoPasivoZeta = 146,
@@ -473,7 +472,6 @@ namespace InfoCheques
             TiqueteVenta = 480,
             TomaInventarioConsignacion = 481,
             TrasladoPorFacturar = 482,
-            VentaMayoristaMostrador = 485,
             VentaMercaderia = 486,
             VentaMostrador = 487,
             VentaPOS = 488,
@@ -546,7 +544,8 @@ namespace InfoCheques
             NotaCreditoPedidoVenta = 557,
             DevolucionCompra = 298,
             DevolucionVenta = 301,
-            PEDIDO_MAYORISTA = 558
+            PEDIDO_MAYORISTA = 558,
+            FacturasCompras = 559
         }
 
         public enum Estados
