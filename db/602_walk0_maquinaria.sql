@@ -391,7 +391,8 @@ BEGIN
     ORDER BY M.Placa;
 END //
 
--- Movimientos de diesel del día (tipo -1: todos menos las compras), con los nombres de tanques, proveedor y máquina.
+-- Movimientos de diesel del día (tipo -1: todos menos las compras; 1990-01-01: todas las fechas), con los nombres de
+-- tanques, proveedor y máquina.
 CREATE OR REPLACE PROCEDURE Proc_MovimientosDiesel_Seleccionar(pIdEmpresa INT, pTipo INT, pFecha DATETIME, pNumDocumento VARCHAR(50))
 BEGIN
     SELECT D.*, TO1.NombreTanque AS NomTanqueOrigen, TD.NombreTanque AS NomTanqueDestino, P.NombreProveedor,
@@ -403,7 +404,7 @@ BEGIN
     LEFT JOIN Maquinas M ON M.IdMaquina = D.IdMaquina AND M.IdEmpresa = D.IdEmpresa
     WHERE D.IdEmpresa = pIdEmpresa
       AND ((pTipo = -1 AND D.Tipo <> 0) OR D.Tipo = pTipo)
-      AND DATE(D.Fecha) = DATE(pFecha)
+      AND (DATE(pFecha) = '1990-01-01' OR DATE(D.Fecha) = DATE(pFecha))
       AND (pNumDocumento = '' OR D.NumDocumento = pNumDocumento)
     ORDER BY D.Fecha;
 END //

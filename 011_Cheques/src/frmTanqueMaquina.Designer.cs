@@ -1006,7 +1006,7 @@ namespace Cheques
         {
             BLLCheques.clsMovimientosDiesel objMov = new BLLCheques.clsMovimientosDiesel();
 
-            dgDatos.DataSource = objMov.CargarMovimientosDiesel(GIdEmpresa, InfoCheques.clsInfoMovimientosDiesel.Tipos.CompraDiesel, dtpFecha.DateTime).Tables[0];
+            dgDatos.DataSource = objMov.CargarMovimientosDiesel(GIdEmpresa, InfoCheques.clsInfoMovimientosDiesel.Tipos.TanqueAMaquina, dtpFecha.DateTime).Tables[0];
 
             dgDatos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
             dgDatos.DisplayLayout.Bands[0].Columns["IdMovimiento"].Hidden = true;
@@ -1056,7 +1056,7 @@ namespace Cheques
         protected override void Agregar()
         {
             BLLCheques.clsMovimientosDiesel objMovimientos = new BLLCheques.clsMovimientosDiesel();
-            _InfoMovDiesel = new InfoCheques.clsInfoMovimientosDiesel(GIdEmpresa, InfoCheques.clsInfoMovimientosDiesel.Tipos.CompraDiesel,
+            _InfoMovDiesel = new InfoCheques.clsInfoMovimientosDiesel(GIdEmpresa, InfoCheques.clsInfoMovimientosDiesel.Tipos.TanqueAMaquina,
                                                                   int.Parse(cboOrigen.Value.ToString()), Int64.Parse(txtMaquina.Tag.ToString()), txtNumRecibo.Text,
                                                                  dtpFecha.DateTime, double.Parse(txtCantidad.Value.ToString()),double.Parse(txtPrecio.Value.ToString()),
                                                                  Int64.Parse(txtKilometraje.Value.ToString()), Int64.Parse(txtKilomtrajeInicial.Value.ToString()));
@@ -1075,7 +1075,7 @@ namespace Cheques
         protected override void Modificar()
         {
             BLLCheques.clsMovimientosDiesel objMovimientos = new BLLCheques.clsMovimientosDiesel();
-            _InfoMovDiesel = new InfoCheques.clsInfoMovimientosDiesel(Int64.Parse(dgDatos.Selected.Rows[0].Cells["IdMovimiento"].Value.ToString()), GIdEmpresa, InfoCheques.clsInfoMovimientosDiesel.Tipos.CompraDiesel,
+            _InfoMovDiesel = new InfoCheques.clsInfoMovimientosDiesel(Int64.Parse(dgDatos.Selected.Rows[0].Cells["IdMovimiento"].Value.ToString()), GIdEmpresa, InfoCheques.clsInfoMovimientosDiesel.Tipos.TanqueAMaquina,
                                                                   int.Parse(cboOrigen.Value.ToString()), Int64.Parse(txtMaquina.Tag.ToString()), txtNumRecibo.Text,
                                                                  dtpFecha.DateTime, double.Parse(txtCantidad.Value.ToString()), double.Parse(txtPrecio.Value.ToString()),
                                                                  Int64.Parse(txtKilometraje.Value.ToString()), Int64.Parse(txtKilomtrajeInicial.Value.ToString()));
