@@ -25,8 +25,13 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_DispBioMetrico_Insertar(pIdDispBioMetrico INT, pIdEmpresa INT, pNombre VARCHAR(200), pIP VARCHAR(50),
     pPuerto INT, pBaudRate INT, pTipoCom INT, pSerialPort INT)
 BEGIN
+    -- La pantalla lo envía con -1: el dispositivo toma el siguiente número de la empresa (el primero es el 1).
+    DECLARE vId INT DEFAULT pIdDispBioMetrico;
+    IF vId IS NULL OR vId <= 0 THEN
+        SELECT IFNULL(MAX(IdDispBioMetrico), 0) + 1 INTO vId FROM DispBioMetrico WHERE IdEmpresa = pIdEmpresa;
+    END IF;
     INSERT INTO DispBioMetrico (IdDispBioMetrico, IdEmpresa, Nombre, IP, Puerto, BaudRate, TipoCom, SerialPort)
-    VALUES (pIdDispBioMetrico, pIdEmpresa, pNombre, pIP, pPuerto, pBaudRate, pTipoCom, pSerialPort);
+    VALUES (vId, pIdEmpresa, pNombre, pIP, pPuerto, pBaudRate, pTipoCom, pSerialPort);
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_DispBioMetrico_Actualizar(pIdDispBioMetrico INT, pIdEmpresa INT, pNombre VARCHAR(200), pIP VARCHAR(50),

@@ -60,16 +60,17 @@ namespace Tests
         private static void Limpiar(int pIdEmpresa)
         {
             foreach (string vTabla in new[] { "MovimientosDiesel", "Tanques", "Maquinas", "AsientosDetalles", "Asientos", "ComprasVentasDetalle", "ComprasVentas",
-                "CuentasCobrarPagar", "Proveedores", "CentrosCosto" })
+                "CuentasCobrarPagar", "Proveedores", "CentrosCosto",
+                "DispBioMetrico", "MarcasBio", "Marcas", "Planillas", "Empleados" })
                 Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM " + vTabla + " WHERE IdEmpresa = " + pIdEmpresa);
             new clsEmpresas().EliminarEmpresa(pIdEmpresa);
         }
 
         /// <summary>
         /// Runs pAccion on an STA thread; every other window it shows (messages, searches, dialogs) is recorded with its
-        /// text and closed as a user would, save those pAbiertas names.
+        /// text and closed as a user would, save those pDialogo handles (it returns true for them).
         /// </summary>
-        private static List<string> EnPantalla(Action pAccion, params string[] pAbiertas)
+        private static List<string> EnPantalla(Action pAccion, Func<Form, bool> pDialogo = null)
         {
             List<string> vMensajes = new List<string>();
             Exception vError = null;
@@ -78,8 +79,9 @@ namespace Tests
                 System.Windows.Forms.Timer vCierre = new System.Windows.Forms.Timer { Interval = 100 };
                 vCierre.Tick += (s, e) =>
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && (f.Modal || f is frmMensajes) && !pAbiertas.Contains(f.GetType().Name)).ToList())
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && (f.Modal || f is frmMensajes)).ToList())
                     {
+                        if (pDialogo != null && pDialogo(f)) continue;
                         FieldInfo vMensaje = f.GetType().GetField("lblMensaje", Privado), vExcepcion = f.GetType().GetField("_Excepcion", Privado);
                         vMensajes.Add(f.GetType().Name + ": " + (vMensaje == null ? f.Text : ((Control)vMensaje.GetValue(f)).Text)
                             + (vExcepcion == null || vExcepcion.GetValue(f) == null ? "" : " " + vExcepcion.GetValue(f)));
@@ -194,6 +196,71 @@ namespace Tests
                 });
                 Assert.True(vMensajes.Count == 0, string.Join(" | ", vMensajes));
                 Assert.Equal(new[] { "F-9771" }, vEnLista);
+            }
+            finally
+            {
+                Limpiar(vIdEmpresa);
+            }
+        }
+
+        /// <summary>
+        /// RECURSOS HUMANOS > Dispositivo Bio Métrico guarda el reloj (TCP/IP, la carpeta del reloj de prueba); en
+        /// Utilidades Planilla "Cargar Bio Métrico" lo encuentra, lee sus marcas y las guarda, y la vista previa de marcas
+        /// de la planilla las muestra.
+        /// </summary>
+        [Fact]
+        public void LasMarcasDelRelojRegistradoSeGuardanYSeVenEnElReporteDeMarcas()
+        {
+            const int vIdEmpresa = 9772;
+            Limpiar(vIdEmpresa);
+            try
+            {
+                Empresa(vIdEmpresa);
+                clsInfoEmpleados vEmpleado = RecursosHumanosTests.NuevoEmpleado(vIdEmpresa, 1, 300000);
+                new clsPlanillas().InsertarPlanilla(new clsInfoPlanillas(new DateTime(2026, 11, 30), "NOVIEMBRE 9772", vIdEmpresa, 1, new DateTime(2026, 11, 1),
+                    clsInfoPlanillas.Estados.Activa, "supervisor", -1, -1, 0, 0, -1), null);
+                string vReloj = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Relojes", "reloj-9772");
+                System.IO.Directory.CreateDirectory(vReloj);
+                System.IO.File.WriteAllLines(System.IO.Path.Combine(vReloj, "marcas.txt"), new[] {
+                    vEmpleado.IdEmpleado + "\t1\t0\t2026-11-10 07:00:00\t0", vEmpleado.IdEmpleado + "\t1\t1\t2026-11-10 16:00:00\t0" });
+                DataTable vReporte = null;
+                bool vDescargando = false, vAceptado = false;
+                List<string> vMensajes = EnPantalla(() =>
+                {
+                    using (frmDispBioMetrico f = new frmDispBioMetrico())
+                    {
+                        f.Show();
+                        Campo<Control>(f, "txtNombre").Text = "Reloj Planta";
+                        Campo<cboCombo>(f, "cboTipoCom").Value = 0;
+                        Campo<Control>(f, "txtIP").Text = "reloj-9772";
+                        Campo<txtNumerico>(f, "txtPuerto").Value = 4370;
+                        Presionar(f, "barAgregar");
+                    }
+                    using (frmUtilidadesPlanilla f = new frmUtilidadesPlanilla())
+                    {
+                        f.Show();
+                        Invocar(f, "btnCargarHuella_Click", f, EventArgs.Empty);
+                        Invocar(f, "btnVistaPreviaMarcas_Click", f, EventArgs.Empty);
+                        Form vVisor = Application.OpenForms.OfType<frmReporteVisor>().Single();
+                        vReporte = Campo<DataSet>(vVisor, "_Datos").Tables[0];
+                        vVisor.Close();
+                    }
+                }, f =>
+                {
+                    // El reloj: se descargan sus marcas, ya leídas se acepta, y se confirma guardarlas.
+                    if (f.GetType().Name == "MessageBoxForm") { f.DialogResult = DialogResult.Yes; return true; }
+                    if (!(f is EldeNo.frmCargarRegistros)) return false;
+                    if (!vDescargando) ((Button)f.Controls.Find("btnDescargarMarcas", true)[0]).PerformClick();
+                    vDescargando = true;
+                    if (!vAceptado && ((EldeNo.frmCargarRegistros)f).Acepto) f.BeginInvoke((Action)f.Close);
+                    vAceptado = ((EldeNo.frmCargarRegistros)f).Acepto;
+                    return true;
+                });
+                Assert.True(vMensajes.Count == 0, string.Join(" | ", vMensajes));
+                DataRow vMarca = vReporte.Rows.Cast<DataRow>().Single();
+                Assert.Equal(vEmpleado.IdEmpleado, Convert.ToInt64(vMarca["IdEmpleado"]));
+                Assert.Equal(new DateTime(2026, 11, 10, 7, 0, 0), vMarca["FechaHoraEntrada"]);
+                Assert.Equal(new DateTime(2026, 11, 10, 16, 0, 0), vMarca["FechaHoraSalida"]);
             }
             finally
             {
