@@ -759,7 +759,7 @@ CREATE TABLE IF NOT EXISTS FCLaboresAgricolas (
     Comentarios         VARCHAR(500)    NULL,
     Aprobado            BOOLEAN         NOT NULL DEFAULT 0,
     Usuario             VARCHAR(200)    NULL,
-    IdInstanciaLote     BIGINT          NOT NULL,
+    IdInstanciaLote     BIGINT          NULL,           -- NULL: labor sin sección de lote (el DAL guarda así el -1)
     CostoTotal          DOUBLE          NOT NULL DEFAULT 0,
     FacturarLabor       BOOLEAN         NOT NULL DEFAULT 0
 );
@@ -1860,7 +1860,7 @@ CREATE TABLE IF NOT EXISTS FCTrabajosLote (
     IdEmpresa           INT             NOT NULL,
     IdTipoTrabajo       INT             NOT NULL,
     Tipo                INT             NOT NULL DEFAULT 0,
-    IdInstanciaLote     BIGINT          NOT NULL,
+    IdInstanciaLote     BIGINT          NULL,           -- NULL: trabajo sin sección de lote (el DAL guarda así el -1)
     MotivoNoCumplimiento VARCHAR(200)    NULL,
     FechaInicioProy     DATETIME        NULL,
     IdCompraVenta       BIGINT          NOT NULL,

@@ -61,7 +61,8 @@ namespace Tests
         {
             foreach (string vTabla in new[] { "MovimientosDiesel", "Tanques", "Maquinas", "AsientosDetalles", "Asientos", "ComprasVentasDetalle", "ComprasVentas",
                 "CuentasCobrarPagar", "Proveedores", "CentrosCosto",
-                "DispBioMetrico", "MarcasBio", "Marcas", "Planillas", "Empleados" })
+                "DispBioMetrico", "MarcasBio", "Marcas", "Planillas", "Empleados", "FCLaboresAgricolas", "FCTrabajosLote", "FCTiposTrabajos",
+                "FCLoteSeccion", "FCLote", "LotesClienteCania", "LoteFechas", "ClienteCania", "Zafra" })
                 Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM " + vTabla + " WHERE IdEmpresa = " + pIdEmpresa);
             new clsEmpresas().EliminarEmpresa(pIdEmpresa);
         }
@@ -261,6 +262,59 @@ namespace Tests
                 Assert.Equal(vEmpleado.IdEmpleado, Convert.ToInt64(vMarca["IdEmpleado"]));
                 Assert.Equal(new DateTime(2026, 11, 10, 7, 0, 0), vMarca["FechaHoraEntrada"]);
                 Assert.Equal(new DateTime(2026, 11, 10, 16, 0, 0), vMarca["FechaHoraSalida"]);
+            }
+            finally
+            {
+                Limpiar(vIdEmpresa);
+            }
+        }
+
+        /// <summary>
+        /// FINCAS > Trabajos Clientes > Registrar Trabajo: en el diálogo se escoge el cliente y su lote, el trabajo y su
+        /// duración; al guardar, la lista de trabajos de clientes lo muestra en ese lote, sin facturar.
+        /// </summary>
+        [Fact]
+        public void ElTrabajoRegistradoEnElLoteDelClienteSeMuestraEnLosTrabajosDeClientes()
+        {
+            const int vIdEmpresa = 9773;
+            Limpiar(vIdEmpresa);
+            try
+            {
+                Empresa(vIdEmpresa);
+                clsInfoClienteCania vCliente = new clsInfoClienteCania(vIdEmpresa, "FINCA EL LABRADOR", 97731, -1, -1, -1, -1, 20, 0, 0, 0, 0, -1, 0, 0,
+                    clsInfoCheque.Tipos.Cheque, "", "", false, true, 0, 0, 0);
+                new clsClienteCania().InsertarClienteCania(vCliente, "1-9773-0001", "", -1);
+                new clsLotesClienteCania().InsertarModificarLotesClienteCania(new clsInfoLotesClienteCania(3, vCliente.IdProveedor, vIdEmpresa, 6,
+                    clsInfoLotesClienteCania.Estados.Disponible, -1, -1, "Lote Norte"));
+                Sql("INSERT INTO FCTiposTrabajos (IdTipoTrabajo, IdEmpresa, Nombre, TiempoInicio, TiempoFin, AlertaMedia, AlertaAlta, CategoriaTrabajo, MultipleRegistro, " +
+                    "NoFacturar, IdEvaluacion) VALUES (97731, " + vIdEmpresa + ", 'Rastra', 0, 30, 10, 20, 5, 0, 0, -1); SELECT 1");
+                DataRow[] vTrabajos = null;
+                bool vGuardado = false;
+                List<string> vMensajes = EnPantalla(() =>
+                {
+                    using (frmTrabajosClientes f = new frmTrabajosClientes())
+                    {
+                        f.Show();
+                        Presionar(f, "barRegistrarTrabajo");
+                        vTrabajos = Filas(f).Select();
+                    }
+                }, f =>
+                {
+                    if (!(f is frmLaborAgricola) || vGuardado) return false;
+                    vGuardado = true;
+                    Campo<cboCombo>(f, "cboCliente").Value = vCliente.IdProveedor;
+                    Campo<cboCombo>(f, "cboLote").Value = 3;
+                    Campo<cboCombo>(f, "cboTipoTrabajo").Value = 97731;
+                    Campo<txtNumerico>(f, "txtHoras").Value = 4;
+                    f.BeginInvoke((Action)Campo<Infragistics.Win.Misc.UltraButton>(f, "btnAceptar").PerformClick);
+                    return true;
+                });
+                Assert.True(vMensajes.Count == 0, string.Join(" | ", vMensajes));
+                DataRow vTrabajo = Assert.Single(vTrabajos);
+                Assert.Equal("FINCA EL LABRADOR", vTrabajo["NombreProveedor"]);
+                Assert.Equal(3, Convert.ToInt32(vTrabajo["IdLote"]));
+                Assert.Equal("Rastra", vTrabajo["DTrabajo"]);
+                Assert.Equal("SF", vTrabajo["DEstado"]);
             }
             finally
             {

@@ -42,6 +42,8 @@ namespace Cheques
         private long _IdLabor = -1;
         private clsInfoFCLaboresAgricolas _InfoLabor = null;
 
+        private cboCombo cboCliente;
+        private cboCombo cboLote;
         private cboCombo cboTipoTrabajo;
         private txtNumerico txtIdInstanciaLote;
         private DateTimePicker dtpFechaInicio;
@@ -51,7 +53,7 @@ namespace Cheques
         private txtNumerico txtPorcArea;
         private txtTextEditor txtComentarios;
         private UltraButton btnAceptar;
-        private UltraLabel lblTipoTrabajo, lblLote, lblInicio, lblFin, lblDuracion, lblPorcArea, lblComentarios;
+        private UltraLabel lblCliente, lblLoteCliente, lblTipoTrabajo, lblLote, lblInicio, lblFin, lblDuracion, lblPorcArea, lblComentarios;
 
         public frmLaborAgricola(TiposPantalla pTipoPantalla, long pIdProveedor, long pIdTrabajoLote, long pIdInstanciaLote)
         {
@@ -71,6 +73,12 @@ namespace Cheques
 
         protected override void InicializarPantalla()
         {
+            // El cliente y su lote se escogen aquí solo al registrar un trabajo de cliente nuevo (frmTrabajosClientes).
+            cboCliente.DataSource = new BLLCheques.clsClienteCania().BusquedaClienteCania(GIdEmpresa, false).Tables[0];
+            cboCliente.ValueMember = "_IdProveedor";
+            cboCliente.DisplayMember = "Nombre";
+            cboCliente.Enabled = cboLote.Enabled = _TipoPantalla == TiposPantalla.NuevoTrabajoCliente;
+            if (_IdProveedor != -1) cboCliente.Value = _IdProveedor;
             clsCargarCombos.CargarFCTiposTrabajo(cboTipoTrabajo, false);
             txtIdInstanciaLote.Value = _IdInstanciaLote;
             if (_TipoPantalla == TiposPantalla.LaborProgramada)
@@ -83,6 +91,8 @@ namespace Cheques
             else if (EsModificar || EsEliminar || _TipoPantalla == TiposPantalla.VerLaborCliente)
             {
                 _InfoLabor = new BLLCheques.clsFCLaboresAgricolas().CargarFCLaborAgricola(GIdEmpresa, _IdLabor);
+                cboCliente.Value = _InfoLabor.IdProveedor;
+                cboLote.Value = _InfoLabor.IdLote;
                 cboTipoTrabajo.Value = new BLLCheques.clsFCTrabajosLote().CargarFCTrabajosLote(_InfoLabor.IdTrabajoLote, GIdEmpresa).IdTipoTrabajo;
                 cboTipoTrabajo.Enabled = false;
                 txtIdInstanciaLote.Value = _InfoLabor.IdInstanciaLote;
@@ -118,6 +128,11 @@ namespace Cheques
                     this.Close();
                     return;
                 }
+                if (_TipoPantalla == TiposPantalla.NuevoTrabajoCliente && (cboCliente.Value == null || cboLote.Value == null))
+                {
+                    frmMensajes Mensaje = new frmMensajes("El Cliente y su Lote son requeridos.", "Labor", frmMensajes.eMensajesTipo.Informacion);
+                    return;
+                }
                 if (cboTipoTrabajo.Value == null)
                 {
                     frmMensajes Mensaje = new frmMensajes("El Tipo de Trabajo es requerido.", "Labor", frmMensajes.eMensajesTipo.Informacion);
@@ -135,7 +150,9 @@ namespace Cheques
                 }
                 else
                 {
-                    clsInfoFCLaboresAgricolas Info = new clsInfoFCLaboresAgricolas(GIdEmpresa, dtpFechaInicio.Value, dtpFechaFin.Value, _IdProveedor, -1,
+                    if (_TipoPantalla == TiposPantalla.NuevoTrabajoCliente) _IdProveedor = Convert.ToInt64(cboCliente.Value);
+                    clsInfoFCLaboresAgricolas Info = new clsInfoFCLaboresAgricolas(GIdEmpresa, dtpFechaInicio.Value, dtpFechaFin.Value, _IdProveedor,
+                        cboLote.Value == null ? -1 : Convert.ToInt32(cboLote.Value),
                         _IdTrabajoLote, -1, Convert.ToInt32(txtHoras.Value), Convert.ToInt32(txtMinutos.Value), Convert.ToDouble(txtPorcArea.Value),
                         txtComentarios.Text, false, clsDatosGlobales.GUsuario, Convert.ToInt64(txtIdInstanciaLote.Value), 0, false);
                     // Un trabajo programado se reporta como ejecutado; una labor nueva crea su trabajo.
@@ -151,18 +168,28 @@ namespace Cheques
             }
         }
 
+        private void cboCliente_ValueChanged(object sender, EventArgs e)
+        {
+            cboLote.DataSource = cboCliente.Value == null ? null : new BLLCheques.clsLotesClienteCania().BusquedaLotesClienteCania(GIdEmpresa,
+                Convert.ToInt64(cboCliente.Value), clsInfoLotesClienteCania.Estados.Todos).Tables[0];
+            cboLote.ValueMember = "Codigo";
+            cboLote.DisplayMember = "Descripcion";
+        }
+
         private UltraLabel Etiqueta(string pTexto, int pY)
         {
             UltraLabel lbl = new UltraLabel();
             lbl.Location = new Point(15, pY + 2);
             lbl.Size = new Size(120, 20);
             lbl.Text = pTexto;
-            this.Controls.Add(lbl);
+            this.pnlFondo.Controls.Add(lbl);
             return lbl;
         }
 
         private void InitializeComponent()
         {
+            this.cboCliente = new cboCombo();
+            this.cboLote = new cboCombo();
             this.cboTipoTrabajo = new cboCombo();
             this.txtIdInstanciaLote = new txtNumerico();
             this.dtpFechaInicio = new DateTimePicker();
@@ -173,43 +200,52 @@ namespace Cheques
             this.txtComentarios = new txtTextEditor();
             this.btnAceptar = new UltraButton();
             this.SuspendLayout();
-            this.lblTipoTrabajo = Etiqueta("Tipo Trabajo:", 15);
-            this.cboTipoTrabajo.Location = new Point(140, 15);
+            this.lblCliente = Etiqueta("Cliente:", 15);
+            this.cboCliente.Location = new Point(140, 15);
+            this.cboCliente.Size = new Size(250, 21);
+            this.cboCliente.ValueChanged += new EventHandler(this.cboCliente_ValueChanged);
+            this.lblLoteCliente = Etiqueta("Lote:", 43);
+            this.cboLote.Location = new Point(140, 43);
+            this.cboLote.Size = new Size(250, 21);
+            this.lblTipoTrabajo = Etiqueta("Tipo Trabajo:", 71);
+            this.cboTipoTrabajo.Location = new Point(140, 71);
             this.cboTipoTrabajo.Size = new Size(250, 21);
-            this.lblLote = Etiqueta("Lote (instancia):", 43);
-            this.txtIdInstanciaLote.Location = new Point(140, 43);
+            this.lblLote = Etiqueta("Lote (instancia):", 99);
+            this.txtIdInstanciaLote.Location = new Point(140, 99);
             this.txtIdInstanciaLote.Size = new Size(100, 21);
-            this.lblInicio = Etiqueta("Fecha Inicio:", 71);
-            this.dtpFechaInicio.Location = new Point(140, 71);
+            this.lblInicio = Etiqueta("Fecha Inicio:", 127);
+            this.dtpFechaInicio.Location = new Point(140, 127);
             this.dtpFechaInicio.Size = new Size(150, 21);
-            this.lblFin = Etiqueta("Fecha Fin:", 99);
-            this.dtpFechaFin.Location = new Point(140, 99);
+            this.lblFin = Etiqueta("Fecha Fin:", 155);
+            this.dtpFechaFin.Location = new Point(140, 155);
             this.dtpFechaFin.Size = new Size(150, 21);
-            this.lblDuracion = Etiqueta("Duración (h / min):", 127);
-            this.txtHoras.Location = new Point(140, 127);
+            this.lblDuracion = Etiqueta("Duración (h / min):", 183);
+            this.txtHoras.Location = new Point(140, 183);
             this.txtHoras.Size = new Size(60, 21);
-            this.txtMinutos.Location = new Point(210, 127);
+            this.txtMinutos.Location = new Point(210, 183);
             this.txtMinutos.Size = new Size(60, 21);
-            this.lblPorcArea = Etiqueta("% Área Trabajada:", 155);
-            this.txtPorcArea.Location = new Point(140, 155);
+            this.lblPorcArea = Etiqueta("% Área Trabajada:", 211);
+            this.txtPorcArea.Location = new Point(140, 211);
             this.txtPorcArea.Size = new Size(60, 21);
-            this.lblComentarios = Etiqueta("Comentarios:", 183);
-            this.txtComentarios.Location = new Point(140, 183);
+            this.lblComentarios = Etiqueta("Comentarios:", 239);
+            this.txtComentarios.Location = new Point(140, 239);
             this.txtComentarios.Size = new Size(250, 21);
-            this.btnAceptar.Location = new Point(290, 215);
+            this.btnAceptar.Location = new Point(290, 271);
             this.btnAceptar.Size = new Size(100, 27);
             this.btnAceptar.Text = "Guardar";
             this.btnAceptar.Click += new EventHandler(this.btnAceptar_Click);
-            this.Controls.Add(this.cboTipoTrabajo);
-            this.Controls.Add(this.txtIdInstanciaLote);
-            this.Controls.Add(this.dtpFechaInicio);
-            this.Controls.Add(this.dtpFechaFin);
-            this.Controls.Add(this.txtHoras);
-            this.Controls.Add(this.txtMinutos);
-            this.Controls.Add(this.txtPorcArea);
-            this.Controls.Add(this.txtComentarios);
-            this.Controls.Add(this.btnAceptar);
-            this.ClientSize = new Size(410, 255);
+            this.pnlFondo.Controls.Add(this.cboCliente);
+            this.pnlFondo.Controls.Add(this.cboLote);
+            this.pnlFondo.Controls.Add(this.cboTipoTrabajo);
+            this.pnlFondo.Controls.Add(this.txtIdInstanciaLote);
+            this.pnlFondo.Controls.Add(this.dtpFechaInicio);
+            this.pnlFondo.Controls.Add(this.dtpFechaFin);
+            this.pnlFondo.Controls.Add(this.txtHoras);
+            this.pnlFondo.Controls.Add(this.txtMinutos);
+            this.pnlFondo.Controls.Add(this.txtPorcArea);
+            this.pnlFondo.Controls.Add(this.txtComentarios);
+            this.pnlFondo.Controls.Add(this.btnAceptar);
+            this.ClientSize = new Size(410, 311);
             this.Name = "frmLaborAgricola";
             this.Text = "Labor Agrícola";
             this.ResumeLayout(false);
