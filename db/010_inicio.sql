@@ -743,6 +743,7 @@ INSERT IGNORE INTO Permisos (KeyControl, Tipo, Descripcion, Acceso) VALUES
 ('mnuTarifaCortaCania', 0, 'Tarifa Corta', 1),
 ('mnuGallazaCania', 0, 'Gallaza', 1),
 ('mnuClientesCania', 0, 'Clientes Caña', 1),
+('mnuAbrirCerrarLote', 0, 'Administración de Lotes', 1),
 ('mnuRomana', 0, 'Romana', 1),
 ('mnuComprobantesResumen', 0, 'Comprobantes Resumen', 1),
 ('mnuComprobantesGallaza', 0, 'Comprobantes Gallaza', 1),

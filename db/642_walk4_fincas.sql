@@ -1069,23 +1069,35 @@ BEGIN
       AND t.IdEmpresa = pIdEmpresa;
 END //
 
--- CargarFCLoteSeccionXFinca
+-- CargarFCLoteSeccionXFinca: las secciones de los lotes de la finca y, con Estado -1, el lote del periodo actual que aún
+-- no tiene sección (el que frmInfoLote guarda nuevo); EstadoLote es el estado del lote del cliente (Inactivo: 3).
 CREATE OR REPLACE PROCEDURE Proc_FCLoteSeccion_SeleccionarXFinca(pIdProveedor BIGINT, pIdEmpresa INT)
 BEGIN
     SELECT CAST(NULL AS CHAR) AS ImgEstado, CAST(NULL AS CHAR) AS ImgDiv,
-           t.IdInstanciaLote, t.IdEmpresa, t.IdProveedor, t.IdLote, CAST(t.IdLote AS CHAR) AS DLote,
+           t.IdInstanciaLote, t.IdEmpresa, t.IdProveedor, t.IdLote, c.Descripcion AS DLote,
            t.IdPeriodo, p.Descripcion AS DPeriodo, t.IdSeccion, t.Descripcion AS DSeccion, t.Area,
            t.FechaInicioCosecha, t.FechaFinCosecha, t.Estado,
            ELT(t.Estado + 1, 'En Crecimiento', 'En Cosecha', 'Finalizado', 'En Renovacion', 'Activo', 'Completo',
                'Inactividad', 'N/A') AS DEstado,
-           l.Renovacion AS EstadoLote, Fn_Booleano(IFNULL(l.EsParcial, 0)) AS EsParcial,
+           IFNULL(c.Estado, 0) AS EstadoLote, Fn_Booleano(IFNULL(l.EsParcial, 0)) AS EsParcial,
            DATEDIFF(NOW(), IFNULL(t.FechaFinCosecha, t.FechaInicioCosecha)) AS Dias
     FROM FCLoteSeccion t
     LEFT JOIN FCPeriodos p ON p.IdPeriodo = t.IdPeriodo AND p.IdEmpresa = t.IdEmpresa
     LEFT JOIN FCLote l ON l.IdLote = t.IdLote AND l.IdProveedor = t.IdProveedor AND l.IdPeriodo = t.IdPeriodo AND l.IdEmpresa = t.IdEmpresa
+    LEFT JOIN LotesClienteCania c ON c.IdLote = t.IdLote AND c.IdProveedor = t.IdProveedor AND c.IdEmpresa = t.IdEmpresa
     WHERE (pIdProveedor = -1 OR t.IdProveedor = pIdProveedor)
       AND t.IdEmpresa = pIdEmpresa
-    ORDER BY t.IdLote, t.IdSeccion;
+    UNION ALL
+    SELECT NULL, NULL, -1, l.IdEmpresa, l.IdProveedor, l.IdLote, c.Descripcion, l.IdPeriodo, p.Descripcion, 0, '', l.Area,
+           NULL, NULL, -1, 'Sin Sección', IFNULL(c.Estado, 0), Fn_Booleano(l.EsParcial), NULL
+    FROM FCLote l
+    LEFT JOIN FCPeriodos p ON p.IdPeriodo = l.IdPeriodo AND p.IdEmpresa = l.IdEmpresa
+    LEFT JOIN LotesClienteCania c ON c.IdLote = l.IdLote AND c.IdProveedor = l.IdProveedor AND c.IdEmpresa = l.IdEmpresa
+    WHERE (pIdProveedor = -1 OR l.IdProveedor = pIdProveedor)
+      AND l.IdEmpresa = pIdEmpresa AND l.EsActual = 1
+      AND NOT EXISTS (SELECT 1 FROM FCLoteSeccion s WHERE s.IdLote = l.IdLote AND s.IdProveedor = l.IdProveedor
+                      AND s.IdPeriodo = l.IdPeriodo AND s.IdEmpresa = l.IdEmpresa)
+    ORDER BY IdLote, IdSeccion;
 END //
 
 -- CargarFCLoteSeccionConsecutivo
@@ -1107,15 +1119,20 @@ BEGIN
       AND (pIdLote = -1 OR t.IdLote = pIdLote);
 END //
 
--- BusquedaFCLoteSeccionUnidos
+-- BusquedaFCLoteSeccionUnidos: los lotes del cliente, uno por lote con sus secciones unidas (la romana lee Lote y
+-- Descripcion). Activo (4) es el lote abierto en la zafra (frmAbrirCerrarLote lo deja Iniciado, 1; al cerrarlo,
+-- Finalizado); otro estado, el lote con una sección en ese estado.
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCLoteSeccionUnidos(pIdEmpresa INT, pIdProveedor BIGINT, pEstado INT, pIdLote INT)
 BEGIN
-    SELECT t.*
-    FROM FCLoteSeccion t
-    WHERE t.IdEmpresa = pIdEmpresa
-      AND (pIdProveedor = -1 OR t.IdProveedor = pIdProveedor)
-      AND (pEstado = -1 OR t.Estado = pEstado)
-      AND (pIdLote = -1 OR t.IdLote = pIdLote);
+    SELECT c.IdLote AS Lote, c.Descripcion, c.Area
+    FROM LotesClienteCania c
+    WHERE c.IdEmpresa = pIdEmpresa
+      AND (pIdProveedor = -1 OR c.IdProveedor = pIdProveedor)
+      AND (pIdLote = -1 OR c.IdLote = pIdLote)
+      AND (pEstado = -1 OR (pEstado = 4 AND c.Estado = 1)
+           OR EXISTS (SELECT 1 FROM FCLoteSeccion t WHERE t.IdLote = c.IdLote AND t.IdProveedor = c.IdProveedor
+                      AND t.IdEmpresa = c.IdEmpresa AND t.Estado = pEstado))
+    ORDER BY c.IdLote;
 END //
 
 DELIMITER ;

@@ -62,7 +62,8 @@ namespace Tests
             foreach (string vTabla in new[] { "MovimientosDiesel", "Tanques", "Maquinas", "AsientosDetalles", "Asientos", "ComprasVentasDetalle", "ComprasVentas",
                 "CuentasCobrarPagar", "Proveedores", "CentrosCosto",
                 "DispBioMetrico", "MarcasBio", "Marcas", "Planillas", "Empleados", "FCLaboresAgricolas", "FCTrabajosLote", "FCTiposTrabajos",
-                "FCLoteSeccion", "FCLote", "LotesClienteCania", "LoteFechas", "ClienteCania", "Zafra" })
+                "FCLoteSeccion", "FCLote", "LotesClienteCania", "LoteFechas", "ClienteCania", "Zafra", "FCPeriodos", "FCRegiones", "FCTiposSuelos",
+                "FCTiposRiegos", "FCVariedadesSemilla", "Gallaza" })
                 Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM " + vTabla + " WHERE IdEmpresa = " + pIdEmpresa);
             new clsEmpresas().EliminarEmpresa(pIdEmpresa);
         }
@@ -315,6 +316,107 @@ namespace Tests
                 Assert.Equal(3, Convert.ToInt32(vTrabajo["IdLote"]));
                 Assert.Equal("Rastra", vTrabajo["DTrabajo"]);
                 Assert.Equal("SF", vTrabajo["DEstado"]);
+            }
+            finally
+            {
+                Limpiar(vIdEmpresa);
+            }
+        }
+
+        /// <summary>
+        /// PRODUCCION AZUCAR > Administración de Lotes abre desde su entrada del menú. Un lote nuevo de Gestión Lotes
+        /// (frmInfoLote) sale en su lista; abierto en la zafra, la romana lo acepta para el cliente con análisis, y
+        /// cerrado ya no.
+        /// </summary>
+        [Fact]
+        public void ElLoteNuevoSeAbreEnLaZafraSePesaEnLaRomanaYSeCierra()
+        {
+            using (ProgramaAbierto vPrograma = new ProgramaAbierto())
+            {
+                clsInfoZafra vZafraMenu = new clsInfoZafra(vPrograma.IdEmpresa, DateTime.Today.AddDays(-5), DateTime.Today.AddDays(90), clsInfoZafra.Estados.Activo, "Zafra", 0, 0);
+                new clsZafra().InsertarZafra(vZafraMenu);
+                string[] vAbiertas = null;
+                vPrograma.Puente.Invoke((Action)(() =>
+                {
+                    clsDatosGlobales.GInfoZafraActiva = vZafraMenu;
+                    Invocar(vPrograma.Principal, "RevisaItemPresionado", "mnuAbrirCerrarLote");
+                    vAbiertas = vPrograma.Principal.MdiChildren.Select(f => f.GetType().Name).ToArray();
+                    foreach (Form f in vPrograma.Principal.MdiChildren) f.Close();
+                }));
+                new clsZafra().EliminarZafra(vZafraMenu.IdZafra, vPrograma.IdEmpresa);
+                Assert.True(vAbiertas.Contains("frmAbrirCerrarLote"), string.Join(" | ", vPrograma.Mensajes));
+            }
+            const int vIdEmpresa = 9774;
+            Limpiar(vIdEmpresa);
+            try
+            {
+                Empresa(vIdEmpresa);
+                clsInfoZafra vZafra = new clsInfoZafra(vIdEmpresa, DateTime.Today.AddDays(-5), DateTime.Today.AddDays(90), clsInfoZafra.Estados.Activo, "Zafra 9774", 0, 0);
+                new clsZafra().InsertarZafra(vZafra);
+                clsDatosGlobales.GInfoZafraActiva = new clsZafra().CargarZafraActiva(vIdEmpresa, clsInfoZafra.Estados.Activo);
+                new clsGallaza().InsertarGallaza(new clsInfoGallaza(-1, vIdEmpresa, "Tecle 9774", 12, 100, 200));
+                int vIdTecle = Convert.ToInt32(new clsGallaza().BusquedaGallaza(vIdEmpresa).Tables[0].Rows[0]["Codigo"]);
+                clsInfoClienteCania vCliente = new clsInfoClienteCania(vIdEmpresa, "FINCA LA ESPERANZA", 97741, -1, vIdTecle, -1, -1, 30, 0, 0, 0, 0, -1, 0, 0,
+                    clsInfoCheque.Tipos.Cheque, "", "", true, false, 0, 0, 0);
+                new clsClienteCania().InsertarClienteCania(vCliente, "1-9774-0001", "", -1);
+                Sql("INSERT INTO FCPeriodos (IdEmpresa, FechaInicio, FechaFin, IdZafra, Estado, Descripcion) VALUES (" + vIdEmpresa + ", CURDATE(), CURDATE() + INTERVAL 1 YEAR, "
+                    + vZafra.IdZafra + ", 0, 'Periodo 9774'); INSERT INTO FCRegiones (IdEmpresa, Descripcion) VALUES (" + vIdEmpresa + ", 'Llanura'); " +
+                    "INSERT INTO FCTiposSuelos (IdEmpresa, Descripcion) VALUES (" + vIdEmpresa + ", 'Franco'); INSERT INTO FCTiposRiegos (IdEmpresa, Descripcion) VALUES ("
+                    + vIdEmpresa + ", 'Goteo'); INSERT INTO FCVariedadesSemilla (IdEmpresa, Descripcion) VALUES (" + vIdEmpresa + ", 'CP 72'); SELECT 1");
+                string[] vEnLista = null;
+                string vEnRomanaAbierto = null, vEnRomanaCerrado = null;
+                bool vLoteGuardado = false;
+                List<string> vMensajes = EnPantalla(() =>
+                {
+                    using (frmGestionLotes f = new frmGestionLotes())
+                    {
+                        f.Show();
+                        Campo<Control>(f, "txtCodCliente").Text = "97741";
+                        Invocar(f, "txtCodCliente_Leave", f, EventArgs.Empty);
+                        Presionar(f, "barNuevo");
+                        vEnLista = Filas(f).Rows.Cast<DataRow>().Select(r => r["IdLote"] + " " + r["DLote"] + " " + r["Estado"]).ToArray();
+                    }
+                    foreach (string vEstado in new[] { "1", "2" })
+                    {
+                        using (frmAbrirCerrarLote f = new frmAbrirCerrarLote())
+                        {
+                            f.Show();
+                            Campo<Control>(f, "txtCodCliente").Text = "97741";
+                            Invocar(f, "txtCodCliente_Leave", f, EventArgs.Empty);
+                            UltraGridRow vFila = Campo<UltraGrid>(f, "dgDatos").Rows.Cast<UltraGridRow>().Single();
+                            vFila.Cells["Estado"].Value = vEstado;
+                            vFila.Cells[vEstado == "1" ? "FechaApertura" : "FechaCierre"].Value = DateTime.Today;
+                            Presionar(f, "barModificar");
+                        }
+                        using (frmRomana f = new frmRomana())
+                        {
+                            f.Show();
+                            Campo<Control>(f, "txtCodCliente").Text = "97741";
+                            Invocar(f, "txtCodCliente_Leave", f, EventArgs.Empty);
+                            Campo<Control>(f, "txtCodLote").Text = "5";
+                            Invocar(f, "txtCodLote_Leave", f, EventArgs.Empty);
+                            if (vEstado == "1") vEnRomanaAbierto = Campo<Control>(f, "txtLote").Text; else vEnRomanaCerrado = Campo<Control>(f, "txtLote").Text;
+                        }
+                    }
+                }, f =>
+                {
+                    // El lote nuevo: número, periodo y datos de la finca, y se acepta.
+                    if (!(f is frmInfoLote) || vLoteGuardado) return false;
+                    Campo<Control>(f, "txtLote").Text = "5";
+                    Campo<Control>(f, "txtDescripcion").Text = "La Loma";
+                    Campo<txtNumerico>(f, "txtAreaLote").Value = 8;
+                    Campo<txtNumerico>(f, "txtNivelMecanizacion").Value = 2;
+                    foreach (string vCombo in new[] { "cboPeriodo", "cboFertilidadSuelo", "cboRegion", "cboTipoSuelo", "cboVariedad", "cboTipoRiego", "cboTipoCorta" })
+                        Campo<cboCombo>(f, vCombo).SelectedRow = Campo<cboCombo>(f, vCombo).Rows[0];
+                    vLoteGuardado = true;
+                    f.BeginInvoke((Action)Campo<btnButton>(f, "btnAceptar").PerformClick);
+                    return true;
+                });
+                Assert.Equal(new[] { "Los datos fueron modificados con éxito", "Los datos fueron modificados con éxito",
+                    "El lote ingresado NO se encuentra o NO esta en cosecha." }, vMensajes.Select(m => m.Substring(m.IndexOf(": ") + 2)));
+                Assert.Equal(new[] { "5 La Loma -1" }, vEnLista);
+                Assert.Equal("La Loma", vEnRomanaAbierto);
+                Assert.Equal("", vEnRomanaCerrado);
             }
             finally
             {

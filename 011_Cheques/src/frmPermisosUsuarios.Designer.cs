@@ -690,6 +690,7 @@ namespace Cheques
             u_Nodo.Nodes.Add("mnuTarifaCortaCania", "Tarifa Corta");
             u_Nodo.Nodes.Add("mnuGallazaCania", "Gallaza");
             u_Nodo.Nodes.Add("mnuClientesCania", "Clientes Caña");
+            u_Nodo.Nodes.Add("mnuAbrirCerrarLote", "Administración de Lotes");
             u_Nodo.Nodes.Add("mnuSepCania1", "Separador Caña");
             u_Nodo.Nodes.Add("mnuRomana", "Romana");
             u_Nodo.Nodes.Add("mnuComprobantesResumen", "Comprobantes Resumen");

@@ -1655,6 +1655,9 @@ namespace Cheques
                     case "mnuClientesCania":
                         Frm = new frmClientesCania();
                         break;
+                    case "mnuAbrirCerrarLote":
+                        Frm = new frmAbrirCerrarLote();
+                        break;
                     case "mnuRomana":
                         Frm = new frmRomana();
                         break;

@@ -209,6 +209,7 @@ namespace Cheques
             this.mnuTarifaCortaCania,
             this.mnuGallazaCania,
             this.mnuClientesCania,
+            this.mnuAbrirCerrarLote,
             this.mnuRomana,
             this.mnuComprobantesResumen,
             this.mnuComprobantesGallaza,
@@ -263,6 +264,10 @@ namespace Cheques
 			this.mnuClientesCania.Name = "mnuClientesCania";
 			this.mnuClientesCania.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
 			this.mnuClientesCania.Text = "Clientes Caña";
+			this.mnuAbrirCerrarLote.ImageOptions.ImageIndex = 124;
+			this.mnuAbrirCerrarLote.Name = "mnuAbrirCerrarLote";
+			this.mnuAbrirCerrarLote.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
+			this.mnuAbrirCerrarLote.Text = "Administración de Lotes";
 			this.mnuRomana.ImageOptions.ImageIndex = 123;
 			this.mnuRomana.Name = "mnuRomana";
 			this.mnuRomana.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;

@@ -462,6 +462,7 @@ namespace Cheques
                 this.mnuTarifaCortaCania = new DevExpress.XtraBars.Navigation.AccordionControlElement();
                 this.mnuGallazaCania = new DevExpress.XtraBars.Navigation.AccordionControlElement();
                 this.mnuClientesCania = new DevExpress.XtraBars.Navigation.AccordionControlElement();
+                this.mnuAbrirCerrarLote = new DevExpress.XtraBars.Navigation.AccordionControlElement();
                 this.mnuRomana = new DevExpress.XtraBars.Navigation.AccordionControlElement();
                 this.mnuComprobantesResumen = new DevExpress.XtraBars.Navigation.AccordionControlElement();
                 this.mnuComprobantesGallaza = new DevExpress.XtraBars.Navigation.AccordionControlElement();

@@ -390,6 +390,7 @@ namespace Cheques
         private DevExpress.XtraBars.Navigation.AccordionControlElement mnuTarifaCortaCania;
         private DevExpress.XtraBars.Navigation.AccordionControlElement mnuGallazaCania;
         private DevExpress.XtraBars.Navigation.AccordionControlElement mnuClientesCania;
+        private DevExpress.XtraBars.Navigation.AccordionControlElement mnuAbrirCerrarLote;
         private DevExpress.XtraBars.Navigation.AccordionControlElement mnuRomana;
         private DevExpress.XtraBars.Navigation.AccordionControlElement mnuComprobantesResumen;
         private DevExpress.XtraBars.Navigation.AccordionControlElement mnuComprobantesGallaza;
