@@ -271,11 +271,13 @@ BEGIN
 END //
 
 -- Búsqueda de clientes/proveedores: las pantallas toman _IdProveedor, Codigo, Nombre o _Nombre, _Region,
--- _Impuesto y _DiasPlazo de la fila escogida. pEstado = -1: todos.
+-- _Impuesto, _DiasPlazo, el correo, el crédito, el vendedor (IdEmpleado) y la cédula de la fila escogida. pEstado = -1: todos.
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Proveedores(pTipo INT, pIdEmpresa INT, pEstado INT)
 BEGIN
     SELECT IdProveedor AS _IdProveedor, Codigo, NombreProveedor AS Nombre, Cedula, Telefono,
-           NombreProveedor AS _Nombre, Region AS _Region, Impuesto AS _Impuesto, DiasPlazo AS _DiasPlazo
+           NombreProveedor AS _Nombre, Region AS _Region, Impuesto AS _Impuesto, DiasPlazo AS _DiasPlazo,
+           CorreoElectronico AS _CorreoElectronico, LimiteCredito AS _LimiteCredito, CreditoActual AS _CreditoActual,
+           IdEmpleado AS _IdVendedor, Cedula AS _Cedula, TipoIdentificacion AS _TipoIdentificacion
     FROM Proveedores
     WHERE IdEmpresa = pIdEmpresa AND (pTipo = -1 OR Tipo = pTipo) AND (pEstado = -1 OR Estado = pEstado)
     ORDER BY NombreProveedor;

@@ -70,9 +70,10 @@ DELIMITER //
 -- Búsqueda de cheques del tipo (-1 todos); _Codigo es el id que lee la pantalla.
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Cheques(pIdEmpresa INT, pTipo INT, pUsuario VARCHAR(100))
 BEGIN
-    SELECT ch.IdCheque AS _Codigo, ch.NumCheque AS Numero, ch.Fecha, COALESCE(p.NombreProveedor, e.NombreEmpleado, '') AS Beneficiario,
+    SELECT ch.IdCheque AS _Codigo, ch.NumCheque AS Numero, ch.Fecha, COALESCE(p.NombreProveedor, e.NombreEmpleado, '') AS ANombreDe,
         b.NombreBanco AS Banco, ch.CuentaBancaria AS Cuenta, ch.CodigoMoneda AS Moneda, ch.MontoNumeros AS Monto, ch.Concepto,
-        CASE ch.Estado WHEN 0 THEN 'Activo' WHEN 1 THEN 'Nulo' WHEN 2 THEN 'Vencido' ELSE 'Incompleto' END AS Estado
+        CASE ch.Estado WHEN 0 THEN 'Activo' WHEN 1 THEN 'Nulo' WHEN 2 THEN 'Vencido' ELSE 'Incompleto' END AS Estado,
+        COALESCE(p.CorreoElectronico, e.Email, '') AS _CorreoElectronico
     FROM Cheques ch
     LEFT JOIN Proveedores p ON p.IdProveedor = ch.IdProveedor AND p.IdEmpresa = ch.IdEmpresa
     LEFT JOIN Empleados e ON e.IdEmpleado = ch.IdEmpleado AND e.IdEmpresa = ch.IdEmpresa

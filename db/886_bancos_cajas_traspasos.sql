@@ -339,7 +339,7 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_CuentasBancarias_SaldosFecha(pIdEmpresa INT, pCuentaBancaria VARCHAR(50), pFecha DATETIME)
 BEGIN
     SELECT pCuentaBancaria AS CuentaBancaria, COALESCE(SUM(MontoDebe), 0) AS Debe, COALESCE(SUM(MontoHaber), 0) AS Haber,
-        COALESCE(SUM(MontoDebe - MontoHaber), 0) AS Saldo
+        COALESCE(SUM(MontoDebe - MontoHaber), 0) AS SaldoFecha
     FROM MovBancarios
     WHERE IdEmpresa = pIdEmpresa AND CuentaBancaria = pCuentaBancaria AND DATE(Fecha) <= DATE(pFecha) AND Estado <> 1;
 END //

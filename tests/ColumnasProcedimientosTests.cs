@@ -1,0 +1,216 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BLLCheques;
+using Cheques;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Shared;
+using InfoCheques;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Procedimientos de db/ que devuelven las columnas con el nombre que leen sus pantallas (issues 41 y 45.5): la fila
+    /// escogida en una búsqueda, las columnas de una grilla, las filas que lee la capa de negocio.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class ColumnasProcedimientosTests
+    {
+        private const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        private const int IdEmpresa = 9720;
+        /// <summary>Lo que hace el usuario en cada diálogo que se abre, por el nombre de su clase.</summary>
+        private readonly Dictionary<string, Action<Form>> _Dialogos = new Dictionary<string, Action<Form>>();
+        /// <summary>Las preguntas que contienen uno de estos textos se contestan No; las demás Sí.</summary>
+        private readonly List<string> _No = new List<string>();
+
+        private static T Campo<T>(object pForma, string pNombre)
+        {
+            for (Type t = pForma.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(pNombre, Privado | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(pForma);
+            }
+            throw new MissingFieldException(pForma.GetType().Name, pNombre);
+        }
+
+        private static object Llamar(object pForma, string pMetodo, params object[] pArgumentos)
+        {
+            for (Type t = pForma.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(pMetodo, Privado | BindingFlags.DeclaredOnly);
+                if (m != null) return m.Invoke(pForma, pArgumentos);
+            }
+            throw new MissingMethodException(pForma.GetType().Name, pMetodo);
+        }
+
+        private static void Clic(object pForma, string pBoton)
+        {
+            object vBoton = Campo<object>(pForma, pBoton);
+            if (vBoton is DevExpress.XtraBars.BarItem) ((DevExpress.XtraBars.BarItem)vBoton).PerformClick();
+            else Llamar(pForma, pBoton + "_Click", pForma, EventArgs.Empty);
+        }
+
+        /// <summary>En una búsqueda, el usuario se pone en la fila cuya columna tiene el valor y da Enter.</summary>
+        private static void Elegir(Form pBusqueda, string pColumna, object pValor)
+        {
+            UltraGrid vGrid = Campo<UltraGrid>(pBusqueda, "dgBusqueda");
+            vGrid.ActiveRow = vGrid.Rows.Cast<UltraGridRow>().First(r => r.Cells[pColumna].Value.ToString() == pValor.ToString());
+            Llamar(pBusqueda, "dgBusqueda_KeyUp", vGrid, new KeyEventArgs(Keys.Enter));
+        }
+
+        /// <summary>
+        /// Corre pAccion en un hilo de ventanas; cada diálogo que abre lo atiende _Dialogos, las preguntas se contestan (Sí
+        /// salvo las de _No), las fechas se aceptan y los demás mensajes se anotan y se cierran. Devuelve los mensajes.
+        /// </summary>
+        private List<string> EnPantalla(Action pAccion)
+        {
+            List<string> vMensajes = new List<string>();
+            Exception vError = null;
+            System.Threading.Thread vHilo = new System.Threading.Thread(() =>
+            {
+                System.Windows.Forms.Timer vCierre = new System.Windows.Forms.Timer { Interval = 100 };
+                vCierre.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                    {
+                        Action<Form> vDialogo;
+                        if (_Dialogos.TryGetValue(f.GetType().Name, out vDialogo))
+                        {
+                            try { vDialogo(f); } catch (Exception ex) { vMensajes.Add(f.GetType().Name + ": " + ex.Message); f.Close(); }
+                            continue;
+                        }
+                        if (f.GetType().Name != "frmMensajes") continue;
+                        string vTexto = Campo<Control>(f, "lblMensaje").Text;
+                        vMensajes.Add(vTexto + (Campo<Exception>(f, "_Excepcion") == null ? "" : " " + Campo<Exception>(f, "_Excepcion")));
+                        if (Campo<Control>(f, "btnSi").Visible)
+                            Llamar(f, _No.Any(n => vTexto.Contains(n)) ? "btnNo_Click" : "btnSi_Click", f, EventArgs.Empty);
+                        else if (Campo<Control>(f, "dtpFecha").Visible) Llamar(f, "btnOk_Click", f, EventArgs.Empty);
+                        else f.Close();
+                    }
+                };
+                vCierre.Start();
+                try { pAccion(); } catch (Exception ex) { vError = ex; }
+                vCierre.Stop();
+            });
+            vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
+            vHilo.Start();
+            Assert.True(vHilo.Join(180000), "no terminó: " + string.Join(" | ", vMensajes) + " ["
+                + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.Visible ? "" : "-"))) + "]");
+            if (vError != null) throw new Exception(vError.Message, vError);
+            return vMensajes;
+        }
+
+        /// <summary>La empresa nueva de la prueba, con su período contable del año, cargada como la deja el ingreso.</summary>
+        private static void Empresa(int pIdEmpresa)
+        {
+            clsEmpresas vEmpresas = new clsEmpresas();
+            vEmpresas.EliminarEmpresa(pIdEmpresa);
+            clsInfoEmpresa vInfo = new clsInfoEmpresa(pIdEmpresa, "COLUMNAS DEL VALLE", "2222-9720", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                clsInfoEmpresa.Estados.Activa, "columnas@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-972000",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "CRC");
+            vEmpresas.InsertarEmpresa(vInfo, "");
+            foreach (string vTabla in new[] { "PeriodosConta", "Banco", "CuentasBancarias", "Proveedores", "Cheques", "ChequesDetalle", "TraspasosBancos", "TipoCambio" })
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM " + vTabla + " WHERE IdEmpresa = " + pIdEmpresa);
+            new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(pIdEmpresa, DateTime.Today.Year.ToString(), new DateTime(DateTime.Today.Year, 1, 1),
+                new DateTime(DateTime.Today.Year, 12, 31), -1, -1, clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
+            // El tipo de cambio del día de las monedas extranjeras (los combos de moneda toman a veces una de ellas).
+            foreach (DataRow vMoneda in new clsMonedas().CargarMonedas().Tables[0].Select("CodigoMoneda <> 'CRC'"))
+                new clsTipoCambio().InsertarTipoCambio(new clsInfoTipoCambio(DateTime.Today, vMoneda["CodigoMoneda"].ToString(), 510, 505, pIdEmpresa, 510));
+            clsDatosGlobales.GIdEmpresa = pIdEmpresa;
+            clsDatosGlobales.GInfoEmpresa = vInfo;
+            clsDatosGlobales.GUsuario = "supervisor";
+            clsParamsEquipo.CargarParametrosEquipo();
+            clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(pIdEmpresa);
+        }
+
+        /// <summary>
+        /// Issue 41.1: la cuenta bancaria escogida da al cheque su banco y su formato de impresión. Un cheque se guarda con
+        /// su línea, se ve en el visor y se exporta a PDF; otro, buscado en la lista de cheques, se anula; un traspaso entre
+        /// las dos cuentas se guarda.
+        /// </summary>
+        [Fact]
+        public void UnChequeSeImprimeOtroSeAnulaDeLaListaYUnTraspasoSeGuarda()
+        {
+            Empresa(IdEmpresa);
+            clsInfoBancos vBanco = new clsInfoBancos("Banco Columnas", IdEmpresa);
+            new clsBancos().InsertarBanco(vBanco);
+            foreach (string vCuenta in new[] { "200-1", "200-2" })
+                new clsCuentasBancarias().InsertarCuentasBancarias(new clsInfoCuentasBancarias(vCuenta, IdEmpresa, vBanco.IdBanco,
+                    clsInfoCuentasBancarias.Estados.Activo, "1-0" + vCuenta.Last(), "CRC", 3, "", "", false, -1, 0), "supervisor");
+            clsInfoProveedores vProveedor = new clsInfoProveedores { IdEmpresa = IdEmpresa, NombreProveedor = "Ferretería Columnas", Codigo = "P-9720",
+                Tipo = clsInfoProveedores.TipoProveedor.Proveedor, CorreoElectronico = "ventas@ferreteria.co.cr" };
+            new clsProveedores().InsertarProveedor(vProveedor);
+            string vPdf = Path.Combine(Path.GetTempPath(), "cheque-9720.pdf");
+            File.Delete(vPdf);
+            int vFormato = -1;
+            long[] vCheques = new long[2];
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                using (frmCheques f = new frmCheques(clsInfoCheque.Tipos.Cheque))
+                {
+                    f.Show();
+                    for (int i = 0; i < 2; i++)
+                    {
+                        _Dialogos["frmBusqueda"] = b => Elegir(b, "Nombre", "Ferretería Columnas");
+                        Clic(f, "btnBuscarProveedor");
+                        _Dialogos["frmBusqueda"] = b => Elegir(b, "CuentaBancaria", "200-1");
+                        Clic(f, "btnBuscarCuentaBancaria");
+                        vFormato = Campo<int>(f, "_IdFormato");
+                        Campo<Control>(f, "rtbConcepto").Text = "Compra de materiales " + i;
+                        UltraGrid vLineas = Campo<UltraGrid>(f, "dgDatos");
+                        UltraGridRow vLinea = vLineas.DisplayLayout.Bands[0].AddNew();
+                        vLinea.Cells["CodigoCuenta"].Value = "5-01";
+                        vLinea.Cells["Descripcion"].Value = "Materiales";
+                        vLinea.Cells["MontoDebe"].Value = 15000 + i;
+                        Llamar(f, "dgDatos_CellChange", vLineas, new CellEventArgs(vLinea.Cells["MontoDebe"]));
+                        if (i == 0)
+                        {
+                            // Imprimir guarda el cheque nuevo y lo muestra en el visor, que lo exporta a PDF.
+                            _Dialogos["frmReporteVisor"] = v =>
+                            {
+                                Campo<ReportDocument>(v, "_Reporte").ExportToDisk(ExportFormatType.PortableDocFormat, vPdf);
+                                v.Close();
+                            };
+                            Clic(f, "barImprimir");
+                        }
+                        else Clic(f, "barAgregar");
+                    }
+                    // El segundo, buscado en la lista de cheques y anulado sin reponerlo.
+                    _Dialogos["frmBusqueda"] = b => Elegir(b, "Monto", 15001);
+                    Clic(f, "barBuscar");
+                    _Dialogos["frmFecha"] = d => Clic(d, "btnAceptar");
+                    _No.Add("reemplazar");
+                    Clic(f, "barAnular");
+                    f.Close();
+                }
+                using (frmTraspasosBancos f = new frmTraspasosBancos())
+                {
+                    f.Show();
+                    Campo<Control>(f, "txtDetalle").Text = "Traspaso entre cuentas";
+                    _Dialogos["frmBusqueda"] = b => Elegir(b, "CuentaBancaria", "200-1");
+                    Clic(f, "btnBuscarCuentaBancaria");
+                    _Dialogos["frmBusqueda"] = b => Elegir(b, "CuentaBancaria", "200-2");
+                    Clic(f, "btnBuscarCtaDestino");
+                    Campo<txtNumerico>(f, "txtNumDoc").Value = 77;
+                    Campo<txtNumerico>(f, "txtMonto").Value = 5000;
+                    Campo<txtNumerico>(f, "txtMontoDestino").Value = 5000;
+                    Clic(f, "barAgregar");
+                    f.Close();
+                }
+            });
+            Assert.Equal(new[] { "¿Desea Anular el documento seleccionado?", "Fecha Anulación", "¿Desea reemplazar el cheque anulado por uno nuevo?." }, vMensajes);
+            Assert.Equal(3, vFormato);
+            DataRow[] vGuardados = new clsCheques().BusquedaCheques(IdEmpresa, clsInfoCheque.Tipos.Cheque, "supervisor").Tables[0].Select("", "Monto");
+            Assert.Equal(new[] { "Activo", "Nulo" }, vGuardados.Select(r => r["Estado"].ToString()));
+            Assert.Contains("QUINCE MIL COLONES", File.ReadAllText(vPdf));
+            DataRow vTraspaso = new clsTraspasosBancos().BusquedaTraspasosBancos(IdEmpresa).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(vBanco.IdBanco, new clsTraspasosBancos().CargarTraspasosBancos(Convert.ToInt64(vTraspaso["_IdTraspaso"]), IdEmpresa).IdBancoDestino);
+        }
+    }
+}
