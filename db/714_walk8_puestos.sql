@@ -77,9 +77,11 @@ BEGIN
     ORDER BY p.NombrePuesto;
 END //
 
+-- La fila escogida da al colaborador su puesto (Nombre) y su salario: el final del puesto (mínimo x N veces).
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Puestos(pIdEmpresa INT)
 BEGIN
-    SELECT IdPuesto AS Codigo, NombrePuesto AS Nombre_Puesto, SalarioMinimo AS Salario_Minimo
+    SELECT IdPuesto AS Codigo, NombrePuesto AS Nombre, SalarioMinimo AS Salario_Minimo, SalarioMinimo AS _SalarioMinimo,
+        ROUND(SalarioMinimo * PorcDiferencia, 2) AS _SalarioFinal
     FROM Puestos WHERE IdEmpresa = pIdEmpresa ORDER BY NombrePuesto;
 END //
 

@@ -115,7 +115,8 @@ namespace Tests
                 clsInfoEmpresa.Estados.Activa, "columnas@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-972000",
                 "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "CRC");
             vEmpresas.InsertarEmpresa(vInfo, "");
-            foreach (string vTabla in new[] { "PeriodosConta", "Banco", "CuentasBancarias", "Proveedores", "Cheques", "ChequesDetalle", "TraspasosBancos", "TipoCambio" })
+            foreach (string vTabla in new[] { "PeriodosConta", "Banco", "CuentasBancarias", "Proveedores", "Cheques", "ChequesDetalle", "TraspasosBancos", "TipoCambio",
+                "Empleados", "Puestos", "Departamentos", "TiposPlanilla" })
                 Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM " + vTabla + " WHERE IdEmpresa = " + pIdEmpresa);
             new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(pIdEmpresa, DateTime.Today.Year.ToString(), new DateTime(DateTime.Today.Year, 1, 1),
                 new DateTime(DateTime.Today.Year, 12, 31), -1, -1, clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
@@ -211,6 +212,54 @@ namespace Tests
             Assert.Contains("QUINCE MIL COLONES", File.ReadAllText(vPdf));
             DataRow vTraspaso = new clsTraspasosBancos().BusquedaTraspasosBancos(IdEmpresa).Tables[0].Rows.Cast<DataRow>().Single();
             Assert.Equal(vBanco.IdBanco, new clsTraspasosBancos().CargarTraspasosBancos(Convert.ToInt64(vTraspaso["_IdTraspaso"]), IdEmpresa).IdBancoDestino);
+        }
+
+        /// <summary>
+        /// Issue 41.2: el puesto escogido da al colaborador nuevo el nombre del puesto y su salario final (mínimo x N veces);
+        /// el colaborador se guarda desde frmEmpleados en modo agregar, como lo abre el enlace de colaborador nuevo de frmAhorros.
+        /// </summary>
+        [Fact]
+        public void UnColaboradorNuevoTomaElPuestoConSuSalarioYSeGuarda()
+        {
+            const int vIdEmpresa = IdEmpresa + 1;
+            Empresa(vIdEmpresa);
+            new clsDepartamentos().InsertarDepartamentos(new clsInfoDepartamentos(vIdEmpresa, "D1", "Campo", "", 8, 4));
+            // El combo de tipos de planilla deja fuera el primero.
+            foreach (string vTipo in new[] { "SEMANAL", "QUINCENAL" })
+                new clsTiposPlanilla().InsertarTiposPlanilla(new clsInfoTiposPlanilla(vIdEmpresa, vTipo, 1));
+            clsInfoPuestos vPuesto = new clsInfoPuestos("Chofer", vIdEmpresa, -1, 300000, 1.5, -1);
+            new clsPuestos().InsertarPuesto(vPuesto);
+            // El combo de nacionalidad escoge la fila 49 (Costa Rica): los países, como los entra frmPaises.
+            for (int vPais = 1; vPais <= 49; vPais++)
+                if (new clsPaises().CargarPaises().Tables[0].Select("IdPais = " + vPais).Length == 0)
+                    new clsPaises().InsertarPaises(new clsInfoPaises(vPais, vPais == 49 ? "Costa Rica" : "País " + vPais, ""));
+            frmEmpleados vPantalla = null;
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                vPantalla = new frmEmpleados(clsInfoEmpleados.TiposPantalla.EsAgregar, -1) { EsPantallaAgregar = true };
+                vPantalla.Show();
+                Campo<Control>(vPantalla, "txtCodigo").Text = "9721";
+                Campo<Control>(vPantalla, "txtNombre").Text = "LUIS";
+                Campo<Control>(vPantalla, "txtApellido1").Text = "ROJAS";
+                Campo<Control>(vPantalla, "txtDireccion").Text = "San José";
+                Campo<Control>(vPantalla, "txtEmail").Text = "luis@valle.co.cr";
+                Campo<Control>(vPantalla, "txtTelefono").Text = "2222-9721";
+                Campo<dtpDateTimeEditor>(vPantalla, "dtpFechaNacimiento").Value = new DateTime(1990, 5, 1);
+                foreach (string vCombo in new[] { "cboTipoIdentificacion", "cboGenero", "cboTipoPago", "cboTipoPlanilla", "cboDepartamento" })
+                {
+                    cboCombo vLista = Campo<cboCombo>(vPantalla, vCombo);
+                    vLista.SelectedRow = vLista.Rows[0];
+                }
+                _Dialogos["frmBusqueda"] = b => Elegir(b, "Nombre", "Chofer");
+                Clic(vPantalla, "btnBuscarPuesto");
+                Clic(vPantalla, "barAgregar");
+            });
+            Assert.True(vMensajes.Count == 0, string.Join(" | ", vMensajes));
+            Assert.True(vPantalla.Agrego);
+            clsInfoEmpleados vGuardado = new clsEmpleados().CargarEmpleado(vPantalla.InfoEmpleado.IdEmpleado, vIdEmpresa, false);
+            Assert.Equal("LUIS", vGuardado.NombreEmpleado);
+            Assert.Equal(vPuesto.IdPuesto, vGuardado.IdPuesto);
+            Assert.Equal(450000, vGuardado.SalarioMensual, 2);
         }
     }
 }
