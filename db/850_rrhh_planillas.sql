@@ -146,21 +146,24 @@ BEGIN
     DELETE FROM RegistroRubrosEqui WHERE IdRegistro = pIdRegistro AND IdEmpresa = pIdEmpresa;
 END //
 
--- Registros de la planilla (pIdEmpleado -1, pIdCentroCosto vacío, pIdRegistro -1, pIdRubro -1: todos), con el
--- nombre del rubro y del colaborador.
+-- Registros de la planilla (pIdEmpleado -1 o -2, pIdCentroCosto vacío, pIdRegistro -1, pIdRubro -1: todos), con las
+-- columnas de la grilla de frmRegistroRubros: el nombre del rubro (Nombre), del centro de costo, del tipo de trabajo y
+-- del turno, y la casilla VerDetalle; al final el colaborador.
 CREATE OR REPLACE PROCEDURE Proc_RegistroRubros_Seleccionar(pIdEmpresa INT, pIdPlanilla BIGINT, pIdEmpleado BIGINT,
     pIdCentroCosto VARCHAR(20), pIdRegistro BIGINT, pIdRubro BIGINT)
 BEGIN
-    SELECT r.IdRegistro, r.IdEmpresa, r.IdEmpleado, r.FechaHoraInicio, r.FechaHoraFin, r.Estado, r.IdPlanilla, r.Observaciones,
-        r.IdReloj, r.IdRubro, r.Valor, r.IdCentroCosto, r.Fecha, r.Usuario, r.IdMarca, r.IdTipoTrabajo, r.IdTurno,
-        u.Nombre AS NombreRubro, u.Nombre AS DRubro, e.Codigo, CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreEmpleado,
-        c.DescripcionCentroCosto AS DCentroCosto
+    SELECT r.IdRegistro, r.IdEmpresa, r.IdEmpleado, r.FechaHoraInicio, r.FechaHoraFin, r.Fecha, r.Estado, r.IdPlanilla, r.Observaciones,
+        r.IdReloj, r.IdRubro, u.Nombre, r.Valor, r.IdCentroCosto, c.DescripcionCentroCosto, r.Usuario, r.IdMarca, '' AS VerDetalle,
+        r.IdTipoTrabajo, t.Nombre AS DTipoTrabajo, r.IdTurno, tu.Descripcion AS DTurno,
+        e.Codigo, CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreEmpleado
     FROM RegistroRubros r
     JOIN Empleados e ON e.IdEmpresa = r.IdEmpresa AND e.IdEmpleado = r.IdEmpleado
     LEFT JOIN RubrosPlanilla u ON u.IdEmpresa = r.IdEmpresa AND u.IdRubro = r.IdRubro
     LEFT JOIN CentrosCosto c ON c.IdEmpresa = r.IdEmpresa AND c.IdCentroCosto = r.IdCentroCosto
+    LEFT JOIN FCTiposTrabajos t ON t.IdEmpresa = r.IdEmpresa AND t.IdTipoTrabajo = r.IdTipoTrabajo
+    LEFT JOIN Turnos tu ON tu.IdEmpresa = r.IdEmpresa AND tu.IdTurno = r.IdTurno
     WHERE r.IdEmpresa = pIdEmpresa AND (pIdPlanilla = -1 OR r.IdPlanilla = pIdPlanilla)
-      AND (pIdEmpleado = -1 OR r.IdEmpleado = pIdEmpleado) AND (IFNULL(pIdCentroCosto, '') = '' OR r.IdCentroCosto = pIdCentroCosto)
+      AND (pIdEmpleado IN (-1, -2) OR r.IdEmpleado = pIdEmpleado) AND (IFNULL(pIdCentroCosto, '') = '' OR r.IdCentroCosto = pIdCentroCosto)
       AND (pIdRegistro = -1 OR r.IdRegistro = pIdRegistro) AND (pIdRubro = -1 OR r.IdRubro = pIdRubro)
     ORDER BY r.Fecha, r.IdRegistro;
 END //

@@ -261,5 +261,76 @@ namespace Tests
             Assert.Equal(vPuesto.IdPuesto, vGuardado.IdPuesto);
             Assert.Equal(450000, vGuardado.SalarioMensual, 2);
         }
+
+        /// <summary>
+        /// Issue 41.3: en Registro Rubros, el código tecleado de cada uno de dos colaboradores carga su grilla y un rubro
+        /// se le registra en la planilla abierta; Generar Planilla calcula la planilla con ellos.
+        /// </summary>
+        [Fact]
+        public void LosRubrosDeDosColaboradoresSeRegistranYLaPlanillaSeGeneraConEllos()
+        {
+            const int vIdEmpresa = IdEmpresa + 2;
+            Empresa(vIdEmpresa);
+            clsDatosGlobales.GConf.NoGenerarAsientosContables = true;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM RegistroRubros WHERE IdEmpresa = " + vIdEmpresa
+                + "; DELETE FROM TotalesPlanillas WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM Planillas WHERE IdEmpresa = " + vIdEmpresa
+                + "; DELETE FROM RubrosPlanilla WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM Turnos WHERE IdEmpresa = " + vIdEmpresa
+                + "; DELETE FROM CentrosCosto WHERE IdEmpresa = " + vIdEmpresa);
+            new clsCentrosCosto().InsertarCentrosCosto(new clsInfoCentrosCosto("CC1", vIdEmpresa, "Finca", clsInfoCentrosCosto.Estados.Activo, null, 0, false,
+                clsInfoCentrosCosto.Tipos.Normal, "", "", ""));
+            new clsDepartamentos().InsertarDepartamentos(new clsInfoDepartamentos(vIdEmpresa, "D1", "Campo", "CC1", 8, 4));
+            new clsTurnos().InsertarTurnos(new clsInfoTurnos(vIdEmpresa, "Diurno"));
+            clsInfoTiposPlanilla vTipo = new clsInfoTiposPlanilla(vIdEmpresa, "MENSUAL", 1);
+            new clsTiposPlanilla().InsertarTiposPlanilla(vTipo);
+            // Los rubros fijos que lee la generación (días de vacaciones) y el de la prueba.
+            new clsRubrosPlanilla().InsertarRubrosPlanilla(new clsInfoRubrosPlanilla(40, vIdEmpresa, "Días Vacaciones", "VAC-D", clsInfoRubrosPlanilla.Tipos.CantidadDias, -1,
+                clsInfoRubrosPlanilla.Categorias.Ingreso, true, true, "", 0, false, clsInfoRubrosPlanilla.TiposCalculos.Todo, clsInfoRubrosPlanilla.Estados.Activo));
+            clsInfoRubrosPlanilla vBono = new clsInfoRubrosPlanilla(vIdEmpresa, "BONO", "BON", clsInfoRubrosPlanilla.Tipos.Monto, -1,
+                clsInfoRubrosPlanilla.Categorias.Ingreso, false, true, "", 0, false, clsInfoRubrosPlanilla.TiposCalculos.Todo, clsInfoRubrosPlanilla.Estados.Activo);
+            new clsRubrosPlanilla().InsertarRubrosPlanilla(vBono);
+            foreach (string vCodigo in new[] { "1", "2" })
+            {
+                clsInfoEmpleados vEmpleado = new clsInfoEmpleados(vIdEmpresa, "EMPLEADO " + vCodigo, "MORA", "", "", "1-9722-000" + vCodigo, 0, clsInfoEmpleados.Estados.Normal,
+                    "", "", "e" + vCodigo + "@valle.co.cr", "", vCodigo, true, true, 0, "", "CRC");
+                vEmpleado.SalarioMensual = 300000;
+                vEmpleado.IdTipoPlanilla = vTipo.IdTipoPlanilla;
+                vEmpleado.CodigoDepartamento = "D1";
+                vEmpleado.AplicaDeduccion9 = vEmpleado.AplicaIVM = vEmpleado.AplicaSEM = false;
+                new clsEmpleados().InsertarEmpleado(vEmpleado);
+            }
+            DateTime vFin = new DateTime(DateTime.Today.Year, 11, 30);
+            clsInfoPlanillas vPlanilla = new clsInfoPlanillas(vFin, "NOVIEMBRE", vIdEmpresa, vTipo.IdTipoPlanilla, new DateTime(DateTime.Today.Year, 11, 1),
+                clsInfoPlanillas.Estados.Activa, "supervisor", -1, -1, 0, 0, -1);
+            new clsPlanillas().InsertarPlanilla(vPlanilla, null);
+            int vFilasGrilla = -1;
+            DataTable vGenerada = null;
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                using (frmRegistroRubros f = new frmRegistroRubros())
+                {
+                    f.Show();
+                    foreach (string vCodigo in new[] { "1", "2" })
+                    {
+                        Campo<Control>(f, "txtCodigoEmpleado").Text = vCodigo;
+                        Llamar(f, "txtCodigoEmpleado_Leave", f, EventArgs.Empty);
+                        Campo<cboCombo>(f, "cboRubro").Value = vBono.IdRubro;
+                        Campo<txtNumerico>(f, "txtValor").Value = 10000 * int.Parse(vCodigo);
+                        Clic(f, "barAgregar");
+                    }
+                    vFilasGrilla = Campo<UltraGrid>(f, "dgDatos").Rows.Count;
+                    f.Close();
+                }
+                using (frmGenerarPlanilla f = new frmGenerarPlanilla())
+                {
+                    f.Show();
+                    Clic(f, "barAgregar");
+                    vGenerada = (DataTable)Campo<UltraGrid>(f, "dgDatos").DataSource;
+                    f.Close();
+                }
+            });
+            Assert.True(vMensajes.Count == 0, string.Join(" | ", vMensajes));
+            Assert.Equal(1, vFilasGrilla);
+            Assert.Equal(new[] { 10000.0, 20000.0 }, vGenerada.Select("", "Codigo").Select(r => Convert.ToDouble(r["IngresosSCaja"])));
+        }
     }
 }
