@@ -467,7 +467,7 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_TLL_RegistroLabores_Seleccionar(pIdRegistro BIGINT, pIdEmpresa INT, pIdEmpleado BIGINT, pFecha DATETIME)
 BEGIN
     SELECT r.IdRegistro, r.IdEmpresa, r.IdTurno, r.IdMaquina, IFNULL(m.Codigo, '') AS CodMaquina, IFNULL(m.Descripcion, '') AS DMaquina,
-           r.IdEmpleado, r.IdSolitud, r.NumSolicitud, r.Tipo, r.Tipo AS DTipo, r.Tarea, r.Fecha, r.HoraInicio, r.HoraFin
+           r.IdEmpleado, r.IdSolitud, r.NumSolicitud, r.Tipo, r.Tipo AS DTipo, r.Tarea, r.Fecha, r.HoraInicio, r.HoraFin, r.Observaciones
     FROM TLL_RegistroLabores r
     LEFT JOIN TLL_Maquinas m ON m.IdMaquina = r.IdMaquina AND m.IdEmpresa = r.IdEmpresa
     WHERE r.IdEmpresa = pIdEmpresa AND (pIdRegistro = -1 OR r.IdRegistro = pIdRegistro)

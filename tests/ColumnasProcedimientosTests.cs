@@ -116,7 +116,7 @@ namespace Tests
                 "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "CRC");
             vEmpresas.InsertarEmpresa(vInfo, "");
             foreach (string vTabla in new[] { "PeriodosConta", "Banco", "CuentasBancarias", "Proveedores", "Cheques", "ChequesDetalle", "TraspasosBancos", "TipoCambio",
-                "Empleados", "Puestos", "Departamentos", "TiposPlanilla" })
+                "Empleados", "Puestos", "Departamentos", "TiposPlanilla", "Turnos" })
                 Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM " + vTabla + " WHERE IdEmpresa = " + pIdEmpresa);
             new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(pIdEmpresa, DateTime.Today.Year.ToString(), new DateTime(DateTime.Today.Year, 1, 1),
                 new DateTime(DateTime.Today.Year, 12, 31), -1, -1, clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
@@ -128,6 +128,18 @@ namespace Tests
             clsDatosGlobales.GUsuario = "supervisor";
             clsParamsEquipo.CargarParametrosEquipo();
             clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(pIdEmpresa);
+        }
+
+        /// <summary>Un colaborador activo del departamento D1, con salario mensual, como lo guarda frmEmpleados.</summary>
+        private static void Colaborador(int pIdEmpresa, string pCodigo, int pIdTipoPlanilla)
+        {
+            clsInfoEmpleados vEmpleado = new clsInfoEmpleados(pIdEmpresa, "EMPLEADO " + pCodigo, "MORA", "", "", "1-" + pIdEmpresa + "-000" + pCodigo, 0,
+                clsInfoEmpleados.Estados.Normal, "", "", "e" + pCodigo + "@valle.co.cr", "", pCodigo, true, true, 0, "", "CRC");
+            vEmpleado.SalarioMensual = 300000;
+            vEmpleado.IdTipoPlanilla = pIdTipoPlanilla;
+            vEmpleado.CodigoDepartamento = "D1";
+            vEmpleado.AplicaDeduccion9 = vEmpleado.AplicaIVM = vEmpleado.AplicaSEM = false;
+            new clsEmpleados().InsertarEmpleado(vEmpleado);
         }
 
         /// <summary>
@@ -274,7 +286,7 @@ namespace Tests
             clsDatosGlobales.GConf.NoGenerarAsientosContables = true;
             Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM RegistroRubros WHERE IdEmpresa = " + vIdEmpresa
                 + "; DELETE FROM TotalesPlanillas WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM Planillas WHERE IdEmpresa = " + vIdEmpresa
-                + "; DELETE FROM RubrosPlanilla WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM Turnos WHERE IdEmpresa = " + vIdEmpresa
+                + "; DELETE FROM RubrosPlanilla WHERE IdEmpresa = " + vIdEmpresa
                 + "; DELETE FROM CentrosCosto WHERE IdEmpresa = " + vIdEmpresa);
             new clsCentrosCosto().InsertarCentrosCosto(new clsInfoCentrosCosto("CC1", vIdEmpresa, "Finca", clsInfoCentrosCosto.Estados.Activo, null, 0, false,
                 clsInfoCentrosCosto.Tipos.Normal, "", "", ""));
@@ -288,16 +300,8 @@ namespace Tests
             clsInfoRubrosPlanilla vBono = new clsInfoRubrosPlanilla(vIdEmpresa, "BONO", "BON", clsInfoRubrosPlanilla.Tipos.Monto, -1,
                 clsInfoRubrosPlanilla.Categorias.Ingreso, false, true, "", 0, false, clsInfoRubrosPlanilla.TiposCalculos.Todo, clsInfoRubrosPlanilla.Estados.Activo);
             new clsRubrosPlanilla().InsertarRubrosPlanilla(vBono);
-            foreach (string vCodigo in new[] { "1", "2" })
-            {
-                clsInfoEmpleados vEmpleado = new clsInfoEmpleados(vIdEmpresa, "EMPLEADO " + vCodigo, "MORA", "", "", "1-9722-000" + vCodigo, 0, clsInfoEmpleados.Estados.Normal,
-                    "", "", "e" + vCodigo + "@valle.co.cr", "", vCodigo, true, true, 0, "", "CRC");
-                vEmpleado.SalarioMensual = 300000;
-                vEmpleado.IdTipoPlanilla = vTipo.IdTipoPlanilla;
-                vEmpleado.CodigoDepartamento = "D1";
-                vEmpleado.AplicaDeduccion9 = vEmpleado.AplicaIVM = vEmpleado.AplicaSEM = false;
-                new clsEmpleados().InsertarEmpleado(vEmpleado);
-            }
+            Colaborador(vIdEmpresa, "1", vTipo.IdTipoPlanilla);
+            Colaborador(vIdEmpresa, "2", vTipo.IdTipoPlanilla);
             DateTime vFin = new DateTime(DateTime.Today.Year, 11, 30);
             clsInfoPlanillas vPlanilla = new clsInfoPlanillas(vFin, "NOVIEMBRE", vIdEmpresa, vTipo.IdTipoPlanilla, new DateTime(DateTime.Today.Year, 11, 1),
                 clsInfoPlanillas.Estados.Activa, "supervisor", -1, -1, 0, 0, -1);
@@ -331,6 +335,54 @@ namespace Tests
             Assert.True(vMensajes.Count == 0, string.Join(" | ", vMensajes));
             Assert.Equal(1, vFilasGrilla);
             Assert.Equal(new[] { 10000.0, 20000.0 }, vGenerada.Select("", "Codigo").Select(r => Convert.ToDouble(r["IngresosSCaja"])));
+        }
+
+        /// <summary>
+        /// Issue 45.5: en Registro Labores del taller, dos líneas de labor de una solicitud, con sus observaciones, se guardan
+        /// para el colaborador y el día, y al volver a escoger al colaborador se listan.
+        /// </summary>
+        [Fact]
+        public void DosLaboresDeUnaSolicitudSeGuardanYSeListan()
+        {
+            const int vIdEmpresa = IdEmpresa + 3;
+            Empresa(vIdEmpresa);
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM TLL_RegistroLabores WHERE IdEmpresa = " + vIdEmpresa);
+            new clsTurnos().InsertarTurnos(new clsInfoTurnos(vIdEmpresa, "Diurno"));
+            Colaborador(vIdEmpresa, "1", -1);
+            string[] vListadas = null;
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                using (frmTLL_RegistroLabores f = new frmTLL_RegistroLabores())
+                {
+                    f.Show();
+                    Campo<Control>(f, "txtCodigoEmpleado").Text = "1";
+                    Llamar(f, "txtCodigoEmpleado_Leave", f, EventArgs.Empty);
+                    UltraGrid vLineas = Campo<UltraGrid>(f, "dgDatos");
+                    for (int i = 0; i < 2; i++)
+                    {
+                        UltraGridRow vLinea = vLineas.DisplayLayout.Bands[0].AddNew();
+                        vLinea.Cells["NumSolicitud"].Value = "S-97";
+                        vLinea.Cells["DTipo"].Value = "0";
+                        vLinea.Cells["Tarea"].Value = i == 0 ? "Desarmar motor" : "Cambiar empaques";
+                        vLinea.Cells["HoraInicio"].Value = DateTime.Today.AddHours(7 + 2 * i);
+                        vLinea.Cells["HoraFin"].Value = DateTime.Today.AddHours(9 + 2 * i);
+                        vLinea.Cells["Observaciones"].Value = "Línea " + (i + 1);
+                    }
+                    Clic(f, "barAgregar");
+                    f.Close();
+                }
+                using (frmTLL_RegistroLabores f = new frmTLL_RegistroLabores())
+                {
+                    f.Show();
+                    Campo<Control>(f, "txtCodigoEmpleado").Text = "1";
+                    Llamar(f, "txtCodigoEmpleado_Leave", f, EventArgs.Empty);
+                    vListadas = Campo<UltraGrid>(f, "dgDatos").Rows.Cast<UltraGridRow>()
+                        .Select(r => r.Cells["NumSolicitud"].Text + ":" + r.Cells["Tarea"].Text + ":" + r.Cells["Observaciones"].Text).ToArray();
+                    f.Close();
+                }
+            });
+            Assert.True(vMensajes.Count == 0, string.Join(" | ", vMensajes));
+            Assert.Equal(new[] { "S-97:Desarmar motor:Línea 1", "S-97:Cambiar empaques:Línea 2" }, vListadas);
         }
     }
 }
