@@ -271,7 +271,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_BIO_Insumos(pIdEmpresa INT)
 BEGIN
-    SELECT IdInsumo, Codigo, Nombre, Costo FROM BIO_Insumos WHERE IdEmpresa = pIdEmpresa ORDER BY Nombre;
+    SELECT IdInsumo, Codigo, Nombre, Costo, IdInsumo AS _IdInsumo FROM BIO_Insumos WHERE IdEmpresa = pIdEmpresa ORDER BY Nombre;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_ACRecibos(pIdEmpresa INT, pIdCliente BIGINT)
@@ -329,7 +329,7 @@ END //
 -- pEstado = -1 (Todos) no filtra.
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_BoletaEntrega(pIdEmpresa INT, pEstado INT, pEsBusquedaTablet TINYINT)
 BEGIN
-    SELECT IdBoleta, NumBoleta, Fecha, IdProveedor, IdFinca, Lote, Cantidad, Rechazo, Placa, Estado FROM BoletaEntrega
+    SELECT IdBoleta, NumBoleta, Fecha, IdProveedor, IdFinca, Lote, Cantidad, Rechazo, Placa, Estado, IdBoleta AS _IdBoleta FROM BoletaEntrega
     WHERE IdEmpresa = pIdEmpresa AND (pEstado = -1 OR Estado = pEstado)
     ORDER BY Fecha DESC;
 END //
@@ -341,7 +341,8 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Conciliacion(pIdEmpresa INT)
 BEGIN
-    SELECT IdConciliacion, Fecha, CodigoCuenta, SaldoBanco, SaldoSistema, DebePendiente, HaberPendiente, Usuario
+    SELECT IdConciliacion, Fecha, CodigoCuenta AS Cuenta, SaldoBanco, SaldoSistema, DebePendiente, HaberPendiente, Usuario,
+        IdConciliacion AS _IdConciliacion
     FROM Conciliacion WHERE IdEmpresa = pIdEmpresa ORDER BY Fecha DESC;
 END //
 

@@ -123,7 +123,7 @@ END //
 -- pTipoPersona = -1 trae todas las personas.
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_BIO_Persona(pIdEmpresa INT, pTipoPersona INT)
 BEGIN
-    SELECT IdPersona AS _IdPersona, Codigo, Nombre, Cedula, Tipo
+    SELECT IdPersona AS _IdPersona, Codigo, Nombre, Cedula, Tipo, Foto AS _Foto
     FROM BIO_Persona
     WHERE IdEmpresa = pIdEmpresa AND (pTipoPersona = -1 OR TipoPersona = pTipoPersona)
     ORDER BY Nombre;

@@ -74,10 +74,11 @@ CREATE OR REPLACE PROCEDURE Proc_Busqueda_ACLecturaConexiones(pIdEmpresa INT, pI
 BEGIN
     SELECT l.IdLectura AS _IdLectura, l.IdConexion AS _IdConexion, a.Codigo,
            TRIM(CONCAT(IFNULL(a.Apellido1, ''), ' ', IFNULL(a.Apellido2, ''), ' ', a.Nombre)) AS Abonado,
-           c.NumConexion, c.NumMedidor, l.Fecha, l.LecturaAnterior, l.LecturaActual
+           c.NumConexion, c.NumMedidor, l.Fecha, l.LecturaAnterior, l.LecturaActual, IFNULL(p.Nombre, '') AS Periodo
     FROM ACLecturaConexiones l
     JOIN ACConexiones c ON c.IdConexion = l.IdConexion AND c.IdEmpresa = l.IdEmpresa
     LEFT JOIN ACAbonados a ON a.IdCliente = l.IdCliente AND a.IdEmpresa = l.IdEmpresa
+    LEFT JOIN ACPeriodos p ON p.IdPeriodo = l.IdPeriodo AND p.IdEmpresa = l.IdEmpresa
     WHERE l.IdEmpresa = pIdEmpresa AND l.IdPeriodo = pIdPeriodo
     ORDER BY a.Codigo, c.NumConexion;
 END //

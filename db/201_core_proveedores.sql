@@ -285,7 +285,10 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_ProveedoresGeneral(pTipo INT, pEstado INT, pIdEmpresa INT)
 BEGIN
-    CALL Proc_Busqueda_Proveedores(pTipo, pIdEmpresa, pEstado);
+    SELECT IdProveedor AS _IdProveedor, Codigo, NombreProveedor, Cedula, Telefono
+    FROM Proveedores
+    WHERE IdEmpresa = pIdEmpresa AND (pTipo = -1 OR Tipo = pTipo) AND (pEstado = -1 OR Estado = pEstado)
+    ORDER BY NombreProveedor;
 END //
 
 DELIMITER ;

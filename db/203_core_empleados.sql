@@ -265,7 +265,8 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Empleados(pIdEmpresa INT, pSoloActivos BOOLEAN)
 BEGIN
     SELECT e.IdEmpleado AS _Codigo, e.Codigo, CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS Nombre,
-           e.Cedula, d.NombreDepartamento AS Departamento, d.Encargado AS _Encargado
+           e.Cedula, d.NombreDepartamento AS Departamento, d.Encargado AS _Encargado, d.NombreDepartamento AS _Departamento,
+           e.TipoPago AS _TipoPago, d.IdCentroCosto AS _IdCentroCosto, e.Email AS _CorreoElectronico
     FROM Empleados e
     LEFT JOIN Departamentos d ON d.IdEmpresa = e.IdEmpresa AND d.CodigoDepartamento = e.CodigoDepartamento
     WHERE e.IdEmpresa = pIdEmpresa AND (NOT pSoloActivos OR e.Activo)

@@ -402,7 +402,8 @@ BEGIN
     SELECT a.IdArticulo AS _Codigo, a.Codigo, a.Descripcion AS Nombre, a.Presentacion, a.Existencias,
            IFNULL(ap.Precio, a.PrecioVenta) AS Precio, c.Descripcion AS Categoria,
            a.Presentacion AS _Presentacion, a.PrecioVenta AS _PrecioVenta, a.Costo AS _Costo, a.Impuesto AS _Impuesto,
-           a.Existencias AS _Existencias
+           a.Existencias AS _Existencias, a.SM, a.SM AS _SM, a.Equivalente AS _Equivalente, a.CodigoMoneda AS _CodigoMoneda,
+           a.CostoDolares AS _CostoDolares, a.PrecioPorMayor AS _PrecioPorMayor, a.PrecioOferta AS _PrecioOferta
     FROM Articulos a
     LEFT JOIN Clasificaciones c ON c.IdEmpresa = a.IdEmpresa AND c.IdClasificacion = a.IdClasificacion
     LEFT JOIN ArticulosPrecios ap ON ap.IdEmpresa = a.IdEmpresa AND ap.IdArticulo = a.IdArticulo AND ap.IdTipoPrecio = pIdTipoPrecio

@@ -113,7 +113,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Colores()
 BEGIN
-    SELECT IdColor AS Codigo, NombreColor AS Nombre FROM Colores ORDER BY NombreColor;
+    SELECT IdColor AS Codigo, NombreColor AS Nombre, ColorArgb AS _ColorArgb FROM Colores ORDER BY NombreColor;
 END //
 
 DELIMITER ;

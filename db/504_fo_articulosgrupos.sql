@@ -62,7 +62,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_ArticulosGrupos_General(pIdEmpresa INT)
 BEGIN
-    SELECT IdGrupo AS CodGrupo, NombreGrupo AS Grupo
+    SELECT IdGrupo AS CodGrupo, NombreGrupo AS Grupo, IdGrupo AS _IdGrupo
     FROM ArticulosGrupos
     WHERE IdEmpresa = pIdEmpresa
     ORDER BY NombreGrupo;

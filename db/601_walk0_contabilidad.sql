@@ -188,7 +188,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_CuentasCodCAByS(pIdEmpresa INT, pCodigoCuenta VARCHAR(50))
 BEGIN
-    SELECT C.CodCAByS, B.BienServicioDesc
+    SELECT C.CodCAByS AS CAByS, B.BienServicioDesc
     FROM CuentasCodCAByS C
     LEFT JOIN CodigosCABYS B ON B.BienServicioCod = C.CodCAByS
     WHERE C.IdEmpresa = pIdEmpresa AND C.CodigoCuenta = pCodigoCuenta;
@@ -257,7 +257,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FondoCaja(pIdEmpresa INT)
 BEGIN
-    SELECT NumCaja, ELT(Turno + 1, 'Primer Turno', 'Segundo Turno', 'Tarde') AS DTurno, MontoFondo
+    SELECT NumCaja, ELT(Turno + 1, 'Primer Turno', 'Segundo Turno', 'Tarde') AS DTurno, MontoFondo, Turno
     FROM FondoCaja WHERE IdEmpresa = pIdEmpresa ORDER BY NumCaja, Turno;
 END //
 

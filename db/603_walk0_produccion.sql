@@ -84,7 +84,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Tallas(pIdEmpresa INT)
 BEGIN
-    SELECT IdTalla AS Codigo, NombreTalla AS Nombre FROM Tallas WHERE IdEmpresa = pIdEmpresa ORDER BY NombreTalla;
+    SELECT IdTalla AS Codigo, NombreTalla AS Talla FROM Tallas WHERE IdEmpresa = pIdEmpresa ORDER BY NombreTalla;
 END //
 
 -- Temporadas de ventas ------------------------------------------------------------------------------------
@@ -119,7 +119,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_TemporadasVentas(pIdEmpresa INT)
 BEGIN
-    SELECT IdTemporada AS _IdTemporada, NombreTemporada AS Nombre, FechaInicio, FechaFin
+    SELECT IdTemporada AS _IdTemporada, NombreTemporada AS Temporada, FechaInicio, FechaFin
     FROM TemporadasVentas WHERE IdEmpresa = pIdEmpresa ORDER BY FechaInicio DESC;
 END //
 
@@ -156,7 +156,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Recursos(pIdEmpresa INT)
 BEGIN
-    SELECT Codigo AS _Codigo, Codigo, NombreRecurso AS Nombre FROM Recursos WHERE IdEmpresa = pIdEmpresa ORDER BY Codigo;
+    SELECT Codigo AS _Codigo, Codigo, NombreRecurso AS Nombre, Valor AS _Valor, Tipo AS _Tipo FROM Recursos WHERE IdEmpresa = pIdEmpresa ORDER BY Codigo;
 END //
 
 -- Prefijos por clasificación --------------------------------------------------------------------------------
@@ -225,7 +225,9 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_ACE_TiposMerma(pIdEmpresa INT)
 BEGIN
-    SELECT IdTipoMerma AS Codigo, Descripcion FROM ACE_TiposMerma WHERE IdEmpresa = pIdEmpresa ORDER BY Descripcion;
+    SELECT IdTipoMerma AS Codigo, Descripcion, Descripcion AS TipoMerma, IdTipoMerma AS _IdTipoMerma, Tipo AS _Tipo,
+        AplicaReproceso AS _AplicaReproceso, IdArticulo AS _IdArticulo
+    FROM ACE_TiposMerma WHERE IdEmpresa = pIdEmpresa ORDER BY Descripcion;
 END //
 
 DELIMITER ;

@@ -213,7 +213,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_ProcesosProduccion(pIdEmpresa INT)
 BEGIN
-    SELECT IdProceso AS _IdProceso, Nombre, Observaciones FROM ProcesosProduccion WHERE IdEmpresa = pIdEmpresa ORDER BY Nombre;
+    SELECT IdProceso AS _IdProceso, Nombre AS Proceso, Observaciones FROM ProcesosProduccion WHERE IdEmpresa = pIdEmpresa ORDER BY Nombre;
 END //
 
 -- Procesos del usuario con las órdenes pendientes que tienen en ese proceso ("Ver" es el botón de la lista).

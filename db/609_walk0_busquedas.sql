@@ -7,7 +7,7 @@ DELIMITER //
 -- pIdProveedor = -1: los contactos de todos los proveedores.
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Contactos(pIdEmpresa INT, pIdProveedor BIGINT)
 BEGIN
-    SELECT IdContacto AS _IdContacto, Nombre, Empresa, Puesto, CorreoElectronico AS Correo
+    SELECT IdContacto AS _IdContacto, Nombre, Empresa, Puesto, CorreoElectronico AS Correo, TelOficina AS Telefono
     FROM Contactos WHERE IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR IdProveedor = pIdProveedor) ORDER BY Nombre;
 END //
 
@@ -19,7 +19,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Doctores(pIdEmpresa INT)
 BEGIN
-    SELECT CodigoDoctor AS _Codigo, CodigoMedico AS `Código Médico`, NombreDoctor AS Nombre
+    SELECT CodigoDoctor AS _Codigo, CodigoMedico, NombreDoctor AS Nombre
     FROM Doctores WHERE IdEmpresa = pIdEmpresa ORDER BY NombreDoctor;
 END //
 
@@ -31,14 +31,15 @@ END //
 -- pEstado = -1: todas.
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Maquinas(pIdEmpresa INT, pEstado INT)
 BEGIN
-    SELECT IdMaquina AS _IdMaquina, IdMaquina AS _Codigo, Placa, Descripcion, Encargado
+    SELECT IdMaquina AS _IdMaquina, IdMaquina AS _Codigo, Placa, Descripcion, Encargado, IdEmpleado AS _IdEmpleado,
+        Kilometraje AS _Kilometraje, Marcador AS _Marcador
     FROM Maquinas WHERE IdEmpresa = pIdEmpresa AND (pEstado = -1 OR Estado = pEstado) ORDER BY Placa;
 END //
 
 -- pEstado = -1: todas. Producto es el artículo que fabrica la línea.
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_LineaProduccion(pIdEmpresa INT, pEstado INT)
 BEGIN
-    SELECT L.IdLinea AS _IdLinea, A.Codigo, A.Descripcion AS Producto, L.Detalle, L.FechaCreacion AS Fecha
+    SELECT L.IdLinea AS _IdLinea, A.Codigo, A.Descripcion AS Producto, L.Detalle, L.FechaCreacion AS Fecha, L.IdArticulo AS _IdArticulo
     FROM LineaProduccion L
     LEFT JOIN Articulos A ON A.IdArticulo = L.IdArticulo AND A.IdEmpresa = L.IdEmpresa
     WHERE L.IdEmpresa = pIdEmpresa AND (pEstado = -1 OR L.Estado = pEstado)
@@ -57,7 +58,7 @@ END //
 -- pEstado = -1: todos; -2 activos y depreciados.
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_ActivosFijos(pIdEmpresa INT, pEstado INT)
 BEGIN
-    SELECT IdActivo, Codigo, NombreActivo AS Nombre, NumSerie, FechaAdquision
+    SELECT IdActivo, Codigo, NombreActivo, NumSerie, FechaAdquision, IdActivo AS _IdActivo
     FROM ActivosFijos
     WHERE IdEmpresa = pIdEmpresa AND (pEstado = -1 OR Estado = pEstado OR (pEstado = -2 AND Estado IN (0, 2)))
     ORDER BY Codigo;

@@ -153,7 +153,8 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Poliza(pIdEmpresa INT, pEstado INT)
 BEGIN
-    SELECT p.IdPoliza AS Codigo, p.NumeroTemporal, p.NumPoliza, p.Fecha, pr.NombreProveedor
+    SELECT p.IdPoliza AS _IdPoliza, p.NumeroTemporal AS Numero, p.NumPoliza, p.Fecha, pr.NombreProveedor AS Proveedor, p.CodigoBL,
+        p.IdProveedor AS _IdProveedor, pr.Codigo AS _CodigoProveedor
     FROM Poliza p
     LEFT JOIN Proveedores pr ON pr.IdEmpresa = p.IdEmpresa AND pr.IdProveedor = p.IdProveedor
     WHERE p.IdEmpresa = pIdEmpresa AND (pEstado = -1 OR p.Estado = pEstado)

@@ -68,7 +68,7 @@ END //
 -- pEstado 0 (Todos) no filtra.
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Entarimado(pIdEmpresa INT, pEstado INT)
 BEGIN
-    SELECT NumEntarimado AS Numero, Fecha, IdEntarimado AS _IdEntarimado, Estado AS _Estado
+    SELECT NumEntarimado AS Numero, Fecha, IdEntarimado AS _IdEntarimado, Estado AS _Estado, IdEntarimado AS _Codigo
     FROM Entarimado
     WHERE IdEmpresa = pIdEmpresa AND (pEstado = 0 OR Estado = pEstado)
     ORDER BY Fecha DESC;

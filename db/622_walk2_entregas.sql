@@ -183,7 +183,7 @@ END //
 -- Búsqueda de direcciones (del cliente pIdProveedor, o todas con -1) al facturar.
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_DireccionesEntrega(pIdDireccion INT, pIdEmpresa INT, pIdProveedor BIGINT)
 BEGIN
-    SELECT d.IdDireccion AS _IdDireccion, d.Direccion1 AS Direccion, d.Direccion2 AS `Dirección 2`, d.Ciudad, d.Estado,
+    SELECT d.IdDireccion AS _IdDireccion, d.Direccion1, d.Direccion2 AS `Dirección 2`, d.Ciudad, d.Estado,
            p.Nombre AS Pais, d.Contacto
     FROM DireccionesEntrega d
     LEFT JOIN Paises p ON p.IdPais = d.Pais

@@ -348,7 +348,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_TipoSubsidio(pIdEmpresa INT)
 BEGIN
-    SELECT IdTipoSubsidio AS Codigo, Descripcion, IdTipoSubsidio
+    SELECT IdTipoSubsidio AS Codigo, Descripcion, IdTipoSubsidio, IdTipoSubsidio AS _IdTipoSubsidio
     FROM TipoSubsidio WHERE IdEmpresa = pIdEmpresa ORDER BY Descripcion;
 END //
 

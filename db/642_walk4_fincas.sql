@@ -66,7 +66,7 @@ END //
 -- BusquedaFCAnalisisFoliar
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCAnalisisFoliar(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdAnalisis AS _IdAnalisis
     FROM FCAnalisisFoliar t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -222,7 +222,7 @@ END //
 -- BusquedaFCAnalisisSuelos
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCAnalisisSuelos(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdAnalisis AS _IdAnalisis
     FROM FCAnalisisSuelos t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -363,7 +363,7 @@ END //
 -- BusquedaFCCosecha
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCCosecha(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdCosecha AS _IdCosecha
     FROM FCCosecha t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -587,7 +587,7 @@ END //
 -- BusquedaFCEnfermedades
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCEnfermedades(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdEnfermedad AS _IdEnfermedad
     FROM FCEnfermedades t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -688,7 +688,7 @@ END //
 -- BusquedaFCEvaluacion
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCEvaluacion(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdEvaluacion AS _IdEvaluacion
     FROM FCEvaluacion t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -1179,7 +1179,7 @@ END //
 -- BusquedaFCPerdidasCosecha
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCPerdidasCosecha(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdPerdida AS _IdPerdida
     FROM FCPerdidasCosecha t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -1241,7 +1241,7 @@ END //
 -- BusquedaFCPeriodos
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCPeriodos(pIdEmpresa INT, pEstado INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdPeriodo AS _IdPeriodo
     FROM FCPeriodos t
     WHERE t.IdEmpresa = pIdEmpresa
       AND (pEstado = -1 OR t.Estado = pEstado);
@@ -1304,7 +1304,7 @@ END //
 -- BusquedaFCPreCosecha
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCPreCosecha(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdPreCosecha AS _IdPrecosecha
     FROM FCPreCosecha t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -1366,7 +1366,7 @@ END //
 -- BusquedaFCQuemaAccidental
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCQuemaAccidental(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdQuema AS _IdQuema
     FROM FCQuemaAccidental t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -1462,7 +1462,7 @@ END //
 -- BusquedaFCRegiones
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCRegiones(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdRegion AS _IdRegion
     FROM FCRegiones t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -1518,7 +1518,7 @@ END //
 -- BusquedaFCRiegos
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCRiegos(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdRiego AS _IdRiego
     FROM FCRiegos t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -1645,7 +1645,7 @@ END //
 -- BusquedaFCTiposEnfermedades
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCTiposEnfermedades(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdTipoEnfermedad AS _IdTipoEnfermedad
     FROM FCTiposEnfermedades t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -1743,7 +1743,7 @@ END //
 -- BusquedaFCTiposSuelos
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCTiposSuelos(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdTipoSuelo AS _IdTipoSuelo
     FROM FCTiposSuelos t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -1806,7 +1806,7 @@ END //
 -- BusquedaFCTiposTrabajos
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCTiposTrabajos(pIdEmpresa INT, pCategoria INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdTipoTrabajo AS _IdTipoTrabajo, t.TiempoFin AS _TiempoFin
     FROM FCTiposTrabajos t
     WHERE t.IdEmpresa = pIdEmpresa
       AND (pCategoria = -1 OR t.CategoriaTrabajo = pCategoria);
@@ -2042,7 +2042,7 @@ END //
 -- BusquedaFCVariedadesSemilla
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCVariedadesSemilla(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdVariedad AS _IdVariedad
     FROM FCVariedadesSemilla t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //

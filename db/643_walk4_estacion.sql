@@ -66,8 +66,11 @@ END //
 -- BusquedaESCompra
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_ESCompra(pIdCompra BIGINT, pIdEmpresa INT, pEstado INT)
 BEGIN
-    SELECT t.*
+    SELECT t.NumFactura, t.Fecha, p.NombreProveedor, o.NumOrden, t.Monto, t.IdCompra AS _IdCompra, t.IdOrden AS _IdOrden,
+        t.IdProveedor AS _IdProveedor
     FROM ESCompra t
+    LEFT JOIN Proveedores p ON p.IdEmpresa = t.IdEmpresa AND p.IdProveedor = t.IdProveedor
+    LEFT JOIN ESOrdenCompra o ON o.IdEmpresa = t.IdEmpresa AND o.IdOrden = t.IdOrden
     WHERE (pIdCompra = -1 OR t.IdCompra = pIdCompra)
       AND t.IdEmpresa = pIdEmpresa
       AND (pEstado = -1 OR t.Estado = pEstado);
@@ -244,8 +247,9 @@ END //
 -- BusquedaESOrdenCompra
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_ESOrdenCompra(pIdOrden BIGINT, pIdEmpresa INT, pEstado INT)
 BEGIN
-    SELECT t.*
+    SELECT t.NumOrden, t.Fecha, p.NombreProveedor, t.IdOrden AS _IdOrden, t.IdProveedor AS _IdProveedor
     FROM ESOrdenCompra t
+    LEFT JOIN Proveedores p ON p.IdEmpresa = t.IdEmpresa AND p.IdProveedor = t.IdProveedor
     WHERE (pIdOrden = -1 OR t.IdOrden = pIdOrden)
       AND t.IdEmpresa = pIdEmpresa
       AND (pEstado = -1 OR t.Estado = pEstado);
@@ -402,7 +406,7 @@ END //
 -- BusquedaEsProducto
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_EsProducto(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdProducto AS _IdProducto
     FROM ESProducto t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -531,8 +535,9 @@ END //
 -- BusquedaESTanques
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_ESTanques(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.Nombre, p.Descripcion AS Producto, t.CapacidadLts, t.IdTanque AS _IdTanque, t.IdProducto AS _IdProducto
     FROM ESTanques t
+    LEFT JOIN ESProducto p ON p.IdEmpresa = t.IdEmpresa AND p.IdProducto = t.IdProducto
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
 
@@ -585,8 +590,9 @@ END //
 -- BusquedaESTomaFisicaTanque
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_ESTomaFisicaTanque(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.FechaHora AS Fecha, k.Nombre AS Tanque, t.Cms, t.Litros, t.IdTanque AS _IdTanque
     FROM ESTomaFisicaTanque t
+    LEFT JOIN ESTanques k ON k.IdEmpresa = t.IdEmpresa AND k.IdTanque = t.IdTanque
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
 

@@ -98,7 +98,7 @@ END //
 -- BusquedaProcesosPrecision
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_ProcesosPrecision(pIdEmpresa INT, pEstado INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdProceso AS _IdProceso
     FROM ProcesosPrecision t
     WHERE t.IdEmpresa = pIdEmpresa
       AND (pEstado = -1 OR t.Estado = pEstado);
@@ -251,7 +251,7 @@ END //
 -- BusquedaCotizacionProd
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_CotizacionProd(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdCotizacion AS _IdCotizacion
     FROM CotizacionProd t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -259,11 +259,15 @@ END //
 -- BusquedaCotizacionProdDetalle
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_CotizacionProd_Detalle(pIdEmpresa INT, pIdCotizacion BIGINT, pIdDetalle INT)
 BEGIN
-    SELECT t.*
+    SELECT t.NumCotizacion, t.Fecha, d.Descripcion, t.Monto, t.IdCotizacion AS _IdCotizacion, d.IdDetalle AS _IdDetalle, d.IdMaster AS _IdMaster,
+        d.Version AS _Version, t.IdProveedor AS _IdProveedor, t.CodigoMoneda AS _CodigoMoneda, t.Usuario AS _Usuario, t.ConImpuesto AS _ConImpuesto,
+        t.Observaciones AS _Observaciones, t.Contacto AS _Contacto, t.FechaHora AS _FechaHora, t.Estado AS _Estado,
+        d.FechaEntregaEst AS _FechaEntregaEst, d.DescuentoPorc AS _DescuentoPorc, t.IdEmpleado AS _IdEmpleado
     FROM CotizacionProd t
+    JOIN CotizacionDetalleProd d ON d.IdCotizacion = t.IdCotizacion AND d.IdEmpresa = t.IdEmpresa
     WHERE t.IdEmpresa = pIdEmpresa
       AND (pIdCotizacion = -1 OR t.IdCotizacion = pIdCotizacion)
-      AND (pIdDetalle = -1 OR EXISTS (SELECT 1 FROM CotizacionDetalleProd d WHERE d.IdCotizacion = t.IdCotizacion AND d.IdEmpresa = t.IdEmpresa AND d.IdDetalle = pIdDetalle));
+      AND (pIdDetalle = -1 OR d.IdDetalle = pIdDetalle);
 END //
 
 DELIMITER ;
@@ -314,7 +318,7 @@ END //
 -- BusquedaRubroProcesoPrecision
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_RubroProcesoPrecision(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdRubro AS _IdRubro, t.CostoXHora AS _CostoXHora
     FROM RubroProcesoPrecision t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -561,7 +565,8 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_OrdenTrabajoProd(pIdEmpresa INT)
 BEGIN
-    SELECT t.IdOrdenTrabajo, t.NumOrdenTrabajo AS Codigo, p.NombreProveedor AS Descripcion, t.FechaCreacion
+    SELECT t.IdOrdenTrabajo AS _IdOrdenTrabajo, t.NumOrdenTrabajo, p.NombreProveedor AS Descripcion, t.FechaCreacion,
+        t.IdDetalleCotizacion AS _IdDetalleCotizacion
     FROM OrdenTrabajoProd t
     LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor AND p.IdEmpresa = t.IdEmpresa
     WHERE t.IdEmpresa = pIdEmpresa ORDER BY t.FechaCreacion DESC;

@@ -51,7 +51,8 @@ END //
 -- BusquedaCosechaPrecios
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_CosechaPrecios(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.Fecha, t.PrecioPrimera AS _PrecioPrimera, t.PrecioSegunda AS _PrecioSegunda, t.PrecioTercera AS _PrecioTercera,
+        t.PrecioBolilla AS _PrecioBolilla, t.Flete AS _Flete
     FROM CosechaPrecios t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -99,7 +100,7 @@ END //
 -- BusquedaTomateSocioTablet
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_TomateSocioTablet(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdSocio AS _IdSocio
     FROM TomateSocio t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -107,7 +108,7 @@ END //
 -- BusquedaTomateSocio
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_TomateSocio(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdSocio AS _IdSocio
     FROM TomateSocio t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -211,8 +212,10 @@ END //
 -- BusquedaInvGanado
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_InvGanado(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.IdArticulo AS _IdArticulo, a.Codigo AS `Cód`, a.Descripcion AS Descrip, t.Raza, t.Peso, t.NumLote, a.Costo, a.PrecioVenta,
+        a.FechaCompraUltima AS _FechaCompraUltima, a.Estado AS _Estado, a.Genero AS _Genero, a.IdProveedorUltimo AS _IdProveedorUltimo
     FROM InvGanado t
+    JOIN Articulos a ON a.IdEmpresa = t.IdEmpresa AND a.IdArticulo = t.IdArticulo
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
 

@@ -559,7 +559,10 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_TLL_Cotizaciones(pIdEmpresa INT, pTipoCotizacion INT)
 BEGIN
-    SELECT c.IdCotizacion AS _IdCotizacion, c.NumCotizacion, c.Fecha, s.NumeroSolicitud
+    SELECT c.IdCotizacion AS _IdCotizacion, c.NumCotizacion, c.Fecha, s.NumeroSolicitud, c.Detalle AS _Detalle,
+        c.TermGeneral AS _TermGeneral, c.TermValidez AS _TermValidez, c.TermTiempoEntrega AS _TermTiempoEntrega,
+        c.TermObservacionImpuesto AS _TermObservacionImpuesto, c.TermFormaPago AS _TermFormaPago, c.TermExcluye AS _TermExcluye,
+        c.TermOtros AS _TermOtros
     FROM TLL_Cotizaciones c LEFT JOIN TLL_Solicitud s ON s.IdSolicitud = c.IdSolicitud AND s.IdEmpresa = c.IdEmpresa
     WHERE c.IdEmpresa = pIdEmpresa AND (pTipoCotizacion = -1 OR c.TipoCotizacion = pTipoCotizacion)
     ORDER BY c.Fecha DESC;

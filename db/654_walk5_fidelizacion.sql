@@ -84,7 +84,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FDRegion(pIdEmpresa INT)
 BEGIN
-    SELECT r.IdRegion AS _IdRegion, r.Codigo, r.Nombre AS Region, IFNULL(p.Nombre, '') AS Pais
+    SELECT r.IdRegion, r.Codigo, r.Nombre AS Region, IFNULL(p.Nombre, '') AS Pais
     FROM FDRegion r LEFT JOIN Paises p ON p.IdPais = r.IdPais
     WHERE r.IdEmpresa = pIdEmpresa ORDER BY Pais, r.Nombre;
 END //
@@ -178,7 +178,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FDProducto(pIdEmpresa INT)
 BEGIN
-    SELECT IdProducto AS _IdProducto, CodigoProducto AS Codigo, NombreProducto AS Producto, PrecioReferencia
+    SELECT IdProducto AS _IdProducto, CodigoProducto AS Codigo, NombreProducto AS Producto, PrecioReferencia AS Precio, IdEmpresa AS _IdEmpresa
     FROM FDProducto WHERE IdEmpresa = pIdEmpresa ORDER BY NombreProducto;
 END //
 

@@ -90,7 +90,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_REServicio(pIdEmpresa INT)
 BEGIN
-    SELECT IdServicio AS _IdServicio, Nombre FROM REServicio WHERE IdEmpresa = pIdEmpresa ORDER BY Nombre;
+    SELECT IdServicio AS _IdServicio, Nombre, IdArticulo AS _IdArticulo FROM REServicio WHERE IdEmpresa = pIdEmpresa ORDER BY Nombre;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_REServicio_Insertar(pIdServicio INT, pIdEmpresa INT, pNombre VARCHAR(200), pIdArticulo BIGINT)
@@ -111,7 +111,7 @@ END //
 -- Paquetes
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_REPaqueteEnc(pIdEmpresa INT)
 BEGIN
-    SELECT IdPaquete AS _IdPaquete, Nombre, FechaRegistro FROM REPaqueteEnc WHERE IdEmpresa = pIdEmpresa ORDER BY Nombre;
+    SELECT IdPaquete AS _IdPaquete, Nombre AS Paquete, FechaRegistro FROM REPaqueteEnc WHERE IdEmpresa = pIdEmpresa ORDER BY Nombre;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_REPaqueteEnc_Insertar(pIdEmpresa INT, pNombre VARCHAR(200), pFechaRegistro DATETIME, pUsuario VARCHAR(50))
@@ -177,8 +177,11 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_REReservacionEnc(pIdEmpresa INT, pEstado INT)
 BEGIN
-    SELECT r.IdReservacion AS _IdReservacion, r.NumReservacion, r.Fecha, IFNULL(p.NombreProveedor, '') AS Cliente
+    SELECT r.IdReservacion AS _IdReservacion, r.NumReservacion, r.Fecha, IFNULL(p.NombreProveedor, '') AS Cliente, r.Detalle,
+        r.IdProveedor AS _IdProveedor, r.CantPasajeros AS _CantPasajeros, r.Referencia AS _Referencia, r.CodigoMoneda AS _CodigoMoneda,
+        r.IdPaquete AS _IdPaquete, IFNULL(k.Nombre, '') AS _Paquete
     FROM REReservacionEnc r LEFT JOIN Proveedores p ON p.IdProveedor = r.IdProveedor AND p.IdEmpresa = r.IdEmpresa
+    LEFT JOIN REPaqueteEnc k ON k.IdPaquete = r.IdPaquete AND k.IdEmpresa = r.IdEmpresa
     WHERE r.IdEmpresa = pIdEmpresa AND (pEstado = -1 OR r.Estados = pEstado)
     ORDER BY r.Fecha DESC;
 END //

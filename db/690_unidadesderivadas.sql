@@ -39,7 +39,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_UnidadesDerivadas(pIdEmpresa INT)
 BEGIN
-    SELECT IdConversion AS Codigo, UnidadMedidaBase, UnidadMedidaDerivada, Equivalencia
+    SELECT IdConversion AS Codigo, UnidadMedidaBase AS UnidadBase, UnidadMedidaDerivada, Equivalencia
     FROM UnidadesDerivadas WHERE IdEmpresa = pIdEmpresa ORDER BY UnidadMedidaBase;
 END //
 DELIMITER ;

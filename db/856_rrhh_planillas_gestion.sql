@@ -238,7 +238,8 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Planillas(pIdEmpresa INT, pEstado INT)
 BEGIN
     SELECT p.IdPlanilla AS Codigo, p.Descripcion, p.FechaInicio, p.Fecha, t.Descripcion AS TipoPlanilla,
-        CASE p.Estado WHEN 0 THEN 'Activa' WHEN 1 THEN 'Aprobada' WHEN 2 THEN 'Anulada' WHEN 3 THEN 'Recalcular' ELSE '' END AS Estado
+        CASE p.Estado WHEN 0 THEN 'Activa' WHEN 1 THEN 'Aprobada' WHEN 2 THEN 'Anulada' WHEN 3 THEN 'Recalcular' ELSE '' END AS Estado,
+        p.IdPlanilla AS _Codigo, p.FechaInicio AS _FechaInicio, p.Fecha AS _FechaFin
     FROM Planillas p
     LEFT JOIN TiposPlanilla t ON t.IdEmpresa = p.IdEmpresa AND t.IdTipoPlanilla = p.IdTipoPlanilla
     WHERE p.IdEmpresa = pIdEmpresa AND (pEstado = -1 OR p.Estado = pEstado)

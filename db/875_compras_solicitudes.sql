@@ -301,10 +301,13 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_OrdenAgricola(pIdEmpresa INT, pTipo INT, pEstado INT, pIdProveedor BIGINT)
 BEGIN
     SELECT o.IdOrden AS _IdOrden, o.IdOrden, o.Codigo, o.Fecha, o.Descripcion, o.IdProyecto AS _IdProyecto,
-           c.DescripcionCentroCosto AS Proyecto, o.IdProveedor AS _IdProveedor, p.NombreProveedor AS Proveedor, o.Estado AS _Estado,
-           o.Usuario, o.CodigoMoneda AS _CodigoMoneda
+           c.DescripcionCentroCosto AS Proyecto, o.IdProveedor AS _IdProveedor, p.NombreProveedor, o.Estado AS _Estado,
+           o.Usuario, o.CodigoMoneda AS _CodigoMoneda, o.Descripcion AS _Observaciones, o.IdEmpleado AS _IdEmpleado,
+           CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS _NombreEmpleado, o.IdDireccion AS _IdDireccion,
+           o.TerminoEnvio AS _TerminoEnvio, o.TerminoPago AS _TerminoPago, o.IdOrdenTrabajo AS _IdOrdenTrabajo, o.IdSucursal AS _IdSucursal
     FROM OrdenAgricola o
     LEFT JOIN Proveedores p ON p.IdProveedor = o.IdProveedor AND p.IdEmpresa = o.IdEmpresa
+    LEFT JOIN Empleados e ON e.IdEmpleado = o.IdEmpleado AND e.IdEmpresa = o.IdEmpresa
     LEFT JOIN CentrosCosto c ON c.IdCentroCosto = o.IdProyecto AND c.IdEmpresa = o.IdEmpresa
     WHERE o.IdEmpresa = pIdEmpresa AND (pTipo = -1 OR o.Tipo = pTipo) AND (pEstado = -1 OR o.Estado = pEstado)
       AND (pIdProveedor < 0 OR o.IdProveedor = pIdProveedor)
@@ -313,13 +316,10 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_OrdenAgricolaDetalle(pIdEmpresa INT)
 BEGIN
-    SELECT d.IdOrden AS _IdOrden, o.Codigo, o.Fecha, d.IdDetalle AS _IdDetalle, d.IdArticulo AS _IdArticulo, a.Codigo AS CodArticulo,
-           a.Descripcion AS Articulo, d.Cantidad, d.Presentacion, d.Monto
-    FROM OrdenAgricolaDetalle d
-    JOIN OrdenAgricola o ON o.IdOrden = d.IdOrden AND o.IdEmpresa = d.IdEmpresa
-    LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
-    WHERE d.IdEmpresa = pIdEmpresa
-    ORDER BY o.Fecha DESC, d.IdOrden, d.IdDetalle;
+    SELECT o.IdOrden AS _IdOrden, o.Codigo, o.Fecha, o.Descripcion AS Detalles
+    FROM OrdenAgricola o
+    WHERE o.IdEmpresa = pIdEmpresa AND IFNULL(o.Descripcion, '') <> ''
+    ORDER BY o.Fecha DESC, o.IdOrden DESC;
 END //
 
 -- Fechas estimadas de una línea: pTipo 0 la de entrega (DUE), 1 la de arribo (ETA), otro las dos.

@@ -311,11 +311,11 @@ BEGIN
     WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa AND (IFNULL(pBanco, '') = '' OR Banco = pBanco);
 END //
 
--- Todos los proveedores de la empresa para las búsquedas de análisis; _ ids.
+-- Los proveedores centrales de la empresa (Proveedores2) para las búsquedas de análisis y promociones.
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Provedores2General(pIdEmpresa INT)
 BEGIN
-    SELECT IdProveedor AS _IdProveedor, Codigo, NombreProveedor AS _Nombre, NombreProveedor AS Nombre, Cedula
-    FROM Proveedores WHERE IdEmpresa = pIdEmpresa ORDER BY NombreProveedor;
+    SELECT IdProveedor2 AS _IdProveedorCentral, IdProveedor2 AS Codigo, NombreProveedor2 AS Nombre
+    FROM Proveedores2 WHERE IdEmpresa = pIdEmpresa ORDER BY NombreProveedor2;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_SolicitudCotizacionxProveedor_Seleccionar()

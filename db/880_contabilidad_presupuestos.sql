@@ -117,7 +117,8 @@ CREATE OR REPLACE PROCEDURE Proc_Presupuestos_Seleccionar(pIdEmpresa INT, pIdPre
 BEGIN
     SELECT p.IdPresupuesto, p.IdEmpresa, p.DesripcionPresupuesto, p.Clasificacion AS _Clasificacion, p.IdFuente AS _IdFuente,
         f.Nombre AS NombreFuente, p.Estado AS _Estado, p.FechaInicio, p.FechaFin, p.Acta,
-        COALESCE(p.FechaAprobacion, p.FechaInicio) AS FechaAprobacion
+        COALESCE(p.FechaAprobacion, p.FechaInicio) AS FechaAprobacion, p.IdPresupuesto AS _IdPresupuesto, f.Nombre AS DescripcionFuente,
+        p.Clasificacion
     FROM Presupuestos p
     LEFT JOIN PreFuenteRecurso f ON f.IdFuente = p.IdFuente AND f.IdEmpresa = p.IdEmpresa
     WHERE p.IdEmpresa = pIdEmpresa AND (pIdPresupuesto = -1 OR p.IdPresupuesto = pIdPresupuesto) AND (pEstado = -1 OR p.Estado = pEstado)

@@ -360,13 +360,16 @@ BEGIN
     WHERE ab.IdEmpresa = pIdEmpresa AND a.IdCaja = pIdCaja;
 END //
 
--- Cierres de caja con depósitos de la forma de pago (-1 todas).
+-- Cierres de caja con monto en la forma de pago aún no depositado en una caja (-1 todos), con ese monto (Monto).
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_CierreCajaDeposito(pIdEmpresa INT, pIdFormaPago INT)
 BEGIN
-    SELECT c.IdCierreCaja AS _IdCierreCaja, c.IdCierreCaja AS Numero, c.FechaHoraInicio, c.FechaHoraFin, c.NumCaja, c.Usuario
+    SELECT c.IdCierreCaja AS _IdCierreCaja, c.IdCierreCaja AS Numero, c.FechaHoraInicio, c.FechaHoraFin, c.NumCaja, c.Usuario,
+        (SELECT IFNULL(SUM(f.Monto), 0) FROM CierreCajaFormasPago f WHERE f.IdEmpresa = c.IdEmpresa AND f.IdCierreCaja = c.IdCierreCaja
+            AND (pIdFormaPago = -1 OR f.IdFormaPago = pIdFormaPago)) AS Monto
     FROM CierreCaja c
-    WHERE c.IdEmpresa = pIdEmpresa AND (pIdFormaPago = -1 OR EXISTS (SELECT 1 FROM CierreCajaDeposito d WHERE d.IdEmpresa = c.IdEmpresa
-        AND d.IdCierreCaja = c.IdCierreCaja AND d.IdFormaPago = pIdFormaPago))
+    WHERE c.IdEmpresa = pIdEmpresa AND (pIdFormaPago = -1 OR (EXISTS (SELECT 1 FROM CierreCajaFormasPago f WHERE f.IdEmpresa = c.IdEmpresa
+        AND f.IdCierreCaja = c.IdCierreCaja AND f.IdFormaPago = pIdFormaPago) AND NOT EXISTS (SELECT 1 FROM CierreCajaDeposito d
+        WHERE d.IdEmpresa = c.IdEmpresa AND d.IdCierreCaja = c.IdCierreCaja AND d.IdFormaPago = pIdFormaPago)))
     ORDER BY c.FechaHoraInicio DESC;
 END //
 
@@ -383,13 +386,16 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_ComprasVentas(pIdEmpresa INT, pTipo INT, pEstado INT, pUsuario VARCHAR(100), pConCreditoActual BOOLEAN,
     pEsChequeoAut BOOLEAN)
 BEGIN
-    SELECT cv.IdCompraVenta AS _Codigo, cv.IdCompraVenta, cv.NumeroFactura, cv.Fecha, p.NombreProveedor, cv.Monto, cv.CodigoMoneda AS _CodigoMoneda,
+    SELECT cv.IdCompraVenta AS _Codigo, cv.IdCompraVenta, cv.NumeroFactura AS `No Documento`, cv.Fecha,
+        COALESCE(NULLIF(cv.ANombreDe, ''), p.NombreProveedor) AS `A Nombre De`, cv.Monto, cv.CodigoMoneda AS _CodigoMoneda,
         cv.TipoCambio AS _TipoCambio, cv.Estado AS _Estado, cv.TipoFactura AS _TipoFactura, cv.Exento AS _Exento, cv.Gravado AS _Gravado,
         cv.Impuestos AS _Impuestos, cv.PorcImpuestos AS _PorcImp, cv.Descuentos AS _Descuento, cv.IdProveedor AS _IdProveedor,
         p.Codigo AS _CodigoProveedor, p.DiasPlazo AS _DiasPlazo, p.LimiteCredito AS _LimiteCredito,
         IF(pConCreditoActual, IFNULL((SELECT SUM(c2.Monto) FROM ComprasVentas c2 WHERE c2.IdEmpresa = cv.IdEmpresa AND c2.IdProveedor = cv.IdProveedor
             AND c2.Tipo IN (1, 9) AND c2.Estado = 0 AND c2.TipoFactura = 'CRE'), 0), 0) AS _CreditoActual,
-        cv.IdEmpleado AS _IdEmpleado, e.Codigo AS _CodigoEmpleado, e.NombreEmpleado AS _NombreEmpleado, cv.IdCentroCosto AS _IdCentroCosto
+        cv.IdEmpleado AS _IdEmpleado, e.Codigo AS _CodigoEmpleado, e.NombreEmpleado AS _NombreEmpleado, cv.IdCentroCosto AS _IdCentroCosto,
+        DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY) AS _FechaVencimiento, cv.CodigoCuenta AS _CodigoCuenta,
+        CASE p.TipoProveedor WHEN 0 THEN 'Contado' WHEN 1 THEN 'Crédito' WHEN 2 THEN 'Apartado' ELSE '' END AS _TipoProveedor, IFNULL(NULLIF(cv.IdTipoPrecio, -1), p.IdTipoPrecio) AS _IdTipoPrecio, p.LimiteConsignacion AS _LimiteConsignacion
     FROM ComprasVentas cv
     LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado AND e.IdEmpresa = cv.IdEmpresa

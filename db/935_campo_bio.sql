@@ -238,7 +238,7 @@ END $$
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_BIO_TCaracteristica(pIdEmpresa INT)
 BEGIN
-    SELECT IdCaracteristica AS _IdCaracteristica, IdCaracteristica AS Codigo, NombreCaracteristica AS Descripcion
+    SELECT IdCaracteristica AS _IdCaracteristica, IdCaracteristica AS Codigo, NombreCaracteristica AS Caracteristica
     FROM BIO_TCaracteristica WHERE IdEmpresa = pIdEmpresa ORDER BY NombreCaracteristica;
 END $$
 

@@ -151,7 +151,8 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_MasterFile(pIdEmpresa INT)
 BEGIN
     SELECT m.IdMaster AS _IdMaster, m.Version AS _Version, m.PrecioFinal AS _PrecioFinal, m.NumPlano, m.NumParte,
-           m.Version, m.Descripcion, p.NombreProveedor AS Cliente, m.Fecha, m.PrecioFinal
+           m.Version, m.Descripcion, p.NombreProveedor AS Cliente, m.Fecha, m.PrecioFinal, m.CantPiezas AS _CantPiezas,
+           m.CantPiezas AS _CantPiezasOriginal, m.Impuesto AS _Impuesto
     FROM MasterFile m
     LEFT JOIN Proveedores p ON p.IdProveedor = m.IdProveedor AND p.IdEmpresa = m.IdEmpresa
     WHERE m.IdEmpresa = pIdEmpresa

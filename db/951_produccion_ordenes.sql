@@ -71,7 +71,8 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_OrdenProduccion(pIdEmpresa INT, pEstado INT, pIdProceso INT)
 BEGIN
     SELECT O.IdOrden AS _IdOrden, O.Codigo, O.Fecha, A.Codigo AS CodigoArticulo, A.Descripcion AS Producto,
-           ELT(O.Estado + 1, 'Pendiente', 'Inactivo', 'Terminada', 'Anulado') AS Estado, P.Nombre AS ProcesoActual
+           ELT(O.Estado + 1, 'Pendiente', 'Inactivo', 'Terminada', 'Anulado') AS Estado, P.Nombre AS ProcesoActual,
+           L.IdArticulo AS _IdArticulo, O.IdLinea AS _IdLinea
     FROM OrdenProduccion O
     LEFT JOIN LineaProduccion L ON L.IdLinea = O.IdLinea AND L.IdEmpresa = O.IdEmpresa
     LEFT JOIN Articulos A ON A.IdArticulo = L.IdArticulo AND A.IdEmpresa = L.IdEmpresa
