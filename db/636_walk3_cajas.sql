@@ -79,8 +79,9 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_DepositosSinOrigen(pFechaInicio DATETIME, pFechaFin DATETIME, pIdEmpresa INT, pEstado INT)
 BEGIN
     SELECT IdDeposito AS _IdDeposito, IdEmpresa AS _IdEmpresa, Fecha, NumDocumento, Descripcion, CodigoMoneda, Monto, Estado AS _Estado,
-        IdCajaEmision AS _IdCajaEmision, IdCajaAplicacion AS _IdCajaAplicacion, Usuario AS _Usuario, CuentaBancaria AS _CuentaBancaria
-    FROM DepositosSinOrigen
+        IdCajaEmision AS _IdCajaEmision, IdCajaAplicacion AS _IdCajaAplicacion, Usuario AS _Usuario, CuentaBancaria AS _CuentaBancaria,
+        IFNULL((SELECT cb.IdBanco FROM CuentasBancarias cb WHERE cb.IdEmpresa = d.IdEmpresa AND cb.CuentaBancaria = d.CuentaBancaria), -1) AS _IdBanco
+    FROM DepositosSinOrigen d
     WHERE IdEmpresa = pIdEmpresa AND (pEstado = -1 OR Estado = pEstado) AND DATE(Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
     ORDER BY Fecha DESC, IdDeposito DESC;
 END //

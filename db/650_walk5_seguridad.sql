@@ -64,7 +64,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Usuarios(pIdEmpresa INT)
 BEGIN
-    SELECT u.LoginName AS Usuario, u.NombreUsuario AS Nombre
+    SELECT u.LoginName AS Usuario, u.NombreUsuario AS Nombre, u.Cedula AS _Cedula, u.Activo AS _Activo, u.CorreoElectronico AS _Correo
     FROM Usuario u
     WHERE pIdEmpresa = -1 OR EXISTS (SELECT 1 FROM UsuariosEmpresas ue WHERE ue.LoginName = u.LoginName AND ue.IdEmpresa = pIdEmpresa)
     ORDER BY u.NombreUsuario;

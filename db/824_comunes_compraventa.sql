@@ -176,13 +176,15 @@ DELIMITER //
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_CuentasCobrarPagar(pIdProveedor BIGINT, pTipo INT, pIdEmpresa INT, pNumFactura VARCHAR(500),
     pCodigoMoneda VARCHAR(10), pIdCentroCosto VARCHAR(50))
 BEGIN
-    SELECT cv.IdCompraVenta AS _IdCompraVenta, cv.NumeroFactura, IFNULL(e.NumConsecutivo, '') AS Consecutivo, cv.Fecha,
-           cv.CodigoMoneda, cv.Monto,
+    SELECT cv.NumOrden AS _Orden, cv.IdCompraVenta AS _IdCompraVenta, cv.NumeroFactura, IFNULL(e.NumConsecutivo, '') AS Consecutivo,
+           ELT(cv.Tipo + 1, 'Compras', 'Ventas', 'Gastos', 'Proforma', 'NotaDebitoCXC', 'NotaCreditoCXC', 'NotaDebitoCXP', 'NotaCreditoCXP',
+               'SalidaMercaderia', 'VentasMayoristas') AS NombreTipo, cv.Fecha,
+           cv.CodigoMoneda, cv.Monto, cv.Gravado AS _Gravado, cv.Exento AS _Exento, cv.Impuestos AS _Impuestos,
            ROUND(cv.Monto - IFNULL((SELECT SUM(c.MontoAbono) FROM CuentasCobrarPagar c
                                      WHERE c.IdEmpresa = cv.IdEmpresa AND c.IdCompraVenta = cv.IdCompraVenta), 0), 2) AS Saldo,
            IFNULL((SELECT MAX(c.NumAbono) FROM CuentasCobrarPagar c WHERE c.IdEmpresa = cv.IdEmpresa AND c.IdCompraVenta = cv.IdCompraVenta), 0) + 1
                AS _NumAbono,
-           cv.TipoCambio, cv.IdCentroCosto, cv.Detalle
+           cv.TipoCambio AS _TipoCambio, cv.IdCentroCosto, cv.Detalle
     FROM ComprasVentas cv
     LEFT JOIN ComprasVentasElectronica e ON e.IdCompraVenta = cv.IdCompraVenta AND e.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.IdProveedor = pIdProveedor AND cv.Tipo = pTipo AND cv.Estado <> 1
