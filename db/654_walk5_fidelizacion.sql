@@ -92,6 +92,7 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_FDRegion_Insertar(pIdEmpresa INT, pIdPais INT, pNombre VARCHAR(200), pCodigo VARCHAR(50))
 BEGIN
     INSERT INTO FDRegion (IdEmpresa, IdPais, Nombre, Codigo) VALUES (pIdEmpresa, pIdPais, pNombre, pCodigo);
+    SELECT LAST_INSERT_ID() AS IdRegion;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_FDRegion_Actualizar(pIdRegion INT, pIdEmpresa INT, pIdPais INT, pNombre VARCHAR(200), pCodigo VARCHAR(50))

@@ -84,6 +84,7 @@ CREATE OR REPLACE PROCEDURE Proc_TomateReciboDetalle_Insertar(pIdRecibo BIGINT, 
 BEGIN
     INSERT INTO TomateReciboDetalle (IdRecibo, IdEmpresa, IdSocio, CantPrimera, CantSegunda, CantTercera, CantPrimera2, CantSegunda2, CantTercera2, CantBolilla)
     VALUES (pIdRecibo, pIdEmpresa, pIdSocio, pCantPrimera, pCantSegunda, pCantTercera, pCantPrimera2, pCantSegunda2, pCantTercera2, pCantBolilla);
+    SELECT LAST_INSERT_ID() AS IdReciboDetalle;
 END //
 
 -- pIdReciboDetalle = -1 borra todas las líneas del recibo.

@@ -231,13 +231,15 @@ END //
 -- Componentes de un compuesto con sus precios; Porcentaje y PrecioCompuesto llegan en 0 y el guardado los calcula.
 CREATE OR REPLACE PROCEDURE Proc_ArticulosCompuestos_Seleccionar(pIdEmpresa INT, pIdArticuloCompuesto BIGINT)
 BEGIN
-    SELECT c.IdArticuloCompuesto, c.IdEmpresa, c.IdArticulo, c.Cantidad, c.CantidadEqui, a.Codigo AS CodigoArticulo,
-           k.Codigo AS CodigoArtCompuesto, a.Descripcion, a.Presentacion, a.Impuesto, a.PrecioVenta,
-           a.PrecioVenta / IF(IFNULL(a.Equivalente, 0) = 0, 1, a.Equivalente) AS PrecioEqui, a.Costo, a.Equivalente,
+    SELECT c.IdArticulo, c.IdEmpresa, a.Codigo, a.Descripcion, a.Presentacion, c.Cantidad, c.CantidadEqui, a.PrecioVenta,
+           a.PrecioVenta / IF(IFNULL(a.Equivalente, 0) = 0, 1, a.Equivalente) AS PrecioEqui, a.Impuesto,
+           a.PrecioVenta * (1 + a.Impuesto / 100) AS PrecioIVA,
+           a.PrecioVenta / IF(IFNULL(a.Equivalente, 0) = 0, 1, a.Equivalente) * (1 + a.Impuesto / 100) AS PrecioIVAEqui,
+           (a.PrecioVenta * c.Cantidad + a.PrecioVenta / IF(IFNULL(a.Equivalente, 0) = 0, 1, a.Equivalente) * c.CantidadEqui)
+               * (1 + a.Impuesto / 100) AS Total,
            CAST(0 AS DOUBLE) AS Porcentaje, CAST(0 AS DOUBLE) AS PrecioCompuesto
     FROM ArticulosCompuestos c
     JOIN Articulos a ON a.IdArticulo = c.IdArticulo AND a.IdEmpresa = c.IdEmpresa
-    LEFT JOIN Articulos k ON k.IdArticulo = c.IdArticuloCompuesto AND k.IdEmpresa = c.IdEmpresa
     WHERE c.IdEmpresa = pIdEmpresa AND c.IdArticuloCompuesto = pIdArticuloCompuesto
     ORDER BY a.Codigo;
 END //
@@ -295,6 +297,7 @@ BEGIN
     INSERT INTO Consignaciones (IdEmpresa, IdConsignacion, IdConsignacionDetalle, Cantidad, CantidadEquivalente, IdCompraVenta,
            IdCompraVentaDetalle)
     VALUES (pIdEmpresa, pIdConsignacion, pIdConsignacionDetalle, pCantidad, pCantidadEquivalente, pIdCompraVenta, pIdCompraVentaDetalle);
+    SELECT LAST_INSERT_ID() AS IdMovimiento;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_Consignaciones_Eliminar(pIdCompraVenta BIGINT, pIdEmpresa INT)
@@ -307,6 +310,7 @@ CREATE OR REPLACE PROCEDURE Proc_ConsecutivosTemp_Insertar(pIdEmpresa INT, pTipo
 BEGIN
     INSERT INTO ConsecutivosTemp (IdEmpresa, TipoConsecutivo, Prefijo, NumConsecutivo, Referencia, Estado)
     VALUES (pIdEmpresa, pTipoConsecutivo, pPrefijo, pNumConsecutivo, pReferencia, pEstado);
+    SELECT LAST_INSERT_ID() AS IdConsecutivo;
 END //
 
 -- El siguiente número temporal del tipo.
@@ -358,6 +362,7 @@ CREATE OR REPLACE PROCEDURE Proc_RegistroPagoCola_Insertar(pIdEmpresa INT, pRefe
 BEGIN
     INSERT INTO RegistroPagoCola (IdEmpresa, Referencia, Tipo, IdEmpleado, Estado, IdReferencia, Afuturo, UsuarioAfuturo, FechaHora)
     VALUES (pIdEmpresa, pReferencia, pTipo, pIdEmpleado, pEstado, pIdReferencia, pAfuturo, pUsuarioAfuturo, NOW());
+    SELECT LAST_INSERT_ID() AS IdCola;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_RegistroPagoCola_Actualizar(pIdCola BIGINT, pIdEmpresa INT, pReferencia VARCHAR(100), pTipo INT,
@@ -415,6 +420,7 @@ CREATE OR REPLACE PROCEDURE Proc_BDDespachosDetalles_Insertar(pIdDespacho BIGINT
 BEGIN
     INSERT INTO BDDespachosDetalles (IdDespacho, IdEmpresa, IdCompraVentaDetalle, CantidadDespachada)
     VALUES (pIdDespacho, pIdEmpresa, pIdCompraVentaDetalle, pCantidadDespachada);
+    SELECT LAST_INSERT_ID() AS IdDespachoDetalle;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_BitacoraGestionPedidos_Insertar(pIdEmpresa INT, pIdCompraVentaInicial BIGINT)

@@ -140,6 +140,7 @@ BEGIN
             IFNULL((SELECT Cantidad FROM InventarioProduccion WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo
                     AND IdTalla = pIdTalla AND IdColor = pIdColor), 0),
             pObservaciones, pUsuario, pIdCompraVenta);
+    SELECT LAST_INSERT_ID() AS IdHistorico;
 END //
 
 DELIMITER ;
