@@ -283,10 +283,12 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_CierreComprasConsignas_Seleccionar(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdProveedor BIGINT)
 BEGIN
-    SELECT * FROM CierreComprasConsignas
-    WHERE IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR IdProveedor = pIdProveedor)
-      AND FechaFin >= pFechaInicio AND FechaInicio <= pFechaFin
-    ORDER BY FechaInicio DESC;
+    SELECT c.*, IFNULL(p.Codigo, '') AS CodProveedor, IFNULL(p.NombreProveedor, '') AS NombreProveedor
+    FROM CierreComprasConsignas c
+    LEFT JOIN Proveedores p ON p.IdEmpresa = c.IdEmpresa AND p.IdProveedor = c.IdProveedor
+    WHERE c.IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR c.IdProveedor = pIdProveedor)
+      AND c.FechaFin >= pFechaInicio AND c.FechaInicio <= pFechaFin
+    ORDER BY c.FechaInicio DESC;
 END //
 
 -- pIdTecle = -1 trae todos los tecles de la empresa.

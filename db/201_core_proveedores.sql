@@ -426,7 +426,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Proveedor_SeleccionarXClase(pIdEmpresa INT, pIdClaseProveedor INT)
 BEGIN
-    SELECT IdProveedor, NombreProveedor, Cedula, Telefono, Impuesto, Tipo,
+    SELECT FALSE AS ItemCheck, IdProveedor, NombreProveedor, Cedula, Telefono, Impuesto, Tipo,
            IdEmpresa, LimiteCredito, DiasPlazo, EsMayorista, Descuento, TipoProveedor,
            Contacto, CedulaContacto, CorreoElectronico, Direccion, Notas, IdProveedorPadre,
            Codigo, Descuento2, IdCategoria, IdEmpleado, IdZona, FormaPago,

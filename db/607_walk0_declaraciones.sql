@@ -96,10 +96,10 @@ BEGIN
                       WHERE IdEmpresa = pIdEmpresa AND DATE(pFecha) BETWEEN DATE(FechaInicio) AND DATE(FechaFin)), 'True', 'False') AS Existe;
 END //
 
--- Declaraciones posteriores a la fecha (sólo la última se puede modificar).
+-- Ultimo = 1 si ninguna declaración empieza después de la fecha (sólo la última se puede modificar).
 CREATE OR REPLACE PROCEDURE Proc_D104Declaracion_VerificarUltimo(pFecha DATETIME, pIdEmpresa INT)
 BEGIN
-    SELECT IdDeclaracion, FechaInicio, FechaFin FROM D104Declaracion WHERE IdEmpresa = pIdEmpresa AND DATE(FechaInicio) > DATE(pFecha);
+    SELECT IF(EXISTS (SELECT 1 FROM D104Declaracion WHERE IdEmpresa = pIdEmpresa AND DATE(FechaInicio) > DATE(pFecha)), 0, 1) AS Ultimo;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_D104Declaracion_VerificarExisteCheque(pIdCheque BIGINT, pIdEmpresa INT)

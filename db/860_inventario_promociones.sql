@@ -119,7 +119,7 @@ CREATE OR REPLACE PROCEDURE Proc_Articulos_EnPromocion(pIdEmpresa INT, pIdArticu
 BEGIN
     SELECT DISTINCT p.IdPromocion, p.Descripcion,
            CASE WHEN d.CodigoArticulo = a.Codigo THEN 'Artículo' WHEN IFNULL(d.Categoria, '') <> '' THEN 'Categoría' ELSE 'División' END AS Aplica,
-           IFNULL(d.Categoria, '') AS Categoria
+           IFNULL(d.Categoria, '') AS Categoria, d.Condicion, d.PorcDescuento, p.SimbologiaEtiqueta
     FROM Articulos a
     JOIN Promociones p ON p.IdEmpresa = a.IdEmpresa
     JOIN PromocionesDetalle d ON d.IdPromocion = p.IdPromocion

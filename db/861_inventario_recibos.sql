@@ -189,9 +189,12 @@ END //
 -- Artículos de la empresa con id entre el último recibido y el tope (-1 sin tope), para traer los que faltan del servidor.
 CREATE OR REPLACE PROCEDURE Proc_Articulos_SeleccionarResto(pIdEmpresa INT, pIdArticuloUltimo BIGINT, pIdArticuloHasta BIGINT)
 BEGIN
-    SELECT * FROM Articulos
-    WHERE IdEmpresa = pIdEmpresa AND IdArticulo > pIdArticuloUltimo AND (pIdArticuloHasta = -1 OR IdArticulo <= pIdArticuloHasta)
-    ORDER BY IdArticulo;
+    SELECT a.*, IFNULL(c.Descripcion, '') AS DClasificacion, IFNULL(c.SubCategoria, '') AS SubCategoria, IFNULL(c.TipoCosto, 0) AS TipoCosto,
+        a.MinimoEmpVenta AS MinimoVenta
+    FROM Articulos a
+    LEFT JOIN Clasificaciones c ON c.IdEmpresa = a.IdEmpresa AND c.IdClasificacion = a.IdClasificacion
+    WHERE a.IdEmpresa = pIdEmpresa AND a.IdArticulo > pIdArticuloUltimo AND (pIdArticuloHasta = -1 OR a.IdArticulo <= pIdArticuloHasta)
+    ORDER BY a.IdArticulo;
 END //
 
 DELIMITER ;

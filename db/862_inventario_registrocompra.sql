@@ -112,7 +112,7 @@ END //
 -- Tipos de costo con el monto repartido de una factura de gasto del registro.
 CREATE OR REPLACE PROCEDURE Proc_CompraCostoLogistico_TiposCostos(pIdEmpresa INT, pIdRegistro BIGINT, pIdFacturaGasto BIGINT)
 BEGIN
-    SELECT t.IdCosto AS TipoCosto, t.Descripcion,
+    SELECT t.IdCosto AS TipoCosto, t.IdCosto, t.Descripcion,
            IFNULL((SELECT SUM(l.Monto) FROM CompraCostoLogistico l WHERE l.IdEmpresa = t.IdEmpresa AND l.IdRegistro = pIdRegistro
                    AND l.IdFacturaCosto = pIdFacturaGasto AND l.TipoCosto = t.IdCosto), 0) AS Monto
     FROM TiposCostos t WHERE t.IdEmpresa = pIdEmpresa

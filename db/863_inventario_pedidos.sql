@@ -52,17 +52,24 @@ BEGIN
     WHERE IdEmpresa = pIdEmpresa AND IdCompraVenta = pIdCompraVenta AND (pEstado = -1 OR Estado = pEstado);
 END //
 
--- Líneas a facturar del pedido: lo chequeado en venta de cada línea con los montos de la línea del pedido.
+-- Líneas a facturar del pedido: lo chequeado (mayorista y venta) de cada línea del estado, con los montos, costo, peso e
+-- impuesto de la línea del pedido y el flujo que se vuelve a guardar.
 CREATE OR REPLACE PROCEDURE Proc_ComprasVentasDetalleFlujo_SeleccionarFacturar(pIdEmpresa INT, pIdCompraVenta BIGINT, pEstado INT)
 BEGIN
     SELECT f.IdDetalle, d.IdArticulo, IFNULL(d.Descripcion, a.Descripcion) AS Descripcion, d.Presentacion, f.CantChequeoVenta,
            d.CantidadEquivalente, IFNULL(d.Equivalente, IFNULL(a.Equivalente, 1)) AS EquivalenteArticulo, d.MontoUnitario,
            IFNULL(d.MontoEquiDigitado, d.MontoUnitario) AS MontoDigitado, IFNULL(d.MontoUnitarioEqui, 0) AS MontoFraccion, d.Impuestos,
-           d.Descuentos, d.MontoDescuento, d.Detalle
+           d.Descuentos, d.MontoDescuento, d.Detalle, IFNULL(d.Descuentos2, 0) AS Descuentos2, IFNULL(d.Costo, IFNULL(a.Costo, 0)) AS CostoArticulo,
+           IFNULL(d.Peso, 0) AS Peso, IFNULL(d.PesoNeto, 0) AS PesoNeto, IFNULL(d.MontoImpuesto, 0) AS MontoImpuesto,
+           IFNULL(d.TipoProducto, 0) AS TipoProducto, IFNULL(d.TipoUsado, 0) AS TipoUsado, IFNULL(d.CodigoCabys, '') AS CodigoCabys,
+           IFNULL(a.FechaCompraUltima, '1990-01-01') AS FechaCompraUltima, d.MontoUnitario * (1 + IFNULL(d.Impuestos, 0) / 100) AS MontoUnitarioIVI,
+           IFNULL(d.MontoUnitarioEqui, 0) * (1 + IFNULL(d.Impuestos, 0) / 100) AS MontoFraccionIVI,
+           f.IdCompraVenta, f.Orden, f.CanAlistada, f.Mayorista, f.CantChequeo, f.Venta, f.Division, f.Estado, f.Observaciones, f.NumBulto,
+           f.CantBultos, f.FechaHora, f.Usuario, f.CantChequeo AS CantChequeadoFinal, f.CanAlistada - f.CantChequeo AS CantPorChequear
     FROM ComprasVentasDetalleFlujo f
     JOIN ComprasVentasDetalle d ON d.IdEmpresa = f.IdEmpresa AND d.IdCompraVentaDetalle = f.IdDetalle
     LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
-    WHERE f.IdEmpresa = pIdEmpresa AND f.IdCompraVenta = pIdCompraVenta AND (pEstado = -1 OR f.Estado = pEstado) AND f.CantChequeoVenta > 0
+    WHERE f.IdEmpresa = pIdEmpresa AND f.IdCompraVenta = pIdCompraVenta AND (pEstado = -1 OR f.Estado = pEstado)
     ORDER BY f.Orden, f.IdDetalle;
 END //
 

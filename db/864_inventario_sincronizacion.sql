@@ -123,7 +123,12 @@ BEGIN
            IFNULL(a.FechaVentaUltima, '1990-01-01') AS FechaVentaUltima, IFNULL(a.FechaVencimientoRegistro, '1990-01-01') AS FechaVencimientoRegistro,
            a.Existencias AS Habia, a.MinimoEmpVenta AS MinimoVenta, a.IdTemporadaVenta AS IdTemporada,
            IFNULL(c.Descripcion, '') AS DClasificacion, IFNULL(c.SubCategoria, '') AS SubCategoria, IFNULL(c.TipoCosto, 0) AS TipoCosto,
-           IF(IFNULL(v.Sincroniza, 0), 'True', 'False') AS DivisionSinc
+           IF(IFNULL(v.Sincroniza, 0), 'True', 'False') AS DivisionSinc,
+           IFNULL((SELECT GROUP_CONCAT(CONCAT(p.IdTipoPrecio, '%', p.Precio) ORDER BY p.IdTipoPrecio SEPARATOR '/')
+                   FROM ArticulosPrecios p WHERE p.IdEmpresa = a.IdEmpresa AND p.IdArticulo = a.IdArticulo), '') AS Precios,
+           IFNULL((SELECT GROUP_CONCAT(CONCAT(ap.Presentacion, '%', ap.Equivalencia, '%', ap.Precio, '%', IFNULL(ap.CodigoBarras, ''), '%', ap.Tipo)
+                       ORDER BY ap.Equivalencia SEPARATOR '/')
+                   FROM ArticulosPresentacion ap WHERE ap.IdEmpresa = a.IdEmpresa AND ap.IdArticulo = a.IdArticulo), '') AS Presentaciones
     FROM Articulos a
     LEFT JOIN Clasificaciones c ON c.IdEmpresa = a.IdEmpresa AND c.IdClasificacion = a.IdClasificacion
     LEFT JOIN ArticulosDivision v ON v.IdEmpresa = a.IdEmpresa AND v.IdDivision = a.IdDivision
@@ -265,10 +270,13 @@ END //
 -- Artículos de las líneas de una factura, para imprimir sus etiquetas.
 CREATE OR REPLACE PROCEDURE Proc_Articulos_ComprasVentasDetalle(pIdEmpresa INT, pIdCompraVenta BIGINT)
 BEGIN
-    SELECT DISTINCT a.IdArticulo, a.Codigo, a.Descripcion, a.Presentacion, a.PrecioVenta, a.CodigoBarras, d.Cantidad
+    SELECT a.IdArticulo, a.Codigo, a.Descripcion, a.Presentacion, a.Existencias, a.Equivalente, a.Costo, a.PrecioVenta AS PrecioUnid,
+        a.PrecioVenta / IF(IFNULL(a.Equivalente, 0) = 0, 1, a.Equivalente) AS PrecioEqui, CAST(SUM(d.Cantidad) AS SIGNED) AS CantUnid,
+        CAST(SUM(d.CantidadEquivalente) AS SIGNED) AS CantEqui, IFNULL(a.CodigoMoneda, '') AS CodigoMoneda
     FROM ComprasVentasDetalle d
     JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
     WHERE d.IdEmpresa = pIdEmpresa AND d.IdCompraVenta = pIdCompraVenta
+    GROUP BY a.IdArticulo, a.Codigo, a.Descripcion, a.Presentacion, a.Existencias, a.Equivalente, a.Costo, a.PrecioVenta, a.CodigoMoneda
     ORDER BY a.Codigo;
 END //
 
@@ -276,9 +284,17 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_Articulos_ConsultaFotos(pIdEmpresa INT, pNomArticulo VARCHAR(500), pCodigo VARCHAR(100), pIdClasificacion INT,
     pIdDivision INT, pIdGrupo INT, pSubCategoria VARCHAR(100))
 BEGIN
-    SELECT a.IdArticulo, a.IdEmpresa, a.Codigo, a.Descripcion, a.Presentacion, a.Existencias, a.PrecioVenta, a.Foto AS _Foto
+    SELECT a.IdArticulo, a.Foto AS _Foto, a.IdEmpresa, a.Codigo, a.Descripcion, a.Presentacion,
+           a.PrecioVenta * (1 + a.Impuesto / 100) AS PrecioVentaIVI, a.Existencias,
+           CASE a.Estado WHEN 0 THEN 'Activo' WHEN 1 THEN 'Inactivo' ELSE '' END AS Estado, a.DescripcionDocumento,
+           IFNULL(a.CodigoBarras, '') AS CodigoBarras, IFNULL(a.CodigoCABYS, '') AS CodigoCABYS, IFNULL(p.NombreProveedor, '') AS Proveedor,
+           IFNULL(c.Descripcion, '') AS Categoria, IFNULL(c.SubCategoria, '') AS SubCategoria, IFNULL(g.NombreGrupo, '') AS Grupo,
+           IFNULL(v.Descripcion, '') AS Division, a.FechaUltActFoto
     FROM Articulos a
     LEFT JOIN Clasificaciones c ON c.IdEmpresa = a.IdEmpresa AND c.IdClasificacion = a.IdClasificacion
+    LEFT JOIN Proveedores p ON p.IdEmpresa = a.IdEmpresa AND p.IdProveedor = a.IdProveedorUltimo
+    LEFT JOIN ArticulosGrupos g ON g.IdEmpresa = a.IdEmpresa AND g.IdGrupo = a.IdGrupo
+    LEFT JOIN ArticulosDivision v ON v.IdEmpresa = a.IdEmpresa AND v.IdDivision = a.IdDivision
     WHERE a.IdEmpresa = pIdEmpresa AND (IFNULL(pNomArticulo, '') = '' OR a.Descripcion LIKE CONCAT('%', pNomArticulo, '%'))
       AND (IFNULL(pCodigo, '') = '' OR a.Codigo LIKE CONCAT('%', pCodigo, '%')) AND (pIdClasificacion = -1 OR a.IdClasificacion = pIdClasificacion)
       AND (pIdDivision = -1 OR a.IdDivision = pIdDivision) AND (pIdGrupo = -1 OR a.IdGrupo = pIdGrupo)
@@ -312,8 +328,9 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_Articulos_ImprimirEtiquetas(pIdEmpresa INT, pIdArticulo BIGINT, pDescripcion VARCHAR(500), pCategoria VARCHAR(100),
     pSubcategoria VARCHAR(100), pIdProveedorUltimo BIGINT)
 BEGIN
-    SELECT FALSE AS Sel, a.IdArticulo, a.Codigo, IFNULL(a.CodigoBarras, '') AS CodigoBarras, a.Descripcion, a.Presentacion, a.PrecioVenta,
-           a.PrecioVenta * (1 + a.Impuesto / 100) AS PrecioVentaIVI, 1 AS UnArticulo
+    SELECT FALSE AS Sel, a.IdArticulo, a.Codigo, a.Descripcion, IFNULL(a.CodigoBarras, '') AS CodigoBarras, IFNULL(c.Descripcion, '') AS Categoria,
+           IFNULL(c.SubCategoria, '') AS SubCategoria, a.IdProveedorUltimo, IFNULL(a.CodigoMoneda, '') AS CodigoMoneda, a.PrecioOferta,
+           a.PrecioVenta * (1 + a.Impuesto / 100) AS PrecioIVI
     FROM Articulos a
     LEFT JOIN Clasificaciones c ON c.IdEmpresa = a.IdEmpresa AND c.IdClasificacion = a.IdClasificacion
     WHERE a.IdEmpresa = pIdEmpresa AND (pIdArticulo = -1 OR a.IdArticulo = pIdArticulo)
@@ -341,7 +358,7 @@ CREATE OR REPLACE PROCEDURE Proc_Articulos_SeleccionarCabys(pIdEmpresa INT, pDes
     pImpuesto DOUBLE, pIdProveedorUltimo BIGINT, pEstado INT)
 BEGIN
     SELECT FALSE AS Sel, a.IdArticulo, a.Codigo, a.Descripcion, IFNULL(c.Descripcion, '') AS Categoria, IFNULL(c.SubCategoria, '') AS SubCategoria,
-           a.Impuesto, IFNULL(a.CodigoCABYS, '') AS CodigoCABYS
+           a.Impuesto, IFNULL(a.CodigoCABYS, '') AS CodigoCABYS, a.IdProveedorUltimo
     FROM Articulos a
     LEFT JOIN Clasificaciones c ON c.IdEmpresa = a.IdEmpresa AND c.IdClasificacion = a.IdClasificacion
     WHERE a.IdEmpresa = pIdEmpresa AND (IFNULL(pDescripcion, '') = '' OR a.Descripcion LIKE CONCAT('%', pDescripcion, '%'))
@@ -362,8 +379,10 @@ CREATE OR REPLACE PROCEDURE Proc_Articulos_SeleccionarUtilidad(pIdEmpresa INT, p
     pSubcategoria VARCHAR(100))
 BEGIN
     SELECT FALSE AS Sel, a.IdArticulo, a.Codigo, a.Descripcion, IFNULL(c.Descripcion, '') AS Categoria, IFNULL(c.SubCategoria, '') AS SubCategoria,
-           a.Costo, a.Impuesto, IFNULL(ap.Precio, a.PrecioVenta) AS Precio,
-           IF(a.Costo = 0, 0, (IFNULL(ap.Precio, a.PrecioVenta) - a.Costo) / a.Costo * 100) AS Utilidad
+           a.Impuesto, a.Costo, IFNULL(ap.Precio, a.PrecioVenta) AS PrecioVenta,
+           IF(a.Costo = 0, 0, (IFNULL(ap.Precio, a.PrecioVenta) - a.Costo) / a.Costo * 100) AS UtilidadActual,
+           CAST(0 AS DOUBLE) AS PrecioNuevaUtilidad, CAST(0 AS DOUBLE) AS NuevaUtilidad, a.Existencias, a.Presentacion,
+           a.TipoCambioUltimo, a.CostoDolares, a.PorcGastoUltimo
     FROM Articulos a
     LEFT JOIN Clasificaciones c ON c.IdEmpresa = a.IdEmpresa AND c.IdClasificacion = a.IdClasificacion
     LEFT JOIN ArticulosPrecios ap ON ap.IdEmpresa = a.IdEmpresa AND ap.IdArticulo = a.IdArticulo AND ap.IdTipoPrecio = pIdTipoPrecio

@@ -129,8 +129,17 @@ END //
 -- Artículos por códigos separados por comas (servicio de artículos, detalle de pedidos de sucursal).
 CREATE OR REPLACE PROCEDURE Proc_Articulos_CargarListaArticulos(pIdEmpresa INT, pListaCodigos VARCHAR(8000))
 BEGIN
-    SELECT IdArticulo, Codigo, Descripcion, Presentacion, Existencias, Existencias AS Cantidad, PrecioVenta, Impuesto, Costo, Equivalente,
-           IFNULL(CodigoBarras, '') AS CodigoBarras, '' AS Img
+    SELECT IdArticulo, IdEmpresa, Codigo, Descripcion, IdClasificacion, Existencias, Existencias AS Cantidad, Presentacion, Costo, PrecioVenta,
+           CantidadMinima, Impuesto, Notas, Observaciones, Estado AS IdEstado, Equivalente, PresentacionEquivalente, PermiteDescuento,
+           EnConsignacion, PrecioPorMayor, PrecioMinimo, PrecioMinimoPorMayor, Reservado, Ubicacion1, Ubicacion2, Tipo,
+           IFNULL(CodigoBarras, '') AS CodigoBarras, Genero, VentasXInternet, TipoCambioUltimo, IdProveedorUltimo,
+           IFNULL(FechaCompraUltima, '1990-01-01') AS FechaCompraUltima, IdPolizaUltima, IFNULL(FechaVentaUltima, '1990-01-01') AS FechaVentaUltima,
+           PorcGastoUltimo, PorBulto, CostoDolares, SM, PorcDescuento, PrecioOferta, IdGrupo, CantUltCompra, CodigoMoneda, CuentaIngreso,
+           DescripcionDocumento, IdDivision, Maximo, Consignado, DescuentoSobreOferta, IdProveedorCentral, PrecioCantidad, CantidadDescuento,
+           MonedaCompra, IFNULL(FechaUltActFoto, '1990-01-01') AS FechaUltActFoto, DescuentoCompra, CostoConDescuento, CostoBodega,
+           CodigoArancelario, CalculoEspecial, TipoUsado, IdTipoUsado, IVADevuelto, RegistroSanitario,
+           IFNULL(FechaVencimientoRegistro, '1990-01-01') AS FechaVencimientoRegistro, CostoEstandar, IdOrigen, CodigoCABYS, PrecioFOB,
+           MinimoEmpVenta AS MinimoVenta, ConsignadoCompra, ArticuloConsignado, AGranel, '' AS Img
     FROM Articulos
     WHERE IdEmpresa = pIdEmpresa AND FIND_IN_SET(Codigo, REPLACE(REPLACE(pListaCodigos, '''', ''), ' ', '')) > 0
     ORDER BY Codigo;
@@ -523,18 +532,18 @@ BEGIN
     WHERE IdDespachoDetalle = pIdDespachoDetalle AND IdDespacho = pIdDespacho AND IdEmpresa = pIdEmpresa;
 END //
 
--- Cantidad vendida por artículo entre fechas y horas del día.
+-- Cantidad vendida (ventas, mayoristas) y salida por artículo y tipo de documento entre fechas y horas del día, con sus existencias.
 CREATE OR REPLACE PROCEDURE Proc_ComprasVentaDetalle_SelectVentasXArticulo(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pHoraInicio TIME,
     pHoraFin TIME)
 BEGIN
-    SELECT d.IdArticulo, a.Codigo, a.Descripcion, SUM(d.Cantidad) AS CantidadVenta, SUM(d.Cantidad * d.MontoUnitario) AS Monto
+    SELECT d.IdArticulo, a.Codigo, a.Descripcion, cv.Tipo, SUM(d.Cantidad) AS Cantidad, a.Existencias
     FROM ComprasVentasDetalle d
     JOIN ComprasVentas cv ON cv.IdEmpresa = d.IdEmpresa AND cv.IdCompraVenta = d.IdCompraVenta
     JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
-    WHERE d.IdEmpresa = pIdEmpresa AND cv.Tipo IN (1, 9) AND cv.Estado = 0 AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+    WHERE d.IdEmpresa = pIdEmpresa AND cv.Tipo IN (1, 9, 474) AND cv.Estado = 0 AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
       AND TIME(cv.FechaIngreso) BETWEEN pHoraInicio AND pHoraFin
-    GROUP BY d.IdArticulo, a.Codigo, a.Descripcion
-    ORDER BY CantidadVenta DESC;
+    GROUP BY d.IdArticulo, a.Codigo, a.Descripcion, cv.Tipo, a.Existencias
+    ORDER BY a.Codigo, cv.Tipo;
 END //
 
 -- Pagos registrados por la caja (pNumCaja -1 todas) entre fechas, con el documento y sus dos formas de pago.

@@ -532,7 +532,8 @@ CREATE OR REPLACE PROCEDURE Proc_BitacoraGestionPedidos_Seleccionar(pIdCompraVen
 BEGIN
     SELECT b.IdBitacoraGestion, b.IdEmpresa, b.IdCompraVentaInicial, d.IdBitacoraGestionDetalle, d.IdCompraVenta, IFNULL(cv.NumeroFactura, '') AS NumeroFactura,
            cv.Tipo, CASE cv.Tipo WHEN 12 THEN 'Pedido' WHEN 1 THEN 'Venta' WHEN 9 THEN 'Venta Mayorista' WHEN 3 THEN 'Proforma' ELSE '' END AS DTipo,
-           d.EstadoActual, d.EstadoNuevo, d.Usuario, d.FechaHora, d.Detalles
+           d.EstadoActual, EstadoComprasVentas(d.EstadoActual) AS DEstadoActual, d.EstadoNuevo, EstadoComprasVentas(d.EstadoNuevo) AS DEstadoNuevo,
+           d.Usuario, d.FechaHora, d.Detalles
     FROM BitacoraGestionPedidos b
     JOIN BitacoraGestionPedidosDetalles d ON d.IdEmpresa = b.IdEmpresa AND d.IdBitacoraGestion = b.IdBitacoraGestion
     LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = d.IdEmpresa AND cv.IdCompraVenta = d.IdCompraVenta
@@ -618,8 +619,10 @@ CREATE OR REPLACE PROCEDURE Proc_BDTransporte_Seleccionar(pIdTransporteTiquete B
 BEGIN
     SELECT t.IdTransporteTiquete, t.IdEmpresa, t.IdCompraVenta, cv.NumeroFactura, cv.Fecha, cv.ANombreDe, t.IdEmpleado, IFNULL(e.Codigo, '') AS CodEmpleado,
            TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado, t.Transporte, t.Monto, t.Telefono, t.Direccion,
-           t.Estado, t.Usuario, t.IdTransportista
+           t.Estado, t.Usuario, t.IdTransportista, IFNULL(r.Nombre, '') AS Transportista,
+           CASE t.Estado WHEN 0 THEN 'Pendiente' WHEN 1 THEN 'Impreso' WHEN 2 THEN 'Activo' ELSE '' END AS DEstado
     FROM BDTransporte t
+    LEFT JOIN BDTransportistas r ON r.IdEmpresa = t.IdEmpresa AND r.IdTransportista = t.IdTransportista
     LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = t.IdEmpresa AND cv.IdCompraVenta = t.IdCompraVenta
     LEFT JOIN Empleados e ON e.IdEmpleado = t.IdEmpleado AND e.IdEmpresa = t.IdEmpresa
     WHERE t.IdEmpresa = pIdEmpresa AND (pIdTransporteTiquete = -1 OR t.IdTransporteTiquete = pIdTransporteTiquete) AND (pEstado = -1 OR t.Estado = pEstado)

@@ -153,10 +153,15 @@ CREATE OR REPLACE PROCEDURE Proc_ComprasVentasSimplificada_Lista(pIdProveedor BI
 BEGIN
     SELECT FALSE AS Ck, cv.IdCompraVenta, cv.NumeroFactura, cv.Fecha, cv.IdProveedor, p.Codigo AS CodigoProveedor, p.NombreProveedor,
            z.Nombre AS Zona, cv.CodigoMoneda, cv.TipoCambio, cv.Gravado, cv.Exento, cv.Impuestos, cv.Monto, cv.TipoFactura, cv.NumCaja,
-           cv.NumOrden, cv.Usuario, cv.Estado, IF(cv.Estado = 1, 'Nula', 'Activa') AS DEstado, cv.IdEmpresa
+           cv.NumOrden, cv.Usuario, cv.Estado, IF(cv.Estado = 1, 'Nula', 'Activa') AS DEstado, cv.IdEmpresa,
+           cv.Tipo, IFNULL(fe.NumConsecutivo, '') AS Consecutivo, IFNULL(fe.ClaveNumerica, '') AS ClaveNumerica,
+           cv.Monto * IFNULL(NULLIF(cv.TipoCambio, 0), 1) AS MontoMoneda, FALSE AS Anular, '' AS ClaveNumericaDev,
+           CAST(NULL AS DATETIME) AS FechaDev, fe.IdCompraVenta IS NOT NULL AS Enviado, cv.FechaIngreso AS FechaMovimiento,
+           IFNULL(cv.Referencia, '') AS ConsecutivoReferencia
     FROM ComprasVentas cv
     LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN Zona z ON z.IdZona = p.IdZona
+    LEFT JOIN ComprasVentasElectronica fe ON fe.IdEmpresa = cv.IdEmpresa AND fe.IdCompraVenta = cv.IdCompraVenta
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = 329
       AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaHasta) AND (pIdProveedor < 0 OR cv.IdProveedor = pIdProveedor)
       AND (pNumCaja = -1 OR cv.NumCaja = pNumCaja) AND (pEstado = -1 OR cv.Estado = pEstado)
@@ -293,13 +298,13 @@ END //
 -- La fila completa del proveedor por nombre (la BLL arma clsInfoProveedores de ella).
 CREATE OR REPLACE PROCEDURE Proc_Proveedores_SeleccionarXNombre(pNombreProveedor VARCHAR(200), pIdEmpresa INT)
 BEGIN
-    SELECT p.* FROM Proveedores p WHERE p.IdEmpresa = pIdEmpresa AND p.NombreProveedor = pNombreProveedor;
+    SELECT p.*, p.ConsignacionActual AS ConsigActual FROM Proveedores p WHERE p.IdEmpresa = pIdEmpresa AND p.NombreProveedor = pNombreProveedor;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_Proveedores_SeleccionarXNombre_Tipo(pNombreProveedor VARCHAR(200), pCedula VARCHAR(50), pTipo INT,
     pIdEmpresa INT)
 BEGIN
-    SELECT p.* FROM Proveedores p
+    SELECT p.*, p.ConsignacionActual AS ConsigActual FROM Proveedores p
     WHERE p.IdEmpresa = pIdEmpresa AND (pTipo = -1 OR p.Tipo = pTipo)
       AND ((IFNULL(pCedula, '') <> '' AND p.Cedula = pCedula) OR (IFNULL(pCedula, '') = '' AND p.NombreProveedor = pNombreProveedor));
 END //

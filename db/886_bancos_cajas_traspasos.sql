@@ -77,7 +77,8 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Cajas_Seleccionar(pIdCaja BIGINT, pIdEmpresa INT)
 BEGIN
-    SELECT c.IdCaja, c.IdEmpresa, c.Fecha, c.CodigoMoneda, c.Estado, c.Observaciones, c.TipoCambio, c.Usuario
+    SELECT c.IdCaja, c.IdEmpresa, c.Fecha, c.CodigoMoneda, c.Estado, c.Observaciones, c.TipoCambio, c.Usuario,
+        (SELECT COUNT(*) FROM MovBancarios m WHERE m.IdEmpresa = c.IdEmpresa AND m.IdDoc = c.IdCaja AND m.Estado IN (2, 4)) AS _Conciliado
     FROM Cajas c WHERE c.IdCaja = pIdCaja AND c.IdEmpresa = pIdEmpresa;
 END //
 
