@@ -331,9 +331,18 @@ CREATE OR REPLACE PROCEDURE Proc_Empleado_SeleccionarSImagen(pIdEmpleado BIGINT,
 BEGIN
     SELECT e.IdEmpleado, e.IdEmpresa, e.NombreEmpleado, e.Apellido1, e.Apellido2, e.ConocidoComo, e.Cedula, e.TipoIdentificacion, e.IdPuesto, e.SalarioMensual, e.Estado, e.Telefono, e.Fax, e.Email, e.Direccion, e.FechaIngreso, e.FechaSalida, e.JornadaDiaria, e.HoraEntrada, e.HoraSalida, e.MontoPrestaciones, e.FechaPrestaciones, e.MontoLiquidacion, e.FechaLiquidacion, e.MontoVacaciones, e.FechaVacaciones, NULL AS Foto, e.TipoPago, e.AplicaDeduccion, e.Codigo, e.MontoObrero, e.MontoPatronal, e.PorcComision, e.ComisionTotal, e.CodigoDepartamento, e.Activo, e.FormaPago, e.IdTipoPlanilla, e.Genero, e.TipoPoliza, e.NumPoliza, e.EstadoCivil, e.Nacionalidad, e.FechaNacimiento, e.NumAsegurado, e.Banco, e.CtaBancaria, e.NumHijos, e.AplicaIVM, e.AplicaSEM, IFNULL(e.IdPatron, -1) AS IdPatron, e.SalarioCCSS, e.CodigoMoneda, e.AdminBio, e.TipoHorario, e.RegistroCompleto, e.SalarioFinal, e.CuentaIBAN, e.CreditoFamiliar, e.SalarioPension,
            CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreCompleto,
-           d.IdCentroCosto, IFNULL(d.HorasVacacionesLunesViernes, 0) AS HorasVacacionesLunesViernes
+           d.IdCentroCosto, IFNULL(d.HorasVacacionesLunesViernes, 0) AS HorasVacacionesLunesViernes,
+           em.NombreEmpresa, IFNULL(pu.NombrePuesto, '') AS NombrePuesto, IFNULL(c.DescripcionCentroCosto, '') AS DescripcionCentroCosto,
+           IFNULL(pa.Nombre, '') AS NombrePais, IFNULL(tp.Descripcion, '') AS DTipoPoliza,
+           IFNULL(CONCAT_WS(' ', s.NombreEmpleado, s.Apellido1, s.Apellido2), '') AS NombrePatron
     FROM Empleados e
     LEFT JOIN Departamentos d ON d.IdEmpresa = e.IdEmpresa AND d.CodigoDepartamento = e.CodigoDepartamento
+    LEFT JOIN Empresa em ON em.IdEmpresa = e.IdEmpresa
+    LEFT JOIN Puestos pu ON pu.IdEmpresa = e.IdEmpresa AND pu.IdPuesto = e.IdPuesto
+    LEFT JOIN CentrosCosto c ON c.IdEmpresa = d.IdEmpresa AND c.IdCentroCosto = d.IdCentroCosto
+    LEFT JOIN Paises pa ON pa.IdPais = e.Nacionalidad
+    LEFT JOIN TipoPoliza tp ON tp.IdEmpresa = e.IdEmpresa AND tp.IdTipoPoliza = e.TipoPoliza
+    LEFT JOIN Empleados s ON s.IdEmpresa = e.IdEmpresa AND s.IdEmpleado = e.IdPatron
     WHERE e.IdEmpresa = pIdEmpresa AND (pIdEmpleado = -1 OR e.IdEmpleado = pIdEmpleado)
       AND (IFNULL(pCodigo, '') = '' OR e.Codigo = pCodigo) AND (NOT pSoloActivos OR e.Activo)
     ORDER BY e.NombreEmpleado, e.Apellido1, e.Apellido2;

@@ -342,7 +342,7 @@ BEGIN
         t.IdCheque, t.DeduccionesCCaja, t.RetencionSalarial, t.IdCentroCosto, t.MontoSalario, t.CodigoMoneda, t.TipoCambio,
         t.CodigoDepartamento, t.FormaPago, t.SalarioCCSS, t.ServiciosProf, t.IdPuesto,
         e.Codigo, e.NombreEmpleado, CONCAT_WS(' ', e.Apellido1, e.Apellido2) AS Apellidos, e.Cedula, e.Email, e.CtaBancaria,
-        e.CuentaIBAN, e.Banco
+        e.CuentaIBAN, e.Banco, CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreCompleto
     FROM TotalesPlanillas t
     JOIN Empleados e ON e.IdEmpresa = t.IdEmpresa AND e.IdEmpleado = t.IdEmpleado
     WHERE t.IdEmpresa = pIdEmpresa AND t.IdPlanilla = pIdPlanilla AND (IFNULL(pIdCentroCosto, '') = '' OR t.IdCentroCosto = pIdCentroCosto)

@@ -148,7 +148,9 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_PrestamosAbonos_Seleccionar(pIdEmpresa INT, pIdPrestamo BIGINT)
 BEGIN
     SELECT a.IdPrestamo, a.NumAbono, a.Fecha AS FechaAbono, a.SaldoAnterior, a.MontoAbono, a.SaldoAnterior - a.MontoAbono AS Saldo,
-        a.IdCheque, a.IdLiquidacion, a.IdPlanilla, a.IdCaja
+        CASE WHEN IFNULL(a.IdPlanilla, -1) <> -1 THEN 'Planilla' WHEN IFNULL(a.IdCheque, -1) <> -1 THEN 'Cheque'
+             WHEN IFNULL(a.IdLiquidacion, -1) <> -1 THEN 'Liquidación' WHEN IFNULL(a.IdCaja, -1) <> -1 THEN 'Caja' ELSE '' END AS Detalles,
+        0 AS Estado, a.IdCheque, -1 AS IdChequeCania, a.IdLiquidacion, a.IdPlanilla, -1 AS IdChequeInicial, a.IdCaja
     FROM PrestamosAbonos a
     WHERE a.IdEmpresa = pIdEmpresa AND a.IdPrestamo = pIdPrestamo
     ORDER BY a.NumAbono;

@@ -171,25 +171,38 @@ BEGIN
     ORDER BY c.IdCentroCosto, NombreEmpleado;
 END //
 
--- Rubros de la planilla por colaborador (subreportes de horas por día y de rubros): el rubro equivalente con su
--- cantidad y monto (Total: el monto si es porcentual, si no cantidad por monto). pTipo (clsInfoRubrosPlanilla.Tipos),
--- pDiaSemana (System.DayOfWeek) y pIdRubroEqui -1: todos; pIdPlanilla -1: las de pListaPlanillas o las del rango.
+-- Rubros de la planilla por colaborador (subreportes de horas por día y de rubros, comprobante en la impresora POS): el
+-- rubro equivalente con su cantidad y monto (Total: el monto si es porcentual, si no cantidad por monto), el rubro
+-- registrado (…Original), la planilla, el puesto, el departamento y el neto del colaborador. DiaSemana y pDiaSemana van de
+-- 1 (domingo) a 7, como DayOfWeek + 1 que pasan las pantallas. pTipo (clsInfoRubrosPlanilla.Tipos; -1 y NO_DEFINIDO 12),
+-- pDiaSemana y pIdRubroEqui -1: todos; pIdPlanilla -1: las de pListaPlanillas o las del rango.
 CREATE OR REPLACE PROCEDURE Proc_Reporte_RegistroRubros(pIdPlanilla BIGINT, pIdEmpresa INT, pIdEmpleado BIGINT, pTipo INT, pDiaSemana INT,
     pIdRubroEqui BIGINT, pFechaInicio DATETIME, pFechaFin DATETIME, pListaPlanillas VARCHAR(8000), pCodigoDepartamento VARCHAR(20))
 BEGIN
-    SELECT r.IdPlanilla, r.IdRegistro, r.IdEmpleado, e.Codigo, CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreEmpleado,
-        r.Fecha, DAYOFWEEK(r.Fecha) - 1 AS DiaSemana, r.IdCentroCosto, q.IdRubro, u.Nombre AS NombreRubro, u.Alias, u.Tipo, u.Categoria,
-        q.Valor AS Cantidad, q.Monto, IF(u.Tipo = 3, q.Valor, ROUND(q.Valor * q.Monto, 2)) AS Total, r.Observaciones
+    SELECT r.IdPlanilla, r.IdRegistro, r.IdEmpleado, e.Codigo, e.Codigo AS CodigoEmpleado, e.Cedula,
+        CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreEmpleado,
+        IFNULL(p.Descripcion, '') AS DPlanilla, p.FechaInicio AS FechaInicioPlanilla, p.Fecha AS FechaFinPlanilla,
+        CONCAT(r.IdPlanilla, '-', r.IdEmpleado) AS NumComprobante, IFNULL(d.NombreDepartamento, '') AS NombreDepartamento,
+        IFNULL(pu.NombrePuesto, '') AS NombrePuesto, t.Neto,
+        r.Fecha, DAYOFWEEK(r.Fecha) AS DiaSemana, r.IdCentroCosto, q.IdRubro, u.Nombre AS NombreRubro, u.Alias, u.Tipo, u.Categoria,
+        q.Valor AS Cantidad, q.Monto, IF(u.Tipo = 3, q.Valor, ROUND(q.Valor * q.Monto, 2)) AS Total, r.Observaciones,
+        IFNULL(o.Alias, u.Alias) AS AliasOriginal, IFNULL(o.Tipo, u.Tipo) AS TipoOriginal, IFNULL(o.Categoria, u.Categoria) AS CategoriaOriginal,
+        u.Alias AS AliasEqui, q.Valor AS ValorEqui, q.Monto AS MontoEqui
     FROM RegistroRubros r
     JOIN RegistroRubrosEqui q ON q.IdEmpresa = r.IdEmpresa AND q.IdRegistro = r.IdRegistro
     JOIN RubrosPlanilla u ON u.IdEmpresa = q.IdEmpresa AND u.IdRubro = q.IdRubro
+    LEFT JOIN RubrosPlanilla o ON o.IdEmpresa = r.IdEmpresa AND o.IdRubro = r.IdRubro
     JOIN Empleados e ON e.IdEmpresa = r.IdEmpresa AND e.IdEmpleado = r.IdEmpleado
+    LEFT JOIN Planillas p ON p.IdEmpresa = r.IdEmpresa AND p.IdPlanilla = r.IdPlanilla
+    LEFT JOIN Departamentos d ON d.IdEmpresa = e.IdEmpresa AND d.CodigoDepartamento = e.CodigoDepartamento
+    LEFT JOIN Puestos pu ON pu.IdEmpresa = e.IdEmpresa AND pu.IdPuesto = e.IdPuesto
+    LEFT JOIN TotalesPlanillas t ON t.IdEmpresa = r.IdEmpresa AND t.IdPlanilla = r.IdPlanilla AND t.IdEmpleado = r.IdEmpleado
     WHERE r.IdEmpresa = pIdEmpresa
       AND ((pIdPlanilla <> -1 AND r.IdPlanilla = pIdPlanilla)
            OR (pIdPlanilla = -1 AND IFNULL(pListaPlanillas, '') <> '' AND FIND_IN_SET(r.IdPlanilla, REPLACE(pListaPlanillas, ' ', '')) > 0)
            OR (pIdPlanilla = -1 AND IFNULL(pListaPlanillas, '') = '' AND DATE(r.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)))
-      AND (pIdEmpleado = -1 OR r.IdEmpleado = pIdEmpleado) AND (pTipo = -1 OR u.Tipo = pTipo)
-      AND (pDiaSemana = -1 OR DAYOFWEEK(r.Fecha) - 1 = pDiaSemana) AND (pIdRubroEqui = -1 OR q.IdRubro = pIdRubroEqui)
+      AND (pIdEmpleado = -1 OR r.IdEmpleado = pIdEmpleado) AND (pTipo IN (-1, 12) OR u.Tipo = pTipo)
+      AND (pDiaSemana = -1 OR DAYOFWEEK(r.Fecha) = pDiaSemana) AND (pIdRubroEqui = -1 OR q.IdRubro = pIdRubroEqui)
       AND (IFNULL(pCodigoDepartamento, '') = '' OR e.CodigoDepartamento = pCodigoDepartamento)
     ORDER BY NombreEmpleado, r.Fecha, u.Categoria, q.IdRubro;
 END //
@@ -209,8 +222,8 @@ BEGIN
       AND ((pIdPlanilla <> -1 AND r.IdPlanilla = pIdPlanilla)
            OR (pIdPlanilla = -1 AND IFNULL(pListaPlanillas, '') <> '' AND FIND_IN_SET(r.IdPlanilla, REPLACE(pListaPlanillas, ' ', '')) > 0)
            OR (pIdPlanilla = -1 AND IFNULL(pListaPlanillas, '') = '' AND DATE(r.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)))
-      AND (pIdEmpleado = -1 OR r.IdEmpleado = pIdEmpleado) AND (pTipo = -1 OR u.Tipo = pTipo)
-      AND (pDiaSemana = -1 OR DAYOFWEEK(r.Fecha) - 1 = pDiaSemana) AND (pIdRubroEqui = -1 OR q.IdRubro = pIdRubroEqui)
+      AND (pIdEmpleado = -1 OR r.IdEmpleado = pIdEmpleado) AND (pTipo IN (-1, 12) OR u.Tipo = pTipo)
+      AND (pDiaSemana = -1 OR DAYOFWEEK(r.Fecha) = pDiaSemana) AND (pIdRubroEqui = -1 OR q.IdRubro = pIdRubroEqui)
       AND (IFNULL(pCodigoDepartamento, '') = '' OR e.CodigoDepartamento = pCodigoDepartamento)
     GROUP BY r.IdPlanilla, r.IdEmpleado, q.IdRubro, u.Nombre, u.Alias, u.Tipo, u.Categoria
     ORDER BY r.IdEmpleado, u.Categoria, q.IdRubro;
