@@ -268,11 +268,12 @@ END //
 -- CargarLotesXFinca
 CREATE OR REPLACE PROCEDURE Proc_FCAnalisisSuelosLote_SeleccionarLotes(pIdAnalisis BIGINT, pIdEmpresa INT, pIdProveedor BIGINT)
 BEGIN
-    SELECT t.*
+    SELECT t.IdAnalisis, t.IdEmpresa, t.IdProveedor, GROUP_CONCAT(t.IdLote ORDER BY t.IdLote SEPARATOR ', ') AS Lotes
     FROM FCAnalisisSuelosLote t
     WHERE (pIdAnalisis = -1 OR t.IdAnalisis = pIdAnalisis)
       AND t.IdEmpresa = pIdEmpresa
-      AND (pIdProveedor = -1 OR t.IdProveedor = pIdProveedor);
+      AND (pIdProveedor = -1 OR t.IdProveedor = pIdProveedor)
+    GROUP BY t.IdAnalisis, t.IdEmpresa, t.IdProveedor;
 END //
 
 DELIMITER ;
@@ -401,11 +402,12 @@ END //
 -- CargarFCCosechaLotes
 CREATE OR REPLACE PROCEDURE Proc_FCCosechaLotes_Seleccionar(pIdCosecha BIGINT, pIdEmpresa INT, pIdLote INT)
 BEGIN
-    SELECT t.*
+    SELECT t.IdCosecha, t.IdEmpresa, GROUP_CONCAT(t.IdLote ORDER BY t.IdLote SEPARATOR ', ') AS Lotes
     FROM FCCosechaLotes t
     WHERE (pIdCosecha = -1 OR t.IdCosecha = pIdCosecha)
       AND t.IdEmpresa = pIdEmpresa
-      AND (pIdLote = -1 OR t.IdLote = pIdLote);
+      AND (pIdLote = -1 OR t.IdLote = pIdLote)
+    GROUP BY t.IdCosecha, t.IdEmpresa;
 END //
 
 -- CargarFCCosechaLotesXCosecha
@@ -679,7 +681,7 @@ END //
 -- CargarFCEvaluacion
 CREATE OR REPLACE PROCEDURE Proc_FCEvaluacion_Seleccionar(pIdEvaluacion INT, pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.PorcMinimo AS PorMinimo
     FROM FCEvaluacion t
     WHERE (pIdEvaluacion = -1 OR t.IdEvaluacion = pIdEvaluacion)
       AND t.IdEmpresa = pIdEmpresa;
@@ -1228,7 +1230,7 @@ END //
 -- CargarFCPeriodos
 CREATE OR REPLACE PROCEDURE Proc_FCPeriodos_Seleccionar(pIdEmpresa INT, pIdPeriodo INT, pEstado INT)
 BEGIN
-    SELECT t.IdPeriodo, t.IdEmpresa, t.Descripcion, t.FechaInicio, t.FechaFin, t.IdZafra, z.Descripcion AS DZafra,
+    SELECT t.IdPeriodo, t.IdPeriodo AS IdPerido, t.IdEmpresa, t.Descripcion, t.FechaInicio, t.FechaFin, t.IdZafra, z.Descripcion AS DZafra,
            t.Estado, CASE t.Estado WHEN 0 THEN 'Activo' ELSE 'Finalizado' END AS DEstado
     FROM FCPeriodos t
     LEFT JOIN Zafra z ON z.IdZafra = t.IdZafra
@@ -1988,7 +1990,8 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_FCTrabajosLote_PorCobrar(pIdEmpresa INT, pIdProveedor BIGINT)
 BEGIN
     SELECT la.IdLabor, la.FechaInicio, la.IdProveedor, p.NombreProveedor, la.IdLote, tl.IdTipoTrabajo, tt.Nombre AS DTrabajo,
-           la.CostoTotal, tl.Estado
+           la.CostoTotal, tl.Estado, la.FechaInicio AS Fecha, tt.Nombre AS Trabajo, la.CostoTotal AS Monto, la.IdProveedor AS _IdProveedor,
+           p.NombreProveedor AS Nombre
     FROM FCLaboresAgricolas la
     JOIN FCTrabajosLote tl ON tl.IdTrabajoLote = la.IdTrabajoLote AND tl.IdEmpresa = la.IdEmpresa
     JOIN FCTiposTrabajos tt ON tt.IdTipoTrabajo = tl.IdTipoTrabajo AND tt.IdEmpresa = tl.IdEmpresa

@@ -175,7 +175,8 @@ BEGIN
            SUM(r.PesoBruto) AS PesoBruto, SUM(r.PesoTara) AS PesoTara, SUM(r.PesoBruto - r.PesoTara) AS PesoNeto,
            MAX(r.PrecioAzucarCuota) AS PrecioAzucarCuota, MAX(r.PrecioMiel) AS PrecioMiel,
            CAST(0 AS DOUBLE) AS MontoAzucar, CAST(0 AS DOUBLE) AS MontoMiel, CAST(0 AS DOUBLE) AS Neto,
-           CAST(0 AS DOUBLE) AS PorCobrar, MAX(p.FormaPago) AS TipoPago
+           CAST(0 AS DOUBLE) AS PorCobrar, MAX(p.FormaPago) AS TipoPago, CAST(0 AS SIGNED) AS NumDoc, CAST(0 AS DOUBLE) AS Servicio,
+           CAST(0 AS DOUBLE) AS ServicioPorCobrar, CAST(0 AS DOUBLE) AS Prestamos, MAX(p.IdProveedorPadre) AS IdProveedorPadre
     FROM ComprobanteResumenCania r
     LEFT JOIN Proveedores p ON p.IdProveedor = r.IdProveedor AND p.IdEmpresa = r.IdEmpresa
     WHERE r.IdEmpresa = pIdEmpresa AND DATE(r.FechaDocumento) = DATE(pFecha) AND (pIdZafra = -1 OR r.IdZafra = pIdZafra)

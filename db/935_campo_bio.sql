@@ -413,11 +413,11 @@ END $$
 CREATE OR REPLACE PROCEDURE Proc_BIO_OrdenAdjuntos_Seleccionar(pIdSolicitud BIGINT, pIdOrden BIGINT, pIdEmpresa INT, pIdArchivo BIGINT,
     pMostrarAdjuntosSolicitud BOOLEAN)
 BEGIN
-    SELECT a.IdArchivo, a.IdOrden, a.IdEmpresa, a.Nombre, a.Extension, a.Archivo
+    SELECT a.IdArchivo, a.IdOrden, pIdSolicitud AS IdSolicitud, a.IdEmpresa, a.Nombre, a.Extension, a.Archivo
     FROM BIO_OrdenAdjuntos a
     WHERE a.IdEmpresa = pIdEmpresa AND a.IdOrden = pIdOrden AND (pIdArchivo = -1 OR a.IdArchivo = pIdArchivo)
     UNION ALL
-    SELECT s.IdArchivo, pIdOrden, s.IdEmpresa, s.Nombre, s.Extension, s.Archivo
+    SELECT s.IdArchivo, pIdOrden, s.IdSolicitud, s.IdEmpresa, s.Nombre, s.Extension, s.Archivo
     FROM BIO_SolicitudesTrabajoAdjuntos s
     WHERE pMostrarAdjuntosSolicitud AND s.IdEmpresa = pIdEmpresa AND s.IdSolicitud = pIdSolicitud
       AND (pIdArchivo = -1 OR s.IdArchivo = pIdArchivo);

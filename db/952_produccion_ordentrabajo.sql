@@ -157,8 +157,8 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProdArticulos_Seleccionar(pIdArticulo BIGINT, pIdOrdenTrabajo BIGINT, pIdEmpresa INT,
     pCodigo VARCHAR(100), pIdDetalleProceso INT, pIdDetalleArticulo INT)
 BEGIN
-    SELECT d.IdOrdenTrabajo, d.IdEmpresa, ot.NumOrdenTrabajo, ot.IdMaster, ot.Version, ot.VersionIngenieria, ot.Estado AS IdEstado,
-           d.IdDetalleArticulo, d.IdArticulo, a.Codigo, a.Descripcion, d.Cantidad, d.CostoBase, d.CostoFinal, d.Detalle,
+    SELECT d.IdOrdenTrabajo, d.IdOrdenTrabajo AS OrdenTrabajo, d.IdEmpresa, ot.NumOrdenTrabajo, ot.IdMaster, ot.Version, ot.VersionIngenieria,
+           ot.Estado AS IdEstado, d.IdDetalleArticulo, d.IdArticulo, a.Codigo, a.Descripcion, d.Cantidad, d.CostoBase, d.CostoFinal, d.Detalle,
            d.IdDetalleProceso, p.IdProceso, IFNULL(c.TipoCosto, 0) AS TipoCosto, a.CodigoMoneda, a.Costo AS CostoOriginal
     FROM OrdenTrabajoProdArticulos d
     JOIN OrdenTrabajoProd ot ON ot.IdOrdenTrabajo = d.IdOrdenTrabajo AND ot.IdEmpresa = d.IdEmpresa
@@ -332,7 +332,9 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_SubReporte_OrdenTrabajoProdProcesosMF(pIdEmpresa INT, pIdMaster BIGINT, pVersion INT)
 BEGIN
-    SELECT d.Orden, p.Codigo, p.Descripcion, d.Detalle, r.Nombre AS Rubro, x.CantMinutos
+    SELECT d.Orden, p.Codigo, p.Descripcion, d.Detalle, r.Nombre AS Rubro, x.CantMinutos,
+        TIME_FORMAT(SEC_TO_TIME(IFNULL(x.CantMinutos, 0) * 60), '%H:%i:%s') AS DuracionTotal,
+        TIME_FORMAT(SEC_TO_TIME(IFNULL(x.CantMinutos, 0) * 60), '%H:%i:%s') AS DuracionUnidad, IFNULL(r.TipoCosto, 0) AS TipoCosto
     FROM MasterFileProcesos d
     LEFT JOIN ProcesosPrecision p ON p.IdProceso = d.IdProceso AND p.IdEmpresa = d.IdEmpresa
     LEFT JOIN MasterFileProcesoXRubro x ON x.IdMaster = d.IdMaster AND x.IdEmpresa = d.IdEmpresa AND x.Version = d.Version
@@ -344,7 +346,9 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_SubReporte_OrdenTrabajoProdProcesos(pIdEmpresa INT, pIdOrdenTrabajo BIGINT)
 BEGIN
-    SELECT d.Orden, p.Codigo, p.Descripcion, d.Descripcion AS Detalle, r.Nombre AS Rubro, x.CantMinutos
+    SELECT d.Orden, p.Codigo, p.Descripcion, d.Descripcion AS Detalle, r.Nombre AS Rubro, x.CantMinutos,
+        TIME_FORMAT(SEC_TO_TIME(IFNULL(x.CantMinutos, 0) * 60), '%H:%i:%s') AS DuracionTotal,
+        TIME_FORMAT(SEC_TO_TIME(IFNULL(x.CantMinutos, 0) * 60), '%H:%i:%s') AS DuracionUnidad, IFNULL(r.TipoCosto, 0) AS TipoCosto
     FROM OrdenTrabajoProdProcesos d
     LEFT JOIN ProcesosPrecision p ON p.IdProceso = d.IdProceso AND p.IdEmpresa = d.IdEmpresa
     LEFT JOIN OrdenTrabajoProdProcesoXRubro x ON x.IdOrdenTrabajo = d.IdOrdenTrabajo AND x.IdEmpresa = d.IdEmpresa
@@ -469,7 +473,11 @@ BEGIN
     SELECT d.IdDetalle, d.IdEmpresa, d.IdOrdenTrabajo, ot.NumOrdenTrabajo, ot.IdProveedor, p.NombreProveedor, d.IdDetalleProceso,
            d.IdDetallexRubro, pp.Descripcion AS Proceso, d.IdEmpleado, e.NombreEmpleado AS Mecanico, d.IdMaquina, mq.Descripcion AS Maquina,
            d.FechaInicio, d.FechaFin, d.Estado, d.Observaciones,
-           DATE_FORMAT(SEC_TO_TIME(MOD(TIMESTAMPDIFF(SECOND, d.FechaInicio, IFNULL(d.FechaFin, NOW())), 86400)), '%H:%i:%s') AS DuracionReal
+           DATE_FORMAT(SEC_TO_TIME(MOD(TIMESTAMPDIFF(SECOND, d.FechaInicio, IFNULL(d.FechaFin, NOW())), 86400)), '%H:%i:%s') AS DuracionReal,
+           IFNULL((SELECT rp.Nombre FROM OrdenTrabajoProdProcesoXRubro x JOIN RubroProcesoPrecision rp ON rp.IdRubro = x.IdRubro AND rp.IdEmpresa = x.IdEmpresa
+               WHERE x.IdEmpresa = d.IdEmpresa AND x.IdOrdenTrabajo = d.IdOrdenTrabajo AND x.IdDetalleProceso = d.IdDetalleProceso
+                 AND x.IdDetalle = d.IdDetallexRubro LIMIT 1), '') AS Rubro,
+           d.CantiInicial, d.CantScrap, d.CantFinal, Fn_NombreEstadoDuracionOT(d.Estado) AS NombreEstado
     FROM OrdenTrabajoProdProcesosDuracion d
     JOIN OrdenTrabajoProd ot ON ot.IdOrdenTrabajo = d.IdOrdenTrabajo AND ot.IdEmpresa = d.IdEmpresa
     LEFT JOIN Proveedores p ON p.IdProveedor = ot.IdProveedor AND p.IdEmpresa = ot.IdEmpresa
@@ -616,7 +624,8 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProdNoConformidadRevision_Seleccionar(pIdEmpresa INT, pIdNoConformidad BIGINT, pIdOrdenTrabajo BIGINT)
 BEGIN
     SELECT r.IdOrdenTrabajo, r.IdEmpresa, r.IdDetalle, r.IdNoConformidad, r.CantMuestra, r.CantAceptada, r.CantRetrabajada,
-           r.CantRechazada, r.Problema, r.Comentario, r.Causa, r.AccionTomada, r.Estado
+           r.CantRechazada, r.Problema, r.Comentario, r.Causa, r.AccionTomada, r.Estado,
+           CASE r.Estado WHEN 1 THEN 'En Revisión' WHEN 2 THEN 'Finalizado' ELSE '' END AS NombreEstado
     FROM OrdenTrabajoProdNoConformidadRevision r
     WHERE r.IdEmpresa = pIdEmpresa AND r.IdNoConformidad = pIdNoConformidad AND r.IdOrdenTrabajo = pIdOrdenTrabajo
     ORDER BY r.IdDetalle;
