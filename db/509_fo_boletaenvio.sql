@@ -47,14 +47,17 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_BoletaEnvio_Seleccionar(pIdEnvio BIGINT, pIdCompraVenta BIGINT, pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME)
 BEGIN
-    SELECT IdEnvio, IdEmpresa, IdCompraVenta, PesoArticulos, PesoEmbalaje, IdEmbalaje, IdDestino, ValorMaximoKg,
-           IdDestinoKgAdicional, ValorKgAdicional, ValorPrKgAdicional, ValorDestino, Fecha
-    FROM BoletaEnvio
-    WHERE IdEmpresa = pIdEmpresa
-      AND (pIdEnvio = -1 OR IdEnvio = pIdEnvio)
-      AND (pIdCompraVenta = -1 OR IdCompraVenta = pIdCompraVenta)
-      AND Fecha BETWEEN pFechaInicio AND pFechaFin
-    ORDER BY IdEnvio;
+    SELECT b.IdEnvio, b.IdEmpresa, b.IdCompraVenta, b.PesoArticulos, b.PesoEmbalaje, b.IdEmbalaje, b.IdDestino, b.ValorMaximoKg,
+           b.IdDestinoKgAdicional, b.ValorKgAdicional, b.ValorPrKgAdicional, b.ValorDestino, b.Fecha,
+           IFNULL(d.Descripcion, '') AS DDestino, IFNULL(e.Descripcion, '') AS DEmbalaje
+    FROM BoletaEnvio b
+    LEFT JOIN Destinos d ON d.IdEmpresa = b.IdEmpresa AND d.IdDestino = b.IdDestino
+    LEFT JOIN Embalajes e ON e.IdEmpresa = b.IdEmpresa AND e.IdEmbalaje = b.IdEmbalaje
+    WHERE b.IdEmpresa = pIdEmpresa
+      AND (pIdEnvio = -1 OR b.IdEnvio = pIdEnvio)
+      AND (pIdCompraVenta = -1 OR b.IdCompraVenta = pIdCompraVenta)
+      AND b.Fecha BETWEEN pFechaInicio AND pFechaFin
+    ORDER BY b.IdEnvio;
 END //
 
 DELIMITER ;

@@ -61,10 +61,17 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_RegistroPago_Seleccionar(pIdPago BIGINT, pIdEmpresa INT)
 BEGIN
-    SELECT IdPago, IdEmpresa, FormaPago, TotalPagar, PagaCon, NumCaja, FormaPago2, PagaCon2, Modulo, TipoFactura, Estado,
-           TipoCierre, Referencia1, Referencia2, Fecha
-    FROM RegistroPago
-    WHERE IdPago = pIdPago AND IdEmpresa = pIdEmpresa;
+    SELECT r.IdPago, r.IdEmpresa, r.FormaPago,
+           CASE r.FormaPago WHEN 1 THEN 'Efectivo' WHEN 2 THEN 'Tarjeta' WHEN 9 THEN 'Dólares' WHEN 11 THEN 'Nota Crédito' WHEN 12 THEN 'Adelantos'
+                ELSE IFNULL(f1.Descripcion, '') END AS DescFormaPago1,
+           r.TotalPagar, r.PagaCon, r.NumCaja, r.FormaPago2,
+           CASE r.FormaPago2 WHEN 1 THEN 'Efectivo' WHEN 2 THEN 'Tarjeta' WHEN 9 THEN 'Dólares' WHEN 11 THEN 'Nota Crédito' WHEN 12 THEN 'Adelantos'
+                ELSE IFNULL(f2.Descripcion, '') END AS DescFormaPago2,
+           r.PagaCon2, r.Modulo, r.TipoFactura, r.Estado, r.TipoCierre, r.Referencia1, r.Referencia2, r.Fecha
+    FROM RegistroPago r
+    LEFT JOIN FormasPagoFactura f1 ON f1.IdEmpresa = r.IdEmpresa AND f1.IdFormaPago = r.FormaPago
+    LEFT JOIN FormasPagoFactura f2 ON f2.IdEmpresa = r.IdEmpresa AND f2.IdFormaPago = r.FormaPago2
+    WHERE r.IdPago = pIdPago AND r.IdEmpresa = pIdEmpresa;
 END //
 
 -- Pagos activos de la caja y tipo de cierre desde el último cierre, por módulo, tipo de factura y forma de pago.

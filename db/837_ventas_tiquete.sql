@@ -32,7 +32,7 @@ BEGIN
            rp.FormaPago, rp.PagaCon, rp.FormaPago2, rp.PagaCon2,
            d.IdArticulo, IF(IFNULL(d.CodigoArticulo, '') = '', IFNULL(a.Codigo, ''), d.CodigoArticulo) AS CodigoArticulo,
            IF(IFNULL(d.Descripcion, '') = '', IFNULL(a.Descripcion, ''), d.Descripcion) AS DArticuloDetalle,
-           d.Cantidad, d.CantidadEquivalente, d.MontoUnitario, d.MontoUnitarioEqui, d.Impuestos AS ImpuestoArticulo, d.Descuentos,
+           d.Cantidad, d.CantidadEquivalente, d.MontoUnitario, d.MontoUnitarioEqui, d.Impuestos AS ImpuestoArticulo, d.Impuestos AS ImpuestosFactura, d.Descuentos,
            d.MontoDescuento, d.MontoImpuesto, d.MontoLineaSinImpuesto, IFNULL(d.Detalle, '') AS Detalle, d.Lote, d.IdBodega,
            IFNULL(c.Descripcion, '') AS Categoria, IFNULL(c.SubCategoria, '') AS SubCategoria
     FROM ComprasVentas cv

@@ -112,16 +112,22 @@ BEGIN
     CALL Proc_CierreCaja_Resumen(pIdEmpresa, pNumCaja, pTipoCierre);
 END //
 
--- Arqueo de un cierre: cada valor de moneda con lo contado, el fondo y lo trasladado.
+-- Las líneas de las ventas del cierre (las de Proc_Reporte_CierreCajaArqueo, sin las nulas), de las que la impresión
+-- del cierre suma la ganancia (MontoUnitario - Costo): MontoUnitario es lo vendido en la línea sin impuesto ni descuento
+-- y Costo el costo de su cantidad.
 CREATE OR REPLACE PROCEDURE Proc_Reporte_DetalleCierreCajaArqueo(pIdEmpresa INT, pIdCierre BIGINT)
 BEGIN
-    SELECT a.IdCierreCaja, a.IdValorMoneda, IFNULL(v.Descripcion, '') AS Descripcion, a.Cantidad, a.CantidadFondo, a.CantidadTraslado,
+    SELECT d.IdCompraVenta, v.NumeroFactura, d.IdCompraVentaDetalle, d.IdArticulo, d.Cantidad,
+           ROUND(d.MontoUnitario * d.Cantidad - IFNULL(d.MontoDescuento, 0), 2) AS MontoUnitario,
+           ROUND(IFNULL(d.Costo, IFNULL(a.Costo, 0)) * d.Cantidad, 2) AS Costo,
            c.NumCaja, c.FechaHoraInicio, c.FechaHoraFin, c.Usuario
-    FROM ArqueoCierre a
-    LEFT JOIN ValoresMonedas v ON v.IdEmpresa = a.IdEmpresa AND v.IdValorMoneda = a.IdValorMoneda
-    LEFT JOIN CierreCaja c ON c.IdEmpresa = a.IdEmpresa AND c.IdCierreCaja = a.IdCierreCaja
-    WHERE a.IdEmpresa = pIdEmpresa AND a.IdCierreCaja = pIdCierre
-    ORDER BY a.IdValorMoneda;
+    FROM CierreCaja c
+    JOIN ComprasVentas v ON v.IdEmpresa = c.IdEmpresa AND v.NumCaja = c.NumCaja AND v.Tipo IN (1, 9, 504, 505)
+        AND v.Fecha BETWEEN c.FechaHoraInicio AND c.FechaHoraFin AND v.Estado <> 1
+    JOIN ComprasVentasDetalle d ON d.IdEmpresa = v.IdEmpresa AND d.IdCompraVenta = v.IdCompraVenta
+    LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    WHERE c.IdEmpresa = pIdEmpresa AND c.IdCierreCaja = pIdCierre
+    ORDER BY v.NumeroFactura, d.IdCompraVentaDetalle;
 END //
 
 -- Tiquete del cierre: lo vendido de contado y a crédito, abonos, apartados y recibos, cada uno por forma de pago (RegistroPago de la

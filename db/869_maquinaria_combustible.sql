@@ -227,7 +227,7 @@ END //
 -- Monto de las líneas de la factura que cumplen algún criterio de la rifa (artículo, categoría, subcategoría, proveedor, grupo, división).
 CREATE OR REPLACE PROCEDURE Proc_ComprasVentasDetalle_MontoCriterioRifas(pIdEmpresa INT, pIdCompraVenta BIGINT, pIdRifa INT)
 BEGIN
-    SELECT IFNULL(SUM(d.Cantidad * d.MontoUnitario * (1 - IFNULL(d.Descuentos, 0) / 100) * (1 + IFNULL(d.Impuestos, 0) / 100)), 0) AS Monto
+    SELECT IFNULL(SUM(d.Cantidad * d.MontoUnitario * (1 - IFNULL(d.Descuentos, 0) / 100) * (1 + IFNULL(d.Impuestos, 0) / 100)), 0) AS MontoFactura
     FROM ComprasVentasDetalle d
     JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
     LEFT JOIN Clasificaciones c ON c.IdEmpresa = a.IdEmpresa AND c.IdClasificacion = a.IdClasificacion
@@ -325,14 +325,31 @@ BEGIN
     ORDER BY i.Fecha;
 END //
 
--- Recibo del acueducto (por número; pIdCliente -1 cualquiera).
+-- Recibo del acueducto (por número; pIdCliente -1 cualquiera), como lo imprime la impresora POS: el abonado, y por cada
+-- factura que abona su conexión, tarifa, periodo, lectura y cargos (MontoFactura, la suma de los cargos).
 CREATE OR REPLACE PROCEDURE Proc_Reporte_ACRecibos(pIdEmpresa INT, pNumRecibo VARCHAR(100), pIdCliente BIGINT)
 BEGIN
     SELECT r.NumRecibo, r.IdCliente, r.Fecha, r.Tipo, r.Saldo, r.Monto, r.Multa, r.Monto + r.Multa AS Total, r.Estado, r.Usuario,
-           IFNULL(em.NombreEmpresa, '') AS NombreEmpresa, IFNULL(em.Telefono, '') AS Telefono
+           IFNULL(em.NombreEmpresa, '') AS NombreEmpresa, IFNULL(em.Telefono, '') AS Telefono,
+           IFNULL(ab.Codigo, '') AS Codigo, TRIM(CONCAT(IFNULL(ab.Apellido1, ''), ' ', IFNULL(ab.Apellido2, ''), ' ', IFNULL(ab.Nombre, ''))) AS Abonado,
+           IFNULL(ab.Cedula, '') AS Cedula, IFNULL(ab.Direccion, '') AS Direccion,
+           f.IdFactura, f.Fecha AS FechaFactura, f.FechaVencimiento, f.IdPeriodo, IFNULL(p.Nombre, '') AS NombrePeriodo,
+           f.IdConexion, IFNULL(c.NumConexion, '') AS NumConexion, IFNULL(c.NumMedidor, '') AS NumMedidor, IFNULL(t.Descripcion, '') AS Tarifa,
+           IFNULL(l.LecturaAnterior, 0) AS LecturaAnterior, IFNULL(l.LecturaActual, 0) AS LecturaActual,
+           IFNULL(f.CuotaBase, 0) AS CuotaBase, IFNULL(f.Excendente, 0) AS Excedente, IFNULL(f.MantHidrante, 0) AS MantHidrante,
+           IFNULL(f.CanonNaciente, 0) AS CanonNaciente,
+           IFNULL(f.CuotaBase + f.Excendente + f.MantHidrante + f.CanonNaciente, 0) AS MontoFactura
     FROM ACRecibos r
     LEFT JOIN Empresa em ON em.IdEmpresa = r.IdEmpresa
-    WHERE r.IdEmpresa = pIdEmpresa AND r.NumRecibo = pNumRecibo AND (pIdCliente = -1 OR r.IdCliente = pIdCliente);
+    LEFT JOIN ACAbonados ab ON ab.IdCliente = r.IdCliente AND ab.IdEmpresa = r.IdEmpresa
+    LEFT JOIN ACFacturaAbonos fa ON fa.NumRecibo = r.NumRecibo AND fa.IdEmpresa = r.IdEmpresa
+    LEFT JOIN ACFacturas f ON f.IdFactura = fa.IdFactura AND f.IdEmpresa = fa.IdEmpresa
+    LEFT JOIN ACPeriodos p ON p.IdPeriodo = f.IdPeriodo AND p.IdEmpresa = f.IdEmpresa
+    LEFT JOIN ACConexiones c ON c.IdConexion = f.IdConexion AND c.IdEmpresa = f.IdEmpresa
+    LEFT JOIN ACTarifas t ON t.IdTarifa = c.IdTarifa AND t.IdEmpresa = c.IdEmpresa
+    LEFT JOIN ACLecturaConexiones l ON l.IdLectura = f.IdLectura AND l.IdEmpresa = f.IdEmpresa
+    WHERE r.IdEmpresa = pIdEmpresa AND r.NumRecibo = pNumRecibo AND (pIdCliente = -1 OR r.IdCliente = pIdCliente)
+    ORDER BY f.Fecha, f.IdFactura;
 END //
 
 -- Líneas con talla y color de la factura, con lo que aún se puede devolver (frmDevoluciones en modo talla y color).
@@ -401,10 +418,13 @@ CREATE OR REPLACE PROCEDURE Proc_Reporte_AdelantosSocios(pNumAdelanto VARCHAR(50
 BEGIN
     SELECT a.IdAdelanto, a.NumAdelanto, a.Fecha, a.TipoSocio, a.Tarifa, a.CantMeses, a.Monto, a.Descuento, a.Monto - a.Descuento AS Saldo, a.Detalle,
            a.Usuario, IFNULL(p.Codigo, '') AS Codigo, IFNULL(p.NombreProveedor, '') AS NombreProveedor, IFNULL(p.Telefono, '') AS TelefonoProveedor,
-           IFNULL(em.Telefono, '') AS Telefono, IFNULL(em.Fax, '') AS Fax, IFNULL(em.Direccion, '') AS Direccion
+           IFNULL(em.Telefono, '') AS Telefono, IFNULL(em.Fax, '') AS Fax, IFNULL(em.Direccion, '') AS Direccion,
+           IFNULL(rp.FormaPago, 1) AS FormaPago, IFNULL(rp.PagaCon, a.Monto - a.Descuento) AS PagaCon, IFNULL(rp.FormaPago2, -1) AS FormaPago2,
+           rp.PagaCon2
     FROM AdelantosSocios a
     LEFT JOIN Proveedores p ON p.IdProveedor = a.IdProveedor AND p.IdEmpresa = a.IdEmpresa
     LEFT JOIN Empresa em ON em.IdEmpresa = a.IdEmpresa
+    LEFT JOIN RegistroPago rp ON rp.IdPago = a.IdPago AND rp.IdEmpresa = a.IdEmpresa
     WHERE a.IdEmpresa = pIdEmpresa AND (IFNULL(pNumAdelanto, '') IN ('', '-1') OR a.NumAdelanto = pNumAdelanto)
       AND (pIdAdelanto = -1 OR a.IdAdelanto = pIdAdelanto)
     ORDER BY a.Fecha;
@@ -461,7 +481,7 @@ CREATE OR REPLACE PROCEDURE Proc_ComprobanteResumenCania_Imprimir(pIdEmpresa INT
 BEGIN
     SELECT r.IDComprobanteResumen, r.FechaDocumento, r.IdLote, IFNULL(p.Codigo, '') AS Codigo, IFNULL(p.NombreProveedor, '') AS Nombre, r.PesoBruto, r.PesoTara,
            r.KilosAzucarCuota, r.PrecioAzucarCuota, r.KilosMiel, r.PrecioMiel, r.FactorAzucar, r.FactorMiel, r.RCA, r.RCM, r.Brix, r.Pol, r.Torta, r.Fibra,
-           r.Pureza, r.PolCania, IFNULL(em.Cedula, '') AS CedulaEmpresa, IFNULL(em.Direccion, '') AS Direccion, IFNULL(em.Telefono, '') AS Telefono
+           r.Pureza, r.PolCania, r.IdTipoAnalisis, IFNULL(em.Cedula, '') AS CedulaEmpresa, IFNULL(em.Direccion, '') AS Direccion, IFNULL(em.Telefono, '') AS Telefono
     FROM ComprobanteResumenCania r
     LEFT JOIN Proveedores p ON p.IdEmpresa = r.IdEmpresa AND p.IdProveedor = r.IdProveedor
     LEFT JOIN Empresa em ON em.IdEmpresa = r.IdEmpresa

@@ -288,7 +288,7 @@ CREATE OR REPLACE PROCEDURE Proc_Reporte_Adelantos(pIdEmpresa INT, pIdProveedor 
 BEGIN
     SELECT a.IdAdelanto, a.IdAdelanto AS NumAdelanto, a.Fecha, a.IdProveedor, p.Codigo, p.NombreProveedor, p.Cedula,
            a.CodigoMoneda, a.Monto, a.TipoCambio, a.Descripcion, a.Usuario, a.Efectivo, a.NumCheque, a.NumTransf, a.Tarjeta,
-           a.Banco, a.Estado, e.NombreEmpresa
+           a.Banco, a.Estado, e.NombreEmpresa, CAST('' AS CHAR(500)) AS MontoLetras
     FROM Adelantos a
     LEFT JOIN Proveedores p ON p.IdProveedor = a.IdProveedor AND p.IdEmpresa = a.IdEmpresa
     LEFT JOIN Empresa e ON e.IdEmpresa = a.IdEmpresa
@@ -370,7 +370,7 @@ CREATE OR REPLACE PROCEDURE Proc_AdelantosSociosAbonos_Seleccionar(pIdEmpresa IN
     pEstado INT)
 BEGIN
     SELECT s.NumAbono, s.IdEmpresa, s.IdAdelanto, a.NumAdelanto, a.IdProveedor, p.NombreProveedor, s.Fecha, s.MontoAbono,
-           s.Saldo, s.NumRecibo, s.IdPago, s.Estado, a.Detalle
+           s.Saldo, s.NumRecibo, s.IdPago, s.Estado, a.Detalle, a.Monto, a.Descuento, a.CantMeses
     FROM AdelantosSociosAbonos s
     JOIN AdelantosSocios a ON a.IdAdelanto = s.IdAdelanto AND a.IdEmpresa = s.IdEmpresa
     LEFT JOIN Proveedores p ON p.IdProveedor = a.IdProveedor AND p.IdEmpresa = a.IdEmpresa

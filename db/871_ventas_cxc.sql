@@ -382,10 +382,13 @@ BEGIN
     SELECT r.NumRecibo, r.Fecha, r.IdProveedor, p.Codigo, p.NombreProveedor, p.Cedula, r.CodigoMoneda, r.Monto, r.TipoCambio,
            r.SaldoAnterior, r.SaldoAnterior - r.Monto AS SaldoActual, r.MontoLetras, r.Efectivo, r.NumCheque, r.NumTransf, r.Banco,
            r.Tarjeta, r.Detalle, r.Usuario, r.Estado, r.InteresesMora, r.Retencion, r.MontoDescuento, r.IdEmpleado,
-           e.NombreEmpresa, e.Telefono AS TelefonoEmpresa, e.Cedula AS CedulaEmpresa
+           e.NombreEmpresa, e.Telefono AS TelefonoEmpresa, e.Cedula AS CedulaEmpresa, IFNULL(e.Telefono, '') AS Telefono,
+           IFNULL(e.Fax, '') AS Fax, IFNULL(e.Direccion, '') AS Direccion, IFNULL(p.Telefono, '') AS TelefonoProveedor,
+           IFNULL(CONCAT_WS(' ', em.NombreEmpleado, em.Apellido1, em.Apellido2), '') AS NombreEmpleado
     FROM Recibos r
     LEFT JOIN Proveedores p ON p.IdProveedor = r.IdProveedor AND p.IdEmpresa = r.IdEmpresa
     LEFT JOIN Empresa e ON e.IdEmpresa = r.IdEmpresa
+    LEFT JOIN Empleados em ON em.IdEmpleado = r.IdEmpleado AND em.IdEmpresa = r.IdEmpresa
     WHERE r.IdEmpresa = pIdEmpresa AND (IFNULL(pNumRecibo, '') <> '' OR DATE(r.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin))
       AND (pIdProveedor < 0 OR r.IdProveedor = pIdProveedor) AND (IFNULL(pNumRecibo, '') = '' OR r.NumRecibo = pNumRecibo)
       AND (pIdZona = -1 OR p.IdZona = pIdZona) AND (pIdEmpleado = -1 OR r.IdEmpleado = pIdEmpleado)

@@ -116,7 +116,8 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_Reporte_AsientosMovimientos(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pCodigoCuenta VARCHAR(50),
     pCodigoCuentaFinal VARCHAR(50), pIdCentroCosto VARCHAR(50), pIdCentroCostoDetalle VARCHAR(50))
 BEGIN
-    SELECT d.IdDetalle, d.IdAsiento, a.IdEmpresa, p.IdPeriodo, a.Fecha, a.Fecha AS FechaMovimiento, a.Descripcion, a.Referencia, a.Modulo,
+    SELECT d.IdDetalle, d.IdAsiento, a.IdEmpresa, p.IdPeriodo, a.Fecha, a.Fecha AS FechaMovimiento, a.Descripcion, a.Referencia,
+        a.Referencia2, a.Referencia3, a.Modulo,
         CAST(a.Modulo AS CHAR) AS DModulo, a.Estado, a.Usuario, a.Monto, d.CodigoCuenta, c.NombreCuenta, c.TipoCuenta, d.Debe, d.Haber,
         IFNULL(d.CuentaEspera, '') AS Auxiliar,
         (SELECT COALESCE(SUM(d2.Debe - d2.Haber), 0) FROM AsientosDetalles d2
@@ -363,10 +364,11 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_ConfiguracionesHistorico_Seleccionar(pIdEmpresa INT, pDescripcion VARCHAR(200))
 BEGIN
-    SELECT IdHistorico, IdEmpresa, Descripcion, ValorAnterior, ValorNuevo, Usuario, Fecha
-    FROM ConfiguracionesHistorico
-    WHERE IdEmpresa = pIdEmpresa AND (IFNULL(pDescripcion, '') = '' OR Descripcion = pDescripcion)
-    ORDER BY Fecha DESC;
+    SELECT h.Descripcion, p.Modulo, p.TipoDato, p.Detalle, h.ValorNuevo AS Valor, h.Fecha AS FechaHora, h.Usuario
+    FROM ConfiguracionesHistorico h
+    LEFT JOIN ConfiguracionesParametros p ON p.Descripcion = h.Descripcion
+    WHERE h.IdEmpresa = pIdEmpresa AND (IFNULL(pDescripcion, '') = '' OR h.Descripcion = pDescripcion)
+    ORDER BY h.Fecha DESC;
 END //
 
 -- Configuración por centro de costo ('' o '-1': todos).
