@@ -384,5 +384,164 @@ namespace Tests
             Assert.True(vMensajes.Count == 0, string.Join(" | ", vMensajes));
             Assert.Equal(new[] { "S-97:Desarmar motor:Línea 1", "S-97:Cambiar empaques:Línea 2" }, vListadas);
         }
+
+        /// <summary>
+        /// Issue 41, revisión sistemática: cada procedimiento enmendado, llamado como lo llaman sus pantallas y su capa de
+        /// negocio, devuelve en su primer resultado las columnas que ellas leen por nombre (la fila escogida de una búsqueda,
+        /// las columnas de una grilla, los campos de una impresión, el id que devuelve un Insertar). Cada llamada corre en una
+        /// transacción que se deshace.
+        /// </summary>
+        [Fact]
+        public void LosProcedimientosDevuelvenLasColumnasQueLeenSusLlamadores()
+        {
+            Dictionary<string, string> vLlamadas = new Dictionary<string, string>
+            {
+                { "CALL Proc_AdelantosSociosAbonos_Seleccionar(9721,-1,-1,-1)", "CantMeses, Descuento, Monto" },
+                { "CALL Proc_ArticulosCompuestos_Seleccionar(9721,-1)", "Codigo, PrecioIVA, PrecioIVAEqui, Total" },
+                { "CALL Proc_Articulos_CargarListaArticulos(9721,'')", "AGranel, ArticuloConsignado, CalculoEspecial, CantUltCompra, CantidadDescuento, CantidadMinima, CodigoArancelario, CodigoCABYS, CodigoMoneda, Consignado, ConsignadoCompra, CostoBodega, CostoConDescuento, CostoDolares, CostoEstandar, CuentaIngreso, DescripcionDocumento, DescuentoCompra, DescuentoSobreOferta, EnConsignacion, FechaCompraUltima, FechaUltActFoto, FechaVencimientoRegistro, FechaVentaUltima, Genero, IVADevuelto, IdClasificacion, IdDivision, IdEstado, IdGrupo, IdOrigen, IdPolizaUltima, IdProveedorCentral, IdProveedorUltimo, IdTipoUsado, Maximo, MinimoVenta, MonedaCompra, Notas, Observaciones, PermiteDescuento, PorBulto, PorcDescuento, PorcGastoUltimo, PrecioCantidad, PrecioFOB, PrecioMinimo, PrecioMinimoPorMayor, PrecioOferta, PrecioPorMayor, PresentacionEquivalente, RegistroSanitario, Reservado, SM, Tipo, TipoCambioUltimo, TipoUsado, Ubicacion1, Ubicacion2, VentasXInternet" },
+                { "CALL Proc_Articulos_ComprasVentasDetalle(9721,-1)", "CantEqui, CantUnid, CodigoMoneda, Costo, Equivalente, Existencias, PrecioEqui, PrecioUnid" },
+                { "CALL Proc_Articulos_ConsultaFotos(9721,'','',-1,-1,-1,'')", "Categoria, CodigoBarras, CodigoCABYS, DescripcionDocumento, Division, Estado, FechaUltActFoto, Grupo, PrecioVentaIVI, Proveedor, SubCategoria" },
+                { "CALL Proc_Articulos_EnPromocion(9721,-1)", "Condicion, PorcDescuento, SimbologiaEtiqueta" },
+                { "CALL Proc_Articulos_ImprimirEtiquetas(9721,-1,'','','',-1)", "Categoria, CodigoMoneda, IdProveedorUltimo, PrecioIVI, PrecioOferta, SubCategoria" },
+                { "CALL Proc_Articulos_SeleccionarCabys(9721,'','','',-1,-1,-1)", "IdProveedorUltimo" },
+                { "CALL Proc_Articulos_SeleccionarResto(9721,-1,-1)", "DClasificacion, MinimoVenta, SubCategoria, TipoCosto" },
+                { "CALL Proc_Articulos_SeleccionarUtilidad(9721,-1,'','','')", "CostoDolares, Existencias, NuevaUtilidad, PorcGastoUltimo, PrecioNuevaUtilidad, PrecioVenta, Presentacion, TipoCambioUltimo, UtilidadActual" },
+                { "CALL Proc_Articulos_SincFechas_Seleccionar('2026-01-01','2026-01-01',9721,0)", "Precios, Presentaciones" },
+                { "CALL Proc_BDDespachosDetalles_Insertar(-1,9721,-1,-1)", "IdDespachoDetalle" },
+                { "CALL Proc_BDTransporte_Seleccionar(-1,9721,-1)", "DEstado, Transportista" },
+                { "CALL Proc_BIO_OrdenAdjuntos_Seleccionar(-1,-1,9721,-1,0)", "IdSolicitud" },
+                { "CALL Proc_BitacoraGestionPedidos_Seleccionar(-1,9721)", "DEstadoActual, DEstadoNuevo" },
+                { "CALL Proc_BoletaEnvio_Seleccionar(-1,-1,9721,'2026-01-01','2026-01-01')", "DDestino, DEmbalaje" },
+                { "CALL Proc_Busqueda_ACE_TiposMerma(9721)", "TipoMerma, _AplicaReproceso, _IdArticulo, _IdTipoMerma, _Tipo" },
+                { "CALL Proc_Busqueda_ACLecturaConexiones(9721,-1)", "Periodo" },
+                { "CALL Proc_Busqueda_ActivosFijos(9721,-1)", "NombreActivo, _IdActivo" },
+                { "CALL Proc_Busqueda_Articulos(9721,-1,-1,-1,'','',-1,'',-1)", "SM, _CodigoMoneda, _CostoDolares, _Equivalente, _PrecioOferta, _PrecioPorMayor, _SM" },
+                { "CALL Proc_Busqueda_ArticulosGrupos_General(9721)", "_IdGrupo" },
+                { "CALL Proc_Busqueda_ArticulosXBodega(9721,'','',-1,-1,0)", "PrecioIVI, _CodigoBarras, _Impuesto, _PrecioVenta" },
+                { "CALL Proc_Busqueda_BIO_Insumos(9721)", "_IdInsumo" },
+                { "CALL Proc_Busqueda_BIO_Persona(9721,-1)", "_Foto" },
+                { "CALL Proc_Busqueda_BIO_TCaracteristica(9721)", "Caracteristica" },
+                { "CALL Proc_Busqueda_BoletaEntrega(9721,-1,0)", "_IdBoleta" },
+                { "CALL Proc_Busqueda_Cheques(9721,-1,'')", "ANombreDe, _CorreoElectronico" },
+                { "CALL Proc_Busqueda_Colores()", "_ColorArgb" },
+                { "CALL Proc_Busqueda_ComprasVentas(9721,-1,-1,'',0,0)", "A Nombre De, No Documento, _CodigoCuenta, _FechaVencimiento, _IdTipoPrecio, _LimiteConsignacion, _TipoProveedor" },
+                { "CALL Proc_Busqueda_Conciliacion(9721)", "Cuenta, _IdConciliacion" },
+                { "CALL Proc_Busqueda_Contactos(9721,-1)", "Telefono" },
+                { "CALL Proc_Busqueda_CosechaPrecios(9721)", "_Flete, _PrecioBolilla, _PrecioPrimera, _PrecioSegunda, _PrecioTercera" },
+                { "CALL Proc_Busqueda_CotizacionProd(9721)", "_IdCotizacion" },
+                { "CALL Proc_Busqueda_CotizacionProd_Detalle(9721,-1,-1)", "Descripcion, _CodigoMoneda, _ConImpuesto, _Contacto, _DescuentoPorc, _Estado, _FechaEntregaEst, _FechaHora, _IdCotizacion, _IdDetalle, _IdEmpleado, _IdMaster, _IdProveedor, _Observaciones, _Usuario, _Version" },
+                { "CALL Proc_Busqueda_CuentasCobrarPagar(-1,-1,9721,'','','')", "NombreTipo, _Exento, _Gravado, _Impuestos, _Orden, _TipoCambio" },
+                { "CALL Proc_Busqueda_CuentasCodCAByS(9721,'')", "CAByS" },
+                { "CALL Proc_Busqueda_DepositosSinOrigen('2026-01-01','2026-01-01',9721,-1)", "_IdBanco" },
+                { "CALL Proc_Busqueda_DireccionesEntrega(-1,9721,-1)", "Direccion1" },
+                { "CALL Proc_Busqueda_Doctores(9721)", "CodigoMedico" },
+                { "CALL Proc_Busqueda_ESOrdenCompra(-1,9721,-1)", "_IdOrden" },
+                { "CALL Proc_Busqueda_ESTanques(9721)", "Producto, _IdProducto, _IdTanque" },
+                { "CALL Proc_Busqueda_ESTomaFisicaTanque(9721)", "Fecha, _IdTanque" },
+                { "CALL Proc_Busqueda_Empleados(9721,0)", "_CorreoElectronico, _Departamento, _IdCentroCosto, _TipoPago" },
+                { "CALL Proc_Busqueda_Entarimado(9721,-1)", "_Codigo" },
+                { "CALL Proc_Busqueda_EsProducto(9721)", "_IdProducto" },
+                { "CALL Proc_Busqueda_FCCosecha(9721)", "_IdCosecha" },
+                { "CALL Proc_Busqueda_FCEnfermedades(9721)", "_IdEnfermedad" },
+                { "CALL Proc_Busqueda_FCEvaluacion(9721)", "_IdEvaluacion" },
+                { "CALL Proc_Busqueda_FCPreCosecha(9721)", "_IdPrecosecha" },
+                { "CALL Proc_Busqueda_FCQuemaAccidental(9721)", "_IdQuema" },
+                { "CALL Proc_Busqueda_FCRegiones(9721)", "_IdRegion" },
+                { "CALL Proc_Busqueda_FCRiegos(9721)", "_IdRiego" },
+                { "CALL Proc_Busqueda_FCTiposEnfermedades(9721)", "_IdTipoEnfermedad" },
+                { "CALL Proc_Busqueda_FCTiposSuelos(9721)", "_IdTipoSuelo" },
+                { "CALL Proc_Busqueda_FCTiposTrabajos(9721,-1)", "_IdTipoTrabajo, _TiempoFin" },
+                { "CALL Proc_Busqueda_FCVariedadesSemilla(9721)", "_IdVariedad" },
+                { "CALL Proc_Busqueda_FDProducto(9721)", "Precio, _IdEmpresa" },
+                { "CALL Proc_Busqueda_FDRegion(9721)", "IdRegion" },
+                { "CALL Proc_Busqueda_FondoCaja(9721)", "Turno" },
+                { "CALL Proc_Busqueda_InvGanado(9721)", "Costo, Cód, Descrip, PrecioVenta, _Estado, _FechaCompraUltima, _Genero, _IdArticulo, _IdProveedorUltimo" },
+                { "CALL Proc_Busqueda_LineaProduccion(9721,-1)", "_IdArticulo" },
+                { "CALL Proc_Busqueda_Maquinas(9721,-1)", "_IdEmpleado, _Kilometraje, _Marcador" },
+                { "CALL Proc_Busqueda_MasterFile(9721)", "_CantPiezas, _CantPiezasOriginal, _Impuesto" },
+                { "CALL Proc_Busqueda_OrdenAgricola(9721,-1,-1,-1)", "NombreProveedor, _IdDireccion, _IdEmpleado, _IdOrdenTrabajo, _IdSucursal, _NombreEmpleado, _Observaciones, _TerminoEnvio, _TerminoPago" },
+                { "CALL Proc_Busqueda_OrdenAgricolaDetalle(9721)", "Detalles" },
+                { "CALL Proc_Busqueda_OrdenProduccion(9721,-1,-1)", "_IdArticulo, _IdLinea" },
+                { "CALL Proc_Busqueda_OrdenTrabajoProd(9721)", "NumOrdenTrabajo, _IdDetalleCotizacion, _IdOrdenTrabajo" },
+                { "CALL Proc_Busqueda_Planillas(9721,-1)", "_Codigo, _FechaFin, _FechaInicio" },
+                { "CALL Proc_Busqueda_Poliza(9721,-1)", "CodigoBL, Numero, Proveedor, _CodigoProveedor, _IdPoliza, _IdProveedor" },
+                { "CALL Proc_Busqueda_ProcesosPrecision(9721,-1)", "_IdProceso" },
+                { "CALL Proc_Busqueda_ProcesosProduccion(9721)", "Proceso" },
+                { "CALL Proc_Busqueda_Provedores2General(9721)", "_IdProveedorCentral" },
+                { "CALL Proc_Busqueda_Proveedores(-1,9721,-1)", "_Cedula, _CorreoElectronico, _CreditoActual, _IdVendedor, _LimiteCredito, _TipoIdentificacion" },
+                { "CALL Proc_Busqueda_ProveedoresGeneral(-1,-1,9721)", "NombreProveedor" },
+                { "CALL Proc_Busqueda_REPaqueteEnc(9721)", "Paquete" },
+                { "CALL Proc_Busqueda_REReservacionEnc(9721,-1)", "Detalle, _CantPasajeros, _CodigoMoneda, _IdPaquete, _IdProveedor, _Paquete, _Referencia" },
+                { "CALL Proc_Busqueda_REServicio(9721)", "_IdArticulo" },
+                { "CALL Proc_Busqueda_Recursos(9721)", "_Tipo, _Valor" },
+                { "CALL Proc_Busqueda_RubroProcesoPrecision(9721)", "_IdRubro" },
+                { "CALL Proc_Busqueda_TLL_Cotizaciones(9721,-1)", "_Detalle, _TermExcluye, _TermFormaPago, _TermGeneral, _TermObservacionImpuesto, _TermOtros, _TermTiempoEntrega, _TermValidez" },
+                { "CALL Proc_Busqueda_Tallas(9721)", "Talla" },
+                { "CALL Proc_Busqueda_TemporadasVentas(9721)", "Temporada" },
+                { "CALL Proc_Busqueda_TipoSubsidio(9721)", "_IdTipoSubsidio" },
+                { "CALL Proc_Busqueda_TomateSocio(9721)", "_IdSocio" },
+                { "CALL Proc_Busqueda_TomateSocioTablet(9721)", "_IdSocio" },
+                { "CALL Proc_Busqueda_UnidadesDerivadas(9721)", "UnidadBase" },
+                { "CALL Proc_Busqueda_Usuarios(9721)", "_Activo, _Cedula, _Correo" },
+                { "CALL Proc_Cajas_Seleccionar(-1,9721)", "_Conciliado" },
+                { "CALL Proc_CierreComprasConsignas_Seleccionar(9721,'2026-01-01','2026-01-01',-1)", "CodProveedor, NombreProveedor" },
+                { "CALL Proc_CompraCostoLogistico_TiposCostos(9721,-1,-1)", "IdCosto" },
+                { "CALL Proc_ComprasVentasDetalleFlujo_SeleccionarFacturar(9721,-1,-1)", "CanAlistada, CantBultos, CantChequeadoFinal, CantChequeo, CantPorChequear, CodigoCabys, CostoArticulo, Descuentos2, Division, FechaCompraUltima, FechaHora, IdCompraVenta, Mayorista, MontoFraccionIVI, MontoImpuesto, MontoUnitarioIVI, NumBulto, Observaciones, Orden, Peso, PesoNeto, TipoProducto, TipoUsado, Usuario, Venta" },
+                { "CALL Proc_ComprasVentasDetalle_MontoCriterioRifas(9721,-1,-1)", "MontoFactura" },
+                { "CALL Proc_ComprasVentasSimplificada_Lista(-1,9721,'2026-01-01','2026-01-01',-1,-1,-1,-1)", "Anular, ClaveNumerica, ClaveNumericaDev, Consecutivo, ConsecutivoReferencia, Enviado, FechaDev, FechaMovimiento, MontoMoneda, Tipo" },
+                { "CALL Proc_ComprobanteResumenCania_Imprimir(9721,'2026-01-01','2026-01-01',-1,-1)", "IdTipoAnalisis" },
+                { "CALL Proc_ComprobanteResumenCania_XCliente(9721,'2026-01-01',-1)", "IdProveedorPadre, NumDoc, Prestamos, Servicio, ServicioPorCobrar" },
+                { "CALL Proc_ConfiguracionesHistorico_Seleccionar(9721,'')", "Detalle, FechaHora, Modulo, TipoDato, Valor" },
+                { "CALL Proc_ConsecutivosTemp_Insertar(9721,-1,'',-1,'',-1)", "IdConsecutivo" },
+                { "CALL Proc_Consignaciones_Insertar(9721,-1,-1,-1,-1,-1,-1)", "IdMovimiento" },
+                { "CALL Proc_CuentasBancarias_SaldosFecha(9721,'','2026-01-01')", "SaldoFecha" },
+                { "CALL Proc_D104Declaracion_VerificarUltimo('2026-01-01',9721)", "Ultimo" },
+                { "CALL Proc_Empleado_SeleccionarSImagen(-1,'',9721,0)", "DTipoPoliza, DescripcionCentroCosto, NombreEmpresa, NombrePais, NombrePatron, NombrePuesto" },
+                { "CALL Proc_FCAnalisisSuelosLote_SeleccionarLotes(-1,9721,-1)", "Lotes" },
+                { "CALL Proc_FCCosechaLotes_Seleccionar(-1,9721,-1)", "Lotes" },
+                { "CALL Proc_FCEvaluacion_Seleccionar(-1,9721)", "PorMinimo" },
+                { "CALL Proc_FCPeriodos_Seleccionar(9721,-1,-1)", "IdPerido" },
+                { "CALL Proc_FCTrabajosLote_PorCobrar(9721,-1)", "Fecha, Monto, Trabajo, _IdProveedor" },
+                { "CALL Proc_FDRegion_Insertar(9721,-1,'','')", "IdRegion" },
+                { "CALL Proc_InventarioProduccionHistorico_Insertar(9721,'2026-01-01',-1,-1,-1,-1,'','',-1)", "IdHistorico" },
+                { "CALL Proc_OrdenTrabajoProdArticulos_Seleccionar(-1,-1,9721,'',-1,-1)", "OrdenTrabajo" },
+                { "CALL Proc_OrdenTrabajoProdNoConformidadRevision_Seleccionar(9721,-1,-1)", "NombreEstado" },
+                { "CALL Proc_OrdenTrabajoProdProcesosDuracion_Listado(9721,-1,-1,-1,-1,-1,'2026-01-01','2026-01-01','2026-01-01','2026-01-01',-1)", "CantFinal, CantScrap, CantiInicial, NombreEstado, Rubro" },
+                { "CALL Proc_PrestamosAbonos_Seleccionar(9721,-1)", "Detalles, Estado, IdChequeCania, IdChequeInicial" },
+                { "CALL Proc_Presupuestos_Seleccionar(9721,-1,-1,'2026-01-01','2026-01-01',-1)", "Clasificacion, DescripcionFuente, _IdPresupuesto" },
+                { "CALL Proc_Proveedor_SeleccionarXClase(9721,-1)", "ItemCheck" },
+                { "CALL Proc_Proveedores_SeleccionarXNombre('',9721)", "ConsigActual" },
+                { "CALL Proc_Proveedores_SeleccionarXNombre_Tipo('','',-1,9721)", "ConsigActual" },
+                { "CALL Proc_RegistroPagoCola_Insertar(9721,'',-1,-1,-1,'',0,'')", "IdCola" },
+                { "CALL Proc_RegistroPago_Seleccionar(-1,9721)", "DescFormaPago1, DescFormaPago2" },
+                { "CALL Proc_Reporte_ACRecibos(9721,'',-1)", "Abonado, CanonNaciente, Cedula, CuotaBase, Direccion, Excedente, FechaFactura, FechaVencimiento, IdConexion, IdFactura, IdPeriodo, LecturaActual, LecturaAnterior, MantHidrante, MontoFactura, NombrePeriodo, NumConexion, NumMedidor, Tarifa" },
+                { "CALL Proc_Reporte_Adelantos(9721,-1,-1)", "MontoLetras" },
+                { "CALL Proc_Reporte_AdelantosSocios('',9721,-1)", "FormaPago, FormaPago2, PagaCon, PagaCon2" },
+                { "CALL Proc_Reporte_AsientosMovimientos(9721,'2026-01-01','2026-01-01','','','','')", "Referencia2, Referencia3" },
+                { "CALL Proc_Reporte_ComprasVentasInventario(9721,'2026-01-01','2026-01-01',-1,-1,-1,-1,'','',-1,'',-1,-1,-1,0)", "ImpuestosFactura" },
+                { "CALL Proc_Reporte_DetalleCierreCajaArqueo(9721,-1)", "Costo, MontoUnitario" },
+                { "CALL Proc_Reporte_Recibos(9721,'2026-01-01','2026-01-01',-1,'',-1,-1,'')", "Direccion, Fax, NombreEmpleado, Telefono, TelefonoProveedor" },
+                { "CALL Proc_Reporte_RegistroRubros(-1,9721,-1,-1,-1,-1,'2026-01-01','2026-01-01','','')", "AliasEqui, AliasOriginal, CategoriaOriginal, Cedula, CodigoEmpleado, DPlanilla, FechaFinPlanilla, FechaInicioPlanilla, MontoEqui, Neto, NombreDepartamento, NombrePuesto, NumComprobante, TipoOriginal, ValorEqui" },
+                { "CALL Proc_SubReporte_OrdenTrabajoProdProcesos(9721,-1)", "DuracionTotal, DuracionUnidad, TipoCosto" },
+                { "CALL Proc_SubReporte_OrdenTrabajoProdProcesosMF(9721,-1,-1)", "DuracionTotal, DuracionUnidad, TipoCosto" },
+                { "CALL Proc_TomateReciboDetalle_Insertar(-1,9721,-1,-1,-1,-1,-1,-1,-1,-1)", "IdReciboDetalle" },
+                { "CALL Proc_TotalesPlanillas_Seleccionar(9721,-1,'')", "NombreCompleto" },
+            };
+            List<string> vFaltan = new List<string>();
+            foreach (KeyValuePair<string, string> vLlamada in vLlamadas)
+            {
+                DataSet vDatos;
+                try
+                {
+                    vDatos = Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                        "START TRANSACTION; " + vLlamada.Key + "; ROLLBACK;");
+                }
+                catch (Exception ex) { vFaltan.Add(vLlamada.Key + ": " + ex.Message); continue; }
+                string[] vColumnas = vLlamada.Value.Split(new[] { ", " }, StringSplitOptions.None)
+                    .Where(c => vDatos.Tables.Count == 0 || !vDatos.Tables[0].Columns.Contains(c)).ToArray();
+                if (vColumnas.Length > 0) vFaltan.Add(vLlamada.Key + ": " + string.Join(", ", vColumnas));
+            }
+            Assert.True(vFaltan.Count == 0, vFaltan.Count + " de " + vLlamadas.Count + ":\n" + string.Join("\n", vFaltan));
+        }
     }
 }
