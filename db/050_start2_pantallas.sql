@@ -271,7 +271,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_BIO_Insumos(pIdEmpresa INT)
 BEGIN
-    SELECT IdInsumo, Codigo, Nombre, Costo FROM BIO_Insumos WHERE IdEmpresa = pIdEmpresa ORDER BY Nombre;
+    SELECT IdInsumo, Codigo, Nombre, Costo, IdInsumo AS _IdInsumo FROM BIO_Insumos WHERE IdEmpresa = pIdEmpresa ORDER BY Nombre;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_ACRecibos(pIdEmpresa INT, pIdCliente BIGINT)
@@ -283,10 +283,12 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_CierreComprasConsignas_Seleccionar(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdProveedor BIGINT)
 BEGIN
-    SELECT * FROM CierreComprasConsignas
-    WHERE IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR IdProveedor = pIdProveedor)
-      AND FechaFin >= pFechaInicio AND FechaInicio <= pFechaFin
-    ORDER BY FechaInicio DESC;
+    SELECT c.*, IFNULL(p.Codigo, '') AS CodProveedor, IFNULL(p.NombreProveedor, '') AS NombreProveedor
+    FROM CierreComprasConsignas c
+    LEFT JOIN Proveedores p ON p.IdEmpresa = c.IdEmpresa AND p.IdProveedor = c.IdProveedor
+    WHERE c.IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR c.IdProveedor = pIdProveedor)
+      AND c.FechaFin >= pFechaInicio AND c.FechaInicio <= pFechaFin
+    ORDER BY c.FechaInicio DESC;
 END //
 
 -- pIdTecle = -1 trae todos los tecles de la empresa.
@@ -332,7 +334,7 @@ END //
 -- pEstado = -1 (Todos) no filtra.
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_BoletaEntrega(pIdEmpresa INT, pEstado INT, pEsBusquedaTablet TINYINT)
 BEGIN
-    SELECT IdBoleta, NumBoleta, Fecha, IdProveedor, IdFinca, Lote, Cantidad, Rechazo, Placa, Estado FROM BoletaEntrega
+    SELECT IdBoleta, NumBoleta, Fecha, IdProveedor, IdFinca, Lote, Cantidad, Rechazo, Placa, Estado, IdBoleta AS _IdBoleta FROM BoletaEntrega
     WHERE IdEmpresa = pIdEmpresa AND (pEstado = -1 OR Estado = pEstado)
     ORDER BY Fecha DESC;
 END //
@@ -344,7 +346,8 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Conciliacion(pIdEmpresa INT)
 BEGIN
-    SELECT IdConciliacion, Fecha, CodigoCuenta, SaldoBanco, SaldoSistema, DebePendiente, HaberPendiente, Usuario
+    SELECT IdConciliacion, Fecha, CodigoCuenta AS Cuenta, SaldoBanco, SaldoSistema, DebePendiente, HaberPendiente, Usuario,
+        IdConciliacion AS _IdConciliacion
     FROM Conciliacion WHERE IdEmpresa = pIdEmpresa ORDER BY Fecha DESC;
 END //
 

@@ -66,7 +66,7 @@ END //
 -- BusquedaFCAnalisisFoliar
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCAnalisisFoliar(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdAnalisis AS _IdAnalisis
     FROM FCAnalisisFoliar t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -222,7 +222,7 @@ END //
 -- BusquedaFCAnalisisSuelos
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCAnalisisSuelos(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdAnalisis AS _IdAnalisis
     FROM FCAnalisisSuelos t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -268,11 +268,12 @@ END //
 -- CargarLotesXFinca
 CREATE OR REPLACE PROCEDURE Proc_FCAnalisisSuelosLote_SeleccionarLotes(pIdAnalisis BIGINT, pIdEmpresa INT, pIdProveedor BIGINT)
 BEGIN
-    SELECT t.*
+    SELECT t.IdAnalisis, t.IdEmpresa, t.IdProveedor, GROUP_CONCAT(t.IdLote ORDER BY t.IdLote SEPARATOR ', ') AS Lotes
     FROM FCAnalisisSuelosLote t
     WHERE (pIdAnalisis = -1 OR t.IdAnalisis = pIdAnalisis)
       AND t.IdEmpresa = pIdEmpresa
-      AND (pIdProveedor = -1 OR t.IdProveedor = pIdProveedor);
+      AND (pIdProveedor = -1 OR t.IdProveedor = pIdProveedor)
+    GROUP BY t.IdAnalisis, t.IdEmpresa, t.IdProveedor;
 END //
 
 DELIMITER ;
@@ -363,7 +364,7 @@ END //
 -- BusquedaFCCosecha
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCCosecha(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdCosecha AS _IdCosecha
     FROM FCCosecha t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -401,11 +402,12 @@ END //
 -- CargarFCCosechaLotes
 CREATE OR REPLACE PROCEDURE Proc_FCCosechaLotes_Seleccionar(pIdCosecha BIGINT, pIdEmpresa INT, pIdLote INT)
 BEGIN
-    SELECT t.*
+    SELECT t.IdCosecha, t.IdEmpresa, GROUP_CONCAT(t.IdLote ORDER BY t.IdLote SEPARATOR ', ') AS Lotes
     FROM FCCosechaLotes t
     WHERE (pIdCosecha = -1 OR t.IdCosecha = pIdCosecha)
       AND t.IdEmpresa = pIdEmpresa
-      AND (pIdLote = -1 OR t.IdLote = pIdLote);
+      AND (pIdLote = -1 OR t.IdLote = pIdLote)
+    GROUP BY t.IdCosecha, t.IdEmpresa;
 END //
 
 -- CargarFCCosechaLotesXCosecha
@@ -587,7 +589,7 @@ END //
 -- BusquedaFCEnfermedades
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCEnfermedades(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdEnfermedad AS _IdEnfermedad
     FROM FCEnfermedades t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -679,7 +681,7 @@ END //
 -- CargarFCEvaluacion
 CREATE OR REPLACE PROCEDURE Proc_FCEvaluacion_Seleccionar(pIdEvaluacion INT, pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.PorcMinimo AS PorMinimo
     FROM FCEvaluacion t
     WHERE (pIdEvaluacion = -1 OR t.IdEvaluacion = pIdEvaluacion)
       AND t.IdEmpresa = pIdEmpresa;
@@ -688,7 +690,7 @@ END //
 -- BusquedaFCEvaluacion
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCEvaluacion(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdEvaluacion AS _IdEvaluacion
     FROM FCEvaluacion t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -1196,7 +1198,7 @@ END //
 -- BusquedaFCPerdidasCosecha
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCPerdidasCosecha(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdPerdida AS _IdPerdida
     FROM FCPerdidasCosecha t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -1245,7 +1247,7 @@ END //
 -- CargarFCPeriodos
 CREATE OR REPLACE PROCEDURE Proc_FCPeriodos_Seleccionar(pIdEmpresa INT, pIdPeriodo INT, pEstado INT)
 BEGIN
-    SELECT t.IdPeriodo, t.IdEmpresa, t.Descripcion, t.FechaInicio, t.FechaFin, t.IdZafra, z.Descripcion AS DZafra,
+    SELECT t.IdPeriodo, t.IdPeriodo AS IdPerido, t.IdEmpresa, t.Descripcion, t.FechaInicio, t.FechaFin, t.IdZafra, z.Descripcion AS DZafra,
            t.Estado, CASE t.Estado WHEN 0 THEN 'Activo' ELSE 'Finalizado' END AS DEstado
     FROM FCPeriodos t
     LEFT JOIN Zafra z ON z.IdZafra = t.IdZafra
@@ -1258,7 +1260,7 @@ END //
 -- BusquedaFCPeriodos
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCPeriodos(pIdEmpresa INT, pEstado INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdPeriodo AS _IdPeriodo
     FROM FCPeriodos t
     WHERE t.IdEmpresa = pIdEmpresa
       AND (pEstado = -1 OR t.Estado = pEstado);
@@ -1321,7 +1323,7 @@ END //
 -- BusquedaFCPreCosecha
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCPreCosecha(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdPreCosecha AS _IdPrecosecha
     FROM FCPreCosecha t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -1383,7 +1385,7 @@ END //
 -- BusquedaFCQuemaAccidental
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCQuemaAccidental(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdQuema AS _IdQuema
     FROM FCQuemaAccidental t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -1479,7 +1481,7 @@ END //
 -- BusquedaFCRegiones
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCRegiones(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdRegion AS _IdRegion
     FROM FCRegiones t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -1535,7 +1537,7 @@ END //
 -- BusquedaFCRiegos
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCRiegos(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdRiego AS _IdRiego
     FROM FCRiegos t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -1662,7 +1664,7 @@ END //
 -- BusquedaFCTiposEnfermedades
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCTiposEnfermedades(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdTipoEnfermedad AS _IdTipoEnfermedad
     FROM FCTiposEnfermedades t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -1760,7 +1762,7 @@ END //
 -- BusquedaFCTiposSuelos
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCTiposSuelos(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdTipoSuelo AS _IdTipoSuelo
     FROM FCTiposSuelos t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
@@ -1823,7 +1825,7 @@ END //
 -- BusquedaFCTiposTrabajos
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCTiposTrabajos(pIdEmpresa INT, pCategoria INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdTipoTrabajo AS _IdTipoTrabajo, t.TiempoFin AS _TiempoFin
     FROM FCTiposTrabajos t
     WHERE t.IdEmpresa = pIdEmpresa
       AND (pCategoria = -1 OR t.CategoriaTrabajo = pCategoria);
@@ -2005,7 +2007,8 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_FCTrabajosLote_PorCobrar(pIdEmpresa INT, pIdProveedor BIGINT)
 BEGIN
     SELECT la.IdLabor, la.FechaInicio, la.IdProveedor, p.NombreProveedor, la.IdLote, tl.IdTipoTrabajo, tt.Nombre AS DTrabajo,
-           la.CostoTotal, tl.Estado
+           la.CostoTotal, tl.Estado, la.FechaInicio AS Fecha, tt.Nombre AS Trabajo, la.CostoTotal AS Monto, la.IdProveedor AS _IdProveedor,
+           p.NombreProveedor AS Nombre
     FROM FCLaboresAgricolas la
     JOIN FCTrabajosLote tl ON tl.IdTrabajoLote = la.IdTrabajoLote AND tl.IdEmpresa = la.IdEmpresa
     JOIN FCTiposTrabajos tt ON tt.IdTipoTrabajo = tl.IdTipoTrabajo AND tt.IdEmpresa = tl.IdEmpresa
@@ -2059,7 +2062,7 @@ END //
 -- BusquedaFCVariedadesSemilla
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCVariedadesSemilla(pIdEmpresa INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.IdVariedad AS _IdVariedad
     FROM FCVariedadesSemilla t
     WHERE t.IdEmpresa = pIdEmpresa;
 END //

@@ -467,7 +467,7 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_TLL_RegistroLabores_Seleccionar(pIdRegistro BIGINT, pIdEmpresa INT, pIdEmpleado BIGINT, pFecha DATETIME)
 BEGIN
     SELECT r.IdRegistro, r.IdEmpresa, r.IdTurno, r.IdMaquina, IFNULL(m.Codigo, '') AS CodMaquina, IFNULL(m.Descripcion, '') AS DMaquina,
-           r.IdEmpleado, r.IdSolitud, r.NumSolicitud, r.Tipo, r.Tipo AS DTipo, r.Tarea, r.Fecha, r.HoraInicio, r.HoraFin
+           r.IdEmpleado, r.IdSolitud, r.NumSolicitud, r.Tipo, r.Tipo AS DTipo, r.Tarea, r.Fecha, r.HoraInicio, r.HoraFin, r.Observaciones
     FROM TLL_RegistroLabores r
     LEFT JOIN TLL_Maquinas m ON m.IdMaquina = r.IdMaquina AND m.IdEmpresa = r.IdEmpresa
     WHERE r.IdEmpresa = pIdEmpresa AND (pIdRegistro = -1 OR r.IdRegistro = pIdRegistro)
@@ -559,7 +559,10 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_TLL_Cotizaciones(pIdEmpresa INT, pTipoCotizacion INT)
 BEGIN
-    SELECT c.IdCotizacion AS _IdCotizacion, c.NumCotizacion, c.Fecha, s.NumeroSolicitud
+    SELECT c.IdCotizacion AS _IdCotizacion, c.NumCotizacion, c.Fecha, s.NumeroSolicitud, c.Detalle AS _Detalle,
+        c.TermGeneral AS _TermGeneral, c.TermValidez AS _TermValidez, c.TermTiempoEntrega AS _TermTiempoEntrega,
+        c.TermObservacionImpuesto AS _TermObservacionImpuesto, c.TermFormaPago AS _TermFormaPago, c.TermExcluye AS _TermExcluye,
+        c.TermOtros AS _TermOtros
     FROM TLL_Cotizaciones c LEFT JOIN TLL_Solicitud s ON s.IdSolicitud = c.IdSolicitud AND s.IdEmpresa = c.IdEmpresa
     WHERE c.IdEmpresa = pIdEmpresa AND (pTipoCotizacion = -1 OR c.TipoCotizacion = pTipoCotizacion)
     ORDER BY c.Fecha DESC;
