@@ -226,6 +226,23 @@ namespace Infragistics.Win.UltraWinGrid
         }
         protected virtual void OnRowInitialized(UltraGridRow row) { }
 
+        /// <summary>The template add-row becomes the row of a new item of the list.</summary>
+        internal UltraGridRow AdoptTemplateRow(UltraGridRow template)
+        {
+            var row = AddNewRow(template.Band, true, template);
+            if (row != null) OnTemplateAdopted(row);
+            return row;
+        }
+        protected internal virtual void OnTemplateAdopted(UltraGridRow row) { }
+        internal bool HasTemplateAddRow
+        {
+            get
+            {
+                var an = layout.Override.AllowAddNew;
+                return an == AllowAddNew.TemplateOnBottom || an == AllowAddNew.TemplateOnTop || an == AllowAddNew.TemplateOnTopWithTabRepeat
+                    || an == AllowAddNew.FixedAddRowOnTop || an == AllowAddNew.FixedAddRowOnBottom;
+            }
+        }
         internal bool CanAddFromView { get { return bindingList != null && bindingList.AllowNew && list != null && !list.IsReadOnly; } }
         internal bool IsAddingRow(DataRowView drv) { return pendingAdd != null && pendingAdd.ListObject == drv; }
 
@@ -269,6 +286,12 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Writes a cell through the bound row, raising BeforeCellUpdate / AfterCellUpdate.</summary>
         internal bool SetCellValue(UltraGridCell cell, object value, bool byUser)
         {
+            // A value given to the template add-row adds its row to the list first, as the user's typing does.
+            if (cell.Row.IsTemplateAddRow && AdoptTemplateRow(cell.Row) == null) return false;
+            // The code giving a cell the value it already holds changes nothing: no update events (a handler of
+            // AfterCellUpdate that sets its row's cells again would raise it without end).
+            if (!byUser && SameValue(cell, value)) return true;
+            if (cell.Row == blankAdd) blankAdd = null;
             if (BeforeCellUpdate != null && EventManager.IsEnabled(GridEventIds.BeforeCellUpdate))
             {
                 var be = new BeforeCellUpdateEventArgs(cell, value);
@@ -286,6 +309,14 @@ namespace Infragistics.Win.UltraWinGrid
             if (bindingList == null || cell.Column.Property == null) OnRowChanged(cell.Row, cell.Column.Property != null);
             if (AfterCellUpdate != null && EventManager.IsEnabled(GridEventIds.AfterCellUpdate)) AfterCellUpdate(this, new CellEventArgs(cell));
             return true;
+        }
+        private static bool SameValue(UltraGridCell cell, object value)
+        {
+            object old = cell.Row.ReadValue(cell.Column);
+            bool oldNull = old == null || old is DBNull, newNull = value == null || value is DBNull;
+            if (oldNull || newNull) return oldNull && newNull;
+            Type t = old.GetType();
+            return old.Equals(t == value.GetType() ? value : UltraGridRow.ConvertTo(value, t, false));
         }
         internal void RaiseCellDataError(Exception ex)
         {
@@ -309,9 +340,10 @@ namespace Infragistics.Win.UltraWinGrid
         internal UltraGridRow AddNewRow(UltraGridBand band) { return AddNewRow(band, false); }
         internal bool quietRows;
         /// <summary>Adds a new item to the bound list; fromView: the grid's own new-row line asked, it shows the row itself.</summary>
-        internal UltraGridRow AddNewRow(UltraGridBand band, bool fromView)
+        internal UltraGridRow AddNewRow(UltraGridBand band, bool fromView, UltraGridRow template = null)
         {
             CommitPendingAdd();
+            if (!fromView) LeaveBlankAdd(null);
             if (band.Index != 0 || bindingList == null || !bindingList.AllowNew)
             {
                 if (band.Index == 0 && list != null && !list.IsFixedSize && !list.IsReadOnly && bindingList == null) { }
@@ -326,6 +358,7 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (var c in band.Columns)
                 if (c.DefaultCellValue != null && c.Property != null)
                     try { c.Property.SetValue(o, UltraGridRow.ConvertTo(c.DefaultCellValue, System.Nullable.GetUnderlyingType(c.Property.PropertyType) ?? c.Property.PropertyType, drv != null)); } catch (Exception) { }
+            if (template != null) rows.Adopt(template, o);
             var editable = o as IEditableObject;
             bool committed = false;
             quietRows = fromView;
@@ -338,11 +371,26 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 row.IsAddRow = !committed;
                 if (!committed) pendingAdd = row;
-                if (!fromView) OnRowsChanged();
+                if (!fromView) { OnRowsChanged(); blankAdd = row; }
                 if (AfterRowInsert != null) AfterRowInsert(this, new RowEventArgs(row));
                 if (!fromView) ActiveRow = row;
             }
             return row;
+        }
+        // A row the code added (Bands[n].AddNew) that nothing has been written to yet: the real grid cancels such an add-row
+        // once another row is activated.
+        private UltraGridRow blankAdd;
+        internal void LeaveBlankAdd(UltraGridRow next)
+        {
+            var r = blankAdd;
+            if (r == null || r == next) return;
+            blankAdd = null;
+            if (r == pendingAdd) pendingAdd = null;
+            var drv = r.ListObject as DataRowView;
+            if (drv != null) { if (drv.Row.RowState != DataRowState.Deleted && drv.Row.RowState != DataRowState.Detached) drv.Delete(); }
+            else if (r.parentCollection != null && r.parentCollection.List != null && !r.parentCollection.List.IsFixedSize) r.parentCollection.List.Remove(r.ListObject);
+            rows.dirty = true;
+            OnRowsChanged();
         }
         internal void CommitPendingAdd()
         {
@@ -387,6 +435,7 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 if (activeRowField == value) return;
+                LeaveBlankAdd(value);
                 activeRowField = value;
                 RaiseAfterRowActivate();
             }

@@ -53,8 +53,10 @@ namespace Infragistics.Win.UltraWinGrid
         public int Height { get; set; }
         public string Description { get; set; }
         public bool IsAddRow { get; internal set; }
-        public bool IsTemplateAddRow { get { return false; } }
-        public bool IsUnmodifiedTemplateAddRow { get { return false; } }
+        // The template add-row: the blank row the grid offers for a new one; its first value adds the row to the list.
+        internal bool template;
+        public bool IsTemplateAddRow { get { return template; } }
+        public bool IsUnmodifiedTemplateAddRow { get { return template; } }
         public bool IsFilterRow { get { return false; } }
         public bool IsActiveRow { get { return grid != null && grid.ActiveRow == this; } }
         public bool Activated { get { return IsActiveRow; } set { if (value) Activate(); } }
@@ -268,6 +270,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal bool dirty = true;
         private bool building;
         private readonly UltraGridRow parentRow;
+        private UltraGridRow template;
+        private readonly List<UltraGridRow> adopted = new List<UltraGridRow>();
 
         internal RowsCollection(UltraGridBase grid, UltraGridBand band, IList list, UltraGridRow parentRow)
         {
@@ -305,7 +309,7 @@ namespace Infragistics.Win.UltraWinGrid
                         var drv = o as DataRowView;
                         if (drv != null && drv.IsNew && !(grid != null && grid.IsAddingRow(drv))) { }
                         UltraGridRow r;
-                        if (byObject.TryGetValue(o, out r)) r.listObject = o;
+                        if (byObject.TryGetValue(o, out r)) { r.listObject = o; if (adopted.Remove(r)) created.Add(r); }
                         else { r = new UltraGridRow(grid, band, o, this) { ParentRow = parentRow }; byObject[o] = r; created.Add(r); }
                         seen.Add(o);
                         newRows.Add(r);
@@ -335,7 +339,25 @@ namespace Infragistics.Win.UltraWinGrid
         public object[] All { get { return Inner.ToArray(); } }
         public int VisibleRowCount { get { return Inner.FindAll(r => !r.Hidden).Count; } }
         public UltraGridRow FilterRow { get { return null; } }
-        public UltraGridRow TemplateAddRow { get { return null; } }
+        public UltraGridRow TemplateAddRow
+        {
+            get
+            {
+                if (grid == null || band == null || band.Index != 0 || parentRow != null || !grid.HasTemplateAddRow) return null;
+                return template ?? (template = new UltraGridRow(grid, band, null, this) { template = true });
+            }
+        }
+        /// <summary>The template add-row becomes the row of the item just added for it; a new template takes its place.</summary>
+        internal void Adopt(UltraGridRow pTemplate, object listObject)
+        {
+            if (pTemplate != template || listObject == null) return;
+            template = null;
+            pTemplate.template = false;
+            pTemplate.listObject = listObject;
+            byObject[listObject] = pTemplate;
+            adopted.Add(pTemplate);
+            dirty = true;
+        }
         public SummaryValuesCollection SummaryValues { get { return new SummaryValuesCollection(this); } }
         public void ExpandAll(bool recursive) { foreach (var r in Inner) r.Expanded = true; }
         public void CollapseAll(bool recursive) { foreach (var r in Inner) r.Expanded = false; }

@@ -82,6 +82,8 @@ namespace Infragistics.Win.UltraWinGrid
         private UltraGridRow selectedRow;
         private bool filling;
         private object lastValue;
+        // a value set that matches no row: Value keeps it, as the real combo does (a row with it selects once it comes)
+        private object unmatched;
         public event EventHandler ValueChanged;
         public event RowSelectedEventHandler RowSelected;
 
@@ -106,6 +108,7 @@ namespace Infragistics.Win.UltraWinGrid
             combo.TextChanged += delegate
             {
                 if (filling) return;
+                unmatched = null;
                 OnTextChanged(EventArgs.Empty);
                 if (combo.DropDownStyle != ComboBoxStyle.DropDownList && combo.SelectedIndex < 0 && selectedRow != null && combo.Text != TextOf(selectedRow)) SelectRow(null, false);
             };
@@ -146,6 +149,11 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 combo.EndUpdate();
                 if (sel != null) combo.SelectedItem = sel;
+                else if (selectedRow == null && unmatched != null)
+                {
+                    selectedRow = FindRow(unmatched);
+                    if (selectedRow != null) { unmatched = null; foreach (Item it in combo.Items) if (it.Row == selectedRow) combo.SelectedItem = it; }
+                }
                 else if (selectedRow != null)
                 {
                     // the selected row left the list: select the row with the same value, if any
@@ -157,25 +165,28 @@ namespace Infragistics.Win.UltraWinGrid
             finally { filling = false; }
         }
 
-        private void SelectRow(UltraGridRow row, bool fromCode)
+        private void SelectRow(UltraGridRow row, bool fromCode, object pUnmatched = null)
         {
-            if (row == selectedRow) return;
+            if (pUnmatched is DBNull) pUnmatched = null;
+            if (row == selectedRow && object.Equals(pUnmatched, unmatched)) return;
+            bool rowChanged = row != selectedRow;
             selectedRow = row;
+            unmatched = row == null ? pUnmatched : null;
             if (fromCode)
             {
                 filling = true;
                 try
                 {
-                    if (row == null) { combo.SelectedIndex = -1; if (combo.DropDownStyle != ComboBoxStyle.DropDownList) combo.Text = ""; }
+                    if (row == null) { combo.SelectedIndex = -1; if (combo.DropDownStyle != ComboBoxStyle.DropDownList) combo.Text = unmatched == null ? "" : unmatched.ToString(); }
                     else foreach (Item it in combo.Items) if (it.Row == row) { combo.SelectedItem = it; break; }
                 }
                 finally { filling = false; }
                 OnTextChanged(EventArgs.Empty);
             }
-            object v = ValueOf(row);
+            object v = row == null ? unmatched : ValueOf(row);
             bool changed = !object.Equals(v, lastValue);
             lastValue = v;
-            if (RowSelected != null) RowSelected(this, new RowSelectedEventArgs(row));
+            if (rowChanged && RowSelected != null) RowSelected(this, new RowSelectedEventArgs(row));
             if (changed && ValueChanged != null) ValueChanged(this, EventArgs.Empty);
         }
 
@@ -188,20 +199,14 @@ namespace Infragistics.Win.UltraWinGrid
             get
             {
                 if (selectedRow != null) return ValueOf(selectedRow);
+                if (unmatched != null) return unmatched;
                 if (combo.DropDownStyle != ComboBoxStyle.DropDownList && combo.Text.Length > 0) return combo.Text;
                 return null;
             }
             set
             {
                 var r = FindRow(value);
-                if (r != null) { SelectRow(r, true); return; }
-                SelectRow(null, true);
-                if (value != null && !(value is DBNull) && combo.DropDownStyle != ComboBoxStyle.DropDownList)
-                {
-                    filling = true;
-                    try { combo.Text = value.ToString(); } finally { filling = false; }
-                    OnTextChanged(EventArgs.Empty);
-                }
+                SelectRow(r, true, r == null ? value : null);
             }
         }
         [Browsable(true)]

@@ -43,13 +43,12 @@ namespace Infragistics.Win.UltraWinGrid
             Size = new Size(300, 200);
 
             dgv.CellClick += Dgv_CellClick;
-            dgv.CellContentClick += Dgv_CellContentClick;
             dgv.CellDoubleClick += Dgv_CellDoubleClick;
             dgv.RowHeaderMouseDoubleClick += (s, e) => { var r = RowAt(e.RowIndex); if (r != null) RaiseDoubleClickRow(r, RowArea.RowSelectorArea); };
             dgv.CurrentCellChanged += Dgv_CurrentCellChanged;
             dgv.SelectionChanged += (s, e) => { if (!filling && !suppressSelect) RaiseAfterSelectChange(typeof(UltraGridRow)); };
             dgv.CellBeginEdit += Dgv_CellBeginEdit;
-            dgv.CellEndEdit += (s, e) => { editingControl = null; };
+            dgv.CellEndEdit += Dgv_CellEndEdit;
             dgv.CellValidating += Dgv_CellValidating;
             dgv.CellValueChanged += Dgv_CellValueChanged;
             dgv.CurrentCellDirtyStateChanged += Dgv_CurrentCellDirtyStateChanged;
@@ -96,6 +95,9 @@ namespace Infragistics.Win.UltraWinGrid
             }
             protected override bool ProcessDataGridViewKey(KeyEventArgs e)
             {
+                // Enter on a cell that isn't being edited doesn't move to the next row: the real grid does only what its key
+                // mappings say (a search picks the highlighted row on the KeyUp that follows).
+                if (e.KeyData == Keys.Enter && !IsCurrentCellInEditMode && owner.KeyActionMappings.Find(Keys.Enter, Keys.None) == null) return false;
                 if (e.KeyCode == Keys.Delete && !IsCurrentCellInEditMode && owner.DisplayLayout.Override.AllowDelete != DefaultableBoolean.False && owner.GetSelectedRows().Count > 0)
                 {
                     owner.DeleteSelectedRows();
@@ -105,6 +107,11 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        // Enter and Leave as the real grid raises them: when the focus comes from outside the grid and goes out of it (the view
+        // also raises Enter each time the focus goes back from its editor to itself).
+        private bool entered;
+        protected override void OnEnter(EventArgs e) { if (entered) return; entered = true; base.OnEnter(e); }
+        protected override void OnLeave(EventArgs e) { entered = false; base.OnLeave(e); }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (!dgv.Focused && !dgv.ContainsFocus) dgv.Focus(); }
         public override bool Focused { get { return base.Focused || dgv.ContainsFocus; } }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); dgv.Font = Font; }
@@ -172,7 +179,9 @@ namespace Infragistics.Win.UltraWinGrid
                 cols.Sort((a, b) => a.Header.VisiblePosition != b.Header.VisiblePosition ? a.Header.VisiblePosition.CompareTo(b.Header.VisiblePosition) : a.Index.CompareTo(b.Index));
                 bool gridReadOnly = ov.AllowUpdate == DefaultableBoolean.False || ov.CellClickAction == CellClickAction.RowSelect;
                 var an = ov.AllowAddNew;
-                dgv.AllowUserToAddRows = !gridReadOnly && CanAddFromView && an != AllowAddNew.Default && an != AllowAddNew.No;
+                // the template add-row is a line of its own (below); AllowAddNew.Yes keeps the view's new-row line
+                bool template = !gridReadOnly && CanAddFromView && HasTemplateAddRow;
+                dgv.AllowUserToAddRows = !gridReadOnly && CanAddFromView && an == AllowAddNew.Yes;
                 foreach (var c in cols)
                 {
                     DataGridViewColumn col = MakeColumn(c);
@@ -207,6 +216,7 @@ namespace Infragistics.Win.UltraWinGrid
                     list.Add(vr);
                     viewRows[r] = vr;
                 }
+                if (template) list.Insert(TemplateOnTop ? 0 : list.Count, TemplateViewRow());
                 dgv.Rows.AddRange(list.ToArray());
                 foreach (var r in Rows) if (r.Hidden) SetVisible(r, false);
                 UpdateSummaries();
@@ -235,6 +245,36 @@ namespace Infragistics.Win.UltraWinGrid
                 if (active != null && !viewRows.ContainsKey(active)) { lastActiveRow = null; lastActiveCell = null; }
             }
             finally { suppressSelect = false; }
+        }
+
+        private bool TemplateOnTop
+        {
+            get { var an = DisplayLayout.Override.AllowAddNew; return an == AllowAddNew.TemplateOnTop || an == AllowAddNew.TemplateOnTopWithTabRepeat || an == AllowAddNew.FixedAddRowOnTop; }
+        }
+        private DataGridViewRow TemplateViewRow()
+        {
+            var t = Rows.TemplateAddRow;
+            var vr = new DataGridViewRow();
+            vr.CreateCells(dgv);
+            vr.Tag = t;
+            vr.HeaderCell.Value = "*";
+            FillRow(vr, t);
+            viewRows[t] = vr;
+            return vr;
+        }
+        /// <summary>The template add-row took a row of the list: its line stays that row's, a new template line takes its place.</summary>
+        protected internal override void OnTemplateAdopted(UltraGridRow row)
+        {
+            DataGridViewRow vr;
+            if (viewDirty || !viewRows.TryGetValue(row, out vr) || vr.DataGridView == null) return;
+            bool wasFilling = filling;
+            filling = true;
+            try
+            {
+                vr.HeaderCell.Value = null;
+                dgv.Rows.Insert(TemplateOnTop ? 0 : dgv.Rows.Count, TemplateViewRow());
+            }
+            finally { filling = wasFilling; }
         }
 
         private static bool IsNumeric(Type t)
@@ -472,10 +512,7 @@ namespace Infragistics.Win.UltraWinGrid
                 dgv.Rows[e.RowIndex].Selected = true;
             }
             if (cell != null) RaiseClickCell(cell);
-        }
-        private void Dgv_CellContentClick(object sender, DataGridViewCellEventArgs e)
-        {
-            var cell = CellAt(e.RowIndex, e.ColumnIndex);
+            // a button cell is a button all over, as in the real grid (the view's button is only its content)
             if (cell != null && dgv.Columns[e.ColumnIndex] is DataGridViewButtonColumn) RaiseClickCellButton(cell);
         }
         private void Dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -497,6 +534,7 @@ namespace Infragistics.Win.UltraWinGrid
             lastActiveCell = cell;
             if (rowChanged)
             {
+                LeaveBlankAdd(row);
                 CommitPendingAddIfLeft(row);
                 RaiseAfterRowActivate();
             }
@@ -520,7 +558,42 @@ namespace Infragistics.Win.UltraWinGrid
             var cell = CellAt(e.RowIndex, e.ColumnIndex);
             if (cell == null) return;
             object v = dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            // An edit being committed is written once the cell has left edit mode, as the real grid raises AfterCellUpdate
+            // on exiting it: a handler that calls UpdateData or activates another cell then doesn't commit the edit again.
+            var cur = dgv.CurrentCell;
+            if (dgv.IsCurrentCellInEditMode && cur != null && cur.RowIndex == e.RowIndex && cur.ColumnIndex == e.ColumnIndex)
+            {
+                pendingCell = cell; pendingValue = v;
+                return;
+            }
             SetCellValue(cell, v, true);
+        }
+        private UltraGridCell pendingCell;
+        private object pendingValue;
+        private int endingEdit;
+        private void FlushPendingEdit()
+        {
+            var cell = pendingCell;
+            if (cell == null) return;
+            pendingCell = null;
+            SetCellValue(cell, pendingValue, true);
+        }
+        /// <summary>Ends the view's edit and writes what was typed, before the caller goes on.</summary>
+        private bool EndEditNow()
+        {
+            if (!dgv.IsCurrentCellInEditMode) { FlushPendingEdit(); return true; }
+            bool ok;
+            endingEdit++;
+            try { ok = dgv.EndEdit(); }
+            finally { endingEdit--; }
+            FlushPendingEdit();
+            return ok;
+        }
+        private void Dgv_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            editingControl = null;
+            // the view ended the edit itself (a click, a key it handles): the value is written now that it left edit mode
+            if (endingEdit == 0) FlushPendingEdit();
         }
         private void Dgv_CurrentCellDirtyStateChanged(object sender, EventArgs e)
         {
@@ -538,6 +611,7 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 if (cell != null) RaiseCellChange(cell);
                 if (dgv.IsCurrentCellDirty) dgv.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                FlushPendingEdit();
                 if (cur is DataGridViewComboBoxCell && cell != null) RaiseAfterCellListCloseUp(cell);
             }
         }
@@ -556,6 +630,8 @@ namespace Infragistics.Win.UltraWinGrid
             var cur = dgv.CurrentCell;
             if (cur == null) return;
             var cell = CellAt(cur.RowIndex, cur.ColumnIndex);
+            // typing in the template add-row makes it a row of the list, as in the real grid
+            if (cell != null && cell.Row.IsTemplateAddRow && AdoptTemplateRow(cell.Row) == null) return;
             if (cell != null) RaiseCellChange(cell);
         }
         private void Editing_KeyDown(object sender, KeyEventArgs e) { OnKeyDown(e); }
@@ -592,11 +668,14 @@ namespace Infragistics.Win.UltraWinGrid
                 EnsureView();
                 if (value == null)
                 {
-                    if (dgv.IsCurrentCellInEditMode) dgv.EndEdit();
+                    EndEditNow();
                     try { dgv.CurrentCell = null; } catch (Exception) { }
                     lastActiveRow = null; lastActiveCell = null;
                     return;
                 }
+                // the edit of another row is written before the row changes
+                if (dgv.IsCurrentCellInEditMode && RowAt(dgv.CurrentCell.RowIndex) != value) { EndEditNow(); EnsureView(); }
+                LeaveBlankAdd(value);
                 DataGridViewRow vr;
                 if (!viewRows.TryGetValue(value, out vr) || !vr.Visible)
                 {
@@ -624,7 +703,10 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 EnsureView();
-                if (value == null) { try { dgv.CurrentCell = null; } catch (Exception) { } return; }
+                if (value == null) { EndEditNow(); try { dgv.CurrentCell = null; } catch (Exception) { } return; }
+                // the edit of another cell is written before the cell changes
+                if (dgv.IsCurrentCellInEditMode && CellAt(dgv.CurrentCell.RowIndex, dgv.CurrentCell.ColumnIndex) != value) { EndEditNow(); EnsureView(); }
+                LeaveBlankAdd(value.Row);
                 DataGridViewRow vr;
                 string k = Key(value.Column);
                 if (!viewRows.TryGetValue(value.Row, out vr) || !dgv.Columns.Contains(k)) { ActiveRow = value.Row; return; }
@@ -635,7 +717,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             EnsureView();
             var l = new List<UltraGridRow>();
-            foreach (DataGridViewRow r in dgv.SelectedRows) { var ur = r.Tag as UltraGridRow; if (ur != null) l.Add(ur); }
+            foreach (DataGridViewRow r in dgv.SelectedRows) { var ur = r.Tag as UltraGridRow; if (ur != null && !ur.IsTemplateAddRow) l.Add(ur); }
             l.Sort((a, b) => viewRows[a].Index.CompareTo(viewRows[b].Index));
             return l;
         }
@@ -691,7 +773,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public override void UpdateData()
         {
-            if (dgv.IsCurrentCellInEditMode) dgv.EndEdit();
+            EndEditNow();
             base.UpdateData();
         }
 
@@ -704,15 +786,17 @@ namespace Infragistics.Win.UltraWinGrid
                 case UltraGridAction.ExitEditMode:
                     if (!dgv.IsCurrentCellInEditMode) return false;
                     if (!RaiseBeforeExitEditMode(false)) return false;
-                    return dgv.EndEdit();
+                    return EndEditNow();
                 case UltraGridAction.EnterEditMode:
                     if (cur == null || cur.ReadOnly) return false;
+                    // the editor shows the cell's value, also one the code has just given it
+                    if (staleRows.Count > 0) FlushStaleRows();
                     // the editor takes the focus, as the real grid's does (a search window's filter cell on opening)
                     if (!dgv.ContainsFocus) dgv.Focus();
                     return dgv.BeginEdit(true);
                 case UltraGridAction.CommitRow:
                 case UltraGridAction.Commit:
-                    if (dgv.IsCurrentCellInEditMode) dgv.EndEdit();
+                    EndEditNow();
                     CommitPendingAdd();
                     return true;
                 case UltraGridAction.ActivateCell:
@@ -750,7 +834,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (row < 0 || col < 0 || row >= dgv.Rows.Count || col >= dgv.Columns.Count) return false;
             try
             {
-                if (dgv.IsCurrentCellInEditMode && !dgv.EndEdit()) return false;
+                if (!EndEditNow()) return false;
                 dgv.CurrentCell = dgv.Rows[row].Cells[col];
                 return true;
             }
