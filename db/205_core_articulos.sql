@@ -393,7 +393,8 @@ BEGIN
     ORDER BY a.Codigo = pCodigo DESC;
 END //
 
--- Búsqueda de artículos: las pantallas toman _Codigo (el id), Codigo, Nombre, _Presentacion, _Costo... de la fila escogida. pCodigo y pDescripcion
+-- Búsqueda de artículos: las pantallas toman _Codigo (el id), Codigo, Nombre, _Presentacion, _Costo... de la fila escogida
+-- (la línea de una venta también _PrecioPorMayor, _CodigoMoneda, _Equivalente, _Disponible, _SM y _Ubicacion1). pCodigo y pDescripcion
 -- filtran por parte del texto; pEsTemporal 2 (frmAgricolaArticulos en modo temporal) deja solo los artículos
 -- temporales, los demás valores no filtran. pIdProveedor no filtra: las ventas pasan ahí el cliente.
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Articulos(pIdEmpresa INT, pEstado INT, pIdTipoPrecio INT, pTipo INT, pCodigo VARCHAR(50),
@@ -402,7 +403,8 @@ BEGIN
     SELECT a.IdArticulo AS _Codigo, a.Codigo, a.Descripcion AS Nombre, a.Presentacion, a.Existencias,
            IFNULL(ap.Precio, a.PrecioVenta) AS Precio, c.Descripcion AS Categoria,
            a.Presentacion AS _Presentacion, a.PrecioVenta AS _PrecioVenta, a.Costo AS _Costo, a.Impuesto AS _Impuesto,
-           a.Existencias AS _Existencias
+           a.Existencias AS _Existencias, a.PrecioPorMayor AS _PrecioPorMayor, IFNULL(a.CodigoMoneda, '') AS _CodigoMoneda,
+           a.Equivalente AS _Equivalente, a.Existencias AS _Disponible, a.SM AS _SM, IFNULL(a.Ubicacion1, '') AS _Ubicacion1
     FROM Articulos a
     LEFT JOIN Clasificaciones c ON c.IdEmpresa = a.IdEmpresa AND c.IdClasificacion = a.IdClasificacion
     LEFT JOIN ArticulosPrecios ap ON ap.IdEmpresa = a.IdEmpresa AND ap.IdArticulo = a.IdArticulo AND ap.IdTipoPrecio = pIdTipoPrecio
