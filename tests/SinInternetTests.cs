@@ -53,7 +53,7 @@ namespace Tests
 
                 DataRow vDocumento = new BLLCheques.clsComprasVentasElectronica().CargarComprasVentasElectronica(vVenta.IdCompraVenta, IdEmpresa)
                     .Tables[0].Rows.Cast<DataRow>().Single();
-                Assert.Equal((int)clsInfoComprasVentasElectronica.Estados.EnvioCorrecto, Convert.ToInt32(vDocumento["Estado"]));
+                Assert.Equal((int)clsInfoComprasVentasElectronica.Estados.Aceptado, Convert.ToInt32(vDocumento["Estado"]));
                 Assert.Equal((int)clsInfoComprasVentasElectronica.SituacionEnvios.Normal, Convert.ToInt32(vDocumento["SituacionEnvio"]));
                 string vConsecutivo = vDocumento["NumConsecutivo"].ToString();
                 Assert.Equal(20, vConsecutivo.Length);

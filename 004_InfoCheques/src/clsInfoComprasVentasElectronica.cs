@@ -36,8 +36,6 @@ namespace InfoCheques
             Rechazado = 3,
             Recibido = 4,
             Otro = 5,
-            Enviado = 6,
-            EnvioCorrecto = 7,
             FacCreada = 8,
             Normal = 9,
             Pendiente = 10,

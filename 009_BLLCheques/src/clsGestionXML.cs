@@ -262,7 +262,7 @@ namespace BLLCheques
                 // CodigoError comes as "prefix:code". A value with no colon makes x[1] throw.
                 if (x[1].ToString() == "00")
                 {
-                    _InfoComprasVentasElectronica.Estado = clsInfoComprasVentasElectronica.Estados.EnvioCorrecto;
+                    _InfoComprasVentasElectronica.Estado = clsInfoComprasVentasElectronica.Estados.Aceptado;
                     xClaveNumerica = pXmlNode.SelectSingleNode("ClaveNumerica").InnerText;
                     xNumConsecutivo = pXmlNode.SelectSingleNode("NumConsecutivoCompr").InnerText;
                 }

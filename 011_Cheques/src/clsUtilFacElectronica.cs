@@ -73,9 +73,9 @@ namespace Cheques
                                 String respuestaEnvio = objSrv.EnviarDocumentoElectronicoV3(configuraciones, pTrama, pIdCompraVenta);
                                 objSrv.Close();
 
-                                // A stored state of Pendiente after the send counts as accepted
-                                // for sending. Any other state is reported as a provider error.
-                                if (objXml.GuardarXMLRespuesta(pIdCompraVenta, pIdEmpresa, respuestaEnvio, situacion) == clsInfoComprasVentasElectronica.Estados.EnvioCorrecto.ToString())
+                                // A document the provider took is stored Aceptado. Any other
+                                // state is reported as a provider error.
+                                if (objXml.GuardarXMLRespuesta(pIdCompraVenta, pIdEmpresa, respuestaEnvio, situacion) == clsInfoComprasVentasElectronica.Estados.Aceptado.ToString())
                                 {
                                     vCondicionEnvio = "EX"; 
                                 }

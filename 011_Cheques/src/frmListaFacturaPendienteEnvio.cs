@@ -364,7 +364,7 @@ namespace Cheques
 
             // These exact Image instances are compared by reference in dgDatos_MouseDown to
             // recover the row state. Assign them from the labels, not copies.
-            if (Estado == clsInfoComprasVentasElectronica.Estados.Enviado) e.Row.Cells["Img"].Appearance.Image = lblEnviado.Appearance.Image;
+            if (Estado == clsInfoComprasVentasElectronica.Estados.Aceptado) e.Row.Cells["Img"].Appearance.Image = lblEnviado.Appearance.Image;
             else if (Estado == clsInfoComprasVentasElectronica.Estados.Procesando) e.Row.Cells["Img"].Appearance.Image = lblProcesando.Appearance.Image;
             else e.Row.Cells["Img"].Appearance.Image = lblError.Appearance.Image;
         }
