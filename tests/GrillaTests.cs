@@ -1,0 +1,326 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using BLLCheques;
+using Cheques;
+using InfoCheques;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Cheques started by its own Program.Main with a start window (TipoMaquina) and logged in as a company's user; the
+    /// jobs run on the program's thread, as its events do. Every other window it shows is recorded and closed as a user
+    /// would, unless Responder answers it.
+    /// </summary>
+    public sealed class SesionGrilla : IDisposable
+    {
+        public readonly List<string> Mensajes = new List<string>();
+        public Func<Form, bool> Responder;
+        public Form Ventana;
+        private readonly Thread _Hilo;
+        private readonly ManualResetEvent _Lista = new ManualResetEvent(false);
+
+        public SesionGrilla(string pUsuario, int pIdEmpresa, string pTipoMaquina, string pVentana)
+        {
+            object vSistema = typeof(ConfigurationManager).GetProperty("ConfigurationSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            Configuration vConfiguracion = (Configuration)vSistema.GetType().GetField("cfg", ProgramaAbierto.Privado).GetValue(vSistema);
+            foreach (var vAjuste in new[] { Tuple.Create("TipoMaquina", pTipoMaquina), Tuple.Create("IdEmpresaTableta", pIdEmpresa.ToString()) })
+            {
+                vConfiguracion.AppSettings.Settings.Remove(vAjuste.Item1);
+                vConfiguracion.AppSettings.Settings.Add(vAjuste.Item1, vAjuste.Item2);
+            }
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            clsDatosGlobales.GIdEmpresa = -1;
+            clsDatosGlobales.GEmpresaValidada = false;
+            bool vIngreso = false;
+            _Hilo = new Thread(() =>
+            {
+                System.Windows.Forms.Timer vRevision = new System.Windows.Forms.Timer { Interval = 100 };
+                vRevision.Tick += (s, e) =>
+                {
+                    List<Form> vOtras = Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name != pVentana && f.MdiParent == null
+                        && !(f is frmSplash)).ToList();
+                    foreach (Form f in vOtras)
+                    {
+                        if (f is frmInicio)
+                        {
+                            if (vIngreso) continue;
+                            vIngreso = true;
+                            ((Control)typeof(frmInicio).GetField("txtLogin", ProgramaAbierto.Privado).GetValue(f)).Text = pUsuario;
+                            ((Control)typeof(frmInicio).GetField("txtClave", ProgramaAbierto.Privado).GetValue(f)).Text = "Empresa.2026";
+                            typeof(frmInicio).GetMethod("btnIngresar_Click", ProgramaAbierto.Privado).Invoke(f, new object[] { f, EventArgs.Empty });
+                            continue;
+                        }
+                        if (Responder != null && Responder(f)) continue;
+                        FieldInfo vMensaje = f.GetType().GetField("lblMensaje", ProgramaAbierto.Privado), vExcepcion = f.GetType().GetField("_Excepcion", ProgramaAbierto.Privado);
+                        Mensajes.Add(f.GetType().Name + " " + f.Text + ": " + (vMensaje == null ? f.Text : ((Control)vMensaje.GetValue(f)).Text)
+                            + (vExcepcion == null || vExcepcion.GetValue(f) == null ? "" : " " + vExcepcion.GetValue(f)));
+                        f.DialogResult = DialogResult.Cancel;
+                        f.Close();
+                    }
+                    if (Ventana != null || vOtras.Count > 0 || Application.OpenForms.OfType<frmSplash>().Any(f => f.Visible)) return;
+                    Ventana = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == pVentana && f.Visible && f.IsHandleCreated);
+                    if (Ventana != null) _Lista.Set();
+                };
+                vRevision.Start();
+                typeof(frmPrincipalNew).Assembly.GetType("Cheques.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            });
+            _Hilo.IsBackground = true;
+            _Hilo.SetApartmentState(ApartmentState.STA);
+            _Hilo.Start();
+            if (!_Lista.WaitOne(120000)) throw new TimeoutException(pVentana + " no abrió: " + string.Join(" | ", Mensajes));
+        }
+
+        /// <summary>Runs pTrabajo on the program's thread, then lets the program handle what it posted.</summary>
+        public void Hacer(Action pTrabajo)
+        {
+            Assert.False(Ventana.IsDisposed, "el programa terminó: " + string.Join(" | ", Mensajes));
+            IAsyncResult vLlamada = Ventana.BeginInvoke((Action)(() => { pTrabajo(); Application.DoEvents(); }));
+            Assert.True(vLlamada.AsyncWaitHandle.WaitOne(90000), "no terminó: " + string.Join(" | ", Mensajes));
+            Ventana.EndInvoke(vLlamada);
+        }
+
+        private const BindingFlags Estatico = BindingFlags.Static | BindingFlags.NonPublic;
+        private static readonly Type XplatUI = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+
+        /// <summary>Keys typed as a user does (SendKeys' notation), then handled by the program.</summary>
+        public void Teclear(string pTeclas)
+        {
+            Hacer(() => Enviar(pTeclas));
+        }
+
+        /// <summary>
+        /// Keys typed to the focused control, from the program's thread (also from a window it shows modally): SendKeys' own
+        /// queue sent as SendKeys does, which itself sends nothing while no window is active (no window manager here).
+        /// </summary>
+        public void Enviar(string pTeclas)
+        {
+            typeof(SendKeys).GetMethod("Parse", Estatico).Invoke(null, new object[] { pTeclas });
+            System.Collections.Queue vTeclas = (System.Collections.Queue)typeof(SendKeys).GetField("keys", Estatico).GetValue(null);
+            XplatUI.GetMethod("SendInput", Estatico).Invoke(null, new object[] { Ventana.Handle, vTeclas });
+            vTeclas.Clear();
+        }
+
+        /// <summary>A click of the left button on a cell of a grid, from the program's thread, as the mouse gives it.</summary>
+        public static void Clic(UltraGrid pGrilla, UltraGridCell pCelda)
+        {
+            DataGridView vVista = pGrilla.Controls.OfType<DataGridView>().Single();
+            DataGridViewRow vFila = vVista.Rows.Cast<DataGridViewRow>().Single(f => f.Tag == pCelda.Row);
+            DataGridViewColumn vColumna = vVista.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == pCelda.Column);
+            System.Drawing.Rectangle vCelda = vVista.GetCellDisplayRectangle(vColumna.Index, vFila.Index, false);
+            IntPtr vPunto = (IntPtr)(((vCelda.Top + vCelda.Height / 2) << 16) | (vCelda.Left + vCelda.Width / 2));
+            Type vMensaje = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+            MethodInfo vPublicar = XplatUI.GetMethod("PostMessage", Estatico, null, new[] { typeof(IntPtr), vMensaje, typeof(IntPtr), typeof(IntPtr) }, null);
+            vPublicar.Invoke(null, new object[] { vVista.Handle, Enum.ToObject(vMensaje, 0x201), (IntPtr)1, vPunto });
+            vPublicar.Invoke(null, new object[] { vVista.Handle, Enum.ToObject(vMensaje, 0x202), IntPtr.Zero, vPunto });
+        }
+
+        /// <summary>A menu entry clicked in the main window: the screen it opens.</summary>
+        public T Abrir<T>(string pKey) where T : Form
+        {
+            T vPantalla = null;
+            Hacer(() =>
+            {
+                typeof(frmPrincipalNew).GetMethod("RevisaItemPresionado", ProgramaAbierto.Privado).Invoke(Ventana, new object[] { pKey });
+                vPantalla = ((Form)Ventana).MdiChildren.OfType<T>().Last();
+            });
+            return vPantalla;
+        }
+
+        public static T Campo<T>(object pForma, string pNombre)
+        {
+            for (Type t = pForma.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(pNombre, ProgramaAbierto.Privado);
+                if (f != null) return (T)f.GetValue(pForma);
+            }
+            throw new MissingFieldException(pNombre);
+        }
+
+        public void Dispose()
+        {
+            if (!Ventana.IsDisposed) Ventana.BeginInvoke((Action)Application.ExitThread);
+            _Hilo.Join(30000);
+        }
+    }
+
+    /// <summary>
+    /// Jobs done in the grids as a user does them, from their screens (issues 40, 46 and 48): keys typed and cells clicked
+    /// through the program's own message loop, searches answered by Enter or a click on their rows.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class GrillaTests
+    {
+        private const int IdEmpresa = 9700;
+        private const string Usuario = "grilla9700";
+
+        private static T Campo<T>(object pForma, string pNombre) { return SesionGrilla.Campo<T>(pForma, pNombre); }
+
+        /// <summary>Every row of the company, in every table that has one.</summary>
+        internal static void Limpiar(int pIdEmpresa)
+        {
+            foreach (DataRow t in Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "SELECT c.TABLE_NAME FROM "
+                + "information_schema.COLUMNS c JOIN information_schema.TABLES t ON t.TABLE_SCHEMA = c.TABLE_SCHEMA AND t.TABLE_NAME = c.TABLE_NAME "
+                + "WHERE c.TABLE_SCHEMA = DATABASE() AND c.COLUMN_NAME = 'IdEmpresa' AND t.TABLE_TYPE = 'BASE TABLE'").Tables[0].Rows)
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM `" + t[0] + "` WHERE IdEmpresa = " + pIdEmpresa);
+        }
+
+        /// <summary>
+        /// The company and its user, a cost centre, the year's accounting period, a customer, the tax and three articles
+        /// with stock (as their screens enter them); one unit a line by default (UnidadesDefecto), plus pAjustes.
+        /// </summary>
+        private static void Preparar(params string[] pAjustes)
+        {
+            new clsUsuarios().EliminarUsuario(Usuario);
+            Limpiar(IdEmpresa);
+            new clsEmpresas().CrearEmpresaSECE(new clsInfoEmpresa(IdEmpresa, "EMPRESA DE LA GRILLA", "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                clsInfoEmpresa.Estados.Activa, "grilla@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-970000",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "", new clsInfoUsuarios(Usuario, "GRILLA", "Empresa.2026", true,
+                false, false, false, true, DateTime.Parse("2200-01-01"), 1, "", "", "3-101-970000", null, -1),
+                new List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas(Usuario, IdEmpresa) }, 1, IdEmpresa);
+            new clsCentrosCosto().InsertarCentrosCosto(new clsInfoCentrosCosto("01", IdEmpresa, "CENTRAL", clsInfoCentrosCosto.Estados.Activo, null, 0,
+                false, clsInfoCentrosCosto.Tipos.Normal, "", "", "001"));
+            new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(IdEmpresa, "Período", new DateTime(DateTime.Today.Year, 1, 1),
+                new DateTime(DateTime.Today.Year, 12, 31), -1, -1, clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
+            new clsProveedores().InsertarProveedor(new clsInfoProveedores { IdEmpresa = IdEmpresa, NombreProveedor = "CLIENTE CONTADO",
+                Tipo = clsInfoProveedores.TipoProveedor.ClienteVentas, Codigo = "C1" });
+            if (new clsTiposImpuestos().CargarTiposImpuestos(IdEmpresa).Tables[0].Rows.Count == 0)
+                new clsTiposImpuestos().InsertarTiposImpuestos(new clsInfoTiposImpuestos(13, "08", "IVA 13%"));
+            new clsClasificaciones().InsertarClasificaciones(new clsInfoClasificaciones(IdEmpresa, "General", "", 0, false, "", "", "",
+                clsInfoClasificaciones.TiposCosto.Individual, 0), "supervisor");
+            foreach (var a in new[] { Tuple.Create("A1", "Arroz 1kg"), Tuple.Create("F1", "Frijol 1kg"), Tuple.Create("F2", "Garbanzo 1kg") })
+                new clsArticulos().InsertarArticulos(new clsInfoArticulos(IdEmpresa, "¢") { Codigo = a.Item1, Descripcion = a.Item2, Existencias = 10, Costo = 600,
+                    PrecioVenta = 1000, Impuesto = 13, Equivalente = 1, Presentacion = "Unid", Tipo = clsInfoArticulos.Tipos.ProductoTerminado }, "supervisor", "");
+            List<string> vAjustes = new List<string> { "UnidadesDefecto", "S" };
+            vAjustes.AddRange(pAjustes);
+            for (int i = 0; i < vAjustes.Count; i += 2)
+                new clsConfiguraciones().ModificarConfiguracion(vAjustes[i], vAjustes[i + 1], IdEmpresa);
+        }
+
+        /// <summary>
+        /// A search window answered as a user does: once shown (Activated, which the window manager gives), pFiltro is typed
+        /// into its filter cell and Enter applies it; then pEscoger picks on the results (Enter: the highlighted row).
+        /// </summary>
+        private static Func<Form, bool> Buscar(SesionGrilla s, string pFiltro, Action<UltraGrid> pEscoger)
+        {
+            int vPaso = 0;
+            return f =>
+            {
+                if (!(f is frmBusqueda)) return false;
+                UltraGrid vResultados = Campo<UltraGrid>(f, "dgBusqueda");
+                if (vPaso == 0)
+                    typeof(Form).GetMethod("OnActivated", ProgramaAbierto.Privado).Invoke(f, new object[] { EventArgs.Empty });
+                else if (vPaso == 1)
+                    s.Enviar(pFiltro);
+                else if (vPaso == 2)
+                    s.Enviar("{ENTER}");
+                else if (vPaso == 3 && vResultados.ContainsFocus)
+                    pEscoger(vResultados);
+                else
+                    return true;
+                vPaso++;
+                return true;
+            };
+        }
+
+        /// <summary>
+        /// A cash sale typed in the line grid of INVENTARIO > Ventas: the customer's code, then in the grid "a1" Enter (the
+        /// article by its code, one unit), Enter (to the new line), "f" Enter: no article has that code, so the article search
+        /// opens on it; Enter takes its filter, Enter picks the highlighted row (Frijol, above Garbanzo). Then its number and
+        /// Agregar.
+        /// </summary>
+        private static void Vender(SesionGrilla s, string pNumero)
+        {
+            frmComprasVentasInventario f = s.Abrir<frmComprasVentasInventario>("mnuFacturacionVentas");
+            UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+            s.Hacer(() => Campo<Control>(f, "txtCodCliente").Focus());
+            s.Teclear("c1");
+            s.Hacer(() => g.Focus());
+            s.Responder = Buscar(s, "", r => s.Enviar("{ENTER}"));
+            s.Teclear("a1{ENTER}{ENTER}");
+            // A key that starts an edit reaches the editor after the other keys already queued (Mono's grid sends it on).
+            s.Teclear("f");
+            s.Teclear("{ENTER}");
+            s.Hacer(() =>
+            {
+                Campo<Control>(f, "txtNumFactura").Text = pNumero;
+                Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick();
+            });
+        }
+
+        private static DataRow Documento(string pNumero)
+        {
+            return Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "SELECT * FROM ComprasVentas WHERE IdEmpresa = "
+                + IdEmpresa + " AND NumeroFactura = '" + pNumero + "'").Tables[0].Rows.Cast<DataRow>().Single();
+        }
+
+        [Fact]
+        public void UnaVentaDeContadoDigitadaEnLaGrillaSeGuardaRebajaExistenciasYSaleEnLaLista()
+        {
+            Preparar();
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                Vender(s, "F-970001");
+                Assert.True(!s.Mensajes.Any(m => m.Contains("Exception") || m.Contains("inesperado")), string.Join(" | ", s.Mensajes));
+
+                long vIdVenta = Convert.ToInt64(Documento("F-970001")["IdCompraVenta"]);
+                Assert.Equal(new[] { "A1", "F1" }, new clsComprasVentasDetalle().CargarComprasVentasDetalle(IdEmpresa, vIdVenta).Tables[0].Rows.Cast<DataRow>()
+                    .Select(r => new clsArticulos().CargarArticulo(IdEmpresa, Convert.ToInt64(r["IdArticulo"]), -1).Codigo).OrderBy(c => c));
+                Assert.Equal(new[] { 9.0, 9.0, 10.0 }, new[] { "A1", "F1", "F2" }.Select(c => new clsArticulos().CargarArticuloXCodigos(IdEmpresa, c,
+                    clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos).Existencias));
+
+                // The day's sales list (INVENTARIO > Lista Ventas).
+                frmListaFacturas vLista = s.Abrir<frmListaFacturas>("mnuListaVentas");
+                bool vEnLista = false;
+                s.Hacer(() => vEnLista = Campo<UltraGrid>(vLista, "dgDatos").Rows.Any(r => r.Cells.Any(c => c.Text == "F-970001")));
+                Assert.True(vEnLista);
+            }
+        }
+
+        /// <summary>
+        /// SEGURIDAD > Usuarios: a new user's company is given on the empty line of its companies grid, with a click on its
+        /// button (the company search: a click on the name of its row picks it) and a role; the user then logs in.
+        /// </summary>
+        [Fact]
+        public void UnUsuarioNuevoConSuEmpresaYSuRolEntra()
+        {
+            Preparar();
+            const string Nuevo = "nuevo9700";
+            new clsUsuarios().EliminarUsuario(Nuevo);
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmUsuarios f = s.Abrir<frmUsuarios>("mnuUsuarios");
+                UltraGrid g = Campo<UltraGrid>(f, "dgEmpresas");
+                s.Hacer(() =>
+                {
+                    Campo<Control>(f, "txtLogin").Text = Nuevo;
+                    Campo<Control>(f, "txtNombreUsuario").Text = "USUARIO NUEVO";
+                    Campo<Control>(f, "txtClave").Text = Campo<Control>(f, "txtConfClave").Text = "Nuevo.2026";
+                    Campo<UltraCombo>(f, "cboCodigoRol").Value = 1;
+                    Infragistics.Win.UltraWinTabControl.UltraTabControl vPestanas = Campo<Infragistics.Win.UltraWinTabControl.UltraTabControl>(f, "tbcInformacion");
+                    vPestanas.SelectedTab = vPestanas.Tabs["Empresas"];
+                });
+                s.Responder = Buscar(s, IdEmpresa.ToString(), r => SesionGrilla.Clic(r, r.Rows[0].Cells["NombreEmpresa"]));
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows.TemplateAddRow.Cells["NombreEmpresa"]));
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick());
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(new[] { IdEmpresa }, new clsUsuariosEmpresas().CargarUsuariosEmpresas(Nuevo).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["IdEmpresa"])));
+            using (frmInicio vInicio = new frmInicio())
+            {
+                Campo<Control>(vInicio, "txtLogin").Text = Nuevo;
+                Campo<Control>(vInicio, "txtClave").Text = "Nuevo.2026";
+                Assert.True((bool)typeof(frmInicio).GetMethod("VerificaDatos", ProgramaAbierto.Privado).Invoke(vInicio, null));
+            }
+            new clsUsuarios().EliminarUsuario(Nuevo);
+        }
+    }
+}
