@@ -287,7 +287,12 @@ namespace Infragistics.Win.UltraWinGrid
         internal bool SetCellValue(UltraGridCell cell, object value, bool byUser)
         {
             // A value given to the template add-row adds its row to the list first, as the user's typing does.
-            if (cell.Row.IsTemplateAddRow && AdoptTemplateRow(cell.Row) == null) return false;
+            if (cell.Row.IsTemplateAddRow)
+            {
+                // an edit of the template add-row that leaves it blank adds nothing
+                if (value == null || value is DBNull || (value is string && ((string)value).Length == 0) || SameValue(cell, value)) return true;
+                if (AdoptTemplateRow(cell.Row) == null) return false;
+            }
             // The code giving a cell the value it already holds changes nothing: no update events (a handler of
             // AfterCellUpdate that sets its row's cells again would raise it without end).
             if (!byUser && SameValue(cell, value)) return true;

@@ -216,7 +216,9 @@ namespace Infragistics.Win.UltraWinGrid
                     list.Add(vr);
                     viewRows[r] = vr;
                 }
-                if (template) list.Insert(TemplateOnTop ? 0 : list.Count, TemplateViewRow());
+                // the template add-row goes last (also the ones the real grid fixes on top), where the list puts the rows added
+                // from it: a row it takes keeps its line until the next rebuild
+                if (template) list.Add(TemplateViewRow());
                 dgv.Rows.AddRange(list.ToArray());
                 foreach (var r in Rows) if (r.Hidden) SetVisible(r, false);
                 UpdateSummaries();
@@ -247,10 +249,6 @@ namespace Infragistics.Win.UltraWinGrid
             finally { suppressSelect = false; }
         }
 
-        private bool TemplateOnTop
-        {
-            get { var an = DisplayLayout.Override.AllowAddNew; return an == AllowAddNew.TemplateOnTop || an == AllowAddNew.TemplateOnTopWithTabRepeat || an == AllowAddNew.FixedAddRowOnTop; }
-        }
         private DataGridViewRow TemplateViewRow()
         {
             var t = Rows.TemplateAddRow;
@@ -272,7 +270,7 @@ namespace Infragistics.Win.UltraWinGrid
             try
             {
                 vr.HeaderCell.Value = null;
-                dgv.Rows.Insert(TemplateOnTop ? 0 : dgv.Rows.Count, TemplateViewRow());
+                dgv.Rows.Add(TemplateViewRow());
             }
             finally { filling = wasFilling; }
         }
@@ -514,6 +512,16 @@ namespace Infragistics.Win.UltraWinGrid
             if (cell != null) RaiseClickCell(cell);
             // a button cell is a button all over, as in the real grid (the view's button is only its content)
             if (cell != null && dgv.Columns[e.ColumnIndex] is DataGridViewButtonColumn) RaiseClickCellButton(cell);
+            // a click on an editable text cell starts its edit, as the real grid's CellClickAction (EditAndSelectText by default)
+            var act = DisplayLayout.Override.CellClickAction;
+            var cur = dgv.CurrentCell;
+            if (cell != null && (act == CellClickAction.Default || act == CellClickAction.Edit || act == CellClickAction.EditAndSelectText)
+                && cur != null && cur.RowIndex == e.RowIndex && cur.ColumnIndex == e.ColumnIndex && cur is DataGridViewTextBoxCell && !cur.ReadOnly
+                && !dgv.IsCurrentCellInEditMode)
+            {
+                dgv.BeginEdit(act != CellClickAction.Edit);
+                if (dgv.EditingControl != null) dgv.EditingControl.Focus();
+            }
         }
         private void Dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
