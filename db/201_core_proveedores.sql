@@ -271,11 +271,12 @@ BEGIN
 END //
 
 -- Búsqueda de clientes/proveedores: las pantallas toman _IdProveedor, Codigo, Nombre o _Nombre, _Region,
--- _Impuesto y _DiasPlazo de la fila escogida. pEstado = -1: todos.
+-- _Impuesto, _DiasPlazo y _CorreoElectronico (el comprobante de pago de frmCheques) de la fila escogida. pEstado = -1: todos.
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Proveedores(pTipo INT, pIdEmpresa INT, pEstado INT)
 BEGIN
     SELECT IdProveedor AS _IdProveedor, Codigo, NombreProveedor AS Nombre, Cedula, Telefono,
-           NombreProveedor AS _Nombre, Region AS _Region, Impuesto AS _Impuesto, DiasPlazo AS _DiasPlazo
+           NombreProveedor AS _Nombre, Region AS _Region, Impuesto AS _Impuesto, DiasPlazo AS _DiasPlazo,
+           IFNULL(CorreoElectronico, '') AS _CorreoElectronico
     FROM Proveedores
     WHERE IdEmpresa = pIdEmpresa AND (pTipo = -1 OR Tipo = pTipo) AND (pEstado = -1 OR Estado = pEstado)
     ORDER BY NombreProveedor;

@@ -70,11 +70,12 @@ BEGIN
     ORDER BY b.NombreBanco, cb.CuentaBancaria;
 END //
 
--- pIdBanco = -1 y pEstado = -1 no filtran.
+-- pIdBanco = -1 y pEstado = -1 no filtran. frmCheques toma también el banco (_IdBanco) y el formato de impresión (_IdFormato).
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_CuentasBancarias(pIdEmpresa INT, pIdBanco INT, pEstado INT)
 BEGIN
     SELECT cb.CuentaBancaria, b.NombreBanco, cb.CodigoMoneda AS Moneda, cb.CodigoCuenta AS Cuenta_Contable,
-           cb.CodigoMoneda AS _CodigoMoneda, cb.Banco AS _Banco, cb.CuentaBNBanking AS _CuentaBancariaInternet
+           cb.CodigoMoneda AS _CodigoMoneda, cb.Banco AS _Banco, cb.CuentaBNBanking AS _CuentaBancariaInternet,
+           cb.IdBanco AS _IdBanco, cb.IdFormato AS _IdFormato
     FROM CuentasBancarias cb
     LEFT JOIN Banco b ON b.IdBanco = cb.IdBanco
     WHERE cb.IdEmpresa = pIdEmpresa AND (pIdBanco = -1 OR cb.IdBanco = pIdBanco) AND (pEstado = -1 OR cb.Estado = pEstado)

@@ -335,11 +335,11 @@ BEGIN
       AND (IFNULL(pTipo, '') = '' OR Tipo = pTipo);
 END //
 
--- Saldo de la cuenta a la fecha (movimientos no anulados).
+-- Saldo de la cuenta a la fecha (movimientos no anulados), que clsCuentasBancarias lee como SaldoFecha.
 CREATE OR REPLACE PROCEDURE Proc_CuentasBancarias_SaldosFecha(pIdEmpresa INT, pCuentaBancaria VARCHAR(50), pFecha DATETIME)
 BEGIN
     SELECT pCuentaBancaria AS CuentaBancaria, COALESCE(SUM(MontoDebe), 0) AS Debe, COALESCE(SUM(MontoHaber), 0) AS Haber,
-        COALESCE(SUM(MontoDebe - MontoHaber), 0) AS Saldo
+        COALESCE(SUM(MontoDebe - MontoHaber), 0) AS SaldoFecha
     FROM MovBancarios
     WHERE IdEmpresa = pIdEmpresa AND CuentaBancaria = pCuentaBancaria AND DATE(Fecha) <= DATE(pFecha) AND Estado <> 1;
 END //
