@@ -98,6 +98,16 @@ namespace Tests
         }
 
         /// <summary>
+        /// Text typed and Enter, in two calls: the characters of the keys sent at once come after all of them (Mono makes each
+        /// one from its key as it handles it).
+        /// </summary>
+        public void Escribir(string pTexto)
+        {
+            Teclear(pTexto);
+            Teclear("{ENTER}");
+        }
+
+        /// <summary>
         /// Keys typed to the focused control, from the program's thread (also from a window it shows modally): SendKeys' own
         /// queue sent as SendKeys does, which itself sends nothing while no window is active (no window manager here).
         /// </summary>
@@ -245,10 +255,9 @@ namespace Tests
             s.Teclear("c1");
             s.Hacer(() => g.Focus());
             s.Responder = Buscar(s, "", r => s.Enviar("{ENTER}"));
-            s.Teclear("a1{ENTER}{ENTER}");
-            // A key that starts an edit reaches the editor after the other keys already queued (Mono's grid sends it on).
-            s.Teclear("f");
+            s.Escribir("a1");
             s.Teclear("{ENTER}");
+            s.Escribir("f");
             s.Hacer(() =>
             {
                 Campo<Control>(f, "txtNumFactura").Text = pNumero;
@@ -321,6 +330,56 @@ namespace Tests
                 Assert.True((bool)typeof(frmInicio).GetMethod("VerificaDatos", ProgramaAbierto.Privado).Invoke(vInicio, null));
             }
             new clsUsuarios().EliminarUsuario(Nuevo);
+        }
+
+        /// <summary>
+        /// BANCOS > Cheques: the supplier and the bank account from their searches, then two account lines in the grid, each
+        /// account from the search its cell's button opens and its Debe typed in its cell (a click starts the edit). The cheque
+        /// saves with their total.
+        /// </summary>
+        [Fact]
+        public void UnChequeConDosLineasDeCuentaSeGuardaConSuTotal()
+        {
+            Preparar();
+            foreach (var c in new[] { Tuple.Create("1", "ACTIVO", "", 1, clsInfoCuentas.TiposCuenta.Activo), Tuple.Create("1-01", "BANCO", "1", 2, clsInfoCuentas.TiposCuenta.Activo),
+                Tuple.Create("5", "GASTOS", "", 1, clsInfoCuentas.TiposCuenta.Gasto), Tuple.Create("5-01", "ALQUILER", "5", 2, clsInfoCuentas.TiposCuenta.Gasto),
+                Tuple.Create("5-02", "ELECTRICIDAD", "5", 2, clsInfoCuentas.TiposCuenta.Gasto) })
+                new clsCuentas().InsertarCuenta(new clsInfoCuentas(c.Item1, c.Item2, IdEmpresa, c.Item5, DateTime.Today, 0, c.Item3, "", c.Item4,
+                    clsInfoCuentas.Estados.Activa, false), new List<clsInfoCuentasCodCAByS>());
+            clsInfoBancos vBanco = new clsInfoBancos("BANCO GRILLA", IdEmpresa);
+            new clsBancos().InsertarBanco(vBanco);
+            new clsCuentasBancarias().InsertarCuentasBancarias(new clsInfoCuentasBancarias("100-9700", IdEmpresa, vBanco.IdBanco,
+                clsInfoCuentasBancarias.Estados.Activo, "1-01", "¢", -1, "", "", false, -1, 0), Usuario);
+            new clsProveedores().InsertarProveedor(new clsInfoProveedores { IdEmpresa = IdEmpresa, NombreProveedor = "PROVEEDOR GRILLA",
+                Tipo = clsInfoProveedores.TipoProveedor.Proveedor, Codigo = "P1" });
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmCheques f = s.Abrir<frmCheques>("mnuCheques");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                foreach (string vBoton in new[] { "btnBuscarProveedor", "btnBuscarCuentaBancaria" })
+                {
+                    s.Responder = Buscar(s, "", r => s.Enviar("{ENTER}"));
+                    s.Hacer(() => Campo<Infragistics.Win.Misc.UltraButton>(f, vBoton).PerformClick());
+                }
+                foreach (var vLinea in new[] { Tuple.Create("5-01", "1000"), Tuple.Create("5-02", "500") })
+                {
+                    s.Responder = Buscar(s, vLinea.Item1, r => s.Enviar("{ENTER}"));
+                    s.Hacer(() => SesionGrilla.Clic(g, g.Rows.TemplateAddRow.Cells["CodigoCuenta"]));
+                    s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single(r => r.Cells["CodigoCuenta"].Value.ToString() == vLinea.Item1).Cells["MontoDebe"]));
+                    s.Escribir(vLinea.Item2);
+                }
+                s.Hacer(() =>
+                {
+                    Campo<Control>(f, "rtbConcepto").Text = "Alquiler y electricidad";
+                    Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick();
+                });
+                Assert.True(!s.Mensajes.Any(m => m.Contains("Exception") || m.Contains("inesperado") || m.Contains("Monto")), string.Join(" | ", s.Mensajes));
+            }
+            DataRow vCheque = Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "SELECT * FROM Cheques WHERE IdEmpresa = "
+                + IdEmpresa).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(1500, Convert.ToDouble(vCheque["MontoNumeros"]), 2);
+            Assert.Equal(new[] { 1000.0, 500.0 }, new clsChequesDetalle().CargarChequesDetalle(Convert.ToInt64(vCheque["IdCheque"]), IdEmpresa).Tables[0].Rows
+                .Cast<DataRow>().Select(r => Convert.ToDouble(r["MontoDebe"])).Where(m => m > 0).OrderByDescending(m => m));
         }
     }
 }
