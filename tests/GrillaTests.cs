@@ -29,13 +29,7 @@ namespace Tests
 
         public SesionGrilla(string pUsuario, int pIdEmpresa, string pTipoMaquina, string pVentana)
         {
-            object vSistema = typeof(ConfigurationManager).GetProperty("ConfigurationSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            Configuration vConfiguracion = (Configuration)vSistema.GetType().GetField("cfg", ProgramaAbierto.Privado).GetValue(vSistema);
-            foreach (var vAjuste in new[] { Tuple.Create("TipoMaquina", pTipoMaquina), Tuple.Create("IdEmpresaTableta", pIdEmpresa.ToString()) })
-            {
-                vConfiguracion.AppSettings.Settings.Remove(vAjuste.Item1);
-                vConfiguracion.AppSettings.Settings.Add(vAjuste.Item1, vAjuste.Item2);
-            }
+            Ajustar(pTipoMaquina, pIdEmpresa);
             GC.Collect();
             GC.WaitForPendingFinalizers();
             clsDatosGlobales.GIdEmpresa = -1;
@@ -159,6 +153,19 @@ namespace Tests
         {
             if (!Ventana.IsDisposed) Ventana.BeginInvoke((Action)Application.ExitThread);
             _Hilo.Join(30000);
+            Ajustar("", -1);
+        }
+
+        /// <summary>The start window and the tablets' company, set in the settings the process has loaded.</summary>
+        private static void Ajustar(string pTipoMaquina, int pIdEmpresa)
+        {
+            object vSistema = typeof(ConfigurationManager).GetProperty("ConfigurationSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            Configuration vConfiguracion = (Configuration)vSistema.GetType().GetField("cfg", ProgramaAbierto.Privado).GetValue(vSistema);
+            foreach (var vAjuste in new[] { Tuple.Create("TipoMaquina", pTipoMaquina), Tuple.Create("IdEmpresaTableta", pIdEmpresa.ToString()) })
+            {
+                vConfiguracion.AppSettings.Settings.Remove(vAjuste.Item1);
+                vConfiguracion.AppSettings.Settings.Add(vAjuste.Item1, vAjuste.Item2);
+            }
         }
     }
 
@@ -380,6 +387,44 @@ namespace Tests
             Assert.Equal(1500, Convert.ToDouble(vCheque["MontoNumeros"]), 2);
             Assert.Equal(new[] { 1000.0, 500.0 }, new clsChequesDetalle().CargarChequesDetalle(Convert.ToInt64(vCheque["IdCheque"]), IdEmpresa).Tables[0].Rows
                 .Cast<DataRow>().Select(r => Convert.ToDouble(r["MontoDebe"])).Where(m => m > 0).OrderByDescending(m => m));
+        }
+
+        /// <summary>A window the program shows modally, worked one step each time the session looks at it (the keys a step types are
+        /// handled before the next); once the steps are done the window is closed.</summary>
+        private static Func<Form, bool> Pasos<T>(params Action<T>[] pPasos) where T : Form
+        {
+            int vPaso = 0;
+            return f =>
+            {
+                if (!(f is T)) return false;
+                if (vPaso < pPasos.Length) pPasos[vPaso++]((T)f);
+                else f.Close();
+                return true;
+            };
+        }
+
+        /// <summary>
+        /// The TABLET start window's Pedidos: the customer's code and Enter, then for each line the article's code, Enter, its
+        /// quantity and the keypad's OK (the totals set the line's Cantidad from its columns), then Guardar.
+        /// </summary>
+        [Fact]
+        public void UnPedidoDeLaTabletaConDosLineasSeGuarda()
+        {
+            Preparar();
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "TABLET", "frmMenuTableta"))
+            {
+                Action<frmPedidosTablet> vOK = f => Campo<Infragistics.Win.Misc.UltraButton>(f, "btnOK").PerformClick();
+                s.Responder = Pasos<frmPedidosTablet>(f => { Campo<Control>(f, "txtCodCliente").Focus(); s.Enviar("c1"); }, f => s.Enviar("{ENTER}"),
+                    f => s.Enviar("a1"), f => s.Enviar("{ENTER}"), f => s.Enviar("3"), vOK,
+                    f => { Campo<Control>(f, "txtCodArticulo").Focus(); s.Enviar("f1"); }, f => s.Enviar("{ENTER}"), f => s.Enviar("2"), vOK,
+                    f => Campo<Infragistics.Win.Misc.UltraButton>(f, "btnGuardar").PerformClick());
+                s.Hacer(() => Campo<Infragistics.Win.Misc.UltraButton>(s.Ventana, "btnPedidos").PerformClick());
+                Assert.True(!s.Mensajes.Any(m => m.Contains("Exception") || m.Contains("inesperado")), string.Join(" | ", s.Mensajes));
+            }
+            DataRow vPedido = Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "SELECT * FROM ComprasVentas WHERE IdEmpresa = "
+                + IdEmpresa).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(new[] { 3.0, 2.0 }, new clsComprasVentasDetalle().CargarComprasVentasDetalle(IdEmpresa, Convert.ToInt64(vPedido["IdCompraVenta"])).Tables[0]
+                .Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["Cantidad"])));
         }
     }
 }
