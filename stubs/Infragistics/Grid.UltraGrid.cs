@@ -280,10 +280,32 @@ namespace Infragistics.Win.UltraWinGrid
             return t == typeof(decimal) || t == typeof(double) || t == typeof(float) || t == typeof(int) || t == typeof(long) || t == typeof(short) || t == typeof(byte);
         }
 
+        /// <summary>
+        /// The view's check box: the grid toggles it on a click anywhere on the cell and on Space (Dgv_CellClick), telling of
+        /// the change as a check box cell of the real grid does (CellChange); the view's own toggle tells nothing and takes
+        /// only a click on the box of the first column.
+        /// </summary>
+        private sealed class CheckCell : DataGridViewCheckBoxCell
+        {
+            protected override void OnContentClick(DataGridViewCellEventArgs e) { }
+            protected override void OnKeyUp(KeyEventArgs e, int rowIndex) { }
+        }
+        private void ToggleCheck(int row, int col)
+        {
+            var vc = dgv.CurrentCell as DataGridViewCheckBoxCell;
+            var cell = CellAt(row, col);
+            if (vc == null || cell == null || vc.RowIndex != row || vc.ColumnIndex != col || vc.ReadOnly) return;
+            if (!dgv.IsCurrentCellInEditMode && !dgv.BeginEdit(false)) return;
+            ((IDataGridViewEditingCell)vc).EditingCellFormattedValue = !Convert.ToBoolean(vc.EditedFormattedValue);
+            // CellChange sees the new state in the editor (the view tells no dirty state), then it is written
+            RaiseCellChange(cell);
+            EndEditNow();
+        }
+
         private DataGridViewColumn MakeColumn(UltraGridColumn c)
         {
             Type t = System.Nullable.GetUnderlyingType(c.DataType) ?? c.DataType;
-            if (c.Style == ColumnStyle.CheckBox || (t == typeof(bool) && c.Style == ColumnStyle.Default)) return new DataGridViewCheckBoxColumn { ThreeState = false };
+            if (c.Style == ColumnStyle.CheckBox || (t == typeof(bool) && c.Style == ColumnStyle.Default)) return new DataGridViewCheckBoxColumn { ThreeState = false, CellTemplate = new CheckCell() };
             if (c.Style == ColumnStyle.Button || c.Style == ColumnStyle.EditButton || c.Style == ColumnStyle.EmbeddableButton) return new DataGridViewButtonColumn { FlatStyle = FlatStyle.Standard };
             if (t == typeof(byte[]) || typeof(Image).IsAssignableFrom(t)) return new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom };
             var items = ValueListItemsOf(c.ValueList);
@@ -509,13 +531,18 @@ namespace Infragistics.Win.UltraWinGrid
                 try { dgv.ClearSelection(); } finally { suppressSelect = false; }
                 dgv.Rows[e.RowIndex].Selected = true;
             }
-            if (cell != null) RaiseClickCell(cell);
+            if (cell == null) return;
+            var col = dgv.Columns[e.ColumnIndex];
+            RaiseClickCell(cell);
+            // the handlers may have rebuilt the view or closed its window
+            if (IsDisposed || e.ColumnIndex >= dgv.Columns.Count || dgv.Columns[e.ColumnIndex] != col) return;
             // a button cell is a button all over, as in the real grid (the view's button is only its content)
-            if (cell != null && dgv.Columns[e.ColumnIndex] is DataGridViewButtonColumn) RaiseClickCellButton(cell);
+            if (col is DataGridViewButtonColumn) { RaiseClickCellButton(cell); return; }
+            if (col is DataGridViewCheckBoxColumn) { ToggleCheck(e.RowIndex, e.ColumnIndex); return; }
             // a click on an editable text cell starts its edit, as the real grid's CellClickAction (EditAndSelectText by default)
             var act = DisplayLayout.Override.CellClickAction;
             var cur = dgv.CurrentCell;
-            if (cell != null && (act == CellClickAction.Default || act == CellClickAction.Edit || act == CellClickAction.EditAndSelectText)
+            if ((act == CellClickAction.Default || act == CellClickAction.Edit || act == CellClickAction.EditAndSelectText)
                 && cur != null && cur.RowIndex == e.RowIndex && cur.ColumnIndex == e.ColumnIndex && cur is DataGridViewTextBoxCell && !cur.ReadOnly
                 && !dgv.IsCurrentCellInEditMode)
             {
