@@ -426,5 +426,51 @@ namespace Tests
             Assert.Equal(new[] { 3.0, 2.0 }, new clsComprasVentasDetalle().CargarComprasVentasDetalle(IdEmpresa, Convert.ToInt64(vPedido["IdCompraVenta"])).Tables[0]
                 .Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["Cantidad"])));
         }
+
+        /// <summary>
+        /// ACUEDUCTO > Recibo: the subscriber's code and Tab load the pending invoices; a click on Pagar of the first one gives
+        /// Total a Pagar, Imprimir takes the payment; the receipts list (its Buscar) shows the receipt of that invoice only.
+        /// </summary>
+        [Fact]
+        public void UnReciboDelAcueductoPagaUnaDeDosFacturasYSaleEnLaLista()
+        {
+            Preparar();
+            clsInfoACAbonados vAbonado = new clsInfoACAbonados(-1, IdEmpresa, "Ana", "1-1111-1111", "Mora", "Vega", "A-1", "", "", "", -1, "");
+            new clsACAbonados().InsertarACAbonados(vAbonado, new List<clsInfoACConexiones>());
+            clsInfoACPeriodos vPeriodo = new clsInfoACPeriodos(-1, IdEmpresa, "Período de la grilla", DateTime.Today.AddDays(-10), DateTime.Today.AddDays(20), 1);
+            new clsACPeriodos().InsertarACPeriodos(vPeriodo);
+            List<long> vFacturas = new List<long>();
+            foreach (double vCuota in new[] { 2000.0, 3000.0 })
+            {
+                clsInfoACFacturas vFactura = new clsInfoACFacturas(-1, IdEmpresa, vAbonado.IdCliente, 1, DateTime.Today, DateTime.Today.AddDays(15), -1,
+                    vPeriodo.IdPeriodo, 0, 0, vCuota, 0, Usuario, 0, 1, false);
+                new clsACFacturas().InsertarACFactura(vFactura);
+                vFacturas.Add(vFactura.IdFactura);
+            }
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmACRecibos f = s.Abrir<frmACRecibos>("mnuReciboAcueducto");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatosRecibo");
+                s.Hacer(() => Campo<Control>(f, "txtCodigo").Focus());
+                s.Teclear("A-1");
+                s.Teclear("{TAB}");
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single(r => Convert.ToInt64(r.Cells["IdFactura"].Value) == vFacturas[0]).Cells["Checked"]));
+                string vTotal = null;
+                s.Hacer(() => vTotal = Campo<Control>(f, "lblTotal").Text);
+                Assert.Equal("2,000.00", vTotal);
+                s.Responder = Pasos<frmACFormasPago>(p => Campo<Infragistics.Win.Misc.UltraButton>(p, "btnAceptar").PerformClick());
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barImprimir").PerformClick());
+                Assert.True(!s.Mensajes.Any(m => m.Contains("Exception") || m.Contains("inesperado") || m.Contains("factura pendiente")), string.Join(" | ", s.Mensajes));
+
+                frmACListadoRecibos vLista = s.Abrir<frmACListadoRecibos>("mnuListadoRecibosAcu");
+                long[] vPagadas = null;
+                s.Hacer(() =>
+                {
+                    Campo<DevExpress.XtraBars.BarItem>(vLista, "barBuscar").PerformClick();
+                    vPagadas = Campo<UltraGrid>(vLista, "dgDatos").Rows.Select(r => Convert.ToInt64(r.Cells["IdFactura"].Value)).ToArray();
+                });
+                Assert.Equal(new[] { vFacturas[0] }, vPagadas);
+            }
+        }
     }
 }
