@@ -339,6 +339,17 @@ namespace Tests
             new clsUsuarios().EliminarUsuario(Nuevo);
         }
 
+        /// <summary>The chart of accounts: the bank's and two expense accounts under their parents, of the cost centre, as frmCuentas
+        /// enters them.</summary>
+        private static void Cuentas()
+        {
+            foreach (var c in new[] { Tuple.Create("1", "ACTIVO", "", 1, clsInfoCuentas.TiposCuenta.Activo), Tuple.Create("1-01", "BANCO", "1", 2, clsInfoCuentas.TiposCuenta.Activo),
+                Tuple.Create("5", "GASTOS", "", 1, clsInfoCuentas.TiposCuenta.Gasto), Tuple.Create("5-01", "ALQUILER", "5", 2, clsInfoCuentas.TiposCuenta.Gasto),
+                Tuple.Create("5-02", "ELECTRICIDAD", "5", 2, clsInfoCuentas.TiposCuenta.Gasto) })
+                new clsCuentas().InsertarCuenta(new clsInfoCuentas(c.Item1, c.Item2, IdEmpresa, c.Item5, DateTime.Today, 0, c.Item3, "01", c.Item4,
+                    clsInfoCuentas.Estados.Activa, false), new List<clsInfoCuentasCodCAByS>());
+        }
+
         /// <summary>
         /// BANCOS > Cheques: the supplier and the bank account from their searches, then two account lines in the grid, each
         /// account from the search its cell's button opens and its Debe typed in its cell (a click starts the edit). The cheque
@@ -348,11 +359,7 @@ namespace Tests
         public void UnChequeConDosLineasDeCuentaSeGuardaConSuTotal()
         {
             Preparar();
-            foreach (var c in new[] { Tuple.Create("1", "ACTIVO", "", 1, clsInfoCuentas.TiposCuenta.Activo), Tuple.Create("1-01", "BANCO", "1", 2, clsInfoCuentas.TiposCuenta.Activo),
-                Tuple.Create("5", "GASTOS", "", 1, clsInfoCuentas.TiposCuenta.Gasto), Tuple.Create("5-01", "ALQUILER", "5", 2, clsInfoCuentas.TiposCuenta.Gasto),
-                Tuple.Create("5-02", "ELECTRICIDAD", "5", 2, clsInfoCuentas.TiposCuenta.Gasto) })
-                new clsCuentas().InsertarCuenta(new clsInfoCuentas(c.Item1, c.Item2, IdEmpresa, c.Item5, DateTime.Today, 0, c.Item3, "", c.Item4,
-                    clsInfoCuentas.Estados.Activa, false), new List<clsInfoCuentasCodCAByS>());
+            Cuentas();
             clsInfoBancos vBanco = new clsInfoBancos("BANCO GRILLA", IdEmpresa);
             new clsBancos().InsertarBanco(vBanco);
             new clsCuentasBancarias().InsertarCuentasBancarias(new clsInfoCuentasBancarias("100-9700", IdEmpresa, vBanco.IdBanco,
@@ -470,6 +477,30 @@ namespace Tests
                     vPagadas = Campo<UltraGrid>(vLista, "dgDatos").Rows.Select(r => Convert.ToInt64(r.Cells["IdFactura"].Value)).ToArray();
                 });
                 Assert.Equal(new[] { vFacturas[0] }, vPagadas);
+            }
+        }
+
+        /// <summary>
+        /// COMPRAS Y GASTOS > Gastos: the account button of the grid's empty line opens the account search of expense lines
+        /// (a class its type combo doesn't hold) with no error first, and the account picked in it goes to the line.
+        /// </summary>
+        [Fact]
+        public void LaBusquedaDeCuentasDeUnaLineaDeGastoAbreSinError()
+        {
+            Preparar();
+            Cuentas();
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmDetalleGastos f = s.Abrir<frmDetalleGastos>("mnuGastos");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                int vFilas = -1;
+                s.Responder = Buscar(s, "5-01", r => { vFilas = r.Rows.Count; s.Enviar("{ENTER}"); });
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows.TemplateAddRow.Cells["CodigoCuenta"]));
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+                Assert.Equal(1, vFilas);
+                string[] vCuentas = null;
+                s.Hacer(() => vCuentas = g.Rows.Select(r => r.Cells["CodigoCuenta"].Value.ToString()).ToArray());
+                Assert.Equal(new[] { "5-01" }, vCuentas);
             }
         }
     }
