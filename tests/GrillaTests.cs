@@ -24,6 +24,7 @@ namespace Tests
         public readonly List<string> Mensajes = new List<string>();
         public Func<Form, bool> Responder;
         public Form Ventana;
+        private System.Globalization.CultureInfo _Cultura;
         private readonly Thread _Hilo;
         private readonly ManualResetEvent _Lista = new ManualResetEvent(false);
 
@@ -40,6 +41,7 @@ namespace Tests
                 System.Windows.Forms.Timer vRevision = new System.Windows.Forms.Timer { Interval = 100 };
                 vRevision.Tick += (s, e) =>
                 {
+                    _Cultura = Thread.CurrentThread.CurrentCulture;
                     List<Form> vOtras = Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name != pVentana && f.MdiParent == null
                         && !(f is frmSplash)).ToList();
                     foreach (Form f in vOtras)
@@ -77,7 +79,8 @@ namespace Tests
         public void Hacer(Action pTrabajo)
         {
             Assert.False(Ventana.IsDisposed, "el programa terminó: " + string.Join(" | ", Mensajes));
-            IAsyncResult vLlamada = Ventana.BeginInvoke((Action)(() => { pTrabajo(); Application.DoEvents(); }));
+            // with the program's culture (Program.Main's), which a call from this thread would otherwise bring its own in place of
+            IAsyncResult vLlamada = Ventana.BeginInvoke((Action)(() => { Thread.CurrentThread.CurrentCulture = _Cultura; pTrabajo(); Application.DoEvents(); }));
             Assert.True(vLlamada.AsyncWaitHandle.WaitOne(90000), "no terminó: " + string.Join(" | ", Mensajes));
             Ventana.EndInvoke(vLlamada);
         }
@@ -113,18 +116,23 @@ namespace Tests
             vTeclas.Clear();
         }
 
-        /// <summary>A click of the left button on a cell of a grid, from the program's thread, as the mouse gives it.</summary>
-        public static void Clic(UltraGrid pGrilla, UltraGridCell pCelda)
+        /// <summary>A click of the left button on a cell of a grid (pDerecho: the right one), from the program's thread, as the mouse gives it.</summary>
+        public static void Clic(UltraGrid pGrilla, UltraGridCell pCelda, bool pDerecho = false)
         {
             DataGridView vVista = pGrilla.Controls.OfType<DataGridView>().Single();
             DataGridViewRow vFila = vVista.Rows.Cast<DataGridViewRow>().Single(f => f.Tag == pCelda.Row);
             DataGridViewColumn vColumna = vVista.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == pCelda.Column);
             System.Drawing.Rectangle vCelda = vVista.GetCellDisplayRectangle(vColumna.Index, vFila.Index, false);
-            IntPtr vPunto = (IntPtr)(((vCelda.Top + vCelda.Height / 2) << 16) | (vCelda.Left + vCelda.Width / 2));
+            Clic(vVista, new System.Drawing.Point(vCelda.Left + vCelda.Width / 2, vCelda.Top + vCelda.Height / 2), pDerecho);
+        }
+
+        public static void Clic(Control pControl, System.Drawing.Point pPunto, bool pDerecho = false)
+        {
+            IntPtr vPunto = (IntPtr)((pPunto.Y << 16) | pPunto.X);
             Type vMensaje = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
             MethodInfo vPublicar = XplatUI.GetMethod("PostMessage", Estatico, null, new[] { typeof(IntPtr), vMensaje, typeof(IntPtr), typeof(IntPtr) }, null);
-            vPublicar.Invoke(null, new object[] { vVista.Handle, Enum.ToObject(vMensaje, 0x201), (IntPtr)1, vPunto });
-            vPublicar.Invoke(null, new object[] { vVista.Handle, Enum.ToObject(vMensaje, 0x202), IntPtr.Zero, vPunto });
+            vPublicar.Invoke(null, new object[] { pControl.Handle, Enum.ToObject(vMensaje, pDerecho ? 0x204 : 0x201), (IntPtr)(pDerecho ? 2 : 1), vPunto });
+            vPublicar.Invoke(null, new object[] { pControl.Handle, Enum.ToObject(vMensaje, pDerecho ? 0x205 : 0x202), IntPtr.Zero, vPunto });
         }
 
         /// <summary>A menu entry clicked in the main window: the screen it opens.</summary>
@@ -174,7 +182,7 @@ namespace Tests
     /// through the program's own message loop, searches answered by Enter or a click on their rows.
     /// </summary>
     [Collection("BaseDatos")]
-    public class GrillaTests
+    public class GrillaTests : IClassFixture<ServiciosWebFixture>
     {
         private const int IdEmpresa = 9700;
         private const string Usuario = "grilla9700";
@@ -208,7 +216,8 @@ namespace Tests
             new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(IdEmpresa, "Período", new DateTime(DateTime.Today.Year, 1, 1),
                 new DateTime(DateTime.Today.Year, 12, 31), -1, -1, clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
             new clsProveedores().InsertarProveedor(new clsInfoProveedores { IdEmpresa = IdEmpresa, NombreProveedor = "CLIENTE CONTADO",
-                Tipo = clsInfoProveedores.TipoProveedor.ClienteVentas, Codigo = "C1" });
+                Tipo = clsInfoProveedores.TipoProveedor.ClienteVentas, Codigo = "C1", Cedula = "1-1111-1111", CorreoElectronico = "cliente@valle.co.cr",
+                TipoIdentificacion = clsInfoProveedores.TiposIdentificacion.CedulaFisica });
             if (new clsTiposImpuestos().CargarTiposImpuestos(IdEmpresa).Tables[0].Rows.Count == 0)
                 new clsTiposImpuestos().InsertarTiposImpuestos(new clsInfoTiposImpuestos(13, "08", "IVA 13%"));
             new clsClasificaciones().InsertarClasificaciones(new clsInfoClasificaciones(IdEmpresa, "General", "", 0, false, "", "", "",
@@ -501,6 +510,49 @@ namespace Tests
                 string[] vCuentas = null;
                 s.Hacer(() => vCuentas = g.Rows.Select(r => r.Cells["CodigoCuenta"].Value.ToString()).ToArray());
                 Assert.Equal(new[] { "5-01" }, vCuentas);
+            }
+        }
+
+        /// <summary>
+        /// The same sale with electronic invoicing on (the company's settings for the provider): saving sends it to the
+        /// web-services stand-in. VENTAS > Indicadores Fac. Electrónica, Mensual asks it the month's states; the accepted count opens
+        /// the list of accepted documents, where the sale shows as sent and its menu (a right click on it) offers its XML and
+        /// PDF, not the error detail.
+        /// </summary>
+        [Fact]
+        public void UnaVentaElectronicaLlegaAlServicioYSuEstadoVuelveALaLista()
+        {
+            Preparar("FacturacionElectronica", "S", "FacturacionTiempoReal", "S", "ProveedorEnvio", "DALNOVO", "NumCuentaDalnovo", "9700",
+                "SucursalDalnovo", "1", "ClaveDalnovo", "Clave.9700", "URLDalnovo", "http://127.0.0.1:8095");
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                Vender(s, "F-970002");
+                long vIdVenta = Convert.ToInt64(Documento("F-970002")["IdCompraVenta"]);
+                DataRow vEnviado = new clsComprasVentasElectronica().CargarComprasVentasElectronica(vIdVenta, IdEmpresa).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal((int)clsInfoComprasVentasElectronica.Estados.Aceptado, Convert.ToInt32(vEnviado["Estado"]));
+
+                frmIndicadoresFacElectronica f = s.Abrir<frmIndicadoresFacElectronica>("mnuIndicadoresFacElectronica");
+                bool vEnviada = false, vOfrece = false;
+                s.Responder = Pasos<frmListaFacturaPendienteEnvio>(l =>
+                {
+                    UltraGrid g = Campo<UltraGrid>(l, "dgDatos");
+                    vEnviada = g.Rows.Single().Cells["Img"].Appearance.Image == Campo<Infragistics.Win.Misc.UltraLabel>(l, "lblEnviado").Appearance.Image;
+                    SesionGrilla.Clic(g, g.Rows.Single().Cells["NumeroDocumento"], true);
+                }, l =>
+                {
+                    vOfrece = Campo<ToolStripMenuItem>(l, "mnuXMLHacienda").Available && Campo<ToolStripMenuItem>(l, "mnuXMLRespuesta").Available
+                        && Campo<ToolStripMenuItem>(l, "mnuPDF").Available && !Campo<ToolStripMenuItem>(l, "mnuDetalleEnvio").Available;
+                    Campo<ContextMenuStrip>(l, "mnuOpcionesFacturaPendientes").Close();
+                });
+                s.Hacer(() =>
+                {
+                    Campo<Infragistics.Win.Misc.UltraButton>(f, "btnMensual").PerformClick();
+                    Control vAceptadas = Campo<Control>(f, "btnFacturasAprobadas");
+                    Assert.Equal("1", vAceptadas.Text);
+                    SesionGrilla.Clic(vAceptadas, new System.Drawing.Point(3, 3));
+                });
+                Assert.True(vEnviada && vOfrece, vEnviada + " " + vOfrece);
+                Assert.True(!s.Mensajes.Any(m => m.Contains("Exception") || m.Contains("inesperado") || m.Contains("Procesando")), string.Join(" | ", s.Mensajes));
             }
         }
     }
