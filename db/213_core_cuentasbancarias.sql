@@ -70,7 +70,7 @@ BEGIN
     ORDER BY b.NombreBanco, cb.CuentaBancaria;
 END //
 
--- pIdBanco = -1 y pEstado = -1 no filtran.
+-- pIdBanco = -1 y pEstado = -1 no filtran. frmCheques toma también el banco (_IdBanco) y el formato de impresión (_IdFormato).
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_CuentasBancarias(pIdEmpresa INT, pIdBanco INT, pEstado INT)
 BEGIN
     SELECT cb.CuentaBancaria, b.NombreBanco, cb.CodigoMoneda AS Moneda, cb.CodigoCuenta AS Cuenta_Contable,

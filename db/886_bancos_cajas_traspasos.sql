@@ -336,7 +336,7 @@ BEGIN
       AND (IFNULL(pTipo, '') = '' OR Tipo = pTipo);
 END //
 
--- Saldo de la cuenta a la fecha (movimientos no anulados).
+-- Saldo de la cuenta a la fecha (movimientos no anulados), que clsCuentasBancarias lee como SaldoFecha.
 CREATE OR REPLACE PROCEDURE Proc_CuentasBancarias_SaldosFecha(pIdEmpresa INT, pCuentaBancaria VARCHAR(50), pFecha DATETIME)
 BEGIN
     SELECT pCuentaBancaria AS CuentaBancaria, COALESCE(SUM(MontoDebe), 0) AS Debe, COALESCE(SUM(MontoHaber), 0) AS Haber,

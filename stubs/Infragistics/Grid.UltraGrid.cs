@@ -43,13 +43,12 @@ namespace Infragistics.Win.UltraWinGrid
             Size = new Size(300, 200);
 
             dgv.CellClick += Dgv_CellClick;
-            dgv.CellContentClick += Dgv_CellContentClick;
             dgv.CellDoubleClick += Dgv_CellDoubleClick;
             dgv.RowHeaderMouseDoubleClick += (s, e) => { var r = RowAt(e.RowIndex); if (r != null) RaiseDoubleClickRow(r, RowArea.RowSelectorArea); };
             dgv.CurrentCellChanged += Dgv_CurrentCellChanged;
             dgv.SelectionChanged += (s, e) => { if (!filling && !suppressSelect) RaiseAfterSelectChange(typeof(UltraGridRow)); };
             dgv.CellBeginEdit += Dgv_CellBeginEdit;
-            dgv.CellEndEdit += (s, e) => { editingControl = null; };
+            dgv.CellEndEdit += Dgv_CellEndEdit;
             dgv.CellValidating += Dgv_CellValidating;
             dgv.CellValueChanged += Dgv_CellValueChanged;
             dgv.CurrentCellDirtyStateChanged += Dgv_CurrentCellDirtyStateChanged;
@@ -96,6 +95,9 @@ namespace Infragistics.Win.UltraWinGrid
             }
             protected override bool ProcessDataGridViewKey(KeyEventArgs e)
             {
+                // Enter on a cell that isn't being edited doesn't move to the next row: the real grid does only what its key
+                // mappings say (a search picks the highlighted row on the KeyUp that follows).
+                if (e.KeyData == Keys.Enter && !IsCurrentCellInEditMode && owner.KeyActionMappings.Find(Keys.Enter, Keys.None) == null) return false;
                 if (e.KeyCode == Keys.Delete && !IsCurrentCellInEditMode && owner.DisplayLayout.Override.AllowDelete != DefaultableBoolean.False && owner.GetSelectedRows().Count > 0)
                 {
                     owner.DeleteSelectedRows();
@@ -105,6 +107,11 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        // Enter and Leave as the real grid raises them: when the focus comes from outside the grid and goes out of it (the view
+        // also raises Enter each time the focus goes back from its editor to itself).
+        private bool entered;
+        protected override void OnEnter(EventArgs e) { if (entered) return; entered = true; base.OnEnter(e); }
+        protected override void OnLeave(EventArgs e) { entered = false; base.OnLeave(e); }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (!dgv.Focused && !dgv.ContainsFocus) dgv.Focus(); }
         public override bool Focused { get { return base.Focused || dgv.ContainsFocus; } }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); dgv.Font = Font; }
@@ -172,7 +179,9 @@ namespace Infragistics.Win.UltraWinGrid
                 cols.Sort((a, b) => a.Header.VisiblePosition != b.Header.VisiblePosition ? a.Header.VisiblePosition.CompareTo(b.Header.VisiblePosition) : a.Index.CompareTo(b.Index));
                 bool gridReadOnly = ov.AllowUpdate == DefaultableBoolean.False || ov.CellClickAction == CellClickAction.RowSelect;
                 var an = ov.AllowAddNew;
-                dgv.AllowUserToAddRows = !gridReadOnly && CanAddFromView && an != AllowAddNew.Default && an != AllowAddNew.No;
+                // the template add-row is a line of its own (below); AllowAddNew.Yes keeps the view's new-row line
+                bool template = !gridReadOnly && CanAddFromView && HasTemplateAddRow;
+                dgv.AllowUserToAddRows = !gridReadOnly && CanAddFromView && an == AllowAddNew.Yes;
                 foreach (var c in cols)
                 {
                     DataGridViewColumn col = MakeColumn(c);
@@ -207,6 +216,9 @@ namespace Infragistics.Win.UltraWinGrid
                     list.Add(vr);
                     viewRows[r] = vr;
                 }
+                // the template add-row goes last (also the ones the real grid fixes on top), where the list puts the rows added
+                // from it: a row it takes keeps its line until the next rebuild
+                if (template) list.Add(TemplateViewRow());
                 dgv.Rows.AddRange(list.ToArray());
                 foreach (var r in Rows) if (r.Hidden) SetVisible(r, false);
                 UpdateSummaries();
@@ -237,15 +249,63 @@ namespace Infragistics.Win.UltraWinGrid
             finally { suppressSelect = false; }
         }
 
+        private DataGridViewRow TemplateViewRow()
+        {
+            var t = Rows.TemplateAddRow;
+            var vr = new DataGridViewRow();
+            vr.CreateCells(dgv);
+            vr.Tag = t;
+            vr.HeaderCell.Value = "*";
+            FillRow(vr, t);
+            viewRows[t] = vr;
+            return vr;
+        }
+        /// <summary>The template add-row took a row of the list: its line stays that row's, a new template line takes its place.</summary>
+        protected internal override void OnTemplateAdopted(UltraGridRow row)
+        {
+            DataGridViewRow vr;
+            if (viewDirty || !viewRows.TryGetValue(row, out vr) || vr.DataGridView == null) return;
+            bool wasFilling = filling;
+            filling = true;
+            try
+            {
+                vr.HeaderCell.Value = null;
+                dgv.Rows.Add(TemplateViewRow());
+            }
+            finally { filling = wasFilling; }
+        }
+
         private static bool IsNumeric(Type t)
         {
             return t == typeof(decimal) || t == typeof(double) || t == typeof(float) || t == typeof(int) || t == typeof(long) || t == typeof(short) || t == typeof(byte);
         }
 
+        /// <summary>
+        /// The view's check box: the grid toggles it on a click anywhere on the cell and on Space (Dgv_CellClick), telling of
+        /// the change as a check box cell of the real grid does (CellChange); the view's own toggle tells nothing and takes
+        /// only a click on the box of the first column.
+        /// </summary>
+        private sealed class CheckCell : DataGridViewCheckBoxCell
+        {
+            protected override void OnContentClick(DataGridViewCellEventArgs e) { }
+            protected override void OnKeyUp(KeyEventArgs e, int rowIndex) { }
+        }
+        private void ToggleCheck(int row, int col)
+        {
+            var vc = dgv.CurrentCell as DataGridViewCheckBoxCell;
+            var cell = CellAt(row, col);
+            if (vc == null || cell == null || vc.RowIndex != row || vc.ColumnIndex != col || vc.ReadOnly) return;
+            if (!dgv.IsCurrentCellInEditMode && !dgv.BeginEdit(false)) return;
+            ((IDataGridViewEditingCell)vc).EditingCellFormattedValue = !Convert.ToBoolean(vc.EditedFormattedValue);
+            // CellChange sees the new state in the editor (the view tells no dirty state), then it is written
+            RaiseCellChange(cell);
+            EndEditNow();
+        }
+
         private DataGridViewColumn MakeColumn(UltraGridColumn c)
         {
             Type t = System.Nullable.GetUnderlyingType(c.DataType) ?? c.DataType;
-            if (c.Style == ColumnStyle.CheckBox || (t == typeof(bool) && c.Style == ColumnStyle.Default)) return new DataGridViewCheckBoxColumn { ThreeState = false };
+            if (c.Style == ColumnStyle.CheckBox || (t == typeof(bool) && c.Style == ColumnStyle.Default)) return new DataGridViewCheckBoxColumn { ThreeState = false, CellTemplate = new CheckCell() };
             if (c.Style == ColumnStyle.Button || c.Style == ColumnStyle.EditButton || c.Style == ColumnStyle.EmbeddableButton) return new DataGridViewButtonColumn { FlatStyle = FlatStyle.Standard };
             if (t == typeof(byte[]) || typeof(Image).IsAssignableFrom(t)) return new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom };
             var items = ValueListItemsOf(c.ValueList);
@@ -471,12 +531,24 @@ namespace Infragistics.Win.UltraWinGrid
                 try { dgv.ClearSelection(); } finally { suppressSelect = false; }
                 dgv.Rows[e.RowIndex].Selected = true;
             }
-            if (cell != null) RaiseClickCell(cell);
-        }
-        private void Dgv_CellContentClick(object sender, DataGridViewCellEventArgs e)
-        {
-            var cell = CellAt(e.RowIndex, e.ColumnIndex);
-            if (cell != null && dgv.Columns[e.ColumnIndex] is DataGridViewButtonColumn) RaiseClickCellButton(cell);
+            if (cell == null) return;
+            var col = dgv.Columns[e.ColumnIndex];
+            RaiseClickCell(cell);
+            // the handlers may have rebuilt the view or closed its window
+            if (IsDisposed || e.ColumnIndex >= dgv.Columns.Count || dgv.Columns[e.ColumnIndex] != col) return;
+            // a button cell is a button all over, as in the real grid (the view's button is only its content)
+            if (col is DataGridViewButtonColumn) { RaiseClickCellButton(cell); return; }
+            if (col is DataGridViewCheckBoxColumn) { ToggleCheck(e.RowIndex, e.ColumnIndex); return; }
+            // a click on an editable text cell starts its edit, as the real grid's CellClickAction (EditAndSelectText by default)
+            var act = DisplayLayout.Override.CellClickAction;
+            var cur = dgv.CurrentCell;
+            if ((act == CellClickAction.Default || act == CellClickAction.Edit || act == CellClickAction.EditAndSelectText)
+                && cur != null && cur.RowIndex == e.RowIndex && cur.ColumnIndex == e.ColumnIndex && cur is DataGridViewTextBoxCell && !cur.ReadOnly
+                && !dgv.IsCurrentCellInEditMode)
+            {
+                dgv.BeginEdit(act != CellClickAction.Edit);
+                if (dgv.EditingControl != null) dgv.EditingControl.Focus();
+            }
         }
         private void Dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -497,6 +569,7 @@ namespace Infragistics.Win.UltraWinGrid
             lastActiveCell = cell;
             if (rowChanged)
             {
+                LeaveBlankAdd(row);
                 CommitPendingAddIfLeft(row);
                 RaiseAfterRowActivate();
             }
@@ -520,7 +593,42 @@ namespace Infragistics.Win.UltraWinGrid
             var cell = CellAt(e.RowIndex, e.ColumnIndex);
             if (cell == null) return;
             object v = dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            // An edit being committed is written once the cell has left edit mode, as the real grid raises AfterCellUpdate
+            // on exiting it: a handler that calls UpdateData or activates another cell then doesn't commit the edit again.
+            var cur = dgv.CurrentCell;
+            if (dgv.IsCurrentCellInEditMode && cur != null && cur.RowIndex == e.RowIndex && cur.ColumnIndex == e.ColumnIndex)
+            {
+                pendingCell = cell; pendingValue = v;
+                return;
+            }
             SetCellValue(cell, v, true);
+        }
+        private UltraGridCell pendingCell;
+        private object pendingValue;
+        private int endingEdit;
+        private void FlushPendingEdit()
+        {
+            var cell = pendingCell;
+            if (cell == null) return;
+            pendingCell = null;
+            SetCellValue(cell, pendingValue, true);
+        }
+        /// <summary>Ends the view's edit and writes what was typed, before the caller goes on.</summary>
+        private bool EndEditNow()
+        {
+            if (!dgv.IsCurrentCellInEditMode) { FlushPendingEdit(); return true; }
+            bool ok;
+            endingEdit++;
+            try { ok = dgv.EndEdit(); }
+            finally { endingEdit--; }
+            FlushPendingEdit();
+            return ok;
+        }
+        private void Dgv_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            editingControl = null;
+            // the view ended the edit itself (a click, a key it handles): the value is written now that it left edit mode
+            if (endingEdit == 0) FlushPendingEdit();
         }
         private void Dgv_CurrentCellDirtyStateChanged(object sender, EventArgs e)
         {
@@ -538,6 +646,7 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 if (cell != null) RaiseCellChange(cell);
                 if (dgv.IsCurrentCellDirty) dgv.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                FlushPendingEdit();
                 if (cur is DataGridViewComboBoxCell && cell != null) RaiseAfterCellListCloseUp(cell);
             }
         }
@@ -556,6 +665,8 @@ namespace Infragistics.Win.UltraWinGrid
             var cur = dgv.CurrentCell;
             if (cur == null) return;
             var cell = CellAt(cur.RowIndex, cur.ColumnIndex);
+            // typing in the template add-row makes it a row of the list, as in the real grid
+            if (cell != null && cell.Row.IsTemplateAddRow && AdoptTemplateRow(cell.Row) == null) return;
             if (cell != null) RaiseCellChange(cell);
         }
         private void Editing_KeyDown(object sender, KeyEventArgs e) { OnKeyDown(e); }
@@ -592,11 +703,14 @@ namespace Infragistics.Win.UltraWinGrid
                 EnsureView();
                 if (value == null)
                 {
-                    if (dgv.IsCurrentCellInEditMode) dgv.EndEdit();
+                    EndEditNow();
                     try { dgv.CurrentCell = null; } catch (Exception) { }
                     lastActiveRow = null; lastActiveCell = null;
                     return;
                 }
+                // the edit of another row is written before the row changes
+                if (dgv.IsCurrentCellInEditMode && RowAt(dgv.CurrentCell.RowIndex) != value) { EndEditNow(); EnsureView(); }
+                LeaveBlankAdd(value);
                 DataGridViewRow vr;
                 if (!viewRows.TryGetValue(value, out vr) || !vr.Visible)
                 {
@@ -624,7 +738,10 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 EnsureView();
-                if (value == null) { try { dgv.CurrentCell = null; } catch (Exception) { } return; }
+                if (value == null) { EndEditNow(); try { dgv.CurrentCell = null; } catch (Exception) { } return; }
+                // the edit of another cell is written before the cell changes
+                if (dgv.IsCurrentCellInEditMode && CellAt(dgv.CurrentCell.RowIndex, dgv.CurrentCell.ColumnIndex) != value) { EndEditNow(); EnsureView(); }
+                LeaveBlankAdd(value.Row);
                 DataGridViewRow vr;
                 string k = Key(value.Column);
                 if (!viewRows.TryGetValue(value.Row, out vr) || !dgv.Columns.Contains(k)) { ActiveRow = value.Row; return; }
@@ -635,7 +752,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             EnsureView();
             var l = new List<UltraGridRow>();
-            foreach (DataGridViewRow r in dgv.SelectedRows) { var ur = r.Tag as UltraGridRow; if (ur != null) l.Add(ur); }
+            foreach (DataGridViewRow r in dgv.SelectedRows) { var ur = r.Tag as UltraGridRow; if (ur != null && !ur.IsTemplateAddRow) l.Add(ur); }
             l.Sort((a, b) => viewRows[a].Index.CompareTo(viewRows[b].Index));
             return l;
         }
@@ -691,7 +808,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public override void UpdateData()
         {
-            if (dgv.IsCurrentCellInEditMode) dgv.EndEdit();
+            EndEditNow();
             base.UpdateData();
         }
 
@@ -704,15 +821,17 @@ namespace Infragistics.Win.UltraWinGrid
                 case UltraGridAction.ExitEditMode:
                     if (!dgv.IsCurrentCellInEditMode) return false;
                     if (!RaiseBeforeExitEditMode(false)) return false;
-                    return dgv.EndEdit();
+                    return EndEditNow();
                 case UltraGridAction.EnterEditMode:
                     if (cur == null || cur.ReadOnly) return false;
+                    // the editor shows the cell's value, also one the code has just given it
+                    if (staleRows.Count > 0) FlushStaleRows();
                     // the editor takes the focus, as the real grid's does (a search window's filter cell on opening)
                     if (!dgv.ContainsFocus) dgv.Focus();
                     return dgv.BeginEdit(true);
                 case UltraGridAction.CommitRow:
                 case UltraGridAction.Commit:
-                    if (dgv.IsCurrentCellInEditMode) dgv.EndEdit();
+                    EndEditNow();
                     CommitPendingAdd();
                     return true;
                 case UltraGridAction.ActivateCell:
@@ -750,7 +869,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (row < 0 || col < 0 || row >= dgv.Rows.Count || col >= dgv.Columns.Count) return false;
             try
             {
-                if (dgv.IsCurrentCellInEditMode && !dgv.EndEdit()) return false;
+                if (!EndEditNow()) return false;
                 dgv.CurrentCell = dgv.Rows[row].Cells[col];
                 return true;
             }
