@@ -542,7 +542,7 @@ namespace Tests
                 {
                     vOfrece = Campo<ToolStripMenuItem>(l, "mnuXMLHacienda").Available && Campo<ToolStripMenuItem>(l, "mnuXMLRespuesta").Available
                         && Campo<ToolStripMenuItem>(l, "mnuPDF").Available && !Campo<ToolStripMenuItem>(l, "mnuDetalleEnvio").Available;
-                    Campo<ContextMenuStrip>(l, "mnuOpcionesFacturaPendientes").Close();
+                    SesionGrilla.Clic(l, new System.Drawing.Point(5, 5));
                 });
                 s.Hacer(() =>
                 {
