@@ -90,6 +90,7 @@ namespace InfoCheques
 			Modificar,
 			Normal,
 			POS,
+			Consulta,
 		}
 
 		public enum Estados

@@ -183,7 +183,7 @@ namespace Cheques
             }
 
             // Si el tipo de pantalla es consulta solo entonces que no pueda hacerse nada
-            if (_TipoPantalla == InfoCheques.clsInfoEmpleados.TiposPantalla.SoloLectura)
+            if (_TipoPantalla == InfoCheques.clsInfoEmpleados.TiposPantalla.Consulta)
             {
                 this.BotonAgregarVisible = this.BotonBuscarVisible = this.BotonNuevoVisible = this.BotonModificarVisible = this.BotonEliminarVisible = this.BotonExportarVisible = this.BotonImportarVisible = false;
                 ribOpciones.Visible = false;

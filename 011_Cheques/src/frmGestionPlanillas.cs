@@ -878,7 +878,7 @@ namespace Cheques
 
         private void mnuVerColaborador_Click(object sender, EventArgs e)
         {
-            frmEmpleados frm = new frmEmpleados(InfoCheques.clsInfoEmpleados.TiposPantalla.SoloLectura, long.Parse(dgDatos.Selected.Rows[0].Cells["IdEmpleado"].Text.ToString()));
+            frmEmpleados frm = new frmEmpleados(InfoCheques.clsInfoEmpleados.TiposPantalla.Consulta, long.Parse(dgDatos.Selected.Rows[0].Cells["IdEmpleado"].Text.ToString()));
             frm.Show();
         }
 

@@ -1378,7 +1378,7 @@ namespace Cheques
                         Frm = new frmHorarios();
                         break;
                     case "mnuEmpleados":
-                        // The employee form is opened in its read-only screen type.
+                        // The employee form is opened in its SoloLectura screen type, which keeps its edit buttons (Consulta hides them).
                         Frm = new frmEmpleados(InfoCheques.clsInfoEmpleados.TiposPantalla.SoloLectura, -1);
                         break;
                     case "mnuTiposPlanilla":

@@ -540,7 +540,7 @@ namespace Cheques
             // Depends on the row that MouseDown selected. IdEmpleado is hidden but still readable
             // through Text.
             long _Codigo = long.Parse(dgDatos.Selected.Rows[0].Cells["IdEmpleado"].Text);
-            frmEmpleados oFrm = new frmEmpleados(InfoCheques.clsInfoEmpleados.TiposPantalla.SoloLectura, _Codigo);
+            frmEmpleados oFrm = new frmEmpleados(InfoCheques.clsInfoEmpleados.TiposPantalla.Consulta, _Codigo);
             oFrm.Show();
         }
 
