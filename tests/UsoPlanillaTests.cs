@@ -57,5 +57,38 @@ namespace Tests
             Assert.True(vMenuAgrega, "la pantalla del menú no deja agregar colaboradores");
             Assert.False(vConsultaAgrega);
         }
+            /// <summary>
+        /// Un rubro de monto con el cálculo que trae Rubros Planilla (Normal) paga su monto en Generar Planilla; solo las
+        /// extras diurna, mixta y nocturna se pagan como horas a tiempo y medio.
+        /// </summary>
+        [Fact]
+        public void UnRubroDeMontoNormalSePagaPorSuMonto()
+        {
+            const int vIdEmpresa = IdEmpresa + 1;
+            RecursosHumanosTests.NuevaEmpresa(vIdEmpresa);
+            foreach (string vTabla in new[] { "RegistroRubros", "TotalesPlanillas", "TotalesPlanillasCC", "Planillas", "RubrosPlanilla", "TiposPlanilla", "Empleados", "PeriodosConta" })
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM " + vTabla + " WHERE IdEmpresa = " + vIdEmpresa);
+            new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(vIdEmpresa, "2026", new DateTime(2026, 1, 1), new DateTime(2026, 12, 31), -1, -1,
+                clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
+            clsInfoTiposPlanilla vTipo = new clsInfoTiposPlanilla(vIdEmpresa, "QUINCENAL", 2);
+            new clsTiposPlanilla().InsertarTiposPlanilla(vTipo);
+            new clsRubrosPlanilla().InsertarRubrosPlanilla(new clsInfoRubrosPlanilla(40, vIdEmpresa, "Días Vacaciones", "VAC-D", clsInfoRubrosPlanilla.Tipos.CantidadDias, -1,
+                clsInfoRubrosPlanilla.Categorias.Ingreso, true, true, "", 0, false, clsInfoRubrosPlanilla.TiposCalculos.Normales, clsInfoRubrosPlanilla.Estados.Activo));
+            clsInfoRubrosPlanilla vBono = new clsInfoRubrosPlanilla(vIdEmpresa, "BONO", "BONO", clsInfoRubrosPlanilla.Tipos.Monto, -1,
+                clsInfoRubrosPlanilla.Categorias.Ingreso, true, true, "", 0, true, clsInfoRubrosPlanilla.TiposCalculos.Normales, clsInfoRubrosPlanilla.Estados.Activo);
+            new clsRubrosPlanilla().InsertarRubrosPlanilla(vBono);
+            clsInfoEmpleados vEmpleado = RecursosHumanosTests.NuevoEmpleado(vIdEmpresa, vTipo.IdTipoPlanilla, 500000);
+            DateTime vFin = new DateTime(2026, 12, 15);
+            clsInfoPlanillas vPlanilla = new clsInfoPlanillas(vFin, "PRIMERA QUINCENA", vIdEmpresa, vTipo.IdTipoPlanilla, new DateTime(2026, 12, 1),
+                clsInfoPlanillas.Estados.Activa, "supervisor", -1, -1, 0, 0, -1);
+            new clsPlanillas().InsertarPlanilla(vPlanilla, null);
+            new clsRegistroRubros().InsertarRegistroRubros(new clsInfoRegistroRubros(vIdEmpresa, vEmpleado.IdEmpleado, vPlanilla.FechaInicio, vPlanilla.FechaInicio,
+                clsInfoRegistroRubros.Estados.Aprobado, vPlanilla.IdPlanilla, "", -1, vBono.IdRubro, 10000, "", vPlanilla.FechaInicio, "supervisor", -1, -1, -1));
+            clsInfoListaConfiguraciones vConf = new clsInfoListaConfiguraciones();
+            vConf.NoGenerarAsientosContables = true;
+            DataRow vFila = new clsTotalesPlanillas().GeneraPlanilla(vIdEmpresa, vPlanilla.IdPlanilla, vConf, new Infragistics.Win.UltraWinProgressBar.UltraProgressBar(),
+                1, new System.Collections.Hashtable(), "", 0).Tables[0].Rows[0];
+            Assert.Equal(10000, Convert.ToDouble(vFila["IngresosSCaja"]) + Convert.ToDouble(vFila["IngresosCCaja"]), 2);
+        }
     }
 }

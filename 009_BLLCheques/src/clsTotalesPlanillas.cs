@@ -834,15 +834,15 @@ namespace BLLCheques
                 }
 
 
-                // The hourly rate is scaled by the rubro kind: ordinary stays at 1, mixed is 8/7
-                // and extra is 8/6. For example, 1000 per hour becomes 1142.86 for mixed and
-                // 1333.33 for extra after rounding. A rubro that matches none of these keeps the
+                // The hourly rate is scaled by the rubro kind: day overtime stays at 1, mixed is 8/7
+                // and night overtime is 8/6. For example, 1000 per hour becomes 1142.86 for mixed and
+                // 1333.33 for night after rounding. A rubro that matches none of these keeps the
                 // plain hourly rate.
-                if (_IdRubroOriginal == (int)clsInfoRubrosPlanilla.RubrosSistema.HORAS_ORDINARIAS || _TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.Normales)
+                if (_IdRubroOriginal == (int)clsInfoRubrosPlanilla.RubrosSistema.HORAS_ORDINARIAS || _TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.ExtraDiurno)
                     _Salario = _Salario * 1;
                 else if (_IdRubroOriginal == (int)clsInfoRubrosPlanilla.RubrosSistema.HORAS_DOBLES || _TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.ExtraMixto)
                     _Salario = (_Salario * 8 / 7);
-                else if (_IdRubroOriginal == (int)clsInfoRubrosPlanilla.RubrosSistema.HORAS_EXTRAS || _TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.ExtraDiurno)
+                else if (_IdRubroOriginal == (int)clsInfoRubrosPlanilla.RubrosSistema.HORAS_EXTRAS || _TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.ExtraNocturno)
                     _Salario = (_Salario * 8 / 6);
 
                 _Salario = Math.Round(_Salario, 2);
@@ -864,7 +864,7 @@ namespace BLLCheques
                     }
                     _Monto = _Salario;
                 }
-                else if (_IdRubro == (int)clsInfoRubrosPlanilla.RubrosSistema.INCAPACIDAD_50 || _TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.Normales || _TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.ExtraMixto || _TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.ExtraDiurno)
+                else if (_IdRubro == (int)clsInfoRubrosPlanilla.RubrosSistema.INCAPACIDAD_50 || _TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.ExtraDiurno || _TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.ExtraMixto || _TipoCalculo == clsInfoRubrosPlanilla.TiposCalculos.ExtraNocturno)
                 {
                     double _SalarioHora = _Salario;
                     // For DOCENTE_MENSUAL, the hourly rate is worked out again from the monthly
