@@ -53,13 +53,13 @@ CREATE TABLE IF NOT EXISTS ChequesPagosMultiples (
     KEY IX_ChequesPagosMultiples (IdEmpresa, IdCheque)
 );
 
--- Encabezado de cajas (clsInfoCajas; Estado es clsInfoCajas.Estados).
+-- Encabezado de cajas (clsInfoCajas; Estado es clsInfoCajas.Estados, byte como lo leen frmCajas y frmCajasPresupuesto).
 CREATE TABLE IF NOT EXISTS Cajas (
     IdCaja              BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
     IdEmpresa           INT             NOT NULL,
     Fecha               DATETIME        NOT NULL,
     CodigoMoneda        VARCHAR(10)     NULL,
-    Estado              INT             NOT NULL DEFAULT 0,
+    Estado              TINYINT UNSIGNED NOT NULL DEFAULT 0,
     Observaciones       VARCHAR(2000)   NULL,
     TipoCambio          DOUBLE          NOT NULL DEFAULT 1,
     Usuario             VARCHAR(50)     NULL,

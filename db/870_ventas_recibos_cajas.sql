@@ -44,7 +44,7 @@ CREATE TABLE IF NOT EXISTS PresuCajas (
     IdEmpresa INT NOT NULL,
     Fecha DATETIME NOT NULL,
     CodigoMoneda VARCHAR(10) NULL,
-    Estado INT NOT NULL DEFAULT 0,
+    Estado TINYINT UNSIGNED NOT NULL DEFAULT 0,
     Observaciones VARCHAR(2000) NULL,
     IdTipoPresupuesto INT NOT NULL DEFAULT -1,
     PRIMARY KEY (IdCaja, IdEmpresa)

@@ -235,7 +235,7 @@ namespace Tests
         /// A search window answered as a user does: once shown (Activated, which the window manager gives), pFiltro is typed
         /// into its filter cell and Enter applies it; then pEscoger picks on the results (Enter: the highlighted row).
         /// </summary>
-        private static Func<Form, bool> Buscar(SesionGrilla s, string pFiltro, Action<UltraGrid> pEscoger)
+        internal static Func<Form, bool> Buscar(SesionGrilla s, string pFiltro, Action<UltraGrid> pEscoger)
         {
             int vPaso = 0;
             return f =>
