@@ -41,5 +41,49 @@ namespace Tests
                 Assert.Equal("Caja chica", SesionGrilla.Campo<System.Windows.Forms.Control>(f, "rtbObservaciones").Text);
             }
         }
+
+        /// <summary>BANCOS > Cheques: the cheque is saved with the bank and bank account picked for it.</summary>
+        [Fact]
+        public void UnChequeSeGuardaConSuCuentaBancaria()
+        {
+            Empresa();
+            new clsCentrosCosto().InsertarCentrosCosto(new clsInfoCentrosCosto("01", IdEmpresa, "CENTRAL", clsInfoCentrosCosto.Estados.Activo, null, 0,
+                false, clsInfoCentrosCosto.Tipos.Normal, "", "", "001"));
+            new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(IdEmpresa, "Período", new System.DateTime(System.DateTime.Today.Year, 1, 1),
+                new System.DateTime(System.DateTime.Today.Year, 12, 31), -1, -1, clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
+            foreach (string[] c in new[] { new[] { "1-01", "BANCO" }, new[] { "5-01", "ALQUILER" } })
+                new clsCuentas().InsertarCuenta(new clsInfoCuentas(c[0], c[1], IdEmpresa, clsInfoCuentas.TiposCuenta.Activo, System.DateTime.Today, 0, "", "01", 1,
+                    clsInfoCuentas.Estados.Activa, false), new List<clsInfoCuentasCodCAByS>());
+            clsInfoBancos vBanco = new clsInfoBancos("BANCO NACIONAL", IdEmpresa);
+            new clsBancos().InsertarBanco(vBanco);
+            new clsCuentasBancarias().InsertarCuentasBancarias(new clsInfoCuentasBancarias("100-9810", IdEmpresa, vBanco.IdBanco,
+                clsInfoCuentasBancarias.Estados.Activo, "1-01", "¢", -1, "", "", false, -1, 0), Usuario);
+            new clsProveedores().InsertarProveedor(new clsInfoProveedores { IdEmpresa = IdEmpresa, NombreProveedor = "INMOBILIARIA",
+                Tipo = clsInfoProveedores.TipoProveedor.Proveedor, Codigo = "P1" });
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmCheques f = s.Abrir<frmCheques>("mnuCheques");
+                Infragistics.Win.UltraWinGrid.UltraGrid g = SesionGrilla.Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos");
+                foreach (string vBoton in new[] { "btnBuscarProveedor", "btnBuscarCuentaBancaria" })
+                {
+                    s.Responder = GrillaTests.Buscar(s, "", r => s.Enviar("{ENTER}"));
+                    s.Hacer(() => SesionGrilla.Campo<Infragistics.Win.Misc.UltraButton>(f, vBoton).PerformClick());
+                }
+                s.Responder = GrillaTests.Buscar(s, "5-01", r => s.Enviar("{ENTER}"));
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows.TemplateAddRow.Cells["CodigoCuenta"]));
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows[0].Cells["MontoDebe"]));
+                s.Escribir("1000");
+                s.Hacer(() =>
+                {
+                    SesionGrilla.Campo<System.Windows.Forms.Control>(f, "rtbConcepto").Text = "Alquiler";
+                    SesionGrilla.Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick();
+                });
+                Assert.Empty(s.Mensajes);
+            }
+            DataRow vCheque = Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "SELECT * FROM Cheques WHERE IdEmpresa = "
+                + IdEmpresa).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("100-9810", vCheque["CuentaBancaria"].ToString());
+            Assert.Equal(vBanco.IdBanco, System.Convert.ToInt32(vCheque["IdBanco"]));
+        }
     }
 }

@@ -48,7 +48,7 @@ namespace Cheques
 			DataSet dsReporte = UsCheques.CargarReporteVariosCheques(-1, -1, "", System.DateTime.Parse("1990/01/01"), System.DateTime.Parse("2200/01/01"), GIdEmpresa, IdsCheques);
 			
 			frmReporteVisor FormaReporte = null;
-			// Transfers in local currency pick their layout by _IdFormato. Format 2 is printed by
+			// Cheques (TransEfectMN) pick their layout by the account's _IdFormato. Format 2 is printed by
 			// clsUtilidades, and format 5 goes through ImprimirChequeFormato. Neither of these
 			// sets FormaReporte, so the viewer, the email flag update and the final header save
 			// are all skipped for them.
@@ -140,7 +140,7 @@ namespace Cheques
 			BLLCheques.clsCheques BL = new BLLCheques.clsCheques();
 			BLLCheques.clsChequesDetalle BLD = new BLLCheques.clsChequesDetalle();
 
-			// Only transfers (TransEfectMN and TransEfectME) keep a bank and account. Every other
+			// Only cheques and transfers (TransEfectMN and TransEfectME) keep a bank and account. Every other
 			// type is saved with bank -1 and an empty account.
 			int IdBanco = (_TipoCheque == clsInfoCheque.Tipos.TransEfectMN || _TipoCheque == clsInfoCheque.Tipos.TransEfectME) ? _IdBanco : -1;
 			string CuentaBancaria = (_TipoCheque == clsInfoCheque.Tipos.TransEfectMN || _TipoCheque == clsInfoCheque.Tipos.TransEfectME) ? txtCuentaBancaria.Text : "";
