@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -85,5 +86,30 @@ namespace Tests
             Assert.Equal("100-9810", vCheque["CuentaBancaria"].ToString());
             Assert.Equal(vBanco.IdBanco, System.Convert.ToInt32(vCheque["IdBanco"]));
         }
-    }
+    
+        /// <summary>BANCOS > Conciliación: a click on a movement's Conciliar cell marks it, so it leaves the pending credits.</summary>
+        [Fact]
+        public void LaConciliacionMarcaUnMovimientoConUnClic()
+        {
+            Empresa();
+            clsInfoBancos vBanco = new clsInfoBancos("BANCO NACIONAL", IdEmpresa);
+            new clsBancos().InsertarBanco(vBanco);
+            new clsCuentasBancarias().InsertarCuentasBancarias(new clsInfoCuentasBancarias("100-9811", IdEmpresa, vBanco.IdBanco,
+                clsInfoCuentasBancarias.Estados.Activo, "1-01", "¢", -1, "", "", true, -1, 0), Usuario);
+            new clsCheques().InsertarCheque(new clsInfoCheque(7, -1, vBanco.IdBanco, System.DateTime.Today, 15000, "QUINCE MIL COLONES", "100-9811",
+                clsInfoCheque.Tipos.Cheque, "Alquiler", "¢", clsInfoCheque.Estados.Activo, IdEmpresa, -1, -1, -1, Usuario, 1, "", "", System.DateTime.Today, false),
+                new ArrayList { new clsInfoChequeDetalle(-1, "5-01", "Alquiler", 15000, 0, IdEmpresa, ""), new clsInfoChequeDetalle(-1, "1-01", "Banco", 0, 15000, IdEmpresa, "") },
+                null, null, null, null, null, null, null, null, false, false, null, null);
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmConciliacion f = s.Abrir<frmConciliacion>("mnuConciliacion");
+                Infragistics.Win.UltraWinGrid.UltraGrid g = SesionGrilla.Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos");
+                s.Responder = GrillaTests.Buscar(s, "", r => s.Enviar("{ENTER}"));
+                s.Hacer(() => SesionGrilla.Campo<Infragistics.Win.Misc.UltraButton>(f, "btnBuscarCuentaBancaria").PerformClick());
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows[0].Cells["Conciliar"]));
+                Assert.Empty(s.Mensajes);
+                Assert.Contains("Créditos Pendientes: 0.00", SesionGrilla.Campo<System.Windows.Forms.Control>(f, "lblTotales").Text);
+            }
+        }
+}
 }

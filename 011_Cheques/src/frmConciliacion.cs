@@ -79,6 +79,8 @@ namespace Cheques
             dgDatos.DataSource = vMovimientos;
             dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
             dgDatos.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
+            // La lista de la pantalla base selecciona filas (RowSelect); aquí un clic marca la casilla Conciliar.
+            dgDatos.DisplayLayout.Override.CellClickAction = CellClickAction.Edit;
             UltraGridBand vBanda = dgDatos.DisplayLayout.Bands[0];
             foreach (UltraGridColumn vColumna in vBanda.Columns) vColumna.CellActivation = Activation.NoEdit;
             foreach (string vColumna in new[] { "IdMovimiento", "IdEmpresa", "CuentaBancaria", "Estado" }) vBanda.Columns[vColumna].Hidden = true;
