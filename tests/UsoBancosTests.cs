@@ -111,5 +111,39 @@ namespace Tests
                 Assert.Contains("Créditos Pendientes: 0.00", SesionGrilla.Campo<System.Windows.Forms.Control>(f, "lblTotales").Text);
             }
         }
+
+        /// <summary>CONTABILIDAD > Asientos Diario: a new entry's two lines are typed in its grid (account from the search, debit, credit) and saved.</summary>
+        [Fact]
+        public void UnAsientoManualSeDigitaEnSuGrillaYSeGuarda()
+        {
+            Empresa();
+            new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(IdEmpresa, "Período", new System.DateTime(System.DateTime.Today.Year, 1, 1),
+                new System.DateTime(System.DateTime.Today.Year, 12, 31), -1, -1, clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
+            foreach (string[] c in new[] { new[] { "1-01", "BANCO" }, new[] { "4-01", "VENTAS" } })
+                new clsCuentas().InsertarCuenta(new clsInfoCuentas(c[0], c[1], IdEmpresa, clsInfoCuentas.TiposCuenta.Activo, System.DateTime.Today, 0, "", "", 1,
+                    clsInfoCuentas.Estados.Activa, false), new List<clsInfoCuentasCodCAByS>());
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmAsientosDiario f = s.Abrir<frmAsientosDiario>("mnuAsientosDiario");
+                Infragistics.Win.UltraWinGrid.UltraGrid g = SesionGrilla.Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos");
+                foreach (var vLinea in new[] { System.Tuple.Create("1-01", "Debe"), System.Tuple.Create("4-01", "Haber") })
+                {
+                    s.Responder = GrillaTests.Buscar(s, vLinea.Item1, r => s.Enviar("{ENTER}"));
+                    s.Hacer(() => SesionGrilla.Clic(g, g.Rows.TemplateAddRow.Cells["CodigoCuenta"]));
+                    s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single(r => r.Cells["CodigoCuenta"].Text == vLinea.Item1).Cells[vLinea.Item2]));
+                    s.Escribir("5000");
+                }
+                s.Hacer(() =>
+                {
+                    SesionGrilla.Campo<System.Windows.Forms.Control>(f, "txtDescripcion").Text = "Venta de contado";
+                    SesionGrilla.Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick();
+                });
+                Assert.True(s.Mensajes.All(m => !m.Contains("Error")), string.Join(" | ", s.Mensajes));
+            }
+            DataTable vLineas = Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "SELECT d.CodigoCuenta, d.Debe, d.Haber "
+                + "FROM Asientos a JOIN AsientosDetalles d ON d.IdAsiento = a.IdAsiento AND d.IdEmpresa = a.IdEmpresa WHERE a.Modulo = 0 AND a.IdEmpresa = "
+                + IdEmpresa + " ORDER BY d.CodigoCuenta").Tables[0];
+            Assert.Equal(new[] { "1-01 5000 0", "4-01 0 5000" }, vLineas.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2]));
+        }
 }
 }

@@ -88,6 +88,8 @@ namespace Cheques
             dgDatos.DisplayLayout.Override.AllowAddNew = EsPantallaConsultar ? AllowAddNew.No : AllowAddNew.FixedAddRowOnTop;
             dgDatos.DisplayLayout.Override.AllowDelete = EsPantallaConsultar ? DefaultableBoolean.False : DefaultableBoolean.True;
             dgDatos.DisplayLayout.Override.AllowUpdate = EsPantallaConsultar ? DefaultableBoolean.False : DefaultableBoolean.True;
+            // La lista de la pantalla base selecciona filas (RowSelect); las líneas de un asiento nuevo se digitan en sus celdas.
+            dgDatos.DisplayLayout.Override.CellClickAction = EsPantallaConsultar ? CellClickAction.RowSelect : CellClickAction.Edit;
             UltraGridBand vBanda = dgDatos.DisplayLayout.Bands[0];
             foreach (string vColumna in new[] { "IdDetalle", "IdAsiento", "IdEmpresa", "CuentaEspera" })
                 vBanda.Columns[vColumna].Hidden = true;
