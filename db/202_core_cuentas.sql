@@ -31,6 +31,10 @@ CREATE OR REPLACE PROCEDURE Proc_Cuenta_Insertar(pCodigoCuenta VARCHAR(50), pNom
     pTipoCuenta TINYINT UNSIGNED, pFecha DATETIME, pSaldoInicial DOUBLE, pCodigoPadre VARCHAR(50), pIdCentroCosto VARCHAR(50),
     pNivelCuenta INT, pEstado INT, pNoDeducible BOOLEAN)
 BEGIN
+    -- frmCuentas pasa -1: el nivel es el de la cuenta mayor más uno (1 sin cuenta mayor).
+    IF pNivelCuenta < 1 THEN
+        SET pNivelCuenta = IFNULL((SELECT p.NivelCuenta FROM Cuentas p WHERE p.IdEmpresa = pIdEmpresa AND p.CodigoCuenta = pCodigoPadre), 0) + 1;
+    END IF;
     INSERT INTO Cuentas (CodigoCuenta, IdEmpresa, NombreCuenta, TipoCuenta, Fecha, SaldoInicial, SaldoActual, CodigoPadre,
         IdCentroCosto, NivelCuenta, Estado, NoDeducible)
     VALUES (pCodigoCuenta, pIdEmpresa, pNombreCuenta, pTipoCuenta, pFecha, pSaldoInicial, pSaldoInicial, NULLIF(pCodigoPadre, ''),
@@ -43,7 +47,7 @@ CREATE OR REPLACE PROCEDURE Proc_Cuenta_Actualizar(pCodigoCuenta VARCHAR(50), pN
 BEGIN
     UPDATE Cuentas SET NombreCuenta = pNombreCuenta, TipoCuenta = pTipoCuenta, Fecha = pFecha,
         SaldoActual = SaldoActual - SaldoInicial + pSaldoInicial, SaldoInicial = pSaldoInicial,
-        CodigoPadre = NULLIF(pCodigoPadre, ''), IdCentroCosto = NULLIF(pIdCentroCosto, ''), NivelCuenta = pNivelCuenta,
+        CodigoPadre = NULLIF(pCodigoPadre, ''), IdCentroCosto = NULLIF(pIdCentroCosto, ''), NivelCuenta = IF(pNivelCuenta < 1, NivelCuenta, pNivelCuenta),
         Estado = pEstado, NoDeducible = pNoDeducible
     WHERE CodigoCuenta = pCodigoCuenta AND IdEmpresa = pIdEmpresa;
 END //

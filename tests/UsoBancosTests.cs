@@ -145,5 +145,39 @@ namespace Tests
                 + IdEmpresa + " ORDER BY d.CodigoCuenta").Tables[0];
             Assert.Equal(new[] { "1-01 5000 0", "4-01 0 5000" }, vLineas.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2]));
         }
+
+        /// <summary>
+        /// CONTABILIDAD > Catálogo Contable: an account and its child entered on the screen (which leaves the level to the
+        /// database) get levels 1 and 2, so the statements cut by level count each amount once.
+        /// </summary>
+        [Fact]
+        public void LasCuentasDelCatalogoTomanSuNivel()
+        {
+            Empresa();
+            new clsCentrosCosto().InsertarCentrosCosto(new clsInfoCentrosCosto("01", IdEmpresa, "CENTRAL", clsInfoCentrosCosto.Estados.Activo, null, 0,
+                false, clsInfoCentrosCosto.Tipos.Normal, "", "", "001"));
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmCuentas f = s.Abrir<frmCuentas>("mnuCuentas");
+                foreach (string[] vCuenta in new[] { new[] { "4", "INGRESOS" }, new[] { "4-01", "VENTAS" } })
+                {
+                    if (vCuenta[0] != "4")
+                    {
+                        s.Responder = GrillaTests.Buscar(s, "", r => s.Enviar("{ENTER}"));
+                        s.Hacer(() => SesionGrilla.Campo<Infragistics.Win.Misc.UltraButton>(f, "btnBuscarCuenta").PerformClick());
+                    }
+                    s.Hacer(() =>
+                    {
+                        SesionGrilla.Campo<System.Windows.Forms.Control>(f, "txtCodigoCuenta").Text = vCuenta[0];
+                        SesionGrilla.Campo<System.Windows.Forms.Control>(f, "txtNombreCuenta").Text = vCuenta[1];
+                        SesionGrilla.Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick();
+                    });
+                }
+                Assert.Empty(s.Mensajes);
+            }
+            Assert.Equal(new[] { "4 1", "4-01 2" }, Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                "SELECT CONCAT(CodigoCuenta, ' ', NivelCuenta) FROM Cuentas WHERE IdEmpresa = " + IdEmpresa + " ORDER BY CodigoCuenta").Tables[0].Rows
+                .Cast<DataRow>().Select(r => r[0].ToString()));
+        }
 }
 }
