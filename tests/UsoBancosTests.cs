@@ -1,0 +1,183 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using BLLCheques;
+using Cheques;
+using InfoCheques;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Bank jobs redone as a new user does them, from their screens (issue 41 and the jobs after it).</summary>
+    [Collection("BaseDatos")]
+    public class UsoBancosTests : IClassFixture<ServiciosWebFixture>
+    {
+        private const int IdEmpresa = 9810;
+        private const string Usuario = "usob9810";
+
+        private static void Empresa()
+        {
+            new clsUsuarios().EliminarUsuario(Usuario);
+            GrillaTests.Limpiar(IdEmpresa);
+            new clsEmpresas().CrearEmpresaSECE(new clsInfoEmpresa(IdEmpresa, "EMPRESA USO BANCOS", "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                clsInfoEmpresa.Estados.Activa, "usob@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", System.DateTime.Now, "3-101-981000",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "", new clsInfoUsuarios(Usuario, "USO BANCOS", "Empresa.2026", true,
+                false, false, false, true, System.DateTime.Parse("2200-01-01"), 1, "", "", "3-101-981000", null, -1),
+                new List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas(Usuario, IdEmpresa) }, 1, IdEmpresa);
+        }
+
+        /// <summary>BANCOS > Cajas: a saved cash box is opened again from the screen's search (Cajas gives its Estado as the byte the screen reads).</summary>
+        [Fact]
+        public void UnaCajaGuardadaSeAbreDeNuevoDesdeSuBusqueda()
+        {
+            Empresa();
+            Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, "Proc_Cajas_Insertar", IdEmpresa, System.DateTime.Today, "¢", 0, "Caja chica", 1.0);
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmCajas f = s.Abrir<frmCajas>("mnuCajas");
+                s.Responder = GrillaTests.Buscar(s, "", r => s.Enviar("{ENTER}"));
+                s.Hacer(() => SesionGrilla.Campo<DevExpress.XtraBars.BarItem>(f, "barBuscar").PerformClick());
+                Assert.Empty(s.Mensajes);
+                Assert.Equal("Caja chica", SesionGrilla.Campo<System.Windows.Forms.Control>(f, "rtbObservaciones").Text);
+            }
+        }
+
+        /// <summary>BANCOS > Cheques: the cheque is saved with the bank and bank account picked for it.</summary>
+        [Fact]
+        public void UnChequeSeGuardaConSuCuentaBancaria()
+        {
+            Empresa();
+            new clsCentrosCosto().InsertarCentrosCosto(new clsInfoCentrosCosto("01", IdEmpresa, "CENTRAL", clsInfoCentrosCosto.Estados.Activo, null, 0,
+                false, clsInfoCentrosCosto.Tipos.Normal, "", "", "001"));
+            new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(IdEmpresa, "Período", new System.DateTime(System.DateTime.Today.Year, 1, 1),
+                new System.DateTime(System.DateTime.Today.Year, 12, 31), -1, -1, clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
+            foreach (string[] c in new[] { new[] { "1-01", "BANCO" }, new[] { "5-01", "ALQUILER" } })
+                new clsCuentas().InsertarCuenta(new clsInfoCuentas(c[0], c[1], IdEmpresa, clsInfoCuentas.TiposCuenta.Activo, System.DateTime.Today, 0, "", "01", 1,
+                    clsInfoCuentas.Estados.Activa, false), new List<clsInfoCuentasCodCAByS>());
+            clsInfoBancos vBanco = new clsInfoBancos("BANCO NACIONAL", IdEmpresa);
+            new clsBancos().InsertarBanco(vBanco);
+            new clsCuentasBancarias().InsertarCuentasBancarias(new clsInfoCuentasBancarias("100-9810", IdEmpresa, vBanco.IdBanco,
+                clsInfoCuentasBancarias.Estados.Activo, "1-01", "¢", -1, "", "", false, -1, 0), Usuario);
+            new clsProveedores().InsertarProveedor(new clsInfoProveedores { IdEmpresa = IdEmpresa, NombreProveedor = "INMOBILIARIA",
+                Tipo = clsInfoProveedores.TipoProveedor.Proveedor, Codigo = "P1" });
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmCheques f = s.Abrir<frmCheques>("mnuCheques");
+                Infragistics.Win.UltraWinGrid.UltraGrid g = SesionGrilla.Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos");
+                foreach (string vBoton in new[] { "btnBuscarProveedor", "btnBuscarCuentaBancaria" })
+                {
+                    s.Responder = GrillaTests.Buscar(s, "", r => s.Enviar("{ENTER}"));
+                    s.Hacer(() => SesionGrilla.Campo<Infragistics.Win.Misc.UltraButton>(f, vBoton).PerformClick());
+                }
+                s.Responder = GrillaTests.Buscar(s, "5-01", r => s.Enviar("{ENTER}"));
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows.TemplateAddRow.Cells["CodigoCuenta"]));
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows[0].Cells["MontoDebe"]));
+                s.Escribir("1000");
+                s.Hacer(() =>
+                {
+                    SesionGrilla.Campo<System.Windows.Forms.Control>(f, "rtbConcepto").Text = "Alquiler";
+                    SesionGrilla.Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick();
+                });
+                Assert.Empty(s.Mensajes);
+            }
+            DataRow vCheque = Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "SELECT * FROM Cheques WHERE IdEmpresa = "
+                + IdEmpresa).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("100-9810", vCheque["CuentaBancaria"].ToString());
+            Assert.Equal(vBanco.IdBanco, System.Convert.ToInt32(vCheque["IdBanco"]));
+        }
+    
+        /// <summary>BANCOS > Conciliación: a click on a movement's Conciliar cell marks it, so it leaves the pending credits.</summary>
+        [Fact]
+        public void LaConciliacionMarcaUnMovimientoConUnClic()
+        {
+            Empresa();
+            clsInfoBancos vBanco = new clsInfoBancos("BANCO NACIONAL", IdEmpresa);
+            new clsBancos().InsertarBanco(vBanco);
+            new clsCuentasBancarias().InsertarCuentasBancarias(new clsInfoCuentasBancarias("100-9811", IdEmpresa, vBanco.IdBanco,
+                clsInfoCuentasBancarias.Estados.Activo, "1-01", "¢", -1, "", "", true, -1, 0), Usuario);
+            new clsCheques().InsertarCheque(new clsInfoCheque(7, -1, vBanco.IdBanco, System.DateTime.Today, 15000, "QUINCE MIL COLONES", "100-9811",
+                clsInfoCheque.Tipos.Cheque, "Alquiler", "¢", clsInfoCheque.Estados.Activo, IdEmpresa, -1, -1, -1, Usuario, 1, "", "", System.DateTime.Today, false),
+                new ArrayList { new clsInfoChequeDetalle(-1, "5-01", "Alquiler", 15000, 0, IdEmpresa, ""), new clsInfoChequeDetalle(-1, "1-01", "Banco", 0, 15000, IdEmpresa, "") },
+                null, null, null, null, null, null, null, null, false, false, null, null);
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmConciliacion f = s.Abrir<frmConciliacion>("mnuConciliacion");
+                Infragistics.Win.UltraWinGrid.UltraGrid g = SesionGrilla.Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos");
+                s.Responder = GrillaTests.Buscar(s, "", r => s.Enviar("{ENTER}"));
+                s.Hacer(() => SesionGrilla.Campo<Infragistics.Win.Misc.UltraButton>(f, "btnBuscarCuentaBancaria").PerformClick());
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows[0].Cells["Conciliar"]));
+                Assert.Empty(s.Mensajes);
+                Assert.Contains("Créditos Pendientes: 0.00", SesionGrilla.Campo<System.Windows.Forms.Control>(f, "lblTotales").Text);
+            }
+        }
+
+        /// <summary>CONTABILIDAD > Asientos Diario: a new entry's two lines are typed in its grid (account from the search, debit, credit) and saved.</summary>
+        [Fact]
+        public void UnAsientoManualSeDigitaEnSuGrillaYSeGuarda()
+        {
+            Empresa();
+            new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(IdEmpresa, "Período", new System.DateTime(System.DateTime.Today.Year, 1, 1),
+                new System.DateTime(System.DateTime.Today.Year, 12, 31), -1, -1, clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
+            foreach (string[] c in new[] { new[] { "1-01", "BANCO" }, new[] { "4-01", "VENTAS" } })
+                new clsCuentas().InsertarCuenta(new clsInfoCuentas(c[0], c[1], IdEmpresa, clsInfoCuentas.TiposCuenta.Activo, System.DateTime.Today, 0, "", "", 1,
+                    clsInfoCuentas.Estados.Activa, false), new List<clsInfoCuentasCodCAByS>());
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmAsientosDiario f = s.Abrir<frmAsientosDiario>("mnuAsientosDiario");
+                Infragistics.Win.UltraWinGrid.UltraGrid g = SesionGrilla.Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos");
+                foreach (var vLinea in new[] { System.Tuple.Create("1-01", "Debe"), System.Tuple.Create("4-01", "Haber") })
+                {
+                    s.Responder = GrillaTests.Buscar(s, vLinea.Item1, r => s.Enviar("{ENTER}"));
+                    s.Hacer(() => SesionGrilla.Clic(g, g.Rows.TemplateAddRow.Cells["CodigoCuenta"]));
+                    s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single(r => r.Cells["CodigoCuenta"].Text == vLinea.Item1).Cells[vLinea.Item2]));
+                    s.Escribir("5000");
+                }
+                s.Hacer(() =>
+                {
+                    SesionGrilla.Campo<System.Windows.Forms.Control>(f, "txtDescripcion").Text = "Venta de contado";
+                    SesionGrilla.Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick();
+                });
+                Assert.True(s.Mensajes.All(m => !m.Contains("Error")), string.Join(" | ", s.Mensajes));
+            }
+            DataTable vLineas = Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "SELECT d.CodigoCuenta, d.Debe, d.Haber "
+                + "FROM Asientos a JOIN AsientosDetalles d ON d.IdAsiento = a.IdAsiento AND d.IdEmpresa = a.IdEmpresa WHERE a.Modulo = 0 AND a.IdEmpresa = "
+                + IdEmpresa + " ORDER BY d.CodigoCuenta").Tables[0];
+            Assert.Equal(new[] { "1-01 5000 0", "4-01 0 5000" }, vLineas.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2]));
+        }
+
+        /// <summary>
+        /// CONTABILIDAD > Catálogo Contable: an account and its child entered on the screen (which leaves the level to the
+        /// database) get levels 1 and 2, so the statements cut by level count each amount once.
+        /// </summary>
+        [Fact]
+        public void LasCuentasDelCatalogoTomanSuNivel()
+        {
+            Empresa();
+            new clsCentrosCosto().InsertarCentrosCosto(new clsInfoCentrosCosto("01", IdEmpresa, "CENTRAL", clsInfoCentrosCosto.Estados.Activo, null, 0,
+                false, clsInfoCentrosCosto.Tipos.Normal, "", "", "001"));
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmCuentas f = s.Abrir<frmCuentas>("mnuCuentas");
+                foreach (string[] vCuenta in new[] { new[] { "4", "INGRESOS" }, new[] { "4-01", "VENTAS" } })
+                {
+                    if (vCuenta[0] != "4")
+                    {
+                        s.Responder = GrillaTests.Buscar(s, "", r => s.Enviar("{ENTER}"));
+                        s.Hacer(() => SesionGrilla.Campo<Infragistics.Win.Misc.UltraButton>(f, "btnBuscarCuenta").PerformClick());
+                    }
+                    s.Hacer(() =>
+                    {
+                        SesionGrilla.Campo<System.Windows.Forms.Control>(f, "txtCodigoCuenta").Text = vCuenta[0];
+                        SesionGrilla.Campo<System.Windows.Forms.Control>(f, "txtNombreCuenta").Text = vCuenta[1];
+                        SesionGrilla.Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick();
+                    });
+                }
+                Assert.Empty(s.Mensajes);
+            }
+            Assert.Equal(new[] { "4 1", "4-01 2" }, Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                "SELECT CONCAT(CodigoCuenta, ' ', NivelCuenta) FROM Cuentas WHERE IdEmpresa = " + IdEmpresa + " ORDER BY CodigoCuenta").Tables[0].Rows
+                .Cast<DataRow>().Select(r => r[0].ToString()));
+        }
+}
+}
