@@ -41,6 +41,9 @@ namespace Infragistics.Win.UltraWinGrid
             Controls.Add(dgv);
             Controls.Add(summaryLabel);
             Size = new Size(300, 200);
+            // the view's own binding context: the form's, made when a list editor first asks for it, would rebind the
+            // view, which clears the rows it was filled with
+            dgv.BindingContext = new BindingContext();
 
             dgv.CellClick += Dgv_CellClick;
             dgv.CellDoubleClick += Dgv_CellDoubleClick;
@@ -593,6 +596,10 @@ namespace Infragistics.Win.UltraWinGrid
             var cell = CellAt(e.RowIndex, e.ColumnIndex);
             if (cell == null) return;
             object v = dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            // Mono's list cell keeps the text picked; the cell takes the item's value, as the real grid's list does
+            var cb = dgv.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
+            if (cb != null && v != null && !((List<ValueListItem>)cb.DataSource).Exists(it => Convert.ToString(it.DataValue) == v.ToString()))
+                v = ((List<ValueListItem>)cb.DataSource).Find(it => it.DisplayText == v.ToString())?.DataValue ?? v;
             // An edit being committed is written once the cell has left edit mode, as the real grid raises AfterCellUpdate
             // on exiting it: a handler that calls UpdateData or activates another cell then doesn't commit the edit again.
             var cur = dgv.CurrentCell;
