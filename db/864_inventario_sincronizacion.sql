@@ -238,7 +238,8 @@ BEGIN
     SELECT a.Codigo, a.Descripcion AS Nombre, IFNULL(b.Codigo, '') AS Bodega, IFNULL(i.Cantidad, 0) AS Existencias, a.Presentacion,
            a.PrecioVenta, a.Ubicacion1 AS Ubicacion, a.IdArticulo AS _IdArticulo, IFNULL(b.IdBodega, -1) AS _IdBodega, a.Tipo AS _TipoArticulo,
            IFNULL(i.Cantidad, 0) AS _EnBodega, a.Ubicacion1 AS _Ubicacion1, a.CodigoBarras AS _CodigoBarras, a.PrecioVenta AS _PrecioVenta,
-           a.Impuesto AS _Impuesto, ROUND(a.PrecioVenta * (1 + a.Impuesto / 100), 2) AS PrecioIVI
+           a.Impuesto AS _Impuesto, ROUND(a.PrecioVenta * (1 + a.Impuesto / 100), 2) AS PrecioIVI, a.IdArticulo AS _Codigo,
+           a.PrecioPorMayor AS _PrecioPorMayor, a.Costo AS _Costo, a.CodigoMoneda AS _CodigoMoneda, a.Equivalente AS _Equivalente
     FROM Articulos a
     LEFT JOIN InventarioBodega i ON i.IdEmpresa = a.IdEmpresa AND i.IdArticulo = a.IdArticulo AND (pIdBodega = -1 OR i.IdBodega = pIdBodega)
     LEFT JOIN Bodegas b ON b.IdEmpresa = i.IdEmpresa AND b.IdBodega = i.IdBodega

@@ -481,17 +481,26 @@ DELIMITER //
 CREATE OR REPLACE PROCEDURE Proc_TomaFisicaArticulos_Insertar(pIdEmpresa INT, pIdArticulo BIGINT, pHabia DOUBLE, pEquivalente INT, pCantidad DOUBLE,
     pCantidadEquivalente DOUBLE, pCosto DOUBLE, pUsuario VARCHAR(50), pFechaHora DATETIME, pIdCompraVenta BIGINT, pTipo INT, pIdBodega INT)
 BEGIN
+    DECLARE vId BIGINT;
+    DECLARE vDiferencia DOUBLE;
     INSERT INTO TomaFisicaArticulos (IdEmpresa, IdArticulo, Habia, Equivalente, Cantidad, CantidadEquivalente, Costo, Usuario, FechaHora, IdCompraVenta,
            Tipo, IdBodega)
     VALUES (pIdEmpresa, pIdArticulo, pHabia, pEquivalente, pCantidad, pCantidadEquivalente, pCosto, pUsuario, pFechaHora, pIdCompraVenta, pTipo, pIdBodega);
-    SELECT LAST_INSERT_ID() AS IdTomaFisica;
+    SET vId = LAST_INSERT_ID();
+    -- The count sets the stock (Reemplazo 0) or adds to it (Suma 1), in the line's warehouse and in the article's total.
+    SELECT IF(pTipo = 1, 0, -IFNULL(IF(pIdBodega > 0, (SELECT Cantidad FROM InventarioBodega WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo
+           AND IdBodega = pIdBodega), (SELECT Existencias FROM Articulos WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo)), 0))
+           + pCantidad * IF(pEquivalente > 0, pEquivalente, 1) + pCantidadEquivalente INTO vDiferencia;
+    UPDATE InventarioBodega SET Cantidad = Cantidad + vDiferencia WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo AND IdBodega = pIdBodega;
+    UPDATE Articulos SET Existencias = Existencias + vDiferencia WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo;
+    SELECT vId AS IdTomaFisica;
 END //
 
 -- Conteos de un documento (pIdCompraVenta -1: los que aún no tienen documento).
 CREATE OR REPLACE PROCEDURE Proc_TomaFisicaArticulos_Seleccionar(pIdEmpresa INT, pIdCompraVenta BIGINT)
 BEGIN
     SELECT t.IdTomaFisica, t.IdEmpresa, t.IdArticulo, a.Codigo, a.Descripcion, t.Habia, t.Equivalente, t.Cantidad, t.CantidadEquivalente, t.Costo,
-           t.Usuario, t.FechaHora, t.IdCompraVenta, t.Tipo, IF(t.Tipo = 0, 'Entrada', 'Salida') AS DTipo, t.IdBodega, IFNULL(b.Codigo, '') AS CodBodega
+           t.Usuario, t.FechaHora, t.IdCompraVenta, t.Tipo, IF(t.Tipo = 1, 'S', 'R') AS DTipo, t.IdBodega, IFNULL(b.Codigo, '') AS CodBodega
     FROM TomaFisicaArticulos t
     LEFT JOIN Articulos a ON a.IdEmpresa = t.IdEmpresa AND a.IdArticulo = t.IdArticulo
     LEFT JOIN Bodegas b ON b.IdEmpresa = t.IdEmpresa AND b.IdBodega = t.IdBodega
@@ -499,9 +508,22 @@ BEGIN
     ORDER BY t.IdTomaFisica;
 END //
 
+-- The lines of a count not yet applied, with the stock they replace (in their warehouse) and each article's last count.
 CREATE OR REPLACE PROCEDURE Proc_TomaFisicaArticulos_CompraVenta(pIdEmpresa INT, pIdCompraVenta BIGINT)
 BEGIN
-    CALL Proc_TomaFisicaArticulos_Seleccionar(pIdEmpresa, pIdCompraVenta);
+    SELECT -1 AS IdTomaFisica, d.IdEmpresa, d.IdArticulo, a.Codigo, a.Descripcion,
+           IF(IFNULL(d.IdBodega, -1) > 0, IFNULL(i.Cantidad, 0), a.Existencias) AS Habia, CAST(IF(a.Equivalente > 0, a.Equivalente, 1) AS INT) AS Equivalente,
+           d.Cantidad, IFNULL(d.CantidadEquivalente, 0) AS CantidadEquivalente, a.Costo, c.Usuario,
+           IFNULL((SELECT MAX(t.FechaHora) FROM TomaFisicaArticulos t WHERE t.IdEmpresa = d.IdEmpresa AND t.IdArticulo = d.IdArticulo),
+                  CAST('1900-01-01' AS DATETIME)) AS FechaHora,
+           d.IdCompraVenta, 0 AS Tipo, 'R' AS DTipo, IFNULL(d.IdBodega, -1) AS IdBodega, IFNULL(b.Codigo, '') AS CodBodega
+    FROM ComprasVentasDetalle d
+    JOIN ComprasVentas c ON c.IdEmpresa = d.IdEmpresa AND c.IdCompraVenta = d.IdCompraVenta
+    JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
+    LEFT JOIN InventarioBodega i ON i.IdEmpresa = d.IdEmpresa AND i.IdArticulo = d.IdArticulo AND i.IdBodega = d.IdBodega
+    LEFT JOIN Bodegas b ON b.IdEmpresa = d.IdEmpresa AND b.IdBodega = d.IdBodega
+    WHERE d.IdEmpresa = pIdEmpresa AND d.IdCompraVenta = pIdCompraVenta
+    ORDER BY d.IdCompraVentaDetalle;
 END //
 
 -- Líneas de los despachos de una factura (o de un despacho; -1 no filtra), con lo pendiente si pSoloPendientes.

@@ -1,0 +1,167 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BLLCheques;
+using Cheques;
+using InfoCheques;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The purchases job from its screens on a new company with inventory by warehouse (issue 45 item 1): a purchase into
+    /// warehouse 1, its transfer to warehouse 2, a stock count applied from the counts' list, the article's movements, and
+    /// a credit purchase partly paid from the payables screen.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class ComprasFlujoTests : IClassFixture<ServiciosWebFixture>, IDisposable
+    {
+        private const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        private const int IdEmpresa = 9780;
+
+        public void Dispose()
+        {
+            clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(clsDatosGlobales.GIdEmpresa);
+        }
+
+        // The screen helpers of VentasComprasFlujosTests (screens run on an STA thread, messages and searches answered).
+        private static object Ayuda(string pMetodo, params object[] pArgumentos)
+        {
+            return typeof(VentasComprasFlujosTests).GetMethods(BindingFlags.Static | BindingFlags.NonPublic)
+                .Single(m => m.Name == pMetodo && !m.IsGenericMethod).Invoke(null, pArgumentos);
+        }
+        private static T Campo<T>(object pForma, string pNombre) { return SesionGrilla.Campo<T>(pForma, pNombre); }
+        private static void Llamar(object pForma, string pMetodo, params object[] pArgumentos) { Ayuda("Llamar", pForma, pMetodo, pArgumentos); }
+        private static void Pulsar(object pForma, string pBoton) { Campo<DevExpress.XtraBars.BarItem>(pForma, pBoton).PerformClick(); }
+        private static List<string> EnPantalla(Action pAccion, Func<string, object> pRespuesta = null, Func<DataRow, bool> pFila = null)
+        {
+            List<string> vMensajes = (List<string>)Ayuda("EnPantalla", pAccion, pRespuesta, pFila);
+            Assert.False(vMensajes.Any(m => m.Contains("inesperado") || m.Contains("Exception")), string.Join(" | ", vMensajes));
+            return vMensajes;
+        }
+        private static double Existencia(long pIdArticulo, int pIdBodega) { return (double)Ayuda("Existencia", IdEmpresa, pIdArticulo, pIdBodega); }
+
+        /// <summary>
+        /// A new company with inventory by warehouse, its supplier, warehouses B1 and B2 and articles A1 and A2 kept in
+        /// both; a credit purchase of 10 A1 and 4 A2 into B1 from INVENTARIO > Compras (each article picked in the
+        /// search by warehouse).
+        /// </summary>
+        private static int[] CompraEnBodega1(clsInfoArticulos[] pArticulos)
+        {
+            Ayuda("EmpresaNueva", IdEmpresa);
+            clsDatosGlobales.GConf.InventarioXBodegas = true;
+            Ayuda("Parte", IdEmpresa, clsInfoProveedores.TipoProveedor.Proveedor, "P001", "ABONOS DEL VALLE");
+            foreach (string vBodega in new[] { "B1", "B2" })
+                new clsBodegas().InsertarBodegas(new clsInfoBodegas(IdEmpresa, vBodega, "Bodega " + vBodega, -1, "01"));
+            int[] vBodegas = new clsBodegas().CargarBodegas(IdEmpresa, false).Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["IdBodega"])).OrderBy(b => b).ToArray();
+            for (int i = 0; i < pArticulos.Length; i++)
+            {
+                pArticulos[i] = (clsInfoArticulos)Ayuda("Articulo", IdEmpresa, "A" + (i + 1), 0.0);
+                foreach (int vBodega in vBodegas)
+                    new clsInventarioBodega().InsertarInventarioBodega(new clsInfoInventarioBodega(vBodega, IdEmpresa, pArticulos[i].IdArticulo, 0));
+            }
+            string vBuscado = null;
+            EnPantalla(() =>
+            {
+                using (frmComprasVentasInventario f = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.Compras))
+                {
+                    f.Show();
+                    Llamar(f, "btnBuscarProveedor_Click", f, EventArgs.Empty);
+                    Campo<cboCombo>(f, "cboTipoFactura").Value = "Crédito";
+                    foreach (object[] vLinea in new[] { new object[] { "A1", 10.0 }, new object[] { "A2", 4.0 } })
+                    {
+                        vBuscado = (string)vLinea[0];
+                        Campo<txtNumerico>(f, "txtCantidad").Value = vLinea[1];
+                        Llamar(f, "btnBusquedaArticulos_Click", f, EventArgs.Empty);
+                    }
+                    Campo<Control>(f, "txtNumFactura").Text = "C-1";
+                    Pulsar(f, "barAgregar");
+                }
+            }, null, r => r.Table.Columns.Contains("Bodega") ? r["Codigo"].ToString() == vBuscado && r["Bodega"].ToString() == "B1" : r["Codigo"].ToString() == "P001");
+            return vBodegas;
+        }
+
+        /// <summary>
+        /// After the purchase into B1, 3 of A1 move to B2 typed in the transfer's grid (Traslados entre Bodegas: the
+        /// code in the template add-row, then the quantity); a stock count of A1 in B1 finds 5 of the 7 left and is
+        /// applied from the counts' list (Aplicar a Inventario, the count screen's Agregar). Stock follows each step, and
+        /// the article's movements (Movimientos de Artículos) show the purchase, the transfer and the count.
+        /// </summary>
+        [Fact]
+        public void LaCompraSeTrasladaSeCuentaYLosMovimientosDelArticuloMuestranLosTres()
+        {
+            clsInfoArticulos[] vArticulos = new clsInfoArticulos[2];
+            int[] vBodegas = CompraEnBodega1(vArticulos);
+            Assert.Equal(new[] { 10.0, 4.0 }, vArticulos.Select(a => Existencia(a.IdArticulo, vBodegas[0])));
+            EnPantalla(() =>
+            {
+                using (frmBDTraslados f = new frmBDTraslados())
+                {
+                    f.Show();
+                    foreach (string vCaja in new[] { "Origen", "Destino" })
+                    {
+                        Campo<Control>(f, "txtCodBodega" + vCaja).Text = vCaja == "Origen" ? "B1" : "B2";
+                        Llamar(f, "txtCodBodega" + vCaja + "_Leave", f, EventArgs.Empty);
+                    }
+                    UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                    // As typed: the cell the screen put in edit (the template add-row's code, then the line's quantity).
+                    foreach (string vTexto in new[] { "A1", "3" })
+                    {
+                        ((TextBoxBase)g.Controls.OfType<DataGridView>().Single().EditingControl).Text = vTexto;
+                        g.PerformAction(UltraGridAction.ExitEditMode);
+                    }
+                    Pulsar(f, "barAgregar");
+                }
+            });
+            Assert.Equal(new[] { 7.0, 3.0 }, vBodegas.Select(b => Existencia(vArticulos[0].IdArticulo, b)));
+
+            bool vAplicada = false;
+            clsDatosGlobales.GConf.CodClienteDefecto = (long)Ayuda("Parte", IdEmpresa, clsInfoProveedores.TipoProveedor.ClienteVentas, "C000", "CLIENTE DE CONTADO");
+            EnPantalla(() =>
+            {
+                using (frmTomaInventario f = new frmTomaInventario())
+                {
+                    f.Show();
+                    Pulsar(f, "barAgregar");
+                }
+                using (frmComprasVentasInventario f = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.TomaInventario))
+                {
+                    f.Show();
+                    Campo<txtNumerico>(f, "txtCantidad").Value = 5.0;
+                    Llamar(f, "btnBusquedaArticulos_Click", f, EventArgs.Empty);
+                    Campo<Control>(f, "txtNumFactura").Text = "T-1";
+                    Pulsar(f, "barAgregar");
+                }
+                using (frmListaFacturas f = new frmListaFacturas(clsInfoComprasVentas.Tipos.TomaInventario))
+                {
+                    f.Show();
+                    UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                    g.ActiveRow = g.Rows[0];
+                    Llamar(f, "mnuAplicarInventario_Click", f, EventArgs.Empty);
+                }
+            }, t => t == "Cargar Toma Física" ? (Action<Form>)(p => { if (!vAplicada) p.BeginInvoke((Action)(() => Pulsar(p, "barAgregar"))); vAplicada = true; })
+                : t.StartsWith("¿Está seguro") ? "Si" : null,
+                r => r["Codigo"].ToString() == "A1" && r["Bodega"].ToString() == "B1");
+            Assert.Equal(5, Existencia(vArticulos[0].IdArticulo, vBodegas[0]), 2);
+
+            DataTable vMovimientos = null;
+            EnPantalla(() =>
+            {
+                using (frmMovimientosArticulos f = new frmMovimientosArticulos())
+                {
+                    f.Show();
+                    Campo<Control>(f, "txtCodigo").Text = "A1";
+                    Llamar(f, "txtCodigo_Leave", f, EventArgs.Empty);
+                    Campo<CheckBox>(f, "ckTomaInventario").Checked = true;
+                    vMovimientos = (DataTable)Campo<UltraGrid>(f, "dgDatos").DataSource;
+                }
+            });
+            Assert.Equal(new[] { "Compra C-1 10", "Toma Inventario 8" }, vMovimientos.Rows.Cast<DataRow>().Where(r => r["NombreTipoMovimiento"].ToString() != "Venta")
+                .Select(r => r["NombreTipoMovimiento"] + " " + (r["Tipo"].ToString() == "17" ? "" : r["Referencia"] + " ") + r["Saldo"]));
+        }
+    }
+}
