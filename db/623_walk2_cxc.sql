@@ -283,7 +283,8 @@ BEGIN
     LEFT JOIN ComprasVentas2 c2 ON c2.IdCompraVenta = cv.IdCompraVenta
     LEFT JOIN (SELECT IdCompraVenta, SUM(MontoAbono) AS Abonado, MAX(NumAbono) AS UltimoAbono, MAX(FechaIntereses) AS FechaIntereses
                FROM CuentasCobrarPagar WHERE IdEmpresa = pIdEmpresa GROUP BY IdCompraVenta) a ON a.IdCompraVenta = cv.IdCompraVenta
-    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = pTipo AND cv.Estado NOT IN (1, 28)
+    -- Credito (84), as the payables screen passes it for a supplier's invoices: purchases, expenses and their debit notes.
+    WHERE cv.IdEmpresa = pIdEmpresa AND IF(pTipo = 84, cv.Tipo IN (0, 2, 6), cv.Tipo = pTipo) AND cv.Estado NOT IN (1, 28)
       AND cv.Monto - IFNULL(a.Abonado, 0) > 0.005
       AND (IFNULL(pTipoFactura, '') = '' OR cv.TipoFactura = pTipoFactura)
       AND DATE(cv.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)

@@ -163,5 +163,48 @@ namespace Tests
             Assert.Equal(new[] { "Compra C-1 10", "Toma Inventario 8" }, vMovimientos.Rows.Cast<DataRow>().Where(r => r["NombreTipoMovimiento"].ToString() != "Venta")
                 .Select(r => r["NombreTipoMovimiento"] + " " + (r["Tipo"].ToString() == "17" ? "" : r["Referencia"] + " ") + r["Saldo"]));
         }
+            /// <summary>
+        /// The credit purchase is paid in part from Cuentas por Pagar: the company's bank and its account in colones chosen,
+        /// the supplier's Abono button pressed and 1,000 typed against the purchase in the invoices it offers, then
+        /// Agregar. The payment saves and the rest stays as the supplier's balance.
+        /// </summary>
+        [Fact]
+        public void UnaCompraACreditoPagadaEnParteDejaElRestoComoSaldoDelProveedor()
+        {
+            CompraEnBodega1(new clsInfoArticulos[2]);
+            clsInfoBancos vBanco = new clsInfoBancos("BANCO DEL VALLE", IdEmpresa);
+            new clsBancos().InsertarBanco(vBanco);
+            new clsCuentasBancarias().InsertarCuentasBancarias(new clsInfoCuentasBancarias("100-9780", IdEmpresa, vBanco.IdBanco,
+                clsInfoCuentasBancarias.Estados.Activo, "1-01", "¢", -1, "", "", false, -1, 0), "supervisor");
+            double vSaldo = -1, vSaldoFinal = -1;
+            bool vAbonado = false;
+            EnPantalla(() =>
+            {
+                using (frmCuentasXPagar f = new frmCuentasXPagar(frmCuentasXPagar.TiposPantalla.PagoProveedores))
+                {
+                    f.Show();
+                    Campo<Control>(f, "cboBanco").GetType().GetProperty("Value").SetValue(Campo<Control>(f, "cboBanco"), vBanco.IdBanco);
+                    Llamar(f, "btnBuscarCuentaBancaria_Click", f, EventArgs.Empty);
+                    UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                    UltraGridRow vFila = g.Rows.Cast<UltraGridRow>().Single(r => r.Cells["Codigo"].Text == "P001");
+                    vSaldo = Convert.ToDouble(vFila.Cells["Saldo"].Value);
+                    Llamar(f, "dgDatos_ClickCellButton", g, new CellEventArgs(vFila.Cells["Abono"]));
+                    vSaldoFinal = Convert.ToDouble(vFila.Cells["SaldoFinal"].Value);
+                    Pulsar(f, "barAgregar");
+                }
+            }, t => (Action<Form>)(p =>
+            {
+                if (!(p is frmCuentasXCobrarPagar) || vAbonado) { p.Close(); return; }
+                vAbonado = true;
+                p.BeginInvoke((Action)(() =>
+                {
+                    Campo<UltraGrid>(p, "dgDatos").Rows[0].Cells["Abono"].Value = 1000.0;
+                    Pulsar(p, "barAgregar");
+                }));
+            }), r => r["CuentaBancaria"].ToString() == "100-9780");
+            Assert.Equal(vSaldo - 1000, vSaldoFinal, 2);
+            Assert.Equal(vSaldo - 1000, Convert.ToDouble(new clsComprasVentas().CargarCuentasCobrarPagar(-1, new DateTime(1990, 1, 1), new DateTime(2200, 1, 1),
+                clsInfoComprasVentas.Tipos.Compras, IdEmpresa, "Crédito", -1, -1, false, "", "").Tables[0].Rows.Cast<DataRow>().Single()["Saldo"]), 2);
+        }
     }
 }
