@@ -124,7 +124,7 @@ namespace BLLCheques
 			MovimientoTipo = clsInfoArticulos.TiposMovimientos.Venta;
 			if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA_2)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.Venta;
-			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compras)
+			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_COMPRA)
 				MovimientoTipo = clsInfoArticulos.TiposMovimientos.Compra;
 			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
 				MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
