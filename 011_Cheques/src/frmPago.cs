@@ -882,10 +882,11 @@ namespace Cheques
             _MontoTotal = Math.Round(pMontoTotal, 2);
             _Modulo = pModulo;
             _TipoFactura = pTipoFactura;
-            // Sales types are mapped to their counter-sale equivalents. If wholesale cash closing
-            // is off in the configuration, the type is always forced to Mostrador.
-            _TipoCierre = pTipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? InfoCheques.clsInfoComprasVentas.Tipos.Mostrador :
-                                            pTipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ? InfoCheques.clsInfoComprasVentas.Tipos.VentaMayoristaMostrador :
+            // Sales and wholesale sales are closed under the close types the cash close offers
+            // (Ventas, Mayoristas). If wholesale cash closing is off in the configuration, the type
+            // is always forced to Ventas.
+            _TipoCierre = pTipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? InfoCheques.clsInfoComprasVentas.Tipos.Ventas :
+                                            pTipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ? InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas :
                                             pTipoCierre;
             _TipoCambio = pTipoCambio;
             _CedulaClientePuntos = pCedulaClientePuntos;
@@ -895,7 +896,7 @@ namespace Cheques
             _IVADevuelto = Math.Round(pIVADevuelto, 2);
 
             if (!clsDatosGlobales.GConf.CierreCajaMayorista)
-                _TipoCierre = InfoCheques.clsInfoComprasVentas.Tipos.Mostrador;
+                _TipoCierre = InfoCheques.clsInfoComprasVentas.Tipos.Ventas;
         }
 
         public frmPago(double pMontoTotal, string pModulo, string pTipoFactura, InfoCheques.clsInfoComprasVentas.Tipos pTipoCierre,
@@ -906,8 +907,8 @@ namespace Cheques
             _MontoTotal = pMontoTotal;
             _Modulo = pModulo;
             _TipoFactura = pTipoFactura;
-            _TipoCierre = pTipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? InfoCheques.clsInfoComprasVentas.Tipos.Mostrador :
-                                            pTipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ? InfoCheques.clsInfoComprasVentas.Tipos.VentaMayoristaMostrador :
+            _TipoCierre = pTipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? InfoCheques.clsInfoComprasVentas.Tipos.Ventas :
+                                            pTipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ? InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas :
                                             pTipoCierre;
             _TipoCambio = pTipoCambio;
             _CedulaClientePuntos = pCedulaClientePuntos;
@@ -915,7 +916,7 @@ namespace Cheques
             _CodigoMoneda = pCodigoMoneda;
 
             if (!clsDatosGlobales.GConf.CierreCajaMayorista)
-                _TipoCierre = InfoCheques.clsInfoComprasVentas.Tipos.Mostrador;
+                _TipoCierre = InfoCheques.clsInfoComprasVentas.Tipos.Ventas;
         }
 
         #endregion
@@ -1546,10 +1547,10 @@ namespace Cheques
 
                 case InfoCheques.clsInfoRegistroPago.eFormasPago.NotaCredito:
 
-                    string iTipoDoc = this._TipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.Mostrador ? "Nota de Crédito" : (this._TipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.VentaMayoristaMostrador ? "Nota de Crédito Mayorista" : "");
+                    string iTipoDoc = this._TipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? "Nota de Crédito" : (this._TipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ? "Nota de Crédito Mayorista" : "");
 
-                    InfoCheques.clsInfoComprasVentas.Tipos iInfoVentas = (InfoCheques.clsInfoComprasVentas.Tipos)(this._TipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.Mostrador ? InfoCheques.clsInfoComprasVentas.Tipos.Ventas :
-                                                                                 (this._TipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.VentaMayoristaMostrador ? InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas : InfoCheques.clsInfoComprasVentas.Tipos.Ventas));
+                    InfoCheques.clsInfoComprasVentas.Tipos iInfoVentas = (InfoCheques.clsInfoComprasVentas.Tipos)(this._TipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.Ventas ? InfoCheques.clsInfoComprasVentas.Tipos.Ventas :
+                                                                                 (this._TipoCierre == InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas ? InfoCheques.clsInfoComprasVentas.Tipos.VentasMayoristas : InfoCheques.clsInfoComprasVentas.Tipos.Ventas));
 
                     frmBusqueda frm = new frmBusqueda(iTipoDoc, new BLLCheques.clsComprasVentas().BusquedaCXCoCXP(this.GIdEmpresa, _IdProveedor, iInfoVentas, _CodigoMoneda, ""));
 
