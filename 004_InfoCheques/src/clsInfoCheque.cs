@@ -300,10 +300,6 @@ namespace InfoCheques
         /// </summary>
         public enum Estados { Activo, Nulo, Vencido, InCompleto };
 
-        /// <summary>
-        /// TransEfectMN is the cheque and TransEfectME the transfer as frmCheques names them: both keep their bank
-        /// account, and a cheque prints in its account's format.
-        /// </summary>
-        public enum Tipos { Todos=-1 , Cheque, Efectivo, Transferencia, Alquiler, Ambos, AsignarNumero, Crédito, Egreso, Fisico, Interno, Manual, Nacional, Ninguno, Nominativo, PlanillaColaboradores, RebajoCXC, SaldoInicial, TransEfectME = Transferencia, TransEfectMN = Cheque, ChequesColones = 23, ChequesDolares = 24 }
+        public enum Tipos { Todos=-1 , Cheque, Efectivo, Transferencia, Alquiler, Ambos, AsignarNumero, Crédito, Egreso, Fisico, Interno, Manual, Nacional, Ninguno, Nominativo, PlanillaColaboradores, RebajoCXC, SaldoInicial, ChequesColones = 23, ChequesDolares = 24 }
     }
 }

@@ -487,7 +487,7 @@ namespace InfoCheques
             ComprasFacturacionElectronica = 499,
             DEVOLUCION_COMPRA = 500,
             DEV_COMPRA_APROBADO = 501,
-            FACTURA_COMPRA = Compras,
+            FACTURA_COMPRA = 502,
             FACTURA_COMPRA_APROBADO = 503,
             FACTURA_VENTA = 504,
             FACTURA_VENTA_2 = 505,

@@ -124,7 +124,7 @@ namespace BLLCheques
 			MovimientoTipo = clsInfoArticulos.TiposMovimientos.Venta;
 			if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_VENTA_2)
                 MovimientoTipo = clsInfoArticulos.TiposMovimientos.Venta;
-			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_COMPRA)
+			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compras)
 				MovimientoTipo = clsInfoArticulos.TiposMovimientos.Compra;
 			else if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
 				MovimientoTipo = clsInfoArticulos.TiposMovimientos.Devolucion;
@@ -254,7 +254,7 @@ namespace BLLCheques
                         info.Tipo = pInfoComprasVentas.Tipo;
                         odalCompraVentaDetalle.InsertarComprasVentasDetalle(info, pInfoComprasVentas.Usuario);
 
-                        if (info.Tipo == clsInfoComprasVentas.Tipos.FACTURA_COMPRA)
+                        if (info.Tipo == clsInfoComprasVentas.Tipos.Compras)
                         {
                             clsArticuloPrecioEspecial odalArticuloPrecioEspecial = new clsArticuloPrecioEspecial();
                             clsInfoArticuloPrecioEspecial objArticuloPrecioEspecial = new clsInfoArticuloPrecioEspecial();
@@ -520,7 +520,7 @@ namespace BLLCheques
                 }
             }
 
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.FACTURA_COMPRA)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.Compras)
             {
                 // A purchase tied to an agricultural raw-material order sets that order's state to
                 // Anulada. NumOrden must parse as long.

@@ -48,25 +48,25 @@ namespace Cheques
 			DataSet dsReporte = UsCheques.CargarReporteVariosCheques(-1, -1, "", System.DateTime.Parse("1990/01/01"), System.DateTime.Parse("2200/01/01"), GIdEmpresa, IdsCheques);
 			
 			frmReporteVisor FormaReporte = null;
-			// Cheques (TransEfectMN) pick their layout by the account's _IdFormato. Format 2 is printed by
+			// Cheques pick their layout by the account's _IdFormato. Format 2 is printed by
 			// clsUtilidades, and format 5 goes through ImprimirChequeFormato. Neither of these
 			// sets FormaReporte, so the viewer, the email flag update and the final header save
 			// are all skipped for them.
-			if (_TipoCheque == clsInfoCheque.Tipos.TransEfectMN && _IdFormato == 2)
+			if (_TipoCheque == clsInfoCheque.Tipos.Cheque && _IdFormato == 2)
 			{
 				clsUtilidades.SECEPrintEnPantalla(clsUtilidades.eReportes.Cheques, IdsCheques);
 			}
-			else if(_TipoCheque==clsInfoCheque.Tipos.TransEfectMN && _IdFormato == 5)
+			else if(_TipoCheque==clsInfoCheque.Tipos.Cheque && _IdFormato == 5)
 			{
 				_dsDatosChequesImprimir = UsCheques.CargarReporteVariosChequesEncabezado(-1, -1, "", System.DateTime.Parse("1990/01/01"), System.DateTime.Parse("2200/01/01"), GIdEmpresa, IdsCheques);
 				ImprimirChequeFormato();
 			}
-			else if(_TipoCheque==clsInfoCheque.Tipos.TransEfectMN && _IdFormato == 3)
+			else if(_TipoCheque==clsInfoCheque.Tipos.Cheque && _IdFormato == 3)
 			{
 				rptChequeBCRIndividual ReporteCheque = new rptChequeBCRIndividual();
 				FormaReporte=new frmReporteVisor(dsReporte,ReporteCheque,"");
 			}
-			else if(_TipoCheque==clsInfoCheque.Tipos.TransEfectMN && _IdFormato == 4)
+			else if(_TipoCheque==clsInfoCheque.Tipos.Cheque && _IdFormato == 4)
 			{
 				rptChequeBNCRIndividual ReporteCheque = new rptChequeBNCRIndividual();
 				FormaReporte=new frmReporteVisor(dsReporte,ReporteCheque,"");
@@ -140,10 +140,10 @@ namespace Cheques
 			BLLCheques.clsCheques BL = new BLLCheques.clsCheques();
 			BLLCheques.clsChequesDetalle BLD = new BLLCheques.clsChequesDetalle();
 
-			// Only cheques and transfers (TransEfectMN and TransEfectME) keep a bank and account. Every other
+			// Only cheques and transfers keep a bank and account. Every other
 			// type is saved with bank -1 and an empty account.
-			int IdBanco = (_TipoCheque == clsInfoCheque.Tipos.TransEfectMN || _TipoCheque == clsInfoCheque.Tipos.TransEfectME) ? _IdBanco : -1;
-			string CuentaBancaria = (_TipoCheque == clsInfoCheque.Tipos.TransEfectMN || _TipoCheque == clsInfoCheque.Tipos.TransEfectME) ? txtCuentaBancaria.Text : "";
+			int IdBanco = (_TipoCheque == clsInfoCheque.Tipos.Cheque || _TipoCheque == clsInfoCheque.Tipos.Transferencia) ? _IdBanco : -1;
+			string CuentaBancaria = (_TipoCheque == clsInfoCheque.Tipos.Cheque || _TipoCheque == clsInfoCheque.Tipos.Transferencia) ? txtCuentaBancaria.Text : "";
 			ArrayList LisInfoChequeDetalle = new ArrayList();
 
 			// The total is computed once before the loop, so the withholding test applies the same
@@ -261,8 +261,8 @@ namespace Cheques
 				IngresoInfo = Frm.IngresoInfo;
 			}
 
-			int IdBanco = (_TipoCheque == clsInfoCheque.Tipos.TransEfectMN || _TipoCheque == clsInfoCheque.Tipos.TransEfectME) ? _IdBanco : -1;
-			string CuentaBancaria = (_TipoCheque == clsInfoCheque.Tipos.TransEfectMN || _TipoCheque == clsInfoCheque.Tipos.TransEfectME) ? txtCuentaBancaria.Text : "";
+			int IdBanco = (_TipoCheque == clsInfoCheque.Tipos.Cheque || _TipoCheque == clsInfoCheque.Tipos.Transferencia) ? _IdBanco : -1;
+			string CuentaBancaria = (_TipoCheque == clsInfoCheque.Tipos.Cheque || _TipoCheque == clsInfoCheque.Tipos.Transferencia) ? txtCuentaBancaria.Text : "";
 			clsInfoCheque InfoCheque = new clsInfoCheque(_IdCheque, Int64.Parse(this.txtNumCheque.Value.ToString()), _IdProveedor, IdBanco,
 				dtpFecha.DateTime, double.Parse(this.txtMonto.Text), lblValorMontoLetras.Text, CuentaBancaria, _TipoCheque,
 				this.rtbConcepto.Text, this.cboMoneda.Value.ToString(), clsInfoCheque.Estados.Nulo, GIdEmpresa, this.txtProveedor.Text,
@@ -287,8 +287,8 @@ namespace Cheques
 			BLLCheques.clsCheques BL = new BLLCheques.clsCheques();
 			BLLCheques.clsChequesDetalle BLD = new BLLCheques.clsChequesDetalle();
 
-			int IdBanco = (_TipoCheque == clsInfoCheque.Tipos.TransEfectMN || _TipoCheque == clsInfoCheque.Tipos.TransEfectME) ? _IdBanco : -1;
-			string CuentaBancaria = (_TipoCheque == clsInfoCheque.Tipos.TransEfectMN || _TipoCheque == clsInfoCheque.Tipos.TransEfectME) ? txtCuentaBancaria.Text : "";
+			int IdBanco = (_TipoCheque == clsInfoCheque.Tipos.Cheque || _TipoCheque == clsInfoCheque.Tipos.Transferencia) ? _IdBanco : -1;
+			string CuentaBancaria = (_TipoCheque == clsInfoCheque.Tipos.Cheque || _TipoCheque == clsInfoCheque.Tipos.Transferencia) ? txtCuentaBancaria.Text : "";
 			ArrayList LisInfoChequeDetalle = new ArrayList();
 
 			double MontoTotal = CalcularMontoTotalGrid();
