@@ -30,7 +30,8 @@ namespace Cheques
         {
             string lTecla = ((Button)sender).Text;
             if (lTecla == "." && txtNumero.Text.Contains(".")) return;
-            txtNumero.Text += lTecla;
+            // The given value, shown selected, is replaced by the first key.
+            txtNumero.Text = (txtNumero.SelectionLength == txtNumero.Text.Length ? "" : txtNumero.Text) + lTecla;
         }
 
         private void btnBorrar_Click(object sender, EventArgs e)
