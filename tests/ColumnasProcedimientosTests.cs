@@ -120,6 +120,10 @@ namespace Tests
                 Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM " + vTabla + " WHERE IdEmpresa = " + pIdEmpresa);
             new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(pIdEmpresa, DateTime.Today.Year.ToString(), new DateTime(DateTime.Today.Year, 1, 1),
                 new DateTime(DateTime.Today.Year, 12, 31), -1, -1, clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
+            // Las imágenes que las pantallas cargan junto al programa (frmEmpleados.Nuevo: foto.png).
+            foreach (string vImagen in new[] { "empty.png", "foto.png" })
+                if (!File.Exists(Path.Combine(Application.StartupPath, vImagen)))
+                    File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, vImagen), Path.Combine(Application.StartupPath, vImagen));
             // El tipo de cambio del día de las monedas extranjeras (los combos de moneda toman a veces una de ellas).
             foreach (DataRow vMoneda in new clsMonedas().CargarMonedas().Tables[0].Select("CodigoMoneda <> 'CRC'"))
                 new clsTipoCambio().InsertarTipoCambio(new clsInfoTipoCambio(DateTime.Today, vMoneda["CodigoMoneda"].ToString(), 510, 505, pIdEmpresa, 510));

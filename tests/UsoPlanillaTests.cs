@@ -28,6 +28,10 @@ namespace Tests
             for (int vPais = 1; vPais <= 49; vPais++)
                 if (new clsPaises().CargarPaises().Tables[0].Select("IdPais = " + vPais).Length == 0)
                     new clsPaises().InsertarPaises(new clsInfoPaises(vPais, vPais == 49 ? "Costa Rica" : "País " + vPais, ""));
+            // La foto que frmEmpleados.Nuevo carga junto al programa.
+            foreach (string vImagen in new[] { "empty.png", "foto.png" })
+                if (!System.IO.File.Exists(System.IO.Path.Combine(Application.StartupPath, vImagen)))
+                    System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, vImagen), System.IO.Path.Combine(Application.StartupPath, vImagen));
             clsDatosGlobales.GIdEmpresa = IdEmpresa;
             clsDatosGlobales.GUsuario = "supervisor";
             clsParamsEquipo.CargarParametrosEquipo();
