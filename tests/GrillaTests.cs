@@ -116,6 +116,25 @@ namespace Tests
             vTeclas.Clear();
         }
 
+        /// <summary>
+        /// A key pressed as the X server gives it to the focused window: the program's loop offers its messages to the controls'
+        /// ProcessDialogKey first (the grid's view acts on Enter there), then what none took goes to the window (Enviar's keys
+        /// reach the window only: Application.DoEvents offers them to no control).
+        /// </summary>
+        public void Pulsar(Keys pTecla)
+        {
+            Type vTipo = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+            MethodInfo vPublicar = XplatUI.GetMethod("PostMessage", Estatico, null, new[] { typeof(IntPtr), vTipo, typeof(IntPtr), typeof(IntPtr) }, null);
+            foreach (int m in new[] { 0x100, 0x101 })
+                Hacer(() =>
+                {
+                    IntPtr vFoco = (IntPtr)XplatUI.GetMethod("GetFocus", Estatico).Invoke(null, null);
+                    Message vMensaje = Message.Create(vFoco, m, (IntPtr)pTecla, IntPtr.Zero);
+                    if (Control.FromHandle(vFoco).PreProcessControlMessage(ref vMensaje) != PreProcessControlState.MessageProcessed)
+                        vPublicar.Invoke(null, new object[] { vFoco, Enum.ToObject(vTipo, m), (IntPtr)pTecla, IntPtr.Zero });
+                });
+        }
+
         /// <summary>A click of the left button on a cell of a grid (pDerecho: the right one), from the program's thread, as the mouse gives it.</summary>
         public static void Clic(UltraGrid pGrilla, UltraGridCell pCelda, bool pDerecho = false)
         {
@@ -271,9 +290,11 @@ namespace Tests
             s.Teclear("c1");
             s.Hacer(() => g.Focus());
             s.Responder = Buscar(s, "", r => s.Enviar("{ENTER}"));
-            s.Escribir("a1");
-            s.Teclear("{ENTER}");
-            s.Escribir("f");
+            s.Teclear("a1");
+            s.Pulsar(Keys.Enter);
+            s.Pulsar(Keys.Enter);
+            s.Teclear("f");
+            s.Pulsar(Keys.Enter);
             s.Hacer(() =>
             {
                 Campo<Control>(f, "txtNumFactura").Text = pNumero;
