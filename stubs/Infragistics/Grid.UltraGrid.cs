@@ -85,15 +85,20 @@ namespace Infragistics.Win.UltraWinGrid
             public GridView(UltraGrid owner) { this.owner = owner; DoubleBuffered = true; }
             protected override bool ProcessDialogKey(Keys keyData)
             {
-                // The real grid raises KeyDown for Escape in its editor before cancelling the edit (a search closes on it).
-                if (IsCurrentCellInEditMode && (keyData & Keys.KeyCode) == Keys.Escape)
+                // The real grid raises KeyDown for Escape and Enter in its editor before it acts on them (a search closes on
+                // Escape; the sales' line grid writes its code on Enter, which may open the article search and refill the view).
+                Keys key = keyData & Keys.KeyCode;
+                DataGridViewCell cell = IsCurrentCellInEditMode ? CurrentCell : null;
+                if (cell != null && (key == Keys.Escape || key == Keys.Enter))
                 {
                     var k = new KeyEventArgs(keyData);
                     owner.OnKeyDown(k);
                     if (k.Handled || owner.IsDisposed) return true;
                 }
-                var m = owner.KeyActionMappings.Find(keyData & Keys.KeyCode, keyData & Keys.Modifiers);
+                var m = owner.KeyActionMappings.Find(key, keyData & Keys.Modifiers);
                 if (m != null && owner.PerformAction(m.ActionCode)) return true;
+                // the handlers wrote the edit or went to another cell: the view doesn't move on from the cell it had
+                if (key == Keys.Enter && cell != null && (CurrentCell != cell || !IsCurrentCellInEditMode)) return true;
                 return base.ProcessDialogKey(keyData);
             }
             protected override bool ProcessDataGridViewKey(KeyEventArgs e)
