@@ -280,7 +280,8 @@ namespace Tests
         /// A cash sale typed in the line grid of INVENTARIO > Ventas: the customer's code, then in the grid "a1" Enter (the
         /// article by its code, one unit), Enter (to the new line), "f" Enter: no article has that code, so the article search
         /// opens on it; Enter takes its filter, Enter picks the highlighted row (Frijol, above Garbanzo). Then its number and
-        /// Agregar.
+        /// Agregar. The grid's Enter keys are pressed as the X server gives them (the view's own move to the next row ended the
+        /// program once the search had refilled it).
         /// </summary>
         private static void Vender(SesionGrilla s, string pNumero)
         {
