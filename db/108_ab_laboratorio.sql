@@ -63,10 +63,10 @@ BEGIN
     DELETE FROM LaboratorioAnalisis WHERE IdAnalisis = pIdAnalisis AND IdEmpresa = pIdEmpresa;
 END //
 
--- Lecturas de un tipo (-1: todos) entre dos fechas; Descripcion es la del tipo de análisis.
+-- Lecturas de un tipo (-1: todos) entre dos fechas; Descripcion y Clasificacion son las del tipo de análisis.
 CREATE OR REPLACE PROCEDURE Proc_LaboratorioAnalisis_Seleccionar(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdTipoAnalisis INT)
 BEGIN
-    SELECT a.*, t.Descripcion
+    SELECT a.*, t.Descripcion, t.Clasificacion
     FROM LaboratorioAnalisis a
     LEFT JOIN LaboratorioTipoAnalisis t ON t.IdTipoAnalisis = a.IdTipoAnalisis AND t.IdEmpresa = a.IdEmpresa
     WHERE a.IdEmpresa = pIdEmpresa AND (pIdTipoAnalisis = -1 OR a.IdTipoAnalisis = pIdTipoAnalisis)

@@ -62,9 +62,9 @@ namespace BLLCheques
 
             // Rows follow this order in a bound list. The code is the enum's integer value, which
             // must match what is stored for a type of analysis.
-            dtClasificaciones.Rows.Add((int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.BrixPolSacPza, "Brix - Pol - Sac - Pza");
-            dtClasificaciones.Rows.Add((int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.Bagazo, "Bagazo");
-            dtClasificaciones.Rows.Add((int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.Sac, "Sac");
+            dtClasificaciones.Rows.Add((int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.Brix, "Brix - Pol - Sac - Pza");
+            dtClasificaciones.Rows.Add((int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.PesoHumedad, "Bagazo");
+            dtClasificaciones.Rows.Add((int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.Cachaza, "Sac");
             dtClasificaciones.Rows.Add((int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.AguaMaceracion, "Agua Maceración");
             dtClasificaciones.Rows.Add((int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.JugoClarificado, "Jugo Clarificado");
             dtClasificaciones.Rows.Add((int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.Calentadores, "Calentadores");
@@ -74,7 +74,7 @@ namespace BLLCheques
             dtClasificaciones.Rows.Add((int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.MasasByC, "Masas B y C");
             // The description text differs from the enum member name in several rows, so the enum
             // name must not be used to label the list.
-            dtClasificaciones.Rows.Add((int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.KilosMielC, "Kilos Miel C");
+            dtClasificaciones.Rows.Add((int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.Magma, "Kilos Miel C");
             dtClasificaciones.Rows.Add((int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.Secadora, "Secadora");
             dtClasificaciones.Rows.Add((int)clsInfoLaboratorioTipoAnalisis.Clasificaciones.JugoMixto, "Jugo Mixto");
 

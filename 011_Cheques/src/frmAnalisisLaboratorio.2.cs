@@ -81,7 +81,7 @@ namespace Cheques
 
                         // Reached only when Brix, temperature and Pol. are all filled in.
                         return true;
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.Lag:
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.PesoHumedad:
                         if (clsUtilidades.ControlVacio(txtPesoClasif1))
                         {
                             frmMensajes Mensaje = new frmMensajes("El Peso es requerido.", "Peso", frmMensajes.eMensajesTipo.Informacion);
@@ -115,7 +115,7 @@ namespace Cheques
                         }
 
                         return true;
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.Sacarosa:
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.Cachaza:
                         if (clsUtilidades.ControlVacio(txtSacClasif2))
                         {
                             frmMensajes Mensaje = new frmMensajes("La Sacarosa es requerida.", "Sacarosa", frmMensajes.eMensajesTipo.Informacion);
@@ -127,7 +127,7 @@ namespace Cheques
                         if (clsUtilidades.ControlVacio(txtVacioAltoClasif2))
                         {
                             frmMensajes Mensaje = new frmMensajes("El Vacío Alto es requerido.", "Vacío Alto", frmMensajes.eMensajesTipo.Informacion);
-                            // Tab "6" is also opened by the Cachaza case, so a change to that
+                            // Tab "6" is also opened by the TonsCachaza case, so a change to that
                             // tab's key affects both cases.
                             this.tbcAnalisis.SelectedTab = this.tbcAnalisis.Tabs["6"];
                             this.txtVacioAltoClasif2.Focus();
@@ -143,7 +143,7 @@ namespace Cheques
                         }
 
                         return true;
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.Maceracion:
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.AguaMaceracion:
                         if (clsUtilidades.ControlVacio(txtTempClasif3))
                         {
                             frmMensajes Mensaje = new frmMensajes("La Temperatura es requerida.", "Temperatura", frmMensajes.eMensajesTipo.Informacion);
@@ -161,7 +161,7 @@ namespace Cheques
                         }
 
                         return true;
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.Magma:
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.JugoClarificado:
                         if (clsUtilidades.ControlVacio(txtBrixClasif4))
                         {
                             frmMensajes Mensaje = new frmMensajes("El Brix es requerido.", "Brix", frmMensajes.eMensajesTipo.Informacion);
@@ -203,11 +203,11 @@ namespace Cheques
                         }
 
                         return true;
-                    // Masa requires no readings. It passes as soon as a date and an analysis type
+                    // Calentadores requires no readings. It passes as soon as a date and an analysis type
                     // are chosen.
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.MasaA:
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.Calentadores:
                         return true;
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.Cachaza:
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.TonsCachaza:
                         if (clsUtilidades.ControlVacio(txtPesoClasif6))
                         {
                             frmMensajes Mensaje = new frmMensajes("Las Toneladas de Cachaza son requeridas.", "Tonelas de Cachaza", frmMensajes.eMensajesTipo.Informacion);
@@ -243,8 +243,8 @@ namespace Cheques
                         }
 
                         return true;
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.TachadaCocedor:
-                        // TachadaCocedor and TachadaMasascocida check the same readings (tachada
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.MasaA:
+                        // MasaA and MasasByC check the same readings (tachada
                         // number, tachero, time, Brix, sucrose, purity). Only this case also
                         // requires the coefficient, checked between time and Brix.
                         if (clsUtilidades.ControlVacio(txtNumTachadaClasif8))
@@ -304,7 +304,7 @@ namespace Cheques
                         }
 
                         return true;
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.TachadaMasascocida:
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.MasasByC:
                         if (clsUtilidades.ControlVacio(txtNumTachadaClasif9))
                         {
                             frmMensajes Mensaje = new frmMensajes("El Número de Tachada es requerido", "Número de Tachada", frmMensajes.eMensajesTipo.Informacion);
@@ -354,10 +354,10 @@ namespace Cheques
                         }
 
                         return true;
-                    // Vacios requires no readings, the same as Masa.
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.Vacios:
+                    // Magma requires no readings, the same as Calentadores.
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.Magma:
                         return true;
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.Azucar:
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.Secadora:
                         if (clsUtilidades.ControlVacio(txtTempClasif11))
                         {
                             frmMensajes Mensaje = new frmMensajes("La Temperatura es requerida.", "Temperatura", frmMensajes.eMensajesTipo.Informacion);
@@ -394,7 +394,7 @@ namespace Cheques
                         }
 
                         return true;
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.Melas:
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.JugoMixto:
                         if (clsUtilidades.ControlVacio(txtBrixClasif12))
                         {
                             frmMensajes Mensaje = new frmMensajes("El Brix es requerido.", "Brix", frmMensajes.eMensajesTipo.Informacion);

@@ -30,7 +30,7 @@ namespace Cheques
             {
                 switch (oTipoA)
                 {
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.Charolas:
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.Brix:
                         txtBrixClasif0.Value = clsUtilidades.ValorCelda(oF.Cells["Brix"].Text);
                         txtTempClasif0.Value = clsUtilidades.ValorCelda(oF.Cells["Temp"].Text);
                         txtPolClasif0.Value = clsUtilidades.ValorCelda(oF.Cells["Pol"].Text);
@@ -41,7 +41,7 @@ namespace Cheques
                         // unparsable FechaHora cell.
                         dtpHoraClasif0.Value = DateTime.Parse(oF.Cells["FechaHora"].Text);
                         break;
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.Horno:
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.PesoHumedad:
                         txtPolClasif1.Value = clsUtilidades.ValorCelda(oF.Cells["Pol"].Text);
                         txtSacClasif1.Value = clsUtilidades.ValorCelda(oF.Cells["Sac"].Text);
                         txtPesoClasif1.Value = clsUtilidades.ValorCelda(oF.Cells["Peso"].Text);
@@ -50,13 +50,13 @@ namespace Cheques
                         txtHumedadClasif1.Value = clsUtilidades.ValorCelda(oF.Cells["Humedad"].Text);
                         dtpHoraClasif1.Value = DateTime.Parse(oF.Cells["FechaHora"].Text);
                         break;
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.BombasVacio:
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.Cachaza:
                         txtSacClasif2.Value = clsUtilidades.ValorCelda(oF.Cells["Sac"].Text);
                         dtpHoraClasif2.Value = DateTime.Parse(oF.Cells["FechaHora"].Text);
                         txtVacioAltoClasif2.Value = clsUtilidades.ValorCelda(oF.Cells["VacioAlto"].Text);
                         txtVacioBajoClasif2.Value = clsUtilidades.ValorCelda(oF.Cells["VacioBajo"].Text);
                         break;
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.RecepcionAgua:
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.AguaMaceracion:
                         txtTempClasif3.Value = clsUtilidades.ValorCelda(oF.Cells["Temp"].Text);
                         // The grid uses shared column names across analysis types. Here the water
                         // value travels in the Peso column, as the molasses figures do in Peso and
@@ -64,7 +64,7 @@ namespace Cheques
                         txtAguaClasif3.Value = clsUtilidades.ValorCelda(oF.Cells["Peso"].Text);
                         dtpHoraClasif3.Value = DateTime.Parse(oF.Cells["FechaHora"].Text);
                         break;
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.CalAzufre:
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.JugoClarificado:
                         txtBrixClasif4.Value = clsUtilidades.ValorCelda(oF.Cells["Brix"].Text);
                         txtTempClasif4.Value = clsUtilidades.ValorCelda(oF.Cells["Temp"].Text);
                         txtPolClasif4.Value = clsUtilidades.ValorCelda(oF.Cells["Pol"].Text);
@@ -75,18 +75,18 @@ namespace Cheques
                         txtTiempoClasif4.Value = clsUtilidades.ValorCelda(oF.Cells["Tiempo"].Text);
                         dtpHoraClasif4.Value = DateTime.Parse(oF.Cells["FechaHora"].Text);
                         break;
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.ConsumoQuimicos:
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.Calentadores:
                         txtConsumoCalClasif5.Value = clsUtilidades.ValorCelda(oF.Cells["Cal"].Text);
                         txtConsumoAzufreClasif5.Value = clsUtilidades.ValorCelda(oF.Cells["Azufre"].Text);
                         txtConsumoAciFosClasif5.Value = clsUtilidades.ValorCelda(oF.Cells["AcidoFosforico"].Text);
                         txtConsumoFlorculanteClasif5.Value = clsUtilidades.ValorCelda(oF.Cells["FlorculanteJugo"].Text);
                         dtpHoraClasif5.Value = DateTime.Parse(oF.Cells["FechaHora"].Text);
                         break;
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.ConsumoVaporColacion:
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.TonsCachaza:
                         txtPesoClasif6.Value = clsUtilidades.ValorCelda(oF.Cells["Peso"].Text);
                         dtpHoraClasif6.Value = DateTime.Parse(oF.Cells["FechaHora"].Text);
                         break;
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.AnalisisJugosYCacha:
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.ClarificadorMeladura:
                         txtBrixClasif7.Value = clsUtilidades.ValorCelda(oF.Cells["Brix"].Text);
                         txtTempClasif7.Value = clsUtilidades.ValorCelda(oF.Cells["Temp"].Text);
                         txtPolClasif7.Value = clsUtilidades.ValorCelda(oF.Cells["Pol"].Text);
@@ -97,7 +97,7 @@ namespace Cheques
                         txtPhClasif7.Value = clsUtilidades.ValorCelda(oF.Cells["Ph"].Text);
                         dtpHoraClasif7.Value = DateTime.Parse(oF.Cells["FechaHora"].Text);
                         break;
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.AnalisisTachos:
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.MasaA:
                         txtBrixClasif8.Value = clsUtilidades.ValorCelda(oF.Cells["Brix"].Text);
                         txtTempClasif8.Value = clsUtilidades.ValorCelda(oF.Cells["Temp"].Text);
                         txtPolClasif8.Value = clsUtilidades.ValorCelda(oF.Cells["Pol"].Text);
@@ -112,7 +112,7 @@ namespace Cheques
                         txtCoefClasif8.Value = clsUtilidades.ValorCelda(oF.Cells["Coeficiente"].Text);
                         dtpHoraClasif8.Value = DateTime.Parse(oF.Cells["FechaHora"].Text);
                         break;
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.AnalisisMiel:
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.MasasByC:
                         txtBrixClasif9.Value = clsUtilidades.ValorCelda(oF.Cells["Brix"].Text);
                         txtTempClasif9.Value = clsUtilidades.ValorCelda(oF.Cells["Temp"].Text);
                         txtPolClasif9.Value = clsUtilidades.ValorCelda(oF.Cells["Pol"].Text);
@@ -124,19 +124,19 @@ namespace Cheques
                         txtTacheroClasif9.Value = clsUtilidades.ValorCelda(oF.Cells["Tachero"].Text);
                         dtpHoraClasif9.Value = DateTime.Parse(oF.Cells["FechaHora"].Text);
                         break;
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.BalanceMasaMiel:
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.Magma:
                         txtMielVendidaClasif10.Value = clsUtilidades.ValorCelda(oF.Cells["Peso"].Text);
                         txtMielEnTanqueClasif10.Value = clsUtilidades.ValorCelda(oF.Cells["Peso1"].Text);
                         dtpHoraClasif10.Value = DateTime.Parse(oF.Cells["FechaHora"].Text);
                         break;
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.HumedadAzucar:
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.Secadora:
                         txtTempClasif11.Value = clsUtilidades.ValorCelda(oF.Cells["Temp"].Text);
                         txtSacClasif11.Value = clsUtilidades.ValorCelda(oF.Cells["Sac"].Text);
                         txtBultos1Clasif11.Value = clsUtilidades.ValorCelda(oF.Cells["Bultos1"].Text);
                         txtBultos2Clasif11.Value = clsUtilidades.ValorCelda(oF.Cells["Bultos2"].Text);
                         dtpHoraClasif11.Value = DateTime.Parse(oF.Cells["FechaHora"].Text);
                         break;
-                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.AnalisisAzucar:
+                    case clsInfoLaboratorioTipoAnalisis.Clasificaciones.JugoMixto:
                         txtBrixClasif12.Value = clsUtilidades.ValorCelda(oF.Cells["Brix"].Text);
                         txtTempClasif12.Value = clsUtilidades.ValorCelda(oF.Cells["Temp"].Text);
                         txtPolClasif12.Value = clsUtilidades.ValorCelda(oF.Cells["Pol"].Text);

@@ -52,6 +52,7 @@ namespace Cheques
             this.dgAnalisis.Size = new System.Drawing.Size(316, 459);
             this.dgAnalisis.TabIndex = 2;
             this.dgAnalisis.ClickCell += new Infragistics.Win.UltraWinGrid.ClickCellEventHandler(this.dgAnalisis_ClickCell);
+            this.dgAnalisis.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
             // 
             // pnlClasificaciones: the tab of the chosen analysis type over the readings of that type.
             // 
@@ -80,6 +81,7 @@ namespace Cheques
             this.dgAnalisisDta.Size = new System.Drawing.Size(941, 253);
             this.dgAnalisisDta.TabIndex = 0;
             this.dgAnalisisDta.AfterSelectChange += new Infragistics.Win.UltraWinGrid.AfterSelectChangeEventHandler(this.dgAnalisisDta_AfterSelectChange);
+            this.dgAnalisisDta.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
             // 
             // tbcAnalisis
             // 

@@ -306,8 +306,8 @@ namespace Cheques
         /// <summary>
         /// dgAnalisis lists how many analyses of each type exist for the date in dtpFechaBusqueda.
         /// Each tab page holds the entry fields for one classification. A control ending in ClasifN
-        /// belongs to the classification it is paired with in Nuevo, for example Clasif8 with Masas
-        /// and Clasif12 with Jarabes.
+        /// belongs to the classification it is paired with in Nuevo, for example Clasif8 with MasaA
+        /// and Clasif12 with JugoMixto.
         /// </summary>
         public frmAnalisisLaboratorio()
         {
@@ -343,7 +343,7 @@ namespace Cheques
             // below is still reloaded.
             switch ((InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones)int.Parse(this.dgAnalisis.Selected.Rows[0].Cells["Clasificacion"].Text))
             {
-                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.Empaquetado_envasado:
+                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.Brix:
                     this.txtBrixClasif0.Focus();
                     this.txtBrixClasif0.Value = 0;
                     this.txtTempClasif0.Value = 0;
@@ -352,7 +352,7 @@ namespace Cheques
                     this.txtSacClasif0.Value = 0;
                     this.txtPzaClasif0.Value = 0;
                     break;
-                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.Cachaza:
+                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.PesoHumedad:
                     this.txtPesoClasif1.Focus();
                     this.txtPolClasif1.Value = 0;
                     this.txtSacClasif1.Value = 0;
@@ -363,18 +363,18 @@ namespace Cheques
                     break;
                 // The vacuum fields used here carry the Clasif2 suffix even though their labels
                 // end in Clasif6.
-                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.Bagazo:
+                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.Cachaza:
                     this.txtSacClasif2.Focus();
                     this.txtSacClasif2.Value = 0;
                     this.txtVacioAltoClasif2.Value = 0;
                     this.txtVacioBajoClasif2.Value = 0;
                     break;
-                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.Maceracion:
+                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.AguaMaceracion:
                     this.txtAguaClasif3.Focus();
                     this.txtTempClasif3.Value = 0;
                     this.txtAguaClasif3.Value = 0;
                     break;
-                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.MezcladoMiel:
+                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.JugoClarificado:
                     this.txtBrixClasif4.Focus();
                     this.txtBrixClasif4.Value = 0;
                     this.txtTempClasif4.Value = 0;
@@ -385,20 +385,20 @@ namespace Cheques
                     this.txtPhClasif4.Value = 0;
                     this.txtTiempoClasif4.Value = 0;
                     break;
-                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.Calentamiento:
+                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.Calentadores:
                     this.txtConsumoCalClasif5.Focus();
                     this.txtConsumoCalClasif5.Value = 0;
                     this.txtConsumoAzufreClasif5.Value = 0;
                     this.txtConsumoAciFosClasif5.Value = 0;
                     this.txtConsumoFlorculanteClasif5.Value = 0;
                     break;
-                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.Molienda:
+                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.TonsCachaza:
                     this.txtPesoClasif6.Focus();
                     this.txtPesoClasif6.Value = 0;
                     break;
                 // In this case focus goes to the pH field, which is set in the middle of the
                 // resets rather than first.
-                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.BagazoFinal:
+                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.ClarificadorMeladura:
                     this.txtBrixClasif7.Value = 0;
                     this.txtTempClasif7.Value = 0;
                     this.txtPolClasif7.Value = 0;
@@ -409,7 +409,7 @@ namespace Cheques
                     this.txtTemp2Clasif7.Value = 0;
                     this.txtPhClasif7.Value = 0;
                     break;
-                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.Masas:
+                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.MasaA:
                     this.txtTacheroClasif8.Focus();
                     this.txtBrixClasif8.Value = 0;
                     this.txtTempClasif8.Value = 0;
@@ -426,7 +426,7 @@ namespace Cheques
                     this.txtTacheroClasif8.Value = 0;
                     this.txtCoefClasif8.Value = 0;
                     break;
-                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.Masa_Agotada:
+                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.MasasByC:
                     this.txtTacheroClasif9.Focus();
                     this.txtBrixClasif9.Value = 0;
                     this.txtTempClasif9.Value = 0;
@@ -435,7 +435,7 @@ namespace Cheques
                     this.txtSacClasif9.Value = 0;
                     this.txtPzaClasif9.Value = 0;
                     this.txtTiempoClasif9.Value = 0;
-                    // Same batch-number rule as Masas, read from the same hidden IdTipoAnalisis
+                    // Same batch-number rule as MasaA, read from the same hidden IdTipoAnalisis
                     // cell of the selected row.
                     this.txtNumTachadaClasif9.Text = new clsLaboratorioAnalisis().CargarConsecutivoAnalisisXTipo(GIdEmpresa, long.Parse(this.dgAnalisis.Selected.Rows[0].Cells["IdTipoAnalisis"].Text)).ToString();
                     this.txtNumTachadaClasif9.Enabled = false;
@@ -443,18 +443,18 @@ namespace Cheques
                     break;
                 // This case zeroes both fields without moving focus, so focus stays wherever it
                 // was.
-                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.MielAzucar:
+                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.Magma:
                     this.txtMielVendidaClasif10.Value = 0;
                     this.txtMielEnTanqueClasif10.Value = 0;
                     break;
-                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.Bodega:
+                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.Secadora:
                     this.txtTempClasif11.Focus();
                     this.txtTempClasif11.Value = 0;
                     this.txtSacClasif11.Value = 0;
                     this.txtBultos1Clasif11.Value = 0;
                     this.txtBultos2Clasif11.Value = 0;
                     break;
-                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.Jarabes:
+                case InfoCheques.clsInfoLaboratorioTipoAnalisis.Clasificaciones.JugoMixto:
                     this.txtBrixClasif12.Focus();
                     this.txtBrixClasif12.Value = 0;
                     this.txtTempClasif12.Value = 0;

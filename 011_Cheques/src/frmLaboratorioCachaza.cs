@@ -1,13 +1,16 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
+using Infragistics.Win.UltraWinGrid;
 using InfoCheques;
 
 namespace Cheques
 {
     /// <summary>
-    /// Análisis de laboratorio de la cachaza (BLLCheques.clsLaboratorioAnalisis).
+    /// Análisis de laboratorio de la cachaza (BLLCheques.clsLaboratorioAnalisis): sacarosa y vacío alto y bajo de los
+    /// filtros, como los lleva la pestaña de su clasificación en frmAnalisisLaboratorio.
     /// </summary>
     public class frmLaboratorioCachaza : Formularios.frmMantenimientosNew
     {
@@ -15,6 +18,10 @@ namespace Cheques
         /// Se lee al crear la pantalla, como en las demás pantallas de mantenimiento.
         /// </summary>
         private int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
+        private UltraCombo cboTipoAnalisis;
+        private dtpDateTimeEditor dtpFecha;
+        private DateTimePicker dtpHora;
+        private txtNumerico txtSac, txtVacioAlto, txtVacioBajo;
 
         public frmLaboratorioCachaza()
         {
@@ -25,21 +32,41 @@ namespace Cheques
         {
             this.BotonImprimirVisible = false;
             this.BotonBuscarVisible = false;
-            this.BotonAgregarVisible = false;
-            this.BotonModificarVisible = false;
-            this.BotonEliminarVisible = true;
+            this.dtpFecha.DateTime = DateTime.Today;
+            this.cboTipoAnalisis.DataSource = new BLLCheques.clsLaboratorioTipoAnalisis().CargarLaboratorioTipoAnalisis(GIdEmpresa, clsInfoLaboratorioTipoAnalisis.Clasificaciones.Cachaza).Tables[0];
+            this.cboTipoAnalisis.ValueMember = "IdTipoAnalisis";
+            this.cboTipoAnalisis.DisplayMember = "Descripcion";
+            foreach (UltraGridColumn vColumna in this.cboTipoAnalisis.DisplayLayout.Bands[0].Columns)
+                vColumna.Hidden = vColumna.Key != "Descripcion";
             Nuevo();
         }
 
         protected override void Nuevo()
         {
             CargarGrid();
+            txtSac.Value = txtVacioAlto.Value = txtVacioBajo.Value = 0;
+            dtpFecha.Focus();
         }
 
         private void CargarGrid()
         {
             this.dgDatos.DataSource = AnalisisClasificacion(clsInfoLaboratorioTipoAnalisis.Clasificaciones.Cachaza);
             dgDatos.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
+            foreach (UltraGridColumn vColumna in dgDatos.DisplayLayout.Bands[0].Columns)
+                vColumna.Hidden = Array.IndexOf(new[] { "FechaHora", "Descripcion", "Sac", "VacioAlto", "VacioBajo" }, vColumna.Key) < 0;
+            dgDatos.DisplayLayout.Bands[0].Columns["FechaHora"].Format = "dd/MM/yyyy hh tt";
+        }
+
+        protected override void Agregar()
+        {
+            new BLLCheques.clsLaboratorioAnalisis().InsertarLaboratorioAnalisis(LeerAnalisis());
+        }
+
+        protected override void Modificar()
+        {
+            clsInfoLaboratorioAnalisis vAnalisis = LeerAnalisis();
+            vAnalisis.IdAnalisis = clsUtilidades.ValorCeldaLong(dgDatos.Selected.Rows[0].Cells["IdAnalisis"].Value.ToString());
+            new BLLCheques.clsLaboratorioAnalisis().ModificarLaboratorioAnalisis(vAnalisis);
         }
 
         protected override void Eliminar()
@@ -49,22 +76,96 @@ namespace Cheques
                 _BLL.EliminarLaboratorioAnalisis(clsUtilidades.ValorCeldaLong(dgDatos.Selected.Rows[Fila].Cells["IdAnalisis"].Value.ToString()), GIdEmpresa);
         }
 
+        protected override bool VerificaControles()
+        {
+            if (clsUtilidades.ControlVacio(cboTipoAnalisis))
+            {
+                frmMensajes f = new frmMensajes("El Tipo de Análisis es requerido.", "Tipo Análisis", frmMensajes.eMensajesTipo.Informacion);
+                cboTipoAnalisis.Focus();
+                return false;
+            }
+            if (clsUtilidades.ControlVacio(txtSac))
+            {
+                frmMensajes f = new frmMensajes("La Sacarosa es requerida.", "Sacarosa", frmMensajes.eMensajesTipo.Informacion);
+                txtSac.Focus();
+                return false;
+            }
+            return true;
+        }
+
+        protected override void OnLineaSeleccionada()
+        {
+            UltraGridRow vFila = dgDatos.Selected.Rows[0];
+            cboTipoAnalisis.Value = vFila.Cells["IdTipoAnalisis"].Value;
+            dtpHora.Value = DateTime.Parse(vFila.Cells["FechaHora"].Value.ToString());
+            txtSac.Value = vFila.Cells["Sac"].Value;
+            txtVacioAlto.Value = vFila.Cells["VacioAlto"].Value;
+            txtVacioBajo.Value = vFila.Cells["VacioBajo"].Value;
+        }
+
         /// <summary>
-        /// Análisis del día cuyos tipos de análisis son de la clasificación dada.
+        /// La lectura digitada, a la hora escogida del día de la pantalla.
+        /// </summary>
+        private clsInfoLaboratorioAnalisis LeerAnalisis()
+        {
+            clsInfoLaboratorioAnalisis vAnalisis = new clsInfoLaboratorioAnalisis();
+            vAnalisis.IdEmpresa = GIdEmpresa;
+            vAnalisis.IdTipoAnalisis = int.Parse(cboTipoAnalisis.Value.ToString());
+            vAnalisis.FechaHora = dtpFecha.DateTime.Date + dtpHora.Value.TimeOfDay;
+            vAnalisis.Usuario = clsDatosGlobales.GUsuario;
+            vAnalisis.IdZafra = clsDatosGlobales.GInfoZafraActiva == null ? -1 : clsDatosGlobales.GInfoZafraActiva.IdZafra;
+            vAnalisis.Sac = Convert.ToDouble(txtSac.Value);
+            vAnalisis.VacioAlto = Convert.ToDouble(txtVacioAlto.Value);
+            vAnalisis.VacioBajo = Convert.ToDouble(txtVacioBajo.Value);
+            return vAnalisis;
+        }
+
+        /// <summary>
+        /// Análisis del día de la pantalla cuyos tipos de análisis son de la clasificación dada.
         /// </summary>
         private DataView AnalisisClasificacion(clsInfoLaboratorioTipoAnalisis.Clasificaciones pClasificacion)
         {
             string Tipos = "-1";
             foreach (DataRow Fila in new BLLCheques.clsLaboratorioTipoAnalisis().CargarLaboratorioTipoAnalisis(GIdEmpresa, pClasificacion).Tables[0].Rows)
                 Tipos += "," + Fila["IdTipoAnalisis"].ToString();
-            DataView Vista = new BLLCheques.clsLaboratorioAnalisis().CargarLaboratorioAnalisis(GIdEmpresa, DateTime.Today, DateTime.Today, -1).Tables[0].DefaultView;
+            DataView Vista = new BLLCheques.clsLaboratorioAnalisis().CargarLaboratorioAnalisis(GIdEmpresa, dtpFecha.DateTime, dtpFecha.DateTime, -1).Tables[0].DefaultView;
             Vista.RowFilter = "IdTipoAnalisis IN (" + Tipos + ")";
             return Vista;
+        }
+
+        private void dtpFecha_ValueChanged(object sender, EventArgs e)
+        {
+            if (esInicio) return;
+            CargarGrid();
+        }
+
+        /// <summary>
+        /// Una etiqueta y su casilla numérica en la pestaña de la información.
+        /// </summary>
+        private txtNumerico Numerico(string pTitulo, int pX, int pY)
+        {
+            txtNumerico vValor = new txtNumerico { Location = new Point(pX + 100, pY), Size = new Size(72, 23), MaskInput = "n,nnn.nn",
+                NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double, MinValue = -9999.99D, MaxValue = 9999.99D };
+            this.ultraTabPageControl1.Controls.Add(new Infragistics.Win.Misc.UltraLabel { Text = pTitulo, Location = new Point(pX, pY), Size = new Size(96, 23) });
+            this.ultraTabPageControl1.Controls.Add(vValor);
+            return vValor;
         }
 
         private void InitializeComponent()
         {
             this.SuspendLayout();
+            this.cboTipoAnalisis = new UltraCombo { Location = new Point(116, 12), Size = new Size(244, 23) };
+            this.dtpFecha = new dtpDateTimeEditor { Location = new Point(452, 12), Size = new Size(96, 23) };
+            this.dtpFecha.ValueChanged += new EventHandler(this.dtpFecha_ValueChanged);
+            this.dtpHora = new DateTimePicker { Location = new Point(620, 12), Size = new Size(80, 23), Format = DateTimePickerFormat.Custom, CustomFormat = "hh tt" };
+            this.ultraTabPageControl1.Controls.Add(new Infragistics.Win.Misc.UltraLabel { Text = "Tipo Análisis:", Location = new Point(16, 12), Size = new Size(96, 23) });
+            this.ultraTabPageControl1.Controls.Add(new Infragistics.Win.Misc.UltraLabel { Text = "Fecha:", Location = new Point(400, 12), Size = new Size(48, 23) });
+            this.ultraTabPageControl1.Controls.Add(new Infragistics.Win.Misc.UltraLabel { Text = "Hora:", Location = new Point(572, 12), Size = new Size(44, 23) });
+            this.ultraTabPageControl1.Controls.AddRange(new Control[] { this.cboTipoAnalisis, this.dtpFecha, this.dtpHora });
+            this.txtSac = Numerico("Sac.:", 16, 44);
+            this.txtVacioAlto = Numerico("Vacío Alto:", 200, 44);
+            this.txtVacioBajo = Numerico("Vacío Bajo:", 384, 44);
+            this.tbcInformacion.Size = new Size(738, 104);
             this.Name = "frmLaboratorioCachaza";
             this.Text = "Laboratorio Cachaza";
             this.ResumeLayout(false);
