@@ -34,7 +34,7 @@ namespace Tests
             s.Hacer(() =>
             {
                 SesionGrilla.Campo<System.Windows.Forms.Control>(t, "txtDescripcion").Text = pDescripcion;
-                SesionGrilla.Campo<Infragistics.Win.UltraWinGrid.UltraCombo>(t, "cboClasificacion").Value = ((int)pClasificacion).ToString();
+                SesionGrilla.Campo<UltraCombo>(t, "cboClasificacion").Value = ((int)pClasificacion).ToString();
                 SesionGrilla.Campo<txtNumerico>(t, "txtFactorCalculo").Value = 1;
                 SesionGrilla.Campo<DevExpress.XtraBars.BarItem>(t, "barAgregar").PerformClick();
                 t.Close();
@@ -123,6 +123,58 @@ namespace Tests
                 Assert.Empty(s.Mensajes);
                 Assert.Equal(0, g.Rows.Count);
                 Assert.Equal(0, Analisis().Rows.Count);
+            }
+        }
+
+        /// <summary>
+        /// INVENTARIO > Cierre Consignas: the supplier picked from the search shows its consignment purchase of the month, Agregar
+        /// closes it (it leaves the pending lines), and Lista Cierres lists the closing, whose report shows the line.
+        /// </summary>
+        [Fact]
+        public void UnCierreDeConsignasSeHaceSeListaYSeImprime()
+        {
+            Empresa();
+            clsInfoProveedores vProveedor = new clsInfoProveedores { IdEmpresa = IdEmpresa, NombreProveedor = "DISTRIBUIDORA EN CONSIGNA",
+                Tipo = clsInfoProveedores.TipoProveedor.Proveedor, Codigo = "P1" };
+            new clsProveedores().InsertarProveedor(vProveedor);
+            clsInfoArticulos vArticulo = new clsInfoArticulos(IdEmpresa, "¢") { Codigo = "A1", Descripcion = "Saco de abono", Costo = 600, PrecioVenta = 1000 };
+            new clsArticulos().InsertarArticulos(vArticulo, "supervisor", "");
+            new clsComprasVentas().InsertarComprasVentasTrans(new clsInfoComprasVentas(System.DateTime.Today, "C-1", vProveedor.IdProveedor, 0, 3390, 390,
+                "¢", 0, 3000, 1, clsInfoComprasVentas.Tipos.ComprasConsignacion, clsInfoComprasVentas.Estados.Activa, IdEmpresa, "Crédito", System.DateTime.Today,
+                System.DateTime.Today, -1, -1, false, 0, "", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1),
+                false, new System.Collections.ArrayList { new clsInfoComprasVentasDetalle(-1, -1, IdEmpresa, vArticulo.IdArticulo, 5, 0, 600, 0, 13, 0,
+                clsInfoComprasVentas.Tipos.ComprasConsignacion, 0, false, "Saco de abono", 0, 0, 1, "Unid", "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente,
+                true, 600, 0, "", 0, -1, 0, 390, clsInfoComprasVentasImpuestos.TiposProductos.Bien, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false) },
+                "supervisor", "", false, clsComprasVentas.TipoGeneracionAsiento.ActualizaMovimientos, null, false, new System.Collections.ArrayList(),
+                new System.Collections.ArrayList(), null, null, false, -1, null, new List<clsInfoComprasVentasAdicionales>(), -1, new List<clsInfoComprasVentasDetalleFlujo>(),
+                new List<clsInfoComprasVentasImpuestos>(), new List<clsInfoComprasVentasOtrosCargos>(), new List<clsInfoConsignaciones>());
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmCierreCompraConsigna f = s.Abrir<frmCierreCompraConsigna>("mnuCierreConsignas");
+                UltraGrid g = SesionGrilla.Campo<UltraGrid>(f, "dgDatos");
+                s.Responder = GrillaTests.Buscar(s, "", r => s.Enviar("{ENTER}"));
+                s.Hacer(() => SesionGrilla.Campo<Infragistics.Win.Misc.UltraButton>(f, "btnBuscarProveedor").PerformClick());
+                Assert.Equal(new[] { "A1 5 600 13" }, g.Rows.Select(r => r.Cells["Codigo"].Text + " " + r.Cells["Cantidad"].Value + " " + r.Cells["Costo"].Value
+                    + " " + r.Cells["Impuesto"].Value));
+                s.Hacer(() => SesionGrilla.Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick());
+                Assert.Equal(0, g.Rows.Count);
+                s.Hacer(() => SesionGrilla.Campo<DevExpress.XtraBars.BarItem>(f, "barListaCierres").PerformClick());
+                frmListaCierreConsigna l = (frmListaCierreConsigna)((System.Windows.Forms.Form)s.Ventana).MdiChildren.OfType<frmListaCierreConsigna>().Single();
+                UltraGrid vCierres = SesionGrilla.Campo<UltraGrid>(l, "dgDatos");
+                Assert.Equal(new[] { "DISTRIBUIDORA EN CONSIGNA" }, vCierres.Rows.Select(r => r.Cells["NombreProveedor"].Text));
+                DataTable vInforme = null;
+                s.Responder = v =>
+                {
+                    if (!(v is frmReporteVisor)) return false;
+                    vInforme = ((DataSet)typeof(frmReporteVisor).GetField("_Datos", ProgramaAbierto.Privado).GetValue(v)).Tables[0];
+                    v.Close();
+                    return true;
+                };
+                s.Hacer(() => SesionGrilla.Clic(vCierres, vCierres.Rows[0].Cells["NombreProveedor"], true));
+                s.Hacer(() => SesionGrilla.Campo<System.Windows.Forms.ToolStripMenuItem>(l, "mnuVerEnPantalla").PerformClick());
+                s.Hacer(() => { });
+                Assert.Empty(s.Mensajes);
+                Assert.Equal(new[] { "Saco de abono 5 3390" }, vInforme.Rows.Cast<DataRow>().Select(r => r["Descripcion"] + " " + r["Cantidad"] + " " + r["Total"]));
             }
         }
     }

@@ -145,7 +145,7 @@ namespace Cheques
                     pInfoProv = pBLLProv.CargarProveedorXCodigo(this.txtCodigoProveedor.Text, clsInfoProveedores.TipoProveedor.Todos, this.GIdEmpresa);
                     if (pInfoProv != null)
                     {
-                        this.txtProveedor.Tag = pInfoProv.IdProveedor;
+                        this.txtCodigoProveedor.Tag = pInfoProv.IdProveedor;
                         this.txtProveedor.Text = pInfoProv.NombreProveedor;
                         this.CargarGrid();
                     }
