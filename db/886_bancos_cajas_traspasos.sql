@@ -261,11 +261,11 @@ BEGIN
     DELETE FROM Conciliacion WHERE IdConciliacion = pIdConciliacion AND IdEmpresa = pIdEmpresa;
 END //
 
--- La conciliación de la cuenta en la fecha dada.
+-- Las conciliaciones de la cuenta posteriores a la fecha dada (frmListaConciliaciones no elimina una que tenga otra después).
 CREATE OR REPLACE PROCEDURE Proc_Conciliacion_SeleccionarXFecha(pIdEmpresa INT, pFecha DATETIME, pCuentaBancaria VARCHAR(50))
 BEGIN
     SELECT IdConciliacion, IdEmpresa, Fecha, SaldoBanco, SaldoSistema, DebePendiente, HaberPendiente, CodigoCuenta, Usuario
-    FROM Conciliacion WHERE IdEmpresa = pIdEmpresa AND DATE(Fecha) = DATE(pFecha) AND CodigoCuenta = pCuentaBancaria
+    FROM Conciliacion WHERE IdEmpresa = pIdEmpresa AND DATE(Fecha) > DATE(pFecha) AND CodigoCuenta = pCuentaBancaria
     ORDER BY IdConciliacion DESC;
 END //
 

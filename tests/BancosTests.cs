@@ -84,7 +84,7 @@ namespace Tests
             try
             {
                 Assert.True(vConciliacion.IdConciliacion > 0);
-                DataRow vLeida = vConciliaciones.CargarConciliacionXFecha(IdEmpresa, vFecha, "100-9481").Tables[0].Rows.Cast<DataRow>().Single();
+                DataRow vLeida = vConciliaciones.CargarConciliacionXFecha(IdEmpresa, vFecha.AddDays(-1), "100-9481").Tables[0].Rows.Cast<DataRow>().Single();
                 Assert.Equal(vConciliacion.IdConciliacion, Convert.ToInt64(vLeida["IdConciliacion"]));
                 Assert.Equal(10500, Convert.ToDouble(vLeida["SaldoBanco"]), 2);
 
