@@ -19,9 +19,12 @@ CREATE OR REPLACE VIEW V_Buscar_DocumentosBase AS
            IFNULL(p.DiasPlazo, 0) AS _DiasPlazo, cv.Impuestos AS _Impuestos, cv.Gravado AS _Gravado,
            cv.Exento AS _Exento, cv.TipoFactura AS _TipoFactura, cv.FechaCancelacion AS _FechaVencimiento,
            cv.IdCentroCosto AS _IdCentroCosto, cv.CodigoCuenta AS _CodigoCuenta, cv.ClaveFE AS _ClaveFE,
-           cv.Fecha AS _Orden, cv.IdEmpresa AS _IdEmpresa
+           cv.NumOrden AS _NumOrden, IFNULL(o.Codigo, '') AS _CodigoOrden, cv.CajaChica AS _CajaChica,
+           IFNULL(cv2.CondicionIVA, 0) AS _CondicionIVA, cv.Region AS _Region, cv.Fecha AS _Orden, cv.IdEmpresa AS _IdEmpresa
     FROM ComprasVentas cv
-    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
+    LEFT JOIN OrdenAgricola o ON CAST(o.IdOrden AS CHAR) = cv.NumOrden AND o.IdEmpresa = cv.IdEmpresa
+    LEFT JOIN ComprasVentas2 cv2 ON cv2.IdCompraVenta = cv.IdCompraVenta AND cv2.IdEmpresa = cv.IdEmpresa
     WHERE IFNULL(cv.EsTemporal, 0) = 0;
 
 CREATE OR REPLACE VIEW V_Buscar_Ventas AS SELECT * FROM V_Buscar_DocumentosBase WHERE _Tipo = 1;
@@ -89,7 +92,7 @@ CREATE OR REPLACE VIEW V_Buscar_CXCPagosApartadosXCliente AS
 CREATE OR REPLACE VIEW V_Buscar_Recibos AS
     SELECT r.NumRecibo AS Recibo, r.Fecha, p.NombreProveedor AS Cliente, r.Monto, r.CodigoMoneda AS Moneda,
            r.IdPago AS _IdPago, r.IdProveedor AS _IdProveedor, r.Estado AS _Estado, r.IdEmpresa AS _IdEmpresa
-    FROM Recibos r LEFT JOIN Proveedores p ON p.IdProveedor = r.IdProveedor;
+    FROM Recibos r LEFT JOIN Proveedores p ON p.IdProveedor = r.IdProveedor AND p.IdEmpresa = r.IdEmpresa;
 
 -- Artículos.
 CREATE OR REPLACE VIEW V_Buscar_ArticulosProdTerminado AS
@@ -110,7 +113,7 @@ CREATE OR REPLACE VIEW V_Buscar_ArticulosGeneral AS
     SELECT a.Codigo, a.Descripcion, a.Presentacion, a.Existencias, a.PrecioVenta AS Precio, p.NombreProveedor,
            a.IdArticulo AS _Codigo, IFNULL(a.IdProveedorUltimo, -1) AS _IdProveedor, a.Codigo AS _Orden,
            a.Estado AS _Estado, a.IdEmpresa AS _IdEmpresa
-    FROM Articulos a LEFT JOIN Proveedores p ON p.IdProveedor = a.IdProveedorUltimo;
+    FROM Articulos a LEFT JOIN Proveedores p ON p.IdProveedor = a.IdProveedorUltimo AND p.IdEmpresa = a.IdEmpresa;
 -- Existencia de cada bodega (o lote, CambioBodegaXLote).
 CREATE OR REPLACE VIEW V_Buscar_ArticulosXBodega AS
     SELECT a.Codigo, a.Descripcion, b.Descripcion AS Bodega, ib.Cantidad AS Existencias, a.PrecioVenta AS Precio,
@@ -135,7 +138,7 @@ CREATE OR REPLACE VIEW V_Buscar_AsientosDiario AS
 CREATE OR REPLACE VIEW V_Buscar_PolizasServidor AS
     SELECT po.NumPoliza AS Poliza, po.Fecha, p.NombreProveedor AS Proveedor, po.CodigoBL AS BL, po.IdPoliza AS _IdPoliza,
            po.Estado AS _Estado, po.IdEmpresa AS _IdEmpresa
-    FROM Poliza po LEFT JOIN Proveedores p ON p.IdProveedor = po.IdProveedor;
+    FROM Poliza po LEFT JOIN Proveedores p ON p.IdProveedor = po.IdProveedor AND p.IdEmpresa = po.IdEmpresa;
 
 -- Plantillas de documentos (frmPlantillasRRHH lee _Orden, el id de la plantilla).
 CREATE OR REPLACE VIEW V_Buscar_Plantillas AS
