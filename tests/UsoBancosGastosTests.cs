@@ -1,0 +1,190 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using BLLCheques;
+using Cheques;
+using InfoCheques;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Bank, sales, expense and payroll jobs redone as a new user does them, from their screens, on a new company each
+    /// (issue 53, items 1-5).
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class UsoBancosGastosTests : IClassFixture<ServiciosWebFixture>
+    {
+        private const int IdEmpresa = 9850;
+
+        private static T Campo<T>(object pForma, string pNombre) { return SesionGrilla.Campo<T>(pForma, pNombre); }
+
+        private static void Invocar(object pForma, string pMetodo, params object[] pArgumentos)
+        {
+            pForma.GetType().GetMethod(pMetodo, ProgramaAbierto.Privado).Invoke(pForma, pArgumentos);
+        }
+
+        private static DataTable Sql(string pSql)
+        {
+            return Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, pSql).Tables[0];
+        }
+
+        /// <summary>The company, its user ("uso" and its id) and the year's accounting period.</summary>
+        private static string Empresa(int pIdEmpresa)
+        {
+            string vUsuario = "uso" + pIdEmpresa;
+            new clsUsuarios().EliminarUsuario(vUsuario);
+            GrillaTests.Limpiar(pIdEmpresa);
+            new clsEmpresas().CrearEmpresaSECE(new clsInfoEmpresa(pIdEmpresa, "EMPRESA " + pIdEmpresa, "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                clsInfoEmpresa.Estados.Activa, "uso@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-" + pIdEmpresa + "00",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "", new clsInfoUsuarios(vUsuario, "USO " + pIdEmpresa, "Empresa.2026", true,
+                false, false, false, true, DateTime.Parse("2200-01-01"), 1, "", "", "3-101-" + pIdEmpresa + "00", null, -1),
+                new List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas(vUsuario, pIdEmpresa) }, 1, pIdEmpresa);
+            new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(pIdEmpresa, "Período", new DateTime(DateTime.Today.Year - 1, 1, 1),
+                new DateTime(DateTime.Today.Year, 12, 31), -1, -1, clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
+            return vUsuario;
+        }
+
+        /// <summary>
+        /// Questions answered Si; blank searches answered as a user does: the cursor in their filter row, Enter lists the
+        /// rows (recorded in pFilas), Enter picks the first. Messages are recorded in s.Mensajes; pMantener: windows left open.
+        /// </summary>
+        private static Func<Form, bool> Responder(SesionGrilla s, List<DataRow> pFilas = null, params Type[] pMantener)
+        {
+            Dictionary<Form, int> vPasos = new Dictionary<Form, int>();
+            return f =>
+            {
+                if (pMantener.Contains(f.GetType())) return true;
+                if (f.GetType().Name == "frmMensajes" && Campo<Control>(f, "btnSi").Visible)
+                {
+                    s.Mensajes.Add(Campo<Control>(f, "lblMensaje").Text);
+                    Invocar(f, "btnSi_Click", f, EventArgs.Empty);
+                    return true;
+                }
+                if (!(f is frmBusquedaBlanco)) return false;
+                int vPaso;
+                vPasos.TryGetValue(f, out vPaso);
+                vPasos[f] = vPaso + 1;
+                if (vPaso == 0)
+                    Invocar(f, "frmBusqueda_Activated", f, EventArgs.Empty);
+                else if (vPaso < 3)
+                {
+                    if (vPaso == 2 && pFilas != null)
+                        pFilas.AddRange(Campo<UltraGrid>(f, "dgBusqueda").Rows.Select(r => ((DataRowView)r.ListObject).Row));
+                    s.Enviar("{ENTER}");
+                }
+                return true;
+            };
+        }
+
+        /// <summary>
+        /// BANCOS > Lista Conciliaciones, Eliminar (the list's right-click menu): a reconciliation with a later one of its account
+        /// after it is refused; the latest is deleted and its movement is offered again in BANCOS > Conciliación.
+        /// </summary>
+        [Fact]
+        public void LaUltimaConciliacionDeUnaCuentaSeEliminaYUnaAnteriorNo()
+        {
+            string vUsuario = Empresa(IdEmpresa);
+            clsInfoBancos vBanco = new clsInfoBancos("BANCO NACIONAL", IdEmpresa);
+            new clsBancos().InsertarBanco(vBanco);
+            new clsCuentasBancarias().InsertarCuentasBancarias(new clsInfoCuentasBancarias("100-9850", IdEmpresa, vBanco.IdBanco,
+                clsInfoCuentasBancarias.Estados.Activo, "1-01", "¢", -1, "", "", true, -1, 0), vUsuario);
+            // Two cheques, each reconciled as frmConciliacion saves it: the first ten days ago, the second today.
+            foreach (int vDias in new[] { 10, 0 })
+            {
+                DateTime vFecha = DateTime.Today.AddDays(-vDias);
+                new clsCheques().InsertarCheque(new clsInfoCheque(100 + vDias, -1, vBanco.IdBanco, vFecha, 1000 + vDias, "MIL", "100-9850", clsInfoCheque.Tipos.Cheque,
+                    "Pago " + vDias, "¢", clsInfoCheque.Estados.Activo, IdEmpresa, -1, -1, -1, vUsuario, 1, "", "", vFecha, false), new ArrayList(),
+                    null, null, null, null, null, null, null, null, false, false, null, null);
+                DataRow vMovimiento = Sql("SELECT * FROM MovBancarios WHERE IdEmpresa = " + IdEmpresa + " AND MontoHaber = " + (1000 + vDias)).Rows[0];
+                new clsConciliacion().InsertarConciliacion(new clsInfoConciliacion(IdEmpresa, vFecha, 0, 0, 0, 0, "100-9850", vUsuario),
+                    new List<clsInfoConciliacionDetalle> { new clsInfoConciliacionDetalle(0, vFecha, vMovimiento["NoDocumento"].ToString(), 0, 1000 + vDias,
+                        clsInfoMovBancarios.Estados.Conciliado, "CK", Convert.ToInt64(vMovimiento["IdMovimiento"]), "") });
+                new clsCuentasBancarias().ModificarEstadoMovimientoCuentaBancaria(Convert.ToInt64(vMovimiento["IdMovimiento"]), IdEmpresa, clsInfoMovBancarios.Estados.Conciliado);
+            }
+            using (SesionGrilla s = new SesionGrilla(vUsuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                s.Responder = Responder(s);
+                frmListaConciliaciones f = s.Abrir<frmListaConciliaciones>("mnuListaConciliaciones");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                foreach (DateTime vFecha in new[] { DateTime.Today.AddDays(-10), DateTime.Today })
+                {
+                    s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single(r => Convert.ToDateTime(r.Cells["Fecha"].Value).Date == vFecha).Cells["CodigoCuenta"], true));
+                    s.Hacer(() => Campo<ToolStripMenuItem>(f, "mnuEliminar").PerformClick());
+                }
+                DateTime[] vQuedan = null;
+                s.Hacer(() => vQuedan = g.Rows.Select(r => Convert.ToDateTime(r.Cells["Fecha"].Value).Date).ToArray());
+                Assert.Equal(new[] { DateTime.Today.AddDays(-10) }, vQuedan);
+                Assert.Equal(new[] { false, true, false }, s.Mensajes.Select(m => m.EndsWith("No se puede eliminar la Conciliación.")));
+
+                frmConciliacion c = s.Abrir<frmConciliacion>("mnuConciliacion");
+                s.Responder = GrillaTests.Buscar(s, "", r => s.Enviar("{ENTER}"));
+                s.Hacer(() => Campo<Infragistics.Win.Misc.UltraButton>(c, "btnBuscarCuentaBancaria").PerformClick());
+                double[] vOfrecidos = null;
+                s.Hacer(() => vOfrecidos = Campo<UltraGrid>(c, "dgDatos").Rows.Select(r => Convert.ToDouble(r.Cells["MontoHaber"].Value)).ToArray());
+                Assert.Equal(new[] { 1000.0 }, vOfrecidos);
+            }
+        }
+
+        /// <summary>An expense of pProveedor (a new supplier of the company, so each company's first one) with one line of account 5-01.</summary>
+        private static void Gasto(int pIdEmpresa, string pProveedor, string pNumero, string pUsuario)
+        {
+            clsInfoProveedores vProveedor = new clsInfoProveedores { IdEmpresa = pIdEmpresa, NombreProveedor = pProveedor, Tipo = clsInfoProveedores.TipoProveedor.Proveedor, Codigo = "P1" };
+            new clsProveedores().InsertarProveedor(vProveedor);
+            new clsComprasVentas().InsertarGastosConDetalles(new clsInfoComprasVentas(DateTime.Today, pNumero, vProveedor.IdProveedor, 13, 1130, 130, "¢", 1000, 0, 1,
+                clsInfoComprasVentas.Tipos.Gastos, clsInfoComprasVentas.Estados.Activa, pIdEmpresa, "Contado", DateTime.Today, DateTime.Today, -1, -1, false, 0, pProveedor,
+                pUsuario, "", "", "", "", 0, -1, "5-01", -1, 0, false, clsInfoProveedores.Regiones.Nacional, false, 1),
+                new clsInfoComprasVentas2(-1, pIdEmpresa, false, "", "", false, -1, DateTime.Today, 0, 0, "", "", -1, false, "", 0, "", DateTime.Today, "", false, 0,
+                    clsInfoComprasVentas2.CondicionesIVA.GeneraCreditoIVA, "", -1, -1),
+                new ArrayList { new clsInfoDetalleGastos(-1, pIdEmpresa, "5-01", "Alquiler del local", 1130, 130, -1, false, null, 13, "") }, "");
+        }
+
+        /// <summary>
+        /// COMPRAS Y GASTOS > Gastos, Buscar: two companies each have their first supplier (the same id in both) and an expense;
+        /// the search lists the company's expense once, with its own supplier.
+        /// </summary>
+        [Fact]
+        public void LaBusquedaDeGastosDaCadaGastoUnaVezConSuProveedor()
+        {
+            Gasto(IdEmpresa + 2, "PROVEEDOR DE OTRA EMPRESA", "G-2", Empresa(IdEmpresa + 2));
+            string vUsuario = Empresa(IdEmpresa + 1);
+            Gasto(IdEmpresa + 1, "INMOBILIARIA DEL VALLE", "G-1", vUsuario);
+            using (SesionGrilla s = new SesionGrilla(vUsuario, IdEmpresa + 1, "", "frmPrincipalNew"))
+            {
+                frmDetalleGastos f = s.Abrir<frmDetalleGastos>("mnuGastos");
+                List<DataRow> vFilas = new List<DataRow>();
+                s.Responder = Responder(s, vFilas);
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barBuscar").PerformClick());
+                Assert.Equal(new[] { "G-1 INMOBILIARIA DEL VALLE" }, vFilas.Select(r => r["No Documento"] + " " + r["Nombre"]));
+            }
+        }
+
+        /// <summary>COMPRAS Y GASTOS > Gastos: an expense found by Buscar opens with its supplier, amount and lines.</summary>
+        [Fact]
+        public void UnGastoEncontradoSeAbreConSusLineas()
+        {
+            string vUsuario = Empresa(IdEmpresa + 3);
+            Gasto(IdEmpresa + 3, "INMOBILIARIA DEL VALLE", "G-3", vUsuario);
+            using (SesionGrilla s = new SesionGrilla(vUsuario, IdEmpresa + 3, "", "frmPrincipalNew"))
+            {
+                frmDetalleGastos f = s.Abrir<frmDetalleGastos>("mnuGastos");
+                s.Responder = Responder(s);
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barBuscar").PerformClick());
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+                string vProveedor = null;
+                string[] vLineas = null;
+                s.Hacer(() =>
+                {
+                    vProveedor = Campo<Control>(f, "txtProveedor").Text;
+                    vLineas = Campo<UltraGrid>(f, "dgDatos").Rows.Select(r => r.Cells["CodigoCuenta"].Text + " " + r.Cells["Descripcion"].Text).ToArray();
+                });
+                Assert.Equal("INMOBILIARIA DEL VALLE", vProveedor);
+                Assert.Equal(new[] { "5-01 Alquiler del local" }, vLineas);
+            }
+        }
+    }
+}
