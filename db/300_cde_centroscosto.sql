@@ -37,7 +37,7 @@ CREATE TABLE IF NOT EXISTS Departamentos (
 
 DELIMITER //
 
--- pGuardarImagen = 0 deja el logo que ya tenía el centro.
+-- pGuardarImagen = 0 deja el logo que ya tenía el centro, 1 guarda pLogo y 2 (la pantalla sin logo escogido) lo quita.
 CREATE OR REPLACE PROCEDURE Proc_CentrosCosto_Insertar(pIdCentroCosto VARCHAR(20), pIdEmpresa INT, pDescripcionCentroCosto VARCHAR(200),
     pEstado INT, pAplicaCreditoFiscal BOOLEAN, pTipo INT, pSufijo VARCHAR(20), pCodigoActividad VARCHAR(20), pNumSucursal VARCHAR(10),
     pLogo LONGBLOB, pGuardarImagen INT, pTelefono VARCHAR(50), pDireccion VARCHAR(500))
@@ -45,7 +45,7 @@ BEGIN
     INSERT INTO CentrosCosto (IdCentroCosto, IdEmpresa, DescripcionCentroCosto, Estado, AplicaCreditoFiscal, Tipo, Sufijo,
         CodigoActividad, NumSucursal, Logo, Telefono, Direccion)
     VALUES (pIdCentroCosto, pIdEmpresa, pDescripcionCentroCosto, pEstado, pAplicaCreditoFiscal, pTipo, pSufijo,
-        pCodigoActividad, pNumSucursal, IF(pGuardarImagen = 0, NULL, pLogo), pTelefono, pDireccion);
+        pCodigoActividad, pNumSucursal, IF(pGuardarImagen = 1, pLogo, NULL), pTelefono, pDireccion);
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_CentrosCosto_Actualizar(pIdCentroCosto VARCHAR(20), pIdEmpresa INT, pDescripcionCentroCosto VARCHAR(200),
@@ -54,7 +54,7 @@ CREATE OR REPLACE PROCEDURE Proc_CentrosCosto_Actualizar(pIdCentroCosto VARCHAR(
 BEGIN
     UPDATE CentrosCosto SET DescripcionCentroCosto = pDescripcionCentroCosto, Estado = pEstado,
         AplicaCreditoFiscal = pAplicaCreditoFiscal, Tipo = pTipo, Sufijo = pSufijo, CodigoActividad = pCodigoActividad,
-        NumSucursal = pNumSucursal, Logo = IF(pGuardarImagen = 0, Logo, pLogo), Telefono = pTelefono, Direccion = pDireccion
+        NumSucursal = pNumSucursal, Logo = IF(pGuardarImagen = 0, Logo, IF(pGuardarImagen = 1, pLogo, NULL)), Telefono = pTelefono, Direccion = pDireccion
     WHERE IdCentroCosto = pIdCentroCosto AND IdEmpresa = pIdEmpresa;
 END //
 

@@ -50,7 +50,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// Questions answered Si; blank searches answered as a user does: the cursor in their filter row, Enter lists the
+        /// Questions answered Si (a report offered after a sale, No); blank searches answered as a user does: the cursor in their filter row, Enter lists the
         /// rows (recorded in pFilas), Enter picks the first. Messages are recorded in s.Mensajes; pMantener: windows left open.
         /// </summary>
         private static Func<Form, bool> Responder(SesionGrilla s, List<DataRow> pFilas = null, params Type[] pMantener)
@@ -61,8 +61,9 @@ namespace Tests
                 if (pMantener.Contains(f.GetType())) return true;
                 if (f.GetType().Name == "frmMensajes" && Campo<Control>(f, "btnSi").Visible)
                 {
-                    s.Mensajes.Add(Campo<Control>(f, "lblMensaje").Text);
-                    Invocar(f, "btnSi_Click", f, EventArgs.Empty);
+                    string vTexto = Campo<Control>(f, "lblMensaje").Text;
+                    s.Mensajes.Add(vTexto);
+                    Invocar(f, vTexto.StartsWith("Desea imprimir el reporte") ? "btnNo_Click" : "btnSi_Click", f, EventArgs.Empty);
                     return true;
                 }
                 if (!(f is frmBusquedaBlanco)) return false;
@@ -127,6 +128,91 @@ namespace Tests
                 double[] vOfrecidos = null;
                 s.Hacer(() => vOfrecidos = Campo<UltraGrid>(c, "dgDatos").Rows.Select(r => Convert.ToDouble(r.Cells["MontoHaber"].Value)).ToArray());
                 Assert.Equal(new[] { 1000.0 }, vOfrecidos);
+            }
+        }
+
+        /// <summary>A setting of the settings file, in the settings the process has loaded (as Cheques reads it on start).</summary>
+        private static void Ajuste(string pClave, string pValor)
+        {
+            object vSistema = typeof(System.Configuration.ConfigurationManager).GetProperty("ConfigurationSystem",
+                System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+            System.Configuration.Configuration vConfiguracion = (System.Configuration.Configuration)vSistema.GetType().GetField("cfg", ProgramaAbierto.Privado).GetValue(vSistema);
+            vConfiguracion.AppSettings.Settings.Remove(pClave);
+            vConfiguracion.AppSettings.Settings.Add(pClave, pValor);
+        }
+
+        /// <summary>
+        /// CATALOGOS > Centros de Costo: a cost centre saved with no logo chosen opens again from its list; a cash sale of it
+        /// printed in the OPOS format (INVENTARIO > Ventas, Imprimir) writes its ticket through the receipt printer stand-in
+        /// to ImpresoraPOS/<printer>.txt, and so does its reprint from the sales list (Re Imprimir).
+        /// </summary>
+        [Fact]
+        public void UnCentroDeCostoSinLogoSeAbreYElTiqueteDeSuVentaSeImprime()
+        {
+            const int vIdEmpresa = IdEmpresa + 4;
+            string vUsuario = Empresa(vIdEmpresa);
+            new clsProveedores().InsertarProveedor(new clsInfoProveedores { IdEmpresa = vIdEmpresa, NombreProveedor = "CLIENTE CONTADO",
+                Tipo = clsInfoProveedores.TipoProveedor.ClienteVentas, Codigo = "C1", Cedula = "1-1111-1111", TipoIdentificacion = clsInfoProveedores.TiposIdentificacion.CedulaFisica });
+            if (new clsTiposImpuestos().CargarTiposImpuestos(vIdEmpresa).Tables[0].Rows.Count == 0)
+                new clsTiposImpuestos().InsertarTiposImpuestos(new clsInfoTiposImpuestos(13, "08", "IVA 13%"));
+            new clsClasificaciones().InsertarClasificaciones(new clsInfoClasificaciones(vIdEmpresa, "General", "", 0, false, "", "", "",
+                clsInfoClasificaciones.TiposCosto.Individual, 0), "supervisor");
+            new clsArticulos().InsertarArticulos(new clsInfoArticulos(vIdEmpresa, "¢") { Codigo = "A1", Descripcion = "Arroz 1kg", Existencias = 10, Costo = 600,
+                PrecioVenta = 1000, Impuesto = 13, Equivalente = 1, Presentacion = "Unid", Tipo = clsInfoArticulos.Tipos.ProductoTerminado }, "supervisor", "");
+            foreach (string[] vAjuste in new[] { new[] { "UnidadesDefecto", "S" }, new[] { "FormatoFacturas", "OPOS" }, new[] { "ImpresionDirecta", "S" } })
+                new clsConfiguraciones().ModificarConfiguracion(vAjuste[0], vAjuste[1], vIdEmpresa);
+            // The blank picture frmCentrosCosto.Nuevo loads beside the program.
+            if (!System.IO.File.Exists(System.IO.Path.Combine(Application.StartupPath, "empty.png")))
+                System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "empty.png"), System.IO.Path.Combine(Application.StartupPath, "empty.png"));
+            string vTiquete = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ImpresoraPOS", "Tiquetes" + vIdEmpresa + ".txt");
+            System.IO.File.Delete(vTiquete);
+            Ajuste("NombreImpresoraMayorista", "Tiquetes" + vIdEmpresa);
+            try
+            {
+                using (SesionGrilla s = new SesionGrilla(vUsuario, vIdEmpresa, "", "frmPrincipalNew"))
+                {
+                    s.Responder = Responder(s);
+                    frmCentrosCosto c = s.Abrir<frmCentrosCosto>("mnuCentrosCosto");
+                    UltraGrid g = Campo<UltraGrid>(c, "dgDatos");
+                    s.Hacer(() =>
+                    {
+                        Campo<Control>(c, "txtCodigo").Text = "01";
+                        Campo<Control>(c, "txtDescripcion").Text = "CENTRAL";
+                        Campo<DevExpress.XtraBars.BarItem>(c, "barAgregar").PerformClick();
+                    });
+                    s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single().Cells["DescripcionCentroCosto"]));
+                    string vAbierto = null;
+                    s.Hacer(() => vAbierto = Campo<Control>(c, "txtDescripcion").Text);
+                    Assert.Equal("CENTRAL", vAbierto);
+                    Assert.True(!s.Mensajes.Any(m => m.Contains("Error")), string.Join(" | ", s.Mensajes));
+
+                    // The sale: the customer's code, then "a1" Enter in the grid (the article by its code, one unit), then Imprimir.
+                    frmComprasVentasInventario f = s.Abrir<frmComprasVentasInventario>("mnuFacturacionVentas");
+                    s.Hacer(() => Campo<Control>(f, "txtCodCliente").Focus());
+                    s.Teclear("c1");
+                    s.Hacer(() => Campo<UltraGrid>(f, "dgDatos").Focus());
+                    s.Teclear("a1");
+                    s.Pulsar(Keys.Enter);
+                    s.Hacer(() =>
+                    {
+                        Campo<Control>(f, "txtNumFactura").Text = "F-985401";
+                        Campo<DevExpress.XtraBars.BarItem>(f, "barImprimir").PerformClick();
+                    });
+                    Assert.Contains("Arroz 1kg", System.IO.File.ReadAllText(vTiquete));
+
+                    System.IO.File.Delete(vTiquete);
+                    frmListaFacturas l = s.Abrir<frmListaFacturas>("mnuListaVentas");
+                    UltraGrid vVentas = Campo<UltraGrid>(l, "dgDatos");
+                    s.Hacer(() => SesionGrilla.Clic(vVentas, vVentas.Rows.Single().Cells["NumeroFactura"], true));
+                    s.Hacer(() => Campo<ToolStripMenuItem>(l, "mnuReimprimir").PerformClick());
+                    Assert.True(!s.Mensajes.Any(m => m.Contains("No se ha podido imprimir") || m.Contains("inesperado") || m.Contains("Exception")), string.Join(" | ", s.Mensajes));
+                    Assert.Contains("Arroz 1kg", System.IO.File.ReadAllText(vTiquete));
+                }
+                Assert.Equal("01", Sql("SELECT IdCentroCosto FROM ComprasVentas WHERE IdEmpresa = " + vIdEmpresa).Rows[0][0]);
+            }
+            finally
+            {
+                Ajuste("NombreImpresoraMayorista", "");
             }
         }
 
