@@ -366,14 +366,14 @@ BEGIN
     ORDER BY p.IdProyecto;
 END //
 
--- pIdEmpleado = -1 y pEstado = -1 (Todas) no filtran.
+-- pIdEmpleado = -1 y pEstado = -1 (Todas) no filtran; Activo es el del colaborador (clsMarcas.GenerarMarcas lo lee).
 CREATE OR REPLACE PROCEDURE Proc_Marcas_Seleccionar(pIdEmpresa INT, pIdEmpleado BIGINT, pEstado INT, pFechaInicio DATETIME, pFechaFin DATETIME)
 BEGIN
-    SELECT * FROM Marcas
-    WHERE IdEmpresa = pIdEmpresa AND (pIdEmpleado = -1 OR IdEmpleado = pIdEmpleado)
-      AND (pEstado = -1 OR Estado = pEstado)
-      AND FechaHoraEntrada BETWEEN pFechaInicio AND pFechaFin
-    ORDER BY FechaHoraEntrada;
+    SELECT m.*, e.Activo FROM Marcas m LEFT JOIN Empleados e ON e.IdEmpresa = m.IdEmpresa AND e.IdEmpleado = m.IdEmpleado
+    WHERE m.IdEmpresa = pIdEmpresa AND (pIdEmpleado = -1 OR m.IdEmpleado = pIdEmpleado)
+      AND (pEstado = -1 OR m.Estado = pEstado)
+      AND m.FechaHoraEntrada BETWEEN pFechaInicio AND pFechaFin
+    ORDER BY m.FechaHoraEntrada;
 END //
 
 DELIMITER ;

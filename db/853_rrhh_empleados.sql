@@ -146,11 +146,14 @@ BEGIN
     ORDER BY h.IdEmpleado, h.IdDedo;
 END //
 
--- Colaboradores con marcas del reloj en el rango o en la planilla (-1: sin planilla), para revisarlas.
+-- Colaboradores con marcas del reloj en el rango o en la planilla (-1: sin planilla), para revisarlas; Aprobado: ya revisadas
+-- en la planilla (MarcasBioRevision), como texto que frmRevisionMarcas lee con bool.Parse.
 CREATE OR REPLACE PROCEDURE Proc_EmpleadosBio_Seleccionar(pIdEmpresa INT, pFechaInicio DATETIME, pFechaHasta DATETIME, pIdPlanilla BIGINT)
 BEGIN
     SELECT e.IdEmpleado, e.Codigo, CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreEmpleado, e.CodigoDepartamento,
-        e.TipoHorario, e.HoraEntrada, e.HoraSalida
+        e.TipoHorario, e.HoraEntrada, e.HoraSalida, CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreCompleto,
+        IF(EXISTS (SELECT 1 FROM MarcasBioRevision r WHERE r.IdEmpresa = e.IdEmpresa AND r.IdEmpleado = e.IdEmpleado AND r.IdPlanilla = pIdPlanilla),
+           'True', 'False') AS Aprobado
     FROM Empleados e
     WHERE e.IdEmpresa = pIdEmpresa AND e.Activo
       AND (EXISTS (SELECT 1 FROM Marcas m WHERE m.IdEmpresa = e.IdEmpresa AND m.IdEmpleado = e.IdEmpleado

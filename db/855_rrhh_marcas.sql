@@ -184,9 +184,13 @@ BEGIN
     ORDER BY NombreEmpleado;
 END //
 
+-- Aprobar: las marcas pendientes del colaborador en la planilla quedan procesadas (11), las que Cargar a Planilla toma.
 CREATE OR REPLACE PROCEDURE Proc_MarcasBioRevision_Insertar(pIdPlanilla BIGINT, pIdEmpleado BIGINT, pIdEmpresa INT)
 BEGIN
     INSERT IGNORE INTO MarcasBioRevision (IdPlanilla, IdEmpleado, IdEmpresa) VALUES (pIdPlanilla, pIdEmpleado, pIdEmpresa);
+    UPDATE Marcas m JOIN Planillas p ON p.IdPlanilla = pIdPlanilla AND p.IdEmpresa = m.IdEmpresa SET m.Estado = 11
+    WHERE m.IdEmpresa = pIdEmpresa AND m.IdEmpleado = pIdEmpleado AND m.Estado = 0
+      AND DATE(m.FechaHoraEntrada) BETWEEN DATE(p.FechaInicio) AND DATE(p.Fecha);
 END //
 
 DELIMITER ;

@@ -216,6 +216,51 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// RECURSOS HUMANOS > Utilidades Planilla: a day's entry and exit read from the clock (handed to clsMarcasBio as EldeNo
+        /// reads them) are reviewed in Revisión Marcas (the employee clicked in its list), approved, and Cargar Marcas loads
+        /// them into the open payroll as its item: the day's eight hours.
+        /// </summary>
+        [Fact]
+        public void LasMarcasDelRelojSeRevisanSeApruebanYSeCarganALaPlanilla()
+        {
+            const int vIdEmpresa = IdEmpresa + 5;
+            string vUsuario = Empresa(vIdEmpresa);
+            new clsDepartamentos().InsertarDepartamentos(new clsInfoDepartamentos(vIdEmpresa, "D1", "Campo", "", 8, 4));
+            clsInfoTiposPlanilla vTipo = new clsInfoTiposPlanilla(vIdEmpresa, "QUINCENAL", 2);
+            new clsTiposPlanilla().InsertarTiposPlanilla(vTipo);
+            clsInfoEmpleados vEmpleado = new clsInfoEmpleados(vIdEmpresa, "ANA", "MORA", "SOTO", "", "1-1111-1111", 0, clsInfoEmpleados.Estados.Normal,
+                "", "", "ana@valle.co.cr", "", "E1", true, true, 0, "", "¢") { CodigoDepartamento = "D1", IdTipoPlanilla = vTipo.IdTipoPlanilla, SalarioMensual = 500000 };
+            new clsEmpleados().InsertarEmpleado(vEmpleado);
+            clsInfoPlanillas vPlanilla = new clsInfoPlanillas(DateTime.Today, "QUINCENA", vIdEmpresa, vTipo.IdTipoPlanilla, DateTime.Today.AddDays(-14),
+                clsInfoPlanillas.Estados.Activa, "supervisor", -1, -1, 0, 0, -1);
+            new clsPlanillas().InsertarPlanilla(vPlanilla, null);
+            DataTable vLeidas = new DataTable();
+            foreach (string vColumna in new[] { "IdUser", "MachineNumber", "InOutMode" }) vLeidas.Columns.Add(vColumna, typeof(int));
+            vLeidas.Columns.Add("Date", typeof(DateTime));
+            vLeidas.Rows.Add(vEmpleado.IdEmpleado, 1, 0, DateTime.Today.AddDays(-1).AddHours(7));
+            vLeidas.Rows.Add(vEmpleado.IdEmpleado, 1, 1, DateTime.Today.AddDays(-1).AddHours(15));
+            new clsMarcasBio().InsertarMarcas(vIdEmpresa, 1, vLeidas, vUsuario, vPlanilla.FechaInicio, vPlanilla.Fecha, new clsInfoListaConfiguraciones());
+            using (SesionGrilla s = new SesionGrilla(vUsuario, vIdEmpresa, "", "frmPrincipalNew"))
+            {
+                s.Responder = Responder(s, null, typeof(frmRevisionMarcas));
+                frmUtilidadesPlanilla u = s.Abrir<frmUtilidadesPlanilla>("mnuUtilidadesPlanilla");
+                s.Hacer(() =>
+                {
+                    Campo<cboCombo>(u, "cboPlanilla").Value = vPlanilla.IdPlanilla;
+                    Campo<btnButton>(u, "btnRevisionMarcas").PerformClick();
+                });
+                frmRevisionMarcas r = Application.OpenForms.OfType<frmRevisionMarcas>().Single();
+                UltraGrid vEmpleados = Campo<UltraGrid>(r, "dgEmpleados");
+                s.Hacer(() => SesionGrilla.Clic(vEmpleados, vEmpleados.Rows.Single().Cells["NombreCompleto"]));
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(r, "barAprobar").PerformClick());
+                s.Hacer(() => Campo<btnButton>(u, "btnCargarMarcas").PerformClick());
+                Assert.True(s.Mensajes.Last().EndsWith("Las marcas fueron incluidas en la planilla con éxito."), string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(new[] { vEmpleado.IdEmpleado + " 8" }, Sql("SELECT CONCAT(IdEmpleado, ' ', Valor) FROM RegistroRubros WHERE IdEmpresa = " + vIdEmpresa
+                + " AND IdPlanilla = " + vPlanilla.IdPlanilla).Rows.Cast<DataRow>().Select(f => f[0].ToString()));
+        }
+
         /// <summary>An expense of pProveedor (a new supplier of the company, so each company's first one) with one line of account 5-01.</summary>
         private static void Gasto(int pIdEmpresa, string pProveedor, string pNumero, string pUsuario)
         {
