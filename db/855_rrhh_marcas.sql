@@ -113,11 +113,11 @@ BEGIN
     WHERE IdMarca = pIdMarca AND IdEmpresa = pIdEmpresa;
 END //
 
--- pListaMarca: ids separados por coma.
+-- pListaMarca: ids separados por coma, entre comillas como los da clsMarcas.GenerarMarcas ('12','15').
 CREATE OR REPLACE PROCEDURE Proc_Marcas_ActualizarEstado(pIdEmpresa INT, pListaMarca VARCHAR(8000), pNuevoEstado INT)
 BEGIN
     UPDATE Marcas SET Estado = pNuevoEstado
-    WHERE IdEmpresa = pIdEmpresa AND FIND_IN_SET(IdMarca, REPLACE(IFNULL(pListaMarca, ''), ' ', '')) > 0;
+    WHERE IdEmpresa = pIdEmpresa AND FIND_IN_SET(IdMarca, REPLACE(REPLACE(IFNULL(pListaMarca, ''), ' ', ''), '''', '')) > 0;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_Marcas_Eliminar(pIdMarca BIGINT, pIdEmpresa INT)

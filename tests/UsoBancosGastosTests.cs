@@ -219,7 +219,7 @@ namespace Tests
         /// <summary>
         /// RECURSOS HUMANOS > Utilidades Planilla: a day's entry and exit read from the clock (handed to clsMarcasBio as EldeNo
         /// reads them) are reviewed in Revisión Marcas (the employee clicked in its list), approved, and Cargar Marcas loads
-        /// them into the open payroll as its item: the day's eight hours.
+        /// them into the open payroll as its item: the day's eight hours, once however often it is pressed.
         /// </summary>
         [Fact]
         public void LasMarcasDelRelojSeRevisanSeApruebanYSeCarganALaPlanilla()
@@ -254,7 +254,9 @@ namespace Tests
                 UltraGrid vEmpleados = Campo<UltraGrid>(r, "dgEmpleados");
                 s.Hacer(() => SesionGrilla.Clic(vEmpleados, vEmpleados.Rows.Single().Cells["NombreCompleto"]));
                 s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(r, "barAprobar").PerformClick());
-                s.Hacer(() => Campo<btnButton>(u, "btnCargarMarcas").PerformClick());
+                // Loaded twice: the marks loaded the first time are not loaded again.
+                for (int i = 0; i < 2; i++)
+                    s.Hacer(() => Campo<btnButton>(u, "btnCargarMarcas").PerformClick());
                 Assert.True(s.Mensajes.Last().EndsWith("Las marcas fueron incluidas en la planilla con éxito."), string.Join(" | ", s.Mensajes));
             }
             Assert.Equal(new[] { vEmpleado.IdEmpleado + " 8" }, Sql("SELECT CONCAT(IdEmpleado, ' ', Valor) FROM RegistroRubros WHERE IdEmpresa = " + vIdEmpresa
