@@ -50,8 +50,9 @@ namespace Tests
         }
 
         /// <summary>
-        /// Questions answered Si (a report offered after a sale, No); blank searches answered as a user does: the cursor in their filter row, Enter lists the
-        /// rows (recorded in pFilas), Enter picks the first. Messages are recorded in s.Mensajes; pMantener: windows left open.
+        /// Questions answered Si (a report offered after a sale, No); blank searches answered as a user does: the cursor in
+        /// their filter row, Enter lists the rows (recorded in pFilas), Enter picks the first. Messages are recorded in
+        /// s.Mensajes; pMantener: windows left open.
         /// </summary>
         private static Func<Form, bool> Responder(SesionGrilla s, List<DataRow> pFilas = null, params Type[] pMantener)
         {
