@@ -113,11 +113,11 @@ BEGIN
     WHERE IdMarca = pIdMarca AND IdEmpresa = pIdEmpresa;
 END //
 
--- pListaMarca: ids separados por coma.
+-- pListaMarca: ids separados por coma, entre comillas como los da clsMarcas.GenerarMarcas ('12','15').
 CREATE OR REPLACE PROCEDURE Proc_Marcas_ActualizarEstado(pIdEmpresa INT, pListaMarca VARCHAR(8000), pNuevoEstado INT)
 BEGIN
     UPDATE Marcas SET Estado = pNuevoEstado
-    WHERE IdEmpresa = pIdEmpresa AND FIND_IN_SET(IdMarca, REPLACE(IFNULL(pListaMarca, ''), ' ', '')) > 0;
+    WHERE IdEmpresa = pIdEmpresa AND FIND_IN_SET(IdMarca, REPLACE(REPLACE(IFNULL(pListaMarca, ''), ' ', ''), '''', '')) > 0;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_Marcas_Eliminar(pIdMarca BIGINT, pIdEmpresa INT)
@@ -184,9 +184,13 @@ BEGIN
     ORDER BY NombreEmpleado;
 END //
 
+-- Aprobar: las marcas pendientes del colaborador en la planilla quedan procesadas (11), las que Cargar a Planilla toma.
 CREATE OR REPLACE PROCEDURE Proc_MarcasBioRevision_Insertar(pIdPlanilla BIGINT, pIdEmpleado BIGINT, pIdEmpresa INT)
 BEGIN
     INSERT IGNORE INTO MarcasBioRevision (IdPlanilla, IdEmpleado, IdEmpresa) VALUES (pIdPlanilla, pIdEmpleado, pIdEmpresa);
+    UPDATE Marcas m JOIN Planillas p ON p.IdPlanilla = pIdPlanilla AND p.IdEmpresa = m.IdEmpresa SET m.Estado = 11
+    WHERE m.IdEmpresa = pIdEmpresa AND m.IdEmpleado = pIdEmpleado AND m.Estado = 0
+      AND DATE(m.FechaHoraEntrada) BETWEEN DATE(p.FechaInicio) AND DATE(p.Fecha);
 END //
 
 DELIMITER ;
