@@ -303,6 +303,7 @@ BEGIN
     FROM ReempaqueOrden ORDER BY Fecha DESC;
 END //
 
+-- De todas las empresas (el DAL no pasa ninguna): frmPlanillaEmpleadosBNCR deja los de la suya.
 CREATE OR REPLACE PROCEDURE Proc_PlanillasBancos_Seleccionar()
 BEGIN
     SELECT * FROM PlanillasBancos ORDER BY IdPlanilla DESC, IdBanco;

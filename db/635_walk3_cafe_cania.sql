@@ -146,11 +146,11 @@ BEGIN
     ORDER BY FechaInicio DESC;
 END //
 
--- Fincas del productor (pIdFinca -1: todas).
+-- Fincas del productor (pIdFinca -1: todas; pIdProveedor -1: de cualquier productor).
 CREATE OR REPLACE PROCEDURE Proc_Fincas_Seleccionar(pIdFinca INT, pIdEmpresa INT, pIdProveedor BIGINT)
 BEGIN
     SELECT IdFinca, IdEmpresa, Nombre, Area, IdProveedor FROM Fincas
-    WHERE IdEmpresa = pIdEmpresa AND IdProveedor = pIdProveedor AND (pIdFinca = -1 OR IdFinca = pIdFinca)
+    WHERE IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR IdProveedor = pIdProveedor) AND (pIdFinca = -1 OR IdFinca = pIdFinca)
     ORDER BY Nombre;
 END //
 

@@ -135,14 +135,19 @@ CREATE OR REPLACE PROCEDURE Proc_ComprobanteCania_Seleccionar(pIdEmpresa INT, pI
     pFechaInicio DATETIME, pFechaFin DATETIME, pIdProveedor BIGINT, pIdLote INT, pIdZafra INT)
 BEGIN
     SELECT c.*, p.Codigo AS CodigoProveedor, p.NombreProveedor,
-           CAST(NULL AS CHAR(100)) AS DTecle, CAST(NULL AS CHAR(50)) AS Placa, CAST(NULL AS CHAR(100)) AS DMaquina,
+           g.Descripcion AS DTecle, m.Placa, m.Descripcion AS DMaquina,
            CASE c.TipoCorta WHEN 0 THEN 'Cosechadora' WHEN 1 THEN 'Corta' WHEN 2 THEN 'Corta y Carga' WHEN 3 THEN 'No Corta'
                 WHEN 4 THEN 'No Corta Cargadora' WHEN 5 THEN 'Corta 50/50' WHEN 6 THEN 'Integral' WHEN 7 THEN 'Ninguno' ELSE 'No Definido' END AS DTipoCorta,
-           CAST(NULL AS CHAR(100)) AS DLote, CAST(NULL AS CHAR(50)) AS PlacaCargadora, CAST(NULL AS CHAR(100)) AS Cargadora,
-           CAST(NULL AS CHAR(50)) AS CodigoCarreta, CAST(NULL AS CHAR(100)) AS Carreta,
+           CONCAT('Lote ', l.IdLote, IF(l.Descripcion = '', '', CONCAT(' - ', l.Descripcion))) AS DLote,
+           mc.Placa AS PlacaCargadora, mc.Descripcion AS Cargadora, mr.Placa AS CodigoCarreta, mr.Descripcion AS Carreta,
            c.PesoBruto - c.PesoTara AS PesoNeto
     FROM ComprobanteCania c
     LEFT JOIN Proveedores p ON p.IdProveedor = c.IdProveedor AND p.IdEmpresa = c.IdEmpresa
+    LEFT JOIN Gallaza g ON g.IdTecle = c.IdTecle AND g.IdEmpresa = c.IdEmpresa
+    LEFT JOIN Maquinas m ON m.IdMaquina = c.IdMaquina AND m.IdEmpresa = c.IdEmpresa
+    LEFT JOIN Maquinas mc ON mc.IdMaquina = c.IdCargadora AND mc.IdEmpresa = c.IdEmpresa
+    LEFT JOIN Maquinas mr ON mr.IdMaquina = c.IdCarreta AND mr.IdEmpresa = c.IdEmpresa
+    LEFT JOIN LotesClienteCania l ON l.IdLote = c.IdLote AND l.IdProveedor = c.IdProveedor AND l.IdEmpresa = c.IdEmpresa
     WHERE c.IdEmpresa = pIdEmpresa
       AND (pIdComprobante = -1 OR c.IdComprobante = pIdComprobante)
       AND (IFNULL(pNumRecibo, '') = '' OR c.NumRecibo = pNumRecibo)

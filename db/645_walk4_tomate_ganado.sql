@@ -241,12 +241,22 @@ CREATE TABLE IF NOT EXISTS Cosecha (
 
 DELIMITER //
 
--- InsertarCosecha
+-- InsertarCosecha: la tableta (frmTabletCosecha) guarda la línea del socio y cliente del día en cada cantidad que
+-- cambia; una línea que ya existe toma las cantidades (frmCosecha borra las del día antes de guardarlas).
 CREATE OR REPLACE PROCEDURE Proc_Cosecha_Insertar(pIdEmpresa INT, pFecha DATETIME, pIdCliente BIGINT, pIdSocio BIGINT, pCantPrimera DOUBLE, pCantSegunda DOUBLE, pCantTercera DOUBLE, pCantBolilla DOUBLE, pCantDescartada DOUBLE, pPrecioPrimera DOUBLE, pPrecioSegunda DOUBLE, pPrecioTercera DOUBLE, pPrecioBolilla DOUBLE, pFlete DOUBLE)
 BEGIN
+    DECLARE vIdCosecha BIGINT;
+    SELECT MIN(IdCosecha) INTO vIdCosecha FROM Cosecha
+    WHERE IdEmpresa = pIdEmpresa AND IdCliente = pIdCliente AND IdSocio = pIdSocio AND DATE(Fecha) = DATE(pFecha);
+    IF vIdCosecha IS NOT NULL THEN
+        UPDATE Cosecha SET CantPrimera = pCantPrimera, CantSegunda = pCantSegunda, CantTercera = pCantTercera,
+            CantBolilla = pCantBolilla, CantDescartada = pCantDescartada WHERE IdCosecha = vIdCosecha;
+        SELECT vIdCosecha AS IdCosecha;
+    ELSE
     INSERT INTO Cosecha (IdEmpresa, Fecha, IdCliente, IdSocio, CantPrimera, CantSegunda, CantTercera, CantBolilla, CantDescartada, PrecioPrimera, PrecioSegunda, PrecioTercera, PrecioBolilla, Flete)
     VALUES (pIdEmpresa, pFecha, pIdCliente, pIdSocio, pCantPrimera, pCantSegunda, pCantTercera, pCantBolilla, pCantDescartada, pPrecioPrimera, pPrecioSegunda, pPrecioTercera, pPrecioBolilla, pFlete);
     SELECT LAST_INSERT_ID() AS IdCosecha;
+    END IF;
 END //
 
 -- EliminarCosecha
@@ -274,11 +284,20 @@ BEGIN
     WHERE IdCosecha = pIdCosecha AND IdEmpresa = pIdEmpresa;
 END //
 
--- CargarCosechaTablet
+-- CargarCosechaTablet: las líneas del día con el nombre del cliente (pestaña Socios) y del socio (pestaña Clientes);
+-- Seleccionar es la columna del botón que borra la línea y Total la cantidad de la línea, que la pantalla suma.
 CREATE OR REPLACE PROCEDURE Proc_Cosecha_SeleccionarTablet(pIdEmpresa INT, pIdCliente BIGINT, pIdSocio BIGINT, pFecha DATETIME)
 BEGIN
-    SELECT t.*
+    SELECT '' AS Seleccionar, t.IdCosecha, t.IdEmpresa, t.Fecha, t.IdCliente, p.NombreProveedor, t.IdSocio, s.Nombre,
+           t.CantPrimera, t.PrecioPrimera, t.CantPrimera * t.PrecioPrimera AS MontoPrimera,
+           t.CantSegunda, t.PrecioSegunda, t.CantSegunda * t.PrecioSegunda AS MontoSegunda,
+           t.CantTercera, t.PrecioTercera, t.CantTercera * t.PrecioTercera AS MontoTercera,
+           t.CantBolilla, t.PrecioBolilla, t.CantBolilla * t.PrecioBolilla AS MontoBolilla, t.CantDescartada, t.Flete,
+           (t.CantPrimera + t.CantSegunda + t.CantTercera + t.CantBolilla) * t.Flete AS MontoFlete,
+           t.CantPrimera + t.CantSegunda + t.CantTercera + t.CantBolilla + t.CantDescartada AS Total
     FROM Cosecha t
+    LEFT JOIN Proveedores p ON p.IdProveedor = t.IdCliente AND p.IdEmpresa = t.IdEmpresa
+    LEFT JOIN TomateSocio s ON s.IdSocio = t.IdSocio AND s.IdEmpresa = t.IdEmpresa
     WHERE t.IdEmpresa = pIdEmpresa
       AND (pIdCliente = -1 OR t.IdCliente = pIdCliente)
       AND (pIdSocio = -1 OR t.IdSocio = pIdSocio)

@@ -48,8 +48,8 @@ BEGIN
     ORDER BY NombreEmpleado, v.Fecha;
 END //
 
--- Vacaciones aún sin planilla en las fechas de la planilla ([0]), sus colaboradores ([1]) y departamentos ([2])
--- (pListaIdEmpleados: ids separados por coma, vacía: todos).
+-- Vacaciones aún sin planilla en las fechas de la planilla ([0]; las ya escritas en ella al recalcularla quedan con sus
+-- rubros), sus colaboradores ([1]) y departamentos ([2]) (pListaIdEmpleados: ids separados por coma, vacía: todos).
 CREATE OR REPLACE PROCEDURE Proc_Vacaciones_Generar(pIdEmpresa INT, pIdPlanilla BIGINT, pFechaInicio DATETIME, pFechaFin DATETIME,
     pListaIdEmpleados VARCHAR(8000))
 BEGIN
@@ -57,7 +57,7 @@ BEGIN
     SELECT v.IdVacaciones, v.IdEmpleado, v.IdEmpresa, v.Fecha, v.Motivo, v.Monto, v.Pagada, v.IdPlanilla
     FROM Vacaciones v
     WHERE v.IdEmpresa = pIdEmpresa AND DATE(v.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
-      AND (v.IdPlanilla = -1 OR v.IdPlanilla = pIdPlanilla)
+      AND v.IdPlanilla = -1
       AND (pListaIdEmpleados = '' OR FIND_IN_SET(v.IdEmpleado, pListaIdEmpleados) > 0)
     ORDER BY v.IdEmpleado, v.Fecha;
     SELECT e.IdEmpleado, e.IdEmpresa, e.NombreEmpleado, e.Apellido1, e.Apellido2, e.ConocidoComo, e.Cedula,

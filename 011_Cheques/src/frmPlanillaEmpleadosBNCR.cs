@@ -38,7 +38,10 @@ namespace Cheques
 
         private void CargarGrid()
         {
-            this.dgDatos.DataSource = new BLLCheques.clsPlanillasBancos().CargarPlanillasBancos().Tables[0];
+            // Los pagos de todas las empresas: se muestran los de la empresa de la pantalla.
+            DataTable vPlanillas = new BLLCheques.clsPlanillasBancos().CargarPlanillasBancos().Tables[0];
+            vPlanillas.DefaultView.RowFilter = "IdEmpresa = " + GIdEmpresa;
+            this.dgDatos.DataSource = vPlanillas.DefaultView;
             dgDatos.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
         }
 

@@ -364,9 +364,9 @@ namespace Cheques
                     objForma = new frmChequesReajuste(clsInfoChequesCania.Tipos.Ingreso);
                 else if (pKey == "mnuFacturasPendientes")
                     objForma = new frmCambioFacturasTemp();
-                else if (pKey == "mnuPrestamoGeneral")
+                else if (pKey == "mnuPrestamoGeneralAG")
                     objForma = new frmPrestamoGeneral();
-                else if (pKey == "mnuPrestamosXCobrar")
+                else if (pKey == "mnuPrestamosXCobrarAG")
                     objForma = new frmRebajosPrestamos();
                 else if (pKey == "mnuUtilidadesInventario")
                     objForma = new frmUtilidadesInv();
