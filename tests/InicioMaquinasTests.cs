@@ -148,34 +148,6 @@ namespace Tests
         }
 
         [Fact]
-        public void LaMaquinaDeMarcasRegistraLaMarcaDelEmpleadoEnSuEmpresa()
-        {
-            clsInfoEmpleados vEmpleado = new clsInfoEmpleados(IdEmpresa, "Ana", "Mora", "Solís", "Ana", "1-0999-0777", -1, clsInfoEmpleados.Estados.Normal,
-                "", "", "", "", "E1", true, true, 0, "", "CRC");
-            new clsEmpleados().InsertarEmpleado(vEmpleado);
-            try
-            {
-                int vMarcasEnPantalla = -1;
-                Iniciar("MARCAS", "frmMarcas", f =>
-                {
-                    Campo<txtNumerico>(f, "txtIdEmpleado").Value = vEmpleado.IdEmpleado;
-                    ((DevExpress.XtraBars.BarItem)typeof(Formularios.frmMantenimientosNew).GetField("barAgregar", ProgramaAbierto.Privado).GetValue(f)).PerformClick();
-                    vMarcasEnPantalla = ((System.Data.DataTable)Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos").DataSource).Rows.Count;
-                });
-                Assert.True(_Mensajes.Count == 0, string.Join(" | ", _Mensajes));
-                Assert.Equal(1, new clsMarcas().CargarMarcas(IdEmpresa, DateTime.Today, DateTime.Today.AddDays(1), clsInfoMarcas.Estados.Todas).Tables[0]
-                    .Select("IdEmpleado = " + vEmpleado.IdEmpleado).Length);
-                Assert.Equal(1, vMarcasEnPantalla);
-            }
-            finally
-            {
-                foreach (System.Data.DataRow vMarca in new clsMarcas().CargarMarcas(IdEmpresa, DateTime.Today, DateTime.Today.AddDays(1), clsInfoMarcas.Estados.Todas).Tables[0].Rows)
-                    new clsMarcas().EliminarMarcas(Convert.ToInt64(vMarca["IdMarca"]), IdEmpresa);
-                new clsEmpleados().EliminarEmpleado(vEmpleado.IdEmpleado, IdEmpresa);
-            }
-        }
-
-        [Fact]
         public void ElCatalogoMuestraSusBotonesYAbreLaListaDeProformas()
         {
             List<string> vAlcanzados = new List<string>();

@@ -15,13 +15,13 @@ namespace Cheques
         /// Se lee al crear la pantalla, como en las demás pantallas de mantenimiento.
         /// </summary>
         private int GIdEmpresa = clsDatosGlobales.GIdEmpresa;
-        private txtNumerico txtIdEmpleado;
+        private txtTextEditor txtIdEmpleado;
         private Infragistics.Win.Misc.UltraLabel lblIdEmpleado;
 
         public frmMarcas()
         {
             InitializeComponent();
-            this.txtIdEmpleado = new txtNumerico();
+            this.txtIdEmpleado = new txtTextEditor();
             this.lblIdEmpleado = new Infragistics.Win.Misc.UltraLabel();
             this.lblIdEmpleado.Location = new System.Drawing.Point(20, 20);
             this.lblIdEmpleado.Size = new System.Drawing.Size(110, 20);
@@ -40,7 +40,6 @@ namespace Cheques
             this.BotonModificarVisible = false;
             this.BotonEliminarVisible = false;
             this.BotonAgregarVisible = true;
-            this.txtIdEmpleado.Value = 0;
             Nuevo();
         }
 
@@ -68,8 +67,12 @@ namespace Cheques
 
         protected override void Agregar()
         {
-            new BLLCheques.clsMarcas().Marcar(GIdEmpresa, Convert.ToInt64(this.txtIdEmpleado.Value), DateTime.Now, clsDatosGlobales.GUsuario);
-            this.txtIdEmpleado.Value = 0;
+            clsInfoEmpleados vEmpleado = new BLLCheques.clsEmpleados().CargarEmpleadoXCodigo(this.txtIdEmpleado.Text, GIdEmpresa, true, false);
+            this.txtIdEmpleado.Text = string.Empty;
+            if (vEmpleado == null)
+                new frmMensajes("El código digitado no existe o se encuentra Inactivo.", "Marcas", frmMensajes.eMensajesTipo.Informacion);
+            else
+                new BLLCheques.clsMarcas().Marcar(GIdEmpresa, vEmpleado.IdEmpleado, DateTime.Now, clsDatosGlobales.GUsuario);
         }
 
         private void InitializeComponent()
