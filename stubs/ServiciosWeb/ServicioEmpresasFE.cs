@@ -224,8 +224,8 @@ namespace ServiciosWeb
         #region Consultas de Hacienda y catálogos
         /// <summary>
         /// The taxpayer of the cédula (digits, as Hacienda takes it) from the people registry (RegistroPersonas, whose
-        /// CEDULA is in the registry's format): its name as the registry builds it, its ID type by origin, inscribed in
-        /// the general regime. One not held there is answered as Hacienda does, 404 Not Found.
+        /// CEDULA is in the registry's format): its name as Hacienda gives it (a person's given names, then the surnames),
+        /// its ID type by origin, inscribed in the general regime. One not held there is answered as Hacienda does, 404 Not Found.
         /// </summary>
         public string ObtenerPersona(string pCedula)
         {
@@ -237,7 +237,9 @@ namespace ServiciosWeb
                     throw new FaultException("The remote server returned an error: (404) Not Found.");
                 clsInfoPersonaSIC vPersona = new clsInfoPersonaSIC((clsInfoPersonaSIC.TiposIdentificacion)Entero(f["Origen"]), f["CEDULA"].ToString(),
                     f["NOMBRE1"].ToString(), f["NOMBRE2"].ToString(), f["APELLIDO1"].ToString(), f["APELLIDO2"].ToString(), f["NOMBRE"].ToString());
-                return JsonConvert.SerializeObject(new clsInfoPersonasHacienda { Nombre = vPersona.NombreCompleto, TipoIdentificacion = "0" + (Entero(f["Origen"]) + 1),
+                string vNombre = vPersona.TipoIdentificacion == clsInfoPersonaSIC.TiposIdentificacion.Juridico ? vPersona.NombreCompleto : string.Join(" ",
+                    new[] { vPersona.PrimerNombre, vPersona.SegundoNombre, vPersona.PrimerApellido, vPersona.SegundoApellido }.Where(n => n.Length > 0));
+                return JsonConvert.SerializeObject(new clsInfoPersonasHacienda { Nombre = vNombre, TipoIdentificacion = "0" + (Entero(f["Origen"]) + 1),
                     regimen = new regimen { Codigo = "1", Descripcion = "Régimen General" }, situacion = new situacion { moroso = "NO", omiso = "NO", estado = "Inscrito" } });
             }
         }

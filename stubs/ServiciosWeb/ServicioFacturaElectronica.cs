@@ -156,9 +156,12 @@ namespace ServiciosWeb
             return vDigitos.Substring(vDigitos.Length - pLargo);
         }
 
+        /// <summary>
+        /// The document of a consecutive or key, read as a number: the program asks for a consecutive without its leading zeros.
+        /// </summary>
         private static DataRow Documento(string pColumna, string pValor)
         {
-            return Almacen.T("DocumentosElectronicos").Rows.Cast<DataRow>().FirstOrDefault(f => f[pColumna].ToString() == pValor);
+            return Almacen.T("DocumentosElectronicos").Rows.Cast<DataRow>().FirstOrDefault(f => f[pColumna].ToString().TrimStart('0') == (pValor ?? "").TrimStart('0'));
         }
 
         private static clsInfoDocumentosEstadosEnviosHacienda Estado(DataRow f)
