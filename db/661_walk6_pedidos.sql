@@ -28,8 +28,8 @@ BEGIN
     ORDER BY a.Descripcion;
 END //
 
--- Pedidos de venta (Tipo 12) activos con alguna línea preparada (estado de línea 1) en frmPreparacionPedidos;
--- LineasPendientes cuenta las que siguen pendientes (0). pIdProveedor = -1: todos los clientes.
+-- Pedidos de venta (Tipo 12) activos (0) o en pedido (4, como los guarda Pedidos Ventas) con alguna línea preparada
+-- (estado de línea 1) en frmPreparacionPedidos; LineasPendientes cuenta las que siguen pendientes (0). pIdProveedor = -1: todos los clientes.
 CREATE OR REPLACE PROCEDURE Proc_CompraVenta_Preparadas(pIdEmpresa INT, pIdProveedor BIGINT)
 BEGIN
     SELECT 'Ver' AS Ver, cv.IdCompraVenta, cv.Fecha, cv.NumeroFactura, p.NombreProveedor AS Cliente,
@@ -38,7 +38,7 @@ BEGIN
     FROM ComprasVentas cv
     JOIN ComprasVentasDetalle d ON d.IdCompraVenta = cv.IdCompraVenta AND d.IdEmpresa = cv.IdEmpresa
     LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
-    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = 12 AND cv.Estado = 0
+    WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = 12 AND cv.Estado IN (0, 4)
       AND (pIdProveedor = -1 OR cv.IdProveedor = pIdProveedor)
     GROUP BY cv.IdCompraVenta, cv.Fecha, cv.NumeroFactura, p.NombreProveedor, cv.TipoFactura
     HAVING SUM(CASE WHEN d.Estado = 1 THEN 1 ELSE 0 END) > 0

@@ -275,7 +275,8 @@ namespace Cheques
                             _Tipo == clsInfoComprasVentas.Tipos.CotizacionesCompras || _Tipo == clsInfoComprasVentas.Tipos.Remision ||
                             _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || _Tipo == clsInfoComprasVentas.Tipos.FacturasVentasComisiones ||
                             _Tipo == clsInfoComprasVentas.Tipos.Consignacion || _Tipo == clsInfoComprasVentas.Tipos.AbonoFactura ||
-                            _Tipo == clsInfoComprasVentas.Tipos.CambiosPrecios || _Tipo == clsInfoComprasVentas.Tipos.FacturasProduccionTerceros;
+                            _Tipo == clsInfoComprasVentas.Tipos.CambiosPrecios || _Tipo == clsInfoComprasVentas.Tipos.FacturasProduccionTerceros ||
+                            _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas;
 
             vTipoProveedor = _EsTipoVentas ? clsInfoProveedores.TipoProveedor.ClienteVentas : clsInfoProveedores.TipoProveedor.Proveedor;
             strTipoProveedor = _EsTipoVentas ? "Cliente" : "Proveedor";
