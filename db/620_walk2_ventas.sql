@@ -246,7 +246,8 @@ BEGIN
 END //
 
 -- Lista de documentos de un tipo (frmListaFacturas). pIdProveedor < 0 trae todos; pNumCaja, pEstado y
--- pIdCompraVenta en -1 y pNumeroFactura vacío no filtran. pEsCambioPrecioSuc no cambia la consulta.
+-- pIdCompraVenta en -1 y pNumeroFactura vacío no filtran. pEsCambioPrecioSuc no cambia la consulta. Saldo es el
+-- monto menos sus abonos (CuentasCobrarPagar), como lo dan las cuentas por cobrar y por pagar.
 CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_Lista(pIdProveedor BIGINT, pIdEmpresa INT, pFechaInicio DATETIME,
     pFechaHasta DATETIME, pTipo INT, pNumCaja INT, pEstado INT, pNumeroFactura VARCHAR(100), pIdCompraVenta BIGINT,
     pEsCambioPrecioSuc BOOLEAN)
@@ -260,7 +261,8 @@ BEGIN
            IFNULL(fe.ClaveNumerica, '') AS ClaveNumerica, cv.TipoFactura, -1 AS EstadoEnvio, '' AS Enviado, cv.IdPedido,
            cv.Detalle, DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY) AS FechaVencimiento,
            DATEDIFF(CURDATE(), DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY)) AS DiasVencimiento,
-           IF(cv.Estado IN (1, 28), 0, cv.Monto) AS Saldo
+           IF(cv.Estado IN (1, 28), 0, cv.Monto - IFNULL((SELECT SUM(a.MontoAbono) FROM CuentasCobrarPagar a
+                                                           WHERE a.IdEmpresa = cv.IdEmpresa AND a.IdCompraVenta = cv.IdCompraVenta), 0)) AS Saldo
     FROM ComprasVentas cv
     LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado AND e.IdEmpresa = cv.IdEmpresa
