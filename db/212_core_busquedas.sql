@@ -25,7 +25,7 @@ CREATE OR REPLACE VIEW V_Buscar_ArticulosCodigosActivos AS
 -- Tipo 0 proveedores, 1 clientes de ventas (clsInfoProveedores.TipoProveedor); Estado 0 activo.
 CREATE OR REPLACE VIEW V_Buscar_Proveedores AS
     SELECT IdProveedor AS _IdProveedor, Codigo, NombreProveedor AS Nombre, Cedula, Telefono,
-           NombreProveedor AS _Nombre, Region AS _Region, Impuesto AS _Impuesto, Estado AS _Estado, IdEmpresa AS _IdEmpresa
+           NombreProveedor AS _Nombre, Region AS _Region, Impuesto AS _Impuesto, DiasPlazo AS _DiasPlazo, Estado AS _Estado, IdEmpresa AS _IdEmpresa
     FROM Proveedores WHERE Tipo = 0;
 
 CREATE OR REPLACE VIEW V_Buscar_ProveedoresActivos AS
@@ -33,7 +33,7 @@ CREATE OR REPLACE VIEW V_Buscar_ProveedoresActivos AS
 
 CREATE OR REPLACE VIEW V_Buscar_Clientes AS
     SELECT IdProveedor AS _IdProveedor, Codigo, NombreProveedor AS Nombre, Cedula, Telefono,
-           NombreProveedor AS _Nombre, Region AS _Region, Impuesto AS _Impuesto, Estado AS _Estado, IdEmpresa AS _IdEmpresa
+           NombreProveedor AS _Nombre, Region AS _Region, Impuesto AS _Impuesto, DiasPlazo AS _DiasPlazo, Estado AS _Estado, IdEmpresa AS _IdEmpresa
     FROM Proveedores WHERE Tipo = 1;
 
 CREATE OR REPLACE VIEW V_Buscar_ClientesActivos AS

@@ -219,7 +219,7 @@ BEGIN
     SELECT '' AS Imprimir, '' AS Ver, '' AS Anular, '' AS Enviar, '' AS Excel, '' AS Traslado,
            cv.IdCompraVenta, cv.IdEmpresa, em.NombreEmpresa, cv.Fecha, cv.NumeroFactura, IFNULL(fe.NumConsecutivo, '') AS Consecutivo,
            IFNULL(cv.Referencia, '') AS ConsecutivoReferencia, cv.IdProveedor, p.Codigo AS CodigoProveedor, p.NombreProveedor,
-           cv.PorcImpuestos, cv.CodigoMoneda, cv.Monto AS MontoMoneda, cv.Monto, cv.Impuestos, cv.Gravado, cv.Exento,
+           cv.PorcImpuestos, cv.CodigoMoneda, CAST(cv.Monto AS CHAR) AS MontoMoneda, cv.Monto, cv.Impuestos, cv.Gravado, cv.Exento,
            cv.Descuentos, cv.TipoCambio, cv.Tipo, cv.Estado, EstadoComprasVentas(cv.Estado) AS DEstado, cv.TipoFactura,
            DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY) AS FechaVencimiento, cv.FechaIngreso, cv.IdEmpleado,
            TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado, cv.IdPago,

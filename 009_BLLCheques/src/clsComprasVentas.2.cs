@@ -445,7 +445,7 @@ namespace BLLCheques
             if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_2
                 || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA_2
                 || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_DEBITO_A_CLIENTE || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_DEBITO_A_CLIENTE_2
-                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_DEBITO_A_CLIENTE_PROFORMA)
+                || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_DEBITO_A_CLIENTE_PROFORMA || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP)
             {
                 // pDrAbono must provide the columns _IdCompraVenta, _NumAbono and Saldo. The
                 // note's amount is applied to that receivable or payable, marked "ND" for debit
