@@ -148,13 +148,13 @@ END //
 
 -- Gastos del proveedor (pIdProveedor -1 todos) entre fechas que tienen líneas en la cuenta pCuentaContable (vacía:
 -- todas). Monto e Impuestos van en moneda local (por el tipo de cambio del documento); MontoMoneda e
--- ImpuestosMoneda en la moneda del documento.
+-- ImpuestosMoneda en la moneda del documento, como texto: la pantalla escribe en ellos el monto con su moneda.
 CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_SeleccionarGastosXCtaContable(pIdProveedor BIGINT, pIdEmpresa INT, pFechaInicio DATETIME,
     pFechaHasta DATETIME, pCuentaContable VARCHAR(50))
 BEGIN
     SELECT cv.IdCompraVenta, cv.IdEmpresa, cv.Fecha, cv.NumeroFactura, cv.IdProveedor, p.NombreProveedor, cv.CodigoMoneda,
-           cv.Monto * cv.TipoCambio AS Monto, cv.Monto AS MontoMoneda, cv.Impuestos * cv.TipoCambio AS Impuestos,
-           cv.Impuestos AS ImpuestosMoneda
+           cv.Monto * cv.TipoCambio AS Monto, CAST(cv.Monto AS CHAR) AS MontoMoneda, cv.Impuestos * cv.TipoCambio AS Impuestos,
+           CAST(cv.Impuestos AS CHAR) AS ImpuestosMoneda
     FROM ComprasVentas cv
     LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.Tipo = 2 AND cv.Estado <> 1
