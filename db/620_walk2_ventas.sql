@@ -227,8 +227,8 @@ BEGIN
            cv.Descuentos2, cv.IdPreventa, cv.CodigoCuenta, cv.IdPedido, cv.IdTipoPrecio, cv.CajaChica, cv.Region, cv.NumCaja,
            cv.FechaInicioCobro, p.Codigo, cv.Descuentos AS Descuentos1, cv.NuevoCons, cv.FechaIngreso AS FechaMovimiento,
            cv.IdCompraVenta AS IdNota, 0 AS CantImpresiones, 0.0 AS CostoTotal, '' AS DTipoDocumento, '' AS Enviado,
-           -1 AS EstadoEnvio, FALSE AS Exonerada, NULL AS FechaEmisionExoneracion, '' AS InstitucionExoneracion,
-           '' AS NumDocExoneracion, 0.0 AS PorcExoneracion, '' AS NumGuia, '' AS NumNotaAnula, FALSE AS RevisadoCXC,
+           -1 AS EstadoEnvio, Fn_Booleano(FALSE) AS Exonerada, NULL AS FechaEmisionExoneracion, '' AS InstitucionExoneracion,
+           '' AS NumDocExoneracion, 0.0 AS PorcExoneracion, '' AS NumGuia, '' AS NumNotaAnula, Fn_Booleano(FALSE) AS RevisadoCXC,
            (SELECT COUNT(*) FROM ComprasVentas d WHERE d.IdEmpresa = cv.IdEmpresa AND d.IdPago = cv.IdCompraVenta) AS CantDetalles
     FROM ComprasVentas cv
     LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa

@@ -291,7 +291,8 @@ CREATE OR REPLACE PROCEDURE Proc_Reporte_CXCCXP_AFecha(pIdProveedor BIGINT, pFec
     pTipo INT, pIdEmpresa INT, pIdCentroCosto VARCHAR(50), pIdZona INT, pIdClase INT, pDiasVencimiento INT)
 BEGIN
     SELECT * FROM (
-        SELECT cv.IdCompraVenta, cv.IdProveedor, p.Codigo, p.NombreProveedor, cv.NumeroFactura, cv.Fecha,
+        SELECT cv.IdCompraVenta, cv.IdProveedor, p.Codigo, p.Codigo AS CodigoProveedor, p.NombreProveedor, p.Cedula,
+               (SELECT NombreEmpresa FROM Empresa WHERE IdEmpresa = cv.IdEmpresa) AS NombreEmpresa, cv.NumeroFactura, cv.Fecha,
                DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY) AS FechaVencimiento,
                GREATEST(DATEDIFF(pFechaFin, DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY)), 0) AS DiasVencidos,
                cv.CodigoMoneda, cv.TipoCambio, cv.Monto,
