@@ -25,7 +25,7 @@ CREATE TABLE IF NOT EXISTS Adelantos (
 );
 
 CREATE TABLE IF NOT EXISTS Recibos (
-    IdPago          BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IdPago          BIGINT          NOT NULL DEFAULT -1,
     NumRecibo       VARCHAR(50)     NOT NULL,
     IdEmpresa       INT             NOT NULL,
     IdProveedor     BIGINT          NOT NULL,

@@ -89,20 +89,28 @@ DELIMITER //
 
 -- Recibos ----------------------------------------------------------------------------------------
 
--- El número llega tomado del consecutivo por la pantalla; se devuelve tal cual (DAL lee NumRecibo).
+-- El número llega de la pantalla (el de referencia que digita el usuario); sin él, el recibo toma el del consecutivo de
+-- recibos de la empresa (Consecutivos 1, de ventas; 2 con pTipo 9, mayoristas), que avanza, o el siguiente de sus recibos
+-- numerados. Se devuelve (DAL lee NumRecibo). IdPago es el registro de pago que lo pagó (-1 sin pago), como sus abonos.
 CREATE OR REPLACE PROCEDURE Proc_Recibos_Insertar(pNumRecibo VARCHAR(50), pIdEmpresa INT, pIdProveedor BIGINT, pMonto DOUBLE,
     pCodigoMoneda VARCHAR(10), pTipoCambio DOUBLE, pEstado INT, pFecha DATETIME, pEfectivo BOOLEAN, pNumCheque VARCHAR(50),
     pNumTransf VARCHAR(50), pSaldoAnterior DOUBLE, pMontoLetras VARCHAR(500), pBanco VARCHAR(100), pIdCentroCosto VARCHAR(50),
     pTipo INT, pDetalle VARCHAR(500), pUsuario VARCHAR(100), pIdPago BIGINT, pInteresesMora DOUBLE, pIdEmpleado BIGINT,
     pRetencion DOUBLE, pMontoDescuento DOUBLE, pCuentaContable VARCHAR(50), pTarjeta BOOLEAN)
 BEGIN
+    IF IFNULL(pNumRecibo, '') = '' THEN
+        SELECT GREATEST(IFNULL((SELECT MAX(Valor) FROM Consecutivos WHERE IdEmpresa = pIdEmpresa AND TipoConsecutivo = IF(pTipo = 9, 2, 1)), 0),
+                        IFNULL(MAX(CAST(NumRecibo AS UNSIGNED)), 0) + 1)
+        INTO pNumRecibo FROM Recibos WHERE IdEmpresa = pIdEmpresa AND NumRecibo REGEXP '^[0-9]+$';
+        UPDATE Consecutivos SET Valor = pNumRecibo + 1 WHERE IdEmpresa = pIdEmpresa AND TipoConsecutivo = IF(pTipo = 9, 2, 1);
+    END IF;
     INSERT INTO Recibos (NumRecibo, IdEmpresa, IdProveedor, Monto, CodigoMoneda, TipoCambio, Estado, Fecha, Efectivo, NumCheque,
-           NumTransf, SaldoAnterior, MontoLetras, Banco, IdCentroCosto, Tipo, Detalle, Usuario, InteresesMora, IdEmpleado,
+           NumTransf, SaldoAnterior, MontoLetras, Banco, IdCentroCosto, Tipo, Detalle, Usuario, IdPago, InteresesMora, IdEmpleado,
            Retencion, MontoDescuento, CuentaContable, Tarjeta, FechaMovimiento)
     VALUES (pNumRecibo, pIdEmpresa, pIdProveedor, pMonto, pCodigoMoneda, pTipoCambio, pEstado, pFecha, pEfectivo, pNumCheque,
-           pNumTransf, pSaldoAnterior, pMontoLetras, pBanco, pIdCentroCosto, pTipo, pDetalle, pUsuario, pInteresesMora, pIdEmpleado,
+           pNumTransf, pSaldoAnterior, pMontoLetras, pBanco, pIdCentroCosto, pTipo, pDetalle, pUsuario, pIdPago, pInteresesMora, pIdEmpleado,
            pRetencion, pMontoDescuento, pCuentaContable, pTarjeta, NOW());
-    SELECT pNumRecibo AS NumRecibo, LAST_INSERT_ID() AS IdPago;
+    SELECT pNumRecibo AS NumRecibo, pIdPago AS IdPago;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_Recibos_Actualizar(pNumRecibo VARCHAR(50), pIdEmpresa INT, pIdProveedor BIGINT, pMonto DOUBLE,

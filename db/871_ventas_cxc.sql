@@ -376,7 +376,7 @@ BEGIN
     ORDER BY p.NombreProveedor;
 END //
 
--- Recibos del período con sus totales (reporte de recibos).
+-- Recibos del período con sus totales (reporte de recibos); pNumRecibo, si llega, es la lista 'R1','R2' que arma el BLL.
 CREATE OR REPLACE PROCEDURE Proc_Reporte_Recibos(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdProveedor BIGINT,
     pNumRecibo VARCHAR(50), pIdZona INT, pIdEmpleado BIGINT, pUsuario VARCHAR(100))
 BEGIN
@@ -391,19 +391,20 @@ BEGIN
     LEFT JOIN Empresa e ON e.IdEmpresa = r.IdEmpresa
     LEFT JOIN Empleados em ON em.IdEmpleado = r.IdEmpleado AND em.IdEmpresa = r.IdEmpresa
     WHERE r.IdEmpresa = pIdEmpresa AND (IFNULL(pNumRecibo, '') <> '' OR DATE(r.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin))
-      AND (pIdProveedor < 0 OR r.IdProveedor = pIdProveedor) AND (IFNULL(pNumRecibo, '') = '' OR r.NumRecibo = pNumRecibo)
+      AND (pIdProveedor < 0 OR r.IdProveedor = pIdProveedor)
+      AND (IFNULL(pNumRecibo, '') = '' OR FIND_IN_SET(CONCAT('''', r.NumRecibo, ''''), REPLACE(pNumRecibo, ' ', '')) > 0)
       AND (pIdZona = -1 OR p.IdZona = pIdZona) AND (pIdEmpleado = -1 OR r.IdEmpleado = pIdEmpleado)
       AND (IFNULL(pUsuario, '') = '' OR r.Usuario = pUsuario)
     ORDER BY r.Fecha, r.NumRecibo;
 END //
 
--- Las facturas que pagó un recibo, para su impresión.
+-- Las facturas que pagaron los recibos de la lista pNumRecibo ('R1','R2', como la arma el BLL), para su impresión.
 CREATE OR REPLACE PROCEDURE Proc_Reporte_RecibosFacturas(pIdEmpresa INT, pNumRecibo VARCHAR(50))
 BEGIN
     SELECT c.NumeroRecibo AS NumRecibo, cv.IdCompraVenta, cv.NumeroFactura, cv.Fecha AS FechaFactura, cv.Monto AS MontoFactura,
            c.SaldoAnterior, c.MontoAbono, c.SaldoAnterior - c.MontoAbono AS SaldoActual, c.AbonoIntereses, cv.CodigoMoneda
     FROM CuentasCobrarPagar c JOIN ComprasVentas cv ON cv.IdCompraVenta = c.IdCompraVenta AND cv.IdEmpresa = c.IdEmpresa
-    WHERE c.IdEmpresa = pIdEmpresa AND c.NumeroRecibo = pNumRecibo
+    WHERE c.IdEmpresa = pIdEmpresa AND FIND_IN_SET(CONCAT('''', c.NumeroRecibo, ''''), REPLACE(pNumRecibo, ' ', '')) > 0
     ORDER BY cv.Fecha;
 END //
 
