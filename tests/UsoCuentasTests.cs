@@ -143,7 +143,8 @@ namespace Tests
 
         /// <summary>
         /// VENTAS > Cuentas por Cobrar: the statement of account (Estado de Cuenta, its dates accepted) opens for a customer with
-        /// nothing pending and for one with two credit sales, and "Ver Detalle" opens each of those sales' information.
+        /// nothing pending and for one with two credit sales, and "Ver Detalle" in a sale's menu (a right click on its row)
+        /// opens each of those sales' information.
         /// </summary>
         [Fact]
         public void ElEstadoDeCuentaYLaInformacionDeLasVentasAbren()
@@ -170,13 +171,12 @@ namespace Tests
                     Teclear(s, f, vCodigo, "txtMontoAbono");
                     s.Hacer(() => Pulsar(f, "btnEstadoCuenta"));
                 }
+                // Each sale's row right-clicked, then "Ver Detalle" in its menu.
                 foreach (string vNumero in new[] { "F-1", "F-2" })
-                    s.Hacer(() =>
-                    {
-                        g.Selected.Rows.Clear();
-                        g.Rows.Single(r => r.Cells["NumeroFactura"].Text == vNumero).Selected = true;
-                        typeof(frmCuentasXCobrarPagar).GetMethod("mnuVerDetalle_Click", ProgramaAbierto.Privado).Invoke(f, new object[] { f, EventArgs.Empty });
-                    });
+                {
+                    s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single(r => r.Cells["NumeroFactura"].Text == vNumero).Cells["Fecha"], true));
+                    s.Hacer(() => Campo<ToolStripMenuItem>(f, "mnuVerDetalle").PerformClick());
+                }
                 Assert.Empty(s.Mensajes);
             }
             Assert.Equal(new[] { "frmReporteVisor", "frmReporteVisor", "frmInfoCompraVentaNew", "frmInfoCompraVentaNew" }, vAbiertas.Select(v => v.GetType().Name));

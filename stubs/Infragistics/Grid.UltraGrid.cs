@@ -101,6 +101,12 @@ namespace Infragistics.Win.UltraWinGrid
                 if (key == Keys.Enter && cell != null && (CurrentCell != cell || !IsCurrentCellInEditMode)) return true;
                 return base.ProcessDialogKey(keyData);
             }
+            // The right button leaves the selection to the grid's MouseDown handlers (the row a context menu acts on), as the
+            // real grid does: the view's own selection on it cleared the row they had selected.
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                if (e.Button == MouseButtons.Right) owner.OnMouseDown(e); else base.OnMouseDown(e);
+            }
             protected override bool ProcessDataGridViewKey(KeyEventArgs e)
             {
                 // Enter on a cell that isn't being edited doesn't move to the next row: the real grid does only what its key
