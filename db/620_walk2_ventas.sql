@@ -219,7 +219,7 @@ BEGIN
     SELECT '' AS Imprimir, '' AS Ver, '' AS Anular, '' AS Enviar, '' AS Excel, '' AS Traslado,
            cv.IdCompraVenta, cv.IdEmpresa, em.NombreEmpresa, cv.Fecha, cv.NumeroFactura, IFNULL(fe.NumConsecutivo, '') AS Consecutivo,
            IFNULL(cv.Referencia, '') AS ConsecutivoReferencia, cv.IdProveedor, p.Codigo AS CodigoProveedor, p.NombreProveedor,
-           cv.PorcImpuestos, cv.CodigoMoneda, cv.Monto AS MontoMoneda, cv.Monto, cv.Impuestos, cv.Gravado, cv.Exento,
+           cv.PorcImpuestos, cv.CodigoMoneda, CAST(cv.Monto AS CHAR) AS MontoMoneda, cv.Monto, cv.Impuestos, cv.Gravado, cv.Exento,
            cv.Descuentos, cv.TipoCambio, cv.Tipo, cv.Estado, EstadoComprasVentas(cv.Estado) AS DEstado, cv.TipoFactura,
            DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY) AS FechaVencimiento, cv.FechaIngreso, cv.IdEmpleado,
            TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado, cv.IdPago,
@@ -227,8 +227,8 @@ BEGIN
            cv.Descuentos2, cv.IdPreventa, cv.CodigoCuenta, cv.IdPedido, cv.IdTipoPrecio, cv.CajaChica, cv.Region, cv.NumCaja,
            cv.FechaInicioCobro, p.Codigo, cv.Descuentos AS Descuentos1, cv.NuevoCons, cv.FechaIngreso AS FechaMovimiento,
            cv.IdCompraVenta AS IdNota, 0 AS CantImpresiones, 0.0 AS CostoTotal, '' AS DTipoDocumento, '' AS Enviado,
-           -1 AS EstadoEnvio, FALSE AS Exonerada, NULL AS FechaEmisionExoneracion, '' AS InstitucionExoneracion,
-           '' AS NumDocExoneracion, 0.0 AS PorcExoneracion, '' AS NumGuia, '' AS NumNotaAnula, FALSE AS RevisadoCXC,
+           -1 AS EstadoEnvio, Fn_Booleano(FALSE) AS Exonerada, NULL AS FechaEmisionExoneracion, '' AS InstitucionExoneracion,
+           '' AS NumDocExoneracion, 0.0 AS PorcExoneracion, '' AS NumGuia, '' AS NumNotaAnula, Fn_Booleano(FALSE) AS RevisadoCXC,
            (SELECT COUNT(*) FROM ComprasVentas d WHERE d.IdEmpresa = cv.IdEmpresa AND d.IdPago = cv.IdCompraVenta) AS CantDetalles
     FROM ComprasVentas cv
     LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
@@ -246,7 +246,8 @@ BEGIN
 END //
 
 -- Lista de documentos de un tipo (frmListaFacturas). pIdProveedor < 0 trae todos; pNumCaja, pEstado y
--- pIdCompraVenta en -1 y pNumeroFactura vacío no filtran. pEsCambioPrecioSuc no cambia la consulta.
+-- pIdCompraVenta en -1 y pNumeroFactura vacío no filtran. pEsCambioPrecioSuc no cambia la consulta. Saldo es el
+-- monto menos sus abonos (CuentasCobrarPagar), como lo dan las cuentas por cobrar y por pagar.
 CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_Lista(pIdProveedor BIGINT, pIdEmpresa INT, pFechaInicio DATETIME,
     pFechaHasta DATETIME, pTipo INT, pNumCaja INT, pEstado INT, pNumeroFactura VARCHAR(100), pIdCompraVenta BIGINT,
     pEsCambioPrecioSuc BOOLEAN)
@@ -260,7 +261,8 @@ BEGIN
            IFNULL(fe.ClaveNumerica, '') AS ClaveNumerica, cv.TipoFactura, -1 AS EstadoEnvio, '' AS Enviado, cv.IdPedido,
            cv.Detalle, DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY) AS FechaVencimiento,
            DATEDIFF(CURDATE(), DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY)) AS DiasVencimiento,
-           IF(cv.Estado IN (1, 28), 0, cv.Monto) AS Saldo
+           IF(cv.Estado IN (1, 28), 0, cv.Monto - IFNULL((SELECT SUM(a.MontoAbono) FROM CuentasCobrarPagar a
+                                                           WHERE a.IdEmpresa = cv.IdEmpresa AND a.IdCompraVenta = cv.IdCompraVenta), 0)) AS Saldo
     FROM ComprasVentas cv
     LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN Empleados e ON e.IdEmpleado = cv.IdEmpleado AND e.IdEmpresa = cv.IdEmpresa
