@@ -54,7 +54,7 @@ namespace Cheques
 						this.mnuPedidoDevolucion.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
 						this.mnuPedidoDevolucion.Text = "Pedido Devolución";
 						this.mnuListaPedidoDevolucion.ImageOptions.ImageIndex = 11;
-						this.mnuListaPedidoDevolucion.Name = "mnuListaPedidoDevolucion";
+						this.mnuListaPedidoDevolucion.Name = "mnuListaPedidosDevolucion";
 						this.mnuListaPedidoDevolucion.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
 						this.mnuListaPedidoDevolucion.Text = "Lista Pedido Devolución";
 						this.mnuDevolucionCompras.ImageOptions.ImageIndex = 78;
