@@ -356,6 +356,8 @@ namespace Cheques
                     objForma = new frmComprobantesCheques();
                 else if (pKey == "mnuClientesCania")
                     objForma = new frmClientesCania();
+                else if (pKey == "mnuTipoPropiedadCania")
+                    objForma = new frmTipoPropiedad();
                 else if (pKey == "mnuContactos")
                     objForma = new frmContactos(-1);
                 else if (pKey == "mnuDepreciacion")

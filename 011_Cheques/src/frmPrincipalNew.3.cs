@@ -1643,6 +1643,9 @@ namespace Cheques
                     case "mnuZafraCania":
                         Frm = new frmZafra();
                         break;
+                    case "mnuTipoPropiedadCania":
+                        Frm = new frmTipoPropiedad();
+                        break;
                     case "mnuTarifaAcarreoCania":
                         Frm = new frmTarifasAcarreo();
                         break;
