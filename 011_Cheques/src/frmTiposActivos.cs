@@ -214,9 +214,8 @@ namespace Cheques
         private void BusquedaCuentaContable(txtTextEditor pCrtTexto)
         {
             clsCuentas Cuentas = new clsCuentas();
-            // All three fields search the same account set: this company's accounts of type
-            // MovimientoActivoFijo.
-            frmBusqueda opcBuscar = new frmBusqueda("Cuentas Contables", Cuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Activo, InfoCheques.clsInfoCuentas.Estados.Todas));
+            // All three fields search the same account set: this company's movement accounts.
+            frmBusqueda opcBuscar = new frmBusqueda("Cuentas Contables", Cuentas.BusquedaCuentas(GIdEmpresa, InfoCheques.clsInfoCuentas.TiposCuenta.Movimiento, InfoCheques.clsInfoCuentas.Estados.Todas));
             opcBuscar.ShowDialog();
             if (opcBuscar.FilaSeleccionada != null)
                 pCrtTexto.Text = opcBuscar.FilaSeleccionada["CodigoCuenta"].ToString();
