@@ -279,9 +279,14 @@ END //
 -- Rubros de presupuesto de las líneas de un cheque (-1: todas las líneas).
 CREATE OR REPLACE PROCEDURE Proc_PreChequeDetalle_Seleccionar(pIdEmpresa INT, pIdCheque BIGINT, pIdDetalle BIGINT)
 BEGIN
-    SELECT d.IdCheque, d.IdEmpresa, d.IdChequeDetalle, d.IdDiccionario, d.IdFuente, d.IdTipoPresupuesto, d.Descripcion, d.Monto,
-        d.FechaFactura AS Fecha, d.NumeroFactura, d.CodigoCuenta
+    -- Con los nombres de cuenta, fuente y programa que muestra frmAgregarDiccionarioCheque.
+    SELECT d.IdCheque, d.IdEmpresa, d.IdChequeDetalle, d.IdDiccionario, d.IdFuente, d.IdTipoPresupuesto, d.FechaFactura AS Fecha,
+        d.NumeroFactura, d.CodigoCuenta, IFNULL(c.NombreCuenta, '') AS NombreCuenta, IFNULL(f.Nombre, '') AS NombreFuente,
+        IFNULL(t.NombreTipoPresupuesto, '') AS NombreTipoPresupuesto, d.Monto, d.Descripcion
     FROM PreChequeDetalle d
+    LEFT JOIN Cuentas c ON c.IdEmpresa = d.IdEmpresa AND c.CodigoCuenta = d.CodigoCuenta
+    LEFT JOIN PreFuenteRecurso f ON f.IdFuente = d.IdFuente
+    LEFT JOIN TiposPresupuesto t ON t.IdTipoPresupuesto = d.IdTipoPresupuesto
     WHERE d.IdEmpresa = pIdEmpresa AND d.IdCheque = pIdCheque AND (pIdDetalle = -1 OR d.IdChequeDetalle = pIdDetalle);
 END //
 

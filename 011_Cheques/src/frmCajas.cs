@@ -1006,9 +1006,6 @@ namespace Cheques
                     // none.
                     pDr.Cells["IdCentroCosto"].Value = "01";
                     pDr.Cells["FechaDocumento"].Value = DateTime.Today;
-                    // A new empty row is added after filling, so the next Agregar click has a row
-                    // without Tag to work on.
-                    dgDatos.DisplayLayout.Bands[0].AddNew();
                     
                     
                 }

@@ -282,9 +282,9 @@ namespace Cheques
             int Y = this.Location.Y + 35;
             Point point = new Point(X, Y);
 
-            // Budget mode shows only the retentions-payable option; every other attachment option
+            // Budget mode shows only the retentions-payable and budget purchase options; every other attachment option
             // in the menu is shown only outside budget mode.
-            mnuRetencionesxPagar.Visible = _EsPresupuesto;
+            mnuRetencionesxPagar.Visible = mnuRegistrarCompraPresupuesto.Visible = _EsPresupuesto;
             mnuPagoAdelantosRenta.Visible = mnuPagoRetencionSalarios.Visible = !_EsPresupuesto;
 
             this.mnuCXP.Visible =

@@ -123,6 +123,7 @@ namespace Cheques
             mnuPagoPlanillaCompleta = new System.Windows.Forms.ToolStripMenuItem();
             mnuPlanillasCCSS = new System.Windows.Forms.ToolStripMenuItem();
             mnuRetencionesxPagar = new System.Windows.Forms.ToolStripMenuItem();
+            mnuRegistrarCompraPresupuesto = new System.Windows.Forms.ToolStripMenuItem();
             mnuPagoRetencionSalarios = new System.Windows.Forms.ToolStripMenuItem();
             mnuPagoAdelantosRenta = new System.Windows.Forms.ToolStripMenuItem();
             lblMontoRetencion = new Infragistics.Win.Misc.UltraLabel();
@@ -1090,7 +1091,7 @@ namespace Cheques
             this.mnuPagoPlanillaXEmpleado,
             this.mnuPagoPlanillaCompleta,
             this.mnuPlanillasCCSS,
-            this.mnuRetencionesxPagar, this.mnuPagoRetencionSalarios,
+            this.mnuRetencionesxPagar, this.mnuRegistrarCompraPresupuesto, this.mnuPagoRetencionSalarios,
             this.mnuPagoAdelantosRenta});
             this.mnuOpciones.Name = "mnuOpcionesCierreCaja";
             this.mnuOpciones.Size = new System.Drawing.Size(241, 312);
@@ -1185,6 +1186,13 @@ namespace Cheques
             this.mnuRetencionesxPagar.Size = new System.Drawing.Size(240, 22);
             this.mnuRetencionesxPagar.Text = "Retenciones por Pagar";
             this.mnuRetencionesxPagar.Click += new System.EventHandler(this.mnuRetencionesxPagar_Click);
+            // 
+            // mnuRegistrarCompraPresupuesto
+            // 
+            this.mnuRegistrarCompraPresupuesto.Name = "mnuRegistrarCompraPresupuesto";
+            this.mnuRegistrarCompraPresupuesto.Size = new System.Drawing.Size(240, 22);
+            this.mnuRegistrarCompraPresupuesto.Text = "Registrar Compra Presupuesto";
+            this.mnuRegistrarCompraPresupuesto.Click += new System.EventHandler(this.mnuRegistrarCompraPresupuesto_Click);
             // 
             // mnuPagoRetencionSalarios
             // 

@@ -155,6 +155,7 @@ namespace Cheques
         private UltraLabel lblTituloRetencion;
         private ckCheck ckCalculaRetencion;
         private System.Windows.Forms.ToolStripMenuItem mnuRetencionesxPagar;
+        private System.Windows.Forms.ToolStripMenuItem mnuRegistrarCompraPresupuesto;
         private dtpDateTimeEditor dtpFechaAprobacion;
         private UltraLabel lblAprobacion;
         private txtTextEditor txtActa;
