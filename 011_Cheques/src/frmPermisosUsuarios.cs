@@ -87,10 +87,12 @@ namespace Cheques
             tnGeneral.Nodes.Add("mnuCuentasAG", "Catálogo Contable");
             tnGeneral.Nodes.Add("mnuClasificacionesAG", "Clasificaciones");
             tnGeneral.Nodes.Add("mnuArticulosAG", "Artículos");
+            tnGeneral.Nodes.Add("mnuTomateSocio", "Socios");
             #endregion
 
             #region Gastos
             UltraTreeNode tnGasto = this.tvFunciones.Nodes.Add("mnuModGastosAG", "Gastos");
+            tnGasto.Nodes.Add("mnuCategoriasProveedorAG", "Categorias Proveedor");
             tnGasto.Nodes.Add("mnuProveedorAG", "Proveedores");
             tnGasto.Nodes.Add("mnuRecetasAG", "Recetas");
             tnGasto.Nodes.Add("mnuOrdenesInvAG", "Ordenes Inventario");

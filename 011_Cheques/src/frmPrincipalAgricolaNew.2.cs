@@ -86,11 +86,11 @@ namespace Cheques
                     Application.Exit();
                     return;
                 }
-                else if (pKey == "mnuCerrarSesion")
+                else if (pKey == "mnuCerrarSesionAG")
                 {
-                    objForma = new frmInicio();
-                    ((frmInicio)objForma).EsCerrarSesion = true;
-                    ((frmInicio)objForma).ShowDialog();
+                    objForma = new frmSplash();
+                    ((frmSplash)objForma).EsCerrarSesion = true;
+                    ((frmSplash)objForma).ShowDialog();
 
                     ColocaNombreUsuario();
                     VerificaControlesAcceso();
@@ -210,7 +210,7 @@ namespace Cheques
                     objForma = new frmChequesPresupuesto();
                 else if (pKey == "mnuPresupuestoCajas")
                     objForma = new frmCajasPresupuesto();
-                else if (pKey == "mnuCuentasXCobrar")
+                else if (pKey == "mnuCuentasXCobrar" || pKey == "mnuCuentasXCobrarAG")
                     objForma = new frmCuentasXCobrarPagar(null, clsInfoComprasVentas.Tipos.Ventas, "Crédito");
                 else if (pKey == "mnuCuentasXPagar")
                     objForma = new frmCuentasXCobrarPagar(null, clsInfoComprasVentas.Tipos.Compras, "Crédito");
@@ -292,7 +292,7 @@ namespace Cheques
                     objForma = new frmTanqueTanque();
                 else if (pKey == "mnuPermisosUsuario")
                     objForma = new frmPermisosUsuarios(frmPermisosUsuarios.Tipos.Usuario);
-                else if (pKey == "mnuTiposPlanilla")
+                else if (pKey == "mnuTiposPlanillaAG")
                     objForma = new frmTiposPlanilla();
                 else if (pKey == "mnuCategoriaPuesto")
                     objForma = new frmCategoriaPuestos();
@@ -314,9 +314,9 @@ namespace Cheques
                     objForma = new frmNotas(clsInfoComprasVentas.Tipos.NotaDebitoCXP, false);
                 else if (pKey == "mnuNotasCreditoCXP")
                     objForma = new frmNotas(clsInfoComprasVentas.Tipos.NotaCreditoCXP, false);
-                else if (pKey == "mnuNotasDebitoCXC")
+                else if (pKey == "mnuNotasDebitoCXCAG")
                     objForma = new frmNotas(clsInfoComprasVentas.Tipos.NotaDebitoCXC, false);
-                else if (pKey == "mnuNotasCreditoCXC")
+                else if (pKey == "mnuNotasCreditoCXCAG")
                     objForma = new frmNotas(clsInfoComprasVentas.Tipos.NotaCreditoCXC, false);
                 else if (pKey == "mnuListaRecibos")
                     objForma = new frmRecibos(clsInfoComprasVentas.Tipos.Ventas);
@@ -330,7 +330,7 @@ namespace Cheques
                     objForma = new frmRomana();
                 else if (pKey == "mnuLiquidacionPlanilla")
                     objForma = new frmLiquidacionesPlanilla();
-                else if (pKey == "mnuChequesLiquidacion")
+                else if (pKey == "mnuChequesLiquidacionAG")
                     objForma = new frmChequesLiquidacion();
                 else if (pKey == "mnuPeriodosConta")
                     objForma = new frmPeriodosConta(false);
@@ -346,7 +346,7 @@ namespace Cheques
                     objForma = new frmInventarioGeneral();
                 else if (pKey == "mnuIngresos")
                     objForma = new frmDetalleGastos(clsInfoComprasVentas.Tipos.Ingresos, false);
-                else if (pKey == "mnuCategoriasProveedor")
+                else if (pKey == "mnuCategoriasProveedorAG")
                     objForma = new frmCategoriasProveedor();
                 else if (pKey == "mnuTiposActivos")
                     objForma = new frmTiposActivos();
@@ -370,7 +370,7 @@ namespace Cheques
                     objForma = new frmRebajosPrestamos();
                 else if (pKey == "mnuUtilidadesInventario")
                     objForma = new frmUtilidadesInv();
-                else if (pKey == "mnuEjecutarScript")
+                else if (pKey == "mnuEjecutarScriptAG")
                     objForma = new frmEjecutarScript();
                 else if (pKey == "mnuImportarFacturas")
                     objForma = new frmImportaFacturasFOX();

@@ -951,7 +951,7 @@ namespace Cheques
             // 
             this.mnuRestaurar.Caption = "Restaurar Datos";
 
-            this.mnuRestaurar.Name = "mnuRestaurar";
+            this.mnuRestaurar.Name = "mnuRestaurarAG";
             this.mnuRestaurar.SmallImageIndex = 8;
             // 
             // mnuEjecutarScriptAG
@@ -1041,7 +1041,7 @@ namespace Cheques
             // mnuEmpresas
             // 
             this.mnuEmpresas.Caption = "Empresas";
-            this.mnuEmpresas.Name = "mnuEmpresas";
+            this.mnuEmpresas.Name = "mnuEmpresasAG";
             this.mnuEmpresas.SmallImageIndex = 16;
             // 
             // mnuPeriodosContaAG
@@ -1373,7 +1373,7 @@ namespace Cheques
             // 
             this.mnuTiposPlanilla.Caption = "Tipos de Planilla";
            
-            this.mnuTiposPlanilla.Name = "mnuTiposPlanilla";
+            this.mnuTiposPlanilla.Name = "mnuTiposPlanillaAG";
             this.mnuTiposPlanilla.SmallImageIndex = 83;
             // 
             // mnuRubrosPlanillaAG
@@ -1436,7 +1436,7 @@ namespace Cheques
             // 
             this.mnuChequesLiquidacion.Caption = "Cheques de Liquidación";
             
-            this.mnuChequesLiquidacion.Name = "mnuChequesLiquidacion";
+            this.mnuChequesLiquidacion.Name = "mnuChequesLiquidacionAG";
             this.mnuChequesLiquidacion.SmallImageIndex = 93;
             // 
             // mnuAcumuladosAG
