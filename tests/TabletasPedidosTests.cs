@@ -317,7 +317,7 @@ namespace Tests
                 }
                 vClientes.Close();
             });
-            Assert.Equal(new[] { "MORA SOTO ANA LUCIA", "" }, vNombres);
+            Assert.Equal(new[] { "ANA LUCIA MORA SOTO", "" }, vNombres);
             Assert.Equal(new[] { "frmMensajes: No se encontraron datos para la cédula digitada." }, _Mensajes);
         }
 

@@ -170,7 +170,9 @@ namespace Tests
             List<string> vAbiertas = new List<string>();
             _Dialogos["frmBusqueda"] = b =>
             {
-                Llamar(b, "AsignaFilaSeleccionada", Campo<UltraGrid>(b, "dgBusqueda").Rows.Cast<UltraGridRow>().First(r => r.Cells["Usuario"].Value.ToString() == Usuario));
+                // With other active companies the window asks for the company first (its picker lists them all).
+                Llamar(b, "AsignaFilaSeleccionada", Campo<UltraGrid>(b, "dgBusqueda").Rows.Cast<UltraGridRow>().First(r => r.Cells.Exists("Usuario")
+                    ? r.Cells["Usuario"].Value.ToString() == Usuario : r.Cells["Codigo"].Value.ToString() == IdEmpresa.ToString()));
                 b.Close();
             };
             _Dialogos["frmInicio"] = i =>
