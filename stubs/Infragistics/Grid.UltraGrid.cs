@@ -314,7 +314,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             Type t = System.Nullable.GetUnderlyingType(c.DataType) ?? c.DataType;
             if (c.Style == ColumnStyle.CheckBox || (t == typeof(bool) && c.Style == ColumnStyle.Default)) return new DataGridViewCheckBoxColumn { ThreeState = false, CellTemplate = new CheckCell() };
-            if (c.Style == ColumnStyle.Button || c.Style == ColumnStyle.EditButton || c.Style == ColumnStyle.EmbeddableButton) return new DataGridViewButtonColumn { FlatStyle = FlatStyle.Standard };
+            if (IsButton(c.Style)) return new DataGridViewButtonColumn { FlatStyle = FlatStyle.Standard };
             if (t == typeof(byte[]) || typeof(Image).IsAssignableFrom(t)) return new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom };
             var items = ValueListItemsOf(c.ValueList);
             if (items != null)
@@ -325,6 +325,8 @@ namespace Infragistics.Win.UltraWinGrid
             }
             return new DataGridViewTextBoxColumn { MaxInputLength = c.MaxLength > 0 ? c.MaxLength : 32767 };
         }
+
+        private static bool IsButton(ColumnStyle s) { return s == ColumnStyle.Button || s == ColumnStyle.EditButton || s == ColumnStyle.EmbeddableButton; }
 
         internal static List<ValueListItem> ValueListItemsOf(object valueList)
         {
@@ -400,12 +402,20 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var col = dgv.Columns[i];
                 var c = (UltraGridColumn)col.Tag;
+                UltraGridCell uc;
+                // a cell's own button style (a settings row whose value is picked from a search) draws it as a button
+                bool boton = r.Cells.TryGet(c, out uc) && IsButton(uc.Style);
+                if (!(col is DataGridViewButtonColumn) && boton != (vr.Cells[i] is DataGridViewButtonCell))
+                {
+                    // Mono's cell indexer inserts: the cell is taken out and the new one put in its place
+                    vr.Cells.RemoveAt(i);
+                    vr.Cells.Insert(i, boton ? new DataGridViewButtonCell() : (DataGridViewCell)col.CellTemplate.Clone());
+                }
                 var cell = vr.Cells[i];
                 object nv = ViewValue(c, r.ReadValue(c), col);
                 if (!object.Equals(cell.Value, nv)) cell.Value = nv;
-                UltraGridCell uc;
                 bool cellReadOnly = rowReadOnly;
-                if (r.Cells.TryGet(c, out uc) && (uc.AppearanceIfSet != null || uc.Activation != Activation.AllowEdit || r.Activation == Activation.Disabled || cell.HasStyle))
+                if (uc != null && (uc.AppearanceIfSet != null || uc.Activation != Activation.AllowEdit || r.Activation == Activation.Disabled || cell.HasStyle))
                 {
                     var st = new DataGridViewCellStyle();
                     ApplyStyle(st, uc.AppearanceIfSet);
@@ -541,11 +551,12 @@ namespace Infragistics.Win.UltraWinGrid
             }
             if (cell == null) return;
             var col = dgv.Columns[e.ColumnIndex];
+            bool boton = dgv.Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewButtonCell;
             RaiseClickCell(cell);
             // the handlers may have rebuilt the view or closed its window
             if (IsDisposed || e.ColumnIndex >= dgv.Columns.Count || dgv.Columns[e.ColumnIndex] != col) return;
             // a button cell is a button all over, as in the real grid (the view's button is only its content)
-            if (col is DataGridViewButtonColumn) { RaiseClickCellButton(cell); return; }
+            if (boton) { RaiseClickCellButton(cell); return; }
             if (col is DataGridViewCheckBoxColumn) { ToggleCheck(e.RowIndex, e.ColumnIndex); return; }
             // a click on an editable text cell starts its edit, as the real grid's CellClickAction (EditAndSelectText by default)
             var act = DisplayLayout.Override.CellClickAction;

@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using BLLCheques;
+using Cheques;
+using InfoCheques;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Jobs of the grids and editors redone as a new user does them, from their screens (issue 52): lookup settings chosen
+    /// with their cell's button, a search that closes itself from its grid, amounts and quantities typed in cells, the rows
+    /// of a right-click menu, a customer code typed into a filter.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class UsoRejillasTests : IClassFixture<ServiciosWebFixture>
+    {
+        private const int IdEmpresa = 9752;
+        private const string Usuario = "rejilla9752";
+
+        private static T Campo<T>(object pForma, string pNombre) { return SesionGrilla.Campo<T>(pForma, pNombre); }
+
+        private static DataTable Consulta(string pSql)
+        {
+            return Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, pSql).Tables[0];
+        }
+
+        /// <summary>The company and its user, a cost centre, the year's accounting period and a customer, as their screens enter them.</summary>
+        private static void Preparar()
+        {
+            new clsUsuarios().EliminarUsuario(Usuario);
+            GrillaTests.Limpiar(IdEmpresa);
+            new clsEmpresas().CrearEmpresaSECE(new clsInfoEmpresa(IdEmpresa, "EMPRESA DE LAS REJILLAS", "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                clsInfoEmpresa.Estados.Activa, "rejillas@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-975200",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "", new clsInfoUsuarios(Usuario, "REJILLAS", "Empresa.2026", true,
+                false, false, false, true, DateTime.Parse("2200-01-01"), 1, "", "", "3-101-975200", null, -1),
+                new List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas(Usuario, IdEmpresa) }, 1, IdEmpresa);
+            new clsCentrosCosto().InsertarCentrosCosto(new clsInfoCentrosCosto("01", IdEmpresa, "CENTRAL", clsInfoCentrosCosto.Estados.Activo, null, 0,
+                false, clsInfoCentrosCosto.Tipos.Normal, "", "", "001"));
+            new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(IdEmpresa, "Período", new DateTime(DateTime.Today.Year, 1, 1),
+                new DateTime(DateTime.Today.Year, 12, 31), -1, -1, clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
+            new clsProveedores().InsertarProveedor(new clsInfoProveedores { IdEmpresa = IdEmpresa, NombreProveedor = "CLIENTE CONTADO",
+                Tipo = clsInfoProveedores.TipoProveedor.ClienteVentas, Codigo = "C1", Cedula = "1-1111-1111", CorreoElectronico = "cliente@valle.co.cr",
+                TipoIdentificacion = clsInfoProveedores.TiposIdentificacion.CedulaFisica });
+        }
+
+        /// <summary>
+        /// CONTABILIDAD > Configuración Empresa: the period's profit accounts and the default customer are chosen with their value
+        /// cell's button (its search), the invoice print format as well once the format password is given; Modificar saves them.
+        /// </summary>
+        [Fact]
+        public void LasConfiguracionesDeBusquedaSeEscogenConElBotonDeSuCelda()
+        {
+            Preparar();
+            foreach (var c in new[] { Tuple.Create("3", ""), Tuple.Create("3-01", "3"), Tuple.Create("3-02", "3") })
+                new clsCuentas().InsertarCuenta(new clsInfoCuentas(c.Item1, "UTILIDAD " + c.Item1, IdEmpresa, clsInfoCuentas.TiposCuenta.Patrimonio, DateTime.Today, 0,
+                    c.Item2, "01", c.Item2 == "" ? 1 : 2, clsInfoCuentas.Estados.Activa, false), new List<clsInfoCuentasCodCAByS>());
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmConfiguraciones f = s.Abrir<frmConfiguraciones>("mnuConfiguraciones");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                foreach (var vAjuste in new[] { Tuple.Create("CtaUtilidadPeriodo", "3-01"), Tuple.Create("CtaUtilidadPeriodosAnt", "3-02"),
+                    Tuple.Create("CodClienteDefecto", "C1"), Tuple.Create("FormatoFacturas", "GENERALLARGA") })
+                {
+                    Func<Form, bool> vBuscar = GrillaTests.Buscar(s, vAjuste.Item2, r => s.Enviar("{ENTER}"));
+                    s.Responder = v =>
+                    {
+                        if (!(v is frmMensajes)) return vBuscar(v);
+                        Campo<Control>(v, "txtDato").Text = "<FORMAT_CHANGE_PASSWORD>";
+                        Campo<Control>(v, "btnOk").Select();
+                        ((IButtonControl)Campo<Control>(v, "btnOk")).PerformClick();
+                        return true;
+                    };
+                    s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single(r => r.Cells["Descripcion"].Text == vAjuste.Item1).Cells["Valor"]));
+                }
+                s.Responder = null;
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barModificar").PerformClick());
+                Assert.True(s.Mensajes.SequenceEqual(new[] { "frmMensajes Configuraciones: Configuraciones modificadas con éxito." }), string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(new[] { "3-01", "3-02", Consulta("SELECT IdProveedor FROM Proveedores WHERE IdEmpresa = " + IdEmpresa).Rows[0][0].ToString(), "GENERALLARGA" },
+                new[] { "CtaUtilidadPeriodo", "CtaUtilidadPeriodosAnt", "CodClienteDefecto", "FormatoFacturas" }.Select(c => new clsConfiguraciones().CargarConfiguracion(c, IdEmpresa)));
+        }
+    }
+}
