@@ -84,5 +84,52 @@ namespace Tests
             Assert.Equal(new[] { "3-01", "3-02", Consulta("SELECT IdProveedor FROM Proveedores WHERE IdEmpresa = " + IdEmpresa).Rows[0][0].ToString(), "GENERALLARGA" },
                 new[] { "CtaUtilidadPeriodo", "CtaUtilidadPeriodosAnt", "CodClienteDefecto", "FormatoFacturas" }.Select(c => new clsConfiguraciones().CargarConfiguracion(c, IdEmpresa)));
         }
+
+        /// <summary>
+        /// INVENTARIO > Artículos, the advanced CABYS search: a description searched and a click on its row; the dialog closes
+        /// itself and the code lands in the article's CABYS box.
+        /// </summary>
+        [Fact]
+        public void ElCabysEscogidoEnLaBusquedaAvanzadaQuedaEnElArticulo()
+        {
+            Preparar();
+            if (new clsTiposImpuestos().CargarTiposImpuestos(IdEmpresa).Tables[0].Rows.Count == 0)
+                new clsTiposImpuestos().InsertarTiposImpuestos(new clsInfoTiposImpuestos(13, "08", "IVA 13%"));
+            new clsArticulosDivision().InsertarArticulosDivision(new clsInfoArticulosDivision(-1, IdEmpresa, "General", false), new List<clsInfoArticulosDivisionUsuarios>());
+            new clsClasificaciones().InsertarClasificaciones(new clsInfoClasificaciones(IdEmpresa, "General", "", 0, false, "", "", "",
+                clsInfoClasificaciones.TiposCosto.Individual, 0), "supervisor");
+            new clsArticulosGrupos().InsertarArticulosGrupos(new clsInfoArticulosGrupos(IdEmpresa, "Abonos"));
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmArticulos f = s.Abrir<frmArticulos>("mnuArticulos");
+                int vPaso = 0;
+                s.Responder = v =>
+                {
+                    if (!(v is frmBusquedaCabys)) return false;
+                    UltraGrid g = Campo<UltraGrid>(v, "dgDatos");
+                    if (vPaso == 0)
+                    {
+                        Campo<CheckBox>(v, "ckDescripcionCabys").Checked = true;
+                        Campo<Control>(v, "txtParametroBusqueda").Text = "abono";
+                        ((Infragistics.Win.Misc.UltraButton)Campo<Control>(v, "btnBuscar")).PerformClick();
+                    }
+                    else if (vPaso == 1) SesionGrilla.Clic(g, g.Rows[0].Cells["Descripcion"]);
+                    vPaso++;
+                    return true;
+                };
+                s.Hacer(() =>
+                {
+                    Campo<Control>(f, "txtCodigo").Text = "AB1";
+                    Campo<Control>(f, "txtDescripcion").Text = "ABONO 10-30-10";
+                    Campo<UltraCombo>(f, "cboPresentacion").Value = "Unid";
+                    ((Infragistics.Win.Misc.UltraButton)Campo<Control>(f, "btnBusquedaAvanzadaCabys")).PerformClick();
+                });
+                s.Responder = GrillaTests.Buscar(s, "", r => s.Enviar("{ENTER}"));
+                s.Hacer(() => ((Infragistics.Win.Misc.UltraButton)Campo<Control>(f, "btnBuscarClasificacion")).PerformClick());
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick());
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal("2391000000100", new clsArticulos().CargarArticuloXCodigos(IdEmpresa, "AB1", clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos).CodigoCABYS);
+        }
     }
 }

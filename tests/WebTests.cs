@@ -43,7 +43,8 @@ namespace Tests
                 Fila("TiposCambio", "Indicador", "Compra", "Fecha", "2026-03-02T00:00:00", "Valor", 498.1),
                 Fila("TiposCambio", "Indicador", "Venta", "Fecha", "2026-03-02T00:00:00", "Valor", 504.9),
                 Fila("RegistroPersonas", "Origen", 0, "CEDULA", CedulaSIC, "NOMBRE1", "ANA", "NOMBRE2", "LUCIA", "APELLIDO1", "MORA", "APELLIDO2", "SOTO", "NOMBRE", ""),
-                Fila("ClientesSoporte", "IdCliente", 7, "Cedula", "3-101-123456", "Nombre", "Ingenio Central")).Save(vDatos);
+                Fila("ClientesSoporte", "IdCliente", 7, "Cedula", "3-101-123456", "Nombre", "Ingenio Central"),
+                Fila("Cabys", "codigo", "2391000000100", "descripcion", "Abono nitrogenado", "impuesto", 13, "categorias", "Abonos|Abonos nitrogenados", "uri", "")).Save(vDatos);
 
             string vRaiz = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(vRaiz, "Program.sln")))

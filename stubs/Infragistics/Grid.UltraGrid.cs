@@ -549,7 +549,8 @@ namespace Infragistics.Win.UltraWinGrid
                 try { dgv.ClearSelection(); } finally { suppressSelect = false; }
                 dgv.Rows[e.RowIndex].Selected = true;
             }
-            if (cell == null) return;
+            // the selection's handlers may have closed the grid's window (a search that closes on its pick)
+            if (cell == null || IsDisposed) return;
             var col = dgv.Columns[e.ColumnIndex];
             bool boton = dgv.Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewButtonCell;
             RaiseClickCell(cell);

@@ -310,7 +310,7 @@ namespace Infragistics.Win.UltraWinEditors
                 if (wasNull != isNull) OnValueChanged(EventArgs.Empty);
             }
         }
-        public override string Text { get { return isNull ? "" : Picker.Value.ToString(DateFormat); } set { Value = value; } }
+        public override string Text { get { return inner == null ? base.Text : isNull ? "" : Picker.Value.ToString(DateFormat); } set { Value = value; } }
         public void ResetMinDate() { Picker.MinDate = DateTimePicker.MinimumDateTime; }
         public void ResetMaxDate() { Picker.MaxDate = DateTimePicker.MaximumDateTime; }
         public event EventHandler AfterCloseUp;
