@@ -604,7 +604,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
         private void Dgv_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
-            if (filling || !dgv.IsCurrentCellInEditMode) return;
+            if (filling || committing || !dgv.IsCurrentCellInEditMode) return;
             if (!RaiseBeforeExitEditMode(false)) e.Cancel = true;
         }
         private void Dgv_CellValueChanged(object sender, DataGridViewCellEventArgs e)
@@ -830,9 +830,19 @@ namespace Infragistics.Win.UltraWinGrid
                 try { dgv.AutoResizeColumn(dgv.Columns[k].Index, DataGridViewAutoSizeColumnMode.AllCells); } catch (Exception) { }
         }
 
+        private bool committing;
         public override void UpdateData()
         {
-            EndEditNow();
+            // the edit is written to its row and its editor stays, as in the real grid: a CellChange handler that calls
+            // UpdateData (the budget's totals) goes on with what the user types; the update handlers' own calls write nothing again
+            if (committing) return;
+            committing = true;
+            try
+            {
+                if (dgv.IsCurrentCellInEditMode) dgv.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                FlushPendingEdit();
+            }
+            finally { committing = false; }
             base.UpdateData();
         }
 
