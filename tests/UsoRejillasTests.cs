@@ -131,5 +131,99 @@ namespace Tests
             }
             Assert.Equal("2391000000100", new clsArticulos().CargarArticuloXCodigos(IdEmpresa, "AB1", clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos).CodigoCABYS);
         }
+
+        /// <summary>
+        /// PRESUPUESTOS > Presupuesto: 300000 typed into the income account's amount cell and into the expense account's
+        /// (a click starts the edit), each with Tab: the amounts stay, the lines' totals follow and Agregar saves them.
+        /// </summary>
+        [Fact]
+        public void LosMontosDigitadosEnElPresupuestoSeQuedanYSeGuardan()
+        {
+            Preparar();
+            foreach (var c in new[] { Tuple.Create("4", "", clsInfoCuentas.TiposCuenta.Ingreso), Tuple.Create("4-01", "4", clsInfoCuentas.TiposCuenta.Ingreso),
+                Tuple.Create("5", "", clsInfoCuentas.TiposCuenta.Gasto), Tuple.Create("5-01", "5", clsInfoCuentas.TiposCuenta.Gasto) })
+                new clsCuentas().InsertarCuenta(new clsInfoCuentas(c.Item1, "CUENTA " + c.Item1, IdEmpresa, c.Item3, DateTime.Today, 0, c.Item2, "01",
+                    c.Item2 == "" ? 1 : 2, clsInfoCuentas.Estados.Activa, false), new List<clsInfoCuentasCodCAByS>());
+            new clsTiposPresupuesto().InsertarTipoPresupuesto(new clsInfoTiposPresupuesto("OPERATIVO", IdEmpresa));
+            new clsPreFuenteRecurso().InsertarPreFuenteRecurso(new clsInfoPreFuenteRecurso(-1, IdEmpresa, "Fondos propios", "PROPIOS"));
+            string vMonto = "monto$" + new clsTiposPresupuesto().CargarTipoPresupuesto(IdEmpresa).Tables[0].Rows[0]["IdTipoPresupuesto"];
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmPresupuestos f = s.Abrir<frmPresupuestos>("mnuPresupuestos");
+                s.Hacer(() =>
+                {
+                    Campo<Control>(f, "txtDescripcion").Text = "PRESUPUESTO " + DateTime.Today.Year;
+                    UltraCombo vFuente = Campo<UltraCombo>(f, "cboFuente");
+                    vFuente.Value = vFuente.Rows[0].Cells["IdFuente"].Value;
+                    Campo<UltraCombo>(f, "cboClasificacion").Value = "1";
+                    Campo<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(f, "dtpFechaFin").Value = new DateTime(DateTime.Today.Year, 12, 31);
+                });
+                foreach (var vLinea in new[] { Tuple.Create("Ingresos", "4-01", "300000"), Tuple.Create("Egresos", "5-01", "300000") })
+                {
+                    UltraGrid g = Campo<UltraGrid>(f, "dgDatos" + vLinea.Item1);
+                    UltraGridRow vFila = null;
+                    s.Hacer(() =>
+                    {
+                        Infragistics.Win.UltraWinTabControl.UltraTabControl vPestanas = Campo<Infragistics.Win.UltraWinTabControl.UltraTabControl>(f, "tbcInformacion");
+                        vPestanas.SelectedTab = vPestanas.Tabs[vLinea.Item1];
+                        vFila = g.Rows.Single(r => r.Cells["CodigoCuenta"].Text == vLinea.Item2);
+                    });
+                    s.Hacer(() => SesionGrilla.Clic(g, vFila.Cells[vMonto]));
+                    s.Teclear(vLinea.Item3);
+                    s.Teclear("{TAB}");
+                    double vTotal = 0;
+                    s.Hacer(() => vTotal = Cheques.clsUtilidades.ValorCelda(vFila.Cells["Total"].Text));
+                    Assert.Equal(double.Parse(vLinea.Item3), vTotal);
+                }
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick());
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(new[] { "4-01 300000", "5-01 300000" }, Consulta("SELECT CodigoCuenta, Monto FROM PresupuestoDetalle WHERE IdEmpresa = " + IdEmpresa
+                + " AND Monto <> 0 ORDER BY CodigoCuenta").Rows.Cast<DataRow>().Select(r => r[0] + " " + Convert.ToDouble(r[1])));
+        }
+
+        /// <summary>
+        /// INVENTARIO > Ventas with UnidadesDefecto on: each article's code and Enter (the line takes one unit and its Cant. cell
+        /// opens), the quantity typed and Enter; the sale saves 3 and 2 with their totals and takes them from the stock.
+        /// </summary>
+        [Fact]
+        public void LasCantidadesDigitadasEnUnaVentaSeGuardan()
+        {
+            Preparar();
+            if (new clsTiposImpuestos().CargarTiposImpuestos(IdEmpresa).Tables[0].Rows.Count == 0)
+                new clsTiposImpuestos().InsertarTiposImpuestos(new clsInfoTiposImpuestos(13, "08", "IVA 13%"));
+            new clsClasificaciones().InsertarClasificaciones(new clsInfoClasificaciones(IdEmpresa, "General", "", 0, false, "", "", "",
+                clsInfoClasificaciones.TiposCosto.Individual, 0), "supervisor");
+            foreach (var a in new[] { Tuple.Create("A1", "Arroz 1kg"), Tuple.Create("F1", "Frijol 1kg") })
+                new clsArticulos().InsertarArticulos(new clsInfoArticulos(IdEmpresa, "¢") { Codigo = a.Item1, Descripcion = a.Item2, Existencias = 10, Costo = 600,
+                    PrecioVenta = 1000, Impuesto = 13, Equivalente = 1, Presentacion = "Unid", Tipo = clsInfoArticulos.Tipos.ProductoTerminado }, "supervisor", "");
+            new clsConfiguraciones().ModificarConfiguracion("UnidadesDefecto", "S", IdEmpresa);
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmComprasVentasInventario f = s.Abrir<frmComprasVentasInventario>("mnuFacturacionVentas");
+                s.Hacer(() => Campo<Control>(f, "txtCodCliente").Focus());
+                s.Teclear("c1");
+                s.Hacer(() => Campo<UltraGrid>(f, "dgDatos").Focus());
+                foreach (var vLinea in new[] { Tuple.Create("a1", "3"), Tuple.Create("f1", "2") })
+                {
+                    s.Teclear(vLinea.Item1);
+                    s.Pulsar(Keys.Enter);
+                    s.Teclear(vLinea.Item2);
+                    s.Pulsar(Keys.Enter);
+                }
+                s.Hacer(() =>
+                {
+                    Campo<Control>(f, "txtNumFactura").Text = "F-975201";
+                    Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick();
+                });
+                Assert.True(!s.Mensajes.Any(m => m.Contains("Exception") || m.Contains("inesperado")), string.Join(" | ", s.Mensajes));
+            }
+            DataRow vVenta = Consulta("SELECT * FROM ComprasVentas WHERE IdEmpresa = " + IdEmpresa + " AND NumeroFactura = 'F-975201'").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new[] { 3.0, 2.0 }, new clsComprasVentasDetalle().CargarComprasVentasDetalle(IdEmpresa, Convert.ToInt64(vVenta["IdCompraVenta"])).Tables[0].Rows
+                .Cast<DataRow>().Select(r => Convert.ToDouble(r["Cantidad"])));
+            Assert.Equal(5650, Convert.ToDouble(vVenta["Monto"]), 2);
+            Assert.Equal(new[] { 7.0, 8.0 }, new[] { "A1", "F1" }.Select(c => new clsArticulos().CargarArticuloXCodigos(IdEmpresa, c,
+                clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos).Existencias));
+        }
     }
 }
