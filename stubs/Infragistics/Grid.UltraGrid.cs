@@ -691,7 +691,8 @@ namespace Infragistics.Win.UltraWinGrid
             var cell = CellAt(cur.RowIndex, cur.ColumnIndex);
             // typing in the template add-row makes it a row of the list, as in the real grid
             if (cell != null && cell.Row.IsTemplateAddRow && AdoptTemplateRow(cell.Row) == null) return;
-            if (cell != null) RaiseCellChange(cell);
+            typing = true;
+            try { if (cell != null) RaiseCellChange(cell); } finally { typing = false; }
         }
         private void Editing_KeyDown(object sender, KeyEventArgs e) { OnKeyDown(e); }
         private void Editing_KeyPress(object sender, KeyPressEventArgs e) { OnKeyPress(e); }
@@ -830,19 +831,19 @@ namespace Infragistics.Win.UltraWinGrid
                 try { dgv.AutoResizeColumn(dgv.Columns[k].Index, DataGridViewAutoSizeColumnMode.AllCells); } catch (Exception) { }
         }
 
-        private bool committing;
+        private bool typing, committing;
         public override void UpdateData()
         {
-            // the edit is written to its row and its editor stays, as in the real grid: a CellChange handler that calls
-            // UpdateData (the budget's totals) goes on with what the user types; the update handlers' own calls write nothing again
-            if (committing) return;
-            committing = true;
-            try
+            // Called from CellChange while the user types (the budget's totals), what is typed is written to its row and the
+            // editor stays, as in the real grid (the update handlers' own calls write nothing again); elsewhere the edit ends.
+            if (!typing) EndEditNow();
+            else if (committing) return;
+            else
             {
-                if (dgv.IsCurrentCellInEditMode) dgv.CommitEdit(DataGridViewDataErrorContexts.Commit);
-                FlushPendingEdit();
+                committing = true;
+                try { dgv.CommitEdit(DataGridViewDataErrorContexts.Commit); FlushPendingEdit(); }
+                finally { committing = false; }
             }
-            finally { committing = false; }
             base.UpdateData();
         }
 
