@@ -101,6 +101,13 @@ namespace Infragistics.Win.UltraWinGrid
                 if (key == Keys.Enter && cell != null && (CurrentCell != cell || !IsCurrentCellInEditMode)) return true;
                 return base.ProcessDialogKey(keyData);
             }
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                // a right click selects nothing, as in the real grid: the row a screen selects in its MouseDown (for its
+                // context menu) stays selected
+                if (e.Button == MouseButtons.Right) owner.OnMouseDown(e);
+                else base.OnMouseDown(e);
+            }
             protected override bool ProcessDataGridViewKey(KeyEventArgs e)
             {
                 // Enter on a cell that isn't being edited doesn't move to the next row: the real grid does only what its key
