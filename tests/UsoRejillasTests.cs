@@ -225,5 +225,46 @@ namespace Tests
             Assert.Equal(new[] { 7.0, 8.0 }, new[] { "A1", "F1" }.Select(c => new clsArticulos().CargarArticuloXCodigos(IdEmpresa, c,
                 clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos).Existencias));
         }
+
+        /// <summary>
+        /// FINCAS > Gestión Lotes: the farm's code and Tab list its lot; a right click on the lot's row and "Información Lote..."
+        /// of its menu open the lot's information screen (the row the screen selected on the right click stays selected).
+        /// </summary>
+        [Fact]
+        public void ElMenuDelClicDerechoAbreElLoteDeSuFila()
+        {
+            Preparar();
+            clsInfoClienteCania vCliente = new clsInfoClienteCania(IdEmpresa, "FINCA LAS REJILLAS", 97521, -1, -1, -1, -1, 10, 0, 0, 0, 0, -1, 0, 0,
+                clsInfoCheque.Tipos.Cheque, "", "", true, false, 0, 0, 0);
+            new clsClienteCania().InsertarClienteCania(vCliente, "1-9752-0001", "", -1);
+            new clsLotesClienteCania().InsertarModificarLotesClienteCania(new clsInfoLotesClienteCania(7, vCliente.IdProveedor, IdEmpresa, 4.5,
+                clsInfoLotesClienteCania.Estados.Pendiente, -1, -1, "Bajo"));
+            // The lot's period as the farm's lot screen (frmInfoLote, Nuevo) leaves it.
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "INSERT INTO FCPeriodos (IdPeriodo, IdEmpresa, FechaInicio, "
+                + "FechaFin, IdZafra, Estado, Descripcion) VALUES (1, " + IdEmpresa + ", CURDATE(), CURDATE() + INTERVAL 1 YEAR, -1, 0, 'PERIODO 1'); INSERT INTO FCLote "
+                + "(IdLote, IdProveedor, IdEmpresa, IdPeriodo, Area, IdVariedad, NumCortes, IdTipoRiego, NivelMecanizacion, FertilidadSuelo, ProyeccionTonXHa, "
+                + "ProyeccionAzucXTon, Renovacion, IdPeriodoAnterior, EsActual, EsParcial, TipoCorta) VALUES (7, " + vCliente.IdProveedor + ", " + IdEmpresa + ", 1, 4.5, -1, 0, -1, 0, 0, 0, 0, 0, -1, 1, 0, 0)");
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmGestionLotes f = s.Abrir<frmGestionLotes>("mnuLotesCania");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                s.Hacer(() => Campo<Control>(f, "txtCodCliente").Focus());
+                s.Teclear("97521");
+                s.Teclear("{TAB}");
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single().Cells["DPeriodo"], true));
+                bool vAbierto = false;
+                s.Responder = v =>
+                {
+                    if (!(v is frmInfoLote)) return false;
+                    vAbierto = true;
+                    v.Close();
+                    return true;
+                };
+                s.Hacer(() => Campo<ToolStripMenuItem>(f, "mnuInformacionLote").PerformClick());
+                // (the lot's information then stops on Proc_FCLote_Seleccionar, which gives no PrimeraFechaFinCosecha)
+                Assert.True(!s.Mensajes.Any(m => m.Contains("ArgumentOutOfRange")), string.Join(" | ", s.Mensajes));
+                Assert.True(vAbierto);
+            }
+        }
     }
 }
