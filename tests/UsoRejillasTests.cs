@@ -266,5 +266,47 @@ namespace Tests
                 Assert.True(vAbierto);
             }
         }
+
+        /// <summary>
+        /// VENTAS > Análisis Vencimiento, by customer and invoice: a customer's code typed into the customer box and Tab, then
+        /// Buscar, lists that customer's credit invoice only (as the customer picked in its search does).
+        /// </summary>
+        [Fact]
+        public void ElCodigoDeClienteDigitadoFiltraElAnalisisDeVencimiento()
+        {
+            Preparar();
+            foreach (int vValor in new[] { 0, 30 })
+                new clsRangosAnalisisVencimiento().InsertarRangosAnalisisVencimiento(new clsInfoRangosAnalisisVencimiento(IdEmpresa, vValor));
+            List<long> vClientes = new List<long>();
+            foreach (string vCodigo in new[] { "C2", "C3" })
+            {
+                clsInfoProveedores vCliente = new clsInfoProveedores { IdEmpresa = IdEmpresa, NombreProveedor = "CLIENTE " + vCodigo, Codigo = vCodigo, DiasPlazo = 30,
+                    LimiteCredito = 100000, Tipo = clsInfoProveedores.TipoProveedor.ClienteVentas };
+                new clsProveedores().InsertarProveedor(vCliente);
+                vClientes.Add(vCliente.IdProveedor);
+                new DALCheques.clsComprasVentas().InsertarComprasVentas(new clsInfoComprasVentas(DateTime.Today.AddDays(-10), "F-" + vCodigo, vCliente.IdProveedor, 0, 800, 0,
+                    "CRC", 0, 800, 1, clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, IdEmpresa, "Crédito", DateTime.Today.AddDays(-10),
+                    DateTime.Today.AddDays(-10), -1, -1, false, 0, "", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1));
+            }
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmAnalisisVencimiento f = s.Abrir<frmAnalisisVencimiento>("mnuAnalisisVencimientoCXC");
+                s.Hacer(() =>
+                {
+                    Campo<RadioButton>(f, "rbtnXClienteFactura").Checked = true;
+                    Campo<Control>(f, "txtCodCliente").Focus();
+                });
+                s.Teclear("C3");
+                s.Pulsar(Keys.Tab);
+                long[] vListados = null;
+                s.Hacer(() =>
+                {
+                    Campo<DevExpress.XtraBars.BarItem>(f, "barBuscar").PerformClick();
+                    vListados = Campo<UltraGrid>(f, "dgDatos").Rows.Select(r => Convert.ToInt64(r.Cells["IdProveedor"].Value)).ToArray();
+                });
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+                Assert.Equal(new[] { vClientes[1] }, vListados);
+            }
+        }
     }
 }

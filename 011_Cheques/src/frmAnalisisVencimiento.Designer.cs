@@ -391,6 +391,7 @@ namespace Cheques
             this.txtCodCliente.Name = "txtCodCliente";
             this.txtCodCliente.Size = new System.Drawing.Size(50, 22);
             this.txtCodCliente.TabIndex = 6;
+            this.txtCodCliente.Leave += new System.EventHandler(this.txtCodCliente_Leave);
             this.txtCodCliente.Visible = false;
             // 
             // btnBuscarProveedor

@@ -345,6 +345,16 @@ namespace Cheques
 
         }
 
+        // A code typed and left picks its customer (or supplier) as the search does.
+        private void txtCodCliente_Leave(object sender, EventArgs e)
+        {
+            clsInfoProveedores vProveedor = txtCodCliente.Text.Trim() == "" ? null : new BLLCheques.clsProveedores().CargarProveedorXCodigo(txtCodCliente.Text.Trim(),
+                _Tipo == Tipos.CXP ? clsInfoProveedores.TipoProveedor.Proveedor : clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
+            if (vProveedor == null) return;
+            txtProveedor.Tag = vProveedor.IdProveedor;
+            txtProveedor.Text = vProveedor.NombreProveedor;
+        }
+
         private void btnLimpiarCliente_Click(object sender, EventArgs e)
         {
             txtCodCliente.Text = "";
