@@ -985,7 +985,8 @@ END //
 -- CargarFCLote
 CREATE OR REPLACE PROCEDURE Proc_FCLote_Seleccionar(pIdEmpresa INT, pIdLote INT, pIdProveedor BIGINT, pIdPeriodo INT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, (SELECT MIN(s.FechaFinCosecha) FROM FCLoteSeccion s WHERE s.IdEmpresa = t.IdEmpresa AND s.IdLote = t.IdLote
+                 AND s.IdProveedor = t.IdProveedor AND s.IdPeriodo = t.IdPeriodo) AS PrimeraFechaFinCosecha
     FROM FCLote t
     WHERE t.IdEmpresa = pIdEmpresa
       AND (pIdLote = -1 OR t.IdLote = pIdLote)
@@ -996,7 +997,8 @@ END //
 -- CargarFCLotePeriodoActual
 CREATE OR REPLACE PROCEDURE Proc_FCLote_SeleccionarActual(pIdEmpresa INT, pIdLote INT, pIdProveedor BIGINT)
 BEGIN
-    SELECT t.*
+    SELECT t.*, (SELECT MIN(s.FechaFinCosecha) FROM FCLoteSeccion s WHERE s.IdEmpresa = t.IdEmpresa AND s.IdLote = t.IdLote
+                 AND s.IdProveedor = t.IdProveedor AND s.IdPeriodo = t.IdPeriodo) AS PrimeraFechaFinCosecha
     FROM FCLote t
     WHERE t.IdEmpresa = pIdEmpresa
       AND (pIdLote = -1 OR t.IdLote = pIdLote)

@@ -228,7 +228,7 @@ namespace Tests
 
         /// <summary>
         /// FINCAS > Gestión Lotes: the farm's code and Tab list its lot; a right click on the lot's row and "Información Lote..."
-        /// of its menu open the lot's information screen (the row the screen selected on the right click stays selected).
+        /// of its menu open the lot's information (the row the screen selected on the right click stays selected).
         /// </summary>
         [Fact]
         public void ElMenuDelClicDerechoAbreElLoteDeSuFila()
@@ -250,20 +250,19 @@ namespace Tests
                 UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
                 s.Hacer(() => Campo<Control>(f, "txtCodCliente").Focus());
                 s.Teclear("97521");
-                s.Teclear("{TAB}");
+                s.Pulsar(Keys.Tab);
                 s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single().Cells["DPeriodo"], true));
-                bool vAbierto = false;
+                string vLote = null;
                 s.Responder = v =>
                 {
                     if (!(v is frmInfoLote)) return false;
-                    vAbierto = true;
+                    vLote = Campo<Control>(v, "txtLote").Text;
                     v.Close();
                     return true;
                 };
                 s.Hacer(() => Campo<ToolStripMenuItem>(f, "mnuInformacionLote").PerformClick());
-                // (the lot's information then stops on Proc_FCLote_Seleccionar, which gives no PrimeraFechaFinCosecha)
-                Assert.True(!s.Mensajes.Any(m => m.Contains("ArgumentOutOfRange")), string.Join(" | ", s.Mensajes));
-                Assert.True(vAbierto);
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+                Assert.Equal("7", vLote);
             }
         }
 
