@@ -101,12 +101,11 @@ namespace Infragistics.Win.UltraWinGrid
                 if (key == Keys.Enter && cell != null && (CurrentCell != cell || !IsCurrentCellInEditMode)) return true;
                 return base.ProcessDialogKey(keyData);
             }
+            // The right button leaves the selection to the grid's MouseDown handlers (the row a context menu acts on), as the
+            // real grid does: the view's own selection on it cleared the row they had selected.
             protected override void OnMouseDown(MouseEventArgs e)
             {
-                // a right click selects nothing, as in the real grid: the row a screen selects in its MouseDown (for its
-                // context menu) stays selected
-                if (e.Button == MouseButtons.Right) owner.OnMouseDown(e);
-                else base.OnMouseDown(e);
+                if (e.Button == MouseButtons.Right) owner.OnMouseDown(e); else base.OnMouseDown(e);
             }
             protected override bool ProcessDataGridViewKey(KeyEventArgs e)
             {
