@@ -180,6 +180,9 @@ namespace Tests
         {
             if (!Ventana.IsDisposed) Ventana.BeginInvoke((Action)Application.ExitThread);
             _Hilo.Join(30000);
+            // the program's single-instance mutex goes with its session, for a test that starts Program.Main after it
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             Ajustar("", -1);
         }
 

@@ -261,6 +261,8 @@ namespace Tests
                     return true;
                 };
                 s.Hacer(() => Campo<ToolStripMenuItem>(f, "mnuInformacionLote").PerformClick());
+                // the menu is left by a click beside it, as a user does (it keeps the keyboard until then)
+                s.Hacer(() => SesionGrilla.Clic(f, new System.Drawing.Point(5, 5)));
                 Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
                 Assert.Equal("7", vLote);
             }
