@@ -320,7 +320,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             Type t = System.Nullable.GetUnderlyingType(c.DataType) ?? c.DataType;
             if (c.Style == ColumnStyle.CheckBox || (t == typeof(bool) && c.Style == ColumnStyle.Default)) return new DataGridViewCheckBoxColumn { ThreeState = false, CellTemplate = new CheckCell() };
-            if (c.Style == ColumnStyle.Button || c.Style == ColumnStyle.EditButton || c.Style == ColumnStyle.EmbeddableButton) return new DataGridViewButtonColumn { FlatStyle = FlatStyle.Standard };
+            if (IsButton(c.Style)) return new DataGridViewButtonColumn { FlatStyle = FlatStyle.Standard };
             if (t == typeof(byte[]) || typeof(Image).IsAssignableFrom(t)) return new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom };
             var items = ValueListItemsOf(c.ValueList);
             if (items != null)
@@ -331,6 +331,8 @@ namespace Infragistics.Win.UltraWinGrid
             }
             return new DataGridViewTextBoxColumn { MaxInputLength = c.MaxLength > 0 ? c.MaxLength : 32767 };
         }
+
+        private static bool IsButton(ColumnStyle s) { return s == ColumnStyle.Button || s == ColumnStyle.EditButton || s == ColumnStyle.EmbeddableButton; }
 
         internal static List<ValueListItem> ValueListItemsOf(object valueList)
         {
@@ -406,12 +408,20 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var col = dgv.Columns[i];
                 var c = (UltraGridColumn)col.Tag;
+                UltraGridCell uc;
+                // a cell's own button style (a settings row whose value is picked from a search) draws it as a button
+                bool boton = r.Cells.TryGet(c, out uc) && IsButton(uc.Style);
+                if (!(col is DataGridViewButtonColumn) && boton != (vr.Cells[i] is DataGridViewButtonCell))
+                {
+                    // Mono's cell indexer inserts: the cell is taken out and the new one put in its place
+                    vr.Cells.RemoveAt(i);
+                    vr.Cells.Insert(i, boton ? new DataGridViewButtonCell() : (DataGridViewCell)col.CellTemplate.Clone());
+                }
                 var cell = vr.Cells[i];
                 object nv = ViewValue(c, r.ReadValue(c), col);
                 if (!object.Equals(cell.Value, nv)) cell.Value = nv;
-                UltraGridCell uc;
                 bool cellReadOnly = rowReadOnly;
-                if (r.Cells.TryGet(c, out uc) && (uc.AppearanceIfSet != null || uc.Activation != Activation.AllowEdit || r.Activation == Activation.Disabled || cell.HasStyle))
+                if (uc != null && (uc.AppearanceIfSet != null || uc.Activation != Activation.AllowEdit || r.Activation == Activation.Disabled || cell.HasStyle))
                 {
                     var st = new DataGridViewCellStyle();
                     ApplyStyle(st, uc.AppearanceIfSet);
@@ -545,13 +555,15 @@ namespace Infragistics.Win.UltraWinGrid
                 try { dgv.ClearSelection(); } finally { suppressSelect = false; }
                 dgv.Rows[e.RowIndex].Selected = true;
             }
-            if (cell == null) return;
+            // the selection's handlers may have closed the grid's window (a search that closes on its pick)
+            if (cell == null || IsDisposed) return;
             var col = dgv.Columns[e.ColumnIndex];
+            bool boton = dgv.Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewButtonCell;
             RaiseClickCell(cell);
             // the handlers may have rebuilt the view or closed its window
             if (IsDisposed || e.ColumnIndex >= dgv.Columns.Count || dgv.Columns[e.ColumnIndex] != col) return;
             // a button cell is a button all over, as in the real grid (the view's button is only its content)
-            if (col is DataGridViewButtonColumn) { RaiseClickCellButton(cell); return; }
+            if (boton) { RaiseClickCellButton(cell); return; }
             if (col is DataGridViewCheckBoxColumn) { ToggleCheck(e.RowIndex, e.ColumnIndex); return; }
             // a click on an editable text cell starts its edit, as the real grid's CellClickAction (EditAndSelectText by default)
             var act = DisplayLayout.Override.CellClickAction;
@@ -598,7 +610,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
         private void Dgv_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
-            if (filling || !dgv.IsCurrentCellInEditMode) return;
+            if (filling || committing || !dgv.IsCurrentCellInEditMode) return;
             if (!RaiseBeforeExitEditMode(false)) e.Cancel = true;
         }
         private void Dgv_CellValueChanged(object sender, DataGridViewCellEventArgs e)
@@ -685,7 +697,8 @@ namespace Infragistics.Win.UltraWinGrid
             var cell = CellAt(cur.RowIndex, cur.ColumnIndex);
             // typing in the template add-row makes it a row of the list, as in the real grid
             if (cell != null && cell.Row.IsTemplateAddRow && AdoptTemplateRow(cell.Row) == null) return;
-            if (cell != null) RaiseCellChange(cell);
+            typing = true;
+            try { if (cell != null) RaiseCellChange(cell); } finally { typing = false; }
         }
         private void Editing_KeyDown(object sender, KeyEventArgs e) { OnKeyDown(e); }
         private void Editing_KeyPress(object sender, KeyPressEventArgs e) { OnKeyPress(e); }
@@ -824,9 +837,19 @@ namespace Infragistics.Win.UltraWinGrid
                 try { dgv.AutoResizeColumn(dgv.Columns[k].Index, DataGridViewAutoSizeColumnMode.AllCells); } catch (Exception) { }
         }
 
+        private bool typing, committing;
         public override void UpdateData()
         {
-            EndEditNow();
+            // Called from CellChange while the user types (the budget's totals), what is typed is written to its row and the
+            // editor stays, as in the real grid (the update handlers' own calls write nothing again); elsewhere the edit ends.
+            if (!typing) EndEditNow();
+            else if (committing) return;
+            else
+            {
+                committing = true;
+                try { dgv.CommitEdit(DataGridViewDataErrorContexts.Commit); FlushPendingEdit(); }
+                finally { committing = false; }
+            }
             base.UpdateData();
         }
 

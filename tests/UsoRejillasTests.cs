@@ -1,0 +1,313 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using BLLCheques;
+using Cheques;
+using InfoCheques;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Jobs of the grids and editors redone as a new user does them, from their screens (issue 52): lookup settings chosen
+    /// with their cell's button, a search that closes itself from its grid, amounts and quantities typed in cells, the rows
+    /// of a right-click menu, a customer code typed into a filter.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class UsoRejillasTests : IClassFixture<ServiciosWebFixture>
+    {
+        private const int IdEmpresa = 9752;
+        private const string Usuario = "rejilla9752";
+
+        private static T Campo<T>(object pForma, string pNombre) { return SesionGrilla.Campo<T>(pForma, pNombre); }
+
+        private static DataTable Consulta(string pSql)
+        {
+            return Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, pSql).Tables[0];
+        }
+
+        /// <summary>The company and its user, a cost centre, the year's accounting period and a customer, as their screens enter them.</summary>
+        private static void Preparar()
+        {
+            new clsUsuarios().EliminarUsuario(Usuario);
+            GrillaTests.Limpiar(IdEmpresa);
+            new clsEmpresas().CrearEmpresaSECE(new clsInfoEmpresa(IdEmpresa, "EMPRESA DE LAS REJILLAS", "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                clsInfoEmpresa.Estados.Activa, "rejillas@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-975200",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "", new clsInfoUsuarios(Usuario, "REJILLAS", "Empresa.2026", true,
+                false, false, false, true, DateTime.Parse("2200-01-01"), 1, "", "", "3-101-975200", null, -1),
+                new List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas(Usuario, IdEmpresa) }, 1, IdEmpresa);
+            new clsCentrosCosto().InsertarCentrosCosto(new clsInfoCentrosCosto("01", IdEmpresa, "CENTRAL", clsInfoCentrosCosto.Estados.Activo, null, 0,
+                false, clsInfoCentrosCosto.Tipos.Normal, "", "", "001"));
+            new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(IdEmpresa, "Período", new DateTime(DateTime.Today.Year, 1, 1),
+                new DateTime(DateTime.Today.Year, 12, 31), -1, -1, clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
+            new clsProveedores().InsertarProveedor(new clsInfoProveedores { IdEmpresa = IdEmpresa, NombreProveedor = "CLIENTE CONTADO",
+                Tipo = clsInfoProveedores.TipoProveedor.ClienteVentas, Codigo = "C1", Cedula = "1-1111-1111", CorreoElectronico = "cliente@valle.co.cr",
+                TipoIdentificacion = clsInfoProveedores.TiposIdentificacion.CedulaFisica });
+        }
+
+        /// <summary>
+        /// CONTABILIDAD > Configuración Empresa: the period's profit accounts and the default customer are chosen with their value
+        /// cell's button (its search), the invoice print format as well once the format password is given; Modificar saves them.
+        /// </summary>
+        [Fact]
+        public void LasConfiguracionesDeBusquedaSeEscogenConElBotonDeSuCelda()
+        {
+            Preparar();
+            foreach (var c in new[] { Tuple.Create("3", ""), Tuple.Create("3-01", "3"), Tuple.Create("3-02", "3") })
+                new clsCuentas().InsertarCuenta(new clsInfoCuentas(c.Item1, "UTILIDAD " + c.Item1, IdEmpresa, clsInfoCuentas.TiposCuenta.Patrimonio, DateTime.Today, 0,
+                    c.Item2, "01", c.Item2 == "" ? 1 : 2, clsInfoCuentas.Estados.Activa, false), new List<clsInfoCuentasCodCAByS>());
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmConfiguraciones f = s.Abrir<frmConfiguraciones>("mnuConfiguraciones");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                foreach (var vAjuste in new[] { Tuple.Create("CtaUtilidadPeriodo", "3-01"), Tuple.Create("CtaUtilidadPeriodosAnt", "3-02"),
+                    Tuple.Create("CodClienteDefecto", "C1"), Tuple.Create("FormatoFacturas", "GENERALLARGA") })
+                {
+                    Func<Form, bool> vBuscar = GrillaTests.Buscar(s, vAjuste.Item2, r => s.Enviar("{ENTER}"));
+                    s.Responder = v =>
+                    {
+                        if (!(v is frmMensajes)) return vBuscar(v);
+                        Campo<Control>(v, "txtDato").Text = "<FORMAT_CHANGE_PASSWORD>";
+                        Campo<Control>(v, "btnOk").Select();
+                        ((IButtonControl)Campo<Control>(v, "btnOk")).PerformClick();
+                        return true;
+                    };
+                    s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single(r => r.Cells["Descripcion"].Text == vAjuste.Item1).Cells["Valor"]));
+                }
+                s.Responder = null;
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barModificar").PerformClick());
+                Assert.True(s.Mensajes.SequenceEqual(new[] { "frmMensajes Configuraciones: Configuraciones modificadas con éxito." }), string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(new[] { "3-01", "3-02", Consulta("SELECT IdProveedor FROM Proveedores WHERE IdEmpresa = " + IdEmpresa).Rows[0][0].ToString(), "GENERALLARGA" },
+                new[] { "CtaUtilidadPeriodo", "CtaUtilidadPeriodosAnt", "CodClienteDefecto", "FormatoFacturas" }.Select(c => new clsConfiguraciones().CargarConfiguracion(c, IdEmpresa)));
+        }
+
+        /// <summary>
+        /// INVENTARIO > Artículos, the advanced CABYS search: a description searched and a click on its row; the dialog closes
+        /// itself and the code lands in the article's CABYS box.
+        /// </summary>
+        [Fact]
+        public void ElCabysEscogidoEnLaBusquedaAvanzadaQuedaEnElArticulo()
+        {
+            Preparar();
+            if (new clsTiposImpuestos().CargarTiposImpuestos(IdEmpresa).Tables[0].Rows.Count == 0)
+                new clsTiposImpuestos().InsertarTiposImpuestos(new clsInfoTiposImpuestos(13, "08", "IVA 13%"));
+            new clsArticulosDivision().InsertarArticulosDivision(new clsInfoArticulosDivision(-1, IdEmpresa, "General", false), new List<clsInfoArticulosDivisionUsuarios>());
+            new clsClasificaciones().InsertarClasificaciones(new clsInfoClasificaciones(IdEmpresa, "General", "", 0, false, "", "", "",
+                clsInfoClasificaciones.TiposCosto.Individual, 0), "supervisor");
+            new clsArticulosGrupos().InsertarArticulosGrupos(new clsInfoArticulosGrupos(IdEmpresa, "Abonos"));
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmArticulos f = s.Abrir<frmArticulos>("mnuArticulos");
+                int vPaso = 0;
+                s.Responder = v =>
+                {
+                    if (!(v is frmBusquedaCabys)) return false;
+                    UltraGrid g = Campo<UltraGrid>(v, "dgDatos");
+                    if (vPaso == 0)
+                    {
+                        Campo<CheckBox>(v, "ckDescripcionCabys").Checked = true;
+                        Campo<Control>(v, "txtParametroBusqueda").Text = "abono";
+                        ((Infragistics.Win.Misc.UltraButton)Campo<Control>(v, "btnBuscar")).PerformClick();
+                    }
+                    else if (vPaso == 1) SesionGrilla.Clic(g, g.Rows[0].Cells["Descripcion"]);
+                    vPaso++;
+                    return true;
+                };
+                s.Hacer(() =>
+                {
+                    Campo<Control>(f, "txtCodigo").Text = "AB1";
+                    Campo<Control>(f, "txtDescripcion").Text = "ABONO 10-30-10";
+                    Campo<UltraCombo>(f, "cboPresentacion").Value = "Unid";
+                    ((Infragistics.Win.Misc.UltraButton)Campo<Control>(f, "btnBusquedaAvanzadaCabys")).PerformClick();
+                });
+                s.Responder = GrillaTests.Buscar(s, "", r => s.Enviar("{ENTER}"));
+                s.Hacer(() => ((Infragistics.Win.Misc.UltraButton)Campo<Control>(f, "btnBuscarClasificacion")).PerformClick());
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick());
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal("2391000000100", new clsArticulos().CargarArticuloXCodigos(IdEmpresa, "AB1", clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos).CodigoCABYS);
+        }
+
+        /// <summary>
+        /// PRESUPUESTOS > Presupuesto: 300000 typed into the income account's amount cell and into the expense account's
+        /// (a click starts the edit), each with Tab: the amounts stay, the lines' totals follow and Agregar saves them.
+        /// </summary>
+        [Fact]
+        public void LosMontosDigitadosEnElPresupuestoSeQuedanYSeGuardan()
+        {
+            Preparar();
+            foreach (var c in new[] { Tuple.Create("4", "", clsInfoCuentas.TiposCuenta.Ingreso), Tuple.Create("4-01", "4", clsInfoCuentas.TiposCuenta.Ingreso),
+                Tuple.Create("5", "", clsInfoCuentas.TiposCuenta.Gasto), Tuple.Create("5-01", "5", clsInfoCuentas.TiposCuenta.Gasto) })
+                new clsCuentas().InsertarCuenta(new clsInfoCuentas(c.Item1, "CUENTA " + c.Item1, IdEmpresa, c.Item3, DateTime.Today, 0, c.Item2, "01",
+                    c.Item2 == "" ? 1 : 2, clsInfoCuentas.Estados.Activa, false), new List<clsInfoCuentasCodCAByS>());
+            new clsTiposPresupuesto().InsertarTipoPresupuesto(new clsInfoTiposPresupuesto("OPERATIVO", IdEmpresa));
+            new clsPreFuenteRecurso().InsertarPreFuenteRecurso(new clsInfoPreFuenteRecurso(-1, IdEmpresa, "Fondos propios", "PROPIOS"));
+            string vMonto = "monto$" + new clsTiposPresupuesto().CargarTipoPresupuesto(IdEmpresa).Tables[0].Rows[0]["IdTipoPresupuesto"];
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmPresupuestos f = s.Abrir<frmPresupuestos>("mnuPresupuestos");
+                s.Hacer(() =>
+                {
+                    Campo<Control>(f, "txtDescripcion").Text = "PRESUPUESTO " + DateTime.Today.Year;
+                    UltraCombo vFuente = Campo<UltraCombo>(f, "cboFuente");
+                    vFuente.Value = vFuente.Rows[0].Cells["IdFuente"].Value;
+                    Campo<UltraCombo>(f, "cboClasificacion").Value = "1";
+                    Campo<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(f, "dtpFechaFin").Value = new DateTime(DateTime.Today.Year, 12, 31);
+                });
+                foreach (var vLinea in new[] { Tuple.Create("Ingresos", "4-01", "300000"), Tuple.Create("Egresos", "5-01", "300000") })
+                {
+                    UltraGrid g = Campo<UltraGrid>(f, "dgDatos" + vLinea.Item1);
+                    UltraGridRow vFila = null;
+                    s.Hacer(() =>
+                    {
+                        Infragistics.Win.UltraWinTabControl.UltraTabControl vPestanas = Campo<Infragistics.Win.UltraWinTabControl.UltraTabControl>(f, "tbcInformacion");
+                        vPestanas.SelectedTab = vPestanas.Tabs[vLinea.Item1];
+                        vFila = g.Rows.Single(r => r.Cells["CodigoCuenta"].Text == vLinea.Item2);
+                    });
+                    s.Hacer(() => SesionGrilla.Clic(g, vFila.Cells[vMonto]));
+                    s.Teclear(vLinea.Item3);
+                    s.Teclear("{TAB}");
+                    double vTotal = 0;
+                    s.Hacer(() => vTotal = Cheques.clsUtilidades.ValorCelda(vFila.Cells["Total"].Text));
+                    Assert.Equal(double.Parse(vLinea.Item3), vTotal);
+                }
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick());
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(new[] { "4-01 300000", "5-01 300000" }, Consulta("SELECT CodigoCuenta, Monto FROM PresupuestoDetalle WHERE IdEmpresa = " + IdEmpresa
+                + " AND Monto <> 0 ORDER BY CodigoCuenta").Rows.Cast<DataRow>().Select(r => r[0] + " " + Convert.ToDouble(r[1])));
+        }
+
+        /// <summary>
+        /// INVENTARIO > Ventas with UnidadesDefecto on: each article's code and Enter (the line takes one unit and its Cant. cell
+        /// opens), the quantity typed and Enter; the sale saves 3 and 2 with their totals and takes them from the stock.
+        /// </summary>
+        [Fact]
+        public void LasCantidadesDigitadasEnUnaVentaSeGuardan()
+        {
+            Preparar();
+            if (new clsTiposImpuestos().CargarTiposImpuestos(IdEmpresa).Tables[0].Rows.Count == 0)
+                new clsTiposImpuestos().InsertarTiposImpuestos(new clsInfoTiposImpuestos(13, "08", "IVA 13%"));
+            new clsClasificaciones().InsertarClasificaciones(new clsInfoClasificaciones(IdEmpresa, "General", "", 0, false, "", "", "",
+                clsInfoClasificaciones.TiposCosto.Individual, 0), "supervisor");
+            foreach (var a in new[] { Tuple.Create("A1", "Arroz 1kg"), Tuple.Create("F1", "Frijol 1kg") })
+                new clsArticulos().InsertarArticulos(new clsInfoArticulos(IdEmpresa, "¢") { Codigo = a.Item1, Descripcion = a.Item2, Existencias = 10, Costo = 600,
+                    PrecioVenta = 1000, Impuesto = 13, Equivalente = 1, Presentacion = "Unid", Tipo = clsInfoArticulos.Tipos.ProductoTerminado }, "supervisor", "");
+            new clsConfiguraciones().ModificarConfiguracion("UnidadesDefecto", "S", IdEmpresa);
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmComprasVentasInventario f = s.Abrir<frmComprasVentasInventario>("mnuFacturacionVentas");
+                s.Hacer(() => Campo<Control>(f, "txtCodCliente").Focus());
+                s.Teclear("c1");
+                s.Hacer(() => Campo<UltraGrid>(f, "dgDatos").Focus());
+                foreach (var vLinea in new[] { Tuple.Create("a1", "3"), Tuple.Create("f1", "2") })
+                {
+                    s.Teclear(vLinea.Item1);
+                    s.Pulsar(Keys.Enter);
+                    s.Teclear(vLinea.Item2);
+                    s.Pulsar(Keys.Enter);
+                }
+                s.Hacer(() =>
+                {
+                    Campo<Control>(f, "txtNumFactura").Text = "F-975201";
+                    Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick();
+                });
+                Assert.True(!s.Mensajes.Any(m => m.Contains("Exception") || m.Contains("inesperado")), string.Join(" | ", s.Mensajes));
+            }
+            DataRow vVenta = Consulta("SELECT * FROM ComprasVentas WHERE IdEmpresa = " + IdEmpresa + " AND NumeroFactura = 'F-975201'").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new[] { 3.0, 2.0 }, new clsComprasVentasDetalle().CargarComprasVentasDetalle(IdEmpresa, Convert.ToInt64(vVenta["IdCompraVenta"])).Tables[0].Rows
+                .Cast<DataRow>().Select(r => Convert.ToDouble(r["Cantidad"])));
+            Assert.Equal(5650, Convert.ToDouble(vVenta["Monto"]), 2);
+            Assert.Equal(new[] { 7.0, 8.0 }, new[] { "A1", "F1" }.Select(c => new clsArticulos().CargarArticuloXCodigos(IdEmpresa, c,
+                clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos).Existencias));
+        }
+
+        /// <summary>
+        /// FINCAS > Gestión Lotes: the farm's code and Tab list its lot; a right click on the lot's row and "Información Lote..."
+        /// of its menu open the lot's information (the row the screen selected on the right click stays selected).
+        /// </summary>
+        [Fact]
+        public void ElMenuDelClicDerechoAbreElLoteDeSuFila()
+        {
+            Preparar();
+            clsInfoClienteCania vCliente = new clsInfoClienteCania(IdEmpresa, "FINCA LAS REJILLAS", 97521, -1, -1, -1, -1, 10, 0, 0, 0, 0, -1, 0, 0,
+                clsInfoCheque.Tipos.Cheque, "", "", true, false, 0, 0, 0);
+            new clsClienteCania().InsertarClienteCania(vCliente, "1-9752-0001", "", -1);
+            new clsLotesClienteCania().InsertarModificarLotesClienteCania(new clsInfoLotesClienteCania(7, vCliente.IdProveedor, IdEmpresa, 4.5,
+                clsInfoLotesClienteCania.Estados.Pendiente, -1, -1, "Bajo"));
+            // The lot's period as the farm's lot screen (frmInfoLote, Nuevo) leaves it.
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "INSERT INTO FCPeriodos (IdPeriodo, IdEmpresa, FechaInicio, "
+                + "FechaFin, IdZafra, Estado, Descripcion) VALUES (1, " + IdEmpresa + ", CURDATE(), CURDATE() + INTERVAL 1 YEAR, -1, 0, 'PERIODO 1'); INSERT INTO FCLote "
+                + "(IdLote, IdProveedor, IdEmpresa, IdPeriodo, Area, IdVariedad, NumCortes, IdTipoRiego, NivelMecanizacion, FertilidadSuelo, ProyeccionTonXHa, "
+                + "ProyeccionAzucXTon, Renovacion, IdPeriodoAnterior, EsActual, EsParcial, TipoCorta) VALUES (7, " + vCliente.IdProveedor + ", " + IdEmpresa + ", 1, 4.5, -1, 0, -1, 0, 0, 0, 0, 0, -1, 1, 0, 0)");
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmGestionLotes f = s.Abrir<frmGestionLotes>("mnuLotesCania");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                s.Hacer(() => Campo<Control>(f, "txtCodCliente").Focus());
+                s.Teclear("97521");
+                s.Pulsar(Keys.Tab);
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single().Cells["DPeriodo"], true));
+                string vLote = null;
+                s.Responder = v =>
+                {
+                    if (!(v is frmInfoLote)) return false;
+                    vLote = Campo<Control>(v, "txtLote").Text;
+                    v.Close();
+                    return true;
+                };
+                s.Hacer(() => Campo<ToolStripMenuItem>(f, "mnuInformacionLote").PerformClick());
+                // the menu is left by a click beside it, as a user does (it keeps the keyboard until then)
+                s.Hacer(() => SesionGrilla.Clic(f, new System.Drawing.Point(5, 5)));
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+                Assert.Equal("7", vLote);
+            }
+        }
+
+        /// <summary>
+        /// VENTAS > Análisis Vencimiento, by customer and invoice: a customer's code typed into the customer box and Tab, then
+        /// Buscar, lists that customer's credit invoice only (as the customer picked in its search does).
+        /// </summary>
+        [Fact]
+        public void ElCodigoDeClienteDigitadoFiltraElAnalisisDeVencimiento()
+        {
+            Preparar();
+            foreach (int vValor in new[] { 0, 30 })
+                new clsRangosAnalisisVencimiento().InsertarRangosAnalisisVencimiento(new clsInfoRangosAnalisisVencimiento(IdEmpresa, vValor));
+            List<long> vClientes = new List<long>();
+            foreach (string vCodigo in new[] { "C2", "C3" })
+            {
+                clsInfoProveedores vCliente = new clsInfoProveedores { IdEmpresa = IdEmpresa, NombreProveedor = "CLIENTE " + vCodigo, Codigo = vCodigo, DiasPlazo = 30,
+                    LimiteCredito = 100000, Tipo = clsInfoProveedores.TipoProveedor.ClienteVentas };
+                new clsProveedores().InsertarProveedor(vCliente);
+                vClientes.Add(vCliente.IdProveedor);
+                new DALCheques.clsComprasVentas().InsertarComprasVentas(new clsInfoComprasVentas(DateTime.Today.AddDays(-10), "F-" + vCodigo, vCliente.IdProveedor, 0, 800, 0,
+                    "CRC", 0, 800, 1, clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, IdEmpresa, "Crédito", DateTime.Today.AddDays(-10),
+                    DateTime.Today.AddDays(-10), -1, -1, false, 0, "", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1));
+            }
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmAnalisisVencimiento f = s.Abrir<frmAnalisisVencimiento>("mnuAnalisisVencimientoCXC");
+                s.Hacer(() =>
+                {
+                    Campo<RadioButton>(f, "rbtnXClienteFactura").Checked = true;
+                    Campo<Control>(f, "txtCodCliente").Focus();
+                });
+                s.Teclear("C3");
+                s.Pulsar(Keys.Tab);
+                long[] vListados = null;
+                s.Hacer(() =>
+                {
+                    Campo<DevExpress.XtraBars.BarItem>(f, "barBuscar").PerformClick();
+                    vListados = Campo<UltraGrid>(f, "dgDatos").Rows.Select(r => Convert.ToInt64(r.Cells["IdProveedor"].Value)).ToArray();
+                });
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+                Assert.Equal(new[] { vClientes[1] }, vListados);
+            }
+        }
+    }
+}
