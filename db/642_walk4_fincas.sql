@@ -979,7 +979,7 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_FCLote_Actualizar(pIdLote INT, pIdProveedor BIGINT, pIdEmpresa INT, pIdPeriodo INT, pArea DOUBLE, pIdVariedad INT, pNumCortes INT, pIdTipoRiego INT, pNivelMecanizacion INT, pFertilidadSuelo INT, pProyeccionTonXHa DOUBLE, pProyeccionAzucXTon DOUBLE, pRenovacion BOOLEAN, pIdPeriodoAnterior INT, pEsActual BOOLEAN, pEsParcial BOOLEAN, pTipoCorta INT)
 BEGIN
     UPDATE FCLote SET IdProveedor = pIdProveedor, IdEmpresa = pIdEmpresa, IdPeriodo = pIdPeriodo, Area = pArea, IdVariedad = pIdVariedad, NumCortes = pNumCortes, IdTipoRiego = pIdTipoRiego, NivelMecanizacion = pNivelMecanizacion, FertilidadSuelo = pFertilidadSuelo, ProyeccionTonXHa = pProyeccionTonXHa, ProyeccionAzucXTon = pProyeccionAzucXTon, Renovacion = pRenovacion, IdPeriodoAnterior = pIdPeriodoAnterior, EsActual = pEsActual, EsParcial = pEsParcial, TipoCorta = pTipoCorta
-    WHERE IdLote = pIdLote;
+    WHERE IdLote = pIdLote AND IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa AND IdPeriodo = pIdPeriodo;
 END //
 
 -- CargarFCLote
@@ -1229,7 +1229,7 @@ DELIMITER //
 CREATE OR REPLACE PROCEDURE Proc_FCPeriodos_Insertar(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdZafra INT, pEstado INT, pDescripcion VARCHAR(500))
 BEGIN
     INSERT INTO FCPeriodos (IdEmpresa, FechaInicio, FechaFin, IdZafra, Estado, Descripcion)
-    VALUES (pIdEmpresa, pFechaInicio, pFechaFin, pIdZafra, pEstado, pDescripcion);
+    VALUES (pIdEmpresa, pFechaInicio, pFechaFin, IFNULL(pIdZafra, -1), pEstado, pDescripcion);
     SELECT LAST_INSERT_ID() AS IdPeriodo;
 END //
 

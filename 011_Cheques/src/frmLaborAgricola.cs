@@ -176,6 +176,15 @@ namespace Cheques
             cboLote.DisplayMember = "Descripcion";
         }
 
+        private void cboLote_ValueChanged(object sender, EventArgs e)
+        {
+            // La labor de un cliente nuevo va a la última sección del lote escogido (la que abrió su cierre de cosecha).
+            if (_TipoPantalla != TiposPantalla.NuevoTrabajoCliente || cboLote.Value == null) return;
+            System.Data.DataRow[] vSecciones = new BLLCheques.clsFCLoteSeccion().BusquedaFCLoteSeccion(GIdEmpresa, Convert.ToInt64(cboCliente.Value),
+                clsInfoFCLoteSeccion.Estados.Todos, Convert.ToInt32(cboLote.Value)).Tables[0].Select("", "IdInstanciaLote DESC");
+            txtIdInstanciaLote.Value = vSecciones.Length == 0 ? -1 : Convert.ToInt64(vSecciones[0]["IdInstanciaLote"]);
+        }
+
         private UltraLabel Etiqueta(string pTexto, int pY)
         {
             UltraLabel lbl = new UltraLabel();
@@ -207,6 +216,7 @@ namespace Cheques
             this.lblLoteCliente = Etiqueta("Lote:", 43);
             this.cboLote.Location = new Point(140, 43);
             this.cboLote.Size = new Size(250, 21);
+            this.cboLote.ValueChanged += new EventHandler(this.cboLote_ValueChanged);
             this.lblTipoTrabajo = Etiqueta("Tipo Trabajo:", 71);
             this.cboTipoTrabajo.Location = new Point(140, 71);
             this.cboTipoTrabajo.Size = new Size(250, 21);
