@@ -227,11 +227,22 @@ namespace Tests
         }
 
         /// <summary>
-        /// FINCAS > Gestión Lotes: the farm's code and Tab list its lot; a right click on the lot's row and "Información Lote..."
-        /// of its menu open the lot's information (the row the screen selected on the right click stays selected).
+        /// A key pressed while a menu is open, handed to the menu that holds the keyboard as the program's loop hands it (the
+        /// test's work runs in Application.DoEvents, which hands keys to the focused control only).
         /// </summary>
-        [Fact]
-        public void ElMenuDelClicDerechoAbreElLoteDeSuFila()
+        private static void Tecla(Keys pTecla)
+        {
+            Control vMenu = (Control)typeof(Application).GetProperty("KeyboardCapture", System.Reflection.BindingFlags.Static
+                | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+            foreach (int m in new[] { 0x100, 0x101 })
+            {
+                Message vMensaje = Message.Create(vMenu.Handle, m, (IntPtr)pTecla, IntPtr.Zero);
+                vMenu.PreProcessControlMessage(ref vMensaje);
+            }
+        }
+
+        /// <summary>An analysis client's farm (code 97521) with its lot 7 in its period, as the farm's lot screen (frmInfoLote, Nuevo) leaves it.</summary>
+        private static long FincaConLote()
         {
             Preparar();
             clsInfoClienteCania vCliente = new clsInfoClienteCania(IdEmpresa, "FINCA LAS REJILLAS", 97521, -1, -1, -1, -1, 10, 0, 0, 0, 0, -1, 0, 0,
@@ -239,11 +250,24 @@ namespace Tests
             new clsClienteCania().InsertarClienteCania(vCliente, "1-9752-0001", "", -1);
             new clsLotesClienteCania().InsertarModificarLotesClienteCania(new clsInfoLotesClienteCania(7, vCliente.IdProveedor, IdEmpresa, 4.5,
                 clsInfoLotesClienteCania.Estados.Pendiente, -1, -1, "Bajo"));
-            // The lot's period as the farm's lot screen (frmInfoLote, Nuevo) leaves it.
-            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "INSERT INTO FCPeriodos (IdPeriodo, IdEmpresa, FechaInicio, "
-                + "FechaFin, IdZafra, Estado, Descripcion) VALUES (1, " + IdEmpresa + ", CURDATE(), CURDATE() + INTERVAL 1 YEAR, -1, 0, 'PERIODO 1'); INSERT INTO FCLote "
+            // the period as FINCAS > Periodos Cosecha enters it, with no harvest
+            clsInfoFCPeriodos vPeriodo = new clsInfoFCPeriodos(IdEmpresa, DateTime.Today, DateTime.Today.AddYears(1), -1, clsInfoFCPeriodos.Estados.Activo, "PERIODO 1");
+            new clsFCPeriodos().InsertarFCPeriodos(vPeriodo);
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "INSERT INTO FCLote "
                 + "(IdLote, IdProveedor, IdEmpresa, IdPeriodo, Area, IdVariedad, NumCortes, IdTipoRiego, NivelMecanizacion, FertilidadSuelo, ProyeccionTonXHa, "
-                + "ProyeccionAzucXTon, Renovacion, IdPeriodoAnterior, EsActual, EsParcial, TipoCorta) VALUES (7, " + vCliente.IdProveedor + ", " + IdEmpresa + ", 1, 4.5, -1, 0, -1, 0, 0, 0, 0, 0, -1, 1, 0, 0)");
+                + "ProyeccionAzucXTon, Renovacion, IdPeriodoAnterior, EsActual, EsParcial, TipoCorta) VALUES (7, " + vCliente.IdProveedor + ", " + IdEmpresa + ", "
+                + vPeriodo.IdPeriodo + ", 4.5, -1, 0, -1, 0, 0, 0, 0, 0, -1, 1, 0, 0)");
+            return vCliente.IdProveedor;
+        }
+
+        /// <summary>
+        /// FINCAS > Gestión Lotes: the farm's code and Tab list its lot; a right click on the lot's row and "Información Lote..."
+        /// of its menu open the lot's information (the row the screen selected on the right click stays selected).
+        /// </summary>
+        [Fact]
+        public void ElMenuDelClicDerechoAbreElLoteDeSuFila()
+        {
+            FincaConLote();
             using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
             {
                 frmGestionLotes f = s.Abrir<frmGestionLotes>("mnuLotesCania");
@@ -266,6 +290,68 @@ namespace Tests
                 Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
                 Assert.Equal("7", vLote);
             }
+        }
+
+        /// <summary>
+        /// FINCAS > Gestión Lotes: "Finalizar Cosecha" of the lot's right-click menu, chosen with the keyboard, with the farm
+        /// catalogues (region, soil and irrigation types, variety, a work type) and the harvest's end date: the lot's section is
+        /// listed, growing. Then FINCAS > Trabajos Clientes > Registrar Trabajo on the analysis client's lot saves the labour on
+        /// that section.
+        /// </summary>
+        [Fact]
+        public void LaCosechaFinalizadaDesdeElMenuListaSuSeccionYRecibeLaLaborDelCliente()
+        {
+            long vIdProveedor = FincaConLote();
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, string.Join("; ", new[] { "FCRegiones", "FCTiposSuelos",
+                "FCTiposRiegos", "FCVariedadesSemilla" }.Select(t => "INSERT INTO " + t + " (IdEmpresa, Descripcion) VALUES (" + IdEmpresa + ", 'UNO')"))
+                + "; INSERT INTO FCTiposTrabajos (IdEmpresa, Nombre, TiempoInicio, TiempoFin, AlertaMedia, AlertaAlta, CategoriaTrabajo, MultipleRegistro, "
+                + "NoFacturar, IdEvaluacion) VALUES (" + IdEmpresa + ", 'Rastra', 1, 30, 10, 20, 0, 0, 0, -1)");
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmGestionLotes f = s.Abrir<frmGestionLotes>("mnuLotesCania");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                s.Hacer(() => Campo<Control>(f, "txtCodCliente").Focus());
+                s.Teclear("97521");
+                s.Pulsar(Keys.Tab);
+                bool vLleno = false;
+                s.Responder = v =>
+                {
+                    if (v is frmMensajes && Campo<Control>(v, "btnSi").Visible)
+                        ((Infragistics.Win.Misc.UltraButton)Campo<Control>(v, "btnSi")).PerformClick();
+                    else if (v is frmInfoLote && !vLleno)
+                    {
+                        vLleno = true;
+                        foreach (string vCombo in new[] { "cboPeriodo", "cboRegion", "cboTipoSuelo", "cboVariedad", "cboTipoRiego" })
+                            Campo<cboCombo>(v, vCombo).SelectedRow = Campo<cboCombo>(v, vCombo).Rows[0];
+                        Campo<txtNumerico>(v, "txtNivelMecanizacion").Value = 2;
+                        Campo<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(v, "dtpFechaFinCosecha").Value = DateTime.Today.AddDays(-20);
+                        v.BeginInvoke((Action)Campo<btnButton>(v, "btnAceptar").PerformClick);
+                    }
+                    else return v is frmInfoLote;
+                    return true;
+                };
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single().Cells["DPeriodo"], true));
+                foreach (Keys vTecla in new[] { Keys.Down, Keys.Down, Keys.Enter })
+                    s.Hacer(() => Tecla(vTecla));
+                string[] vFilas = null;
+                s.Hacer(() => vFilas = g.Rows.Select(r => r.Cells["IdLote"].Value + " " + r.Cells["DEstado"].Text).ToArray());
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+                Assert.Equal(new[] { "7 En Crecimiento" }, vFilas);
+                frmTrabajosClientes t = s.Abrir<frmTrabajosClientes>("mnuTrabajosClientes");
+                s.Responder = v =>
+                {
+                    if (!(v is frmLaborAgricola)) return false;
+                    Campo<cboCombo>(v, "cboCliente").Value = vIdProveedor;
+                    Campo<cboCombo>(v, "cboLote").Value = 7;
+                    Campo<txtNumerico>(v, "txtHoras").Value = 4;
+                    v.BeginInvoke((Action)Campo<Infragistics.Win.Misc.UltraButton>(v, "btnAceptar").PerformClick);
+                    return true;
+                };
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(t, "barRegistrarTrabajo").PerformClick());
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(Consulta("SELECT IdInstanciaLote FROM FCLoteSeccion WHERE IdEmpresa = " + IdEmpresa).Rows.Cast<DataRow>().Select(r => r[0].ToString()),
+                Consulta("SELECT IdInstanciaLote FROM FCLaboresAgricolas WHERE IdLote = 7 AND IdEmpresa = " + IdEmpresa).Rows.Cast<DataRow>().Select(r => r[0].ToString()));
         }
 
         /// <summary>
