@@ -1827,7 +1827,7 @@ END //
 -- BusquedaFCTiposTrabajos
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_FCTiposTrabajos(pIdEmpresa INT, pCategoria INT)
 BEGIN
-    SELECT t.*, t.IdTipoTrabajo AS _IdTipoTrabajo, t.TiempoFin AS _TiempoFin
+    SELECT t.*, t.IdTipoTrabajo AS _IdTipoTrabajo, t.TiempoFin AS _TiempoFin, t.CategoriaTrabajo AS _CategoriaTrabajo
     FROM FCTiposTrabajos t
     WHERE t.IdEmpresa = pIdEmpresa
       AND (pCategoria = -1 OR t.CategoriaTrabajo = pCategoria);

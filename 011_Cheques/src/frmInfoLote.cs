@@ -561,9 +561,9 @@ namespace Cheques
 
         private void btnAsignarTrabajos_Click(object sender, EventArgs e)
         {
-            InfoCheques.clsInfoFCTiposTrabajos.Categorias _Categoria = InfoCheques.clsInfoFCTiposTrabajos.Categorias.Crecimiento;
-            // A renovated plot may schedule jobs from every category. Otherwise only growth jobs
-            // are offered.
+            InfoCheques.clsInfoFCTiposTrabajos.Categorias _Categoria = InfoCheques.clsInfoFCTiposTrabajos.Categorias.Mantenimiento;
+            // A renovated plot may schedule jobs from every category. Otherwise only growth
+            // (maintenance) jobs are offered.
             if (ckRenovacion.Checked) _Categoria = InfoCheques.clsInfoFCTiposTrabajos.Categorias.Todos;
 
             frmSelecciones _Sel = new frmSelecciones("Programación Trabajos",
