@@ -184,7 +184,8 @@ namespace Tests
 
         /// <summary>
         /// INVENTARIO > Ventas with UnidadesDefecto on: each article's code and Enter (the line takes one unit and its Cant. cell
-        /// opens), the quantity typed and Enter; the sale saves 3 and 2 with their totals and takes them from the stock.
+        /// opens), the quantity typed, a click on another box and one back on the grid's next line (the grid's Enter puts its
+        /// last code cell in edit mode); the sale saves 3 and 2 with their totals and takes them from the stock.
         /// </summary>
         [Fact]
         public void LasCantidadesDigitadasEnUnaVentaSeGuardan()
@@ -203,13 +204,15 @@ namespace Tests
                 frmComprasVentasInventario f = s.Abrir<frmComprasVentasInventario>("mnuFacturacionVentas");
                 s.Hacer(() => Campo<Control>(f, "txtCodCliente").Focus());
                 s.Teclear("c1");
-                s.Hacer(() => Campo<UltraGrid>(f, "dgDatos").Focus());
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                s.Hacer(() => g.Focus());
                 foreach (var vLinea in new[] { Tuple.Create("a1", "3"), Tuple.Create("f1", "2") })
                 {
                     s.Teclear(vLinea.Item1);
                     s.Pulsar(Keys.Enter);
                     s.Teclear(vLinea.Item2);
-                    s.Pulsar(Keys.Enter);
+                    s.Hacer(() => Campo<Control>(f, "txtNumOrden").Focus());
+                    s.Hacer(() => SesionGrilla.Clic(g, g.Rows.TemplateAddRow.Cells["Codigo"]));
                 }
                 s.Hacer(() =>
                 {

@@ -293,9 +293,11 @@ namespace Infragistics.Win.UltraWinGrid
                 if (value == null || value is DBNull || (value is string && ((string)value).Length == 0) || SameValue(cell, value)) return true;
                 if (AdoptTemplateRow(cell.Row) == null) return false;
             }
-            // The code giving a cell the value it already holds changes nothing: no update events (a handler of
-            // AfterCellUpdate that sets its row's cells again would raise it without end).
-            if (!byUser && SameValue(cell, value)) return true;
+            // Giving a cell the value it already holds changes nothing: no update events (a handler of AfterCellUpdate that
+            // sets its row's cells again would raise it without end), also for an edit left as it was, as the real grid (the
+            // sales grid's Enter puts its last code cell in edit mode: leaving it looked its article up again, the line's
+            // typed quantity went back to 1).
+            if (SameValue(cell, value)) return true;
             if (cell.Row == blankAdd) blankAdd = null;
             if (BeforeCellUpdate != null && EventManager.IsEnabled(GridEventIds.BeforeCellUpdate))
             {
