@@ -43,7 +43,7 @@ namespace Cheques
         private bool _GrupoArena = clsDatosGlobales.GInfoEmpresa.NombreEmpresa.ToUpper() == "CORPORACION MODELO" ||
                                    clsDatosGlobales.GInfoEmpresa.NombreEmpresa.ToUpper() ==
                                    "COMPAÑIA DEMOSTRATIVA LIMITADA";
-        private clsInfoArticulos.Tipos _TipoBusquedaArticulos = clsInfoArticulos.Tipos.Comercializacion;
+        private clsInfoArticulos.Tipos _TipoBusquedaArticulos = clsInfoArticulos.Tipos.Todos;
         private long _IdCompraVentaTemp = -1;
         private bool _GeneraAsiento = true;
         private double _TipoCambio;
@@ -199,13 +199,13 @@ namespace Cheques
         }
 
         /// <summary>
-        /// Opens in Comercializacion article-search mode, so these documents look up commercial
-        /// stock items.
+        /// Opens searching articles of every type (Todos), so these documents look up whatever
+        /// articles are bought and sold.
         /// </summary>
         public frmComprasVentasInventario(Image pImagen, clsInfoComprasVentas.Tipos pTipo)
         {
             InitializeComponent();
-            Constructor(pImagen, pTipo, clsInfoArticulos.Tipos.Comercializacion);
+            Constructor(pImagen, pTipo, clsInfoArticulos.Tipos.Todos);
         }
 
         public frmComprasVentasInventario(Image pImagen, clsInfoComprasVentas.Tipos pTipo,
@@ -317,7 +317,7 @@ namespace Cheques
             _Datos = pDsDatos.Tables[0];
             _BloquearDescuentos = pBloquearDescuentos;
             _PermiteExonerar = pPermiteExonerar;
-            Constructor(null, pTipo, clsInfoArticulos.Tipos.Comercializacion);
+            Constructor(null, pTipo, clsInfoArticulos.Tipos.Todos);
         }
 
         /// <summary>
@@ -342,7 +342,7 @@ namespace Cheques
             InitializeComponent();
             _IdCompraVentasChequeo = pIdCompraVenta;
             _PermiteExonerar = pPermiteExonerar;
-            Constructor(null, pTipo, clsInfoArticulos.Tipos.Comercializacion);
+            Constructor(null, pTipo, clsInfoArticulos.Tipos.Todos);
         }
 
         /// <summary>

@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using BLLCheques;
+using Cheques;
+using InfoCheques;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The articles of INVENTARIO > Artículos in the purchases: a purchase finds its line's article by the code typed in it.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class UsoArticulosComprasTests : IClassFixture<ServiciosWebFixture>
+    {
+        private const int IdEmpresa = 9877;
+        private const string Usuario = "compras9877";
+
+        private static T Campo<T>(object pForma, string pNombre) { return SesionGrilla.Campo<T>(pForma, pNombre); }
+
+        /// <summary>
+        /// INVENTARIO > Compras on a new company: the supplier's code, then in the grid the code of an article saved as
+        /// INVENTARIO > Artículos saves it (a finished product), Enter (one unit a line by default) and the quantity typed; the purchase saves its line and
+        /// raises the article's stock.
+        /// </summary>
+        [Fact]
+        public void UnaCompraEncuentraElArticuloPorElCodigoDigitadoYSubeSuExistencia()
+        {
+            new clsUsuarios().EliminarUsuario(Usuario);
+            GrillaTests.Limpiar(IdEmpresa);
+            new clsEmpresas().CrearEmpresaSECE(new clsInfoEmpresa(IdEmpresa, "EMPRESA DE LAS COMPRAS", "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                clsInfoEmpresa.Estados.Activa, "compras@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-987700",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "", new clsInfoUsuarios(Usuario, "COMPRAS", "Empresa.2026", true,
+                false, false, false, true, DateTime.Parse("2200-01-01"), 1, "", "", "3-101-987700", null, -1),
+                new List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas(Usuario, IdEmpresa) }, 1, IdEmpresa);
+            new clsCentrosCosto().InsertarCentrosCosto(new clsInfoCentrosCosto("01", IdEmpresa, "CENTRAL", clsInfoCentrosCosto.Estados.Activo, null, 0,
+                false, clsInfoCentrosCosto.Tipos.Normal, "", "", "001"));
+            new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(IdEmpresa, "Período", new DateTime(DateTime.Today.Year, 1, 1),
+                new DateTime(DateTime.Today.Year, 12, 31), -1, -1, clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
+            new clsProveedores().InsertarProveedor(new clsInfoProveedores { IdEmpresa = IdEmpresa, NombreProveedor = "ABONOS DEL VALLE",
+                Tipo = clsInfoProveedores.TipoProveedor.Proveedor, Codigo = "P1", Cedula = "3-101-111111", CorreoElectronico = "abonos@valle.co.cr",
+                TipoIdentificacion = clsInfoProveedores.TiposIdentificacion.CedulaJuridica });
+            if (new clsTiposImpuestos().CargarTiposImpuestos(IdEmpresa).Tables[0].Rows.Count == 0)
+                new clsTiposImpuestos().InsertarTiposImpuestos(new clsInfoTiposImpuestos(13, "08", "IVA 13%"));
+            new clsClasificaciones().InsertarClasificaciones(new clsInfoClasificaciones(IdEmpresa, "General", "", 0, false, "", "", "",
+                clsInfoClasificaciones.TiposCosto.Individual, 0), "supervisor");
+            new clsArticulos().InsertarArticulos(new clsInfoArticulos(IdEmpresa, "¢") { Codigo = "A1", Descripcion = "Abono 10-30-10", Existencias = 10,
+                Costo = 600, PrecioVenta = 1000, Impuesto = 13, Equivalente = 1, Presentacion = "Unid", Tipo = clsInfoArticulos.Tipos.ProductoTerminado }, "supervisor", "");
+            new clsConfiguraciones().ModificarConfiguracion("UnidadesDefecto", "S", IdEmpresa);
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmComprasVentasInventario f = s.Abrir<frmComprasVentasInventario>("mnuFacturacionCompras");
+                s.Hacer(() => Campo<Control>(f, "txtCodCliente").Focus());
+                s.Teclear("p1");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                s.Hacer(() => g.Focus());
+                s.Teclear("a1");
+                s.Pulsar(Keys.Enter);
+                s.Teclear("4");
+                s.Hacer(() => Campo<Control>(f, "txtNumOrden").Focus());
+                s.Hacer(() =>
+                {
+                    Campo<Control>(f, "txtNumFactura").Text = "C-987701";
+                    Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick();
+                });
+                Assert.True(!s.Mensajes.Any(m => m.Contains("Exception") || m.Contains("inesperado")), string.Join(" | ", s.Mensajes));
+            }
+            DataRow vCompra = Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "SELECT IdCompraVenta FROM ComprasVentas "
+                + "WHERE IdEmpresa = " + IdEmpresa + " AND NumeroFactura = 'C-987701'").Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(new[] { "A1" }, new clsComprasVentasDetalle().CargarComprasVentasDetalle(IdEmpresa, Convert.ToInt64(vCompra[0])).Tables[0].Rows
+                .Cast<DataRow>().Select(r => r["CodigoArticulo"].ToString()));
+            Assert.Equal(14.0, new clsArticulos().CargarArticuloXCodigos(IdEmpresa, "A1", clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos).Existencias);
+        }
+    }
+}
