@@ -249,7 +249,7 @@ namespace Cheques
                     this.ckArticulosXCodigo.Checked,
                     this.ckArticulosXBarras.Checked,
                     this,
-                    clsInfoArticulos.Tipos.Inventario);
+                    clsInfoArticulos.Tipos.Todos);
 
                 if (vInfo != null)
                 {

@@ -470,7 +470,7 @@ namespace Cheques
         {
             try
             {
-                frmAgricolaArticulos pagricolaArticulos = new frmAgricolaArticulos(clsInfoArticulos.Tipos.Inventario, 0, false);
+                frmAgricolaArticulos pagricolaArticulos = new frmAgricolaArticulos(clsInfoArticulos.Tipos.Insumo, 0, false);
                 pagricolaArticulos.EsPantallaAgregar = true;
                 pagricolaArticulos.ShowDialog();
                 if (pagricolaArticulos.Agrego)

@@ -454,7 +454,7 @@ namespace Cheques
                         // The same article form and arguments are used by the machinery, inventory
                         // and precision insumo entries. The second argument is 0 here and 2 for
                         // temporary insumos.
-                        Frm = new frmAgricolaArticulos(InfoCheques.clsInfoArticulos.Tipos.Inventario, 0, false);
+                        Frm = new frmAgricolaArticulos(InfoCheques.clsInfoArticulos.Tipos.Insumo, 0, false);
                         break;
                     case "mnuMantenimientosMaquinas":
                         Frm = new frmGestionMantenimientos();
@@ -463,7 +463,7 @@ namespace Cheques
                         Frm = new frmResumenCostosXTipo();
                         break;
                     case "mnuCompraInsumos":
-                        Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.Compras, InfoCheques.clsInfoArticulos.Tipos.Inventario, false);
+                        Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.Compras, InfoCheques.clsInfoArticulos.Tipos.Insumo, false);
                         break;
                     case "mnuCompraDiesel":
                         Frm = new frmCompraDiesel();
@@ -637,7 +637,7 @@ namespace Cheques
                             Frm = new frmArticulos();
                         break;
                     case "mnuInvInsumos":
-                        Frm = new frmAgricolaArticulos(InfoCheques.clsInfoArticulos.Tipos.Inventario, 0, false);
+                        Frm = new frmAgricolaArticulos(InfoCheques.clsInfoArticulos.Tipos.Insumo, 0, false);
                         break;
                     case "mnuTiposSalidas":
                         Frm = new frmTipoSalidaInventario();
@@ -1914,7 +1914,7 @@ namespace Cheques
                         Frm = new frmDetalleGastos(InfoCheques.clsInfoComprasVentas.Tipos.Gastos, false);
                         break;
                     case "mnuVentaGanado":
-                        Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.Ventas, InfoCheques.clsInfoArticulos.Tipos.Ganado, false);
+                        Frm = new frmComprasVentasInventario(null, InfoCheques.clsInfoComprasVentas.Tipos.Ventas, InfoCheques.clsInfoArticulos.Tipos.ProductoTerminado, false);
                         break;
                     #endregion
 
@@ -1980,7 +1980,7 @@ namespace Cheques
                         Frm = new frmTipoInsumoPrecision();
                         break;
                     case "mnuPInsumos":
-                        Frm = new frmAgricolaArticulos(InfoCheques.clsInfoArticulos.Tipos.Inventario, 0, false);
+                        Frm = new frmAgricolaArticulos(InfoCheques.clsInfoArticulos.Tipos.Insumo, 0, false);
                         break;
                     case "mnuPRecursos":
                         Frm = new frmRecursos();
@@ -1995,7 +1995,7 @@ namespace Cheques
                         Frm = new frmListadoMasterFile();
                         break;
                     case "mnu_insumosTemporales":
-                        Frm = new frmAgricolaArticulos(InfoCheques.clsInfoArticulos.Tipos.Inventario, 2, false);
+                        Frm = new frmAgricolaArticulos(InfoCheques.clsInfoArticulos.Tipos.Insumo, 2, false);
                         break;
                     case "mnuPAdicionalesProduccion":
                         Frm = new frmAdicionalesProduccion();
