@@ -358,6 +358,50 @@ namespace Tests
         }
 
         /// <summary>
+        /// FINCAS > Gestión Lotes > Finalizar Cosecha, opened twice: the harvest's end date starts empty; a date typed into it is
+        /// its value, and so is today picked with a click in its calendar (F4 opens it).
+        /// </summary>
+        [Fact]
+        public void LaFechaVaciaTomaLaDigitadaYElHoyDeSuCalendario()
+        {
+            FincaConLote();
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmGestionLotes f = s.Abrir<frmGestionLotes>("mnuLotesCania");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                s.Hacer(() => Campo<Control>(f, "txtCodCliente").Focus());
+                s.Teclear("97521");
+                s.Pulsar(Keys.Tab);
+                List<object> vFechas = new List<object>();
+                foreach (string vTeclas in new[] { DateTime.Today.AddDays(-20).ToString("dd/MM/yyyy"), "{F4}" })
+                {
+                    int vPaso = 0;
+                    s.Responder = v =>
+                    {
+                        if (!(v is frmInfoLote)) return false;
+                        Infragistics.Win.UltraWinEditors.UltraDateTimeEditor d = Campo<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(v, "dtpFechaFinCosecha");
+                        if (vPaso == 0) { d.Focus(); s.Enviar(vTeclas); }
+                        else if (vPaso == 1 && vTeclas == "{F4}")
+                        {
+                            MonthCalendar c = (MonthCalendar)typeof(DateTimePicker).GetField("month_calendar", System.Reflection.BindingFlags.NonPublic
+                                | System.Reflection.BindingFlags.Instance).GetValue(d.Controls[0]);
+                            SesionGrilla.Clic(c, Enumerable.Range(0, c.Width * c.Height).Select(i => new System.Drawing.Point(i % c.Width, i / c.Width))
+                                .First(p => c.HitTest(p).HitArea == MonthCalendar.HitArea.Date && c.HitTest(p).Time == DateTime.Today));
+                        }
+                        else if (vPaso > 1 || vTeclas != "{F4}") { vFechas.Add(d.Value); v.Close(); }
+                        vPaso++;
+                        return true;
+                    };
+                    s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single().Cells["DPeriodo"], true));
+                    foreach (Keys vTecla in new[] { Keys.Down, Keys.Down, Keys.Enter })
+                        s.Hacer(() => Tecla(vTecla));
+                }
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+                Assert.Equal(new object[] { DateTime.Today.AddDays(-20), DateTime.Today }, vFechas);
+            }
+        }
+
+        /// <summary>
         /// VENTAS > Análisis Vencimiento, by customer and invoice: a customer's code typed into the customer box and Tab, then
         /// Buscar, lists that customer's credit invoice only (as the customer picked in its search does).
         /// </summary>

@@ -6,6 +6,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
@@ -271,6 +272,28 @@ namespace Infragistics.Win.UltraWinEditors
         {
             Picker.ValueChanged += delegate { isNull = false; ShowFormat(); OnValueChanged(EventArgs.Empty); };
             Picker.CloseUp += (s, e) => { if (AfterCloseUp != null) AfterCloseUp(this, e); };
+            Picker.KeyPress += (s, e) => { if (isNull) Typed(e.KeyChar); };
+            // Mono's drop-down calendar: a day picked in the empty box is its value, even the picker's own (today); and its
+            // days are drawn in boxes of the font's height, where text taller than that is not drawn at all
+            MonthCalendar calendar = typeof(DateTimePicker).GetField("month_calendar", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(Picker) as MonthCalendar;
+            if (calendar != null) calendar.DateSelected += delegate { if (isNull) Value = Picker.Value; };
+            Picker.DropDown += delegate
+            {
+                Font f = Picker.Font;
+                using (Graphics g = Picker.CreateGraphics()) while (f.Size > 6 && g.MeasureString("30", f).Height > f.Height) f = new Font(f.FontFamily, f.Size - 0.25f, f.Style);
+                Picker.CalendarFont = f;
+            };
+        }
+        /// <summary>A date typed into the empty box (its picker has no parts to type into), as the real editor's mask takes it: 15122026 or 15/12/2026.</summary>
+        private string typed = "";
+        private void Typed(char c)
+        {
+            if (c == '\b') typed = typed.Length == 0 ? "" : typed.Substring(0, typed.Length - 1);
+            else if (char.IsDigit(c) || c == '/' || c == '-') typed += c;
+            string t = typed.Length == 8 && typed.All(char.IsDigit) ? typed.Insert(4, "/").Insert(2, "/") : typed;
+            DateTime d;
+            if (System.Text.RegularExpressions.Regex.IsMatch(t, @"^\d{1,2}[/-]\d{1,2}[/-]\d{4}$") && DateTime.TryParse(t, CultureInfo.CurrentCulture, DateTimeStyles.None, out d)) Value = d;
+            else ShowFormat();
         }
         protected override void OnInnerTextChanged() { OnTextChanged(EventArgs.Empty); }
         protected override void OnMaskChanged() { ShowFormat(); }
@@ -289,14 +312,14 @@ namespace Infragistics.Win.UltraWinEditors
                 return m;
             }
         }
-        private void ShowFormat() { Picker.CustomFormat = isNull ? " " : DateFormat; }
+        private void ShowFormat() { Picker.CustomFormat = isNull ? " " + typed : DateFormat; Picker.Invalidate(); }
         public DateTime DateTime { get { return Picker.Value; } set { Value = value; } }
         public override object Value
         {
             get { return isNull ? null : (object)Picker.Value; }
             set
             {
-                bool wasNull = isNull; DateTime old = Picker.Value;
+                bool wasNull = isNull; DateTime old = Picker.Value; typed = "";
                 if (value == null || value is DBNull || (value is string && ((string)value).Trim().Length == 0)) isNull = true;
                 else
                 {
