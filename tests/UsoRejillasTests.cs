@@ -86,6 +86,28 @@ namespace Tests
         }
 
         /// <summary>
+        /// CONTABILIDAD > Configuración Empresa: a click on the Unidades Defecto setting's value (its check box) turns it on and
+        /// Modificar saves it as S, which the company's settings then read.
+        /// </summary>
+        [Fact]
+        public void LaConfiguracionSiNoSeMarcaConSuCasilla()
+        {
+            Preparar();
+            bool vUnidades = false;
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmConfiguraciones f = s.Abrir<frmConfiguraciones>("mnuConfiguraciones");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single(r => r.Cells["Descripcion"].Text == "UnidadesDefecto").Cells["Valor"]));
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barModificar").PerformClick());
+                s.Hacer(() => vUnidades = clsDatosGlobales.GConf.UnidadesDefecto);
+                Assert.True(s.Mensajes.SequenceEqual(new[] { "frmMensajes Configuraciones: Configuraciones modificadas con éxito." }), string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal("S", new clsConfiguraciones().CargarConfiguracion("UnidadesDefecto", IdEmpresa));
+            Assert.True(vUnidades);
+        }
+
+        /// <summary>
         /// INVENTARIO > Artículos, the advanced CABYS search: a description searched and a click on its row; the dialog closes
         /// itself and the code lands in the article's CABYS box.
         /// </summary>

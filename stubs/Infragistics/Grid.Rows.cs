@@ -201,7 +201,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal string FormatValue(object v)
         {
             if (v == null || v is DBNull) return "";
-            var vl = Column.ValueList as IValueList;
+            var vl = ValueListResolved;
             if (vl != null) return vl.GetText(v);
             string f = Column.DisplayFormat;
             if (!string.IsNullOrEmpty(f) && v is IFormattable)

@@ -334,6 +334,19 @@ namespace Infragistics.Win.UltraWinGrid
 
         private static bool IsButton(ColumnStyle s) { return s == ColumnStyle.Button || s == ColumnStyle.EditButton || s == ColumnStyle.EmbeddableButton; }
 
+        /// <summary>
+        /// The view cell a cell's own style asks for, null for its column's: a settings row whose value is picked from a search
+        /// as a button, a yes/no setting (its check editor) as a check box, a setting with its own value list as that list.
+        /// </summary>
+        private static DataGridViewCell OwnCell(UltraGridCell uc)
+        {
+            if (uc == null) return null;
+            if (IsButton(uc.Style)) return new DataGridViewButtonCell();
+            if (uc.Style == ColumnStyle.CheckBox || uc.EditorComponent is UltraWinEditors.UltraCheckEditor) return new CheckCell { ValueType = typeof(bool) };
+            var items = ValueListItemsOf(uc.ValueList);
+            return items == null ? null : new DataGridViewComboBoxCell { DataSource = items, DisplayMember = "DisplayText", ValueMember = "DataValue", DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
+        }
+
         internal static List<ValueListItem> ValueListItemsOf(object valueList)
         {
             var vl = valueList as ValueList;
@@ -357,17 +370,17 @@ namespace Infragistics.Win.UltraWinGrid
             if (a.FontData.Bold == DefaultableBoolean.True) st.Font = new Font(SystemFonts.DefaultFont, FontStyle.Bold);
         }
 
-        private object ViewValue(UltraGridColumn c, object v, DataGridViewColumn col)
+        private object ViewValue(UltraGridColumn c, object v, DataGridViewColumn col, DataGridViewCell cell)
         {
             if (v is DBNull) v = null;
-            if (col is DataGridViewCheckBoxColumn)
+            if (cell is DataGridViewCheckBoxCell)
             {
                 if (v == null) return false;
                 try { return Convert.ToBoolean(v); } catch (Exception) { return false; }
             }
-            if (col is DataGridViewComboBoxColumn)
+            if (cell is DataGridViewComboBoxCell)
             {
-                var items = (List<ValueListItem>)((DataGridViewComboBoxColumn)col).DataSource;
+                var items = (List<ValueListItem>)((DataGridViewComboBoxCell)cell).DataSource;
                 foreach (var it in items) if (object.Equals(it.DataValue, v) || (v != null && it.DataValue != null && it.DataValue.ToString() == v.ToString())) return it.DataValue;
                 return null;
             }
@@ -409,16 +422,16 @@ namespace Infragistics.Win.UltraWinGrid
                 var col = dgv.Columns[i];
                 var c = (UltraGridColumn)col.Tag;
                 UltraGridCell uc;
-                // a cell's own button style (a settings row whose value is picked from a search) draws it as a button
-                bool boton = r.Cells.TryGet(c, out uc) && IsButton(uc.Style);
-                if (!(col is DataGridViewButtonColumn) && boton != (vr.Cells[i] is DataGridViewButtonCell))
+                r.Cells.TryGet(c, out uc);
+                DataGridViewCell own = OwnCell(uc);
+                if ((own ?? col.CellTemplate).GetType() != vr.Cells[i].GetType())
                 {
                     // Mono's cell indexer inserts: the cell is taken out and the new one put in its place
                     vr.Cells.RemoveAt(i);
-                    vr.Cells.Insert(i, boton ? new DataGridViewButtonCell() : (DataGridViewCell)col.CellTemplate.Clone());
+                    vr.Cells.Insert(i, own ?? (DataGridViewCell)col.CellTemplate.Clone());
                 }
                 var cell = vr.Cells[i];
-                object nv = ViewValue(c, r.ReadValue(c), col);
+                object nv = ViewValue(c, r.ReadValue(c), col, cell);
                 if (!object.Equals(cell.Value, nv)) cell.Value = nv;
                 bool cellReadOnly = rowReadOnly;
                 if (uc != null && (uc.AppearanceIfSet != null || uc.Activation != Activation.AllowEdit || r.Activation == Activation.Disabled || cell.HasStyle))
@@ -564,7 +577,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (IsDisposed || e.ColumnIndex >= dgv.Columns.Count || dgv.Columns[e.ColumnIndex] != col) return;
             // a button cell is a button all over, as in the real grid (the view's button is only its content)
             if (boton) { RaiseClickCellButton(cell); return; }
-            if (col is DataGridViewCheckBoxColumn) { ToggleCheck(e.RowIndex, e.ColumnIndex); return; }
+            if (dgv.Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewCheckBoxCell) { ToggleCheck(e.RowIndex, e.ColumnIndex); return; }
             // a click on an editable text cell starts its edit, as the real grid's CellClickAction (EditAndSelectText by default)
             var act = DisplayLayout.Override.CellClickAction;
             var cur = dgv.CurrentCell;
@@ -620,7 +633,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (cell == null) return;
             object v = dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
             // Mono's list cell keeps the text picked; the cell takes the item's value, as the real grid's list does
-            var cb = dgv.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
+            var cb = dgv.Rows[e.RowIndex].Cells[e.ColumnIndex] as DataGridViewComboBoxCell;
             if (cb != null && v != null && !((List<ValueListItem>)cb.DataSource).Exists(it => Convert.ToString(it.DataValue) == v.ToString()))
                 v = ((List<ValueListItem>)cb.DataSource).Find(it => it.DisplayText == v.ToString())?.DataValue ?? v;
             // An edit being committed is written once the cell has left edit mode, as the real grid raises AfterCellUpdate
@@ -667,7 +680,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (cur is DataGridViewCheckBoxCell || cur is DataGridViewComboBoxCell)
             {
                 var cell = CellAt(cur.RowIndex, cur.ColumnIndex);
-                var vl = cell == null ? null : cell.Column.ValueList as ValueList;
+                var vl = cell == null ? null : cell.ValueListResolved as ValueList;
                 if (vl != null)
                 {
                     string txt = Convert.ToString(cur.EditedFormattedValue);
