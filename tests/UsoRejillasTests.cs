@@ -86,6 +86,28 @@ namespace Tests
         }
 
         /// <summary>
+        /// CONTABILIDAD > Configuración Empresa: a click on the Unidades Defecto setting's value (its check box) turns it on and
+        /// Modificar saves it as S, which the company's settings then read.
+        /// </summary>
+        [Fact]
+        public void LaConfiguracionSiNoSeMarcaConSuCasilla()
+        {
+            Preparar();
+            bool vUnidades = false;
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmConfiguraciones f = s.Abrir<frmConfiguraciones>("mnuConfiguraciones");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single(r => r.Cells["Descripcion"].Text == "UnidadesDefecto").Cells["Valor"]));
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barModificar").PerformClick());
+                s.Hacer(() => vUnidades = clsDatosGlobales.GConf.UnidadesDefecto);
+                Assert.True(s.Mensajes.SequenceEqual(new[] { "frmMensajes Configuraciones: Configuraciones modificadas con éxito." }), string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal("S", new clsConfiguraciones().CargarConfiguracion("UnidadesDefecto", IdEmpresa));
+            Assert.True(vUnidades);
+        }
+
+        /// <summary>
         /// INVENTARIO > Artículos, the advanced CABYS search: a description searched and a click on its row; the dialog closes
         /// itself and the code lands in the article's CABYS box.
         /// </summary>
@@ -355,6 +377,50 @@ namespace Tests
             }
             Assert.Equal(Consulta("SELECT IdInstanciaLote FROM FCLoteSeccion WHERE IdEmpresa = " + IdEmpresa).Rows.Cast<DataRow>().Select(r => r[0].ToString()),
                 Consulta("SELECT IdInstanciaLote FROM FCLaboresAgricolas WHERE IdLote = 7 AND IdEmpresa = " + IdEmpresa).Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+        }
+
+        /// <summary>
+        /// FINCAS > Gestión Lotes > Finalizar Cosecha, opened twice: the harvest's end date starts empty; a date typed into it is
+        /// its value, and so is today picked with a click in its calendar (F4 opens it).
+        /// </summary>
+        [Fact]
+        public void LaFechaVaciaTomaLaDigitadaYElHoyDeSuCalendario()
+        {
+            FincaConLote();
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmGestionLotes f = s.Abrir<frmGestionLotes>("mnuLotesCania");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                s.Hacer(() => Campo<Control>(f, "txtCodCliente").Focus());
+                s.Teclear("97521");
+                s.Pulsar(Keys.Tab);
+                List<object> vFechas = new List<object>();
+                foreach (string vTeclas in new[] { DateTime.Today.AddDays(-20).ToString("dd/MM/yyyy"), "{F4}" })
+                {
+                    int vPaso = 0;
+                    s.Responder = v =>
+                    {
+                        if (!(v is frmInfoLote)) return false;
+                        Infragistics.Win.UltraWinEditors.UltraDateTimeEditor d = Campo<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(v, "dtpFechaFinCosecha");
+                        if (vPaso == 0) { d.Focus(); s.Enviar(vTeclas); }
+                        else if (vPaso == 1 && vTeclas == "{F4}")
+                        {
+                            MonthCalendar c = (MonthCalendar)typeof(DateTimePicker).GetField("month_calendar", System.Reflection.BindingFlags.NonPublic
+                                | System.Reflection.BindingFlags.Instance).GetValue(d.Controls[0]);
+                            SesionGrilla.Clic(c, Enumerable.Range(0, c.Width * c.Height).Select(i => new System.Drawing.Point(i % c.Width, i / c.Width))
+                                .First(p => c.HitTest(p).HitArea == MonthCalendar.HitArea.Date && c.HitTest(p).Time == DateTime.Today));
+                        }
+                        else if (vPaso > 1 || vTeclas != "{F4}") { vFechas.Add(d.Value); v.Close(); }
+                        vPaso++;
+                        return true;
+                    };
+                    s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single().Cells["DPeriodo"], true));
+                    foreach (Keys vTecla in new[] { Keys.Down, Keys.Down, Keys.Enter })
+                        s.Hacer(() => Tecla(vTecla));
+                }
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+                Assert.Equal(new object[] { DateTime.Today.AddDays(-20), DateTime.Today }, vFechas);
+            }
         }
 
         /// <summary>
