@@ -431,7 +431,6 @@ namespace InfoCheques
             PedidoCono = 436,
             PedidoOrden = 437,
             PedidoPDA = 438,
-            PedidoTemporal = 439,
             Pedido_de_Venta = 442,
             Pedido_de_Venta_Librería = 443,
             PedidosCliente = 444,

@@ -251,7 +251,7 @@ namespace Cheques
                 // available consignment. Example: 100 in a foreign currency at a rate of 520 gives
                 // 52000 against the local-currency balance.
                 if (double.Parse(txtMontoFactura.Value.ToString()) * (cboMoneda.Value.ToString() != clsDatosGlobales.GInfoEmpresa.MonedaLocal ? double.Parse(txtTipoCambio.Value.ToString()) : 1) > double.Parse(txtConsigActual.Value.ToString())
-                    && _Tipo == clsInfoComprasVentas.Tipos.ComprasConsignacion)
+                    && _Tipo == clsInfoComprasVentas.Tipos.Consignacion)
                 {
                     new frmMensajes("El Monto de la factura sobrepasa el Monto de Consignación disponible.", "Consignación Disponible", frmMensajes.eMensajesTipo.Informacion);
                     return false;

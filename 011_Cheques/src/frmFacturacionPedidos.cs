@@ -193,6 +193,7 @@ namespace Cheques
             // retail invoice from the order.
             frmDetalleVentasRapidas frm = new frmDetalleVentasRapidas(pIdCompra, clsInfoComprasVentas.Tipos.Ventas);
             frm.ShowDialog();
+            CargarGrid();
         }
 
         private void GenerarFacturaVentaMayorista(long pIdCompra)
@@ -204,6 +205,7 @@ namespace Cheques
             // Same flow as GenerarFacturaVenta, but with the ventaMayorista type.
             frmDetalleVentasRapidas frm = new frmDetalleVentasRapidas(pIdCompra, clsInfoComprasVentas.Tipos.VentasMayoristas);
             frm.ShowDialog();
+            CargarGrid();
         }
         #endregion
 
