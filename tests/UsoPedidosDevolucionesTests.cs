@@ -209,7 +209,12 @@ namespace Tests
                 };
                 s.Hacer(() => SesionGrilla.Clic(vCierres, vCierres.Rows[0].Cells["NombreProveedor"], true));
                 s.Hacer(() => Campo<ToolStripMenuItem>(l, "mnuVerEnPantalla").PerformClick());
-                s.Hacer(() => { });
+                // the viewer is shown without waiting for it: the session answers it on its next look at the windows
+                for (int i = 0; i < 50 && vInforme == null; i++)
+                {
+                    System.Threading.Thread.Sleep(100);
+                    s.Hacer(() => { });
+                }
                 Assert.Empty(s.Mensajes);
                 Assert.Equal(new[] { "Arroz 1kg 1", "Frijol 1kg 1" }, vInforme.Rows.Cast<DataRow>().Select(r => r["Descripcion"] + " " + r["Cantidad"]).OrderBy(t => t));
             }
