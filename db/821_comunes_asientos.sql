@@ -86,8 +86,8 @@ END //
 -- del período y SumaDebeAnterior/SumaHaberAnterior de antes de su inicio.
 -- pEstadoFinanciero: 0 resultados (ingresos, gastos, compras), 1 balance general (activo, pasivo, patrimonio),
 -- 2 comprobación (todas), 3 resultados mensual. pEstado -1: todos los asientos menos los erróneos y los anulados. Centros de costo
--- "" = todos; pNoDeducible 1 solo las cuentas no deducibles; sin pIncluirAsientosCierre se dejan fuera los asientos
--- del cierre contable (módulo 18).
+-- "" = todos; pNoDeducible 1 solo las cuentas no deducibles (0 y -1 todas); sin pIncluirAsientosCierre se dejan fuera
+-- los asientos de cierre de ingresos y de gastos que PeriodosConta guarda del período de pFechaFin.
 CREATE OR REPLACE PROCEDURE Proc_Reporte_EstadosFinancieros(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pEstado INT,
     pIdCentroCosto VARCHAR(50), pEstadoFinanciero INT, pIdCentroCostoDetalle VARCHAR(50), pNoDeducible INT, pIncluirAsientosCierre BOOLEAN)
 BEGIN
@@ -100,7 +100,9 @@ BEGIN
     FROM Cuentas c
     LEFT JOIN (AsientosDetalles d JOIN Asientos a ON a.IdAsiento = d.IdAsiento AND a.IdEmpresa = d.IdEmpresa
                  AND ((pEstado = -1 AND a.Estado NOT IN (3, 4)) OR a.Estado = pEstado)
-                 AND (pIncluirAsientosCierre OR a.Modulo <> 18)
+                 AND (pIncluirAsientosCierre OR NOT EXISTS (SELECT 1 FROM PeriodosConta p WHERE p.IdEmpresa = a.IdEmpresa
+                      AND a.IdAsiento IN (p.IdAsientoCierreIngresos, p.IdAsientoCierreGastos)
+                      AND DATE(pFechaFin) BETWEEN DATE(p.FechaInicio) AND DATE(p.FechaFin)))
                  AND DATE(a.Fecha) <= DATE(pFechaFin)
                  AND (pEstadoFinanciero <> 1 AND pEstadoFinanciero <> 0 OR DATE(a.Fecha) >= DATE(pFechaInicio)))
            ON d.IdEmpresa = c.IdEmpresa AND d.CodigoCuenta = c.CodigoCuenta
@@ -109,7 +111,7 @@ BEGIN
     WHERE c.IdEmpresa = pIdEmpresa
       AND (pEstadoFinanciero = 2 OR (pEstadoFinanciero = 1 AND c.TipoCuenta IN (0, 1, 2))
            OR (pEstadoFinanciero IN (0, 3) AND c.TipoCuenta IN (3, 4, 6)))
-      AND (IFNULL(pNoDeducible, 0) = 0 OR c.NoDeducible = 1)
+      AND (IFNULL(pNoDeducible, 0) <> 1 OR c.NoDeducible = 1)
     GROUP BY c.IdEmpresa, c.CodigoCuenta, c.NombreCuenta, c.CodigoPadre, c.TipoCuenta, c.NivelCuenta
     ORDER BY c.CodigoCuenta;
 END //
