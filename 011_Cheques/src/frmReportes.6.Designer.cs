@@ -52,6 +52,8 @@ namespace Cheques
             Infragistics.Win.Appearance appearance201 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance202 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance203 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance204 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance205 = new Infragistics.Win.Appearance();
             appearance167.BackColor = System.Drawing.Color.White;
             appearance167.BackColorDisabled = System.Drawing.Color.Gainsboro;
             appearance167.ForeColorDisabled = System.Drawing.Color.Black;
@@ -482,6 +484,55 @@ namespace Cheques
             this.txtCuentaBancaria.Size = new System.Drawing.Size(272, 22);
             this.txtCuentaBancaria.TabIndex = 7;
             this.toolTip.SetToolTip(this.txtCuentaBancaria, "Cuenta Bancaria");
+            // 
+            // gboPresupuesto
+            // 
+            this.gboPresupuesto.BackColor = System.Drawing.Color.Transparent;
+            this.gboPresupuesto.Controls.Add(this.btnLimpiarPresupuesto);
+            this.gboPresupuesto.Controls.Add(this.btnBuscarPresupuesto);
+            this.gboPresupuesto.Controls.Add(this.txtPresupuesto);
+            this.gboPresupuesto.Dock = System.Windows.Forms.DockStyle.Top;
+            this.gboPresupuesto.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gboPresupuesto.Name = "gboPresupuesto";
+            this.gboPresupuesto.Size = new System.Drawing.Size(423, 61);
+            this.gboPresupuesto.TabStop = false;
+            this.gboPresupuesto.Text = "Presupuesto";
+            // 
+            // btnLimpiarPresupuesto
+            // 
+            appearance204.Image = ((object)(resources.GetObject("appearance188.Image")));
+            appearance204.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance204.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.btnLimpiarPresupuesto.Appearance = appearance204;
+            this.btnLimpiarPresupuesto.Location = new System.Drawing.Point(312, 24);
+            this.btnLimpiarPresupuesto.Name = "btnLimpiarPresupuesto";
+            this.btnLimpiarPresupuesto.Size = new System.Drawing.Size(24, 23);
+            this.btnLimpiarPresupuesto.TabIndex = 11;
+            this.toolTip.SetToolTip(this.btnLimpiarPresupuesto, "Limpiar Presupuesto");
+            this.btnLimpiarPresupuesto.Click += new System.EventHandler(this.btnLimpiarPresupuesto_Click);
+            // 
+            // btnBuscarPresupuesto
+            // 
+            appearance205.Image = ((object)(resources.GetObject("appearance189.Image")));
+            appearance205.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance205.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.btnBuscarPresupuesto.Appearance = appearance205;
+            this.btnBuscarPresupuesto.Location = new System.Drawing.Point(288, 24);
+            this.btnBuscarPresupuesto.Name = "btnBuscarPresupuesto";
+            this.btnBuscarPresupuesto.Size = new System.Drawing.Size(24, 23);
+            this.btnBuscarPresupuesto.TabIndex = 10;
+            this.toolTip.SetToolTip(this.btnBuscarPresupuesto, "Buscar Presupuesto");
+            this.btnBuscarPresupuesto.Click += new System.EventHandler(this.btnBuscarPresupuesto_Click);
+            // 
+            // txtPresupuesto
+            // 
+            this.txtPresupuesto.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2000;
+            this.txtPresupuesto.Enabled = false;
+            this.txtPresupuesto.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPresupuesto.Location = new System.Drawing.Point(16, 24);
+            this.txtPresupuesto.Name = "txtPresupuesto";
+            this.txtPresupuesto.Size = new System.Drawing.Size(272, 22);
+            this.toolTip.SetToolTip(this.txtPresupuesto, "Presupuesto");
             // 
             // gboTipoAhorro
             // 
