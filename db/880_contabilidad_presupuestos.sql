@@ -158,7 +158,8 @@ BEGIN
     ORDER BY d.CodigoCuenta, d.IdTipoPresupuesto;
 END //
 
--- Egresos por cuenta: presupuesto ordinario y extraordinario, modificaciones y lo gastado (líneas de presupuesto de cheques y cajas).
+-- Egresos por cuenta (las que no son de ingresos, TipoCuenta 3): presupuesto ordinario y extraordinario, modificaciones y lo
+-- gastado (líneas de presupuesto de cheques y cajas).
 CREATE OR REPLACE PROCEDURE Proc_Reporte_PresupuestoEgresos(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdTipoPresupuesto INT,
     pIdFuente INT, pConMovimientos BOOLEAN, pCodigoCuenta VARCHAR(50))
 BEGIN
@@ -191,7 +192,7 @@ BEGIN
     ) x
     LEFT JOIN Cuentas c ON c.IdEmpresa = pIdEmpresa AND c.CodigoCuenta = x.CodigoCuenta
     LEFT JOIN TiposPresupuesto t ON t.IdTipoPresupuesto = x.IdTipoPresupuesto
-    WHERE (pIdTipoPresupuesto = -1 OR x.IdTipoPresupuesto = pIdTipoPresupuesto)
+    WHERE (pIdTipoPresupuesto = -1 OR x.IdTipoPresupuesto = pIdTipoPresupuesto) AND IFNULL(c.TipoCuenta, -1) <> 3
       AND (IFNULL(pCodigoCuenta, '') = '' OR x.CodigoCuenta = pCodigoCuenta)
     GROUP BY x.CodigoCuenta, c.NombreCuenta, x.IdTipoPresupuesto, t.NombreTipoPresupuesto
     HAVING pConMovimientos = 0 OR SUM(x.MontoGastado) <> 0

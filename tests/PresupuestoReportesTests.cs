@@ -136,8 +136,8 @@ namespace Tests
             Assert.Equal("4-01", vIngreso["CodigoCuenta"].ToString());
             Assert.Equal(10000, Convert.ToDouble(vIngreso["MontoOrdinario"]), 2);
             Assert.Equal(4000, Convert.ToDouble(vIngreso["MontoGastado"]), 2);
-            // El informe de egresos cuenta también las líneas de presupuesto de las cajas (frmCajas).
-            Assert.Equal(4000, vPresupuestos.CargarReportePresupuestos(IdEmpresa, vDatos.IdTipo, -1, InicioMes, DateTime.Today,
+            // El informe de egresos no lleva la cuenta de ingresos: lo recibido por la caja (frmCajas) es del de ingresos.
+            Assert.Equal(0, vPresupuestos.CargarReportePresupuestos(IdEmpresa, vDatos.IdTipo, -1, InicioMes, DateTime.Today,
                 clsInfoPresupuestos.IngresosEgresos.Egresos, false).Tables[0].Rows.Cast<DataRow>().Where(f => f["CodigoCuenta"].ToString() == "4-01")
                 .Sum(f => Convert.ToDouble(f["MontoGastado"])), 2);
 
