@@ -177,7 +177,8 @@ BEGIN
 END //
 
 -- Configuraciones en lote: el XML de una tabla de clsInfoConfiguraciones (Descripcion, IdEmpresa, Valor,
--- ValorOriginal, Usuario), una fila por elemento; se guarda cada valor de la empresa.
+-- ValorOriginal, Usuario), una fila por elemento; se guarda cada valor de la empresa, y el que cambió (Valor distinto
+-- de ValorOriginal) queda en ConfiguracionesHistorico con su valor anterior y el usuario que lo cambió.
 CREATE OR REPLACE PROCEDURE Proc_Configuraciones_Modificar_XML(pXMLConfiguraciones LONGTEXT)
 BEGIN
     DECLARE i INT DEFAULT 1;
@@ -189,6 +190,14 @@ BEGIN
                 ExtractValue(pXMLConfiguraciones, CONCAT('/*/*[', i, ']/Descripcion')),
                 ExtractValue(pXMLConfiguraciones, CONCAT('/*/*[', i, ']/Valor')))
         ON DUPLICATE KEY UPDATE Valor = VALUES(Valor);
+        INSERT INTO ConfiguracionesHistorico (IdEmpresa, Descripcion, ValorAnterior, ValorNuevo, Usuario)
+        SELECT x.IdEmpresa, x.Descripcion, x.ValorOriginal, x.Valor, x.Usuario
+        FROM (SELECT ExtractValue(pXMLConfiguraciones, CONCAT('/*/*[', i, ']/IdEmpresa')) AS IdEmpresa,
+                     ExtractValue(pXMLConfiguraciones, CONCAT('/*/*[', i, ']/Descripcion')) AS Descripcion,
+                     ExtractValue(pXMLConfiguraciones, CONCAT('/*/*[', i, ']/ValorOriginal')) AS ValorOriginal,
+                     ExtractValue(pXMLConfiguraciones, CONCAT('/*/*[', i, ']/Valor')) AS Valor,
+                     ExtractValue(pXMLConfiguraciones, CONCAT('/*/*[', i, ']/Usuario')) AS Usuario) x
+        WHERE x.Valor <> x.ValorOriginal;
         SET i = i + 1;
     END WHILE;
 END //

@@ -364,7 +364,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_ConfiguracionesHistorico_Seleccionar(pIdEmpresa INT, pDescripcion VARCHAR(200))
 BEGIN
-    SELECT h.Descripcion, p.Modulo, p.TipoDato, p.Detalle, h.ValorNuevo AS Valor, h.Fecha AS FechaHora, h.Usuario
+    SELECT h.Descripcion, p.Modulo, p.TipoDato, p.Detalle, h.ValorAnterior AS Valor, h.Fecha AS FechaHora, h.Usuario
     FROM ConfiguracionesHistorico h
     LEFT JOIN ConfiguracionesParametros p ON p.Descripcion = h.Descripcion
     WHERE h.IdEmpresa = pIdEmpresa AND (IFNULL(pDescripcion, '') = '' OR h.Descripcion = pDescripcion)
