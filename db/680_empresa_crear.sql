@@ -67,6 +67,11 @@ BEGIN
     VALUES (pIdEmpresa, pNombreEmpresa, pTelefono, pFax, pDireccion, IF(pGuardarImagen = 1, pLogo, NULL), pEstado, pCorreo,
         pTipo, pDetalleCuentas, pNumeroSolicitud, pFechaRegistro, pCedula, pCentroEducativo, pDireccionRegional, pCircuito,
         pCantHijos, pEstadoCivil, pEsRegimenSimplificado, pMonedaLocal);
+    -- Un código general de cada tipo (0 PRTipoEmpresa ... 7 PRAcabado) para los combos de la ficha técnica, que ninguna
+    -- pantalla ingresa; el género es el de clsInfoEmpleados.Generos (2 Ninguno), que el artículo guarda.
+    INSERT IGNORE INTO CodigosGenerales (IdTipoCodigo, IdCodigo, IdEmpresa, Descripcion)
+    VALUES (0, 0, pIdEmpresa, 'General'), (1, 2, pIdEmpresa, 'Ninguno'), (2, 0, pIdEmpresa, 'General'), (3, 0, pIdEmpresa, 'General'),
+           (4, 0, pIdEmpresa, 'General'), (5, 0, pIdEmpresa, 'General'), (6, 0, pIdEmpresa, 'General'), (7, 0, pIdEmpresa, 'General');
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_Empresa_Actualizar(pIdEmpresa INT, pNombreEmpresa VARCHAR(200), pTelefono VARCHAR(50),

@@ -44,10 +44,11 @@ BEGIN
 END //
 
 -- Technical sheet --------------------------------------------------------------------------------------------
--- Next code of a technical sheet's article: the highest numeric article code of the company plus one.
+-- Next sequence of a technical sheet's article (the last five digits of its code, after those of its combos): the highest
+-- last five digits of the company's numeric article codes plus one.
 CREATE OR REPLACE PROCEDURE Proc_Articulos_ConsecutivoFichaTecnica(pIdEmpresa INT)
 BEGIN
-    SELECT CAST(IFNULL(MAX(CASE WHEN Codigo REGEXP '^[0-9]+$' THEN CAST(Codigo AS UNSIGNED) END), 0) + 1 AS CHAR) AS Consecutivo
+    SELECT CAST(IFNULL(MAX(CASE WHEN Codigo REGEXP '^[0-9]+$' THEN CAST(RIGHT(Codigo, 5) AS UNSIGNED) END), 0) + 1 AS CHAR) AS Consecutivo
     FROM Articulos WHERE IdEmpresa = pIdEmpresa;
 END //
 

@@ -7,7 +7,7 @@ using InfoCheques;
 namespace Cheques.Funciones.TabletaPedidos
 {
     /// <summary>
-    /// Catálogo de artículos con sus imágenes (BLLCheques.clsArticulos.CargarImagenesArticulos).
+    /// Catálogo de artículos con su foto (BLLCheques.clsArticulos.CargarListaArticulosConFoto).
     /// </summary>
     public class frmArticulosImagenes : Formularios.frmMantenimientosNew
     {
@@ -38,7 +38,9 @@ namespace Cheques.Funciones.TabletaPedidos
 
         private void CargarGrid()
         {
-            this.dgDatos.DataSource = new BLLCheques.clsArticulos().CargarImagenesArticulos(GIdEmpresa, -1).Tables[0];
+            this.dgDatos.DataSource = new BLLCheques.clsArticulos().CargarListaArticulosConFoto(GIdEmpresa, "", "", -1, -1, -1, "").Tables[0];
+            dgDatos.DisplayLayout.Bands[0].Columns["IdArticulo"].Hidden = dgDatos.DisplayLayout.Bands[0].Columns["IdEmpresa"].Hidden = true;
+            dgDatos.DisplayLayout.Bands[0].Columns["_Foto"].Header.Caption = "Foto";
             dgDatos.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
         }
 
