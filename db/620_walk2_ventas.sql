@@ -212,7 +212,8 @@ BEGIN
 END //
 
 -- Documentos de un tipo (-1 todos) entre fechas (listas de notas, gastos, facturas). pIdProveedor < 0 trae todos
--- los proveedores/clientes; pNumFactura vacío, pIdCompraVenta, pNumCaja y pEstado en -1 no filtran.
+-- los proveedores/clientes; pNumFactura vacío, pIdCompraVenta, pNumCaja y pEstado en -1 no filtran. CantImpresiones son las
+-- copias impresas del documento (ComprasVentasImpresion, db/863) y CostoTotal el costo de sus líneas.
 CREATE OR REPLACE PROCEDURE Proc_ComprasVentas_Seleccionar(pFechaInicio DATETIME, pFechaFin DATETIME, pIdProveedor BIGINT,
     pTipo INT, pIdEmpresa INT, pNumFactura VARCHAR(100), pUsuario VARCHAR(100), pIdCompraVenta BIGINT, pNumCaja INT, pEstado INT)
 BEGIN
@@ -226,7 +227,10 @@ BEGIN
            cv.ANombreDe, cv.Usuario, cv.IdCentroCosto, cv.NumOrden, cv.NumOrden AS CodigoOrden, cv.Detalle, cv.Referencia,
            cv.Descuentos2, cv.IdPreventa, cv.CodigoCuenta, cv.IdPedido, cv.IdTipoPrecio, cv.CajaChica, cv.Region, cv.NumCaja,
            cv.FechaInicioCobro, p.Codigo, cv.Descuentos AS Descuentos1, cv.NuevoCons, cv.FechaIngreso AS FechaMovimiento,
-           cv.IdCompraVenta AS IdNota, 0 AS CantImpresiones, 0.0 AS CostoTotal, '' AS DTipoDocumento, '' AS Enviado,
+           cv.IdCompraVenta AS IdNota,
+           (SELECT IFNULL(SUM(i.CantCopias), 0) FROM ComprasVentasImpresion i WHERE i.IdEmpresa = cv.IdEmpresa AND i.IdCompraVenta = cv.IdCompraVenta) AS CantImpresiones,
+           (SELECT IFNULL(SUM(d.Cantidad * d.Costo), 0) FROM ComprasVentasDetalle d WHERE d.IdEmpresa = cv.IdEmpresa AND d.IdCompraVenta = cv.IdCompraVenta) AS CostoTotal,
+           '' AS DTipoDocumento, '' AS Enviado,
            -1 AS EstadoEnvio, Fn_Booleano(FALSE) AS Exonerada, NULL AS FechaEmisionExoneracion, '' AS InstitucionExoneracion,
            '' AS NumDocExoneracion, 0.0 AS PorcExoneracion, '' AS NumGuia, '' AS NumNotaAnula, Fn_Booleano(FALSE) AS RevisadoCXC,
            (SELECT COUNT(*) FROM ComprasVentas d WHERE d.IdEmpresa = cv.IdEmpresa AND d.IdPago = cv.IdCompraVenta) AS CantDetalles

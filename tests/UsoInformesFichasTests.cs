@@ -45,6 +45,106 @@ namespace Tests
             return vUsuario;
         }
 
+        /// <summary>A setting of the settings file, in the settings the process has loaded (as Cheques reads it on start).</summary>
+        private static void Ajuste(string pClave, string pValor)
+        {
+            object vSistema = typeof(System.Configuration.ConfigurationManager).GetProperty("ConfigurationSystem",
+                System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+            System.Configuration.AppSettingsSection vAjustes = ((System.Configuration.Configuration)vSistema.GetType().GetField("cfg", ProgramaAbierto.Privado)
+                .GetValue(vSistema)).AppSettings;
+            vAjustes.Settings.Remove(pClave);
+            vAjustes.Settings.Add(pClave, pValor);
+        }
+
+        /// <summary>
+        /// The company with a customer C1 (30 days' credit), the tax, and two articles with stock as their screens enter them:
+        /// A1 Arroz (cost 600) and F1 Frijol (cost 450); one unit a line by default (UnidadesDefecto) and pAjustes.
+        /// </summary>
+        private static string Preparar(int pIdEmpresa, params string[] pAjustes)
+        {
+            string vUsuario = Empresa(pIdEmpresa);
+            new clsProveedores().InsertarProveedor(new clsInfoProveedores { IdEmpresa = pIdEmpresa, NombreProveedor = "ANA MORA", Tipo = clsInfoProveedores.TipoProveedor.ClienteVentas,
+                Codigo = "C1", Cedula = "1-1111-1111", CorreoElectronico = "ana@valle.co.cr", TipoIdentificacion = clsInfoProveedores.TiposIdentificacion.CedulaFisica,
+                LimiteCredito = 1000000, DiasPlazo = 30 });
+            if (new clsTiposImpuestos().CargarTiposImpuestos(pIdEmpresa).Tables[0].Rows.Count == 0)
+                new clsTiposImpuestos().InsertarTiposImpuestos(new clsInfoTiposImpuestos(13, "08", "IVA 13%"));
+            new clsClasificaciones().InsertarClasificaciones(new clsInfoClasificaciones(pIdEmpresa, "General", "", 0, false, "", "", "",
+                clsInfoClasificaciones.TiposCosto.Individual, 0), "supervisor");
+            foreach (var a in new[] { Tuple.Create("A1", "Arroz 1kg", 600.0), Tuple.Create("F1", "Frijol 1kg", 450.0) })
+                new clsArticulos().InsertarArticulos(new clsInfoArticulos(pIdEmpresa, "¢") { Codigo = a.Item1, Descripcion = a.Item2, Existencias = 10, Costo = a.Item3,
+                    PrecioVenta = 1000, Impuesto = 13, Equivalente = 1, Presentacion = "Unid", Tipo = clsInfoArticulos.Tipos.ProductoTerminado }, "supervisor", "");
+            List<string> vAjustes = new List<string> { "UnidadesDefecto", "S" };
+            vAjustes.AddRange(pAjustes);
+            for (int i = 0; i < vAjustes.Count; i += 2)
+                new clsConfiguraciones().ModificarConfiguracion(vAjustes[i], vAjustes[i + 1], pIdEmpresa);
+            return vUsuario;
+        }
+
+        /// <summary>
+        /// A cash sale typed in INVENTARIO > Ventas: the customer's code, then in the line grid "a1" Enter (Arroz, one unit),
+        /// Enter, "f" Enter (the article search opens on it; Enter picks Frijol); its number, then pBoton.
+        /// </summary>
+        private static void Vender(SesionGrilla s, string pNumero, string pBoton)
+        {
+            frmComprasVentasInventario f = s.Abrir<frmComprasVentasInventario>("mnuFacturacionVentas");
+            s.Hacer(() => Campo<Control>(f, "txtCodCliente").Focus());
+            s.Teclear("c1");
+            s.Hacer(() => Campo<UltraGrid>(f, "dgDatos").Focus());
+            s.Responder = GrillaTests.Buscar(s, "", r => s.Enviar("{ENTER}"));
+            s.Teclear("a1");
+            s.Pulsar(Keys.Enter);
+            s.Pulsar(Keys.Enter);
+            s.Teclear("f");
+            s.Pulsar(Keys.Enter);
+            s.Hacer(() =>
+            {
+                Campo<Control>(f, "txtNumFactura").Text = pNumero;
+                Campo<DevExpress.XtraBars.BarItem>(f, pBoton).PerformClick();
+            });
+        }
+
+        /// <summary>The messages shown but the question every sale asks, whether to print the consignment balances (no answer is No).</summary>
+        private static List<string> Errores(SesionGrilla s)
+        {
+            return s.Mensajes.Where(m => !m.EndsWith("Desea imprimir el reporte de Saldos de Consignaciones?")).ToList();
+        }
+
+        /// <summary>The sale pNumero's row right-clicked in INVENTARIO > Lista Ventas, then pOpcion in its menu.</summary>
+        private static void MenuVenta(SesionGrilla s, frmListaFacturas pLista, string pNumero, string pOpcion)
+        {
+            UltraGrid g = Campo<UltraGrid>(pLista, "dgDatos");
+            s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single(r => r.Cells["NumeroFactura"].Text == pNumero).Cells["NumeroFactura"], true));
+            s.Hacer(() => Campo<ToolStripMenuItem>(pLista, pOpcion).PerformClick());
+        }
+
+        /// <summary>
+        /// INVENTARIO > Lista Ventas, Ver Información: a cash sale of two lines, printed on its ticket as it is saved (INVENTARIO >
+        /// Ventas, Imprimir, OPOS format) and reprinted from the list (Re Imprimir), shows its lines' cost and its two prints.
+        /// </summary>
+        [Fact]
+        public void LaInformacionDeUnaVentaMuestraElCostoDeSusLineasYSusImpresiones()
+        {
+            const int vIdEmpresa = IdEmpresa + 3;
+            string vUsuario = Preparar(vIdEmpresa, "FormatoFacturas", "OPOS", "ImpresionDirecta", "S");
+            string[] vInformacion = null;
+            using (SesionGrilla s = new SesionGrilla(vUsuario, vIdEmpresa, "", "frmPrincipalNew"))
+            {
+                Vender(s, "F-968301", "barImprimir");
+                frmListaFacturas l = s.Abrir<frmListaFacturas>("mnuListaVentas");
+                MenuVenta(s, l, "F-968301", "mnuReimprimir");
+                s.Responder = v =>
+                {
+                    if (!(v is frmInfoCompraVentaNew)) return false;
+                    vInformacion = new[] { Campo<Control>(v, "txtCostoTotal").Text, Campo<Control>(v, "txtCantImpresiones").Text };
+                    v.Close();
+                    return true;
+                };
+                MenuVenta(s, l, "F-968301", "mnuInfoCV");
+                Assert.True(Errores(s).Count == 0, string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(new[] { "1050", "2" }, vInformacion);
+        }
+
         /// <summary>
         /// A file picked in the program's open dialog (Mono's): its name typed in the file name box, then Abrir. pElegido is
         /// set once it is.
