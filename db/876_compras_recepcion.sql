@@ -375,11 +375,13 @@ BEGIN
 END //
 
 -- Comprobante electrónico impreso (formato Dalnovo): el documento con sus líneas y su clave; MontoLetras lo llena la BLL.
+-- Estado e IdProveedor los lee clsUtilidades.ImprimirDocumentoFacturacion (la vista en pantalla en formato OPOS); la segunda
+-- tabla son los otros cargos del documento, que lee el subreporte rptOtrosCargos de rtpFacturaElectronicaLansato43.
 CREATE OR REPLACE PROCEDURE Proc_Reporte_FacturaElectronica_Dalnovo(pIdEmpresa INT, pTipo INT, pIdCompraVenta BIGINT)
 BEGIN
-    SELECT cv.IdCompraVenta, cv.NumeroFactura, cv.Fecha, cv.Tipo, cv.TipoFactura, cv.CodigoMoneda, cv.TipoCambio, cv.Gravado,
+    SELECT cv.IdCompraVenta, cv.NumeroFactura, cv.Fecha, cv.Tipo, cv.Estado, cv.TipoFactura, cv.CodigoMoneda, cv.TipoCambio, cv.Gravado,
            cv.Exento, cv.Impuestos AS TotalImpuestos, cv.Descuentos AS TotalDescuentos, cv.Monto, CAST('' AS CHAR(500)) AS MontoLetras,
-           cv.Detalle, cv.Referencia, fe.NumConsecutivo, fe.ClaveNumerica, p.Codigo AS CodigoCliente, p.NombreProveedor, p.Cedula,
+           cv.Detalle, cv.Referencia, fe.NumConsecutivo, fe.ClaveNumerica, cv.IdProveedor, p.Codigo AS CodigoCliente, p.NombreProveedor, p.Cedula,
            p.Telefono, p.CorreoElectronico, p.Direccion, d.IdCompraVentaDetalle, a.Codigo AS CodArticulo,
            IFNULL(NULLIF(d.Descripcion, ''), a.Descripcion) AS Descripcion, d.Presentacion, d.Cantidad, d.MontoUnitario,
            d.Descuentos, d.MontoDescuento, d.Impuestos, d.Cantidad * d.MontoUnitario - d.MontoDescuento AS SubTotal,
@@ -393,6 +395,7 @@ BEGIN
     LEFT JOIN Empresa e ON e.IdEmpresa = cv.IdEmpresa
     WHERE cv.IdEmpresa = pIdEmpresa AND cv.IdCompraVenta = pIdCompraVenta AND (pTipo = -1 OR cv.Tipo = pTipo)
     ORDER BY d.IdCompraVentaDetalle;
+    CALL Proc_ComprasVentasOtrosCargos_Seleccionar(pIdEmpresa, pIdCompraVenta);
 END //
 
 -- Ubicación de un comprobante: el distrito por sus códigos.

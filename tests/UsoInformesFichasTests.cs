@@ -82,9 +82,10 @@ namespace Tests
 
         /// <summary>
         /// A cash sale typed in INVENTARIO > Ventas: the customer's code, then in the line grid "a1" Enter (Arroz, one unit),
-        /// Enter, "f" Enter (the article search opens on it; Enter picks Frijol); its number, then pBoton.
+        /// Enter, "f" Enter (the article search opens on it; Enter picks Frijol); its number, then pBoton (pResponder answers the
+        /// windows it opens).
         /// </summary>
-        private static void Vender(SesionGrilla s, string pNumero, string pBoton)
+        private static void Vender(SesionGrilla s, string pNumero, string pBoton, Func<Form, bool> pResponder = null)
         {
             frmComprasVentasInventario f = s.Abrir<frmComprasVentasInventario>("mnuFacturacionVentas");
             s.Hacer(() => Campo<Control>(f, "txtCodCliente").Focus());
@@ -96,6 +97,7 @@ namespace Tests
             s.Pulsar(Keys.Enter);
             s.Teclear("f");
             s.Pulsar(Keys.Enter);
+            s.Responder = pResponder;
             s.Hacer(() =>
             {
                 Campo<Control>(f, "txtNumFactura").Text = pNumero;
@@ -143,6 +145,36 @@ namespace Tests
                 Assert.True(Errores(s).Count == 0, string.Join(" | ", s.Mensajes));
             }
             Assert.Equal(new[] { "1050", "2" }, vInformacion);
+        }
+
+        /// <summary>
+        /// With the OPOS print format and electronic invoicing: a cash sale of two lines, sent as it is saved, shown on screen
+        /// from INVENTARIO > Ventas (Imprimir en Pantalla) and from Lista Ventas (Vista Previa): each viewer shows the invoice
+        /// with its lines.
+        /// </summary>
+        [Fact]
+        public void LaFacturaElectronicaEnFormatoOposSeVeEnPantalla()
+        {
+            const int vIdEmpresa = IdEmpresa;
+            string vUsuario = Preparar(vIdEmpresa, "FormatoFacturas", "OPOS", "FacturacionElectronica", "S", "FacturacionTiempoReal", "S", "ProveedorEnvio", "DALNOVO",
+                "NumCuentaDalnovo", "9680", "SucursalDalnovo", "1", "ClaveDalnovo", "Clave.9680", "URLDalnovo", "http://127.0.0.1:8095");
+            List<string[]> vVistas = new List<string[]>();
+            Func<Form, bool> vVisor = v =>
+            {
+                if (!(v is frmReporteVisor)) return false;
+                vVistas.Add(Campo<DataSet>(v, "_Datos").Tables[0].Rows.Cast<DataRow>().Select(r => r["NumeroFactura"] + " " + r["Descripcion"]).ToArray());
+                v.Close();
+                return true;
+            };
+            using (SesionGrilla s = new SesionGrilla(vUsuario, vIdEmpresa, "", "frmPrincipalNew"))
+            {
+                Vender(s, "F-968001", "barVistaPrevia", vVisor);
+                frmListaFacturas l = s.Abrir<frmListaFacturas>("mnuListaVentas");
+                MenuVenta(s, l, "F-968001", "mnuVistaPrevia");
+                Assert.True(Errores(s).Count == 0, string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(2, vVistas.Count);
+            Assert.All(vVistas, v => Assert.Equal(new[] { "F-968001 Arroz 1kg", "F-968001 Frijol 1kg" }, v));
         }
 
         /// <summary>
