@@ -377,6 +377,7 @@ BEGIN
 END //
 
 -- Recibos del período con sus totales (reporte de recibos); pNumRecibo, si llega, es la lista 'R1','R2' que arma el BLL.
+-- FormaPago, PagaCon... son los del pago registrado del recibo (nulos si no lo hay), que imprime SECEPOSPrinter.ImprimirReciboCXC.
 CREATE OR REPLACE PROCEDURE Proc_Reporte_Recibos(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdProveedor BIGINT,
     pNumRecibo VARCHAR(50), pIdZona INT, pIdEmpleado BIGINT, pUsuario VARCHAR(100))
 BEGIN
@@ -385,11 +386,13 @@ BEGIN
            r.Tarjeta, r.Detalle, r.Usuario, r.Estado, r.InteresesMora, r.Retencion, r.MontoDescuento, r.IdEmpleado,
            e.NombreEmpresa, e.Telefono AS TelefonoEmpresa, e.Cedula AS CedulaEmpresa, IFNULL(e.Telefono, '') AS Telefono,
            IFNULL(e.Fax, '') AS Fax, IFNULL(e.Direccion, '') AS Direccion, IFNULL(p.Telefono, '') AS TelefonoProveedor,
-           IFNULL(CONCAT_WS(' ', em.NombreEmpleado, em.Apellido1, em.Apellido2), '') AS NombreEmpleado
+           IFNULL(CONCAT_WS(' ', em.NombreEmpleado, em.Apellido1, em.Apellido2), '') AS NombreEmpleado,
+           rp.FormaPago, rp.PagaCon, rp.FormaPago2, rp.PagaCon2
     FROM Recibos r
     LEFT JOIN Proveedores p ON p.IdProveedor = r.IdProveedor AND p.IdEmpresa = r.IdEmpresa
     LEFT JOIN Empresa e ON e.IdEmpresa = r.IdEmpresa
     LEFT JOIN Empleados em ON em.IdEmpleado = r.IdEmpleado AND em.IdEmpresa = r.IdEmpresa
+    LEFT JOIN RegistroPago rp ON rp.IdPago = r.IdPago AND rp.IdEmpresa = r.IdEmpresa
     WHERE r.IdEmpresa = pIdEmpresa AND (IFNULL(pNumRecibo, '') <> '' OR DATE(r.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin))
       AND (pIdProveedor < 0 OR r.IdProveedor = pIdProveedor)
       AND (IFNULL(pNumRecibo, '') = '' OR FIND_IN_SET(CONCAT('''', r.NumRecibo, ''''), REPLACE(pNumRecibo, ' ', '')) > 0)
@@ -402,7 +405,7 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_Reporte_RecibosFacturas(pIdEmpresa INT, pNumRecibo VARCHAR(50))
 BEGIN
     SELECT c.NumeroRecibo AS NumRecibo, cv.IdCompraVenta, cv.NumeroFactura, cv.Fecha AS FechaFactura, cv.Monto AS MontoFactura,
-           c.SaldoAnterior, c.MontoAbono, c.SaldoAnterior - c.MontoAbono AS SaldoActual, c.AbonoIntereses, cv.CodigoMoneda
+           c.SaldoAnterior, c.MontoAbono, c.SaldoAnterior - c.MontoAbono AS Saldo, c.AbonoIntereses, cv.CodigoMoneda
     FROM CuentasCobrarPagar c JOIN ComprasVentas cv ON cv.IdCompraVenta = c.IdCompraVenta AND cv.IdEmpresa = c.IdEmpresa
     WHERE c.IdEmpresa = pIdEmpresa AND FIND_IN_SET(CONCAT('''', c.NumeroRecibo, ''''), REPLACE(pNumRecibo, ' ', '')) > 0
     ORDER BY cv.Fecha;

@@ -177,6 +177,66 @@ namespace Tests
             Assert.All(vVistas, v => Assert.Equal(new[] { "F-968001 Arroz 1kg", "F-968001 Frijol 1kg" }, v));
         }
 
+        /// <summary>A credit sale of pMonto to the customer C1 dated pFecha, with no lines, as the DAL saves its header.</summary>
+        private static void Credito(int pIdEmpresa, string pNumero, double pMonto, DateTime pFecha)
+        {
+            long vIdCliente = Convert.ToInt64(Sql("SELECT IdProveedor FROM Proveedores WHERE IdEmpresa = " + pIdEmpresa + " AND Codigo = 'C1'").Rows[0][0]);
+            new DALCheques.clsComprasVentas().InsertarComprasVentas(new clsInfoComprasVentas(pFecha, pNumero, vIdCliente, 0, pMonto, 0, "¢", 0, pMonto, 1,
+                clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, pIdEmpresa, "Crédito", pFecha, pFecha, -1, -1, false, 0, "", "supervisor", "", "", "",
+                "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1) { IdCentroCosto = "01" });
+        }
+
+        /// <summary>
+        /// VENTAS > Cuentas por Cobrar, in the OPOS print format: a receipt of 2,000 from the customer of two credit sales (1,130 and
+        /// 2,260) pays the first and part of the second; VENTAS > Lista Recibos, Reimprimir prints it again on the receipt printer
+        /// (ImpresoraPOS/<printer>.txt) with each sale's amount, payment and balance.
+        /// </summary>
+        [Fact]
+        public void UnReciboDeDosFacturasSeReimprimeEnLaImpresoraDeTiquetes()
+        {
+            const int vIdEmpresa = IdEmpresa + 1;
+            string vUsuario = Preparar(vIdEmpresa, "FormatoFacturas", "OPOS");
+            Credito(vIdEmpresa, "F-1", 1130, DateTime.Today.AddDays(-2));
+            Credito(vIdEmpresa, "F-2", 2260, DateTime.Today.AddDays(-1));
+            string vTiquete = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ImpresoraPOS", "Recibos" + vIdEmpresa + ".txt");
+            Ajuste("NombreImpresora", "Recibos" + vIdEmpresa);
+            try
+            {
+                using (SesionGrilla s = new SesionGrilla(vUsuario, vIdEmpresa, "", "frmPrincipalNew"))
+                {
+                    s.Responder = v =>
+                    {
+                        if (v.Text != "Opciones de Depósito") return false;
+                        v.Controls.OfType<Control>().SelectMany(c => c.Controls.OfType<Control>().Concat(new[] { c })).OfType<Button>()
+                            .Single(b => b.Text == "Sin Depósito").PerformClick();
+                        return true;
+                    };
+                    frmCuentasXCobrarPagar f = s.Abrir<frmCuentasXCobrarPagar>("mnuCuentasXCobrar");
+                    s.Hacer(() => Campo<Control>(f, "txtCodCliente").Focus());
+                    s.Teclear("c1");
+                    s.Hacer(() => Campo<Control>(f, "txtMontoAbono").Focus());
+                    s.Teclear("2000");
+                    s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick());
+                    System.IO.File.Delete(vTiquete);
+                    frmRecibos r = s.Abrir<frmRecibos>("mnuListaRecibos");
+                    s.Hacer(() =>
+                    {
+                        Campo<UltraGrid>(r, "dgDatos").Rows[0].Selected = true;
+                        Campo<ToolStripMenuItem>(r, "mnuReimprimir").PerformClick();
+                    });
+                    Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+                }
+                // The ticket's lines without the printer's commands, each run of spaces as one.
+                string[] vFacturas = System.Text.RegularExpressions.Regex.Replace(System.IO.File.ReadAllText(vTiquete), "\x1b.[\x00-\x05]?|\x1d!.", "")
+                    .Split('\n').Select(l => System.Text.RegularExpressions.Regex.Replace(l.Trim(), " +", " ")).Where(l => l.StartsWith("F-")).ToArray();
+                Assert.Equal(new[] { "F-1 1,130.0 1,130.0 0.0", "F-2 2,260.0 870.0 1,390.0" }, vFacturas);
+            }
+            finally
+            {
+                Ajuste("NombreImpresora", "");
+            }
+        }
+
         /// <summary>
         /// A file picked in the program's open dialog (Mono's): its name typed in the file name box, then Abrir. pElegido is
         /// set once it is.
