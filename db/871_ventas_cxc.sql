@@ -286,7 +286,8 @@ END //
 
 -- Saldos a una fecha: cada documento con lo abonado hasta esa fecha (pTipo 73 / 74, ComprasVentasE / S, los
 -- documentos de cobro / pago de la clase de cuenta pIdClase, clsInfoComprasVentas.ClasesCuenta, -1 todas;
--- pDiasVencimiento: solo los vencidos hace más de esos días, 0 todos).
+-- pDiasVencimiento: solo los vencidos hace más de esos días, 0 todos). Los días vencidos se cuentan hasta esa fecha o hasta hoy si
+-- es posterior (el estado de cuenta la pide al 2200-01-01).
 CREATE OR REPLACE PROCEDURE Proc_Reporte_CXCCXP_AFecha(pIdProveedor BIGINT, pFechaFin DATETIME, pTipoFactura VARCHAR(10),
     pTipo INT, pIdEmpresa INT, pIdCentroCosto VARCHAR(50), pIdZona INT, pIdClase INT, pDiasVencimiento INT)
 BEGIN
@@ -294,7 +295,7 @@ BEGIN
         SELECT cv.IdCompraVenta, cv.IdProveedor, p.Codigo, p.Codigo AS CodigoProveedor, p.NombreProveedor, p.Cedula,
                (SELECT NombreEmpresa FROM Empresa WHERE IdEmpresa = cv.IdEmpresa) AS NombreEmpresa, cv.NumeroFactura, cv.Fecha,
                DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY) AS FechaVencimiento,
-               GREATEST(DATEDIFF(pFechaFin, DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY)), 0) AS DiasVencidos,
+               GREATEST(DATEDIFF(LEAST(pFechaFin, CURDATE()), DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY)), 0) AS DiasVencidos,
                cv.CodigoMoneda, cv.TipoCambio, cv.Monto,
                cv.Monto - IFNULL((SELECT SUM(c.MontoAbono) FROM CuentasCobrarPagar c WHERE c.IdCompraVenta = cv.IdCompraVenta
                                   AND c.IdEmpresa = cv.IdEmpresa AND DATE(c.Fecha) <= DATE(pFechaFin)), 0) AS Saldo,

@@ -238,6 +238,58 @@ namespace Tests
         }
 
         /// <summary>
+        /// The customer C1's credit sales on 30 days: F-1 of today, not yet due, and F-2 of 45 days ago. VENTAS > Cuentas por Cobrar,
+        /// Estado de Cuenta shows F-1 with 0 days overdue and F-2 with 15; REPORTES > Detalle Cuentas por Cobrar Histórico at ten
+        /// days ago still counts F-2's days to that date (5).
+        /// </summary>
+        [Fact]
+        public void ElEstadoDeCuentaCuentaLosDiasVencidosHastaHoy()
+        {
+            const int vIdEmpresa = IdEmpresa + 2;
+            string vUsuario = Preparar(vIdEmpresa);
+            Credito(vIdEmpresa, "F-1", 1130, DateTime.Today);
+            Credito(vIdEmpresa, "F-2", 2260, DateTime.Today.AddDays(-45));
+            // The report and its branch enabled (Permisos Uso Sistema) and granted to the user's role (Permisos Roles).
+            foreach (string vNodo in new[] { "nCuentasXCobrar", "nDetalleCuentasXCobrarHistorico" })
+            {
+                new clsPermisos().InsertarPermisos(new clsInfoPermisos { KeyControl = vNodo, Tipo = 1, Descripcion = vNodo, Acceso = true });
+                new clsRoles().InsertarPermiso(vNodo, 1);
+            }
+            List<string[]> vVencidos = new List<string[]>();
+            using (SesionGrilla s = new SesionGrilla(vUsuario, vIdEmpresa, "", "frmPrincipalNew"))
+            {
+                s.Responder = v =>
+                {
+                    if (v is frmCambioFechas) typeof(frmCambioFechas).GetMethod("btnAceptar_Click", ProgramaAbierto.Privado).Invoke(v, new object[] { v, EventArgs.Empty });
+                    else if (v is frmReporteVisor)
+                    {
+                        vVencidos.Add(Campo<DataSet>(v, "_Datos").Tables[0].Rows.Cast<DataRow>().Select(r => r["NumeroFactura"] + " " + r["DiasVencidos"]).ToArray());
+                        v.Close();
+                    }
+                    else return false;
+                    return true;
+                };
+                frmCuentasXCobrarPagar f = s.Abrir<frmCuentasXCobrarPagar>("mnuCuentasXCobrar");
+                s.Hacer(() => Campo<Control>(f, "txtCodCliente").Focus());
+                s.Teclear("c1");
+                s.Hacer(() => Campo<Control>(f, "txtMontoAbono").Focus());
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "btnEstadoCuenta").PerformClick());
+
+                frmReportes r = s.Abrir<frmReportes>("mnuDetalleReportes");
+                s.Hacer(() =>
+                {
+                    Campo<Infragistics.Win.UltraWinTree.UltraTree>(r, "tvReportes").GetNodeByKey("nDetalleCuentasXCobrarHistorico").Selected = true;
+                    Campo<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(r, "dtpFecha").DateTime = DateTime.Today.AddDays(-10);
+                    Infragistics.Win.UltraWinStatusBar.UltraStatusBar vBarra = Campo<Infragistics.Win.UltraWinStatusBar.UltraStatusBar>(r, "stbAcciones");
+                    typeof(frmReportes).GetMethod("stbAcciones_ButtonClick", ProgramaAbierto.Privado).Invoke(r,
+                        new object[] { vBarra, new Infragistics.Win.UltraWinStatusBar.PanelEventArgs(vBarra.Panels["Imprimir"]) });
+                });
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(new[] { new[] { "F-2 15", "F-1 0" }, new[] { "F-2 5" } }, vVencidos);
+        }
+
+        /// <summary>
         /// A file picked in the program's open dialog (Mono's): its name typed in the file name box, then Abrir. pElegido is
         /// set once it is.
         /// </summary>
