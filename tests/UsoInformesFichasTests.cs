@@ -105,6 +105,12 @@ namespace Tests
             });
         }
 
+        /// <summary>Waits (ten seconds at most) for the session to have seen the windows the program shows on its own (Show).</summary>
+        private static void Esperar(Func<bool> pListo)
+        {
+            for (int i = 0; i < 100 && !pListo(); i++) System.Threading.Thread.Sleep(100);
+        }
+
         /// <summary>The messages shown but the question every sale asks, whether to print the consignment balances (no answer is No).</summary>
         private static List<string> Errores(SesionGrilla s)
         {
@@ -171,6 +177,7 @@ namespace Tests
                 Vender(s, "F-968001", "barVistaPrevia", vVisor);
                 frmListaFacturas l = s.Abrir<frmListaFacturas>("mnuListaVentas");
                 MenuVenta(s, l, "F-968001", "mnuVistaPrevia");
+                Esperar(() => vVistas.Count == 2);
                 Assert.True(Errores(s).Count == 0, string.Join(" | ", s.Mensajes));
             }
             Assert.Equal(2, vVistas.Count);
@@ -284,6 +291,7 @@ namespace Tests
                     typeof(frmReportes).GetMethod("stbAcciones_ButtonClick", ProgramaAbierto.Privado).Invoke(r,
                         new object[] { vBarra, new Infragistics.Win.UltraWinStatusBar.PanelEventArgs(vBarra.Panels["Imprimir"]) });
                 });
+                Esperar(() => vVencidos.Count == 2);
                 Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
             }
             Assert.Equal(new[] { new[] { "F-2 15", "F-1 0" }, new[] { "F-2 5" } }, vVencidos);
