@@ -45,15 +45,11 @@ namespace Tests
             return vUsuario;
         }
 
-        /// <summary>A setting of the settings file, in the settings the process has loaded (as Cheques reads it on start).</summary>
+        /// <summary>A setting of the settings file, in the settings the process has loaded (UsoBancosGastosTests sets it so).</summary>
         private static void Ajuste(string pClave, string pValor)
         {
-            object vSistema = typeof(System.Configuration.ConfigurationManager).GetProperty("ConfigurationSystem",
-                System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
-            System.Configuration.AppSettingsSection vAjustes = ((System.Configuration.Configuration)vSistema.GetType().GetField("cfg", ProgramaAbierto.Privado)
-                .GetValue(vSistema)).AppSettings;
-            vAjustes.Settings.Remove(pClave);
-            vAjustes.Settings.Add(pClave, pValor);
+            typeof(UsoBancosGastosTests).GetMethod("Ajuste", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(null, new object[] { pClave, pValor });
         }
 
         /// <summary>
@@ -193,6 +189,16 @@ namespace Tests
                 "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1) { IdCentroCosto = "01" });
         }
 
+        /// <summary>VENTAS > Cuentas por Cobrar with the customer C1's code typed, the cursor gone on to the amount paid.</summary>
+        private static frmCuentasXCobrarPagar CuentasXCobrar(SesionGrilla s)
+        {
+            frmCuentasXCobrarPagar f = s.Abrir<frmCuentasXCobrarPagar>("mnuCuentasXCobrar");
+            s.Hacer(() => Campo<Control>(f, "txtCodCliente").Focus());
+            s.Teclear("c1");
+            s.Hacer(() => Campo<Control>(f, "txtMontoAbono").Focus());
+            return f;
+        }
+
         /// <summary>
         /// VENTAS > Cuentas por Cobrar, in the OPOS print format: a receipt of 2,000 from the customer of two credit sales (1,130 and
         /// 2,260) pays the first and part of the second; VENTAS > Lista Recibos, Reimprimir prints it again on the receipt printer
@@ -218,10 +224,7 @@ namespace Tests
                             .Single(b => b.Text == "Sin Depósito").PerformClick();
                         return true;
                     };
-                    frmCuentasXCobrarPagar f = s.Abrir<frmCuentasXCobrarPagar>("mnuCuentasXCobrar");
-                    s.Hacer(() => Campo<Control>(f, "txtCodCliente").Focus());
-                    s.Teclear("c1");
-                    s.Hacer(() => Campo<Control>(f, "txtMontoAbono").Focus());
+                    frmCuentasXCobrarPagar f = CuentasXCobrar(s);
                     s.Teclear("2000");
                     s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick());
                     System.IO.File.Delete(vTiquete);
@@ -276,10 +279,7 @@ namespace Tests
                     else return false;
                     return true;
                 };
-                frmCuentasXCobrarPagar f = s.Abrir<frmCuentasXCobrarPagar>("mnuCuentasXCobrar");
-                s.Hacer(() => Campo<Control>(f, "txtCodCliente").Focus());
-                s.Teclear("c1");
-                s.Hacer(() => Campo<Control>(f, "txtMontoAbono").Focus());
+                frmCuentasXCobrarPagar f = CuentasXCobrar(s);
                 s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "btnEstadoCuenta").PerformClick());
 
                 frmReportes r = s.Abrir<frmReportes>("mnuDetalleReportes");
