@@ -286,7 +286,8 @@ END //
 
 -- Saldos a una fecha: cada documento con lo abonado hasta esa fecha (pTipo 73 / 74, ComprasVentasE / S, los
 -- documentos de cobro / pago de la clase de cuenta pIdClase, clsInfoComprasVentas.ClasesCuenta, -1 todas;
--- pDiasVencimiento: solo los vencidos hace más de esos días, 0 todos).
+-- pDiasVencimiento: solo los vencidos hace más de esos días, 0 todos). Los días vencidos se cuentan hasta esa fecha o hasta hoy si
+-- es posterior (el estado de cuenta la pide al 2200-01-01).
 CREATE OR REPLACE PROCEDURE Proc_Reporte_CXCCXP_AFecha(pIdProveedor BIGINT, pFechaFin DATETIME, pTipoFactura VARCHAR(10),
     pTipo INT, pIdEmpresa INT, pIdCentroCosto VARCHAR(50), pIdZona INT, pIdClase INT, pDiasVencimiento INT)
 BEGIN
@@ -294,7 +295,7 @@ BEGIN
         SELECT cv.IdCompraVenta, cv.IdProveedor, p.Codigo, p.Codigo AS CodigoProveedor, p.NombreProveedor, p.Cedula,
                (SELECT NombreEmpresa FROM Empresa WHERE IdEmpresa = cv.IdEmpresa) AS NombreEmpresa, cv.NumeroFactura, cv.Fecha,
                DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY) AS FechaVencimiento,
-               GREATEST(DATEDIFF(pFechaFin, DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY)), 0) AS DiasVencidos,
+               GREATEST(DATEDIFF(LEAST(pFechaFin, CURDATE()), DATE_ADD(cv.Fecha, INTERVAL IFNULL(p.DiasPlazo, 0) DAY)), 0) AS DiasVencidos,
                cv.CodigoMoneda, cv.TipoCambio, cv.Monto,
                cv.Monto - IFNULL((SELECT SUM(c.MontoAbono) FROM CuentasCobrarPagar c WHERE c.IdCompraVenta = cv.IdCompraVenta
                                   AND c.IdEmpresa = cv.IdEmpresa AND DATE(c.Fecha) <= DATE(pFechaFin)), 0) AS Saldo,
@@ -377,6 +378,7 @@ BEGIN
 END //
 
 -- Recibos del período con sus totales (reporte de recibos); pNumRecibo, si llega, es la lista 'R1','R2' que arma el BLL.
+-- FormaPago, PagaCon... son los del pago registrado del recibo (nulos si no lo hay), que imprime SECEPOSPrinter.ImprimirReciboCXC.
 CREATE OR REPLACE PROCEDURE Proc_Reporte_Recibos(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pIdProveedor BIGINT,
     pNumRecibo VARCHAR(50), pIdZona INT, pIdEmpleado BIGINT, pUsuario VARCHAR(100))
 BEGIN
@@ -385,11 +387,13 @@ BEGIN
            r.Tarjeta, r.Detalle, r.Usuario, r.Estado, r.InteresesMora, r.Retencion, r.MontoDescuento, r.IdEmpleado,
            e.NombreEmpresa, e.Telefono AS TelefonoEmpresa, e.Cedula AS CedulaEmpresa, IFNULL(e.Telefono, '') AS Telefono,
            IFNULL(e.Fax, '') AS Fax, IFNULL(e.Direccion, '') AS Direccion, IFNULL(p.Telefono, '') AS TelefonoProveedor,
-           IFNULL(CONCAT_WS(' ', em.NombreEmpleado, em.Apellido1, em.Apellido2), '') AS NombreEmpleado
+           IFNULL(CONCAT_WS(' ', em.NombreEmpleado, em.Apellido1, em.Apellido2), '') AS NombreEmpleado,
+           rp.FormaPago, rp.PagaCon, rp.FormaPago2, rp.PagaCon2
     FROM Recibos r
     LEFT JOIN Proveedores p ON p.IdProveedor = r.IdProveedor AND p.IdEmpresa = r.IdEmpresa
     LEFT JOIN Empresa e ON e.IdEmpresa = r.IdEmpresa
     LEFT JOIN Empleados em ON em.IdEmpleado = r.IdEmpleado AND em.IdEmpresa = r.IdEmpresa
+    LEFT JOIN RegistroPago rp ON rp.IdPago = r.IdPago AND rp.IdEmpresa = r.IdEmpresa
     WHERE r.IdEmpresa = pIdEmpresa AND (IFNULL(pNumRecibo, '') <> '' OR DATE(r.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin))
       AND (pIdProveedor < 0 OR r.IdProveedor = pIdProveedor)
       AND (IFNULL(pNumRecibo, '') = '' OR FIND_IN_SET(CONCAT('''', r.NumRecibo, ''''), REPLACE(pNumRecibo, ' ', '')) > 0)
@@ -402,7 +406,7 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_Reporte_RecibosFacturas(pIdEmpresa INT, pNumRecibo VARCHAR(50))
 BEGIN
     SELECT c.NumeroRecibo AS NumRecibo, cv.IdCompraVenta, cv.NumeroFactura, cv.Fecha AS FechaFactura, cv.Monto AS MontoFactura,
-           c.SaldoAnterior, c.MontoAbono, c.SaldoAnterior - c.MontoAbono AS SaldoActual, c.AbonoIntereses, cv.CodigoMoneda
+           c.SaldoAnterior, c.MontoAbono, c.SaldoAnterior - c.MontoAbono AS Saldo, c.AbonoIntereses, cv.CodigoMoneda
     FROM CuentasCobrarPagar c JOIN ComprasVentas cv ON cv.IdCompraVenta = c.IdCompraVenta AND cv.IdEmpresa = c.IdEmpresa
     WHERE c.IdEmpresa = pIdEmpresa AND FIND_IN_SET(CONCAT('''', c.NumeroRecibo, ''''), REPLACE(pNumRecibo, ' ', '')) > 0
     ORDER BY cv.Fecha;
