@@ -141,13 +141,13 @@ namespace Cheques
             
 
             clsComprasVentas clComprasVentas = new clsComprasVentas();
-            // Proformas, sales orders and supplier pre-orders each use their own status list;
+            // Proformas, orders and pre-orders each use their own status list;
             // every other document type shares the general one.
             if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 cboEstado.DataSource = clComprasVentas.CargarEstadosProforma();
-            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.Proforma)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras)
                 cboEstado.DataSource = clComprasVentas.CargarEstadosPedidoVenta();
-            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosCompras)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.Prepedido)
                 cboEstado.DataSource = clComprasVentas.CargarEstadosPrepedido();
             else
                 cboEstado.DataSource = clComprasVentas.CargarEstadosComprasVentas();
