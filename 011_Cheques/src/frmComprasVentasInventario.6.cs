@@ -145,7 +145,7 @@ namespace Cheques
             // every other document type shares the general one.
             if (_Tipo == clsInfoComprasVentas.Tipos.Proforma)
                 cboEstado.DataSource = clComprasVentas.CargarEstadosProforma();
-            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras)
+            else if (_Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP)
                 cboEstado.DataSource = clComprasVentas.CargarEstadosPedidoVenta();
             else if (_Tipo == clsInfoComprasVentas.Tipos.Prepedido)
                 cboEstado.DataSource = clComprasVentas.CargarEstadosPrepedido();
