@@ -80,6 +80,11 @@ BEGIN
     WHERE IdAsiento = pIdAsiento AND IdEmpresa = pIdEmpresa AND (pIdDetalle = -1 OR IdDetalle = pIdDetalle);
 END //
 
+-- Si el asiento es el cierre de ingresos o el de gastos que PeriodosConta guarda del período de pFecha.
+CREATE OR REPLACE FUNCTION Fn_EsAsientoCierre(pIdEmpresa INT, pIdAsiento BIGINT, pFecha DATETIME) RETURNS BOOLEAN NOT DETERMINISTIC READS SQL DATA
+    RETURN EXISTS (SELECT 1 FROM PeriodosConta p WHERE p.IdEmpresa = pIdEmpresa AND pIdAsiento IN (p.IdAsientoCierreIngresos, p.IdAsientoCierreGastos)
+        AND DATE(pFecha) BETWEEN DATE(p.FechaInicio) AND DATE(p.FechaFin)) //
+
 -- Saldos por cuenta para los estados financieros (BLLCheques.clsAsientos: balance general, balance de comprobación,
 -- estado de resultados y el mensual), que el BLL suma hacia las cuentas padre (CodigoPadre NULL en las raíces) y
 -- corta por nivel (Nivel cuenta desde 0 en las raíces: el nivel N del reporte muestra N niveles): SumaDebe/SumaHaber
@@ -87,7 +92,8 @@ END //
 -- pEstadoFinanciero: 0 resultados (ingresos, gastos, compras), 1 balance general (activo, pasivo, patrimonio),
 -- 2 comprobación (todas), 3 resultados mensual. pEstado -1: todos los asientos menos los erróneos y los anulados. Centros de costo
 -- "" = todos; pNoDeducible 1 solo las cuentas no deducibles (0 y -1 todas); sin pIncluirAsientosCierre se dejan fuera
--- los asientos de cierre de ingresos y de gastos que PeriodosConta guarda del período de pFechaFin.
+-- los asientos de cierre de ingresos y de gastos que PeriodosConta guarda del período de pFechaFin. Lo anterior al
+-- último asiento de apertura (módulo 21) hasta pFechaFin no cuenta: la apertura ya lleva esos saldos.
 CREATE OR REPLACE PROCEDURE Proc_Reporte_EstadosFinancieros(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pEstado INT,
     pIdCentroCosto VARCHAR(50), pEstadoFinanciero INT, pIdCentroCostoDetalle VARCHAR(50), pNoDeducible INT, pIncluirAsientosCierre BOOLEAN)
 BEGIN
@@ -100,9 +106,9 @@ BEGIN
     FROM Cuentas c
     LEFT JOIN (AsientosDetalles d JOIN Asientos a ON a.IdAsiento = d.IdAsiento AND a.IdEmpresa = d.IdEmpresa
                  AND ((pEstado = -1 AND a.Estado NOT IN (3, 4)) OR a.Estado = pEstado)
-                 AND (pIncluirAsientosCierre OR NOT EXISTS (SELECT 1 FROM PeriodosConta p WHERE p.IdEmpresa = a.IdEmpresa
-                      AND a.IdAsiento IN (p.IdAsientoCierreIngresos, p.IdAsientoCierreGastos)
-                      AND DATE(pFechaFin) BETWEEN DATE(p.FechaInicio) AND DATE(p.FechaFin)))
+                 AND (pIncluirAsientosCierre OR NOT Fn_EsAsientoCierre(a.IdEmpresa, a.IdAsiento, pFechaFin))
+                 AND NOT EXISTS (SELECT 1 FROM Asientos o WHERE o.IdEmpresa = a.IdEmpresa AND o.Modulo = 21 AND o.Estado NOT IN (3, 4)
+                      AND DATE(o.Fecha) > DATE(a.Fecha) AND DATE(o.Fecha) <= DATE(pFechaFin))
                  AND DATE(a.Fecha) <= DATE(pFechaFin)
                  AND (pEstadoFinanciero <> 1 AND pEstadoFinanciero <> 0 OR DATE(a.Fecha) >= DATE(pFechaInicio)))
            ON d.IdEmpresa = c.IdEmpresa AND d.CodigoCuenta = c.CodigoCuenta

@@ -56,14 +56,14 @@ BEGIN
 END //
 
 -- Antes de (re)cerrar: borra los asientos que un cierre anterior del período generó (referencias IdPeriodo-1..-3) y el de
--- apertura del siguiente (IdPeriodo-4), y deja el enlace al período siguiente.
+-- apertura que escribió en el siguiente (IdSgtePeriodo-4), y deja el enlace al período siguiente.
 CREATE OR REPLACE PROCEDURE Proc_PeriodosConta_IniciaCierre(pIdPeriodo BIGINT, pIdSgtePeriodo BIGINT, pIdEmpresa INT)
 BEGIN
     DELETE d FROM AsientosDetalles d JOIN Asientos a ON a.IdAsiento = d.IdAsiento AND a.IdEmpresa = d.IdEmpresa
     WHERE a.IdEmpresa = pIdEmpresa AND a.Modulo IN (21, 39)
-      AND a.Referencia3 IN (CONCAT(pIdPeriodo, '-1'), CONCAT(pIdPeriodo, '-2'), CONCAT(pIdPeriodo, '-3'), CONCAT(pIdPeriodo, '-4'));
+      AND a.Referencia3 IN (CONCAT(pIdPeriodo, '-1'), CONCAT(pIdPeriodo, '-2'), CONCAT(pIdPeriodo, '-3'), CONCAT(pIdSgtePeriodo, '-4'));
     DELETE FROM Asientos WHERE IdEmpresa = pIdEmpresa AND Modulo IN (21, 39)
-      AND Referencia3 IN (CONCAT(pIdPeriodo, '-1'), CONCAT(pIdPeriodo, '-2'), CONCAT(pIdPeriodo, '-3'), CONCAT(pIdPeriodo, '-4'));
+      AND Referencia3 IN (CONCAT(pIdPeriodo, '-1'), CONCAT(pIdPeriodo, '-2'), CONCAT(pIdPeriodo, '-3'), CONCAT(pIdSgtePeriodo, '-4'));
     UPDATE PeriodosConta SET IdPeriodoSgte = pIdSgtePeriodo WHERE IdPeriodo = pIdPeriodo AND IdEmpresa = pIdEmpresa;
     UPDATE PeriodosConta SET IdAsientoInicial = -1 WHERE IdPeriodo = pIdSgtePeriodo AND IdEmpresa = pIdEmpresa;
 END //

@@ -150,7 +150,9 @@ DELIMITER ;
 -- Estados financieros anualizados (clsAsientos.Reporte...Anual): una fila por cuenta con su saldo por mes del año de
 -- pFechaFin (Enero..Diciembre); el estado de resultados (0) toma el movimiento del mes dentro del periodo, los balances
 -- (1, 2) el saldo acumulado al fin de cada mes. Pasivo, patrimonio e ingresos en saldo acreedor. clsAsientos suma las
--- hijas en las madres (CodigoPadre nulo en las raíces) y escribe Nivel y TieneHijos.
+-- hijas en las madres (CodigoPadre nulo en las raíces) y escribe Nivel y TieneHijos. Sin pIncluirAsientosCierre, los asientos
+-- de cierre de ingresos y de gastos (Fn_EsAsientoCierre, db/821) cuentan medio mes después del suyo: quedan fuera del mes de
+-- su período y dentro de los saldos de los meses siguientes, como en Proc_Reporte_EstadosFinancieros.
 DELIMITER $$
 
 CREATE OR REPLACE PROCEDURE Proc_Reporte_EstadosFinancierosAnual(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pEstado INT,
@@ -174,14 +176,15 @@ BEGIN
            -- Lo de años anteriores (la exportación a Excel de los estados anuales quita estas columnas).
            CAST(IFNULL(SUM(IF(m.Mes = 0, m.Debe, 0)), 0) AS DOUBLE) AS SumaDebeAnterior, CAST(IFNULL(SUM(IF(m.Mes = 0, m.Haber, 0)), 0) AS DOUBLE) AS SumaHaberAnterior
     FROM Cuentas c
-    LEFT JOIN (SELECT d.CodigoCuenta, IF(YEAR(a.Fecha) < vAnio, 0, MONTH(a.Fecha)) AS Mes, SUM(d.Debe - d.Haber) AS Monto, SUM(d.Debe) AS Debe, SUM(d.Haber) AS Haber
+    LEFT JOIN (SELECT d.CodigoCuenta, IF(YEAR(a.Fecha) < vAnio, 0, MONTH(a.Fecha)
+                   + IF(pIncluirAsientosCierre OR NOT Fn_EsAsientoCierre(a.IdEmpresa, a.IdAsiento, a.Fecha), 0, 0.5)) AS Mes, SUM(d.Debe - d.Haber) AS Monto, SUM(d.Debe) AS Debe, SUM(d.Haber) AS Haber
                FROM AsientosDetalles d
                JOIN Asientos a ON a.IdAsiento = d.IdAsiento AND a.IdEmpresa = d.IdEmpresa
                WHERE d.IdEmpresa = pIdEmpresa AND ((pEstado = -1 AND a.Estado NOT IN (3, 4)) OR a.Estado = pEstado)
-                 AND (pIncluirAsientosCierre OR a.Modulo <> 18) AND YEAR(a.Fecha) <= vAnio
+                 AND YEAR(a.Fecha) <= vAnio
                  AND (pEstadoFinanciero IN (1, 2) OR DATE(a.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin) AND YEAR(a.Fecha) = vAnio)
                  AND (IFNULL(pIdCentroCosto, '') = '' OR d.IdCentroCosto = pIdCentroCosto)
-               GROUP BY d.CodigoCuenta, IF(YEAR(a.Fecha) < vAnio, 0, MONTH(a.Fecha))) m ON m.CodigoCuenta = c.CodigoCuenta
+               GROUP BY d.CodigoCuenta, Mes) m ON m.CodigoCuenta = c.CodigoCuenta
     WHERE c.IdEmpresa = pIdEmpresa
       AND (pEstadoFinanciero = 2 OR (pEstadoFinanciero = 1 AND c.TipoCuenta IN (0, 1, 2))
            OR (pEstadoFinanciero IN (0, 3) AND c.TipoCuenta IN (3, 4, 6)))

@@ -89,7 +89,9 @@ namespace Tests
         /// <summary>
         /// CONTABILIDAD > Periodos, "Cerrar Período" on November (income 109,000, expenses 145,200): December's opening entry
         /// balances and carries the loss of 36,200 to the retained earnings account; INFORMES > Reportes, Balance de
-        /// Comprobación of November without "Después del Cierre" shows its income and expenses as before the close.
+        /// Comprobación of November without "Después del Cierre" shows its income and expenses as before the close. Then
+        /// December closed: its opening entry stays, January's carries the same balances, December's Balance de Comprobación
+        /// counts them once and the year's Estado de Resultados Anualizado shows November's income and expenses.
         /// </summary>
         [Fact]
         public void ElCierreDelMesLlevaLaPerdidaALaAperturaYSuBalanceLaMuestraAntesDelCierre()
@@ -97,25 +99,25 @@ namespace Tests
             const int IdEmpresa = 9660;
             Empresa(IdEmpresa, new[] { "1-01|CAJA|Activo", "3-01|UTILIDAD DEL PERIODO|Patrimonio", "3-02|UTILIDADES ANTERIORES|Patrimonio",
                 "3-03|CAPITAL SOCIAL|Patrimonio", "4-01|VENTAS|Ingreso", "5-01|GASTOS GENERALES|Gasto" },
-                "fncCerrarPeriodo", "nContabilidad", "nBalanceComprobacion");
+                "fncCerrarPeriodo", "nContabilidad", "nBalanceComprobacion", "nEstadoResultadosAnual");
             new clsConfiguraciones().ModificarConfiguracion("CtaUtilidadPeriodo", "3-01", IdEmpresa);
             new clsConfiguraciones().ModificarConfiguracion("CtaUtilidadPeriodosAnt", "3-02", IdEmpresa);
-            foreach (var p in new[] { Tuple.Create("NOVIEMBRE 2026", 11), Tuple.Create("DICIEMBRE 2026", 12) })
-                new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(IdEmpresa, p.Item1, new DateTime(2026, p.Item2, 1),
-                    new DateTime(2026, p.Item2, DateTime.DaysInMonth(2026, p.Item2)), -1, -1, clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
+            foreach (var p in new[] { Tuple.Create("NOVIEMBRE 2026", 11), Tuple.Create("DICIEMBRE 2026", 12), Tuple.Create("ENERO 2027", 13) })
+                new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(IdEmpresa, p.Item1, new DateTime(2025, 12, 1).AddMonths(p.Item2),
+                    new DateTime(2026, 1, 1).AddMonths(p.Item2).AddDays(-1), -1, -1, clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
             // November's entries, approved: the capital paid in, the month's sales and its expenses.
             foreach (object[] a in new[] { new object[] { "3-03", 600000.0, 1 }, new object[] { "4-01", 109000.0, 10 }, new object[] { "5-01", -145200.0, 20 } })
                 new clsAsientos().GeneraAsiento(new clsInfoAsientos(IdEmpresa, new DateTime(2026, 11, (int)a[2]), "Asiento " + a[0], clsInfoAsientos.Modulos.AsientosDiario,
                     "AD-" + a[0], "", "AD-" + a[0], clsInfoAsientos.Estados.Activo, "usoc" + IdEmpresa), new ArrayList {
                     new clsInfoAsientosDetalles(0, IdEmpresa, "1-01", (double)a[1], 0, "", ""), new clsInfoAsientosDetalles(0, IdEmpresa, (string)a[0], 0, (double)a[1], "", "") }, true);
 
-            DataTable vBalance = null;
+            DataTable vBalance = null, vDiciembre = null, vAnual = null;
             using (SesionGrilla s = new SesionGrilla("usoc" + IdEmpresa, IdEmpresa, "", "frmPrincipalNew"))
             {
                 frmPeriodosConta f = s.Abrir<frmPeriodosConta>("mnuPeriodosConta");
                 UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
                 HashSet<Form> vCierres = new HashSet<Form>();
-                Func<Form, bool> vSiguiente = GrillaTests.Buscar(s, "DICIEMBRE", r => s.Enviar("{ENTER}"));
+                Func<Form, bool> vSiguiente = null;
                 s.Responder = v =>
                 {
                     if (vSiguiente(v) || Si(v)) return true;
@@ -137,21 +139,36 @@ namespace Tests
                         }));
                     return true;
                 };
-                s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single(r => r.Cells["Descripcion"].Text == "NOVIEMBRE 2026").Cells["Descripcion"], true));
-                s.Hacer(() => Campo<ToolStripMenuItem>(f, "mnuCerrarPeriodo").PerformClick());
-                Assert.True(s.Mensajes.Count == 1 && s.Mensajes[0].EndsWith(": Período Cerrado con éxito"), string.Join(" | ", s.Mensajes));
+                // November, then December, whose entries (its opening entry) are approved first as Aprobación Asientos does.
+                foreach (string[] p in new[] { new[] { "NOVIEMBRE 2026", "DICIEMBRE" }, new[] { "DICIEMBRE 2026", "ENERO" } })
+                {
+                    vSiguiente = GrillaTests.Buscar(s, p[1], r => s.Enviar("{ENTER}"));
+                    new clsAsientos().AprobacionAsientos(IdEmpresa, clsInfoAsientos.Modulos.Ninguno, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31));
+                    s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single(r => r.Cells["Descripcion"].Text == p[0]).Cells["Descripcion"], true));
+                    s.Hacer(() => Campo<ToolStripMenuItem>(f, "mnuCerrarPeriodo").PerformClick());
+                }
+                Assert.True(s.Mensajes.Count == 2 && s.Mensajes.All(m => m.EndsWith(": Período Cerrado con éxito")), string.Join(" | ", s.Mensajes));
 
                 frmReportes r = s.Abrir<frmReportes>("mnuDetalleReportes");
                 vBalance = Imprimir(s, r, "nBalanceComprobacion", () => Fechas(r, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30)));
-                Assert.True(s.Mensajes.Count == 1, string.Join(" | ", s.Mensajes));
+                vDiciembre = Imprimir(s, r, "nBalanceComprobacion", () => Fechas(r, new DateTime(2026, 12, 1), new DateTime(2026, 12, 31)));
+                vAnual = Imprimir(s, r, "nEstadoResultadosAnual", () => Fechas(r, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31)));
+                Assert.True(s.Mensajes.Count == 2, string.Join(" | ", s.Mensajes));
             }
-            DataTable vApertura = Consulta("SELECT a.Estado, d.CodigoCuenta, d.Debe, d.Haber FROM Asientos a JOIN AsientosDetalles d ON d.IdAsiento = a.IdAsiento "
+            DataTable vApertura = Consulta("SELECT a.Estado, a.Fecha, d.CodigoCuenta, d.Debe, d.Haber FROM Asientos a JOIN AsientosDetalles d ON d.IdAsiento = a.IdAsiento "
                 + "AND d.IdEmpresa = a.IdEmpresa WHERE a.IdEmpresa = " + IdEmpresa + " AND a.Modulo = " + (int)clsInfoAsientos.Modulos.AsientoApertura);
             Assert.All(vApertura.Rows.Cast<DataRow>(), d => Assert.NotEqual((int)clsInfoAsientos.Estados.Erroneo, Convert.ToInt32(d["Estado"])));
-            Assert.Equal(new[] { "1-01 563800 0", "3-02 36200 0", "3-03 0 600000" }, vApertura.Rows.Cast<DataRow>().Where(d => Convert.ToDouble(d["Debe"]) + Convert.ToDouble(d["Haber"]) != 0)
-                .Select(d => d["CodigoCuenta"] + " " + Convert.ToDouble(d["Debe"]) + " " + Convert.ToDouble(d["Haber"])).OrderBy(d => d));
+            // December's opening entry (November's close) stays beside January's (December's), which carries the same balances.
+            Assert.Equal(new[] { "2026-12 1-01 563800 0", "2026-12 3-02 36200 0", "2026-12 3-03 0 600000", "2027-01 1-01 563800 0", "2027-01 3-02 36200 0",
+                "2027-01 3-03 0 600000" }, vApertura.Rows.Cast<DataRow>().Where(d => Convert.ToDouble(d["Debe"]) + Convert.ToDouble(d["Haber"]) != 0)
+                .Select(d => ((DateTime)d["Fecha"]).ToString("yyyy-MM") + " " + d["CodigoCuenta"] + " " + Convert.ToDouble(d["Debe"]) + " " + Convert.ToDouble(d["Haber"])).OrderBy(d => d));
             Assert.Equal(new[] { "4-01 0 109000", "5-01 145200 0" }, vBalance.Select("CodigoCuenta IN ('4-01', '5-01')", "CodigoCuenta")
                 .Select(d => d["CodigoCuenta"] + " " + Convert.ToDouble(d["SumaDebe"]) + " " + Convert.ToDouble(d["SumaHaber"])));
+            // December's balances are its opening entry's, counted once; the year's statement shows November's income and expenses.
+            Assert.Equal(new[] { "1-01 563800", "3-02 36200", "3-03 -600000" }, vDiciembre.Rows.Cast<DataRow>().Select(d => d["CodigoCuenta"] + " "
+                + (Convert.ToDouble(d["SumaDebeAnterior"]) + Convert.ToDouble(d["SumaDebe"]) - Convert.ToDouble(d["SumaHaberAnterior"]) - Convert.ToDouble(d["SumaHaber"]))));
+            Assert.Equal(new[] { "4-01 109000", "5-01 145200" }, vAnual.Select("CodigoCuenta IN ('4-01', '5-01')", "CodigoCuenta")
+                .Select(d => d["CodigoCuenta"] + " " + Convert.ToDouble(d["Noviembre"])));
         }
         /// <summary>
         /// The year's budget (income 10,000 on 4-01, expenses 6,000 on 5-01) with its type and source, and today's cash box that
