@@ -89,7 +89,8 @@ namespace Tests
         /// <summary>
         /// CONTABILIDAD > Periodos, "Cerrar Período" on November (income 109,000, expenses 145,200): December's opening entry
         /// balances and carries the loss of 36,200 to the retained earnings account; INFORMES > Reportes, Balance de
-        /// Comprobación of November without "Después del Cierre" shows its income and expenses as before the close. Then
+        /// Comprobación of November without "Después del Cierre" shows its income and expenses as before the close, and with it
+        /// (checked in its box) takes the closing entries in. Then
         /// December closed: its opening entry stays, January's carries the same balances, December's Balance de Comprobación
         /// counts them once and the year's Estado de Resultados Anualizado shows November's income and expenses.
         /// </summary>
@@ -111,7 +112,7 @@ namespace Tests
                     "AD-" + a[0], "", "AD-" + a[0], clsInfoAsientos.Estados.Activo, "usoc" + IdEmpresa), new ArrayList {
                     new clsInfoAsientosDetalles(0, IdEmpresa, "1-01", (double)a[1], 0, "", ""), new clsInfoAsientosDetalles(0, IdEmpresa, (string)a[0], 0, (double)a[1], "", "") }, true);
 
-            DataTable vBalance = null, vDiciembre = null, vAnual = null;
+            DataTable vBalance = null, vDespues = null, vDiciembre = null, vAnual = null;
             using (SesionGrilla s = new SesionGrilla("usoc" + IdEmpresa, IdEmpresa, "", "frmPrincipalNew"))
             {
                 frmPeriodosConta f = s.Abrir<frmPeriodosConta>("mnuPeriodosConta");
@@ -153,6 +154,12 @@ namespace Tests
                 vBalance = Imprimir(s, r, "nBalanceComprobacion", () => Fechas(r, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30)));
                 vDiciembre = Imprimir(s, r, "nBalanceComprobacion", () => Fechas(r, new DateTime(2026, 12, 1), new DateTime(2026, 12, 31)));
                 vAnual = Imprimir(s, r, "nEstadoResultadosAnual", () => Fechas(r, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31)));
+                // "Después del Cierre", checked in its box, takes the closing entries in.
+                vDespues = Imprimir(s, r, "nBalanceComprobacion", () =>
+                {
+                    Fechas(r, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+                    Campo<GroupBox>(r, "gboFiltroCheck3").Controls.OfType<ckCheck>().Single().Checked = true;
+                });
                 Assert.True(s.Mensajes.Count == 2, string.Join(" | ", s.Mensajes));
             }
             DataTable vApertura = Consulta("SELECT a.Estado, a.Fecha, d.CodigoCuenta, d.Debe, d.Haber FROM Asientos a JOIN AsientosDetalles d ON d.IdAsiento = a.IdAsiento "
@@ -163,6 +170,8 @@ namespace Tests
                 "2027-01 3-03 0 600000" }, vApertura.Rows.Cast<DataRow>().Where(d => Convert.ToDouble(d["Debe"]) + Convert.ToDouble(d["Haber"]) != 0)
                 .Select(d => ((DateTime)d["Fecha"]).ToString("yyyy-MM") + " " + d["CodigoCuenta"] + " " + Convert.ToDouble(d["Debe"]) + " " + Convert.ToDouble(d["Haber"])).OrderBy(d => d));
             Assert.Equal(new[] { "4-01 0 109000", "5-01 145200 0" }, vBalance.Select("CodigoCuenta IN ('4-01', '5-01')", "CodigoCuenta")
+                .Select(d => d["CodigoCuenta"] + " " + Convert.ToDouble(d["SumaDebe"]) + " " + Convert.ToDouble(d["SumaHaber"])));
+            Assert.Equal(new[] { "4-01 109000 109000", "5-01 145200 145200" }, vDespues.Select("CodigoCuenta IN ('4-01', '5-01')", "CodigoCuenta")
                 .Select(d => d["CodigoCuenta"] + " " + Convert.ToDouble(d["SumaDebe"]) + " " + Convert.ToDouble(d["SumaHaber"])));
             // December's balances are its opening entry's, counted once; the year's statement shows November's income and expenses.
             Assert.Equal(new[] { "1-01 563800", "3-02 36200", "3-03 -600000" }, vDiciembre.Rows.Cast<DataRow>().Select(d => d["CodigoCuenta"] + " "
