@@ -104,7 +104,8 @@ namespace BLLCheques
             DALCheques.clsUsuarios objDALUsuario = new DALCheques.clsUsuarios();
 
             pInfoUsuario.Clave = new clsEncriptacion().CifrarCadena(pInfoUsuario.Clave);
-            pInfoUsuario.Barras = new clsEncriptacion().CifrarCadena(pInfoUsuario.Barras);
+            if (pInfoUsuario.Barras != "")
+                pInfoUsuario.Barras = new clsEncriptacion().CifrarCadena(pInfoUsuario.Barras);
             
             objDALUsuario.ModificarUsuario(pInfoUsuario);
         }

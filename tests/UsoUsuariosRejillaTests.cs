@@ -1,0 +1,76 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using BLLCheques;
+using Cheques;
+using InfoCheques;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The users' screens and jobs of the grids redone as a new user does them, from their screens (issue 63): a password
+    /// change, a user's company list, the print format setting and the quantities of a purchase's lines.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class UsoUsuariosRejillaTests : IClassFixture<ServiciosWebFixture>
+    {
+        private static T Campo<T>(object pForma, string pNombre) { return SesionGrilla.Campo<T>(pForma, pNombre); }
+
+        private static DataTable Consulta(string pSql)
+        {
+            return Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, pSql).Tables[0];
+        }
+
+        /// <summary>The company pIdEmpresa and its user usou + pIdEmpresa (password Empresa.2026), a cost centre and the year's accounting period.</summary>
+        private static string Empresa(int pIdEmpresa)
+        {
+            string vUsuario = "usou" + pIdEmpresa;
+            new clsUsuarios().EliminarUsuario(vUsuario);
+            GrillaTests.Limpiar(pIdEmpresa);
+            new clsEmpresas().CrearEmpresaSECE(new clsInfoEmpresa(pIdEmpresa, "EMPRESA USO USUARIOS " + pIdEmpresa, "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                clsInfoEmpresa.Estados.Activa, "usou@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-" + pIdEmpresa + "00",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "", new clsInfoUsuarios(vUsuario, "USO USUARIOS", "Empresa.2026", true,
+                false, false, false, true, DateTime.Parse("2200-01-01"), 1, "", "", "3-101-" + pIdEmpresa + "00", null, -1),
+                new List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas(vUsuario, pIdEmpresa) }, 1, pIdEmpresa);
+            new clsCentrosCosto().InsertarCentrosCosto(new clsInfoCentrosCosto("01", pIdEmpresa, "CENTRAL", clsInfoCentrosCosto.Estados.Activo, null, 0,
+                false, clsInfoCentrosCosto.Tipos.Normal, "", "", "001"));
+            new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(pIdEmpresa, "Período", new DateTime(DateTime.Today.Year, 1, 1),
+                new DateTime(DateTime.Today.Year, 12, 31), -1, -1, clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
+            return vUsuario;
+        }
+
+        /// <summary>
+        /// SEGURIDAD > Cambiar Clave, by a user without a carnet and by one with a carnet, each in its own session: each keeps
+        /// what it had (no carnet, and its carnet) and enters with its new password.
+        /// </summary>
+        [Fact]
+        public void ElCambioDeClaveDejaElCarnetComoEstaba()
+        {
+            string vSinCarnet = Empresa(9880), vConCarnet = vSinCarnet + "c";
+            new clsUsuarios().EliminarUsuario(vConCarnet);
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM UsuarioCambioClaves WHERE Usuario LIKE '" + vSinCarnet + "%'");
+            new clsUsuarios().InsertarUsuario(new clsInfoUsuarios(vConCarnet, "CON CARNET", "Empresa.2026", true, false, false, false, true,
+                DateTime.Parse("2200-01-01"), 1, "988000000001", "", "", null, -1), new List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas(vConCarnet, 9880) });
+            foreach (string vUsuario in new[] { vSinCarnet, vConCarnet })
+                using (SesionGrilla s = new SesionGrilla(vUsuario, 9880, "", "frmPrincipalNew"))
+                {
+                    frmCambiarClave f = s.Abrir<frmCambiarClave>("mnuCambiarClave");
+                    s.Hacer(() =>
+                    {
+                        Campo<Control>(f, "txtClaveActual").Text = "Empresa.2026";
+                        Campo<Control>(f, "txtClaveNueva").Text = Campo<Control>(f, "txtConfirmar").Text = "Nueva.2026";
+                        Campo<Infragistics.Win.Misc.UltraButton>(f, "btnAceptar").PerformClick();
+                    });
+                    Assert.True(s.Mensajes.SequenceEqual(new[] { "frmMensajes Cambio Clave: La Clave fue cambiada." }), string.Join(" | ", s.Mensajes));
+                }
+            string[] vBarras = new[] { vSinCarnet, vConCarnet }.Select(u => Consulta("SELECT Barras FROM Usuario WHERE LoginName = '" + u + "'").Rows[0][0].ToString()).ToArray();
+            Assert.Equal(new[] { "", "988000000001" }, new[] { vBarras[0], new DLLEncriptacion.clsEncriptacion().DescifrarCadena(vBarras[1]) });
+            Assert.True(new[] { vSinCarnet, vConCarnet }.All(u => new clsUsuarios().ExisteUsuario(u, "Nueva.2026")));
+            new clsUsuarios().EliminarUsuario(vConCarnet);
+        }
+    }
+}
