@@ -72,5 +72,32 @@ namespace Tests
             Assert.True(new[] { vSinCarnet, vConCarnet }.All(u => new clsUsuarios().ExisteUsuario(u, "Nueva.2026")));
             new clsUsuarios().EliminarUsuario(vConCarnet);
         }
+            /// <summary>
+        /// SEGURIDAD > Usuarios: the user's row clicked, then on its Empresas tab the company it already has picked again on the new
+        /// line (its button's search): the screen says so and the line goes; Modificar saves the user with its company.
+        /// </summary>
+        [Fact]
+        public void LaEmpresaRepetidaSeAvisaYElUsuarioSeGuardaConSusEmpresas()
+        {
+            string vUsuario = Empresa(9881);
+            using (SesionGrilla s = new SesionGrilla(vUsuario, 9881, "", "frmPrincipalNew"))
+            {
+                frmUsuarios f = s.Abrir<frmUsuarios>("mnuUsuarios");
+                UltraGrid g = Campo<UltraGrid>(f, "dgEmpresas"), u = Campo<UltraGrid>(f, "dgDatos");
+                s.Hacer(() => SesionGrilla.Clic(u, u.Rows.Single(r => r.Cells["LoginName"].Text == vUsuario).Cells["NombreUsuario"]));
+                s.Hacer(() =>
+                {
+                    Infragistics.Win.UltraWinTabControl.UltraTabControl vPestanas = Campo<Infragistics.Win.UltraWinTabControl.UltraTabControl>(f, "tbcInformacion");
+                    vPestanas.SelectedTab = vPestanas.Tabs["Empresas"];
+                });
+                s.Responder = GrillaTests.Buscar(s, "9881", r => SesionGrilla.Clic(r, r.Rows[0].Cells["NombreEmpresa"]));
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows.TemplateAddRow.Cells["NombreEmpresa"]));
+                s.Responder = null;
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barModificar").PerformClick());
+                Assert.True(s.Mensajes.First() == "frmMensajes Usuario: Esta Empresa ya esta incluida en la lista." && !s.Mensajes.Any(m => m.Contains("inesperado")
+                    || m.Contains("requerida")), string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(new[] { 9881 }, new clsUsuariosEmpresas().CargarUsuariosEmpresas(vUsuario).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["IdEmpresa"])));
+        }
     }
 }

@@ -69,7 +69,8 @@ namespace Infragistics.Win.UltraWinGrid
         }
         public void Activate() { if (grid != null) grid.ActiveRow = this; }
         public bool Delete() { return Delete(true); }
-        public bool Delete(bool displayPrompt) { return grid != null && grid.DeleteRows(new[] { this }, displayPrompt); }
+        // the template add-row is no row of the list: it stays, blank, as the real grid's does
+        public bool Delete(bool displayPrompt) { return grid != null && !template && grid.DeleteRows(new[] { this }, displayPrompt); }
         public bool Update()
         {
             var edit = listObject as IEditableObject;
