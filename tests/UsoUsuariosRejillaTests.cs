@@ -99,5 +99,32 @@ namespace Tests
             }
             Assert.Equal(new[] { 9881 }, new clsUsuariosEmpresas().CargarUsuariosEmpresas(vUsuario).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["IdEmpresa"])));
         }
+            /// <summary>
+        /// CONTABILIDAD > Configuración Empresa: the invoice print format OPOS picked with its value cell's button (after the format
+        /// password) turns direct printing on; Modificar saves both.
+        /// </summary>
+        [Fact]
+        public void ElFormatoOposSeEscogeSinErrorYEnciendeLaImpresionDirecta()
+        {
+            string vUsuario = Empresa(9882);
+            using (SesionGrilla s = new SesionGrilla(vUsuario, 9882, "", "frmPrincipalNew"))
+            {
+                frmConfiguraciones f = s.Abrir<frmConfiguraciones>("mnuConfiguraciones");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                Func<Form, bool> vBuscar = GrillaTests.Buscar(s, "OPOS", r => s.Enviar("{ENTER}"));
+                s.Responder = v =>
+                {
+                    if (!(v is frmMensajes) || !Campo<Control>(v, "txtDato").Visible) return vBuscar(v);
+                    Campo<Control>(v, "txtDato").Text = "<FORMAT_CHANGE_PASSWORD>";
+                    ((IButtonControl)Campo<Control>(v, "btnOk")).PerformClick();
+                    return true;
+                };
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single(r => r.Cells["Descripcion"].Text == "FormatoFacturas").Cells["Valor"]));
+                s.Responder = null;
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barModificar").PerformClick());
+                Assert.True(s.Mensajes.SequenceEqual(new[] { "frmMensajes Configuraciones: Configuraciones modificadas con éxito." }), string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(new[] { "OPOS", "S" }, new[] { "FormatoFacturas", "ImpresionDirecta" }.Select(c => new clsConfiguraciones().CargarConfiguracion(c, 9882)));
+        }
     }
 }

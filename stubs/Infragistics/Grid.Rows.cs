@@ -88,7 +88,12 @@ namespace Infragistics.Win.UltraWinGrid
             if (column.Property != null && listObject != null)
             {
                 try { return column.Property.GetValue(listObject); }
-                catch (Exception) { return null; }
+                catch (Exception)
+                {
+                    // a row of a data source the grid was given before answers from its own table, as the real grid's does
+                    var drv = listObject as DataRowView;
+                    return drv != null && drv.Row.Table.Columns.Contains(column.Key) ? drv[column.Key] : null;
+                }
             }
             object v;
             if (unbound != null && unbound.TryGetValue(column, out v)) return v;
