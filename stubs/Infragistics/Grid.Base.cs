@@ -296,8 +296,9 @@ namespace Infragistics.Win.UltraWinGrid
             // Giving a cell the value it already holds changes nothing: no update events (a handler of AfterCellUpdate that
             // sets its row's cells again would raise it without end), also for an edit left as it was, as the real grid (the
             // sales grid's Enter puts its last code cell in edit mode: leaving it looked its article up again, the line's
-            // typed quantity went back to 1).
-            if (SameValue(cell, value)) return true;
+            // typed quantity went back to 1; an empty cell's edit left empty: a click back on a purchase line after the grid's
+            // Enter put its last code cell in edit mode looked up an empty code and added an article).
+            if (SameValue(cell, value) || (byUser && "".Equals(value) && SameValue(cell, null))) return true;
             if (cell.Row == blankAdd) blankAdd = null;
             if (BeforeCellUpdate != null && EventManager.IsEnabled(GridEventIds.BeforeCellUpdate))
             {
