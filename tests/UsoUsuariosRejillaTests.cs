@@ -72,7 +72,8 @@ namespace Tests
             Assert.True(new[] { vSinCarnet, vConCarnet }.All(u => new clsUsuarios().ExisteUsuario(u, "Nueva.2026")));
             new clsUsuarios().EliminarUsuario(vConCarnet);
         }
-            /// <summary>
+
+        /// <summary>
         /// SEGURIDAD > Usuarios: the user's row clicked, then on its Empresas tab the company it already has picked again on the new
         /// line (its button's search): the screen says so and the line goes; Modificar saves the user with its company.
         /// </summary>
@@ -99,7 +100,8 @@ namespace Tests
             }
             Assert.Equal(new[] { 9881 }, new clsUsuariosEmpresas().CargarUsuariosEmpresas(vUsuario).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["IdEmpresa"])));
         }
-            /// <summary>
+
+        /// <summary>
         /// CONTABILIDAD > Configuración Empresa: the invoice print format OPOS picked with its value cell's button (after the format
         /// password) turns direct printing on; Modificar saves both.
         /// </summary>
@@ -126,11 +128,12 @@ namespace Tests
             }
             Assert.Equal(new[] { "OPOS", "S" }, new[] { "FormatoFacturas", "ImpresionDirecta" }.Select(c => new clsConfiguraciones().CargarConfiguracion(c, 9882)));
         }
-            /// <summary>
+
+        /// <summary>
         /// INVENTARIO > Compras: for each line a letter typed in the line's code cell and Enter open the article search, where the
         /// article is picked with a double click (its row takes the first click; the second lands on the screen behind it, the
-        /// document number box); a click on the line's Cant. cell, the quantity and Tab. The purchase saves 10 and 4 and raises
-        /// the articles' stock by them.
+        /// document number box); a click on the line's Cant. cell, the quantity and Tab, then a click on the empty line the pick
+        /// added. The purchase saves 10 and 4 and raises the articles' stock by them.
         /// </summary>
         [Fact]
         public void LasCantidadesDigitadasTrasLaBusquedaDeUnaCompraSeGuardan()
