@@ -69,7 +69,8 @@ namespace Infragistics.Win.UltraWinGrid
         }
         public void Activate() { if (grid != null) grid.ActiveRow = this; }
         public bool Delete() { return Delete(true); }
-        public bool Delete(bool displayPrompt) { return grid != null && grid.DeleteRows(new[] { this }, displayPrompt); }
+        // the template add-row is no row of the list: it stays, blank, as the real grid's does
+        public bool Delete(bool displayPrompt) { return grid != null && !template && grid.DeleteRows(new[] { this }, displayPrompt); }
         public bool Update()
         {
             var edit = listObject as IEditableObject;
@@ -87,7 +88,12 @@ namespace Infragistics.Win.UltraWinGrid
             if (column.Property != null && listObject != null)
             {
                 try { return column.Property.GetValue(listObject); }
-                catch (Exception) { return null; }
+                catch (Exception)
+                {
+                    // a row of a data source the grid was given before answers from its own table, as the real grid's does
+                    var drv = listObject as DataRowView;
+                    return drv != null && drv.Row.Table.Columns.Contains(column.Key) ? drv[column.Key] : null;
+                }
             }
             object v;
             if (unbound != null && unbound.TryGetValue(column, out v)) return v;

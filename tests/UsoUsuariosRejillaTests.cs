@@ -1,0 +1,186 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using BLLCheques;
+using Cheques;
+using InfoCheques;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The users' screens and jobs of the grids redone as a new user does them, from their screens (issue 63): a password
+    /// change, a user's company list, the print format setting and the quantities of a purchase's lines.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class UsoUsuariosRejillaTests : IClassFixture<ServiciosWebFixture>
+    {
+        private static T Campo<T>(object pForma, string pNombre) { return SesionGrilla.Campo<T>(pForma, pNombre); }
+
+        private static DataTable Consulta(string pSql)
+        {
+            return Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, pSql).Tables[0];
+        }
+
+        /// <summary>The company pIdEmpresa and its user usou + pIdEmpresa (password Empresa.2026), a cost centre and the year's accounting period.</summary>
+        private static string Empresa(int pIdEmpresa)
+        {
+            string vUsuario = "usou" + pIdEmpresa;
+            new clsUsuarios().EliminarUsuario(vUsuario);
+            GrillaTests.Limpiar(pIdEmpresa);
+            new clsEmpresas().CrearEmpresaSECE(new clsInfoEmpresa(pIdEmpresa, "EMPRESA USO USUARIOS " + pIdEmpresa, "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                clsInfoEmpresa.Estados.Activa, "usou@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-" + pIdEmpresa + "00",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "", new clsInfoUsuarios(vUsuario, "USO USUARIOS", "Empresa.2026", true,
+                false, false, false, true, DateTime.Parse("2200-01-01"), 1, "", "", "3-101-" + pIdEmpresa + "00", null, -1),
+                new List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas(vUsuario, pIdEmpresa) }, 1, pIdEmpresa);
+            new clsCentrosCosto().InsertarCentrosCosto(new clsInfoCentrosCosto("01", pIdEmpresa, "CENTRAL", clsInfoCentrosCosto.Estados.Activo, null, 0,
+                false, clsInfoCentrosCosto.Tipos.Normal, "", "", "001"));
+            new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(pIdEmpresa, "Período", new DateTime(DateTime.Today.Year, 1, 1),
+                new DateTime(DateTime.Today.Year, 12, 31), -1, -1, clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
+            return vUsuario;
+        }
+
+        /// <summary>
+        /// SEGURIDAD > Cambiar Clave, by a user without a carnet and by one with a carnet, each in its own session: each keeps
+        /// what it had (no carnet, and its carnet) and enters with its new password.
+        /// </summary>
+        [Fact]
+        public void ElCambioDeClaveDejaElCarnetComoEstaba()
+        {
+            string vSinCarnet = Empresa(9880), vConCarnet = vSinCarnet + "c";
+            new clsUsuarios().EliminarUsuario(vConCarnet);
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM UsuarioCambioClaves WHERE Usuario LIKE '" + vSinCarnet + "%'");
+            new clsUsuarios().InsertarUsuario(new clsInfoUsuarios(vConCarnet, "CON CARNET", "Empresa.2026", true, false, false, false, true,
+                DateTime.Parse("2200-01-01"), 1, "988000000001", "", "", null, -1), new List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas(vConCarnet, 9880) });
+            foreach (string vUsuario in new[] { vSinCarnet, vConCarnet })
+                using (SesionGrilla s = new SesionGrilla(vUsuario, 9880, "", "frmPrincipalNew"))
+                {
+                    frmCambiarClave f = s.Abrir<frmCambiarClave>("mnuCambiarClave");
+                    s.Hacer(() =>
+                    {
+                        Campo<Control>(f, "txtClaveActual").Text = "Empresa.2026";
+                        Campo<Control>(f, "txtClaveNueva").Text = Campo<Control>(f, "txtConfirmar").Text = "Nueva.2026";
+                        Campo<Infragistics.Win.Misc.UltraButton>(f, "btnAceptar").PerformClick();
+                    });
+                    Assert.True(s.Mensajes.SequenceEqual(new[] { "frmMensajes Cambio Clave: La Clave fue cambiada." }), string.Join(" | ", s.Mensajes));
+                }
+            string[] vBarras = new[] { vSinCarnet, vConCarnet }.Select(u => Consulta("SELECT Barras FROM Usuario WHERE LoginName = '" + u + "'").Rows[0][0].ToString()).ToArray();
+            Assert.Equal(new[] { "", "988000000001" }, new[] { vBarras[0], new DLLEncriptacion.clsEncriptacion().DescifrarCadena(vBarras[1]) });
+            Assert.True(new[] { vSinCarnet, vConCarnet }.All(u => new clsUsuarios().ExisteUsuario(u, "Nueva.2026")));
+            new clsUsuarios().EliminarUsuario(vConCarnet);
+        }
+
+        /// <summary>
+        /// SEGURIDAD > Usuarios: the user's row clicked, then on its Empresas tab the company it already has picked again on the new
+        /// line (its button's search): the screen says so and the line goes; Modificar saves the user with its company.
+        /// </summary>
+        [Fact]
+        public void LaEmpresaRepetidaSeAvisaYElUsuarioSeGuardaConSusEmpresas()
+        {
+            string vUsuario = Empresa(9881);
+            using (SesionGrilla s = new SesionGrilla(vUsuario, 9881, "", "frmPrincipalNew"))
+            {
+                frmUsuarios f = s.Abrir<frmUsuarios>("mnuUsuarios");
+                UltraGrid g = Campo<UltraGrid>(f, "dgEmpresas"), u = Campo<UltraGrid>(f, "dgDatos");
+                s.Hacer(() => SesionGrilla.Clic(u, u.Rows.Single(r => r.Cells["LoginName"].Text == vUsuario).Cells["NombreUsuario"]));
+                s.Hacer(() =>
+                {
+                    Infragistics.Win.UltraWinTabControl.UltraTabControl vPestanas = Campo<Infragistics.Win.UltraWinTabControl.UltraTabControl>(f, "tbcInformacion");
+                    vPestanas.SelectedTab = vPestanas.Tabs["Empresas"];
+                });
+                s.Responder = GrillaTests.Buscar(s, "9881", r => SesionGrilla.Clic(r, r.Rows[0].Cells["NombreEmpresa"]));
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows.TemplateAddRow.Cells["NombreEmpresa"]));
+                s.Responder = null;
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barModificar").PerformClick());
+                Assert.True(s.Mensajes.First() == "frmMensajes Usuario: Esta Empresa ya esta incluida en la lista." && !s.Mensajes.Any(m => m.Contains("inesperado")
+                    || m.Contains("requerida")), string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(new[] { 9881 }, new clsUsuariosEmpresas().CargarUsuariosEmpresas(vUsuario).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["IdEmpresa"])));
+        }
+
+        /// <summary>
+        /// CONTABILIDAD > Configuración Empresa: the invoice print format OPOS picked with its value cell's button (after the format
+        /// password) turns direct printing on; Modificar saves both.
+        /// </summary>
+        [Fact]
+        public void ElFormatoOposSeEscogeSinErrorYEnciendeLaImpresionDirecta()
+        {
+            string vUsuario = Empresa(9882);
+            using (SesionGrilla s = new SesionGrilla(vUsuario, 9882, "", "frmPrincipalNew"))
+            {
+                frmConfiguraciones f = s.Abrir<frmConfiguraciones>("mnuConfiguraciones");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                Func<Form, bool> vBuscar = GrillaTests.Buscar(s, "OPOS", r => s.Enviar("{ENTER}"));
+                s.Responder = v =>
+                {
+                    if (!(v is frmMensajes) || !Campo<Control>(v, "txtDato").Visible) return vBuscar(v);
+                    Campo<Control>(v, "txtDato").Text = "<FORMAT_CHANGE_PASSWORD>";
+                    ((IButtonControl)Campo<Control>(v, "btnOk")).PerformClick();
+                    return true;
+                };
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single(r => r.Cells["Descripcion"].Text == "FormatoFacturas").Cells["Valor"]));
+                s.Responder = null;
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barModificar").PerformClick());
+                Assert.True(s.Mensajes.SequenceEqual(new[] { "frmMensajes Configuraciones: Configuraciones modificadas con éxito." }), string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(new[] { "OPOS", "S" }, new[] { "FormatoFacturas", "ImpresionDirecta" }.Select(c => new clsConfiguraciones().CargarConfiguracion(c, 9882)));
+        }
+
+        /// <summary>
+        /// INVENTARIO > Compras: for each line a letter typed in the line's code cell and Enter open the article search, where the
+        /// article is picked with a double click (its row takes the first click; the second lands on the screen behind it, the
+        /// document number box); a click on the line's Cant. cell, the quantity and Tab, then a click on the empty line the pick
+        /// added. The purchase saves 10 and 4 and raises the articles' stock by them.
+        /// </summary>
+        [Fact]
+        public void LasCantidadesDigitadasTrasLaBusquedaDeUnaCompraSeGuardan()
+        {
+            string vUsuario = Empresa(9883);
+            new clsProveedores().InsertarProveedor(new clsInfoProveedores { IdEmpresa = 9883, NombreProveedor = "ABONOS DEL VALLE",
+                Tipo = clsInfoProveedores.TipoProveedor.Proveedor, Codigo = "P1", Cedula = "3-101-111111", CorreoElectronico = "abonos@valle.co.cr",
+                TipoIdentificacion = clsInfoProveedores.TiposIdentificacion.CedulaJuridica });
+            if (new clsTiposImpuestos().CargarTiposImpuestos(9883).Tables[0].Rows.Count == 0)
+                new clsTiposImpuestos().InsertarTiposImpuestos(new clsInfoTiposImpuestos(13, "08", "IVA 13%"));
+            new clsClasificaciones().InsertarClasificaciones(new clsInfoClasificaciones(9883, "General", "", 0, false, "", "", "",
+                clsInfoClasificaciones.TiposCosto.Individual, 0), "supervisor");
+            foreach (var a in new[] { Tuple.Create("A1", "Abono 10-30-10"), Tuple.Create("U1", "Urea 46%") })
+                new clsArticulos().InsertarArticulos(new clsInfoArticulos(9883, "¢") { Codigo = a.Item1, Descripcion = a.Item2, Existencias = 10, Costo = 600,
+                    PrecioVenta = 1000, Impuesto = 13, Equivalente = 1, Presentacion = "Unid", Tipo = clsInfoArticulos.Tipos.ProductoTerminado }, "supervisor", "");
+            new clsConfiguraciones().ModificarConfiguracion("UnidadesDefecto", "S", 9883);
+            using (SesionGrilla s = new SesionGrilla(vUsuario, 9883, "", "frmPrincipalNew"))
+            {
+                frmComprasVentasInventario f = s.Abrir<frmComprasVentasInventario>("mnuFacturacionCompras");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                s.Hacer(() => Campo<Control>(f, "txtCodCliente").Focus());
+                s.Teclear("p1");
+                s.Hacer(() => g.Focus());
+                foreach (var vLinea in new[] { Tuple.Create("A1", "10"), Tuple.Create("U1", "4") })
+                {
+                    s.Responder = GrillaTests.Buscar(s, "", r => SesionGrilla.Clic(r, r.Rows.Single(f2 => f2.Cells["Codigo"].Text == vLinea.Item1).Cells["Nombre"]));
+                    s.Teclear(vLinea.Item1.Substring(0, 1));
+                    s.Pulsar(Keys.Enter);
+                    s.Responder = null;
+                    s.Hacer(() => SesionGrilla.Clic(Campo<Control>(f, "txtNumFactura"), new System.Drawing.Point(3, 3)));
+                    s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single(r => r.Cells["Codigo"].Text == vLinea.Item1).Cells["Cantidad"]));
+                    s.Teclear(vLinea.Item2);
+                    s.Pulsar(Keys.Tab);
+                    s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single(r => r.Cells["Codigo"].Text == "" && r.Index > 0).Cells["Codigo"]));
+                }
+                s.Hacer(() =>
+                {
+                    Campo<Control>(f, "txtNumFactura").Text = "C-988301";
+                    Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick();
+                });
+                Assert.True(!s.Mensajes.Any(m => m.Contains("Exception") || m.Contains("inesperado") || m.Contains("agregado")), string.Join(" | ", s.Mensajes));
+            }
+            DataRow vCompra = Consulta("SELECT IdCompraVenta FROM ComprasVentas WHERE IdEmpresa = 9883 AND NumeroFactura = 'C-988301'").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new[] { 10.0, 4.0 }, new clsComprasVentasDetalle().CargarComprasVentasDetalle(9883, Convert.ToInt64(vCompra[0])).Tables[0].Rows
+                .Cast<DataRow>().Select(r => Math.Abs(Convert.ToDouble(r["Cantidad"]))));
+            Assert.Equal(new[] { 20.0, 14.0 }, new[] { "A1", "U1" }.Select(c => new clsArticulos().CargarArticuloXCodigos(9883, c,
+                clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos).Existencias));
+        }
+    }
+}
