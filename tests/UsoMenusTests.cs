@@ -201,10 +201,10 @@ namespace Tests
         }
 
         /// <summary>What the budget's execution report (egresos) shows as executed for an account this month.</summary>
-        private static double Ejecutado(int pIdTipo, string pCuenta)
+        private static double Ejecutado(int pIdTipo, string pCuenta, clsInfoPresupuestos.IngresosEgresos pTipo = clsInfoPresupuestos.IngresosEgresos.Egresos)
         {
             return new clsPresupuestos().CargarReportePresupuestos(IdEmpresa, pIdTipo, -1, DateTime.Today.AddDays(1 - DateTime.Today.Day), DateTime.Today,
-                clsInfoPresupuestos.IngresosEgresos.Egresos, false).Tables[0].Rows.Cast<DataRow>().Where(r => r["CodigoCuenta"].ToString() == pCuenta)
+                pTipo, false).Tables[0].Rows.Cast<DataRow>().Where(r => r["CodigoCuenta"].ToString() == pCuenta)
                 .Sum(r => Convert.ToDouble(r["MontoGastado"]));
         }
 
@@ -278,7 +278,7 @@ namespace Tests
                 });
                 Assert.Empty(s.Mensajes);
             }
-            Assert.Equal(4000, Ejecutado(vIdTipo, "4-01"), 2);
+            Assert.Equal(4000, Ejecutado(vIdTipo, "4-01", clsInfoPresupuestos.IngresosEgresos.Ingresos), 2);
         }
     }
 }
