@@ -85,6 +85,12 @@ CREATE OR REPLACE FUNCTION Fn_EsAsientoCierre(pIdEmpresa INT, pIdAsiento BIGINT,
     RETURN EXISTS (SELECT 1 FROM PeriodosConta p WHERE p.IdEmpresa = pIdEmpresa AND pIdAsiento IN (p.IdAsientoCierreIngresos, p.IdAsientoCierreGastos)
         AND DATE(pFecha) BETWEEN DATE(p.FechaInicio) AND DATE(p.FechaFin)) //
 
+-- Fecha del primer asiento de apertura (módulo 21, ni erróneo ni anulado) posterior a pFecha ('9999-12-31' sin ninguno): lo
+-- asentado en pFecha cuenta en los saldos hasta la víspera de esa fecha; desde ella la apertura ya lleva esos saldos.
+CREATE OR REPLACE FUNCTION Fn_AperturaSiguiente(pIdEmpresa INT, pFecha DATETIME) RETURNS DATE NOT DETERMINISTIC READS SQL DATA
+    RETURN IFNULL((SELECT MIN(DATE(o.Fecha)) FROM Asientos o WHERE o.IdEmpresa = pIdEmpresa AND o.Modulo = 21 AND o.Estado NOT IN (3, 4)
+        AND DATE(o.Fecha) > DATE(pFecha)), '9999-12-31') //
+
 -- Saldos por cuenta para los estados financieros (BLLCheques.clsAsientos: balance general, balance de comprobación,
 -- estado de resultados y el mensual), que el BLL suma hacia las cuentas padre (CodigoPadre NULL en las raíces) y
 -- corta por nivel (Nivel cuenta desde 0 en las raíces: el nivel N del reporte muestra N niveles): SumaDebe/SumaHaber
@@ -93,7 +99,7 @@ CREATE OR REPLACE FUNCTION Fn_EsAsientoCierre(pIdEmpresa INT, pIdAsiento BIGINT,
 -- 2 comprobación (todas), 3 resultados mensual. pEstado -1: todos los asientos menos los erróneos y los anulados. Centros de costo
 -- "" = todos; pNoDeducible 1 solo las cuentas no deducibles (0 y -1 todas); sin pIncluirAsientosCierre se dejan fuera
 -- los asientos de cierre de ingresos y de gastos que PeriodosConta guarda del período de pFechaFin. Lo anterior al
--- último asiento de apertura (módulo 21) hasta pFechaFin no cuenta: la apertura ya lleva esos saldos.
+-- último asiento de apertura (módulo 21) hasta pFechaFin no cuenta: la apertura ya lleva esos saldos (Fn_AperturaSiguiente).
 CREATE OR REPLACE PROCEDURE Proc_Reporte_EstadosFinancieros(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pEstado INT,
     pIdCentroCosto VARCHAR(50), pEstadoFinanciero INT, pIdCentroCostoDetalle VARCHAR(50), pNoDeducible INT, pIncluirAsientosCierre BOOLEAN)
 BEGIN
@@ -107,8 +113,7 @@ BEGIN
     LEFT JOIN (AsientosDetalles d JOIN Asientos a ON a.IdAsiento = d.IdAsiento AND a.IdEmpresa = d.IdEmpresa
                  AND ((pEstado = -1 AND a.Estado NOT IN (3, 4)) OR a.Estado = pEstado)
                  AND (pIncluirAsientosCierre OR NOT Fn_EsAsientoCierre(a.IdEmpresa, a.IdAsiento, pFechaFin))
-                 AND NOT EXISTS (SELECT 1 FROM Asientos o WHERE o.IdEmpresa = a.IdEmpresa AND o.Modulo = 21 AND o.Estado NOT IN (3, 4)
-                      AND DATE(o.Fecha) > DATE(a.Fecha) AND DATE(o.Fecha) <= DATE(pFechaFin))
+                 AND Fn_AperturaSiguiente(a.IdEmpresa, a.Fecha) > DATE(pFechaFin)
                  AND DATE(a.Fecha) <= DATE(pFechaFin)
                  AND (pEstadoFinanciero <> 1 AND pEstadoFinanciero <> 0 OR DATE(a.Fecha) >= DATE(pFechaInicio)))
            ON d.IdEmpresa = c.IdEmpresa AND d.CodigoCuenta = c.CodigoCuenta

@@ -112,7 +112,8 @@ BEGIN
     ORDER BY a.Fecha, d.IdAsiento;
 END //
 
--- Movimientos de las cuentas (la cuenta y sus hijas, o del rango de cuentas) con el saldo anterior y el acumulado.
+-- Movimientos de las cuentas (la cuenta y sus hijas, o del rango de cuentas) con el saldo anterior y el acumulado. Lo
+-- anterior al último asiento de apertura hasta pFechaFin no cuenta, como en Proc_Reporte_EstadosFinancieros (db/821).
 CREATE OR REPLACE PROCEDURE Proc_Reporte_AsientosMovimientos(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pCodigoCuenta VARCHAR(50),
     pCodigoCuentaFinal VARCHAR(50), pIdCentroCosto VARCHAR(50), pIdCentroCostoDetalle VARCHAR(50))
 BEGIN
@@ -123,16 +124,17 @@ BEGIN
         (SELECT COALESCE(SUM(d2.Debe - d2.Haber), 0) FROM AsientosDetalles d2
             JOIN Asientos a2 ON a2.IdAsiento = d2.IdAsiento AND a2.IdEmpresa = d2.IdEmpresa
             WHERE d2.IdEmpresa = pIdEmpresa AND d2.CodigoCuenta = d.CodigoCuenta AND a2.Estado <> 4
-              AND DATE(a2.Fecha) < DATE(pFechaInicio)) AS SaldoAnterior,
+              AND DATE(a2.Fecha) < DATE(pFechaInicio) AND Fn_AperturaSiguiente(a2.IdEmpresa, a2.Fecha) > DATE(pFechaFin)) AS SaldoAnterior,
         (SELECT COALESCE(SUM(d2.Debe - d2.Haber), 0) FROM AsientosDetalles d2
             JOIN Asientos a2 ON a2.IdAsiento = d2.IdAsiento AND a2.IdEmpresa = d2.IdEmpresa
-            WHERE d2.IdEmpresa = pIdEmpresa AND d2.CodigoCuenta = d.CodigoCuenta AND a2.Estado <> 4
+            WHERE d2.IdEmpresa = pIdEmpresa AND d2.CodigoCuenta = d.CodigoCuenta AND a2.Estado <> 4 AND Fn_AperturaSiguiente(a2.IdEmpresa, a2.Fecha) > DATE(a.Fecha)
               AND (DATE(a2.Fecha) < DATE(a.Fecha) OR DATE(a2.Fecha) = DATE(a.Fecha) AND d2.IdDetalle <= d.IdDetalle)) AS Saldo
     FROM AsientosDetalles d
     JOIN Asientos a ON a.IdAsiento = d.IdAsiento AND a.IdEmpresa = d.IdEmpresa
     LEFT JOIN Cuentas c ON c.IdEmpresa = d.IdEmpresa AND c.CodigoCuenta = d.CodigoCuenta
     LEFT JOIN PeriodosConta p ON p.IdEmpresa = a.IdEmpresa AND DATE(a.Fecha) BETWEEN DATE(p.FechaInicio) AND DATE(p.FechaFin)
     WHERE d.IdEmpresa = pIdEmpresa AND a.Estado <> 4 AND DATE(a.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
+      AND Fn_AperturaSiguiente(a.IdEmpresa, a.Fecha) > DATE(pFechaFin)
       AND (IFNULL(pCodigoCuenta, '') = ''
            OR (IFNULL(pCodigoCuentaFinal, '') = '' AND (d.CodigoCuenta = pCodigoCuenta OR d.CodigoCuenta LIKE CONCAT(pCodigoCuenta, '%')))
            OR (IFNULL(pCodigoCuentaFinal, '') <> '' AND d.CodigoCuenta BETWEEN pCodigoCuenta AND pCodigoCuentaFinal))

@@ -56,7 +56,8 @@ BEGIN
 END $$
 
 -- Líneas de los asientos del periodo (o del asiento dado) por cuenta, con el saldo de la cuenta antes del periodo
--- (SaldoAnterior); clsAsientos.ReporteAsientos escribe en Saldo el saldo corrido de cada cuenta.
+-- (SaldoAnterior, sin lo anterior al último asiento de apertura hasta pFechaFin, que ya lleva esos saldos: db/821);
+-- clsAsientos.ReporteAsientos escribe en Saldo el saldo corrido de cada cuenta.
 CREATE OR REPLACE PROCEDURE Proc_Reporte_Asientos(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pEstado INT, pModulo INT,
     pCodigoCuenta VARCHAR(50), pIdAsiento BIGINT, pUsuario VARCHAR(50))
 BEGIN
@@ -66,7 +67,8 @@ BEGIN
            CAST((SELECT COALESCE(SUM(d2.Debe - d2.Haber), 0) FROM AsientosDetalles d2
                   JOIN Asientos a2 ON a2.IdAsiento = d2.IdAsiento AND a2.IdEmpresa = d2.IdEmpresa
                  WHERE d2.IdEmpresa = d.IdEmpresa AND d2.CodigoCuenta = d.CodigoCuenta AND a2.Estado <> 4
-                   AND DATE(a2.Fecha) < DATE(pFechaInicio)) AS DOUBLE) AS SaldoAnterior, CAST(0 AS DOUBLE) AS Saldo
+                   AND DATE(a2.Fecha) < DATE(pFechaInicio) AND Fn_AperturaSiguiente(a2.IdEmpresa, a2.Fecha) > DATE(pFechaFin)) AS DOUBLE) AS SaldoAnterior,
+           CAST(0 AS DOUBLE) AS Saldo
     FROM Asientos a
     JOIN AsientosDetalles d ON d.IdAsiento = a.IdAsiento AND d.IdEmpresa = a.IdEmpresa
     LEFT JOIN Cuentas c ON c.IdEmpresa = d.IdEmpresa AND c.CodigoCuenta = d.CodigoCuenta
@@ -152,7 +154,8 @@ DELIMITER ;
 -- (1, 2) el saldo acumulado al fin de cada mes. Pasivo, patrimonio e ingresos en saldo acreedor. clsAsientos suma las
 -- hijas en las madres (CodigoPadre nulo en las raíces) y escribe Nivel y TieneHijos. Sin pIncluirAsientosCierre, los asientos
 -- de cierre de ingresos y de gastos (Fn_EsAsientoCierre, db/821) cuentan medio mes después del suyo: quedan fuera del mes de
--- su período y dentro de los saldos de los meses siguientes, como en Proc_Reporte_EstadosFinancieros.
+-- su período y dentro de los saldos de los meses siguientes, como en Proc_Reporte_EstadosFinancieros. Lo anterior a un asiento
+-- de apertura sale otra vez (Signo -1) de los saldos desde el mes de esa apertura (Fn_AperturaSiguiente), que ya los lleva.
 DELIMITER $$
 
 CREATE OR REPLACE PROCEDURE Proc_Reporte_EstadosFinancierosAnual(pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME, pEstado INT,
@@ -176,10 +179,13 @@ BEGIN
            -- Lo de años anteriores (la exportación a Excel de los estados anuales quita estas columnas).
            CAST(IFNULL(SUM(IF(m.Mes = 0, m.Debe, 0)), 0) AS DOUBLE) AS SumaDebeAnterior, CAST(IFNULL(SUM(IF(m.Mes = 0, m.Haber, 0)), 0) AS DOUBLE) AS SumaHaberAnterior
     FROM Cuentas c
-    LEFT JOIN (SELECT d.CodigoCuenta, IF(YEAR(a.Fecha) < vAnio, 0, MONTH(a.Fecha)
-                   + IF(pIncluirAsientosCierre OR NOT Fn_EsAsientoCierre(a.IdEmpresa, a.IdAsiento, a.Fecha), 0, 0.5)) AS Mes, SUM(d.Debe - d.Haber) AS Monto, SUM(d.Debe) AS Debe, SUM(d.Haber) AS Haber
+    LEFT JOIN (SELECT d.CodigoCuenta, IF(YEAR(IF(s.Signo > 0, a.Fecha, a.Apertura)) < vAnio, 0, MONTH(IF(s.Signo > 0, a.Fecha, a.Apertura))
+                   + IF(s.Signo < 0 OR pIncluirAsientosCierre OR NOT Fn_EsAsientoCierre(a.IdEmpresa, a.IdAsiento, a.Fecha), 0, 0.5)) AS Mes,
+                   SUM(s.Signo * (d.Debe - d.Haber)) AS Monto, SUM(s.Signo * d.Debe) AS Debe, SUM(s.Signo * d.Haber) AS Haber
                FROM AsientosDetalles d
-               JOIN Asientos a ON a.IdAsiento = d.IdAsiento AND a.IdEmpresa = d.IdEmpresa
+               JOIN (SELECT o.*, Fn_AperturaSiguiente(o.IdEmpresa, o.Fecha) AS Apertura FROM Asientos o WHERE o.IdEmpresa = pIdEmpresa) a
+                 ON a.IdAsiento = d.IdAsiento AND a.IdEmpresa = d.IdEmpresa
+               JOIN (SELECT 1 AS Signo UNION ALL SELECT -1) s ON s.Signo > 0 OR pEstadoFinanciero IN (1, 2) AND YEAR(a.Apertura) <= vAnio
                WHERE d.IdEmpresa = pIdEmpresa AND ((pEstado = -1 AND a.Estado NOT IN (3, 4)) OR a.Estado = pEstado)
                  AND YEAR(a.Fecha) <= vAnio
                  AND (pEstadoFinanciero IN (1, 2) OR DATE(a.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin) AND YEAR(a.Fecha) = vAnio)

@@ -92,7 +92,8 @@ namespace Tests
         /// Comprobación of November without "Después del Cierre" shows its income and expenses as before the close, and with it
         /// (checked in its box) takes the closing entries in. Then
         /// December closed: its opening entry stays, January's carries the same balances, December's Balance de Comprobación
-        /// counts them once and the year's Estado de Resultados Anualizado shows November's income and expenses.
+        /// counts them once and the year's Estado de Resultados Anualizado shows November's income and expenses; December's and
+        /// January's account movements, journal detail and annual trial balance count each opening entry once too.
         /// </summary>
         [Fact]
         public void ElCierreDelMesLlevaLaPerdidaALaAperturaYSuBalanceLaMuestraAntesDelCierre()
@@ -100,7 +101,8 @@ namespace Tests
             const int IdEmpresa = 9660;
             Empresa(IdEmpresa, new[] { "1-01|CAJA|Activo", "3-01|UTILIDAD DEL PERIODO|Patrimonio", "3-02|UTILIDADES ANTERIORES|Patrimonio",
                 "3-03|CAPITAL SOCIAL|Patrimonio", "4-01|VENTAS|Ingreso", "5-01|GASTOS GENERALES|Gasto" },
-                "fncCerrarPeriodo", "nContabilidad", "nBalanceComprobacion", "nEstadoResultadosAnual");
+                "fncCerrarPeriodo", "nContabilidad", "nBalanceComprobacion", "nEstadoResultadosAnual", "nMovimientosCuentas", "nDetalleAsientosDiario",
+                "nBalanceComprobacionAnual");
             new clsConfiguraciones().ModificarConfiguracion("CtaUtilidadPeriodo", "3-01", IdEmpresa);
             new clsConfiguraciones().ModificarConfiguracion("CtaUtilidadPeriodosAnt", "3-02", IdEmpresa);
             foreach (var p in new[] { Tuple.Create("NOVIEMBRE 2026", 11), Tuple.Create("DICIEMBRE 2026", 12), Tuple.Create("ENERO 2027", 13) })
@@ -113,6 +115,8 @@ namespace Tests
                     new clsInfoAsientosDetalles(0, IdEmpresa, "1-01", (double)a[1], 0, "", ""), new clsInfoAsientosDetalles(0, IdEmpresa, (string)a[0], 0, (double)a[1], "", "") }, true);
 
             DataTable vBalance = null, vDespues = null, vDiciembre = null, vAnual = null;
+            Dictionary<string, List<string>> vSaldos = new[] { "nMovimientosCuentas", "nDetalleAsientosDiario", "nBalanceComprobacionAnual" }
+                .ToDictionary(n => n, n => new List<string>());
             using (SesionGrilla s = new SesionGrilla("usoc" + IdEmpresa, IdEmpresa, "", "frmPrincipalNew"))
             {
                 frmPeriodosConta f = s.Abrir<frmPeriodosConta>("mnuPeriodosConta");
@@ -154,6 +158,15 @@ namespace Tests
                 vBalance = Imprimir(s, r, "nBalanceComprobacion", () => Fechas(r, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30)));
                 vDiciembre = Imprimir(s, r, "nBalanceComprobacion", () => Fechas(r, new DateTime(2026, 12, 1), new DateTime(2026, 12, 31)));
                 vAnual = Imprimir(s, r, "nEstadoResultadosAnual", () => Fechas(r, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31)));
+                // December's and January's balances (the last Saldo of each account, the month's column of the year's trial balance).
+                foreach (DateTime vMes in new[] { new DateTime(2026, 12, 1), new DateTime(2027, 1, 1) })
+                    foreach (string vNodo in vSaldos.Keys)
+                    {
+                        bool vEsAnual = vNodo.EndsWith("Anual");
+                        DataTable vDatos = Imprimir(s, r, vNodo, () => Fechas(r, vEsAnual ? vMes.AddMonths(1 - vMes.Month) : vMes, vMes.AddMonths(1).AddDays(-1)));
+                        vSaldos[vNodo].Add(string.Join(", ", vDatos.Rows.Cast<DataRow>().GroupBy(d => d["CodigoCuenta"]).Select(g => g.Key + " "
+                            + Convert.ToDouble(g.Last()[vEsAnual ? (vMes.Month == 1 ? "Enero" : "Diciembre") : "Saldo"])).Where(t => !t.EndsWith(" 0"))));
+                    }
                 // "Después del Cierre", checked in its box, takes the closing entries in.
                 vDespues = Imprimir(s, r, "nBalanceComprobacion", () =>
                 {
@@ -178,6 +191,10 @@ namespace Tests
                 + (Convert.ToDouble(d["SumaDebeAnterior"]) + Convert.ToDouble(d["SumaDebe"]) - Convert.ToDouble(d["SumaHaberAnterior"]) - Convert.ToDouble(d["SumaHaber"]))));
             Assert.Equal(new[] { "4-01 109000", "5-01 145200" }, vAnual.Select("CodigoCuenta IN ('4-01', '5-01')", "CodigoCuenta")
                 .Select(d => d["CodigoCuenta"] + " " + Convert.ToDouble(d["Noviembre"])));
+            // December's and January's opening entries counted once in the account movements, the journal's detail and the year's trial balance.
+            Assert.Equal(new[] { "1-01 563800, 3-02 36200, 3-03 -600000", "1-01 563800, 3-02 36200, 3-03 -600000" }, vSaldos["nMovimientosCuentas"]);
+            Assert.Equal(new[] { "1-01 563800, 3-02 36200, 3-03 -600000", "1-01 563800, 3-02 36200, 3-03 -600000" }, vSaldos["nDetalleAsientosDiario"]);
+            Assert.Equal(new[] { "1-01 563800, 3-02 -36200, 3-03 600000", "1-01 563800, 3-02 -36200, 3-03 600000" }, vSaldos["nBalanceComprobacionAnual"]);
         }
         /// <summary>
         /// The year's budget (income 10,000 on 4-01, expenses 6,000 on 5-01) with its type and source, and today's cash box that
