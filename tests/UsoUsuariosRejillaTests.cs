@@ -130,27 +130,26 @@ namespace Tests
         }
 
         /// <summary>
-        /// INVENTARIO > Compras: for each line a letter typed in the line's code cell and Enter open the article search, where the
-        /// article is picked with a double click (its row takes the first click; the second lands on the screen behind it, the
-        /// document number box); a click on the line's Cant. cell, the quantity and Tab, then a click on the empty line the pick
-        /// added. The purchase saves 10 and 4 and raises the articles' stock by them.
+        /// INVENTARIO > Compras in a new company pIdEmpresa (Empresa) with the supplier P1 and the articles A1 and U1 (10 in stock, one
+        /// unit a line by default): P1 typed as the supplier, then for each line a letter of its code typed in the line's code cell
+        /// and pTecla open the article search, where the article is picked with a click on its row; pAntes, the quantity typed and
+        /// Tab, then a click on the empty line the pick added. The purchase saves 10 and 4 with no error and raises the stock by them.
         /// </summary>
-        [Fact]
-        public void LasCantidadesDigitadasTrasLaBusquedaDeUnaCompraSeGuardan()
+        private static void Comprar(int pIdEmpresa, Keys pTecla, Action<SesionGrilla, frmComprasVentasInventario, UltraGrid, string> pAntes)
         {
-            string vUsuario = Empresa(9883);
-            new clsProveedores().InsertarProveedor(new clsInfoProveedores { IdEmpresa = 9883, NombreProveedor = "ABONOS DEL VALLE",
+            string vUsuario = Empresa(pIdEmpresa);
+            new clsProveedores().InsertarProveedor(new clsInfoProveedores { IdEmpresa = pIdEmpresa, NombreProveedor = "ABONOS DEL VALLE",
                 Tipo = clsInfoProveedores.TipoProveedor.Proveedor, Codigo = "P1", Cedula = "3-101-111111", CorreoElectronico = "abonos@valle.co.cr",
                 TipoIdentificacion = clsInfoProveedores.TiposIdentificacion.CedulaJuridica });
-            if (new clsTiposImpuestos().CargarTiposImpuestos(9883).Tables[0].Rows.Count == 0)
+            if (new clsTiposImpuestos().CargarTiposImpuestos(pIdEmpresa).Tables[0].Rows.Count == 0)
                 new clsTiposImpuestos().InsertarTiposImpuestos(new clsInfoTiposImpuestos(13, "08", "IVA 13%"));
-            new clsClasificaciones().InsertarClasificaciones(new clsInfoClasificaciones(9883, "General", "", 0, false, "", "", "",
+            new clsClasificaciones().InsertarClasificaciones(new clsInfoClasificaciones(pIdEmpresa, "General", "", 0, false, "", "", "",
                 clsInfoClasificaciones.TiposCosto.Individual, 0), "supervisor");
             foreach (var a in new[] { Tuple.Create("A1", "Abono 10-30-10"), Tuple.Create("U1", "Urea 46%") })
-                new clsArticulos().InsertarArticulos(new clsInfoArticulos(9883, "¢") { Codigo = a.Item1, Descripcion = a.Item2, Existencias = 10, Costo = 600,
+                new clsArticulos().InsertarArticulos(new clsInfoArticulos(pIdEmpresa, "¢") { Codigo = a.Item1, Descripcion = a.Item2, Existencias = 10, Costo = 600,
                     PrecioVenta = 1000, Impuesto = 13, Equivalente = 1, Presentacion = "Unid", Tipo = clsInfoArticulos.Tipos.ProductoTerminado }, "supervisor", "");
-            new clsConfiguraciones().ModificarConfiguracion("UnidadesDefecto", "S", 9883);
-            using (SesionGrilla s = new SesionGrilla(vUsuario, 9883, "", "frmPrincipalNew"))
+            new clsConfiguraciones().ModificarConfiguracion("UnidadesDefecto", "S", pIdEmpresa);
+            using (SesionGrilla s = new SesionGrilla(vUsuario, pIdEmpresa, "", "frmPrincipalNew"))
             {
                 frmComprasVentasInventario f = s.Abrir<frmComprasVentasInventario>("mnuFacturacionCompras");
                 UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
@@ -161,26 +160,50 @@ namespace Tests
                 {
                     s.Responder = GrillaTests.Buscar(s, "", r => SesionGrilla.Clic(r, r.Rows.Single(f2 => f2.Cells["Codigo"].Text == vLinea.Item1).Cells["Nombre"]));
                     s.Teclear(vLinea.Item1.Substring(0, 1));
-                    s.Pulsar(Keys.Enter);
+                    s.Pulsar(pTecla);
                     s.Responder = null;
-                    s.Hacer(() => SesionGrilla.Clic(Campo<Control>(f, "txtNumFactura"), new System.Drawing.Point(3, 3)));
-                    s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single(r => r.Cells["Codigo"].Text == vLinea.Item1).Cells["Cantidad"]));
+                    pAntes(s, f, g, vLinea.Item1);
                     s.Teclear(vLinea.Item2);
                     s.Pulsar(Keys.Tab);
                     s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single(r => r.Cells["Codigo"].Text == "" && r.Index > 0).Cells["Codigo"]));
                 }
                 s.Hacer(() =>
                 {
-                    Campo<Control>(f, "txtNumFactura").Text = "C-988301";
+                    Campo<Control>(f, "txtNumFactura").Text = "C-" + pIdEmpresa + "01";
                     Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick();
                 });
                 Assert.True(!s.Mensajes.Any(m => m.Contains("Exception") || m.Contains("inesperado") || m.Contains("agregado")), string.Join(" | ", s.Mensajes));
             }
-            DataRow vCompra = Consulta("SELECT IdCompraVenta FROM ComprasVentas WHERE IdEmpresa = 9883 AND NumeroFactura = 'C-988301'").Rows.Cast<DataRow>().Single();
-            Assert.Equal(new[] { 10.0, 4.0 }, new clsComprasVentasDetalle().CargarComprasVentasDetalle(9883, Convert.ToInt64(vCompra[0])).Tables[0].Rows
+            DataRow vCompra = Consulta("SELECT IdCompraVenta FROM ComprasVentas WHERE IdEmpresa = " + pIdEmpresa + " AND NumeroFactura = 'C-" + pIdEmpresa + "01'").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new[] { 10.0, 4.0 }, new clsComprasVentasDetalle().CargarComprasVentasDetalle(pIdEmpresa, Convert.ToInt64(vCompra[0])).Tables[0].Rows
                 .Cast<DataRow>().Select(r => Math.Abs(Convert.ToDouble(r["Cantidad"]))));
-            Assert.Equal(new[] { 20.0, 14.0 }, new[] { "A1", "U1" }.Select(c => new clsArticulos().CargarArticuloXCodigos(9883, c,
+            Assert.Equal(new[] { 20.0, 14.0 }, new[] { "A1", "U1" }.Select(c => new clsArticulos().CargarArticuloXCodigos(pIdEmpresa, c,
                 clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos).Existencias));
+        }
+
+        /// <summary>
+        /// INVENTARIO > Compras (Comprar): the search a typed code and Enter open, the article picked with a double click (its row
+        /// takes the first click; the second lands on the screen behind it, the document number box); then a click on the line's
+        /// Cant. cell before the quantity.
+        /// </summary>
+        [Fact]
+        public void LasCantidadesDigitadasTrasLaBusquedaDeUnaCompraSeGuardan()
+        {
+            Comprar(9883, Keys.Enter, (s, f, g, c) =>
+            {
+                s.Hacer(() => SesionGrilla.Clic(Campo<Control>(f, "txtNumFactura"), new System.Drawing.Point(3, 3)));
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single(r => r.Cells["Codigo"].Text == c).Cells["Cantidad"]));
+            });
+        }
+
+        /// <summary>
+        /// INVENTARIO > Compras (Comprar): the search a typed code and Tab open; the quantity typed right after the pick, in the
+        /// Cant. cell whose edit the screen opened, with no end of the program.
+        /// </summary>
+        [Fact]
+        public void LasCantidadesDigitadasTrasLaBusquedaQueAbreElTabSeGuardan()
+        {
+            Comprar(9884, Keys.Tab, (s, f, g, c) => { });
         }
     }
 }

@@ -99,6 +99,17 @@ namespace Infragistics.Win.UltraWinGrid
                 if (m != null && owner.PerformAction(m.ActionCode)) return true;
                 // the handlers wrote the edit or went to another cell: the view doesn't move on from the cell it had
                 if (key == Keys.Enter && cell != null && (CurrentCell != cell || !IsCurrentCellInEditMode)) return true;
+                // Tab writes the edit before it moves on, as the real grid: its handlers may open a search that refills the view
+                // (the view's own move then used the old one's cells) or go to another cell, where the edit stays; the next
+                // cell takes the edit with its text selected
+                if (key == Keys.Tab && cell != null)
+                {
+                    owner.EndEditNow();
+                    if (owner.IsDisposed || CurrentCell != cell || IsCurrentCellInEditMode) return true;
+                    bool hecho = base.ProcessDialogKey(keyData);
+                    if (CurrentCell != cell) owner.PerformAction(UltraGridAction.EnterEditMode);
+                    return hecho;
+                }
                 return base.ProcessDialogKey(keyData);
             }
             // The right button leaves the selection to the grid's MouseDown handlers (the row a context menu acts on), as the
@@ -698,6 +709,8 @@ namespace Infragistics.Win.UltraWinGrid
             if (editingControl != null) { editingControl.TextChanged -= Editing_TextChanged; editingControl.KeyDown -= Editing_KeyDown; editingControl.KeyPress -= Editing_KeyPress; }
             editingControl = e.Control;
             if (editingControl is ComboBox) return;
+            // the editor keeps the cell's alignment, as the real grid's (a quantity is typed on the right)
+            if (editingControl is TextBox) ((TextBox)editingControl).TextAlign = e.CellStyle.Alignment.ToString().EndsWith("Right") ? HorizontalAlignment.Right : e.CellStyle.Alignment.ToString().EndsWith("Center") ? HorizontalAlignment.Center : HorizontalAlignment.Left;
             editingControl.TextChanged += Editing_TextChanged;
             editingControl.KeyDown += Editing_KeyDown;
             editingControl.KeyPress += Editing_KeyPress;
