@@ -313,6 +313,36 @@ namespace Tests
             };
         }
 
+        /// <summary>The company pIdEmpresa (Empresa) with a season of sales and the classification Ropa, for its technical sheets.</summary>
+        private static string EmpresaFichas(int pIdEmpresa)
+        {
+            string vUsuario = Empresa(pIdEmpresa);
+            if (!System.IO.File.Exists(System.IO.Path.Combine(Application.StartupPath, "empty.png")))
+                System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "empty.png"), System.IO.Path.Combine(Application.StartupPath, "empty.png"));
+            new clsTemporadasVentas().InsertarTemporadasVentas(new clsInfoTemporadasVentas(pIdEmpresa, "Verano", DateTime.Today.AddDays(-10), DateTime.Today.AddDays(90),
+                clsInfoTemporadasVentas.Estados.Activa));
+            new clsClasificaciones().InsertarClasificaciones(new clsInfoClasificaciones(pIdEmpresa, "Ropa", "", 0, false, "", "", "",
+                clsInfoClasificaciones.TiposCosto.Individual, 0), "supervisor");
+            return vUsuario;
+        }
+
+        /// <summary>
+        /// A new sheet in Ficha Técnica: its classification from its search, pDescripcion, and the first entry of its season and
+        /// of each of its eight code combos (the company's general codes).
+        /// </summary>
+        private static void Ficha(SesionGrilla s, frmFichaTecnica f, string pDescripcion)
+        {
+            s.Responder = GrillaTests.Buscar(s, "", r => s.Enviar("{ENTER}"));
+            s.Hacer(() => Campo<Infragistics.Win.Misc.UltraButton>(f, "btnBuscarClasificacion").PerformClick());
+            s.Hacer(() =>
+            {
+                Campo<Control>(f, "txtDescripcion").Text = pDescripcion;
+                foreach (string vCombo in new[] { "cboTemporada", "cboTipoEmpresa", "cboGenero", "cboTipo", "cboCategoria1", "cboCategoria2", "cboCategoria3",
+                    "cboCategoria4", "cboAcabado" })
+                    Campo<UltraCombo>(f, vCombo).SelectedRow = Campo<UltraCombo>(f, vCombo).Rows[0];
+            });
+        }
+
         /// <summary>
         /// PRODUCCION > Ficha Técnica on a new company: two sheets, each with its classification from its search, its description,
         /// season and the first entry of each of its eight code combos (the company's general codes), the first with its photo
@@ -322,13 +352,7 @@ namespace Tests
         public void DosFichasTecnicasSeGuardanYElCatalogoMuestraLaFoto()
         {
             const int vIdEmpresa = IdEmpresa + 4;
-            string vUsuario = Empresa(vIdEmpresa);
-            if (!System.IO.File.Exists(System.IO.Path.Combine(Application.StartupPath, "empty.png")))
-                System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "empty.png"), System.IO.Path.Combine(Application.StartupPath, "empty.png"));
-            new clsTemporadasVentas().InsertarTemporadasVentas(new clsInfoTemporadasVentas(vIdEmpresa, "Verano", DateTime.Today.AddDays(-10), DateTime.Today.AddDays(90),
-                clsInfoTemporadasVentas.Estados.Activa));
-            new clsClasificaciones().InsertarClasificaciones(new clsInfoClasificaciones(vIdEmpresa, "Ropa", "", 0, false, "", "", "",
-                clsInfoClasificaciones.TiposCosto.Individual, 0), "supervisor");
+            string vUsuario = EmpresaFichas(vIdEmpresa);
             string vFoto = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "foto.png");
             Dictionary<string, bool> vCatalogo = null;
             using (SesionGrilla s = new SesionGrilla(vUsuario, vIdEmpresa, "", "frmPrincipalNew"))
@@ -336,15 +360,7 @@ namespace Tests
                 frmFichaTecnica f = s.Abrir<frmFichaTecnica>("mnuFichaTecnicaProduccion");
                 foreach (string vDescripcion in new[] { "Camisa con foto", "Pantalón" })
                 {
-                    s.Responder = GrillaTests.Buscar(s, "", r => s.Enviar("{ENTER}"));
-                    s.Hacer(() => Campo<Infragistics.Win.Misc.UltraButton>(f, "btnBuscarClasificacion").PerformClick());
-                    s.Hacer(() =>
-                    {
-                        Campo<Control>(f, "txtDescripcion").Text = vDescripcion;
-                        foreach (string vCombo in new[] { "cboTemporada", "cboTipoEmpresa", "cboGenero", "cboTipo", "cboCategoria1", "cboCategoria2", "cboCategoria3",
-                            "cboCategoria4", "cboAcabado" })
-                            Campo<UltraCombo>(f, vCombo).SelectedRow = Campo<UltraCombo>(f, vCombo).Rows[0];
-                    });
+                    Ficha(s, f, vDescripcion);
                     if (vDescripcion == "Camisa con foto")
                     {
                         bool vElegida = false;
@@ -363,6 +379,41 @@ namespace Tests
             Assert.Equal(new Dictionary<string, bool> { { "Camisa con foto", true }, { "Pantalón", false } }, vCatalogo);
             Assert.Equal(new[] { "02000000000001", "02000000000002" }, Sql("SELECT Codigo FROM Articulos WHERE IdEmpresa = " + vIdEmpresa + " ORDER BY Codigo")
                 .Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+        }
+
+        /// <summary>
+        /// PRODUCCION > Ficha Técnica: a new sheet with a picture added in its Imágenes tab (a click on the add-picture cell, the
+        /// file picked) is saved with it (Agregar), and the sheet opened again from its search shows it before the add-picture cell.
+        /// </summary>
+        [Fact]
+        public void UnaFichaTecnicaGuardaLaImagenAgregadaEnSuPestana()
+        {
+            const int vIdEmpresa = 9686;
+            string vUsuario = EmpresaFichas(vIdEmpresa);
+            string vFoto = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "foto.png");
+            Infragistics.Win.ImageBackgroundStyle[] vImagenes = null;
+            using (SesionGrilla s = new SesionGrilla(vUsuario, vIdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmFichaTecnica f = s.Abrir<frmFichaTecnica>("mnuFichaTecnicaProduccion");
+                Ficha(s, f, "Blusa");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatosImagenes");
+                s.Hacer(() => Campo<Infragistics.Win.UltraWinTabControl.UltraTabControl>(f, "tbcInformacion").SelectedTab =
+                    Campo<Infragistics.Win.UltraWinTabControl.UltraTabControl>(f, "tbcInformacion").Tabs["Imagenes"]);
+                bool vElegida = false;
+                s.Responder = AbrirArchivo(vFoto, () => vElegida = true);
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows[0].Cells[0]));
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick());
+                Assert.True(vElegida);
+                // the sheet's search answered as UsoBancosGastosTests answers a blank search (Enter lists, Enter picks)
+                s.Responder = (Func<Form, bool>)typeof(UsoBancosGastosTests).GetMethod("Responder", System.Reflection.BindingFlags.Static |
+                    System.Reflection.BindingFlags.NonPublic).Invoke(null, new object[] { s, null, new Type[0] });
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barBuscar").PerformClick());
+                s.Hacer(() => vImagenes = g.Rows[0].Cells.Select(c => c.Appearance.ImageBackgroundStyle).ToArray());
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM ArticuloImagen i JOIN Articulos a ON a.IdArticulo = i.IdArticulo AND a.IdEmpresa = i.IdEmpresa WHERE " +
+                "i.IdEmpresa = " + vIdEmpresa + " AND a.Descripcion = 'Blusa' AND LENGTH(i.Imagen) > 0").Rows[0][0]));
+            Assert.Equal(new[] { Infragistics.Win.ImageBackgroundStyle.Stretched, Infragistics.Win.ImageBackgroundStyle.Centered }, vImagenes);
         }
     }
 }

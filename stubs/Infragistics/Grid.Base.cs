@@ -71,7 +71,7 @@ namespace Infragistics.Win.UltraWinGrid
         public object DataSource { get { return dataSource; } set { dataSource = value; Bind(); } }
         public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; if (dataSource != null) Bind(); } }
         public void SetDataBinding(object dataSource, string dataMember) { this.dataSource = dataSource; this.dataMember = dataMember ?? ""; Bind(); }
-        public void DataBind() { Bind(); }
+        public void DataBind() { Bind(true); }
         internal IList List { get { return list; } }
 
         public bool UseAppStyling { get; set; }
@@ -103,14 +103,17 @@ namespace Infragistics.Win.UltraWinGrid
             return l == null ? null : new ArrayList { l };
         }
 
-        private void Bind()
+        // DataBind re-reads the same list into the rows it has (their cells keep their looks and unbound values), as the real grid does.
+        private void Bind(bool pMismasFilas = false)
         {
             if (bindingList != null) bindingList.ListChanged -= OnListChanged;
+            IList anterior = list;
             list = ResolveList(dataSource, dataMember);
             bindingList = list as IBindingList;
             activeRowField = null;
             BuildSchema();
-            rows = new RowsCollection(this, layout.Bands.Count > 0 ? layout.Bands[0] : null, list, null);
+            if (pMismasFilas && list != null && list == anterior) rows.dirty = true;
+            else rows = new RowsCollection(this, layout.Bands.Count > 0 ? layout.Bands[0] : null, list, null);
             if (bindingList != null) bindingList.ListChanged += OnListChanged;
             // With no data source there is no layout to initialize.
             if (InitializeLayout != null && list != null) InitializeLayout(this, new InitializeLayoutEventArgs(layout));
