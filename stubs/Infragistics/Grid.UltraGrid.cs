@@ -112,6 +112,21 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 return base.ProcessDialogKey(keyData);
             }
+            // A cell's background picture (Appearance.ImageBackground) is drawn under its value, stretched or centred, as the real
+            // grid draws it (the technical sheet's and the company's picture grids); an empty value draws nothing over it.
+            protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+            {
+                base.OnCellPainting(e);
+                UltraGridRow r = e.RowIndex < 0 || e.ColumnIndex < 0 ? null : Rows[e.RowIndex].Tag as UltraGridRow;
+                UltraGridCell uc;
+                if (e.Handled || r == null || !r.Cells.TryGet(Columns[e.ColumnIndex].Tag as UltraGridColumn, out uc) || uc.AppearanceIfSet == null || uc.AppearanceIfSet.ImageBackground == null) return;
+                Image img = uc.AppearanceIfSet.ImageBackground; Rectangle b = e.CellBounds;
+                Size z = uc.AppearanceIfSet.ImageBackgroundStyle == ImageBackgroundStyle.Stretched ? b.Size : new Size(Math.Min(img.Width, b.Width), Math.Min(img.Height, b.Height));
+                e.PaintBackground(e.ClipBounds, (e.State & DataGridViewElementStates.Selected) != 0);
+                e.Graphics.DrawImage(img, new Rectangle(b.X + (b.Width - z.Width) / 2, b.Y + (b.Height - z.Height) / 2, z.Width, z.Height));
+                if (e.Value != null && !(e.Value is DBNull)) e.PaintContent(e.ClipBounds);
+                e.Handled = true;
+            }
             // The right button leaves the selection to the grid's MouseDown handlers (the row a context menu acts on), as the
             // real grid does: the view's own selection on it cleared the row they had selected.
             protected override void OnMouseDown(MouseEventArgs e)
