@@ -172,7 +172,12 @@ namespace Tests
                 };
                 s.Hacer(() => SesionGrilla.Clic(vCierres, vCierres.Rows[0].Cells["NombreProveedor"], true));
                 s.Hacer(() => SesionGrilla.Campo<System.Windows.Forms.ToolStripMenuItem>(l, "mnuVerEnPantalla").PerformClick());
-                s.Hacer(() => { });
+                // the viewer is shown without waiting for it: the session answers it on its next look at the windows
+                for (int i = 0; i < 50 && vInforme == null; i++)
+                {
+                    System.Threading.Thread.Sleep(100);
+                    s.Hacer(() => { });
+                }
                 Assert.Empty(s.Mensajes);
                 Assert.Equal(new[] { "Saco de abono 5 3390" }, vInforme.Rows.Cast<DataRow>().Select(r => r["Descripcion"] + " " + r["Cantidad"] + " " + r["Total"]));
             }
