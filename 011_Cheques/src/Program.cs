@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Threading;
 using System.IO;
+using System.Linq;
 using InfoCheques;
 using System.Globalization;
 using System.Configuration;
@@ -24,8 +25,26 @@ namespace Cheques
             Thread.CurrentThread.CurrentCulture.NumberFormat.NumberGroupSeparator = ",";
 
             // An error a screen's code leaves uncaught (a Load, a pick) is told and the program goes on, as the framework's
-            // own error window lets it on Windows; Mono's default ends the application (Application.Exit).
-            Application.ThreadException += (s, e) => new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error, e.Exception);
+            // own error window lets it on Windows; Mono's default ends the application (Application.Exit). Once this thread
+            // shows no window (Salir has closed them) it is told to no one.
+            Func<bool> vVentanas = () => Application.OpenForms.Cast<Form>().Any(f => f.Visible && !f.InvokeRequired);
+            Application.ThreadException += (s, e) => { if (vVentanas()) new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error, e.Exception); };
+
+            // Application.Exit under Mono ends only the innermost message loop (a dialog's, as the tablet's screens are shown)
+            // and posts its quit to the start window it has closed, where it is lost: once this thread shows no window, a loop
+            // of a hidden window of its own takes one quit and the start window's loop the other.
+            EventHandler vSalir = null;
+            vSalir = (s, e) =>
+            {
+                if (vVentanas()) return;
+                Application.Idle -= vSalir;
+                ApplicationContext vFin = new ApplicationContext();
+                Form vOculta = new Form();
+                vOculta.Handle.ToString();
+                vOculta.BeginInvoke((Action)(() => { vFin.MainForm = vOculta; vFin.ExitThread(); vFin.ExitThread(); }));
+                Application.Run(vFin);
+            };
+            Application.Idle += vSalir;
 
             bool isExe = false;
             Mutex mtx = new Mutex(true, "Cheques.exe", out isExe);
@@ -114,6 +133,7 @@ namespace Cheques
                 }  
             }
 
+            Application.Idle -= vSalir;
             GC.KeepAlive(mtx);
         }
     }
