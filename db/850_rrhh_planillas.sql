@@ -259,7 +259,8 @@ BEGIN
 END //
 
 -- Guarda los totales calculados (DataTable.WriteXml de clsInfoTotalesPlanillas y de clsInfoTotalesPlanillasCC, filas
--- <Table1> y <Table2> bajo <NewDataSet>): reemplaza los de la planilla y devuelve los totales con el colaborador, que
+-- <Table1> y <Table2> bajo <NewDataSet>): reemplaza los de la planilla, y lo que transfiere por banco el neto de cada
+-- colaborador pagado por transferencia (como InsertarTotalesPlanillas), y devuelve los totales con el colaborador, que
 -- la pantalla muestra.
 CREATE OR REPLACE PROCEDURE Proc_TotalesPlanilla_Insertar_XML(pXMLTotales LONGTEXT, pXMLTotalesCC LONGTEXT)
 BEGIN
@@ -276,6 +277,7 @@ BEGIN
     IF vIdPlanilla IS NOT NULL THEN
         DELETE FROM TotalesPlanillas WHERE IdEmpresa = vIdEmpresa AND IdPlanilla = vIdPlanilla;
         DELETE FROM TotalesPlanillasCC WHERE IdEmpresa = vIdEmpresa AND IdPlanilla = vIdPlanilla;
+        DELETE FROM PlanillasBancos WHERE IdEmpresa = vIdEmpresa AND IdPlanilla = vIdPlanilla;
     END IF;
     WHILE vI <= vN DO
         SET vFila = CONCAT('/NewDataSet/Table1[', vI, ']/');
@@ -306,6 +308,9 @@ BEGIN
             IFNULL(NULLIF(ExtractValue(pXMLTotales, CONCAT(vFila, 'IdPuesto')), ''), 0));
         SET vI = vI + 1;
     END WHILE;
+    FOR t IN (SELECT IdEmpleado, Neto FROM TotalesPlanillas WHERE IdEmpresa = vIdEmpresa AND IdPlanilla = vIdPlanilla AND FormaPago = 2) DO
+        CALL Proc_PlanillasBancos_InsertarPorEmpleado(vIdPlanilla, t.IdEmpleado, vIdEmpresa, t.Neto);
+    END FOR;
     SET vI = 1;
     SET vN = IFNULL(ExtractValue(pXMLTotalesCC, 'count(/NewDataSet/Table2)'), 0);
     WHILE vI <= vN DO

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using BLLCheques;
 using Cheques;
 using InfoCheques;
+using Infragistics.Win.UltraWinGrid;
 using Xunit;
 
 namespace Tests
@@ -47,6 +48,158 @@ namespace Tests
             if (f.GetType().Name != "frmMensajes" || !Campo<Control>(f, "btnSi").Visible) return false;
             f.GetType().GetMethod("btnSi_Click", ProgramaAbierto.Privado).Invoke(f, new object[] { f, EventArgs.Empty });
             return true;
+        }
+
+        /// <summary>
+        /// The company with its year's accounting period (it makes no journal entries), the day's dollar rate, a bank, a monthly
+        /// payroll type, the salary item and the month's payroll, open, with one employee for each of pSalarios (the salary
+        /// and the way it is paid: by transfer to a BN account) and the salary as the employee's item in the payroll.
+        /// </summary>
+        private static clsInfoPlanillas Planilla(int pIdEmpresa, params Tuple<double, clsInfoCheque.Tipos>[] pSalarios)
+        {
+            new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(pIdEmpresa, "Período", new DateTime(DateTime.Today.Year, 1, 1),
+                new DateTime(DateTime.Today.Year, 12, 31), -1, -1, clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
+            new clsConfiguraciones().ModificarConfiguracion("NoGenerarAsientosContables", "S", pIdEmpresa);
+            new clsTipoCambio().InsertarTipoCambio(new clsInfoTipoCambio(DateTime.Today, "$", 510, 505, pIdEmpresa, 510));
+            clsInfoBancos vBanco = new clsInfoBancos("BANCO NACIONAL", pIdEmpresa);
+            new clsBancos().InsertarBanco(vBanco);
+            clsInfoTiposPlanilla vTipo = new clsInfoTiposPlanilla(pIdEmpresa, "MENSUAL", 1);
+            new clsTiposPlanilla().InsertarTiposPlanilla(vTipo);
+            clsInfoRubrosPlanilla vSalario = new clsInfoRubrosPlanilla(pIdEmpresa, "SALARIO", "SAL", clsInfoRubrosPlanilla.Tipos.Monto, -1,
+                clsInfoRubrosPlanilla.Categorias.Ingreso, false, true, "", 0, false, clsInfoRubrosPlanilla.TiposCalculos.Todo, clsInfoRubrosPlanilla.Estados.Activo);
+            new clsRubrosPlanilla().InsertarRubrosPlanilla(vSalario);
+            DateTime vFin = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(1).AddDays(-1);
+            clsInfoPlanillas vPlanilla = new clsInfoPlanillas(vFin, "PLANILLA DEL MES", pIdEmpresa, vTipo.IdTipoPlanilla, vFin.AddDays(1 - vFin.Day),
+                clsInfoPlanillas.Estados.Activa, "supervisor", -1, -1, 0, 0, -1);
+            new clsPlanillas().InsertarPlanilla(vPlanilla, null);
+            for (int i = 0; i < pSalarios.Length; i++)
+            {
+                clsInfoEmpleados vEmpleado = new clsInfoEmpleados(pIdEmpresa, "ANA " + i, "MORA", "SOTO", "", "1-1111-111" + i, -1, clsInfoEmpleados.Estados.Normal, "", "",
+                    "", "", "E" + i, true, true, 0, "", "¢") { SalarioMensual = pSalarios[i].Item1, IdTipoPlanilla = vTipo.IdTipoPlanilla, FormaPago = pSalarios[i].Item2,
+                    Banco = vBanco.IdBanco.ToString(), CtaBancaria = "100-01-002-00012" + i + "-4" };
+                vEmpleado.AplicaDeduccion9 = vEmpleado.AplicaIVM = vEmpleado.AplicaSEM = false;
+                new clsEmpleados().InsertarEmpleado(vEmpleado);
+                new clsRegistroRubros().InsertarRegistroRubros(new clsInfoRegistroRubros(pIdEmpresa, vEmpleado.IdEmpleado, vFin, vFin, clsInfoRegistroRubros.Estados.Activo,
+                    vPlanilla.IdPlanilla, "", -1, vSalario.IdRubro, pSalarios[i].Item1, "", vFin, "supervisor", -1, -1, -1));
+            }
+            return vPlanilla;
+        }
+
+        /// <summary>
+        /// RECURSOS HUMANOS > Gestión Planillas: the payroll's row, right-clicked, Ver Detalle opens it; Calcular Todos generates
+        /// it, pEnGestion then acts on the screen, and it is closed.
+        /// </summary>
+        private static void Generar(SesionGrilla s, Action<Form> pEnGestion)
+        {
+            frmListaGestionPlanillas l = s.Abrir<frmListaGestionPlanillas>("mnuGestionPlanillas");
+            UltraGrid g = Campo<UltraGrid>(l, "dgDatos");
+            HashSet<Form> vAtendidas = new HashSet<Form>();
+            Func<Form, bool> vAntes = s.Responder;
+            s.Responder = f =>
+            {
+                if (!(f is frmGestionPlanillas)) return vAntes != null && vAntes(f);
+                if (vAtendidas.Add(f)) f.BeginInvoke((Action)(() =>
+                {
+                    Campo<DevExpress.XtraBars.BarItem>(f, "barCalcularTodos").PerformClick();
+                    pEnGestion(f);
+                    f.Close();
+                }));
+                return true;
+            };
+            s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single().Cells["Descripcion"], true));
+            s.Hacer(() => Campo<ToolStripMenuItem>(l, "mnuVerDetalle").PerformClick());
+            s.Responder = vAntes;
+        }
+
+        /// <summary>
+        /// A payroll generated in Gestión Planillas with one employee paid by transfer and one by cheque: TOMATE > Planilla
+        /// (frmPlanillaEmpleadosBNCR) lists what the payroll transfers through the first one's bank, his net, and nothing else.
+        /// </summary>
+        [Fact]
+        public void LaPlanillaGeneradaListaEnTomateLoQueTransfierePorBanco()
+        {
+            const int vIdEmpresa = IdEmpresa;
+            string vUsuario = Empresa(vIdEmpresa);
+            clsInfoPlanillas vPlanilla = Planilla(vIdEmpresa, Tuple.Create(350000.0, clsInfoCheque.Tipos.Transferencia), Tuple.Create(280000.0, clsInfoCheque.Tipos.Cheque));
+            string vBanco = Sql("SELECT IdBanco FROM Banco WHERE IdEmpresa = " + vIdEmpresa).Rows[0][0].ToString();
+            string[] vListadas = null;
+            using (SesionGrilla s = new SesionGrilla(vUsuario, vIdEmpresa, "", "frmPrincipalNew"))
+            {
+                Generar(s, f => { });
+                frmPlanillaEmpleadosBNCR t = s.Abrir<frmPlanillaEmpleadosBNCR>("mnuTomatePlanilla");
+                s.Hacer(() => vListadas = Campo<UltraGrid>(t, "dgDatos").Rows.Select(r => r.Cells["IdPlanilla"].Value + " " + r.Cells["IdBanco"].Value + " "
+                    + r.Cells["Monto"].Value).ToArray());
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(new[] { vPlanilla.IdPlanilla + " " + vBanco + " 350000" }, vListadas);
+        }
+
+        /// <summary>
+        /// Gestión Planillas > Generar Archivo Banco on a payroll generated with two employees paid by transfer: the bank, its
+        /// BN account (picked in its search) and the date are given, Generar Archivo takes both employees and the file's name,
+        /// and the BN file is written with the account's debit and a credit for each employee's net.
+        /// </summary>
+        [Fact]
+        public void ElArchivoDelBancoSeEscribeParaLaPlanillaGenerada()
+        {
+            const int vIdEmpresa = IdEmpresa + 1;
+            string vUsuario = Empresa(vIdEmpresa);
+            Planilla(vIdEmpresa, Tuple.Create(350000.0, clsInfoCheque.Tipos.Transferencia), Tuple.Create(280000.0, clsInfoCheque.Tipos.Transferencia));
+            int vBanco = Convert.ToInt32(Sql("SELECT IdBanco FROM Banco WHERE IdEmpresa = " + vIdEmpresa).Rows[0][0]);
+            new clsCuentasBancarias().InsertarCuentasBancarias(new clsInfoCuentasBancarias("100-9691", vIdEmpresa, vBanco, clsInfoCuentasBancarias.Estados.Activo,
+                "1-01", "CRC", -1, "100-01-002-000999-1", "4242", false, 1, 0), vUsuario);
+            string vArchivo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "planilla9691.env");
+            System.IO.File.Delete(vArchivo);
+            using (SesionGrilla s = new SesionGrilla(vUsuario, vIdEmpresa, "", "frmPrincipalNew"))
+            {
+                HashSet<Form> vAtendidas = new HashSet<Form>();
+                bool vEscrito = false;
+                s.Responder = f =>
+                {
+                    if (!vAtendidas.Add(f))
+                    {
+                        // the window closed by the user once the summary is read, from its own loop
+                        if (vEscrito && f is frmUtilidadesPlanilla) { vEscrito = false; f.BeginInvoke((Action)f.Close); }
+                        return true;
+                    }
+                    if (f is frmUtilidadesPlanilla)
+                        f.BeginInvoke((Action)(() =>
+                        {
+                            Campo<UltraCombo>(f, "cboBancoGenerarArchivo").Value = vBanco;
+                            SesionGrilla.Clic(Campo<Control>(f, "btnBuscarCuentaBancariaGenerarArchivo"), new System.Drawing.Point(5, 5));
+                        }));
+                    else if (f is frmBusqueda)
+                        f.BeginInvoke((Action)(() =>
+                        {
+                            f.GetType().GetMethod("AsignaFilaSeleccionada", ProgramaAbierto.Privado).Invoke(f, new object[] { Campo<UltraGrid>(f, "dgBusqueda").Rows.Single() });
+                            f.Close();
+                            Form u = Application.OpenForms.OfType<frmUtilidadesPlanilla>().Single();
+                            u.BeginInvoke((Action)(() => SesionGrilla.Clic(Campo<Control>(u, "btnGenerarArchivo"), new System.Drawing.Point(5, 5))));
+                        }));
+                    else if (f is frmFecha || f is frmSelecciones)
+                        f.BeginInvoke((Action)(() => SesionGrilla.Clic(Campo<Control>(f, "btnAceptar"), new System.Drawing.Point(5, 5))));
+                    else if (f.GetType().Name == "DialogForm")
+                        f.BeginInvoke((Action)(() =>
+                        {
+                            // the file's name typed in the save dialog, and Guardar
+                            FileDialog d = Campo<FileDialog>(Application.OpenForms.OfType<frmUtilidadesPlanilla>().Single(), "sfdArchivoBanco");
+                            Campo<ComboBox>(d, "fileNameComboBox").Text = vArchivo;
+                            Campo<Button>(d, "openSaveButton").PerformClick();
+                        }));
+                    else if (f.GetType().Name == "frmVerTexto")
+                        f.BeginInvoke((Action)(() => { vEscrito = true; f.Close(); }));
+                    else
+                        return false;
+                    return true;
+                };
+                Generar(s, f => Campo<DevExpress.XtraBars.BarItem>(f, "barGenerarArchivoBanco").PerformClick());
+                Assert.Equal(new[] { "frmMensajes Archivo BNCR: El Archivo fue generado con exito. Recordar revisarlo en el módulo local." }, s.Mensajes);
+            }
+            string[] vLineas = System.IO.File.ReadAllLines(vArchivo);
+            Assert.Equal(5, vLineas.Length);
+            Assert.StartsWith("2002100010009991000000010000630000", vLineas[1]);
+            Assert.StartsWith("3002100010001204000000010000350000", vLineas[2]);
+            Assert.StartsWith("3002100010001214000000010000280000", vLineas[3]);
         }
 
         /// <summary>

@@ -998,7 +998,7 @@ namespace Cheques
 		{
 			BLLCheques.clsPlanillas lPlanillas = new BLLCheques.clsPlanillas();
 
-			cboPlanilla.DataSource = lPlanillas.CargarPlanillas(GIdEmpresa, InfoCheques.clsInfoPlanillas.Estados.Activa);
+			cboPlanilla.DataSource = lPlanillas.CargarPlanillas(GIdEmpresa, _EsGestionPlanillas ? _InfoPlanilla.Estado : InfoCheques.clsInfoPlanillas.Estados.Activa);
 			cboPlanilla.ValueMember = "Codigo";
 			cboPlanilla.DisplayMember = "Descripcion";
 
@@ -1062,8 +1062,8 @@ namespace Cheques
 		}
 
 		/// <summary>
-		/// The combo is made read-only and selected by description text, so it depends on that text
-		/// matching a loaded active payroll.
+		/// The combo is made read-only and selected by description text, among the payrolls in the
+		/// state of the one passed (a generated payroll is Pendiente).
 		/// </summary>
 		private void CargarPlanilla()
 		{
