@@ -202,6 +202,116 @@ namespace Tests
             Assert.StartsWith("3002100010001214000000010000280000", vLineas[3]);
         }
 
+        /// <summary>A touch on the button of the screen: its Click handlers run as the designer wired them.</summary>
+        private static void Pulsar(Control pForma, string pBoton)
+        {
+            Control vBoton = Campo<Control>(pForma, pBoton);
+            typeof(Control).GetMethod("OnClick", ProgramaAbierto.Privado).Invoke(vBoton, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>A touch on a cell of a DevExpress grid (the grid stand-in's view), as the mouse gives it.</summary>
+        private static void Tocar(DevExpress.XtraGrid.GridControl pGrilla, int pFila, string pColumna)
+        {
+            DataGridView vVista = pGrilla.Controls.OfType<DataGridView>().Single();
+            DataGridViewColumn vColumna = vVista.Columns.Cast<DataGridViewColumn>().Single(c => ((DevExpress.XtraGrid.Columns.GridColumn)c.Tag).FieldName == pColumna);
+            System.Drawing.Rectangle vCelda = vVista.GetCellDisplayRectangle(vColumna.Index, pFila, false);
+            SesionGrilla.Clic(vVista, new System.Drawing.Point(vCelda.Left + vCelda.Width / 2, vCelda.Top + vCelda.Height / 2));
+        }
+
+        /// <summary>
+        /// TipoMaquina PRODPINA: a slip is entered (INGRESO BOLETA, its producer, farm and driver picked in the tablet searches),
+        /// its inspection started (INICIO DE INSPECCION, the slip and the inspector picked), it is loaded again by BUSCAR BOLETA
+        /// with its options, a quantity sample and a rejection of a box (on the keypad) are registered, and the inspection
+        /// and the slip are finished.
+        /// </summary>
+        [Fact]
+        public void UnaBoletaSeInspeccionaYSeFinalizaDesdeElMenuDeProduccion()
+        {
+            const int vIdEmpresa = IdEmpresa + 2;
+            string vUsuario = Empresa(vIdEmpresa);
+            clsInfoProveedores vProductor = new clsInfoProveedores { IdEmpresa = vIdEmpresa, NombreProveedor = "Piñera del Sur", Codigo = "P-1",
+                Tipo = clsInfoProveedores.TipoProveedor.Productor, Notas = "4049929", Estado = clsInfoProveedores.Estados.Activo };
+            new clsProveedores().InsertarProveedor(vProductor);
+            new clsFincas().InsertarFincas(new clsInfoFincas(vIdEmpresa, "Lote Sur", 8, vProductor.IdProveedor));
+            new clsChofer().InsertarChofer(new clsInfoChofer(7, vIdEmpresa, "Mario Rojas", "1-0969-0007", "CR-969"));
+            new clsEmpleados().InsertarEmpleado(new clsInfoEmpleados(vIdEmpresa, "Eva", "Rojas", "Mora", "", "1-0969-0001", -1, clsInfoEmpleados.Estados.Normal,
+                "", "", "", "", "I1", true, true, 0, "", "¢"));
+            new clsTipoInspeccion().InsertarTipoInspeccion(new clsInfoTipoInspeccion(vIdEmpresa, "Frutas por caja", clsInfoTipoInspeccion.Tipos.Cantidad));
+            new clsTipoRechazo().InsertarTipoRechazo(new clsInfoTipoRechazo(vIdEmpresa, "Corona dañada"));
+            object vSistema = typeof(System.Configuration.ConfigurationManager).GetProperty("ConfigurationSystem", System.Reflection.BindingFlags.Static
+                | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+            System.Configuration.Configuration vConfiguracion = (System.Configuration.Configuration)vSistema.GetType().GetField("cfg", ProgramaAbierto.Privado).GetValue(vSistema);
+            vConfiguracion.AppSettings.Settings.Remove("IdEmpresaServidor");
+            vConfiguracion.AppSettings.Settings.Add("IdEmpresaServidor", vIdEmpresa.ToString());
+            bool vConOpciones = false;
+            using (SesionGrilla s = new SesionGrilla(vUsuario, vIdEmpresa, "PRODPINA", "frmMenuProduccion"))
+            {
+                HashSet<Form> vAtendidas = new HashSet<Form>();
+                s.Responder = f =>
+                {
+                    if (f is frmInspeccion || f is frmRechazos) return true;
+                    if (!(f is frmBusquedaTablet || f is frmBoletaEntregaTablet || f is frmDatosInspeccion || f is frmTecladoNumerico)) return Si(f);
+                    if (vAtendidas.Add(f)) f.BeginInvoke((Action)(() =>
+                    {
+                        if (f is frmBusquedaTablet)
+                        {
+                            // the row of the one the search lists touched, and Aceptar
+                            DataGridView vGrid = Campo<DataGridView>(f, "dgDatos");
+                            vGrid.CurrentCell = vGrid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.Visible);
+                            Pulsar(f, "btnAceptar");
+                        }
+                        else if (f is frmBoletaEntregaTablet)
+                        {
+                            Campo<Control>(f, "txtNoBoleta").Text = "B-969";
+                            foreach (string vBoton in new[] { "btnBuscarProveedor", "btnProcedencia", "btnBuscarPlaca" }) Pulsar(f, vBoton);
+                            Campo<Control>(f, "txtLote").Text = "L3";
+                            foreach (var vNumero in new[] { Tuple.Create("txtBlock", 3), Tuple.Create("txtSeccion", 2), Tuple.Create("txtSemanaForza", 40), Tuple.Create("txtCantidad", 900) })
+                                Campo<txtNumerico>(f, vNumero.Item1).Value = vNumero.Item2;
+                            Pulsar(f, "bnAgregar");
+                        }
+                        else if (f is frmTecladoNumerico)
+                            foreach (string vTecla in new[] { "4", "OK" }) f.Controls.OfType<Button>().Single(b => b.Text == vTecla).PerformClick();
+                        else if (Campo<Control>(f, "btnIniciar").Visible)
+                            foreach (string vBoton in new[] { "btnBoleta", "btnInspector", "btnIniciar" }) Pulsar(f, vBoton);
+                        else
+                            Pulsar(f, "btnFinalizar");
+                    }));
+                    return true;
+                };
+                Form m = s.Ventana;
+                foreach (string vBoton in new[] { "btnIngresoBoleta", "btnInicioInspeccion", "btnBuscarBoleta" })
+                    s.Hacer(() => Pulsar(m, vBoton));
+                vConOpciones = new[] { "btnInspeccionCantidad", "btnRegistroRechazo", "btnFinalizarInspeccion", "btnFinalizarBoleta" }.All(b => Campo<Control>(m, b).Enabled);
+                s.Hacer(() => Pulsar(m, "btnInspeccionCantidad"));
+                s.Hacer(() =>
+                {
+                    // a sample added and its count typed in the type's column
+                    Form i = (Form)Campo<Control>(m, "pnlContenedor").Tag;
+                    i.Controls.OfType<Button>().Single().PerformClick();
+                    DataGridView g = i.Controls.OfType<DataGridView>().Single();
+                    g.CurrentCell = g.Rows[0].Cells[1];
+                    g.BeginEdit(true);
+                    g.EditingControl.Text = "12";
+                    g.EndEdit();
+                    Pulsar(m, "btnCerrar");
+                });
+                s.Hacer(() => Pulsar(m, "btnRegistroRechazo"));
+                DevExpress.XtraGrid.GridControl vRechazos = Campo<DevExpress.XtraGrid.GridControl>(Campo<Control>(m, "pnlContenedor").Tag, "dgDatos");
+                s.Hacer(() => Tocar(vRechazos, 0, "TipoRechazo"));
+                s.Hacer(() => Tocar(vRechazos, 0, "CU(Caja 1)"));
+                foreach (string vBoton in new[] { "btnCerrar", "btnFinalizarInspeccion", "btnFinalizarBoleta" })
+                    s.Hacer(() => Pulsar(m, vBoton));
+                Assert.True(s.Mensajes.SequenceEqual(new[] { "frmMensajes Inspección: Inspección finalizada con éxito.", "frmMensajes Boleta: Boleta finalizada con éxito." }),
+                    string.Join(" | ", s.Mensajes));
+            }
+            Assert.True(vConOpciones, "BUSCAR BOLETA no habilita las opciones de la boleta en inspección");
+            Assert.Equal("2 900 4", Sql("SELECT CONCAT(Estado, ' ', Cantidad, ' ', RechazoMuestra) FROM BoletaEntrega WHERE IdEmpresa = " + vIdEmpresa).Rows.Cast<DataRow>()
+                .Single()[0]);
+            Assert.Equal("1 12 | 1 4", Sql("SELECT CONCAT((SELECT CONCAT(NumMuestra, ' ', Valor) FROM InspeccionMuestras WHERE IdEmpresa = " + vIdEmpresa + "), ' | ', (SELECT "
+                + "CONCAT(NumCaja, ' ', Valor) FROM InspeccionRechazos WHERE IdEmpresa = " + vIdEmpresa + "))").Rows[0][0]);
+            Assert.True(Convert.ToDateTime(Sql("SELECT HoraFinInspeccion FROM InspeccionBoleta WHERE IdEmpresa = " + vIdEmpresa).Rows[0][0]).Year < 2200);
+        }
+
         /// <summary>
         /// Salir on each start window that ends the program (the TABLET order screen's and its article look-up's, opened from
         /// the tablet menu; FESERVICIOS' and AGRICOLA's Archivo > Salir), answered Sí: the program ends (Program.Main returns)

@@ -128,7 +128,7 @@ namespace Cheques
             // Any state other than these three leaves the option buttons exactly as they were.
             if (pEstado == clsInfoBoletaEntrega.Estados.Anulada || pEstado == clsInfoBoletaEntrega.Estados.Finalizada)
                 HabilitarOpcionesMenu(false);
-            else if (pEstado == clsInfoBoletaEntrega.Estados.Registrada)
+            else if (pEstado == clsInfoBoletaEntrega.Estados.EnInspeccion)
                 HabilitarOpcionesMenu(true);
         }
         #endregion
@@ -276,7 +276,7 @@ namespace Cheques
             {
                 clsBoletaEntrega oBoleta = new clsBoletaEntrega();
                 // The search lists only tickets in the Activa state for the current company.
-                frmBusquedaTablet oBusqueda = new frmBusquedaTablet("Boletas", oBoleta.BusquedaBoletaEntrega(GIdEmpresa, clsInfoBoletaEntrega.Estados.Registrada, true));
+                frmBusquedaTablet oBusqueda = new frmBusquedaTablet("Boletas", oBoleta.BusquedaBoletaEntrega(GIdEmpresa, clsInfoBoletaEntrega.Estados.EnInspeccion, true));
                 oBusqueda.ShowDialog();
                 if (oBusqueda.FilaSeleccionada != null)
                 {

@@ -573,8 +573,9 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The bound item of a row handle (a DataRowView for tables), or null.</summary>
         public object GetRow(int rowHandle)
         {
+            // a row the table does not show yet (its data bound later, as a screen's Load adds it) is read from the data
             var g = Dgv;
-            if (g != null) return rowHandle >= 0 && rowHandle < g.Rows.Count ? g.Rows[rowHandle].DataBoundItem : null;
+            if (g != null && rowHandle >= 0 && rowHandle < g.Rows.Count && g.Rows[rowHandle].DataBoundItem != null) return g.Rows[rowHandle].DataBoundItem;
             var l = SourceList();
             return l != null && rowHandle >= 0 && rowHandle < l.Count ? l[rowHandle] : null;
         }
