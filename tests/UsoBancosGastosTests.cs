@@ -54,7 +54,7 @@ namespace Tests
         /// their filter row, Enter lists the rows (recorded in pFilas), Enter picks the first. Messages are recorded in
         /// s.Mensajes; pMantener: windows left open.
         /// </summary>
-        private static Func<Form, bool> Responder(SesionGrilla s, List<DataRow> pFilas = null, params Type[] pMantener)
+        internal static Func<Form, bool> Responder(SesionGrilla s, List<DataRow> pFilas = null, params Type[] pMantener)
         {
             Dictionary<Form, int> vPasos = new Dictionary<Form, int>();
             return f =>
@@ -133,7 +133,7 @@ namespace Tests
         }
 
         /// <summary>A setting of the settings file, in the settings the process has loaded (as Cheques reads it on start).</summary>
-        private static void Ajuste(string pClave, string pValor)
+        internal static void Ajuste(string pClave, string pValor)
         {
             object vSistema = typeof(System.Configuration.ConfigurationManager).GetProperty("ConfigurationSystem",
                 System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);

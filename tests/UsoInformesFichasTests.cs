@@ -45,13 +45,6 @@ namespace Tests
             return vUsuario;
         }
 
-        /// <summary>A setting of the settings file, in the settings the process has loaded (UsoBancosGastosTests sets it so).</summary>
-        private static void Ajuste(string pClave, string pValor)
-        {
-            typeof(UsoBancosGastosTests).GetMethod("Ajuste", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(null, new object[] { pClave, pValor });
-        }
-
         /// <summary>
         /// The company with a customer C1 (30 days' credit), the tax, and two articles with stock as their screens enter them:
         /// A1 Arroz (cost 600) and F1 Frijol (cost 450); one unit a line by default (UnidadesDefecto) and pAjustes.
@@ -212,7 +205,7 @@ namespace Tests
             Credito(vIdEmpresa, "F-1", 1130, DateTime.Today.AddDays(-2));
             Credito(vIdEmpresa, "F-2", 2260, DateTime.Today.AddDays(-1));
             string vTiquete = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ImpresoraPOS", "Recibos" + vIdEmpresa + ".txt");
-            Ajuste("NombreImpresora", "Recibos" + vIdEmpresa);
+            UsoBancosGastosTests.Ajuste("NombreImpresora", "Recibos" + vIdEmpresa);
             try
             {
                 using (SesionGrilla s = new SesionGrilla(vUsuario, vIdEmpresa, "", "frmPrincipalNew"))
@@ -243,7 +236,7 @@ namespace Tests
             }
             finally
             {
-                Ajuste("NombreImpresora", "");
+                UsoBancosGastosTests.Ajuste("NombreImpresora", "");
             }
         }
 
@@ -405,8 +398,7 @@ namespace Tests
                 s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick());
                 Assert.True(vElegida);
                 // the sheet's search answered as UsoBancosGastosTests answers a blank search (Enter lists, Enter picks)
-                s.Responder = (Func<Form, bool>)typeof(UsoBancosGastosTests).GetMethod("Responder", System.Reflection.BindingFlags.Static |
-                    System.Reflection.BindingFlags.NonPublic).Invoke(null, new object[] { s, null, new Type[0] });
+                s.Responder = UsoBancosGastosTests.Responder(s);
                 s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barBuscar").PerformClick());
                 s.Hacer(() => vImagenes = g.Rows[0].Cells.Select(c => c.Appearance.ImageBackgroundStyle).ToArray());
                 Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
