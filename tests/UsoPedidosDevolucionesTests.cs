@@ -154,6 +154,44 @@ namespace Tests
         }
 
         /// <summary>
+        /// PRODUCCION > Facturación Pedidos in a company with electronic invoicing on: two orders invoiced with Venta are each sent
+        /// to the web-services stand-in as the sales screen sends a sale, and come back accepted with their consecutive number.
+        /// </summary>
+        [Fact]
+        public void DosPedidosFacturadosSeEnvianComoDocumentosElectronicos()
+        {
+            const int IdEmpresa = 9675;
+            string vUsuario = Empresa(IdEmpresa);
+            foreach (string[] a in new[] { new[] { "FacturacionElectronica", "S" }, new[] { "FacturacionTiempoReal", "S" }, new[] { "ProveedorEnvio", "DALNOVO" },
+                new[] { "NumCuentaDalnovo", "9675" }, new[] { "SucursalDalnovo", "1" }, new[] { "ClaveDalnovo", "Clave.9675" }, new[] { "URLDalnovo", "http://127.0.0.1:8095" } })
+                new clsConfiguraciones().ModificarConfiguracion(a[0], a[1], IdEmpresa);
+            new clsPrioridades().InsertarPrioridades(new clsInfoPrioridades(-1, IdEmpresa, "NORMAL", 1, clsInfoPrioridades.Estados.Activo));
+            using (SesionGrilla s = new SesionGrilla(vUsuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                foreach (string vNumero in new[] { "P-967501", "P-967502" })
+                    Guardar(s, s.Abrir<frmComprasVentasInventario>("mnuFacturacionPedidos"), "", vNumero, 2, "a1");
+                foreach (DataRow vLinea in Consulta("SELECT IdCompraVenta, IdCompraVentaDetalle FROM ComprasVentasDetalle WHERE IdEmpresa = " + IdEmpresa).Rows)
+                    new clsComprasVentasDetalle().ModificarComprasVentasDetallePreparada(Convert.ToInt64(vLinea[0]), Convert.ToInt64(vLinea[1]), IdEmpresa,
+                        clsInfoComprasVentasDetalle.Estados.Preparado, 1, new System.Collections.ArrayList());
+                UltraGrid g = Campo<UltraGrid>(s.Abrir<frmFacturacionPedidos>("mnuFacturacionPedidosProd"), "dgDatos");
+                s.Responder = d =>
+                {
+                    if (Si(d)) return true;
+                    if (!(d is frmDetalleVentasRapidas)) return false;
+                    d.Close();
+                    return true;
+                };
+                for (int i = 0; i < 2; i++)
+                    s.Hacer(() => SesionGrilla.Clic(g, g.Rows[0].Cells["Venta"]));
+                s.Hacer(() => { });
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+            }
+            int vAceptado = (int)clsInfoComprasVentasElectronica.Estados.Aceptado;
+            Assert.Equal(new[] { vAceptado + " 20", vAceptado + " 20" }, Consulta("SELECT e.Estado, LENGTH(e.NumConsecutivo) FROM ComprasVentas cv LEFT JOIN ComprasVentasElectronica e "
+                + "ON e.IdCompraVenta = cv.IdCompraVenta WHERE cv.Tipo = 1 AND cv.IdEmpresa = " + IdEmpresa).Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
+        }
+
+        /// <summary>
         /// INVENTARIO > Pedido Devolución: two return requests to the supplier, each of a line typed in its grid, are saved (Estado
         /// Pedido, as Nuevo sets it) and INVENTARIO > Lista Pedido Devolución lists them.
         /// </summary>

@@ -50,6 +50,7 @@ namespace Cheques
         /// <summary>
         /// La factura del pedido _IdCompraVenta, como la pantalla de ventas factura un pedido: su encabezado y sus líneas con el
         /// número del consecutivo del tipo, el pedido como IdPedido y su número como orden; el pedido queda facturado (Proforma).
+        /// Con facturación electrónica, la venta se envía como la envía la pantalla de ventas.
         /// </summary>
         private void GenerarFactura()
         {
@@ -70,6 +71,8 @@ namespace Cheques
                 new List<clsInfoComprasVentasAdicionales>(), -1, new List<clsInfoComprasVentasDetalleFlujo>(), vGestor.CargarComprasVentasImpuestos(vLineas, false),
                 null, new List<clsInfoConsignaciones>());
             vGestor.ActualizarEstadoCompraVenta(vFactura.IdPedido, GIdEmpresa, clsInfoComprasVentas.Estados.Proforma);
+            if (clsDatosGlobales.GConf.FacturacionElectronica && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
+                clsUtilFacElectronica.EnviarFacturacionElectronica(GIdEmpresa, _IdCompraVenta, _Tipo, false, 0, false, false, false, null);
         }
 
         private void CargarGrid()
