@@ -13,7 +13,8 @@ namespace Tests
 {
     /// <summary>
     /// The users' screens and jobs of the grids redone as a new user does them, from their screens (issue 63): a password
-    /// change, a user's company list, the print format setting and the quantities of a purchase's lines.
+    /// change, a user's company list, the print format setting and the quantities of a purchase's lines; a date typed as digits in a
+    /// grid's date cell (issue 66).
     /// </summary>
     [Collection("BaseDatos")]
     public class UsoUsuariosRejillaTests : IClassFixture<ServiciosWebFixture>
@@ -204,6 +205,35 @@ namespace Tests
         public void LasCantidadesDigitadasTrasLaBusquedaQueAbreElTabSeGuardan()
         {
             Comprar(9884, Keys.Tab, (s, f, g, c) => { });
+        }
+
+        /// <summary>
+        /// PRODUCCION AZUCAR > Administración de Lotes: a grower's lot, its opening date typed as digits (03122026) in the grid's
+        /// date cell and Modificar: the lot opens on 03/12/2026.
+        /// </summary>
+        [Fact]
+        public void LaFechaDigitadaSoloConNumerosEnLaGrillaSeGuarda()
+        {
+            string vUsuario = Empresa(9885);
+            new clsZafra().InsertarZafra(new clsInfoZafra(9885, DateTime.Today.AddDays(-5), DateTime.Today.AddDays(90), clsInfoZafra.Estados.Activo, "Zafra 9885", 0, 0));
+            clsInfoClienteCania vCliente = new clsInfoClienteCania(9885, "FINCA LA FECHA", 98851, -1, -1, -1, -1, 10, 0, 0, 0, 0, -1, 0, 0,
+                clsInfoCheque.Tipos.Cheque, "", "", true, false, 0, 0, 0);
+            new clsClienteCania().InsertarClienteCania(vCliente, "1-9885-0001", "", -1);
+            new clsLotesClienteCania().InsertarModificarLotesClienteCania(new clsInfoLotesClienteCania(7, vCliente.IdProveedor, 9885, 4.5,
+                clsInfoLotesClienteCania.Estados.Pendiente, -1, -1, "Bajo"));
+            using (SesionGrilla s = new SesionGrilla(vUsuario, 9885, "", "frmPrincipalNew"))
+            {
+                frmAbrirCerrarLote f = s.Abrir<frmAbrirCerrarLote>("mnuAbrirCerrarLote");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                s.Hacer(() => Campo<Control>(f, "txtCodCliente").Focus());
+                s.Teclear("98851");
+                s.Hacer(() => g.Focus());
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows[0].Cells["FechaApertura"]));
+                s.Teclear("03122026");
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barModificar").PerformClick());
+                Assert.True(s.Mensajes.SequenceEqual(new[] { "frmMensajes Lotes: Los datos fueron modificados con éxito" }), string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(new DateTime(2026, 12, 3), Convert.ToDateTime(Consulta("SELECT FechaApertura FROM LoteFechas WHERE IdEmpresa = 9885").Rows[0][0]));
         }
     }
 }

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
@@ -738,6 +739,16 @@ namespace Infragistics.Win.UltraWinGrid
             var cell = CellAt(cur.RowIndex, cur.ColumnIndex);
             // typing in the template add-row makes it a row of the list, as in the real grid
             if (cell != null && cell.Row.IsTemplateAddRow && AdoptTemplateRow(cell.Row) == null) return;
+            // a date cell's editor takes digits into its mask, the culture's day, month and year, as the real grid's (03122026 is 03/12/2026)
+            var box = sender as TextBox;
+            string m = Regex.Replace(CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern, "d+|M+|y+", x => x.Value[0] == 'y' ? "yyyy" : new string(x.Value[0], 2));
+            DateTime d;
+            if (box != null && cur.OwningColumn.ValueType == typeof(DateTime) && DateTime.TryParseExact(box.Text, Regex.Replace(m, "[^dMy]", ""), CultureInfo.CurrentCulture, DateTimeStyles.None, out d))
+            {
+                box.Text = d.ToString(m, CultureInfo.CurrentCulture);
+                box.Select(box.Text.Length, 0);
+                return;
+            }
             typing = true;
             try { if (cell != null) RaiseCellChange(cell); } finally { typing = false; }
         }
