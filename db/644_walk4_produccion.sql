@@ -209,7 +209,7 @@ END //
 -- CargarCotizacionProd
 CREATE OR REPLACE PROCEDURE Proc_CotizacionProd_Seleccionar(pIdEmpresa INT, pIdCotizacion BIGINT, pNumCotizacion VARCHAR(200))
 BEGIN
-    SELECT t.*
+    SELECT t.*, t.FormasPago AS FormaPago
     FROM CotizacionProd t
     WHERE t.IdEmpresa = pIdEmpresa
       AND (pIdCotizacion = -1 OR t.IdCotizacion = pIdCotizacion)
