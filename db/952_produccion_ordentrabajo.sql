@@ -401,13 +401,15 @@ BEGIN
 END //
 
 -- Operations (stretches of work) ---------------------------------------------------------------------------
+-- A stretch starts when it is saved and runs (FechaFin NULL, read as now) until a pause or its end sets FechaFin; the
+-- dates the screens pass are the day's or those of the stretch they load.
 CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProdProcesosDuracion_Insertar(pIdDetalle BIGINT, pIdEmpresa INT, pIdOrdenTrabajo BIGINT,
     pIdDetalleProceso INT, pIdDetallexRubro INT, pIdEmpleado INT, pIdMaquina INT, pFechaInicio DATETIME, pFechaFin DATETIME,
     pCantiInicial DOUBLE, pCantScrap DOUBLE, pCantFinal DOUBLE, pObservaciones VARCHAR(1000), pEstado INT, pIdMotivo INT, pIdDetalleSigte BIGINT)
 BEGIN
     INSERT INTO OrdenTrabajoProdProcesosDuracion (IdEmpresa, IdOrdenTrabajo, IdDetalleProceso, IdDetallexRubro, IdEmpleado, IdMaquina,
         FechaInicio, FechaFin, CantiInicial, CantScrap, CantFinal, Observaciones, Estado, IdMotivo, IdDetalleSigte)
-    VALUES (pIdEmpresa, pIdOrdenTrabajo, pIdDetalleProceso, pIdDetallexRubro, pIdEmpleado, pIdMaquina, pFechaInicio, pFechaFin,
+    VALUES (pIdEmpresa, pIdOrdenTrabajo, pIdDetalleProceso, pIdDetallexRubro, pIdEmpleado, pIdMaquina, NOW(), NULL,
         pCantiInicial, pCantScrap, pCantFinal, pObservaciones, pEstado, IFNULL(pIdMotivo, -1), IFNULL(pIdDetalleSigte, -1));
     SELECT LAST_INSERT_ID() AS IdDetalle;
 END //
@@ -417,7 +419,7 @@ CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProdProcesosDuracion_Actualizar(pId
     pCantiInicial DOUBLE, pCantScrap DOUBLE, pCantFinal DOUBLE, pObservaciones VARCHAR(1000), pEstado INT, pIdMotivo INT, pIdDetalleSigte BIGINT)
 BEGIN
     UPDATE OrdenTrabajoProdProcesosDuracion SET IdDetalleProceso = pIdDetalleProceso, IdDetallexRubro = pIdDetallexRubro,
-        IdEmpleado = pIdEmpleado, IdMaquina = pIdMaquina, FechaInicio = pFechaInicio, FechaFin = pFechaFin, CantiInicial = pCantiInicial,
+        IdEmpleado = pIdEmpleado, IdMaquina = pIdMaquina, FechaInicio = pFechaInicio, FechaFin = IF(FechaFin IS NULL AND pEstado <> 0, NOW(), FechaFin), CantiInicial = pCantiInicial,
         CantScrap = pCantScrap, CantFinal = pCantFinal, Observaciones = pObservaciones, Estado = pEstado, IdMotivo = IFNULL(pIdMotivo, -1),
         IdDetalleSigte = IFNULL(pIdDetalleSigte, -1)
     WHERE IdDetalle = pIdDetalle AND IdEmpresa = pIdEmpresa AND IdOrdenTrabajo = pIdOrdenTrabajo;
@@ -429,7 +431,7 @@ CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProdProcesosDuracion_Seleccionar(pI
     pIdDetalleProceso INT, pIdDetalleRubro INT, pIdEmpleado INT, pIdMaquina INT, pEstado INT, pIdDetalleSigte BIGINT)
 BEGIN
     SELECT d.IdDetalle, d.IdEmpresa, d.IdOrdenTrabajo, ot.NumOrdenTrabajo, d.IdDetalleProceso, d.IdDetallexRubro, d.IdEmpleado,
-           d.IdMaquina, d.FechaInicio, d.FechaFin, d.CantiInicial, d.CantScrap, d.CantFinal, d.Observaciones, d.Estado,
+           d.IdMaquina, d.FechaInicio, IFNULL(d.FechaFin, NOW()) AS FechaFin, d.CantiInicial, d.CantScrap, d.CantFinal, d.Observaciones, d.Estado,
            Fn_NombreEstadoDuracionOT(d.Estado) AS NombreEstado, d.IdMotivo, d.IdDetalleSigte,
            pp.Descripcion AS Proceso, r.Nombre AS Rubro, r.TipoCosto, e.NombreEmpleado AS Mecanico, e.NombreEmpleado, mq.Descripcion AS Maquina,
            ot.IdProveedor, p.NombreProveedor,
@@ -459,11 +461,12 @@ BEGIN
     ORDER BY d.FechaInicio, d.IdDetalle;
 END //
 
--- Stretches still running (not yet followed by another), as the tablet lists them.
+-- Stretches still running (not yet followed by another), as the tablet lists them; Nada (7, the screens that pause or
+-- finish one): those running.
 CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProdProcesosDuracion_Inicializados(pIdEmpresa INT, pIdOrdenTrabajo BIGINT, pIdDetalle BIGINT,
     pIdEmpleado INT, pIdMaquina INT, pEstado INT)
 BEGIN
-    CALL Proc_OrdenTrabajoProdProcesosDuracion_Seleccionar(pIdEmpresa, pIdOrdenTrabajo, pIdDetalle, -1, -1, pIdEmpleado, pIdMaquina, pEstado, -1);
+    CALL Proc_OrdenTrabajoProdProcesosDuracion_Seleccionar(pIdEmpresa, pIdOrdenTrabajo, pIdDetalle, -1, -1, pIdEmpleado, pIdMaquina, IF(pEstado = 7, 0, pEstado), -1);
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProdProcesosDuracion_Listado(pIdEmpresa INT, pIdOrdenTrabajo BIGINT, pIdDetalle BIGINT,
@@ -472,7 +475,7 @@ CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProdProcesosDuracion_Listado(pIdEmp
 BEGIN
     SELECT d.IdDetalle, d.IdEmpresa, d.IdOrdenTrabajo, ot.NumOrdenTrabajo, ot.IdProveedor, p.NombreProveedor, d.IdDetalleProceso,
            d.IdDetallexRubro, pp.Descripcion AS Proceso, d.IdEmpleado, e.NombreEmpleado AS Mecanico, d.IdMaquina, mq.Descripcion AS Maquina,
-           d.FechaInicio, d.FechaFin, d.Estado, d.Observaciones,
+           d.FechaInicio, IFNULL(d.FechaFin, NOW()) AS FechaFin, d.Estado, d.Observaciones,
            DATE_FORMAT(SEC_TO_TIME(MOD(TIMESTAMPDIFF(SECOND, d.FechaInicio, IFNULL(d.FechaFin, NOW())), 86400)), '%H:%i:%s') AS DuracionReal,
            IFNULL((SELECT rp.Nombre FROM OrdenTrabajoProdProcesoXRubro x JOIN RubroProcesoPrecision rp ON rp.IdRubro = x.IdRubro AND rp.IdEmpresa = x.IdEmpresa
                WHERE x.IdEmpresa = d.IdEmpresa AND x.IdOrdenTrabajo = d.IdOrdenTrabajo AND x.IdDetalleProceso = d.IdDetalleProceso

@@ -137,7 +137,7 @@ namespace Cheques
             {
                 DataSet Ds = new clsOrdenTrabajoProdProcesosDuracion().CargarOrdenTrabajoProdProcesosDuracionInicializado(
                     (txtCodigo.Tag.ToString() == "-1" ? -1 : GIdEmpresa), -1, -1, int.Parse(txtCodigo.Tag.ToString()), -1, //Empleado
-                    (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar_parcial ? 
+                    (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Retomar ? 
                     clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausar : clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Nada));
                 RecalcularDuracionIniciadoParcial(Ds);
                 dgDatos.DataSource = Ds.Tables[0];
@@ -148,7 +148,7 @@ namespace Cheques
             {
                 DataSet Ds = new clsOrdenTrabajoProdProcesosDuracion().CargarOrdenTrabajoProdProcesosDuracionInicializado(
                     (txtCodigo.Tag.ToString() == "-1" ? -1 : GIdEmpresa), -1, -1, -1, int.Parse(txtCodigo.Tag.ToString()),
-                    (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar_parcial ?
+                    (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Retomar ?
                     clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausar : clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Nada));
                 RecalcularDuracionIniciadoParcial(Ds);
                 dgDatos.DataSource = Ds.Tables[0];
@@ -160,7 +160,7 @@ namespace Cheques
                 DataSet Ds = new clsOrdenTrabajoProdProcesosDuracion().CargarOrdenTrabajoProdProcesosDuracionInicializado(
                     (txtCodigo.Tag.ToString() == "-1" ? -1 : GIdEmpresa), long.Parse(txtCodigo.Tag.ToString()),
                     -1, -1, -1, //Empleado
-                    (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar_parcial ?
+                    (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Retomar ?
                     clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausar : clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Nada));
 
                 RecalcularDuracionIniciadoParcial(Ds);
@@ -170,8 +170,8 @@ namespace Cheques
             }
 
             // The live clock runs only while a row is selected, and never in the resume
-            // (FinalizandoParcial) mode, where the listed operations are paused.
-            tmrReloj.Enabled = ((gvDatos.SelectedRowsCount > 0) && (_Accion != clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar_parcial));
+            // (Retomar) mode, where the listed operations are paused.
+            tmrReloj.Enabled = ((gvDatos.SelectedRowsCount > 0) && (_Accion != clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Retomar));
 
             gvDatos.OptionsBehavior.AllowDeleteRows = DevExpress.Utils.DefaultBoolean.False;
             gvDatos.OptionsBehavior.AllowDeleteRows = DevExpress.Utils.DefaultBoolean.False;
@@ -521,7 +521,7 @@ namespace Cheques
                     }
                 }
             }
-            else if (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar_parcial)
+            else if (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Retomar)
             {
                 if (VerificarControles())
                 {
@@ -665,7 +665,7 @@ namespace Cheques
             }
             else if (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar)
                 btnAccion.Text = "FINALIZAR";
-            else if (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Finalizar_parcial)
+            else if (_Accion == clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Retomar)
             {
                 btnAccion.Text = "RETOMAR";
                 txtCantScrap.Visible = lblCantidad.Visible = txtCantFinal.Visible = lblCantScrap.Visible = false;
