@@ -477,6 +477,8 @@ BEGIN
            d.IdDetallexRubro, pp.Descripcion AS Proceso, d.IdEmpleado, e.NombreEmpleado AS Mecanico, d.IdMaquina, mq.Descripcion AS Maquina,
            d.FechaInicio, IFNULL(d.FechaFin, NOW()) AS FechaFin, d.Estado, d.Observaciones,
            DATE_FORMAT(SEC_TO_TIME(MOD(TIMESTAMPDIFF(SECOND, d.FechaInicio, IFNULL(d.FechaFin, NOW())), 86400)), '%H:%i:%s') AS DuracionReal,
+           CONCAT(TIMESTAMPDIFF(SECOND, d.FechaInicio, IFNULL(d.FechaFin, NOW())) DIV 86400, ' Días ',
+                  DATE_FORMAT(SEC_TO_TIME(MOD(TIMESTAMPDIFF(SECOND, d.FechaInicio, IFNULL(d.FechaFin, NOW())), 86400)), '%H:%i:%s')) AS DuracionTotal,
            IFNULL((SELECT rp.Nombre FROM OrdenTrabajoProdProcesoXRubro x JOIN RubroProcesoPrecision rp ON rp.IdRubro = x.IdRubro AND rp.IdEmpresa = x.IdEmpresa
                WHERE x.IdEmpresa = d.IdEmpresa AND x.IdOrdenTrabajo = d.IdOrdenTrabajo AND x.IdDetalleProceso = d.IdDetalleProceso
                  AND x.IdDetalle = d.IdDetallexRubro LIMIT 1), '') AS Rubro,

@@ -210,7 +210,8 @@ namespace Tests
 
         /// <summary>
         /// Operator 101 works TORNEADO and finishes it while 102 is still on FRESADO; the work order opened from Listado de OT
-        /// (Modificar) shows both operations in its Operaciones grid, each with its duration and state.
+        /// (Modificar) shows both operations in its Operaciones grid, each with its duration and state, and so does Listado
+        /// Operaciones (all of them).
         /// </summary>
         [Fact]
         public void LaOrdenDeTrabajoMuestraLaDuracionDeSusOperaciones()
@@ -223,7 +224,7 @@ namespace Tests
                 Thread.Sleep(1500);
                 Operar(s, "btnFinalizar", "101");
             }
-            string[] vOperaciones = null;
+            string[] vOperaciones = null, vListado = null;
             using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
             {
                 s.Responder = f => f is frmOrdenTrabajoProd;
@@ -238,11 +239,20 @@ namespace Tests
                 {
                     UltraGrid g = Campo<UltraGrid>(Application.OpenForms.OfType<frmOrdenTrabajoProd>().Single(), "dgDatosOperaciones");
                     vOperaciones = g.Rows.Select(r => r.Cells["Mecanico"].Text + " " + r.Cells["Proceso"].Text + " " + r.Cells["NombreEstado"].Text + " "
-                        + (r.Cells["DuracionReal"].Text.CompareTo("00:00:01") >= 0)).ToArray();
+                        + (r.Cells["DuracionReal"].Text.CompareTo("00:00:01") >= 0)).OrderBy(t => t).ToArray();
+                });
+                frmListadoOperacionesOT o = s.Abrir<frmListadoOperacionesOT>("mnu_ListadoOperacionesActivas");
+                s.Hacer(() =>
+                {
+                    Campo<RadioButton>(o, "rbnTodas").Checked = true;
+                    Campo<DevExpress.XtraBars.BarItem>(o, "barBuscar").PerformClick();
+                    vListado = Campo<UltraGrid>(o, "dgDatos").Rows.Select(r => r.Cells["Mecanico"].Text + " " + r.Cells["NombreEstado"].Text + " "
+                        + (r.Cells["DuracionTotal"].Text.CompareTo("0 Días 00:00:01") >= 0)).OrderBy(t => t).ToArray();
                 });
                 Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
             }
             Assert.Equal(new[] { "Ana TORNEADO Finalizado True", "Luis FRESADO Iniciado True" }, vOperaciones);
+            Assert.Equal(new[] { "Ana Finalizado True", "Luis Iniciado True" }, vListado);
         }
     }
 }
