@@ -285,11 +285,13 @@ CREATE TABLE IF NOT EXISTS RubroProcesoPrecision (
 
 DELIMITER //
 
--- InsertarRubroProcesoPrecision
+-- InsertarRubroProcesoPrecision: IdRubro es la identidad (la pantalla pasa 0): el siguiente de la empresa.
 CREATE OR REPLACE PROCEDURE Proc_RubroProcesoPrecision_Insertar(pIdRubro INT, pIdEmpresa INT, pCodigo VARCHAR(200), pNombre VARCHAR(200), pEstado INT, pCostoXHora DOUBLE, pCodigoMoneda VARCHAR(200), pTipoCosto INT)
 BEGIN
+    DECLARE vIdRubro INT;
+    SELECT IFNULL(MAX(IdRubro), 0) + 1 INTO vIdRubro FROM RubroProcesoPrecision WHERE IdEmpresa = pIdEmpresa;
     INSERT INTO RubroProcesoPrecision (IdRubro, IdEmpresa, Codigo, Nombre, Estado, CostoXHora, CodigoMoneda, TipoCosto)
-    VALUES (pIdRubro, pIdEmpresa, pCodigo, pNombre, pEstado, pCostoXHora, pCodigoMoneda, pTipoCosto);
+    VALUES (vIdRubro, pIdEmpresa, pCodigo, pNombre, pEstado, pCostoXHora, pCodigoMoneda, pTipoCosto);
 END //
 
 -- EliminarRubroProcesoPrecision

@@ -25,8 +25,8 @@ namespace DALCheques
         /// </summary>		
         public void InsertarRubroProcesoPrecision(clsInfoRubroProcesoPrecision pInfoRubroProcesoPrecision)
         {
-            // IdRubro is sent by the caller on insert rather than generated and returned, unlike
-            // ProcesosPrecision.
+            // IdRubro is numbered by the procedure (the caller's 0 is not kept) and not returned,
+            // unlike ProcesosPrecision.
             clsConexionBD.ExecuteNonQuery("Proc_RubroProcesoPrecision_Insertar",
                 pInfoRubroProcesoPrecision.IdRubro,
                 pInfoRubroProcesoPrecision.IdEmpresa,
