@@ -127,5 +127,52 @@ namespace Tests
             Assert.Equal(new[] { "1 R01 TORNO CNC", "2 R02 FRESADORA 5 EJES" }, Sql("SELECT CONCAT(IdRubro, ' ', Codigo, ' ', Nombre) FROM RubroProcesoPrecision WHERE IdEmpresa = "
                 + IdEmpresa + " ORDER BY IdRubro").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
         }
+        /// <summary>The master file a user starts from MECANICA PRECISION > Master File > Nuevo.</summary>
+        private static frmMasterFile NuevoMasterFile(SesionGrilla s)
+        {
+            frmListadoMasterFile vLista = s.Abrir<frmListadoMasterFile>("mnuPMasterFile");
+            frmMasterFile f = null;
+            s.Hacer(() =>
+            {
+                Campo<DevExpress.XtraBars.BarItem>(vLista, "barNuevo").PerformClick();
+                f = Application.OpenForms.OfType<frmMasterFile>().Last();
+            });
+            return f;
+        }
+
+        /// <summary>
+        /// Master File > Nuevo: the Cliente button's search lists the company's customers; the one picked is saved with the
+        /// master file.
+        /// </summary>
+        [Fact]
+        public void ElMasterFileNuevoBuscaSuClienteYSeGuarda()
+        {
+            Preparar();
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                s.Responder = Atender(s, () => "METALES DEL VALLE");
+                frmMasterFile f = NuevoMasterFile(s);
+                s.Hacer(() => Campo<Infragistics.Win.Misc.UltraButton>(f, "btnBuscarProveedor").PerformClick());
+                s.Hacer(() =>
+                {
+                    Llenar(f, "PL-100", "Eje roscado");
+                    Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick();
+                });
+                Assert.True(!s.Mensajes.Any(m => m.Contains("Exception") || m.Contains("requerid") || m.Contains("inesperado")), string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal("METALES DEL VALLE", Sql("SELECT p.NombreProveedor FROM MasterFile m JOIN Proveedores p ON p.IdProveedor = m.IdProveedor AND p.IdEmpresa = m.IdEmpresa "
+                + "WHERE m.IdEmpresa = " + IdEmpresa + " AND m.NumPlano = 'PL-100'").Rows.Cast<DataRow>().Single()[0]);
+        }
+
+        /// <summary>A master file's general data, as a user types it (its customer picked from the search).</summary>
+        private static void Llenar(frmMasterFile f, string pNumPlano, string pDescripcion)
+        {
+            Campo<Control>(f, "txtNumPlano").Text = pNumPlano;
+            Campo<Control>(f, "txtDescripcion").Text = pDescripcion;
+            Campo<Control>(f, "txtDetalles").Text = "Acero 1045";
+            Campo<Control>(f, "txtNumParte").Text = "P-" + pNumPlano;
+            Campo<txtNumerico>(f, "txtCantPiezas").Value = 10;
+            Campo<txtNumerico>(f, "txtUtilidad").Value = 30;
+        }
     }
 }

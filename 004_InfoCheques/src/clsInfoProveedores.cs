@@ -1145,7 +1145,6 @@ namespace InfoCheques {
 			Distribuidor = 18,
 			Estudiante = 20,
 			Extranjero = 21,
-			Internacional = 23,
 			N = 25,
 			Nacional = 26,
 			Persona = 31,

@@ -353,8 +353,8 @@ namespace Cheques
             try
             {
                 BLLCheques.clsProveedores aux = new BLLCheques.clsProveedores();
-                // Only international suppliers in any state are offered.
-                frmBusqueda busqueda = new frmBusqueda("Cliente", aux.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Internacional, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Todos));
+                // Only customers, in any state, are offered.
+                frmBusqueda busqueda = new frmBusqueda("Cliente", aux.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Todos));
                 busqueda.ShowDialog();
                 // FilaSeleccionada stays null when the dialog is closed without a choice, and the
                 // current supplier is then kept.
