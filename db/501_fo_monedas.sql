@@ -6,7 +6,9 @@ CREATE TABLE IF NOT EXISTS Monedas (
     NombreMoneda    VARCHAR(100)    NOT NULL
 );
 
-INSERT IGNORE INTO Monedas (CodigoMoneda, NombreMoneda) VALUES ('CRC', 'Colones'), ('USD', 'Dólares');
+-- Colones y Dólares son '¢' y '$' (db/610), los códigos de las empresas, los tipos de cambio y las pantallas; CRC y USD,
+-- que este archivo cargaba, los repetían.
+DELETE FROM Monedas WHERE CodigoMoneda IN ('CRC', 'USD');
 
 DELIMITER //
 

@@ -113,7 +113,7 @@ namespace Tests
             vEmpresas.EliminarEmpresa(pIdEmpresa);
             clsInfoEmpresa vInfo = new clsInfoEmpresa(pIdEmpresa, "COLUMNAS DEL VALLE", "2222-9720", "", "San José", new byte[] { 1, 1, 1 }, 2,
                 clsInfoEmpresa.Estados.Activa, "columnas@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-972000",
-                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "CRC");
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢");
             vEmpresas.InsertarEmpresa(vInfo, "");
             foreach (string vTabla in new[] { "PeriodosConta", "Banco", "CuentasBancarias", "Proveedores", "Cheques", "ChequesDetalle", "TraspasosBancos", "TipoCambio",
                 "Empleados", "Puestos", "Departamentos", "TiposPlanilla", "Turnos" })
@@ -125,7 +125,7 @@ namespace Tests
                 if (!File.Exists(Path.Combine(Application.StartupPath, vImagen)))
                     File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, vImagen), Path.Combine(Application.StartupPath, vImagen));
             // El tipo de cambio del día de las monedas extranjeras (los combos de moneda toman a veces una de ellas).
-            foreach (DataRow vMoneda in new clsMonedas().CargarMonedas().Tables[0].Select("CodigoMoneda <> 'CRC'"))
+            foreach (DataRow vMoneda in new clsMonedas().CargarMonedas().Tables[0].Select("CodigoMoneda <> '¢'"))
                 new clsTipoCambio().InsertarTipoCambio(new clsInfoTipoCambio(DateTime.Today, vMoneda["CodigoMoneda"].ToString(), 510, 505, pIdEmpresa, 510));
             clsDatosGlobales.GIdEmpresa = pIdEmpresa;
             clsDatosGlobales.GInfoEmpresa = vInfo;
@@ -138,7 +138,7 @@ namespace Tests
         private static void Colaborador(int pIdEmpresa, string pCodigo, int pIdTipoPlanilla)
         {
             clsInfoEmpleados vEmpleado = new clsInfoEmpleados(pIdEmpresa, "EMPLEADO " + pCodigo, "MORA", "", "", "1-" + pIdEmpresa + "-000" + pCodigo, 0,
-                clsInfoEmpleados.Estados.Normal, "", "", "e" + pCodigo + "@valle.co.cr", "", pCodigo, true, true, 0, "", "CRC");
+                clsInfoEmpleados.Estados.Normal, "", "", "e" + pCodigo + "@valle.co.cr", "", pCodigo, true, true, 0, "", "¢");
             vEmpleado.SalarioMensual = 300000;
             vEmpleado.IdTipoPlanilla = pIdTipoPlanilla;
             vEmpleado.CodigoDepartamento = "D1";
@@ -159,7 +159,7 @@ namespace Tests
             new clsBancos().InsertarBanco(vBanco);
             foreach (string vCuenta in new[] { "200-1", "200-2" })
                 new clsCuentasBancarias().InsertarCuentasBancarias(new clsInfoCuentasBancarias(vCuenta, IdEmpresa, vBanco.IdBanco,
-                    clsInfoCuentasBancarias.Estados.Activo, "1-0" + vCuenta.Last(), "CRC", 3, "", "", false, -1, 0), "supervisor");
+                    clsInfoCuentasBancarias.Estados.Activo, "1-0" + vCuenta.Last(), "¢", 3, "", "", false, -1, 0), "supervisor");
             clsInfoProveedores vProveedor = new clsInfoProveedores { IdEmpresa = IdEmpresa, NombreProveedor = "Ferretería Columnas", Codigo = "P-9720",
                 Tipo = clsInfoProveedores.TipoProveedor.Proveedor, CorreoElectronico = "ventas@ferreteria.co.cr" };
             new clsProveedores().InsertarProveedor(vProveedor);

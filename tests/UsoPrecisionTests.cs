@@ -141,6 +141,33 @@ namespace Tests
         }
 
         /// <summary>
+        /// The master file and the quote open in the company's currency (colones) with no message; with dollars chosen
+        /// each finds today's rate.
+        /// </summary>
+        [Fact]
+        public void MasterFileYCotizacionAbrenSinAvisoYHallanElTipoDeCambioDelDia()
+        {
+            Preparar();
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                s.Responder = Atender(s, () => null);
+                List<string> vHallados = new List<string>();
+                foreach (Func<Form> vAbrir in new Func<Form>[] { () => NuevoMasterFile(s), () => s.Abrir<frmCotizacionCliente>("mnuPCotizacionProd") })
+                {
+                    Form f = vAbrir();
+                    s.Hacer(() =>
+                    {
+                        vHallados.Add(Campo<UltraCombo>(f, "cboMoneda").Value + " " + Campo<txtNumerico>(f, "txtTipoCambio").Value);
+                        Campo<UltraCombo>(f, "cboMoneda").Value = "$";
+                    });
+                    s.Hacer(() => vHallados.Add(Campo<UltraCombo>(f, "cboMoneda").Value + " " + Campo<txtNumerico>(f, "txtTipoCambio").Value));
+                }
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+                Assert.Equal(new[] { "¢ 1", "$ 512.5", "¢ 1", "$ 512.5" }, vHallados);
+            }
+        }
+
+        /// <summary>
         /// Master File > Nuevo: the Cliente button's search lists the company's customers; the one picked is saved with the
         /// master file.
         /// </summary>

@@ -30,6 +30,8 @@ namespace Cheques
             this._IdCotizacion = pIdCotizacion;
             this._CopiarCotizacion = pCopiar;
             _DtDetalle = pDtDetalle;
+            // The currency's rate is looked up for the quote's day, not the designer's date.
+            dtpFecha.Value = DateTime.Today;
             cboMoneda.Value = pCodigoMoneda;
         }
 
