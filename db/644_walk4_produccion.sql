@@ -256,15 +256,17 @@ BEGIN
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
 
--- BusquedaCotizacionProdDetalle
+-- BusquedaCotizacionProdDetalle: la línea escogida en la orden de trabajo le da su precio (Monto, el de la línea), su cantidad
+-- y su cliente.
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_CotizacionProd_Detalle(pIdEmpresa INT, pIdCotizacion BIGINT, pIdDetalle INT)
 BEGIN
-    SELECT t.NumCotizacion, t.Fecha, d.Descripcion, t.Monto, t.IdCotizacion AS _IdCotizacion, d.IdDetalle AS _IdDetalle, d.IdMaster AS _IdMaster,
+    SELECT t.NumCotizacion, t.Fecha, d.Descripcion, d.Costo AS Monto, t.IdCotizacion AS _IdCotizacion, d.IdDetalle AS _IdDetalle, d.IdMaster AS _IdMaster,
         d.Version AS _Version, t.IdProveedor AS _IdProveedor, t.CodigoMoneda AS _CodigoMoneda, t.Usuario AS _Usuario, t.ConImpuesto AS _ConImpuesto,
         t.Observaciones AS _Observaciones, t.Contacto AS _Contacto, t.FechaHora AS _FechaHora, t.Estado AS _Estado,
-        d.FechaEntregaEst AS _FechaEntregaEst, d.DescuentoPorc AS _DescuentoPorc, t.IdEmpleado AS _IdEmpleado
+        d.FechaEntregaEst AS _FechaEntregaEst, d.DescuentoPorc AS _DescuentoPorc, t.IdEmpleado AS _IdEmpleado, d.Cantidad, p.NombreProveedor AS Cliente
     FROM CotizacionProd t
     JOIN CotizacionDetalleProd d ON d.IdCotizacion = t.IdCotizacion AND d.IdEmpresa = t.IdEmpresa
+    LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor AND p.IdEmpresa = t.IdEmpresa
     WHERE t.IdEmpresa = pIdEmpresa
       AND (pIdCotizacion = -1 OR t.IdCotizacion = pIdCotizacion)
       AND (pIdDetalle = -1 OR d.IdDetalle = pIdDetalle);
@@ -367,14 +369,14 @@ BEGIN
     WHERE IdCotizacion = pIdCotizacion AND IdDetalle = pIdDetalle AND IdEmpresa = pIdEmpresa;
 END //
 
--- CargarCotizacionDetalleProd
+-- CargarCotizacionDetalleProd: las líneas de una cotización (una nueva, -1, aún no tiene).
 CREATE OR REPLACE PROCEDURE Proc_CotizacionDetalleProd_Seleccionar(pIdCotizacion BIGINT, pIdEmpresa INT, pIdDetalle INT)
 BEGIN
     SELECT t.IdCotizacion, t.IdDetalle, t.IdArticulo, t.Codigo, t.Descripcion, t.IdMaster, t.Version, t.Presentacion,
            t.Cantidad, t.Cantidad AS CantidadOriginal, t.Costo, t.Costo AS CostoOriginal, t.DescuentoPorc, t.Impuesto,
            t.Cantidad * t.Costo * (1 - t.DescuentoPorc / 100) AS Total, t.FechaEntregaEst AS FechaEntrega, t.Detalle
     FROM CotizacionDetalleProd t
-    WHERE (pIdCotizacion = -1 OR t.IdCotizacion = pIdCotizacion)
+    WHERE t.IdCotizacion = pIdCotizacion
       AND t.IdEmpresa = pIdEmpresa
       AND (pIdDetalle = -1 OR t.IdDetalle = pIdDetalle)
     ORDER BY t.IdDetalle;
@@ -467,9 +469,11 @@ CREATE TABLE IF NOT EXISTS OrdenTrabajoProd (
     Prioridad           INT             NOT NULL DEFAULT 0,
     NumOrdenCompra      VARCHAR(100)    NULL,
     IdDetalleCotizacion INT             NOT NULL DEFAULT -1,
-    VersionIngenieria   INT             NOT NULL DEFAULT 0,
+    VersionIngenieria   INT             NOT NULL DEFAULT -1,
     IdCompraVenta       BIGINT          NOT NULL DEFAULT -1
 );
+-- VersionIngenieria -1: sin versión de ingeniería aún (la lista de órdenes lo lee así; el insertar no la pasa).
+ALTER TABLE OrdenTrabajoProd ALTER COLUMN VersionIngenieria SET DEFAULT -1;
 
 DELIMITER //
 
@@ -533,7 +537,8 @@ BEGIN
 END //
 
 -- Listados de órdenes: pTipoBusqueda 0 administración (creación en el rango y estado), 1 revisión de
--- ingeniería, 2 producción, 3 por facturar (frmListadoSolicitudesFacturacion, sin rango de fechas). El rango de
+-- ingeniería (también las Aplicada 12, las que su Revisión Master File deja y donde se aprueban), 2 producción,
+-- 3 por facturar (frmListadoSolicitudesFacturacion, sin rango de fechas). El rango de
 -- entrega filtra por FechaEntrega salvo que empiece en 1900-01-01 (la pantalla sin rango).
 CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProd_Seleccionar_Todos(pIdEmpresa INT, pIdOrdenTrabajo BIGINT, pNumOT VARCHAR(50),
     pFechaDesde DATETIME, pFechaHasta DATETIME, pIdCliente BIGINT, pEstado INT, pTipoBusqueda INT, pFechaEntregaDesde DATETIME, pFechaEntregaHasta DATETIME)
@@ -553,12 +558,11 @@ BEGIN
       AND (pIdOrdenTrabajo = -1 OR t.IdOrdenTrabajo = pIdOrdenTrabajo)
       AND (IFNULL(pNumOT, '') = '' OR t.NumOrdenTrabajo = pNumOT)
       AND (pIdCliente = -1 OR t.IdProveedor = pIdCliente)
-      AND (pEstado = -1 OR t.Estado = pEstado)
       AND (DATE(IFNULL(pFechaEntregaDesde, '1900-01-01')) <= '1900-01-01'
            OR DATE(t.FechaEntrega) BETWEEN DATE(pFechaEntregaDesde) AND DATE(pFechaEntregaHasta))
       AND CASE pTipoBusqueda
-            WHEN 0 THEN DATE(t.FechaCreacion) BETWEEN DATE(pFechaDesde) AND DATE(pFechaHasta)
-            WHEN 1 THEN t.Estado IN (1, 2)
+            WHEN 0 THEN DATE(t.FechaCreacion) BETWEEN DATE(pFechaDesde) AND DATE(pFechaHasta) AND (pEstado = -1 OR t.Estado = pEstado)
+            WHEN 1 THEN t.Estado IN (1, 2, 12)
             WHEN 2 THEN t.Estado IN (3, 4, 5, 6, 7)
             WHEN 3 THEN t.Estado = 8 AND t.IdCompraVenta <= 0
             ELSE 1 END

@@ -314,6 +314,7 @@ BEGIN
       AND (pIdRubro = -1 OR IdRubro = pIdRubro);
 END //
 
+-- The cost items of one process line (a new line, -1, has none yet).
 CREATE OR REPLACE PROCEDURE Proc_MasterFileProcesoXRubro_Seleccionar(pIdMaster BIGINT, pIdEmpresa INT, pIdDetalleProceso INT, pIdRubro INT, pVersion INT)
 BEGIN
     SELECT x.IdMaster, x.IdEmpresa, x.Version, -1 AS IdOrdenTrabajo, x.IdDetalle, x.IdDetalleProceso, x.IdRubro, r.Nombre,
@@ -321,7 +322,7 @@ BEGIN
     FROM MasterFileProcesoXRubro x
     LEFT JOIN RubroProcesoPrecision r ON r.IdRubro = x.IdRubro AND r.IdEmpresa = x.IdEmpresa
     WHERE x.IdMaster = pIdMaster AND x.IdEmpresa = pIdEmpresa AND x.Version = pVersion
-      AND (pIdDetalleProceso = -1 OR x.IdDetalleProceso = pIdDetalleProceso)
+      AND x.IdDetalleProceso = pIdDetalleProceso
       AND (pIdRubro = -1 OR x.IdRubro = pIdRubro)
     ORDER BY x.IdDetalle;
 END //

@@ -191,6 +191,13 @@ namespace Tests
                 + "WHERE m.IdEmpresa = " + IdEmpresa + " AND m.NumPlano = 'PL-100'").Rows.Cast<DataRow>().Single()[0]);
         }
 
+        /// <summary>The tab of a screen's tabs a user clicks.</summary>
+        private static void Pestana(Form f, string pTexto)
+        {
+            Infragistics.Win.UltraWinTabControl.UltraTabControl t = Campo<Infragistics.Win.UltraWinTabControl.UltraTabControl>(f, "tbcInformacion");
+            t.SelectedTab = t.Tabs.Cast<Infragistics.Win.UltraWinTabControl.UltraTab>().Single(p => p.Text == pTexto);
+        }
+
         /// <summary>A master file's general data, as a user types it (its customer picked from the search).</summary>
         private static void Llenar(frmMasterFile f, string pNumPlano, string pDescripcion)
         {
@@ -200,6 +207,107 @@ namespace Tests
             Campo<Control>(f, "txtNumParte").Text = "P-" + pNumPlano;
             Campo<txtNumerico>(f, "txtCantPiezas").Value = 10;
             Campo<txtNumerico>(f, "txtUtilidad").Value = 30;
+        }
+        /// <summary>
+        /// The chain by use: a master file with two processes (cost items R01 and R02), a quote with its line from that master
+        /// file, the work order made from the quote (Ingreso de OT), sent to engineering from the design list, its master file
+        /// reviewed from the engineering list and the order approved there (Aprobar): it carries the processes and cost items.
+        /// </summary>
+        [Fact]
+        public void UnaCotizacionDeUnMasterFileDaUnaOrdenDeTrabajoAprobada()
+        {
+            Preparar();
+            foreach (var r in new[] { Tuple.Create("R01", "TORNO CNC"), Tuple.Create("R02", "FRESADORA") })
+                new clsRubroProcesoPrecision().InsertarRubroProcesoPrecision(new clsInfoRubroProcesoPrecision(0, IdEmpresa, r.Item1, r.Item2, 0, 9000, "¢",
+                    clsInfoRubroProcesoPrecision.TiposCosto.Individual));
+            foreach (var p in new[] { Tuple.Create("P01", "CORTE"), Tuple.Create("P02", "TORNEADO") })
+                new clsProcesosPrecision().InsertarProcesosPrecision(new clsInfoProcesosPrecision(IdEmpresa, p.Item2, p.Item1, clsInfoProcesosPrecision.Estados.Activo),
+                    new List<clsInfoProcesosXMaquina>());
+            new clsEmpleados().InsertarEmpleado(new clsInfoEmpleados(IdEmpresa, "ANA", "MORA", "SOTO", "", "1-1111-1111", 0, clsInfoEmpleados.Estados.Normal,
+                "", "", "ana@valle.co.cr", "", "V1", true, true, 0, "", "¢"));
+            new clsClasificaciones().InsertarClasificaciones(new clsInfoClasificaciones(IdEmpresa, "PIEZAS", "", 0, false, "", "", "",
+                clsInfoClasificaciones.TiposCosto.Individual, 0), "supervisor");
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                string vEscoger = "METALES DEL VALLE";
+                Queue<Func<Form, bool>> vPasos = new Queue<Func<Form, bool>>();
+                s.Responder = Atender(s, () => vEscoger, vPasos);
+                // Each process: picked from its search, a cost item from the search of the grid's new line, its duration, Agregar.
+                foreach (var p in new[] { Tuple.Create("CORTE", "R01"), Tuple.Create("TORNEADO", "R02") })
+                {
+                    vPasos.Enqueue(d => { vEscoger = p.Item1; Campo<Infragistics.Win.Misc.UltraButton>(d, "btnBuscarProceso").PerformClick(); return true; });
+                    vPasos.Enqueue(d => { vEscoger = p.Item2; SesionGrilla.Clic(Campo<UltraGrid>(d, "dgDatos"), Campo<UltraGrid>(d, "dgDatos").Rows.TemplateAddRow.Cells["Nombre"]); return true; });
+                    vPasos.Enqueue(d =>
+                    {
+                        UltraGrid g = Campo<UltraGrid>(d, "dgDatos");
+                        if (g.Rows.Count == 0) return false;
+                        g.Rows[0].Cells["CantMinutos"].Value = "01:30:00";
+                        Campo<DevExpress.XtraBars.BarItem>(d, "barAgregar").PerformClick();
+                        return true;
+                    });
+                }
+                frmMasterFile f = NuevoMasterFile(s);
+                s.Hacer(() => Campo<Infragistics.Win.Misc.UltraButton>(f, "btnBuscarProveedor").PerformClick());
+                s.Hacer(() => { Llenar(f, "PL-200", "Buje de bronce"); Pestana(f, "Procesos"); });
+                foreach (int i in new[] { 1, 2 })
+                    s.Hacer(() => Campo<Infragistics.Win.Misc.UltraButton>(f, "btnProcesoAgregar").PerformClick());
+                s.Hacer(() => f.Close());
+
+                // The quote: its customer, its salesperson's code, a line from the master file (the line's button, Master File).
+                frmCotizacionCliente c = s.Abrir<frmCotizacionCliente>("mnuPCotizacionProd");
+                UltraGrid vLineas = Campo<UltraGrid>(c, "dgDatos");
+                vEscoger = "METALES DEL VALLE";
+                s.Hacer(() => Campo<Infragistics.Win.Misc.UltraButton>(c, "btnBuscarProveedor").PerformClick());
+                s.Hacer(() =>
+                {
+                    Campo<Control>(c, "txtCodigoEmpleado").Text = "V1";
+                    c.GetType().GetMethod("txtCodigoEmpleado_Leave", ProgramaAbierto.Privado).Invoke(c, new object[] { c, EventArgs.Empty });
+                    vEscoger = "PL-200";
+                    SesionGrilla.Clic(vLineas, vLineas.Rows.TemplateAddRow.Cells["Codigo"]);
+                });
+                s.Hacer(() =>
+                {
+                    vLineas.Rows[0].Cells["FechaEntrega"].Value = DateTime.Today.AddDays(15);
+                    Campo<DevExpress.XtraBars.BarItem>(c, "barAgregar").PerformClick();
+                });
+                Assert.Equal(0, vLineas.Rows.Count);
+
+                // The work order: the quote's line from its search, the purchase order, the new article's classification.
+                frmOrdenTrabajoProd o = s.Abrir<frmOrdenTrabajoProd>("mnuOrdenTrabajo");
+                vEscoger = "Buje de bronce";
+                s.Hacer(() => Campo<Infragistics.Win.Misc.UltraButton>(o, "btnBuscarCotizacion").PerformClick());
+                vEscoger = "PIEZAS";
+                s.Hacer(() =>
+                {
+                    Campo<Control>(o, "txtOrdenCompra").Text = "OC-77";
+                    Campo<Infragistics.Win.Misc.UltraButton>(o, "btnBuscarClasificacion").PerformClick();
+                });
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(o, "barAgregar").PerformClick());
+
+                // The order's row right-clicked in each list, then the option of its menu.
+                foreach (var p in new[] { Tuple.Create("mnuListadoOrdenTrabajoProdDiseño", "mnu_EnviarIngenieria"),
+                    Tuple.Create("mnuListadoOrdenTrabajoProdIngenieria", "mnu_RevisionMasterFile"), Tuple.Create("mnuListadoOrdenTrabajoProdIngenieria", "mnu_Aprobar") })
+                {
+                    frmListadoOrdenTrabajoProd l = s.Abrir<frmListadoOrdenTrabajoProd>(p.Item1);
+                    UltraGrid g = Campo<UltraGrid>(l, "dgDatos");
+                    s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single().Cells["NumOrdenTrabajo"], true));
+                    s.Hacer(() =>
+                    {
+                        Assert.True(Campo<ToolStripMenuItem>(l, p.Item2).Available, p.Item2);
+                        Campo<ToolStripMenuItem>(l, p.Item2).PerformClick();
+                        l.Close();
+                    });
+                }
+                Assert.True(!s.Mensajes.Any(m => m.Contains("Exception") || m.Contains("requerid") || m.Contains("inesperado")), string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal("1 Aprobado OC-77 PL-200 10 351000", Sql("SELECT CONCAT_WS(' ', c.NumCotizacion, IF(o.Estado = 9, 'Aprobado', o.Estado), o.NumOrdenCompra, m.NumPlano, "
+                + "o.Cantidad, o.Monto) FROM OrdenTrabajoProd o JOIN CotizacionProd c ON c.IdCotizacion = o.IdCotizacion JOIN MasterFile m ON m.IdMaster = o.IdMaster "
+                + "AND m.IdEmpresa = o.IdEmpresa AND m.Version = o.Version WHERE o.IdEmpresa = " + IdEmpresa).Rows.Cast<DataRow>().Single()[0]);
+            Assert.Equal(new[] { "CORTE TORNO CNC 01:30:00", "TORNEADO FRESADORA 01:30:00" }, Sql("SELECT CONCAT_WS(' ', p.Descripcion, r.Nombre, x.CantMinutos) "
+                + "FROM OrdenTrabajoProdProcesos op JOIN ProcesosPrecision p ON p.IdProceso = op.IdProceso JOIN OrdenTrabajoProdProcesoXRubro x "
+                + "ON x.IdOrdenTrabajo = op.IdOrdenTrabajo AND x.IdEmpresa = op.IdEmpresa AND x.IdDetalleProceso = op.IdDetalleProceso "
+                + "JOIN RubroProcesoPrecision r ON r.IdRubro = x.IdRubro AND r.IdEmpresa = x.IdEmpresa WHERE op.IdEmpresa = " + IdEmpresa + " ORDER BY op.Orden")
+                .Rows.Cast<DataRow>().Select(r => r[0].ToString()));
         }
     }
 }

@@ -72,7 +72,6 @@ namespace InfoCheques
             Todos = -1,
             Activo = 0,
             Inactivo = 1,
-            Abierto = 2,
         }
     }
 }

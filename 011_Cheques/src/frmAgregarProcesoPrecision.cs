@@ -461,7 +461,7 @@ namespace Cheques
             try
             {
                 BLLCheques.clsProcesosPrecision objBLL = new BLLCheques.clsProcesosPrecision();
-                frmBusqueda OBusqueda = new frmBusqueda("Proceso", objBLL.BusquedaProcesosPrecision(clsDatosGlobales.GIdEmpresa, InfoCheques.clsInfoProcesosPrecision.Estados.Abierto));
+                frmBusqueda OBusqueda = new frmBusqueda("Proceso", objBLL.BusquedaProcesosPrecision(clsDatosGlobales.GIdEmpresa, InfoCheques.clsInfoProcesosPrecision.Estados.Activo));
                 OBusqueda.ShowDialog();
                 if (OBusqueda.FilaSeleccionada != null)
                 {

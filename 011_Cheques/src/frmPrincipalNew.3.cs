@@ -2025,7 +2025,7 @@ namespace Cheques
                         Frm = new frmListadoOrdenTrabajoProd(frmListadoOrdenTrabajoProd.tipoLista.OpcionesOcultasSegunEstado, InfoCheques.clsInfoOrdenTrabajoProd.Estados.EnPreparacion);
                         break;
                     case "mnuListadoOrdenTrabajoProdIngenieria":
-                        Frm = new frmListadoOrdenTrabajoProd(frmListadoOrdenTrabajoProd.tipoLista.OpcionesOcultasSegunEstado, InfoCheques.clsInfoOrdenTrabajoProd.Estados.Ingenieria);
+                        Frm = new frmListadoOrdenTrabajoProd(frmListadoOrdenTrabajoProd.tipoLista.OpcionesOcultasSegunEstado, InfoCheques.clsInfoOrdenTrabajoProd.Estados.IngenieriaRevision);
                         break;
                     case "mnuListadoOrdenTrabajoProduccion":
                         Frm = new frmListadoOrdenTrabajoProd(frmListadoOrdenTrabajoProd.tipoLista.OpcionesOcultasSegunEstado, InfoCheques.clsInfoOrdenTrabajoProd.Estados.Produccion);
