@@ -125,11 +125,12 @@ namespace Tests
         public void Dispose()
         {
             if (Puente != null) Puente.Invoke((Action)Application.ExitThread);
-            _Hilo.Join(30000);
+            bool vTermino = _Hilo.Join(30000);
             // The program's single-instance mutex is let go, as when the program ended, for the next test that starts it.
             GC.Collect();
             GC.WaitForPendingFinalizers();
             Limpiar();
+            Assert.True(vTermino, "el programa no terminó: " + string.Join(" | ", Mensajes));
         }
     }
 

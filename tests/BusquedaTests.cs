@@ -113,10 +113,11 @@ namespace Tests
         public void Dispose()
         {
             if (Puente != null) Puente.Invoke((Action)Application.ExitThread);
-            _Hilo.Join(30000);
+            bool vTermino = _Hilo.Join(30000);
             foreach (string imagen in Imagenes) System.IO.File.Delete(System.IO.Path.Combine(Application.StartupPath, imagen));
             new clsUsuarios().EliminarUsuario(Usuario);
             new clsEmpresas().EliminarEmpresa(IdEmpresa);
+            Assert.True(vTermino, "el programa no terminó: " + string.Join(" | ", Mensajes));
         }
     }
 

@@ -143,8 +143,9 @@ namespace Tests
         public void Dispose()
         {
             if (Puente != null) Puente.Invoke((Action)Application.ExitThread);
-            _Hilo.Join(30000);
+            bool vTermino = _Hilo.Join(30000);
             Quitar();
+            Assert.True(vTermino, "el programa no terminó: " + string.Join(" | ", Mensajes));
         }
     }
 

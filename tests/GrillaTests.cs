@@ -27,6 +27,7 @@ namespace Tests
         private System.Globalization.CultureInfo _Cultura;
         private readonly Thread _Hilo;
         private readonly ManualResetEvent _Lista = new ManualResetEvent(false);
+        private Exception _Error;
 
         public SesionGrilla(string pUsuario, int pIdEmpresa, string pTipoMaquina, string pVentana)
         {
@@ -67,12 +68,15 @@ namespace Tests
                     if (Ventana != null) _Lista.Set();
                 };
                 vRevision.Start();
-                typeof(frmPrincipalNew).Assembly.GetType("Cheques.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+                // what ends the program's thread is told to the test, which then waits no longer for the window
+                try { typeof(frmPrincipalNew).Assembly.GetType("Cheques.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null); }
+                catch (TargetInvocationException ex) { _Error = ex.InnerException; }
+                _Lista.Set();
             });
             _Hilo.IsBackground = true;
             _Hilo.SetApartmentState(ApartmentState.STA);
             _Hilo.Start();
-            if (!_Lista.WaitOne(120000)) throw new TimeoutException(pVentana + " no abrió: " + string.Join(" | ", Mensajes));
+            if (!_Lista.WaitOne(120000) || Ventana == null) throw new TimeoutException(pVentana + " no abrió: " + _Error + string.Join(" | ", Mensajes));
         }
 
         /// <summary>Runs pTrabajo on the program's thread, then lets the program handle what it posted.</summary>
@@ -179,11 +183,13 @@ namespace Tests
         public void Dispose()
         {
             if (!Ventana.IsDisposed) Ventana.BeginInvoke((Action)Application.ExitThread);
-            _Hilo.Join(30000);
+            bool vTermino = _Hilo.Join(30000);
             // the program's single-instance mutex goes with its session, for a test that starts Program.Main after it
             GC.Collect();
             GC.WaitForPendingFinalizers();
             Ajustar("", -1);
+            // a program that goes on (or ends on an error) fails its own test, not the next one that starts the program
+            Assert.True(vTermino && _Error == null, "el programa no terminó: " + _Error + string.Join(" | ", Mensajes));
         }
 
         /// <summary>The start window and the tablets' company, set in the settings the process has loaded.</summary>

@@ -103,10 +103,11 @@ namespace Tests
         public void Dispose()
         {
             if (Puente != null && !Colgado) Puente.Invoke((Action)Application.ExitThread);
-            _Hilo.Join(30000);
+            bool vTermino = _Hilo.Join(30000);
             new clsUsuariosEmpresas().EliminarUsuariosEmpresas("supervisor");
             new clsUsuarios().EliminarUsuario(_Usuario);
             new clsEmpresas().EliminarEmpresa(_IdEmpresa);
+            Assert.True(vTermino, "el programa no terminó: " + string.Join(" | ", Mensajes));
         }
     }
 
