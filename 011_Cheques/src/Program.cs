@@ -32,11 +32,13 @@ namespace Cheques
 
             // Application.Exit under Mono ends only the innermost message loop (a dialog's, as the tablet's screens are shown)
             // and posts its quit to the start window it has closed, where it is lost: once this thread shows no window, a loop
-            // of a hidden window of its own takes one quit and the start window's loop the other.
+            // of a hidden window of its own takes one quit and the start window's loop the other. Mono raises Idle for the loop
+            // of every thread: only this thread's is ended so.
+            Thread vHilo = Thread.CurrentThread;
             EventHandler vSalir = null;
             vSalir = (s, e) =>
             {
-                if (vVentanas()) return;
+                if (Thread.CurrentThread != vHilo || vVentanas()) return;
                 Application.Idle -= vSalir;
                 ApplicationContext vFin = new ApplicationContext();
                 Form vOculta = new Form();
