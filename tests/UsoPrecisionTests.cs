@@ -237,14 +237,16 @@ namespace Tests
                 {
                     vPasos.Enqueue(d => { vEscoger = p.Item1; Campo<Infragistics.Win.Misc.UltraButton>(d, "btnBuscarProceso").PerformClick(); return true; });
                     vPasos.Enqueue(d => { vEscoger = p.Item2; SesionGrilla.Clic(Campo<UltraGrid>(d, "dgDatos"), Campo<UltraGrid>(d, "dgDatos").Rows.TemplateAddRow.Cells["Nombre"]); return true; });
+                    // the duration typed as digits into its ##:##:## cell
                     vPasos.Enqueue(d =>
                     {
                         UltraGrid g = Campo<UltraGrid>(d, "dgDatos");
                         if (g.Rows.Count == 0) return false;
-                        g.Rows[0].Cells["CantMinutos"].Value = "01:30:00";
-                        Campo<DevExpress.XtraBars.BarItem>(d, "barAgregar").PerformClick();
+                        SesionGrilla.Clic(g, g.Rows[0].Cells["CantMinutos"]);
                         return true;
                     });
+                    vPasos.Enqueue(d => { s.Enviar("013000"); return true; });
+                    vPasos.Enqueue(d => { Campo<DevExpress.XtraBars.BarItem>(d, "barAgregar").PerformClick(); return true; });
                 }
                 frmMasterFile f = NuevoMasterFile(s);
                 s.Hacer(() => Campo<Infragistics.Win.Misc.UltraButton>(f, "btnBuscarProveedor").PerformClick());

@@ -749,6 +749,15 @@ namespace Infragistics.Win.UltraWinGrid
                 box.Select(box.Text.Length, 0);
                 return;
             }
+            // a text cell's digit mask takes the digits typed into its places, its literals kept, as the real grid's (013000 is 01:30:00 in ##:##:##)
+            string mask = cell == null ? null : cell.Column.MaskInput, t = box == null ? "" : box.Text;
+            if (mask != null && cur.OwningColumn.ValueType == typeof(string) && Regex.IsMatch(mask, @"^#+(\W#+)+$") && Regex.IsMatch(t, "^[0-9]{" + Regex.Matches(mask, "#").Count + "}$"))
+            {
+                int i = 0;
+                box.Text = Regex.Replace(mask, "#", x => t[i++].ToString());
+                box.Select(box.Text.Length, 0);
+                return;
+            }
             typing = true;
             try { if (cell != null) RaiseCellChange(cell); } finally { typing = false; }
         }
