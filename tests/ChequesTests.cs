@@ -30,9 +30,10 @@ namespace Tests
                 System.Windows.Forms.Timer cierre = new System.Windows.Forms.Timer { Interval = 100 };
                 cierre.Tick += (s, e) =>
                 {
-                    foreach (frmMensajes f in Application.OpenForms.OfType<frmMensajes>().Where(f => f.Visible).ToList())
+                    // both message screens (the program's and the base forms' of SELLERA) are named frmMensajes
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "frmMensajes").ToList())
                     {
-                        mensajes.Add(((Control)typeof(frmMensajes).GetField("lblMensaje", Privado).GetValue(f)).Text);
+                        mensajes.Add(((Control)f.GetType().GetField("lblMensaje", Privado).GetValue(f)).Text);
                         f.Close();
                     }
                 };
@@ -40,9 +41,11 @@ namespace Tests
                 try { pAccion(); } catch (Exception ex) { error = ex; }
                 cierre.Stop();
             });
+            hilo.IsBackground = true;
             hilo.SetApartmentState(ApartmentState.STA);
             hilo.Start();
-            hilo.Join();
+            // a window no one answers fails the test, not the whole run
+            Assert.True(hilo.Join(600000), "no terminó: " + string.Join(" | ", mensajes));
             if (error != null) throw new Exception(error.Message, error);
             return mensajes;
         }

@@ -71,9 +71,10 @@ namespace Tests
                         System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f)).Text;
                 }
             });
+            vHilo.IsBackground = true;
             vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
             vHilo.Start();
-            vHilo.Join();
+            Assert.True(vHilo.Join(600000), "la pantalla no terminó");
             Assert.Equal("Generación de Ordenes de Compra", vTitulo);
             Assert.Equal("Centro Costo", vEtiqueta);
         }
@@ -139,9 +140,10 @@ namespace Tests
                 catch (Exception ex) { vError = ex; }
                 finally { Cheques.clsDatosGlobales.GConf = vConf; }
             });
+            vHilo.IsBackground = true;
             vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
             vHilo.Start();
-            vHilo.Join();
+            Assert.True(vHilo.Join(600000), "la pantalla no terminó");
             Assert.Null(vError);
             clsDocumentosRecepcion vRecepcion = new clsDocumentosRecepcion();
             vRecepcion.EliminarDocumentosRecepcion(Empresa, Clave);

@@ -54,7 +54,8 @@ namespace Tests
                 System.Windows.Forms.Timer vCierre = new System.Windows.Forms.Timer { Interval = 100 };
                 vCierre.Tick += (s, e) =>
                 {
-                    foreach (frmMensajes f in Application.OpenForms.OfType<frmMensajes>().Where(f => f.Visible).ToList())
+                    // both message screens (the program's and the base forms' of SELLERA) are named frmMensajes
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "frmMensajes").ToList())
                     {
                         vMensajes.Add(Campo<Control>(f, "lblMensaje").Text + (Campo<Exception>(f, "_Excepcion") == null ? "" : " " + Campo<Exception>(f, "_Excepcion")));
                         f.Close();
@@ -69,9 +70,10 @@ namespace Tests
                 try { pAccion(); } catch (Exception ex) { vError = ex; }
                 vCierre.Stop();
             });
+            vHilo.IsBackground = true;
             vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
             vHilo.Start();
-            vHilo.Join();
+            Assert.True(vHilo.Join(600000), "la pantalla no terminó");
             if (vError != null) throw new Exception(vError.Message, vError);
             return vMensajes;
         }
@@ -198,6 +200,7 @@ namespace Tests
             int vIdJuridica = -1, vIdFisica = -1;
             bool vIngresaJuridica = false, vIngresaFisica = false;
             string vCertificado = Certificado();
+            List<string> vImagenes = Imagenes();
             try
             {
                 List<string> vMensajes = ConMensajes(() =>
@@ -238,6 +241,7 @@ namespace Tests
             finally
             {
                 Directory.Delete(Path.GetDirectoryName(vCertificado), true);
+                vImagenes.ForEach(File.Delete);
                 new clsUsuarios().EliminarUsuario(vJuridica.Replace("-", ""));
                 new clsUsuarios().EliminarUsuario(vFisica.Replace("-", ""));
                 if (vIdJuridica > 0) new clsEmpresas().EliminarEmpresa(vIdJuridica);

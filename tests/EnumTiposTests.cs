@@ -120,9 +120,10 @@ namespace Tests
                     catch (Exception ex) { vError = ex; }
                     vCierre.Stop();
                 });
+                vHilo.IsBackground = true;
                 vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
                 vHilo.Start();
-                vHilo.Join();
+                Assert.True(vHilo.Join(600000), "la pantalla no terminó");
                 if (vError != null) throw new Exception(vError.Message, vError);
                 Assert.Equal(clsInfoComprasVentas.Tipos.Compras, vTipo);
             }
@@ -171,9 +172,10 @@ namespace Tests
                     catch (Exception ex) { vError = ex; }
                     vCierre.Stop();
                 });
+                vHilo.IsBackground = true;
                 vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
                 vHilo.Start();
-                vHilo.Join();
+                Assert.True(vHilo.Join(600000), "la pantalla no terminó");
                 if (vError != null) throw new Exception(vError.Message, vError);
                 Assert.Equal(new[] { "No pueden haber Tomas de Inventario Activas." }, vMensajes);
             }
@@ -252,9 +254,10 @@ namespace Tests
                 catch (Exception ex) { vError = ex; }
                 vCierre.Stop();
             });
+            vHilo.IsBackground = true;
             vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
             vHilo.Start();
-            vHilo.Join();
+            Assert.True(vHilo.Join(600000), "la pantalla no terminó");
             if (vError != null) throw new Exception(vError.Message, vError);
             Assert.Equal(new clsComprasVentas().ConsecutivoFactura(vIdEmpresa, clsInfoComprasVentas.Tipos.NotaCreditoCXP), vNumero);
             Assert.NotEqual("", vNumero);
@@ -303,9 +306,10 @@ namespace Tests
                     catch (Exception ex) { vError = ex; }
                     vCierre.Stop();
                 });
+                vHilo.IsBackground = true;
                 vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
                 vHilo.Start();
-                vHilo.Join();
+                Assert.True(vHilo.Join(600000), "la pantalla no terminó");
                 if (vError != null) throw new Exception(vError.Message, vError);
                 Assert.Equal(new[] { "NC-961501" }, vNotas);
             }
@@ -351,9 +355,10 @@ namespace Tests
                 catch (Exception ex) { vError = ex; }
                 vCierre.Stop();
             });
+            vHilo.IsBackground = true;
             vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
             vHilo.Start();
-            vHilo.Join();
+            Assert.True(vHilo.Join(600000), "la pantalla no terminó");
             if (vError != null) throw new Exception(vError.Message, vError);
             Assert.Equal(new[] { "Proforma barVentas", "VentasMayoristas barVentas" }, vBotones);
         }

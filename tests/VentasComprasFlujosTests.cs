@@ -113,9 +113,10 @@ namespace Tests
                 try { pAccion(); } catch (Exception ex) { vError = ex; }
                 vCierre.Stop();
             });
+            vHilo.IsBackground = true;
             vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
             vHilo.Start();
-            vHilo.Join();
+            Assert.True(vHilo.Join(600000), "la pantalla no terminó");
             if (vError != null) throw new Exception(vError.Message + " | " + string.Join(" | ", vMensajes), vError);
             return vMensajes;
         }
