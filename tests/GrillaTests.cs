@@ -184,6 +184,10 @@ namespace Tests
         {
             if (!Ventana.IsDisposed) Ventana.BeginInvoke((Action)Application.ExitThread);
             bool vTermino = _Hilo.Join(30000);
+            // one that goes on is stopped: left running, it takes the X events of the windows of the tests after it (a tree's
+            // scroll there waits for its expose for good), and the test host waits for it at its end
+            if (!vTermino) _Hilo.Abort();
+            _Hilo.Join(10000);
             // the program's single-instance mutex goes with its session, for a test that starts Program.Main after it
             GC.Collect();
             GC.WaitForPendingFinalizers();

@@ -148,7 +148,7 @@ namespace Tests
             int vBanco = Convert.ToInt32(Sql("SELECT IdBanco FROM Banco WHERE IdEmpresa = " + vIdEmpresa).Rows[0][0]);
             new clsCuentasBancarias().InsertarCuentasBancarias(new clsInfoCuentasBancarias("100-9691", vIdEmpresa, vBanco, clsInfoCuentasBancarias.Estados.Activo,
                 "1-01", "CRC", -1, "100-01-002-000999-1", "4242", false, 1, 0), vUsuario);
-            string vArchivo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "planilla9691.env");
+            string vArchivo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "planilla9691-" + System.Diagnostics.Process.GetCurrentProcess().Id + ".env");
             System.IO.File.Delete(vArchivo);
             using (SesionGrilla s = new SesionGrilla(vUsuario, vIdEmpresa, "", "frmPrincipalNew"))
             {
