@@ -314,7 +314,7 @@ CREATE OR REPLACE PROCEDURE Proc_RubroProcesoPrecision_Seleccionar(pIdRubro INT,
 BEGIN
     SELECT t.*
     FROM RubroProcesoPrecision t
-    WHERE (pIdRubro = -1 OR t.IdRubro = pIdRubro)
+    WHERE (pIdRubro < 0 OR t.IdRubro = pIdRubro)
       AND (IFNULL(pCodigo, '') = '' OR t.Codigo = pCodigo)
       AND t.IdEmpresa = pIdEmpresa;
 END //

@@ -93,8 +93,8 @@ namespace Tests
         }
 
         /// <summary>
-        /// MECANICA PRECISION > Rubros Procesos: R01 and R02 each get an id of their own; Buscar opens R02 when R02 is
-        /// picked, and its change is saved on R02.
+        /// MECANICA PRECISION > Rubros Procesos: R01 and R02 each get an id of their own, R01 again gets the screen's message and
+        /// is not saved; Buscar opens R02 when R02 is picked, and its change is saved on R02.
         /// </summary>
         [Fact]
         public void DosRubrosTienenSuIdYCadaUnoAbreYCambia()
@@ -103,7 +103,8 @@ namespace Tests
             using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
             {
                 frmRubroProcesoPrecision f = s.Abrir<frmRubroProcesoPrecision>("mnuPRubrosProcesos");
-                foreach (var r in new[] { Tuple.Create("R01", "TORNO CNC", 9000.0), Tuple.Create("R02", "FRESADORA", 12000.0) })
+                foreach (var r in new[] { Tuple.Create("R01", "TORNO CNC", 9000.0), Tuple.Create("R02", "FRESADORA", 12000.0),
+                    Tuple.Create("R01", "TORNO REPETIDO", 9500.0) })
                     s.Hacer(() =>
                     {
                         Campo<Control>(f, "txtCodigo").Text = r.Item1;
@@ -122,6 +123,7 @@ namespace Tests
                     Campo<DevExpress.XtraBars.BarItem>(f, "barModificar").PerformClick();
                 });
                 Assert.Equal("R02", vAbierto);
+                Assert.Contains(s.Mensajes, m => m.Contains("El Código R01 ya se encuentra asignado."));
                 Assert.True(!s.Mensajes.Any(m => m.Contains("Exception") || m.Contains("inesperado")), string.Join(" | ", s.Mensajes));
             }
             Assert.Equal(new[] { "1 R01 TORNO CNC", "2 R02 FRESADORA 5 EJES" }, Sql("SELECT CONCAT(IdRubro, ' ', Codigo, ' ', Nombre) FROM RubroProcesoPrecision WHERE IdEmpresa = "
