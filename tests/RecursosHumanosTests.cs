@@ -3,9 +3,11 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using BLLCheques;
 using Cheques;
 using InfoCheques;
+using Infragistics.Win.UltraWinGrid;
 using Xunit;
 
 namespace Tests
@@ -239,6 +241,77 @@ namespace Tests
                     vMarcasBio.EliminarMarcasBio(Convert.ToInt64(vFila["IdMarca"]), IdEmpresaMarcas);
                 new clsEmpleados().EliminarEmpleado(vEmpleado.IdEmpleado, IdEmpresaMarcas);
             }
+        }
+
+        /// <summary>
+        /// RECURSOS HUMANOS > Puestos: a new position with two Rubros Fijos lines (each rubro from its cell's search), Agregar;
+        /// the position picked again shows its two lines.
+        /// </summary>
+        [Fact]
+        public void ElPuestoNuevoMuestraSusRubrosFijosAlEscogerlo()
+        {
+            const int vIdEmpresa = 9454;
+            string vUsuario = "rrhh" + vIdEmpresa;
+            new clsUsuarios().EliminarUsuario(vUsuario);
+            GrillaTests.Limpiar(vIdEmpresa);
+            new clsEmpresas().CrearEmpresaSECE(new clsInfoEmpresa(vIdEmpresa, "EMPRESA RRHH", "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                clsInfoEmpresa.Estados.Activa, "rrhh@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-945400",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "", new clsInfoUsuarios(vUsuario, "RRHH", "Empresa.2026", true,
+                false, false, false, true, DateTime.Parse("2200-01-01"), 1, "", "", "3-101-945400", null, -1),
+                new List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas(vUsuario, vIdEmpresa) }, 1, vIdEmpresa);
+            clsInfoTiposPlanilla vTipo = new clsInfoTiposPlanilla(vIdEmpresa, "MENSUAL", 1);
+            new clsTiposPlanilla().InsertarTiposPlanilla(vTipo);
+            new clsCategoriaPuestos().InsertarCategoriaPuestos(new clsInfoCategoriaPuestos(vIdEmpresa, "GENERAL", 350000));
+            foreach (string vRubro in new[] { "BONO", "VIATICO" })
+                new clsRubrosPlanilla().InsertarRubrosPlanilla(new clsInfoRubrosPlanilla(vIdEmpresa, vRubro, vRubro, clsInfoRubrosPlanilla.Tipos.Monto, -1,
+                    clsInfoRubrosPlanilla.Categorias.Ingreso, false, true, "", 0, false, clsInfoRubrosPlanilla.TiposCalculos.Todo, clsInfoRubrosPlanilla.Estados.Activo));
+            new clsPuestosINS().EliminarPuestosINS(vIdEmpresa);
+            new clsPuestosINS().InsertarPuestosINS(new clsInfoPuestosINS(vIdEmpresa, "INS-9454", "OPERARIO DE PLANTA", ""));
+            string vLineas = null;
+            using (SesionGrilla s = new SesionGrilla(vUsuario, vIdEmpresa, "", "frmPrincipalNew"))
+            {
+                // a search answered by a click on the row holding vEscoger
+                string vEscoger = "OPERARIO DE PLANTA";
+                s.Responder = f =>
+                {
+                    if (!(f is frmBusqueda)) return false;
+                    UltraGrid g = SesionGrilla.Campo<UltraGrid>(f, "dgBusqueda");
+                    UltraGridRow vFila = g.Rows.FirstOrDefault(r => r.Cells.Cast<UltraGridCell>().Any(c => c.Text == vEscoger));
+                    if (vFila != null && g.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Any(r => r.Tag == vFila && r.Displayed))
+                        SesionGrilla.Clic(g, vFila.Cells.Cast<UltraGridCell>().First(c => !c.Column.Hidden));
+                    return true;
+                };
+                frmPuestos p = s.Abrir<frmPuestos>("mnuPuestos");
+                UltraGrid vRubros = SesionGrilla.Campo<UltraGrid>(p, "dgDatosRubros");
+                s.Hacer(() =>
+                {
+                    SesionGrilla.Campo<Control>(p, "txtNombrePuesto").Text = "OPERARIO";
+                    SesionGrilla.Campo<txtNumerico>(p, "txtNVeces").Value = 1;
+                    SesionGrilla.Campo<Infragistics.Win.Misc.UltraButton>(p, "btnBuscarPuestoINS").PerformClick();
+                });
+                // the Rubros Fijos tab, then each line's rubro from its cell's search, its type, value and dates
+                var vPestanas = SesionGrilla.Campo<Infragistics.Win.UltraWinTabControl.UltraTabControl>(p, "tbcInformacion");
+                s.Hacer(() => vPestanas.SelectedTab = vPestanas.Tabs.Single(t => t.Text == "Rubros Fijos"));
+                foreach (string vRubro in new[] { "BONO", "VIATICO" })
+                {
+                    vEscoger = vRubro;
+                    s.Hacer(() => SesionGrilla.Clic(vRubros, vRubros.Rows.TemplateAddRow.Cells["Nombre"]));
+                    s.Hacer(() =>
+                    {
+                        UltraGridRow vLinea = vRubros.Rows.Last(r => r.Cells["Nombre"].Text == vRubro);
+                        vLinea.Cells["IdTipoPlanilla"].Value = vTipo.IdTipoPlanilla.ToString();
+                        vLinea.Cells["Valor"].Value = 15000;
+                        vLinea.Cells["FechaInicio"].Value = new DateTime(2026, 1, 1);
+                        vLinea.Cells["FechaFin"].Value = new DateTime(2026, 12, 31);
+                    });
+                }
+                s.Hacer(() => SesionGrilla.Campo<DevExpress.XtraBars.BarItem>(p, "barAgregar").PerformClick());
+                UltraGrid vPuestos = SesionGrilla.Campo<UltraGrid>(p, "dgDatos");
+                s.Hacer(() => SesionGrilla.Clic(vPuestos, vPuestos.Rows.Single().Cells["NombrePuesto"]));
+                s.Hacer(() => vLineas = string.Join(" ", vRubros.Rows.Select(r => r.Cells["Nombre"].Text)));
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal("BONO VIATICO", vLineas);
         }
     }
 

@@ -215,6 +215,7 @@ namespace Cheques
             // The multiplier, not the percentage, is what gets stored.
             _InfoPuesto = new clsInfoPuestos(txtNombrePuesto.Text, GIdEmpresa, int.Parse(cboCategoria.Value.ToString()), double.Parse(txtSalarioMinimo.Value.ToString()), double.Parse(txtNVeces.Value.ToString()), int.Parse(txtPuestoINS.Tag.ToString()));
             LogPuestos.InsertarPuesto(_InfoPuesto);
+            _IdPuesto = _InfoPuesto.IdPuesto;
 
             GuardarValoresXRubro();
         }
