@@ -203,7 +203,7 @@ END //
 -- Familiares de un socio con sus códigos, que la pantalla muestra por listas de valores.
 CREATE OR REPLACE PROCEDURE Proc_ProveedoresFamilia_Seleccionar(pIdProveedor BIGINT, pIdEmpresa INT)
 BEGIN
-    SELECT IdFamiliar, IdProveedor, IdEmpresa, Nombre, Cedula, FechaNacimiento, TIMESTAMPDIFF(YEAR, FechaNacimiento, CURDATE()) AS Edad,
+    SELECT IdFamiliar, IdProveedor, IdEmpresa, Nombre, Cedula, FechaNacimiento, CONCAT(TIMESTAMPDIFF(YEAR, FechaNacimiento, CURDATE()), ' AÑOS') AS Edad,
         Parentesco, Tipo, Estado
     FROM ProveedoresFamilia
     WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa

@@ -1,10 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using BLLCheques;
 using Cheques;
 using InfoCheques;
+using Infragistics.Win.UltraWinGrid;
 using Xunit;
 
 namespace Tests
@@ -76,6 +79,72 @@ namespace Tests
             Assert.Single(vCorta.Rows);
             Assert.Equal(2500, Convert.ToDouble(vCorta.Rows[0]["PesoNeto"]));
             Assert.Equal(8.0, Convert.ToDouble(vCorta.Rows[0]["Monto"]));
+        }
+
+        /// <summary>
+        /// SOCIOS > Socios on a new company: two members, each with a relative whose birth date is typed in the Familiares grid,
+        /// are added; each one found again (Buscar) shows its relative's age and can be modified, and a relative's name changed
+        /// there is saved.
+        /// </summary>
+        [Fact]
+        public void LosFamiliaresDeLosSociosMuestranSuEdadYSeModifican()
+        {
+            const int vIdEmpresa = 9647;
+            const string vUsuario = "socios9647";
+            new clsUsuarios().EliminarUsuario(vUsuario);
+            GrillaTests.Limpiar(vIdEmpresa);
+            new clsEmpresas().CrearEmpresaSECE(new clsInfoEmpresa(vIdEmpresa, "CLUB DE SOCIOS", "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                clsInfoEmpresa.Estados.Activa, "club@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-964700",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "", new clsInfoUsuarios(vUsuario, "SOCIOS", "Empresa.2026", true,
+                false, false, false, true, DateTime.Parse("2200-01-01"), 1, "", "", "3-101-964700", null, -1),
+                new List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas(vUsuario, vIdEmpresa) }, 1, vIdEmpresa);
+            // the pictures the screen loads beside the program (Nuevo's blank one, a member's with no photo)
+            foreach (string vImagen in new[] { "empty.png", "foto.png" })
+                System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, vImagen), System.IO.Path.Combine(Application.StartupPath, vImagen), true);
+            string vEdad = " " + (DateTime.Today.Year - 1980 - (DateTime.Today < new DateTime(DateTime.Today.Year, 3, 15) ? 1 : 0)) + " AÑOS";
+            using (SesionGrilla s = new SesionGrilla(vUsuario, vIdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmProveedoresSocio f = s.Abrir<frmProveedoresSocio>("mnuSociosSocios");
+                UltraGrid g = SesionGrilla.Campo<UltraGrid>(f, "dgFamiliares");
+                Func<string, DevExpress.XtraBars.BarItem> Boton = b => SesionGrilla.Campo<DevExpress.XtraBars.BarItem>(f, b);
+                foreach (string n in new[] { "1", "2" })
+                {
+                    s.Hacer(() =>
+                    {
+                        foreach (string[] c in new[] { new[] { "txtCodigo", "S" }, new[] { "txtCedula", "0" }, new[] { "txtNombreProveedor", "SOCIO " } })
+                            SesionGrilla.Campo<Control>(f, c[0]).Text = c[1] + n + (c[1] == "0" ? "-1111-1111" : "");
+                        SesionGrilla.Campo<Control>(f, "txtEmail").Text = "socio" + n + "@valle.co.cr";
+                        var t = SesionGrilla.Campo<Infragistics.Win.UltraWinTabControl.UltraTabControl>(f, "tbcInformacion");
+                        t.SelectedTab = t.Tabs["Familiares"];
+                    });
+                    s.Hacer(() => SesionGrilla.Clic(g, g.Rows.TemplateAddRow.Cells["Nombre"]));
+                    s.Teclear("FAMILIAR " + n);
+                    s.Pulsar(Keys.Tab);
+                    s.Pulsar(Keys.Tab);
+                    s.Teclear("15031980");
+                    s.Pulsar(Keys.Tab);
+                    s.Hacer(() =>
+                    {
+                        foreach (string c in new[] { "Parentesco", "Tipo", "Estado" }) g.Rows[0].Cells[c].Value = 0;
+                        Boton("barAgregar").PerformClick();
+                        Boton("barNuevo").PerformClick();
+                    });
+                }
+                foreach (string n in new[] { "1", "2" })
+                {
+                    s.Responder = GrillaTests.Buscar(s, "S" + n, r => s.Enviar("{ENTER}"));
+                    s.Hacer(() => Boton("barBuscar").PerformClick());
+                    s.Hacer(() => Assert.Equal(new[] { "FAMILIAR " + n + vEdad + " True" },
+                        g.Rows.Cast<UltraGridRow>().Select(r => r.Cells["Nombre"].Text + " " + r.Cells["Edad"].Text + " " + Boton("barModificar").Enabled)));
+                }
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows[0].Cells["Nombre"]));
+                s.Teclear("{END} MORA");
+                s.Pulsar(Keys.Tab);
+                s.Hacer(() => Boton("barModificar").PerformClick());
+                Assert.True(!s.Mensajes.Any(m => m.Contains("Exception") || m.Contains("inesperado")), string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(new[] { "FAMILIAR 1", "FAMILIAR 2 MORA" }, Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                "SELECT Nombre FROM ProveedoresFamilia WHERE IdEmpresa = " + vIdEmpresa + " ORDER BY Nombre").Tables[0].Rows.Cast<DataRow>().Select(r => r[0].ToString()));
         }
 
         private static void Limpiar()
