@@ -464,5 +464,29 @@ namespace Tests
                 Assert.Equal(new[] { vClientes[1] }, vListados);
             }
         }
+
+        /// <summary>
+        /// MECANICA PRECISION > Ingreso de OT: the tabs past the strip's end are brought into view by its right scroll button;
+        /// the tab then nearest the buttons, clicked at its place, is the last one, Operaciones en Producción, and opens.
+        /// </summary>
+        [Fact]
+        public void LasPestanasOcultasDeLaOrdenDeTrabajoSeAlcanzanConSusBotones()
+        {
+            Preparar();
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmOrdenTrabajoProd f = s.Abrir<frmOrdenTrabajoProd>("mnuOrdenTrabajo");
+                var t = Campo<Infragistics.Win.UltraWinTabControl.UltraTabControl>(f, "tbcInformacion");
+                foreach (var vPestana in t.Tabs)
+                    s.Hacer(() => SesionGrilla.Clic(t, new System.Drawing.Point(t.Width - 8, 11)));
+                string vAbierta = "Información";
+                for (int x = t.Width - 40; x > 0 && vAbierta == "Información"; x -= 10)
+                {
+                    s.Hacer(() => SesionGrilla.Clic(t, new System.Drawing.Point(x, 11)));
+                    s.Hacer(() => vAbierta = t.SelectedTab.Text);
+                }
+                Assert.Equal("Operaciones en Producción", vAbierta);
+            }
+        }
     }
 }

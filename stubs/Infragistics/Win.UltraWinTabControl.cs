@@ -135,6 +135,9 @@ namespace Infragistics.Win.UltraWinTabControl
         private readonly UltraTabsCollection tabs;
         private UltraTab selected;
         private readonly List<Rectangle> headerRects = new List<Rectangle>();
+        private readonly Rectangle[] scrollRects = new Rectangle[2];
+        private int firstTab;
+        private bool moreTabs;
         protected const int HeaderHeight = 22;
         public event SelectedTabChangedEventHandler SelectedTabChanged;
 
@@ -203,11 +206,17 @@ namespace Infragistics.Win.UltraWinTabControl
             headerRects.Clear();
             if (Style == UltraTabControlStyle.Wizard) return;
             var g = e.Graphics;
-            int x = 2;
+            int x = 2, all = 2;
+            foreach (var t in tabs) if (t.Visible) all += TabWidth(t) + 1;
+            // tabs that don't fit scroll: two buttons at the strip's end bring the hidden ones into view
+            bool scroll = ScrollButtons != TabScrollButtons.None && all > Width;
+            int end = scroll ? Width - 34 : Width;
+            if (!scroll) firstTab = 0;
+            g.SetClip(new Rectangle(0, 0, end, HeaderHeight + 1));
             foreach (var t in tabs)
             {
-                if (!t.Visible) { headerRects.Add(Rectangle.Empty); continue; }
-                int w = t.FixedWidth > 0 ? t.FixedWidth : TextRenderer.MeasureText(t.Text, Font).Width + 16;
+                if (!t.Visible || headerRects.Count < firstTab) { headerRects.Add(Rectangle.Empty); continue; }
+                int w = TabWidth(t);
                 var r = new Rectangle(x, t == selected ? 0 : 2, w, HeaderHeight - (t == selected ? 0 : 2));
                 headerRects.Add(r);
                 using (var b = new SolidBrush(t == selected ? SystemColors.Window : SystemColors.Control)) g.FillRectangle(b, r);
@@ -215,12 +224,25 @@ namespace Infragistics.Win.UltraWinTabControl
                 TextRenderer.DrawText(g, t.Text, Font, r, t.Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix);
                 x += w + 1;
             }
+            g.ResetClip();
+            moreTabs = x > end;
+            scrollRects[0] = scrollRects[1] = Rectangle.Empty;
+            if (scroll)
+                for (int i = 0; i < 2; i++)
+                {
+                    scrollRects[i] = new Rectangle(end + 1 + 16 * i, 3, 16, HeaderHeight - 4);
+                    ControlPaint.DrawScrollButton(g, scrollRects[i], i == 0 ? ScrollButton.Left : ScrollButton.Right, (i == 0 ? firstTab > 0 : moreTabs) ? ButtonState.Normal : ButtonState.Inactive);
+                }
             var pa = PageArea;
             g.DrawRectangle(SystemPens.ControlDark, pa.X - 1, pa.Y - 1, pa.Width + 1, pa.Height + 1);
         }
+        private int TabWidth(UltraTab t) { return t.FixedWidth > 0 ? t.FixedWidth : TextRenderer.MeasureText(t.Text, Font).Width + 16; }
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
+            int step = scrollRects[0].Contains(e.Location) ? -1 : scrollRects[1].Contains(e.Location) ? 1 : 0, next = firstTab + step;
+            while (next > 0 && next < tabs.Count && !tabs[next].Visible) next += step;
+            if (step != 0) { if (step < 0 ? next >= 0 : moreTabs) { firstTab = next; Invalidate(); } return; }
             for (int i = 0; i < headerRects.Count && i < tabs.Count; i++)
                 if (headerRects[i].Contains(e.Location) && tabs[i].Enabled) { SelectedTab = tabs[i]; return; }
         }
