@@ -561,13 +561,13 @@ BEGIN
     ORDER BY ot.NumOrdenTrabajo;
 END //
 
--- Each pause (Estado 3) with the reason and when work came back (the stretch that follows it, else now); the screen
--- writes TiempoRegistrado. pIdMotivo -1: every reason.
+-- Each pause, still paused (Estado 3) or resumed (Finalizado parcial 4), with the reason, the cost item (NombreRubro) and
+-- when work came back (the stretch that follows it, else now); the screen writes TiempoRegistrado. pIdMotivo -1: every reason.
 CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProd_Seleccionar_MotivoInterupcion(pIdEmpresa INT, pNumOT VARCHAR(50), pIdEmpleado BIGINT,
     pFechaDesde DATETIME, pFechaHasta DATETIME, pFechaRegistroDesde DATETIME, pFechaRegistroHasta DATETIME, pIdMotivo INT)
 BEGIN
     SELECT d.IdOrdenTrabajo, d.IdDetalle, d.IdDetalleSigte, ot.NumOrdenTrabajo, e.NombreEmpleado, pp.Descripcion AS NombreProceso,
-           mi.Descripcion AS Motivo, IFNULL(d.FechaFin, d.FechaInicio) AS FechaPausa,
+           r.Nombre AS NombreRubro, mi.Descripcion AS Motivo, IFNULL(d.FechaFin, d.FechaInicio) AS FechaPausa,
            IFNULL((SELECT s.FechaInicio FROM OrdenTrabajoProdProcesosDuracion s WHERE s.IdDetalle = d.IdDetalleSigte), NOW()) AS FechaRetorna,
            CAST('' AS CHAR(50)) AS TiempoRegistrado
     FROM OrdenTrabajoProdProcesosDuracion d
@@ -576,8 +576,11 @@ BEGIN
     LEFT JOIN OrdenTrabajoProdProcesos op ON op.IdOrdenTrabajo = d.IdOrdenTrabajo AND op.IdEmpresa = d.IdEmpresa
          AND op.IdDetalleProceso = d.IdDetalleProceso
     LEFT JOIN ProcesosPrecision pp ON pp.IdProceso = op.IdProceso AND pp.IdEmpresa = op.IdEmpresa
+    LEFT JOIN OrdenTrabajoProdProcesoXRubro x ON x.IdOrdenTrabajo = d.IdOrdenTrabajo AND x.IdEmpresa = d.IdEmpresa
+         AND x.IdDetalleProceso = d.IdDetalleProceso AND x.IdDetalle = d.IdDetallexRubro
+    LEFT JOIN RubroProcesoPrecision r ON r.IdRubro = x.IdRubro AND r.IdEmpresa = x.IdEmpresa
     LEFT JOIN MotivoInterupcion mi ON mi.IdMotivo = d.IdMotivo AND mi.IdEmpresa = d.IdEmpresa
-    WHERE d.IdEmpresa = pIdEmpresa AND d.Estado = 3 AND (IFNULL(pNumOT, '') = '' OR ot.NumOrdenTrabajo = pNumOT)
+    WHERE d.IdEmpresa = pIdEmpresa AND d.Estado IN (3, 4) AND (IFNULL(pNumOT, '') = '' OR ot.NumOrdenTrabajo = pNumOT)
       AND (pIdEmpleado = -1 OR d.IdEmpleado = pIdEmpleado) AND (pIdMotivo = -1 OR d.IdMotivo = pIdMotivo)
       AND DATE(ot.FechaCreacion) BETWEEN DATE(pFechaDesde) AND DATE(pFechaHasta)
       AND DATE(d.FechaInicio) BETWEEN DATE(pFechaRegistroDesde) AND DATE(pFechaRegistroHasta)
