@@ -254,5 +254,40 @@ namespace Tests
             Assert.Equal(new[] { "Ana TORNEADO Finalizado True", "Luis FRESADO Iniciado True" }, vOperaciones);
             Assert.Equal(new[] { "Ana Finalizado True", "Luis Iniciado True" }, vListado);
         }
+
+        /// <summary>
+        /// Operator 101 pauses TORNEADO and resumes it, 102 pauses FRESADO and leaves it paused; Indicadores de Producción,
+        /// Motivos de Interupción, Buscar lists both pauses with operator, process, reason, pause, return and the time between.
+        /// </summary>
+        [Fact]
+        public void LosMotivosDeInterupcionListanLaPausaRetomadaYLaPendiente()
+        {
+            Preparar();
+            using (SesionGrilla s = Tableta())
+            {
+                Iniciar(s, "101", 0);
+                Iniciar(s, "102", 1);
+                Operar(s, "btnPausar", "101");
+                Operar(s, "btnPausar", "102");
+                Thread.Sleep(1500);
+                Operar(s, "btnRetomar", "101");
+            }
+            string[] vPausas = null;
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmIndicadores f = s.Abrir<frmIndicadores>("mnuIndicadoresProduccion");
+                s.Hacer(() =>
+                {
+                    Infragistics.Win.UltraWinTabControl.UltraTabControl t = Campo<Infragistics.Win.UltraWinTabControl.UltraTabControl>(f, "tbcInformacion");
+                    t.SelectedTab = t.Tabs.Cast<Infragistics.Win.UltraWinTabControl.UltraTab>().Single(p => p.Text == "Motivos de Interupción");
+                    Campo<DevExpress.XtraBars.BarItem>(f, "barBuscar").PerformClick();
+                    vPausas = Campo<UltraGrid>(f, "dgMotivosInterupcion").Rows.Select(r => r.Cells["NombreEmpleado"].Text + " " + r.Cells["NombreProceso"].Text
+                        + " " + r.Cells["Motivo"].Text + " " + (Convert.ToDateTime(r.Cells["FechaRetorna"].Value) > Convert.ToDateTime(r.Cells["FechaPausa"].Value))
+                        + " " + (r.Cells["TiempoRegistrado"].Text.CompareTo("0 Días 00:00:01") >= 0)).OrderBy(p => p).ToArray();
+                });
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(new[] { "Ana TORNEADO Cambio de herramienta True True", "Luis FRESADO Cambio de herramienta True True" }, vPausas);
+        }
     }
 }
