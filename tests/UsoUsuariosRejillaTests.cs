@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BLLCheques;
 using Cheques;
@@ -14,7 +15,7 @@ namespace Tests
     /// <summary>
     /// The users' screens and jobs of the grids redone as a new user does them, from their screens (issue 63): a password
     /// change, a user's company list, the print format setting and the quantities of a purchase's lines; a date typed as digits in a
-    /// grid's date cell (issue 66).
+    /// grid's date cell (issue 66); the tablet's shift change on the process handed over (issue 70).
     /// </summary>
     [Collection("BaseDatos")]
     public class UsoUsuariosRejillaTests : IClassFixture<ServiciosWebFixture>
@@ -234,6 +235,48 @@ namespace Tests
                 Assert.True(s.Mensajes.SequenceEqual(new[] { "frmMensajes Lotes: Los datos fueron modificados con éxito" }), string.Join(" | ", s.Mensajes));
             }
             Assert.Equal(new DateTime(2026, 12, 3), Convert.ToDateTime(Consulta("SELECT FechaApertura FROM LoteFechas WHERE IdEmpresa = 9885").Rows[0][0]));
+        }
+
+        /// <summary>UsoTabletaProduccionTests' helper pNombre (its order, tablet and steps).</summary>
+        private static object Tableta(string pNombre, params object[] pArgumentos)
+        {
+            return typeof(UsoTabletaProduccionTests).GetMethod(pNombre, BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, pArgumentos);
+        }
+
+        /// <summary>
+        /// TABLETPROD on UsoTabletaProduccionTests' order: operator 101 works FRESADO, its second process, and FINALIZAR with 7 made
+        /// and CAMBIO DE TURNO hands it over; 102's code and Iniciar in the dialog, no row touched, start him on FRESADO from 7.
+        /// </summary>
+        [Fact]
+        public void ElCambioDeTurnoSigueEnElProcesoEntregadoDesdeSuCantidadFinal()
+        {
+            clsInfoOrdenTrabajoProd vOrden = (clsInfoOrdenTrabajoProd)Tableta("Preparar");
+            using (SesionGrilla s = (SesionGrilla)Tableta("Tableta"))
+            {
+                Tableta("Iniciar", s, "101", 1);
+                Func<Form, bool> vTableta = s.Responder;
+                HashSet<Form> vAtendidas = new HashSet<Form>();
+                s.Responder = f =>
+                {
+                    if (f is frmOpcionesFinalizar && vAtendidas.Add(f))
+                        f.BeginInvoke((Action)(() => Tableta("Pulsar", f, "btnCambioTurno")));
+                    else if (f is frmRegistroOperacionOT && vAtendidas.Add(f))
+                        f.BeginInvoke((Action)(() => { Campo<Control>(f, "txtEmpleado").Text = "102"; Tableta("Pulsar", f, "btnIniciar"); if (f.Visible) f.Close(); }));
+                    else
+                        return f is frmOpcionesFinalizar || f is frmRegistroOperacionOT || vTableta(f);
+                    return true;
+                };
+                Form vPanel = null;
+                s.Hacer(() => { Tableta("Pulsar", s.Ventana, "btnFinalizar"); vPanel = (Form)Campo<Control>(s.Ventana, "pnlContenedor").Tag; });
+                Tableta("Digitar", s, "txtCodigo", "101", "btnAccion");
+                s.Hacer(() => Tableta("Tocar", Campo<DevExpress.XtraGrid.GridControl>(vPanel, "dgDatos"), 0, "Proceso"));
+                s.Hacer(() => Campo<Control>(vPanel, "txtCantFinal").Focus());
+                s.Teclear("7");
+                s.Hacer(() => Tableta("Pulsar", vPanel, "btnAccion"));
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(new[] { "Finalizado FRESADO Ana 0 7", "Iniciado FRESADO Luis 7 0" }, ((DataTable)Tableta("Duraciones", vOrden.IdOrdenTrabajo)).Rows.Cast<DataRow>()
+                .Select(r => r["NombreEstado"] + " " + r["Proceso"] + " " + r["Mecanico"] + " " + r["CantiInicial"] + " " + r["CantFinal"]));
         }
     }
 }

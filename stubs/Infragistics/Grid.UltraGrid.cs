@@ -84,6 +84,16 @@ namespace Infragistics.Win.UltraWinGrid
         {
             private readonly UltraGrid owner;
             public GridView(UltraGrid owner) { this.owner = owner; DoubleBuffered = true; }
+            // The view makes its first cell current when its window is made, which selects that row in place of the ones the code
+            // selected before (the shift change's process): the real grid keeps them, its first row only active.
+            protected override void OnHandleCreated(EventArgs e)
+            {
+                var antes = new List<DataGridViewRow>();
+                foreach (DataGridViewRow r in SelectedRows) antes.Add(r);
+                owner.suppressSelect = true;
+                try { base.OnHandleCreated(e); ClearSelection(); foreach (var r in antes) r.Selected = true; }
+                finally { owner.suppressSelect = false; }
+            }
             protected override bool ProcessDialogKey(Keys keyData)
             {
                 // The real grid raises KeyDown for Escape and Enter in its editor before it acts on them (a search closes on
