@@ -15,7 +15,7 @@ namespace Tests
     /// <summary>
     /// The users' screens and jobs of the grids redone as a new user does them, from their screens (issue 63): a password
     /// change, a user's company list, the print format setting and the quantities of a purchase's lines; a date typed as digits in a
-    /// grid's date cell (issue 66); the tablet's shift change on the process handed over (issue 70).
+    /// grid's date cell (issue 66); a lot's state in its list and the tablet's shift change on the process handed over (issues 70, 71).
     /// </summary>
     [Collection("BaseDatos")]
     public class UsoUsuariosRejillaTests : IClassFixture<ServiciosWebFixture>
@@ -235,6 +235,44 @@ namespace Tests
                 Assert.True(s.Mensajes.SequenceEqual(new[] { "frmMensajes Lotes: Los datos fueron modificados con éxito" }), string.Join(" | ", s.Mensajes));
             }
             Assert.Equal(new DateTime(2026, 12, 3), Convert.ToDateTime(Consulta("SELECT FechaApertura FROM LoteFechas WHERE IdEmpresa = 9885").Rows[0][0]));
+        }
+
+        /// <summary>
+        /// PRODUCCION AZUCAR > Administración de Lotes: a grower's lots Iniciado and Finalizado show their states' names; F2 opens
+        /// the first one's list on Iniciado, Down picks Finalizado and Modificar saves it.
+        /// </summary>
+        [Fact]
+        public void ElEstadoDelLoteSeMuestraConSuNombreYSuListaAbreEnEl()
+        {
+            string vUsuario = Empresa(9886);
+            new clsZafra().InsertarZafra(new clsInfoZafra(9886, DateTime.Today.AddDays(-5), DateTime.Today.AddDays(90), clsInfoZafra.Estados.Activo, "Zafra 9886", 0, 0));
+            clsInfoClienteCania vCliente = new clsInfoClienteCania(9886, "FINCA EL ESTADO", 98861, -1, -1, -1, -1, 10, 0, 0, 0, 0, -1, 0, 0,
+                clsInfoCheque.Tipos.Cheque, "", "", true, false, 0, 0, 0);
+            new clsClienteCania().InsertarClienteCania(vCliente, "1-9886-0001", "", -1);
+            foreach (var vLote in new[] { Tuple.Create(7, clsInfoLotesClienteCania.Estados.Iniciado), Tuple.Create(8, clsInfoLotesClienteCania.Estados.Finalizado) })
+                new clsLotesClienteCania().InsertarModificarLotesClienteCania(new clsInfoLotesClienteCania(vLote.Item1, vCliente.IdProveedor, 9886, 4.5, vLote.Item2, -1, -1, "Bajo"));
+            List<string> vVistos = new List<string>();
+            using (SesionGrilla s = new SesionGrilla(vUsuario, 9886, "", "frmPrincipalNew"))
+            {
+                frmAbrirCerrarLote f = s.Abrir<frmAbrirCerrarLote>("mnuAbrirCerrarLote");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                DataGridView v = g.Controls.OfType<DataGridView>().Single();
+                s.Hacer(() => Campo<Control>(f, "txtCodCliente").Focus());
+                s.Teclear("98861");
+                s.Hacer(() => g.Focus());
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows[0].Cells["Estado"]));
+                s.Pulsar(Keys.F2);
+                s.Hacer(() =>
+                {
+                    vVistos.AddRange(v.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[v.CurrentCell.ColumnIndex].FormattedValue.ToString()));
+                    vVistos.Add(v.EditingControl.Text);
+                });
+                s.Pulsar(Keys.Down);
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barModificar").PerformClick());
+                Assert.True(s.Mensajes.SequenceEqual(new[] { "frmMensajes Lotes: Los datos fueron modificados con éxito" }), string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(new[] { "Iniciado", "Finalizado", "Iniciado" }, vVistos);
+            Assert.Equal(clsInfoLotesClienteCania.Estados.Finalizado, new clsLotesClienteCania().CargarLotesClienteCania(9886, vCliente.IdProveedor, 7).Estado);
         }
 
         /// <summary>UsoTabletaProduccionTests' helper pNombre (its order, tablet and steps).</summary>

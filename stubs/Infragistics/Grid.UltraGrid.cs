@@ -58,6 +58,13 @@ namespace Infragistics.Win.UltraWinGrid
             dgv.CurrentCellDirtyStateChanged += Dgv_CurrentCellDirtyStateChanged;
             dgv.EditingControlShowing += Dgv_EditingControlShowing;
             dgv.DataError += (s, e) => { e.ThrowException = false; e.Cancel = false; };
+            // a list cell shows the item of its value (its list opens on it, EditingControlShowing), as the real grid's: the view's drew the value
+            dgv.CellFormatting += (s, e) =>
+            {
+                var cb = e.RowIndex < 0 || e.ColumnIndex < 0 ? null : dgv.Rows[e.RowIndex].Cells[e.ColumnIndex] as DataGridViewComboBoxCell;
+                var it = cb == null || e.Value == null ? null : ((List<ValueListItem>)cb.DataSource).Find(i => object.Equals(i.DataValue, e.Value));
+                if (it != null) { e.Value = it; e.FormattingApplied = true; }
+            };
             dgv.UserAddedRow += Dgv_UserAddedRow;
             dgv.ColumnHeaderMouseClick += Dgv_ColumnHeaderMouseClick;
             dgv.ColumnWidthChanged += (s, e) => { if (!filling && e.Column.Tag is UltraGridColumn) { var c = (UltraGridColumn)e.Column.Tag; c.widthSetSilently(e.Column.Width); } };
@@ -734,7 +741,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (editingControl != null) { editingControl.TextChanged -= Editing_TextChanged; editingControl.KeyDown -= Editing_KeyDown; editingControl.KeyPress -= Editing_KeyPress; }
             editingControl = e.Control;
-            if (editingControl is ComboBox) return;
+            if (editingControl is ComboBox) { ((ComboBox)editingControl).SelectedItem = dgv.CurrentCell.FormattedValue as ValueListItem; return; }
             // the editor keeps the cell's alignment, as the real grid's (a quantity is typed on the right)
             if (editingControl is TextBox) ((TextBox)editingControl).TextAlign = e.CellStyle.Alignment.ToString().EndsWith("Right") ? HorizontalAlignment.Right : e.CellStyle.Alignment.ToString().EndsWith("Center") ? HorizontalAlignment.Center : HorizontalAlignment.Left;
             editingControl.TextChanged += Editing_TextChanged;
