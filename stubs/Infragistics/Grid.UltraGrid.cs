@@ -227,7 +227,9 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 if (!ov.RowAlternateAppearance.BackColor.IsEmpty) dgv.AlternatingRowsDefaultCellStyle.BackColor = ov.RowAlternateAppearance.BackColor;
                 if (!ov.SelectedRowAppearance.BackColor.IsEmpty) dgv.DefaultCellStyle.SelectionBackColor = ov.SelectedRowAppearance.BackColor;
-                if (!ov.SelectedRowAppearance.ForeColor.IsEmpty) dgv.DefaultCellStyle.SelectionForeColor = ov.SelectedRowAppearance.ForeColor;
+                // a selected row given only its own (light) back colour keeps the rows' text colour, as the real grid draws it
+                if (!ov.SelectedRowAppearance.BackColor.IsEmpty || !ov.SelectedRowAppearance.ForeColor.IsEmpty)
+                    dgv.DefaultCellStyle.SelectionForeColor = ov.SelectedRowAppearance.ForeColor.IsEmpty ? dgv.DefaultCellStyle.ForeColor : ov.SelectedRowAppearance.ForeColor;
                 if (layout.Bands.Count == 0) return;
                 var band = layout.Bands[0];
                 dgv.ColumnHeadersVisible = band.ColHeadersVisible;
