@@ -58,6 +58,13 @@ namespace Infragistics.Win.UltraWinGrid
             dgv.CurrentCellDirtyStateChanged += Dgv_CurrentCellDirtyStateChanged;
             dgv.EditingControlShowing += Dgv_EditingControlShowing;
             dgv.DataError += (s, e) => { e.ThrowException = false; e.Cancel = false; };
+            // a list cell shows the item of its value (its list opens on it, EditingControlShowing), as the real grid's: the view's drew the value
+            dgv.CellFormatting += (s, e) =>
+            {
+                var cb = e.RowIndex < 0 || e.ColumnIndex < 0 ? null : dgv.Rows[e.RowIndex].Cells[e.ColumnIndex] as DataGridViewComboBoxCell;
+                var it = cb == null || e.Value == null ? null : ((List<ValueListItem>)cb.DataSource).Find(i => object.Equals(i.DataValue, e.Value));
+                if (it != null) { e.Value = it; e.FormattingApplied = true; }
+            };
             dgv.UserAddedRow += Dgv_UserAddedRow;
             dgv.ColumnHeaderMouseClick += Dgv_ColumnHeaderMouseClick;
             dgv.ColumnWidthChanged += (s, e) => { if (!filling && e.Column.Tag is UltraGridColumn) { var c = (UltraGridColumn)e.Column.Tag; c.widthSetSilently(e.Column.Width); } };
@@ -84,6 +91,16 @@ namespace Infragistics.Win.UltraWinGrid
         {
             private readonly UltraGrid owner;
             public GridView(UltraGrid owner) { this.owner = owner; DoubleBuffered = true; }
+            // The view makes its first cell current when its window is made, which selects that row in place of the ones the code
+            // selected before (the shift change's process): the real grid keeps them, its first row only active.
+            protected override void OnHandleCreated(EventArgs e)
+            {
+                var antes = new List<DataGridViewRow>();
+                foreach (DataGridViewRow r in SelectedRows) antes.Add(r);
+                owner.suppressSelect = true;
+                try { base.OnHandleCreated(e); ClearSelection(); foreach (var r in antes) r.Selected = true; }
+                finally { owner.suppressSelect = false; }
+            }
             protected override bool ProcessDialogKey(Keys keyData)
             {
                 // The real grid raises KeyDown for Escape and Enter in its editor before it acts on them (a search closes on
@@ -210,7 +227,9 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 if (!ov.RowAlternateAppearance.BackColor.IsEmpty) dgv.AlternatingRowsDefaultCellStyle.BackColor = ov.RowAlternateAppearance.BackColor;
                 if (!ov.SelectedRowAppearance.BackColor.IsEmpty) dgv.DefaultCellStyle.SelectionBackColor = ov.SelectedRowAppearance.BackColor;
-                if (!ov.SelectedRowAppearance.ForeColor.IsEmpty) dgv.DefaultCellStyle.SelectionForeColor = ov.SelectedRowAppearance.ForeColor;
+                // a selected row given only its own (light) back colour keeps the rows' text colour, as the real grid draws it
+                if (!ov.SelectedRowAppearance.BackColor.IsEmpty || !ov.SelectedRowAppearance.ForeColor.IsEmpty)
+                    dgv.DefaultCellStyle.SelectionForeColor = ov.SelectedRowAppearance.ForeColor.IsEmpty ? dgv.DefaultCellStyle.ForeColor : ov.SelectedRowAppearance.ForeColor;
                 if (layout.Bands.Count == 0) return;
                 var band = layout.Bands[0];
                 dgv.ColumnHeadersVisible = band.ColHeadersVisible;
@@ -724,7 +743,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (editingControl != null) { editingControl.TextChanged -= Editing_TextChanged; editingControl.KeyDown -= Editing_KeyDown; editingControl.KeyPress -= Editing_KeyPress; }
             editingControl = e.Control;
-            if (editingControl is ComboBox) return;
+            if (editingControl is ComboBox) { ((ComboBox)editingControl).SelectedItem = dgv.CurrentCell.FormattedValue as ValueListItem; return; }
             // the editor keeps the cell's alignment, as the real grid's (a quantity is typed on the right)
             if (editingControl is TextBox) ((TextBox)editingControl).TextAlign = e.CellStyle.Alignment.ToString().EndsWith("Right") ? HorizontalAlignment.Right : e.CellStyle.Alignment.ToString().EndsWith("Center") ? HorizontalAlignment.Center : HorizontalAlignment.Left;
             editingControl.TextChanged += Editing_TextChanged;
