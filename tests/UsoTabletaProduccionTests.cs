@@ -32,7 +32,7 @@ namespace Tests
         /// with two processes (the first with a cost item), a quote with its line and the work order 9868 made from it,
         /// approved as Lista Ordenes Trabajo > Aprobar does; the tablet's company (IdEmpresaServidor) is this one.
         /// </summary>
-        private static clsInfoOrdenTrabajoProd Preparar()
+        internal static clsInfoOrdenTrabajoProd Preparar()
         {
             new clsUsuarios().EliminarUsuario(Usuario);
             GrillaTests.Limpiar(IdEmpresa);
@@ -85,7 +85,7 @@ namespace Tests
         /// The tablet started by Program.Main; the screens shown in its panel are left open, its questions answered Sí, the
         /// first reason and Finalizar picked.
         /// </summary>
-        private static SesionGrilla Tableta()
+        internal static SesionGrilla Tableta()
         {
             SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "TABLETPROD", "frmMenuRegistroOT");
             HashSet<Form> vAtendidas = new HashSet<Form>();
@@ -106,13 +106,13 @@ namespace Tests
             return s;
         }
 
-        private static void Pulsar(Control pForma, string pBoton)
+        internal static void Pulsar(Control pForma, string pBoton)
         {
             typeof(Control).GetMethod("OnClick", ProgramaAbierto.Privado).Invoke(Campo<Control>(pForma, pBoton), new object[] { EventArgs.Empty });
         }
 
         /// <summary>A touch on a cell of a DevExpress grid (the grid stand-in's view), as the mouse gives it.</summary>
-        private static void Tocar(DevExpress.XtraGrid.GridControl pGrilla, int pFila, string pColumna)
+        internal static void Tocar(DevExpress.XtraGrid.GridControl pGrilla, int pFila, string pColumna)
         {
             DataGridView vVista = pGrilla.Controls.OfType<DataGridView>().Single();
             DataGridViewColumn vColumna = vVista.Columns.Cast<DataGridViewColumn>().Single(c => ((DevExpress.XtraGrid.Columns.GridColumn)c.Tag).FieldName == pColumna);
@@ -124,7 +124,7 @@ namespace Tests
         private static Form Panel(SesionGrilla s) { return (Form)Campo<Control>(s.Ventana, "pnlContenedor").Tag; }
 
         /// <summary>A code typed into a box of the screen in the panel, then the focus on pSiguiente (the box's Leave).</summary>
-        private static void Digitar(SesionGrilla s, string pCaja, string pTexto, string pSiguiente)
+        internal static void Digitar(SesionGrilla s, string pCaja, string pTexto, string pSiguiente)
         {
             s.Hacer(() => Campo<Control>(Panel(s), pCaja).Focus());
             s.Teclear(pTexto);
@@ -132,7 +132,7 @@ namespace Tests
         }
 
         /// <summary>INICIAR OPERACIÓN: the operator's code, the order's number, its process pProceso touched, and Iniciar.</summary>
-        private static void Iniciar(SesionGrilla s, string pOperario, int pProceso)
+        internal static void Iniciar(SesionGrilla s, string pOperario, int pProceso)
         {
             s.Hacer(() => Pulsar(s.Ventana, "btnIniciarOT"));
             Digitar(s, "txtEmpleado", pOperario, "txtOrdenTrabajo");
@@ -150,7 +150,7 @@ namespace Tests
             s.Hacer(() => Pulsar(Panel(s), "btnAccion"));
         }
 
-        private static DataTable Duraciones(long pIdOrden)
+        internal static DataTable Duraciones(long pIdOrden)
         {
             return new clsOrdenTrabajoProdProcesosDuracion().CargarOrdenTrabajoProdProcesosDuracion(IdEmpresa, pIdOrden, -1, -1, -1, -1, -1,
                 clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Todos, -1).Tables[0];

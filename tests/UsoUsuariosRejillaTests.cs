@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BLLCheques;
 using Cheques;
@@ -275,12 +274,6 @@ namespace Tests
             Assert.Equal(clsInfoLotesClienteCania.Estados.Finalizado, new clsLotesClienteCania().CargarLotesClienteCania(9886, vCliente.IdProveedor, 7).Estado);
         }
 
-        /// <summary>UsoTabletaProduccionTests' helper pNombre (its order, tablet and steps).</summary>
-        private static object Tableta(string pNombre, params object[] pArgumentos)
-        {
-            return typeof(UsoTabletaProduccionTests).GetMethod(pNombre, BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, pArgumentos);
-        }
-
         /// <summary>
         /// TABLETPROD on UsoTabletaProduccionTests' order: operator 101 works FRESADO, its second process, and FINALIZAR with 7 made
         /// and CAMBIO DE TURNO hands it over; 102's code and Iniciar in the dialog, no row touched, start him on FRESADO from 7.
@@ -288,32 +281,32 @@ namespace Tests
         [Fact]
         public void ElCambioDeTurnoSigueEnElProcesoEntregadoDesdeSuCantidadFinal()
         {
-            clsInfoOrdenTrabajoProd vOrden = (clsInfoOrdenTrabajoProd)Tableta("Preparar");
-            using (SesionGrilla s = (SesionGrilla)Tableta("Tableta"))
+            clsInfoOrdenTrabajoProd vOrden = UsoTabletaProduccionTests.Preparar();
+            using (SesionGrilla s = UsoTabletaProduccionTests.Tableta())
             {
-                Tableta("Iniciar", s, "101", 1);
+                UsoTabletaProduccionTests.Iniciar(s, "101", 1);
                 Func<Form, bool> vTableta = s.Responder;
                 HashSet<Form> vAtendidas = new HashSet<Form>();
                 s.Responder = f =>
                 {
                     if (f is frmOpcionesFinalizar && vAtendidas.Add(f))
-                        f.BeginInvoke((Action)(() => Tableta("Pulsar", f, "btnCambioTurno")));
+                        f.BeginInvoke((Action)(() => UsoTabletaProduccionTests.Pulsar(f, "btnCambioTurno")));
                     else if (f is frmRegistroOperacionOT && vAtendidas.Add(f))
-                        f.BeginInvoke((Action)(() => { Campo<Control>(f, "txtEmpleado").Text = "102"; Tableta("Pulsar", f, "btnIniciar"); if (f.Visible) f.Close(); }));
+                        f.BeginInvoke((Action)(() => { Campo<Control>(f, "txtEmpleado").Text = "102"; UsoTabletaProduccionTests.Pulsar(f, "btnIniciar"); if (f.Visible) f.Close(); }));
                     else
                         return f is frmOpcionesFinalizar || f is frmRegistroOperacionOT || vTableta(f);
                     return true;
                 };
                 Form vPanel = null;
-                s.Hacer(() => { Tableta("Pulsar", s.Ventana, "btnFinalizar"); vPanel = (Form)Campo<Control>(s.Ventana, "pnlContenedor").Tag; });
-                Tableta("Digitar", s, "txtCodigo", "101", "btnAccion");
-                s.Hacer(() => Tableta("Tocar", Campo<DevExpress.XtraGrid.GridControl>(vPanel, "dgDatos"), 0, "Proceso"));
+                s.Hacer(() => { UsoTabletaProduccionTests.Pulsar(s.Ventana, "btnFinalizar"); vPanel = (Form)Campo<Control>(s.Ventana, "pnlContenedor").Tag; });
+                UsoTabletaProduccionTests.Digitar(s, "txtCodigo", "101", "btnAccion");
+                s.Hacer(() => UsoTabletaProduccionTests.Tocar(Campo<DevExpress.XtraGrid.GridControl>(vPanel, "dgDatos"), 0, "Proceso"));
                 s.Hacer(() => Campo<Control>(vPanel, "txtCantFinal").Focus());
                 s.Teclear("7");
-                s.Hacer(() => Tableta("Pulsar", vPanel, "btnAccion"));
+                s.Hacer(() => UsoTabletaProduccionTests.Pulsar(vPanel, "btnAccion"));
                 Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
             }
-            Assert.Equal(new[] { "Finalizado FRESADO Ana 0 7", "Iniciado FRESADO Luis 7 0" }, ((DataTable)Tableta("Duraciones", vOrden.IdOrdenTrabajo)).Rows.Cast<DataRow>()
+            Assert.Equal(new[] { "Finalizado FRESADO Ana 0 7", "Iniciado FRESADO Luis 7 0" }, UsoTabletaProduccionTests.Duraciones(vOrden.IdOrdenTrabajo).Rows.Cast<DataRow>()
                 .Select(r => r["NombreEstado"] + " " + r["Proceso"] + " " + r["Mecanico"] + " " + r["CantiInicial"] + " " + r["CantFinal"]));
         }
     }
