@@ -486,6 +486,12 @@ namespace Tests
                     s.Hacer(() => vAbierta = t.SelectedTab.Text);
                 }
                 Assert.Equal("Operaciones en Producción", vAbierta);
+                // a save with no quote number selects Información, and the strip scrolls back to it
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick());
+                s.Hacer(() => SesionGrilla.Clic(t, new System.Drawing.Point(10, 11)));
+                s.Hacer(() => vAbierta = t.SelectedTab.Text);
+                Assert.Equal("Información", vAbierta);
+                Assert.Contains("El número de cotización es requerido.", string.Join(" | ", s.Mensajes));
             }
         }
     }

@@ -137,7 +137,7 @@ namespace Infragistics.Win.UltraWinTabControl
         private readonly List<Rectangle> headerRects = new List<Rectangle>();
         private readonly Rectangle[] scrollRects = new Rectangle[2];
         private int firstTab;
-        private bool moreTabs;
+        private bool moreTabs, toView;
         protected const int HeaderHeight = 22;
         public event SelectedTabChangedEventHandler SelectedTabChanged;
 
@@ -160,6 +160,7 @@ namespace Infragistics.Win.UltraWinTabControl
                 {
                 }
                 selected = value;
+                toView = true;
                 ShowSelectedPage();
                 Invalidate();
                 if (SelectedTabChanged != null) SelectedTabChanged(this, new SelectedTabChangedEventArgs(prev, value));
@@ -212,6 +213,15 @@ namespace Infragistics.Win.UltraWinTabControl
             bool scroll = ScrollButtons != TabScrollButtons.None && all > Width;
             int end = scroll ? Width - 34 : Width;
             if (!scroll) firstTab = 0;
+            else if (toView && selected != null)
+            {
+                // the selected tab is brought into view, as the real control scrolls to it
+                int i = tabs.IndexOf(selected), w = 2;
+                if (i < firstTab) firstTab = i;
+                for (int j = firstTab; j <= i; j++) if (tabs[j].Visible) w += TabWidth(tabs[j]) + 1;
+                for (; w > end && firstTab < i; firstTab++) if (tabs[firstTab].Visible) w -= TabWidth(tabs[firstTab]) + 1;
+            }
+            toView = false;
             g.SetClip(new Rectangle(0, 0, end, HeaderHeight + 1));
             foreach (var t in tabs)
             {
