@@ -135,6 +135,35 @@ namespace Tests
             }
         }
         [Fact]
+        public void LaEtapaFinalTerminadaEntraAlInventarioUnaSolaVez()
+        {
+            const long IdArticulo = 949102;
+            clsInfoACE_OrdenTrabajo vOrden = new clsInfoACE_OrdenTrabajo(IdEmpresa, DateTime.Today, "Lote 2", "prueba", IdArticulo, 0, 0,
+                clsInfoACE_OrdenTrabajo.Estados.EnProceso);
+            new clsACE_OrdenTrabajo().InsertarACE_OrdenTrabajo(vOrden);
+            clsACE_OrdenEtapas vEtapas = new clsACE_OrdenEtapas();
+            clsInfoACE_OrdenEtapas vEtapa = new clsInfoACE_OrdenEtapas(vOrden.IdOrden, IdEmpresa, 1, -1, clsInfoACE_OrdenEtapas.Estados.Pendiente, 100, 1000,
+                0, 0, 0, 0, 0, -1, clsInfoACE_OrdenEtapas.TiposEtapa.Final, IdArticulo);
+            vEtapas.InsertarACE_OrdenEtapas(vEtapa);
+            try
+            {
+                // Finished as frmACEEtapaIniciarFinalizar does; an indirect cost added afterwards saves the finished stage again.
+                vEtapa.Estado = clsInfoACE_OrdenEtapas.Estados.Finalizado;
+                vEtapas.ModificarACE_OrdenEtapas(vEtapa, "prueba");
+                new clsACE_OrdenIndirectos().InsertarACE_OrdenIndirectos(new clsInfoACE_OrdenIndirectos(vOrden.IdOrden, IdEmpresa, 1, 1, 1, 150, 150, "Electricidad", -1, ""), "prueba");
+
+                DataRow[] vEntradas = new clsArticulos().CargarMovimientosArticulos(IdEmpresa, IdArticulo, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1),
+                    ((int)clsInfoArticulos.TiposMovimientos.AjusteOrdenTrabajo).ToString(), false).Tables[0].Select("Referencia = '" + vOrden.IdOrden + "-1'");
+                Assert.Equal(100, Convert.ToDouble(vEntradas.Single()["CantidadMov"]), 2);
+                Assert.Equal(100, new clsACE_OrdenTrabajo().CargarACE_OrdenTrabajo(vOrden.IdOrden, IdEmpresa).CantidadFinal, 2);
+            }
+            finally
+            {
+                new DALCheques.clsACE_OrdenEtapas().EliminarACE_OrdenEtapas(vOrden.IdOrden, IdEmpresa, 1);
+                new clsACE_OrdenTrabajo().EliminarACE_OrdenTrabajo(vOrden.IdOrden, IdEmpresa);
+            }
+        }
+        [Fact]
         public void ElCambioDePreciosParaSucursalesGuardaSusArticulosYAlModificarseLosReemplaza()
         {
             clsArticulos vArticulos = new clsArticulos();

@@ -13,6 +13,10 @@ namespace BLLCheques
     /// </summary>
     public class clsACE_OrdenEtapas
     {
+        // Set while ActualizarEtapasPosteriores recalculates a stage, because its loop already
+        // walks every later stage.
+        private Boolean mEnCascada = false;
+
         public clsACE_OrdenEtapas()
         { }
 
@@ -71,7 +75,8 @@ namespace BLLCheques
 
             // Passing true marks the recalculation as coming from a deletion. This flag reaches
             // the data layer for each later stage.
-            ActualizarEtapasPosteriores(CargarACE_OrdenEtapasPosteriores(pIdOrden, pIdEmpresa, (pEtapa - 1)), infoACE_OrdenEtapasAnterior,pUsuario,true);
+            if (infoACE_OrdenEtapasAnterior != null)
+                ActualizarEtapasPosteriores(CargarACE_OrdenEtapasPosteriores(pIdOrden, pIdEmpresa, (pEtapa - 1)), infoACE_OrdenEtapasAnterior,pUsuario,true);
 
 
         }
@@ -86,7 +91,7 @@ namespace BLLCheques
             DALCheques.clsACE_OrdenEtapas CapaDatos = new DALCheques.clsACE_OrdenEtapas();
             if (pEstadoActual == clsInfoACE_OrdenEtapas.Estados.Finalizado)
             {
-                // The stage is read before its state changes, so its type and input quantity are
+                // The stage is read before its state changes, so its type and output quantity are
                 // the stored ones.
                 clsInfoACE_OrdenEtapas infoACE_OrdenEtapas = new clsACE_OrdenEtapas().CargarACE_OrdenEtapas(pIdEmpresa, pIdOrden, pEtapa);
 
@@ -101,7 +106,7 @@ namespace BLLCheques
                     CapaDatos.ModificarACE_OrdenEtapas_Estado(pIdOrden, pIdEmpresa, pEtapa, pEstadoNuevo);
 
                     capaNegocioArticulos.InsertarMovimientoArticulo(infoArticulo.IdEmpresa, DateTime.Today, clsInfoArticulos.TiposMovimientos.AjusteNegativo, infoArticulo.IdArticulo,
-                    infoACE_OrdenEtapas.IdOrden + "-" + infoACE_OrdenEtapas.Etapa, infoArticulo != null ? infoArticulo.Existencias : 0, infoACE_OrdenEtapas.CantIngreso,
+                    infoACE_OrdenEtapas.IdOrden + "-" + infoACE_OrdenEtapas.Etapa, infoArticulo != null ? infoArticulo.Existencias : 0, infoACE_OrdenEtapas.CantSalida,
                     infoArticulo != null ? infoArticulo.Costo : 0, infoArticulo != null ? infoArticulo.PrecioVenta : 0, pUsuario, -1, "Reapertura Etapa Final",
                     -1, infoArticulo != null ? infoArticulo.Presentacion : "",
                    infoArticulo != null ? infoArticulo.TipoCambioUltimo : 0, infoArticulo != null ? infoArticulo.CostoDolares : 0,
@@ -240,18 +245,21 @@ namespace BLLCheques
                                 infoOrdenTrabajo.IdArticulo = pInfoACE_OrdenEtapas.IdArticulo;
 
                                 Double cantidadAjuste = 0;
-                                // A nonzero stored final quantity means the order was finished
-                                // before. The difference between the new output and that quantity
+                                // A nonzero stored final quantity, with the stored stage still
+                                // finished, means the order was finished before and not reopened.
+                                // The difference between the new output and that quantity
                                 // becomes the adjustment. For example, new output 95 and stored
                                 // 100 gives an adjustment of -5.
-                                if (infoOrdenTrabajo.CantidadFinal > 0 && pInfoACE_OrdenEtapas.CantSalida != infoOrdenTrabajo.CantidadFinal)
+                                clsInfoACE_OrdenEtapas infoEtapaGuardada = new clsACE_OrdenEtapas().CargarACE_OrdenEtapas(pInfoACE_OrdenEtapas.IdEmpresa, pInfoACE_OrdenEtapas.IdOrden, pInfoACE_OrdenEtapas.Etapa);
+                                Boolean esPrimeraFinalizacion = !(infoOrdenTrabajo.CantidadFinal > 0 && infoEtapaGuardada != null && infoEtapaGuardada.Estado == clsInfoACE_OrdenEtapas.Estados.Finalizado);
+                                if (!esPrimeraFinalizacion && pInfoACE_OrdenEtapas.CantSalida != infoOrdenTrabajo.CantidadFinal)
                                 {
                                     cantidadAjuste = pInfoACE_OrdenEtapas.CantSalida - infoOrdenTrabajo.CantidadFinal;
                                 }
 
-                                // With an adjustment of zero, this is simply the stage output.
-                                // With output 95 and adjustment -5, the stored value becomes 90.
-                                infoOrdenTrabajo.CantidadFinal = pInfoACE_OrdenEtapas.CantSalida + cantidadAjuste;
+                                // The stored value is the stage output. With output 95, the
+                                // stored value becomes 95.
+                                infoOrdenTrabajo.CantidadFinal = pInfoACE_OrdenEtapas.CantSalida;
                                 infoOrdenTrabajo.CostoFinal = pInfoACE_OrdenEtapas.CostoSalida;
                                 infoOrdenTrabajo.Estado = clsInfoACE_OrdenTrabajo.Estados.Finalizada;
 
@@ -264,11 +272,11 @@ namespace BLLCheques
                                 // the adjustment as well.
                                 capaNegocioOrdenTrabajo.ModificarACE_OrdenTrabajo(infoOrdenTrabajo, cantidadAjuste);
 
-                                // A zero adjustment counts as a first finish. Any other value is
-                                // treated as a reopened stage.
-                                String detalleMovimiento =  cantidadAjuste == 0 ? "Finalización Orden Trabajo N°" + infoOrdenTrabajo.IdOrden.ToString() : "Reapertura de Etapa en Orden Trabajo N°" + infoOrdenTrabajo.IdOrden.ToString();
+                                // A first finish posts the whole output. A later save posts only
+                                // a nonzero adjustment.
+                                String detalleMovimiento =  esPrimeraFinalizacion ? "Finalización Orden Trabajo N°" + infoOrdenTrabajo.IdOrden.ToString() : "Reapertura de Etapa en Orden Trabajo N°" + infoOrdenTrabajo.IdOrden.ToString();
 
-                                if (cantidadAjuste == 0)
+                                if (esPrimeraFinalizacion)
                                 {
                                     capaNegocioArticulos.InsertarMovimientoArticulo(pInfoACE_OrdenEtapas.IdEmpresa, System.DateTime.Today, clsInfoArticulos.TiposMovimientos.AjusteOrdenTrabajo, pInfoACE_OrdenEtapas.IdArticulo,pInfoACE_OrdenEtapas.IdOrden + "-" + pInfoACE_OrdenEtapas.Etapa, infoArticulo != null ? infoArticulo.Existencias : 0, infoOrdenTrabajo.CantidadFinal, infoArticulo != null ? infoArticulo.Costo : 0, infoArticulo != null ? infoArticulo.PrecioVenta : 0, pUsuario, -1, detalleMovimiento, -1, infoArticulo != null ? infoArticulo.Presentacion : "", infoArticulo != null ? infoArticulo.TipoCambioUltimo : 0, infoArticulo != null ? infoArticulo.CostoDolares : 0, infoArticulo != null ? infoArticulo.PorcGastoUltimo : 0);
                                 }
@@ -278,15 +286,16 @@ namespace BLLCheques
                                     // the amount turned positive. For example, -5 is posted as 5.
                                     capaNegocioArticulos.InsertarMovimientoArticulo(pInfoACE_OrdenEtapas.IdEmpresa, System.DateTime.Today, clsInfoArticulos.TiposMovimientos.AjusteNegativo, pInfoACE_OrdenEtapas.IdArticulo,pInfoACE_OrdenEtapas.IdOrden + "-" + pInfoACE_OrdenEtapas.Etapa, infoArticulo != null ? infoArticulo.Existencias : 0, cantidadAjuste * -1, infoArticulo != null ? infoArticulo.Costo : 0, infoArticulo != null ? infoArticulo.PrecioVenta : 0, pUsuario, -1, detalleMovimiento, -1, infoArticulo != null ? infoArticulo.Presentacion : "", infoArticulo != null ? infoArticulo.TipoCambioUltimo : 0, infoArticulo != null ? infoArticulo.CostoDolares : 0, infoArticulo != null ? infoArticulo.PorcGastoUltimo : 0);
                                 }
-                                else
+                                else if (cantidadAjuste > 0)
                                 {
                                     capaNegocioArticulos.InsertarMovimientoArticulo(pInfoACE_OrdenEtapas.IdEmpresa, System.DateTime.Today, clsInfoArticulos.TiposMovimientos.AjusteOrdenTrabajo, pInfoACE_OrdenEtapas.IdArticulo, pInfoACE_OrdenEtapas.IdOrden + "-" + pInfoACE_OrdenEtapas.Etapa, infoArticulo != null ? infoArticulo.Existencias : 0, cantidadAjuste, infoArticulo != null ? infoArticulo.Costo : 0, infoArticulo != null ? infoArticulo.PrecioVenta : 0, pUsuario, -1, detalleMovimiento, -1, infoArticulo != null ? infoArticulo.Presentacion : "", infoArticulo != null ? infoArticulo.TipoCambioUltimo : 0, infoArticulo != null ? infoArticulo.CostoDolares : 0, infoArticulo != null ? infoArticulo.PorcGastoUltimo : 0);                                
                                 }
 
-                                // Puts elimination-type scrap back into stock. Reopening a
-                                // finished final stage undoes this through
+                                // On a first finish, puts elimination-type scrap back into stock.
+                                // Reopening a finished final stage undoes this through
                                 // RetrocederMoviArticulosMermas.
-                                RealizarMovimientoArticulosMermas(pInfoACE_OrdenEtapas, pUsuario);
+                                if (esPrimeraFinalizacion)
+                                    RealizarMovimientoArticulosMermas(pInfoACE_OrdenEtapas, pUsuario);
                             }
 
                         }
@@ -299,7 +308,7 @@ namespace BLLCheques
 
                         // Only a finished stage passes its output on. An unfinished stage leaves
                         // the stages after it unchanged.
-                        if (pInfoACE_OrdenEtapas.Estado == clsInfoACE_OrdenEtapas.Estados.Finalizado)
+                        if (pInfoACE_OrdenEtapas.Estado == clsInfoACE_OrdenEtapas.Estados.Finalizado && !mEnCascada)
                         {
                             ActualizarEtapasPosteriores(CargarACE_OrdenEtapasPosteriores(pInfoACE_OrdenEtapas.IdOrden, pInfoACE_OrdenEtapas.IdEmpresa, pInfoACE_OrdenEtapas.Etapa), pInfoACE_OrdenEtapas,pUsuario,false);
                         }
@@ -346,8 +355,8 @@ namespace BLLCheques
 
         /// <summary>
         /// Sets each later stage's input to the source stage's output, rescales that stage's scrap
-        /// rows to the new input, and then recalculates the stage. Because that recalculation
-        /// cascades again, a chain of stages is updated from the first change onward.
+        /// rows to the new input, and then recalculates the stage. Because each recalculated stage
+        /// feeds the next one in the list, a chain of stages is updated from the first change onward.
         /// </summary>
         private void ActualizarEtapasPosteriores(List<clsInfoACE_OrdenEtapas> pLstEtapasPosteriores, clsInfoACE_OrdenEtapas pInfoACE_OrdenEtapas, String pUsuario, Boolean pEsEliminar)
         {
@@ -386,7 +395,9 @@ namespace BLLCheques
                // The next stage in the list then reads its input from this stage, whose output was
                // just recomputed.
                pInfoACE_OrdenEtapas = infoEtapa;
-               ModificarACE_OrdenEtapas(infoEtapa, pUsuario, pEsEliminar);
+               mEnCascada = true;
+               try { ModificarACE_OrdenEtapas(infoEtapa, pUsuario, pEsEliminar); }
+               finally { mEnCascada = false; }
 	        }
         }
 
