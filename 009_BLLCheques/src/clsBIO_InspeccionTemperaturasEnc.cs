@@ -38,42 +38,54 @@ namespace BLLCheques
         public void ModificarBIO_InspeccionTemperaturasEnc(clsInfoBIO_InspeccionTemperaturasEnc pInfoBIO_InspeccionTemperaturasEnc,List<clsInfoBIO_InspeccionTemperaturasDet> pLstInfoBIO_InspeccionTemperaturasDet
             ,List<clsInfoBIO_InspeccionTemperaturas_FlujoAire> pLstInfoBIO_InspeccionTemperaturasFlujoAire,List<clsInfoBIO_InspeccionTemperaturas_PT100Molino>pLstInfoBIO_InspeccionTemperaturasPT100Molino)
         {
-            DALCheques.clsBIO_InspeccionTemperaturasEnc oBIO_InspeccionTemperaturasEnc = new DALCheques.clsBIO_InspeccionTemperaturasEnc();
-            // Updates the header first; its round and company ids then key every delete and insert
-            // below.
-            oBIO_InspeccionTemperaturasEnc.ModificarBIO_InspeccionTemperaturasEnc(pInfoBIO_InspeccionTemperaturasEnc);
-
-            clsBIO_InspeccionTemperaturasDet oBIO_InspeccionTemperaturasDet = new clsBIO_InspeccionTemperaturasDet();
-            // Replace-all: -1 removes every detail row of the round before the list is inserted
-            // again. An empty list leaves the round with no details, and a null list throws after
-            // the delete.
-            oBIO_InspeccionTemperaturasDet.EliminarBIO_InspeccionTemperaturasDet(pInfoBIO_InspeccionTemperaturasEnc.IdRecorrido,pInfoBIO_InspeccionTemperaturasEnc.IdEmpresa, -1);
-            foreach (clsInfoBIO_InspeccionTemperaturasDet oInfo in pLstInfoBIO_InspeccionTemperaturasDet)
+            try
             {
-                // Forces each row onto the header's round so that no row is inserted under a
-                // different round.
-                oInfo.IdRecorrido = pInfoBIO_InspeccionTemperaturasEnc.IdRecorrido;
-                oBIO_InspeccionTemperaturasDet.InsertarBIO_InspeccionTemperaturasDet(oInfo);
+                // The header and the three lists are replaced together: a failure rolls back the
+                // deletes as well.
+                clsConexionBD.IniciaTransaccion();
+                DALCheques.clsBIO_InspeccionTemperaturasEnc oBIO_InspeccionTemperaturasEnc = new DALCheques.clsBIO_InspeccionTemperaturasEnc();
+                // Updates the header first; its round and company ids then key every delete and insert
+                // below.
+                oBIO_InspeccionTemperaturasEnc.ModificarBIO_InspeccionTemperaturasEnc(pInfoBIO_InspeccionTemperaturasEnc);
+
+                clsBIO_InspeccionTemperaturasDet oBIO_InspeccionTemperaturasDet = new clsBIO_InspeccionTemperaturasDet();
+                // Replace-all: -1 removes every detail row of the round before the list is inserted
+                // again. An empty list leaves the round with no details, and a null list throws and
+                // rolls the delete back.
+                oBIO_InspeccionTemperaturasDet.EliminarBIO_InspeccionTemperaturasDet(pInfoBIO_InspeccionTemperaturasEnc.IdRecorrido,pInfoBIO_InspeccionTemperaturasEnc.IdEmpresa, -1);
+                foreach (clsInfoBIO_InspeccionTemperaturasDet oInfo in pLstInfoBIO_InspeccionTemperaturasDet)
+                {
+                    // Forces each row onto the header's round so that no row is inserted under a
+                    // different round.
+                    oInfo.IdRecorrido = pInfoBIO_InspeccionTemperaturasEnc.IdRecorrido;
+                    oBIO_InspeccionTemperaturasDet.InsertarBIO_InspeccionTemperaturasDet(oInfo);
+                }
+
+                clsBIO_InspeccionTemperaturas_FlujoAire oBIO_InspeccionTemperaturas_FlujoAire = new clsBIO_InspeccionTemperaturas_FlujoAire();
+                // -1 as the measuring point clears every air-flow row of the round before the new ones
+                // are inserted.
+                oBIO_InspeccionTemperaturas_FlujoAire.EliminarBIO_InspeccionTemperaturas_FlujoAire(pInfoBIO_InspeccionTemperaturasEnc.IdRecorrido, pInfoBIO_InspeccionTemperaturasEnc.IdEmpresa, -1);
+                foreach (clsInfoBIO_InspeccionTemperaturas_FlujoAire oInfo in pLstInfoBIO_InspeccionTemperaturasFlujoAire)
+                {
+                    oInfo.IdRecorrido = pInfoBIO_InspeccionTemperaturasEnc.IdRecorrido;
+                    oBIO_InspeccionTemperaturas_FlujoAire.InsertarBIO_InspeccionTemperaturas_FlujoAire(oInfo);
+                }
+
+                clsBIO_InspeccionTemperaturas_PT100Molino oBIO_InspeccionTemperaturas_PT100Molino = new clsBIO_InspeccionTemperaturas_PT100Molino();
+                // Deletes all PT100 rows of the round, keyed by round and company only, then inserts
+                // the given list.
+                oBIO_InspeccionTemperaturas_PT100Molino.EliminarBIO_InspeccionTemperaturas_PT100Molino(pInfoBIO_InspeccionTemperaturasEnc.IdRecorrido, pInfoBIO_InspeccionTemperaturasEnc.IdEmpresa);
+                foreach (clsInfoBIO_InspeccionTemperaturas_PT100Molino oInfo in pLstInfoBIO_InspeccionTemperaturasPT100Molino)
+                {
+                    oInfo.IdRecorrido = pInfoBIO_InspeccionTemperaturasEnc.IdRecorrido;
+                    oBIO_InspeccionTemperaturas_PT100Molino.InsertarBIO_InspeccionTemperaturas_PT100Molino(oInfo);
+                }
+                clsConexionBD.CommitTransaccion();
             }
-
-            clsBIO_InspeccionTemperaturas_FlujoAire oBIO_InspeccionTemperaturas_FlujoAire = new clsBIO_InspeccionTemperaturas_FlujoAire();
-            // -1 as the measuring point clears every air-flow row of the round before the new ones
-            // are inserted.
-            oBIO_InspeccionTemperaturas_FlujoAire.EliminarBIO_InspeccionTemperaturas_FlujoAire(pInfoBIO_InspeccionTemperaturasEnc.IdRecorrido, pInfoBIO_InspeccionTemperaturasEnc.IdEmpresa, -1);
-            foreach (clsInfoBIO_InspeccionTemperaturas_FlujoAire oInfo in pLstInfoBIO_InspeccionTemperaturasFlujoAire)
+            catch (Exception ex)
             {
-                oInfo.IdRecorrido = pInfoBIO_InspeccionTemperaturasEnc.IdRecorrido;
-                oBIO_InspeccionTemperaturas_FlujoAire.InsertarBIO_InspeccionTemperaturas_FlujoAire(oInfo);
-            }
-
-            clsBIO_InspeccionTemperaturas_PT100Molino oBIO_InspeccionTemperaturas_PT100Molino = new clsBIO_InspeccionTemperaturas_PT100Molino();
-            // Deletes all PT100 rows of the round, keyed by round and company only, then inserts
-            // the given list.
-            oBIO_InspeccionTemperaturas_PT100Molino.EliminarBIO_InspeccionTemperaturas_PT100Molino(pInfoBIO_InspeccionTemperaturasEnc.IdRecorrido, pInfoBIO_InspeccionTemperaturasEnc.IdEmpresa);
-            foreach (clsInfoBIO_InspeccionTemperaturas_PT100Molino oInfo in pLstInfoBIO_InspeccionTemperaturasPT100Molino)
-            {
-                oInfo.IdRecorrido = pInfoBIO_InspeccionTemperaturasEnc.IdRecorrido;
-                oBIO_InspeccionTemperaturas_PT100Molino.InsertarBIO_InspeccionTemperaturas_PT100Molino(oInfo);
+                clsConexionBD.RollBackTransaccion();
+                throw new Exception(ex.Message, ex);
             }
 
             
