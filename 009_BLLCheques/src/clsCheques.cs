@@ -58,7 +58,7 @@ namespace BLLCheques
 
                     if (!pEsAplicacionRetencion)
                     {
-                        if (item.InfoPreChequeDetalle.InfoPreChequeRetencion != null)
+                        if (item.InfoPreChequeDetalle != null && item.InfoPreChequeDetalle.InfoPreChequeRetencion != null)
                         {
                             item.InfoPreChequeDetalle.InfoPreChequeRetencion.IdCheque = idCheque;
                             item.InfoPreChequeDetalle.InfoPreChequeRetencion.IdDetalle = item.IdDetalle;
@@ -600,9 +600,13 @@ namespace BLLCheques
             // that matches the type.
             bllAsientos.EliminarAsientos(pIdCheque.ToString() , modulo, pIdEmpresa);
 
-            // For a voided cheque, entries with the "A"-suffixed reference are removed as well.
+            // For a voided cheque, the reversing entries are removed as well: the "A"-suffixed reference in
+            // the type's module, and the "A"-prefixed one that a voided payroll cheque files under Cheques.
             if (infoCheque.Estado == clsInfoCheque.Estados.Nulo)
+            {
                 bllAsientos.EliminarAsientos(pIdCheque.ToString() + "A", modulo, pIdEmpresa);
+                bllAsientos.EliminarAsientos("A" + pIdCheque.ToString(), clsInfoAsientos.Modulos.Cheques, pIdEmpresa);
+            }
         }
 
         public void EliminarChequeTrans(long pIdCheque, int pIdEmpresa, DateTime pFecha, clsInfoCheque.Tipos pTipo)
@@ -689,7 +693,7 @@ namespace BLLCheques
                             {
                                 // This mirrors the insert path, but the retention's cheque id is
                                 // not reassigned here.
-                                if (item.InfoPreChequeDetalle.InfoPreChequeRetencion != null) 
+                                if (item.InfoPreChequeDetalle != null && item.InfoPreChequeDetalle.InfoPreChequeRetencion != null) 
                                 {
                                     item.InfoPreChequeDetalle.InfoPreChequeRetencion.IdDetalle = item.IdDetalle;
                                     new clsPreChequeRetencion().InsertarPreChequeRetencion(item.InfoPreChequeDetalle.InfoPreChequeRetencion);
