@@ -283,6 +283,32 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// A loaded template saved again with its edited settings, as the settings and companies screens save it (the
+        /// whole list once more), keeps one row per setting, with the new value.
+        /// </summary>
+        [Fact]
+        public void LaPlantillaModificadaReemplazaSusConfiguraciones()
+        {
+            clsConfiguracionesPlantillas vPlantillas = new clsConfiguracionesPlantillas();
+            clsInfoConfiguracionesPlantillas vPlantilla = new clsInfoConfiguracionesPlantillas("Plantilla 9730", "supervisor");
+            vPlantillas.InsertarConfiguracionesPlantillas(vPlantilla, new List<clsInfoConfiguracionesPlantillasDetalle> {
+                new clsInfoConfiguracionesPlantillasDetalle(-1, "ReservaVacaciones", "4.17"), new clsInfoConfiguracionesPlantillasDetalle(-1, "VencimientoVentas", "S") });
+            try
+            {
+                vPlantillas.ModificarConfiguracionesPlantillas(new clsInfoConfiguracionesPlantillas(vPlantilla.IdPlantilla, "", "supervisor"),
+                    new List<clsInfoConfiguracionesPlantillasDetalle> {
+                        new clsInfoConfiguracionesPlantillasDetalle(-1, "ReservaVacaciones", "5"), new clsInfoConfiguracionesPlantillasDetalle(-1, "VencimientoVentas", "S") });
+                DataTable vDetalle = new clsConfiguracionesPlantillasDetalle().CargarConfiguracionesPlantillasDetalle(vPlantilla.IdPlantilla).Tables[0];
+                Assert.Equal(2, vDetalle.Rows.Count);
+                Assert.Equal("5", vDetalle.Select("Descripcion = 'ReservaVacaciones'").Single()["Valor"]);
+            }
+            finally
+            {
+                vPlantillas.EliminarConfiguracionesPlantillas(vPlantilla.IdPlantilla);
+            }
+        }
+
         /// <summary>A bank account saves with the payroll bank whose file the payroll utilities write, in its account mask.</summary>
         [Fact]
         public void LaCuentaBancariaSeGuardaConElBancoDeLaPlanilla()

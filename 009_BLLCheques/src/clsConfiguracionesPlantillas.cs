@@ -54,13 +54,15 @@ namespace BLLCheques
         }
 
         /// <summary>
-        /// Updates the header and then inserts each given detail. Existing details are not deleted
-        /// here, so a caller that passes the full list again adds the same details once more.
+        /// Updates the header, removes the existing details and then inserts each given detail, so
+        /// the given list replaces the template's details.
         /// </summary>
         public void ModificarConfiguracionesPlantillas(clsInfoConfiguracionesPlantillas pInfoConfiguracionesPlantillas, List<clsInfoConfiguracionesPlantillasDetalle> pLstInfoConfigPlantillas)
         {
             DALCheques.clsConfiguracionesPlantillas ObjDAL = new DALCheques.clsConfiguracionesPlantillas();
             ObjDAL.ModificarConfiguracionesPlantillas(pInfoConfiguracionesPlantillas);
+
+            new clsConfiguracionesPlantillasDetalle().EliminarConfiguracionesPlantillasDetalle(pInfoConfiguracionesPlantillas.IdPlantilla);
 
             foreach (clsInfoConfiguracionesPlantillasDetalle InfoDetalle in pLstInfoConfigPlantillas)
             {
