@@ -553,7 +553,7 @@ namespace Cheques
                 // Only the in-memory object's state changes here. The write-off itself is recorded
                 // through the movement insert that receives this object.
                 _InfoActivoFijo.Estado = InfoCheques.clsInfoActivosFijos.Estados.DeBaja;
-                new BLLCheques.clsActivosFijosMov().InsertarActivosFijosMov(new InfoCheques.clsInfoActivosFijosMov(GIdEmpresa,_InfoActivoFijo.IdActivo, InfoCheques.clsInfoActivosFijosMov.Tipos.Venta,DateTime.Today, InfoCheques.clsInfoActivosFijosMov.Estados.Activo),
+                new BLLCheques.clsActivosFijosMov().InsertarActivosFijosMov(new InfoCheques.clsInfoActivosFijosMov(GIdEmpresa,_InfoActivoFijo.IdActivo, InfoCheques.clsInfoActivosFijosMov.Tipos.Baja,DateTime.Today, InfoCheques.clsInfoActivosFijosMov.Estados.Activo),
                     null,clsDatosGlobales.GUsuario, _InfoActivoFijo);
 
                 new frmMensajes("Activo dado de Bajo con éxito.", "Activos Fijos", frmMensajes.eMensajesTipo.Informacion);
