@@ -308,7 +308,7 @@ namespace Cheques
                 new frmMensajes("No se puede sincronizar " + Info, "Error", frmMensajes.eMensajesTipo.Error, ex);
                 prgProgreso.Visible = false;
                 lblArticulos.Visible = false;
-                return Info;
+                return Info != "" ? Info : pFechaInicio.ToString();
             }
         }
 
