@@ -191,7 +191,7 @@ namespace Cheques
 
             InfoCheques.clsInfoBIO_Maquinas vMaquina =
                 new BLLCheques.clsBIO_Maquinas().CargarBIO_Maquinas(GIdEmpresa, pInfoBIOSolicitud.IdMaquina);
-            txtMaquina.Text = vMaquina.Nombre;
+            txtMaquina.Text = vMaquina != null ? vMaquina.Nombre : string.Empty;
             txtMaquina.Tag = pInfoBIOSolicitud.IdMaquina;
 
             lblEstadoSolicitud.Visible = true;
@@ -305,12 +305,6 @@ namespace Cheques
                             return;
                         }
 
-                        // The file name is split on every dot. Nombre takes the second-to-last
-                        // piece and Extension the last, so "plano.rev2.pdf" gives Nombre "rev2"
-                        // and Extension "pdf". A name with no dot leaves one piece, index Length -
-                        // 2 becomes -1, and the exception goes to the catch below.
-                        string[] Archivos = vFileInfo.Name.Split('.');
-
                         // Until a request is loaded or saved, _InfoBIOSolicitud is null and the
                         // row gets IdSolicitud -1.
                         pCelda.Row.Cells["IdSolicitud"].Value =
@@ -319,8 +313,11 @@ namespace Cheques
                         // IdArchivo -1 marks the attachment as a new file. Agregar parses this
                         // cell back with long.Parse.
                         pCelda.Row.Cells["IdArchivo"].Value = -1;
-                        pCelda.Row.Cells["Nombre"].Value = Archivos[Archivos.Length - 2].ToString();
-                        pCelda.Row.Cells["Extension"].Value = Archivos[Archivos.Length - 1].ToString();
+                        // Nombre takes everything before the last dot and Extension the part after
+                        // it, so "plano.rev2.pdf" gives Nombre "plano.rev2" and Extension "pdf". A
+                        // name with no dot gives an empty Extension.
+                        pCelda.Row.Cells["Nombre"].Value = System.IO.Path.GetFileNameWithoutExtension(vFileInfo.Name);
+                        pCelda.Row.Cells["Extension"].Value = vFileInfo.Extension.TrimStart('.');
                         byte[] vArchivo = clsUtilidades.ImagenABytes(vNombreArchivo);
                         pCelda.Row.Cells["Archivo"].Value = vArchivo;
                     }
