@@ -210,9 +210,9 @@ namespace Cheques
                     {
                         DataTable dt = (DataTable)dgArticulos.DataSource;
                         dr = dt.NewRow();
-                        // Numbers are count + 1 taken before Add, so the first line is 1 and the
-                        // next is 2. BorrarLinea sends this value back as the detail key.
-                        dr["IdDetalle"] = dt.Rows.Count + 1;
+                        // Numbers are the highest number in the table + 1 taken before Add, so the
+                        // first line is 1 and the next is 2. BorrarLinea sends this value back as the detail key.
+                        dr["IdDetalle"] = SiguienteDetalle(dt);
                         dr["IdEntarimado"] = _IdEntarimado;
                         dr["Ubicacion"] = ConcatenarUbicacion();
                         dr["IdArticulo"] = _infoArticulos.IdArticulo;
@@ -264,7 +264,7 @@ namespace Cheques
                 }
                 DataTable dt = (DataTable)dgArticulos.DataSource;
                 dr = dt.NewRow();
-                dr["IdDetalle"] = dt.Rows.Count + 1;
+                dr["IdDetalle"] = SiguienteDetalle(dt);
                 dr["IdEntarimado"] = _IdEntarimado;
                 dr["Ubicacion"] = ConcatenarUbicacion();
                 dr["IdArticulo"] = seleccionado["_IdArticulo"].ToString();
@@ -295,7 +295,7 @@ namespace Cheques
                     seleccionado = _busq.FilaSeleccionada;
                     DataTable dt = (DataTable)dgArticulos.DataSource;
                     dr = dt.NewRow();
-                    dr["IdDetalle"] = dt.Rows.Count + 1;
+                    dr["IdDetalle"] = SiguienteDetalle(dt);
                     dr["IdEntarimado"] = _IdEntarimado;
                     dr["Ubicacion"] = ConcatenarUbicacion();
                     dr["IdArticulo"] = seleccionado["_IdArticulo"].ToString();
@@ -309,6 +309,15 @@ namespace Cheques
                 }
             }
             return dr;
+        }
+
+        private int SiguienteDetalle(DataTable pDt)
+        {
+            int max = 0;
+            foreach (DataRow r in pDt.Rows)
+                if (r.RowState != DataRowState.Deleted)
+                    max = Math.Max(max, int.Parse(r["IdDetalle"].ToString()));
+            return max + 1;
         }
 
         private void Reenumeracion()
@@ -360,10 +369,10 @@ namespace Cheques
                 DataTable dt = (DataTable)dgArticulos.DataSource;                
                 DataRow dr = gvArticulos.GetDataRow(pRowIndex);
                 clsEntarimadoDetalle _Rec = new clsEntarimadoDetalle();
-                // The key is read from the row before RemoveAt, because after removal the handle
-                // points at a different row.
+                // The row is taken by its handle and removed itself, so a sorted or filtered grid
+                // removes the line whose key was sent.
                 _Rec.EliminarEntarimadoDetalle(_IdEntarimado, int.Parse(dr["IdDetalle"].ToString()), GIdEmpresa);
-                dt.Rows.RemoveAt(pRowIndex);
+                dt.Rows.Remove(dr);
                 dgArticulos.RefreshDataSource();
                 Reenumeracion();
             }
@@ -459,7 +468,8 @@ namespace Cheques
         private void btnNuevo_Click(object sender, EventArgs e)
         {
             frmMensajes _Resp = new frmMensajes("¿Está seguro que desea Limpiar la Pantalla? Los cambios no guardados se perderán.", "Limpiar Pantalla", frmMensajes.eMensajesTipo.Pregunta);
-            Nuevo();
+            if (_Resp.Presionado == frmMensajes.eMensajesBoton.Si)
+                Nuevo();
         }
 
         private void btnOpciones_Click(object sender, EventArgs e)
