@@ -98,9 +98,9 @@ namespace Cheques
 
             clsInfoTipoMantenimiento InfoTipoMantenimiento = new clsTipoMantenimiento().CargarTipoMantenimiento(clsDatosGlobales.GIdEmpresa, _IdTipoMantenimiento);
 
-            // Hours and Operations units hide the reading even on maintenance orders; this runs
+            // The Operations unit hides the reading even on maintenance orders; this runs
             // after the order-type check so it can only hide, never show.
-            if (InfoTipoMantenimiento.UnidadMedida == clsInfoTipoMantenimiento.Medidas.Horas || InfoTipoMantenimiento.UnidadMedida == clsInfoTipoMantenimiento.Medidas.Operaciones)
+            if (InfoTipoMantenimiento.UnidadMedida == clsInfoTipoMantenimiento.Medidas.Operaciones)
             {
 
                 lblMarcador.Visible = txtKilometraje.Visible = false;
