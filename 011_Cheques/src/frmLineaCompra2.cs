@@ -479,10 +479,8 @@ namespace Cheques
 						if (Control1.Name == "dgDatosArticulo")
 						{
 							Control1.Enabled = true;
-							// This loop walks dgDatosCompra rows even though the branch is taken
-							// for dgDatosArticulo, so it resets the Activation values set in the
-							// loop above for dgDatosCompra.
-							foreach (Infragistics.Win.UltraWinGrid.UltraGridRow Fila in dgDatosCompra.Rows)
+							// This loop walks dgDatosArticulo rows and sets their Activation.
+							foreach (Infragistics.Win.UltraWinGrid.UltraGridRow Fila in dgDatosArticulo.Rows)
 							{
 								Fila.Activation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
 
