@@ -418,10 +418,10 @@ namespace Cheques
             }
 
             // Any quantity, tax or discount edit reprices the row from the article catalogue in
-            // Row.Tag, so a manually typed unit price is overwritten. Row.Tag must hold a
-            // clsInfoArticulos here; it is cast without a null check. The quantity price applies
+            // Row.Tag, so a manually typed unit price is overwritten. Rows with no
+            // clsInfoArticulos in Row.Tag are skipped. The quantity price applies
             // only when Cantidad reaches InfoArt.CantidadDescuento; otherwise 0 is passed.
-            if (e.Cell.Column.Key == "Cantidad" || e.Cell.Column.Key == "CantidadEquivalente" || e.Cell.Column.Key == "Impuestos" || e.Cell.Column.Key == "Descuentos2" || e.Cell.Column.Key == "MontoDescuento")
+            if (e.Cell.Row.Tag != null && (e.Cell.Column.Key == "Cantidad" || e.Cell.Column.Key == "CantidadEquivalente" || e.Cell.Column.Key == "Impuestos" || e.Cell.Column.Key == "Descuentos2" || e.Cell.Column.Key == "MontoDescuento"))
             {
                 clsInfoArticulos InfoArt = (clsInfoArticulos)e.Cell.Row.Tag;
                 e.Cell.Row.Cells["MontoUnitario"].Value = ObtenerMontoUnitario(InfoArt.Costo, InfoArt.PrecioVenta, InfoArt.PrecioPorMayor, InfoArt.Impuesto, InfoArt.PrecioOferta, InfoArt.CodigoMoneda, clsUtilidades.ValorCelda(e.Cell.Row.Cells["Descuentos"].Text), InfoArt.IdArticulo, ((clsUtilidades.ValorCelda(e.Cell.Row.Cells["Cantidad"].Text)) >= InfoArt.CantidadDescuento ? InfoArt.PrecioCantidad : 0), e.Cell.Row);
