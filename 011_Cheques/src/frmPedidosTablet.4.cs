@@ -126,7 +126,8 @@ namespace Cheques
 		private void btnNuevo_Click(object sender, EventArgs e)
 		{
 			frmMensajes Mensajes = new frmMensajes("¿Está seguro que desea Limpiar la Pantalla? Los cambios no guardados se perderán.", "Limpiar Pantalla", frmMensajes.eMensajesTipo.Pregunta);
-			this.Nuevo();
+			if (Mensajes.Presionado == frmMensajes.eMensajesBoton.Si)
+				this.Nuevo();
 		}
 		private void btnGuardar_Click(object sender, EventArgs e)
 		{
