@@ -490,7 +490,8 @@ namespace Cheques
         private void btnNuevo_Click(object sender, EventArgs e)
         {
             frmMensajes f = new frmMensajes("¿Está seguro que desea Limpiar la Pantalla? Los cambios no guardados se perderán.", "Limpiar Pantalla", frmMensajes.eMensajesTipo.Pregunta);
-            Nuevo();
+            if (f.Presionado == frmMensajes.eMensajesBoton.Si)
+                Nuevo();
         }
 
         private void btnGuardar_Click(object sender, EventArgs e)
