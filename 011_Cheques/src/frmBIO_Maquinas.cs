@@ -344,7 +344,7 @@ namespace Cheques
         
         private void AgregarAdjuntos(Infragistics.Win.UltraWinGrid.UltraGridCell pCelda, InfoCheques.clsInfoBIO_MaquinasArchivos.Tipos pTipo)
         {
-            // This lets extensions with several dots be read. The name split below still uses the
+            // This lets extensions with several dots be read. The name below still ends at the
             // last dot.
             ofAdjuntos.SupportMultiDottedExtensions = true;
             ofAdjuntos.Multiselect = false;
@@ -365,7 +365,6 @@ namespace Cheques
                         new frmMensajes("Este archivo supera el límite establecido para los Adjuntos.", "Adjuntos", frmMensajes.eMensajesTipo.Informacion);
                         break;
                     }
-                    string[] lista = objArchivo.Name.Split('.');
                     // This takes the id from _InfoBIO_Maquina, so it needs a loaded machine. The
                     // grids are only reachable after CargarBIO_Maquina makes the tabs visible.
                     pCelda.Row.Cells["IdMaquina"].Value = _InfoBIO_Maquina.IdMaquina;
@@ -373,11 +372,11 @@ namespace Cheques
                     // An IdArchivo of -1 marks the row as a new attachment not yet stored.
                     // Modificar passes it on as-is, both as the link id and as the file id.
                     pCelda.Row.Cells["IdArchivo"].Value = -1;
-                    // The name is the second-to-last dot segment and the extension is the last
-                    // one. For "motor.v2.jpg" that gives "v2" and "jpg". A name with no dot keeps
+                    // The name is all before the last dot and the extension the part after it.
+                    // For "motor.v2.jpg" that gives "motor.v2" and "jpg". A name with no dot keeps
                     // the whole text as the name and an empty extension.
-                    pCelda.Row.Cells["Nombre"].Value = lista.Length > 1 ? lista[lista.Length - 2].ToString() : lista[0];
-                    pCelda.Row.Cells["Extension"].Value = lista.Length > 1 ? lista[lista.Length - 1].ToString() : "";
+                    pCelda.Row.Cells["Nombre"].Value = System.IO.Path.GetFileNameWithoutExtension(objArchivo.Name);
+                    pCelda.Row.Cells["Extension"].Value = objArchivo.Extension.TrimStart('.');
                     byte[] imag = clsUtilidades.ImagenABytes(strArchivo);
                     pCelda.Row.Cells["Archivo"].Value = imag;
                     pCelda.Row.Cells["Tipo"].Value = pTipo;
