@@ -102,12 +102,10 @@ namespace Cheques
                 foreach (string str in strArray)
                 {
                     string[] strArray2 = str.Split(new char[] { '\\' });
-                    string[] strArray3 = strArray2[strArray2.Length - 1].ToString().Split(new char[] { '.' });
-                    // A name without a dot splits into one part, so index -2 throws and the catch
-                    // ends the whole batch. For "a.b.jpg" the name stored is "b" and the extension
-                    // "jpg".
-                    string str2 = strArray3[strArray3.Length - 2].ToString();
-                    string strExtensionArchivo = strArray3[strArray3.Length - 1].ToString();
+                    // The name is all before the last dot and the extension the part after it:
+                    // for "a.b.jpg" the name stored is "a.b" and the extension "jpg".
+                    string str2 = System.IO.Path.GetFileNameWithoutExtension(strArray2[strArray2.Length - 1]);
+                    string strExtensionArchivo = System.IO.Path.GetExtension(strArray2[strArray2.Length - 1]).TrimStart('.');
                     DataRow row = table.NewRow();
                     row["NombreArchivo"] = str2;
                     row["ExtensionArchivo"] = strExtensionArchivo;
