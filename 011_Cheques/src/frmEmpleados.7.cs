@@ -107,12 +107,11 @@ namespace Cheques
                 if (pRuta != string.Empty)
                 {
                     System.IO.FileInfo info = new System.IO.FileInfo(pRuta);
-                    // The name is split on every dot, so "acta.final.pdf" gives extension "pdf"
-                    // and name "final". A name without a dot has one element, name.Length - 2 is
-                    // -1, and the catch below receives the IndexOutOfRangeException.
-                    string[] name = info.Name.Split('.');
-                    extension = name[name.Length - 1].ToString();
-                    nombre = name[name.Length - 2].ToString();
+                    // The part after the last dot is the extension and all before it the name, so
+                    // "acta.final.pdf" gives extension "pdf" and name "acta.final". A name without
+                    // a dot has an empty extension.
+                    extension = info.Extension.TrimStart('.');
+                    nombre = System.IO.Path.GetFileNameWithoutExtension(info.Name);
                     file = clsUtilidades.ImagenABytes(pRuta);
 
                     // IdArchivo -1 marks the document as new and not yet stored.
