@@ -227,21 +227,21 @@ namespace Cheques
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
                 System.IO.FileInfo fi = new System.IO.FileInfo(openFileDialog.FileName);
-                // The name is split on dots: the last part is taken as the extension and the one
-                // before it as the name. With "plan.v2.pdf" this gives "v2" and "pdf".
-                string[] nombre = fi.Name.Split('.');
+                // The part after the last dot is taken as the extension and all before it as the
+                // name. With "plan.v2.pdf" this gives "plan.v2" and "pdf".
+                string nombre = System.IO.Path.GetFileNameWithoutExtension(fi.Name);
                 e.Cell.Row.Cells["IdArticulo"].Value = _IdArticulo;
                 // -1 marks the attachment as new, with no stored id yet.
                 e.Cell.Row.Cells["IdAdjunto"].Value = -1;
                 e.Cell.Row.Cells["IdEmpresa"].Value = GIdEmpresa;
                 e.Cell.Row.Cells["Archivo"].Value = clsUtilidades.ImagenABytes(openFileDialog.FileName);
-                e.Cell.Row.Cells["Nombre"].Value = nombre[nombre.Length - 2].ToString();
-                e.Cell.Row.Cells["Extension"].Value = nombre[nombre.Length - 1].ToString();
+                e.Cell.Row.Cells["Nombre"].Value = nombre;
+                e.Cell.Row.Cells["Extension"].Value = fi.Extension.TrimStart('.');
                 e.Cell.Value = "...";
-                e.Cell.Row.Cells["Descripcion"].Value = nombre[nombre.Length - 2].ToString();
+                e.Cell.Row.Cells["Descripcion"].Value = nombre;
 
                 if (e.Cell.Row.Cells["Descripcion"].Text == "")
-                    e.Cell.Row.Cells["Descripcion"].Value = nombre[nombre.Length - 2].ToString();
+                    e.Cell.Row.Cells["Descripcion"].Value = nombre;
 
                 clsUtilidades.SetFocus(dgAdjuntos, e.Cell.Row.Cells["Descripcion"]);
                 clsUtilidades.NextCell(dgAdjuntos);
