@@ -111,13 +111,11 @@ namespace Cheques
                 if (pRuta != string.Empty)
                 {
                     System.IO.FileInfo fileInfo = new System.IO.FileInfo(pRuta);
-                    // The name is split on '.', the last part becomes the type and the one before
-                    // it the name. For example, "plano.v2.pdf" gives type "pdf" and name "v2". A
-                    // name with no dot has only one part, so index -2 throws and the catch shows
-                    // the error message.
-                    string[] partes = fileInfo.Name.Split('.');
-                    pTipo = partes[partes.Length - 1].ToString();
-                    pNombre = partes[partes.Length - 2].ToString();
+                    // The part after the last dot becomes the type and all before it the name. For
+                    // example, "plano.v2.pdf" gives type "pdf" and name "plano.v2". A name with no
+                    // dot has an empty type.
+                    pTipo = fileInfo.Extension.TrimStart('.');
+                    pNombre = System.IO.Path.GetFileNameWithoutExtension(fileInfo.Name);
                     Imagen = clsUtilidades.ImagenABytes(pRuta);
                 }
                 InfoCheques.clsInfoArchivos InfoArchivo = new InfoCheques.clsInfoArchivos(-1, clsDatosGlobales.GIdEmpresa, pNombre, pTipo, Imagen);
@@ -161,9 +159,8 @@ namespace Cheques
                     if (ptxtRuta.Text != string.Empty)
                     {
                         System.IO.FileInfo fileInfo = new System.IO.FileInfo(ptxtRuta.Text);
-                        string[] partes = fileInfo.Name.Split('.');
-                        pTipo = partes[partes.Length - 1].ToString();
-                        pNombre = partes[partes.Length - 2].ToString();
+                        pTipo = fileInfo.Extension.TrimStart('.');
+                        pNombre = System.IO.Path.GetFileNameWithoutExtension(fileInfo.Name);
                         Imagen = clsUtilidades.ImagenABytes(ptxtRuta.Text);
                     }
                     InfoCheques.clsInfoArchivos InfoArchivo = new InfoCheques.clsInfoArchivos(-1, clsDatosGlobales.GIdEmpresa, pNombre, pTipo, Imagen);
