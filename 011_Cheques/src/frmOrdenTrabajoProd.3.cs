@@ -189,12 +189,11 @@ namespace Cheques
             if (ptxtRuta.Text != string.Empty)
             {
                 System.IO.FileInfo vfFile = new System.IO.FileInfo(ptxtRuta.Text);
-                // The name is split on dots. The last piece is the extension, and the piece before
-                // it is the name. Example: "plano.v2.pdf" gives "pdf" and "v2". A name with no dot
-                // would make the second index -1 and throw, which the catch reports as an error.
-                string[] vArchivoFiltrado = vfFile.Name.Split('.');
-                vExtension                = vArchivoFiltrado[vArchivoFiltrado.Length - 1].ToString();
-                vNombreArchivo            = vArchivoFiltrado[vArchivoFiltrado.Length - 2].ToString();
+                // The part after the last dot is the extension, and all before it is the name.
+                // Example: "plano.v2.pdf" gives "pdf" and "plano.v2". A name with no dot has an
+                // empty extension.
+                vExtension                = vfFile.Extension.TrimStart('.');
+                vNombreArchivo            = System.IO.Path.GetFileNameWithoutExtension(vfFile.Name);
                 // The whole file is read into memory and stored as bytes, whatever its type.
                 vArchivo                  = clsUtilidades.ImagenABytes(ptxtRuta.Text);
             }
