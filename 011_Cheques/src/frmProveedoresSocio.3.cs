@@ -48,20 +48,17 @@ namespace Cheques
                     }
                     else
                     {
-                        //Obtenemos los archivos y su extensión
-                        string[] ArrayCompleto = archivo.Name.Split('.');
-
                         //Guardar con insert
                         pCelda.Row.Cells["IdProveedor"].Value = _IdProveedor;//cargar el IdProveedor
                         pCelda.Row.Cells["IdEmpresa"].Value = GIdEmpresa;//cargar el IdEmpresa
                         // -1 marks the row as new, so saving inserts it instead of updating an
                         // existing IdArchivo.
                         pCelda.Row.Cells["IdArchivo"].Value = -1;//dejar en -1, para que haga el insert
-                        // The name is the part just before the last dot, so "informe.final.pdf"
-                        // stores "final" as the name and "pdf" as the extension. A name with no
+                        // The name is all before the last dot, so "informe.final.pdf" stores
+                        // "informe.final" as the name and "pdf" as the extension. A name with no
                         // dot is stored whole with an empty extension.
-                        pCelda.Row.Cells["Nombre"].Value = ArrayCompleto.Length > 1 ? ArrayCompleto[ArrayCompleto.Length - 2].ToString() : ArrayCompleto[0];
-                        pCelda.Row.Cells["Extension"].Value = ArrayCompleto.Length > 1 ? ArrayCompleto[ArrayCompleto.Length - 1].ToString() : "";
+                        pCelda.Row.Cells["Nombre"].Value = System.IO.Path.GetFileNameWithoutExtension(archivo.Name);
+                        pCelda.Row.Cells["Extension"].Value = archivo.Extension.TrimStart('.');
                         Byte[] ImagenArchivo = clsUtilidades.ImagenABytes(Documento); //cargar el archivo
                         pCelda.Row.Cells["Archivo"].Value = ImagenArchivo;
 
