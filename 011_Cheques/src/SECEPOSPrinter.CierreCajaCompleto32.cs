@@ -41,7 +41,7 @@ namespace Cheques
                     // The box number line appears only when numbering per cash box is configured.
                     if (clsDatosGlobales.GConf.ConsecutivoXCaja)
                         ImprimirLineaTexto("Num. Caja: " + r["NumCaja"].ToString());
-                    this.ImprimirTextoCentradoTruncado(Convert.ToString("Cierre No. " + r["IdCierreCaja"].ToString()), SECEPOSPrinter.Formato_Colores.Negro, SECEPOSPrinter.Formato_Negrita.SinNegrita);
+                    this.ImprimirTextoCentradoTruncado("Cierre No. " + r["IdCierreCaja"].ToString(), SECEPOSPrinter.Formato_Colores.Negro, SECEPOSPrinter.Formato_Negrita.SinNegrita);
                     // The format is a 12-hour clock with an AM/PM marker. The cast throws if
                     // FechaHoraFin is null.
                     this.ImprimirTextoCentradoTruncado(((DateTime)r["FechaHoraFin"]).ToString("dd/MM/yyyy hh:mm:ss tt"), SECEPOSPrinter.Formato_Colores.Negro, SECEPOSPrinter.Formato_Negrita.SinNegrita);
@@ -52,38 +52,38 @@ namespace Cheques
                     // Each amount is parsed from its string form. A DBNull value becomes an empty
                     // string and makes double.Parse throw, which drops into the catch below with
                     // nothing sent to the printer.
-                    double ihrrVentasEfectivo = double.Parse(r["VentasEfectivo"].ToString());
-                    double ihrrVentasTarjeta = double.Parse(r["VentasTarjeta"].ToString());
-                    double ihrrVentasCheque = double.Parse(r["VentasCheque"].ToString());
-                    double ihrrVentasTrasnf = double.Parse(r["VentasTranf"].ToString());
-                    double ihrrVentasCredito = double.Parse(r["VentasCredito"].ToString());
-                    double ihrrVentasApartado = double.Parse(r["VentasApartado"].ToString());
-                    double ihrrRecibosEfectivo = double.Parse(r["RecibosEfectivo"].ToString());
-                    double ihrrRecibosTarjeta = double.Parse(r["RecibosTarjeta"].ToString());
-                    double ihrrRecibosCheque = double.Parse(r["RecibosCheque"].ToString());
-                    double ihrrRecibosTransf = double.Parse(r["RecibosTransf"].ToString());
-                    double ihrrApartadosEfectivo = double.Parse(r["ApartadosEfectivo"].ToString());
-                    double ihrrApartadosTarjeta = double.Parse(r["ApartadosTarjeta"].ToString());
-                    double ihrrApartadosCheque = double.Parse(r["ApartadosCheque"].ToString());
-                    double ihrrApartadosTransf = double.Parse(r["ApartadosTrasf"].ToString());
-                    double ihrrDevoluciones = double.Parse(r["Devoluciones"].ToString());
-                    double ihrrVentasDebito1 = double.Parse(r["VentasDebito1"].ToString());
-                    double ihrrVentasDebito2 = double.Parse(r["VentasDebito2"].ToString());
-                    double ihrrVentasDebito3 = double.Parse(r["VentasDebito3"].ToString());
-                    double ihrrVentasDebito4 = double.Parse(r["VentasDebito4"].ToString());
-                    double ihrrVentasDolares = double.Parse(r["VentasDolares"].ToString());
+                    double lVentasEfectivo = double.Parse(r["VentasEfectivo"].ToString());
+                    double lVentasTarjeta = double.Parse(r["VentasTarjeta"].ToString());
+                    double lVentasCheque = double.Parse(r["VentasCheque"].ToString());
+                    double lVentasTransf = double.Parse(r["VentasTranf"].ToString());
+                    double lVentasCredito = double.Parse(r["VentasCredito"].ToString());
+                    double lVentasApartado = double.Parse(r["VentasApartado"].ToString());
+                    double lRecibosEfectivo = double.Parse(r["RecibosEfectivo"].ToString());
+                    double lRecibosTarjeta = double.Parse(r["RecibosTarjeta"].ToString());
+                    double lRecibosCheque = double.Parse(r["RecibosCheque"].ToString());
+                    double lRecibosTransf = double.Parse(r["RecibosTransf"].ToString());
+                    double lApartadosEfectivo = double.Parse(r["ApartadosEfectivo"].ToString());
+                    double lApartadosTarjeta = double.Parse(r["ApartadosTarjeta"].ToString());
+                    double lApartadosCheque = double.Parse(r["ApartadosCheque"].ToString());
+                    double lApartadosTransf = double.Parse(r["ApartadosTrasf"].ToString());
+                    double lDevoluciones = double.Parse(r["Devoluciones"].ToString());
+                    double lVentasDebito1 = double.Parse(r["VentasDebito1"].ToString());
+                    double lVentasDebito2 = double.Parse(r["VentasDebito2"].ToString());
+                    double lVentasDebito3 = double.Parse(r["VentasDebito3"].ToString());
+                    double lVentasDebito4 = double.Parse(r["VentasDebito4"].ToString());
+                    double lVentasDolares = double.Parse(r["VentasDolares"].ToString());
                     
 
                     // Label width 17 plus value width 15 fills the 32 characters per line set
                     // above. Changing one width without the other misaligns the columns.
                     this.ImprimirTexto("Ventas Efectivo: ", false, 17, true);
-                    this.ImprimirLineaTexto(ihrrVentasEfectivo.ToString("#0.00"), true, 15);
+                    this.ImprimirLineaTexto(lVentasEfectivo.ToString("#0.00"), true, 15);
 
                     this.ImprimirTexto("Ventas Dolares: ", false, 17, true);
-                    this.ImprimirLineaTexto(ihrrVentasDolares.ToString("#0.00"), true, 15);
+                    this.ImprimirLineaTexto(lVentasDolares.ToString("#0.00"), true, 15);
 
                     this.ImprimirTexto("Ventas Tarjeta: ", false, 17, true);
-                    this.ImprimirLineaTexto(ihrrVentasTarjeta.ToString("#0.00"), true, 15);
+                    this.ImprimirLineaTexto(lVentasTarjeta.ToString("#0.00"), true, 15);
 
                     // Payment method ids 3 to 8 are paired positionally with the cheque, transfer
                     // and Debito1 to Debito4 columns. The label comes from the configured
@@ -95,7 +95,7 @@ namespace Cheques
                         if (InfoFormasPagoFactura.Activo)
                         {
                             this.ImprimirTexto(InfoFormasPagoFactura.Descripcion + ":", false, 17, true);
-                            this.ImprimirLineaTexto(ihrrVentasCheque.ToString("#0.00"), true, 15);
+                            this.ImprimirLineaTexto(lVentasCheque.ToString("#0.00"), true, 15);
                         }
                     }
 
@@ -105,7 +105,7 @@ namespace Cheques
                         if (InfoFormasPagoFactura.Activo)
                         {
                             this.ImprimirTexto(InfoFormasPagoFactura.Descripcion + ":", false, 17, true);
-                            this.ImprimirLineaTexto(ihrrVentasTrasnf.ToString("#0.00"), true, 15);
+                            this.ImprimirLineaTexto(lVentasTransf.ToString("#0.00"), true, 15);
                         }
                     }
 
@@ -116,7 +116,7 @@ namespace Cheques
                         if (InfoFormasPagoFactura.Activo)
                         {
                             this.ImprimirTexto(InfoFormasPagoFactura.Descripcion + ":", false, 17, true);
-                            this.ImprimirLineaTexto(ihrrVentasDebito1.ToString("#0.00"), true, 15);
+                            this.ImprimirLineaTexto(lVentasDebito1.ToString("#0.00"), true, 15);
                         }
                     }
 
@@ -126,7 +126,7 @@ namespace Cheques
                         if (InfoFormasPagoFactura.Activo)
                         {
                             this.ImprimirTexto(InfoFormasPagoFactura.Descripcion + ":", false, 17, true);
-                            this.ImprimirLineaTexto(ihrrVentasDebito2.ToString("#0.00"), true, 15);
+                            this.ImprimirLineaTexto(lVentasDebito2.ToString("#0.00"), true, 15);
                         }
                     }
 
@@ -136,7 +136,7 @@ namespace Cheques
                         if (InfoFormasPagoFactura.Activo)
                         {
                             this.ImprimirTexto(InfoFormasPagoFactura.Descripcion + ":", false, 17, true);
-                            this.ImprimirLineaTexto(ihrrVentasDebito3.ToString("#0.00"), true, 15);
+                            this.ImprimirLineaTexto(lVentasDebito3.ToString("#0.00"), true, 15);
                         }
                     }
 
@@ -146,59 +146,59 @@ namespace Cheques
                         if (InfoFormasPagoFactura.Activo)
                         {
                             this.ImprimirTexto(InfoFormasPagoFactura.Descripcion + ":", false, 17, true);
-                            this.ImprimirLineaTexto(ihrrVentasDebito4.ToString("#0.00"), true, 15);
+                            this.ImprimirLineaTexto(lVentasDebito4.ToString("#0.00"), true, 15);
                         }
                     }
                   
                     // Credit and layaway sales lines are shown only when nonzero, unlike cash,
                     // dollars and card, which always print.
-                    if (ihrrVentasCredito != 0)
+                    if (lVentasCredito != 0)
                     {
                         this.ImprimirTexto("Ventas Credito: ", false, 17, true);
-                        this.ImprimirLineaTexto(ihrrVentasCredito.ToString("#0.00"), true, 15);
+                        this.ImprimirLineaTexto(lVentasCredito.ToString("#0.00"), true, 15);
                     }
 
-                    if (ihrrVentasApartado != 0)
+                    if (lVentasApartado != 0)
                     {
                         this.ImprimirTexto("Apartados: ", false, 17, true);
-                        this.ImprimirLineaTexto(ihrrVentasApartado.ToString("#0.00"), true, 15);
+                        this.ImprimirLineaTexto(lVentasApartado.ToString("#0.00"), true, 15);
                     }
 
                     // Credit collection lines print only when their sum is nonzero. Opposite
                     // amounts that cancel to zero would hide the whole section.
-                    if ((ihrrRecibosCheque + ihrrRecibosEfectivo + ihrrRecibosTarjeta + ihrrRecibosTransf) != 0)
+                    if ((lRecibosCheque + lRecibosEfectivo + lRecibosTarjeta + lRecibosTransf) != 0)
                     {
                         this.ImprimirLineaCompleta();
 
                         this.ImprimirTexto("Cred. Efectivo: ", false, 17, true);
-                        this.ImprimirLineaTexto(ihrrRecibosEfectivo.ToString("#0.00"), true, 15);
+                        this.ImprimirLineaTexto(lRecibosEfectivo.ToString("#0.00"), true, 15);
 
                         this.ImprimirTexto("Cred. Tarjeta: ", false, 17, true);
-                        this.ImprimirLineaTexto(ihrrRecibosTarjeta.ToString("#0.00"), true, 15);
+                        this.ImprimirLineaTexto(lRecibosTarjeta.ToString("#0.00"), true, 15);
 
                         this.ImprimirTexto("Cred. Cheque: ", false, 17, true);
-                        this.ImprimirLineaTexto(ihrrRecibosCheque.ToString("#0.00"), true, 15);
+                        this.ImprimirLineaTexto(lRecibosCheque.ToString("#0.00"), true, 15);
 
                         this.ImprimirTexto("Cred. Transf: ", false, 17, true);
-                        this.ImprimirLineaTexto(ihrrRecibosTransf.ToString("#0.00"), true, 15);
+                        this.ImprimirLineaTexto(lRecibosTransf.ToString("#0.00"), true, 15);
                     }
 
                     // The same sum-to-zero rule as the credit section applies to layaway payments.
-                    if ((ihrrApartadosCheque + ihrrApartadosEfectivo + ihrrApartadosTarjeta + ihrrApartadosTransf) != 0)
+                    if ((lApartadosCheque + lApartadosEfectivo + lApartadosTarjeta + lApartadosTransf) != 0)
                     {
                         this.ImprimirLineaCompleta();
 
                         this.ImprimirTexto("Apartado Efectivo: ", false, 17, true);
-                        this.ImprimirLineaTexto(ihrrApartadosEfectivo.ToString("#0.00"), true, 15);
+                        this.ImprimirLineaTexto(lApartadosEfectivo.ToString("#0.00"), true, 15);
 
                         this.ImprimirTexto("Apartado Tarjeta: ", false, 17, true);
-                        this.ImprimirLineaTexto(ihrrApartadosTarjeta.ToString("#0.00"), true, 15);
+                        this.ImprimirLineaTexto(lApartadosTarjeta.ToString("#0.00"), true, 15);
 
                         this.ImprimirTexto("Apartado Cheque: ", false, 17, true);
-                        this.ImprimirLineaTexto(ihrrApartadosCheque.ToString("#0.00"), true, 15);
+                        this.ImprimirLineaTexto(lApartadosCheque.ToString("#0.00"), true, 15);
 
                         this.ImprimirTexto("Apartado Transf: ", false, 17, true);
-                        this.ImprimirLineaTexto(ihrrApartadosTransf.ToString("#0.00"), true, 15);
+                        this.ImprimirLineaTexto(lApartadosTransf.ToString("#0.00"), true, 15);
                     }
 
                     this.ImprimirLineaCompleta();
@@ -207,19 +207,19 @@ namespace Cheques
                     // transfer and the four extra methods, from sales, credit receipts and layaway
                     // payments. Credit and layaway sales totals are left out here but included in
                     // totalVentas, so with nonzero credit sales the two totals differ.
-                    double totalIngresos = ihrrVentasEfectivo + ihrrVentasTarjeta + ihrrVentasCheque + ihrrVentasTrasnf + ihrrRecibosEfectivo + ihrrRecibosTarjeta + ihrrRecibosCheque + ihrrRecibosTransf + ihrrApartadosEfectivo + ihrrApartadosTarjeta + ihrrApartadosCheque + ihrrApartadosTransf + ihrrVentasDebito1 + ihrrVentasDebito2 + ihrrVentasDebito3 + ihrrVentasDebito4 + ihrrVentasDolares;
-                    double totalVentas = ihrrVentasEfectivo + ihrrVentasTarjeta + ihrrVentasCheque + ihrrVentasTrasnf + ihrrVentasCredito + ihrrVentasApartado + ihrrVentasDebito1 + ihrrVentasDebito2 + ihrrVentasDebito3 + ihrrVentasDebito4 + ihrrVentasDolares;
+                    double totalIngresos = lVentasEfectivo + lVentasTarjeta + lVentasCheque + lVentasTransf + lRecibosEfectivo + lRecibosTarjeta + lRecibosCheque + lRecibosTransf + lApartadosEfectivo + lApartadosTarjeta + lApartadosCheque + lApartadosTransf + lVentasDebito1 + lVentasDebito2 + lVentasDebito3 + lVentasDebito4 + lVentasDolares;
+                    double totalVentas = lVentasEfectivo + lVentasTarjeta + lVentasCheque + lVentasTransf + lVentasCredito + lVentasApartado + lVentasDebito1 + lVentasDebito2 + lVentasDebito3 + lVentasDebito4 + lVentasDolares;
 
                     // Dollar sales count as cash here, in totalIngresos and in totalVentas. A new
                     // cash-like column has to be added to every total that should include it.
-                    double totalEfectivo = ihrrVentasEfectivo + ihrrRecibosEfectivo + ihrrApartadosEfectivo + ihrrVentasDolares;
+                    double totalEfectivo = lVentasEfectivo + lRecibosEfectivo + lApartadosEfectivo + lVentasDolares;
 
-                    double totalTarjetas = ihrrVentasTarjeta + ihrrRecibosTarjeta + ihrrApartadosTarjeta;
+                    double totalTarjetas = lVentasTarjeta + lRecibosTarjeta + lApartadosTarjeta;
 
                     // Cheque, transfer and the four extra methods are summed into "other" even
                     // when their method is inactive and their line was never printed. The printed
                     // detail lines can therefore add up to less than this total.
-                    double totalOtros = ihrrVentasCheque + ihrrRecibosCheque + ihrrApartadosCheque + ihrrVentasTrasnf + ihrrRecibosTransf + ihrrApartadosTransf + ihrrVentasDebito1 + ihrrVentasDebito2 + ihrrVentasDebito3 + ihrrVentasDebito4;
+                    double totalOtros = lVentasCheque + lRecibosCheque + lApartadosCheque + lVentasTransf + lRecibosTransf + lApartadosTransf + lVentasDebito1 + lVentasDebito2 + lVentasDebito3 + lVentasDebito4;
 
                     double totalGastos = double.Parse(r["Gastos"].ToString());
 
@@ -251,10 +251,10 @@ namespace Cheques
                         this.ImprimirLineaTexto(totalGastos.ToString("#0.00"), true, 15);
                     }
 
-                    if (ihrrDevoluciones != 0)
+                    if (lDevoluciones != 0)
                     {
                         this.ImprimirTexto("TOTAL DEVOLUC.: ", false, 17, true);
-                        this.ImprimirLineaTexto(ihrrDevoluciones.ToString("#0.00"), true, 15);
+                        this.ImprimirLineaTexto(lDevoluciones.ToString("#0.00"), true, 15);
                     }
 
 
