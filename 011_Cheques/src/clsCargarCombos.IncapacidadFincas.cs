@@ -11,9 +11,9 @@ namespace Cheques
         #region "Clase Bancos Planilla"
         public static void CargarPlanillaBancos(cboCombo pCboControl)
         {
-            clsBancos rbaBancos = new BLLCheques.clsBancos();
+            clsBancos oBancos = new BLLCheques.clsBancos();
 
-            pCboControl.DataSource = rbaBancos.CargarBancosPlanilla();
+            pCboControl.DataSource = oBancos.CargarBancosPlanilla();
             pCboControl.ValueMember = "IdBancoPlanilla";
             pCboControl.DisplayMember = "Descripcion";
             pCboControl.DisplayLayout.Bands[0].Columns["IdBancoPlanilla"].Hidden = true;
@@ -29,9 +29,9 @@ namespace Cheques
         #region "Clase Incapacidad"
         public static void CargarEstadosIncapacidad(cboCombo pCboControl)
         {
-            clsIncapacidad rbaIncapacidad = new BLLCheques.clsIncapacidad();
+            clsIncapacidad oIncapacidad = new BLLCheques.clsIncapacidad();
 
-            pCboControl.DataSource = rbaIncapacidad.CargarEstados();
+            pCboControl.DataSource = oIncapacidad.CargarEstados();
             pCboControl.ValueMember = "Codigo";
             pCboControl.DisplayMember = "Descripcion";
             pCboControl.DisplayLayout.Bands[0].Columns["Codigo"].Hidden = true;
@@ -44,9 +44,9 @@ namespace Cheques
 
         public static void CargarEmpresasIncapacidad(cboCombo pCboControl)
         {
-            clsIncapacidad rbaIncapacidad = new BLLCheques.clsIncapacidad();
+            clsIncapacidad oIncapacidad = new BLLCheques.clsIncapacidad();
 
-            pCboControl.DataSource = rbaIncapacidad.CargarEmpresas(clsDatosGlobales.GIdEmpresa);
+            pCboControl.DataSource = oIncapacidad.CargarEmpresas(clsDatosGlobales.GIdEmpresa);
             pCboControl.ValueMember = "Codigo";
             pCboControl.DisplayMember = "Descripcion";
             pCboControl.DisplayLayout.Bands[0].Columns["Codigo"].Hidden = true;
@@ -59,9 +59,9 @@ namespace Cheques
 
         public static void CargarServiciosIncapacidad(cboCombo pCboControl)
         {
-            clsIncapacidad rbaIncapacidad = new BLLCheques.clsIncapacidad();
+            clsIncapacidad oIncapacidad = new BLLCheques.clsIncapacidad();
 
-            pCboControl.DataSource = rbaIncapacidad.CargarServicios(clsDatosGlobales.GIdEmpresa);
+            pCboControl.DataSource = oIncapacidad.CargarServicios(clsDatosGlobales.GIdEmpresa);
             pCboControl.ValueMember = "Codigo";
             pCboControl.DisplayMember = "Descripcion";
             pCboControl.DisplayLayout.Bands[0].Columns["Codigo"].Hidden = true;
@@ -74,9 +74,9 @@ namespace Cheques
 
         public static void CargarAreasCuerpoAfectadaIncapacidad(cboCombo pCboControl)
         {
-            clsIncapacidad rbaIncapacidad = new BLLCheques.clsIncapacidad();
+            clsIncapacidad oIncapacidad = new BLLCheques.clsIncapacidad();
 
-            pCboControl.DataSource = rbaIncapacidad.CargarAreasCuerpoAfectadas(clsDatosGlobales.GIdEmpresa);
+            pCboControl.DataSource = oIncapacidad.CargarAreasCuerpoAfectadas(clsDatosGlobales.GIdEmpresa);
             pCboControl.ValueMember = "Codigo";
             pCboControl.DisplayMember = "Descripcion";
             pCboControl.DisplayLayout.Bands[0].Columns["Codigo"].Hidden = true;
@@ -92,9 +92,9 @@ namespace Cheques
 
         public static void CargarEstadosOrdenTrabajo(cboCombo pCboControl, bool pConTodos)
         {
-            clsOrdenTrabajo rbaOrdenTrabajo = new BLLCheques.clsOrdenTrabajo();
+            clsOrdenTrabajo oOrdenTrabajo = new BLLCheques.clsOrdenTrabajo();
 
-            pCboControl.DataSource = rbaOrdenTrabajo.CargarEstados(pConTodos);
+            pCboControl.DataSource = oOrdenTrabajo.CargarEstados(pConTodos);
             pCboControl.ValueMember = "Codigo";
             pCboControl.DisplayMember = "Descripcion";
             pCboControl.DisplayLayout.Bands[0].Columns["Codigo"].Hidden = true;
@@ -107,9 +107,9 @@ namespace Cheques
 
         public static void CargarEjecucionesEnOrdenTrabajo(cboCombo pCboControl, bool pConTodos)
         {
-            clsOrdenTrabajo rbaOrdenTrabajo = new BLLCheques.clsOrdenTrabajo();
+            clsOrdenTrabajo oOrdenTrabajo = new BLLCheques.clsOrdenTrabajo();
 
-            pCboControl.DataSource = rbaOrdenTrabajo.CargarEjecucionesEn(pConTodos);
+            pCboControl.DataSource = oOrdenTrabajo.CargarEjecucionesEn(pConTodos);
             pCboControl.ValueMember = "Codigo";
             pCboControl.DisplayMember = "Descripcion";
             pCboControl.DisplayLayout.Bands[0].Columns["Codigo"].Hidden = true;
@@ -122,9 +122,9 @@ namespace Cheques
 
         public static void CargarTiposOrdenesTrabajo(cboCombo pCboControl, bool pConTodos)
         {
-            clsOrdenTrabajo rbaOrdenTrabajo = new BLLCheques.clsOrdenTrabajo();
+            clsOrdenTrabajo oOrdenTrabajo = new BLLCheques.clsOrdenTrabajo();
 
-            pCboControl.DataSource = rbaOrdenTrabajo.CargarTiposOrdenes(pConTodos);
+            pCboControl.DataSource = oOrdenTrabajo.CargarTiposOrdenes(pConTodos);
             pCboControl.ValueMember = "Codigo";
             pCboControl.DisplayMember = "Descripcion";
             pCboControl.DisplayLayout.Bands[0].Columns["Codigo"].Hidden = true;
@@ -166,9 +166,9 @@ namespace Cheques
 
         public static void CargarEstadosPeriodosFincas(cboCombo pCboControl, bool pConTodos)
         {
-            clsFCPeriodos rbaFCPeriodos = new BLLCheques.clsFCPeriodos();
+            clsFCPeriodos oFCPeriodos = new BLLCheques.clsFCPeriodos();
 
-            pCboControl.DataSource = rbaFCPeriodos.CargarEstadosPeriodos(pConTodos);
+            pCboControl.DataSource = oFCPeriodos.CargarEstadosPeriodos(pConTodos);
             pCboControl.ValueMember = "Codigo";
             pCboControl.DisplayMember = "Descripcion";
             pCboControl.DisplayLayout.Bands[0].Columns["Codigo"].Hidden = true;
@@ -181,8 +181,8 @@ namespace Cheques
 
         public static void CargarPeriodosFincas(cboCombo pCboControl, bool pConTodos)
         {
-            clsFCPeriodos rbaFCPeriodos = new BLLCheques.clsFCPeriodos();
-            DataTable dt = rbaFCPeriodos.CargarFCPeriodos(clsDatosGlobales.GIdEmpresa, clsInfoFCPeriodos.Estados.Todos).Tables[0];
+            clsFCPeriodos oFCPeriodos = new BLLCheques.clsFCPeriodos();
+            DataTable dt = oFCPeriodos.CargarFCPeriodos(clsDatosGlobales.GIdEmpresa, clsInfoFCPeriodos.Estados.Todos).Tables[0];
             DataRow dr = dt.NewRow();
 
             if (pConTodos)
@@ -213,8 +213,8 @@ namespace Cheques
 
         public static void CargarVariedadesSemillaFincas(cboCombo pCboControl, bool pConTodos)
         {
-            clsFCVariedadesSemilla rbaFCVariedadesSemillas = new BLLCheques.clsFCVariedadesSemilla();
-            DataTable dt = rbaFCVariedadesSemillas.CargarFCVariedadesSemilla(clsDatosGlobales.GIdEmpresa).Tables[0];
+            clsFCVariedadesSemilla oFCVariedadesSemillas = new BLLCheques.clsFCVariedadesSemilla();
+            DataTable dt = oFCVariedadesSemillas.CargarFCVariedadesSemilla(clsDatosGlobales.GIdEmpresa).Tables[0];
             DataRow dr = dt.NewRow();
 
             if (pConTodos)
@@ -239,8 +239,8 @@ namespace Cheques
 
         public static void CargarTiposRiegosFincas(cboCombo pCboControl, bool pConTodos)
         {
-            clsFCTiposRiegos rbaFCTiposRiegos = new BLLCheques.clsFCTiposRiegos();
-            DataTable dt = rbaFCTiposRiegos.CargarFCTiposRiegos(clsDatosGlobales.GIdEmpresa).Tables[0];
+            clsFCTiposRiegos oFCTiposRiegos = new BLLCheques.clsFCTiposRiegos();
+            DataTable dt = oFCTiposRiegos.CargarFCTiposRiegos(clsDatosGlobales.GIdEmpresa).Tables[0];
             DataRow dr = dt.NewRow();
 
             if (pConTodos)
@@ -266,8 +266,8 @@ namespace Cheques
 
         public static void CargarMotivosNoCumplimientoFincas(cboCombo pCboControl, bool pConTodos)
         {
-            clsFCTrabajosLote rbaFCTrabajosLote = new BLLCheques.clsFCTrabajosLote();
-            DataTable dt = rbaFCTrabajosLote.CargarFCTrabajosMotivosNoCumplimiento(clsDatosGlobales.GIdEmpresa).Tables[0];
+            clsFCTrabajosLote oFCTrabajosLote = new BLLCheques.clsFCTrabajosLote();
+            DataTable dt = oFCTrabajosLote.CargarFCTrabajosMotivosNoCumplimiento(clsDatosGlobales.GIdEmpresa).Tables[0];
             DataRow dr = dt.NewRow();
 
             if (pConTodos)
@@ -290,8 +290,8 @@ namespace Cheques
 
         public static void CargarTiposSuelosFincas(cboCombo pCboControl, bool pConTodos)
         {
-            clsFCTiposSuelos rbaFCTiposSuelos = new BLLCheques.clsFCTiposSuelos();
-            DataTable dt = rbaFCTiposSuelos.CargarFCTiposSuelos(clsDatosGlobales.GIdEmpresa).Tables[0];
+            clsFCTiposSuelos oFCTiposSuelos = new BLLCheques.clsFCTiposSuelos();
+            DataTable dt = oFCTiposSuelos.CargarFCTiposSuelos(clsDatosGlobales.GIdEmpresa).Tables[0];
             DataRow dr = dt.NewRow();
 
             if (pConTodos)
@@ -317,8 +317,8 @@ namespace Cheques
 
         public static void CargarRegionesFincas(cboCombo pCboControl, bool pConTodos)
         {
-            clsFCRegiones rbaFCRegiones = new BLLCheques.clsFCRegiones();
-            DataTable dt = rbaFCRegiones.CargarFCRegiones(clsDatosGlobales.GIdEmpresa).Tables[0];
+            clsFCRegiones oFCRegiones = new BLLCheques.clsFCRegiones();
+            DataTable dt = oFCRegiones.CargarFCRegiones(clsDatosGlobales.GIdEmpresa).Tables[0];
             DataRow dr = dt.NewRow();
 
             if (pConTodos)
@@ -343,9 +343,9 @@ namespace Cheques
 
         public static void CargarFertilidadSueloFincas(cboCombo pCboControl, bool pConTodos)
         {
-            clsFCLote rbaFCLote = new BLLCheques.clsFCLote();
+            clsFCLote oFCLote = new BLLCheques.clsFCLote();
 
-            pCboControl.DataSource = rbaFCLote.CargarFertilidadesSuelo(pConTodos);
+            pCboControl.DataSource = oFCLote.CargarFertilidadesSuelo(pConTodos);
             pCboControl.ValueMember = "Codigo";
             pCboControl.DisplayMember = "Descripcion";
             pCboControl.DisplayLayout.Bands[0].Columns["Codigo"].Hidden = true;
@@ -359,8 +359,8 @@ namespace Cheques
 
         public static void CargarTiposEnfermedadesFincas(cboCombo pCboControl, bool pConTodos)
         {
-            clsFCTiposEnfermedades rbaFCTiposEnfermedades = new BLLCheques.clsFCTiposEnfermedades();
-            DataTable dt = rbaFCTiposEnfermedades.CargarFCTiposEnfermedades(clsDatosGlobales.GIdEmpresa).Tables[0];
+            clsFCTiposEnfermedades oFCTiposEnfermedades = new BLLCheques.clsFCTiposEnfermedades();
+            DataTable dt = oFCTiposEnfermedades.CargarFCTiposEnfermedades(clsDatosGlobales.GIdEmpresa).Tables[0];
             DataRow dr = dt.NewRow();
 
             if (pConTodos)
