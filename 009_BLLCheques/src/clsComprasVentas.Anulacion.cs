@@ -158,7 +158,7 @@ namespace BLLCheques
 
                 // Eliminar asientos contables-------------------------------------------------------------------            
                 //Recuperar el modulo
-                clsInfoAsientos.Modulos Modulo = (clsInfoAsientos.Modulos)(-1);
+                clsInfoAsientos.Modulos Modulo = clsInfoAsientos.Modulos.Ninguno;
                 // Types not listed here keep module -1, and in that case no accounting entries are
                 // deleted.
                 if (pTipo == clsInfoComprasVentas.Tipos.Compras)
@@ -190,7 +190,7 @@ namespace BLLCheques
                 else if (pTipo == clsInfoComprasVentas.Tipos.ComprasActivos)
                     Modulo = clsInfoAsientos.Modulos.Compras;
 
-                if (Modulo != (clsInfoAsientos.Modulos)(-1))
+                if (Modulo != clsInfoAsientos.Modulos.Ninguno)
                     nAsientos.EliminarAsientos(pIdComprasVentas.ToString(), Modulo, pIdEmpresa);
 
                 // Commit happens only after the entries are removed, so the document and its
@@ -492,7 +492,7 @@ namespace BLLCheques
             #endregion
 
             #region Eliminar asientos contables
-            clsInfoAsientos.Modulos Modulo = (clsInfoAsientos.Modulos)(-1);
+            clsInfoAsientos.Modulos Modulo = clsInfoAsientos.Modulos.Ninguno;
             if (pTipo == clsInfoComprasVentas.Tipos.Compras)
                 Modulo = clsInfoAsientos.Modulos.Compras;
             else if (pTipo == clsInfoComprasVentas.Tipos.Apartado)
@@ -535,7 +535,7 @@ namespace BLLCheques
 
 
             // Eliminar
-            if (Modulo != (clsInfoAsientos.Modulos)(-1))
+            if (Modulo != clsInfoAsientos.Modulos.Ninguno)
             {
                 bool hayAsiento = true;
                 if (electronicos)

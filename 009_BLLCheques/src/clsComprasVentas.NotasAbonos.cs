@@ -266,7 +266,7 @@ namespace BLLCheques
 
             // -1 is a sentinel for types with no journal module. Those types skip the
             // journal-entry deletion.
-            clsInfoAsientos.Modulos Modulo = unchecked((clsInfoAsientos.Modulos)(-1));
+            clsInfoAsientos.Modulos Modulo = clsInfoAsientos.Modulos.Ninguno;
 
             if (pTipo == clsInfoComprasVentas.Tipos.Credito)
                 Modulo = clsInfoAsientos.Modulos.Ventas;
@@ -283,7 +283,7 @@ namespace BLLCheques
             else if (pTipo == clsInfoComprasVentas.Tipos.CONTADOARTICULO)
                 Modulo = clsInfoAsientos.Modulos.Devoluciones;
 
-            if (!(((int)Modulo) == -1))
+            if (Modulo != clsInfoAsientos.Modulos.Ninguno)
                 new clsAsientos().EliminarAsientos(pIdNota.ToString(), Modulo, pIdEmpresa);
             
         }
@@ -323,7 +323,7 @@ namespace BLLCheques
 
             // Same type-to-module mapping as in EliminarNotaAplicada. -1 means there are no
             // journal entries to void.
-            clsInfoAsientos.Modulos Modulo = unchecked((clsInfoAsientos.Modulos)(-1));
+            clsInfoAsientos.Modulos Modulo = clsInfoAsientos.Modulos.Ninguno;
 
             if (pTipo == clsInfoComprasVentas.Tipos.Credito)
                 Modulo = clsInfoAsientos.Modulos.Ventas;
@@ -340,7 +340,7 @@ namespace BLLCheques
             else if (pTipo == clsInfoComprasVentas.Tipos.CONTADOARTICULO)
                 Modulo = clsInfoAsientos.Modulos.Devoluciones;
 
-            if (!(((int)Modulo) == -1))
+            if (Modulo != clsInfoAsientos.Modulos.Ninguno)
             {
                 clsAsientos llAsientos = new clsAsientos();
 
@@ -532,7 +532,7 @@ namespace BLLCheques
                     //Cargar el resto el registro flujo.
                     clsComprasVentasDetalleFlujo dalDetFlujo = new clsComprasVentasDetalleFlujo();
 
-                    DataSet dsDetFlujo = dalDetFlujo.CargarComprasVentasDetalleFlujo(pIdEmpresa, infoDetalle.IdCompraVenta, (clsInfoComprasVentasDetalleFlujo.Estados)(-1), infoDetalle.IdCompraVentaDetalle);
+                    DataSet dsDetFlujo = dalDetFlujo.CargarComprasVentasDetalleFlujo(pIdEmpresa, infoDetalle.IdCompraVenta, clsInfoComprasVentasDetalleFlujo.Estados.Todos, infoDetalle.IdCompraVentaDetalle);
 
                     // Only the first flow row is used. Lines without one keep whatever
                     // InfoComprasVentasDetalleFlujo they had, and the numbering loops below

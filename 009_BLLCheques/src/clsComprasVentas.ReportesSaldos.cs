@@ -145,7 +145,7 @@ namespace BLLCheques
             DALCheques.clsComprasVentas bdComprasVentas = new DALCheques.clsComprasVentas();
             DataSet ds = bdComprasVentas.CargarReporteCXCCXP(pIdProveedor, pFechaInicio, pFechaFin, pTipo,
                                                     pIdEmpresa, pNumeroFactura, pTipoFactura, 0, pIdCentroCosto,
-                                                    -1, 0, pIdEmpleado, -1, pIdZona, (clsInfoComprasVentas.ClasesCuenta)(-1), -1,
+                                                    -1, 0, pIdEmpleado, -1, pIdZona, clsInfoComprasVentas.ClasesCuenta.Todos, -1,
                                                     pIdDistrito, pIdCanton, pIdProvincia, -1, pDiasVencimiento, -1);
 
             foreach (DataRow dr in ds.Tables[0].Rows)
@@ -203,7 +203,7 @@ namespace BLLCheques
             DALCheques.clsComprasVentas bdComprasVentas = new DALCheques.clsComprasVentas();
             DataSet ds = bdComprasVentas.CargarReporteCXCCXP(pIdProveedor, pFechaInicio, pFechaFin, pTipo,
                                                     pIdEmpresa, pNumeroFactura, pTipoFactura, 0, pIdCentroCosto,
-                                                    -1, 0, pIdEmpleado, -1, pIdZona, (clsInfoComprasVentas.ClasesCuenta)(-1), -1,
+                                                    -1, 0, pIdEmpleado, -1, pIdZona, clsInfoComprasVentas.ClasesCuenta.Todos, -1,
                                                      pIdDistrito, pIdCanton, pIdProvincia, -1, pDiasVencimiento, -1);
 
             foreach (DataRow dr in ds.Tables[0].Rows)

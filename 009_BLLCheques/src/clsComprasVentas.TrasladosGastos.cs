@@ -47,11 +47,11 @@ namespace BLLCheques
                 foreach (DataRow pRow in pDatosRecibo.Rows)
                 {
                     if (pParametros.SincronizaXCodigo)
-                        pInfoArticulo = pArticulos.CargarArticuloXCodigo(pIdEmpresa, pRow["Codigo"].ToString(), (clsInfoArticulos.Tipos)(-1), clsInfoArticulos.Estados.Todos);
+                        pInfoArticulo = pArticulos.CargarArticuloXCodigo(pIdEmpresa, pRow["Codigo"].ToString(), clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos);
                     else
                         pInfoArticulo = pArticulos.CargarArticulos(pIdEmpresa, long.Parse(pRow["IdArticulo"].ToString()), 0, -1);
 
-                    pInfoArticulo = pArticulos.CargarArticuloXCodigo(pIdEmpresa, pRow["Codigo"].ToString(), (clsInfoArticulos.Tipos)(-1), clsInfoArticulos.Estados.Todos);
+                    pInfoArticulo = pArticulos.CargarArticuloXCodigo(pIdEmpresa, pRow["Codigo"].ToString(), clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos);
 
                     pInfoArticulo.Descripcion = pRow["DArticulo"].ToString();
 
@@ -251,7 +251,7 @@ namespace BLLCheques
                 foreach (DataRow pRow in pDatosRecibo.Rows)
                 {
                     if (pParametros.SincronizaXCodigo)
-                        pInfoArticulo = pArticulos.CargarArticuloXCodigo(pIdEmpresa, pRow["Codigo"].ToString(), (clsInfoArticulos.Tipos)(-1), clsInfoArticulos.Estados.Todos);
+                        pInfoArticulo = pArticulos.CargarArticuloXCodigo(pIdEmpresa, pRow["Codigo"].ToString(), clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos);
                     else
                         pInfoArticulo = pArticulos.CargarArticulos(pIdEmpresa, long.Parse(pRow["IdArticulo"].ToString()), 0, -1);
 
