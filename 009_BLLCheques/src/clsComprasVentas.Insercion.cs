@@ -363,7 +363,7 @@ namespace BLLCheques
                             || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_2 || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA
                             || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NOTA_CREDITO_PROFORMA_2)
                         {
-                            Gramos += (double)(info.Cantidad * -1 * info.Costo);
+                            Gramos += info.Cantidad * -1 * info.Costo;
                             // Equivalent units are costed at Costo / Equivalente and rounded to 2
                             // decimals. For example, Costo 12, Equivalente 6 and CantidadEqui 3
                             // give 6.00.
@@ -371,7 +371,7 @@ namespace BLLCheques
                         }
                         else
                         {
-                            Gramos += (double)(info.Cantidad * info.Costo);
+                            Gramos += info.Cantidad * info.Costo;
                             Gramos += Math.Round(info.CantidadEquivalente * (info.Costo / info.Equivalente), 2);
                         }
 

@@ -309,7 +309,7 @@ namespace Cheques
                             , _UsuarioFirma
                             , clsDatosGlobales.GConf
                             , clsDatosGlobales.GNumCaja
-                            , (clsDatosGlobales.GConf.ConsecutivoXCaja) ? (Int32)clsDatosGlobales.GNumCaja : 0
+                            , (clsDatosGlobales.GConf.ConsecutivoXCaja) ? clsDatosGlobales.GNumCaja : 0
                             , null
                             , _ValidarFactCredito
                             , null
