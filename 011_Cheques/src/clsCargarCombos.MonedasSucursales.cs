@@ -40,11 +40,11 @@ namespace Cheques
         
         public static void CargarMonedas(cboCombo pCboControl)
         {
-            clsMonedas ocloMonedas = new clsMonedas();
+            clsMonedas oclsMonedas = new clsMonedas();
 
             // Binds Tables[0] directly. The pConTodo overload binds the whole DataSet instead, and
             // both configure Bands[0].
-            pCboControl.DataSource = ocloMonedas.CargarMonedas().Tables[0];
+            pCboControl.DataSource = oclsMonedas.CargarMonedas().Tables[0];
             pCboControl.ValueMember = "CodigoMoneda";
             pCboControl.DisplayMember = "NombreMoneda";
             pCboControl.DisplayLayout.Bands[0].Columns["CodigoMoneda"].Hidden = true;
@@ -57,11 +57,11 @@ namespace Cheques
 
         public static void CargarBodegas(cboCombo pCboControl)
         {
-            clsBodegas ocloBodegas = new clsBodegas();
+            clsBodegas oclsBodegas = new clsBodegas();
 
             // Only hides and captions columns. No default row is selected, so the combo starts
             // with whatever the control picks.
-            pCboControl.DataSource = ocloBodegas.CargarBodegas(clsDatosGlobales.GIdEmpresa, false);
+            pCboControl.DataSource = oclsBodegas.CargarBodegas(clsDatosGlobales.GIdEmpresa, false);
             pCboControl.ValueMember = "IdBodega";
             pCboControl.DisplayMember = "Bodega";
             pCboControl.DisplayLayout.Bands[0].Columns["IdBodega"].Hidden = true;
@@ -81,17 +81,17 @@ namespace Cheques
 
         public static void CargarMonedas(cboCombo pCboControl, bool pConTodo)
         {
-            clsMonedas ocloMonedas = new clsMonedas();
-            DataSet lstrResultado = ocloMonedas.CargarMonedas();
+            clsMonedas oclsMonedas = new clsMonedas();
+            DataSet dtsResultado = oclsMonedas.CargarMonedas();
             if (pConTodo)
             {
                 DataRow dtrFila;
-                dtrFila = lstrResultado.Tables[0].NewRow();
+                dtrFila = dtsResultado.Tables[0].NewRow();
                 dtrFila["CodigoMoneda"] = "";
                 dtrFila["NombreMoneda"] = "Todos";
-                lstrResultado.Tables[0].Rows.InsertAt(dtrFila, 0);
+                dtsResultado.Tables[0].Rows.InsertAt(dtrFila, 0);
             }
-            pCboControl.DataSource = lstrResultado;
+            pCboControl.DataSource = dtsResultado;
             pCboControl.ValueMember = "CodigoMoneda";
             pCboControl.DisplayMember = "NombreMoneda";
             pCboControl.DisplayLayout.Bands[0].Columns["CodigoMoneda"].Hidden = true;
@@ -129,11 +129,11 @@ namespace Cheques
                     lstrCondicion = "Abreviatura " + "NOT IN " + "(" + clsDatosGlobales.GCodigosServiciosHacienda + ")";
             }
 
-            clsUnidadesMedida ldtmBodega = new clsUnidadesMedida();                       
+            clsUnidadesMedida oclsUnidadesMedida = new clsUnidadesMedida();                       
             // Select with an empty filter string returns every row, so pAmbos keeps all units.
             // CopyToDataTable throws when the filtered result has no rows, so a filter that
             // matches no unit stops here before the combo is touched.
-            DataTable dtDatos = ldtmBodega.CargarUnidadesMedida("").Tables[0].Select(lstrCondicion).CopyToDataTable(); ;
+            DataTable dtDatos = oclsUnidadesMedida.CargarUnidadesMedida("").Tables[0].Select(lstrCondicion).CopyToDataTable(); ;
 
             pCboControl.DataSource = dtDatos;
             // Value and display are the same column, so the bound value is the unit text and not
@@ -161,20 +161,20 @@ namespace Cheques
         public static void CargarDepartamentos(cboCombo pCboControl, bool pConTodos)
         {
             clsDepartamentos oclsDepartamentos = new clsDepartamentos();
-            DataSet lstrResultado;
+            DataSet dtsResultado;
 
-            lstrResultado = oclsDepartamentos.CargarDepartamentos(clsDatosGlobales.GIdEmpresa);
+            dtsResultado = oclsDepartamentos.CargarDepartamentos(clsDatosGlobales.GIdEmpresa);
 
             if (pConTodos)
             {
                 DataRow dtrFila;
-                dtrFila = lstrResultado.Tables[0].NewRow();
+                dtrFila = dtsResultado.Tables[0].NewRow();
                 // The "all" department uses an empty code, like the currency list.
                 dtrFila["CodigoDepartamento"] = "";
                 dtrFila["NombreDepartamento"] = "Todos";
-                lstrResultado.Tables[0].Rows.InsertAt(dtrFila, 0);
+                dtsResultado.Tables[0].Rows.InsertAt(dtrFila, 0);
             }
-            pCboControl.DataSource = lstrResultado;
+            pCboControl.DataSource = dtsResultado;
             pCboControl.ValueMember = "CodigoDepartamento";
             pCboControl.DisplayMember = "NombreDepartamento";
             pCboControl.DisplayLayout.Bands[0].Columns["CodigoDepartamento"].Hidden = true;
@@ -205,10 +205,10 @@ namespace Cheques
         /// <param name="pConTodos">Boleano encargado deciudir si se desea la opcion todos</param>
         public static void CargarTipoPlanillas(cboCombo pCboControl, bool pConTodos)
         {
-            clsTiposPlanilla ocloTipoPlanilla = new clsTiposPlanilla();
+            clsTiposPlanilla oclsTipoPlanilla = new clsTiposPlanilla();
             // The source excludes the last-week payroll type, per
             // CargarTiposPlanillaSinUltimaSemana.
-            DataSet dtsDatos = ocloTipoPlanilla.CargarTiposPlanillaSinUltimaSemana(clsDatosGlobales.GIdEmpresa);
+            DataSet dtsDatos = oclsTipoPlanilla.CargarTiposPlanillaSinUltimaSemana(clsDatosGlobales.GIdEmpresa);
             if (pConTodos)
             {
                 DataRow dtrFila;
@@ -242,11 +242,11 @@ namespace Cheques
         public static void CargarSucursales(cboCombo pCboControl, long pIdProveedor)
         {            
             int lintSucursalDS = -1;
-            clsSucursales ldtmSucursal = new clsSucursales();
+            clsSucursales oclsSucursales = new clsSucursales();
 
             // lintSucursalDS starts at -1 so that an unchanged value means no preferred branch was
             // reported.
-            pCboControl.DataSource = ldtmSucursal.CargarSucursales(ref lintSucursalDS, clsDatosGlobales.GIdEmpresa, pIdProveedor);
+            pCboControl.DataSource = oclsSucursales.CargarSucursales(ref lintSucursalDS, clsDatosGlobales.GIdEmpresa, pIdProveedor);
             pCboControl.ValueMember = "IdSucursal";
             pCboControl.DisplayMember = "Descripcion";
             pCboControl.DisplayLayout.Bands[0].Columns["IdSucursal"].Hidden = true;
@@ -272,8 +272,8 @@ namespace Cheques
         /// </summary>
         public static void CargarSucursales(cboCombo pCboControl, bool pEmpresa)
         {            
-            clsSucursales ldtmSucursal = new clsSucursales();
-            DataSet dtsDatos = ldtmSucursal.CargarSucursales(clsDatosGlobales.GIdEmpresa, false, true);
+            clsSucursales oclsSucursales = new clsSucursales();
+            DataSet dtsDatos = oclsSucursales.CargarSucursales(clsDatosGlobales.GIdEmpresa, false, true);
 
             if(pEmpresa)
             {
@@ -319,8 +319,8 @@ namespace Cheques
         /// <param name="pCboControl">Control donde se desea cargar la informacion</param>
         public static void CargarUnidadMedida(cboCombo pCboControl)
         {
-            clsTipoMantenimiento ocloTipoMantenimiento = new clsTipoMantenimiento();
-            pCboControl.DataSource = ocloTipoMantenimiento.CargarUnidadMedida();
+            clsTipoMantenimiento oclsTipoMantenimiento = new clsTipoMantenimiento();
+            pCboControl.DataSource = oclsTipoMantenimiento.CargarUnidadMedida();
             pCboControl.ValueMember = "Codigo";
             pCboControl.DisplayMember = "Descripcion";
             pCboControl.DisplayLayout.Bands[0].Columns["Codigo"].Hidden = true;
@@ -335,9 +335,9 @@ namespace Cheques
         /// </summary>
         public static void CargarTiposCierreCaja(cboCombo pCboControl)
         {
-            clsCierreCaja ocloCierreCaja = new clsCierreCaja();
+            clsCierreCaja oclsCierreCaja = new clsCierreCaja();
             
-            pCboControl.DataSource = ocloCierreCaja.CargarTiposCierresCaja();
+            pCboControl.DataSource = oclsCierreCaja.CargarTiposCierresCaja();
             pCboControl.ValueMember = "Codigo";
             pCboControl.DisplayMember = "Descripcion";
             pCboControl.DisplayLayout.Bands[0].Columns["Codigo"].Hidden = true;
@@ -351,9 +351,9 @@ namespace Cheques
         /// </summary>
         public static void CargarTurnosCaja(cboCombo pCboControl)
         {
-            clsCierreCaja ocloCierreCaja = new clsCierreCaja();
+            clsCierreCaja oclsCierreCaja = new clsCierreCaja();
             
-            pCboControl.DataSource = ocloCierreCaja.CargarTurnosCierresCaja();
+            pCboControl.DataSource = oclsCierreCaja.CargarTurnosCierresCaja();
             pCboControl.ValueMember = "Codigo";
             pCboControl.DisplayMember = "Descripcion";
             pCboControl.DisplayLayout.Bands[0].Columns["Codigo"].Hidden = true;
@@ -364,9 +364,9 @@ namespace Cheques
 
         public static void CargarModulosAsientos(cboCombo pCboControl, bool pConTodos)
         {            
-            clsAsientos ocloAsientos = new clsAsientos();
+            clsAsientos oclsAsientos = new clsAsientos();
 
-            pCboControl.DataSource = ocloAsientos.CargarModulos(pConTodos);
+            pCboControl.DataSource = oclsAsientos.CargarModulos(pConTodos);
             pCboControl.ValueMember = "Codigo";
             pCboControl.DisplayMember = "Descripcion";
             pCboControl.DisplayLayout.Bands[0].Columns["Codigo"].Hidden = true;
