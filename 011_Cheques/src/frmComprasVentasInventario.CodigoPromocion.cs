@@ -457,7 +457,7 @@ namespace Cheques
                         // cached article and the cell so the line colour check sees the new code.
                         new clsArticuloPesos().ModificarArticulosCABYS(GIdEmpresa, long.Parse(dgDatos.ActiveRow.Cells["IdArticulo"].Value.ToString()), lFrm.FilaSeleccionada["Codigo"].ToString());
                         mInfoArticulo.CodigoCABYS = lFrm.FilaSeleccionada["Codigo"].ToString();
-                        ((UltraGridRow)dgDatos.ActiveRow).Tag = (clsInfoArticulos)mInfoArticulo;
+                        dgDatos.ActiveRow.Tag = mInfoArticulo;
                         dgDatos.ActiveRow.Appearance.BackColor = dgDatos.ActiveRow.Appearance.BackColor2;
                         DeterminarColorCeldaInfo(double.Parse(dgDatos.ActiveRow.Cells["Cantidad"].Value.ToString()), double.Parse(dgDatos.ActiveRow.Cells["CantidadEquivalente"].Value.ToString()), ((clsInfoArticulos)(dgDatos.ActiveRow.Tag)), dgDatos.ActiveRow);
                         dgDatos.ActiveRow.Cells["CodigoCABYS"].Value = lFrm.FilaSeleccionada["Codigo"].ToString();

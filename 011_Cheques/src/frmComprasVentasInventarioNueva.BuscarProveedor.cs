@@ -296,7 +296,7 @@ namespace Cheques
                 if (frmPuntosCliente.Agrego)
                 {
                     _ActualizacionNombre = true;
-                    this.txtProveedor.Tag = (object)frmPuntosCliente.IdProveedor;
+                    this.txtProveedor.Tag = frmPuntosCliente.IdProveedor;
                     clsInfoProveedores objProv = new clsInfoProveedores();
                     var objProveedores = new clsProveedores();
                     objProv = objProveedores.CargarProveedor(
@@ -306,7 +306,7 @@ namespace Cheques
 
                     this.txtProveedor.Text = objProv.NombreProveedor;
                     this.txtCodCliente.Text = objProv.Codigo;
-                    this.txtProveedor.Tag = (long)objProv.IdProveedor;
+                    this.txtProveedor.Tag = objProv.IdProveedor;
                     this._RevisionDescuento = false;
                     this.txtPorDescuentoTotal.Value = objProv.Descuento;
                     this.txtPorDescuentoTotal.Enabled = objProv.Descuento == 0;

@@ -196,12 +196,11 @@ namespace Cheques
         }
 
         /// <summary>
-        /// Overload that loads the grid with no source table. The cast picks the DataTable
-        /// overload.
+        /// Overload that loads the grid with no source table.
         /// </summary>
         private void CargarGrid()
         {
-            CargarGrid((DataTable)null);
+            CargarGrid(null);
         }
         #endregion
     }

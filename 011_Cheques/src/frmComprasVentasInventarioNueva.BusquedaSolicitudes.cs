@@ -398,9 +398,7 @@ namespace Cheques
                 BLLCheques.clsProveedores lbllProveedor = new BLLCheques.clsProveedores();
                 InfoCheques.clsInfoProveedores lProveedor = lbllProveedor.CargarProveedor(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, long.Parse(lFila["IdProveedor"].ToString()));
 
-                // The cast to object makes this a plain reference check that ignores any
-                // overloaded == on the type.
-                if ((object)lProveedor != null)
+                if (lProveedor != null)
                 {
                     // _ActualizacionNombre and _RevisionDescuento are set around these assignments
                     // so the name and discount handlers can tell them apart from user edits.

@@ -404,7 +404,7 @@ namespace Cheques
                     //se recorre los articulos asociado a la orden de compra
                     foreach (UltraGridRow Row1 in this.dgDatos.Rows)
                     {
-                        if (((object)Row1.Cells["IdArticulo"].Value).ToString() == row["IdArticulo"].ToString())
+                        if (Row1.Cells["IdArticulo"].Value.ToString() == row["IdArticulo"].ToString())
                         {
                             //creamos le articulo
                             clsInfoArticulos NInfoArticulos = new clsInfoArticulos(this.GIdEmpresa, clsDatosGlobales.GInfoEmpresa.MonedaLocal);
@@ -435,9 +435,9 @@ namespace Cheques
                             // old article. It is never added when missing.
                             foreach (DataRow row1 in DSMasterFileArticulos.Tables[0].Rows)
                             {
-                                if (((object)Row1.Cells["IdArticulo"].Value).ToString() == row1["IdArticulo"].ToString())
+                                if (Row1.Cells["IdArticulo"].Value.ToString() == row1["IdArticulo"].ToString())
                                 {
-                                    NMasterFileArticulos.EliminarMasterFileArticulos(NInfoMasterFileArticulos.IdMaster, this.GIdEmpresa, long.Parse(((object)Row1.Cells["IdArticulo"].Value).ToString()), NInfoMasterFileArticulos.Version, NInfoMasterFileArticulos.IdDetalleArticulo);
+                                    NMasterFileArticulos.EliminarMasterFileArticulos(NInfoMasterFileArticulos.IdMaster, this.GIdEmpresa, long.Parse(Row1.Cells["IdArticulo"].Value.ToString()), NInfoMasterFileArticulos.Version, NInfoMasterFileArticulos.IdDetalleArticulo);
                                     NMasterFileArticulos.InsertarMasterFileArticulos(NInfoMasterFileArticulos);
                                 }
                             }
@@ -452,7 +452,7 @@ namespace Cheques
                             // order, discount and tax, but take the new article's data.
                             foreach (DataRow row2 in DSOrdenAgriocolaDetalle.Tables[0].Rows)
                             {
-                                if (((object)Row1.Cells["IdArticulo"].Value).ToString() == row2["IdArticulo"].ToString())
+                                if (Row1.Cells["IdArticulo"].Value.ToString() == row2["IdArticulo"].ToString())
                                 {
                                     NInfoOrdenAgricolaDetalle = new clsInfoOrdenAgricolaDetalle(long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value.ToString()), this.GIdEmpresa, NInfoArticulos.IdArticulo, double.Parse(row2["Cantidad"].ToString()), NInfoArticulos.Presentacion, NInfoArticulos.Equivalente, clsInfoOrdenAgricolaDetalle.Estados.Activo, NInfoArticulos.Costo, DateTime.Parse(row2["DUE"].ToString()), DateTime.Parse(row2["ETA"].ToString()), row2["OT"].ToString(), NInfoArticulos.Descripcion, double.Parse(row2["Descuento"].ToString()), double.Parse(row2["Impuesto"].ToString()));
                                     NOrdenAgricolaDetalle.EliminarOrdenAgricolaDetalle(long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value.ToString()), int.Parse(row2["IdDetalle"].ToString()), this.GIdEmpresa);

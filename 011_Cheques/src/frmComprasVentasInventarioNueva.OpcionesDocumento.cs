@@ -338,7 +338,7 @@ namespace Cheques
                 return;
             }
             frmDescuentoEspecial Ventana = new frmDescuentoEspecial(frmDescuentoEspecial.TiposPantalla.DescuentoTotal, "Descuento Especial Factura", 
-                (double)clsDatosGlobales.GConf.PorcMaxDescVentas, 0, 0);
+                clsDatosGlobales.GConf.PorcMaxDescVentas, 0, 0);
             Ventana.Tag = this;
             Ventana.ShowDialog();
             if (Ventana.OK)
@@ -648,7 +648,7 @@ namespace Cheques
                 return;
             }
             frmDescuentoEspecial Ventana = new frmDescuentoEspecial(frmDescuentoEspecial.TiposPantalla.DescuentoTotal, "Comisión por Descuento Especial Factura ",
-                (double)clsDatosGlobales.GConf.PorcMaxDescVentas, 0, 0);
+                clsDatosGlobales.GConf.PorcMaxDescVentas, 0, 0);
             Ventana.Tag = this;
 
             Ventana.ShowDialog();
