@@ -466,7 +466,7 @@ namespace Cheques
             // value by document type.
             DateTime pFecha = clsDatosGlobales.GConf.ModificaFechaVentas ? new DateTime(dtpFecha.DateTime.Year, dtpFecha.DateTime.Month, dtpFecha.DateTime.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second, DateTime.Now.Millisecond) : clsUtilidades.FechaServidor();
 
-            if ((int)_Tipo != 0 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia2
+            if (_Tipo != InfoCheques.clsInfoComprasVentas.Tipos.Compras && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia2
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXP
                 && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.PedidoOrden && _Tipo != InfoCheques.clsInfoComprasVentas.Tipos.ConfirmacionCredito)
                 if (clsDatosGlobales.GConf.ModificaFechaVentas)
@@ -510,7 +510,7 @@ namespace Cheques
                 txtProveedor.Text,
                 clsDatosGlobales.GUsuario, 
                 CentroCosto,
-                (int)_Tipo == 0
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras
                 ? txtNumOrdenCompra.Tag.ToString() : txtNumOrden.Text, 
                 detalle,
                 txtReferencia.Tag.ToString(),
@@ -608,7 +608,7 @@ namespace Cheques
             if(_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.SalidaMercaderia)
                 ObservacionesSalMer = txtObservacionesSalidaMercaderia.Text;
 
-            if (((int)_Tipo == 0 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia2) && _EsCompraSimplificada)
+            if ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia2) && _EsCompraSimplificada)
                 CondicionIVA = (InfoCheques.clsInfoComprasVentas2.CondicionesIVA)int.Parse(cboCondicionIVA.Value.ToString());
 
             // Warehouse comes from the header combo when configured, otherwise from the per-user
@@ -709,13 +709,13 @@ namespace Cheques
             if (_EsComisionDescuento)
                 GuardarComisionPorDescuento(InfoComprasVentas, _RegistroPago);
 
-            bool FactEleCVentas = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || (((int)_Tipo == 0 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia2) && _EsCompraSimplificada);
+            bool FactEleCVentas = _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Ventas || ((_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia2) && _EsCompraSimplificada);
 
             // Electronic sending happens after every local insert, so the document id already
             // exists. The panel and DoEvents keep the waiting notice visible while the call
             // blocks.
             if ((clsDatosGlobales.GConf.FacturacionElectronica && FactEleCVentas) && !_ModoContingencia
-                || (clsDatosGlobales.GConf.RegistroComprasSimplificado && ((int)_Tipo == 0 || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia2) && _EsCompraSimplificada && !_ModoContingencia))
+                || (clsDatosGlobales.GConf.RegistroComprasSimplificado && (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.ComprasMercaderia2) && _EsCompraSimplificada && !_ModoContingencia))
             {
                 pnlEnviandoHacienda.Visible = true;
                 Application.DoEvents();

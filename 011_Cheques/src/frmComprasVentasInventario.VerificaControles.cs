@@ -546,10 +546,10 @@ namespace Cheques
                 // loaded for simplified purchases.
                 if (_EsCompraSimplificada)
                 {
-                    // A cast value of -1 means the identification type is not set. It is rejected
+                    // Indefinido means the identification type is not set. It is rejected
                     // together with passport and foreign IDs.
                     if (_InfoClienteProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Pasaporte ||
-                        ((int)_InfoClienteProveedor.TipoIdentificacion == -1 ) ||
+                        (_InfoClienteProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Indefinido) ||
                         _InfoClienteProveedor.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Extranjera)
                     {
                         new frmMensajes("El Proveedor se definio con Identificación: " + _InfoClienteProveedor.TipoIdentificacion + ", por lo que se" +
