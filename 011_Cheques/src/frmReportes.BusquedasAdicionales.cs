@@ -16,17 +16,17 @@ namespace Cheques
         {
             try
             {
-                var f01 = new frmBusqueda("Ténicos de Mantenimiento", new clsUsuarios().BusquedaUsuarios());
-                f01.ShowDialog();
+                var Busqueda = new frmBusqueda("Ténicos de Mantenimiento", new clsUsuarios().BusquedaUsuarios());
+                Busqueda.ShowDialog();
 
                 // A null selected row means the dialog closed without a choice, so the current
                 // filter is kept unchanged.
-                if (f01.FilaSeleccionada != null)
+                if (Busqueda.FilaSeleccionada != null)
                 {
                     // The login goes into the filter field and the display name into the text box;
                     // the Clear button resets both so they never disagree.
-                    _Tecnico1Mantenimientos = f01.FilaSeleccionada["Usuario"].ToString();
-                    txtTecnico1Mantenimiento.Text = f01.FilaSeleccionada["Nombre"].ToString();
+                    _Tecnico1Mantenimientos = Busqueda.FilaSeleccionada["Usuario"].ToString();
+                    txtTecnico1Mantenimiento.Text = Busqueda.FilaSeleccionada["Nombre"].ToString();
                 }
 
             }
@@ -48,21 +48,21 @@ namespace Cheques
         {
             try
             {
-                var f01 = new frmBusqueda("Clase de Proveedor", new clsClaseProveedor().BusquedaClaseProveedor(GIdEmpresa));
-                f01.ShowDialog();
+                var Busqueda = new frmBusqueda("Clase de Proveedor", new clsClaseProveedor().BusquedaClaseProveedor(GIdEmpresa));
+                Busqueda.ShowDialog();
 
-                if (f01.FilaSeleccionada != null)
+                if (Busqueda.FilaSeleccionada != null)
                 {
                     // The cast requires the column to hold a boxed int; any other type throws and
                     // shows the generic error.
-                    _IdClaseProveedor = (int)f01.FilaSeleccionada["_IdClaseProveedor"];
-                    txtClaseProveedor.Text = f01.FilaSeleccionada["Nombre"].ToString();
+                    _IdClaseProveedor = (int)Busqueda.FilaSeleccionada["_IdClaseProveedor"];
+                    txtClaseProveedor.Text = Busqueda.FilaSeleccionada["Nombre"].ToString();
                 }
 
             }
             catch
             {
-                frmMensajes f03 = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error);
+                new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error);
             }
         }
 
@@ -70,21 +70,21 @@ namespace Cheques
         {
             try
             {
-                var f01 = new frmBusqueda("Plantilla de carta", new clsRptsFormatosDinamicos().BusquedaRptsFormatosDinamicos(GIdEmpresa));
-                f01.ShowDialog();
+                var Busqueda = new frmBusqueda("Plantilla de carta", new clsRptsFormatosDinamicos().BusquedaRptsFormatosDinamicos(GIdEmpresa));
+                Busqueda.ShowDialog();
 
-                if (f01.FilaSeleccionada != null)
+                if (Busqueda.FilaSeleccionada != null)
                 {
                     // Same as the supplier class: the cast needs an int column, and the title
                     // column is shown to the user.
-                    _IdPlantilla = (int)f01.FilaSeleccionada["_IdPlantilla"];
-                    txtPlantillas.Text = f01.FilaSeleccionada["Título del Reporte"].ToString();
+                    _IdPlantilla = (int)Busqueda.FilaSeleccionada["_IdPlantilla"];
+                    txtPlantillas.Text = Busqueda.FilaSeleccionada["Título del Reporte"].ToString();
                 }
 
             }
             catch
             {
-                frmMensajes f03 = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error);
+                new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error);
             }
         }
 
@@ -94,10 +94,10 @@ namespace Cheques
             {
                 // Lookup is limited to open current accounts of the active company, for both the
                 // start and the end account.
-                var f01 = new frmBusqueda("Cuentas", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Corriente, clsInfoCuentas.Estados.Activa));
-                f01.ShowDialog();
+                var Busqueda = new frmBusqueda("Cuentas", new clsCuentas().BusquedaCuentas(GIdEmpresa, clsInfoCuentas.TiposCuenta.Corriente, clsInfoCuentas.Estados.Activa));
+                Busqueda.ShowDialog();
 
-                if (f01.FilaSeleccionada != null)
+                if (Busqueda.FilaSeleccionada != null)
                 {
                     // One handler serves both account lookups; the clicked button's name picks the
                     // target. Any other sender fills the final account, and a sender that is not
@@ -106,13 +106,13 @@ namespace Cheques
                     {
                         // The code is stored alone for the filter, while the box shows "code /
                         // name".
-                        _NumeroCuenta = f01.FilaSeleccionada["CodigoCuenta"].ToString();
-                        txtCtaInicial.Text = f01.FilaSeleccionada["CodigoCuenta"].ToString() + " / " + f01.FilaSeleccionada["NombreCuenta"].ToString();
+                        _NumeroCuenta = Busqueda.FilaSeleccionada["CodigoCuenta"].ToString();
+                        txtCtaInicial.Text = Busqueda.FilaSeleccionada["CodigoCuenta"].ToString() + " / " + Busqueda.FilaSeleccionada["NombreCuenta"].ToString();
                     }
                     else
                     {
-                        _NumeroCuentaFinal = f01.FilaSeleccionada["CodigoCuenta"].ToString();
-                        txtCtaFinal.Text = f01.FilaSeleccionada["CodigoCuenta"].ToString() + " / " + f01.FilaSeleccionada["NombreCuenta"].ToString();
+                        _NumeroCuentaFinal = Busqueda.FilaSeleccionada["CodigoCuenta"].ToString();
+                        txtCtaFinal.Text = Busqueda.FilaSeleccionada["CodigoCuenta"].ToString() + " / " + Busqueda.FilaSeleccionada["NombreCuenta"].ToString();
 
 
 
