@@ -30,7 +30,6 @@ namespace Cheques
         /// </summary>
         private void HabilitarFiltrosReportes(string pNodoTag, string pNodoKey, string pNodoTexto)
         {
-            clsActivosFijos L_clsActivosFijos = new clsActivosFijos();
             // Every filter box is hidden first, and the cases below mostly only turn boxes on.
             // Without this reset, boxes shown for the previously selected report would stay on
             // screen. A new filter box has to be added to this list as well as to the cases that
