@@ -359,7 +359,7 @@ namespace Cheques
                     break;
                 case "nDetalleVentasXArticulo":
                     {
-                        ds = objVentas.ReporteComprasVentasInventario(GIdEmpresa, FechaInicio(), FechaFin(), _IdCliente, InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasE, -1, _IdArticulo, _CategoriaArticulo, _SubCategoriaArticulo, (long)_IdEmpleadoFactura, string.Empty, _IdTemporada, _IdGrupoArticulo, _IdProveedor, false);
+                        ds = objVentas.ReporteComprasVentasInventario(GIdEmpresa, FechaInicio(), FechaFin(), _IdCliente, InfoCheques.clsInfoComprasVentas.Tipos.ComprasVentasE, -1, _IdArticulo, _CategoriaArticulo, _SubCategoriaArticulo, _IdEmpleadoFactura, string.Empty, _IdTemporada, _IdGrupoArticulo, _IdProveedor, false);
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptDetalleComprasVentasxArticulo();
                     }
                     break;
@@ -446,13 +446,13 @@ namespace Cheques
                     {
                         // The zone is cast to long for this query, and the supplier status combo
                         // supplies a clsInfoProveedores.Estados code.
-                        ds = objClientes.ReporteClientesSinMovimientos(GIdEmpresa, (int)_IdZona, FechaInicio(), FechaFin(), _IdEmpleado, (InfoCheques.clsInfoProveedores.Estados)int.Parse(cboEstadoProveedor.Value.ToString()));
+                        ds = objClientes.ReporteClientesSinMovimientos(GIdEmpresa, _IdZona, FechaInicio(), FechaFin(), _IdEmpleado, (InfoCheques.clsInfoProveedores.Estados)int.Parse(cboEstadoProveedor.Value.ToString()));
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptClientesSinMov();
                     }
                     break;
                 case "nInformeTopClientes":
                     {
-                        ds = objClientes.ReporteClientesTop(GIdEmpresa, (int)_IdZona, FechaInicio(), FechaFin());
+                        ds = objClientes.ReporteClientesTop(GIdEmpresa, _IdZona, FechaInicio(), FechaFin());
                         rptCrystal = new Cheques.Reportes.ComprasVentas.rptClientesTop();
                     }
                     break;
