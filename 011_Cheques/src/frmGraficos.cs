@@ -321,7 +321,7 @@ namespace Cheques
             
             // Assumes a node is selected in the tree; with no selection this index throws and the
             // error surfaces through the catch in Ver.
-            string sTipoReporte = (string)tvReportes.SelectedNodes[0].Key;
+            string sTipoReporte = tvReportes.SelectedNodes[0].Key;
             
 
             BLLCheques.clsCheques _Cheques = new BLLCheques.clsCheques();
