@@ -21,51 +21,51 @@ namespace Cheques {
         /// every property is set.
         /// </summary>
         private void InitializeComponentPart5() {
-            System.ComponentModel.ComponentResourceManager d = new System.ComponentModel.ComponentResourceManager(typeof(frmGraficos));
-            global::Infragistics.Win.Appearance gd = new global::Infragistics.Win.Appearance();
-            global::Infragistics.Win.UltraWinStatusBar.UltraStatusPanel ge = new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel();
-            global::Infragistics.Win.UltraWinStatusBar.UltraStatusPanel gf = new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel();
-            global::Infragistics.Win.Appearance gg = new global::Infragistics.Win.Appearance();
-            global::Infragistics.Win.UltraWinStatusBar.UltraStatusPanel gh = new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel();
-            global::Infragistics.Win.Appearance gi = new global::Infragistics.Win.Appearance();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmGraficos));
+            global::Infragistics.Win.Appearance appearance115 = new global::Infragistics.Win.Appearance();
+            global::Infragistics.Win.UltraWinStatusBar.UltraStatusPanel ultraStatusPanel1 = new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel();
+            global::Infragistics.Win.UltraWinStatusBar.UltraStatusPanel ultraStatusPanel2 = new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel();
+            global::Infragistics.Win.Appearance appearance116 = new global::Infragistics.Win.Appearance();
+            global::Infragistics.Win.UltraWinStatusBar.UltraStatusPanel ultraStatusPanel3 = new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel();
+            global::Infragistics.Win.Appearance appearance117 = new global::Infragistics.Win.Appearance();
             // 
             // stbAcciones
             // 
-            gd.BackColor = System.Drawing.Color.LightSteelBlue;
-            gd.BackColor2 = System.Drawing.Color.White;
-            this.stbAcciones.Appearance = gd;
+            appearance115.BackColor = System.Drawing.Color.LightSteelBlue;
+            appearance115.BackColor2 = System.Drawing.Color.White;
+            this.stbAcciones.Appearance = appearance115;
             this.stbAcciones.BackColor = System.Drawing.Color.DarkGray;
             this.stbAcciones.Dock = System.Windows.Forms.DockStyle.Top;
             this.stbAcciones.Location = new System.Drawing.Point(0, 0);
             this.stbAcciones.Name = "stbAcciones";
-            ge.Key = "Separador";
-            ge.Width = 50;
-            gg.FontData.BoldAsString = "True";
-            gg.ForeColorDisabled = System.Drawing.Color.Gray;
-            gg.Image = ((object)(d.GetObject("appearance116.Image")));
-            gg.TextHAlignAsString = "Center";
-            gg.TextVAlignAsString = "Middle";
-            gf.Appearance = gg;
-            gf.Key = "Ver";
-            gf.Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Button;
-            gf.Text = "Ver";
-            gf.ToolTipText = "Ver";
-            gf.Width = 85;
-            gi.FontData.BoldAsString = "True";
-            gi.ForeColorDisabled = System.Drawing.Color.Gray;
-            gi.Image = ((object)(d.GetObject("appearance117.Image")));
-            gi.TextHAlignAsString = "Center";
-            gi.TextVAlignAsString = "Middle";
-            gh.Appearance = gi;
-            gh.Key = "Cerrar";
-            gh.Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Button;
-            gh.Text = "Cerrar";
-            gh.ToolTipText = "Cerrar";
-            gh.Width = 85;
+            ultraStatusPanel1.Key = "Separador";
+            ultraStatusPanel1.Width = 50;
+            appearance116.FontData.BoldAsString = "True";
+            appearance116.ForeColorDisabled = System.Drawing.Color.Gray;
+            appearance116.Image = ((object)(resources.GetObject("appearance116.Image")));
+            appearance116.TextHAlignAsString = "Center";
+            appearance116.TextVAlignAsString = "Middle";
+            ultraStatusPanel2.Appearance = appearance116;
+            ultraStatusPanel2.Key = "Ver";
+            ultraStatusPanel2.Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Button;
+            ultraStatusPanel2.Text = "Ver";
+            ultraStatusPanel2.ToolTipText = "Ver";
+            ultraStatusPanel2.Width = 85;
+            appearance117.FontData.BoldAsString = "True";
+            appearance117.ForeColorDisabled = System.Drawing.Color.Gray;
+            appearance117.Image = ((object)(resources.GetObject("appearance117.Image")));
+            appearance117.TextHAlignAsString = "Center";
+            appearance117.TextVAlignAsString = "Middle";
+            ultraStatusPanel3.Appearance = appearance117;
+            ultraStatusPanel3.Key = "Cerrar";
+            ultraStatusPanel3.Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Button;
+            ultraStatusPanel3.Text = "Cerrar";
+            ultraStatusPanel3.ToolTipText = "Cerrar";
+            ultraStatusPanel3.Width = 85;
             this.stbAcciones.Panels.AddRange(new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel[] {
-            ge,
-            gf,
-            gh});
+            ultraStatusPanel1,
+            ultraStatusPanel2,
+            ultraStatusPanel3});
             this.stbAcciones.Size = new System.Drawing.Size(762, 32);
             this.stbAcciones.TabIndex = 2;
             this.stbAcciones.ViewStyle = Infragistics.Win.UltraWinStatusBar.ViewStyle.Office2007;
@@ -94,7 +94,7 @@ namespace Cheques {
             // picTitulo
             // 
             this.picTitulo.BorderShadowColor = System.Drawing.Color.Empty;
-            this.picTitulo.Image = ((System.Drawing.Bitmap)(d.GetObject("picTitulo.Image")));
+            this.picTitulo.Image = ((System.Drawing.Bitmap)(resources.GetObject("picTitulo.Image")));
             this.picTitulo.Location = new System.Drawing.Point(24, 16);
             this.picTitulo.Name = "picTitulo";
             this.picTitulo.Size = new System.Drawing.Size(56, 56);
@@ -118,7 +118,7 @@ namespace Cheques {
             this.ClientSize = new System.Drawing.Size(762, 580);
             this.Controls.Add(this.frmBancos_Fill_Panel);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-            this.Icon = ((System.Drawing.Icon)(d.GetObject("$this.Icon")));
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "frmGraficos";
             this.Text = "Gráficos";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
