@@ -617,9 +617,9 @@ namespace Cheques
             #endregion
             //----------------------[ SOCIOS ]----------------------//
             #region "Socios"
-            string palabradada = clsParamsEquipo.ObtenerValorUsuario("CambioCliente", "");
+            string CambioCliente = clsParamsEquipo.ObtenerValorUsuario("CambioCliente", "");
 
-            u_Nodo = tvFunciones.Nodes.Add("mnuModSocios", palabradada == "" ? "Socios" : palabradada);
+            u_Nodo = tvFunciones.Nodes.Add("mnuModSocios", CambioCliente == "" ? "Socios" : CambioCliente);
             u_Nodo.Nodes.Add("mnuEstudianteMesConfig", "Configuración Mes");
             u_Nodo.Nodes.Add("mnuPeriodo", "Períodos");
             u_Nodo.Nodes.Add("mnuEstudianteRutas", "Rutas de Estudiante");
