@@ -455,8 +455,8 @@ namespace Cheques
             // Set only after the save call returns without throwing.
             this.ac = true;
 
-            BLLCheques.clsBitacoraMovimientos cls1 = new BLLCheques.clsBitacoraMovimientos();
-            cls1.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now,
+            BLLCheques.clsBitacoraMovimientos Bitacora = new BLLCheques.clsBitacoraMovimientos();
+            Bitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now,
                 clsInfoBitacoraMovimientos.Tipos.Modificar, clsInfoBitacoraMovimientos.Modulos.Articulos, _InfoArticulo.IdArticulo.ToString(), _InfoArticulo.Descripcion));
 
             // Sync runs only when the configuration enables it and the company has branches. It
