@@ -450,7 +450,7 @@ namespace Cheques
             // so the data layer receives every change in one call.
             cls.ModificarArticulosTrans(_InfoArticulo, clsDatosGlobales.GUsuario,
                 _JustificacionFirma,
-                (DataTable)dgDatosProveedores.DataSource, precios, presentaciones, (clsInfoArticuloPesos)null, bodegas, _ModificaExistencias);
+                (DataTable)dgDatosProveedores.DataSource, precios, presentaciones, null, bodegas, _ModificaExistencias);
 
             // Set only after the save call returns without throwing.
             this.ac = true;
