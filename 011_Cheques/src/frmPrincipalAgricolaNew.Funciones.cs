@@ -241,19 +241,19 @@ namespace Cheques
                 else if (pKey == "mnuArticulos")
                     objForma = new frmArticulos();
                 else if (pKey == "mnuFacturacionVentas")
-                    objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.Ventas);
+                    objForma = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.Ventas);
                 else if (pKey == "mnuFacturacionMayorista")
-                    objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.VentasMayoristas);
+                    objForma = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.VentasMayoristas);
                 else if (pKey == "mnuDevolucionVentas")
-                    objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.NotaCreditoCXC);
+                    objForma = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.NotaCreditoCXC);
                 else if (pKey == "mnuFacturacionCompras")
-                    objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.Compras);
+                    objForma = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.Compras);
                 else if (pKey == "mnuDevolucionCompras")
-                    objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.NotaCreditoCXP);
+                    objForma = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.NotaCreditoCXP);
                 else if (pKey == "mnuFacturacionPreVenta")
-                    objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.Prepedido);
+                    objForma = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.Prepedido);
                 else if (pKey == "mnuSalidaMercaderia")
-                    objForma = new frmComprasVentasInventario((Image)null, clsInfoComprasVentas.Tipos.SalidaMercaderia);
+                    objForma = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.SalidaMercaderia);
                 else if (pKey == "mnuActualizacionArticulos")
                     objForma = new frmActualizacionArticulos();
                 else if (pKey == "mnuDoctores")
