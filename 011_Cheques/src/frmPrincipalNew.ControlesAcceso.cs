@@ -29,7 +29,7 @@ namespace Cheques
             //Menú compacto
             ribbon.Minimized = true;
             //Eventos para botón de acceso rápido.
-            ((DevExpress.XtraBars.BarManager)this.ribbon.Manager).UseF10KeyForMenu = false;
+            this.ribbon.Manager.UseF10KeyForMenu = false;
             DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(clsParamsEquipo.ObtenerValorInterface("Skin", "McSkin"));
         }
         #endregion
