@@ -11,7 +11,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using DevExpress.Utils;
 using DLLEncriptacion;
-using FyF = System.Windows.Forms.Application;
 using System.Windows;
 namespace Cheques
 {
