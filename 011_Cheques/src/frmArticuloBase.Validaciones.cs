@@ -450,13 +450,13 @@ namespace Cheques
             // so the data layer receives every change in one call.
             cls.ModificarArticulosTrans(_InfoArticulo, clsDatosGlobales.GUsuario,
                 _JustificacionFirma,
-                (DataTable)dgDatosProveedores.DataSource, precios, presentaciones, (clsInfoArticuloPesos)null, bodegas, _ModificaExistencias);
+                (DataTable)dgDatosProveedores.DataSource, precios, presentaciones, null, bodegas, _ModificaExistencias);
 
             // Set only after the save call returns without throwing.
             this.ac = true;
 
-            BLLCheques.clsBitacoraMovimientos cls1 = new BLLCheques.clsBitacoraMovimientos();
-            cls1.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now,
+            BLLCheques.clsBitacoraMovimientos Bitacora = new BLLCheques.clsBitacoraMovimientos();
+            Bitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now,
                 clsInfoBitacoraMovimientos.Tipos.Modificar, clsInfoBitacoraMovimientos.Modulos.Articulos, _InfoArticulo.IdArticulo.ToString(), _InfoArticulo.Descripcion));
 
             // Sync runs only when the configuration enables it and the company has branches. It
