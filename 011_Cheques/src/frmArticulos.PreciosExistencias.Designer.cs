@@ -23,54 +23,54 @@ namespace Cheques
         /// </summary>
         private void InitializeComponentPart3()
         {
-            System.ComponentModel.ComponentResourceManager a = new System.ComponentModel.ComponentResourceManager(typeof(frmArticulos));
-            Infragistics.Win.Appearance db = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance dc = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance dd = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance de = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance df = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance dg = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance dh = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance di = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance dj = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance dk = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance dl = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance dm = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance dn = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance @do = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance dp = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance dq = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance dr = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance ds = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance dt = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance du = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance dv = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance dw = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance dx = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance dy = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance dz = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance ea = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance eb = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance ec = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance ed = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance ee = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance ef = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance eg = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance eh = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance ei = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance ej = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance ek = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance el = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance em = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance en = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance eo = new Infragistics.Win.Appearance();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmArticulos));
+            Infragistics.Win.Appearance appearance35 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance36 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance37 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance38 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance39 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance40 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance41 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance42 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance43 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance44 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance45 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance46 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance47 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance48 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance49 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance50 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance51 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance52 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance53 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance54 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance55 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance56 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance57 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance58 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance59 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance60 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance61 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance62 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance63 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance64 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance65 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance66 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance67 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance68 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance69 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance70 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance71 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance72 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance73 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance74 = new Infragistics.Win.Appearance();
             this.txtCostoDolares.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
             this.txtCostoDolares.ValueChanged += new System.EventHandler(this.txtCostoDolares_ValueChanged);
             // 
             // ultraLabel10
             // 
-            db.TextVAlignAsString = "Middle";
-            this.ultraLabel10.Appearance = db;
+            appearance35.TextVAlignAsString = "Middle";
+            this.ultraLabel10.Appearance = appearance35;
             this.ultraLabel10.BackColorInternal = System.Drawing.Color.Transparent;
             this.ultraLabel10.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ultraLabel10.Location = new System.Drawing.Point(4, 289);
@@ -81,9 +81,9 @@ namespace Cheques
             // 
             // txtCostoDolaresAntes
             // 
-            dc.BackColorDisabled = System.Drawing.Color.Gainsboro;
-            dc.ForeColorDisabled = System.Drawing.Color.Black;
-            this.txtCostoDolaresAntes.Appearance = dc;
+            appearance36.BackColorDisabled = System.Drawing.Color.Gainsboro;
+            appearance36.ForeColorDisabled = System.Drawing.Color.Black;
+            this.txtCostoDolaresAntes.Appearance = appearance36;
             this.txtCostoDolaresAntes.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
             this.txtCostoDolaresAntes.Enabled = false;
             this.txtCostoDolaresAntes.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -99,9 +99,9 @@ namespace Cheques
             // 
             // lblCostoInicial
             // 
-            dd.TextHAlignAsString = "Left";
-            dd.TextVAlignAsString = "Middle";
-            this.lblCostoInicial.Appearance = dd;
+            appearance37.TextHAlignAsString = "Left";
+            appearance37.TextVAlignAsString = "Middle";
+            this.lblCostoInicial.Appearance = appearance37;
             this.lblCostoInicial.BackColorInternal = System.Drawing.Color.Transparent;
             this.lblCostoInicial.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCostoInicial.Location = new System.Drawing.Point(4, 52);
@@ -112,8 +112,8 @@ namespace Cheques
             // 
             // ultraLabel9
             // 
-            de.TextVAlignAsString = "Middle";
-            this.ultraLabel9.Appearance = de;
+            appearance38.TextVAlignAsString = "Middle";
+            this.ultraLabel9.Appearance = appearance38;
             this.ultraLabel9.BackColorInternal = System.Drawing.Color.Transparent;
             this.ultraLabel9.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ultraLabel9.Location = new System.Drawing.Point(4, 317);
@@ -124,8 +124,8 @@ namespace Cheques
             // 
             // lblPorCargos
             // 
-            df.TextVAlignAsString = "Middle";
-            this.lblPorCargos.Appearance = df;
+            appearance39.TextVAlignAsString = "Middle";
+            this.lblPorCargos.Appearance = appearance39;
             this.lblPorCargos.BackColorInternal = System.Drawing.Color.Transparent;
             this.lblPorCargos.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblPorCargos.Location = new System.Drawing.Point(4, 159);
@@ -136,9 +136,9 @@ namespace Cheques
             // 
             // lblCostoCargos
             // 
-            dg.TextHAlignAsString = "Left";
-            dg.TextVAlignAsString = "Middle";
-            this.lblCostoCargos.Appearance = dg;
+            appearance40.TextHAlignAsString = "Left";
+            appearance40.TextVAlignAsString = "Middle";
+            this.lblCostoCargos.Appearance = appearance40;
             this.lblCostoCargos.BackColorInternal = System.Drawing.Color.Transparent;
             this.lblCostoCargos.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCostoCargos.Location = new System.Drawing.Point(4, 184);
@@ -149,8 +149,8 @@ namespace Cheques
             // 
             // lblPrecioVenta
             // 
-            dh.TextVAlignAsString = "Middle";
-            this.lblPrecioVenta.Appearance = dh;
+            appearance41.TextVAlignAsString = "Middle";
+            this.lblPrecioVenta.Appearance = appearance41;
             this.lblPrecioVenta.BackColorInternal = System.Drawing.Color.Transparent;
             this.lblPrecioVenta.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblPrecioVenta.Location = new System.Drawing.Point(4, 235);
@@ -161,8 +161,8 @@ namespace Cheques
             // 
             // lblImpuesto
             // 
-            di.TextVAlignAsString = "Middle";
-            this.lblImpuesto.Appearance = di;
+            appearance42.TextVAlignAsString = "Middle";
+            this.lblImpuesto.Appearance = appearance42;
             this.lblImpuesto.BackColorInternal = System.Drawing.Color.Transparent;
             this.lblImpuesto.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblImpuesto.Location = new System.Drawing.Point(4, 264);
@@ -173,9 +173,9 @@ namespace Cheques
             // 
             // txtPrecioMinimoUndMayo
             // 
-            dj.BackColorDisabled = System.Drawing.Color.Gainsboro;
-            dj.ForeColorDisabled = System.Drawing.Color.Black;
-            this.txtPrecioMinimoUndMayo.Appearance = dj;
+            appearance43.BackColorDisabled = System.Drawing.Color.Gainsboro;
+            appearance43.ForeColorDisabled = System.Drawing.Color.Black;
+            this.txtPrecioMinimoUndMayo.Appearance = appearance43;
             this.txtPrecioMinimoUndMayo.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
             this.txtPrecioMinimoUndMayo.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtPrecioMinimoUndMayo.Location = new System.Drawing.Point(962, 248);
@@ -190,9 +190,9 @@ namespace Cheques
             // 
             // txtPrecioVentaUndMayo
             // 
-            dk.BackColorDisabled = System.Drawing.Color.Gainsboro;
-            dk.ForeColorDisabled = System.Drawing.Color.Black;
-            this.txtPrecioVentaUndMayo.Appearance = dk;
+            appearance44.BackColorDisabled = System.Drawing.Color.Gainsboro;
+            appearance44.ForeColorDisabled = System.Drawing.Color.Black;
+            this.txtPrecioVentaUndMayo.Appearance = appearance44;
             this.txtPrecioVentaUndMayo.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
             this.txtPrecioVentaUndMayo.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtPrecioVentaUndMayo.Location = new System.Drawing.Point(962, 222);
@@ -233,9 +233,9 @@ namespace Cheques
             // 
             // txtConsignadoCompra
             // 
-            dl.BackColorDisabled2 = System.Drawing.Color.Gainsboro;
-            dl.ForeColorDisabled = System.Drawing.Color.Black;
-            this.txtConsignadoCompra.Appearance = dl;
+            appearance45.BackColorDisabled2 = System.Drawing.Color.Gainsboro;
+            appearance45.ForeColorDisabled = System.Drawing.Color.Black;
+            this.txtConsignadoCompra.Appearance = appearance45;
             this.txtConsignadoCompra.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
             this.txtConsignadoCompra.Enabled = false;
             this.txtConsignadoCompra.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -251,10 +251,10 @@ namespace Cheques
             // 
             // btnVerConsginados
             // 
-            dm.Image = ((object)(a.GetObject("appearance46.Image")));
-            dm.ImageHAlign = Infragistics.Win.HAlign.Center;
-            dm.ImageVAlign = Infragistics.Win.VAlign.Middle;
-            this.btnVerConsginados.Appearance = dm;
+            appearance46.Image = ((object)(resources.GetObject("appearance46.Image")));
+            appearance46.ImageHAlign = Infragistics.Win.HAlign.Center;
+            appearance46.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.btnVerConsginados.Appearance = appearance46;
             this.btnVerConsginados.Location = new System.Drawing.Point(199, 71);
             this.btnVerConsginados.Name = "btnVerConsginados";
             this.btnVerConsginados.Size = new System.Drawing.Size(24, 25);
@@ -263,8 +263,8 @@ namespace Cheques
             // 
             // btnVerReservas
             // 
-            dn.Image = ((object)(a.GetObject("appearance47.Image")));
-            this.btnVerReservas.Appearance = dn;
+            appearance47.Image = ((object)(resources.GetObject("appearance47.Image")));
+            this.btnVerReservas.Appearance = appearance47;
             this.btnVerReservas.BackColorInternal = System.Drawing.Color.Transparent;
             this.btnVerReservas.Location = new System.Drawing.Point(199, 43);
             this.btnVerReservas.Name = "btnVerReservas";
@@ -288,9 +288,9 @@ namespace Cheques
             // 
             // txtConsignado
             // 
-            @do.BackColorDisabled2 = System.Drawing.Color.Gainsboro;
-            @do.ForeColorDisabled = System.Drawing.Color.Black;
-            this.txtConsignado.Appearance = @do;
+            appearance48.BackColorDisabled2 = System.Drawing.Color.Gainsboro;
+            appearance48.ForeColorDisabled = System.Drawing.Color.Black;
+            this.txtConsignado.Appearance = appearance48;
             this.txtConsignado.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
             this.txtConsignado.Enabled = false;
             this.txtConsignado.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -306,8 +306,8 @@ namespace Cheques
             // 
             // lblReservado
             // 
-            dp.TextVAlignAsString = "Middle";
-            this.lblReservado.Appearance = dp;
+            appearance49.TextVAlignAsString = "Middle";
+            this.lblReservado.Appearance = appearance49;
             this.lblReservado.BackColorInternal = System.Drawing.Color.Transparent;
             this.lblReservado.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblReservado.Location = new System.Drawing.Point(9, 45);
@@ -318,8 +318,8 @@ namespace Cheques
             // 
             // lblConsignado
             // 
-            dq.TextVAlignAsString = "Middle";
-            this.lblConsignado.Appearance = dq;
+            appearance50.TextVAlignAsString = "Middle";
+            this.lblConsignado.Appearance = appearance50;
             this.lblConsignado.BackColorInternal = System.Drawing.Color.Transparent;
             this.lblConsignado.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblConsignado.Location = new System.Drawing.Point(9, 73);
@@ -330,8 +330,8 @@ namespace Cheques
             // 
             // lblMaximo
             // 
-            dr.TextVAlignAsString = "Middle";
-            this.lblMaximo.Appearance = dr;
+            appearance51.TextVAlignAsString = "Middle";
+            this.lblMaximo.Appearance = appearance51;
             this.lblMaximo.BackColorInternal = System.Drawing.Color.Transparent;
             this.lblMaximo.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblMaximo.Location = new System.Drawing.Point(9, 130);
@@ -356,8 +356,8 @@ namespace Cheques
             // 
             // lblPresentacionUnd
             // 
-            ds.TextVAlignAsString = "Middle";
-            this.lblPresentacionUnd.Appearance = ds;
+            appearance52.TextVAlignAsString = "Middle";
+            this.lblPresentacionUnd.Appearance = appearance52;
             this.lblPresentacionUnd.BackColorInternal = System.Drawing.Color.Transparent;
             this.lblPresentacionUnd.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblPresentacionUnd.Location = new System.Drawing.Point(197, 16);
@@ -383,8 +383,8 @@ namespace Cheques
             // 
             // ultraLabel1
             // 
-            dt.TextVAlignAsString = "Middle";
-            this.ultraLabel1.Appearance = dt;
+            appearance53.TextVAlignAsString = "Middle";
+            this.ultraLabel1.Appearance = appearance53;
             this.ultraLabel1.BackColorInternal = System.Drawing.Color.Transparent;
             this.ultraLabel1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ultraLabel1.Location = new System.Drawing.Point(9, 18);
@@ -395,9 +395,9 @@ namespace Cheques
             // 
             // txtReservado
             // 
-            du.BackColorDisabled2 = System.Drawing.Color.Gainsboro;
-            du.ForeColorDisabled = System.Drawing.Color.Black;
-            this.txtReservado.Appearance = du;
+            appearance54.BackColorDisabled2 = System.Drawing.Color.Gainsboro;
+            appearance54.ForeColorDisabled = System.Drawing.Color.Black;
+            this.txtReservado.Appearance = appearance54;
             this.txtReservado.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
             this.txtReservado.Enabled = false;
             this.txtReservado.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -413,8 +413,8 @@ namespace Cheques
             // 
             // lblConsignadoCompra
             // 
-            dv.TextVAlignAsString = "Middle";
-            this.lblConsignadoCompra.Appearance = dv;
+            appearance55.TextVAlignAsString = "Middle";
+            this.lblConsignadoCompra.Appearance = appearance55;
             this.lblConsignadoCompra.BackColorInternal = System.Drawing.Color.Transparent;
             this.lblConsignadoCompra.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblConsignadoCompra.Location = new System.Drawing.Point(9, 102);
@@ -425,8 +425,8 @@ namespace Cheques
             // 
             // lblMinimo
             // 
-            dw.TextVAlignAsString = "Middle";
-            this.lblMinimo.Appearance = dw;
+            appearance56.TextVAlignAsString = "Middle";
+            this.lblMinimo.Appearance = appearance56;
             this.lblMinimo.BackColorInternal = System.Drawing.Color.Transparent;
             this.lblMinimo.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblMinimo.Location = new System.Drawing.Point(101, 130);
@@ -437,9 +437,9 @@ namespace Cheques
             // 
             // lblUn
             // 
-            dx.TextHAlignAsString = "Right";
-            dx.TextVAlignAsString = "Middle";
-            this.lblUn.Appearance = dx;
+            appearance57.TextHAlignAsString = "Right";
+            appearance57.TextVAlignAsString = "Middle";
+            this.lblUn.Appearance = appearance57;
             this.lblUn.BackColorInternal = System.Drawing.Color.Transparent;
             this.lblUn.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblUn.Location = new System.Drawing.Point(559, 88);
@@ -451,8 +451,8 @@ namespace Cheques
             // 
             // lblEquivalencia
             // 
-            dy.TextVAlignAsString = "Middle";
-            this.lblEquivalencia.Appearance = dy;
+            appearance58.TextVAlignAsString = "Middle";
+            this.lblEquivalencia.Appearance = appearance58;
             this.lblEquivalencia.BackColorInternal = System.Drawing.Color.Transparent;
             this.lblEquivalencia.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblEquivalencia.Location = new System.Drawing.Point(492, 86);
@@ -463,8 +463,8 @@ namespace Cheques
             // 
             // txtEquivalente
             // 
-            dz.TextHAlignAsString = "Center";
-            this.txtEquivalente.Appearance = dz;
+            appearance59.TextHAlignAsString = "Center";
+            this.txtEquivalente.Appearance = appearance59;
             this.txtEquivalente.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
             this.txtEquivalente.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtEquivalente.Location = new System.Drawing.Point(711, 90);
@@ -481,9 +481,9 @@ namespace Cheques
             // 
             // lblIguala
             // 
-            ea.TextHAlignAsString = "Right";
-            ea.TextVAlignAsString = "Middle";
-            this.lblIguala.Appearance = ea;
+            appearance60.TextHAlignAsString = "Right";
+            appearance60.TextVAlignAsString = "Middle";
+            this.lblIguala.Appearance = appearance60;
             this.lblIguala.AutoSize = true;
             this.lblIguala.BackColorInternal = System.Drawing.Color.Transparent;
             this.lblIguala.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -495,10 +495,10 @@ namespace Cheques
             // 
             // ckPermiteDescuento
             // 
-            eb.FontData.BoldAsString = "True";
-            eb.FontData.Name = "Tahoma";
-            eb.FontData.SizeInPoints = 8F;
-            this.ckPermiteDescuento.Appearance = eb;
+            appearance61.FontData.BoldAsString = "True";
+            appearance61.FontData.Name = "Tahoma";
+            appearance61.FontData.SizeInPoints = 8F;
+            this.ckPermiteDescuento.Appearance = appearance61;
             this.ckPermiteDescuento.BackColor = System.Drawing.Color.Transparent;
             this.ckPermiteDescuento.BackColorInternal = System.Drawing.Color.Transparent;
             this.ckPermiteDescuento.Checked = true;
@@ -512,10 +512,10 @@ namespace Cheques
             // 
             // ckEnConsignacion
             // 
-            ec.FontData.BoldAsString = "True";
-            ec.FontData.Name = "Tahoma";
-            ec.FontData.SizeInPoints = 8F;
-            this.ckEnConsignacion.Appearance = ec;
+            appearance62.FontData.BoldAsString = "True";
+            appearance62.FontData.Name = "Tahoma";
+            appearance62.FontData.SizeInPoints = 8F;
+            this.ckEnConsignacion.Appearance = appearance62;
             this.ckEnConsignacion.BackColor = System.Drawing.Color.Transparent;
             this.ckEnConsignacion.BackColorInternal = System.Drawing.Color.Transparent;
             this.ckEnConsignacion.Location = new System.Drawing.Point(119, 251);
@@ -526,8 +526,8 @@ namespace Cheques
             // 
             // lblPorMayorPrecio
             // 
-            ed.TextVAlignAsString = "Middle";
-            this.lblPorMayorPrecio.Appearance = ed;
+            appearance63.TextVAlignAsString = "Middle";
+            this.lblPorMayorPrecio.Appearance = appearance63;
             this.lblPorMayorPrecio.BackColorInternal = System.Drawing.Color.Transparent;
             this.lblPorMayorPrecio.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblPorMayorPrecio.Location = new System.Drawing.Point(867, 220);
@@ -538,8 +538,8 @@ namespace Cheques
             // 
             // lblPorMayorMinimo
             // 
-            ee.TextVAlignAsString = "Middle";
-            this.lblPorMayorMinimo.Appearance = ee;
+            appearance64.TextVAlignAsString = "Middle";
+            this.lblPorMayorMinimo.Appearance = appearance64;
             this.lblPorMayorMinimo.BackColorInternal = System.Drawing.Color.Transparent;
             this.lblPorMayorMinimo.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblPorMayorMinimo.Location = new System.Drawing.Point(867, 246);
@@ -550,9 +550,9 @@ namespace Cheques
             // 
             // txtPrecioFinal
             // 
-            ef.BackColorDisabled = System.Drawing.Color.Gainsboro;
-            ef.ForeColorDisabled = System.Drawing.Color.Black;
-            this.txtPrecioFinal.Appearance = ef;
+            appearance65.BackColorDisabled = System.Drawing.Color.Gainsboro;
+            appearance65.ForeColorDisabled = System.Drawing.Color.Black;
+            this.txtPrecioFinal.Appearance = appearance65;
             this.txtPrecioFinal.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
             this.txtPrecioFinal.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtPrecioFinal.Location = new System.Drawing.Point(129, 275);
@@ -568,8 +568,8 @@ namespace Cheques
             // 
             // ultraLabel5
             // 
-            eg.TextVAlignAsString = "Middle";
-            this.ultraLabel5.Appearance = eg;
+            appearance66.TextVAlignAsString = "Middle";
+            this.ultraLabel5.Appearance = appearance66;
             this.ultraLabel5.BackColorInternal = System.Drawing.Color.Transparent;
             this.ultraLabel5.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ultraLabel5.Location = new System.Drawing.Point(9, 276);
@@ -580,8 +580,8 @@ namespace Cheques
             // 
             // lblUbicacion1
             // 
-            eh.TextVAlignAsString = "Middle";
-            this.lblUbicacion1.Appearance = eh;
+            appearance67.TextVAlignAsString = "Middle";
+            this.lblUbicacion1.Appearance = appearance67;
             this.lblUbicacion1.BackColorInternal = System.Drawing.Color.Transparent;
             this.lblUbicacion1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblUbicacion1.Location = new System.Drawing.Point(9, 166);
@@ -592,8 +592,8 @@ namespace Cheques
             // 
             // ultraLabel6
             // 
-            ei.TextVAlignAsString = "Middle";
-            this.ultraLabel6.Appearance = ei;
+            appearance68.TextVAlignAsString = "Middle";
+            this.ultraLabel6.Appearance = appearance68;
             this.ultraLabel6.BackColorInternal = System.Drawing.Color.Transparent;
             this.ultraLabel6.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ultraLabel6.Location = new System.Drawing.Point(9, 192);
@@ -624,8 +624,8 @@ namespace Cheques
             // 
             // lblCodigoBarras
             // 
-            ej.TextVAlignAsString = "Middle";
-            this.lblCodigoBarras.Appearance = ej;
+            appearance69.TextVAlignAsString = "Middle";
+            this.lblCodigoBarras.Appearance = appearance69;
             this.lblCodigoBarras.BackColorInternal = System.Drawing.Color.Transparent;
             this.lblCodigoBarras.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCodigoBarras.Location = new System.Drawing.Point(277, 9);
@@ -666,8 +666,8 @@ namespace Cheques
             // 
             // ultraLabel3
             // 
-            ek.TextVAlignAsString = "Middle";
-            this.ultraLabel3.Appearance = ek;
+            appearance70.TextVAlignAsString = "Middle";
+            this.ultraLabel3.Appearance = appearance70;
             this.ultraLabel3.BackColorInternal = System.Drawing.Color.Transparent;
             this.ultraLabel3.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ultraLabel3.Location = new System.Drawing.Point(5, 73);
@@ -678,9 +678,9 @@ namespace Cheques
             // 
             // txtPrecioVentaFrc
             // 
-            el.BackColorDisabled = System.Drawing.Color.Gainsboro;
-            el.ForeColorDisabled = System.Drawing.Color.Black;
-            this.txtPrecioVentaFrc.Appearance = el;
+            appearance71.BackColorDisabled = System.Drawing.Color.Gainsboro;
+            appearance71.ForeColorDisabled = System.Drawing.Color.Black;
+            this.txtPrecioVentaFrc.Appearance = appearance71;
             this.txtPrecioVentaFrc.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
             this.txtPrecioVentaFrc.Enabled = false;
             this.txtPrecioVentaFrc.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -696,9 +696,9 @@ namespace Cheques
             // 
             // txtMinimoFrc
             // 
-            em.BackColorDisabled = System.Drawing.Color.Gainsboro;
-            em.ForeColorDisabled = System.Drawing.Color.Black;
-            this.txtMinimoFrc.Appearance = em;
+            appearance72.BackColorDisabled = System.Drawing.Color.Gainsboro;
+            appearance72.ForeColorDisabled = System.Drawing.Color.Black;
+            this.txtMinimoFrc.Appearance = appearance72;
             this.txtMinimoFrc.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.OfficeXP;
             this.txtMinimoFrc.Enabled = false;
             this.txtMinimoFrc.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -714,8 +714,8 @@ namespace Cheques
             // 
             // ultraLabel4
             // 
-            en.TextVAlignAsString = "Middle";
-            this.ultraLabel4.Appearance = en;
+            appearance73.TextVAlignAsString = "Middle";
+            this.ultraLabel4.Appearance = appearance73;
             this.ultraLabel4.BackColorInternal = System.Drawing.Color.Transparent;
             this.ultraLabel4.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ultraLabel4.Location = new System.Drawing.Point(5, 101);
@@ -726,8 +726,8 @@ namespace Cheques
             // 
             // lblExistencias
             // 
-            eo.TextVAlignAsString = "Middle";
-            this.lblExistencias.Appearance = eo;
+            appearance74.TextVAlignAsString = "Middle";
+            this.lblExistencias.Appearance = appearance74;
             this.lblExistencias.BackColorInternal = System.Drawing.Color.Transparent;
             this.lblExistencias.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblExistencias.Location = new System.Drawing.Point(5, 17);
