@@ -203,25 +203,25 @@ namespace Cheques
                             // a rate of 0 means exempt. Oil-production overhead expenses pick the
                             // account by stage: 0 for purchases, 1 for production, any other value
                             // for sales.
-                            string x = txtCuentaGasto.Text;
+                            string codigoCuenta = txtCuentaGasto.Text;
                             if (_TipoCV == clsInfoComprasVentas.Tipos.Compras)
                             {
-                                x = double.Parse(itemFila["Tarifa"].ToString()) == 0
+                                codigoCuenta = double.Parse(itemFila["Tarifa"].ToString()) == 0
                                        ? clsDatosGlobales.GConf.CtaComprasExentas
                                        : clsDatosGlobales.GConf.CtaComprasGravadas;
                             }
                             else if (_TipoCV == clsInfoComprasVentas.Tipos.Gastos && _EsProduccionAceite && int.Parse(cboTipoGasto.Value.ToString()) == 1)//confirma si es produccion aceitera y tipo de gasto
                             {
                                 if (int.Parse(cboEtapa.Value.ToString()) == 0)//Compras
-                                    x = clsDatosGlobales.GConf.CtaCIFCompras;
+                                    codigoCuenta = clsDatosGlobales.GConf.CtaCIFCompras;
                                 else if (int.Parse(cboEtapa.Value.ToString()) == 1)//Produccion
-                                    x = clsDatosGlobales.GConf.CtaCIFProduccion;
+                                    codigoCuenta = clsDatosGlobales.GConf.CtaCIFProduccion;
                                 else //Ventas
-                                    x = clsDatosGlobales.GConf.CtaCIFVentas;
+                                    codigoCuenta = clsDatosGlobales.GConf.CtaCIFVentas;
                             }
 
                             clsInfoDetalleGastos _InfoDetalleGastos = new clsInfoDetalleGastos(-1, GIdEmpresa,
-                                    x, txtCGDescripcion.Text, double.Parse(itemFila["Monto"].ToString()),
+                                    codigoCuenta, txtCGDescripcion.Text, double.Parse(itemFila["Monto"].ToString()),
                                     double.Parse(itemFila["MontoImpuesto"].ToString()), -1, false, entro ? null : _InfoActivoFijo,
                                     double.Parse(itemFila["Tarifa"].ToString()), clsUtilidades.ValorCeldaMascara(txtCtaPresupuesto.Text));
 
@@ -240,19 +240,19 @@ namespace Cheques
                         // just as in single-account mode.
                         foreach (UltraGridRow Row in dgDatos.Rows)
                         {
-                            string x = Row.Cells["CodigoCuenta"].Text;
+                            string codigoCuenta = Row.Cells["CodigoCuenta"].Text;
                             if (_TipoCV == clsInfoComprasVentas.Tipos.Gastos && _EsProduccionAceite && int.Parse(cboTipoGasto.Value.ToString()) == 1)//confirma si es produccion aceitera y tipo de gasto
                             {
                                 if (int.Parse(cboEtapa.Value.ToString()) == 0)//Compras
-                                    x = clsDatosGlobales.GConf.CtaCIFCompras;
+                                    codigoCuenta = clsDatosGlobales.GConf.CtaCIFCompras;
                                 else if (int.Parse(cboEtapa.Value.ToString()) == 1)//Produccion
-                                    x = clsDatosGlobales.GConf.CtaCIFProduccion;
+                                    codigoCuenta = clsDatosGlobales.GConf.CtaCIFProduccion;
                                 else //Ventas
-                                    x = clsDatosGlobales.GConf.CtaCIFVentas;
+                                    codigoCuenta = clsDatosGlobales.GConf.CtaCIFVentas;
                             }
 
                             clsInfoDetalleGastos _InfoDetalleGastos = new clsInfoDetalleGastos(-1, GIdEmpresa,
-                                    x,
+                                    codigoCuenta,
                                     Row.Cells["Descripcion"].Text,
                                     clsUtilidades.ValorCelda(Row.Cells["Monto"].Text),
                                     clsUtilidades.ValorCelda(Row.Cells["Impuestos"].Text),

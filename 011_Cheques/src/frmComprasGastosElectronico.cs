@@ -212,7 +212,7 @@ namespace Cheques
             // Only Crédito invoices on Compras or Gastos show the transitory checkbox; the check
             // reads the combo value after CargarCombos has picked the default row, so the two
             // calls must stay above it.
-            if(((object)cboTipoFactura.Value).ToString()== "Crédito" && ( _TipoCV == clsInfoComprasVentas.Tipos.Compras ||
+            if(cboTipoFactura.Value.ToString()== "Crédito" && ( _TipoCV == clsInfoComprasVentas.Tipos.Compras ||
                 _TipoCV == clsInfoComprasVentas.Tipos.Gastos))
                 ((Control)ckTransitorio).Visible= true;
 
