@@ -298,25 +298,25 @@ namespace Cheques
             ((DataTable)dgDatos.DataSource).Rows.Add(Fila);
             BloqueaFilaAuxiliar(dgDatos.Rows[dgDatos.Rows.Count - 1]);
 
-			frmMontoCCSS a = new frmMontoCCSS(tMontoObrero + tMontoPatronal);
+			frmMontoCCSS tfrmMontoCCSS = new frmMontoCCSS(tMontoObrero + tMontoPatronal);
             // The dialog returns MontoReal, the amount actually owed to CCSS, which drives the
             // adjustment row below.
-            a.StartPosition = FormStartPosition.CenterScreen; // por un bug visual de VS se debe establecer startposition en codigo y no en propiedades
-			a.ShowDialog();
+            tfrmMontoCCSS.StartPosition = FormStartPosition.CenterScreen; // por un bug visual de VS se debe establecer startposition en codigo y no en propiedades
+			tfrmMontoCCSS.ShowDialog();
 
             // MontoReal is compared with the sum of both CCSS amounts; only a difference adds a
             // third row to the social charges account, so an exact match leaves the detail with
             // just the two payable rows.
-            if (a.MontoReal != tMontoObrero + tMontoPatronal) //se verifica si el monto real y el monto global son iguales; si es mayor es un egreso y si es menor es un ingreso.
+            if (tfrmMontoCCSS.MontoReal != tMontoObrero + tMontoPatronal) //se verifica si el monto real y el monto global son iguales; si es mayor es un egreso y si es menor es un ingreso.
             {
                 Fila = ((DataTable)dgDatos.DataSource).NewRow();
                 // Both checks include equality, but this block only runs when the amounts differ,
                 // so exactly one of MontoDebe or MontoHaber is set. Example: generated 100 000 and
                 // real 103 500 gives a debit of 3 500; real 98 000 gives a credit of 2 000.
-                if (a.MontoReal >= tMontoObrero + tMontoPatronal)
-                    Fila["MontoDebe"] = a.MontoReal - (tMontoObrero + tMontoPatronal); //sí el monto real de CCSS es mayor al generado en la contabilidad entonces es DEBE y es un egreso.
-                if (a.MontoReal <= tMontoObrero + tMontoPatronal)
-                    Fila["MontoHaber"] = (tMontoObrero + tMontoPatronal) - a.MontoReal; //sí el monto real de CCSS es menor al generado en la contabilidad entonces es HABER y es un ingreso.
+                if (tfrmMontoCCSS.MontoReal >= tMontoObrero + tMontoPatronal)
+                    Fila["MontoDebe"] = tfrmMontoCCSS.MontoReal - (tMontoObrero + tMontoPatronal); //sí el monto real de CCSS es mayor al generado en la contabilidad entonces es DEBE y es un egreso.
+                if (tfrmMontoCCSS.MontoReal <= tMontoObrero + tMontoPatronal)
+                    Fila["MontoHaber"] = (tMontoObrero + tMontoPatronal) - tfrmMontoCCSS.MontoReal; //sí el monto real de CCSS es menor al generado en la contabilidad entonces es HABER y es un ingreso.
                 clsInfoCuentas tInfoCuenta = new BLLCheques.clsCuentas().CargarCuenta(clsDatosGlobales.GConf.CtaCargasSociales22, GIdEmpresa);
                 Fila["CodigoCuenta"] = tInfoCuenta.CodigoCuenta;
                 Fila["NombreCuenta"] = tInfoCuenta.NombreCuenta;

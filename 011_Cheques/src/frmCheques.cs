@@ -300,7 +300,7 @@ namespace Cheques
             cboEstado.Value = ds.Tables[0].Rows[0]["Estado"];
 
             // Estado 1 marks the cheque as voided.
-            if (int.Parse(cboEstado.Value.ToString()) == 1)
+            if (int.Parse(cboEstado.Value.ToString()) == (int)clsInfoCheque.Estados.Nulo)
                 _EstadoAnulado = true;
 
             dtpFecha.DateTime = (DateTime)ds.Tables[0].Rows[0]["Fecha"];
