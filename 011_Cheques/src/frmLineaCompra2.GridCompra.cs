@@ -96,12 +96,12 @@ namespace Cheques {
             lblMonedaPrecioDesc.Text = lblMonedaPrecioIVA.Text = lblMonedaPrecio.Text = cboMonedaVenta.Value.ToString();
             // An empty purchase currency (row 0, "Moneda") stops here, after the labels are
             // updated but before any recalculation.
-            if (((object)dgDatosCompra.Rows[0].Cells[1].Value).ToString() == "")
+            if (dgDatosCompra.Rows[0].Cells[1].Value.ToString() == "")
                 return;
             // When the purchase and sale currencies differ, the exchange rate row ("Tipo Cambio")
             // is shown and seeded with the rate captured at initialisation. When they match, it is
             // hidden and forced to 1, so the cost passes through unchanged.
-            if (((object)dgDatosCompra.Rows[0].Cells[1].Value).ToString() != cboMonedaVenta.Value.ToString()) {
+            if (dgDatosCompra.Rows[0].Cells[1].Value.ToString() != cboMonedaVenta.Value.ToString()) {
                 dgDatosArticulo.Rows[1].Hidden = false;
                 dgDatosArticulo.Rows[1].Cells[1].Value = _TipoCambioInicial;
                 clsUtilidades.SetFocus(dgDatosArticulo, dgDatosArticulo.Rows[1].Cells[1]);
@@ -311,12 +311,12 @@ namespace Cheques {
             foreach (System.Data.DataRow dr in ds.Tables[0].Rows) {
                 // Currencies are stored by code and shown by name; taxes use the same value for
                 // both.
-                dgDatosCompra.DisplayLayout.ValueLists["CodigoMoneda"].ValueListItems.Add(((object)dr["CodigoMoneda"]).ToString(), ((object)dr["NombreMoneda"]).ToString());
+                dgDatosCompra.DisplayLayout.ValueLists["CodigoMoneda"].ValueListItems.Add(dr["CodigoMoneda"].ToString(), dr["NombreMoneda"].ToString());
             }
             dgDatosCompra.DisplayLayout.ValueLists.Add("Impuestos");
             ds = BT.CargarTiposImpuestos(GIdEmpresa);
             foreach (System.Data.DataRow dr in ds.Tables[0].Rows) {
-                dgDatosCompra.DisplayLayout.ValueLists["Impuestos"].ValueListItems.Add(((object)dr["Impuesto"]).ToString(), ((object)dr["Impuesto"]).ToString());
+                dgDatosCompra.DisplayLayout.ValueLists["Impuestos"].ValueListItems.Add(dr["Impuesto"].ToString(), dr["Impuesto"].ToString());
             }
         }
 
