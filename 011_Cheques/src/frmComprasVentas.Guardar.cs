@@ -219,7 +219,7 @@ namespace Cheques
             // saved on the invoice.
             clsInfoCheque InfoCheque = new clsInfoCheque(_NumDocumento, _IdProveedor,_IdBanco, _FechaTransferencia, double.Parse(txtMontoFactura.Value.ToString()), numLetras,_CuentaBanco, clsInfoCheque.Tipos.Transferencia, "Pago de Factura: " + txtNumFactura.Text, cboMoneda.Value.ToString(), (clsInfoCheque.Estados)int.Parse(cboEstado.Value.ToString()), GIdEmpresa, -1, -1, -1, clsDatosGlobales.GUsuario, double.Parse(txtTipoCambio.Value.ToString()), "", "", DateTime.Today, false);
 
-            long obj = BdCheques.InsertarChequeTrans(InfoCheque, Detalles, dtFacturasPagar, null, null, null, null , null, null, null, false, false, null, null);
+            BdCheques.InsertarChequeTrans(InfoCheque, Detalles, dtFacturasPagar, null, null, null, null , null, null, null, false, false, null, null);
         }
 
 
