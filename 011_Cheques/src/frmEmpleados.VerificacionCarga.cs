@@ -472,8 +472,8 @@ namespace Cheques
                 this._EstadoPensionado = true;
             }
             ValidaEstadoPensionado(this._EstadoPensionado);
-            // Any state other than 0 enables the departure-date fields. State 0 disables them.
-            if(this._InfoEmpleado.Estado!=0)
+            // Any state other than Normal enables the departure-date fields. Normal disables them.
+            if(this._InfoEmpleado.Estado!=InfoCheques.clsInfoEmpleados.Estados.Normal)
                 ValidaCamposFechaSalida(true);
             else
                 ValidaCamposFechaSalida(false);

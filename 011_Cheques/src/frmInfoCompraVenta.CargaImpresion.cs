@@ -90,8 +90,8 @@ namespace Cheques
             txtEmpleado.Text = _drInfo["NombreEmpleado"].ToString();
 
             txtUsuario.Text = _drInfo["Usuario"].ToString();
-            // The print count is hidden only for the type whose enum value is 0.
-            lblCantImpresion.Visible = txtCantImpresiones.Visible = (int)_Tipo != 0;
+            // The print count is hidden only for purchases.
+            lblCantImpresion.Visible = txtCantImpresiones.Visible = _Tipo != clsInfoComprasVentas.Tipos.Compras;
             txtCantImpresiones.Value = double.Parse(_drInfo["CantImpresiones"].ToString());
             txtCantDetalles.Value = double.Parse(_drInfo["CantDetalles"].ToString());
             lblNumCaja.Visible = txtNumCaja.Visible = clsDatosGlobales.GConf.ConsecutivoXCaja;
