@@ -25,7 +25,7 @@ namespace Cheques
         {
             // The simple order setting hides tax, amount, subtotal, dates, OT, notes and discount,
             // so only code, item, quantity and packaging remain visible.
-            bool sem = (bool)clsDatosGlobales.GConf.OrdenCompraSimple;
+            bool ordenCompraSimple = clsDatosGlobales.GConf.OrdenCompraSimple;
             if (pDatos == null)
             {
                 clsOrdenAgricolaDetalle objOrdenDetalle = new clsOrdenAgricolaDetalle();
@@ -88,7 +88,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["Impuesto"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
             dgDatos.DisplayLayout.Bands[0].Columns["Impuesto"].ValueList = dgDatos.DisplayLayout.ValueLists["Impuestos"];
             dgDatos.DisplayLayout.Bands[0].Columns["Impuesto"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
-            dgDatos.DisplayLayout.Bands[0].Columns["Impuesto"].Hidden = sem;
+            dgDatos.DisplayLayout.Bands[0].Columns["Impuesto"].Hidden = ordenCompraSimple;
 
             //Columna IV
             dgDatos.DisplayLayout.Bands[0].Columns["IV"].Hidden = true;
@@ -104,7 +104,7 @@ namespace Cheques
             // A default of 0 gives new rows a Monto and Descuento value, so validation and
             // ValorCelda do not see an empty cell.
             dgDatos.DisplayLayout.Bands[0].Columns["Monto"].DefaultCellValue = 0;
-            dgDatos.DisplayLayout.Bands[0].Columns["Monto"].Hidden = sem;
+            dgDatos.DisplayLayout.Bands[0].Columns["Monto"].Hidden = ordenCompraSimple;
 
             //Columna SubTotal
             dgDatos.DisplayLayout.Bands[0].Columns["SubTotal"].Header.Caption = "SubTotal";
@@ -113,7 +113,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["SubTotal"].MaskInput = "nnn,nnn,nnn.nn";
             dgDatos.DisplayLayout.Bands[0].Columns["SubTotal"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
             dgDatos.DisplayLayout.Bands[0].Columns["SubTotal"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.Disabled;
-            dgDatos.DisplayLayout.Bands[0].Columns["SubTotal"].Hidden = sem;
+            dgDatos.DisplayLayout.Bands[0].Columns["SubTotal"].Hidden = ordenCompraSimple;
 
             //Columna Empaque
             dgDatos.DisplayLayout.Bands[0].Columns["MinimoVenta"].Header.Caption = "Min. Empaque";
@@ -134,26 +134,26 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["DUE"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
             dgDatos.DisplayLayout.Bands[0].Columns["DUE"].Width = 90;
             dgDatos.DisplayLayout.Bands[0].Columns["DUE"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.Date;
-            dgDatos.DisplayLayout.Bands[0].Columns["DUE"].Hidden = sem;
+            dgDatos.DisplayLayout.Bands[0].Columns["DUE"].Hidden = ordenCompraSimple;
 
             //Columna Fecha eta
             dgDatos.DisplayLayout.Bands[0].Columns["ETA"].Header.Caption = "Fecha Arribo";
             dgDatos.DisplayLayout.Bands[0].Columns["ETA"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
             dgDatos.DisplayLayout.Bands[0].Columns["ETA"].Width = 90;
             dgDatos.DisplayLayout.Bands[0].Columns["ETA"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.Date;
-            dgDatos.DisplayLayout.Bands[0].Columns["ETA"].Hidden = sem;
+            dgDatos.DisplayLayout.Bands[0].Columns["ETA"].Hidden = ordenCompraSimple;
 
             //Columna OT'
             dgDatos.DisplayLayout.Bands[0].Columns["OT"].Header.Caption = "OT";
             dgDatos.DisplayLayout.Bands[0].Columns["OT"].Width = 85;
             dgDatos.DisplayLayout.Bands[0].Columns["OT"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
-            dgDatos.DisplayLayout.Bands[0].Columns["OT"].Hidden = sem;
+            dgDatos.DisplayLayout.Bands[0].Columns["OT"].Hidden = ordenCompraSimple;
 
             //Columna Observaciones
             dgDatos.DisplayLayout.Bands[0].Columns["Observaciones"].Header.Caption = "Observ.";
             dgDatos.DisplayLayout.Bands[0].Columns["Observaciones"].Width = 95;
             dgDatos.DisplayLayout.Bands[0].Columns["Observaciones"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
-            dgDatos.DisplayLayout.Bands[0].Columns["Observaciones"].Hidden = sem;
+            dgDatos.DisplayLayout.Bands[0].Columns["Observaciones"].Hidden = ordenCompraSimple;
 
             //Columna Descuento
             dgDatos.DisplayLayout.Bands[0].Columns["Descuento"].Header.Caption = "%Desc.";
@@ -163,7 +163,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["Descuento"].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
             dgDatos.DisplayLayout.Bands[0].Columns["Descuento"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
             dgDatos.DisplayLayout.Bands[0].Columns["Descuento"].DefaultCellValue = 0;
-            dgDatos.DisplayLayout.Bands[0].Columns["Descuento"].Hidden = sem;
+            dgDatos.DisplayLayout.Bands[0].Columns["Descuento"].Hidden = ordenCompraSimple;
 
             // Only some loaded tables include InfoSuc, so it is formatted only when present.
             // Indexing a missing column would throw.
