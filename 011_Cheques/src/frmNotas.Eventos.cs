@@ -53,7 +53,7 @@ namespace Cheques
             txtProveedor.Text = dgDatos.Selected.Rows[0].Cells["NombreProveedor"].Value.ToString();
             cboEstado.Value = dgDatos.Selected.Rows[0].Cells["Estado"].Value;
             // State 1 marks the note as voided. The flag is only ever set here, never cleared.
-            if (Int32.Parse(cboEstado.Value.ToString()) == 1) _EstadoAnulado = true;
+            if (Int32.Parse(cboEstado.Value.ToString()) == (int)clsInfoComprasVentas.Estados.Nula) _EstadoAnulado = true;
             cboMoneda.Value = dgDatos.Selected.Rows[0].Cells["CodigoMoneda"].Value.ToString();
             txtTipoCambio.Value = (double)dgDatos.Selected.Rows[0].Cells["TipoCambio"].Value;
             dtpFecha.DateTime = (DateTime)dgDatos.Selected.Rows[0].Cells["Fecha"].Value;
@@ -622,7 +622,7 @@ namespace Cheques
                     rowXY.Activate();
                     mnuOpciones.Show(dgDatos, point);
                     // The change-cost-center option is hidden for voided notes (state 1).
-                    mnuCambiarCentroCosto.Visible = int.Parse(dgDatos.Selected.Rows[0].Cells["Estado"].Value.ToString()) == 1 ? false : true;
+                    mnuCambiarCentroCosto.Visible = int.Parse(dgDatos.Selected.Rows[0].Cells["Estado"].Value.ToString()) == (int)clsInfoComprasVentas.Estados.Nula ? false : true;
                     //Vis/Invisible Opciones de Documentos Electronicos
 
                     string _consecutivo = rowXY.Cells["Consecutivo"].Value.ToString();

@@ -55,7 +55,7 @@ namespace Cheques {
             clsInfoComprasVentasDetalle infoDetalle = new clsInfoComprasVentasDetalle(1, -1, this.GIdEmpresa, (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC && cboCabys.Visible == true) ? clsDatosGlobales.GConf.ArticuloPlanilla : -1, 1, 0, double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()),
                 double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()), _PorcImpuesto, 0, _Tipo, 0, false, "Gasto General", double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()),
                 0, 1, "UND", "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, 1, 0, "", 0, -1, 0, double.Parse(txtImpuestos.Value.ToString()),
-                (int)_Tipo == 0 ? clsInfoComprasVentasImpuestos.TiposProductos.Productos : clsInfoComprasVentasImpuestos.TiposProductos.Servicio, clsInfoArticulos.TiposUsados.Nuevo, -1,
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ? clsInfoComprasVentasImpuestos.TiposProductos.Productos : clsInfoComprasVentasImpuestos.TiposProductos.Servicio, clsInfoArticulos.TiposUsados.Nuevo, -1,
                 (_Tipo == InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC && cboCabys.Visible == true) ? cboCabys.Value.ToString() : "", false);
             ArlDetalle.Add(infoDetalle);
             // The tax lines always come from the single detail line, even when the detail list
@@ -115,7 +115,7 @@ namespace Cheques {
             clsInfoComprasVentasDetalle infoDetalle = new clsInfoComprasVentasDetalle(1, -1, this.GIdEmpresa, -1, 1, 0, double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()),
                 double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()), _PorcImpuesto, 0, _Tipo, 0, false, "Gasto General", double.Parse(txtGravadas.Value.ToString()) + double.Parse(txtExentas.Value.ToString()),
                 0, 1, "UND", "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, 1, 0, "", 0, -1, 0, double.Parse(txtImpuestos.Value.ToString()),
-                (int)_Tipo == 0 ? clsInfoComprasVentasImpuestos.TiposProductos.Productos : clsInfoComprasVentasImpuestos.TiposProductos.Servicio, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
+                _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ? clsInfoComprasVentasImpuestos.TiposProductos.Productos : clsInfoComprasVentasImpuestos.TiposProductos.Servicio, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
             ArlDetalle.Add(infoDetalle);
             List<clsInfoComprasVentasImpuestos> ListImpuestos = oCompraVenta.CargarComprasVentasImpuestos(ArlDetalle,false);
 
@@ -156,7 +156,7 @@ namespace Cheques {
                 CrystalDecisions.CrystalReports.Engine.ReportDocument ReporteFact = new Cheques.Reportes.Facturas.rtpFacturaElectronicaLansato43();
                 CrystalDecisions.CrystalReports.Engine.ReportDocument oRep = ReporteFact.OpenSubreport("rptOtrosCargos");
 
-                oRep.SetDataSource((DataTable)ds.Tables[1]);
+                oRep.SetDataSource(ds.Tables[1]);
                 oVisor = new frmReporteVisor(ds, ReporteFact, "");
             }
             else {
