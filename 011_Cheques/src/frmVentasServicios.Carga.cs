@@ -267,7 +267,7 @@ namespace Cheques
             _Vuelto = string.Empty;
             _ArrPedidos = new ArrayList();
             _HashCantidades = new Hashtable();
-            _TipoEnBusqueda = (clsInfoComprasVentas.Tipos)(-1);
+            _TipoEnBusqueda = clsInfoComprasVentas.Tipos.Todos;
             _EsClienteMayorista = false;
             // Restores the notes tab colour, undoing the red mark a search may have set.
             ultraTabPageControl3.Tab.Appearance.BackColor = ultraTabPageControl1.Tab.Appearance.BackColor;

@@ -141,9 +141,9 @@ namespace Cheques
 
             dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Header.Caption = "Codigo";
             dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Style = ColumnStyle.Default;
-            // Type 0 and inventory entries always get the search button on the code column. Other
+            // Purchases and inventory entries always get the search button on the code column. Other
             // types get it only when article descriptions may be changed.
-            if (_Tipo == 0 || _Tipo == clsInfoComprasVentas.Tipos.Ingresos)
+            if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Ingresos)
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Style = ColumnStyle.EditButton;
             else if (clsDatosGlobales.GConf.ModificaDescArticulo)
                 dgDatos.DisplayLayout.Bands[0].Columns["Codigo"].Style = ColumnStyle.EditButton;
@@ -291,10 +291,10 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["Descuentos"].MaskInput = "nnn,nnn,nnn.nn";
             dgDatos.DisplayLayout.Bands[0].Columns["Descuentos"].CellAppearance.TextHAlign = HAlign.Right;
             dgDatos.DisplayLayout.Bands[0].Columns["Descuentos"].DefaultCellValue = double.Parse("0");
-            // The discount percentage follows the purchase setting for type 0 and inventory
+            // The discount percentage follows the purchase setting for purchases and inventory
             // entries and the sales setting for all other types. It is never shown on purchase
             // proformas, revaluations or purchase orders.
-            dgDatos.DisplayLayout.Bands[0].Columns["Descuentos"].Hidden = !((_Tipo == 0 || _Tipo == clsInfoComprasVentas.Tipos.Ingresos ? clsDatosGlobales.GConf.DescuentoPorcentajeCompras : clsDatosGlobales.GConf.DescuentoPorcentajeVentas)
+            dgDatos.DisplayLayout.Bands[0].Columns["Descuentos"].Hidden = !((_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.Ingresos ? clsDatosGlobales.GConf.DescuentoPorcentajeCompras : clsDatosGlobales.GConf.DescuentoPorcentajeVentas)
                 && _Tipo != clsInfoComprasVentas.Tipos.ProformaCompra && _Tipo != clsInfoComprasVentas.Tipos.Reevaluacion
                 && _Tipo != clsInfoComprasVentas.Tipos.PedidosCompras)
                 || (clsDatosGlobales.GConf.OcultarCostoPedidoCompra && _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras);

@@ -290,7 +290,7 @@ namespace Cheques
         }
         private void AsignarDescuento(clsInfoArticulos pInfoArticulo, UltraGridRow dr)
         {
-            dr.Cells["Descuentos"].Value = double.Parse(txtPorDescuentoTotal.Value.ToString().ToString());
+            dr.Cells["Descuentos"].Value = double.Parse(txtPorDescuentoTotal.Value.ToString());
         }
         /// <summary>
         /// If the customer lacks electronic-invoice data, the customer editor opens. If the user
