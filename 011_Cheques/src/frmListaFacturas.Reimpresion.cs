@@ -373,8 +373,8 @@ namespace Cheques
             if (e.ReInitialize)
                 return;
 
-            // Rows with Estado 1 get a tinted background regardless of which icon is chosen below.
-            if (int.Parse(e.Row.Cells["Estado"].Text) == 1)
+            // Voided rows get a tinted background regardless of which icon is chosen below.
+            if (int.Parse(e.Row.Cells["Estado"].Text) == (int)clsInfoComprasVentas.Estados.Nula)
                 e.Row.Appearance.BackColor = System.Drawing.Color.MistyRose;
 
             clsInfoComprasVentas.Estados iEstados = ((clsInfoComprasVentas.Estados)(int.Parse(e.Row.Cells["Estado"].Value.ToString())));
