@@ -14,7 +14,7 @@ namespace Cheques
         {
             // Stays true until a receivables, payables or consignment check blocks the void; these
             // checks still show all their messages before the signature step is skipped.
-            bool a = true;
+            bool permiteAnular = true;
             clsInfoComprasVentasExonera vInfoComprasVentasExonera = new clsInfoComprasVentasExonera();
             // Sales skip the accounting period check here, while every other type must fall in an
             // open period.
@@ -108,7 +108,7 @@ namespace Cheques
                             "La Factura está siendo utilizada en " +
                             (_Tipo == clsInfoComprasVentas.Tipos.Ventas ? "Cuentas por Cobrar" : "Cuentas por Pagar") +
                             ". No podrá ser anulada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
-                        a = false;
+                        permiteAnular = false;
                     }
                 }
                 // Consignments with applied returns cannot be voided.
@@ -122,7 +122,7 @@ namespace Cheques
                     {
                         new frmMensajes("La Consignación tiene devoluciones aplicadas. No podrá ser anulada.",
                             "Consignaciones", frmMensajes.eMensajesTipo.Informacion);
-                        a = false;
+                        permiteAnular = false;
                     }
                 }
                 // Simplified purchases end the void here without a message from this method.
@@ -158,7 +158,7 @@ namespace Cheques
                         }
                     }
                 }
-                if (a)
+                if (permiteAnular)
                 {
                     // The signature dialog fills the signing user and justification by reference;
                     // both are later passed to the void calls and the alert text.
@@ -420,7 +420,7 @@ namespace Cheques
 
         private void AnularNotaCredito()
         {
-            bool a = true;
+            bool permiteAnular = true;
             long idCompraVentaNC = -1;
             var vclsComprasVentas = new clsComprasVentas();
             var vclsComprasVentasAnula = new clsComprasVentasAnula();
@@ -471,9 +471,9 @@ namespace Cheques
                         "La Factura está siendo utilizada en " +
                         (_Tipo == clsInfoComprasVentas.Tipos.Ventas ? "Cuentas por Cobrar" : "Cuentas por Pagar") +
                         ". No podrá ser anulada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
-                    a = false;
+                    permiteAnular = false;
                 }
-                if (a)
+                if (permiteAnular)
                 {
                     if (
                         clsUtilidades.ValidaFirmaElectronica(ref _UsuarioFirma, ref _JustificacionFirma,
