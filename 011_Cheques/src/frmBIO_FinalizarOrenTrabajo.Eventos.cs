@@ -417,13 +417,13 @@ namespace Cheques
         }
 
         /// <summary>
-        /// For any origin other than zero, the final time is the estimated time minus the real
+        /// For any origin other than MisAsignaciones, the final time is the estimated time minus the real
         /// time, recalculated each time the grid initialises the row; for example, an estimate of 5
         /// with a real time of 3 shows 2. It goes negative when the real time is over the estimate.
         /// </summary>
         private void dgTrabajoSolicitado_InitializeRow(object sender, InitializeRowEventArgs e)
         {
-            if ((int)_Origen != 0)
+            if (_Origen != Origen.MisAsignaciones)
                 e.Row.Cells["TiempoFinal"].Value = 
                     clsUtilidades.ValorCelda(e.Row.Cells["TiempoEstimado"].Text) - clsUtilidades.ValorCelda(e.Row.Cells["TiempoReal"].Text);
         }
