@@ -51,8 +51,7 @@ namespace Cheques
 
         private bool ValidarArticuloExisteGrid(clsInfoArticulos pInfoArticulos, string pCodigoProveedor)
         {
-            bool ArticuloRepetido = false;
-            return ArticuloRepetido;
+            return false;
         }
 
 
