@@ -1393,9 +1393,9 @@ namespace Cheques
             this.Controls.Add(this.pnlProgreso);
             this.Name = "frmVentasServicios";
             this.Text = "frmComprasVentasInventario";
-            this.Activated += new System.EventHandler(this.frmComprasVentasInventario_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmComprasVentasInventario_FormClosing);
-            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.frmComprasVentasInventario_KeyUp);
+            this.Activated += new System.EventHandler(this.frmVentasServicios_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmVentasServicios_FormClosing);
+            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.frmVentasServicios_KeyUp);
             this.Controls.SetChildIndex(this.ribbon, 0);
             this.Controls.SetChildIndex(this.ribbonStatusBar, 0);
             this.Controls.SetChildIndex(this.panelControl1, 0);

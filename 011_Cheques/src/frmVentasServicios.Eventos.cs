@@ -222,7 +222,7 @@ namespace Cheques
         /// Focus goes to the first enabled field among invoice number, customer code and customer
         /// name, in that order.
         /// </summary>
-        private void frmComprasVentasInventario_Activated(object sender, EventArgs e)
+        private void frmVentasServicios_Activated(object sender, EventArgs e)
         {
             if (txtNumFactura.Enabled)
                 txtNumFactura.Focus();
@@ -396,7 +396,7 @@ namespace Cheques
             CalculaVencimiento();
         }
 
-        private void frmComprasVentasInventario_KeyUp(object sender, KeyEventArgs e)
+        private void frmVentasServicios_KeyUp(object sender, KeyEventArgs e)
         {
             if (e.Alt && e.KeyCode.ToString().ToUpper() == "Z")
             {
@@ -626,7 +626,7 @@ namespace Cheques
             frm.ShowDialog();
         }
 
-        private void frmComprasVentasInventario_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmVentasServicios_FormClosing(object sender, FormClosingEventArgs e)
         {
             // An empty grid closes without asking. Otherwise answering No cancels the close.
             if (dgDatos.Rows.Count == 0)
