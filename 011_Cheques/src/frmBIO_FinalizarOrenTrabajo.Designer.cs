@@ -1485,7 +1485,7 @@ namespace Cheques
             this.Name = "frmBIO_FinalizarOrenTrabajo";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Aprobar Solicitud de Trabajo";
-            this.Activated += new System.EventHandler(this.frmBIO_SolicitudTrabajo_Activated);
+            this.Activated += new System.EventHandler(this.frmBIO_FinalizarOrenTrabajo_Activated);
             this.SizeChanged += new System.EventHandler(this.frmBIO_FinalizarOrenTrabajo_SizeChanged);
             this.Controls.SetChildIndex(this.ribbon, 0);
             this.Controls.SetChildIndex(this.ribbonStatusBar, 0);

@@ -163,7 +163,7 @@ namespace Cheques
         /// <summary>
         /// Whenever the form is activated, focus goes back to the date field.
         /// </summary>
-        private void frmBIO_SolicitudTrabajo_Activated(object sender, EventArgs e)
+        private void frmBIO_FinalizarOrenTrabajo_Activated(object sender, EventArgs e)
         {
             dtpFecha.Focus();
         }
