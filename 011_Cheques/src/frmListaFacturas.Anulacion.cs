@@ -215,7 +215,7 @@ namespace Cheques
                                         //Anulamos el ingreso
                                         vclsComprasVentas.AnularComprasVentas(long.Parse(
                                             vDsOrdenTrabajoProdFacturacion.Tables[0].Rows[0]["IdCompraVentaProdTerminado"].ToString()),
-                                            GIdEmpresa, clsInfoComprasVentas.Tipos.Compras, (DateTime)vInfoIngreso.Fecha,
+                                            GIdEmpresa, clsInfoComprasVentas.Tipos.Compras, vInfoIngreso.Fecha,
                                             vInfoIngreso.NumeroFactura, _UsuarioFirma, _JustificacionFirma, false);
                                     }
                                 }
