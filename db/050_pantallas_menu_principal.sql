@@ -314,7 +314,7 @@ BEGIN
     SELECT * FROM TLL_Presupuesto ORDER BY `Año` DESC, Mes DESC, CodigoCuenta;
 END //
 
--- Tipos de análisis de una clasificación (tabla LaboratorioTipoAnalisis de 108_ab_laboratorio.sql);
+-- Tipos de análisis de una clasificación (tabla LaboratorioTipoAnalisis de 108_laboratorio.sql);
 -- la clasificación -1 (Todas) no filtra.
 CREATE OR REPLACE PROCEDURE Proc_LaboratorioTipoAnalisis_Seleccionar(pIdEmpresa INT, pClasificacion INT)
 BEGIN

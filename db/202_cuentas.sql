@@ -78,7 +78,7 @@ END //
 
 -- pCodigoCuenta vacío: todo el catálogo, en orden de código. NombreCuenta va sangrado por nivel para el
 -- árbol de frmCuentas; _NombreCuenta es el nombre tal cual. CuentaBancaria es la cuenta corriente ligada
--- (CuentasBancarias, db/213_core_cuentasbancarias.sql).
+-- (CuentasBancarias, db/213_cuentasbancarias.sql).
 CREATE OR REPLACE PROCEDURE Proc_Cuenta_Seleccionar(pCodigoCuenta VARCHAR(50), pIdEmpresa INT)
 BEGIN
     SELECT c.CodigoCuenta, CONCAT(REPEAT('    ', GREATEST(c.NivelCuenta - 1, 0)), c.NombreCuenta) AS NombreCuenta,

@@ -1,6 +1,6 @@
 -- Artículos del inventario (clsInfoArticulos, DALCheques.clsArticulos) con sus categorías (Clasificaciones:
 -- categoría y subcategoría, clsInfoClasificaciones), divisiones (clsInfoArticulosDivision) y precios por tipo de
--- precio (clsInfoArticulosPrecios). Los grupos (ArticulosGrupos) están en db/504_fo_articulosgrupos.sql.
+-- precio (clsInfoArticulosPrecios). Los grupos (ArticulosGrupos) están en db/504_articulosgrupos.sql.
 -- Estado es clsInfoArticulos.Estados (0 activo), Tipo es clsInfoArticulos.Tipos; -1 en los filtros es "todos".
 USE Cheques;
 

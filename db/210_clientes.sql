@@ -1,5 +1,5 @@
 -- Clientes de la lista sencilla de frmClientes (clsInfoClientes: sólo nombre por empresa). Los clientes de ventas
--- con todos sus datos están en Proveedores (db/201_core_proveedores.sql).
+-- con todos sus datos están en Proveedores (db/201_proveedores.sql).
 USE Cheques;
 
 CREATE TABLE IF NOT EXISTS Clientes (

@@ -1,4 +1,4 @@
--- Divisiones de artículos (tabla ArticulosDivision en db/205_core_articulos.sql) y los usuarios que ven cada una
+-- Divisiones de artículos (tabla ArticulosDivision en db/205_articulos.sql) y los usuarios que ven cada una
 -- (clsInfoArticulosDivisionUsuarios): combos CargarDivisiones y CargarDivisionesxUsuario y la búsqueda de divisiones.
 USE Cheques;
 

@@ -1,5 +1,5 @@
 -- Cuentas bancarias de la empresa (clsInfoCuentasBancarias, DALCheques.clsCuentasBancarias): la cuenta corriente
--- con su banco (tabla Banco, db/100_ab_bancos.sql), su cuenta contable (Cuentas) y moneda; la usan los cheques,
+-- con su banco (tabla Banco, db/100_bancos.sql), su cuenta contable (Cuentas) y moneda; la usan los cheques,
 -- depósitos, transferencias y planillas. Estado es clsInfoCuentasBancarias.Estados (0 activa, 1 inactiva; -1 todas).
 -- Banco es el formato del banco para archivos de pago; Conciliacion marca las cuentas que se concilian.
 USE Cheques;

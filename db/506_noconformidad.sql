@@ -1,7 +1,7 @@
 -- No conformidades de las ordenes de trabajo de produccion (clsInfoOrdenTrabajoProdNoConformidad,
 -- DALCheques.clsOrdenTrabajoProdNoConformidad, frmNoConformidad, frmListadoNoConformidad).
 -- TipoRechazo: 1 Interno, 2 Externo. Estado: 1 Registrado, 2 Revisado, 3 Rechazado, 4 Finalizado.
--- Mecanico e inspector se nombran desde Empleados (db/2NN_core_empleados.sql); las ordenes y las
+-- Mecanico e inspector se nombran desde Empleados (db/203_empleados.sql); las ordenes y las
 -- maquinas no tienen tabla aun: NumOrdenTrabajo y NombreMaquina muestran sus ids.
 USE Cheques;
 

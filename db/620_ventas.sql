@@ -1,6 +1,6 @@
 -- Ventas y compras (frmComprasVentasInventario, frmListaFacturas, frmNotas, ...): encabezado de facturas
 -- (clsInfoComprasVentas), promociones (clsInfoPromocion, clsInfoPromocionesDetalle, clsInfoPromocionesXProveedor)
--- y periodos contables (clsInfoPeriodosConta, igual que db/633_walk3_presupuesto.sql).
+-- y periodos contables (clsInfoPeriodosConta, igual que db/633_presupuesto.sql).
 USE Cheques;
 
 CREATE TABLE IF NOT EXISTS ComprasVentas (

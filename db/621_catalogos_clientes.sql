@@ -1,4 +1,4 @@
--- Clases de proveedores y clientes (clsInfoClaseProveedor; las categorías están en db/600_walk0_general.sql), tipos de cargo de
+-- Clases de proveedores y clientes (clsInfoClaseProveedor; las categorías están en db/600_general.sql), tipos de cargo de
 -- estudiantes (clsInfoEstudianteTiposCargo), rifas (clsInfoRifas, clsInfoRifasCriterios) y facturas
 -- recurrentes (clsInfoFacturasRecurrentes) y descuentos de artículos por cliente (clsInfoArticulosXClienteDesc;
 -- pestaña de artículos de frmProveedores) por clasificación (pestaña de clasificaciones) y por

@@ -1,6 +1,6 @@
 -- Trámites de cobro de facturas a clientes (clsInfoTramites: pantallas frmTramites y frmTramitesLista; el día
 -- de trámite de cada cliente es Proveedores.Tramites con las letras L K M J V S D), control de facturas
--- entregadas para trámite (ControlTramites, en db/624_walk2_ordenes.sql) y trámites aduanales con sus gastos
+-- entregadas para trámite (ControlTramites, en db/624_ordenes.sql) y trámites aduanales con sus gastos
 -- (clsInfoTramitesAduanales; pantalla frmTramitesAduanales).
 USE Cheques;
 

@@ -1,5 +1,5 @@
 -- Monitor de proformas y pedidos (frmMonitorProformasPedidos), lista de órdenes de reempaque (ReempaqueOrden de
--- db/050_start2_pantallas.sql), consecutivos temporales de facturas (clsInfoConsecutivosTemp; pantalla
+-- db/050_pantallas_menu_principal.sql), consecutivos temporales de facturas (clsInfoConsecutivosTemp; pantalla
 -- frmCambioFacturasTemp) y artículos a los que se carga un gasto de producción (clsInfoACE_GastosProduccion;
 -- pantalla frmDetalleGastos).
 USE Cheques;

@@ -225,7 +225,7 @@ BEGIN
     ORDER BY g.IdDetalle;
 END //
 
--- Ventas de contado de la caja desde su último cierre (CierreCaja de db/612_walk1_cajas.sql) frente al monto
+-- Ventas de contado de la caja desde su último cierre (CierreCaja de db/612_cierres_caja.sql) frente al monto
 -- permitido de la configuración MontoSobreGiroCaja: Diferencia > 0 es lo que lo sobrepasa. Siempre una fila.
 CREATE OR REPLACE PROCEDURE Proc_SobreGiroCaja_Seleccionar(pIdEmpresa INT, pNumCaja INT)
 BEGIN

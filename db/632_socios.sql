@@ -230,8 +230,8 @@ BEGIN
     DELETE FROM Tarifas WHERE IdTarifa = pIdTarifa AND IdEmpresa = pIdEmpresa AND Fecha = pFecha AND IdArticulo = pIdArticulo;
 END //
 
--- Pagos del socio: las líneas de sus facturas de venta no anuladas (ComprasVentas de 620_walk2_ventas.sql y su
--- detalle de 628_walk2_detalle.sql), la más reciente primero.
+-- Pagos del socio: las líneas de sus facturas de venta no anuladas (ComprasVentas de 620_ventas.sql y su
+-- detalle de 628_comprasventas_detalle.sql), la más reciente primero.
 CREATE OR REPLACE PROCEDURE Proc_ProveedoresSocio_SeleccionarPagos(pIdProveedor BIGINT, pIdEmpresa INT)
 BEGIN
     SELECT cv.IdCompraVenta, cv.IdEmpresa, cv.IdProveedor, cv.NumeroFactura, cv.Fecha, d.IdArticulo,

@@ -2,7 +2,7 @@
 -- presupuesto (clsInfoRubrosPresupuesto), detalle de las modificaciones de presupuesto
 -- (clsInfoPresupuestoModificacionDetalle), las cuentas contables que el presupuesto reparte y los períodos
 -- contables (clsInfoPeriodosConta; Estado 0 Activo, 1 Cerrado, 2 PorRecalcular, 3 Protegido; la tabla PeriodosConta es
--- la de 620_walk2_ventas.sql).
+-- la de 620_ventas.sql).
 USE Cheques;
 
 CREATE TABLE IF NOT EXISTS TiposPresupuesto (

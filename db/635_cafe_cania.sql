@@ -125,7 +125,7 @@ BEGIN
     ORDER BY IdTarifaCorta;
 END //
 
--- Como en 507_fo_inspeccion.sql, con la descripción del tipo (clsInfoTipoInspeccion.Tipos) que frmTipoInspeccion muestra.
+-- Como en 507_inspeccion_muestras.sql, con la descripción del tipo (clsInfoTipoInspeccion.Tipos) que frmTipoInspeccion muestra.
 CREATE OR REPLACE PROCEDURE Proc_TipoInspeccion_Seleccionar(pIdEmpresa INT, pIdTipoInspeccion BIGINT, pTipo INT)
 BEGIN
     SELECT IdTipoInspeccion, IdEmpresa, Descripcion, Tipo, ELT(Tipo + 1, 'Cantidad', 'Promedio') AS DTipo
@@ -136,7 +136,7 @@ BEGIN
     ORDER BY IdTipoInspeccion;
 END //
 
--- Como en 015_start_zafra.sql, con la descripción del estado (clsInfoZafra.Estados) que frmZafra muestra.
+-- Como en 015_zafra.sql, con la descripción del estado (clsInfoZafra.Estados) que frmZafra muestra.
 CREATE OR REPLACE PROCEDURE Proc_Zafra_Seleccionar(pIdEmpresa INT, pEstado INT, pIdZafra INT)
 BEGIN
     SELECT IdZafra, IdEmpresa, FechaInicio, FechaFin, Estado, ELT(Estado + 1, 'Activo', 'Finalizado') AS DEstado, Descripcion,

@@ -1,6 +1,6 @@
 -- Proceso de cierre de costos (walk7, frmACE_ProcesoCierre): por etapa (frmACE_ProcesoCierre.Etapa = clsInfoACE_GastosProduccion.Etapas:
 -- 0 Compra, 1 Produccion, 2 Venta, 3 Final, 4 Mermas) los artículos movidos en el rango con sus costos indirectos
--- (ACE_GastosProduccion, db/626_walk2_varios.sql).
+-- (ACE_GastosProduccion, db/626_ventas_varios.sql).
 USE Cheques;
 
 DELIMITER //

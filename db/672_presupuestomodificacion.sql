@@ -1,5 +1,5 @@
 -- Modificaciones de presupuesto (walk7, frmPresupuestoModificacion; clsInfoPresupuestoModificacion): encabezado de
--- cada modificación de un presupuesto; sus líneas son PresupuestoModificacionDetalle (db/633_walk3_presupuesto.sql).
+-- cada modificación de un presupuesto; sus líneas son PresupuestoModificacionDetalle (db/633_presupuesto.sql).
 -- IdModificacion es el número de la modificación dentro del presupuesto; ConsecutivoModificacion la identifica.
 USE Cheques;
 

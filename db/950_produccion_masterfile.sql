@@ -1,6 +1,6 @@
 -- Master file of precision engineering (frmMasterFile, frmAgregarInsumoPrecision, frmAgregarProcesoPrecision,
 -- frmAgregarRecursosPrecision, frmAgregarAdicionalesProduccion, frmTotalesMasterFile, frmCotizacionCliente):
--- the plan itself (MasterFile of 644_walk4_produccion.sql) and its versioned lines: materials, processes with
+-- the plan itself (MasterFile of 644_produccion_precision.sql) and its versioned lines: materials, processes with
 -- their cost items (rubros), resources, additional costs and files. Articles and resources are joined on the
 -- row's company too.
 

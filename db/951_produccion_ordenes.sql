@@ -1,5 +1,5 @@
 -- Production orders by process (frmOrdenesProduccion, frmIngresoSalidaProcesos, frmAnalisisProcesos,
--- frmMovimentosInsumos): the order (OrdenProduccion of 604_walk0_ordenesproduccion.sql), its passage through each
+-- frmMovimentosInsumos): the order (OrdenProduccion of 604_ordenesproduccion.sql), its passage through each
 -- process, the quantities by colour and size, and the supplies and resources each process used
 -- (clsInfoOrdenProduccionInsumo, clsInfoOrdenProduccionRecurso). Articles join on the row's company too.
 

@@ -3,7 +3,7 @@
 -- the shop floor (frmAgregarOperacion, frmRegistroOperacionOT, frmFinalizarOperacionOT, frmListadoOperaciones,
 -- frmListadoOperacionesOT, frmDetalleProcesosAcumulados), with the reviews of non-conformities
 -- (frmAgregaProblemaNoConformidad). The order (OrdenTrabajoProd) and its materials (OrdenTrabajoProdArticulos) are
--- in 644_walk4_produccion.sql; approving it copies its master file's version (950_produccion_masterfile.sql) onto it.
+-- in 644_produccion_precision.sql; approving it copies its master file's version (950_produccion_masterfile.sql) onto it.
 -- Articles, customers, employees and machines join on the row's company too.
 
 USE Cheques;
@@ -358,7 +358,7 @@ BEGIN
     ORDER BY d.Orden, x.IdDetalle;
 END //
 
--- Export of the list of orders: the rows of Proc_OrdenTrabajoProd_Seleccionar_Todos (644_walk4_produccion.sql).
+-- Export of the list of orders: the rows of Proc_OrdenTrabajoProd_Seleccionar_Todos (644_produccion_precision.sql).
 CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProd_Exportar(pIdEmpresa INT, pIdOrdenTrabajo BIGINT, pNumOT VARCHAR(50), pFechaDesde DATETIME,
     pFechaHasta DATETIME, pIdCliente BIGINT, pEstado INT, pTipoBusqueda INT, pFechaEntregaDesde DATETIME, pFechaEntregaHasta DATETIME)
 BEGIN

@@ -1,7 +1,7 @@
 -- Workshop (taller) requests and quotes (frmTLL_SolicitudTrabajo, frmTLL_SolicitudesLista, frmTLL_SolitudHistEstado,
 -- frmTLL_Cotizacion, frmTLL_CotizacionCostos, frmTLL_CotizacionesLista): the equipment of a request, its history of
 -- states, and a quote's lines (tasks) with their costs. TLL_Solicitud, TLL_Cotizaciones, TLL_Tareas and the
--- customers' equipment are in 652_walk5_taller.sql. Customers, employees and articles join on the row's company too.
+-- customers' equipment are in 652_taller.sql. Customers, employees and articles join on the row's company too.
 
 USE Cheques;
 
