@@ -1,4 +1,4 @@
--- Pantallas generales del menú (walk0): contactos (clsInfoContactos), configuración de correo
+-- Pantallas generales del menú: contactos (clsInfoContactos), configuración de correo
 -- (clsInfoCorreoElectronicoConfig), respaldos automáticos (clsInfoRespaldos), registros de entrada y
 -- salida (clsInfoRegistrosEntradasSalidas), doctores (clsInfoDoctores), categorías de proveedor
 -- (clsInfoCategoriaProveedor) y plantillas de configuración (clsInfoConfiguracionesPlantillas).

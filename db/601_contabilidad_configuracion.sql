@@ -1,4 +1,4 @@
--- Contabilidad y configuración (walk0): bloqueo de meses (clsInfoCierreMes), códigos CAByS de las cuentas
+-- Contabilidad y configuración: bloqueo de meses (clsInfoCierreMes), códigos CAByS de las cuentas
 -- (clsInfoCuentasCodCAByS), formas de pago de factura (clsInfoFormasPagoFactura), fondos de caja
 -- (clsInfoFondoCaja), parámetros de configuración (clsInfoConfiguracionesParametros), adelantos de renta
 -- (clsInfoAdelantosRenta) y tipos de activo (clsInfoTiposActivo).

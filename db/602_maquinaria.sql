@@ -1,4 +1,4 @@
--- Maquinaria (walk0): tipos de mantenimiento (clsInfoTipoMantenimiento), configuraciones de llantas por eje
+-- Maquinaria: tipos de mantenimiento (clsInfoTipoMantenimiento), configuraciones de llantas por eje
 -- (clsInfoLLConfiguraciones), máquinas (clsInfoMaquinas), llantas (clsInfoLLantas) y su posición en las máquinas
 -- (clsInfoLLPosicionamiento), recorridos diarios (clsInfoMaquinaRecorrido) y la lista de movimientos de diesel.
 USE Cheques;

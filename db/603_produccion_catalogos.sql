@@ -1,4 +1,4 @@
--- Producción (walk0): tallas (clsInfoTallas), temporadas de ventas (clsInfoTemporadasVentas), recursos de
+-- Producción: tallas (clsInfoTallas), temporadas de ventas (clsInfoTemporadasVentas), recursos de
 -- producción (clsInfoRecursos), prefijos por clasificación (clsInfoPrefijosClasificaciones) y tipos de merma
 -- del beneficio (clsInfoACE_TiposMerma).
 USE Cheques;

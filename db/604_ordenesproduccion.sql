@@ -1,4 +1,4 @@
--- Producción por procesos (walk0): procesos (clsInfoProcesosProduccion) y sus usuarios, líneas de producción
+-- Producción por procesos: procesos (clsInfoProcesosProduccion) y sus usuarios, líneas de producción
 -- (clsInfoLineaProduccion) con sus procesos (clsInfoLineaProduccionProcesos), órdenes de producción
 -- (clsInfoOrdenProduccion, clsInfoOrdenProduccionProcesos, clsInfoOrdenProduccionCantidad), movimientos de
 -- insumos (clsInfoMovimientosInsumos) y los colores y tallas de cada artículo (clsInfoArticuloColor, clsInfoArticuloTalla).

@@ -1,4 +1,4 @@
--- Activos fijos (walk0): activos (clsInfoActivosFijos), sus movimientos (clsInfoActivosFijosMov), corridas de
+-- Activos fijos: activos (clsInfoActivosFijos), sus movimientos (clsInfoActivosFijosMov), corridas de
 -- depreciación mensual (clsInfoDepreciacion, clsInfoDepreciacionDetalle) y los consecutivos de la empresa
 -- (clsInfoConsecutivos).
 USE Cheques;

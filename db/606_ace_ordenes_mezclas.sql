@@ -1,4 +1,4 @@
--- Beneficio / planta (walk0): órdenes de trabajo (clsInfoACE_OrdenTrabajo), registro de cierres
+-- Beneficio / planta: órdenes de trabajo (clsInfoACE_OrdenTrabajo), registro de cierres
 -- (clsInfoACE_Registro) y mezclas con su detalle (clsInfoACE_Mezclas, clsInfoACE_MezclaDetalle).
 USE Cheques;
 

@@ -1,4 +1,4 @@
--- Declaraciones y diferencial cambiario (walk0): declaraciones del impuesto de ventas D-104
+-- Declaraciones y diferencial cambiario: declaraciones del impuesto de ventas D-104
 -- (clsInfoD104Declaracion) y los registros de diferencial cambiario de fin de mes (clsInfoDifCambiario).
 USE Cheques;
 

@@ -1,4 +1,4 @@
--- Declaración D-151 (walk0): compras y ventas del periodo por proveedor / cliente, con el seguimiento de la
+-- Declaración D-151: compras y ventas del periodo por proveedor / cliente, con el seguimiento de la
 -- notificación a cada uno (clsInfoDeclaracionD151).
 USE Cheques;
 

@@ -1,4 +1,4 @@
--- Búsquedas (frmBusqueda) de las pantallas de walk0: las columnas con "_" quedan ocultas y son las que las pantallas
+-- Búsquedas (frmBusqueda) de las pantallas de db/600 a db/608: las columnas con "_" quedan ocultas y son las que las pantallas
 -- leen de la fila escogida (_IdContacto, _Codigo, _IdMaquina, _IdLinea, _IdMezcla...).
 USE Cheques;
 

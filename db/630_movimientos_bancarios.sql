@@ -1,4 +1,4 @@
--- Movimientos bancarios (issue 11, walk3): encabezado y detalle de cheques/transferencias/pagos en efectivo
+-- Movimientos bancarios: encabezado y detalle de cheques/transferencias/pagos en efectivo
 -- (clsInfoCheque, clsInfoChequeDetalle), cajas, comprobantes de pago, cheques de pagos múltiples,
 -- formatos de impresión de las cuentas bancarias y la lista de conciliaciones.
 -- Cheques.Tipo es clsInfoCheque.Tipos, Estado es clsInfoCheque.Estados (0 Activo, 1 Nulo, 2 Vencido, 3 InCompleto).

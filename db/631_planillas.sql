@@ -1,4 +1,4 @@
--- Planillas (issue 12, walk3): rubros de planilla (clsInfoRubrosPlanilla), vacaciones y saldos iniciales de
+-- Planillas: rubros de planilla (clsInfoRubrosPlanilla), vacaciones y saldos iniciales de
 -- vacaciones, detalle de planillas y de liquidaciones, bancos de planilla, acciones de personal
 -- (clsInfoAccionPersonal) y el permiso por KeyControl que las pantallas consultan.
 USE Cheques;

@@ -1,4 +1,4 @@
--- Socios y estudiantes (issue 13, walk3): datos de socio de un proveedor (clsInfoProveedoresSocio), su familia
+-- Socios y estudiantes: datos de socio de un proveedor (clsInfoProveedoresSocio), su familia
 -- (clsInfoProveedoresFamilia), tarifas por tipo de socio (clsInfoTarifas), adelantos de socios
 -- (clsInfoAdelantosSocios), rutas de estudiantes (clsInfoEstudianteRutas) y el porcentaje por mes
 -- (clsInfoEstudianteMesConfig).

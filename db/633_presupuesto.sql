@@ -1,4 +1,4 @@
--- Presupuesto y cierre contable (issue 13, walk3): tipos de presupuesto (clsInfoTiposPresupuesto), rubros de
+-- Presupuesto y cierre contable: tipos de presupuesto (clsInfoTiposPresupuesto), rubros de
 -- presupuesto (clsInfoRubrosPresupuesto), detalle de las modificaciones de presupuesto
 -- (clsInfoPresupuestoModificacionDetalle), las cuentas contables que el presupuesto reparte y los períodos
 -- contables (clsInfoPeriodosConta; Estado 0 Activo, 1 Cerrado, 2 PorRecalcular, 3 Protegido; la tabla PeriodosConta es

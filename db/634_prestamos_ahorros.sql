@@ -1,4 +1,4 @@
--- Préstamos y ahorros de colaboradores (issue 14, walk3): préstamos con cuota (clsInfoPrestamos; Plazo 1
+-- Préstamos y ahorros de colaboradores: préstamos con cuota (clsInfoPrestamos; Plazo 1
 -- Semanal, 2 Mensual; Estado 1 Activo, 2 Finalizado), sus deducciones y el control por fecha
 -- (clsInfoPrestamosDeducciones, clsInfoControlPrestamos), préstamos por cobrar a proveedores o colaboradores
 -- (clsInfoPrestamoGeneral) con sus abonos, y los ahorros (clsInfoTiposAhorro, clsInfoAhorros,

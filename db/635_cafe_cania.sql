@@ -1,4 +1,4 @@
--- Café y caña (issue 14, walk3): tipos de precio del café (clsInfoTipoPrecioCafe), tipos de rechazo y los rechazos
+-- Café y caña: tipos de precio del café (clsInfoTipoPrecioCafe), tipos de rechazo y los rechazos
 -- por caja de una inspección (clsInfoTipoRechazo, clsInfoInspeccionRechazos), choferes (clsInfoChofer),
 -- productores (Proveedores de Tipo Productor = 33), tarifas de acarreo y de corta de caña (clsInfoTarifaAcarreo,
 -- clsInfoTarifaCorta; TipoCorta es clsInfoComprobanteCania.TiposCorta), y la descripción del tipo de inspección y

@@ -1,5 +1,5 @@
 -- Detalle de cajas (clsInfoCajaDetalle; Estado es clsInfoCajas.Estados), depósitos sin origen que una caja emite o
--- aplica (clsInfoDepositosSinOrigen; Estado es su enum Estados) y consulta de comprobantes de pago (issue 11, walk3).
+-- aplica (clsInfoDepositosSinOrigen; Estado es su enum Estados) y consulta de comprobantes de pago.
 USE Cheques;
 
 CREATE TABLE IF NOT EXISTS CajasDetalle (

@@ -1,6 +1,6 @@
 -- Incapacidades (clsInfoIncapacidad; EmpresaIncapacidad es clsInfoIncapacidad.EmpresasIncapacidad, Estado 0 Activo,
 -- 1 Finalizado) y liquidaciones de colaboradores (clsInfoLiquidaciones; Estado es clsInfoLiquidaciones.Estados)
--- con los aguinaldos por banco de planilla (issue 12, walk3).
+-- con los aguinaldos por banco de planilla.
 USE Cheques;
 
 CREATE TABLE IF NOT EXISTS Incapacidad (

@@ -1,5 +1,4 @@
--- Reloj biométrico de marcas de la empresa (clsInfoDispBioMetrico; frmDispBioMetrico edita el dispositivo 1)
--- (issue 12, walk3).
+-- Reloj biométrico de marcas de la empresa (clsInfoDispBioMetrico; frmDispBioMetrico edita el dispositivo 1).
 USE Cheques;
 
 CREATE TABLE IF NOT EXISTS DispBioMetrico (

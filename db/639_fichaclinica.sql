@@ -1,4 +1,4 @@
--- Ficha clínica (issue 11, walk3): tipos de hábito por categoría (clsInfoTipoHabitos; TipoDato, Categoria y Estado son
+-- Ficha clínica: tipos de hábito por categoría (clsInfoTipoHabitos; TipoDato, Categoria y Estado son
 -- sus enums: categorías 0 Hábitos de vida, 1 Factores alimenticios, 2 Historia ginecológica, 3 Historia clínica,
 -- 4 Enfermedades) y el valor de cada hábito en una ficha (clsInfoHabitosVida).
 USE Cheques;

@@ -1,4 +1,4 @@
--- Diferencial cambiario (walk7, frmDifCambiario): los saldos en moneda extranjera de CXC, CXP y de las cuentas
+-- Diferencial cambiario (frmDifCambiario): los saldos en moneda extranjera de CXC, CXP y de las cuentas
 -- bancarias a una fecha de cierre, su valor al tipo de cambio del cierre y el diferencial contra lo contabilizado
 -- (encabezado DifCambiario en db/607_declaraciones.sql); las líneas del diferencial (clsInfoDifCambiarioDetalle);
 -- los rubros del presupuesto (frmGenerarPresupuesto).

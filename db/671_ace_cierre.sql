@@ -1,4 +1,4 @@
--- Proceso de cierre de costos (walk7, frmACE_ProcesoCierre): por etapa (frmACE_ProcesoCierre.Etapa = clsInfoACE_GastosProduccion.Etapas:
+-- Proceso de cierre de costos (frmACE_ProcesoCierre): por etapa (frmACE_ProcesoCierre.Etapa = clsInfoACE_GastosProduccion.Etapas:
 -- 0 Compra, 1 Produccion, 2 Venta, 3 Final, 4 Mermas) los artículos movidos en el rango con sus costos indirectos
 -- (ACE_GastosProduccion, db/626_ventas_varios.sql).
 USE Cheques;

@@ -1,4 +1,4 @@
--- Modificaciones de presupuesto (walk7, frmPresupuestoModificacion; clsInfoPresupuestoModificacion): encabezado de
+-- Modificaciones de presupuesto (frmPresupuestoModificacion; clsInfoPresupuestoModificacion): encabezado de
 -- cada modificación de un presupuesto; sus líneas son PresupuestoModificacionDetalle (db/633_presupuesto.sql).
 -- IdModificacion es el número de la modificación dentro del presupuesto; ConsecutivoModificacion la identifica.
 USE Cheques;

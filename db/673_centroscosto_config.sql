@@ -1,4 +1,4 @@
--- Cuentas contables propias de un centro de costo (walk7; frmCentrosCosto las guarda, clsAsientos.CuentaConCentroCosto
+-- Cuentas contables propias de un centro de costo (frmCentrosCosto las guarda, clsAsientos.CuentaConCentroCosto
 -- las lee antes de las de la empresa en Configuraciones): un valor por descripción de configuración y centro.
 USE Cheques;
 

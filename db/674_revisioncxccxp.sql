@@ -1,4 +1,4 @@
--- Contabilidad contra auxiliar (walk7, frmRevisionCXCCXP): por día, lo que el auxiliar de CXP o de CXC movió
+-- Contabilidad contra auxiliar (frmRevisionCXCCXP): por día, lo que el auxiliar de CXP o de CXC movió
 -- (documentos a crédito ni nulos ni cancelados, en moneda local al tipo de cambio de cada uno) contra lo que la cuenta
 -- contable de ese auxiliar movió en asientos no anulados. pIdProveedor -1: todos los proveedores/clientes (el lado
 -- contable no distingue proveedor).

@@ -1,4 +1,4 @@
--- Inventario general (walk7, frmInventarioGeneral; clsInfoInventarioGeneral): por centro de costo y período, el
+-- Inventario general (frmInventarioGeneral; clsInfoInventarioGeneral): por centro de costo y período, el
 -- inventario inicial, las compras e importaciones exentas y gravadas, el inventario final y el costo de ventas que
 -- resulta (el asiento del costo de ventas lo genera clsInventarioGeneral.GeneraAsientoCostoVenta).
 USE Cheques;

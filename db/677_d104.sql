@@ -1,4 +1,4 @@
--- Declaración del impuesto de ventas D-104 (walk7, frmImpuestoVentas): las líneas de impuesto de cada compra o venta
+-- Declaración del impuesto de ventas D-104 (frmImpuestoVentas): las líneas de impuesto de cada compra o venta
 -- (clsInfoComprasVentasImpuestos: una por tarifa y tipo de producto, con la parte del IVA que es crédito y la que es
 -- costo) y sus totales del período por actividad y tarifa.
 USE Cheques;

@@ -1,4 +1,4 @@
--- Catálogos que otras pantallas toman por su primera fila (session 3, walk8): guardado de zafras (frmZafra,
+-- Catálogos que otras pantallas toman por su primera fila: guardado de zafras (frmZafra,
 -- clsInfoZafra) y de rubros de planilla (frmRubrosPlanilla, clsInfoRubrosPlanilla).
 USE Cheques;
 

@@ -1,4 +1,4 @@
--- Planillas (session 3, walk8): equivalencias de jornadas (clsInfoEquivalenciasJornadas: la jornada se paga en
+-- Planillas: equivalencias de jornadas (clsInfoEquivalenciasJornadas: la jornada se paga en
 -- el rubro de la primera regla cuyas condiciones de hora cumple), equivalencias de rubros por turno y día
 -- (clsInfoEquivalenciasRubros), horas de trabajo del colaborador (clsInfoHorasTrabajo) y préstamos generales
 -- (clsInfoPrestamoGeneral, tabla de 634).

@@ -1,4 +1,4 @@
--- Producción (session 3, walk8): solicitudes de facturación de las órdenes de trabajo
+-- Producción: solicitudes de facturación de las órdenes de trabajo
 -- (clsInfoOrdenTrabajoProdFacturacion) y el indicador de entregas a tiempo de frmIndicadores.
 USE Cheques;
 

@@ -1,4 +1,4 @@
--- Costos de maquinaria (session 3, walk8): órdenes de trabajo de mantenimiento de las máquinas
+-- Costos de maquinaria: órdenes de trabajo de mantenimiento de las máquinas
 -- (clsInfoOrdenTrabajo) con sus costos (clsInfoOrdenTrabajoCosto), insumos despachados a una máquina
 -- (clsInfoMovimientosInvMaquina: el documento de inventario que salió hacia ella) y el resumen de costos por
 -- categoría y por máquina de frmResumenCostosXTipo.

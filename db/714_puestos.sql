@@ -1,4 +1,4 @@
--- Puestos (session 3, walk8): puestos de la empresa (clsInfoPuestos) con su puesto del INS (clsInfoPuestosINS) y
+-- Puestos: puestos de la empresa (clsInfoPuestos) con su puesto del INS (clsInfoPuestosINS) y
 -- los valores fijos de rubros por puesto o por colaborador (clsInfoValoresXRubros).
 USE Cheques;
 

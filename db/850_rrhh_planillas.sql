@@ -1,4 +1,4 @@
--- Recursos humanos (issue 21): la generación de la planilla (frmGenerarPlanilla, frmGestionPlanillas,
+-- Recursos humanos: la generación de la planilla (frmGenerarPlanilla, frmGestionPlanillas,
 -- frmAperturaPlanilla; clsTotalesPlanillas.GeneraPlanilla): registro de rubros del colaborador
 -- (clsInfoRegistroRubros) y su reparto en rubros equivalentes (clsInfoRegistroRubrosEqui), totales de la
 -- planilla por colaborador (clsInfoTotalesPlanillas) y por centro de costo (clsInfoTotalesPlanillasCC), y las

@@ -1,4 +1,4 @@
--- Recursos humanos (issue 21): vacaciones del colaborador (frmVacaciones; tabla de 631) y lo que la generación
+-- Recursos humanos: vacaciones del colaborador (frmVacaciones; tabla de 631) y lo que la generación
 -- de la planilla lee de vacaciones e incapacidades en las fechas de la planilla (clsVacaciones.GenerarVacaciones,
 -- clsIncapacidad.RegistrarIncapacidades, frmDefinirIncapacidadVacaciones).
 USE Cheques;

@@ -1,4 +1,4 @@
--- Recursos humanos (issue 21): préstamos a colaboradores (frmPrestamos, clsInfoPrestamos), sus deducciones o abonos
+-- Recursos humanos: préstamos a colaboradores (frmPrestamos, clsInfoPrestamos), sus deducciones o abonos
 -- (frmPrestamosDeducciones) y el control mensual de saldos (frmControlPrestamos), tablas de 634; y los rebajos de
 -- préstamos por cobrar (PrestamoGeneral, 634) que la apertura de una planilla carga como rubro 50 (RebajoPrestamo).
 USE Cheques;

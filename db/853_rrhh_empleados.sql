@@ -1,4 +1,4 @@
--- Recursos humanos (issue 21): lo que frmEmpleados guarda con el colaborador (clsEmpleados.InsertarEmpleadoTransaccion):
+-- Recursos humanos: lo que frmEmpleados guarda con el colaborador (clsEmpleados.InsertarEmpleadoTransaccion):
 -- salud ocupacional (clsInfoSaludOcupacional), reparto de su gasto en compra/producción/venta
 -- (clsInfoACE_GastosEmpleados), huellas (clsInfoEmpleadosHuella) y acciones pendientes para el reloj biométrico
 -- (clsInfoEmpleadosAccionBio); la validación al borrar, la actualización masiva de salarios (frmActualizacionMasivaSalarios)

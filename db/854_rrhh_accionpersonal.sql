@@ -1,4 +1,4 @@
--- Recursos humanos (issue 21): acciones de personal (frmAccionPersonal, frmAccionPersonalAprobacion,
+-- Recursos humanos: acciones de personal (frmAccionPersonal, frmAccionPersonalAprobacion,
 -- frmAccionPersonalLista, frmActualizacionMasivaSalarios; tabla AccionPersonal y sus descripciones de 631).
 USE Cheques;
 

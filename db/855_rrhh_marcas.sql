@@ -1,4 +1,4 @@
--- Recursos humanos (issue 21): marcas del reloj biométrico. frmUtilidadesPlanilla lee el reloj con EldeNo
+-- Recursos humanos: marcas del reloj biométrico. frmUtilidadesPlanilla lee el reloj con EldeNo
 -- (frmCargarRegistros) y clsMarcasBio.InsertarMarcas guarda cada marca leída (clsInfoMarcasBio, tabla MarcasBio) y
 -- las empareja en entradas y salidas (clsInfoMarcas, tabla Marcas de 050); frmRegistroMarcas, frmRevisionMarcas y
 -- frmMarcas las revisan; el dispositivo es el de 638 (DispBioMetrico). Horarios del día del colaborador (frmHorarios).

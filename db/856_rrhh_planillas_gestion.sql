@@ -1,4 +1,4 @@
--- Recursos humanos (issue 21): lo que las pantallas de la planilla leen alrededor de su generación
+-- Recursos humanos: lo que las pantallas de la planilla leen alrededor de su generación
 -- (frmAperturaPlanilla, frmGenerarPlanilla, frmGestionPlanillas, frmPlanillas, frmReportes): colaboradores de la
 -- planilla con su estado de cálculo, totales por colaborador, correos por departamento, configuración contable del
 -- centro de costo, los reportes de la planilla (resumen, desglose por día y rubro, comprobante, columnar), la búsqueda y

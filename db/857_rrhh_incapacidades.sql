@@ -1,4 +1,4 @@
--- Recursos humanos (issue 21): incapacidades del colaborador (frmIncapacidades; tablas Incapacidad e IncapacidadFechas
+-- Recursos humanos: incapacidades del colaborador (frmIncapacidades; tablas Incapacidad e IncapacidadFechas
 -- de 637), los días de incapacidad que la generación de la planilla paga (clsInfoIncapacidadDias) y los rangos de pago
 -- por día de incapacidad según quien la da (frmIncapacidadRangosPagos, clsInfoIncapacidadRangosPagos).
 USE Cheques;

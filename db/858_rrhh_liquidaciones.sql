@@ -1,4 +1,4 @@
--- Recursos humanos (issue 21): liquidaciones y aguinaldos del colaborador (frmLiquidacionesPlanilla, frmResumenLiquidacion,
+-- Recursos humanos: liquidaciones y aguinaldos del colaborador (frmLiquidacionesPlanilla, frmResumenLiquidacion,
 -- frmAguinaldos; tablas Liquidaciones de 637 y LiquidacionesDetalle de 631) con los últimos pagos en que se basan
 -- (clsLiquidaciones.InsertarLiquidacionesUltimosPagos); el detalle de la planilla manual (frmPlanillas, PlanillasDetalle
 -- de 631, y sus totales de 850) y la búsqueda, uso y traslado de los rubros de planilla (frmRubrosPlanilla).

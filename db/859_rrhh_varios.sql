@@ -1,4 +1,4 @@
--- Recursos humanos (issue 21), lo demás de la parte: ahorros del colaborador (frmAhorros, frmLiquidaciones; tablas de
+-- Recursos humanos, lo demás: ahorros del colaborador (frmAhorros, frmLiquidaciones; tablas de
 -- 634), el registro de un rubro a varios colaboradores (frmEmpleadoRubros), el dispositivo biométrico (frmDispBioMetrico,
 -- tabla de 638), el registro de temperatura de personas (frmRegistroTemperatura, frmHistoricoRegTemperatura; personas de
 -- BIO_Persona), lo que la planilla transfiere por banco (PlanillasBancos de 631) y el transporte de estudiantes

@@ -1,4 +1,4 @@
--- Reportes de frmReportes que al recorrerlos (issue 23) no tenían su procedimiento: los gráficos de ventas por
+-- Reportes de frmReportes que no tenían su procedimiento: los gráficos de ventas por
 -- clasificación, grupo, día y mes (clsArticulos.ReporteGraficoVentas...), el histórico de saldos de los cierres de CXC
 -- (clsComprasVentas.ReporteCierreCXC), las incapacidades (clsIncapacidad.ReporteIncapacidades), el informe de cierres
 -- de caja con sus formas de pago (clsCierreCaja.ReporteCierreCajaFormasPago y ...Totales) y los costos de inventario

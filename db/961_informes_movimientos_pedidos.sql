@@ -1,4 +1,4 @@
--- Reportes de frmReportes que al recorrerlos (issue 23) no tenían su procedimiento: los movimientos de inventario
+-- Reportes de frmReportes que no tenían su procedimiento: los movimientos de inventario
 -- (clsArticulos.ReporteMovimientoInventario), lo pedido contra lo facturado por vendedor, zona, cliente, artículo y
 -- clasificación (clsComprasVentas.ReportePedidoFacturadoX...), las ventas de artículos usados
 -- (ReporteVentasArticulosUsados) y las ventas por tipo de precio (ReporteVentasTiposPrecios). Parámetros en el orden
