@@ -1,4 +1,4 @@
--- Tablas y procedimientos que cargan las pantallas del menú principal escritas en la rama start2
+-- Tablas y procedimientos que cargan las pantallas del menú principal
 -- (frmUnidadesMedida, frmBioInsumos, frmRecibosDiesel, frmACRecibosEspeciales, frmCierreCompraConsigna,
 -- frmComprobantesGallaza, frmOrdenReempaque, frmPlanillaEmpleadosBNCR, frmTLL_Presupuesto,
 -- frmLaboratorioBagazo/Cachaza (tipos de análisis), frmAsientosDiario, frmBoletaEntrega, frmConciliacion, frmProyecto,

@@ -1,4 +1,4 @@
--- Catálogos sencillos de pantallas A-B: áreas de planta y entrenadores del mantenimiento (BIO),
+-- Catálogos sencillos: áreas de planta y entrenadores del mantenimiento (BIO),
 -- orígenes de artículos y periodos del acueducto (clsInfoBIO_AreasPlanta, clsInfoBIO_EntrenadorPersona,
 -- clsInfoArticulosOrigen, clsInfoACPeriodos y sus DALCheques).
 USE Cheques;

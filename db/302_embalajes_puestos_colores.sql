@@ -1,4 +1,4 @@
--- Catálogos sencillos de la sección C-E: embalajes (clsInfoEmbalajes, frmEmbalajes), categorías de puestos
+-- Catálogos sencillos: embalajes (clsInfoEmbalajes, frmEmbalajes), categorías de puestos
 -- (clsInfoCategoriaPuestos, frmCategoriaPuestos) y colores (clsInfoColores, frmColores).
 USE Cheques;
 

@@ -1,7 +1,7 @@
 -- Muestras de la inspeccion de una boleta (clsInfoInspeccionMuestras, DALCheques.clsInspeccionMuestras,
 -- frmInspeccion). Cada muestra guarda un valor por tipo de inspeccion (TipoInspeccion.Tipo: 0 Cantidad,
 -- 1 Promedio). Proc_TipoInspeccion_Seleccionar es lo que frmInspeccion lee de los tipos; el mantenimiento
--- de los tipos (frmTipoInspeccion) es de otro rango.
+-- de los tipos (frmTipoInspeccion) está en db/933.
 USE Cheques;
 
 CREATE TABLE IF NOT EXISTS TipoInspeccion (

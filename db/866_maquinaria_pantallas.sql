@@ -1,4 +1,4 @@
--- Pantallas de maquinaria y afines del listado 04: etapas de los artículos (frmACE_AsignarEtapasArticulos), indicadores de
+-- Pantallas de maquinaria y afines: etapas de los artículos (frmACE_AsignarEtapasArticulos), indicadores de
 -- utilidad (frmIndicadoresUtilidad), prescripciones y sus despachos (frmPrescripcion, frmPrescripcionesLista, frmDespachosLista),
 -- consumo de insumos por máquina (frmMaquinaConsumoInsumos) y su histórico (frmHistoricoInsumos). Tablas de clsInfoACE_EtapasArticulos,
 -- clsInfoIndicadoresUtilidad, clsInfoPrescripciones, clsInfoPrescripcionesDespachos; MovimientosInvMaquina de db/600.
@@ -173,7 +173,7 @@ BEGIN
     DELETE FROM PrescripcionesDespachos WHERE IdDespacho = pIdDespacho AND IdPrescripcion = pIdPrescripcion AND IdEmpresa = pIdEmpresa;
 END //
 
--- Las tres que siguen están en la lista común (00-comunes) pero son las que frmPrescripcion, frmPrescripcionesLista y
+-- Las tres que siguen son las que frmPrescripcion, frmPrescripcionesLista y
 -- frmDespachosLista leen: una prescripción (o las de un cliente, artículo, fechas y estado; -1 no filtra), su cambio de estado y
 -- sus despachos (estado -1 todos; pIdDespacho -1 todos).
 CREATE OR REPLACE PROCEDURE Proc_Prescripciones_Seleccionar(pIdPrescripcion BIGINT, pIdEmpresa INT, pIdCliente BIGINT, pIdArticulo BIGINT,

@@ -92,7 +92,7 @@ CREATE TABLE IF NOT EXISTS ArticuloPesos (
     PRIMARY KEY (IdEmpresa, IdArticulo)
 );
 
--- Los clientes del programa de puntos y sus movimientos (PuntosClientes, Puntos) los define db/887 (h27, número mayor); los
+-- Los clientes del programa de puntos y sus movimientos (PuntosClientes, Puntos) los define db/887 (número mayor); los
 -- procedimientos de puntos de aquí los usan al llamarse.
 
 CREATE TABLE IF NOT EXISTS PolizasCargadas (

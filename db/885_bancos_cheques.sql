@@ -2,7 +2,7 @@
 -- frmChequesPagosMultiples): buscar, cargar, modificar, anular, eliminar, reportes. Parámetros en el orden del DAL
 -- (DALCheques.clsCheques, clsChequesDetalle, clsChequesPagosMultiples, clsPresupuestoCheques, clsPresupuestoChequeDetalle,
 -- clsPreChequeDetalle, clsPreChequeRetencion). El alta del encabezado (Proc_ChequeEncabezado_Insertar/_Ultimo) y de las
--- líneas de presupuesto y retención está en la lista común (db/82x).
+-- líneas de presupuesto y retención está en los archivos comunes (db/82x).
 USE Cheques;
 
 -- Cheque de presupuesto (clsInfoPresupuestoCheques).

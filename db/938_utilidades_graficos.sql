@@ -1,4 +1,4 @@
--- Utilidades (parte 11): resumen y gráficos del proyecto agrícola (pestaña "Resumen Proyecto" de frmAgricolaRecetas),
+-- Utilidades: resumen y gráficos del proyecto agrícola (pestaña "Resumen Proyecto" de frmAgricolaRecetas),
 -- utilidades de planilla agrícola (frmAgricolaUtilidadesPlanilla: distribución monetaria por centro de costo y por
 -- colaborador, etiquetas de pago por socio en frmAgricolaImprimirEtiquetas), el pedido largo y la orden de compra
 -- completa que imprime clsUtilidades, el pedido con los descuentos del cliente (frmGenerarComoPedido), los puntos
