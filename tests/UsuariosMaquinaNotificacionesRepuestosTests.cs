@@ -9,11 +9,11 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Reglas de db/650-657 (walk5) por la BLL, como las usan el ingreso, frmUsuariosMaquina, las
+    /// Reglas de db/650-657 por la BLL, como las usan el ingreso, frmUsuariosMaquina, las
     /// notificaciones de la ventana principal y frmBIO_Maquinas.
     /// </summary>
     [Collection("BaseDatos")]
-    public class Walk5Tests
+    public class UsuariosMaquinaNotificacionesRepuestosTests
     {
         [Fact]
         public void MaquinaBloqueadaImpideIngresarSoloEnEsaMaquina()

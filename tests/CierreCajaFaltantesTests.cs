@@ -8,11 +8,11 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Reglas de db/660 y db/662 (walk6) por la BLL: el resumen de pagos que lee frmCierreCaja y los faltantes que
+    /// Reglas de db/660 y db/662 por la BLL: el resumen de pagos que lee frmCierreCaja y los faltantes que
     /// acumula frmCargarAFatantes.
     /// </summary>
     [Collection("BaseDatos")]
-    public class Walk6Tests
+    public class CierreCajaFaltantesTests
     {
         private const int IdEmpresa = 9106;
 

@@ -14,14 +14,14 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Reportes de frmReportes que se arreglaron al recorrerlos (issue 23), sobre datos guardados por la capa de negocio como lo hacen
+    /// Reportes de frmReportes que se arreglaron al recorrerlos, sobre datos guardados por la capa de negocio como lo hacen
     /// sus pantallas: los gráficos de ventas, el histórico de saldos de los cierres de CXC, las formas de pago de los cierres de caja,
     /// las incapacidades y los costos de inventario de las órdenes de trabajo (db/960); los acumulados de ventas y compras por artículo
     /// (db/869); los artículos sin imagen (db/891); el historial de CXP (db/892); el balance de comprobación anual a Excel (db/894); y
     /// desde la pantalla, la ficha técnica de un producto terminado (db/896) y las consignaciones por proveedor.
     /// </summary>
     [Collection("BaseDatos")]
-    public class ReportesRecorridoATests
+    public class ReportesVentasCierresTests
     {
         private const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 

@@ -8,11 +8,11 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Pantallas de socios (db/632_walk3_socios.sql): un socio sin tarifa propia paga la tarifa más reciente de su
+    /// Pantallas de socios (db/632): un socio sin tarifa propia paga la tarifa más reciente de su
     /// tipo de socio, como la lee clsProveedoresSocio al cargarlo.
     /// </summary>
     [Collection("BaseDatos")]
-    public class Walk3Tests
+    public class TarifasSociosTests
     {
         private const int IdEmpresa = 9301;
 

@@ -8,11 +8,11 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Pantallas P-Z sobre los procedimientos de db/7NN_pz_*.sql, por los pasos de BLLCheques que dan
+    /// Proyectos de tomate sobre los procedimientos de db/706, por los pasos de BLLCheques que dan
     /// frmTomateProyectos, frmTomateTipoTransaccion, frmTomateTransaccion y frmTipoReporte.
     /// </summary>
     [Collection("BaseDatos")]
-    public class RangoPZTests
+    public class TomateProyectosTests
     {
         [Fact]
         public void BalanceDelProyectoSeparaIngresosYGastosDelRango()

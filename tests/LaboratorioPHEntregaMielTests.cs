@@ -8,11 +8,11 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Pantallas de caña sobre db/640_walk4_cania.sql, por los pasos de BLLCheques que dan frmLaboratorioPH
+    /// Pantallas de caña sobre db/640, por los pasos de BLLCheques que dan frmLaboratorioPH
     /// (lecturas del día) y frmEntregaMiel (consecutivo y lista de entregas).
     /// </summary>
     [Collection("BaseDatos")]
-    public class Walk4Tests
+    public class LaboratorioPHEntregaMielTests
     {
         [Fact]
         public void LaboratorioPHMuestraSoloLasLecturasDelDia()

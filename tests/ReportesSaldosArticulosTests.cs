@@ -11,14 +11,14 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Reportes de frmReportes recorridos (issue 23, segunda mitad del árbol): saldos por antigüedad, a una fecha y su
+    /// Reportes de frmReportes recorridos (segunda mitad del árbol): saldos por antigüedad, a una fecha y su
     /// proyección, de cobro y de pago; ventas y compras por artículo; lo pedido contra lo facturado; movimientos de
     /// inventario; ventas de usados y por tipo de precio; cajas y cajas de presupuesto; el resumen de cheques de presupuesto de las empresas, que
     /// frmReportes no tenía en su árbol la lista de precios por tipo de precio;
     /// las liquidaciones de ahorro (db/623, 826, 837, 859, 871, 886, 891, 892, 961), sobre documentos de la prueba.
     /// </summary>
     [Collection("BaseDatos")]
-    public class ReportesRecorridoBTests
+    public class ReportesSaldosArticulosTests
     {
         private const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         private static readonly DateTime Inicio = DateTime.Parse("1990/01/01"), Fin = DateTime.Parse("2200/01/01");

@@ -11,7 +11,7 @@ namespace Tests
     /// <summary>
     /// Boletas del taller y expediente electrónico (db/721, db/720) por la capa de negocio.
     /// </summary>
-    public class Walk9Tests
+    public class BoletasTallerExpedienteTests
     {
         private const int IdEmpresa = 9109;
 

@@ -11,7 +11,7 @@ namespace Tests
     /// <summary>
     /// Modificaciones de presupuesto (db/672) y centros de costo por tipo (db/675) por la capa de negocio.
     /// </summary>
-    public class Walk7Tests
+    public class ModificacionPresupuestoCentrosCostoTests
     {
         private const int IdEmpresa = 9170;
 

@@ -8,11 +8,11 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Pantallas A-B sobre los procedimientos de db/1NN_ab_*.sql, por los mismos pasos de DALCheques
+    /// Bancos y alertas automáticas sobre los procedimientos de db/100 y db/104, por los mismos pasos de DALCheques
     /// que dan frmBancos y frmAlertasAutomaticas.
     /// </summary>
     [Collection("BaseDatos")]
-    public class RangoABTests
+    public class BancosAlertasTests
     {
         [Fact]
         public void BancoSeAgregaSeRenombraYSeElimina()

@@ -8,11 +8,11 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Destinos y direcciones de entrega (db/622_walk2_entregas.sql): los rangos de peso que se guardan con el
+    /// Destinos y direcciones de entrega (db/622): los rangos de peso que se guardan con el
     /// destino desde clsDestinos, como los leen frmDestinos y la facturación, y las direcciones de cada cliente.
     /// </summary>
     [Collection("BaseDatos")]
-    public class Walk2Tests
+    public class DestinosEntregaTests
     {
         private const int IdEmpresa = 9201;
 

@@ -9,11 +9,11 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Pantallas de inventario y compras sobre db/61N_walk1_*.sql, por los pasos de BLLCheques que dan
+    /// Pantallas de inventario y compras sobre db/610, db/614 y db/616, por los pasos de BLLCheques que dan
     /// frmTomaInventario, frmEntarimar y frmListaRegistroCompra.
     /// </summary>
     [Collection("BaseDatos")]
-    public class Walk1Tests
+    public class TomaInventarioTarimasComprasTests
     {
         [Fact]
         public void TomaDeInventarioSeFinalizaYQuedaEnLaLista()

@@ -10,7 +10,7 @@ namespace Tests
     /// <summary>
     /// Equivalencias de jornadas (db/711) e indicador de entregas a tiempo (db/712) por la capa de negocio.
     /// </summary>
-    public class Walk8Tests
+    public class JornadasEntregasATiempoTests
     {
         private const int IdEmpresa = 9800;
 

@@ -9,14 +9,14 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Jobs of the start windows' and utilities' screens that stopped when walked from the program (issue 31, part 11):
+    /// Jobs of the start windows' and utilities' screens that stopped when walked from the program:
     /// the farm projects list (frmAgricolaProyecto), the goods receipts list and the purchase it generates
     /// (frmListaRecibosCompras), the work order's next number (frmACEOrdenTrabajo), the register's open payments (FrmListaPagos),
     /// an order's lines printed by location (frmDividirFactura) and a farm order's expenses to spread (frmAgricolaGastosDistribuidos),
     /// each through the business layer the screen calls, read as the screen reads it.
     /// </summary>
     [Collection("BaseDatos")]
-    public class UtilidadesRecorridoTests
+    public class UtilidadesPantallasTests
     {
         private static void Sql(string pSql)
         {

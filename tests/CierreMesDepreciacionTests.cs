@@ -11,7 +11,7 @@ namespace Tests
     /// <summary>
     /// Bloqueo de meses y depreciación de activos fijos (db/601, db/605) por la capa de negocio.
     /// </summary>
-    public class Walk0Tests
+    public class CierreMesDepreciacionTests
     {
         private const int IdEmpresa = 9100;
 
