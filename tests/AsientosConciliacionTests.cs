@@ -135,7 +135,7 @@ namespace Tests
     }
 
     /// <summary>
-    /// Issue 44: the manual journal entry (mnuAsientosDiario, frmAsientosDiario) and the bank reconciliation (mnuConciliacion,
+    /// The manual journal entry (mnuAsientosDiario, frmAsientosDiario) and the bank reconciliation (mnuConciliacion,
     /// frmConciliacion) done from their menu entries, and the entry opened for approval as frmAprobacionAsientos opens it; the
     /// password change with its history (mnuCambiarClave), the workshop budget (mnuTLL_Presupuesto), the repack order
     /// (mnuOrdenReempaque), the aqueduct's special receipt (mnuReciboEspecial) and the tecle's weighing ticket

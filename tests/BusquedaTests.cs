@@ -122,7 +122,7 @@ namespace Tests
     }
 
     /// <summary>
-    /// Searches and picking rows on the screens as the program joins them (issue 35): the account search of the bank
+    /// Searches and picking rows on the screens as the program joins them: the account search of the bank
     /// accounts screen lists the company's movement accounts and the picked one is saved with the account; a click on a
     /// cell of the active row picks it; a search with no rows closes.
     /// </summary>

@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Cierres y recálculos contables desde sus pantallas (issues 42 y 46): la planilla recalculada, el balance de
+    /// Cierres y recálculos contables desde sus pantallas: la planilla recalculada, el balance de
     /// comprobación, la depreciación de activos, el presupuesto con su modificación y reporte, y el cierre del período.
     /// </summary>
     [Collection("BaseDatos")]

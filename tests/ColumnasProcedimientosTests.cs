@@ -16,7 +16,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Procedimientos de db/ que devuelven las columnas con el nombre que leen sus pantallas (issues 41 y 45.5): la fila
+    /// Procedimientos de db/ que devuelven las columnas con el nombre que leen sus pantallas: la fila
     /// escogida en una búsqueda, las columnas de una grilla, las filas que lee la capa de negocio.
     /// </summary>
     [Collection("BaseDatos")]
@@ -147,7 +147,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// Issue 41.1: la cuenta bancaria escogida da al cheque su banco y su formato de impresión. Un cheque se guarda con
+        /// La cuenta bancaria escogida da al cheque su banco y su formato de impresión. Un cheque se guarda con
         /// su línea, se ve en el visor y se exporta a PDF; otro, buscado en la lista de cheques, se anula; un traspaso entre
         /// las dos cuentas se guarda.
         /// </summary>
@@ -231,7 +231,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// Issue 41.2: el puesto escogido da al colaborador nuevo el nombre del puesto y su salario final (mínimo x N veces);
+        /// El puesto escogido da al colaborador nuevo el nombre del puesto y su salario final (mínimo x N veces);
         /// el colaborador se guarda desde frmEmpleados en modo agregar, como lo abre el enlace de colaborador nuevo de frmAhorros.
         /// </summary>
         [Fact]
@@ -279,7 +279,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// Issue 41.3: en Registro Rubros, el código tecleado de cada uno de dos colaboradores carga su grilla y un rubro
+        /// En Registro Rubros, el código tecleado de cada uno de dos colaboradores carga su grilla y un rubro
         /// se le registra en la planilla abierta; Generar Planilla calcula la planilla con ellos.
         /// </summary>
         [Fact]
@@ -342,7 +342,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// Issue 45.5: en Registro Labores del taller, dos líneas de labor de una solicitud, con sus observaciones, se guardan
+        /// En Registro Labores del taller, dos líneas de labor de una solicitud, con sus observaciones, se guardan
         /// para el colaborador y el día, y al volver a escoger al colaborador se listan.
         /// </summary>
         [Fact]
@@ -390,7 +390,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// Issue 41, revisión sistemática: cada procedimiento enmendado, llamado como lo llaman sus pantallas y su capa de
+        /// Revisión sistemática: cada procedimiento enmendado, llamado como lo llaman sus pantallas y su capa de
         /// negocio, devuelve en su primer resultado las columnas que ellas leen por nombre (la fila escogida de una búsqueda,
         /// las columnas de una grilla, los campos de una impresión, el id que devuelve un Insertar). Cada llamada corre en una
         /// transacción que se deshace.

@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The purchases job from its screens on a new company with inventory by warehouse (issue 45 item 1): a purchase into
+    /// The purchases job from its screens on a new company with inventory by warehouse: a purchase into
     /// warehouse 1, its transfer to warehouse 2, a stock count applied from the counts' list, the article's movements, and
     /// a credit purchase partly paid from the payables screen.
     /// </summary>

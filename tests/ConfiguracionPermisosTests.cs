@@ -152,7 +152,7 @@ namespace Tests
     /// <summary>
     /// What a new company gets from db/973: the settings catalogue in Configuración Empresa, FrmEmpresas and the wizard's
     /// "Predeterminada" template, the payroll banks, the function permissions Permisos Roles grants, and a Permisos Roles
-    /// save that leaves the role's keys the screen doesn't show (issue 43).
+    /// save that leaves the role's keys the screen doesn't show.
     /// </summary>
     [Collection("BaseDatos")]
     public class ConfiguracionPermisosTests : IClassFixture<ProgramaConfiguracion>

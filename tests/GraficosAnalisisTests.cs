@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Reportes (issue 23), las otras pantallas: los gráficos de frmGraficos y de frmResumenCostosXTipo en su visor
+    /// Reportes, las otras pantallas: los gráficos de frmGraficos y de frmResumenCostosXTipo en su visor
     /// (frmVisorGraficos) con lo ingresado, las plantillas de filtros del análisis de datos (frmFiltrosAnalisisDatos), los
     /// archivos de planilla de clsArchivoBanco (BNCR por cuenta, INS) y el tiquete de transporte que reimprime SECEPOSPrinter.
     /// </summary>

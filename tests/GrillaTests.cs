@@ -210,7 +210,7 @@ namespace Tests
     }
 
     /// <summary>
-    /// Jobs done in the grids as a user does them, from their screens (issues 40, 46 and 48): keys typed and cells clicked
+    /// Jobs done in the grids as a user does them, from their screens: keys typed and cells clicked
     /// through the program's own message loop, searches answered by Enter or a click on their rows.
     /// </summary>
     [Collection("BaseDatos")]

@@ -12,7 +12,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Reportes restantes de frmReportes (issue 23, db/900): ventas sobre su vencimiento desde la pantalla al visor, depósitos
+    /// Reportes restantes de frmReportes (db/900): ventas sobre su vencimiento desde la pantalla al visor, depósitos
     /// del acueducto, boletas por tarima, proyección y control de la producción, cierres de artículos (tomas finalizadas),
     /// transporte por tecle y la compra de caña del ingenio por cliente, sobre datos que guarda la capa de negocio.
     /// </summary>

@@ -14,7 +14,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Reportes (issue 23): las filas y totales de un reporte salen de su procedimiento sobre documentos guardados (db/892),
+    /// Reportes: las filas y totales de un reporte salen de su procedimiento sobre documentos guardados (db/892),
     /// un reporte corre desde frmReportes al visor y se exporta, y las plantillas del análisis de datos (db/890).
     /// </summary>
     [Collection("BaseDatos")]

@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Inventario (issue 22): promociones, recibos de mercadería y sincronización de artículos por categoría por la capa de negocio
+    /// Inventario: promociones, recibos de mercadería y sincronización de artículos por categoría por la capa de negocio
     /// (db/860, db/861, db/864).
     /// </summary>
     public class InventarioTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Maquinaria y facturación (issue 24): prescripciones con sus despachos, indicadores de utilidad, etapas de artículos
+    /// Maquinaria y facturación: prescripciones con sus despachos, indicadores de utilidad, etapas de artículos
     /// (db/866) y la factura temporal de la pantalla de facturación (db/868), por la capa de negocio.
     /// </summary>
     public class MaquinariaTests

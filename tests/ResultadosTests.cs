@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Resultados que salen de los datos (issue 33): saldos y abonos de cuentas por cobrar (db/623, db/835), la
+    /// Resultados que salen de los datos: saldos y abonos de cuentas por cobrar (db/623, db/835), la
     /// existencia por bodega (db/205) y las columnas como las leen las pantallas.
     /// </summary>
     public class ResultadosTests

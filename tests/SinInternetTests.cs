@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Lo que una máquina sin internet ni impresoras necesita (issue 36): la revisión de internet del programa contra
+    /// Lo que una máquina sin internet ni impresoras necesita: la revisión de internet del programa contra
     /// el nombre que .ci/run apunta a esta máquina (/etc/hosts), el documento electrónico de una venta enviado al
     /// sustituto de los servicios web, y el tiquete de venta impreso por la impresora POS sustituta.
     /// </summary>

@@ -13,8 +13,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Bank, sales, expense and payroll jobs redone as a new user does them, from their screens, on a new company each
-    /// (issue 53, items 1-5).
+    /// Bank, sales, expense and payroll jobs redone as a new user does them, from their screens, on a new company each.
     /// </summary>
     [Collection("BaseDatos")]
     public class UsoBancosGastosTests : IClassFixture<ServiciosWebFixture>

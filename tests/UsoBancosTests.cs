@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Bank jobs redone as a new user does them, from their screens (issue 41 and the jobs after it).</summary>
+    /// <summary>Bank jobs redone as a new user does them, from their screens.</summary>
     [Collection("BaseDatos")]
     public class UsoBancosTests : IClassFixture<ServiciosWebFixture>
     {

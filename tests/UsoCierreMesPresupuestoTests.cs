@@ -14,7 +14,7 @@ namespace Tests
 {
     /// <summary>
     /// A month's close and its trial balance, the budget reports and the settings' history, redone as a new user does them
-    /// on a new company, from their screens (issue 60).
+    /// on a new company, from their screens.
     /// </summary>
     [Collection("BaseDatos")]
     public class UsoCierreMesPresupuestoTests : IClassFixture<ServiciosWebFixture>

@@ -13,7 +13,7 @@ namespace Tests
 {
     /// <summary>
     /// Sales, purchases and their payables and receivables redone as a new user does them on a new company, from their
-    /// screens (issue 53, items 6-9): the purchases list's balance, a supplier's credit note, a customer's statement of
+    /// screens: the purchases list's balance, a supplier's credit note, a customer's statement of
     /// account and a sale's information, a receipt and its reprint.
     /// </summary>
     [Collection("BaseDatos")]

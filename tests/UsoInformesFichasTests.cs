@@ -13,7 +13,7 @@ namespace Tests
 {
     /// <summary>
     /// Sales prints, statements, sale information and technical sheets redone as a new user does them on a new company, from
-    /// their screens (issue 61, items 4-8).
+    /// their screens.
     /// </summary>
     [Collection("BaseDatos")]
     public class UsoInformesFichasTests : IClassFixture<ServiciosWebFixture>

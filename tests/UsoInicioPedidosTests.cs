@@ -15,7 +15,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Start windows, sales orders and the web-services stand-in used as a new user would, on a new company (issue 56):
+    /// Start windows, sales orders and the web-services stand-in used as a new user would, on a new company:
     /// each job from the start window or the menu entry that opens it, on Cheques started by its own Program.Main.
     /// </summary>
     [Collection("BaseDatos")]

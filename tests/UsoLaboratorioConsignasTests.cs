@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Laboratory analyses and consignment closings entered as a new user does them, from their screens (issue 55, items 5-6).</summary>
+    /// <summary>Laboratory analyses and consignment closings entered as a new user does them, from their screens.</summary>
     [Collection("BaseDatos")]
     public class UsoLaboratorioConsignasTests : IClassFixture<ServiciosWebFixture>
     {

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Menu items and screens joined to the program (issue 55), each job redone from its menu on a new company.</summary>
+    /// <summary>Menu items and screens joined to the program, each job redone from its menu on a new company.</summary>
     [Collection("BaseDatos")]
     public class UsoMenusTests : IClassFixture<ServiciosWebFixture>
     {

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Purchase orders and pre-orders entered as a new user does them, on a new company, from their screens (issue 61, item 2).</summary>
+    /// <summary>Purchase orders and pre-orders entered as a new user does them, on a new company, from their screens.</summary>
     [Collection("BaseDatos")]
     public class UsoPedidosComprasTests : IClassFixture<ServiciosWebFixture>
     {

@@ -13,7 +13,7 @@ namespace Tests
 {
     /// <summary>
     /// Orders invoiced from PRODUCCION > Facturación Pedidos, return requests and consignment purchases entered as a new user
-    /// does them, each on a new company, from its screen (issue 61, items 1-3).
+    /// does them, each on a new company, from its screen.
     /// </summary>
     [Collection("BaseDatos")]
     public class UsoPedidosDevolucionesTests : IClassFixture<ServiciosWebFixture>

@@ -14,7 +14,7 @@ namespace Tests
 {
     /// <summary>
     /// Payroll bank rows and bank file, PRODPINA inspections and Salir that ends the program, redone as a new user does them
-    /// from their screens and start windows, on a new company each (issue 62).
+    /// from their screens and start windows, on a new company each.
     /// </summary>
     [Collection("BaseDatos")]
     public class UsoPlanillaBancoSalirTests : IClassFixture<ServiciosWebFixture>

@@ -12,7 +12,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// MECANICA PRECISION from the main window (issue 66), on a new company: cost items, the master file, the quote
+    /// MECANICA PRECISION from the main window, on a new company: cost items, the master file, the quote
     /// (Cotización de Producción) and the work order made from it, as a user does them.
     /// </summary>
     [Collection("BaseDatos")]

@@ -12,7 +12,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Jobs of the grids and editors redone as a new user does them, from their screens (issue 52): lookup settings chosen
+    /// Jobs of the grids and editors redone as a new user does them, from their screens: lookup settings chosen
     /// with their cell's button, a search that closes itself from its grid, amounts and quantities typed in cells, the rows
     /// of a right-click menu, a customer code typed into a filter.
     /// </summary>

@@ -15,8 +15,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The production tablet (TipoMaquina TABLETPROD, frmMenuRegistroOT) on an approved precision work order of two processes
-    /// (issue 66): operators start, pause, resume and finish their operations, PROCESOS ACTIVOS lists the running ones, and
+    /// The production tablet (TipoMaquina TABLETPROD, frmMenuRegistroOT) on an approved precision work order of two processes:
+    /// operators start, pause, resume and finish their operations, PROCESOS ACTIVOS lists the running ones, and
     /// the work order's screen in the main window shows their durations.
     /// </summary>
     [Collection("BaseDatos")]

@@ -12,9 +12,9 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The users' screens and jobs of the grids redone as a new user does them, from their screens (issue 63): a password
+    /// The users' screens and jobs of the grids redone as a new user does them, from their screens: a password
     /// change, a user's company list, the print format setting and the quantities of a purchase's lines; a date typed as digits in a
-    /// grid's date cell (issue 66); a lot's state in its list and the tablet's shift change on the process handed over (issues 70, 71).
+    /// grid's date cell; a lot's state in its list and the tablet's shift change on the process handed over.
     /// </summary>
     [Collection("BaseDatos")]
     public class UsoUsuariosRejillaTests : IClassFixture<ServiciosWebFixture>
