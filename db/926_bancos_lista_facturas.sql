@@ -1,6 +1,6 @@
 -- La última conciliación de una cuenta bancaria (BLLCheques.clsConciliacion: frmCuentasBancarias, clsUtilidades), un
 -- movimiento bancario y los movimientos de una cuenta a una fecha (MovBancarios, db/886); en la lista de facturas
--- (FrmListaFacturas2) el historial de impresiones, si la venta es de mayorista y la marca de revisado en CXC.
+-- (frmListaFacturas.Menu.cs) el historial de impresiones, si la venta es de mayorista y la marca de revisado en CXC.
 USE Cheques;
 
 DELIMITER //

@@ -6,7 +6,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Maestros compartidos (db/2NN_core_*.sql) por BLLCheques: un cliente guardado se vuelve a leer
+    /// Maestros compartidos (db/200 a db/214) por BLLCheques: un cliente guardado se vuelve a leer
     /// completo y la búsqueda en blanco lo encuentra, y el combo de sucursales (CargarSucursales) trae el nombre de su cliente y la sucursal en uso.
     /// </summary>
     [Collection("BaseDatos")]

@@ -6,7 +6,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Departamentos con su centro de costo (db/300_cde_centroscosto.sql) por DALCheques, como los
+    /// Departamentos con su centro de costo (db/300_centroscosto_departamentos.sql) por DALCheques, como los
     /// lee frmDepartamentos: la lista trae la descripción del centro de costo del departamento.
     /// </summary>
     [Collection("BaseDatos")]

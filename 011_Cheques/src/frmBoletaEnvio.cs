@@ -6,7 +6,7 @@ using InfoCheques;
 namespace Cheques
 {
     /// <summary>
-    /// Shipping slip of a cash sale (FrmListaFacturas2, "Generar/Ver Boleta de Envío"): weights in grams,
+    /// Shipping slip of a cash sale (frmListaFacturas, "Generar/Ver Boleta de Envío"): weights in grams,
     /// packaging and destination; the prices are taken from the destination and its weight ranges,
     /// then the slip is saved and printed.
     /// </summary>

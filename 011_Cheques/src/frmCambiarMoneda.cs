@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace Cheques
 {
     /// <summary>
-    /// Currency change of a document (FrmListaFacturas2, "Cambiar Moneda"): picks the new currency and
+    /// Currency change of a document (frmListaFacturas, "Cambiar Moneda"): picks the new currency and
     /// its exchange rate at the document's date. Acepta tells whether the change was confirmed.
     /// </summary>
     public class frmCambiarMoneda : Form
