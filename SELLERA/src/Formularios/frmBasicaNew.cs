@@ -193,6 +193,8 @@ namespace Formularios
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+                DevExpress.LookAndFeel.UserLookAndFeel.Default.StyleChanged -= new EventHandler(Default_StyleChanged);
             if (disposing && (components != null))
                 components.Dispose();
             base.Dispose(disposing);
