@@ -275,7 +275,7 @@ namespace SELLERA
                 {
                     if (celda.Column.DefaultCellValue != null)
                     {
-                        if (celda.Value != DBNull.Value)
+                        if (celda.Value != DBNull.Value && celda.Value != null)
                             if (celda.Column.DefaultCellValue.ToString() != celda.Value.ToString())
                                 return false;
                     }
@@ -532,14 +532,13 @@ namespace SELLERA
 
         public static double RendodearMultiplosCinco(double pNumero)
         {
-            double temporal = (pNumero - Math.Round(pNumero)) * 100;
+            double temporal = (pNumero - Math.Floor(pNumero)) * 100;
             // Whole numbers are returned unchanged.
             if (temporal == 0)
                 return pNumero;
 
             string ultimoDigito = "0";
-            if (temporal.ToString().Length > 1)
-                ultimoDigito = temporal.ToString()[1].ToString();
+            ultimoDigito = ((int)Math.Round(temporal) % 10).ToString();
 
             if ("1289".IndexOf(ultimoDigito) != -1)
                 return Math.Round(pNumero, 1);
