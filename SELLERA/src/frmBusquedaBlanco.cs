@@ -283,9 +283,9 @@ namespace SELLERA
                     {
                         // A date cell holding only mask characters ("__/__/____") is treated as
                         // empty.
-                        if (strValorExiste.Replace("_", "").Replace("/", "").Trim() != "")
+                        DateTime dtWFecha;
+                        if (strValorExiste.Replace("_", "").Replace("/", "").Trim() != "" && DateTime.TryParse(strValorExiste, out dtWFecha))
                         {
-                            DateTime dtWFecha = Convert.ToDateTime(strValorExiste);
                             // The date is written as year/month/day with no zero padding. Day 5 of
                             // month 3 becomes "/3/5" after the year, and the time of day is
                             // dropped.
