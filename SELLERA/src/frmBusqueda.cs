@@ -230,16 +230,17 @@ namespace SELLERA
                     {
                         // The mask inserts grouping commas, so "1,234.50" becomes "1234.50" before
                         // it is compared for equality.
-                        filtro = filtro.Replace("_", "").Replace(",", "");
-                        RowFilter += " AND [" + columna + "] = " + filtro;
+                        filtro = filtro.Replace("_", "").Replace(",", "").Trim();
+                        if (filtro != string.Empty && filtro != ".")
+                            RowFilter += " AND [" + columna + "] = " + filtro;
                     }
                     else if (col.DataType.Name.Equals("DateTime"))
                     {
                         // A date cell left blank still shows its mask "__/__/____", so it only
                         // counts as entered when something remains after removing mask characters.
-                        if (filtro.Replace("_", "").Replace("/", "").Trim() != "")
+                        DateTime dFecha;
+                        if (filtro.Replace("_", "").Replace("/", "").Trim() != "" && DateTime.TryParse(filtro, out dFecha))
                         {
-                            DateTime dFecha = DateTime.Parse(filtro);
                             // Rebuilt as year/month/day, so the filter does not depend on the
                             // dd/MM/yyyy shown; 5 March 2024 gives '2024/3/5'.
                             RowFilter += " AND [" + columna + "] = '" + dFecha.Year + "/" + dFecha.Month + "/" + dFecha.Day + "'";
