@@ -73,8 +73,8 @@ namespace SELLERA
 
         protected override void Nuevo()
         {
-            // Both tabs start from the constructor arguments; the TextChanged handlers copy these
-            // values back into the matching field set.
+            // Both tabs start from the constructor arguments; the TextChanged handlers copy the
+            // selected tab's values back, and the Ventas set is copied from its boxes below.
             txtCodigo.Text = _Codigo;
             txtDescripcion.Text = _Descripcion;
             txtCategoria.Text = _Categoria;
@@ -83,6 +83,10 @@ namespace SELLERA
             txtDescripcionV.Text = _Descripcion;
             txtCategoriaV.Text = _Categoria;
             txtSubCategoriaV.Text = _SubCategoria;
+            _CodigoV = txtCodigoV.Text;
+            _DescripcionV = txtDescripcionV.Text;
+            _CategoriaV = txtCategoriaV.Text;
+            _SubCategoriaV = txtSubCategoriaV.Text;
             // Both date pickers start on the current date and time, so the first Ventas query
             // covers a range that starts and ends at the same moment.
             dtpFechaInicio.Value = dtpFechaFin.Value = DateTime.Now;
@@ -380,9 +384,8 @@ namespace SELLERA
 
         private void txtCategoria_Leave(object sender, EventArgs e)
         {
-            // The check passes through if either tab's box has text, so the lookup also runs on
-            // the active tab's box when that box is empty.
-            if (txtCategoria.Text.Trim() == string.Empty && txtCategoriaV.Text.Trim() == string.Empty)
+            // The check looks only at the active tab's box, so an empty box is not looked up.
+            if ((tbcInformacion.Tabs["Inventario"].Selected ? txtCategoria.Text : txtCategoriaV.Text).Trim() == string.Empty)
                 return;
 
             try
@@ -431,7 +434,7 @@ namespace SELLERA
 
         private void txtSubCategoria_Leave(object sender, EventArgs e)
         {
-            if (txtSubCategoria.Text.Trim() == string.Empty && txtSubCategoriaV.Text.Trim() == string.Empty)
+            if ((tbcInformacion.Tabs["Inventario"].Selected ? txtSubCategoria.Text : txtSubCategoriaV.Text).Trim() == string.Empty)
                 return;
 
             try
