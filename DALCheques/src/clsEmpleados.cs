@@ -401,7 +401,7 @@ namespace DALCheques
 
         public DataSet CargarEmpleadoDepartamentos(string pCodDepartamento, int pIdEmpresa, bool pSoloActivos)
         {
-            return clsConexionBD.ExecuteDataset("Proc_EmpleadosXCodDepa_Seleccionar", pCodDepartamento, pIdEmpresa, true);
+            return clsConexionBD.ExecuteDataset("Proc_EmpleadosXCodDepa_Seleccionar", pCodDepartamento, pIdEmpresa, pSoloActivos);
         }
 
 
