@@ -18,8 +18,8 @@ namespace DALCheques
         public void InsertarFCTrabajosLote(clsInfoFCTrabajosLote pInfoFCTrabajosLote)
         {
             // The nine positional values must match the procedure; only IdInstanciaLote goes
-            // through SavePosibleNullValue, so a missing lot instance can be stored differently
-            // than in the update.
+            // through SavePosibleNullValue, so a missing lot instance is stored the same way as
+            // in the update.
             DataSet ds = clsConexionBD.ExecuteDataset("Proc_FCTrabajosLote_Insertar",  
                                                         pInfoFCTrabajosLote.IdEmpresa, 
                                                         pInfoFCTrabajosLote.IdTipoTrabajo, 
@@ -43,14 +43,14 @@ namespace DALCheques
 
         public void ModificarFCTrabajosLote(clsInfoFCTrabajosLote pInfoFCTrabajosLote)
         {
-            // IdInstanciaLote is passed raw here, without the SavePosibleNullValue wrapper used on
+            // IdInstanciaLote goes through the same SavePosibleNullValue wrapper used on
             // insert.
             clsConexionBD.ExecuteNonQuery("Proc_FCTrabajosLote_Actualizar",   
                                               pInfoFCTrabajosLote.IdTrabajoLote, 
                                               pInfoFCTrabajosLote.IdEmpresa, 
                                               pInfoFCTrabajosLote.IdTipoTrabajo, 
                                               pInfoFCTrabajosLote.Tipo, 
-                                              pInfoFCTrabajosLote.IdInstanciaLote, 
+                                              clsUtilidades.SavePosibleNullValue(DbType.Int64, pInfoFCTrabajosLote.IdInstanciaLote), 
                                               pInfoFCTrabajosLote.MotivoNoCumplimiento, 
                                               pInfoFCTrabajosLote.FechaInicioProy,
 											  pInfoFCTrabajosLote.IdCompraVenta,
