@@ -121,13 +121,11 @@ BEGIN
     ORDER BY l.Fecha, l.Lote;
 END //
 
--- La fecha llega como texto largo en el idioma del equipo (ToLongDateString), que no se puede leer de forma segura;
--- todos los que llaman pasan la fecha de hoy, y esa es la que se guarda.
 CREATE OR REPLACE PROCEDURE Proc_InventarioLotesMovs_Insertar(pLote VARCHAR(50), pIdArticulo BIGINT, pIdEmpresa INT,
-    pIdCompraVenta BIGINT, pCantidad DOUBLE, pSaldo DOUBLE, pFecha VARCHAR(100), pUsuario VARCHAR(50), pTipoMovs INT)
+    pIdCompraVenta BIGINT, pCantidad DOUBLE, pSaldo DOUBLE, pFecha DATETIME, pUsuario VARCHAR(50), pTipoMovs INT)
 BEGIN
     INSERT INTO InventarioLotesMovs (Lote, IdArticulo, IdEmpresa, IdCompraVenta, Cantidad, Saldo, Fecha, Usuario, TipoMovs)
-    VALUES (pLote, pIdArticulo, pIdEmpresa, pIdCompraVenta, pCantidad, pSaldo, CURDATE(), pUsuario, pTipoMovs);
+    VALUES (pLote, pIdArticulo, pIdEmpresa, pIdCompraVenta, pCantidad, pSaldo, pFecha, pUsuario, pTipoMovs);
 END //
 
 -- El saldo es la existencia de producción de esa talla y color al momento del registro.

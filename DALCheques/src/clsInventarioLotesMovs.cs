@@ -20,14 +20,14 @@ namespace DALCheques
 		
 		#region Métodos
 		/// <summary>
-		/// The date is sent as long-date text, so its format follows the current culture settings.
+		/// The date is sent as a DateTime value, so it does not depend on the current culture settings.
 		/// </summary>
 		public void InsertarInventarioLotesMovs(InfoCheques.clsInfoInventarioLotesMovs pInfoInventarioLotesMovs)
 		{
 			clsConexionBD.ExecuteNonQuery("Proc_InventarioLotesMovs_Insertar",
 				pInfoInventarioLotesMovs.Lote, pInfoInventarioLotesMovs.IdArticulo, pInfoInventarioLotesMovs.IdEmpresa, 
 				pInfoInventarioLotesMovs.IdCompraVenta, pInfoInventarioLotesMovs.Cantidad, pInfoInventarioLotesMovs.Saldo, 
-				pInfoInventarioLotesMovs.Fecha.ToLongDateString(), pInfoInventarioLotesMovs.Usuario, pInfoInventarioLotesMovs.TipoMovs);
+				pInfoInventarioLotesMovs.Fecha, pInfoInventarioLotesMovs.Usuario, pInfoInventarioLotesMovs.TipoMovs);
 		}
 		/// <summary>
 		/// Movements are removed by lot, article, company and the purchase or sale document that
