@@ -39,9 +39,10 @@ namespace InfoCheques
             ComprasMayoristas = 18,
             NotaCreditoCXPMayo = 19,
             /// <summary>
-            /// Types from 19 to 28 are only partly covered by the helpers below: NombreTipo,
-            /// NombreTipoCorreo and TipoProveedorDocumento have no case for them and return their
-            /// default, and NomenclaturaTipo only handles NotaCreditoCXPMayo and VentaActivos.
+            /// Types from 19 to 28 are only partly covered by the helpers below: NombreTipo and
+            /// NombreTipoCorreo have no case for them and return their default,
+            /// TipoProveedorDocumento only handles NotaCreditoCXPMayo, PedidosCompras and
+            /// ComprasConsignacion, and NomenclaturaTipo only handles NotaCreditoCXPMayo and VentaActivos.
             /// </summary>
             PedidosCompras = 20,
             PedidoNotaCreditoCXP = 21,
@@ -1393,6 +1394,10 @@ namespace InfoCheques
                 case Tipos.TomaInventario:
                     return clsInfoProveedores.TipoProveedor.ClienteVentas;
                 case Tipos.ComprasMayoristas:
+                    return clsInfoProveedores.TipoProveedor.Proveedor;
+                case Tipos.NotaCreditoCXPMayo:
+                case Tipos.PedidosCompras:
+                case Tipos.ComprasConsignacion:
                     return clsInfoProveedores.TipoProveedor.Proveedor;
                 default:
                     return clsInfoProveedores.TipoProveedor.ClienteVentas;
