@@ -678,7 +678,7 @@ namespace InfoCheques
 			}
 			set
 			{
-				this._Activo= true;
+				this._Activo= value;
 			}
 		}
 
