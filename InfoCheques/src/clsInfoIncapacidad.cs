@@ -165,6 +165,7 @@ namespace InfoCheques
             _NumCaso = pNumCaso;
             _IdEmpleado = pIdEmpleado;
             _IdTipoPoliza = pIdTipoPoliza;
+            _NumPoliza = pNumPoliza;
             _IdPuesto = pIdPuesto;
             _FechaIngreso = pFechaIngreso;
             _LugarAccidente = pLugarAccidente;
