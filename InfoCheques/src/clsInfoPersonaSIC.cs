@@ -63,7 +63,7 @@ namespace InfoCheques
         {
             // ReduceNombre runs again on read. Reduced names no longer end in the long forms, so a
             // second pass changes nothing.
-            get { return ReduceNombre(_RazonSocial); }
+            get { return _RazonSocial == null ? null : ReduceNombre(_RazonSocial); }
             set { _RazonSocial = value; }
         }
 
