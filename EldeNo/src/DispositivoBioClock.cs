@@ -73,7 +73,7 @@ namespace EldeNo
                     // apart from "0".
                     drvReloj.GetLastError(ref nCode);
                     Conectado = false;
-                    Resultado = nCode.ToString();
+                    Resultado = nCode == 0 ? "-1" : nCode.ToString();
                 }
             }
             catch (Exception ex)
@@ -116,7 +116,7 @@ namespace EldeNo
                     {
                         drvReloj.GetLastError(ref nCode);
                         Conectado = false;
-                        Resultado = nCode.ToString();
+                        Resultado = nCode == 0 ? "-1" : nCode.ToString();
                     }
                 }
             }
