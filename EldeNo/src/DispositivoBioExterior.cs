@@ -498,19 +498,18 @@ namespace EldeNo
                                 row["Password"] = pwd;
                                 row["TemplateCode"] = tmpCodigo;
 
-                                // Template rows and template-less rows use different privilege
-                                // mappings here: device 1, 2 and 3 become 1, 2 and 3 on template
-                                // rows but 2, 6 and 14 on template-less rows.
+                                // Template rows map device privilege 1, 2 and 3 to 2, 6 and 14,
+                                // the same as template-less rows; any other value becomes 0.
                                 switch (idwPrivilege)
                                 {
                                     case 1:
-                                        row["Privilege"] = 1; //Enroll control
+                                        row["Privilege"] = 2; //Enroll control
                                         break;
                                     case 2:
-                                        row["Privilege"] = 2; //Employee
+                                        row["Privilege"] = 6; //Employee
                                         break;
                                     case 3:
-                                        row["Privilege"] = 3; //Master control
+                                        row["Privilege"] = 14; //Master control
                                         break;
                                     default:
                                         row["Privilege"] = 0;
@@ -673,8 +672,8 @@ namespace EldeNo
                                 row["TemplateCode"] = tmpCodigo;
 
 
-                                // In this V10 download, template rows map device privilege 1 and 2
-                                // to 2 and 6 but keep 3 as 3, and any other value becomes 0.
+                                // In this V10 download, template rows map device privilege 1, 2
+                                // and 3 to 2, 6 and 14, and any other value becomes 0.
                                 switch (idwPrivilege)
                                 {
                                     case 1:
@@ -684,7 +683,7 @@ namespace EldeNo
                                         row["Privilege"] = 6; //Employee
                                         break;
                                     case 3:
-                                        row["Privilege"] = 3; //Master control
+                                        row["Privilege"] = 14; //Master control
                                         break;
                                     default:
                                         row["Privilege"] = 0;
