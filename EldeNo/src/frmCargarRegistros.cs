@@ -164,6 +164,7 @@ namespace EldeNo
 
         private void btnDescargarMarcas_Click(object sender, EventArgs e)
         {
+            if (DescargarRegistros.IsBusy) return;
             pnlProgreso.Visible = true;
             dgDatos.Visible = false;
 
@@ -176,14 +177,14 @@ namespace EldeNo
 
         private void btnSincronizarUsuarios_Click(object sender, EventArgs e)
         {
+            if (CargarUsuarioHuellas.IsBusy) return;
             pnlProgreso.Visible = true;
             CargarUsuarioHuellas.RunWorkerAsync();
         }
 
         /// <summary>
-        /// Returns null only when an exception is thrown. A non-"0" result from Conectar reports
-        /// the failure but still returns the device object, so callers' null checks do not catch
-        /// that case.
+        /// Returns null when an exception is thrown or when Conectar returns a non-"0" result,
+        /// after reporting the failure.
         /// </summary>
         private DispositivoAbstracto ConectarDispositivo()
         {
@@ -198,7 +199,7 @@ namespace EldeNo
                 if (sResultado != "0")
                 {
                     CargarUsuarioHuellas.ReportProgress(0, "No se pudo conectar correctamente con el dispositivo.");
-                    return disp;
+                    return null;
                 }
 
                 disp.bIsConnected = true;
