@@ -144,9 +144,9 @@ namespace BLLCheques
                                                             clsInfoOrdenProduccion.Estados pEstado, int pIdProceso,
                                                             string pCodigo)
         {
-            // The pEstado argument is not passed on: this lookup always searches every state and
-            // returns the first matching row, or null when there is none.
-            DataSet dts = CargarOrdenesProduccion(pIdEmpresa, pIdOrden, clsInfoOrdenProduccion.Estados.Todas, pIdProceso,
+            // This lookup searches orders in the given state and returns the first matching row,
+            // or null when there is none.
+            DataSet dts = CargarOrdenesProduccion(pIdEmpresa, pIdOrden, pEstado, pIdProceso,
                                                   pCodigo);
             if (dts.Tables[0].Rows.Count == 0) return null;
 
