@@ -171,7 +171,7 @@ namespace BLLCheques
                     xClsACConexion.InactivarACConexionesEstado(pIdEmpresa, long.Parse(VRow["IdCliente"].ToString()), int.Parse(VRow["IdConexion"].ToString()));
                 }
             }
-            catch { }
+            catch { throw; }
 
         }
         /// <summary>
@@ -216,7 +216,7 @@ namespace BLLCheques
                 return Monto;
             } catch
         {
-                return -1;            
+                throw;
             }
         }
         /// <summary>
