@@ -169,7 +169,7 @@ namespace BLLCheques
                             // of 10, so consumption under 10 is low and over 30 is high.
                             porcConsumo = promedio * 50 / 100; // Saco el porcentaje
                             // Veo si el consumo actual está dentro del rango permitido
-                            if (consumoTemp < (promedio - porcConsumo) )
+                            if (consumoTemp < (promedio - porcConsumo) && consumoTemp != 0)
                             {
                                 // Stored percentage is Consumo divided by the average rounded to 2
                                 // decimals, times 100. A rounded average of 0 is replaced by 1 to
@@ -231,9 +231,8 @@ namespace BLLCheques
                             }
                         }
 
-                        // Checked separately from the band. Zero consumption with a positive
-                        // average is already under the band, so that reading gets both a low row
-                        // and a zero row.
+                        // Checked separately from the band. Zero consumption is left out of the
+                        // low case above, so that reading gets only a zero row.
                         if (consumoTemp == 0) // El consumo es 0
                         {
                             // Percentage is fixed at 0 so these rows sort first.
