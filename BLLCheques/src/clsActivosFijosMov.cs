@@ -238,9 +238,10 @@ namespace BLLCheques
                 {
                     oclsInfoAsientosDetalles = new clsInfoAsientosDetalles(-1, pInfoActivosFijosMov.IdEmpresa, oclsAsientos.CuentaPerdidasVentaActivo(pInfoActivosFijosMov.IdEmpresa, oInfoActivosFijos.IdCentroCosto), montoLibros - (pInfoCompraVenta.Monto * pInfoCompraVenta.TipoCambio), 0, oInfoActivosFijos.IdCentroCosto, "Perdidas Venta Activo - " + oInfoActivosFijos.NombreActivo);
                 }
-                // When the sale equals book value neither branch runs, so the depreciation line
-                // built just above is added a second time.
-                arrDetalles.Add(oclsInfoAsientosDetalles);
+                // When the sale equals book value neither branch runs, so no gain or loss line
+                // is added.
+                if (montoDol != montoLibros)
+                    arrDetalles.Add(oclsInfoAsientosDetalles);
 
                 
                 String cuentaporCobrar = "";
