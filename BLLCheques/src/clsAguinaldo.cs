@@ -191,10 +191,9 @@ namespace BLLCheques
             {
                 DataRow[] mRows = mDsCalculo.Tables[0].Select("Mes = " + mDt.Month.ToString() + " AND Anio = " + mDt.Year.ToString());
                 mValor = 0;
-                // Only the first matching row is taken, so further gross rows for the same month
-                // are not added.
-                if (mRows.Length != 0)
-                    mValor = double.Parse(mRows[0]["Bruto"].ToString());
+                // All matching gross rows for the same month are added together.
+                foreach (DataRow mFila in mRows)
+                    mValor += double.Parse(mFila["Bruto"].ToString());
                 mTabla.Rows.Add(pIdEmpleado, mDt.Month, clsUtilidades.NombreMes(mDt.Month), mDt.Year, mValor);
              }
             return mDs;
