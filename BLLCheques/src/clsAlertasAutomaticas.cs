@@ -193,12 +193,12 @@ namespace BLLCheques
         }
 
         /// <summary>
-        /// pUsuario is ignored, so this overload gives the same result as the one without it.
+        /// True when pUsuario has the Correo flag set for this alert type.
         /// </summary>
         public bool ExistenAlertasXCorreo(clsInfoAlertasAutomaticas.TipoAlertas pTipoAlerta, string pUsuario)
         {
             bool pResultado = false;
-            DataSet objDataSet = CargarUsuariosAlerta(pTipoAlerta);
+            DataSet objDataSet = CargarUsuariosAlerta(pTipoAlerta, pUsuario);
 
             foreach (DataRow row in objDataSet.Tables[0].Rows)
             {
