@@ -302,6 +302,8 @@ namespace BLLCheques
                 if ((pInfoClienteProveedor.Estado == InfoCheques.clsInfoProveedores.Estados.Inactivo) || pInfoClienteProveedor.Moroso || pInfoClienteProveedor.BloqueoCredito)
                     return false;
             }
+            else
+                return false;
 
             // Converts the order amount to local currency with TipoCambio only when its currency
             // differs from the company's, then compares it with the remaining credit
@@ -440,6 +442,7 @@ namespace BLLCheques
                 // date chosen above.
                 if (pFacturacionElectronica && vTipo == InfoCheques.clsInfoComprasVentas.Tipos.VentaCredito)
                     pFecha = clsUtilidades.FechaServidor();
+                vInfoVenta.Fecha = pFecha;
 
                 clsComprasVentas.TipoGeneracionAsiento pTipoGenAsiento = (_GeneraAsiento ? clsComprasVentas.TipoGeneracionAsiento.ConAsiento : clsComprasVentas.TipoGeneracionAsiento.SinAsiento);
                 // Service searches force the service posting mode even when _GeneraAsiento is
