@@ -74,7 +74,7 @@ namespace BLLCheques
             {
                 Uri Uri = new Uri(pUrlEmpresa + "/apiMobile/PostInsertarUsuario");
                 ServicePointManager.Expect100Continue = true;
-                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls;
+                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
                 HttpWebRequest request = WebRequest.Create(Uri) as HttpWebRequest;
                 request.Method = "POST";
                 request.PreAuthenticate = true;
@@ -169,7 +169,7 @@ namespace BLLCheques
             {
                 Uri Uri = new Uri(pUrlEmpresa + "/apiMobile/PostResetearClave?pCedula=" + pCedula + "&pIdEmpresaMobile=" + pGIdEmpresaMobile);
                 ServicePointManager.Expect100Continue = true;
-                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls;
+                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
                 HttpWebRequest request = WebRequest.Create(Uri) as HttpWebRequest;
                 request.Method = "POST";
                 request.PreAuthenticate = true;
@@ -207,7 +207,7 @@ namespace BLLCheques
             {
                 Uri Uri = new Uri(pUrlEmpresa + "/apiMobile/PostModificarUsuarioMobileEmpresa");
                 ServicePointManager.Expect100Continue = true;
-                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls;
+                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
                 HttpWebRequest request = WebRequest.Create(Uri) as HttpWebRequest;
                 request.Method = "POST";
                 request.PreAuthenticate = true;
@@ -293,7 +293,7 @@ namespace BLLCheques
             {
                 Uri Uri = new Uri(pUrlEmpresa + "/apiMobile/PostInsertarEmpresaMobile");
                 ServicePointManager.Expect100Continue = true;
-                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls;
+                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
                 HttpWebRequest request = WebRequest.Create(Uri) as HttpWebRequest;
                 request.Method = "POST";
                 request.PreAuthenticate = true;
@@ -327,7 +327,7 @@ namespace BLLCheques
             {
                 Uri Uri = new Uri(pUrlEmpresa + "/apiMobile/PostModificarEmpresaMobile");
                 ServicePointManager.Expect100Continue = true;
-                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls;
+                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
                 HttpWebRequest request = WebRequest.Create(Uri) as HttpWebRequest;
                 request.Method = "POST";
                 request.PreAuthenticate = true;
