@@ -787,8 +787,7 @@ namespace BLLCheques
         }
         /// <summary>
         /// Every listed file is deleted. The link rows are cleared with IdArchivo -1 only when the
-        /// list is empty. Inside the loop the count is never 0, so the per-file link deletion never
-        /// runs.
+        /// list is empty. Inside the loop each file's link row is deleted before the file itself.
         /// </summary>
         public void EliminarAdjuntos(long pIdArticulo, List<clsInfoArchivos> plstdAdjunto, int pIdEmpresa)
         {
@@ -797,8 +796,7 @@ namespace BLLCheques
             
             foreach (clsInfoArchivos oArch in plstdAdjunto)
             {
-                if (plstdAdjunto.Count == 0)
-                    oDALArticulos.EliminarAdjuntos(pIdArticulo, oArch.IdArchivo, pIdEmpresa);
+                oDALArticulos.EliminarAdjuntos(pIdArticulo, oArch.IdArchivo, pIdEmpresa);
                 oArchivo.EliminarArchivos(oArch.IdArchivo, pIdEmpresa);
             }
             
@@ -1558,13 +1556,13 @@ namespace BLLCheques
                 if (oDr["Precios"].ToString() != "" && pParametros.SincronizarTiposPrecios)
                 {
                     List<clsInfoArticulosPrecios> oListaPrecios = new List<clsInfoArticulosPrecios>();
-                    // Unlike CargarArticulos, these amounts are parsed with the current culture,
-                    // so "250.50" depends on the machine's decimal separator. The prices are only
+                    // These amounts are parsed with the invariant culture, so "250.50" uses '.' as
+                    // the decimal separator on every machine. The prices are only
                     // used when the SincronizarTiposPrecios setting is on.
                     string[] strPrecios = oDr["Precios"].ToString().Split('/');
                     foreach (string sPrecio in strPrecios)
                         oListaPrecios.Add(new clsInfoArticulosPrecios(long.Parse(oDr["IdArticulo"].ToString()), int.Parse(sPrecio.Split('%')[0]), 
-                                                pIdEmpresaLocal, double.Parse(sPrecio.Split('%')[1]),
+                                                pIdEmpresaLocal, double.Parse(sPrecio.Split('%')[1], System.Globalization.CultureInfo.InvariantCulture),
                                                 0));
                     oArticulo.ListaPrecios = oListaPrecios;
                 }
@@ -2160,7 +2158,7 @@ namespace BLLCheques
                                                 double.Parse(dr["CostoConDescuento"].ToString()),
                                                 double.Parse(dr["CostoBodega"].ToString()),
                                                 dr["CodigoArancelario"].ToString(),
-                                                false,
+                                                bool.Parse(dr["CalculoEspecial"].ToString()),
                                                 (clsInfoArticulos.TiposUsados)int.Parse(dr["TipoUsado"].ToString()),
                                                 int.Parse(dr["IdTipoUsado"].ToString()),
                                                 bool.Parse(dr["IVADevuelto"].ToString()),
