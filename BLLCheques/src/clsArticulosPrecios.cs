@@ -190,9 +190,9 @@ namespace BLLCheques
             var listaPrecios = new System.Collections.Generic.List<clsInfoArticulosPrecios>();
             if (pSoloPrecio4)
             {
-                if (dts.Tables[0].Select("IdTipoPrecio = 4").Length > 0 && dts.Tables[0].Select("Precio > 0 ").Length > 0)
+                if (dts.Tables[0].Select("IdTipoPrecio = 4 AND Precio > 0").Length > 0)
                 {
-                    System.Data.DataRow dr = dts.Tables[0].Rows[0];
+                    System.Data.DataRow dr = dts.Tables[0].Select("IdTipoPrecio = 4 AND Precio > 0")[0];
                     listaPrecios.Add(new clsInfoArticulosPrecios(pIdArticulo, int.Parse(dr["IdTipoPrecio"].ToString()),
                         pIdEmpresa, double.Parse(dr["Precio"].ToString()), double.Parse(dr["Descuento"].ToString())));
                 }
