@@ -1552,11 +1552,11 @@ namespace BLLCheques
             {
                 // The profit-period account gets the current result added to its own net balance,
                 // and the total is stored on one side. For example, a balance of Debe 0 and Haber
-                // 100 gives -100; with a profit of 180 the total is 80, stored as Haber 80. A
+                // 100 gives 100; with a profit of 180 the total is 280, stored as Haber 280. A
                 // total of -50 would be stored as Debe 50.
                 if (pDRCuenta["CodigoCuenta"].ToString() == pCtaUtilidadPeriodo)
                 {
-                    double vDiferencial = vDebe - vHaber;
+                    double vDiferencial = vHaber - vDebe;
                     double vNuevoResultado = vDiferencial + UtilidadPeriodo(pIdEmpresa, pFecha, pEstado, pIdCentroCosto);
                     // A result of exactly 0 takes the else branch and stores Debe 0 and Haber 0.
                     if (vNuevoResultado > 0) //Ganancias.
@@ -1911,8 +1911,8 @@ namespace BLLCheques
                 if (pDRCuenta["CodigoCuenta"].ToString() == pCtaUtilidadPeriodo)
                 {
                     // Each month of the profit account gets the cumulative result up to that
-                    // month's last day added to its own value. That sum is then added to the month
-                    // a second time by the += lines below.
+                    // month's last day added to its own value. That sum then replaces the month's
+                    // value below.
                     double vTotal = vEnero;
                     double vNuevoTotal = vTotal + UtilidadPeriodo(pIdEmpresa, DateTime.Parse(pFecha.Year.ToString() + "/01/31"), pEstado, pIdCentroCosto);
                     double vTotal2 = vFebrero;
@@ -1939,18 +1939,18 @@ namespace BLLCheques
                     double vTotal21 = vTotal20 + UtilidadPeriodo(pIdEmpresa, DateTime.Parse(pFecha.Year.ToString() + "/11/30"), pEstado, pIdCentroCosto);
                     double vTotal22 = vDiciembre;
                     double vTotal23 = vTotal22 + UtilidadPeriodo(pIdEmpresa, DateTime.Parse(pFecha.Year.ToString() + "/12/31"), pEstado, pIdCentroCosto);
-                    vEnero += vNuevoTotal;
-                    vFebrero += vTotal3;
-                    vMarzo += vTotal5;
-                    vAbril += vTotal7;
-                    vMayo += vTotal9;
-                    vJunio += vTotal11;
-                    vJulio += vTotal13;
-                    vAgosto += vTotal15;
-                    vSeptiembre += vTotal17;
-                    vOctubre += vTotal19;
-                    vNoviembre += vTotal21;
-                    vDiciembre += vTotal23;
+                    vEnero = vNuevoTotal;
+                    vFebrero = vTotal3;
+                    vMarzo = vTotal5;
+                    vAbril = vTotal7;
+                    vMayo = vTotal9;
+                    vJunio = vTotal11;
+                    vJulio = vTotal13;
+                    vAgosto = vTotal15;
+                    vSeptiembre = vTotal17;
+                    vOctubre = vTotal19;
+                    vNoviembre = vTotal21;
+                    vDiciembre = vTotal23;
                 }
             }
             DataRow[] vDatos = pDSDatos.Tables[0].Select("CodigoPadre = '" + pDRCuenta["CodigoCuenta"].ToString() + "'");
