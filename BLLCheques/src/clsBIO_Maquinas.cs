@@ -89,10 +89,13 @@ namespace BLLCheques
             clsBIO_Maquinas_Lubricacion oInfoBIO_Maquinas_Lubricacion = new clsBIO_Maquinas_Lubricacion();
             // Deletes every lubrication plan of the machine; -1 is passed as the first key.
             oInfoBIO_Maquinas_Lubricacion.EliminarBIO_Maquinas_Lubricacion(-1, pInfoBIO_Maquinas.IdMaquina, pInfoBIO_Maquinas.IdEmpresa);
-            // A null plan leaves the machine with none. A non-null plan is inserted with its
-            // IdMaquina as received and is not stamped here, unlike in the insert path.
+            // A null plan leaves the machine with none. A non-null plan is stamped with this
+            // machine's id before it is inserted, as in the insert path.
             if (pInfoBIO_Maquinas_Lubricacion != null)
+            {
+                pInfoBIO_Maquinas_Lubricacion.IdMaquina = pInfoBIO_Maquinas.IdMaquina;
                 oInfoBIO_Maquinas_Lubricacion.InsertarBIO_Maquinas_Lubricacion(pInfoBIO_Maquinas_Lubricacion);
+            }
 
 
 
