@@ -175,8 +175,8 @@ namespace BLLCheques
             ArrayList mArrAsientosDetalles = new ArrayList();
             ///Para validar si hay recibos en caja
             String mstrCuentaDepositosPendientes = mObjContabilidad.CuentaDepositosPendientes(pInfoCaja.IdEmpresa, "");
-            // The receipt total and sales difference are shared by the receipt branch and the
-            // advance branch, so a box with both accumulates both into one running total.
+            // The receipt total and sales difference are used by the receipt branch and the
+            // advance branch, and each branch starts them from zero.
             Double mdouTotalAssRecibos = 0;
             Double mdouDiferencialVentas = 0;
             String mstrCuentaCXPNacional = mObjContabilidad.CuentaCXPNacional(pInfoCaja.IdEmpresa, "");
@@ -195,6 +195,8 @@ namespace BLLCheques
                 {
 
                     //Agregamos Asiento desde la cuenta del recibo" 
+                    mdouTotalAssRecibos = 0;
+                    mdouDiferencialVentas = 0;
                     foreach (DataRow mRowRecibo in pArrRecibos)
                     {
                         // For a foreign-currency box, the receipt is booked at its own rate, and
@@ -286,6 +288,8 @@ namespace BLLCheques
                 }
                 else if (mInfoCajaDetalle.CodigoCuenta == mstrCuentaAdelantoCXC && pArrAdelantos != null && pArrAdelantos.Count > 0)
                 {
+                    mdouTotalAssRecibos = 0;
+                    mdouDiferencialVentas = 0;
                     foreach (DataRow mRowRecibo in pArrAdelantos)
                     {
                         if (pInfoCaja.CodigoMoneda == mInfoEmpresa.MonedaLocal)
