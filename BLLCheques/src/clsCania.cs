@@ -258,7 +258,7 @@ namespace BLLCheques
                 {
                     DataRow rowCliente = (DataRow)hashClientes[key];
 
-                    dsComprobantesFinal.Tables[0].ImportRow(rowCliente);
+                    AgregarTotalPadre(dsComprobantesFinal.Tables[0], rowCliente);
                 }
 
                 // With constraints enabled, adding the relation throws if a child's parent id has
@@ -347,10 +347,11 @@ namespace BLLCheques
 
                             else
                             {
-                                // Unlike the price version, the payment type is not copied from
-                                // the parent here.
+                                // As in the price version, the row takes the parent's id, name
+                                // and payment type.
                                 rowCliente["IdProveedor"] = IdProveedorPadre;
                                 rowCliente["NombreProveedor"] = infoProveedor.NombreProveedor;
+                                rowCliente["TipoPago"] = infoProveedor.FormaPago;
                                 hashClientes.Add(IdProveedorPadre, rowCliente);
                             }
                         }
@@ -367,7 +368,7 @@ namespace BLLCheques
                 {
                     DataRow rowCliente = (DataRow)hashClientes[key];
 
-                    dsComprobantesFinal.Tables[0].ImportRow(rowCliente);
+                    AgregarTotalPadre(dsComprobantesFinal.Tables[0], rowCliente);
                 }
 
                 DataRelation dr = new DataRelation("DR", dsComprobantesFinal.Tables[0].Columns["IdProveedor"], dsComprobantesFinal.Tables[1].Columns["IdProveedorPadre"], true);
@@ -381,6 +382,18 @@ namespace BLLCheques
                 string s = ex.Message;
                 return null;
             }
+        }
+
+        private static void AgregarTotalPadre(DataTable pTabla, DataRow pFila)
+        {
+            DataRow[] filasPadre = pTabla.Select("IdProveedor = " + pFila["IdProveedor"].ToString());
+            if (filasPadre.Length == 0)
+            {
+                pTabla.ImportRow(pFila);
+                return;
+            }
+            foreach (string columna in new string[] { "KilosAzucarCuota", "KilosMiel", "MontoAzucar", "MontoMiel", "Neto" })
+                filasPadre[0][columna] = double.Parse(filasPadre[0][columna].ToString()) + double.Parse(pFila[columna].ToString());
         }
 
         public DataSet ReporteFletesClientes(DateTime pFechaInicio, DateTime pFechaFin)
