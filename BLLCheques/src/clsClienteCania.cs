@@ -24,12 +24,22 @@ namespace BLLCheques
                 clsInfoProveedores.Estados.Activo, false, 0, "", null, clsInfoProveedores.Regiones.Nacional, "", "", "", "", -1, Convert.ToDateTime("1990/01/01"), false, 0, 0, false, -1, "", false, -1, clsInfoProveedores.TiposIdentificacion.Indefinido,
                 false, false, "", false, clsInfoProveedores.TiposExenciones.Sujeto, false, false, DateTime.Now);
 
-            clsProveedores bllProveedor = new clsProveedores();
-            bllProveedor.InsertarProveedor(infoProveedor);
+            try
+            {
+                clsConexionBD.IniciaTransaccion();
+                clsProveedores bllProveedor = new clsProveedores();
+                bllProveedor.InsertarProveedor(infoProveedor);
 
-            pInfoClienteCania.IdProveedor = infoProveedor.IdProveedor;
-            DALCheques.clsClienteCania DAL = new DALCheques.clsClienteCania();
-            DAL.InsertarClienteCania(pInfoClienteCania);
+                pInfoClienteCania.IdProveedor = infoProveedor.IdProveedor;
+                DALCheques.clsClienteCania DAL = new DALCheques.clsClienteCania();
+                DAL.InsertarClienteCania(pInfoClienteCania);
+                clsConexionBD.CommitTransaccion();
+            }
+            catch
+            {
+                clsConexionBD.RollBackTransaccion();
+                throw;
+            }
         }
 
         /// <summary>
