@@ -108,7 +108,7 @@ namespace BLLCheques
                     {
                         // The filter is built from numeric ids. Only the first saved match is
                         // used.
-                        DataRow[] DrPuntuales = DsTmp.Tables[0].Select("IdCompraVenta = " + item["IdCompraVenta"].ToString() + " AND  IdCompraVentaDetalle = " + item["IdCompraVentaDetalle"].ToString());
+                        DataRow[] DrPuntuales = DsTmp.Tables[0].Select("IdCompraVenta = " + item["IdCompraVenta"].ToString() + " AND  IdCompraVentaDetalle = " + item["IdCompraVentaDetalle"].ToString() + " AND TipoCosto = " + InfoTipoCosto.IdCosto.ToString());
                         if (DrPuntuales.Length == 0)
                         {
                             item["check$" + InfoTipoCosto.IdCosto.ToString()] = false;
