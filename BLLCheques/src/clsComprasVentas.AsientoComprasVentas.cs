@@ -666,9 +666,9 @@ namespace BLLCheques
                             }
 
 
-                            // The second method is looked up by the raw FormaPago2 value. Here
-                            // Crédito is not mapped to id 1.
-                            clsInfoFormasPagoFactura vInfoFormasPagoFactura2 = vBLLFormasPagoFactura.CargarFormasPagoFactura((int)vInfoRegistroPago.FormaPago2, pInfoComprasVentas.IdEmpresa);
+                            // The second method is mapped the same way as the first, Crédito to
+                            // id 1.
+                            clsInfoFormasPagoFactura vInfoFormasPagoFactura2 = vBLLFormasPagoFactura.CargarFormasPagoFactura(vInfoRegistroPago.FormaPago2 == clsInfoRegistroPago.eFormasPago.Crédito ? 1 : (int)vInfoRegistroPago.FormaPago2, pInfoComprasVentas.IdEmpresa);
                             if (vInfoFormasPagoFactura2 != null)
                             {
                                 // The second payment is split by the second method's own
@@ -1053,9 +1053,8 @@ namespace BLLCheques
                                     vArrAsientosDetalles.Add(vInfoAsientos);
                                 }
                             }
-                            // As in the service sale, the second method is looked up by its raw
-                            // value with no Crédito mapping.
-                            clsInfoFormasPagoFactura vInfoFormasPagoFactura2 = vBLLFormasPagoFactura.CargarFormasPagoFactura((int)vInfoRegistroPago.FormaPago2, pInfoComprasVentas.IdEmpresa);
+                            // As in the service sale, the second method maps Crédito to id 1.
+                            clsInfoFormasPagoFactura vInfoFormasPagoFactura2 = vBLLFormasPagoFactura.CargarFormasPagoFactura(vInfoRegistroPago.FormaPago2 == clsInfoRegistroPago.eFormasPago.Crédito ? 1 : (int)vInfoRegistroPago.FormaPago2, pInfoComprasVentas.IdEmpresa);
                             if (vInfoFormasPagoFactura2 != null)
                             {
                                 // PagaCon2 is negated in the same way as the first amount, so a
