@@ -485,11 +485,11 @@ namespace BLLCheques
                         double impuesto = (pEsMayorista || pParametros.FormatoFacturas.ToUpper() == "OPOS SIMPLIF" || pParametros.FormatoFacturas.ToUpper() == "OPOS SIMPLIF 32") ?
                             0 : double.Parse(drDatosRecibo["ImpuestoVenta"].ToString());
 
-                        // Detail quantities are negated for the return, and the cost comes from
-                        // the Costo and CostoEquivalente columns.
+                        // Detail quantities are negated for the return, and the cost is the sent
+                        // cost and equivalent cost worked out above.
                         arregloComprasVentasDetalle.Add(new clsInfoComprasVentasDetalle(-1, pIdEmpresa, infoArticulo.IdArticulo,
                       -double.Parse(drDatosRecibo["Cantidad"].ToString()), -double.Parse(drDatosRecibo["CantidadEqui"].ToString()),
-                      double.Parse(drDatosRecibo["Costo"].ToString()), double.Parse(drDatosRecibo["CostoEquivalente"].ToString()),
+                      CostoEnvio, costoEnvioEqui,
                       impuesto, 0, tipo, 0, true, drDatosRecibo["DArticulo"].ToString(),
                       double.Parse(drDatosRecibo["Costo"].ToString()), 0, double.Parse(drDatosRecibo["Equivalente"].ToString()),
                       drDatosRecibo["Presentacion"].ToString(), ""));
