@@ -165,7 +165,7 @@ namespace BLLCheques
         /// </summary>
         public long InsertarComprasVentasTrans(clsInfoComprasVentas pInfoComprasVentas, bool pEsDevolucion, ArrayList pArrDetalles, string pUsuarioFirma, string pJustificacionFirma, bool pEsTemporal, DataRow pDrAbono, bool pGeneraOtroPedido, ArrayList pArrMantener, ArrayList pArrPedidos, clsInfoRegistroPago pInfoRegistroPago, clsInfoComprasVentas2 pInfoComprasVentas2, bool pEsFacturacionOT, long vIdEliminarAnterior, clsInfoBDTransporte pInfoBDTransporte = null)
         {
-            return InsertarComprasVentasTrans(pInfoComprasVentas, pEsDevolucion, pArrDetalles, pUsuarioFirma, pJustificacionFirma, pEsTemporal, clsComprasVentas.TipoGeneracionAsiento.ConAsiento, pDrAbono, pGeneraOtroPedido, pArrMantener, pArrPedidos, pInfoRegistroPago, pInfoComprasVentas2, false, vIdEliminarAnterior, pInfoBDTransporte);
+            return InsertarComprasVentasTrans(pInfoComprasVentas, pEsDevolucion, pArrDetalles, pUsuarioFirma, pJustificacionFirma, pEsTemporal, clsComprasVentas.TipoGeneracionAsiento.ConAsiento, pDrAbono, pGeneraOtroPedido, pArrMantener, pArrPedidos, pInfoRegistroPago, pInfoComprasVentas2, pEsFacturacionOT, vIdEliminarAnterior, pInfoBDTransporte);
         }
 
 
