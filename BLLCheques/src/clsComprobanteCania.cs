@@ -282,8 +282,9 @@ namespace BLLCheques
                 }
 
                 var infoMaquina = new clsMaquinas().CargarMaquinaXID(pInfoComprobante.IdEmpresa, pInfoComprobante.IdMaquina);
-                // Property type 2 with a tractor machine sets the hauling charge to zero.
-                if (pInfoClienteCania.IDTipoPropiedad == 2) //si es cesped 
+                // Property type 2 with a tractor machine sets the hauling charge to zero, except for
+                // the complete amount.
+                if (!pBolCompleto && pInfoClienteCania.IDTipoPropiedad == 2) //si es cesped 
                 {
                     if (infoMaquina.Tipo == clsInfoMaquinas.Tipos.Tractor)
                     {
