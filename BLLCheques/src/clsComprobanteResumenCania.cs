@@ -245,11 +245,11 @@ namespace BLLCheques
                     datasetRet.Tables[0].ImportRow(drAgrupado);
                 }
 
-                // The final true creates constraints. A unique key goes on Padre.IdProveedor, so a
-                // parent id that also appears as an ungrouped row makes Add throw and the method
-                // return null. A child whose IdProveedorPadre has no parent row also fails.
+                // The final false creates no constraints, so a parent id that also appears as an
+                // ungrouped row does not make Add throw. A child whose IdProveedorPadre has no
+                // parent row is kept as well.
                 System.Data.DataRelation relation = new System.Data.DataRelation("DR", datasetRet.Tables["Padre"].Columns["IdProveedor"],
-                                                                                      datasetRet.Tables["Hijos"].Columns["IdProveedorPadre"], true);
+                                                                                      datasetRet.Tables["Hijos"].Columns["IdProveedorPadre"], false);
                 datasetRet.Relations.Add(relation);
            
                 return datasetRet;
@@ -322,8 +322,7 @@ namespace BLLCheques
                             SumaFlujoAzucar += double.Parse(drComprobante["PesoBruto"].ToString());
                             SumaFlujoMiel += double.Parse(drComprobante["PesoTara"].ToString());
                             // Set once a voucher exists, even when it has no sample rows. In that
-                            // case j stays 0 and the averages below divide by zero, which gives
-                            // NaN and not an exception.
+                            // case j stays 0 and no summary is inserted for the lot.
                             lHayMuestra = true;
                             foreach (DataRow dr in dsMuestra.Tables[0].Rows)
                             {
@@ -348,7 +347,7 @@ namespace BLLCheques
                             }
                         }
 
-                        if (lHayMuestra)
+                        if (lHayMuestra && j > 0)
                         {
                             lHayMuestra = false;
                             sumaLodoPonderado = sumaLodoPonderado / j;
@@ -529,7 +528,7 @@ namespace BLLCheques
 
         /// <summary>
         /// Same as calculaPromedio8DiasCliente, but the candidate summaries come from the
-        /// supplier's whole zone. Sample averages are still read for pIdProveedor only.
+        /// supplier's whole zone. Sample averages are read for the supplier of each zone summary.
         /// </summary>
         private bool calculaPromedio8DiasZona(int pIdEmpresa, DateTime pFecha, long pIdProveedor, long pIdComprobante, int pLoteComp, 
                                               InfoCheques.clsInfoListaConfiguraciones pParametros, int pIdZafra)
@@ -570,7 +569,7 @@ namespace BLLCheques
                     pFechaInspeccion = DateTime.Parse(dr["FechaDocumento"].ToString());
                     idLote = int.Parse(dr["IdLote"].ToString());
 
-                    DataSet dsMuestra = objMuestra.CargarPromedioMuestras(pIdEmpresa, pFechaInspeccion, pFechaInspeccion, pIdProveedor, idLote);
+                    DataSet dsMuestra = objMuestra.CargarPromedioMuestras(pIdEmpresa, pFechaInspeccion, pFechaInspeccion, long.Parse(dr["IdProveedor"].ToString()), idLote);
                     if (dsMuestra.Tables[0].Rows.Count > 0)
                     {
                         if (dsMuestra.Tables[0].Rows[0]["Brix"] != DBNull.Value)
