@@ -207,7 +207,7 @@ namespace BLLCheques
 
             if (pInfoDeclaracionD104.IVACostoGasto < 0)
             {
-                objEDetalles = new clsInfoAsientosDetalles(-1, pInfoDeclaracionD104.IdEmpresa, objBAsientos.CuentaIVACostoGasto(pInfoDeclaracionD104.IdEmpresa), 0, pInfoDeclaracionD104.IVACostoGasto, "", "IVA Costo Gasto");
+                objEDetalles = new clsInfoAsientosDetalles(-1, pInfoDeclaracionD104.IdEmpresa, objBAsientos.CuentaIVACostoGasto(pInfoDeclaracionD104.IdEmpresa), 0, -pInfoDeclaracionD104.IVACostoGasto, "", "IVA Costo Gasto");
                 objEAsientos.Add(objEDetalles);
             }
 
