@@ -99,7 +99,7 @@ namespace BLLCheques
                 DataRow[] filasRecibos = recibos.Tables[0].Select("Fecha = '" + fechaInicio.ToString("yyyy/MM/dd") + "'");
                 DataRow[] filasSaldos = saldos.Tables[0].Select("Fecha = '" + fechaInicio.ToString("yyyy/MM/dd") + "'");
                 recibosDia = 0.0;
-                saldoDia = 0.0;
+                saldoDia = saldoAnterior;
                 if (filasRecibos.Length != 0)
                 {
                     // PesoNeto and SaldoCania are parsed as text under the current culture, so
@@ -122,9 +122,9 @@ namespace BLLCheques
                 // 280,000 kg, stored as 280.
                 fila["TonMolidas"] = ((saldoAnterior + recibosDia) - saldoDia) / 1000.0;
                 // The carried balance moves forward only on days that have a balance row. On a day
-                // without one, saldoDia stays 0, so that day's TonMolidas counts the whole carried
-                // balance plus receipts as crushed. The next day then starts again from the last
-                // real balance.
+                // without one, saldoDia keeps the carried balance, so that day's TonMolidas counts
+                // only its receipts as crushed. The next day then starts from that same carried
+                // balance.
                 if (filasSaldos.Length != 0)
                 {
                     saldoAnterior = saldoDia;
