@@ -173,8 +173,8 @@ namespace BLLCheques
 
         /// <summary>
         /// Replaces all detail lines: the stored ones are deleted and the given list is inserted
-        /// again. The entry from GenerarAsientoDepreciacion is added without first removing the
-        /// entry already posted for this run.
+        /// again. GenerarAsientoDepreciacion rewrites the entry already posted for this run, which
+        /// GeneraAsiento finds by module and reference.
         /// </summary>
         public void ModificarDepreciacion(clsInfoDepreciacion pInfoDepreciacion, List<clsInfoDepreciacionDetalle> pArrDetalles)
         {
