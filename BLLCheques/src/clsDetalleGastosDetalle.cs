@@ -50,12 +50,11 @@ namespace BLLCheques
             DataSet mDSDatosGasto = mDALDetalleGastosDetalle.CargarDetalleGastosDetalle(pIdEmpresa, pIdCompraVenta);
             foreach (DataRow mRowGasto in mDSDatosGasto.Tables[0].Rows)
             {
-                // The fourth argument is parsed from the IdCompraVenta column with int.Parse, so a
-                // value above int range throws OverflowException here.
+                // The fourth argument is the company id that the rows were loaded for.
                 clsInfoDetalleGastosDetalle mInfoGasto = new clsInfoDetalleGastosDetalle(
                     long.Parse(mRowGasto["IdDetalleGasto"].ToString()),
                     long.Parse(mRowGasto["IdCompraVenta"].ToString()), long.Parse(mRowGasto["IdCompraVentaDetalle"].ToString())
-                    , int.Parse(mRowGasto["IdCompraVenta"].ToString()));
+                    , pIdEmpresa);
                 mLista.Add(mInfoGasto);
             }
 
