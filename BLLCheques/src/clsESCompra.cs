@@ -51,7 +51,9 @@ namespace BLLCheques
             vDALClsESCompraDetalle.EliminarESCompraDetalle(pInfoESCompra.IdCompra, pInfoESCompra.IdEmpresa);
             clsESProveedorSaldos vBLLESProvSaldos = new clsESProveedorSaldos();
             InfoCheques.clsInfoESProveedorSaldos vInfoESProvSaldos = new InfoCheques.clsInfoESProveedorSaldos(pInfoESCompra.IdEmpresa, pInfoESCompra.IdProveedor, pInfoESCompra.Fecha, 0, pInfoESCompra.Monto, 0, -1, pInfoESCompra.IdCompra, InfoCheques.clsInfoESProveedorSaldos.Tipos.Anulacion, "Eliminación de Compra + "+ pInfoESCompra.NumFactura);
-            vBLLESProvSaldos.InsertarESProveedorSaldos(vInfoESProvSaldos);
+            DataSet vAnulada = BusquedaESCompra(pInfoESCompra.IdCompra, pInfoESCompra.IdEmpresa, InfoCheques.clsInfoESCompra.Estados.Nulo);
+            if (vAnulada.Tables[0] == null || vAnulada.Tables[0].Rows.Count == 0)
+                vBLLESProvSaldos.InsertarESProveedorSaldos(vInfoESProvSaldos);
             DALCheques.clsESCompra vDALClsESCompra = new DALCheques.clsESCompra();
             vDALClsESCompra.EliminarESCompra(pInfoESCompra.IdCompra, pInfoESCompra.IdEmpresa);            
         }
