@@ -25,8 +25,8 @@ namespace BLLCheques
             transferencias.InsertarESTransferencias(pInfoESTransferencias);
 
             BLLCheques.clsESProveedorSaldos proveedorSaldos = new BLLCheques.clsESProveedorSaldos();
-            // Registering a document posts its Monto to the supplier as Debe; voiding, deleting
-            // and modifying post the same amount as Haber.
+            // Registering a document posts its Monto to the supplier as Debe; voiding and deleting
+            // post the same amount as Haber, and modifying keeps the entry as Debe.
             InfoCheques.clsInfoESProveedorSaldos info = new InfoCheques.clsInfoESProveedorSaldos(pInfoESTransferencias.IdEmpresa, pInfoESTransferencias.IdProveedor, pInfoESTransferencias.Fecha, 0, pInfoESTransferencias.Monto, 0, pInfoESTransferencias.IdTransferencia, -1, InfoCheques.clsInfoESProveedorSaldos.Tipos.Debe, "Registro de " + pInfoESTransferencias.Tipo + " " + pInfoESTransferencias.NoDocumento);
             proveedorSaldos.InsertarESProveedorSaldos(info);
         }
@@ -79,8 +79,8 @@ namespace BLLCheques
 
             BLLCheques.clsESProveedorSaldos proveedorSaldos = new BLLCheques.clsESProveedorSaldos();
             // This calls ModificarESProveedorSaldos rather than inserting, and builds the entry as
-            // Haber with the same transfer id as the other operations.
-            InfoCheques.clsInfoESProveedorSaldos info = new InfoCheques.clsInfoESProveedorSaldos(pInfoESTransferencias.IdEmpresa, pInfoESTransferencias.IdProveedor, pInfoESTransferencias.Fecha, 0, pInfoESTransferencias.Monto, 0, pInfoESTransferencias.IdTransferencia, -1, InfoCheques.clsInfoESProveedorSaldos.Tipos.Haber, "Modicación de " + pInfoESTransferencias.Tipo + " " + pInfoESTransferencias.NoDocumento);
+            // Debe with the same transfer id as the other operations.
+            InfoCheques.clsInfoESProveedorSaldos info = new InfoCheques.clsInfoESProveedorSaldos(pInfoESTransferencias.IdEmpresa, pInfoESTransferencias.IdProveedor, pInfoESTransferencias.Fecha, 0, pInfoESTransferencias.Monto, 0, pInfoESTransferencias.IdTransferencia, -1, InfoCheques.clsInfoESProveedorSaldos.Tipos.Debe, "Modicación de " + pInfoESTransferencias.Tipo + " " + pInfoESTransferencias.NoDocumento);
             proveedorSaldos.ModificarESProveedorSaldos(info);
         }
 
