@@ -565,7 +565,7 @@ namespace BLLCheques
                 dr["NumAsegurado"].ToString(), dr["Banco"].ToString(), dr["CtaBancaria"].ToString(), int.Parse(dr["NumHijos"].ToString()),
                 bool.Parse(dr["AplicaIVM"].ToString()), bool.Parse(dr["AplicaSEM"].ToString()), dr["CodigoDepartamento"].ToString(),
                  long.Parse(dr["IdPatron"].ToString()), (double)dr["SalarioCCSS"], dr["CodigoMoneda"].ToString(),
-                 (clsInfoEmpleados.TiposHorario)int.Parse(dr["TipoHorario"].ToString()), bool.Parse(dr["AdminBio"].ToString()), bool.Parse(dr["RegistroCompleto"].ToString()), double.Parse(dr["SalarioFinal"].ToString()), dr["CuentaIBAN"].ToString(), bool.Parse(dr["CreditoFamiliar"].ToString()), double.Parse(dr["SalarioFinal"].ToString())));
+                 (clsInfoEmpleados.TiposHorario)int.Parse(dr["TipoHorario"].ToString()), bool.Parse(dr["AdminBio"].ToString()), bool.Parse(dr["RegistroCompleto"].ToString()), double.Parse(dr["SalarioFinal"].ToString()), dr["CuentaIBAN"].ToString(), bool.Parse(dr["CreditoFamiliar"].ToString()), double.Parse(dr["SalarioPension"].ToString())));
             }
 
             return htEmpleados;
@@ -636,7 +636,7 @@ namespace BLLCheques
                  long.Parse(dsEmpleado.Tables[0].Rows[0]["IdPatron"].ToString()), (double)dsEmpleado.Tables[0].Rows[0]["SalarioCCSS"], dsEmpleado.Tables[0].Rows[0]["CodigoMoneda"].ToString(),
                  (clsInfoEmpleados.TiposHorario)int.Parse(dsEmpleado.Tables[0].Rows[0]["TipoHorario"].ToString()), bool.Parse(dsEmpleado.Tables[0].Rows[0]["AdminBio"].ToString()), bool.Parse(dsEmpleado.Tables[0].Rows[0]["RegistroCompleto"].ToString()),
                  double.Parse(dsEmpleado.Tables[0].Rows[0]["SalarioFinal"].ToString()), dsEmpleado.Tables[0].Rows[0]["CuentaIBAN"].ToString(), bool.Parse(dsEmpleado.Tables[0].Rows[0]["CreditoFamiliar"].ToString()),
-                  double.Parse(dsEmpleado.Tables[0].Rows[0]["SalarioFinal"].ToString()));
+                  double.Parse(dsEmpleado.Tables[0].Rows[0]["SalarioPension"].ToString()));
 
             return InfoEmpleado;
         }
@@ -683,7 +683,7 @@ namespace BLLCheques
                 dsEmpleado.Tables[0].Rows[0]["NumAsegurado"].ToString(), dsEmpleado.Tables[0].Rows[0]["Banco"].ToString(), dsEmpleado.Tables[0].Rows[0]["CtaBancaria"].ToString(), int.Parse(dsEmpleado.Tables[0].Rows[0]["NumHijos"].ToString()),
                 bool.Parse(dsEmpleado.Tables[0].Rows[0]["AplicaIVM"].ToString()), bool.Parse(dsEmpleado.Tables[0].Rows[0]["AplicaSEM"].ToString()), dsEmpleado.Tables[0].Rows[0]["CodigoDepartamento"].ToString(),
                  long.Parse(dsEmpleado.Tables[0].Rows[0]["IdPatron"].ToString()), (double)dsEmpleado.Tables[0].Rows[0]["SalarioCCSS"], dsEmpleado.Tables[0].Rows[0]["CodigoMoneda"].ToString(),
-                 (clsInfoEmpleados.TiposHorario)int.Parse(dsEmpleado.Tables[0].Rows[0]["TipoHorario"].ToString()), bool.Parse(dsEmpleado.Tables[0].Rows[0]["AdminBio"].ToString()), bool.Parse(dsEmpleado.Tables[0].Rows[0]["RegistroCompleto"].ToString()), double.Parse(dsEmpleado.Tables[0].Rows[0]["SalarioFinal"].ToString()), dsEmpleado.Tables[0].Rows[0]["CuentaIBAN"].ToString(), bool.Parse(dsEmpleado.Tables[0].Rows[0]["CreditoFamiliar"].ToString()), double.Parse(dsEmpleado.Tables[0].Rows[0]["SalarioFinal"].ToString()));
+                 (clsInfoEmpleados.TiposHorario)int.Parse(dsEmpleado.Tables[0].Rows[0]["TipoHorario"].ToString()), bool.Parse(dsEmpleado.Tables[0].Rows[0]["AdminBio"].ToString()), bool.Parse(dsEmpleado.Tables[0].Rows[0]["RegistroCompleto"].ToString()), double.Parse(dsEmpleado.Tables[0].Rows[0]["SalarioFinal"].ToString()), dsEmpleado.Tables[0].Rows[0]["CuentaIBAN"].ToString(), bool.Parse(dsEmpleado.Tables[0].Rows[0]["CreditoFamiliar"].ToString()), double.Parse(dsEmpleado.Tables[0].Rows[0]["SalarioPension"].ToString()));
 
             return InfoEmpleado;
         }
@@ -740,7 +740,7 @@ namespace BLLCheques
                 long.Parse(dsEmpleado.Tables[0].Rows[0]["IdPatron"].ToString()), (double)dsEmpleado.Tables[0].Rows[0]["SalarioCCSS"], dsEmpleado.Tables[0].Rows[0]["CodigoMoneda"].ToString(),
                 (clsInfoEmpleados.TiposHorario)int.Parse(dsEmpleado.Tables[0].Rows[0]["TipoHorario"].ToString()), bool.Parse(dsEmpleado.Tables[0].Rows[0]["AdminBio"].ToString()), bool.Parse(dsEmpleado.Tables[0].Rows[0]["RegistroCompleto"].ToString()),
                 double.Parse(dsEmpleado.Tables[0].Rows[0]["SalarioFinal"].ToString()), dsEmpleado.Tables[0].Rows[0]["CuentaIBAN"].ToString(), bool.Parse(dsEmpleado.Tables[0].Rows[0]["CreditoFamiliar"].ToString()),
-                 double.Parse(dsEmpleado.Tables[0].Rows[0]["SalarioFinal"].ToString()));
+                 double.Parse(dsEmpleado.Tables[0].Rows[0]["SalarioPension"].ToString()));
 
             return InfoEmpleado;
         }
@@ -769,13 +769,16 @@ namespace BLLCheques
            
             string _Codigo = pCodigo;
 
-            // This load is only the result when pCodigo is "1". It uses active-only, so an
-            // inactive employee with code 1 returns null.
+            // This load is the result when pCodigo is "1" or sits on the first row. It uses
+            // active-only, so an inactive employee there returns null.
             clsInfoEmpleados InfoEmpleado = this.CargarEmpleadoXCodigo(_Codigo.ToString(), pIdEmpresa, true, false);
 
             // The code is quoted inside the DataTable.Select filter, so it is matched as text
             // against the Codigo column.
             long IdAuxiliar = long.Parse(pDs.Tables[0].Select("Codigo = '" + _Codigo.ToString() + "'")[0]["CantRow"].ToString());
+            // The first row of pDs is taken as the lowest CantRow, so the table must be sorted by
+            // CantRow ascending.
+            long Primero = long.Parse(pDs.Tables[0].Rows[0]["CantRow"].ToString());
 
             bool pPasa = false;
 
@@ -784,7 +787,7 @@ namespace BLLCheques
             {
                 // pCodigo must parse as a long. A code such as "A1" throws FormatException before
                 // any stepping.
-                if (long.Parse(_Codigo) == 1)
+                if (long.Parse(_Codigo) == 1 || IdAuxiliar <= Primero)
                     pPasa = true;
                 else
                 {
@@ -832,7 +835,7 @@ namespace BLLCheques
                              (clsInfoEmpleados.TiposHorario)int.Parse(dr["TipoHorario"].ToString()),
                              bool.Parse(dr["AdminBio"].ToString()), bool.Parse(dr["RegistroCompleto"].ToString()),
                              double.Parse(dr["SalarioFinal"].ToString()), dr["CuentaIBAN"].ToString(), bool.Parse(dr["CreditoFamiliar"].ToString()),
-                              double.Parse(dr["SalarioFinal"].ToString()));
+                              double.Parse(dr["SalarioPension"].ToString()));
 
                         
                     }
@@ -906,7 +909,7 @@ namespace BLLCheques
                              (clsInfoEmpleados.TiposHorario)int.Parse(dr["TipoHorario"].ToString()),
                              bool.Parse(dr["AdminBio"].ToString()), bool.Parse(dr["RegistroCompleto"].ToString()),
                              double.Parse(dr["SalarioFinal"].ToString()), dr["CuentaIBAN"].ToString(), bool.Parse(dr["CreditoFamiliar"].ToString()),
-                              double.Parse(dr["SalarioFinal"].ToString()));
+                              double.Parse(dr["SalarioPension"].ToString()));
 
 
                     }
@@ -1021,9 +1024,9 @@ namespace BLLCheques
         public bool ExisteEmpleadosDepartamento(string pCodDepartamento, int pIdEmpresa, bool pSoloActivos)
         {
             DALCheques.clsEmpleados cEmpleado = new DALCheques.clsEmpleados();
-            // The DAL is called with true regardless of pSoloActivos. The result is true when at
+            // The DAL is called with pSoloActivos. The result is true when at
             // least one row comes back.
-            return cEmpleado.CargarEmpleadoDepartamentos(pCodDepartamento, pIdEmpresa, true).Tables[0].Rows.Count > 0;
+            return cEmpleado.CargarEmpleadoDepartamentos(pCodDepartamento, pIdEmpresa, pSoloActivos).Tables[0].Rows.Count > 0;
         }
         public DataSet ActualizaPolizaEmpleados(string pCodDepartamento, int pIdEmpresa, string pNumPoliza, int pTipoPoliza)
         {
