@@ -198,6 +198,7 @@ namespace BLLCheques
             {
                 myLaminaActual = myAnterior.Valor;
             }
+            myLaminaAcuifero = myLaminaActual;
 
             clsInfoFCAnalisisHidrico myInfoFCAnalisisHidrico = null;
 
