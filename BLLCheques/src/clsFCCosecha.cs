@@ -114,10 +114,11 @@ namespace BLLCheques
                 // RendCorte is tonnes per hectare; area = tonnes / RendCorte. For example, 120 t
                 // at 80 t/ha gives 1.5 ha.
                 lToneladasRendimiento = double.Parse(lRow["RendCorte"].ToString());
-                // When RendCorte is 0 or less, the area is not recomputed and the previous row's
-                // value carries over (0 for the first row).
+                // When RendCorte is 0 or less, the area cannot be computed and is set to 0.
                 if(lToneladasRendimiento > 0)
                     lAreaCosechada = Math.Round(double.Parse(lRow["ToneladasCosechadas"].ToString()) / lToneladasRendimiento, 2);
+                else
+                    lAreaCosechada = 0;
                 lRow["HaCosechadas"] = lAreaCosechada;
 
                 // RendCorta is effective hours as a percentage of hours worked. For example, 6 of
