@@ -50,24 +50,35 @@ namespace BLLCheques
             objFCTiposTrabajos.EliminarFCTiposTrabajos(pIdTipoTrabajo, pIdEmpresa);
         }
         /// <summary>
-        /// Unlike the insert, these steps run outside a transaction, so a failure midway can leave
-        /// the job type with some or none of its supplies.
+        /// Like the insert, these steps run in one transaction, so a failure midway rolls back
+        /// the job type and its supplies.
         /// </summary>
         public void ModificarFCTiposTrabajos(clsInfoFCTiposTrabajos pInfoFCTiposTrabajos,
                                              List<clsInfoFCTiposTrabajosInsumos> pListInsumos)
         {
-            DALCheques.clsFCTiposTrabajos objFCTiposTrabajos = new DALCheques.clsFCTiposTrabajos();
-            clsFCTiposTrabajosInsumos objInsumos = new clsFCTiposTrabajosInsumos();
-
-            objFCTiposTrabajos.ModificarFCTiposTrabajos(pInfoFCTiposTrabajos);
-            // -1 as the article id removes every supply of this job type before the list is
-            // inserted again, so the passed list replaces the old one entirely.
-            objInsumos.EliminarFCTiposTrabajosInsumos(pInfoFCTiposTrabajos.IdTipoTrabajo, pInfoFCTiposTrabajos.IdEmpresa, -1);
-
-            foreach (clsInfoFCTiposTrabajosInsumos objInsumo in pListInsumos)
+            try
             {
-                objInsumo.IdTipoTrabajo = pInfoFCTiposTrabajos.IdTipoTrabajo;
-                objInsumos.InsertarFCTiposTrabajosInsumos(objInsumo);
+                DALCheques.clsFCTiposTrabajos objFCTiposTrabajos = new DALCheques.clsFCTiposTrabajos();
+                clsFCTiposTrabajosInsumos objInsumos = new clsFCTiposTrabajosInsumos();
+
+                clsConexionBD.IniciaTransaccion();
+                objFCTiposTrabajos.ModificarFCTiposTrabajos(pInfoFCTiposTrabajos);
+                // -1 as the article id removes every supply of this job type before the list is
+                // inserted again, so the passed list replaces the old one entirely.
+                objInsumos.EliminarFCTiposTrabajosInsumos(pInfoFCTiposTrabajos.IdTipoTrabajo, pInfoFCTiposTrabajos.IdEmpresa, -1);
+
+                foreach (clsInfoFCTiposTrabajosInsumos objInsumo in pListInsumos)
+                {
+                    objInsumo.IdTipoTrabajo = pInfoFCTiposTrabajos.IdTipoTrabajo;
+                    objInsumos.InsertarFCTiposTrabajosInsumos(objInsumo);
+                }
+
+                clsConexionBD.CommitTransaccion();
+            }
+            catch
+            {
+                clsConexionBD.RollBackTransaccion();
+                throw;
             }
         }
 
