@@ -92,9 +92,13 @@ namespace BLLCheques
         double vMontoUCCR = 0;
         int vNumDias = 0, vNumDiasXPlanilla = 0, vCantidadIncapacidadesXEmpleado = 0, vContador = 0;
 
-        // Number of leave rows for this employee. It is compared with vContador to detect the last
-        // leave, where the refund is posted.
-        vCantidadIncapacidadesXEmpleado = vDsIncapacidadesFechas.Tables[0].Select("IdEmpleado = " + long.Parse(vDrIdEmpleado["IdEmpleado"].ToString())).Length;
+        // 1-based position of this employee's last leave row that is not maternity or paternity.
+        // It is compared with vContador to detect that leave, where the refund is posted.
+        vCantidadIncapacidadesXEmpleado = Array.FindLastIndex(vDsIncapacidadesFechas.Tables[0].Select("IdEmpleado = " + long.Parse(vDrIdEmpleado["IdEmpleado"].ToString())), vDr =>
+        {
+          clsInfoIncapacidad.EmpresasIncapacidad vEmpresa = ((clsInfoIncapacidad)vHtIncapacidades[long.Parse(vDr["IdIncapacidad"].ToString())]).EmpresaIncapacidad;
+          return vEmpresa != clsInfoIncapacidad.EmpresasIncapacidad.CCSSMaternidad && vEmpresa != clsInfoIncapacidad.EmpresasIncapacidad.CCSSPaternidad;
+        }) + 1;
         foreach (DataRow vDriIncapacidad in vDsIncapacidadesFechas.Tables[0].Select("IdEmpleado = " + long.Parse(vDrIdEmpleado["IdEmpleado"].ToString())))
         {
           // The counter goes up before the employee filter below, so skipped rows still count
@@ -201,7 +205,7 @@ namespace BLLCheques
             }
 
             // The refund (item 52) is posted once per employee, and only when the loop is on the
-            // employee's last leave row. At that point vMontoTotal and vNumDias hold the totals
+            // employee's last non-maternity, non-paternity leave row. At that point vMontoTotal and vNumDias hold the totals
             // across all of that employee's leaves.
             if (vMontoTotal > 0 && vContador == vCantidadIncapacidadesXEmpleado)
             {
