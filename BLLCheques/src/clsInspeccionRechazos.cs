@@ -130,10 +130,10 @@ namespace BLLCheques
 
                 // Adds empty columns up to box 5. If there are 3 distinct boxes numbered up to 3,
                 // columns 4 and 5 are added. If the numbers have gaps and go beyond the count,
-                // columns already added may be added again, and Add throws on the duplicate name.
+                // padding starts after the highest box column already added.
                 if (dtNumCajas.Rows.Count < 5)
                 {
-                    for (int i = dtNumCajas.Rows.Count + 1; !(i > 5); i++)
+                    for (int i = dtRetorno.Columns.Count - 1; !(i > 5); i++)
                         dtRetorno.Columns.Add("CU(Caja " + i + ")");
                 }
             }
