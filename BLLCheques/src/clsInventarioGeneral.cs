@@ -96,7 +96,7 @@ namespace BLLCheques
             arlDetalles.Add(objInfoDetalle5);
 
             // The entry is dated at FechaFin and linked to the stock record through IdInventario
-            // in module Inv; EliminarInventarioGeneral finds the entries to delete by that same id
+            // in module CostoVenta; EliminarInventarioGeneral finds the entries to delete by that same id
             // and module, so both values must stay as they are here.
             InfoCheques.clsInfoAsientos objInfoAsientos = new InfoCheques.clsInfoAsientos(pInfoInventarioGeneral.IdEmpresa, pInfoInventarioGeneral.FechaFin, string.Empty, InfoCheques.clsInfoAsientos.Modulos.CostoVenta, pInfoInventarioGeneral.IdInventario.ToString(), string.Empty,pInfoInventarioGeneral.IdInventario.ToString(), InfoCheques.clsInfoAsientos.Estados.Revision, pUsuario);
             objAsientos.GeneraAsiento(objInfoAsientos, arlDetalles);
@@ -140,8 +140,8 @@ namespace BLLCheques
                 DALCheques.clsInventarioGeneral objInventario = new DALCheques.clsInventarioGeneral();
                 objInventario.ModificarInventarioGeneral(pInfoInventarioGeneral);
                 // Editing posts a fresh entry from the edited values through the same method used
-                // on insert; this method does not delete the entries already posted for the
-                // record.
+                // on insert, which rewrites the entry already posted for the record (GeneraAsiento
+                // finds it by module and reference).
                 GeneraAsientoCostoVenta(pInfoInventarioGeneral, pUsuario);
                 clsConexionBD.CommitTransaccion();
             }
