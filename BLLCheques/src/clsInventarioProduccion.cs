@@ -71,11 +71,11 @@ namespace BLLCheques
             objInfHistorico.InsertarInventarioProduccionHistorico(new clsInfoInventarioProduccionHistorico(pInfoInventarioProduccion.IdEmpresa, DateTime.Today, pInfoInventarioProduccion.IdArticulo, pInfoInventarioProduccion.IdTalla, pInfoInventarioProduccion.IdColor, pInfoInventarioProduccion.Cantidad, "Modificación Directa", pUsuario, -1));
 
             clsInfoArticulos infoArticulosDespues = objArticulo.CargarArticulos(pInfoInventarioProduccion.IdEmpresa, pInfoInventarioProduccion.IdArticulo, 0, -1);
-            // An article movement is written only when total stock actually changed. Old and new
-            // balance are both passed as the new figure.
+            // An article movement is written only when total stock actually changed. The previous
+            // balance is the figure read before the change and the moved quantity the difference.
             if (infoArticulosAntes.Existencias != infoArticulosDespues.Existencias)
             {
-                objArticulo.InsertarMovimientoArticulo(pInfoInventarioProduccion.IdEmpresa, DateTime.Today, clsInfoArticulos.TiposMovimientos.AjusteProduccion, pInfoInventarioProduccion.IdArticulo, "", infoArticulosDespues.Existencias, infoArticulosDespues.Existencias, infoArticulosDespues.Costo, infoArticulosDespues.PrecioVenta, pUsuario, -1, "", -1,infoArticulosDespues.Presentacion,infoArticulosDespues.TipoCambioUltimo,infoArticulosDespues.CostoDolares,infoArticulosDespues.PorcGastoUltimo);
+                objArticulo.InsertarMovimientoArticulo(pInfoInventarioProduccion.IdEmpresa, DateTime.Today, clsInfoArticulos.TiposMovimientos.AjusteProduccion, pInfoInventarioProduccion.IdArticulo, "", infoArticulosAntes.Existencias, infoArticulosDespues.Existencias - infoArticulosAntes.Existencias, infoArticulosDespues.Costo, infoArticulosDespues.PrecioVenta, pUsuario, -1, "", -1,infoArticulosDespues.Presentacion,infoArticulosDespues.TipoCambioUltimo,infoArticulosDespues.CostoDolares,infoArticulosDespues.PorcGastoUltimo);
             }
         }
 
