@@ -556,10 +556,8 @@ namespace BLLCheques
                 // The history covers the first day of the month after the settlement month one
                 // year earlier, up to the settlement date. Example: a date of 15 Mar 2024 gives 1
                 // Apr 2023.
-                DateTime vFecha = pInfoLiquidaciones.Fecha.AddYears(-1);
-                int vAnio = vFecha.Year;
-                vFecha = pInfoLiquidaciones.Fecha.AddYears(-1).AddMonths(1);
-                DateTime vFechaInicio = new DateTime(vAnio, vFecha.Month, 1);
+                DateTime vFecha = pInfoLiquidaciones.Fecha.AddYears(-1).AddMonths(1);
+                DateTime vFechaInicio = new DateTime(vFecha.Year, vFecha.Month, 1);
                 DataSet vInfoAcumulados = vAguinaldo.CargarAcumuladosXEmpleado(pInfoLiquidaciones.IdEmpresa, vFechaInicio, pInfoLiquidaciones.Fecha,
                     pInfoLiquidaciones.IdEmpleado);
 
