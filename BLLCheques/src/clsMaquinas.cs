@@ -34,10 +34,10 @@ namespace BLLCheques
                 clsProcesosXMaquina vProcesosXMaquina = new clsProcesosXMaquina();
                 foreach (clsInfoProcesosXMaquina vProceso in lstProcesosXMaquina)
                 {
-                    // Existing rows are updated here rather than inserted, unlike
-                    // ModificarMaquinas. Nothing in this method links the entries to the new
-                    // machine's id.
-                    vProcesosXMaquina.ModificarProcesosXMaquina(vProceso);
+                    // Each entry is linked to the new machine's id and inserted as a new row, as in
+                    // ModificarMaquinas.
+                    vProceso.IdMaquina = pInfoMaquinas.IdMaquina;
+                    vProcesosXMaquina.InsertarProcesosXMaquina(vProceso);
                 }
             }
         }
