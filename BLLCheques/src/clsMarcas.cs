@@ -131,12 +131,12 @@ namespace BLLCheques
                         if (pMinutosGraciaMarcas > 0)
                         {
                             // A result of 60 means the minute rounded up to the next hour, so the
-                            // hour moves up one and the minute becomes 0. An hour of 23 would give
-                            // 24, which DateTime rejects, and that rolls back the whole run.
+                            // hour moves up one and the minute becomes 0. An hour of 23 moves to
+                            // 0 on the next day.
                             int nuevaHoraE = (clsUtilidades.RedondeoMinutosGracia05(pMinutosGraciaMarcas, time_e));
-                            time_e = new DateTime(time_e.Year, time_e.Month, time_e.Day, (nuevaHoraE==60)?time_e.Hour+1:time_e.Hour, (nuevaHoraE!=60)?nuevaHoraE:0,0);
+                            time_e = new DateTime(time_e.Year, time_e.Month, time_e.Day, time_e.Hour, (nuevaHoraE!=60)?nuevaHoraE:0,0).AddHours((nuevaHoraE==60)?1:0);
                             int nuevaHoraS = (clsUtilidades.RedondeoMinutosGracia05(pMinutosGraciaMarcas, time_s));
-                            time_s = new DateTime(time_s.Year, time_s.Month, time_s.Day, (nuevaHoraS == 60) ? time_s.Hour + 1 : time_s.Hour, (nuevaHoraS != 60) ? nuevaHoraS : 0, 0);
+                            time_s = new DateTime(time_s.Year, time_s.Month, time_s.Day, time_s.Hour, (nuevaHoraS != 60) ? nuevaHoraS : 0, 0).AddHours((nuevaHoraS == 60) ? 1 : 0);
                         }
 
                         // The shift type comes from the rounded times, so rounding can move a
@@ -223,10 +223,10 @@ namespace BLLCheques
             if (InfoEmpleado == null)
                 return clsInfoMarcas.Tipos.EmpleadoInvalido;
 
-            // The exit day comes from the exit punch, which on a new row is 1990/01/01, so
-            // HoraSale then falls on that date.
+            // The exit day comes from the exit punch, or from the entry punch while the exit
+            // is still 1990/01/01.
             DateTime HoraEntra = DateTime.Parse(pInfoMarcas.FechaHoraEntrada.ToShortDateString() + " " + InfoEmpleado.HoraEntrada.ToShortTimeString());
-            DateTime HoraSale = DateTime.Parse(pInfoMarcas.FechaHoraSalida.ToShortDateString() + " " + InfoEmpleado.HoraSalida.ToShortTimeString());
+            DateTime HoraSale = DateTime.Parse((pInfoMarcas.FechaHoraSalida != DateTime.Parse("1990/01/01") ? pInfoMarcas.FechaHoraSalida : pInfoMarcas.FechaHoraEntrada).ToShortDateString() + " " + InfoEmpleado.HoraSalida.ToShortTimeString());
 
             //busca el horario del empleado Y recalculo el tiempo predeterminado
             clsInfoHorarios InfoHorario = null;
