@@ -75,7 +75,7 @@ namespace BLLCheques
 
                 foreach (DataRow ldtrMasterFile in ldtsMasterFile.Tables[0].Rows)
                 {
-                    ldtMasterFile.Rows.Add(new object[] { ldtrMasterFile["Version"].ToString(), ldtrMasterFile["NumPlano"].ToString(),DateTime.Parse(ldtrMasterFile["FechaCreacion"].ToString()),ldtrMasterFile["CostoTotal"].ToString(),
+                    ldtMasterFile.Rows.Add(new object[] { ldtrMasterFile["Version"].ToString(), ldtrMasterFile["NumPlano"].ToString(),ldtrMasterFile["FechaCreacion"] == DBNull.Value ? (object)DBNull.Value : DateTime.Parse(ldtrMasterFile["FechaCreacion"].ToString()),ldtrMasterFile["CostoTotal"].ToString(),
                         ldtrMasterFile["PrecioFinal"].ToString()});
                 }
 
