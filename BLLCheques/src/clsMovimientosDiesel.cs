@@ -80,13 +80,14 @@ namespace BLLCheques
                             new List<clsInfoConsignaciones>(), false, false, 0);
 
                         pInfoMovimientosDiesel.IdCompraVenta = vIdCompraVenta;
-
-                        // Runs before the movement insert, so IdMovimiento may not yet hold the
-                        // new id when it is stored as the entry reference.
-                        GeneraAsientoCompraDiesel(pInfoMovimientosDiesel, pUsuario);
                     }
 
                     vMovimientosDiesel.InsertarMovimientosDiesel(pInfoMovimientosDiesel);
+
+                    // Runs after the movement insert, so IdMovimiento holds the new id when it is
+                    // stored as the entry reference.
+                    if (!pConfigGlobal.RegistroCombustibleIndependiente)
+                        GeneraAsientoCompraDiesel(pInfoMovimientosDiesel, pUsuario);
                 }
                 else if (pInfoMovimientosDiesel.Tipo == clsInfoMovimientosDiesel.Tipos.TanqueAMaquina)
                 {
