@@ -157,10 +157,12 @@ namespace BLLCheques
                         }
 
                         lDiaDe = lDiaDe.AddDays(lDias);
-                        // AddMonths clamps to the month end and the result carries forward, e.g.
-                        // 31 Jan, then 28 Feb, then 28 Mar, so later dates can drift earlier.
+                        // AddMonths clamps to the month end, e.g. 31 Jan, then 28 Feb; the
+                        // configured day is restored afterwards wherever the month allows it.
                         lDiaDe = lDiaDe.AddMonths(lMeses);
                         lDiaDe = lDiaDe.AddYears(lAnnos);
+                        if ((lMeses > 0 || lAnnos > 0) && lDiaDe.Day < lDia)
+                            lDiaDe = new DateTime(lDiaDe.Year, lDiaDe.Month, Math.Min(lDia, DateTime.DaysInMonth(lDiaDe.Year, lDiaDe.Month)));
                     }
 
                     // A one-time reminder is deactivated for the user after its pass, so it is not
