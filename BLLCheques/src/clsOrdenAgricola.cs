@@ -68,10 +68,10 @@ namespace BLLCheques
                     // presentation's equivalence, for example price 2.5 with equivalence 20 gives
                     // 50 per unit of presentation.
                     arrDetallesGastoAgricola.Add(new clsInfoDetalleGastoAgricola(-1, drDetalle.IdEmpresa, drDetalle.IdArticulo, drDetalle.Cantidad, infoArticulos.PrecioVenta * drDetalle.Equivalencia,drDetalle.Presentacion,drDetalle.Equivalencia));
-                    // The cost adds quantity times sale price without the equivalence, unlike the
-                    // line amount above; with quantity 3, price 2.5 and equivalence 20 it adds 7.5
-                    // while the line shows 3 × 50.
-                    costo += drDetalle.Cantidad * infoArticulos.PrecioVenta;
+                    // The cost adds quantity times sale price times the equivalence, like the
+                    // line amount above; with quantity 3, price 2.5 and equivalence 20 it adds 150,
+                    // the same as the line's 3 × 50.
+                    costo += drDetalle.Cantidad * infoArticulos.PrecioVenta * drDetalle.Equivalencia;
                 }
                 clsComprasVentas logComprasVentas = new clsComprasVentas();
                 // The expense carries no tax, so cost and total are both the summed cost; it is
@@ -206,6 +206,7 @@ namespace BLLCheques
             catch (Exception)
             {
                 DALCheques.clsConexionBD.RollBackTransaccion();
+                throw;
             }
         }
 
