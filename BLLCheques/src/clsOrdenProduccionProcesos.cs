@@ -128,8 +128,8 @@ namespace BLLCheques
 
             //II. Generar la carga de Insumos
             Int64 idArticulo=0;
-            // Only the key is used here; the summed amount in the value is not passed on, so the
-            // line is inserted with quantity 0 and the article's current cost.
+            // The key gives article, color and size; the summed amount in the value is the
+            // line quantity, inserted with the article's current cost.
             foreach (String varkey in hashInsumos.Keys)
             {
                 // The '~' separator is safe to split on because all three parts are numbers.
@@ -141,7 +141,7 @@ namespace BLLCheques
                 //2.1. Cargar info articulo
                 oInfoArticulo = oArticulos.CargarArticulos(pIdEmpresa, idArticulo, 0, -1);
 
-                oOrdenProduccionInsumo.InsertarOrdenProduccionInsumo(new clsInfoOrdenProduccionInsumo(pIdEmpresa, pIdOrden, pIdProceso, idArticulo, idColor, 0, oInfoArticulo.Costo, 0, idTalla));
+                oOrdenProduccionInsumo.InsertarOrdenProduccionInsumo(new clsInfoOrdenProduccionInsumo(pIdEmpresa, pIdOrden, pIdProceso, idArticulo, idColor, (Double)hashInsumos[varkey], oInfoArticulo.Costo, 0, idTalla));
             }
 
 
