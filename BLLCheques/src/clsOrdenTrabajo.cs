@@ -162,13 +162,13 @@ namespace BLLCheques
                             pInfoOrdenTrabajo.ValorMarcador + InfoTipoMantenimiento.Cantidad, -1);	 
 	                }
                     ManPreBLL.ModificarMantenimientoPreventivo(InfoMtPreventivo);
-                    // The machine reading is updated only for a positive meter value. Int64.Parse
-                    // on the double's text throws if ValorMarcador has a fractional part.
+                    // The machine reading is updated only for a positive meter value, rounded to
+                    // the nearest whole number.
                     if (pInfoOrdenTrabajo.ValorMarcador > 0)
 	                {
                          clsMaquinas MaquinasBLL = new clsMaquinas();
 		                 clsInfoMaquinas InFoMaquinas = MaquinasBLL.CargarMaquinaXID(pInfoOrdenTrabajo.IdEmpresa, pInfoOrdenTrabajo.IdMaquina);
-                         InFoMaquinas.Kilometraje = Int64.Parse(pInfoOrdenTrabajo.ValorMarcador.ToString());
+                         InFoMaquinas.Kilometraje = Convert.ToInt64(pInfoOrdenTrabajo.ValorMarcador);
                          MaquinasBLL.ModificarMaquinas(InFoMaquinas, null);
 	                }
                 }
