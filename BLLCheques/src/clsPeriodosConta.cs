@@ -441,10 +441,12 @@ namespace BLLCheques
                              double.Parse(vDr["SumaHaberAnterior"].ToString()) +
                              double.Parse(vDr["SumaDebe"].ToString()) -
                              double.Parse(vDr["SumaHaber"].ToString()));
-                        // Unlike the whole-company close, the credit-balance account is not
+                        // As in the whole-company close, the credit-balance account is
                         // adjusted here by the applied balance.
                         if (vCuenta == vCuentaAdelantos)
                             vSaldo -= PagosParciales;
+                        if (vCuenta == vCuentaSaldoAFavorRenta)
+                            vSaldo -= vSaldoAFavorRenta;
                         if (vCuenta == vCuentaRetencion)
                             vSaldo -= Retencion;
                         if (vCuenta == vCuentaGastoImpRenta && vTipoCuenta == clsInfoCuentas.TiposCuenta.Gasto)
