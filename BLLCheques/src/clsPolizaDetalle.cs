@@ -47,9 +47,9 @@ namespace BLLCheques
         public clsInfoPolizaDetalle CargarPolizaDetalleInfo(int pIdEmpresa, long pIdPoliza, int pIdDetalle)
         {
             DALCheques.clsPolizaDetalle cPolizaDetalle = new DALCheques.clsPolizaDetalle();
-            // Always queries with detail -1 and returns the first row, whatever pIdDetalle is. If
+            // Queries with the requested detail and returns the first row. If
             // there are no rows the result is null.
-            DataSet ds = cPolizaDetalle.CargarPolizaDetalle(pIdEmpresa, pIdPoliza, -1);
+            DataSet ds = cPolizaDetalle.CargarPolizaDetalle(pIdEmpresa, pIdPoliza, pIdDetalle);
 
             if (ds.Tables[0].Rows.Count == 0)
                 return null;
