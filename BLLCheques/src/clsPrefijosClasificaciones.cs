@@ -80,12 +80,11 @@ namespace BLLCheques
                 if (!pConsulta)
                     lngConsecutivo++;     
                 
-                // Only the prefixed branch uses the incremented value. Without a prefix it
-                // re-reads the stored number, so pConsulta has no effect there.
+                // Both branches use the value chosen above, with or without the prefix.
                 if (pConPrefijo)
                 strConsecutivo = dsConsecutivos.Tables[0].Rows[0]["Prefijo"].ToString() + clsUtilidades.ColocaCerosInicio(4, lngConsecutivo.ToString());
             else
-                    strConsecutivo = clsUtilidades.ColocaCerosInicio(4, long.Parse(dsConsecutivos.Tables[0].Rows[0]["Consecutivo"].ToString()).ToString());
+                    strConsecutivo = clsUtilidades.ColocaCerosInicio(4, lngConsecutivo.ToString());
             }
             return strConsecutivo;
         }
