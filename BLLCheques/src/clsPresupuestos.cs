@@ -420,7 +420,7 @@ namespace BLLCheques
         {
             try{
                 DALCheques.clsPresupuestos oPre = new DALCheques.clsPresupuestos();
-                DataSet ds = oPre.CargarSaldosXFuenteTipo(pIdEmpresa, -1, -1, pFechaInicio, pFechaFin);
+                DataSet ds = oPre.CargarSaldosXFuenteTipo(pIdEmpresa, -1, pIdFuente, pFechaInicio, pFechaFin);
 
                 // With constraints enabled, IdFuente must be unique in the first table, and every
                 // IdFuente in the second table must exist in the first. Otherwise Add throws and
