@@ -50,12 +50,12 @@ namespace BLLCheques
 			{
 				DataRow drFilaSeleccionada = ds.Tables[0].Rows[0];
 				// Every column goes through ToString and Parse, so an empty or non-numeric value
-				// throws a FormatException. PorcExonera must be a whole number: "15" is read as a
-				// long and widened to 15.0. Date columns are parsed with the current culture.
+				// throws a FormatException. PorcExonera is read as a double and may have a
+				// fractional part. Date columns are parsed with the current culture.
 				return new clsInfoProveedorExonera(
 					long.Parse(drFilaSeleccionada["IdProveedor"].ToString()),
 					int.Parse(drFilaSeleccionada["IdEmpresa"].ToString()),
-					(double)long.Parse(drFilaSeleccionada["PorcExonera"].ToString()),
+					double.Parse(drFilaSeleccionada["PorcExonera"].ToString()),
 					drFilaSeleccionada["NombreInstitucion"].ToString(),
 					DateTime.Parse(drFilaSeleccionada["Fecha"].ToString()),
 					int.Parse(drFilaSeleccionada["TipoDocumento"].ToString()),
