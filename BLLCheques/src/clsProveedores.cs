@@ -47,6 +47,7 @@ namespace BLLCheques
             catch (Exception ex)
             {
                 DALCheques.clsConexionBD.RollBackTransaccion();
+                throw;
             }
         }        
         /// <summary>
@@ -86,6 +87,7 @@ namespace BLLCheques
             catch (Exception ex)
             {
                 DALCheques.clsConexionBD.RollBackTransaccion();
+                throw;
             }
         }
         /// <summary>
@@ -145,6 +147,7 @@ namespace BLLCheques
             catch (Exception ex)
             {
                 DALCheques.clsConexionBD.RollBackTransaccion();
+                throw;
             }
         }
         public void UnirProveedores(int pIdEmpresa, long pIdProveedor, long pIdProveedorNuevo)
