@@ -61,10 +61,14 @@ namespace BLLCheques
 
             // Unspecified zone handling writes dates without an offset or UTC conversion.
             JsonSerializerSettings jsonSerializerSettings = new JsonSerializerSettings { DateTimeZoneHandling = DateTimeZoneHandling.Unspecified };
-            string lstrJson = JsonConvert.SerializeObject(lInfo, Newtonsoft.Json.Formatting.None, jsonSerializerSettings);
-            // All double quotes become single quotes. The connector must read that form, and any
-            // quote inside a text value gets changed as well.
-            lstrJson = lstrJson.Replace('"', '\'');
+            StringWriter lSw = new StringWriter(System.Globalization.CultureInfo.InvariantCulture);
+            // Strings are delimited with single quotes. The connector must read that form, and any
+            // single quote inside a text value is escaped.
+            using (JsonTextWriter lWriter = new JsonTextWriter(lSw) { QuoteChar = '\'', Formatting = Newtonsoft.Json.Formatting.None })
+            {
+                JsonSerializer.Create(jsonSerializerSettings).Serialize(lWriter, lInfo);
+            }
+            string lstrJson = lSw.ToString();
             // The file is named <IdPlanilla>.txt in CONECTOR\bin\Planillas and has to exist before
             // the process starts.
             clsUtilidades.GuardarArchivo(Directory.GetCurrentDirectory() + "\\" + "CONECTOR" + "\\bin\\Planillas", pInfoPlanilla.IdPlanilla + ".txt", lstrJson);
