@@ -52,13 +52,23 @@ namespace BLLCheques
 
         public void EliminarREReservacionEnc(Int64 pIdReservacion, int pIdEmpresa)
         {
-            DALCheques.clsREReservacionEnc objDALREReservacionEnc = new DALCheques.clsREReservacionEnc();
-            DALCheques.clsREReservacionDetalle objDetalle = new DALCheques.clsREReservacionDetalle();
-            // Detail lines are removed first, passing -1 for day and service, and the header is
-            // removed after them.
-            objDetalle.EliminarREReservacionDetalle(pIdReservacion, pIdEmpresa, -1, -1);
+            try
+            {
+                DALCheques.clsConexionBD.IniciaTransaccion();
+                DALCheques.clsREReservacionEnc objDALREReservacionEnc = new DALCheques.clsREReservacionEnc();
+                DALCheques.clsREReservacionDetalle objDetalle = new DALCheques.clsREReservacionDetalle();
+                // Detail lines are removed first, passing -1 for day and service, and the header is
+                // removed after them.
+                objDetalle.EliminarREReservacionDetalle(pIdReservacion, pIdEmpresa, -1, -1);
 
-            objDALREReservacionEnc.EliminarREReservacionEnc(pIdReservacion, pIdEmpresa);
+                objDALREReservacionEnc.EliminarREReservacionEnc(pIdReservacion, pIdEmpresa);
+                DALCheques.clsConexionBD.CommitTransaccion();
+            }
+            catch (Exception)
+            {
+                DALCheques.clsConexionBD.RollBackTransaccion();
+                throw;
+            }
         }
 
         /// <summary>
