@@ -69,7 +69,7 @@ namespace BLLCheques
 
         /// <summary>
         /// With pEliminaOrdenes the recipe is fully deleted and reinserted, orders included;
-        /// otherwise only its lines are cleared and the header updated.
+        /// otherwise its lines are replaced and the header updated.
         /// </summary>
         public void ModificarRecetaAgricola(clsInfoRecetaAgricola pInfoRecetaAgricola, ArrayList pArrDetalles, long pIdProveedorDefecto, string pUsuario, bool pEliminaOrdenes)
         {
@@ -81,11 +81,16 @@ namespace BLLCheques
             else
             {
                 DALCheques.clsRecetaAgricolaDetalle DALRecetaAgricolaDetalle = new DALCheques.clsRecetaAgricolaDetalle();
-                // On this path the lines are removed and pArrDetalles is never reinserted, so the
-                // recipe is left with no detail lines.
+                // On this path the lines are removed and pArrDetalles is inserted again once the
+                // header is updated.
                 DALRecetaAgricolaDetalle.EliminarRecetaAgricolaDetalle(pInfoRecetaAgricola.IdReceta, -1, pInfoRecetaAgricola.IdEmpresa);
                 DALCheques.clsRecetaAgricola DALRecetaAgricola = new DALCheques.clsRecetaAgricola();
                 DALRecetaAgricola.ModificarRecetaAgricola(pInfoRecetaAgricola);
+                foreach (clsInfoRecetaAgricolaDetalle info in pArrDetalles)
+                {
+                    info.IdReceta = pInfoRecetaAgricola.IdReceta;
+                    DALRecetaAgricolaDetalle.InsertarRecetaAgricolaDetalle(info);
+                }
             }
         }
 
