@@ -123,10 +123,9 @@ namespace BLLCheques
 
                 // Reset on every row so a value from the previous row never carries over.
                 PrecioVentaBaseIVAprecio04 = 0;
-                // A DataRow indexer never returns null, so this test is always true; a DBNull
-                // value gives an empty string and double.Parse then throws. A missing column
-                // throws before the test.
-                if (dr["Precio_4"] != null)
+                // A DBNull or empty value leaves the fourth price at zero instead of being
+                // parsed. A missing column throws before the test.
+                if (!string.IsNullOrEmpty(dr["Precio_4"].ToString()))
                     PrecioVentaBaseIVAprecio04 = double.Parse(dr["Precio_4"].ToString());
 
                 // Detail id -1 and zero received quantities mark a line that has not been received
