@@ -77,7 +77,7 @@ namespace BLLCheques
                     if (pArrVentas.Count > 0)
                     {
                         pInfoReciboVentas.IdPago = vIdRegistroPago;
-                        InsertarRecibos(pInfoReciboVentas, pDtFacturas, pIdEmpleado, pInfoCaja, pDtAdelantos!=null? TipoGeneracionAsiento.AsientoAdelanto: TipoGeneracionAsiento.ConAsiento, pDtAdelantos);
+                        InsertarRecibos(pInfoReciboVentas, FiltrarFacturas(pDtFacturas, pArrVentas), pIdEmpleado, pInfoCaja, pDtAdelantos!=null? TipoGeneracionAsiento.AsientoAdelanto: TipoGeneracionAsiento.ConAsiento, pDtAdelantos);
                         foreach (System.Data.DataRow vRow in pArrVentas)
                         {
                             if (double.Parse(vRow["Abono"].ToString()) != 0)
@@ -175,7 +175,7 @@ namespace BLLCheques
                     if (pArrVentasMayoristas.Count > 0)
                     {
                         pInfoReciboMayorista.IdPago = vIdRegistroPago;
-                        InsertarRecibos(pInfoReciboMayorista, pDtFacturas, pIdEmpleado, null);
+                        InsertarRecibos(pInfoReciboMayorista, FiltrarFacturas(pDtFacturas, pArrVentasMayoristas), pIdEmpleado, null);
                         foreach (System.Data.DataRow vRow in pArrVentasMayoristas)
                         {
                             if (double.Parse(vRow["Abono"].ToString()) != 0)
@@ -470,7 +470,7 @@ namespace BLLCheques
 
                     if (vMontoActivo != 0)
                     {
-                        vInfoAsientoDetalle = new clsInfoAsientosDetalles( -1, pInfoRecibos.IdEmpresa, vInfoFormaPago.CuentaActivo != "" ? vInfoFormaPago.CuentaActivo : obAsientos.CuentaEfectivo(pInfoRecibos.IdEmpresa, pInfoRecibos.IdCentroCosto), pInfoRecibos.MontoDescuento != 0 ? vMontoActivo : Math.Round(vMontoActivo * (pInfoRecibos.CodigoMoneda == vInfoEmpresa.MonedaLocal ? 1 : pInfoRecibos.TipoCambio), 2), 0, pInfoRecibos.IdCentroCosto, "Activo - " + vInfoFormaPago.Descripcion);
+                        vInfoAsientoDetalle = new clsInfoAsientosDetalles( -1, pInfoRecibos.IdEmpresa, vInfoFormaPago.CuentaActivo != "" ? vInfoFormaPago.CuentaActivo : obAsientos.CuentaEfectivo(pInfoRecibos.IdEmpresa, pInfoRecibos.IdCentroCosto), Math.Round(vMontoActivo * (pInfoRecibos.CodigoMoneda == vInfoEmpresa.MonedaLocal ? 1 : pInfoRecibos.TipoCambio), 2), 0, pInfoRecibos.IdCentroCosto, "Activo - " + vInfoFormaPago.Descripcion);
                         vArrayList.Add(vInfoAsientoDetalle);
                     }
                     if (vRetencion != 0)
@@ -501,7 +501,7 @@ namespace BLLCheques
 
                     if (vMontoActivo != 0)
                     {
-                        vInfoAsientoDetalle = new clsInfoAsientosDetalles( -1, pInfoRecibos.IdEmpresa, vInfoFormaPago2.CuentaActivo != "" ? vInfoFormaPago2.CuentaActivo : obAsientos.CuentaEfectivo(pInfoRecibos.IdEmpresa, pInfoRecibos.IdCentroCosto), pInfoRecibos.MontoDescuento != 0 ? vMontoActivo : Math.Round(vMontoActivo * (pInfoRecibos.CodigoMoneda == vInfoEmpresa.MonedaLocal ? 1 : pInfoRecibos.TipoCambio), 2), 0, pInfoRecibos.IdCentroCosto, "Activo - " + vInfoFormaPago2.Descripcion);
+                        vInfoAsientoDetalle = new clsInfoAsientosDetalles( -1, pInfoRecibos.IdEmpresa, vInfoFormaPago2.CuentaActivo != "" ? vInfoFormaPago2.CuentaActivo : obAsientos.CuentaEfectivo(pInfoRecibos.IdEmpresa, pInfoRecibos.IdCentroCosto), Math.Round(vMontoActivo * (pInfoRecibos.CodigoMoneda == vInfoEmpresa.MonedaLocal ? 1 : pInfoRecibos.TipoCambio), 2), 0, pInfoRecibos.IdCentroCosto, "Activo - " + vInfoFormaPago2.Descripcion);
                         vArrayList.Add(vInfoAsientoDetalle);
                     }
                     if (vRetencion != 0)
@@ -817,6 +817,16 @@ double.Parse(vRow["MontoDescuento"].ToString()), vRow["CuentaContable"].ToString
 
             var obRecibo = new DALCheques.clsRecibos();
             return obRecibo.ReporteDetalleRecibos(pIdEmpresa, pFechaInicio, pFechaFin, pIdProveedor, pNumRecibo, pIdZona, pIdEmpleado, pUsuario);
+        }
+
+        private static System.Data.DataTable FiltrarFacturas(System.Data.DataTable pDtFacturas, ArrayList pFilas)
+        {
+            if (pDtFacturas == null)
+                return null;
+            System.Data.DataTable vDt = pDtFacturas.Clone();
+            foreach (DataRow vRow in pFilas)
+                vDt.ImportRow(vRow);
+            return vDt;
         }
 
         private static string EscaparLiteral(string pValor)
