@@ -155,7 +155,7 @@ namespace BLLCheques
                     actualizaFechaUltimoRespaldo(int.Parse(pRespaldo["IdRespaldo"].ToString()));
                     InsertaRespaldoHistorico(int.Parse(pRespaldo["IdRespaldo"].ToString()), pDescRuta, pRuta);
                     // Pruning runs on the original folder path, not on the new file path, and it
-                    // looks at every file in that folder, not only backups.
+                    // looks only at the .bak files in that folder.
                     borrarArchivosViejos(pRespaldo["Ruta1"].ToString());
 
                 }
@@ -201,12 +201,12 @@ namespace BLLCheques
 
 
         /// <summary>
-        /// Deletes every file in pRuta whose creation time plus 7 days is earlier than now. A file
+        /// Deletes every .bak file in pRuta whose creation time plus 7 days is earlier than now. A file
         /// made 8 days ago goes, and one made 6 days ago stays. Files in subfolders are left alone.
         /// </summary>
         public void borrarArchivosViejos(string pRuta)
         {
-            string[] filePaths = System.IO.Directory.GetFiles( pRuta );
+            string[] filePaths = System.IO.Directory.GetFiles( pRuta, "*.bak" );
 
             for (int i = 0; i < filePaths.Length; i++)
             {
