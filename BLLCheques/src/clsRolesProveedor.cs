@@ -42,7 +42,7 @@ namespace BLLCheques
             }
             catch (Exception)
             {
-                
+                throw;
             }
         }
 		
