@@ -72,9 +72,10 @@ namespace BLLCheques
                     for (DateTime FechaHasta = InfoPresupuesto.FechaInicio; FechaHasta <= InfoPresupuesto.FechaFin; FechaHasta = FechaHasta.AddMonths(1))
                     {
                         // Columns are keyed by month number only, so a range longer than twelve
-                        // months repeats a name such as "Mes$1", and DataTable rejects duplicate
-                        // column names.
-                        dtMatriz.Columns.Add("Mes$" + FechaHasta.Month, typeof(double));
+                        // months repeats a name such as "Mes$1"; a repeated month keeps its
+                        // single column.
+                        if (!dtMatriz.Columns.Contains("Mes$" + FechaHasta.Month))
+                            dtMatriz.Columns.Add("Mes$" + FechaHasta.Month, typeof(double));
                     }
 
                 }
