@@ -59,9 +59,9 @@ namespace BLLCheques
             List<clsInfoTLL_EquiposClientesPropietarios> pLstInfoTLL_EquipoClientesPropietarios)
         {
             DALCheques.clsTLL_EquiposCliente lObjTLL_EquiposCliente = new DALCheques.clsTLL_EquiposCliente();
-            // This update path calls the insert method for the equipment and inserts owners
+            // This update path updates the equipment and inserts owners
             // without deleting the existing ones first.
-            lObjTLL_EquiposCliente.InsertarTLL_EquiposCliente(pInfoTLL_EquiposCliente);
+            lObjTLL_EquiposCliente.ModificarTLL_EquiposCliente(pInfoTLL_EquiposCliente);
             clsTLL_EquiposClientesPropietarios lObjTLL_EquiposClientesPropietarios = new clsTLL_EquiposClientesPropietarios();
             foreach (clsInfoTLL_EquiposClientesPropietarios infoTLL_EquiposClientesPropietarios in pLstInfoTLL_EquipoClientesPropietarios)
             {
