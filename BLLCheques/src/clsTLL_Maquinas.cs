@@ -70,9 +70,9 @@ namespace BLLCheques
 			dsDatos.Tables[0].Rows[0]["Capacidad"].ToString(),
 			(DateTime)dsDatos.Tables[0].Rows[0]["AnioFabricacion"],
 			dsDatos.Tables[0].Rows[0]["TipoEquipo"].ToString(),
-			(double)float.Parse(dsDatos.Tables[0].Rows[0]["PotenciaMotor"].ToString()),
-			(double)float.Parse(dsDatos.Tables[0].Rows[0]["CostoDepreciacion"].ToString()),
-			(double)float.Parse(dsDatos.Tables[0].Rows[0]["CostoMantenimiento"].ToString())
+			double.Parse(dsDatos.Tables[0].Rows[0]["PotenciaMotor"].ToString()),
+			double.Parse(dsDatos.Tables[0].Rows[0]["CostoDepreciacion"].ToString()),
+			double.Parse(dsDatos.Tables[0].Rows[0]["CostoMantenimiento"].ToString())
 			);
 			return LInfoTLL_Maquinas;
 		}
@@ -99,9 +99,9 @@ namespace BLLCheques
             dsDatos.Tables[0].Rows[0]["Capacidad"].ToString(),
             (DateTime)dsDatos.Tables[0].Rows[0]["AnioFabricacion"],
             dsDatos.Tables[0].Rows[0]["TipoEquipo"].ToString(),
-            (double)float.Parse(dsDatos.Tables[0].Rows[0]["PotenciaMotor"].ToString()),
-            (double)float.Parse(dsDatos.Tables[0].Rows[0]["CostoDepreciacion"].ToString()),
-            (double)float.Parse(dsDatos.Tables[0].Rows[0]["CostoMantenimiento"].ToString())
+            double.Parse(dsDatos.Tables[0].Rows[0]["PotenciaMotor"].ToString()),
+            double.Parse(dsDatos.Tables[0].Rows[0]["CostoDepreciacion"].ToString()),
+            double.Parse(dsDatos.Tables[0].Rows[0]["CostoMantenimiento"].ToString())
             );
             return LInfoTLL_Maquinas;
         }
