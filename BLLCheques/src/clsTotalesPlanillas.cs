@@ -354,8 +354,8 @@ namespace BLLCheques
                 {
                     if (_InfoTotalesPlanilla.CCSS > 0)
                     {
-                        _CCSSPatronal = Math.Round(_InfoTotalesPlanilla.InfoTotalesPlanillas.SalarioCCSS / pInfoTipoPlanilla.FactorCalculo * (pParametros.CCSSPatrono / 100), 2);
-                        _CCSSOperadora = Math.Round(_InfoTotalesPlanilla.InfoTotalesPlanillas.SalarioCCSS / pInfoTipoPlanilla.FactorCalculo * (pParametros.CCSSOperadora / 100), 2);
+                        _CCSSPatronal = Math.Round(_InfoTotalesPlanilla.InfoTotalesPlanillas.SalarioCCSS / pInfoTipoPlanilla.FactorCalculo * (pParametros.CCSSPatrono / 100) * (_InfoTotalesPlanilla.CCSS / _InfoTotalesPlanilla.InfoTotalesPlanillas.CCSS), 2);
+                        _CCSSOperadora = Math.Round(_InfoTotalesPlanilla.InfoTotalesPlanillas.SalarioCCSS / pInfoTipoPlanilla.FactorCalculo * (pParametros.CCSSOperadora / 100) * (_InfoTotalesPlanilla.CCSS / _InfoTotalesPlanilla.InfoTotalesPlanillas.CCSS), 2);
                     }
                 }
                 else
@@ -421,13 +421,13 @@ namespace BLLCheques
                 }
 
                 // The allocated part of the cost is taken from the running debit total in the
-                // employee's currency. It is not rounded, and it is not multiplied by the exchange
-                // rate.
+                // employee's currency. It is converted with the exchange rate and rounded to two
+                // decimals.
                 if (pParametros.ProduccionAceite)
                 {
-                    if (_PorcCompra > 0) clsUtilidades.AcumulaACuenta((clsInfoCuentas)_Cuentas[_CtaCIFCompras], _InfoTotalesPlanilla.IdCentroCosto, _TotalDebitos * (_PorcCompra / 100), _Totales, pIdEmpresa);
-                    if (_PorcProduccion > 0) clsUtilidades.AcumulaACuenta((clsInfoCuentas)_Cuentas[_CtaCIFProduccion], _InfoTotalesPlanilla.IdCentroCosto, _TotalDebitos * (_PorcProduccion / 100), _Totales, pIdEmpresa);
-                    if (_PorcVenta > 0) clsUtilidades.AcumulaACuenta((clsInfoCuentas)_Cuentas[_CtaCIFVentas], _InfoTotalesPlanilla.IdCentroCosto, _TotalDebitos * (_PorcVenta / 100), _Totales, pIdEmpresa);
+                    if (_PorcCompra > 0) clsUtilidades.AcumulaACuenta((clsInfoCuentas)_Cuentas[_CtaCIFCompras], _InfoTotalesPlanilla.IdCentroCosto, Math.Round(_TotalDebitos * _InfoTotalesPlanilla.InfoTotalesPlanillas.TipoCambio * (_PorcCompra / 100), 2), _Totales, pIdEmpresa);
+                    if (_PorcProduccion > 0) clsUtilidades.AcumulaACuenta((clsInfoCuentas)_Cuentas[_CtaCIFProduccion], _InfoTotalesPlanilla.IdCentroCosto, Math.Round(_TotalDebitos * _InfoTotalesPlanilla.InfoTotalesPlanillas.TipoCambio * (_PorcProduccion / 100), 2), _Totales, pIdEmpresa);
+                    if (_PorcVenta > 0) clsUtilidades.AcumulaACuenta((clsInfoCuentas)_Cuentas[_CtaCIFVentas], _InfoTotalesPlanilla.IdCentroCosto, Math.Round(_TotalDebitos * _InfoTotalesPlanilla.InfoTotalesPlanillas.TipoCambio * (_PorcVenta / 100), 2), _Totales, pIdEmpresa);
                 }
 
                 // The order matters: deductions raise the credit total and income rubros raise the
