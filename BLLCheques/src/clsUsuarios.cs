@@ -235,16 +235,7 @@ namespace BLLCheques
             if (infousuario == null)
                 return false;
             else
-            {
-                //si el nombre de usuario o login es mayor de 32 caracteres quiere decir que al tratar de leerlo desde MasterControl 
-                //este ya viene encriptado y no hace falta la comparacio de sus "desencriptados" 
-                //supasando la validacion de la clave debido a que de esa forma puedo leer el nombre del usuario sin necesidad de tener que cargar 
-                //cada usuario de la empresa y compararlos para obtener su nombre o descripcion
-                if (pLogin.Length < 32)
-                    return pClave == new clsEncriptacion().DescifrarCadena(infousuario.Clave);
-                else
-                    return true;
-            }
+                return pClave == new clsEncriptacion().DescifrarCadena(infousuario.Clave);
 
         }
 
