@@ -58,22 +58,22 @@ namespace BLLCheques
        public clsInfoUsuariosProveedores CargarUsuarioXNombreUsuario(string pLogin,int pIdEmpresa)
         {
             clsInfoUsuariosProveedores infousuario= new clsInfoUsuariosProveedores();
-            return infousuario = CargarUsuario(pLogin, "", pIdEmpresa, false);
+            return infousuario = CargarUsuario(pLogin, "", pIdEmpresa, true);
         }
 
         public bool ExisteUsuarioProveedor(string pLogin, string pClave, int pIdEmpresa)
         {
-            clsInfoUsuariosProveedores infousuario = CargarUsuario(pLogin, "", pIdEmpresa, false);
+            clsInfoUsuariosProveedores infousuario = CargarUsuario(pLogin, "", pIdEmpresa, true);
             if (infousuario == null)
                 return false;
             else
-                return pClave == new clsEncriptacion().DescifrarCadena(infousuario.Clave);
+                return pClave == infousuario.Clave;
            
         }
 
         public bool UsuarioActivoProveedor(string pLogin, int pIdEmpresa)
         {
-            clsInfoUsuariosProveedores infousuario = CargarUsuario(pLogin, "", pIdEmpresa, false);
+            clsInfoUsuariosProveedores infousuario = CargarUsuario(pLogin, "", pIdEmpresa, true);
             if (infousuario == null)
                 return false;
             else
