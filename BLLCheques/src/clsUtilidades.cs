@@ -111,9 +111,9 @@ namespace BLLCheques
        public static string EnLetras(double numero, string moneda)
         {
             // Only the minus sign is dropped, so a negative amount is written as its absolute
-            // value. The split below also depends on ToString() using '.' as the decimal
-            // separator; under a culture that writes ',' the cents are never separated.
-            string cStrMonto = numero.ToString().Replace("-", "");
+            // value. The text always uses '.' as the decimal separator and has exactly two
+            // decimal digits, whatever the culture.
+            string cStrMonto = numero.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).Replace("-", "");
             string lcLetrasNumero = ""; 
             string lcMontoDecimal = "";
             string lcMonto = "";
@@ -138,8 +138,8 @@ namespace BLLCheques
                         lcMontoDecimal += pCaracter.ToString();
                 }
             }
-            // Cents are padded on the right, so "5" becomes "50". More than two decimal digits
-            // pass through unchanged, e.g. 12.345 gives "345/100".
+            // Cents are padded on the right, so "5" becomes "50". The amount text is already
+            // rounded to two decimal digits, e.g. 12.345 gives "35/100".
             if (lcMontoDecimal.Length == 0)
                 lcMontoDecimal = "00";
             else if (lcMontoDecimal.Length == 1)
@@ -449,9 +449,9 @@ namespace BLLCheques
         {
             TimeSpan Diferencia = pFechaFin - pFechaInicio;
 
-            // Divides days by 60, not by the length of a month, and rounds half to even. 90 days
-            // gives 1.5, which rounds to 2.
-            double pResultado = Diferencia.Days / 60.0;
+            // Divides days by 30, taken as the length of a month, and rounds half to even. 90 days
+            // gives 3.
+            double pResultado = Diferencia.Days / 30.0;
             return Math.Round(pResultado);
         }
 
@@ -569,9 +569,8 @@ namespace BLLCheques
             // The product is rounded to 2 places before truncation, so a value like 1.9999999 *
             // 100 counts as 200, not 199.
             double step = (double)Math.Pow(10, precision);
-            // Goes through int, so step * value above about 2.1 billion overflows. For example,
-            // with precision 2 this fails for values over about 21 million.
-            int tmp = (int)Math.Truncate(Math.Round(step * value,2));
+            // The truncated product is kept as a double, so large values do not overflow.
+            double tmp = Math.Truncate(Math.Round(step * value,2));
             return tmp / step;
         }
 
@@ -700,9 +699,8 @@ namespace BLLCheques
         /// <returns></returns>
 
         public static double RedondeoPorCuartos(double pValor) {
-            // Relies on ToString using '.' and not writing exponent notation. Under a ',' culture
-            // the split leaves the full text, and the parse can then misread or fail.
-            double valorEntero = double.Parse(pValor.ToString().Split('.')[0]);
+            // The integer part is taken by truncation toward zero, independent of the culture.
+            double valorEntero = Math.Truncate(pValor);
             double valorDecimal = pValor - valorEntero;
             valorDecimal = Math.Round(valorDecimal,2);
           
@@ -956,10 +954,9 @@ namespace BLLCheques
             pDt.Columns.Add("Mes");
             pDt.Columns.Add("Nombre Mes");
 
-            // Steps back one month at a time from the end date. The day of month is kept
-            // (AddMonths clamps it), so a start date later in its month than the stepped day can
-            // exclude the first month.
-            for (DateTime pFecha = pFechaFin; pFecha >= pFechaInicio; pFecha = pFecha.AddMonths(-1))
+            // Steps back one month at a time from the first day of the end month down to the
+            // first day of the start month, so every month in the range is listed.
+            for (DateTime pFecha = new DateTime(pFechaFin.Year, pFechaFin.Month, 1); pFecha >= new DateTime(pFechaInicio.Year, pFechaInicio.Month, 1); pFecha = pFecha.AddMonths(-1))
             {
                 pDt.Rows.Add(pFecha.Year, pFecha.Month, clsUtilidades.NombreMes(pFecha.Month));
             }
@@ -977,9 +974,9 @@ namespace BLLCheques
             pDt.Columns.Add("Mes");
             pDt.Columns.Add("NombreMes");
 
-            // Ascending counterpart of the method above; the same day-of-month rule applies to the
-            // last month.
-            for (DateTime pFecha = pFechaInicio; pFecha <= pFechaFin; pFecha = pFecha.AddMonths(1))
+            // Ascending counterpart of the method above; it also steps by the first day of each
+            // month, so the last month is listed.
+            for (DateTime pFecha = new DateTime(pFechaInicio.Year, pFechaInicio.Month, 1); pFecha <= new DateTime(pFechaFin.Year, pFechaFin.Month, 1); pFecha = pFecha.AddMonths(1))
             {
                 pDt.Rows.Add(pFecha.Year, pFecha.Month, clsUtilidades.NombreMes(pFecha.Month));
             }
