@@ -222,7 +222,8 @@ namespace BLLCheques
         /// Parses one document and returns a DataSet with the tables Detalles, Totales, Impuestos,
         /// Informacion, Emisor, Receptor, Variables, DetallesSinRedondeo, InfoReferencia and
         /// possibly SinDetallesNC. Returns null when the root is none of the five known document
-        /// types. Numbers are parsed with the current culture.
+        /// types. Line quantities and amounts are parsed invariantly; other numbers are parsed
+        /// with the current culture.
         /// </summary>
         public static DataSet LeerDataSetArchivoXML(string pXML)            
         {            
@@ -370,14 +371,14 @@ namespace BLLCheques
             {
                 // Single quotes are removed from the description.
                 string Descripcion = NodesDetalle[i]["Detalle"].InnerText.Replace("'","");
-                decimal Cantidad = decimal.Parse(NodesDetalle[i]["Cantidad"].InnerText);
-                decimal PrecioUnitario = decimal.Parse(NodesDetalle[i]["PrecioUnitario"].InnerText);
-                decimal TotalLinea = Math.Round(decimal.Parse(NodesDetalle[i]["MontoTotalLinea"].InnerText), 2);
+                decimal Cantidad = decimal.Parse(NodesDetalle[i]["Cantidad"].InnerText, CultureInfo.InvariantCulture);
+                decimal PrecioUnitario = decimal.Parse(NodesDetalle[i]["PrecioUnitario"].InnerText, CultureInfo.InvariantCulture);
+                decimal TotalLinea = Math.Round(decimal.Parse(NodesDetalle[i]["MontoTotalLinea"].InnerText, CultureInfo.InvariantCulture), 2);
                 // A doubled decimal point ("12..50") is collapsed before parsing, so that value
                 // doesn't throw.
                 string MontoTotalSinDescuento = NodesDetalle[i]["MontoTotal"].InnerText.Replace("..", ".");
-                decimal Total = Math.Round(decimal.Parse(MontoTotalSinDescuento), 2);
-                decimal SubTotal = decimal.Parse(NodesDetalle[i]["SubTotal"].InnerText);
+                decimal Total = Math.Round(decimal.Parse(MontoTotalSinDescuento, CultureInfo.InvariantCulture), 2);
+                decimal SubTotal = decimal.Parse(NodesDetalle[i]["SubTotal"].InnerText, CultureInfo.InvariantCulture);
 
                 decimal Porcentaje = 0;
                 decimal Impuestos = 0;
@@ -542,9 +543,9 @@ namespace BLLCheques
                     fila_Detalle["TipoProducto"] = ObtenerTipoProducto(NodesDetalle[i]["UnidadMedida"].InnerText);
 
                     fila_Detalle["Monto"] = TotalLinea;
-                    // Service charges are taken off the line's tax when the line has no VAT or has
-                    // no discount. Note that this uses ||, while the unrounded pass uses &&.
-                    fila_Detalle["Impuestos"] = Impuestos - ((SoloHacienda || TotalDescuento == 0) ? MontoImpuestoServicios : 0);
+                    // Service charges are taken off the line's tax when the line has no VAT and has
+                    // no discount, as in the unrounded pass.
+                    fila_Detalle["Impuestos"] = Impuestos - ((SoloHacienda && TotalDescuento == 0) ? MontoImpuestoServicios : 0);
                     fila_Detalle["PorcImpuesto"] = Porcentaje;
                     // A discount counts as a taxed-purchase discount only when the line ends up
                     // with tax above zero. Otherwise it counts as exempt.
@@ -890,11 +891,11 @@ namespace BLLCheques
             for (int i = 0; i < pDetalles.Count; i++)
             {
                 string Descripcion = pDetalles[i]["Detalle"].InnerText.Replace("'", "");
-                decimal Cantidad = decimal.Parse(pDetalles[i]["Cantidad"].InnerText);
-                decimal PrecioUnitario = decimal.Parse(pDetalles[i]["PrecioUnitario"].InnerText);
-                decimal TotalLinea = decimal.Parse(pDetalles[i]["MontoTotalLinea"].InnerText);
+                decimal Cantidad = decimal.Parse(pDetalles[i]["Cantidad"].InnerText, CultureInfo.InvariantCulture);
+                decimal PrecioUnitario = decimal.Parse(pDetalles[i]["PrecioUnitario"].InnerText, CultureInfo.InvariantCulture);
+                decimal TotalLinea = decimal.Parse(pDetalles[i]["MontoTotalLinea"].InnerText, CultureInfo.InvariantCulture);
                 string MontoTotalSinDescuento = pDetalles[i]["MontoTotal"].InnerText.Replace("..", ".");
-                decimal Total = decimal.Parse(MontoTotalSinDescuento);
+                decimal Total = decimal.Parse(MontoTotalSinDescuento, CultureInfo.InvariantCulture);
 
                 decimal Porcentaje = 0;
                 decimal Impuestos = 0;
@@ -1022,7 +1023,7 @@ namespace BLLCheques
                     fila_Detalle["TipoProducto"] = ObtenerTipoProducto(pDetalles[i]["UnidadMedida"].InnerText);                    
                     fila_Detalle["Monto"] = TotalLinea;
                     // Here service charges are taken off only when there is no VAT and also no
-                    // discount, which differs from the rounded pass.
+                    // discount, the same as in the rounded pass.
                     fila_Detalle["Impuestos"] = Impuestos - ((SoloHacienda && TotalDescuento == 0) ? MontoImpuestoServicios:0);
                     fila_Detalle["PorcImpuesto"] = Porcentaje;
                     ldtDetalles.Rows.Add(fila_Detalle);
