@@ -183,11 +183,11 @@ namespace BLLCheques
 
                 foreach (DateTime lSemana in lListSemanás)
                 {
-                    object lTotalTons = ldsAnalisisCosechaTonsXMaquina.Tables[0].Compute("Sum(PesoNeto) / 1000", "IdCargadora = " + ldrwMaquina["IdCargadora"].ToString() + " AND Fecha >= '" + lSemana.ToString("yyyy/MM/dd") + "' AND Fecha <= '" + lSemana.AddDays(7).ToString("yyyy/MM/dd") + "'");
+                    object lTotalTons = ldsAnalisisCosechaTonsXMaquina.Tables[0].Compute("Sum(PesoNeto) / 1000", "IdCargadora = " + ldrwMaquina["IdCargadora"].ToString() + " AND Fecha >= '" + lSemana.ToString("yyyy/MM/dd") + "' AND Fecha < '" + lSemana.AddDays(7).ToString("yyyy/MM/dd") + "'");
                     double lcTons = 0;
                     if (lTotalTons != DBNull.Value) lcTons = double.Parse(lTotalTons.ToString());
                     
-                    object lTotalHoras = ldsAnalisisHorasElevador.Tables[0].Compute("Sum(HorasElevador)", "IdMaquina = " + ldrwMaquina["IdCargadora"].ToString() + " AND Fecha >= '" + lSemana.ToString("yyyy/MM/dd") + "' AND Fecha <= '" + lSemana.AddDays(7).ToString("yyyy/MM/dd") + "'");
+                    object lTotalHoras = ldsAnalisisHorasElevador.Tables[0].Compute("Sum(HorasElevador)", "IdMaquina = " + ldrwMaquina["IdCargadora"].ToString() + " AND Fecha >= '" + lSemana.ToString("yyyy/MM/dd") + "' AND Fecha < '" + lSemana.AddDays(7).ToString("yyyy/MM/dd") + "'");
                     double lcHoras = 0;
                     if (lTotalHoras != DBNull.Value) lcHoras = double.Parse(lTotalHoras.ToString());
                     
@@ -221,13 +221,13 @@ namespace BLLCheques
                 
                 foreach (DateTime lSemana in lListSemanás)
                 {
-                    object lTotalTons = ldsAnalisisCosechaTonsXMaquina.Tables[0].Compute("Sum(PesoNeto) / 1000", "IdCargadora = " + ldrwMaquina["IdCargadora"].ToString() + " AND Fecha >= '" + lSemana.ToString("yyyy/MM/dd") + "' AND Fecha <= '" + lSemana.AddDays(7).ToString("yyyy/MM/dd") + "'");
+                    object lTotalTons = ldsAnalisisCosechaTonsXMaquina.Tables[0].Compute("Sum(PesoNeto) / 1000", "IdCargadora = " + ldrwMaquina["IdCargadora"].ToString() + " AND Fecha >= '" + lSemana.ToString("yyyy/MM/dd") + "' AND Fecha < '" + lSemana.AddDays(7).ToString("yyyy/MM/dd") + "'");
                     double lcTons = 0;
                     if (lTotalTons != DBNull.Value) lcTons = double.Parse(lTotalTons.ToString());
                     
                     //============================================================================
                     
-                    object lTotalHorasEfectivas = ldsAnalisisHorasRecorrido.Tables[0].Compute("Sum(HorasRecorridas)", "IdMaquina = " + ldrwMaquina["IdCargadora"].ToString() + " AND Fecha >= '" + lSemana.ToString("yyyy/MM/dd") + "' AND Fecha <= '" + lSemana.AddDays(7).ToString("yyyy/MM/dd") + "'");
+                    object lTotalHorasEfectivas = ldsAnalisisHorasRecorrido.Tables[0].Compute("Sum(HorasRecorridas)", "IdMaquina = " + ldrwMaquina["IdCargadora"].ToString() + " AND Fecha >= '" + lSemana.ToString("yyyy/MM/dd") + "' AND Fecha < '" + lSemana.AddDays(7).ToString("yyyy/MM/dd") + "'");
                     double lcHorasEfectivas = 0;
                     if (lTotalHorasEfectivas != DBNull.Value) lcHorasEfectivas = double.Parse(lTotalHorasEfectivas.ToString());
                     
@@ -261,13 +261,13 @@ namespace BLLCheques
 
                 foreach (DateTime lSemana in lListSemanás)
                 {
-                    object lTotalTons = ldsAnalisisCosechaTonsXMaquina.Tables[0].Compute("Sum(PesoNeto) / 1000", "IdCargadora = " + ldrwMaquina["IdCargadora"].ToString() + " AND Fecha >= '" + lSemana.ToString("yyyy/MM/dd") + "' AND Fecha <= '" + lSemana.AddDays(7).ToString("yyyy/MM/dd") + "'");
+                    object lTotalTons = ldsAnalisisCosechaTonsXMaquina.Tables[0].Compute("Sum(PesoNeto) / 1000", "IdCargadora = " + ldrwMaquina["IdCargadora"].ToString() + " AND Fecha >= '" + lSemana.ToString("yyyy/MM/dd") + "' AND Fecha < '" + lSemana.AddDays(7).ToString("yyyy/MM/dd") + "'");
                     double lcTons = 0;
                     if (lTotalTons != DBNull.Value) lcTons = double.Parse(lTotalTons.ToString());
                     
                     //============================================================================
                     
-                    object lTotalHorasEfectivas = ldsAnalisisHorasEncargado.Tables[0].Compute("Sum(Valor)", "IdMaquina = " + ldrwMaquina["IdCargadora"].ToString() + " AND Fecha >= '" + lSemana.ToString("yyyy/MM/dd") + "' AND Fecha <= '" + lSemana.AddDays(7).ToString("yyyy/MM/dd") + "'");
+                    object lTotalHorasEfectivas = ldsAnalisisHorasEncargado.Tables[0].Compute("Sum(Valor)", "IdMaquina = " + ldrwMaquina["IdCargadora"].ToString() + " AND Fecha >= '" + lSemana.ToString("yyyy/MM/dd") + "' AND Fecha < '" + lSemana.AddDays(7).ToString("yyyy/MM/dd") + "'");
                     double lcHorasEfectivas = 0;
                     if (lTotalHorasEfectivas != DBNull.Value) lcHorasEfectivas = double.Parse(lTotalHorasEfectivas.ToString());
                     
@@ -339,7 +339,7 @@ namespace BLLCheques
                     int lConMaquinas = 0;
                     for (int i = 0; i < pCantMaquinas; i++)
                     {
-                        double lValor = double.Parse(pdtDatos.Rows[lFilaPrincipal - i]["WK$" + lSemana.ToString("yyyy/MM/dd")].ToString());
+                        double lValor = double.Parse(pdtDatos.Rows[lFilaPrincipal - i]["WK$" + lSemana.ToString("yyyy/MM/dd")].ToString(), System.Globalization.NumberFormatInfo.InvariantInfo);
                         lTotal += lValor;
                         if (lValor > 0)
                             lConMaquinas++;
