@@ -70,7 +70,7 @@ namespace BLLCheques
         public DataSet BusquedaPROCampoCosecha(int IdEmpresa, DateTime FechaInicio, DateTime FechaFin, int IdProductor, string TipoFormato, int IdBodega)
         {
             SqlDataAccess access = new SqlDataAccess();
-            SqlParameter[] commandParameters = new SqlParameter[5];
+            SqlParameter[] commandParameters = new SqlParameter[6];
             commandParameters[0] = new SqlParameter("@IdEmpresa", SqlDbType.Int);
             commandParameters[0].Value = IdEmpresa;
             commandParameters[1] = new SqlParameter("@IdProductor", SqlDbType.Int);
@@ -82,8 +82,10 @@ namespace BLLCheques
             // 0x18 is 24 characters.
             commandParameters[4] = new SqlParameter("@TipoFormato", SqlDbType.VarChar, 0x18);
             commandParameters[4].Value = TipoFormato;
+            commandParameters[5] = new SqlParameter("@IdBodega", SqlDbType.Int);
+            commandParameters[5].Value = IdBodega;
             access.ExecuteDataSet(CommandType.StoredProcedure, "spPROCampoCosechaBusqueda", commandParameters);
-            return new SqlDataAccess().ExecuteDataSet(CommandType.StoredProcedure, "spPROCampoCosechaBusqueda", new SqlParameter[] { new SqlParameter("@IdEmpresa", IdEmpresa), new SqlParameter("@IdProductor", IdProductor), new SqlParameter("@FechaInicio", FechaInicio), new SqlParameter("@FechaFin", FechaFin), new SqlParameter("@TipoFormato", TipoFormato) });
+            return new SqlDataAccess().ExecuteDataSet(CommandType.StoredProcedure, "spPROCampoCosechaBusqueda", new SqlParameter[] { new SqlParameter("@IdEmpresa", IdEmpresa), new SqlParameter("@IdProductor", IdProductor), new SqlParameter("@FechaInicio", FechaInicio), new SqlParameter("@FechaFin", FechaFin), new SqlParameter("@TipoFormato", TipoFormato), new SqlParameter("@IdBodega", IdBodega) });
         }
 
         /// <summary>
