@@ -587,18 +587,14 @@ namespace Cheques
         #region RedondearPrecioUnitario
         public static double RendodearMultiplosCinco(double pNumero)
         {
-            // Distance from the nearest whole number, times 100; it is negative when the value was
-            // rounded up, so for 12.37 it is -63 and its text is "-63".
+            // Distance from the nearest whole number, times 100; zero for a whole number.
             double Decimales = (pNumero - Math.Round(pNumero)) * 100;
             if (Decimales == 0)
                 return pNumero;
             else
             {
-                string Decimal = "0";
-                // Takes the second character of that text: for "-63" this is the first digit '6',
-                // for "37" it is the second digit '7'. Any result of one character keeps "0".
-                if (Decimales.ToString().Length > 1)
-                    Decimal = Decimales.ToString()[1].ToString();
+                // Takes the hundredths digit of the number: for 12.37 and 12.67 it is '7'.
+                string Decimal = (Math.Round(Math.Abs(pNumero) * 100) % 10).ToString();
 
                 // The digit picks the rule: 1,2,8,9 round to one decimal, 3,4 add .05 to that, 6,7
                 // take .05 from it, anything else (0 and 5) returns the number as it came.
@@ -735,23 +731,23 @@ namespace Cheques
         {
             string URLGlobal = pURL;
 
-            // Tries png, jpg, tif and jpeg versions of the address but always returns the address
-            // as given, or "" when none answers. Callers download that original address.
+            // Tries png, jpg, tif and jpeg versions of the address and returns the first that
+            // answers, or "" when none answers.
             if (VerificaExisteUrl(pURL))
             {
                 return URLGlobal;
             }
             else if (VerificaExisteUrl(pURL.Replace("png", "jpg")))
             {
-                return URLGlobal;
+                return URLGlobal = pURL.Replace("png", "jpg");
             }
             else if (VerificaExisteUrl(pURL.Replace("png", "tif")))
             {
-                return URLGlobal;
+                return URLGlobal = pURL.Replace("png", "tif");
             }
             else if (VerificaExisteUrl(pURL.Replace("png", "jpeg")))
             {
-                return URLGlobal;
+                return URLGlobal = pURL.Replace("png", "jpeg");
             }
             else
                 return URLGlobal = "";
@@ -761,9 +757,10 @@ namespace Cheques
         {
             System.Drawing.Image Imagen = CargarImagen("blank");
             
-            if (VerificaFormatoImgWeb(pUrlImagen)!="")
+            string UrlEncontrada = VerificaFormatoImgWeb(pUrlImagen);
+            if (UrlEncontrada != "")
             {
-                Imagen = CargarImagen(new WebClient().DownloadData(pUrlImagen));
+                Imagen = CargarImagen(new WebClient().DownloadData(UrlEncontrada));
             }
 
 
@@ -783,10 +780,11 @@ namespace Cheques
                     string ImageUrlPath = clsDatosGlobales.GConf.URLImagenes + pCodigoArticulo + ".png";
                     pImagenVacia = CargarImagen("");
 
-                    if (VerificaFormatoImgWeb(ImageUrlPath) != "")
+                    string UrlEncontrada = VerificaFormatoImgWeb(ImageUrlPath);
+                    if (UrlEncontrada != "")
                     {
-                        pImagenVacia = CargarImagenWeb(ImageUrlPath);
-                        pImagenVacia.Tag = ImageUrlPath;
+                        pImagenVacia = CargarImagenWeb(UrlEncontrada);
+                        pImagenVacia.Tag = UrlEncontrada;
                         return pImagenVacia;
                     }
                 }
