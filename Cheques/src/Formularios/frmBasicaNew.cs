@@ -201,6 +201,7 @@ namespace Formularios
                 DevExpress.XtraBars.Navigation.AccordionControl mnu = (DevExpress.XtraBars.Navigation.AccordionControl)this.MdiParent.Controls.Find("acMenu", true).FirstOrDefault();
                 if (mnu != null) mnu.SelectedElement = null;
             }
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.StyleChanged -= new EventHandler(Default_StyleChanged);
             // A form shown with ShowDialog is not disposed when it closes, so disposing here
             // covers that case; callers must not touch the form after it closes.
             this.Dispose();
