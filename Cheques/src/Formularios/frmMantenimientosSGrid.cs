@@ -567,6 +567,7 @@ namespace Formularios
 			}
 			catch 
 			{
+				esAgregar = true;
 				Cheques.frmMensajes msj = new Cheques.frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", Cheques.frmMensajes.eMensajesTipo.Error);;
 			}
 		}
