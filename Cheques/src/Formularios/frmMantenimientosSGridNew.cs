@@ -748,11 +748,14 @@ namespace Formularios
                     BotonNuevoActivado = true;
                     PostModificar();
                 }
-                esAgregar = true;
             }
             catch (Exception ex)
             {
                 Cheques.frmMensajes Mensaje = new Cheques.frmMensajes(Cheques.clsDatosGlobales.GMensajeBaseError, "Error", Cheques.frmMensajes.eMensajesTipo.Error, ex);
+            }
+            finally
+            {
+                esAgregar = true;
             }
         }
 
@@ -1286,6 +1289,7 @@ namespace Formularios
         /// </summary>
         private void frmMantenimientosSGridNew_FormClosed(object sender, FormClosedEventArgs e)
         {
+            UserLookAndFeel.Default.StyleChanged -= new EventHandler(Default_StyleChanged);
             this.Dispose();
             System.GC.Collect();
         }
