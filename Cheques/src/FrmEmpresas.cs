@@ -422,7 +422,7 @@ namespace Cheques
                 //Verificamos si la facturación electrónica se encuentra activa.
                 bool HayFactura = false;
 
-                DataRow[] row = ((DataTable)dgDatos.DataSource).Select("Descripcion = 'FacturacionElectronica'");
+                DataRow[] row = _dtConfiguraciones.Select("Descripcion = 'FacturacionElectronica'");
                 // Electronic invoicing counts as active only if exactly one row matches and its
                 // value is "S", "True" or "1". In that case an e-mail address is required and must
                 // be well formed.
@@ -681,7 +681,7 @@ namespace Cheques
         {
             foreach (DataRow dr in _dtCondicionIVADefecto.Rows)
             {
-                if (dr["Descripcion"].ToString().Equals(pValor))
+                if (dr["Descripcion"].ToString().Equals(pValor) || dr["Codigo"].ToString().Equals(pValor))
                     return dr["Codigo"].ToString();
             }
 
@@ -856,7 +856,10 @@ namespace Cheques
                 else
                 {
                     if (col.Tag != null)
-                        ListaInsertar.Add((clsInfoArchivos)_htPatrocinadores[col.Tag]);
+                    {
+                        clsInfoArchivos o = (clsInfoArchivos)_htPatrocinadores[col.Tag];
+                        ListaInsertar.Add(GIdEmpresa == -1 ? new clsInfoArchivos(_InfoEmpresa.IdEmpresa, o.Nombre, o.Extension, o.Archivo) : o);
+                    }
                 }
             }
 
