@@ -358,9 +358,9 @@ namespace Cheques
 					}
 				}
 
-				// Rows[0] needs at least one row in the table; an empty DataTable fails here
-				// before the dialog is shown.
-				cboSeleccion.SelectedRow = cboSeleccion.Rows[0];
+				// The first row is preselected when the table has any rows; an empty DataTable
+				// leaves the combo with no selection.
+				if (cboSeleccion.Rows.Count > 0) cboSeleccion.SelectedRow = cboSeleccion.Rows[0];
 			}
 
 			// Configuro los botones
