@@ -184,7 +184,7 @@ namespace Cheques
                     // This reads the displayed label, not the computed value. When the result is
                     // negative the label holds its absolute value, so a balance in favour also
                     // demands the expense account.
-                    if (double.Parse(lblVImpRentaXpagar.Text) > 0 && new clsCentrosCosto().CargarConfiguracion("CtaGastoImpRenta", GIdEmpresa, _IdCentroCosto) == "")
+                    if (double.Parse(lblVImpRentaXpagar.Text, System.Globalization.NumberFormatInfo.InvariantInfo) > 0 && new clsCentrosCosto().CargarConfiguracion("CtaGastoImpRenta", GIdEmpresa, _IdCentroCosto) == "")
                     {
                         new frmMensajes("Es necesario establecer la Cuenta Gasto por Imp. Renta para el Centro de Costo " + _DCentroCosto + ".", this.Text, frmMensajes.eMensajesTipo.Informacion);
                         lblVImpRentaXpagar.Focus();
@@ -231,7 +231,7 @@ namespace Cheques
                     // This reads the displayed label, not the computed value. When the result is
                     // negative the label holds its absolute value, so a balance in favour also
                     // demands the expense account.
-                    if (double.Parse(lblVImpRentaXpagar.Text) > 0 && clsDatosGlobales.GConf.CtaGastoImpRenta == "")
+                    if (double.Parse(lblVImpRentaXpagar.Text, System.Globalization.NumberFormatInfo.InvariantInfo) > 0 && clsDatosGlobales.GConf.CtaGastoImpRenta == "")
                     {
                         new frmMensajes("Es necesario establecer la Cuenta Gasto por Imp. Renta.", this.Text, frmMensajes.eMensajesTipo.Informacion);
                         lblVImpRentaXpagar.Focus();
@@ -318,6 +318,7 @@ namespace Cheques
             if (!VerificarControles())
                 return;
 
+            DataRow filaCC = null;
             try
             {
                 // Per-cost-centre mode with more cost centres still to come. This centre's rounded
@@ -338,7 +339,7 @@ namespace Cheques
                 {
                     // The last cost centre adds its own row first, so the table passed to
                     // CerrarPeriodoXCentroCosto holds every cost centre.
-                    _dtCC.Rows.Add(_IdCentroCosto, Math.Round(clsUtilidades.ValorCelda(txtImpuestoRenta.Value.ToString()), 2),
+                    filaCC = _dtCC.Rows.Add(_IdCentroCosto, Math.Round(clsUtilidades.ValorCelda(txtImpuestoRenta.Value.ToString()), 2),
                                         Math.Round(clsUtilidades.ValorCelda(txtPagosParciales.Value.ToString()), 2),
                                         Math.Round(clsUtilidades.ValorCelda(txtRetencion.Value.ToString()), 2),
                                         Math.Round(clsUtilidades.ValorCelda(txtSaldoAFavor.Value.ToString()), 2),
@@ -381,6 +382,8 @@ namespace Cheques
             }
             catch (Exception ex)
             {
+                if (filaCC != null)
+                    _dtCC.Rows.Remove(filaCC);
                 pnlCerrando.Visible = false;
                 pnlFondo.Enabled = true;
                 new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error, ex);
