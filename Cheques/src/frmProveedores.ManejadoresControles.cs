@@ -367,9 +367,9 @@ namespace Cheques
 
         private void barPredeterminarResgistro_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // -2 is treated as no supplier selected. _InfoProveedor itself is not checked for null
+            // -2 is treated as no supplier selected. A null _InfoProveedor is treated the same way
             // before reading its id.
-            if (_InfoProveedor.IdProveedor != -2)
+            if (_InfoProveedor != null && _InfoProveedor.IdProveedor != -2)
             {
                 Cheques.frmPredeterminarRegistro loVentana = new frmPredeterminarRegistro("", txtCedula.Text, _InfoProveedor);
                 loVentana.ShowDialog();
