@@ -465,10 +465,9 @@ namespace Cheques
         private void btnEliminarDistrito_Click(object sender, EventArgs e)
         {
             txtUbicacion.Tag = "-1";
-            // Only the Tag and text are reset; the stored province, canton and district ids keep
-            // their values. This text also differs from the designer's default "Provincia / Cantón
-            // / Distrito".
-            txtUbicacion.Text = "Provincia / Canton / Distrito";
+            // The text is emptied as Nuevo does, so the empty-location check stops a save until
+            // another district is chosen.
+            txtUbicacion.Text = string.Empty;
         }
 
     }
