@@ -79,7 +79,7 @@ namespace Cheques.Generales
                     }
 
                     BLLCheques.clsTipoCambio BLLTC = new BLLCheques.clsTipoCambio();
-                    BLLTC.ModificarTipoCambio(new InfoCheques.clsInfoTipoCambio(dtpFecha.Value.Date, "$", double.Parse(lnkCentralVenta.Text), double.Parse(lnkCentralCompra.Text), GIdEmpresa,
+                    BLLTC.ModificarTipoCambio(new InfoCheques.clsInfoTipoCambio(dtpFecha.Value.Date, "$", double.Parse(lnkCentralVenta.Text, oFormato), double.Parse(lnkCentralCompra.Text, oFormato), GIdEmpresa,
                         clsUtilidades.ValorCelda(txtMontoPrecio.Value.ToString())));
 
                     pnlCargando.Visible = false;
