@@ -58,6 +58,9 @@ namespace Cheques.Principal
         {
             // These keys must match the UltraTab keys set in the designer; a tab with any other
             // key loads nothing.
+            if (tbcInformacion.SelectedTab == null)
+                return;
+
             if (tbcInformacion.SelectedTab.Key == "dashLaboratorio")
                 MostrarGraficosLaboratorio();
             else if (tbcInformacion.SelectedTab.Key == "dashCania")
