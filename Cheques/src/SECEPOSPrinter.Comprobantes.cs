@@ -62,7 +62,7 @@ namespace Cheques
                         // denominations that were actually moved appear.
                         if (double.Parse(Fila["CantidadOrigen"].ToString()) != 0)
                         {
-                            if (double.Parse(Fila["IdValorMoneda"].ToString()) == 0)
+                            if (double.Parse(Fila["IdValorMoneda"].ToString()) != 0)
                             {                              
                                 // Description, count and amount fill the 40 columns as 19 + 5 +
                                 // 16.
@@ -89,7 +89,7 @@ namespace Cheques
                     {
                         if (double.Parse(Fila["CantidadDestino"].ToString()) != 0)
                         {
-                            if (double.Parse(Fila["IdValorMoneda"].ToString()) == 0)
+                            if (double.Parse(Fila["IdValorMoneda"].ToString()) != 0)
                             {
               
                                 this.ImprimirTexto(Fila["Descripcion"].ToString(), false, 19, true);
