@@ -32,11 +32,10 @@ namespace Cheques
                 if (pNombre.Length > 16)
                     pNombre = pNombre.Substring(0, 16);
 
-                // References longer than 10 characters are shortened to the five characters
-                // starting at index 9, so a reference of 11 to 13 characters throws here because
-                // fewer than 14 characters exist.
+                // References longer than 10 characters are shortened to at most five characters
+                // starting at index 9.
                 if (pReferencia.Length > 10)
-                    LReferencia = pReferencia.Substring(9, 5);
+                    LReferencia = pReferencia.Substring(9, Math.Min(5, pReferencia.Length - 9));
 
                 int LIndice = 0;
 
@@ -164,12 +163,13 @@ namespace Cheques
                     LIndice += 1;
                 }
 
-                // Reached only when every label printed; after an exception the catch shows the
-                // message without calling ReleasePrinter.
+                // Reached only when every label printed; after an exception the catch releases
+                // the printer and shows the message.
                 this.ReleasePrinter();
             }
             catch (Exception ex)
             {
+                this.ReleasePrinter();
                 MessageBox.Show(ex.Message, "Impresion", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
@@ -281,6 +281,7 @@ namespace Cheques
             }
             catch (Exception ex)
             {
+                this.ReleasePrinter();
                 MessageBox.Show(ex.Message, "Impresion", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             } 
         }
