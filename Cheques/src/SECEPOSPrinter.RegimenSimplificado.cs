@@ -351,8 +351,8 @@ namespace Cheques
             catch
             {
                 // Any failure while reading the data, formatting, or printing ends up here,
-                // including a bad parse of a row field or a missing printer. The form is only
-                // constructed and is never shown in this method, so the receipt is just not
+                // including a bad parse of a row field or a missing printer. The error form shows
+                // itself (its constructor calls ShowDialog), so the user knows the receipt was not
                 // printed.
                 frmMensajes frm_Error = new frmMensajes("No se ha podido imprimir por favor revise la conexión con la impresora o contacte al Administrador del Sistema", "Imprimir", frmMensajes.eMensajesTipo.Error);
             }
