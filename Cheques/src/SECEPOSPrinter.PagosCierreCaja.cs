@@ -111,7 +111,8 @@ namespace Cheques
                         lMontoFinal = lMontoFinal * double.Parse(lRow["TipoCambio"].ToString());
                         lMontoTotal = lMontoTotal + (double.Parse(lRow["Monto"].ToString()) * double.Parse(lRow["TipoCambio"].ToString()));
                         lMontoAnterior = lMontoAnterior * double.Parse(lRow["TipoCambio"].ToString());
-                        lMontoIntereses = lMontoIntereses + (double.Parse(lRow["AbonoInteres"].ToString()) * double.Parse(lRow["TipoCambio"].ToString()));
+                        if (lDtAbonos.Rows[0]["NumRecibo"].ToString().Equals(pNumChequeCargado))
+                            lMontoIntereses = lMontoIntereses + (double.Parse(lRow["AbonoInteres"].ToString()) * double.Parse(lRow["TipoCambio"].ToString()));
                     }
                     else
                     {
@@ -123,7 +124,8 @@ namespace Cheques
                             lMontoFinal = lMontoFinal / double.Parse(lRow["TipoCambio"].ToString());
                             lMontoTotal = lMontoTotal + (double.Parse(lRow["Monto"].ToString()) / double.Parse(lRow["TipoCambio"].ToString()));
                             lMontoAnterior = lMontoAnterior / double.Parse(lRow["TipoCambio"].ToString());
-                            lMontoIntereses = lMontoIntereses + (double.Parse(lRow["AbonoInteres"].ToString()) / double.Parse(lRow["TipoCambio"].ToString()));
+                            if (lDtAbonos.Rows[0]["NumRecibo"].ToString().Equals(pNumChequeCargado))
+                                lMontoIntereses = lMontoIntereses + (double.Parse(lRow["AbonoInteres"].ToString()) / double.Parse(lRow["TipoCambio"].ToString()));
                         }
                     }
 
