@@ -36,6 +36,11 @@ namespace Cheques
         /// used for large lettering.
         /// </summary>
         private bool _EsImpresionPedido = false;
+        /// <summary>
+        /// Printer used by line mode when the current document goes to a printer other than the
+        /// default one. InicializaImpresora clears it.
+        /// </summary>
+        private string _NombreImpresoraDestino = null;
 
 
         public SECEPOSPrinter()
@@ -52,6 +57,7 @@ namespace Cheques
         private void InicializaImpresora()
         {
             this._TEXTOIMPRIMIR = COM_InicializarImpresora;
+            this._NombreImpresoraDestino = null;
         }
 
         /// <summary>
@@ -117,7 +123,10 @@ namespace Cheques
                                       COM_Font40 + pTexto + (pNuevaLinea ? COM_NuevaLinea : "");
 
                 // In line mode every piece is flushed immediately, which also empties the buffer.
-                this.EnviarTextoImpresora();
+                if (this._NombreImpresoraDestino != null)
+                    this.EnviarTextoImpresora(this._NombreImpresoraDestino);
+                else
+                    this.EnviarTextoImpresora();
             }
             else
                 this._TEXTOIMPRIMIR = this._TEXTOIMPRIMIR +
@@ -179,6 +188,7 @@ namespace Cheques
             if (pTexto.Length > _CantidadLetrasXLinea)
             {
                 string[] palabras = pTexto.Split(' ');
+                bool primeraPalabra = true;
 
                 foreach (string palabra in palabras)
                 {
@@ -190,12 +200,16 @@ namespace Cheques
                     }
                     else
                     {
-                        textoTemporal = textoTemporal + " " + palabra;
-                        // Trim removes the leading space added before the first word, so the
-                        // length check stays exact.
-                        textoTemporal = textoTemporal.Trim();
+                        // No space goes before the first word, and empty words from repeated
+                        // spaces are kept, so the line stays an exact prefix of the text.
+                        textoTemporal = primeraPalabra ? palabra : textoTemporal + " " + palabra;
+                        primeraPalabra = false;
                     }
                 }
+
+                // A first word too long for one line is cut at the line width.
+                if (textoTemporal.Length == 0)
+                    textoTemporal = pTexto.Substring(0, _CantidadLetrasXLinea);
             }
             else
                 textoTemporal = pTexto;
@@ -213,11 +227,16 @@ namespace Cheques
             this.GeneraFormatoString(pJustificacion, pColor, pNegrita, Formato_Subrayado.SinSubrayar,
                 pTamaño, Formato_Letra.Caracteres40, textoFinal, true);
 
-            // Skips the taken words plus the one separating space. With a 38-character first line,
-            // the recursion starts at index 39 of pTexto.
+            // Skips the taken words plus the separating space, if there is one. With a 38-character
+            // first line, the recursion starts at index 39 of pTexto.
             if (textoTemporal != pTexto)
-                this.ImprimeTextoLineasNecesarias(pTexto.Substring(textoTemporal.Length + 1, pTexto.Length - textoTemporal.Length - 1),
+            {
+                int inicio = textoTemporal.Length;
+                if (pTexto[inicio] == ' ')
+                    inicio++;
+                this.ImprimeTextoLineasNecesarias(pTexto.Substring(inicio),
                     pJustificacion, pColor, pNegrita, pTamaño);
+            }
         }
 
         private void ImprimirTituloTruncado(string pTitulo, Formato_Colores pColor)
@@ -474,6 +493,7 @@ namespace Cheques
             if (GPOS_Printer != null)
             {
                 GPOS_Printer.Close();
+                GPOS_Printer = null;
             }
         }
 
@@ -601,8 +621,8 @@ namespace Cheques
                         }
 
                         this.ImprimirTexto(Detalle, false, 10);
-                        this.ImprimirTexto(Valor.ToString("#0.0"), true, 8);
-                        this.ImprimirTexto(Montoval.ToString("#0.0"), true, 11);
+                        this.ImprimirTexto(Montoval.ToString("#0.0"), true, 8, false);
+                        this.ImprimirTexto(Valor.ToString("#0.0"), true, 11, false);
                         this.ImprimirLineaTexto(Asignacion.ToString("#0.0"), true, 11);
                     }
 
@@ -638,6 +658,7 @@ namespace Cheques
             try
             {
                 this.InicializaImpresora();
+                this._NombreImpresoraDestino = ConfigurationManager.AppSettings["NombreImpresoraPedido"];
 
                 clsOrdenAgricola clsOrdenAgricola = new clsOrdenAgricola();
                 DataSet lData = clsOrdenAgricola.ReporteOrdenCompra(clsDatosGlobales.GIdEmpresa, pIdOrden, "",
@@ -690,7 +711,7 @@ namespace Cheques
                         Presentacion = " " + drDetalles["Presentacion"].ToString();
 
                         this.ImprimirTexto(Cantidad.ToString("#0.0"), true, 7);
-                        this.ImprimirTexto(Presentacion, true, 6);
+                        this.ImprimirTexto(Presentacion, true, 6, false);
                         this.ImprimirLineaTexto(Desc, false, 27);
                         // Overflow of the description continues on extra lines indented 13 spaces
                         // (7 + 6), so it stays under the article column.
@@ -724,6 +745,7 @@ namespace Cheques
             try
             {
                 this.InicializaImpresora();
+                this._NombreImpresoraDestino = ConfigurationManager.AppSettings["NombreImpresoraPedido"];
 
                 clsOrdenAgricola clsOrdenAgricola = new clsOrdenAgricola();
                 DataSet lData = clsOrdenAgricola.ReporteOrdenAgricola(clsDatosGlobales.GIdEmpresa, pIdOrden, pTipo);
@@ -766,7 +788,7 @@ namespace Cheques
                         Desc = " " + drDetalles["DArticulo"].ToString();
                         Presentacion = " " + drDetalles["Presentacion"].ToString();
                         this.ImprimirTexto(Cantidad.ToString("#0.0"), true, 7);
-                        this.ImprimirTexto(Presentacion, true, 6);
+                        this.ImprimirTexto(Presentacion, true, 6, false);
                         this.ImprimirLineaTexto(Desc, false, 27);
                         if (Desc.Length > 27)
                             ImprimirTextoLineasNecesarias(Desc.Substring(27), 13, 27);
