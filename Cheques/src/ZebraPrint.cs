@@ -317,7 +317,7 @@ namespace Cheques
             if (pSimbEtiqueta != "")
                 res.AddRange(ZPLCommands.TextWrite(MargenIzq + 430 + 25, MargenSuperior + 110, ElementDrawRotation.Degree0, 30, pSimbEtiqueta));
 
-            double vCantCopias = double.Parse(pCantCopias.ToString()) / 3;
+            double vCantCopias = double.Parse(pCantCopias.ToString()) / 2;
             res.AddRange(ZPLCommands.PrintBuffer(int.Parse(clsUtilidades.RedondeoUnidadArriba(vCantCopias).ToString())));
 
             SpoolPrinter sp = new SpoolPrinter(p);
@@ -725,7 +725,7 @@ namespace Cheques
             if (pSimbEtiqueta != "")
                 res.AddRange(ZPLCommands.CustomStringWrite(MargenIzq + 375, MargenSuperior + 150, ElementDrawRotation.Degree0, new Font("Arial Black", 45, GraphicsUnit.Pixel), pSimbEtiqueta));
 
-            double vCantCopias = double.Parse(pCantCopias.ToString()) / 3;
+            double vCantCopias = double.Parse(pCantCopias.ToString()) / 2;
             res.AddRange(ZPLCommands.PrintBuffer(int.Parse(clsUtilidades.RedondeoUnidadArriba(vCantCopias).ToString())));
 
             SpoolPrinter sp = new SpoolPrinter(p);
