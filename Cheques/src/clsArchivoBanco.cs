@@ -348,7 +348,7 @@ namespace Cheques
 
                 if (oInfoEmp.FormaPago == clsInfoCheque.Tipos.Transferencia)
                 {
-                    alLineasArchivo.Add(GeneraLineaCreditoDebitoArchivoBNCR(oInfoEmp.CtaBancaria, lContador, dMonto, infoPlanilla.Descripcion, TiposRegistro.Credito));
+                    alLineasArchivo.Add(GeneraLineaCreditoDebitoArchivoBCR(oInfoEmp.CtaBancaria, lContador, dMonto, infoPlanilla.Descripcion, TiposRegistro.Credito));
                     dMontoTotal += dMonto;
                     // This layout reads the account from characters 6-14 with dashes removed, and
                     // the branch from characters 2-4. The account must be at least 15 characters
@@ -1352,7 +1352,7 @@ namespace Cheques
 
                     if (NumPoliza != "")
                     {
-                        string[] sLineaEncabezado = GenerarLineaEncabezadoArchivoINS(NumPoliza, "M", dtValidateEmpleados.Rows.Count, pFechaFin, new clsEmpresas().CargarEmpresa(clsDatosGlobales.GIdEmpresa));
+                        string[] sLineaEncabezado = GenerarLineaEncabezadoArchivoINS(NumPoliza, "M", alLineasArchivo.Count, pFechaFin, new clsEmpresas().CargarEmpresa(clsDatosGlobales.GIdEmpresa));
 
                         sw.WriteLine(sLineaEncabezado[0]);
                         sw.WriteLine(sLineaEncabezado[1]);
@@ -1575,7 +1575,7 @@ namespace Cheques
                                   "152" +
                                   ColocaCerosInicio(2, pCuenta[0]) +
                                   ColocaCerosInicio(3, pCuenta[1]) +
-                                  ColocaCerosInicio(0, pCuenta[2]) +
+                                  ColocaCerosInicio(7, pCuenta[2]) +
                                   pCuenta[3] +
                                   "0" + pMoneda + "4" +
                                   ColocaEspaciosInicio(4, " ") +
