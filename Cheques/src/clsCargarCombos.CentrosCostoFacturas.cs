@@ -324,10 +324,13 @@ namespace Cheques
             DataSet Tabla = TSocio.CargarTomateSocio(clsDatosGlobales.GIdEmpresa);
             // The extra row is created from the first table of the DataSet so that it has that
             // table's schema, including IdSocio and Nombre.
-            DataRow Fila = Tabla.Tables[0].NewRow();
-            Fila["IdSocio"] = -1;
-            Fila["Nombre"] = "Todos";
-            Tabla.Tables[0].Rows.InsertAt(Fila, 0);
+            if (pConTodos)
+            {
+                DataRow Fila = Tabla.Tables[0].NewRow();
+                Fila["IdSocio"] = -1;
+                Fila["Nombre"] = "Todos";
+                Tabla.Tables[0].Rows.InsertAt(Fila, 0);
+            }
 
             // Binding happens after the insert, so the added row shows up in the combo.
             pCboControl.DataSource = Tabla;
