@@ -148,7 +148,7 @@ namespace Cheques
             pCboControl.DisplayLayout.Bands[0].Columns["Pais"].Header.Caption = "País";
             pCboControl.DisplayLayout.Bands[0].Columns["Pais"].Width = pCboControl.Width;
 
-            pCboControl.SelectedRow = pCboControl.Rows[0];
+            if (pCboControl.Rows.Count > 0) pCboControl.SelectedRow = pCboControl.Rows[0];
         }
 
         public static void CargarFDRegionPaises(cboCombo pCboControl)
@@ -166,7 +166,7 @@ namespace Cheques
             pCboControl.DisplayLayout.Bands[0].Columns["Pais"].Header.Caption = "País";
             pCboControl.DisplayLayout.Bands[0].Columns["Pais"].Width = pCboControl.Width;
 
-            pCboControl.SelectedRow = pCboControl.Rows[0];
+            if (pCboControl.Rows.Count > 0) pCboControl.SelectedRow = pCboControl.Rows[0];
         }
 
         public static void CargaEstadosBDTransporte(cboCombo pCboControl, bool pConTodos)
