@@ -222,7 +222,7 @@ namespace Cheques
 
             pCboControl.DataSource = BProcesos.CargarProcesosProduccion(clsDatosGlobales.GIdEmpresa);
             pCboControl.ValueMember = "IdProceso";
-            pCboControl.DisplayMember = "NombreTemporada";
+            pCboControl.DisplayMember = "Nombre";
             pCboControl.DisplayLayout.Bands[0].Columns["IdProceso"].Hidden = true;
             pCboControl.DisplayLayout.Bands[0].Columns["Nombre"].Header.Caption = "Proceso";
             pCboControl.DisplayLayout.Bands[0].Columns["Nombre"].Width = pCboControl.Width;
