@@ -1422,10 +1422,10 @@ namespace Cheques
                 objConf.CedulaJuridica = objEmpresa.Cedula;
             }
 
-            // This overwrites the register number that CargarConfiguracionesGenerales read. The
-            // key is parsed here with no null check, so int.Parse throws if NumeroCaja is absent
-            // from the config file.
-            GNumCaja = int.Parse(ConfigurationManager.AppSettings["NumeroCaja"]);
+            // This overwrites the register number that CargarConfiguracionesGenerales read. When
+            // NumeroCaja is absent from the config file, the current value is kept.
+            if (ConfigurationManager.AppSettings["NumeroCaja"] != null)
+                GNumCaja = int.Parse(ConfigurationManager.AppSettings["NumeroCaja"]);
             // Unless the company closes each register on its own, every machine is treated as
             // register 1. For example, a terminal configured with NumeroCaja 3 ends up with
             // GNumCaja 1 when CierreCajaIndependiente is false.
