@@ -407,8 +407,6 @@ namespace Cheques
                     s1.BarWidth = 2;
                 }
             }
-
-            EnableScrolling(pChart);
         }
 
         /// <summary>
@@ -508,8 +506,6 @@ namespace Cheques
             pChart.Series[0].DataSource = dtDatosCajas;
             pChart.Series[0].ArgumentDataMember = "Caja";
             pChart.Series[0].ValueDataMembers.AddRange(new string[] { "Cantidad" });
-
-            EnableScrolling(pChart);
         }
 
         public static void GraficoVentasXSemana(ChartControl pChart,
@@ -534,8 +530,6 @@ namespace Cheques
             pChart.Series[1].DataSource = DatosSemana(dsDatosSemanas, "Mayorista");
             pChart.Series[1].ArgumentDataMember = "Semana";
             pChart.Series[1].ValueDataMembers.AddRange(new string[] { "Cantidad" });
-
-            EnableScrolling(pChart);
         }
 
         /// <summary>
@@ -596,8 +590,6 @@ namespace Cheques
                     s1.BarWidth = 3;
                 }
             }
-
-            EnableScrolling(pChart);
         }
 
     }
