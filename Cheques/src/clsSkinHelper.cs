@@ -60,7 +60,7 @@ namespace Cheques
         {
             string skinCaption = name;
             int skinIndex = SkinCollectionHelper.GetSkinIndexByName(name);
-            if (skinIndex == 0) return skinCaption;
+            if (skinIndex < 0) return skinCaption;
             // Captions arrive as one '|'-separated string indexed by skin index, e.g. index 1 of
             // "A|B" gives "B"; out-of-range or empty entries keep the name.
             string[] names = BarLocalizer.Active.GetLocalizedString(BarString.SkinCaptions).Split('|');
