@@ -25,9 +25,8 @@ namespace Cheques
     public class clsUtilFacElectronica
     {
         /// <summary>
-        /// Static and shared across every call, so the return value of EnviarFacturacionElectronica
-        /// can be left over from an earlier call. Paths that do not assign it include no
-        /// connection, a provider other than DALNOVO, and the exception handler.
+        /// Static and shared across every call. EnviarFacturacionElectronica clears it at the
+        /// start of each call; a provider other than DALNOVO leaves it empty.
         /// </summary>
         private static string vCondicionEnvio = string.Empty;  
         /// <summary>
@@ -49,6 +48,7 @@ namespace Cheques
             try
             {
                 _IdEmpresa = pIdEmpresa;
+                vCondicionEnvio = string.Empty;
                 //La en la situación está depentiendo de que haya internet o no
                 situacion = (clsDatosGlobales.GConexionInternet && !pRenvioPendientes) ? clsInfoComprasVentasElectronica.SituacionEnvios.Normal : clsInfoComprasVentasElectronica.SituacionEnvios.Pendiente;
 
@@ -103,6 +103,7 @@ namespace Cheques
                                 // retried later.
                                 situacion = clsInfoComprasVentasElectronica.SituacionEnvios.Pendiente;
                                 objXml.GuardarXMLRespuesta(pIdCompraVenta, pIdEmpresa, "Error: Sin conexión a Internet, volver a intentar envíar.", situacion);
+                                vCondicionEnvio = "Error: Sin conexión a Internet, volver a intentar envíar.";
                             }
 
                         }
@@ -125,6 +126,7 @@ namespace Cheques
             {
                 // The message is saved with the situation reached so far, which may still be 0 if
                 // the failure came before it was set.
+                vCondicionEnvio = "Error: " + ex.Message;
                 objXml.GuardarXMLRespuesta(pIdCompraVenta, pIdEmpresa, "Error: " + ex.Message, situacion);
             }
 
@@ -211,10 +213,10 @@ namespace Cheques
 
             if (pInfoProveedores.TipoIdentificacion == clsInfoProveedores.TiposIdentificacion.Extranjera)
             {
-                // Foreign ids shorter than 12 are flagged here, and the format check below flags
-                // lengths outside 11..12 again. An 11-character id can therefore list "Cédula"
+                // Foreign ids shorter than 11 are flagged here, and the format check below flags
+                // lengths outside 11..12 again. An empty id can therefore list "Cédula"
                 // twice.
-                if (pInfoProveedores.Cedula.Length < 12)
+                if (pInfoProveedores.Cedula.Length < 11)
                 {
                     otemaMensaje += "Cédula|";
                     otema = true;
