@@ -627,7 +627,7 @@ namespace Cheques
                     }
                 #endregion
 
-                vInfo.Show();
+                vInfo.ShowDialog();
                 // The copy count recorded for screen preview comes from the viewer.
                 vCantidadDeCopias = vInfo.CantImpresiones;
             }
