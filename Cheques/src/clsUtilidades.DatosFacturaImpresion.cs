@@ -190,13 +190,13 @@ namespace Cheques
                         {
                             if (i % numdetxdivision == 0) numerodivisionimpresion++;
                             r["TipoImpresion"] = 'O';
-                            r["DivisionImpresion"] = h[numerodivisionimpresion].ToString() + numerodivisionimpresion.ToString();
+                            r["DivisionImpresion"] = h[(numerodivisionimpresion - 1) % 26 + 1].ToString() + numerodivisionimpresion.ToString();
                             // ImportRow copies the row's current values into the target table, so
                             // r can be changed and imported again as the copy without touching the
                             // original row just added.
                             vDataSet.Tables[0].ImportRow(r);
                             r["TipoImpresion"] = 'C';
-                            r["DivisionImpresion"] = h[numerodivisionimpresion].ToString() + (numerodivisionimpresion + 1).ToString();
+                            r["DivisionImpresion"] = h[(numerodivisionimpresion - 1) % 26 + 1].ToString() + (numerodivisionimpresion + 1).ToString();
                             vDataSet.Tables[0].ImportRow(r);
                             i++;
                         }
@@ -244,10 +244,10 @@ namespace Cheques
                         {
                             if (i % numdetxdivision == 0) numerodivisionimpresion++;
                             r["TipoImpresion"] = 'O';
-                            r["DivisionImpresion"] = h[numerodivisionimpresion].ToString() + numerodivisionimpresion.ToString();
+                            r["DivisionImpresion"] = h[(numerodivisionimpresion - 1) % 26 + 1].ToString() + numerodivisionimpresion.ToString();
                             vDataSet.Tables[0].ImportRow(r);
                             r["TipoImpresion"] = 'C';
-                            r["DivisionImpresion"] = h[numerodivisionimpresion].ToString() + (numerodivisionimpresion + 1).ToString();
+                            r["DivisionImpresion"] = h[(numerodivisionimpresion - 1) % 26 + 1].ToString() + (numerodivisionimpresion + 1).ToString();
                             vDataSet.Tables[0].ImportRow(r);
                             i++;
                         }
@@ -297,10 +297,10 @@ namespace Cheques
                             {
                                 if (i % numdetxdivision == 0) numerodivisionimpresion++;
                                 r["TipoImpresion"] = 'O';
-                                r["DivisionImpresion"] = h[numerodivisionimpresion].ToString() + numerodivisionimpresion.ToString();
+                                r["DivisionImpresion"] = h[(numerodivisionimpresion - 1) % 26 + 1].ToString() + numerodivisionimpresion.ToString();
                                 vDataSet.Tables[0].ImportRow(r);
                                 r["TipoImpresion"] = 'C';
-                                r["DivisionImpresion"] = h[numerodivisionimpresion].ToString() + (numerodivisionimpresion + 1).ToString();
+                                r["DivisionImpresion"] = h[(numerodivisionimpresion - 1) % 26 + 1].ToString() + (numerodivisionimpresion + 1).ToString();
                                 vDataSet.Tables[0].ImportRow(r);
                                 i++;
                             }
@@ -383,10 +383,10 @@ namespace Cheques
                         {
                             if (i % numdetxdivision == 0) numerodivisionimpresion++;
                             r["TipoImpresion"] = 'O';
-                            r["DivisionImpresion"] = h[numerodivisionimpresion].ToString() + numerodivisionimpresion.ToString();
+                            r["DivisionImpresion"] = h[(numerodivisionimpresion - 1) % 26 + 1].ToString() + numerodivisionimpresion.ToString();
                             vDataSet.Tables[0].ImportRow(r);
                             r["TipoImpresion"] = 'C';
-                            r["DivisionImpresion"] = h[numerodivisionimpresion].ToString() + (numerodivisionimpresion + 1).ToString();
+                            r["DivisionImpresion"] = h[(numerodivisionimpresion - 1) % 26 + 1].ToString() + (numerodivisionimpresion + 1).ToString();
                             vDataSet.Tables[0].ImportRow(r);
                             i++;
                         }
