@@ -257,10 +257,10 @@ namespace Cheques
         /// </summary>
         public static int RestaHoras(DateTime pFecha1, DateTime pFecha2)
         {
-            // ts.Hours is only the hour part of the span, from -23 to 23, not the total hours.
-            // Example: a span of 1 day and 3 hours returns 3.
+            // ts.TotalHours covers the whole span and is truncated toward zero to whole hours.
+            // Example: a span of 1 day and 3 hours returns 27.
             TimeSpan ts = pFecha1 - pFecha2;
-            return ts.Hours;
+            return (int)ts.TotalHours;
         }
 
         public static int CantidadAnios(DateTime pFechaNacimiento)
