@@ -424,7 +424,7 @@ namespace Cheques
             if (inicial == CodigoRomana.Substring(0, indexA1))
             {
                 pCodigo = CodArt;
-                pCantidad = Math.Round(double.Parse(enteros + "." + decimales), decimales.Length);
+                pCantidad = Math.Round(double.Parse(enteros + "." + decimales, System.Globalization.CultureInfo.InvariantCulture), decimales.Length);
                 return true;
             }
             return false;
@@ -927,11 +927,11 @@ namespace Cheques
             // cannot distort the cost.
             pTipoCambio = pMonedaCompra == pMonedaVenta ? 1 : pTipoCambio;
 
-            // The discount and import expenses are zeroed when pCostoReal is true or line
-            // discounts are not loaded. In those cases the supplier cost passes through
-            // undiscounted.
+            // The discount is zeroed when pCostoReal is true or line discounts are not loaded;
+            // import expenses are zeroed only when line discounts are not loaded outside
+            // real-cost mode. In those cases the supplier cost passes through undiscounted.
             costos.PorcDescuento = pCostoReal == true || pCargarDescuentoLineaCompra == false ? 0 : pPorcentajeDescuento;
-            costos.GastosImport = pCostoReal == true || pCargarDescuentoLineaCompra == false ? 0 : pGastosImportacion;
+            costos.GastosImport = pCostoReal == false && pCargarDescuentoLineaCompra == false ? 0 : pGastosImportacion;
             
             costos.CostoProveedor = pCostoProveedor;
             costos.CostoConDescuento = pCostoProveedor * (1 - costos.PorcDescuento / 100);
