@@ -80,6 +80,7 @@ namespace Cheques
         protected override void Nuevo()
         {
             txtNumConexion.Text = new BLLCheques.clsACConexiones().CargarConsecutivoACConexiones(GIdEmpresa, Int64.Parse(txtCodigo.Tag.ToString()));
+            txtNumConexion.Tag = "-1";
             txtNumMedidor.Text = ""; ;
             cboEstado.SelectedRow = cboEstado.Rows[0];
             // The Tag is "-1" so Int32.Parse still succeeds if nothing is chosen. Validation
