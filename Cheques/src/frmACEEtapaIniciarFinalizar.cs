@@ -162,6 +162,12 @@ namespace Cheques
             }
             else
             {
+                if (long.Parse(txtCodArticulo.Tag.ToString()) == -1)
+                {
+                    new frmMensajes("El Artículo es requerido.", this.Text, frmMensajes.eMensajesTipo.Informacion);
+                    btnBuscarArticulo.Focus();
+                    return;
+                }
                 // Only the state and the item are changed on the loaded stage before it is saved.
                 _InfoACEEtapa.Estado = clsInfoACE_OrdenEtapas.Estados.Finalizado;
                 _InfoACEEtapa.IdArticulo = long.Parse(txtCodArticulo.Tag.ToString());
