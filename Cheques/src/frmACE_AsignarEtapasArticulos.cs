@@ -476,10 +476,12 @@ namespace Cheques
             if (e.Cell.Column.Key == "Codigo")
             {
                 // A value starting with "@" is read as a numeric id after the sign, so "@125"
-                // loads id 125. long.Parse throws on anything else after the "@", and this handler
-                // has no catch.
+                // loads id 125. Anything else after the "@" finds no product and opens the search.
                 if (e.Cell.Value.ToString().IndexOf("@") == 0)
-                    vInfoArt = ObjArticulos.CargarArticuloSinFoto(clsDatosGlobales.GInfoEmpresa.IdEmpresa, long.Parse(e.Cell.Value.ToString().Substring(1)));
+                {
+                    long lIdArticulo;
+                    vInfoArt = long.TryParse(e.Cell.Value.ToString().Substring(1), out lIdArticulo) ? ObjArticulos.CargarArticuloSinFoto(clsDatosGlobales.GInfoEmpresa.IdEmpresa, lIdArticulo) : null;
+                }
                 else
                     vInfoArt = ObjArticulos.CargarArticuloXCodigos(GIdEmpresa, e.Cell.Value.ToString(), clsDatosGlobales.GConf, -1, InfoCheques.clsInfoArticulos.Estados.Activo, -1, InfoCheques.clsInfoArticulos.Tipos.Todos);
                 if (vInfoArt != null)
@@ -511,11 +513,10 @@ namespace Cheques
         }
 
         /// <summary>
-        /// Confirms, deletes the stored assignment for the first selected row, then removes the
+        /// Confirms, deletes the stored assignment for every selected row, then removes the
         /// grid rows itself. The event is always cancelled at the end, so the grid never runs its
         /// own delete or prompt. _EliminandoLineas keeps DeleteSelectedRows from re-entering this
-        /// handler and asking again. Only Selected.Rows[0] is removed from storage, even when
-        /// several rows are selected.
+        /// handler and asking again.
         /// </summary>
         private void dgDatos_BeforeRowsDeleted(object sender, Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventArgs e)
         {
@@ -526,7 +527,8 @@ namespace Cheques
             if (frm.Presionado == frmMensajes.eMensajesBoton.Si)
             {
                 _EliminandoLineas = true;
-                objEtapasArticulo.EliminarACE_EtapasArticulos(-1, GIdEmpresa, clsUtilidades.ValorCeldaLong(this.dgDatos.Selected.Rows[0].Cells["IdArticulo"].Value.ToString()));
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow fila in this.dgDatos.Selected.Rows)
+                    objEtapasArticulo.EliminarACE_EtapasArticulos(-1, GIdEmpresa, clsUtilidades.ValorCeldaLong(fila.Cells["IdArticulo"].Value.ToString()));
                 
                 // Passing false suppresses the grid's own confirmation, since the user has already
                 // answered. This call raises BeforeRowsDeleted again, which returns at once while
