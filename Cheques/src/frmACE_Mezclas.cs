@@ -215,7 +215,7 @@ namespace Cheques
                     double.Parse(txtPorcHumedad.Value.ToString()),
                     GUsuario,
                     System.DateTime.Today,
-                    double.Parse(lblCantFinal.Text),
+                    double.Parse(lblCantFinal.Text, CultureInfo.InvariantCulture),
                     long.Parse(txtCodigoArticulo.Tag.ToString()),
                     _InfoArticuloPT);
                 brMezcla.InsertarACE_Mezclas(infoMezcla, arrDetalle);
@@ -256,7 +256,7 @@ namespace Cheques
                     double.Parse(txtPorcHumedad.Value.ToString()),
                     GUsuario,
                     System.DateTime.Today,
-                    double.Parse(lblCantFinal.Text),
+                    double.Parse(lblCantFinal.Text, CultureInfo.InvariantCulture),
                     long.Parse(txtCodigoArticulo.Tag.ToString()),
                     _InfoArticuloPT);
                 brMezcla.ModificarACE_Mezclas(infoMezcla, arrDetalle,true);
@@ -468,7 +468,7 @@ namespace Cheques
 
             pCelda.Row.Tag = null;
             pCelda.Row.Cells["Codigo"].Value = "";
-            pCelda.Row.Cells["Descripcion"].Value = "";
+            pCelda.Row.Cells["NombreArticulo"].Value = "";
             pCelda.Value = "";
 
             _Actualizando = false;
