@@ -320,11 +320,13 @@ namespace Cheques
 
         /// <summary>
         /// Also fires when the combo is bound in CargarComboPeriodos. A null or non-numeric Value
-        /// would throw in Int64.Parse.
+        /// does not reload the counters.
         /// </summary>
         private void cboPeriodo_ValueChanged(object sender, EventArgs e)
         {
-            CargarCantLecturas(Int64.Parse(cboPeriodo.Value.ToString()));
+            long lIdPeriodo;
+            if (cboPeriodo.Value != null && Int64.TryParse(cboPeriodo.Value.ToString(), out lIdPeriodo))
+                CargarCantLecturas(lIdPeriodo);
             clsUtilidades.NextControlCtrl(dtpFecha);
         }
 
