@@ -270,10 +270,9 @@ namespace Cheques
             }
 
             // lblTotal is written with the invariant "N2" format, for example "1,234.00".
-            // double.Parse uses the current culture, so under a culture whose group separator is
-            // not a comma, this parse and the one in VerificaConsumo can throw or misread the
-            // total.
-            if (double.Parse(lblTotal.Text) == 0)
+            // This parse and the one in VerificaConsumo read it with the invariant culture to
+            // match.
+            if (double.Parse(lblTotal.Text, NumberFormatInfo.InvariantInfo) == 0)
             {
                 frmMensajes vMostrar = new frmMensajes("El consumo actual es cero, ¿Desea continuar?", "Lecturas", frmMensajes.eMensajesTipo.Pregunta);
                 if (vMostrar.Presionado != frmMensajes.eMensajesBoton.Si)
@@ -312,7 +311,7 @@ namespace Cheques
             DataSet DsLecturas6 = vLectura.CargarACLectura6Ultimas(clsDatosGlobales.GIdEmpresa, int.Parse(txtNoConexion.Tag.ToString()), long.Parse(cboPeriodo.Value.ToString()), long.Parse(txtCodigo.Tag.ToString()));
             double ConsumoPromedio6 = 0;
             double Diferencia = 0;
-            double ValorTotal = double.Parse(lblTotal.Text);
+            double ValorTotal = double.Parse(lblTotal.Text, NumberFormatInfo.InvariantInfo);
             double DiferPromedio = 0;
             
             if (DsLecturas6.Tables[0].Rows.Count > 0)
@@ -435,6 +434,13 @@ namespace Cheques
                 InfoCheques.clsInfoACAbonados vInfo = vdatos.CargarACAbonado(this.txtCodigo.Value.ToString(), -1, GIdEmpresa, -1);
                 if (vInfo != null)
                 {
+                    if (this.txtCodigo.Tag.ToString() != vInfo.IdCliente.ToString())
+                    {
+                        this.txtNoConexion.Text = "";
+                        this.txtNoConexion.Tag = -1;
+                        this.txtNoMedidor.Text = "";
+                        this.lblCantLecturaAnterior.Text = "0.00";
+                    }
                     this.txtCodigo.Tag = vInfo.IdCliente;
                     this.txtCodigo.Text = vInfo.Codigo;
                     this.txtNombre.Text = vInfo.Nombre + " " + vInfo.Apellido1 + " " + vInfo.Apellido2;
@@ -559,6 +565,7 @@ namespace Cheques
                     else
                     {
                         frmMensajes vMensaje = new frmMensajes("El Código de Conexión no se encuentra registrado. Verifique Manualmente", "Lecturas", frmMensajes.eMensajesTipo.Informacion);
+                        this.txtNoConexion.Text = "";
                         this.txtNoMedidor.Text = "";
                         this.txtNoConexion.Tag = -1;
                         this.txtNoMedidor.Focus();
@@ -575,12 +582,13 @@ namespace Cheques
 
         /// <summary>
         /// Enter saves straight from the reading field. It forces add mode so the duplicate check
-        /// applies, then clears the form for the next entry and turns add mode off afterwards.
+        /// applies, then clears the form for the next entry and restores the previous mode afterwards.
         /// </summary>
         private void txtLecturaActual_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
+                bool vEsAgregar = esAgregar;
                 esAgregar = true;
                 if (VerificaControles())
                 {
@@ -588,8 +596,8 @@ namespace Cheques
                     // screen for correction.
                     Agregar();
                     Nuevo();
-                    esAgregar = false;
                 }
+                esAgregar = vEsAgregar;
             }
         }
 
