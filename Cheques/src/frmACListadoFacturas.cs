@@ -553,9 +553,10 @@ namespace Cheques
                 else
                 {
                     // An unknown code clears the text and name and keeps focus here. The code's
-                    // Tag is not reset here; btnLimpiarAbonado resets it.
+                    // Tag is reset to -1 as well.
                     frmMensajes frm = new frmMensajes("El Código no se encuentra registrado. Verifique Manualmente", "Lecturas", frmMensajes.eMensajesTipo.Informacion);
                     txtCodigo.Text = "";
+                    txtCodigo.Tag = -1;
                     txtNombre.Tag = -1;
                     txtNombre.Text = "";
                     txtCodigo.Focus();
