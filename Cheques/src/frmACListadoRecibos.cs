@@ -311,8 +311,8 @@ namespace Cheques
         }
 
         /// <summary>
-        /// Tag holds IdCliente and Text holds the code. An unknown code clears the text, but
-        /// txtCodigo.Tag keeps its previous id. Exceptions are swallowed silently.
+        /// Tag holds IdCliente and Text holds the code. An unknown code clears the text and
+        /// resets txtCodigo.Tag to -1. Exceptions are swallowed silently.
         /// </summary>
         private void txtCodigo_Leave(object sender, EventArgs e)
         {
@@ -332,6 +332,7 @@ namespace Cheques
                 {
                     frmMensajes oFrmMensajes = new frmMensajes("El Código no se encuentra registrado. Verifique Manualmente", "Lecturas", frmMensajes.eMensajesTipo.Informacion);
                     txtCodigo.Text = "";
+                    txtCodigo.Tag = -1;
                     txtNombre.Tag = -1;
                     txtNombre.Text = "";
                     txtCodigo.Focus();
