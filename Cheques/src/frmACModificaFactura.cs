@@ -69,10 +69,11 @@ namespace Cheques
         /// </summary>
         void CalculaSaldo()
         { 
-            Double dbBase = Double.Parse(txtBase.Value.ToString());
-            Double dbExcedente = Double.Parse(txtExcedente.Value.ToString());
-            Double dbHidrante = Double.Parse(txtHidrante.Value.ToString());
-            Double dbNaciente = Double.Parse(txtNaciente.Value.ToString());
+            Double dbBase, dbExcedente, dbHidrante, dbNaciente;
+            Double.TryParse(Convert.ToString(txtBase.Value), out dbBase);
+            Double.TryParse(Convert.ToString(txtExcedente.Value), out dbExcedente);
+            Double.TryParse(Convert.ToString(txtHidrante.Value), out dbHidrante);
+            Double.TryParse(Convert.ToString(txtNaciente.Value), out dbNaciente);
 
             Double dbSaldo = dbBase + dbExcedente + dbHidrante + dbNaciente;
 
@@ -101,7 +102,10 @@ namespace Cheques
                 // Reached only when saving does not throw.
                 this.Close();
             }
-            catch{}            
+            catch (Exception ex)
+            {
+                new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error, ex);
+            }
         }
 
         /// <summary>
