@@ -72,7 +72,7 @@ namespace Cheques
             
             // lblTotal is written with invariant "N2" formatting, so it can contain thousands
             // separators when passed here.
-            frmACFormasPago ff = new frmACFormasPago(double.Parse(lblTotal.Text));
+            frmACFormasPago ff = new frmACFormasPago(double.Parse(lblTotal.Text, System.Globalization.NumberStyles.Number, System.Globalization.NumberFormatInfo.InvariantInfo));
             ff.Tag = this;
             ff.ShowDialog();
             double ValorVuelto = ff.Vuelto;
@@ -443,9 +443,11 @@ namespace Cheques
                     frmACModificaFactura Edit = new frmACModificaFactura(long.Parse(myRow.Cells["IdFactura"].Text));
                     Edit.StartPosition = FormStartPosition.CenterScreen;
                     Edit.ShowDialog();
-                    // The reload discards ticks, but lblTotal and lblPendiente are not
-                    // recalculated here.
+                    // The reload discards ticks, so the amount to pay restarts at zero and the
+                    // pending total is recalculated.
                     CargarGrid(long.Parse(myRow.Cells["IdCliente"].Text));
+                    lblTotal.Text = "0.00";
+                    CalcularPendiente();
                 }
             }
         }
