@@ -297,12 +297,18 @@ namespace Cheques
         }
         
         /// <summary>
-        /// Printing first stores the form as a new action through Agregar. The report is then built
+        /// Printing a form that holds no loaded action first validates it and stores it as a new
+        /// action through Agregar. The report is then built
         /// from the id and state held in _InfoAccionPersonal, and the form is reset afterwards.
         /// </summary>
         protected override void Imprimir()
         {
-            Agregar();
+            if (_IdAccion == -1)
+            {
+                if (!VerificaControles())
+                    return;
+                Agregar();
+            }
             objAccionPersonal = new BLLCheques.clsAccionPersonal();
             Cheques.Reportes.Planillas.rptAccionPersonal Reporte = new Cheques.Reportes.Planillas.rptAccionPersonal();
             DataSet ds = objAccionPersonal.AccionPersonalReporte(GIdEmpresa,_InfoAccionPersonal.IdAccion, _InfoAccionPersonal.Estado, _InfoAccionPersonal.Tipo, "");
