@@ -22,8 +22,7 @@ namespace Cheques
         /// </summary>
         UltraGridCell cellMenu = null;
         /// <summary>
-        /// This is -1 when no employee filter is set. It is also overwritten with the employee of
-        /// the row right-clicked.
+        /// This is -1 when no employee filter is set.
         /// </summary>
         long _IdEmpleado = -1;
         /// <summary>
@@ -144,7 +143,6 @@ namespace Cheques
                     // dgDatos.ActiveRow rather than cellMenu.
                     cellMenu.Row.Activate();
 
-                    _IdEmpleado = long.Parse(cellMenu.Row.Cells["IdEmpleado"].Value.ToString());
                     _IdAccion = long.Parse(cellMenu.Row.Cells["IdAccion"].Value.ToString());
                     _Tipo = (InfoCheques.clsInfoAccionPersonal.Tipos)int.Parse(cellMenu.Row.Cells["IdTipo"].Value.ToString());
                     _Estado = (InfoCheques.clsInfoAccionPersonal.Estados)int.Parse(cellMenu.Row.Cells["IdEstado"].Value.ToString());
