@@ -367,6 +367,20 @@ namespace Cheques
             }
         }
 
+        protected override bool VerificaControles()
+        {
+            foreach (UltraGridRow fil in this.dgDatos.Rows)
+            {
+                if (clsUtilidades.ControlVacio(fil.Cells["IdArticulo"]))
+                {
+                    new frmMensajes("El Código " + fil.Cells["Codigo"].Text + " no se encuentra registrado.", "Código no registrado", frmMensajes.eMensajesTipo.Informacion);
+                    clsUtilidades.SetFocus(dgDatos, fil.Cells["Codigo"]);
+                    return false;
+                }
+            }
+            return true;
+        }
+
         protected override void Agregar()
         {
             this.GuardarCambioPrecio();
@@ -382,7 +396,7 @@ namespace Cheques
             foreach (UltraGridRow fil in this.dgDatos.Rows)
             {
                 // Every row must hold a numeric IdArticulo. Rows whose code was never matched to
-                // an article have no parsable value here.
+                // an article have no parsable value here; VerificaControles stops them first.
                 arrLista.Add(new InfoCheques.clsInfoCambioPreciosDetalle(GIdEmpresa, long.Parse(fil.Cells["IdArticulo"].Text), clsUtilidades.ValorCelda(fil.Cells["PrecioOferta"].Text), fil.Cells["PreciosXTipo"].Text));
             }
 
