@@ -427,10 +427,10 @@ namespace Cheques
                                 dgDatos.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.Yes;
                                 Infragistics.Win.UltraWinGrid.UltraGridRow row = null;
 
-                                // When the grid holds a single row before the first import row is
-                                // placed, that row is overwritten instead of a new one being
-                                // appended.
-                                if(PrimeraFila && dgDatos.Rows.Count == 1) //Verifica si la grilla se encuantra sin registros ingresados
+                                // When the grid holds a single row with no article before the first
+                                // import row is placed, that row is reused instead of a new one
+                                // being appended.
+                                if(PrimeraFila && dgDatos.Rows.Count == 1 && Convert.ToString(dgDatos.Rows[0].Cells["IdArticulo"].Value) == string.Empty) //Verifica si la grilla se encuantra sin registros ingresados
                                     row = dgDatos.Rows[0];
                                 else
                                     row = dgDatos.Rows.Band.AddNew();
