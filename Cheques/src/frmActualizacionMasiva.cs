@@ -318,6 +318,9 @@ namespace Cheques
 
         private void barAplicar_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (!VerificaControles())
+                return;
+
             frmMensajes men = new frmMensajes("¿Desea aplicar los cambios?", "Aplicar Cambios", frmMensajes.eMensajesTipo.Pregunta);
 
             if (men.Presionado == frmMensajes.eMensajesBoton.Si)
