@@ -144,8 +144,9 @@ namespace Cheques
             _ListaAccionesPersonal = new clsEmpleados().ActualizacionMasivaSalariosTrans(dtSalarios, Acc);
             // The returned list always ends with one trailing separator character, which is
             // stripped so the report filter receives a clean list; if no row changed and the
-            // result is empty, Remove(-1) throws.
-            _ListaAccionesPersonal = _ListaAccionesPersonal.Remove(_ListaAccionesPersonal.Length-1);
+            // result is empty, it is left as it is.
+            if (!string.IsNullOrEmpty(_ListaAccionesPersonal))
+                _ListaAccionesPersonal = _ListaAccionesPersonal.Remove(_ListaAccionesPersonal.Length-1);
             CargarDatos();
         }
 
