@@ -151,13 +151,13 @@ namespace Cheques
                     }
                     catch (Exception)
                     {
+                        row.Cells["Acumulado"].Value = valor;
                         row.Cells["Acumulado"].Appearance.BackColor = Color.LightCoral;
                         row.Cells["VerDetalle"].Value = "";
                         row.Tag = null;
                     }
-                    // The total is read back from the Acumulado cell text. This catch leaves that
-                    // cell untouched, so a branch that fails still adds whatever value it held
-                    // from an earlier Verificar.
+                    // The total is read back from the Acumulado cell text. This catch writes the
+                    // sum reached before the failure into that cell.
                     _TotalSucursales = _TotalSucursales + clsUtilidades.ValorCelda(row.Cells["Acumulado"].Text);
                 }
                 // Invariant N2 always gives comma grouping and a point, e.g. 1234567.5 becomes
