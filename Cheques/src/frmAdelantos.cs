@@ -113,7 +113,7 @@ namespace Cheques
             Agregar();
             SECEPOSPrinter imprimir = new SECEPOSPrinter();
             // The printed balance is the one shown before this advance was saved.
-            imprimir.ImprimirReciboAdelantoAcueducto(_InfoAdelantos.NumRecibo, _InfoAdelantos.IdCliente, false, double.Parse(this.txtMonto.Value.ToString()), double.Parse(this.lblSaldo.Text.ToString()));
+            imprimir.ImprimirReciboAdelantoAcueducto(_InfoAdelantos.NumRecibo, _InfoAdelantos.IdCliente, false, double.Parse(this.txtMonto.Value.ToString()), double.Parse(this.lblSaldo.Text.ToString(), CultureInfo.InvariantCulture));
 
             Nuevo();
         }
@@ -143,7 +143,7 @@ namespace Cheques
         protected override void Modificar()
         {
            SECEPOSPrinter imprimir = new SECEPOSPrinter();
-            imprimir.ImprimirReciboAdelantoAcueducto(_InfoAdelantos.NumRecibo, _InfoAdelantos.IdCliente, false, double.Parse(this.txtMonto.Value.ToString()), double.Parse(this.lblSaldo.Text.ToString()));
+            imprimir.ImprimirReciboAdelantoAcueducto(_InfoAdelantos.NumRecibo, _InfoAdelantos.IdCliente, false, double.Parse(this.txtMonto.Value.ToString()), double.Parse(this.lblSaldo.Text.ToString(), CultureInfo.InvariantCulture));
         }
 
         /// <summary>
