@@ -457,9 +457,9 @@ namespace Cheques
                                     }
                                 }
 
-                                // Only exactly zero is rejected here; the amount editor accepts
-                                // values down to -999999999.99.
-                                if (double.Parse(txtMonto.Value.ToString()) == 0)
+                                // Zero and negative amounts are rejected here; the amount editor
+                                // accepts values down to -999999999.99.
+                                if (double.Parse(txtMonto.Value.ToString()) <= 0)
                                 {
                                     frmMensajes Mensaje = new frmMensajes("El Monto del Adelanto debe ser mayor a cero.", "Monto", frmMensajes.eMensajesTipo.Informacion);
                                     txtMonto.Focus();
