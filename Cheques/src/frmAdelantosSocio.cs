@@ -209,6 +209,14 @@ namespace Cheques
                 }
                 else
                 {
+                    if (_InfoProveedoresSocios == null)
+                    {
+                        new frmMensajes("El Codigo de Cliente es requerido.", "Adelantos", frmMensajes.eMensajesTipo.Informacion);
+                        tbcInformacion.SelectedTab = tbcInformacion.Tabs["Informacion"];
+                        txtCodCliente.Focus();
+                        return false;
+                    }
+
                     // A member billed in "$" needs an exchange rate above 1 before the payment
                     // dialog opens, because that rate is passed on to the payment.
                     if (_InfoProveedoresSocios.CodigoMoneda.Trim() == "$")
@@ -298,7 +306,8 @@ namespace Cheques
                     InfoCheques.clsInfoProveedoresSocio InfoProveedoresSocios = new BLLCheques.clsProveedoresSocio().CargarProveedoresSocioInfo((long)frmBusqueda1.FilaSeleccionada["_IdProveedor"], GIdEmpresa);
 
                     // Rate and type are only filled when the member record exists. Otherwise the
-                    // earlier values stay and only the totals are recomputed.
+                    // earlier rate and type stay, the member data is cleared and only the totals
+                    // are recomputed.
                     if (InfoProveedoresSocios != null)
                     {
                         txtTarifa.Value = InfoProveedoresSocios.Tarifa;
@@ -308,6 +317,8 @@ namespace Cheques
                         txtCantMeses.Focus();
                         _InfoProveedoresSocios = InfoProveedoresSocios;
                     }
+                    else
+                        _InfoProveedoresSocios = null;
                     CalcularMontos();
                 }
             }
@@ -381,7 +392,7 @@ namespace Cheques
             {
                 frmMensajes frmMensajes1 = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.",
                   "Error", frmMensajes.eMensajesTipo.Error);
-
+                _InfoProveedoresSocios = null;
             }
         }
         private void txtTarifa_ValueChanged(object sender, EventArgs e)
