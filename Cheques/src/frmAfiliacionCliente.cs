@@ -310,8 +310,10 @@ namespace Cheques
                     cboEstado.Value = frmBus.FilaSeleccionada["_Estado"].ToString();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                Cheques.frmMensajes Mensaje = new Cheques.frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", Cheques.frmMensajes.eMensajesTipo.Error, ex);
+                return false;
             }
 
             return true;
