@@ -68,7 +68,7 @@ namespace Cheques
         {
             _ArrayListaChequesRetencion = new System.Collections.ArrayList();
 
-            foreach (UltraGridRow row in dgDatos.Rows)
+            foreach (UltraGridRow row in dgDatos.Rows.GetRowEnumerator(GridRowType.DataRow, null, null))
             {
                 // Only ticked rows are returned. The cell keys read here must match the columns
                 // CargarGrid configures, including the hidden ones.

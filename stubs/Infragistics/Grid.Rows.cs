@@ -372,6 +372,8 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridRow Find(Predicate<UltraGridRow> match) { return Inner.Find(match); }
         public IEnumerator<UltraGridRow> GetEnumerator() { return new List<UltraGridRow>(Inner).GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+        /// <summary>The stand-in groups no rows, so every row it holds is a data row.</summary>
+        public IEnumerable<UltraGridRow> GetRowEnumerator(GridRowType type, UltraGridBand band, UltraGridBand lowestBand) { return new List<UltraGridRow>(Inner); }
 
         internal object Summarize(SummarySettings s)
         {
