@@ -367,12 +367,12 @@ namespace Cheques
         }
 
         /// <summary>
-        /// ReInitialize is false only the first time a row is initialised, so Monto starts at 0
+        /// ReInitialize is false only the first time a row is initialised, so an empty Monto starts at 0
         /// once per row. Later refreshes of the same row keep the amount the user entered.
         /// </summary>
         private void dgDatos_InitializeRow(object sender, InitializeRowEventArgs e)
         {
-            if(!e.ReInitialize)
+            if(!e.ReInitialize && (e.Row.Cells["Monto"].Value == null || e.Row.Cells["Monto"].Value == DBNull.Value))
             { e.Row.Cells["Monto"].Value = 0; }
         }
 
