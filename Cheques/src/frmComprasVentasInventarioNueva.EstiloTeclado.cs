@@ -398,6 +398,8 @@ namespace Cheques
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+                UserLookAndFeel.Default.StyleChanged -= new EventHandler(Default_StyleChanged);
             if (disposing && components != null)
             {
                 components.Dispose();
