@@ -271,7 +271,7 @@ namespace Cheques
                     // default is set) for the row to count as unedited.
                     if (Cell.Column.DefaultCellValue != null)
                     {
-                        if (Cell.Value != System.DBNull.Value)
+                        if (Cell.Value != System.DBNull.Value && Cell.Value != null)
                         {
                             if (Cell.Column.DefaultCellValue.ToString() != Cell.Value.ToString())
                                 return false;
