@@ -65,9 +65,9 @@ namespace EldeNo
                 }
 
                 int idwErrorCode = 0;
-                // On success the result is "0", on failure it is the device error code as text,
-                // and on an exception it is the exception message. Callers must tell these apart
-                // by content.
+                // On success the result is "0", on failure it is the device error code as text
+                // ("-1" when the device reports 0), and on an exception it is the exception
+                // message. Callers must tell these apart by content.
                 if (drvReloj.Connect_Net(this.IP, this.PortNumber))
                 {
                     this.Conectado = true;
@@ -77,7 +77,7 @@ namespace EldeNo
                 {
                     drvReloj.GetLastError(ref idwErrorCode);
                     this.Conectado = false;
-                    resultado = idwErrorCode.ToString();
+                    resultado = idwErrorCode == 0 ? "-1" : idwErrorCode.ToString();
                 }
             }
             catch (Exception exc)
@@ -120,7 +120,7 @@ namespace EldeNo
                     {
                         drvReloj.GetLastError(ref idwErrorCode);
                         this.Conectado = false;
-                        resultado = idwErrorCode.ToString();
+                        resultado = idwErrorCode == 0 ? "-1" : idwErrorCode.ToString();
                     }
                 }
             }
