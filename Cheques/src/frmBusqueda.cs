@@ -690,10 +690,9 @@ namespace Cheques
                     else if (col.DataType.Name == "Double")
                     {
                         // Thousands separators from the mask are stripped so "1,234.50" compares
-                        // as 1234.50; unlike the integer branch, an empty result is not checked
-                        // here.
-                        Valor = Valor.Replace("_", "").Replace(",", "");
-                        filtrostring += " AND [" + Campo + "] = " + Valor;
+                        // as 1234.50; a mask with no digits typed drops the clause.
+                        Valor = Valor.Replace("_", "").Replace(",", "").Trim();
+                        if (Valor != string.Empty && Valor != ".") filtrostring += " AND [" + Campo + "] = " + Valor;
                     }
                     else if (col.DataType.Name == "DateTime")
                     {
@@ -701,9 +700,9 @@ namespace Cheques
                         // A date mask with nothing typed still reads "__/__/____"; removing
                         // underscores and slashes detects that case so no date is parsed.
                         b = b.Replace("/", "").Trim();
-                        if (b != "")
+                        DateTime fecha;
+                        if (b != "" && DateTime.TryParse(Valor, out fecha))
                         {
-                            DateTime fecha = DateTime.Parse(Valor);
                             // The date is written as year/month/day with no zero padding, for
                             // example 2024/3/5.
                             filtrostring += " AND [" + Campo + "] = '" + fecha.Year + "/" + fecha.Month + "/" + fecha.Day + "'";
