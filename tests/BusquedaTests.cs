@@ -338,5 +338,46 @@ namespace Tests
                 new clsArticulos().EliminarArticulos(vArticulo.IdArticulo, IdEmpresa);
             }
         }
+
+        /// <summary>
+        /// A search given a table with a money and a date column (as the callers of frmBusqueda give one): Enter on a
+        /// filter row whose date holds only part of a date (the mask keeps its prompts) or whose amount holds only the
+        /// mask's prompts adds no condition and lists every row, where the search used to stop on an error.
+        /// </summary>
+        [Fact]
+        public void UnaFechaAMedioEscribirOUnMontoVacioEnElFiltroListanTodasLasFilas()
+        {
+            DataSet vDatos = new DataSet();
+            DataTable vTabla = vDatos.Tables.Add();
+            vTabla.Columns.Add("Documento", typeof(string));
+            vTabla.Columns.Add("Monto", typeof(double));
+            vTabla.Columns.Add("Fecha", typeof(DateTime));
+            vTabla.Rows.Add("FAC-1", 1500.0, new DateTime(2024, 3, 5));
+            vTabla.Rows.Add("FAC-2", 80.0, new DateTime(2024, 4, 1));
+            _Programa.Mensajes.Clear();
+            List<string> vResultado = new List<string>();
+            _Programa.Dialogo = pDialogo =>
+            {
+                if (!(pDialogo is frmBusqueda)) return false;
+                Infragistics.Win.UltraWinGrid.UltraGrid vFiltros = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(pDialogo, "dgFiltros");
+                foreach (string[] vFiltro in new[] { new[] { "Fecha", "05/03/____" }, new[] { "Monto", "___,___,___.__" } })
+                {
+                    vFiltros.ActiveCell = vFiltros.Rows[0].Cells[vFiltro[0]];
+                    vFiltros.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                    Campo<DataGridView>(vFiltros, "dgv").EditingControl.Text = vFiltro[1];
+                    try
+                    {
+                        typeof(frmBusqueda).GetMethod("dgFiltros_KeyUp", Privado).Invoke(pDialogo, new object[] { vFiltros, new KeyEventArgs(Keys.Enter) });
+                        vResultado.Add(vFiltro[0] + ": " + Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(pDialogo, "dgBusqueda").Rows.Count);
+                    }
+                    catch (TargetInvocationException e) { vResultado.Add(vFiltro[0] + ": " + e.InnerException.Message); }
+                }
+                pDialogo.Close();
+                return true;
+            };
+            _Programa.Ejecutar(() => new frmBusqueda("Documentos", vDatos).ShowDialog());
+            Assert.Equal(new[] { "Fecha: 2", "Monto: 2" }, vResultado);
+            Assert.True(_Programa.Mensajes.Count == 0, string.Join(" | ", _Programa.Mensajes));
+        }
     }
 }
