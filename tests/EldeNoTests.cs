@@ -33,5 +33,24 @@ namespace Tests
             Assert.Equal(new DateTime(2024, 3, 4, 17, 2, 45), f.DtMarcas.Rows[1]["Date"]);
             f.Dispose();
         }
+
+        [Fact]
+        public void UnSegundoClicMientrasDescargaNoDetieneLaPantalla()
+        {
+            Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Relojes", "reloj-prueba"));
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var f = new frmCargarRegistros("Reloj", "0", "reloj-prueba", 4370, 0, 4, null, null, frmCargarRegistros.TipoPantalla.UnDispositivo);
+            f.Show();
+            Button btnDescargarMarcas = (Button)f.Controls.Find("btnDescargarMarcas", true)[0];
+            btnDescargarMarcas.PerformClick();
+            // The download is still running: the second click used to throw from RunWorkerAsync.
+            btnDescargarMarcas.PerformClick();
+            DateTime limite = DateTime.Now.AddSeconds(30);
+            while (!f.Acepto && DateTime.Now < limite)
+                Application.DoEvents();
+
+            Assert.True(f.Acepto);
+            f.Dispose();
+        }
     }
 }
