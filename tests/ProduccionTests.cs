@@ -132,6 +132,25 @@ namespace Tests
         }
 
         [Fact]
+        public void LaOrdenDeProduccionBuscadaPorCodigoYEstadoNoDaUnaDeOtroEstado()
+        {
+            clsOrdenProduccion vOrdenes = new clsOrdenProduccion();
+            clsInfoOrdenProduccion vOrden = new clsInfoOrdenProduccion(IdEmpresa, "OP-9510-T", 1, DateTime.Today,
+                clsInfoOrdenProduccion.Estados.Terminada, 1, "", "supervisor");
+            vOrdenes.InsertarOrdenProduccion(vOrden);
+            try
+            {
+                // The inputs screen (frmMovimentosInsumos) asks for the order in process: a finished one is not it.
+                Assert.Null(vOrdenes.CargarOrdenProduccion(IdEmpresa, vOrden.Codigo, clsInfoOrdenProduccion.Estados.EnProceso));
+                Assert.Equal(vOrden.IdOrden, vOrdenes.CargarOrdenProduccion(IdEmpresa, vOrden.Codigo, clsInfoOrdenProduccion.Estados.Terminada).IdOrden);
+            }
+            finally
+            {
+                vOrdenes.EliminarOrdenProduccion(vOrden.IdOrden, IdEmpresa);
+            }
+        }
+
+        [Fact]
         public void ElCierreDeCostosGuardaSusLineasYSeDeshace()
         {
             DateTime vInicio = new DateTime(2026, 1, 1), vFin = new DateTime(2026, 1, 31);
