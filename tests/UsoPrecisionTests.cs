@@ -313,5 +313,32 @@ namespace Tests
                 + "JOIN RubroProcesoPrecision r ON r.IdRubro = x.IdRubro AND r.IdEmpresa = x.IdEmpresa WHERE op.IdEmpresa = " + IdEmpresa + " ORDER BY op.Orden")
                 .Rows.Cast<DataRow>().Select(r => r[0].ToString()));
         }
+
+        /// <summary>
+        /// MECANICA PRECISION > Máquinas, Agregar: a new machine saved with a process (sent, as the screen sends it, before the
+        /// machine has an id) keeps it, and the machine's process list shows it.
+        /// </summary>
+        [Fact]
+        public void UnaMaquinaNuevaGuardaSusProcesos()
+        {
+            const int vIdEmpresa = IdEmpresa + 1;
+            GrillaTests.Limpiar(vIdEmpresa);
+            try
+            {
+                clsInfoProcesosPrecision vProceso = new clsInfoProcesosPrecision(vIdEmpresa, "CORTE", "P01", clsInfoProcesosPrecision.Estados.Activo);
+                new clsProcesosPrecision().InsertarProcesosPrecision(vProceso, new List<clsInfoProcesosXMaquina>());
+                clsInfoMaquinas vMaquina = new clsInfoMaquinas(-1, vIdEmpresa, "TC-01", "Torno CNC", "", 0, clsInfoMaquinas.Estados.Activo,
+                    clsInfoMaquinas.Marcadores.NoAplica, "01", clsInfoMaquinas.Tipos.Normal, -1, "", -1, "", null, -1, "¢", 9000, 8, -1, 0);
+
+                new clsMaquinas().InsertarMaquinas(vMaquina, new List<clsInfoProcesosXMaquina> { new clsInfoProcesosXMaquina(vProceso.IdProceso, vIdEmpresa, -1) });
+
+                Assert.Equal(new[] { vProceso.IdProceso }, new clsProcesosXMaquina().CargarProcesosXMaquina(vIdEmpresa, -1, vMaquina.IdMaquina).Tables[0]
+                    .Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["IdProceso"])));
+            }
+            finally
+            {
+                GrillaTests.Limpiar(vIdEmpresa);
+            }
+        }
     }
 }
