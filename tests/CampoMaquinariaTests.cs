@@ -206,6 +206,43 @@ namespace Tests
         }
 
         /// <summary>
+        /// MAQUINARIA > Compra Diesel, dos compras: cada una guarda su propio asiento, y al eliminar una se va solo el suyo.
+        /// </summary>
+        [Fact]
+        public void CadaCompraDeDieselTieneSuAsientoYAlEliminarlaSeVaSoloElSuyo()
+        {
+            const int vIdEmpresa = 9775;
+            Limpiar(vIdEmpresa);
+            try
+            {
+                Empresa(vIdEmpresa);
+                new clsTanques().InsertarTanques(new clsInfoTanques(vIdEmpresa, "Tanque Bodega", 5000, 0, "Bodega", 0, 600));
+                int vIdTanque = Convert.ToInt32(Sql("SELECT IdTanque FROM Tanques WHERE IdEmpresa = " + vIdEmpresa).Rows[0][0]);
+                clsInfoProveedores vProveedor = new clsInfoProveedores { IdEmpresa = vIdEmpresa, NombreProveedor = "DIESEL DEL VALLE", Codigo = "P-9775",
+                    Tipo = clsInfoProveedores.TipoProveedor.Proveedor };
+                new clsProveedores().InsertarProveedor(vProveedor);
+                new clsCentrosCosto().InsertarCentrosCosto(new clsInfoCentrosCosto("01", vIdEmpresa, "Central", clsInfoCentrosCosto.Estados.Activo, false,
+                    clsInfoCentrosCosto.Tipos.Normal, "", "", "001"));
+                clsMovimientosDiesel vDiesel = new clsMovimientosDiesel();
+                // Como las guarda frmCompraDiesel.Agregar.
+                clsInfoMovimientosDiesel[] vCompras = new[] { "F-1", "F-2" }.Select(n => new clsInfoMovimientosDiesel(vIdEmpresa,
+                    clsInfoMovimientosDiesel.Tipos.CompraDiesel, vIdTanque, vProveedor.IdProveedor, n, DateTime.Today, 500, 610, "01")).ToArray();
+                foreach (clsInfoMovimientosDiesel vCompra in vCompras)
+                    vDiesel.InsertarMovimientosDiesel(vCompra, "supervisor", clsDatosGlobales.GConf);
+                Func<string[]> vAsientos = () => Sql("SELECT Referencia3 FROM Asientos WHERE IdEmpresa = " + vIdEmpresa + " AND Modulo = "
+                    + (int)clsInfoAsientos.Modulos.ControlDiesel).Rows.Cast<DataRow>().Select(r => r[0].ToString()).OrderBy(r => r, StringComparer.Ordinal).ToArray();
+
+                Assert.Equal(vCompras.Select(c => c.IdMovimiento.ToString()).OrderBy(r => r, StringComparer.Ordinal), vAsientos());
+                vDiesel.EliminarMovimientosDiesel(vCompras[0].IdMovimiento, vIdEmpresa);
+                Assert.Equal(new[] { vCompras[1].IdMovimiento.ToString() }, vAsientos());
+            }
+            finally
+            {
+                Limpiar(vIdEmpresa);
+            }
+        }
+
+        /// <summary>
         /// RECURSOS HUMANOS > Dispositivo Bio Métrico guarda el reloj (TCP/IP, la carpeta del reloj de prueba); en
         /// Utilidades Planilla "Cargar Bio Métrico" lo encuentra, lee sus marcas y las guarda, y la vista previa de marcas
         /// de la planilla las muestra.
