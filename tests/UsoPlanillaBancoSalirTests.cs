@@ -313,6 +313,36 @@ namespace Tests
         }
 
         /// <summary>
+        /// PRODPINA > Registro Rechazo of an inspection whose rejections were counted on boxes 1 and 3 (box 2 skipped): the
+        /// grid loads one column a box up to box 5, each count under its box.
+        /// </summary>
+        [Fact]
+        public void LosRechazosDeCajasSaltadasSeCarganEnSuCaja()
+        {
+            const int vIdEmpresa = IdEmpresa + 3;
+            GrillaTests.Limpiar(vIdEmpresa);
+            try
+            {
+                clsInfoTipoRechazo vTipo = new clsInfoTipoRechazo(vIdEmpresa, "Corona dañada");
+                new clsTipoRechazo().InsertarTipoRechazo(vTipo);
+                clsInspeccionRechazos vRechazos = new clsInspeccionRechazos();
+                vRechazos.InsertarInspeccionRechazos(new clsInfoInspeccionRechazos(vTipo.IdTipoRechazo, 1, vIdEmpresa, 1, 4));
+                vRechazos.InsertarInspeccionRechazos(new clsInfoInspeccionRechazos(vTipo.IdTipoRechazo, 1, vIdEmpresa, 3, 2));
+
+                DataTable vGrilla = vRechazos.CargarInspeccionRechazos(1, vIdEmpresa);
+
+                Assert.Equal(new[] { "IdTipoRechazo", "TipoRechazo", "CU(Caja 1)", "CU(Caja 2)", "CU(Caja 3)", "CU(Caja 4)", "CU(Caja 5)", "Totales" },
+                    vGrilla.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+                DataRow vFila = vGrilla.Rows.Cast<DataRow>().Single();
+                Assert.Equal("4||2", vFila["CU(Caja 1)"] + "|" + vFila["CU(Caja 2)"] + "|" + vFila["CU(Caja 3)"]);
+            }
+            finally
+            {
+                GrillaTests.Limpiar(vIdEmpresa);
+            }
+        }
+
+        /// <summary>
         /// Salir on each start window that ends the program (the TABLET order screen's and its article look-up's, opened from
         /// the tablet menu; FESERVICIOS' and AGRICOLA's Archivo > Salir), answered Sí: the program ends (Program.Main returns)
         /// and starts again. The press is handled by the program's own loop, as the user's is.
