@@ -253,7 +253,7 @@ namespace Formularios
 			{
                 // esAgregar is false only while a modification runs, so a VerificaControles
                 // override can tell a modify from an add. It is set back to true after Modificar
-                // returns or validation fails.
+                // returns, validation fails or an error is caught.
                 esAgregar = false;
                 if(VerificaControles())
 				{
@@ -268,6 +268,7 @@ namespace Formularios
 			}
 			catch
 			{
+				esAgregar = true;
 				new Cheques.frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.","Error",Cheques.frmMensajes.eMensajesTipo.Error);
 			}
 		}
