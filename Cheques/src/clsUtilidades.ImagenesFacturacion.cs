@@ -69,12 +69,13 @@ namespace Cheques
         {
             pPicImagen.Visible = true;
             Image vImagen;
-            // Sources are tried in a fixed order: the web URL (code + ".png"), then the article
-            // directory, then the stored bytes, then the "blank" image.
+            // Sources are tried in a fixed order: the web URL (code + ".png", or the jpg, tif or
+            // jpeg that answers), then the article directory, then the stored bytes, then the
+            // "blank" image.
             if (clsDatosGlobales.GConf.URLImagenes != "")
             {
-                string vUrlImagen = clsDatosGlobales.GConf.URLImagenes + pCodigoCargado + ".png";
-                if (VerificaFormatoImgWeb(vUrlImagen) != "")
+                string vUrlImagen = VerificaFormatoImgWeb(clsDatosGlobales.GConf.URLImagenes + pCodigoCargado + ".png");
+                if (vUrlImagen != "")
                 {
                     // On the web path the picture arrives asynchronously. The blank image is
                     // returned now, and Tag "" marks that no stored picture is shown.
@@ -114,8 +115,8 @@ namespace Cheques
             Image vImagen;
             if (clsDatosGlobales.GConf.URLImagenes != "")
             {
-                string vUrlImagen = clsDatosGlobales.GConf.URLImagenes + pCodigoCargado + ".png";
-                if (VerificaFormatoImgWeb(vUrlImagen) != "")
+                string vUrlImagen = VerificaFormatoImgWeb(clsDatosGlobales.GConf.URLImagenes + pCodigoCargado + ".png");
+                if (vUrlImagen != "")
                 {
                     // This path returns before the auto-fit step, so a picture loaded
                     // asynchronously from the web is never resized by AutoFitSize.
@@ -162,8 +163,8 @@ namespace Cheques
             Image vImagen;
             if (clsDatosGlobales.GConf.URLImagenes != "")
             {
-                string vUrlImagen = clsDatosGlobales.GConf.URLImagenes + pCodigoCargado + ".png";
-                if (VerificaFormatoImgWeb(vUrlImagen) != "")
+                string vUrlImagen = VerificaFormatoImgWeb(clsDatosGlobales.GConf.URLImagenes + pCodigoCargado + ".png");
+                if (vUrlImagen != "")
                 {
                     vImagen = CargarImagenWeb(vUrlImagen);
                     vImagen.Tag = vUrlImagen;
