@@ -41,6 +41,7 @@ namespace Cheques
                     if (Filas.Length == 0) continue;
 
                     InicializaImpresora();
+                    _NombreImpresoraDestino = ConfigurationManager.AppSettings["NombreImpresoraPedido"];
                     ImprimirNombreEmpresa();
                     ImprimirTextoCentradoTruncado("PEDIDO No." + Filas[0]["NumeroFactura"].ToString(), Formato_Colores.Negro, Formato_Negrita.ConNegrita);
                     if (Division != null) ImprimirTextoCentradoTruncado("DIVISION: " + Division, Formato_Colores.Negro, Formato_Negrita.ConNegrita);
