@@ -273,6 +273,37 @@ namespace Tests
             }
             Assert.Empty(vTraslados.CargarTrasladoFondo(-1, IdEmpresa, -1, DateTime.Today, DateTime.Today).Tables[0].Rows);
         }
+        /// <summary>
+        /// The transfer's ticket (SECEPOSPrinter.ImprimirTrasladoFondo) lists each note moved, in the origin and the
+        /// destination register, with its count times its face value (the IdValorMoneda that Valores Monedas stores).
+        /// </summary>
+        [Fact]
+        public void ElTiqueteDelTrasladoDeFondoLlevaCadaBilleteConSuMonto()
+        {
+            clsValoresMonedas vValores = new clsValoresMonedas();
+            vValores.InsertarValoresMonedas(new clsInfoValoresMonedas(5000, IdEmpresa, "Billete 5000", clsInfoValoresMonedas.Estados.Activo));
+            clsTrasladoFondo vTraslados = new clsTrasladoFondo();
+            clsInfoTrasladoFondo vTraslado = new clsInfoTrasladoFondo(IdEmpresa, DateTime.Now, 1, clsInfoFondoCaja.Turnos.PrimerTurno, 2, clsInfoFondoCaja.Turnos.PrimerTurno, 15000, "supervisor");
+            string vArchivo = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ImpresoraPOS", ".txt");
+            try
+            {
+                vTraslados.InsertarTrasladoFondo(vTraslado, new List<clsInfoTrasladoFondoDetalle> { new clsInfoTrasladoFondoDetalle(-1, -1, IdEmpresa, 5000, 3, 3) });
+                Cheques.clsParamsEquipo.CargarParametrosEquipo();
+                Cheques.clsDatosGlobales.GIdEmpresa = IdEmpresa;
+                Cheques.clsDatosGlobales.GInfoEmpresa = new clsInfoEmpresa { NombreEmpresa = "Pulperia La Esquina" };
+                System.IO.File.Delete(vArchivo);
+                Assert.Empty(ChequesTests.ConMensajes(() => new Cheques.SECEPOSPrinter().ImprimirTrasladoFondo(vTraslado.IdTraslado)));
+                string vImpreso = System.IO.File.ReadAllText(vArchivo);
+                Assert.Equal(2, vImpreso.Split(new[] { "Billete 5000" }, StringSplitOptions.None).Length - 1);
+                // The two lines and the transfer's total.
+                Assert.Equal(3, vImpreso.Split(new[] { "15,000.00" }, StringSplitOptions.None).Length - 1);
+            }
+            finally
+            {
+                vTraslados.EliminarTrasladoFondo(vTraslado.IdTraslado, IdEmpresa);
+                vValores.EliminarValoresMonedas(5000, IdEmpresa);
+            }
+        }
         [Fact]
         public void UnDocumentoDeUnaCajaYaCerradaNoSeTocaYElCierreSinRemesaSeAvisaUnaVez()
         {
