@@ -94,5 +94,17 @@ namespace Tests
                 1, new System.Collections.Hashtable(), "", 0).Tables[0].Rows[0];
             Assert.Equal(10000, Convert.ToDouble(vFila["IngresosSCaja"]) + Convert.ToDouble(vFila["IngresosCCaja"]), 2);
         }
+
+        /// <summary>
+        /// Planillas (frmPlanillas) redondea el salario del período, las horas extra y la deducción de la CCSS a cinco
+        /// céntimos por su centésimo (clsUtilidades.RendodearMultiplosCinco): 6 y 7 bajan a 5 y 3 y 4 suben a 5, también
+        /// cuando el monto queda más cerca del colón siguiente.
+        /// </summary>
+        [Fact]
+        public void ElMontoMasCercaDelColonSiguienteSeRedondeaPorSuCentesimo()
+        {
+            Assert.Equal(1250.65, Cheques.clsUtilidades.RendodearMultiplosCinco(1250.67), 2);
+            Assert.Equal(1250.75, Cheques.clsUtilidades.RendodearMultiplosCinco(1250.73), 2);
+        }
     }
 }
