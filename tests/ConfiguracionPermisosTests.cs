@@ -284,6 +284,31 @@ namespace Tests
         }
 
         /// <summary>
+        /// The companies screen saves the company's settings with it: an IVA condition stored as its code and left as it
+        /// was in the grid keeps its code.
+        /// </summary>
+        [Fact]
+        public void LaPantallaDeEmpresasGuardaLaCondicionIVAQueNoSeToca()
+        {
+            ProgramaConfiguracion.Sql("INSERT INTO Configuraciones (IdEmpresa, Usuario, Descripcion, Valor) VALUES (" + IdEmpresa + ", '', 'CondicionIVADefecto', '2')");
+            try
+            {
+                Form vEmpresas = _Programa.AbrirPantalla("mnuEmpresas");
+                _Programa.Ejecutar(() =>
+                {
+                    Campo<DevExpress.XtraBars.BarItem>(vEmpresas, "barModificar").PerformClick();
+                    vEmpresas.Close();
+                });
+                Assert.Contains("Datos actualizados correctamente.", _Programa.Mensajes);
+                Assert.Equal("2", new clsConfiguraciones().CargarConfiguracion("CondicionIVADefecto", IdEmpresa));
+            }
+            finally
+            {
+                ProgramaConfiguracion.Sql("DELETE FROM Configuraciones WHERE IdEmpresa = " + IdEmpresa);
+            }
+        }
+
+        /// <summary>
         /// A loaded template saved again with its edited settings, as the settings and companies screens save it (the
         /// whole list once more), keeps one row per setting, with the new value.
         /// </summary>
