@@ -525,6 +525,47 @@ namespace Tests
         }
 
         /// <summary>
+        /// ACUEDUCTO > Listado de Facturas: a subscriber's code and Tab, then a code no subscriber has and Tab (told as not
+        /// registered, the field cleared); Buscar lists the invoices of every subscriber, not those of the first one.
+        /// </summary>
+        [Fact]
+        public void ElListadoDeFacturasDelAcueductoNoFiltraPorElAbonadoDeUnCodigoBorrado()
+        {
+            Preparar();
+            clsInfoACPeriodos vPeriodo = new clsInfoACPeriodos(-1, IdEmpresa, "Período del listado", DateTime.Today.AddDays(-10), DateTime.Today.AddDays(20), 1);
+            new clsACPeriodos().InsertarACPeriodos(vPeriodo);
+            List<long> vFacturas = new List<long>();
+            foreach (string vCodigo in new[] { "A-1", "B-1" })
+            {
+                clsInfoACAbonados vAbonado = new clsInfoACAbonados(-1, IdEmpresa, "Ana", "1-1111-111" + vFacturas.Count, "Mora", "Vega", vCodigo, "", "", "", -1, "");
+                new clsACAbonados().InsertarACAbonados(vAbonado, new List<clsInfoACConexiones>());
+                clsInfoACFacturas vFactura = new clsInfoACFacturas(-1, IdEmpresa, vAbonado.IdCliente, 1, DateTime.Today, DateTime.Today.AddDays(15), -1,
+                    vPeriodo.IdPeriodo, 0, 0, 2000, 0, Usuario, 0, 1, false);
+                new clsACFacturas().InsertarACFactura(vFactura);
+                vFacturas.Add(vFactura.IdFactura);
+            }
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmACListadoFacturas f = s.Abrir<frmACListadoFacturas>("mnuListadoFacturasAcu");
+                Control vCodigo = Campo<Control>(f, "txtCodigo");
+                foreach (string vTecleado in new[] { "A-1", "Z-9" })
+                {
+                    s.Hacer(() => { vCodigo.Focus(); vCodigo.Text = ""; });
+                    s.Teclear(vTecleado);
+                    s.Pulsar(Keys.Tab);
+                }
+                long[] vListadas = null;
+                s.Hacer(() =>
+                {
+                    Campo<DevExpress.XtraBars.BarItem>(f, "barBuscar").PerformClick();
+                    vListadas = Campo<UltraGrid>(f, "dgDatos").Rows.Select(r => Convert.ToInt64(r.Cells["IdFactura"].Value)).OrderBy(i => i).ToArray();
+                });
+                Assert.True(s.Mensajes.Count == 1 && s.Mensajes[0].Contains("no se encuentra registrado"), string.Join(" | ", s.Mensajes));
+                Assert.Equal(vFacturas, vListadas);
+            }
+        }
+
+        /// <summary>
         /// COMPRAS Y GASTOS > Gastos: the account button of the grid's empty line opens the account search of expense lines
         /// (a class its type combo doesn't hold) with no error first, and the account picked in it goes to the line.
         /// </summary>
