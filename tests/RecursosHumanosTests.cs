@@ -313,6 +313,39 @@ namespace Tests
             }
             Assert.Equal("BONO VIATICO", vLineas);
         }
+
+        /// <summary>
+        /// RECURSOS HUMANOS > Acción de Personal: an action found with Buscar and printed (Imprimir) is the one printed, not
+        /// stored a second time.
+        /// </summary>
+        [Fact]
+        public void LaAccionBuscadaSeImprimeSinGuardarseOtraVez()
+        {
+            const int vIdEmpresa = 9455;
+            string vUsuario = "rrhh" + vIdEmpresa;
+            new clsUsuarios().EliminarUsuario(vUsuario);
+            GrillaTests.Limpiar(vIdEmpresa);
+            new clsEmpresas().CrearEmpresaSECE(new clsInfoEmpresa(vIdEmpresa, "EMPRESA ACCIONES", "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                clsInfoEmpresa.Estados.Activa, "acciones@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-945500",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "", new clsInfoUsuarios(vUsuario, "ACCIONES", "Empresa.2026", true,
+                false, false, false, true, DateTime.Parse("2200-01-01"), 1, "", "", "3-101-945500", null, -1),
+                new List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas(vUsuario, vIdEmpresa) }, 1, vIdEmpresa);
+            new clsDepartamentos().InsertarDepartamentos(new clsInfoDepartamentos(vIdEmpresa, "01", "ADMINISTRACION", "", 8, 4));
+            clsInfoEmpleados vEmpleado = NuevoEmpleado(vIdEmpresa, 1, 300000);
+            new clsAccionPersonal().InsertarAccionPersonal(new clsInfoAccionPersonal(vIdEmpresa, "1", DateTime.Today, new DateTime(1990, 1, 1),
+                clsInfoAccionPersonal.Estados.Anulado, vEmpleado.IdEmpleado, clsInfoAccionPersonal.Tipos.Vacaciones, "VACACIONES", vUsuario, "",
+                0, vEmpleado.SalarioMensual, -1, 0, "", "", DateTime.Today, DateTime.Today.AddDays(4), ""));
+            using (SesionGrilla s = new SesionGrilla(vUsuario, vIdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmAccionPersonal a = s.Abrir<frmAccionPersonal>("mnuAccionPersonal");
+                s.Responder = GrillaTests.Buscar(s, "", r => s.Enviar("{ENTER}"));
+                s.Hacer(() => SesionGrilla.Campo<DevExpress.XtraBars.BarItem>(a, "barBuscar").PerformClick());
+                s.Responder = null;
+                s.Hacer(() => SesionGrilla.Campo<DevExpress.XtraBars.BarItem>(a, "barImprimir").PerformClick());
+                Assert.True(s.Mensajes.Count == 1 && s.Mensajes[0].StartsWith("frmReporteVisor"), string.Join(" | ", s.Mensajes));
+            }
+            Assert.Single(new clsAccionPersonal().CargarAccionPersonal(vIdEmpresa, -1, clsInfoAccionPersonal.Estados.Todos, clsInfoAccionPersonal.Tipos.Todos).Tables[0].Rows);
+        }
     }
 
     /// <summary>
