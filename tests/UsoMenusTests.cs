@@ -250,6 +250,28 @@ namespace Tests
         }
 
         /// <summary>
+        /// PRESUPUESTO > Cheques: the budget lines a cheque already holds open in its "Registrar Compra Presupuesto" window with
+        /// their amounts.
+        /// </summary>
+        [Fact]
+        public void LasLineasDePresupuestoDeUnChequeAbrenConSusMontos()
+        {
+            int vIdTipo = Presupuesto();
+            const long vIdCheque = 985501;
+            new clsPreChequeDetalle().InsertarPreChequeDetalle(new clsInfoPreChequeDetalle(vIdCheque, IdEmpresa, -1, -1, -1, vIdTipo, "MATERIALES", 2500,
+                "F-1", DateTime.Today, "5-01"));
+            double[] vMontos = null;
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                s.Abrir<frmCheques>("mnuPresupuestoCheques");
+                s.Responder = Pasos<frmAgregarDiccionarioCheque>(c => vMontos = Campo<UltraGrid>(c, "dgDatos").Rows.Select(r => Convert.ToDouble(r.Cells["Monto"].Value)).ToArray());
+                s.Hacer(() => new frmAgregarDiccionarioCheque("FERRETERIA", vIdCheque).ShowDialog());
+                Assert.Empty(s.Mensajes);
+            }
+            Assert.Equal(new[] { 2500.0 }, vMontos);
+        }
+
+        /// <summary>
         /// PRESUPUESTO > Cajas: two lines entered with the grid's Agregar button (the income charged to the budget, the bank
         /// without a budget line) balance and the cash box is saved; the budget's execution shows the income.
         /// </summary>
