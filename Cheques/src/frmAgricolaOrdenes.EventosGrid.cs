@@ -37,7 +37,10 @@ namespace Cheques
                     // A leading "@" means the rest of the text is an internal id, parsed as a
                     // long; any other text is looked up as a code.
                     if (e.Cell.Value.ToString().IndexOf("@") == 0)
-                        info = Logica.CargarArticuloSinFoto(clsDatosGlobales.GInfoEmpresa.IdEmpresa, long.Parse(e.Cell.Value.ToString().Substring(1)));
+                    {
+                        long lIdArticulo;
+                        info = long.TryParse(e.Cell.Value.ToString().Substring(1), out lIdArticulo) ? Logica.CargarArticuloSinFoto(clsDatosGlobales.GInfoEmpresa.IdEmpresa, lIdArticulo) : null;
+                    }
                     else
                         info = Logica.CargarArticuloXCodigos(GIdEmpresa, e.Cell.Value.ToString(), clsDatosGlobales.GConf, -2, InfoCheques.clsInfoArticulos.Estados.Todos, InfoCheques.clsInfoArticulos.Tipos.Todos);
 
