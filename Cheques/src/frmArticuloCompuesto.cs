@@ -483,10 +483,13 @@ namespace Cheques
                 if (e.Cell.Column.Key == "Codigo")
                 {
                     // A leading "@" means the rest of the text is an article id, which is loaded
-                    // directly. Substring(1) drops the marker, and long.Parse throws if what
-                    // remains is not an integer.
+                    // directly. Substring(1) drops the marker; if what remains is not an integer,
+                    // no article is found.
                     if (e.Cell.Value.ToString().IndexOf("@") == 0)
-                        lInfo = oclsArticulos.CargarArticuloSinFoto(clsDatosGlobales.GInfoEmpresa.IdEmpresa, long.Parse(e.Cell.Value.ToString().Substring(1)));
+                    {
+                        long lIdArticulo;
+                        lInfo = long.TryParse(e.Cell.Value.ToString().Substring(1), out lIdArticulo) ? oclsArticulos.CargarArticuloSinFoto(clsDatosGlobales.GInfoEmpresa.IdEmpresa, lIdArticulo) : null;
+                    }
                     else
                         lInfo = oclsArticulos.CargarArticuloXCodigos(GIdEmpresa, e.Cell.Value.ToString(), clsDatosGlobales.GConf, -1, clsInfoArticulos.Estados.Activo, -1, (InfoCheques.clsInfoArticulos.Tipos)Enum.ToObject(typeof(InfoCheques.clsInfoArticulos.Tipos), -1));
                     if (lInfo != null)
