@@ -792,7 +792,8 @@ namespace Cheques
                 //Verifico si Puso codigo de articulo sin foto
                 if (e.Cell.Value.ToString().IndexOf("@") == 0)
                 {
-                    infoArticulo = bllArticulos.CargarArticuloSinFoto(clsDatosGlobales.GInfoEmpresa.IdEmpresa, long.Parse(e.Cell.Value.ToString().Substring(1)));
+                    long lIdArticulo;
+                    infoArticulo = long.TryParse(e.Cell.Value.ToString().Substring(1), out lIdArticulo) ? bllArticulos.CargarArticuloSinFoto(clsDatosGlobales.GInfoEmpresa.IdEmpresa, lIdArticulo) : null;
                 }
                 else
                 {
