@@ -1221,7 +1221,8 @@ namespace Cheques
             {
                 if (e.Cell.Value.ToString().IndexOf("@") == 0)
                 {
-                    lInfoArticulo = BLLArticulo.CargarArticuloSinFoto(clsDatosGlobales.GInfoEmpresa.IdEmpresa,long.Parse( e.Cell.Value.ToString().Substring(1)));
+                    long lIdArticulo;
+                    lInfoArticulo = long.TryParse(e.Cell.Value.ToString().Substring(1), out lIdArticulo) ? BLLArticulo.CargarArticuloSinFoto(clsDatosGlobales.GInfoEmpresa.IdEmpresa, lIdArticulo) : null;
                 }
                 else
                 {
