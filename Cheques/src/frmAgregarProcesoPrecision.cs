@@ -490,10 +490,11 @@ namespace Cheques
                 _EliminandoLineas = true;
 
                 BLLCheques.clsMasterFileProcesoXRubro objBLL = new BLLCheques.clsMasterFileProcesoXRubro();
-                // The database row is deleted by category (IdRubro) of the first selected row
-                // only, and this happens before the grid row is removed.
-                objBLL.EliminarMasterFileProcesoXRubro(_IdMaster, clsDatosGlobales.GIdEmpresa, _IdDetalleProceso,_Version,
-                    clsUtilidades.ValorCeldaInt(dgDatos.Selected.Rows[0].Cells["IdRubro"].Value.ToString()));
+                // The database rows are deleted by category (IdRubro) of each selected row, and
+                // this happens before the grid rows are removed.
+                foreach (UltraGridRow vFila in dgDatos.Selected.Rows)
+                    objBLL.EliminarMasterFileProcesoXRubro(_IdMaster, clsDatosGlobales.GIdEmpresa, _IdDetalleProceso,_Version,
+                        clsUtilidades.ValorCeldaInt(vFila.Cells["IdRubro"].Value.ToString()));
 
                 dgDatos.DeleteSelectedRows(false);
 
@@ -609,8 +610,9 @@ namespace Cheques
                 _EliminandoLineas = true;
 
                 BLLCheques.clsMasterFileArticulos objBLL = new BLLCheques.clsMasterFileArticulos();
-                objBLL.EliminarMasterFileArticulos(_IdMaster, clsDatosGlobales.GIdEmpresa, clsUtilidades.ValorCeldaLong(dgInsumos.Selected.Rows[0].Cells["IdArticulo"].Value.ToString()), _Version,
-                    clsUtilidades.ValorCeldaInt(dgInsumos.Selected.Rows[0].Cells["IdDetalleArticulo"].Value.ToString()));
+                foreach (UltraGridRow vFila in dgInsumos.Selected.Rows)
+                    objBLL.EliminarMasterFileArticulos(_IdMaster, clsDatosGlobales.GIdEmpresa, clsUtilidades.ValorCeldaLong(vFila.Cells["IdArticulo"].Value.ToString()), _Version,
+                        clsUtilidades.ValorCeldaInt(vFila.Cells["IdDetalleArticulo"].Value.ToString()));
 
                 dgInsumos.DeleteSelectedRows(false);
 
