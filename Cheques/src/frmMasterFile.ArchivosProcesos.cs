@@ -476,7 +476,7 @@ namespace Cheques
             // handler returns at once without cancelling, so that inner delete removes the grid
             // row.
             if (_EliminandoLineas) return;
-            // Only the first selected row is used to build the delete call.
+            // Each selected row gets its own delete call.
             frmMensajes Mensaje = new frmMensajes("¿Desea Eliminar la línea seleccionada?", "Eliminar", frmMensajes.eMensajesTipo.Pregunta);
             if (Mensaje.Presionado == frmMensajes.eMensajesBoton.Si)
             {
@@ -484,7 +484,8 @@ namespace Cheques
                 BLLCheques.clsMasterFileArticulos Articulos = new BLLCheques.clsMasterFileArticulos();
                 // The record is deleted in the database before the row leaves the grid. If this
                 // call throws, the flag stays set and the grid row is kept.
-                Articulos.EliminarMasterFileArticulos(_InfoMasterFile.IdMaster, GIdEmpresa, clsUtilidades.ValorCeldaLong(dgInsumos.Selected.Rows[0].Cells["IdArticulo"].Value.ToString()),_InfoMasterFile.Version, clsUtilidades.ValorCeldaInt(dgInsumos.Selected.Rows[0].Cells["IdDetalleArticulo"].Value.ToString()));
+                foreach (UltraGridRow vFila in dgInsumos.Selected.Rows)
+                    Articulos.EliminarMasterFileArticulos(_InfoMasterFile.IdMaster, GIdEmpresa, clsUtilidades.ValorCeldaLong(vFila.Cells["IdArticulo"].Value.ToString()),_InfoMasterFile.Version, clsUtilidades.ValorCeldaInt(vFila.Cells["IdDetalleArticulo"].Value.ToString()));
                 ((UltraGrid)dgInsumos).DeleteSelectedRows(false);
                 _EliminandoLineas = false;
                 Totalizar();
@@ -509,7 +510,8 @@ namespace Cheques
                 BLLCheques.clsMasterFileProcesos Articulos = new BLLCheques.clsMasterFileProcesos();
                 // The selected row's Orden is passed along with IdDetalleProceso, so the business
                 // layer knows the position being removed.
-                Articulos.EliminarMasterFileProcesos(_InfoMasterFile.IdMaster, GIdEmpresa, clsUtilidades.ValorCeldaInt(dgProcesos.Selected.Rows[0].Cells["IdDetalleProceso"].Value.ToString()), clsUtilidades.ValorCeldaInt(dgProcesos.Selected.Rows[0].Cells["Orden"].Value.ToString()), _InfoMasterFile.Version);
+                foreach (UltraGridRow vFila in dgProcesos.Selected.Rows)
+                    Articulos.EliminarMasterFileProcesos(_InfoMasterFile.IdMaster, GIdEmpresa, clsUtilidades.ValorCeldaInt(vFila.Cells["IdDetalleProceso"].Value.ToString()), clsUtilidades.ValorCeldaInt(vFila.Cells["Orden"].Value.ToString()), _InfoMasterFile.Version);
                 ((UltraGrid)dgProcesos).DeleteSelectedRows(false);
                 _EliminandoLineas = false;
                 Totalizar();
@@ -531,7 +533,8 @@ namespace Cheques
             {
                 _EliminandoLineas = true;
                 BLLCheques.clsMasterFileRecursos Articulos = new BLLCheques.clsMasterFileRecursos();
-                Articulos.EliminarMasterFileRecursos(_InfoMasterFile.IdMaster, GIdEmpresa, clsUtilidades.ValorCeldaInt(dgRecursos.Selected.Rows[0].Cells["IdRecurso"].Value.ToString()), _InfoMasterFile.Version);
+                foreach (UltraGridRow vFila in dgRecursos.Selected.Rows)
+                    Articulos.EliminarMasterFileRecursos(_InfoMasterFile.IdMaster, GIdEmpresa, clsUtilidades.ValorCeldaInt(vFila.Cells["IdRecurso"].Value.ToString()), _InfoMasterFile.Version);
                 ((UltraGrid)dgRecursos).DeleteSelectedRows(false);
                 _EliminandoLineas = false;
                 Totalizar();
@@ -578,7 +581,8 @@ namespace Cheques
             {
                 _EliminandoLineas = true;
                 BLLCheques.clsMasterFileAdicionales Articulos = new BLLCheques.clsMasterFileAdicionales();
-                Articulos.EliminarMasterFileAdicionales(_InfoMasterFile.IdMaster, clsUtilidades.ValorCeldaInt(dgAdicionales.Selected.Rows[0].Cells["IdAdicional"].Value.ToString()),GIdEmpresa, _InfoMasterFile.Version);
+                foreach (UltraGridRow vFila in dgAdicionales.Selected.Rows)
+                    Articulos.EliminarMasterFileAdicionales(_InfoMasterFile.IdMaster, clsUtilidades.ValorCeldaInt(vFila.Cells["IdAdicional"].Value.ToString()),GIdEmpresa, _InfoMasterFile.Version);
                 ((UltraGrid)dgAdicionales).DeleteSelectedRows(false);
                 _EliminandoLineas = false;
                 Totalizar();
