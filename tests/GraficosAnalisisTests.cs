@@ -344,6 +344,23 @@ namespace Tests
         }
 
         [Fact]
+        public void ElDebitoDelArchivoBCRDeProveedoresLlevaLaCuentaConSusSieteDigitosComoLosCreditos()
+        {
+            Empresa(9604);
+            // Las líneas como las arma clsArchivoBanco.GenerarArchivoProveedoresBCR (Archivo BCR de frmCuentasXPagar): la cuenta
+            // de la empresa se parte por sus guiones, y cada proveedor paga a su cuenta.
+            string vDebito = (string)typeof(clsArchivoBanco).GetMethod("GenerarLineaDebitoBCR", BindingFlags.Static | BindingFlags.NonPublic, null,
+                new[] { typeof(double), typeof(string[]), typeof(string), typeof(string) }, null).Invoke(null,
+                new object[] { 1500.0, "01-201-12345-6".Split('-'), "Pago de Facturas", "1" });
+            string vCredito = (string)typeof(clsArchivoBanco).GetMethod("GenerarLineaBCR", BindingFlags.Static | BindingFlags.NonPublic, null,
+                new[] { typeof(string), typeof(string), typeof(string), typeof(string), typeof(string), typeof(double), typeof(string), typeof(string), typeof(string) },
+                null).Invoke(null, new object[] { "01", "202", "54321", "7", "2", 1500.0, "Pago de Facturas", "3-101-1", "1" });
+
+            Assert.StartsWith("0001520120100123456014", vDebito);
+            Assert.Equal(vCredito.Length, vDebito.Length);
+        }
+
+        [Fact]
         public void ElTiqueteDeTransporteDeUnaVentaSeGuardaYSeReimprime()
         {
             const int IdEmpresa = 9604;
