@@ -77,6 +77,37 @@ namespace Tests
         }
 
         /// <summary>
+        /// Sin internet, el envío de una venta (Reenviar de la lista de facturas) no se da por hecho con el resultado de un
+        /// envío anterior: el documento queda pendiente y el envío responde el error de la conexión.
+        /// </summary>
+        [Fact]
+        public void SinInternetElEnvioNoSeDaPorHechoConElResultadoDelEnvioAnterior()
+        {
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                "DELETE FROM ComprasVentasElectronica WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM ComprasVentas WHERE IdEmpresa = " + IdEmpresa);
+            clsDatosGlobales.GConf.FacturacionElectronica = true;
+            clsDatosGlobales.GConf.ProveedorEnvio = "DALNOVO";
+            try
+            {
+                clsInfoComprasVentas vVenta = new clsInfoComprasVentas(DateTime.Today, "FE-2", -1, 13, 1130, 130, "CRC", 1000, 0, 1,
+                    clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, IdEmpresa, "Contado", DateTime.Today, DateTime.Today,
+                    -1, -1, false, 0, "", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
+                new DALCheques.clsComprasVentas().InsertarComprasVentas(vVenta);
+                // Sin envío en tiempo real la venta se guarda pendiente y el envío se da por hecho.
+                Assert.Equal("EX", clsUtilFacElectronica.EnviarFacturacionElectronica(IdEmpresa, vVenta.IdCompraVenta, clsInfoComprasVentas.Tipos.Ventas));
+
+                clsDatosGlobales.GConexionInternet = false;
+                Assert.Equal("Error: Sin conexión a Internet, volver a intentar envíar.",
+                    clsUtilFacElectronica.EnviarFacturacionElectronica(IdEmpresa, vVenta.IdCompraVenta, clsInfoComprasVentas.Tipos.Ventas, false, 0, true));
+            }
+            finally
+            {
+                clsDatosGlobales.GConf.FacturacionElectronica = false;
+                clsUtilidades.ThreadConexionInternet();
+            }
+        }
+
+        /// <summary>
         /// Pone la impresora de una clave de la configuración como lo hace Configuración en PC (frmConfigEquipoLocal) en
         /// Cheques.exe.config: guarda el archivo y refresca appSettings (aquí el archivo de configuración de las pruebas).
         /// </summary>
