@@ -147,9 +147,7 @@ namespace BLLCheques
         public DataSet CargarACAdelantos(int pIdEmpresa, long pIdCliente, long pIdAdelanto)
         {
             DALCheques.clsACAdelantos objeto = new DALCheques.clsACAdelantos();
-            // The DAL takes the advance id before the client id, which is the reverse of the order
-            // in this method's signature.
-            return objeto.CargarACAdelantos(pIdEmpresa, pIdAdelanto, pIdCliente);
+            return objeto.CargarACAdelantos(pIdEmpresa, pIdCliente, pIdAdelanto);
         }
 
 
