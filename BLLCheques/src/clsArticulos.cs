@@ -1577,8 +1577,8 @@ namespace BLLCheques
                         oLstPres.Add(new clsInfoArticulosPresentaciones(long.Parse(oDr["IdArticulo"].ToString()),
                                                 pIdEmpresaLocal,
                                                 sPres.Split('%')[0],
-                                                double.Parse(sPres.Split('%')[1]),
-                                                double.Parse(sPres.Split('%')[2]),
+                                                double.Parse(sPres.Split('%')[1], System.Globalization.CultureInfo.InvariantCulture),
+                                                double.Parse(sPres.Split('%')[2], System.Globalization.CultureInfo.InvariantCulture),
                                                 sPres.Split('%')[3],
                                                 oDr["Presentacion"].ToString(),
                                                 (clsInfoArticulosPresentaciones.Tipos)int.Parse(sPres.Split('%')[4])));
