@@ -390,6 +390,38 @@ namespace Tests
             Assert.Equal(2200, Convert.ToDouble(vExcel.Select("CodigoCuenta = '1-01'").Single()[vMes]), 2);
         }
 
+        /// <summary>
+        /// El balance general (nEstadoSituacion) y el anual suman la utilidad del período (ventas 180) al saldo acreedor que ya tiene
+        /// su cuenta (100): 280, lo mismo que la caja.
+        /// </summary>
+        [Fact]
+        public void ElBalanceGeneralSumaLaUtilidadDelPeriodoAlSaldoDeSuCuenta()
+        {
+            const int IdEmpresa = 9589;
+            Sql("DELETE FROM Cuentas WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM Asientos WHERE IdEmpresa = " + IdEmpresa
+                + "; DELETE FROM AsientosDetalles WHERE IdEmpresa = " + IdEmpresa);
+            foreach (var vCuenta in new[] { Tuple.Create("1-01", "Caja", clsInfoCuentas.TiposCuenta.Activo), Tuple.Create("3-01", "Utilidad del período",
+                clsInfoCuentas.TiposCuenta.Patrimonio), Tuple.Create("4-01", "Ventas", clsInfoCuentas.TiposCuenta.Ingreso) })
+                new clsCuentas().InsertarCuenta(new clsInfoCuentas(vCuenta.Item1, vCuenta.Item2, IdEmpresa, vCuenta.Item3, DateTime.Today, 0, "", "", 0, 1,
+                    clsInfoCuentas.Estados.Activa, false), new List<clsInfoCuentasCodCAByS>());
+            new clsConfiguraciones().ModificarConfiguracion("CtaUtilidadPeriodo", "3-01", IdEmpresa);
+            DateTime vHoy = DateTime.Today;
+            clsAsientos vAsientos = new clsAsientos();
+            foreach (var vDatos in new[] { Tuple.Create("U-1", "3-01", 100d), Tuple.Create("V-1", "4-01", 180d) })
+                vAsientos.GeneraAsiento(new clsInfoAsientos(IdEmpresa, vHoy, "Ingreso", clsInfoAsientos.Modulos.AsientosDiario, vDatos.Item1, "", vDatos.Item1,
+                    clsInfoAsientos.Estados.Activo, "supervisor"), new ArrayList { new clsInfoAsientosDetalles(0, IdEmpresa, "1-01", vDatos.Item3, 0, "", ""),
+                    new clsInfoAsientosDetalles(0, IdEmpresa, vDatos.Item2, 0, vDatos.Item3, "", "") });
+            string vMes = new[] { "Enero", "Febrero", "Marzo", "Abril", "Mayo", "Junio", "Julio", "Agosto", "Septiembre", "Octubre", "Noviembre", "Diciembre" }[vHoy.Month - 1];
+
+            DataRow vUtilidad = vAsientos.ReporteBalanceGeneral(IdEmpresa, vHoy, clsInfoAsientos.Estados.Todos, 0, false, false, false, "", false)
+                .Tables[0].Select("CodigoCuenta = '3-01'").Single();
+            DataRow vAnual = vAsientos.ReportEstadoSituacionAnual(IdEmpresa, new DateTime(vHoy.Year, 1, 1), vHoy, clsInfoAsientos.Estados.Todos, 0, false, false,
+                false, false, "", false).Tables[0].Select("CodigoCuenta = '3-01'").Single();
+
+            Assert.Equal(new[] { 0d, 280d }, new[] { Convert.ToDouble(vUtilidad["SumaDebe"]), Convert.ToDouble(vUtilidad["SumaHaber"]) });
+            Assert.Equal(280, Convert.ToDouble(vAnual[vMes]), 2);
+        }
+
         [Fact]
         public void LasConsignacionesDeFrmReportesSonLasComprasEnConsignacionDelProveedorElegido()
         {
