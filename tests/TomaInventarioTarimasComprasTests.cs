@@ -91,5 +91,42 @@ namespace Tests
                 registros.EliminarRegistroCompra(importacion.IdRegistro, empresa);
             }
         }
+
+        /// <summary>
+        /// Costos logísticos de un registro de compra (frmListaRegistroCompra abre frmCompraCostosLogisticos con la factura de costo
+        /// -1): la línea muestra en la columna de cada tipo de costo el monto que se le repartió a ese tipo.
+        /// </summary>
+        [Fact]
+        public void LosCostosLogisticosMuestranElMontoDeCadaTipoDeCosto()
+        {
+            const int empresa = 9614;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, string.Concat(new[] { "CompraCostoLogistico",
+                "TiposCostos", "RegistroCompraFactura", "RegistroCompra", "ComprasVentasDetalle", "ComprasVentas" }.Select(t => "DELETE FROM " + t + " WHERE IdEmpresa = " + empresa + ";")));
+            clsInfoRegistroCompra registro = new clsInfoRegistroCompra(-1, empresa, DateTime.Today, "DUA-8", clsInfoRegistroCompra.Estados.Activo,
+                clsInfoRegistroCompra.Tipos.Importacion, "supervisor", "", DateTime.Today);
+            new clsRegistroCompra().InsertarRegistroCompra(registro);
+            clsInfoComprasVentas compra = new clsInfoComprasVentas(DateTime.Today, "C-8", 1, 0, 1000, 0, "CRC", 0, 1000, 1, clsInfoComprasVentas.Tipos.Compras,
+                clsInfoComprasVentas.Estados.Activa, empresa, "Crédito", DateTime.Today, DateTime.Today, -1, -1, false, 0, "", "supervisor", "", "", "", "", 0, -1,
+                "", -1, -1, false, clsInfoProveedores.Regiones.Internacional, false, 1);
+            new DALCheques.clsComprasVentas().InsertarComprasVentas(compra);
+            clsInfoComprasVentasDetalle linea = new clsInfoComprasVentasDetalle(compra.IdCompraVenta, empresa, 1, 10, 10, 100, 100, 0, 0,
+                clsInfoComprasVentas.Tipos.Compras, 0, false, "", 0, 0, 1, "Unid", "");
+            new DALCheques.clsComprasVentasDetalle().InsertarComprasVentasDetalle(linea);
+            new clsRegistroCompraFactura().InsertarRegistroCompraFactura(new clsInfoRegistroCompraFactura(registro.IdRegistro, compra.IdCompraVenta, empresa,
+                clsInfoRegistroCompraFactura.Tipos.Compra));
+            clsInfoTiposCostos flete = new clsInfoTiposCostos(empresa, "Flete"), seguro = new clsInfoTiposCostos(empresa, "Seguro");
+            new clsTiposCostos().InsertarTiposCostos(flete);
+            new clsTiposCostos().InsertarTiposCostos(seguro);
+            clsCompraCostoLogistico costos = new clsCompraCostoLogistico();
+            // Como lo guarda frmCompraCostosLogisticos para una factura de costo (77).
+            costos.InsertarCompraCostoLogistico(new clsInfoCompraCostoLogistico(registro.IdRegistro, 77, empresa, compra.IdCompraVenta,
+                linea.IdCompraVentaDetalle, flete.IdCosto, 0, 30, true));
+            costos.InsertarCompraCostoLogistico(new clsInfoCompraCostoLogistico(registro.IdRegistro, 77, empresa, compra.IdCompraVenta,
+                linea.IdCompraVentaDetalle, seguro.IdCosto, 0, 70, true));
+
+            DataRow fila = costos.CargarDistribucionCostosFactura(empresa, registro.IdRegistro, -1).Tables[0].Rows[0];
+
+            Assert.Equal(new[] { 30d, 70d }, new[] { flete, seguro }.Select(t => Convert.ToDouble(fila["monto$" + t.IdCosto])));
+        }
     }
 }
