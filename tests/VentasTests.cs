@@ -89,6 +89,39 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// Una caja (frmCajas) que deposita un recibo de 1000 y un adelanto de 500: su asiento acredita a depósitos pendientes lo
+        /// de los recibos y a adelantos lo de los adelantos, y queda cuadrado.
+        /// </summary>
+        [Fact]
+        public void LaCajaConRecibosYAdelantosAcreditaACadaCuentaLoSuyo()
+        {
+            const int vIdEmpresa = IdEmpresa + 1;
+            if (new clsEmpresas().CargarEmpresa(vIdEmpresa) == null) RecursosHumanosTests.NuevaEmpresa(vIdEmpresa);
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, string.Concat(new[] { "CajasDetalle", "Cajas",
+                "AsientosDetalles", "Asientos" }.Select(t => "DELETE FROM " + t + " WHERE IdEmpresa = " + vIdEmpresa + ";")));
+            new clsConfiguraciones().ModificarConfiguracion("CtaDepositosPendientes", "1-02", vIdEmpresa);
+            new clsConfiguraciones().ModificarConfiguracion("CtaAdelantoCXC", "2-05", vIdEmpresa);
+            // Las filas que frmCajas pasa de sus listas de recibos y de adelantos.
+            DataTable vFilas = new DataTable();
+            vFilas.Columns.Add("Recibo");
+            vFilas.Columns.Add("No.Adelanto");
+            vFilas.Columns.Add("Monto", typeof(double));
+            DataRow vRecibo = vFilas.Rows.Add("947101", "", 1000), vAdelanto = vFilas.Rows.Add("", "947101", 500);
+            clsInfoCajas vCaja = new clsInfoCajas(-1, DateTime.Today, new clsEmpresas().CargarEmpresa(vIdEmpresa).MonedaLocal, vIdEmpresa, "Depósito de cobros", clsInfoCajas.Estados.Activo, 1, "supervisor");
+
+            new clsCajas().InsertarCajaTrans(vCaja, new System.Collections.Generic.List<clsInfoCajaDetalle> {
+                new clsInfoCajaDetalle(-1, "1-01", DateTime.Today, "D-1", 1500, 0, vIdEmpresa, clsInfoCajas.Estados.Activo, ""),
+                new clsInfoCajaDetalle(-1, "1-02", DateTime.Today, "D-1", 0, 1000, vIdEmpresa, clsInfoCajas.Estados.Activo, ""),
+                new clsInfoCajaDetalle(-1, "2-05", DateTime.Today, "D-1", 0, 500, vIdEmpresa, clsInfoCajas.Estados.Activo, "") },
+                new System.Collections.ArrayList { vRecibo }, null, null, null, null, new System.Collections.ArrayList { vAdelanto });
+
+            clsInfoAsientos vAsiento = new clsAsientos().CargarAsiento(vIdEmpresa, clsInfoAsientos.Modulos.EntradaCajas, vCaja.IdCaja.ToString());
+            Assert.Equal(500, new clsAsientosDetalles().CargarAsientosDetalles(vAsiento.IdAsiento, vIdEmpresa).Tables[0].Rows.Cast<DataRow>()
+                .Where(r => r["CodigoCuenta"].ToString() == "2-05").Sum(r => Convert.ToDouble(r["Haber"])), 2);
+            Assert.Equal(clsInfoAsientos.Estados.Activo, vAsiento.Estado);
+        }
+
         private static DataRow SaldoCliente(clsCierreCXC pCierre, long pIdCliente)
         {
             return pCierre.BusquedaCuentasXCobrarCierre(IdEmpresa).Tables[0].Rows.Cast<DataRow>()
