@@ -173,6 +173,53 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// Un cañero que entrega su propia caña y además cobra la de un hijo (el "se paga a" del hijo en frmClientesCania): el pago de
+        /// caña (frmComprobantesCheques) y el reajuste de precio (frmChequesReajuste) cargan, con el hijo bajo el padre y el reajuste
+        /// de los dos en la fila del padre.
+        /// </summary>
+        [Fact]
+        public void ElPadreQueEntregaCaniaYCobraLaDeUnHijoSePagaYSeReajusta()
+        {
+            const int IdEmpresa = 9505;
+            clsZafra vZafras = new clsZafra();
+            clsInfoZafra vZafra = new clsInfoZafra(IdEmpresa, DateTime.Today.AddDays(-2), DateTime.Today.AddDays(90), clsInfoZafra.Estados.Activo, "Zafra 9505", 0, 0);
+            vZafras.InsertarZafra(vZafra);
+            clsInfoClienteCania vPadre = new clsInfoClienteCania(IdEmpresa, "PADRE 9505", 95051, -1, -1, -1, -1, 10, 0, 0, 0, 0, -1, 0, 0,
+                clsInfoCheque.Tipos.Cheque, "", "", false, false, 0, 0, 0);
+            clsInfoClienteCania vHijo = new clsInfoClienteCania(IdEmpresa, "HIJO 9505", 95052, -1, -1, -1, -1, 10, 0, 0, 0, 0, -1, 0, 0,
+                clsInfoCheque.Tipos.Cheque, "", "", false, false, 0, 0, 0);
+            new clsClienteCania().InsertarClienteCania(vPadre, "1-9505-0001", "", -1);
+            new clsClienteCania().InsertarClienteCania(vHijo, "1-9505-0002", "", vPadre.IdProveedor);
+            clsComprobanteResumenCania vLiquidacion = new clsComprobanteResumenCania();
+            // La liquidación del día de cada uno: 1000 kilos de azúcar a 10 y 100 de miel a 5.
+            foreach (clsInfoClienteCania vCliente in new[] { vPadre, vHijo })
+                vLiquidacion.InsertarComprobanteResumenCania(new clsInfoComprobanteResumenCania(IdEmpresa, vCliente.IdProveedor, DateTime.Today, 1, 1000, 100,
+                    30000, 10000, 10, 5, false, 1, 1, 0, 0, clsInfoComprobanteResumenCania.TiposAnalisis.AnalisisLaboratorio, 0, 0, 0, 0, 0, 0, vZafra.IdZafra, 0, 0));
+            clsInfoListaConfiguraciones vParametros = new clsInfoListaConfiguraciones();
+            vParametros.PrecioAdelantoAzucar = 8;
+            vParametros.PrecioAlelantoMiel = 4;
+            try
+            {
+                DataSet vPago = vLiquidacion.CargarComprobantesPagoCania(DateTime.Today, DateTime.Today.AddDays(1), IdEmpresa, vZafra.IdZafra);
+                Assert.Equal(new[] { vHijo.IdProveedor }, vPago.Tables["Hijos"].Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["IdProveedor"])));
+
+                // El reajuste a 10 y 5 paga lo que pasa del adelanto (8 y 4): 2100 por cada uno.
+                DataSet vReajuste = new clsCania().CargarComprobantesChequesReajustePrecio(DateTime.Today, IdEmpresa, vParametros, 10, 5, vZafra.IdZafra);
+                DataRow vTotal = vReajuste.Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(vPadre.IdProveedor, Convert.ToInt64(vTotal["IdProveedor"]));
+                Assert.Equal(4200, Convert.ToDouble(vTotal["Neto"]), 2);
+            }
+            finally
+            {
+                foreach (DataRow vResumen in vLiquidacion.CargarComprobanteResumenCania(IdEmpresa, DateTime.Today, vZafra.IdZafra).Tables[0].Rows)
+                    vLiquidacion.EliminarComprobanteResumenCania(Convert.ToInt32(vResumen["IDComprobanteResumen"]), IdEmpresa);
+                new clsClienteCania().EliminarClienteCania(vHijo.IdProveedor, IdEmpresa);
+                new clsClienteCania().EliminarClienteCania(vPadre.IdProveedor, IdEmpresa);
+                vZafras.EliminarZafra(vZafra.IdZafra, IdEmpresa);
+            }
+        }
+
         [Fact]
         public void LaFacturaDelAcueductoPagadaConUnReciboQuedaConSuSaldoYNoSeRefactura()
         {
