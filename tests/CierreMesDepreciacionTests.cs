@@ -65,5 +65,39 @@ namespace Tests
                 new clsTiposActivo().EliminarTiposActivo(vTipo.IdTipoActivo, IdEmpresa);
             }
         }
+
+        /// <summary>
+        /// Venta de un activo (frmVentaActivosFijos) por su valor en libros, 1200 de costo menos 300 depreciados: el asiento no
+        /// lleva ganancia ni pérdida y queda cuadrado.
+        /// </summary>
+        [Fact]
+        public void LaVentaDeUnActivoPorSuValorEnLibrosDejaElAsientoCuadrado()
+        {
+            clsInfoTiposActivo vTipo = new clsInfoTiposActivo(IdEmpresa, "Equipo vendido", "1-01", "5-01", "1-02", true);
+            new clsTiposActivo().InsertarTiposActivo(vTipo);
+            clsInfoActivosFijos vActivo = new clsInfoActivosFijos(IdEmpresa, "AF-W1", "Montacargas", "", 1200, new DateTime(2026, 1, 5),
+                clsInfoActivosFijos.Estados.Activo, 100, 300, 12, 3, vTipo.IdTipoActivo, "1-01", "5-01", "1-02", -1, -1, "", "", "", "", 0);
+            new clsActivosFijos().InsertarActivosFijos(vActivo);
+            new clsConfiguraciones().ModificarConfiguracion("CtaCuentasporCobrarNacional", "1-03", IdEmpresa);
+            clsInfoActivosFijosMov vVenta = new clsInfoActivosFijosMov(IdEmpresa, vActivo.IdActivo, clsInfoActivosFijosMov.Tipos.Compra, DateTime.Today,
+                clsInfoActivosFijosMov.Estados.Enabled);
+            clsInfoComprasVentas vFactura = new clsInfoComprasVentas(DateTime.Today, "AF-W1", -1, 0, 900, 0, "CRC", 0, 900, 1, clsInfoComprasVentas.Tipos.Ventas,
+                clsInfoComprasVentas.Estados.Activa, IdEmpresa, "Contado", DateTime.Today, DateTime.Today, -1, -1, false, 0, "", "supervisor", "", "", "", "", 0, -1,
+                "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
+            try
+            {
+                new clsActivosFijosMov().InsertarActivosFijosMov(vVenta, vFactura, "supervisor", vActivo);
+
+                Assert.Equal(clsInfoAsientos.Estados.Activo, new clsAsientos().CargarAsiento(IdEmpresa, clsInfoAsientos.Modulos.MovimientoActivo,
+                    vVenta.IdMovimiento.ToString()).Estado);
+            }
+            finally
+            {
+                new clsAsientos().EliminarAsientos(vVenta.IdMovimiento.ToString(), clsInfoAsientos.Modulos.MovimientoActivo, IdEmpresa);
+                new DALCheques.clsActivosFijosMov().EliminarActivosFijosMov(vVenta.IdMovimiento, IdEmpresa);
+                new clsActivosFijos().EliminarActivosFijos(vActivo.IdActivo, IdEmpresa);
+                new clsTiposActivo().EliminarTiposActivo(vTipo.IdTipoActivo, IdEmpresa);
+            }
+        }
     }
 }
