@@ -322,7 +322,7 @@ namespace Cheques
 
         /// <summary>
         /// Saves the entry currently loaded. For equipment, the stored owners are deleted first and
-        /// then every grid row is sent again through the insert call, so the grid becomes the full
+        /// then every grid row is sent again through the modify call, so the grid becomes the full
         /// owner list.
         /// </summary>
         protected override void Modificar()
@@ -340,7 +340,7 @@ namespace Cheques
                 {
                     _lstEquiposPropietarios.Add(new InfoCheques.clsInfoTLL_EquiposClientesPropietarios(this._IdMaquina, GIdEmpresa, long.Parse(rows.Cells["IdProveedor"].Text.ToString()), DateTime.Parse(rows.Cells["FechaDesde"].Text.ToString()), DateTime.Parse(rows.Cells["FechaHasta"].Text.ToString())));
                 }
-                _objEquipoCliente.InsertarTLL_EquiposCliente(_InfoEquipoCliente, _lstEquiposPropietarios);
+                _objEquipoCliente.ModificarTLL_EquiposCliente(_InfoEquipoCliente, _lstEquiposPropietarios);
             }
             else
             {
