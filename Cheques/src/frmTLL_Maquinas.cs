@@ -277,7 +277,7 @@ namespace Cheques
             }
             else
             {
-                this._InfoMaquinas = new InfoCheques.clsInfoTLL_Maquinas(-1L, GIdEmpresa, this.txtCodigo.Text, this.txtDescripcion.Text, this.txtMarca.Text, this.txtModelo.Text, this.txtCapacidad.Text, fecha, this.cboTipoEquipo.Text, (double)float.Parse(this.txtPotenciaMotor.Value.ToString()), (double)float.Parse(this.txtCostoDepreciacion.Value.ToString()), (double)float.Parse(this.txtCostoMantenimiento.Value.ToString()));
+                this._InfoMaquinas = new InfoCheques.clsInfoTLL_Maquinas(-1L, GIdEmpresa, this.txtCodigo.Text, this.txtDescripcion.Text, this.txtMarca.Text, this.txtModelo.Text, this.txtCapacidad.Text, fecha, this.cboTipoEquipo.Text, double.Parse(this.txtPotenciaMotor.Value.ToString()), double.Parse(this.txtCostoDepreciacion.Value.ToString()), double.Parse(this.txtCostoMantenimiento.Value.ToString()));
                 _objMaquinas.InsertarTLL_Maquinas(this._InfoMaquinas);
             }
         }
@@ -344,7 +344,7 @@ namespace Cheques
             }
             else
             {
-                this._InfoMaquinas = new InfoCheques.clsInfoTLL_Maquinas(this._IdMaquina, GIdEmpresa, this.txtCodigo.Text, this.txtDescripcion.Text, this.txtMarca.Text, this.txtModelo.Text, this.txtCapacidad.Text, fecha, this.cboTipoEquipo.Text, (double)float.Parse(this.txtPotenciaMotor.Value.ToString()), (double)float.Parse(this.txtCostoDepreciacion.Value.ToString()), (double)float.Parse(this.txtCostoMantenimiento.Value.ToString()));
+                this._InfoMaquinas = new InfoCheques.clsInfoTLL_Maquinas(this._IdMaquina, GIdEmpresa, this.txtCodigo.Text, this.txtDescripcion.Text, this.txtMarca.Text, this.txtModelo.Text, this.txtCapacidad.Text, fecha, this.cboTipoEquipo.Text, double.Parse(this.txtPotenciaMotor.Value.ToString()), double.Parse(this.txtCostoDepreciacion.Value.ToString()), double.Parse(this.txtCostoMantenimiento.Value.ToString()));
                 _objMaquinas.ModificarTLL_Maquinas(this._InfoMaquinas);
             }
         }
@@ -385,11 +385,11 @@ namespace Cheques
                 anio = DateTime.Parse(dgDatos.Selected.Rows[0].Cells["AnioFabricacion"].Text).ToString("yyyy");
                 this.cboFechaFabMaquina.Text = anio;
                 this.cboTipoEquipo.Text = dgDatos.Selected.Rows[0].Cells["TipoEquipo"].Text;
-                // The numeric cells are read back through float.Parse of their displayed text, so
+                // The numeric cells are read back through double.Parse of their displayed text, so
                 // the text must parse under the current culture.
-                this.txtPotenciaMotor.Value = float.Parse(dgDatos.Selected.Rows[0].Cells["PotenciaMotor"].Text);
-                this.txtCostoDepreciacion.Value = float.Parse(dgDatos.Selected.Rows[0].Cells["CostoDepreciacion"].Text);
-                this.txtCostoMantenimiento.Value = float.Parse(dgDatos.Selected.Rows[0].Cells["CostoMantenimiento"].Text);
+                this.txtPotenciaMotor.Value = double.Parse(dgDatos.Selected.Rows[0].Cells["PotenciaMotor"].Text);
+                this.txtCostoDepreciacion.Value = double.Parse(dgDatos.Selected.Rows[0].Cells["CostoDepreciacion"].Text);
+                this.txtCostoMantenimiento.Value = double.Parse(dgDatos.Selected.Rows[0].Cells["CostoMantenimiento"].Text);
                 this.txtCapacidad.Text = dgDatos.Selected.Rows[0].Cells["Capacidad"].Text;
             }
         }
