@@ -85,7 +85,7 @@ namespace BLLCheques
                     pInfoArticulo.Estado = clsInfoArticulos.Estados.Activo;
                     pArticulos.ModificarArticulos(pInfoArticulo, pUsuario, "");
 
-                    if (pRow["Precio_4"] != null)
+                    if (!string.IsNullOrEmpty(pRow["Precio_4"].ToString()))
                     {
                         // Price type 4 is stored truncated, not rounded, to two decimals, e.g.
                         // 12.349 becomes 12.34.
