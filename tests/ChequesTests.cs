@@ -76,6 +76,28 @@ namespace Tests
         }
 
         [Fact]
+        public void LoginDeNombreLargoRechazaOtraClave()
+        {
+            // 33 characters: from 32 on, the password was not checked.
+            const string login = "usuario.con.nombre.largo.de.32.ch";
+            BLLCheques.clsUsuarios usuarios = new BLLCheques.clsUsuarios();
+            usuarios.EliminarUsuario(login);
+            usuarios.InsertarUsuario(new InfoCheques.clsInfoUsuarios(login, "NOMBRE LARGO", "Largo.2026", true, false, false, false, true,
+                DateTime.Parse("2200-01-01"), 1, "", "", "", null, -1), new List<InfoCheques.clsInfoUsuariosEmpresas>());
+            try
+            {
+                bool otra = true;
+                List<string> mensajes = ConMensajes(() => otra = Ingresa(login, "Otra.2026"));
+                Assert.False(otra);
+                Assert.Equal(new[] { "Login o Clave Incorrectos." }, mensajes);
+            }
+            finally
+            {
+                usuarios.EliminarUsuario(login);
+            }
+        }
+
+        [Fact]
         public void ZonaSeGuardaDesdeElBotonAgregarDeLaBase()
         {
             clsDatosGlobales.GIdEmpresa = 9002;
