@@ -58,6 +58,41 @@ namespace Tests
             Assert.Equal(58, vCredito.MontoConCredito, 6);
             Assert.Equal(0, vCredito.Monto);
         }
+
+        [Fact]
+        public void ElMontoEnLetrasLlevaLosCentimosRedondeadosADosDigitos()
+        {
+            // 100 / 3 se escribe con muchos decimales.
+            Assert.Equal("TREINTA Y TRES COLONES CON 33/100 ", clsUtilidades.EnLetras(100.0 / 3, "Colones"));
+        }
+
+        [Fact]
+        public void LaLimpiezaDeRespaldosViejosDejaLosDemasArchivosDeLaCarpeta()
+        {
+            string vRuta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "respaldos" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(vRuta);
+            try
+            {
+                string vRespaldo = System.IO.Path.Combine(vRuta, "Cheques20260101.bak");
+                string vDocumento = System.IO.Path.Combine(vRuta, "Contrato.docx");
+                foreach (string vArchivo in new[] { vRespaldo, vDocumento })
+                {
+                    System.IO.File.WriteAllText(vArchivo, "x");
+                    // De hace diez dias (Mono en Linux toma la fecha de creacion de la de escritura).
+                    System.IO.File.SetCreationTime(vArchivo, DateTime.Now.AddDays(-10));
+                    System.IO.File.SetLastWriteTime(vArchivo, DateTime.Now.AddDays(-10));
+                }
+
+                new clsRespaldos().borrarArchivosViejos(vRuta);
+
+                Assert.False(System.IO.File.Exists(vRespaldo));
+                Assert.True(System.IO.File.Exists(vDocumento));
+            }
+            finally
+            {
+                System.IO.Directory.Delete(vRuta, true);
+            }
+        }
     }
 
     /// <summary>
