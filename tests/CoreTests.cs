@@ -48,5 +48,23 @@ namespace Tests
                 proveedores.EliminarProveedor(cliente.IdProveedor, IdEmpresa);
             }
         }
+
+        [Fact]
+        public void LaExoneracionDelClienteSeLeeConSuPorcentajeFraccionario()
+        {
+            const long IdCliente = 920101;
+            clsProveedorExonera exoneraciones = new clsProveedorExonera();
+            exoneraciones.EliminarProveedorExonera(IdCliente, IdEmpresa);
+            exoneraciones.InsertarProveedorExonera(new clsInfoProveedorExonera(IdCliente, IdEmpresa, 6.5, "Ministerio", System.DateTime.Today, 1, "EXO-9201",
+                System.DateTime.Today.AddYears(1)));
+            try
+            {
+                Assert.Equal(6.5, exoneraciones.CargarInfoProveedorExonera(IdCliente, IdEmpresa).PorcExonera);
+            }
+            finally
+            {
+                exoneraciones.EliminarProveedorExonera(IdCliente, IdEmpresa);
+            }
+        }
     }
 }
