@@ -92,6 +92,28 @@ namespace Tests
         }
 
         [Fact]
+        public void ModificarElEquipoDelClienteLoActualizaSinDuplicarlo()
+        {
+            clsTLL_EquiposCliente vEquipos = new clsTLL_EquiposCliente();
+            clsInfoTLL_EquiposCliente vEquipo = new clsInfoTLL_EquiposCliente(-1, IdEmpresa, "EQ-9511", "Compresor", "");
+            vEquipos.InsertarTLL_EquiposCliente(vEquipo, new List<clsInfoTLL_EquiposClientesPropietarios>());
+            try
+            {
+                vEquipos.ModificarTLL_EquiposCliente(new clsInfoTLL_EquiposCliente(vEquipo.IdEquipo, IdEmpresa, "EQ-9511", "Compresor de aire", ""),
+                    new List<clsInfoTLL_EquiposClientesPropietarios>());
+
+                DataRow vFila = vEquipos.CargarTLL_EquiposCliente(IdEmpresa).Tables[0].Select("Codigo = 'EQ-9511'").Single();
+                Assert.Equal(vEquipo.IdEquipo, Convert.ToInt64(vFila["IdEquipo"]));
+                Assert.Equal("Compresor de aire", vFila["Descripcion"]);
+            }
+            finally
+            {
+                foreach (DataRow vFila in vEquipos.CargarTLL_EquiposCliente(IdEmpresa).Tables[0].Select("Codigo = 'EQ-9511'"))
+                    vEquipos.EliminarTLL_EquiposCliente(Convert.ToInt64(vFila["IdEquipo"]), IdEmpresa);
+            }
+        }
+
+        [Fact]
         public void ElProcesoDeUnaOrdenDeProduccionTomaSusCantidadesPorColorYTalla()
         {
             const int IdProceso = 1;
