@@ -122,6 +122,74 @@ namespace Tests
             Assert.Equal(clsInfoAsientos.Estados.Activo, vAsiento.Estado);
         }
 
+        [Fact]
+        public void ConReciboDeVentasYDeMayoristaElAsientoDeCadaUnoAbonaSoloSusFacturas()
+        {
+            const string NumRecibo = "947010", NumReciboMayorista = "947011";
+            clsEmpresas vEmpresas = new clsEmpresas();
+            vEmpresas.EliminarEmpresa(IdEmpresa);
+            vEmpresas.InsertarEmpresa(new clsInfoEmpresa(IdEmpresa, "VENTAS Y RECIBOS", "2222-9470", "", "Heredia", null, 2,
+                clsInfoEmpresa.Estados.Activa, "ventas@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now,
+                "3-101-947000", "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "CRC"), "");
+            clsConfiguraciones vConfiguraciones = new clsConfiguraciones();
+            vConfiguraciones.ModificarConfiguracion("CtaCuentasporCobrarNacional", "1-01-9470", IdEmpresa);
+            vConfiguraciones.ModificarConfiguracion("CtaDepositosPendientes", "1-02-9470", IdEmpresa);
+            clsInfoProveedores vCliente = new clsInfoProveedores { IdEmpresa = IdEmpresa, NombreProveedor = "Cliente de ambos recibos", Codigo = "C-9470",
+                Tipo = clsInfoProveedores.TipoProveedor.ClienteVentas };
+            new clsProveedores().InsertarProveedor(vCliente);
+            DALCheques.clsComprasVentas vDocumentos = new DALCheques.clsComprasVentas();
+            long vIdVenta = vDocumentos.InsertarComprasVentas(Documento(vCliente.IdProveedor, "F-947010", clsInfoComprasVentas.Tipos.Ventas, "Crédito", 10000));
+            long vIdMayorista = vDocumentos.InsertarComprasVentas(Documento(vCliente.IdProveedor, "F-947011", clsInfoComprasVentas.Tipos.VentasMayoristas, "Crédito", 8000));
+            clsRecibos vRecibos = new clsRecibos();
+            try
+            {
+                // Como en frmCuentasXCobrarPagar: las facturas de ambos tipos en una tabla, cada una con su abono.
+                DataTable vFacturas = Pendientes(vCliente.IdProveedor, clsInfoComprasVentas.Tipos.Ventas);
+                vFacturas.Merge(Pendientes(vCliente.IdProveedor, clsInfoComprasVentas.Tipos.VentasMayoristas));
+                DataRow vVenta = vFacturas.Select("IdCompraVenta = " + vIdVenta).Single(), vMayorista = vFacturas.Select("IdCompraVenta = " + vIdMayorista).Single();
+                vVenta["Abono"] = vVenta["AbonoConvertido"] = vVenta["AbonoTotal"] = 4000;
+                vMayorista["Abono"] = vMayorista["AbonoConvertido"] = vMayorista["AbonoTotal"] = 3000;
+
+                vRecibos.InsertarRecibosCXC(vFacturas, null, Recibo(NumRecibo, vCliente.IdProveedor, 4000, clsInfoComprasVentas.Tipos.Ventas),
+                    new System.Collections.ArrayList { vVenta }, -1, null, new System.Collections.ArrayList { vMayorista },
+                    Recibo(NumReciboMayorista, vCliente.IdProveedor, 3000, clsInfoComprasVentas.Tipos.VentasMayoristas), new clsInfoListaConfiguraciones(), null);
+
+                // Cada asiento cuadra su depósito con lo abonado a sus facturas.
+                foreach (string vNumero in new[] { NumRecibo, NumReciboMayorista })
+                    Assert.Equal((int)clsInfoAsientos.Estados.Activo, Convert.ToInt32(new DALCheques.clsAsientos().CargarAsientos(-1, IdEmpresa,
+                        clsInfoAsientos.Modulos.RecibosCXC, vNumero, DateTime.Parse("1900/01/01"), DateTime.Parse("2200/01/01")).Tables[0].Rows[0]["Estado"]));
+            }
+            finally
+            {
+                foreach (string vNumero in new[] { NumRecibo, NumReciboMayorista })
+                {
+                    new clsAsientos().EliminarAsientos(vNumero, clsInfoAsientos.Modulos.RecibosCXC, IdEmpresa);
+                    new DALCheques.clsRecibos().EliminarRecibos(vNumero, IdEmpresa, -1);
+                }
+                foreach (long vId in new[] { vIdVenta, vIdMayorista })
+                {
+                    vDocumentos.EliminarComprasVentasAbonos(IdEmpresa, vId, 1);
+                    vDocumentos.EliminarComprasVentas(vId, IdEmpresa);
+                }
+                new clsProveedores().EliminarProveedor(vCliente.IdProveedor, IdEmpresa);
+                vConfiguraciones.ModificarConfiguracion("CtaCuentasporCobrarNacional", "", IdEmpresa);
+                vConfiguraciones.ModificarConfiguracion("CtaDepositosPendientes", "", IdEmpresa);
+                vEmpresas.EliminarEmpresa(IdEmpresa);
+            }
+        }
+
+        private static DataTable Pendientes(long pIdCliente, clsInfoComprasVentas.Tipos pTipo)
+        {
+            return new clsComprasVentas().CargarCuentasCobrarPagar(pIdCliente, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), pTipo, IdEmpresa,
+                "Crédito", -1, -1, false, "", "").Tables[0];
+        }
+
+        private static clsInfoRecibos Recibo(string pNumRecibo, long pIdCliente, double pMonto, clsInfoComprasVentas.Tipos pTipo)
+        {
+            return new clsInfoRecibos(pNumRecibo, IdEmpresa, pIdCliente, pMonto, "CRC", 1, clsInfoRecibos.Estados.Activo, DateTime.Today, "supervisor",
+                true, "", "", pMonto, "", "", "", pTipo, "Abono", -1, 0, -1, 0, 0, "", false);
+        }
+
         private static DataRow SaldoCliente(clsCierreCXC pCierre, long pIdCliente)
         {
             return pCierre.BusquedaCuentasXCobrarCierre(IdEmpresa).Tables[0].Rows.Cast<DataRow>()
