@@ -124,7 +124,7 @@ END //
 -- EliminarProcesosXMaquina
 CREATE OR REPLACE PROCEDURE Proc_ProcesosXMaquina_Eliminar(pIdProceso INT, pIdEmpresa INT, pIdMaquina BIGINT)
 BEGIN
-    DELETE FROM ProcesosXMaquina WHERE IdProceso = pIdProceso AND IdEmpresa = pIdEmpresa AND IdMaquina = pIdMaquina;
+    DELETE FROM ProcesosXMaquina WHERE (pIdProceso = -1 OR IdProceso = pIdProceso) AND IdEmpresa = pIdEmpresa AND (pIdMaquina = -1 OR IdMaquina = pIdMaquina);
 END //
 
 -- ModificarProcesosXMaquina
