@@ -199,11 +199,11 @@ BEGIN
     ORDER BY NombreEmpleado;
 END //
 
--- Pasa la póliza del departamento a sus colaboradores.
+-- Pasa la póliza del departamento a sus colaboradores; un número "" o un tipo -1 deja el que tienen.
 CREATE OR REPLACE PROCEDURE Proc_EmpleadosPoliza_Actualizar(pCodigoDepartamento VARCHAR(20), pIdEmpresa INT, pNumPoliza VARCHAR(50),
     pTipoPoliza INT)
 BEGIN
-    UPDATE Empleados SET NumPoliza = pNumPoliza, TipoPoliza = pTipoPoliza
+    UPDATE Empleados SET NumPoliza = IF(pNumPoliza = '', NumPoliza, pNumPoliza), TipoPoliza = IF(pTipoPoliza = -1, TipoPoliza, pTipoPoliza)
     WHERE IdEmpresa = pIdEmpresa AND CodigoDepartamento = pCodigoDepartamento;
 END //
 
