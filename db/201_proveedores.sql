@@ -342,8 +342,8 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_UsuariosProveedores_Seleccionar(pLogin VARCHAR(50), pClave VARCHAR(200), pIdEmpresa INT)
 BEGIN
-    SELECT NombreUsuario, Clave, Activo, IdProveedor, IdEmpresa FROM UsuariosProveedores
-    WHERE NombreUsuario = pLogin AND Clave = pClave AND IdEmpresa = pIdEmpresa;
+    SELECT NombreUsuario, NombreUsuario AS Usuario, Clave, Activo, IdProveedor, IdEmpresa FROM UsuariosProveedores
+    WHERE (pLogin = '' OR NombreUsuario = pLogin) AND (pClave = '' OR Clave = pClave) AND IdEmpresa = pIdEmpresa;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_UsuariosProveedores_SeleccionarXIdProveedor(pIdProveedor BIGINT, pIdEmpresa INT)
