@@ -7,7 +7,7 @@ namespace Tests
 {
     /// <summary>
     /// Departamentos con su centro de costo (db/300_centroscosto_departamentos.sql) por DALCheques, como los
-    /// lee frmDepartamentos: la lista trae la descripción del centro de costo del departamento.
+    /// lee frmDepartamentos: la lista trae la descripción del centro de costo del departamento; su póliza pasa a sus empleados.
     /// </summary>
     [Collection("BaseDatos")]
     public class DepartamentosTests
@@ -34,6 +34,30 @@ namespace Tests
             {
                 departamentos.EliminarDepartamentos("D7", IdEmpresa);
                 centros.EliminarCentrosCosto("7", IdEmpresa);
+            }
+        }
+
+        /// <summary>
+        /// RECURSOS HUMANOS > Departamentos, Modificar: passing on only the number (the type goes as -1), then only the type
+        /// (the number goes as ""), as frmDepartamentos sends them, changes that one on the department's employees and keeps the other.
+        /// </summary>
+        [Fact]
+        public void LaPolizaPasaALosEmpleadosSoloLoConfirmado()
+        {
+            BLLCheques.clsEmpleados empleados = new BLLCheques.clsEmpleados();
+            clsInfoEmpleados empleado = new clsInfoEmpleados(IdEmpresa, "ANA", "MORA", "SOTO", "", "1-1111-1111", 0, clsInfoEmpleados.Estados.Normal,
+                "", "", "ana@valle.co.cr", "", "E1", true, true, 0, "", "¢") { CodigoDepartamento = "D8", TipoPoliza = 1, NumPoliza = "P-1" };
+            empleados.InsertarEmpleado(empleado);
+            try
+            {
+                empleados.ActualizaPolizaEmpleados("D8", IdEmpresa, "P-2", -1);
+                empleados.ActualizaPolizaEmpleados("D8", IdEmpresa, "", 2);
+                DataRow fila = new clsEmpleados().CargarEmpleadoDepartamentos("D8", IdEmpresa, true).Tables[0].Rows[0];
+                Assert.Equal("P-2 2", fila["NumPoliza"] + " " + fila["TipoPoliza"]);
+            }
+            finally
+            {
+                empleados.EliminarEmpleado(empleado.IdEmpleado, IdEmpresa);
             }
         }
     }

@@ -340,5 +340,37 @@ namespace Tests
                 GrillaTests.Limpiar(vIdEmpresa);
             }
         }
+
+        /// <summary>
+        /// MECANICA PRECISION > Máquinas and Procesos, Modificar: a machine with P12 given P11 in its grid, and then P12 saved
+        /// with that machine in its grid, each keep exactly what the grid held (the old set is deleted with -1, "all").
+        /// </summary>
+        [Fact]
+        public void ModificarUnaMaquinaYUnProcesoGuardaSoloLoDeSuGrilla()
+        {
+            const int vIdEmpresa = IdEmpresa + 2;
+            GrillaTests.Limpiar(vIdEmpresa);
+            try
+            {
+                clsInfoProcesosPrecision vP11 = new clsInfoProcesosPrecision(vIdEmpresa, "CORTE", "P11", clsInfoProcesosPrecision.Estados.Activo);
+                clsInfoProcesosPrecision vP12 = new clsInfoProcesosPrecision(vIdEmpresa, "TORNEADO", "P12", clsInfoProcesosPrecision.Estados.Activo);
+                new clsProcesosPrecision().InsertarProcesosPrecision(vP11, new List<clsInfoProcesosXMaquina>());
+                new clsProcesosPrecision().InsertarProcesosPrecision(vP12, new List<clsInfoProcesosXMaquina>());
+                clsInfoMaquinas vMaquina = new clsInfoMaquinas(-1, vIdEmpresa, "TC-01", "Torno CNC", "", 0, clsInfoMaquinas.Estados.Activo,
+                    clsInfoMaquinas.Marcadores.NoAplica, "01", clsInfoMaquinas.Tipos.Normal, -1, "", -1, "", null, -1, "¢", 9000, 8, -1, 0);
+                new clsMaquinas().InsertarMaquinas(vMaquina, new List<clsInfoProcesosXMaquina> { new clsInfoProcesosXMaquina(vP12.IdProceso, vIdEmpresa, -1) });
+
+                new clsMaquinas().ModificarMaquinas(vMaquina, new List<clsInfoProcesosXMaquina> { new clsInfoProcesosXMaquina(vP11.IdProceso, vIdEmpresa, vMaquina.IdMaquina),
+                    new clsInfoProcesosXMaquina(vP12.IdProceso, vIdEmpresa, vMaquina.IdMaquina) });
+                new clsProcesosPrecision().ModificarProcesosPrecision(vP12, new List<clsInfoProcesosXMaquina> { new clsInfoProcesosXMaquina(vP12.IdProceso, vIdEmpresa, vMaquina.IdMaquina) });
+
+                Assert.Equal(new[] { "P11", "P12" }, new clsProcesosXMaquina().CargarProcesosXMaquina(vIdEmpresa, -1, vMaquina.IdMaquina).Tables[0]
+                    .Rows.Cast<DataRow>().Select(r => r["Codigo"].ToString()));
+            }
+            finally
+            {
+                GrillaTests.Limpiar(vIdEmpresa);
+            }
+        }
     }
 }

@@ -502,6 +502,40 @@ namespace Tests
         }
 
         /// <summary>
+        /// Proveedores: a new supplier with a portal user (its name, a password twice) saves with it; a second new supplier
+        /// with that user name gets "El Usuario ya Existe." and is not saved.
+        /// </summary>
+        [Fact]
+        public void UnProveedorNuevoGuardaSuUsuarioYOtroConElMismoUsuarioRecibeElAviso()
+        {
+            const int vIdEmpresa = IdEmpresa + 5;
+            GrillaTests.Limpiar(vIdEmpresa);
+            Empresa(vIdEmpresa);
+            new clsCategoriaProveedor().InsertarCategoriaProveedor(new clsInfoCategoriaProveedor(vIdEmpresa, "C1", "Insumos", 0));
+            object vIdCategoria = new clsCategoriaProveedor().CargarCategoriaProveedor(vIdEmpresa, clsInfoProveedores.TipoProveedor.Proveedor).Tables[0].Rows[0]["IdCategoria"];
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                foreach (string vCodigo in new[] { "P1", "P2" })
+                    using (frmProveedores f = new frmProveedores(clsInfoProveedores.TipoProveedor.Proveedor, false, false))
+                    {
+                        f.Show();
+                        Campo<cboCombo>(f, "cboTipoIdentificacion").Value = 2;
+                        Campo<Control>(f, "txtCedula").Text = "310197600" + vCodigo[1];
+                        Campo<Control>(f, "txtNombreProveedor").Text = "Insumos " + vCodigo;
+                        Campo<Control>(f, "txtCodigo").Text = vCodigo;
+                        Campo<cboCombo>(f, "cboCategoria").Value = vIdCategoria;
+                        foreach (string vCampo in new[] { "txtClave", "txtConfClave" }) Campo<Control>(f, vCampo).Text = "Portal.2026";
+                        Campo<Control>(f, "txtNombreUsuarioProveedor").Text = "portal9765";
+                        Pulsar(f, "barAgregar");
+                    }
+            });
+            Assert.Equal(new[] { "El Usuario ya Existe." }, vMensajes);
+            DataRow vGuardado = new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.Proveedor, vIdEmpresa, clsInfoProveedores.Estados.Todos)
+                .Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("portal9765", new clsUsuariosProveedores().CargarUsuarioXIdProveedor(Convert.ToInt64(vGuardado[0]), vIdEmpresa).NombreUsuario);
+        }
+
+        /// <summary>
         /// The company wizard stores the company type of the ID type chosen in it, and the companies screen shows it:
         /// a legal ID is a legal person, a physical ID a physical one.
         /// </summary>
