@@ -443,14 +443,14 @@ BEGIN
     DELETE FROM ESProveedorSaldos WHERE IdSaldo = pIdSaldo AND IdEmpresa = pIdEmpresa;
 END //
 
--- ModificarESProveedorSaldos
+-- ModificarESProveedorSaldos: sin IdSaldo (0, clsESTransferencias) el movimiento de esa transferencia o compra y de ese tipo.
 CREATE OR REPLACE PROCEDURE Proc_ESProveedorSaldos_Actualizar(pIdSaldo INT, pIdEmpresa INT, pIdProveedor BIGINT, pFecha DATETIME, pSaldoAnterior DOUBLE, pMonto DOUBLE, pSaldo DOUBLE, pIdTransferencia BIGINT, pIdCompraVenta BIGINT, pTipo INT, pObservaciones VARCHAR(500))
 BEGIN
     UPDATE ESProveedorSaldos SET IdProveedor = pIdProveedor, Fecha = pFecha, SaldoAnterior = pSaldoAnterior, Monto = pMonto, Saldo = pSaldo, IdTransferencia = pIdTransferencia, IdCompraVenta = pIdCompraVenta, Tipo = pTipo, Observaciones = pObservaciones
-    WHERE IdSaldo = pIdSaldo AND IdEmpresa = pIdEmpresa;
+    WHERE (IdSaldo = pIdSaldo OR pIdSaldo <= 0 AND IdTransferencia = pIdTransferencia AND IdCompraVenta = pIdCompraVenta AND Tipo = pTipo) AND IdEmpresa = pIdEmpresa;
 END //
 
--- CargarESProveedorSaldos
+-- CargarESProveedorSaldos: Saldo acumulado del proveedor hasta cada movimiento (Debe y Anulación suman, Compra Generada y Haber restan).
 CREATE OR REPLACE PROCEDURE Proc_ESProveedorSaldos_Seleccionar(pIdSaldo BIGINT, pIdEmpresa INT, pIdProveedor BIGINT, pFechaInicio DATETIME, pFechaFin DATETIME)
 BEGIN
     SELECT t.IdSaldo, t.IdEmpresa, t.IdProveedor, p.NombreProveedor, t.Fecha, t.Tipo,
@@ -458,8 +458,10 @@ BEGIN
            CASE WHEN t.IdTransferencia > 0 THEN 'Transferencia' WHEN t.IdCompraVenta > 0 THEN 'Compra' ELSE '' END AS TipoDocumento,
            CASE WHEN t.IdTransferencia > 0 THEN t.IdTransferencia ELSE t.IdCompraVenta END AS IdDocumento,
            IFNULL(tr.NoDocumento, CAST(c.NumFactura AS CHAR)) AS NoDocumento,
-           t.SaldoAnterior, t.Monto, t.Saldo, t.Observaciones
-    FROM ESProveedorSaldos t
+           t.Saldo - IF(t.Tipo IN (2, 4), -t.Monto, t.Monto) AS SaldoAnterior, t.Monto, t.Saldo, t.Observaciones
+    FROM (SELECT s.IdSaldo, s.IdEmpresa, s.IdProveedor, s.Fecha, s.Monto, s.IdTransferencia, s.IdCompraVenta, s.Tipo, s.Observaciones,
+                 SUM(IF(s.Tipo IN (2, 4), -s.Monto, s.Monto)) OVER (PARTITION BY s.IdProveedor ORDER BY s.Fecha, s.IdSaldo) AS Saldo
+          FROM ESProveedorSaldos s WHERE s.IdEmpresa = pIdEmpresa) t
     LEFT JOIN Proveedores p ON p.IdProveedor = t.IdProveedor AND p.IdEmpresa = t.IdEmpresa
     LEFT JOIN ESTransferencias tr ON tr.IdTransferencia = t.IdTransferencia AND tr.IdEmpresa = t.IdEmpresa
     LEFT JOIN ESCompra c ON c.IdCompra = t.IdCompraVenta AND c.IdEmpresa = t.IdEmpresa
@@ -478,10 +480,10 @@ BEGIN
     WHERE t.IdEmpresa = pIdEmpresa;
 END //
 
--- CargarSaldoActual
+-- CargarSaldoActual: la suma de los movimientos del proveedor, con los signos de la lista.
 CREATE OR REPLACE PROCEDURE Proc_ESProveedorSaldos_SaldoActual(pIdEmpresa INT, pIdProveedor BIGINT)
 BEGIN
-    SELECT t.*
+    SELECT IFNULL(SUM(IF(t.Tipo IN (2, 4), -t.Monto, t.Monto)), 0) AS Saldo
     FROM ESProveedorSaldos t
     WHERE t.IdEmpresa = pIdEmpresa
       AND (pIdProveedor = -1 OR t.IdProveedor = pIdProveedor);

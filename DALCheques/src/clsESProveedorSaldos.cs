@@ -10,9 +10,8 @@ namespace DALCheques
     public class clsESProveedorSaldos
     {
         /// <summary>
-        /// The previous balance, the amount and the new balance are all computed by the caller.
-        /// Nothing here checks that Saldo equals SaldoAnterior plus or minus Monto, for example 500
-        /// + 200 = 700.
+        /// The previous balance and the new balance passed here are kept as given; the list
+        /// (Proc_ESProveedorSaldos_Seleccionar) works out each entry's from the amounts.
         /// </summary>
         public void InsertarESProveedorSaldos(clsInfoESProveedorSaldos pInfoESProveedorSaldos)
         {
@@ -45,8 +44,8 @@ namespace DALCheques
 
         public void ModificarESProveedorSaldos(clsInfoESProveedorSaldos pInfoESProveedorSaldos)
         {
-            // The same fields as the insert, preceded by IdSaldo. Changing Monto here does not
-            // adjust SaldoAnterior or Saldo on other rows.
+            // The same fields as the insert, preceded by IdSaldo; IdSaldo 0 updates the entry of
+            // the given transfer or purchase and type.
             clsConexionBD.ExecuteNonQuery("Proc_ESProveedorSaldos_Actualizar",
                                                  pInfoESProveedorSaldos.IdSaldo ,
                                                  pInfoESProveedorSaldos.IdEmpresa ,

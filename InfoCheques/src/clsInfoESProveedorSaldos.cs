@@ -37,9 +37,8 @@ namespace InfoCheques
         private System.DateTime _Fecha;
 
         /// <summary>
-        /// Nothing here enforces Saldo = SaldoAnterior + Monto. For example 1000 + 250 should give
-        /// 1250, and the caller must pass that value, along with the sign of Monto for an
-        /// Anulacion.
+        /// Nothing here enforces Saldo = SaldoAnterior + Monto; the supplier balance list works them
+        /// out, adding Debe and Anulacion and taking off CompraGenerada and Haber.
         /// </summary>
         private double _SaldoAnterior;
 
