@@ -118,5 +118,29 @@ namespace Tests
             vCodigos.EliminarCodigosArticulosEspecial(IdEmpresa, "ESP-PRUEBA");
             Assert.False(vCodigos.ExisteCodigoEspecial(IdEmpresa, "ESP-PRUEBA"));
         }
+
+        /// <summary>
+        /// ESTACION SERVICIO > Transferencias: dos a un proveedor (150 000 y 80 000), la primera modificada a 175 000 y la
+        /// segunda anulada; Movs. Saldos Proveedor lista cada movimiento con su saldo y el saldo actual queda en 175 000.
+        /// </summary>
+        [Fact]
+        public void LosSaldosDelProveedorSiguenLaTransferenciaModificadaYLaAnulada()
+        {
+            const int IdEmpresa = 9003;
+            foreach (string vTabla in new[] { "ESTransferencias", "ESProveedorSaldos" })
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, System.Data.CommandType.Text, "DELETE FROM " + vTabla + " WHERE IdEmpresa = " + IdEmpresa);
+            clsESTransferencias vTransferencias = new clsESTransferencias();
+            clsInfoESTransferencias[] vDocumentos = new[] { 150000.0, 80000.0 }.Select((m, i) => new clsInfoESTransferencias(IdEmpresa, 1, "100-1", i + 1,
+                clsInfoESTransferencias.Tipos.Transferencia, m, clsInfoESTransferencias.Estados.Activo, 7, -1, new DateTime(2026, 3, 2 + i), "supervisor")).ToArray();
+            foreach (clsInfoESTransferencias vDocumento in vDocumentos) vTransferencias.InsertarESTransferencias(vDocumento);
+            vDocumentos[0].Monto = 175000;
+            vTransferencias.ModificarESTransferencias(vDocumentos[0]);
+            vTransferencias.AnularESTransferencias(vDocumentos[1]);
+
+            System.Data.DataTable vMovimientos = new clsESProveedorSaldos().CargarESProveedorSaldos(-1, IdEmpresa, 7, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31)).Tables[0];
+            Assert.Equal(new[] { "0 175000 175000", "175000 80000 255000", "255000 80000 175000" }, vMovimientos.Rows.Cast<System.Data.DataRow>()
+                .Select(r => Convert.ToDouble(r["SaldoAnterior"]) + " " + Convert.ToDouble(r["Monto"]) + " " + Convert.ToDouble(r["Saldo"])));
+            Assert.Equal(175000, new clsESProveedorSaldos().CargarSaldoActual(IdEmpresa, 7), 2);
+        }
     }
 }
