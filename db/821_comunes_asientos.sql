@@ -80,9 +80,11 @@ BEGIN
     WHERE IdAsiento = pIdAsiento AND IdEmpresa = pIdEmpresa AND (pIdDetalle = -1 OR IdDetalle = pIdDetalle);
 END //
 
--- Si el asiento es el cierre de ingresos o el de gastos que PeriodosConta guarda del período de pFecha.
+-- Si el asiento es el cierre de ingresos o el de gastos que PeriodosConta guarda del período de pFecha, o su impuesto de renta
+-- mientras el cierre lee los saldos (aún sin un cierre de ingresos posterior a él): el cierre suma ese impuesto por su cuenta.
 CREATE OR REPLACE FUNCTION Fn_EsAsientoCierre(pIdEmpresa INT, pIdAsiento BIGINT, pFecha DATETIME) RETURNS BOOLEAN NOT DETERMINISTIC READS SQL DATA
-    RETURN EXISTS (SELECT 1 FROM PeriodosConta p WHERE p.IdEmpresa = pIdEmpresa AND pIdAsiento IN (p.IdAsientoCierreIngresos, p.IdAsientoCierreGastos)
+    RETURN EXISTS (SELECT 1 FROM PeriodosConta p WHERE p.IdEmpresa = pIdEmpresa AND (pIdAsiento IN (p.IdAsientoCierreIngresos, p.IdAsientoCierreGastos)
+        OR pIdAsiento = p.IdAsientoImpRenta AND p.IdAsientoCierreIngresos < pIdAsiento)
         AND DATE(pFecha) BETWEEN DATE(p.FechaInicio) AND DATE(p.FechaFin)) //
 
 -- Fecha del primer asiento de apertura (módulo 21, ni erróneo ni anulado) posterior a pFecha ('9999-12-31' sin ninguno): lo

@@ -128,8 +128,8 @@ namespace BLLCheques
                 clsInfoAsientos vInfoAsientos = null;
                 if (vDetalles.Count > 0)
                 {
-                    // The entry is dated at the end of the closing period, so the trial balance
-                    // read below includes it.
+                    // The entry is dated at the end of the closing period; the trial balance read
+                    // below leaves it out with the closing entries.
                     vInfoAsientos = new clsInfoAsientos(pIdEmpresa, vInfoPeriodosConta.FechaFin,
                                                         "Impuesto de Renta de Cierre de Periodo (" +
                                                         vInfoPeriodosConta.Descripcion + ")",
@@ -175,18 +175,15 @@ namespace BLLCheques
                          double.Parse(vDr["SumaHaberAnterior"].ToString()) +
                          double.Parse(vDr["SumaDebe"].ToString()) -
                          double.Parse(vDr["SumaHaber"].ToString()));
-                    // The tax amounts posted above are removed from or added to the balances from
-                    // the report, so the closing lines match the balances left after the tax
-                    // entry. The expense adjustment applies only when the configured expense
-                    // account is of type Gastos.
+                    // The report leaves the tax entry out; the tax amounts it credits are removed
+                    // from the balances, so the closing lines match the balances left after the
+                    // tax entry. The tax expense is closed by its own line below.
                     if (vCuenta == vCuentaAdelantos)
                         vSaldo -= pPagosParciales;
                     if (vCuenta == vCuentaRetencion)
                         vSaldo -= pRetencion;
                     if (vCuenta == vCuentaSaldoAFavorRenta)
                         vSaldo -= pAplicarSaldoAFavor;
-                    if (vCuenta == vCuentaGastoImpRenta && vTipoCuenta == clsInfoCuentas.TiposCuenta.Gasto)
-                        vSaldo += pGastoImpuestoRenta;
                     // Accounts with a zero balance get no closing line. Balance-sheet accounts
                     // carry their balance forward as a debit in the opening entry for the next
                     // period.
@@ -391,7 +388,7 @@ namespace BLLCheques
                                                                           "Saldo A Favor"));
                 }
                 // The tax entry is posted before the trial balances are read for each cost centre,
-                // and it is dated at the period end so they include it.
+                // dated at the period end; they leave it out with the closing entries.
                 if (vDetallesImpuesto.Count > 0)
                 {
                     vInfoAsientos = new clsInfoAsientos(pIdEmpresa, vInfoPeriodosConta.FechaFin,
@@ -449,8 +446,6 @@ namespace BLLCheques
                             vSaldo -= vSaldoAFavorRenta;
                         if (vCuenta == vCuentaRetencion)
                             vSaldo -= Retencion;
-                        if (vCuenta == vCuentaGastoImpRenta && vTipoCuenta == clsInfoCuentas.TiposCuenta.Gasto)
-                            vSaldo += GastosImpRenta;
                         if (vSaldo != 0)
                         {
                             if (vTipoCuenta == clsInfoCuentas.TiposCuenta.Ingreso)
