@@ -462,6 +462,37 @@ namespace Tests
         }
 
         /// <summary>
+        /// Cerrar Período con Impuesto Renta 12 000 (ingresos 250 000, gastos 130 000): el cierre de gastos acredita el gasto
+        /// por impuesto una vez, la apertura lleva 12 000 por pagar y 108 000 de utilidad, y el mes cerrado muestra 108 000.
+        /// </summary>
+        [Fact]
+        public void ElCierreConImpuestoDeRentaLoCuentaUnaVez()
+        {
+            const int vIdEmpresa = 9757;
+            Empresa(vIdEmpresa, "AsientosDetalles", "Asientos", "Cuentas", "PeriodosConta", "Configuraciones");
+            foreach (object[] c in new[] { new object[] { "1-01", clsInfoCuentas.TiposCuenta.Activo }, new object[] { "2-01", clsInfoCuentas.TiposCuenta.Pasivo },
+                new object[] { "3-01", clsInfoCuentas.TiposCuenta.Patrimonio }, new object[] { "3-02", clsInfoCuentas.TiposCuenta.Patrimonio },
+                new object[] { "4-01", clsInfoCuentas.TiposCuenta.Ingreso }, new object[] { "5-01", clsInfoCuentas.TiposCuenta.Gasto }, new object[] { "5-09", clsInfoCuentas.TiposCuenta.Gasto } })
+                Cuenta(vIdEmpresa, (string)c[0], "CUENTA " + c[0], (clsInfoCuentas.TiposCuenta)c[1], "", 1);
+            foreach (string[] c in new[] { new[] { "CtaUtilidadPeriodo", "3-01" }, new[] { "CtaUtilidadPeriodosAnt", "3-02" }, new[] { "CtaImpuestoRenta", "2-01" }, new[] { "CtaGastoImpRenta", "5-09" } })
+                new clsConfiguraciones().ModificarConfiguracion(c[0], c[1], vIdEmpresa);
+            Periodo(vIdEmpresa, "DICIEMBRE 2026", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31));
+            Periodo(vIdEmpresa, "ENERO 2027", new DateTime(2027, 1, 1), new DateTime(2027, 1, 31));
+            DataTable vPeriodos = Consulta("SELECT IdPeriodo FROM PeriodosConta WHERE IdEmpresa = " + vIdEmpresa + " ORDER BY FechaInicio");
+            Asiento(vIdEmpresa, "IR-1", new DateTime(2026, 12, 10), true, "1-01", 250000, 0, "4-01", 0, 250000);
+            Asiento(vIdEmpresa, "IR-2", new DateTime(2026, 12, 12), true, "5-01", 130000, 0, "1-01", 0, 130000);
+
+            new clsPeriodosConta().CerrarPeriodo(vIdEmpresa, Convert.ToInt64(vPeriodos.Rows[0][0]), Convert.ToInt64(vPeriodos.Rows[1][0]), "supervisor", "", 12000, 0, 0, 0);
+
+            Func<string, IEnumerable<string>> vLineas = r => Consulta("SELECT d.CodigoCuenta, SUM(d.Debe), SUM(d.Haber) FROM Asientos a JOIN AsientosDetalles d ON d.IdAsiento = a.IdAsiento"
+                + " AND d.IdEmpresa = a.IdEmpresa WHERE a.IdEmpresa = " + vIdEmpresa + " AND a.Referencia3 = '" + r + "' GROUP BY d.CodigoCuenta ORDER BY d.CodigoCuenta")
+                .Rows.Cast<DataRow>().Select(f => f[0] + " " + Convert.ToDouble(f[1]) + " " + Convert.ToDouble(f[2]));
+            Assert.Contains("5-09 0 12000", vLineas(vPeriodos.Rows[0][0] + "-2"));
+            Assert.Equal(new[] { "1-01 120000 0", "2-01 0 12000", "3-02 0 108000" }, vLineas(vPeriodos.Rows[1][0] + "-4"));
+            Assert.Equal(108000, new clsAsientos().UtilidadPeriodo(vIdEmpresa, new DateTime(2026, 12, 31), clsInfoAsientos.Estados.Todos, ""), 2);
+        }
+
+        /// <summary>
         /// PRESUPUESTOS > Período, cerrar diciembre: el diálogo muestra el saldo por fuente con su nombre, cierra con enero
         /// de siguiente y se deja (se cierra al terminar).
         /// </summary>
