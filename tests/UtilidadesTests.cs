@@ -163,6 +163,60 @@ namespace Tests
                 new clsACE_OrdenTrabajo().EliminarACE_OrdenTrabajo(vOrden.IdOrden, IdEmpresa);
             }
         }
+        /// <summary>
+        /// Agregar Etapa (frmACEOrdenTrabajo): the first stage, which the order screen starts as Entrada, offers its article
+        /// and takes it out of stock; once it is finished, a stage of each kind the type list offers takes its article and output.
+        /// </summary>
+        [Fact]
+        public void LaPrimeraEtapaTomaSuArticuloYLasSiguientesLoHeredan()
+        {
+            clsInfoArticulos vTela = new clsInfoArticulos(IdEmpresa, "CRC") { Codigo = "T9491", Descripcion = "Tela", Costo = 50 };
+            new clsArticulos().InsertarArticulos(vTela, "supervisor", "");
+            clsInfoACE_OrdenTrabajo vOrden = new clsInfoACE_OrdenTrabajo(IdEmpresa, DateTime.Today, "Lote 3", "prueba", -1, 0, 0, clsInfoACE_OrdenTrabajo.Estados.EnProceso);
+            new clsACE_OrdenTrabajo().InsertarACE_OrdenTrabajo(vOrden);
+            Cheques.clsDatosGlobales.GInfoEmpresa = new clsInfoEmpresa(IdEmpresa, "UTILIDADES", "", "", "", null, 2, clsInfoEmpresa.Estados.Activa, "",
+                clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "", "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "CRC");
+            Func<clsInfoACE_OrdenEtapas.TiposEtapa, Cheques.frmACEEtapaIniciarFinalizar> vEtapa = t =>
+                new Cheques.frmACEEtapaIniciarFinalizar(Cheques.frmACEEtapaIniciarFinalizar.TiposPantalla.Iniciar, t, vOrden);
+            bool vBuscaArticulo = false;
+            List<string> vHeredados = new List<string>();
+            try
+            {
+                Assert.Empty((List<string>)typeof(VentasComprasFlujosTests).GetMethod("EnPantalla", ProgramaAbierto.Privado | System.Reflection.BindingFlags.Static).Invoke(null, new object[] { (Action)(() =>
+                {
+                    using (Cheques.frmACEEtapaIniciarFinalizar f = vEtapa(clsInfoACE_OrdenEtapas.TiposEtapa.Entrada))
+                    {
+                        f.Show();
+                        vBuscaArticulo = SesionGrilla.Campo<System.Windows.Forms.Control>(f, "btnBuscarArticulo").Visible;
+                        SesionGrilla.Campo<System.Windows.Forms.Control>(f, "txtProceso").Tag = 1;
+                        SesionGrilla.Campo<System.Windows.Forms.Control>(f, "txtProceso").Text = "Corte";
+                        SesionGrilla.Campo<System.Windows.Forms.Control>(f, "txtCodArticulo").Tag = vTela.IdArticulo;
+                        SesionGrilla.Campo<Cheques.txtNumerico>(f, "txtCantidad").Value = 10;
+                        f.GetType().GetMethod("btnAgregarEtapa_Click", ProgramaAbierto.Privado).Invoke(f, new object[] { f, EventArgs.Empty });
+                    }
+                    // Finished as frmACEOrdenTrabajo.FinalizarEtapa does.
+                    clsInfoACE_OrdenEtapas vPrimera = new clsACE_OrdenEtapas().CargarACE_OrdenEtapas(IdEmpresa, vOrden.IdOrden, 1);
+                    vPrimera.Estado = clsInfoACE_OrdenEtapas.Estados.Finalizado;
+                    new clsACE_OrdenEtapas().ModificarACE_OrdenEtapas(vPrimera, "prueba");
+                    foreach (DataRow vTipo in new clsACE_OrdenEtapas().CargarTiposEtapas(false, false).Rows)
+                        using (Cheques.frmACEEtapaIniciarFinalizar f = vEtapa((clsInfoACE_OrdenEtapas.TiposEtapa)int.Parse(vTipo["Codigo"].ToString())))
+                        {
+                            f.Show();
+                            vHeredados.Add(SesionGrilla.Campo<System.Windows.Forms.Control>(f, "txtCodArticulo").Tag + "/" + SesionGrilla.Campo<Cheques.txtNumerico>(f, "txtCantidad").Value);
+                        }
+                }), null, null }));
+                Assert.True(vBuscaArticulo);
+                Assert.Equal(10, Convert.ToDouble(new clsArticulos().CargarMovimientosArticulos(IdEmpresa, vTela.IdArticulo, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1),
+                    ((int)clsInfoArticulos.TiposMovimientos.AjusteNegativo).ToString(), false).Tables[0].Select("Referencia = '" + vOrden.IdOrden + "-1'").Single()["CantidadMov"]), 2);
+                Assert.Equal(new[] { vTela.IdArticulo + "/10", vTela.IdArticulo + "/10" }, vHeredados);
+            }
+            finally
+            {
+                new DALCheques.clsACE_OrdenEtapas().EliminarACE_OrdenEtapas(vOrden.IdOrden, IdEmpresa, 1);
+                new clsACE_OrdenTrabajo().EliminarACE_OrdenTrabajo(vOrden.IdOrden, IdEmpresa);
+                new clsArticulos().EliminarArticulos(vTela.IdArticulo, IdEmpresa);
+            }
+        }
         [Fact]
         public void ElCambioDePreciosParaSucursalesGuardaSusArticulosYAlModificarseLosReemplaza()
         {

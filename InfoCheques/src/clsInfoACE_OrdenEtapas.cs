@@ -128,11 +128,11 @@ namespace InfoCheques
             Inicial = 0, 
             Intermedia = 1, 
             Final = 2,
-            Confeccion = 3,
-            Corte = 4,
-            Empacado = 5,
-            Entrada = 6,
-            Salida = 7,
+            Confeccion = Intermedia,
+            Corte = Inicial,
+            Empacado = Final,
+            Entrada = Inicial,
+            Salida = Final,
         }
 
         private TiposEtapa _TipoEtapa;
