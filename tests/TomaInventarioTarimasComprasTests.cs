@@ -128,5 +128,66 @@ namespace Tests
 
             Assert.Equal(new[] { 30d, 70d }, new[] { flete, seguro }.Select(t => Convert.ToDouble(fila["monto$" + t.IdCosto])));
         }
+
+        /// <summary>
+        /// Agregar Costo Logistico (frmCompraCostosLogisticos) on a receipt whose purchase of two lines the purchase screen
+        /// linked (Enlazar): the receipt counts the purchase, and a freight cost added from the company's cost types is
+        /// spread over its lines by value and saved.
+        /// </summary>
+        [Fact]
+        public void ElCostoLogisticoSeRepartePorLasLineasDeLaCompraEnlazada()
+        {
+            const int empresa = 9615;
+            Func<string, object[], object> ayuda = (m, a) => typeof(VentasComprasFlujosTests).GetMethods(System.Reflection.BindingFlags.Static |
+                System.Reflection.BindingFlags.NonPublic).Single(x => x.Name == m && !x.IsGenericMethod).Invoke(null, a);
+            ayuda("EmpresaNueva", new object[] { empresa });
+            long proveedor = (long)ayuda("Parte", new object[] { empresa, clsInfoProveedores.TipoProveedor.Proveedor, "P1", "FLETES DEL VALLE" });
+            clsInfoRegistroCompra registro = new clsInfoRegistroCompra(-1, empresa, DateTime.Today, "DUA-9", clsInfoRegistroCompra.Estados.Activo,
+                clsInfoRegistroCompra.Tipos.Importacion, "supervisor", "", DateTime.Today);
+            new clsRegistroCompra().InsertarRegistroCompra(registro);
+            clsInfoComprasVentas compra = new clsInfoComprasVentas(DateTime.Today, "C-9", proveedor, 0, 4000, 0, "¢", 0, 4000, 1, clsInfoComprasVentas.Tipos.Compras,
+                clsInfoComprasVentas.Estados.Activa, empresa, "Crédito", DateTime.Today, DateTime.Today, -1, -1, false, 0, "", "supervisor", "", "", "", "", 0, -1,
+                "", -1, -1, false, clsInfoProveedores.Regiones.Internacional, false, 1);
+            new DALCheques.clsComprasVentas().InsertarComprasVentas(compra);
+            clsInfoClasificaciones clase = new clsInfoClasificaciones(empresa, "Abonos", "", 0, false, "1-01", "", "", clsInfoClasificaciones.TiposCosto.Individual, 0);
+            new clsClasificaciones().InsertarClasificaciones(clase, "supervisor");
+            foreach (double cantidad in new[] { 10d, 30d })
+            {
+                clsInfoArticulos articulo = new clsInfoArticulos(empresa, "¢") { Codigo = "A" + cantidad, Descripcion = "Abono", IdClasificacion = clase.IdClasificacion };
+                new clsArticulos().InsertarArticulos(articulo, "supervisor", "");
+                new DALCheques.clsComprasVentasDetalle().InsertarComprasVentasDetalle(new clsInfoComprasVentasDetalle(compra.IdCompraVenta, empresa,
+                    articulo.IdArticulo, cantidad, cantidad, 100, 100, 0, 0, clsInfoComprasVentas.Tipos.Compras, 0, false, "", 0, 0, 1, "Unid", ""));
+            }
+            new clsRegistroCompraFactura().InsertarRegistroCompraFactura(new clsInfoRegistroCompraFactura(registro.IdRegistro, compra.IdCompraVenta, empresa,
+                clsInfoRegistroCompraFactura.Tipos.Enlazar));
+            clsInfoTiposCostos flete = new clsInfoTiposCostos(empresa, "Flete");
+            new clsTiposCostos().InsertarTiposCostos(flete);
+            Assert.Equal(1, Convert.ToInt32(new clsRegistroCompra().CargarRegistroCompra(registro.IdRegistro, empresa, DateTime.Today, DateTime.Today, "",
+                clsInfoRegistroCompra.Estados.Todos, clsInfoRegistroCompra.Tipos.Todos).Tables[0].Rows[0]["CantCompras"]));
+
+            var mensajes = (System.Collections.Generic.List<string>)ayuda("EnPantalla", new object[] { (Action)(() =>
+            {
+                using (Cheques.frmCompraCostosLogisticos f = new Cheques.frmCompraCostosLogisticos(registro.IdRegistro, -1))
+                {
+                    f.Show();
+                    SesionGrilla.Campo<System.Windows.Forms.RadioButton>(f, "rbtValor").Checked = true;
+                    f.GetType().GetMethod("picNuevo_Click", ProgramaAbierto.Privado).Invoke(f, new object[] { f, EventArgs.Empty });
+                    SesionGrilla.Campo<System.Windows.Forms.Control>(f, "txtNumFactura").Text = "FL-9";
+                    SesionGrilla.Campo<System.Windows.Forms.Control>(f, "txtProveedor").Tag = proveedor;
+                    SesionGrilla.Campo<System.Windows.Forms.Control>(f, "txtProveedor").Text = "FLETES DEL VALLE";
+                    SesionGrilla.Campo<Cheques.cboCombo>(f, "cboMoneda").Value = "¢";
+                    SesionGrilla.Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick();
+                }
+            }), (Func<string, object>)(t => (Action<System.Windows.Forms.Form>)(d =>
+            {
+                SesionGrilla.Campo<Cheques.cboCombo>(d, "cboTipoCosto").Value = flete.IdCosto;
+                SesionGrilla.Campo<Cheques.txtNumerico>(d, "txtMontoFactura").Value = 400;
+                d.GetType().GetMethod("btnOk_Click", ProgramaAbierto.Privado).Invoke(d, new object[] { d, EventArgs.Empty });
+            })), null });
+
+            Assert.Equal(new[] { "Nuevo Costo Logistico" }, mensajes);
+            Assert.Equal(new[] { 100d, 300d }, new clsCompraCostoLogistico().CargarCompraCostoLogistico(empresa, registro.IdRegistro, -1).Tables[0].Rows
+                .Cast<DataRow>().Select(r => Convert.ToDouble(r["Monto"])).OrderBy(m => m));
+        }
     }
 }

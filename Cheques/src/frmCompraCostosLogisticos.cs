@@ -461,8 +461,9 @@ namespace Cheques
         #region Eventos
 
         /// <summary>
-        /// Adds a cost type picked in the dialog. The new check and monto columns are appended as a
-        /// pair, so the check column still comes right before its monto column.
+        /// Adds a cost type picked in the dialog. Its check and monto columns, unless the grid
+        /// already has them, are appended as a pair, so the check column still comes right before
+        /// its monto column.
         /// </summary>
         private void picNuevo_Click(object sender, EventArgs e)
         {
@@ -473,8 +474,11 @@ namespace Cheques
             {
                 DataTable Tabla = (DataTable)dgDatos.DataSource;
 
-                Tabla.Columns.Add("check$" + frmNuevoCosto.InfoTipoCosto.IdCosto.ToString(), typeof(bool));
-                Tabla.Columns.Add("monto$" + frmNuevoCosto.InfoTipoCosto.IdCosto.ToString(), typeof(double));
+                if (!Tabla.Columns.Contains("monto$" + frmNuevoCosto.InfoTipoCosto.IdCosto.ToString()))
+                {
+                    Tabla.Columns.Add("check$" + frmNuevoCosto.InfoTipoCosto.IdCosto.ToString(), typeof(bool));
+                    Tabla.Columns.Add("monto$" + frmNuevoCosto.InfoTipoCosto.IdCosto.ToString(), typeof(double));
+                }
 
                 dgDatos.DisplayLayout.Bands[0].Columns["check$" + frmNuevoCosto.InfoTipoCosto.IdCosto.ToString()].Header.Caption = "";
                 dgDatos.DisplayLayout.Bands[0].Columns["check$" + frmNuevoCosto.InfoTipoCosto.IdCosto.ToString()].CellActivation = Activation.AllowEdit;

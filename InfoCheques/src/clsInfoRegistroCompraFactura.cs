@@ -14,8 +14,8 @@ namespace InfoCheques
         {
             Compra = 0,
             CostoLogistico = 1,
-            Enlazar = 2,
-            Normal = 3,
+            Enlazar = Compra,
+            Normal = Compra,
             PedidosActivos = 4,
             Todos = 5,
         }
