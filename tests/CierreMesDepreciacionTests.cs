@@ -79,7 +79,7 @@ namespace Tests
                 clsInfoActivosFijos.Estados.Activo, 100, 300, 12, 3, vTipo.IdTipoActivo, "1-01", "5-01", "1-02", -1, -1, "", "", "", "", 0);
             new clsActivosFijos().InsertarActivosFijos(vActivo);
             new clsConfiguraciones().ModificarConfiguracion("CtaCuentasporCobrarNacional", "1-03", IdEmpresa);
-            clsInfoActivosFijosMov vVenta = new clsInfoActivosFijosMov(IdEmpresa, vActivo.IdActivo, clsInfoActivosFijosMov.Tipos.Compra, DateTime.Today,
+            clsInfoActivosFijosMov vVenta = new clsInfoActivosFijosMov(IdEmpresa, vActivo.IdActivo, clsInfoActivosFijosMov.Tipos.Venta, DateTime.Today,
                 clsInfoActivosFijosMov.Estados.Enabled);
             clsInfoComprasVentas vFactura = new clsInfoComprasVentas(DateTime.Today, "AF-W1", -1, 0, 900, 0, "CRC", 0, 900, 1, clsInfoComprasVentas.Tipos.Ventas,
                 clsInfoComprasVentas.Estados.Activa, IdEmpresa, "Contado", DateTime.Today, DateTime.Today, -1, -1, false, 0, "", "supervisor", "", "", "", "", 0, -1,
@@ -95,6 +95,40 @@ namespace Tests
             {
                 new clsAsientos().EliminarAsientos(vVenta.IdMovimiento.ToString(), clsInfoAsientos.Modulos.MovimientoActivo, IdEmpresa);
                 new DALCheques.clsActivosFijosMov().EliminarActivosFijosMov(vVenta.IdMovimiento, IdEmpresa);
+                new clsActivosFijos().EliminarActivosFijos(vActivo.IdActivo, IdEmpresa);
+                new clsTiposActivo().EliminarTiposActivo(vTipo.IdTipoActivo, IdEmpresa);
+            }
+        }
+
+        /// <summary>
+        /// Dar de baja un activo (frmActivosFijos) de 1200 con 300 depreciados: el asiento saca su costo y su depreciación y
+        /// lleva a pérdida los 900 en libros; anular la baja (frmListaMovActivos) lo deja Activo otra vez.
+        /// </summary>
+        [Fact]
+        public void LaBajaDeUnActivoAsientaSuCostoSuDepreciacionYLaPerdidaYAlAnularlaVuelveActivo()
+        {
+            clsInfoTiposActivo vTipo = new clsInfoTiposActivo(IdEmpresa, "Equipo de baja", "1-01", "5-01", "1-02", true);
+            new clsTiposActivo().InsertarTiposActivo(vTipo);
+            clsInfoActivosFijos vActivo = new clsInfoActivosFijos(IdEmpresa, "AF-W2", "Montacargas", "", 1200, new DateTime(2026, 1, 5),
+                clsInfoActivosFijos.Estados.DeBaja, 100, 300, 12, 3, vTipo.IdTipoActivo, "1-01", "5-01", "1-02", -1, -1, "", "", "", "", 0);
+            new clsActivosFijos().InsertarActivosFijos(vActivo);
+            new clsConfiguraciones().ModificarConfiguracion("CtaPerdidaActivoFijo", "5-09", IdEmpresa);
+            clsInfoActivosFijosMov vBaja = new clsInfoActivosFijosMov(IdEmpresa, vActivo.IdActivo, clsInfoActivosFijosMov.Tipos.Baja, DateTime.Today,
+                clsInfoActivosFijosMov.Estados.Activo);
+            try
+            {
+                new clsActivosFijosMov().InsertarActivosFijosMov(vBaja, null, "supervisor", vActivo);
+                long vIdAsiento = new clsAsientos().CargarAsiento(IdEmpresa, clsInfoAsientos.Modulos.MovimientoActivo, vBaja.IdMovimiento.ToString()).IdAsiento;
+                Assert.Equal(new[] { "1-01 0 1200", "1-02 300 0", "5-09 900 0" }, new clsAsientosDetalles().CargarAsientosDetalles(vIdAsiento, IdEmpresa)
+                    .Tables[0].Rows.Cast<DataRow>().Select(r => r["CodigoCuenta"] + " " + r["Debe"] + " " + r["Haber"]));
+
+                new clsActivosFijosMov().AnularActivosFijosMov(vBaja.IdMovimiento, IdEmpresa, vActivo.IdActivo, "supervisor", "prueba");
+                Assert.Equal(clsInfoActivosFijos.Estados.Activo, new clsActivosFijos().CargarActivoFijo(IdEmpresa, vActivo.IdActivo).Estado);
+            }
+            finally
+            {
+                new clsAsientos().EliminarAsientos(vBaja.IdMovimiento.ToString(), clsInfoAsientos.Modulos.MovimientoActivo, IdEmpresa);
+                new DALCheques.clsActivosFijosMov().EliminarActivosFijosMov(vBaja.IdMovimiento, IdEmpresa);
                 new clsActivosFijos().EliminarActivosFijos(vActivo.IdActivo, IdEmpresa);
                 new clsTiposActivo().EliminarTiposActivo(vTipo.IdTipoActivo, IdEmpresa);
             }

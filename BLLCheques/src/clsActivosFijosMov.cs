@@ -59,18 +59,18 @@ namespace BLLCheques
                     
                     DALActivosFijosMov.InsertarActivosFijosMov(oclsInfoActivosFijosMov);
 
-                    // Each movement type maps to a fixed asset state: Depreciacion sets De_Baja,
-                    // Excluido sets Excluido, Compra sets Vendido. Any other type leaves the state as
+                    // Each movement type maps to a fixed asset state: Baja sets De_Baja,
+                    // Excluido sets Excluido, Venta sets Vendido. Any other type leaves the state as
                     // loaded and still posts an entry.
-                    if (oclsInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Depreciacion)
+                    if (oclsInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Baja)
                         oclsInfoActivosFijos.Estado = clsInfoActivosFijos.Estados.DeBaja;
                     else if (oclsInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Excluido)
                         oclsInfoActivosFijos.Estado = clsInfoActivosFijos.Estados.Excluido;
-                    else if (oclsInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Compra)
+                    else if (oclsInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Venta)
                         oclsInfoActivosFijos.Estado = clsInfoActivosFijos.Estados.Vendido;
                     
                     new clsActivosFijos().ModificarActivosFijos(oclsInfoActivosFijos);
-                    // No sale is passed here, so a Compra movement in this list would dereference
+                    // No sale is passed here, so a Venta movement in this list would dereference
                     // a null sale inside GenerarAsientoActivoFijo and roll back the whole batch.
                     this.GenerarAsientoActivoFijo(oclsInfoActivosFijosMov, null, pUsuario);
                 }
@@ -148,12 +148,12 @@ namespace BLLCheques
 
                 // Undoing a sale or a De_Baja returns the asset to Activo, while undoing an
                 // exclusion returns it to Depreciado.
-                if (oclsInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Compra || oclsInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Depreciacion)
+                if (oclsInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Venta || oclsInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Baja)
                     oclsInfoActivosFijos.Estado = clsInfoActivosFijos.Estados.Activo;
                 else if (oclsInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Excluido)
                     oclsInfoActivosFijos.Estado = clsInfoActivosFijos.Estados.Depreciado;
 
-                if (oclsInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Compra)
+                if (oclsInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Venta)
                 {
                     // The invoice is loaded first only to get NumeroFactura, which
                     // AnularComprasVentas requires.
@@ -195,7 +195,7 @@ namespace BLLCheques
 
         /// <summary>
         /// Builds and posts the entry for one movement, using the asset as stored now.
-        /// pInfoCompraVenta is required only for Compra (sale).
+        /// pInfoCompraVenta is required only for Venta (sale).
         /// </summary>
         public void GenerarAsientoActivoFijo(clsInfoActivosFijosMov pInfoActivosFijosMov, clsInfoComprasVentas pInfoCompraVenta, String pUsuario)
         {
@@ -212,7 +212,7 @@ namespace BLLCheques
             String descripcion = "";
                 
 
-            if (pInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Compra)
+            if (pInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Venta)
             {
                 // Example: a sale Monto of 500 at TipoCambio 2 gives 1000 in montoDol.
                 Double montoDol = pInfoCompraVenta.Monto * pInfoCompraVenta.TipoCambio; //monto de la venta pasado a dolares
@@ -258,7 +258,7 @@ namespace BLLCheques
 
                 descripcion = "Venta de Activo Fijo " + oInfoActivosFijos.Codigo + "-" + oInfoActivosFijos.NombreActivo;
             }
-            else if (pInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Depreciacion)
+            else if (pInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Baja)
             {
                 oclsInfoAsientosDetalles = new clsInfoAsientosDetalles(-1, pInfoActivosFijosMov.IdEmpresa, cuentaActivoFijo, 0, oInfoActivosFijos.Costo, "", "Activo - " + oInfoActivosFijos.NombreActivo);
                 arrDetalles.Add(oclsInfoAsientosDetalles);
@@ -288,11 +288,11 @@ namespace BLLCheques
             }
 
             // The movement id is both reference strings, and the sale's ANombreDe is only read for
-            // Compra, so other types never touch the null sale.
+            // Venta, so other types never touch the null sale.
             clsInfoAsientos infoAsientos = new clsInfoAsientos(
                 pInfoActivosFijosMov.IdEmpresa, pInfoActivosFijosMov.Fecha,
                 descripcion,
-                clsInfoAsientos.Modulos.MovimientoActivo, pInfoActivosFijosMov.IdMovimiento.ToString(), pInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Compra ? pInfoCompraVenta.ANombreDe : "",
+                clsInfoAsientos.Modulos.MovimientoActivo, pInfoActivosFijosMov.IdMovimiento.ToString(), pInfoActivosFijosMov.Tipo == clsInfoActivosFijosMov.Tipos.Venta ? pInfoCompraVenta.ANombreDe : "",
                 pInfoActivosFijosMov.IdMovimiento.ToString(),
                 clsInfoAsientos.Estados.Activo, pUsuario);
             oclsAsientos.GeneraAsiento(infoAsientos, arrDetalles);

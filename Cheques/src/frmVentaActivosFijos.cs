@@ -172,7 +172,7 @@ namespace Cheques
             _InfoActivoFijo.Estado = clsInfoActivosFijos.Estados.Vendido;
 
             BLLCheques.clsActivosFijosMov activoFijoMovBLL = new BLLCheques.clsActivosFijosMov();
-            clsInfoActivosFijosMov InfoActivoFijoMov = new clsInfoActivosFijosMov(GIdEmpresa, _InfoActivoFijo.IdActivo, clsInfoActivosFijosMov.Tipos.Compra, dtpFecha.DateTime.Date, clsInfoActivosFijosMov.Estados.Enabled);
+            clsInfoActivosFijosMov InfoActivoFijoMov = new clsInfoActivosFijosMov(GIdEmpresa, _InfoActivoFijo.IdActivo, clsInfoActivosFijosMov.Tipos.Venta, dtpFecha.DateTime.Date, clsInfoActivosFijosMov.Estados.Enabled);
 
             activoFijoMovBLL.InsertarActivosFijosMov(InfoActivoFijoMov, MInfoVenta, clsDatosGlobales.GUsuario, _InfoActivoFijo, InfoArticuloDestino, MArrayDetalle);
             new frmMensajes("Activo Vendido con éxito.", "Activos Fijos", frmMensajes.eMensajesTipo.Informacion);

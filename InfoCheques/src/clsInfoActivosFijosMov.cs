@@ -17,8 +17,6 @@ namespace InfoCheques
             Venta = 0,
             Baja = 1,
             Excluido = 2,
-            Compra = 4,
-            Depreciacion = 6,
         }
 
         public enum Estados
