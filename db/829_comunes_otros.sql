@@ -139,7 +139,7 @@ CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajo_Seleccionar(pIdEmpresa INT, pIdOrd
 BEGIN
     SELECT o.*, IFNULL(p.NombreProveedor, '') AS NombreProveedor,
            IFNULL((SELECT SUM(c.Monto) FROM OrdenTrabajoCosto c WHERE c.IdOrden = o.IdOrden AND c.IdEmpresa = o.IdEmpresa), 0) AS Costo,
-           IFNULL(t.Descripcion, '') AS DTipoMantenimiento, IFNULL(ELT(o.TipoOrden + 1, 'Preventivo', 'Correctivo'), '') AS DTipoOrden,
+           COALESCE(t.Descripcion, o.Mantenimiento, '') AS DTipoMantenimiento, IFNULL(ELT(o.TipoOrden + 1, 'Preventivo', 'Correctivo'), '') AS DTipoOrden,
            IFNULL(ELT(o.Estado + 1, 'Activo', 'Finalizado', 'Anulado', 'Programado'), '') AS DEstado,
            GREATEST(DATEDIFF(o.FechaSalida, o.FechaIngreso), 0) AS DiasInactivo,
            TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''), ' ', IFNULL(e.Apellido2, ''))) AS NombreResponsable

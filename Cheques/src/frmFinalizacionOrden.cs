@@ -94,13 +94,13 @@ namespace Cheques
             // Start at zero so ValorMarcador parses even when the field stays hidden.
             txtKilometraje.Value = 0;
 
-            lblMarcador.Visible = txtKilometraje.Visible = (_TipoOrden == clsInfoOrdenTrabajo.TiposOrdenes.ORDEN_MANTENIMIENTO);
+            lblMarcador.Visible = txtKilometraje.Visible = (_TipoOrden == clsInfoOrdenTrabajo.TiposOrdenes.Preventivo);
 
             clsInfoTipoMantenimiento InfoTipoMantenimiento = new clsTipoMantenimiento().CargarTipoMantenimiento(clsDatosGlobales.GIdEmpresa, _IdTipoMantenimiento);
 
             // The Operations unit hides the reading even on maintenance orders; this runs
             // after the order-type check so it can only hide, never show.
-            if (InfoTipoMantenimiento.UnidadMedida == clsInfoTipoMantenimiento.Medidas.Operaciones)
+            if (InfoTipoMantenimiento != null && InfoTipoMantenimiento.UnidadMedida == clsInfoTipoMantenimiento.Medidas.Operaciones)
             {
 
                 lblMarcador.Visible = txtKilometraje.Visible = false;

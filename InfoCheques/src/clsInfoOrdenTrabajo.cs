@@ -13,7 +13,6 @@ namespace InfoCheques
         {
             Preventivo = 0,
             Correctivo = 1,
-            ORDEN_MANTENIMIENTO = 2,
         }
 
         public enum Estados
