@@ -61,7 +61,7 @@ namespace Cheques
             // VerificaControles still runs the duplicate check on the document number.
             esAgregar = true;
             var bll = new clsESCompra();
-            var b = new frmBusqueda("Registo de Compra", bll.BusquedaESCompra(-1, GIdEmpresa, clsInfoESCompra.Estados.Ninguno));
+            var b = new frmBusqueda("Registo de Compra", bll.BusquedaESCompra(-1, GIdEmpresa, clsInfoESCompra.Estados.Todos));
             b.ShowDialog();
 
             if (b.FilaSeleccionada != null)
@@ -189,7 +189,7 @@ namespace Cheques
                 #region Guardando los Datos
                 // Informacion de la Cabecera
                 var info2 = new clsInfoESCompra(-1, GIdEmpresa, long.Parse(txtCodProve.Tag.ToString()), txtNumFactura.Text,
-                                        dtpFecha.DateTime, _IdOrden, clsInfoESCompra.Estados.Ninguno, clsDatosGlobales.GUsuario,
+                                        dtpFecha.DateTime, _IdOrden, clsInfoESCompra.Estados.Activo, clsDatosGlobales.GUsuario,
                                         clsUtilidades.ValorCelda(lblVMonto.Text.ToString()));
 
                 // The header and all lines are passed in one call. No line is saved separately

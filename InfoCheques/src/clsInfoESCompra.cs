@@ -15,7 +15,6 @@ namespace InfoCheques
             Activo=0,
             Nulo=1,
             Asignado=2,
-            Ninguno = 3,
         }
 
         #endregion
