@@ -15,7 +15,8 @@ namespace Tests
     /// <summary>
     /// Jobs that broke where one screen wrote a state or type under one enum name and the next step read it under
     /// another: the free products of a bonus at invoicing, an order moving through picking and checking and its checker
-    /// assignment, the journal entry of an employee's settlement, the supplier and cane-customer searches.
+    /// assignment, the journal entry of an employee's settlement, the supplier and cane-customer searches, a machine order's
+    /// close and a service-station purchase.
     /// </summary>
     [Collection("BaseDatos")]
     public class EnumFlujosTests
@@ -309,6 +310,87 @@ namespace Tests
             finally
             {
                 Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM Proveedores WHERE IdEmpresa = " + vIdEmpresa);
+            }
+        }
+
+        /// <summary>
+        /// Closing a machine's work order (frmFinalizacionOrden, opened with the order screen's type): a preventive order
+        /// whose maintenance counts hours asks its reading; a corrective one, which has no maintenance type, reopens with
+        /// its typed maintenance and closes without an error.
+        /// </summary>
+        [Fact]
+        public void AlCerrarUnaOrdenPreventivaSePideSuLecturaYLaCorrectivaVuelveConSuMantenimiento()
+        {
+            const int vIdEmpresa = IdEmpresa + 5;
+            clsInfoTipoMantenimiento vTipo = new clsInfoTipoMantenimiento(vIdEmpresa, "Cambio de aceite", clsInfoTipoMantenimiento.Medidas.Horas, 250, 200, 240);
+            new clsTipoMantenimiento().InsertarTipoMantenimiento(vTipo);
+            clsInfoOrdenTrabajo vOrden = new clsInfoOrdenTrabajo(vIdEmpresa, -1, 0, clsInfoOrdenTrabajo.TiposOrdenes.Correctivo, DateTime.Today, DateTime.Today,
+                DateTime.Today, "Fuga", "", -1, -1, clsInfoOrdenTrabajo.EjecucionesEn.TallerLocal, clsInfoOrdenTrabajo.Estados.Activo, "supervisor", 0, "Fuga de aceite");
+            new clsOrdenTrabajo().InsertarOrdenTrabajo(vOrden);
+            try
+            {
+                Assert.Equal("Fuga de aceite", new clsOrdenTrabajo().CargarOrdenTrabajo(vIdEmpresa, vOrden.IdOrden).Mantenimiento);
+                bool vLecturaPreventiva = false;
+                List<string> vMensajes = ChequesTests.ConMensajes(() =>
+                {
+                    Empresa(vIdEmpresa);
+                    using (frmFinalizacionOrden f = new frmFinalizacionOrden(clsInfoOrdenTrabajo.TiposOrdenes.Preventivo, vTipo.IdTipoMantenimiento))
+                    {
+                        f.Show();
+                        vLecturaPreventiva = Campo<Control>(f, "txtKilometraje").Visible;
+                    }
+                    // Its Load, run directly: shown, Mono would hand its error to the program's generic message instead.
+                    using (frmFinalizacionOrden f = new frmFinalizacionOrden(clsInfoOrdenTrabajo.TiposOrdenes.Correctivo, vOrden.IdTipoMantenimiento))
+                        Invocar(f, "frmFinalizacionOrden_Load", f, EventArgs.Empty);
+                });
+                Assert.Empty(vMensajes);
+                Assert.True(vLecturaPreventiva);
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM OrdenTrabajo WHERE IdEmpresa = " + vIdEmpresa
+                    + "; DELETE FROM MantenimientoPreventivo WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM TipoMantenimiento WHERE IdEmpresa = " + vIdEmpresa);
+            }
+        }
+
+        /// <summary>
+        /// ESTACION SERVICIO > Registro Compra saves a purchase in the state Lista Compras offers Anular for (Activo), and
+        /// voided as that menu does it shows Nulo.
+        /// </summary>
+        [Fact]
+        public void LaCompraDeLaEstacionSeGuardaActivaYAnuladaQuedaNula()
+        {
+            const int vIdEmpresa = IdEmpresa + 6;
+            string vBorrar = "DELETE FROM ESCompra WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM ESProveedorSaldos WHERE IdEmpresa = " + vIdEmpresa
+                + "; DELETE FROM Proveedores WHERE IdEmpresa = " + vIdEmpresa;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vBorrar);
+            clsInfoProveedores vProveedor = new clsInfoProveedores { IdEmpresa = vIdEmpresa, NombreProveedor = "Combustibles del Valle", Codigo = "P-9626",
+                Tipo = clsInfoProveedores.TipoProveedor.Proveedor };
+            new clsProveedores().InsertarProveedor(vProveedor);
+            try
+            {
+                List<string> vMensajes = ChequesTests.ConMensajes(() =>
+                {
+                    Empresa(vIdEmpresa);
+                    using (frmESCompraTanque f = new frmESCompraTanque())
+                    {
+                        f.Show();
+                        Campo<Control>(f, "txtCodProve").Tag = vProveedor.IdProveedor.ToString();
+                        Campo<Control>(f, "txtNumOrden").Text = "1";
+                        Campo<Control>(f, "txtNumFactura").Text = "F-9626";
+                        Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick();
+                    }
+                });
+                Assert.Empty(vMensajes);
+                Func<DataRow> vFila = () => new clsESCompra().CargarESCompra("F-9626", vIdEmpresa).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("Activo", vFila()["DEstado"]);
+                new clsESCompra().ModificarEstado(new clsInfoESCompra(Convert.ToInt64(vFila()["IdCompra"]), vIdEmpresa, vProveedor.IdProveedor, "F-9626",
+                    DateTime.Today, -1, clsInfoESCompra.Estados.Nulo, "supervisor", 0));
+                Assert.Equal("Nulo", vFila()["DEstado"]);
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vBorrar);
             }
         }
     }
