@@ -173,6 +173,42 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void LaColillaAgregadaAlModificarElReciboDeLaRomanaSeGuarda()
+        {
+            const int IdEmpresa = 9508;
+            new clsGallaza().InsertarGallaza(new clsInfoGallaza(-1, IdEmpresa, "Tecle 9508", 12, 100, 200));
+            int vIdTecle = Convert.ToInt32(new clsGallaza().BusquedaGallaza(IdEmpresa).Tables[0].Rows[0]["Codigo"]);
+            new clsTarifaAcarreo().InsertarTarifaAcarreo(new clsInfoTarifaAcarreo(1, IdEmpresa, "Tablón", 500, 400, 300, 5));
+            clsInfoMaquinas vCamion = new clsInfoMaquinas(-1, IdEmpresa, "CM-9508", "Camión 1", "", 0, clsInfoMaquinas.Estados.Activo,
+                clsInfoMaquinas.Marcadores.Horimetro, "", clsInfoMaquinas.Tipos.Propio, -1, "", -1, "", null, -1, "CRC", 0, 0, -1, 0);
+            new clsMaquinas().InsertarMaquinas(vCamion, new List<clsInfoProcesosXMaquina>());
+            clsInfoClienteCania vCliente = new clsInfoClienteCania(IdEmpresa, "CAÑERO 9508", 95081, -1, vIdTecle, -1, 1, 10, 0, 0, 0, 0, -1, 0, 0,
+                clsInfoCheque.Tipos.Cheque, "", "", false, false, 0, 0, 0);
+            new clsClienteCania().InsertarClienteCania(vCliente, "1-9508-0001", "", -1);
+            clsComprobanteCania vRomana = new clsComprobanteCania();
+            clsInfoComprobanteCania vRecibo = new clsInfoComprobanteCania(IdEmpresa, "1-", vCliente.IdProveedor, 30000, 10000, DateTime.Today,
+                vIdTecle, vCamion.IdMaquina, clsInfoComprobanteCania.TiposCorta.Corta, 1, "romana", 0, 0, 0, 0, 0, 0, 0, -1, -1, -1, "");
+            try
+            {
+                // frmRomana arma las colillas de su grilla con el estado de la celda: 0 en las nuevas.
+                Func<int, clsInfoMuestra> vColilla = c => new clsInfoMuestra(vRecibo.IdComprobante, c, IdEmpresa, 0, 0, 0, 0, clsInfoMuestra.Estados.SinAnalisisLaboratorio, 0, 0);
+                vRomana.InsertarComprobanteCania(vRecibo, new ArrayList { vColilla(1) }, new ArrayList(), 0);
+                vRomana.ModificarComprobanteCania(vRecibo, new ArrayList { vColilla(1), vColilla(2) }, new ArrayList(), 0);
+
+                Assert.Equal(new[] { 1, 2 }, new clsMuestra().CargarMuestra(IdEmpresa, vRecibo.IdComprobante).Tables[0].Rows.Cast<DataRow>()
+                    .Select(r => Convert.ToInt32(r["IdColilla"])).OrderBy(c => c).ToArray());
+            }
+            finally
+            {
+                if (vRecibo.IdComprobante > 0) vRomana.EliminarComprobanteCania(vRecibo.IdComprobante, IdEmpresa);
+                new clsClienteCania().EliminarClienteCania(vCliente.IdProveedor, IdEmpresa);
+                new clsTarifaAcarreo().EliminarTarifaAcarreo(1, IdEmpresa);
+                new clsGallaza().EliminarGallaza(vIdTecle, IdEmpresa);
+                new clsMaquinas().EliminarMaquinas(vCamion.IdMaquina, IdEmpresa);
+            }
+        }
+
         /// <summary>
         /// Un cañero que entrega su propia caña y además cobra la de un hijo (el "se paga a" del hijo en frmClientesCania): el pago de
         /// caña (frmComprobantesCheques) y el reajuste de precio (frmChequesReajuste) cargan, con el hijo bajo el padre y el reajuste

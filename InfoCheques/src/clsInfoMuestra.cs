@@ -12,7 +12,7 @@ namespace InfoCheques
             SinAnalisisLaboratorio = 0,
             ConAnalisisLaboratorio = 1,
             PromediadoRendimiento = 2,
-            Activo = 3,
+            Activo = SinAnalisisLaboratorio,
             Ingenio = 4,
         }
 
