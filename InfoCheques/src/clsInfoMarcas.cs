@@ -136,11 +136,11 @@ namespace InfoCheques
             /// relied on for this type.
             /// </summary>
             SinEmpleado=4,
-            Anomalia = 5,
-            EmpleadoInvalido = 6,
-            Entrada = 7,
+            Anomalia = EntradaTardeSalidaTemprano,
+            EmpleadoInvalido = SinEmpleado,
+            Entrada = EntradaTarde,
             Manual = 8,
-            Salida = 9,
+            Salida = SalidaTemprano,
         }
     }
 }
