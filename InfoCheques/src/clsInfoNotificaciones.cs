@@ -14,8 +14,8 @@ namespace InfoCheques
             Todos = -1,
             Sistema = 0,
             Usuario = 1,
-            AVISO = 2,
-            Notificaciones = 3,
+            AVISO = Sistema,
+            Notificaciones = Usuario,
         }
         /// <summary>
         /// The numbers do not follow period length: Quincenal is 6 and Bimestral is 7, after Anual.

@@ -14,7 +14,7 @@ namespace InfoCheques
             Activo = 1,
             Revisado = 2,
             NoVisto = 3,
-            Visto = 5,
+            Visto = Revisado,
         }
 
         #region Propiedades
