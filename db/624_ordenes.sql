@@ -174,7 +174,7 @@ BEGIN
     ORDER BY x.Fecha DESC, x.IdExportacion DESC;
 END //
 
--- Líneas de la orden pIdOrdenCompra (pIdArticulo y pEstado -1 no filtran). SubTotal es cantidad por monto menos
+-- Líneas de la orden pIdOrdenCompra (pIdOrdenCompra, pIdArticulo y pEstado -1 no filtran). SubTotal es cantidad por monto menos
 -- el descuento e IV su impuesto; DUE y ETA son las fechas estimadas de entrega y de arribo. Con
 -- pCargarCantporRecibir la cantidad es la que falta por recibir (las líneas recibidas, Estado 1, no la tienen).
 CREATE OR REPLACE PROCEDURE Proc_OrdenAgricolaDetalle_Seleccionar(pIdEmpresa INT, pIdOrdenCompra BIGINT, pIdArticulo BIGINT, pEstado INT,
@@ -189,7 +189,7 @@ BEGIN
            IFNULL(a.MinimoEmpVenta, 0) AS MinimoVenta, '' AS InfoSuc
     FROM OrdenAgricolaDetalle d
     LEFT JOIN Articulos a ON a.IdArticulo = d.IdArticulo AND a.IdEmpresa = d.IdEmpresa
-    WHERE d.IdEmpresa = pIdEmpresa AND d.IdOrden = pIdOrdenCompra AND (pIdArticulo = -1 OR d.IdArticulo = pIdArticulo)
+    WHERE d.IdEmpresa = pIdEmpresa AND (pIdOrdenCompra = -1 OR d.IdOrden = pIdOrdenCompra) AND (pIdArticulo = -1 OR d.IdArticulo = pIdArticulo)
       AND (pEstado = -1 OR d.Estado = pEstado)
     ORDER BY d.IdDetalle;
 END //

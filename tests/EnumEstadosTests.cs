@@ -80,6 +80,31 @@ namespace Tests
         }
 
         [Fact]
+        public void LaOrdenGeneradaDeLasSolicitudesSeCargaConSusLineasEnLaCompra()
+        {
+            clsOrdenAgricola vOrdenes = new clsOrdenAgricola();
+            // As frmGenerarOrdenCompra saves it; frmComprasVentasInventario's "Ordenes de Compra" then loads its pending lines.
+            clsInfoOrdenAgricola vOrden = new clsInfoOrdenAgricola(IdEmpresa, "01", DateTime.Today, clsInfoOrdenAgricola.Tipos.SpecialOrder, "supervisor", 0,
+                clsInfoOrdenAgricola.Estados.OrdenAgricolaNueva, -1, "OC-9580", "", -1, -1, -1, "CRC", 0, 0, -1, -1);
+            vOrdenes.InsertarOrdenAgricola(vOrden, new ArrayList { new clsInfoOrdenAgricolaDetalle(-1, 1, IdEmpresa, 958001, 3, "UND", 0,
+                clsInfoOrdenAgricolaDetalle.Estados.NoPendiente, 10, DateTime.Today, DateTime.Today, "", "Abono", 0, 13) }, -1, "supervisor");
+            try
+            {
+                Assert.Contains(vOrdenes.BusquedaOrdenAgricola(IdEmpresa, clsInfoOrdenAgricola.Tipos.Larga, clsInfoOrdenAgricola.Estados.Activo, -1)
+                    .Tables[0].Rows.Cast<DataRow>(), r => r["Codigo"].ToString() == "OC-9580");
+                Assert.Single(new clsOrdenAgricolaDetalle().CargarOrdenAgricolaDetalle(IdEmpresa, vOrden.IdOrden,
+                    clsInfoOrdenAgricolaDetalle.Estados.Pendiente, true).Tables[0].Rows);
+                // frmCargarAFatantes: the article is already on order.
+                Assert.Single(new clsOrdenAgricolaDetalle().CargarOrdenAgricolaDetalleXArticulo(IdEmpresa, 958001,
+                    clsInfoOrdenAgricolaDetalle.Estados.Pedido, false).Tables[0].Rows);
+            }
+            finally
+            {
+                vOrdenes.EliminarOrdenAgricola(vOrden.IdOrden, IdEmpresa, "supervisor");
+            }
+        }
+
+        [Fact]
         public void UnaSolicitudDeCompraAvisaAQuienTieneMarcadaSuAlerta()
         {
             const string Usuario = "alerta9581";

@@ -26,7 +26,7 @@ namespace InfoCheques
             Consolidado = 7,
             Elaborada = 8,
             Entregado = 9,
-            OrdenAgricolaNueva = 13,
+            OrdenAgricolaNueva = Activo,
             PorAprobar = 15,
             Procesada = 16,
         }
@@ -49,17 +49,17 @@ namespace InfoCheques
             Bodega = 7,
             ConsumoArticulos = 9,
             ConsumosAgricolas = 10,
-            Larga = 12,
+            Larga = OrdenCompra,
             MateriaPrima = 13,
             MateriasPrimas = 14,
-            Orden = 16,
+            Orden = OrdenCompra,
             OrdenLabor = 17,
-            OrdenSA = 18,
+            OrdenSA = OrdenCompra,
             OrdenTrabajo = 19,
-            POS = 20,
-            Proveedor = 22,
+            POS = OrdenCompra,
+            Proveedor = OrdenCompra,
             Remision = 23,
-            SpecialOrder = 24,
+            SpecialOrder = OrdenCompra,
         }
         #endregion
 

@@ -20,9 +20,9 @@ namespace InfoCheques
             Activo = 0,
             Recibido = 1,
             Anulado = 2,
-            NoPendiente = 4,
-            Pedido = 5,
-            Pendiente = 6,
+            NoPendiente = Activo,
+            Pedido = Activo,
+            Pendiente = Activo,
             PorAprobar = 7,
         }
         #endregion
