@@ -143,5 +143,30 @@ namespace Tests
                 vEmpresas.EliminarEmpresa(IdLocal);
             }
         }
+
+        [Fact]
+        public void LaPolizaCargadaAlInventarioSeOfreceParaAprobarYAprobadaLaBuscaLaCompra()
+        {
+            clsPoliza vPolizas = new clsPoliza();
+            // As frmCargaFacturaInventario saves it and loads it into stock (here with no lines).
+            clsInfoPoliza vPoliza = new clsInfoPoliza(IdEmpresa, "T-9460", DateTime.Today, -1, "supervisor", "P-9460", clsInfoPoliza.Estados.Temporal, "BL-9460");
+            vPolizas.InsertarPoliza(vPoliza, new System.Collections.ArrayList());
+            try
+            {
+                DataSet vDatos = new DataSet();
+                vDatos.Tables.Add();
+                vPolizas.AplicarPolizaAInventario(vDatos, IdEmpresa, vPoliza.IdPoliza, "supervisor", "CRC", DateTime.Today, DateTime.Today, DateTime.Today, 1,
+                    clsInfoArticulos.Estados.Activo, null);
+                // frmListaPolizas offers Aprobar only to Cargado policies; frmComprasVentasInventario's search then lists it.
+                Assert.Equal(clsInfoPoliza.Estados.Cargado, vPolizas.CargarPoliza(IdEmpresa, vPoliza.IdPoliza).Estado);
+                vPolizas.ModificarEstadoPoliza(vPoliza.IdPoliza, IdEmpresa, clsInfoPoliza.Estados.Aprobado);
+                Assert.Contains(vPolizas.BusquedaPoliza(IdEmpresa, clsInfoPoliza.Estados.PorFacturar).Tables[0].Rows.Cast<DataRow>(),
+                    r => Convert.ToInt64(r["_IdPoliza"]) == vPoliza.IdPoliza);
+            }
+            finally
+            {
+                vPolizas.EliminarPoliza(vPoliza.IdPoliza, IdEmpresa);
+            }
+        }
     }
 }

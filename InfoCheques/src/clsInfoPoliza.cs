@@ -133,9 +133,9 @@ namespace InfoCheques
             Anulado = 1,
             Cargado = 2,
             Aprobado = 3,
-            PorFacturar = 4,
-            Temporal = 5,
-            cscInactiva = 6,
+            PorFacturar = Aprobado,
+            Temporal = Pendiente,
+            cscInactiva = Cargado,
             cscNinguno = 7,
         }
 
