@@ -202,6 +202,24 @@ namespace Tests
                 clsInfoComprasVentas.Estados.Activa, IdEmpresa, pTipoFactura, DateTime.Today, DateTime.Today, -1, -1, false, 0, "",
                 "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
         }
+
+        [Fact]
+        public void ElTramiteDeCobroGuardadoSeBuscaDesdeLasCuentasPorCobrar()
+        {
+            clsTramites vTramites = new clsTramites();
+            clsInfoTramites vTramite = new clsInfoTramites(IdEmpresa, -1, 500, DateTime.Today, "supervisor");
+            // As frmTramites saves it with the invoice it collects; frmCuentasXCobrarPagar's Trámites search then lists it.
+            vTramites.InsertarTramites(vTramite, new[] { "947001" }, -1);
+            try
+            {
+                Assert.Contains(vTramites.BusquedaTramites_CuentasXCobrar(IdEmpresa).Tables[0].Rows.Cast<DataRow>(),
+                    r => Convert.ToInt64(r["_IdTramite"]) == vTramite.IdTramite);
+            }
+            finally
+            {
+                vTramites.EliminarTramites(vTramite.IdTramite, IdEmpresa);
+            }
+        }
     }
 }
 

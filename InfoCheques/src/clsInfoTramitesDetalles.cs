@@ -9,7 +9,7 @@ namespace InfoCheques
             Asignada = 1,
             Entregada = 2,
             Cancelada = 3,
-            SoliciudaPorEmpleado = 4,
+            SoliciudaPorEmpleado = Pendiente,
         }
         //----------------------------------------------
 
