@@ -4,7 +4,7 @@
 -- (DALCheques.clsReciboMercaderiaEnc, clsReciboMercaderia).
 USE Cheques;
 
--- Estado es clsInfoReciboMercaderiaEnc.Estados (0 pendiente, 1 aplicado, 2 activo); Tipo, clsInfoComprasVentas.Tipos.
+-- Estado es clsInfoReciboMercaderiaEnc.Estados (0 pendiente o activo, 1 aplicado); Tipo, clsInfoComprasVentas.Tipos.
 CREATE TABLE IF NOT EXISTS ReciboMercaderiaEnc (
     IdRecibo        BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
     IdEmpresa       INT             NOT NULL,

@@ -1,7 +1,7 @@
 -- Recibos de mercadería (ReciboMercaderiaEnc, db/861): su modificación, estado, número siguiente, lista por fechas y
 -- proveedor y búsqueda (frmRecibosCompras, frmListaRecibosCompras); las compras que genera la aprobación de un recibo
--- (clsInfoComprasGeneradas: frmAprobacionCompras). Estado es clsInfoReciboMercaderiaEnc.Estados (0 pendiente,
--- 1 aplicado, 2 activo; 3, NADA, no filtra).
+-- (clsInfoComprasGeneradas: frmAprobacionCompras). Estado es clsInfoReciboMercaderiaEnc.Estados (0 pendiente
+-- o activo, 1 aplicado; 3, NADA, no filtra).
 USE Cheques;
 
 CREATE TABLE IF NOT EXISTS ComprasGeneradas (

@@ -23,7 +23,7 @@ namespace InfoCheques
             /// </summary>
             Iniciar_parcial=6,
             Nada = 7,
-            Parcial = 8,
+            Parcial = Finalizar_parcial,
             Transferido = 9,
         }
 

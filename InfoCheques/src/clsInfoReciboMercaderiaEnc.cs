@@ -17,7 +17,7 @@ namespace InfoCheques
         {
             Pendiente = 00,
             Aplicado = 1,
-            Activo = 2,
+            Activo = Pendiente,
             NADA = 3,
         }
         #endregion

@@ -106,7 +106,7 @@ namespace InfoCheques
             OrdenCompra = 33,
             SolicitudOrdenCompra = 34,
             CuentasxPagar=35,
-            ChequeTransferencia = 36,
+            ChequeTransferencia = Transferencias,
 
         }
 

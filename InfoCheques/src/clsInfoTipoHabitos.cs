@@ -15,8 +15,8 @@ namespace InfoCheques
             SiNo,
             Fecha,
             Valores,
-            Combo,
-            FechaHora,
+            Combo = Valores,
+            FechaHora = Fecha,
         }
 
         /// <summary>
