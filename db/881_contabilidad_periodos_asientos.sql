@@ -60,9 +60,9 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_PeriodosConta_IniciaCierre(pIdPeriodo BIGINT, pIdSgtePeriodo BIGINT, pIdEmpresa INT)
 BEGIN
     DELETE d FROM AsientosDetalles d JOIN Asientos a ON a.IdAsiento = d.IdAsiento AND a.IdEmpresa = d.IdEmpresa
-    WHERE a.IdEmpresa = pIdEmpresa AND a.Modulo IN (21, 39)
+    WHERE a.IdEmpresa = pIdEmpresa AND a.Modulo IN (21, 18)
       AND a.Referencia3 IN (CONCAT(pIdPeriodo, '-1'), CONCAT(pIdPeriodo, '-2'), CONCAT(pIdPeriodo, '-3'), CONCAT(pIdSgtePeriodo, '-4'));
-    DELETE FROM Asientos WHERE IdEmpresa = pIdEmpresa AND Modulo IN (21, 39)
+    DELETE FROM Asientos WHERE IdEmpresa = pIdEmpresa AND Modulo IN (21, 18)
       AND Referencia3 IN (CONCAT(pIdPeriodo, '-1'), CONCAT(pIdPeriodo, '-2'), CONCAT(pIdPeriodo, '-3'), CONCAT(pIdSgtePeriodo, '-4'));
     UPDATE PeriodosConta SET IdPeriodoSgte = pIdSgtePeriodo WHERE IdPeriodo = pIdPeriodo AND IdEmpresa = pIdEmpresa;
     UPDATE PeriodosConta SET IdAsientoInicial = -1 WHERE IdPeriodo = pIdSgtePeriodo AND IdEmpresa = pIdEmpresa;

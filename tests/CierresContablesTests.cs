@@ -459,6 +459,9 @@ namespace Tests
             clsInfoPeriodosConta vCerrado = new clsPeriodosConta().CargarPeriodoConta(vIdEmpresa, vDiciembre);
             Assert.Equal(clsInfoPeriodosConta.Estados.Cerrado, vCerrado.Estado);
             Assert.Equal(vEnero, vCerrado.IdPeriodoSgte);
+            // The close's entries are under the journal's "Cierre Contable" module.
+            Assert.Contains(new clsAsientos().CargarAsientos(vIdEmpresa, clsInfoAsientos.Modulos.CierreContable, new DateTime(2026, 12, 1), new DateTime(2026, 12, 31))
+                .Tables[0].Rows.Cast<DataRow>(), r => r["Descripcion"].ToString() == "Cierre de Ingresos de Periodo (DICIEMBRE 2026)");
         }
 
         /// <summary>

@@ -389,6 +389,8 @@ namespace Tests
                 }
             });
             Assert.Equal("NC-1", vLista.Rows.Cast<DataRow>().Single()["NumeroFactura"]);
+            // Its journal entry is under the journal's "Notas de Crédito CXC" module.
+            Assert.Equal("NC-1", new clsAsientos().CargarAsientos(vIdEmpresa, clsInfoAsientos.Modulos.NotasCreditoCXC, DateTime.Today, DateTime.Today.AddDays(1)).Tables[0].Rows.Cast<DataRow>().Single()["Referencia"]);
         }
 
         /// <summary>
