@@ -620,7 +620,7 @@ BEGIN
     SELECT t.IdTransporteTiquete, t.IdEmpresa, t.IdCompraVenta, cv.NumeroFactura, cv.Fecha, cv.ANombreDe, t.IdEmpleado, IFNULL(e.Codigo, '') AS CodEmpleado,
            TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado, t.Transporte, t.Monto, t.Telefono, t.Direccion,
            t.Estado, t.Usuario, t.IdTransportista, IFNULL(r.Nombre, '') AS Transportista,
-           CASE t.Estado WHEN 0 THEN 'Pendiente' WHEN 1 THEN 'Impreso' WHEN 2 THEN 'Activo' ELSE '' END AS DEstado
+           CASE t.Estado WHEN 0 THEN 'Pendiente' WHEN 1 THEN 'Impreso' ELSE '' END AS DEstado
     FROM BDTransporte t
     LEFT JOIN BDTransportistas r ON r.IdEmpresa = t.IdEmpresa AND r.IdTransportista = t.IdTransportista
     LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = t.IdEmpresa AND cv.IdCompraVenta = t.IdCompraVenta

@@ -375,6 +375,8 @@ namespace Tests
             clsInfoBDTransporte vTiquete = new clsInfoBDTransporte(IdEmpresa, vVenta.IdCompraVenta, -1, "Juan Transporte", 3500, "8888-9999",
                 "Del parque 200 m norte", clsInfoBDTransporte.Estados.Activo, "supervisor", -1);
             new clsBDTransporte().InsertarBDTransporte(vTiquete);
+            // frmBDTransporteLista opens on the tickets pending print.
+            Assert.Single(new clsBDTransporte().CargarBDTransporte(-1, IdEmpresa, clsInfoBDTransporte.Estados.Pendiente).Tables[0].Rows);
             string vArchivo = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ImpresoraPOS", ".txt");
             System.IO.File.Delete(vArchivo);
 

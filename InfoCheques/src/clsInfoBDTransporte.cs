@@ -6,7 +6,7 @@ namespace InfoCheques
 	/// </summary>
 	public class clsInfoBDTransporte
 	{
-		public enum Estados { Todos = -1, Pendiente = 0, Impreso = 1, Activo = 2 };
+		public enum Estados { Todos = -1, Pendiente = 0, Impreso = 1, Activo = Pendiente };
 
 		long _IdTransporteTiquete;
 		int _IdEmpresa;
