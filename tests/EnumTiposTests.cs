@@ -362,5 +362,65 @@ namespace Tests
             if (vError != null) throw new Exception(vError.Message, vError);
             Assert.Equal(new[] { "Proforma barVentas", "VentasMayoristas barVentas" }, vBotones);
         }
+
+        /// <summary>
+        /// "Registrar Recorrido" on a leak inspection assigned to the technician (frmBIO_MisAsignaciones) opens the
+        /// leak inspection: the assignment stores the type of the inspection types combo (Fugas, 0).
+        /// </summary>
+        [Fact]
+        public void RegistrarUnRecorridoDeFugasAbreLaInspeccionDeFugas()
+        {
+            const BindingFlags vPrivado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+            Empresa(IdEmpresa + 8);
+            clsDatosGlobales.GUsuario = "supervisor";
+            clsBIO_AsignacionRecorridos vAsignaciones = new clsBIO_AsignacionRecorridos();
+            clsInfoBIO_AsignacionRecorridos vAsignacion = new clsInfoBIO_AsignacionRecorridos(IdEmpresa + 8, DateTime.Today,
+                clsInfoBIO_AsignacionRecorridos.TiposInspeccion.Fugas, clsInfoBIO_AsignacionRecorridos.Turnos.Dia, "supervisor", "",
+                clsInfoBIO_AsignacionRecorridos.Estados.Pendiente, -1);
+            vAsignaciones.InsertarBIO_AsignacionRecorridos(vAsignacion);
+            List<string> vAbiertas = new List<string>();
+            Exception vError = null;
+            try
+            {
+                System.Threading.Thread vHilo = new System.Threading.Thread(() =>
+                {
+                    Timer vCierre = new Timer { Interval = 200 };
+                    vCierre.Tick += (s, e) =>
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && (f is frmBIO_InspeccionFugas || f.GetType().Name == "frmMensajes")).ToList())
+                        {
+                            vAbiertas.Add(f.GetType().Name);
+                            f.Close();
+                        }
+                    };
+                    vCierre.Start();
+                    // The program's culture (Program.Main), which the grid's dates are read back in.
+                    System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-CR");
+                    try
+                    {
+                        using (frmBIO_MisAsignaciones f = new frmBIO_MisAsignaciones())
+                        {
+                            f.Show();
+                            typeof(frmBIO_MisAsignaciones).GetMethod("CargarGridRecorridos", vPrivado).Invoke(f, null);
+                            Infragistics.Win.UltraWinGrid.UltraGrid vGrid = (Infragistics.Win.UltraWinGrid.UltraGrid)typeof(frmBIO_MisAsignaciones).GetField("dgDatos", vPrivado).GetValue(f);
+                            vGrid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single().Selected = true;
+                            typeof(frmBIO_MisAsignaciones).GetMethod("mnuRegistrarRecorrido_Click", vPrivado).Invoke(f, new object[] { f, EventArgs.Empty });
+                        }
+                    }
+                    catch (Exception ex) { vError = ex; }
+                    vCierre.Stop();
+                });
+                vHilo.IsBackground = true;
+                vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
+                vHilo.Start();
+                Assert.True(vHilo.Join(600000), "la pantalla no terminó");
+                if (vError != null) throw new Exception(vError.Message, vError);
+                Assert.Equal(new[] { "frmBIO_InspeccionFugas" }, vAbiertas);
+            }
+            finally
+            {
+                vAsignaciones.EliminarBIO_AsignacionRecorridos(vAsignacion.IdAsignacion, IdEmpresa + 8);
+            }
+        }
     }
 }

@@ -125,7 +125,7 @@ namespace InfoCheques
             Fugas = 0,
             Temperaturas = 1,
             Lubricacion = 2,
-            FugasCaja = 3,
+            FugasCaja = Fugas,
         }
 
         public enum Turnos
