@@ -432,5 +432,38 @@ namespace Tests
                 new clsDepartamentos().EliminarDepartamentos("D9", vIdEmpresa);
             }
         }
+
+        /// <summary>
+        /// A cheque the payroll's "Generar Cheques" writes (clsPlanillas.GenerarChequesPlanilla, state InCompleto) opens
+        /// in the cheques screen with a state of its combo (Activo), which it asks before saving a change.
+        /// </summary>
+        [Fact]
+        public void UnChequeDePlanillaAbreEnChequesConSuEstado()
+        {
+            const int vIdEmpresa = 9569;
+            Empresa(vIdEmpresa);
+            long vIdCheque = new DALCheques.clsCheques().InsertarCheque(new clsInfoCheque(1, -1, 1, DateTime.Today, 50000, "CINCUENTA MIL COLONES", "100-9569",
+                clsInfoCheque.Tipos.Cheque, "Planilla quincenal", "¢", clsInfoCheque.Estados.InCompleto, vIdEmpresa, "ANA MORA", -1, -1, -1L, "supervisor", 1, "", "",
+                DateTime.Today, false));
+            try
+            {
+                string vEstado = null;
+                ConMensajes(() =>
+                {
+                    using (frmCheques f = new frmCheques(clsInfoCheque.Tipos.Cheque))
+                    {
+                        f.Show();
+                        f.GetType().GetField("_IdCheque", Privado).SetValue(f, vIdCheque);
+                        Invocar(f, "CargaInfoChequePantalla", vIdCheque);
+                        vEstado = Campo<cboCombo>(f, "cboEstado").Text;
+                    }
+                });
+                Assert.Equal("Activo", vEstado);
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM Cheques WHERE IdEmpresa = " + vIdEmpresa);
+            }
+        }
     }
 }

@@ -298,7 +298,7 @@ namespace InfoCheques
         /// <summary>
         /// Activo is 0, so a record built with the empty constructor starts as active.
         /// </summary>
-        public enum Estados { Activo, Nulo, Vencido, InCompleto };
+        public enum Estados { Activo, Nulo, Vencido, InCompleto = Activo };
 
         public enum Tipos { Todos=-1 , Cheque, Efectivo, Transferencia, Alquiler, Ambos, AsignarNumero, Crédito, Egreso, Fisico, Interno, Manual, Nacional, Ninguno, Nominativo, PlanillaColaboradores, RebajoCXC, SaldoInicial, ChequesColones = 23, ChequesDolares = 24 }
     }
