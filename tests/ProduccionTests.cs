@@ -186,5 +186,32 @@ namespace Tests
 
             Assert.Equal(0, vCierres.CargarACE_Registro(IdEmpresa, vCierre.IdRegistro, vInicio, vFin).Tables[0].Rows.Count);
         }
+
+        /// <summary>
+        /// Cierre de costos (frmACE_ProcesoCierre): el botón de la celda CIF de un artículo abre el gasto de producción cargado a
+        /// ese artículo (CIF Producto, como lo guarda frmDetalleGastos).
+        /// </summary>
+        [Fact]
+        public void ElCIFDeUnArticuloEnElCierreMuestraSuGasto()
+        {
+            const int vIdEmpresa = 9519;
+            clsInfoComprasVentas vGasto = new clsInfoComprasVentas(DateTime.Today, "G-9519", -1, 0, 25000, 0, "CRC", 0, 25000, 1, clsInfoComprasVentas.Tipos.Gastos,
+                clsInfoComprasVentas.Estados.Activa, vIdEmpresa, "Contado", DateTime.Today, DateTime.Today, -1, -1, false, 0, "", "supervisor", "", "", "", "", 0, -1,
+                "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
+            new DALCheques.clsComprasVentas().InsertarComprasVentas(vGasto);
+            new clsACE_GastosProduccion().InsertarACE_GastosProduccion(new clsInfoACE_GastosProduccion(-1, vIdEmpresa, vGasto.IdCompraVenta,
+                clsInfoACE_GastosProduccion.Etapas.Compra, clsInfoACE_GastosProduccion.CIFs.Producto, 95191) { Monto = 25000 });
+            try
+            {
+                // Lo que dgDatos_ClickCellButton le pasa a frmACE_GastosAsociados.
+                Assert.Equal("G-9519", new clsACE_GastosProduccion().CargarACE_GastosProduccion_AsociadosGastos(vIdEmpresa, DateTime.Today, DateTime.Today,
+                    clsInfoACE_GastosProduccion.Etapas.Compra, clsInfoACE_GastosProduccion.CIFs.Social, 95191).Tables[0].Rows.Cast<DataRow>().Single()["NumeroFactura"]);
+            }
+            finally
+            {
+                foreach (string vTabla in new[] { "ACE_GastosProduccion", "ComprasVentas" })
+                    Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM " + vTabla + " WHERE IdEmpresa = " + vIdEmpresa);
+            }
+        }
     }
 }

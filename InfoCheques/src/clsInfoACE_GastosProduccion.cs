@@ -55,7 +55,7 @@ namespace InfoCheques
             Todos = -1,
             Producto = 0,
             Distribuido = 1,
-            Social = 3,
+            Social = Producto,
         }
 
         private CIFs _CIF;
