@@ -246,7 +246,7 @@ namespace Cheques
                         clsInfoActivosFijos oInfoActivo = (clsInfoActivosFijos)dr.Tag;
                         if (oInfoActivo != null)
                         {
-                            if (oInfoActivo.Estado == clsInfoActivosFijos.Estados.DEPRECIANDO || oInfoActivo.Estado == clsInfoActivosFijos.Estados.Activo ||
+                            if (oInfoActivo.Estado == clsInfoActivosFijos.Estados.DEPRECIANDO || oInfoActivo.Estado == clsInfoActivosFijos.Estados.Excluido ||
                                 oInfoActivo.Estado == clsInfoActivosFijos.Estados.DeBaja || oInfoActivo.Estado == clsInfoActivosFijos.Estados.Vendido)
                             {
                                 new frmMensajes("Esta compra no se puede eliminar ni modificar debido a que el activo " + oInfoActivo.NombreActivo + " se encuentra en estado " + oInfoActivo.Estado.ToString() + ".", 

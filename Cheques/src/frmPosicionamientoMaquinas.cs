@@ -926,7 +926,7 @@ namespace Cheques
             Compra,
             Seleccionar,
             CargaInicial = 8,
-            Movimiento
+            Movimiento = Asignada
         }
         #endregion
         #endregion

@@ -712,11 +712,11 @@ namespace InfoCheques
             Mayor = 0,
             Menor = 1,
             Cosumidor = 2,
-            DIRECTO = 3,
+            DIRECTO = Mayor,
             Divisor = 4,
             MayorAMenor = 5,
-            PRODUCTO = 6,
-            Presentacion = 7,
+            PRODUCTO = Mayor,
+            Presentacion = Mayor,
         }
     }
 }

@@ -304,7 +304,7 @@ namespace InfoCheques
         /// The numeric values are fixed and may be stored as integers, so existing members must
         /// keep their numbers.
         /// </summary>
-        public enum Tipos { Compra=0,ReajustePrecio=1,ReajusteRendimiento=2, Ingreso = 3 }
+        public enum Tipos { Compra=0,ReajustePrecio=1,ReajusteRendimiento=2, Ingreso = ReajustePrecio }
     }
 
 }
