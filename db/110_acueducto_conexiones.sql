@@ -58,7 +58,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_ACConexiones_Eliminar(pIdCliente BIGINT, pIdEmpresa INT, pIdConexion INT)
 BEGIN
-    DELETE FROM ACConexiones WHERE IdCliente = pIdCliente AND IdEmpresa = pIdEmpresa AND IdConexion = pIdConexion;
+    DELETE FROM ACConexiones WHERE IdCliente = pIdCliente AND IdEmpresa = pIdEmpresa AND (pIdConexion = -1 OR IdConexion = pIdConexion);
 END //
 
 -- pIdCliente = -1, pIdConexion = -1, pNumConexion = '', pIdZona = -1 y pEstado = -1 no filtran.

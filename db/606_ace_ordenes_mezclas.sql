@@ -186,7 +186,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_ACE_MezclaDetalle_Eliminar(pIdMezclaDetalle BIGINT, pIdMezcla BIGINT, pIdEmpresa INT)
 BEGIN
-    DELETE FROM ACE_MezclaDetalle WHERE IdMezclaDetalle = pIdMezclaDetalle AND IdMezcla = pIdMezcla AND IdEmpresa = pIdEmpresa;
+    DELETE FROM ACE_MezclaDetalle WHERE (pIdMezclaDetalle = -1 OR IdMezclaDetalle = pIdMezclaDetalle) AND IdMezcla = pIdMezcla AND IdEmpresa = pIdEmpresa;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_ACE_MezclaDetalle_Seleccionar(pIdEmpresa INT, pIdMezcla BIGINT)

@@ -67,7 +67,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_ACE_EtapasArticulos_Eliminar(pIdEtapa INT, pIdEmpresa INT, pIdArticulo BIGINT)
 BEGIN
-    DELETE FROM ACE_EtapasArticulos WHERE IdEtapa = pIdEtapa AND IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo;
+    DELETE FROM ACE_EtapasArticulos WHERE (pIdEtapa = -1 OR IdEtapa = pIdEtapa) AND IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo;
 END //
 
 -- Artículos de una etapa (-1 todas).
