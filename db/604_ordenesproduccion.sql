@@ -495,7 +495,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_ArticuloColor_Eliminar(pIdArticulo BIGINT, pIdColor INT, pIdEmpresa INT)
 BEGIN
-    DELETE FROM ArticuloColor WHERE IdArticulo = pIdArticulo AND IdColor = pIdColor AND IdEmpresa = pIdEmpresa;
+    DELETE FROM ArticuloColor WHERE IdArticulo = pIdArticulo AND (pIdColor = -1 OR IdColor = pIdColor) AND IdEmpresa = pIdEmpresa;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_ArticuloColor_Seleccionar(pIdArticulo BIGINT, pIdEmpresa INT, pTodos BOOLEAN)
@@ -515,7 +515,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_ArticuloTalla_Eliminar(pIdArticulo BIGINT, pIdTalla INT, pIdEmpresa INT)
 BEGIN
-    DELETE FROM ArticuloTalla WHERE IdArticulo = pIdArticulo AND IdTalla = pIdTalla AND IdEmpresa = pIdEmpresa;
+    DELETE FROM ArticuloTalla WHERE IdArticulo = pIdArticulo AND (pIdTalla = -1 OR IdTalla = pIdTalla) AND IdEmpresa = pIdEmpresa;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_ArticuloTalla_Seleccionar(pIdArticulo BIGINT, pIdEmpresa INT, pTodos BOOLEAN)
@@ -589,7 +589,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_ArticulosAdjuntos_Eliminar(pIdArticulo BIGINT, pIdAdjunto BIGINT, pIdEmpresa INT)
 BEGIN
-    DELETE FROM ArticulosAdjuntos WHERE IdArticulo = pIdArticulo AND IdAdjunto = pIdAdjunto AND IdEmpresa = pIdEmpresa;
+    DELETE FROM ArticulosAdjuntos WHERE IdArticulo = pIdArticulo AND (pIdAdjunto = -1 OR IdAdjunto = pIdAdjunto) AND IdEmpresa = pIdEmpresa;
 END //
 
 -- pIdAdjunto = -1: todos los del artículo, con el archivo guardado. Seleccionar es la columna del botón de la lista.

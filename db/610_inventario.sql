@@ -351,7 +351,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_ArticulosPrecios_Eliminar(pIdArticulo BIGINT, pIdTipoPrecio INT, pIdEmpresa INT)
 BEGIN
-    DELETE FROM ArticulosPrecios WHERE IdArticulo = pIdArticulo AND IdTipoPrecio = pIdTipoPrecio AND IdEmpresa = pIdEmpresa;
+    DELETE FROM ArticulosPrecios WHERE IdArticulo = pIdArticulo AND (pIdTipoPrecio = -1 OR IdTipoPrecio = pIdTipoPrecio) AND IdEmpresa = pIdEmpresa;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_ArticulosPrecios_EliminarTodos(pIdEmpresa INT)

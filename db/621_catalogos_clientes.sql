@@ -265,7 +265,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_ArticulosXClienteDesc_Eliminar(pIdArticulo BIGINT, pIdProveedor BIGINT, pIdEmpresa INT)
 BEGIN
-    DELETE FROM ArticulosXClienteDesc WHERE IdArticulo = pIdArticulo AND IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa;
+    DELETE FROM ArticulosXClienteDesc WHERE (pIdArticulo = -1 OR IdArticulo = pIdArticulo) AND IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_ArticulosXClienteDesc_Actualizar(pIdArticulo BIGINT, pIdProveedor BIGINT, pIdEmpresa INT, pDescuento DOUBLE, pPrecioFinal DOUBLE)

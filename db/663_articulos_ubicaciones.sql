@@ -49,7 +49,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_InventarioBodega_Eliminar(pIdBodega INT, pIdEmpresa INT, pIdArticulo BIGINT)
 BEGIN
-    DELETE FROM InventarioBodega WHERE IdBodega = pIdBodega AND IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo;
+    DELETE FROM InventarioBodega WHERE (pIdBodega = -1 OR IdBodega = pIdBodega) AND IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_InventarioBodega_Actualizar(pIdBodega INT, pIdEmpresa INT, pIdArticulo BIGINT, pCantidad DOUBLE)

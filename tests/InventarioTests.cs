@@ -143,5 +143,27 @@ namespace Tests
                 vEmpresas.EliminarEmpresa(IdLocal);
             }
         }
+
+        [Fact]
+        public void ElArticuloGuardadoDosVecesQuedaConLasBodegasDeSuUltimaRejilla()
+        {
+            // Como frmArticulos al modificar: cada guardado cambia las bodegas del artículo por las de su rejilla.
+            clsArticulos vArticulos = new clsArticulos();
+            clsInfoArticulos vArticulo = new clsInfoArticulos(IdEmpresa, "¢") { Codigo = "B-946", Descripcion = "Balde", Presentacion = "UND", PrecioVenta = 100, Costo = 60 };
+            vArticulos.InsertarArticulos(vArticulo, "prueba", "");
+            try
+            {
+                foreach (int[] vBodegas in new[] { new[] { 1, 2 }, new[] { 1 } })
+                    vArticulos.ModificarArticulosTrans(vArticulo, "prueba", "", null, null, null, null,
+                        vBodegas.Select(b => new clsInfoInventarioBodega(b, IdEmpresa, vArticulo.IdArticulo, 5)).ToList(), false);
+                Assert.Equal(new[] { 1 }, new clsInventarioBodega().CargarInventarioBodega(-1, IdEmpresa, vArticulo.IdArticulo).Tables[0].Rows.Cast<DataRow>()
+                    .Select(r => Convert.ToInt32(r["IdBodega"])));
+            }
+            finally
+            {
+                new clsInventarioBodega().EliminarInventarioBodega(-1, IdEmpresa, vArticulo.IdArticulo);
+                vArticulos.EliminarArticulos(vArticulo.IdArticulo, IdEmpresa);
+            }
+        }
     }
 }

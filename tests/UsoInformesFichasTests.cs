@@ -407,5 +407,51 @@ namespace Tests
                 "i.IdEmpresa = " + vIdEmpresa + " AND a.Descripcion = 'Blusa' AND LENGTH(i.Imagen) > 0").Rows[0][0]));
             Assert.Equal(new[] { Infragistics.Win.ImageBackgroundStyle.Stretched, Infragistics.Win.ImageBackgroundStyle.Centered }, vImagenes);
         }
+
+        /// <summary>
+        /// PRODUCCION > Ficha Técnica: a sheet saved with two colours and two sizes of the catalogues in its grids, opened from its
+        /// search, the second colour and size deleted from the grids, Modificar: the sheet keeps the first colour and size only.
+        /// </summary>
+        [Fact]
+        public void LaFichaTecnicaModificadaGuardaLosColoresYTallasQueQuedanEnSusRejillas()
+        {
+            const int vIdEmpresa = 9687;
+            string vUsuario = EmpresaFichas(vIdEmpresa);
+            List<clsInfoTallas> vTallas = new[] { "Chica", "Grande" }.Select(t => new clsInfoTallas(vIdEmpresa, t)).ToList();
+            vTallas.ForEach(t => new clsTallas().InsertarTallas(t));
+            foreach (int i in new[] { 1, 2 })
+            {
+                new clsColores().EliminarColores(968700 + i);
+                new clsColores().InsertarColores(new clsInfoColores(968700 + i, "Color " + i, 0));
+            }
+            using (SesionGrilla s = new SesionGrilla(vUsuario, vIdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmFichaTecnica f = s.Abrir<frmFichaTecnica>("mnuFichaTecnicaProduccion");
+                Ficha(s, f, "Blusa");
+                s.Hacer(() =>
+                {
+                    // each line as the grid's code search fills it: the code and its name
+                    foreach (int i in new[] { 0, 1 })
+                    {
+                        ((DataTable)Campo<UltraGrid>(f, "dgDatosColores").DataSource).Rows.Add(968701 + i, "Color " + (i + 1), 0, true);
+                        ((DataTable)Campo<UltraGrid>(f, "dgDatosTallas").DataSource).Rows.Add(vTallas[i].IdTalla, vTallas[i].NombreTalla, true);
+                    }
+                    Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick();
+                });
+                s.Responder = UsoBancosGastosTests.Responder(s);
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barBuscar").PerformClick());
+                // each second line selected and deleted (the screen asks, Sí)
+                foreach (string g in new[] { "dgDatosColores", "dgDatosTallas" })
+                    s.Hacer(() =>
+                    {
+                        Campo<UltraGrid>(f, g).Rows[1].Selected = true;
+                        Campo<UltraGrid>(f, g).DeleteSelectedRows();
+                    });
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barModificar").PerformClick());
+                Assert.True(!s.Mensajes.Any(m => !m.StartsWith("¿")), string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(new[] { "968701 " + vTallas[0].IdTalla }, Sql("SELECT CONCAT_WS(' ', c.IdColor, t.IdTalla) FROM ArticuloColor c JOIN ArticuloTalla t ON t.IdArticulo = c.IdArticulo "
+                + "AND t.IdEmpresa = c.IdEmpresa WHERE c.IdEmpresa = " + vIdEmpresa).Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+        }
     }
 }
