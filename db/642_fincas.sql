@@ -248,7 +248,8 @@ END //
 -- EliminarFCAnalisisSuelosLote
 CREATE OR REPLACE PROCEDURE Proc_FCAnalisisSuelosLote_Eliminar(pIdAnalisis BIGINT, pIdEmpresa INT, pIdProveedor BIGINT, pIdLote INT)
 BEGIN
-    DELETE FROM FCAnalisisSuelosLote WHERE IdAnalisis = pIdAnalisis AND IdEmpresa = pIdEmpresa AND IdProveedor = pIdProveedor AND IdLote = pIdLote;
+    DELETE FROM FCAnalisisSuelosLote WHERE IdAnalisis = pIdAnalisis AND IdEmpresa = pIdEmpresa AND (pIdProveedor = -1 OR IdProveedor = pIdProveedor)
+      AND (pIdLote = -1 OR IdLote = pIdLote);
 END //
 
 -- CargarFCAnalisisSuelosLote
@@ -389,7 +390,7 @@ END //
 -- EliminarFCCosechaLotes
 CREATE OR REPLACE PROCEDURE Proc_FCCosechaLotes_Eliminar(pIdCosecha BIGINT, pIdEmpresa INT, pIdLote INT)
 BEGIN
-    DELETE FROM FCCosechaLotes WHERE IdCosecha = pIdCosecha AND IdEmpresa = pIdEmpresa AND IdLote = pIdLote;
+    DELETE FROM FCCosechaLotes WHERE IdCosecha = pIdCosecha AND IdEmpresa = pIdEmpresa AND (pIdLote = -1 OR IdLote = pIdLote);
 END //
 
 -- ModificarFCCosechaLotes
@@ -453,7 +454,7 @@ END //
 -- EliminarFCCosechaParadas
 CREATE OR REPLACE PROCEDURE Proc_FCCosechaParadas_Eliminar(pIdCosecha BIGINT, pIdEmpresa INT, pIdParada INT)
 BEGIN
-    DELETE FROM FCCosechaParadas WHERE IdCosecha = pIdCosecha AND IdEmpresa = pIdEmpresa AND IdParada = pIdParada;
+    DELETE FROM FCCosechaParadas WHERE IdCosecha = pIdCosecha AND IdEmpresa = pIdEmpresa AND (pIdParada = -1 OR IdParada = pIdParada);
 END //
 
 -- ModificarFCCosechaParadas
@@ -615,7 +616,7 @@ END //
 -- EliminarFCEnfermedadesPorc
 CREATE OR REPLACE PROCEDURE Proc_FCEnfermedadesPorc_Eliminar(pIdEnfermedad BIGINT, pIdEmpresa INT, pIdTipoEnfermedad INT)
 BEGIN
-    DELETE FROM FCEnfermedadesPorc WHERE IdEnfermedad = pIdEnfermedad AND IdEmpresa = pIdEmpresa AND IdTipoEnfermedad = pIdTipoEnfermedad;
+    DELETE FROM FCEnfermedadesPorc WHERE IdEnfermedad = pIdEnfermedad AND IdEmpresa = pIdEmpresa AND (pIdTipoEnfermedad = -1 OR IdTipoEnfermedad = pIdTipoEnfermedad);
 END //
 
 -- ModificarFCEnfermedadesPorc
@@ -823,7 +824,7 @@ END //
 -- EliminarFCLaboresInsumos
 CREATE OR REPLACE PROCEDURE Proc_FCLaboresInsumos_Eliminar(pIdLabor BIGINT, pIdEmpresa INT, pIdArticulo BIGINT)
 BEGIN
-    DELETE FROM FCLaboresInsumos WHERE IdLabor = pIdLabor AND IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo;
+    DELETE FROM FCLaboresInsumos WHERE IdLabor = pIdLabor AND IdEmpresa = pIdEmpresa AND (pIdArticulo = -1 OR IdArticulo = pIdArticulo);
 END //
 
 -- ModificarFCLaboresInsumos
@@ -865,7 +866,7 @@ END //
 -- EliminarFCLaboresMaquinas
 CREATE OR REPLACE PROCEDURE Proc_FCLaboresMaquinas_Eliminar(pIdLabor BIGINT, pIdEmpresa INT, pIdMaquina BIGINT)
 BEGIN
-    DELETE FROM FCLaboresMaquinas WHERE IdLabor = pIdLabor AND IdEmpresa = pIdEmpresa AND IdMaquina = pIdMaquina;
+    DELETE FROM FCLaboresMaquinas WHERE IdLabor = pIdLabor AND IdEmpresa = pIdEmpresa AND (pIdMaquina = -1 OR IdMaquina = pIdMaquina);
 END //
 
 -- ModificarFCLaboresMaquinas
@@ -1412,7 +1413,7 @@ END //
 -- EliminarFCQuemaLotes
 CREATE OR REPLACE PROCEDURE Proc_FCQuemaLotes_Eliminar(pIdQuema BIGINT, pIdEmpresa INT, pIdLote INT)
 BEGIN
-    DELETE FROM FCQuemaLotes WHERE IdQuema = pIdQuema AND IdEmpresa = pIdEmpresa AND IdLote = pIdLote;
+    DELETE FROM FCQuemaLotes WHERE IdQuema = pIdQuema AND IdEmpresa = pIdEmpresa AND (pIdLote = -1 OR IdLote = pIdLote);
 END //
 
 -- ModificarFCQuemaLotes
@@ -1565,7 +1566,7 @@ END //
 -- EliminarFCRiegosLotes
 CREATE OR REPLACE PROCEDURE Proc_FCRiegosLotes_Eliminar(pIdRiego BIGINT, pIdEmpresa INT, pIdLote INT)
 BEGIN
-    DELETE FROM FCRiegosLotes WHERE IdRiego = pIdRiego AND IdEmpresa = pIdEmpresa AND IdLote = pIdLote;
+    DELETE FROM FCRiegosLotes WHERE IdRiego = pIdRiego AND IdEmpresa = pIdEmpresa AND (pIdLote = -1 OR IdLote = pIdLote);
 END //
 
 -- CargarFCRiegosLotes
@@ -1855,7 +1856,7 @@ END //
 -- EliminarFCTiposTrabajosInsumos
 CREATE OR REPLACE PROCEDURE Proc_FCTiposTrabajosInsumos_Eliminar(pIdTipoTrabajo INT, pIdEmpresa INT, pIdArticulo BIGINT)
 BEGIN
-    DELETE FROM FCTiposTrabajosInsumos WHERE IdTipoTrabajo = pIdTipoTrabajo AND IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo;
+    DELETE FROM FCTiposTrabajosInsumos WHERE IdTipoTrabajo = pIdTipoTrabajo AND IdEmpresa = pIdEmpresa AND (pIdArticulo = -1 OR IdArticulo = pIdArticulo);
 END //
 
 -- ModificarFCTiposTrabajosInsumos

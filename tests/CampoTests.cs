@@ -288,6 +288,35 @@ namespace Tests
                 vAsignaciones.EliminarBIO_AsignacionRecorridos(vAsignacion.IdAsignacion, IdEmpresa);
             }
         }
+
+        [Fact]
+        public void LaCosechaYElRiegoModificadosQuedanConLasParadasYLotesDeSusRejillas()
+        {
+            // Como frmRegistroCosecha y frmRegistroRiegos: al modificar, sus rejillas (una parada, el lote 1) reemplazan lo guardado (lotes 1 y 2).
+            const int IdEmpresa = 9506;
+            GrillaTests.Limpiar(IdEmpresa);
+            clsInfoFCCosecha vCosecha = new clsInfoFCCosecha(IdEmpresa, DateTime.Today, 6, 14, 6, 14, -1, -1, true, true, true, true,
+                clsInfoFCCosecha.EfectividadAcarreo.EsperoMas3Veces, clsInfoFCCosecha.EfectividadAcarreo.EsperoMas3Veces, clsInfoFCCosecha.CantidadPiedra.Media, false, "prueba");
+            clsInfoFCRiegos vRiego = new clsInfoFCRiegos(IdEmpresa, DateTime.Today, -1, -1, "prueba", DateTime.Today.Year, 1, false);
+            Func<List<clsInfoFCCosechaParadas>> vParadas = () => new List<clsInfoFCCosechaParadas> { new clsInfoFCCosechaParadas(vCosecha.IdCosecha, IdEmpresa, -1,
+                DateTime.Today.AddHours(8), DateTime.Today.AddHours(9), clsInfoFCCosechaParadas.SistemasAverias.Motor, "") };
+            try
+            {
+                new clsFCCosecha().InsertarFCCosecha(vCosecha, vParadas(), new[] { 1, 2 }.Select(l => new clsInfoFCCosechaLotes(-1, IdEmpresa, l)).ToList());
+                new clsFCCosecha().ModificarFCCosecha(vCosecha, vParadas(), new List<clsInfoFCCosechaLotes> { new clsInfoFCCosechaLotes(vCosecha.IdCosecha, IdEmpresa, 1) });
+                new clsFCRiegos().InsertarFCRiegos(vRiego, new[] { 1, 2 }.Select(l => new clsInfoFCRiegosLotes(-1, IdEmpresa, l, 100)).ToList());
+                new clsFCRiegos().ModificarFCRiegos(vRiego, new List<clsInfoFCRiegosLotes> { new clsInfoFCRiegosLotes(vRiego.IdRiego, IdEmpresa, 1, 50) });
+
+                Assert.Equal("1", new clsFCCosechaLotes().CargarFCCosechaLotes(vCosecha.IdCosecha, IdEmpresa, -1));
+                Assert.Single(new clsFCCosechaParadas().CargarFCCosechaParadas(vCosecha.IdCosecha, IdEmpresa, -1).Tables[0].Rows.Cast<DataRow>());
+                Assert.Equal(new[] { "1 50" }, Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "SELECT CONCAT_WS(' ', IdLote, "
+                    + "PorcentajeRegado) FROM FCRiegosLotes WHERE IdEmpresa = " + IdEmpresa).Tables[0].Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            }
+            finally
+            {
+                GrillaTests.Limpiar(IdEmpresa);
+            }
+        }
     }
 
     /// <summary>
