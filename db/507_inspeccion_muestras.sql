@@ -32,7 +32,8 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_InspeccionMuestras_Eliminar(pIdTipoInspeccion BIGINT, pIdInspeccion BIGINT, pIdEmpresa INT, pNumMuestra INT)
 BEGIN
     DELETE FROM InspeccionMuestras
-    WHERE IdTipoInspeccion = pIdTipoInspeccion AND IdInspeccion = pIdInspeccion AND IdEmpresa = pIdEmpresa AND NumMuestra = pNumMuestra;
+    WHERE (pIdTipoInspeccion = -1 OR IdTipoInspeccion = pIdTipoInspeccion) AND IdInspeccion = pIdInspeccion AND IdEmpresa = pIdEmpresa
+      AND (pNumMuestra = -1 OR NumMuestra = pNumMuestra);
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_InspeccionMuestras_Actualizar(pIdTipoInspeccion BIGINT, pIdInspeccion BIGINT, pIdEmpresa INT, pNumMuestra INT, pValor DOUBLE)

@@ -153,7 +153,7 @@ END //
 -- EliminarESMedidasTanques
 CREATE OR REPLACE PROCEDURE Proc_ESMedidasTanques_Eliminar(pIdTanque INT, pIdEmpresa INT, pIdMedida INT)
 BEGIN
-    DELETE FROM ESMedidasTanques WHERE IdTanque = pIdTanque AND IdEmpresa = pIdEmpresa AND IdMedida = pIdMedida;
+    DELETE FROM ESMedidasTanques WHERE IdTanque = pIdTanque AND IdEmpresa = pIdEmpresa AND (pIdMedida = -1 OR IdMedida = pIdMedida);
 END //
 
 -- ModificarESMedidasTanques

@@ -359,7 +359,7 @@ END //
 -- EliminarCotizacionDetalleProd
 CREATE OR REPLACE PROCEDURE Proc_CotizacionDetalleProd_Eliminar(pIdCotizacion BIGINT, pIdDetalle INT, pIdEmpresa INT)
 BEGIN
-    DELETE FROM CotizacionDetalleProd WHERE IdCotizacion = pIdCotizacion AND IdDetalle = pIdDetalle AND IdEmpresa = pIdEmpresa;
+    DELETE FROM CotizacionDetalleProd WHERE IdCotizacion = pIdCotizacion AND (pIdDetalle = -1 OR IdDetalle = pIdDetalle) AND IdEmpresa = pIdEmpresa;
 END //
 
 -- ModificarCotizacionDetalleProd

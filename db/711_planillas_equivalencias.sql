@@ -394,7 +394,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_EmpleadoArchivos_Eliminar(pIdArchivo BIGINT, pIdEmpresa INT, pIdEmpleado BIGINT)
 BEGIN
-    DELETE FROM EmpleadoArchivos WHERE IdArchivo = pIdArchivo AND IdEmpresa = pIdEmpresa AND IdEmpleado = pIdEmpleado;
+    DELETE FROM EmpleadoArchivos WHERE (pIdArchivo = -1 OR IdArchivo = pIdArchivo) AND IdEmpresa = pIdEmpresa AND IdEmpleado = pIdEmpleado;
 END //
 
 -- pIdArchivo -1: todos los adjuntos del colaborador, con el archivo.

@@ -160,6 +160,27 @@ namespace Tests
         }
 
         [Fact]
+        public void ElColaboradorGuardadoDosVecesConSuAdjuntoLoTieneUnaVez()
+        {
+            // Como frmEmpleados al modificar: la rejilla de adjuntos trae el archivo que ya tenía y se guarda entera otra vez.
+            clsInfoEmpleados vEmpleado = NuevoEmpleado(IdEmpresaAcciones, 1, 300000);
+            try
+            {
+                foreach (int i in new[] { 1, 2 })
+                    new clsEmpleados().ModificcarEmpleadoTransaccion(vEmpleado, new clsInfoSaludOcupacional(vEmpleado.IdEmpleado, IdEmpresaAcciones,
+                        clsInfoSaludOcupacional.TiposSangre.OPos, (clsInfoSaludOcupacional.Rhs)(-1), "", ""), null, new List<clsInfoEmpleadoArchivos> {
+                        new clsInfoEmpleadoArchivos(-1, IdEmpresaAcciones, vEmpleado.IdEmpleado, new clsInfoArchivos(IdEmpresaAcciones, "contrato", "pdf", new byte[] { 1 })) });
+                Assert.Equal(new[] { "contrato" }, new clsEmpleadoArchivos().CargarEmpleadoArchivos(-1, IdEmpresaAcciones, vEmpleado.IdEmpleado).Tables[0].Rows
+                    .Cast<DataRow>().Select(r => r["Nombre"].ToString()));
+            }
+            finally
+            {
+                new clsEmpleadoArchivos().EliminarEmpleadoArchivos(-1, IdEmpresaAcciones, vEmpleado.IdEmpleado);
+                new clsEmpleados().EliminarEmpleado(vEmpleado.IdEmpleado, IdEmpresaAcciones);
+            }
+        }
+
+        [Fact]
         public void ElControlDelMesCobraElInteresYLaDeduccionDelPrestamoYDejaSuSaldo()
         {
             clsInfoEmpleados vEmpleado = NuevoEmpleado(IdEmpresaPrestamos, 1, 300000);

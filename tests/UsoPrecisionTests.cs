@@ -211,6 +211,30 @@ namespace Tests
             Campo<txtNumerico>(f, "txtUtilidad").Value = 30;
         }
         /// <summary>
+        /// MECANICA PRECISION > Cotización, Modificar: a quote saved again with the one line of its grid keeps one line.
+        /// </summary>
+        [Fact]
+        public void LaCotizacionModificadaQuedaConLasLineasDeSuRejilla()
+        {
+            const int vIdEmpresa = IdEmpresa + 7;
+            GrillaTests.Limpiar(vIdEmpresa);
+            clsInfoCotizacionProd vCotizacion = new clsInfoCotizacionProd(-1, vIdEmpresa, 1, "CP-1", DateTime.Today, "¢", Usuario, false, "", "", 5000,
+                DateTime.Today, clsInfoCotizacionProd.Estados.Generada, "Contado", DateTime.Today.AddDays(30), 0, -1);
+            Func<List<clsInfoCotizacionDetalleProd>> vLineas = () => new List<clsInfoCotizacionDetalleProd> { new clsInfoCotizacionDetalleProd(-1, 1,
+                vIdEmpresa, -1, "PL-1", "Eje", 1, 10, 500, 0, "", "UND", 1, DateTime.Today, 0) };
+            try
+            {
+                new clsCotizacionProd().InsertarCotizacionProd(vCotizacion, vLineas());
+                new clsCotizacionProd().ModificarCotizacionProd(vCotizacion, vLineas());
+                Assert.Single(new clsCotizacionDetalleProd().CargarCotizacionDetalleProd(vCotizacion.IdCotizacion, vIdEmpresa, -1).Tables[0].Rows.Cast<DataRow>());
+            }
+            finally
+            {
+                GrillaTests.Limpiar(vIdEmpresa);
+            }
+        }
+
+        /// <summary>
         /// The chain by use: a master file with two processes (cost items R01 and R02), a quote with its line from that master
         /// file, the work order made from the quote (Ingreso de OT), sent to engineering from the design list, its master file
         /// reviewed from the engineering list and the order approved there (Aprobar): it carries the processes and cost items.
