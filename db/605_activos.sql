@@ -293,10 +293,11 @@ BEGIN
     ON DUPLICATE KEY UPDATE Valor = pValor, Modificable = pModificable;
 END //
 
+-- pValor -1: el consecutivo avanza uno.
 CREATE OR REPLACE PROCEDURE Proc_Consecutivos_ActualizaValor(pIdEmpresa INT, pTipoConsecutivo INT, pValor BIGINT)
 BEGIN
-    INSERT INTO Consecutivos (IdEmpresa, TipoConsecutivo, Valor) VALUES (pIdEmpresa, pTipoConsecutivo, pValor)
-    ON DUPLICATE KEY UPDATE Valor = pValor;
+    INSERT INTO Consecutivos (IdEmpresa, TipoConsecutivo, Valor) VALUES (pIdEmpresa, pTipoConsecutivo, IF(pValor = -1, 1, pValor))
+    ON DUPLICATE KEY UPDATE Valor = IF(pValor = -1, Valor + 1, pValor);
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_Consecutivos_ObtenerValor(pIdEmpresa INT, pTipoConsecutivo INT)

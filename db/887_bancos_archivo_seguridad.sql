@@ -304,7 +304,7 @@ END //
 CREATE OR REPLACE PROCEDURE Proc_DepositosSinOrigen_RevertirIdCajaAplicacion(pIdEmpresa INT, pEstado INT, pIdCajaAplicacion INT, pIdDeposito INT)
 BEGIN
     UPDATE DepositosSinOrigen SET Estado = pEstado, IdCajaAplicacion = -1
-    WHERE IdEmpresa = pIdEmpresa AND IdCajaAplicacion = pIdCajaAplicacion AND (pIdDeposito = -1 OR IdDeposito = pIdDeposito);
+    WHERE IdEmpresa = pIdEmpresa AND (pIdCajaAplicacion = -1 OR IdCajaAplicacion = pIdCajaAplicacion) AND (pIdDeposito = -1 OR IdDeposito = pIdDeposito);
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_DepositosSinOrigen_VerificarDeposito(pIdEmpresa INT, pNumDocumento VARCHAR(50), pIdBanco INT,
