@@ -112,8 +112,8 @@ END //
 
 DELIMITER ;
 -- Seguimiento de un pedido por división: quién lo inicia y lo termina en bodega, chequeo o alisto (frmPedidosAsignarBodeguero,
--- frmPedidosAsignados, frmPedidosBodegueros; clsInfoComprasVentasSeguimientoXDiv). Tipo: 0 bodeguero, 1 chequeador, 2 alistar,
--- 3 bodega; Estado: 0 activo, 1 descartado, 2 cargado.
+-- frmPedidosAsignados, frmPedidosBodegueros; clsInfoComprasVentasSeguimientoXDiv). Tipo: 0 bodeguero (alistar), 1 chequeador (chequeo),
+-- 3 bodega; Estado: 0 activo (cargado), 1 descartado.
 CREATE TABLE IF NOT EXISTS ComprasVentasSeguimientoXDiv (
     IdSeguimiento   BIGINT      NOT NULL AUTO_INCREMENT PRIMARY KEY,
     IdCompraVenta   BIGINT      NOT NULL,
@@ -130,16 +130,16 @@ CREATE TABLE IF NOT EXISTS ComprasVentasSeguimientoXDiv (
 
 DELIMITER //
 
--- Guarda el seguimiento (la pantalla lo manda con IdSeguimiento -1 la primera vez: se crea el de ese pedido, división y tipo).
+-- Guarda el seguimiento (la pantalla lo manda con IdSeguimiento 0 la primera vez: se crea el de ese pedido, división y tipo).
 CREATE OR REPLACE PROCEDURE Proc_ComprasVentasSeguimientoXDiv_Actualizar(pIdSeguimiento BIGINT, pIdCompraVenta BIGINT, pIdEmpresa INT,
     pDivision VARCHAR(100), pFechaHoraInicio DATETIME, pIdBodegueroInicio BIGINT, pFechaHoraFin DATETIME, pIdBodegueroFin BIGINT, pTipo INT)
 BEGIN
     DECLARE vId BIGINT DEFAULT pIdSeguimiento;
-    IF vId = -1 THEN
+    IF vId <= 0 THEN
         SELECT IdSeguimiento INTO vId FROM ComprasVentasSeguimientoXDiv
         WHERE IdEmpresa = pIdEmpresa AND IdCompraVenta = pIdCompraVenta AND Division = IFNULL(pDivision, '') AND Tipo = pTipo AND Estado = 0 LIMIT 1;
     END IF;
-    IF vId IS NULL OR vId = -1 THEN
+    IF vId IS NULL OR vId <= 0 THEN
         INSERT INTO ComprasVentasSeguimientoXDiv (IdCompraVenta, IdEmpresa, Division, FechaHoraInicio, IdBodegueroInicio, FechaHoraFin, IdBodegueroFin, Tipo)
         VALUES (pIdCompraVenta, pIdEmpresa, IFNULL(pDivision, ''), pFechaHoraInicio, pIdBodegueroInicio, pFechaHoraFin, pIdBodegueroFin, pTipo);
     ELSE
@@ -164,14 +164,14 @@ BEGIN
     SELECT s.IdSeguimiento, s.IdCompraVenta, s.IdEmpresa, cv.NumeroFactura, IFNULL(p.NombreProveedor, '') AS NombreProveedor, s.Division,
            s.FechaHoraInicio, s.IdBodegueroInicio, TRIM(CONCAT(IFNULL(ei.NombreEmpleado, ''), ' ', IFNULL(ei.Apellido1, ''))) AS BodegueroInicio,
            s.FechaHoraFin, s.FechaHoraFin AS FechaFin, s.IdBodegueroFin, TRIM(CONCAT(IFNULL(ef.NombreEmpleado, ''), ' ', IFNULL(ef.Apellido1, ''))) AS BodegueroFin,
-           s.Tipo, ELT(s.Tipo + 1, 'Bodeguero', 'Chequeador', 'Alistar', 'Bodega') AS DTipo, s.Estado
+           s.Tipo, ELT(s.Tipo + 1, 'Bodeguero', 'Chequeador', 'Alistar', 'Bodega') AS DTipo, s.Estado, '' AS Duracion
     FROM ComprasVentasSeguimientoXDiv s
     LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = s.IdEmpresa AND cv.IdCompraVenta = s.IdCompraVenta
     LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     LEFT JOIN Empleados ei ON ei.IdEmpleado = s.IdBodegueroInicio AND ei.IdEmpresa = s.IdEmpresa
     LEFT JOIN Empleados ef ON ef.IdEmpleado = s.IdBodegueroFin AND ef.IdEmpresa = s.IdEmpresa
     WHERE s.IdEmpresa = pIdEmpresa AND (pIdCompraVenta = -1 OR s.IdCompraVenta = pIdCompraVenta)
-      AND (IFNULL(pDivision, '') = '' OR s.Division = pDivision)
+      AND (IFNULL(pDivision, '') IN ('', 'Todos') OR s.Division = pDivision)
       AND (NOT pSoloIniciados OR (s.IdBodegueroInicio <> -1 AND s.IdBodegueroFin = -1))
       AND (NOT pSoloFinalizados OR s.IdBodegueroFin <> -1)
       AND (pTipo = -1 OR s.Tipo = pTipo) AND (pEstado = -1 OR s.Estado = pEstado)

@@ -311,5 +311,98 @@ namespace Tests
                 Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM Proveedores WHERE IdEmpresa = " + vIdEmpresa);
             }
         }
+
+        /// <summary>
+        /// The lines of an order saved as the documents screen saves them (their flow Activo) are the lines the checking
+        /// screen (frmPedidoProcesar, Chequear) loads.
+        /// </summary>
+        [Fact]
+        public void ElChequeoDeUnPedidoCargaSusLineas()
+        {
+            const int vIdEmpresa = IdEmpresa + 5;
+            string vLimpiar = "DELETE FROM ComprasVentasDetalleFlujo WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM ComprasVentasDetalle WHERE IdEmpresa = " + vIdEmpresa
+                + "; DELETE FROM ComprasVentas WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM Proveedores WHERE IdEmpresa = " + vIdEmpresa;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            try
+            {
+                clsInfoProveedores vCliente = new clsInfoProveedores { IdEmpresa = vIdEmpresa, NombreProveedor = "Pulpería La Esquina",
+                    Tipo = clsInfoProveedores.TipoProveedor.ClienteVentas, Codigo = "C-9625" };
+                new clsProveedores().InsertarProveedor(vCliente);
+                clsInfoComprasVentas vPedido = new clsInfoComprasVentas(DateTime.Today, "P-9625", vCliente.IdProveedor, 0, 500, 0, "CRC", 0, 500, 1,
+                    clsInfoComprasVentas.Tipos.PedidosVentas, clsInfoComprasVentas.Estados.PAlistado, vIdEmpresa, "Crédito", DateTime.Today, DateTime.Today, -1, -1,
+                    false, 0, "", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
+                new DALCheques.clsComprasVentas().InsertarComprasVentas(vPedido);
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                    "INSERT INTO ComprasVentasDetalle (IdCompraVentaDetalle, IdCompraVenta, IdEmpresa, IdArticulo, Cantidad) VALUES (962501, " + vPedido.IdCompraVenta + ", " + vIdEmpresa + ", 1, 5); "
+                    + "INSERT INTO ComprasVentasDetalleFlujo (IdDetalle, IdCompraVenta, IdEmpresa, CanAlistada, Estado) VALUES (962501, " + vPedido.IdCompraVenta + ", " + vIdEmpresa
+                    + ", 5, " + (int)clsInfoComprasVentasDetalleFlujo.Estados.Activo + ")");
+
+                int vLineas = -1;
+                List<string> vMensajes = ChequesTests.ConMensajes(() =>
+                {
+                    Empresa(vIdEmpresa);
+                    using (frmPedidoProcesar f = new frmPedidoProcesar(frmPedidoProcesar.TipoPantalla.Chequear, vPedido.IdCompraVenta))
+                    {
+                        f.Show();
+                        vLineas = Campo<DataSet>(f, "_DsDatos").Tables[0].Rows.Count;
+                    }
+                });
+                Assert.Empty(vMensajes);
+                Assert.Equal(1, vLineas);
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            }
+        }
+
+        /// <summary>
+        /// A check started from the checking list (frmPedidosAsignarBodeguero, Iniciar) is listed by the list of
+        /// assignments of checks (frmPedidosAsignados).
+        /// </summary>
+        [Fact]
+        public void UnChequeoIniciadoSeListaEnLasAsignaciones()
+        {
+            const int vIdEmpresa = IdEmpresa + 6;
+            string vLimpiar = "DELETE FROM ComprasVentasSeguimientoXDiv WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM ComprasVentasDetalleFlujo WHERE IdEmpresa = " + vIdEmpresa
+                + "; DELETE FROM ComprasVentas WHERE IdEmpresa = " + vIdEmpresa;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            try
+            {
+                clsInfoComprasVentas vPedido = new clsInfoComprasVentas(DateTime.Today, "P-9626", -1, 0, 500, 0, "CRC", 0, 500, 1,
+                    clsInfoComprasVentas.Tipos.PedidosVentas, clsInfoComprasVentas.Estados.PAlistado, vIdEmpresa, "Crédito", DateTime.Today, DateTime.Today, -1, -1,
+                    false, 0, "", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
+                new DALCheques.clsComprasVentas().InsertarComprasVentas(vPedido);
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                    "INSERT INTO ComprasVentasDetalleFlujo (IdDetalle, IdCompraVenta, IdEmpresa, Division) VALUES (1, " + vPedido.IdCompraVenta + ", " + vIdEmpresa + ", 'A')");
+
+                string[] vAsignados = null;
+                List<string> vMensajes = ChequesTests.ConMensajes(() =>
+                {
+                    Empresa(vIdEmpresa);
+                    using (frmPedidosAsignarBodeguero f = new frmPedidosAsignarBodeguero(frmPedidosAsignarBodeguero.TiposRegistros.Inicio,
+                        clsInfoComprasVentasSeguimientoXDiv.Tipos.Chequeo))
+                    {
+                        f.Show();
+                        Campo<Control>(f, "txtCodPedido").Text = "P-9626";
+                        Invocar(f, "txtCodPedido_Leave", f, EventArgs.Empty);
+                        Campo<Control>(f, "txtCodBodeguero").Tag = 962601L;
+                        Invocar(f, "btnAccion_Click", f, EventArgs.Empty);
+                    }
+                    using (frmPedidosAsignados f = new frmPedidosAsignados(clsInfoComprasVentasSeguimientoXDiv.Tipos.Chequeo))
+                    {
+                        f.Show();
+                        vAsignados = ((DataSet)Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos").DataSource).Tables[0].Rows.Cast<DataRow>()
+                            .Select(r => r["NumeroFactura"] + " - " + r["Division"]).ToArray();
+                    }
+                });
+                Assert.Equal(new[] { "Asignación realizada con éxito." }, vMensajes);
+                Assert.Equal(new[] { "P-9626 - A" }, vAsignados);
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            }
+        }
     }
 }

@@ -7,7 +7,7 @@ namespace InfoCheques
 	/// </summary>
 	public class clsInfoComprasVentasDetalleFlujo
 	{
-		public enum Estados { Todos = -1, Activo = 0, Eliminado = 1, Aprobado = 2, Empacado = 3, Generado = 4, NUEVO = 5, NULL = 6, Ninguno = 7, Normal = 8, Pendiente = 9, Rechazado = 10 };
+		public enum Estados { Todos = -1, Activo = 0, Eliminado = 1, Aprobado = Activo, Empacado = Activo, Generado = Activo, NUEVO = Activo, NULL = Todos, Ninguno = Activo, Normal = Activo, Pendiente = Activo, Rechazado = Eliminado };
 
 		long _IdDetalle;
 		long _IdCompraVenta;

@@ -13,10 +13,10 @@ namespace InfoCheques
             Todos = -1,
             Bodeguero = 0,
             Chequeador = 1,
-            Alistar = 2,
+            Alistar = Bodeguero,
             Bodega = 3,
-            Chequeo = 4,
-            NULL = 5,
+            Chequeo = Chequeador,
+            NULL = Todos,
         }
 
         public enum Estados
@@ -24,7 +24,7 @@ namespace InfoCheques
             Todos = -1,
             Activo= 0,
             Descartado = 1,
-            Cargado = 2,
+            Cargado = Activo,
         }
 
         private long _IdSeguimiento;
