@@ -122,6 +122,52 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// A harvester receipt recalculated from Utilidades Caña is charged the harvester cutting rate, the rate
+        /// frmTarifasCorta saves under the Cosechadora type.
+        /// </summary>
+        [Fact]
+        public void ElReciboDeCosechadoraRecalculadoCobraLaTarifaDeCosechadora()
+        {
+            const int IdEmpresa = 9506;
+            clsZafra vZafras = new clsZafra();
+            clsInfoZafra vZafra = new clsInfoZafra(IdEmpresa, DateTime.Today.AddDays(-2), DateTime.Today.AddDays(90), clsInfoZafra.Estados.Activo, "Zafra 9506", 0, 0);
+            vZafras.InsertarZafra(vZafra);
+            clsInfoGallaza vTecle = new clsInfoGallaza(-1, IdEmpresa, "Tecle Sur", 12, 100, 200);
+            new clsGallaza().InsertarGallaza(vTecle);
+            int vIdTecle = Convert.ToInt32(new clsGallaza().BusquedaGallaza(IdEmpresa).Tables[0].Rows[0]["Codigo"]);
+            new clsTarifaAcarreo().InsertarTarifaAcarreo(new clsInfoTarifaAcarreo(1, IdEmpresa, "Tablón", 500, 400, 300, 5));
+            new clsTarifaCorta().InsertarTarifaCorta(new clsInfoTarifaCorta(1, IdEmpresa, "Cosechadora", 150, true, clsInfoComprobanteCania.TiposCorta.Cosechadora));
+            clsInfoMaquinas vCosechadora = new clsInfoMaquinas(-1, IdEmpresa, "CS-9506", "Cosechadora 1", "", 0, clsInfoMaquinas.Estados.Activo,
+                clsInfoMaquinas.Marcadores.Horimetro, "", clsInfoMaquinas.Tipos.Propio, -1, "", -1, "", null, -1, "CRC", 0, 0, -1, 0);
+            new clsMaquinas().InsertarMaquinas(vCosechadora, new List<clsInfoProcesosXMaquina>());
+            clsInfoClienteCania vCliente = new clsInfoClienteCania(IdEmpresa, "CAÑERO", 95061, -1, vIdTecle, -1, 1, 10, 0, 0, 0, 0, -1, 300, 0,
+                clsInfoCheque.Tipos.Cheque, "", "", false, false, 0, 0, 0);
+            new clsClienteCania().InsertarClienteCania(vCliente, "1-2222-4444", "", -1);
+            clsComprobanteCania vRomana = new clsComprobanteCania();
+            clsInfoComprobanteCania vRecibo = new clsInfoComprobanteCania(IdEmpresa, "1", vCliente.IdProveedor, 32000, 12000, DateTime.Today.AddHours(9),
+                vIdTecle, vCosechadora.IdMaquina, clsInfoComprobanteCania.TiposCorta.Cosechadora, 1, "romana", 0, 0, 0, 0, 0, 0, 0, vZafra.IdZafra,
+                vCosechadora.IdMaquina, -1, "");
+            try
+            {
+                vRomana.InsertarComprobanteCania(vRecibo, new ArrayList(), new ArrayList(), 0);
+                vRomana.RecalcularComprobantesCania(DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1), IdEmpresa, 0, vZafra.IdZafra);
+
+                // 20 t netas a 150.
+                Assert.Equal(3000, Convert.ToDouble(vRomana.CargarComprobanteCania(IdEmpresa, vRecibo.IdComprobante, "", -1, -1, vZafra.IdZafra).Tables[0].Rows[0]["MontoCorta"]), 2);
+            }
+            finally
+            {
+                if (vRecibo.IdComprobante > 0) vRomana.EliminarComprobanteCania(vRecibo.IdComprobante, IdEmpresa);
+                new clsClienteCania().EliminarClienteCania(vCliente.IdProveedor, IdEmpresa);
+                new clsMaquinas().EliminarMaquinas(vCosechadora.IdMaquina, IdEmpresa);
+                new clsTarifaCorta().EliminarTarifaCorta(1, IdEmpresa);
+                new clsTarifaAcarreo().EliminarTarifaAcarreo(1, IdEmpresa);
+                new clsGallaza().EliminarGallaza(vIdTecle, IdEmpresa);
+                vZafras.EliminarZafra(vZafra.IdZafra, IdEmpresa);
+            }
+        }
+
         [Fact]
         public void LaMuestraAnalizadaDelReciboDelDiaDaLaLiquidacionDelLoteDelCliente()
         {

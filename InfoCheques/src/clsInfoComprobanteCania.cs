@@ -22,7 +22,7 @@ namespace InfoCheques
             NoCorta = 3,
             NoCortaCargadora = 4,
             EsCorta5050 = 5,
-            Integral = 6,
+            Integral = Cosechadora,
             Ninguno = 7,
             NoDefinido = 8,
         }
