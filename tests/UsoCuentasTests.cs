@@ -230,6 +230,25 @@ namespace Tests
             Assert.Equal(630, Saldo(clsInfoComprasVentas.Tipos.Ventas, vIdVenta), 2);
         }
 
+        /// <summary>
+        /// CUENTAS POR PAGAR (from Cheques) > Descuento por Pronto Pago: the supplier's note is saved, as the screen saves it, with
+        /// the next temporary number, and Cambio de Facturas Temporales lists it for its real number.
+        /// </summary>
+        [Fact]
+        public void LaNotaDeProntoPagoTomaUnNumeroTemporalQueSeCambiaDespues()
+        {
+            Empresa();
+            long vIdProveedor = Parte(clsInfoProveedores.TipoProveedor.Proveedor, "P1", "ABONOS DEL VALLE");
+            string vNumero = BLLCheques.clsUtilidades.ObtenerPrefijoConsecutivoTemp(clsInfoConsecutivosTemp.TiposConsecutivos.facCXC)
+                + new clsConsecutivosTemp().CargarConsecutivoTemp(IdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.facCXC);
+            new clsComprasVentas().InsertarComprasVentasTrans(new clsInfoComprasVentas(DateTime.Today, vNumero, vIdProveedor, 0, 300, 0, "¢", 0, 300, 1,
+                clsInfoComprasVentas.Tipos.NotaDebitoCXP, clsInfoComprasVentas.Estados.Activa, IdEmpresa, "Crédito", DateTime.Today, DateTime.Today, -1, -1, false, 0,
+                "ABONOS DEL VALLE", Usuario, "01", "", "Descuento por Pronto Pago", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Nacional, true, 1),
+                false, new System.Collections.ArrayList(), Usuario, "", true, null, false, null, null, null, null, false, -1);
+            Assert.Equal(new[] { vNumero }, new clsConsecutivosTemp().CargarConsecutivosTemp(IdEmpresa, clsInfoConsecutivosTemp.TiposConsecutivos.FacturasGastos, -1,
+                DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1)).Tables[0].Rows.Cast<DataRow>().Select(r => r["NumeroFactura"].ToString()));
+        }
+
         private static DataTable Tabla(string pSql)
         {
             return Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, pSql).Tables[0];

@@ -20,7 +20,7 @@ namespace InfoCheques
         {
             FacturasGastos = 0,
             NotaCreditoCompra = 1,
-            facCXC = 2,
+            facCXC = FacturasGastos,
         }
 
         //---------------------------------------------------------------
