@@ -312,6 +312,9 @@ namespace Tests
                 + "ON x.IdOrdenTrabajo = op.IdOrdenTrabajo AND x.IdEmpresa = op.IdEmpresa AND x.IdDetalleProceso = op.IdDetalleProceso "
                 + "JOIN RubroProcesoPrecision r ON r.IdRubro = x.IdRubro AND r.IdEmpresa = x.IdEmpresa WHERE op.IdEmpresa = " + IdEmpresa + " ORDER BY op.Orden")
                 .Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            // the quotes list (frmListadoCotizaciones) filtered by the state Activo shows the quote
+            Assert.Equal("1 Activo", new clsCotizacionProd().CargarCotizacionProdListado(IdEmpresa, -1, "", DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1), -1,
+                clsInfoCotizacionProd.Estados.Activo, "").Tables[0].Rows.Cast<DataRow>().Select(r => r["NumCotizacion"] + " " + r["Estado"]).Single());
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ public class clsInfoCotizacionProd
 			Aprobado = 1,
 			Rechazado = 2,
 			Anulado = 3,
-			Generada = 4,
+			Generada = Activo,
 		}
 		/// <summary>
 		/// Declared but not used by the FormasPago property, which is a string.
