@@ -2,7 +2,7 @@
 -- (clsInfoD104Declaracion) y los registros de diferencial cambiario de fin de mes (clsInfoDifCambiario).
 USE Cheques;
 
--- Tipo: 0 única, 1 proporcional, 2 tarifa; Estado: 0 activo, 1 pagado, 2 monitoreado, 3 procesado, 4 transitorio.
+-- Tipo: 0 única (tarifa), 1 proporcional; Estado: 0 activo (transitorio), 1 pagado (procesado), 2 monitoreado.
 -- IdCheque es el pago de la declaración (-1 ninguno).
 CREATE TABLE IF NOT EXISTS D104Declaracion (
     IdDeclaracion       BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,

@@ -76,7 +76,8 @@ namespace Tests
                 // frmCheques ofrece para pagar las declaraciones que no están pagadas.
                 Assert.Contains(vDeclaraciones.BusquedaD104Declaracion(IdEmpresa, false).Tables[0].Rows.Cast<DataRow>(),
                     r => Convert.ToInt64(r["_Codigo"]) == vDeclaracion.IdDeclaracion);
-                vDeclaraciones.ModificarD104DeclaracionEstado(vDeclaracion.IdDeclaracion, IdEmpresa, 77, clsInfoD104Declaracion.Estados.Pagado);
+                // El cheque que la paga la deja Procesado (frmCheques.ModificaEstadoD104).
+                vDeclaraciones.ModificarD104DeclaracionEstado(vDeclaracion.IdDeclaracion, IdEmpresa, 77, clsInfoD104Declaracion.Estados.Procesado);
                 Assert.DoesNotContain(vDeclaraciones.BusquedaD104Declaracion(IdEmpresa, false).Tables[0].Rows.Cast<DataRow>(),
                     r => Convert.ToInt64(r["_Codigo"]) == vDeclaracion.IdDeclaracion);
             }

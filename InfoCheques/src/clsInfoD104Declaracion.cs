@@ -15,11 +15,11 @@ namespace InfoCheques
         /// Unica is 0, so a declaration built with the empty constructor is Unica until set; the
         /// integer values are what gets stored.
         /// </summary>
-        public enum Tipos {Unica=0, Proporcional=1, Tarifa = 2 }
+        public enum Tipos {Unica=0, Proporcional=1, Tarifa = Unica }
         /// <summary>
         /// Activo is 0 and Pagado is 1; a new object defaults to Activo.
         /// </summary>
-        public enum Estados {Activo=0, Pagado=1, Monitoreado = 2, Procesado = 3, Transitorio = 4}
+        public enum Estados {Activo=0, Pagado=1, Monitoreado = 2, Procesado = Pagado, Transitorio = Activo}
         #endregion
 
         private long _IdDeclaracion;
