@@ -42,7 +42,7 @@ CREATE TABLE IF NOT EXISTS RecetaAgricolaDistribucion (
     KEY IX_RecetaAgricolaDistribucion (IdEmpresa, IdReceta)
 );
 
--- Estado: clsInfoDevolucionesPendientes.Estados (1 pendiente, 2 devuelto, 3 eliminado, 4 no movido).
+-- Estado: clsInfoDevolucionesPendientes.Estados (1 pendiente (no movido), 2 devuelto, 3 eliminado).
 CREATE TABLE IF NOT EXISTS DevolucionesPendientes (
     IdDevolucion        BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
     IdEmpresa           INT             NOT NULL,

@@ -225,6 +225,37 @@ namespace Tests
             Assert.Empty(new clsRecetaAgricolaDetalle().CargarRecetaAgricolaDetalle(IdEmpresa, vReceta.IdReceta, clsInfoRecetaAgricolaDetalle.Tipos.Todos).Tables[0].Rows);
             Assert.Empty(new clsDevolucionesPendientes().CargarDevolucionesPendientes(IdEmpresa, "", clsInfoDevolucionesPendientes.Estados.Pendiente).Tables[0].Rows);
         }
+        /// <summary>
+        /// Distributing a recipe (frmAgricolaRecetas) with more of an article than planned leaves the excess as a pending return,
+        /// the one frmAgricolaDevoluciones lists.
+        /// </summary>
+        [Fact]
+        public void LaDistribucionDeUnaRecetaConSobranteDejaSuDevolucionPendiente()
+        {
+            clsArticulos vArticulos = new clsArticulos();
+            clsInfoArticulos vAbono = new clsInfoArticulos(IdEmpresa, "CRC") { Codigo = "R9492", Descripcion = "Abono granulado", PrecioVenta = 4000 };
+            vArticulos.InsertarArticulos(vAbono, "supervisor", "");
+            clsRecetaAgricola vRecetas = new clsRecetaAgricola();
+            clsInfoRecetaAgricola vReceta = new clsInfoRecetaAgricola(IdEmpresa, "LOTE-8", new DateTime(2026, 3, 2), "supervisor", "", 20);
+            try
+            {
+                vRecetas.InsertarRecetaAgricola(vReceta, new System.Collections.ArrayList {
+                    new clsInfoRecetaAgricolaDetalle(-1, IdEmpresa, vAbono.IdArticulo, 2, clsInfoRecetaAgricolaDetalle.Tipos.Atomizado, "Kilo", 1) }, -1, "supervisor");
+                new clsRecetaAgricolaDistribucion().GenerarOrdenesDesdeRecetaAgricola(vReceta.IdReceta, IdEmpresa, new System.Collections.ArrayList {
+                    new clsInfoRecetaAgricolaDistribucion(vReceta.IdReceta, 1, IdEmpresa, vAbono.IdArticulo, 2, 5, "Kilo", -1, clsInfoRecetaAgricolaDistribucion.Tipos.Atomizado, 1) },
+                    new clsInfoListaConfiguraciones());
+
+                Assert.Equal(3, Convert.ToDouble(new clsDevolucionesPendientes().CargarDevolucionesPendientes(IdEmpresa, "LOTE-8",
+                    clsInfoDevolucionesPendientes.Estados.Pendiente).Tables[0].Rows.Cast<DataRow>().Single()["CantidadDevolver"]), 2);
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM OrdenAgricolaDetalle WHERE IdEmpresa = " + IdEmpresa
+                    + "; DELETE FROM OrdenAgricola WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM RecetaAgricolaDistribucion WHERE IdEmpresa = " + IdEmpresa);
+                vRecetas.EliminarRecetaAgricola(vReceta.IdReceta, IdEmpresa, true, "supervisor");
+                vArticulos.EliminarArticulos(vAbono.IdArticulo, IdEmpresa);
+            }
+        }
         [Fact]
         public void LasColumnasDelUsuarioSeGuardanPorPantallaYPestanaYSeReemplazanAlGuardarOtraVez()
         {

@@ -17,7 +17,7 @@ namespace InfoCheques
             Pendiente = 1,
             Devuelto = 2,
             Eliminado = 3,
-            NoMovido = 4,
+            NoMovido = Pendiente,
         }
         #endregion
 
