@@ -153,6 +153,27 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// The production line a technical sheet (frmFichaTecnica) saves for its article is offered by the production order's line
+        /// search (frmOrdenesProduccion), which lists the active lines.
+        /// </summary>
+        [Fact]
+        public void LaLineaDeUnaFichaTecnicaSeOfreceEnLaOrdenDeProduccion()
+        {
+            clsInfoLineaProduccion vLinea = new clsInfoLineaProduccion(IdEmpresa, 951099, "", clsInfoLineaProduccion.Estados.Valorado, 900, 900, "supervisor",
+                DateTime.Today, 0, 0, 0, -1, -1, -1, -1, 0);
+            new clsLineaProduccion().InsertarLineaProduccion(vLinea);
+            try
+            {
+                Assert.Contains(new clsLineaProduccion().BusquedaLineaProduccion(IdEmpresa, clsInfoLineaProduccion.Estados.Activo).Tables[0].Rows.Cast<DataRow>(),
+                    r => Convert.ToInt64(r["_IdLinea"]) == vLinea.IdLinea);
+            }
+            finally
+            {
+                new clsLineaProduccion().EliminarLineaProduccion(vLinea.IdLinea, IdEmpresa);
+            }
+        }
+
         [Fact]
         public void LaOrdenDeProduccionBuscadaPorCodigoYEstadoNoDaUnaDeOtroEstado()
         {

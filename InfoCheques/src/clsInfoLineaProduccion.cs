@@ -129,8 +129,8 @@ namespace InfoCheques {
             Todos = -1,
             Activo = 0,
             Inactivo = 1,
-            Aprobado = 2,
-            Valorado = 4,
+            Aprobado = Activo,
+            Valorado = Activo,
         }
 		#endregion Propiedades
 		#region Constructores
