@@ -404,5 +404,55 @@ namespace Tests
                 Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
             }
         }
+
+        /// <summary>
+        /// PRODUCCION > Ingreso/Salida Procesos: an order at the last stage of its line, the stage the technical sheet marks
+        /// Cierre, opens there without an error (there is no stage to send it on to).
+        /// </summary>
+        [Fact]
+        public void UnaOrdenEnElUltimoProcesoDeSuLineaAbreSinError()
+        {
+            const int vIdEmpresa = IdEmpresa + 7;
+            string vLimpiar = string.Join("; ", new[] { "OrdenProduccionProcesos", "OrdenProduccion", "LineaProduccionProcesos", "LineaProduccion", "ProcesosProduccion", "Articulos" }
+                .Select(t => "DELETE FROM " + t + " WHERE IdEmpresa = " + vIdEmpresa));
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            try
+            {
+                clsInfoArticulos vCamisa = new clsInfoArticulos(vIdEmpresa, "CRC") { Codigo = "CAM-9627", Descripcion = "Camisa" };
+                new clsArticulos().InsertarArticulos(vCamisa, "supervisor", "");
+                clsInfoLineaProduccion vLinea = new clsInfoLineaProduccion(vIdEmpresa, vCamisa.IdArticulo, "Camisas", clsInfoLineaProduccion.Estados.Activo,
+                    0, 0, "supervisor", DateTime.Today, 0, 0, 0, -1, -1, -1, -1, 0);
+                new clsLineaProduccion().InsertarLineaProduccion(vLinea);
+                clsInfoProcesosProduccion vDespacho = null;
+                foreach (var p in new[] { Tuple.Create("CORTE", clsInfoLineaProduccionProcesos.TiposProcesos.Apertura), Tuple.Create("DESPACHO", clsInfoLineaProduccionProcesos.TiposProcesos.Cierre) })
+                {
+                    vDespacho = new clsInfoProcesosProduccion(vIdEmpresa, p.Item1, "");
+                    new clsProcesosProduccion().InsertarProcesosProduccion(vDespacho);
+                    new clsLineaProduccionProcesos().InsertarLineaProduccionProcesos(new clsInfoLineaProduccionProcesos(vLinea.IdLinea, vIdEmpresa, vDespacho.IdProceso, "", (int)p.Item2 + 1, p.Item2));
+                }
+                clsInfoOrdenProduccion vOrden = new clsInfoOrdenProduccion(vIdEmpresa, "OP-9627", vLinea.IdLinea, DateTime.Today, clsInfoOrdenProduccion.Estados.Pendiente,
+                    vDespacho.IdProceso, "", "supervisor");
+                new clsOrdenProduccion().InsertarOrdenProduccion(vOrden);
+                new clsOrdenProduccionProcesos().InsertarOrdenProduccionProcesos(new clsInfoOrdenProduccionProcesos(vOrden.IdOrden, vIdEmpresa, vDespacho.IdProceso,
+                    "supervisor", clsInfoOrdenProduccionProcesos.Estados.Recibido, ""));
+
+                List<string> vMensajes = ChequesTests.ConMensajes(() =>
+                {
+                    Empresa(vIdEmpresa);
+                    using (frmIngresoSalidaProcesos f = new frmIngresoSalidaProcesos())
+                    {
+                        f.Show();
+                        typeof(frmIngresoSalidaProcesos).GetField("_InfoProceso", Privado).SetValue(f, new clsProcesosProduccion().CargarProcesoProduccion(vIdEmpresa, vDespacho.IdProceso));
+                        Campo<Control>(f, "txtNumOrden").Text = "OP-9627";
+                        Invocar(f, "txtNumOrden_Leave", f, EventArgs.Empty);
+                    }
+                });
+                Assert.Empty(vMensajes);
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            }
+        }
     }
 }

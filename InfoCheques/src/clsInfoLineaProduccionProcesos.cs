@@ -57,7 +57,7 @@ namespace InfoCheques {
             Intermedio = 1,
             Cierre = 2,
             Costura = 3,
-            Despachos = 4,
+            Despachos = Cierre,
         }
 		#endregion Propiedades
 		#region Constructores
