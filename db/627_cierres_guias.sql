@@ -4,7 +4,8 @@
 -- de remesa de efectivo (clsInfoRemesas; pantallas frmRemesas y frmEntregaRemesa).
 USE Cheques;
 
--- Estado es clsInfoGuiaDetalle.Estados (0 Pendiente, 1 Despachado, 2 Devuelto, 3 Abierta, 4 Cerrada).
+-- Estado de la guía es clsInfoGuiaEncabezado.Estados (1 Pendiente, 2 Aprobado: impresa) y el de sus facturas clsInfoGuiaDetalle.Estados
+-- (0 Pendiente, 1 Despachado, 2 Devuelto).
 CREATE TABLE IF NOT EXISTS GuiaEncabezado (
     IdGuia          BIGINT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
     IdEmpresa       INT             NOT NULL,
@@ -165,7 +166,7 @@ BEGIN
     SELECT g.IdGuia, g.IdEmpresa, g.NumGuia, g.Fecha, g.IdEmpleado,
            TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''), ' ', IFNULL(e.Apellido2, ''))) AS NombreCompleto,
            g.Observaciones, g.Ruta, g.Usuario, g.FechaRegistro, g.Estado,
-           ELT(g.Estado + 1, 'Pendiente', 'Despachado', 'Devuelto', 'Abierta', 'Cerrada') AS EstadoEncabezado
+           ELT(g.Estado, 'Pendiente', 'Aprobado') AS EstadoEncabezado
     FROM GuiaEncabezado g
     LEFT JOIN Empleados e ON e.IdEmpleado = g.IdEmpleado AND e.IdEmpresa = g.IdEmpresa
     WHERE g.IdEmpresa = pIdEmpresa AND (pIdGuia = -1 OR g.IdGuia = pIdGuia)

@@ -454,5 +454,35 @@ namespace Tests
                 Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
             }
         }
+
+        /// <summary>
+        /// A sale put in a guide that is saved open (frmGuia, Agregar) is no longer offered by the guides' search of sales
+        /// for another guide.
+        /// </summary>
+        [Fact]
+        public void UnaFacturaEnUnaGuiaAbiertaNoSeOfreceOtraVez()
+        {
+            const int vIdEmpresa = IdEmpresa + 8;
+            string vLimpiar = "DELETE FROM GuiaDetalle WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM GuiaEncabezado WHERE IdEmpresa = " + vIdEmpresa
+                + "; DELETE FROM ComprasVentas WHERE IdEmpresa = " + vIdEmpresa;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            try
+            {
+                clsInfoComprasVentas vVenta = new clsInfoComprasVentas(DateTime.Today, "F-9628", -1, 0, 500, 0, "CRC", 0, 500, 1,
+                    clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, vIdEmpresa, "Crédito", DateTime.Today, DateTime.Today, -1, -1,
+                    false, 0, "", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
+                new DALCheques.clsComprasVentas().InsertarComprasVentas(vVenta);
+                clsGuiaEncabezado vGuias = new clsGuiaEncabezado();
+                vGuias.InsertarGuiaEncabezadoTrans(new clsInfoGuiaEncabezado(-1, vIdEmpresa, vGuias.ConsecutivoGuia(vIdEmpresa), DateTime.Today, -1, "", "Ruta 1",
+                    "supervisor", DateTime.Today, clsInfoGuiaEncabezado.Estados.Abierta), new ArrayList { new clsInfoGuiaDetalle(-1, vIdEmpresa, vVenta.IdCompraVenta,
+                    clsInfoGuiaDetalle.Estados.Abierta, 1, 0, "", "supervisor", DateTime.Today, "") });
+
+                Assert.Empty(vGuias.BusquedaGuiaComprasVentas(vIdEmpresa, clsInfoComprasVentas.Estados.Activa, -1, "F-9628").Tables[0].Rows);
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            }
+        }
     }
 }

@@ -10,7 +10,7 @@ namespace InfoCheques
 
         #region Definicion de Enumeradores
 
-        public enum Estados { Todos = -1, Pendiente = 0, Despachado = 1, Devuelto = 2, Abierta = 3, Cerrada = 4 }
+        public enum Estados { Todos = -1, Pendiente = 0, Despachado = 1, Devuelto = 2, Abierta = Pendiente, Cerrada = Despachado }
 
         #endregion
 

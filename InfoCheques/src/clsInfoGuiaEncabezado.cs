@@ -10,7 +10,7 @@ namespace InfoCheques
 
         #region Definicion de Enumeradores
 
-        public enum Estados { Pendiente = 1, Aprobado = 2, Todos = -1, Abierta = 3, Anulada = 4, Generada = 5 };
+        public enum Estados { Pendiente = 1, Aprobado = 2, Todos = -1, Abierta = Pendiente, Anulada = Aprobado, Generada = Pendiente };
 
         #endregion
 
