@@ -484,5 +484,52 @@ namespace Tests
                 Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
             }
         }
+
+        /// <summary>
+        /// ESTACION SERVICIO > Lista Ordenes Compra: a new order (as frmESOrdenCompra saves it) offers Anular in its row's
+        /// right-click menu; one whose purchase is registered (frmESCompraTanque) no longer does.
+        /// </summary>
+        [Fact]
+        public void LaOrdenDeCompraNuevaSeAnulaYLaRegistradaNo()
+        {
+            const int vIdEmpresa = IdEmpresa + 9;
+            string vLimpiar = "DELETE FROM ESOrdenCompra WHERE IdEmpresa = " + vIdEmpresa;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            try
+            {
+                clsESOrdenCompra vOrdenes = new clsESOrdenCompra();
+                clsInfoESOrdenCompra vNueva = new clsInfoESOrdenCompra(vIdEmpresa, "1", DateTime.Today, -1, "supervisor", DateTime.Now, clsInfoESOrdenCompra.Estados.Activo);
+                clsInfoESOrdenCompra vRegistrada = new clsInfoESOrdenCompra(vIdEmpresa, "2", DateTime.Today, -1, "supervisor", DateTime.Now, clsInfoESOrdenCompra.Estados.Activo);
+                vOrdenes.InsertarESOrdenCompra(vNueva, new List<clsInfoESOrdenCompraDetalle>());
+                vOrdenes.InsertarESOrdenCompra(vRegistrada, new List<clsInfoESOrdenCompraDetalle>());
+                vOrdenes.ModificarEstado(vRegistrada.IdOrden, vIdEmpresa, clsInfoESOrdenCompra.Estados.Completada);
+
+                List<bool> vAnular = new List<bool>();
+                List<string> vMensajes = ChequesTests.ConMensajes(() =>
+                {
+                    Empresa(vIdEmpresa);
+                    using (frmESListaOrdenesCompra f = new frmESListaOrdenesCompra())
+                    {
+                        f.Show();
+                        Infragistics.Win.UltraWinGrid.UltraGrid vGrilla = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos");
+                        DataGridView vVista = vGrilla.Controls.OfType<DataGridView>().Single();
+                        foreach (string vNumero in new[] { "1", "2" })
+                        {
+                            DataGridViewRow vFila = vVista.Rows.Cast<DataGridViewRow>().Single(r => ((Infragistics.Win.UltraWinGrid.UltraGridRow)r.Tag).Cells["NumOrden"].Text == vNumero);
+                            System.Drawing.Rectangle vCelda = vVista.GetCellDisplayRectangle(vVista.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, vFila.Index, false);
+                            Invocar(f, "dgDatos_MouseDown", vGrilla, new MouseEventArgs(MouseButtons.Right, 1, vCelda.X + 2, vCelda.Y + 2, 0));
+                            vAnular.Add(Campo<ToolStripMenuItem>(f, "mnuAnular").Available);
+                            Campo<ContextMenuStrip>(f, "mnuOpciones").Close();
+                        }
+                    }
+                });
+                Assert.Empty(vMensajes);
+                Assert.Equal(new[] { true, false }, vAnular);
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            }
+        }
     }
 }

@@ -19,9 +19,9 @@ namespace InfoCheques
             Activo = 0,
             Nulo = 1,
             Asignado = 2,
-            Completada = 3,
-            Ingresada = 4,
-            Registrada = 6, 
+            Completada = Asignado,
+            Ingresada = Asignado,
+            Registrada = Activo,
         }
 
 
