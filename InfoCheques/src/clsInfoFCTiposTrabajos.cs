@@ -8,7 +8,7 @@ namespace InfoCheques
     /// </summary>
     public class clsInfoFCTiposTrabajos
     {
-        public enum Categorias { Todos = -1, Mantenimiento, Renovacion, Siembra, Normal = 5 };
+        public enum Categorias { Todos = -1, Mantenimiento, Renovacion, Siembra, Normal = Mantenimiento };
         private Int32 _IdTipoTrabajo;
         private Int32 _IdEmpresa;
         private string _Nombre;
