@@ -393,5 +393,225 @@ namespace Tests
                 Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vBorrar);
             }
         }
+
+        /// <summary>
+        /// The lines of an order saved as the documents screen saves them (their flow Activo) are the lines the checking
+        /// screen (frmPedidoProcesar, Chequear) loads.
+        /// </summary>
+        [Fact]
+        public void ElChequeoDeUnPedidoCargaSusLineas()
+        {
+            const int vIdEmpresa = IdEmpresa + 5;
+            string vLimpiar = "DELETE FROM ComprasVentasDetalleFlujo WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM ComprasVentasDetalle WHERE IdEmpresa = " + vIdEmpresa
+                + "; DELETE FROM ComprasVentas WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM Proveedores WHERE IdEmpresa = " + vIdEmpresa;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            try
+            {
+                clsInfoProveedores vCliente = new clsInfoProveedores { IdEmpresa = vIdEmpresa, NombreProveedor = "Pulpería La Esquina",
+                    Tipo = clsInfoProveedores.TipoProveedor.ClienteVentas, Codigo = "C-9625" };
+                new clsProveedores().InsertarProveedor(vCliente);
+                clsInfoComprasVentas vPedido = new clsInfoComprasVentas(DateTime.Today, "P-9625", vCliente.IdProveedor, 0, 500, 0, "CRC", 0, 500, 1,
+                    clsInfoComprasVentas.Tipos.PedidosVentas, clsInfoComprasVentas.Estados.PAlistado, vIdEmpresa, "Crédito", DateTime.Today, DateTime.Today, -1, -1,
+                    false, 0, "", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
+                new DALCheques.clsComprasVentas().InsertarComprasVentas(vPedido);
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                    "INSERT INTO ComprasVentasDetalle (IdCompraVentaDetalle, IdCompraVenta, IdEmpresa, IdArticulo, Cantidad) VALUES (962501, " + vPedido.IdCompraVenta + ", " + vIdEmpresa + ", 1, 5); "
+                    + "INSERT INTO ComprasVentasDetalleFlujo (IdDetalle, IdCompraVenta, IdEmpresa, CanAlistada, Estado) VALUES (962501, " + vPedido.IdCompraVenta + ", " + vIdEmpresa
+                    + ", 5, " + (int)clsInfoComprasVentasDetalleFlujo.Estados.Activo + ")");
+
+                int vLineas = -1;
+                List<string> vMensajes = ChequesTests.ConMensajes(() =>
+                {
+                    Empresa(vIdEmpresa);
+                    using (frmPedidoProcesar f = new frmPedidoProcesar(frmPedidoProcesar.TipoPantalla.Chequear, vPedido.IdCompraVenta))
+                    {
+                        f.Show();
+                        vLineas = Campo<DataSet>(f, "_DsDatos").Tables[0].Rows.Count;
+                    }
+                });
+                Assert.Empty(vMensajes);
+                Assert.Equal(1, vLineas);
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            }
+        }
+
+        /// <summary>
+        /// A check started from the checking list (frmPedidosAsignarBodeguero, Iniciar) is listed by the list of
+        /// assignments of checks (frmPedidosAsignados).
+        /// </summary>
+        [Fact]
+        public void UnChequeoIniciadoSeListaEnLasAsignaciones()
+        {
+            const int vIdEmpresa = IdEmpresa + 6;
+            string vLimpiar = "DELETE FROM ComprasVentasSeguimientoXDiv WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM ComprasVentasDetalleFlujo WHERE IdEmpresa = " + vIdEmpresa
+                + "; DELETE FROM ComprasVentas WHERE IdEmpresa = " + vIdEmpresa;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            try
+            {
+                clsInfoComprasVentas vPedido = new clsInfoComprasVentas(DateTime.Today, "P-9626", -1, 0, 500, 0, "CRC", 0, 500, 1,
+                    clsInfoComprasVentas.Tipos.PedidosVentas, clsInfoComprasVentas.Estados.PAlistado, vIdEmpresa, "Crédito", DateTime.Today, DateTime.Today, -1, -1,
+                    false, 0, "", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
+                new DALCheques.clsComprasVentas().InsertarComprasVentas(vPedido);
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                    "INSERT INTO ComprasVentasDetalleFlujo (IdDetalle, IdCompraVenta, IdEmpresa, Division) VALUES (1, " + vPedido.IdCompraVenta + ", " + vIdEmpresa + ", 'A')");
+
+                string[] vAsignados = null;
+                List<string> vMensajes = ChequesTests.ConMensajes(() =>
+                {
+                    Empresa(vIdEmpresa);
+                    using (frmPedidosAsignarBodeguero f = new frmPedidosAsignarBodeguero(frmPedidosAsignarBodeguero.TiposRegistros.Inicio,
+                        clsInfoComprasVentasSeguimientoXDiv.Tipos.Chequeo))
+                    {
+                        f.Show();
+                        Campo<Control>(f, "txtCodPedido").Text = "P-9626";
+                        Invocar(f, "txtCodPedido_Leave", f, EventArgs.Empty);
+                        Campo<Control>(f, "txtCodBodeguero").Tag = 962601L;
+                        Invocar(f, "btnAccion_Click", f, EventArgs.Empty);
+                    }
+                    using (frmPedidosAsignados f = new frmPedidosAsignados(clsInfoComprasVentasSeguimientoXDiv.Tipos.Chequeo))
+                    {
+                        f.Show();
+                        vAsignados = ((DataSet)Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos").DataSource).Tables[0].Rows.Cast<DataRow>()
+                            .Select(r => r["NumeroFactura"] + " - " + r["Division"]).ToArray();
+                    }
+                });
+                Assert.Equal(new[] { "Asignación realizada con éxito." }, vMensajes);
+                Assert.Equal(new[] { "P-9626 - A" }, vAsignados);
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            }
+        }
+
+        /// <summary>
+        /// PRODUCCION > Ingreso/Salida Procesos: an order at the last stage of its line, the stage the technical sheet marks
+        /// Cierre, opens there without an error (there is no stage to send it on to).
+        /// </summary>
+        [Fact]
+        public void UnaOrdenEnElUltimoProcesoDeSuLineaAbreSinError()
+        {
+            const int vIdEmpresa = IdEmpresa + 7;
+            string vLimpiar = string.Join("; ", new[] { "OrdenProduccionProcesos", "OrdenProduccion", "LineaProduccionProcesos", "LineaProduccion", "ProcesosProduccion", "Articulos" }
+                .Select(t => "DELETE FROM " + t + " WHERE IdEmpresa = " + vIdEmpresa));
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            try
+            {
+                clsInfoArticulos vCamisa = new clsInfoArticulos(vIdEmpresa, "CRC") { Codigo = "CAM-9627", Descripcion = "Camisa" };
+                new clsArticulos().InsertarArticulos(vCamisa, "supervisor", "");
+                clsInfoLineaProduccion vLinea = new clsInfoLineaProduccion(vIdEmpresa, vCamisa.IdArticulo, "Camisas", clsInfoLineaProduccion.Estados.Activo,
+                    0, 0, "supervisor", DateTime.Today, 0, 0, 0, -1, -1, -1, -1, 0);
+                new clsLineaProduccion().InsertarLineaProduccion(vLinea);
+                clsInfoProcesosProduccion vDespacho = null;
+                foreach (var p in new[] { Tuple.Create("CORTE", clsInfoLineaProduccionProcesos.TiposProcesos.Apertura), Tuple.Create("DESPACHO", clsInfoLineaProduccionProcesos.TiposProcesos.Cierre) })
+                {
+                    vDespacho = new clsInfoProcesosProduccion(vIdEmpresa, p.Item1, "");
+                    new clsProcesosProduccion().InsertarProcesosProduccion(vDespacho);
+                    new clsLineaProduccionProcesos().InsertarLineaProduccionProcesos(new clsInfoLineaProduccionProcesos(vLinea.IdLinea, vIdEmpresa, vDespacho.IdProceso, "", (int)p.Item2 + 1, p.Item2));
+                }
+                clsInfoOrdenProduccion vOrden = new clsInfoOrdenProduccion(vIdEmpresa, "OP-9627", vLinea.IdLinea, DateTime.Today, clsInfoOrdenProduccion.Estados.Pendiente,
+                    vDespacho.IdProceso, "", "supervisor");
+                new clsOrdenProduccion().InsertarOrdenProduccion(vOrden);
+                new clsOrdenProduccionProcesos().InsertarOrdenProduccionProcesos(new clsInfoOrdenProduccionProcesos(vOrden.IdOrden, vIdEmpresa, vDespacho.IdProceso,
+                    "supervisor", clsInfoOrdenProduccionProcesos.Estados.Recibido, ""));
+
+                List<string> vMensajes = ChequesTests.ConMensajes(() =>
+                {
+                    Empresa(vIdEmpresa);
+                    using (frmIngresoSalidaProcesos f = new frmIngresoSalidaProcesos())
+                    {
+                        f.Show();
+                        typeof(frmIngresoSalidaProcesos).GetField("_InfoProceso", Privado).SetValue(f, new clsProcesosProduccion().CargarProcesoProduccion(vIdEmpresa, vDespacho.IdProceso));
+                        Campo<Control>(f, "txtNumOrden").Text = "OP-9627";
+                        Invocar(f, "txtNumOrden_Leave", f, EventArgs.Empty);
+                    }
+                });
+                Assert.Empty(vMensajes);
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            }
+        }
+
+        /// <summary>
+        /// A sale put in a guide that is saved open (frmGuia, Agregar) is no longer offered by the guides' search of sales
+        /// for another guide.
+        /// </summary>
+        [Fact]
+        public void UnaFacturaEnUnaGuiaAbiertaNoSeOfreceOtraVez()
+        {
+            const int vIdEmpresa = IdEmpresa + 8;
+            string vLimpiar = "DELETE FROM GuiaDetalle WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM GuiaEncabezado WHERE IdEmpresa = " + vIdEmpresa
+                + "; DELETE FROM ComprasVentas WHERE IdEmpresa = " + vIdEmpresa;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            try
+            {
+                clsInfoComprasVentas vVenta = new clsInfoComprasVentas(DateTime.Today, "F-9628", -1, 0, 500, 0, "CRC", 0, 500, 1,
+                    clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, vIdEmpresa, "Crédito", DateTime.Today, DateTime.Today, -1, -1,
+                    false, 0, "", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
+                new DALCheques.clsComprasVentas().InsertarComprasVentas(vVenta);
+                clsGuiaEncabezado vGuias = new clsGuiaEncabezado();
+                vGuias.InsertarGuiaEncabezadoTrans(new clsInfoGuiaEncabezado(-1, vIdEmpresa, vGuias.ConsecutivoGuia(vIdEmpresa), DateTime.Today, -1, "", "Ruta 1",
+                    "supervisor", DateTime.Today, clsInfoGuiaEncabezado.Estados.Abierta), new ArrayList { new clsInfoGuiaDetalle(-1, vIdEmpresa, vVenta.IdCompraVenta,
+                    clsInfoGuiaDetalle.Estados.Abierta, 1, 0, "", "supervisor", DateTime.Today, "") });
+
+                Assert.Empty(vGuias.BusquedaGuiaComprasVentas(vIdEmpresa, clsInfoComprasVentas.Estados.Activa, -1, "F-9628").Tables[0].Rows);
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            }
+        }
+
+        /// <summary>
+        /// ESTACION SERVICIO > Lista Ordenes Compra: a new order (as frmESOrdenCompra saves it) offers Anular in its row's
+        /// right-click menu; one whose purchase is registered (frmESCompraTanque) no longer does.
+        /// </summary>
+        [Fact]
+        public void LaOrdenDeCompraNuevaSeAnulaYLaRegistradaNo()
+        {
+            const int vIdEmpresa = IdEmpresa + 9;
+            string vLimpiar = "DELETE FROM ESOrdenCompra WHERE IdEmpresa = " + vIdEmpresa;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            try
+            {
+                clsESOrdenCompra vOrdenes = new clsESOrdenCompra();
+                clsInfoESOrdenCompra vNueva = new clsInfoESOrdenCompra(vIdEmpresa, "1", DateTime.Today, -1, "supervisor", DateTime.Now, clsInfoESOrdenCompra.Estados.Activo);
+                clsInfoESOrdenCompra vRegistrada = new clsInfoESOrdenCompra(vIdEmpresa, "2", DateTime.Today, -1, "supervisor", DateTime.Now, clsInfoESOrdenCompra.Estados.Activo);
+                vOrdenes.InsertarESOrdenCompra(vNueva, new List<clsInfoESOrdenCompraDetalle>());
+                vOrdenes.InsertarESOrdenCompra(vRegistrada, new List<clsInfoESOrdenCompraDetalle>());
+                vOrdenes.ModificarEstado(vRegistrada.IdOrden, vIdEmpresa, clsInfoESOrdenCompra.Estados.Completada);
+
+                List<bool> vAnular = new List<bool>();
+                List<string> vMensajes = ChequesTests.ConMensajes(() =>
+                {
+                    Empresa(vIdEmpresa);
+                    using (frmESListaOrdenesCompra f = new frmESListaOrdenesCompra())
+                    {
+                        f.Show();
+                        Infragistics.Win.UltraWinGrid.UltraGrid vGrilla = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos");
+                        DataGridView vVista = vGrilla.Controls.OfType<DataGridView>().Single();
+                        foreach (string vNumero in new[] { "1", "2" })
+                        {
+                            DataGridViewRow vFila = vVista.Rows.Cast<DataGridViewRow>().Single(r => ((Infragistics.Win.UltraWinGrid.UltraGridRow)r.Tag).Cells["NumOrden"].Text == vNumero);
+                            System.Drawing.Rectangle vCelda = vVista.GetCellDisplayRectangle(vVista.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, vFila.Index, false);
+                            Invocar(f, "dgDatos_MouseDown", vGrilla, new MouseEventArgs(MouseButtons.Right, 1, vCelda.X + 2, vCelda.Y + 2, 0));
+                            vAnular.Add(Campo<ToolStripMenuItem>(f, "mnuAnular").Available);
+                            Campo<ContextMenuStrip>(f, "mnuOpciones").Close();
+                        }
+                    }
+                });
+                Assert.Empty(vMensajes);
+                Assert.Equal(new[] { true, false }, vAnular);
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            }
+        }
     }
 }
