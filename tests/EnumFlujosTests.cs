@@ -595,13 +595,14 @@ namespace Tests
                         f.Show();
                         Infragistics.Win.UltraWinGrid.UltraGrid vGrilla = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos");
                         DataGridView vVista = vGrilla.Controls.OfType<DataGridView>().Single();
+                        // The menu's items are read as the right-click leaves them; the menu itself isn't opened.
+                        Campo<ContextMenuStrip>(f, "mnuOpciones").Opening += (s, e) => e.Cancel = true;
                         foreach (string vNumero in new[] { "1", "2" })
                         {
                             DataGridViewRow vFila = vVista.Rows.Cast<DataGridViewRow>().Single(r => ((Infragistics.Win.UltraWinGrid.UltraGridRow)r.Tag).Cells["NumOrden"].Text == vNumero);
                             System.Drawing.Rectangle vCelda = vVista.GetCellDisplayRectangle(vVista.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, vFila.Index, false);
                             Invocar(f, "dgDatos_MouseDown", vGrilla, new MouseEventArgs(MouseButtons.Right, 1, vCelda.X + 2, vCelda.Y + 2, 0));
                             vAnular.Add(Campo<ToolStripMenuItem>(f, "mnuAnular").Available);
-                            Campo<ContextMenuStrip>(f, "mnuOpciones").Close();
                         }
                     }
                 });
