@@ -64,10 +64,15 @@ BEGIN
     SELECT LAST_INSERT_ID() AS IdOrden;
 END //
 
--- pDiferencia es el cambio de cantidad respecto de lo guardado (la existencia del artículo se ajusta aparte).
+-- pDiferencia es el cambio de cantidad respecto de lo guardado. Al finalizarse (pEstado 2) la salida entra a la existencia del
+-- artículo: toda, o con la etapa final ya finalizada solo ese cambio (la salida menos la CantidadFinal guardada).
 CREATE OR REPLACE PROCEDURE Proc_ACE_OrdenTrabajo_Actualizar(pIdOrden BIGINT, pIdEmpresa INT, pFecha DATETIME, pDetalle VARCHAR(1000), pUsuario VARCHAR(50),
     pIdArticulo BIGINT, pCantidadFinal DOUBLE, pCostoFinal DOUBLE, pEstado INT, pDiferencia DOUBLE)
 BEGIN
+    UPDATE Articulos a JOIN ACE_OrdenTrabajo o ON o.IdOrden = pIdOrden AND o.IdEmpresa = pIdEmpresa
+    SET a.Existencias = a.Existencias + pCantidadFinal - IF(EXISTS (SELECT 1 FROM ACE_OrdenEtapas e WHERE e.IdOrden = pIdOrden
+        AND e.IdEmpresa = pIdEmpresa AND e.TipoEtapa = 2 AND e.Estado = 1), o.CantidadFinal, 0)
+    WHERE a.IdEmpresa = pIdEmpresa AND a.IdArticulo = pIdArticulo AND pEstado = 2;
     UPDATE ACE_OrdenTrabajo SET Fecha = pFecha, Detalle = pDetalle, Usuario = pUsuario, IdArticulo = pIdArticulo, CantidadFinal = pCantidadFinal,
         CostoFinal = pCostoFinal, Estado = pEstado
     WHERE IdOrden = pIdOrden AND IdEmpresa = pIdEmpresa;

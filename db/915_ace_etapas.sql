@@ -60,6 +60,8 @@ BEGIN
         CostoIndirecto, CantMerma, CostoMerma, IdAsiento, TipoEtapa, IdArticulo)
     VALUES (pIdOrden, pIdEmpresa, pEtapa, pIdProceso, pEstado, pCantIngreso, pCostoIngreso, pCantSalida, pCostoSalida,
         pCostoIndirecto, pCantMerma, pCostoMerma, pIdAsiento, pTipoEtapa, pIdArticulo);
+    -- La etapa inicial saca del inventario su artículo (la capa de negocio registra el movimiento).
+    UPDATE Articulos SET Existencias = Existencias - pCantIngreso WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo AND pTipoEtapa = 0;
 END //
 
 -- Guarda la etapa con los costos que calculó la capa de negocio y devuelve su número.
@@ -74,8 +76,12 @@ BEGIN
     SELECT pEtapa AS Etapa;
 END //
 
+-- Una etapa final finalizada que se reabre saca del inventario la salida que había entrado.
 CREATE OR REPLACE PROCEDURE Proc_ACE_OrdenEtapas_ModificarEstado(pIdOrden BIGINT, pIdEmpresa INT, pEtapa INT, pEstado INT)
 BEGIN
+    UPDATE Articulos a JOIN ACE_OrdenEtapas e ON e.IdEmpresa = a.IdEmpresa AND e.IdArticulo = a.IdArticulo
+    SET a.Existencias = a.Existencias - e.CantSalida
+    WHERE e.IdOrden = pIdOrden AND e.IdEmpresa = pIdEmpresa AND e.Etapa = pEtapa AND e.TipoEtapa = 2 AND e.Estado = 1 AND pEstado <> 1;
     UPDATE ACE_OrdenEtapas SET Estado = pEstado WHERE IdOrden = pIdOrden AND IdEmpresa = pIdEmpresa AND Etapa = pEtapa;
 END //
 
@@ -136,12 +142,12 @@ BEGIN
     DELETE FROM ACE_OrdenMermas WHERE IdOrden = pIdOrden AND IdEmpresa = pIdEmpresa AND Etapa = pEtapa AND IdTipoMerma = pIdTipoMerma;
 END //
 
--- pEtapa y pIdTipoMerma = -1: todas. IdArticuloEtapa es el artículo de la etapa (el de una merma de reproceso sin artículo).
+-- pEtapa y pIdTipoMerma = -1: todas. AplicaReproceso en texto, como lo lee Boolean.Parse. IdArticuloEtapa es el artículo de la etapa (el de una merma de reproceso sin artículo).
 CREATE OR REPLACE PROCEDURE Proc_ACE_OrdenMermas_Seleccionar(pIdOrden BIGINT, pIdEmpresa INT, pEtapa INT, pIdTipoMerma INT)
 BEGIN
     SELECT m.IdOrden, m.IdEmpresa, m.Etapa, m.IdTipoMerma, IFNULL(t.Descripcion, '') AS DTipoMerma, m.Tipo,
            ELT(m.Tipo + 1, 'Porcentual', 'Cantidad', 'Artículo', 'Cuenta', 'Eliminación') AS DTipo, m.Cantidad, m.Porcentaje,
-           m.CantidadTotal, m.CostoTotal, IFNULL(t.AplicaReproceso, 0) AS AplicaReproceso, IFNULL(t.IdArticulo, -1) AS IdArticulo,
+           m.CantidadTotal, m.CostoTotal, IF(t.AplicaReproceso, 'True', 'False') AS AplicaReproceso, IFNULL(t.IdArticulo, -1) AS IdArticulo,
            IFNULL(e.IdArticulo, -1) AS IdArticuloEtapa
     FROM ACE_OrdenMermas m
     LEFT JOIN ACE_TiposMerma t ON t.IdTipoMerma = m.IdTipoMerma AND t.IdEmpresa = m.IdEmpresa
