@@ -170,7 +170,7 @@ namespace Tests
         [Fact]
         public void LaPrimeraEtapaTomaSuArticuloYLasSiguientesLoHeredan()
         {
-            clsInfoArticulos vTela = new clsInfoArticulos(IdEmpresa, "CRC") { Codigo = "T9491", Descripcion = "Tela", Costo = 50 };
+            clsInfoArticulos vTela = new clsInfoArticulos(IdEmpresa, "CRC") { Codigo = "T9491", Descripcion = "Tela", Costo = 50, Existencias = 50 };
             new clsArticulos().InsertarArticulos(vTela, "supervisor", "");
             clsInfoACE_OrdenTrabajo vOrden = new clsInfoACE_OrdenTrabajo(IdEmpresa, DateTime.Today, "Lote 3", "prueba", -1, 0, 0, clsInfoACE_OrdenTrabajo.Estados.EnProceso);
             new clsACE_OrdenTrabajo().InsertarACE_OrdenTrabajo(vOrden);
@@ -209,9 +209,25 @@ namespace Tests
                 Assert.Equal(10, Convert.ToDouble(new clsArticulos().CargarMovimientosArticulos(IdEmpresa, vTela.IdArticulo, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1),
                     ((int)clsInfoArticulos.TiposMovimientos.AjusteNegativo).ToString(), false).Tables[0].Select("Referencia = '" + vOrden.IdOrden + "-1'").Single()["CantidadMov"]), 2);
                 Assert.Equal(new[] { vTela.IdArticulo + "/10", vTela.IdArticulo + "/10" }, vHeredados);
+                // Stock follows the movements: the first stage took 10; the final stage's output enters once (an indirect cost saves it
+                // again), a scrap of 3 takes its difference back, and reopening the stage takes its output out.
+                Func<double> vExistencias = () => new clsArticulos().CargarArticulo(IdEmpresa, vTela.IdArticulo).Existencias;
+                Assert.Equal(40, vExistencias(), 2);
+                clsInfoACE_OrdenEtapas vFinal = new clsInfoACE_OrdenEtapas(vOrden.IdOrden, IdEmpresa, 2, -1, clsInfoACE_OrdenEtapas.Estados.Pendiente, 10, 500,
+                    0, 0, 0, 0, 0, -1, clsInfoACE_OrdenEtapas.TiposEtapa.Final, vTela.IdArticulo);
+                new clsACE_OrdenEtapas().InsertarACE_OrdenEtapas(vFinal);
+                vFinal.Estado = clsInfoACE_OrdenEtapas.Estados.Finalizado;
+                new clsACE_OrdenEtapas().ModificarACE_OrdenEtapas(vFinal, "prueba");
+                new clsACE_OrdenIndirectos().InsertarACE_OrdenIndirectos(new clsInfoACE_OrdenIndirectos(vOrden.IdOrden, IdEmpresa, 1, 2, 1, 150, 150, "Electricidad", -1, ""), "prueba");
+                Assert.Equal(50, vExistencias(), 2);
+                new clsACE_OrdenMermas().InsertarACE_OrdenMermas(new clsInfoACE_OrdenMermas(vOrden.IdOrden, IdEmpresa, 2, 1, clsInfoACE_TiposMerma.Tipos.Cantidad, 3, 0, 3, 150), "prueba");
+                Assert.Equal(47, vExistencias(), 2);
+                new clsACE_OrdenEtapas().ModificarACE_OrdenEtapas_Estado(vOrden.IdOrden, IdEmpresa, 2, clsInfoACE_OrdenEtapas.Estados.Finalizado, clsInfoACE_OrdenEtapas.Estados.Pendiente, "prueba");
+                Assert.Equal(40, vExistencias(), 2);
             }
             finally
             {
+                new DALCheques.clsACE_OrdenEtapas().EliminarACE_OrdenEtapas(vOrden.IdOrden, IdEmpresa, 2);
                 new DALCheques.clsACE_OrdenEtapas().EliminarACE_OrdenEtapas(vOrden.IdOrden, IdEmpresa, 1);
                 new clsACE_OrdenTrabajo().EliminarACE_OrdenTrabajo(vOrden.IdOrden, IdEmpresa);
                 new clsArticulos().EliminarArticulos(vTela.IdArticulo, IdEmpresa);
