@@ -229,7 +229,7 @@ END //
 
 -- Plantillas de factura recurrente con su cliente. pIdRecurrente -1 trae todas y -2 ninguna (carga inicial de
 -- la pantalla); pTipo y pNombreCliente vacíos, y pPeriocidad, pMesCobro, pEstado, pIdProveedor y pTipoFactura
--- en -1, no filtran. Facturar es la casilla que marca el usuario.
+-- en -1, no filtran. Facturar es la casilla que marca el usuario; TipoFactura es 'V' (Ventas) o 'M' (Mayoristas).
 CREATE OR REPLACE PROCEDURE Proc_FacturasRecurrentes_Seleccionar(pIdRecurrente BIGINT, pIdEmpresa INT, pTipo VARCHAR(100),
     pPeriocidad INT, pMesCobro INT, pEstado INT, pIdProveedor BIGINT, pTipoFactura INT, pNombreCliente VARCHAR(200))
 BEGIN
@@ -239,7 +239,7 @@ BEGIN
            ELT(f.Estado + 1, 'Activo', 'Inactivo', 'Anulada') AS DEstado, f.Moneda, f.Monto, f.Impuestos,
            f.Impuestos AS MontoIVA, f.Gravado, f.Exento, f.Tipo, f.Periocidad,
            IF(f.Periocidad = 1, 'Anual', 'Mensual') AS DPeriocidad, f.MesCobro, f.Usuario,
-           IF(f.TipoFactura = 9, 'Ventas Mayoristas', IF(f.TipoFactura = 10, 'Compra Venta', 'Ventas')) AS TipoFactura,
+           IF(f.TipoFactura = 9, 'M', 'V') AS TipoFactura,
            f.TipoFactura AS _TipoFactura, f.IdCentroCosto AS IdCentrosCosto
     FROM FacturasRecurrentes f
     LEFT JOIN Proveedores p ON p.IdProveedor = f.IdProveedor AND p.IdEmpresa = f.IdEmpresa

@@ -405,7 +405,7 @@ namespace Cheques
                                 GIdEmpresa, Int64.Parse(filaActual["IdProveedor"].ToString()), (clsInfoFacturasRecurrentes.Estados)int.Parse(filaActual["Estado"].ToString()),
                                 filaActual["Moneda"].ToString(), TotalFactura, TotalImpuestos, TotalGravado, TotalExento, filaActual["Tipo"].ToString(),
                                     (clsInfoFacturasRecurrentes.Periocidades)int.Parse(filaActual["Periocidad"].ToString()), int.Parse(filaActual["MesCobro"].ToString()),
-                                    filaActual["Usuario"].ToString(), filaActual["TipoFactura"].ToString() == "V" ? clsInfoFacturasRecurrentes.TipoFacturas.Ventas : clsInfoFacturasRecurrentes.TipoFacturas.CompraVenta, filaActual["IdCentrosCosto"].ToString());
+                                    filaActual["Usuario"].ToString(), filaActual["TipoFactura"].ToString() == "V" ? clsInfoFacturasRecurrentes.TipoFacturas.Ventas : clsInfoFacturasRecurrentes.TipoFacturas.VentasMayoristas, filaActual["IdCentrosCosto"].ToString());
                         
                         // EXONERACIONES
                         INFOCOMPRASVENTAS2 = new clsInfoComprasVentas2(-1, objInfoFacturasRecurrentes.IdEmpresa, (exoneracioneCount > 0),
@@ -432,7 +432,7 @@ namespace Cheques
                         // approved, and dated now.
                         clsInfoComprasVentas InfoComprasVentas = new clsInfoComprasVentas(-1, System.DateTime.Now, TMP_NUMEROFACTURA, objInfoFacturasRecurrentes.IdProveedor,
                                     0, TotalFactura, TotalImpuestos, objInfoFacturasRecurrentes.Moneda, TotalGravado, TotalExento, filaActual["Moneda"].ToString() == clsDatosGlobales.GInfoEmpresa.MonedaLocal ? 1 : clsUtilidades.ValorCelda(txtTipoCambio.Value.ToString()),
-                                    filaActual["TipoFactura"].ToString() == "V" ? clsInfoComprasVentas.Tipos.Ventas : clsInfoComprasVentas.Tipos.CompraVenta,
+                                    filaActual["TipoFactura"].ToString() == "V" ? clsInfoComprasVentas.Tipos.Ventas : clsInfoComprasVentas.Tipos.VentasMayoristas,
                                     clsInfoComprasVentas.Estados.Aprobada, objInfoFacturasRecurrentes.IdEmpresa,
                                     "Crédito",
                                     FechaVenceCredito,

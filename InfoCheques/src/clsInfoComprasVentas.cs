@@ -94,7 +94,6 @@ namespace InfoCheques
             ChequeEliminaCXC1 = 69,
             Cobros = 70,
             CobrosFactura = 71,
-            CompraVenta = 72,
             ComprasVentasE = 73,
             ComprasVentasS = 74,
             Condicional = 76,

@@ -17,7 +17,7 @@ namespace InfoCheques
         /// Values 1 and 9 are explicit and have a gap; 0 is not named, so the empty constructor
         /// leaves TipoFactura unnamed.
         /// </summary>
-        public enum TipoFacturas { Todos=-1, Ventas=1, VentasMayoristas=9, CompraVenta = 10 }
+        public enum TipoFacturas { Todos=-1, Ventas=1, VentasMayoristas=9 }
 
         private long _IdRecurrente;
         private int _IdEmpresa;
