@@ -142,12 +142,12 @@ BEGIN
     DELETE FROM ACE_OrdenMermas WHERE IdOrden = pIdOrden AND IdEmpresa = pIdEmpresa AND Etapa = pEtapa AND IdTipoMerma = pIdTipoMerma;
 END //
 
--- pEtapa y pIdTipoMerma = -1: todas. AplicaReproceso en texto, como lo lee Boolean.Parse. IdArticuloEtapa es el artículo de la etapa (el de una merma de reproceso sin artículo).
+-- pEtapa y pIdTipoMerma = -1: todas. IdArticuloEtapa es el artículo de la etapa (el de una merma de reproceso sin artículo).
 CREATE OR REPLACE PROCEDURE Proc_ACE_OrdenMermas_Seleccionar(pIdOrden BIGINT, pIdEmpresa INT, pEtapa INT, pIdTipoMerma INT)
 BEGIN
     SELECT m.IdOrden, m.IdEmpresa, m.Etapa, m.IdTipoMerma, IFNULL(t.Descripcion, '') AS DTipoMerma, m.Tipo,
            ELT(m.Tipo + 1, 'Porcentual', 'Cantidad', 'Artículo', 'Cuenta', 'Eliminación') AS DTipo, m.Cantidad, m.Porcentaje,
-           m.CantidadTotal, m.CostoTotal, IF(t.AplicaReproceso, 'True', 'False') AS AplicaReproceso, IFNULL(t.IdArticulo, -1) AS IdArticulo,
+           m.CantidadTotal, m.CostoTotal, Fn_Booleano(t.AplicaReproceso) AS AplicaReproceso, IFNULL(t.IdArticulo, -1) AS IdArticulo,
            IFNULL(e.IdArticulo, -1) AS IdArticuloEtapa
     FROM ACE_OrdenMermas m
     LEFT JOIN ACE_TiposMerma t ON t.IdTipoMerma = m.IdTipoMerma AND t.IdEmpresa = m.IdEmpresa
