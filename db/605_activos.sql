@@ -281,8 +281,7 @@ BEGIN
           UNION ALL SELECT 3, 'Recibos Combustible Digital'
           UNION ALL SELECT 4, 'Código de Artículo Sugerido'
           UNION ALL SELECT 5, 'Romana'
-          UNION ALL SELECT 6, 'Corta de Caña'
-          UNION ALL SELECT 7, 'Recibo de Cosecha') T
+          UNION ALL SELECT 6, 'Corta de Caña') T
     LEFT JOIN Consecutivos C ON C.TipoConsecutivo = T.TipoConsecutivo AND C.IdEmpresa = pIdEmpresa
     ORDER BY T.TipoConsecutivo;
 END //

@@ -35,7 +35,7 @@ namespace InfoCheques
             /// </summary>
             Romana = 5,
             CCORTACANIA = 6,
-            ReciboCosecha = 7,
+            ReciboCosecha = Romana,
         }
 
         #endregion Enumerados
