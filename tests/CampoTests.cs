@@ -88,7 +88,10 @@ namespace Tests
             clsInfoLaboratoriosPerdidas vSaldo = new clsInfoLaboratoriosPerdidas(IdEmpresa, DateTime.Today, 0, 0, 0, 0, 0, "laboratorio", 0, 24, 0, 24, 100, 5000);
             try
             {
+                // frmRomana muestra el consecutivo Romana como número del recibo; guardarlo es lo que lo avanza.
+                new clsConsecutivos().ActualizarConsecutivos(new clsInfoConsecutivos(clsInfoConsecutivos.TiposConsecutivos.Romana, IdEmpresa, 41, true));
                 vRomana.InsertarComprobanteCania(vRecibo, new ArrayList(), new ArrayList(), 0);
+                Assert.Equal(42, new clsConsecutivos().CargarValor(IdEmpresa, clsInfoConsecutivos.TiposConsecutivos.Romana));
 
                 Assert.True(vRecibo.IdComprobante > 0);
                 Assert.Equal(vRecibo.IdComprobante, Convert.ToInt64(vRomana.BusquedaComprobanteCania(IdEmpresa, "romana", vZafra.IdZafra).Tables[0].Rows[0]["_IdComprobante"]));
