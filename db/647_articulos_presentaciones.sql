@@ -38,19 +38,21 @@ END //
 -- pPresentacion '': todas las presentaciones del artículo.
 CREATE OR REPLACE PROCEDURE Proc_ArticulosPresentacion_Seleccionar(pIdEmpresa INT, pIdArticulo BIGINT, pPresentacion VARCHAR(100))
 BEGIN
-    SELECT IdArticulo, IdEmpresa, Presentacion, CONCAT(Presentacion, ' (', Equivalencia, ')') AS PresEqui, Equivalencia, Precio,
+    SELECT IdArticulo, IdEmpresa, (SELECT a.Presentacion FROM Articulos a WHERE a.IdArticulo = p.IdArticulo AND a.IdEmpresa = p.IdEmpresa) AS Presentacion,
+           Presentacion AS PresEqui, Equivalencia, Precio,
            CodigoBarras, Tipo,
            ELT(Tipo + 1, 'Mayor', 'Menor', 'Cosumidor', 'DIRECTO', 'Divisor', 'MayorAMenor', 'PRODUCTO', 'Presentacion') AS DTipo
-    FROM ArticulosPresentacion
+    FROM ArticulosPresentacion p
     WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo AND (IFNULL(pPresentacion, '') = '' OR Presentacion = pPresentacion)
     ORDER BY Equivalencia;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_ArticulosPresentacion_XCodigoBarras(pIdEmpresa INT, pIdArticulo BIGINT, pCodigoBarras VARCHAR(100))
 BEGIN
-    SELECT IdArticulo, IdEmpresa, Presentacion, CONCAT(Presentacion, ' (', Equivalencia, ')') AS PresEqui, Equivalencia, Precio,
+    SELECT IdArticulo, IdEmpresa, (SELECT a.Presentacion FROM Articulos a WHERE a.IdArticulo = p.IdArticulo AND a.IdEmpresa = p.IdEmpresa) AS Presentacion,
+           Presentacion AS PresEqui, Equivalencia, Precio,
            CodigoBarras, Tipo
-    FROM ArticulosPresentacion
+    FROM ArticulosPresentacion p
     WHERE IdEmpresa = pIdEmpresa AND (pIdArticulo = -1 OR IdArticulo = pIdArticulo) AND CodigoBarras = pCodigoBarras;
 END //
 

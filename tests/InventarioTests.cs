@@ -190,5 +190,26 @@ namespace Tests
                 vArticulos.EliminarArticulos(vArticulo.IdArticulo, IdEmpresa);
             }
         }
+
+        [Fact]
+        public void CambiarElPrecioDelArticuloRecalculaSuPresentacionGuardadaPorSuNombre()
+        {
+            // Como el cambio de precios: cada presentación se actualiza por el nombre que se leyó de ella (PresEqui).
+            clsArticulos vArticulos = new clsArticulos();
+            clsInfoArticulos vArticulo = new clsInfoArticulos(IdEmpresa, "¢") { Codigo = "C-946", Descripcion = "Clavo", Presentacion = "UND", PrecioVenta = 100, Costo = 60 };
+            vArticulos.InsertarArticulos(vArticulo, "prueba", "");
+            try
+            {
+                vArticulos.InsertarPresentacion(new clsInfoArticulosPresentaciones(vArticulo.IdArticulo, IdEmpresa, "CAJA", 12, 1200, "", "UND", clsInfoArticulosPresentaciones.Tipos.Mayor));
+                vArticulo.PrecioVenta = 200;
+                vArticulos.ModificarArticulosTrans(new List<clsInfoArticulos> { vArticulo }, "prueba", "");
+                clsInfoArticulosPresentaciones vPres = vArticulos.CargarPresentacion(IdEmpresa, vArticulo.IdArticulo, "CAJA");
+                Assert.Equal(("CAJA", "UND", 2400.0), (vPres.Presentacion, vPres.PresentacionBase, vPres.Precio));
+            }
+            finally
+            {
+                vArticulos.EliminarArticulos(vArticulo.IdArticulo, IdEmpresa);
+            }
+        }
     }
 }
