@@ -319,5 +319,19 @@ namespace Tests
                 Assert.Equal(new[] { "5-01 Alquiler del local" }, vLineas);
             }
         }
+
+        /// <summary>ACTIVOS FIJOS > Compra Activos: each line offers the button that enters its asset (its save reads the asset).</summary>
+        [Fact]
+        public void LaCompraDeActivosOfreceElActivoDeCadaLinea()
+        {
+            string vUsuario = Empresa(IdEmpresa + 6);
+            using (SesionGrilla s = new SesionGrilla(vUsuario, IdEmpresa + 6, "", "frmPrincipalNew"))
+            {
+                frmDetalleGastos f = s.Abrir<frmDetalleGastos>("mnuCompraActivos");
+                bool vBoton = false;
+                s.Hacer(() => vBoton = Campo<UltraGrid>(f, "dgDatos").DisplayLayout.Bands[0].Columns.Exists("Agregar"));
+                Assert.True(vBoton);
+            }
+        }
     }
 }

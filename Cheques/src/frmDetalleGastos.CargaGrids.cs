@@ -59,9 +59,9 @@ namespace Cheques
             //Variables
             clsDetalleGastos _bllDetGasto = new clsDetalleGastos();
             DataTable _dtb1 = _bllDetGasto.CargarDetalleGastos(pIdGasto, this.GIdEmpresa).Tables[0];
-            // The Agregar button column exists only for Factura. Any code that touches
+            // The Agregar button column exists only for asset purchases. Any code that touches
             // Columns["Agregar"] must make the same check, or the lookup fails.
-            if (this._Tipo == clsInfoComprasVentas.Tipos.Ventas) _dtb1.Columns.Add("Agregar", typeof(Int64));
+            if (this._Tipo == clsInfoComprasVentas.Tipos.ComprasActivos) _dtb1.Columns.Add("Agregar", typeof(Int64));
 
             // _EsFactSimp is only the fallback. If a ComprasVentas2 header exists for this
             // expense, its CompraSimplificada flag decides whether the Cabys columns are shown.
@@ -96,16 +96,16 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["IdActivo"].Style = ColumnStyle.Button;
 
             dgDatos.DisplayLayout.Bands[0].Columns["CodigoCuenta"].Header.Caption = "Cuenta Contable";
-            // A Factura takes its accounts from the document itself, so the code is shown as plain
+            // An asset purchase takes its accounts from the asset itself, so the code is shown as plain
             // text and locked. The other types get an edit button to pick the account.
-            dgDatos.DisplayLayout.Bands[0].Columns["CodigoCuenta"].Style = this._Tipo == clsInfoComprasVentas.Tipos.Ventas ? ColumnStyle.Default : ColumnStyle.EditButton;
+            dgDatos.DisplayLayout.Bands[0].Columns["CodigoCuenta"].Style = this._Tipo == clsInfoComprasVentas.Tipos.ComprasActivos ? ColumnStyle.Default : ColumnStyle.EditButton;
             // The mask comes from the global configuration. It is kept with literals so the stored
             // code matches the formatted account codes.
             dgDatos.DisplayLayout.Bands[0].Columns["CodigoCuenta"].MaskInput = clsDatosGlobales.GConf.MascaraCuentas;
             dgDatos.DisplayLayout.Bands[0].Columns["CodigoCuenta"].MaskDataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
             dgDatos.DisplayLayout.Bands[0].Columns["CodigoCuenta"].MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             dgDatos.DisplayLayout.Bands[0].Columns["CodigoCuenta"].MaskClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
-            dgDatos.DisplayLayout.Bands[0].Columns["CodigoCuenta"].CellActivation = this._Tipo == clsInfoComprasVentas.Tipos.Ventas ? Activation.Disabled : Activation.AllowEdit;
+            dgDatos.DisplayLayout.Bands[0].Columns["CodigoCuenta"].CellActivation = this._Tipo == clsInfoComprasVentas.Tipos.ComprasActivos ? Activation.Disabled : Activation.AllowEdit;
             // The && binds tighter than ||, so the Liquidacion branch hides the column only when
             // cboTipoGasto is 1. Recepcion and Impuestos hide it whatever the combo holds.
             // int.Parse throws if the combo has no value or a non-numeric one. That evaluation
@@ -119,13 +119,13 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["NombreCuenta"].Hidden = this._Tipo == clsInfoComprasVentas.Tipos.Recepcion || this._Tipo == clsInfoComprasVentas.Tipos.Impuestos || this._Tipo == clsInfoComprasVentas.Tipos.Liquidacion && int.Parse(cboTipoGasto.Value.ToString()) == 1;
 
             dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].Header.Caption = "Descripción";
-            dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellActivation = this._Tipo == clsInfoComprasVentas.Tipos.Ventas ? Activation.Disabled : Activation.AllowEdit;
+            dgDatos.DisplayLayout.Bands[0].Columns["Descripcion"].CellActivation = this._Tipo == clsInfoComprasVentas.Tipos.ComprasActivos ? Activation.Disabled : Activation.AllowEdit;
 
             dgDatos.DisplayLayout.Bands[0].Columns["MontoAntes"].Header.Caption = "Monto";
             dgDatos.DisplayLayout.Bands[0].Columns["MontoAntes"].Format = "###,###,###,###.00";
             dgDatos.DisplayLayout.Bands[0].Columns["MontoAntes"].MaskInput = "-nnn,nnn,nnn,nnn.nn";
             dgDatos.DisplayLayout.Bands[0].Columns["MontoAntes"].CellAppearance.TextHAlign = HAlign.Right;
-            dgDatos.DisplayLayout.Bands[0].Columns["MontoAntes"].CellActivation = this._Tipo == clsInfoComprasVentas.Tipos.Ventas ? Activation.Disabled : Activation.AllowEdit;
+            dgDatos.DisplayLayout.Bands[0].Columns["MontoAntes"].CellActivation = this._Tipo == clsInfoComprasVentas.Tipos.ComprasActivos ? Activation.Disabled : Activation.AllowEdit;
 
             dgDatos.DisplayLayout.Bands[0].Columns["PorcImpuesto"].Header.Caption = "% IVA";
             dgDatos.DisplayLayout.Bands[0].Columns["PorcImpuesto"].Format = "###,###,###,###.00";
@@ -147,7 +147,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["Monto"].Format = "###,###,###,###.00";
             dgDatos.DisplayLayout.Bands[0].Columns["Monto"].MaskInput = "-nnn,nnn,nnn,nnn.nn";
             dgDatos.DisplayLayout.Bands[0].Columns["Monto"].CellAppearance.TextHAlign = HAlign.Right;
-            dgDatos.DisplayLayout.Bands[0].Columns["Monto"].CellActivation = this._Tipo == clsInfoComprasVentas.Tipos.Ventas ? Activation.Disabled : Activation.AllowEdit;
+            dgDatos.DisplayLayout.Bands[0].Columns["Monto"].CellActivation = this._Tipo == clsInfoComprasVentas.Tipos.ComprasActivos ? Activation.Disabled : Activation.AllowEdit;
 
             dgDatos.DisplayLayout.Bands[0].Columns["AplicaImpuestoConta"].Header.Caption = "¿Imp. Conta?";
             dgDatos.DisplayLayout.Bands[0].Columns["AplicaImpuestoConta"].Style = ColumnStyle.CheckBox;
@@ -156,7 +156,7 @@ namespace Cheques
             // The column stays bound but hidden, and a new row starts unchecked.
             dgDatos.DisplayLayout.Bands[0].Columns["AplicaImpuestoConta"].Hidden = true;
 
-            if (this._Tipo == clsInfoComprasVentas.Tipos.Ventas)
+            if (this._Tipo == clsInfoComprasVentas.Tipos.ComprasActivos)
             {
                 dgDatos.DisplayLayout.Bands[0].Columns["Agregar"].Header.Caption = "";
                 dgDatos.DisplayLayout.Bands[0].Columns["Agregar"].Style = ColumnStyle.Button;
@@ -171,7 +171,7 @@ namespace Cheques
 	            {
                     // Each row's Tag holds the asset loaded for its IdActivo, so later handlers
                     // can read it without another query. long.Parse throws on a blank or
-                    // non-numeric IdActivo, so every Factura line needs one. This only works
+                    // non-numeric IdActivo, so every asset purchase line needs one. This only works
                     // because DataSource was already set above and the rows exist.
                     _row.Tag = new clsActivosFijos().CargarActivoFijo(this.GIdEmpresa, long.Parse(_row.Cells["IdActivo"].Text));
 	            }
