@@ -330,7 +330,7 @@ namespace Tests
                 frmDetalleGastos f = s.Abrir<frmDetalleGastos>("mnuCompraActivos");
                 bool vBoton = false;
                 s.Hacer(() => vBoton = Campo<UltraGrid>(f, "dgDatos").DisplayLayout.Bands[0].Columns.Exists("Agregar"));
-                Assert.True(vBoton);
+                Assert.True(vBoton && s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
             }
         }
     }
