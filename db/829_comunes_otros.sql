@@ -69,11 +69,11 @@ BEGIN
     FROM DocumentosRecepcion WHERE IdCompraVenta = pIdCompraVenta AND IdEmpresa = pIdEmpresa;
 END //
 
--- Los pagos del documento (pAnno/pMes/pIdProveedor -1: todos).
-CREATE OR REPLACE PROCEDURE Proc_EstudiantePagos_Eliminar(pIdCompraVenta BIGINT, pIdEmpresa INT, pAnno INT, pMes INT, pIdProveedor BIGINT)
+-- Los pagos del documento (pAnno/pMes -1: todos).
+CREATE OR REPLACE PROCEDURE Proc_EstudiantePagos_Eliminar(pIdCompraVenta BIGINT, pIdEmpresa INT, pAnno INT, pMes INT)
 BEGIN
     DELETE FROM EstudiantePagos WHERE IdCompraVenta = pIdCompraVenta AND IdEmpresa = pIdEmpresa
-      AND (pAnno = -1 OR Anno = pAnno) AND (pMes = -1 OR Mes = pMes) AND (pIdProveedor = -1 OR IdProveedor = pIdProveedor);
+      AND (pAnno = -1 OR Anno = pAnno) AND (pMes = -1 OR Mes = pMes);
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_InvGanadoGasto_Insertar(pIdEmpresa INT, pIdArticulo BIGINT, pCodigoCuenta VARCHAR(50), pMonto DOUBLE,

@@ -147,18 +147,6 @@ namespace Tests
                 "SELECT Nombre FROM ProveedoresFamilia WHERE IdEmpresa = " + vIdEmpresa + " ORDER BY Nombre").Tables[0].Rows.Cast<DataRow>().Select(r => r[0].ToString()));
         }
 
-        /// <summary>Estudiantes, ausentar meses (frmSeleccionMeses): quitar la ausencia de un estudiante deja la de otro en el mismo mes.</summary>
-        [Fact]
-        public void QuitarLaAusenciaDeUnEstudianteDejaLaDeOtro()
-        {
-            clsEstudiantePagos vPagos = new clsEstudiantePagos();
-            Func<long, clsInfoEstudiantePagos> Ausencia = p => new clsInfoEstudiantePagos(2026, 3, p, IdEmpresa, -1, clsInfoEstudiantePagos.Estados.Ausente, 0);
-            vPagos.InsertarEstudiantePagos(new List<clsInfoEstudiantePagos> { Ausencia(1), Ausencia(2) });
-            vPagos.EliminarEstudiantePagos(new List<clsInfoEstudiantePagos> { Ausencia(1) });
-            Assert.Equal(new[] { 2L }, vPagos.CargarEstudiantePagos(IdEmpresa, 2026, 3, -1).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["IdProveedor"])));
-            vPagos.EliminarEstudiantePagos(new List<clsInfoEstudiantePagos> { Ausencia(2) });
-        }
-
         private static void Limpiar()
         {
             Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,

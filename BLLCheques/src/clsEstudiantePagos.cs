@@ -96,8 +96,8 @@ namespace BLLCheques
             myClsEstudiantePagos.EliminarEstudiantePagos(pIdCompraVenta, pIdEmpresa, -1, -1);
         }
         /// <summary>
-        /// Deletes by company, year, month and student with the document set to -1 (payments
-        /// stored without a document), so each entry removes its own student's month.
+        /// Deletes by company, year and month with the document set to -1, so each entry removes
+        /// the whole month for its company, not a single payment.
         /// </summary>
         public void EliminarEstudiantePagos(List<clsInfoEstudiantePagos> pListaEstudiantePagos)
         {
@@ -107,7 +107,7 @@ namespace BLLCheques
                 DALCheques.clsEstudiantePagos myClsEstudiantePagos = new DALCheques.clsEstudiantePagos();
                 foreach (clsInfoEstudiantePagos myInfoEstudiantePagos in pListaEstudiantePagos)
                 {
-                    myClsEstudiantePagos.EliminarEstudiantePagos(-1, myInfoEstudiantePagos.IdEmpresa, myInfoEstudiantePagos.Anno, myInfoEstudiantePagos.Mes, myInfoEstudiantePagos.IdProveedor);
+                    myClsEstudiantePagos.EliminarEstudiantePagos(-1, myInfoEstudiantePagos.IdEmpresa, myInfoEstudiantePagos.Anno, myInfoEstudiantePagos.Mes);
                 }
                 clsConexionBD.CommitTransaccion();
             }

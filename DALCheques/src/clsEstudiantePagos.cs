@@ -27,18 +27,17 @@ namespace DALCheques
         }
 
         /// <summary>
-        /// Deletes by record, company, year, month and student; a student of -1 covers every student
-        /// payment under that record for the month.
+        /// Deletes by record, company, year and month, with no student id, so one call can cover
+        /// every student payment under that record for the month.
         /// </summary>
         public void EliminarEstudiantePagos(long pIdCompraVenta
-                                                , int pIdEmpresa, int pAnno, int pMes, long pIdProveedor = -1)
+                                                , int pIdEmpresa, int pAnno, int pMes)
         {
             clsConexionBD.ExecuteNonQuery("Proc_EstudiantePagos_Eliminar"
                                             , pIdCompraVenta
                                             , pIdEmpresa
                                             , pAnno
                                             , pMes
-                                            , pIdProveedor
                                             );
         }
 
