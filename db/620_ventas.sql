@@ -165,7 +165,8 @@ BEGIN
     ORDER BY FechaInicio DESC;
 END //
 
--- Líneas de las promociones activas hoy (fecha, hora y día de la semana) de la categoría:
+-- Líneas de las promociones activas hoy (fecha, hora y día de la semana, las letras L,K,M,J,V,S,D que guarda
+-- frmPromocion) de la categoría; la venta pide Articulo (4) o Cliente (5): las de descuento porcentual y por cantidad.
 -- Tables[0] las de clase Global; Tables[1] las de clase Cliente asignadas al cliente pIdProveedor.
 -- pIdEmpresa = -1 no filtra por empresa.
 CREATE OR REPLACE PROCEDURE Proc_PromocionesDetalle_Activas(pCategoria INT, pIdProveedor BIGINT, pIdEmpresa INT)
@@ -176,12 +177,12 @@ BEGIN
            d.IdEmpleado, p.ApartirDe, p.Clase
     FROM Promociones p
     JOIN PromocionesDetalle d ON d.IdPromocion = p.IdPromocion
-    WHERE p.Estado = 0 AND p.Categorias = pCategoria AND p.Clase = 0
+    WHERE p.Estado = 0 AND (p.Categorias = pCategoria OR (pCategoria IN (4, 5) AND p.Categorias IN (1, 2))) AND p.Clase = 0
       AND (pIdEmpresa = -1 OR p.IdEmpresa = pIdEmpresa)
       AND CURDATE() BETWEEN DATE(p.FechaInicio) AND DATE(p.FechaFin)
       AND (p.HoraInicio IS NULL OR p.HoraFin IS NULL OR TIME(p.HoraInicio) = TIME(p.HoraFin)
            OR CURTIME() BETWEEN TIME(p.HoraInicio) AND TIME(p.HoraFin))
-      AND (IFNULL(p.Dias, '') = '' OR INSTR(p.Dias, CAST(DAYOFWEEK(CURDATE()) AS CHAR)) > 0);
+      AND (IFNULL(p.Dias, '') = '' OR FIND_IN_SET(ELT(DAYOFWEEK(CURDATE()), 'D', 'L', 'K', 'M', 'J', 'V', 'S'), p.Dias) > 0);
 
     SELECT d.IdPromocion, d.IdDetalle, IFNULL(d.Categoria, '') AS Categoria, IFNULL(d.Subcategoria, '') AS Subcategoria,
            d.IdProveedor, IFNULL(d.CodigoArticulo, '') AS CodigoArticulo, d.PorcDescuento, IFNULL(d.DescGrupo, '') AS DescGrupo,
@@ -190,12 +191,12 @@ BEGIN
     FROM Promociones p
     JOIN PromocionesDetalle d ON d.IdPromocion = p.IdPromocion
     JOIN PromocionesXProveedor x ON x.IdPromocion = p.IdPromocion AND x.IdEmpresa = p.IdEmpresa
-    WHERE p.Estado = 0 AND p.Categorias = pCategoria AND p.Clase = 1 AND x.IdProveedor = pIdProveedor
+    WHERE p.Estado = 0 AND (p.Categorias = pCategoria OR (pCategoria IN (4, 5) AND p.Categorias IN (1, 2))) AND p.Clase = 1 AND x.IdProveedor = pIdProveedor
       AND (pIdEmpresa = -1 OR p.IdEmpresa = pIdEmpresa)
       AND CURDATE() BETWEEN DATE(p.FechaInicio) AND DATE(p.FechaFin)
       AND (p.HoraInicio IS NULL OR p.HoraFin IS NULL OR TIME(p.HoraInicio) = TIME(p.HoraFin)
            OR CURTIME() BETWEEN TIME(p.HoraInicio) AND TIME(p.HoraFin))
-      AND (IFNULL(p.Dias, '') = '' OR INSTR(p.Dias, CAST(DAYOFWEEK(CURDATE()) AS CHAR)) > 0);
+      AND (IFNULL(p.Dias, '') = '' OR FIND_IN_SET(ELT(DAYOFWEEK(CURDATE()), 'D', 'L', 'K', 'M', 'J', 'V', 'S'), p.Dias) > 0);
 END //
 
 -- Líneas de las promociones activas de artículos variados. pListaCodArticulos es la lista de códigos

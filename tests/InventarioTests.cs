@@ -55,6 +55,27 @@ namespace Tests
         }
 
         [Fact]
+        public void LaVentaCargaLaPromocionPorCantidadQueGuardaLaPantallaDePromociones()
+        {
+            // Como frmPromocion la guarda sin horas ni días marcados; la venta la pide como Articulo.
+            clsPromocion vPromociones = new clsPromocion();
+            clsInfoPromocion vInfo = new clsInfoPromocion("Tres o más", DateTime.Today, DateTime.Today, clsInfoPromocion.Tipo.SinCodigo,
+                clsInfoPromocion.Categoria.DescuentoCantidad, DateTime.Parse("1990/01/01 00:00:00"), DateTime.Parse("1990/01/01 23:59:59"),
+                "L,K,M,J,V,S,D", clsInfoPromocion.Estados.Activo, clsInfoPromocion.Clases.Global, IdEmpresa, 1, "", "prueba", DateTime.Now, false);
+            int vIdPromocion = vPromociones.InsertarPromociones(vInfo, new List<clsInfoPromocionesDetalle> {
+                new clsInfoPromocionesDetalle(-1, "", "", -1, "ART-P", 10, "", "", "", 3, -1, -1, -1, -1, IdEmpresa) });
+            try
+            {
+                DataTable vActivas = new clsPromocionesDetalle().CargarPromocionesActivasDetalle(clsInfoPromocion.Categoria.Articulo, -1, IdEmpresa).Tables[0];
+                Assert.Equal("ART-P", vActivas.Rows.Cast<DataRow>().Single()["CodigoArticulo"]);
+            }
+            finally
+            {
+                vPromociones.EliminarPromociones(vIdPromocion, IdEmpresa);
+            }
+        }
+
+        [Fact]
         public void ElReciboDeMercaderiaMuestraLoPendienteHastaRecibirloYAnularloBorraSusLineas()
         {
             clsReciboMercaderiaEnc vRecibos = new clsReciboMercaderiaEnc();
