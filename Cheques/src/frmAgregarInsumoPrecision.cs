@@ -166,6 +166,12 @@ namespace Cheques
                 this.txtCantidad.Focus();
                 return false;
             }
+            else if (esAgregar && (this.txtArticulo.Tag == null || this.txtArticulo.Tag.ToString().Trim() == string.Empty || this.txtArticulo.Tag.ToString().Trim() == "-1"))
+            {
+                frmMensajes mensaje = new frmMensajes("El insumo es requerido.", "Insumo", frmMensajes.eMensajesTipo.Informacion);
+                this.txtCodigoArticulo.Focus();
+                return false;
+            }
             else if (esAgregar && mfa.ExisteInsumoMasterFile(this.txtCodigoArticulo.Text.Trim(), this._IdMaster, GIdEmpresa, this._Version, this._IdDetalleProceso, this._IdDetalleArticulo))
             {
                 frmMensajes mensaje = new frmMensajes("El Insumo código " + this.txtCodigoArticulo.Text + " ya se encuentra asignado.", "Insumo", frmMensajes.eMensajesTipo.Informacion);
@@ -320,7 +326,10 @@ namespace Cheques
                     this.txtCodigoArticulo.Text = art.Codigo;
                     this.txtArticulo.Tag = art.IdArticulo;
                     this.txtArticulo.Text = art.Descripcion;
-
+                    this.txtPresentacion.Text = art.Presentacion;
+                    this.txtCostoBase.Value = art.CodigoMoneda == "$" ? art.CostoDolares : art.Costo;
+                    this.lblRequerido.Text = "Requerido " + art.Presentacion + ":";
+                    CalculaCostoTotal();
                 }
                 else
                 {
