@@ -91,9 +91,9 @@ namespace Cheques
         protected override void Modificar()
         {
             clsMasterFileRecursos _BLLMasterFileRecursos = new clsMasterFileRecursos();
-            // Modify sends the same fields as insert, including the resource key taken from the
-            // Tag.
-            clsInfoMasterFileRecursos _InfoMasterFileRecursos = new clsInfoMasterFileRecursos(this._IdMaster, GIdEmpresa, clsUtilidades.ValorCeldaLong(this.txtRecurso.Tag.ToString()), clsUtilidades.ValorCelda(this.txtCantidad.Value.ToString()), clsUtilidades.ValorCelda(this.txtValor.Value.ToString()), this.txtDetalles.Text, _Version);
+            // Modify sends the same fields as insert, with the resource key of the line that was
+            // loaded.
+            clsInfoMasterFileRecursos _InfoMasterFileRecursos = new clsInfoMasterFileRecursos(this._IdMaster, GIdEmpresa, this._IdRecurso, clsUtilidades.ValorCelda(this.txtCantidad.Value.ToString()), clsUtilidades.ValorCelda(this.txtValor.Value.ToString()), this.txtDetalles.Text, _Version);
             _BLLMasterFileRecursos.ModificarMasterFileRecursos(_InfoMasterFileRecursos);
 
             this.Close();
@@ -105,7 +105,13 @@ namespace Cheques
 
             // Checks run in order and stop at the first failure, focusing the field that caused
             // it.
-            if (clsUtilidades.ControlVacio(this.txtCantidad))
+            if (this.txtRecurso.Tag == null || this.txtRecurso.Tag.ToString() == "-1")
+            {
+                frmMensajes _frmMensajes = new frmMensajes("El recurso es requerido.", "Recurso", frmMensajes.eMensajesTipo.Informacion);
+                this.txtCodigoRecurso.Focus();
+                return false;
+            }
+            else if (clsUtilidades.ControlVacio(this.txtCantidad))
             {
                 frmMensajes _frmMensajes = new frmMensajes("La cantidad es requerida.", "Cantidad", frmMensajes.eMensajesTipo.Informacion);
                 this.txtCantidad.Focus();
@@ -215,6 +221,8 @@ namespace Cheques
                     this.txtCodigoRecurso.Text = _InfoObra.Codigo;
                     this.txtRecurso.Tag = _InfoObra.IdRecurso;
                     this.txtRecurso.Text = _InfoObra.NombreRecurso;
+                    this.txtValor.Value = _InfoObra.Valor;
+                    CalcularTotal();
                 }
                 else
                 {
