@@ -68,7 +68,7 @@ namespace Cheques
                 txtCedula.Text,
                 (clsInfoEmpleados.TiposIdentificacion)Int32.Parse(cboTipoIdentificacion.Value.ToString()),
                 Int32.Parse(txtPuesto.Tag.ToString()),
-                (double)float.Parse(txtSalarioMensual.Value.ToString()),
+                double.Parse(txtSalarioMensual.Value.ToString()),
                 leEstadoNuevo,
                 txtTelefono.Text,
                 "", "", "",
@@ -77,11 +77,11 @@ namespace Cheques
                 1,
                 DateTime.Now, 
                 DateTime.Now,
-                (double)float.Parse(txtMontoPrestaciones.Value.ToString()),
+                double.Parse(txtMontoPrestaciones.Value.ToString()),
                 ldtFechaPrestaciones,
-                (double)float.Parse(txtMontoLiquidacion.Value.ToString()),
+                double.Parse(txtMontoLiquidacion.Value.ToString()),
                 ldtFechaLiquidacion,
-                (double)float.Parse(txtMontoVacaciones.Value.ToString()),
+                double.Parse(txtMontoVacaciones.Value.ToString()),
                 ldtFechaVacaciones,
                 lbytFoto,
                 lintTipoModificacion,
@@ -511,15 +511,14 @@ namespace Cheques
         }
 
         /// <summary>
-        /// An empty file name means the dialog was cancelled, so the current photo and tag stay
+        /// A cancelled dialog or an empty file name leaves the current photo and tag
         /// unchanged.
         /// </summary>
         private void btnCargarFoto_Click(object sender, EventArgs e)
         {
             // Si muestra una imagen la reemplaza 
             // Si no muestra nada la agrega 
-            opdBuscarFoto.ShowDialog();
-            if (opdBuscarFoto.FileName != String.Empty)
+            if (opdBuscarFoto.ShowDialog() == DialogResult.OK && opdBuscarFoto.FileName != String.Empty)
             {
                 picFotoEmpleado.Image = clsUtilidades.CargarImagen(opdBuscarFoto.FileName);
                 picFotoEmpleado.Tag = opdBuscarFoto.FileName;
