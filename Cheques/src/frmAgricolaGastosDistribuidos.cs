@@ -49,9 +49,9 @@ namespace Cheques
             this.EsGridListado = false;
             this.BotonImprimirVisible = false;
 
-            // This is the default invoice date. The due date keeps the value set in
-            // InitializeComponent.
+            // This is the default invoice date. The due date also starts on today's date.
             dtpFecha.DateTime = DateTime.Today;
+            dtpFechaVencimiento.DateTime = DateTime.Today;
 
             CargarCombos();
 
@@ -262,9 +262,9 @@ namespace Cheques
                     return false;
                 }
 
-                // The item's quantity must equal the sum of its project cells exactly, as a
-                // double. A row with no project columns passes only when its quantity is 0.
-                if (clsUtilidades.ValorCelda(dr.Cells["Cantidad"].Text) != SumaCantidadesProyectos(dr))
+                // The item's quantity must equal the sum of its project cells, compared to 2
+                // decimals. A row with no project columns passes only when its quantity is 0.
+                if (Math.Round(clsUtilidades.ValorCelda(dr.Cells["Cantidad"].Text), 2) != Math.Round(SumaCantidadesProyectos(dr), 2))
                 {
                     frmMensajes frm = new frmMensajes("La suma de la cantidad total debe ser igual a la de todos los proyectos.", "Cantidades", frmMensajes.eMensajesTipo.Informacion);
                     clsUtilidades.SetFocus(dgDatos, dr.Cells["Cantidad"]);
