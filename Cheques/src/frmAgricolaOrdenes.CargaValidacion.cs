@@ -355,9 +355,11 @@ namespace Cheques
                 else
                     Modificar();
                 clsInfoOrdenAgricola pInfo = new clsInfoOrdenAgricola();
-                // The printed id comes from _InfoOrden as set by the save. If Agregar failed
-                // before assigning it, this may be null or hold an earlier order.
+                // The printed id comes from _InfoOrden as set by the save. If the save failed
+                // before the order got its id, nothing is printed and the form keeps its data.
                 pInfo = _InfoOrden;
+                if (pInfo == null || pInfo.IdOrden <= 0)
+                    return;
 
                 clsUtilidades.ImprimirDocumentoOrdenCompra(pInfo.IdOrden, GIdEmpresa, _Tipo, false);
 
@@ -388,6 +390,8 @@ namespace Cheques
                     Modificar();
                 clsInfoOrdenAgricola pInfo = new clsInfoOrdenAgricola();
                 pInfo = _InfoOrden;
+                if (pInfo == null || pInfo.IdOrden <= 0)
+                    return;
 
                 clsUtilidades.ImprimirDocumentoOrdenCompra(pInfo.IdOrden, GIdEmpresa, _Tipo, true);
                 Nuevo();
