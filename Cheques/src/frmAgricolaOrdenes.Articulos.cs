@@ -319,12 +319,12 @@ namespace Cheques
             clsInfoArticulos lInfoArticulo = null;
             foreach (UltraGridRow dr in dgDatos.Rows)
             {
-                // Rows with no item id are skipped. Codes starting with "@" are loaded by the id
-                // that follows the first character; all others are loaded by code.
+                // Rows with no item id are skipped. Codes starting with "@" are loaded by the
+                // row's item id; all others are loaded by code.
                 if (clsUtilidades.ValorCeldaLong(dr.Cells["IdArticulo"].Text) != 0)
                 {
                     if (dr.Cells["Codigo"].Text.ToString().IndexOf("@") == 0)
-                        lInfoArticulo = lArticulo.CargarArticuloSinFoto(clsDatosGlobales.GInfoEmpresa.IdEmpresa, long.Parse(dr.Cells["IdArticulo"].Text.Substring(1)));
+                        lInfoArticulo = lArticulo.CargarArticuloSinFoto(clsDatosGlobales.GInfoEmpresa.IdEmpresa, long.Parse(dr.Cells["IdArticulo"].Text));
                     else
                         lInfoArticulo = lArticulo.CargarArticuloXCodigos(GIdEmpresa, dr.Cells["Codigo"].Text.ToString(), clsDatosGlobales.GConf, -2, clsInfoArticulos.Estados.Todos, clsInfoArticulos.Tipos.Todos);
 
