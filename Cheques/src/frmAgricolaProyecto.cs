@@ -502,17 +502,20 @@ namespace Cheques
         }
 
         /// <summary>
-        /// Deletes each selected sub-project from storage by its code. This handler runs after the
-        /// grid has already removed the rows.
+        /// Deletes from storage each sub-project row the grid has just deleted, by its code as
+        /// loaded. This handler runs after the grid has already removed the rows.
         /// </summary>
         private void dgDatosSubProyectos_AfterRowsDeleted(object sender, EventArgs e)
         {
             BLLCheques.clsProyectoAgricola x = new BLLCheques.clsProyectoAgricola();
+            System.Data.DataTable tabla = (System.Data.DataTable)this.dgDatosSubProyectos.DataSource;
 
-            for (int i = 0; i < this.dgDatosSubProyectos.Selected.Rows.Count; i++)
+            foreach (System.Data.DataRow dr in tabla.Rows)
             {
-                x.EliminarProyectoAgricola(this.dgDatosSubProyectos.Selected.Rows[i].Cells["IdProyecto"].Value.ToString(), GIdEmpresa);
+                if (dr.RowState == System.Data.DataRowState.Deleted)
+                    x.EliminarProyectoAgricola(dr["IdProyecto", System.Data.DataRowVersion.Original].ToString(), GIdEmpresa);
             }
+            tabla.AcceptChanges();
         }
 
     }
