@@ -443,17 +443,16 @@ namespace Cheques
 
             DataTable tblInventario = (DataTable)dgDatosOrdenInventario.DataSource;
 
-            foreach (UltraGridRow fila in dgDatosOrdenInventario.Selected.Rows)
+            foreach (DataRow fila in dgDatosOrdenInventario.Selected.Rows.Cast<UltraGridRow>().Select(r => ((DataRowView)r.ListObject).Row).ToList())
             {
                 // The article is recorded as an exception before the grids are rebuilt, so the
                 // rebuild sends it to purchase. This only has an effect while no plan has been
                 // saved.
-                _ExcepcionesInventario.Add(fila.Cells["IdArticulo"].Value);
-                tblInventario.Rows.RemoveAt(fila.Index);
-
-                CargarGridsDistribucion();
-
+                _ExcepcionesInventario.Add(fila["IdArticulo"]);
+                tblInventario.Rows.Remove(fila);
             }
+
+            CargarGridsDistribucion();
         }
 
         private void dgDatosAtomizado_CellChange(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
