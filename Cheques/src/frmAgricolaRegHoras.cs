@@ -39,9 +39,12 @@ namespace Cheques
             _Proyectos = new BLLCheques.clsProyectoAgricola().BusquedaProyectoAgricola(GIdEmpresa, InfoCheques.clsInfoCentrosCosto.Estados.Activo, true);
             _CantProyectos = _Proyectos.Tables[0].Rows.Count;
             _PosProyecto = 0;
-            // Row 0 is read without a count check, so an empty project list throws here.
-            txtProyecto.Tag = _Proyectos.Tables[0].Rows[_PosProyecto]["_IdProyecto"].ToString();
-            txtProyecto.Text = _Proyectos.Tables[0].Rows[_PosProyecto]["DProyecto"].ToString();
+            // Row 0 is read only when the project list is not empty.
+            if (_CantProyectos > 0)
+            {
+                txtProyecto.Tag = _Proyectos.Tables[0].Rows[_PosProyecto]["_IdProyecto"].ToString();
+                txtProyecto.Text = _Proyectos.Tables[0].Rows[_PosProyecto]["DProyecto"].ToString();
+            }
 
             // With no active planilla the grid is never loaded, and Nuevo is not called.
             if (cboPlanilla.Rows.Count == 0)
@@ -286,7 +289,7 @@ namespace Cheques
             if (_HayCambios)
             {
                 frmMensajes _frmMensajes = new frmMensajes("Se han realizado cambios que no se han guardados. ¿Desea Guardarlos?", "Proyecto", frmMensajes.eMensajesTipo.Pregunta);
-                if (_frmMensajes.Presionado == frmMensajes.eMensajesBoton.Si)
+                if (_frmMensajes.Presionado == frmMensajes.eMensajesBoton.Si && VerificaControles())
                 {
                     Agregar();
                 }
@@ -328,6 +331,7 @@ namespace Cheques
 
         private void btnAnterior_Click(object sender, EventArgs e)
         {
+            if (_CantProyectos == 0) return;
             VerificaGuardado();
 
             // Wraps from the first project to the last.
@@ -339,11 +343,13 @@ namespace Cheques
             txtProyecto.Tag = _Proyectos.Tables[0].Rows[_PosProyecto]["_IdProyecto"].ToString();
             txtProyecto.Text = _Proyectos.Tables[0].Rows[_PosProyecto]["DProyecto"].ToString();
 
-            CargarGrid();
+            if (cboPlanilla.Value != null)
+                CargarGrid();
         }
 
         private void btnSiguiente_Click(object sender, EventArgs e)
         {
+            if (_CantProyectos == 0) return;
             VerificaGuardado();
 
             _PosProyecto++;
@@ -355,7 +361,8 @@ namespace Cheques
             txtProyecto.Tag = _Proyectos.Tables[0].Rows[_PosProyecto]["_IdProyecto"].ToString();
             txtProyecto.Text = _Proyectos.Tables[0].Rows[_PosProyecto]["DProyecto"].ToString();
 
-            CargarGrid();
+            if (cboPlanilla.Value != null)
+                CargarGrid();
         }
 
         /// <summary>
@@ -368,13 +375,23 @@ namespace Cheques
             _HayCambios = true;
         }
 
+        private int _PosPlanilla = -1;
+        private bool _CambiandoPlanilla = false;
+
         private void cboPlanilla_ValueChanged(object sender, EventArgs e)
         {
+            if (_CambiandoPlanilla) return;
             // The row index is captured before VerificaGuardado and reselected afterwards, so a
-            // save prompt does not leave a different planilla selected.
+            // save prompt does not leave a different planilla selected. Pending edits are saved
+            // under the previously selected planilla.
             int _Pos = cboPlanilla.SelectedRow.Index;
+            _CambiandoPlanilla = true;
+            if (_HayCambios && _PosPlanilla >= 0 && _PosPlanilla != _Pos)
+                cboPlanilla.SelectedRow = cboPlanilla.Rows[_PosPlanilla];
             VerificaGuardado();
             cboPlanilla.SelectedRow = cboPlanilla.Rows[_Pos]; 
+            _CambiandoPlanilla = false;
+            _PosPlanilla = _Pos;
             // Skips the grid reload while the form is still starting up. InicializarPantalla loads
             // it through Nuevo.
             if (esInicio) return;
