@@ -80,7 +80,15 @@ namespace Cheques
                  // One transfer file for the selected project only. The project id comes from
                  // txtProyecto.Tag, the account and client numbers from global configuration, and
                  // the date is always today.
+                try
+                {
                  clsArchivoBanco.GeneraArchivoBNCR(sfdArchivoBanco.FileName, "", long.Parse(cboPlanilla.Value.ToString()), this.txtProyecto.Tag.ToString(), sCuentaBanco, sCodigoBanco, ref sCodigos, ref bEsIncorrecta, DateTime.Today);
+                }
+                catch
+                {
+                    frmMensajes msg = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error);
+                    return;
+                }
                 // A message appears only when the generator sets this flag. An empty code list
                 // then means the file was written; any codes are workers who have no bank account.
                 if (bEsIncorrecta)
