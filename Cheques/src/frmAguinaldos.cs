@@ -240,7 +240,7 @@ namespace Cheques
                         // When some employees were skipped, the run is reported as successful, but
                         // the message lists who was left out. The wording switches to plural when
                         // the list holds a comma or " y ".
-                        if(!empleadosSinCuenta.Equals(""))
+                        if(seGeneraron && !empleadosSinCuenta.Equals(""))
                         {
                             seGeneraron = true;
                             if(empleadosSinCuenta.Contains(",") || empleadosSinCuenta.Contains(" y "))
