@@ -180,6 +180,7 @@ namespace Cheques
                     // Only the two channel columns count as changes, since the others are hidden
                     // or disabled.
                     this.HayCambios = true;
+                    this.GuardoCambio = false;
                 }
             }
         }
