@@ -309,7 +309,7 @@ namespace Cheques
         /// </summary>
         private void dgDatos_DoubleClickRow(object sender, Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs e)
         {
-            frmInfoClienteProveedor frm = new frmInfoClienteProveedor(this.dgDatos.Selected.Rows[0], dtpDesde.DateTime, dtpHasta.DateTime);
+            frmInfoClienteProveedor frm = new frmInfoClienteProveedor(e.Row, dtpDesde.DateTime, dtpHasta.DateTime);
             frm.ShowDialog();
         }
 
@@ -722,6 +722,7 @@ namespace Cheques
             this.txtCodCliente.Name = "txtCodCliente";
             this.txtCodCliente.Size = new System.Drawing.Size(60, 22);
             this.txtCodCliente.TabIndex = 0;
+            this.txtCodCliente.Leave += new System.EventHandler(this.txtCodCliente_Leave);
             // 
             // txtProveedor
             // 
