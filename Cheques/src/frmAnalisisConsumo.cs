@@ -33,8 +33,8 @@ namespace Cheques
             table.Columns.Add("Agroservicio");
             table.Columns.Add("Cliente");
             table.Columns.Add("Producto");
-            table.Columns.Add("Cantidad");
-            table.Columns.Add("Total");
+            table.Columns.Add("Cantidad", typeof(decimal));
+            table.Columns.Add("Total", typeof(decimal));
             
             
             // Bind before configuring, because Bands[0] gets its columns from the bound table's
