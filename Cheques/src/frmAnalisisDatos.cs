@@ -432,13 +432,19 @@ namespace Cheques
             this.lblPlantilla.Visible = true;
 
             //Cargamos los fields de la plantilla
+            foreach (PivotGridField item in pivotDatos.Fields)
+            {
+                if (item.Area != PivotArea.FilterArea)
+                    item.Area = PivotArea.FilterArea;
+            }
             string lista = "";
             if (_InfoPlantilla.Filas != "")
             {
                 string[] campos = _InfoPlantilla.Filas.Split(',');
                 foreach (string campo in campos)
                 {
-                    // Template fields are added on top of whatever fields the grid already has.
+                    // The grid's fields were moved to the filter area above; the template places
+                    // its own in their areas.
                     pivotDatos.Fields.Add(campo, PivotArea.RowArea);
                     lista += campo + ",";
                 }
