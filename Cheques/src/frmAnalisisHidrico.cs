@@ -130,6 +130,7 @@ namespace Cheques
                     // One step is taken per grid row, so the bar fills when every lot currently
                     // listed has been recalculated. Only rows shown under the current farm and
                     // status filters are processed.
+                    this.Enabled = false;
                     prgProgreso.Maximum = dgDatos.Rows.Count;
                     prgProgreso.Value = 0;
                     prgProgreso.Step = 1;
@@ -141,17 +142,24 @@ namespace Cheques
                     BLLCheques.clsFCAnalisisHidrico Scodificacion = new clsFCAnalisisHidrico();
                     // Each lot is recalculated on its own, using the IdProveedor and IdLote read
                     // from the row's cell text.
-                    foreach (Infragistics.Win.UltraWinGrid.UltraGridRow Row in this.dgDatos.Rows)
+                    try
                     {
-                        Scodificacion.CalcularFCAnalisisHidrico(long.Parse(Row.Cells["IdProveedor"].Text), GIdEmpresa, int.Parse(Row.Cells["IdLote"].Text), frm.FechaInicio, frm.FechaFin);
+                        foreach (Infragistics.Win.UltraWinGrid.UltraGridRow Row in this.dgDatos.Rows)
+                        {
+                            Scodificacion.CalcularFCAnalisisHidrico(long.Parse(Row.Cells["IdProveedor"].Text), GIdEmpresa, int.Parse(Row.Cells["IdLote"].Text), frm.FechaInicio, frm.FechaFin);
 
-                        lblCargando.Text = "ReCalculando Valor Lote " + Row.Cells["IdLote"].Text;
-                        lblCargando.Refresh();
-                        prgProgreso.PerformStep();
+                            lblCargando.Text = "ReCalculando Valor Lote " + Row.Cells["IdLote"].Text;
+                            lblCargando.Refresh();
+                            prgProgreso.PerformStep();
 
-                        // Lets the progress bar and label repaint between lots while the loop runs
-                        // on the UI thread.
-                        Application.DoEvents();
+                            // Lets the progress bar and label repaint between lots while the loop runs
+                            // on the UI thread.
+                            Application.DoEvents();
+                        }
+                    }
+                    finally
+                    {
+                        this.Enabled = true;
                     }
 
                     pnlProgreso.Visible = false;
