@@ -26,6 +26,8 @@ namespace Cheques
             // The flag stops Valores_ValueChanged from recalculating each time a field below is
             // filled, so CalcularDatos runs once with the whole row loaded.
             _Calculando = true;
+            try
+            {
             if (oF != null)
             {
                 switch (oTipoA)
@@ -154,6 +156,11 @@ namespace Cheques
                 _Calculando = false;
             }
             else if (!_EsNuevo) Nuevo();
+            }
+            finally
+            {
+                _Calculando = false;
+            }
         }
 
         private void dgAnalisis_ClickCell(object sender, ClickCellEventArgs e)
