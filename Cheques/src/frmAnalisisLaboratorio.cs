@@ -334,10 +334,11 @@ namespace Cheques
         {
             // Returns while esInicio is set, so no field is cleared and neither flag is raised.
             if (this.esInicio) return;
+            if (this.dgAnalisis.Selected.Rows.Count == 0) return;
 
             this._EsNuevo = true;
             this._Calculando = true;
-            // Precondition: a row is selected in dgAnalisis, otherwise Selected.Rows[0] throws.
+            // With no row selected in dgAnalisis, Nuevo has already returned above.
             // The hidden Clasificacion cell must hold integer text, or int.Parse throws before any
             // field changes. An integer that matches no case clears nothing, but the detail grid
             // below is still reloaded.
